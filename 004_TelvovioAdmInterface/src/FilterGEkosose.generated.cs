@@ -1,0 +1,10 @@
+namespace Telvovio.Adm.Interface {
+  /// <summary>
+  /// Filter keys enum. Values follow member order, starting at 0.
+  /// </summary>
+  public enum FilterGEkosose {
+    ixs_ose,
+    typ_ose,
+    aktivita,
+  }
+}

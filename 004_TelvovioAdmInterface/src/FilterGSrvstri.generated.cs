@@ -1,0 +1,9 @@
+namespace Telvovio.Adm.Interface {
+  /// <summary>
+  /// Filter keys enum. Reordering the members changes their numeric values.
+  /// </summary>
+  public enum FilterGSrvstri {
+    ixs_tri,
+    aktivita,
+  }
+}

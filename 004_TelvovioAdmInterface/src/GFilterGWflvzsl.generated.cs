@@ -1,0 +1,10 @@
+namespace Telvovio.Adm.Interface {
+  /// <summary>
+  /// Filter keys enum. Values follow member order, starting at 0.
+  /// </summary>
+  public enum GFilterGWflvzsl {
+    zpusob_dor,
+    post_sluzba,
+    aktivita,
+  }
+}

@@ -1,0 +1,11 @@
+namespace Telvovio.Adm.Interface {
+  /// <summary>
+  /// Filter keys enum. Values run from 0 to 3 in declaration order.
+  /// </summary>
+  public enum GFilterGinvtvl {
+    ixs,
+    ixs_typ,
+    typ_vps,
+    aktivita,
+  }
+}

@@ -1,0 +1,10 @@
+namespace Telvovio.Adm.Interface {
+  /// <summary>
+  /// Filter keys enum. Reordering the members changes their numeric values.
+  /// </summary>
+  public enum GFilterGinvusr {
+    ixs_usr,
+    ixs_fun,
+    aktivita,
+  }
+}

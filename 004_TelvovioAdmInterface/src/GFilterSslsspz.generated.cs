@@ -1,0 +1,10 @@
+namespace Telvovio.Adm.Interface {
+  /// <summary>
+  /// Filter keys enum. Values run from 0 to 2 in declaration order.
+  /// </summary>
+  public enum GFilterSslsspz {
+    spis_pl,
+    spis_znak,
+    aktivita,
+  }
+}

@@ -1,0 +1,10 @@
+namespace Telvovio.Adm.Interface {
+  /// <summary>
+  /// Filter keys enum. Values run from 0 to 2 in declaration order.
+  /// </summary>
+  public enum GFilterWflvdzs {
+    druh_zas,
+    post_sluzba,
+    aktivita,
+  }
+}

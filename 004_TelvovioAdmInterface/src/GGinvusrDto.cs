@@ -1,0 +1,53 @@
+using Telvovio.General;
+
+namespace Telvovio.Adm.Interface
+{
+    /// <summary>
+    /// Datova transferovaci trida pro tabulku GINVUSR
+    /// </summary>
+    [GTable("ginvusr", DbRefresh = false, DbFromVersion = "386.02.32.")]
+    public class GGinvusrDto : IGDtoWithCompositeKey
+    {
+        /// <summary>
+        /// FunctionName
+        /// </summary>
+        [GKey]
+        [GRequired]
+        [GLength(12)]
+        public GString ixs_fun;
+
+        /// <summary>
+        /// licenceName
+        /// </summary>
+        [GKey(Order=1)]
+        [GRequired]
+        [GLength(12)]
+        public GString ixs_usr;
+
+        /// <summary>
+        /// priznak aktivity vazby
+        /// </summary>
+        [GRequired]
+        public GInt16 aktivita;
+
+        /// <summary>
+        /// datum prepocitani prav
+        /// </summary>
+        [GRequired]
+        public GDateTime dat_zmena;
+
+        /// <summary>
+        /// login uzivatele, ktery provedl prepocitani
+        /// </summary>
+        [GRequired]
+        [GLength(12)]
+        public GString zmenu_prov;
+
+        /// <summary>
+        /// identifikator LPC clienta pro kontrolu kliknuti do FUN v konkretni instalaci
+        /// </summary>
+        [GRequired]
+        [GLength(12)]
+        public GString ixs_lpc;
+    }
+}

@@ -1,0 +1,22 @@
+using Telvovio.General;
+
+namespace Telvovio.Adm.Interface
+{
+    /// <summary>
+    /// Per-organisation-unit registry day row, keyed like gsslvrsu with ixs_orj in place of ixs_su.
+    /// </summary>
+    [GTable("sslvroj", DbRefresh=false, DbFromVersion="386.02.47.")]
+    public class GSslvrojDto : IGDtoWithCompositeKey
+    {
+        #region KEY
+        [GKey, GRequired, GLength(12)] public GString ixs_orj;
+        [GKey(Order = 1), GRequired, GLength(7)] public GString sslden;        // KEY dne
+        [GKey(Order = 2), GRequired  ] public GInt32 subrada;   // KEY sub-rada
+        #endregion
+        [GRequired                                  ] public GInt16 aktivita;   // aktivita
+                                                      public GDate   dat_od;      // datum od
+                                                      public GDate   dat_do;      // datum do
+        [GRequired                                  ] public GDateTime dat_zmena; // datum zmeny zaznamu
+        [GRequired,GLength(12)                      ] public GString zmenu_prov;  // provedeno (zmenu zapsal uzivatel: XXXXXXXXXXXX)
+    }
+}

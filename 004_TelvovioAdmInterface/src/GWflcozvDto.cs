@@ -1,0 +1,23 @@
+using Telvovio.General;
+
+namespace Telvovio.Adm.Interface
+{
+  /// <summary>
+  /// Ciselnik typu operaci
+  /// </summary>
+  [GTable("wflcozv", DbRefresh = false, DbFromVersion = "524.0.0")]
+  public class GWflcozvDto : IGDto
+  {
+    /// <summary>
+    /// operace is the key GWflcozvEnum values are built from.
+    /// </summary>
+    [GKey]
+    public GInt16 operace;
+    [GLength(50)]
+    public GString operace_txt;
+    public GInt16 k_v;
+    [GLength(15)]
+    public GString k_s;
+  }
+
+}

@@ -1,0 +1,41 @@
+using Telvovio.General;
+
+namespace Telvovio.Adm.Interface
+{
+   /// <summary>
+   /// Typ subjektu při vyhledávání
+   /// </summary>
+   [GTable("wflctsu", DbRefresh = false, DbFromVersion = "388.03.60.")]
+   public class GWflctsuDto : IGDto
+   {
+      /// <summary>
+      /// Všeobecný identifikátor záznamu
+      /// Primární klíč
+      /// </summary>
+      [GKey][GRequired]
+      public GInt16 typ_subj;
+
+      /// <summary>
+      /// Název od-kazovaného subjektu
+      /// </summary>
+      [GLength(254)]
+      public GString typ_subj_txt;
+
+      /// <summary>
+      /// Kódová tabulka včetně verzování
+      /// </summary>
+      public GInt16 k_v;
+
+      /// <summary>
+      /// Kód ve struktuře X
+      /// </summary>
+      [GLength(15)]
+      public GString k_s;
+
+      /// <summary>
+      /// Název SQL tabulky kde probíhá vyhledávání subjektu
+      /// </summary>
+      [GLength(18)]
+      public GString tab_name;
+   } // GWflctsuDto
+}

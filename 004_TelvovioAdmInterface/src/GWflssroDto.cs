@@ -1,0 +1,40 @@
+using Telvovio.General;
+
+namespace Telvovio.Adm.Interface
+{
+    /// <summary>
+    /// Approval role keyed by ixs_sro; zkratka, nazev and ktg_sch_role are required, ico is not.
+    /// </summary>
+    [GTable("wflssro", DbRefresh = false, DbFromVersion = "382.0.0")]
+    public class GWflssroDto : IGDto
+    {
+        [GKey]
+        [GRequired]
+        [GLength(12)]
+        public GString ixs_sro;
+
+        [GLength(10)]
+        public GString ico;
+
+        [GRequired]
+        [GLength(25)]
+        public GString zkratka;
+
+        [GRequired]
+        [GLength(100)]
+        public GString nazev;
+
+        [GRequired]
+        public GInt16 ktg_sch_role;
+
+        [GRequired]
+        public GInt16 aktivita;
+
+        [GRequired]
+        public GDateTime dat_zmena;
+
+        [GRequired]
+        [GLength(12)]
+        public GString zmenu_prov;
+    }
+}

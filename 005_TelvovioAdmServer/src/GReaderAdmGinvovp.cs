@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using Telvovio.General;
+using Telvovio.General.ApplicationServer;
+using Telvovio.Support.EvaluationEngine;
+using Telvovio.General.GeneratedBy;
+using Telvovio.Ginis.DbModel;
+using Telvovio.Adm.Interface;
+
+namespace Telvovio.Adm.Server
+{
+   public partial class GReaderAdmGinvovp
+   {
+   }
+}

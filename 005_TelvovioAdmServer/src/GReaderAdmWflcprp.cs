@@ -1,0 +1,68 @@
+namespace Telvovio.Adm.Server;
+
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Diagnostics;
+using Telvovio.General;
+using Telvovio.General.ApplicationServer;
+using Telvovio.Adm.Interface;
+
+
+/// <summary>
+/// Ctec pruvodce priznaky podpisu
+/// </summary>
+public class GReaderAdmWflcprp : GAppLogic, IGReaderAdmWflcprp, General.GeneratedBy.ELDENIAServerGenerator482
+{
+
+  private List<GWflcprpDto> Trans_GetData(params GFilter<GReaderFilterAdmWflcprp>[] filters)
+  {
+    var select = new GSelectBuilder<GWflcprpDto>()
+      .Add(nameof(GWflcprpDto.PrizPodp))
+      .Add(nameof(GWflcprpDto.PrizPodpTxt))
+      .Add(nameof(GWflcprpDto.Kv))
+      .Add(nameof(GWflcprpDto.Ks))
+      .AddRsx(nameof(GWflcprpDto.PrizPodp), "wflcprp.priz_podp_rsx")
+      .From("vas.wflcprp wflcprp");
+
+    var data = this.FillDtoCached<GWflcprpDto>("wflcprp", select);
+    return this.ApplyClientFilter(data, filters);
+  }
+
+  [DebuggerNonUserCode]
+  [GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
+  List<GWflcprpDto> IGReaderAdmWflcprp.GetData(GFilter<GReaderFilterAdmWflcprp>[] filters)
+  {
+    return GetData(filters, true);
+  }
+
+  [DebuggerNonUserCode]
+  [GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
+  public List<GWflcprpDto> GetData(GFilter<GReaderFilterAdmWflcprp>[] filters, bool newTransaction = false)
+  {
+    try
+    {
+      if (newTransaction)
+      {
+        this.ReinitServerContext();
+      }
+      return Trans_GetData(filters);
+    }
+    catch (GException)
+    {
+      throw;
+    }
+    catch (Exception e)
+    {
+      throw this.GetUnexpectedException(e);
+    }
+    finally
+    {
+      if (newTransaction)
+      {
+        CondDbDisconnect();
+      }
+    }
+  }
+
+}

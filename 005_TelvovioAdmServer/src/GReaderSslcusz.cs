@@ -1,0 +1,154 @@
+namespace Telvovio.Adm.Server
+{
+	/// <summary>
+	/// Třída slouží pro jednorázové získání dat čtecím filtrem v rámci jedné aplikační logiky.<br></br>
+	/// Lze použít jak pro GReaderSslcusz, GReaderSslcuszQ, tak pro další čtecí filtry, které jsou napojeny na číselník.<br></br>
+	/// Tato třída se oproti GReaderSslcuszQ liší pouze abstrakcí s ohledem na použití v aplikačních logikách.
+	/// </summary>
+	public class GReaderSslcusz : Telvovio.General.ApplicationServer.GAppLogic, Adm.Interface.IGReaderSslcusz
+	{
+		/// <summary>
+		/// Konstruktor ničeho zásadního neprovádí;<br></br>
+		/// všechny práce s databází probíhají až při načtení/vyčtení dat.
+		/// </summary>
+		public GReaderSslcusz()	{}
+
+		/// <summary>
+		/// Konstruktor ničeho zásadního neprovádí;<br></br>
+		/// všechny práce s databází probíhají až při načtení/vyčtení dat.
+		/// </summary>
+		/// <param name="parentServer">Aplikační logika, která si instancuje GReaderSslcusz.</param>
+		public GReaderSslcusz(Telvovio.General.ApplicationServer.GAppLogic parentServer)
+			: base(parentServer)
+		{}
+
+		/// <summary>
+		/// Metoda vytvoří instanci třídy GReaderSslcusz a načte z DB data s aplikací předaným filtrem.
+		/// </summary>
+		/// <param name="parentServer">aplikační logika, která si instancuje GReaderSslcusz.</param>
+		/// <returns>Klient s naplněnými daty.</returns>
+		public static System.Collections.Generic.List<Telvovio.Adm.Interface.GReaderSslcuszDto> GetData(Telvovio.General.ApplicationServer.GAppLogic parentServer)
+		{
+			// Uses the parent's context; an empty filter array is passed because there are no
+			// filters to apply.
+			GReaderSslcusz server = new GReaderSslcusz(parentServer);
+			// newTransaction is false, so the context is not reinitialised and the connection is
+			// not closed here; it stays under the parent's control.
+			return server.GetData(new Telvovio.General.GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz>[0], false);
+		}
+
+		/// <summary>
+		/// Metoda vytvoří instanci třídy GReaderSslcusz a načte z DB data s aplikacním filtrem.
+		/// </summary>
+		/// <param name="parentServer">aplikacni logika, která si instancuje GReaderSslcusz.</param>
+		/// <param name="filters">Předané aplikační filtry.</param>
+		/// <returns>Klient s naplněnými daty.</returns>
+		public static System.Collections.Generic.List<Telvovio.Adm.Interface.GReaderSslcuszDto> GetData(Telvovio.General.ApplicationServer.GAppLogic parentServer, params Telvovio.General.GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz>[] filters)
+		{
+			// The new reader works inside the parent logic's context instead of a separate one.
+			GReaderSslcusz server = new GReaderSslcusz(parentServer);
+			// With false the parent keeps its connection, and the filters are applied only in
+			// memory by Trans_GetData.
+			return server.GetData(filters, false);
+		}
+
+		/// <summary>
+		/// Metoda naÄ?te z DB data (na zakladnÄ? do ní  instancovaného) aplikaÄ?ního filtru. 
+		/// </summary>
+		/// <returns>Klient s naplněnými daty.</returns>
+		public System.Collections.Generic.List<Telvovio.Adm.Interface.GReaderSslcuszDto> GetData()
+		{
+			// An empty array, not null, so the call behaves the same as a call with no filters.
+			return GetData(new Telvovio.General.GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz>[0], false);
+		}
+
+		/// <summary>
+		/// Metoda, ve které jsou prováděny transakční funkce na straně serveru. Tato metoda je povolána WSKLientem přes proxy.
+		/// </summary>
+		/// <param name="filters">Předané aplikační filtry.</param>
+		/// <returns>cs</returns>
+		public System.Collections.Generic.List<Telvovio.Adm.Interface.GReaderSslcuszDto> Trans_GetData(params Telvovio.General.GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz>[] filters)
+		{
+			// The columns added here and the order-by list below decide the shape and sort of
+			// every cached row.
+			Telvovio.General.ApplicationServer.GSelectBuilder selectBuilder = new Telvovio.General.ApplicationServer.GSelectBuilder<Telvovio.Adm.Interface.GReaderSslcuszDto>()
+            .Add("sslcusz.urceni_spis_z", null, null, true)
+			.AddRsx("sslcusz.urceni_spis_z_txt", "sslcusz.urceni_spis_z_rsx")
+			.Add("sslcusz.k_v")
+			.Add("sslcusz.k_s")
+			.Add("sslcusz.urceni_spis_z_rsx")
+                .From("vas.sslcusz sslcusz");
+			// The sort is fixed here, so any later filtering only removes rows and keeps this
+			// order.
+			selectBuilder.OrderBy("sslcusz.urceni_spis_z_txt,sslcusz.k_v,sslcusz.k_s,sslcusz.urceni_spis_z_rsx");
+			
+			// The cache key is the constant "sslcusz" and does not depend on the filters, so all
+			// callers share one cached list whatever filters they pass.
+			System.Collections.Generic.List<Telvovio.Adm.Interface.GReaderSslcuszDto> data = base.FillDtoCached<Telvovio.Adm.Interface.GReaderSslcuszDto>("sslcusz", selectBuilder.ToString(), int.MaxValue);
+			// Filters are applied to the cached rows after loading, so they never change what is
+			// stored in the cache.
+			return base.ApplyClientFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz, Telvovio.Adm.Interface.GReaderSslcuszDto>(data, filters);
+		}
+
+		#region ImPL ifc Telvovio.Adm.Interface.IGReaderSslcusz
+
+		/// <summary>
+		///Metoda provadi overeni a prenos argumentu. Metoda je volana pres WSKlienta.
+		/// </summary>
+		/// <param name="filters">Předané aplikační filtry.</param>
+		/// <returns>Naplněné DTO</returns>
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		[global::System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "482.49.0.0")]
+		System.Collections.Generic.List<Telvovio.Adm.Interface.GReaderSslcuszDto> Telvovio.Adm.Interface.IGReaderSslcusz.GetData(Telvovio.General.GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz>[] filters)
+		{
+			// Remote entry point; true starts a fresh server context and closes the connection
+			// when the call ends.
+			return GetData(filters, true);
+		}
+
+		/// <summary>
+		/// Metoda provadi overeni a prenos argumentu. Metoda je volana lokalnim klientem.
+		/// </summary>
+		/// <param name="filters">Předané aplikační filtry.</param>
+		/// <param name="newTransaction">Prebirano z WSKlienta.</param>
+		/// <returns>Naplněné DTO</returns>
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		[global::System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "482.49.0.0")]
+		public System.Collections.Generic.List<Telvovio.Adm.Interface.GReaderSslcuszDto> GetData(Telvovio.General.GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz>[] filters, bool newTransaction = false)
+		{
+			try
+			{
+				// Only remote calls reinitialise the context; local callers keep the context they
+				// already have.
+				if (newTransaction)
+				{
+					base.ReinitServerContext();
+				}
+
+				
+				return Trans_GetData(filters);
+			}
+			catch (Telvovio.General.GException)
+			{
+				// GException passes through unchanged so its error details are kept.
+				throw;
+			}
+			catch (global::System.Exception ex)
+			{
+				// Any other exception is wrapped, so callers only ever see GException-based
+				// errors.
+				throw base.GetUnexpectedException(ex);
+			}
+			finally
+			{
+				// Runs after success or failure, but only when this call opened its own context,
+				// so a parent's connection is never closed here.
+				if (newTransaction)
+				{
+					this.CondDbDisconnect();
+				}
+			}
+		}
+		#endregion 
+	} //GReaderSslcusz
+} //namespace Telvovio.Adm.Server

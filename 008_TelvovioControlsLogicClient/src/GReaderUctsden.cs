@@ -1,0 +1,389 @@
+using Telvovio.General.GeneratedBy;
+using Telvovio.General;
+using System;
+using System.CodeDom.Compiler;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.ControlsLogic.Interface;
+using Telvovio.General.ApplicationClient;
+using static Telvovio.General.ApplicationClient.GDataReader;
+using System.Data;
+using Telvovio.ControlsLogic.Interface.GUctsdenDataSet;
+
+namespace Telvovio.ControlsLogic.Client
+{
+	[DataSource(typeof(IGUctsden), typeof(SeznamDataTable), typeof(FilterUctsden))]
+	
+	[Field("ixp_den", IsKey=true)]
+	[Field("nazev", 31850155, 200)]
+	[Field("aktivita")]
+	[Field("poznamka")]
+	[Field("dat_od")]
+	[Field("dat_do")]
+	[Field("ico")]
+	[Field("ucs")]
+	[Field("rok", 31850007, 50)]
+	[Field("typ_den")]
+	[Field("por_cislo_max")]
+	[Field("subrada_max", 31850035, 50)]
+	[Field("subrada_duz")]
+	[Field("ixp_den_old")]
+	[Field("uus")]
+	[Field("ktg_den")]
+	
+	[Filter("ixp_den")]
+	[Filter("rok")]
+	[Filter("nazev")]
+	[Filter("aktivita")]
+	[Filter("ico")]
+	[Filter("ucs")]
+	[Filter("uus")]
+	[Filter("typ_den")]
+	[Filter("AktivniVrfu", IsValueFilter = true, FilterType = typeof(GInt16))]
+	[GeneratedCode("ELDENIAClientGenerator482", "482.45.0.0")]
+	
+	public class GReaderUctsden : GDataReader, ELDENIAClientGenerator482
+	{
+		private IGUctsden m_Reader;
+		protected virtual IGUctsden Reader
+		{
+			get 
+			{
+				if (m_Reader == null) 
+				{
+					m_Reader = (IGUctsden)UserProcess.CreateObject(typeof(IGUctsden));
+				}			
+				return m_Reader;
+			}
+			set { m_Reader = value; }
+		}
+
+		public Dto Data = new Dto();
+	
+		public GReaderUctsden(GUserProcess userProcess)
+			:base(userProcess)
+		{
+		}
+
+		public override object GetDto()
+		{
+			return Data;
+		}
+		
+		#region properties
+
+		[GDataReader.Field(IsKey=true)]
+		public GString IxpDen { get { return GString.Parse(Data.ixp_den, 12, true); } }
+
+		[GDataReader.Field]
+		public GString Nazev { get { return GString.Parse(Data.nazev, 50, true); } }
+
+		[GDataReader.Field]
+		public GInt16 Aktivita { get { return GInt16.Parse(Data.aktivita, true); } }
+
+		[GDataReader.Field]
+		public GString Poznamka { get { return GString.Parse(Data.poznamka, 50, true); } }
+
+		[GDataReader.Field]
+		public GDate DatOd { get { return GDate.Parse(Data.dat_od, true); } }
+
+		[GDataReader.Field]
+		public GDate DatDo { get { return GDate.Parse(Data.dat_do, true); } }
+
+		[GDataReader.Field]
+		public GString Ico { get { return GString.Parse(Data.ico, 10, true); } }
+
+		[GDataReader.Field]
+		public GString Ucs { get { return GString.Parse(Data.ucs, 10, true); } }
+
+		[GDataReader.Field]
+		public GInt16 Rok { get { return GInt16.Parse(Data.rok, true); } }
+
+		[GDataReader.Field]
+		public GInt16 TypDen { get { return GInt16.Parse(Data.typ_den, true); } }
+
+		[GDataReader.Field]
+		public GInt32 PorCisloMax { get { return GInt32.Parse(Data.por_cislo_max, true); } }
+
+		[GDataReader.Field]
+		public GInt32 SubradaMax { get { return GInt32.Parse(Data.subrada_max, true); } }
+
+		[GDataReader.Field]
+		public GInt32 SubradaDuz { get { return GInt32.Parse(Data.subrada_duz, true); } }
+
+		[GDataReader.Field]
+		public GString IxpDenOld { get { return GString.Parse(Data.ixp_den_old, 12, true); } }
+
+		[GDataReader.Field]
+		public GString Uus { get { return GString.Parse(Data.uus, 10, true); } }
+
+		[GDataReader.Field]
+		public GInt16 KtgDen { get { return GInt16.Parse(Data.ktg_den, true); } }
+		
+		
+		protected override void InternalClear()
+		{
+			Data = new Dto();
+		}
+		
+		#endregion //properties
+
+		#region filters
+
+		private GBaseFilter<GString> m_FilterIxpDen = new GBaseFilter<GString>();
+		[Filter(FilterColumn="ixp_den")]
+		public GBaseFilter<GString> FilterIxpDen 
+		{
+			get { return m_FilterIxpDen; }
+			set { m_FilterIxpDen = GAppLogicClient.CheckNullFilter<GString>(value); }
+		}
+		private GBaseFilter<GInt16> m_FilterRok = new GBaseFilter<GInt16>();
+		[Filter(FilterColumn="rok")]
+		public GBaseFilter<GInt16> FilterRok 
+		{
+			get { return m_FilterRok; }
+			set { m_FilterRok = GAppLogicClient.CheckNullFilter<GInt16>(value); }
+		}
+		private GBaseFilter<GString> m_FilterNazev = new GBaseFilter<GString>();
+		[Filter(FilterColumn="nazev")]
+		public GBaseFilter<GString> FilterNazev 
+		{
+			get { return m_FilterNazev; }
+			set { m_FilterNazev = GAppLogicClient.CheckNullFilter<GString>(value); }
+		}
+		private GBaseFilter<GInt16> m_FilterAktivita = new GBaseFilter<GInt16>();
+		[Filter(FilterColumn="aktivita")]
+		public GBaseFilter<GInt16> FilterAktivita 
+		{
+			get { return m_FilterAktivita; }
+			set { m_FilterAktivita = GAppLogicClient.CheckNullFilter<GInt16>(value); }
+		}
+		private GBaseFilter<GString> m_FilterIco = new GBaseFilter<GString>();
+		[Filter(FilterColumn="ico")]
+		public GBaseFilter<GString> FilterIco 
+		{
+			get { return m_FilterIco; }
+			set { m_FilterIco = GAppLogicClient.CheckNullFilter<GString>(value); }
+		}
+		private GBaseFilter<GString> m_FilterUcs = new GBaseFilter<GString>();
+		[Filter(FilterColumn="ucs")]
+		public GBaseFilter<GString> FilterUcs 
+		{
+			get { return m_FilterUcs; }
+			set { m_FilterUcs = GAppLogicClient.CheckNullFilter<GString>(value); }
+		}
+		private GBaseFilter<GString> m_FilterUus = new GBaseFilter<GString>();
+		[Filter(FilterColumn="uus")]
+		public GBaseFilter<GString> FilterUus 
+		{
+			get { return m_FilterUus; }
+			set { m_FilterUus = GAppLogicClient.CheckNullFilter<GString>(value); }
+		}
+		private GBaseFilter<GInt16> m_FilterTypDen = new GBaseFilter<GInt16>();
+		[Filter(FilterColumn="typ_den")]
+		public GBaseFilter<GInt16> FilterTypDen 
+		{
+			get { return m_FilterTypDen; }
+			set { m_FilterTypDen = GAppLogicClient.CheckNullFilter<GInt16>(value); }
+		}
+		private GValueFilter<GInt16> m_FilterAktivniVrfu = new GValueFilter<GInt16>();
+		[Filter(FilterColumn="AktivniVrfu")]
+		public GValueFilter<GInt16> FilterAktivniVrfu 
+		{
+			get { return m_FilterAktivniVrfu; }
+			set { m_FilterAktivniVrfu = GAppLogicClient.CheckNullFilter<GInt16>(value); }
+		}
+		
+		protected virtual GFilter<FilterUctsden>[] GetFilters()
+		{
+			return new GFilter<FilterUctsden>[]
+			{
+				new GFilter<FilterUctsden,GString>(FilterUctsden.IxpDen,FilterIxpDen),
+				new GFilter<FilterUctsden,GInt16>(FilterUctsden.Rok,FilterRok),
+				new GFilter<FilterUctsden,GString>(FilterUctsden.Nazev,FilterNazev),
+				new GFilter<FilterUctsden,GInt16>(FilterUctsden.Aktivita,FilterAktivita),
+				new GFilter<FilterUctsden,GString>(FilterUctsden.Ico,FilterIco),
+				new GFilter<FilterUctsden,GString>(FilterUctsden.Ucs,FilterUcs),
+				new GFilter<FilterUctsden,GString>(FilterUctsden.Uus,FilterUus),
+				new GFilter<FilterUctsden,GInt16>(FilterUctsden.TypDen,FilterTypDen),
+				new GFilter<FilterUctsden,GInt16>(FilterUctsden.AktivniVrfu,FilterAktivniVrfu),
+			};
+		}
+		
+		public override IGAppLogicDataRequest CreateRequest()
+		{
+			return new GAppLogicDataRequest<GFilter<FilterUctsden>>
+			{ 
+				Filters = GetFilters()
+			};
+		}
+
+		protected override DataTable ReadDbData()
+		{
+			return ReadDbDataFiltered(GetFilters());
+		}
+		
+		public SeznamDataTable ReadData(params GFilter<FilterUctsden>[] filters)
+		{
+			return ReadDbDataFiltered(GFilter<FilterUctsden>.JoinFilters(GetFilters(), filters));
+		}
+		
+		protected virtual SeznamDataTable ReadDbDataFiltered(params GFilter<FilterUctsden>[] filters)
+		{
+			try 
+			{
+				OnDbReadStart();
+				return Reader.GetData(filters.Shrink());
+			}
+			finally
+			{
+				OnDbReadEnd();
+			}
+		}
+		
+		public override IGAppLogicData ReadData(IGAppLogicDataRequest c)
+		{
+			return ReadData((GAppLogicDataRequest<GFilter<FilterUctsden>>)c);
+		}
+		
+		public virtual GAppLogicData<Dto> ReadData(GAppLogicDataRequest<GFilter<FilterUctsden>> c)
+		{
+			return new GAppLogicData<Dto>(c, ReadDbDataFiltered(c.Filters).ToDtoList<Dto>()); 
+		}
+
+		#endregion //filters
+	
+		protected override void InternalSetData(DataRow row)
+		{
+			SeznamRow r = (SeznamRow)row;
+			
+			Data.ixp_den = r.ixp_den.Trimmed;
+			Data.nazev = r.nazev.Trimmed;
+			Data.aktivita = r.aktivita;
+			Data.poznamka = r.poznamka.Trimmed;
+			Data.dat_od = r.dat_od;
+			Data.dat_do = r.dat_do;
+			Data.ico = r.ico.Trimmed;
+			Data.ucs = r.ucs.Trimmed;
+			Data.rok = r.rok;
+			Data.typ_den = r.typ_den;
+			Data.por_cislo_max = r.por_cislo_max;
+			Data.subrada_max = r.subrada_max;
+			Data.subrada_duz = r.subrada_duz;
+			Data.ixp_den_old = r.ixp_den_old.Trimmed;
+			Data.uus = r.uus.Trimmed;
+			Data.ktg_den = r.ktg_den;
+		}
+		
+		public void CopyFrom(GReaderUctsden from)
+		{
+			Data = from.Data; 
+		}
+		
+		public class Dto : IGDto
+		{
+			[GKey]
+			public GString ixp_den;
+			public GString nazev;
+			public GInt16 aktivita;
+			public GString poznamka;
+			public GDate dat_od;
+			public GDate dat_do;
+			public GString ico;
+			public GString ucs;
+			public GInt16 rok;
+			public GInt16 typ_den;
+			public GInt32 por_cislo_max;
+			public GInt32 subrada_max;
+			public GInt32 subrada_duz;
+			public GString ixp_den_old;
+			public GString uus;
+			public GInt16 ktg_den;
+
+		}
+		
+		public bool SetValidData(
+			GString ixp_den
+		,	GString nazev
+		,	GInt16 aktivita
+		,	GString poznamka
+		,	GDate dat_od
+		,	GDate dat_do
+		,	GString ico
+		,	GString ucs
+		,	GInt16 rok
+		,	GInt16 typ_den
+		,	GInt32 por_cislo_max
+		,	GInt32 subrada_max
+		,	GInt32 subrada_duz
+		,	GString ixp_den_old
+		,	GString uus
+		,	GInt16 ktg_den
+		)
+		{
+			if (ixp_den == null || ixp_den.IsNull) 
+			{
+				Clear();
+				return false;
+			}
+	
+			Data.ixp_den = ixp_den;
+			Data.nazev = nazev;
+			Data.aktivita = aktivita;
+			Data.poznamka = poznamka;
+			Data.dat_od = dat_od;
+			Data.dat_do = dat_do;
+			Data.ico = ico;
+			Data.ucs = ucs;
+			Data.rok = rok;
+			Data.typ_den = typ_den;
+			Data.por_cislo_max = por_cislo_max;
+			Data.subrada_max = subrada_max;
+			Data.subrada_duz = subrada_duz;
+			Data.ixp_den_old = ixp_den_old;
+			Data.uus = uus;
+			Data.ktg_den = ktg_den;
+			
+			m_bDataValid = true;
+			return true;
+		}
+	
+		public bool SetValidData(
+			GString ixp_den
+		)
+		{
+			if (ixp_den == null || ixp_den.IsNull) 
+			{
+				Clear();
+				return false;
+			}
+	
+			if (DataValid && ixp_den.Equals(Data.ixp_den))
+				return true;
+			
+			var result = ReadDbDataFiltered(
+				new GFilter<FilterUctsden>(FilterUctsden.IxpDen, ixp_den)
+			);
+			return SetValidData(result);
+		}
+	
+		public override void SetValidDataFromKeys(string[] keys)
+		{
+			SetValidData(
+				GString.Parse(keys[0])
+			);
+		}
+	
+		public override object Verify(object o)
+		{
+			return Verify((Dto)o);
+		}
+		
+		public virtual Dto Verify(Dto o)
+		{
+			SetValidData(
+				o.ixp_den
+			);
+			return Data;
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using Telvovio.General;
+using Telvovio.Ginis.DbModel.UserModel;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+	/// <summary>
+	/// Serializable filter over FilterWflaprj, created with no behaviour flags set.
+	/// </summary>
+	[Serializable]
+	public class GPlusWflaprjOdeslani : GPlusFilter<FilterWflaprj>
+	{
+		/// <summary>
+		/// Default constructor.
+		/// </summary>
+		public GPlusWflaprjOdeslani()
+			: base(GPlusBehaviourFlags.None)
+		{
+		}
+	}
+}

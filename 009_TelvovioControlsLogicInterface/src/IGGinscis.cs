@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server type is given as a string, so refactoring tools will not follow a rename.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GGinscis")]
+    public interface IGGinscis : IGAppLogic
+    {
+        /// <summary>
+        /// Filters arrive as a params array; calling with none is legal and yields an empty array.
+        /// </summary>
+        GGinscisDataSet.SeznamDataTable GetData(params GFilter<FilterGinscis>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server class name is matched by this string; a rename must be carried over.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GGinsmbx")]
+    public interface IGGinsmbx : IGAppLogic
+    {
+        /// <summary>
+        /// The row table here is ginsmbxDataTable, not Seznam as in the sibling contracts.
+        /// </summary>
+        GGinsmbxDataSet.ginsmbxDataTable GetData(params GFilter<FilterGinsmbx>[] filters);
+    }
+}

@@ -1,0 +1,24 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string names the server class; a rename there must be mirrored here.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GGinspod")]
+    public interface IGGinspod : IGAppLogic
+    {
+        GGinspodDataSet.SeznamDataTable GetData(params GFilter<FilterGinspod>[] filters);
+
+        /// <summary>
+        /// Both filter arrays are plain parameters; omit neither, since no params form exists here.
+        /// </summary>
+        GGinspodDataSet.SeznamDataTable GetData(
+            GFilter<FilterGinspod>[] filters, 
+            GFilter<FilterGinsfun>[] filtersFun );
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server type is bound by this string, which the compiler cannot check.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GGinspro")]
+    public interface IGGinspro : IGAppLogic
+    {
+        /// <summary>
+        /// Callers may pass no filters; an empty array is sent.
+        /// </summary>
+        GGinsproDataSet.SeznamDataTable GetData(params GFilter<FilterGinspro>[] filters);
+    }
+}

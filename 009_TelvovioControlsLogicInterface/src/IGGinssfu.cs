@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute binds the server type by string; keep both names aligned.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GGinssfu")]
+    public interface IGGinssfu : IGAppLogic
+    {
+        /// <summary>
+        /// Filters are params and may be omitted.
+        /// </summary>
+        GGinssfuDataSet.SeznamDataTable GetData(params GFilter<FilterGinssfu>[] filters);
+    }
+}

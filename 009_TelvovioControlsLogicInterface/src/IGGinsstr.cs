@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server class is referenced by this string; keep it matching.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GGinsstr")]
+    public interface IGGinsstr : IGAppLogic
+    {
+        /// <summary>
+        /// The params filter array may be empty.
+        /// </summary>
+        GGinsstrDataSet.SeznamDataTable GetData(params GFilter<FilterGinsstr>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string ties this contract to its server class.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GGinsusr")]
+    public interface IGGinsusr : IGAppLogic
+    {
+        /// <summary>
+        /// Callers may pass no filters.
+        /// </summary>
+        GGinsusrDataSet.SeznamDataTable GetData(params GFilter<FilterGinsusr>[] filters);
+    }
+}

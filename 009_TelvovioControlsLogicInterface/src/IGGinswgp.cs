@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string must match the server class's full name exactly.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GGinswgp")]
+    public interface IGGinswgp : IGAppLogic
+    {
+        /// <summary>
+        /// Filters are params; zero filters compiles.
+        /// </summary>
+        GGinswgpDataSet.SeznamDataTable GetData(params GFilter<FilterGinswgp>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server class is bound by string; keep both names in step.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GMajscim")]
+    public interface IGMajscim : IGAppLogic
+    {
+        /// <summary>
+        /// Zero filters is a legal call.
+        /// </summary>
+        GMajscimDataSet.SeznamDataTable GetData(params GFilter<FilterMajscim>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute binds the server type by string; keep it matching.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GPamcslo")]
+    public interface IGPamcslo : IGAppLogic
+    {
+        /// <summary>
+        /// Filters are optional params.
+        /// </summary>
+        GPamcsloDataSet.SeznamDataTable GetData(params GFilter<FilterPamcslo>[] filters);
+    }
+}

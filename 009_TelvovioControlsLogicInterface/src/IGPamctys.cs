@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server class name is given by string; a rename must be carried here.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GPamctys")]
+    public interface IGPamctys : IGAppLogic
+    {
+        /// <summary>
+        /// Zero filters compiles and sends an empty array.
+        /// </summary>
+        GPamctysDataSet.SeznamDataTable GetData(params GFilter<FilterPamctys>[] filters);
+    }
+}

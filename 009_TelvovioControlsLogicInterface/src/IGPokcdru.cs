@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string must match the server class exactly.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GPokcdru")]
+    public interface IGPokcdru : IGAppLogic
+    {
+        /// <summary>
+        /// Returns PokcdruDataTable; callers may omit filters.
+        /// </summary>
+        GPokcdruDataSet.PokcdruDataTable GetData(params GFilter<FilterPokcdru>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string binds the server type; the compiler cannot check it.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GPokctyp")]
+    public interface IGPokctyp : IGAppLogic
+    {
+        /// <summary>
+        /// Returns PokctypDataTable; zero filters is a legal call.
+        /// </summary>
+        GPokctypDataSet.PokctypDataTable GetData(params GFilter<FilterPokctyp>[] filters);
+    }
+}

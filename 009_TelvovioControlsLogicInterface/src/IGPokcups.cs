@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server class is referenced by string; keep it in step.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GPokcups")]
+    public interface IGPokcups : IGAppLogic
+    {
+        /// <summary>
+        /// Returns PokcupsDataTable; the params filters may be empty.
+        /// </summary>
+        GPokcupsDataSet.PokcupsDataTable GetData(params GFilter<FilterPokcups>[] filters);
+    }
+}

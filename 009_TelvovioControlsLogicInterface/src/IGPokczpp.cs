@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string must track the server class name.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GPokczpp")]
+    public interface IGPokczpp : IGAppLogic
+    {
+        /// <summary>
+        /// Returns PokczppDataTable; callers may omit filters.
+        /// </summary>
+        GPokczppDataSet.PokczppDataTable GetData(params GFilter<FilterPokczpp>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server type is named by string; a rename needs this edit.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GPscczpd")]
+    public interface IGPscczpd : IGAppLogic
+    {
+        /// <summary>
+        /// Filters are optional params.
+        /// </summary>
+        GPscczpdDataSet.SeznamDataTable GetData(params GFilter<FilterPscczpd>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server class is bound only by this string; keep it matching.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GPscskho")]
+    public interface IGPscskho : IGAppLogic
+    {
+        /// <summary>
+        /// The params filters may be empty.
+        /// </summary>
+        GPscskhoDataSet.SeznamDataTable GetData(params GFilter<FilterPscskho>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server type is named by string; refactoring will not update it.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GRcnctos")]
+    public interface IGRcnctos : IGAppLogic
+    {
+        /// <summary>
+        /// Callers may omit filters.
+        /// </summary>
+        GRcnctosDataSet.SeznamDataTable GetData(params GFilter<FilterRcnctos>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string must match the server class exactly.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GRcnskho")]
+    public interface IGRcnskho : IGAppLogic
+    {
+        /// <summary>
+        /// The params filters may be empty.
+        /// </summary>
+        GRcnskhoDataSet.SeznamDataTable GetData(params GFilter<FilterRcnskho>[] filters);
+    }
+}

@@ -1,0 +1,15 @@
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderWflsser")]
+	public interface IGReaderWflsser : IGAppLogic
+	{
+		/// <summary>
+		/// lokalni is a plain bool, not a G type. The filter overload returns a GString.
+		/// </summary>
+		void StahniObsah(out bool lokalni, out GString nazev, out GString mobxml);
+		GString StahniObsah(GFilter<GReaderFilterWflsser> filter);
+	}
+}

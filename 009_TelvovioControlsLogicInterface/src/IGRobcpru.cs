@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string must track the server class name.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GRobcpru")]
+    public interface IGRobcpru : IGAppLogic
+    {
+        /// <summary>
+        /// Filters are params and may be omitted.
+        /// </summary>
+        GRobcpruDataSet.SeznamDataTable GetData(params GFilter<FilterRobcpru>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server class is named by string; rename both together.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GRobcrst")]
+    public interface IGRobcrst : IGAppLogic
+    {
+        /// <summary>
+        /// The params filters may be empty.
+        /// </summary>
+        GRobcrstDataSet.SeznamDataTable GetData(params GFilter<FilterRobcrst>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string binds the server type; keep it matching.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GRobctyv")]
+    public interface IGRobctyv : IGAppLogic
+    {
+        /// <summary>
+        /// The row table here is RobctyvDataTable, not a Seznam table.
+        /// </summary>
+        GRobctyvDataSet.RobctyvDataTable GetData(params GFilter<FilterRobctyv>[] filters);
+    }
+}

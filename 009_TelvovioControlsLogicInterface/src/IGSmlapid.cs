@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string must match the server class exactly.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GSmlapid")]
+    public interface IGSmlapid : IGAppLogic
+    {
+        /// <summary>
+        /// Callers may omit filters.
+        /// </summary>
+        GSmlapidDataSet.SeznamDataTable GetData(params GFilter<FilterSmlapid>[] filters);
+    }
+}

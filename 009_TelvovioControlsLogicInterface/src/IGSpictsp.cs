@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string ties this contract to its server class.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GSpictsp")]
+    public interface IGSpictsp : IGAppLogic
+    {
+        /// <summary>
+        /// The params filters may be empty.
+        /// </summary>
+        GSpictspDataSet.SeznamDataTable GetData(params GFilter<FilterSpictsp>[] filters);
+    }
+}

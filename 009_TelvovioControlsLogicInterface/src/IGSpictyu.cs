@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The server class is named only by this string; keep it matching.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GSpictyu")]
+    public interface IGSpictyu : IGAppLogic
+    {
+        /// <summary>
+        /// Filters are optional params.
+        /// </summary>
+        GSpictyuDataSet.SeznamDataTable GetData(params GFilter<FilterSpictyu>[] filters);
+    }
+}

@@ -1,0 +1,20 @@
+using Telvovio.General; 
+using Telvovio.General.DataAccess; 
+using Telvovio.General.ApplicationInterface; 
+
+
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// The attribute string must equal the server class's full name.
+    /// </summary>
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GSpisspi")]
+    public interface IGSpisspi : IGAppLogic
+    {
+        /// <summary>
+        /// Zero filters is a legal call.
+        /// </summary>
+        GSpisspiDataSet.SeznamDataTable GetData(params GFilter<FilterSpisspi>[] filters);
+    }
+}

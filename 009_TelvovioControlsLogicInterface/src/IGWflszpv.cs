@@ -1,0 +1,15 @@
+namespace Telvovio.ControlsLogic.Interface
+{
+    using Telvovio.General;
+    using Telvovio.General.ApplicationInterface;
+    
+    /// <summary>
+    /// The attribute string must match the server class name exactly, since the server object is
+    /// found by that name.
+    /// </summary>
+    [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflszpv")]
+    public interface IGWflszpv : IGAppLogic, IGObject
+    {
+        GWflszpvDataSet.SeznamDataTable GetData(params GFilter<FilterWflszpv>[] filters);
+    }
+}

@@ -1,0 +1,74 @@
+namespace Telvovio.ControlsLogic.Server
+{
+  using System;
+  using System.CodeDom.Compiler;
+  using System.Data;
+  using System.Diagnostics;
+  using Telvovio.ControlsLogic.Interface;
+  using Telvovio.ControlsLogic.Interface.GEkochraDataSet;
+  using Telvovio.General;
+  using Telvovio.General.ApplicationServer;
+  using Telvovio.General.GeneratedBy;
+  using Telvovio.General.Sp;
+
+  /// <summary>
+  /// Instance implementace <see cref="IGEkochra"/> 
+  /// </summary>
+  public class GEkochra : GAppLogic, IGEkochra, ELDENIAServerGenerator482
+  {
+    /// <summary>
+    /// Načte data dle filtru
+    /// </summary>
+    /// <param name="filters">filtr tabulky EKOCHRA</param>
+    /// <returns>Tabulka EKOCHRA</returns>
+    public SeznamDataTable Trans_GetData(params GFilter<FilterEkochra>[] filters)
+    {
+      return ApplyClientFilter(GetDataCached(), filters);
+    }
+
+    /// <summary>
+    /// data cache
+    /// </summary>
+    protected virtual SeznamDataTable GetDataCached()
+    {
+      return FillDataTableCached<SeznamDataTable>("ekochra",
+        @"SELECT hra_pop, hra_pop_txt, k_v, k_xml FROM vas.ekochra",
+        null);
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("ELDENIAServerGenerator482", "482.32.0.0")]
+    SeznamDataTable IGEkochra.GetData(GFilter<FilterEkochra>[] filters)
+    {
+      return GetData(filters, true);
+    }
+
+    /// <summary>
+    /// Načte data dle filtru, případně v nové transakci
+    /// </summary>
+    [DebuggerNonUserCode]
+    [GeneratedCode("ELDENIAServerGenerator482", "482.32.0.0")]
+    public SeznamDataTable GetData(GFilter<FilterEkochra>[] filters, bool newTransaction = false)
+    {
+      try
+      {
+        if (newTransaction)
+          ReinitServerContext();
+        return Trans_GetData(filters);
+      }
+      catch (GException)
+      {
+        throw;
+      }
+      catch (Exception ex)
+      {
+        throw GetUnexpectedException(ex);
+      }
+      finally
+      {
+        if (newTransaction)
+          CondDbDisconnect();
+      }
+    }
+  }
+}

@@ -1,0 +1,7 @@
+namespace Telvovio.DocConv.Common
+{
+    public enum ConversionRuleType {
+        Common,
+        PdfToPdfA
+    }
+}

@@ -1,0 +1,4 @@
+namespace Telvovio.DocConv.Common
+{
+    public delegate void FileChangedEventHandler(object sender, GFileChangedEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Telvovio.DocConv.Common
+{
+    public delegate void GLogCallbackEventHandler(object sender, GLogCallbackEventArgs args);
+}

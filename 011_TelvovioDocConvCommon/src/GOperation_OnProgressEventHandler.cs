@@ -1,0 +1,4 @@
+namespace Telvovio.DocConv.Common
+{
+    public delegate void GOperation_OnProgressEventHandler(int Percentage, ref bool Cancel);
+}

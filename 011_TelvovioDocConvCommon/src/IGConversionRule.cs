@@ -1,0 +1,7 @@
+namespace Telvovio.DocConv.Common
+{
+    public interface IGConversionRule
+    {
+        ConversionRuleType Type { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Telvovio.DocConv.Common
+{
+    public enum LogSeverity
+    {
+        Info = 0x0,
+        Warning = 0x1,
+        Error = 0x2
+    }
+}

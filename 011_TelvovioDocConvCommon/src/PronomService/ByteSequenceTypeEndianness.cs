@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+namespace Telvovio.DocConv.Common.PronomService
+{
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nationalarchives.gov.uk/pronom/SignatureFile")]
+    public enum ByteSequenceTypeEndianness {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Big-endian")]
+        Bigendian,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Little-endian")]
+        Littleendian,
+    }
+}

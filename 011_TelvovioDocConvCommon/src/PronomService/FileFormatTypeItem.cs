@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+namespace Telvovio.DocConv.Common.PronomService
+{
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nationalarchives.gov.uk/pronom/SignatureFile", IncludeInSchema=false)]
+    public enum FileFormatTypeItem {
+        
+        /// <remarks/>
+        Extension,
+        
+        /// <remarks/>
+        HasPriorityOverFileFormatID,
+        
+        /// <remarks/>
+        InternalSignatureID,
+    }
+}

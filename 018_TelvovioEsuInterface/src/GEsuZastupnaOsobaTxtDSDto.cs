@@ -1,0 +1,46 @@
+using Telvovio.General;
+
+namespace Telvovio.Esu.Interface
+{
+    /// <summary>
+    ///     Struktura gindesu
+    /// </summary>
+    [GTable("gindesu", DbRefresh = false, DbFromVersion = "384.0.0")]
+    public class GEsuZastupnaOsobaTxtDSDto : IGDto
+    {
+        /// <summary>
+        ///     Příjmení
+        /// </summary>
+        [GLength(100)]
+        public GString prijmeni;
+
+        /// <summary>
+        ///     jméno
+        /// </summary>
+        [GLength(100)]
+        public GString jmeno;
+
+        /// <summary>
+        ///     Typ zastupce orgánu
+        /// </summary>
+        public GInt16 typ_zo;
+
+        /// <summary>
+        ///     utvar
+        /// </summary>
+        [GLength(100)]
+        public GString utvar;
+
+        /// <summary>
+        ///     Titul před jménem
+        /// </summary>
+        [GLength(35)]
+        public GString tit_pred;
+
+        /// <summary>
+        ///     Titul za jménem
+        /// </summary>
+        [GLength(35)]
+        public GString tit_za;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Telvovio.Calletix.NativeClient
+{
+    /// <summary>
+    /// Takes no arguments.
+    /// </summary>
+    public delegate void FormCloseDelegate();
+}

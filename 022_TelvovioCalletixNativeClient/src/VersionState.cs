@@ -1,0 +1,17 @@
+namespace Telvovio.Calletix.NativeClient
+{
+    /// <summary>
+    /// ProcessMessage refuses requests when the state is updateNeeded or unknownState.
+    /// </summary>
+    public enum VersionStateEnum
+    {
+        actualVersion = 0,
+        canUpdate = 1,
+        updateNeeded = 2,
+        oldWebApp = 3,
+        unknownState = 4
+    }
+
+    public delegate void VersionUpdateDelegate(VersionStateEnum state);
+
+}

@@ -1,0 +1,9 @@
+using Telvovio.General.ApplicationInterface;
+
+namespace Telvovio.General.ApplicationClient
+{
+    /// <summary>
+    /// Vrací uživatelská nastavení.
+    /// </summary>
+    public delegate IGUserSettings GGetUserSettingsDelegate();
+}

@@ -1,0 +1,19 @@
+using System;
+using Telvovio.General.ApplicationInterface ;
+
+namespace Telvovio.General.ApplicationClient
+{
+    /// <summary>
+    /// Enum pro výsledek inicializační sekvence
+    /// </summary>
+    public enum InitialSequenceResult
+    {
+        /// <summary>
+        /// Outcome of an initialization sequence.
+        /// </summary>
+        Success,
+        Error,
+        NeedMoreInfo,
+        Notice
+    }
+}

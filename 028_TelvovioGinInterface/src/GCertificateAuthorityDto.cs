@@ -1,0 +1,13 @@
+namespace Telvovio.Gin.Interface {
+	using Telvovio.General;
+	using Telvovio.GinService.Model;
+	using System.Security.Cryptography.X509Certificates;
+
+	/// <summary>
+	/// Adds nothing to GWflscauDto except the binding to the wflscau table.
+	/// </summary>
+	[GTableAttribute("wflscau", DbRefresh = false, DbFromVersion = "384.04.08.")]
+	public class GCertificateAuthorityDto : GWflscauDto
+	{
+	}
+}

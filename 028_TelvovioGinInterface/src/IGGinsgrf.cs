@@ -1,0 +1,43 @@
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationInterface.Base;
+using Telvovio.General.AppLogic;
+using GString = Telvovio.General.String;
+using GInt16 = Telvovio.General.Int16;
+using GInt32 = Telvovio.General.Int32;
+using GDateTime = Telvovio.General.DateTime;
+using GStringUni = Telvovio.General.GString;
+
+namespace Telvovio.Gin.Interface
+{
+  /// <summary>
+  /// The string must match the full name of the server class. In this file the alias makes GString
+  /// mean Telvovio.General.String, while GStringUni is Telvovio.General.GString, so the two names are
+  /// different types here.
+  /// </summary>
+  [ActivatedObject("Telvovio.Gin.Server.GGinsgrf")]
+  public interface IGGinsgrf : IGAppLogic
+  {
+    /// <summary>
+    /// Filters go through a params array, so calling with none is allowed.
+    /// </summary>
+    GGrafyDS.GinsgrfDataTable SeznamGrafu(params GFilter<GGrafyDS.ColGinsgrf>[] filtry);
+    /// <summary>
+    /// Založení nového grafu
+    /// </summary>
+    /// <param name="zaznam">založená data</param>
+    GStringUni VytvoritGraf(GGrafyDS.GinsgrfRow zaznam);
+
+    /// <summary>
+    /// Úprava grafu
+    /// </summary>
+    /// <param name="zaznam">zmenena data</param>
+    void UpravitGraf(GGrafyDS.GinsgrfRow zaznam);
+
+    /// <summary>
+    /// Naplní label pole, x osu, dataset, backgroundColor, borderColor vybraného grafu
+    /// </summary>
+    /// <param name="ixsGrf"> index grafu ve formě ixs</param>
+    void NaplnitDataProGraf(GStringUni ixsGrf);
+  }
+}

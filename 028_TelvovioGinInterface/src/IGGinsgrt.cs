@@ -1,0 +1,24 @@
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationInterface.Base;
+using Telvovio.General.AppLogic;
+using GString = Telvovio.General.String;
+using GInt16 = Telvovio.General.Int16;
+using GInt32 = Telvovio.General.Int32;
+using GDateTime = Telvovio.General.DateTime;
+
+namespace Telvovio.Gin.Interface
+{
+  /// <summary>
+  /// The string must match the full name of the server class. The aliases in this file make GString
+  /// and the other G names point at the Telvovio.General base types.
+  /// </summary>
+  [ActivatedObject("Telvovio.Gin.Server.GGinsgrt")]
+  public interface IGGinsgrt : IGAppLogic
+  {
+    /// <summary>
+    /// Filters go through a params array, so calling with none is allowed.
+    /// </summary>
+    GGrafyDS.GinsgrtDataTable SeznamMeritek(params GFilter<GGrafyDS.ColGinsgrt>[] filtry);
+  }
+}

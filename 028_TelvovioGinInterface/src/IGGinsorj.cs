@@ -1,0 +1,19 @@
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationInterface.Base;
+using Telvovio.General.AppLogic;
+
+namespace Telvovio.Gin.Interface
+{
+  /// <summary>
+  /// The string must match the full name of the server class that implements this contract.
+  /// </summary>
+  [ActivatedObject("Telvovio.Gin.Server.GGinsorj")]
+  public interface IGGinsorj : IGAppLogic
+  {
+    /// <summary>
+    /// Filters go through a params array, so calling with none is allowed.
+    /// </summary>
+    SeznamOrjDataSet SeznamOrj(params GFilter<FilGinsorj>[] filtry);
+  }
+}

@@ -1,0 +1,22 @@
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationInterface.Base;
+using Telvovio.General.AppLogic;
+
+namespace Telvovio.Gin.Interface
+{
+  /// <summary>
+  /// The string must match the full name of the server class that implements this contract.
+  /// </summary>
+  [ActivatedObject("Telvovio.Gin.Server.GGinssbu")]
+  public interface IGGinssbu : IGAppLogic
+  {
+    // nazev segmentu budovy
+    GString NazevSegmentuBudovy(GString budovaKod, GString segmentKod);
+
+    /// <summary>
+    /// Filters go through a params array, so calling with none is allowed.
+    /// </summary>
+    SeznamSegmentuBudovDataSet SeznamSegmentu(params GFilter<FilGinssbu>[] filters);
+  }
+}

@@ -1,0 +1,26 @@
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.AppLogic;
+
+namespace Telvovio.Gin.Interface
+{
+  /// <summary>
+  /// The string must match the full name of the server class that implements this contract.
+  /// </summary>
+  [ActivatedObject("Telvovio.Gin.Server.GGinstre")]
+  public interface IGGinstre : IGAppLogic
+  {
+    /// <summary>
+    /// Filters go through a params array, so calling with none is allowed.
+    /// </summary>
+    SeznamStredisekDataSet SeznamStredisek(params GFilter<FilGinstre>[] filters);
+    /// <summary>
+    /// Returns a single row, keyed by ixsTre.
+    /// </summary>
+    DetailStrediskaDataSet.DetailStrediskaRow NactiDetailStrediska(GString ixsTre);
+    /// <summary>
+    /// Maps an ixsIsu value to the centre ixs.
+    /// </summary>
+    GString GetIxsTreDleISU(GString ixsIsu);
+  }
+}

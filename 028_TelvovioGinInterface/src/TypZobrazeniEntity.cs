@@ -1,0 +1,16 @@
+namespace Telvovio.Gin.Interface
+{
+    /// <summary>
+    /// Edit is 4, not 3, which leaves room for flag-style values.
+    /// </summary>
+    public enum TypZobrazeniEntity
+    {
+        Preview = 0,
+
+        New = 1,
+
+        View = 2,
+
+        Edit = 4
+    }
+}

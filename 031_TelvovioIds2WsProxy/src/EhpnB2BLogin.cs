@@ -1,0 +1,12 @@
+using System.Web.Services;
+using System.Xml.Serialization;
+
+namespace Telvovio.Ids2.WsProxy
+{
+    public class EhpnB2BLogin
+    {
+        public string OVM { get; set; }
+        public string CertificateHash { get; set; }
+    }
+
+}

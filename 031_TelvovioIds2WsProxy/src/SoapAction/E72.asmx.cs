@@ -1,0 +1,36 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.Services;
+using System.Web.Services.Description;
+using System.Web.Services.Protocols;
+
+using Aib = Telvovio.Aib;
+using Iszr = Telvovio.Iszr;
+using General = Telvovio.General;
+using IszrClient = Telvovio.Iszr.Client;
+using Client = Telvovio.Iszr.Client;
+using Telvovio.Iszr.Client;
+
+namespace Telvovio.Ids2.WsProxy.SoapAction
+{
+    /// <summary>
+    /// SOAP endpoint for IszrOrgKompromitujAifo. The interface it implements fixes the method name
+    /// and types, so renaming either breaks the binding contract.
+    /// </summary>
+    [WebService(Namespace = "http://www.telvovio.cz")]
+    [System.ComponentModel.ToolboxItem(false)]
+    public class E72 : Ids2.WsProxy.BaseIszrWebService, Iszr.Interface.IszrOrgKompromitujAifoBinding
+    {
+        [WebMethod]
+        [SoapDocumentMethod("IszrOrgKompromitujAifo", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
+        public Iszr.Interface.OrgKompromitujAifoResponseType IszrOrgKompromitujAifo(Iszr.Interface.OrgKompromitujAifoType parametry)
+        {
+            // The base class receives the wrapped request for its own use, while the client gets
+            // the raw request object. The numeric code is shared with every other register
+            // endpoint.
+            return this.InvokeIszrWebMethod<Iszr.Interface.OrgKompromitujAifoResponseType, Client.GIszrOrgKompromitujAifo>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new Client.GIszrOrgKompromitujAifo(userProcess),
+                                            (client) => client.IszrOrgKompromitujAifo(parametry), 24700099);
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace Telvovio.Isoss.Interface.XsdTypy {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1")]
+    public partial class PrukazSluzebniCisloStatusDataType {
+        
+        private DavkaStatusType davkaStatusField;
+        
+        private IdTechnickeType davkaIdZpracovaniField;
+        
+        private HlaseniType hlaseniField;
+        
+        private string idField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Common:v1")]
+        public DavkaStatusType DavkaStatus {
+            get {
+                return this.davkaStatusField;
+            }
+            set {
+                this.davkaStatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Common:v1")]
+        public IdTechnickeType DavkaIdZpracovani {
+            get {
+                return this.davkaIdZpracovaniField;
+            }
+            set {
+                this.davkaIdZpracovaniField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Common:v1")]
+        public HlaseniType Hlaseni {
+            get {
+                return this.hlaseniField;
+            }
+            set {
+                this.hlaseniField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+}

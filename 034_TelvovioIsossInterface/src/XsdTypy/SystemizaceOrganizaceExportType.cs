@@ -1,0 +1,34 @@
+namespace Telvovio.Isoss.Interface.XsdTypy {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:cz:mvcr:isoss:schemas:Application:v2")]
+    public partial class SystemizaceOrganizaceExportType {
+        private SystemizaceOrganizaceExportDataType systemizaceOrganizaceDataField;
+
+        private string idField;
+
+        /// <remarks/>
+        public SystemizaceOrganizaceExportDataType SystemizaceOrganizaceData {
+            get {
+                return this.systemizaceOrganizaceDataField;
+            }
+            set {
+                this.systemizaceOrganizaceDataField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Telvovio.Isoss.Interface.XsdTypy {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Application:v1.2")]
+    public partial class ZamestnanecPomerPracovniZalozeniDavkaType {
+        
+        private IdTechnickeType davkaIdExterniField;
+        
+        private ZamestnanecPomerPracovniZalozeniType[] zamestnanecZalozeniField;
+        
+        private string idField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Common:v1")]
+        public IdTechnickeType DavkaIdExterni {
+            get {
+                return this.davkaIdExterniField;
+            }
+            set {
+                this.davkaIdExterniField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ZamestnanecZalozeni")]
+        public ZamestnanecPomerPracovniZalozeniType[] ZamestnanecZalozeni {
+            get {
+                return this.zamestnanecZalozeniField;
+            }
+            set {
+                this.zamestnanecZalozeniField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+}

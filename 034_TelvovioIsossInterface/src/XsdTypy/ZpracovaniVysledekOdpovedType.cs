@@ -1,0 +1,51 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+// Tento zdrojový kód byl automaticky vygenerován pomocí služby xsd, verze=4.8.3928.0.
+
+namespace Telvovio.Isoss.Interface.XsdTypy {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("ZpracovaniVysledekOdpoved", Namespace="urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1", IsNullable=false)]
+    public class ZpracovaniVysledekOdpovedType {
+        
+        private InfoType zpravaInfoField;
+        
+        private ZpracovaniVysledekOdpovedDataType zpravaDataField;
+        
+        private MetadataType zpravaMetadataField;
+        
+        public InfoType ZpravaInfo {
+            get {
+                return this.zpravaInfoField;
+            }
+            set {
+                this.zpravaInfoField = value;
+            }
+        }
+        
+        public ZpracovaniVysledekOdpovedDataType ZpravaData {
+            get {
+                return this.zpravaDataField;
+            }
+            set {
+                this.zpravaDataField = value;
+            }
+        }
+        
+        public MetadataType ZpravaMetadata {
+            get {
+                return this.zpravaMetadataField;
+            }
+            set {
+                this.zpravaMetadataField = value;
+            }
+        }
+    }
+}

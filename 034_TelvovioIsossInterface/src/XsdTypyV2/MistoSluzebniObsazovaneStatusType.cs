@@ -1,0 +1,47 @@
+namespace Telvovio.Isoss.Interface.XsdTypyV2 {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("MistoSluzebniObsazovaneStatus", Namespace="urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1", IsNullable=false)]
+    public class MistoSluzebniObsazovaneStatusType {
+        
+        private InfoType zpravaInfoField;
+        
+        private MistoSluzebniObsazovaneStatusDataType zpravaDataField;
+        
+        private MetadataType zpravaMetadataField;
+        
+        public InfoType ZpravaInfo {
+            get {
+                return this.zpravaInfoField;
+            }
+            set {
+                this.zpravaInfoField = value;
+            }
+        }
+        
+        public MistoSluzebniObsazovaneStatusDataType ZpravaData {
+            get {
+                return this.zpravaDataField;
+            }
+            set {
+                this.zpravaDataField = value;
+            }
+        }
+        
+        public MetadataType ZpravaMetadata {
+            get {
+                return this.zpravaMetadataField;
+            }
+            set {
+                this.zpravaMetadataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace Telvovio.Isoss.Interface.XsdTypyV2 {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Integration:File:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("SystemizaceOrganizaceDataExport", Namespace="urn:cz:mvcr:isoss:schemas:Integration:File:v1", IsNullable=false)]
+    public class SystemizaceOrganizaceDataExportType {
+        
+        private SystemizaceOrganizaceExportType souborDataField;
+        
+        private MetadataType souborMetadataField;
+        
+        public SystemizaceOrganizaceExportType SouborData {
+            get {
+                return this.souborDataField;
+            }
+            set {
+                this.souborDataField = value;
+            }
+        }
+        
+        public MetadataType SouborMetadata {
+            get {
+                return this.souborMetadataField;
+            }
+            set {
+                this.souborMetadataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+#pragma warning disable 1591
+
+namespace Telvovio.Isoss.Interface.XsdTypyV2 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Application:v1.2")]
+    public partial class ZamestnanecPomerPracovniZalozeniDavkaType {
+        private IdTechnickeType davkaIdExterniField;
+
+        private ZamestnanecPomerPracovniZalozeniType[] zamestnanecZalozeniField;
+
+        private string idField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Common:v1")]
+        public IdTechnickeType DavkaIdExterni {
+            get {
+                return this.davkaIdExterniField;
+            }
+            set {
+                this.davkaIdExterniField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ZamestnanecZalozeni")]
+        public ZamestnanecPomerPracovniZalozeniType[] ZamestnanecZalozeni {
+            get {
+                return this.zamestnanecZalozeniField;
+            }
+            set {
+                this.zamestnanecZalozeniField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,47 @@
+namespace Telvovio.Isoss.Interface.XsdTypyV2
+{
+
+    // Poznámka: Pro vygenerování kódu, který vyhovuje rozhraní .NET Framework, si můžete vyzkoušet vývojářský příkaz XML jazyka Schema nástroje Visual Studio
+    // (například  nástroj "xsd.exe {název souboru}", bez uvozovek).
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("ZamestnanecPomerPracovniZmenaPozadavekV2", Namespace="urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1", IsNullable=false)]
+    public class ZamestnanecPomerPracovniZmenaPozadavekV2Type {
+
+        private InfoType zpravaInfoField;
+
+        private ZamestnanecPomerPracovniZmenaDavkaType1 zpravaDataField;
+
+        private MetadataType zpravaMetadataField;
+
+        public InfoType ZpravaInfo {
+            get {
+                return this.zpravaInfoField;
+            }
+            set {
+                this.zpravaInfoField = value;
+            }
+        }
+
+        public ZamestnanecPomerPracovniZmenaDavkaType1 ZpravaData {
+            get {
+                return this.zpravaDataField;
+            }
+            set {
+                this.zpravaDataField = value;
+            }
+        }
+
+        public MetadataType ZpravaMetadata {
+            get {
+                return this.zpravaMetadataField;
+            }
+            set {
+                this.zpravaMetadataField = value;
+            }
+        }
+    }
+}

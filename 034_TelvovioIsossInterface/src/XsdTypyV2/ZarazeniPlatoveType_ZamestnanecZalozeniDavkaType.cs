@@ -1,0 +1,36 @@
+namespace Telvovio.Isoss.Interface.XsdTypyV2 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Application:v1.1")]
+    public partial class ZarazeniPlatoveType {
+        
+        private TridaPlatovaType tridaField;
+        
+        private StupenPlatovyType stupenField;
+        
+        /// <remarks/>
+        public TridaPlatovaType Trida {
+            get {
+                return this.tridaField;
+            }
+            set {
+                this.tridaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public StupenPlatovyType Stupen {
+            get {
+                return this.stupenField;
+            }
+            set {
+                this.stupenField = value;
+            }
+        }
+    }
+}

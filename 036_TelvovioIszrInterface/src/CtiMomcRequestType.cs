@@ -1,0 +1,37 @@
+using System.Xml.Serialization;
+
+namespace Telvovio.Iszr.Interface
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:ruian:schemas:CtiMomc:v2")]
+    [System.Xml.Serialization.XmlRootAttribute("CtiMomcRequest", Namespace="urn:cz:isvs:ruian:schemas:CtiMomc:v2", IsNullable=false)]
+    public partial class CtiMomcRequestType {
+        
+        private ZadostInfoType zadostInfoField;
+        
+        private CtiMomcDotazType dotazField;
+        
+        /// <remarks/>
+        public ZadostInfoType ZadostInfo {
+            get {
+                return this.zadostInfoField;
+            }
+            set {
+                this.zadostInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CtiMomcDotazType Dotaz {
+            get {
+                return this.dotazField;
+            }
+            set {
+                this.dotazField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace Telvovio.Iszr.Interface {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:isui:schemas:CtiPouKDatu:v2")]
+    [System.Xml.Serialization.XmlRootAttribute("CtiPouKDatuRequest", Namespace="urn:cz:isvs:isui:schemas:CtiPouKDatu:v2", IsNullable=false)]
+    public class CtiPouKDatuRequestType {
+        
+        private ZadostInfoType zadostInfoField;
+        
+        private CtiPouKDatuDotazType dotazField;
+        
+        public ZadostInfoType ZadostInfo {
+            get {
+                return this.zadostInfoField;
+            }
+            set {
+                this.zadostInfoField = value;
+            }
+        }
+        
+        public CtiPouKDatuDotazType Dotaz {
+            get {
+                return this.dotazField;
+            }
+            set {
+                this.dotazField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace Telvovio.Iszr.Interface {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:isui:schemas:CtiSpravniObvodKDatu:v2")]
+    [System.Xml.Serialization.XmlRootAttribute("CtiSpravniObvodKDatuRequest", Namespace="urn:cz:isvs:isui:schemas:CtiSpravniObvodKDatu:v2", IsNullable=false)]
+    public class CtiSprObvodKDatuRequestType {
+        
+        private ZadostInfoType zadostInfoField;
+        
+        private CtiSpravniObvodKDatuDotazType dotazField;
+        
+        public ZadostInfoType ZadostInfo {
+            get {
+                return this.zadostInfoField;
+            }
+            set {
+                this.zadostInfoField = value;
+            }
+        }
+        
+        public CtiSpravniObvodKDatuDotazType Dotaz {
+            get {
+                return this.dotazField;
+            }
+            set {
+                this.dotazField = value;
+            }
+        }
+    }
+}

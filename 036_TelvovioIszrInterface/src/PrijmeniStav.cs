@@ -1,0 +1,22 @@
+namespace Telvovio.Iszr.Interface {
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:aisc:schemas:AiscTypy:v1")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PrijmeniStav : PolozkaStav {
+        
+        private string prijmeniField;
+        
+        /// <remarks/>
+        public string Prijmeni {
+            get {
+                return this.prijmeniField;
+            }
+            set {
+                this.prijmeniField = value;
+            }
+        }
+    }
+}

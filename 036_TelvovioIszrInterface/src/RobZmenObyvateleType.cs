@@ -1,0 +1,21 @@
+namespace Telvovio.Iszr.Interface {
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRobZmenObyvatele:v1")]
+[System.Xml.Serialization.XmlRootAttribute("RobZmenObyvatele", Namespace="urn:cz:isvs:iszr:schemas:IszrRobZmenObyvatele:v1", IsNullable=false)]
+public partial class RobZmenObyvateleType : IszrZadostAifoIdAdrAbstractType {
+    
+    private RobZmenObyvateleTypeZadost zadostField;
+    
+    public RobZmenObyvateleTypeZadost Zadost {
+        get {
+            return this.zadostField;
+        }
+        set {
+            this.zadostField = value;
+        }
+    }
+}
+}

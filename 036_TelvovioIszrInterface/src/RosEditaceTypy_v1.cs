@@ -1,0 +1,44 @@
+namespace Telvovio.Iszr.Interface
+{
+    /// <remarks/>
+    [System.Serializable]
+    [System.Xml.Serialization.XmlType(AnonymousType = true, Namespace = "urn:cz:isvs:ros:schemas:RosEditaceTypy:v1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    public enum KodPravnihoStavuStavTypeStav
+    {
+
+        /// <remarks/>
+        spravny,
+
+        /// <remarks/>
+        nespravny,
+    }
+
+    /// <remarks/>
+    [System.Serializable]
+    [System.Xml.Serialization.XmlType(AnonymousType = true, Namespace = "urn:cz:isvs:ros:schemas:RosEditaceTypy:v1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    public enum LikvidatorStav2TypeStav
+    {
+
+        /// <remarks/>
+        spravny,
+
+        /// <remarks/>
+        nespravny,
+    }
+
+    /// <remarks/>
+    [System.Serializable]
+    [System.Xml.Serialization.XmlType(AnonymousType = true, Namespace = "urn:cz:isvs:ros:schemas:RosEditaceTypy:v1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    public enum LikvidatorStavTypeStav
+    {
+
+        /// <remarks/>
+        spravny,
+
+        /// <remarks/>
+        nespravny,
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Telvovio.Iszr.Interface
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:cz:isvs:iszr:schemas:IszrRppEditaceCiselniku:v1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute("RppEditaceCiselniku", Namespace = "urn:cz:isvs:iszr:schemas:IszrRppEditaceCiselniku:v1", IsNullable = false)]
+    public partial class RppEditaceCiselnikuType : IszrZadostAbstractType
+    {
+
+        private RppEditaceCiselnikuTypeZadost zadostField;
+
+        public RppEditaceCiselnikuTypeZadost Zadost
+        {
+            get
+            {
+                return this.zadostField;
+            }
+            set
+            {
+                this.zadostField = value;
+            }
+        }
+    }
+}

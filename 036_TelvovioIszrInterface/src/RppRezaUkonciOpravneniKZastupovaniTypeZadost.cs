@@ -1,0 +1,31 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Telvovio.Iszr.Interface
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "urn:cz:isvs:iszr:schemas:IszrRppRezaUkonciOpravneniKZastupovani:v1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RppRezaUkonciOpravneniKZastupovaniTypeZadost
+    {
+
+        private RppRezaUkonciOpravneniKZastupovaniDataType rppRezaUkonciOpravneniKZastupovaniDataField;
+
+        public RppRezaUkonciOpravneniKZastupovaniDataType RppRezaUkonciOpravneniKZastupovaniData
+        {
+            get
+            {
+                return this.rppRezaUkonciOpravneniKZastupovaniDataField;
+            }
+            set
+            {
+                this.rppRezaUkonciOpravneniKZastupovaniDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace Telvovio.Iszr.Interface {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:rpp:schemas:RppDotazyData:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RppVypisUkonNaZadostData", Namespace="urn:cz:isvs:rpp:schemas:RppDotazyData:v1", IsNullable=false)]
+    public partial class RppVypisUkonNaZadostDataType {
+        private string identifikatorUkonuField;
+
+        private System.DateTime kDatuField;
+
+        private bool kDatuFieldSpecified;
+
+        /// <remarks/>
+        public string IdentifikatorUkonu {
+            get {
+                return this.identifikatorUkonuField;
+            }
+            set {
+                this.identifikatorUkonuField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime KDatu {
+            get {
+                return this.kDatuField;
+            }
+            set {
+                this.kDatuField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KDatuSpecified {
+            get {
+                return this.kDatuFieldSpecified;
+            }
+            set {
+                this.kDatuFieldSpecified = value;
+            }
+        }
+    }
+}

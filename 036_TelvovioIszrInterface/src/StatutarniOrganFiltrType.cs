@@ -1,0 +1,24 @@
+namespace Telvovio.Iszr.Interface {
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:ros:schemas:RosDotazyTypy:v1")]
+public partial class StatutarniOrganFiltrType {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("Aifo", typeof(LokalniAifoType))]
+    [System.Xml.Serialization.XmlElementAttribute("FoTextemPobyt", typeof(FoTextemPobytFiltrType))]
+    [System.Xml.Serialization.XmlElementAttribute("NazevAdresa", typeof(NazevAdresaFiltrType))]
+    [System.Xml.Serialization.XmlElementAttribute("OsobaIco", typeof(int))]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+}

@@ -1,0 +1,59 @@
+namespace Telvovio.Iszr.Interface {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:cz:isvs:ruian:schemas:ZmenaTypy:v1")]
+    public partial class Text4000ZmenaType {
+        
+        private string puvodniHodnotaField;
+        
+        private string novaHodnotaField;
+        
+        private bool nullovatHodnotuField;
+        
+        private bool nullovatHodnotuFieldSpecified;
+        
+        /// <remarks/>
+        public string PuvodniHodnota {
+            get {
+                return this.puvodniHodnotaField;
+            }
+            set {
+                this.puvodniHodnotaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string NovaHodnota {
+            get {
+                return this.novaHodnotaField;
+            }
+            set {
+                this.novaHodnotaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool NullovatHodnotu {
+            get {
+                return this.nullovatHodnotuField;
+            }
+            set {
+                this.nullovatHodnotuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NullovatHodnotuSpecified {
+            get {
+                return this.nullovatHodnotuFieldSpecified;
+            }
+            set {
+                this.nullovatHodnotuFieldSpecified = value;
+            }
+        }
+    }
+}

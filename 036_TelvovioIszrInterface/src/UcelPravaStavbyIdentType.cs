@@ -1,0 +1,37 @@
+namespace Telvovio.Iszr.Interface {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iskn:schemas:UcelPravaStavbyIdentType:v1")]
+    public partial class UcelPravaStavbyIdentType {
+        
+        private string kodField;
+        
+        private string nazevField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger")]
+        public string Kod {
+            get {
+                return this.kodField;
+            }
+            set {
+                this.kodField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Nazev {
+            get {
+                return this.nazevField;
+            }
+            set {
+                this.nazevField = value;
+            }
+        }
+    }
+}

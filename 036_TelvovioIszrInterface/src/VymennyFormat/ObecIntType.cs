@@ -1,0 +1,113 @@
+namespace Telvovio.Iszr.Interface.VymennyFormat {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:ruian:schemas:ObecIntTypy:v1")]
+    public class ObecIntType {
+        
+        private int kodField;
+        
+        private bool kodFieldSpecified;
+        
+        private string nazevField;
+        
+        private bool nespravnyField;
+        
+        private bool nespravnyFieldSpecified;
+        
+        private int statusKodField;
+        
+        private bool statusKodFieldSpecified;
+
+        private OkresIntType okresField;
+
+        private PouIntType pouField;
+
+        public int Kod {
+            get {
+                return this.kodField;
+            }
+            set {
+                this.kodField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KodSpecified {
+            get {
+                return this.kodFieldSpecified;
+            }
+            set {
+                this.kodFieldSpecified = value;
+            }
+        }
+        
+        public string Nazev {
+            get {
+                return this.nazevField;
+            }
+            set {
+                this.nazevField = value;
+            }
+        }
+        
+        public bool Nespravny {
+            get {
+                return this.nespravnyField;
+            }
+            set {
+                this.nespravnyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NespravnySpecified {
+            get {
+                return this.nespravnyFieldSpecified;
+            }
+            set {
+                this.nespravnyFieldSpecified = value;
+            }
+        }
+        
+        public int StatusKod {
+            get {
+                return this.statusKodField;
+            }
+            set {
+                this.statusKodField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StatusKodSpecified {
+            get {
+                return this.statusKodFieldSpecified;
+            }
+            set {
+                this.statusKodFieldSpecified = value;
+            }
+        }
+        
+        public OkresIntType Okres {
+            get {
+                return this.okresField;
+            }
+            set {
+                this.okresField = value;
+            }
+        }
+
+        public PouIntType Pou {
+            get {
+                return this.pouField;
+            }
+            set {
+                this.pouField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,274 @@
+namespace Telvovio.Iszr.Interface.VymennyFormat {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:cz:isvs:ruian:schemas:OrpIntTypy:v1")]
+    public class OrpGMLIntType : AbstractFeatureType
+    {
+
+        private int kodField;
+
+        private bool kodFieldSpecified;
+
+        private string nazevField;
+
+        private bool nespravnyField;
+
+        private bool nespravnyFieldSpecified;
+
+        private int spravniObecKodField;
+
+        private bool spravniObecKodFieldSpecified;
+
+        private VuscIntType vuscField;
+
+        private System.DateTime platiOdField;
+
+        private bool platiOdFieldSpecified;
+
+        private System.DateTime platiDoField;
+
+        private bool platiDoFieldSpecified;
+
+        private long idTransakceField;
+
+        private bool idTransakceFieldSpecified;
+
+        private long globalniIdNavrhuZmenyField;
+
+        private bool globalniIdNavrhuZmenyFieldSpecified;
+
+        private GeometrieOrpIntType geometrieField;
+
+        private NespravnyUdajType[] nespravneUdajeField;
+
+        public int Kod
+        {
+            get
+            {
+                return this.kodField;
+            }
+            set
+            {
+                this.kodField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KodSpecified
+        {
+            get
+            {
+                return this.kodFieldSpecified;
+            }
+            set
+            {
+                this.kodFieldSpecified = value;
+            }
+        }
+
+        public string Nazev
+        {
+            get
+            {
+                return this.nazevField;
+            }
+            set
+            {
+                this.nazevField = value;
+            }
+        }
+
+        public bool Nespravny
+        {
+            get
+            {
+                return this.nespravnyField;
+            }
+            set
+            {
+                this.nespravnyField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NespravnySpecified
+        {
+            get
+            {
+                return this.nespravnyFieldSpecified;
+            }
+            set
+            {
+                this.nespravnyFieldSpecified = value;
+            }
+        }
+
+        public int SpravniObecKod
+        {
+            get
+            {
+                return this.spravniObecKodField;
+            }
+            set
+            {
+                this.spravniObecKodField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SpravniObecKodSpecified
+        {
+            get
+            {
+                return this.spravniObecKodFieldSpecified;
+            }
+            set
+            {
+                this.spravniObecKodFieldSpecified = value;
+            }
+        }
+
+        public VuscIntType Vusc
+        {
+            get
+            {
+                return this.vuscField;
+            }
+            set
+            {
+                this.vuscField = value;
+            }
+        }
+
+        public System.DateTime PlatiOd
+        {
+            get
+            {
+                return this.platiOdField;
+            }
+            set
+            {
+                this.platiOdField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PlatiOdSpecified
+        {
+            get
+            {
+                return this.platiOdFieldSpecified;
+            }
+            set
+            {
+                this.platiOdFieldSpecified = value;
+            }
+        }
+
+        public System.DateTime PlatiDo
+        {
+            get
+            {
+                return this.platiDoField;
+            }
+            set
+            {
+                this.platiDoField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PlatiDoSpecified
+        {
+            get
+            {
+                return this.platiDoFieldSpecified;
+            }
+            set
+            {
+                this.platiDoFieldSpecified = value;
+            }
+        }
+
+        public long IdTransakce
+        {
+            get
+            {
+                return this.idTransakceField;
+            }
+            set
+            {
+                this.idTransakceField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IdTransakceSpecified
+        {
+            get
+            {
+                return this.idTransakceFieldSpecified;
+            }
+            set
+            {
+                this.idTransakceFieldSpecified = value;
+            }
+        }
+
+        public long GlobalniIdNavrhuZmeny
+        {
+            get
+            {
+                return this.globalniIdNavrhuZmenyField;
+            }
+            set
+            {
+                this.globalniIdNavrhuZmenyField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GlobalniIdNavrhuZmenySpecified
+        {
+            get
+            {
+                return this.globalniIdNavrhuZmenyFieldSpecified;
+            }
+            set
+            {
+                this.globalniIdNavrhuZmenyFieldSpecified = value;
+            }
+        }
+
+        public GeometrieOrpIntType Geometrie
+        {
+            get
+            {
+                return this.geometrieField;
+            }
+            set
+            {
+                this.geometrieField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlArrayItem("NespravnyUdaj", Namespace = "urn:cz:isvs:ruian:schemas:CommonTypy:v1", IsNullable = false)]
+        public NespravnyUdajType[] NespravneUdaje
+        {
+            get
+            {
+                return this.nespravneUdajeField;
+            }
+            set
+            {
+                this.nespravneUdajeField = value;
+            }
+        }
+    }
+
+}

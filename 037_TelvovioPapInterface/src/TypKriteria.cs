@@ -1,0 +1,17 @@
+namespace Telvovio.Pap.Interface {
+    using System.Xml.Serialization;
+    using System;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:mmr:schemas:CommonZPTypes:v100")]
+    public enum TypKriteria {
+        
+        Minimalizační,
+        
+        Maximalizační,
+    }
+}

@@ -1,0 +1,19 @@
+namespace Telvovio.Pap.Interface {
+    using System.Xml.Serialization;
+    using System;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:mmr:schemas:ZiskejSeznamNamitekOdpoved:v100")]
+    public enum TypOznameniType {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Oznámení o rozhodnutí o námitce")]
+        Oznámeníorozhodnutíonámitce,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Oznámení o odmítnutí námitky")]
+        Oznámeníoodmítnutínámitky,
+    }
+}

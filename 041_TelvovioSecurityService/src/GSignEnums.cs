@@ -1,0 +1,156 @@
+namespace Telvovio.Security.Service
+{
+    public enum AsyncJobStatus
+    {
+        PinEnterOnWebNeeded,
+    }
+
+    public enum AsyncJobType
+    {
+        RemsigHashSign,
+    }
+
+    public enum GSgnWebserviceType
+    {
+        Gts01,
+        Ica_RemoteSeal,
+        Monet_RemoteSeal,
+        GSignerWcfService,
+        DKS,
+        S602_SecuSign,
+        Cesyp,
+        Ica_RemoteSeal_v2,
+        UPVS,
+        RemSig,
+        S602_SecuSign_NET,
+    }
+
+    /// <summary>
+    /// Failed is 0, so a default or uninitialised value reads as a failure and never as OK.
+    /// </summary>
+    public enum GSignatureAttemptStatus
+    {
+        OK = 1,
+        Failed = 0,
+    }
+
+    public enum GSignatureAttemptType
+    {
+        Timestamp,
+        IcaRemoteSeal,
+        CesypSeal,
+        RemSigSeal,
+    }
+
+    /// <summary>
+    /// Values step by 10 so new statuses can be put between them without renumbering; 390 is not
+    /// used.
+    /// </summary>
+    public enum GSignatureVerificationStatus
+    {
+        /// <summary>
+        /// Member names stand as written and must not be renamed, because a renamed member no
+        /// longer matches its stored or serialised name.
+        /// </summary>
+        Neurceno = 0,
+        Neprovedeno = 5,
+        OK = 10,
+        InterniChyba = 20,
+        Nepodporovano = 30,
+        ChybaDat = 40,
+        NeniNainstalovanNutnySoftware = 50,
+        ChybiParametr = 60,
+        ParametrJePrilisVelky = 70,
+        CertifikatNenalezen = 80,
+        NeduveryhodnyCertifikat = 90,
+        ZneplatnenyCertifikat = 100,
+        VyprselaDobaPlatnostiCertifikatu = 110,
+        NekorektniCertifikat = 120,
+        CertifikacniAutoritaCertifikatNenalezen = 130,
+        CertifikacniAutoritaNeduveryhodnyCertifikat = 140,
+        CertifikacniAutoritaZneplatnenyCertifikat = 150,
+        CertifikacniAutoritaVyprselaDobaPlatnostiCertifikatu = 160,
+        CertifikacniAutoritaNekorektniCertifikat = 170,
+        PodpisNenalezen = 180,
+        ChybnyPodpis = 190,
+        DokumentNenalezen = 200,
+        PrivatniKlicNenalezen = 210,
+        SpatneHesloKPrivatnimuKlici = 220,
+        PrivatniKlicNelzeNajit = 230,
+        NeniDefinovanaJednoznacnaIdentifikacePrivatnihoKlice = 240,
+        PrerusenoUzivatelem = 250,
+        VyprselCasovyLimitProKontrolu = 260,
+        OperaceZrusena = 270,
+        CertifikacniAutoritaNezarazenaMeziDuveryhodne = 280,
+        InterniChybaDB = 290,
+        NepodariloSeInicializovatSitovySubsystem = 300,
+        ChybnaHodnotaParametru = 310,
+        CasoveRazitkoNenalezeno = 320,
+        ChybneCasoveRazitko = 330,
+        NepodariloSeNavazatSpojeniSAutoritouCasovehoRazitka = 340,
+        PriKomunikaciSAutoritouCasovehoRazitkaVzniklaChyba = 350,
+        AutoritaCasovehoRazitkaVratilaChybu = 360,
+        OdvolaniCertifikatuNeexistujiPlatneInformace = 370,
+        OdvolaniCertifikatuNelzeStahnoutInformace = 380,
+        NepodariloSeOveritDuveryhodnostCertifikatu = 400,
+    }
+
+    /// <summary>
+    /// Values step by 10; Unspecified = 0 is the default when no time source was chosen.
+    /// </summary>
+    public enum GVerifiedToTimeType
+    {
+        Unspecified = 0,
+        AttachedTimestamp = 10,
+        SignatureSigningTime = 20,
+        EmailRecievedTime = 30,
+        EmailDownloadTime = 40,
+        UserDefined = 50,
+        InsertedToSystem = 60,
+        VerificationTime = 70,
+    }
+
+    /// <summary>
+    /// Comleted is spelled as written; renaming it changes the serialised name.
+    /// </summary>
+    public enum MultipleSignState
+    {
+        Started,
+        Comleted,
+    }
+
+    /// <summary>
+    /// Implicit values follow declaration order, so inserting a method shifts every later value.
+    /// </summary>
+    public enum SBBXmlSignatureMethod
+    {
+        xsmDSS,
+        xsmRSA_MD5,
+        xsmRSA_SHA1,
+        xsmRSA_SHA256,
+        xsmRSA_SHA384,
+        xsmRSA_SHA512,
+        xsmRSA_RIPEMD160,
+        xsmECDSA_SHA1,
+        xsmGOST1994,
+        xsmGOST2001,
+        xsmRSA_SHA224,
+        xsmRSA_Whirlpool,
+        xsmDSA_SHA256,
+        xsmECDSA_SHA224,
+        xsmECDSA_SHA256,
+        xsmECDSA_SHA384,
+        xsmECDSA_SHA512,
+        xsmECDSA_RIPEMD160,
+        xsmECDSA_Whirlpool,
+        xsmRSA_PSS,
+        xsmRSA_PSS_MD5_MGF1,
+        xsmRSA_PSS_SHA1_MGF1,
+        xsmRSA_PSS_SHA224_MGF1,
+        xsmRSA_PSS_SHA256_MGF1,
+        xsmRSA_PSS_SHA384_MGF1,
+        xsmRSA_PSS_SHA512_MGF1,
+        xsmRSA_PSS_RIPEMD160_MGF1,
+        xsmRSA_PSS_Whirlpool_MGF1,
+    }
+}

@@ -1,0 +1,6 @@
+using Telvovio.General;
+
+namespace Telvovio.Spi.Interface
+{
+    public class GCreateBalikResponseDto : GBalikWithActionReadResponseDto, IGDto { }
+}

@@ -1,0 +1,9 @@
+using Telvovio.General;
+
+namespace Telvovio.Spi.Interface
+{
+    /// <summary>
+    /// Carries no data.
+    /// </summary>
+    public class GGenerateIxsZupDto : IGDto { }
+}

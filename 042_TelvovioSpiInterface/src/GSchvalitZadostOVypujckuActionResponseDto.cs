@@ -1,0 +1,12 @@
+using Telvovio.General;
+
+namespace Telvovio.Spi.Interface
+{
+    /// <summary>
+    /// Carries no data.
+    /// </summary>
+    public class GSchvalitZadostOVypujckuActionResponseDto : IGDto
+    {
+        
+    }
+}

@@ -1,0 +1,9 @@
+using Telvovio.General;
+
+namespace Telvovio.Spi.Interface
+{
+    /// <summary>
+    /// Returns the package state after the cancellation.
+    /// </summary>
+    public class GStornoPrideleniSpisovneActionResponseDto : GBalikWithActionReadResponseDto, IGDto { }
+}

@@ -1,0 +1,10 @@
+using Telvovio.General;
+namespace Telvovio.Spi.Interface
+{
+	/// <summary>
+	/// Empty response.
+	/// </summary>
+	public class GVratitZtracenyZeSpisovnyActionResponseDto : IGDto
+	{
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Reflection;
+using System.Runtime.Serialization;
+using Telvovio.General;
+
+namespace Telvovio.Support.EvaluationEngine
+{
+	/// <summary>
+	/// Script error. The three-argument constructor does not stop the ADT core.
+	/// </summary>
+	[Serializable()]
+	public class GAdtInvalidScriptException : GAdtException, IGObject
+	{
+		/// <summary>
+		/// NoInlining keeps GetCallingAssembly on the constructing code, whose resources supply the
+		/// message text.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public GAdtInvalidScriptException(int a_code, int a_resourceCodeForAdtErrText, GAdtCommand a_AdtCommand) : base(a_code, Assembly.GetCallingAssembly(), PrepareMessage(a_resourceCodeForAdtErrText, Assembly.GetCallingAssembly()))
+		{
+			// AdtErrNumber is fixed whatever a_code is. a_code still goes to the base as its code,
+			// so the two values can differ.
+			_AdtErrNumber = -13000;
+			_AdtErrText = PrepareMessage(a_resourceCodeForAdtErrText, Assembly.GetCallingAssembly());
+			_AdtCommand = a_AdtCommand;
+			_hard_error = false;		// command does not cause the ADT core to be stopped
+		}
+		
+		public GAdtInvalidScriptException(): base()
+		{}
+		
+		public GAdtInvalidScriptException(string message): base(message)
+		{}
+		
+		public GAdtInvalidScriptException(string message, Exception innerException): base(message, innerException)
+		{}
+		
+		protected GAdtInvalidScriptException(SerializationInfo serializationInfo, StreamingContext streamingContext): base(serializationInfo, streamingContext)
+		{}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Telvovio.Support.SignVerify
+{
+	/// <summary>
+	/// No members.
+	/// </summary>
+	public class GSignatureValidator
+	{
+	}
+}

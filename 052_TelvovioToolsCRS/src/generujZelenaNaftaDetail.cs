@@ -1,0 +1,68 @@
+namespace Telvovio.Tools.CRS {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.aquasoft.cz/IZR/")]
+    public class GenerujZelenaNaftaDetail {
+        
+        private System.DateTime dATUMField;
+        
+        private string kATEGORIEKODField;
+        
+        private string kATEGORIEPOPISField;
+        
+        private string pOCETKUSUField;
+        
+        private decimal pREPOCETVDJField;
+        
+        public System.DateTime DATUM {
+            get {
+                return this.dATUMField;
+            }
+            set {
+                this.dATUMField = value;
+            }
+        }
+        
+        public string KATEGORIEKOD {
+            get {
+                return this.kATEGORIEKODField;
+            }
+            set {
+                this.kATEGORIEKODField = value;
+            }
+        }
+        
+        public string KATEGORIEPOPIS {
+            get {
+                return this.kATEGORIEPOPISField;
+            }
+            set {
+                this.kATEGORIEPOPISField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
+        public string POCETKUSU {
+            get {
+                return this.pOCETKUSUField;
+            }
+            set {
+                this.pOCETKUSUField = value;
+            }
+        }
+        
+        public decimal PREPOCETVDJ {
+            get {
+                return this.pREPOCETVDJField;
+            }
+            set {
+                this.pREPOCETVDJField = value;
+            }
+        }
+    }
+}

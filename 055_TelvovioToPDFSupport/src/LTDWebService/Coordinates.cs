@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+
+namespace Telvovio.ToPDF.Support.LTDWebService {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://software602.com/longtermdocs/")]
+    public class Coordinates {
+        public int bottom_left_x { get; set; }
+
+        public int top_right_x { get; set; }
+
+        public int bottom_left_y { get; set; }
+
+        public int top_right_y { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+namespace Telvovio.ToPDF.Support.LTDWebService {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://software602.com/longtermdocs/")]
+    public class RevocationData {
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")]
+        public byte[] Data { get; set; }
+
+        public string Source { get; set; }
+    }
+}

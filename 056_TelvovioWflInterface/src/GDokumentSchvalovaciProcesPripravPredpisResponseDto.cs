@@ -1,0 +1,37 @@
+using System.Xml.Serialization;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General;
+using Telvovio.Documents;
+
+namespace Telvovio.Wfl.Interface
+{
+    /// <gboCons addCons="1804230901" addConsClient="1812212301">
+    /// <gboDto reqAdd="DAL;ADM;EXM" reqEdit="DAL;ADM;EXM;DEV" reqDelete="DAL;ADM;EXM;DEV" reqGet="DAL;ADM;SPI;EXP;EXP_BLOCKED" reqUnderCons="DAL;ADM;STR;POZ" reqUnderConsClient="ANO" reqNotCons="" reqValid="1326:1604:1178:1584:1445:1795:1792" reqTestAccess= "DAL;STR;POZ" dtoDes="GWfspidDto" />
+    /// </gboCons>
+    /// </summary>
+    public class GDokumentSchvalovaciProcesPripravPredpisResponseDto : IGDto
+    {
+        /// <summary>
+        /// IxsSpd is the single value returned to the caller and stays unset when the parameterless
+        /// constructor is used.
+        /// </summary>
+        public GString IxsSpd { get; set; }
+
+        /// <summary>
+        /// The parameterless constructor lets the serializer build an instance before it fills the
+        /// properties.
+        /// </summary>
+        public GDokumentSchvalovaciProcesPripravPredpisResponseDto() { }
+
+        /// <summary>
+        /// Slouží pro výpis seznampožadavků ze schvalovacího procesu přdáno kvůli wfldpzn zobrazení
+        /// </summary>
+        /// <param name="ixsSpd"></param>
+        public GDokumentSchvalovaciProcesPripravPredpisResponseDto(GString ixsSpd) : this()
+        {
+            // The value is stored as given, with no check for null or emptiness.
+            IxsSpd = ixsSpd;
+        }
+    }
+
+}

@@ -1,0 +1,5 @@
+namespace Telvovio.Wfl.Interface
+{
+    using Gen = General;
+
+}

@@ -1,0 +1,12 @@
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface.TypeScript.TsServiceFactoryModel;
+
+
+namespace Telvovio.Wfl.Interface {
+    public class GMetadataSpisDto : IGDto {
+        /// <summary>
+        /// Identifies the record whose metadata is exported into GMetadataSpisOutputDto.Data.
+        /// </summary>
+        public GString IxpSpis { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Telvovio.Wfl.Interface
+{
+
+  /// <summary>
+  /// Typ sestavy.
+  /// </summary>
+  /// <remarks>C#: public enum GPpoTpTypeEnum</remarks>
+  public enum GPpoTpTypeEnum
+  {
+    /// <summary>
+    /// Values come in groups of ten: full protocols, daily ones, and the object log at twenty.
+    /// </summary>
+    KompletniTransakcniProtokol = 0,
+    ProtokolPrijmuAOdeslani = 1,
+    TransakcniProtokolZmen = 2,
+    DenniKompletniTransakcniProtokolZmenZud = 10,
+    DenniProtokolPrijmuAOdeslani = 11,
+    DenniTransakcniProtokolZmenZud = 12,
+    TransakcniLogObjektu = 20
+  } // enum GPpoTpTypeEnum
+}

@@ -1,0 +1,30 @@
+namespace Telvovio.Wfl.Interface
+{
+
+  /// <summary>
+  /// Zdroj podpisu.
+  /// </summary>
+  /// <remarks>C#: public enum GPrizSgnGin</remarks>
+  public enum GPrizSgnGin
+  {
+    /// <summary>
+    /// Zdroj není určen
+    /// </summary>
+    Neurceno = 0,
+
+    /// <summary>
+    /// Mimo systém
+    /// </summary>
+    Mimo_system = 1,
+
+    /// <summary>
+    /// Ginis ručně
+    /// </summary>
+    Ginis_rucni = 2,
+
+    /// <summary>
+    /// Ginis automaticky
+    /// </summary>
+    Ginis_automaticky = 3
+  }
+}

@@ -1,0 +1,33 @@
+namespace Telvovio.Wfl.Interface
+{
+
+  /// <summary>
+  /// Řízení povolení vyřízení
+  /// Autorizace (závazné schválení) konceptu
+  /// </summary>
+  /// <remarks>C#: public enum GWflczpvEnum</remarks>
+  public enum GWflczpvEnum
+  {
+    /// <summary>
+    /// Komponenta čeká na potvrzení vyřízení všech komponent provázaných do balíku
+    /// </summary>
+    Nevyrizeno = 0,
+
+    /// <summary>
+    /// Vyřízení bylo povoleno.
+    /// Od verze 4.4 zahrnuje i povolení ověřeného konceptu.
+    /// </summary>
+    Povoleno = 1,
+
+    /// <summary>
+    /// Balík (resp. jednotlivé dokumenty uvnitř) se vrací do příslušného stavu k dalšímu zpracování
+    /// Od verze 4.4 to znamená i kompletní vrácení ke zpracování.
+    /// </summary>
+    VracenoKPrepracovani = 2,
+
+    /// <summary>
+    /// Neurčeno
+    /// </summary>
+    Neurceno = 99
+  }// GWflczpvEnum
+}

@@ -1,0 +1,772 @@
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationServer;
+using Telvovio.General.GeneratedBy;
+using Telvovio.Wfl.Interface;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Telvovio.Wfl.Server
+{
+	/// <summary>
+	/// Podpisová kniha.
+	/// </summary>
+	public partial class GElectronicSignatureBookRequestService : GAppLogicService<GPodpisovaKnihaDto, GPodpisovaKnihaFilter>, IGElectronicSignatureBookRequest, IGAppLogic, IGObject, IGHledaniIdentifikatoru, ELDENIAServerGenerator482
+	{
+		/// <summary>
+		/// Vytvoření dat do FlexiGridu pro podpisovou knihu.
+		/// </summary>
+		/// <param name="Rq">Request.</param>
+		/// <returns>Response.</returns>
+		public GServiceReadResponse<GPodpisovaKnihaPocetZadostiDto> Trans_Commit_GetAllRqCountGrid(GServiceListRequest<GPodpisovaKnihaFilter> Rq)
+		{
+			// Three independent date-range filters, each set only when its filter arrives with
+			// exactly two values: OD bounds dat_vyrizeni, DoDat bounds dat_vyriz_plan, ODat bounds
+			// dat_pozad.
+			GEpkDateTimeDto gepkDateTimeDto_ = new GEpkDateTimeDto();
+			GEpkDateTimeDto gepkDateTimeDto_2 = new GEpkDateTimeDto();
+			GEpkDateTimeDto gepkDateTimeDto_3 = new GEpkDateTimeDto();
+			GString gstring_ = new GString();
+			GString gstring_2 = new GString("1");
+			// The value 99 marks "not supplied"; the checks after the loop throw when the list
+			// type stays at 99, and for Odeslane when the second value also stays at 99.
+			TypSeznamuEpk typSeznamuEpk_ = (TypSeznamuEpk)99;
+			GWflczpvEnum gwflczpvEnum = (GWflczpvEnum)99;
+			EpkZpusobVyrizeniEnum epkZpusobVyrizeniEnum = EpkZpusobVyrizeniEnum.Neurceno;
+			GInt32 gint = new GInt32(0);
+			// True selects the active table wflszps, false the history table wflhzps; the Vyrizene
+			// branch and the Schvaleno and Vraceno outcomes of Odeslane switch it to false, and
+			// every table-qualified condition built afterwards follows this choice.
+			bool flag = true;
+			TypPozadavkuEpk? typPozadavkuEpk = null;
+			foreach (GFilter<GPodpisovaKnihaFilter> gfilter_ in Rq.Filters)
+			{
+				bool flag2 = gfilter_.FilterId == GPodpisovaKnihaFilter.ODat || gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat || gfilter_.FilterId == GPodpisovaKnihaFilter.OD;
+				if (flag2)
+				{
+					bool flag3 = gfilter_.Values != null && gfilter_.Values.Length == 2;
+					if (flag3)
+					{
+						// The upper bound is the day after the second date, so the range is
+						// half-open and includes the whole last day; for example 1.3. to 5.3.
+						// becomes >= 1.3. and < 6.3.
+						GDateTime gdatetime_ = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[0].ToString())));
+						GDateTime gdatetime_2 = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[1].ToString())).AddDays(1.0));
+						bool flag4 = gfilter_.FilterId == GPodpisovaKnihaFilter.OD;
+						if (flag4)
+						{
+							gepkDateTimeDto_.State = (GBoolean)true;
+							gepkDateTimeDto_.DatumOd = gdatetime_;
+							gepkDateTimeDto_.DatumDo = gdatetime_2;
+						}
+						bool flag5 = gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat;
+						if (flag5)
+						{
+							gepkDateTimeDto_2.State = (GBoolean)true;
+							gepkDateTimeDto_2.DatumOd = gdatetime_;
+							gepkDateTimeDto_2.DatumDo = gdatetime_2;
+						}
+						bool flag6 = gfilter_.FilterId == GPodpisovaKnihaFilter.ODat;
+						if (flag6)
+						{
+							gepkDateTimeDto_3.State = (GBoolean)true;
+							gepkDateTimeDto_3.DatumOd = gdatetime_;
+							gepkDateTimeDto_3.DatumDo = gdatetime_2;
+						}
+					}
+				}
+				bool flag7 = gfilter_.FilterId == GPodpisovaKnihaFilter.DatumKdy;
+				if (flag7)
+				{
+					gstring_ = gfilter_.Value.ToString();
+				}
+				bool flag8 = gfilter_.FilterId == GPodpisovaKnihaFilter.EpkSeznam;
+				if (flag8)
+				{
+					gstring_2 = gfilter_.Value.ToString();
+				}
+				bool flag9 = gfilter_.FilterId == GPodpisovaKnihaFilter.TypSeznamuEpk;
+				if (flag9)
+				{
+					typSeznamuEpk_ = (TypSeznamuEpk)int.Parse(gfilter_.Value.ToString());
+				}
+				bool flag10 = gfilter_.FilterId == GPodpisovaKnihaFilter.GWflczpvEnum;
+				if (flag10)
+				{
+					gwflczpvEnum = (GWflczpvEnum)int.Parse(gfilter_.Value.ToString());
+				}
+				bool flag11 = gfilter_.FilterId == GPodpisovaKnihaFilter.TypKomu;
+				if (flag11)
+				{
+					gint = int.Parse(gfilter_.Value.ToString());
+				}
+				bool flag12 = gfilter_.FilterId == GPodpisovaKnihaFilter.EpkZpusobVyrizeniEnum;
+				if (flag12)
+				{
+					epkZpusobVyrizeniEnum = (EpkZpusobVyrizeniEnum)int.Parse(gfilter_.Value.ToString());
+				}
+				bool flag13 = gfilter_.FilterId == GPodpisovaKnihaFilter.CisloSo;
+				if (flag13)
+				{
+					// The CisloSo value is parsed but not kept, so a non-numeric value still
+					// throws a FormatException here.
+					int.Parse(gfilter_.Value.ToString());
+				}
+				bool flag15 = gfilter_.FilterId == GPodpisovaKnihaFilter.TypPozadavkuEpk;
+				if (flag15)
+				{
+					typPozadavkuEpk = (TypPozadavkuEpk)int.Parse(gfilter_.Value.ToString());
+				}
+			}
+			bool flag16 = typSeznamuEpk_ == (TypSeznamuEpk)99;
+			if (flag16)
+			{
+				throw new GException(32000124, 32000166, Array.Empty<object>());
+			}
+			bool flag17 = typSeznamuEpk_ == TypSeznamuEpk.Odeslane && gwflczpvEnum == (GWflczpvEnum)99;
+			if (flag17)
+			{
+				throw new GException(32000125, 32000167, Array.Empty<object>());
+			}
+			GSelectBuilder gselectBuilder = new GSelectBuilder();
+			// An empty list from SetFiltrNaAgendyVZastupu is rejected with a non-fatal error. A
+			// null list is accepted and adds no agenda condition at all.
+			List<GInt16> list = this.SetFiltrNaAgendyVZastupu();
+			bool flag18 = list != null && list.Count == 0;
+			if (flag18)
+			{
+				throw new GNonFatalException(32000127, 32000005, Array.Empty<object>());
+			}
+			string text = "";
+			bool flag19 = list != null && list.Count > 0;
+			if (flag19)
+			{
+				// One "?" placeholder per agenda code; the codes are bound later through
+				// list.ToArray(), so the placeholder count and the list stay in step.
+				text = string.Join<string>(",", from num in list
+											   select "?");
+			}
+			// ssl_epk_plus chooses which request-type columns are counted. -1 gives a reduced set,
+			// 1, 2 and 3 give progressively larger sets, and any other value falls back to 10, 20
+			// and 30. The filter built in GetRqCountBaseSb uses the same mapping, so the two must
+			// be changed together.
+			int databaseParameter = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus", 1);
+			int databaseParameter2 = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus2", 0);
+			bool flag20 = databaseParameter == -1;
+			if (flag20)
+			{
+				gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
+				gselectBuilder.Add("count(case when typ_pozad_pod = 30 then 1 else null end) as podepsatschvalit", null, null, false, null);
+				// With -1 the "schvalit" column is counted only in the resolved and returned
+				// lists.
+				bool flag21 = typSeznamuEpk_ == TypSeznamuEpk.Vyrizene || typSeznamuEpk_ == TypSeznamuEpk.Vracene;
+				if (flag21)
+				{
+					gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
+				}
+			}
+			else
+			{
+				bool flag22 = databaseParameter == 1;
+				if (flag22)
+				{
+					gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
+					gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
+					gselectBuilder.Add("count(case when typ_pozad_pod = 30 then 1 else null end) as podepsatschvalit", null, null, false, null);
+					gselectBuilder.Add("count(case when typ_pozad_pod = 40 then 1 else null end) as posoudit", null, null, false, null);
+				}
+				else
+				{
+					bool flag23 = databaseParameter == 2;
+					if (flag23)
+					{
+						gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
+						gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
+						gselectBuilder.Add("count(case when typ_pozad_pod = 30 then 1 else null end) as podepsatschvalit", null, null, false, null);
+						gselectBuilder.Add("count(case when typ_pozad_pod = 40 then 1 else null end) as posoudit", null, null, false, null);
+						gselectBuilder.Add("count(case when typ_pozad_pod = 50 then 1 else null end) as vzitnavedomi", null, null, false, null);
+					}
+					else
+					{
+						bool flag24 = databaseParameter == 3;
+						if (flag24)
+						{
+							gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
+							gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
+							gselectBuilder.Add("count(case when typ_pozad_pod = 30 then 1 else null end) as podepsatschvalit", null, null, false, null);
+							gselectBuilder.Add("count(case when typ_pozad_pod = 40 then 1 else null end) as posoudit", null, null, false, null);
+							gselectBuilder.Add("count(case when typ_pozad_pod = 50 then 1 else null end) as vzitnavedomi", null, null, false, null);
+							gselectBuilder.Add("count(case when typ_pozad_pod = 60 then 1 else null end) as splnit", null, null, false, null);
+							gselectBuilder.Add("count(case when typ_pozad_pod = 100 then 1 else null end) as rozhodnout", null, null, false, null);
+						}
+						else
+						{
+							gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
+							gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
+							gselectBuilder.Add("count(case when typ_pozad_pod = 30 then 1 else null end) as podepsatschvalit", null, null, false, null);
+						}
+					}
+				}
+			}
+			// ssl_epk_plus2 = 1 adds three extra request types, 1080, 1090 and 1050, to the
+			// counted columns.
+			bool flag25 = databaseParameter2 == 1;
+			if (flag25)
+			{
+				gselectBuilder.Add("count(case when typ_pozad_pod = 1080 then 1 else null end) as pridelit", null, null, false, null);
+				gselectBuilder.Add("count(case when typ_pozad_pod = 1090 then 1 else null end) as predat", null, null, false, null);
+				gselectBuilder.Add("count(case when typ_pozad_pod = 1050 then 1 else null end) as schvalitVyrizeniSpisu", null, null, false, null);
+			}
+			bool flag27 = typSeznamuEpk_ == TypSeznamuEpk.Nevyrizene;
+			if (flag27)
+			{
+				// The counts split by signature type are added only for unresolved Podepsat or
+				// PodepsatSchvalit requests, and only when epk_shsigtypfil is "1". Each of the
+				// three template lists adds its column only when it is non-empty, with one bound
+				// parameter per element.
+				bool flag29 = typPozadavkuEpk == TypPozadavkuEpk.Podepsat || typPozadavkuEpk == TypPozadavkuEpk.PodepsatSchvalit;
+				if (flag29)
+				{
+					bool flag30 = this.Configuration.GetDatabaseParameter<string>("epk_shsigtypfil", "0") == "1";
+					if (flag30)
+					{
+						List<GString> list2 = new List<GString>();
+						List<GString> list3 = new List<GString>();
+						List<GString> list4 = new List<GString>();
+						this.GetSignReasonTemplates(ref list2, ref list3, ref list4);
+						string str = "";
+						bool flag31 = typPozadavkuEpk == TypPozadavkuEpk.Podepsat;
+						if (flag31)
+						{
+							str += "typ_pozad_pod = 10";
+						}
+						else
+						{
+							bool flag32 = typPozadavkuEpk == TypPozadavkuEpk.PodepsatSchvalit;
+							if (flag32)
+							{
+								str += "typ_pozad_pod = 30";
+							}
+						}
+						bool flag33 = list2 != null && list2.Count > 0;
+						if (flag33)
+						{
+							string str2 = string.Join<string>(",", from num in list2
+																   select "?");
+							gselectBuilder.AddQm("count(case when " + str + " and ixs_dpo in (" + str2 + ") then 1 else null end) as indetermined", "", list2.ToArray());
+						}
+						bool flag34 = list3 != null && list3.Count > 0;
+						if (flag34)
+						{
+							string str3 = string.Join<string>(",", from num in list3
+																   select "?");
+							gselectBuilder.AddQm("count(case when " + str + " and ixs_dpo in (" + str3 + ") then 1 else null end) as personalCert", "", list3.ToArray());
+						}
+						bool flag35 = list4 != null && list4.Count > 0;
+						if (flag35)
+						{
+							string str4 = string.Join<string>(",", from num in list4
+																   select "?");
+							gselectBuilder.AddQm("count(case when " + str + " and ixs_dpo in (" + str4 + ") then 1 else null end) as seal", "", list4.ToArray());
+						}
+					}
+				}
+			}
+			bool flag36 = typSeznamuEpk_ == TypSeznamuEpk.Nevyrizene;
+			if (flag36)
+			{
+				bool flag37 = gepkDateTimeDto_2.State == (GBoolean)true;
+				if (flag37)
+				{
+					gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan < ?", new IGDbType[]
+					{
+						gepkDateTimeDto_2.DatumOd,
+						gepkDateTimeDto_2.DatumDo
+					});
+				}
+				// DatumKdy: "1" counts plans from tomorrow onward, "2" counts from tomorrow up to
+				// today plus gin_epk_updoter days inclusive, and "3" counts overdue plans (before
+				// today's date). Any other value adds no condition. With a parameter value of 0,
+				// the range in case "2" is empty.
+				bool flag38 = gstring_.HasValue();
+				if (flag38)
+				{
+					GDateTime gdatetime_3 = new GDateTime(new GDate(DateTime.Now));
+					bool flag39 = gstring_ == "1";
+					if (flag39)
+					{
+						gselectBuilder.Where("dat_vyriz_plan >= ? ", new IGDbType[]
+						{
+							gdatetime_3.AddDays(1.0)
+						});
+					}
+					else
+					{
+						bool flag40 = gstring_ == "2";
+						if (flag40)
+						{
+							int databaseParameter3 = this.Configuration.GetDatabaseParameter<int>("gin_epk_updoter", 0);
+							gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan <= ?", new IGDbType[]
+							{
+								gdatetime_3.AddDays(1.0),
+								gdatetime_3.AddDays((double)databaseParameter3)
+							});
+						}
+						else
+						{
+							bool flag41 = gstring_ == "3";
+							if (flag41)
+							{
+								gselectBuilder.Where("dat_vyriz_plan < ? ", new IGDbType[]
+								{
+									gdatetime_3
+								});
+							}
+						}
+					}
+				}
+				GString gstring = new GString();
+				// GetAllRqCountKomu builds a recipient condition from the TypKomu value together
+				// with its single bound parameter. It is applied only when the returned text is
+				// non-empty. The last argument is false only for the resolved list, which is read
+				// from the history table.
+				GString gstring2 = this.GetAllRqCountKomu(gint, ref gstring, true);
+				bool flag42 = gstring2.HasValue();
+				if (flag42)
+				{
+					gselectBuilder.Where(gstring2, new IGDbType[]
+					{
+						gstring
+					});
+				}
+				gselectBuilder.Where("zpus_vyriz = 0");
+			}
+			else
+			{
+				bool flag43 = typSeznamuEpk_ == TypSeznamuEpk.Vracene;
+				if (flag43)
+				{
+					bool flag44 = gepkDateTimeDto_.State == (GBoolean)true;
+					if (flag44)
+					{
+						gselectBuilder.Where("dat_vyrizeni >= ? and dat_vyrizeni < ?", new IGDbType[]
+						{
+							gepkDateTimeDto_.DatumOd,
+							gepkDateTimeDto_.DatumDo
+						});
+					}
+					GString gstring3 = new GString();
+					GString gstring4 = this.GetAllRqCountKomu(gint, ref gstring3, true);
+					bool flag45 = gstring4.HasValue();
+					if (flag45)
+					{
+						gselectBuilder.Where(gstring4, new IGDbType[]
+						{
+							gstring3
+						});
+					}
+					// Returned requests are read from the active table, limited to priz_view_epk 0
+					// or 10 and zpus_vyriz = 2.
+					gselectBuilder.Where("priz_view_epk in (0, 10)");
+					gselectBuilder.Where("zpus_vyriz = 2");
+				}
+				else
+				{
+					bool flag46 = typSeznamuEpk_ == TypSeznamuEpk.Vyrizene;
+					if (flag46)
+					{
+						flag = false;
+						bool flag47 = gepkDateTimeDto_.State == (GBoolean)true;
+						if (flag47)
+						{
+							gselectBuilder.Where("dat_vyrizeni >= ? and dat_vyrizeni < ?", new IGDbType[]
+							{
+								gepkDateTimeDto_.DatumOd,
+								gepkDateTimeDto_.DatumDo
+							});
+						}
+						GString gstring5 = new GString();
+						GString gstring6 = this.GetAllRqCountKomu(gint, ref gstring5, false);
+						bool flag48 = gstring6.HasValue();
+						if (flag48)
+						{
+							gselectBuilder.Where(gstring6, new IGDbType[]
+							{
+								gstring5
+							});
+						}
+						// Outcome Neurceno (0) counts resolved requests with zpus_vyriz = 1; any
+						// other outcome counts returned ones with zpus_vyriz = 2.
+						bool flag49 = epkZpusobVyrizeniEnum == 0;
+						if (flag49)
+						{
+							gselectBuilder.Where("zpus_vyriz = 1");
+						}
+						else
+						{
+							gselectBuilder.Where("zpus_vyriz = 2");
+						}
+					}
+					else
+					{
+						bool flag50 = typSeznamuEpk_ == TypSeznamuEpk.Odeslane;
+						if (flag50)
+						{
+							bool flag51 = gepkDateTimeDto_3.State == (GBoolean)true;
+							if (flag51)
+							{
+								gselectBuilder.Where("dat_pozad >= ? and dat_pozad < ?", new IGDbType[]
+								{
+									gepkDateTimeDto_3.DatumOd,
+									gepkDateTimeDto_3.DatumDo
+								});
+							}
+							bool flag52 = gepkDateTimeDto_2.State == (GBoolean)true;
+							if (flag52)
+							{
+								gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan < ?", new IGDbType[]
+								{
+									gepkDateTimeDto_2.DatumOd,
+									gepkDateTimeDto_2.DatumDo
+								});
+							}
+							// In the sent list, Schvaleno and Vraceno read the history table with
+							// priz_view_epk_od = 0, while Vse stays on the active table and counts
+							// only pending requests. Every sent-list query is limited to the
+							// current user's function, ixs_fun_od.
+							bool flag53 = gwflczpvEnum == GWflczpvEnum.Schvaleno;
+							if (flag53)
+							{
+								flag = false;
+								gselectBuilder.Where("priz_view_epk_od = 0");
+								gselectBuilder.Where("zpus_vyriz = 1");
+							}
+							else
+							{
+								bool flag54 = gwflczpvEnum == GWflczpvEnum.Vraceno;
+								if (flag54)
+								{
+									flag = false;
+									gselectBuilder.Where("priz_view_epk_od = 0");
+									gselectBuilder.Where("zpus_vyriz = 2");
+								}
+								else
+								{
+									bool flag55 = gwflczpvEnum == GWflczpvEnum.Vse;
+									if (flag55)
+									{
+										gselectBuilder.Where("zpus_vyriz = 0");
+									}
+								}
+							}
+							gselectBuilder.Where("ixs_fun_od = ?", new IGDbType[]
+							{
+								this.SessionInfo.IxsFun
+							});
+						}
+						else
+						{
+							bool flag56 = typSeznamuEpk_ == TypSeznamuEpk.NevyrizeneSpoluprace;
+							if (flag56)
+							{
+								gselectBuilder.Where("ixs_fun_od = ?", new IGDbType[]
+								{
+									this.SessionInfo.IxsFun
+								});
+							}
+						}
+					}
+				}
+			}
+			// In the unresolved list, EpkSeznam "0" also includes activity 300; every other case
+			// counts activity 100 only. EpkSeznam defaults to "1".
+			bool flag57 = typSeznamuEpk_ == TypSeznamuEpk.Nevyrizene && gstring_2.HasValue() && gstring_2 == "0";
+			if (flag57)
+			{
+				gselectBuilder.Where(string.Format("{0}.aktivita IN (100,300)", flag ? "wflszps" : "wflhzps"));
+			}
+			else
+			{
+				gselectBuilder.Where(string.Format("{0}.aktivita = 100", flag ? "wflszps" : "wflhzps"));
+			}
+			bool flag58 = text != null && text != "";
+			if (flag58)
+			{
+				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", flag ? "wflszps" : "wflhzps", text), list.ToArray());
+			}
+			// When NastavitStupenUtajeni returns true, rows with priz_zob_zast = 0 are excluded.
+			bool flag59 = this.NastavitStupenUtajeni();
+			if (flag59)
+			{
+				gselectBuilder.Where(string.Format("{0}.priz_zob_zast != 0", flag ? "wflszps" : "wflhzps"));
+			}
+			bool flag60 = flag;
+			if (flag60)
+			{
+				gselectBuilder.From("vas.wflszps wflszps", null, null);
+			}
+			else
+			{
+				gselectBuilder.From("vas.wflhzps wflhzps", null, null);
+			}
+			// TypKomu values 2 and 3 add wflspid and ginspod, and 4 adds ginsfun. The conditions
+			// that join these tables are expected to come from GetAllRqCountKomu.
+			bool flag61 = gint == 2 || gint == 3;
+			if (flag61)
+			{
+				gselectBuilder.From("vas.wflspid wflspid", null, null);
+				gselectBuilder.From("vas.ginspod ginspod", null, null);
+			}
+			else
+			{
+				bool flag62 = gint == 4;
+				if (flag62)
+				{
+					gselectBuilder.From("vas.ginsfun ginsfun", null, null);
+				}
+			}
+			IList<GPodpisovaKnihaPocetZadostiDto> data = gselectBuilder.ExecuteRequest<GPodpisovaKnihaPocetZadostiDto>(this, Rq).Data;
+			// An empty result returns a DTO with no counts set. Otherwise the first row is used,
+			// and its total "vse" is the sum of its columns; for example 3 podepsat + 2 schvalit
+			// gives vse = 5.
+			bool flag63 = data.Count == 0;
+			GServiceReadResponse<GPodpisovaKnihaPocetZadostiDto> result;
+			if (flag63)
+			{
+				result = new GPodpisovaKnihaPocetZadostiDto();
+			}
+			else
+			{
+				GPodpisovaKnihaPocetZadostiDto podepsatKnihaPocetZadostiDto = data[0];
+				podepsatKnihaPocetZadostiDto.vse = podepsatKnihaPocetZadostiDto.SumValues();
+				result = podepsatKnihaPocetZadostiDto;
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Builds one grouped count per zpus_vyriz over the current user's sent requests, either
+		/// from the active table (pending only) or from the history table (resolved and returned,
+		/// with priz_view_epk_od = 0). Only the ODat and DoDat ranges are applied; a parsed OD
+		/// range is not used here.
+		/// </summary>
+		private GSelectBuilder GetRqCountBaseSb(GServiceListRequest<GPodpisovaKnihaFilter> Rq, bool IsAktivniTable)
+		{
+			GSelectBuilder gselectBuilder = new GSelectBuilder();
+			GEpkDateTimeDto gepkDateTimeDto_ = new GEpkDateTimeDto();
+			GEpkDateTimeDto gepkDateTimeDto_2 = new GEpkDateTimeDto();
+			GEpkDateTimeDto gepkDateTimeDto_3 = new GEpkDateTimeDto();
+			foreach (GFilter<GPodpisovaKnihaFilter> gfilter_ in Rq.Filters)
+			{
+				bool flag = gfilter_.FilterId == GPodpisovaKnihaFilter.ODat || gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat || gfilter_.FilterId == GPodpisovaKnihaFilter.OD;
+				if (flag)
+				{
+					bool flag2 = gfilter_.Values != null && gfilter_.Values.Length == 2;
+					if (flag2)
+					{
+						GDateTime gdatetime_ = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[0].ToString())));
+						GDateTime gdatetime_2 = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[1].ToString())).AddDays(1.0));
+						bool flag3 = gfilter_.FilterId == GPodpisovaKnihaFilter.OD;
+						if (flag3)
+						{
+							gepkDateTimeDto_.State = (GBoolean)true;
+							gepkDateTimeDto_.DatumOd = gdatetime_;
+							gepkDateTimeDto_.DatumDo = gdatetime_2;
+						}
+						bool flag4 = gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat;
+						if (flag4)
+						{
+							gepkDateTimeDto_2.State = (GBoolean)true;
+							gepkDateTimeDto_2.DatumOd = gdatetime_;
+							gepkDateTimeDto_2.DatumDo = gdatetime_2;
+						}
+						bool flag5 = gfilter_.FilterId == GPodpisovaKnihaFilter.ODat;
+						if (flag5)
+						{
+							gepkDateTimeDto_3.State = (GBoolean)true;
+							gepkDateTimeDto_3.DatumOd = gdatetime_;
+							gepkDateTimeDto_3.DatumDo = gdatetime_2;
+						}
+					}
+				}
+			}
+			// Same agenda rule as in the grid count: an empty list throws, and a null list leaves
+			// agendas unfiltered.
+			List<GInt16> list = this.SetFiltrNaAgendyVZastupu();
+			bool flag6 = list != null && list.Count == 0;
+			if (flag6)
+			{
+				throw new GNonFatalException(32000158, 32000005, Array.Empty<object>());
+			}
+			string text = "";
+			bool flag7 = list != null && list.Count > 0;
+			if (flag7)
+			{
+				text = string.Join<string>(",", from num in list
+											   select "?");
+			}
+			int databaseParameter = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus", 1);
+			int databaseParameter2 = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus2", 0);
+			GString gstring = new GString("");
+			bool flag8 = databaseParameter2 == 1;
+			if (flag8)
+			{
+				// The leading comma lets this text be appended directly after the last code in
+				// each IN list; for example, with ssl_epk_plus = 1 the list becomes (10, 20, 30,
+				// 40,1080, 1090, 1050).
+				gstring = ",1080, 1090, 1050";
+			}
+			// This request-type mapping must match the counted columns in
+			// Trans_Commit_GetAllRqCountGrid for the same ssl_epk_plus value.
+			bool flag9 = databaseParameter == -1;
+			if (flag9)
+			{
+				gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 30{0})", gstring));
+			}
+			else
+			{
+				bool flag10 = databaseParameter == 1;
+				if (flag10)
+				{
+					gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40{0})", gstring));
+				}
+				else
+				{
+					bool flag11 = databaseParameter == 2;
+					if (flag11)
+					{
+						gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40, 50{0})", gstring));
+					}
+					else
+					{
+						bool flag12 = databaseParameter == 3;
+						if (flag12)
+						{
+							gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40, 50, 60, 100{0})", gstring));
+						}
+						else
+						{
+							gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30{0})", gstring));
+						}
+					}
+				}
+			}
+			bool flag13 = gepkDateTimeDto_3.State == (GBoolean)true;
+			if (flag13)
+			{
+				gselectBuilder.Where("dat_pozad >= ? and dat_pozad < ?", new IGDbType[]
+				{
+					gepkDateTimeDto_3.DatumOd,
+					gepkDateTimeDto_3.DatumDo
+				});
+			}
+			bool flag14 = gepkDateTimeDto_2.State == (GBoolean)true;
+			if (flag14)
+			{
+				gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan < ?", new IGDbType[]
+				{
+					gepkDateTimeDto_2.DatumOd,
+					gepkDateTimeDto_2.DatumDo
+				});
+			}
+			gselectBuilder.Where("ixs_fun_od = ?", new IGDbType[]
+			{
+				this.SessionInfo.IxsFun
+			});
+			gselectBuilder.Where(string.Format("{0}.aktivita = 100", IsAktivniTable ? "wflszps" : "wflhzps"));
+			bool flag15 = text != null && text != "";
+			if (flag15)
+			{
+				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", IsAktivniTable ? "wflszps" : "wflhzps", text), list.ToArray());
+			}
+			bool flag16 = this.NastavitStupenUtajeni();
+			if (flag16)
+			{
+				gselectBuilder.Where(string.Format("{0}.priz_zob_zast != 0", IsAktivniTable ? "wflszps" : "wflhzps"));
+			}
+			// The column order, pocet and then zpus_vyriz, must be the same in both builders,
+			// because Trans_Commit_GetAllRqCountBase joins them with UNION ALL.
+			gselectBuilder.Add("count(*) as pocet", null, null, false, null);
+			gselectBuilder.Add("zpus_vyriz", null, null, false, null);
+			bool flag17 = IsAktivniTable;
+			if (flag17)
+			{
+				gselectBuilder.Where("zpus_vyriz = 0");
+			}
+			else
+			{
+				gselectBuilder.Where("priz_view_epk_od = 0");
+				gselectBuilder.Where("zpus_vyriz in (1,2)");
+			}
+			gselectBuilder.GroupBy("zpus_vyriz");
+			bool flag18 = IsAktivniTable;
+			if (flag18)
+			{
+				gselectBuilder.From("vas.wflszps wflszps", null, null);
+			}
+			else
+			{
+				gselectBuilder.From("vas.wflhzps wflhzps", null, null);
+			}
+			return gselectBuilder;
+		}
+
+		/// <summary>
+		///
+		/// Metoda plnící strukturu <c>GPodpisovaKnihaPocetZadostiDto</c>.
+		///
+		/// Klíčová transakce (GCommit) pro naplnění datové struktury <c> GPodpisovaKnihaPocetZadostiDto </c> s počty nevyřízených,
+		///  vyřízených a vrácených žádostí.
+		///
+		/// </summary>
+		/// <param name="Rq">Request.</param>
+		/// <returns>Response.</returns>
+		public GServiceReadResponse<GPodpisovaKnihaPocetZadostiDto> Trans_Commit_GetAllRqCountBase(GServiceListRequest<GPodpisovaKnihaFilter> Rq)
+		{
+			try
+			{
+				GPodpisovaKnihaPocetZadostiDto gpodpisovaKnihaPocetZadostiDto = new GPodpisovaKnihaPocetZadostiDto();
+				// The history query yields the rows for zpus_vyriz 1 and 2 and the active query
+				// yields the row for 0. Each value appears at most once, so every count is
+				// assigned directly. Values with no rows stay unset, and any other zpus_vyriz is
+				// ignored.
+				GSelectBuilder gselectBuilder = this.GetRqCountBaseSb(Rq, false);
+				GSelectBuilder gselectBuilder2 = this.GetRqCountBaseSb(Rq, true);
+				List<GPodpisovaKnihaPocetZadostiZpusVyrizDto> list = gselectBuilder.UnionAll(gselectBuilder2).ExecuteRequest<GPodpisovaKnihaPocetZadostiZpusVyrizDto>(this, Rq).Data.ToList<GPodpisovaKnihaPocetZadostiZpusVyrizDto>();
+				for (int i = 0; i < list.Count; i++)
+				{
+					GPodpisovaKnihaPocetZadostiZpusVyrizDto gpodpisovaKnihaPocetZadostiZpusVyrizDto_ = list[i];
+					bool flag = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)0;
+					if (flag)
+					{
+						gpodpisovaKnihaPocetZadostiDto.nevyrizeno = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.pocet;
+					}
+					else
+					{
+						bool flag2 = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)1;
+						if (flag2)
+						{
+							gpodpisovaKnihaPocetZadostiDto.vyrizeno = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.pocet;
+						}
+						else
+						{
+							bool flag3 = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)2;
+							if (flag3)
+							{
+								gpodpisovaKnihaPocetZadostiDto.vraceno = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.pocet;
+							}
+						}
+					}
+				}
+				return gpodpisovaKnihaPocetZadostiDto;
+			}
+			catch (GException e)
+			{
+				// A GException is rewrapped with this method's own codes and the original kept as
+				// the inner exception. Other exception types pass through unchanged.
+				throw new GException(32000159, 32000198, e, Array.Empty<object>());
+			}
+		}
+	}
+}

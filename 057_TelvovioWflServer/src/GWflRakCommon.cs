@@ -1,0 +1,86 @@
+using Telvovio.General.ApplicationServer;
+using Telvovio.Report.Interface;
+using Telvovio.Support.DataMessage;
+using Telvovio.Wfl.Interface;
+
+namespace Telvovio.Wfl.Server
+{
+  /// <summary>
+  /// Shared base for conversion-request logic; maps stored conversion type codes (typ_ak) to list
+  /// icons.
+  /// </summary>
+  public abstract class GWflRakCommon : GAppLogic
+  {
+    /// <summary>
+    /// Known codes run 10 to 100 in steps of 10; a null or unknown code gives nedefinovano rather
+    /// than failing.
+    /// </summary>
+    protected TypKonverzeBitmap IkonaTypKonverze(General.GInt16 typAk)
+    {
+      if (typAk.IsNull)
+        return TypKonverzeBitmap.nedefinovano;
+      TypKonverzeBitmap typKonverzeBitmap = TypKonverzeBitmap.nedefinovano;
+      switch (typAk.Value)
+      {
+        case 10:
+          typKonverzeBitmap = TypKonverzeBitmap.autorizace_konverze_dokumentu;
+          break;
+        case 20:
+          typKonverzeBitmap = TypKonverzeBitmap.zruseni_autorizace_konverze_dokumentu;
+          break;
+        case 30:
+          typKonverzeBitmap = TypKonverzeBitmap.autorizace_konverze_komunikace;
+          break;
+        case 40:
+          typKonverzeBitmap = TypKonverzeBitmap.zruseni_autorizace_konverze_komunikace;
+          break;
+        case 50:
+          typKonverzeBitmap = TypKonverzeBitmap.zruseni_autorizace_konverze_vse;
+          break;
+        case 60:
+          typKonverzeBitmap = TypKonverzeBitmap.poskytnuti_konverze_dokumentu;
+          break;
+        case 70:
+          typKonverzeBitmap = TypKonverzeBitmap.poskytnuti_konverze_komunikace;
+          break;
+        case 80:
+          typKonverzeBitmap = TypKonverzeBitmap.poskytnuti_konverze_podani;
+          break;
+        case 90:
+          typKonverzeBitmap = TypKonverzeBitmap.opetovne_poskytnuti_konverze_dokumentu;
+          break;
+        case 100:
+          typKonverzeBitmap = TypKonverzeBitmap.opetovne_poskytnuti_konverze_komunikace;
+          break;
+        default:
+          typKonverzeBitmap = TypKonverzeBitmap.nedefinovano;
+          break;
+      }
+      return typKonverzeBitmap;
+    }
+
+    protected TypVstupuKonverzeBitmap IkonaTypVstupuKonverze(
+      General.GInt16 typAk,
+      General.GInt16 sPriloha)
+    {
+      if (typAk.IsNull || sPriloha.IsNull)
+        return TypVstupuKonverzeBitmap.nedefinovano;
+      TypVstupuKonverzeBitmap konverzeBitmap = TypVstupuKonverzeBitmap.nedefinovano;
+      // Codes 10, 30, 60 and 80 convert only the document header; 20, 40, 50, 70, 90 and 100
+      // convert the complete document. A code in neither set stays nedefinovano.
+      bool hlavicka = typAk.Value == 10 || typAk.Value == 30 || typAk.Value == 60 || typAk.Value == 80;
+      bool kompletni = typAk.Value == 20 || typAk.Value == 40 || typAk.Value == 50 || typAk.Value == 70 || typAk.Value == 90 || typAk.Value == 100;
+      // sPriloha is read as a 0/1 flag for attachments; any other value, like a null, falls
+      // through to nedefinovano.
+      if (hlavicka && sPriloha.Value == 0)
+        konverzeBitmap = TypVstupuKonverzeBitmap.hlavicka_dokumentu_bez_priloh;
+      else if (hlavicka && sPriloha.Value == 1)
+        konverzeBitmap = TypVstupuKonverzeBitmap.hlavicka_dokumentu_s_prilohami;
+      else if (kompletni && sPriloha.Value == 0)
+        konverzeBitmap = TypVstupuKonverzeBitmap.kompletni_dokument_bez_priloh;
+      else if (kompletni && sPriloha.Value == 1)
+        konverzeBitmap = TypVstupuKonverzeBitmap.kompletni_dokument_s_prilohami;
+      return konverzeBitmap;
+    }
+  }
+}

@@ -1,0 +1,64 @@
+using Telvovio.Adm.General.Interface;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationServer;
+using Telvovio.General.GeneratedBy;
+using Telvovio.Ginis.DbModel;
+using Telvovio.Ginis.DbModel.Extensions;
+using Telvovio.Ginis.DbModel.Extensions.Gwflplro;
+using Telvovio.Psr.Interface;
+using Telvovio.Psr.Server;
+using Telvovio.Report.Interface;
+using Telvovio.Report.Server.Core.Processes.Legacy;
+using Telvovio.Support.DataMessage;
+using Telvovio.Support.Database;
+using Telvovio.Wfl.Interface;
+using Telvovio.Wfl.Interface.CommandLine;
+using Telvovio.Ele.Server;
+using Telvovio.ToPDF.Support;
+using Telvovio.ToPDF.Support.Converting;
+using Telvovio.ToPDF.Support.Converting.ImageData;
+using Telvovio.ToPDF.Support.Extensions;
+using Telvovio.ToPDF.Support.OutputSettings.Redactor;
+using Telvovio.Ginis.Merger;
+
+namespace Telvovio.Wfl.Server
+{
+    /// <summary>
+    /// Passes the attachment and document state, together with database configuration parameters,
+    /// to the shared conversion rule.
+    /// </summary>
+    public class GWflRedactingFileFetchAsyncTaskHelper : GAppLogic
+    {
+        public bool LzePrilohuKonvertovatDoPdf(
+            GWflcsprEnum s_prij,
+            GWflcstpEnum stav_pis,
+            GString ixb_epod,
+            GString ixsExt,
+            GWflPristupInfo pristup,
+            string priponaPrilohy,
+            GInt16 prizRo,
+            GInt16 aktivitaWflspri,
+            GInt16 ixbRowPronomId)
+        {
+            // The defaults apply when a parameter is missing. They are 0 for the read-only,
+            // conversion and permission parameters and 1 for gin_rad_konvv.
+            return GISLUtilsWfl.LzePrilohuKonvertovatDoPdf(
+                s_prij,
+                stav_pis,
+                ixb_epod,
+                Configuration.GetDatabaseParameter("gin_ele_priro", 0),
+                Configuration.GetDatabaseParameter("gin_pdf_konpdf", 0),
+                Configuration.GetDatabaseParameter("gin_pdf_povolen", 0),
+                ixsExt,
+                Configuration.GetDatabaseParameter("gin_rad_konvv", 1),
+                Configuration.IxsExt,
+                pristup,
+                priponaPrilohy,
+                prizRo,
+                aktivitaWflspri,
+                ixbRowPronomId
+            );
+        }
+    }
+}

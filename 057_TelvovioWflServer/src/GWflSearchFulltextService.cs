@@ -1,0 +1,165 @@
+using Telvovio.Wfl.Interface;
+using Telvovio.General;
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using AG = Telvovio.General.ApplicationInterface;
+using Telvovio.General.GeneratedBy;
+using Telvovio.General.ApplicationServer;
+using System.Data;
+using static Telvovio.Wfl.Interface.ControlMessages;
+
+namespace Telvovio.Wfl.Server
+{
+	/// <summary>
+	/// Runs the full-text search. Each text item is evaluated separately and combined with the
+	/// running result by its operator.
+	/// </summary>
+	public class GWflSearchFulltextService : GAppLogicService<GWflSearchFulltextDto, GObecneHledaniFilter>, IGSearchFulltext, ELDENIAServerGenerator482
+	{
+		private GWflSearch _WflSearch { get; set; }
+		public GWflSearch WflSearch { get { if (_WflSearch == null) { _WflSearch = new GWflSearch(); } return _WflSearch; } }
+		
+		public GWflSearchFulltextResultDto Trans_List(GWflSearchFulltextDto InputDto)
+		{
+			GWflSearchDataSet.WflDokumentyDataTable dt = new GWflSearchDataSet.WflDokumentyDataTable(); // zde jsou uložena vrácená data
+			for (int i = 0; i < InputDto.hledanyText.Count; i++)
+			{
+				GWflSearchFulltextItemDto item = InputDto.hledanyText[i];
+				// The operator of the first item is read but never used; the first item always
+				// seeds the result.
+				GWflSearchOperatorEnum op = item.Operator.value;
+				if (InputDto.hledanyText.Count == 1) // jedna položka
+				{
+					GWflSearchDataSet.WflDokumentyDataTable dtTmpInner = EvalData(InputDto, item);
+					dt.Merge(dtTmpInner);
+				}
+				else if (i==0) // první položka z více
+				{
+					GWflSearchDataSet.WflDokumentyDataTable dtTmpInner = EvalData(InputDto, item);
+					dt.Merge(dtTmpInner);
+				}
+				else if (op == GWflSearchOperatorEnum.Or) // jakákoliv položka kromě první s operátorem OR
+				{
+					GWflSearchDataSet.WflDokumentyDataTable dtTmpInner = EvalData(InputDto, item);
+					// If both the current result and the new rows are empty, there is nothing to
+					// merge.
+					if (dt.Count != 0 || dtTmpInner.Count != 0)
+					{
+						GWflSearchDataSet.WflDokumentyDataTable dtTmpInner2 = new GWflSearchDataSet.WflDokumentyDataTable();
+						foreach (DataRow dr in dtTmpInner.Rows)
+						{
+							if (dt.Select("ixp = '" + dr["ixp"] + "'").Length == 0)
+							{
+								dtTmpInner2.ImportRow(dr);
+							}
+						}
+						dt.Merge(dtTmpInner2);
+					}
+				}
+				else if (op == GWflSearchOperatorEnum.Xor) // jakákoliv položka kromě první s operátorem XOR
+				{
+					GWflSearchDataSet.WflDokumentyDataTable dtTmpInner3 = new GWflSearchDataSet.WflDokumentyDataTable();
+
+					GWflSearchDataSet.WflDokumentyDataTable dtTmpInner = dt; // zaloha stavajiciho vysledku
+					GWflSearchDataSet.WflDokumentyDataTable dtTmpInner2 = EvalData(InputDto, item);
+
+					if (dtTmpInner2.Count != 0 || dtTmpInner.Count != 0)
+					{
+						// If both sides have any rows, the result becomes empty; rows are not
+						// compared one by one. A per-row difference on ixp is taken only when one
+						// side is empty.
+						if (dtTmpInner2.Count > 0 && dtTmpInner.Count > 0)
+						{
+							dt = new GWflSearchDataSet.WflDokumentyDataTable();
+						}
+						else
+						{
+							foreach (DataRow dr in dtTmpInner.Rows)
+							{
+								if (dtTmpInner2.Select("ixp = '" + dr["ixp"] + "'").Length == 0)
+								{
+									dtTmpInner3.ImportRow(dr);
+								}
+							}
+							foreach (DataRow dr in dtTmpInner2.Rows)
+							{
+								if (dtTmpInner.Select("ixp = '" + dr["ixp"] + "'").Length == 0)
+								{
+									dtTmpInner3.ImportRow(dr);
+								}
+							}
+							dt = dtTmpInner3;
+						}
+					}
+				}
+				else // jakákoliv položka kromě první s operátorem AND
+				{
+					GWflSearchDataSet.WflDokumentyDataTable dtTmpInner = EvalData(InputDto, item);
+					// AND works on counts only. If both sides have rows, the new rows are merged
+					// in, which is a union, not an intersection. If either side is empty, the
+					// result is emptied.
+					if (dt.Count > 0 && dtTmpInner.Count > 0)
+					{
+						dt.Merge(dtTmpInner);
+					}
+					else
+					{
+						dt = new GWflSearchDataSet.WflDokumentyDataTable();
+					}
+				}
+			}
+
+			return new GWflSearchFulltextResultDto() { Result = dt };
+		}
+
+		private GWflSearchDataSet.WflDokumentyDataTable EvalData(GWflSearchFulltextDto Dto, GWflSearchFulltextItemDto FulltextItem)
+		{
+			GString fulltext = FulltextItem.Fulltext;
+			GWflSearchOperatorFactorEnum factor = FulltextItem.Factor.value;
+
+			// Every item shares the scope, date range and area settings of the DTO. Only the
+			// search text and factor differ between items.
+			return WflSearch.HledaniFulltext(Dto.typDb, fulltext, Dto.ixsSu, Dto.ixsFun, Dto.vlastnikIHistoricky, Dto.datumPodaniOd, Dto.datumPodaniDo, 
+				Dto.rozsahVeVeci, Dto.rozsahVeVeciPodrobne, Dto.rozsahVPoznamce, Dto.rozsahVOdesilateli, Dto.rozsahVeZnacce, Dto.rozsahVUzivPoznamce, Dto.rozsahVVlastnostech, 
+				Dto.kombinaceHledani, Dto.oblastHledani, 
+				new Lists.WflListDto(), factor, Dto.filters);
+		}
+
+		GWflSearchFulltextResultDto IGSearchFulltext.List(GWflSearchFulltextDto InputDto)
+		{
+			return List(InputDto, true);
+		}
+
+		/// <summary>
+		/// When newTransaction is true, the server context is reinitialised before the search and
+		/// the database is disconnected in finally.
+		/// </summary>
+		public Wfl.Interface.GWflSearchFulltextResultDto List(Wfl.Interface.GWflSearchFulltextDto InputDto, bool newTransaction = false)
+		{
+			try
+			{
+				if (newTransaction)
+				{
+					ReinitServerContext();
+				}
+				return Trans_List(InputDto);
+			}
+			catch (GException)
+			{
+				throw;
+			}
+			catch (Exception ex)
+			{
+				throw GetUnexpectedException(ex);
+			}
+			finally
+			{
+				if (newTransaction)
+				{
+					CondDbDisconnect();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace Telvovio.Wfl.Server
+{
+    public static partial class GWflspidStaticService
+    {
+    }
+}

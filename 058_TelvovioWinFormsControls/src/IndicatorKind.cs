@@ -1,0 +1,9 @@
+namespace Telvovio.WinForms.Controls
+{
+    public enum IndicatorKind
+    {
+        None = 0,
+        RedTriangle = 1,
+        GreenTriangle = 2
+    }
+}

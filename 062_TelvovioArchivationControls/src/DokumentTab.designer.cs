@@ -1,0 +1,110 @@
+using Telvovio.WinForms.Gui;
+
+namespace Telvovio.Archivation.Controls
+{
+    partial class DokumentTab
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        private GMenuStrip m_oMenuBar;
+        private GButtonStrip m_oButtonBar;
+        private DokumentControl dokumentControl;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DokumentTab));
+            this.m_oMenuBar = new Telvovio.WinForms.Gui.GMenuStrip();
+            this.m_oButtonBar = new Telvovio.WinForms.Gui.GButtonStrip();
+            this.dokumentControl = new Telvovio.Archivation.Controls.DokumentControl();
+            this.panelMain.SuspendLayout();
+            this.m_oPanelTop1.SuspendLayout();
+            this.m_oPanelRight.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panelMain
+            // 
+            this.panelMain.Controls.Add(this.dokumentControl);
+            resources.ApplyResources(this.panelMain, "panelMain");
+            // 
+            // m_oPanelTop1
+            // 
+            this.m_oPanelTop1.Controls.Add(this.m_oMenuBar);
+            resources.ApplyResources(this.m_oPanelTop1, "m_oPanelTop1");
+            // 
+            // m_oPanelTop2
+            // 
+            resources.ApplyResources(this.m_oPanelTop2, "m_oPanelTop2");
+            // 
+            // m_oPanelRight
+            // 
+            this.m_oPanelRight.CausesValidation = false;
+            this.m_oPanelRight.Controls.Add(this.m_oButtonBar);
+            resources.ApplyResources(this.m_oPanelRight, "m_oPanelRight");
+            // 
+            // m_oMenuBar
+            // 
+            resources.ApplyResources(this.m_oMenuBar, "m_oMenuBar");
+            this.m_oMenuBar.ImageScalingSize = new System.Drawing.Size(22, 22);
+            this.m_oMenuBar.Name = "m_oMenuBar";
+            // 
+            // m_oButtonBar
+            // 
+            resources.ApplyResources(this.m_oButtonBar, "m_oButtonBar");
+            this.m_oButtonBar.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.m_oButtonBar.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.VerticalStackWithOverflow;
+            this.m_oButtonBar.Name = "m_oButtonBar";
+            // 
+            // dokumentControl
+            // 
+            resources.ApplyResources(this.dokumentControl, "dokumentControl");
+            this.dokumentControl.Name = "dokumentControl";
+            this.dokumentControl.Povinny = false;
+            this.dokumentControl.ReadOnly = false;
+            // 
+            // DokumentTab
+            // 
+            this.ButtonBar = this.m_oButtonBar;
+            this.GuiId = "GDEV00N0B7IJ";
+            this.Id = 98992;
+            this.MenuBar = this.m_oMenuBar;
+            this.MenuBarVisible = false;
+            this.Name = "DokumentTab";
+            this.SaveVisible = true;
+            resources.ApplyResources(this, "$this");
+            this.panelMain.ResumeLayout(false);
+            this.m_oPanelTop1.ResumeLayout(false);
+            this.m_oPanelTop1.PerformLayout();
+            this.m_oPanelRight.ResumeLayout(false);
+            this.m_oPanelRight.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,29 @@
+namespace Telvovio.Support.Sign
+{
+    /// <summary>
+    /// Typ webové služby s implementací metod externího zařízení.
+    /// </summary>
+    public enum GSgnWebserviceType
+    {
+        /// <summary>
+        /// GTS01 podepisování čipovou kartou a kontrola pomocí timestampu.
+        /// </summary>
+        Gts01 = 0,
+        /// <summary>
+        /// icaRemoteSeal služba podepisování.
+        /// </summary>
+        Ica_RemoteSeal = 1,
+        /// <summary>
+        /// Monet podepisování.
+        /// </summary>
+        Monet_RemoteSeal = 2,
+        /// <summary>
+        /// WCF služba s podepisováním.
+        /// </summary>
+        GSignerWcfService = 3,
+        /// <summary>
+        /// DKS služba podepisování.
+        /// </summary>
+        DKS = 4,
+    }
+}
