@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Data;
-using GDataFilter;
+using Telvovio.General.DataFilterParser.GDataFilter;
 
 namespace Telvovio.General.DataFilterParser {
     internal class Parser:QUT.Gppg.ShiftReduceParser<GDataFilter.FilterTree, QUT.Gppg.LexLocation> {
