@@ -21,8 +21,7 @@ namespace Telvovio.Tests {
         }
 
         private static int[] Ids(string filter) {
-            GDataFilter f = new GDataFilter(filter);
-            return Table().Rows.Cast<DataRow>().Where(f.RunFilter).Select(r => (int)r["id"]).ToArray();
+            return Ids(new GDataFilter(filter));
         }
 
         [Fact]
@@ -89,7 +88,39 @@ namespace Telvovio.Tests {
             DataRow[] rows = Table().Rows.Cast<DataRow>().ToArray();
             Assert.All(rows, r => Assert.True(GDataFilter.Empty.RunFilter(r)));
             GDataFilter both = new GDataFilter("id > 1") & GDataFilter.Empty & new GDataFilter("cena >= 100");
-            Assert.Equal(new[] { 2, 4 }, rows.Where(both.RunFilter).Select(r => (int)r["id"]).ToArray());
+            Assert.Equal(new[] { 2, 4 }, Ids(both));
+        }
+
+        private static int[] Ids(GDataFilter f) {
+            return Table().Rows.Cast<DataRow>().Where(f.RunFilter).Select(r => (int)r["id"]).ToArray();
+        }
+
+        [Fact]
+        public void SearchBoxExpressionFindsTextInAnyColumn() {
+            GDataFilterExpression flt = GDataFilterExpression.ParseExpression("*", "ALFA", typeof(string), false, false);
+            Assert.Equal(new[] { 1, 3 }, Ids(flt));
+            Assert.Equal(new[] { 2 }, Ids(GDataFilterExpression.ParseExpression("*", "250", typeof(string), false, false)));
+            GDataFilterExpression spaced = GDataFilterExpression.ParseExpression("*", "alfab eta", typeof(string), false, false);
+            Assert.Empty(Ids(spaced));
+            spaced.RemoveSpacesInAsterix = true;
+            Assert.Equal(new[] { 3 }, Ids(spaced));
+        }
+
+        [Theory]
+        [InlineData("cena", ">= 100", typeof(decimal), false, new[] { 2, 4 })]
+        [InlineData("id", "3", typeof(int), false, new[] { 3 })]
+        [InlineData("nazev", "beta", typeof(string), false, new[] { 2, 3 })]
+        [InlineData("nazev", "beta", typeof(string), true, new[] { 2 })]
+        [InlineData("nazev", "<> gama", typeof(string), false, new[] { 1, 2, 3 })]
+        public void ColumnExpressionComparesTypedValue(string column, string text, Type type, bool wholeValue, int[] expected) {
+            Assert.Equal(expected, Ids(GDataFilterExpression.ParseExpression(column, text, type, false, wholeValue)));
+        }
+
+        [Fact]
+        public void ColumnExpressionWithBadValueFailsAndJoinsOtherFilters() {
+            Assert.Throws<FormatException>(() => GDataFilterExpression.ParseExpression("id", "abc", typeof(int), false, false));
+            GDataFilter both = new GDataFilter("id < 3") & GDataFilterExpression.ParseExpression("*", "a", typeof(string), false, false);
+            Assert.Equal(new[] { 1, 2 }, Ids(both));
         }
     }
 }
