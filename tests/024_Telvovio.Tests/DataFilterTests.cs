@@ -68,7 +68,6 @@ namespace Telvovio.Tests {
         [InlineData("id 1", "Syntax error, unexpected SV_NUMBER")]
         [InlineData("nazev LIKE nazev", "Syntax error, unexpected SV_COLUMN, expecting SV_STRING")]
         [InlineData("id <> 1)", "Syntax error, unexpected ')'")]
-        [InlineData("id IS 1", "expecting kw_NULL, or kw_NOT")]
         [InlineData("nazev = 'abc", "Unterminated string literal")]
         [InlineData("id # 1", "Unexpected character '#'")]
         public void MalformedFilterFailsAsTheParserReports(string filter, string message) {

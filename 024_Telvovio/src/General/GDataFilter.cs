@@ -34,7 +34,7 @@ namespace Telvovio.General {
             Parser parser = new Parser(m_sFilter);
             if (!parser.Parse()) {
                 Scanner scanner = (Scanner)parser.Scanner;
-                throw new SyntaxErrorException(string.Format("Syntax error in filter \"{0}\": {1}", m_sFilter,
+                throw new SyntaxErrorException(string.Format("Filter \"{0}\": {1}", m_sFilter,
                     scanner.Errors.Count > 0 ? scanner.Errors[0] : "not accepted"));
             }
             m_oTree = parser.Result;
