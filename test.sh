@@ -1,0 +1,36 @@
+#!/usr/bin/env bash
+# Builds the solution and runs every test assembly under tests/ with xunit.runner.console under Mono.
+# Last line: "N passed, N failed". Exits non-zero when the build or a test fails.
+set -uo pipefail
+cd "$(dirname "$0")"
+export MONO_ENV_OPTIONS="${MONO_ENV_OPTIONS:-}"
+if ! dotnet build Telvovio.sln -nologo -v q -clp:NoSummary\;ErrorsOnly -m; then
+  echo "build failed"
+  echo "0 passed, 1 failed"
+  exit 1
+fi
+runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+passed=0; failed=0; rc=0
+for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
+  [ -f "$dll" ] || continue
+  out=$(mktemp)
+  xvfb-run -a mono "$runner" "$dll" -noshadow -nologo -xml "$out.xml" 2>&1 | tee "$out"
+  r=${PIPESTATUS[0]}
+  if [ -f "$out.xml" ]; then
+    read -r t f s < <(python3 - "$out.xml" <<'PY'
+import sys, xml.etree.ElementTree as ET
+t=f=s=0
+for a in ET.parse(sys.argv[1]).getroot().iter('assembly'):
+    t+=int(a.get('total',0)); f+=int(a.get('failed',0))+int(a.get('errors',0)); s+=int(a.get('skipped',0))
+print(t, f, s)
+PY
+)
+    passed=$((passed + t - f - s)); failed=$((failed + f))
+  else
+    failed=$((failed + 1))
+  fi
+  [ "$r" -eq 0 ] || rc=1
+  rm -f "$out" "$out.xml"
+done
+echo "$passed passed, $failed failed"
+[ "$failed" -eq 0 ] && [ "$rc" -eq 0 ]
