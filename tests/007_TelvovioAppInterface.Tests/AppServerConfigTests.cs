@@ -47,6 +47,5 @@ namespace Telvovio.App.Interface.Tests
             Assert.Equal("A#B.C", app.Type);
             Assert.Single(app.Parameters);
         }
-
     }
 }
