@@ -1,0 +1,165 @@
+using System;
+using System.Globalization;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Typed date value (DATE): the time of day is always dropped.
+    /// </summary>
+    [Serializable]
+    public class GDate : GDbType<DateTime> {
+        /// <summary>Format of the display.</summary>
+        public const string DefaultDisplayFormat = "dd.MM.yyyy";
+
+        private static readonly string[] s_Formats = new string[] {
+            "dd.MM.yyyy", "d.M.yyyy", "dd.MM.yyyy HH:mm:ss", "d.M.yyyy H:mm:ss", "d.M.yyyy H:mm",
+            "yyyy-MM-dd", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm:ss.fff", "yyyy-MM-ddTHH:mm:ss",
+            "yyyy-MM-ddTHH:mm:ss.fff", "yyyy-MM-ddTHH:mm:ss.fffffffK", "yyyyMMdd"
+        };
+
+        public GDate() {
+        }
+
+        public GDate(DateTime value) : base(value) {
+        }
+
+        public GDate(DateTime value, bool nullable) : base(value) {
+            m_Nullable = nullable;
+        }
+
+        public GDate(int year, int month, int day) : base(new DateTime(year, month, day)) {
+        }
+
+        /// <summary>The date part; null stays null.</summary>
+        public GDate(GDateTime value) {
+            CopyValue(value);
+        }
+
+        public GDate(GDate value) {
+            CopyValue(value);
+        }
+
+        public static GDate Null {
+            get { return new GDate(); }
+        }
+
+        public static GDate MinValue {
+            get { return new GDate(DateTime.MinValue); }
+        }
+
+        public static GDate MaxValue {
+            get { return new GDate(DateTime.MaxValue); }
+        }
+
+        /// <summary>The date of value without its time of day.</summary>
+        public static DateTime ClearTime(DateTime value) {
+            return value.Date;
+        }
+
+        protected override DateTime Normalize(DateTime value) {
+            return value.Date;
+        }
+
+        protected override DateTime ConvertBase(object value) {
+            return ToDateTime(value);
+        }
+
+        /// <summary>A DateTime of a non-null input (DateTime, text in the usual forms, ticks).</summary>
+        internal static DateTime ToDateTime(object value) {
+            if (value is DateTime) {
+                return (DateTime)value;
+            }
+            if (value is DateTimeOffset) {
+                return ((DateTimeOffset)value).LocalDateTime;
+            }
+            string text = value as string;
+            if (text != null) {
+                text = text.Trim();
+                DateTime result;
+                if (DateTime.TryParseExact(text, s_Formats, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out result)
+                    || DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out result)
+                    || DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out result)) {
+                    return result;
+                }
+                throw new FormatException("'" + text + "' is not a date.");
+            }
+            if (value is long) {
+                return new DateTime((long)value);
+            }
+            return Convert.ToDateTime(value, CultureInfo.InvariantCulture);
+        }
+
+        public override string ToString() {
+            return IsNull ? string.Empty : m_Value.ToString(DefaultDisplayFormat, CultureInfo.InvariantCulture);
+        }
+
+        public string ToString(string format) {
+            return IsNull ? string.Empty : m_Value.ToString(format);
+        }
+
+        #region Parse
+        /// <summary>Date of any input; null, DBNull and empty text give a null value.</summary>
+        public static GDate Parse(object value) {
+            return Parse(value, true);
+        }
+
+        public static GDate Parse(object value, bool nullable) {
+            GDate result = new GDate();
+            result.m_Nullable = nullable;
+            if (value is string && ((string)value).Trim().Length == 0) {
+                value = null;
+            }
+            if (ParseNull(value, nullable, typeof(GDate))) {
+                return result;
+            }
+            result.DbValue = value;
+            return result;
+        }
+        #endregion
+
+        #region Operators
+        public static implicit operator GDate(DateTime value) {
+            return new GDate(value);
+        }
+
+        public static explicit operator DateTime(GDate value) {
+            return value.Value;
+        }
+
+        public static explicit operator GDate(GDateTime value) {
+            return (object)value == null ? null : new GDate(value);
+        }
+
+        public static bool operator ==(GDate a, GDate b) {
+            return AreEqual(a, b);
+        }
+
+        public static bool operator !=(GDate a, GDate b) {
+            return !AreEqual(a, b);
+        }
+
+        public static bool operator <(GDate a, GDate b) {
+            return Ordered(a, b, c => c < 0);
+        }
+
+        public static bool operator >(GDate a, GDate b) {
+            return Ordered(a, b, c => c > 0);
+        }
+
+        public static bool operator <=(GDate a, GDate b) {
+            return Ordered(a, b, c => c <= 0);
+        }
+
+        public static bool operator >=(GDate a, GDate b) {
+            return Ordered(a, b, c => c >= 0);
+        }
+        #endregion
+
+        public override bool Equals(object obj) {
+            return base.Equals(obj);
+        }
+
+        public override int GetHashCode() {
+            return base.GetHashCode();
+        }
+    }
+}

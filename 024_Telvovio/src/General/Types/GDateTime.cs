@@ -1,0 +1,135 @@
+using System;
+using System.Globalization;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Typed date and time value (DATETIME YEAR TO FRACTION / TIMESTAMP).
+    /// </summary>
+    [Serializable]
+    public class GDateTime : GDbType<DateTime> {
+        /// <summary>Format of the display: date and time to seconds.</summary>
+        public const string DefaultDisplayFormat = "dd.MM.yyyy HH:mm:ss";
+        /// <summary>Format of the XML exchange.</summary>
+        public const string XmlFormat = "yyyy-MM-ddTHH:mm:ss.fff";
+        /// <summary>Database text without the fraction of a second.</summary>
+        public const string FormatWithoutFraction = "yyyy-MM-dd HH:mm:ss";
+
+        public GDateTime() {
+        }
+
+        public GDateTime(DateTime value) : base(value) {
+        }
+
+        public GDateTime(DateTime value, bool nullable) : base(value) {
+            m_Nullable = nullable;
+        }
+
+        public GDateTime(int year, int month, int day) : base(new DateTime(year, month, day)) {
+        }
+
+        public GDateTime(int year, int month, int day, int hour, int minute, int second) : base(new DateTime(year, month, day, hour, minute, second)) {
+        }
+
+        /// <summary>The date at midnight; null stays null.</summary>
+        public GDateTime(GDate value) {
+            CopyValue(value);
+        }
+
+        public GDateTime(GDateTime value) {
+            CopyValue(value);
+        }
+
+        public static GDateTime Null {
+            get { return new GDateTime(); }
+        }
+
+        public static GDateTime MinValue {
+            get { return new GDateTime(DateTime.MinValue); }
+        }
+
+        public static GDateTime MaxValue {
+            get { return new GDateTime(DateTime.MaxValue); }
+        }
+
+        protected override DateTime ConvertBase(object value) {
+            return GDate.ToDateTime(value);
+        }
+
+        public override string ToString() {
+            return IsNull ? string.Empty : m_Value.ToString(DefaultDisplayFormat, CultureInfo.InvariantCulture);
+        }
+
+        public string ToString(string format) {
+            return IsNull ? string.Empty : m_Value.ToString(format);
+        }
+
+        #region Parse
+        /// <summary>
+        /// Value of any input: a DateTime, its text (current culture, then the invariant and XML
+        /// forms), another typed value; null, DBNull and empty text give a null value.
+        /// </summary>
+        public static GDateTime Parse(object value) {
+            return Parse(value, true);
+        }
+
+        public static GDateTime Parse(object value, bool nullable) {
+            GDateTime result = new GDateTime();
+            result.m_Nullable = nullable;
+            if (value is string && ((string)value).Trim().Length == 0) {
+                value = null;
+            }
+            if (ParseNull(value, nullable, typeof(GDateTime))) {
+                return result;
+            }
+            result.DbValue = value;
+            return result;
+        }
+        #endregion
+
+        #region Operators
+        public static implicit operator GDateTime(DateTime value) {
+            return new GDateTime(value);
+        }
+
+        public static explicit operator DateTime(GDateTime value) {
+            return value.Value;
+        }
+
+        public static implicit operator GDateTime(GDate value) {
+            return (object)value == null ? null : new GDateTime(value);
+        }
+
+        public static bool operator ==(GDateTime a, GDateTime b) {
+            return AreEqual(a, b);
+        }
+
+        public static bool operator !=(GDateTime a, GDateTime b) {
+            return !AreEqual(a, b);
+        }
+
+        public static bool operator <(GDateTime a, GDateTime b) {
+            return Ordered(a, b, c => c < 0);
+        }
+
+        public static bool operator >(GDateTime a, GDateTime b) {
+            return Ordered(a, b, c => c > 0);
+        }
+
+        public static bool operator <=(GDateTime a, GDateTime b) {
+            return Ordered(a, b, c => c <= 0);
+        }
+
+        public static bool operator >=(GDateTime a, GDateTime b) {
+            return Ordered(a, b, c => c >= 0);
+        }
+        #endregion
+
+        public override bool Equals(object obj) {
+            return base.Equals(obj);
+        }
+
+        public override int GetHashCode() {
+            return base.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,206 @@
+using System;
+using System.Globalization;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Common base of the typed database values (GString, GInt16, GDate …). A value is either
+    /// null (IsNull) or holds its base value; DbValue gives DBNull.Value for null, so a value can
+    /// be written straight into a DataRow or a command parameter and read back from one.
+    /// </summary>
+    [Serializable]
+    public abstract class GDbType : IGDbType {
+        /// <summary>Length of the 12-character row identifiers (ixs_*, ixp …).</summary>
+        public const ushort cIxp = 12;
+
+        protected bool m_IsNull = true;
+        protected bool m_Nullable = true;
+        protected string m_SourceColumn;
+
+        protected GDbType() {
+        }
+
+        /// <summary>
+        /// Setting true drops the value; setting false on a null value gives the default base
+        /// value (empty string, zero …).
+        /// </summary>
+        public virtual bool IsNull {
+            get { return m_IsNull; }
+            set {
+                if (value) {
+                    ClearValue();
+                } else if (m_IsNull) {
+                    SetDefaultValue();
+                }
+                m_IsNull = value;
+            }
+        }
+
+        public bool HasValue {
+            get { return !IsNull; }
+        }
+
+        /// <summary>Whether the value may be null; Parse refuses a null input when false.</summary>
+        public bool Nullable {
+            get { return m_Nullable; }
+            set { m_Nullable = value; }
+        }
+
+        /// <summary>Name of the column or procedure parameter the value is bound to.</summary>
+        public string SourceColumn {
+            get { return m_SourceColumn; }
+            set { m_SourceColumn = value; }
+        }
+
+        /// <summary>
+        /// The base value boxed, or DBNull.Value when null. Setting null or DBNull makes the value
+        /// null; anything else is converted to the base type.
+        /// </summary>
+        public object DbValue {
+            get { return IsNull ? DBNull.Value : GetBaseObject(); }
+            set {
+                object v = Unwrap(value);
+                if (v == null) {
+                    IsNull = true;
+                } else {
+                    SetBaseObject(v);
+                    m_IsNull = false;
+                }
+            }
+        }
+
+        /// <summary>The base value boxed (never DBNull).</summary>
+        protected abstract object GetBaseObject();
+
+        /// <summary>Stores a non-null input, converting it to the base type.</summary>
+        protected abstract void SetBaseObject(object value);
+
+        protected abstract void ClearValue();
+
+        protected abstract void SetDefaultValue();
+
+        public abstract Type GetBaseType();
+
+        /// <summary>Takes the value and null state of source; length and nullability stay.</summary>
+        public virtual void CopyValue(IGDbType source) {
+            if (source == null || source.IsNull) {
+                IsNull = true;
+            } else {
+                DbValue = source.DbValue;
+            }
+        }
+
+        public virtual object Clone() {
+            return MemberwiseClone();
+        }
+
+        public virtual int CompareTo(object obj) {
+            object other = Unwrap(obj);
+            if (IsNull) {
+                return other == null ? 0 : -1;
+            }
+            if (other == null) {
+                return 1;
+            }
+            return CompareBase(other);
+        }
+
+        /// <summary>Compares the (non-null) base value with a non-null other value.</summary>
+        protected virtual int CompareBase(object other) {
+            object mine = GetBaseObject();
+            object conv = Convert.ChangeType(other, mine.GetType(), CultureInfo.InvariantCulture);
+            return ((IComparable)mine).CompareTo(conv);
+        }
+
+        public override bool Equals(object obj) {
+            if (obj == null) {
+                return false;
+            }
+            if (obj is GDbType || obj is DBNull) {
+                return CompareTo(obj) == 0;
+            }
+            if (IsNull) {
+                return false;
+            }
+            try {
+                return CompareBase(obj) == 0;
+            } catch (Exception) {
+                return false;
+            }
+        }
+
+        public override int GetHashCode() {
+            return IsNull ? 0 : GetBaseObject().GetHashCode();
+        }
+
+        public override string ToString() {
+            return IsNull ? string.Empty : Convert.ToString(GetBaseObject(), CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>Null for null, DBNull and null typed values; the DbValue of a typed value.</summary>
+        protected static object Unwrap(object value) {
+            if (value is GDbType) {
+                value = ((GDbType)value).DbValue;
+            }
+            if (value == null || value is DBNull) {
+                return null;
+            }
+            return value;
+        }
+
+        /// <summary>Null input check of Parse: gives true when the result is null.</summary>
+        protected static bool ParseNull(object value, bool nullable, Type type) {
+            if (Unwrap(value) != null) {
+                return false;
+            }
+            if (!nullable) {
+                throw new ArgumentNullException("value", type.Name + " does not allow null.");
+            }
+            return true;
+        }
+
+        #region Static helpers
+        /// <summary>A new null value of the type T.</summary>
+        public static T GetNull<T>() where T : GDbType, new() {
+            T result = new T();
+            result.IsNull = true;
+            return result;
+        }
+
+        /// <summary>A copy of the value, or null for a null reference.</summary>
+        public static T Clone<T>(T value) where T : GDbType {
+            return value == null ? null : (T)value.Clone();
+        }
+
+        /// <summary>Copies the value of source into target (which keeps its own settings).</summary>
+        public static void CopyValue(GDbType target, GDbType source) {
+            if (target == null) {
+                throw new ArgumentNullException("target");
+            }
+            target.CopyValue(source);
+        }
+
+        /// <summary>True for a null reference or a null value.</summary>
+        public static bool IsNotSet(IGDbType value) {
+            return value == null || value.IsNull;
+        }
+
+        /// <summary>A new T parsed from any input (DBNull and null give a null value).</summary>
+        public static T Parse<T>(object value) where T : GDbType, new() {
+            T result = new T();
+            result.DbValue = value;
+            return result;
+        }
+
+        /// <summary>The CLR type that a typed value of type gtype holds.</summary>
+        public static Type GetBaseType(Type gtype) {
+            if (gtype == null) {
+                throw new ArgumentNullException("gtype");
+            }
+            if (typeof(GDbType).IsAssignableFrom(gtype) && !gtype.IsAbstract) {
+                return ((GDbType)Activator.CreateInstance(gtype)).GetBaseType();
+            }
+            return gtype;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Typed decimal number (DECIMAL/M1mY) value (CLR decimal); null is a separate state, not zero.
+    /// </summary>
+    [Serializable]
+    public class GDecimal : GDbType<decimal> {
+        public GDecimal() {
+        }
+
+        public GDecimal(decimal value) : base(value) {
+        }
+
+        public GDecimal(decimal value, bool nullable) : base(value) {
+            m_Nullable = nullable;
+        }
+
+        public static GDecimal Null {
+            get { return new GDecimal(); }
+        }
+
+        public static GDecimal Zero {
+            get { return new GDecimal(0m); }
+        }
+
+        public static GDecimal One {
+            get { return new GDecimal(1m); }
+        }
+
+        #region Parse
+        /// <summary>
+        /// Value of any input: a number, its text, another typed value; null, DBNull and empty
+        /// text give a null value.
+        /// </summary>
+        public static GDecimal Parse(object value) {
+            return Parse(value, true);
+        }
+
+        /// <summary>As Parse(value); a null input is refused when nullable is false.</summary>
+        public static GDecimal Parse(object value, bool nullable) {
+            GDecimal result = new GDecimal();
+            result.m_Nullable = nullable;
+            if (value is string && ((string)value).Trim().Length == 0) {
+                value = null;
+            }
+            if (ParseNull(value, nullable, typeof(GDecimal))) {
+                return result;
+            }
+            result.DbValue = value;
+            return result;
+        }
+        #endregion
+
+        #region Operators
+        public static implicit operator GDecimal(decimal value) {
+            return new GDecimal(value);
+        }
+
+        public static explicit operator decimal(GDecimal value) {
+            return value.Value;
+        }
+
+        public static bool operator ==(GDecimal a, GDecimal b) {
+            return AreEqual(a, b);
+        }
+
+        public static bool operator !=(GDecimal a, GDecimal b) {
+            return !AreEqual(a, b);
+        }
+
+        public static bool operator <(GDecimal a, GDecimal b) {
+            return Ordered(a, b, c => c < 0);
+        }
+
+        public static bool operator >(GDecimal a, GDecimal b) {
+            return Ordered(a, b, c => c > 0);
+        }
+
+        public static bool operator <=(GDecimal a, GDecimal b) {
+            return Ordered(a, b, c => c <= 0);
+        }
+
+        public static bool operator >=(GDecimal a, GDecimal b) {
+            return Ordered(a, b, c => c >= 0);
+        }
+
+        /// <summary>Arithmetic gives null when either side is null.</summary>
+        public static GDecimal operator +(GDecimal a, GDecimal b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GDecimal((decimal)(a.m_Value + b.m_Value));
+        }
+
+        public static GDecimal operator -(GDecimal a, GDecimal b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GDecimal((decimal)(a.m_Value - b.m_Value));
+        }
+
+        public static GDecimal operator *(GDecimal a, GDecimal b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GDecimal((decimal)(a.m_Value * b.m_Value));
+        }
+
+        public static GDecimal operator /(GDecimal a, GDecimal b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GDecimal((decimal)(a.m_Value / b.m_Value));
+        }
+        #endregion
+
+        public override bool Equals(object obj) {
+            return base.Equals(obj);
+        }
+
+        public override int GetHashCode() {
+            return base.GetHashCode();
+        }
+    }
+}

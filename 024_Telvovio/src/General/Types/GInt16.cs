@@ -1,0 +1,122 @@
+using System;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Typed 16-bit integer (SMALLINT) value (CLR short); null is a separate state, not zero.
+    /// </summary>
+    [Serializable]
+    public class GInt16 : GDbType<short> {
+        public GInt16() {
+        }
+
+        public GInt16(short value) : base(value) {
+        }
+
+        public GInt16(short value, bool nullable) : base(value) {
+            m_Nullable = nullable;
+        }
+
+        public GInt16(int value) : base(checked((short)value)) {
+        }
+
+        /// <summary>The numeric value of an enum member.</summary>
+        public static GInt16 From(Enum value) {
+            return new GInt16(Convert.ToInt16(value));
+        }
+
+        public static GInt16 Null {
+            get { return new GInt16(); }
+        }
+
+        public static GInt16 Zero {
+            get { return new GInt16(0); }
+        }
+
+        public static GInt16 One {
+            get { return new GInt16(1); }
+        }
+
+        #region Parse
+        /// <summary>
+        /// Value of any input: a number, its text, another typed value; null, DBNull and empty
+        /// text give a null value.
+        /// </summary>
+        public static GInt16 Parse(object value) {
+            return Parse(value, true);
+        }
+
+        /// <summary>As Parse(value); a null input is refused when nullable is false.</summary>
+        public static GInt16 Parse(object value, bool nullable) {
+            GInt16 result = new GInt16();
+            result.m_Nullable = nullable;
+            if (value is string && ((string)value).Trim().Length == 0) {
+                value = null;
+            }
+            if (ParseNull(value, nullable, typeof(GInt16))) {
+                return result;
+            }
+            result.DbValue = value;
+            return result;
+        }
+        #endregion
+
+        #region Operators
+        public static implicit operator GInt16(short value) {
+            return new GInt16(value);
+        }
+
+        public static explicit operator short(GInt16 value) {
+            return value.Value;
+        }
+
+        public static bool operator ==(GInt16 a, GInt16 b) {
+            return AreEqual(a, b);
+        }
+
+        public static bool operator !=(GInt16 a, GInt16 b) {
+            return !AreEqual(a, b);
+        }
+
+        public static bool operator <(GInt16 a, GInt16 b) {
+            return Ordered(a, b, c => c < 0);
+        }
+
+        public static bool operator >(GInt16 a, GInt16 b) {
+            return Ordered(a, b, c => c > 0);
+        }
+
+        public static bool operator <=(GInt16 a, GInt16 b) {
+            return Ordered(a, b, c => c <= 0);
+        }
+
+        public static bool operator >=(GInt16 a, GInt16 b) {
+            return Ordered(a, b, c => c >= 0);
+        }
+
+        /// <summary>Arithmetic gives null when either side is null.</summary>
+        public static GInt16 operator +(GInt16 a, GInt16 b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GInt16((short)(a.m_Value + b.m_Value));
+        }
+
+        public static GInt16 operator -(GInt16 a, GInt16 b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GInt16((short)(a.m_Value - b.m_Value));
+        }
+
+        public static GInt16 operator *(GInt16 a, GInt16 b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GInt16((short)(a.m_Value * b.m_Value));
+        }
+
+        public static GInt16 operator /(GInt16 a, GInt16 b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GInt16((short)(a.m_Value / b.m_Value));
+        }
+        #endregion
+
+        public override bool Equals(object obj) {
+            return base.Equals(obj);
+        }
+
+        public override int GetHashCode() {
+            return base.GetHashCode();
+        }
+    }
+}

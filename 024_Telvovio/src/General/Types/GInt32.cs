@@ -1,0 +1,118 @@
+using System;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Typed 32-bit integer (INTEGER) value (CLR int); null is a separate state, not zero.
+    /// </summary>
+    [Serializable]
+    public class GInt32 : GDbType<int> {
+        public GInt32() {
+        }
+
+        public GInt32(int value) : base(value) {
+        }
+
+        public GInt32(int value, bool nullable) : base(value) {
+            m_Nullable = nullable;
+        }
+
+        public GInt32(GInt16 value) {
+            CopyValue(value);
+        }
+
+        public static GInt32 Null {
+            get { return new GInt32(); }
+        }
+
+        public static GInt32 Zero {
+            get { return new GInt32(0); }
+        }
+
+        public static GInt32 One {
+            get { return new GInt32(1); }
+        }
+
+        #region Parse
+        /// <summary>
+        /// Value of any input: a number, its text, another typed value; null, DBNull and empty
+        /// text give a null value.
+        /// </summary>
+        public static GInt32 Parse(object value) {
+            return Parse(value, true);
+        }
+
+        /// <summary>As Parse(value); a null input is refused when nullable is false.</summary>
+        public static GInt32 Parse(object value, bool nullable) {
+            GInt32 result = new GInt32();
+            result.m_Nullable = nullable;
+            if (value is string && ((string)value).Trim().Length == 0) {
+                value = null;
+            }
+            if (ParseNull(value, nullable, typeof(GInt32))) {
+                return result;
+            }
+            result.DbValue = value;
+            return result;
+        }
+        #endregion
+
+        #region Operators
+        public static implicit operator GInt32(int value) {
+            return new GInt32(value);
+        }
+
+        public static explicit operator int(GInt32 value) {
+            return value.Value;
+        }
+
+        public static bool operator ==(GInt32 a, GInt32 b) {
+            return AreEqual(a, b);
+        }
+
+        public static bool operator !=(GInt32 a, GInt32 b) {
+            return !AreEqual(a, b);
+        }
+
+        public static bool operator <(GInt32 a, GInt32 b) {
+            return Ordered(a, b, c => c < 0);
+        }
+
+        public static bool operator >(GInt32 a, GInt32 b) {
+            return Ordered(a, b, c => c > 0);
+        }
+
+        public static bool operator <=(GInt32 a, GInt32 b) {
+            return Ordered(a, b, c => c <= 0);
+        }
+
+        public static bool operator >=(GInt32 a, GInt32 b) {
+            return Ordered(a, b, c => c >= 0);
+        }
+
+        /// <summary>Arithmetic gives null when either side is null.</summary>
+        public static GInt32 operator +(GInt32 a, GInt32 b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GInt32((int)(a.m_Value + b.m_Value));
+        }
+
+        public static GInt32 operator -(GInt32 a, GInt32 b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GInt32((int)(a.m_Value - b.m_Value));
+        }
+
+        public static GInt32 operator *(GInt32 a, GInt32 b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GInt32((int)(a.m_Value * b.m_Value));
+        }
+
+        public static GInt32 operator /(GInt32 a, GInt32 b) {
+            return IsNotSet(a) || IsNotSet(b) ? Null : new GInt32((int)(a.m_Value / b.m_Value));
+        }
+        #endregion
+
+        public override bool Equals(object obj) {
+            return base.Equals(obj);
+        }
+
+        public override int GetHashCode() {
+            return base.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,215 @@
+using System;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Typed string value of a CHAR/VARCHAR column. MaxLength is the column width: Parse, Left
+    /// and the constructors that take a value cut longer text to it; 0 means no limit.
+    /// </summary>
+    [Serializable]
+    public class GString : GDbType<string> {
+        protected int m_MaxLength;
+
+        public GString() {
+        }
+
+        public GString(string value) {
+            Value = value;
+        }
+
+        public GString(int maxLength) {
+            m_MaxLength = maxLength;
+        }
+
+        public GString(int maxLength, bool nullable) {
+            m_MaxLength = maxLength;
+            m_Nullable = nullable;
+        }
+
+        public GString(string value, int maxLength) {
+            m_MaxLength = maxLength;
+            Value = Cut(value, maxLength);
+        }
+
+        public GString(string value, bool nullable) {
+            m_Nullable = nullable;
+            Value = value;
+        }
+
+        public GString(string value, int maxLength, bool nullable) {
+            m_MaxLength = maxLength;
+            m_Nullable = nullable;
+            Value = Cut(value, maxLength);
+        }
+
+        public GString(GString value) {
+            if ((object)value != null) {
+                m_MaxLength = value.m_MaxLength;
+                m_Nullable = value.m_Nullable;
+                CopyValue(value);
+            }
+        }
+
+        /// <summary>Column width; 0 for no limit.</summary>
+        public int MaxLength {
+            get { return m_MaxLength; }
+            set { m_MaxLength = value; }
+        }
+
+        /// <summary>The text, or null for a null value. Setting null makes the value null.</summary>
+        public override string Value {
+            get { return IsNull ? null : m_Value; }
+            set {
+                m_Value = value;
+                m_IsNull = value == null;
+            }
+        }
+
+        /// <summary>Number of characters; 0 for a null value.</summary>
+        public int Length {
+            get { return IsNull ? 0 : m_Value.Length; }
+        }
+
+        public static GString Null {
+            get { return new GString(); }
+        }
+
+        public static GString Empty {
+            get { return new GString(string.Empty); }
+        }
+
+        protected override void SetDefaultValue() {
+            m_Value = string.Empty;
+        }
+
+        protected override string ConvertBase(object value) {
+            if (value is DateTime) {
+                return ((DateTime)value).ToString(System.Globalization.CultureInfo.CurrentCulture);
+            }
+            return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        protected override int CompareBase(object other) {
+            return string.CompareOrdinal(m_Value, ConvertBase(other));
+        }
+
+        private static string Cut(string value, int maxLength) {
+            if (value != null && maxLength > 0 && value.Length > maxLength) {
+                return value.Substring(0, maxLength);
+            }
+            return value;
+        }
+
+        #region Parse
+        /// <summary>Text of any input; null and DBNull give a null value.</summary>
+        public static GString Parse(object value) {
+            return Parse(value, 0, true);
+        }
+
+        public static GString Parse(object value, int maxLength) {
+            return Parse(value, maxLength, true);
+        }
+
+        /// <summary>
+        /// Text of any input, cut to maxLength (0 or 65535 = the unset width of a DataColumn: no
+        /// limit). A null input gives a null value when nullable, otherwise it is refused.
+        /// </summary>
+        public static GString Parse(object value, int maxLength, bool nullable) {
+            GString result = new GString(maxLength == ushort.MaxValue ? 0 : maxLength, nullable);
+            if (ParseNull(value, nullable, typeof(GString))) {
+                return result;
+            }
+            result.DbValue = value;
+            result.m_Value = Cut(result.m_Value, result.m_MaxLength);
+            return result;
+        }
+        #endregion
+
+        #region String helpers
+        /// <summary>The first length characters of value (all of a shorter one); null stays null.</summary>
+        public static GString Left(GString value, int length) {
+            if ((object)value == null || value.IsNull) {
+                return Null;
+            }
+            return new GString(Cut(value.m_Value, length));
+        }
+
+        public static GString Left(string value, int length) {
+            return Left((GString)value, length);
+        }
+
+        public GString Left(int length) {
+            return Left(this, length);
+        }
+
+        public static bool IsNullOrEmpty(GString value) {
+            return (object)value == null || value.IsNull || value.m_Value.Length == 0;
+        }
+
+        public bool IsNullOrEmpty() {
+            return IsNullOrEmpty(this);
+        }
+
+        public bool IsNullOrWhiteSpace() {
+            return IsNull || string.IsNullOrWhiteSpace(m_Value);
+        }
+
+        /// <summary>A copy without leading and trailing white space (CHAR columns pad with spaces).</summary>
+        public GString Trim() {
+            GString result = (GString)Clone();
+            if (!IsNull) {
+                result.m_Value = m_Value.Trim();
+            }
+            return result;
+        }
+
+        public GString Trimmed {
+            get { return Trim(); }
+        }
+
+        /// <summary>BaseValue without leading and trailing white space; null for a null value.</summary>
+        public string BaseValueTrimmed {
+            get { return IsNull ? null : m_Value.Trim(); }
+        }
+        #endregion
+
+        #region Operators
+        public static implicit operator GString(string value) {
+            return new GString(value);
+        }
+
+        public static explicit operator string(GString value) {
+            return (object)value == null ? null : value.Value;
+        }
+
+        public static bool operator ==(GString a, GString b) {
+            return AreEqual(a, b);
+        }
+
+        public static bool operator !=(GString a, GString b) {
+            return !AreEqual(a, b);
+        }
+
+        /// <summary>Concatenation; a null side counts as empty, two null sides give null.</summary>
+        public static GString operator +(GString a, GString b) {
+            bool an = (object)a == null || a.IsNull;
+            bool bn = (object)b == null || b.IsNull;
+            if (an && bn) {
+                return Null;
+            }
+            return new GString((an ? string.Empty : a.m_Value) + (bn ? string.Empty : b.m_Value));
+        }
+        #endregion
+
+        public override bool Equals(object obj) {
+            return base.Equals(obj);
+        }
+
+        public override int GetHashCode() {
+            return base.GetHashCode();
+        }
+
+        public override string ToString() {
+            return IsNull ? string.Empty : m_Value;
+        }
+    }
+}

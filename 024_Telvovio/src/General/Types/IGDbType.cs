@@ -1,0 +1,17 @@
+using System;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// A typed database value: a base value plus a null state, exchanged with ADO.NET through
+    /// DbValue (DBNull for null).
+    /// </summary>
+    public interface IGDbType : IGObject, IComparable, ICloneable {
+        bool IsNull { get; set; }
+        bool HasValue { get; }
+        bool Nullable { get; set; }
+        object DbValue { get; set; }
+        string SourceColumn { get; set; }
+        Type GetBaseType();
+        void CopyValue(IGDbType source);
+    }
+}
