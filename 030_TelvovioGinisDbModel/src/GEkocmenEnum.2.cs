@@ -16,7 +16,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "",
         mena_sis_aaa = "CZK",
         mena_sis_nnn = 203,
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633335327250000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -34,7 +34,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "",
         mena_sis_aaa = "AUD",
         mena_sis_nnn = 36,
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 634249947300000000 ),
         zmenu_prov = "DEMOSZ00BMT6",
         ComparisonRate = 0.00m,
@@ -52,7 +52,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "BEF",
         mena_sis_nnn = 56,                   //     56
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -70,7 +70,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "GBP",
         mena_sis_nnn = 826,                         //     826
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -88,7 +88,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "DKK",
         mena_sis_nnn = 208,                         //     208
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -106,7 +106,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "",
         mena_sis_aaa = "FIN",
         mena_sis_nnn = 246,                         //     246
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 634284423810000000 ),
         zmenu_prov = "DEMOSZ00BMT6",
         ComparisonRate = 0.00m,
@@ -124,7 +124,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "",
         mena_sis_aaa = "FRF",
         mena_sis_nnn = 250,                         //     250
-        aktivita = GGincaktEnum._500,
+        aktivita = GGincaktEnum.Inactive,
         ChangeDate = new DateTime( 634249948480000000 ),
         zmenu_prov = "DEMOSZ00BMT6",
         ComparisonRate = 0.00m,
@@ -142,7 +142,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "IEP",
         mena_sis_nnn = 372,                         //     372
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -160,7 +160,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "ITL",
         mena_sis_nnn = 380,                         //     380
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -178,7 +178,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "JPY",
         mena_sis_nnn = 392,                         //     392
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -196,7 +196,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "",
         mena_sis_aaa = "CAD",
         mena_sis_nnn = 124,                         //     124
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 634284421270000000 ),
         zmenu_prov = "DEMOSZ00BMT6",
         ComparisonRate = 0.00m,
@@ -214,7 +214,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "",
         mena_sis_aaa = "LUF",
         mena_sis_nnn = 442,                         //     442
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 634255008520000000 ),
         zmenu_prov = "DEMOSZ00BMT6",
         ComparisonRate = 0.00m,
@@ -232,7 +232,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "NLG",
         mena_sis_nnn = 528,                         //     528
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -250,7 +250,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "NOK",
         mena_sis_nnn = 578,                         //     578
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -268,7 +268,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "NZD",
         mena_sis_nnn = 554,                         //     554
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -286,7 +286,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "PTE",
         mena_sis_nnn = 620,                         //     620
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -304,7 +304,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "ATS",
         mena_sis_nnn = 40,                          //      40
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -322,7 +322,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "GRD",
         mena_sis_nnn = 300,                         //     300
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -340,7 +340,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "SKK",
         mena_sis_nnn = 703,                         //     703
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -358,7 +358,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "DEM",
         mena_sis_nnn = 280,                         //     280
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -376,7 +376,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "ESP",
         mena_sis_nnn = 724,                         //     724
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -394,7 +394,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "SEK",
         mena_sis_nnn = 752,                         //     752
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -412,7 +412,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "CHF",
         mena_sis_nnn = 756,                         //     756
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -430,7 +430,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "",
         mena_sis_aaa = "USD",
         mena_sis_nnn = 840,                         //     840
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 636040163560000000 ),
         zmenu_prov = "DEMOSZ00E5H2",
         ComparisonRate = 0.00m,
@@ -448,7 +448,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "HUF",
         mena_sis_nnn = 348,                         //     348
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -466,7 +466,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "EUR",
         mena_sis_nnn = 956,                         //     956
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -484,7 +484,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "HRK",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -502,7 +502,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "",
         mena_sis_aaa = "PLN",
         mena_sis_nnn = 616,                         //     616
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635066450600000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -520,7 +520,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "SIT",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 630939846520000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -538,7 +538,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "ILS",
         mena_sis_nnn = 376,                         //     376
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631376998660000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -556,7 +556,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "DZD",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631544641110000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -574,7 +574,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "HKD",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631544641110000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -592,7 +592,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "INR",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631544641120000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -610,7 +610,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "KRW",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631544641120000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -627,7 +627,7 @@ namespace Telvovio.Ginis.DbModel {
         SymbolCode = "men_kwd",
         mena_sis_aa = "",
         mena_sis_aaa = "KWD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635066432250000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -644,7 +644,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "LTL",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631544641120000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -662,7 +662,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "LVL",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631544641120000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -680,7 +680,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "DEN",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631544641120000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -698,7 +698,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "XDR",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631544641130000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -716,7 +716,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "BRL",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631544641130000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -734,7 +734,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "PEN",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631544641130000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -752,7 +752,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = " ",
         mena_sis_aaa = "MXP",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631546032200000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -769,7 +769,7 @@ namespace Telvovio.Ginis.DbModel {
         SymbolCode = "men_kwd",
         mena_sis_aa = "",
         mena_sis_aaa = "KWD",
-        aktivita = GGincaktEnum._900,
+        aktivita = GGincaktEnum.Zrusen,
         ChangeDate = new DateTime( 635066432290000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -785,7 +785,7 @@ namespace Telvovio.Ginis.DbModel {
         SymbolCode = "men_sar",
         mena_sis_aaa = "SAR",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631613398580000000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -802,7 +802,7 @@ namespace Telvovio.Ginis.DbModel {
         SymbolCode = "men_aed",
         mena_sis_aaa = "AED",
         mena_sis_nnn = 0,                           //      0
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 631844741720770000 ),
         zmenu_prov = "0000SZ000007",
         ComparisonRate = 0.00m,
@@ -811,14 +811,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_nnn = 0,
       };
       //---------------------------
-      GEkocmenEnum._30000 = new GEkocmenDto() {
+      GEkocmenEnum.Code30000 = new GEkocmenDto() {
         mena = 30000,                      //----- 30000
         mena_txt = "Bulharsko",
         mena_zkr = "lev",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BGN",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -826,14 +826,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BGN"
       };
       //---------------------------
-      GEkocmenEnum._30001 = new GEkocmenDto() {
+      GEkocmenEnum.Code30001 = new GEkocmenDto() {
         mena = 30001,                      //----- 30001
         mena_txt = "Čína",
         mena_zkr = "renminbi",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "CNY",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -841,14 +841,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "CNY"
       };
       //---------------------------
-      GEkocmenEnum._30002 = new GEkocmenDto() {
+      GEkocmenEnum.Code30002 = new GEkocmenDto() {
         mena = 30002,                      //----- 30002
         mena_txt = "Estonsko",
         mena_zkr = "koruna",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "EEK",
-        aktivita = GGincaktEnum._500,
+        aktivita = GGincaktEnum.Inactive,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -856,14 +856,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "EEK"
       };
       //---------------------------
-      GEkocmenEnum._30003 = new GEkocmenDto() {
+      GEkocmenEnum.Code30003 = new GEkocmenDto() {
         mena = 30003,                      //----- 30003
         mena_txt = "Filipíny",
         mena_zkr = "peso",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "PHP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -871,14 +871,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "PHP"
       };
       //---------------------------
-      GEkocmenEnum._30004 = new GEkocmenDto() {
+      GEkocmenEnum.Code30004 = new GEkocmenDto() {
         mena = 30004,                      //----- 30004
         mena_txt = "Indonesie",
         mena_zkr = "rupie",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "IDR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -886,14 +886,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "IDR"
       };
       //---------------------------
-      GEkocmenEnum._30005 = new GEkocmenDto() {
+      GEkocmenEnum.Code30005 = new GEkocmenDto() {
         mena = 30005,                      //----- 30005
         mena_txt = "Island",
         mena_zkr = "koruna",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "ISK",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -901,14 +901,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "ISK"
       };
       //---------------------------
-      GEkocmenEnum._30006 = new GEkocmenDto() {
+      GEkocmenEnum.Code30006 = new GEkocmenDto() {
         mena = 30006,                      //----- 30006
         mena_txt = "Jihoafrická rep.",
         mena_zkr = "rand",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "ZAR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -916,14 +916,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "ZAR"
       };
       //---------------------------
-      GEkocmenEnum._30007 = new GEkocmenDto() {
+      GEkocmenEnum.Code30007 = new GEkocmenDto() {
         mena = 30007,                      //----- 30007
         mena_txt = "Kypr",
         mena_zkr = "libra",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "CYP",
-        aktivita = GGincaktEnum._500,
+        aktivita = GGincaktEnum.Inactive,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -931,14 +931,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "CYP"
       };
       //---------------------------
-      GEkocmenEnum._30008 = new GEkocmenDto() {
+      GEkocmenEnum.Code30008 = new GEkocmenDto() {
         mena = 30008,                      //----- 30008
         mena_txt = "Malajsie",
         mena_zkr = "ringgit",
         LedgerCode = 1,
         mena_sis_aa = "",
         mena_sis_aaa = "MYR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 634263606700000000 ),
         zmenu_prov = "DEMOSZ00BMT6",
         ComparisonRate = 0.00m,
@@ -946,14 +946,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MYR"
       };
       //---------------------------
-      GEkocmenEnum._30009 = new GEkocmenDto() {
+      GEkocmenEnum.Code30009 = new GEkocmenDto() {
         mena = 30009,                      //----- 30009
         mena_txt = "Malta",
         mena_zkr = "lira",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MTL",
-        aktivita = GGincaktEnum._500,
+        aktivita = GGincaktEnum.Inactive,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -961,14 +961,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MTL"
       };
       //---------------------------
-      GEkocmenEnum._30010 = new GEkocmenDto() {
+      GEkocmenEnum.Code30010 = new GEkocmenDto() {
         mena = 30010,                      //----- 30010
         mena_txt = "Rumunsko",
         mena_zkr = "nové leu",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "RON",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -976,14 +976,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "RON"
       };
       //---------------------------
-      GEkocmenEnum._30011 = new GEkocmenDto() {
+      GEkocmenEnum.Code30011 = new GEkocmenDto() {
         mena = 30011,                      //----- 30011
         mena_txt = "Rusko",
         mena_zkr = "rubl",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "RUB",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -991,14 +991,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "RUB"
       };
       //---------------------------
-      GEkocmenEnum._30012 = new GEkocmenDto() {
+      GEkocmenEnum.Code30012 = new GEkocmenDto() {
         mena = 30012,                      //----- 30012
         mena_txt = "Singapur",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SGD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -1006,14 +1006,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SGD"
       };
       //---------------------------
-      GEkocmenEnum._30013 = new GEkocmenDto() {
+      GEkocmenEnum.Code30013 = new GEkocmenDto() {
         mena = 30013,                      //----- 30013
         mena_txt = "Thajsko",
         mena_zkr = "baht",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "THB",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -1021,14 +1021,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "THB"
       };
       //---------------------------
-      GEkocmenEnum._30014 = new GEkocmenDto() {
+      GEkocmenEnum.Code30014 = new GEkocmenDto() {
         mena = 30014,                      //----- 30014
         mena_txt = "Turecko",
         mena_zkr = "nová lira",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "TRY",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 632829406460000000 ),
         zmenu_prov = "DEMOSZ00A6ZT",
         ComparisonRate = 0.00m,
@@ -1036,14 +1036,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "TRY"
       };
       //---------------------------
-      GEkocmenEnum._30015 = new GEkocmenDto() {
+      GEkocmenEnum.Code30015 = new GEkocmenDto() {
         mena = 30015,                      //----- 30015
         mena_txt = "Afghánistán",
         mena_zkr = "afghani",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "AFN",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1051,14 +1051,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "AFN"
       };
       //---------------------------
-      GEkocmenEnum._30016 = new GEkocmenDto() {
+      GEkocmenEnum.Code30016 = new GEkocmenDto() {
         mena = 30016,                      //----- 30016
         mena_txt = "Albánie",
         mena_zkr = "lek",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "ALL",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1066,14 +1066,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "ALL"
       };
       //---------------------------
-      GEkocmenEnum._30017 = new GEkocmenDto() {
+      GEkocmenEnum.Code30017 = new GEkocmenDto() {
         mena = 30017,                      //----- 30017
         mena_txt = "Angola",
         mena_zkr = "kwanza",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "AOA",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1081,14 +1081,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "AOA"
       };
       //---------------------------
-      GEkocmenEnum._30018 = new GEkocmenDto() {
+      GEkocmenEnum.Code30018 = new GEkocmenDto() {
         mena = 30018,                      //----- 30018
         mena_txt = "Argentina",
         mena_zkr = "peso",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "ARS",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1096,14 +1096,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "ARS"
       };
       //---------------------------
-      GEkocmenEnum._30019 = new GEkocmenDto() {
+      GEkocmenEnum.Code30019 = new GEkocmenDto() {
         mena = 30019,                      //----- 30019
         mena_txt = "Arménie",
         mena_zkr = "dram",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "AMD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1111,14 +1111,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "AMD"
       };
       //---------------------------
-      GEkocmenEnum._30020 = new GEkocmenDto() {
+      GEkocmenEnum.Code30020 = new GEkocmenDto() {
         mena = 30020,                      //----- 30020
         mena_txt = "Aruba",
         mena_zkr = "gulden",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "AWG",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1126,14 +1126,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "AWG"
       };
       //---------------------------
-      GEkocmenEnum._30021 = new GEkocmenDto() {
+      GEkocmenEnum.Code30021 = new GEkocmenDto() {
         mena = 30021,                      //----- 30021
         mena_txt = "Ázerbájdžán",
         mena_zkr = "manat",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "AZN",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635624392830000000 ),
         zmenu_prov = "DEMOSZ00DXDJ",
         ComparisonRate = 0.00m,
@@ -1141,14 +1141,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "AZN"
       };
       //---------------------------
-      GEkocmenEnum._30022 = new GEkocmenDto() {
+      GEkocmenEnum.Code30022 = new GEkocmenDto() {
         mena = 30022,                      //----- 30022
         mena_txt = "Bahamy",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BSD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1156,14 +1156,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BSD"
       };
       //---------------------------
-      GEkocmenEnum._30023 = new GEkocmenDto() {
+      GEkocmenEnum.Code30023 = new GEkocmenDto() {
         mena = 30023,                      //----- 30023
         mena_txt = "Bahrajn",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BHD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1171,14 +1171,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BHD"
       };
       //---------------------------
-      GEkocmenEnum._30024 = new GEkocmenDto() {
+      GEkocmenEnum.Code30024 = new GEkocmenDto() {
         mena = 30024,                      //----- 30024
         mena_txt = "Bangladéš",
         mena_zkr = "taka",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BDT",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1186,14 +1186,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BDT"
       };
       //---------------------------
-      GEkocmenEnum._30025 = new GEkocmenDto() {
+      GEkocmenEnum.Code30025 = new GEkocmenDto() {
         mena = 30025,                      //----- 30025
         mena_txt = "Barbados",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BBD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1201,14 +1201,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BBD"
       };
       //---------------------------
-      GEkocmenEnum._30026 = new GEkocmenDto() {
+      GEkocmenEnum.Code30026 = new GEkocmenDto() {
         mena = 30026,                      //----- 30026
         mena_txt = "Belize",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BZD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1216,14 +1216,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BZD"
       };
       //---------------------------
-      GEkocmenEnum._30027 = new GEkocmenDto() {
+      GEkocmenEnum.Code30027 = new GEkocmenDto() {
         mena = 30027,                      //----- 30027
         mena_txt = "Bělorusko",
         mena_zkr = "rubl",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BYR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635624396250000000 ),
         zmenu_prov = "DEMOSZ00DXDJ",
         ComparisonRate = 0.00m,
@@ -1231,14 +1231,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BYR"
       };
       //---------------------------
-      GEkocmenEnum._30028 = new GEkocmenDto() {
+      GEkocmenEnum.Code30028 = new GEkocmenDto() {
         mena = 30028,                      //----- 30028
         mena_txt = "Bermudy",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BMD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1246,14 +1246,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BMD"
       };
       //---------------------------
-      GEkocmenEnum._30029 = new GEkocmenDto() {
+      GEkocmenEnum.Code30029 = new GEkocmenDto() {
         mena = 30029,                      //----- 30029
         mena_txt = "Bhútán",
         mena_zkr = "ngultrum",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BTN",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1261,14 +1261,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BTN"
       };
       //---------------------------
-      GEkocmenEnum._30030 = new GEkocmenDto() {
+      GEkocmenEnum.Code30030 = new GEkocmenDto() {
         mena = 30030,                      //----- 30030
         mena_txt = "Bolivie",
         mena_zkr = "boliviano",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BOB",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1276,14 +1276,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BOB"
       };
       //---------------------------
-      GEkocmenEnum._30031 = new GEkocmenDto() {
+      GEkocmenEnum.Code30031 = new GEkocmenDto() {
         mena = 30031,                      //----- 30031
         mena_txt = "Bosna a Hercegovina",
         mena_zkr = "marka",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BAM",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1291,14 +1291,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BAM"
       };
       //---------------------------
-      GEkocmenEnum._30032 = new GEkocmenDto() {
+      GEkocmenEnum.Code30032 = new GEkocmenDto() {
         mena = 30032,                      //----- 30032
         mena_txt = "Botswana",
         mena_zkr = "pula",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BWP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1306,14 +1306,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BWP"
       };
       //---------------------------
-      GEkocmenEnum._30033 = new GEkocmenDto() {
+      GEkocmenEnum.Code30033 = new GEkocmenDto() {
         mena = 30033,                      //----- 30033
         mena_txt = "Brunej",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BND",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1321,14 +1321,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BND"
       };
       //---------------------------
-      GEkocmenEnum._30034 = new GEkocmenDto() {
+      GEkocmenEnum.Code30034 = new GEkocmenDto() {
         mena = 30034,                      //----- 30034
         mena_txt = "Burundi",
         mena_zkr = "frank",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BIF",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1336,14 +1336,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BIF"
       };
       //---------------------------
-      GEkocmenEnum._30035 = new GEkocmenDto() {
+      GEkocmenEnum.Code30035 = new GEkocmenDto() {
         mena = 30035,                      //----- 30035
         mena_txt = "Cape Verde",
         mena_zkr = "escudo",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "CVE",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1351,14 +1351,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "CVE"
       };
       //---------------------------
-      GEkocmenEnum._30036 = new GEkocmenDto() {
+      GEkocmenEnum.Code30036 = new GEkocmenDto() {
         mena = 30036,                      //----- 30036
         mena_txt = "Dominikánská republika",
         mena_zkr = "peso",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "DOP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1366,14 +1366,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "DOP"
       };
       //---------------------------
-      GEkocmenEnum._30037 = new GEkocmenDto() {
+      GEkocmenEnum.Code30037 = new GEkocmenDto() {
         mena = 30037,                      //----- 30037
         mena_txt = "Džibutsko",
         mena_zkr = "frank",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "DJF",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1381,14 +1381,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "DJF"
       };
       //---------------------------
-      GEkocmenEnum._30038 = new GEkocmenDto() {
+      GEkocmenEnum.Code30038 = new GEkocmenDto() {
         mena = 30038,                      //----- 30038
         mena_txt = "Egypt",
         mena_zkr = "libra",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "EGP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1396,14 +1396,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "EGP"
       };
       //---------------------------
-      GEkocmenEnum._30039 = new GEkocmenDto() {
+      GEkocmenEnum.Code30039 = new GEkocmenDto() {
         mena = 30039,                      //----- 30039
         mena_txt = "Eritrea",
         mena_zkr = "nakfa",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "ERN",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1411,14 +1411,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "ERN"
       };
       //---------------------------
-      GEkocmenEnum._30040 = new GEkocmenDto() {
+      GEkocmenEnum.Code30040 = new GEkocmenDto() {
         mena = 30040,                      //----- 30040
         mena_txt = "Etiopie",
         mena_zkr = "birr",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "ETB",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1426,14 +1426,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "ETB"
       };
       //---------------------------
-      GEkocmenEnum._30041 = new GEkocmenDto() {
+      GEkocmenEnum.Code30041 = new GEkocmenDto() {
         mena = 30041,                      //----- 30041
         mena_txt = "Falklandy",
         mena_zkr = "libra",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "FKP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1441,14 +1441,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "FKP"
       };
       //---------------------------
-      GEkocmenEnum._30042 = new GEkocmenDto() {
+      GEkocmenEnum.Code30042 = new GEkocmenDto() {
         mena = 30042,                      //----- 30042
         mena_txt = "Fidži",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "FJD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1456,14 +1456,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "FJD"
       };
       //---------------------------
-      GEkocmenEnum._30043 = new GEkocmenDto() {
+      GEkocmenEnum.Code30043 = new GEkocmenDto() {
         mena = 30043,                      //----- 30043
         mena_txt = "Francouzská Polynésie",
         mena_zkr = "frank CFP",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "XPF",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1471,14 +1471,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "XPF"
       };
       //---------------------------
-      GEkocmenEnum._30044 = new GEkocmenDto() {
+      GEkocmenEnum.Code30044 = new GEkocmenDto() {
         mena = 30044,                      //----- 30044
         mena_txt = "Gambie",
         mena_zkr = "dalasi",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "GMD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1486,14 +1486,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "GMD"
       };
       //---------------------------
-      GEkocmenEnum._30045 = new GEkocmenDto() {
+      GEkocmenEnum.Code30045 = new GEkocmenDto() {
         mena = 30045,                      //----- 30045
         mena_txt = "Ghana",
         mena_zkr = "Ghana cedi",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "GHS",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1501,14 +1501,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "GHS"
       };
       //---------------------------
-      GEkocmenEnum._30046 = new GEkocmenDto() {
+      GEkocmenEnum.Code30046 = new GEkocmenDto() {
         mena = 30046,                      //----- 30046
         mena_txt = "Gibraltar",
         mena_zkr = "libra",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "GIP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1516,14 +1516,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "GIP"
       };
       //---------------------------
-      GEkocmenEnum._30047 = new GEkocmenDto() {
+      GEkocmenEnum.Code30047 = new GEkocmenDto() {
         mena = 30047,                      //----- 30047
         mena_txt = "Gruzie",
         mena_zkr = "lari",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "GEL",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1531,14 +1531,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "GEL"
       };
       //---------------------------
-      GEkocmenEnum._30048 = new GEkocmenDto() {
+      GEkocmenEnum.Code30048 = new GEkocmenDto() {
         mena = 30048,                      //----- 30048
         mena_txt = "Guatemala",
         mena_zkr = "quetzal",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "GTQ",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1546,14 +1546,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "GTQ"
       };
       //---------------------------
-      GEkocmenEnum._30049 = new GEkocmenDto() {
+      GEkocmenEnum.Code30049 = new GEkocmenDto() {
         mena = 30049,                      //----- 30049
         mena_txt = "Guinea",
         mena_zkr = "frank",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "GNF",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1561,14 +1561,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "GNF"
       };
       //---------------------------
-      GEkocmenEnum._30050 = new GEkocmenDto() {
+      GEkocmenEnum.Code30050 = new GEkocmenDto() {
         mena = 30050,                      //----- 30050
         mena_txt = "Guyana",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "GYD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1576,14 +1576,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "GYD"
       };
       //---------------------------
-      GEkocmenEnum._30051 = new GEkocmenDto() {
+      GEkocmenEnum.Code30051 = new GEkocmenDto() {
         mena = 30051,                      //----- 30051
         mena_txt = "Haiti",
         mena_zkr = "gourde",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "HTG",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1591,14 +1591,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "HTG"
       };
       //---------------------------
-      GEkocmenEnum._30052 = new GEkocmenDto() {
+      GEkocmenEnum.Code30052 = new GEkocmenDto() {
         mena = 30052,                      //----- 30052
         mena_txt = "Honduras",
         mena_zkr = "lempira",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "HNL",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1606,14 +1606,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "HNL"
       };
       //---------------------------
-      GEkocmenEnum._30053 = new GEkocmenDto() {
+      GEkocmenEnum.Code30053 = new GEkocmenDto() {
         mena = 30053,                      //----- 30053
         mena_txt = "Chile",
         mena_zkr = "peso",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "CLP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1621,14 +1621,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "CLP"
       };
       //---------------------------
-      GEkocmenEnum._30054 = new GEkocmenDto() {
+      GEkocmenEnum.Code30054 = new GEkocmenDto() {
         mena = 30054,                      //----- 30054
         mena_txt = "Irák",
         mena_zkr = "dinar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "IQD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1636,14 +1636,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "IQD"
       };
       //---------------------------
-      GEkocmenEnum._30055 = new GEkocmenDto() {
+      GEkocmenEnum.Code30055 = new GEkocmenDto() {
         mena = 30055,                      //----- 30055
         mena_txt = "Írán",
         mena_zkr = "rial",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "IRR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1651,14 +1651,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "IRR"
       };
       //---------------------------
-      GEkocmenEnum._30056 = new GEkocmenDto() {
+      GEkocmenEnum.Code30056 = new GEkocmenDto() {
         mena = 30056,                      //----- 30056
         mena_txt = "Jamajka",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "JMD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1666,14 +1666,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "JMD"
       };
       //---------------------------
-      GEkocmenEnum._30057 = new GEkocmenDto() {
+      GEkocmenEnum.Code30057 = new GEkocmenDto() {
         mena = 30057,                      //----- 30057
         mena_txt = "Jemen",
         mena_zkr = "rial",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "YER",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1681,14 +1681,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "YER"
       };
       //---------------------------
-      GEkocmenEnum._30058 = new GEkocmenDto() {
+      GEkocmenEnum.Code30058 = new GEkocmenDto() {
         mena = 30058,                      //----- 30058
         mena_txt = "Jordánsko",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "JOD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1696,14 +1696,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "JOD"
       };
       //---------------------------
-      GEkocmenEnum._30059 = new GEkocmenDto() {
+      GEkocmenEnum.Code30059 = new GEkocmenDto() {
         mena = 30059,                      //----- 30059
         mena_txt = "Kaj manské ostrovy",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KYD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1711,14 +1711,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KYD"
       };
       //---------------------------
-      GEkocmenEnum._30060 = new GEkocmenDto() {
+      GEkocmenEnum.Code30060 = new GEkocmenDto() {
         mena = 30060,                      //----- 30060
         mena_txt = "Kambodža",
         mena_zkr = "riel",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KHR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1726,14 +1726,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KHR"
       };
       //---------------------------
-      GEkocmenEnum._30061 = new GEkocmenDto() {
+      GEkocmenEnum.Code30061 = new GEkocmenDto() {
         mena = 30061,                      //----- 30061
         mena_txt = "Katar",
         mena_zkr = "rial",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "QAR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1741,14 +1741,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "QAR"
       };
       //---------------------------
-      GEkocmenEnum._30062 = new GEkocmenDto() {
+      GEkocmenEnum.Code30062 = new GEkocmenDto() {
         mena = 30062,                      //----- 30062
         mena_txt = "Kazachstán",
         mena_zkr = "tenge",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KZT",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1756,14 +1756,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KZT"
       };
       //---------------------------
-      GEkocmenEnum._30063 = new GEkocmenDto() {
+      GEkocmenEnum.Code30063 = new GEkocmenDto() {
         mena = 30063,                      //----- 30063
         mena_txt = "Keňa",
         mena_zkr = "šilink",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KES",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1771,14 +1771,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KES"
       };
       //---------------------------
-      GEkocmenEnum._30064 = new GEkocmenDto() {
+      GEkocmenEnum.Code30064 = new GEkocmenDto() {
         mena = 30064,                      //----- 30064
         mena_txt = "KLDR",
         mena_zkr = "won",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KPW",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1786,14 +1786,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KPW"
       };
       //---------------------------
-      GEkocmenEnum._30065 = new GEkocmenDto() {
+      GEkocmenEnum.Code30065 = new GEkocmenDto() {
         mena = 30065,                      //----- 30065
         mena_txt = "Kolumbie",
         mena_zkr = "peso",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "COP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1801,14 +1801,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "COP"
       };
       //---------------------------
-      GEkocmenEnum._30066 = new GEkocmenDto() {
+      GEkocmenEnum.Code30066 = new GEkocmenDto() {
         mena = 30066,                      //----- 30066
         mena_txt = "Komory",
         mena_zkr = "frank",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KMF",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1816,14 +1816,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KMF"
       };
       //---------------------------
-      GEkocmenEnum._30067 = new GEkocmenDto() {
+      GEkocmenEnum.Code30067 = new GEkocmenDto() {
         mena = 30067,                      //----- 30067
         mena_txt = "Konžská demokratická republika",
         mena_zkr = "frank",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "CDF",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1831,14 +1831,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "CDF"
       };
       //---------------------------
-      GEkocmenEnum._30068 = new GEkocmenDto() {
+      GEkocmenEnum.Code30068 = new GEkocmenDto() {
         mena = 30068,                      //----- 30068
         mena_txt = "Kostarika",
         mena_zkr = "colon",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "CRC",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1846,14 +1846,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "CRC"
       };
       //---------------------------
-      GEkocmenEnum._30069 = new GEkocmenDto() {
+      GEkocmenEnum.Code30069 = new GEkocmenDto() {
         mena = 30069,                      //----- 30069
         mena_txt = "Kuba",
         mena_zkr = "peso",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "CUP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1861,14 +1861,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "CUP"
       };
       //---------------------------
-      GEkocmenEnum._30070 = new GEkocmenDto() {
+      GEkocmenEnum.Code30070 = new GEkocmenDto() {
         mena = 30070,                      //----- 30070
         mena_txt = "Kuvajt",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KWD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635066441740000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -1876,14 +1876,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KWD"
       };
       //---------------------------
-      GEkocmenEnum._30071 = new GEkocmenDto() {
+      GEkocmenEnum.Code30071 = new GEkocmenDto() {
         mena = 30071,                      //----- 30071
         mena_txt = "Kyrgyzstán",
         mena_zkr = "som",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KGS",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1891,14 +1891,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KGS"
       };
       //---------------------------
-      GEkocmenEnum._30072 = new GEkocmenDto() {
+      GEkocmenEnum.Code30072 = new GEkocmenDto() {
         mena = 30072,                      //----- 30072
         mena_txt = "Laos",
         mena_zkr = "kip",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "LAK",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1906,14 +1906,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "LAK"
       };
       //---------------------------
-      GEkocmenEnum._30073 = new GEkocmenDto() {
+      GEkocmenEnum.Code30073 = new GEkocmenDto() {
         mena = 30073,                      //----- 30073
         mena_txt = "Lesotho",
         mena_zkr = "loti",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "LSL",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1921,14 +1921,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "LSL"
       };
       //---------------------------
-      GEkocmenEnum._30074 = new GEkocmenDto() {
+      GEkocmenEnum.Code30074 = new GEkocmenDto() {
         mena = 30074,                      //----- 30074
         mena_txt = "Libanon",
         mena_zkr = "libra",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "LBP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1936,14 +1936,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "LBP"
       };
       //---------------------------
-      GEkocmenEnum._30075 = new GEkocmenDto() {
+      GEkocmenEnum.Code30075 = new GEkocmenDto() {
         mena = 30075,                      //----- 30075
         mena_txt = "Libérie",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "LRD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1951,14 +1951,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "LRD"
       };
       //---------------------------
-      GEkocmenEnum._30076 = new GEkocmenDto() {
+      GEkocmenEnum.Code30076 = new GEkocmenDto() {
         mena = 30076,                      //----- 30076
         mena_txt = "Libye",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "LYD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1966,14 +1966,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "LYD"
       };
       //---------------------------
-      GEkocmenEnum._30077 = new GEkocmenDto() {
+      GEkocmenEnum.Code30077 = new GEkocmenDto() {
         mena = 30077,                      //----- 30077
         mena_txt = "Macao",
         mena_zkr = "pataca",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MOP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1981,14 +1981,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MOP"
       };
       //---------------------------
-      GEkocmenEnum._30078 = new GEkocmenDto() {
+      GEkocmenEnum.Code30078 = new GEkocmenDto() {
         mena = 30078,                      //----- 30078
         mena_txt = "Madagaskar",
         mena_zkr = "ariary",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MGA",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -1996,14 +1996,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MGA"
       };
       //---------------------------
-      GEkocmenEnum._30079 = new GEkocmenDto() {
+      GEkocmenEnum.Code30079 = new GEkocmenDto() {
         mena = 30079,                      //----- 30079
         mena_txt = "Makedonie",
         mena_zkr = "denár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MKD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2011,14 +2011,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MKD"
       };
       //---------------------------
-      GEkocmenEnum._30080 = new GEkocmenDto() {
+      GEkocmenEnum.Code30080 = new GEkocmenDto() {
         mena = 30080,                      //----- 30080
         mena_txt = "Malawi",
         mena_zkr = "kwacha",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MWK",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535920000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2026,14 +2026,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MWK"
       };
       //---------------------------
-      GEkocmenEnum._30081 = new GEkocmenDto() {
+      GEkocmenEnum.Code30081 = new GEkocmenDto() {
         mena = 30081,                      //----- 30081
         mena_txt = "Maledivy",
         mena_zkr = "rufiya",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MVR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2041,14 +2041,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MVR"
       };
       //---------------------------
-      GEkocmenEnum._30082 = new GEkocmenDto() {
+      GEkocmenEnum.Code30082 = new GEkocmenDto() {
         mena = 30082,                      //----- 30082
         mena_txt = "Maroko",
         mena_zkr = "dirham",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MAD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2056,14 +2056,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MAD"
       };
       //---------------------------
-      GEkocmenEnum._30083 = new GEkocmenDto() {
+      GEkocmenEnum.Code30083 = new GEkocmenDto() {
         mena = 30083,                      //----- 30083
         mena_txt = "Mauritánie",
         mena_zkr = "ouguiya",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MRO",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2071,14 +2071,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MRO"
       };
       //---------------------------
-      GEkocmenEnum._30084 = new GEkocmenDto() {
+      GEkocmenEnum.Code30084 = new GEkocmenDto() {
         mena = 30084,                      //----- 30084
         mena_txt = "Mauritius",
         mena_zkr = "rupie",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MUR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2086,14 +2086,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MUR"
       };
       //---------------------------
-      GEkocmenEnum._30085 = new GEkocmenDto() {
+      GEkocmenEnum.Code30085 = new GEkocmenDto() {
         mena = 30085,                      //----- 30085
         mena_txt = "Mexiko",
         mena_zkr = "peso",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MXN",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2101,14 +2101,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MXN"
       };
       //---------------------------
-      GEkocmenEnum._30086 = new GEkocmenDto() {
+      GEkocmenEnum.Code30086 = new GEkocmenDto() {
         mena = 30086,                      //----- 30086
         mena_txt = "Moldávie",
         mena_zkr = "leu",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MDL",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2116,14 +2116,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MDL"
       };
       //---------------------------
-      GEkocmenEnum._30087 = new GEkocmenDto() {
+      GEkocmenEnum.Code30087 = new GEkocmenDto() {
         mena = 30087,                      //----- 30087
         mena_txt = "Mongolsko",
         mena_zkr = "tugrik",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MNT",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2131,14 +2131,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MNT"
       };
       //---------------------------
-      GEkocmenEnum._30088 = new GEkocmenDto() {
+      GEkocmenEnum.Code30088 = new GEkocmenDto() {
         mena = 30088,                      //----- 30088
         mena_txt = "Mosambik",
         mena_zkr = "nový metical",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MZN",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2146,14 +2146,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MZN"
       };
       //---------------------------
-      GEkocmenEnum._30089 = new GEkocmenDto() {
+      GEkocmenEnum.Code30089 = new GEkocmenDto() {
         mena = 30089,                      //----- 30089
         mena_txt = "Myanmar",
         mena_zkr = "kyat",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MMK",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2161,14 +2161,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MMK"
       };
       //---------------------------
-      GEkocmenEnum._30090 = new GEkocmenDto() {
+      GEkocmenEnum.Code30090 = new GEkocmenDto() {
         mena = 30090,                      //----- 30090
         mena_txt = "Namibie",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "NAD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2176,14 +2176,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "NAD"
       };
       //---------------------------
-      GEkocmenEnum._30091 = new GEkocmenDto() {
+      GEkocmenEnum.Code30091 = new GEkocmenDto() {
         mena = 30091,                      //----- 30091
         mena_txt = "Nepál",
         mena_zkr = "rupie",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "NPR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2191,14 +2191,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "NPR"
       };
       //---------------------------
-      GEkocmenEnum._30092 = new GEkocmenDto() {
+      GEkocmenEnum.Code30092 = new GEkocmenDto() {
         mena = 30092,                      //----- 30092
         mena_txt = "Nigérie",
         mena_zkr = "naira",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "NGN",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2206,14 +2206,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "NGN"
       };
       //---------------------------
-      GEkocmenEnum._30093 = new GEkocmenDto() {
+      GEkocmenEnum.Code30093 = new GEkocmenDto() {
         mena = 30093,                      //----- 30093
         mena_txt = "Nikaragua",
         mena_zkr = "cordoba",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "NIO",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2221,14 +2221,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "NIO"
       };
       //---------------------------
-      GEkocmenEnum._30094 = new GEkocmenDto() {
+      GEkocmenEnum.Code30094 = new GEkocmenDto() {
         mena = 30094,                      //----- 30094
         mena_txt = "Nizozemské Antilly",
         mena_zkr = "gulden",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "ANG",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2236,14 +2236,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "ANG"
       };
       //---------------------------
-      GEkocmenEnum._30095 = new GEkocmenDto() {
+      GEkocmenEnum.Code30095 = new GEkocmenDto() {
         mena = 30095,                      //----- 30095
         mena_txt = "Omán",
         mena_zkr = "rial",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "OMR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2251,14 +2251,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "OMR"
       };
       //---------------------------
-      GEkocmenEnum._30096 = new GEkocmenDto() {
+      GEkocmenEnum.Code30096 = new GEkocmenDto() {
         mena = 30096,                      //----- 30096
         mena_txt = "Pákistán",
         mena_zkr = "rupie",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "PKR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2266,14 +2266,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "PKR"
       };
       //---------------------------
-      GEkocmenEnum._30097 = new GEkocmenDto() {
+      GEkocmenEnum.Code30097 = new GEkocmenDto() {
         mena = 30097,                      //----- 30097
         mena_txt = "Panama",
         mena_zkr = "balboa",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "PAB",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2281,14 +2281,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "PAB"
       };
       //---------------------------
-      GEkocmenEnum._30098 = new GEkocmenDto() {
+      GEkocmenEnum.Code30098 = new GEkocmenDto() {
         mena = 30098,                      //----- 30098
         mena_txt = "Papua-Nová Quinea",
         mena_zkr = "kina",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "PGK",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2296,14 +2296,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "PGK"
       };
       //---------------------------
-      GEkocmenEnum._30099 = new GEkocmenDto() {
+      GEkocmenEnum.Code30099 = new GEkocmenDto() {
         mena = 30099,                      //----- 30099
         mena_txt = "Paraguay",
         mena_zkr = "guarani",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "PYG",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2311,14 +2311,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "PYG"
       };
       //---------------------------
-      GEkocmenEnum._30100 = new GEkocmenDto() {
+      GEkocmenEnum.Code30100 = new GEkocmenDto() {
         mena = 30100,                      //----- 30100
         mena_txt = "Rwanda",
         mena_zkr = "frank",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "RWF",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2326,14 +2326,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "RWF"
       };
       //---------------------------
-      GEkocmenEnum._30101 = new GEkocmenDto() {
+      GEkocmenEnum.Code30101 = new GEkocmenDto() {
         mena = 30101,                      //----- 30101
         mena_txt = "Salvádor",
         mena_zkr = "colon",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SVC",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2341,14 +2341,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SVC"
       };
       //---------------------------
-      GEkocmenEnum._30102 = new GEkocmenDto() {
+      GEkocmenEnum.Code30102 = new GEkocmenDto() {
         mena = 30102,                      //----- 30102
         mena_txt = "Samoa",
         mena_zkr = "tala",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "WST",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2356,14 +2356,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "WST"
       };
       //---------------------------
-      GEkocmenEnum._30103 = new GEkocmenDto() {
+      GEkocmenEnum.Code30103 = new GEkocmenDto() {
         mena = 30103,                      //----- 30103
         mena_txt = "Seychely",
         mena_zkr = "rupie",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SCR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2371,14 +2371,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SCR"
       };
       //---------------------------
-      GEkocmenEnum._30104 = new GEkocmenDto() {
+      GEkocmenEnum.Code30104 = new GEkocmenDto() {
         mena = 30104,                      //----- 30104
         mena_txt = "Sierra-Leone",
         mena_zkr = "leone",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SLL",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2386,14 +2386,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SLL"
       };
       //---------------------------
-      GEkocmenEnum._30105 = new GEkocmenDto() {
+      GEkocmenEnum.Code30105 = new GEkocmenDto() {
         mena = 30105,                      //----- 30105
         mena_txt = "Somálsko",
         mena_zkr = "šilink",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SOS",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2401,14 +2401,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SOS"
       };
       //---------------------------
-      GEkocmenEnum._30106 = new GEkocmenDto() {
+      GEkocmenEnum.Code30106 = new GEkocmenDto() {
         mena = 30106,                      //----- 30106
         mena_txt = "Srbsko",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "RSD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2416,14 +2416,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "RSD"
       };
       //---------------------------
-      GEkocmenEnum._30107 = new GEkocmenDto() {
+      GEkocmenEnum.Code30107 = new GEkocmenDto() {
         mena = 30107,                      //----- 30107
         mena_txt = "Srí Lanka",
         mena_zkr = "rupie",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "LKR",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2431,14 +2431,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "LKR"
       };
       //---------------------------
-      GEkocmenEnum._30108 = new GEkocmenDto() {
+      GEkocmenEnum.Code30108 = new GEkocmenDto() {
         mena = 30108,                      //----- 30108
         mena_txt = "Státy střední Afriky",
         mena_zkr = "frank CFA",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "XAF",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2446,14 +2446,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "XAF"
       };
       //---------------------------
-      GEkocmenEnum._30109 = new GEkocmenDto() {
+      GEkocmenEnum.Code30109 = new GEkocmenDto() {
         mena = 30109,                      //----- 30109
         mena_txt = "Státy západní Afriky",
         mena_zkr = "frank CFA",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "XOF",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2461,14 +2461,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "XOF"
       };
       //---------------------------
-      GEkocmenEnum._30110 = new GEkocmenDto() {
+      GEkocmenEnum.Code30110 = new GEkocmenDto() {
         mena = 30110,                      //----- 30110
         mena_txt = "Súdán",
         mena_zkr = "libra",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SDG",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2476,14 +2476,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SDG"
       };
       //---------------------------
-      GEkocmenEnum._30111 = new GEkocmenDto() {
+      GEkocmenEnum.Code30111 = new GEkocmenDto() {
         mena = 30111,                      //----- 30111
         mena_txt = "Surinam",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SRD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2491,14 +2491,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SRD"
       };
       //---------------------------
-      GEkocmenEnum._30112 = new GEkocmenDto() {
+      GEkocmenEnum.Code30112 = new GEkocmenDto() {
         mena = 30112,                      //----- 30112
         mena_txt = "Svatá Helena",
         mena_zkr = "libra",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SHP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2506,14 +2506,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SHP"
       };
       //---------------------------
-      GEkocmenEnum._30113 = new GEkocmenDto() {
+      GEkocmenEnum.Code30113 = new GEkocmenDto() {
         mena = 30113,                      //----- 30113
         mena_txt = "Svatý Tomáš a Princův ostrov",
         mena_zkr = "dobra",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "STD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2521,14 +2521,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "STD"
       };
       //---------------------------
-      GEkocmenEnum._30114 = new GEkocmenDto() {
+      GEkocmenEnum.Code30114 = new GEkocmenDto() {
         mena = 30114,                      //----- 30114
         mena_txt = "Svazijsko",
         mena_zkr = "lilangeni",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SZL",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2536,14 +2536,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SZL"
       };
       //---------------------------
-      GEkocmenEnum._30115 = new GEkocmenDto() {
+      GEkocmenEnum.Code30115 = new GEkocmenDto() {
         mena = 30115,                      //----- 30115
         mena_txt = "Sýrie",
         mena_zkr = "libra",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SYP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2551,14 +2551,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SYP"
       };
       //---------------------------
-      GEkocmenEnum._30116 = new GEkocmenDto() {
+      GEkocmenEnum.Code30116 = new GEkocmenDto() {
         mena = 30116,                      //----- 30116
         mena_txt = "Šalomounovy ostrovy",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SBD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2566,14 +2566,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SBD"
       };
       //---------------------------
-      GEkocmenEnum._30117 = new GEkocmenDto() {
+      GEkocmenEnum.Code30117 = new GEkocmenDto() {
         mena = 30117,                      //----- 30117
         mena_txt = "Tádžikistán",
         mena_zkr = "somoni",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "TJS",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2581,14 +2581,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "TJS"
       };
       //---------------------------
-      GEkocmenEnum._30118 = new GEkocmenDto() {
+      GEkocmenEnum.Code30118 = new GEkocmenDto() {
         mena = 30118,                      //----- 30118
         mena_txt = "Taiwan",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "TWD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2596,14 +2596,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "TWD"
       };
       //---------------------------
-      GEkocmenEnum._30119 = new GEkocmenDto() {
+      GEkocmenEnum.Code30119 = new GEkocmenDto() {
         mena = 30119,                      //----- 30119
         mena_txt = "Tanzanie",
         mena_zkr = "šilink",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "TZS",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2611,14 +2611,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "TZS"
       };
       //---------------------------
-      GEkocmenEnum._30120 = new GEkocmenDto() {
+      GEkocmenEnum.Code30120 = new GEkocmenDto() {
         mena = 30120,                      //----- 30120
         mena_txt = "Tonga",
         mena_zkr = "pa`anga",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "TOP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2626,14 +2626,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "TOP"
       };
       //---------------------------
-      GEkocmenEnum._30121 = new GEkocmenDto() {
+      GEkocmenEnum.Code30121 = new GEkocmenDto() {
         mena = 30121,                      //----- 30121
         mena_txt = "Trinidad a Tobago",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "TTD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2641,14 +2641,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "TTD"
       };
       //---------------------------
-      GEkocmenEnum._30122 = new GEkocmenDto() {
+      GEkocmenEnum.Code30122 = new GEkocmenDto() {
         mena = 30122,                      //----- 30122
         mena_txt = "Tunisko",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "TND",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2656,14 +2656,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "TND"
       };
       //---------------------------
-      GEkocmenEnum._30123 = new GEkocmenDto() {
+      GEkocmenEnum.Code30123 = new GEkocmenDto() {
         mena = 30123,                      //----- 30123
         mena_txt = "Turkmenistán",
         mena_zkr = "manat",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "TMM",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2671,14 +2671,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "TMM"
       };
       //---------------------------
-      GEkocmenEnum._30124 = new GEkocmenDto() {
+      GEkocmenEnum.Code30124 = new GEkocmenDto() {
         mena = 30124,                      //----- 30124
         mena_txt = "Uganda",
         mena_zkr = "šilink",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "UGX",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2686,14 +2686,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "UGX"
       };
       //---------------------------
-      GEkocmenEnum._30125 = new GEkocmenDto() {
+      GEkocmenEnum.Code30125 = new GEkocmenDto() {
         mena = 30125,                      //----- 30125
         mena_txt = "Ukrajina",
         mena_zkr = "hřivna",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "UAH",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2701,14 +2701,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "UAH"
       };
       //---------------------------
-      GEkocmenEnum._30126 = new GEkocmenDto() {
+      GEkocmenEnum.Code30126 = new GEkocmenDto() {
         mena = 30126,                      //----- 30126
         mena_txt = "Uruguay",
         mena_zkr = "peso",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "UYU",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2716,14 +2716,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "UYU"
       };
       //---------------------------
-      GEkocmenEnum._30127 = new GEkocmenDto() {
+      GEkocmenEnum.Code30127 = new GEkocmenDto() {
         mena = 30127,                      //----- 30127
         mena_txt = "Uzbekistán",
         mena_zkr = "sum",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "UZS",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2731,14 +2731,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "UZS"
       };
       //---------------------------
-      GEkocmenEnum._30128 = new GEkocmenDto() {
+      GEkocmenEnum.Code30128 = new GEkocmenDto() {
         mena = 30128,                      //----- 30128
         mena_txt = "Vanuatu",
         mena_zkr = "vatu",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "VUV",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2746,14 +2746,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "VUV"
       };
       //---------------------------
-      GEkocmenEnum._30129 = new GEkocmenDto() {
+      GEkocmenEnum.Code30129 = new GEkocmenDto() {
         mena = 30129,                      //----- 30129
         mena_txt = "Venezuela",
         mena_zkr = "bolivar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "VEB",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2761,14 +2761,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "VEB"
       };
       //---------------------------
-      GEkocmenEnum._30130 = new GEkocmenDto() {
+      GEkocmenEnum.Code30130 = new GEkocmenDto() {
         mena = 30130,                      //----- 30130
         mena_txt = "Vietnam",
         mena_zkr = "dong",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "VND",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2776,14 +2776,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "VND"
       };
       //---------------------------
-      GEkocmenEnum._30131 = new GEkocmenDto() {
+      GEkocmenEnum.Code30131 = new GEkocmenDto() {
         mena = 30131,                      //----- 30131
         mena_txt = "Východní Timor",
         mena_zkr = "escudo",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "TPE",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2791,14 +2791,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "TPE"
       };
       //---------------------------
-      GEkocmenEnum._30132 = new GEkocmenDto() {
+      GEkocmenEnum.Code30132 = new GEkocmenDto() {
         mena = 30132,                      //----- 30132
         mena_txt = "Východokaribská oblast",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "XCD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2806,14 +2806,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "XCD"
       };
       //---------------------------
-      GEkocmenEnum._30133 = new GEkocmenDto() {
+      GEkocmenEnum.Code30133 = new GEkocmenDto() {
         mena = 30133,                      //----- 30133
         mena_txt = "Zambie",
         mena_zkr = "kwacha",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "ZMK",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2821,14 +2821,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "ZMK"
       };
       //---------------------------
-      GEkocmenEnum._30134 = new GEkocmenDto() {
+      GEkocmenEnum.Code30134 = new GEkocmenDto() {
         mena = 30134,                      //----- 30134
         mena_txt = "Zimbabwe",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "ZWD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633344535930000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2836,14 +2836,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "ZWD"
       };
       //---------------------------
-      GEkocmenEnum._30135 = new GEkocmenDto() {
+      GEkocmenEnum.Code30135 = new GEkocmenDto() {
         mena = 30135,                      //----- 30135
         mena_txt = "Kuvajt",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KWD",
-        aktivita = GGincaktEnum._500,
+        aktivita = GGincaktEnum.Inactive,
         ChangeDate = new DateTime( 633344550090000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2851,14 +2851,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KWD"
       };
       //---------------------------
-      GEkocmenEnum._30136 = new GEkocmenDto() {
+      GEkocmenEnum.Code30136 = new GEkocmenDto() {
         mena = 30136,                      //----- 30136
         mena_txt = "Kuvajt",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KWD",
-        aktivita = GGincaktEnum._500,
+        aktivita = GGincaktEnum.Inactive,
         ChangeDate = new DateTime( 633348633000000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2866,14 +2866,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KWD"
       };
       //---------------------------
-      GEkocmenEnum._30137 = new GEkocmenDto() {
+      GEkocmenEnum.Code30137 = new GEkocmenDto() {
         mena = 30137,                      //----- 30137
         mena_txt = "Kuvajt",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KWD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635066441700000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -2881,14 +2881,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KWD"
       };
       //---------------------------
-      GEkocmenEnum._30138 = new GEkocmenDto() {
+      GEkocmenEnum.Code30138 = new GEkocmenDto() {
         mena = 30138,                      //----- 30138
         mena_txt = "Kuvajt",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "KWD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635066441770000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -2896,14 +2896,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "KWD"
       };
       //---------------------------
-      GEkocmenEnum._30139 = new GEkocmenDto() {
+      GEkocmenEnum.Code30139 = new GEkocmenDto() {
         mena = 30139,                      //----- 30139
         mena_txt = "Venezuela",
         mena_zkr = "bolivar fuerte",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "VEF",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 633379021070000000 ),
         zmenu_prov = "DEMOSZ00B7PN",
         ComparisonRate = 0.00m,
@@ -2911,7 +2911,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "VEF"
       };
       //---------------------------
-      GEkocmenEnum._30140 = new GEkocmenDto() {
+      GEkocmenEnum.Code30140 = new GEkocmenDto() {
         mena = 30140,                      //----- 30140
         mena_txt = "Pokus",
         mena_zkr = "Pokus",
@@ -2919,7 +2919,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "dd",
         mena_sis_aaa = "abc",
         mena_sis_nnn = 123,
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 634191054640000000 ),
         zmenu_prov = "DEMOSZ00BJUM",
         ComparisonRate = 1.00m,
@@ -2928,7 +2928,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_nnn = 123,
       };
       //---------------------------
-      GEkocmenEnum._30141 = new GEkocmenDto() {
+      GEkocmenEnum.Code30141 = new GEkocmenDto() {
         mena = 30141,                      //----- 30141
         mena_txt = "qq",
         mena_zkr = "qq",
@@ -2936,7 +2936,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "33",
         mena_sis_aaa = "333",
         mena_sis_nnn = 333,
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 634249886610000000 ),
         zmenu_prov = "DEMOSZ00BMT6",
         ComparisonRate = 2.00m,
@@ -2945,14 +2945,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_nnn = 333,
       };
       //---------------------------
-      GEkocmenEnum._30142 = new GEkocmenDto() {
+      GEkocmenEnum.Code30142 = new GEkocmenDto() {
         mena = 30142,                      //----- 30142
         mena_txt = "Turkmenistán",
         mena_zkr = "nový manat",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "TMT",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635066432880000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -2960,14 +2960,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "TMT"
       };
       //---------------------------
-      GEkocmenEnum._30143 = new GEkocmenDto() {
+      GEkocmenEnum.Code30143 = new GEkocmenDto() {
         mena = 30143,                      //----- 30143
         mena_txt = "Zambie",
         mena_zkr = "kwacha",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "ZMW",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635066432880000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -2975,14 +2975,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "ZMW"
       };
       //---------------------------
-      GEkocmenEnum._30144 = new GEkocmenDto() {
+      GEkocmenEnum.Code30144 = new GEkocmenDto() {
         mena = 30144,                      //----- 30144
         mena_txt = "Zimbabwe",
         mena_zkr = "dolar",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "ZWL",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635066432880000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -2990,7 +2990,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "ZWL"
       };
       //---------------------------
-      GEkocmenEnum._30145 = new GEkocmenDto() {
+      GEkocmenEnum.Code30145 = new GEkocmenDto() {
         mena = 30145,
         mena_txt = "Polsko",
         mena_zkr = "PLN",
@@ -2998,7 +2998,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "",
         mena_sis_aaa = "PLN",
         mena_sis_nnn = 616,
-        aktivita = GGincaktEnum._300,
+        aktivita = GGincaktEnum.Pripraven,
         ChangeDate = new DateTime( 635066451010000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -3007,7 +3007,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_nnn = 616,
       };
       //---------------------------
-      GEkocmenEnum._30146 = new GEkocmenDto() {
+      GEkocmenEnum.Code30146 = new GEkocmenDto() {
         mena = 30146,
         mena_txt = "Polsko",
         mena_zkr = "PLN",
@@ -3015,7 +3015,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "",
         mena_sis_aaa = "PLN",
         mena_sis_nnn = 616,
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635066451370000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -3024,7 +3024,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_nnn = 616,
       };
       //---------------------------
-      GEkocmenEnum._30147 = new GEkocmenDto() {
+      GEkocmenEnum.Code30147 = new GEkocmenDto() {
         mena = 30147,
         mena_txt = "Polsko",
         mena_zkr = "PLN",
@@ -3032,7 +3032,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "",
         mena_sis_aaa = "PLN",
         mena_sis_nnn = 616,
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 635066452410000000 ),
         zmenu_prov = "DEMOSZ00CNOB",
         ComparisonRate = 0.00m,
@@ -3041,14 +3041,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_nnn = 616,
       };
       //---------------------------
-      GEkocmenEnum._30148 = new GEkocmenDto() {
+      GEkocmenEnum.Code30148 = new GEkocmenDto() {
         mena = 30148,                      //----- 30148
         mena_txt = "Bělorusko",
         mena_zkr = "rubl",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "BYN",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 636130751160000000 ),
         zmenu_prov = "DEMOSZ00E5O3",
         ComparisonRate = 0.00m,
@@ -3056,7 +3056,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "BYN"
       };
       //---------------------------
-      GEkocmenEnum._30149 = new GEkocmenDto() {
+      GEkocmenEnum.Code30149 = new GEkocmenDto() {
         mena = 30149,                      //----- 30149
         mena_txt = "KoJe",
         mena_zkr = "kj",
@@ -3064,7 +3064,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "kj",
         mena_sis_aaa = "KOJ",
         mena_sis_nnn = 845,
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 636130839880000000 ),
         zmenu_prov = "DEMOSZ00E5O3",
         ComparisonRate = 1.00m,
@@ -3073,7 +3073,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_nnn = 845,
       };
       //---------------------------
-      GEkocmenEnum._30150 = new GEkocmenDto() {
+      GEkocmenEnum.Code30150 = new GEkocmenDto() {
         mena = 30150,                      //----- 30150
         mena_txt = "Koje",
         mena_zkr = "kj",
@@ -3081,7 +3081,7 @@ namespace Telvovio.Ginis.DbModel {
         mena_sis_aa = "kj",
         mena_sis_aaa = "Koj",
         mena_sis_nnn = 845,
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 636130842500000000 ),
         zmenu_prov = "DEMOSZ00E5O3",
         ComparisonRate = 1.00m,
@@ -3090,14 +3090,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_nnn = 845,
       };
       //---------------------------
-      GEkocmenEnum._30151 = new GEkocmenDto() {
+      GEkocmenEnum.Code30151 = new GEkocmenDto() {
         mena = 30151,                      //----- 30151
         mena_txt = "Ázerbájdžán",
         mena_zkr = "manat",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "AZM",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 636130896010000000 ),
         zmenu_prov = "DEMOSZ00E5O3",
         ComparisonRate = 0.00m,
@@ -3105,14 +3105,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "AZM"
       };
       //---------------------------
-      GEkocmenEnum._30152 = new GEkocmenDto() {
+      GEkocmenEnum.Code30152 = new GEkocmenDto() {
         mena = 30152,                      //----- 30152
         mena_txt = "Ghana",
         mena_zkr = "cedi",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "GHC",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 636130896020000000 ),
         zmenu_prov = "DEMOSZ00E5O3",
         ComparisonRate = 0.00m,
@@ -3120,14 +3120,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "GHC"
       };
       //---------------------------
-      GEkocmenEnum._30153 = new GEkocmenDto() {
+      GEkocmenEnum.Code30153 = new GEkocmenDto() {
         mena = 30153,                      //----- 30153
         mena_txt = "Madagaskar",
         mena_zkr = "frank",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MGF",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 636130896030000000 ),
         zmenu_prov = "DEMOSZ00E5O3",
         ComparisonRate = 0.00m,
@@ -3135,14 +3135,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MGF"
       };
       //---------------------------
-      GEkocmenEnum._30154 = new GEkocmenDto() {
+      GEkocmenEnum.Code30154 = new GEkocmenDto() {
         mena = 30154,                      //----- 30154
         mena_txt = "Mosambik",
         mena_zkr = "metical",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MZM",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 636130896030000000 ),
         zmenu_prov = "DEMOSZ00E5O3",
         ComparisonRate = 0.00m,
@@ -3150,14 +3150,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MZM"
       };
       //---------------------------
-      GEkocmenEnum._30155 = new GEkocmenDto() {
+      GEkocmenEnum.Code30155 = new GEkocmenDto() {
         mena = 30155,                      //----- 30155
         mena_txt = "Srbsko a Černá Hora",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "CSD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 636130896030000000 ),
         zmenu_prov = "DEMOSZ00E5O3",
         ComparisonRate = 0.00m,
@@ -3165,14 +3165,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "CSD"
       };
       //---------------------------
-      GEkocmenEnum._30156 = new GEkocmenDto() {
+      GEkocmenEnum.Code30156 = new GEkocmenDto() {
         mena = 30156,                      //----- 30156
         mena_txt = "Súdán",
         mena_zkr = "dinár",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SDD",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 636130896030000000 ),
         zmenu_prov = "DEMOSZ00E5O3",
         ComparisonRate = 0.00m,
@@ -3181,14 +3181,14 @@ namespace Telvovio.Ginis.DbModel {
       };
 
       //---------------------------
-      GEkocmenEnum._30157 = new GEkocmenDto() {
+      GEkocmenEnum.Code30157 = new GEkocmenDto() {
         mena = 30157,                      //----- 30157
         mena_txt = "Jižní Súdán",
         mena_zkr = "libra",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SSP",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 637136386030000000 ),
         zmenu_prov = "DEMOSZ00SV4R",
         ComparisonRate = 0.00m,
@@ -3196,14 +3196,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "SSP"
       };
       //---------------------------
-      GEkocmenEnum._30158 = new GEkocmenDto() {
+      GEkocmenEnum.Code30158 = new GEkocmenDto() {
         mena = 30158,                      //----- 30158
         mena_txt = "Mauritánie",
         mena_zkr = "ouguiya",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "MRU",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 637136386040000000 ),
         zmenu_prov = "DEMOSZ00SV4R",
         ComparisonRate = 0.00m,
@@ -3211,14 +3211,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "MRU"
       };
       //---------------------------
-      GEkocmenEnum._30159 = new GEkocmenDto() {
+      GEkocmenEnum.Code30159 = new GEkocmenDto() {
         mena = 30159,                      //----- 30159
         mena_txt = "Svatý Tomáš a Princův ostrov",
         mena_zkr = "dobra",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "STN",
-        aktivita = GGincaktEnum._100,
+        aktivita = GGincaktEnum.Active,
         ChangeDate = new DateTime( 637136386050000000 ),
         zmenu_prov = "DEMOSZ00SV4R",
         ComparisonRate = 0.00m,
@@ -3226,14 +3226,14 @@ namespace Telvovio.Ginis.DbModel {
         mena_iso4217_aaa = "STN"
       };
       //---------------------------
-      GEkocmenEnum._30160 = new GEkocmenDto() {
+      GEkocmenEnum.Code30160 = new GEkocmenDto() {
         mena = 30160,                      //----- 30160
         mena_txt = "Sierra Leone",
         mena_zkr = "leone",
         LedgerCode = 0,
         mena_sis_aa = "",
         mena_sis_aaa = "SLE",
-        aktivita = GGincaktEnum._500,
+        aktivita = GGincaktEnum.Inactive,
         ChangeDate = new DateTime( 638082573739330000 ),
         zmenu_prov = "DEMOSZ00UQSO",
         ComparisonRate = 0.00m,

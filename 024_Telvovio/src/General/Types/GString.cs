@@ -141,16 +141,14 @@ namespace Telvovio.General {
             return Left(this, length);
         }
 
-        public static bool IsNullOrEmpty(GString value) {
-            return (object)value == null || value.IsNull || value.m_Value.Length == 0;
+        /// <summary>True for a null value and for an empty text.</summary>
+        public bool IsNullOrEmpty {
+            get { return IsNull || m_Value.Length == 0; }
         }
 
-        public bool IsNullOrEmpty() {
-            return IsNullOrEmpty(this);
-        }
-
-        public bool IsNullOrWhiteSpace() {
-            return IsNull || string.IsNullOrWhiteSpace(m_Value);
+        /// <summary>True for a null value and for a text of white space only.</summary>
+        public bool IsNullOrWhiteSpace {
+            get { return IsNull || string.IsNullOrWhiteSpace(m_Value); }
         }
 
         /// <summary>A copy without leading and trailing white space (CHAR columns pad with spaces).</summary>
@@ -177,7 +175,7 @@ namespace Telvovio.General {
             return new GString(value);
         }
 
-        public static explicit operator string(GString value) {
+        public static implicit operator string(GString value) {
             return (object)value == null ? null : value.Value;
         }
 
@@ -189,15 +187,6 @@ namespace Telvovio.General {
             return !AreEqual(a, b);
         }
 
-        /// <summary>Concatenation; a null side counts as empty, two null sides give null.</summary>
-        public static GString operator +(GString a, GString b) {
-            bool an = (object)a == null || a.IsNull;
-            bool bn = (object)b == null || b.IsNull;
-            if (an && bn) {
-                return Null;
-            }
-            return new GString((an ? string.Empty : a.m_Value) + (bn ? string.Empty : b.m_Value));
-        }
         #endregion
 
         public override bool Equals(object obj) {

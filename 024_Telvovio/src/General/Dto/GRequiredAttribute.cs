@@ -1,0 +1,36 @@
+using System;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Marks a column that must have a value. The forms give the error reported when it has none
+    /// (an ERROR output or a resource text id) and Group the validation groups it belongs to.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, Inherited = true, AllowMultiple = false)]
+    public class GRequiredAttribute : Attribute {
+        public GRequiredAttribute() {
+            Required = true;
+        }
+
+        public GRequiredAttribute(bool required) {
+            Required = required;
+        }
+
+        public GRequiredAttribute(ERROR error) : this() {
+            Error = error;
+        }
+
+        /// <summary>Resource id of the message for a missing value (0: the default message).</summary>
+        public GRequiredAttribute(int errorId) : this() {
+            ErrorId = errorId;
+        }
+
+        public bool Required { get; private set; }
+
+        public ERROR Error { get; private set; }
+
+        public int ErrorId { get; private set; }
+
+        /// <summary>Validation groups (separated by ',' or ';'); null or empty: always.</summary>
+        public string Group { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Binds a DTO or a smart enum to its database table. DbRefresh tells whether a code list is
+    /// reloaded from the table (false: the static entries of the class are the list);
+    /// DbFromVersion is the first database version that has the table.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface, Inherited = true, AllowMultiple = false)]
+    public class GTableAttribute : Attribute {
+        private readonly string m_Name;
+
+        public GTableAttribute(string name) {
+            m_Name = name;
+            DbRefresh = true;
+        }
+
+        /// <summary>Table name.</summary>
+        public string Name {
+            get { return m_Name; }
+        }
+
+        public bool DbRefresh { get; set; }
+
+        public string DbFromVersion { get; set; }
+    }
+}
