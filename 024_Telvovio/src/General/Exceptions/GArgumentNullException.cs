@@ -1,0 +1,76 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// A required argument of a call is null or empty.
+    /// </summary>
+    [Serializable]
+    public class GArgumentNullException : GException {
+        public GArgumentNullException()
+            : base() {
+        }
+
+        /// <summary>Exception for the argument named (as System.ArgumentNullException takes it).</summary>
+        public GArgumentNullException(string paramName)
+            : base(string.Format("Argument '{0}' nesmí být prázdný.", paramName)) {
+            ParamName = paramName;
+        }
+
+        public GArgumentNullException(string message, Exception innerException)
+            : base(message, innerException) {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GArgumentNullException(int code, int resourceCode, params object[] parameters)
+            : base(code, resourceCode, Assembly.GetCallingAssembly(), null, parameters) {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GArgumentNullException(int code, int resourceCode, Exception innerException, params object[] parameters)
+            : base(code, resourceCode, Assembly.GetCallingAssembly(), innerException, parameters) {
+        }
+
+        public GArgumentNullException(int code, Assembly assembly, params object[] parameters)
+            : base(code, code, assembly, null, parameters) {
+        }
+
+        public GArgumentNullException(int code, Assembly assembly, Exception innerException, params object[] parameters)
+            : base(code, code, assembly, innerException, parameters) {
+        }
+
+        public GArgumentNullException(int code, int resourceCode, Assembly assembly, params object[] parameters)
+            : base(code, resourceCode, assembly, null, parameters) {
+        }
+
+        public GArgumentNullException(int code, int resourceCode, Assembly assembly, Exception innerException, params object[] parameters)
+            : base(code, resourceCode, assembly, innerException, parameters) {
+        }
+
+        protected GArgumentNullException(int code, Assembly assembly, string message, Exception innerException)
+            : base(code, assembly, message, innerException) {
+        }
+
+        protected GArgumentNullException(GException exception)
+            : base(exception) {
+        }
+
+        protected GArgumentNullException(SerializationInfo serializationInfo, StreamingContext streamingContext)
+            : base(serializationInfo, streamingContext) {
+        }
+
+        /// <summary>Exception for the argument named.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GArgumentNullException(int code, string paramName)
+            : base(code, code, Assembly.GetCallingAssembly(), null, paramName) {
+            ParamName = paramName;
+        }
+
+        /// <summary>Name of the argument at fault.</summary>
+        public string ParamName { get; set; }
+
+
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Data read or given do not satisfy the rules of the application (a field holds an invalid value).
+    /// </summary>
+    [Serializable]
+    public class GDataInvalidException : GException {
+        public GDataInvalidException()
+            : base() {
+        }
+
+        public GDataInvalidException(string message)
+            : base(message) {
+        }
+
+        public GDataInvalidException(string message, Exception innerException)
+            : base(message, innerException) {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GDataInvalidException(int code, int resourceCode, params object[] parameters)
+            : base(code, resourceCode, Assembly.GetCallingAssembly(), null, parameters) {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GDataInvalidException(int code, int resourceCode, Exception innerException, params object[] parameters)
+            : base(code, resourceCode, Assembly.GetCallingAssembly(), innerException, parameters) {
+        }
+
+        public GDataInvalidException(int code, Assembly assembly, params object[] parameters)
+            : base(code, code, assembly, null, parameters) {
+        }
+
+        public GDataInvalidException(int code, Assembly assembly, Exception innerException, params object[] parameters)
+            : base(code, code, assembly, innerException, parameters) {
+        }
+
+        public GDataInvalidException(int code, int resourceCode, Assembly assembly, params object[] parameters)
+            : base(code, resourceCode, assembly, null, parameters) {
+        }
+
+        public GDataInvalidException(int code, int resourceCode, Assembly assembly, Exception innerException, params object[] parameters)
+            : base(code, resourceCode, assembly, innerException, parameters) {
+        }
+
+        protected GDataInvalidException(int code, Assembly assembly, string message, Exception innerException)
+            : base(code, assembly, message, innerException) {
+        }
+
+        protected GDataInvalidException(GException exception)
+            : base(exception) {
+        }
+
+        protected GDataInvalidException(SerializationInfo serializationInfo, StreamingContext streamingContext)
+            : base(serializationInfo, streamingContext) {
+        }
+
+        /// <summary>Exception about the field named.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GDataInvalidException(int code, string fieldName)
+            : base(code, code, Assembly.GetCallingAssembly(), null, fieldName) {
+            FieldName = fieldName;
+        }
+
+        /// <summary>Exception about the field named, with the message given.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GDataInvalidException(int code, string fieldName, string message)
+            : base(code, Assembly.GetCallingAssembly(), message ?? PrepareMessage(code, Assembly.GetCallingAssembly(), fieldName), null) {
+            FieldName = fieldName;
+        }
+
+        /// <summary>Exception about the field named, with the message of the resource code.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GDataInvalidException(int code, string fieldName, int resourceCode, params object[] parameters)
+            : base(code, resourceCode, Assembly.GetCallingAssembly(), null, parameters) {
+            FieldName = fieldName;
+        }
+
+        /// <summary>Name of the field (column, property) at fault.</summary>
+        public string FieldName { get; set; }
+
+
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// The operation or the variant asked for is not implemented.
+    /// </summary>
+    [Serializable]
+    public class GNotImplementedException : GException {
+        public GNotImplementedException()
+            : base() {
+        }
+
+        public GNotImplementedException(string message)
+            : base(message) {
+        }
+
+        public GNotImplementedException(string message, Exception innerException)
+            : base(message, innerException) {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GNotImplementedException(int code, int resourceCode, params object[] parameters)
+            : base(code, resourceCode, Assembly.GetCallingAssembly(), null, parameters) {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GNotImplementedException(int code, int resourceCode, Exception innerException, params object[] parameters)
+            : base(code, resourceCode, Assembly.GetCallingAssembly(), innerException, parameters) {
+        }
+
+        public GNotImplementedException(int code, Assembly assembly, params object[] parameters)
+            : base(code, code, assembly, null, parameters) {
+        }
+
+        public GNotImplementedException(int code, Assembly assembly, Exception innerException, params object[] parameters)
+            : base(code, code, assembly, innerException, parameters) {
+        }
+
+        public GNotImplementedException(int code, int resourceCode, Assembly assembly, params object[] parameters)
+            : base(code, resourceCode, assembly, null, parameters) {
+        }
+
+        public GNotImplementedException(int code, int resourceCode, Assembly assembly, Exception innerException, params object[] parameters)
+            : base(code, resourceCode, assembly, innerException, parameters) {
+        }
+
+        protected GNotImplementedException(int code, Assembly assembly, string message, Exception innerException)
+            : base(code, assembly, message, innerException) {
+        }
+
+        protected GNotImplementedException(GException exception)
+            : base(exception) {
+        }
+
+        protected GNotImplementedException(SerializationInfo serializationInfo, StreamingContext streamingContext)
+            : base(serializationInfo, streamingContext) {
+        }
+
+
+    }
+}

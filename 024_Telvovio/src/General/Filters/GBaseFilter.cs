@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Conditions on one typed value, as a reader keeps them for one of its columns
+    /// (FilterIxsKto …). Empty until a value is set; an empty filter adds no condition.
+    /// </summary>
+    [Serializable]
+    public class GBaseFilter<T> : IGBaseFilter where T : IGDbType {
+        private readonly List<GOperatorValue<T>> m_aoValues = new List<GOperatorValue<T>>();
+        private bool m_bEnabled = true;
+        private bool m_bCaseSensitive = true;
+
+        public GBaseFilter() {
+        }
+
+        /// <summary>Filter on the values given (equal to any of them).</summary>
+        public GBaseFilter(params T[] values) {
+            if (values != null) {
+                foreach (T value in values) {
+                    Add(value);
+                }
+            }
+        }
+
+        public GBaseFilter(OperatorEnum operato, T value) {
+            Add(operato, value);
+        }
+
+        public GBaseFilter(params GOperatorValue<T>[] values) {
+            if (values != null) {
+                foreach (GOperatorValue<T> value in values) {
+                    if (value != null) {
+                        m_aoValues.Add(value);
+                    }
+                }
+            }
+        }
+
+        /// <summary>Adds a value compared by equality; a null reference adds nothing.</summary>
+        public void Add(T value) {
+            Add(OperatorEnum.Equals, value);
+        }
+
+        public void Add(OperatorEnum operato, T value) {
+            if (value == null) {
+                return;
+            }
+            m_aoValues.Add(new GOperatorValue<T>(operato, value));
+        }
+
+        public void Clear() {
+            m_aoValues.Clear();
+        }
+
+        /// <summary>The first value, default(T) for an empty filter. Setting replaces all conditions by one equality.</summary>
+        public T Value {
+            get { return m_aoValues.Count == 0 ? default(T) : m_aoValues[0].Value; }
+            set {
+                m_aoValues.Clear();
+                Add(value);
+            }
+        }
+
+        public T[] Values {
+            get {
+                T[] values = new T[m_aoValues.Count];
+                for (int i = 0; i < values.Length; i++) {
+                    values[i] = m_aoValues[i].Value;
+                }
+                return values;
+            }
+        }
+
+        /// <summary>Operator of the first condition (Equals for an empty filter).</summary>
+        public OperatorEnum Operator {
+            get { return m_aoValues.Count == 0 ? OperatorEnum.Equals : m_aoValues[0].Operator; }
+        }
+
+        public GOperatorValue<T>[] TypedOperatorValueList {
+            get { return m_aoValues.ToArray(); }
+        }
+
+        public IGOperatorValue[] OperatorValueList {
+            get { return m_aoValues.ToArray(); }
+        }
+
+        public int Count {
+            get { return m_aoValues.Count; }
+        }
+
+        public bool IsEmpty {
+            get { return m_aoValues.Count == 0; }
+        }
+
+        public bool HasValue {
+            get { return m_aoValues.Count > 0; }
+        }
+
+        public bool Enabled {
+            get { return m_bEnabled; }
+            set { m_bEnabled = value; }
+        }
+
+        public bool CaseSensitive {
+            get { return m_bCaseSensitive; }
+            set { m_bCaseSensitive = value; }
+        }
+
+        public override string ToString() {
+            return string.Join(", ", m_aoValues);
+        }
+    }
+
+    /// <summary>A filter that holds one value (a flag or a limit).</summary>
+    [Serializable]
+    public class GValueFilter<T> : GBaseFilter<T> where T : IGDbType {
+        public GValueFilter() {
+        }
+
+        public GValueFilter(T value) {
+            Add(value);
+        }
+    }
+}

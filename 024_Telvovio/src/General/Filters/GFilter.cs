@@ -1,0 +1,287 @@
+using System;
+using System.Collections.Generic;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Filter on the column <see cref="FilterId"/> (a value of the filter enum of a reader or a
+    /// list): its conditions are operator-value pairs, joined by OR or AND as their operator
+    /// tells (OperatorEnum.FlagAndOperator). A filter without conditions is empty and is left
+    /// out by <see cref="GFilterExtensions.Shrink{TFilterId}(GFilter{TFilterId}[])"/>.
+    /// </summary>
+    [Serializable]
+    public class GFilter<TFilterId> : IGFilter<TFilterId> {
+        private TFilterId m_oFilterId;
+        private readonly List<IGOperatorValue> m_aoValues = new List<IGOperatorValue>();
+        private bool m_bEnabled = true;
+        private bool m_bCaseSensitive = true;
+
+        public GFilter() {
+        }
+
+        /// <summary>Filter without conditions.</summary>
+        public GFilter(TFilterId filterId) {
+            m_oFilterId = filterId;
+        }
+
+        /// <summary>Column equal to the value; a null reference adds no condition.</summary>
+        public GFilter(TFilterId filterId, IGDbType value)
+            : this(filterId, OperatorEnum.Equals, value) {
+        }
+
+        public GFilter(TFilterId filterId, OperatorEnum operato, IGDbType value) {
+            m_oFilterId = filterId;
+            AddValue(operato, value);
+        }
+
+        /// <summary>Column equal to any of the values.</summary>
+        public GFilter(TFilterId filterId, params IGDbType[] values) {
+            m_oFilterId = filterId;
+            if (values != null) {
+                foreach (IGDbType value in values) {
+                    AddValue(OperatorEnum.Equals, value);
+                }
+            }
+        }
+
+        public GFilter(TFilterId filterId, params IGOperatorValue[] values) {
+            m_oFilterId = filterId;
+            if (values != null) {
+                foreach (IGOperatorValue value in values) {
+                    if (value != null) {
+                        m_aoValues.Add(value);
+                    }
+                }
+            }
+        }
+
+        /// <summary>Filter with the conditions, switch and case sensitivity of another one.</summary>
+        public GFilter(TFilterId filterId, IGBaseFilter filter) {
+            m_oFilterId = filterId;
+            if (filter != null) {
+                m_aoValues.AddRange(filter.OperatorValueList);
+                m_bEnabled = filter.Enabled;
+                m_bCaseSensitive = filter.CaseSensitive;
+            }
+        }
+
+        protected void AddValue(OperatorEnum operato, IGDbType value) {
+            if (value == null) {
+                return;
+            }
+            m_aoValues.Add(new GOperatorValue(operato, value));
+        }
+
+        /// <summary>Adds a condition.</summary>
+        public void Add(OperatorEnum operato, IGDbType value) {
+            AddValue(operato, value);
+        }
+
+        public TFilterId FilterId {
+            get { return m_oFilterId; }
+            set { m_oFilterId = value; }
+        }
+
+        int IGFilter.FilterId {
+            get { return Convert.ToInt32(m_oFilterId); }
+        }
+
+        public IGOperatorValue[] OperatorValueList {
+            get { return m_aoValues.ToArray(); }
+        }
+
+        /// <summary>Value of the first condition, null for an empty filter.</summary>
+        public IGDbType Value {
+            get { return m_aoValues.Count == 0 ? null : m_aoValues[0].Value; }
+        }
+
+        public IGDbType[] Values {
+            get {
+                IGDbType[] values = new IGDbType[m_aoValues.Count];
+                for (int i = 0; i < values.Length; i++) {
+                    values[i] = m_aoValues[i].Value;
+                }
+                return values;
+            }
+        }
+
+        /// <summary>Operator of the first condition (Equals for an empty filter).</summary>
+        public OperatorEnum Operator {
+            get { return m_aoValues.Count == 0 ? OperatorEnum.Equals : m_aoValues[0].Operator; }
+        }
+
+        public int Count {
+            get { return m_aoValues.Count; }
+        }
+
+        public bool IsEmpty {
+            get { return m_aoValues.Count == 0; }
+        }
+
+        public bool HasValue {
+            get { return m_aoValues.Count > 0; }
+        }
+
+        public bool Enabled {
+            get { return m_bEnabled; }
+            set { m_bEnabled = value; }
+        }
+
+        public bool CaseSensitive {
+            get { return m_bCaseSensitive; }
+            set { m_bCaseSensitive = value; }
+        }
+
+        /// <summary>
+        /// Filter with the operator given as text ("=", "&lt;&gt;", "!=", "&lt;", "&gt;", "&lt;=",
+        /// "&gt;=", "like", "not like", "in", "not in").
+        /// </summary>
+        public static GFilter<TFilterId> Create(TFilterId filterId, string operato, IGDbType value) {
+            return new GFilter<TFilterId>(filterId, ParseOperator(operato), value);
+        }
+
+        /// <summary>
+        /// The filters of both arrays, the first array's first; a null array counts as empty.
+        /// </summary>
+        public static GFilter<TFilterId>[] JoinFilters(GFilter<TFilterId>[] filters1, GFilter<TFilterId>[] filters2) {
+            List<GFilter<TFilterId>> joined = new List<GFilter<TFilterId>>();
+            if (filters1 != null) {
+                joined.AddRange(filters1);
+            }
+            if (filters2 != null) {
+                joined.AddRange(filters2);
+            }
+            return joined.ToArray();
+        }
+
+        public static GFilter<TFilterId>[] JoinFilters(params GFilter<TFilterId>[][] filters) {
+            List<GFilter<TFilterId>> joined = new List<GFilter<TFilterId>>();
+            if (filters != null) {
+                foreach (GFilter<TFilterId>[] part in filters) {
+                    if (part != null) {
+                        joined.AddRange(part);
+                    }
+                }
+            }
+            return joined.ToArray();
+        }
+
+        internal static OperatorEnum ParseOperator(string operato) {
+            string op = operato == null ? "=" : operato.Trim().ToLowerInvariant();
+            switch (op) {
+                case "":
+                case "=":
+                case "==":
+                    return OperatorEnum.Equals;
+                case "<>":
+                case "!=":
+                    return OperatorEnum.Different;
+                case "<":
+                    return OperatorEnum.LessThan;
+                case ">":
+                    return OperatorEnum.GreaterThan;
+                case "<=":
+                    return OperatorEnum.EqualsOrLessThan;
+                case ">=":
+                    return OperatorEnum.GreaterThanOrEquals;
+                case "like":
+                    return OperatorEnum.Like;
+                case "not like":
+                    return OperatorEnum.NotLike;
+                case "in":
+                    return OperatorEnum.In;
+                case "not in":
+                    return OperatorEnum.NotIn;
+                default:
+                    throw new GArgumentOutOfRangeException("operato");
+            }
+        }
+
+        public override string ToString() {
+            return m_oFilterId + ": " + string.Join(", ", m_aoValues);
+        }
+    }
+
+    /// <summary>Filter on a column of the value type <typeparamref name="T"/>.</summary>
+    [Serializable]
+    public class GFilter<TFilterId, T> : GFilter<TFilterId> where T : IGDbType {
+        public GFilter(TFilterId filterId)
+            : base(filterId) {
+        }
+
+        public GFilter(TFilterId filterId, T value)
+            : base(filterId, OperatorEnum.Equals, value) {
+        }
+
+        public GFilter(TFilterId filterId, OperatorEnum operato, T value)
+            : base(filterId, operato, value) {
+        }
+
+        public GFilter(TFilterId filterId, params T[] values)
+            : base(filterId) {
+            if (values != null) {
+                foreach (T value in values) {
+                    AddValue(OperatorEnum.Equals, value);
+                }
+            }
+        }
+
+        /// <summary>Filter with the conditions of a reader's filter field.</summary>
+        public GFilter(TFilterId filterId, GBaseFilter<T> filter)
+            : base(filterId, (IGBaseFilter)filter) {
+        }
+
+        public new T Value {
+            get { return (T)base.Value; }
+        }
+
+        public new T[] Values {
+            get {
+                IGDbType[] values = base.Values;
+                T[] typed = new T[values.Length];
+                for (int i = 0; i < values.Length; i++) {
+                    typed[i] = (T)values[i];
+                }
+                return typed;
+            }
+        }
+    }
+
+    /// <summary>Operations on arrays of filters and on filter fields.</summary>
+    public static class GFilterExtensions {
+        /// <summary>The filters that carry a condition (nulls and empty filters left out).</summary>
+        public static GFilter<TFilterId>[] Shrink<TFilterId>(this GFilter<TFilterId>[] filters) {
+            List<GFilter<TFilterId>> shrunk = new List<GFilter<TFilterId>>();
+            if (filters != null) {
+                foreach (GFilter<TFilterId> filter in filters) {
+                    if (filter != null && !filter.IsEmpty) {
+                        shrunk.Add(filter);
+                    }
+                }
+            }
+            return shrunk.ToArray();
+        }
+
+        /// <summary>The first filter on the column given, null when there is none.</summary>
+        public static GFilter<TFilterId> Find<TFilterId>(this GFilter<TFilterId>[] filters, TFilterId filterId) {
+            if (filters != null) {
+                EqualityComparer<TFilterId> comparer = EqualityComparer<TFilterId>.Default;
+                foreach (GFilter<TFilterId> filter in filters) {
+                    if (filter != null && comparer.Equals(filter.FilterId, filterId)) {
+                        return filter;
+                    }
+                }
+            }
+            return null;
+        }
+
+        /// <summary>Whether a filter on the column given is among the filters.</summary>
+        public static bool Contains<TFilterId>(this GFilter<TFilterId>[] filters, TFilterId filterId) {
+            return Find(filters, filterId) != null;
+        }
+
+        /// <summary>The filter, or an empty one in place of null (for the setters of filter fields).</summary>
+        public static GBaseFilter<T> CheckNullFilter<T>(this GBaseFilter<T> filter) where T : IGDbType {
+            return filter ?? new GBaseFilter<T>();
+        }
+    }
+}
