@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// The reader server class is named by string; keep it in step.
     /// </summary>
     [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderGincakt")]
-    public interface IGReaderGincakt : IGAppLogic
+    public partial interface IGReaderGincakt : IGAppLogic
     {
         /// <summary>
         /// Returns a List of transfer objects; filters use the reader filter enum.

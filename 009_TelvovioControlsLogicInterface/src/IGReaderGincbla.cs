@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// The attribute string binds the reader server class.
     /// </summary>
     [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderGincbla")]
-    public interface IGReaderGincbla : IGAppLogic
+    public partial interface IGReaderGincbla : IGAppLogic
     {
         /// <summary>
         /// Returns a List of transfer objects; filters may be omitted.

@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// The server class is named only by this string; rename both together.
     /// </summary>
     [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderGinctps")]
-    public interface IGReaderGinctps : IGAppLogic
+    public partial interface IGReaderGinctps : IGAppLogic
     {
         /// <summary>
         /// Returns transfer objects in a List; zero filters is legal.

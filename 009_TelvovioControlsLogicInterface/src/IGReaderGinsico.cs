@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// The attribute string must match the reader server class name.
     /// </summary>
     [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderGinsico")]
-    public interface IGReaderGinsico : IGAppLogic
+    public partial interface IGReaderGinsico : IGAppLogic
     {
         /// <summary>
         /// Returns a List of transfer objects; params filters may be empty.

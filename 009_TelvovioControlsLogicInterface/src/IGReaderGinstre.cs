@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// The server type is referenced by string; the compiler cannot verify it.
     /// </summary>
     [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderGinstre")]
-    public interface IGReaderGinstre : IGAppLogic
+    public partial interface IGReaderGinstre : IGAppLogic
     {
         /// <summary>
         /// Returns a List of transfer objects; filters are optional.

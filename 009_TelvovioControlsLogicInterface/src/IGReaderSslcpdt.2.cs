@@ -8,8 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// <summary>
     /// The reader server class is bound by this string; keep it matching.
     /// </summary>
-    [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderSslcpdt")]
-    public interface IGReaderSslcpdt : IGAppLogic
+    public partial interface IGReaderSslcpdt : IGAppLogic
     {
         /// <summary>
         /// Returns a List of transfer objects; callers may omit filters.

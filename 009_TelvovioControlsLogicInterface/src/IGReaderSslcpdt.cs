@@ -4,7 +4,7 @@ using Telvovio.General.ApplicationInterface;
 namespace Telvovio.ControlsLogic.Interface
 {
 	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderSslcpdt")]
-	public interface IGReaderSslcpdt : IGAppLogic
+	public partial interface IGReaderSslcpdt : IGAppLogic
 	{
 		/// <summary>
 		/// Seven out parameters are filled in one call. A new value here changes every caller's

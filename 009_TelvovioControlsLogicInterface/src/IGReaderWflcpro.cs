@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// The attribute string ties this contract to its reader server class.
     /// </summary>
     [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderWflcpro")]
-    public interface IGReaderWflcpro : IGAppLogic
+    public partial interface IGReaderWflcpro : IGAppLogic
     {
         /// <summary>
         /// Returns a List of transfer objects; zero filters compiles.

@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// The server class name is given by string; a rename needs this edit.
     /// </summary>
     [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderWflctdu")]
-    public interface IGReaderWflctdu : IGAppLogic
+    public partial interface IGReaderWflctdu : IGAppLogic
     {
         /// <summary>
         /// Returns a List of transfer objects; params filters may be empty.

@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// The attribute string must equal the reader server class name.
     /// </summary>
     [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderWflcupr")]
-    public interface IGReaderWflcupr : IGAppLogic
+    public partial interface IGReaderWflcupr : IGAppLogic
     {
         /// <summary>
         /// Returns a List of transfer objects; filters are optional.

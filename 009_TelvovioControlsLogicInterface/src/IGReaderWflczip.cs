@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// The server type is named by string; keep both sides aligned.
     /// </summary>
     [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderWflczip")]
-    public interface IGReaderWflczip : IGAppLogic
+    public partial interface IGReaderWflczip : IGAppLogic
     {
         /// <summary>
         /// Returns a List of transfer objects; callers may omit filters.

@@ -8,8 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// <summary>
     /// The reader server class is bound by string only.
     /// </summary>
-    [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderWflsser")]
-    public interface IGReaderWflsser : IGAppLogic
+    public partial interface IGReaderWflsser : IGAppLogic
     {
         /// <summary>
         /// Returns a List of transfer objects; zero filters is legal.

@@ -4,7 +4,7 @@ using Telvovio.General.ApplicationInterface;
 namespace Telvovio.ControlsLogic.Interface
 {
 	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderWflsser")]
-	public interface IGReaderWflsser : IGAppLogic
+	public partial interface IGReaderWflsser : IGAppLogic
 	{
 		/// <summary>
 		/// lokalni is a plain bool, not a G type. The filter overload returns a GString.

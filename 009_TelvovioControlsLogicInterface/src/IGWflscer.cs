@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// on the server breaks activation of this contract.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflscer")]
-    public interface IGWflscer : IGAppLogic, IGObject
+    public partial interface IGWflscer : IGAppLogic, IGObject
     {
         /// <summary>
         /// Filters are a params array, so a call with none passes an empty array rather than null.

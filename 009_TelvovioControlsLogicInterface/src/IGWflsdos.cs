@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// activation.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflsdos")]
-    public interface IGWflsdos : IGAppLogic, IGObject
+    public partial interface IGWflsdos : IGAppLogic, IGObject
     {
         GWflsdosDataSet.SeznamDataTable GetData(params GFilter<FilterWflsdos>[] filters);
 

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflsdpo")]
-    public interface IGWflsdpo : IGAppLogic, IGObject
+    public partial interface IGWflsdpo : IGAppLogic, IGObject
     {
         GWflsdpoDataSet.SeznamDataTable GetData(params GFilter<FilterWflsdpo>[] filters);
     }

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflsdva")]
-    public interface IGWflsdva : IGAppLogic, IGObject
+    public partial interface IGWflsdva : IGAppLogic, IGObject
     {
         GWflsdvaDataSet.SeznamDataTable GetData(params GFilter<FilterWflsdva>[] filters);
     }

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflsfsk")]
-    public interface IGWflsfsk : IGAppLogic, IGObject
+    public partial interface IGWflsfsk : IGAppLogic, IGObject
     {
         GWflsfskDataSet.SeznamDataTable GetData(params GFilter<FilterWflsfsk>[] filters);
     }

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflshpz")]
-    public interface IGWflshpz : IGAppLogic, IGObject
+    public partial interface IGWflshpz : IGAppLogic, IGObject
     {
         GWflshpzDataSet.SeznamDataTable GetData(params GFilter<FilterWflshpz>[] filters);
     }

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflsksl")]
-    public interface IGWflsksl : IGAppLogic, IGObject
+    public partial interface IGWflsksl : IGAppLogic, IGObject
     {
         GWflskslDataSet.SeznamDataTable GetData(params GFilter<FilterWflsksl>[] filters);
     }

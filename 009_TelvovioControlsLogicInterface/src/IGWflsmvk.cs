@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflsmvk")]
-    public interface IGWflsmvk : IGAppLogic, IGObject
+    public partial interface IGWflsmvk : IGAppLogic, IGObject
     {
         GWflsmvkDataSet.SeznamDataTable GetData(params GFilter<FilterWflsmvk>[] filters);
     }

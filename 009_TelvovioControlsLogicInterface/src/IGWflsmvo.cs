@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflsmvo")]
-    public interface IGWflsmvo : IGAppLogic, IGObject
+    public partial interface IGWflsmvo : IGAppLogic, IGObject
     {
         GWflsmvoDataSet.SeznamDataTable GetData(params GFilter<FilterWflsmvo>[] filters);
     }

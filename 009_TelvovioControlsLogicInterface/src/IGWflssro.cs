@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflssro")]
-    public interface IGWflssro : IGAppLogic, IGObject
+    public partial interface IGWflssro : IGAppLogic, IGObject
     {
         GWflssroDataSet.SeznamDataTable GetData(params GFilter<FilterWflssro>[] filters);
     }

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflsssa")]
-    public interface IGWflsssa : IGAppLogic, IGObject
+    public partial interface IGWflsssa : IGAppLogic, IGObject
     {
         GWflsssaDataSet.SeznamDataTable GetData(params GFilter<FilterWflsssa>[] filters);
     }

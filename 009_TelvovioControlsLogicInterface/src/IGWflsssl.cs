@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflsssl")]
-    public interface IGWflsssl : IGAppLogic, IGObject
+    public partial interface IGWflsssl : IGAppLogic, IGObject
     {
         GWflssslDataSet.SeznamDataTable GetData(params GFilter<FilterWflsssl>[] filters);
     }

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflstra")]
-    public interface IGWflstra : IGAppLogic, IGObject
+    public partial interface IGWflstra : IGAppLogic, IGObject
     {
         GWflstraDataSet.SeznamDataTable GetData(params GFilter<FilterWflstra>[] filters);
     }

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflsulz")]
-    public interface IGWflsulz : IGAppLogic, IGObject
+    public partial interface IGWflsulz : IGAppLogic, IGObject
     {
         GWflsulzDataSet.SeznamDataTable GetData(params GFilter<FilterWflsulz>[] filters);
     }

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflsutv")]
-    public interface IGWflsutv : IGAppLogic, IGObject
+    public partial interface IGWflsutv : IGAppLogic, IGObject
     {
         GWflsutvDataSet.SeznamDataTable GetData(params GFilter<FilterWflsutv>[] filters);
     }

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     /// found by that name.
     /// </summary>
     [ActivatedObject(@"Telvovio.ControlsLogic.Server.GWflszpv")]
-    public interface IGWflszpv : IGAppLogic, IGObject
+    public partial interface IGWflszpv : IGAppLogic, IGObject
     {
         GWflszpvDataSet.SeznamDataTable GetData(params GFilter<FilterWflszpv>[] filters);
     }

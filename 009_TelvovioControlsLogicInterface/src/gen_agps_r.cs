@@ -6,14 +6,12 @@ namespace Telvovio.ControlsLogic.Interface
 	/// <summary>
 	/// The filter overload returns a nullable Int32, unlike the date-returning readers.
 	/// </summary>
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderWflcpro")]
-	public interface IGReaderWflcpro : IGAppLogic
+	public partial interface IGReaderWflcpro : IGAppLogic
 	{
 		void StahniObsah(out GString vsem_vsichni, out GString vsechny_vcetne, out GString nazev, out GString zkratka, out GString znac_prip, out GString mobxml);
 		GNullableGInt32 StahniObsah(GFilter<GReaderFilterWflcpro> filter_cpr);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderWflctdu")]
-	public interface IGReaderWflctdu : IGAppLogic
+	public partial interface IGReaderWflctdu : IGAppLogic
 	{
 		/// <summary>
 		/// This form takes no filter and returns only mobxml.
@@ -21,14 +19,12 @@ namespace Telvovio.ControlsLogic.Interface
 		void StahniObsah(out GString mobxml);
 		GNullableGInt32 StahniObsah(GFilter<GReaderFilterWflctdu> filter_ctd);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderWflcupr")]
-	public interface IGReaderWflcupr : IGAppLogic
+	public partial interface IGReaderWflcupr : IGAppLogic
 	{
 		void StahniObsah(out GString mobxml);
 		GNullableGInt32 StahniObsah(GFilter<GReaderFilterWflcupr> filter_cpr);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderWflczip")]
-	public interface IGReaderWflczip : IGAppLogic
+	public partial interface IGReaderWflczip : IGAppLogic
 	{
 		/// <summary>
 		/// The first out value is named vsem_vsichni_dle_zkr, unlike the vsem_vsichni used by other

@@ -6,13 +6,11 @@ namespace Telvovio.ControlsLogic.Interface
 	/// <summary>
 	/// The bool return reports success. mobxml carries the content through an out parameter.
 	/// </summary>
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderGincakt")]
-	public interface IGReaderGincakt : IGAppLogic
+	public partial interface IGReaderGincakt : IGAppLogic
 	{
 		bool StahniObsah(GFilter<GReaderFilterGincakt> filter_akt, out GString mobxml);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderGincbla")]
-	public interface IGReaderGincbla : IGAppLogic
+	public partial interface IGReaderGincbla : IGAppLogic
 	{
 		bool StahniObsah(GFilter<GReaderFilterGincbla> filter_blg, out GString mobxml);
 	}
@@ -20,8 +18,7 @@ namespace Telvovio.ControlsLogic.Interface
 	/// This is an overload pair: one form only gives out values, the other takes a filter and
 	/// returns a nullable date.
 	/// </summary>
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderGinctps")]
-	public interface IGReaderGinctps : IGAppLogic
+	public partial interface IGReaderGinctps : IGAppLogic
 	{
 		void StahniObsah(out GString vsem_vsichni, out GString nazev, out GString mobxml);
 		/// <summary>
@@ -29,13 +26,11 @@ namespace Telvovio.ControlsLogic.Interface
 		/// </summary>
 		GNullableGDate StahniObsah(GFilter<GReaderFilterGinctps> filter_tps);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderGinsico")]
-	public interface IGReaderGinsico : IGAppLogic
+	public partial interface IGReaderGinsico : IGAppLogic
 	{
 		bool StahniObsah(GFilter<GReaderFilterGinsico> filter, out GString mobxml);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GReaderGinstre")]
-	public interface IGReaderGinstre : IGAppLogic
+	public partial interface IGReaderGinstre : IGAppLogic
 	{
 		/// <summary>
 		/// This contract returns a GinstreText instead of using out parameters.

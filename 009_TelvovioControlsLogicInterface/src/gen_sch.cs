@@ -67,8 +67,7 @@ namespace Telvovio.ControlsLogic.Interface
 
 		GResult Execute(Wfldulz wfldulz, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflscer")]
-	public interface IGWflscer : IGAppLogic
+	public partial interface IGWflscer : IGAppLogic
 	{
 		List<Wflscer> GetData(params GFilter<FilterWflscer>[] filters);
 
@@ -79,15 +78,13 @@ namespace Telvovio.ControlsLogic.Interface
 		/// </summary>
 		GResult ExecuteProcedura(Wflscer wflscer, bool jenKontrolaProcedury);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflsdos")]
-	public interface IGWflsdos : IGAppLogic
+	public partial interface IGWflsdos : IGAppLogic
 	{
 		List<Wflsdos> GetData(params GFilter<FilterWflsdos>[] filters);
 
 		GResult Execute(Wflsdos wflsdos, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflsdpo")]
-	public interface IGWflsdpo : IGAppLogic
+	public partial interface IGWflsdpo : IGAppLogic
 	{
 		List<Wflsdpo> GetData(params GFilter<FilterWflsdpo>[] filters);
 
@@ -97,15 +94,13 @@ namespace Telvovio.ControlsLogic.Interface
 		/// </summary>
 		GNullableGInt32 ZahosteniBarObr(GString id_ts, GString plochy);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflsdva")]
-	public interface IGWflsdva : IGAppLogic
+	public partial interface IGWflsdva : IGAppLogic
 	{
 		List<Wflsdva> GetData(params GFilter<FilterWflsdva>[] filters);
 
 		GResult Execute(Wflsdva wflsdva, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflsfsk")]
-	public interface IGWflsfsk : IGAppLogic
+	public partial interface IGWflsfsk : IGAppLogic
 	{
 		List<Wflsfsk> GetData(params GFilter<FilterWflsfsk>[] filters);
 
@@ -119,8 +114,7 @@ namespace Telvovio.ControlsLogic.Interface
 		/// </summary>
 		GResult Execute(Wflsgra wflsgra, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflshpz")]
-	public interface IGWflshpz : IGAppLogic
+	public partial interface IGWflshpz : IGAppLogic
 	{
 		List<Wflshpz> GetData(params GFilter<FilterWflshpz>[] filters);
 
@@ -129,15 +123,13 @@ namespace Telvovio.ControlsLogic.Interface
 	/// <summary>
 	/// Read and write go through separate methods that share the same entity type.
 	/// </summary>
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflsksl")]
-	public interface IGWflsksl : IGAppLogic
+	public partial interface IGWflsksl : IGAppLogic
 	{
 		List<Wflsksl> GetData(params GFilter<FilterWflsksl>[] filters);
 
 		GResult Execute(Wflsksl wflsksl, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflsmvk")]
-	public interface IGWflsmvk : IGAppLogic
+	public partial interface IGWflsmvk : IGAppLogic
 	{
 		List<Wflsmvk> GetData(params GFilter<FilterWflsmvk>[] filters);
 		/// <summary>
@@ -149,51 +141,44 @@ namespace Telvovio.ControlsLogic.Interface
 		/// </summary>
 		GNullableGInt32 StahniObsah(GFilter<FilterWflsmvk> filter_kraj);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflsmvo")]
-	public interface IGWflsmvo : IGAppLogic
+	public partial interface IGWflsmvo : IGAppLogic
 	{
 		List<Wflsmvo> GetData(params GFilter<FilterWflsmvo>[] filters);
 
 		GResult Execute(Wflsmvo wflsmvo, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflssro")]
-	public interface IGWflssro : IGAppLogic
+	public partial interface IGWflssro : IGAppLogic
 	{
 		List<Wflssro> GetData(params GFilter<FilterWflssro>[] filters);
 
 		GResult Execute(Wflssro wflssro, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflsssa")]
-	public interface IGWflsssa : IGAppLogic
+	public partial interface IGWflsssa : IGAppLogic
 	{
 		List<Wflsssa> GetData(params GFilter<FilterWflsssa>[] filters);
 
 		GResult Execute(Wflsssa wflsssa, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflsssl")]
-	public interface IGWflsssl : IGAppLogic
+	public partial interface IGWflsssl : IGAppLogic
 	{
 		/// <summary>
 		/// This contract is read-only.
 		/// </summary>
 		List<Wflsssl> GetData(params GFilter<FilterWflsssl>[] filters);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflstra")]
-	public interface IGWflstra : IGAppLogic
+	public partial interface IGWflstra : IGAppLogic
 	{
 		List<Wflstra> GetData(params GFilter<FilterWflstra>[] filters);
 
 		GResult Execute(Wflstra wflstra, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflsulz")]
-	public interface IGWflsulz : IGAppLogic
+	public partial interface IGWflsulz : IGAppLogic
 	{
 		List<Wflsulz> GetData(params GFilter<FilterWflsulz>[] filters);
 
 		GResult Execute(Wflsulz wflsulz, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflsutv")]
-	public interface IGWflsutv : IGAppLogic
+	public partial interface IGWflsutv : IGAppLogic
 	{
 		List<Wflsutv> GetData(params GFilter<FilterWflsutv>[] filters);
 
@@ -204,8 +189,7 @@ namespace Telvovio.ControlsLogic.Interface
 		void StahniObsah(out GString mobxml);
 		GNullableGInt32 StahniObsah(GFilter<FilterWflsutv> filter_utv);
 	}
-	[ActivatedObject("Telvovio.ControlsLogic.Server.GWflszpv")]
-	public interface IGWflszpv : IGAppLogic
+	public partial interface IGWflszpv : IGAppLogic
 	{
 		List<Wflszpv> GetData(params GFilter<FilterWflszpv>[] filters);
 
