@@ -7,16 +7,16 @@ namespace Telvovio.General {
     /// </summary>
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, Inherited = true, AllowMultiple = false)]
     public class GLengthAttribute : Attribute {
-        public GLengthAttribute(int length) {
-            Length = length;
+        public GLengthAttribute(int lenght) {
+            Length = lenght;
             FixedLength = true;
         }
 
-        public GLengthAttribute(int length, int scale) : this(length) {
+        public GLengthAttribute(int lenght, int scale) : this(lenght) {
             Scale = scale;
         }
 
-        public GLengthAttribute(int length, bool fixedLength) : this(length) {
+        public GLengthAttribute(int lenght, bool fixedLength) : this(lenght) {
             FixedLength = fixedLength;
         }
 

@@ -13,8 +13,15 @@ namespace Telvovio.General {
         public GBoolean(bool value) : base(value) {
         }
 
-        public GBoolean(bool value, bool nullable) : base(value) {
-            m_Nullable = nullable;
+        /// <summary>The value, or a null value when isNull.</summary>
+        public GBoolean(bool value, bool isNull) {
+            if (!isNull) {
+                Value = value;
+            }
+        }
+
+        public static GBoolean GetNull() {
+            return Null;
         }
 
         public static GBoolean Null {
@@ -76,17 +83,13 @@ namespace Telvovio.General {
             return new GBoolean(value);
         }
 
-        public static explicit operator bool(GBoolean value) {
+        public static implicit operator bool(GBoolean value) {
             return value.Value;
         }
 
-        /// <summary>True only for a set true value, so "if (flag)" treats null as false.</summary>
-        public static bool operator true(GBoolean value) {
-            return (object)value != null && !value.IsNull && value.m_Value;
-        }
-
-        public static bool operator false(GBoolean value) {
-            return (object)value == null || value.IsNull || !value.m_Value;
+        /// <summary>The database flag: 1 for true, 0 for false; null stays null.</summary>
+        public static explicit operator GInt16(GBoolean value) {
+            return (object)value == null ? null : value.IsNull ? new GInt16() : new GInt16((short)(value.m_Value ? 1 : 0));
         }
 
         public static GBoolean operator !(GBoolean value) {

@@ -22,8 +22,11 @@ namespace Telvovio.General {
         public GDate(DateTime value) : base(value) {
         }
 
-        public GDate(DateTime value, bool nullable) : base(value) {
-            m_Nullable = nullable;
+        /// <summary>The value, or a null value when isNull.</summary>
+        public GDate(DateTime value, bool isNull) {
+            if (!isNull) {
+                Value = value;
+            }
         }
 
         public GDate(int year, int month, int day) : base(new DateTime(year, month, day)) {
@@ -36,6 +39,10 @@ namespace Telvovio.General {
 
         public GDate(GDate value) {
             CopyValue(value);
+        }
+
+        public static GDate GetNull() {
+            return Null;
         }
 
         public static GDate Null {
@@ -96,6 +103,36 @@ namespace Telvovio.General {
             return IsNull ? string.Empty : m_Value.ToString(format);
         }
 
+        public int Year {
+            get { return Value.Year; }
+        }
+
+        public int Month {
+            get { return Value.Month; }
+        }
+
+        public int Day {
+            get { return Value.Day; }
+        }
+
+        /// <summary>The value with its offset from UTC (local time).</summary>
+        public DateTimeOffset BaseOffsetValue {
+            get { return new DateTimeOffset(DateTime.SpecifyKind(Value, DateTimeKind.Local)); }
+        }
+
+        /// <summary>The value moved by the days; null stays null.</summary>
+        public GDate AddDays(double value) {
+            return IsNull ? Null : new GDate(m_Value.AddDays(value));
+        }
+
+        public GDate AddMonths(int value) {
+            return IsNull ? Null : new GDate(m_Value.AddMonths(value));
+        }
+
+        public GDate AddYears(int value) {
+            return IsNull ? Null : new GDate(m_Value.AddYears(value));
+        }
+
         #region Parse
         /// <summary>Date of any input; null, DBNull and empty text give a null value.</summary>
         public static GDate Parse(object value) {
@@ -121,7 +158,7 @@ namespace Telvovio.General {
             return new GDate(value);
         }
 
-        public static explicit operator DateTime(GDate value) {
+        public static implicit operator DateTime(GDate value) {
             return value.Value;
         }
 
@@ -151,6 +188,54 @@ namespace Telvovio.General {
 
         public static bool operator >=(GDate a, GDate b) {
             return Ordered(a, b, c => c >= 0);
+        }
+
+        public static bool operator ==(GDate a, DateTime b) {
+            return (GDate)(a) == (GDate)(b);
+        }
+
+        public static bool operator ==(DateTime a, GDate b) {
+            return (GDate)(a) == (GDate)(b);
+        }
+
+        public static bool operator !=(GDate a, DateTime b) {
+            return !((GDate)(a) == (GDate)(b));
+        }
+
+        public static bool operator !=(DateTime a, GDate b) {
+            return !((GDate)(a) == (GDate)(b));
+        }
+
+        public static bool operator <(GDate a, DateTime b) {
+            return (GDate)(a) < (GDate)(b);
+        }
+
+        public static bool operator <(DateTime a, GDate b) {
+            return (GDate)(a) < (GDate)(b);
+        }
+
+        public static bool operator >(GDate a, DateTime b) {
+            return (GDate)(a) > (GDate)(b);
+        }
+
+        public static bool operator >(DateTime a, GDate b) {
+            return (GDate)(a) > (GDate)(b);
+        }
+
+        public static bool operator <=(GDate a, DateTime b) {
+            return (GDate)(a) <= (GDate)(b);
+        }
+
+        public static bool operator <=(DateTime a, GDate b) {
+            return (GDate)(a) <= (GDate)(b);
+        }
+
+        public static bool operator >=(GDate a, DateTime b) {
+            return (GDate)(a) >= (GDate)(b);
+        }
+
+        public static bool operator >=(DateTime a, GDate b) {
+            return (GDate)(a) >= (GDate)(b);
         }
         #endregion
 

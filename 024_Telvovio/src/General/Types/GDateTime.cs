@@ -20,8 +20,11 @@ namespace Telvovio.General {
         public GDateTime(DateTime value) : base(value) {
         }
 
-        public GDateTime(DateTime value, bool nullable) : base(value) {
-            m_Nullable = nullable;
+        /// <summary>The value, or a null value when isNull.</summary>
+        public GDateTime(DateTime value, bool isNull) {
+            if (!isNull) {
+                Value = value;
+            }
         }
 
         public GDateTime(int year, int month, int day) : base(new DateTime(year, month, day)) {
@@ -37,6 +40,10 @@ namespace Telvovio.General {
 
         public GDateTime(GDateTime value) {
             CopyValue(value);
+        }
+
+        public static GDateTime GetNull() {
+            return Null;
         }
 
         public static GDateTime Null {
@@ -61,6 +68,65 @@ namespace Telvovio.General {
 
         public string ToString(string format) {
             return IsNull ? string.Empty : m_Value.ToString(format);
+        }
+
+        public int Year {
+            get { return Value.Year; }
+        }
+
+        public int Month {
+            get { return Value.Month; }
+        }
+
+        public int Day {
+            get { return Value.Day; }
+        }
+
+        /// <summary>The value with its offset from UTC (local time).</summary>
+        public DateTimeOffset BaseOffsetValue {
+            get { return new DateTimeOffset(DateTime.SpecifyKind(Value, DateTimeKind.Local)); }
+        }
+
+        /// <summary>The value moved by the days; null stays null.</summary>
+        public GDateTime AddDays(double value) {
+            return IsNull ? Null : new GDateTime(m_Value.AddDays(value));
+        }
+
+        public GDateTime AddMonths(int value) {
+            return IsNull ? Null : new GDateTime(m_Value.AddMonths(value));
+        }
+
+        public GDateTime AddYears(int value) {
+            return IsNull ? Null : new GDateTime(m_Value.AddYears(value));
+        }
+
+        public int Hour {
+            get { return Value.Hour; }
+        }
+
+        public int Minute {
+            get { return Value.Minute; }
+        }
+
+        public int Second {
+            get { return Value.Second; }
+        }
+
+        public GDateTime AddHours(double value) {
+            return IsNull ? Null : new GDateTime(m_Value.AddHours(value));
+        }
+
+        public GDateTime AddMinutes(double value) {
+            return IsNull ? Null : new GDateTime(m_Value.AddMinutes(value));
+        }
+
+        public GDateTime AddSeconds(double value) {
+            return IsNull ? Null : new GDateTime(m_Value.AddSeconds(value));
+        }
+
+        /// <summary>The date part (midnight); null stays null.</summary>
+        public GDate Date {
+            get { return IsNull ? GDate.Null : new GDate(m_Value); }
         }
 
         #region Parse
@@ -91,7 +157,7 @@ namespace Telvovio.General {
             return new GDateTime(value);
         }
 
-        public static explicit operator DateTime(GDateTime value) {
+        public static implicit operator DateTime(GDateTime value) {
             return value.Value;
         }
 
@@ -121,6 +187,54 @@ namespace Telvovio.General {
 
         public static bool operator >=(GDateTime a, GDateTime b) {
             return Ordered(a, b, c => c >= 0);
+        }
+
+        public static bool operator ==(GDateTime a, DateTime b) {
+            return (GDateTime)(a) == (GDateTime)(b);
+        }
+
+        public static bool operator ==(DateTime a, GDateTime b) {
+            return (GDateTime)(a) == (GDateTime)(b);
+        }
+
+        public static bool operator !=(GDateTime a, DateTime b) {
+            return !((GDateTime)(a) == (GDateTime)(b));
+        }
+
+        public static bool operator !=(DateTime a, GDateTime b) {
+            return !((GDateTime)(a) == (GDateTime)(b));
+        }
+
+        public static bool operator <(GDateTime a, DateTime b) {
+            return (GDateTime)(a) < (GDateTime)(b);
+        }
+
+        public static bool operator <(DateTime a, GDateTime b) {
+            return (GDateTime)(a) < (GDateTime)(b);
+        }
+
+        public static bool operator >(GDateTime a, DateTime b) {
+            return (GDateTime)(a) > (GDateTime)(b);
+        }
+
+        public static bool operator >(DateTime a, GDateTime b) {
+            return (GDateTime)(a) > (GDateTime)(b);
+        }
+
+        public static bool operator <=(GDateTime a, DateTime b) {
+            return (GDateTime)(a) <= (GDateTime)(b);
+        }
+
+        public static bool operator <=(DateTime a, GDateTime b) {
+            return (GDateTime)(a) <= (GDateTime)(b);
+        }
+
+        public static bool operator >=(GDateTime a, DateTime b) {
+            return (GDateTime)(a) >= (GDateTime)(b);
+        }
+
+        public static bool operator >=(DateTime a, GDateTime b) {
+            return (GDateTime)(a) >= (GDateTime)(b);
         }
         #endregion
 

@@ -15,6 +15,7 @@ namespace Telvovio.General {
         protected bool m_IsNull = true;
         protected bool m_Nullable = true;
         protected string m_SourceColumn;
+        protected bool m_ReadOnly;
 
         protected GDbType() {
         }
@@ -26,6 +27,7 @@ namespace Telvovio.General {
         public virtual bool IsNull {
             get { return m_IsNull; }
             set {
+                CheckWritable();
                 if (value) {
                     ClearValue();
                 } else if (m_IsNull) {
@@ -35,14 +37,20 @@ namespace Telvovio.General {
             }
         }
 
-        public bool HasValue {
-            get { return !IsNull; }
-        }
-
         /// <summary>Whether the value may be null; Parse refuses a null input when false.</summary>
         public bool Nullable {
             get { return m_Nullable; }
             set { m_Nullable = value; }
+        }
+
+        /// <summary>Same as Nullable.</summary>
+        public bool IsNullable {
+            get { return m_Nullable; }
+            set { m_Nullable = value; }
+        }
+
+        /// <summary>Removes padding of a text value in place; other types have none.</summary>
+        public virtual void DbTrim() {
         }
 
         /// <summary>Name of the column or procedure parameter the value is bound to.</summary>
@@ -58,6 +66,7 @@ namespace Telvovio.General {
         public object DbValue {
             get { return IsNull ? DBNull.Value : GetBaseObject(); }
             set {
+                CheckWritable();
                 object v = Unwrap(value);
                 if (v == null) {
                     IsNull = true;
@@ -89,8 +98,29 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>
+        /// Marks the value read-only (a shared instance received from the wire); a later change
+        /// through DbValue, Value or IsNull throws.
+        /// </summary>
+        public void SetReadOnly() {
+            m_ReadOnly = true;
+        }
+
+        public bool IsReadOnly {
+            get { return m_ReadOnly; }
+        }
+
+        protected void CheckWritable() {
+            if (m_ReadOnly) {
+                throw new InvalidOperationException(GetType().Name + " is read-only.");
+            }
+        }
+
+        /// <summary>A copy holding the same value; the copy is writable.</summary>
         public virtual object Clone() {
-            return MemberwiseClone();
+            GDbType result = (GDbType)MemberwiseClone();
+            result.m_ReadOnly = false;
+            return result;
         }
 
         public virtual int CompareTo(object obj) {
@@ -182,6 +212,20 @@ namespace Telvovio.General {
         /// <summary>True for a null reference or a null value.</summary>
         public static bool IsNotSet(IGDbType value) {
             return value == null || value.IsNull;
+        }
+
+        /// <summary>An empty parameter list of a statement.</summary>
+        public static readonly IGDbType[] NoParams = new IGDbType[0];
+
+        /// <summary>The parameter lists one after the other (null lists are skipped).</summary>
+        public static IGDbType[] JoinArrays(params IGDbType[][] arrays) {
+            System.Collections.Generic.List<IGDbType> result = new System.Collections.Generic.List<IGDbType>();
+            foreach (IGDbType[] array in arrays) {
+                if (array != null) {
+                    result.AddRange(array);
+                }
+            }
+            return result.ToArray();
         }
 
         /// <summary>A new T parsed from any input (DBNull and null give a null value).</summary>

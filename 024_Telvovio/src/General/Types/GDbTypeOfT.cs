@@ -26,6 +26,7 @@ namespace Telvovio.General {
                 return m_Value;
             }
             set {
+                CheckWritable();
                 m_Value = Normalize(value);
                 m_IsNull = false;
             }
@@ -64,7 +65,14 @@ namespace Telvovio.General {
         /// <summary>Converts a non-null input of another type to TBase.</summary>
         protected virtual TBase ConvertBase(object value) {
             if (value is string) {
-                return (TBase)Convert.ChangeType(((string)value).Trim(), typeof(TBase), CultureInfo.CurrentCulture);
+                // Text typed by a user follows the current culture, text of files and services
+                // the invariant one ("1,5" and "1.5").
+                string text = ((string)value).Trim();
+                try {
+                    return (TBase)Convert.ChangeType(text, typeof(TBase), CultureInfo.CurrentCulture);
+                } catch (FormatException) {
+                    return (TBase)Convert.ChangeType(text, typeof(TBase), CultureInfo.InvariantCulture);
+                }
             }
             return (TBase)Convert.ChangeType(value, typeof(TBase), CultureInfo.InvariantCulture);
         }
@@ -89,7 +97,7 @@ namespace Telvovio.General {
             if (an || bn) {
                 return an == bn ? 0 : (an ? -1 : 1);
             }
-            return a.m_Value.CompareTo(b.m_Value);
+            return a.CompareBase(b.m_Value);
         }
 
         /// <summary>
@@ -103,7 +111,7 @@ namespace Telvovio.General {
             if (a.IsNull || b.IsNull) {
                 return a.IsNull == b.IsNull;
             }
-            return a.m_Value.CompareTo(b.m_Value) == 0;
+            return a.CompareBase(b.m_Value) == 0;
         }
 
         /// <summary>Ordering of the operators &lt; &gt; …: false when either side is null (as for Nullable&lt;T&gt;).</summary>
@@ -111,7 +119,7 @@ namespace Telvovio.General {
             if ((object)a == null || (object)b == null || a.IsNull || b.IsNull) {
                 return false;
             }
-            return test(a.m_Value.CompareTo(b.m_Value));
+            return test(a.CompareBase(b.m_Value));
         }
     }
 }

@@ -12,12 +12,24 @@ namespace Telvovio.General {
         public GDecimal(decimal value) : base(value) {
         }
 
-        public GDecimal(decimal value, bool nullable) : base(value) {
-            m_Nullable = nullable;
+        /// <summary>The value, or a null value when isNull.</summary>
+        public GDecimal(decimal value, bool isNull) {
+            if (!isNull) {
+                Value = value;
+            }
+        }
+
+        /// <summary>value rounded to decimals places (half away from zero); null stays null.</summary>
+        public static GDecimal Round(GDecimal value, int decimals) {
+            return IsNotSet(value) ? Null : new GDecimal(Math.Round(value.m_Value, decimals, MidpointRounding.AwayFromZero));
         }
 
         public static GDecimal Null {
             get { return new GDecimal(); }
+        }
+
+        public static GDecimal GetNull() {
+            return Null;
         }
 
         public static GDecimal Zero {
@@ -57,8 +69,21 @@ namespace Telvovio.General {
             return new GDecimal(value);
         }
 
-        public static explicit operator decimal(GDecimal value) {
+        /// <summary>The base value; a null value cannot convert and throws.</summary>
+        public static implicit operator decimal(GDecimal value) {
             return value.Value;
+        }
+
+        public static implicit operator GDecimal(GInt16 value) {
+            return (object)value == null ? null : value.IsNull ? new GDecimal() : new GDecimal((decimal)value.BaseValue);
+        }
+
+        public static implicit operator GDecimal(GInt32 value) {
+            return (object)value == null ? null : value.IsNull ? new GDecimal() : new GDecimal((decimal)value.BaseValue);
+        }
+
+        public static implicit operator GDecimal(GInt64 value) {
+            return (object)value == null ? null : value.IsNull ? new GDecimal() : new GDecimal((decimal)value.BaseValue);
         }
 
         public static bool operator ==(GDecimal a, GDecimal b) {
@@ -100,6 +125,14 @@ namespace Telvovio.General {
 
         public static GDecimal operator /(GDecimal a, GDecimal b) {
             return IsNotSet(a) || IsNotSet(b) ? Null : new GDecimal((decimal)(a.m_Value / b.m_Value));
+        }
+
+        public static GDecimal operator ++(GDecimal a) {
+            return IsNotSet(a) ? Null : new GDecimal((decimal)(a.m_Value + 1m));
+        }
+
+        public static GDecimal operator --(GDecimal a) {
+            return IsNotSet(a) ? Null : new GDecimal((decimal)(a.m_Value - 1m));
         }
         #endregion
 

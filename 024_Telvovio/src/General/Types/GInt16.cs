@@ -12,8 +12,11 @@ namespace Telvovio.General {
         public GInt16(short value) : base(value) {
         }
 
-        public GInt16(short value, bool nullable) : base(value) {
-            m_Nullable = nullable;
+        /// <summary>The value, or a null value when isNull.</summary>
+        public GInt16(short value, bool isNull) {
+            if (!isNull) {
+                Value = value;
+            }
         }
 
         public GInt16(int value) : base(checked((short)value)) {
@@ -26,6 +29,10 @@ namespace Telvovio.General {
 
         public static GInt16 Null {
             get { return new GInt16(); }
+        }
+
+        public static GInt16 GetNull() {
+            return Null;
         }
 
         public static GInt16 Zero {
@@ -65,7 +72,8 @@ namespace Telvovio.General {
             return new GInt16(value);
         }
 
-        public static explicit operator short(GInt16 value) {
+        /// <summary>The base value; a null value cannot convert and throws.</summary>
+        public static implicit operator short(GInt16 value) {
             return value.Value;
         }
 
@@ -108,6 +116,14 @@ namespace Telvovio.General {
 
         public static GInt16 operator /(GInt16 a, GInt16 b) {
             return IsNotSet(a) || IsNotSet(b) ? Null : new GInt16((short)(a.m_Value / b.m_Value));
+        }
+
+        public static GInt16 operator ++(GInt16 a) {
+            return IsNotSet(a) ? Null : new GInt16((short)(a.m_Value + 1));
+        }
+
+        public static GInt16 operator --(GInt16 a) {
+            return IsNotSet(a) ? Null : new GInt16((short)(a.m_Value - 1));
         }
         #endregion
 

@@ -12,16 +12,19 @@ namespace Telvovio.General {
         public GInt32(int value) : base(value) {
         }
 
-        public GInt32(int value, bool nullable) : base(value) {
-            m_Nullable = nullable;
-        }
-
-        public GInt32(GInt16 value) {
-            CopyValue(value);
+        /// <summary>The value, or a null value when isNull.</summary>
+        public GInt32(int value, bool isNull) {
+            if (!isNull) {
+                Value = value;
+            }
         }
 
         public static GInt32 Null {
             get { return new GInt32(); }
+        }
+
+        public static GInt32 GetNull() {
+            return Null;
         }
 
         public static GInt32 Zero {
@@ -61,8 +64,17 @@ namespace Telvovio.General {
             return new GInt32(value);
         }
 
-        public static explicit operator int(GInt32 value) {
+        /// <summary>The base value; a null value cannot convert and throws.</summary>
+        public static implicit operator int(GInt32 value) {
             return value.Value;
+        }
+
+        public static implicit operator GInt32(GInt16 value) {
+            return (object)value == null ? null : value.IsNull ? new GInt32() : new GInt32((int)value.BaseValue);
+        }
+
+        public static explicit operator GInt16(GInt32 value) {
+            return (object)value == null ? null : value.IsNull ? new GInt16() : new GInt16(checked((short)value.BaseValue));
         }
 
         public static bool operator ==(GInt32 a, GInt32 b) {
@@ -104,6 +116,14 @@ namespace Telvovio.General {
 
         public static GInt32 operator /(GInt32 a, GInt32 b) {
             return IsNotSet(a) || IsNotSet(b) ? Null : new GInt32((int)(a.m_Value / b.m_Value));
+        }
+
+        public static GInt32 operator ++(GInt32 a) {
+            return IsNotSet(a) ? Null : new GInt32((int)(a.m_Value + 1));
+        }
+
+        public static GInt32 operator --(GInt32 a) {
+            return IsNotSet(a) ? Null : new GInt32((int)(a.m_Value - 1));
         }
         #endregion
 

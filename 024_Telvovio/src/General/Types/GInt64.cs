@@ -12,12 +12,19 @@ namespace Telvovio.General {
         public GInt64(long value) : base(value) {
         }
 
-        public GInt64(long value, bool nullable) : base(value) {
-            m_Nullable = nullable;
+        /// <summary>The value, or a null value when isNull.</summary>
+        public GInt64(long value, bool isNull) {
+            if (!isNull) {
+                Value = value;
+            }
         }
 
         public static GInt64 Null {
             get { return new GInt64(); }
+        }
+
+        public static GInt64 GetNull() {
+            return Null;
         }
 
         public static GInt64 Zero {
@@ -57,8 +64,25 @@ namespace Telvovio.General {
             return new GInt64(value);
         }
 
-        public static explicit operator long(GInt64 value) {
+        /// <summary>The base value; a null value cannot convert and throws.</summary>
+        public static implicit operator long(GInt64 value) {
             return value.Value;
+        }
+
+        public static implicit operator GInt64(GInt16 value) {
+            return (object)value == null ? null : value.IsNull ? new GInt64() : new GInt64((long)value.BaseValue);
+        }
+
+        public static implicit operator GInt64(GInt32 value) {
+            return (object)value == null ? null : value.IsNull ? new GInt64() : new GInt64((long)value.BaseValue);
+        }
+
+        public static explicit operator GInt32(GInt64 value) {
+            return (object)value == null ? null : value.IsNull ? new GInt32() : new GInt32(checked((int)value.BaseValue));
+        }
+
+        public static explicit operator GInt16(GInt64 value) {
+            return (object)value == null ? null : value.IsNull ? new GInt16() : new GInt16(checked((short)value.BaseValue));
         }
 
         public static bool operator ==(GInt64 a, GInt64 b) {
@@ -100,6 +124,14 @@ namespace Telvovio.General {
 
         public static GInt64 operator /(GInt64 a, GInt64 b) {
             return IsNotSet(a) || IsNotSet(b) ? Null : new GInt64((long)(a.m_Value / b.m_Value));
+        }
+
+        public static GInt64 operator ++(GInt64 a) {
+            return IsNotSet(a) ? Null : new GInt64((long)(a.m_Value + 1));
+        }
+
+        public static GInt64 operator --(GInt64 a) {
+            return IsNotSet(a) ? Null : new GInt64((long)(a.m_Value - 1));
         }
         #endregion
 

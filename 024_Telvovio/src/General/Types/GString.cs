@@ -16,13 +16,17 @@ namespace Telvovio.General {
             Value = value;
         }
 
-        public GString(int maxLength) {
-            m_MaxLength = maxLength;
+        /// <summary>A null value of the column width v.</summary>
+        public GString(int v) {
+            m_MaxLength = v;
         }
 
-        public GString(int maxLength, bool nullable) {
-            m_MaxLength = maxLength;
-            m_Nullable = nullable;
+        /// <summary>A value of the column width size; null when isNull, otherwise empty.</summary>
+        public GString(int size, bool isNull) {
+            m_MaxLength = size;
+            if (!isNull) {
+                Value = string.Empty;
+            }
         }
 
         public GString(string value, int maxLength) {
@@ -30,15 +34,18 @@ namespace Telvovio.General {
             Value = Cut(value, maxLength);
         }
 
-        public GString(string value, bool nullable) {
-            m_Nullable = nullable;
-            Value = value;
+        /// <summary>The text value, or a null value when isNull.</summary>
+        public GString(string value, bool isNull) {
+            if (!isNull) {
+                Value = value;
+            }
         }
 
-        public GString(string value, int maxLength, bool nullable) {
+        public GString(string value, int maxLength, bool isNull) {
             m_MaxLength = maxLength;
-            m_Nullable = nullable;
-            Value = Cut(value, maxLength);
+            if (!isNull) {
+                Value = Cut(value, maxLength);
+            }
         }
 
         public GString(GString value) {
@@ -49,8 +56,18 @@ namespace Telvovio.General {
             }
         }
 
+        public static GString GetNull() {
+            return Null;
+        }
+
         /// <summary>Column width; 0 for no limit.</summary>
         public int MaxLength {
+            get { return m_MaxLength; }
+            set { m_MaxLength = value; }
+        }
+
+        /// <summary>Same as MaxLength.</summary>
+        public int MaxSize {
             get { return m_MaxLength; }
             set { m_MaxLength = value; }
         }
@@ -59,6 +76,7 @@ namespace Telvovio.General {
         public override string Value {
             get { return IsNull ? null : m_Value; }
             set {
+                CheckWritable();
                 m_Value = value;
                 m_IsNull = value == null;
             }
@@ -160,8 +178,46 @@ namespace Telvovio.General {
             return result;
         }
 
+        /// <summary>Trims the value in place (before it is stored or compared as a key).</summary>
+        public override void DbTrim() {
+            if (!IsNull) {
+                Value = m_Value.Trim();
+            }
+        }
+
         public GString Trimmed {
             get { return Trim(); }
+        }
+
+        /// <summary>The text split at the separators; an empty array for a null value.</summary>
+        public string[] Split(params char[] separator) {
+            return IsNull ? new string[0] : m_Value.Split(separator);
+        }
+
+        /// <summary>Whether the text contains value; false for a null value.</summary>
+        public bool Contains(string value) {
+            return !IsNull && m_Value.Contains(value);
+        }
+
+        /// <summary>
+        /// The text with its line breaks written as the two-character markers \r and \n, the form
+        /// in which multi-line text is stored in the database; null stays null.
+        /// </summary>
+        public GString EncodeEOL() {
+            GString result = (GString)Clone();
+            if (!IsNull) {
+                result.m_Value = m_Value.Replace("\r", "\\r").Replace("\n", "\\n");
+            }
+            return result;
+        }
+
+        /// <summary>The stored markers \r and \n turned back into line breaks; null stays null.</summary>
+        public GString DecodeEOL() {
+            GString result = (GString)Clone();
+            if (!IsNull) {
+                result.m_Value = m_Value.Replace("\\r", "\r").Replace("\\n", "\n");
+            }
+            return result;
         }
 
         /// <summary>BaseValue without leading and trailing white space; null for a null value.</summary>
@@ -185,6 +241,23 @@ namespace Telvovio.General {
 
         public static bool operator !=(GString a, GString b) {
             return !AreEqual(a, b);
+        }
+
+        /// <summary>Ordinal order of the texts; false when either side is null.</summary>
+        public static bool operator <(GString a, GString b) {
+            return Ordered(a, b, c => c < 0);
+        }
+
+        public static bool operator >(GString a, GString b) {
+            return Ordered(a, b, c => c > 0);
+        }
+
+        public static bool operator <=(GString a, GString b) {
+            return Ordered(a, b, c => c <= 0);
+        }
+
+        public static bool operator >=(GString a, GString b) {
+            return Ordered(a, b, c => c >= 0);
         }
 
         #endregion

@@ -7,11 +7,11 @@ namespace Telvovio.General {
     /// </summary>
     public interface IGDbType : IGObject, IComparable, ICloneable {
         bool IsNull { get; set; }
-        bool HasValue { get; }
         bool Nullable { get; set; }
         object DbValue { get; set; }
         string SourceColumn { get; set; }
         Type GetBaseType();
         void CopyValue(IGDbType source);
+        void DbTrim();
     }
 }
