@@ -209,6 +209,35 @@ namespace Telvovio.Tests
         }
         #endregion
 
+        #region Wire
+        private class RowDto : IGDto
+        {
+            [GKey] public GString kod;
+            public GInt16 stav;
+            public GDate dat;
+            public GBlob obsah;
+            public object arg;
+        }
+
+        [Fact]
+        public void Json_RoundTripKeepsValuesAndNull()
+        {
+            Newtonsoft.Json.JsonSerializerSettings settings = new Newtonsoft.Json.JsonSerializerSettings {
+                TypeNameHandling = Newtonsoft.Json.TypeNameHandling.All,
+                NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore
+            };
+            RowDto dto = new RowDto { kod = new GString("A1", 12), stav = GInt16.Null, dat = new GDate(2024, 1, 31), obsah = new byte[] { 1, 2 }, arg = new GInt32(9) };
+            string json = Newtonsoft.Json.JsonConvert.SerializeObject(dto, settings);
+            RowDto back = Newtonsoft.Json.JsonConvert.DeserializeObject<RowDto>(json, settings);
+            Assert.Equal("A1", back.kod.Value);
+            Assert.Equal(12, back.kod.MaxLength);
+            Assert.True(back.stav.IsNull);
+            Assert.Equal(new DateTime(2024, 1, 31), back.dat.Value);
+            Assert.Equal(new byte[] { 1, 2 }, back.obsah.Value);
+            Assert.Equal(9, ((GInt32)back.arg).Value);
+        }
+        #endregion
+
         #region Static helpers
         [Fact]
         public void GDbTypeHelpers_GetNullCopyValueIsNotSet()

@@ -42,6 +42,16 @@ namespace Telvovio.Ginis.DbModel.Tests
         }
 
         [Fact]
+        public void SmartEnum_JsonTravelsAsItsCode()
+        {
+            Newtonsoft.Json.JsonSerializerSettings settings = new Newtonsoft.Json.JsonSerializerSettings { TypeNameHandling = Newtonsoft.Json.TypeNameHandling.All };
+            string json = Newtonsoft.Json.JsonConvert.SerializeObject(GGincaktEnum.Draft, settings);
+            GGincaktEnum back = Newtonsoft.Json.JsonConvert.DeserializeObject<GGincaktEnum>(json, settings);
+            Assert.True(back == GGincaktEnum.Draft);
+            Assert.DoesNotContain("aktivita_txt", json);
+        }
+
+        [Fact]
         public void EnumShort_TextFromDescriptionKeyFromFieldName()
         {
             Assert.Same(GGincvypEnumShort.Dispatched, GGincvypEnumShort.Parse(10));

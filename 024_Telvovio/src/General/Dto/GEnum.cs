@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
@@ -11,6 +12,7 @@ namespace Telvovio.General {
     [Serializable]
     public abstract class GEnum : GDbType {
         /// <summary>The typed value holding the code; never null.</summary>
+        [JsonProperty("v")]
         protected GDbType m_ValueInstance;
 
         protected GEnum(GDbType valueInstance) {
@@ -154,6 +156,10 @@ namespace Telvovio.General {
             GEnum other = obj as GEnum;
             if (other != null) {
                 return this == other;
+            }
+            // Not equal to its own typed value: an enum and a plain code are different objects.
+            if (obj is GDbType) {
+                return false;
             }
             return base.Equals(obj);
         }

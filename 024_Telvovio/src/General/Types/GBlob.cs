@@ -1,4 +1,5 @@
 using System;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
@@ -31,6 +32,17 @@ namespace Telvovio.General {
                 m_Value = value;
                 m_IsNull = value == null;
             }
+        }
+
+        /// <summary>The bytes on the JSON wire (base64); absent for a null value.</summary>
+        [JsonProperty("v")]
+        private byte[] JsonValue {
+            get { return m_Value; }
+            set { Value = value; }
+        }
+
+        private bool ShouldSerializeJsonValue() {
+            return !IsNull;
         }
 
         public byte[] BaseValue {

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
@@ -8,6 +9,7 @@ namespace Telvovio.General {
     /// be written straight into a DataRow or a command parameter and read back from one.
     /// </summary>
     [Serializable]
+    [JsonObject(MemberSerialization.OptIn)]
     public abstract class GDbType : IGDbType {
         /// <summary>Length of the 12-character row identifiers (ixs_*, ixp …).</summary>
         public const ushort cIxp = 12;
@@ -77,6 +79,24 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>
+        /// The null state on the JSON wire: written only for a null value ("n": true), so a value
+        /// travels as its base value alone ("v").
+        /// </summary>
+        [JsonProperty("n")]
+        private bool JsonIsNull {
+            get { return IsNull; }
+            set {
+                if (value) {
+                    IsNull = true;
+                }
+            }
+        }
+
+        private bool ShouldSerializeJsonIsNull() {
+            return IsNull;
+        }
+
         /// <summary>The base value boxed (never DBNull).</summary>
         protected abstract object GetBaseObject();
 
@@ -143,6 +163,9 @@ namespace Telvovio.General {
 
         public override bool Equals(object obj) {
             if (obj == null) {
+                return false;
+            }
+            if (obj is GEnum && !(this is GEnum)) {
                 return false;
             }
             if (obj is GDbType || obj is DBNull) {

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
@@ -30,6 +31,17 @@ namespace Telvovio.General {
                 m_Value = Normalize(value);
                 m_IsNull = false;
             }
+        }
+
+        /// <summary>The base value on the JSON wire; absent for a null value.</summary>
+        [JsonProperty("v")]
+        private TBase JsonValue {
+            get { return m_Value; }
+            set { Value = value; }
+        }
+
+        private bool ShouldSerializeJsonValue() {
+            return !IsNull;
         }
 
         public TBase BaseValue {

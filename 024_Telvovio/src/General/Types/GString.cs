@@ -1,4 +1,5 @@
 using System;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
@@ -61,6 +62,7 @@ namespace Telvovio.General {
         }
 
         /// <summary>Column width; 0 for no limit.</summary>
+        [JsonProperty("l", DefaultValueHandling = DefaultValueHandling.Ignore)]
         public int MaxLength {
             get { return m_MaxLength; }
             set { m_MaxLength = value; }
