@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
-using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Text;
@@ -146,8 +144,6 @@ namespace Telvovio.General {
 
         /// <summary>Key under which a derived exception may store a prepared long message in Data.</summary>
         public const string LongMessageKey = "LongMessage";
-
-        private static readonly ConcurrentDictionary<Assembly, ResourceManager[]> s_resourceManagers = new ConcurrentDictionary<Assembly, ResourceManager[]>();
 
         private int m_nCode;
         private int m_nResourceCode;
@@ -399,30 +395,11 @@ namespace Telvovio.General {
 
         /// <summary>
         /// Text of the message <paramref name="resourceCode"/> from the resources of
-        /// <paramref name="assembly"/>, formatted with <paramref name="parameters"/>. Where the
-        /// resources hold no such text, the plain message "Chyba {code}: arg1; arg2" is given.
+        /// <paramref name="assembly"/>, formatted with <paramref name="parameters"/>; where the
+        /// resources hold no such text, the plain text "#code: arg1; arg2" (GResources).
         /// </summary>
         public static string PrepareMessage(int resourceCode, Assembly assembly, params object[] parameters) {
-            string text = FindResourceText(resourceCode, assembly);
-            if (text != null) {
-                if (parameters == null || parameters.Length == 0) {
-                    return text;
-                }
-                try {
-                    return string.Format(CultureInfo.CurrentCulture, text, parameters);
-                } catch (FormatException) {
-                    // A text that does not match its arguments falls through to the plain message
-                    // with the text kept in front.
-                    return text + " " + JoinParameters(parameters);
-                }
-            }
-            StringBuilder sb = new StringBuilder();
-            sb.Append("Chyba ").Append(resourceCode.ToString(CultureInfo.InvariantCulture));
-            string args = JoinParameters(parameters);
-            if (args.Length > 0) {
-                sb.Append(": ").Append(args);
-            }
-            return sb.ToString();
+            return GResources.GetResourceText(assembly, resourceCode, parameters);
         }
 
         /// <summary>
@@ -444,56 +421,6 @@ namespace Telvovio.General {
                 }
             }
             return new GException(code, (Assembly)null, message, null);
-        }
-
-        private static string JoinParameters(object[] parameters) {
-            if (parameters == null) {
-                return string.Empty;
-            }
-            StringBuilder sb = new StringBuilder();
-            foreach (object parameter in parameters) {
-                if (sb.Length > 0) {
-                    sb.Append("; ");
-                }
-                sb.Append(parameter == null ? "null" : Convert.ToString(parameter, CultureInfo.CurrentCulture));
-            }
-            return sb.ToString();
-        }
-
-        private static string FindResourceText(int resourceCode, Assembly assembly) {
-            if (assembly == null || assembly.IsDynamic) {
-                return null;
-            }
-            ResourceManager[] managers = s_resourceManagers.GetOrAdd(assembly, CreateResourceManagers);
-            string key = resourceCode.ToString(CultureInfo.InvariantCulture);
-            foreach (ResourceManager manager in managers) {
-                try {
-                    string text = manager.GetString(key);
-                    if (text != null) {
-                        return text;
-                    }
-                } catch (MissingManifestResourceException) {
-                } catch (InvalidOperationException) {
-                    // the resource under this key is no string
-                }
-            }
-            return null;
-        }
-
-        private static ResourceManager[] CreateResourceManagers(Assembly assembly) {
-            List<ResourceManager> managers = new List<ResourceManager>();
-            string[] names;
-            try {
-                names = assembly.GetManifestResourceNames();
-            } catch (NotSupportedException) {
-                return managers.ToArray();
-            }
-            foreach (string name in names) {
-                if (name.EndsWith(".resources", StringComparison.OrdinalIgnoreCase)) {
-                    managers.Add(new ResourceManager(name.Substring(0, name.Length - ".resources".Length), assembly));
-                }
-            }
-            return managers.ToArray();
         }
 
         #endregion
