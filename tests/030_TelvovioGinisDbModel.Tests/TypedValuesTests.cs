@@ -18,6 +18,20 @@ namespace Telvovio.Ginis.DbModel.Tests
         }
 
         [Fact]
+        public void SmartEnums_AllInitialiseAndFindTheirEntriesByCode()
+        {
+            var types = typeof(GGincaktEnum).Assembly.GetTypes().Where(t => typeof(GEnum).IsAssignableFrom(t) && !t.IsAbstract).ToList();
+            Assert.True(types.Count > 50);
+            foreach (var type in types)
+            {
+                foreach (GEnum entry in GEnum.GetValues(type))
+                {
+                    Assert.Same(entry, GEnum.FindByValue(type, entry.DbValue));
+                }
+            }
+        }
+
+        [Fact]
         public void SmartEnum_UnknownCodeGivesBareValue()
         {
             GEkocizpEnum unknown = (short)55;
