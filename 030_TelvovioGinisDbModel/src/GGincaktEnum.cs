@@ -68,7 +68,7 @@ namespace Telvovio.Ginis.DbModel
     /// This class represents the gincakt enum.
     /// </summary>
     [GTable("gincakt", DbRefresh = false, DbFromVersion = "382.3.5")]
-    public class GGincaktEnum : GEnum<GGincaktEnum, GInt16, GGincaktEnum.Enum>
+    public partial class GGincaktEnum : GEnum<GGincaktEnum, GInt16, GGincaktEnum.Enum>
     {
         public GGincaktDto Meta;
 

@@ -7,7 +7,7 @@ namespace Telvovio.Ginis.DbModel
     /// <summary>
     ///  This class represents the gincpan enum.
     /// </summary>
-    public class GGincpanEnumShort : GDbEnumShort, IGDbEnumShort
+    public partial class GGincpanEnumShort : GDbEnumShort, IGDbEnumShort
     {
         public static IDictionary<short, GGincpanEnumShort> Enums
         {

@@ -15,6 +15,8 @@ namespace Telvovio.Ginis.DbModel.Tests
             Assert.Equal("neaktivní", (string)inactive.Meta.aktivita_txt);
             Assert.Same(GGincaktEnum.Active, GGincaktEnum.FindByValue(new GInt16(100)));
             Assert.Same(GGincaktEnum.Draft, (GGincaktEnum)GGincaktEnum.Enum.Draft);
+            Assert.Same(GGincaktEnum.Active, GGincaktEnum.Aktivni);
+            Assert.Equal((short)600, (short)GGincaktEnum.Navrh);
         }
 
         [Fact]

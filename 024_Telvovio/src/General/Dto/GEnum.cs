@@ -192,9 +192,14 @@ namespace Telvovio.General {
             get { return (TValue)m_ValueInstance; }
         }
 
-        /// <summary>The code as the plain enum.</summary>
-        public TEnum EnumValue {
-            get { return (TEnum)Enum.ToObject(typeof(TEnum), GetBaseObject()); }
+        /// <summary>The code as the plain enum; a null value fails (like Nullable&lt;T&gt;.Value).</summary>
+        public TEnum Value {
+            get {
+                if (IsNull) {
+                    throw new InvalidOperationException(GetType().Name + " is null.");
+                }
+                return (TEnum)Enum.ToObject(typeof(TEnum), GetBaseObject());
+            }
         }
 
         /// <summary>All static instances of TSelf.</summary>
@@ -217,7 +222,19 @@ namespace Telvovio.General {
         }
 
         public static explicit operator TEnum(GEnum<TSelf, TValue, TEnum> value) {
-            return value.EnumValue;
+            return value.Value;
+        }
+
+        /// <summary>The numeric code (of an enum over GInt16 and the like); null fails.</summary>
+        public static explicit operator short(GEnum<TSelf, TValue, TEnum> value) {
+            if (value.IsNull) {
+                throw new InvalidOperationException(value.GetType().Name + " is null.");
+            }
+            return Convert.ToInt16(value.m_ValueInstance.DbValue, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        public static explicit operator int(GEnum<TSelf, TValue, TEnum> value) {
+            return (short)value;
         }
     }
 }
