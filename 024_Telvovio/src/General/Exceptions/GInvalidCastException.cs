@@ -21,6 +21,12 @@ namespace Telvovio.General {
             : base(message, innerException) {
         }
 
+        /// <summary>Code that is its own message code; the text comes from the calling assembly.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GInvalidCastException(int code)
+            : base(code, code, Assembly.GetCallingAssembly(), null, null) {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public GInvalidCastException(int code, int resourceCode, params object[] parameters)
             : base(code, resourceCode, Assembly.GetCallingAssembly(), null, parameters) {
