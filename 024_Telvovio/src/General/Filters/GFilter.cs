@@ -121,6 +121,25 @@ namespace Telvovio.General {
             get { return m_aoValues.Count > 0; }
         }
 
+        public bool NotEmpty {
+            get { return m_aoValues.Count > 0; }
+        }
+
+        /// <summary>Whether the filter holds more than one condition.</summary>
+        public bool HasMultipleValue {
+            get { return m_aoValues.Count > 1; }
+        }
+
+        /// <summary>Whether one of the conditions compares with a value equal to the one given.</summary>
+        public bool ContainsValue(IGDbType value) {
+            foreach (IGOperatorValue item in m_aoValues) {
+                if (item.Value == null ? value == null : item.Value.Equals(value)) {
+                    return true;
+                }
+            }
+            return false;
+        }
+
         public bool Enabled {
             get { return m_bEnabled; }
             set { m_bEnabled = value; }
