@@ -207,6 +207,11 @@ namespace Telvovio.General {
         }
 
         /// <summary>An exception with a code and a message already prepared by the caller.</summary>
+        protected GException(int code, Assembly assembly, string message)
+            : this(code, assembly, message, (Exception)null) {
+        }
+
+        /// <summary>An exception with a code and a message already prepared by the caller.</summary>
         protected GException(int code, Assembly assembly, string message, Exception innerException)
             : base(message, innerException) {
             m_nCode = code;
