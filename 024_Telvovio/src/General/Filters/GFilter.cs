@@ -11,7 +11,8 @@ namespace Telvovio.General {
     [Serializable]
     public class GFilter<TFilterId> : IGFilter<TFilterId> {
         private TFilterId m_oFilterId;
-        private readonly List<IGOperatorValue> m_aoValues = new List<IGOperatorValue>();
+        /// <summary>The conditions of the filter.</summary>
+        protected readonly List<IGOperatorValue> m_aoFilterValues = new List<IGOperatorValue>();
         private bool m_bEnabled = true;
         private bool m_bCaseSensitive = true;
 
@@ -48,7 +49,7 @@ namespace Telvovio.General {
             if (values != null) {
                 foreach (IGOperatorValue value in values) {
                     if (value != null) {
-                        m_aoValues.Add(value);
+                        m_aoFilterValues.Add(value);
                     }
                 }
             }
@@ -58,7 +59,7 @@ namespace Telvovio.General {
         public GFilter(TFilterId filterId, IGBaseFilter filter) {
             m_oFilterId = filterId;
             if (filter != null) {
-                m_aoValues.AddRange(filter.OperatorValueList);
+                m_aoFilterValues.AddRange(filter.OperatorValueList);
                 m_bEnabled = filter.Enabled;
                 m_bCaseSensitive = filter.CaseSensitive;
             }
@@ -68,12 +69,20 @@ namespace Telvovio.General {
             if (value == null) {
                 return;
             }
-            m_aoValues.Add(new GOperatorValue(operato, value));
+            m_aoFilterValues.Add(new GOperatorValue(operato, value));
         }
 
         /// <summary>Adds a condition.</summary>
         public void Add(OperatorEnum operato, IGDbType value) {
             AddValue(operato, value);
+        }
+
+        /// <summary>
+        /// Whether the filter stands for a condition over several columns (a quick filter over
+        /// the text columns of a list) rather than one column.
+        /// </summary>
+        public virtual bool IsCompound() {
+            return false;
         }
 
         public TFilterId FilterId {
@@ -86,19 +95,19 @@ namespace Telvovio.General {
         }
 
         public IGOperatorValue[] OperatorValueList {
-            get { return m_aoValues.ToArray(); }
+            get { return m_aoFilterValues.ToArray(); }
         }
 
         /// <summary>Value of the first condition, null for an empty filter.</summary>
         public IGDbType Value {
-            get { return m_aoValues.Count == 0 ? null : m_aoValues[0].Value; }
+            get { return m_aoFilterValues.Count == 0 ? null : m_aoFilterValues[0].Value; }
         }
 
         public IGDbType[] Values {
             get {
-                IGDbType[] values = new IGDbType[m_aoValues.Count];
+                IGDbType[] values = new IGDbType[m_aoFilterValues.Count];
                 for (int i = 0; i < values.Length; i++) {
-                    values[i] = m_aoValues[i].Value;
+                    values[i] = m_aoFilterValues[i].Value;
                 }
                 return values;
             }
@@ -106,33 +115,33 @@ namespace Telvovio.General {
 
         /// <summary>Operator of the first condition (Equals for an empty filter).</summary>
         public OperatorEnum Operator {
-            get { return m_aoValues.Count == 0 ? OperatorEnum.Equals : m_aoValues[0].Operator; }
+            get { return m_aoFilterValues.Count == 0 ? OperatorEnum.Equals : m_aoFilterValues[0].Operator; }
         }
 
         public int Count {
-            get { return m_aoValues.Count; }
+            get { return m_aoFilterValues.Count; }
         }
 
         public bool IsEmpty {
-            get { return m_aoValues.Count == 0; }
+            get { return m_aoFilterValues.Count == 0; }
         }
 
         public bool HasValue {
-            get { return m_aoValues.Count > 0; }
+            get { return m_aoFilterValues.Count > 0; }
         }
 
         public bool NotEmpty {
-            get { return m_aoValues.Count > 0; }
+            get { return m_aoFilterValues.Count > 0; }
         }
 
         /// <summary>Whether the filter holds more than one condition.</summary>
         public bool HasMultipleValue {
-            get { return m_aoValues.Count > 1; }
+            get { return m_aoFilterValues.Count > 1; }
         }
 
         /// <summary>Whether one of the conditions compares with a value equal to the one given.</summary>
         public bool ContainsValue(IGDbType value) {
-            foreach (IGOperatorValue item in m_aoValues) {
+            foreach (IGOperatorValue item in m_aoFilterValues) {
                 if (item.Value == null ? value == null : item.Value.Equals(value)) {
                     return true;
                 }
@@ -216,7 +225,7 @@ namespace Telvovio.General {
         }
 
         public override string ToString() {
-            return m_oFilterId + ": " + string.Join(", ", m_aoValues);
+            return m_oFilterId + ": " + string.Join(", ", m_aoFilterValues);
         }
     }
 

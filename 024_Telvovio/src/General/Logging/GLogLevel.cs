@@ -1,12 +1,15 @@
 namespace Telvovio.General {
-    /// <summary>Level of a log record (the levels of NLog).</summary>
+    /// <summary>
+    /// Level of a log record (the levels of NLog), numbered by thousands like the client levels
+    /// of the application interface, so that a number converts by the same thresholds.
+    /// </summary>
     public enum GLogLevel {
-        Trace = 0,
-        Debug = 1,
-        Info = 2,
-        Warn = 3,
-        Error = 4,
-        Fatal = 5,
-        Off = 6,
+        Trace = 1000,
+        Debug = 2000,
+        Info = 3000,
+        Warn = 4000,
+        Error = 5000,
+        Fatal = 6000,
+        Off = int.MaxValue,
     }
 }

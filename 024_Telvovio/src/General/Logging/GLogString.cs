@@ -126,3 +126,22 @@ namespace Telvovio.General {
         }
     }
 }
+
+namespace Telvovio.General {
+    /// <summary>Writing NLog events with the secret mark of the application.</summary>
+    public static class GNLogExtensions {
+        /// <summary>
+        /// Writes the event; a secret event carries the property "secret" = true, by which the
+        /// targets keep it out of common logs.
+        /// </summary>
+        public static void Log(this NLog.Logger logger, bool secret, NLog.LogEventInfo eventInfo) {
+            if (logger == null || eventInfo == null) {
+                return;
+            }
+            if (secret) {
+                eventInfo.Properties[GLogger.SecretProperty] = true;
+            }
+            logger.Log(eventInfo);
+        }
+    }
+}
