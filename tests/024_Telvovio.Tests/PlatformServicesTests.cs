@@ -124,6 +124,33 @@ namespace Telvovio.Tests {
         }
 
         [Fact]
+        public void Logger_FillsTheTemplate_MarksSecrets_AndCopiesSiemRecords() {
+            NLog.Targets.MemoryTarget memory = new NLog.Targets.MemoryTarget("mem") {
+                Layout = "${logger}|${level}|${message}|${event-properties:item=secret}",
+            };
+            NLog.Config.LoggingConfiguration config = new NLog.Config.LoggingConfiguration();
+            config.AddRule(NLog.LogLevel.Trace, NLog.LogLevel.Fatal, memory);
+            NLog.LogManager.Configuration = config;
+            try {
+                IGLogger logger = GLogManager.CurrentClassLogger();
+
+                logger.Info("row {Row} of {Count}", 3, 7);
+                logger.Debug(true, "password {Pwd}", 42);
+                logger.Error(GLogManager.SIEM, "denied {Id}", 5);
+
+                Assert.Equal(typeof(PlatformServicesTests).FullName, logger.Name);
+                Assert.Equal(new[] {
+                    typeof(PlatformServicesTests).FullName + "|Info|row 3 of 7|",
+                    typeof(PlatformServicesTests).FullName + "|Debug|password 42|true",
+                    typeof(PlatformServicesTests).FullName + "|Error|denied 5|",
+                    "SIEM|Error|denied 5|",
+                }, System.Linq.Enumerable.ToArray(memory.Logs));
+            } finally {
+                NLog.LogManager.Configuration = null;
+            }
+        }
+
+        [Fact]
         public void ActivatedObject_SplitsTheTypeNameIntoAssemblyAndType() {
             ActivatedObjectAttribute byNamespace = new ActivatedObjectAttribute("Telvovio.Adm.Server.GReaderGinsfun");
             ActivatedObjectAttribute explicitAssembly = new ActivatedObjectAttribute("Telvovio.Eko.Server.GEkoOpen, Telvovio.Eko");
