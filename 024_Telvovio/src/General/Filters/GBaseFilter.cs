@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
@@ -55,6 +56,7 @@ namespace Telvovio.General {
         }
 
         /// <summary>The first value, default(T) for an empty filter. Setting replaces all conditions by one equality.</summary>
+        [JsonIgnore]
         public T Value {
             get { return m_aoValues.Count == 0 ? default(T) : m_aoValues[0].Value; }
             set {
@@ -63,6 +65,7 @@ namespace Telvovio.General {
             }
         }
 
+        [JsonIgnore]
         public T[] Values {
             get {
                 T[] values = new T[m_aoValues.Count];
@@ -74,35 +77,54 @@ namespace Telvovio.General {
         }
 
         /// <summary>Operator of the first condition (Equals for an empty filter).</summary>
+        [JsonIgnore]
         public OperatorEnum Operator {
             get { return m_aoValues.Count == 0 ? OperatorEnum.Equals : m_aoValues[0].Operator; }
         }
 
+        /// <summary>The conditions; set only when the filter is read back from its JSON form.</summary>
+        [JsonProperty]
         public GOperatorValue<T>[] TypedOperatorValueList {
             get { return m_aoValues.ToArray(); }
+            private set {
+                m_aoValues.Clear();
+                if (value != null) {
+                    foreach (GOperatorValue<T> item in value) {
+                        if (item != null) {
+                            m_aoValues.Add(item);
+                        }
+                    }
+                }
+            }
         }
 
+        [JsonIgnore]
         public IGOperatorValue[] OperatorValueList {
             get { return m_aoValues.ToArray(); }
         }
 
+        [JsonIgnore]
         public int Count {
             get { return m_aoValues.Count; }
         }
 
+        [JsonIgnore]
         public bool IsEmpty {
             get { return m_aoValues.Count == 0; }
         }
 
+        [JsonIgnore]
         public bool HasValue {
             get { return m_aoValues.Count > 0; }
         }
 
+        [JsonIgnore]
         public bool NotEmpty {
             get { return m_aoValues.Count > 0; }
         }
 
         /// <summary>Whether the filter holds more than one condition.</summary>
+        [JsonIgnore]
         public bool HasMultipleValue {
             get { return m_aoValues.Count > 1; }
         }

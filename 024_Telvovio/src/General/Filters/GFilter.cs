@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
@@ -94,15 +95,29 @@ namespace Telvovio.General {
             get { return Convert.ToInt32(m_oFilterId); }
         }
 
+        /// <summary>The conditions; set only when the filter is read back from its JSON form.</summary>
+        [JsonProperty]
         public IGOperatorValue[] OperatorValueList {
             get { return m_aoFilterValues.ToArray(); }
+            private set {
+                m_aoFilterValues.Clear();
+                if (value != null) {
+                    foreach (IGOperatorValue item in value) {
+                        if (item != null) {
+                            m_aoFilterValues.Add(item);
+                        }
+                    }
+                }
+            }
         }
 
         /// <summary>Value of the first condition, null for an empty filter.</summary>
+        [JsonIgnore]
         public IGDbType Value {
             get { return m_aoFilterValues.Count == 0 ? null : m_aoFilterValues[0].Value; }
         }
 
+        [JsonIgnore]
         public IGDbType[] Values {
             get {
                 IGDbType[] values = new IGDbType[m_aoFilterValues.Count];
@@ -114,27 +129,33 @@ namespace Telvovio.General {
         }
 
         /// <summary>Operator of the first condition (Equals for an empty filter).</summary>
+        [JsonIgnore]
         public OperatorEnum Operator {
             get { return m_aoFilterValues.Count == 0 ? OperatorEnum.Equals : m_aoFilterValues[0].Operator; }
         }
 
+        [JsonIgnore]
         public int Count {
             get { return m_aoFilterValues.Count; }
         }
 
+        [JsonIgnore]
         public bool IsEmpty {
             get { return m_aoFilterValues.Count == 0; }
         }
 
+        [JsonIgnore]
         public bool HasValue {
             get { return m_aoFilterValues.Count > 0; }
         }
 
+        [JsonIgnore]
         public bool NotEmpty {
             get { return m_aoFilterValues.Count > 0; }
         }
 
         /// <summary>Whether the filter holds more than one condition.</summary>
+        [JsonIgnore]
         public bool HasMultipleValue {
             get { return m_aoFilterValues.Count > 1; }
         }
@@ -232,6 +253,10 @@ namespace Telvovio.General {
     /// <summary>Filter on a column of the value type <typeparamref name="T"/>.</summary>
     [Serializable]
     public class GFilter<TFilterId, T> : GFilter<TFilterId> where T : IGDbType {
+        [JsonConstructor]
+        private GFilter() {
+        }
+
         public GFilter(TFilterId filterId)
             : base(filterId) {
         }
@@ -258,10 +283,12 @@ namespace Telvovio.General {
             : base(filterId, (IGBaseFilter)filter) {
         }
 
+        [JsonIgnore]
         public new T Value {
             get { return (T)base.Value; }
         }
 
+        [JsonIgnore]
         public new T[] Values {
             get {
                 IGDbType[] values = base.Values;

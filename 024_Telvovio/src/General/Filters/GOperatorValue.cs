@@ -1,4 +1,5 @@
 using System;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
@@ -67,8 +68,9 @@ namespace Telvovio.General {
     public class GOperatorValue<T> : GOperatorValueBase where T : IGDbType {
         private T m_oValue;
 
-        public GOperatorValue(OperatorEnum operato, T value)
-            : base(operato) {
+        [JsonConstructor]
+        public GOperatorValue(OperatorEnum @operator, T value)
+            : base(@operator) {
             m_oValue = value;
         }
 
@@ -89,8 +91,9 @@ namespace Telvovio.General {
     /// <summary>Operator and a value of any type.</summary>
     [Serializable]
     public class GOperatorValue : GOperatorValue<IGDbType> {
-        public GOperatorValue(OperatorEnum operato, IGDbType value)
-            : base(operato, value) {
+        [JsonConstructor]
+        public GOperatorValue(OperatorEnum @operator, IGDbType value)
+            : base(@operator, value) {
         }
 
         public GOperatorValue(IGDbType value)
