@@ -40,6 +40,28 @@ namespace Telvovio.Tests {
         }
 
         [Fact]
+        public void Filters_TravelAsJsonToTheServer_WithTheirConditions() {
+            // The application server's JSON serializer writes type names (TypeNameHandling.All).
+            Newtonsoft.Json.JsonSerializerSettings settings = new Newtonsoft.Json.JsonSerializerSettings {
+                TypeNameHandling = Newtonsoft.Json.TypeNameHandling.All,
+            };
+            GFilter<FilterCol>[] sent = {
+                new GFilter<FilterCol, GString>(FilterCol.Nazev, new GBaseFilter<GString>(OperatorEnum.Like, new GString("Br%"))),
+                new GFilter<FilterCol>(FilterCol.Aktivita, OperatorEnum.NotEqual, new GInt16(0)),
+            };
+
+            string json = Newtonsoft.Json.JsonConvert.SerializeObject(sent, settings);
+            GFilter<FilterCol>[] received = Newtonsoft.Json.JsonConvert.DeserializeObject<GFilter<FilterCol>[]>(json, settings);
+
+            Assert.IsType<GFilter<FilterCol, GString>>(received[0]);
+            Assert.Equal(OperatorEnum.Like, received[0].Operator);
+            Assert.Equal("Br%", ((GString)received[0].Value).Value);
+            Assert.Equal(FilterCol.Aktivita, received[1].FilterId);
+            Assert.Equal(OperatorEnum.Different, received[1].Operator);
+            Assert.Equal((short)0, ((GInt16)received[1].Value).Value);
+        }
+
+        [Fact]
         public void OperatorAliases_AreOneOperator_AndJoinByTheirGroup() {
             Assert.Equal(OperatorEnum.Equals, OperatorEnum.Rovno);
             Assert.Equal(OperatorEnum.EqualsOrLessThan, OperatorEnum.LessOrEqual);
@@ -62,6 +84,23 @@ namespace Telvovio.Tests {
             Assert.Contains("21300174", ex.LongMessage);
             Assert.Contains("disk full", ex.LongMessage);
             Assert.Same(inner, ex.GetInnerException(typeof(InvalidOperationException)));
+        }
+
+        [Fact]
+        public void NonFatalException_ReachesTheClientWithCodeMessageAndData() {
+            Newtonsoft.Json.JsonSerializerSettings settings = new Newtonsoft.Json.JsonSerializerSettings {
+                TypeNameHandling = Newtonsoft.Json.TypeNameHandling.All,
+            };
+            GNonFatalException thrown = new GNonFatalException(31100021, 31150013, "spis 12");
+            thrown.AdditionalData.Add("NotCatchable", true);
+
+            Exception received = Newtonsoft.Json.JsonConvert.DeserializeObject<Exception>(
+                Newtonsoft.Json.JsonConvert.SerializeObject(thrown, settings), settings);
+
+            GNonFatalException nonFatal = Assert.IsType<GNonFatalException>(received);
+            Assert.Equal(31100021, nonFatal.Code);
+            Assert.Equal(thrown.Message, nonFatal.Message);
+            Assert.Equal(true, nonFatal.AdditionalData["NotCatchable"]);
         }
 
         [Fact]
