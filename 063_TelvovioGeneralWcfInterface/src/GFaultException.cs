@@ -283,7 +283,7 @@ namespace Telvovio.General.WcfInterface
 
         /// <summary>Vrací kategorii pro zprávu chyby.</summary>
         /// <returns>Kategorie chyby.</returns>
-        protected override GException.ExceptionCategory OnGetCategory()
+        protected override ExceptionCategory OnGetCategory()
         {
             return ExceptionCategory.FaultException;
         }
