@@ -13,7 +13,6 @@ using IBM.Data.Informix;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using System.Threading;
-using Telvovio.General.ApplicationInterface;
 
 using Telvovio.Support.Database.Validation;
 using DatabaseType = Telvovio.Support.Database.GDBCommon.DatabaseType;

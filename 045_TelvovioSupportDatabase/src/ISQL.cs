@@ -3,7 +3,7 @@ using System.IO;
 using System.Collections.Generic;
 using System.Data;
 using Telvovio.General;
-using GDBCommon;
+using static Telvovio.Support.Database.GDBCommon;
 
 namespace Telvovio.Support.Database
 {
