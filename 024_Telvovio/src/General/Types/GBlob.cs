@@ -1,9 +1,9 @@
 using System;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
-    /// Typed binary value of a BLOB/BYTE/VARBINARY column. The bytes are held as given (not
-    /// copied); DbValue gives them as byte[], or DBNull for null. Two blobs compare byte by byte.
+    /// Typed binary value (BYTE/BLOB column): the bytes of a file or a serialized document.
     /// </summary>
     [Serializable]
     public class GBlob : GDbType {
@@ -16,26 +16,42 @@ namespace Telvovio.General {
             Value = value;
         }
 
-        /// <summary>The bytes; null for a null value. Setting null makes the value null.</summary>
+        public static GBlob Null {
+            get { return new GBlob(); }
+        }
+
+        public static GBlob GetNull() {
+            return Null;
+        }
+
+        /// <summary>The bytes, or null for a null value. Setting null makes the value null.</summary>
         public byte[] Value {
             get { return IsNull ? null : m_Value; }
             set {
+                CheckWritable();
                 m_Value = value;
                 m_IsNull = value == null;
             }
         }
 
-        /// <summary>The bytes, or an empty array for a null value.</summary>
+        /// <summary>The bytes on the JSON wire (base64); absent for a null value.</summary>
+        [JsonProperty("v")]
+        private byte[] JsonValue {
+            get { return m_Value; }
+            set { Value = value; }
+        }
+
+        private bool ShouldSerializeJsonValue() {
+            return !IsNull;
+        }
+
         public byte[] BaseValue {
-            get { return IsNull || m_Value == null ? new byte[0] : m_Value; }
+            get { return Value; }
         }
 
+        /// <summary>Number of bytes; 0 for a null value.</summary>
         public int Length {
-            get { return IsNull || m_Value == null ? 0 : m_Value.Length; }
-        }
-
-        public static GBlob Null {
-            get { return new GBlob(); }
+            get { return IsNull ? 0 : m_Value.Length; }
         }
 
         public override Type GetBaseType() {
@@ -46,13 +62,14 @@ namespace Telvovio.General {
             return m_Value;
         }
 
+        /// <summary>Takes bytes, or the UTF-8 bytes of a text.</summary>
         protected override void SetBaseObject(object value) {
             if (value is byte[]) {
-                m_Value = (byte[])value;
-            } else if (value is GBlob) {
-                m_Value = ((GBlob)value).Value;
+                Value = (byte[])value;
+            } else if (value is string) {
+                Value = System.Text.Encoding.UTF8.GetBytes((string)value);
             } else {
-                throw new InvalidCastException("GBlob takes byte[], not " + value.GetType().FullName + ".");
+                throw new InvalidCastException("GBlob cannot hold a " + value.GetType().Name + ".");
             }
         }
 
@@ -64,39 +81,53 @@ namespace Telvovio.General {
             m_Value = new byte[0];
         }
 
-        public override object Clone() {
-            GBlob clone = (GBlob)MemberwiseClone();
-            if (m_Value != null) {
-                clone.m_Value = (byte[])m_Value.Clone();
-            }
-            return clone;
-        }
-
+        /// <summary>The bytes compared one by one, then the shorter first.</summary>
         protected override int CompareBase(object other) {
-            byte[] b = other is GBlob ? ((GBlob)other).BaseValue : (byte[])other;
+            byte[] b = other as byte[];
+            if (b == null) {
+                throw new ArgumentException("GBlob compares only with bytes.");
+            }
             int n = Math.Min(m_Value.Length, b.Length);
             for (int i = 0; i < n; i++) {
-                int c = m_Value[i].CompareTo(b[i]);
-                if (c != 0) {
-                    return c;
+                if (m_Value[i] != b[i]) {
+                    return m_Value[i].CompareTo(b[i]);
                 }
             }
             return m_Value.Length.CompareTo(b.Length);
         }
 
         public override int GetHashCode() {
-            if (IsNull || m_Value == null) {
+            if (IsNull) {
                 return 0;
             }
             int hash = m_Value.Length;
-            for (int i = 0; i < Math.Min(m_Value.Length, 32); i++) {
-                hash = hash * 31 + m_Value[i];
+            foreach (byte x in m_Value) {
+                hash = hash * 31 + x;
             }
             return hash;
         }
 
+        public override bool Equals(object obj) {
+            return base.Equals(obj);
+        }
+
+        /// <summary>The bytes of any input; null and DBNull give a null value.</summary>
+        public static GBlob Parse(object value) {
+            GBlob result = new GBlob();
+            result.DbValue = value;
+            return result;
+        }
+
+        public static implicit operator GBlob(byte[] value) {
+            return new GBlob(value);
+        }
+
+        public static implicit operator byte[](GBlob value) {
+            return (object)value == null ? null : value.Value;
+        }
+
         public override string ToString() {
-            return IsNull ? string.Empty : Length + " B";
+            return IsNull ? string.Empty : Convert.ToBase64String(m_Value);
         }
     }
 }
