@@ -21,7 +21,7 @@ namespace Telvovio.Support.Database
     /// Exception vrace obecných databázových chyb
     /// </summary>
     [Serializable]
-    public class GDBException : GDbException, IGDBException
+    public partial class GDBException : GDbException, IGDBException
     {
         /// <summary>
         /// Kategorie vystane vyjimky

@@ -4,7 +4,7 @@ using Telvovio.General;
 namespace Telvovio.Support.Database
 {
 	[Serializable]
-	public class GDBLoginException : GDBException { 
+	public partial class GDBLoginException : GDBException { 
 		public GDBLoginException() : base() { }
 
         public GDBLoginException(int code, int resourceCode, System.Data.OleDb.OleDbException innerException, params string[] parameters)

@@ -37,6 +37,11 @@ namespace Telvovio.Support.Database
 			get { return m_stopwatch.Elapsed; }
 		}
 
+		public double TotalSeconds
+		{
+			get { return m_stopwatch.Elapsed.TotalSeconds; }
+		}
+
 		public void Dispose()
 		{
 			if (m_stopwatch.IsRunning)

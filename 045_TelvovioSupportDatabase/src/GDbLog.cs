@@ -50,7 +50,7 @@ namespace Telvovio.Support.Database
         }
 
         [DebuggerStepThrough]
-        public void TraceOut(LogLevel level, LogId logid, string sOut, bool secret)
+        public void TraceOut(LogLevel level, LogId logid, string sOut, bool secret = false)
         {
             // Info is the fallback for any undefined level value.
             NLog.LogLevel nllevel = NLog.LogLevel.Info;
@@ -72,7 +72,7 @@ namespace Telvovio.Support.Database
             LogEventInfo evInfo = new LogEventInfo(nllevel, s_oLogger.Name, logid + s_csLogIdSeparator + sOut);
             // secret is handed to the logger as the message argument. All SQL and parameter traces
             // pass true, and only VerboseOut passes false.
-            s_oLogger.Log(secret, evInfo);
+            evInfo.Properties["secret"] = secret; s_oLogger.Log(evInfo);
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Telvovio.Support.Database
     /// </summary>
     [Serializable]
     [System.Security.SecurityCritical]
-    public class GDbSqlSyntaxException : GDbSqlCommandException
+    public partial class GDbSqlSyntaxException : GDbSqlCommandException
     {
         //*******************************************************************
         public GDbSqlSyntaxException() : base()

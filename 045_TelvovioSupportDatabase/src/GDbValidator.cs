@@ -239,7 +239,7 @@ namespace Telvovio.Support.Database
     /// </summary>
     private static bool CheckLevel(GDBCommon.DatabaseType dbType, ValidationLevel level)
     {
-      return level > ValidationLevel.NoExceptions
+      return level > ValidationLevel.None
           && ((dbType == GDBCommon.DatabaseType.Informix && level.HasFlag(ValidationLevel.InformixCommands)) ||
               (dbType == GDBCommon.DatabaseType.Oracle && level.HasFlag(ValidationLevel.OracleCommands)) ||
               (dbType == GDBCommon.DatabaseType.MSSQL && level.HasFlag(ValidationLevel.SqlServerCommands)));
@@ -247,7 +247,7 @@ namespace Telvovio.Support.Database
 
     private static bool CheckProcedureLevel(GDBCommon.DatabaseType dbType, ValidationLevel level)
     {
-      return level > ValidationLevel.NoExceptions
+      return level > ValidationLevel.None
           && ((dbType == GDBCommon.DatabaseType.Informix && level.HasFlag(ValidationLevel.InformixProcedures)) ||
               (dbType == GDBCommon.DatabaseType.Oracle && level.HasFlag(ValidationLevel.OracleProcedures)) ||
               (dbType == GDBCommon.DatabaseType.MSSQL && level.HasFlag(ValidationLevel.SqlServerProcedures)));

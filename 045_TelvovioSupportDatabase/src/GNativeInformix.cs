@@ -229,7 +229,7 @@ namespace Telvovio.Support.Database
         {
             IfxParameter temp = new IfxParameter();
             temp.Direction = direction;
-            temp.IsNullable = source.IsNullable;
+            temp.IsNullable = source.Nullable;
 
             if (GDBCommon.IsEmpty(source.SourceColumn))
             {

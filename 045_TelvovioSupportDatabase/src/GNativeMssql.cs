@@ -109,7 +109,7 @@ namespace Telvovio.Support.Database
       SqlParameter  param= new SqlParameter();
 
       param.Direction = direction;
-      param.IsNullable = source.IsNullable;
+      param.IsNullable = source.Nullable;
 
       // Set the name but clear first
       if (OnlyAlternativeName)
@@ -740,7 +740,7 @@ namespace Telvovio.Support.Database
     /// </summary>
     protected override void _Connect()
     {
-      LogStart(identification: $"_Connect");
+      LogStart(memberName: $"_Connect");
 
       lock (_moConnectionLockObject)
       {
@@ -806,7 +806,7 @@ namespace Telvovio.Support.Database
         moDataReader = null;
       }
 
-      LogFinish(identification: $"_Connect");
+      LogFinish(memberName: $"_Connect");
     }
 
     /// <summary>
@@ -814,7 +814,7 @@ namespace Telvovio.Support.Database
     /// </summary>
     protected override void _Disconnect()
     {
-      LogStart(identification: $"_Disconnect");
+      LogStart(memberName: $"_Disconnect");
 
       lock (_moConnectionLockObject)
       {
@@ -855,7 +855,7 @@ namespace Telvovio.Support.Database
         }
       }
 
-        LogFinish(identification: $"_Disconnect");
+        LogFinish(memberName: $"_Disconnect");
     }
 
     /// <summary>

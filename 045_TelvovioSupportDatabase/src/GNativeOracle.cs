@@ -87,7 +87,7 @@ namespace Telvovio.Support.Database {
             OracleParameter obj = new OracleParameter();
 
             obj.Direction = direction;
-            obj.IsNullable = source.IsNullable;
+            obj.IsNullable = source.Nullable;
             if (GDBCommon.IsEmpty(source.SourceColumn) == false) {
                 obj.ParameterName = source.SourceColumn;
                 obj.SourceColumn = source.SourceColumn;
@@ -168,7 +168,7 @@ namespace Telvovio.Support.Database {
 
             if (source is GTable sourceTable) {
                 foreach (DataColumn item in sourceTable.BaseValue.Columns) {
-                    IGDbType igt = GDbType.GetGDbTypeEnumFromType(item.DataType).GetNewGDbType();                                       
+                    IGDbType igt = GDbTypeEnumExtensions.GetGDbTypeEnumFromType(item.DataType).GetNewGDbType();                                       
                     OracleParameter prm = CreateParam(igt, direction, alternativename + "_" + item.ColumnName, false, false);
                     prm.CollectionType = OracleCollectionType.PLSQLAssociativeArray;
                     list.Add(prm);

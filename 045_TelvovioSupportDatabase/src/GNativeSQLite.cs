@@ -95,7 +95,7 @@ namespace Telvovio.Support.Database {
             var param = new SQLiteParameter();
 
             param.Direction = direction;
-            param.IsNullable = source.IsNullable;
+            param.IsNullable = source.Nullable;
             if (OnlyAlternativeName) {
                 param.ParameterName = alternativename;
             } else if (source.SourceColumn is null || source.SourceColumn.Trim().Length == 0) {

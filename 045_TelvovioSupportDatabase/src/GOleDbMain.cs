@@ -138,7 +138,7 @@ namespace Telvovio.Support.Database
 
             // direction sql parametru
             temp.Direction = direction;
-            temp.IsNullable = source.IsNullable;
+            temp.IsNullable = source.Nullable;
 
             // name z nazvu parametru. Pokud name neni, jde se bez nej, pokud name je a je pomoci nej identifikovany, pak se pouzije
             if (mbIsAzure)

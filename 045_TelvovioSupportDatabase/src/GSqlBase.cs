@@ -2525,7 +2525,7 @@ namespace Telvovio.Support.Database
         /// failure is reported with the row and column errors when any were recorded. Other errors
         /// are classified as lock errors, SQL errors or rethrown unchanged.
         /// </summary>
-        public void FillDataTableX(DataTable DTable, String sSQL, IGDbType[] GorInParamsArr)
+        public void FillDataTableX(DataTable DTable, String sSQL, params IGDbType[] GorInParamsArr)
         {
             if (DTable == null)
             {

@@ -15,3 +15,14 @@ namespace Telvovio.General {
         public const int e24200089 = 24200089;
     }
 }
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Message numbers by name and meaning (INT_number_NAME is the number).
+    /// (Written for the database layer; members that other parts use may be added beside.)
+    /// </summary>
+    public static partial class SErrorCodes {
+        /// <summary>A stored procedure reported a lock conflict: code, SQL error, ISAM error, text, lock detail.</summary>
+        public const int INT_21300104_SP_ENGINE_LOCK_E = 21300104;
+    }
+}

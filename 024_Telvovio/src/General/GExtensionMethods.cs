@@ -52,6 +52,29 @@ namespace Telvovio.General {
             return a_value is IConvertible && Type.GetTypeCode(a_value.GetType()) >= TypeCode.SByte && Type.GetTypeCode(a_value.GetType()) <= TypeCode.Decimal;
         }
 
+        /// <summary>Whether a_value occurs in the text, compared as a_comparison says.</summary>
+        public static bool Contains(this string a_text, string a_value, StringComparison a_comparison) {
+            if (a_text == null) {
+                throw new ArgumentNullException("a_text");
+            }
+            return a_text.IndexOf(a_value, a_comparison) >= 0;
+        }
+
+        /// <summary>Whether the text is null or empty.</summary>
+        public static bool IsNullOrEmpty(this string a_text) {
+            return string.IsNullOrEmpty(a_text);
+        }
+
+        /// <summary>A new array with the item added at the end (a null array counts as empty).</summary>
+        public static T[] Add<T>(this T[] a_array, T a_item) {
+            T[] result = new T[(a_array == null ? 0 : a_array.Length) + 1];
+            if (a_array != null) {
+                Array.Copy(a_array, result, a_array.Length);
+            }
+            result[result.Length - 1] = a_item;
+            return result;
+        }
+
         /// <summary>Removes the last a_count characters (all, when there are fewer).</summary>
         public static StringBuilder RemoveFromEnd(this StringBuilder a_builder, int a_count) {
             int count = Math.Min(Math.Max(a_count, 0), a_builder.Length);

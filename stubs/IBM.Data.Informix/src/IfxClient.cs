@@ -70,8 +70,8 @@ namespace IBM.Data.Informix
 		public override string DataSource { get { return Value("Server"); } }
 		public override string ServerVersion { get { return ""; } }
 		public override ConnectionState State { get { return m_state; } }
-		public string ClientLocale { get { return Value("Client Locale"); } }
-		public string DatabaseLocale { get { return Value("DB_LOCALE"); } }
+		public string ClientLocale { get; set; }
+		public string DatabaseLocale { get; set; }
 
 		private string Value(string key)
 		{

@@ -97,6 +97,7 @@ namespace Oracle.ManagedDataAccess.Client
 		public override DbType DbType { get { return m_dbType; } set { m_dbType = value; m_oracleDbType = ToOracleDbType(value); } }
 		public OracleCollectionType CollectionType { get; set; }
 		public OracleParameterStatus[] ArrayBindStatus { get; set; }
+		public int[] ArrayBindSize { get; set; }
 		public string UdtTypeName { get; set; }
 		public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
 		public override bool IsNullable { get; set; }

@@ -10,7 +10,7 @@ namespace Telvovio.General {
     /// FindByValue gives the shared static instance of a code.
     /// </summary>
     [Serializable]
-    public abstract class GEnum : GDbType {
+    public abstract partial class GEnum : GDbType {
         /// <summary>The typed value holding the code; never null.</summary>
         [JsonProperty("v")]
         protected GDbType m_ValueInstance;

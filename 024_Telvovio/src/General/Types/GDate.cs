@@ -6,7 +6,7 @@ namespace Telvovio.General {
     /// Typed date value (DATE): the time of day is always dropped.
     /// </summary>
     [Serializable]
-    public class GDate : GDbType<DateTime> {
+    public partial class GDate : GDbType<DateTime> {
         /// <summary>Format of the display.</summary>
         public const string DefaultDisplayFormat = "dd.MM.yyyy";
 

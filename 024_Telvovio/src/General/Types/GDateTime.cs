@@ -6,7 +6,7 @@ namespace Telvovio.General {
     /// Typed date and time value (DATETIME YEAR TO FRACTION / TIMESTAMP).
     /// </summary>
     [Serializable]
-    public class GDateTime : GDbType<DateTime> {
+    public partial class GDateTime : GDbType<DateTime> {
         /// <summary>Format of the display: date and time to seconds.</summary>
         public const string DefaultDisplayFormat = "dd.MM.yyyy HH:mm:ss";
         /// <summary>Format of the XML exchange.</summary>

@@ -5,7 +5,7 @@ namespace Telvovio.General {
     /// Typed decimal number (DECIMAL/M1mY) value (CLR decimal); null is a separate state, not zero.
     /// </summary>
     [Serializable]
-    public class GDecimal : GDbType<decimal> {
+    public partial class GDecimal : GDbType<decimal> {
         public GDecimal() {
         }
 

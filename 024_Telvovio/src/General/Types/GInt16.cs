@@ -5,7 +5,7 @@ namespace Telvovio.General {
     /// Typed 16-bit integer (SMALLINT) value (CLR short); null is a separate state, not zero.
     /// </summary>
     [Serializable]
-    public class GInt16 : GDbType<short> {
+    public partial class GInt16 : GDbType<short> {
         public GInt16() {
         }
 

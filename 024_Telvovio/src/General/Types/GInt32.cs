@@ -5,7 +5,7 @@ namespace Telvovio.General {
     /// Typed 32-bit integer (INTEGER) value (CLR int); null is a separate state, not zero.
     /// </summary>
     [Serializable]
-    public class GInt32 : GDbType<int> {
+    public partial class GInt32 : GDbType<int> {
         public GInt32() {
         }
 

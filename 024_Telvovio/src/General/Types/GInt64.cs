@@ -5,7 +5,7 @@ namespace Telvovio.General {
     /// Typed 64-bit integer (INT8/BIGINT) value (CLR long); null is a separate state, not zero.
     /// </summary>
     [Serializable]
-    public class GInt64 : GDbType<long> {
+    public partial class GInt64 : GDbType<long> {
         public GInt64() {
         }
 

@@ -7,7 +7,7 @@ namespace Telvovio.General {
     /// and the constructors that take a value cut longer text to it; 0 means no limit.
     /// </summary>
     [Serializable]
-    public class GString : GDbType<string> {
+    public partial class GString : GDbType<string> {
         protected int m_MaxLength;
 
         public GString() {
