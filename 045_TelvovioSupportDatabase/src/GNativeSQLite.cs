@@ -515,7 +515,7 @@ namespace Telvovio.Support.Database {
             GDBCommon.AddToStr(ref lConnectString, "New=False", ";");
             GDBCommon.AddToStr(ref lConnectString, "Compress=True", ";");
             GDBCommon.AddToStr(ref lConnectString, "PRAGMA journal_mode=WAL", ";");
-            GDBCommon.AddToStr(ref lConnectString, "busy timeout = {0}000", LockTimeout.ToString());
+            GDBCommon.AddToStr(ref lConnectString, string.Format("busy timeout = {0}000", LockTimeout.ToString()), ";");
             // The timeout in seconds gets three zeros appended, for example 30 becomes 30000.
             GDBCommon.AddToStr(ref lConnectString, $"Timeout={ConnectionTimeout.ToString()}000", ";");
 

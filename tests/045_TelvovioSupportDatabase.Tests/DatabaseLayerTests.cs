@@ -1,0 +1,88 @@
+using System;
+using System.Data;
+using System.IO;
+
+using Telvovio.General;
+using Telvovio.Support.Database;
+using Xunit;
+
+namespace Telvovio.Support.Database.Tests
+{
+	/// <summary>
+	/// GDatabase as the server logics use it, on a SQLite file made for each test.
+	/// </summary>
+	public class DatabaseLayerTests : IDisposable
+	{
+		private readonly string m_file;
+		private readonly GDatabase m_db;
+
+		public DatabaseLayerTests()
+		{
+			m_file = Path.Combine(Path.GetTempPath(), "h6db_" + Guid.NewGuid().ToString("N") + ".sqlite");
+			m_db = Open();
+			m_db.SQL.ExecuteDdl("CREATE TABLE ginsref (ixs_ref TEXT PRIMARY KEY, login_name TEXT, stav INTEGER)");
+			m_db.DbCommandQm(2, "INSERT INTO ginsref VALUES (?, ?, ?)", new IGDbType[] { new GString("A1"), new GString("novak"), new GInt32(1) });
+			m_db.DbCommandQm(3, "INSERT INTO ginsref VALUES (?, ?, ?)", new IGDbType[] { new GString("A2"), new GString("svoboda"), new GInt32(2) });
+			m_db.DbCommandQm(4, "INSERT INTO ginsref VALUES (?, ?, ?)", new IGDbType[] { new GString("A3"), new GString("dvorak"), new GInt32(2) });
+			m_db.Commit();
+		}
+
+		private GDatabase Open()
+		{
+			GDBSetup setup = new GDBSetup();
+			setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, m_file, "", false);
+			GDatabase db = new GDatabase(setup);
+			db.Connect();
+			return db;
+		}
+
+		public void Dispose()
+		{
+			m_db.Dispose();
+			File.Delete(m_file);
+		}
+
+		[Fact]
+		public void ConnectsAndSelectsWithParametersIntoDataTable()
+		{
+			Assert.True(m_db.Connected);
+
+			DataTable positional = m_db.DbSelectQm(10, "SELECT ixs_ref, login_name FROM ginsref WHERE stav = ? ORDER BY ixs_ref", new GInt32(2));
+			Assert.Equal(new[] { "A2", "A3" }, new[] { (string)positional.Rows[0]["ixs_ref"], (string)positional.Rows[1]["ixs_ref"] });
+
+			DataTable named = m_db.DbSelect(11, "SELECT login_name FROM ginsref WHERE ixs_ref = :ixs AND stav = :stav", new { ixs = "A1", stav = 1 });
+			Assert.Single(named.Rows);
+			Assert.Equal("novak", named.Rows[0]["login_name"]);
+		}
+
+		[Fact]
+		public void UpdateRolledBackIsUndoneAndCommittedIsSeenByAnotherConnection()
+		{
+			m_db.DbCommandQm(20, "UPDATE ginsref SET login_name = ? WHERE ixs_ref = ?", new IGDbType[] { new GString("changed"), new GString("A1") });
+			Assert.Equal("changed", m_db.DbSelectStringQm(21, "SELECT login_name FROM ginsref WHERE ixs_ref = ?", new IGDbType[] { new GString("A1") }));
+			m_db.Rollback();
+			Assert.Equal("novak", m_db.DbSelectStringQm(22, "SELECT login_name FROM ginsref WHERE ixs_ref = ?", new IGDbType[] { new GString("A1") }));
+
+			m_db.DbCommandFs(23, $"UPDATE ginsref SET stav = {3} WHERE ixs_ref = {"A2"}");
+			m_db.Commit();
+			m_db.Disconnect();
+			using (GDatabase other = Open())
+			{
+				Assert.Equal(3, other.DbSelectIntQm(24, "SELECT stav FROM ginsref WHERE ixs_ref = ?", new IGDbType[] { new GString("A2") }));
+			}
+		}
+
+		[Fact]
+		public void SyntaxErrorSurfacesAsDatabaseException()
+		{
+			GDBException ex = Assert.ThrowsAny<GDBException>(() => m_db.DbSelectQm(30, "SELECT ixs_ref FROM ginsref WHERE stav = = 1"));
+			Assert.True(ex.IsSqlErr);
+		}
+
+		[Fact]
+		public void NamedBindWithoutValueIsRefusedBeforeTheDatabase()
+		{
+			Assert.Throws<GDbSqlSyntaxException>(() => m_db.DbSelect(40, "SELECT 1 FROM ginsref WHERE ixs_ref = :missing", new { other = "x" }));
+		}
+	}
+}
