@@ -187,6 +187,13 @@ namespace Telvovio.Support.Database
 					}
 				}
 			}
+			else if (iDBType == GDbProfilParamTypDbEnum.SQLite)
+			{
+				// A local SQLite file: DATABASE holds its path; only the native client serves it.
+				dbType = GDBCommon.DatabaseType.SQLite;
+				provider = GDBCommon.ProviderType.Native;
+				sAddress = sServerName;
+			}
 			else
 			{
 				throw new GNotImplementedException(21370088, 21300046, new object[] { iDBType.ToString() });

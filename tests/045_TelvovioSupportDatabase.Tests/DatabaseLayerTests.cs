@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.IO;
 
+using Microsoft.Win32;
+
 using Telvovio.General;
 using Telvovio.Support.Database;
 using Xunit;
@@ -77,6 +79,46 @@ namespace Telvovio.Support.Database.Tests
 		{
 			GDBException ex = Assert.ThrowsAny<GDBException>(() => m_db.DbSelectQm(30, "SELECT ixs_ref FROM ginsref WHERE stav = = 1"));
 			Assert.True(ex.IsSqlErr);
+		}
+
+		[Fact]
+		public void ProfileInRegistryNamesTheDatabaseFile()
+		{
+			m_db.Disconnect();
+			string profile = "H6TEST" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			string key = "SOFTWARE\\Telvovio\\GINIS\\SHARED\\SET_" + profile;
+			using (RegistryKey rk = Registry.LocalMachine.CreateSubKey(key))
+			{
+				rk.SetValue("TYP_DB", "7");
+				rk.SetValue("DATABASE", m_file);
+				rk.SetValue("TYP_DR_NET", "Native");
+			}
+			try
+			{
+				GDatabase db = new GDatabase();
+				Assert.True(GDatabase.GetDbByGinisProfile(profile, "vas", null, true, ref db));
+				using (db)
+				{
+					Assert.Equal(GDBCommon.DatabaseType.SQLite, db.Setup.ActiveDatabase);
+					Assert.Equal(3, db.DbSelectCountFs(50, $"SELECT COUNT(*) FROM ginsref WHERE stav > {0}"));
+				}
+
+				Registry.LocalMachine.OpenSubKey(key, true).SetValue("TYP_DB", "99");
+				Assert.ThrowsAny<Exception>(() => GDatabase.GetDbByGinisProfile(profile, "vas", null, false, ref db));
+			}
+			finally
+			{
+				Registry.LocalMachine.DeleteSubKeyTree(key, false);
+			}
+		}
+
+		[Fact]
+		public void StackedStatementIsRefusedAsInjectionAndNothingRuns()
+		{
+			GDBException ex = Assert.ThrowsAny<GDBException>(() => m_db.DbSelectQm(60, "SELECT ixs_ref FROM ginsref WHERE login_name = 'x'; DELETE FROM ginsref"));
+			Assert.IsType<GSQLInjectionException>(ex.InnerException);
+			Assert.Equal(3, m_db.DbSelectIntQm(61, "SELECT COUNT(*) FROM ginsref", new IGDbType[0]));
+			Assert.Single(m_db.DbSelectQm(62, "SELECT ixs_ref FROM ginsref WHERE login_name = 'a;b' OR ixs_ref = ?", new GString("A1")).Rows);
 		}
 
 		[Fact]
