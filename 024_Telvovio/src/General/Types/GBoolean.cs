@@ -20,6 +20,11 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>A bind template: the value (null when isNull) bound to sourceColumn.</summary>
+        public GBoolean(bool value, bool isNull, string sourceColumn) : this(value, isNull) {
+            m_SourceColumn = sourceColumn;
+        }
+
         public static GBoolean GetNull() {
             return Null;
         }

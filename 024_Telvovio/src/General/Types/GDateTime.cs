@@ -42,6 +42,11 @@ namespace Telvovio.General {
             CopyValue(value);
         }
 
+        /// <summary>A bind template: the value (null when isNull) bound to sourceColumn.</summary>
+        public GDateTime(DateTime value, bool isNull, string sourceColumn) : this(value, isNull) {
+            m_SourceColumn = sourceColumn;
+        }
+
         public static GDateTime GetNull() {
             return Null;
         }

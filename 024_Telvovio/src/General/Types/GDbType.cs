@@ -97,6 +97,11 @@ namespace Telvovio.General {
             return IsNull;
         }
 
+        /// <summary>Same as setting DbValue: null and DBNull give null, text is parsed.</summary>
+        public void ParseValue(object value) {
+            DbValue = value;
+        }
+
         /// <summary>The base value boxed (never DBNull).</summary>
         protected abstract object GetBaseObject();
 
@@ -213,7 +218,7 @@ namespace Telvovio.General {
 
         #region Static helpers
         /// <summary>A new null value of the type T.</summary>
-        public static T GetNull<T>() where T : GDbType, new() {
+        public static T GetNull<T>() where T : IGDbType, new() {
             T result = new T();
             result.IsNull = true;
             return result;
@@ -252,9 +257,72 @@ namespace Telvovio.General {
         }
 
         /// <summary>A new T parsed from any input (DBNull and null give a null value).</summary>
-        public static T Parse<T>(object value) where T : GDbType, new() {
+        public static T Parse<T>(object value) where T : IGDbType, new() {
             T result = new T();
             result.DbValue = value;
+            return result;
+        }
+
+        /// <summary>The kind of typed value that holds values of the CLR or typed-value type.</summary>
+        public static GDbTypeEnum GetGDbTypeEnumFromType(Type type) {
+            if (type == null) {
+                return GDbTypeEnum.NotDefined;
+            }
+            if (typeof(GDbType).IsAssignableFrom(type) && !type.IsAbstract && !typeof(GEnum).IsAssignableFrom(type)) {
+                type = GetBaseType(type);
+            }
+            type = System.Nullable.GetUnderlyingType(type) ?? type;
+            if (type == typeof(string) || type == typeof(char)) {
+                return GDbTypeEnum.gstring_vtype;
+            }
+            if (type == typeof(short) || type == typeof(byte) || type == typeof(sbyte)) {
+                return GDbTypeEnum.gint16_vtype;
+            }
+            if (type == typeof(int) || type == typeof(ushort)) {
+                return GDbTypeEnum.gint32_vtype;
+            }
+            if (type == typeof(long) || type == typeof(uint)) {
+                return GDbTypeEnum.gint64_vtype;
+            }
+            if (type == typeof(decimal) || type == typeof(double) || type == typeof(float) || type == typeof(ulong)) {
+                return GDbTypeEnum.gdecimal_vtype;
+            }
+            if (type == typeof(DateTime)) {
+                return GDbTypeEnum.gdatetime_vtype;
+            }
+            if (type == typeof(bool)) {
+                return GDbTypeEnum.gboolean_vtype;
+            }
+            if (type == typeof(byte[])) {
+                return GDbTypeEnum.gblob_vtype;
+            }
+            if (type == typeof(System.Data.DataTable)) {
+                return GDbTypeEnum.gtable_vtype;
+            }
+            return GDbTypeEnum.gobject_vtype;
+        }
+
+        /// <summary>
+        /// A typed value holding any input: typed values stay as they are, null and DBNull give
+        /// GDbTypeNull, CLR values the typed value of their kind (an enum its number).
+        /// </summary>
+        public static IGDbType FromObject(object value) {
+            if (value is IGDbType) {
+                return (IGDbType)value;
+            }
+            if (value == null || value is DBNull) {
+                return new GDbTypeNull();
+            }
+            if (value is Enum) {
+                value = Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()), CultureInfo.InvariantCulture);
+            }
+            GDbTypeEnum kind = GetGDbTypeEnumFromType(value.GetType());
+            Type type = kind.GetGDbTypeType();
+            if (type == null) {
+                throw new ArgumentException("No typed value holds a " + value.GetType().Name + ".", "value");
+            }
+            GDbType result = (GDbType)Activator.CreateInstance(type);
+            result.DbValue = value is char ? value.ToString() : value;
             return result;
         }
 

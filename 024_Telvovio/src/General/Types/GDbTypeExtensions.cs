@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Telvovio.General {
     /// <summary>
@@ -41,6 +42,47 @@ namespace Telvovio.General {
 
         public static bool IsBlank(this IGDbType value) {
             return IsBlank(value, false);
+        }
+
+        /// <summary>The base value, or null for a null reference and a null value.</summary>
+        public static object ToNullableBaseType(this IGDbType value) {
+            return value == null || value.IsNull ? null : value.DbValue;
+        }
+
+        /// <summary>
+        /// The value as a field of an UNL (unload) line: empty for null, numbers with a point,
+        /// dates as dd.MM.yyyy, date-times as yyyy-MM-dd HH:mm:ss.fff, bytes in base64, and in
+        /// text the field separator |, the backslash and line breaks escaped by a backslash.
+        /// </summary>
+        public static string ToUnlString(this IGDbType value) {
+            if (value == null || value.IsNull) {
+                return string.Empty;
+            }
+            object v = value.DbValue;
+            if (value is GDate) {
+                return ((DateTime)v).ToString("dd.MM.yyyy", CultureInfo.InvariantCulture);
+            }
+            if (v is DateTime) {
+                return ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+            }
+            if (v is byte[]) {
+                return Convert.ToBase64String((byte[])v);
+            }
+            if (v is bool) {
+                return (bool)v ? "1" : "0";
+            }
+            if (v is string) {
+                string text = (string)v;
+                System.Text.StringBuilder sb = new System.Text.StringBuilder(text.Length);
+                foreach (char c in text) {
+                    if (c == '|' || c == '\\' || c == '\n') {
+                        sb.Append('\\');
+                    }
+                    sb.Append(c);
+                }
+                return sb.ToString();
+            }
+            return Convert.ToString(v, CultureInfo.InvariantCulture);
         }
     }
 }

@@ -5,7 +5,7 @@ namespace Telvovio.General {
     /// Typed decimal number (DECIMAL/M1mY) value (CLR decimal); null is a separate state, not zero.
     /// </summary>
     [Serializable]
-    public class GDecimal : GDbType<decimal> {
+    public class GDecimal : GDbType<decimal>, IGDbTypeNumber {
         public GDecimal() {
         }
 
@@ -27,6 +27,35 @@ namespace Telvovio.General {
         public static GDecimal Null {
             get { return new GDecimal(); }
         }
+
+        /// <summary>A bind template: the value (null when isNull) bound to sourceColumn.</summary>
+        public GDecimal(decimal value, bool isNull, string sourceColumn) : this(value, isNull) {
+            m_SourceColumn = sourceColumn;
+        }
+
+        /// <summary>Digits after the decimal point of the column (its scale); null when not given.</summary>
+        public int? MaxPrecision { get; set; }
+
+        /// <summary>All digits of the column (its precision); null when not given.</summary>
+        public int? MaxNumbers { get; set; }
+
+        #region IGDbTypeNumber
+        public short ToInt16() {
+            return Convert.ToInt16(Value);
+        }
+
+        public int ToInt32() {
+            return Convert.ToInt32(Value);
+        }
+
+        public long ToInt64() {
+            return Convert.ToInt64(Value);
+        }
+
+        public decimal ToDecimal() {
+            return Convert.ToDecimal(Value);
+        }
+        #endregion
 
         public static GDecimal GetNull() {
             return Null;

@@ -5,7 +5,7 @@ namespace Telvovio.General {
     /// Typed 16-bit integer (SMALLINT) value (CLR short); null is a separate state, not zero.
     /// </summary>
     [Serializable]
-    public class GInt16 : GDbType<short> {
+    public class GInt16 : GDbType<short>, IGDbTypeNumber {
         public GInt16() {
         }
 
@@ -30,6 +30,29 @@ namespace Telvovio.General {
         public static GInt16 Null {
             get { return new GInt16(); }
         }
+
+        /// <summary>A bind template: the value (null when isNull) bound to sourceColumn.</summary>
+        public GInt16(short value, bool isNull, string sourceColumn) : this(value, isNull) {
+            m_SourceColumn = sourceColumn;
+        }
+
+        #region IGDbTypeNumber
+        public short ToInt16() {
+            return Convert.ToInt16(Value);
+        }
+
+        public int ToInt32() {
+            return Convert.ToInt32(Value);
+        }
+
+        public long ToInt64() {
+            return Convert.ToInt64(Value);
+        }
+
+        public decimal ToDecimal() {
+            return Convert.ToDecimal(Value);
+        }
+        #endregion
 
         public static GInt16 GetNull() {
             return Null;

@@ -5,7 +5,7 @@ namespace Telvovio.General {
     /// Typed 32-bit integer (INTEGER) value (CLR int); null is a separate state, not zero.
     /// </summary>
     [Serializable]
-    public class GInt32 : GDbType<int> {
+    public class GInt32 : GDbType<int>, IGDbTypeNumber {
         public GInt32() {
         }
 
@@ -22,6 +22,29 @@ namespace Telvovio.General {
         public static GInt32 Null {
             get { return new GInt32(); }
         }
+
+        /// <summary>A bind template: the value (null when isNull) bound to sourceColumn.</summary>
+        public GInt32(int value, bool isNull, string sourceColumn) : this(value, isNull) {
+            m_SourceColumn = sourceColumn;
+        }
+
+        #region IGDbTypeNumber
+        public short ToInt16() {
+            return Convert.ToInt16(Value);
+        }
+
+        public int ToInt32() {
+            return Convert.ToInt32(Value);
+        }
+
+        public long ToInt64() {
+            return Convert.ToInt64(Value);
+        }
+
+        public decimal ToDecimal() {
+            return Convert.ToDecimal(Value);
+        }
+        #endregion
 
         public static GInt32 GetNull() {
             return Null;

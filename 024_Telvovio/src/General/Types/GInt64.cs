@@ -5,7 +5,7 @@ namespace Telvovio.General {
     /// Typed 64-bit integer (INT8/BIGINT) value (CLR long); null is a separate state, not zero.
     /// </summary>
     [Serializable]
-    public class GInt64 : GDbType<long> {
+    public class GInt64 : GDbType<long>, IGDbTypeNumber {
         public GInt64() {
         }
 
@@ -22,6 +22,29 @@ namespace Telvovio.General {
         public static GInt64 Null {
             get { return new GInt64(); }
         }
+
+        /// <summary>A bind template: the value (null when isNull) bound to sourceColumn.</summary>
+        public GInt64(long value, bool isNull, string sourceColumn) : this(value, isNull) {
+            m_SourceColumn = sourceColumn;
+        }
+
+        #region IGDbTypeNumber
+        public short ToInt16() {
+            return Convert.ToInt16(Value);
+        }
+
+        public int ToInt32() {
+            return Convert.ToInt32(Value);
+        }
+
+        public long ToInt64() {
+            return Convert.ToInt64(Value);
+        }
+
+        public decimal ToDecimal() {
+            return Convert.ToDecimal(Value);
+        }
+        #endregion
 
         public static GInt64 GetNull() {
             return Null;

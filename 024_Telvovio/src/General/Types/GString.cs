@@ -42,6 +42,11 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>A bind template: the value (null when isNull) bound to sourceColumn.</summary>
+        public GString(string value, bool isNull, string sourceColumn) : this(value, isNull) {
+            m_SourceColumn = sourceColumn;
+        }
+
         public GString(string value, int maxLength, bool isNull) {
             m_MaxLength = maxLength;
             if (!isNull) {

@@ -8,10 +8,15 @@ namespace Telvovio.General {
     public interface IGDbType : IGObject, IComparable, ICloneable {
         bool IsNull { get; set; }
         bool Nullable { get; set; }
+        bool IsNullable { get; set; }
+        bool IsReadOnly { get; }
         object DbValue { get; set; }
         string SourceColumn { get; set; }
         Type GetBaseType();
         void CopyValue(IGDbType source);
         void DbTrim();
+        void SetReadOnly();
+        /// <summary>Takes a value read from the database or typed by the user (text is parsed).</summary>
+        void ParseValue(object value);
     }
 }

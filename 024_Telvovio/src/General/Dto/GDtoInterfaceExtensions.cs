@@ -1,0 +1,196 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Reading and writing the columns of a DTO by name. The columns are the public fields and
+    /// read-write properties of a typed-value type (GString, GInt16 …, smart enums).
+    /// </summary>
+    public static class GDtoInterfaceExtensions {
+        private class Column {
+            public string Name;
+            public Type Type;
+            public Func<object, object> Get;
+            public Action<object, object> Set;
+            public MemberInfo Member;
+        }
+
+        private static readonly Dictionary<Type, Column[]> s_Columns = new Dictionary<Type, Column[]>();
+
+        private static Column[] Columns(Type type) {
+            lock (s_Columns) {
+                Column[] columns;
+                if (!s_Columns.TryGetValue(type, out columns)) {
+                    List<Column> list = new List<Column>();
+                    foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance)) {
+                        if (typeof(IGDbType).IsAssignableFrom(field.FieldType) && !field.IsInitOnly) {
+                            FieldInfo f = field;
+                            list.Add(new Column { Name = f.Name, Type = f.FieldType, Get = f.GetValue, Set = f.SetValue, Member = f });
+                        }
+                    }
+                    foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance)) {
+                        if (typeof(IGDbType).IsAssignableFrom(property.PropertyType) && property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0) {
+                            PropertyInfo p = property;
+                            list.Add(new Column { Name = p.Name, Type = p.PropertyType, Get = o => p.GetValue(o, null), Set = (o, v) => p.SetValue(o, v, null), Member = p });
+                        }
+                    }
+                    columns = list.ToArray();
+                    s_Columns[type] = columns;
+                }
+                return columns;
+            }
+        }
+
+        private static Column Find(IGDto dto, string name) {
+            Column column = Columns(dto.GetType()).FirstOrDefault(c => string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase));
+            if (column == null) {
+                throw new InvalidOperationException(dto.GetType().Name + " has no column " + name + ".");
+            }
+            return column;
+        }
+
+        /// <summary>All columns with their values (a null reference gives a null of the column type).</summary>
+        public static GDbTypeDictionary ToGDbTypeDictionary(this IGDto dto) {
+            GDbTypeDictionary result = new GDbTypeDictionary();
+            foreach (Column column in Columns(dto.GetType())) {
+                result[column.Name] = (IGDbType)column.Get(dto) ?? NullOf(column.Type);
+            }
+            return result;
+        }
+
+        /// <summary>The columns marked [GKey], in their key order.</summary>
+        public static GDbTypeDictionary PkToGDbTypeDictionary(this IGDto dto) {
+            GDbTypeDictionary result = new GDbTypeDictionary();
+            foreach (Column column in KeyColumns(dto)) {
+                result[column.Name] = (IGDbType)column.Get(dto) ?? NullOf(column.Type);
+            }
+            return result;
+        }
+
+        /// <summary>The key columns sorted by name, so a composite key always reads the same.</summary>
+        public static SortedDictionary<string, IGDbType> PkToSortedDictionary(this IGDto dto) {
+            SortedDictionary<string, IGDbType> result = new SortedDictionary<string, IGDbType>(StringComparer.Ordinal);
+            foreach (Column column in KeyColumns(dto)) {
+                result[column.Name] = (IGDbType)column.Get(dto) ?? NullOf(column.Type);
+            }
+            return result;
+        }
+
+        private static IEnumerable<Column> KeyColumns(IGDto dto) {
+            return Columns(dto.GetType())
+                .Select(c => new { Column = c, Key = (GKeyAttribute)Attribute.GetCustomAttribute(c.Member, typeof(GKeyAttribute)) })
+                .Where(x => x.Key != null)
+                .OrderBy(x => x.Key.Order)
+                .Select(x => x.Column);
+        }
+
+        /// <summary>The value of a column (an unknown name throws InvalidOperationException).</summary>
+        public static IGDbType GetValue(this IGDto dto, string name) {
+            return (IGDbType)Find(dto, name).Get(dto);
+        }
+
+        public static void SetValues(this IGDto dto, GDbTypeDictionary values) {
+            SetValues(dto, values, false, true);
+        }
+
+        /// <summary>
+        /// Sets the columns named in values; names the DTO lacks are skipped. With notNullObject
+        /// a null reference in values leaves its column as it is; with truncate texts are cut to
+        /// the [GLength] of their column.
+        /// </summary>
+        public static void SetValues(this IGDto dto, GDbTypeDictionary values, bool notNullObject, bool truncate) {
+            if (values == null) {
+                return;
+            }
+            foreach (Column column in Columns(dto.GetType())) {
+                IGDbType value;
+                if (!values.TryGetValue(column.Name, out value)) {
+                    continue;
+                }
+                if (value == null && notNullObject) {
+                    continue;
+                }
+                Assign(dto, column, value, truncate);
+            }
+        }
+
+        /// <summary>
+        /// Sets one column. A null reference marks the column as not set (a null field, unlike a
+        /// database NULL); a value of another typed class is converted through its DbValue.
+        /// </summary>
+        public static void SetValue(this IGDto dto, string name, IGDbType value, bool truncate) {
+            Assign(dto, Find(dto, name), value, truncate);
+        }
+
+        private static void Assign(IGDto dto, Column column, IGDbType value, bool truncate) {
+            object target = value;
+            if (value != null && !column.Type.IsInstanceOfType(value)) {
+                target = Convert(value, column.Type);
+            }
+            GString text = target as GString;
+            if (truncate && text != null && !text.IsNull) {
+                GLengthAttribute length = (GLengthAttribute)Attribute.GetCustomAttribute(column.Member, typeof(GLengthAttribute));
+                if (length != null && length.Length > 0 && text.Value.Length > length.Length) {
+                    text.Value = text.Value.Substring(0, length.Length);
+                }
+            }
+            column.Set(dto, target);
+        }
+
+        private static object Convert(IGDbType value, Type type) {
+            object raw = value.IsNull ? null : value.DbValue;
+            if (typeof(GEnum).IsAssignableFrom(type)) {
+                GEnum known = raw == null ? null : GEnum.FindByValue(type, raw);
+                if (known != null) {
+                    return known;
+                }
+            }
+            if (type.IsAbstract || type.IsInterface) {
+                throw new InvalidCastException(value.GetType().Name + " does not fit a column of " + type.Name + ".");
+            }
+            IGDbType result = (IGDbType)Activator.CreateInstance(type);
+            result.DbValue = raw;
+            return result;
+        }
+
+        private static IGDbType NullOf(Type type) {
+            if (type.IsAbstract || type.IsInterface) {
+                return new GDbTypeNull();
+            }
+            IGDbType result = (IGDbType)Activator.CreateInstance(type);
+            result.IsNull = true;
+            return result;
+        }
+
+        /// <summary>
+        /// The cells of a row as typed values of their column types (DBNull gives a null of that
+        /// type). With trimStrings texts lose their padding; with skipNulls null cells are left out.
+        /// </summary>
+        public static GDbTypeDictionary ToGDbTypeDictionary(this DataRow row, bool trimStrings, bool skipNulls = false) {
+            GDbTypeDictionary result = new GDbTypeDictionary();
+            foreach (DataColumn column in row.Table.Columns) {
+                object cell = row[column];
+                if (cell is DBNull && skipNulls) {
+                    continue;
+                }
+                IGDbType value = cell as IGDbType;
+                if (value == null) {
+                    value = GDbType.GetGDbTypeEnumFromType(column.DataType).GetNewGDbType();
+                    if (value is GDbTypeNull) {
+                        value = GDbType.FromObject(cell);
+                    } else if (!(cell is DBNull)) {
+                        value.DbValue = cell;
+                    }
+                }
+                if (trimStrings) {
+                    value.DbTrim();
+                }
+                result[column.ColumnName] = value;
+            }
+            return result;
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Typed values in order: the positional ("?") bind parameters of a statement.
+    /// </summary>
+    [Serializable]
+    public class GDbTypeList : List<IGDbType> {
+        public GDbTypeList() {
+        }
+
+        /// <summary>The values in order; plain values become typed ones, null GDbTypeNull.</summary>
+        public GDbTypeList(params object[] values) {
+            if (values != null) {
+                foreach (object value in values) {
+                    Add(GDbType.FromObject(value));
+                }
+            }
+        }
+
+        public GDbTypeList(params IGDbType[] values) {
+            if (values != null) {
+                AddRange(values);
+            }
+        }
+
+        public GDbTypeList(IEnumerable<IGDbType> values) {
+            if (values != null) {
+                AddRange(values);
+            }
+        }
+
+        /// <summary>Adds a plain or typed value.</summary>
+        public void AddValue(object value) {
+            Add(GDbType.FromObject(value));
+        }
+    }
+}
