@@ -43,7 +43,7 @@ namespace Telvovio.Support.Database
 							}
 							else
 							{
-								string text = value is string ? (string)value : GDbTypeDictionary.ToGDbType(value).ToUnlString();
+								string text = value is string ? (string)value : GDbType.FromObject(value).ToUnlString();
 								line.Append(Escape(text, a_delimiter));
 							}
 						}

@@ -109,7 +109,7 @@ namespace Telvovio.Support.Database
       SqlParameter  param= new SqlParameter();
 
       param.Direction = direction;
-      param.IsNullable = source.Nullable;
+      param.IsNullable = source.IsNullable;
 
       // Set the name but clear first
       if (OnlyAlternativeName)

@@ -44,7 +44,7 @@ namespace Telvovio.General {
                 if (m.Value == "}}") {
                     return "}";
                 }
-                arguments.Add(GDbTypeDictionary.ToGDbType(args[int.Parse(m.Groups[1].Value)]));
+                arguments.Add(GDbType.FromObject(args[int.Parse(m.Groups[1].Value)]));
                 return "?";
             });
             return (sql, arguments.ToArray(), output.ToArray());

@@ -6,7 +6,7 @@ namespace Telvovio.General {
     /// Typed date value (DATE): the time of day is always dropped.
     /// </summary>
     [Serializable]
-    public partial class GDate : GDbType<DateTime> {
+    public class GDate : GDbType<DateTime> {
         /// <summary>Format of the display.</summary>
         public const string DefaultDisplayFormat = "dd.MM.yyyy";
 
@@ -39,6 +39,11 @@ namespace Telvovio.General {
 
         public GDate(GDate value) {
             CopyValue(value);
+        }
+
+        /// <summary>A bind template: the value (null when isNull) bound to sourceColumn.</summary>
+        public GDate(DateTime value, bool isNull, string sourceColumn) : this(value, isNull) {
+            m_SourceColumn = sourceColumn;
         }
 
         public static GDate GetNull() {

@@ -6,7 +6,7 @@ namespace Telvovio.General {
     /// Typed date and time value (DATETIME YEAR TO FRACTION / TIMESTAMP).
     /// </summary>
     [Serializable]
-    public partial class GDateTime : GDbType<DateTime> {
+    public class GDateTime : GDbType<DateTime> {
         /// <summary>Format of the display: date and time to seconds.</summary>
         public const string DefaultDisplayFormat = "dd.MM.yyyy HH:mm:ss";
         /// <summary>Format of the XML exchange.</summary>
@@ -40,6 +40,11 @@ namespace Telvovio.General {
 
         public GDateTime(GDateTime value) {
             CopyValue(value);
+        }
+
+        /// <summary>A bind template: the value (null when isNull) bound to sourceColumn.</summary>
+        public GDateTime(DateTime value, bool isNull, string sourceColumn) : this(value, isNull) {
+            m_SourceColumn = sourceColumn;
         }
 
         public static GDateTime GetNull() {

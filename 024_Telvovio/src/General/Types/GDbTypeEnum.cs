@@ -1,60 +1,69 @@
 using System;
+using System.Data;
 
 namespace Telvovio.General {
     /// <summary>
-    /// Kind of typed database value; GDatabase maps database column types to it, and
-    /// GetNewGDbType makes an empty value of the kind.
+    /// Kinds of typed values. The upper-case names are the column kinds of the database layer,
+    /// the *_vtype names the variable kinds of the evaluation engine; both name the same kinds.
     /// </summary>
     public enum GDbTypeEnum {
-        UNKNOWN = 0,
-        GCHAR,
-        GINT16,
-        GINT32,
-        GINT64,
-        GDECIMAL,
-        GDATE,
-        GDATETIME,
-        GBLOB,
-        GBOOLEAN,
-
-        NotDefined = UNKNOWN
+        NotDefined = 0,
+        UNKNOWN = NotDefined,
+        gany_vtype = 1,
+        gstring_vtype = 2,
+        GCHAR = gstring_vtype,
+        gint16_vtype = 3,
+        GINT16 = gint16_vtype,
+        gint32_vtype = 4,
+        GINT32 = gint32_vtype,
+        gint64_vtype = 5,
+        GINT64 = gint64_vtype,
+        gdecimal_vtype = 6,
+        GDECIMAL = gdecimal_vtype,
+        gdate_vtype = 7,
+        GDATE = gdate_vtype,
+        gdatetime_vtype = 8,
+        GDATETIME = gdatetime_vtype,
+        gboolean_vtype = 9,
+        gblob_vtype = 10,
+        GBLOB = gblob_vtype,
+        gobject_vtype = 11,
+        gtable_vtype = 12,
     }
 
     public static class GDbTypeEnumExtensions {
-        /// <summary>A new null typed value of the kind; UNKNOWN has none.</summary>
-        public static IGDbType GetNewGDbType(this GDbTypeEnum a_type) {
-            switch (a_type) {
-                case GDbTypeEnum.GCHAR: return new GString();
-                case GDbTypeEnum.GINT16: return new GInt16();
-                case GDbTypeEnum.GINT32: return new GInt32();
-                case GDbTypeEnum.GINT64: return new GInt64();
-                case GDbTypeEnum.GDECIMAL: return new GDecimal();
-                case GDbTypeEnum.GDATE: return new GDate();
-                case GDbTypeEnum.GDATETIME: return new GDateTime();
-                case GDbTypeEnum.GBLOB: return new GBlob();
-                case GDbTypeEnum.GBOOLEAN: return new GBoolean();
-                default: throw new ArgumentOutOfRangeException("a_type", a_type, "No typed value for " + a_type + ".");
+        /// <summary>The typed value class of a kind; null for the kinds without one (any, object).</summary>
+        public static Type GetGDbTypeType(this GDbTypeEnum kind) {
+            switch (kind) {
+                case GDbTypeEnum.gstring_vtype:
+                    return typeof(GString);
+                case GDbTypeEnum.gint16_vtype:
+                    return typeof(GInt16);
+                case GDbTypeEnum.gint32_vtype:
+                    return typeof(GInt32);
+                case GDbTypeEnum.gint64_vtype:
+                    return typeof(GInt64);
+                case GDbTypeEnum.gdecimal_vtype:
+                    return typeof(GDecimal);
+                case GDbTypeEnum.gdate_vtype:
+                    return typeof(GDate);
+                case GDbTypeEnum.gdatetime_vtype:
+                    return typeof(GDateTime);
+                case GDbTypeEnum.gboolean_vtype:
+                    return typeof(GBoolean);
+                case GDbTypeEnum.gblob_vtype:
+                    return typeof(GBlob);
+                case GDbTypeEnum.gtable_vtype:
+                    return typeof(GTable);
+                default:
+                    return null;
             }
         }
 
-        /// <summary>
-        /// The kind for a CLR column type (string, short, int, long, decimal/double/float, DateTime,
-        /// byte[], bool) or a typed value class; UNKNOWN for others.
-        /// </summary>
-        public static GDbTypeEnum GetGDbTypeEnumFromType(Type a_type) {
-            if (a_type == null) {
-                return GDbTypeEnum.UNKNOWN;
-            }
-            if (a_type == typeof(string) || a_type == typeof(char) || typeof(GString).IsAssignableFrom(a_type)) return GDbTypeEnum.GCHAR;
-            if (a_type == typeof(short) || a_type == typeof(byte) || a_type == typeof(sbyte) || typeof(GInt16).IsAssignableFrom(a_type)) return GDbTypeEnum.GINT16;
-            if (a_type == typeof(int) || a_type == typeof(ushort) || typeof(GInt32).IsAssignableFrom(a_type)) return GDbTypeEnum.GINT32;
-            if (a_type == typeof(long) || a_type == typeof(uint) || typeof(GInt64).IsAssignableFrom(a_type)) return GDbTypeEnum.GINT64;
-            if (a_type == typeof(decimal) || a_type == typeof(double) || a_type == typeof(float) || typeof(GDecimal).IsAssignableFrom(a_type)) return GDbTypeEnum.GDECIMAL;
-            if (typeof(GDate).IsAssignableFrom(a_type)) return GDbTypeEnum.GDATE;
-            if (a_type == typeof(DateTime) || typeof(GDateTime).IsAssignableFrom(a_type)) return GDbTypeEnum.GDATETIME;
-            if (a_type == typeof(byte[]) || typeof(GBlob).IsAssignableFrom(a_type)) return GDbTypeEnum.GBLOB;
-            if (a_type == typeof(bool) || typeof(GBoolean).IsAssignableFrom(a_type)) return GDbTypeEnum.GBOOLEAN;
-            return GDbTypeEnum.UNKNOWN;
+        /// <summary>A new null value of the kind; GDbTypeNull for the kinds without a class.</summary>
+        public static IGDbType GetNewGDbType(this GDbTypeEnum kind) {
+            Type type = kind.GetGDbTypeType();
+            return type == null ? new GDbTypeNull() : (IGDbType)Activator.CreateInstance(type);
         }
     }
 }

@@ -1,36 +1,39 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace Telvovio.General {
     /// <summary>
-    /// Typed values in order, e.g. the positional bind values of a SQL command. Built from any
-    /// mix of typed values, arrays or lists of them and plain values: arrays and lists are
-    /// flattened, plain values become typed values (see GDbTypeDictionary.ToGDbType).
+    /// Typed values in order: the positional ("?") bind parameters of a statement.
     /// </summary>
     [Serializable]
-    public class GDbTypeList : List<IGDbType>, IGObject {
+    public class GDbTypeList : List<IGDbType> {
         public GDbTypeList() {
         }
 
-        public GDbTypeList(params object[] a_values) {
-            AddValues(a_values);
-        }
-
-        /// <summary>Adds the values as the constructor does.</summary>
-        public void AddValues(IEnumerable a_values) {
-            if (a_values == null) {
-                return;
-            }
-            foreach (object value in a_values) {
-                if (value is IGDbType) {
-                    Add((IGDbType)value);
-                } else if (value is IEnumerable && !(value is string) && !(value is byte[])) {
-                    AddValues((IEnumerable)value);
-                } else if (value != null) {
-                    Add(GDbTypeDictionary.ToGDbType(value));
+        /// <summary>The values in order; plain values become typed ones, null GDbTypeNull.</summary>
+        public GDbTypeList(params object[] values) {
+            if (values != null) {
+                foreach (object value in values) {
+                    Add(GDbType.FromObject(value));
                 }
             }
+        }
+
+        public GDbTypeList(params IGDbType[] values) {
+            if (values != null) {
+                AddRange(values);
+            }
+        }
+
+        public GDbTypeList(IEnumerable<IGDbType> values) {
+            if (values != null) {
+                AddRange(values);
+            }
+        }
+
+        /// <summary>Adds a plain or typed value.</summary>
+        public void AddValue(object value) {
+            Add(GDbType.FromObject(value));
         }
     }
 }

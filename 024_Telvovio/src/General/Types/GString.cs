@@ -7,7 +7,7 @@ namespace Telvovio.General {
     /// and the constructors that take a value cut longer text to it; 0 means no limit.
     /// </summary>
     [Serializable]
-    public partial class GString : GDbType<string> {
+    public class GString : GDbType<string> {
         protected int m_MaxLength;
 
         public GString() {
@@ -40,6 +40,11 @@ namespace Telvovio.General {
             if (!isNull) {
                 Value = value;
             }
+        }
+
+        /// <summary>A bind template: the value (null when isNull) bound to sourceColumn.</summary>
+        public GString(string value, bool isNull, string sourceColumn) : this(value, isNull) {
+            m_SourceColumn = sourceColumn;
         }
 
         public GString(string value, int maxLength, bool isNull) {
