@@ -6031,8 +6031,8 @@ namespace Telvovio.Support.Database
         /// <returns></returns>
         protected static string Extend_Where_One(string a_sql, string a_mask, string a_add_where)
         {
-            string temp_group = a_sql.CutFrom(a_mask, "GROUP");
-            string temp_order = a_sql.CutFrom(a_mask, "ORDER");
+            string temp_group = a_sql.CutFrom(a_mask, "GROUP", true);
+            string temp_order = a_sql.CutFrom(a_mask, "ORDER", true);
             string temp_key;
             string temp_sql = a_sql;
 

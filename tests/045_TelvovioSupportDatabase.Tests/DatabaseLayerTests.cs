@@ -122,6 +122,15 @@ namespace Telvovio.Support.Database.Tests
 		}
 
 		[Fact]
+		public void ExtendWhereAddsTheConditionToEveryUnionPartBeforeOrderBy()
+		{
+			string sql = GDatabase.ExtendWhere("SELECT ixs_ref FROM ginsref WHERE login_name <> 'ORDER' UNION SELECT ixs_ref FROM ginsref ORDER BY ixs_ref", "stav = ?");
+			Assert.Equal("SELECT ixs_ref FROM ginsref WHERE login_name <> 'ORDER'  AND stav = ?  UNION  SELECT ixs_ref FROM ginsref  WHERE stav = ? ORDER BY ixs_ref", sql);
+			DataTable rows = m_db.DbSelectQm(70, sql, new GInt32(2), new GInt32(2));
+			Assert.Equal(2, rows.Rows.Count);
+		}
+
+		[Fact]
 		public void NamedBindWithoutValueIsRefusedBeforeTheDatabase()
 		{
 			Assert.Throws<GDbSqlSyntaxException>(() => m_db.DbSelect(40, "SELECT 1 FROM ginsref WHERE ixs_ref = :missing", new { other = "x" }));

@@ -163,7 +163,8 @@ namespace Telvovio.General {
             return CutTo(a_text, a_mask, a_key, false);
         }
 
-        private static string CutTo(string a_text, string a_mask, string a_key, bool a_include_key) {
+        /// <summary>As CutTo with a mask; a_include_key keeps the key at the end.</summary>
+        public static string CutTo(this string a_text, string a_mask, string a_key, bool a_include_key) {
             if (a_text == null) {
                 return "";
             }
@@ -185,7 +186,8 @@ namespace Telvovio.General {
             return CutFrom(a_text, a_mask, a_key, false);
         }
 
-        private static string CutFrom(string a_text, string a_mask, string a_key, bool a_include_key) {
+        /// <summary>As CutFrom with a mask; a_include_key keeps the key at the start.</summary>
+        public static string CutFrom(this string a_text, string a_mask, string a_key, bool a_include_key) {
             if (a_text == null) {
                 return "";
             }
