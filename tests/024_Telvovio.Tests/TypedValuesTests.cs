@@ -238,6 +238,80 @@ namespace Telvovio.Tests
         }
         #endregion
 
+        #region Parameters and DTO columns
+        private class KeyedDto : IGDto
+        {
+            [GKey(Order = 2)] public GInt16 por;
+            [GKey(Order = 1), GLength(3)] public GString kod;
+            [GLength(4)] public GString nazev;
+            public GDateTime dat_zmena;
+        }
+
+        [Fact]
+        public void Dictionary_FromParameterObject_TypesPlainValues()
+        {
+            GDbTypeDictionary p = new GDbTypeDictionary(new { ixs = new GString("X"), typ = 0, dat = new DateTime(2020, 1, 2), pozn = (string)null });
+            Assert.Equal("X", ((GString)p["IXS"]).Value);
+            Assert.IsType<GInt32>(p["typ"]);
+            Assert.IsType<GDateTime>(p["dat"]);
+            Assert.IsType<GDbTypeNull>(p["pozn"]);
+            GString ixs;
+            Assert.True(p.TryGetValue("ixs", out ixs));
+            Assert.Equal(2, new GDbTypeList(1, "a").Count);
+        }
+
+        [Fact]
+        public void Dto_SetValuesConvertsAndTruncates_KeysInOrder()
+        {
+            KeyedDto dto = new KeyedDto { nazev = "old" };
+            GDbTypeDictionary values = new GDbTypeDictionary();
+            values.Add("kod", "ABCDE");
+            values.Add("por", new GInt32(7));
+            values.Set("nazev", (IGDbType)null);
+            dto.SetValues(values, true, true);
+            Assert.Equal("ABC", dto.kod.Value);
+            Assert.Equal((short)7, dto.por.Value);
+            Assert.Equal("old", dto.nazev.Value);
+            Assert.Equal(new[] { "kod", "por" }, dto.PkToGDbTypeDictionary().Keys.ToArray());
+            Assert.True(dto.ToGDbTypeDictionary()["dat_zmena"].IsNull);
+            Assert.Throws<InvalidOperationException>(() => dto.GetValue("nic"));
+        }
+
+        [Fact]
+        public void DataRow_ToDictionary_KeepsColumnKindForNull()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("kod", typeof(string));
+            table.Columns.Add("por", typeof(short));
+            DataRow row = table.Rows.Add(" A ", DBNull.Value);
+            GDbTypeDictionary values = row.ToGDbTypeDictionary(true);
+            Assert.Equal("A", ((GString)values["kod"]).Value);
+            Assert.IsType<GInt16>(values["por"]);
+            Assert.True(values["por"].IsNull);
+            Assert.False(row.ToGDbTypeDictionary(false, true).ContainsKey("por"));
+        }
+
+        [Fact]
+        public void ToUnlString_EscapesSeparatorAndFormatsByKind()
+        {
+            Assert.Equal("a\\|b\\\\c", new GString("a|b\\c").ToUnlString());
+            Assert.Equal("", GInt16.Null.ToUnlString());
+            Assert.Equal("", ((IGDbType)null).ToUnlString());
+            Assert.Equal("1.5", new GDecimal(1.5m).ToUnlString());
+            Assert.Equal("02.01.2020", new GDate(2020, 1, 2).ToUnlString());
+        }
+
+        [Fact]
+        public void GDbTypeEnum_MapsClrTypesBothWays()
+        {
+            Assert.Equal(GDbTypeEnum.GINT16, GDbType.GetGDbTypeEnumFromType(typeof(short)));
+            Assert.Equal(GDbTypeEnum.gstring_vtype, GDbType.GetGDbTypeEnumFromType(typeof(GString)));
+            Assert.IsType<GTable>(GDbType.GetGDbTypeEnumFromType(typeof(DataTable)).GetNewGDbType());
+            Assert.Equal(typeof(DateTime), GDbType.GetBaseType(GDbTypeEnum.GDATE.GetGDbTypeType()));
+            Assert.True(new GDateTimeCurrent().IsCurrent);
+        }
+        #endregion
+
         #region Static helpers
         [Fact]
         public void GDbTypeHelpers_GetNullCopyValueIsNotSet()

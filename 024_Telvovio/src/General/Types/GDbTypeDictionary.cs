@@ -43,11 +43,12 @@ namespace Telvovio.General {
         protected GDbTypeDictionary(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
         }
 
-        /// <summary>Sets (adds or replaces) a value; plain values become typed ones.</summary>
+        /// <summary>Sets (adds or replaces) a value as given; a null reference marks "not set".</summary>
         public void Set(string key, IGDbType value) {
-            this[key] = value ?? new GDbTypeNull();
+            this[key] = value;
         }
 
+        /// <summary>Sets a plain or typed value; plain values become typed ones, null GDbTypeNull.</summary>
         public void Set<T>(string key, T value) {
             this[key] = GDbType.FromObject(value);
         }
