@@ -7,6 +7,15 @@ namespace Telvovio.General {
     /// </summary>
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, Inherited = true, AllowMultiple = false)]
     public class GLengthAttribute : Attribute {
+        /// <summary>Width of a short description.</summary>
+        public const int enumLengthPopis50 = 50;
+        /// <summary>Width of a name.</summary>
+        public const int enumLengthNazev100 = 100;
+        /// <summary>Width of a description.</summary>
+        public const int enumLengthPopis254 = 254;
+        /// <summary>Width of a long description.</summary>
+        public const int enumLengthPopis300 = 300;
+
         public GLengthAttribute(int lenght) {
             Length = lenght;
             FixedLength = true;
