@@ -79,7 +79,7 @@ namespace Telvovio.Support.Database
 		/// <summary>
 		/// Checks SQL text before it goes to the database. With SQLOnly a text is refused when a
 		/// string literal is not closed, or, unless a_allow_batch is set (commands and batches), when
-		/// a further statement follows a semicolon outside the literals. Values belong in bound
+		/// a further statement follows a semicolon outside the literals and comments. Values belong in bound
 		/// parameters, so a literal that swallows the rest of the text or a stacked statement is
 		/// taken as injected SQL.
 		/// </summary>
@@ -118,6 +118,19 @@ namespace Telvovio.Support.Database
 					{
 						inIdentifier = false;
 					}
+					continue;
+				}
+				// Comments are skipped, so an apostrophe or semicolon inside one counts for nothing.
+				if (c == '-' && i + 1 < a_sql.Length && a_sql[i + 1] == '-')
+				{
+					int end = a_sql.IndexOf('\n', i);
+					i = end < 0 ? a_sql.Length : end;
+					continue;
+				}
+				if (c == '/' && i + 1 < a_sql.Length && a_sql[i + 1] == '*')
+				{
+					int end = a_sql.IndexOf("*/", i + 2, StringComparison.Ordinal);
+					i = end < 0 ? a_sql.Length : end + 1;
 					continue;
 				}
 				if (statementEnded && !char.IsWhiteSpace(c) && c != ';')

@@ -118,7 +118,7 @@ namespace Telvovio.Support.Database.Tests
 			GDBException ex = Assert.ThrowsAny<GDBException>(() => m_db.DbSelectQm(60, "SELECT ixs_ref FROM ginsref WHERE login_name = 'x'; DELETE FROM ginsref"));
 			Assert.IsType<GSQLInjectionException>(ex.InnerException);
 			Assert.Equal(3, m_db.DbSelectIntQm(61, "SELECT COUNT(*) FROM ginsref", new IGDbType[0]));
-			Assert.Single(m_db.DbSelectQm(62, "SELECT ixs_ref FROM ginsref WHERE login_name = 'a;b' OR ixs_ref = ?", new GString("A1")).Rows);
+			Assert.Single(m_db.DbSelectQm(62, "SELECT ixs_ref FROM ginsref WHERE login_name = 'a;b' OR ixs_ref = ? -- it's ok; really", new GString("A1")).Rows);
 		}
 
 		[Fact]
