@@ -72,7 +72,7 @@ namespace Telvovio.Support.Database
             LogEventInfo evInfo = new LogEventInfo(nllevel, s_oLogger.Name, logid + s_csLogIdSeparator + sOut);
             // secret is handed to the logger as the message argument. All SQL and parameter traces
             // pass true, and only VerboseOut passes false.
-            evInfo.Properties["secret"] = secret; s_oLogger.Log(evInfo);
+            s_oLogger.Log(secret, evInfo);
         }
 
         /// <summary>
