@@ -312,6 +312,21 @@ namespace Telvovio.Tests
         }
         #endregion
 
+        #region Accounting period
+        [Fact]
+        public void EkoDate_StoresYearMonthAndOrdersClosingPeriodLast()
+        {
+            GEkoDate closing = new GEkoDate(2024, 13);
+            Assert.Equal("202413", closing.DbValue);
+            Assert.True(closing > new GEkoDate(2024, 12));
+            Assert.Equal((short)3, GEkoDate.Parse("202403").Month);
+            Assert.Equal("202400", GEkoDate.Parse("2024").Value);
+            Assert.Same(closing, GEkoDate.Max(GEkoDate.Null, closing));
+            Assert.Throws<FormatException>(() => GEkoDate.Parse("3/2024"));
+            Assert.Equal("03/2024", new GEkoDate(new DateTime(2024, 3, 9)).ToString());
+        }
+        #endregion
+
         #region Static helpers
         [Fact]
         public void GDbTypeHelpers_GetNullCopyValueIsNotSet()

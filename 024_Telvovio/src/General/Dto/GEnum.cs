@@ -19,6 +19,11 @@ namespace Telvovio.General {
             m_ValueInstance = valueInstance;
         }
 
+        /// <summary>The typed-value class of the code (GInt16, GString …), which binds it.</summary>
+        public Type KeyType {
+            get { return m_ValueInstance.GetType(); }
+        }
+
         /// <summary>The code boxed, or null for a null value.</summary>
         public object BaseValue {
             get { return IsNull ? null : GetBaseObject(); }

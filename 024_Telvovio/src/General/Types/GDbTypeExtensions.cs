@@ -44,6 +44,16 @@ namespace Telvovio.General {
             return IsBlank(value, false);
         }
 
+        /// <summary>A new parameter array with value appended (a null array counts as empty).</summary>
+        public static IGDbType[] Add(this IGDbType[] values, IGDbType value) {
+            IGDbType[] result = new IGDbType[values == null ? 1 : values.Length + 1];
+            if (values != null) {
+                values.CopyTo(result, 0);
+            }
+            result[result.Length - 1] = value;
+            return result;
+        }
+
         /// <summary>The base value, or null for a null reference and a null value.</summary>
         public static object ToNullableBaseType(this IGDbType value) {
             return value == null || value.IsNull ? null : value.DbValue;
