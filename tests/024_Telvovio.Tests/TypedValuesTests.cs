@@ -312,6 +312,18 @@ namespace Telvovio.Tests
         }
         #endregion
 
+        [Fact]
+        public void Converters_TakeOtherTypedValuesAndRefuseUnknownKinds()
+        {
+            Assert.Equal((short)5, ((GInt16)new GInt16Converter().ConvertFrom(new GInt32(5))).Value);
+            Assert.True(((GDecimal)new GDecimalConverter().ConvertFrom("")).IsNull);
+            IGDbType value;
+            Assert.True(GDbTypeConverter.TryGetIGDbType(null, out value, true));
+            Assert.IsType<GDbTypeNull>(value);
+            Assert.False(GDbTypeConverter.TryGetIGDbType(null, out value, false));
+            Assert.False(GDbTypeConverter.TryGetIGDbType(new object(), out value, true));
+        }
+
         #region Accounting period
         [Fact]
         public void EkoDate_StoresYearMonthAndOrdersClosingPeriodLast()
