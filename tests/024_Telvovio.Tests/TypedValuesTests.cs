@@ -278,6 +278,31 @@ namespace Telvovio.Tests
         }
 
         [Fact]
+        public void DtoConverter_RowsToDtosAndBack()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("kod", typeof(string));
+            table.Columns.Add("por", typeof(int));
+            table.Columns.Add("navic", typeof(string));
+            table.Rows.Add("AB ", 3, "x");
+            table.Rows.Add(DBNull.Value, DBNull.Value, "y");
+            List<KeyedDto> dtos = GDtoConverter.ToDtoListTrimmed<KeyedDto>(table);
+            Assert.Equal("AB", dtos[0].kod.Value);
+            Assert.Equal((short)3, dtos[0].por.Value);
+            Assert.True(dtos[1].kod.IsNull);
+            Assert.Null(dtos[0].nazev);
+
+            DataTable back = dtos.ToDataTable();
+            Assert.Equal(typeof(short), back.Columns["por"].DataType);
+            Assert.Equal(3, back.Columns["kod"].MaxLength);
+            Assert.Same(DBNull.Value, back.Rows[1]["kod"]);
+
+            KeyedDto copy = GDtoConverter.DeepClone(dtos[0]);
+            copy.kod.Value = "ZZ";
+            Assert.Equal("AB", dtos[0].kod.Value);
+        }
+
+        [Fact]
         public void DataRow_ToDictionary_KeepsColumnKindForNull()
         {
             DataTable table = new DataTable();

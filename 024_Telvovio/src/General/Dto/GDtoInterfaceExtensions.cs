@@ -13,35 +13,22 @@ namespace Telvovio.General {
         private class Column {
             public string Name;
             public Type Type;
-            public Func<object, object> Get;
-            public Action<object, object> Set;
-            public MemberInfo Member;
+            public GDtoAccessor.Field Field;
+            public System.Reflection.MemberInfo Member;
+
+            public object Get(object dto) {
+                return Field.GetValue(dto);
+            }
+
+            public void Set(object dto, object value) {
+                Field.SetValue(dto, value);
+            }
         }
 
-        private static readonly Dictionary<Type, Column[]> s_Columns = new Dictionary<Type, Column[]>();
-
+        /// <summary>The members of the DTO that hold typed values.</summary>
         private static Column[] Columns(Type type) {
-            lock (s_Columns) {
-                Column[] columns;
-                if (!s_Columns.TryGetValue(type, out columns)) {
-                    List<Column> list = new List<Column>();
-                    foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance)) {
-                        if (typeof(IGDbType).IsAssignableFrom(field.FieldType) && !field.IsInitOnly) {
-                            FieldInfo f = field;
-                            list.Add(new Column { Name = f.Name, Type = f.FieldType, Get = f.GetValue, Set = f.SetValue, Member = f });
-                        }
-                    }
-                    foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance)) {
-                        if (typeof(IGDbType).IsAssignableFrom(property.PropertyType) && property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0) {
-                            PropertyInfo p = property;
-                            list.Add(new Column { Name = p.Name, Type = p.PropertyType, Get = o => p.GetValue(o, null), Set = (o, v) => p.SetValue(o, v, null), Member = p });
-                        }
-                    }
-                    columns = list.ToArray();
-                    s_Columns[type] = columns;
-                }
-                return columns;
-            }
+            return GDtoAccessor.Get(type).Where(f => f.IsDbType)
+                .Select(f => new Column { Name = f.Name, Type = f.FieldType, Field = f, Member = f.Member }).ToArray();
         }
 
         private static Column Find(IGDto dto, string name) {
