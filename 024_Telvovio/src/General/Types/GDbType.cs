@@ -11,6 +11,9 @@ namespace Telvovio.General {
     [Serializable]
     [JsonObject(MemberSerialization.OptIn)]
     public abstract class GDbType : IGDbType {
+        /// <summary>The equality operator of a condition (column = value).</summary>
+        public const OperatorEnum EQ = OperatorEnum.Equals;
+
         /// <summary>Length of the 12-character row identifiers (ixs_*, ixp …).</summary>
         public const ushort cIxp = 12;
 
