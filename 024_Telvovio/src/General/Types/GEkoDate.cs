@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
@@ -16,7 +17,9 @@ namespace Telvovio.General {
             Day,
         }
 
+        [JsonProperty("p")]
         protected DatePrecision m_Precision = DatePrecision.Month;
+        [JsonProperty("d", DefaultValueHandling = DefaultValueHandling.Ignore)]
         protected short m_Day;
 
         public GEkoDate() {

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
@@ -29,6 +30,17 @@ namespace Telvovio.General {
                 m_Value = value;
                 m_IsNull = value == null;
             }
+        }
+
+        /// <summary>The table on the JSON wire; absent for a null value.</summary>
+        [JsonProperty("v")]
+        private DataTable JsonValue {
+            get { return m_Value; }
+            set { Value = value; }
+        }
+
+        private bool ShouldSerializeJsonValue() {
+            return !IsNull;
         }
 
         public DataTable BaseValue {
