@@ -1,0 +1,320 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Telvovio.General.ApplicationServer
+{
+    /// <summary>
+    /// Conditions of a WHERE clause joined by AND. Each condition is a <see cref="GWhere"/>; one that
+    /// renders no text (disabled, no values, empty LIKE) is left out. WhereQM gives the text with '?'
+    /// marks and WhereValues the values for them in the same order; Where gives the text with the
+    /// values written in. With no condition the text is "1=1", so that callers can append it to a
+    /// SELECT that ends with "WHERE " or "… AND ".
+    /// </summary>
+    [Serializable]
+    public class GWhereBuilder : ICloneable, IEnumerable<GWhere>
+    {
+        private const string m_csNoCondition = "1=1";
+
+        private List<GWhere> m_aoWheres = new List<GWhere>();
+
+        public GWhereBuilder()
+        {
+        }
+
+        public GWhereBuilder(params GWhere[] wheres)
+        {
+            if (wheres != null)
+            {
+                m_aoWheres.AddRange(wheres.Where(w => w != null));
+            }
+        }
+
+        /// <summary>
+        /// A builder with the same conditions (the GWhere objects are shared).
+        /// </summary>
+        public GWhereBuilder(GWhereBuilder copy)
+        {
+            if (copy != null)
+            {
+                m_aoWheres.AddRange(copy.m_aoWheres);
+            }
+        }
+
+        #region Adding
+
+        public GWhereBuilder Add(GWhere where)
+        {
+            if (where != null)
+            {
+                m_aoWheres.Add(where);
+            }
+            return this;
+        }
+
+        /// <summary>
+        /// Condition as plain SQL text.
+        /// </summary>
+        public GWhereBuilder Add(string where)
+        {
+            GWhere w = new GWhere();
+            w.SetTextWhere(where);
+            return Add(w);
+        }
+
+        /// <summary>
+        /// Condition as SQL text with '?' marks and one value for each mark.
+        /// </summary>
+        public GWhereBuilder Add(string whereWithQM, params IGDbType[] values)
+        {
+            GWhere w = new GWhere();
+            w.SetTextWhereWithQM(whereWithQM, values ?? new IGDbType[0]);
+            return Add(w);
+        }
+
+        public GWhereBuilder Add(string column, OperatorEnum operato, IGDbType value)
+        {
+            return Add(new GWhere(column, operato, value));
+        }
+
+        /// <summary>
+        /// column IN (values); no values give no condition, as in <see cref="GWhere.SetIn"/>.
+        /// </summary>
+        public GWhereBuilder AddIn(string column, params IGDbType[] values)
+        {
+            GWhere w = new GWhere();
+            w.SetIn(column, values ?? new IGDbType[0]);
+            return Add(w);
+        }
+
+        public GWhereBuilder AddIn(string column, IEnumerable<IGDbType> values)
+        {
+            return AddIn(column, values == null ? null : values.ToArray());
+        }
+
+        /// <summary>
+        /// An IN condition written out by the caller, e.g. "typ IN ( 0, 1 )".
+        /// </summary>
+        public GWhereBuilder AddIn(string where)
+        {
+            return Add(where);
+        }
+
+        /// <summary>
+        /// column NOT IN (values); no values give no condition.
+        /// </summary>
+        public GWhereBuilder AddNotIn(string column, params IGDbType[] values)
+        {
+            GWhereOperatorValue[] ovs = (values ?? new IGDbType[0]).Select(v => new GWhereOperatorValue(OperatorEnum.NotIn, v)).ToArray();
+            return Add(new GWhere(column, ovs));
+        }
+
+        public GWhereBuilder AddNotIn(string column, IEnumerable<IGDbType> values)
+        {
+            return AddNotIn(column, values == null ? null : values.ToArray());
+        }
+
+        /// <summary>
+        /// The conditions joined by OR as one condition: (w1 OR w2 …). Conditions that render
+        /// nothing are left out; with none left, nothing is added.
+        /// </summary>
+        public GWhereBuilder AddOr(params GWhere[] wheres)
+        {
+            return AddOr((wheres ?? new GWhere[0]).Where(w => w != null).Select(w => new GWhereBuilder(w)).ToArray());
+        }
+
+        /// <summary>
+        /// Each builder's conditions (joined by AND) as one part of an OR: ((a AND b) OR (c) …).
+        /// Builders without a condition are left out; with none left, nothing is added.
+        /// </summary>
+        public GWhereBuilder AddOr(params GWhereBuilder[] builders)
+        {
+            List<string> parts = new List<string>();
+            List<IGDbType> values = new List<IGDbType>();
+            foreach (GWhereBuilder wb in builders ?? new GWhereBuilder[0])
+            {
+                if (wb == null || !wb.HasCondition)
+                {
+                    continue;
+                }
+                parts.Add("(" + wb.WhereQM + ")");
+                values.AddRange(wb.WhereValues);
+            }
+            if (parts.Count == 0)
+            {
+                return this;
+            }
+            return Add("(" + string.Join(" OR ", parts) + ")", values.ToArray());
+        }
+
+        /// <summary>
+        /// Adds the conditions of another builder (copies of them when clone is true).
+        /// </summary>
+        public GWhereBuilder UnionWithBuilder(GWhereBuilder other, bool clone = false)
+        {
+            if (other == null || ReferenceEquals(other, this))
+            {
+                return this;
+            }
+            foreach (GWhere w in other.m_aoWheres)
+            {
+                m_aoWheres.Add(clone ? (GWhere)w.Clone() : w);
+            }
+            return this;
+        }
+
+        #endregion
+
+        #region List
+
+        public int Count
+        {
+            get { return m_aoWheres.Count; }
+        }
+
+        public int WhereArrayCount
+        {
+            get { return m_aoWheres.Count; }
+        }
+
+        public GWhere this[int index]
+        {
+            get { return m_aoWheres[index]; }
+            set { m_aoWheres[index] = value; }
+        }
+
+        public bool Contains(GWhere where)
+        {
+            return m_aoWheres.Contains(where);
+        }
+
+        public bool Remove(GWhere where)
+        {
+            return m_aoWheres.Remove(where);
+        }
+
+        public void RemoveAt(int index)
+        {
+            m_aoWheres.RemoveAt(index);
+        }
+
+        public void Clear()
+        {
+            m_aoWheres.Clear();
+        }
+
+        public GWhere[] ToArray()
+        {
+            return m_aoWheres.ToArray();
+        }
+
+        public IEnumerator<GWhere> GetEnumerator()
+        {
+            return m_aoWheres.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+
+        /// <summary>
+        /// A builder with copies of the conditions.
+        /// </summary>
+        public object Clone()
+        {
+            GWhereBuilder wb = (GWhereBuilder)MemberwiseClone();
+            wb.m_aoWheres = m_aoWheres.Select(w => (GWhere)w.Clone()).ToList();
+            return wb;
+        }
+
+        /// <summary>
+        /// Replaces a text (usually a table alias) in the column or text of every condition, e.g.
+        /// "wflhupi" by "wflhupixx" to run the same filter on the archive table.
+        /// </summary>
+        public void Replace(string oldValue, string newValue)
+        {
+            foreach (GWhere w in m_aoWheres)
+            {
+                if (w.m_sColumn != null)
+                {
+                    w.m_sColumn = w.m_sColumn.Replace(oldValue, newValue);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Rendering
+
+        /// <summary>
+        /// True when at least one condition renders text.
+        /// </summary>
+        public bool HasCondition
+        {
+            get { return m_aoWheres.Any(w => !string.IsNullOrEmpty(w.WhereQM)); }
+        }
+
+        public string WhereQM
+        {
+            get { return Join(w => w.WhereQM); }
+        }
+
+        public string Where
+        {
+            get { return Join(w => w.Where); }
+        }
+
+        public IGDbType[] WhereValues
+        {
+            get
+            {
+                List<IGDbType> values = new List<IGDbType>();
+                foreach (GWhere w in m_aoWheres)
+                {
+                    if (!string.IsNullOrEmpty(w.WhereQM))
+                    {
+                        values.AddRange(w.WhereValues);
+                    }
+                }
+                return values.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// The values of this builder followed by those of another, for a statement that uses
+        /// both (e.g. the two halves of a UNION).
+        /// </summary>
+        public IGDbType[] WhereValuesUnion(GWhereBuilder other)
+        {
+            IGDbType[] mine = WhereValues;
+            if (other == null)
+            {
+                return mine;
+            }
+            return mine.Concat(other.WhereValues).ToArray();
+        }
+
+        public override string ToString()
+        {
+            return Where;
+        }
+
+        private string Join(Func<GWhere, string> text)
+        {
+            List<string> parts = new List<string>();
+            foreach (GWhere w in m_aoWheres)
+            {
+                string t = text(w);
+                if (!string.IsNullOrEmpty(t))
+                {
+                    parts.Add(t);
+                }
+            }
+            return parts.Count == 0 ? m_csNoCondition : string.Join(" AND ", parts);
+        }
+
+        #endregion
+    }
+}
