@@ -1,0 +1,277 @@
+using System;
+using System.Data;
+using System.Runtime.CompilerServices;
+using System.Security;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.Support.Database;
+
+namespace Telvovio.General.ApplicationServer
+{
+	/// <summary>
+	/// Kontext serveru aplikační logiky: kontext serveru (přihlášení, sezení, konfigurace), databáze
+	/// a pomocné metody pro SQL. Server vytvořený jiným serverem používá kontext a databázi rodiče;
+	/// server vytvořený aktivátorem používá kontext volání (<see cref="GServerContext"/>) a jeho
+	/// databázi.
+	/// </summary>
+	public partial class GAppLogic
+	{
+		private GServerContext m_oServerContext;
+		private GDatabase m_oDatabase;
+		private IGApplicationInfo m_oApplicationInfo;
+		private IGSessionInfo m_oSessionInfo;
+		private IGLoginInfo m_oLoginInfo;
+		private IGConfiguration m_oConfiguration;
+		private IGComputerSettings m_oComputerSettings;
+		private IGUserSettings m_oUserSettings;
+		private IGSharedLogic m_oSharedLogic;
+		private GGinisScopeData m_oGinisScopeData;
+
+		public GAppLogic(GDatabase database)
+		{
+			m_oDatabase = database;
+		}
+
+		public GAppLogic(GServerContext serverContext, GDatabase database = null)
+		{
+			m_oServerContext = serverContext;
+			m_oDatabase = database;
+		}
+
+		/// <summary>
+		/// Napojí server na daný kontext serveru a databázi (procedury volané z kontextu samotného).
+		/// </summary>
+		public void SetParent(GServerContext serverContext, GDatabase database)
+		{
+			m_oServerContext = serverContext;
+			m_oDatabase = database;
+		}
+
+		/// <summary>
+		/// Napojí server na kontext, databázi a objekty sezení, které volající už má (null = vzít
+		/// z kontextu serveru).
+		/// </summary>
+		public void SetParent(GServerContext serverContext, GDatabase database, IGApplicationInfo applicationInfo, IGSessionInfo sessionInfo,
+			IGLoginInfo loginInfo, IGConfiguration configuration, IGComputerSettings computerSettings, IGUserSettings userSettings, IGSharedLogic sharedLogic)
+		{
+			SetParent(serverContext, database);
+			m_oApplicationInfo = applicationInfo;
+			m_oSessionInfo = sessionInfo;
+			m_oLoginInfo = loginInfo;
+			m_oConfiguration = configuration;
+			m_oComputerSettings = computerSettings;
+			m_oUserSettings = userSettings;
+			m_oSharedLogic = sharedLogic;
+		}
+
+		#region Kontext
+
+		public GServerContext ServerContext
+		{
+			get
+			{
+				if (m_oServerContext != null)
+					return m_oServerContext;
+				if (ParentServer != null)
+					return ParentServer.ServerContext;
+				// The server context is a view of the calling process's context, so a new one sees
+				// the same login, session and database.
+				return m_oServerContext = new GServerContext();
+			}
+		}
+
+		public IGApplicationInfo ApplicationInfo
+		{
+			get { return m_oApplicationInfo ?? (ParentServer != null ? ParentServer.ApplicationInfo : ServerContext.GetApplicationInfo()); }
+		}
+
+		public IGSessionInfo SessionInfo
+		{
+			get { return m_oSessionInfo ?? (ParentServer != null ? ParentServer.SessionInfo : ServerContext.GetSessionInfo()); }
+		}
+
+		public IGLoginInfo LoginInfo
+		{
+			get { return m_oLoginInfo ?? (ParentServer != null ? ParentServer.LoginInfo : ServerContext.GetLoginInfo()); }
+		}
+
+		public IGConfiguration Configuration
+		{
+			get { return m_oConfiguration ?? (ParentServer != null ? ParentServer.Configuration : ServerContext.GetConfiguration()); }
+		}
+
+		public IGComputerSettings ComputerSettings
+		{
+			get { return m_oComputerSettings ?? (ParentServer != null ? ParentServer.ComputerSettings : ServerContext.GetComputerSettings()); }
+		}
+
+		public IGUserSettings UserSettings
+		{
+			get { return m_oUserSettings ?? (ParentServer != null ? ParentServer.UserSettings : ServerContext.GetUserSettings()); }
+		}
+
+		public IGSharedLogic SharedLogic
+		{
+			get { return m_oSharedLogic ?? (ParentServer != null ? ParentServer.SharedLogic : ServerContext.GetSharedLogic()); }
+		}
+
+		public IGLogEngine Log
+		{
+			get { return ServerContext.Log; }
+		}
+
+		#endregion
+
+		#region Databáze a transakce
+
+		/// <summary>
+		/// Databáze serveru: daná při vytvoření, jinak rodičova, jinak databáze kontextu serveru
+		/// (připojená).
+		/// </summary>
+		public GDatabase Database
+		{
+			get
+			{
+				if (m_oDatabase != null)
+					return m_oDatabase;
+				if (ParentServer != null)
+					return ParentServer.Database;
+				return ServerContext.GetDatabase();
+			}
+		}
+
+		public GSqlBuilder Sql
+		{
+			get { return new GSqlBuilder(Database); }
+		}
+
+		/// <summary>
+		/// Začátek práce s novou transakcí: server zapomene dříve převzatou databázi kontextu a vezme
+		/// si databázi kontextu znovu, připojenou a s inicializovaným databázovým kontextem.
+		/// Ukončuje se <see cref="CondDbDisconnect"/>.
+		/// </summary>
+		public void ReinitServerContext()
+		{
+			if (ParentServer != null && m_oDatabase == null)
+			{
+				ParentServer.ReinitServerContext();
+				return;
+			}
+			m_oDatabase = null;
+			m_oDatabase = ServerContext.GetDatabase(ensureConnect: true);
+		}
+
+		/// <summary>
+		/// Konec práce: otevřená transakce se odvolá a databáze se podle konfigurace aplikace
+		/// odpojí (web vždy, Windows při PrizDisconnect).
+		/// </summary>
+		public void CondDbDisconnect()
+		{
+			if (ParentServer != null && m_oDatabase == null)
+			{
+				ParentServer.CondDbDisconnect();
+				return;
+			}
+			GDatabase database = m_oDatabase ?? ServerContext.GetDatabase(ensureConnect: false);
+			if (database == null)
+				return;
+			if (database.Connected && database.InTransaction)
+				database.Rollback();
+			ServerContext.ConditionalDatabaseDisconnect(database, Configuration);
+		}
+
+		public void Commit()
+		{
+			Database.Commit();
+		}
+
+		public void Rollback()
+		{
+			GDatabase database = m_oDatabase ?? (ParentServer != null ? ParentServer.Database : ServerContext.GetDatabase(ensureConnect: false));
+			if (database != null && database.Connected)
+				database.Rollback();
+		}
+
+		/// <summary>
+		/// Datum a čas databázového serveru.
+		/// </summary>
+		public DateTime GetServerDateTime()
+		{
+			return GDatabaseDateTime.GetNow(Database);
+		}
+
+		#endregion
+
+		#region Scope
+
+		/// <summary>
+		/// Scope prostředků: první otevřený scope serveru je hlavní (na jeho konci se transakce
+		/// potvrdí nebo odvolá), další scope téhož serveru sdílejí jeho databázi.
+		/// </summary>
+		public GGinisScope GetGinisScope(string scopeName = null, [CallerMemberName] string memberName = "", [CallerFilePath] string filePath = "", [CallerLineNumber] int lineNumber = 0)
+		{
+			if (m_oGinisScopeData != null)
+				return new GGinisScope(this, m_oGinisScopeData, scopeName, memberName, filePath, lineNumber);
+
+			GGinisScope scope = new GGinisScope(this, ServerContext, Database, false, scopeName, memberName, filePath, lineNumber);
+			m_oGinisScopeData = scope.GinisScopeData;
+			return scope;
+		}
+
+		/// <summary>
+		/// Volá hlavní scope na svém konci.
+		/// </summary>
+		public void ClearGinisContext()
+		{
+			m_oGinisScopeData = null;
+		}
+
+		#endregion
+
+		#region SQL
+
+		/// <summary>
+		/// Doplní podmínky do SELECTu, který končí "WHERE " nebo "… AND " (text s otazníky; hodnoty
+		/// dává <see cref="GWhereBuilder.WhereValues"/>).
+		/// </summary>
+		public static string AddWhereToSelect(string select, GWhereBuilder where)
+		{
+			return select + (where == null ? new GWhereBuilder() : where).WhereQM;
+		}
+
+		/// <summary>
+		/// Podmínky z filtrů klienta: každý filtr na sloupec "tabulka.FilterId".
+		/// </summary>
+		public GWhereBuilder VytvorWhere<T>(string tableName, params GFilter<T>[] filters)
+		{
+			GWhereBuilder where = new GWhereBuilder();
+			if (filters == null)
+				return where;
+			foreach (GFilter<T> filter in filters)
+			{
+				if (filter == null)
+					continue;
+				GWhere w = new GWhere(filter);
+				w.Column = (string.IsNullOrEmpty(tableName) ? "" : tableName + ".") + filter.FilterId.ToString();
+				where.Add(w);
+			}
+			return where;
+		}
+
+		public void FillDataTable(DataTable table, string select, params IGDbType[] values)
+		{
+			Database.SQL.FillDataTable(table, select, values ?? new IGDbType[0]);
+		}
+
+		/// <summary>
+		/// SELECT (končící "WHERE " nebo "… AND ") + podmínky + přípona (ORDER BY, GROUP BY …).
+		/// </summary>
+		public void FillDataTable(DataTable table, string select, GWhereBuilder where, string suffix = null)
+		{
+			if (where == null)
+				where = new GWhereBuilder();
+			FillDataTable(table, AddWhereToSelect(select, where) + (suffix ?? string.Empty), where.WhereValues);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Security;
+using Telvovio.General;
+using Telvovio.General.ApplicationServer;
+
+namespace Telvovio.Support.Database
+{
+    /// <summary>
+    /// Base of the generated wrappers of stored procedures (gsp_*, gspg_*): the wrapper names the
+    /// procedure (csOwnerName, csPackageName, csProcedureName), Execute prepares it, binds the in- and
+    /// out-parameters in the procedure's order, executes it and calls <see cref="CheckSpResult"/>,
+    /// which turns the error outputs into an exception. It is a server of the application logic
+    /// (the wrappers read the session, e.g. its log number), so it lives with the runtime.
+    /// </summary>
+    [SecurityCritical]
+    public abstract class GSpgLogicBase : GAppLogic
+    {
+        // Error outputs are recognised by their procedure parameter names.
+        private static readonly string[] m_asErrCodeColumns = { "o_gor_err", "o_err_code" };
+        private static readonly string[] m_asSqlErrColumns = { "o_sql_err", "o_v_sql_err", "o_db_err" };
+        private static readonly string[] m_asIsamErrColumns = { "o_isam_err", "o_v_isam_err" };
+        private static readonly string[] m_asTxtErrColumns = { "o_txt_err", "o_err_txt", "o_err_text" };
+        private static readonly string[] m_asLokErrColumns = { "o_lok_err" };
+
+        protected string csOwnerName = string.Empty;
+        protected string csPackageName = string.Empty;
+        protected string csProcedureName = string.Empty;
+
+        private IGDbType[] m_aoOutParams = new IGDbType[0];
+
+        protected GSpgLogicBase()
+        {
+        }
+
+        /// <summary>
+        /// With a null database the server's own database is used (the context's or the parent's).
+        /// </summary>
+        protected GSpgLogicBase(GDatabase db)
+            : base(db)
+        {
+        }
+
+        public string OwnerName
+        {
+            get { return csOwnerName; }
+        }
+
+        public string PackageName
+        {
+            get { return csPackageName; }
+        }
+
+        public string ProcedureName
+        {
+            get { return csProcedureName; }
+        }
+
+        /// <summary>
+        /// owner.package.procedure, without the empty parts.
+        /// </summary>
+        public string FullProcedureName
+        {
+            get
+            {
+                string name = csProcedureName;
+                if (!string.IsNullOrEmpty(csPackageName))
+                    name = csPackageName + "." + name;
+                if (!string.IsNullOrEmpty(csOwnerName))
+                    name = csOwnerName + "." + name;
+                return name;
+            }
+        }
+
+        protected void SpPrepare(string owner, string package, string procedure)
+        {
+            m_aoOutParams = new IGDbType[0];
+            Database.SQL.SpPrepare(owner, package, procedure);
+        }
+
+        protected void SpDefineInParams(IGDbType[] inParams)
+        {
+            Database.SQL.SpDefineInParamsX(inParams);
+        }
+
+        protected void SpDefineOutParams(IGDbType[] outParams)
+        {
+            m_aoOutParams = outParams ?? new IGDbType[0];
+            Database.SQL.SpDefineOutParamsX(m_aoOutParams);
+        }
+
+        protected bool SpExecute()
+        {
+            return Database.SQL.SpExecute();
+        }
+
+        /// <summary>
+        /// Throws when the procedure reported an error in its outputs (error code, SQL or ISAM
+        /// error not 0): <see cref="GNonFatalSplException"/> when its text has a part for the user
+        /// (after '#'), otherwise <see cref="GFatalSplException"/>.
+        /// </summary>
+        protected void CheckSpResult()
+        {
+            GInt32 errCode = FindOut<GInt32>(m_asErrCodeColumns);
+            GInt32 sqlErr = FindOut<GInt32>(m_asSqlErrColumns);
+            GInt32 isamErr = FindOut<GInt32>(m_asIsamErrColumns);
+            GString txtErr = FindOut<GString>(m_asTxtErrColumns);
+            GString lokErr = FindOut<GString>(m_asLokErrColumns);
+
+            GSplError error = new GSplError(errCode ?? new GInt32(), sqlErr ?? new GInt32(), isamErr ?? new GInt32(), txtErr ?? new GString(), lokErr ?? new GString());
+            if (error.ErrCode == 0 && error.SqlErr == 0 && error.IsamErr == 0)
+                return;
+
+            if (error.FatalError)
+                throw new GFatalSplException(FullProcedureName, error);
+            throw new GNonFatalSplException(FullProcedureName, error);
+        }
+
+        private T FindOut<T>(string[] columns) where T : class, IGDbType
+        {
+            foreach (IGDbType par in m_aoOutParams)
+            {
+                if (par != null && par.SourceColumn != null && Array.IndexOf(columns, par.SourceColumn.Trim().ToLowerInvariant()) >= 0)
+                    return par as T;
+            }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Security;
+using Telvovio.Support.Database;
+
+namespace Telvovio.General.ApplicationServer
+{
+    /// <summary>
+    /// Base of the wrappers of the Ginis procedures (spg_*), whose error outputs are always
+    /// o_gor_err, o_sql_err, o_isam_err, o_txt_err and o_lok_err: they are held here, the wrapper
+    /// only names their columns and binds them as its last out-parameters.
+    /// </summary>
+    [SecurityCritical]
+    public abstract class GSpgLogicGinBase : GSpgLogicBase
+    {
+        protected GInt32 GinErrCode = new GInt32();
+        protected GInt32 GinSqlErr = new GInt32();
+        protected GInt32 GinIsamErr = new GInt32();
+        protected GString GinTxtErr = new GString(254);
+        protected GString GinLokErr = new GString(254);
+
+        protected GSpgLogicGinBase()
+        {
+        }
+
+        protected GSpgLogicGinBase(GDatabase db)
+            : base(db)
+        {
+        }
+    }
+}
