@@ -1,0 +1,64 @@
+using System;
+using System.Data;
+using System.Runtime.Serialization;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Base of the generated typed DataSets. Besides the DataSet it keeps the metadata of the
+    /// data structure the DataSet carries: its name (ixsxme, e.g. "Gdu.GGduSpisinb") and version
+    /// (ver.subver), which the generated InitClass sets together with the Namespace
+    /// "http://…/{ixsxme}/{ver}.{subver}".
+    /// </summary>
+    [Serializable]
+    public class GDataSet : DataSet {
+        /// <summary>Name of the data structure (last but one segment of the Namespace).</summary>
+        protected string m_ixsxme;
+        /// <summary>Major version of the data structure.</summary>
+        protected long m_xmeta_ver;
+        /// <summary>Minor version of the data structure.</summary>
+        protected long m_xmeta_subver;
+
+        public GDataSet() {
+        }
+
+        public GDataSet(string dataSetName) : base(dataSetName) {
+        }
+
+        protected GDataSet(SerializationInfo info, StreamingContext context) : base(info, context) {
+        }
+
+        protected GDataSet(SerializationInfo info, StreamingContext context, bool constructSchema) :
+                base(info, context, constructSchema) {
+        }
+
+        /// <summary>
+        /// Takes the structure name and version from the Namespace, which may have come from XML
+        /// or a serialized schema. A Namespace that does not end in "/{name}/{ver}.{subver}" leaves
+        /// the metadata as it is; so does one that only repeats it when <paramref name="overwrite"/> is false
+        /// and the metadata is already set.
+        /// </summary>
+        protected void UpdateFromNamespace(bool overwrite) {
+            if (!overwrite && !string.IsNullOrEmpty(m_ixsxme)) {
+                return;
+            }
+            string ns = this.Namespace;
+            if (string.IsNullOrEmpty(ns)) {
+                return;
+            }
+            string[] parts = ns.TrimEnd('/').Split('/');
+            if (parts.Length < 2) {
+                return;
+            }
+            string name = parts[parts.Length - 2];
+            string[] version = parts[parts.Length - 1].Split('.');
+            long ver, subver = 0;
+            if (name.Length == 0 || version.Length > 2 || !long.TryParse(version[0], out ver)
+                    || (version.Length == 2 && !long.TryParse(version[1], out subver))) {
+                return;
+            }
+            m_ixsxme = name;
+            m_xmeta_ver = ver;
+            m_xmeta_subver = subver;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace Telvovio.General.GeneratedBy {
+    // Marker interfaces: a generated class implements the one of the generator (and its version)
+    // that wrote it, so that generated code can be told apart and migrated per generator version.
+
+    /// <summary>Typed DataSets, their tables and rows written by the DataSet generator, version 470.</summary>
+    public interface GDataSetGenerator470 {
+    }
+
+    /// <summary>Typed DataSets, their tables and rows written by the DataSet generator, version 478.</summary>
+    public interface GDataSetGenerator478 {
+    }
+
+    /// <summary>Server logic classes written by the ELDENIA server generator, version 482.</summary>
+    public interface ELDENIAServerGenerator482 {
+    }
+
+    /// <summary>Client readers written by the ELDENIA client generator, version 482.</summary>
+    public interface ELDENIAClientGenerator482 {
+    }
+
+    /// <summary>Stored procedure wrappers (gspg_*) written by the stored procedure generator, version 470.</summary>
+    public interface GSPGenerator470 {
+    }
+}
