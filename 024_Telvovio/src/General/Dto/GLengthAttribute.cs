@@ -1,0 +1,29 @@
+using System;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Width of a column: Length characters of a string, or Length digits with Scale decimal
+    /// places of a number. FixedLength (the bool form) is false for a VARCHAR column.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, Inherited = true, AllowMultiple = false)]
+    public class GLengthAttribute : Attribute {
+        public GLengthAttribute(int lenght) {
+            Length = lenght;
+            FixedLength = true;
+        }
+
+        public GLengthAttribute(int lenght, int scale) : this(lenght) {
+            Scale = scale;
+        }
+
+        public GLengthAttribute(int lenght, bool fixedLength) : this(lenght) {
+            FixedLength = fixedLength;
+        }
+
+        public int Length { get; private set; }
+
+        public int Scale { get; private set; }
+
+        public bool FixedLength { get; private set; }
+    }
+}
