@@ -16,7 +16,6 @@ namespace Telvovio.General.ApplicationServer
 	public partial class GAppLogic
 	{
 		private GServerContext m_oServerContext;
-		private GDatabase m_oDatabase;
 		private IGApplicationInfo m_oApplicationInfo;
 		private IGSessionInfo m_oSessionInfo;
 		private IGLoginInfo m_oLoginInfo;
@@ -25,11 +24,6 @@ namespace Telvovio.General.ApplicationServer
 		private IGUserSettings m_oUserSettings;
 		private IGSharedLogic m_oSharedLogic;
 		private GGinisScopeData m_oGinisScopeData;
-
-		public GAppLogic(GDatabase database)
-		{
-			m_oDatabase = database;
-		}
 
 		public GAppLogic(GServerContext serverContext, GDatabase database = null)
 		{
@@ -123,20 +117,9 @@ namespace Telvovio.General.ApplicationServer
 
 		#region Databáze a transakce
 
-		/// <summary>
-		/// Databáze serveru: daná při vytvoření, jinak rodičova, jinak databáze kontextu serveru
-		/// (připojená).
-		/// </summary>
-		public GDatabase Database
+		partial void GetContextDatabase(bool ensureConnect, ref GDatabase database)
 		{
-			get
-			{
-				if (m_oDatabase != null)
-					return m_oDatabase;
-				if (ParentServer != null)
-					return ParentServer.Database;
-				return ServerContext.GetDatabase();
-			}
+			database = ServerContext.GetDatabase(ensureConnect);
 		}
 
 		public GSqlBuilder Sql
@@ -177,18 +160,6 @@ namespace Telvovio.General.ApplicationServer
 			if (database.Connected && database.InTransaction)
 				database.Rollback();
 			ServerContext.ConditionalDatabaseDisconnect(database, Configuration);
-		}
-
-		public void Commit()
-		{
-			Database.Commit();
-		}
-
-		public void Rollback()
-		{
-			GDatabase database = m_oDatabase ?? (ParentServer != null ? ParentServer.Database : ServerContext.GetDatabase(ensureConnect: false));
-			if (database != null && database.Connected)
-				database.Rollback();
 		}
 
 		/// <summary>
@@ -255,11 +226,6 @@ namespace Telvovio.General.ApplicationServer
 				where.Add(w);
 			}
 			return where;
-		}
-
-		public void FillDataTable(DataTable table, string select, params IGDbType[] values)
-		{
-			Database.SQL.FillDataTable(table, select, values ?? new IGDbType[0]);
 		}
 
 		/// <summary>
