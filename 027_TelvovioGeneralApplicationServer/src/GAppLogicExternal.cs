@@ -56,7 +56,7 @@ namespace Telvovio.General.ApplicationServer
     protected IGSecuredVault Vault { get => _Vault ?? (_Vault = GComponentCatalog.Mediate<IGSecuredVault>(false));
       private set => _Vault = value; }
     
-    protected ImmutableArray<string> SecretPaths { private set => _SecretPaths = value; }
+    protected ImmutableArray<string> SecretPaths { set => _SecretPaths = value; }
 
     #endregion
 

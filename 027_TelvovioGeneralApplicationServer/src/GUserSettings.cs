@@ -194,7 +194,7 @@ namespace Telvovio.General.ApplicationServer
         /// ovšem může být tato vlastnost nastavena i na <c>false</c>, pokud by bylo třeba na konci sezení neukládat 
         /// data uživatelského nastavení.
         /// </summary>
-        [System.Security.SecurityCritical]
+        //[System.Security.SecurityCritical]
         bool IGUserSettings.SaveOnClosingSession
         {
             [System.Security.SecurityCritical]

@@ -1,3 +1,4 @@
+using System;
 using System.Net.Http;
 
 namespace Telvovio.General.ApplicationServer.Security.Azure;

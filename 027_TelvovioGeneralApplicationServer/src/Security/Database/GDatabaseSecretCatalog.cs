@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Telvovio.General.ApplicationServer.Security.Catalog;
 
 namespace Telvovio.General.ApplicationServer.Security.Database;
