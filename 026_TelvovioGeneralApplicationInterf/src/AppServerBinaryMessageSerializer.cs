@@ -14,7 +14,7 @@ using System.Xml.Serialization;
 
 namespace Telvovio.General.ApplicationInterface
 {
-    public class AppServerBinaryMessageSerializer : IAppServerMessageSerializer
+    public partial class AppServerBinaryMessageSerializer : IAppServerMessageSerializer
     {
         private BinaryFormatter _fmt = new BinaryFormatter();
 

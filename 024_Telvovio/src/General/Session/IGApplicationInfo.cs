@@ -1,0 +1,17 @@
+using System.Xml;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Identification of the running application: its phase (faze), version, subversion and
+    /// revision. ToXml and ParseXml are the form in which the authorization service passes it on.
+    /// </summary>
+    public interface IGApplicationInfo {
+        GString Faze { get; set; }
+        GInt32 Verze { get; set; }
+        GInt32 SubVerze { get; set; }
+        GString Revize { get; set; }
+
+        XmlNode ToXml();
+        void ParseXml(XmlNode node);
+    }
+}

@@ -1,0 +1,23 @@
+namespace Telvovio.General.ApplicationInterface
+{
+    /// <summary>
+    /// Požadavek na seznam (filtry, stránkování, fragmenty) – GServiceListRequest.
+    /// </summary>
+    public interface IGServiceListRequest
+    {
+    }
+
+    /// <summary>
+    /// Požadavek na uložení jednoho záznamu – GServiceSaveRequest.
+    /// </summary>
+    public interface IGServiceSaveRequest
+    {
+    }
+
+    /// <summary>
+    /// Hromadný požadavek nad skupinou záznamů – GServiceGroupRequest.
+    /// </summary>
+    public interface IGServiceGroupRequest
+    {
+    }
+}
