@@ -40,6 +40,28 @@ namespace Telvovio.Tests {
         }
 
         [Fact]
+        public void Filters_TravelAsJsonToTheServer_WithTheirConditions() {
+            // The application server's JSON serializer writes type names (TypeNameHandling.All).
+            Newtonsoft.Json.JsonSerializerSettings settings = new Newtonsoft.Json.JsonSerializerSettings {
+                TypeNameHandling = Newtonsoft.Json.TypeNameHandling.All,
+            };
+            GFilter<FilterCol>[] sent = {
+                new GFilter<FilterCol, GString>(FilterCol.Nazev, new GBaseFilter<GString>(OperatorEnum.Like, new GString("Br%"))),
+                new GFilter<FilterCol>(FilterCol.Aktivita, OperatorEnum.NotEqual, new GInt16(0)),
+            };
+
+            string json = Newtonsoft.Json.JsonConvert.SerializeObject(sent, settings);
+            GFilter<FilterCol>[] received = Newtonsoft.Json.JsonConvert.DeserializeObject<GFilter<FilterCol>[]>(json, settings);
+
+            Assert.IsType<GFilter<FilterCol, GString>>(received[0]);
+            Assert.Equal(OperatorEnum.Like, received[0].Operator);
+            Assert.Equal("Br%", ((GString)received[0].Value).Value);
+            Assert.Equal(FilterCol.Aktivita, received[1].FilterId);
+            Assert.Equal(OperatorEnum.Different, received[1].Operator);
+            Assert.Equal((short)0, ((GInt16)received[1].Value).Value);
+        }
+
+        [Fact]
         public void OperatorAliases_AreOneOperator_AndJoinByTheirGroup() {
             Assert.Equal(OperatorEnum.Equals, OperatorEnum.Rovno);
             Assert.Equal(OperatorEnum.EqualsOrLessThan, OperatorEnum.LessOrEqual);
@@ -62,6 +84,23 @@ namespace Telvovio.Tests {
             Assert.Contains("21300174", ex.LongMessage);
             Assert.Contains("disk full", ex.LongMessage);
             Assert.Same(inner, ex.GetInnerException(typeof(InvalidOperationException)));
+        }
+
+        [Fact]
+        public void NonFatalException_ReachesTheClientWithCodeMessageAndData() {
+            Newtonsoft.Json.JsonSerializerSettings settings = new Newtonsoft.Json.JsonSerializerSettings {
+                TypeNameHandling = Newtonsoft.Json.TypeNameHandling.All,
+            };
+            GNonFatalException thrown = new GNonFatalException(31100021, 31150013, "spis 12");
+            thrown.AdditionalData.Add("NotCatchable", true);
+
+            Exception received = Newtonsoft.Json.JsonConvert.DeserializeObject<Exception>(
+                Newtonsoft.Json.JsonConvert.SerializeObject(thrown, settings), settings);
+
+            GNonFatalException nonFatal = Assert.IsType<GNonFatalException>(received);
+            Assert.Equal(31100021, nonFatal.Code);
+            Assert.Equal(thrown.Message, nonFatal.Message);
+            Assert.Equal(true, nonFatal.AdditionalData["NotCatchable"]);
         }
 
         [Fact]
@@ -121,6 +160,33 @@ namespace Telvovio.Tests {
 
             Assert.NotSame(before, after);
             Assert.Equal(2, made);
+        }
+
+        [Fact]
+        public void Logger_FillsTheTemplate_MarksSecrets_AndCopiesSiemRecords() {
+            NLog.Targets.MemoryTarget memory = new NLog.Targets.MemoryTarget("mem") {
+                Layout = "${logger}|${level}|${message}|${event-properties:item=secret}",
+            };
+            NLog.Config.LoggingConfiguration config = new NLog.Config.LoggingConfiguration();
+            config.AddRule(NLog.LogLevel.Trace, NLog.LogLevel.Fatal, memory);
+            NLog.LogManager.Configuration = config;
+            try {
+                IGLogger logger = GLogManager.CurrentClassLogger();
+
+                logger.Info("row {Row} of {Count}", 3, 7);
+                logger.Debug(true, "password {Pwd}", 42);
+                logger.Error(GLogManager.SIEM, "denied {Id}", 5);
+
+                Assert.Equal(typeof(PlatformServicesTests).FullName, logger.Name);
+                Assert.Equal(new[] {
+                    typeof(PlatformServicesTests).FullName + "|Info|row 3 of 7|",
+                    typeof(PlatformServicesTests).FullName + "|Debug|password 42|true",
+                    typeof(PlatformServicesTests).FullName + "|Error|denied 5|",
+                    "SIEM|Error|denied 5|",
+                }, System.Linq.Enumerable.ToArray(memory.Logs));
+            } finally {
+                NLog.LogManager.Configuration = null;
+            }
         }
 
         [Fact]
