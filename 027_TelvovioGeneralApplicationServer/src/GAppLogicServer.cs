@@ -17,7 +17,7 @@ namespace Telvovio.General.ApplicationServer
         /// <summary>
         /// A new context object is created on every access, not cached.
         /// </summary>
-        [SecuritySafeCritical]
+        //[SecuritySafeCritical]
         protected GServerContext ServerContext => new GServerContext();
 
         [SecuritySafeCritical]
