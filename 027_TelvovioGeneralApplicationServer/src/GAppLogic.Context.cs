@@ -16,9 +16,6 @@ namespace Telvovio.General.ApplicationServer
 	public partial class GAppLogic
 	{
 		private GServerContext m_oServerContext;
-		private IGApplicationInfo m_oApplicationInfo;
-		private IGSessionInfo m_oSessionInfo;
-		private IGLoginInfo m_oLoginInfo;
 		private IGConfiguration m_oConfiguration;
 		private IGComputerSettings m_oComputerSettings;
 		private IGUserSettings m_oUserSettings;
@@ -73,21 +70,6 @@ namespace Telvovio.General.ApplicationServer
 			}
 		}
 
-		public IGApplicationInfo ApplicationInfo
-		{
-			get { return m_oApplicationInfo ?? (ParentServer != null ? ParentServer.ApplicationInfo : ServerContext.GetApplicationInfo()); }
-		}
-
-		public IGSessionInfo SessionInfo
-		{
-			get { return m_oSessionInfo ?? (ParentServer != null ? ParentServer.SessionInfo : ServerContext.GetSessionInfo()); }
-		}
-
-		public IGLoginInfo LoginInfo
-		{
-			get { return m_oLoginInfo ?? (ParentServer != null ? ParentServer.LoginInfo : ServerContext.GetLoginInfo()); }
-		}
-
 		public IGConfiguration Configuration
 		{
 			get { return m_oConfiguration ?? (ParentServer != null ? ParentServer.Configuration : ServerContext.GetConfiguration()); }
@@ -116,6 +98,13 @@ namespace Telvovio.General.ApplicationServer
 		#endregion
 
 		#region Databáze a transakce
+
+		partial void GetContextSession(ref IGApplicationInfo applicationInfo, ref IGSessionInfo sessionInfo, ref IGLoginInfo loginInfo)
+		{
+			applicationInfo = ServerContext.GetApplicationInfo();
+			sessionInfo = ServerContext.GetSessionInfo();
+			loginInfo = ServerContext.GetLoginInfo();
+		}
 
 		partial void GetContextDatabase(bool ensureConnect, ref GDatabase database)
 		{

@@ -6,7 +6,7 @@ using Telvovio.Support.Logger;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GeneratedBy;
+using Telvovio.General.GeneratedBy;
 
 namespace Telvovio.General.ApplicationServer
 {

@@ -8,7 +8,7 @@ using Telvovio.Data;
 using Telvovio.Runtime;
 using Telvovio.Support.PerfMon;
 
-using GeneratedBy;
+using Telvovio.General.GeneratedBy;
 
 namespace Telvovio.General.ApplicationServer
 {

@@ -1,7 +1,7 @@
 using System;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
-using GeneratedBy;
+using Telvovio.General.GeneratedBy;
 
 namespace Telvovio.General.ApplicationServer
 {

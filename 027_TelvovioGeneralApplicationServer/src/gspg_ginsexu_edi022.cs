@@ -1,7 +1,7 @@
 using System;
 using Telvovio.Support.Database;
 using Telvovio.General.ApplicationInterface;
-using GeneratedBy;
+using Telvovio.General.GeneratedBy;
 
 namespace Telvovio.General.ApplicationServer
 {

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Security;
 using Telvovio.Support.Database;
-using GeneratedBy;
+using Telvovio.General.GeneratedBy;
 
 namespace Telvovio.General.ApplicationServer {
     /// <summary>

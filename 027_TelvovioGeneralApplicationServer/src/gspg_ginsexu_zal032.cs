@@ -16,7 +16,7 @@ using Telvovio.App.Journal;
 using Telvovio.Support.Database;
 using TelvovioShared.GWcfInterface;
 using Telvovio.App.Texts;
-using GeneratedBy;
+using Telvovio.General.GeneratedBy;
 
 
 namespace Telvovio.General.ApplicationServer

@@ -1,4 +1,4 @@
-using GeneratedBy;
+using Telvovio.General.GeneratedBy;
 using Telvovio;
 using Telvovio.General;
 using Telvovio.General.AppInterface;

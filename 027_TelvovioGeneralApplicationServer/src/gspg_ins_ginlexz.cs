@@ -1,6 +1,6 @@
 using System;
 using Telvovio.Support.Database; 			// GDatabase, GDbType
-using GeneratedBy;		// GSPGenerator470
+using Telvovio.General.GeneratedBy;		// GSPGenerator470
 
 
 

@@ -1,5 +1,5 @@
 using System;
-using GeneratedBy;
+using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
 using Telvovio.Support.Database.Driver;
 using System.Security.Permissions;

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Telvovio.General.Helpers;
 using Telvovio.Database.DbAbstract;
-using GeneratedBy;
+using Telvovio.General.GeneratedBy;
 using Telvovio.General;
 using Telvovio.General.Helpers.SerialNumberGenerator;
 using Telvovio.Security.Crypt;
