@@ -17,11 +17,11 @@ namespace Telvovio.Support.Database
     public abstract class GSpgLogicBase : GAppLogic
     {
         // Error outputs are recognised by their procedure parameter names.
-        private static readonly string[] m_asErrCodeColumns = { "o_gor_err", "o_err_code" };
-        private static readonly string[] m_asSqlErrColumns = { "o_sql_err", "o_v_sql_err", "o_db_err" };
-        private static readonly string[] m_asIsamErrColumns = { "o_isam_err", "o_v_isam_err" };
-        private static readonly string[] m_asTxtErrColumns = { "o_txt_err", "o_err_txt", "o_err_text" };
-        private static readonly string[] m_asLokErrColumns = { "o_lok_err" };
+        private static readonly string[] m_asErrCodeColumns = { "o_gor_err", "o_err_code", "v_err_code" };
+        private static readonly string[] m_asSqlErrColumns = { "o_sql_err", "o_v_sql_err", "o_db_err", "v_sql_err" };
+        private static readonly string[] m_asIsamErrColumns = { "o_isam_err", "o_v_isam_err", "v_isam_err" };
+        private static readonly string[] m_asTxtErrColumns = { "o_txt_err", "o_err_txt", "o_err_text", "v_err_txt", "v_txt_err" };
+        private static readonly string[] m_asLokErrColumns = { "o_lok_err", "v_lok_err" };
 
         protected string csOwnerName = string.Empty;
         protected string csPackageName = string.Empty;
@@ -92,6 +92,18 @@ namespace Telvovio.Support.Database
         protected bool SpExecute()
         {
             return Database.SQL.SpExecute();
+        }
+
+        /// <summary>
+        /// Runs the procedure in one call with the parameters in the procedure's order; a failure
+        /// of the database call carries the caller's error location code, an error reported in
+        /// the outputs throws as in <see cref="CheckSpResult"/>.
+        /// </summary>
+        protected void DbExecute(int a_error_location_code, string owner, string package, string procedure, IGDbType[] inParams, IGDbType[] outParams)
+        {
+            m_aoOutParams = outParams ?? new IGDbType[0];
+            Database.DbExecuteSp(a_error_location_code, owner, package, procedure, inParams ?? new IGDbType[0], m_aoOutParams);
+            CheckSpResult();
         }
 
         /// <summary>
