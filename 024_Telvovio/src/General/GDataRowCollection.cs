@@ -62,12 +62,12 @@ namespace Telvovio.General {
             return m_oRows.IndexOf(row);
         }
 
-        public DataRow Find(object key) {
-            return m_oRows.Find(key);
+        public T Find(object key) {
+            return (T)m_oRows.Find(key);
         }
 
-        public DataRow Find(object[] keys) {
-            return m_oRows.Find(keys);
+        public T Find(object[] keys) {
+            return (T)m_oRows.Find(keys);
         }
 
         public void CopyTo(T[] array, int index) {
