@@ -7,26 +7,27 @@ namespace Telvovio.General {
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, Inherited = true)]
     public class GIxsAttribute : Attribute {
         /// <param name="isUzivMandatory">Whether the user must fill it in (false: it may stay empty).</param>
-        /// <param name="errorId">Resource id of the message for an invalid value (0: the default message).</param>
+        /// <param name="fieldType">Kind of identifier the member holds, as a number (0: the default kind);
+        /// callers give it as 0 or as an enumeration of the kinds.</param>
         /// <param name="useCleanUp">Whether the value is cleaned up (trimmed) before it is checked.</param>
         /// <param name="nullable">Whether the value may be null.</param>
         /// <param name="isDescendant">Whether the ixs names a descendant of the record.</param>
-        public GIxsAttribute(bool isUzivMandatory = true, int errorId = 0, bool useCleanUp = false, bool nullable = true,
+        public GIxsAttribute(bool isUzivMandatory = true, int fieldType = 0, bool useCleanUp = false, bool nullable = true,
                 bool isDescendant = false) {
             IsUzivMandatory = isUzivMandatory;
-            ErrorId = errorId;
+            FieldType = fieldType;
             UseCleanUp = useCleanUp;
             Nullable = nullable;
             IsDescendant = isDescendant;
             Pid = true;
         }
 
-        public GIxsAttribute(int errorId) : this(true, errorId) {
+        public GIxsAttribute(int fieldType) : this(true, fieldType) {
         }
 
         public bool IsUzivMandatory { get; private set; }
 
-        public int ErrorId { get; private set; }
+        public int FieldType { get; private set; }
 
         public bool UseCleanUp { get; private set; }
 
