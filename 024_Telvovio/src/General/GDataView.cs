@@ -5,7 +5,6 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Data;
 using System.Globalization;
-using System.Reflection;
 
 namespace Telvovio.General {
     /// <summary>
@@ -41,24 +40,23 @@ namespace Telvovio.General {
         }
 
         /// <summary>
-        /// View of a list of DTOs: every public field and property of <typeparamref name="T"/>
-        /// becomes a column (typed values as their base type), every item a row.
+        /// View of a list of DTOs: a column per member of <typeparamref name="T"/> that holds a
+        /// value (typed values as their base type), a row per item (GDtoConverter.ToDataTable).
         /// </summary>
         /// <param name="listenChanges">Whether the view is built again when the list reports a change
         /// (IBindingList or INotifyCollectionChanged).</param>
         public static GDataView FromList<T>(ref IList<T> list, GDataFilter dataFilter = null, GSort orderBy = null,
                 GSort groupBy = null, bool listenChanges = false) {
-            DataTable table = CreateTable(typeof(T));
-            FillTable(table, list);
+            DataTable table = GDtoConverter.ToDataTable(list);
             GDataView view = new GDataView(table, dataFilter);
             view.m_oGrouping = groupBy;
             view.m_oSort = orderBy;
             if (listenChanges && list != null) {
                 IList<T> source = list;
                 if (source is IBindingList) {
-                    ((IBindingList)source).ListChanged += delegate { FillTable(table, source); };
+                    ((IBindingList)source).ListChanged += delegate { Refill(table, source); };
                 } else if (source is INotifyCollectionChanged) {
-                    ((INotifyCollectionChanged)source).CollectionChanged += delegate { FillTable(table, source); };
+                    ((INotifyCollectionChanged)source).CollectionChanged += delegate { Refill(table, source); };
                 }
             }
             return view;
@@ -186,61 +184,15 @@ namespace Telvovio.General {
             m_lRows = null;
         }
 
-        #region Table of a DTO list
-        private static DataTable CreateTable(Type itemType) {
-            DataTable table = new DataTable(itemType.Name);
-            table.Locale = CultureInfo.CurrentCulture;
-            foreach (MemberInfo member in DtoMembers(itemType)) {
-                Type type = MemberType(member);
-                if (typeof(IGDbType).IsAssignableFrom(type)) {
-                    type = GDbType.GetBaseType(type);
-                } else {
-                    type = Nullable.GetUnderlyingType(type) ?? type;
-                }
-                table.Columns.Add(member.Name, type);
-            }
-            return table;
-        }
-
-        private static void FillTable<T>(DataTable table, IList<T> list) {
+        private static void Refill<T>(DataTable table, IList<T> list) {
+            DataTable fresh = GDtoConverter.ToDataTable(list);
             table.BeginLoadData();
             table.Clear();
-            if (list != null) {
-                List<MemberInfo> members = new List<MemberInfo>(DtoMembers(typeof(T)));
-                foreach (T item in list) {
-                    if (item == null) {
-                        continue;
-                    }
-                    object[] values = new object[members.Count];
-                    for (int i = 0; i < members.Count; i++) {
-                        object value = members[i] is FieldInfo
-                            ? ((FieldInfo)members[i]).GetValue(item)
-                            : ((PropertyInfo)members[i]).GetValue(item, null);
-                        IGDbType typed = value as IGDbType;
-                        values[i] = typed != null ? typed.DbValue : (value ?? DBNull.Value);
-                    }
-                    table.Rows.Add(values);
-                }
+            foreach (DataRow row in fresh.Rows) {
+                table.ImportRow(row);
             }
             table.EndLoadData();
-            table.AcceptChanges();
         }
-
-        private static IEnumerable<MemberInfo> DtoMembers(Type type) {
-            foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance)) {
-                yield return field;
-            }
-            foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance)) {
-                if (property.CanRead && property.GetIndexParameters().Length == 0) {
-                    yield return property;
-                }
-            }
-        }
-
-        private static Type MemberType(MemberInfo member) {
-            return member is FieldInfo ? ((FieldInfo)member).FieldType : ((PropertyInfo)member).PropertyType;
-        }
-        #endregion
 
         /// <summary>
         /// Ordered list of the columns a view is sorted (or grouped) by, each ascending or descending.
