@@ -6,7 +6,7 @@ namespace Telvovio.App.Core
     public class TicketRequest
     {
         [Serializable]
-        public enum TicketRequestActions { GetTicket, CloseTicket }
+        public enum TicketRequestActions { GetTicket, CloseTicket, Get = GetTicket, Close = CloseTicket, Create = GetTicket, Destroy = CloseTicket }
 
         /// <summary>
         /// GetTicket needs ApplicationName and RequestedProtocol; CloseTicket needs the Ticket.
@@ -21,7 +21,7 @@ namespace Telvovio.App.Core
     public class TicketResponse
     {
         [Serializable]
-        public enum TicketResponseStates { OK, ApplicationNotFound, WrongTicketCredentials, ProtocolDenied, Error }
+        public enum TicketResponseStates { OK, ApplicationNotFound, WrongTicketCredentials, ProtocolDenied, Error, AccessDenied, Ok = OK, InvalidTicket = WrongTicketCredentials }
 
         public string TicketID;
         public TicketResponseStates State;

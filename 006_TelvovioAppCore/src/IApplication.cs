@@ -14,6 +14,6 @@ namespace Telvovio.App.Core
         IMethodInvoker GetMethodInvoker();
         Dictionary<string, string> GetConfiguration();
         List<IAppModule> GetModules();
-        string[] DoAction(string[] args);
+        string[] DoAction(params string[] args);
     }
 }

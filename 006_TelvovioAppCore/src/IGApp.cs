@@ -14,7 +14,8 @@ namespace Telvovio.App.Core
         JSON_1_0 = 1,
         BSON_1_0 = 2,
         XML_1_0 = 3,
-        JSON_2_0 = 4
+        JSON_2_0 = 4,
+        Http = 5
 	}
     
     public interface IMethodInvoker

@@ -6,7 +6,7 @@ namespace Telvovio.App.Interface
     /// Server-side ticket; LastUsed is what expiry checks can compare against.
     /// </summary>
     [Serializable]
-    public class GAppServerTicket
+    public partial class GAppServerTicket
     {
         public string TicketID { get; set; }
         public DateTime Created { get; set; }

@@ -8,7 +8,7 @@ namespace Telvovio.App.Interface
     /// <summary>
     /// Live state of one hosted application, including its domain and issued tickets.
     /// </summary>
-    public class GApplicationHolder
+    public abstract partial class GApplicationHolder
     {
         public AppDomain ApplicationDomain;
         public string TypeName;

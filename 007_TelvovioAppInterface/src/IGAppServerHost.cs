@@ -6,7 +6,7 @@ namespace Telvovio.App.Interface
     /// <summary>
     /// Host control surface; start and stop by name return whether the action succeeded.
     /// </summary>
-    public interface IGAppServerHost : IGAppServerApi
+    public partial interface IGAppServerHost : IGAppServerApi
     {
         bool StartApplicationByName(string appName);
 

@@ -24,7 +24,7 @@ namespace Telvovio.App.Server
                 LOG.Error(x, "RunEvent ");
                 jobInfo.ExceptionString = x.ToString();
             }
-            jobInfo.State = JobState.Completed;
+            jobInfo.State = JobState.Complete;
             jobInfo.Updated = DateTime.Now;
         }
 

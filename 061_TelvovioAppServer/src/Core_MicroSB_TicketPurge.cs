@@ -1,6 +1,7 @@
 using Telvovio.App.Core;
 using Telvovio.App.Interface;
 using Telvovio.General;
+using GAppServerContext = Telvovio.App.Server.GApgApplication;
 using System;
 using System.Threading;
 

@@ -8,7 +8,7 @@ using System.Threading;
 
 namespace Telvovio.App.Server
 {
-    public sealed class GApgApplication : GAbstractApplication, IGAppServerContext
+    public sealed partial class GApgApplication : GAbstractApplication, IGAppServerContext
     {
         public static GApgApplication Current
         {
@@ -18,13 +18,13 @@ namespace Telvovio.App.Server
             }
         }
 
-        public AppServerConfig ServerAppConfig { get; private set; }
+        public AppServerConfig ServerAppConfig { get; set; }
 
         public readonly List<GAppServerTicket> GuiOAuthTickets = new List<GAppServerTicket>();
 
         public readonly GAppServerTicketManager TicketManager = new GAppServerTicketManager();
 
-        public List<GApplicationHolder> ApplicationHolders { get; } = new List<GApplicationHolder>();
+        public List<GApplicationHolder> ApplicationHolders { get; set; } = new List<GApplicationHolder>();
 
         [NonSerialized]
         public readonly AutoResetEvent StopApplicationGlobalEvent = new AutoResetEvent(false);

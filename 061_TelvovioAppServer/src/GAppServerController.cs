@@ -5,14 +5,14 @@ using System.Runtime.Caching;
 using System.Text;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.App.Server.WsdlApi;
+//using Telvovio.App.Server.WsdlApi;
 using Newtonsoft.Json.Linq;
 using Telvovio.App.Core;
 using Telvovio.App.Interface;
 using Telvovio.App.Server.Apg;
-using Telvovio.App.Server.Extensions;
+//using Telvovio.App.Server.Extensions;
 
-using Telvovio.App.Server.Api.Formatting;
+//using Telvovio.App.Server.Api.Formatting;
 using System.Xml.Serialization;
 using System.IO;
 using Newtonsoft.Json;

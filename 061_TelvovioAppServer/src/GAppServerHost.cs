@@ -28,7 +28,7 @@ namespace Telvovio.App.Server
 	/// Runtime application server for Net Framework 4.x application.
 	/// </summary>
 	/// <remarks>Note, this class is instantiated by IIS w3wp.exe siteprocess</remarks>
-	public sealed class GAppServerHost : IGAppServerHost, IGAppServerApi
+	public sealed partial class GAppServerHost : IGAppServerHost, IGAppServerApi
 	{
 		private static readonly IGLogger Logger = GLogManager.CurrentClassLogger();
 		private static readonly IGTracer Tracer = GTelemetry.CurrentClassTracer();

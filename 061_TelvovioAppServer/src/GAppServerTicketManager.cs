@@ -5,6 +5,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using Telvovio.App.Interface;
 using Telvovio.General;
+using GAppServerContext = Telvovio.App.Server.GApgApplication;
 
 
 namespace Telvovio.App.Server
@@ -12,7 +13,7 @@ namespace Telvovio.App.Server
     /// <summary>
     /// Creates and revokes ticket
     /// </summary>
-    internal sealed class GAppServerTicketManager : IGAppServerTicketManager
+    public sealed partial class GAppServerTicketManager : IGAppServerTicketManager
     {
         private static readonly IGLogger LOG = GLogManager.CurrentClassLogger();
 

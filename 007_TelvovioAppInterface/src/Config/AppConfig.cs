@@ -6,7 +6,7 @@ namespace Telvovio.App.Interface.Config
 {
     [Serializable]
     [XmlRoot(ElementName = "app")]
-    public class AppConfig
+    public partial class AppConfig
     {
         [XmlAttribute(AttributeName = "appRootDir")]
         public string AppRootDir { get; set; }

@@ -10,7 +10,7 @@ namespace Telvovio.App.Interface.Config
     /// </summary>
     [Serializable]
     [XmlRoot(ElementName = "telvovioAppServer")]
-    public class AppServerConfig
+    public partial class AppServerConfig
     {
         [XmlAttribute(AttributeName = "singleAppMode")]
         public bool SingleAppMode { get; set; }
