@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Telvovio.App.Interface;
+using Telvovio.App.Interface.Config;
+using Telvovio.App.Server;
+using Telvovio.General;
+using Xunit;
+
+namespace Telvovio.App.Server.Tests
+{
+    [ActivatedObject("Telvovio.App.Server.Tests.GEchoLogic, 061_TelvovioAppServer.Tests")]
+    public interface IGEchoLogic
+    {
+        string Echo(string text);
+    }
+
+    public class GEchoLogic : IGEchoLogic
+    {
+        public string Echo(string text) => "echo:" + text;
+    }
+
+    public interface IGNoActivation
+    {
+    }
+
+    public class AppServerConfigProviderTests : IDisposable
+    {
+        private readonly string m_Root = Path.Combine(Path.GetTempPath(), "h7-apps-" + Guid.NewGuid().ToString("N"));
+
+        public AppServerConfigProviderTests()
+        {
+            Directory.CreateDirectory(m_Root);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(m_Root, true);
+        }
+
+        private void App(string folder, string apgConfig, string tstRevize = null)
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(m_Root, folder)).FullName;
+            if (apgConfig != null)
+                File.WriteAllText(Path.Combine(dir, "apg.config"), apgConfig);
+            if (tstRevize != null)
+                File.WriteAllText(Path.Combine(dir, "app.tst"), "faze=X\nrevize=" + tstRevize + "\n");
+        }
+
+        [Fact]
+        public void FindsTheApplicationsUnderTheAppsRootFromTheirConfigFiles()
+        {
+            App("appGin", "<app name=\"GIN\" logRequests=\"true\"><parameters><parameter key=\"k\" value=\"v\"/></parameters></app>");
+            App("appNoName", "<app />", "GWAGIN05.482");
+            App("appNoConfig", null);
+            App("other", "<app name=\"OTHER\" />");
+
+            AppServerConfig config = GAppServerConfigProvider.Create(new AppServerConfig { AppsRoot = m_Root, LogDir = "/logs", ScanPattern = "^app" });
+
+            Assert.Equal(new[] { "GIN", "GWAGIN05.482" }, config.Apps.Select(a => a.Name).OrderBy(n => n).ToArray());
+            AppConfig gin = config.Apps.Single(a => a.Name == "GIN");
+            Assert.Equal(Path.Combine(m_Root, "appGin"), gin.AppRootDir);
+            Assert.Equal(Path.Combine(m_Root, "appGin", "bin"), gin.AppBinDir);
+            Assert.Equal(Path.Combine("/logs", "GIN"), gin.LogDir);
+            Assert.True(gin.LogRequests);
+            Assert.Equal("v", gin.Parameters.Single(p => p.Key == "k").Value);
+        }
+
+        [Fact]
+        public void AScannedApplicationReplacesTheListedOneOfItsNameAndTheRestAreAdded()
+        {
+            App("a1", "<app name=\"GIN\" enabled=\"true\" />");
+            App("a2", "<app name=\"NEW\" />");
+            var listed = new AppServerConfig
+            {
+                AppsRoot = m_Root,
+                LogDir = "/logs",
+                Apps = new List<AppConfig> { new AppConfig { Name = "GIN", Enabled = false }, new AppConfig { Name = "STATIC", AppRootDir = "/static" } }
+            };
+
+            AppServerConfig config = GAppServerConfigProvider.Create(listed);
+
+            Assert.Equal(new[] { "GIN", "STATIC", "NEW" }, config.Apps.Select(a => a.Name).ToArray());
+            Assert.True(config.Apps[0].Enabled);
+            Assert.Equal(Path.Combine(m_Root, "a1"), config.Apps[0].AppRootDir);
+            Assert.Equal("/static", config.Apps[1].AppRootDir);
+        }
+
+        [Fact]
+        public void SingleAppModeLoadsOnlyTheNamedFolder()
+        {
+            App("gin", "<app name=\"GIN\" />");
+            App("other", "<app name=\"OTHER\" />");
+
+            AppServerConfig config = GAppServerConfigProvider.Create(m_Root, "gin");
+
+            Assert.True(config.SingleAppMode);
+            Assert.Equal("GIN", config.Apps.Single().Name);
+        }
+    }
+
+    public class AppLogicFactoryTests
+    {
+        [Fact]
+        public void CreatesTheClassNamedByTheInterfacesActivatedObjectAndCallsIt()
+        {
+            IGAppLogicFactory factory = new GAppLogicFactory(null, false, GAppLogicFactory.FactoryTypes.Ginis);
+
+            MetaInfo meta = factory.ResolveInterfaceType(typeof(IGEchoLogic).AssemblyQualifiedName);
+            var logic = (IGEchoLogic)factory.CreateAppLogic(meta);
+
+            Assert.Equal("Telvovio.App.Server.Tests.GEchoLogic", meta.ServerTypeName);
+            Assert.Equal(typeof(IGEchoLogic), meta.InterfaceType);
+            Assert.Equal("echo:x", logic.Echo("x"));
+            Assert.NotSame(logic, factory.CreateAppLogic(meta));
+        }
+
+        [Fact]
+        public void ASingleInstanceFactoryReusesTheLogic()
+        {
+            IGAppLogicFactory factory = new GAppLogicFactory(null, true, GAppLogicFactory.FactoryTypes.Ginis);
+            MetaInfo meta = factory.ResolveInterfaceType(typeof(IGEchoLogic).AssemblyQualifiedName);
+
+            Assert.Same(factory.CreateAppLogic(meta), factory.CreateAppLogic(meta));
+        }
+
+        private sealed class DenyAll : IGServiceInterfaceValidator
+        {
+            public bool Validate(Type ifType) => false;
+        }
+
+        [Fact]
+        public void RefusesAnInterfaceWithoutActivationOrNotAllowed()
+        {
+            Assert.Throws<GException>(() => new GAppLogicFactory(null, false, GAppLogicFactory.FactoryTypes.Ginis).ResolveInterfaceType(typeof(IGNoActivation).AssemblyQualifiedName));
+            Assert.Throws<GException>(() => new GAppLogicFactory(new DenyAll(), false, GAppLogicFactory.FactoryTypes.Ginis).ResolveInterfaceType(typeof(IGEchoLogic).AssemblyQualifiedName));
+        }
+    }
+}
