@@ -1,0 +1,12 @@
+namespace Telvovio.Iszr.Interface {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="UradType", Namespace="urn:cz:isvs:aiseop:schemas:AisEopTypy2:v1")]
+    public partial class UradType1 {
+    }
+}
