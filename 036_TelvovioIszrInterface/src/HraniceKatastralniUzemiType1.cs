@@ -6,7 +6,7 @@ namespace Telvovio.Iszr.Interface {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="HraniceKatastralniUzemiType", Namespace="http://www.opengis.net/gml/3.2")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml/3.2")]
     public partial class HraniceKatastralniUzemiType1 : MultiSurfacePropertyType {
     }
 }

@@ -1,0 +1,13 @@
+namespace Telvovio.Isoss.Interface.XsdTypy {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1")]
+    public enum ItemChoiceType {
+        
+        /// <remarks/>
+        Ginsmbx,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Telvovio.Isoss.Interface.XsdTypy {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SystemizaceOrganizaceNavrhPozadavekType {
+    }
+}
