@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAisvCtiCiselnikUdaju:v1")]
     [System.Xml.Serialization.XmlRootAttribute("AisvCtiCiselnikUdaju", Namespace="urn:cz:isvs:iszr:schemas:IszrAisvCtiCiselnikUdaju:v1", IsNullable=false)]
-    public partial class AisvCtiCiselnikUdajuType {
+    public partial class AisvCtiCiselnikUdajuType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAisvCtiZmenyId:v1")]
     [System.Xml.Serialization.XmlRootAttribute("AisvCtiZmenyId", Namespace="urn:cz:isvs:iszr:schemas:IszrAisvCtiZmenyId:v1", IsNullable=false)]
-    public partial class AisvCtiZmenyIdType {
+    public partial class AisvCtiZmenyIdType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAisvCtiZmeny:v1")]
     [System.Xml.Serialization.XmlRootAttribute("AisvCtiZmeny", Namespace="urn:cz:isvs:iszr:schemas:IszrAisvCtiZmeny:v1", IsNullable=false)]
-    public partial class AisvCtiZmenyType {
+    public partial class AisvCtiZmenyType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAisvCtiZmenyZalozAifo:v1")]
     [System.Xml.Serialization.XmlRootAttribute("AisvCtiZmenyZalozAifo", Namespace="urn:cz:isvs:iszr:schemas:IszrAisvCtiZmenyZalozAifo:v1", IsNullable=false)]
-    public partial class AisvCtiZmenyZalozAifoType {
+    public partial class AisvCtiZmenyZalozAifoType : IszrZadostAbstractType {
     }
 }

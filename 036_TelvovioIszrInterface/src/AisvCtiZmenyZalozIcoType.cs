@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAisvCtiZmenyZalozIco:v1")]
     [System.Xml.Serialization.XmlRootAttribute("AisvCtiZmenyZalozIco", Namespace="urn:cz:isvs:iszr:schemas:IszrAisvCtiZmenyZalozIco:v1", IsNullable=false)]
-    public partial class AisvCtiZmenyZalozIcoType {
+    public partial class AisvCtiZmenyZalozIcoType : IszrZadostAbstractType {
     }
 }

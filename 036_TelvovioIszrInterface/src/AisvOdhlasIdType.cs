@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAisvOdhlasId:v1")]
     [System.Xml.Serialization.XmlRootAttribute("AisvOdhlasId", Namespace="urn:cz:isvs:iszr:schemas:IszrAisvOdhlasId:v1", IsNullable=false)]
-    public partial class AisvOdhlasIdType {
+    public partial class AisvOdhlasIdType : IszrZadostAbstractType {
     }
 }

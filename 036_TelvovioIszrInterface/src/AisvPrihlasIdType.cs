@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAisvPrihlasId:v1")]
     [System.Xml.Serialization.XmlRootAttribute("AisvPrihlasId", Namespace="urn:cz:isvs:iszr:schemas:IszrAisvPrihlasId:v1", IsNullable=false)]
-    public partial class AisvPrihlasIdType {
+    public partial class AisvPrihlasIdType : IszrZadostAbstractType {
     }
 }

@@ -9,5 +9,18 @@ namespace Telvovio.Iszr.Interface {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAsyncOdpovedZFronty:v1")]
     [System.Xml.Serialization.XmlRootAttribute("IszrAsyncOdpovedZFronty", Namespace="urn:cz:isvs:iszr:schemas:IszrAsyncOdpovedZFronty:v1", IsNullable=false)]
     public partial class IszrAsyncOdpovedZFrontyType {
+        
+        private object zadostInfoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Type=typeof(ZadostInfoType))]
+        public object ZadostInfo {
+            get {
+                return this.zadostInfoField;
+            }
+            set {
+                this.zadostInfoField = value;
+            }
+        }
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrEidentitaCtiAifo:v1")]
     [System.Xml.Serialization.XmlRootAttribute("IszrEidentitaCtiAifo", Namespace="urn:cz:isvs:iszr:schemas:IszrEidentitaCtiAifo:v1", IsNullable=false)]
-    public partial class IszrEidentitaCtiAifoType {
+    public partial class IszrEidentitaCtiAifoType : IszrZadostAbstractType {
     }
 }

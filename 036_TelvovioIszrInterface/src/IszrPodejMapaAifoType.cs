@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrPodejMapaAifo:v1")]
     [System.Xml.Serialization.XmlRootAttribute("IszrPodejMapaAifo", Namespace="urn:cz:isvs:iszr:schemas:IszrPodejMapaAifo:v1", IsNullable=false)]
-    public partial class IszrPodejMapaAifoType {
+    public partial class IszrPodejMapaAifoType : IszrZadostAbstractType {
     }
 }

@@ -7,6 +7,6 @@ namespace Telvovio.Iszr.Interface {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAbstract:v1")]
-    public abstract partial class IszrZadostAbstractType {
+    public abstract partial class IszrZadostAbstractType : ZadostAbstractType2 {
     }
 }

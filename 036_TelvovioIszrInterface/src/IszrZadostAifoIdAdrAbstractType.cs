@@ -6,7 +6,7 @@ namespace Telvovio.Iszr.Interface {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRobZmenObyvatele2:v1")]
-    public abstract partial class IszrZadostAifoIdAdrAbstractType {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAbstract:v1")]
+    public abstract partial class IszrZadostAifoIdAdrAbstractType : IszrZadostAbstractType {
     }
 }

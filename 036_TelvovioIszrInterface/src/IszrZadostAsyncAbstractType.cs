@@ -8,5 +8,18 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAbstract:v1")]
     public abstract partial class IszrZadostAsyncAbstractType {
+        
+        private object zadostInfoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Type=typeof(ZadostInfoType))]
+        public object ZadostInfo {
+            get {
+                return this.zadostInfoField;
+            }
+            set {
+                this.zadostInfoField = value;
+            }
+        }
     }
 }

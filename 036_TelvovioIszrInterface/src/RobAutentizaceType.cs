@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRobAutentizace:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RobAutentizace", Namespace="urn:cz:isvs:iszr:schemas:IszrRobAutentizace:v1", IsNullable=false)]
-    public partial class RobAutentizaceType {
+    public partial class RobAutentizaceType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRobCtiZmeny:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RobCtiZmeny", Namespace="urn:cz:isvs:iszr:schemas:IszrRobCtiZmeny:v1", IsNullable=false)]
-    public partial class RobCtiZmenyType {
+    public partial class RobCtiZmenyType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRosPridelIco:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RosPridelIco", Namespace="urn:cz:isvs:iszr:schemas:IszrRosPridelIco:v1", IsNullable=false)]
-    public partial class RosPridelIcoType {
+    public partial class RosPridelIcoType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRosVlozOsobu:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RosVlozOsobu", Namespace="urn:cz:isvs:iszr:schemas:IszrRosVlozOsobu:v1", IsNullable=false)]
-    public partial class RosVlozOsobuType {
+    public partial class RosVlozOsobuType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRppRezaCtiOpravneniKZastupovani:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RppRezaCtiOpravneniKZastupovani", Namespace="urn:cz:isvs:iszr:schemas:IszrRppRezaCtiOpravneniKZastupovani:v1", IsNullable=false)]
-    public partial class RppRezaCtiOpravneniKZastupovaniType {
+    public partial class RppRezaCtiOpravneniKZastupovaniType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRppRezaOverOpravneniKZastupovani:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RppRezaOverOpravneniKZastupovani", Namespace="urn:cz:isvs:iszr:schemas:IszrRppRezaOverOpravneniKZastupovani:v1", IsNullable=false)]
-    public partial class RppRezaOverOpravneniKZastupovaniType {
+    public partial class RppRezaOverOpravneniKZastupovaniType : IszrZadostAbstractType {
     }
 }

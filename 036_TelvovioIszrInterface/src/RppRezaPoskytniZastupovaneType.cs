@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRppRezaPoskytniZastupovane:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RppRezaPoskytniZastupovane", Namespace="urn:cz:isvs:iszr:schemas:IszrRppRezaPoskytniZastupovane:v1", IsNullable=false)]
-    public partial class RppRezaPoskytniZastupovaneType {
+    public partial class RppRezaPoskytniZastupovaneType : IszrZadostAbstractType {
     }
 }

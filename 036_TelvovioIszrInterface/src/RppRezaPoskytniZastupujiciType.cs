@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRppRezaPoskytniZastupujici:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RppRezaPoskytniZastupujici", Namespace="urn:cz:isvs:iszr:schemas:IszrRppRezaPoskytniZastupujici:v1", IsNullable=false)]
-    public partial class RppRezaPoskytniZastupujiciType {
+    public partial class RppRezaPoskytniZastupujiciType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRppVypisOpravneniKonzumace:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RppVypisOpravneniKonzumace", Namespace="urn:cz:isvs:iszr:schemas:IszrRppVypisOpravneniKonzumace:v1", IsNullable=false)]
-    public partial class RppVypisOpravneniKonzumaceType {
+    public partial class RppVypisOpravneniKonzumaceType : IszrZadostAbstractType {
     }
 }
