@@ -8,6 +8,9 @@ namespace Telvovio.Iszr.Interface {
     public enum ItemChoiceType1 {
         
         /// <remarks/>
-        Uverejnena,
+        Odcizeni,
+        
+        /// <remarks/>
+        Ztrata,
     }
 }

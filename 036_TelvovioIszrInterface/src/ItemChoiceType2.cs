@@ -8,9 +8,15 @@ namespace Telvovio.Iszr.Interface {
     public enum ItemChoiceType2 {
         
         /// <remarks/>
-        Ginsmbx,
+        Odcizeni,
         
         /// <remarks/>
-        NeobsahujePlneniPodleSmlouvy,
+        UkonceniPlatnosti,
+        
+        /// <remarks/>
+        Zniceni,
+        
+        /// <remarks/>
+        Ztrata,
     }
 }

@@ -4,7 +4,9 @@ namespace Telvovio.Iszr.Interface {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:isui:schemas:CuzkExtTypy:v1")]
-    public enum PocetPodlaziZmenaExType {
+    public partial class PocetPodlaziZmenaExType {
     }
 }

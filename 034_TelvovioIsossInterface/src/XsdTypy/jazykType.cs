@@ -6,8 +6,5 @@ namespace Telvovio.Isoss.Interface.XsdTypy {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:micr:schemas:CoreComponentTypes:v1")]
     public enum jazykType {
-        
-        /// <remarks/>
-        cs,
     }
 }
