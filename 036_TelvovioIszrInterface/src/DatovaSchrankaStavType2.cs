@@ -7,6 +7,6 @@ namespace Telvovio.Iszr.Interface {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="DatovaSchrankaStavType", Namespace="urn:cz:isvs:rpp:schemas:RppDotazyTypy:v1")]
-    public partial class DatovaSchrankaStavType2 {
+    public partial class DatovaSchrankaStavType2 : DatovaSchrankaType {
     }
 }

@@ -7,6 +7,6 @@ namespace Telvovio.Isoss.Interface.XsdTypy {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:mvcr:isoss:schemas:Application:v1.2")]
-    public partial class ZamestnanecIdType {
+    public partial class ZamestnanecIdType : IdentifikatorType {
     }
 }
