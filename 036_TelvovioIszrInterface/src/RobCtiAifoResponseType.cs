@@ -9,5 +9,29 @@ namespace Telvovio.Iszr.Interface {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRobCtiAifo:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RobCtiAifoResponse", Namespace="urn:cz:isvs:iszr:schemas:IszrRobCtiAifo:v1", IsNullable=false)]
     public partial class RobCtiAifoResponseType {
+        
+        private OdpovedInfoType odpovedInfoField;
+        
+        /// <remarks/>
+        public OdpovedInfoType OdpovedInfo {
+            get {
+                return this.odpovedInfoField;
+            }
+            set {
+                this.odpovedInfoField = value;
+            }
+        }
+        
+        private RobCtiAifoResponseTypeRobOdpoved robOdpovedField;
+        
+        /// <remarks/>
+        public RobCtiAifoResponseTypeRobOdpoved RobOdpoved {
+            get {
+                return this.robOdpovedField;
+            }
+            set {
+                this.robOdpovedField = value;
+            }
+        }
     }
 }

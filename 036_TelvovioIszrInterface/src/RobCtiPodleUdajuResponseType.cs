@@ -9,5 +9,29 @@ namespace Telvovio.Iszr.Interface {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRobCtiPodleUdaju:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RobCtiPodleUdajuResponse", Namespace="urn:cz:isvs:iszr:schemas:IszrRobCtiPodleUdaju:v1", IsNullable=false)]
     public partial class RobCtiPodleUdajuResponseType {
+        
+        private OdpovedInfoType odpovedInfoField;
+        
+        /// <remarks/>
+        public OdpovedInfoType OdpovedInfo {
+            get {
+                return this.odpovedInfoField;
+            }
+            set {
+                this.odpovedInfoField = value;
+            }
+        }
+        
+        private RobCtiPodleUdajuResponseTypeRobOdpoved robOdpovedField;
+        
+        /// <remarks/>
+        public RobCtiPodleUdajuResponseTypeRobOdpoved RobOdpoved {
+            get {
+                return this.robOdpovedField;
+            }
+            set {
+                this.robOdpovedField = value;
+            }
+        }
     }
 }
