@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 using Telvovio.General; 
-using Telvovio.General.DataAccess; 
+// using Telvovio.General.DataAccess; (no type of it is used) 
 using Telvovio.General.ApplicationInterface; 
 
 

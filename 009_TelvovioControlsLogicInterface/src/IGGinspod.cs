@@ -1,5 +1,5 @@
 using Telvovio.General; 
-using Telvovio.General.DataAccess; 
+// using Telvovio.General.DataAccess; (no type of it is used) 
 using Telvovio.General.ApplicationInterface; 
 
 

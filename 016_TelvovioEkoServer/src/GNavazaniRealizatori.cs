@@ -6,7 +6,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 
 using Telvovio.General.DbMetadata;
-using Telvovio.General.DataAccess;
+// using Telvovio.General.DataAccess; (no type of it is used)
 
 using Telvovio.Eko.Interface;
 using Telvovio.Wfl.Server;

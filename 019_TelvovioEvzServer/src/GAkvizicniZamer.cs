@@ -6,7 +6,7 @@ using System.Diagnostics;
 using Microsoft.Win32;
 
 using Telvovio.General;
-using Telvovio.General.DataAccess;
+// using Telvovio.General.DataAccess; (no type of it is used)
 using Telvovio.General.Globalization;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;

@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.DataAccess;
+// using Telvovio.General.DataAccess; (no type of it is used)
 using Telvovio.General.Description;
 using Telvovio.General.Description.Attributes;
 using Telvovio.General.GeneratedBy;

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.GeneratedBy.ELDENIAServerGenerator482;
+using static Telvovio.General.GeneratedBy.ELDENIAServerGenerator482;
 using Telvovio.Wfl.Interface;
 using Telvovio.Support.Database.DataLayer.Impl;
 

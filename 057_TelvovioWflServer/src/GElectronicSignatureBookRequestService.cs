@@ -9,8 +9,8 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.GeneratedBy.ELDENIAEnums;
-using Telvovio.General.GeneratedBy.ReportEnums;
+// using Telvovio.General.GeneratedBy.ELDENIAEnums; (no type of it is used)
+// using Telvovio.General.GeneratedBy.ReportEnums; (no type of it is used)
 using Telvovio.Gin.Interface;
 using Telvovio.Ginis;
 using Telvovio.Support.DataMessage;

@@ -4,8 +4,8 @@ using System.Text;
 using System.IO;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.GeneratedBy.PasswordSaver;
-using Telvovio.General.GeneratedBy.SpecialData;
+// using Telvovio.General.GeneratedBy.PasswordSaver; (no type of it is used)
+// using Telvovio.General.GeneratedBy.SpecialData; (no type of it is used)
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.GeneratedBy;
 using Telvovio.Gin.Interface;
@@ -14,7 +14,7 @@ using Telvovio.Psr.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Psr.Server;
 using Documents = Telvovio.Gin.Interface.Documents;
-using GStringUtils = Telvovio.General.GeneratedBy.SpecialData.GStringUtils;
+// using GStringUtils = Telvovio.General.GeneratedBy.SpecialData.GStringUtils; (not used)
 using Telvovio.Psr.Interface.UPVSRefG2GService;
 using Telvovio.Esu.Server;
 using Telvovio.Esu.Interface;

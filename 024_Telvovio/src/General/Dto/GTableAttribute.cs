@@ -8,7 +8,11 @@ namespace Telvovio.General {
     /// </summary>
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface, Inherited = true, AllowMultiple = false)]
     public class GTableAttribute : Attribute {
-        private readonly string m_Name;
+        private string m_Name;
+
+        public GTableAttribute() {
+            DbRefresh = true;
+        }
 
         public GTableAttribute(string name) {
             m_Name = name;
@@ -18,6 +22,7 @@ namespace Telvovio.General {
         /// <summary>Table name.</summary>
         public string Name {
             get { return m_Name; }
+            set { m_Name = value; }
         }
 
         public bool DbRefresh { get; set; }
