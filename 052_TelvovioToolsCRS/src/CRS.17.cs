@@ -7,9 +7,6 @@ namespace Telvovio.Tools.CRS {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="CRSSoap", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Kradez))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NalezenaPolozka))]
@@ -25,25 +22,15 @@ namespace Telvovio.Tools.CRS {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Doklad1))]
     public partial class CRS : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback NahlaseniDuplicityOperationCompleted;
         
-        private System.Threading.SendOrPostCallback KontrolaStavuHlaseniDuplicityOperationCompleted;
         
-        private System.Threading.SendOrPostCallback OverRVOOperationCompleted;
         
-        private System.Threading.SendOrPostCallback DotazPatrMVOperationCompleted;
         
-        private System.Threading.SendOrPostCallback FotoPatrMVOperationCompleted;
         
-        private System.Threading.SendOrPostCallback HledejOsobuICISOperationCompleted;
         
-        private System.Threading.SendOrPostCallback DetailOsobyICISOperationCompleted;
         
-        private System.Threading.SendOrPostCallback HledejVozidloICISOperationCompleted;
         
-        private System.Threading.SendOrPostCallback DetailVozidlaICISOperationCompleted;
         
-        private System.Threading.SendOrPostCallback HledejDokladICISOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NahlaseniDuplicity", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

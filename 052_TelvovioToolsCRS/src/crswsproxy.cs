@@ -8,9 +8,6 @@ namespace Telvovio.Tools.CRS {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="CRSSoap", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Kradez))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NalezenaPolozka))]
@@ -26,23 +23,14 @@ namespace Telvovio.Tools.CRS {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Doklad1))]
     public partial class CRS : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback PrihlasKliceSubjektuOperationCompleted;
         
-        private System.Threading.SendOrPostCallback OdhlasKliceSubjektuOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CtiZmenySubjektuOperationCompleted;
         
-        private System.Threading.SendOrPostCallback ZamestnavateleSubjektuOperationCompleted;
         
-        private System.Threading.SendOrPostCallback DuchodySubjektuOperationCompleted;
         
-        private System.Threading.SendOrPostCallback NemocenskeDavkySubjektuOperationCompleted;
         
-        private System.Threading.SendOrPostCallback PohledavkyCSSZOperationCompleted;
         
-        private System.Threading.SendOrPostCallback IsknVytvorSestavuOperationCompleted;
         
-        private System.Threading.SendOrPostCallback IsknVytvorSestavuPrehledVlastnictviSNemovitostmiOperationCompleted;
 
         /// <remarks/>
         public void PrihlasKliceSubjektuAsync(System.Guid[] kliceSubjektu, string kodEvidence, string kodAgendoveRole, string kodUtvaru, string uzivatel, string ip, string duvod) {

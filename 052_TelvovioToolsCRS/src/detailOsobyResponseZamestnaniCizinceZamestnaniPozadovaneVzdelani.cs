@@ -1,0 +1,12 @@
+namespace Telvovio.Tools.CRS {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://portal.mpsv.cz/xml/grc-ws/1.0")]
+    public partial class detailOsobyResponseZamestnaniCizinceZamestnaniPozadovaneVzdelani {
+    }
+}
