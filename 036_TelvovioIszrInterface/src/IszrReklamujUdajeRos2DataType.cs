@@ -6,7 +6,6 @@ namespace Telvovio.Iszr.Interface {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrReklamujUdajeRos2:v1")]
     public partial class IszrReklamujUdajeRos2DataType {
     }
 }
