@@ -5,10 +5,11 @@ namespace Telvovio.App.Server
 {
     /// <summary>
     /// One ESL service registered by a hosted application: identification (Id, System, Name,
-    /// Version), the interface type it is called through (Service), its properties and
+    /// Version), the interface type it is called through (Service), the domain it belongs to, its
     /// operations, the services it depends on, and the holder of the application that serves it.
+    /// A service whose DomainId is its own Id is the root of a domain.
     /// </summary>
-    public class EslService
+    public partial class EslService
     {
         public string Id;
         public string System;
@@ -16,13 +17,11 @@ namespace Telvovio.App.Server
         public string Version;
         public string Service;
         public string Depending;
-        public EslServiceProperties ServiceProperties;
+        public string DomainId;
+        public EslOperation[] Operations = new EslOperation[0];
 
         [JsonIgnore]
         public GApplicationHolder Application;
-
-        [JsonIgnore]
-        public EslOperation[] Operations => ServiceProperties?.Operations ?? new EslOperation[0];
 
         public override string ToString() => $"{System}/{Name}/{Version} ({Id})";
     }

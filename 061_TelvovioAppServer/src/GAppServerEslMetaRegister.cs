@@ -12,7 +12,7 @@ namespace Telvovio.App.Server
     /// Register of the ESL services of all hosted applications. Each application gets a Scoped
     /// view through IGConfigurable.Configure and advises its services as JSON texts; stopping an
     /// application removes its services. Domains are the services that are the root of their own
-    /// domain (ServiceProperties.DomainId equals their Id).
+    /// domain (DomainId equals their Id).
     /// </summary>
     public sealed class GAppServerEslMetaRegister : IGEslMetaRegister
     {
@@ -91,7 +91,7 @@ namespace Telvovio.App.Server
             {
                 lock (m_oLock)
                 {
-                    return m_aoMetas.Where(s => s.ServiceProperties != null && string.Equals(s.ServiceProperties.DomainId, s.Id, StringComparison.OrdinalIgnoreCase)).ToArray();
+                    return m_aoMetas.Where(s => string.Equals(s.DomainId, s.Id, StringComparison.OrdinalIgnoreCase)).ToArray();
                 }
             }
         }
