@@ -11,6 +11,7 @@ namespace Telvovio.App.Interface
         Preparing,
         Running,
         Complete,
-        Unknown
+        Unknown,
+        Queued
     }
 }

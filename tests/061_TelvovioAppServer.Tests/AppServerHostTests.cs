@@ -138,3 +138,26 @@ namespace Telvovio.App.Server.Tests
         }
     }
 }
+
+namespace Telvovio.App.Server.Tests
+{
+    public class MicroSBTaskProcessorTests
+    {
+        [Fact]
+        public void RunsTheDeferredCallOnceForItsJobId()
+        {
+            GApplicationLoader.RegisterAndStart<GApgApplication>(new Dictionary<string, string> { { "APPLICATION_NAME", "TEST" } }, null, true);
+            ICore_MicroSB_Module processor = new Core_MicroSB_TaskProcessor();
+            var taskEvent = new Core_MicroSB_TaskEvent { ID = Guid.NewGuid(), AppLogicTypeInterface = typeof(IGEchoLogic), MethodName = "Echo", Args = new object[] { "x" } };
+
+            Core_MicroSB_EventResult first = processor.OnEvent(taskEvent);
+            Core_MicroSB_EventResult again = processor.OnEvent(taskEvent);
+
+            Assert.True(first.Handled);
+            Assert.Equal("echo:x", first.Result);
+            Assert.Null(again.Result);
+            Assert.Equal(JobState.Complete, GAbstractApplication.Current.Jobs[taskEvent.ID.ToString()].State);
+            Assert.False(processor.OnEvent(new CoreMicroSB_Event()).Handled);
+        }
+    }
+}
