@@ -15,7 +15,8 @@ namespace Telvovio.App.Core
         BSON_1_0 = 2,
         XML_1_0 = 3,
         JSON_2_0 = 4,
-        Http = 5
+        Http = 5,
+        None = 6
 	}
     
     public interface IMethodInvoker

@@ -5,16 +5,49 @@ using System.Linq;
 
 namespace Telvovio.General {
     /// <summary>
+    /// One file that travels beside an application-server call: its name and the path of the file
+    /// that holds its content in the temporary directory.
+    /// </summary>
+    [Serializable]
+    public sealed class GTransportStream {
+        public GTransportStream(string name, string path) {
+            Name = name;
+            Path = path;
+        }
+
+        public string Name { get; }
+
+        public string Path { get; }
+
+        /// <summary>Copies the content of a stream into a new transport file (the stream is read from its position).</summary>
+        public static GTransportStream OpenRead(Stream source) {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), GTransportStreams.RootFolderName, "_objects");
+            Directory.CreateDirectory(folder);
+            string path = System.IO.Path.Combine(folder, Guid.NewGuid().ToString("N"));
+            using (var file = new FileStream(path, FileMode.CreateNew, FileAccess.Write)) {
+                source.CopyTo(file);
+            }
+            return new GTransportStream(System.IO.Path.GetFileName(path), path);
+        }
+
+        /// <summary>Opens the content for reading.</summary>
+        public Stream GetStreamAPG() {
+            return new FileStream(Path, FileMode.Open, FileAccess.Read, FileShare.Read);
+        }
+
+        public override string ToString() => Name;
+    }
+
+    /// <summary>
     /// Files that travel beside one application-server call (uploaded parts of a multipart
     /// request, files of a response). Each stream is a file in a folder of the temporary directory
     /// named by the tag (application or phase) and the request id; between the host and the
     /// application the streams are handed over by their file paths. The set owns its files and
     /// deletes them on Dispose unless they were handed on by Release.
     /// </summary>
-    public sealed class GTransportStreams : IDisposable {
-        private const string RootFolderName = "telvovio-streams";
+    public sealed class GTransportStreams : List<GTransportStream>, IDisposable {
+        internal const string RootFolderName = "telvovio-streams";
 
-        private readonly List<string> m_Paths = new List<string>();
         private readonly string m_Folder;
         private readonly bool m_DeleteOnDispose;
 
@@ -25,7 +58,7 @@ namespace Telvovio.General {
         }
 
         private GTransportStreams(IEnumerable<string> paths, bool deleteOnDispose) {
-            m_Paths.AddRange(paths.Where(p => !string.IsNullOrEmpty(p)));
+            AddRange(paths.Where(p => !string.IsNullOrEmpty(p)).Select(p => new GTransportStream(Path.GetFileName(p), p)));
             m_DeleteOnDispose = deleteOnDispose;
         }
 
@@ -42,12 +75,6 @@ namespace Telvovio.General {
             return new GTransportStreams(streamNames ?? new string[0], deleteOnDispose);
         }
 
-        /// <summary>Number of streams in the set.</summary>
-        public int Count => m_Paths.Count;
-
-        /// <summary>Paths of the streams, in the order they were first written.</summary>
-        public IEnumerable<string> Names => m_Paths;
-
         /// <summary>
         /// Appends count bytes of the buffer to the stream of the given name; the first write of a
         /// name creates its file (an existing file of that name is replaced).
@@ -56,22 +83,22 @@ namespace Telvovio.General {
             if (m_Folder == null)
                 throw new InvalidOperationException("The streams were taken over and cannot be written.");
             string path = Path.Combine(m_Folder, SafeName(name));
-            bool first = !m_Paths.Contains(path);
+            bool first = !this.Any(s => s.Path == path);
             if (first) {
                 Directory.CreateDirectory(m_Folder);
-                m_Paths.Add(path);
+                Add(new GTransportStream(name, path));
             }
             using (var file = new FileStream(path, first ? FileMode.Create : FileMode.Append, FileAccess.Write)) {
                 file.Write(buffer, 0, count);
             }
         }
 
-        /// <summary>Opens the stream of the given path or file name for reading.</summary>
+        /// <summary>Opens the stream of the given name (or path) for reading.</summary>
         public Stream OpenRead(string name) {
-            string path = m_Paths.FirstOrDefault(p => p == name || Path.GetFileName(p) == name);
-            if (path == null)
+            GTransportStream stream = this.FirstOrDefault(s => s.Name == name || s.Path == name);
+            if (stream == null)
                 throw new FileNotFoundException("Transport stream not found", name);
-            return File.OpenRead(path);
+            return stream.GetStreamAPG();
         }
 
         /// <summary>
@@ -79,24 +106,24 @@ namespace Telvovio.General {
         /// deletes them.
         /// </summary>
         public string[] Release() {
-            string[] names = m_Paths.ToArray();
-            m_Paths.Clear();
+            string[] names = this.Select(s => s.Path).ToArray();
+            Clear();
             return names;
         }
 
         public void Dispose() {
             if (m_DeleteOnDispose) {
-                foreach (string path in m_Paths) {
+                foreach (GTransportStream stream in this) {
                     try {
-                        if (File.Exists(path))
-                            File.Delete(path);
+                        if (File.Exists(stream.Path))
+                            File.Delete(stream.Path);
                     }
                     catch (IOException) {
                         // a file still open elsewhere stays in the temporary directory
                     }
                 }
             }
-            m_Paths.Clear();
+            Clear();
         }
 
         private static string SafeName(string name) {
