@@ -21,7 +21,7 @@ namespace Telvovio.General.ApplicationInterface
 		/// <summary>
 		/// ctor
 		/// </summary>
-		public GGroupOperationResult() : base(GOperationResultKind.Success, null, null) { }
+		public GGroupOperationResult() : base(GOperationResultKind.Success, (GString)null, null) { }
 
 		/// <summary>
 		/// ctor

@@ -101,7 +101,7 @@ namespace Telvovio.General.ApplicationInterface
         [SecuritySafeCritical]
         public override string ToString()
         {
-            return string.Format("{0}{1}:{2}", m_eFilterType == FilterType.Inclusive ? "+" : "-",
+            return string.Format("{0}{1}:{2}", m_eFilterType == FilterType.Include ? "+" : "-",
                                  m_eFilterUse.ToString(), m_sFilter);
         }
 

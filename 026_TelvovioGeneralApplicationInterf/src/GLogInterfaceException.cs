@@ -9,7 +9,7 @@ namespace Telvovio.General.ApplicationInterface
 	/// </summary>
 	[Serializable]
 	[SecurityCritical]
-	public class GLogInterfaceException : GException
+	public partial class GLogInterfaceException : GException
 	{
 		/// <summary>
 		/// Konstruktor pro deserializaci

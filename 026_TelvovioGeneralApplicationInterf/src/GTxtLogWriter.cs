@@ -543,7 +543,7 @@ namespace Telvovio.General.ApplicationInterface
 
 		private string UpdatedFileName(string outputFile, MoreFilesMode moreFiles, GLogMessage logMessage)
 		{
-			if (moreFiles == MoreFilesMode.DoNot)
+			if (moreFiles == MoreFilesMode.None)
 			{
 				return outputFile;
 			}
