@@ -9,6 +9,7 @@ namespace Telvovio.App.Interface
     public enum AppLogicModel
     {
         GINIS,
-        Implicit
+        Implicit,
+        PerObject
     }
 }
