@@ -10,6 +10,7 @@ namespace Telvovio.App.Interface
     {
         GINIS,
         Implicit,
-        PerObject
+        PerObject,
+        PerCall
     }
 }
