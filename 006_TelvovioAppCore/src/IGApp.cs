@@ -16,7 +16,14 @@ namespace Telvovio.App.Core
         XML_1_0 = 3,
         JSON_2_0 = 4,
         Http = 5,
-        None = 6
+        None = 6,
+        JSON_1_5 = 7,
+        EslJson = 8,
+        JSON = 9,
+        MultipartJSON = 10,
+        GPNG = 11,
+        Ginis = 12,
+        JSON2_0 = JSON_2_0
 	}
     
     public interface IMethodInvoker

@@ -6,7 +6,7 @@ namespace Telvovio.App.Server
 	{
 		public readonly string[] Files;
 
-		public InvokeMethodInput2(Protocols protocol, byte[] binaryRequest, string[] files)
+		public InvokeMethodInput2(Protocols protocol, byte[] binaryRequest, string[] files = null)
 		{
 			Protocol = protocol;
 			BinaryRequest = binaryRequest;
