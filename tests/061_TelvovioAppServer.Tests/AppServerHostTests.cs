@@ -141,6 +141,8 @@ namespace Telvovio.App.Server.Tests
 
 namespace Telvovio.App.Server.Tests
 {
+    // Both register the host application of the test domain, so they do not run side by side.
+    [Collection("Application of the domain")]
     public class MicroSBTaskProcessorTests
     {
         [Fact]
@@ -158,6 +160,48 @@ namespace Telvovio.App.Server.Tests
             Assert.Null(again.Result);
             Assert.Equal(JobState.Complete, GAbstractApplication.Current.Jobs[taskEvent.ID.ToString()].State);
             Assert.False(processor.OnEvent(new CoreMicroSB_Event()).Handled);
+        }
+    }
+}
+
+namespace Telvovio.App.Server.Tests
+{
+    using Telvovio.App.Core;
+
+    [Collection("Application of the domain")]
+    public class TicketManagerTests
+    {
+        private sealed class RecordingApplication : IApplication
+        {
+            public readonly List<string[]> Actions = new List<string[]>();
+            public void Start(Dictionary<string, string> applicationConfigSet) { }
+            public void Stop() { }
+            public IMethodInvoker GetMethodInvoker() => null;
+            public Dictionary<string, string> GetConfiguration() => new Dictionary<string, string>();
+            public List<IAppModule> GetModules() => new List<IAppModule>();
+            public string[] DoAction(params string[] args) { Actions.Add(args); return new string[0]; }
+        }
+
+        [Fact]
+        public void TicketsAreFoundByIdAndRemovedFromTheApplicationAfterThirtyIdleMinutes()
+        {
+            GApgApplication apg = GApplicationLoader.RegisterAndStart<GApgApplication>(new Dictionary<string, string> { { "APPLICATION_NAME", "TEST" } }, null, true);
+            var app = new RecordingApplication();
+            var holder = new GNet48ApplicationHolder { ApplicationName = "GIN", Application = app };
+            apg.ApplicationHolders.Add(holder);
+
+            GAppServerTicket fresh = apg.TicketManager.CreateApgTicket(holder, new ExtensionAttribute("typ", "APG"));
+            GAppServerTicket idle = apg.TicketManager.CreateApgTicket(holder);
+            idle.LastUsed = DateTime.Now.AddMinutes(-31);
+
+            Assert.Same(holder, apg.TicketManager.FindByTicketId(fresh.TicketID).Item1);
+            Assert.Equal("APG", fresh.TransferClaims()["typ"]);
+            Assert.Null(apg.TicketManager.FindByTicketId("unknown"));
+
+            ((IGAppServerTicketManager)apg.TicketManager).ClearExpiredTickets();
+
+            Assert.Equal(new[] { fresh }, holder.Tickets.ToArray());
+            Assert.Equal(new[] { "TICKET_REMOVE", idle.TicketID }, app.Actions.Single());
         }
     }
 }
