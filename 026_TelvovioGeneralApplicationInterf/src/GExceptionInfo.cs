@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Newtonsoft.Json;
 using Telvovio.General;
+using Telvovio.Support.Database;
 #endregion namespace
 
 namespace Telvovio.General.ApplicationInterface

@@ -8,9 +8,9 @@ namespace Telvovio.General {
     /// The members of a DTO class by name: its public instance fields and its public read-write
     /// properties, found once per class. Names ignore case, as column names do.
     /// </summary>
-    public class GDtoAccessor : IEnumerable<GDtoAccessor.Field> {
+    public partial class GDtoAccessor : IEnumerable<GDtoAccessor.Field> {
         /// <summary>One member of the DTO.</summary>
-        public class Field {
+        public partial class Field {
             private readonly MemberInfo m_Member;
 
             internal Field(MemberInfo member) {

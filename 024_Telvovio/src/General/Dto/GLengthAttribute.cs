@@ -6,7 +6,7 @@ namespace Telvovio.General {
     /// places of a number. FixedLength (the bool form) is false for a VARCHAR column.
     /// </summary>
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, Inherited = true, AllowMultiple = false)]
-    public class GLengthAttribute : Attribute {
+    public partial class GLengthAttribute : Attribute {
         /// <summary>Width of a short description.</summary>
         public const int enumLengthPopis50 = 50;
         /// <summary>Width of a name.</summary>

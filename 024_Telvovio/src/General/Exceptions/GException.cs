@@ -16,7 +16,7 @@ namespace Telvovio.General {
     /// code and the arguments.
     /// </summary>
     [Serializable]
-    public class GException : Exception, IGObject {
+    public partial class GException : Exception, IGObject {
         /// <summary>
         /// Marks a value of <see cref="AdditionalData"/> that is kept whole when the data of an
         /// exception chain is collected (GExceptionInfo.GetExceptionData).

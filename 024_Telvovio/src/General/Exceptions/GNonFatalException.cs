@@ -8,7 +8,7 @@ namespace Telvovio.General {
     /// An error the user can act on (a rule of the application refused the operation). The one exception the application server hands to the client as it is; the client shows its message without treating it as a failure.
     /// </summary>
     [Serializable]
-    public class GNonFatalException : GException {
+    public partial class GNonFatalException : GException {
         public GNonFatalException()
             : base() {
         }

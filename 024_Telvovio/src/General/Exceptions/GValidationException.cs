@@ -8,7 +8,7 @@ namespace Telvovio.General {
     /// A value failed the validation of its field.
     /// </summary>
     [Serializable]
-    public class GValidationException : GNonFatalException {
+    public partial class GValidationException : GNonFatalException {
         public GValidationException()
             : base() {
         }
