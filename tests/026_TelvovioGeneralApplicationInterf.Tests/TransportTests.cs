@@ -1,0 +1,39 @@
+using System.IO;
+using Telvovio.App.Core;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Xunit;
+
+namespace Telvovio.General.ApplicationInterface.Tests
+{
+    public class TransportTests
+    {
+        [Fact]
+        public void JsonSerializerRoundTripsRequestWithTypedValues()
+        {
+            IAppServerMessageSerializer serializer = new AppServerJsonMessageSerializer();
+            var signature = new[] { typeof(GString), typeof(GInt16), typeof(GString) };
+            var request = new GAppServerTransportRequest
+            {
+                ticket = "T-1",
+                type = typeof(IGActivatorTestLogic).AssemblyQualifiedName,
+                name = "Greet",
+                signature = signature,
+                inargs = new object[] { new GString("Eva"), new GInt16(7), null }
+            };
+            var context = new AppServerMessageSerializerContext(signature, typeof(GString));
+
+            var stream = new MemoryStream();
+            serializer.Serialize(stream, request, context);
+            stream.Position = 0;
+            var read = serializer.Deserialize<GAppServerTransportRequest>(stream, context);
+
+            Assert.Equal("application/json", serializer.MimeType);
+            Assert.Equal(new object[] { "T-1", "Greet" }, new object[] { read.ticket, read.name });
+            Assert.Equal(signature, read.signature);
+            Assert.Equal("Eva", Assert.IsType<GString>(read.inargs[0]).BaseValue);
+            Assert.Equal((short)7, Assert.IsType<GInt16>(read.inargs[1]).BaseValue);
+            Assert.Null(read.inargs[2]);
+        }
+    }
+}
