@@ -9,7 +9,12 @@ namespace Telvovio.Calletix.NativeClient
         canUpdate = 1,
         updateNeeded = 2,
         oldWebApp = 3,
-        unknownState = 4
+        unknownState = 4,
+        // States the hosts 020/021 report and test for.
+        notSupportedVersion = 5,
+        StronglyRecommended = 6,
+        Required = 7,
+        SpecialError = 8
     }
 
     public delegate void VersionUpdateDelegate(VersionStateEnum state);

@@ -5,7 +5,7 @@ using Telvovio.Security.Service;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.DocumentEngine;
 using Telvovio.Support.Mail;
-using SelroLixNET;
+using SelroLix;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -34,7 +34,8 @@ namespace Telvovio.Tools.WsClient
       SendHashed,
       SendPlainText,
       HttpBasic,
-      HttpDigest
+      HttpDigest,
+      NoneSecurity
     }
 
     public string Name

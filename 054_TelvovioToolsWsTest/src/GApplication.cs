@@ -26,7 +26,7 @@ namespace Telvovio.Tools.WsTest
 		private string m_sCertificateThumbprint = string.Empty;
 
 		private GWebServiceUserProcess.WseVersion m_eWseVersion  = GWebServiceUserProcess.WseVersion.WseVersion3_0;
-		private GWsClient.PasswordOption          m_ePasswordOption = GWsClient.PasswordOption.Hashed;
+		private GWsClient.PasswordOption          m_ePasswordOption = GWsClient.PasswordOption.SendHashed;
 		private short                             m_nTimeout        = 100;
 		private int                               m_nMaxMessageSize = 0;
 		private bool                              m_bAllowUnstrustedSslCertificate = false;
@@ -177,12 +177,12 @@ namespace Telvovio.Tools.WsTest
 							{
 								if(arguments[nIndex + 1] == "hashed")
 								{
-									m_ePasswordOption = GWsClient.PasswordOption.Hashed;
+									m_ePasswordOption = GWsClient.PasswordOption.SendHashed;
 									continue;
 								}
 								else if(arguments[nIndex + 1] == "plain-text")
 								{
-									m_ePasswordOption = GWsClient.PasswordOption.PlainText;
+									m_ePasswordOption = GWsClient.PasswordOption.SendPlainText;
 									continue;
 								}
 								else if(arguments[nIndex + 1] == "http-basic")
