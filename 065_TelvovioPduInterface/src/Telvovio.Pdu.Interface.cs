@@ -102,7 +102,7 @@ namespace Telvovio.Pdu.Interface
                     // and the last one wins for xmlDoc, xmlPath and sipName.
                     if (fi.Name.ToUpper().Contains("METS_"))
                     {
-                        xmlPath = string.Format("{0}\\{1}", dirPath, fi.Name);
+                        xmlPath = string.Format("{0}/{1}", dirPath, fi.Name);
                         //nactu MAIN.xml
                         xmlDoc = new XmlDocument();
                         xmlDoc.Load(xmlPath);
@@ -222,7 +222,7 @@ namespace Telvovio.Pdu.Interface
                 #endregion
 
 
-                string metsPath = string.Format(@"{0}\METS_{1}.xml", pspDirPath, pspName);
+                string metsPath = string.Format(@"{0}/METS_{1}.xml", pspDirPath, pspName);
                 // The METS is written to disk before signing and validation, because both steps
                 // work on the file at metsPath.
                 GIOSupport.BytesToFile(GXmlWorker.SerializeToXmlUTF8(met), metsPath, true);
@@ -234,7 +234,7 @@ namespace Telvovio.Pdu.Interface
                 XmlDocument pspMets = new XmlDocument();
                 // Reloads the document from the file just written, so signing works on the
                 // serialized form rather than on the object graph.
-                pspMets.Load(string.Format(@"{0}\METS_{1}.xml", pspDirPath, pspName));
+                pspMets.Load(string.Format(@"{0}/METS_{1}.xml", pspDirPath, pspName));
 
                 #endregion
 
@@ -261,7 +261,7 @@ namespace Telvovio.Pdu.Interface
                 string valRes = "";
                 // Validation failure aborts before the checksum and info files are written. The
                 // METS file is left on disk.
-                if (!GSipCommon.ValidateMets(metsPath, ref valRes))
+                if (!GSipCommon.ValidateMets(metsPath, out valRes))
                 {
                     throw (new GNonFatalException(29500003,
                         29550003, valRes));
@@ -321,15 +321,15 @@ namespace Telvovio.Pdu.Interface
             out List<divType> structMapDivs)
         {
             // All five subfolders must exist. GetFiles throws for a missing folder.
-            DirectoryInfo dirAlto = new DirectoryInfo(pspDirPath + @"\ALTO");
+            DirectoryInfo dirAlto = new DirectoryInfo(pspDirPath + @"/ALTO");
             FileInfo[] arrAlto = dirAlto.GetFiles();
-            DirectoryInfo dirAMD = new DirectoryInfo(pspDirPath + @"\amdSec");
+            DirectoryInfo dirAMD = new DirectoryInfo(pspDirPath + @"/amdSec");
             FileInfo[] arrAMD = dirAMD.GetFiles();
-            DirectoryInfo dirMasterCopy = new DirectoryInfo(pspDirPath + @"\masterCopy");
+            DirectoryInfo dirMasterCopy = new DirectoryInfo(pspDirPath + @"/masterCopy");
             FileInfo[] arMasterCopy = dirMasterCopy.GetFiles();
-            DirectoryInfo dirTxt = new DirectoryInfo(pspDirPath + @"\txt");
+            DirectoryInfo dirTxt = new DirectoryInfo(pspDirPath + @"/txt");
             FileInfo[] arTxt = dirTxt.GetFiles();
-            DirectoryInfo dirUserCopy = new DirectoryInfo(pspDirPath + @"\userCopy");
+            DirectoryInfo dirUserCopy = new DirectoryInfo(pspDirPath + @"/userCopy");
             FileInfo[] arUserCopy = dirUserCopy.GetFiles();
 
             //kontrola zda jsou soubory ve vsech adresarch
@@ -397,7 +397,7 @@ namespace Telvovio.Pdu.Interface
             info.size = (uint)GetDirectorySize(pspDir, out fileCount);
             info.sizeSpecified = true;
             //vyjmu z nej info soubor (nemuze tam byt)
-            string infoPath = pspDir + @"\info.xml";
+            string infoPath = pspDir + @"/info.xml";
             // info.xml is about to be overwritten and is not listed as an item, so an existing
             // copy is taken out of the count.
             if (File.Exists(infoPath))
@@ -476,7 +476,7 @@ namespace Telvovio.Pdu.Interface
                                     List<fileType> txt, List<fileType> amd)
         {
             // File.Create truncates an existing file, so rerunning starts from an empty list.
-            string md5Path = string.Format(@"{0}\{1}.md5", pspDir, pspName);
+            string md5Path = string.Format(@"{0}/{1}.md5", pspDir, pspName);
             //vytvorim soubor
             using (FileStream _ = File.Create(md5Path))
             {
@@ -488,10 +488,10 @@ namespace Telvovio.Pdu.Interface
             AddRecordToMd5File(md5Path, master);
             AddRecordToMd5File(md5Path, txt);
             AddRecordToMd5File(md5Path, user);
-            string metsPath = string.Format(@"{0}\METS_{1}.xml", pspDir, pspName);
+            string metsPath = string.Format(@"{0}/METS_{1}.xml", pspDir, pspName);
             // The METS entry uses the same SHA-1 hex hash as the per-file CHECKSUM values, despite
             // the .md5 name.
-            File.AppendAllText(md5Path, Environment.NewLine + string.Format("{0} {1}", new GHash(null).ComputeToHexa(GIOSupport.FileToBytes(metsPath), GHashAlgEnum.H_SHA1),
+            File.AppendAllText(md5Path, Environment.NewLine + string.Format("{0} {1}", new GHash(null).ComputeToHexa(GIOSupport.FileToBytes(metsPath), GHashAlgEnum.SHA1),
                 string.Format(@".\METS_{0}.xml", pspName)));
         }
 
@@ -592,7 +592,7 @@ namespace Telvovio.Pdu.Interface
             // SEQ is zero-based, like ORDER.
             f.SEQ = pos;
             f.SEQSpecified = true;
-            f.CHECKSUM = new GHash(null).ComputeToHexa(GIOSupport.FileToBytes(files[pos].FullName), GHashAlgEnum.H_SHA1);
+            f.CHECKSUM = new GHash(null).ComputeToHexa(GIOSupport.FileToBytes(files[pos].FullName), GHashAlgEnum.SHA1);
             f.CHECKSUMTYPESpecified = true;
             f.CHECKSUMTYPE = mdSecTypeMdRefCHECKSUMTYPE.SHA1;
             f.CREATED = files[pos].CreationTime;
@@ -851,7 +851,7 @@ namespace Telvovio.Pdu.Interface
                 od.Files = new List<GPspPageInfo>();
                 // Page IDs start at 1 here, e.g. "PageID_1".
                 int i = 1; //id stranek
-                DirectoryInfo di = new DirectoryInfo(pspDirPath + @"\masterCopy");
+                DirectoryInfo di = new DirectoryInfo(pspDirPath + @"/masterCopy");
                 FileInfo[] fis = di.GetFiles();
                 foreach (FileInfo fi in fis)
                 {

@@ -555,7 +555,7 @@ namespace Telvovio.PspEditor.WinClient
             CopyFiles(m_oAltoFiles, "ALTO", pspDir, pspName, "ALTO");
             CopyFiles(m_oAmdSecFiles, "amdSec", pspDir, pspName, "AMD_METS");
             CopyFiles(m_oMasterCopyFiles, "masterCopy", pspDir, pspName, "MC");
-            CopyFiles(m_oTxtFiles, "TXT", pspDir, pspName, "TXT");
+            CopyFiles(m_oTxtFiles, "txt", pspDir, pspName, "TXT");
             CopyFiles(m_oUserCopyFiles, "userCopy", pspDir, pspName, "UC");
         }
 
