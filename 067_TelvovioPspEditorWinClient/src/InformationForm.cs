@@ -69,7 +69,7 @@ namespace Telvovio.PspEditor.WinClient
             this.pnlButtons.Controls.Add(this.btnPokracovat);
             this.pnlButtons.Controls.Add(this.btnZrusit);
             this.pnlButtons.Dock = DockStyle.Bottom;
-            this.pnlButtons.Height = 40;
+            this.pnlButtons.Size = new Size(570, 40);
             this.pnlButtons.Name = "pnlButtons";
             // 
             // btnPokracovat

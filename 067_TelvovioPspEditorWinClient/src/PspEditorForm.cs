@@ -99,7 +99,7 @@ namespace Telvovio.PspEditor.WinClient
             this.pnlButtons.Controls.Add(this.btnVytvorit);
             this.pnlButtons.Controls.Add(this.btnZavrit);
             this.pnlButtons.Dock = DockStyle.Bottom;
-            this.pnlButtons.Height = 40;
+            this.pnlButtons.Size = new Size(890, 40);
             this.pnlButtons.Name = "pnlButtons";
             // 
             // btnVytvorit

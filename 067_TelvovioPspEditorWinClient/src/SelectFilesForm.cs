@@ -97,7 +97,7 @@ namespace Telvovio.PspEditor.WinClient
             // txtPopis
             // 
             this.txtPopis.Dock = DockStyle.Top;
-            this.txtPopis.Height = 90;
+            this.txtPopis.Size = new Size(600, 90);
             this.txtPopis.Multiline = true;
             this.txtPopis.ReadOnly = true;
             this.txtPopis.ScrollBars = ScrollBars.Vertical;
@@ -118,7 +118,7 @@ namespace Telvovio.PspEditor.WinClient
             this.pnlRight.Controls.Add(this.btnPridat);
             this.pnlRight.Controls.Add(this.btnOdebrat);
             this.pnlRight.Dock = DockStyle.Right;
-            this.pnlRight.Width = 110;
+            this.pnlRight.Size = new Size(110, 250);
             this.pnlRight.Name = "pnlRight";
             // 
             // btnPridat
@@ -144,7 +144,7 @@ namespace Telvovio.PspEditor.WinClient
             this.pnlButtons.Controls.Add(this.btnOk);
             this.pnlButtons.Controls.Add(this.btnZrusit);
             this.pnlButtons.Dock = DockStyle.Bottom;
-            this.pnlButtons.Height = 40;
+            this.pnlButtons.Size = new Size(600, 40);
             this.pnlButtons.Name = "pnlButtons";
             // 
             // btnOk
