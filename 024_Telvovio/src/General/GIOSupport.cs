@@ -1,0 +1,28 @@
+using System.IO;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// File helpers: whole files to and from byte arrays.
+    /// </summary>
+    public static class GIOSupport {
+        /// <summary>Writes the bytes to the file, replacing it.</summary>
+        public static void BytesToFile(byte[] data, string path) {
+            BytesToFile(data, path, true);
+        }
+
+        /// <summary>
+        /// Writes the bytes to the file. An existing file is replaced when overwrite is true; otherwise an
+        /// IOException is thrown.
+        /// </summary>
+        public static void BytesToFile(byte[] data, string path, bool overwrite) {
+            using (FileStream fs = new FileStream(path, overwrite ? FileMode.Create : FileMode.CreateNew, FileAccess.Write)) {
+                fs.Write(data, 0, data.Length);
+            }
+        }
+
+        /// <summary>The content of the file.</summary>
+        public static byte[] FileToBytes(string path) {
+            return File.ReadAllBytes(path);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.IO;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Temporary files of the application.
+    /// </summary>
+    public static class GTempFiles {
+        /// <summary>The temporary folder of the user (created when missing).</summary>
+        public static string GetTempDirectory() {
+            string path = Path.GetTempPath();
+            Directory.CreateDirectory(path);
+            return path;
+        }
+    }
+}

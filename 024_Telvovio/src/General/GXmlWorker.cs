@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// XML helpers: serialization of XSD classes, namespace managers for XPath and schema validation.
+    /// </summary>
+    public class GXmlWorker {
+        /// <summary>
+        /// Serializes the object with XmlSerializer into UTF-8 bytes (no byte order mark).
+        /// </summary>
+        public static byte[] SerializeToXmlUTF8(object value) {
+            XmlSerializer serializer = new XmlSerializer(value.GetType());
+            using (MemoryStream ms = new MemoryStream()) {
+                XmlWriterSettings settings = new XmlWriterSettings { Encoding = new UTF8Encoding(false), Indent = true };
+                using (XmlWriter writer = XmlWriter.Create(ms, settings)) {
+                    serializer.Serialize(writer, value);
+                }
+                return ms.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// Deserializes the node (a document or an element) into T.
+        /// </summary>
+        public static T DeserializeXml<T>(XmlNode node) {
+            XmlSerializer serializer = new XmlSerializer(typeof(T));
+            using (XmlNodeReader reader = new XmlNodeReader(node)) {
+                return (T)serializer.Deserialize(reader);
+            }
+        }
+
+        /// <summary>
+        /// Deserializes the XML text into T.
+        /// </summary>
+        public static T DeserializeXml<T>(string xml) {
+            XmlSerializer serializer = new XmlSerializer(typeof(T));
+            using (StringReader reader = new StringReader(xml)) {
+                return (T)serializer.Deserialize(reader);
+            }
+        }
+
+        /// <summary>
+        /// A namespace manager holding every namespace declared in the document, so that XPath can use
+        /// the prefix that LookupPrefix returns for a namespace. A namespace declared only as the default
+        /// namespace (xmlns="…") gets a generated prefix "ns1", "ns2"…, since XPath has no default namespace.
+        /// </summary>
+        public static XmlNamespaceManager CreateNamespaceManager(XmlDocument doc) {
+            XmlNamespaceManager mngr = new XmlNamespaceManager(doc.NameTable);
+            List<string> defaults = new List<string>();
+            foreach (XmlNode node in doc.SelectNodes("//*")) {
+                foreach (XmlAttribute attr in node.Attributes) {
+                    if (attr.Prefix == "xmlns") {
+                        if (attr.LocalName != "xml" && attr.LocalName != "xmlns" && mngr.LookupNamespace(attr.LocalName) == null) {
+                            mngr.AddNamespace(attr.LocalName, attr.Value);
+                        }
+                    }
+                    else if (attr.Name == "xmlns" && attr.Value.Length > 0 && !defaults.Contains(attr.Value)) {
+                        defaults.Add(attr.Value);
+                    }
+                }
+            }
+            int i = 0;
+            foreach (string ns in defaults) {
+                if (!String.IsNullOrEmpty(mngr.LookupPrefix(ns))) {
+                    continue;
+                }
+                string prefix;
+                do {
+                    prefix = "ns" + (++i);
+                } while (mngr.LookupNamespace(prefix) != null);
+                mngr.AddNamespace(prefix, ns);
+            }
+            return mngr;
+        }
+
+        /// <summary>
+        /// Validates the XML file against the schemas stored as manifest resources of the assembly.
+        /// Returns false with the reason when a schema resource is missing, the file does not load or it
+        /// breaks a schema; the reason lists every error found.
+        /// </summary>
+        public bool ValidateXml(string xmlPath, List<string> schemaResources, Assembly assembly, out string error) {
+            error = "";
+            XmlSchemaSet schemas = new XmlSchemaSet();
+            schemas.XmlResolver = null;
+            foreach (string name in schemaResources) {
+                Stream stream = assembly.GetManifestResourceStream(name);
+                if (stream == null) {
+                    error = String.Format("Schéma {0} nebylo v sestavení {1} nalezeno.", name, assembly.GetName().Name);
+                    return false;
+                }
+                using (stream) {
+                    using (XmlReader schemaReader = XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null })) {
+                        schemas.Add(null, schemaReader);
+                    }
+                }
+            }
+            StringBuilder errors = new StringBuilder();
+            XmlReaderSettings settings = new XmlReaderSettings { ValidationType = ValidationType.Schema, Schemas = schemas, XmlResolver = null };
+            settings.ValidationEventHandler += (sender, e) => {
+                if (e.Severity == XmlSeverityType.Error) {
+                    errors.AppendLine(String.Format("({0},{1}) {2}", e.Exception == null ? 0 : e.Exception.LineNumber, e.Exception == null ? 0 : e.Exception.LinePosition, e.Message));
+                }
+            };
+            try {
+                using (XmlReader reader = XmlReader.Create(xmlPath, settings)) {
+                    while (reader.Read()) {
+                    }
+                }
+            }
+            catch (XmlException e) {
+                errors.AppendLine(e.Message);
+            }
+            error = errors.ToString().TrimEnd();
+            return error.Length == 0;
+        }
+    }
+}
