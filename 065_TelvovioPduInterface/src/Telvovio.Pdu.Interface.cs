@@ -1,7 +1,8 @@
-using System;
+﻿using System;
 using System.IO;
 using System.Text;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml;
 using Telvovio.General;
 using Telvovio.Security.Service;
@@ -322,15 +323,15 @@ namespace Telvovio.Pdu.Interface
         {
             // All five subfolders must exist. GetFiles throws for a missing folder.
             DirectoryInfo dirAlto = new DirectoryInfo(pspDirPath + @"/ALTO");
-            FileInfo[] arrAlto = dirAlto.GetFiles();
+            FileInfo[] arrAlto = dirAlto.GetFiles().OrderBy(f => f.Name, StringComparer.OrdinalIgnoreCase).ToArray();
             DirectoryInfo dirAMD = new DirectoryInfo(pspDirPath + @"/amdSec");
-            FileInfo[] arrAMD = dirAMD.GetFiles();
+            FileInfo[] arrAMD = dirAMD.GetFiles().OrderBy(f => f.Name, StringComparer.OrdinalIgnoreCase).ToArray();
             DirectoryInfo dirMasterCopy = new DirectoryInfo(pspDirPath + @"/masterCopy");
-            FileInfo[] arMasterCopy = dirMasterCopy.GetFiles();
+            FileInfo[] arMasterCopy = dirMasterCopy.GetFiles().OrderBy(f => f.Name, StringComparer.OrdinalIgnoreCase).ToArray();
             DirectoryInfo dirTxt = new DirectoryInfo(pspDirPath + @"/txt");
-            FileInfo[] arTxt = dirTxt.GetFiles();
+            FileInfo[] arTxt = dirTxt.GetFiles().OrderBy(f => f.Name, StringComparer.OrdinalIgnoreCase).ToArray();
             DirectoryInfo dirUserCopy = new DirectoryInfo(pspDirPath + @"/userCopy");
-            FileInfo[] arUserCopy = dirUserCopy.GetFiles();
+            FileInfo[] arUserCopy = dirUserCopy.GetFiles().OrderBy(f => f.Name, StringComparer.OrdinalIgnoreCase).ToArray();
 
             //kontrola zda jsou soubory ve vsech adresarch
             if (arrAlto.Length != arrAMD.Length || arrAlto.Length != arMasterCopy.Length || arrAlto.Length != arTxt.Length ||
@@ -852,7 +853,7 @@ namespace Telvovio.Pdu.Interface
                 // Page IDs start at 1 here, e.g. "PageID_1".
                 int i = 1; //id stranek
                 DirectoryInfo di = new DirectoryInfo(pspDirPath + @"/masterCopy");
-                FileInfo[] fis = di.GetFiles();
+                FileInfo[] fis = di.GetFiles().OrderBy(f => f.Name, StringComparer.OrdinalIgnoreCase).ToArray();
                 foreach (FileInfo fi in fis)
                 {
                     // The first three characters of each file name are dropped before removing the
