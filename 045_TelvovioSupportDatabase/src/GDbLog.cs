@@ -50,7 +50,7 @@ namespace Telvovio.Support.Database
         }
 
         [DebuggerStepThrough]
-        public void TraceOut(LogLevel level, LogId logid, string sOut, bool secret)
+        public void TraceOut(LogLevel level, LogId logid, string sOut, bool secret = false)
         {
             // Info is the fallback for any undefined level value.
             NLog.LogLevel nllevel = NLog.LogLevel.Info;

@@ -1628,7 +1628,7 @@ namespace Telvovio.Support.Database
                 // is stored in several pieces.
                 string sql2 = "SELECT seqno, data FROM informix.sysprocbody WHERE procid = ? AND datakey = 'T' ORDER BY seqno";
                 DataTable procBody = new DataTable();
-                FillDataTableX(procBody, sql2, new GInt32(procId));
+                FillDataTableX(procBody, sql2, new GInt32(procId.Value));
                 foreach (DataRow r in procBody.Rows)
                 {
                     if (!(r[1] is DBNull))
@@ -1661,7 +1661,7 @@ namespace Telvovio.Support.Database
                 // This is the same seqno-ordered concatenation of text pieces as for procedures.
                 string sql2 = "SELECT seqno, data FROM informix.sysprocbody WHERE procid = ? AND datakey = 'T' ORDER BY seqno";
                 DataTable procBody = new DataTable();
-                FillDataTableX(procBody, sql2, new GInt32(procId));
+                FillDataTableX(procBody, sql2, new GInt32(procId.Value));
                 foreach (DataRow r in procBody.Rows)
                 {
                     if (!(r[1] is DBNull))

@@ -356,7 +356,7 @@ namespace Telvovio.Support.Database
 				// when the chunks are appended without separators.
 				string sql2 = "SELECT seqno, data FROM informix.sysprocbody WHERE procid = ? AND datakey = 'T' ORDER BY seqno";
 				DataTable lcDataTable = new DataTable();
-				FillDataTableX(lcDataTable, sql2, new IGDbType[] { new GInt32(procId) });
+				FillDataTableX(lcDataTable, sql2, new IGDbType[] { new GInt32(procId.Value) });
 				foreach (DataRow lcRow in lcDataTable.Rows) {
 					var lcValue = lcRow[1];
 					if (!(lcValue is System.DBNull)) {
@@ -385,7 +385,7 @@ namespace Telvovio.Support.Database
 			if (procId.HasValue) {
 				string sql2 = "SELECT seqno, data FROM informix.sysprocbody WHERE procid = ? AND datakey = 'T' ORDER BY seqno";
 				DataTable lcDataTable = new DataTable();
-				FillDataTableX(lcDataTable, sql2, new IGDbType[] { new GInt32(procId) });
+				FillDataTableX(lcDataTable, sql2, new IGDbType[] { new GInt32(procId.Value) });
 				foreach (DataRow lcRow in lcDataTable.Rows) {
 					var lcValue = lcRow[1];
 					if (!(lcValue is System.DBNull)) {

@@ -1,0 +1,25 @@
+namespace Telvovio.Iszr.Interface {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAbstract:v1")]
+    public abstract partial class IszrZadostAsyncAbstractType {
+        
+        private object zadostInfoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Type=typeof(ZadostInfoType))]
+        public object ZadostInfo {
+            get {
+                return this.zadostInfoField;
+            }
+            set {
+                this.zadostInfoField = value;
+            }
+        }
+    }
+}
