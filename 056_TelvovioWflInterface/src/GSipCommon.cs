@@ -204,7 +204,7 @@ namespace Telvovio.Wfl.Interface
 					GXmlSignature.SignatureTypeEnum.Enveloped,
 					GXmlSignature.SignatureMethodEnum.RSASHA256,
 					GXmlSignature.DigestMethodEnum.SHA256, true, true, false, referenceAttributeName, referenceAttributeValue,
-					true, true, new GXAdESDescriptor { AddProductionPlace = false, TimeStampInfo = addTs ? timeStampInfo : null, XAdESVersion = GXAdESDescriptor.XAdESVersionEnum.V141 },
+					true, true, new GXAdESDescriptor { AddProductionPlace = false, TimeStampInfo = addTs ? timeStampInfo : null, XAdESVersion = GXAdESDescriptor.XAdESVersionEnum.XAdES_v1_4_1 },
 					"ds", true, true);
 			}
 		}
