@@ -1,0 +1,109 @@
+// Stand-in for SecureBlackbox (SecureBlackbox.dll), namespaces SBCustomCertStorage and SBX509
+// (TElX509CertificateChain): certificate lists in memory and chain building over them with
+// System.Security.Cryptography.X509Certificates.X509Chain.
+using System.Collections.Generic;
+using System.Security.Cryptography.X509Certificates;
+using SBX509;
+
+namespace SBCustomCertStorage
+{
+    public class TElCustomCertStorage : SBBaseClasses.TSBControlBase
+    {
+        protected readonly List<TElX509Certificate> m_oCerts = new List<TElX509Certificate>();
+
+        public int Count
+        {
+            get { return m_oCerts.Count; }
+        }
+
+        public TElX509Certificate get_Certificates(int index)
+        {
+            return m_oCerts[index];
+        }
+
+        /// <summary>Adds the certificate; a certificate already held (same DER) is not added twice.</summary>
+        public virtual void Add(TElX509Certificate cert, bool copyPrivateKey)
+        {
+            foreach (TElX509Certificate c in m_oCerts)
+            {
+                if (c.Certificate.Thumbprint == cert.Certificate.Thumbprint)
+                {
+                    return;
+                }
+            }
+            m_oCerts.Add(cert);
+        }
+
+        /// <summary>
+        /// The chain of the certificate from itself up to the last issuer found among the held
+        /// certificates (signatures checked by X509Chain; trust and time are not judged here).
+        /// </summary>
+        public TElX509CertificateChain BuildChain(TElX509Certificate cert)
+        {
+            TElX509CertificateChain result = new TElX509CertificateChain();
+            if (cert == null)
+            {
+                return result;
+            }
+            X509Chain chain = new X509Chain();
+            chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
+            chain.ChainPolicy.VerificationFlags = X509VerificationFlags.AllFlags;
+            foreach (TElX509Certificate c in m_oCerts)
+            {
+                chain.ChainPolicy.ExtraStore.Add(c.Certificate);
+            }
+            chain.Build(cert.Certificate);
+            foreach (X509ChainElement e in chain.ChainElements)
+            {
+                TElX509Certificate held = Find(e.Certificate.Thumbprint);
+                if (held == null)
+                {
+                    held = new TElX509Certificate();
+                    held.FromX509Certificate2(e.Certificate);
+                }
+                result.Add(held);
+            }
+            return result;
+        }
+
+        private TElX509Certificate Find(string thumbprint)
+        {
+            foreach (TElX509Certificate c in m_oCerts)
+            {
+                if (c.Certificate.Thumbprint == thumbprint)
+                {
+                    return c;
+                }
+            }
+            return null;
+        }
+    }
+
+    public class TElMemoryCertStorage : TElCustomCertStorage
+    {
+    }
+}
+
+namespace SBX509
+{
+    /// <summary>A certificate chain, the certificate itself first.</summary>
+    public class TElX509CertificateChain
+    {
+        private readonly List<TElX509Certificate> m_oCerts = new List<TElX509Certificate>();
+
+        internal void Add(TElX509Certificate cert)
+        {
+            m_oCerts.Add(cert);
+        }
+
+        public int Count
+        {
+            get { return m_oCerts.Count; }
+        }
+
+        public TElX509Certificate get_Certificates(int index)
+        {
+            return m_oCerts[index];
+        }
+    }
+}

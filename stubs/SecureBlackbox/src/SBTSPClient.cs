@@ -1,0 +1,132 @@
+// Stand-in for SecureBlackbox (SecureBlackbox.dll), namespaces SBTSPClient and SBCMS: an RFC 3161
+// time-stamp token (CMS SignedData holding a TSTInfo) read with System.Security.Cryptography.Pkcs.SignedCms.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Security.Cryptography.Pkcs;
+using SBCustomCertStorage;
+using SBStandIn;
+using SBX509;
+using SBX509Ext;
+
+namespace SBTSPClient
+{
+    public class TElClientTSPInfo : SBBaseClasses.TSBControlBase
+    {
+        private SignedCms m_oCms;
+        private readonly TElMemoryCertStorage m_oCertificates = new TElMemoryCertStorage();
+
+        /// <summary>Generation time of the token (UTC).</summary>
+        public DateTime Time { get; private set; }
+
+        /// <summary>Hash of the time-stamped data (the hashedMessage of the message imprint).</summary>
+        public byte[] MessageImprint { get; private set; }
+
+        /// <summary>DER content bytes of the OID of the imprint's hash algorithm.</summary>
+        public byte[] HashAlgorithm { get; private set; }
+
+        public byte[] SerialNumber { get; private set; }
+
+        public bool TSANameSet { get; private set; }
+
+        public TElGeneralName TSAName { get; private set; }
+
+        public TElCustomCertStorage Certificates
+        {
+            get { return m_oCertificates; }
+        }
+
+        /// <summary>Reads the token (DER of the ContentInfo); 0 when it is a time-stamp token.</summary>
+        public int ParseCMS(byte[] token)
+        {
+            SignedCms cms = new SignedCms();
+            cms.Decode(token);
+            if (cms.ContentInfo.ContentType.Value != "1.2.840.113549.1.9.16.1.4")
+            {
+                return 1;
+            }
+            m_oCms = cms;
+            foreach (var c in cms.Certificates)
+            {
+                TElX509Certificate cert = new TElX509Certificate();
+                cert.FromX509Certificate2(c);
+                m_oCertificates.Add(cert, false);
+            }
+            ParseTstInfo(cms.ContentInfo.Content);
+            return 0;
+        }
+
+        /// <summary>TSTInfo: version, policy, messageImprint, serialNumber, genTime, accuracy?, ordering?, nonce?, tsa [0]?, extensions [1]?</summary>
+        private void ParseTstInfo(byte[] der)
+        {
+            List<DerNode> f = DerNode.ReadAll(der)[0].Children;
+            List<DerNode> imprint = f[2].Children;
+            HashAlgorithm = imprint[0].Children[0].Content;
+            MessageImprint = imprint[1].Content;
+            SerialNumber = f[3].Content;
+            Time = ParseGeneralizedTime(System.Text.Encoding.ASCII.GetString(f[4].Content));
+            TSANameSet = false;
+            TSAName = new TElGeneralName();
+            for (int i = 5; i < f.Count; i++)
+            {
+                if (f[i].ContextSpecific && f[i].TagNumber == 0)
+                {
+                    List<DerNode> name = f[i].Children;
+                    if (name.Count > 0)
+                    {
+                        TSAName = TElGeneralName.From(name[0]);
+                        TSANameSet = true;
+                    }
+                }
+            }
+        }
+
+        private static DateTime ParseGeneralizedTime(string s)
+        {
+            s = s.TrimEnd('Z');
+            string[] formats = { "yyyyMMddHHmmss", "yyyyMMddHHmmss.FFFFFFF" };
+            return DateTime.SpecifyKind(DateTime.ParseExact(s, formats, CultureInfo.InvariantCulture, DateTimeStyles.None), DateTimeKind.Utc);
+        }
+
+        /// <summary>The certificate of the signer of the token (null when the token does not carry it).</summary>
+        public TElX509Certificate GetSignerCertificate()
+        {
+            if (m_oCms == null || m_oCms.SignerInfos.Count == 0 || m_oCms.SignerInfos[0].Certificate == null)
+            {
+                return null;
+            }
+            TElX509Certificate cert = new TElX509Certificate();
+            cert.FromX509Certificate2(m_oCms.SignerInfos[0].Certificate);
+            return cert;
+        }
+
+        public override void Dispose()
+        {
+            m_oCms = null;
+        }
+    }
+}
+
+namespace SBCMS
+{
+    /// <summary>A time-stamp token as a CMS signature carries it (its parsed info and certificates).</summary>
+    public class TElCMSTimestamp
+    {
+        private readonly SBTSPClient.TElClientTSPInfo m_oInfo = new SBTSPClient.TElClientTSPInfo();
+
+        public TElCMSTimestamp(byte[] token)
+        {
+            m_oInfo.ParseCMS(token);
+        }
+
+        public SBTSPClient.TElClientTSPInfo Info
+        {
+            get { return m_oInfo; }
+        }
+
+        public TElCustomCertStorage Certificates
+        {
+            get { return m_oInfo.Certificates; }
+        }
+    }
+}
