@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
+using Telvovio.General.ApplicationInterface;
+
+namespace Telvovio.Security.Service
+{
+    /// <summary>
+    /// Certificate store helpers: loading a certificate file into the library form and mapping the
+    /// product's store identifiers onto the Windows (.NET) certificate stores.
+    /// </summary>
+    public class GCertStore : IDisposable
+    {
+        public virtual void Dispose()
+        {
+        }
+
+        /// <summary>
+        /// Loads the certificate file (PFX with the password, or DER/PEM); the private key comes
+        /// with a PFX.
+        /// </summary>
+        public static SBX509.TElX509Certificate GetSBBCertFromFile(string fileName, string password)
+        {
+            byte[] data = File.ReadAllBytes(fileName);
+            SBX509.TElX509Certificate cert = new SBX509.TElX509Certificate();
+            if (cert.LoadFromBufferAuto(data, 0, data.Length, password ?? "") != 0)
+            {
+                throw new Exception(string.Format("Certificate file {0} could not be loaded", fileName));
+            }
+            return cert;
+        }
+
+        /// <summary>The .NET store name of the store; SPC, TRUST and TWINS have none.</summary>
+        public static StoreName GetNetStorename(GCertStoreIdEnum storeId)
+        {
+            switch (storeId)
+            {
+                case GCertStoreIdEnum.MY: return StoreName.My;
+                case GCertStoreIdEnum.ADDRESSBOOK: return StoreName.AddressBook;
+                case GCertStoreIdEnum.AUTHROOT: return StoreName.AuthRoot;
+                case GCertStoreIdEnum.CA: return StoreName.CertificateAuthority;
+                case GCertStoreIdEnum.DISALLOWED: return StoreName.Disallowed;
+                case GCertStoreIdEnum.ROOT: return StoreName.Root;
+                case GCertStoreIdEnum.TRUSTEDPEOPLE: return StoreName.TrustedPeople;
+                case GCertStoreIdEnum.TRUSTEDPUBLISHER: return StoreName.TrustedPublisher;
+                default: throw new ArgumentException(string.Format("Store {0} has no .NET store name", storeId));
+            }
+        }
+
+        /// <summary>The user's stores for the current user (and its group policy), the machine's for the rest.</summary>
+        public static StoreLocation GetNetStoreLocation(GCertStoreStorageAccessType accessType)
+        {
+            switch (accessType)
+            {
+                case GCertStoreStorageAccessType.CurrentUser:
+                case GCertStoreStorageAccessType.CurrentUserGroupPolicy:
+                    return StoreLocation.CurrentUser;
+                default:
+                    return StoreLocation.LocalMachine;
+            }
+        }
+
+        /// <summary>The thumbprint as hex digits only (spaces, colons, dashes and invisible marks removed), upper case.</summary>
+        public static string TrimTPrint(string thumbprint)
+        {
+            if (thumbprint == null)
+            {
+                return "";
+            }
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in thumbprint)
+            {
+                if (Uri.IsHexDigit(c))
+                {
+                    sb.Append(char.ToUpperInvariant(c));
+                }
+            }
+            return sb.ToString();
+        }
+    }
+}
