@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Security;
+using System.Text.RegularExpressions;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 
@@ -28,6 +29,16 @@ namespace Telvovio.Support.Database
         protected string csProcedureName = string.Empty;
 
         private IGDbType[] m_aoOutParams = new IGDbType[0];
+
+        // An HTML tag: '<', optional '/', a letter or '!', up to the next '>'.
+        private static readonly Regex m_oHtmlTag = new Regex(@"<\s*/?\s*[A-Za-z!][^>]*>", RegexOptions.Compiled);
+
+        /// <summary>
+        /// When true (the default), HTML tags are removed from the text in-parameters before the
+        /// procedure runs, so no markup gets stored through it. Wrappers that store texts verbatim
+        /// (error logs) switch it off.
+        /// </summary>
+        protected bool SanitizeHtml { get; set; } = true;
 
         protected GSpgLogicBase()
         {
@@ -78,12 +89,13 @@ namespace Telvovio.Support.Database
             Database.SQL.SpPrepare(owner, package, procedure);
         }
 
-        protected void SpDefineInParams(IGDbType[] inParams)
+        protected void SpDefineInParams(params IGDbType[] inParams)
         {
+            SanitizeInParams(inParams);
             Database.SQL.SpDefineInParamsX(inParams);
         }
 
-        protected void SpDefineOutParams(IGDbType[] outParams)
+        protected void SpDefineOutParams(params IGDbType[] outParams)
         {
             m_aoOutParams = outParams ?? new IGDbType[0];
             Database.SQL.SpDefineOutParamsX(m_aoOutParams);
@@ -102,6 +114,7 @@ namespace Telvovio.Support.Database
         protected void DbExecute(int a_error_location_code, string owner, string package, string procedure, IGDbType[] inParams, IGDbType[] outParams)
         {
             m_aoOutParams = outParams ?? new IGDbType[0];
+            SanitizeInParams(inParams);
             Database.DbExecuteSp(a_error_location_code, owner, package, procedure, inParams ?? new IGDbType[0], m_aoOutParams);
             CheckSpResult();
         }
@@ -126,6 +139,18 @@ namespace Telvovio.Support.Database
             if (error.FatalError)
                 throw new GFatalSplException(FullProcedureName, error);
             throw new GNonFatalSplException(FullProcedureName, error);
+        }
+
+        private void SanitizeInParams(IGDbType[] inParams)
+        {
+            if (!SanitizeHtml || inParams == null)
+                return;
+            foreach (IGDbType par in inParams)
+            {
+                GString text = par as GString;
+                if (text != null && !text.IsNull && text.Value.IndexOf('<') >= 0)
+                    text.Value = m_oHtmlTag.Replace(text.Value, string.Empty);
+            }
         }
 
         private T FindOut<T>(string[] columns) where T : class, IGDbType

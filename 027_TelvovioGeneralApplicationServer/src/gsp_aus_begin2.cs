@@ -148,25 +148,25 @@ namespace Telvovio.General.ApplicationServer
     public void SetInParams(GString a_ixs_lpc, GString a_proces_id, GString a_proces_txt, GInt16 a_ktg_uziv_akce, GString a_path_akce, GString a_class_akce, GString a_param_akce, GInt16 a_typ_obj, GString a_sxs, GInt32 a_gor_code)
     {
       if (a_ixs_lpc == null)
-        throw new Telvovio.GArgumentNullException("a_ixs_lpc");
+        throw new Telvovio.General.GArgumentNullException("a_ixs_lpc");
       if (a_proces_id == null)
-        throw new Telvovio.GArgumentNullException("a_proces_id");
+        throw new Telvovio.General.GArgumentNullException("a_proces_id");
       if (a_proces_txt == null)
-        throw new Telvovio.GArgumentNullException("a_proces_txt");
+        throw new Telvovio.General.GArgumentNullException("a_proces_txt");
       if (a_ktg_uziv_akce == null)
-        throw new Telvovio.GArgumentNullException("a_ktg_uziv_akce");
+        throw new Telvovio.General.GArgumentNullException("a_ktg_uziv_akce");
       if (a_path_akce == null)
-        throw new Telvovio.GArgumentNullException("a_path_akce");
+        throw new Telvovio.General.GArgumentNullException("a_path_akce");
       if (a_class_akce == null)
-        throw new Telvovio.GArgumentNullException("a_class_akce");
+        throw new Telvovio.General.GArgumentNullException("a_class_akce");
       if (a_param_akce == null)
-        throw new Telvovio.GArgumentNullException("a_param_akce");
+        throw new Telvovio.General.GArgumentNullException("a_param_akce");
       if (a_typ_obj == null)
-        throw new Telvovio.GArgumentNullException("a_typ_obj");
+        throw new Telvovio.General.GArgumentNullException("a_typ_obj");
       if (a_sxs == null)
-        throw new Telvovio.GArgumentNullException("a_sxs");
+        throw new Telvovio.General.GArgumentNullException("a_sxs");
       if (a_gor_code == null)
-        throw new Telvovio.GArgumentNullException("a_gor_code");
+        throw new Telvovio.General.GArgumentNullException("a_gor_code");
 
       this.m_oa_ixs_lpc.DbValue = a_ixs_lpc.DbValue;
       this.m_oa_proces_id.DbValue = a_proces_id.DbValue;

@@ -62,7 +62,7 @@ namespace Telvovio.General.ApplicationServer
     public void SetInParams(GString a_ixs_aus)
     {
       if (a_ixs_aus == null)
-        throw new Telvovio.GArgumentNullException("a_ixs_aus");
+        throw new Telvovio.General.GArgumentNullException("a_ixs_aus");
 
       this.m_oa_ixs_aus.DbValue = a_ixs_aus.DbValue;
     }

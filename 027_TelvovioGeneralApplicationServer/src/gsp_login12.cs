@@ -214,35 +214,35 @@ namespace Telvovio.General.ApplicationServer
     public void SetInParams(GString a_faze, GString a_revize, GString a_revize_zav, GInt16 a_rezim, GString a_login_win, GString a_comp_name, GString a_user, GString a_ixs_ins, GString a_ixs_zmp, GString a_vstup_lic, GInt32 a_vstup_por_cislo, GDateTime a_vstup_dat_login, GString a_vstuv_ixs_ins, GString a_vstup_login_uziv, GInt16 a_kultura)
     {
       if (a_faze == null)
-        throw new Telvovio.GArgumentNullException("a_faze");
+        throw new Telvovio.General.GArgumentNullException("a_faze");
       if (a_revize == null)
-        throw new Telvovio.GArgumentNullException("a_revize");
+        throw new Telvovio.General.GArgumentNullException("a_revize");
       if (a_revize_zav == null)
-        throw new Telvovio.GArgumentNullException("a_revize_zav");
+        throw new Telvovio.General.GArgumentNullException("a_revize_zav");
       if (a_rezim == null)
-        throw new Telvovio.GArgumentNullException("a_rezim");
+        throw new Telvovio.General.GArgumentNullException("a_rezim");
       if (a_login_win == null)
-        throw new Telvovio.GArgumentNullException("a_login_win");
+        throw new Telvovio.General.GArgumentNullException("a_login_win");
       if (a_comp_name == null)
-        throw new Telvovio.GArgumentNullException("a_comp_name");
+        throw new Telvovio.General.GArgumentNullException("a_comp_name");
       if (a_user == null)
-        throw new Telvovio.GArgumentNullException("a_user");
+        throw new Telvovio.General.GArgumentNullException("a_user");
       if (a_ixs_ins == null)
-        throw new Telvovio.GArgumentNullException("a_ixs_ins");
+        throw new Telvovio.General.GArgumentNullException("a_ixs_ins");
       if (a_ixs_zmp == null)
-        throw new Telvovio.GArgumentNullException("a_ixs_zmp");
+        throw new Telvovio.General.GArgumentNullException("a_ixs_zmp");
       if (a_vstup_lic == null)
-        throw new Telvovio.GArgumentNullException("a_vstup_lic");
+        throw new Telvovio.General.GArgumentNullException("a_vstup_lic");
       if (a_vstup_por_cislo == null)
-        throw new Telvovio.GArgumentNullException("a_vstup_por_cislo");
+        throw new Telvovio.General.GArgumentNullException("a_vstup_por_cislo");
       if (a_vstup_dat_login == null)
-        throw new Telvovio.GArgumentNullException("a_vstup_dat_login");
+        throw new Telvovio.General.GArgumentNullException("a_vstup_dat_login");
       if (a_vstuv_ixs_ins == null)
-        throw new Telvovio.GArgumentNullException("a_vstuv_ixs_ins");
+        throw new Telvovio.General.GArgumentNullException("a_vstuv_ixs_ins");
       if (a_vstup_login_uziv == null)
-        throw new Telvovio.GArgumentNullException("a_vstup_login_uziv");
+        throw new Telvovio.General.GArgumentNullException("a_vstup_login_uziv");
       if (a_kultura == null)
-        throw new Telvovio.GArgumentNullException("a_kultura");
+        throw new Telvovio.General.GArgumentNullException("a_kultura");
 
       this.m_oa_faze.DbValue = a_faze.DbValue;
       this.m_oa_revize.DbValue = a_revize.DbValue;

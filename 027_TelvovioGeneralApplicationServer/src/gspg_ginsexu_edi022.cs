@@ -682,131 +682,131 @@ namespace Telvovio.General.ApplicationServer
             // and leaves all fields exactly as they were, with no partial update.
             if (a_ixs_exu == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_ixs_exu");
+                throw new Telvovio.General.GArgumentNullException("a_ixs_exu");
             }
             if (a_login == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_login");
+                throw new Telvovio.General.GArgumentNullException("a_login");
             }
             if (a_login_passwdh == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_login_passwdh");
+                throw new Telvovio.General.GArgumentNullException("a_login_passwdh");
             }
             if (a_login_salt == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_login_salt");
+                throw new Telvovio.General.GArgumentNullException("a_login_salt");
             }
             if (a_kontol_otazka == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_kontol_otazka");
+                throw new Telvovio.General.GArgumentNullException("a_kontol_otazka");
             }
             if (a_kontrol_odpoved == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_kontrol_odpoved");
+                throw new Telvovio.General.GArgumentNullException("a_kontrol_odpoved");
             }
             if (a_mail == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_mail");
+                throw new Telvovio.General.GArgumentNullException("a_mail");
             }
             if (a_ob_jmeno == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_ob_jmeno");
+                throw new Telvovio.General.GArgumentNullException("a_ob_jmeno");
             }
             if (a_typ_esu == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_typ_esu");
+                throw new Telvovio.General.GArgumentNullException("a_typ_esu");
             }
             if (a_stat == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_stat");
+                throw new Telvovio.General.GArgumentNullException("a_stat");
             }
             if (a_psc == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_psc");
+                throw new Telvovio.General.GArgumentNullException("a_psc");
             }
             if (a_obec == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_obec");
+                throw new Telvovio.General.GArgumentNullException("a_obec");
             }
             if (a_cast_obce == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_cast_obce");
+                throw new Telvovio.General.GArgumentNullException("a_cast_obce");
             }
             if (a_ulice == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_ulice");
+                throw new Telvovio.General.GArgumentNullException("a_ulice");
             }
             if (a_cor == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_cor");
+                throw new Telvovio.General.GArgumentNullException("a_cor");
             }
             if (a_cpop == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_cpop");
+                throw new Telvovio.General.GArgumentNullException("a_cpop");
             }
             if (a_ico == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_ico");
+                throw new Telvovio.General.GArgumentNullException("a_ico");
             }
             if (a_dic == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_dic");
+                throw new Telvovio.General.GArgumentNullException("a_dic");
             }
             if (a_tel == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_tel");
+                throw new Telvovio.General.GArgumentNullException("a_tel");
             }
             if (a_fax == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_fax");
+                throw new Telvovio.General.GArgumentNullException("a_fax");
             }
             if (a_typ_org == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_typ_org");
+                throw new Telvovio.General.GArgumentNullException("a_typ_org");
             }
             if (a_rc == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_rc");
+                throw new Telvovio.General.GArgumentNullException("a_rc");
             }
             if (a_jmeno == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_jmeno");
+                throw new Telvovio.General.GArgumentNullException("a_jmeno");
             }
             if (a_prijmeni == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_prijmeni");
+                throw new Telvovio.General.GArgumentNullException("a_prijmeni");
             }
             if (a_tit_pred == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_tit_pred");
+                throw new Telvovio.General.GArgumentNullException("a_tit_pred");
             }
             if (a_tit_za == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_tit_za");
+                throw new Telvovio.General.GArgumentNullException("a_tit_za");
             }
             if (a_funkce == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_funkce");
+                throw new Telvovio.General.GArgumentNullException("a_funkce");
             }
             if (a_pobox == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_pobox");
+                throw new Telvovio.General.GArgumentNullException("a_pobox");
             }
             if (a_dat_nar == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_dat_nar");
+                throw new Telvovio.General.GArgumentNullException("a_dat_nar");
             }
             if (a_verif_exu == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_verif_exu");
+                throw new Telvovio.General.GArgumentNullException("a_verif_exu");
             }
             if (a_poznamka == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_poznamka");
+                throw new Telvovio.General.GArgumentNullException("a_poznamka");
             }
             if (a_priz_dph == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_priz_dph");
+                throw new Telvovio.General.GArgumentNullException("a_priz_dph");
             }
             // Only DbValue is copied. The field keeps its own wrapper object, so later changes to
             // the caller's objects do not reach this instance.
@@ -858,139 +858,139 @@ namespace Telvovio.General.ApplicationServer
             // written before every argument has been checked.
             if (a_log_por_cislo == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_log_por_cislo");
+                throw new Telvovio.General.GArgumentNullException("a_log_por_cislo");
             }
             if (a_com_mode == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_com_mode");
+                throw new Telvovio.General.GArgumentNullException("a_com_mode");
             }
             if (a_ixs_exu == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_ixs_exu");
+                throw new Telvovio.General.GArgumentNullException("a_ixs_exu");
             }
             if (a_login == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_login");
+                throw new Telvovio.General.GArgumentNullException("a_login");
             }
             if (a_login_passwdh == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_login_passwdh");
+                throw new Telvovio.General.GArgumentNullException("a_login_passwdh");
             }
             if (a_login_salt == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_login_salt");
+                throw new Telvovio.General.GArgumentNullException("a_login_salt");
             }
             if (a_kontol_otazka == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_kontol_otazka");
+                throw new Telvovio.General.GArgumentNullException("a_kontol_otazka");
             }
             if (a_kontrol_odpoved == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_kontrol_odpoved");
+                throw new Telvovio.General.GArgumentNullException("a_kontrol_odpoved");
             }
             if (a_mail == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_mail");
+                throw new Telvovio.General.GArgumentNullException("a_mail");
             }
             if (a_ob_jmeno == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_ob_jmeno");
+                throw new Telvovio.General.GArgumentNullException("a_ob_jmeno");
             }
             if (a_typ_esu == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_typ_esu");
+                throw new Telvovio.General.GArgumentNullException("a_typ_esu");
             }
             if (a_stat == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_stat");
+                throw new Telvovio.General.GArgumentNullException("a_stat");
             }
             if (a_psc == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_psc");
+                throw new Telvovio.General.GArgumentNullException("a_psc");
             }
             if (a_obec == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_obec");
+                throw new Telvovio.General.GArgumentNullException("a_obec");
             }
             if (a_cast_obce == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_cast_obce");
+                throw new Telvovio.General.GArgumentNullException("a_cast_obce");
             }
             if (a_ulice == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_ulice");
+                throw new Telvovio.General.GArgumentNullException("a_ulice");
             }
             if (a_cor == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_cor");
+                throw new Telvovio.General.GArgumentNullException("a_cor");
             }
             if (a_cpop == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_cpop");
+                throw new Telvovio.General.GArgumentNullException("a_cpop");
             }
             if (a_ico == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_ico");
+                throw new Telvovio.General.GArgumentNullException("a_ico");
             }
             if (a_dic == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_dic");
+                throw new Telvovio.General.GArgumentNullException("a_dic");
             }
             if (a_tel == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_tel");
+                throw new Telvovio.General.GArgumentNullException("a_tel");
             }
             if (a_fax == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_fax");
+                throw new Telvovio.General.GArgumentNullException("a_fax");
             }
             if (a_typ_org == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_typ_org");
+                throw new Telvovio.General.GArgumentNullException("a_typ_org");
             }
             if (a_rc == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_rc");
+                throw new Telvovio.General.GArgumentNullException("a_rc");
             }
             if (a_jmeno == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_jmeno");
+                throw new Telvovio.General.GArgumentNullException("a_jmeno");
             }
             if (a_prijmeni == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_prijmeni");
+                throw new Telvovio.General.GArgumentNullException("a_prijmeni");
             }
             if (a_tit_pred == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_tit_pred");
+                throw new Telvovio.General.GArgumentNullException("a_tit_pred");
             }
             if (a_tit_za == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_tit_za");
+                throw new Telvovio.General.GArgumentNullException("a_tit_za");
             }
             if (a_funkce == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_funkce");
+                throw new Telvovio.General.GArgumentNullException("a_funkce");
             }
             if (a_pobox == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_pobox");
+                throw new Telvovio.General.GArgumentNullException("a_pobox");
             }
             if (a_dat_nar == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_dat_nar");
+                throw new Telvovio.General.GArgumentNullException("a_dat_nar");
             }
             if (a_verif_exu == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_verif_exu");
+                throw new Telvovio.General.GArgumentNullException("a_verif_exu");
             }
             if (a_poznamka == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_poznamka");
+                throw new Telvovio.General.GArgumentNullException("a_poznamka");
             }
             if (a_priz_dph == null)
             {
-                throw new Telvovio.General.ApplicationInterface.GArgumentNullException("a_priz_dph");
+                throw new Telvovio.General.GArgumentNullException("a_priz_dph");
             }
             // Storing a non-null log number here means the getter no longer consults SessionInfo
             // for this instance.
