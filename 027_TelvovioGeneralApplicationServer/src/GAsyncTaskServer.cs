@@ -1,5 +1,5 @@
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationServer.Properties;
+//using Telvovio.General.ApplicationServer.Properties;
 using Newtonsoft.Json;
 using NLog;
 using System;
