@@ -9,6 +9,8 @@ namespace Telvovio.App.Interface
     public enum AppLogicModel
     {
         GINIS,
-        Implicit
+        Implicit,
+        PerObject,
+        PerCall
     }
 }
