@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Security;
-using System.Text.RegularExpressions;
 using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.Support.Database
@@ -30,13 +30,11 @@ namespace Telvovio.Support.Database
 
         private IGDbType[] m_aoOutParams = new IGDbType[0];
 
-        // An HTML tag: '<', optional '/', a letter or '!', up to the next '>'.
-        private static readonly Regex m_oHtmlTag = new Regex(@"<\s*/?\s*[A-Za-z!][^>]*>", RegexOptions.Compiled);
-
         /// <summary>
-        /// When true (the default), HTML tags are removed from the text in-parameters before the
-        /// procedure runs, so no markup gets stored through it. Wrappers that store texts verbatim
-        /// (error logs) switch it off.
+        /// When true (the default), active HTML content (scripts, event handlers, script links) is
+        /// removed from the text in-parameters before the procedure runs (<see cref="GSanitizer"/>),
+        /// so none gets stored through it. Wrappers that store texts verbatim (error logs) switch
+        /// it off.
         /// </summary>
         protected bool SanitizeHtml { get; set; } = true;
 
@@ -149,7 +147,7 @@ namespace Telvovio.Support.Database
             {
                 GString text = par as GString;
                 if (text != null && !text.IsNull && text.Value.IndexOf('<') >= 0)
-                    text.Value = m_oHtmlTag.Replace(text.Value, string.Empty);
+                    text.Value = GSanitizer.Sanitize(text.Value);
             }
         }
 

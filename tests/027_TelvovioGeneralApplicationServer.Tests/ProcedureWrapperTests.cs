@@ -71,15 +71,15 @@ namespace Telvovio.ApplicationServer.Tests
         }
 
         [Fact]
-        public void TextParametersLoseHtmlTagsUnlessTheWrapperKeepsThem()
+        public void TextParametersLoseActiveHtmlUnlessTheWrapperKeepsIt()
         {
             var sanitized = new gspg_test_wrapper(m_db, true);
-            sanitized.BindAndCheck("a <script>x</script>< b", 0, "");
-            Assert.Equal("a x< b", sanitized.a_text.Value);
+            sanitized.BindAndCheck("a <b>x</b><script>alert(1)</script>", 0, "");
+            Assert.Equal("a <b>x</b>", sanitized.a_text.Value);
 
             var verbatim = new gspg_test_wrapper(m_db, false);
-            verbatim.BindAndCheck("<b>bold</b>", 0, "");
-            Assert.Equal("<b>bold</b>", verbatim.a_text.Value);
+            verbatim.BindAndCheck("<script>alert(1)</script>", 0, "");
+            Assert.Equal("<script>alert(1)</script>", verbatim.a_text.Value);
         }
     }
 }
