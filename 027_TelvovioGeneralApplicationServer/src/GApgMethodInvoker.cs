@@ -16,7 +16,7 @@ namespace Telvovio.General.ApplicationServer
         private readonly ImmutableArray<ExtensionAttribute> Claims;
 
         public GApgMethodInvoker(ExtensionAttribute[] pars)
-             : base(new GGinisAppLogicFactory(), pars)
+             : base(new GGinisAppLogicFactory())
         {
             this.Claims = GAppServerTicket.RestoreClaims(pars);
         }
