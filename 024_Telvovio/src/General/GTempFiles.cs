@@ -4,7 +4,7 @@ namespace Telvovio.General {
     /// <summary>
     /// Temporary files of the application.
     /// </summary>
-    public static class GTempFiles {
+    public static partial class GTempFiles {
         /// <summary>The temporary folder of the user (created when missing).</summary>
         public static string GetTempDirectory() {
             string path = Path.GetTempPath();
