@@ -1,0 +1,94 @@
+namespace Telvovio.Gin.Interface {
+
+  public enum FazeGinisuEnum {
+    None = 0,
+    Insert = 1,
+    Edit = 2,
+    VyradDokumentSpisu = 3,
+    VyradBalik = 4,
+    ReanalyzaIS = 5,
+    Technologicka = 6,
+    VeVypravne = 7,
+    VePodatelne = 8,
+    PredanoVPodatelne = 9,
+    VoleneSoucinnosti = 10,
+    PredanoVolene = 11,
+    VeVyhledavani = 12,
+    PredanoVVyhledavani = 13,
+    VKancelari = 14,
+    PredanoVKancelari = 15,
+    VeVyzadovani = 16,
+    PredanoVeVyzadovani = 17,
+    VeSpisovne = 18,
+    PredanoVeSpisovne = 19,
+    VeSpisovneVitreNaRadneDobu = 20,
+    GSAUSU = 21,
+    GWAPPO = 22,
+    GSAPOD = 23,
+    GWAPOD = 24,
+    GSAUDU = 25,
+    GSAESR = 26,
+    GWAESR = 27,
+    GSASPI = 28,
+    GWASPI = 29,
+    GSASUD = 30,
+    GWASUD = 31,
+    GSAVYP = 32,
+    GWAVYP = 33,
+    GWAGDU = 34,
+    GWASSD = 35,
+    GWAUSU = 36,
+    GSAEPK = 37,
+    GWAEPK = 38,
+    GWATPD = 39,
+  }
+
+  public enum GCalendarEventDeleteRelated {
+    AllEvents = 0,
+    AllFutureEvents = 1,
+  }
+
+  /// <summary>
+  /// Values are the unit codes stored in unit_avizace: 10 minutes, 20 hours, 30 days, 40 weeks.
+  /// </summary>
+  public enum GCalendarEventNotificationTimeUnitEnum {
+    Minutes = 10,
+    Hours = 20,
+    Days = 30,
+    Weeks = 40,
+  }
+
+  public enum GCalendarEventNotificationTypeEnum {
+  }
+
+  public enum GCalendarEventRecurrenceEnum {
+    Daily = 0,
+    Workdays = 1,
+    Weekly = 2,
+  }
+
+  public enum GColorBoxUzoEnum {
+    NotMarked = 0,
+    Red = 1,
+    Green = 2,
+    Blue = 3,
+    Purple = 4,
+    Yellow = 5,
+  }
+
+  public enum GDashboardSqlTypVystupu {
+  }
+
+  public enum GHledaniTypIxs {
+    WflPisemnost = 0,
+    WflZasilka = 1,
+    ValidniIxs = 2,
+  }
+
+  public enum GMaskaValueType {
+  }
+
+  public enum GRecognizedDocumentType {
+    LkPrijata = 0,
+  }
+}
