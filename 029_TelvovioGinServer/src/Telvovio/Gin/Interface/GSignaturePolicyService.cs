@@ -10,7 +10,8 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.WcfInterface;
 
-namespace Telvovio.Gin.Interface
+using Telvovio.Gin.Interface;
+namespace Telvovio.Gin.Server
 {
   /// <summary>
   /// GSignaturePolicyService
