@@ -13,7 +13,7 @@ namespace Telvovio.Gin.Server
 	using System.Linq;
 	using Database;
 	
-	using G = Telvovio.General.G;
+	//using G = Telvovio.General.G; // nothing in the file uses the alias, and no part has Telvovio.General.G
 	
 	public partial class GGeneratorIxs:
 		GAppLogic,
