@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using Database;
+//using Database; // no part declares a namespace Database
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;

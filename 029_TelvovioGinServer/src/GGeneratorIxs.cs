@@ -11,7 +11,7 @@ namespace Telvovio.Gin.Server
 	using System.Data;
 	using System.Diagnostics;
 	using System.Linq;
-	using Database;
+	//using Database; // no part declares a namespace Database
 	
 	//using G = Telvovio.General.G; // nothing in the file uses the alias, and no part has Telvovio.General.G
 	

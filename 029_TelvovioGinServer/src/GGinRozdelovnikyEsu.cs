@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-using Database;
+//using Database; // no part declares a namespace Database
 
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;

@@ -1,5 +1,5 @@
 using System;
-using Database;
+//using Database; // no part declares a namespace Database
 
 using Telvovio.General;
 using Telvovio.Gin.Interface;

@@ -10,7 +10,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.DataMessage;
-using Database;
+//using Database; // no part declares a namespace Database
 using System.Web;
 namespace Telvovio.Gin.Server
 {

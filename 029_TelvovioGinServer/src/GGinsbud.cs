@@ -5,7 +5,7 @@ namespace Telvovio.Gin.Server
   using Telvovio.General.ApplicationServer;
   using Telvovio.General;
   using Telvovio.Gin.Interface;
-  using Database;
+  //using Database; // no part declares a namespace Database
 
   /// <summary>
   /// Třída sloužící k práci s budovama (tabulkou GINSBUD).

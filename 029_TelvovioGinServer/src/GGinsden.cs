@@ -2,7 +2,7 @@ namespace Telvovio.Gin.Server
 {
   using System;
   using System.Reflection;
-  using Database;
+  //using Database; // no part declares a namespace Database
   using Telvovio.General.ApplicationServer;
   using Telvovio.General.Support;
   using Telvovio.General;

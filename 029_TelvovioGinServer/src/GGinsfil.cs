@@ -3,7 +3,7 @@ using System.IO;
 using System.Data;
 using System.Reflection;
 
-using Database;
+//using Database; // no part declares a namespace Database
 
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;

@@ -5,7 +5,7 @@ namespace Telvovio.Gin.Server
   using System.Collections;
   using System.Collections.Generic;
   using System.Data;
-  using Database;
+  //using Database; // no part declares a namespace Database
   using Telvovio.General.ApplicationServer;
   using Telvovio.General.Support;
   using Telvovio.General;

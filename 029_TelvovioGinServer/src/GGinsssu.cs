@@ -5,7 +5,7 @@ using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.Classes;
 
-using Database;
+//using Database; // no part declares a namespace Database
 
 namespace Telvovio.Gin.Server
 {

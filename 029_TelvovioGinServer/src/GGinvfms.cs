@@ -9,7 +9,7 @@ namespace Telvovio.Gin.Server
 	using System;
 	using System.Data;
 	using System.Collections.Generic;
-	using Database;
+	//using Database; // no part declares a namespace Database
 	
 	//using G = Telvovio.General.G; // nothing in the file uses the alias, and no part has Telvovio.General.G
 	

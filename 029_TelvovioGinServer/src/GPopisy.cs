@@ -7,7 +7,7 @@ using Telvovio.General;
 
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationServer;
-using Database;
+//using Database; // no part declares a namespace Database
 using System.CodeDom.Compiler;
 
 namespace Telvovio.Gin.Server
