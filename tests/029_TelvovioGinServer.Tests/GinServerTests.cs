@@ -85,3 +85,27 @@ namespace Telvovio.Gin.Server.Tests
 		}
 	}
 }
+
+namespace Telvovio.Gin.Server.Tests
+{
+	/// <summary>
+	/// Rules of the procedure wrappers of 029 that hold before the procedure runs (SQLite, the
+	/// database the tests make, has no stored procedures).
+	/// </summary>
+	public class GinProcedureWrapperTests
+	{
+		[Fact]
+		public void InputsAreCheckedBeforeAnyIsSetAndAMissingModeGoesAsZero()
+		{
+			gspg_gin_get_parame sp = new gspg_gin_get_parame();
+			Assert.Equal(0, (short)sp.a_com_mode);
+
+			sp.SetInParams(new GInt32(7), new GInt16(2), new GString("SPIS_ROK"));
+			Assert.Throws<GArgumentNullException>(() => sp.SetInParams(new GInt32(9), new GInt16(3), null));
+
+			Assert.Equal(7, (int)sp.a_log_por_cislo);
+			Assert.Equal(2, (short)sp.a_com_mode);
+			Assert.Equal("SPIS_ROK", (string)sp.a_param_name);
+		}
+	}
+}
