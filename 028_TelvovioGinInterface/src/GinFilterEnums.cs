@@ -22,6 +22,31 @@ namespace Telvovio.Gin.Interface {
   public enum FilGindssuEnum {
   }
 
+  /// <summary>
+  /// Column filters of ginsbud, ginssbu and ginsmis: the servers use the member name as the column,
+  /// so the members are the columns of the tables (as in the admin interface's twins).
+  /// </summary>
+  public enum FilGinsbud {
+    ico = 0,
+    budova_kod = 1,
+    aktivita = 2,
+  }
+
+  public enum FilGinsmis {
+    ico = 0,
+    budova_kod = 1,
+    segment_kod = 2,
+    mistnost_kod = 3,
+    aktivita = 4,
+  }
+
+  public enum FilGinssbu {
+    ico = 0,
+    budova_kod = 1,
+    segment_kod = 2,
+    aktivita = 3,
+  }
+
   public enum FilGinsfor {
   }
 
