@@ -12,7 +12,7 @@ using GInt16Uni = Telvovio.General.GInt16;
 using GInt32Base = Telvovio.General.Int32;
 using GInt32Uni = Telvovio.General.GInt32;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.AppLogic;
+//using Telvovio.General.AppLogic; // no part declares this namespace, and nothing here uses a type of it
 
 namespace Telvovio.Gin.Interface
 {

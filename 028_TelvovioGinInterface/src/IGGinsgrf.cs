@@ -1,7 +1,7 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.Base;
-using Telvovio.General.AppLogic;
+//using Telvovio.General.ApplicationInterface.Base; // no part declares this namespace, and nothing here uses a type of it
+//using Telvovio.General.AppLogic; // no part declares this namespace, and nothing here uses a type of it
 using GString = Telvovio.General.String;
 using GInt16 = Telvovio.General.Int16;
 using GInt32 = Telvovio.General.Int32;

@@ -2,7 +2,7 @@ using System;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.AppLogic;
+//using Telvovio.General.AppLogic; // no part declares this namespace, and nothing here uses a type of it
 using GStringUni = Telvovio.General.GString;
 using GInt16Uni = Telvovio.General.GInt16;
 using GInt32Uni = Telvovio.General.GInt32;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.AppLogic;
+//using Telvovio.General.AppLogic; // no part declares this namespace, and nothing here uses a type of it
 using Telvovio.General.Diagnostics;
 
 namespace Telvovio.Gin.Interface

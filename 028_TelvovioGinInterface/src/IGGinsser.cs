@@ -1,7 +1,7 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.Base;
-using Telvovio.General.AppLogic;
+//using Telvovio.General.ApplicationInterface.Base; // no part declares this namespace, and nothing here uses a type of it
+//using Telvovio.General.AppLogic; // no part declares this namespace, and nothing here uses a type of it
 
 namespace Telvovio.Gin.Interface
 {
