@@ -1,5 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
+using static Telvovio.Gin.Interface.GGinsfspDataSet;
 //using Telvovio.General.AppLogic; // no part declares this namespace, and nothing here uses a type of it
 
 namespace Telvovio.Gin.Interface

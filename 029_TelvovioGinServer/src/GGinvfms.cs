@@ -1,8 +1,8 @@
 namespace Telvovio.Gin.Server
 {
 	using Telvovio.Gin.Interface;
-	using Telvovio.Gin.Interface.GGinvfmsDataSet;
-	using Telvovio.Gin.Interface.GGinsfspDataSet;
+	using static Telvovio.Gin.Interface.GGinvfmsDataSet;
+	using static Telvovio.Gin.Interface.GGinsfspDataSet;
 	using Telvovio.General;
 	using Telvovio.General.ApplicationServer;
 	using Telvovio.General.ApplicationInterface;
