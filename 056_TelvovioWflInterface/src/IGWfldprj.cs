@@ -774,66 +774,8 @@ namespace Telvovio.Wfl.Interface
 
     }
 
-    /// <summary>
-    /// Kriterium podle ktereho se maji pocitat dorucenky
-    /// </summary>
-    public enum KriteriumPoctuDorucenekEnum
-    {
-        /// <summary>
-        /// Pro obyvatele
-        /// </summary>
-        ESU,
-
-        /// <summary>
-        /// Pro funkci
-        /// </summary>
-        Funkce
-    }
-
-    /// <summary>
-    /// Kriterium podle ktereho se maji pocitat dorucenky
-    /// </summary>
-    public enum KriteriumPoctuZasilekEnum
-    {
-
-        /// <summary>
-        /// Pro funkci
-        /// </summary>
-        Funkce
-    }
-
-    /// <summary>
-    /// Vse counts all handling types. The other two members restrict the count to a single handling
-    /// type.
-    /// </summary>
-    public enum DruhZachazeniProPocty
-    {
-        /// <summary>
-        /// Veskera zachazeni
-        /// </summary>
-        Vse,
-
-        /// <summary>
-        /// Urceny adresat
-        /// </summary>
-        UrcenyAdresat,
-
-        /// <summary>
-        /// Elektronicka komunikace
-        /// </summary>
-        ElektronickaKomunikace
-    }
-
-
-    /// <summary>
-    /// Default is 0. The numbers are explicit, so their meaning does not depend on declaration
-    /// order.
-    /// </summary>
-    public enum WflctddEnum
-    {
-        Default = 0,
-        InternedDocumentsRelevance = 1
-    }
+    // KriteriumPoctuDorucenekEnum, KriteriumPoctuZasilekEnum: one definition, the fullest, in Definice.cs;
+    // DruhZachazeniProPocty: in Enums.cs; WflctddEnum: in _Enums.2.cs.
 
     #endregion
 
