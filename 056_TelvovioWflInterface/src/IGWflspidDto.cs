@@ -3,6 +3,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
 using Telvovio.Ginis.DbModel;
 using Telvovio.General.ApplicationClient;
+using static Telvovio.Wfl.Interface.GWflspidModelConstants;
 
 namespace Telvovio.Wfl.Interface {
   /// <summary>
