@@ -278,6 +278,31 @@ namespace Telvovio.Tests
         }
 
         [Fact]
+        public void DtoConverter_RowsToDtosAndBack()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("kod", typeof(string));
+            table.Columns.Add("por", typeof(int));
+            table.Columns.Add("navic", typeof(string));
+            table.Rows.Add("AB ", 3, "x");
+            table.Rows.Add(DBNull.Value, DBNull.Value, "y");
+            List<KeyedDto> dtos = GDtoConverter.ToDtoListTrimmed<KeyedDto>(table);
+            Assert.Equal("AB", dtos[0].kod.Value);
+            Assert.Equal((short)3, dtos[0].por.Value);
+            Assert.True(dtos[1].kod.IsNull);
+            Assert.Null(dtos[0].nazev);
+
+            DataTable back = dtos.ToDataTable();
+            Assert.Equal(typeof(short), back.Columns["por"].DataType);
+            Assert.Equal(3, back.Columns["kod"].MaxLength);
+            Assert.Same(DBNull.Value, back.Rows[1]["kod"]);
+
+            KeyedDto copy = GDtoConverter.DeepClone(dtos[0]);
+            copy.kod.Value = "ZZ";
+            Assert.Equal("AB", dtos[0].kod.Value);
+        }
+
+        [Fact]
         public void DataRow_ToDictionary_KeepsColumnKindForNull()
         {
             DataTable table = new DataTable();
@@ -309,6 +334,33 @@ namespace Telvovio.Tests
             Assert.IsType<GTable>(GDbType.GetGDbTypeEnumFromType(typeof(DataTable)).GetNewGDbType());
             Assert.Equal(typeof(DateTime), GDbType.GetBaseType(GDbTypeEnum.GDATE.GetGDbTypeType()));
             Assert.True(new GDateTimeCurrent().IsCurrent);
+        }
+        #endregion
+
+        [Fact]
+        public void Converters_TakeOtherTypedValuesAndRefuseUnknownKinds()
+        {
+            Assert.Equal((short)5, ((GInt16)new GInt16Converter().ConvertFrom(new GInt32(5))).Value);
+            Assert.True(((GDecimal)new GDecimalConverter().ConvertFrom("")).IsNull);
+            IGDbType value;
+            Assert.True(GDbTypeConverter.TryGetIGDbType(null, out value, true));
+            Assert.IsType<GDbTypeNull>(value);
+            Assert.False(GDbTypeConverter.TryGetIGDbType(null, out value, false));
+            Assert.False(GDbTypeConverter.TryGetIGDbType(new object(), out value, true));
+        }
+
+        #region Accounting period
+        [Fact]
+        public void EkoDate_StoresYearMonthAndOrdersClosingPeriodLast()
+        {
+            GEkoDate closing = new GEkoDate(2024, 13);
+            Assert.Equal("202413", closing.DbValue);
+            Assert.True(closing > new GEkoDate(2024, 12));
+            Assert.Equal((short)3, GEkoDate.Parse("202403").Month);
+            Assert.Equal("202400", GEkoDate.Parse("2024").Value);
+            Assert.Same(closing, GEkoDate.Max(GEkoDate.Null, closing));
+            Assert.Throws<FormatException>(() => GEkoDate.Parse("3/2024"));
+            Assert.Equal("03/2024", new GEkoDate(new DateTime(2024, 3, 9)).ToString());
         }
         #endregion
 
