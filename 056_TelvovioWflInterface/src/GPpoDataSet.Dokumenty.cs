@@ -279,7 +279,6 @@ namespace Telvovio.Wfl.Interface {
             }
         }
         
-        }
         
         /// <summary>
         /// Represents the strongly named DataTable class.
@@ -571,6 +570,5 @@ namespace Telvovio.Wfl.Interface {
             }
         }
         
-        }
     }
 }
