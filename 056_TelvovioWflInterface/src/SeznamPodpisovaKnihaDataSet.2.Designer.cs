@@ -2,13 +2,6 @@ namespace Telvovio.Wfl.Interface {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SeznamPodpisovaKnihaDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "482.1.0.0")]
     public partial class SeznamPodpisovaKnihaDataSet : Telvovio.General.GDataSet, Telvovio.General.GeneratedBy.GDataSetGenerator478 {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -241,7 +234,6 @@ namespace Telvovio.Wfl.Interface {
 
             private global::System.Data.DataColumn columnstav_schvproc;
 
-            public Telvovio.General.GDataRowCollection<PodpisovaKnihaRow> Rows { get; }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn typ_elpColumn {

@@ -4,6 +4,7 @@ namespace Telvovio.Wfl.Interface
 	using System.Diagnostics;
 	using System.Xml.Serialization;
 	using Telvovio.General;
+	using GeneratedBy = Telvovio.General.GeneratedBy;
 	
 	
 	/// <summary>
@@ -318,11 +319,6 @@ namespace Telvovio.Wfl.Interface
 				return type;
 			}
 
-			public GDataRowCollection<PrehledPoctuZadostiEpkRow> Rows {
-				get {
-					return new GDataRowCollection<PrehledPoctuZadostiEpkRow>(base.Rows);
-				}
-			}
 			/// <summary>
 			///Adds a PrehledPoctuZadostiEpkRow to the Rows collection and contains all values as parameters.
 			///</summary>
@@ -376,11 +372,9 @@ namespace Telvovio.Wfl.Interface
 		/// <summary>
 		///Represents strongly named DataRow class.
 		///</summary>
-		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "482.1.0.0")]
 		public partial class PodpisovaKnihaRow : GDataRow, GeneratedBy.GDataSetGenerator478
 		{
 			
-			private PodpisovaKnihaDataTable tablePodpisovaKniha;
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			[global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "482.1.0.0")]

@@ -2,13 +2,6 @@ namespace Telvovio.Wfl.Interface {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "482.1.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SeznamPodpisovaKnihaDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SeznamPodpisovaKnihaDataSet : global::Telvovio.General.GDataSet, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
         
         private PodpisovaKnihaDataTable tablePodpisovaKniha;
@@ -274,123 +267,8 @@ namespace Telvovio.Wfl.Interface {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "482.1.0.0")]
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PodpisovaKnihaDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable, global::Telvovio.General.GeneratedBy.GDataSetGenerator478, System.Collections.Generic.IEnumerable<PodpisovaKnihaRow> {
             
-            private global::System.Data.DataColumn columnser_cislo;
-            private global::System.Data.DataColumn columnixp;
-            private global::System.Data.DataColumn columnixs_fun_od;
-            private global::System.Data.DataColumn columnixs_fun_komu;
-            private global::System.Data.DataColumn columntyp_pozad_pod;
-            private global::System.Data.DataColumn columntyp_pozad_pod_txt;
-            private global::System.Data.DataColumn columndat_pozad;
-            private global::System.Data.DataColumn columnzpus_vyriz;
-            private global::System.Data.DataColumn columnvyrizeni_txt;
-            private global::System.Data.DataColumn columndat_vyrizeni;
-            private global::System.Data.DataColumn columndat_zmena;
-            private global::System.Data.DataColumn columnzmenu_prov;
-            private global::System.Data.DataColumn columnixs_lpc;
-            private global::System.Data.DataColumn columncj;
-            private global::System.Data.DataColumn columnvec;
-            private global::System.Data.DataColumn columnpopis;
-            private global::System.Data.DataColumn columnfun_od_txt;
-            private global::System.Data.DataColumn columnsoubor;
-            private global::System.Data.DataColumn columnpoc_priloh;
-            private global::System.Data.DataColumn columnfun_od_nazevrf;
-            private global::System.Data.DataColumn columntyp_poz_txt;
-            private global::System.Data.DataColumn columntyp_poz_v_txt;
-            private global::System.Data.DataColumn columnkod_pro_vyrizeni;
-            private global::System.Data.DataColumn columnixb;
-            private global::System.Data.DataColumn columnaa;
-            private global::System.Data.DataColumn columntyp_spis;
-            private global::System.Data.DataColumn columnpriz_spis;
-            private global::System.Data.DataColumn columnstav_pis;
-            private global::System.Data.DataColumn columntyp_ag;
-            private global::System.Data.DataColumn columnstav_dist;
-            private global::System.Data.DataColumn columnspis_img_int;
-            private global::System.Data.DataColumn columnel_img_int;
-            private global::System.Data.DataColumn columns_ele;
-            private global::System.Data.DataColumn columns_fyz;
-            private global::System.Data.DataColumn columns_sgn;
-            private global::System.Data.DataColumn columns_prij;
-            private global::System.Data.DataColumn columnpuvod;
-            private global::System.Data.DataColumn columnSpis_dok;
-            private global::System.Data.DataColumn columnEle_dok;
-            private global::System.Data.DataColumn columnDetail_dok;
-            private global::System.Data.DataColumn columnError_img;
-            private global::System.Data.DataColumn columnOver_img;
-            private global::System.Data.DataColumn columndat_pod;
-            private global::System.Data.DataColumn columndat_zmena_wflspid;
-            private global::System.Data.DataColumn columnixs_su_akt;
-            private global::System.Data.DataColumn columnnazev_su_akt;
-            private global::System.Data.DataColumn columnixs_fun;
-            private global::System.Data.DataColumn columnnazev_fun_akt;
-            private global::System.Data.DataColumn columnixs_typ;
-            private global::System.Data.DataColumn columnixp_prim;
-            private global::System.Data.DataColumn columnnazev_typ;
-            private global::System.Data.DataColumn columnzpus_vyriz_txt;
-            private global::System.Data.DataColumn columnsch_pov;
-            private global::System.Data.DataColumn columnsoubor_pri;
-            private global::System.Data.DataColumn columndat_vyriz_plan;
-            private global::System.Data.DataColumn columnaktivita;
-            private global::System.Data.DataColumn columnixb_vyriz_epk;
-            private global::System.Data.DataColumn columnpoc_souv_dok;
-            private global::System.Data.DataColumn columnixs_spd;
-            private global::System.Data.DataColumn columns_pri;
-            private global::System.Data.DataColumn columnfun_komu_rf;
-            private global::System.Data.DataColumn columnsch_uroven;
-            private global::System.Data.DataColumn columnpriorita;
-            private global::System.Data.DataColumn columnpriz_rsp;
-            private global::System.Data.DataColumn columnzmenu_prov_rf;
-            private global::System.Data.DataColumn columnixs_dpo;
-            private global::System.Data.DataColumn columnixs_sro;
-            private global::System.Data.DataColumn columnixs_ssa;
-            private global::System.Data.DataColumn columnser_cislo_el_obraz;
-            private global::System.Data.DataColumn columnixb_elp;
-            private global::System.Data.DataColumn columnser_cislo_elp;
-            private global::System.Data.DataColumn columntyp_elp;
-            private global::System.Data.DataColumn columnkrg_rsp;
-            private global::System.Data.DataColumn columnkrg_rsp_txt;
-            private global::System.Data.DataColumn columnktg_typ;
-            private global::System.Data.DataColumn columntitulek_elp;
-            private global::System.Data.DataColumn columnac_ag_eko;
-            private global::System.Data.DataColumn columnixs_typ_eko;
-            private global::System.Data.DataColumn columnixs_esu_eko_ico;
-            private global::System.Data.DataColumn columnixs_esu_eko_nazev;
-            private global::System.Data.DataColumn columnixs_esu_eko_adresa;
-            private global::System.Data.DataColumn columnixs_esu_eko;
-            private global::System.Data.DataColumn columnpopis_eko;
-            private global::System.Data.DataColumn columnc_mena_eko;
-            private global::System.Data.DataColumn columnmena_eko_zkr;
-            private global::System.Data.DataColumn columnc_celk_eko;
-            private global::System.Data.DataColumn columnc_sch_eko;
-            private global::System.Data.DataColumn columnixp_pfk_eko;
-            private global::System.Data.DataColumn columnpopis_dfk_po;
-            private global::System.Data.DataColumn columnpopis_dfk_sr;
-            private global::System.Data.DataColumn columnpopis_dfk_hu;
-            private global::System.Data.DataColumn columnnazev_typ_eko;
-            private global::System.Data.DataColumn columndat_spl_eko;
-            private global::System.Data.DataColumn columntyp_pozad_pod_v;
-            private global::System.Data.DataColumn columntyp_entity_ico;
-            private global::System.Data.DataColumn columnvlastnictvi_doruceni_ico;
-            private global::System.Data.DataColumn columntechnicke_vlastnosti_ico;
-            private global::System.Data.DataColumn columnstav_zpracovani_ico;
-            private global::System.Data.DataColumn columnuzo;
-            private global::System.Data.DataColumn columnpriz_epk_pocet;
-            private global::System.Data.DataColumn columns_odes_epk;
-            private global::System.Data.DataColumn columnstav_vyriz;
-            private global::System.Data.DataColumn columnpoc_souv_dok_epk;
-            private global::System.Data.DataColumn columnixs_zmp_od_nazevrf;
-            private global::System.Data.DataColumn columnixs_zmp_vyriz_nazevrf;
-            private global::System.Data.DataColumn columnixs_zmp_od;
-            private global::System.Data.DataColumn columnixs_zmp_vyriz;
-            private global::System.Data.DataColumn columnpriz_fikce_vyrizen;
-            private global::System.Data.DataColumn columnpriz_konv;
-            private global::System.Data.DataColumn columnakce_epk;
-            private global::System.Data.DataColumn columnradek_sab;
-            private global::System.Data.DataColumn columnstav_schvproc;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ser_cisloColumn {

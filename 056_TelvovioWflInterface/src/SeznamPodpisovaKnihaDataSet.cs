@@ -7,20 +7,10 @@ namespace Telvovio.Wfl.Interface {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
-	[global::System.ComponentModel.ToolboxItem(true)]
-	[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-	[global::System.Xml.Serialization.XmlRootAttribute("SeznamPodpisovaKnihaDataSet")]
-	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "482.1.0.0")]
 	    public partial class SeznamPodpisovaKnihaDataSet : Telvovio.General.GDataSet, Telvovio.General.GeneratedBy.GDataSetGenerator478 {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-		[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "482.1.0.0")]
 			public partial class PodpisovaKnihaDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable, Telvovio.General.GeneratedBy.GDataSetGenerator478, global::System.Collections.Generic.IEnumerable<PodpisovaKnihaRow> {
             [global::System.Diagnostics.DebuggerNonUserCode()]
 			private void InitClass() {
@@ -461,16 +451,6 @@ namespace Telvovio.Wfl.Interface {
 				// schema matched byte for byte.
 				xs.Add(dsSchema);
 				return type;
-			}
-            
-			/// <summary>
-			/// Each access creates a new typed wrapper around the base row collection, so the
-			/// returned object should not be cached for identity comparisons.
-			/// </summary>
-			public new Telvovio.General.GDataRowCollection<PodpisovaKnihaRow> Rows {
-				get {
-					return new Telvovio.General.GDataRowCollection<PodpisovaKnihaRow>(base.Rows);
-				}
 			}
 		}
 	}
