@@ -570,5 +570,13 @@ namespace Telvovio.Wfl.Interface {
             }
         }
         
+        public partial class GSeznamElSouboruDokumentuDataTable {
+            // The non-generic enumerator of IEnumerable, which no piece of this table has
+            // (GPpoDataSet.Designer.cs has the typed one).
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+        }
     }
 }
