@@ -654,12 +654,6 @@ namespace Telvovio.Wfl.Interface {
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "478.14.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::Telvovio.General.GDataRowCollection<SeznamParRow> Rows {
-                get;
-            }
-            
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "478.14.0.0")]
-            [global::System.Diagnostics.DebuggerNonUserCode()]
             public global::System.Data.DataColumn ixpColumn {
                 get {
                     return this.columnixp;
