@@ -1,6 +1,7 @@
 namespace Telvovio.Wfl.Interface {
     // The tables of sent and received documents (GPpoDataSet.3.cs has their rows, GPpoDataSet.6.cs their
     // column enums and events); written like GDokumentyZmeneneDataTable in GPpoDataSet.Designer.cs.
+    // Also the missing members of GSeznamElSouboruDokumentuDataTable.
     public partial class GPpoDataSet {
         /// <summary>
         /// Represents the strongly named DataTable class.
@@ -570,12 +571,291 @@ namespace Telvovio.Wfl.Interface {
             }
         }
         
+        // Columns, events, constructors and set-up of the list of electronic files; GPpoDataSet.Designer.cs
+        // holds only the row events, the schema, Rows and the Add methods of this table.
         public partial class GSeznamElSouboruDokumentuDataTable {
-            // The non-generic enumerator of IEnumerable, which no piece of this table has
-            // (GPpoDataSet.Designer.cs has the typed one).
+            
+            private global::System.Data.DataColumn columnixb;
+            
+            private global::System.Data.DataColumn columnixs_ulo;
+            
+            private global::System.Data.DataColumn columnser_cislo;
+            
+            private global::System.Data.DataColumn columnsoubor;
+            
+            private global::System.Data.DataColumn columnvelikost;
+            
+            private global::System.Data.DataColumn columnsoubor_h;
+            
+            private global::System.Data.DataColumn columnsoubor_h2;
+            
+            private global::System.Data.DataColumn columnalg_h;
+            
+            private global::System.Data.DataColumn columnalg_h2;
+            
+            private global::System.Data.DataColumn columndat_zmena;
+            
+            private global::System.Data.DataColumn columntyp_elp;
+            
+            private global::System.Data.DataColumn columnzmenu_prov;
+            
+            private global::System.Data.DataColumn columntyp_sgn;
+            
+            private global::System.Data.DataColumn columnsgn_txt;
+            
+            private global::System.Data.DataColumn columnaktivita;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ixbColumn {
+                get {
+                    return this.columnixb;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ixs_uloColumn {
+                get {
+                    return this.columnixs_ulo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ser_cisloColumn {
+                get {
+                    return this.columnser_cislo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn souborColumn {
+                get {
+                    return this.columnsoubor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn velikostColumn {
+                get {
+                    return this.columnvelikost;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn soubor_hColumn {
+                get {
+                    return this.columnsoubor_h;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn soubor_h2Column {
+                get {
+                    return this.columnsoubor_h2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn alg_hColumn {
+                get {
+                    return this.columnalg_h;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn alg_h2Column {
+                get {
+                    return this.columnalg_h2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn dat_zmenaColumn {
+                get {
+                    return this.columndat_zmena;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn typ_elpColumn {
+                get {
+                    return this.columntyp_elp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn zmenu_provColumn {
+                get {
+                    return this.columnzmenu_prov;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn typ_sgnColumn {
+                get {
+                    return this.columntyp_sgn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn sgn_txtColumn {
+                get {
+                    return this.columnsgn_txt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn aktivitaColumn {
+                get {
+                    return this.columnaktivita;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public GSeznamElSouboruDokumentuRow this[int index] {
+                get {
+                    return ((GSeznamElSouboruDokumentuRow)(this.Rows[index]));
+                }
+            }
+            
+            public event GSeznamElSouboruDokumentuRowChangeEventHandler GSeznamElSouboruDokumentuRowChanging;
+            
+            public event GSeznamElSouboruDokumentuRowChangeEventHandler GSeznamElSouboruDokumentuRowChanged;
+            
+            public event GSeznamElSouboruDokumentuRowChangeEventHandler GSeznamElSouboruDokumentuRowDeleting;
+            
+            public event GSeznamElSouboruDokumentuRowChangeEventHandler GSeznamElSouboruDokumentuRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public GSeznamElSouboruDokumentuDataTable() {
+                this.TableName = "GSeznamElSouboruDokumentu";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal GSeznamElSouboruDokumentuDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected GSeznamElSouboruDokumentuDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void AddGSeznamElSouboruDokumentuRow(GSeznamElSouboruDokumentuRow row) {
+                this.Rows.Add(row);
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCode()]
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                GSeznamElSouboruDokumentuDataTable cln = ((GSeznamElSouboruDokumentuDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new GSeznamElSouboruDokumentuDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnixb = base.Columns["ixb"];
+                this.columnixs_ulo = base.Columns["ixs_ulo"];
+                this.columnser_cislo = base.Columns["ser_cislo"];
+                this.columnsoubor = base.Columns["soubor"];
+                this.columnvelikost = base.Columns["velikost"];
+                this.columnsoubor_h = base.Columns["soubor_h"];
+                this.columnsoubor_h2 = base.Columns["soubor_h2"];
+                this.columnalg_h = base.Columns["alg_h"];
+                this.columnalg_h2 = base.Columns["alg_h2"];
+                this.columndat_zmena = base.Columns["dat_zmena"];
+                this.columntyp_elp = base.Columns["typ_elp"];
+                this.columnzmenu_prov = base.Columns["zmenu_prov"];
+                this.columntyp_sgn = base.Columns["typ_sgn"];
+                this.columnsgn_txt = base.Columns["sgn_txt"];
+                this.columnaktivita = base.Columns["aktivita"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnixb = new global::System.Data.DataColumn("ixb", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnixb);
+                this.columnixs_ulo = new global::System.Data.DataColumn("ixs_ulo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnixs_ulo);
+                this.columnser_cislo = new global::System.Data.DataColumn("ser_cislo", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnser_cislo);
+                this.columnsoubor = new global::System.Data.DataColumn("soubor", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsoubor);
+                this.columnvelikost = new global::System.Data.DataColumn("velikost", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvelikost);
+                this.columnsoubor_h = new global::System.Data.DataColumn("soubor_h", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsoubor_h);
+                this.columnsoubor_h2 = new global::System.Data.DataColumn("soubor_h2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsoubor_h2);
+                this.columnalg_h = new global::System.Data.DataColumn("alg_h", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnalg_h);
+                this.columnalg_h2 = new global::System.Data.DataColumn("alg_h2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnalg_h2);
+                this.columndat_zmena = new global::System.Data.DataColumn("dat_zmena", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndat_zmena);
+                this.columntyp_elp = new global::System.Data.DataColumn("typ_elp", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntyp_elp);
+                this.columnzmenu_prov = new global::System.Data.DataColumn("zmenu_prov", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzmenu_prov);
+                this.columntyp_sgn = new global::System.Data.DataColumn("typ_sgn", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntyp_sgn);
+                this.columnsgn_txt = new global::System.Data.DataColumn("sgn_txt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsgn_txt);
+                this.columnaktivita = new global::System.Data.DataColumn("aktivita", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnaktivita);
+                this.columnixb.AllowDBNull = false;
+                this.columnixb.MaxLength = 12;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public GSeznamElSouboruDokumentuRow NewGSeznamElSouboruDokumentuRow() {
+                return ((GSeznamElSouboruDokumentuRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GSeznamElSouboruDokumentuRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.GSeznamElSouboruDokumentuRowChanged != null)) {
+                    this.GSeznamElSouboruDokumentuRowChanged(this, new GSeznamElSouboruDokumentuRowChangeEvent(((GSeznamElSouboruDokumentuRow)(e.Row)), e.Action));
+                }
             }
         }
     }
