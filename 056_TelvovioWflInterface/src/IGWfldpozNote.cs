@@ -1,3 +1,4 @@
+using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Interface
