@@ -16,6 +16,9 @@ namespace Telvovio.General {
         /// <summary>Width of a long description.</summary>
         public const int enumLengthPopis300 = 300;
 
+        public GLengthAttribute() {
+        }
+
         public GLengthAttribute(int lenght) {
             Length = lenght;
             FixedLength = true;
@@ -34,5 +37,8 @@ namespace Telvovio.General {
         public int Scale { get; private set; }
 
         public bool FixedLength { get; private set; }
+
+        /// <summary>Least number of characters a value must have.</summary>
+        public int Minimum { get; set; }
     }
 }
