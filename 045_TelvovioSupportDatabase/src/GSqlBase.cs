@@ -1915,7 +1915,7 @@ namespace Telvovio.Support.Database
         /// With no outputs this only tests that a row exists. With one output it fills that output
         /// from the scalar value. With more outputs a cursor reads the first row into all of them.
         /// </summary>
-        public virtual bool SelectImmediate(String sSelect, IGDbType[] GorInParamsSet, IGDbType[] GorOutParamsSet)
+        public virtual bool SelectImmediate(String sSelect, IGDbType[] GorInParamsSet, params IGDbType[] GorOutParamsSet)
         {
             bool Ret = false;
             if (GorOutParamsSet.Length == 0)

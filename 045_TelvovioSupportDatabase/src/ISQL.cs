@@ -416,7 +416,7 @@ namespace Telvovio.Support.Database
     /// <param name="sSelect">Text SQL s teci</param>
     /// <param name="GorInParamsSet">Pole parametru pro vstup do dotazu - muze byt i NULL</param>
     /// <param name="GorOutParamsSet">Pole parametru do kterych se nactou hodnoty z db - parametr muze byt i NULL</param>
-    bool SelectImmediate(string sSelect, IGDbType[] GorInParamsSet, IGDbType[] GorOutParamsSet);
+    bool SelectImmediate(string sSelect, IGDbType[] GorInParamsSet, params IGDbType[] GorOutParamsSet);
 
     /// <summary>
     /// Provede prikaz, ktery vraci integer jako pocet nalezenych zaznamu
