@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using Newtonsoft.Json;
 
 namespace Telvovio.General {
     /// <summary>
@@ -11,6 +12,7 @@ namespace Telvovio.General {
     [Serializable]
     public abstract class GEnum : GDbType {
         /// <summary>The typed value holding the code; never null.</summary>
+        [JsonProperty("v")]
         protected GDbType m_ValueInstance;
 
         protected GEnum(GDbType valueInstance) {
@@ -155,6 +157,10 @@ namespace Telvovio.General {
             if (other != null) {
                 return this == other;
             }
+            // Not equal to its own typed value: an enum and a plain code are different objects.
+            if (obj is GDbType) {
+                return false;
+            }
             return base.Equals(obj);
         }
 
@@ -186,9 +192,14 @@ namespace Telvovio.General {
             get { return (TValue)m_ValueInstance; }
         }
 
-        /// <summary>The code as the plain enum.</summary>
-        public TEnum EnumValue {
-            get { return (TEnum)Enum.ToObject(typeof(TEnum), GetBaseObject()); }
+        /// <summary>The code as the plain enum; a null value fails (like Nullable&lt;T&gt;.Value).</summary>
+        public TEnum Value {
+            get {
+                if (IsNull) {
+                    throw new InvalidOperationException(GetType().Name + " is null.");
+                }
+                return (TEnum)Enum.ToObject(typeof(TEnum), GetBaseObject());
+            }
         }
 
         /// <summary>All static instances of TSelf.</summary>
@@ -211,7 +222,19 @@ namespace Telvovio.General {
         }
 
         public static explicit operator TEnum(GEnum<TSelf, TValue, TEnum> value) {
-            return value.EnumValue;
+            return value.Value;
+        }
+
+        /// <summary>The numeric code (of an enum over GInt16 and the like); null fails.</summary>
+        public static explicit operator short(GEnum<TSelf, TValue, TEnum> value) {
+            if (value.IsNull) {
+                throw new InvalidOperationException(value.GetType().Name + " is null.");
+            }
+            return Convert.ToInt16(value.m_ValueInstance.DbValue, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        public static explicit operator int(GEnum<TSelf, TValue, TEnum> value) {
+            return (short)value;
         }
     }
 }
