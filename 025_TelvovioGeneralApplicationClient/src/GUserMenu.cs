@@ -44,7 +44,7 @@ namespace Telvovio.General.ApplicationClient
 		/// State is left out of JSON when it equals Normal.
 		/// </summary>
 		[JsonProperty( DefaultValueHandling = DefaultValueHandling.Ignore )]
-		[System.ComponentModel.DefaultValue( GInfoStateEnum.Normal )]
+		[System.ComponentModel.DefaultValue( GInfoStateEnum.none )]
 		public GInfoStateEnum State;
 	}
 
