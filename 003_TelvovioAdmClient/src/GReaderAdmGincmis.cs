@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Adm.Interface;
 #region -----< __Custom_Usings__ >------

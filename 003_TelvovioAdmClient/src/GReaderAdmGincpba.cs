@@ -6,7 +6,7 @@ using System.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.Adm.Interface;
 using Telvovio.General.GeneratedBy;
 

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.Database;
 using Telvovio.General.Database.Extensions;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.ControlsLogic.Client;
 using Telvovio.Adm.Interface;
 using Telvovio.General.ApplicationInterface;

@@ -7,7 +7,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationClient.FormatInfo;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.Adm.Interface;
 
 namespace Telvovio.Adm.Client

@@ -1,7 +1,7 @@
 using Telvovio.Adm.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationInterface;
 using System;

@@ -6,7 +6,7 @@ namespace Telvovio.Adm.Client
     using System.Linq;
     using Telvovio.General;
     using Telvovio.General.ApplicationClient;
-    using Telvovio.General.ApplicationClient.GDataReader;
+    using static Telvovio.General.ApplicationClient.GDataReader;
     using Telvovio.General.ApplicationInterface;
     using Telvovio.Adm.Interface;
 

@@ -9,7 +9,7 @@ using System.Data;
 using System.Xml.Serialization;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 

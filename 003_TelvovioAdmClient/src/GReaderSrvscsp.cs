@@ -9,7 +9,7 @@ namespace Telvovio.Adm.Client {
     using Telvovio.General.ApplicationClient;
     using Telvovio.Adm.Interface;
     using Telvovio.General.ApplicationInterface;
-    using Telvovio.General.ApplicationClient.GDataReader;
+    using static Telvovio.General.ApplicationClient.GDataReader;
     using System.Data;
 
     #pragma warning disable CS0219, CS1591, CS1587, CS1570, CS1572, CS1573

@@ -8,7 +8,7 @@ using Telvovio.Adm.Interface;
 using Telvovio.Ginis.DbModel;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 

@@ -4,7 +4,7 @@ using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Client

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using IGBuccuhr=Telvovio.ControlsLogic.Interface.IGBuccuhr;

@@ -14,7 +14,7 @@ namespace Telvovio.ControlsLogic.Client
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationClient;
     using Telvovio.General.ApplicationClient.Databazar;
-    using Telvovio.General.ApplicationClient.GDataReader;
+    using static Telvovio.General.ApplicationClient.GDataReader;
     using Telvovio.General.ApplicationClient.Graph;
     using Telvovio.General.ApplicationClient.GSearch;
     using Telvovio.General.ApplicationClient.Tables;

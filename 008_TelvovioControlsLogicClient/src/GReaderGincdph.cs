@@ -1,5 +1,5 @@
 using System.Data;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 
 namespace Telvovio.ControlsLogic.Client
 {

@@ -4,7 +4,7 @@ namespace Telvovio.ControlsLogic.Client
     using Telvovio.General;
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationClient;
-    using Telvovio.General.ApplicationClient.GDataReader;
+    using static Telvovio.General.ApplicationClient.GDataReader;
     using System.CodeDom.Compiler;
     using System.Data;
     using Telvovio.ControlsLogic.Interface;

@@ -5,7 +5,7 @@ using System.CodeDom.Compiler;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationClient.GDataDesigner;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.ControlsLogic.Interface;

@@ -1,7 +1,7 @@
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using System;

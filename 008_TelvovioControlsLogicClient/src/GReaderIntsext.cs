@@ -5,7 +5,7 @@ using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 
 using Telvovio.ControlsLogic.Interface;
 using static Telvovio.ControlsLogic.Interface.GIntsextDataSet;

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using Telvovio.General;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;

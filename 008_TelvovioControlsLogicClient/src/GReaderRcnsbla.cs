@@ -2,7 +2,7 @@ using System;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using System.Data;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 namespace Telvovio.ControlsLogic.Client

@@ -11,7 +11,7 @@ using System.Data;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General.GeneratedBy;

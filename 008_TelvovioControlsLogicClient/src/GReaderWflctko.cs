@@ -6,7 +6,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.General.Data;
 using Telvovio.General.ApplicationClient;
 
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Client {

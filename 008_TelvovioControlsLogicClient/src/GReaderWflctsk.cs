@@ -4,7 +4,7 @@ using System.Data;
 
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.GeneratedBy;

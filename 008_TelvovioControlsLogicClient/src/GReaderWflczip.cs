@@ -5,7 +5,7 @@ using System.Data;
 using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.ControlsLogic.Interface;

@@ -2,7 +2,7 @@ using System;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.ControlsLogic.Interface;
 

@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Data = Telvovio.ControlsLogic.Interface.GWflssroDataSet.SeznamDataTable;
 using Row = Telvovio.ControlsLogic.Interface.GWflssroDataSet.SeznamRow;

@@ -6,7 +6,7 @@ using System.Data;
 using System.Linq;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General;
 using Newtonsoft.Json;
 using Telvovio.Eko.Interface;

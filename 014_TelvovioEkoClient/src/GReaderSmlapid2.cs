@@ -6,7 +6,7 @@ using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.ControlsLogic.Client;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Eko.Interface;
