@@ -1,9 +1,9 @@
-using Acme.General;
-using Acme.Eko.Interface;
-using Acme.General.ApplicationClient;
-using Acme.General.ApplicationInterface;
+using Telvovio.General;
+using Telvovio.Eko.Interface;
+using Telvovio.General.ApplicationClient;
+using Telvovio.General.ApplicationInterface;
 
-namespace Acme.Eko.Client
+namespace Telvovio.Eko.Client
 {
   public class GAdrGlobals : IGObject
   {

@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Acme.General;
-using Acme.General.ApplicationClient;
-using Acme.General.ApplicationInterface;
-using Acme.Eko.Interface;
+using Telvovio.General;
+using Telvovio.General.ApplicationClient;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.Eko.Interface;
 
-namespace Acme.Eko.Client
+namespace Telvovio.Eko.Client
 {
   /// <summary>
   /// Client for structure definitions: forwards most calls to IGCfs and also parses an imported

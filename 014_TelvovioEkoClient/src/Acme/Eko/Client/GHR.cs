@@ -1,9 +1,9 @@
-using Acme.General;
-using Acme.General.ApplicationClient;
-using Acme.General.ApplicationInterface;
-using Acme.Eko.Interface;
+using Telvovio.General;
+using Telvovio.General.ApplicationClient;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.Eko.Interface;
 
-namespace Acme.Eko.Client
+namespace Telvovio.Eko.Client
 {
   /// <summary>
   /// Client proxy that forwards each call unchanged to the server-side IGHR logic; it adds no
