@@ -1,15 +1,14 @@
 using System;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.General.ApplicationClient
 {
 	/// <summary>
 	/// The accounting context (IČO, book, year …) that the Eko initial steps choose for the user
-	/// process; the Eko client logic reads it from here.
+	/// process. It is kept in the server context, where the Eko server logic reads it too.
 	/// </summary>
 	public abstract partial class GUserProcess
 	{
-		private GEkoParams m_oEkoParams;
-
 		/// <summary>
 		/// The chosen accounting context; reading it before the Eko initial step has set it is an
 		/// error (EkoParamsOrNull reads it without that check).
@@ -18,28 +17,29 @@ namespace Telvovio.General.ApplicationClient
 		{
 			get
 			{
-				if (m_oEkoParams == null)
+				GEkoParams ekoParams = EkoParamsOrNull;
+				if (ekoParams == null)
 				{
 					throw new InvalidOperationException("GUserProcess.EkoParams: the Eko parameters have not been set (SetEkoParams).");
 				}
 
-				return m_oEkoParams;
+				return ekoParams;
 			}
 		}
 
 		public GEkoParams EkoParamsOrNull
 		{
-			get { return m_oEkoParams; }
+			get { return GetObject(GApplicationCommon.EkoParamsSerializationName) as GEkoParams; }
 		}
 
 		public bool IsEkoInitialized
 		{
-			get { return m_oEkoParams != null; }
+			get { return EkoParamsOrNull != null; }
 		}
 
 		public void SetEkoParams(GEkoParams ekoParams)
 		{
-			m_oEkoParams = ekoParams;
+			ServerContext.ReplaceObject(GApplicationCommon.EkoParamsSerializationName, ekoParams);
 		}
 	}
 }
