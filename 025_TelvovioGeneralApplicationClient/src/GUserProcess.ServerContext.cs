@@ -73,6 +73,18 @@ namespace Telvovio.General.ApplicationClient
 		}
 
 		/// <summary>
+		/// Debug mode of the session, as the server context keeps it (a bool under its name).
+		/// </summary>
+		public bool DebugMode
+		{
+			get
+			{
+				object value = GetObject(GApplicationCommon.DebugModeSerializationName);
+				return value is bool && (bool)value;
+			}
+		}
+
+		/// <summary>
 		/// An object kept in the server context under its name; null when there is none.
 		/// </summary>
 		public object GetObject(string objectId)
