@@ -73,6 +73,15 @@ namespace Telvovio.General.ApplicationClient
 		}
 
 		/// <summary>
+		/// Parameters of the process shared with the processes it starts (e.g. the chosen book
+		/// "ixp_den"); null when none were set.
+		/// </summary>
+		public IGImmutableStringDictionary Gpc
+		{
+			get { return GetObject(GApplicationCommon.GpcSerializationName) as IGImmutableStringDictionary; }
+		}
+
+		/// <summary>
 		/// Debug mode of the session, as the server context keeps it (a bool under its name).
 		/// </summary>
 		public bool DebugMode
