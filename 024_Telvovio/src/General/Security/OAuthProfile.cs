@@ -1,0 +1,72 @@
+using System.Collections.Immutable;
+
+namespace Telvovio.General {
+    /// <summary>Value of the OAuth "prompt" parameter that a profile asks for.</summary>
+    public enum OAuthPrompt {
+        /// <summary>No prompt chosen: the parameter is left out and the server decides.</summary>
+        Unknown = 0,
+        Login = 1,
+        None = 2,
+        Consent = 3,
+        SelectAccount = 4,
+
+        Default = Unknown,
+        LeaveUnspecified = Unknown,
+        login = Login,
+    }
+
+    /// <summary>Kind of CSAS (bank) OAuth server that a profile talks to.</summary>
+    public enum CSAS_Types {
+        /// <summary>Landing page login, the default.</summary>
+        LandingPage = 0,
+        CSAS = 1,
+        CSAS_Sandbox = 2,
+        /// <summary>Production API, which needs the profile's CSAS api key.</summary>
+        CSAS_API = 3,
+    }
+
+    /// <summary>Named extra value of an OAuth profile (e.g. OAUTH_URL).</summary>
+    public readonly struct OAuthAttribute {
+        public OAuthAttribute(string name, string value) {
+            Name = name;
+            Value = value;
+        }
+
+        public string Name { get; }
+
+        public string Value { get; }
+
+        public override string ToString() {
+            return Name + "=" + Value;
+        }
+    }
+
+    /// <summary>One OAuth profile: which server, which flow, which client and its secrets.</summary>
+    public interface IGOAuthProfile {
+        string Id { get; }
+        string Name { get; }
+        OAuthServiceProvider ServiceProvider { get; }
+        OAuthFlow Flow { get; }
+        string MS_TenantId { get; }
+        string RedirectUrl { get; }
+        string ClientId { get; }
+        IPasswordSecret ClientSecret { get; }
+        IPasswordSecret CSAS_ApiKey { get; }
+        CSAS_Types CSAS_Type { get; }
+        OAuthPrompt Prompt { get; }
+        ImmutableArray<OAuthAttribute> Attributes { get; }
+    }
+
+    /// <summary>What the OAuth flows need from the program that runs them: profiles, token storage, user agent.</summary>
+    public interface IGOAuthRuntime {
+        /// <summary>Profile of the given id, null when there is none.</summary>
+        IGOAuthProfile LoadProfile(GString profile);
+
+        /// <summary>True in a web application (no local browser or console).</summary>
+        bool IsWebapplication { get; }
+
+        IOAuthTokenStorage TokenStorage { get; }
+
+        IOAuthUserAgent UserAgent { get; }
+    }
+}
