@@ -76,8 +76,6 @@ namespace Telvovio.App.Server
                 case HttpMetadata.Id:
                 case HttpMetadata.BrowserId:
                     return request.AnonymousID ?? string.Empty;
-                case HttpMetadata.OwinHttpRequestHeaderAccept:
-                    return request.Headers.Get("Accept") ?? string.Empty;
                 default:
                     LOG.Warn("Unknown GetMetadata({name}) => string.Empty", httpMetadata);
                     return string.Empty;
