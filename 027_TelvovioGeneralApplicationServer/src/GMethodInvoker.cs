@@ -120,7 +120,7 @@ namespace Telvovio.General.ApplicationServer
 		[SecurityCritical]
 		protected override Object AfterInvoke(Object invokeResult)
 		{
-			GOutputStream__488 stream = invokeResult as GOutputStream__488;
+			GOutputStream stream = invokeResult as GOutputStream;
 			if(stream != null)
 			{
 				OutputStreams = GTransportStreams.Create(GAbstractApplication.Current.ApplicationName, RequestId, stream.Streams);

@@ -1246,7 +1246,6 @@ namespace Telvovio.General.ApplicationServer
                         #region <
 
                         case OperatorEnum.LessThan:
-                        case OperatorEnum.LessThanOrEquals:
                             if (ov.Value.IsNull)
                             {
                                 throw new GAppLogicServerException(21000027, 21090017);
@@ -1258,6 +1257,7 @@ namespace Telvovio.General.ApplicationServer
                         #region >=
 
                         case OperatorEnum.GreaterThanOrEquals:
+                        case OperatorEnum.EqualsOrGreaterThan:
                             if (ov.Value.IsNull)
                             {
                                 throw new GAppLogicServerException(21000028, 21090017);
@@ -1269,7 +1269,7 @@ namespace Telvovio.General.ApplicationServer
                         #region <=
 
                         case OperatorEnum.EqualsOrLessThan:
-                        case OperatorEnum.EqualsOrGreaterThan:
+                        case OperatorEnum.LessThanOrEquals:
                             if (ov.Value.IsNull)
                             {
                                 throw new GAppLogicServerException(21000029, 21090017);
