@@ -9,7 +9,7 @@ using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using System.Text;
 using Telvovio.App.Core;
-using Telvovio.App.Interface.GProtocols;
+using static Telvovio.App.Interface.GProtocols;
 using Telvovio.General.ApplicationInterface;
 using Newtonsoft.Json;
 

@@ -1,6 +1,6 @@
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.GDBCommon;
+using static Telvovio.Support.Database.GDBCommon;
 
 namespace Telvovio.General.ApplicationServer
 {
