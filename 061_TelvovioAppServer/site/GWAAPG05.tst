@@ -1,0 +1,1 @@
+revize=GWAAPG05

@@ -1,0 +1,1 @@
+<%@ Application Language="C#" Inherits="Telvovio.App.Server.GAppServerHttpApplication" %>

@@ -1,0 +1,177 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Web;
+using System.Web.Hosting;
+using Newtonsoft.Json;
+using Telvovio.App.Core;
+using Xunit;
+
+namespace Telvovio.App.Server.Tests
+{
+    /// <summary>
+    /// Runs one ASP.NET request in the site's own application domain (web.config, Global.asax,
+    /// bin/ of the site), the way xsp4 does, and gives back status and body.
+    /// </summary>
+    public sealed class GSiteRequestHost : MarshalByRefObject
+    {
+        public string[] Process(string page, string query)
+        {
+            var output = new StringWriter();
+            var request = new StatusWorkerRequest(page, query, output);
+            HttpRuntime.ProcessRequest(request);
+            request.Done.WaitOne(TimeSpan.FromSeconds(60));
+            return new[] { request.Status.ToString(), output.ToString() };
+        }
+
+        public override object InitializeLifetimeService() => null;
+
+        private sealed class StatusWorkerRequest : SimpleWorkerRequest
+        {
+            public int Status;
+            public readonly System.Threading.ManualResetEvent Done = new System.Threading.ManualResetEvent(false);
+
+            private readonly string m_Page;
+
+            public StatusWorkerRequest(string page, string query, TextWriter output) : base(page, query, output)
+            {
+                m_Page = page;
+            }
+
+            // Mono's SimpleWorkerRequest takes what follows the first '/' of the page as path info.
+            public override string GetUriPath() => "/" + m_Page;
+            public override string GetFilePath() => "/" + m_Page;
+            public override string GetPathInfo() => string.Empty;
+            public override string GetFilePathTranslated() => Path.Combine(HttpRuntime.AppDomainAppPath, m_Page);
+
+            public override void SendStatus(int statusCode, string statusDescription)
+            {
+                Status = statusCode;
+                base.SendStatus(statusCode, statusDescription);
+            }
+
+            public override void EndOfRequest()
+            {
+                base.EndOfRequest();
+                Done.Set();
+            }
+        }
+    }
+
+    public class HostingTests : IDisposable
+    {
+        private readonly string m_Site = Path.Combine(Path.GetTempPath(), "h19-site-" + Guid.NewGuid().ToString("N"));
+        private Process m_Xsp;
+
+        public HostingTests()
+        {
+            string layout = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../061_TelvovioAppServer/site/layout.sh"));
+            Run("sh", $"\"{layout}\" --no-build \"{m_Site}\"");
+            WriteApp("Open", "<app name=\"Open\" />");
+            WriteApp("Secure", "<app name=\"Secure\" ticketSecureMode=\"true\" />");
+        }
+
+        public void Dispose()
+        {
+            if (m_Xsp != null && !m_Xsp.HasExited)
+            {
+                m_Xsp.Kill();
+                m_Xsp.WaitForExit(10000);
+            }
+            try { Directory.Delete(m_Site, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+        }
+
+        [Fact]
+        public void TicketHandler_IssuesTicketToOpenApp_RefusesSecureAppWithoutCredentials_AndUnknownApp()
+        {
+            Func<string, string[]> get = StartXsp() ?? InProcessSite();
+
+            string[] open = get("app=Open");
+            Assert.True(open[0] == "200", open[1]);
+            var openResponse = JsonConvert.DeserializeObject<TicketResponse>(open[1]);
+            Assert.Equal(TicketResponse.TicketResponseStates.Ok, openResponse.State);
+            Assert.False(string.IsNullOrEmpty(openResponse.TicketID));
+
+            // Without Windows authentication the request is anonymous: a secure-mode app refuses it.
+            var secure = JsonConvert.DeserializeObject<TicketResponse>(get("app=Secure")[1]);
+            Assert.Equal(TicketResponse.TicketResponseStates.AccessDenied, secure.State);
+            Assert.Null(secure.TicketID);
+
+            var unknown = JsonConvert.DeserializeObject<TicketResponse>(get("app=Nope")[1]);
+            Assert.Equal(TicketResponse.TicketResponseStates.InvalidTicket, unknown.State);
+        }
+
+        /// <summary>
+        /// xsp4 on a free port with a bounded wait; null when it does not answer (the Debian xsp4 4.2
+        /// dies under Mono 6.8 on a missing Mono.Security TLS type).
+        /// </summary>
+        private Func<string, string[]> StartXsp()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            try
+            {
+                m_Xsp = Process.Start(new ProcessStartInfo("xsp4", $"--address 127.0.0.1 --port {port} --root \"{m_Site}\" --nonstop")
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true,
+                });
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                return null;
+            }
+            var client = new HttpClient { Timeout = TimeSpan.FromSeconds(90) };
+            Func<string, string[]> get = query =>
+            {
+                HttpResponseMessage response = client.GetAsync($"http://127.0.0.1:{port}/secured/Tickets.ashx?{query}").Result;
+                return new[] { ((int)response.StatusCode).ToString(), response.Content.ReadAsStringAsync().Result };
+            };
+            var until = DateTime.UtcNow.AddSeconds(30);
+            while (DateTime.UtcNow < until && !m_Xsp.HasExited)
+            {
+                try
+                {
+                    using (var probe = new TcpClient())
+                    {
+                        probe.Connect(IPAddress.Loopback, port);
+                        return get;
+                    }
+                }
+                catch (SocketException)
+                {
+                    System.Threading.Thread.Sleep(300);
+                }
+            }
+            return null;
+        }
+
+        private Func<string, string[]> InProcessSite()
+        {
+            File.Copy(typeof(GSiteRequestHost).Assembly.Location, Path.Combine(m_Site, "bin", Path.GetFileName(typeof(GSiteRequestHost).Assembly.Location)), true);
+            var host = (GSiteRequestHost)ApplicationHost.CreateApplicationHost(typeof(GSiteRequestHost), "/", m_Site);
+            return query => host.Process("secured/Tickets.ashx", query);
+        }
+
+        private void WriteApp(string name, string apgConfig)
+        {
+            Directory.CreateDirectory(Path.Combine(m_Site, "apps", name));
+            File.WriteAllText(Path.Combine(m_Site, "apps", name, "apg.config"), apgConfig);
+        }
+
+        private static void Run(string file, string args)
+        {
+            using (var p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false }))
+            {
+                Assert.True(p.WaitForExit(60000));
+                Assert.Equal(0, p.ExitCode);
+            }
+        }
+    }
+}
