@@ -33,4 +33,38 @@ namespace Telvovio.App.Server
 
         public bool IsReusable => true;
     }
+
+    /// <summary>
+    /// IIS entry of the OAuth authorization endpoint (site path "secured/OAuth.aspx"): the handler
+    /// answers with a redirect to the client's redirect_uri carrying the code; Response.Redirect ends
+    /// the request with a thread abort, which is expected here.
+    /// </summary>
+    public sealed class GOAuthHttpHandler : IHttpHandler
+    {
+        public void ProcessRequest(HttpContext context)
+        {
+            var adapter = new GEslIISAdapter(context);
+            GAppServerAbstractHandler.ProcessRequest(
+                new OAuthApgHandler(adapter, url => context.Response.Redirect(url), HttpUtility.UrlEncode,
+                    requestID => adapter.WriteResponseWithContentType("text/plain", System.Text.Encoding.UTF8.GetBytes(requestID),
+                        Telvovio.General.AdapterOption.Option(Telvovio.General.AdapterOption.ResponseStatusCode, 401))),
+                null, true);
+        }
+
+        public bool IsReusable => true;
+    }
+
+    /// <summary>
+    /// IIS entry of the OAuth token endpoint (site path "OAuthCode.ashx", client credentials at
+    /// "OAuthCode.ashx/token"): the handler reads the posted form.
+    /// </summary>
+    public sealed class GOAuthCodeHttpHandler : IHttpHandler
+    {
+        public void ProcessRequest(HttpContext context)
+        {
+            GAppServerAbstractHandler.ProcessRequest(new OAuthApgHandler2(new GEslIISAdapter(context), name => context.Request.Form[name]));
+        }
+
+        public bool IsReusable => true;
+    }
 }
