@@ -35,16 +35,25 @@ namespace Telvovio.App.Server.Tests
             public readonly System.Threading.ManualResetEvent Done = new System.Threading.ManualResetEvent(false);
 
             private readonly string m_Page;
+            private readonly string m_PathInfo = string.Empty;
 
+            // Mono's SimpleWorkerRequest takes what follows the first '/' of the page as path info;
+            // here the path info is what follows the handler (the first name with a dot).
             public StatusWorkerRequest(string page, string query, TextWriter output) : base(page, query, output)
             {
                 m_Page = page;
+                int dot = page.IndexOf('.');
+                int slash = dot < 0 ? -1 : page.IndexOf('/', dot);
+                if (slash >= 0)
+                {
+                    m_Page = page.Substring(0, slash);
+                    m_PathInfo = page.Substring(slash);
+                }
             }
 
-            // Mono's SimpleWorkerRequest takes what follows the first '/' of the page as path info.
-            public override string GetUriPath() => "/" + m_Page;
+            public override string GetUriPath() => "/" + m_Page + m_PathInfo;
             public override string GetFilePath() => "/" + m_Page;
-            public override string GetPathInfo() => string.Empty;
+            public override string GetPathInfo() => m_PathInfo;
             public override string GetFilePathTranslated() => Path.Combine(HttpRuntime.AppDomainAppPath, m_Page);
 
             public override void SendStatus(int statusCode, string statusDescription)
@@ -87,28 +96,40 @@ namespace Telvovio.App.Server.Tests
         [Fact]
         public void TicketHandler_IssuesTicketToOpenApp_RefusesSecureAppWithoutCredentials_AndUnknownApp()
         {
-            Func<string, string[]> get = StartXsp() ?? InProcessSite();
+            Func<string, string, string[]> get = StartXsp() ?? InProcessSite();
 
-            string[] open = get("app=Open");
+            string[] open = get("secured/Tickets.ashx", "app=Open");
             Assert.True(open[0] == "200", open[1]);
             var openResponse = JsonConvert.DeserializeObject<TicketResponse>(open[1]);
             Assert.Equal(TicketResponse.TicketResponseStates.Ok, openResponse.State);
             Assert.False(string.IsNullOrEmpty(openResponse.TicketID));
 
             // Without Windows authentication the request is anonymous: a secure-mode app refuses it.
-            var secure = JsonConvert.DeserializeObject<TicketResponse>(get("app=Secure")[1]);
+            var secure = JsonConvert.DeserializeObject<TicketResponse>(get("secured/Tickets.ashx", "app=Secure")[1]);
             Assert.Equal(TicketResponse.TicketResponseStates.AccessDenied, secure.State);
             Assert.Null(secure.TicketID);
 
-            var unknown = JsonConvert.DeserializeObject<TicketResponse>(get("app=Nope")[1]);
+            var unknown = JsonConvert.DeserializeObject<TicketResponse>(get("secured/Tickets.ashx", "app=Nope")[1]);
             Assert.Equal(TicketResponse.TicketResponseStates.InvalidTicket, unknown.State);
+        }
+
+        [Fact]
+        public void EslHandler_AnswersUnknownServiceWithProblem404()
+        {
+            Func<string, string, string[]> get = StartXsp() ?? InProcessSite();
+
+            string[] answer = get("esl.ashx/Nosystem/Noservice/1/Open", "x=1");
+            Assert.Equal("404", answer[0]);
+            var problem = JsonConvert.DeserializeObject<Telvovio.General.ApplicationInterface.GProblemDto>(answer[1]);
+            Assert.Equal(404, problem.Status);
+            Assert.Contains("GET /Nosystem/Noservice/1/Open", problem.Detail);
         }
 
         /// <summary>
         /// xsp4 on a free port with a bounded wait; null when it does not answer (the Debian xsp4 4.2
         /// dies under Mono 6.8 on a missing Mono.Security TLS type).
         /// </summary>
-        private Func<string, string[]> StartXsp()
+        private Func<string, string, string[]> StartXsp()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -128,9 +149,9 @@ namespace Telvovio.App.Server.Tests
                 return null;
             }
             var client = new HttpClient { Timeout = TimeSpan.FromSeconds(90) };
-            Func<string, string[]> get = query =>
+            Func<string, string, string[]> get = (page, query) =>
             {
-                HttpResponseMessage response = client.GetAsync($"http://127.0.0.1:{port}/secured/Tickets.ashx?{query}").Result;
+                HttpResponseMessage response = client.GetAsync($"http://127.0.0.1:{port}/{page}?{query}").Result;
                 return new[] { ((int)response.StatusCode).ToString(), response.Content.ReadAsStringAsync().Result };
             };
             var until = DateTime.UtcNow.AddSeconds(30);
@@ -152,11 +173,11 @@ namespace Telvovio.App.Server.Tests
             return null;
         }
 
-        private Func<string, string[]> InProcessSite()
+        private Func<string, string, string[]> InProcessSite()
         {
             File.Copy(typeof(GSiteRequestHost).Assembly.Location, Path.Combine(m_Site, "bin", Path.GetFileName(typeof(GSiteRequestHost).Assembly.Location)), true);
             var host = (GSiteRequestHost)ApplicationHost.CreateApplicationHost(typeof(GSiteRequestHost), "/", m_Site);
-            return query => host.Process("secured/Tickets.ashx", query);
+            return (page, query) => host.Process(page, query);
         }
 
         private void WriteApp(string name, string apgConfig)
