@@ -1,30 +1,6 @@
 using System.Collections.Immutable;
 
 namespace Telvovio.General {
-    /// <summary>Value of the OAuth "prompt" parameter that a profile asks for.</summary>
-    public enum OAuthPrompt {
-        /// <summary>No prompt chosen: the parameter is left out and the server decides.</summary>
-        Unknown = 0,
-        Login = 1,
-        None = 2,
-        Consent = 3,
-        SelectAccount = 4,
-
-        Default = Unknown,
-        LeaveUnspecified = Unknown,
-        login = Login,
-    }
-
-    /// <summary>Kind of CSAS (bank) OAuth server that a profile talks to.</summary>
-    public enum CSAS_Types {
-        /// <summary>Landing page login, the default.</summary>
-        LandingPage = 0,
-        CSAS = 1,
-        CSAS_Sandbox = 2,
-        /// <summary>Production API, which needs the profile's CSAS api key.</summary>
-        CSAS_API = 3,
-    }
-
     /// <summary>Named extra value of an OAuth profile (e.g. OAUTH_URL).</summary>
     public readonly struct OAuthAttribute {
         public OAuthAttribute(string name, string value) {
