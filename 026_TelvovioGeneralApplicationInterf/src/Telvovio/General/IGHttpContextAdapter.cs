@@ -22,7 +22,7 @@ namespace Telvovio.General
         RequestUrl,
         REQUEST_URL = RequestUrl,
         USER_HOST_ADDRESS = UserHostAddress,
-        OwinHttpRequestHeaderAccept
+        OwinHttpRequestHeaderAccept = RequestUrl + 1
     }
 
     /// <summary>
