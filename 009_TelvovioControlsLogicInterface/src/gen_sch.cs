@@ -69,7 +69,7 @@ namespace Telvovio.ControlsLogic.Interface
 	}
 	public partial interface IGWflscer : IGAppLogic
 	{
-		List<Wflscer> GetData(params GFilter<FilterWflscer>[] filters);
+		//List<Wflscer> GetData(params GFilter<FilterWflscer>[] filters); // CS0111: IGWflscer.cs declares GetData returning GWflscerDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflscer wflscer, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 
@@ -80,13 +80,13 @@ namespace Telvovio.ControlsLogic.Interface
 	}
 	public partial interface IGWflsdos : IGAppLogic
 	{
-		List<Wflsdos> GetData(params GFilter<FilterWflsdos>[] filters);
+		//List<Wflsdos> GetData(params GFilter<FilterWflsdos>[] filters); // CS0111: IGWflsdos.cs declares GetData returning GWflsdosDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflsdos wflsdos, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
 	public partial interface IGWflsdpo : IGAppLogic
 	{
-		List<Wflsdpo> GetData(params GFilter<FilterWflsdpo>[] filters);
+		//List<Wflsdpo> GetData(params GFilter<FilterWflsdpo>[] filters); // CS0111: IGWflsdpo.cs declares GetData returning GWflsdpoDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflsdpo wflsdpo, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 		/// <summary>
@@ -96,13 +96,13 @@ namespace Telvovio.ControlsLogic.Interface
 	}
 	public partial interface IGWflsdva : IGAppLogic
 	{
-		List<Wflsdva> GetData(params GFilter<FilterWflsdva>[] filters);
+		//List<Wflsdva> GetData(params GFilter<FilterWflsdva>[] filters); // CS0111: IGWflsdva.cs declares GetData returning GWflsdvaDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflsdva wflsdva, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
 	public partial interface IGWflsfsk : IGAppLogic
 	{
-		List<Wflsfsk> GetData(params GFilter<FilterWflsfsk>[] filters);
+		//List<Wflsfsk> GetData(params GFilter<FilterWflsfsk>[] filters); // CS0111: IGWflsfsk.cs declares GetData returning GWflsfskDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflsfsk wflsfsk, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
@@ -116,7 +116,7 @@ namespace Telvovio.ControlsLogic.Interface
 	}
 	public partial interface IGWflshpz : IGAppLogic
 	{
-		List<Wflshpz> GetData(params GFilter<FilterWflshpz>[] filters);
+		//List<Wflshpz> GetData(params GFilter<FilterWflshpz>[] filters); // CS0111: IGWflshpz.cs declares GetData returning GWflshpzDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflshpz wflshpz, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
@@ -125,13 +125,13 @@ namespace Telvovio.ControlsLogic.Interface
 	/// </summary>
 	public partial interface IGWflsksl : IGAppLogic
 	{
-		List<Wflsksl> GetData(params GFilter<FilterWflsksl>[] filters);
+		//List<Wflsksl> GetData(params GFilter<FilterWflsksl>[] filters); // CS0111: IGWflsksl.cs declares GetData returning GWflskslDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflsksl wflsksl, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
 	public partial interface IGWflsmvk : IGAppLogic
 	{
-		List<Wflsmvk> GetData(params GFilter<FilterWflsmvk>[] filters);
+		//List<Wflsmvk> GetData(params GFilter<FilterWflsmvk>[] filters); // CS0111: IGWflsmvk.cs declares GetData returning GWflsmvkDataSet.SeznamDataTable, which the server implements
 		/// <summary>
 		/// This interface mixes entity reads with reader-style StahniObsah overloads.
 		/// </summary>
@@ -143,19 +143,19 @@ namespace Telvovio.ControlsLogic.Interface
 	}
 	public partial interface IGWflsmvo : IGAppLogic
 	{
-		List<Wflsmvo> GetData(params GFilter<FilterWflsmvo>[] filters);
+		//List<Wflsmvo> GetData(params GFilter<FilterWflsmvo>[] filters); // CS0111: IGWflsmvo.cs declares GetData returning GWflsmvoDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflsmvo wflsmvo, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
 	public partial interface IGWflssro : IGAppLogic
 	{
-		List<Wflssro> GetData(params GFilter<FilterWflssro>[] filters);
+		//List<Wflssro> GetData(params GFilter<FilterWflssro>[] filters); // CS0111: IGWflssro.cs declares GetData returning GWflssroDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflssro wflssro, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
 	public partial interface IGWflsssa : IGAppLogic
 	{
-		List<Wflsssa> GetData(params GFilter<FilterWflsssa>[] filters);
+		//List<Wflsssa> GetData(params GFilter<FilterWflsssa>[] filters); // CS0111: IGWflsssa.cs declares GetData returning GWflsssaDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflsssa wflsssa, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
@@ -164,23 +164,23 @@ namespace Telvovio.ControlsLogic.Interface
 		/// <summary>
 		/// This contract is read-only.
 		/// </summary>
-		List<Wflsssl> GetData(params GFilter<FilterWflsssl>[] filters);
+		//List<Wflsssl> GetData(params GFilter<FilterWflsssl>[] filters); // CS0111: IGWflsssl.cs declares GetData returning GWflssslDataSet.SeznamDataTable, which the server implements
 	}
 	public partial interface IGWflstra : IGAppLogic
 	{
-		List<Wflstra> GetData(params GFilter<FilterWflstra>[] filters);
+		//List<Wflstra> GetData(params GFilter<FilterWflstra>[] filters); // CS0111: IGWflstra.cs declares GetData returning GWflstraDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflstra wflstra, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
 	public partial interface IGWflsulz : IGAppLogic
 	{
-		List<Wflsulz> GetData(params GFilter<FilterWflsulz>[] filters);
+		//List<Wflsulz> GetData(params GFilter<FilterWflsulz>[] filters); // CS0111: IGWflsulz.cs declares GetData returning GWflsulzDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflsulz wflsulz, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 	}
 	public partial interface IGWflsutv : IGAppLogic
 	{
-		List<Wflsutv> GetData(params GFilter<FilterWflsutv>[] filters);
+		//List<Wflsutv> GetData(params GFilter<FilterWflsutv>[] filters); // CS0111: IGWflsutv.cs declares GetData returning GWflsutvDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflsutv wflsutv, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 		/// <summary>
@@ -191,7 +191,7 @@ namespace Telvovio.ControlsLogic.Interface
 	}
 	public partial interface IGWflszpv : IGAppLogic
 	{
-		List<Wflszpv> GetData(params GFilter<FilterWflszpv>[] filters);
+		//List<Wflszpv> GetData(params GFilter<FilterWflszpv>[] filters); // CS0111: IGWflszpv.cs declares GetData returning GWflszpvDataSet.SeznamDataTable, which the server implements
 
 		GResult Execute(Wflszpv wflszpv, bool commit = false, TransactionMode transactionMode = TransactionMode.SaveandCloseTransaction);
 

@@ -6,7 +6,7 @@ namespace Telvovio.ControlsLogic.Server
     using Telvovio.Ginis.DbModel;
     using Telvovio.General.ApplicationServer;
     using Telvovio.ControlsLogic.Interface;
-    using TelvovioThread = Telvovio.General.GThread;
+    //using TelvovioThread = Telvovio.General.GThread; // no part declares Telvovio.General.GThread and nothing uses the alias
 
     /// <summary>
     /// Bank and currency lookups; each public overload opens its own context and disconnects when

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Server
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationServer;
     using Telvovio.ControlsLogic.Interface;
-    using TelvovioThread = Telvovio.General.GThread;
+    //using TelvovioThread = Telvovio.General.GThread; // no part declares Telvovio.General.GThread and nothing uses the alias
 
 
     public class GVepsdup : Telvovio.General.ApplicationServer.GAppLogic, Telvovio.ControlsLogic.Interface.IGVepsdup
