@@ -35,6 +35,6 @@ namespace Telvovio.ControlsLogic.Interface
 		/// <summary>
 		/// This contract returns a GinstreText instead of using out parameters.
 		/// </summary>
-		//GinstreText StahniObsah(GFilter<GReaderFilterGinstre> filter); // GinstreText is declared nowhere and the server GReaderGinstre implements no StahniObsah
+		GinstreText StahniObsah(GFilter<GReaderFilterGinstre> filter);
 	}
 }
