@@ -12,7 +12,7 @@ namespace Telvovio.ControlsLogic.Server
     using Telvovio.Ginis.DbModel;
     using Telvovio.Gin.Interface;
     using Telvovio.ControlsLogic.Interface;
-    using Telvovio.Ginis.DbModel.Sql;
+    //using Telvovio.Ginis.DbModel.Sql; // namespace declared by no part
 
     #region Reader GRcnczpdTable
 

@@ -7,9 +7,9 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.SqlClient;
+//using Telvovio.Support.Database.SqlClient; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.Gin.BO;
+//using Telvovio.Gin.BO; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 

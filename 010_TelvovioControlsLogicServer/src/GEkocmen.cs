@@ -4,7 +4,7 @@ using System.Data;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
-using Database;
+//using Database; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Interface.GEkocmenDataSet;
 

@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Server
   using Telvovio.General;
   using Telvovio.General.ApplicationServer;
   using Telvovio.General.GeneratedBy;
-  using Telvovio.General.Sp;
+  //using Telvovio.General.Sp; // namespace declared by no part
 
   /// <summary>
   /// Instance implementace <see cref="IGEkoczpz"/> 

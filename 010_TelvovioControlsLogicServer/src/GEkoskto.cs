@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
-using Database;
+//using Database; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Interface.GEkosktoDataSet;
 using System.Text;

@@ -9,7 +9,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.SessionData;
+//using Telvovio.General.SessionData; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Server
 {
@@ -43,7 +43,7 @@ namespace Telvovio.ControlsLogic.Server
     ///@od-descr-auto 
     ///</codegen-info>
     // t:ser i:GGincblg n:IGGincblg db:A17 xsd:C pg:7 xsd:3351 v:23.5.23.1 guid:00021f28-e5fa-40a5-93ca-2fe6b0da09b1 to-encode:True
-    internal class GGincblg : GAppLogic, IGGincblg, GeneratedBy.ELDENIAServerGenerator482 {
+    internal class GGincblg : GAppLogic, IGGincblg, ELDENIAServerGenerator482 {
         #region Gincblg
         
         public List<GGincblgDto> Trans_GetData(params GFilter<FilterGincblg>[] filters) {

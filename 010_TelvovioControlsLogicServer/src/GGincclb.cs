@@ -9,7 +9,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.SessionData;
+//using Telvovio.General.SessionData; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Server
 {
@@ -43,7 +43,7 @@ namespace Telvovio.ControlsLogic.Server
     ///@od-descr-auto  
     ///</codegen-info>
     // t:ser i:GGincclb n:IGGincclb db:A09 xsd:C pg:7 xsd:3450 v:24.3.21.2 guid:cbf7ecc7-15d8-440d-bc00-5c663928381f to-encode:True
-    internal class GGincclb : GAppLogic, IGGincclb, GeneratedBy.ELDENIAServerGenerator482 {
+    internal class GGincclb : GAppLogic, IGGincclb, ELDENIAServerGenerator482 {
         #region Gincclb
 
         public List<GGincclbDto> Trans_GetData(params GFilter<FilterGincclb>[] filters) {

@@ -1,8 +1,8 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServerControls;
+//using Telvovio.General.ApplicationServerControls; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.General.EnvTools;
+//using Telvovio.General.EnvTools; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Server
 {

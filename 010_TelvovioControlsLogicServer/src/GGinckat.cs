@@ -7,8 +7,8 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Interface;
-using Telvovio.General.SessionData;
+//using Telvovio.General.Interface; // namespace declared by no part
+//using Telvovio.General.SessionData; // namespace declared by no part
 using GGinckatDataSet = Telvovio.ControlsLogic.Interface.GGinckatDataSet;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Support.Database;
@@ -46,7 +46,7 @@ namespace Telvovio.ControlsLogic.Server
     ///@od-descr-auto Logika pro získání uživatelských oprávnění nad spisy 
     ///</codegen-info>
     // t:ser i:GGinckat n:IGGinckat db:AH168 xsd:C pg:7 xsd:3418 v:24.3.21.2 guid:fde6ac98-b5eb-4459-ba67-e1f07391c688 to-encode:True
-    public class GGinckat : GAppLogic, IGGinckat, GeneratedBy.ELDENIAServerGenerator482 {
+    public class GGinckat : GAppLogic, IGGinckat, ELDENIAServerGenerator482 {
         /// <summary>Vrací datovou sadu GGinckat.Seznam</summary>
         /// <param name="filters">Výraz pro vyhledání v databázi</param>
         /// <returns>Výstupní datová sada</returns>

@@ -9,7 +9,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.SessionData;
+//using Telvovio.General.SessionData; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Server
 {
@@ -43,7 +43,7 @@ namespace Telvovio.ControlsLogic.Server
     ///@od-descr-auto 
     ///</codegen-info>
     // t:ser i:GGincose n:IGGincose db:B5 xsd:C pg:7 xsd:3454 v:19.12.20.2 guid:682eef82-4305-4011-bc8a-d822d112e80d to-encode:True
-    public class GGincose : GAppLogic, IGGincose, GeneratedBy.ELDENIAServerGenerator482 {
+    public class GGincose : GAppLogic, IGGincose, ELDENIAServerGenerator482 {
         #region Gincose
         
         private List<GGincoseDto> Trans_GetData(params GFilter<FilterGincose>[] filters) {

@@ -9,7 +9,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.SessionData;
+//using Telvovio.General.SessionData; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Server
 {
@@ -40,7 +40,7 @@ namespace Telvovio.ControlsLogic.Server
     ///@od-descr-auto Služba pro načtení dat z tabulky Gincted 
     ///</codegen-info>
     // d:vas t:ser i:GGinctedReader n:IGGinctedReader xsd:AFCFD4FB-C781-4FB2-A2E8-17A90DAF85E6 guid:cd96224f-1b22-46e1-a12f-f8663a08a729 ; db:AH200 pg:7 v:14.0.18.20210921 ;
-    public class GGinctedReader : GAppLogicService<GGinctedDto, ColGincted>, IGGinctedReader, GeneratedBy.ELDENIAServerGenerator482 {
+    public class GGinctedReader : GAppLogicService<GGinctedDto, ColGincted>, IGGinctedReader, ELDENIAServerGenerator482 {
         /// <summary>Vystraní základní dotaz pro načítání dat</summary> 
         /// <param name="tableAlias">Alias tabulky pro dotazy (vet_ram.xxx, xxx)</param>
         /// <param name="aliasPrefix">Prefix pro aliasy sloupců pokud je požadován</param>

@@ -4,7 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
-using Database;
+//using Database; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Server
 {

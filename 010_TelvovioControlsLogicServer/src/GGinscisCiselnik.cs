@@ -5,7 +5,7 @@ using System.Text;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.ControlsLogic.Interface;
-using Database.Column;
+//using Database.Column; // namespace declared by no part
 using System.Xml.Serialization;
 using System.Linq;
 using Telvovio.General.GeneratedBy;

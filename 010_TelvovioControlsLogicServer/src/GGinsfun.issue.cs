@@ -5,7 +5,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
-using Telvovio.General.Extensions;
+//using Telvovio.General.Extensions; // namespace declared by no part
 using RSV = Telvovio.ControlsLogic.Interface.RESOURCESSERVERCONTROLLOGIC;
 
 namespace Telvovio.ControlsLogic.Server

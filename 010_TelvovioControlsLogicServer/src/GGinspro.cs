@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General;
-using Database;
+//using Database; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using System.Data;
 using Telvovio.ControlsLogic.Interface;

@@ -1,5 +1,5 @@
 using System;
-using Database;
+//using Database; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;

@@ -9,7 +9,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.SessionData;
+//using Telvovio.General.SessionData; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Server
 {
@@ -43,7 +43,7 @@ namespace Telvovio.ControlsLogic.Server
     ///@od-descr-auto 
     ///</codegen-info>
     // t:ser i:GGinsskr n:IGGinsskr db:B9 xsd:C pg:7 xsd:3447 v:24.3.21.2 guid:d99bc596-f08d-4bba-904b-5a7a77e90c4f to-encode:True
-    internal class GGinsskr : GAppLogic, IGGinsskr, GeneratedBy.ELDENIAServerGenerator482 {
+    internal class GGinsskr : GAppLogic, IGGinsskr, ELDENIAServerGenerator482 {
         ///<codegen-info>
         ///<codegen-created-by>ELDENIAServerGenerator482</codegen-created-by>
         ///<codegen-created-version>524.30.0.0</codegen-created-version>

@@ -5,7 +5,7 @@ using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.SdruzenyResource;
+//using Telvovio.General.SdruzenyResource; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Server
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Reflection;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.Database;
+//using Telvovio.Database; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;

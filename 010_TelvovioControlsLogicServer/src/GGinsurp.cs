@@ -4,7 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.ControlsLogic.Interface;
-using Database.Column;
+//using Database.Column; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 
 

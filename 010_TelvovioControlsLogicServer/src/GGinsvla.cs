@@ -8,7 +8,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.SdruzenyResource;
+//using Telvovio.General.SdruzenyResource; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 

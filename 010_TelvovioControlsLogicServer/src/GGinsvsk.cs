@@ -9,8 +9,8 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Interface;
-using Telvovio.General.SessionData;
+//using Telvovio.General.Interface; // namespace declared by no part
+//using Telvovio.General.SessionData; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Server
 {
@@ -45,7 +45,7 @@ namespace Telvovio.ControlsLogic.Server
     ///@od-descr-auto 
     ///</codegen-info>
     // t:ser i:GGinsvsk n:IGGinsvsk db:B10,1 xsd:C pg:7 xsd:3432 v:23.5.23.3 guid:50d8c54f-cbd1-4e2a-be23-70641c5afeb7 to-encode:True
-    internal class GGinsvsk : GAppLogic, IGGinsvsk, GeneratedBy.ELDENIAServerGenerator482 {
+    internal class GGinsvsk : GAppLogic, IGGinsvsk, ELDENIAServerGenerator482 {
         ///<codegen-info>
         ///<codegen-created-by>ELDENIAServerGenerator482</codegen-created-by>
         ///<codegen-created-version>524.30.0.0</codegen-created-version>

@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General;
-using Telvovio.Gin.Server.Loging;
+//using Telvovio.Gin.Server.Loging; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.ControlsLogic.Interface;
 using GPamcsloDataSet = Telvovio.ControlsLogic.Interface.GPamcsloDataSet;

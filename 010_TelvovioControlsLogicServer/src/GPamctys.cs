@@ -1,7 +1,7 @@
 using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Gin.Server.Loging;
+//using Telvovio.Gin.Server.Loging; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.ControlsLogic.Interface;
 using GPamctysDataSet = Telvovio.ControlsLogic.Interface.GPamctysDataSet;

@@ -6,8 +6,8 @@ using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Data;
-using Telvovio.Ginis.DbModel.CodeBook;
+//using Telvovio.General.Data; // namespace declared by no part
+//using Telvovio.Ginis.DbModel.CodeBook; // namespace declared by no part
 using Telvovio.Support.Database;
 
 namespace Telvovio.ControlsLogic.Server

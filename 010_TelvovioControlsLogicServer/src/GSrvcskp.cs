@@ -6,7 +6,7 @@ using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Ginis.DbModel.CodeBook;
+//using Telvovio.Ginis.DbModel.CodeBook; // namespace declared by no part
 using Telvovio.Support.Database;
 
 namespace Telvovio.ControlsLogic.Server

@@ -11,7 +11,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.DbStorage;
+//using Telvovio.General.DbStorage; // namespace declared by no part
 using System.Data;
 
 /*

@@ -9,7 +9,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
 using System.Data;
 using System.CodeDom.Compiler;
-using Telvovio.Ginis.DbModel.CodeGenerator.AnnotationLib;
+//using Telvovio.Ginis.DbModel.CodeGenerator.AnnotationLib; // namespace declared by no part
 using Sd = Telvovio.ControlsLogic.Interface.GSslstypDataSet;
 using ApplicationInterface = Telvovio.General.ApplicationInterface;
     

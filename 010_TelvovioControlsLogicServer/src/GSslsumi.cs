@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Gin.Server.Loging;
+//using Telvovio.Gin.Server.Loging; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.ControlsLogic.Interface;
 using GSslsumiDataSet = Telvovio.ControlsLogic.Interface.GSslsumiDataSet;

@@ -10,7 +10,7 @@ using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.DbStorage;
+//using Telvovio.General.DbStorage; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using System.Data;
 

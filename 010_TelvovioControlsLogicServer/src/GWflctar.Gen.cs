@@ -4,8 +4,8 @@ using System.Linq;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.Gin.Server;
-using Telvovio.ControlsLogic.Interface.Rebricky;
-using Telvovio.ControlsLogic.Interface.Horni;
+//using Telvovio.ControlsLogic.Interface.Rebricky; // namespace declared by no part
+//using Telvovio.ControlsLogic.Interface.Horni; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
