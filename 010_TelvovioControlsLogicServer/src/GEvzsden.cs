@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.ControlsLogic.Server {
-  public class GEvzsden:GAppLogic,IGEvzsden {
+  public partial class GEvzsden:GAppLogic,IGEvzsden {
 
     /// <summary>
     /// Returns document series with the newest year first. Unlike the other lookups, the table is
