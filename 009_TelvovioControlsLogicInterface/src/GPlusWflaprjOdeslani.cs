@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General;
-using Telvovio.Ginis.DbModel.UserModel;
+//using Telvovio.Ginis.DbModel.UserModel; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Interface
 {

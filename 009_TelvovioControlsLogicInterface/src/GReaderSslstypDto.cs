@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Wf;
+//using Telvovio.Ginis.DbModel.Wf; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Interface
 {

@@ -5,10 +5,10 @@ namespace Telvovio.ControlsLogic.Interface
     #region Using statements.
 
     using Telvovio.General;
-    using Telvovio.Ginis.DbModel.Constants;
-    using Telvovio.Ginis.DbModel.Helpers;
-    using Telvovio.Ginis.DbModel.UserModel;
-    using Telvovio.Ginis.DbModel.UserModel.ReadOnly;
+    //using Telvovio.Ginis.DbModel.Constants; // namespace declared by no part
+    //using Telvovio.Ginis.DbModel.Helpers; // namespace declared by no part
+    //using Telvovio.Ginis.DbModel.UserModel; // namespace declared by no part
+    //using Telvovio.Ginis.DbModel.UserModel.ReadOnly; // namespace declared by no part
 
     #endregion
 

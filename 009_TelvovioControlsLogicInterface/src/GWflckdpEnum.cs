@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Wf;
+//using Telvovio.Ginis.DbModel.Wf; // namespace declared by no part
 using Telvovio.General;
 
 namespace Telvovio.ControlsLogic.Interface
