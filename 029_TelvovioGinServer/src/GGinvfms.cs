@@ -1,17 +1,17 @@
 namespace Telvovio.Gin.Server
 {
 	using Telvovio.Gin.Interface;
-	using Telvovio.Gin.Interface.GGinvfmsDataSet;
-	using Telvovio.Gin.Interface.GGinsfspDataSet;
+	using static Telvovio.Gin.Interface.GGinvfmsDataSet;
+	using static Telvovio.Gin.Interface.GGinsfspDataSet;
 	using Telvovio.General;
 	using Telvovio.General.ApplicationServer;
 	using Telvovio.General.ApplicationInterface;
 	using System;
 	using System.Data;
 	using System.Collections.Generic;
-	using Database;
+	//using Database; // no part declares a namespace Database
 	
-	using G = Telvovio.General.G;
+	//using G = Telvovio.General.G; // nothing in the file uses the alias, and no part has Telvovio.General.G
 	
 	public partial class GGinvfms:
 		GAppLogic,
