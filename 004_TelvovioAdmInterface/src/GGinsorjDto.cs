@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.Data;
+//using Telvovio.General.Data;
 using Telvovio.App.Interface;
 namespace Telvovio.Adm.Interface;
 

@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General;
-using Telvovio.General.Data;
+//using Telvovio.General.Data;
 namespace Telvovio.Adm.Interface;
 
 /// <summary>

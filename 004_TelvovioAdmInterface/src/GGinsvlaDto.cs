@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.Data;
+//using Telvovio.General.Data;
 namespace Telvovio.Adm.Interface;
 
 /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Data;
+//using Telvovio.General.Data;
 
 namespace Telvovio.Adm.Interface
 {
