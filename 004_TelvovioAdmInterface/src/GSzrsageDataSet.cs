@@ -1056,9 +1056,9 @@ namespace Telvovio.Adm.Interface {
             // rebinding, and the schema-change handlers are reattached.
             if ((this.IsBinarySerialized(info, context) == true)) {
                 this.InitVars(false);
-                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-                this.Tables.CollectionChanged += schemaChangedHandler1;
-                this.Relations.CollectionChanged += schemaChangedHandler1;
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler2 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler2;
+                this.Relations.CollectionChanged += schemaChangedHandler2;
                 return;
             }
             // XML-style payload: the schema travels as a string. It is rebuilt either into the

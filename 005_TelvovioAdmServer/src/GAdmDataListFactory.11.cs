@@ -1,6 +1,6 @@
 using Telvovio.Adm.Implementation;
 using Telvovio.Adm.Interface;
-using Telvovio.Adm.Interface.GAdmDataTransformation;
+using static Telvovio.Adm.Interface.GAdmDataTransformation;
 using Telvovio.Adm.Interface.PraceVed;
 using Telvovio.AdmIsl.Interface;
 using Telvovio.AdmIsl.Interface.WorkingCondition;

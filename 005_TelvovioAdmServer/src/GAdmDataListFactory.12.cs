@@ -5,7 +5,7 @@ using Telvovio.General.ApplicationInterface;
 using System;
 using System.Collections.Generic;
 using Telvovio.General;
-using Telvovio.Adm.Interface.GAdmDataTransformation;
+using static Telvovio.Adm.Interface.GAdmDataTransformation;
 using Telvovio.Adx.Interface;
 
 

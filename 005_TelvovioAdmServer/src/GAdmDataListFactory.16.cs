@@ -1,7 +1,7 @@
 using Telvovio.Adm.Interface;
 
 
-using Telvovio.Adm.Interface.GAdmDataTransformation;
+using static Telvovio.Adm.Interface.GAdmDataTransformation;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Telvovio.Adm.Interface;
-using Telvovio.Adm.Interface.GAdmDataTransformation;
+using static Telvovio.Adm.Interface.GAdmDataTransformation;
 using Telvovio.Ginis.DbModel;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;

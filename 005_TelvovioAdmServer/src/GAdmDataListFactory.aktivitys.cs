@@ -5,7 +5,7 @@ using Telvovio.Adm.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Ginis.DbModel;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Adm.Interface.GAdmDataTransformation;
+using static Telvovio.Adm.Interface.GAdmDataTransformation;
 using System.Data.SqlClient;
 using Telvovio.Support.Database;
 using Telvovio.Security.Service;
