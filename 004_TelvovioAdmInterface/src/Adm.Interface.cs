@@ -182,7 +182,7 @@ namespace Telvovio.Adm.Interface
     {
         Telvovio.General.GString Make();
     }
-    [General.ApplicationInterface.AibModuleAttribute(General.ApplicationInterface.AibModules.mcf, 1051, 108, "SIGN - Podepisování a CLR listy")]
+    [General.ApplicationInterface.AibModuleAttribute(General.ApplicationInterface.AibModules.SIGN, 1051, 108, "SIGN - Podepisování a CLR listy")]
     [General.ActivatedObject("Telvovio.Adm.Server.GTslLoader")]
     public interface IGTslLoader : General.ApplicationInterface.IGAppLogicExternal, General.ApplicationInterface.IGAppLogic, General.IGObject
     {
