@@ -3199,7 +3199,7 @@ namespace Telvovio.Adm.Server
             if (a_pozadavek.priz_new)
             {
                 // A null row number marks a new record before defaults are applied.
-                objekt.radek_sab = new GInt16(null);
+                objekt.radek_sab = new GInt16();
                 objekt.SetDefaultValue();
             }
             else
