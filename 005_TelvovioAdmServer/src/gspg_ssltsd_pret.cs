@@ -5,20 +5,20 @@ using Telvovio.General.GeneratedBy;
 
 
 using Telvovio.General.ApplicationServer;
-using Telvovio.Adm.Interface.EventParams;
-using Telvovio.General.Data;
-using Telvovio.Support.AdtEvaluationEngine;
-using Telvovio.General.ApplicationInterface.Internal;
-using Telvovio.General.AdtExpressions;
+//using Telvovio.Adm.Interface.EventParams;
+//using Telvovio.General.Data;
+//using Telvovio.Support.AdtEvaluationEngine;
+//using Telvovio.General.ApplicationInterface.Internal;
+//using Telvovio.General.AdtExpressions;
 
-using Telvovio.Adm.Support;
-using ADT_SystemClasses;
-using ADT_DataInterface;
+//using Telvovio.Adm.Support;
+//using ADT_SystemClasses;
+//using ADT_DataInterface;
 
 using Telvovio.Support.Database;
 using Telvovio.Support.EvaluationEngine;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.Internal.ExecutableExpression;
+//using Telvovio.General.ApplicationInterface.Internal.ExecutableExpression;
 
 namespace Telvovio.Adm.Server
 {
