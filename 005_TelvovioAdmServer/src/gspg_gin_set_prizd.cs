@@ -1,9 +1,9 @@
 using System;
 using System.Security;
 using Telvovio.General;
-using Telvovio.General.Parts;
+//using Telvovio.General.Parts;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Support.AdtScriptEngine;
+//using Telvovio.Support.AdtScriptEngine;
 using Telvovio.Support.Database;
 using Telvovio.General.GeneratedBy;
 

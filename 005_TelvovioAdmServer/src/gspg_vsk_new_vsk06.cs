@@ -2,7 +2,7 @@ using System;
 using Telvovio.Support.Database;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.Int.Server;
+//using Telvovio.Int.Server;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Server;
 

@@ -2,7 +2,7 @@ namespace Telvovio.Adm.Server {
     using Telvovio.General;
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationServer;
-    using Telvovio.General.SpExecution;
+    //using Telvovio.General.SpExecution;
     using Telvovio.General.GeneratedBy;
     using Telvovio.Support.Database;
 
