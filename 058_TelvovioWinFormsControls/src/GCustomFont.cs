@@ -7,7 +7,7 @@ using System.Drawing.Design;
 using System.Drawing.Text;
 using System.Linq;
 using Telvovio.General;
-using Telvovio.General.Client;
+// (no Telvovio.General.Client namespace in the sources; GSystemDefaults is in this library)
 
 namespace Telvovio.WinForms.Controls
 {

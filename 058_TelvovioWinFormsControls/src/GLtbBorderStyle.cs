@@ -20,6 +20,12 @@ namespace Telvovio.WinForms.Controls
     public const int System = 2;
     public const int Old3D = 3;
     public const int RedThick = 4;
+    // Names used by GLabeledTextBox for the same values.
+    public const int Plain = None;
+    public const int Dashed = FixedSingle;
+    public const int Sunken = System;
+    public const int Etched = Old3D;
+    public const int Stylish = RedThick;
 
     internal GLtbBorderStyle(GLtbBorderStyleEnum i)
     {

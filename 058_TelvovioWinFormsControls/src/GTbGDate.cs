@@ -14,7 +14,7 @@ namespace Telvovio.WinForms.Controls
     /// <summary>
     /// GTbGDate
     /// </summary>
-    public abstract class GTbGDateBase<GT> : GTbBase<GT> where GT : GDbType, new()
+    public abstract partial class GTbGDateBase<GT> : GTbBase<GT> where GT : GDbType, new()
     {
         /// <summary>
         /// Cachovane datum pro vsechny rezimy

@@ -278,6 +278,27 @@ namespace Telvovio.WinForms.Controls
             }
         }
 
+        /// <summary>
+        /// Text to value as the Value getter builds it: an empty text is a null GString when
+        /// EmptyEqualsNull, otherwise the text cut to MaxLength.
+        /// </summary>
+        protected override GString ParseInput(string input)
+        {
+            if (string.IsNullOrEmpty(input) && EmptyEqualsNull)
+                return new GString((ushort)MaxLength, true);
+            return new GString(input ?? string.Empty, (ushort)MaxLength);
+        }
+
+        /// <summary>
+        /// Value to text: the string itself; a null GString is an empty text.
+        /// </summary>
+        protected override string FormatOutput(GString output, bool final)
+        {
+            if (output == null || output.IsNull)
+                return string.Empty;
+            return output.Value;
+        }
+
         protected override bool IsAllowedInput(string input)
         {
             // With neither set every input passes; if both are set a character must be in
