@@ -2136,7 +2136,7 @@ namespace Telvovio.WinForms.Controls
 
       // The indicator triangle takes the place of the button gap. When it is shown, ButtonOffset
       // is not subtracted.
-      if (Indicator.Kind != GIndicatorKind.Empty)
+      if (Indicator.Kind != IndicatorKind.None)
       {
         r.Width -= Math.Max(1, Indicator.Width - 2);
       }
@@ -2633,7 +2633,7 @@ namespace Telvovio.WinForms.Controls
     { }
     protected virtual void OnPaintIndicator(System.Windows.Forms.PaintEventArgs e)
     {
-      if (Indicator.Kind == GIndicatorKind.Empty) return;
+      if (Indicator.Kind == IndicatorKind.None) return;
       var r = m_editRect; r.Width += Indicator.Width;
       Indicator.Paint(e, r);
     }

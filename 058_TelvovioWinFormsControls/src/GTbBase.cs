@@ -17,7 +17,7 @@ namespace Telvovio.WinForms.Controls
   /// </remarks>
   [DefaultEvent("ValueChanged")]
   public abstract class GTbBase<GT> : GLabeledTextBox, IGTypeEdit
-      where GT : GDbType
+      where GT : GDbType, new()
   {
     /// <summary>
     /// Uchovávaná hodnota při posledním vyvolání události ValueChanged, nezávisle na další jejich případné obsluze (metoda OnValueChanged).

@@ -61,6 +61,27 @@ namespace Telvovio.WinForms.Controls
             }
         }
 
+        /// <summary>Number of lines of the laid out text.</summary>
+        public int Count { get { return Compute().Count; } }
+
+        public GTextWrapperLine this[int index]
+        {
+            get { return new GTextWrapperLine(index, this, Compute()[index]); }
+        }
+
+        /// <summary>
+        /// The line holding the character at charIndex, searched from line startLine on; null when
+        /// no line holds it (past the end of the text).
+        /// </summary>
+        public GTextWrapperLine FindLine(int charIndex, int startLine)
+        {
+            var lines = Compute();
+            for (int i = Math.Max(0, startLine); i < lines.Count; i++)
+                if (charIndex >= lines[i].index && charIndex < lines[i].index + lines[i].length)
+                    return new GTextWrapperLine(i, this, lines[i]);
+            return null;
+        }
+
         List<s_GTextWrapperLine> Compute()
         {
             if (m_lines != null)
