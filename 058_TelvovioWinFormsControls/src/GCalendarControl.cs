@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Globalization;
 using System.ComponentModel;
 using Telvovio.WinForms.Controls.Properties;
-using Telvovio.WinForms.Helpers;
+//using Telvovio.WinForms.Helpers;
 
 #endregion Include
 

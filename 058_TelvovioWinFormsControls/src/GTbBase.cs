@@ -47,7 +47,7 @@ namespace Telvovio.WinForms.Controls
     /// <param name="output">Vnitřní hodnota.</param>
     /// <param name="final">Výběr z formátů pro interní stav nebo finální výstup</param>
     /// <returns>Formátovaný text.</returns>
-    protected abstract string FormatOutput(GT output, bool final);
+    protected abstract string FormatOutput(GT output, bool final = false);
 
     /// <summary>
     /// Vytvoří prvek GTb.

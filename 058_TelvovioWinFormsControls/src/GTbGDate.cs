@@ -1045,10 +1045,10 @@ namespace Telvovio.WinForms.Controls
                 if (m_sInputMask.Length > MaxLength)
                     throw new GWinFormsException(23400264, 23420061, MaxLength.ToString(), m_sInputMask);
                 else
-                    base.Text = m_sInputMask;
+                    BaseText = m_sInputMask;
             }
             else
-                base.Text = "";
+                BaseText = "";
             DataChangedByUser();
         }
 
@@ -1101,7 +1101,7 @@ namespace Telvovio.WinForms.Controls
                 m_sInputMask = value;
                 // Setting the mask also resets the text to the mask, so existing input is
                 // discarded.
-                base.Text = value;
+                BaseText = value;
             }
         }
 
@@ -1141,7 +1141,7 @@ namespace Telvovio.WinForms.Controls
             SkipSeparators();
 
             // A caret on the last character is allowed, but one past the end writes nothing.
-            if (SelectionStart > base.Text.Length - 1)
+            if (SelectionStart > BaseText.Length - 1)
                 return;
 
             if (m_sInputMask[SelectionStart] == '*'
@@ -1157,7 +1157,7 @@ namespace Telvovio.WinForms.Controls
         {
             // Moves the caret past fixed mask characters; it stops at the last character even if
             // that is a separator.
-            while (SelectionStart < base.Text.Length - 1
+            while (SelectionStart < BaseText.Length - 1
               && m_sInputMask[SelectionStart] != '*'
               && m_sInputMask[SelectionStart] != '#'
               && m_sInputMask[SelectionStart] != '$')
@@ -1169,7 +1169,7 @@ namespace Telvovio.WinForms.Controls
         private void NextChar()
         {
             // After the last position the caret wraps back to the first editable one.
-            if (SelectionStart < base.Text.Length - 1)
+            if (SelectionStart < BaseText.Length - 1)
                 SelectionStart += 1;
             else
                 SelectionStart = 0;
@@ -1184,9 +1184,9 @@ namespace Telvovio.WinForms.Controls
         {
             int sPos = SelectionStart;
             SetUserText(
-              base.Text.Substring(0, SelectionStart)
+              BaseText.Substring(0, SelectionStart)
               + c.ToString()
-              + base.Text.Substring(SelectionStart + 1)
+              + BaseText.Substring(SelectionStart + 1)
             );
             SelectionStart = sPos;
         }

@@ -32,7 +32,7 @@ namespace Telvovio.WinForms.Controls
         [StructLayout(LayoutKind.Sequential)]
         public struct RECT
         {
-            public int Left, Top, Right, Bottom;
+            public int left, top, right, bottom;
         }
 
         [DllImport("user32.dll")]
@@ -46,6 +46,12 @@ namespace Telvovio.WinForms.Controls
 
         [DllImport("user32.dll")]
         public static extern IntPtr GetActiveWindow();
+
+        [DllImport("user32.dll")]
+        public static extern IntPtr CallWindowProc(IntPtr prevWndFunc, IntPtr hWnd, uint msg, IntPtr wParam, IntPtr lParam);
+
+        [DllImport("user32.dll")]
+        public static extern int SetWindowLong(IntPtr hWnd, int index, int newLong);
 
         [DllImport("user32.dll")]
         public static extern int GetWindowLong(IntPtr hWnd, int index);
