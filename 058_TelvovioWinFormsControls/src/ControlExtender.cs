@@ -12,7 +12,7 @@ namespace Telvovio.WinForms.Controls
         /// queue), so a dialog is not shown inside a Validating handler. Without a window handle
         /// the action runs at once.
         /// </summary>
-        public static void InvokeDelayed(Control control, MethodInvoker action)
+        public static void InvokeDelayed(this Control control, MethodInvoker action)
         {
             if (control != null && control.IsHandleCreated && !control.IsDisposed)
                 control.BeginInvoke(action);

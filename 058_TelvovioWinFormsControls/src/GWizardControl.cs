@@ -1,3 +1,11 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Telvovio.General;
+
 namespace Telvovio.WinForms.Controls;
 
 /// <summary>

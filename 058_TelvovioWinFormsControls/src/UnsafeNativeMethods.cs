@@ -35,6 +35,20 @@ namespace Telvovio.WinForms.Controls
             public int left, top, right, bottom;
         }
 
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+        public class LOGFONT
+        {
+            public int lfHeight, lfWidth, lfEscapement, lfOrientation, lfWeight;
+            [MarshalAs(UnmanagedType.U1)] public bool lfItalic;
+            [MarshalAs(UnmanagedType.U1)] public bool lfUnderline;
+            [MarshalAs(UnmanagedType.U1)] public bool lfStrikeOut;
+            public byte lfCharSet, lfOutPrecision, lfClipPrecision, lfQuality, lfPitchAndFamily;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)] public string lfFaceName;
+        }
+
+        [DllImport("gdi32.dll", CharSet = CharSet.Auto)]
+        public static extern IntPtr CreateFontIndirect([In, MarshalAs(UnmanagedType.LPStruct)] LOGFONT lf);
+
         [DllImport("user32.dll")]
         public static extern IntPtr SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
 
