@@ -16,7 +16,7 @@ namespace Telvovio.WinForms.Controls
     /// Combo box whose items are GCbItem pairs of a typed database key and a display text.
     /// </summary>
     [DefaultEvent("ValueChanged")]
-    public class GCbCustom<TKey> : GCbBase, IGTypeEdit, IGLookupControl where TKey : class, IGDbType
+    public class GCbCustom<TKey> : GCbBase, IGTypeEdit, IGLookupControl where TKey : class, IGDbType, new()
     {
         public event System.EventHandler ValueChanged;
 

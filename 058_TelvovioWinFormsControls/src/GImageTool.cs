@@ -17,20 +17,28 @@ namespace Telvovio.WinForms.Controls
 		/// </summary>
 		public static Image ResizeImage(Image image, int size, bool keepAspect)
 		{
+			return ResizeImage(image, new Size(size, size), keepAspect);
+		}
+
+		/// <summary>
+		/// Resizes to the given size; with keepAspect the image is scaled to fit and centred.
+		/// </summary>
+		public static Image ResizeImage(Image image, Size size, bool keepAspect)
+		{
 			if (image == null)
 				return null;
-			size = Math.Max(1, size);
-			var result = new Bitmap(size, size, PixelFormat.Format32bppArgb);
+			int sw = Math.Max(1, size.Width), sh = Math.Max(1, size.Height);
+			var result = new Bitmap(sw, sh, PixelFormat.Format32bppArgb);
 			using (var g = Graphics.FromImage(result))
 			{
 				g.InterpolationMode = InterpolationMode.HighQualityBicubic;
 				g.PixelOffsetMode = PixelOffsetMode.HighQuality;
-				var r = new Rectangle(0, 0, size, size);
+				var r = new Rectangle(0, 0, sw, sh);
 				if (keepAspect && image.Width > 0 && image.Height > 0)
 				{
-					float f = Math.Min((float)size / image.Width, (float)size / image.Height);
+					float f = Math.Min((float)sw / image.Width, (float)sh / image.Height);
 					int w = Math.Max(1, (int)(image.Width * f)), h = Math.Max(1, (int)(image.Height * f));
-					r = new Rectangle((size - w) / 2, (size - h) / 2, w, h);
+					r = new Rectangle((sw - w) / 2, (sh - h) / 2, w, h);
 				}
 				g.DrawImage(image, r);
 			}

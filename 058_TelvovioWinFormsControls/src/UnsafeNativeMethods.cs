@@ -49,6 +49,32 @@ namespace Telvovio.WinForms.Controls
         [DllImport("gdi32.dll", CharSet = CharSet.Auto)]
         public static extern IntPtr CreateFontIndirect([In, MarshalAs(UnmanagedType.LPStruct)] LOGFONT lf);
 
+        [DllImport("gdi32.dll")]
+        public static extern bool DeleteObject(IntPtr hObject);
+
+        [Flags]
+        public enum HitTestFlags
+        {
+            TCHT_NOWHERE = 0x0001,
+            TCHT_ONITEMICON = 0x0002,
+            TCHT_ONITEMLABEL = 0x0004,
+            TCHT_ONITEM = TCHT_ONITEMICON | TCHT_ONITEMLABEL,
+        }
+
+        /// <summary>TCM_HITTEST argument: the point to test and the part hit.</summary>
+        [StructLayout(LayoutKind.Sequential)]
+        public struct TCHITTESTINFO
+        {
+            public System.Drawing.Point pt;
+            public HitTestFlags flags;
+
+            public TCHITTESTINFO(System.Drawing.Point point, HitTestFlags flags)
+            {
+                pt = point;
+                this.flags = flags;
+            }
+        }
+
         [DllImport("user32.dll")]
         public static extern IntPtr SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
 
