@@ -136,7 +136,7 @@ namespace Telvovio.WinForms.Controls
       RefreshLayout();
       m_oRichTb = new RichTextBox();
       m_oRichTb.BackColor = BackColor;
-      m_oRichTb.BorderStyle = BorderStyle.None;
+      m_oRichTb.BorderStyle = System.Windows.Forms.BorderStyle.None;
       m_oRichTb.Bounds = new Rectangle(
           m_editRect.Left - 1, m_editRect.Top, m_editRect.Width, m_editRect.Height);
       m_oRichTb.Text = Text;

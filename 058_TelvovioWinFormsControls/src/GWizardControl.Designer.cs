@@ -33,7 +33,7 @@ partial class GWizardControl {
 	/// the contents of this method with the code editor.
 	/// </summary>
 	private void InitializeComponent() {
-		System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(GWizardControl));
+		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GWizardControl));
 		pnTopInfo = new Panel();
 		pictureBox1 = new PictureBox();
 		labTopInfo = new GLabel();
