@@ -17,7 +17,7 @@ namespace Telvovio.WinForms.Controls
   /// </remarks>
   [DefaultEvent("ValueChanged")]
   public abstract class GTbBase<GT> : GLabeledTextBox, IGTypeEdit
-      where GT : GDbType
+      where GT : GDbType, new()
   {
     /// <summary>
     /// Uchovávaná hodnota při posledním vyvolání události ValueChanged, nezávisle na další jejich případné obsluze (metoda OnValueChanged).
@@ -47,7 +47,7 @@ namespace Telvovio.WinForms.Controls
     /// <param name="output">Vnitřní hodnota.</param>
     /// <param name="final">Výběr z formátů pro interní stav nebo finální výstup</param>
     /// <returns>Formátovaný text.</returns>
-    protected abstract string FormatOutput(GT output, bool final);
+    protected abstract string FormatOutput(GT output, bool final = false);
 
     /// <summary>
     /// Vytvoří prvek GTb.
