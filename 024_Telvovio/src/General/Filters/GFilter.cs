@@ -283,6 +283,18 @@ namespace Telvovio.General {
             : base(filterId, (IGBaseFilter)filter) {
         }
 
+        /// <summary>The filters of both arrays, the first array's first; a null array counts as empty.</summary>
+        public static GFilter<TFilterId, T>[] JoinFilters(GFilter<TFilterId, T>[] filters1, GFilter<TFilterId, T>[] filters2) {
+            List<GFilter<TFilterId, T>> joined = new List<GFilter<TFilterId, T>>();
+            if (filters1 != null) {
+                joined.AddRange(filters1);
+            }
+            if (filters2 != null) {
+                joined.AddRange(filters2);
+            }
+            return joined.ToArray();
+        }
+
         [JsonIgnore]
         public new T Value {
             get { return (T)base.Value; }

@@ -228,12 +228,12 @@ namespace Telvovio.General {
         }
 
         /// <summary>A copy of the value, or null for a null reference.</summary>
-        public static T Clone<T>(T value) where T : GDbType {
-            return value == null ? null : (T)value.Clone();
+        public static T Clone<T>(T value) where T : IGDbType {
+            return value == null ? default(T) : (T)value.Clone();
         }
 
         /// <summary>Copies the value of source into target (which keeps its own settings).</summary>
-        public static void CopyValue(GDbType target, GDbType source) {
+        public static void CopyValue(IGDbType target, IGDbType source) {
             if (target == null) {
                 throw new ArgumentNullException("target");
             }
