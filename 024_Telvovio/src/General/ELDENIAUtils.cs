@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Reflection;
 
 namespace Telvovio.General {
     /// <summary>
@@ -23,7 +24,8 @@ namespace Telvovio.General {
 
         /// <summary>
         /// The short text of an operator, as a stored filter writes it ("&gt;=", "like", "not in" …); it is
-        /// the text that GFilter.Create reads back. An operator without a sign gives its name.
+        /// the text that GFilter.Create reads back. An operator without a sign gives its
+        /// (first declared) name.
         /// </summary>
         public static string OperatorEnum2Shortcut(OperatorEnum operato) {
             switch (operato) {
@@ -50,7 +52,13 @@ namespace Telvovio.General {
                 case OperatorEnum.NotIn:
                     return "not in";
                 default:
-                    return operato.ToString();
+                    // The enum has many alias names per value; the first declared one is its own name.
+                    foreach (FieldInfo field in typeof(OperatorEnum).GetFields(BindingFlags.Public | BindingFlags.Static)) {
+                        if ((OperatorEnum)field.GetValue(null) == operato) {
+                            return field.Name;
+                        }
+                    }
+                    return ((int)operato).ToString();
             }
         }
     }
