@@ -20,7 +20,6 @@ namespace Telvovio.Eko.Interface {
             /// owning SeznamDataTable before any field is read or written, or each access throws
             /// NullReferenceException.
             /// </summary>
-            private SeznamDataTable tableSeznam;
             
             /// <summary>
             /// Marked so the debugger steps over this accessor when only user code is debugged. The
