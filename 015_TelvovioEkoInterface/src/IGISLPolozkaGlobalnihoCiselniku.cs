@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Data.Common;
 using Telvovio.General;
-using Telvovio.General.Exceptions;
+using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Eko.Interface

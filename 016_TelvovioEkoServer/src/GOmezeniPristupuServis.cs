@@ -16,8 +16,8 @@ using Telvovio.Eko.Server.Helpers;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Server;
 
-using Telvovio.Eko.Server.Alg.Telvovio.General.ApplicationServer;
-using Telvovio.Eko.Server.Alg;
+using Telvovio.General.ApplicationServer;
+using Telvovio.Eko.Server;
 
 namespace Telvovio.Eko.Server
 {
