@@ -3,6 +3,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using System.Runtime.CompilerServices;
 using SupportDatabase = Telvovio.Support.Database;
+using Telvovio.Support.Database;
 using System.Security;
 
 namespace Telvovio.Eko.Server
