@@ -1,76 +1,153 @@
 using System;
+using System.Linq;
+using Telvovio.General;
 
-namespace Telvovio.General {
+namespace Telvovio.General
+{
     /// <summary>
-    /// The accounting context chosen by the Eko initial steps: the organisation (IČO), the accounting unit
-    /// (ÚCS), its book and year. The client keeps it in the server context, so it travels to the server.
+    /// The economic context the user works in: organisation (IČO), year and month, accounting unit,
+    /// book (deník), budget structure (CFU) and the switches read with them.
     /// </summary>
     [Serializable]
-    public class GEkoParams : IGObject {
-        private GString m_oIco = new GString();
-        private GString m_oUcs = new GString();
-        private GString m_oUus = new GString();
-        private GString m_oNks = new GString();
-        private GString m_oNksVl = new GString();
-        private GString m_oKniha = new GString();
-        private GString m_oCfu = new GString();
-        private GString m_oTypPhl = new GString();
-        private GString m_oIxpDen = new GString();
-        private GString m_oIxsRoz = new GString();
-        private GInt16 m_oRok = new GInt16();
-        private GInt16 m_oMesic = new GInt16();
-        private GInt16 m_oRokPhl = new GInt16();
-        private GInt16 m_oPrizIissp = new GInt16();
-        private bool m_bLoaded;
-        private bool m_bAktDenArchivovano;
-
-        /// <summary>IČO of the organisation.</summary>
-        public GString Ico { get { return m_oIco; } set { m_oIco = value; } }
-        /// <summary>The accounting unit (účetní jednotka).</summary>
-        public GString Ucs { get { return m_oUcs; } set { m_oUcs = value; } }
-        public GString Uus { get { return m_oUus; } set { m_oUus = value; } }
-        public GString Nks { get { return m_oNks; } set { m_oNks = value; } }
-        public GString NksVl { get { return m_oNksVl; } set { m_oNksVl = value; } }
-        public GString Kniha { get { return m_oKniha; } set { m_oKniha = value; } }
-        /// <summary>The chart of accounts setting ("A" keeps the uus and nks columns).</summary>
-        public GString Cfu { get { return m_oCfu; } set { m_oCfu = value; } }
-        public GString TypPhl { get { return m_oTypPhl; } set { m_oTypPhl = value; } }
-        /// <summary>The key of the accounting journal (ixp_den).</summary>
-        public GString IxpDen { get { return m_oIxpDen; } set { m_oIxpDen = value; } }
-        public GString IxsRoz { get { return m_oIxsRoz; } set { m_oIxsRoz = value; } }
-        public GInt16 Rok { get { return m_oRok; } set { m_oRok = value; } }
-        public GInt16 Mesic { get { return m_oMesic; } set { m_oMesic = value; } }
-        public GInt16 RokPhl { get { return m_oRokPhl; } set { m_oRokPhl = value; } }
-        public GInt16 PrizIissp { get { return m_oPrizIissp; } set { m_oPrizIissp = value; } }
-        /// <summary>True once the context has been read in full.</summary>
-        public bool Loaded { get { return m_bLoaded; } set { m_bLoaded = value; } }
-        /// <summary>True when the current journal has been archived (its entries are in the archive tables).</summary>
-        public bool AktDenArchivovano { get { return m_bAktDenArchivovano; } set { m_bAktDenArchivovano = value; } }
+    public class GEkoParams
+    {
+        public GString Ico { get; set; } = new GString();
+        public GString IcoPopis { get; set; } = new GString();
+        public GString Ucs { get; set; } = new GString();
+        public GString UcsPopis { get; set; } = new GString();
+        public GString Nks { get; set; } = new GString();
+        public GString NksVl { get; set; } = new GString();
+        public GString NksPopis { get; set; } = new GString();
+        public GString Uus { get; set; } = new GString();
+        public GString UusPopis { get; set; } = new GString();
+        public GString IxpDen { get; set; } = new GString();
+        public GString Kniha { get; set; } = new GString();
+        public GString ZkratkaDen { get; set; } = new GString();
+        public GString Cfu { get; set; } = new GString();
+        public GString IxsRoz { get; set; } = new GString();
+        public GString IxsVpk { get; set; } = new GString();
+        public GString IxsSax { get; set; } = new GString();
+        public GString IxsTyp { get; set; } = new GString();
+        public GString IxsSor { get; set; } = new GString();
+        public GString TypFun { get; set; } = new GString();
+        public GString TypPhl { get; set; } = new GString();
+        public GString CisSpr { get; set; } = new GString();
+        public GString DphPlatceText { get; set; } = new GString();
+        public GString DphText { get; set; } = new GString();
+        public GInt16 Rok { get; set; } = new GInt16();
+        public GInt16 Mesic { get; set; } = new GInt16();
+        public GInt16 Drd { get; set; } = new GInt16();
+        public GInt16 RokDen { get; set; } = new GInt16();
+        public GInt16 TypDen { get; set; } = new GInt16();
+        public GInt16 KtgDen { get; set; } = new GInt16();
+        public GInt16 AktDen { get; set; } = new GInt16();
+        public GInt16 Subrada { get; set; } = new GInt16();
+        public GInt16 AktSubrady { get; set; } = new GInt16();
+        public GInt16 PrizRoz { get; set; } = new GInt16();
+        public GInt16 PrizIsl { get; set; } = new GInt16();
+        public GInt16 PrizIissp { get; set; } = new GInt16();
+        public GInt16 PrizNpv { get; set; } = new GInt16();
+        public GInt16 PrizKons { get; set; } = new GInt16();
+        public GInt16 PrizCheckUete { get; set; } = new GInt16();
+        public GInt16 BlockIissp { get; set; } = new GInt16();
+        public GInt16 RokPhl { get; set; } = new GInt16();
+        public GInt16 RokStavUzo { get; set; } = new GInt16();
+        public GInt16 DphPlatce { get; set; } = new GInt16();
+        public GInt16 KtgSax { get; set; } = new GInt16();
+        public GInt16 KtgSaxVerze { get; set; } = new GInt16();
+        public GDateTime DphDatOd { get; set; } = new GDateTime();
+        public GDateTime DphDdatDo { get; set; } = new GDateTime();
 
         /// <summary>
-        /// Takes over the context of another instance as copies, so that later changes of either do not
-        /// show in the other; a null source leaves this one as it is.
+        /// True once the context has been read (from ekonini/ekotgpr or chosen by the user).
         /// </summary>
-        public void LoadFrom(GEkoParams source) {
-            if (source == null) {
+        public bool Loaded { get; set; }
+        /// <summary>True when the current journal has been archived (its entries are in the archive tables).</summary>
+        public bool AktDenArchivovano { get; set; }
+
+        /// <summary>
+        /// The levels of the budget structure in the order they were read (by uroven_num).
+        /// </summary>
+        public GEkoCfuSet EkoCfuSet { get; set; } = new GEkoCfuSet();
+
+        /// <summary>
+        /// The levels of the budget structure in their display order (poradi).
+        /// </summary>
+        public GEkoCfuSet SortedEkoCfuSet
+        {
+            get { return SortEkoCfuSet(EkoCfuSet); }
+        }
+
+        /// <summary>
+        /// Takes every value of another context (a copy, the source stays as it is).
+        /// </summary>
+        public void LoadFrom(GEkoParams source)
+        {
+            if (source == null)
                 return;
-            }
-            m_oIco = GDbType.Clone(source.m_oIco);
-            m_oUcs = GDbType.Clone(source.m_oUcs);
-            m_oUus = GDbType.Clone(source.m_oUus);
-            m_oNks = GDbType.Clone(source.m_oNks);
-            m_oNksVl = GDbType.Clone(source.m_oNksVl);
-            m_oKniha = GDbType.Clone(source.m_oKniha);
-            m_oCfu = GDbType.Clone(source.m_oCfu);
-            m_oTypPhl = GDbType.Clone(source.m_oTypPhl);
-            m_oIxpDen = GDbType.Clone(source.m_oIxpDen);
-            m_oIxsRoz = GDbType.Clone(source.m_oIxsRoz);
-            m_oRok = GDbType.Clone(source.m_oRok);
-            m_oMesic = GDbType.Clone(source.m_oMesic);
-            m_oRokPhl = GDbType.Clone(source.m_oRokPhl);
-            m_oPrizIissp = GDbType.Clone(source.m_oPrizIissp);
-            m_bLoaded = source.m_bLoaded;
-            m_bAktDenArchivovano = source.m_bAktDenArchivovano;
+            Ico.DbValue = source.Ico.DbValue;
+            IcoPopis.DbValue = source.IcoPopis.DbValue;
+            Ucs.DbValue = source.Ucs.DbValue;
+            UcsPopis.DbValue = source.UcsPopis.DbValue;
+            Nks.DbValue = source.Nks.DbValue;
+            NksVl.DbValue = source.NksVl.DbValue;
+            NksPopis.DbValue = source.NksPopis.DbValue;
+            Uus.DbValue = source.Uus.DbValue;
+            UusPopis.DbValue = source.UusPopis.DbValue;
+            IxpDen.DbValue = source.IxpDen.DbValue;
+            Kniha.DbValue = source.Kniha.DbValue;
+            ZkratkaDen.DbValue = source.ZkratkaDen.DbValue;
+            Cfu.DbValue = source.Cfu.DbValue;
+            IxsRoz.DbValue = source.IxsRoz.DbValue;
+            IxsVpk.DbValue = source.IxsVpk.DbValue;
+            IxsSax.DbValue = source.IxsSax.DbValue;
+            IxsTyp.DbValue = source.IxsTyp.DbValue;
+            IxsSor.DbValue = source.IxsSor.DbValue;
+            TypFun.DbValue = source.TypFun.DbValue;
+            TypPhl.DbValue = source.TypPhl.DbValue;
+            CisSpr.DbValue = source.CisSpr.DbValue;
+            DphPlatceText.DbValue = source.DphPlatceText.DbValue;
+            DphText.DbValue = source.DphText.DbValue;
+            Rok.DbValue = source.Rok.DbValue;
+            Mesic.DbValue = source.Mesic.DbValue;
+            Drd.DbValue = source.Drd.DbValue;
+            RokDen.DbValue = source.RokDen.DbValue;
+            TypDen.DbValue = source.TypDen.DbValue;
+            KtgDen.DbValue = source.KtgDen.DbValue;
+            AktDen.DbValue = source.AktDen.DbValue;
+            Subrada.DbValue = source.Subrada.DbValue;
+            AktSubrady.DbValue = source.AktSubrady.DbValue;
+            PrizRoz.DbValue = source.PrizRoz.DbValue;
+            PrizIsl.DbValue = source.PrizIsl.DbValue;
+            PrizIissp.DbValue = source.PrizIissp.DbValue;
+            PrizNpv.DbValue = source.PrizNpv.DbValue;
+            PrizKons.DbValue = source.PrizKons.DbValue;
+            PrizCheckUete.DbValue = source.PrizCheckUete.DbValue;
+            BlockIissp.DbValue = source.BlockIissp.DbValue;
+            RokPhl.DbValue = source.RokPhl.DbValue;
+            RokStavUzo.DbValue = source.RokStavUzo.DbValue;
+            DphPlatce.DbValue = source.DphPlatce.DbValue;
+            KtgSax.DbValue = source.KtgSax.DbValue;
+            KtgSaxVerze.DbValue = source.KtgSaxVerze.DbValue;
+            DphDatOd.DbValue = source.DphDatOd.DbValue;
+            DphDdatDo.DbValue = source.DphDdatDo.DbValue;
+            Loaded = source.Loaded;
+            AktDenArchivovano = source.AktDenArchivovano;
+            EkoCfuSet.LoadFrom(source.EkoCfuSet);
+        }
+
+        /// <summary>
+        /// The levels ordered by poradi; levels without poradi keep their order at the end.
+        /// </summary>
+        public static GEkoCfuSet SortEkoCfuSet(GEkoCfuSet cfuSet)
+        {
+            if (cfuSet == null)
+                return null;
+            return new GEkoCfuSet(cfuSet.Select((item, index) => new { item, index })
+                .OrderBy(x => x.item.Poradi.IsNull ? 1 : 0)
+                .ThenBy(x => x.item.Poradi.IsNull ? 0 : (int)x.item.Poradi)
+                .ThenBy(x => x.index)
+                .Select(x => x.item));
         }
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace Telvovio.Eko.Interface
+namespace Telvovio.General
 {
     /// <summary>
     /// The levels of the budget structure (CFU) of a year, in the order they were read.

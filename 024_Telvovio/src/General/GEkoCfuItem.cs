@@ -1,7 +1,7 @@
 using System;
 using Telvovio.General;
 
-namespace Telvovio.Eko.Interface
+namespace Telvovio.General
 {
     /// <summary>
     /// One level of the budget structure (CFU) of a year: a row of vas.ekoscfu.
