@@ -272,13 +272,13 @@ namespace Telvovio.General.ApplicationInterface
       return GAuth01ServiceSerializer.DeserializeWakeUpRequest(GetRequestElement(requestEnvelope));
     }
 
-    public static SoapEnvelope SerializeWakeUpResponse()
+    public static SoapEnvelope SerializeWakeUpResponse(string ldb, string pdb)
     {
-      return GetResponseEnvelope(GAuth01ServiceSerializer.SerializeWakeUpResponse());
+      return GetResponseEnvelope(GAuth01ServiceSerializer.SerializeWakeUpResponse(ldb, pdb));
     }
-    public static void DeserializeWakeUpResponse(SoapEnvelope responseEnvelope)
+    public static void DeserializeWakeUpResponse(SoapEnvelope responseEnvelope, out string ldb, out string pdb)
     {
-      GAuth01ServiceSerializer.DeserializeWakeUpResponse(GetResponseElement(responseEnvelope));
+      GAuth01ServiceSerializer.DeserializeWakeUpResponse(GetResponseElement(responseEnvelope), out ldb, out pdb);
     }
     #endregion
 
