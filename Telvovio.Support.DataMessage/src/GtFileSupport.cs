@@ -1,0 +1,33 @@
+using System;
+using System.IO;
+using System.Text;
+
+namespace Telvovio.Support.DataMessage
+{
+    /// <summary>Work with the files (tFilesArrayDmFile) of a data message.</summary>
+    public static class GtFileSupport
+    {
+        /// <summary>Whether the file carries content that can be saved: encoded bytes or XML.</summary>
+        public static bool CanSaveToBinaryFile(tFilesArrayDmFile file)
+        {
+            return file != null
+                && ((file.dmEncodedContent != null && file.dmEncodedContent.Length > 0)
+                    || !string.IsNullOrEmpty(file.dmXMLContent));
+        }
+
+        /// <summary>
+        /// Saves the content of the file (the encoded bytes, or the XML content in UTF-8) as the
+        /// given file; false when the file has no content.
+        /// </summary>
+        public static bool SaveBinaryFile(tFilesArrayDmFile file, string fileName)
+        {
+            if (!CanSaveToBinaryFile(file))
+                return false;
+            byte[] data = file.dmEncodedContent != null && file.dmEncodedContent.Length > 0
+                ? file.dmEncodedContent
+                : new UTF8Encoding(false).GetBytes(file.dmXMLContent);
+            File.WriteAllBytes(fileName, data);
+            return true;
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+
+namespace Telvovio.Support.DataMessage
+{
+    /// <summary>
+    /// A data message of the data-box system (ISDS) as it is downloaded: the message itself (dmDm),
+    /// its hash, the qualified time stamp of the hash and the delivery times (schema type
+    /// tReturnedMessage of dmBaseTypes.xsd).
+    /// </summary>
+    [Serializable]
+    public partial class tReturnedMessage
+    {
+        public tReturnedMessageDmDm dmDm;
+        public tHash dmHash;
+        /// <summary>The qualified time stamp (RFC 3161 token) of the message hash.</summary>
+        public byte[] dmQTimestamp;
+        public DateTime? dmDeliveryTime;
+        public DateTime? dmAcceptanceTime;
+        public int? dmMessageStatus;
+        public long? dmAttachmentSize;
+    }
+
+    /// <summary>The envelope and the files of a data message.</summary>
+    [Serializable]
+    public partial class tReturnedMessageDmDm
+    {
+        public string dmID;
+        public string dbIDSender;
+        public string dmSender;
+        public string dmSenderAddress;
+        public string dbIDRecipient;
+        public string dmRecipient;
+        public string dmRecipientAddress;
+        public string dmAnnotation;
+        public string dmSenderRefNumber;
+        public string dmSenderIdent;
+        public string dmRecipientRefNumber;
+        public string dmRecipientIdent;
+        public tFilesArrayDmFile[] dmFiles;
+    }
+
+    /// <summary>
+    /// One file of a data message: its description (the file name), MIME type, kind (main,
+    /// enclosure, signature, meta) and content, either encoded (base64 in the message) or XML.
+    /// </summary>
+    [Serializable]
+    public partial class tFilesArrayDmFile
+    {
+        public string dmMimeType;
+        public string dmFileMetaType;
+        public string dmFileGuid;
+        public string dmUpFileGuid;
+        public string dmFileDescr;
+        public string dmFormat;
+        public byte[] dmEncodedContent;
+        /// <summary>The XML content of a file sent as XML (the outer XML of its elements).</summary>
+        public string dmXMLContent;
+    }
+
+    /// <summary>The hash of a data message and its algorithm.</summary>
+    [Serializable]
+    public partial class tHash
+    {
+        public string algorithm;
+        public byte[] Value;
+    }
+}

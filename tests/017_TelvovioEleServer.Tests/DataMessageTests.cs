@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Xml;
+using Telvovio.Support.DataMessage;
+using Xunit;
+
+namespace Telvovio.Ele.Server.Tests
+{
+    public class DataMessageTests
+    {
+        private const string Message =
+            "<q:MessageDownloadResponse xmlns:q=\"http://isds.czechpoint.cz/v20/message\" xmlns:p=\"http://isds.czechpoint.cz/v20\">" +
+            "<q:dmReturnedMessage><p:dmDm><p:dmID>1234567</p:dmID><p:dbIDSender>abc2def</p:dbIDSender>" +
+            "<p:dmSender>Obec Test</p:dmSender><p:dmAnnotation>Rozhodnuti</p:dmAnnotation><p:dmFiles>" +
+            "<p:dmFile dmMimeType=\"application/pdf\" dmFileMetaType=\"main\" dmFileDescr=\"rozhodnuti.pdf\"><p:dmEncodedContent>JVBERi0xLjQ=</p:dmEncodedContent></p:dmFile>" +
+            "<p:dmFile dmMimeType=\"text/xml\" dmFileMetaType=\"enclosure\" dmFileDescr=\"data.xml\"><p:dmXMLContent><a>1</a></p:dmXMLContent></p:dmFile>" +
+            "</p:dmFiles></p:dmDm><p:dmHash algorithm=\"SHA-256\">AQID</p:dmHash><p:dmDeliveryTime>2024-03-01T10:15:00+01:00</p:dmDeliveryTime>" +
+            "</q:dmReturnedMessage></q:MessageDownloadResponse>";
+
+        /// <summary>A self-signed test certificate with its key (PKCS#12, empty password), made with openssl for these tests.</summary>
+        private const string SignerPfx =
+            "MIIGAQIBAzCCBccGCSqGSIb3DQEHAaCCBbgEggW0MIIFsDCCAq8GCSqGSIb3DQEHBqCCAqAwggKcAgEAMIIClQYJKoZIhvcNAQcB" +
+            "MBwGCiqGSIb3DQEMAQMwDgQIBzUEU19QbfICAggAgIICaI2DMz8L8zJJ/r9piXidQiUuROVu4LJwf4qmQ8MEA1wQAaES2B98NCti" +
+            "p+YQgteseu7gOFCk/hzappqUGyqhkoZ+cQcj5gCBDd7egoMWc2gihu+TC+FPJjKFIoy2Ji1xNIx96dq2NEMCxjoHFBTg9FIhvbY1" +
+            "uzC53/LQ3FofnntIv115pkXA1ryxbT3BL/9GaJb8qILP53jvSpfQSusLWc1nIB2PL3M52rwHkJqroVky/RL7KOqL1Z6599IpNk2a" +
+            "U2UPdx2QYW0Rn61Xwyi7hHvaYCQOI4PbxcqJSqgV1hnOnuPSBBI1jaCL3myNH8U1peNWNmKd0MBPmartcGOzsIUGX+x/CdrHllGe" +
+            "oOU8fsOAJRUX0KZspPpzipiU+L9C6F9Oqxub4pjzsfdfD013tQmhU8FBC+cTY3i3o/913JgL2ohXQ+o+OqhaP4bvX1pNSIuuaLGZ" +
+            "/sZrxML2YCVJZI5NfbHAm0WanpdbG7f3b81Vd9L+tP5YxTkMdJde+GAqPiS/pys2cJuHufDOpcDY7Bdq6rwvNkGdSZzi4FTslkNB" +
+            "vo+14CcZ7CxVq+YXh2jExq5n/QNZG2QQhOttRryaCzEnm3SoqjlmwTUgQL96tq8DMPgv57dy3uDQwVy/odxJSUGLUaZFe1gp2UsO" +
+            "U0daXSeiF2kC+8E8Yi9rDxkIovXjp9EB+/AZ0ZaTu7H4H71Oc6ULa6UpR2D+KjouQJoflZvdmnMDF2yxu9IrCFs0swcNKAz5LdXo" +
+            "naJ5wgNtdtrgSnTZwm1bw1HT3qrRUKfdiJgMQezu0fhXL5YP2iNqTz5WIeyzSKNHYpkwggL5BgkqhkiG9w0BBwGgggLqBIIC5jCC" +
+            "AuIwggLeBgsqhkiG9w0BDAoBAqCCAqYwggKiMBwGCiqGSIb3DQEMAQMwDgQIAAYXQkKemlYCAggABIICgMuFXS19FvZQAkRc9GKj" +
+            "HiWFFUDFIzgm/9kXdJb2b2fDd5rmvt0PbJC953zU4EB/ZklrDqvVyvuItOqpyNk7CDdXeBnqj2uDZeX4PCJQ09DCwZPRSU5iwedM" +
+            "+Gu7+9fPJHYvW2gVckwkvTr2I1t+7z0mv8UgFo4kI7cyNRQQAszduFUJvVfAH5X7tXbYp93qE8ooWEkkDBeSXD5dbVH1GqWka+Hc" +
+            "P3m4O303COHSJlIqxnwzQPbfdsoMIgv3JRxzigwCGK0M+IExmawxk1i5O3qRT9BC+iCoEOI0ql7WlWkVVVJ2Yy7E+kskN6SCliqz" +
+            "YvnEGktVjinrbVLkCOcxZ1wH2sXay7/iIRfHpbrh0qpJxDlMjbQK/8mLEOBQwOga+Bp3CXRGrFgVgwumKMeFp/dry7Ej7FWDCXaq" +
+            "5rKQGN6rg482DL8pmVbyXeY+HhkaE5YNupCGKE87/XseNpCTy82K+es86Uejgywcl72OBowrkAJ7AbSiaAjaKBsh7gOPMUpq4Eg0" +
+            "MltbtmbVTCQk5bjtKFDp7J0lj+9hH+ghtFMngafOSOzg2qVPtuYJ9g1Z+lmfSCA0ohY0K/0L2VvdIEVkL8p4psapCg8J1FpRiBFJ" +
+            "oVyvDKZhpBm0RMiCdI/uTaLEcLbMr4VbyN+++PYjfBfyRgF28Li7T4XNUTrR+Oc6YrlqaMlBX+0B0cIShkXFseve408YC1GnRbvj" +
+            "gmi/+RlFwvQGL5ZSdVg9SIsr8L7n8mzH8wgvkcVXBS4vyea+YcYHt5yOY262fsbyeomtrpDS3OVwtgfqBhoXLwu9fum/EgluF4TS" +
+            "e5DZXuxme4KdpwjSlwcyUb45wcFjbhC9EoMxJTAjBgkqhkiG9w0BCRUxFgQUnxLIHcIIy3BUNaiJBqU6wV1TXTkwMTAhMAkGBSsO" +
+            "AwIaBQAEFGT4S53HIsTEibBKbwfrC0XUl9gGBAhLelaMZ0vRogICCAA=";
+
+        private static byte[] Zfo(string content)
+        {
+            using (X509Certificate2 cert = new X509Certificate2(Convert.FromBase64String(SignerPfx), "", X509KeyStorageFlags.Exportable))
+            {
+                SignedCms cms = new SignedCms(new ContentInfo(Encoding.UTF8.GetBytes(content)));
+                cms.ComputeSignature(new CmsSigner(cert));
+                return cms.Encode();
+            }
+        }
+
+        /// <summary>The ZFO file as 055's GZfoToPdfConverter reads it: the message, then every file saved.</summary>
+        [Fact]
+        public void ParseMessage_ReadsSignedMessageAndItsFilesAsTheConverterDoes()
+        {
+            string zfo = Path.GetTempFileName();
+            List<string> saved = new List<string>();
+            try
+            {
+                File.WriteAllBytes(zfo, Zfo(Message));
+                GDataMessageSupport.DmFileType type;
+                tReturnedMessage message;
+                GMsgSecurityInfo secInfo;
+                string format, dbID;
+                XmlDocument doc;
+
+                Assert.True(GDataMessageSupport.ParseMessage(zfo, false, null, out type, out message, out secInfo, out format, out doc, out dbID));
+                Assert.Equal(GDataMessageSupport.DmFileType.Message, type);
+                Assert.Equal("abc2def", dbID);
+                Assert.Equal("MessageDownloadResponse", format);
+                Assert.Null(secInfo);
+                Assert.Equal("Rozhodnuti", message.dmDm.dmAnnotation);
+                Assert.Equal(new DateTime(2024, 3, 1, 9, 15, 0, DateTimeKind.Utc), message.dmDeliveryTime.Value.ToUniversalTime());
+                Assert.Equal(new byte[] { 1, 2, 3 }, message.dmHash.Value);
+
+                foreach (tFilesArrayDmFile file in message.dmDm.dmFiles)
+                {
+                    Assert.True(GtFileSupport.CanSaveToBinaryFile(file));
+                    string outFile = Path.GetTempFileName();
+                    saved.Add(outFile);
+                    Assert.True(GtFileSupport.SaveBinaryFile(file, outFile));
+                }
+                Assert.Equal("%PDF-1.4", File.ReadAllText(saved[0]));
+                Assert.Equal("<a>1</a>", File.ReadAllText(saved[1]));
+                Assert.False(GtFileSupport.CanSaveToBinaryFile(new tFilesArrayDmFile { dmFileDescr = "prazdny.txt" }));
+            }
+            finally
+            {
+                File.Delete(zfo);
+                saved.ForEach(File.Delete);
+            }
+        }
+
+        /// <summary>As 050's IsDataMessage asks: bytes that are no CMS, or a CMS of another content, are no message.</summary>
+        [Fact]
+        public void ParseMessage_IsFalseForOtherFiles()
+        {
+            GDataMessageSupport.DmFileType type;
+            tReturnedMessage message;
+            GMsgSecurityInfo secInfo;
+            string format;
+            XmlDocument doc;
+
+            Assert.False(GDataMessageSupport.ParseMessage(Encoding.ASCII.GetBytes("%PDF-1.4 not a message"), true, null,
+                out type, out message, out secInfo, out format, out doc));
+            Assert.False(GDataMessageSupport.ParseMessage(Zfo("<html><body/></html>"), true, null,
+                out type, out message, out secInfo, out format, out doc));
+            Assert.Equal(GDataMessageSupport.DmFileType.Unknown, type);
+            Assert.Null(message);
+        }
+
+        /// <summary>
+        /// As 050's verifier asks (verify on): a valid signature gives VerifyStatus; a changed
+        /// content is still read, but its signature is reported invalid with the error number.
+        /// </summary>
+        [Fact]
+        public void ParseMessage_ChecksTheSignatureWhenAsked()
+        {
+            GDataMessageSupport.DmFileType type;
+            tReturnedMessage message;
+            GMsgSecurityInfo secInfo;
+            string format;
+            XmlDocument doc;
+            byte[] zfo = Zfo(Message);
+
+            Assert.True(GDataMessageSupport.ParseMessage(zfo, true, null, out type, out message, out secInfo, out format, out doc));
+            Assert.True(secInfo.VerifyStatus);
+            Assert.Equal(0, secInfo.ErrorNum);
+
+            int at = Encoding.ASCII.GetString(zfo).IndexOf("Rozhodnuti", StringComparison.Ordinal);
+            zfo[at] = (byte)'X';
+            Assert.True(GDataMessageSupport.ParseMessage(zfo, true, null, out type, out message, out secInfo, out format, out doc));
+            Assert.Equal("Xozhodnuti", message.dmDm.dmAnnotation);
+            Assert.False(secInfo.VerifyStatus);
+            Assert.NotEqual(0, secInfo.ErrorNum);
+        }
+    }
+}
