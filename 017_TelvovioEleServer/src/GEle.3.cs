@@ -298,7 +298,7 @@ namespace Telvovio.Ele.Server
                         if (Database.SQL.SelectImmediate("SELECT MAX(ser_cislo) FROM vas.wflhixb WHERE ixb = ?", gildbTypes, array))
                         {
                             gint.DbValue = array[0].DbValue;
-                            gFileIXBGorDatasetDataSet.WFL_IXB.Rows[0].SER_CISLO = gint;
+                            gFileIXBGorDatasetDataSet.WFL_IXB[0].SER_CISLO = gint;
                         }
                     }
                 }
