@@ -64,4 +64,28 @@ namespace Telvovio.Support.DataMessage
         public string algorithm;
         public byte[] Value;
     }
+
+    /// <summary>The status of an answer of the data-box system about a message (code 0000 is success).</summary>
+    [Serializable]
+    public partial class tStatus
+    {
+        public string dmStatusCode;
+        public string dmStatusMessage;
+    }
+
+    /// <summary>The periods of the activity of a data box (GetDataBoxActivityStatus).</summary>
+    [Serializable]
+    public partial class tdbPeriodsArray
+    {
+        public tdbPeriod[] Period;
+    }
+
+    /// <summary>One period in which a data box was in the state DbState.</summary>
+    [Serializable]
+    public partial class tdbPeriod
+    {
+        public DateTime PeriodFrom;
+        public DateTime PeriodTo;
+        public string DbState;
+    }
 }
