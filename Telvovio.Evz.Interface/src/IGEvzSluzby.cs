@@ -22,4 +22,27 @@ namespace Telvovio.Evz.Interface
     {
         GServiceActionResponse<GHledejIdentifikatorResponseDto> HledejIdentifikator(GServiceActionRequest<GHledejIdentifikatorRequestDto> request);
     }
+
+    /// <summary>
+    /// The commodity tree (vas.pkrskmd, codes like 12.00.00.00): List gives the children of the
+    /// commodity given (the top level for an empty id_kmd).
+    /// </summary>
+    [ActivatedObject("Telvovio.Evz.Server.GKomoditaService")]
+    public interface IGKomodita : IGAppLogic, IGObject
+    {
+        GServiceListResponse<GPkrskmdDto> List(GPkrskmdDto zaznam);
+    }
+
+    /// <summary>
+    /// One commodity: its code and name, the commodity it was listed under (parentId) and whether
+    /// it has a further level (dalsiUroven).
+    /// </summary>
+    [Serializable]
+    public class GPkrskmdDto : IGDto
+    {
+        public GString id_kmd;
+        public GString nazev_kmd;
+        public GString parentId;
+        public bool dalsiUroven;
+    }
 }
