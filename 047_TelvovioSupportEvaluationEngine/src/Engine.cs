@@ -9,7 +9,7 @@ namespace Telvovio.Support.EvaluationEngine
   /// </summary>
   public enum VRUNTYPE
   {
-    debug, trace, release, performance
+    debug, trace, release, performance, undefined, normal
   }
 
   /// <summary>

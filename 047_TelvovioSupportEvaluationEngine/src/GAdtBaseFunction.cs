@@ -1353,7 +1353,7 @@ namespace Telvovio.Support.EvaluationEngine
 
             int v_row_cnt = 0;
 
-            if (!GFileUtils.IsValidPathCharacters(out_file_name))
+            if (!GAdtFileUtils.IsValidPathCharacters(out_file_name))
             {
                 throw new GAdtInvalidArgumentException(21360104, 21367101, null, new string[] { out_file_name });
             }
@@ -1630,7 +1630,7 @@ namespace Telvovio.Support.EvaluationEngine
                     IGDbType item_d = item.Value;
                     IGDbType akt_var = null;
 
-                    akt_var = GDbType.GetNull(item_d.GetType());
+                    akt_var = GAdtDbTypeUtils.GetNull(item_d.GetType());
 
                     value1.Add(item.Key, akt_var);
                 }
@@ -1735,7 +1735,7 @@ namespace Telvovio.Support.EvaluationEngine
                     }
                     else if (itemee.IsReadOnly)
                     {
-                        IGDbType itemee2 = GDbType.Parse(radek.row[value1].GetType(), value2);
+                        IGDbType itemee2 = GAdtDbTypeUtils.Parse(radek.row[value1].GetType(), value2);
                         radek.row[value1] = itemee2;
                     }
                     else
@@ -3027,7 +3027,7 @@ namespace Telvovio.Support.EvaluationEngine
             DataTable unl_orig_data_table = new DataTable(v_table_name);
             List<string> blobColumns = new List<string>();
 
-            GDBCommon.DatabaseType v_database_type = GDBCommon.DatabaseType.NoDefine;
+            GDBCommon.DatabaseType v_database_type = (GDBCommon.DatabaseType)(-1);
             // The server type from the config picks the dialect used to map column type names. Any
             // value other than ORA or MSS stays NoDefine.
             if (unl_config.TypServer.ToUpper().Trim() == "ORA")
@@ -3036,7 +3036,7 @@ namespace Telvovio.Support.EvaluationEngine
             }
             else if (unl_config.TypServer.ToUpper().Trim() == "MSS")
             {
-                v_database_type = GDBCommon.DatabaseType.MSSql;
+                v_database_type = GDBCommon.DatabaseType.MSSQL;
             }
 
             List<VTYPE> vtypes_list = new List<VTYPE>();
@@ -3224,7 +3224,7 @@ namespace Telvovio.Support.EvaluationEngine
                         // ColumnNames list. The producer has already rejected lines whose field
                         // count differs from the column type count.
                         GDbTypeList dbTypeList = new GDbTypeList(item);
-                        GDbTypeDictionary unlRadek = new GDbTypeDictionary(v_col_list, dbTypeList);
+                        GDbTypeDictionary unlRadek = GAdtDbTypeUtils.ToDictionary(v_col_list, dbTypeList);
 
                         // protoze blob se normalne nevidi jsou zrusene
                         foreach (string blobColumn in blobColumns)
@@ -3606,7 +3606,7 @@ namespace Telvovio.Support.EvaluationEngine
             using (FileStream fs = new FileStream(a_file_name, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 // DETECT ENCODING
-                Encoding encoding = Telvovio.General.GFileUtils.DetectEncoding(fs, true);
+                Encoding encoding = GAdtFileUtils.DetectEncoding(fs, true);
 
                 using (StreamReader sr = new StreamReader(fs, encoding))
                 {
@@ -3615,7 +3615,7 @@ namespace Telvovio.Support.EvaluationEngine
                         v_pocet_radku++;
 
                         // načtení unl řádku ze souboru 
-                        Telvovio.General.GUnlFileUtils.ReadNextUnlLine(sr, out v_line_from_file, out v_text_rows);
+                        GUnlFileUtils.ReadNextUnlLine(sr, out v_line_from_file, out v_text_rows);
 
                         List<int> v_max_size_row = new List<int>();
 

@@ -10,7 +10,7 @@ namespace Telvovio.Support.EvaluationEngine
 	/// and command, and leaves HardError at false.
 	/// </summary>
 	[Serializable()]
-	public class GAdtCommandException : GAdtException, IGObject
+	public partial class GAdtCommandException : GAdtException, IGObject
 	{
 		/// <summary>
 		/// NoInlining keeps GetCallingAssembly pointing at the code that builds this exception, so

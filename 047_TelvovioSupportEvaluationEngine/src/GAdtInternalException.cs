@@ -9,7 +9,7 @@ namespace Telvovio.Support.EvaluationEngine
 	/// Internal ADT failure. HardError stays at its default of false unless a caller sets it.
 	/// </summary>
 	[Serializable()]
-	public class GAdtInternalException : GAdtException, IGObject
+	public partial class GAdtInternalException : GAdtException, IGObject
 	{
 		/// <summary>
 		/// NoInlining keeps GetCallingAssembly on the constructing code, whose resources supply the

@@ -10,7 +10,7 @@ namespace Telvovio.Support.EvaluationEngine
 	/// core.
 	/// </summary>
 	[Serializable()]
-	public class GAdtInvalidArgumentException : GAdtException, IGObject
+	public partial class GAdtInvalidArgumentException : GAdtException, IGObject
 	{
 		/// <summary>
 		/// NoInlining keeps GetCallingAssembly on the constructing code, whose resources supply the

@@ -9,7 +9,7 @@ namespace Telvovio.Support.EvaluationEngine
 	/// Data error. HardError stays false unless a caller sets it.
 	/// </summary>
 	[Serializable()]
-	public class GAdtInvalidDataException : GAdtException, IGObject
+	public partial class GAdtInvalidDataException : GAdtException, IGObject
 	{
 		/// <summary>
 		/// NoInlining keeps GetCallingAssembly on the constructing code, whose resources give the

@@ -9,7 +9,7 @@ namespace Telvovio.Support.EvaluationEngine
 	/// unless assigned afterwards.
 	/// </summary>
 	[Serializable()]
-	public class GAdtInvalidIdentifierException : GAdtException, IGObject
+	public partial class GAdtInvalidIdentifierException : GAdtException, IGObject
 	{
 		public string InvalidIdentifierName
 		{ get { return _InvalidIdentifierName;}

@@ -9,7 +9,7 @@ namespace Telvovio.Support.EvaluationEngine
 	/// Script error. The three-argument constructor does not stop the ADT core.
 	/// </summary>
 	[Serializable()]
-	public class GAdtInvalidScriptException : GAdtException, IGObject
+	public partial class GAdtInvalidScriptException : GAdtException, IGObject
 	{
 		/// <summary>
 		/// NoInlining keeps GetCallingAssembly on the constructing code, whose resources supply the

@@ -9,7 +9,7 @@ namespace Telvovio.Support.EvaluationEngine
 	/// Syntax error. The three-argument constructor marks it as stopping the ADT core.
 	/// </summary>
 	[Serializable()]
-	public class GAdtInvalidSyntaxException: GAdtException, IGObject
+	public partial class GAdtInvalidSyntaxException: GAdtException, IGObject
 	{
 		/// <summary>
 		/// NoInlining keeps GetCallingAssembly on the constructing code, whose resources supply the

@@ -9,7 +9,7 @@ namespace Telvovio.Support.EvaluationEngine
 	/// Type error. HardError stays false unless a caller sets it.
 	/// </summary>
 	[Serializable()]
-	public class GAdtInvalidTypeException : GAdtException, IGObject
+	public partial class GAdtInvalidTypeException : GAdtException, IGObject
 	{
 		/// <summary>
 		/// NoInlining keeps GetCallingAssembly on the constructing code, whose resources give the

@@ -9,7 +9,7 @@ namespace Telvovio.Support.EvaluationEngine
 	/// Plugin error. HardError stays false unless a caller sets it.
 	/// </summary>
 	[Serializable()]
-	public class GAdtPluginException : GAdtException, IGObject
+	public partial class GAdtPluginException : GAdtException, IGObject
 	{
 		/// <summary>
 		/// NoInlining keeps GetCallingAssembly on the constructing code, whose resources give the

@@ -12,7 +12,7 @@ namespace Telvovio.Support.EvaluationEngine
    /// details, and it can stand in for one error or for a list of them.
    /// </summary>
    [Serializable()]
-   public class GAdtSqlCommandException : GAdtException, IGObject, IGDBException
+   public partial class GAdtSqlCommandException : GAdtException, IGObject, IGDBException
    {
       #region  data
       protected bool? _IsSqlErr;
@@ -252,7 +252,7 @@ namespace Telvovio.Support.EvaluationEngine
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] // inlining causes problem when determining calling assembly
       public GAdtSqlCommandException(int code, int resourceCode, Exception innerException, GAdtCommand a_AdtCommand,
                                      GDBCommon.DatabaseType a_db_type)
-         : base(code, Assembly.GetCallingAssembly(), GResources.GetResourceText(Assembly.GetCallingAssembly(), "Exceptions", resourceCode, true), innerException)
+         : base(code, Assembly.GetCallingAssembly(), GResources.GetResourceText(Assembly.GetCallingAssembly(), resourceCode, null), innerException)
       {
          // The command is attached before the recognition call, which receives this instance.
          _AdtCommand = a_AdtCommand;

@@ -11,7 +11,7 @@ namespace Telvovio.Support.EvaluationEngine
    /// offending value and its column number.
    /// </summary>
    [Serializable()]
-   public class GAdtSqlDataReadException : GAdtSqlCommandException, IGObject
+   public partial class GAdtSqlDataReadException : GAdtSqlCommandException, IGObject
    {
       protected IGDbType _data_value;
       protected int? _col_num;

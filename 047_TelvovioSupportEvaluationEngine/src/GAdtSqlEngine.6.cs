@@ -15,12 +15,12 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.IO;
 using System.IO.Compression;
-using Telvovio.Support.Database.Simple;
+//using Telvovio.Support.Database.Simple;
 using System.Diagnostics.CodeAnalysis;
 using Ionic.Zip;
 using static System.Net.Mime.MediaTypeNames;
 using System.Net.NetworkInformation;
-using Telvovio.Support.EvaluationEngine.Enums;
+//using Telvovio.Support.EvaluationEngine.Enums;
 
 namespace Telvovio.Support.EvaluationEngine {
 	public partial class GAdtSqlEngine {
@@ -43,7 +43,7 @@ namespace Telvovio.Support.EvaluationEngine {
 					if (v_zip == null) {
 						// Only a plain file has its encoding detected. Zipped content is always
 						// read as UTF-8.
-						v_detected_encoding = GFileUtils.DetectEncoding(v_fr_fs, true); // umí i zip soubor
+						v_detected_encoding = GAdtFileUtils.DetectEncoding(v_fr_fs, true); // umí i zip soubor
 					}
 
 					using (StreamReader v_unl_sr = GetStreamReaderForUnl(v_fr_fs, v_zip, v_detected_encoding)) {
@@ -265,7 +265,7 @@ namespace Telvovio.Support.EvaluationEngine {
 			string v_tab_insert_col = "";
 			string v_params_insert = "";
 
-			if (GFileUtils.IsValidPathCharacters(a_file_name) == false) {
+			if (GAdtFileUtils.IsValidPathCharacters(a_file_name) == false) {
 				throw new GAdtInvalidArgumentException(21300094, 21367101, a_prikaz, a_file_name);
 			}
 
@@ -399,7 +399,7 @@ namespace Telvovio.Support.EvaluationEngine {
 								v_field_size = (ushort)Math.Min(v_par_ColumnSize.Value, (ushort)4000);
 							}
 
-							v_param_def_list.Add(new GString(v_field_size, true, v_name));
+							v_param_def_list.Add(new GString(v_field_size, true) { SourceColumn = v_name });
 							break;
 
 						case VTYPE.DECIMAL:

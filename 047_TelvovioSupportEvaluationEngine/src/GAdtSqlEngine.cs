@@ -982,7 +982,7 @@ namespace Telvovio.Support.EvaluationEngine
             #region PATH
 
             variable_string = variable_string.Trim();
-            if (!GFileUtils.IsValidPathCharacters(variable_string))
+            if (!GAdtFileUtils.IsValidPathCharacters(variable_string))
             {
                 throw new GAdtInvalidArgumentException(21360092, 21367101, a_prikaz, variable_string);
             }

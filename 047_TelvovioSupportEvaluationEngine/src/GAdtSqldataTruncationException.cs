@@ -10,7 +10,7 @@ namespace Telvovio.Support.EvaluationEngine
    /// Raised when a value was truncated. It also keeps the affected value and its column number.
    /// </summary>
    [Serializable()]
-   public class GAdtSqldataTruncationException : GAdtSqlCommandException, IGObject
+   public partial class GAdtSqldataTruncationException : GAdtSqlCommandException, IGObject
    {
       #region data
       protected IGDbType _data_value;

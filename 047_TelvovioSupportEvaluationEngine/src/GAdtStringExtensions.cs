@@ -175,7 +175,7 @@ namespace Telvovio.Support.EvaluationEngine
         /// Reads characters 8 to 12 of a 13-character symbol as an int; for example "Con._csn00042"
         /// gives 42. Returns -1 for the wrong length or a non-numeric tail.
         /// </summary>
-        public static int GetSymbolNumber(string a_symbol)
+        public static int GetSymbolNumber(this string a_symbol)
         {
             if (a_symbol.Length != 13)
                 return -1;
