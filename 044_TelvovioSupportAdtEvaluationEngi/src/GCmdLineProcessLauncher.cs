@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Threading;
 using Telvovio.General;
 
-using Telvovio.Support.AdtRtfControl;
+//using Telvovio.Support.AdtRtfControl;
 using Telvovio.Support.EvaluationEngine;
 
 namespace Telvovio.Support.AdtEvaluationEngine
