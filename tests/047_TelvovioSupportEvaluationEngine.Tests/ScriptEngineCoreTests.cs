@@ -58,6 +58,11 @@ namespace Telvovio.Support.EvaluationEngine.Tests
 					insert.symbols["Bin._ca000002"] = "Var.stav";
 					Assert.True(sql.Delej_SqlCommand(insert));
 					Assert.True(sql.Delej_Commit(new GAdtCommand("test.adt", 3, "COMMIT", "COMMIT")));
+
+					// a failing statement raises the SQL exception and leaves sqlcode -1 for the script
+					GAdtCommand bad = new GAdtCommand("test.adt", 4, "INSERT", "INSERT INTO chybi VALUES (1)");
+					Assert.ThrowsAny<GAdtSqlCommandException>(() => sql.Delej_SqlCommand(bad));
+					Assert.Equal(-1, Convert.ToInt32(ce.GetVar("Var.sqlcode")));
 				}
 				Assert.Equal(7, db.DbSelectIntQm(1, "SELECT stav FROM ginsref WHERE ixs_ref = ?", new IGDbType[] { new GString("A1") }));
 			}
