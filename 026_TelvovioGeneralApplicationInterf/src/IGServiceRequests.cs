@@ -3,8 +3,16 @@ namespace Telvovio.General.ApplicationInterface
     /// <summary>
     /// Požadavek na seznam (filtry, stránkování, fragmenty) – GServiceListRequest.
     /// </summary>
-    public interface IGServiceListRequest
+    public interface IGServiceListRequest : IGAppLogicDataRequest
     {
+    }
+
+    /// <summary>
+    /// Požadavek na čtení jednoho záznamu – GServiceReadRequest; nese jen fragmenty (sloupce).
+    /// </summary>
+    public interface IGServiceReadRequest
+    {
+        string[] Fragments { get; set; }
     }
 
     /// <summary>
