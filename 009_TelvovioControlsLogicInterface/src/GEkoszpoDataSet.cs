@@ -1,0 +1,141 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Telvovio.General;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// Typed DataSet of the list ekoszpo (table Seznam): the columns that gReaderEkoszpo reads from its rows and filters on.
+    /// </summary>
+    [Serializable]
+    public class GEkoszpoDataSet : GDataSet
+    {
+        private SeznamDataTable tableSeznam;
+
+        public GEkoszpoDataSet() : base("GEkoszpoDataSet")
+        {
+            tableSeznam = new SeznamDataTable();
+            Tables.Add(tableSeznam);
+        }
+
+        public SeznamDataTable Seznam
+        {
+            get { return tableSeznam; }
+        }
+
+        [Serializable]
+        public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
+        {
+            public SeznamDataTable() : base("Seznam")
+            {
+                Columns.Add(new DataColumn("nazev", typeof(string)));
+                Columns.Add(new DataColumn("kod_zdrav_poj", typeof(string)));
+                Columns.Add(new DataColumn("ixs_esu", typeof(string)));
+                Columns.Add(new DataColumn("zkratka", typeof(string)));
+                Columns.Add(new DataColumn("aktivita", typeof(short)));
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+                : base(info, context)
+            {
+            }
+
+            public SeznamRow this[int index]
+            {
+                get { return (SeznamRow)Rows[index]; }
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public SeznamRow NewSeznamRow()
+            {
+                return (SeznamRow)NewRow();
+            }
+
+            public void AddSeznamRow(SeznamRow row)
+            {
+                Rows.Add(row);
+            }
+
+            public IEnumerator<SeznamRow> GetEnumerator()
+            {
+                foreach (DataRow row in Rows)
+                    yield return (SeznamRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
+            }
+
+            protected override DataTable CreateInstance()
+            {
+                return new SeznamDataTable();
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SeznamRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(SeznamRow);
+            }
+        }
+
+        public class SeznamRow : GDataRow
+        {
+            internal SeznamRow(DataRowBuilder rb) : base(rb)
+            {
+            }
+
+            public GString nazev
+            {
+                get { return GString.Parse(this["nazev"], Table.Columns["nazev"].MaxLength, true); }
+                set { SetValue("nazev", value); }
+            }
+
+            public GString kod_zdrav_poj
+            {
+                get { return GString.Parse(this["kod_zdrav_poj"], Table.Columns["kod_zdrav_poj"].MaxLength, true); }
+                set { SetValue("kod_zdrav_poj", value); }
+            }
+
+            public GString ixs_esu
+            {
+                get { return GString.Parse(this["ixs_esu"], Table.Columns["ixs_esu"].MaxLength, true); }
+                set { SetValue("ixs_esu", value); }
+            }
+
+            public GString zkratka
+            {
+                get { return GString.Parse(this["zkratka"], Table.Columns["zkratka"].MaxLength, true); }
+                set { SetValue("zkratka", value); }
+            }
+
+            public GInt16 aktivita
+            {
+                get { return GInt16.Parse(this["aktivita"]); }
+                set { SetValue("aktivita", value); }
+            }
+
+            // A null or IsNull value clears the column; otherwise the base value is stored in the
+            // column's type.
+            private void SetValue(string column, IGDbType value)
+            {
+                if (value == null || value.IsNull)
+                    this[column] = DBNull.Value;
+                else if (Table.Columns[column].DataType == typeof(byte[]))
+                    this[column] = value.DbValue;
+                else
+                    this[column] = Convert.ChangeType(value.DbValue, Table.Columns[column].DataType);
+            }
+        }
+    }
+}

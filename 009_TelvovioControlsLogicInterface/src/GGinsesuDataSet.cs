@@ -1,0 +1,168 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Telvovio.General;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// Typed DataSet of the list ginsesu (table Seznam): the columns that GReaderGinsEsu reads from its rows and filters on.
+    /// </summary>
+    [Serializable]
+    public class GGinsesuDataSet : GDataSet
+    {
+        private SeznamDataTable tableSeznam;
+
+        public GGinsesuDataSet() : base("GGinsesuDataSet")
+        {
+            tableSeznam = new SeznamDataTable();
+            Tables.Add(tableSeznam);
+        }
+
+        public SeznamDataTable Seznam
+        {
+            get { return tableSeznam; }
+        }
+
+        [Serializable]
+        public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
+        {
+            public SeznamDataTable() : base("Seznam")
+            {
+                Columns.Add(new DataColumn("ixs_esu", typeof(string)) { MaxLength = 12 });
+                Columns.Add(new DataColumn("aktivita", typeof(short)));
+                Columns.Add(new DataColumn("nazev", typeof(string)) { MaxLength = 100 });
+                Columns.Add(new DataColumn("ico", typeof(string)) { MaxLength = 14 });
+                Columns.Add(new DataColumn("cs_nazev", typeof(string)) { MaxLength = 100 });
+                Columns.Add(new DataColumn("rc", typeof(string)) { MaxLength = 10 });
+                Columns.Add(new DataColumn("oc", typeof(string)) { MaxLength = 30 });
+                Columns.Add(new DataColumn("priz_int", typeof(short)));
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+                : base(info, context)
+            {
+            }
+
+            public SeznamRow this[int index]
+            {
+                get { return (SeznamRow)Rows[index]; }
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public SeznamRow NewSeznamRow()
+            {
+                return (SeznamRow)NewRow();
+            }
+
+            public void AddSeznamRow(SeznamRow row)
+            {
+                Rows.Add(row);
+            }
+
+            public IEnumerator<SeznamRow> GetEnumerator()
+            {
+                foreach (DataRow row in Rows)
+                    yield return (SeznamRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
+            }
+
+            protected override DataTable CreateInstance()
+            {
+                return new SeznamDataTable();
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SeznamRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(SeznamRow);
+            }
+        }
+
+        public class SeznamRow : GDataRow
+        {
+            internal SeznamRow(DataRowBuilder rb) : base(rb)
+            {
+            }
+
+            [GLength(12, 0)]
+            public GString ixs_esu
+            {
+                get { return GString.Parse(this["ixs_esu"], Table.Columns["ixs_esu"].MaxLength, true); }
+                set { SetValue("ixs_esu", value); }
+            }
+
+            public GInt16 aktivita
+            {
+                get { return GInt16.Parse(this["aktivita"]); }
+                set { SetValue("aktivita", value); }
+            }
+
+            [GLength(100, 0)]
+            public GString nazev
+            {
+                get { return GString.Parse(this["nazev"], Table.Columns["nazev"].MaxLength, true); }
+                set { SetValue("nazev", value); }
+            }
+
+            [GLength(14, 0)]
+            public GString ico
+            {
+                get { return GString.Parse(this["ico"], Table.Columns["ico"].MaxLength, true); }
+                set { SetValue("ico", value); }
+            }
+
+            [GLength(100, 0)]
+            public GString cs_nazev
+            {
+                get { return GString.Parse(this["cs_nazev"], Table.Columns["cs_nazev"].MaxLength, true); }
+                set { SetValue("cs_nazev", value); }
+            }
+
+            [GLength(10, 0)]
+            public GString rc
+            {
+                get { return GString.Parse(this["rc"], Table.Columns["rc"].MaxLength, true); }
+                set { SetValue("rc", value); }
+            }
+
+            [GLength(30, 0)]
+            public GString oc
+            {
+                get { return GString.Parse(this["oc"], Table.Columns["oc"].MaxLength, true); }
+                set { SetValue("oc", value); }
+            }
+
+            public GInt16 priz_int
+            {
+                get { return GInt16.Parse(this["priz_int"]); }
+                set { SetValue("priz_int", value); }
+            }
+
+            // A null or IsNull value clears the column; otherwise the base value is stored in the
+            // column's type.
+            private void SetValue(string column, IGDbType value)
+            {
+                if (value == null || value.IsNull)
+                    this[column] = DBNull.Value;
+                else if (Table.Columns[column].DataType == typeof(byte[]))
+                    this[column] = value.DbValue;
+                else
+                    this[column] = Convert.ChangeType(value.DbValue, Table.Columns[column].DataType);
+            }
+        }
+    }
+}

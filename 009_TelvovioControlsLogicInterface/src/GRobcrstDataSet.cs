@@ -1,0 +1,152 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Telvovio.General;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// Typed DataSet of the list robcrst (table Seznam): the columns that GReaderRobcrst reads from its rows and filters on.
+    /// </summary>
+    [Serializable]
+    public class GRobcrstDataSet : GDataSet
+    {
+        private SeznamDataTable tableSeznam;
+
+        public GRobcrstDataSet() : base("GRobcrstDataSet")
+        {
+            tableSeznam = new SeznamDataTable();
+            Tables.Add(tableSeznam);
+        }
+
+        public SeznamDataTable Seznam
+        {
+            get { return tableSeznam; }
+        }
+
+        [Serializable]
+        public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
+        {
+            public SeznamDataTable() : base("Seznam")
+            {
+                Columns.Add(new DataColumn("rod_stav", typeof(short)));
+                Columns.Add(new DataColumn("rod_stav_txt", typeof(string)) { MaxLength = 50 });
+                Columns.Add(new DataColumn("k_v", typeof(short)));
+                Columns.Add(new DataColumn("rod_stav_txt_m", typeof(string)) { MaxLength = 50 });
+                Columns.Add(new DataColumn("rod_stav_txt_z", typeof(string)) { MaxLength = 50 });
+                Columns.Add(new DataColumn("k_xml", typeof(string)) { MaxLength = 254 });
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+                : base(info, context)
+            {
+            }
+
+            public SeznamRow this[int index]
+            {
+                get { return (SeznamRow)Rows[index]; }
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public SeznamRow NewSeznamRow()
+            {
+                return (SeznamRow)NewRow();
+            }
+
+            public void AddSeznamRow(SeznamRow row)
+            {
+                Rows.Add(row);
+            }
+
+            public IEnumerator<SeznamRow> GetEnumerator()
+            {
+                foreach (DataRow row in Rows)
+                    yield return (SeznamRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
+            }
+
+            protected override DataTable CreateInstance()
+            {
+                return new SeznamDataTable();
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SeznamRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(SeznamRow);
+            }
+        }
+
+        public class SeznamRow : GDataRow
+        {
+            internal SeznamRow(DataRowBuilder rb) : base(rb)
+            {
+            }
+
+            public GInt16 rod_stav
+            {
+                get { return GInt16.Parse(this["rod_stav"]); }
+                set { SetValue("rod_stav", value); }
+            }
+
+            [GLength(50, 0)]
+            public GString rod_stav_txt
+            {
+                get { return GString.Parse(this["rod_stav_txt"], Table.Columns["rod_stav_txt"].MaxLength, true); }
+                set { SetValue("rod_stav_txt", value); }
+            }
+
+            public GInt16 k_v
+            {
+                get { return GInt16.Parse(this["k_v"]); }
+                set { SetValue("k_v", value); }
+            }
+
+            [GLength(50, 0)]
+            public GString rod_stav_txt_m
+            {
+                get { return GString.Parse(this["rod_stav_txt_m"], Table.Columns["rod_stav_txt_m"].MaxLength, true); }
+                set { SetValue("rod_stav_txt_m", value); }
+            }
+
+            [GLength(50, 0)]
+            public GString rod_stav_txt_z
+            {
+                get { return GString.Parse(this["rod_stav_txt_z"], Table.Columns["rod_stav_txt_z"].MaxLength, true); }
+                set { SetValue("rod_stav_txt_z", value); }
+            }
+
+            [GLength(254, 0)]
+            public GString k_xml
+            {
+                get { return GString.Parse(this["k_xml"], Table.Columns["k_xml"].MaxLength, true); }
+                set { SetValue("k_xml", value); }
+            }
+
+            // A null or IsNull value clears the column; otherwise the base value is stored in the
+            // column's type.
+            private void SetValue(string column, IGDbType value)
+            {
+                if (value == null || value.IsNull)
+                    this[column] = DBNull.Value;
+                else if (Table.Columns[column].DataType == typeof(byte[]))
+                    this[column] = value.DbValue;
+                else
+                    this[column] = Convert.ChangeType(value.DbValue, Table.Columns[column].DataType);
+            }
+        }
+    }
+}
