@@ -20,12 +20,38 @@ namespace Microsoft.Web.Services3
 
         public XmlElement Envelope => DocumentElement;
 
-        public XmlElement Header => Envelope?["Header", SoapNamespace];
+        public XmlElement Header => Envelope?["Header", Envelope.NamespaceURI];
 
-        public XmlElement Body => Envelope?["Body", SoapNamespace];
+        public XmlElement Body => Envelope?["Body", Envelope.NamespaceURI];
+
+        /// <summary>The soap:Header element, added in front of the body when the envelope has none.</summary>
+        internal XmlElement EnsureHeader()
+        {
+            XmlElement header = Header;
+            if (header == null)
+            {
+                header = CreateElement(Envelope.Prefix, "Header", Envelope.NamespaceURI);
+                Envelope.InsertBefore(header, Body);
+            }
+            return header;
+        }
+
+        /// <summary>The SOAP version of the envelope, by the namespace of its root element.</summary>
+        public SoapVersionInfo CurrentSoap => new SoapVersionInfo(Envelope?.NamespaceURI == Soap12Namespace
+            ? System.Web.Services.Protocols.SoapProtocolVersion.Soap12
+            : System.Web.Services.Protocols.SoapProtocolVersion.Soap11);
+
+        public const string Soap12Namespace = "http://www.w3.org/2003/05/soap-envelope";
+
+        public sealed class SoapVersionInfo
+        {
+            internal SoapVersionInfo(System.Web.Services.Protocols.SoapProtocolVersion version) { SoapVersion = version; }
+
+            public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion { get; }
+        }
 
         /// <summary>The soap:Fault element of the body, or null when the message carries no fault.</summary>
-        public XmlElement Fault => Body?["Fault", SoapNamespace];
+        public XmlElement Fault => Body?["Fault", Envelope.NamespaceURI];
 
         /// <summary>
         /// Replaces the content of the body: an XML element is imported as it is; any other object
