@@ -11,7 +11,7 @@ namespace Telvovio.Tools.WsClient
     {
         public GWseSecurityInputFilter3(GWseSecurityAssertion3 parentAssertion) : base(parentAssertion.ServiceActor, false) {}
 
-        public override void ValidateMessageSecurity(SoapEnvelope envelope, Security security) 
+        public override void ValidateMessageSecurity(SoapEnvelope envelope, Microsoft.Web.Services3.Security.Security security) 
         {
         }
     }

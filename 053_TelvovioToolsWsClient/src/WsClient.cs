@@ -2,7 +2,7 @@ using Telvovio.General.WcfInterface;
 using Telvovio.General.WebService;
 using Telvovio.Security.Service;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Messaging;
+//using Microsoft.Web.Services3.Messaging;
 using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml;
