@@ -3,6 +3,7 @@ using Telvovio.General.ApplicationInterface;
 using System;
 using System.IO;
 using System.Web;
+using GLogLevel = Telvovio.General.GLogLevel;
 
 namespace Telvovio.Aib.Server;
 

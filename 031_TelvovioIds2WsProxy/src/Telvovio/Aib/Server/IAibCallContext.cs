@@ -1,0 +1,19 @@
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+
+namespace Telvovio.Aib.Server;
+
+/// <summary>
+/// One call that the AIB serves: the module it is addressed to, the SOAP method, the request id that
+/// every log line of the call carries, and the HTTP request it came with.
+/// </summary>
+public interface IAibCallContext
+{
+    AibModules Module { get; }
+
+    string SoapMethodName { get; }
+
+    string RequestID { get; }
+
+    IGHttpContextAdapter HttpContextAdapter { get; }
+}

@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using System.Xml.Linq;
+using Telvovio.Aib.Server;
+using Telvovio.General;
+using Xunit;
+
+namespace Telvovio.Ids2.WsProxy.Tests
+{
+    /// <summary>
+    /// The system parameters that the AIB host answers itself (AibSystemConfigurationNET48): from the host's
+    /// settings (IAibPlatformProvider, registered as the host registers it), with their fixed defaults.
+    /// </summary>
+    public class AibSettingsTests : IDisposable
+    {
+        private sealed class Settings : IAibPlatformProvider
+        {
+            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
+            public XElement Element;
+            public bool Broken;
+
+            public string Get(string key) => Values.TryGetValue(key, out string v) ? v : null;
+            public bool ContainsKey(string key) => Values.ContainsKey(key);
+            public XmlElement GetSection() => null;
+            public XElement GetXElement(string elementName)
+            {
+                if (Broken)
+                    throw new NullReferenceException("no section " + elementName.Split('/')[0]);
+                return elementName == "Telvovio/Ginis/All/AllowUnstrustedSslCertificate" ? Element : null;
+            }
+            public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
+        }
+
+        private readonly Settings m_oSettings = new Settings();
+
+        private readonly AibSystemConfigurationNET48 m_oConfiguration =
+            new AibSystemConfigurationNET48(new Dictionary<string, string> { { "Faze", "GWSIDS02-T" } });
+
+        public AibSettingsTests()
+        {
+            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(m_oSettings);
+        }
+
+        public void Dispose()
+        {
+            GComponentCatalog.Unregister<IAibPlatformProvider>();
+        }
+
+        [Fact]
+        public void HostParameters_ComeFromTheSettingsOrTheirFixedDefaults()
+        {
+            m_oSettings.Values["Vaults"] = "Pkcs11";
+            m_oSettings.Values["SystemProxyUrl"] = "proxy.local:3128";
+            m_oSettings.Values["ProtocolSslTls"] = "3072";
+            m_oSettings.Element = new XElement("AllowUnstrustedSslCertificate", "true");
+
+            Assert.Equal("GWSIDS02", m_oConfiguration.GetSystemParameter("Profile", "X"));          // not set
+            Assert.Equal("Pkcs11", m_oConfiguration.GetSystemParameter("Vaults", "X"));
+            Assert.Equal("proxy.local:3128", m_oConfiguration.GetSystemParameter("SystemProxyUrl", "X"));
+            Assert.Equal("3072", m_oConfiguration.GetSystemParameter("gin_isds_prot", "X"));
+            Assert.Equal("true", m_oConfiguration.GetSystemParameter("AllowUnstrustedSslCertificate", "false"));
+            // other names: the application's configuration set, else the caller's default
+            Assert.Equal("GWSIDS02-T", m_oConfiguration.GetSystemParameter("Faze", "X"));
+            Assert.Equal("X", m_oConfiguration.GetSystemParameter("Neznamy", "X"));
+        }
+
+        [Fact]
+        public void HostParameters_ArchivePathIsTodaysLogFolderWhateverIsConfigured()
+        {
+            m_oSettings.Values["LogFolder"] = Path.Combine(Path.GetTempPath(), "aib-logs");
+
+            Assert.Equal(Path.Combine(Path.GetTempPath(), "aib-logs", DateTime.Now.ToString("yyyy-MM-dd")),
+                m_oConfiguration.GetSystemParameter("Archive-path", "/configured/archive"));
+        }
+
+        [Fact]
+        public void HostParameters_FallBackToTheDefaultWhenTheSettingsCannotBeRead()
+        {
+            m_oSettings.Element = null;
+            Assert.Equal("false", m_oConfiguration.GetSystemParameter("AllowUnstrustedSslCertificate", "false"));   // no element
+            m_oSettings.Broken = true;
+            Assert.Equal("false", m_oConfiguration.GetSystemParameter("AllowUnstrustedSslCertificate", "false"));   // no section
+            GComponentCatalog.Unregister<IAibPlatformProvider>();
+            Assert.Equal("X", m_oConfiguration.GetSystemParameter("Profile", "X"));                                 // no host settings
+        }
+    }
+}
