@@ -2,6 +2,7 @@ using Telvovio.Aib.Server;
 using Telvovio.DocConv.Common;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Security.Service;
+using LogLevel = Telvovio.Aib.Server.LogLevel;
 
 namespace Telvovio.Ids2.WsProxy
 {
