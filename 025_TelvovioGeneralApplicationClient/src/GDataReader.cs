@@ -7,13 +7,12 @@ namespace Telvovio.General.ApplicationClient
 	/// Base of the client readers (GReader*): holds the user process through which the reader
 	/// creates its server logic, the state of the data read (DataValid) and the events around a
 	/// read. A subclass reads through its own filters (ReadDbData) and copies the chosen row or
-	/// DTO into its own data (InternalSetData).
+	/// DTO into its own data (InternalSetData). The user process and what is read through it
+	/// (server context, session, Eko parameters) come from GAppLogicClient.
 	/// </summary>
-	public abstract partial class GDataReader : IGDataReader, IGObject
+	public abstract partial class GDataReader : GAppLogicClient, IGDataReader
 	{
 		#region Fields
-		private GUserProcess m_oUserProcess;
-
 		/// <summary>
 		/// True after a row or a DTO was taken over by SetValidData, false after Clear.
 		/// </summary>
@@ -26,22 +25,12 @@ namespace Telvovio.General.ApplicationClient
 		/// rejected here rather than on the first read.
 		/// </summary>
 		protected GDataReader(GUserProcess userProcess)
+			: base(userProcess)
 		{
-			if (userProcess == null)
-			{
-				throw new GArgumentNullException(nameof(userProcess));
-			}
-
-			m_oUserProcess = userProcess;
 		}
 		#endregion
 
 		#region Properties
-		protected GUserProcess UserProcess
-		{
-			get { return m_oUserProcess; }
-		}
-
 		public bool DataValid
 		{
 			get { return m_bDataValid; }

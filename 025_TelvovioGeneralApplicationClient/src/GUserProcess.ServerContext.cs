@@ -25,22 +25,21 @@ namespace Telvovio.General.ApplicationClient
 		/// </summary>
 		protected virtual IGServerContext OnCreateServerContext()
 		{
-			BaseAppContext applicationServer = AppContext as BaseAppContext;
-			if (applicationServer != null)
+			IGServerContext serverContext = null;
+			OnCreateAppServerContext(ref serverContext);
+			if (serverContext != null)
 			{
-				return new GAppServerContext(this, applicationServer);
+				return serverContext;
 			}
 
 			return (IGServerContext)CreateObject(typeof(IGServerContext));
 		}
 
 		/// <summary>
-		/// The application server of the process; null when the logic runs in process.
+		/// Gives the context over the application server (GUserProcess.AppServer.cs); leaves it
+		/// null when the logic runs in process.
 		/// </summary>
-		public BaseAppContext ApplicationServer
-		{
-			get { return AppContext as BaseAppContext; }
-		}
+		partial void OnCreateAppServerContext(ref IGServerContext serverContext);
 
 		public IGApplicationInfo ApplicationInfo
 		{
