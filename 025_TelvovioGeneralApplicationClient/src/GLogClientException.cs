@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace Telvovio.General.ApplicationClient
 {
     [Serializable]
-    public class GLogClientException : GException
+    public partial class GLogClientException : GException
     {
         #region << Constructors >>
         /// <summary>
