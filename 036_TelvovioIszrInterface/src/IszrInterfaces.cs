@@ -300,6 +300,9 @@ namespace Telvovio.Iszr.Interface {
     public enum IszrLogFacilities {
         
         /// <remarks/>
+        Silent = 0,
+        
+        /// <remarks/>
         GINIS = 1,
         
         /// <remarks/>
@@ -307,6 +310,9 @@ namespace Telvovio.Iszr.Interface {
         
         /// <remarks/>
         DEBUG = 4,
+        
+        /// <remarks/>
+        Log4j = 8,
     }
 
     /// <remarks/>
