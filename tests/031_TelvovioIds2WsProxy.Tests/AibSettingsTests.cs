@@ -85,5 +85,18 @@ namespace Telvovio.Ids2.WsProxy.Tests
             GComponentCatalog.Unregister<IAibPlatformProvider>();
             Assert.Equal("X", m_oConfiguration.GetSystemParameter("Profile", "X"));                                 // no host settings
         }
+
+        [Fact]
+        public void ProxyType_IsTheNumberOrTheNameOfTheSetting_ElseNoProxy()
+        {
+            m_oSettings.Values["SystemProxyType"] = "1";
+            Assert.Equal(GProxyType.Explicit, AibConfig.SystemProxyType);
+            m_oSettings.Values["SystemProxyType"] = "ntlm";
+            Assert.Equal(GProxyType.System, AibConfig.SystemProxyType);
+            m_oSettings.Values["SystemProxyType"] = "42";
+            Assert.Equal(GProxyType.NO_PROXY, AibConfig.SystemProxyType);
+            m_oSettings.Values.Remove("SystemProxyType");
+            Assert.Equal(GProxyType.NO_PROXY, AibConfig.SystemProxyType);
+        }
     }
 }
