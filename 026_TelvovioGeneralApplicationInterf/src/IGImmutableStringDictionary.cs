@@ -1,12 +1,19 @@
+using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Immutable;
 
 namespace Telvovio.General.ApplicationInterface
 {
     /// <summary>
-    /// Neměnný slovník řetězců; ToDictionary vrací jeho měnitelnou kopii.
+    /// Neměnný slovník řetězců (gpc kontextu serveru): naplní se jednou (Initialize), pak se jen čte;
+    /// ToDictionary vrací jeho měnitelnou kopii, ToImmutableDictionary jeho obsah.
     /// </summary>
-    public interface IGImmutableStringDictionary : IReadOnlyDictionary<string, string>
+    public interface IGImmutableStringDictionary : IImmutableDictionary<string, string>, IDictionary<string, string>, IDictionary
     {
+        bool IsInitialized { get; }
+        void Initialize(IDictionary<string, string> dictionary);
+        void Initialize(ImmutableDictionary<string, string> dictionary);
+        ImmutableDictionary<string, string> ToImmutableDictionary();
         Dictionary<string, string> ToDictionary();
     }
 }
