@@ -1,4 +1,4 @@
-using Telvovio.Support.Data;
+//using Telvovio.Support.Data;
 
 namespace Telvovio.General.ApplicationServer
 {

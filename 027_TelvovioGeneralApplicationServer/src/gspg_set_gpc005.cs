@@ -1,13 +1,13 @@
 using System;
 using System.Linq;
-using Telvovio.General.Helpers;
-using Telvovio.Database.DbAbstract;
+//using Telvovio.General.Helpers;
+//using Telvovio.Database.DbAbstract;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General;
-using Telvovio.General.Helpers.SerialNumberGenerator;
-using Telvovio.Security.Crypt;
+//using Telvovio.General.Helpers.SerialNumberGenerator;
+//using Telvovio.Security.Crypt;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.Plugin.DbStatement;
+//using Telvovio.Support.Database.Plugin.DbStatement;
 
 namespace Telvovio.General.ApplicationServer
 {

@@ -1,5 +1,5 @@
 using System;
-using Telvovio.Support.DbPlsql;
+//using Telvovio.Support.DbPlsql;
 using Telvovio.Support.Database;
 
 namespace Telvovio.General.ApplicationServer
@@ -448,7 +448,7 @@ namespace Telvovio.General.ApplicationServer
 			}
 		}
 		
-		public Telvovio.Support.Database.GString o_err_txt
+		public GString o_err_txt
 		{
 			get { return GinTxtErr; }
 			set
@@ -457,7 +457,7 @@ namespace Telvovio.General.ApplicationServer
 			}
 		}
 		
-		public Telvovio.Support.Database.GString o_lok_err
+		public GString o_lok_err
 		{
 			get { return GinLokErr; }
 			set
