@@ -3,7 +3,7 @@ namespace Telvovio.General.ApplicationInterface
     /// <summary>
     /// Požadavek na seznam (filtry, stránkování, fragmenty) – GServiceListRequest.
     /// </summary>
-    public interface IGServiceListRequest
+    public interface IGServiceListRequest : IGAppLogicDataRequest
     {
     }
 

@@ -149,6 +149,65 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
+        /// Condition with '?' marks, added only when every value is set (not null, not IsNull).
+        /// </summary>
+        public GWhereBuilder AddNotNull(string whereWithQM, params IGDbType[] values)
+        {
+            if (values == null || values.Any(v => v == null || v.IsNull))
+            {
+                return this;
+            }
+            return Add(whereWithQM, values);
+        }
+
+        /// <summary>
+        /// Condition with '?' marks; with testBlank it is added only when no value is blank (null,
+        /// IsNull or white space), without it always.
+        /// </summary>
+        public GWhereBuilder AddNotBlank(string whereWithQM, bool testBlank, params IGDbType[] values)
+        {
+            if (testBlank && (values == null || values.Any(IsBlank)))
+            {
+                return this;
+            }
+            return Add(whereWithQM, values);
+        }
+
+        private static bool IsBlank(IGDbType value)
+        {
+            return value == null || value.IsNull || string.IsNullOrWhiteSpace(value.ToString());
+        }
+
+        /// <summary>
+        /// Conditions from the client's filters: each filter on the column named by its FilterId,
+        /// prefixed by the table (alias) when one is given. Null filters are skipped.
+        /// </summary>
+        public static GWhereBuilder VytvorWhere<T>(string tableName, params GFilter<T>[] filters)
+        {
+            GWhereBuilder where = new GWhereBuilder();
+            if (filters == null)
+            {
+                return where;
+            }
+            foreach (GFilter<T> filter in filters)
+            {
+                if (filter == null)
+                {
+                    continue;
+                }
+                GWhere w = new GWhere(filter);
+                w.Column = (string.IsNullOrEmpty(tableName) ? "" : tableName + ".") + filter.FilterId.ToString();
+                where.Add(w);
+            }
+            return where;
+        }
+
+        public static GWhereBuilder VytvorWhere<T>(params GFilter<T>[] filters)
+        {
+            return VytvorWhere<T>(null, filters);
+        }
+
+        /// <summary>
         /// Adds the conditions of another builder (copies of them when clone is true).
         /// </summary>
         public GWhereBuilder UnionWithBuilder(GWhereBuilder other, bool clone = false)

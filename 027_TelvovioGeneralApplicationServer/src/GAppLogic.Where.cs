@@ -1,0 +1,15 @@
+using System;
+
+namespace Telvovio.General.ApplicationServer
+{
+	public partial class GAppLogic
+	{
+		/// <summary>
+		/// Podmínky z filtrů klienta, každý filtr na sloupec svého FilterId (bez tabulky).
+		/// </summary>
+		public GWhereBuilder VytvorWhere<T>(params GFilter<T>[] filters)
+		{
+			return GWhereBuilder.VytvorWhere<T>(null, filters);
+		}
+	}
+}
