@@ -5,7 +5,7 @@ using System.Reflection;
 using Telvovio.App.Core;
 using Telvovio.App.Interface;
 using Telvovio.App.Server;
-using Telvovio.Diagnostics.Logging;
+//using Telvovio.Diagnostics.Logging; // namespace of no part; nothing of it is used here
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Ginis.DbModel;

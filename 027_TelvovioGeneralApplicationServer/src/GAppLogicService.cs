@@ -3,14 +3,14 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Security;
-using Telvovio.Core;
-using Telvovio.Data;
+//using Telvovio.Core; // namespace of no part; nothing of it is used here
+//using Telvovio.Data; // namespace of no part; nothing of it is used here
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.WcfInterface;
-using Telvovio.Runtime;
-using Telvovio.Support.AspNetCore;
-using Telvovio.Support.Diagnostics;
-using Telvovio.Support.PerfMon;
+//using Telvovio.Runtime; // namespace of no part; nothing of it is used here
+//using Telvovio.Support.AspNetCore; // namespace of no part; nothing of it is used here
+//using Telvovio.Support.Diagnostics; // namespace of no part; nothing of it is used here
+//using Telvovio.Support.PerfMon; // namespace of no part; nothing of it is used here
 using CallContext = System.Runtime.Remoting.Messaging.CallContext;
 using MethodBase = System.Reflection.MethodBase;
 using MethodInfo = System.Reflection.MethodInfo;
