@@ -118,6 +118,14 @@ namespace Telvovio.General.ApplicationServer
             get { return ValueList(m_aoColumns); }
         }
 
+        /// <summary>
+        /// "col1, col2" of the value columns (a select list in the order of InParams).
+        /// </summary>
+        public string InsertWithoutBraces
+        {
+            get { return string.Join(", ", m_aoColumns.Select(c => c.Column)); }
+        }
+
         public string InsertWithKeys
         {
             get { return ColumnList(m_aoKeys.Concat(m_aoColumns)); }

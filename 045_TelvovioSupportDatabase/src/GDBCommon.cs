@@ -24,7 +24,13 @@ namespace Telvovio.Support.Database
 			Oracle = 1,
 			MSSQL = 2,
 			SQLite = 3,
-			ADTengine = 4
+			ADTengine = 4,
+			// Other names the SQL builders of 027 use: their Firebird/FB branch writes Informix SQL
+			// (SELECT FIRST n, CURRENT), the dialect that the other branches translate from.
+			Firebird = Informix,
+			FB = Informix,
+			ORA = Oracle,
+			MsSqlServer = MSSQL
 		}
 
 		/// <summary>

@@ -57,10 +57,12 @@ namespace Telvovio.General {
 
         private static readonly Dictionary<Type, GDtoAccessor> s_Accessors = new Dictionary<Type, GDtoAccessor>();
 
+        private readonly Type m_Type;
         private readonly List<Field> m_Fields = new List<Field>();
         private readonly Dictionary<string, Field> m_ByName = new Dictionary<string, Field>(StringComparer.OrdinalIgnoreCase);
 
         private GDtoAccessor(Type type) {
+            m_Type = type;
             foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance)) {
                 if (!field.IsInitOnly) {
                     AddField(new Field(field));

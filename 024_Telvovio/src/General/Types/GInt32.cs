@@ -12,6 +12,10 @@ namespace Telvovio.General {
         public GInt32(int value) : base(value) {
         }
 
+        /// <summary>The value, or a null value for null.</summary>
+        public GInt32(int? value) : this(value ?? 0, !value.HasValue) {
+        }
+
         /// <summary>The value, or a null value when isNull.</summary>
         public GInt32(int value, bool isNull) {
             if (!isNull) {
