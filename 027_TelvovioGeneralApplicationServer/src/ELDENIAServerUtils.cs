@@ -8,11 +8,11 @@ using System.Security.Principal;
 using System.Text;
 using System.Text.RegularExpressions;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Security.Context;
+//using Telvovio.Security.Context; // namespace of no part; nothing of it is used here
 using Telvovio.Support.Auth;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.SQLAdapters.Generic;
-using Telvovio.GCache;
+//using Telvovio.Support.Database.SQLAdapters.Generic; // namespace of no part; nothing of it is used here
+//using Telvovio.GCache; // namespace of no part; nothing of it is used here
 using Telvovio.General.ApplicationInterface;
 using System.Threading;
 using System.ComponentModel;

@@ -25,12 +25,15 @@ namespace Telvovio.Support.Database
 			MSSQL = 2,
 			SQLite = 3,
 			ADTengine = 4,
-			// Other names the SQL builders of 027 use: their Firebird/FB branch writes Informix SQL
+			// Other names that 027 uses; the Firebird/FB branch of its SQL builders writes Informix SQL
 			// (SELECT FIRST n, CURRENT), the dialect that the other branches translate from.
 			Firebird = Informix,
 			FB = Informix,
 			ORA = Oracle,
-			MsSqlServer = MSSQL
+			ORACLE = Oracle,
+			INFORMIX = Informix,
+			MsSqlServer = MSSQL,
+			SQLSERVER = MSSQL
 		}
 
 		/// <summary>

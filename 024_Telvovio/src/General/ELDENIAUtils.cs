@@ -6,7 +6,7 @@ namespace Telvovio.General {
     /// <summary>
     /// Small helpers shared by the client and the server logic.
     /// </summary>
-    public static class ELDENIAUtils {
+    public class ELDENIAUtils {
         /// <summary>The values as one array (no values give an empty array).</summary>
         public static TP[] Pack<TP>(params TP[] toBePacked) {
             return toBePacked ?? new TP[0];
