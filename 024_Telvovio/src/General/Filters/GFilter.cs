@@ -56,6 +56,11 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>Filter with the conditions of a sequence (e.g. one IN condition per key).</summary>
+        public GFilter(TFilterId filterId, IEnumerable<IGOperatorValue> values)
+            : this(filterId, values == null ? null : new List<IGOperatorValue>(values).ToArray()) {
+        }
+
         /// <summary>Filter with the conditions, switch and case sensitivity of another one.</summary>
         public GFilter(TFilterId filterId, IGBaseFilter filter) {
             m_oFilterId = filterId;

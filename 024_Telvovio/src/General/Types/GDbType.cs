@@ -260,8 +260,8 @@ namespace Telvovio.General {
         }
 
         /// <summary>A new T parsed from any input (DBNull and null give a null value).</summary>
-        public static T Parse<T>(object value) where T : IGDbType, new() {
-            T result = new T();
+        public static T Parse<T>(object value) where T : IGDbType {
+            T result = (T)Activator.CreateInstance(typeof(T), true);
             result.DbValue = value;
             return result;
         }
