@@ -24,7 +24,16 @@ namespace Telvovio.Support.Database
 			Oracle = 1,
 			MSSQL = 2,
 			SQLite = 3,
-			ADTengine = 4
+			ADTengine = 4,
+			// Other names that 027 uses; the Firebird/FB branch of its SQL builders writes Informix SQL
+			// (SELECT FIRST n, CURRENT), the dialect that the other branches translate from.
+			Firebird = Informix,
+			FB = Informix,
+			ORA = Oracle,
+			ORACLE = Oracle,
+			INFORMIX = Informix,
+			MsSqlServer = MSSQL,
+			SQLSERVER = MSSQL
 		}
 
 		/// <summary>
