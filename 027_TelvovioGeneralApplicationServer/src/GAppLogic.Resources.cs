@@ -1,0 +1,14 @@
+namespace Telvovio.General.ApplicationServer
+{
+	public partial class GAppLogic
+	{
+		/// <summary>
+		/// Text zdroje s daným číslem: texty modulu leží v assembly jeho serverů (chybí-li, text
+		/// ukáže číslo a argumenty).
+		/// </summary>
+		protected string GetResourceText(int code, params object[] args)
+		{
+			return GResources.GetResourceText(GetType().Assembly, code, args);
+		}
+	}
+}
