@@ -22,7 +22,7 @@ namespace Telvovio.General.ApplicationServer
 		/// </summary>
 		partial void GetContextDatabase(bool ensureConnect, ref GDatabase database);
 
-		public GDatabase Database
+		protected internal virtual GDatabase Database
 		{
 			get
 			{
