@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace Telvovio.General.ApplicationServer
+{
+	public partial class GAppLogic
+	{
+		private static readonly Dictionary<string, DataTable> s_oCachedTables = new Dictionary<string, DataTable>(StringComparer.OrdinalIgnoreCase);
+
+		/// <summary>
+		/// Tabulka načtená pod jménem (obvykle jménem tabulky číselníku) jednou na doménu aplikace a
+		/// pak vracená jako kopie; RemoveDataTableCached(jméno) ji zahodí (po uložení do tabulky).
+		/// </summary>
+		public DT FillDataTableCached<DT>(string name, string select, params IGDbType[] values)
+			where DT : DataTable, new()
+		{
+			string key = name + "\n" + select + "\n" + string.Join("\n", (values ?? new IGDbType[0]).Select(v => v == null || v.IsNull ? "" : v.ToString()));
+			DataTable cached;
+			lock (s_oCachedTables)
+			{
+				s_oCachedTables.TryGetValue(key, out cached);
+			}
+			if (cached == null)
+			{
+				cached = new DT();
+				FillDataTable(cached, select, values);
+				lock (s_oCachedTables)
+				{
+					s_oCachedTables[key] = cached;
+				}
+			}
+			DT copy = new DT();
+			copy.Merge(cached);
+			return copy;
+		}
+
+		/// <summary>
+		/// Zahodí tabulky uložené pod jménem.
+		/// </summary>
+		public void RemoveDataTableCached(string name)
+		{
+			lock (s_oCachedTables)
+			{
+				foreach (string key in s_oCachedTables.Keys.Where(k => k.StartsWith(name + "\n", StringComparison.OrdinalIgnoreCase)).ToList())
+					s_oCachedTables.Remove(key);
+			}
+		}
+	}
+}

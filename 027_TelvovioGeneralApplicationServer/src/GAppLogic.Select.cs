@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Telvovio.Support.Database;
+
+namespace Telvovio.General.ApplicationServer
+{
+	/// <summary>
+	/// Čtení přes GSelectBuilder a GWhereBuilder (SQL s otazníky, hodnoty jako parametry).
+	/// </summary>
+	public partial class GAppLogic
+	{
+		public IList<TDto> FillDto<TDto>(int glcCode, GSelectBuilder select, string glcFile = "", int glcLine = 0)
+			where TDto : class, IGDto, new()
+		{
+			return select.Execute<TDto>(glcCode, Database, glcFile, glcLine);
+		}
+
+		public IList<TDto> FillDto<TDto>(GSelectBuilder select)
+			where TDto : class, IGDto, new()
+		{
+			return FillDto<TDto>(0, select);
+		}
+
+		/// <summary>
+		/// SELECT končící "WHERE " nebo "… AND " doplněný podmínkami.
+		/// </summary>
+		public List<TDto> FillDto<TDto>(string select, GWhereBuilder where)
+			where TDto : class, new()
+		{
+			if (where == null)
+				where = new GWhereBuilder();
+			return FillDto<TDto>(select + where.WhereQM, where.WhereValues);
+		}
+
+		public void FillDataTable(DataTable table, GSelectBuilder select)
+		{
+			GSelectBuilder.SqlBindedString sql = select.ForDatabase(Database).ToSql(false);
+			FillDataTable(table, sql.Sql, sql.Binds ?? new IGDbType[0]);
+		}
+
+		public DT FillDataTableCached<DT>(string name, GSelectBuilder select)
+			where DT : DataTable, new()
+		{
+			GSelectBuilder.SqlBindedString sql = select.ForDatabase(Database).ToSql(false);
+			return FillDataTableCached<DT>(name, sql.Sql, sql.Binds);
+		}
+	}
+}
