@@ -14,7 +14,7 @@ namespace Telvovio.ApplicationServer.Tests
     /// The insert/update builder and the WHERE builder run their statements with bound values on a
     /// SQLite file through GDatabase.
     /// </summary>
-    public class SqlBuilderTests : IDisposable
+    public partial class SqlBuilderTests : IDisposable
     {
         private readonly string m_file = Path.Combine(Path.GetTempPath(), "h4sql_" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly GDatabase m_db;
@@ -42,65 +42,57 @@ namespace Telvovio.ApplicationServer.Tests
             return table;
         }
 
-        [Fact]
-        public void InsertAndUpdateByKeyBindTheValuesAndWriteTheChangeColumns()
+        public class GTestStavDto
         {
-            new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("A1")).Add("login_name", new GString("o'brien"))
-                .Add("stav", new GInt32(1)).AddDZ(new GInt16(100)).RunInsert(m_db, "ginsref");
+            public GInt32 stav;
+        }
 
-            DataRow row = Rows().Rows[0];
-            Assert.Equal("o'brien", row["login_name"]);
-            Assert.Equal(100L, row["aktivita"]);
-            Assert.False(row["dat_zmena"] is DBNull);
+        [GTable("ginsref")]
+        public class GTestRefDto : IGDto
+        {
+            [GKey]
+            public GString ixs_ref;
+            public GString login_name;
+            public GTestStavDto Stav;
+        }
 
-            var update = new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("A1")).Add("stav", new GInt32(2))
-                .AddNotNull("login_name", new GString());
-            Assert.Equal("stav = ?", update.UpdateSet);
-            Assert.Equal(1, update.RunUpdateGetRowsA(m_db, "ginsref"));
-            row = Rows().Rows[0];
-            Assert.Equal(2L, row["stav"]);
-            Assert.Equal("o'brien", row["login_name"]);
+        private void Insert(string ixs, string login, int stav)
+        {
+            m_db.DbCommandQm(1, "INSERT INTO ginsref (ixs_ref, login_name, stav) VALUES (?, ?, ?)", new IGDbType[] { new GString(ixs), new GString(login), new GInt32(stav) });
         }
 
         [Fact]
-        public void InsertOrUpdateInsertsAMissingKeyAndUpdatesAnExistingOne()
+        public void FillDtoMapsColumnsByNameAndNestedNameAndPagesTheRows()
         {
-            new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("B1")).Add("stav", new GInt32(1)).RunInsertOrUpdate(m_db, "ginsref");
-            new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("B1")).Add("stav", new GInt32(5)).RunInsertOrUpdate(m_db, "ginsref");
+            Insert("D1", "novak", 1);
+            Insert("D2", "svoboda", 2);
+            Insert("D3", "dvorak", 3);
+            var logic = new GTestReferenti(m_db);
 
-            DataTable rows = Rows();
-            Assert.Single(rows.Rows);
-            Assert.Equal(5L, rows.Rows[0]["stav"]);
+            bool limited;
+            var page = GAppLogic.FillDto<GTestRefDto>(m_db, false, "SELECT ixs_ref, login_name, stav Stav__stav FROM ginsref WHERE stav >= ? ORDER BY ixs_ref",
+                new IGDbType[] { new GInt32(1) }, out limited, 1, 1);
+            Assert.True(limited);
+            Assert.Equal("D2", page[0].ixs_ref.Value);
+            Assert.Equal(2, page[0].Stav.stav.Value);
+
+            Assert.Equal(2, logic.FillDto<GTestRefDto>("SELECT ixs_ref FROM ginsref WHERE stav > ?", new GInt32(1)).Count);
+            Assert.Null(logic.SelectImmediateDto<GTestRefDto>("SELECT ixs_ref FROM ginsref WHERE ixs_ref = ?", new IGDbType[] { new GString("X") }));
         }
 
         [Fact]
-        public void UpdateRefusesAMissingRowWhenAskedAndAnUpdateWithoutKey()
+        public void CachedTableIsReadOnceUntilItsNameIsRemoved()
         {
-            var missing = new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("X")).Add("stav", new GInt32(1));
-            Assert.Equal(0, missing.RunUpdateGetRowsA(m_db, "ginsref"));
-            Assert.Throws<GNoDataFoundException>(() => missing.RunUpdate(m_db, "ginsref", raiseException: true));
+            Insert("E1", "novak", 1);
+            var logic = new GTestReferenti(m_db);
+            string name = "ginsref_" + Guid.NewGuid().ToString("N");
 
-            Assert.Throws<GArgumentException>(() => new GInsertUpdateBuilder().Add("stav", new GInt32(1)).RunUpdate(m_db, "ginsref"));
-        }
+            Assert.Single(logic.FillDataTableCached<DataTable>(name, "SELECT ixs_ref FROM ginsref").Rows);
+            Insert("E2", "svoboda", 2);
+            Assert.Single(logic.FillDataTableCached<DataTable>(name, "SELECT ixs_ref FROM ginsref").Rows);
 
-        [Fact]
-        public void UpdateWhereAndFilterWhereSelectOnlyTheMatchingRows()
-        {
-            foreach (var r in new[] { Tuple.Create("C1", "novak", 1), Tuple.Create("C2", "svoboda", 2), Tuple.Create("C3", "dvorak", 3) })
-                new GInsertUpdateBuilder().AddKey("ixs_ref", new GString(r.Item1)).Add("login_name", new GString(r.Item2))
-                    .Add("stav", new GInt32(r.Item3)).RunInsert(m_db, "ginsref");
-
-            GWhereBuilder where = new GWhereBuilder().AddIn("ixs_ref", new GString("C1"), new GString("C3"))
-                .AddNotBlank("login_name <> ?", true, new GString(" "));
-            Assert.Equal(2, new GInsertUpdateBuilder().Add("stav", new GInt32(9)).RunUpdateWhere(m_db, "ginsref", where));
-            Assert.Equal(2, Rows("stav = ?", new GInt32(9)).Rows.Count);
-
-            GWhereBuilder filtered = GWhereBuilder.VytvorWhere("ginsref",
-                new GFilter<FilterTestSql>(FilterTestSql.stav, OperatorEnum.Equals, new GInt32(9)),
-                new GFilter<FilterTestSql>(FilterTestSql.login_name, new GString("dvorak")));
-            DataTable rows = Rows(filtered.WhereQM, filtered.WhereValues);
-            Assert.Single(rows.Rows);
-            Assert.Equal("C3", rows.Rows[0]["ixs_ref"]);
+            logic.RemoveDataTableCached(name);
+            Assert.Equal(2, logic.FillDataTableCached<DataTable>(name, "SELECT ixs_ref FROM ginsref").Rows.Count);
         }
     }
 }

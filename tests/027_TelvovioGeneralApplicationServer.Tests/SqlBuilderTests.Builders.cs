@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using Telvovio.General;
+using Telvovio.General.ApplicationServer;
+using Telvovio.Support.Database;
+using Xunit;
+
+namespace Telvovio.ApplicationServer.Tests
+{
+    public partial class SqlBuilderTests
+    {
+        [Fact]
+        public void InsertAndUpdateByKeyBindTheValuesAndWriteTheChangeColumns()
+        {
+            new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("A1")).Add("login_name", new GString("o'brien"))
+                .Add("stav", new GInt32(1)).AddDZ(new GInt16(100)).RunInsert(m_db, "ginsref");
+
+            DataRow row = Rows().Rows[0];
+            Assert.Equal("o'brien", row["login_name"]);
+            Assert.Equal(100L, row["aktivita"]);
+            Assert.False(row["dat_zmena"] is DBNull);
+
+            var update = new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("A1")).Add("stav", new GInt32(2))
+                .AddNotNull("login_name", new GString());
+            Assert.Equal("stav = ?", update.UpdateSet);
+            Assert.Equal(1, update.RunUpdateGetRowsA(m_db, "ginsref"));
+            row = Rows().Rows[0];
+            Assert.Equal(2L, row["stav"]);
+            Assert.Equal("o'brien", row["login_name"]);
+        }
+
+        [Fact]
+        public void InsertOrUpdateInsertsAMissingKeyAndUpdatesAnExistingOne()
+        {
+            new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("B1")).Add("stav", new GInt32(1)).RunInsertOrUpdate(m_db, "ginsref");
+            new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("B1")).Add("stav", new GInt32(5)).RunInsertOrUpdate(m_db, "ginsref");
+
+            DataTable rows = Rows();
+            Assert.Single(rows.Rows);
+            Assert.Equal(5L, rows.Rows[0]["stav"]);
+        }
+
+        [Fact]
+        public void UpdateRefusesAMissingRowWhenAskedAndAnUpdateWithoutKey()
+        {
+            var missing = new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("X")).Add("stav", new GInt32(1));
+            Assert.Equal(0, missing.RunUpdateGetRowsA(m_db, "ginsref"));
+            Assert.Throws<GNoDataFoundException>(() => missing.RunUpdate(m_db, "ginsref", raiseException: true));
+
+            Assert.Throws<GArgumentException>(() => new GInsertUpdateBuilder().Add("stav", new GInt32(1)).RunUpdate(m_db, "ginsref"));
+        }
+
+        [Fact]
+        public void UpdateWhereAndFilterWhereSelectOnlyTheMatchingRows()
+        {
+            foreach (var r in new[] { Tuple.Create("C1", "novak", 1), Tuple.Create("C2", "svoboda", 2), Tuple.Create("C3", "dvorak", 3) })
+                new GInsertUpdateBuilder().AddKey("ixs_ref", new GString(r.Item1)).Add("login_name", new GString(r.Item2))
+                    .Add("stav", new GInt32(r.Item3)).RunInsert(m_db, "ginsref");
+
+            GWhereBuilder where = new GWhereBuilder().AddIn("ixs_ref", new GString("C1"), new GString("C3"))
+                .AddNotBlank("login_name <> ?", true, new GString(" "));
+            Assert.Equal(2, new GInsertUpdateBuilder().Add("stav", new GInt32(9)).RunUpdateWhere(m_db, "ginsref", where));
+            Assert.Equal(2, Rows("stav = ?", new GInt32(9)).Rows.Count);
+
+            GWhereBuilder filtered = GWhereBuilder.VytvorWhere("ginsref",
+                new GFilter<FilterTestSql>(FilterTestSql.stav, OperatorEnum.Equals, new GInt32(9)),
+                new GFilter<FilterTestSql>(FilterTestSql.login_name, new GString("dvorak")));
+            DataTable rows = Rows(filtered.WhereQM, filtered.WhereValues);
+            Assert.Single(rows.Rows);
+            Assert.Equal("C3", rows.Rows[0]["ixs_ref"]);
+        }
+    }
+}
