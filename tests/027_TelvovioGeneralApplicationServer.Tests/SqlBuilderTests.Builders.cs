@@ -69,5 +69,33 @@ namespace Telvovio.ApplicationServer.Tests
             Assert.Single(rows.Rows);
             Assert.Equal("C3", rows.Rows[0]["ixs_ref"]);
         }
+        [Fact]
+        public void SelectBuilderReadsDtosWithBoundWhereOrderAndRowLimit()
+        {
+            foreach (var r in new[] { Tuple.Create("F1", "novak", 1), Tuple.Create("F2", "svoboda", 2), Tuple.Create("F3", "dvorak", 3) })
+                Insert(r.Item1, r.Item2, r.Item3);
+            var logic = new GTestReferenti(m_db);
+
+            GSelectBuilder select = new GSelectBuilder().Add("ixs_ref").Add("login_name").Add("stav", "Stav__stav").From("ginsref")
+                .Where(new GWhereBuilder().Add("stav >= ?", new GInt32(2))).OrderBy("ixs_ref DESC");
+            var all = logic.FillDto<GTestRefDto>(select);
+            Assert.Equal(new[] { "F3", "F2" }, new[] { all[0].ixs_ref.Value, all[1].ixs_ref.Value });
+            Assert.Equal(3, all[0].Stav.stav.Value);
+
+            Assert.Single(logic.FillDto<GTestRefDto>(select.LimitRows(0, 1)));
+        }
+
+        [Fact]
+        public void SqlBuilderInsertsUpdatesAndReadsADtoByItsKey()
+        {
+            var logic = new GTestReferenti(m_db);
+            logic.Sql.DbInsert(new GTestRefDto { ixs_ref = new GString("G1"), login_name = new GString("novak") });
+            logic.Sql.DbUpdate(new GTestRefDto { ixs_ref = new GString("G1"), login_name = new GString("svoboda") });
+
+            var read = new GTestRefDto { ixs_ref = new GString("G1"), login_name = new GString() };
+            logic.Sql.DbSelect(read);
+            Assert.Equal("svoboda", read.login_name.Value);
+            Assert.True(logic.Sql.DbTestExists(read));
+        }
     }
 }

@@ -47,7 +47,7 @@ namespace Telvovio.ApplicationServer.Tests
             public GInt32 stav;
         }
 
-        [GTable("ginsref")]
+        [GTable("main.ginsref")]
         public class GTestRefDto : IGDto
         {
             [GKey]
