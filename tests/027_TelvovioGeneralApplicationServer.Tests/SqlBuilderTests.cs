@@ -94,5 +94,19 @@ namespace Telvovio.ApplicationServer.Tests
             logic.RemoveDataTableCached(name);
             Assert.Equal(2, logic.FillDataTableCached<DataTable>(name, "SELECT ixs_ref FROM ginsref").Rows.Count);
         }
+        [Fact]
+        public void GeneratedKeysFollowTheTableCounterUnderTheLicence()
+        {
+            m_db.SQL.ExecuteDdl("ATTACH DATABASE ':memory:' AS vas");
+            m_db.SQL.ExecuteDdl("CREATE TABLE vas.ginslok (lic TEXT, rezim INTEGER)");
+            m_db.SQL.ExecuteDdl("CREATE TABLE vas.ginrzmp (lic TEXT, ix TEXT, max_int INTEGER, max_ixs TEXT)");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ginslok VALUES ('ABCD', 100)");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ginrzmp VALUES ('ABCD', 'ZMP', 35, NULL)");
+            var logic = new GTestReferenti(m_db);
+
+            Assert.Equal("ABCDZMP00010", logic.GenerateIxx_NoCommit("ginrzmp").Value);
+            Assert.Equal("ABCDZMP00011", logic.GenerateIxx("VAS.GINRZMP").Value);
+            Assert.Throws<ArgumentException>(() => logic.GenerateIxx_NoCommit("ginrzmp; DROP TABLE x"));
+        }
     }
 }
