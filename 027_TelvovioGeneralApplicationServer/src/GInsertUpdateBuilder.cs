@@ -306,6 +306,9 @@ namespace Telvovio.General.ApplicationServer
         {
             if (c.Direct != null)
                 return c.Direct;
+            // A column added without a value object is written as NULL.
+            if (c.Value == null)
+                return "NULL";
             if (IsDbNow(c.Value))
                 return m_oRunDatabase.DBConst.Sysdate;
             return "?";
@@ -313,7 +316,7 @@ namespace Telvovio.General.ApplicationServer
 
         private IEnumerable<IGDbType> Bound(IEnumerable<GColumnValue> columns)
         {
-            return columns.Where(c => c.Direct == null && !IsDbNow(c.Value)).Select(c => c.Value);
+            return columns.Where(c => c.Direct == null && c.Value != null && !IsDbNow(c.Value)).Select(c => c.Value);
         }
 
         private bool IsDbNow(IGDbType value)

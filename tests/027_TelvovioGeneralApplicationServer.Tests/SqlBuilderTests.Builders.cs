@@ -32,12 +32,13 @@ namespace Telvovio.ApplicationServer.Tests
         [Fact]
         public void InsertOrUpdateInsertsAMissingKeyAndUpdatesAnExistingOne()
         {
-            new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("B1")).Add("stav", new GInt32(1)).RunInsertOrUpdate(m_db, "ginsref");
+            new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("B1")).Add("stav", new GInt32(1)).Add("login_name", null).RunInsertOrUpdate(m_db, "ginsref");
             new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("B1")).Add("stav", new GInt32(5)).RunInsertOrUpdate(m_db, "ginsref");
 
             DataTable rows = Rows();
             Assert.Single(rows.Rows);
             Assert.Equal(5L, rows.Rows[0]["stav"]);
+            Assert.True(rows.Rows[0]["login_name"] is DBNull);
         }
 
         [Fact]
