@@ -7,6 +7,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Xml.Serialization;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General;
+using Telvovio.Support.Tools;
 
 namespace Telvovio.Security.Service
 {

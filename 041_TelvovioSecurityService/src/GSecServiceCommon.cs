@@ -17,7 +17,7 @@ using System.Configuration;
 using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System.Security.Cryptography.Xml;
-using Telvovio.Security.Common;
+// using Telvovio.Security.Common; (a namespace no part holds; nothing of it is used)
 
 namespace Telvovio.Security.Service
 {

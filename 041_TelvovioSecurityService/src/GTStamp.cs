@@ -108,7 +108,7 @@ namespace Telvovio.Security.Service
                     throw new GArgumentNullException(29500009, 29550056);
                 }
 
-                if (tsInfo.HashAlg == GHashAlgEnum.NOT_DEFINED)
+                if (tsInfo.HashAlg == GHashAlgEnum.Unknown)
                 {
                     tsInfo.HashAlg = GHashAlgEnum.SHA256;    // Default - nastaveni hash algoritmu SHA256
                 }
@@ -168,7 +168,7 @@ namespace Telvovio.Security.Service
                 httpTspClient.Options = 4;
             }
 
-            if (TimeStampInfo.HashAlg == GHashAlgEnum.NOT_DEFINED)
+            if (TimeStampInfo.HashAlg == GHashAlgEnum.Unknown)
             {
                 TimeStampInfo.HashAlg = GHashAlgEnum.SHA256;    // Default - nastaveni hash algoritmu SHA256
             }
@@ -277,7 +277,7 @@ namespace Telvovio.Security.Service
             Byte[] TimeStamp = null;
 
 
-            if (TimeStampInfo.HashAlg == GHashAlgEnum.NOT_DEFINED)
+            if (TimeStampInfo.HashAlg == GHashAlgEnum.Unknown)
             {
                 TimeStampInfo.HashAlg = GHashAlgEnum.SHA256;    // Default - nastaveni hash algoritmu SHA256
             }
@@ -390,7 +390,7 @@ namespace Telvovio.Security.Service
                 int parserslt = httptspcl.TSPInfo.ParseCMS(timestamp);
                 if (parserslt == 0)
                 {
-                    if (aHashAlg == GHashAlgEnum.NOT_DEFINED)
+                    if (aHashAlg == GHashAlgEnum.Unknown)
                     {
                         lHashAlg = DetectHashAlgFromTS(httptspcl.TSPInfo.MessageImprint);
                     }
@@ -416,12 +416,12 @@ namespace Telvovio.Security.Service
                 }
                 else
                 {
-                    rslt.SetVerifyStatus(GTimeStampInfo.VerifyTSStatusEnum.Parse_CMS_SError, GHashAlgEnum.NOT_DEFINED, parserslt, GResources.GetResourceText(23420357) /*Chyba parovani timestampu*/);
+                    rslt.SetVerifyStatus(GTimeStampInfo.VerifyTSStatusEnum.Parse_CMS_SError, GHashAlgEnum.Unknown, parserslt, GResources.GetResourceText(23420357) /*Chyba parovani timestampu*/);
                 }
             }
             catch (Exception ex)
             {
-                rslt.SetVerifyStatus(GTimeStampInfo.VerifyTSStatusEnum.Exception_Raised, GHashAlgEnum.NOT_DEFINED, -2, GResources.GetResourceText(23420140) /*Dele neidentifikovana chyba*/ + " : " + ex.Message);
+                rslt.SetVerifyStatus(GTimeStampInfo.VerifyTSStatusEnum.Exception_Raised, GHashAlgEnum.Unknown, -2, GResources.GetResourceText(23420140) /*Dele neidentifikovana chyba*/ + " : " + ex.Message);
             }
 
             return rslt;
@@ -429,7 +429,7 @@ namespace Telvovio.Security.Service
 
         public GTimeStampInfo Verify(byte[] timestamp, byte[] data)
         {
-            return Verify(timestamp, data, GHashAlgEnum.NOT_DEFINED);
+            return Verify(timestamp, data, GHashAlgEnum.Unknown);
         }
 
 
@@ -452,7 +452,7 @@ namespace Telvovio.Security.Service
 
             if (httptspcl.TSPInfo.ParseCMS(timestamp) == 0)
             {
-                if (aHashAlg == GHashAlgEnum.NOT_DEFINED)
+                if (aHashAlg == GHashAlgEnum.Unknown)
                 {
                     lHashAlg = DetectHashAlgFromTS(httptspcl.TSPInfo.MessageImprint);
                 }
@@ -478,7 +478,7 @@ namespace Telvovio.Security.Service
 
         public bool Verify(byte[] timestamp, byte[] data, out GTimeStampInfo tsinfo)
         {
-            return Verify(timestamp, data, out tsinfo, GHashAlgEnum.NOT_DEFINED);
+            return Verify(timestamp, data, out tsinfo, GHashAlgEnum.Unknown);
         }
 
         public bool VerifyTsByEIdentity(byte[] timestamp, string ServiceURL, String CredentialsUser, IPasswordSecret CredentialsPass, System.Net.WebProxy webProxy, out GTimeStampInfo tsinfo)
@@ -760,7 +760,7 @@ namespace Telvovio.Security.Service
             Boolean mbMsgSucc = false;
             int foundOid = 0;
 
-            GHashAlgEnum rslt = GHashAlgEnum.NOT_DEFINED;
+            GHashAlgEnum rslt = GHashAlgEnum.Unknown;
 
             try
             {
@@ -803,12 +803,12 @@ namespace Telvovio.Security.Service
                     }
                     catch
                     {
-                        rslt = GHashAlgEnum.NOT_DEFINED;
+                        rslt = GHashAlgEnum.Unknown;
                     }
                 }
                 else
                 {
-                    rslt = GHashAlgEnum.NOT_DEFINED;
+                    rslt = GHashAlgEnum.Unknown;
                 }
             }
             catch { }

@@ -19,8 +19,14 @@ namespace SBTSPClient
         /// <summary>Generation time of the token (UTC).</summary>
         public DateTime Time { get; private set; }
 
-        /// <summary>Hash of the time-stamped data (the hashedMessage of the message imprint).</summary>
+        /// <summary>The message imprint (DER of the SEQUENCE of hash AlgorithmIdentifier and hash of the time-stamped data).</summary>
         public byte[] MessageImprint { get; private set; }
+
+        /// <summary>Hash of the time-stamped data (the hashedMessage of the message imprint).</summary>
+        internal byte[] HashedMessage { get; private set; }
+
+        /// <summary>Content bytes of the nonce of the token (null when it has none).</summary>
+        internal byte[] Nonce { get; private set; }
 
         /// <summary>DER content bytes of the OID of the imprint's hash algorithm.</summary>
         public byte[] HashAlgorithm { get; private set; }
@@ -62,13 +68,19 @@ namespace SBTSPClient
             List<DerNode> f = DerNode.ReadAll(der)[0].Children;
             List<DerNode> imprint = f[2].Children;
             HashAlgorithm = imprint[0].Children[0].Content;
-            MessageImprint = imprint[1].Content;
+            MessageImprint = f[2].Encoded;
+            HashedMessage = imprint[1].Content;
+            Nonce = null;
             SerialNumber = f[3].Content;
             Time = ParseGeneralizedTime(System.Text.Encoding.ASCII.GetString(f[4].Content));
             TSANameSet = false;
             TSAName = new TElGeneralName();
             for (int i = 5; i < f.Count; i++)
             {
+                if (f[i].Tag == 0x02)
+                {
+                    Nonce = f[i].Content;
+                }
                 if (f[i].ContextSpecific && f[i].TagNumber == 0)
                 {
                     List<DerNode> name = f[i].Children;

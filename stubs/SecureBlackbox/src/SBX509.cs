@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using SBX509Ext;
+using SBRDN;
 
 namespace SBX509
 {
@@ -48,23 +49,6 @@ namespace SBX509
                 }
             }
             return "";
-        }
-    }
-
-    /// <summary>A distinguished name (subject or issuer).</summary>
-    public class TElRelativeDistinguishedName
-    {
-        private readonly X500DistinguishedName m_oName;
-
-        internal TElRelativeDistinguishedName(X500DistinguishedName name)
-        {
-            m_oName = name;
-        }
-
-        /// <summary>The name in its string form, e.g. "CN=Test, O=Org, C=CZ".</summary>
-        public string SaveToDNString()
-        {
-            return m_oName.Name;
         }
     }
 
@@ -426,6 +410,57 @@ namespace SBX509
                 }
             }
             return true;
+        }
+    }
+}
+
+namespace SBRDN
+{
+    /// <summary>A distinguished name (subject or issuer): its attributes as OID/value pairs in the order of the name.</summary>
+    public class TElRelativeDistinguishedName
+    {
+        private readonly X500DistinguishedName m_oName;
+        private readonly System.Collections.Generic.List<byte[]> m_oOids = new System.Collections.Generic.List<byte[]>();
+        private readonly System.Collections.Generic.List<byte[]> m_oValues = new System.Collections.Generic.List<byte[]>();
+
+        internal TElRelativeDistinguishedName(X500DistinguishedName name)
+        {
+            m_oName = name;
+            foreach (SBStandIn.DerNode set in SBStandIn.DerNode.ReadAll(name.RawData)[0].Children)
+            {
+                foreach (SBStandIn.DerNode atv in set.Children)
+                {
+                    var parts = atv.Children;
+                    if (parts.Count == 2)
+                    {
+                        m_oOids.Add(parts[0].Content);
+                        m_oValues.Add(parts[1].Content);
+                    }
+                }
+            }
+        }
+
+        public int Count
+        {
+            get { return m_oOids.Count; }
+        }
+
+        /// <summary>DER content bytes of the OID of the attribute.</summary>
+        public byte[] get_OIDs(int index)
+        {
+            return m_oOids[index];
+        }
+
+        /// <summary>Content bytes of the value of the attribute.</summary>
+        public byte[] get_Values(int index)
+        {
+            return m_oValues[index];
+        }
+
+        /// <summary>The name in its string form, e.g. "CN=Test, O=Org, C=CZ".</summary>
+        public string SaveToDNString()
+        {
+            return m_oName.Name;
         }
     }
 }

@@ -7,23 +7,77 @@ using SBStandIn;
 
 namespace SBX509Ext
 {
-    /// <summary>A GeneralName (RFC 5280); only the choices the code reads.</summary>
+    /// <summary>The choice of a GeneralName.</summary>
+    public enum TSBGeneralName
+    {
+        gnRFC822Name,
+        gnDNSName,
+        gnDirectoryName,
+        gnEdiPartyName,
+        gnUniformResourceIdentifier,
+        gnIPAddress,
+        gnRegisteredID,
+        gnOtherName,
+        gnUnknown
+    }
+
+    public class TElOtherName
+    {
+        public byte[] OID;
+        public byte[] Value;
+    }
+
+    public class TElEDIPartyName
+    {
+        public string NameAssigner = "";
+        public string PartyName = "";
+    }
+
+    /// <summary>A GeneralName (RFC 5280).</summary>
     public class TElGeneralName
     {
+        public TSBGeneralName NameType = TSBGeneralName.gnUnknown;
         public string UniformResourceIdentifier = "";
         public string RFC822Name = "";
         public string DNSName = "";
         public string IpAddress = "";
+        public SBRDN.TElRelativeDistinguishedName DirectoryName;
+        public TElEDIPartyName EdiPartyName = new TElEDIPartyName();
+        public byte[] RegisteredID;
+        public TElOtherName OtherName = new TElOtherName();
 
         internal static TElGeneralName From(DerNode n)
         {
             TElGeneralName g = new TElGeneralName();
             switch (n.TagNumber)
             {
-                case 1: g.RFC822Name = n.AsString(); break;
-                case 2: g.DNSName = n.AsString(); break;
-                case 6: g.UniformResourceIdentifier = n.AsString(); break;
-                case 7: g.IpAddress = string.Join(".", Array.ConvertAll(n.Content, b => b.ToString())); break;
+                case 0:
+                    // otherName [0] { type-id OID, value [0] EXPLICIT ANY }
+                    g.NameType = TSBGeneralName.gnOtherName;
+                    var on = n.Children;
+                    g.OtherName.OID = on.Count > 0 ? on[0].Content : null;
+                    g.OtherName.Value = on.Count > 1 ? on[1].Content : null;
+                    break;
+                case 1: g.NameType = TSBGeneralName.gnRFC822Name; g.RFC822Name = n.AsString(); break;
+                case 2: g.NameType = TSBGeneralName.gnDNSName; g.DNSName = n.AsString(); break;
+                case 4:
+                    // directoryName [4] EXPLICIT Name
+                    g.NameType = TSBGeneralName.gnDirectoryName;
+                    g.DirectoryName = new SBRDN.TElRelativeDistinguishedName(new X500DistinguishedName(n.Children[0].Encoded));
+                    break;
+                case 5:
+                    // ediPartyName [5] { nameAssigner [0] OPTIONAL, partyName [1] } (DirectoryStrings, explicit)
+                    g.NameType = TSBGeneralName.gnEdiPartyName;
+                    foreach (DerNode part in n.Children)
+                    {
+                        string text = part.Constructed && part.Children.Count > 0 ? part.Children[0].AsString() : part.AsString();
+                        if (part.TagNumber == 0) g.EdiPartyName.NameAssigner = text;
+                        else g.EdiPartyName.PartyName = text;
+                    }
+                    break;
+                case 6: g.NameType = TSBGeneralName.gnUniformResourceIdentifier; g.UniformResourceIdentifier = n.AsString(); break;
+                case 7: g.NameType = TSBGeneralName.gnIPAddress; g.IpAddress = string.Join(".", Array.ConvertAll(n.Content, b => b.ToString())); break;
+                case 8: g.NameType = TSBGeneralName.gnRegisteredID; g.RegisteredID = n.Content; break;
             }
             return g;
         }
@@ -63,6 +117,7 @@ namespace SBX509Ext
     {
         public byte[] KeyIdentifier;
         public byte[] AuthorityCertSerial;
+        public TElGeneralNames AuthorityCertIssuer = new TElGeneralNames(new DerNode[0]);
     }
 
     public class TElAccessDescription
@@ -87,6 +142,9 @@ namespace SBX509Ext
     public class TElDistributionPoint
     {
         public TElGeneralNames Name = new TElGeneralNames(new DerNode[0]);
+        public TElGeneralNames CRLIssuer = new TElGeneralNames(new DerNode[0]);
+        /// <summary>The reasons of the point, one value per reason bit (0x1 unspecified, 0x2 keyCompromise … 0x400 aACompromise).</summary>
+        public short[] ReasonFlags = new short[0];
     }
 
     public class TElCRLDistributionPointsExtension
@@ -104,6 +162,15 @@ namespace SBX509Ext
     public class TElUserNotice
     {
         public string ExplicitText = "";
+        public string Organization = "";
+        internal readonly List<int> m_oNoticeNumbers = new List<int>();
+
+        public int NoticeNumbersCount { get { return m_oNoticeNumbers.Count; } }
+
+        public int get_NoticeNumbers(int index)
+        {
+            return m_oNoticeNumbers[index];
+        }
     }
 
     public class TElSinglePolicyQualifier
@@ -146,6 +213,13 @@ namespace SBX509Ext
         public bool TimeStamping;
         public bool OCSPSigning;
         public int CustomUsageCount;
+        internal readonly List<byte[]> m_oCustomUsages = new List<byte[]>();
+
+        /// <summary>DER content bytes of the OID of a usage that has no flag here.</summary>
+        public byte[] get_CustomUsages(int index)
+        {
+            return m_oCustomUsages[index];
+        }
     }
 
     public class TElKeyUsageExtension
@@ -207,6 +281,7 @@ namespace SBX509Ext
                         foreach (DerNode n in DerNode.ReadAll(raw)[0].Children)
                         {
                             if (n.TagNumber == 0) AuthorityKeyIdentifier.KeyIdentifier = n.Content;
+                            if (n.TagNumber == 1) AuthorityKeyIdentifier.AuthorityCertIssuer = new TElGeneralNames(n.Children);
                             if (n.TagNumber == 2) AuthorityKeyIdentifier.AuthorityCertSerial = n.Content;
                         }
                         break;
@@ -232,6 +307,18 @@ namespace SBX509Ext
                                         if (name.TagNumber == 0) point.Name = new TElGeneralNames(name.Children);
                                     }
                                 }
+                                // reasons [1] ReasonFlags (BIT STRING: first content byte = unused bits, then bit 0 is the high bit)
+                                if (f.TagNumber == 1)
+                                {
+                                    List<short> flags = new List<short>();
+                                    for (int bit = 0; bit < (f.Content.Length - 1) * 8 && bit < 11; bit++)
+                                    {
+                                        if ((f.Content[1 + bit / 8] & (0x80 >> (bit % 8))) != 0) flags.Add((short)(1 << bit));
+                                    }
+                                    point.ReasonFlags = flags.ToArray();
+                                }
+                                // cRLIssuer [2] GeneralNames
+                                if (f.TagNumber == 2) point.CRLIssuer = new TElGeneralNames(f.Children);
                             }
                             CRLDistributionPoints.m_oItems.Add(point);
                         }
@@ -259,6 +346,21 @@ namespace SBX509Ext
                                         {
                                             // explicitText is a DisplayText string; noticeRef is a SEQUENCE
                                             if (un.TagNumber != 16) qualifier.UserNotice.ExplicitText = un.AsString();
+                                            // noticeRef ::= SEQUENCE { organization DisplayText, noticeNumbers SEQUENCE OF INTEGER }
+                                            else
+                                            {
+                                                var nr = un.Children;
+                                                if (nr.Count > 0) qualifier.UserNotice.Organization = nr[0].AsString();
+                                                if (nr.Count > 1)
+                                                {
+                                                    foreach (DerNode num in nr[1].Children)
+                                                    {
+                                                        int v = 0;
+                                                        foreach (byte b in num.Content) v = (v << 8) | b;
+                                                        qualifier.UserNotice.m_oNoticeNumbers.Add(v);
+                                                    }
+                                                }
+                                            }
                                         }
                                     }
                                     info.m_oQualifiers.Add(qualifier);
@@ -279,7 +381,7 @@ namespace SBX509Ext
                                 case "1.3.6.1.5.5.7.3.4": ExtendedKeyUsage.EmailProtection = true; break;
                                 case "1.3.6.1.5.5.7.3.8": ExtendedKeyUsage.TimeStamping = true; break;
                                 case "1.3.6.1.5.5.7.3.9": ExtendedKeyUsage.OCSPSigning = true; break;
-                                default: ExtendedKeyUsage.CustomUsageCount++; break;
+                                default: ExtendedKeyUsage.CustomUsageCount++; ExtendedKeyUsage.m_oCustomUsages.Add(u.Content); break;
                             }
                         }
                         break;
@@ -353,5 +455,77 @@ namespace SBX509Ext
             }
             return result.ToArray();
         }
+    }
+}
+
+namespace SBX509Ext
+{
+    // Extensions that the code only formats as text (CertificateHelperClass); this stand-in does not
+    // read them from the certificate, they hold what the caller sets.
+    public class TElBasicConstraintsExtension
+    {
+        public bool CA;
+        public int PathLenConstraint;
+    }
+
+    public class TElNameConstraint
+    {
+        public TElGeneralName Base = new TElGeneralName();
+        public int Minimum;
+        public int Maximum;
+    }
+
+    public class TElNameConstraintsExtension
+    {
+        private readonly List<TElNameConstraint> m_oPermitted = new List<TElNameConstraint>();
+        private readonly List<TElNameConstraint> m_oExcluded = new List<TElNameConstraint>();
+
+        public int PermittedCount { get { return m_oPermitted.Count; } }
+        public int ExcludedCount { get { return m_oExcluded.Count; } }
+
+        public TElNameConstraint get_PermittedSubtrees(int index)
+        {
+            return m_oPermitted[index];
+        }
+
+        public TElNameConstraint get_ExcludedSubtrees(int index)
+        {
+            return m_oExcluded[index];
+        }
+    }
+
+    public class TElNetscapeCertTypeExtension
+    {
+        public int CertType;
+    }
+
+    public class TElPolicyConstraintsExtension
+    {
+        public int RequireExplicitPolicy;
+        public int InhibitPolicyMapping;
+    }
+
+    public class TElPolicyMapping
+    {
+        public byte[] IssuerDomainPolicy;
+        public byte[] SubjectDomainPolicy;
+    }
+
+    public class TElPolicyMappingsExtension
+    {
+        private readonly List<TElPolicyMapping> m_oPolicies = new List<TElPolicyMapping>();
+
+        public int Count { get { return m_oPolicies.Count; } }
+
+        public TElPolicyMapping get_Policies(int index)
+        {
+            return m_oPolicies[index];
+        }
+    }
+
+    public class TElPrivateKeyUsagePeriodExtension
+    {
+        public DateTime NotBefore;
+        public DateTime NotAfter;
     }
 }

@@ -1,0 +1,28 @@
+namespace Telvovio.Security.Service
+{
+    /// <summary>
+    /// Kind of a signature or timestamp that the signing services create and the verification reports
+    /// (CMS/CAdES, PAdES, XAdES, ASiC containers, timestamps).
+    /// </summary>
+    public enum SignatureType
+    {
+        Unknown = 0,
+        P7S,
+        CAdES,
+        CAdES_Timestamp,
+        PAdES_Basic,
+        PAdES_Enhanced,
+        PAdES_Timestamp,
+        PDF_Simple,
+        XAdES,
+        XAdES_Timestamp,
+        XML_Simple,
+        ASiC_CAdES,
+        ASiC_XAdES,
+        ASiC_Timestamp,
+        DocumentTimestamp,
+        AssociatedTimestamp,
+        TST,
+        EML
+    }
+}
