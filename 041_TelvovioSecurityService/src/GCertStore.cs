@@ -9,7 +9,7 @@ namespace Telvovio.Security.Service
     /// Certificate store helpers: loading a certificate file into the library form and mapping the
     /// product's store identifiers onto the Windows (.NET) certificate stores.
     /// </summary>
-    public class GCertStore : IDisposable
+    public partial class GCertStore : IDisposable
     {
         public virtual void Dispose()
         {

@@ -74,7 +74,7 @@ namespace Telvovio.Security.Service
         /// includeSelf decides whether the certificate asked for is put into the returned chain
         /// along with its issuers.
         /// </summary>
-        GCertificateChain GetCertificateChain(string thumbprint, bool includeSelf);
+        GCertificateChain GetCertificateChain(string thumbprint, bool includeSelf = true);
         GCertificateChain GetCertificateChain(IGCertificate topCert, bool includeSelf);
         GCertificateInfoDTO GetIssuerCertificate(IGCertificate cert);
         GCertificateInfoDTO[] GetAllCerts(params GCertStoreIdEnum[] storeIds);
