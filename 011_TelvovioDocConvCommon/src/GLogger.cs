@@ -1,3 +1,4 @@
+using Telvovio.General;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -4,6 +4,7 @@ namespace Telvovio.DocConv.Common
     {
         Info = 0x0,
         Warning = 0x1,
-        Error = 0x2
+        Error = 0x2,
+        Debug = 0x3
     }
 }

@@ -18,7 +18,7 @@ using System.Xml.Serialization;
 
 using Telvovio.General;
 
-using Microsoft.Web.Administration;
+// using Microsoft.Web.Administration; (not served by NuGet; nothing of it is used)
 using Microsoft.Win32;
 
 using File = System.IO.File;

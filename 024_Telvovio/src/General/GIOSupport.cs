@@ -20,6 +20,11 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>A readable stream over the bytes, positioned at the start; the caller disposes it.</summary>
+        public static Stream BytesToStream(byte[] data) {
+            return new MemoryStream(data, false);
+        }
+
         /// <summary>The content of the file.</summary>
         public static byte[] FileToBytes(string path) {
             return File.ReadAllBytes(path);

@@ -1,0 +1,14 @@
+using System.Net;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Creates outgoing HTTP requests with the proxy of the process (registered in GComponentCatalog).
+    /// </summary>
+    public interface IGHttpClientFactory {
+        /// <summary>
+        /// A request for the URL. The proxy comes from proxyFactory; without it, from the IGHttpProxyFactory
+        /// registered in GComponentCatalog; without that, the default proxy is kept.
+        /// </summary>
+        WebRequest CreateWebRequest(string url, IGHttpProxyFactory proxyFactory = null);
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// Registered temporary files: created empty with a unique name, remembered by the process until
+    /// DeleteRegisteredTempFile removes them.
+    /// </summary>
+    public static partial class GTempFiles {
+        private static readonly object s_registeredLock = new object();
+        private static readonly HashSet<string> s_registered = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Creates an empty file with a unique name and the extension in the folder and registers it.</summary>
+        public static string CreateRegisteredTempFile(string directory, string extension) {
+            return CreateRegisteredTempFile(directory, null, extension);
+        }
+
+        /// <summary>
+        /// Creates an empty file named prefix + unique part + extension in the folder (created when missing)
+        /// and registers it; returns its path.
+        /// </summary>
+        public static string CreateRegisteredTempFile(string directory, string prefix, string extension) {
+            if (string.IsNullOrEmpty(directory)) {
+                directory = GetTempDirectory();
+            }
+            Directory.CreateDirectory(directory);
+            if (!string.IsNullOrEmpty(extension) && !extension.StartsWith(".")) {
+                extension = "." + extension;
+            }
+            while (true) {
+                string path = Path.Combine(directory, (prefix ?? string.Empty) + Guid.NewGuid().ToString("N") + (extension ?? string.Empty));
+                try {
+                    using (new FileStream(path, FileMode.CreateNew, FileAccess.Write)) {
+                    }
+                } catch (IOException) {
+                    if (File.Exists(path)) {
+                        continue;
+                    }
+                    throw;
+                }
+                lock (s_registeredLock) {
+                    s_registered.Add(path);
+                }
+                return path;
+            }
+        }
+
+        /// <summary>Deletes the file (when it exists) and drops it from the registered files.</summary>
+        public static void DeleteRegisteredTempFile(string path) {
+            if (string.IsNullOrEmpty(path)) {
+                return;
+            }
+            if (File.Exists(path)) {
+                File.Delete(path);
+            }
+            lock (s_registeredLock) {
+                s_registered.Remove(path);
+            }
+        }
+    }
+}
