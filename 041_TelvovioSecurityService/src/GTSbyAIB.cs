@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Security.Cryptography;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Security.Service
 {
@@ -90,19 +91,19 @@ namespace Telvovio.Security.Service
 		Telvovio.Security.Service.AIBProxyWebReference.HashAlgEnum GetAibHAlg(GTimeStampInfo TSInfo)
 		{
 			Telvovio.Security.Service.AIBProxyWebReference.HashAlgEnum alg = Telvovio.Security.Service.AIBProxyWebReference.HashAlgEnum.Unknown;
-			if (TSInfo.HashAlg == GHashAlg.MD2)
+			if (TSInfo.HashAlg == GHashAlgEnum.MD2)
 				alg = Telvovio.Security.Service.AIBProxyWebReference.HashAlgEnum.MD2;
-			else if (TSInfo.HashAlg == GHashAlg.MD5)
+			else if (TSInfo.HashAlg == GHashAlgEnum.MD5)
 				alg = Telvovio.Security.Service.AIBProxyWebReference.HashAlgEnum.MD5;
-			else if (TSInfo.HashAlg == GHashAlg.RIPEMD160)
+			else if (TSInfo.HashAlg == GHashAlgEnum.RIPEMD160)
 				alg = Telvovio.Security.Service.AIBProxyWebReference.HashAlgEnum.RIPEMD160;
-			else if (TSInfo.HashAlg == GHashAlg.SHA1)
+			else if (TSInfo.HashAlg == GHashAlgEnum.SHA1)
 				alg = Telvovio.Security.Service.AIBProxyWebReference.HashAlgEnum.SHA1;
-			else if (TSInfo.HashAlg == GHashAlg.SHA256)
+			else if (TSInfo.HashAlg == GHashAlgEnum.SHA256)
 				alg = Telvovio.Security.Service.AIBProxyWebReference.HashAlgEnum.SHA256;
-			else if (TSInfo.HashAlg == GHashAlg.SHA384)
+			else if (TSInfo.HashAlg == GHashAlgEnum.SHA384)
 				alg = Telvovio.Security.Service.AIBProxyWebReference.HashAlgEnum.SHA384;
-			else if (TSInfo.HashAlg == GHashAlg.SHA512)
+			else if (TSInfo.HashAlg == GHashAlgEnum.SHA512)
 				alg = Telvovio.Security.Service.AIBProxyWebReference.HashAlgEnum.SHA512;
 			
 			else 
