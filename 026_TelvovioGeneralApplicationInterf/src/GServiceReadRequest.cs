@@ -1,19 +1,11 @@
 using System;
-using Telvovio.General;
 using Newtonsoft.Json;
 
 namespace Telvovio.General.ApplicationInterface
 {
     /// <summary>
-    /// Požadavek na čtení jednoho záznamu – klíč v Data, volitelně fragmenty.
-    /// </summary>
-    public interface IGServiceReadRequest
-    {
-        string[] Fragments { get; }
-    }
-
-    /// <summary>
-    /// Požadavek na čtení jednoho záznamu služby; Data nese klíč (nebo parametry) čtení.
+    /// Požadavek na čtení jednoho záznamu služby; DTO nese klíč čteného záznamu, fragmenty
+    /// omezují načtené sloupce (null = všechny).
     /// </summary>
     [Serializable]
     public class GServiceReadRequest<TDto> : GServiceRequest, IGServiceReadRequest
@@ -25,6 +17,9 @@ namespace Telvovio.General.ApplicationInterface
         [JsonProperty(PropertyName = "fragments")]
         public string[] Fragments { get; set; }
 
+        /// <summary>
+        /// Začíná prázdným DTO, takže ani deserializovaný požadavek nemá Data null.
+        /// </summary>
         public GServiceReadRequest()
         {
             Data = new TDto();
@@ -38,6 +33,15 @@ namespace Telvovio.General.ApplicationInterface
         public static implicit operator GServiceReadRequest<TDto>(TDto dto)
         {
             return new GServiceReadRequest<TDto>(dto);
+        }
+
+        /// <summary>
+        /// Po uložení se záznam znovu načte podle klíče v DTO uloženého požadavku; DTO se sdílí,
+        /// kontext požadavku se přenáší.
+        /// </summary>
+        public static explicit operator GServiceReadRequest<TDto>(GServiceSaveRequest<TDto> rq)
+        {
+            return new GServiceReadRequest<TDto>(rq.Data) { RequestContext = rq.RequestContext };
         }
     }
 }
