@@ -11,7 +11,7 @@ namespace Telvovio.Eko.Client
 	/// Lets instances be serialized across process or domain boundaries.
 	/// </summary>
 	[Serializable]
-	public class GEkoClientException : GException
+	public partial class GEkoClientException : GException
 	{
 		#region Constructors
 
