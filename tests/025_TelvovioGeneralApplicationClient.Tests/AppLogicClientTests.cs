@@ -113,9 +113,10 @@ namespace Telvovio.General.ApplicationClient.Tests {
             GException noModule = Assert.Throws<GException>(() => client.Logic<IGChybiModul>());
             Assert.Equal(23200090, noModule.Code);    // the server assembly does not load
 
-            // an Adm reader deployed without the Adm server module (Telvovio.Adm.Server) fails on its first read
+            // an Adm reader whose server class is not deployed (Telvovio.Adm.Server absent, or without
+            // GReaderGinssta) fails on its first read
             GException adm = Assert.Throws<GException>(() => new GReaderGinssta(new TestUserProcess()).ReadData());
-            Assert.Equal(23200090, adm.Code);
+            Assert.Contains(adm.Code, new[] { 23200090, 23200091 });
         }
 
         [Fact]
