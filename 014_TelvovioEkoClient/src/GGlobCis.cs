@@ -4,7 +4,7 @@ using Telvovio.Eko.Interface;
 using GInt16 = Telvovio.General.GInt16;
 using GInt32 = Telvovio.General.GInt32;
 using GString = Telvovio.General.GString;
-using SessionInfo = Telvovio.General.ApplicationClient.GSessionInfo;
+using SessionInfo = Telvovio.General.GSessionInfo;
 
 using System.Runtime.CompilerServices;
 using appi = Telvovio.General.ApplicationInterface;

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using Telvovio.General;
-using SessionInfo = Telvovio.General.ApplicationClient.GSessionInfo;
+using SessionInfo = Telvovio.General.GSessionInfo;
 
 using System.Runtime.CompilerServices;
 using Telvovio.Eko.Interface;
