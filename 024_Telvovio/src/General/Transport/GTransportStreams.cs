@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
 
 namespace Telvovio.General {
     /// <summary>
@@ -99,6 +101,29 @@ namespace Telvovio.General {
             if (stream == null)
                 throw new FileNotFoundException("Transport stream not found", name);
             return stream.GetStreamAPG();
+        }
+
+        /// <summary>
+        /// Fills a multipart request (or response) for the wire: the parts already in it (the
+        /// serialized call) get a form-data disposition with a file name, so that the receiving
+        /// GStreamedFileProcessor reads them as the form data, and each stream of the set follows as
+        /// a "GBlobFile" part named by the stream, which the receiver writes to a stream of that
+        /// name. Returns the multipart as the content to send.
+        /// </summary>
+        public HttpContent FillMultipartContent(MultipartContent multipart) {
+            int index = 0;
+            foreach (HttpContent part in multipart) {
+                if (part.Headers.ContentDisposition == null)
+                    part.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "\"data" + index + "\"", FileName = "\"data" + index + "\"" };
+                index++;
+            }
+            foreach (GTransportStream stream in this) {
+                var content = new StreamContent(stream.GetStreamAPG());
+                content.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
+                content.Headers.ContentDisposition = new ContentDispositionHeaderValue("GBlobFile") { Name = "\"" + stream.Name + "\"", FileName = "\"" + stream.Name + "\"" };
+                multipart.Add(content);
+            }
+            return multipart;
         }
 
         /// <summary>
