@@ -142,6 +142,15 @@ namespace Telvovio.General.ApplicationClient
 		protected virtual void OnSaveContext()
 		{
 			AppDomain.CurrentDomain.SetData(SerializationName, this);
+			AppDomain.CurrentDomain.SetData(ContextSerializationName, Context);
+		}
+
+		/// <summary>
+		/// The context kept by OnSaveContext; null when none was kept.
+		/// </summary>
+		protected virtual GParams OnLoadContext()
+		{
+			return AppDomain.CurrentDomain.GetData(ContextSerializationName) as GParams;
 		}
 
 		protected virtual void OnReleaseContext()
@@ -149,6 +158,7 @@ namespace Telvovio.General.ApplicationClient
 			if (AppDomain.CurrentDomain.GetData(SerializationName) == this)
 			{
 				AppDomain.CurrentDomain.SetData(SerializationName, null);
+				AppDomain.CurrentDomain.SetData(ContextSerializationName, null);
 			}
 		}
 
