@@ -22,6 +22,7 @@ namespace Telvovio.General.ApplicationClient.Tests
         string Echo(string text);
         int Add(int a, int b, out int product);
         string Fail(string text);
+        Stream Twice(Stream data);
     }
 
     public class GRemoteCounter : IGRemoteCounter
@@ -29,6 +30,14 @@ namespace Telvovio.General.ApplicationClient.Tests
         public string Echo(string text) => "echo:" + text;
         public int Add(int a, int b, out int product) { product = a * b; return a + b; }
         public string Fail(string text) => throw new GNonFatalException(text);
+        public Stream Twice(Stream data)
+        {
+            var twice = new MemoryStream();
+            data.CopyTo(twice);
+            twice.Write(twice.ToArray(), 0, (int)twice.Length);
+            twice.Position = 0;
+            return twice;
+        }
     }
 
     /// <summary>
@@ -148,6 +157,22 @@ namespace Telvovio.General.ApplicationClient.Tests
                 Assert.Equal(1, m_Server.Unauthorized);
                 Assert.Equal(1, m_Server.TicketRequests);
                 Assert.Equal(m_Server.IssuedTicket, appContext.Connection.Ticket);
+            }
+        }
+
+        [Fact]
+        public void AStreamTravelsBesideTheCallBothWays()
+        {
+            using (var appContext = new GTestAppContext(m_Server.Url + "#APP"))
+            {
+                var counter = appContext.GetAppLogic<IGRemoteCounter>();
+                counter.Echo("ticket");   // the session's ticket first: a retried call would post the argument stream again, already read
+                Stream result = counter.Twice(new MemoryStream(new byte[] { 1, 2, 3 }));
+
+                var read = new MemoryStream();
+                using (result)
+                    result.CopyTo(read);
+                Assert.Equal(new byte[] { 1, 2, 3, 1, 2, 3 }, read.ToArray());
             }
         }
 
