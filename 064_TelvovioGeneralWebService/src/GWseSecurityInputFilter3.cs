@@ -1,7 +1,7 @@
 using Microsoft.Web.Services3;
 using Microsoft.Web.Services3.Security;
 using Microsoft.Web.Services3.Security.Tokens;
-using Microsoft.Web.Services3.ResourceAccess;
+//using Microsoft.Web.Services3.ResourceAccess; // unused
 
 namespace Telvovio.General.WebService
 {
@@ -19,7 +19,7 @@ namespace Telvovio.General.WebService
 
 		//----------
 
-		public override void ValidateMessageSecurity(SoapEnvelope envelope, Security security)
+		public override void ValidateMessageSecurity(SoapEnvelope envelope, Microsoft.Web.Services3.Security.Security security)
 		{
 			// The whole check is left to the current user process. The filter reads the security
 			// header addressed to the service actor.

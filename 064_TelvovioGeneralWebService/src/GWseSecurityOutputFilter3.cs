@@ -17,7 +17,7 @@ namespace Telvovio.General.WebService
 
 		//----------
 
-		public override void SecureMessage(SoapEnvelope envelope, Security security)
+		public override void SecureMessage(SoapEnvelope envelope, Microsoft.Web.Services3.Security.Security security)
 		{
 			// Faults get no response security from ConfigureResponseSecurity3.
 			if (envelope.Fault == null)

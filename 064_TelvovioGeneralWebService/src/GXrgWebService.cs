@@ -13,7 +13,7 @@ using Microsoft.Web.Services3;
 using Microsoft.Web.Services3.Design;
 using Telvovio.Security.Service;
 using System.Xml.Schema;
-using Microsoft.Web.Services3.Messaging;
+//using Microsoft.Web.Services3.Messaging; // unused
 using System.Web.Configuration;
 using System.Web.Hosting;
 using System.Data;
