@@ -3,33 +3,28 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Xunit;
 
-namespace Telvovio.General.ApplicationInterface.Tests
-{
-    // The auth service's XML messages (GAuth01ServiceSerializer): what the server writes, the client reads back.
-    public class AuthSerializerTests
-    {
+namespace Telvovio.General.ApplicationInterface.Tests {
+    public class AuthSerializerTests {
         [Fact]
-        public void ProfilesAndWakeUpValuesTravelInTheirOrder()
-        {
-            XmlElement profiles = GAuth01ServiceSerializer.SerializeGetAvailableProfilesResponse(new[] { "TEST", "PROD" });
-            Assert.Equal(new[] { "TEST", "PROD" }, GAuth01ServiceSerializer.DeserializeGetAvailableProfilesResponse(profiles));
+        public void AuthorizeRequest_CarriesApplicationAndLoginInfo() {
+            XmlElement request = GAuth01ServiceSerializer.SerializeAuthorizeRequest(
+                new GApplicationInfo { Faze = (GString)"GINIS" }, new GLoginInfo { Profile = (GString)"TEST" });
 
-            GAuth01ServiceSerializer.DeserializeWakeUpResponse(GAuth01ServiceSerializer.SerializeWakeUpResponse("ldb1", "pdb1"), out string ldb, out string pdb);
-            Assert.Equal("ldb1", ldb);
-            Assert.Equal("pdb1", pdb);
+            GAuth01ServiceSerializer.DeserializeAuthorizeRequest(request, out IGApplicationInfo applicationInfo, out IGLoginInfo loginInfo);
+
+            Assert.Equal("GINIS", (string)((GApplicationInfo)applicationInfo).Faze);
+            Assert.Equal("TEST", (string)((GLoginInfo)loginInfo).Profile);
         }
 
         [Fact]
-        public void ResponseWithoutProfilesOrWakeUpValuesIsInvalid()
-        {
-            var none = Assert.Throws<GException>(() => GAuth01ServiceSerializer.DeserializeGetAvailableProfilesResponse(
-                GAuth01ServiceSerializer.SerializeGetAvailableProfilesResponse(null)));
-            Assert.Equal((int)GException.DatabaseError.AuthServiceGetAvailableProfilesResponseInvalid, none.Code);
+        public void AuthorizeRequest_WithoutTheRequestElement_IsAnAuthServiceError() {
+            XmlElement notARequest = new XmlDocument().CreateElement("Response");
 
-            XmlElement wakeUp = GAuth01ServiceSerializer.SerializeWakeUpResponse("ldb1", "pdb1");
-            wakeUp.RemoveChild(wakeUp.LastChild);
-            var invalid = Assert.Throws<GException>(() => GAuth01ServiceSerializer.DeserializeWakeUpResponse(wakeUp, out _, out _));
-            Assert.Equal((int)GException.DatabaseError.AuthServiceWakeUpResponseInvalid, invalid.Code);
+            GException e = Assert.Throws<GException>(() =>
+                GAuth01ServiceSerializer.DeserializeAuthorizeRequest(notARequest, out IGApplicationInfo a, out IGLoginInfo l));
+
+            Assert.Equal((int)GException.DatabaseError.AuthServiceAuthorizeRequestNotFound, e.Code);
+            Assert.Equal((int)GAppInterfaceException.AppInterfaceAuthServiceError, e.ResourceCode);
         }
     }
 }
