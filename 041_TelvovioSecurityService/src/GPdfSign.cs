@@ -2,7 +2,7 @@ using Telvovio.General;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Telvovio.General.Collections;
+//using Telvovio.General.Collections;
 using Telvovio.General.ApplicationInterface;
 
 using Telvovio.DocConv.Common;

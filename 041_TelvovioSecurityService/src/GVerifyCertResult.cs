@@ -1,8 +1,8 @@
-using Telvovio.Core;
+//using Telvovio.Core;
 using Telvovio.General;
-using Telvovio.General.CryptoApi;
-using Telvovio.Security.Service.Lib;
-using Telvovio.Security.Service.Lib.PRIORITAcrl;
+//using Telvovio.General.CryptoApi;
+//using Telvovio.Security.Service.Lib;
+//using Telvovio.Security.Service.Lib.PRIORITAcrl;
 using System;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
