@@ -1,33 +1,22 @@
 // Stand-in for SecureBlackbox for .NET: the CMS/CAdES, CRL, OCSP, certificate validator, PDF and distributed
-// cryptography (SBDC*) classes that 041's signing core names. Only the members the code calls. A CAdES/CMS
-// signature is read and made with .NET's SignedCms; members that no job of this issue runs through throw
-// NotSupportedException("not in the SecureBlackbox stand-in"). No licensing: nothing here checks a key.
+// cryptography (SBDC*) classes that 041's signing core names. Only the members the code calls. A CMS/CAdES
+// signature is read on .NET's SignedCms (SBCMSMessage.cs), an OCSP response read and checked with BouncyCastle;
+// members that no job of this issue runs through throw NotSupportedException("not in the SecureBlackbox stand-in"). No licensing: nothing here checks a key.
 using System;
-
-namespace SBCMS
-{
-	public class TElSignedCMSMessage : System.IDisposable
-	{
-		public void Dispose() { }
-	}
-	public class TElCMSSignature : System.IDisposable
-	{
-		public void Dispose() { }
-	}
-}
 
 namespace SBCAdES
 {
-	public class TElCAdESSignatureProcessor : System.IDisposable
+	public class TElCAdESSignatureProcessor : SBBaseClasses.TSBControlBase
 	{
-		public void Dispose() { }
 	}
 	public enum TSBCAdESSignatureValidity { esvValid, esvInvalid }
 }
 
 namespace SBPKICommon
 {
-	public enum TSBCMSSignatureValidity { csvValid, csvInvalid, csvSignerNotFound, csvGeneralFailure, csvOK = csvValid, csvInvalidData, csvInvalidSignature, csvCannotVerify }
+	// The numbers follow Telvovio's GCertificateInvalidityReason, to which 041 casts a failed OCSP check
+	// (bad data 1, invalid signature 16, unknown CA 32, not verified 256).
+	public enum TSBCMSSignatureValidity { csvValid = 0, csvOK = 0, csvInvalid = 1, csvInvalidData = 1, csvInvalidSignature = 16, csvSignerNotFound = 32, csvCannotVerify = 256, csvGeneralFailure = 256 }
 }
 
 namespace SBCRL
@@ -35,10 +24,37 @@ namespace SBCRL
 	public class TElRevocationItem { }
 	public class TElAbstractCRL
 	{
-		
 	}
+
+	/// <summary>An X.509 CRL; here only its DER bytes (load, save, size).</summary>
 	public class TElCertificateRevocationList : TElAbstractCRL, System.IDisposable
 	{
+		private byte[] m_Binary;
+
+		internal static TElCertificateRevocationList FromBinary(byte[] binary)
+		{
+			TElCertificateRevocationList crl = new TElCertificateRevocationList();
+			crl.LoadFromBuffer(binary);
+			return crl;
+		}
+
+		/// <summary>Takes a DER CRL; 0 on success, 1 when the bytes are no DER sequence.</summary>
+		public int LoadFromBuffer(byte[] buffer)
+		{
+			if (buffer == null || buffer.Length < 2 || buffer[0] != 0x30)
+				return 1;
+			m_Binary = (byte[])buffer.Clone();
+			return 0;
+		}
+
+		public byte[] CRLBinary { get { return m_Binary; } }
+		public int CRLSize { get { return m_Binary == null ? 0 : m_Binary.Length; } }
+
+		public void SaveToBuffer(out byte[] buffer)
+		{
+			buffer = m_Binary == null ? null : (byte[])m_Binary.Clone();
+		}
+
 		public void Dispose() { }
 	}
 }
@@ -47,6 +63,11 @@ namespace SBCRLStorage
 {
 	public class TElMemoryCRLStorage : System.IDisposable
 	{
+		private readonly System.Collections.Generic.List<SBCRL.TElCertificateRevocationList> m_CRLs = new System.Collections.Generic.List<SBCRL.TElCertificateRevocationList>();
+
+		public int Count { get { return m_CRLs.Count; } }
+		public SBCRL.TElCertificateRevocationList get_CRLs(int index) { return m_CRLs[index]; }
+		public int Add(SBCRL.TElCertificateRevocationList crl) { m_CRLs.Add(crl); return m_CRLs.Count - 1; }
 		public void Dispose() { }
 	}
 	public class TElCustomCRLRetriever
@@ -57,13 +78,132 @@ namespace SBCRLStorage
 
 namespace SBOCSPClient
 {
+	public enum TElOCSPCertificateStatus { csGood = 0, csRevoked = 1, csUnknown = 2 }
+
+	/// <summary>An OCSP response (RFC 6960), read with BouncyCastle: its basic response, single responses and signature.</summary>
 	public class TElOCSPResponse : System.IDisposable
 	{
+		private byte[] m_Data;
+		private Org.BouncyCastle.Ocsp.BasicOcspResp m_Basic;
+		private readonly System.Collections.Generic.List<TElOCSPSingleResponse> m_Responses = new System.Collections.Generic.List<TElOCSPSingleResponse>();
+
+		/// <summary>Loads the DER response; 0 on success, else a non-zero error (malformed data, or a response without a basic response).</summary>
+		public int Load(byte[] buffer, int startIndex, int size)
+		{
+			m_Responses.Clear();
+			m_Basic = null;
+			m_Data = new byte[size];
+			System.Array.Copy(buffer, startIndex, m_Data, 0, size);
+			Org.BouncyCastle.Ocsp.OcspResp resp = new Org.BouncyCastle.Ocsp.OcspResp(m_Data);
+			m_Basic = resp.GetResponseObject() as Org.BouncyCastle.Ocsp.BasicOcspResp;
+			if (m_Basic == null)
+				return 1;
+			foreach (Org.BouncyCastle.Ocsp.SingleResp single in m_Basic.Responses)
+				m_Responses.Add(new TElOCSPSingleResponse(single));
+			return 0;
+		}
+
+		/// <summary>Writes the loaded response at startIndex, growing the buffer when it is too small; size gets the length.</summary>
+		public bool Save(ref byte[] buffer, int startIndex, ref int size)
+		{
+			int len = m_Data == null ? 0 : m_Data.Length;
+			if (buffer == null || buffer.Length < startIndex + len)
+				System.Array.Resize(ref buffer, startIndex + len);
+			if (len > 0)
+				System.Array.Copy(m_Data, 0, buffer, startIndex, len);
+			size = len;
+			return true;
+		}
+
+		public System.DateTime ProducedAt
+		{
+			get { return m_Basic == null ? System.DateTime.MinValue : System.DateTime.SpecifyKind(m_Basic.ProducedAt, System.DateTimeKind.Utc); }
+		}
+
+		public int ResponseCount { get { return m_Responses.Count; } }
+
+		public TElOCSPSingleResponse get_Responses(int index) { return m_Responses[index]; }
+
+		/// <summary>Checks the response's signature with the responder certificate it carries.</summary>
+		public SBPKICommon.TSBCMSSignatureValidity Validate()
+		{
+			if (m_Basic == null)
+				return SBPKICommon.TSBCMSSignatureValidity.csvInvalidData;
+			Org.BouncyCastle.X509.X509Certificate[] certs = m_Basic.GetCerts();
+			if (certs == null || certs.Length == 0)
+				return SBPKICommon.TSBCMSSignatureValidity.csvSignerNotFound;
+			foreach (Org.BouncyCastle.X509.X509Certificate cert in certs)
+			{
+				try
+				{
+					if (m_Basic.Verify(cert.GetPublicKey()))
+						return SBPKICommon.TSBCMSSignatureValidity.csvValid;
+				}
+				catch (System.Exception)
+				{
+					return SBPKICommon.TSBCMSSignatureValidity.csvCannotVerify;
+				}
+			}
+			return SBPKICommon.TSBCMSSignatureValidity.csvInvalidSignature;
+		}
+
 		public void Dispose() { }
 	}
+
+	/// <summary>The status of one certificate in an OCSP response.</summary>
 	public class TElOCSPSingleResponse
 	{
-		
+		private readonly Org.BouncyCastle.Ocsp.SingleResp m_Resp;
+
+		internal TElOCSPSingleResponse(Org.BouncyCastle.Ocsp.SingleResp resp)
+		{
+			m_Resp = resp;
+		}
+
+		public byte[] SerialNumber { get { return m_Resp.GetCertID().SerialNumber.ToByteArrayUnsigned(); } }
+
+		public TElOCSPCertificateStatus CertStatus
+		{
+			get
+			{
+				object status = m_Resp.GetCertStatus();
+				if (status == null) return TElOCSPCertificateStatus.csGood;
+				if (status is Org.BouncyCastle.Ocsp.RevokedStatus) return TElOCSPCertificateStatus.csRevoked;
+				return TElOCSPCertificateStatus.csUnknown;
+			}
+		}
+
+		/// <summary>The revocation reason as a flag set: bit n for RFC 5280 reason code n; 0 when not revoked.</summary>
+		public int RevocationReasons
+		{
+			get
+			{
+				Org.BouncyCastle.Ocsp.RevokedStatus revoked = m_Resp.GetCertStatus() as Org.BouncyCastle.Ocsp.RevokedStatus;
+				if (revoked == null) return 0;
+				return 1 << (revoked.HasRevocationReason ? revoked.RevocationReason : 0);
+			}
+		}
+
+		public System.DateTime RevocationTime
+		{
+			get
+			{
+				Org.BouncyCastle.Ocsp.RevokedStatus revoked = m_Resp.GetCertStatus() as Org.BouncyCastle.Ocsp.RevokedStatus;
+				return revoked == null ? System.DateTime.MinValue : System.DateTime.SpecifyKind(revoked.RevocationTime, System.DateTimeKind.Utc);
+			}
+		}
+
+		public System.DateTime ThisUpdate { get { return System.DateTime.SpecifyKind(m_Resp.ThisUpdate, System.DateTimeKind.Utc); } }
+
+		/// <summary>The next update; an early placeholder date (year 1899) when the response names none.</summary>
+		public System.DateTime NextUpdate
+		{
+			get
+			{
+				Org.BouncyCastle.Utilities.Date.DateTimeObject next = m_Resp.NextUpdate;
+				return next == null ? new System.DateTime(1899, 12, 30) : System.DateTime.SpecifyKind(next.Value, System.DateTimeKind.Utc);
+			}
+		}
 	}
 }
 
@@ -71,32 +211,34 @@ namespace SBOCSPStorage
 {
 	public class TElOCSPResponseStorage : System.IDisposable
 	{
+		private readonly System.Collections.Generic.List<SBOCSPClient.TElOCSPResponse> m_Responses = new System.Collections.Generic.List<SBOCSPClient.TElOCSPResponse>();
+
+		public int Count { get { return m_Responses.Count; } }
+		public SBOCSPClient.TElOCSPResponse get_Responses(int index) { return m_Responses[index]; }
+		public int Add(SBOCSPClient.TElOCSPResponse response) { m_Responses.Add(response); return m_Responses.Count - 1; }
 		public void Dispose() { }
 	}
 }
 
 namespace SBHTTPOCSPClient
 {
-	public class TElHTTPOCSPClient : System.IDisposable
+	public class TElHTTPOCSPClient : SBBaseClasses.TSBControlBase
 	{
-		public void Dispose() { }
 	}
 }
 
 namespace SBCertValidator
 {
-	public class TElX509CertificateValidator : System.IDisposable
+	public class TElX509CertificateValidator : SBBaseClasses.TSBControlBase
 	{
-		public void Dispose() { }
 	}
 	public delegate void TSBAfterCRLUseEvent(object Sender, SBX509.TElX509Certificate Certificate, SBX509.TElX509Certificate CACertificate, SBCRL.TElAbstractCRL CRL);
 }
 
 namespace SBPDF
 {
-	public class TElPDFDocument : System.IDisposable
+	public class TElPDFDocument : SBBaseClasses.TSBControlBase
 	{
-		public void Dispose() { }
 	}
 	public class TElPDFSignature
 	{
