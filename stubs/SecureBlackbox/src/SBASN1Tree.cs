@@ -98,6 +98,9 @@ namespace SBConstants
     {
         public const int SB_ALGORITHM_UNKNOWN = 0x7FFF;
 
+        /// <summary>id-data (1.2.840.113549.1.7.1) as OID content bytes.</summary>
+        public static readonly byte[] SB_OID_PKCS7_DATA = DerNode.OidFromString("1.2.840.113549.1.7.1");
+
         private static readonly Dictionary<string, int> s_HashByOid = new Dictionary<string, int>
         {
             { "1.3.14.3.2.26", 0x7101 },            // SHA1

@@ -21,6 +21,8 @@ namespace SBCMS
 
 		public long Size { get { return m_Data.Length; } }
 
+		public void Init(Stream stream, long startIndex, long count) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+
 		/// <summary>Copies count bytes from position into buffer at offset; returns how many were copied.</summary>
 		public int Read(ref byte[] buffer, int offset, int count, long position)
 		{
@@ -127,7 +129,7 @@ namespace SBCMS
 		public int SignatureCount { get { return m_Signatures.Count; } }
 		public TElCMSSignature get_Signatures(int index) { return m_Signatures[index]; }
 
-		public void CreateNew(byte[] buffer, int startIndex, int count) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public void CreateNew(Stream stream, long startIndex, long count) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public int AddSignature() { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 	}
 
@@ -160,6 +162,8 @@ namespace SBCMS
 		{
 			m_Info = info;
 			m_Message = message;
+			DigestAlgorithm = SBConstants.__Global.GetHashAlgorithmByOID(DerNode.OidFromString(info.DigestAlgorithm.Value));
+			FingerprintAlgorithm = DigestAlgorithm;
 			if (info.Certificate != null)
 				Signer.SerialNumber = HexToBytes(info.Certificate.SerialNumber);
 			else if (info.SignerIdentifier.Type == SubjectIdentifierType.IssuerAndSerialNumber)
@@ -280,7 +284,16 @@ namespace SBCMS
 		public TElCMSTimestamp get_Timestamps(int index) { return m_Timestamps[index]; }
 		public SBCustomCertStorage.TElMemoryCertStorage CertificateValues { get { return m_CertificateValues; } }
 		public TElCMSRevocationValues RevocationValues { get { return m_RevocationValues; } }
-		public string DigestAlgorithm { get { return m_Info.DigestAlgorithm.Value; } }
+		/// <summary>The digest algorithm (SB_ALGORITHM_DGST_*).</summary>
+		public int DigestAlgorithm { get; set; }
+		public int FingerprintAlgorithm { get; set; }
+		/// <summary>The reason of the last validation; 0 while none ran.</summary>
+		public int LastValidatorReason { get { return 0; } }
+
+		public void Assign(TElCMSSignature source) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public void InitiateAsyncSign(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage chain, SBDCSec.TElDCParameters parameters, ref SBDC.TElDCAsyncState state) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public void CompleteAsyncSign(SBDC.TElDCAsyncState state) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public void AddCompleteValidationData(SBCustomCertStorage.TElCustomCertStorage certificates, SBCRLStorage.TElMemoryCRLStorage crls, System.Collections.IList ocspResponses, bool addToSignedAttributes) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 
 		public void Dispose() { }
 	}

@@ -13,8 +13,6 @@ namespace SBXMLEnc { internal static class __Marker { } }
 namespace SBXMLDefs { internal static class __Marker { } }
 namespace SBAuthenticodeSign { internal static class __Marker { } }
 namespace SBASN1 { internal static class __Marker { } }
-namespace SBDCDef { internal static class __Marker { } }
-namespace SBDCXMLEnc { internal static class __Marker { } }
 namespace SBOCSP { internal static class __Marker { } }
 
 namespace SBBufferUtils
@@ -28,6 +26,13 @@ namespace SBBufferUtils
 			var sb = new System.Text.StringBuilder(buffer.Length * 2);
 			foreach (byte b in buffer) sb.Append(b.ToString("X2"));
 			return sb.ToString();
+		}
+
+		public static byte[] CloneArray(byte[] buffer, int startIndex, int count)
+		{
+			byte[] result = new byte[count];
+			System.Array.Copy(buffer, startIndex, result, 0, count);
+			return result;
 		}
 	}
 }

@@ -6,8 +6,35 @@ using System;
 
 namespace SBCAdES
 {
+	public delegate void TSBCAdESBeforeSignEvent(object Sender, SBCMS.TElCMSSignature Signature, SBX509.TElX509Certificate Cert, SBCustomCertStorage.TElCustomCertStorage Chain);
+	public delegate void TSBCAdESRemoteSignEvent(object Sender, byte[] Hash, ref byte[] SignedHash);
+
+	/// <summary>CAdES creation, upgrade and validation of a CMS signature: not stood in, every operation throws.</summary>
 	public class TElCAdESSignatureProcessor : SBBaseClasses.TSBControlBase
 	{
+		private readonly SBCMS.TElCMSSignature m_Signature;
+
+		public TElCAdESSignatureProcessor(SBCMS.TElCMSSignature signature) { m_Signature = signature; }
+
+		public bool RemoteSigningMode { get; set; }
+		public bool AddReferenceToSigningCert { get; set; }
+		public bool ForceSigningCertificateV2 { get; set; }
+		public DateTime ValidationMoment { get; set; }
+		public bool ForceCompleteChainValidation { get; set; }
+		public bool IgnoreChainValidationErrors { get; set; }
+		public bool PerformRevocationCheck { get; set; }
+		public bool OfflineMode { get; set; }
+		public bool DeepTimestampValidation { get; set; }
+		public bool DeepCountersignatureValidation { get; set; }
+		public bool ReportInvalidTimestamps { get; set; }
+		public event TSBCAdESBeforeSignEvent OnBeforeSign;
+		public event TSBCAdESRemoteSignEvent OnRemoteSign;
+
+		public void CreateExtendedBES(SBX509.TElX509Certificate certificate) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public void CreateExtendedBES(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage chain, byte[] contentType) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public void UpgradeToT(SBTSPCommon.TElTSPClass tspClient) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public void UpgradeToXL(SBTSPCommon.TElTSPClass tspClient) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public TSBCAdESSignatureValidity Validate() { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 	}
 	public enum TSBCAdESSignatureValidity { esvValid, esvInvalid }
 }
@@ -268,8 +295,12 @@ namespace SBWinCertStorage
 
 namespace SBDC
 {
+	/// <summary>An encoding of distributed-cryptography requests (XML here).</summary>
+	public class TElDCEncoding { }
 	public class TElDCAsyncState : System.IDisposable
 	{
+		public void SaveToStream(System.IO.Stream stream, TElDCEncoding encoding) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public void LoadFromStream(System.IO.Stream stream, TElDCEncoding encoding) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public void Dispose() { }
 	}
 	public enum TSBDCAsyncSignMethod { asmPKCS1, asmPKCS7 }
@@ -277,9 +308,14 @@ namespace SBDC
 
 namespace SBDCSec
 {
+	public class TElDCSecurityParameters
+	{
+		public bool UseAuthenticatedRequests { get; set; }
+	}
 	public class TElDCParameters
 	{
-		
+		public SBDC.TSBDCAsyncSignMethod AsyncSignMethod { get; set; }
+		public TElDCSecurityParameters SecurityParameters { get; } = new TElDCSecurityParameters();
 	}
 }
 
@@ -287,6 +323,8 @@ namespace SBDCServer
 {
 	public class TElDCStandardServer : System.IDisposable
 	{
+		public void AddOperationHandler(SBDCPKI.TElDCX509SignOperationHandler handler) { }
+		public void Process(System.IO.Stream input, System.IO.Stream output, SBDC.TElDCEncoding inEncoding, SBDC.TElDCEncoding outEncoding) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public void Dispose() { }
 	}
 }
@@ -295,6 +333,7 @@ namespace SBDCPKI
 {
 	public class TElDCX509SignOperationHandler : System.IDisposable
 	{
+		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
 		public void Dispose() { }
 	}
 }
@@ -313,5 +352,41 @@ namespace SBASN1Tree
 		public event TSBASN1TagPathHandler OnUnknownPath;
 		public event TSBASN1TagPathHandler OnKnownPath;
 		public void Dispose() { }
+	}
+}
+
+namespace SBDCXMLEnc
+{
+	public static class __Global
+	{
+		private static readonly SBDC.TElDCEncoding s_Encoding = new SBDC.TElDCEncoding();
+		public static SBDC.TElDCEncoding DCXMLEncoding() { return s_Encoding; }
+	}
+}
+
+namespace SBDCDef
+{
+	public class TElDCRequestFactory
+	{
+		public SBDCSec.TElDCParameters DefaultParameters { get; } = new SBDCSec.TElDCParameters();
+	}
+
+	public static class __Global
+	{
+		private static readonly TElDCRequestFactory s_Factory = new TElDCRequestFactory();
+		public static TElDCRequestFactory DefaultDCRequestFactory() { return s_Factory; }
+	}
+}
+
+namespace SBPublicKeyCrypto
+{
+	/// <summary>RSA signing of a hash with a certificate's key: not stood in.</summary>
+	public class TElRSAPublicKeyCrypto : SBBaseClasses.TSBControlBase
+	{
+		public SBX509.TElPublicKeyMaterial KeyMaterial { get; set; }
+		public bool InputIsHash { get; set; }
+		public bool UseAlgorithmPrefix { get; set; }
+		public int HashAlgorithm { get; set; }
+		public void SignDetached(byte[] buffer, int startIndex, int count, ref byte[] signature, int signatureIndex, ref int signatureSize) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 	}
 }
