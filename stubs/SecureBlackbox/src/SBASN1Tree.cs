@@ -88,6 +88,14 @@ namespace SBASN1Tree
 
     public static class __Global
     {
+        /// <summary>The content of the first DER value in data; tagId gets its tag.</summary>
+        public static byte[] ASN1ReadSimpleValue(byte[] data, ref int tagId)
+        {
+            DerNode node = DerNode.ReadAll(data)[0];
+            tagId = node.Tag;
+            return node.Content;
+        }
+
         public static bool G_ASN1UseGlobalTagCache;
     }
 }

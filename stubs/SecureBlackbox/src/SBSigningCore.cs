@@ -3,6 +3,7 @@
 // signature is read on .NET's SignedCms (SBCMSMessage.cs), an OCSP response read and checked with BouncyCastle;
 // members that no job of this issue runs through throw NotSupportedException("not in the SecureBlackbox stand-in"). No licensing: nothing here checks a key.
 using System;
+using System.Linq;
 
 namespace SBCAdES
 {
@@ -48,15 +49,32 @@ namespace SBPKICommon
 
 namespace SBCRL
 {
-	public class TElRevocationItem { }
+	/// <summary>One revoked certificate of a CRL.</summary>
+	public class TElRevocationItem
+	{
+		public byte[] SerialNumber;
+		public DateTime RevocationDate;
+		public TElCRLEntryExtensions Extensions = new TElCRLEntryExtensions();
+
+		internal TElRevocationItem(Org.BouncyCastle.X509.X509CrlEntry entry)
+		{
+			SerialNumber = entry.SerialNumber.ToByteArrayUnsigned();
+			RevocationDate = DateTime.SpecifyKind(entry.RevocationDate, DateTimeKind.Utc);
+			Org.BouncyCastle.Asn1.Asn1OctetString reason = entry.GetExtensionValue(Org.BouncyCastle.Asn1.X509.X509Extensions.ReasonCode);
+			if (reason != null)
+				Extensions.ReasonCode = new TElReasonCodeExtension { Reason = SBStandIn.DerNode.ReadAll(reason.GetOctets())[0].Content[0] };
+		}
+	}
 	public class TElAbstractCRL
 	{
 	}
 
-	/// <summary>An X.509 CRL; here only its DER bytes (load, save, size).</summary>
+	/// <summary>An X.509 CRL (RFC 5280), read with BouncyCastle: dates, issuer, entries, extensions, signature check.</summary>
 	public class TElCertificateRevocationList : TElAbstractCRL, System.IDisposable
 	{
 		private byte[] m_Binary;
+		private Org.BouncyCastle.X509.X509Crl m_Crl;
+		private readonly System.Collections.Generic.List<TElRevocationItem> m_Items = new System.Collections.Generic.List<TElRevocationItem>();
 
 		internal static TElCertificateRevocationList FromBinary(byte[] binary)
 		{
@@ -65,13 +83,37 @@ namespace SBCRL
 			return crl;
 		}
 
-		/// <summary>Takes a DER CRL; 0 on success, 1 when the bytes are no DER sequence.</summary>
+		public bool UseLegacyLoadMode { get; set; }
+		public bool UseDelayedLoad { get; set; }
+
+		/// <summary>Takes a DER CRL; 0 on success, 1 when the bytes are no CRL.</summary>
 		public int LoadFromBuffer(byte[] buffer)
 		{
-			if (buffer == null || buffer.Length < 2 || buffer[0] != 0x30)
+			try
+			{
+				m_Crl = new Org.BouncyCastle.X509.X509CrlParser().ReadCrl(buffer);
+			}
+			catch (System.Exception)
+			{
+				m_Crl = null;
+			}
+			if (m_Crl == null)
 				return 1;
-			m_Binary = (byte[])buffer.Clone();
+			m_Binary = m_Crl.GetEncoded();
+			m_Items.Clear();
+			System.Collections.ICollection entries = m_Crl.GetRevokedCertificates();
+			if (entries != null)
+				foreach (Org.BouncyCastle.X509.X509CrlEntry entry in entries)
+					m_Items.Add(new TElRevocationItem(entry));
 			return 0;
+		}
+
+		/// <summary>Reads a PEM CRL from the stream; 0 on success.</summary>
+		public int LoadFromStreamPEM(System.IO.Stream stream, string passphrase, int count)
+		{
+			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			stream.CopyTo(ms);
+			return LoadFromBuffer(ms.ToArray());
 		}
 
 		public byte[] CRLBinary { get { return m_Binary; } }
@@ -82,7 +124,90 @@ namespace SBCRL
 			buffer = m_Binary == null ? null : (byte[])m_Binary.Clone();
 		}
 
+		public int Count { get { return m_Items.Count; } }
+		public TElRevocationItem get_Items(int index) { return m_Items[index]; }
+		public DateTime ThisUpdate { get { return DateTime.SpecifyKind(m_Crl.ThisUpdate, DateTimeKind.Utc); } }
+		public DateTime NextUpdate { get { return m_Crl.NextUpdate == null ? DateTime.MinValue : DateTime.SpecifyKind(m_Crl.NextUpdate.Value, DateTimeKind.Utc); } }
+		public byte[] Signature { get { return m_Crl.GetSignature(); } }
+
+		public SBRDN.TElRelativeDistinguishedName Issuer
+		{
+			get { return m_Crl == null ? null : new SBRDN.TElRelativeDistinguishedName(new System.Security.Cryptography.X509Certificates.X500DistinguishedName(m_Crl.IssuerDN.GetEncoded())); }
+		}
+
+		public TElCRLExtensions Extensions
+		{
+			get { return m_Crl == null ? null : new TElCRLExtensions(m_Crl); }
+		}
+
+		/// <summary>Checks the CRL's signature with the issuer's certificate: 0 when it verifies, else a non-zero error.</summary>
+		public int Validate(SBX509.TElX509Certificate issuer)
+		{
+			try
+			{
+				Org.BouncyCastle.X509.X509Certificate cert = new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(issuer.CertificateBinary);
+				m_Crl.Verify(cert.GetPublicKey());
+				return 0;
+			}
+			catch (System.Exception)
+			{
+				return 1;
+			}
+		}
+
 		public void Dispose() { }
+	}
+
+	/// <summary>The CRL number extension (2.5.29.20) as its big-endian bytes.</summary>
+	public class TElCRLNumberExtension
+	{
+		public byte[] BinaryNumber;
+	}
+
+	/// <summary>The reason code extension of a CRL entry (2.5.29.21).</summary>
+	public class TElReasonCodeExtension
+	{
+		public int Reason;
+	}
+
+	public class TElCRLEntryExtensions
+	{
+		public TElReasonCodeExtension ReasonCode;
+	}
+
+	/// <summary>The extensions of a CRL: authority key identifier, CRL number and the others as they are.</summary>
+	public class TElCRLExtensions
+	{
+		private readonly System.Collections.Generic.List<SBX509Ext.TElCustomExtension> m_Others = new System.Collections.Generic.List<SBX509Ext.TElCustomExtension>();
+
+		public SBX509Ext.TElAuthorityKeyIdentifierExtension AuthorityKeyIdentifier;
+		public TElCRLNumberExtension CRLNumber;
+
+		internal TElCRLExtensions(Org.BouncyCastle.X509.X509Crl crl)
+		{
+			foreach (string oid in crl.GetNonCriticalExtensionOids().Cast<string>().Concat(crl.GetCriticalExtensionOids().Cast<string>()))
+			{
+				// The extension value is an OCTET STRING around the extension's own DER.
+				byte[] value = SBStandIn.DerNode.ReadAll(crl.GetExtensionValue(new Org.BouncyCastle.Asn1.DerObjectIdentifier(oid)).GetEncoded())[0].Content;
+				if (oid == "2.5.29.35")
+				{
+					// AuthorityKeyIdentifier ::= SEQUENCE { keyIdentifier [0], authorityCertIssuer [1], authorityCertSerialNumber [2] }
+					AuthorityKeyIdentifier = new SBX509Ext.TElAuthorityKeyIdentifierExtension();
+					foreach (SBStandIn.DerNode n in SBStandIn.DerNode.ReadAll(value)[0].Children)
+					{
+						if (n.TagNumber == 0) AuthorityKeyIdentifier.KeyIdentifier = n.Content;
+						else if (n.TagNumber == 2) AuthorityKeyIdentifier.AuthorityCertSerial = n.Content;
+					}
+				}
+				else if (oid == "2.5.29.20")
+					CRLNumber = new TElCRLNumberExtension { BinaryNumber = SBStandIn.DerNode.ReadAll(value)[0].Content };
+				else
+					m_Others.Add(new SBX509Ext.TElCustomExtension { OID = SBStandIn.DerNode.OidFromString(oid), Value = value, Critical = crl.GetCriticalExtensionOids().Contains(oid) });
+			}
+		}
+
+		public int OtherCount { get { return m_Others.Count; } }
+		public SBX509Ext.TElCustomExtension get_OtherExtensions(int index) { return m_Others[index]; }
 	}
 }
 
@@ -344,13 +469,20 @@ namespace SBCertValid
 namespace SBASN1Tree
 {
 	public class TElASN1TagPath { }
-	public class TElASN1TagInfo { }
+	public class TElASN1TagInfo
+	{
+		public string SaveToStringFullPath() { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+	}
 	public enum TSBASN1TagPathAction { Continue, OnlyHandle }
 	public delegate void TSBASN1TagPathHandler(object sender, TElASN1TagPath path, TElASN1TagInfo tagInfo, ref TSBASN1TagPathAction action);
 	public class TElASN1SmartStreamProcessor : IDisposable
 	{
 		public event TSBASN1TagPathHandler OnUnknownPath;
 		public event TSBASN1TagPathHandler OnKnownPath;
+		public bool TolerateUnknownPaths { get; set; }
+		public void AddKnownPath(string path) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public void AddKnownPath(string path, TSBASN1TagPathHandler handler) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public int ProcessBuffer(byte[] buffer, int startIndex, int count, bool finalize) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public void Dispose() { }
 	}
 }
@@ -388,5 +520,20 @@ namespace SBPublicKeyCrypto
 		public bool UseAlgorithmPrefix { get; set; }
 		public int HashAlgorithm { get; set; }
 		public void SignDetached(byte[] buffer, int startIndex, int count, ref byte[] signature, int signatureIndex, ref int signatureSize) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+	}
+}
+
+namespace SBDateUtils
+{
+	public static class __Global
+	{
+		/// <summary>A GeneralizedTime text (YYYYMMDDHHMMSS[.fff]Z) as a UTC time.</summary>
+		public static DateTime GeneralizedTimeToDateTime(string value)
+		{
+			string v = value.TrimEnd('Z');
+			int dot = v.IndexOf('.');
+			if (dot >= 0) v = v.Substring(0, dot);
+			return DateTime.SpecifyKind(DateTime.ParseExact(v, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture), DateTimeKind.Utc);
+		}
 	}
 }

@@ -440,7 +440,16 @@ namespace SBRDN
             }
         }
 
-        public int Count
+/// <summary>The value of the first attribute with the OID (DER content bytes), or null.</summary>
+        public byte[] GetFirstValueByOID(byte[] oid)
+        {
+            for (int i = 0; i < m_oOids.Count; i++)
+                if (System.Linq.Enumerable.SequenceEqual(m_oOids[i], oid))
+                    return m_oValues[i];
+            return null;
+        }
+
+                public int Count
         {
             get { return m_oOids.Count; }
         }
