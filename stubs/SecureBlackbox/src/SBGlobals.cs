@@ -53,6 +53,8 @@ namespace SBStandIn
 
 namespace SBUtils
 {
+    public delegate void TSBDataEvent(object Sender, byte[] Buffer);
+
     public static class __Global
     {
         internal static string LicenseKey;

@@ -138,6 +138,12 @@ namespace SBHTTPSClient
     using SBSocketClient;
     using SBSSLClient;
 
+    /// <summary>Whether the client resolves names itself (here the system resolver is always used).</summary>
+    public class TElDNSSettings
+    {
+        public bool Enabled { get; set; }
+    }
+
     public class TElHTTPSClient : SBSimpleSSL.TElCustomSimpleSSLClient
     {
         public readonly TElHTTPRequestParams RequestParameters = new TElHTTPRequestParams();
@@ -164,6 +170,28 @@ namespace SBHTTPSClient
         public string HTTPProxyUsername { get; set; }
         public string HTTPProxyPassword { get; set; }
         public bool UseNTLMAuth { get; set; }
+        /// <summary>0 none, 1 basic, 2 digest, 3 NTLM (kept; the proxy gets the user's credentials when set).</summary>
+        public int HTTPProxyAuthentication { get; set; }
+        public readonly TElDNSSettings DNS = new TElDNSSettings();
+        public event SBUtils.TSBDataEvent OnSendData;
+
+        internal void RaiseSendData(byte[] data)
+        {
+            if (OnSendData != null) OnSendData(this, data);
+        }
+
+        /// <summary>The proxy the settings name, or null when none is used.</summary>
+        internal System.Net.IWebProxy GetProxy()
+        {
+            if (!UseHTTPProxy || string.IsNullOrEmpty(HTTPProxyHost))
+                return null;
+            System.Net.WebProxy proxy = new System.Net.WebProxy(HTTPProxyHost, HTTPProxyPort);
+            if (!string.IsNullOrEmpty(HTTPProxyUsername))
+                proxy.Credentials = new System.Net.NetworkCredential(HTTPProxyUsername, HTTPProxyPassword);
+            return proxy;
+        }
+
+        public void Close(bool silent) { }
 
         /// <summary>POSTs the body to the URL and returns the reply body; a failure raises OnError and is thrown.</summary>
         internal byte[] Post(string url, string contentType, byte[] body)

@@ -374,8 +374,76 @@ namespace SBOCSPStorage
 
 namespace SBHTTPOCSPClient
 {
+	/// <summary>
+	/// An OCSP client over HTTP (RFC 6960 POST): asks the responder at URL about the certificates of CertStorage,
+	/// their issuers taken from IssuerCertStorage; BouncyCastle builds the request. An unsigned request only.
+	/// </summary>
 	public class TElHTTPOCSPClient : SBBaseClasses.TSBControlBase
 	{
+		public SBHTTPSClient.TElHTTPSClient HTTPClient { get; set; }
+		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
+		public SBCustomCertStorage.TElCustomCertStorage IssuerCertStorage { get; set; }
+		public SBCustomCertStorage.TElCustomCertStorage SigningCertStorage { get; set; }
+		public int HashAlgorithm { get; set; }
+		public bool IncludeCertificates { get; set; }
+		public bool IncludeSignature { get; set; }
+		public string URL { get; set; }
+
+		/// <summary>
+		/// Sends the request; 0 with the responder's reply in reply and its response status in serverResult, else
+		/// the HTTP status (or -1 when no answer came).
+		/// </summary>
+		public int PerformRequest(ref short serverResult, ref byte[] reply)
+		{
+			if (IncludeSignature)
+				throw new NotSupportedException("not in the SecureBlackbox stand-in");
+			Org.BouncyCastle.Ocsp.OcspReqGenerator gen = new Org.BouncyCastle.Ocsp.OcspReqGenerator();
+			Org.BouncyCastle.X509.X509CertificateParser parser = new Org.BouncyCastle.X509.X509CertificateParser();
+			for (int i = 0; i < CertStorage.Count; i++)
+			{
+				Org.BouncyCastle.X509.X509Certificate cert = parser.ReadCertificate(CertStorage.get_Certificates(i).CertificateBinary);
+				Org.BouncyCastle.X509.X509Certificate issuer = null;
+				for (int j = 0; IssuerCertStorage != null && j < IssuerCertStorage.Count; j++)
+				{
+					Org.BouncyCastle.X509.X509Certificate candidate = parser.ReadCertificate(IssuerCertStorage.get_Certificates(j).CertificateBinary);
+					if (candidate.SubjectDN.Equivalent(cert.IssuerDN))
+						issuer = candidate;
+				}
+				if (issuer == null)
+					return -1;
+				gen.AddRequest(new Org.BouncyCastle.Ocsp.CertificateID(Org.BouncyCastle.Ocsp.CertificateID.HashSha1, issuer, cert.SerialNumber));
+			}
+			byte[] request = gen.Generate().GetEncoded();
+
+			System.Net.HttpWebRequest web = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(URL);
+			web.Method = "POST";
+			web.ContentType = "application/ocsp-request";
+			web.Accept = "application/ocsp-response";
+			if (HTTPClient != null)
+			{
+				System.Net.IWebProxy proxy = HTTPClient.GetProxy();
+				if (proxy != null) web.Proxy = proxy;
+				HTTPClient.RaiseSendData(request);
+			}
+			try
+			{
+				using (System.IO.Stream rs = web.GetRequestStream())
+					rs.Write(request, 0, request.Length);
+				using (System.Net.HttpWebResponse resp = (System.Net.HttpWebResponse)web.GetResponse())
+				using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
+				{
+					resp.GetResponseStream().CopyTo(ms);
+					reply = ms.ToArray();
+				}
+			}
+			catch (System.Net.WebException ex)
+			{
+				System.Net.HttpWebResponse resp = ex.Response as System.Net.HttpWebResponse;
+				return resp == null ? -1 : (int)resp.StatusCode;
+			}
+			serverResult = (short)new Org.BouncyCastle.Ocsp.OcspResp(reply).Status;
+			return 0;
+		}
 	}
 }
 
