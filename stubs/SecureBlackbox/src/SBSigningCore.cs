@@ -1,7 +1,10 @@
 // Stand-in for SecureBlackbox for .NET: the CMS/CAdES, CRL, OCSP, certificate validator, PDF and distributed
-// cryptography (SBDC*) classes that 041's signing core names. Only the members the code calls. A CMS/CAdES
-// signature is read on .NET's SignedCms (SBCMSMessage.cs), an OCSP response read and checked with BouncyCastle;
-// members that no job of this issue runs through throw NotSupportedException("not in the SecureBlackbox stand-in"). No licensing: nothing here checks a key.
+// cryptography (SBDC*) classes that 041's signing core names. Only the members the code calls. Real work: a CMS/CAdES
+// signature is read on .NET's SignedCms (SBCMSMessage.cs); CRLs (TElCertificateRevocationList) and OCSP responses
+// are read and their signatures checked with BouncyCastle; TElHTTPOCSPClient asks a responder over HTTP. Members that
+// no job of this issue runs through (CAdES creation/upgrade/validation, SBDC distributed signing, the ASN.1 path
+// processor, RSA hash signing) throw NotSupportedException("not in the SecureBlackbox stand-in").
+// No licensing: nothing here checks a key; the runtime key the code sets is only stored (TSBControlBase).
 using System;
 using System.Linq;
 
