@@ -27,7 +27,14 @@ namespace Telvovio.General.ApplicationInterface
         Success,
         WrongIxsExt,
         WrongLogin,
-        WrongPassword
+        WrongPassword,
+        Ok,
+        Fatal,
+        Accepted,
+        NewNotAccepted,
+        OldNotAccepted,
+        ExternalSubjectNotValid,
+        ExternalUserNotValid
     }
 
     #region GAibLog

@@ -25,6 +25,7 @@ namespace Telvovio.Support.Database
 			MSSQL = 2,
 			SQLite = 3,
 			ADTengine = 4,
+			Postgres = 5,
 			// Other names that 027 uses; the Firebird/FB branch of its SQL builders writes Informix SQL
 			// (SELECT FIRST n, CURRENT), the dialect that the other branches translate from.
 			Firebird = Informix,

@@ -46,6 +46,11 @@ namespace Telvovio.General {
     }
 
     public static class GPasswordSecretExtensions {
+        /// <summary>True for no secret or a secret without text.</summary>
+        public static bool IsNullOrEmpty(this IPasswordSecret a_secret) {
+            return a_secret == null || string.IsNullOrEmpty(a_secret.Secret);
+        }
+
         /// <summary>
         /// SHA-256 of the secret text (UTF-8) as upper-case hex, so that two secrets can be
         /// compared or named in a log without the text; null for a null secret.

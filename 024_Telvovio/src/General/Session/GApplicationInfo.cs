@@ -14,6 +14,15 @@ namespace Telvovio.General {
             Verze = new GInt32();
             SubVerze = new GInt32();
             Revize = new GString();
+            VerzeDbMin = new GInt32();
+            SubVerzeDbMin = new GInt32();
+            RevizeAdzMin = new GInt32();
+            VerzeDbMin2 = new GInt32();
+            SubVerzeDbMin2 = new GInt32();
+            RevizeAdzMin2 = new GInt32();
+            DependantModules = new GString();
+            DependantRevisions = new GString();
+            LoadDatabaseConfiguration = new GBoolean();
         }
 
         public GApplicationInfo(IGApplicationInfo source) : this() {
@@ -23,12 +32,39 @@ namespace Telvovio.General {
             Verze = source.Verze;
             SubVerze = source.SubVerze;
             Revize = source.Revize;
+            VerzeDbMin = source.VerzeDbMin;
+            SubVerzeDbMin = source.SubVerzeDbMin;
+            RevizeAdzMin = source.RevizeAdzMin;
+            VerzeDbMin2 = source.VerzeDbMin2;
+            SubVerzeDbMin2 = source.SubVerzeDbMin2;
+            RevizeAdzMin2 = source.RevizeAdzMin2;
+            DependantModules = source.DependantModules;
+            DependantRevisions = source.DependantRevisions;
+            LoadDatabaseConfiguration = source.LoadDatabaseConfiguration;
+            UseConnectPool = source.UseConnectPool;
+            TestVerzeDb = source.TestVerzeDb;
         }
 
         public GString Faze { get; set; }
         public GInt32 Verze { get; set; }
         public GInt32 SubVerze { get; set; }
         public GString Revize { get; set; }
+        public GInt32 VerzeDbMin { get; set; }
+        public GInt32 SubVerzeDbMin { get; set; }
+        public GInt32 RevizeAdzMin { get; set; }
+        public GInt32 VerzeDbMin2 { get; set; }
+        public GInt32 SubVerzeDbMin2 { get; set; }
+        public GInt32 RevizeAdzMin2 { get; set; }
+        public GString DependantModules { get; set; }
+        public GString DependantRevisions { get; set; }
+        public GBoolean LoadDatabaseConfiguration { get; set; }
+        public bool UseConnectPool { get; set; }
+        public bool TestVerzeDb { get; set; }
+
+        /// <summary>A new empty application identification.</summary>
+        public static GApplicationInfo DefaultInstance {
+            get { return new GApplicationInfo(); }
+        }
 
         XmlNode IGApplicationInfo.ToXml() {
             XmlElement root = GSessionXml.CreateRoot(SerializationName);
@@ -36,6 +72,17 @@ namespace Telvovio.General {
             GSessionXml.Write(root, "Verze", Verze);
             GSessionXml.Write(root, "SubVerze", SubVerze);
             GSessionXml.Write(root, "Revize", Revize);
+            GSessionXml.Write(root, "VerzeDbMin", VerzeDbMin);
+            GSessionXml.Write(root, "SubVerzeDbMin", SubVerzeDbMin);
+            GSessionXml.Write(root, "RevizeAdzMin", RevizeAdzMin);
+            GSessionXml.Write(root, "VerzeDbMin2", VerzeDbMin2);
+            GSessionXml.Write(root, "SubVerzeDbMin2", SubVerzeDbMin2);
+            GSessionXml.Write(root, "RevizeAdzMin2", RevizeAdzMin2);
+            GSessionXml.Write(root, "DependantModules", DependantModules);
+            GSessionXml.Write(root, "DependantRevisions", DependantRevisions);
+            GSessionXml.Write(root, "LoadDatabaseConfiguration", LoadDatabaseConfiguration);
+            GSessionXml.WriteText(root, "UseConnectPool", XmlConvert.ToString(UseConnectPool));
+            GSessionXml.WriteText(root, "TestVerzeDb", XmlConvert.ToString(TestVerzeDb));
             return root;
         }
 
@@ -44,6 +91,17 @@ namespace Telvovio.General {
             Verze = GSessionXml.ReadInt32(node, "Verze");
             SubVerze = GSessionXml.ReadInt32(node, "SubVerze");
             Revize = GSessionXml.ReadString(node, "Revize");
+            VerzeDbMin = GSessionXml.ReadInt32(node, "VerzeDbMin");
+            SubVerzeDbMin = GSessionXml.ReadInt32(node, "SubVerzeDbMin");
+            RevizeAdzMin = GSessionXml.ReadInt32(node, "RevizeAdzMin");
+            VerzeDbMin2 = GSessionXml.ReadInt32(node, "VerzeDbMin2");
+            SubVerzeDbMin2 = GSessionXml.ReadInt32(node, "SubVerzeDbMin2");
+            RevizeAdzMin2 = GSessionXml.ReadInt32(node, "RevizeAdzMin2");
+            DependantModules = GSessionXml.ReadString(node, "DependantModules");
+            DependantRevisions = GSessionXml.ReadString(node, "DependantRevisions");
+            LoadDatabaseConfiguration = GSessionXml.ReadBoolean(node, "LoadDatabaseConfiguration");
+            UseConnectPool = GSessionXml.ReadBool(node, "UseConnectPool");
+            TestVerzeDb = GSessionXml.ReadBool(node, "TestVerzeDb");
         }
     }
 }

@@ -80,6 +80,15 @@ namespace Telvovio.General {
             NazevUsr = new GString();
             LogPorCisloNad = new GInt32();
             IxsLpcNad = new GString();
+            IxsTre = new GString();
+            TotpKey = new GString();
+            LockTimeout = new GInt32();
+            CommandTimeout = new GInt32();
+            PrizVyvoj = new GInt16();
+            ZkratkaSu = new GString();
+            IxsExuLogin = new GString();
+            IxsExuPrev = new GString();
+            IxsPrevExu = new GString();
         }
 
         public GSessionInfo(IGSessionInfo source) : this() {
@@ -154,6 +163,15 @@ namespace Telvovio.General {
             NazevUsr = source.NazevUsr;
             LogPorCisloNad = source.LogPorCisloNad;
             IxsLpcNad = source.IxsLpcNad;
+            IxsTre = source.IxsTre;
+            TotpKey = source.TotpKey;
+            LockTimeout = source.LockTimeout;
+            CommandTimeout = source.CommandTimeout;
+            PrizVyvoj = source.PrizVyvoj;
+            ZkratkaSu = source.ZkratkaSu;
+            IxsExuLogin = source.IxsExuLogin;
+            IxsExuPrev = source.IxsExuPrev;
+            IxsPrevExu = source.IxsPrevExu;
         }
 
         public GInt32 ErrCode { get; set; }
@@ -225,6 +243,24 @@ namespace Telvovio.General {
         public GString NazevUsr { get; set; }
         public GInt32 LogPorCisloNad { get; set; }
         public GString IxsLpcNad { get; set; }
+        public GString IxsTre { get; set; }
+        public GString TotpKey { get; set; }
+        public GInt32 LockTimeout { get; set; }
+        public GInt32 CommandTimeout { get; set; }
+        public GInt16 PrizVyvoj { get; set; }
+        public GString ZkratkaSu { get; set; }
+        public GString IxsExuLogin { get; set; }
+        public GString IxsExuPrev { get; set; }
+        public GString IxsPrevExu { get; set; }
+
+        public bool IsLogPorCislo {
+            get { return LogPorCislo != null && !LogPorCislo.IsNull && LogPorCislo.BaseValue > 0; }
+        }
+
+        /// <summary>A new empty session (no login) for a context not yet signed in.</summary>
+        public static GSessionInfo DefaultInstance {
+            get { return new GSessionInfo(); }
+        }
 
         XmlNode IGSessionInfo.ToXml() {
             XmlElement root = GSessionXml.CreateRoot(SerializationName);
@@ -297,6 +333,15 @@ namespace Telvovio.General {
             GSessionXml.Write(root, "NazevUsr", NazevUsr);
             GSessionXml.Write(root, "LogPorCisloNad", LogPorCisloNad);
             GSessionXml.Write(root, "IxsLpcNad", IxsLpcNad);
+            GSessionXml.Write(root, "IxsTre", IxsTre);
+            GSessionXml.Write(root, "TotpKey", TotpKey);
+            GSessionXml.Write(root, "LockTimeout", LockTimeout);
+            GSessionXml.Write(root, "CommandTimeout", CommandTimeout);
+            GSessionXml.Write(root, "PrizVyvoj", PrizVyvoj);
+            GSessionXml.Write(root, "ZkratkaSu", ZkratkaSu);
+            GSessionXml.Write(root, "IxsExuLogin", IxsExuLogin);
+            GSessionXml.Write(root, "IxsExuPrev", IxsExuPrev);
+            GSessionXml.Write(root, "IxsPrevExu", IxsPrevExu);
             return root;
         }
 
@@ -370,6 +415,15 @@ namespace Telvovio.General {
             NazevUsr = GSessionXml.ReadString(node, "NazevUsr");
             LogPorCisloNad = GSessionXml.ReadInt32(node, "LogPorCisloNad");
             IxsLpcNad = GSessionXml.ReadString(node, "IxsLpcNad");
+            IxsTre = GSessionXml.ReadString(node, "IxsTre");
+            TotpKey = GSessionXml.ReadString(node, "TotpKey");
+            LockTimeout = GSessionXml.ReadInt32(node, "LockTimeout");
+            CommandTimeout = GSessionXml.ReadInt32(node, "CommandTimeout");
+            PrizVyvoj = GSessionXml.ReadInt16(node, "PrizVyvoj");
+            ZkratkaSu = GSessionXml.ReadString(node, "ZkratkaSu");
+            IxsExuLogin = GSessionXml.ReadString(node, "IxsExuLogin");
+            IxsExuPrev = GSessionXml.ReadString(node, "IxsExuPrev");
+            IxsPrevExu = GSessionXml.ReadString(node, "IxsPrevExu");
         }
     }
 }

@@ -56,6 +56,15 @@ namespace Telvovio.General {
                 s => DateTime.ParseExact(s, GDateTime.XmlFormat, CultureInfo.InvariantCulture)));
         }
 
+        public static GBoolean ReadBoolean(XmlNode node, string name) {
+            return GBoolean.Parse(ReadInvariant(node, name, s => XmlConvert.ToBoolean(s.Trim())));
+        }
+
+        public static bool ReadBool(XmlNode node, string name) {
+            string text = Read(node, name);
+            return !string.IsNullOrWhiteSpace(text) && XmlConvert.ToBoolean(text.Trim());
+        }
+
         private static object ReadInvariant<T>(XmlNode node, string name, Func<string, T> parse) {
             string text = Read(node, name);
             if (text == null || text.Trim().Length == 0)

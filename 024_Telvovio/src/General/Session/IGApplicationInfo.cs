@@ -10,6 +10,17 @@ namespace Telvovio.General {
         GInt32 Verze { get; set; }
         GInt32 SubVerze { get; set; }
         GString Revize { get; set; }
+        GInt32 VerzeDbMin { get; set; }
+        GInt32 SubVerzeDbMin { get; set; }
+        GInt32 RevizeAdzMin { get; set; }
+        GInt32 VerzeDbMin2 { get; set; }
+        GInt32 SubVerzeDbMin2 { get; set; }
+        GInt32 RevizeAdzMin2 { get; set; }
+        GString DependantModules { get; set; }
+        GString DependantRevisions { get; set; }
+        GBoolean LoadDatabaseConfiguration { get; set; }
+        bool UseConnectPool { get; set; }
+        bool TestVerzeDb { get; set; }
 
         XmlNode ToXml();
         void ParseXml(XmlNode node);

@@ -14,6 +14,26 @@ namespace Telvovio.General {
         GCommon.ProviderType ProviderType { get; set; }
         bool UseUnicode { get; set; }
         bool IsAzure { get; set; }
+        GCommon.AuthenticationType AuthenticationType { get; set; }
+        GString Password { get; set; }
+        GString PasswordDb { get; set; }
+        IPasswordSecret SecurePassword { get; set; }
+        IPasswordSecret SecurePasswordDb { get; set; }
+        GString PasswordHash { get; set; }
+        GString LoginDb { get; set; }
+        GString LoginWin { get; set; }
+        GString LoginToken { get; set; }
+        bool LoginAsDBA { get; set; }
+        GString Database { get; set; }
+        GString DataSource { get; set; }
+        GString ProviderName { get; set; }
+        GInt16 Rezim { get; set; }
+        GString IxsIns { get; set; }
+        GString IxsZmp { get; set; }
+        GString IxsExu { get; set; }
+        GString RequestId { get; set; }
+        GString VerifExu { get; set; }
+        IGTicket Ticket { get; set; }
 
         XmlNode ToXml();
         void ParseXml(XmlNode node);

@@ -77,6 +77,17 @@ namespace Telvovio.General {
         GString NazevUsr { get; set; }
         GInt32 LogPorCisloNad { get; set; }
         GString IxsLpcNad { get; set; }
+        GString IxsTre { get; set; }
+        GString TotpKey { get; set; }
+        GInt32 LockTimeout { get; set; }
+        GInt32 CommandTimeout { get; set; }
+        GInt16 PrizVyvoj { get; set; }
+        GString ZkratkaSu { get; set; }
+        GString IxsExuLogin { get; set; }
+        GString IxsExuPrev { get; set; }
+        GString IxsPrevExu { get; set; }
+        /// <summary>True when the session has a login serial number (LogPorCislo above zero).</summary>
+        bool IsLogPorCislo { get; }
 
         XmlNode ToXml();
         void ParseXml(XmlNode node);
