@@ -1,0 +1,35 @@
+namespace Telvovio.Support.Mail
+{
+	/// <summary>
+	/// Kinds of the parts and header values of a mail built by GMimeBuilder.
+	/// </summary>
+	public static class GCommon
+	{
+		/// <summary>Text is the body of the mail, Attachment a named file.</summary>
+		public enum PartType
+		{
+			Text,
+			Attachment
+		}
+
+		public enum ContentTypeEnum
+		{
+			Plain,
+			Html
+		}
+
+		public enum ContentTransferEncodingEnum
+		{
+			QuotedPrintable,
+			Base64,
+			SevenBit
+		}
+
+		public enum MailPriorityEnum
+		{
+			Low,
+			Normal,
+			Hight
+		}
+	}
+}
