@@ -15,7 +15,7 @@ using Telvovio.General.ApplicationServer.O2;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.GDBCommon;
+using static Telvovio.Support.Database.GDBCommon;
 using Telvovio.App.Core;
 using Telvovio.App.Server;
 using Telvovio.Ginis.DbModel;
