@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Linq;
 using System.Xml;
 
 namespace Telvovio.General {
@@ -23,6 +26,36 @@ namespace Telvovio.General {
             Verze = source.Verze;
             SubVerze = source.SubVerze;
             Revize = source.Revize;
+        }
+
+        /// <summary>
+        /// Application info of a hosted application (a web service site): the phase and revision
+        /// from the revision marker "&lt;faze&gt;.tst" in the application's folder (the first one by
+        /// name), the version and subversion from the assembly of the application object.
+        /// </summary>
+        public GApplicationInfo(object application, string applicationPath) : this() {
+            if (application != null) {
+                Version version = application.GetType().Assembly.GetName().Version;
+                Verze.DbValue = version.Major;
+                SubVerze.DbValue = version.Minor;
+            }
+            if (!string.IsNullOrEmpty(applicationPath) && Directory.Exists(applicationPath)) {
+                string tstFile = Directory.GetFiles(applicationPath, "*.tst").OrderBy(f => f, StringComparer.OrdinalIgnoreCase).FirstOrDefault();
+                if (tstFile != null) {
+                    GRevize revize = new GRevize(GetRevizeFromTstFile(tstFile));
+                    Faze.DbValue = revize.Faze.Length > 0 ? revize.Faze : Path.GetFileNameWithoutExtension(tstFile);
+                    Revize.DbValue = revize.Revize;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The revision written in a revision marker file: the text after the last '=' of its first
+        /// "revize=" line, or an empty string when it has none.
+        /// </summary>
+        protected string GetRevizeFromTstFile(string tstFile) {
+            string line = File.ReadAllLines(tstFile).FirstOrDefault(l => l.StartsWith("revize="));
+            return line == null ? string.Empty : line.Split('=').Last().Trim();
         }
 
         public GString Faze { get; set; }

@@ -15,6 +15,16 @@ namespace Telvovio.General {
             Profile = new GString();
             User = new GString();
             CompName = new GString();
+            Password = new GString();
+            Rezim = new GInt32();
+            LoginWin = new GString();
+            IxsIns = new GString();
+            IxsZmp = new GString();
+            Database = new GString();
+            DataSource = new GString();
+            LoginDb = new GString();
+            PasswordDb = new GString();
+            ProviderName = string.Empty;
         }
 
         public GLoginInfo(IGLoginInfo source) : this() {
@@ -27,9 +37,19 @@ namespace Telvovio.General {
             ProviderType = source.ProviderType;
             UseUnicode = source.UseUnicode;
             IsAzure = source.IsAzure;
-            GLoginInfo login = source as GLoginInfo;
-            if (login != null)
-                Ticket = login.Ticket;
+            Password = source.Password;
+            Rezim = source.Rezim;
+            LoginWin = source.LoginWin;
+            IxsIns = source.IxsIns;
+            IxsZmp = source.IxsZmp;
+            LoginAsDBA = source.LoginAsDBA;
+            Database = source.Database;
+            DataSource = source.DataSource;
+            LoginDb = source.LoginDb;
+            PasswordDb = source.PasswordDb;
+            AuthenticationType = source.AuthenticationType;
+            ProviderName = source.ProviderName;
+            Ticket = source.Ticket;
         }
 
         public GString Profile { get; set; }
@@ -39,6 +59,19 @@ namespace Telvovio.General {
         public GCommon.ProviderType ProviderType { get; set; }
         public bool UseUnicode { get; set; }
         public bool IsAzure { get; set; }
+        public GString Password { get; set; }
+        /// <summary>Operating mode of the sign-in (<see cref="GCommon.OperatingMode"/>).</summary>
+        public GInt32 Rezim { get; set; }
+        public GString LoginWin { get; set; }
+        public GString IxsIns { get; set; }
+        public GString IxsZmp { get; set; }
+        public bool LoginAsDBA { get; set; }
+        public GString Database { get; set; }
+        public GString DataSource { get; set; }
+        public GString LoginDb { get; set; }
+        public GString PasswordDb { get; set; }
+        public GCommon.AuthenticationType AuthenticationType { get; set; }
+        public string ProviderName { get; set; }
 
         /// <summary>Ticket issued by the authorization service for this sign-in (not part of the XML form).</summary>
         public IGTicket Ticket { get; set; }
@@ -52,6 +85,19 @@ namespace Telvovio.General {
             GSessionXml.WriteText(root, "ProviderType", GCommon.GetProviderType(ProviderType));
             GSessionXml.WriteText(root, "UseUnicode", XmlConvert.ToString(UseUnicode));
             GSessionXml.WriteText(root, "IsAzure", XmlConvert.ToString(IsAzure));
+            GSessionXml.Write(root, "Password", Password);
+            GSessionXml.Write(root, "Rezim", Rezim);
+            GSessionXml.Write(root, "LoginWin", LoginWin);
+            GSessionXml.Write(root, "IxsIns", IxsIns);
+            GSessionXml.Write(root, "IxsZmp", IxsZmp);
+            GSessionXml.WriteText(root, "LoginAsDBA", XmlConvert.ToString(LoginAsDBA));
+            GSessionXml.Write(root, "Database", Database);
+            GSessionXml.Write(root, "DataSource", DataSource);
+            GSessionXml.Write(root, "LoginDb", LoginDb);
+            GSessionXml.Write(root, "PasswordDb", PasswordDb);
+            GSessionXml.WriteText(root, "AuthenticationType", GCommon.GetAuthenticationTypeText(AuthenticationType));
+            if (!string.IsNullOrEmpty(ProviderName))
+                GSessionXml.WriteText(root, "ProviderName", ProviderName);
             return root;
         }
 
@@ -63,6 +109,18 @@ namespace Telvovio.General {
             ProviderType = GCommon.GetProviderType(GSessionXml.Read(node, "ProviderType"));
             UseUnicode = ReadBool(node, "UseUnicode");
             IsAzure = ReadBool(node, "IsAzure");
+            Password = GSessionXml.ReadString(node, "Password");
+            Rezim = GSessionXml.ReadInt32(node, "Rezim");
+            LoginWin = GSessionXml.ReadString(node, "LoginWin");
+            IxsIns = GSessionXml.ReadString(node, "IxsIns");
+            IxsZmp = GSessionXml.ReadString(node, "IxsZmp");
+            LoginAsDBA = ReadBool(node, "LoginAsDBA");
+            Database = GSessionXml.ReadString(node, "Database");
+            DataSource = GSessionXml.ReadString(node, "DataSource");
+            LoginDb = GSessionXml.ReadString(node, "LoginDb");
+            PasswordDb = GSessionXml.ReadString(node, "PasswordDb");
+            AuthenticationType = GCommon.GetAuthenticationType(GSessionXml.Read(node, "AuthenticationType"));
+            ProviderName = GSessionXml.Read(node, "ProviderName") ?? string.Empty;
         }
 
         private static bool ReadBool(XmlNode node, string name) {

@@ -14,6 +14,19 @@ namespace Telvovio.General {
         GCommon.ProviderType ProviderType { get; set; }
         bool UseUnicode { get; set; }
         bool IsAzure { get; set; }
+        GString Password { get; set; }
+        GInt32 Rezim { get; set; }
+        GString LoginWin { get; set; }
+        GString IxsIns { get; set; }
+        GString IxsZmp { get; set; }
+        bool LoginAsDBA { get; set; }
+        GString Database { get; set; }
+        GString DataSource { get; set; }
+        GString LoginDb { get; set; }
+        GString PasswordDb { get; set; }
+        GCommon.AuthenticationType AuthenticationType { get; set; }
+        string ProviderName { get; set; }
+        IGTicket Ticket { get; set; }
 
         XmlNode ToXml();
         void ParseXml(XmlNode node);

@@ -6,6 +6,10 @@ namespace Telvovio.General {
     /// which it travels (SOAP header, asynchronous task context).
     /// </summary>
     public interface IGTicket {
+        GString Licence { get; set; }
+        GInt32 LogPorCislo { get; set; }
+        GDateTime DatumPrihlaseni { get; set; }
+
         XmlNode ToXml();
         void ParseXml(XmlNode node);
     }

@@ -159,6 +159,9 @@ namespace Microsoft.Web.Services3.Security
 
         public SecurityElementCollection Elements { get; } = new SecurityElementCollection();
 
+        /// <summary>The wsu:Timestamp of the header (created now, expiring after TtlInSeconds).</summary>
+        public Utility.Timestamp Timestamp { get; } = new Utility.Timestamp();
+
         internal static string EnsureId(XmlElement element)
         {
             string id = element.GetAttribute("Id", WsuNamespace);
@@ -190,6 +193,7 @@ namespace Microsoft.Web.Services3.Security
             if (mustUnderstand)
                 header.SetAttribute("mustUnderstand", SoapEnvelope.SoapNamespace, "1");
             envelope.EnsureHeader().AppendChild(header);
+            header.AppendChild(Timestamp.GetXml(envelope));
             foreach (SecurityToken token in Tokens)
                 header.AppendChild(token.GetXml(envelope));
             foreach (ISecurityElement element in Elements)
@@ -281,6 +285,32 @@ namespace Microsoft.Web.Services3.Security
             }
             ValidateMessageSecurity(envelope, security);
             return SoapFilterResult.Continue;
+        }
+    }
+}
+
+namespace Microsoft.Web.Services3.Security.Utility
+{
+    /// <summary>wsu:Timestamp of a Security header: Created and Expires (Created + TtlInSeconds; 0: no Expires).</summary>
+    public class Timestamp
+    {
+        public long TtlInSeconds { get; set; } = 300;
+
+        internal XmlElement GetXml(XmlDocument document)
+        {
+            DateTime created = DateTime.UtcNow;
+            XmlElement timestamp = document.CreateElement("wsu", "Timestamp", Security.WsuNamespace);
+            Security.EnsureId(timestamp);
+            XmlElement element = document.CreateElement("wsu", "Created", Security.WsuNamespace);
+            element.InnerText = XmlConvert.ToString(created, "yyyy-MM-ddTHH:mm:ssZ");
+            timestamp.AppendChild(element);
+            if (TtlInSeconds > 0)
+            {
+                element = document.CreateElement("wsu", "Expires", Security.WsuNamespace);
+                element.InnerText = XmlConvert.ToString(created.AddSeconds(TtlInSeconds), "yyyy-MM-ddTHH:mm:ssZ");
+                timestamp.AppendChild(element);
+            }
+            return timestamp;
         }
     }
 }
