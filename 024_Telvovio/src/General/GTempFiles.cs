@@ -5,9 +5,9 @@ namespace Telvovio.General {
     /// Temporary files of the application.
     /// </summary>
     public static partial class GTempFiles {
-        /// <summary>The temporary folder of the user (created when missing).</summary>
+        /// <summary>The temporary folder set by SetTempDirectory, else that of the user (created when missing).</summary>
         public static string GetTempDirectory() {
-            string path = Path.GetTempPath();
+            string path = s_tempDirectory ?? Path.GetTempPath();
             Directory.CreateDirectory(path);
             return path;
         }

@@ -14,7 +14,7 @@ namespace Telvovio.General {
     /// with the arguments. Where the resources hold no such text, the plain text
     /// "#number: arg1; arg2" is given, so that the number and the arguments still show.
     /// </summary>
-    public static class GResources {
+    public static partial class GResources {
         private static readonly ConcurrentDictionary<Assembly, ResourceManager[]> s_managers = new ConcurrentDictionary<Assembly, ResourceManager[]>();
 
         [MethodImpl(MethodImplOptions.NoInlining)]

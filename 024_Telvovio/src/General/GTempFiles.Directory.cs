@@ -1,0 +1,31 @@
+using System.IO;
+
+namespace Telvovio.General {
+    /// <summary>
+    /// The folder of the temporary files and deleting them.
+    /// </summary>
+    public static partial class GTempFiles {
+        private static volatile string s_tempDirectory;
+
+        /// <summary>
+        /// Sets the folder of the temporary files of the process; an empty one goes back to that of the user.
+        /// </summary>
+        public static void SetTempDirectory(string directory) {
+            s_tempDirectory = string.IsNullOrWhiteSpace(directory) ? null : directory;
+        }
+
+        /// <summary>Deletes the temporary file when it exists; a file that cannot be deleted stays.</summary>
+        public static void DeleteTempFile(string path) {
+            if (string.IsNullOrEmpty(path)) {
+                return;
+            }
+            try {
+                if (File.Exists(path)) {
+                    File.Delete(path);
+                }
+            } catch (IOException) {
+            } catch (System.UnauthorizedAccessException) {
+            }
+        }
+    }
+}
