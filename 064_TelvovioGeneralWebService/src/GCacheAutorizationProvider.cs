@@ -9,7 +9,7 @@ namespace Telvovio.General.WebService
   /// <summary>
   /// Provides cache authorization for GIntegrationWeb.
   /// </summary>
-  internal class GCacheAutorizationProvider : IGObject, IGAuthorizationProvider
+  internal partial class GCacheAutorizationProvider : IGObject, IGAuthorizationProvider
   {
 		#region Private Members
 		/// <summary>
@@ -386,7 +386,7 @@ namespace Telvovio.General.WebService
     /// <param name="profileName">Profile name.</param>
     public void WakeUp(string profileName)
     {
-      AuthorizationProvider.WakeUp(profileName);
+      AuthorizationProvider.WakeUp(profileName, out _, out _);
     }
 
     /// <summary>

@@ -1196,12 +1196,12 @@ namespace Telvovio.General.WebService
 
     private void SaveHttpRequestToAzureStorage(string archiveName)
     {
-      Telvovio.General.ApplicationClient.GTempFile oTempFile = null;
+      Telvovio.General.GTempFile oTempFile = null;
 
       try
       {
-        Telvovio.General.ApplicationClient.GTempFiles.SetTempDirectory(Configuration.GetParameter(GApplicationCommon.TempPath));
-        oTempFile = new Telvovio.General.ApplicationClient.GTempFile();
+        Telvovio.General.GTempFiles.SetTempDirectory(Configuration.GetParameter(GApplicationCommon.TempPath));
+        oTempFile = new Telvovio.General.GTempFile();
         HttpContext.Current.Request.SaveAs(oTempFile.Path, true);
         GetAzureStorageContainer().GetBlockBlobReference(archiveName).UploadFromFile(oTempFile.Path);
       }
@@ -1213,7 +1213,7 @@ namespace Telvovio.General.WebService
       {
         // The temporary copy of the request is deleted whether or not the upload succeeds.
         if (oTempFile != null)
-          Telvovio.General.ApplicationClient.GTempFiles.DeleteTempFile(oTempFile.Path);
+          Telvovio.General.GTempFiles.DeleteTempFile(oTempFile.Path);
       }
     }
     #endregion Azure Storage..
@@ -1866,12 +1866,12 @@ namespace Telvovio.General.WebService
       return sResult;
     }
 
-    public void LogWebServiceBegin(string methodName, int requestRows, string note)
+    public void LogWebServiceBegin(string methodName, int requestRows, string note = null)
     {
       WebServiceServerLogic.LogWebServiceBegin(methodName, ArchiveKey, requestRows, note);
     }
 
-    public void LogWebServiceEnd(string methodName, int responseRows, string note)
+    public void LogWebServiceEnd(string methodName, int responseRows, string note = null)
     {
       WebServiceServerLogic.LogWebServiceEnd(methodName, ArchiveKey, responseRows, note);
     }
