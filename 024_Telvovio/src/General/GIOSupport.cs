@@ -29,5 +29,25 @@ namespace Telvovio.General {
         public static byte[] FileToBytes(string path) {
             return File.ReadAllBytes(path);
         }
+
+        /// <summary>Copies the stream from its position to its end into the file, replacing it.</summary>
+        public static void StreamToFile(Stream stream, string path) {
+            StreamToFile(stream, path, true);
+        }
+
+        /// <summary>
+        /// Copies the stream from its position to its end into the file. An existing file is replaced when
+        /// overwrite is true; otherwise an IOException is thrown.
+        /// </summary>
+        public static void StreamToFile(Stream stream, string path, bool overwrite) {
+            using (FileStream fs = new FileStream(path, overwrite ? FileMode.Create : FileMode.CreateNew, FileAccess.Write)) {
+                stream.CopyTo(fs);
+            }
+        }
+
+        /// <summary>Copies the source stream from its position to its end into the target stream.</summary>
+        public static void CopyStream(Stream source, Stream target) {
+            source.CopyTo(target);
+        }
     }
 }
