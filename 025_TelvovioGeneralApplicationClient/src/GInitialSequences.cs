@@ -145,13 +145,13 @@ namespace Telvovio.General.ApplicationClient
   public class GNotifyUser
   {
     [GTypeScriptAttribute(Type = "number")]
-    public readonly Telvovio.General.ApplicationInterface.GInfoStateEnum State;
+    public readonly Telvovio.General.ApplicationClient.GInfoStateEnum State;
     public readonly string Message;
 
     /// <summary>
     /// A null or whitespace message is rejected, so a notification always carries text.
     /// </summary>
-    public GNotifyUser(string message, Telvovio.General.ApplicationInterface.GInfoStateEnum state = Telvovio.General.ApplicationInterface.GInfoStateEnum.info)
+    public GNotifyUser(string message, Telvovio.General.ApplicationClient.GInfoStateEnum state = Telvovio.General.ApplicationClient.GInfoStateEnum.info)
     {
       if (string.IsNullOrWhiteSpace(message))
         throw new GException(31400002, 31400006, GThisAssembly.Assembly);
@@ -302,10 +302,10 @@ namespace Telvovio.General.ApplicationClient
         // flags false.
         switch (GLoginUtilsStatic.GetPovoleniPraceSInternimUzivatelem(gc))
         {
-          case GPovoleniPraceSInternimUzivatelem.Povoleno:
+          case GPovoleniPraceSInternimUzivatelem.PouzePrihlaseni:
             IsInternalLoginAllowed = true;
             break;
-          case GPovoleniPraceSInternimUzivatelem.PovolenoSRegistraci:
+          case GPovoleniPraceSInternimUzivatelem.RegistraceAPrihlaseni:
             IsInternalLoginAllowed = true;
             IsRegistrationAllowed = true;
             break;

@@ -37,19 +37,19 @@ namespace Telvovio.General.ApplicationClient
                 // ignore unavailable database params (depending on the app faze).
             }
 
-            GPovoleniPraceSInternimUzivatelem result = GPovoleniPraceSInternimUzivatelem.NeniPovolena;
+            GPovoleniPraceSInternimUzivatelem result = GPovoleniPraceSInternimUzivatelem.Zakazano;
 
             // Both flags default to true, so with neither set the result is Povolena;
             // allow-register is only checked when allow-internal-login is true.
             if (configuration.GetParameter("Public-login-allow-internal-login", true))
             {
                 Log.Debug("GLoginUtilsStatic:GetPovoleniPraceSInternimUzivatelem - Public-login-allow-internal-login");
-                result = GPovoleniPraceSInternimUzivatelem.PouzeInterni;
+                result = GPovoleniPraceSInternimUzivatelem.PouzePrihlaseni;
 
                 if (configuration.GetParameter("Public-login-allow-register", true))
                 {
                     Log.Debug("GLoginUtilsStatic:GetPovoleniPraceSInternimUzivatelem - Public-login-allow-register");
-                    result = GPovoleniPraceSInternimUzivatelem.Povolena;
+                    result = GPovoleniPraceSInternimUzivatelem.RegistraceAPrihlaseni;
                 }
             }
 
@@ -59,7 +59,7 @@ namespace Telvovio.General.ApplicationClient
 
         public static bool IsPublicUserRegistrationAllowed(IGConfiguration configuration)
         {
-            return GetPovoleniPraceSInternimUzivatelem(configuration) == GPovoleniPraceSInternimUzivatelem.Povolena;
+            return GetPovoleniPraceSInternimUzivatelem(configuration) == GPovoleniPraceSInternimUzivatelem.RegistraceAPrihlaseni;
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace Telvovio.General.ApplicationClient
 		/// The parameters of the process kept beside it (OnSaveContext); the kept ones are loaded
 		/// back by OnLoadContext, else the process starts with empty ones.
 		/// </summary>
-		protected GParams Context
+		public GParams Context
 		{
 			get { return m_oContext ?? (m_oContext = OnLoadContext() ?? new GParams()); }
 		}

@@ -14,6 +14,17 @@ namespace Telvovio.General.ApplicationClient
         Success,
         Error,
         NeedMoreInfo,
-        Notice
+        Notice,
+        /// <summary>
+        /// Names the callers use: a step that went through (NoError), one that asks the user
+        /// (RequiresUser, InsertUserInput, WaitForUserDecision) and one that ends the sequence
+        /// and the process (ProcessEnded, Stop).
+        /// </summary>
+        NoError = Success,
+        RequiresUser = NeedMoreInfo,
+        InsertUserInput = NeedMoreInfo,
+        WaitForUserDecision = NeedMoreInfo,
+        ProcessEnded = Notice + 1,
+        Stop = ProcessEnded
     }
 }

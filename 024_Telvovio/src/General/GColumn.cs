@@ -1,0 +1,165 @@
+using System;
+
+namespace Telvovio.General
+{
+    /// <summary>
+    /// Horizontal alignment of the values in a grid column.
+    /// </summary>
+    public enum GColumnAlignment
+    {
+        Left = 0,
+        Center = 1,
+        Right = 2
+    }
+
+    /// <summary>
+    /// One column of a grid layout (<see cref="GGridFormat"/>): the data column it shows (ID), its
+    /// header, width, visibility and alignment.
+    /// </summary>
+    [Serializable]
+    public class GColumn : ICloneable
+    {
+        /// <summary>
+        /// Kind of cell the column shows.
+        /// </summary>
+        public enum ColumnTypeEnum
+        {
+            None = 0,
+            Unknown,
+            Text,
+            textOnly,
+            Check,
+            CheckBox,
+            Image,
+            Button,
+            Lookup,
+            Hyperlink,
+            Select,
+            DataColumn,
+            bdFound
+        }
+
+        #region Data Members
+        private ColumnTypeEnum m_eColumnType;
+        private string m_sID;
+        private string m_sTitle;
+        private int m_iWidth;
+        private bool m_bVisible = true;
+        private bool m_bAlwaysVisible;
+        private bool m_bFrozen;
+        private int m_iIndex = -1;
+        private GColumnAlignment m_eAlignment = GColumnAlignment.Left;
+        #endregion
+
+        #region Constructors
+        public GColumn(ColumnTypeEnum columnType, string id)
+            : this(columnType, id, id)
+        {
+        }
+
+        public GColumn(ColumnTypeEnum columnType, string id, string title)
+            : this(columnType, id, title, 0)
+        {
+        }
+
+        /// <param name="width">Width in pixels; 0 leaves the width to the grid.</param>
+        public GColumn(ColumnTypeEnum columnType, string id, string title, int width)
+        {
+            if (string.IsNullOrWhiteSpace(id))
+                throw new ArgumentNullException("id");
+            if (width < 0)
+                throw new ArgumentOutOfRangeException("width");
+
+            m_eColumnType = columnType;
+            m_sID = id;
+            m_sTitle = title ?? id;
+            m_iWidth = width;
+        }
+        #endregion
+
+        #region Properties
+        public ColumnTypeEnum ColumnType
+        {
+            get { return m_eColumnType; }
+        }
+
+        /// <summary>
+        /// Name of the data column (or DTO member) the column shows.
+        /// </summary>
+        public string ID
+        {
+            get { return m_sID; }
+            set { m_sID = value; }
+        }
+
+        /// <summary>
+        /// The same as <see cref="ID"/>.
+        /// </summary>
+        public string Name
+        {
+            get { return m_sID; }
+        }
+
+        public string Title
+        {
+            get { return m_sTitle; }
+            set { m_sTitle = value; }
+        }
+
+        public int Width
+        {
+            get { return m_iWidth; }
+            set { m_iWidth = value; }
+        }
+
+        public bool Visible
+        {
+            get { return m_bVisible || m_bAlwaysVisible; }
+            set { m_bVisible = value; }
+        }
+
+        /// <summary>
+        /// The user cannot hide the column.
+        /// </summary>
+        public bool AlwaysVisible
+        {
+            get { return m_bAlwaysVisible; }
+            set { m_bAlwaysVisible = value; }
+        }
+
+        public bool Frozen
+        {
+            get { return m_bFrozen; }
+            set { m_bFrozen = value; }
+        }
+
+        /// <summary>
+        /// Position of the column in its format (set when the format lists it), -1 for a column
+        /// in no format.
+        /// </summary>
+        public int Index
+        {
+            get { return m_iIndex; }
+            set { m_iIndex = value; }
+        }
+
+        public GColumnAlignment Alignment
+        {
+            get { return m_eAlignment; }
+            set { m_eAlignment = value; }
+        }
+        #endregion
+
+        #region Methods
+        public virtual object Clone()
+        {
+            return MemberwiseClone();
+        }
+
+        public override string ToString()
+        {
+            return m_sTitle;
+        }
+        #endregion
+    }
+}
