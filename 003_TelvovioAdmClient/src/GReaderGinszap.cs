@@ -157,10 +157,10 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<Interface.GReaderFilterGinszap>[] GetFilters()
         {
             return new GFilter<Interface.GReaderFilterGinszap>[]{
-                new GFilter<Interface.GReaderFilterGinszap, GString>(Interface.GReaderFilterGinszap.FilterIxsZap, FilterIxsZap),
-                new GFilter<Interface.GReaderFilterGinszap, GInt16>(Interface.GReaderFilterGinszap.FilterKtgZap, FilterKtgZap),
-                new GFilter<Interface.GReaderFilterGinszap, GString>(Interface.GReaderFilterGinszap.FilterNazev, FilterNazev),
-                new GFilter<Interface.GReaderFilterGinszap, GInt16>(Interface.GReaderFilterGinszap.FilterAktivita, FilterAktivita),
+                new GFilter<Interface.GReaderFilterGinszap, GString>(Interface.GReaderFilterGinszap.ixs_zap, FilterIxsZap),
+                new GFilter<Interface.GReaderFilterGinszap, GInt16>(Interface.GReaderFilterGinszap.ktg_zap, FilterKtgZap),
+                new GFilter<Interface.GReaderFilterGinszap, GString>(Interface.GReaderFilterGinszap.nazev, FilterNazev),
+                new GFilter<Interface.GReaderFilterGinszap, GInt16>(Interface.GReaderFilterGinszap.aktivita, FilterAktivita),
             };
         }
 
@@ -295,7 +295,7 @@ namespace Telvovio.Adm.Client
                 return true;
 
             var data = ReadDbDataFiltered(
-                new GFilter<Interface.GReaderFilterGinszap>(Interface.GReaderFilterGinszap.FilterIxsZap, ixs_zap));
+                new GFilter<Interface.GReaderFilterGinszap>(Interface.GReaderFilterGinszap.ixs_zap, ixs_zap));
 
             return SetValidData(data.FirstOrDefault());
         }
