@@ -51,7 +51,7 @@ namespace Telvovio.Eko.Client
                 if (!l_EkoInit.EkoParams.RokPhl.IsBlank())
                     context.Parameters["rok_phl"] = l_EkoInit.EkoParams.RokPhl.ToString();
 
-                return context.ExecuteNextStep(this);
+                return this.ExecuteNextStep(context);
             }
             catch (GException ex)
             {
