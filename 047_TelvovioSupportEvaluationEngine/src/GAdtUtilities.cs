@@ -188,23 +188,6 @@ namespace Telvovio.Support.EvaluationEngine
     }
 
     /// <summary>
-    /// Stand-in for the cover/uncover of hidden strings: the encoding is not known here, so both
-    /// refuse (as 024's GWin32 does).
-    /// </summary>
-    public static class GCover
-    {
-        public static string Cover(string a_text)
-        {
-            throw new NotSupportedException("Cover is not available.");
-        }
-
-        public static string Uncover(string a_text)
-        {
-            throw new NotSupportedException("Uncover is not available.");
-        }
-    }
-
-    /// <summary>
     /// List (DataTable) helpers of the script functions and directory reading.
     /// </summary>
     public static class GFileFunctions
