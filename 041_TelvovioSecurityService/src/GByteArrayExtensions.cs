@@ -1,5 +1,4 @@
-using System;
-using System.Text;
+using Telvovio.Support.Tools;
 
 namespace Telvovio.Security.Service
 {
@@ -11,12 +10,7 @@ namespace Telvovio.Security.Service
         /// </summary>
         public static string ToHexString(this byte[] value)
         {
-            if (value == null)
-                return string.Empty;
-            StringBuilder sb = new StringBuilder(value.Length * 2);
-            foreach (byte b in value)
-                sb.Append(b.ToString("X2"));
-            return sb.ToString();
+            return Asn1Util.ToHexString(value);
         }
     }
 }
