@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.IdentityModel.Tokens;
+using System.IdentityModel.Selectors;
 using System.ServiceModel.Security;
 using System.Xml;
 

@@ -1,4 +1,4 @@
-using Telvovio.General.WcfInterface.Contracts;
+//using Telvovio.General.WcfInterface.Contracts;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -11,7 +11,7 @@ using System.ServiceModel.Security;
 using System.Text;
 using System.Security.Cryptography.X509Certificates;
 using System.Linq;
-using Messages = Telvovio.General.WcfInterface.Messages;
+//using Messages = Telvovio.General.WcfInterface.Messages;
 
 namespace Telvovio.General.WcfInterface
 {

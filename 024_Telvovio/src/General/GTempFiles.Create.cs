@@ -15,5 +15,14 @@ namespace Telvovio.General {
             }
             return path;
         }
+
+        /// <summary>
+        /// Creates a new empty file named prefix + unique part + extension in the folder (the
+        /// temporary folder when none is given) and returns its path; the caller writes it and
+        /// deletes it.
+        /// </summary>
+        public static string CreateTempFile(string directory, string prefix, string extension) {
+            return new GTempFile(directory, prefix, extension, true).Path;
+        }
     }
 }

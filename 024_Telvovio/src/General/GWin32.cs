@@ -20,6 +20,11 @@ namespace Telvovio.General {
             throw new NotSupportedException(NotDecodedMessage);
         }
 
+        /// <summary>Hides a string in the form that F51 unhides (refused in this build).</summary>
+        public string F15(string text) {
+            throw new NotSupportedException(NotDecodedMessage);
+        }
+
         /// <summary>Hides a string (refused in this build).</summary>
         public string Cover(string text) {
             throw new NotSupportedException(NotDecodedMessage);

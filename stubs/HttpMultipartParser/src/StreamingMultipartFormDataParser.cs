@@ -91,12 +91,22 @@ namespace HttpMultipartParser
                 headers.TryGetValue("Content-Type", out string contentType);
                 ParseDisposition(dispositionHeader, out string disposition, out Dictionary<string, string> parameters);
                 parameters.TryGetValue("name", out string name);
-                bool isFile = parameters.TryGetValue("filename", out string fileName);
+                // A part with a file name, or without a form field name (a multipart/related part
+                // such as an MTOM attachment), goes to the file handler.
+                bool isFile = parameters.TryGetValue("filename", out string fileName) || name == null;
                 var additional = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
                 foreach (var p in parameters)
                 {
                     if (p.Key != "name" && p.Key != "filename")
                         additional[p.Key] = p.Value;
+                }
+                // The other section headers (Content-ID, Content-Transfer-Encoding …) come along
+                // under their lower-case names.
+                foreach (var h in headers)
+                {
+                    string key = h.Key.ToLowerInvariant();
+                    if (key != "content-disposition" && key != "content-type" && !additional.ContainsKey(key))
+                        additional[key] = h.Value;
                 }
 
                 var value = isFile ? null : new MemoryStream();
