@@ -5,6 +5,7 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Security;
 using System.Xml;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface {
 	/// <summary>

@@ -2,10 +2,11 @@ using System;
 using System.ServiceModel;
 using System.Xml;
 using Telvovio.General;
-using Telvovio.General.Weblib;
-using Telvovio.General.LogForward;
-using Telvovio.General.Weblib.Logger;
+//using Telvovio.General.Weblib;
+//using Telvovio.General.LogForward;
+//using Telvovio.General.Weblib.Logger;
 using System.ServiceModel.Description;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface
 {

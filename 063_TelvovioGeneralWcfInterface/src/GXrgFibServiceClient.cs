@@ -2,6 +2,7 @@ using Telvovio.General.WcfInterface;
 using System;
 using System.ServiceModel;
 using System.Xml;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface
 {

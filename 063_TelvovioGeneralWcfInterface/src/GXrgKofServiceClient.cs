@@ -1,5 +1,6 @@
 using System.Xml;
 using System.ServiceModel;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface
 {

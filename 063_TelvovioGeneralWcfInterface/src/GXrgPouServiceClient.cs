@@ -1,6 +1,7 @@
 using Telvovio.General.WcfInterface;
 using System.ServiceModel;
 using System.Xml;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface
 {

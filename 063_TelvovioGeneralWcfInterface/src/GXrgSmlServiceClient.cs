@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.Net.Security;
 using System.ServiceModel;
 using System.Xml;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface
 {

@@ -3,6 +3,7 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Xml;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface {
 	/// <summary>

@@ -5,6 +5,16 @@ namespace Telvovio.General {
     /// File helpers: whole files to and from byte arrays.
     /// </summary>
     public static class GIOSupport {
+        /// <summary>Hash algorithm of a file or a data block.</summary>
+        public enum HashType {
+            Sha1,
+            Sha256,
+            Sha384,
+            Sha512,
+            Md5,
+            Ripemd160,
+        }
+
         /// <summary>Writes the bytes to the file, replacing it.</summary>
         public static void BytesToFile(byte[] data, string path) {
             BytesToFile(data, path, true);
