@@ -47,7 +47,7 @@ namespace Telvovio.General.WcfInterface
 		{
 			// Each time the behaviour is applied, one more inspector is added to the client
 			// runtime, all sharing the same header list.
-			clientRuntime.ClientMessageInspectors.Add(
+			clientRuntime.MessageInspectors.Add(
 				new GWcfClientMessageInspector(m_oMessageHeaders));
 		}
 

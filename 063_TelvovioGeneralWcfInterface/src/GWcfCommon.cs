@@ -39,6 +39,7 @@ namespace Telvovio.General.WcfInterface
 
         switch (authenticationType)
         {
+          case GCommon.AuthenticationType.Anonymous:
           case GCommon.AuthenticationType.None:
             binding = new BasicHttpBinding();
             if (useHttps)
@@ -73,6 +74,7 @@ namespace Telvovio.General.WcfInterface
               return new GPasswordDigestBinding(useHttps, useDefaultEncoder, isClient, archiveRawData, archivePath, maxMessageSize, useMtom, mtomPath);
             }
             break;
+          case GCommon.AuthenticationType.Identity:
           case GCommon.AuthenticationType.Windows:
             binding = new BasicHttpBinding();
             // Without HTTPS, TransportCredentialOnly still sends HTTP-level credentials, but the
