@@ -116,7 +116,7 @@ namespace Telvovio.Support.Auth
             LOG.Info($"Revize:                   {Revize}");
             LOG.Info($"Runtime.IsWebapplication: {Runtime.IsWebapplication}");
             LOG.Info($"Runtime.UserAgent.Name:   {Runtime.UserAgent.Name}");
-            LOG.Info($"Runtime.TokenStorage.Name:{Runtime.TokenStorage.Name}");
+            LOG.Info($"Runtime.TokenStorage.Name:{Runtime.TokenStorage.GetType().Name}");
             LOG.Info($"Profile.Name:             {profile.Name}");
             LOG.Info($"Profile.Flow:             {profile.Flow}");
             LOG.Info($"Profile.ServiceProvider:  {profile.ServiceProvider}");

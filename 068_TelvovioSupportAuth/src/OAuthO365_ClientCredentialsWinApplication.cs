@@ -36,14 +36,14 @@ namespace Telvovio.Support.Auth
                 OAuthRuntime,
                 Profile,
                 // Receive response for extracting relevant information
-                getResult: (HttpListenerContext ctx) => new AdminConsentDTO
+                createDto: (HttpListenerContext ctx) => new AdminConsentDTO
                 {
                     MS_Tenant = Profile.ServiceProvider == OAuthServiceProvider.MicrosoftAzure ? ctx.Request.QueryString.Get("tenant") : string.Empty,
                     AdminConsent = ctx.Request.QueryString.Get("admin_consent"),
                     State = ctx.Request.QueryString.Get("state"),
                 },
                 // Process filtered data and generate final response to browser
-                processResult: (AdminConsentDTO consentDto) =>
+                processDto: (AdminConsentDTO consentDto) =>
                 {
                     // For any provider other than MicrosoftAzure this check always fails, so the
                     // state token is invalidated.

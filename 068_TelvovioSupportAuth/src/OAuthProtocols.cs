@@ -1,6 +1,6 @@
 namespace Telvovio.Support.Auth
 {
-	using Telvovio.General;
+	using global::Telvovio.General;
 	using System;
 
 	/// <summary>

@@ -28,7 +28,7 @@ namespace Telvovio.Support.Auth
         /// State and code verifier belong together: they are created together, sent together and
         /// invalidated together once a redirect is handled.
         /// </summary>
-        protected class Tokens 
+        protected internal class Tokens 
         {
             internal OAuthTokenSecret State;
             internal OAuthTokenSecret CodeVerifier;

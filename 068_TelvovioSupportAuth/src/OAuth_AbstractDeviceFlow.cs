@@ -44,7 +44,7 @@ namespace Telvovio.Support.Auth
             }
         }
 
-        private DeviceAuthorizationResponse StartDeviceFlow()
+        private DeviceAuthorizationResponseDTO StartDeviceFlow()
         {
             TraceScope();
 
@@ -56,7 +56,7 @@ namespace Telvovio.Support.Auth
                     { "scope", Scope }
                 }), UserAgent.StopToken);
 
-            var dto = ReadJSON<DeviceAuthorizationResponse>(response);
+            var dto = ReadJSON<DeviceAuthorizationResponseDTO>(response);
 
             return dto;
         }
@@ -95,7 +95,7 @@ namespace Telvovio.Support.Auth
             return TokenStorage.StoreToken(new OAuthTokenSecret(token.AccessToken, OAuthTokenType.AccessToken, token.ExpiresIn, Service, FlowSecretScope, Profile.Id, Scopes));
         }
 
-        private TokenResponseDTO GetAccessToken(DeviceAuthorizationResponse authResponse)
+        private TokenResponseDTO GetAccessToken(DeviceAuthorizationResponseDTO authResponse)
         {
             try
             {

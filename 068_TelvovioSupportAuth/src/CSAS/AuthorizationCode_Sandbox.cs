@@ -1,6 +1,6 @@
 namespace Telvovio.Support.Auth.CSAS
 {
-	using Telvovio.General;
+	using global::Telvovio.General;
 	using Newtonsoft.Json;
 	using System;
 	using System.Collections.Generic;

@@ -1,6 +1,6 @@
 namespace Telvovio.Support.Auth.CSAS
 {
-	using Telvovio.General;
+	using global::Telvovio.General;
 
 	internal class CSASProtocolFactory : ProtocolFactory
 	{

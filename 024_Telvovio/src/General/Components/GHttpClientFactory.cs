@@ -1,4 +1,5 @@
 using System.Net;
+using System.Net.Http;
 
 namespace Telvovio.General {
     /// <summary>
@@ -13,6 +14,30 @@ namespace Telvovio.General {
         }
 
         private GHttpClientFactory() {
+        }
+
+        /// <summary>What an OAuth HTTP client does after a response, as its service's retry policy decides.</summary>
+        public enum OAuthClientDecisions {
+            /// <summary>Return the response to the caller.</summary>
+            WithoutRetryAndReturnResponse,
+            /// <summary>Send the request again with the same token.</summary>
+            WithoutRetryAndContinue,
+            /// <summary>Drop the token, negotiate a new one and send the request again.</summary>
+            RetryRequestAndContinue,
+            /// <summary>Give up: too many attempts.</summary>
+            MaximumAttemptsReached,
+        }
+
+        /// <inheritdoc />
+        public HttpClient CreateHttpClient(string url) {
+            var handler = new HttpClientHandler();
+            IGHttpProxyFactory factory = GComponentCatalog.Mediate<IGHttpProxyFactory>(false);
+            IWebProxy proxy = factory == null ? null : factory.CreateWebProxy();
+            if (proxy != null) {
+                handler.Proxy = proxy;
+                handler.UseProxy = true;
+            }
+            return new HttpClient(handler) { BaseAddress = new System.Uri(url) };
         }
 
         /// <inheritdoc />

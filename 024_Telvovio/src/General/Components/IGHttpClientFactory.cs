@@ -1,4 +1,5 @@
 using System.Net;
+using System.Net.Http;
 
 namespace Telvovio.General {
     /// <summary>
@@ -10,5 +11,8 @@ namespace Telvovio.General {
         /// registered in GComponentCatalog; without that, the default proxy is kept.
         /// </summary>
         WebRequest CreateWebRequest(string url, IGHttpProxyFactory proxyFactory = null);
+
+        /// <summary>An HTTP client for the URL (its base address) with the proxy of the process.</summary>
+        HttpClient CreateHttpClient(string url);
     }
 }
