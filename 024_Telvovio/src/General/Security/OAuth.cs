@@ -4,10 +4,13 @@ using System.Linq;
 using System.Threading;
 
 namespace Telvovio.General {
-    /// <summary>Provider of an OAuth service.</summary>
+    /// <summary>
+    /// Provider of an OAuth service. Microsoft 365 and Entra ID are one provider (the flows build
+    /// the Microsoft login URLs for Microsoft365 and the token URLs and scopes for MicrosoftEntraId).
+    /// </summary>
     public enum OAuthServiceProvider {
         Microsoft365 = 1,
-        MicrosoftEntraId = 2,
+        MicrosoftEntraId = Microsoft365,
         Google = 3,
         CSAS = 4,
         Telvovio = 5,
