@@ -9,7 +9,7 @@ namespace Telvovio.Support.Auth
 {
 	internal static class OAuthTools
 	{
-		internal static Uri BuildUri(string baseUrl, IEnumerable<string> values)
+		internal static Uri BuildUri(string baseUrl, params string[] values)
 		{
 			var builder = new StringBuilder(baseUrl);
 			
