@@ -18,9 +18,9 @@ namespace Telvovio.General.ApplicationServer
 	using Telvovio.Diagnostics;
 	using Telvovio.General;
 	using Telvovio.General.ApplicationInterface;
-	using Telvovio.General.ApplicationServer.GinisDataSets;
-	using Telvovio.General.ApplicationServer.GinisDataSets.schema;
-	using Telvovio.General.ApplicationServer.GinisDataSets.schema.Statistics;
+	//using Telvovio.General.ApplicationServer.GinisDataSets;
+	//using Telvovio.General.ApplicationServer.GinisDataSets.schema;
+	//using Telvovio.General.ApplicationServer.GinisDataSets.schema.Statistics;
 	using Telvovio.General.ApplicationServer.GinsparCache;
 	using Telvovio.Support.Auth;
 	using Telvovio.Support.Database;

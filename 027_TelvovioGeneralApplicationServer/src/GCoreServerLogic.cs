@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using Telvovio.App.Core.Info;
+//TMPH3 using Telvovio.App.Core.Info;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
-using Telvovio.Support.DbModel;
+//TMPH3 using Telvovio.Support.DbModel;
 using Telvovio.Support.EvaluationEngine;
-using Telvovio.Support.ScriptEngine;
+//TMPH3 using Telvovio.Support.ScriptEngine;
 
 namespace Telvovio.General.ApplicationServer
 {

@@ -3,7 +3,7 @@ using System.Reflection;
 using System.Security;
 using System.Threading;
 using Telvovio.General;
-using Telvovio.General.Context;
+//using Telvovio.General.Context;
 using Telvovio.Support.Database;
 
 namespace Telvovio.General.ApplicationServer {

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Configs;
+//using Telvovio.Ginis.DbModel.Configs;
 using Telvovio.Diagnostics;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Security.Service;

@@ -2,7 +2,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Runtime;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Configs;
+//using Telvovio.Ginis.DbModel.Configs;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Security.Service;
 using Telvovio.Support.Database;

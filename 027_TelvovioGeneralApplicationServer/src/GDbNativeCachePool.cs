@@ -7,10 +7,10 @@ using System.Threading;
 using System.Web;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer.DbCache;
-using Telvovio.Src.Sys;
-using Telvovio.Support.Data;
+//using Telvovio.Src.Sys;
+//using Telvovio.Support.Data;
 using Telvovio.Support.Database;
-using Telvovio.Support.Logger;
+//using Telvovio.Support.Logger;
 
 namespace Telvovio.General.ApplicationServer
 {

@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 using System.Security;
 using System.Text;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationServer.NLog.Extensions;
+//using Telvovio.General.ApplicationServer.NLog.Extensions;
 
 namespace Telvovio.General.ApplicationServer
 {

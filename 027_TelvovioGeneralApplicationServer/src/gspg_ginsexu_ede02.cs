@@ -1,6 +1,6 @@
 using Telvovio.General;
-using Telvovio.General.ConnectionInterface.ApplicationServer;
-using Telvovio.General.SQLInfo;
+//using Telvovio.General.ConnectionInterface.ApplicationServer;
+//using Telvovio.General.SQLInfo;
 using Telvovio.Support.Database;
 using System;
 using System.Diagnostics.CodeAnalysis;

@@ -2,20 +2,20 @@ using System;
 using System.Security.Principal;
 using Telvovio.Support.Database;
 using Telvovio.App.Core;
-using GDousUndTyp = System.Nullable<Telvovio.Basic.GinDousUnd>;
+//using GDousUndTyp = System.Nullable<Telvovio.Basic.GinDousUnd>;
 using Telvovio.General;
 
 using Telvovio.Support.Database;
-using Interfaces.General;
+//using Interfaces.General;
 using Telvovio.App.Core;
 using Telvovio.App.Interface;
-using Telvovio.Basic;
-using LogInfoSeverity = Telvovio.App.Journal.LogInfoSeverity;
-using LogInfoType = Telvovio.App.Journal.LogInfoType;
-using Telvovio.App.Journal;
+//using Telvovio.Basic;
+//using LogInfoSeverity = Telvovio.App.Journal.LogInfoSeverity;
+//using LogInfoType = Telvovio.App.Journal.LogInfoType;
+//using Telvovio.App.Journal;
 using Telvovio.Support.Database;
-using TelvovioShared.GWcfInterface;
-using Telvovio.App.Texts;
+//using TelvovioShared.GWcfInterface;
+//using Telvovio.App.Texts;
 using Telvovio.General.GeneratedBy;
 
 

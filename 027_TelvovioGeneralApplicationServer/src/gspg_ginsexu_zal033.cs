@@ -1,7 +1,7 @@
 using Telvovio.General.GeneratedBy;
 using Telvovio;
 using Telvovio.General;
-using Telvovio.General.AppInterface;
+//using Telvovio.General.AppInterface;
 using Telvovio.Support.Database;
 namespace Telvovio.General.ApplicationServer
 {

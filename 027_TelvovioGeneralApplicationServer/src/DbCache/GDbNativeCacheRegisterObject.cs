@@ -1,6 +1,6 @@
-using Telvovio.General.ApplicationServer.Connection;
-using Telvovio.General.Providers.HighScalability.PersistenceStorage;
-using Telvovio.General.Providers.HighScalability.PersistenceStorage.PropertyProvider;
+//using Telvovio.General.ApplicationServer.Connection;
+//using Telvovio.General.Providers.HighScalability.PersistenceStorage;
+//using Telvovio.General.Providers.HighScalability.PersistenceStorage.PropertyProvider;
 using System.Security;
 using System.Web.Hosting;
 
