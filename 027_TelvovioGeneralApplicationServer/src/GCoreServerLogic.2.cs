@@ -5,12 +5,12 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
 using System.Net.Mail;
 using System.Text;
-//TMPH3 using Telvovio.Ginis.Administration.Server;
-//TMPH3 using Telvovio.Ginis.ServerCommon.Server;
-//TMPH3 using Telvovio.Auth.AppService;
-//TMPH3 using Telvovio.Ginis.ServerCommon.Server.Sender.Logic;
-//TMPH3 using Telvovio.Support.AdtScriptSourceManager;
-//TMPH3 using Telvovio.Support.ScriptEngine;
+using Telvovio.Ginis.Administration.Server;
+using Telvovio.Ginis.ServerCommon.Server;
+using Telvovio.Auth.AppService;
+using Telvovio.Ginis.ServerCommon.Server.Sender.Logic;
+using Telvovio.Support.AdtScriptSourceManager;
+using Telvovio.Support.ScriptEngine;
 
 namespace Telvovio.General.ApplicationServer
 {

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-//TMPH3 using Telvovio.App.Core.Info;
+using Telvovio.App.Core.Info;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
-//TMPH3 using Telvovio.Support.DbModel;
+using Telvovio.Support.DbModel;
 using Telvovio.Support.EvaluationEngine;
-//TMPH3 using Telvovio.Support.ScriptEngine;
+using Telvovio.Support.ScriptEngine;
 
 namespace Telvovio.General.ApplicationServer
 {
