@@ -226,7 +226,14 @@ namespace Telvovio.Support.EvaluationEngine
       /// Přerušení běhu skriptu dokud není stlačena některá klávesa
       /// </summary>
       pause,
-      select_show_no_stop
+      select_show_no_stop,
+
+      // The kinds GAdtDisplayRequest.type sorts requests into for a host without a window.
+      Interaction,
+      Error = on_error,
+      Print = print,
+      Print_ln = print_ln,
+      Print_cr = print_cr
       
   }
 
@@ -248,7 +255,8 @@ namespace Telvovio.Support.EvaluationEngine
     Stop,
     Terminate,
     Ignore,
-    IgnoreAll
+    IgnoreAll,
+    Cancel = Stop
   }
 
 
