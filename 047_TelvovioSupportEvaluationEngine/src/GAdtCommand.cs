@@ -43,6 +43,10 @@ namespace Telvovio.Support.EvaluationEngine
     public int? sqlnrows { get; set; }
     public TimeSpan? duration { get; set; }
     public Exception Error { get; set; }
+    /// <summary>
+    /// What the host answered to this command's error (on_error).
+    /// </summary>
+    public GErrorUserResponseEnum ErrorUserResponse { get; set; }
 
     public string command_log_text
     {

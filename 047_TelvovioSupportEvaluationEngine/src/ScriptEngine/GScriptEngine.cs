@@ -130,7 +130,8 @@ namespace Telvovio.Support.ScriptEngine
           if (!a_engine.TestErrStop(exc.AdtErrNumber))
             return true;
           GAdtDisplayResponse response = a_engine.DisplayRequred(new GAdtDisplayRequest(GRequrementEnum.on_error, ErrorTitle, exc.Message, a_command));
-          switch (response == null ? GErrorUserResponseEnum.Stop : response.ErrorUserResponse)
+          a_command.ErrorUserResponse = response == null ? GErrorUserResponseEnum.Stop : response.ErrorUserResponse;
+          switch (a_command.ErrorUserResponse)
           {
             case GErrorUserResponseEnum.Continue:
             case GErrorUserResponseEnum.Skip:
