@@ -26,15 +26,63 @@ namespace Telvovio.Support.Database
 			SQLite = 3,
 			ADTengine = 4,
 			Postgres = 5,
-			// Other names that 027 uses; the Firebird/FB branch of its SQL builders writes Informix SQL
-			// (SELECT FIRST n, CURRENT), the dialect that the other branches translate from.
+			// Back ends that no provider here serves: a setup never has them, so a test for one is
+			// false and a branch for one is not taken.
+			NoDefine = -1,
+			Access = -3,
+			Hxso = -4,
+			MySql = -5,
+			Sybase = -6,
+			InterBase = -7,
+			Pervasive = -8,
+			CrateD = -9,
+			MSAccessXP = -10,
+			MSAccess2007 = -11,
+			Odbc = -12,
+			AzureSQL = -13,
+			// Other spellings the parts use for the same back ends. The Firebird/FB branch of 027's
+			// SQL builders writes Informix SQL (SELECT FIRST n, CURRENT), the dialect that the other
+			// branches translate from.
 			Firebird = Informix,
 			FB = Informix,
+			INFORMIX = Informix,
+			Inf = Informix,
+			InformixSe = Informix,
+			DT_Informix = Informix,
 			ORA = Oracle,
 			ORACLE = Oracle,
-			INFORMIX = Informix,
+			Ora = Oracle,
+			GE_ORACLE = Oracle,
 			MsSqlServer = MSSQL,
-			SQLSERVER = MSSQL
+			SQLSERVER = MSSQL,
+			MsSql = MSSQL,
+			MSSql = MSSQL,
+			Mssql = MSSQL,
+			MSsql = MSSQL,
+			MsSQL = MSSQL,
+			Ms = MSSQL,
+			SqlServer = MSSQL,
+			SQLServer = MSSQL,
+			SQL_SERVER = MSSQL,
+			MSSQLServer = MSSQL,
+			MSSqlServer = MSSQL,
+			DT_MSSQL = MSSQL,
+			GE_MSSQL = MSSQL,
+			GE_LITE = SQLite,
+			PostgreSql = Postgres,
+			PostgreSQL = Postgres,
+			Postgre = Postgres,
+			POSTGRES = Postgres,
+			postgres = Postgres,
+			Undefined = NoDefine,
+			MSAccess = Access,
+			MYSQL = MySql,
+			PERVASIVE = Pervasive,
+			DbInterbase = InterBase,
+			DB_ODBC = Odbc,
+			AZURE_SQL = AzureSQL,
+			SqlAzure = AzureSQL,
+			DB_Azure = AzureSQL
 		}
 
 		/// <summary>
@@ -43,7 +91,15 @@ namespace Telvovio.Support.Database
 		public enum ProviderType
 		{
 			OleDb = 0,
-			Native = 1
+			Native = 1,
+			// Providers that no back end here uses (a setup never has them).
+			Access = -3,
+			Odbc = -5,
+			// Other spellings the parts use.
+			OLEDB = OleDb,
+			OLE_DB = OleDb,
+			NATIVE = Native,
+			ADO_NET = Native
 		}
 
 		/// <summary>

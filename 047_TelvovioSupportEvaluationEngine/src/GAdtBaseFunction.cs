@@ -3027,7 +3027,7 @@ namespace Telvovio.Support.EvaluationEngine
             DataTable unl_orig_data_table = new DataTable(v_table_name);
             List<string> blobColumns = new List<string>();
 
-            GDBCommon.DatabaseType v_database_type = (GDBCommon.DatabaseType)(-1);
+            GDBCommon.DatabaseType v_database_type = GDBCommon.DatabaseType.NoDefine;
             // The server type from the config picks the dialect used to map column type names. Any
             // value other than ORA or MSS stays NoDefine.
             if (unl_config.TypServer.ToUpper().Trim() == "ORA")
@@ -3036,7 +3036,7 @@ namespace Telvovio.Support.EvaluationEngine
             }
             else if (unl_config.TypServer.ToUpper().Trim() == "MSS")
             {
-                v_database_type = GDBCommon.DatabaseType.MSSQL;
+                v_database_type = GDBCommon.DatabaseType.MSSql;
             }
 
             List<VTYPE> vtypes_list = new List<VTYPE>();

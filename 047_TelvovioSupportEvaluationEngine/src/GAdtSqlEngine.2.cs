@@ -308,7 +308,7 @@ namespace Telvovio.Support.EvaluationEngine
             string actual_par_value = "";
             bool suppressComments = false;
 
-            if (_database.Setup.ActiveProvider == (GDBCommon.ProviderType)(-3))
+            if (_database.Setup.ActiveProvider == GDBCommon.ProviderType.Access)
             {   //Parametrizovany dotaz          
                 suppressComments = true;            // Komentáře nelze přenést do akecního SQL enginu Accessu.
             }
@@ -317,7 +317,7 @@ namespace Telvovio.Support.EvaluationEngine
                 suppressComments = _AdtEvalEng.remove_comments;
             }
 
-            if (_database.Setup.ActiveProvider == (GDBCommon.ProviderType)(-5) && _database.Setup.ActiveDatabase == (GDBCommon.DatabaseType)(-2))
+            if (_database.Setup.ActiveProvider == GDBCommon.ProviderType.Odbc && _database.Setup.ActiveDatabase == GDBCommon.DatabaseType.PostgreSql)
             {   //ODBC driver u PostgrSQL nechape \r\n a proto je tehy vytvorime vlastni metodou
                 // Every line break is first folded to a bare CR and then expanded to CRLF. The
                 // result is that CRLF, lone CR and lone LF all end up as CRLF. For example
@@ -386,7 +386,7 @@ namespace Telvovio.Support.EvaluationEngine
                     s = _AdtEvalEng.Subst_Vars(s, true);
                     s = CorrectSqlConstantTextToDb(_database, s);
 
-                    if ((_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL || _database.Setup.ActiveDatabase == (GDBCommon.DatabaseType)(-3)) && _database.Setup.UseUnicode)
+                    if ((_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL || _database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Access) && _database.Setup.UseUnicode)
                     {
                         text_symbol_replacements.Add(symbol_number, "N'" + s + "'");  //SQL parametr utvoříme z konstanty
                     }
@@ -400,7 +400,7 @@ namespace Telvovio.Support.EvaluationEngine
                     string s = a_symbol[actual_symbol_name];
                     s = _AdtEvalEng.Subst_Vars(s, true);
                     s = CorrectSqlConstantTextToDb(_database, s);
-                    if (_database.Setup.ActiveDatabase == (GDBCommon.DatabaseType)(-2))
+                    if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.PostgreSql)
                     {
                         s = GStrFce.ReplaceText(s, "''", "'");       //SQL escape sekvence (If you what to write one single quote:'  You have to write two single quotation marks '')
                         s = GStrFce.ReplaceText(s, "'", "''");       //SQL escape sekvence (If you what to write one single quote:'  You have to write two single quotation marks '')
