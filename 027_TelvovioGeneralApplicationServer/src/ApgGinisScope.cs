@@ -3,10 +3,10 @@ namespace Telvovio.General.ApplicationServer
     using System;
     using System.Security.Permissions;
     using Telvovio.General;
-    using Telvovio.General.Auth;
-    using Telvovio.General.Security.Service;
-    using Telvovio.Support.Auth.Basic.Vault.Transform;
-    using Telvovio.Support.Auth.Basic.Vault;
+    //using Telvovio.General.Auth;
+    //using Telvovio.General.Security.Service;
+    //using Telvovio.Support.Auth.Basic.Vault.Transform;
+    //using Telvovio.Support.Auth.Basic.Vault;
     using Telvovio.Support.Database;
     using Newtonsoft.Json.Linq;
     using Telvovio.Security.Service;

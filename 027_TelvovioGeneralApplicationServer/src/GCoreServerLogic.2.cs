@@ -5,10 +5,10 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
 using System.Net.Mail;
 using System.Text;
-using Telvovio.Ginis.Administration.Server;
-using Telvovio.Ginis.ServerCommon.Server;
-using Telvovio.Auth.AppService;
-using Telvovio.Ginis.ServerCommon.Server.Sender.Logic;
+//using Telvovio.Ginis.Administration.Server;
+//using Telvovio.Ginis.ServerCommon.Server;
+//using Telvovio.Auth.AppService;
+//using Telvovio.Ginis.ServerCommon.Server.Sender.Logic;
 using Telvovio.Support.AdtScriptSourceManager;
 using Telvovio.Support.ScriptEngine;
 

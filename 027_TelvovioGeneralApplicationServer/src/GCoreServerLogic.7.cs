@@ -9,7 +9,7 @@ using System.Text.RegularExpressions;
 using System.Xml;
 using System.DirectoryServices.AccountManagement;
 using System.ServiceModel.Description;
-using Telvovio.General.ApplicationServer.PublicUser;
+//using Telvovio.General.ApplicationServer.PublicUser;
 using Telvovio.General.ApplicationServer.Galrotro;
 using Telvovio.General.ApplicationServer.O2;
 using Telvovio.General.ApplicationInterface;

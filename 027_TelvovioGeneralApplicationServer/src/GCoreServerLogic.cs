@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using Telvovio.App.Core.Info;
+//using Telvovio.App.Core.Info;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
-using Telvovio.Support.DbModel;
+//using Telvovio.Support.DbModel;
 using Telvovio.Support.EvaluationEngine;
 using Telvovio.Support.ScriptEngine;
 

@@ -4,9 +4,9 @@
 /******************************************************************************/
 using System.Security;
 using Telvovio.Support.Database;
-using Telvovio.Data;
-using Telvovio.Runtime;
-using Telvovio.Support.PerfMon;
+//using Telvovio.Data;
+//using Telvovio.Runtime;
+//using Telvovio.Support.PerfMon;
 
 using Telvovio.General.GeneratedBy;
 

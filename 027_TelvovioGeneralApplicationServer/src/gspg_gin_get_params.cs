@@ -1,6 +1,6 @@
 using System;
 using Telvovio.Support.Database;
-using Telvovio.Support.Exceptions;
+//using Telvovio.Support.Exceptions;
 using Telvovio.General;
 
 namespace Telvovio.General.ApplicationServer

@@ -1,5 +1,5 @@
 using System;
-using Telvovio.Support.DbPlsql;
+//using Telvovio.Support.DbPlsql;
 using Telvovio.Support.Database;
 
 namespace Telvovio.General.ApplicationServer
@@ -138,7 +138,7 @@ namespace Telvovio.General.ApplicationServer
 			}
 		}
 		
-		public Telvovio.Support.Database.GString o_err_txt
+		public Telvovio.General.GString o_err_txt
 		{
 			get { return GinTxtErr; }
 			set
@@ -147,7 +147,7 @@ namespace Telvovio.General.ApplicationServer
 			}
 		}
 		
-		public Telvovio.Support.Database.GString o_lok_err
+		public Telvovio.General.GString o_lok_err
 		{
 			get { return GinLokErr; }
 			set
