@@ -36,11 +36,14 @@ namespace Telvovio.General.ApplicationServer
 			return copy;
 		}
 
+		partial void OnRemoveCached(string name);
+
 		/// <summary>
-		/// Zahodí tabulky uložené pod jménem.
+		/// Zahodí tabulky (a seznamy DTO, viz GAppLogic.ClientFilter.cs) uložené pod jménem.
 		/// </summary>
 		public void RemoveDataTableCached(string name)
 		{
+			OnRemoveCached(name);
 			lock (s_oCachedTables)
 			{
 				foreach (string key in s_oCachedTables.Keys.Where(k => k.StartsWith(name + "\n", StringComparison.OrdinalIgnoreCase)).ToList())

@@ -116,38 +116,8 @@ namespace Telvovio.General.ApplicationServer
 			get { return new GSqlBuilder(Database); }
 		}
 
-		/// <summary>
-		/// Začátek práce s novou transakcí: server zapomene dříve převzatou databázi kontextu a vezme
-		/// si databázi kontextu znovu, připojenou a s inicializovaným databázovým kontextem.
-		/// Ukončuje se <see cref="CondDbDisconnect"/>.
-		/// </summary>
-		public void ReinitServerContext()
+		partial void OnContextDisconnect(GDatabase database)
 		{
-			if (ParentServer != null && m_oDatabase == null)
-			{
-				ParentServer.ReinitServerContext();
-				return;
-			}
-			m_oDatabase = null;
-			m_oDatabase = ServerContext.GetDatabase(ensureConnect: true);
-		}
-
-		/// <summary>
-		/// Konec práce: otevřená transakce se odvolá a databáze se podle konfigurace aplikace
-		/// odpojí (web vždy, Windows při PrizDisconnect).
-		/// </summary>
-		public void CondDbDisconnect()
-		{
-			if (ParentServer != null && m_oDatabase == null)
-			{
-				ParentServer.CondDbDisconnect();
-				return;
-			}
-			GDatabase database = m_oDatabase ?? ServerContext.GetDatabase(ensureConnect: false);
-			if (database == null)
-				return;
-			if (database.Connected && database.InTransaction)
-				database.Rollback();
 			ServerContext.ConditionalDatabaseDisconnect(database, Configuration);
 		}
 

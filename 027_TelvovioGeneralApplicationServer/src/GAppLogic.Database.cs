@@ -58,6 +58,53 @@ namespace Telvovio.General.ApplicationServer
 		}
 
 		/// <summary>
+		/// Odpojení databáze po práci podle konfigurace kontextu volání (GAppLogic.Context.cs).
+		/// </summary>
+		partial void OnContextDisconnect(GDatabase database);
+
+		/// <summary>
+		/// Začátek práce s novou transakcí: server zapomene dříve převzatou databázi kontextu a vezme
+		/// si databázi kontextu znovu, připojenou a s inicializovaným databázovým kontextem. Server
+		/// bez kontextu volání si nechá svou databázi a jen ji připojí.
+		/// Ukončuje se <see cref="CondDbDisconnect"/>.
+		/// </summary>
+		public void ReinitServerContext()
+		{
+			if (ParentServer != null && m_oDatabase == null)
+			{
+				ParentServer.ReinitServerContext();
+				return;
+			}
+			GDatabase database = null;
+			GetContextDatabase(true, ref database);
+			if (database != null)
+				m_oDatabase = database;
+			else if (m_oDatabase != null && !m_oDatabase.Connected)
+				m_oDatabase.Connect();
+		}
+
+		/// <summary>
+		/// Konec práce: otevřená transakce se odvolá a databáze se podle konfigurace aplikace
+		/// odpojí (web vždy, Windows při PrizDisconnect).
+		/// </summary>
+		public void CondDbDisconnect()
+		{
+			if (ParentServer != null && m_oDatabase == null)
+			{
+				ParentServer.CondDbDisconnect();
+				return;
+			}
+			GDatabase database = m_oDatabase;
+			if (database == null)
+				GetContextDatabase(false, ref database);
+			if (database == null)
+				return;
+			if (database.Connected && database.InTransaction)
+				database.Rollback();
+			OnContextDisconnect(database);
+		}
+
+		/// <summary>
 		/// Naplní tabulku výsledkem SELECTu s hodnotami za otazníky v pořadí.
 		/// </summary>
 		public void FillDataTable(DataTable table, string select, params IGDbType[] values)
