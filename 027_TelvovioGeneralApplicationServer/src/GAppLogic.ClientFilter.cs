@@ -12,8 +12,8 @@ namespace Telvovio.General.ApplicationServer
 	/// tabulky nebo nad DTO tak, jak by je vyhodnotila podmínka z <see cref="GWhere"/> nad
 	/// databází. Sloupec (vlastnost DTO) je FilterId filtru; hodnoty jednoho filtru s operátorem
 	/// pod <see cref="OperatorEnum.FlagAndOperator"/> se spojí přes OR, ostatní přes AND, filtry
-	/// navzájem přes AND. Texty se porovnávají bez ohledu na velikost písmen (není-li filtr
-	/// CaseSensitive) a bez koncových mezer; prázdný vzor LIKE podmínku nedává.
+	/// navzájem přes AND. Texty se porovnávají bez koncových mezer, velikost písmen rozlišuje
+	/// filtr s CaseSensitive (výchozí); prázdný vzor LIKE podmínku nedává.
 	/// </summary>
 	public partial class GAppLogic
 	{
