@@ -7,7 +7,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
 //using Database; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GEkosnksDataSet;
+using static Telvovio.ControlsLogic.Interface.GEkosnksDataSet;
 
 namespace Telvovio.ControlsLogic.Server
 {

@@ -7,7 +7,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GEkosuusDataSet;
+using static Telvovio.ControlsLogic.Interface.GEkosuusDataSet;
 
 
 namespace Telvovio.ControlsLogic.Server
