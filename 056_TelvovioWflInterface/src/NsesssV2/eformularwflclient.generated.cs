@@ -944,7 +944,7 @@ namespace Telvovio.Wfl.Interface.Lists {
 		public GInt16 Rok { get; set; }
 		public DenikIntervalDto(){
 			CjInterval = new GIntervalDto<GInt16>();
-			Rok = System.DateTime.Now.Year;
+			Rok = (short)System.DateTime.Now.Year;
 		}
 	}
 	#endregion
