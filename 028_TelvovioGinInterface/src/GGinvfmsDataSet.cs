@@ -9,6 +9,7 @@ namespace Telvovio.Gin.Interface {
     using System.Globalization;
     using System.Diagnostics;
     using System.ComponentModel;
+    using System.ComponentModel.Design;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
 
