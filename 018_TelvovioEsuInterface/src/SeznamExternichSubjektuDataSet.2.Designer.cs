@@ -12,7 +12,6 @@ namespace Telvovio.Esu.Interface {
         ///</summary>
         public partial class SeznamExternichSubjektuRow : global::Telvovio.General.GDataRow, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
             
-            private SeznamExternichSubjektuDataTable tableSeznamExternichSubjektu;
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::Telvovio.General.GLengthAttribute(16, 0)]
             public global::Telvovio.General.GString zkratka {

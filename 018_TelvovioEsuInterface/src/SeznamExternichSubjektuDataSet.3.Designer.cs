@@ -6,23 +6,14 @@ namespace Telvovio.Esu.Interface {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SeznamExternichSubjektuDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "524.30.0.0")]
     public partial class SeznamExternichSubjektuDataSet : GDataSet, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
         
         
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "524.30.0.0")]
         public partial class SeznamExternichSubjektuRow : GDataRow, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
             
-            private SeznamExternichSubjektuDataTable tableSeznamExternichSubjektu;
 
             /// <summary>
             ///Gets or sets the value of the column named 'dat_umrti'. Type: System.DateTime, AllowDBNull: True

@@ -1,5 +1,5 @@
 namespace Telvovio.Esu.Interface {
-    using Telvovio.Ids2.Interface;
+    // using Telvovio.Ids2.Interface;
     using System;
     using Telvovio.General;
     using Telvovio.General.GeneratedBy;
@@ -596,7 +596,7 @@ namespace Telvovio.Esu.Interface {
                 get {
                     // MaxLength is cast to ushort, so DataColumn's "no limit" value of -1 would
                     // become 65535.
-                    return GString.Parse(this[this.tableSeznamExternichSubjektu.ixs_esuColumn], maxLength: (ushort)this.tableSeznamExternichSubjektu.ixs_esuColumn.MaxLength, trim: true);
+                    return GString.Parse(this[this.tableSeznamExternichSubjektu.ixs_esuColumn], maxLength: (ushort)this.tableSeznamExternichSubjektu.ixs_esuColumn.MaxLength, nullable: true);
                 }
                 set {
                     // The current value is read first so the setter can skip an unchanged write.
@@ -651,7 +651,7 @@ namespace Telvovio.Esu.Interface {
             [GLength(254, 0)]
             public GString typ_esu_txt {
                 get {
-                    return GString.Parse(this[this.tableSeznamExternichSubjektu.typ_esu_txtColumn], maxLength: (ushort)this.tableSeznamExternichSubjektu.typ_esu_txtColumn.MaxLength, trim: true);
+                    return GString.Parse(this[this.tableSeznamExternichSubjektu.typ_esu_txtColumn], maxLength: (ushort)this.tableSeznamExternichSubjektu.typ_esu_txtColumn.MaxLength, nullable: true);
                 }
                 set {
                     object columnValue = this[this.tableSeznamExternichSubjektu.typ_esu_txtColumn];
@@ -673,7 +673,7 @@ namespace Telvovio.Esu.Interface {
             [GLength(100, 0)]
             public GString nazev {
                 get {
-                    return GString.Parse(this[this.tableSeznamExternichSubjektu.nazevColumn], maxLength: (ushort)this.tableSeznamExternichSubjektu.nazevColumn.MaxLength, trim: true);
+                    return GString.Parse(this[this.tableSeznamExternichSubjektu.nazevColumn], maxLength: (ushort)this.tableSeznamExternichSubjektu.nazevColumn.MaxLength, nullable: true);
                 }
                 set {
                     object columnValue = this[this.tableSeznamExternichSubjektu.nazevColumn];
@@ -695,7 +695,7 @@ namespace Telvovio.Esu.Interface {
             [GLength(254, 0)]
             public GString nazev_isds {
                 get {
-                    return GString.Parse(this[this.tableSeznamExternichSubjektu.nazev_isdsColumn], maxLength: (ushort)this.tableSeznamExternichSubjektu.nazev_isdsColumn.MaxLength, trim: true);
+                    return GString.Parse(this[this.tableSeznamExternichSubjektu.nazev_isdsColumn], maxLength: (ushort)this.tableSeznamExternichSubjektu.nazev_isdsColumn.MaxLength, nullable: true);
                 }
                 set {
                     object columnValue = this[this.tableSeznamExternichSubjektu.nazev_isdsColumn];
