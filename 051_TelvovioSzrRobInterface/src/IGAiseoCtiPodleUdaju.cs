@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.DbDataAccessInterface;
+// using Telvovio.General.ApplicationInterface.DbDataAccessInterface;
 using Telvovio.Iszr.Interface;
 using System.Collections.Generic;
 
