@@ -4,29 +4,21 @@ namespace Telvovio.Spi.Interface {
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
+    using GeneratedBy = Telvovio.General.GeneratedBy;
     using Telvovio.General;
     
     
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [GeneratedCodeAttribute("GDataSetGenerator478", "482.1.0.0")]
-    [SerializableAttribute()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("GSpiszupDataSet")]
-    [HelpKeywordAttribute("vs.data.DataSet")]
     public partial class GSpiszupDataSet : GDataSet, Telvovio.General.GeneratedBy.GDataSetGenerator478 {
         #region Nested Classes
         
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [GeneratedCodeAttribute("GDataSetGenerator478", "482.1.0.0")]
         public partial class PrerazitkovaniRow : GDataRow, GeneratedBy.GDataSetGenerator478 {
             
-            private PrerazitkovaniDataTable tablePrerazitkovani;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GInt16 rok_do {
