@@ -141,6 +141,12 @@ namespace SBConstants
 
 namespace SBPKCS7Utils
 {
+    /// <summary>IssuerAndSerialNumber of a signer's certificate.</summary>
+    public class TElPKCS7Issuer
+    {
+        public byte[] SerialNumber;
+    }
+
     public static class __Global
     {
         /// <summary>AlgorithmIdentifier ::= SEQUENCE { algorithm OID, parameters ANY OPTIONAL }; 0 when read.</summary>

@@ -225,9 +225,11 @@ namespace SBCRLStorage
 		public int Add(SBCRL.TElCertificateRevocationList crl) { m_CRLs.Add(crl); return m_CRLs.Count - 1; }
 		public void Dispose() { }
 	}
+	/// <summary>Base of a CRL retriever that the validator asks for the CRL at a location.</summary>
 	public class TElCustomCRLRetriever
 	{
-		
+		public virtual SBCRL.TElAbstractCRL GetCRL(SBX509.TElX509Certificate ACertificate, SBX509.TElX509Certificate CACertificate, SBX509Ext.TSBGeneralName NameType, string Location) { return null; }
+		public virtual bool Supports(SBX509Ext.TSBGeneralName NameType, string Location) { return false; }
 	}
 }
 
@@ -456,29 +458,6 @@ namespace SBCertValidator
 	{
 	}
 	public delegate void TSBAfterCRLUseEvent(object Sender, SBX509.TElX509Certificate Certificate, SBX509.TElX509Certificate CACertificate, SBCRL.TElAbstractCRL CRL);
-}
-
-namespace SBPDF
-{
-	public class TElPDFDocument : SBBaseClasses.TSBControlBase
-	{
-	}
-	public class TElPDFSignature
-	{
-		
-	}
-	public class TElPDFPageInfo
-	{
-		
-	}
-	public class TElPDFSignatureWidgetProps
-	{
-		
-	}
-	public class TElPDFPublicKeyRevocationInfo
-	{
-		
-	}
 }
 
 namespace SBWinCertStorage
