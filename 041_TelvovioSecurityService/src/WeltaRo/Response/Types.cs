@@ -92,8 +92,8 @@ namespace WeltaRo.Response {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://uri.etsi.org/TrstSvc/SvcInfoExt/eSigDir-1999-93-EC-TrustedList/#")]
     public partial class KeyUsageType {
         
-        [System.Xml.Serialization.XmlElementAttribute("KeyUsageBit")]
-        public KeyUsageBitType[] KeyUsageBit { get; set; }
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any { get; set; }
     }
     
     [System.SerializableAttribute()]
