@@ -212,7 +212,7 @@ namespace Telvovio.Security.Service
                     {
                         var ts = m_Signature.Timestamps[i];
                         m_TimeStamps[i] = new GTimeStampInfo(ts, m_Signature.CertificateValues, Logger);
-                        m_TimeStamps[i].SetVerifyStatus(ts.Validate() ? GTimeStampInfo.VerifyTSStatusEnum.Success : GTimeStampInfo.VerifyTSStatusEnum.Failed);
+                        m_TimeStamps[i].SetVerifyStatus(ts.Validate() ? GTimeStampInfo.VerifyTSStatusEnum.Verified : GTimeStampInfo.VerifyTSStatusEnum.Invalid_Imprint);
                     }
                 }
                 return m_TimeStamps;

@@ -34,6 +34,13 @@ namespace Telvovio.Security.Service
             Logger = logger;
         }
 
+        /// <summary>A store that keeps the certificates it has read when useCachedCertificates is set.</summary>
+        public GCertStore(bool useCachedCertificates, IGDocConvLog logger)
+        {
+            UseCachedCertificates = useCachedCertificates;
+            Logger = logger;
+        }
+
         public IGDocConvLog Logger { get; set; }
 
         public bool UseCachedCertificates { get; set; }
@@ -155,6 +162,75 @@ namespace Telvovio.Security.Service
                     certs.Add(new GCertificate(chain.ChainElements[i].Certificate, Logger as IGSecServiceLog));
             }
             return GCertificateChain.Load(certs.ToArray(), this);
+        }
+
+        /// <summary>The certificate's chain from the stores (itself first when includeSelf).</summary>
+        public List<GCertificate> GetCertChain(GCertificate cert, bool includeSelf)
+        {
+            List<GCertificate> certs = new List<GCertificate>();
+            using (X509Chain chain = BuildChain(cert))
+            {
+                for (int i = includeSelf ? 0 : 1; i < chain.ChainElements.Count; i++)
+                    certs.Add(new GCertificate(chain.ChainElements[i].Certificate, Logger as IGSecServiceLog));
+            }
+            return certs;
+        }
+
+        /// <summary>The issuer of the certificate from the stores; null for a self-signed or unknown issuer.</summary>
+        public GCertificateInfoDTO GetIssuerCertInfo(IGCertificate cert)
+        {
+            return GetIssuerCertificate(cert);
+        }
+
+        /// <summary>
+        /// The first certificate of the named stores at the location that matches every criterion given
+        /// (subject key identifier and thumbprint as hex, subject, serial number, issuer, common name); null
+        /// criteria are not checked. Null when none matches.
+        /// </summary>
+        public GCertificate GetCertificateFrom_DotNet(string subjectKeyId, string thumbprint, string subject, string serialNumber, string issuer, string commonName, StoreLocation location, params StoreName[] storeNames)
+        {
+            foreach (StoreName name in storeNames)
+            {
+                X509Store store = new X509Store(name, location);
+                try
+                {
+                    store.Open(OpenFlags.ReadOnly | OpenFlags.OpenExistingOnly);
+                }
+                catch (Exception e)
+                {
+                    if (Logger != null)
+                        Logger.WriteLn("Certificate store {0}/{1} cannot be opened: {2}", location, name, e.Message);
+                    continue;
+                }
+                try
+                {
+                    foreach (X509Certificate2 c in store.Certificates)
+                    {
+                        if (subjectKeyId != null)
+                        {
+                            X509SubjectKeyIdentifierExtension ski = c.Extensions["2.5.29.14"] as X509SubjectKeyIdentifierExtension;
+                            if (ski == null || TrimTPrint(ski.SubjectKeyIdentifier) != TrimTPrint(subjectKeyId))
+                                continue;
+                        }
+                        if (thumbprint != null && TrimTPrint(c.Thumbprint) != TrimTPrint(thumbprint))
+                            continue;
+                        if (subject != null && !string.Equals(c.Subject, subject, StringComparison.OrdinalIgnoreCase))
+                            continue;
+                        if (serialNumber != null && TrimTPrint(c.SerialNumber) != TrimTPrint(serialNumber))
+                            continue;
+                        if (issuer != null && !string.Equals(c.Issuer, issuer, StringComparison.OrdinalIgnoreCase))
+                            continue;
+                        if (commonName != null && !string.Equals(c.GetNameInfo(X509NameType.SimpleName, false), commonName, StringComparison.OrdinalIgnoreCase))
+                            continue;
+                        return new GCertificate(c, Logger as IGSecServiceLog);
+                    }
+                }
+                finally
+                {
+                    store.Close();
+                }
+            }
+            return null;
         }
 
         /// <summary>The issuer of the certificate from the stores; null for a self-signed or unknown issuer.</summary>

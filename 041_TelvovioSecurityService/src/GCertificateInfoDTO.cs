@@ -11,7 +11,7 @@ namespace Telvovio.Security.Service
     /// Those actions are encapsulated in GCertificate class
     /// </summary>
     [Serializable]
-    public class GCertificateInfoDTO : GSBBObject, IGDto, IGCertificate
+    public partial class GCertificateInfoDTO : GSBBObject, IGDto, IGCertificate
     {
         /// <summary>
         /// Underlying Blackbox object

@@ -399,7 +399,7 @@ namespace Telvovio.Security.Service
                         GSecServiceCommon.SetSBBLicenseKey(CaCerts);
 
                         WriteLn("Loading CA certificates.");
-                        foreach (var i in GetCertificateStore().GetAllCerts(GCertStoreIdEnum.GalleryCA, GCertStoreIdEnum.Windows_CA, GCertStoreIdEnum.Windows_AddressBook_CA, GCertStoreIdEnum.ISDS_Command, GCertStoreIdEnum.ISDS_Data_Message))
+                        foreach (var i in GetCertificateStore().GetAllCerts(GCertStoreIdEnum.CA, GCertStoreIdEnum.CA, GCertStoreIdEnum.ADDRESSBOOK, GCertStoreIdEnum.ADDRESSBOOK, GCertStoreIdEnum.ADDRESSBOOK))
                         {
                             var sbbcert = new TElX509Certificate();
                             GSecServiceCommon.SetSBBLicenseKey(sbbcert);
@@ -417,7 +417,7 @@ namespace Telvovio.Security.Service
                         GSecServiceCommon.SetSBBLicenseKey(RootCerts);
 
                         WriteLn("Loading ROOT certificates.");
-                        foreach (var i in GetCertificateStore().GetAllCerts(GCertStoreIdEnum.Windows_Root, GCertStoreIdEnum.Software_A_Windows_Root))
+                        foreach (var i in GetCertificateStore().GetAllCerts(GCertStoreIdEnum.ROOT, GCertStoreIdEnum.AUTHROOT))
                         {
                             var sbbcert = new TElX509Certificate();
                             GSecServiceCommon.SetSBBLicenseKey(sbbcert);
@@ -621,7 +621,7 @@ namespace Telvovio.Security.Service
 
                 GVerifyCertResult verResult = new GVerifyCertResult();
 
-                verResult.Validity = tempValidity;
+                verResult.Validity = (GCertificateValidity)tempValidity;
                 verResult.InvalidityReason = errReason != 0 ? (GCertificateInvalidityReason?)errReason : null;
 
                 if (!String.IsNullOrEmpty(DnldCRLCfg.VerifyByTslUrl))
@@ -674,7 +674,7 @@ namespace Telvovio.Security.Service
                     WriteLn("Continue with revocation check, {0}", moDnldCRLCfg.RevocationType);
 
                     bool validatedByOcsp = false;
-                    if (moDnldCRLCfg.RevocationType == GVerifyCertConfig.RevocationCheckTypeEnum.Crl)
+                    if (moDnldCRLCfg.RevocationType == GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL)
                         CheckCRLList(ref verResult, Certificate, DnldCRLCfg, ValidityTime, checkToContinueForRoot: false);
                     else if (moDnldCRLCfg.RevocationType == GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP)
                         CheckOCSP(ref verResult, Certificate, issuerCertificatesForRevocationCheck.ToArray(), DnldCRLCfg, ValidityTime, out validatedByOcsp);
@@ -729,7 +729,7 @@ namespace Telvovio.Security.Service
             {
                 WriteLn("This is probably a ROOT certificate.");
 
-                var found = GetCertificateStore(DnldCRLCfg.CacheCertificateStore, Logger).GetCertificateInfo(Certificate.Thumbprint, GCertStoreIdEnum.Software_A_Windows_Root, GCertStoreIdEnum.Windows_Root);
+                var found = GetCertificateStore(DnldCRLCfg.CacheCertificateStore, Logger).GetCertificateInfo(Certificate.Thumbprint, GCertStoreIdEnum.AUTHROOT, GCertStoreIdEnum.ROOT);
                 if (found != null) //pokud je takový certifikat v úložišti pro roooty
                 {
                     WriteLn("Certificate is saved in ROOT store");
@@ -1285,7 +1285,7 @@ namespace Telvovio.Security.Service
                         int errReason = -1;
                         ElX509CertificateValidator.Validate(cert.SBBCert, null, moDnldCRLCfg.RevocationFlag == X509RevocationFlag.EntireChain, ValidityTime, ref result, ref errReason);
 
-                        _VerResult.Validity = result;
+                        _VerResult.Validity = (GCertificateValidity)result;
                         _VerResult.InvalidityReason = (GCertificateInvalidityReason)errReason;
 
                         _VerResult.CertValidityText = GetCertValidityText((IGCertificate)cert, _VerResult.Validity);
@@ -1482,7 +1482,7 @@ namespace Telvovio.Security.Service
                     {
                         try
                         {
-                            GCertificate[] coll = stor.GetCertChain(cert, false);
+                            GCertificate[] coll = stor.GetCertChain(cert, false).ToArray();
                             foreach (GCertificate v in coll)
                             {
                                 if (v.Issuer != v.Subject)
@@ -1888,7 +1888,7 @@ namespace Telvovio.Security.Service
         {
             log.WriteLn("Searching for certificate for CRL verification {0}, {1}, {2}", Issuer, IssuerCertID, AuthorityKeyID == null ? "NULL" : AuthorityKeyID);
 
-            return certStore.GetCertificateInfo(Issuer, IssuerCertID, AuthorityKeyID, GCertStoreIdEnum.Software_A_Windows_Root, GCertStoreIdEnum.GalleryCA, GCertStoreIdEnum.Windows_Root, GCertStoreIdEnum.Windows_CA, GCertStoreIdEnum.ISDS_Data_Message);
+            return certStore.GetCertificateInfo(Issuer, IssuerCertID, AuthorityKeyID, GCertStoreIdEnum.AUTHROOT, GCertStoreIdEnum.CA, GCertStoreIdEnum.ROOT, GCertStoreIdEnum.CA, GCertStoreIdEnum.ADDRESSBOOK);
         }
 
         private GVerifyCertResult VerifyDotNet(GCertificateInfoDTO Certificate, DateTime ValidityTime, GVerifyCertConfig DnldCRLCfg)
@@ -2006,7 +2006,7 @@ namespace Telvovio.Security.Service
 
                 if (_VerResult.Validity == GCertificateValidity.Valid)
                 {
-                    if (moDnldCRLCfg.RevocationType == GVerifyCertConfig.RevocationCheckTypeEnum.Crl)
+                    if (moDnldCRLCfg.RevocationType == GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL)
                     {
                         DnldCRLCfg.RevocationFlag = X509RevocationFlag.EndCertificateOnly;
                         DnldCRLCfg.RevocationMode = X509RevocationMode.Online;

@@ -301,11 +301,11 @@ namespace Telvovio.Security.Service
                     String ldownloadResult;
                     // SHA-1 is tried first across all URLs; only when every URL fails is the whole
                     // list retried with SHA-256, so a responder may be contacted twice.
-                    locspdata = TryDownloadOcsp(certificate, issuers, l_OcspUrlS, proxy, sbbDnsEnabled, GHashAlgEnum.GHASH_SHA1, out ldownloadResult);
+                    locspdata = TryDownloadOcsp(certificate, issuers, l_OcspUrlS, proxy, sbbDnsEnabled, GHashAlgEnum.SHA1, out ldownloadResult);
                     if (locspdata == null)
                     {
                         this.WriteLn("Trying to download OCSP response with SHA-1 failed: {0}", ldownloadResult);
-                        locspdata = TryDownloadOcsp(certificate, issuers, l_OcspUrlS, proxy, sbbDnsEnabled, GHashAlgEnum.GHASH_SHA256, out ldownloadResult);
+                        locspdata = TryDownloadOcsp(certificate, issuers, l_OcspUrlS, proxy, sbbDnsEnabled, GHashAlgEnum.SHA256, out ldownloadResult);
                         if (locspdata == null)
                         {
                             this.WriteLn("Trying to download OCSP response with SHA-256 failed: {0}", ldownloadResult);
@@ -458,7 +458,7 @@ namespace Telvovio.Security.Service
 
                     // Basic-style authentication (1) needs both user and password; otherwise NTLM
                     // (3) or none (0) is chosen from the proxy setting.
-                    if (!StringExtensions.IsNullOrEmpty(proxy.ProxyUsername) && !StringExtensions.IsNullOrEmpty(ocspClient.HTTPClient.HTTPProxyPassword))
+                    if (!GExtensionMethods.IsNullOrEmpty(proxy.ProxyUsername) && !GExtensionMethods.IsNullOrEmpty(ocspClient.HTTPClient.HTTPProxyPassword))
                     {
                         ocspClient.HTTPClient.HTTPProxyAuthentication = 1;
                     }

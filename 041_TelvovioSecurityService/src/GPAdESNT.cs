@@ -627,7 +627,7 @@ namespace Telvovio.Security.Service
             if (currentcrl != null && currentcrl.Length > 0 || currentOcsps != null && currentOcsps.Length > 0)
             {
                 var result = new GVerifyCertResult();
-                GVerifyCertConfig Config = GVerifyCertConfig.UseCustomValidateINet(null, true, null, GCertStoreStorageAccessType.AutoRWMachine, GCertStoreIdEnum.MY, "");
+                GVerifyCertConfig Config = GVerifyCertConfig.UseCustomValidateINet(null, true, null, GCertStoreStorageAccessType.LocalMachine, GCertStoreIdEnum.MY, "");
                 if (GCertificateValidator.VerifyCertificateByCrl(cert, currentcrl, signingTimeUtc, allowInfoValidInCrucialTime, ref result, Config, GetCertificateStore(), Logger, true) ||
                     GCertificateValidator.VerifyCertificateByOcsp(cert, currentOcsps, signingTimeUtc, allowInfoValidInCrucialTime, ref result, Logger, true))
                 {
@@ -648,7 +648,7 @@ namespace Telvovio.Security.Service
             if ((sign.CRLSet != null && sign.CRLSet.Count > 0) || (sign.OCSPSet != null && sign.OCSPSet.Count > 0))
             {
                 var result = new GVerifyCertResult();
-                GVerifyCertConfig Config = GVerifyCertConfig.UseCustomValidateINet(null, true, null, GCertStoreStorageAccessType.AutoRWMachine, GCertStoreIdEnum.MY, "");
+                GVerifyCertConfig Config = GVerifyCertConfig.UseCustomValidateINet(null, true, null, GCertStoreStorageAccessType.LocalMachine, GCertStoreIdEnum.MY, "");
                 var crls = sign.CRLSet != null ? sign.CRLSet.Values.ToArray() : new GCRL[0];
                 var ocsps = sign.OCSPSet != null ? sign.OCSPSet.Values.ToArray() : new GOCSP[0];
                 if (GCertificateValidator.VerifyCertificateByCrl(cert, crls, sign.SigningTimeUTC, allowInfoValidInCrucialTime, ref result, Config, GetCertificateStore(), Logger, true) ||

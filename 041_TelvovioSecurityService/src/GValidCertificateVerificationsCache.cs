@@ -36,7 +36,7 @@ namespace Telvovio.Security.Service
         {
             // Only valid results are cached; any other validity is dropped, so failed checks are
             // always re-run.
-            if (result.Validity == GCertValidEnum.cvValid)
+            if (result.Validity == GCertificateValidity.Valid)
             {
                 // Lookup is by thumbprint alone, so a second call with a different publish date
                 // keeps the first entry's publish date.

@@ -39,8 +39,8 @@ namespace Telvovio.Security.Service
 		private GCRL moCRLToVerif;
 		private GVerifyCertConfig.ExtCRLProviderDelegate moExtCRLProviderParam;
 		private GCertificate moCRLIssuerCert;
-		private GCertStoreStorageAccessType moCRLIssuerAccessType = GCertStoreStorageAccessType.GCertStoreOpenRead;
-		private GCertStoreIdEnum moCRLIssuerStoreId = GCertStoreIdEnum.GCertStoreIdTrustedPeople;
+		private GCertStoreStorageAccessType moCRLIssuerAccessType = GCertStoreStorageAccessType.CurrentUser;
+		private GCertStoreIdEnum moCRLIssuerStoreId = GCertStoreIdEnum.TRUSTEDPEOPLE;
 		private bool mbVerifyCRLForRoot;
 		private GVerifyCertConfig.RevocationCheckTypeEnum moRevocationType;
 		private GVerifyCertConfig.VerifCRLTimeMethodEnum moVerifCRLTimeMethod;
@@ -86,8 +86,8 @@ namespace Telvovio.Security.Service
 				moCRLIssuerCert = null;
 			}
 			moCRLIssuerCert = null;
-			moCRLIssuerAccessType = GCertStoreStorageAccessType.GCertStoreOpenRead;
-			moCRLIssuerStoreId = GCertStoreIdEnum.GCertStoreIdTrustedPeople;
+			moCRLIssuerAccessType = GCertStoreStorageAccessType.CurrentUser;
+			moCRLIssuerStoreId = GCertStoreIdEnum.TRUSTEDPEOPLE;
 			moVerifyMethod = GVerifyCertConfig.VerifyMethodEnum.DotNet;
 			moGatewayType = GVerifyCertConfig.GatewayTypeEnum.Unknown;
 			msURL = string.Empty;

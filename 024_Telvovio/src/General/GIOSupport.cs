@@ -45,6 +45,20 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>
+        /// The whole content of the stream: a seekable stream is read from its start (callers pass streams
+        /// they have just written), another one from its position.
+        /// </summary>
+        public static byte[] StreamToBytes(Stream stream) {
+            if (stream.CanSeek) {
+                stream.Seek(0, SeekOrigin.Begin);
+            }
+            using (MemoryStream ms = new MemoryStream()) {
+                stream.CopyTo(ms);
+                return ms.ToArray();
+            }
+        }
+
         /// <summary>Copies the source stream from its position to its end into the target stream.</summary>
         public static void CopyStream(Stream source, Stream target) {
             source.CopyTo(target);

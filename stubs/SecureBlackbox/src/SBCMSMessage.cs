@@ -62,7 +62,14 @@ namespace SBCMS
 		public SBCRL.TElAbstractCRL get_CRLs(int index) { return m_CRLs[index]; }
 		public int OCSPResponseCount { get { return m_OCSPs.Count; } }
 		public SBOCSPClient.TElOCSPResponse get_OCSPResponses(int index) { return m_OCSPs[index]; }
+		public SBCRL.TElCertificateRevocationList[] CRLs { get { return m_CRLs.ToArray(); } }
+		public SBOCSPClient.TElOCSPResponse[] OCSPResponses { get { return m_OCSPs.ToArray(); } }
 	}
+
+	/// <summary>Result of the last validation of a signature.</summary>
+	public enum TSBCMSAdvancedSignatureValidity { savUnknown, savValid, savSignatureCorrupted, savSignerNotFound, savIncompleteChain, savBadCountersignature, savBadTimestamp, savCertificateExpired, savCertificateRevoked, savCertificateCorrupted, savUntrustedCA, savRevInfoNotFound, savTimestampExpired, savFailure }
+	/// <summary>How deep a validation goes; avtNone checks the signature value only.</summary>
+	public enum TSBCMSAdvancedValidationType { avtNone, avtBES, avtT, avtC, avtXL, avtA }
 
 	/// <summary>A signed CMS message (PKCS#7 signed data).</summary>
 	public class TElSignedCMSMessage : SBBaseClasses.TSBControlBase
@@ -146,7 +153,9 @@ namespace SBCMS
 
 		private readonly SignerInfo m_Info;
 		private readonly TElSignedCMSMessage m_Message;
+		private const string OID_CONTENT_TIMESTAMP = "1.2.840.113549.1.9.16.2.20";
 		private readonly List<TElCMSTimestamp> m_Timestamps = new List<TElCMSTimestamp>();
+		private readonly List<TElCMSTimestamp> m_ContentTimestamps = new List<TElCMSTimestamp>();
 		private readonly SBCustomCertStorage.TElMemoryCertStorage m_CertificateValues = new SBCustomCertStorage.TElMemoryCertStorage();
 		private readonly TElCMSRevocationValues m_RevocationValues = new TElCMSRevocationValues();
 
@@ -178,6 +187,8 @@ namespace SBCMS
 						SigningTime = DateTime.SpecifyKind(((Pkcs9SigningTime)value).SigningTime, DateTimeKind.Utc);
 					else if (oid == OID_CONTENT_TYPE)
 						ContentType = DerNode.ReadAll(value.RawData)[0].Content;
+					else if (oid == OID_CONTENT_TIMESTAMP)
+						m_ContentTimestamps.Add(new TElCMSTimestamp(value.RawData));
 					else if (oid == OID_CONTENT_IDENTIFIER)
 						ContentIdentifier = DerNode.ReadAll(value.RawData)[0].Content;
 					else if (oid == OID_CONTENT_HINTS)
@@ -294,6 +305,48 @@ namespace SBCMS
 		public void InitiateAsyncSign(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage chain, SBDCSec.TElDCParameters parameters, ref SBDC.TElDCAsyncState state) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public void CompleteAsyncSign(SBDC.TElDCAsyncState state) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public void AddCompleteValidationData(SBCustomCertStorage.TElCustomCertStorage certificates, SBCRLStorage.TElMemoryCRLStorage crls, System.Collections.IList ocspResponses, bool addToSignedAttributes) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+
+		/// <summary>The signer's certificate as the message carries it (Included); null when it does not.</summary>
+		public SBX509.TElX509Certificate SigningCertificate
+		{
+			get
+			{
+				SBX509.TElX509Certificate cert = FindSigningCertificate();
+				if (cert != null) cert.Included = true;
+				return cert;
+			}
+		}
+		public TElSignedCMSMessage GetSignedCMSMessage() { return m_Message; }
+		public TElCMSTimestamp[] Timestamps { get { return m_Timestamps.ToArray(); } }
+		/// <summary>Content time-stamps (signed attribute id-aa-ets-contentTimestamp).</summary>
+		public int ContentTimestampCount { get { return m_ContentTimestamps.Count; } }
+		public TElCMSTimestamp[] ContentTimestamps { get { return m_ContentTimestamps.ToArray(); } }
+
+		private TSBCMSAdvancedSignatureValidity m_LastValidationResult = TSBCMSAdvancedSignatureValidity.savUnknown;
+		public TSBCMSAdvancedSignatureValidity LastValidationResult { get { return m_LastValidationResult; } }
+
+		/// <summary>
+		/// Checks the signature value against the signer's certificate (and the content of an attached
+		/// message); the certificate's chain and revocation are not judged here.
+		/// </summary>
+		public TSBCMSAdvancedSignatureValidity Validate(SBCertValidator.TElX509CertificateValidator validator, TSBCMSAdvancedValidationType validationType)
+		{
+			if (m_Info.Certificate == null)
+				m_LastValidationResult = TSBCMSAdvancedSignatureValidity.savSignerNotFound;
+			else
+			{
+				try
+				{
+					m_Info.CheckSignature(true);
+					m_LastValidationResult = TSBCMSAdvancedSignatureValidity.savValid;
+				}
+				catch (System.Security.Cryptography.CryptographicException)
+				{
+					m_LastValidationResult = TSBCMSAdvancedSignatureValidity.savSignatureCorrupted;
+				}
+			}
+			return m_LastValidationResult;
+		}
 
 		public void Dispose() { }
 	}

@@ -21,6 +21,11 @@ namespace SBCustomCertStorage
             return m_oCerts[index];
         }
 
+        public TElX509Certificate[] Certificates
+        {
+            get { return m_oCerts.ToArray(); }
+        }
+
         /// <summary>Adds the certificate; a certificate already held (same DER) is not added twice.</summary>
         public virtual void Add(TElX509Certificate cert, bool copyPrivateKey)
         {
@@ -66,6 +71,21 @@ namespace SBCustomCertStorage
             return result;
         }
 
+        /// <summary>
+        /// Validates the certificate against the held certificates as the trusted ones (no system stores,
+        /// no revocation check).
+        /// </summary>
+        public TSBCertificateValidity Validate(TElX509Certificate cert, ref int reason, bool completeChain, System.DateTime validityMoment)
+        {
+            SBCertValidator.TElX509CertificateValidator validator = new SBCertValidator.TElX509CertificateValidator();
+            validator.UseSystemStorages = false;
+            validator.OfflineMode = true;
+            validator.AddTrustedCertificates(this);
+            TSBCertificateValidity validity = TSBCertificateValidity.cvInvalid;
+            validator.Validate(cert, null, completeChain, validityMoment, ref validity, ref reason);
+            return validity;
+        }
+
         private TElX509Certificate Find(string thumbprint)
         {
             foreach (TElX509Certificate c in m_oCerts)
@@ -104,6 +124,11 @@ namespace SBX509
         public TElX509Certificate get_Certificates(int index)
         {
             return m_oCerts[index];
+        }
+
+        public TElX509Certificate[] Certificates
+        {
+            get { return m_oCerts.ToArray(); }
         }
     }
 }

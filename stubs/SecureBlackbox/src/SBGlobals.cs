@@ -265,3 +265,73 @@ namespace SBPKICommon
         casvChainValidationFailed
     }
 }
+
+namespace nsoftware.SecureBlackbox
+{
+    /// <summary>A certificate of the high-level API, from its DER (or PEM) bytes.</summary>
+    public class Certificate
+    {
+        public Certificate(byte[] bytes, int startIndex, int count)
+        {
+            Bytes = new byte[count];
+            Array.Copy(bytes, startIndex, Bytes, 0, count);
+        }
+
+        public byte[] Bytes { get; private set; }
+    }
+
+    /// <summary>An OCSP response as received.</summary>
+    public class OCSPResponse
+    {
+        public byte[] Bytes { get; internal set; }
+    }
+
+    /// <summary>
+    /// Asks the OCSP responder named in the certificate's Authority Information Access about the certificate
+    /// (unsigned request over HTTP, SBHTTPOCSPClient.TElHTTPOCSPClient).
+    /// </summary>
+    public class Ocspmanager : System.ComponentModel.Component
+    {
+        public string RuntimeLicense { get; set; }
+        public Certificate Certificate { get; set; }
+        public Certificate CACertificate { get; set; }
+        public OCSPResponse OCSPResponse { get; private set; }
+
+        public void Request()
+        {
+            if (Certificate == null || CACertificate == null)
+                throw new InvalidOperationException("Certificate and CA certificate are required");
+            Org.BouncyCastle.X509.X509Certificate bc = new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(Certificate.Bytes);
+            string url = null;
+            Org.BouncyCastle.Asn1.Asn1OctetString aia = bc.GetExtensionValue(Org.BouncyCastle.Asn1.X509.X509Extensions.AuthorityInfoAccess);
+            if (aia != null)
+            {
+                Org.BouncyCastle.Asn1.X509.AuthorityInformationAccess access = Org.BouncyCastle.Asn1.X509.AuthorityInformationAccess.GetInstance(Org.BouncyCastle.Asn1.Asn1Object.FromByteArray(aia.GetOctets()));
+                foreach (Org.BouncyCastle.Asn1.X509.AccessDescription d in access.GetAccessDescriptions())
+                    if (d.AccessMethod.Equals(Org.BouncyCastle.Asn1.X509.AccessDescription.IdADOcsp) && d.AccessLocation.TagNo == Org.BouncyCastle.Asn1.X509.GeneralName.UniformResourceIdentifier)
+                        url = d.AccessLocation.Name.ToString();
+            }
+            if (url == null)
+                throw new InvalidOperationException("The certificate names no OCSP responder");
+
+            SBHTTPOCSPClient.TElHTTPOCSPClient client = new SBHTTPOCSPClient.TElHTTPOCSPClient();
+            SBCustomCertStorage.TElMemoryCertStorage certs = new SBCustomCertStorage.TElMemoryCertStorage();
+            SBCustomCertStorage.TElMemoryCertStorage issuers = new SBCustomCertStorage.TElMemoryCertStorage();
+            SBX509.TElX509Certificate cert = new SBX509.TElX509Certificate();
+            cert.LoadFromBuffer(Certificate.Bytes);
+            SBX509.TElX509Certificate ca = new SBX509.TElX509Certificate();
+            ca.LoadFromBuffer(CACertificate.Bytes);
+            certs.Add(cert, false);
+            issuers.Add(ca, false);
+            client.CertStorage = certs;
+            client.IssuerCertStorage = issuers;
+            client.URL = url;
+            short serverResult = 0;
+            byte[] reply = null;
+            int result = client.PerformRequest(ref serverResult, ref reply);
+            if (result != 0)
+                throw new System.Net.WebException(string.Format("OCSP responder {0} answered {1}", url, result));
+            OCSPResponse = new OCSPResponse { Bytes = reply };
+        }
+    }
+}

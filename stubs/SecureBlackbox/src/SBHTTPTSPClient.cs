@@ -17,6 +17,7 @@ namespace SBX509
     public enum TSBCertificateValidity
     {
         cvOk,
+        cvOK = cvOk,
         cvSelfSigned,
         cvInvalid,
         cvStorageError,
@@ -279,6 +280,11 @@ namespace SBHTTPTSPClient
 {
     using SBTSPClient;
 
+    /// <summary>Asks whether the TSA's certificate is accepted; DoContinue false refuses the token.</summary>
+    public delegate void TSBCertificateValidationEvent(object Sender, TElX509Certificate Certificate, TElCustomCertStorage AdditionalCertificates, ref TSBCertificateValidity Validity, ref int Reason, ref bool DoContinue);
+    /// <summary>A request that failed: the result code, the server's PKIStatus, failure bits and status text.</summary>
+    public delegate void TSBTSPErrorEvent(object Sender, int ResultCode, int ServerResult, int FailureInfo, string StatusString);
+
     /// <summary>Asks a time-stamp authority for a token over the hash (RFC 3161, POST application/timestamp-query).</summary>
     public class TElHTTPTSPClient : SBTSPCommon.TElTSPClass
     {
@@ -304,7 +310,18 @@ namespace SBHTTPTSPClient
         /// PKIFailureInfo bits, replyCMS the token. 0 when a token for this hash came back, otherwise an
         /// SbbTspErrors code.
         /// </summary>
+        public event TSBCertificateValidationEvent OnCertificateValidate;
+        public event TSBTSPErrorEvent OnTSPError;
+
         public virtual int Timestamp(byte[] hashedData, ref int serverResult, ref int failureInfo, ref byte[] replyCMS)
+        {
+            int result = RequestTimestamp(hashedData, ref serverResult, ref failureInfo, ref replyCMS);
+            if (result != 0 && OnTSPError != null)
+                OnTSPError(this, result, serverResult, failureInfo, "");
+            return result;
+        }
+
+        private int RequestTimestamp(byte[] hashedData, ref int serverResult, ref int failureInfo, ref byte[] replyCMS)
         {
             if (hashedData == null || hashedData.Length == 0 || string.IsNullOrEmpty(URL))
                 return SbbTspErrors.SB_TSP_ERROR_NO_PARAMETERS;
@@ -373,6 +390,15 @@ namespace SBHTTPTSPClient
                 return SbbTspErrors.SB_TSP_ERROR_WRONG_IMPRINT;
             if (nonce != null && (Options & 4) == 0 && !SameBytes(TrimInt(m_TSPInfo.Nonce), TrimInt(nonce)))
                 return SbbTspErrors.SB_TSP_ERROR_WRONG_NONCE;
+            if (OnCertificateValidate != null && m_TSPInfo.Certificates != null && m_TSPInfo.Certificates.Count > 0)
+            {
+                TSBCertificateValidity validity = TSBCertificateValidity.cvOk;
+                int reason = 0;
+                bool doContinue = true;
+                OnCertificateValidate(this, m_TSPInfo.Certificates.get_Certificates(0), m_TSPInfo.Certificates, ref validity, ref reason, ref doContinue);
+                if (!doContinue)
+                    return SbbTspErrors.SB_TSP_ERROR_INVALID_CERTIFICATE;
+            }
             return 0;
         }
 

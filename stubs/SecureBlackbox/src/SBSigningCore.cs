@@ -45,6 +45,8 @@ namespace SBCAdES
 
 namespace SBPKICommon
 {
+	/// <summary>OCSPResponseStatus of RFC 6960.</summary>
+	public enum OCSPResponseStatus { osSuccessful = 0, osMalformedRequest = 1, osInternalError = 2, osTryLater = 3, osSigRequired = 5, osUnauthorized = 6 }
 	// The numbers follow Telvovio's GCertificateInvalidityReason, to which 041 casts a failed OCSP check
 	// (bad data 1, invalid signature 16, unknown CA 32, not verified 256).
 	public enum TSBCMSSignatureValidity { csvValid = 0, csvOK = 0, csvInvalid = 1, csvInvalidData = 1, csvInvalidSignature = 16, csvSignerNotFound = 32, csvCannotVerify = 256, csvGeneralFailure = 256 }
@@ -68,8 +70,12 @@ namespace SBCRL
 				Extensions.ReasonCode = new TElReasonCodeExtension { Reason = SBStandIn.DerNode.ReadAll(reason.GetOctets())[0].Content[0] };
 		}
 	}
-	public class TElAbstractCRL
+	/// <summary>Base of a CRL; the X.509 CRL below is the only kind.</summary>
+	public abstract class TElAbstractCRL
 	{
+		public abstract DateTime ThisUpdate { get; }
+		public abstract DateTime NextUpdate { get; }
+		public abstract TElCRLExtensions Extensions { get; }
 	}
 
 	/// <summary>An X.509 CRL (RFC 5280), read with BouncyCastle: dates, issuer, entries, extensions, signature check.</summary>
@@ -129,8 +135,8 @@ namespace SBCRL
 
 		public int Count { get { return m_Items.Count; } }
 		public TElRevocationItem get_Items(int index) { return m_Items[index]; }
-		public DateTime ThisUpdate { get { return DateTime.SpecifyKind(m_Crl.ThisUpdate, DateTimeKind.Utc); } }
-		public DateTime NextUpdate { get { return m_Crl.NextUpdate == null ? DateTime.MinValue : DateTime.SpecifyKind(m_Crl.NextUpdate.Value, DateTimeKind.Utc); } }
+		public override DateTime ThisUpdate { get { return DateTime.SpecifyKind(m_Crl.ThisUpdate, DateTimeKind.Utc); } }
+		public override DateTime NextUpdate { get { return m_Crl.NextUpdate == null ? DateTime.MinValue : DateTime.SpecifyKind(m_Crl.NextUpdate.Value, DateTimeKind.Utc); } }
 		public byte[] Signature { get { return m_Crl.GetSignature(); } }
 
 		public SBRDN.TElRelativeDistinguishedName Issuer
@@ -138,7 +144,7 @@ namespace SBCRL
 			get { return m_Crl == null ? null : new SBRDN.TElRelativeDistinguishedName(new System.Security.Cryptography.X509Certificates.X500DistinguishedName(m_Crl.IssuerDN.GetEncoded())); }
 		}
 
-		public TElCRLExtensions Extensions
+		public override TElCRLExtensions Extensions
 		{
 			get { return m_Crl == null ? null : new TElCRLExtensions(m_Crl); }
 		}
@@ -165,6 +171,19 @@ namespace SBCRL
 	public class TElCRLNumberExtension
 	{
 		public byte[] BinaryNumber;
+
+		/// <summary>The number as an integer (its low 31 bits for a longer number).</summary>
+		public int Number
+		{
+			get
+			{
+				int v = 0;
+				if (BinaryNumber != null)
+					foreach (byte b in BinaryNumber)
+						v = ((v << 8) | b) & 0x7FFFFFFF;
+				return v;
+			}
+		}
 	}
 
 	/// <summary>The reason code extension of a CRL entry (2.5.29.21).</summary>
@@ -226,10 +245,11 @@ namespace SBCRLStorage
 		public void Dispose() { }
 	}
 	/// <summary>Base of a CRL retriever that the validator asks for the CRL at a location.</summary>
-	public class TElCustomCRLRetriever
+	public class TElCustomCRLRetriever : IDisposable
 	{
 		public virtual SBCRL.TElAbstractCRL GetCRL(SBX509.TElX509Certificate ACertificate, SBX509.TElX509Certificate CACertificate, SBX509Ext.TSBGeneralName NameType, string Location) { return null; }
 		public virtual bool Supports(SBX509Ext.TSBGeneralName NameType, string Location) { return false; }
+		public virtual void Dispose() { }
 	}
 }
 
@@ -454,17 +474,164 @@ namespace SBHTTPOCSPClient
 
 namespace SBCertValidator
 {
+	public delegate void TSBBeforeCRLRetrieverUseEvent(object Sender, SBX509.TElX509Certificate Certificate, SBX509.TElX509Certificate CACertificate, SBX509Ext.TSBGeneralName NameType, string Location, ref SBCRLStorage.TElCustomCRLRetriever Retriever);
+
+	/// <summary>What the validator wrote while it ran.</summary>
+	public class TElValidatorLog
+	{
+		public readonly System.Text.StringBuilder Builder = new System.Text.StringBuilder();
+		public string Text { get { return Builder.ToString(); } }
+	}
+	public class TElValidatorLogger
+	{
+		public readonly TElValidatorLog Log = new TElValidatorLog();
+	}
+
+	/// <summary>
+	/// Validates a certificate's chain with X509Chain over the known and trusted certificates given to it
+	/// (and the system stores when UseSystemStorages). Revocation is checked online by .NET only when CheckCRL
+	/// or CheckOCSP is on and not OfflineMode; the CRL events are not raised (no CRL is fetched here).
+	/// </summary>
 	public class TElX509CertificateValidator : SBBaseClasses.TSBControlBase
 	{
+		private readonly SBCustomCertStorage.TElMemoryCertStorage m_Known = new SBCustomCertStorage.TElMemoryCertStorage();
+		private readonly SBCustomCertStorage.TElMemoryCertStorage m_Trusted = new SBCustomCertStorage.TElMemoryCertStorage();
+
+		public bool CheckCRL { get; set; } = true;
+		public bool CheckOCSP { get; set; } = true;
+		public bool OfflineMode { get; set; }
+		public bool MandatoryCRLCheck { get; set; }
+		public bool MandatoryRevocationCheck { get; set; }
+		public bool ForceCompleteChainValidationForTrusted { get; set; }
+		public bool ForceRevocationCheckForRoot { get; set; }
+		public bool CacheValidationResults { get; set; } = true;
+		public bool UseSystemStorages { get; set; } = true;
+		public TElValidatorLogger InternalLogger { get; } = new TElValidatorLogger();
+
+		public event TSBAfterCRLUseEvent OnAfterCRLUse;
+		public event TSBBeforeCRLRetrieverUseEvent OnBeforeCRLRetrieverUse;
+
+		public void AddKnownCertificates(SBCustomCertStorage.TElCustomCertStorage storage)
+		{
+			for (int i = 0; i < storage.Count; i++) m_Known.Add(storage.get_Certificates(i), false);
+		}
+
+		public void AddTrustedCertificates(SBCustomCertStorage.TElCustomCertStorage storage)
+		{
+			for (int i = 0; i < storage.Count; i++) m_Trusted.Add(storage.get_Certificates(i), false);
+		}
+
+		/// <summary>
+		/// validity: cvOk when the chain ends in a trusted certificate, cvSelfSigned for an untrusted
+		/// self-signed certificate, cvInvalid when the certificate is out of its time or a signature/revocation
+		/// check fails, cvChainUnvalidated when no trusted root is reached. reason: the GCertificateInvalidityReason bits.
+		/// </summary>
+		public void Validate(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage additionalCertificates, bool completeChainValidation, DateTime validityMoment, ref SBX509.TSBCertificateValidity validity, ref int reason)
+		{
+			reason = 0;
+			System.Security.Cryptography.X509Certificates.X509Certificate2 cert = certificate.Certificate;
+			using (System.Security.Cryptography.X509Certificates.X509Chain chain = new System.Security.Cryptography.X509Certificates.X509Chain(!UseSystemStorages ? false : true))
+			{
+				bool online = (CheckCRL || CheckOCSP) && !OfflineMode;
+				chain.ChainPolicy.RevocationMode = online ? System.Security.Cryptography.X509Certificates.X509RevocationMode.Online : System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck;
+				chain.ChainPolicy.RevocationFlag = completeChainValidation ? System.Security.Cryptography.X509Certificates.X509RevocationFlag.EntireChain : System.Security.Cryptography.X509Certificates.X509RevocationFlag.EndCertificateOnly;
+				chain.ChainPolicy.VerificationFlags = System.Security.Cryptography.X509Certificates.X509VerificationFlags.AllowUnknownCertificateAuthority;
+				if (validityMoment != DateTime.MinValue) chain.ChainPolicy.VerificationTime = validityMoment.ToLocalTime();
+				foreach (SBX509.TElX509Certificate c in m_Known.Certificates) chain.ChainPolicy.ExtraStore.Add(c.Certificate);
+				foreach (SBX509.TElX509Certificate c in m_Trusted.Certificates) chain.ChainPolicy.ExtraStore.Add(c.Certificate);
+				if (additionalCertificates != null)
+					foreach (SBX509.TElX509Certificate c in additionalCertificates.Certificates) chain.ChainPolicy.ExtraStore.Add(c.Certificate);
+				chain.Build(cert);
+
+				foreach (System.Security.Cryptography.X509Certificates.X509ChainStatus st in chain.ChainStatus)
+				{
+					InternalLogger.Log.Builder.AppendLine(st.Status + ": " + st.StatusInformation);
+					switch (st.Status)
+					{
+						case System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.NotTimeValid:
+							reason |= validityMoment < cert.NotBefore.ToUniversalTime() ? 4 : 8; break;
+						case System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.Revoked:
+							reason |= 2; break;
+						case System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.NotSignatureValid:
+							reason |= 16; break;
+						case System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.RevocationStatusUnknown:
+						case System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.OfflineRevocation:
+							if (MandatoryRevocationCheck || MandatoryCRLCheck) reason |= 128; break;
+						case System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.NotValidForUsage:
+							reason |= 1024; break;
+					}
+				}
+				System.Security.Cryptography.X509Certificates.X509Certificate2 root = chain.ChainElements[chain.ChainElements.Count - 1].Certificate;
+				bool trusted = false;
+				foreach (SBX509.TElX509Certificate c in m_Trusted.Certificates)
+					if (c.Certificate.Thumbprint == root.Thumbprint) trusted = true;
+				if (!trusted && UseSystemStorages)
+					trusted = System.Array.TrueForAll(chain.ChainStatus, st => st.Status != System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.UntrustedRoot && st.Status != System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.PartialChain);
+				bool rootSelfSigned = root.Subject == root.Issuer;
+
+				if (reason != 0)
+					validity = SBX509.TSBCertificateValidity.cvInvalid;
+				else if (trusted && rootSelfSigned)
+					validity = SBX509.TSBCertificateValidity.cvOk;
+				else if (chain.ChainElements.Count == 1 && rootSelfSigned)
+					validity = SBX509.TSBCertificateValidity.cvSelfSigned;
+				else
+				{
+					reason |= 32;
+					validity = SBX509.TSBCertificateValidity.cvChainUnvalidated;
+				}
+			}
+		}
 	}
 	public delegate void TSBAfterCRLUseEvent(object Sender, SBX509.TElX509Certificate Certificate, SBX509.TElX509Certificate CACertificate, SBCRL.TElAbstractCRL CRL);
 }
 
 namespace SBWinCertStorage
 {
+	/// <summary>The names of the system stores to read; EndUpdate loads their certificates (user's and machine's).</summary>
+	public class TElStoreNames
+	{
+		private readonly TElWinCertStorage m_Owner;
+		private readonly System.Collections.Generic.List<string> m_Names = new System.Collections.Generic.List<string>();
+
+		internal TElStoreNames(TElWinCertStorage owner) { m_Owner = owner; }
+
+		public int Count { get { return m_Names.Count; } }
+		public void BeginUpdate() { }
+		public int Add(string name) { m_Names.Add(name); return m_Names.Count - 1; }
+		public void EndUpdate() { m_Owner.Reload(m_Names); }
+	}
+
+	/// <summary>The Windows system stores (here the .NET/Mono X509 stores) of the names in SystemStores.</summary>
 	public class TElWinCertStorage : SBCustomCertStorage.TElMemoryCertStorage
 	{
-		
+		public TElWinCertStorage() { SystemStores = new TElStoreNames(this); }
+
+		public TElStoreNames SystemStores { get; private set; }
+
+		internal void Reload(System.Collections.Generic.IEnumerable<string> names)
+		{
+			m_oCerts.Clear();
+			foreach (string name in names)
+			{
+				foreach (System.Security.Cryptography.X509Certificates.StoreLocation location in new[] { System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser, System.Security.Cryptography.X509Certificates.StoreLocation.LocalMachine })
+				{
+					System.Security.Cryptography.X509Certificates.X509Store store = new System.Security.Cryptography.X509Certificates.X509Store(name, location);
+					try
+					{
+						store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadOnly | System.Security.Cryptography.X509Certificates.OpenFlags.OpenExistingOnly);
+						foreach (System.Security.Cryptography.X509Certificates.X509Certificate2 c in store.Certificates)
+						{
+							SBX509.TElX509Certificate cert = new SBX509.TElX509Certificate();
+							cert.FromX509Certificate2(c);
+							Add(cert, false);
+						}
+					}
+					catch (System.Security.Cryptography.CryptographicException) { }
+					finally { store.Close(); }
+				}
+			}
+		}
 	}
 }
 

@@ -125,10 +125,28 @@ namespace SBCMS
     public class TElCMSTimestamp
     {
         private readonly SBTSPClient.TElClientTSPInfo m_oInfo = new SBTSPClient.TElClientTSPInfo();
+        private readonly byte[] m_oToken;
 
         public TElCMSTimestamp(byte[] token)
         {
+            m_oToken = token;
             m_oInfo.ParseCMS(token);
+        }
+
+        /// <summary>True when the token's signature checks out against the TSA certificate it carries.</summary>
+        public bool Validate()
+        {
+            try
+            {
+                System.Security.Cryptography.Pkcs.SignedCms cms = new System.Security.Cryptography.Pkcs.SignedCms();
+                cms.Decode(m_oToken);
+                cms.CheckSignature(true);
+                return true;
+            }
+            catch (System.Security.Cryptography.CryptographicException)
+            {
+                return false;
+            }
         }
 
         public SBTSPClient.TElClientTSPInfo Info

@@ -110,6 +110,9 @@ namespace SBX509
 
     public class TElX509Certificate : SBBaseClasses.TSBControlBase
     {
+        /// <summary>Set on a signer's certificate that its message carries.</summary>
+        public bool Included { get; set; }
+
         private X509Certificate2 m_oCert;
         private TElCertificateExtensions m_oExtensions;
 
