@@ -9,7 +9,7 @@ namespace Telvovio.General
     /// Hash of a buffer by the algorithm of GHashAlgEnum; the hexadecimal form is upper case, two
     /// digits a byte (as GSecServiceCommon.BytesToHexaString writes it).
     /// </summary>
-    public class GHash
+    public class GHash : IDisposable
     {
         private IGSecServiceLog m_oLogger;
 
@@ -45,6 +45,50 @@ namespace Telvovio.General
             return sb.ToString();
         }
 
+        /// <summary>
+        /// Hash of the whole stream in hexadecimal form: a seekable stream is read from its start and left
+        /// at the position it had.
+        /// </summary>
+        public string ComputeToHexa(System.IO.Stream data, GHashAlgEnum alg)
+        {
+            if (data == null)
+            {
+                throw new ArgumentNullException("data");
+            }
+            long position = data.CanSeek ? data.Position : 0;
+            try
+            {
+                if (data.CanSeek)
+                {
+                    data.Seek(0, System.IO.SeekOrigin.Begin);
+                }
+                byte[] hash;
+                using (HashAlgorithm h = CreateAlgorithm(alg))
+                {
+                    hash = h.ComputeHash(data);
+                }
+                System.Text.StringBuilder sb = new System.Text.StringBuilder(hash.Length * 2);
+                foreach (byte b in hash)
+                {
+                    sb.Append(b.ToString("X2"));
+                }
+                return sb.ToString();
+            }
+            finally
+            {
+                if (data.CanSeek)
+                {
+                    data.Seek(position, System.IO.SeekOrigin.Begin);
+                }
+            }
+        }
+
+        /// <summary>The same as ComputeToHexa of the stream (the name the trace lines use).</summary>
+        public string HashOfStreamToHexa(System.IO.Stream data, GHashAlgEnum alg)
+        {
+            return ComputeToHexa(data, alg);
+        }
+
         private HashAlgorithm CreateAlgorithm(GHashAlgEnum alg)
         {
             switch (alg)
@@ -68,6 +112,11 @@ namespace Telvovio.General
                     }
                     throw new NotSupportedException(string.Format("Hash algorithm {0} is not supported", alg));
             }
+        }
+
+        /// <summary>Holds nothing between calls; each hash object is released where it is used.</summary>
+        public void Dispose()
+        {
         }
     }
 }

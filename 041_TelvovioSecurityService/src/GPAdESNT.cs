@@ -869,7 +869,7 @@ namespace Telvovio.Security.Service
             if (crl != null && crl.Content != null && crl.Content != null && crl.Content.Length > 0)
             {
                 GHash hasher = new GHash();
-                string hash = hasher.ComputeToHexa(crl.Content, GHashAlgEnum.hash_SHA1);
+                string hash = hasher.ComputeToHexa(crl.Content, GHashAlgEnum.SHA1);
 
                 if (!crlset.ContainsKey(hash))
                     crlset.Add(hash, crl);
@@ -884,7 +884,7 @@ namespace Telvovio.Security.Service
             if (ocsp != null)
             {
                 GHash hasher = new GHash();
-                string hash = hasher.ComputeToHexa(ocsp.Data, GHashAlgEnum.hash_SHA256);
+                string hash = hasher.ComputeToHexa(ocsp.Data, GHashAlgEnum.SHA256);
 
                 if (!ocspset.ContainsKey(hash))
                     ocspset.Add(hash, ocsp);
@@ -925,7 +925,7 @@ namespace Telvovio.Security.Service
             }
             catch (Exception exc)
             {
-                throw new GException(23420065, exc);
+                throw new GException(23420065, 23420065, exc);
             }
         }
     }

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
+using Telvovio.Support.Tools;
 
 namespace Telvovio.Security.Service
 {
@@ -707,12 +708,12 @@ namespace Telvovio.Security.Service
 				catch (Exception ex)
 				{
 					WriteLn(ex, "Failed to get algorithm used for signature.");
-					moPdfSgn.HashAlgorithm = GHashAlgEnum.ntUNKNOWN; // default
+					moPdfSgn.HashAlgorithm = GHashAlgEnum.Unknown; // default
 				}
 			}
 			else
 			{
-				moPdfSgn.HashAlgorithm = GHashAlgEnum.ntUNKNOWN; // default
+				moPdfSgn.HashAlgorithm = GHashAlgEnum.Unknown; // default
 			}
 
 			// LastValidationResult is 0 for a valid signature and the handler's own result for an
@@ -804,7 +805,7 @@ namespace Telvovio.Security.Service
 				  
 						this.WriteLn("Computing SHA256 hash of original data (data size {0}).", s.Length);
 						GHash hasher = new GHash();
-						sign.OriginalDataSHA265 = hasher.ComputeToHexa(s, GHashAlgEnum.ntSHA256);
+						sign.OriginalDataSHA265 = hasher.ComputeToHexa(s, GHashAlgEnum.SHA256);
 						hasher.Dispose();
 					
 				}
@@ -888,7 +889,7 @@ namespace Telvovio.Security.Service
 			}
 			catch
 			{
-				moPdfSgn.HashAlgorithm = GHashAlgEnum.ntUNKNOWN;
+				moPdfSgn.HashAlgorithm = GHashAlgEnum.Unknown;
 			}
 
             this.ReadPADESCertAndRevInfo(moPdfSgn.Certificates, moPdfSgn.CertIDSet,
@@ -926,7 +927,7 @@ namespace Telvovio.Security.Service
 				cmsSignature = handler.CMS.get_Signatures(CMSSignaturePosition);
 				if (!moPdfSgn.Valid)
 				{
-					SBPKICommon.TSBCMSAdvancedSignatureValidity valid = cmsSignature.LastValidationResult;
+					SBPKICommon.TSBCMSAdvancedSignatureValidity valid = (SBPKICommon.TSBCMSAdvancedSignatureValidity)cmsSignature.LastValidationResult;
 					moPdfSgn.LastValidationResult = (int)valid;
 					WriteLn("Signature is not valid, validation result: {0}", valid);
 
@@ -1480,25 +1481,25 @@ namespace Telvovio.Security.Service
             switch (digestMethodOid)
             {
                 case "2.16.840.1.101.3.4.2.1":
-                    return GHashAlgEnum.ntSHA256;
+                    return GHashAlgEnum.SHA256;
                 case "2.16.840.1.101.3.4.2.2":
-                    return GHashAlgEnum.ntSHA384;
+                    return GHashAlgEnum.SHA384;
                 case "2.16.840.1.101.3.4.2.3":
-                    return GHashAlgEnum.ntSHA512;
+                    return GHashAlgEnum.SHA512;
                 case "2.16.840.1.101.3.4.3.2":
-                    return GHashAlgEnum.ntSHA256;
+                    return GHashAlgEnum.SHA256;
                 case "1.2.840.10045.4.3.2":
-                    return GHashAlgEnum.ntSHA256;
+                    return GHashAlgEnum.SHA256;
                 case "1.2.840.10045.4.3.3":
-                    return GHashAlgEnum.ntSHA384;
+                    return GHashAlgEnum.SHA384;
                 case "1.2.840.10045.4.3.4":
-                    return GHashAlgEnum.ntSHA512;
+                    return GHashAlgEnum.SHA512;
                 case "1.2.840.113549.1.1.11":
-                    return GHashAlgEnum.ntSHA256;
+                    return GHashAlgEnum.SHA256;
                 case "1.2.840.113549.1.1.12":
-                    return GHashAlgEnum.ntSHA384;
+                    return GHashAlgEnum.SHA384;
                 case "1.2.840.113549.1.1.13":
-                    return GHashAlgEnum.ntSHA512;
+                    return GHashAlgEnum.SHA512;
                 default:
                     return null;
             }
@@ -1589,7 +1590,7 @@ namespace Telvovio.Security.Service
 			out int ErrorNum, out string ErrorText)
 		{
             Log.Trace(() => "File to sign SHA1: {0}", 
-                () => new GHash().HashOfStreamToHexa(stream, GHashAlgEnum.ntSHA1));            
+                () => new GHash().HashOfStreamToHexa(stream, GHashAlgEnum.SHA1));            
             
 
 			ErrorNum = 0;
@@ -1790,7 +1791,7 @@ namespace Telvovio.Security.Service
 												WriteLn("PDF document distributed signature prepared. Current memory usage: {0}", GC.GetTotalMemory(false));
 
                                                 Log.Trace(() => "Changed file to sign SHA1: {0}",
-                                                    () => new GHash().HashOfStreamToHexa(stream, GHashAlgEnum.ntSHA1));
+                                                    () => new GHash().HashOfStreamToHexa(stream, GHashAlgEnum.SHA1));
 										    }
 										    else
 										    {
@@ -2502,7 +2503,7 @@ namespace Telvovio.Security.Service
 		/// </summary>
 		private static void Pkcs7Handler_OnCMSPrepared(object Sender, SBCMS.TElSignedCMSMessage Msg)
 		{
-			Msg.get_Signatures(Msg.SignatureCount - 1).FingerprintAlgorithm = (int)GHashAlgEnum.ntSHA256;
+			Msg.get_Signatures(Msg.SignatureCount - 1).FingerprintAlgorithm = (int)GHashAlgEnum.SHA256;
 		}
 
 		/// <summary>
@@ -2517,9 +2518,9 @@ namespace Telvovio.Security.Service
 			try
 			{
 				Log.Trace(() => "File to complete SHA1: {0}",
-					() => new GHash().HashOfStreamToHexa(pdftosign, GHashAlgEnum.ntSHA1));
+					() => new GHash().HashOfStreamToHexa(pdftosign, GHashAlgEnum.SHA1));
 				Log.Trace(() => "signed data SHA1: {0}",
-					() => new GHash().HashOfStreamToHexa(signeddata, GHashAlgEnum.ntSHA1));
+					() => new GHash().HashOfStreamToHexa(signeddata, GHashAlgEnum.SHA1));
 
 				int attempt = 0;
 				do

@@ -753,7 +753,7 @@ namespace Telvovio.Security.Service
                 this.WriteLn(ex, "Failed to read PDF from stream");
                 // Any open failure is logged and rethrown as GException with the original as inner
                 // exception; m_IsOpened stays false.
-                throw new GException(23420043, ex);
+                throw new GException(23420043, 23420043, ex);
             }
         }
         /// <summary>

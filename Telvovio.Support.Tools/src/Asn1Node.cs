@@ -26,6 +26,39 @@ namespace Telvovio.Support.Tools
         }
 
         /// <summary>
+        /// Name of the universal tag (SEQUENCE, SET, OBJECT IDENTIFIER, INTEGER ...); a context or
+        /// application tag is named by its class and number (e.g. "[0]").
+        /// </summary>
+        public string TagName
+        {
+            get
+            {
+                switch (m_Tag & 0xDF)
+                {
+                    case 0x01: return "BOOLEAN";
+                    case 0x02: return "INTEGER";
+                    case 0x03: return "BIT STRING";
+                    case 0x04: return "OCTET STRING";
+                    case 0x05: return "NULL";
+                    case 0x06: return "OBJECT IDENTIFIER";
+                    case 0x0A: return "ENUMERATED";
+                    case 0x0C: return "UTF8String";
+                    case 0x10: return "SEQUENCE";
+                    case 0x11: return "SET";
+                    case 0x13: return "PrintableString";
+                    case 0x14: return "T61String";
+                    case 0x16: return "IA5String";
+                    case 0x17: return "UTCTime";
+                    case 0x18: return "GeneralizedTime";
+                    case 0x1E: return "BMPString";
+                }
+                if ((m_Tag & 0xC0) == 0x80)
+                    return "[" + (m_Tag & 0x1F) + "]";
+                return "0x" + m_Tag.ToString("X2");
+            }
+        }
+
+        /// <summary>
         /// Content bytes of the node, without tag and length.
         /// </summary>
         public byte[] Data

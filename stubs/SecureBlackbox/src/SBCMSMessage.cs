@@ -50,6 +50,46 @@ namespace SBCMS
 	public class TElCMSSignerIdentifier
 	{
 		public byte[] SerialNumber = new byte[0];
+		public SBRDN.TElRelativeDistinguishedName Issuer = new SBRDN.TElRelativeDistinguishedName();
+	}
+
+	/// <summary>The ESS signing-certificate attribute (v1 or v2) of a signature: the ids of the signer's certificates.</summary>
+	public class TElCMSSigningCertificate
+	{
+		internal readonly List<TElCMSSignerIdentifier> m_CertIDs = new List<TElCMSSignerIdentifier>();
+
+		/// <summary>True when the signature carries the attribute.</summary>
+		public bool Included { get; internal set; }
+		public int CertIDCount { get { return m_CertIDs.Count; } }
+		public TElCMSSignerIdentifier get_CertIDs(int index) { return m_CertIDs[index]; }
+	}
+
+	/// <summary>A qualifier of the signature policy (URI, user notice).</summary>
+	public class TElCMSSigPolicyQualifier
+	{
+		public byte[] ID;
+		public string URI;
+		public byte[] CustomData;
+		public string ExplicitText;
+	}
+
+	public class TElCMSPolicyHash
+	{
+		public int HashAlgorithm;
+		public byte[] HashValue;
+	}
+
+	/// <summary>The signature-policy attribute set up for a new signature.</summary>
+	public class TElCMSSignaturePolicy
+	{
+		private readonly List<TElCMSSigPolicyQualifier> m_Qualifiers = new List<TElCMSSigPolicyQualifier>();
+
+		public bool Signed;
+		public bool Included;
+		public readonly TElCMSPolicyHash PolicyHash = new TElCMSPolicyHash();
+		public int AddQualifier() { m_Qualifiers.Add(new TElCMSSigPolicyQualifier()); return m_Qualifiers.Count - 1; }
+		public TElCMSSigPolicyQualifier get_Qualifiers(int index) { return m_Qualifiers[index]; }
+		public int QualifierCount { get { return m_Qualifiers.Count; } }
 	}
 
 	/// <summary>The revocation-values attribute (CAdES-X-L): CRLs and OCSP responses.</summary>
@@ -67,7 +107,8 @@ namespace SBCMS
 	}
 
 	/// <summary>Result of the last validation of a signature.</summary>
-	public enum TSBCMSAdvancedSignatureValidity { savUnknown, savValid, savSignatureCorrupted, savSignerNotFound, savIncompleteChain, savBadCountersignature, savBadTimestamp, savCertificateExpired, savCertificateRevoked, savCertificateCorrupted, savUntrustedCA, savRevInfoNotFound, savTimestampExpired, savFailure }
+	// The numbers follow SBPKICommon.TSBCMSAdvancedSignatureValidity (casv*), so that the one converts into the other.
+	public enum TSBCMSAdvancedSignatureValidity { savValid, savSignatureCorrupted, savSignerNotFound, savIncompleteChain, savBadCountersignature, savBadTimestamp, savCertificateExpired, savCertificateRevoked, savCertificateCorrupted, savUntrustedCA, savRevInfoNotFound, savTimestampInfoNotFound, savFailure, savCertificateMalformed, savUnknown, savChainValidationFailed }
 	/// <summary>How deep a validation goes; avtNone checks the signature value only.</summary>
 	public enum TSBCMSAdvancedValidationType { avtNone, avtBES, avtT, avtC, avtXL, avtA }
 
@@ -133,6 +174,14 @@ namespace SBCMS
 		public SBCRLStorage.TElMemoryCRLStorage CRLs { get { return m_CRLs; } }
 		public SBOCSPStorage.TElOCSPResponseStorage OCSPResponses { get { return m_OCSPs; } }
 
+		/// <summary>Copies the message's certificates and the certificate values of its signatures into the storage.</summary>
+		public void ExtractAllCertificates(SBCustomCertStorage.TElCustomCertStorage target)
+		{
+			for (int i = 0; i < m_Certificates.Count; i++) target.Add(m_Certificates.get_Certificates(i), false);
+			foreach (TElCMSSignature s in m_Signatures)
+				for (int i = 0; i < s.CertificateValues.Count; i++) target.Add(s.CertificateValues.get_Certificates(i), false);
+		}
+
 		public int SignatureCount { get { return m_Signatures.Count; } }
 		public TElCMSSignature get_Signatures(int index) { return m_Signatures[index]; }
 
@@ -154,6 +203,10 @@ namespace SBCMS
 		private readonly SignerInfo m_Info;
 		private readonly TElSignedCMSMessage m_Message;
 		private const string OID_CONTENT_TIMESTAMP = "1.2.840.113549.1.9.16.2.20";
+		private const string OID_SIGNING_CERTIFICATE = "1.2.840.113549.1.9.16.2.12";
+		private const string OID_SIGNING_CERTIFICATE_V2 = "1.2.840.113549.1.9.16.2.47";
+		private const string OID_MESSAGE_DIGEST = "1.2.840.113549.1.9.4";
+		private readonly TElCMSSigningCertificate m_SigningCertificate = new TElCMSSigningCertificate();
 		private readonly List<TElCMSTimestamp> m_Timestamps = new List<TElCMSTimestamp>();
 		private readonly List<TElCMSTimestamp> m_ContentTimestamps = new List<TElCMSTimestamp>();
 		private readonly SBCustomCertStorage.TElMemoryCertStorage m_CertificateValues = new SBCustomCertStorage.TElMemoryCertStorage();
@@ -177,6 +230,8 @@ namespace SBCMS
 				Signer.SerialNumber = HexToBytes(info.Certificate.SerialNumber);
 			else if (info.SignerIdentifier.Type == SubjectIdentifierType.IssuerAndSerialNumber)
 				Signer.SerialNumber = HexToBytes(((System.Security.Cryptography.Xml.X509IssuerSerial)info.SignerIdentifier.Value).SerialNumber);
+			if (info.Certificate != null)
+				Signer.Issuer = new SBRDN.TElRelativeDistinguishedName(info.Certificate.IssuerName);
 
 			foreach (CryptographicAttributeObject attr in info.SignedAttributes)
 			{
@@ -187,6 +242,23 @@ namespace SBCMS
 						SigningTime = DateTime.SpecifyKind(((Pkcs9SigningTime)value).SigningTime, DateTimeKind.Utc);
 					else if (oid == OID_CONTENT_TYPE)
 						ContentType = DerNode.ReadAll(value.RawData)[0].Content;
+					else if (oid == OID_MESSAGE_DIGEST)
+						MessageDigest = DerNode.ReadAll(value.RawData)[0].Content;
+					else if (oid == OID_SIGNING_CERTIFICATE || oid == OID_SIGNING_CERTIFICATE_V2)
+					{
+						// SigningCertificate(V2) ::= SEQUENCE { certs SEQUENCE OF ESSCertID(v2), policies OPTIONAL };
+						// ESSCertID(v2) ::= SEQUENCE { [hashAlgorithm,] certHash OCTET STRING, issuerSerial IssuerSerial OPTIONAL };
+						// IssuerSerial ::= SEQUENCE { issuer GeneralNames, serialNumber INTEGER }
+						m_SigningCertificate.Included = true;
+						foreach (DerNode certId in DerNode.ReadAll(value.RawData)[0].Children[0].Children)
+						{
+							TElCMSSignerIdentifier id = new TElCMSSignerIdentifier();
+							foreach (DerNode part in certId.Children)
+								if (part.Tag == 0x30 && part.Children.Count == 2 && part.Children[1].Tag == 0x02)
+									id.SerialNumber = part.Children[1].Content;
+							m_SigningCertificate.m_CertIDs.Add(id);
+						}
+					}
 					else if (oid == OID_CONTENT_TIMESTAMP)
 						m_ContentTimestamps.Add(new TElCMSTimestamp(value.RawData));
 					else if (oid == OID_CONTENT_IDENTIFIER)
@@ -306,16 +378,11 @@ namespace SBCMS
 		public void CompleteAsyncSign(SBDC.TElDCAsyncState state) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public void AddCompleteValidationData(SBCustomCertStorage.TElCustomCertStorage certificates, SBCRLStorage.TElMemoryCRLStorage crls, System.Collections.IList ocspResponses, bool addToSignedAttributes) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 
-		/// <summary>The signer's certificate as the message carries it (Included); null when it does not.</summary>
-		public SBX509.TElX509Certificate SigningCertificate
-		{
-			get
-			{
-				SBX509.TElX509Certificate cert = FindSigningCertificate();
-				if (cert != null) cert.Included = true;
-				return cert;
-			}
-		}
+		/// <summary>The signing-certificate attribute (Included false when the signature has none).</summary>
+		public TElCMSSigningCertificate SigningCertificate { get { return m_SigningCertificate; } }
+		public TElCMSSignaturePolicy SignaturePolicy { get; } = new TElCMSSignaturePolicy();
+		/// <summary>The message-digest attribute.</summary>
+		public byte[] MessageDigest = new byte[0];
 		public TElSignedCMSMessage GetSignedCMSMessage() { return m_Message; }
 		public TElCMSTimestamp[] Timestamps { get { return m_Timestamps.ToArray(); } }
 		/// <summary>Content time-stamps (signed attribute id-aa-ets-contentTimestamp).</summary>

@@ -86,6 +86,21 @@ namespace SBCustomCertStorage
             return validity;
         }
 
+        /// <summary>True when the storage holds the certificate (same DER).</summary>
+        public bool Contains(TElX509Certificate cert)
+        {
+            return cert != null && Find(cert.Certificate.Thumbprint) != null;
+        }
+
+        /// <summary>Index of the first certificate the lookup matches (serial number, issuer), -1 when none does.</summary>
+        public int FindFirst(TElCertificateLookup lookup)
+        {
+            for (int i = 0; i < m_oCerts.Count; i++)
+                if (lookup.Matches(m_oCerts[i]))
+                    return i;
+            return -1;
+        }
+
         private TElX509Certificate Find(string thumbprint)
         {
             foreach (TElX509Certificate c in m_oCerts)
@@ -99,8 +114,43 @@ namespace SBCustomCertStorage
         }
     }
 
+    /// <summary>Criteria of a certificate search: Criteria bits 1 (issuer) and 1024 (serial number) are read.</summary>
+    public class TElCertificateLookup : SBBaseClasses.TSBControlBase
+    {
+        public int Criteria { get; set; }
+        public int Options { get; set; }
+        public byte[] SerialNumber { get; set; }
+        public SBRDN.TElRelativeDistinguishedName IssuerRDN { get; } = new SBRDN.TElRelativeDistinguishedName();
+
+        internal bool Matches(TElX509Certificate cert)
+        {
+            if ((Criteria & 1024) != 0 && SerialNumber != null)
+            {
+                byte[] a = System.Numerics.BigInteger.Parse("0" + cert.Certificate.SerialNumber, System.Globalization.NumberStyles.HexNumber).ToByteArray();
+                byte[] b = new System.Numerics.BigInteger(Reverse(SerialNumber)).ToByteArray();
+                if (System.Convert.ToBase64String(a) != System.Convert.ToBase64String(b))
+                    return false;
+            }
+            if ((Criteria & 1) != 0 && !string.IsNullOrEmpty(IssuerRDN.NameText)
+                && !string.Equals(cert.Certificate.IssuerName.Name, IssuerRDN.NameText, System.StringComparison.OrdinalIgnoreCase))
+                return false;
+            return true;
+        }
+
+        private static byte[] Reverse(byte[] bigEndian)
+        {
+            byte[] r = new byte[bigEndian.Length + 1];
+            for (int i = 0; i < bigEndian.Length; i++) r[i] = bigEndian[bigEndian.Length - 1 - i];
+            return r;
+        }
+    }
+
     public class TElMemoryCertStorage : TElCustomCertStorage
     {
+        public void Clear()
+        {
+            m_oCerts.Clear();
+        }
     }
 }
 

@@ -59,6 +59,12 @@ namespace SBUtils
     {
         internal static string LicenseKey;
 
+        /// <summary>The string's characters as single bytes (Latin-1).</summary>
+        public static byte[] BytesOfString(string s)
+        {
+            return System.Text.Encoding.GetEncoding(28591).GetBytes(s ?? "");
+        }
+
         public static void SetLicenseKey(string key)
         {
             LicenseKey = key;
@@ -118,42 +124,6 @@ namespace SBPDF
         public static void UnregisterSecurityHandler(SBStandIn.TMetaClass handler)
         {
             SBStandIn.Registry.Remove(handler);
-        }
-    }
-}
-
-namespace SBPDFSecurity
-{
-    public class TElPDFPublicKeySecurityHandler
-    {
-        public static class MetaClass
-        {
-            public static readonly SBStandIn.TMetaClass Instance = new SBStandIn.TMetaClass(typeof(TElPDFPublicKeySecurityHandler));
-        }
-    }
-
-    public static class __Global
-    {
-        public static void Initialize()
-        {
-        }
-    }
-}
-
-namespace SBPAdES
-{
-    public class TElPDFAdvancedPublicKeySecurityHandler
-    {
-        public static class MetaClass
-        {
-            public static readonly SBStandIn.TMetaClass Instance = new SBStandIn.TMetaClass(typeof(TElPDFAdvancedPublicKeySecurityHandler));
-        }
-    }
-
-    public static class __Global
-    {
-        public static void Initialize()
-        {
         }
     }
 }

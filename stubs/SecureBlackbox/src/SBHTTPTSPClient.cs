@@ -95,6 +95,26 @@ namespace SBTSPCommon
     /// <summary>Base of the time-stamp clients.</summary>
     public class TElTSPClass : SBBaseClasses.TSBComponentBase
     {
+        public event SBHTTPTSPClient.TSBCertificateValidationEvent OnCertificateValidate;
+        public event SBHTTPTSPClient.TSBTSPErrorEvent OnTSPError;
+
+        protected void RaiseTSPError(int resultCode, int serverResult, int failureInfo, string statusString)
+        {
+            if (OnTSPError != null)
+                OnTSPError(this, resultCode, serverResult, failureInfo, statusString);
+        }
+
+        /// <summary>Asks the handlers about the TSA's certificate; false when one refuses it.</summary>
+        protected bool RaiseCertificateValidate(TElX509Certificate certificate, TElCustomCertStorage additional)
+        {
+            if (OnCertificateValidate == null)
+                return true;
+            TSBCertificateValidity validity = TSBCertificateValidity.cvOk;
+            int reason = 0;
+            bool doContinue = true;
+            OnCertificateValidate(this, certificate, additional, ref validity, ref reason, ref doContinue);
+            return doContinue;
+        }
     }
 }
 
@@ -310,14 +330,11 @@ namespace SBHTTPTSPClient
         /// PKIFailureInfo bits, replyCMS the token. 0 when a token for this hash came back, otherwise an
         /// SbbTspErrors code.
         /// </summary>
-        public event TSBCertificateValidationEvent OnCertificateValidate;
-        public event TSBTSPErrorEvent OnTSPError;
-
         public virtual int Timestamp(byte[] hashedData, ref int serverResult, ref int failureInfo, ref byte[] replyCMS)
         {
             int result = RequestTimestamp(hashedData, ref serverResult, ref failureInfo, ref replyCMS);
-            if (result != 0 && OnTSPError != null)
-                OnTSPError(this, result, serverResult, failureInfo, "");
+            if (result != 0)
+                RaiseTSPError(result, serverResult, failureInfo, "");
             return result;
         }
 
@@ -390,15 +407,9 @@ namespace SBHTTPTSPClient
                 return SbbTspErrors.SB_TSP_ERROR_WRONG_IMPRINT;
             if (nonce != null && (Options & 4) == 0 && !SameBytes(TrimInt(m_TSPInfo.Nonce), TrimInt(nonce)))
                 return SbbTspErrors.SB_TSP_ERROR_WRONG_NONCE;
-            if (OnCertificateValidate != null && m_TSPInfo.Certificates != null && m_TSPInfo.Certificates.Count > 0)
-            {
-                TSBCertificateValidity validity = TSBCertificateValidity.cvOk;
-                int reason = 0;
-                bool doContinue = true;
-                OnCertificateValidate(this, m_TSPInfo.Certificates.get_Certificates(0), m_TSPInfo.Certificates, ref validity, ref reason, ref doContinue);
-                if (!doContinue)
-                    return SbbTspErrors.SB_TSP_ERROR_INVALID_CERTIFICATE;
-            }
+            if (m_TSPInfo.Certificates != null && m_TSPInfo.Certificates.Count > 0
+                && !RaiseCertificateValidate(m_TSPInfo.Certificates.get_Certificates(0), m_TSPInfo.Certificates))
+                return SbbTspErrors.SB_TSP_ERROR_INVALID_CERTIFICATE;
             return 0;
         }
 

@@ -1,34 +1,390 @@
-// Stand-in for SecureBlackbox for .NET: the PDF classes (SBPDF, SBPDFSecurity, SBPAdES, SBPDFCore, SBCert) that 041's
-// PDF signing and verification name. Only the members the code calls. No PDF engine is stood in: opening a PDF
-// document throws NotSupportedException("PDF not in the SecureBlackbox stand-in"), so PDF signing, sealing and
-// PDF signature reading fail there; the option classes only keep their values.
+// Stand-in for SecureBlackbox for .NET: the PDF classes (SBPDF, SBPDFSecurity, SBPAdES, SBPDFCore, SBCert, SBDCCMS)
+// that 041's PDF signing, sealing and verification name. Only the members the code calls. No PDF engine is stood
+// in: TElPDFDocument.Open throws NotSupportedException("PDF not in the SecureBlackbox stand-in"), so PDF signing,
+// sealing and the reading of PDF signatures fail there; the option, widget and font classes only keep the values set.
 // No licensing: nothing here checks a key.
 using System;
 using System.Collections.Generic;
+using System.IO;
 
 namespace SBCert { internal static class __Marker { } }
 
 namespace SBPDF
 {
-	public enum TSBPDFColorSpaceType { ctUnknown, ctRGB, ctCMYK, ctGray }
+	public enum TSBPDFColorSpaceType { ctUnknown, ctRGB, ctCMYK, ctGray, ctGRAY = ctGray }
 	public enum TSBPDFImageType { itJPEG, itJPEG2000, itBitmap, itTIFF }
+	public enum TSBPDFWidgetBackgroundStyle { bsStandard, bsNone, bsCustom, bsImageOnly }
+
+	public delegate void TSBPDFPrepareSignatureWidgetEvent(object Sender, TElPDFSignature Signature, ref bool IsLastSignatureWidget);
+	public delegate void TSBPDFCreateTemporaryStreamEvent(object Sender, ref Stream Stream, ref bool FreeOnClose);
+	public delegate void TSBPDFProgressEvent(object Sender, int Percent, ref bool Cancel);
+
+	internal static class PdfStandIn
+	{
+		internal static NotSupportedException NotHere() { return new NotSupportedException("PDF not in the SecureBlackbox stand-in"); }
+	}
+
+	/// <summary>Base of the security handlers (signature and encryption).</summary>
+	public class TElPDFSecurityHandler : SBBaseClasses.TSBControlBase
+	{
+	}
+
+	/// <summary>The document's file stream.</summary>
+	public class TElPDFFile
+	{
+		public Stream Stream { get; internal set; }
+	}
+
+	/// <summary>A file attached to the document.</summary>
+	public class TElPDFAttachedFile
+	{
+		public string Filename { get; set; }
+		public void Init(Stream stream) { throw PdfStandIn.NotHere(); }
+	}
 
 	public class TElPDFDocument : SBBaseClasses.TSBControlBase
 	{
+		public event TSBPDFPrepareSignatureWidgetEvent OnPrepareSignatureWidget;
+		public event TSBPDFCreateTemporaryStreamEvent OnCreateTemporaryStream;
+		public event TSBPDFProgressEvent OnProgress;
+
+		public bool Adobe8Compatibility { get; set; }
+		public int DecryptionMode { get; set; }
+		public bool OwnActivatedSecurityHandlers { get; set; }
+		public bool ActivateSecurityHandlers { get; set; }
+
+		public bool Opened { get { return false; } }
+		public bool Signed { get { return false; } }
+		public bool Encrypted { get { return false; } }
+		public int DocumentVersion { get { return 0; } }
+		public TElPDFSecurityHandler EncryptionHandler { get { return null; } }
+		public TElPDFFile PDFFile { get { return null; } }
+		public int SignatureCount { get { return 0; } }
+		public TElPDFSignature[] Signatures { get { return new TElPDFSignature[0]; } }
+		public int PageInfoCount { get { return 0; } }
+		public TElPDFPageInfo[] PageInfos { get { return new TElPDFPageInfo[0]; } }
+
+		/// <summary>No PDF engine here: always throws NotSupportedException.</summary>
+		public void Open(Stream stream) { throw PdfStandIn.NotHere(); }
+		public void Close(bool saveChanges) { }
+		public void Decrypt() { throw PdfStandIn.NotHere(); }
+		public TElPDFSignature get_Signatures(int index) { throw new ArgumentOutOfRangeException("index"); }
+		public TElPDFPageInfo get_PageInfos(int index) { throw new ArgumentOutOfRangeException("index"); }
+		public int AddSignature() { throw PdfStandIn.NotHere(); }
+		public int AddAttachedFile() { throw PdfStandIn.NotHere(); }
+		public TElPDFAttachedFile get_AttachedFiles(int index) { throw new ArgumentOutOfRangeException("index"); }
+		public SBDC.TElDCAsyncState InitiateAsyncOperation(SBDCSec.TElDCParameters parameters) { throw PdfStandIn.NotHere(); }
+		public SBDC.TElDCAsyncState InitiateAsyncOperation(SBDC.TSBDCAsyncSignMethod method) { throw PdfStandIn.NotHere(); }
+		public void CompleteAsyncOperation(Stream stream, SBDC.TElDCAsyncState state, TElPDFSecurityHandler handler) { throw PdfStandIn.NotHere(); }
 	}
-	public class TElPDFSignature
+
+	public class TElPDFSignature : IDisposable
 	{
+		public string AuthorName { get; set; }
+		public string ContactInfo { get; set; }
+		public string Reason { get; set; }
+		public string SignatureName { get; set; }
+		public DateTime SigningTime { get; set; }
+		public bool Invisible { get; set; }
+		public int Page { get; set; }
+		public int Options { get; set; }
+		public int ExtraSpace { get; set; }
+		public bool UseHexEncoding { get; set; }
+		public short SignatureType { get; set; }
+		/// <summary>The lock of the fields that the signature sets (0 none, 1 all).</summary>
+		public int LockAction { get; set; }
+		public TElPDFSecurityHandler Handler { get; set; }
+		public TElPDFSignatureWidgetProps WidgetProps { get; } = new TElPDFSignatureWidgetProps();
+
+		public void GetSignedVersion(Stream stream) { throw PdfStandIn.NotHere(); }
+		public void Update() { throw PdfStandIn.NotHere(); }
+		public bool Validate(bool checkDocumentIntegrity) { throw PdfStandIn.NotHere(); }
+		public void Dispose() { }
 	}
+
 	public class TElPDFPageInfo
 	{
+		public int Width { get; set; }
+		public int Height { get; set; }
+		public int Rotate { get; set; }
 	}
+
+	/// <summary>The background picture of a signature widget.</summary>
+	public class TElPDFImage
+	{
+		public byte[] Data { get; set; }
+		public TSBPDFImageType ImageType { get; set; }
+		public TSBPDFColorSpaceType ColorSpaceType { get; set; }
+		public int Width { get; set; }
+		public int Height { get; set; }
+	}
+
+	/// <summary>A piece of text of the widget at its position.</summary>
+	public class TElPDFSignatureWidgetText
+	{
+		public string Text { get; set; }
+		public double X { get; set; }
+		public double Y { get; set; }
+		public double FontSizeX { get; set; }
+		public double FontSizeY { get; set; }
+		/// <summary>PDF operators written before the text (e.g. its colour).</summary>
+		public string CustomData { get; set; }
+	}
+
+	public class TElPDFSignatureWidgetTextList
+	{
+		private readonly List<TElPDFSignatureWidgetText> m_Items = new List<TElPDFSignatureWidgetText>();
+
+		public int Count { get { return m_Items.Count; } }
+		public int Add(TElPDFSignatureWidgetText text) { m_Items.Add(text); return m_Items.Count - 1; }
+		public int Add(string text, double x, double y, double fontSize)
+		{
+			return Add(new TElPDFSignatureWidgetText { Text = text, X = x, Y = y, FontSizeX = fontSize, FontSizeY = fontSize });
+		}
+		public void Clear() { m_Items.Clear(); }
+	}
+
 	public class TElPDFSignatureWidgetProps
 	{
+		private readonly HashSet<int> m_Pages = new HashSet<int>();
+		private readonly List<object> m_Fonts = new List<object>();
+		private readonly List<object> m_FontObjects = new List<object>();
+
+		public int Width { get; set; }
+		public int Height { get; set; }
+		public int OffsetX { get; set; }
+		public int OffsetY { get; set; }
+		public bool AutoRotate { get; set; }
+		public bool AutoPos { get; set; }
+		public bool AutoSize { get; set; }
+		public bool AutoFontSize { get; set; }
+		public bool AutoStretchBackground { get; set; }
+		public double StretchX { get; set; }
+		public double StretchY { get; set; }
+		public bool UseLegacyVisualStyle { get; set; }
+		public bool NoView { get; set; }
+		public bool Print { get; set; }
+		public bool ToggleNoView { get; set; }
+		public bool ShowTimestamp { get; set; }
+		public bool HideDefaultText { get; set; }
+		public string SignerCaption { get; set; }
+		public string AlgorithmCaption { get; set; }
+		public string AlgorithmInfo { get; set; }
+		public double TitleFontSize { get; set; }
+		public double SectionTitleFontSize { get; set; }
+		public double SectionTextFontSize { get; set; }
+		public TSBPDFWidgetBackgroundStyle BackgroundStyle { get; set; }
+		public TElPDFImage Background { get; } = new TElPDFImage();
+		public TElPDFSignatureWidgetTextList CustomText { get; } = new TElPDFSignatureWidgetTextList();
+
+		public void set_PagesToPlaceOn(int page, bool place) { if (place) m_Pages.Add(page); else m_Pages.Remove(page); }
+		public bool get_PagesToPlaceOn(int page) { return m_Pages.Contains(page); }
+		public void AddFont(object font) { m_Fonts.Add(font); }
+		public void AddFontObject(object fontObject) { m_FontObjects.Add(fontObject); }
 	}
-	public class TElPDFPublicKeyRevocationInfo
+
+	public class TElPDFPublicKeyRevocationInfo : IDisposable
 	{
+		private readonly List<SBCRL.TElAbstractCRL> m_CRLs = new List<SBCRL.TElAbstractCRL>();
+		private readonly List<byte[]> m_OCSPs = new List<byte[]>();
+		private readonly SBCustomCertStorage.TElMemoryCertStorage m_Certificates = new SBCustomCertStorage.TElMemoryCertStorage();
+
+		public SBCustomCertStorage.TElMemoryCertStorage Certificates { get { return m_Certificates; } }
+		public int CRLCount { get { return m_CRLs.Count; } }
+		public int OCSPResponseCount { get { return m_OCSPs.Count; } }
+
+		/// <summary>Adds an empty CRL slot; fill it through get_CRLs(index).</summary>
+		public int AddCRL() { m_CRLs.Add(new SBCRL.TElCertificateRevocationList()); return m_CRLs.Count - 1; }
+		public SBCRL.TElAbstractCRL get_CRLs(int index) { return m_CRLs[index]; }
+		/// <summary>Adds an empty OCSP response slot; set it through set_OCSPResponses(index, data).</summary>
+		public int AddOCSPResponse() { m_OCSPs.Add(new byte[0]); return m_OCSPs.Count - 1; }
+		public byte[] get_OCSPResponses(int index) { return m_OCSPs[index]; }
+		public void set_OCSPResponses(int index, byte[] response) { m_OCSPs[index] = response; }
+
+		public bool ContainsCRL(SBCRL.TElAbstractCRL crl)
+		{
+			SBCRL.TElCertificateRevocationList x = crl as SBCRL.TElCertificateRevocationList;
+			foreach (SBCRL.TElAbstractCRL c in m_CRLs)
+			{
+				SBCRL.TElCertificateRevocationList y = c as SBCRL.TElCertificateRevocationList;
+				if (x != null && y != null && y.CRLBinary != null && x.CRLBinary != null && Convert.ToBase64String(x.CRLBinary) == Convert.ToBase64String(y.CRLBinary))
+					return true;
+			}
+			return false;
+		}
+
+		public bool ContainsOCSPResponse(byte[] data)
+		{
+			foreach (byte[] r in m_OCSPs)
+				if (data != null && Convert.ToBase64String(r) == Convert.ToBase64String(data))
+					return true;
+			return false;
+		}
+
+		public void Assign(TElPDFPublicKeyRevocationInfo source, bool append)
+		{
+			if (!append) Clear();
+			m_CRLs.AddRange(source.m_CRLs);
+			m_OCSPs.AddRange(source.m_OCSPs);
+			for (int i = 0; i < source.m_Certificates.Count; i++) m_Certificates.Add(source.m_Certificates.get_Certificates(i), false);
+		}
+
+		public void Clear() { m_CRLs.Clear(); m_OCSPs.Clear(); m_Certificates.Clear(); }
+		public void Dispose() { }
 	}
+
+	/// <summary>The widths (W) of a CID font.</summary>
+	public class TElPDFCIDFontWidths
+	{
+		public readonly List<int[]> Items = new List<int[]>();
+		public void Add(int cid, int width) { Items.Add(new[] { cid, cid, width }); }
+		public void AddRange(int first, int last, int width) { Items.Add(new[] { first, last, width }); }
+	}
+
+	public class TElPDFCIDFont
+	{
+		public TElPDFCIDFontWidths W { get; } = new TElPDFCIDFontWidths();
+		public int DW { get; set; }
+		public byte[] CIDToGIDMapData { get; set; }
+		public string BaseFont { get; set; }
+		public string Subtype { get; set; }
+		public string ResourceName { get; set; }
+		public TElPDFCIDSystemInfo CIDSystemInfo { get; set; }
+		public TElPDFCIDFontDescriptor FontDescriptor { get; set; }
+	}
+
+	public class TElPDFCIDSystemInfo
+	{
+		public string Registry { get; set; }
+		public string Ordering { get; set; }
+		public int Supplement { get; set; }
+	}
+
+	public class TElPDFCIDFontDescriptor
+	{
+		public string FontName { get; set; }
+		public int Flags { get; set; }
+		public int Ascent { get; set; }
+		public int Descent { get; set; }
+		public int CapHeight { get; set; }
+		public int XHeight { get; set; }
+		public int ItalicAngle { get; set; }
+		public int StemV { get; set; }
+		public int MissingWidth { get; set; }
+		public int FontBBoxX1 { get; set; }
+		public int FontBBoxY1 { get; set; }
+		public int FontBBoxX2 { get; set; }
+		public int FontBBoxY2 { get; set; }
+		public byte[] FontFile2 { get; set; }
+	}
+
 	public class TElPDFCompositeFont
 	{
+		public string BaseFont { get; set; }
+		public string Encoding { get; set; }
+		public string ResourceName { get; set; }
+		public TElPDFCIDFont DescendantFonts { get; set; }
+		public byte[] ToUnicode { get; set; }
+	}
+}
+
+namespace SBPDFSecurity
+{
+	public enum TSBPDFPublicKeySignatureType { pstPKCS7, pstPKCS7SHA1, pstX509RSASHA1, pstPKCS1SHA1 = pstX509RSASHA1, pstRFC3161 }
+
+	public class TElPDFPasswordSecurityHandler : SBPDF.TElPDFSecurityHandler
+	{
+		public string UserPassword { get; set; }
+		public string OwnerPassword { get; set; }
+		/// <summary>No encrypted document is read here, so no password is found valid.</summary>
+		public bool IsUserPasswordValid() { return false; }
+	}
+
+	/// <summary>The public-key signature handler of a PDF signature.</summary>
+	public class TElPDFPublicKeySecurityHandler : SBPDF.TElPDFSecurityHandler
+	{
+		public static class MetaClass
+		{
+			public static readonly SBStandIn.TMetaClass Instance = new SBStandIn.TMetaClass(typeof(TElPDFPublicKeySecurityHandler));
+		}
+
+		public TSBPDFPublicKeySignatureType SignatureType { get; set; }
+		public int HashAlgorithm { get; set; } = 0x7104;
+		public SBTSPCommon.TElTSPClass TSPClient { get; set; }
+		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
+		public SBCustomCertStorage.TElMemoryCertStorage Certificates { get; } = new SBCustomCertStorage.TElMemoryCertStorage();
+		public SBPDF.TElPDFPublicKeyRevocationInfo RevocationInfo { get; } = new SBPDF.TElPDFPublicKeyRevocationInfo();
+		public int LastValidationResult { get; protected set; }
+		public int CertIDCount { get { return 0; } }
+		public SBPKCS7Utils.TElPKCS7Issuer get_CertIDs(int index) { throw new ArgumentOutOfRangeException("index"); }
+		public int TimestampCount { get { return 0; } }
+		public SBTSPClient.TElClientTSPInfo get_Timestamps(int index) { throw new ArgumentOutOfRangeException("index"); }
+	}
+
+	public static class __Global
+	{
+		public static void Initialize()
+		{
+		}
+	}
+}
+
+namespace SBPAdES
+{
+	public enum TSBPAdESSignatureType { pastBasic, pastEnhanced, pastDocumentTimestamp, stBasic = pastBasic, stEnhanced = pastEnhanced, stTimestamp = pastDocumentTimestamp }
+
+	public delegate void TSBPDFRemoteSignEvent(object Sender, byte[] Hash, ref byte[] SignedHash);
+
+	/// <summary>How a remote signature is made (SBPublicKeyCrypto's remote signing parameters).</summary>
+	public class TElPDFRemoteSigningParams
+	{
+		public bool ExternalHashCalculation { get; set; }
+		public SBPublicKeyCrypto.TSBRemoteSignatureType SignatureType { get; set; }
+	}
+
+	/// <summary>The PAdES signature handler of a PDF signature.</summary>
+	public class TElPDFAdvancedPublicKeySecurityHandler : SBPDFSecurity.TElPDFPublicKeySecurityHandler
+	{
+		public new static class MetaClass
+		{
+			public static readonly SBStandIn.TMetaClass Instance = new SBStandIn.TMetaClass(typeof(TElPDFAdvancedPublicKeySecurityHandler));
+		}
+
+		public event TSBPDFRemoteSignEvent OnRemoteSign;
+
+		public TSBPAdESSignatureType PAdESSignatureType { get; set; }
+		public int PAdESOptions { get; set; }
+		public string CustomName { get; set; }
+		public bool AutoCollectRevocationInfo { get; set; }
+		public bool IgnoreChainValidationErrors { get; set; }
+		public bool IncludeRevocationInfoToAdbeAttribute { get; set; }
+		public bool DeepValidation { get; set; }
+		public bool RemoteSigningMode { get; set; }
+		public int RemoteSigningCertIndex { get; set; }
+		public TElPDFRemoteSigningParams RemoteSigningParams { get; } = new TElPDFRemoteSigningParams();
+		public SBPDF.TElPDFPublicKeyRevocationInfo CustomRevocationInfo { get; } = new SBPDF.TElPDFPublicKeyRevocationInfo();
+		public SBPDF.TElPDFPublicKeyRevocationInfo DSSRevocationInfo { get; } = new SBPDF.TElPDFPublicKeyRevocationInfo();
+		public SBTSPClient.TElClientTSPInfo DocumentTimestamp { get { return null; } }
+		public SBCMS.TElSignedCMSMessage CMS { get { return null; } }
+	}
+
+	public static class __Global
+	{
+		public static void Initialize()
+		{
+		}
+	}
+}
+
+namespace SBDCCMS
+{
+	public delegate void TSBDCCMSPreparedEvent(object Sender, SBCMS.TElSignedCMSMessage CMS);
+
+	/// <summary>The CMS operation handler of the distributed-signing server: not stood in.</summary>
+	public class TElDCCMSSignOperationHandler : IDisposable
+	{
+		public event TSBDCCMSPreparedEvent OnCMSPrepared;
+		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
+		public void Dispose() { }
 	}
 }

@@ -76,6 +76,8 @@ namespace SBCRL
 		public abstract DateTime ThisUpdate { get; }
 		public abstract DateTime NextUpdate { get; }
 		public abstract TElCRLExtensions Extensions { get; }
+		/// <summary>Takes over the other CRL.</summary>
+		public abstract void Assign(TElAbstractCRL source);
 	}
 
 	/// <summary>An X.509 CRL (RFC 5280), read with BouncyCastle: dates, issuer, entries, extensions, signature check.</summary>
@@ -126,6 +128,14 @@ namespace SBCRL
 		}
 
 		public byte[] CRLBinary { get { return m_Binary; } }
+
+		public override void Assign(TElAbstractCRL source)
+		{
+			TElCertificateRevocationList crl = source as TElCertificateRevocationList;
+			if (crl == null || crl.m_Binary == null)
+				throw new ArgumentException("Only a loaded X.509 CRL can be assigned");
+			LoadFromBuffer(crl.m_Binary);
+		}
 		public int CRLSize { get { return m_Binary == null ? 0 : m_Binary.Length; } }
 
 		public void SaveToBuffer(out byte[] buffer)
@@ -641,6 +651,8 @@ namespace SBDC
 	public class TElDCEncoding { }
 	public class TElDCAsyncState : System.IDisposable
 	{
+		/// <summary>Kind of the saved state (0 = none loaded).</summary>
+		public int StateType { get; private set; }
 		public void SaveToStream(System.IO.Stream stream, TElDCEncoding encoding) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public void LoadFromStream(System.IO.Stream stream, TElDCEncoding encoding) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public void Dispose() { }
@@ -653,6 +665,7 @@ namespace SBDCSec
 	public class TElDCSecurityParameters
 	{
 		public bool UseAuthenticatedRequests { get; set; }
+		public bool RequireSignature { get; set; }
 	}
 	public class TElDCParameters
 	{
@@ -665,7 +678,9 @@ namespace SBDCServer
 {
 	public class TElDCStandardServer : System.IDisposable
 	{
+		public SBDCSec.TElDCSecurityParameters SecurityParameters { get; } = new SBDCSec.TElDCSecurityParameters();
 		public void AddOperationHandler(SBDCPKI.TElDCX509SignOperationHandler handler) { }
+		public void AddOperationHandler(SBDCCMS.TElDCCMSSignOperationHandler handler) { }
 		public void Process(System.IO.Stream input, System.IO.Stream output, SBDC.TElDCEncoding inEncoding, SBDC.TElDCEncoding outEncoding) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public void Dispose() { }
 	}
@@ -729,6 +744,8 @@ namespace SBDCDef
 
 namespace SBPublicKeyCrypto
 {
+	/// <summary>Form of a signature made remotely over a hash.</summary>
+	public enum TSBRemoteSignatureType { rstPKCS1, rstRawHash }
 	/// <summary>RSA signing of a hash with a certificate's key: not stood in.</summary>
 	public class TElRSAPublicKeyCrypto : SBBaseClasses.TSBControlBase
 	{

@@ -122,7 +122,7 @@ namespace SBTSPClient
 namespace SBCMS
 {
     /// <summary>A time-stamp token as a CMS signature carries it (its parsed info and certificates).</summary>
-    public class TElCMSTimestamp
+    public class TElCMSTimestamp : System.IDisposable
     {
         private readonly SBTSPClient.TElClientTSPInfo m_oInfo = new SBTSPClient.TElClientTSPInfo();
         private readonly byte[] m_oToken;
@@ -131,6 +131,18 @@ namespace SBCMS
         {
             m_oToken = token;
             m_oInfo.ParseCMS(token);
+        }
+
+        /// <summary>The signers of the token (a signed CMS message).</summary>
+        public TElCMSSignature get_Signatures(int index)
+        {
+            TElSignedCMSMessage cms = new TElSignedCMSMessage();
+            cms.Open(new System.IO.MemoryStream(m_oToken), null, 0, 0);
+            return cms.get_Signatures(index);
+        }
+
+        public void Dispose()
+        {
         }
 
         /// <summary>True when the token's signature checks out against the TSA certificate it carries.</summary>

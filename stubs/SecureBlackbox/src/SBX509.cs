@@ -110,8 +110,6 @@ namespace SBX509
 
     public class TElX509Certificate : SBBaseClasses.TSBControlBase
     {
-        /// <summary>Set on a signer's certificate that its message carries.</summary>
-        public bool Included { get; set; }
 
         private X509Certificate2 m_oCert;
         private TElCertificateExtensions m_oExtensions;
@@ -422,9 +420,27 @@ namespace SBRDN
     /// <summary>A distinguished name (subject or issuer): its attributes as OID/value pairs in the order of the name.</summary>
     public class TElRelativeDistinguishedName
     {
-        private readonly X500DistinguishedName m_oName;
+        private X500DistinguishedName m_oName;
         private readonly System.Collections.Generic.List<byte[]> m_oOids = new System.Collections.Generic.List<byte[]>();
         private readonly System.Collections.Generic.List<byte[]> m_oValues = new System.Collections.Generic.List<byte[]>();
+
+        public TElRelativeDistinguishedName()
+        {
+            m_oName = new X500DistinguishedName("");
+        }
+
+        /// <summary>Takes over the other name.</summary>
+        public void Assign(TElRelativeDistinguishedName source)
+        {
+            m_oName = source.m_oName;
+            m_oOids.Clear();
+            m_oValues.Clear();
+            m_oOids.AddRange(source.m_oOids);
+            m_oValues.AddRange(source.m_oValues);
+        }
+
+        /// <summary>The name as .NET writes it.</summary>
+        internal string NameText { get { return m_oName.Name; } }
 
         internal TElRelativeDistinguishedName(X500DistinguishedName name)
         {
