@@ -1,8 +1,9 @@
 // Stand-in for SecureBlackbox for .NET, namespace SBCMS: TElSignedCMSMessage and TElCMSSignature, read on .NET's
 // SignedCms (content, content type, certificates, signers, signed and unsigned CAdES attributes: signing time,
-// content hints/reference/identifier, signature time stamps, certificate and revocation values). Making, upgrading
-// or validating a signature (AddSignature, InitiateAsyncSign, AddCompleteValidationData …) is not stood in yet and
-// throws NotSupportedException("not in the SecureBlackbox stand-in"). No licensing: nothing here checks a key.
+// content hints/reference/identifier, signature time stamps, certificate and revocation values). A new message
+// (CreateNew, Content.Init, AddSignature, Sign, AddTimestamp) is signed with BouncyCastle (RSA, signing time and ESS
+// signing-certificate-v2 attributes; a time-stamp token goes in as an unsigned attribute). Asynchronous signing and
+// adding validation data throw NotSupportedException("not in the SecureBlackbox stand-in"). No licensing.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,13 +16,35 @@ namespace SBCMS
 	/// <summary>The content of a CMS message as a readable buffer.</summary>
 	public class TElCMSContent
 	{
-		private readonly byte[] m_Data;
+		private byte[] m_Data;
+		private readonly TElSignedCMSMessage m_Message;
 
 		internal TElCMSContent(byte[] data) { m_Data = data ?? new byte[0]; }
+		internal TElCMSContent(byte[] data, TElSignedCMSMessage message) : this(data) { m_Message = message; }
 
 		public long Size { get { return m_Data.Length; } }
 
-		public void Init(Stream stream, long startIndex, long count) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		/// <summary>Sets the content to sign of a new message.</summary>
+		public void Init(Stream stream, long startIndex, long count)
+		{
+			byte[] data = new byte[count];
+			stream.Seek(startIndex, SeekOrigin.Begin);
+			int read = 0;
+			while (read < count)
+			{
+				int n = stream.Read(data, read, (int)(count - read));
+				if (n <= 0) break;
+				read += n;
+			}
+			Init(data, 0, read);
+		}
+
+		public void Init(byte[] buffer, int startIndex, int count)
+		{
+			m_Data = new byte[count];
+			Array.Copy(buffer, startIndex, m_Data, 0, count);
+			if (m_Message != null) m_Message.SetNewContent(m_Data);
+		}
 
 		/// <summary>Copies count bytes from position into buffer at offset; returns how many were copied.</summary>
 		public int Read(ref byte[] buffer, int offset, int count, long position)
@@ -121,6 +144,12 @@ namespace SBCMS
 		private SBCRLStorage.TElMemoryCRLStorage m_CRLs = new SBCRLStorage.TElMemoryCRLStorage();
 		private SBOCSPStorage.TElOCSPResponseStorage m_OCSPs = new SBOCSPStorage.TElOCSPResponseStorage();
 		private byte[] m_Raw;
+		private byte[] m_NewContent;
+
+		public void Open(Stream stream, Stream dataStream)
+		{
+			Open(stream, dataStream, 0, 0);
+		}
 
 		/// <summary>Reads the message from the stream; dataStream carries the content of a detached message.</summary>
 		public void Open(Stream stream, Stream dataStream, long inCount, long dataCount)
@@ -153,14 +182,26 @@ namespace SBCMS
 				m_Signatures.Add(new TElCMSSignature(si, this));
 		}
 
-		/// <summary>Writes the message (as opened) to the stream.</summary>
+		/// <summary>Writes the message (as opened or signed) to the stream.</summary>
 		public void Save(Stream stream)
 		{
-			byte[] data = m_Cms.Encode();
+			byte[] data = m_Raw != null ? m_Raw : m_Cms.Encode();
 			stream.Write(data, 0, data.Length);
 		}
 
-		public TElCMSContent Content { get { return new TElCMSContent(m_Cms.ContentInfo.Content); } }
+		public TElCMSContent Content { get { return m_Cms != null ? new TElCMSContent(m_Cms.ContentInfo.Content, this) : new TElCMSContent(m_NewContent, this); } }
+
+		internal void SetNewContent(byte[] data) { m_NewContent = data; }
+		internal byte[] NewContent { get { return m_NewContent ?? (m_Cms != null ? m_Cms.ContentInfo.Content : new byte[0]); } }
+		internal byte[] Encoded { get { return m_Raw; } }
+
+		/// <summary>Takes the signed message in (after a signature or a time-stamp was added).</summary>
+		internal void Reload(byte[] encoded)
+		{
+			Open(new MemoryStream(encoded), null, 0, 0);
+		}
+
+		public TElCMSSignature[] Signatures { get { return m_Signatures.ToArray(); } }
 
 		public byte[] ContentType { get { return DerNode.OidFromString(m_Cms.ContentInfo.ContentType.Value); } }
 
@@ -186,7 +227,24 @@ namespace SBCMS
 		public TElCMSSignature get_Signatures(int index) { return m_Signatures[index]; }
 
 		public void CreateNew(Stream stream, long startIndex, long count) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
-		public int AddSignature() { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+
+		/// <summary>Starts a new message over the content (which Content.Init can replace before signing).</summary>
+		public void CreateNew(byte[] buffer, int startIndex, int count)
+		{
+			m_Cms = null;
+			m_Raw = null;
+			m_NewContent = new byte[count];
+			Array.Copy(buffer, startIndex, m_NewContent, 0, count);
+			m_Signatures.Clear();
+			m_Certificates = new SBCustomCertStorage.TElMemoryCertStorage();
+		}
+
+		/// <summary>Adds an unsigned signature; Sign makes it.</summary>
+		public int AddSignature()
+		{
+			m_Signatures.Add(new TElCMSSignature(this));
+			return m_Signatures.Count - 1;
+		}
 	}
 
 	/// <summary>One signer of a signed CMS message, with its CAdES attributes.</summary>
@@ -202,11 +260,12 @@ namespace SBCMS
 
 		private readonly SignerInfo m_Info;
 		private readonly TElSignedCMSMessage m_Message;
+		private readonly int m_Index;
 		private const string OID_CONTENT_TIMESTAMP = "1.2.840.113549.1.9.16.2.20";
 		private const string OID_SIGNING_CERTIFICATE = "1.2.840.113549.1.9.16.2.12";
 		private const string OID_SIGNING_CERTIFICATE_V2 = "1.2.840.113549.1.9.16.2.47";
 		private const string OID_MESSAGE_DIGEST = "1.2.840.113549.1.9.4";
-		private readonly TElCMSSigningCertificate m_SigningCertificate = new TElCMSSigningCertificate();
+		private readonly TElCMSSigningCertificateV2 m_SigningCertificate = new TElCMSSigningCertificateV2();
 		private readonly List<TElCMSTimestamp> m_Timestamps = new List<TElCMSTimestamp>();
 		private readonly List<TElCMSTimestamp> m_ContentTimestamps = new List<TElCMSTimestamp>();
 		private readonly SBCustomCertStorage.TElMemoryCertStorage m_CertificateValues = new SBCustomCertStorage.TElMemoryCertStorage();
@@ -220,10 +279,19 @@ namespace SBCMS
 		public TElCMSSignerIdentifier Signer = new TElCMSSignerIdentifier();
 		public int SigningOptions;
 
+		/// <summary>A signature still to be made (Sign) on a new message.</summary>
+		internal TElCMSSignature(TElSignedCMSMessage message)
+		{
+			m_Message = message;
+			m_Index = message.SignatureCount;
+			DigestAlgorithm = 0x7104;
+		}
+
 		internal TElCMSSignature(SignerInfo info, TElSignedCMSMessage message)
 		{
 			m_Info = info;
 			m_Message = message;
+			m_Index = message.SignatureCount;
 			DigestAlgorithm = SBConstants.__Global.GetHashAlgorithmByOID(DerNode.OidFromString(info.DigestAlgorithm.Value));
 			FingerprintAlgorithm = DigestAlgorithm;
 			if (info.Certificate != null)
@@ -379,7 +447,7 @@ namespace SBCMS
 		public void AddCompleteValidationData(SBCustomCertStorage.TElCustomCertStorage certificates, SBCRLStorage.TElMemoryCRLStorage crls, System.Collections.IList ocspResponses, bool addToSignedAttributes) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 
 		/// <summary>The signing-certificate attribute (Included false when the signature has none).</summary>
-		public TElCMSSigningCertificate SigningCertificate { get { return m_SigningCertificate; } }
+		public TElCMSSigningCertificateV2 SigningCertificate { get { return m_SigningCertificate; } }
 		public TElCMSSignaturePolicy SignaturePolicy { get; } = new TElCMSSignaturePolicy();
 		/// <summary>The message-digest attribute.</summary>
 		public byte[] MessageDigest = new byte[0];
@@ -415,6 +483,98 @@ namespace SBCMS
 			return m_LastValidationResult;
 		}
 
+		public TElCMSCommitmentTypeIndication CommitmentTypeIndication { get; } = new TElCMSCommitmentTypeIndication();
+		public bool UsePSS { get; set; }
+		public void ClearTimestamps() { m_Timestamps.Clear(); }
+		public void ClearCountersignatures() { }
+		public void ClearValidationTimestamps() { }
+
+		/// <summary>
+		/// Signs the message's content with the certificate's private key (RSA PKCS#1 v1.5 over DigestAlgorithm),
+		/// with the signing time and the ESS signing-certificate-v2 attribute; the certificate and the chain go
+		/// into the message. The signed message replaces the new one.
+		/// </summary>
+		public void Sign(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage chain)
+		{
+			if (m_Info != null)
+				throw new InvalidOperationException("The signature is already made");
+			if (UsePSS)
+				throw new NotSupportedException("not in the SecureBlackbox stand-in");
+			System.Security.Cryptography.X509Certificates.X509Certificate2 x = certificate.Certificate;
+			if (!x.HasPrivateKey)
+				throw new CryptographicException("The certificate has no private key");
+			Org.BouncyCastle.Crypto.AsymmetricKeyParameter key = Org.BouncyCastle.Security.DotNetUtilities.GetKeyPair((RSA)x.PrivateKey).Private;
+			Org.BouncyCastle.X509.X509Certificate bcCert = Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(x);
+			string digestOid = SBConstants.__Global.GetOidByHashAlgorithm(DigestAlgorithm);
+			if (digestOid == null)
+				throw new NotSupportedException("Unsupported digest algorithm " + DigestAlgorithm);
+
+			Org.BouncyCastle.Asn1.Asn1EncodableVector attrs = new Org.BouncyCastle.Asn1.Asn1EncodableVector();
+			DateTime time = SigningTime == DateTime.MinValue ? DateTime.UtcNow : SigningTime.ToUniversalTime();
+			attrs.Add(new Org.BouncyCastle.Asn1.Cms.Attribute(Org.BouncyCastle.Asn1.Cms.CmsAttributes.SigningTime,
+				new Org.BouncyCastle.Asn1.DerSet(new Org.BouncyCastle.Asn1.Cms.Time(time))));
+			byte[] certHash = System.Security.Cryptography.SHA256.Create().ComputeHash(x.RawData);
+			Org.BouncyCastle.Asn1.X509.IssuerSerial issuerSerial = new Org.BouncyCastle.Asn1.X509.IssuerSerial(
+				new Org.BouncyCastle.Asn1.X509.GeneralNames(new Org.BouncyCastle.Asn1.X509.GeneralName(bcCert.IssuerDN)),
+				new Org.BouncyCastle.Asn1.DerInteger(bcCert.SerialNumber));
+			Org.BouncyCastle.Asn1.Ess.SigningCertificateV2 signingCert = new Org.BouncyCastle.Asn1.Ess.SigningCertificateV2(
+				new[] { new Org.BouncyCastle.Asn1.Ess.EssCertIDv2(certHash, issuerSerial) });
+			attrs.Add(new Org.BouncyCastle.Asn1.Cms.Attribute(Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.IdAASigningCertificateV2,
+				new Org.BouncyCastle.Asn1.DerSet(signingCert)));
+
+			Org.BouncyCastle.Cms.CmsSignedDataGenerator gen = new Org.BouncyCastle.Cms.CmsSignedDataGenerator();
+			gen.AddSigner(key, bcCert, Org.BouncyCastle.Cms.CmsSignedGenerator.EncryptionRsa, digestOid,
+				new Org.BouncyCastle.Asn1.Cms.AttributeTable(attrs), null);
+			List<Org.BouncyCastle.X509.X509Certificate> certs = new List<Org.BouncyCastle.X509.X509Certificate> { bcCert };
+			if (chain != null)
+				for (int i = 0; i < chain.Count; i++)
+				{
+					Org.BouncyCastle.X509.X509Certificate c = Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(chain.get_Certificates(i).Certificate);
+					if (!c.Equals(bcCert)) certs.Add(c);
+				}
+			gen.AddCertificates(Org.BouncyCastle.X509.Store.X509StoreFactory.Create("Certificate/Collection",
+				new Org.BouncyCastle.X509.Store.X509CollectionStoreParameters(certs)));
+			Org.BouncyCastle.Cms.CmsSignedData signed = gen.Generate(new Org.BouncyCastle.Cms.CmsProcessableByteArray(m_Message.NewContent), true);
+			m_Message.Reload(signed.GetEncoded());
+		}
+
+		/// <summary>Adds the time-stamp token (a signature time-stamp, unsigned attribute id-aa-timeStampToken).</summary>
+		public void AddTimestamp(byte[] token)
+		{
+			if (m_Info == null)
+				throw new InvalidOperationException("The signature is not made yet");
+			Org.BouncyCastle.Cms.CmsSignedData signed = new Org.BouncyCastle.Cms.CmsSignedData(m_Message.Encoded);
+			List<Org.BouncyCastle.Cms.SignerInformation> signers = new List<Org.BouncyCastle.Cms.SignerInformation>();
+			int i = 0;
+			foreach (Org.BouncyCastle.Cms.SignerInformation si in signed.GetSignerInfos().GetSigners())
+			{
+				Org.BouncyCastle.Cms.SignerInformation s = si;
+				if (i++ == m_Index)
+				{
+					Org.BouncyCastle.Asn1.Asn1EncodableVector v = si.UnsignedAttributes != null ? si.UnsignedAttributes.ToAsn1EncodableVector() : new Org.BouncyCastle.Asn1.Asn1EncodableVector();
+					v.Add(new Org.BouncyCastle.Asn1.Cms.Attribute(Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.IdAASignatureTimeStampToken,
+						new Org.BouncyCastle.Asn1.DerSet(Org.BouncyCastle.Asn1.Asn1Object.FromByteArray(token))));
+					s = Org.BouncyCastle.Cms.SignerInformation.ReplaceUnsignedAttributes(si, new Org.BouncyCastle.Asn1.Cms.AttributeTable(v));
+				}
+				signers.Add(s);
+			}
+			signed = Org.BouncyCastle.Cms.CmsSignedData.ReplaceSigners(signed, new Org.BouncyCastle.Cms.SignerInformationStore(signers));
+			m_Message.Reload(signed.GetEncoded());
+		}
+
 		public void Dispose() { }
+	}
+
+	/// <summary>The commitment-type-indication attribute to add (kept only).</summary>
+	public class TElCMSCommitmentTypeIndication
+	{
+		public bool Included { get; set; }
+		public bool ProofOfOrigin { get; set; }
+		public bool ProofOfCreation { get; set; }
+	}
+
+	/// <summary>The same attribute as TElCMSSigningCertificate (v2 names it so).</summary>
+	public class TElCMSSigningCertificateV2 : TElCMSSigningCertificate
+	{
 	}
 }

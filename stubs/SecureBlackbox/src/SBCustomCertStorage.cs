@@ -27,6 +27,11 @@ namespace SBCustomCertStorage
         }
 
         /// <summary>Adds the certificate; a certificate already held (same DER) is not added twice.</summary>
+        public void Add(TElX509Certificate cert)
+        {
+            Add(cert, true);
+        }
+
         public virtual void Add(TElX509Certificate cert, bool copyPrivateKey)
         {
             foreach (TElX509Certificate c in m_oCerts)

@@ -245,14 +245,14 @@ namespace SBCRL
 
 namespace SBCRLStorage
 {
-	public class TElMemoryCRLStorage : System.IDisposable
+	public class TElMemoryCRLStorage : SBBaseClasses.TSBControlBase, System.IDisposable
 	{
 		private readonly System.Collections.Generic.List<SBCRL.TElCertificateRevocationList> m_CRLs = new System.Collections.Generic.List<SBCRL.TElCertificateRevocationList>();
 
 		public int Count { get { return m_CRLs.Count; } }
 		public SBCRL.TElCertificateRevocationList get_CRLs(int index) { return m_CRLs[index]; }
 		public int Add(SBCRL.TElCertificateRevocationList crl) { m_CRLs.Add(crl); return m_CRLs.Count - 1; }
-		public void Dispose() { }
+		public override void Dispose() { }
 	}
 	/// <summary>Base of a CRL retriever that the validator asks for the CRL at a location.</summary>
 	public class TElCustomCRLRetriever : IDisposable
