@@ -110,6 +110,25 @@ namespace Telvovio.General.ApplicationInterface
         /// Add new modules after the last number instead of filling gaps.
         /// </summary>
         BANK_GATEWAY = 39,
+
+        /// <summary>
+        /// Names the web services of the AIB gateway (031) use for the modules above.
+        /// </summary>
+        TimeStamp = TIME_STAMP,
+        IisspRisRe = IISSP,
+        Isoss = ISOSS,
+        IsiasAis = EDSSMVS,
+        Ppf = PPF,
+        IdkNiaCtrlIn = SECUSTAMP602,
+        Adis = ADIS,
+        Sign = SIGN,
+        Cnb = CNB,
+        Pronom = PRONOM,
+        Isep = ISEP,
+        RS_WebSluzba = RS,
+        EhpnB2B = EHPNB2B,
+        DataOperations = AIB,
+        ModuleAib = AIB,
     }
 
 	#endregion AIB

@@ -8,11 +8,11 @@ namespace Telvovio.Ids2.WsProxy
     using NLog;
     using Telvovio.Aib.Server;
     using Telvovio.Iszr.Interface;
-    using Telvovio.Iissp.Client;
+    //using Telvovio.Iissp.Client;
     using Telvovio.Iissp.Interface;
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General;
-    using Telvovio.General._370_1091;
+    //using Telvovio.General._370_1091;
 
     /// <summary>
     /// The module attribute must agree with the Module override.

@@ -5,11 +5,11 @@ namespace Telvovio.Ids2.WsProxy
     using NLog;
     using Telvovio.Aib.Server;
     using Telvovio.Iszr.Interface;
-    using Telvovio.Iissp.Client;
+    //using Telvovio.Iissp.Client;
     using Telvovio.Iissp.Interface;
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General;
-    using Telvovio.General._370_1091;
+    //using Telvovio.General._370_1091;
 
     /// <summary>
     /// This only declares the ČNB module. There is no configuration of its own here.

@@ -12,7 +12,7 @@ namespace Telvovio.Ids2.WsProxy
     using Telvovio.Isoss.Interface;
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General;
-    using Telvovio.General._370_1091;
+    //using Telvovio.General._370_1091;
 
     /// <summary>
     /// The module attribute must agree with the Module override.

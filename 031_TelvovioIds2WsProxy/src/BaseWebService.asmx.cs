@@ -1,4 +1,5 @@
 using System.Web;
+using Telvovio.App.Core;
 using System.Web.Services;
 using Telvovio.Aib.Server;
 using Telvovio.General;

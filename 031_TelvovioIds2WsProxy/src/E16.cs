@@ -26,7 +26,7 @@ namespace Telvovio.Ids2.WsProxy
     public RosPridelIcoResponseType IszrRosPridelIco(RosPridelIcoType parametry)
     {
       // Oříznutí atributů typu String na deklarovanou délku
-      IszrZadostAsyncAbstractType Ivys = Wrap(parametry);
+      var Ivys = Wrap(parametry);
 
       // The shared invoker creates the client and runs the call; failures report the same code
       // 24700104 as the other register proxies.

@@ -25,7 +25,7 @@ namespace Telvovio.Ids2.WsProxy
     public RosVlozOsobuResponseType IszrRosVlozOsobu(RosVlozOsobuType parametry)
     {
       // Oříznutí atributů typu String na deklarovanou délku
-      IszrZadostAsyncAbstractType Ivys = Wrap(parametry);
+      var Ivys = Wrap(parametry);
 
       // The client is created for each request from the user process; failures report the shared
       // code 24700104.

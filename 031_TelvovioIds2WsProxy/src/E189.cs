@@ -24,7 +24,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       // The wrapped request is handed to the shared invoker, while the unwrapped parametry object
       // is what reaches the client call.
-      IszrZadostAsyncAbstractType Ivys = Wrap(parametry);
+      var Ivys = Wrap(parametry);
       // 24700104 is the same error code used by the other register proxies, so failures from this
       // method cannot be told apart by that code alone.
       return InvokeIszrWebMethod<EcdCtiAifoResponseType, GIszrEcdCtiAifo>(

@@ -24,7 +24,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       // Wrap gives the base class the request as the common async request type it needs for its
       // shared handling.
-      IszrZadostAsyncAbstractType Ivys = Wrap(parametry);
+      var Ivys = Wrap(parametry);
       // The factory delegate creates a new client for each call from the current user process, so
       // no client state carries over between requests.
       return InvokeIszrWebMethod<AgendaMediaDataCtiAifoResponseType, GIszrAgendaMediaDataCtiAifo>(

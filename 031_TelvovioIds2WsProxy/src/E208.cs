@@ -24,7 +24,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       // The common wrapped form of the request is what the base invoker works with; parametry
       // itself is passed unchanged to the client.
-      IszrZadostAsyncAbstractType Ivys = Wrap(parametry);
+      var Ivys = Wrap(parametry);
       // A client is created for each request through the factory delegate; 24700104 is the error
       // code shared with the other register proxies.
       return InvokeIszrWebMethod<RppVypisOpravneniKonzumaceResponseType, GIszrRppVypisOpravneniKonzumace>(

@@ -23,7 +23,7 @@ namespace Telvovio.Ids2.WsProxy
     public RuianCtiAdresu2ResponseType IszrRuianCtiAdresu2(RuianCtiAdresu2Type parametry)
     {
       // Oříznutí atributu typu String na deklarovanou délku
-      IszrZadostAsyncAbstractType Ivys = Wrap(parametry);
+      var Ivys = Wrap(parametry);
 
       // The shared invoker creates the address client and runs the read; on failure it reports
       // error code 24700104, the same code the other register proxies pass.

@@ -30,7 +30,7 @@ namespace Telvovio.Ids2.WsProxy
     public RobCtiAifo2ResponseType IszrRobCtiAifo2(RobCtiAifo2Type parametry)
     {
       // Oříznutí atributů typu String na deklarovanou délku
-      IszrZadostAsyncAbstractType Ivys = Wrap(parametry);
+      var Ivys = Wrap(parametry);
 
       // The shared wrapper builds the client from the user process and runs the call; 24700104 is
       // the error code it uses when the call fails.

@@ -53,13 +53,14 @@ namespace Telvovio.Ids2.WsProxy
 
         private static readonly Dictionary<AibModules, Action<XmlElement, ProxyParamsNET48>> ConfigLoaders = new Dictionary<AibModules, Action<XmlElement, ProxyParamsNET48>>
         {
-            {AibModules.ISDS       , BaseIsdsWebService.FillConfiguration         },
-            {AibModules.ISEP       , BaseIsepWebService.FillConfiguration         },
-            {AibModules.IISSP      , BaseIisspWebService.FillConfiguration        },
+            // ISDS, ISEP, IISSP, EHPNB2B, PPF wait until their Base*WebService builds (Telvovio.Ids2.Client/Interface, Telvovio.Isep.Interface, 032 WsConfiguration/GPpfWsConfig)
+            //{AibModules.ISDS       , BaseIsdsWebService.FillConfiguration         },
+            //{AibModules.ISEP       , BaseIsepWebService.FillConfiguration         },
+            //{AibModules.IISSP      , BaseIisspWebService.FillConfiguration        },
             {AibModules.ISOSS      , BaseIsosspWebService.FillConfiguration       },
-            {AibModules.EHPNB2B    , BaseEhpnB2BWebService.FillConfiguration      },
+            //{AibModules.EHPNB2B    , BaseEhpnB2BWebService.FillConfiguration      },
             {AibModules.EDSSMVS    , BaseEdsSmvsWebService.FillConfiguration      },
-            {AibModules.PPF        , BasePpfWebService.FillConfiguration          },
+            //{AibModules.PPF        , BasePpfWebService.FillConfiguration          },
             {AibModules.ISIR       , BaseIsirWebService.FillConfiguration         },
             {AibModules.SECUSTAMP602, BaseSecustamp602WebService.FillConfiguration},
             {AibModules.ADIS       , BaseAdisWebService.FillConfiguration         },

@@ -13,6 +13,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
     /// The system parameters that the AIB host answers itself (AibSystemConfigurationNET48): from the host's
     /// settings (IAibPlatformProvider, registered as the host registers it), with their fixed defaults.
     /// </summary>
+    [Collection("AIB host settings")]
     public class AibSettingsTests : IDisposable
     {
         private sealed class Settings : IAibPlatformProvider
