@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAgendaMediaDataCtiPodleUdaju:v1")]
     [System.Xml.Serialization.XmlRootAttribute("AgendaMediaDataCtiPodleUdaju", Namespace="urn:cz:isvs:iszr:schemas:IszrAgendaMediaDataCtiPodleUdaju:v1", IsNullable=false)]
-    public partial class AgendaMediaDataCtiPodleUdajuType {
+    public partial class AgendaMediaDataCtiPodleUdajuType : IszrZadostIdAdrAbstractType {
     }
 }

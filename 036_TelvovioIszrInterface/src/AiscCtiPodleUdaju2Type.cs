@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:aisc:schemas:AiscCtiPodleUdaju2:v1")]
     [System.Xml.Serialization.XmlRootAttribute("AiscCtiPodleUdaju2", Namespace="urn:cz:isvs:aisc:schemas:AiscCtiPodleUdaju2:v1", IsNullable=false)]
-    public partial class AiscCtiPodleUdaju2Type {
+    public partial class AiscCtiPodleUdaju2Type : IszrZadostIdAdrAbstractType {
     }
 }

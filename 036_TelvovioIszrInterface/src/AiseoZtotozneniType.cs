@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrAiseoZtotozneni:v1")]
     [System.Xml.Serialization.XmlRootAttribute("AiseoZtotozneni", Namespace="urn:cz:isvs:iszr:schemas:IszrAiseoZtotozneni:v1", IsNullable=false)]
-    public partial class AiseoZtotozneniType {
+    public partial class AiseoZtotozneniType : IszrZadostAbstractType {
     }
 }

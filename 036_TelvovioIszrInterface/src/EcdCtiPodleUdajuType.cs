@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrEcdCtiPodleUdaju:v1")]
     [System.Xml.Serialization.XmlRootAttribute("EcdCtiPodleUdaju", Namespace="urn:cz:isvs:iszr:schemas:IszrEcdCtiPodleUdaju:v1", IsNullable=false)]
-    public partial class EcdCtiPodleUdajuType {
+    public partial class EcdCtiPodleUdajuType : IszrZadostIdAdrAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrEopCtiPodleUdaju:v1")]
     [System.Xml.Serialization.XmlRootAttribute("EopCtiPodleUdaju", Namespace="urn:cz:isvs:iszr:schemas:IszrEopCtiPodleUdaju:v1", IsNullable=false)]
-    public partial class EopCtiPodleUdajuType {
+    public partial class EopCtiPodleUdajuType : IszrZadostIdAdrAbstractType {
     }
 }

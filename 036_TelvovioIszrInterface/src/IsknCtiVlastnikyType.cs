@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrIsknCtiVlastniky:v1")]
     [System.Xml.Serialization.XmlRootAttribute("IsknCtiVlastniky", Namespace="urn:cz:isvs:iszr:schemas:IszrIsknCtiVlastniky:v1", IsNullable=false)]
-    public partial class IsknCtiVlastnikyType {
+    public partial class IsknCtiVlastnikyType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrCtiSeznamCiselniku:v1")]
     [System.Xml.Serialization.XmlRootAttribute("IszrCtiSeznamCiselniku", Namespace="urn:cz:isvs:iszr:schemas:IszrCtiSeznamCiselniku:v1", IsNullable=false)]
-    public partial class IszrCtiSeznamCiselnikuType {
+    public partial class IszrCtiSeznamCiselnikuType : IszrZadostAbstractType {
     }
 }

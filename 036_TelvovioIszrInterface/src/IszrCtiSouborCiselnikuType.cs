@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrCtiSouborCiselniku:v1")]
     [System.Xml.Serialization.XmlRootAttribute("IszrCtiSouborCiselniku", Namespace="urn:cz:isvs:iszr:schemas:IszrCtiSouborCiselniku:v1", IsNullable=false)]
-    public partial class IszrCtiSouborCiselnikuType {
+    public partial class IszrCtiSouborCiselnikuType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrReklamujUdajeRob:v1")]
     [System.Xml.Serialization.XmlRootAttribute("IszrReklamujUdajeRob", Namespace="urn:cz:isvs:iszr:schemas:IszrReklamujUdajeRob:v1", IsNullable=false)]
-    public partial class IszrReklamujUdajeRobType {
+    public partial class IszrReklamujUdajeRobType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrReklamujUdajeRos:v1")]
     [System.Xml.Serialization.XmlRootAttribute("IszrReklamujUdajeRos", Namespace="urn:cz:isvs:iszr:schemas:IszrReklamujUdajeRos:v1", IsNullable=false)]
-    public partial class IszrReklamujUdajeRosType {
+    public partial class IszrReklamujUdajeRosType : IszrZadostAbstractType {
     }
 }

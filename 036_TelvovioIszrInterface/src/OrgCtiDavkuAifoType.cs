@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrOrgCtiDavkuAifo:v1")]
     [System.Xml.Serialization.XmlRootAttribute("OrgCtiDavkuAifo", Namespace="urn:cz:isvs:iszr:schemas:IszrOrgCtiDavkuAifo:v1", IsNullable=false)]
-    public partial class OrgCtiDavkuAifoType {
+    public partial class OrgCtiDavkuAifoType : IszrZadostAbstractType {
     }
 }

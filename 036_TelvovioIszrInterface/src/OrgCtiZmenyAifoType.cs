@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrOrgCtiZmenyAifo:v1")]
     [System.Xml.Serialization.XmlRootAttribute("OrgCtiZmenyAifo", Namespace="urn:cz:isvs:iszr:schemas:IszrOrgCtiZmenyAifo:v1", IsNullable=false)]
-    public partial class OrgCtiZmenyAifoType {
+    public partial class OrgCtiZmenyAifoType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRobCtiPodleUdaju2:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RobCtiPodleUdaju2", Namespace="urn:cz:isvs:iszr:schemas:IszrRobCtiPodleUdaju2:v1", IsNullable=false)]
-    public partial class RobCtiPodleUdaju2Type {
+    public partial class RobCtiPodleUdaju2Type : IszrZadostIdAdrAbstractType {
     }
 }

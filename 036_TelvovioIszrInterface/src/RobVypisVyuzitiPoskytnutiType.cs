@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRobVypisVyuzitiPoskytnuti:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RobVypisVyuzitiPoskytnuti", Namespace="urn:cz:isvs:iszr:schemas:IszrRobVypisVyuzitiPoskytnuti:v1", IsNullable=false)]
-    public partial class RobVypisVyuzitiPoskytnutiType {
+    public partial class RobVypisVyuzitiPoskytnutiType : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRosVypisVyuziti:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RosVypisVyuziti", Namespace="urn:cz:isvs:iszr:schemas:IszrRosVypisVyuziti:v1", IsNullable=false)]
-    public partial class RosVypisVyuzitiType {
+    public partial class RosVypisVyuzitiType : IszrZadostAbstractType {
     }
 }

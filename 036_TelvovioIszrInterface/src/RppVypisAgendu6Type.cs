@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRppVypisAgendu6:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RppVypisAgendu6", Namespace="urn:cz:isvs:iszr:schemas:IszrRppVypisAgendu6:v1", IsNullable=false)]
-    public partial class RppVypisAgendu6Type {
+    public partial class RppVypisAgendu6Type : IszrZadostAbstractType {
     }
 }

@@ -8,6 +8,6 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRppVypisSeznamPusobnostiOvm3:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RppVypisSeznamPusobnostiOvm3", Namespace="urn:cz:isvs:iszr:schemas:IszrRppVypisSeznamPusobnostiOvm3:v1", IsNullable=false)]
-    public partial class RppVypisSeznamPusobnostiOvm3Type {
+    public partial class RppVypisSeznamPusobnostiOvm3Type : IszrZadostAbstractType {
     }
 }
