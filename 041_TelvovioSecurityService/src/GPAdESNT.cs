@@ -627,7 +627,7 @@ namespace Telvovio.Security.Service
             if (currentcrl != null && currentcrl.Length > 0 || currentOcsps != null && currentOcsps.Length > 0)
             {
                 var result = new GVerifyCertResult();
-                GVerifyCertConfig Config = GVerifyCertConfig.UseCustomValidateINet(null, true, null, GCertStoreStorageAccessType.AutoRWMachine, GCertStoreIdEnum.MY, "");
+                GVerifyCertConfig Config = GVerifyCertConfig.UseCustomValidateINet(null, true, null, GCertStoreStorageAccessType.LocalMachine, GCertStoreIdEnum.MY, "");
                 if (GCertificateValidator.VerifyCertificateByCrl(cert, currentcrl, signingTimeUtc, allowInfoValidInCrucialTime, ref result, Config, GetCertificateStore(), Logger, true) ||
                     GCertificateValidator.VerifyCertificateByOcsp(cert, currentOcsps, signingTimeUtc, allowInfoValidInCrucialTime, ref result, Logger, true))
                 {
@@ -648,7 +648,7 @@ namespace Telvovio.Security.Service
             if ((sign.CRLSet != null && sign.CRLSet.Count > 0) || (sign.OCSPSet != null && sign.OCSPSet.Count > 0))
             {
                 var result = new GVerifyCertResult();
-                GVerifyCertConfig Config = GVerifyCertConfig.UseCustomValidateINet(null, true, null, GCertStoreStorageAccessType.AutoRWMachine, GCertStoreIdEnum.MY, "");
+                GVerifyCertConfig Config = GVerifyCertConfig.UseCustomValidateINet(null, true, null, GCertStoreStorageAccessType.LocalMachine, GCertStoreIdEnum.MY, "");
                 var crls = sign.CRLSet != null ? sign.CRLSet.Values.ToArray() : new GCRL[0];
                 var ocsps = sign.OCSPSet != null ? sign.OCSPSet.Values.ToArray() : new GOCSP[0];
                 if (GCertificateValidator.VerifyCertificateByCrl(cert, crls, sign.SigningTimeUTC, allowInfoValidInCrucialTime, ref result, Config, GetCertificateStore(), Logger, true) ||
@@ -869,7 +869,7 @@ namespace Telvovio.Security.Service
             if (crl != null && crl.Content != null && crl.Content != null && crl.Content.Length > 0)
             {
                 GHash hasher = new GHash();
-                string hash = hasher.ComputeToHexa(crl.Content, GHashAlgEnum.hash_SHA1);
+                string hash = hasher.ComputeToHexa(crl.Content, GHashAlgEnum.SHA1);
 
                 if (!crlset.ContainsKey(hash))
                     crlset.Add(hash, crl);
@@ -884,7 +884,7 @@ namespace Telvovio.Security.Service
             if (ocsp != null)
             {
                 GHash hasher = new GHash();
-                string hash = hasher.ComputeToHexa(ocsp.Data, GHashAlgEnum.hash_SHA256);
+                string hash = hasher.ComputeToHexa(ocsp.Data, GHashAlgEnum.SHA256);
 
                 if (!ocspset.ContainsKey(hash))
                     ocspset.Add(hash, ocsp);
@@ -925,7 +925,7 @@ namespace Telvovio.Security.Service
             }
             catch (Exception exc)
             {
-                throw new GException(23420065, exc);
+                throw new GException(23420065, 23420065, exc);
             }
         }
     }

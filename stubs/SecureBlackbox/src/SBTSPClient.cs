@@ -122,13 +122,43 @@ namespace SBTSPClient
 namespace SBCMS
 {
     /// <summary>A time-stamp token as a CMS signature carries it (its parsed info and certificates).</summary>
-    public class TElCMSTimestamp
+    public class TElCMSTimestamp : System.IDisposable
     {
         private readonly SBTSPClient.TElClientTSPInfo m_oInfo = new SBTSPClient.TElClientTSPInfo();
+        private readonly byte[] m_oToken;
 
         public TElCMSTimestamp(byte[] token)
         {
+            m_oToken = token;
             m_oInfo.ParseCMS(token);
+        }
+
+        /// <summary>The signers of the token (a signed CMS message).</summary>
+        public TElCMSSignature get_Signatures(int index)
+        {
+            TElSignedCMSMessage cms = new TElSignedCMSMessage();
+            cms.Open(new System.IO.MemoryStream(m_oToken), null, 0, 0);
+            return cms.get_Signatures(index);
+        }
+
+        public void Dispose()
+        {
+        }
+
+        /// <summary>True when the token's signature checks out against the TSA certificate it carries.</summary>
+        public bool Validate()
+        {
+            try
+            {
+                System.Security.Cryptography.Pkcs.SignedCms cms = new System.Security.Cryptography.Pkcs.SignedCms();
+                cms.Decode(m_oToken);
+                cms.CheckSignature(true);
+                return true;
+            }
+            catch (System.Security.Cryptography.CryptographicException)
+            {
+                return false;
+            }
         }
 
         public SBTSPClient.TElClientTSPInfo Info
