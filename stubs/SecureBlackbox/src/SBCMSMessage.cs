@@ -403,13 +403,11 @@ namespace SBCMS
 		/// <summary>The CRLs of a SignedData ([1] IMPLICIT crls of RFC 5652), each as its DER bytes.</summary>
 		internal static List<byte[]> CrlsOfSignedData(byte[] contentInfo)
 		{
+			// read with BouncyCastle, which takes the BER (indefinite length) encodings signers may write
 			List<byte[]> result = new List<byte[]>();
-			// ContentInfo ::= SEQUENCE { contentType, [0] EXPLICIT SignedData }
-			DerNode signedData = DerNode.ReadAll(contentInfo)[0].Children[1].Children[0];
-			foreach (DerNode n in signedData.Children)
-				if (n.Tag == 0xA1)
-					foreach (DerNode crl in n.Children)
-						result.Add(crl.Encoded);
+			Org.BouncyCastle.Cms.CmsSignedData signed = new Org.BouncyCastle.Cms.CmsSignedData(contentInfo);
+			foreach (Org.BouncyCastle.X509.X509Crl crl in signed.GetCrls("Collection").GetMatches(null))
+				result.Add(crl.GetEncoded());
 			return result;
 		}
 
@@ -502,6 +500,8 @@ namespace SBCMS
 				throw new NotSupportedException("not in the SecureBlackbox stand-in");
 			System.Security.Cryptography.X509Certificates.X509Certificate2 x = certificate.Certificate;
 			if (!x.HasPrivateKey)
+				x = FindWithPrivateKey(x.Thumbprint);
+			if (x == null)
 				throw new CryptographicException("The certificate has no private key");
 			Org.BouncyCastle.Crypto.AsymmetricKeyParameter key = Org.BouncyCastle.Security.DotNetUtilities.GetKeyPair((RSA)x.PrivateKey).Private;
 			Org.BouncyCastle.X509.X509Certificate bcCert = Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(x);
@@ -536,6 +536,28 @@ namespace SBCMS
 				new Org.BouncyCastle.X509.Store.X509CollectionStoreParameters(certs)));
 			Org.BouncyCastle.Cms.CmsSignedData signed = gen.Generate(new Org.BouncyCastle.Cms.CmsProcessableByteArray(m_Message.NewContent), true);
 			m_Message.Reload(signed.GetEncoded());
+		}
+
+		/// <summary>
+		/// The certificate with its private key from the personal store (the user's, then the machine's), as a
+		/// certificate read from a Windows store reaches its key; null when no store has it with a key.
+		/// </summary>
+		private static System.Security.Cryptography.X509Certificates.X509Certificate2 FindWithPrivateKey(string thumbprint)
+		{
+			foreach (System.Security.Cryptography.X509Certificates.StoreLocation location in new[] { System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser, System.Security.Cryptography.X509Certificates.StoreLocation.LocalMachine })
+			{
+				System.Security.Cryptography.X509Certificates.X509Store store = new System.Security.Cryptography.X509Certificates.X509Store(System.Security.Cryptography.X509Certificates.StoreName.My, location);
+				try
+				{
+					store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadOnly | System.Security.Cryptography.X509Certificates.OpenFlags.OpenExistingOnly);
+					foreach (System.Security.Cryptography.X509Certificates.X509Certificate2 c in store.Certificates.Find(System.Security.Cryptography.X509Certificates.X509FindType.FindByThumbprint, thumbprint, false))
+						if (c.HasPrivateKey)
+							return c;
+				}
+				catch (CryptographicException) { }
+				finally { store.Close(); }
+			}
+			return null;
 		}
 
 		/// <summary>Adds the time-stamp token (a signature time-stamp, unsigned attribute id-aa-timeStampToken).</summary>

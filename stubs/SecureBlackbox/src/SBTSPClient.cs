@@ -46,7 +46,14 @@ namespace SBTSPClient
         public int ParseCMS(byte[] token)
         {
             SignedCms cms = new SignedCms();
-            cms.Decode(token);
+            try
+            {
+                cms.Decode(token);
+            }
+            catch (System.Security.Cryptography.CryptographicException)
+            {
+                return SbbTspErrors.SB_TSP_ERROR_UNRECOGNIZED_FORMAT;
+            }
             if (cms.ContentInfo.ContentType.Value != "1.2.840.113549.1.9.16.1.4")
             {
                 return 1;
