@@ -1572,7 +1572,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
         {
           DataTableSpListDataTable l_rs = new DataTableSpListDataTable();
 
-          List<string> l_data = ce.Database.SQL.GetDbProcedureList(sp_owner, sp_name_like);
+          List<string> l_data = ce.Database.SQL.GetDbProcedureList(sp_owner, sp_name_like).ToList();
           foreach (string item in l_data)
           {
             l_rs.AddDataTableSpListRow(sp_owner, item);
@@ -1614,7 +1614,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
         {
           DataTableFnListDataTable l_rs = new DataTableFnListDataTable();
 
-          List<string> l_data = ce.Database.SQL.GetDbFunctionList(sp_owner, sp_name_like);
+          List<string> l_data = ce.Database.SQL.GetDbFunctionList(sp_owner, sp_name_like).ToList();
           foreach (string item in l_data)
           {
             l_rs.AddDataTableFnListRow(sp_owner, item);
@@ -2062,7 +2062,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
         {
           ce.akt_command.command_text_sql = sql;
           ce.akt_command.command_sql_in_arguments = new IGDbType[] { };
-          if (ce.run_type != VRUNTYPE.RT_DEBUG)
+          if (ce.run_type != VRUNTYPE.debug)
             ce.SetGVar("Var.akt_sql_cmd", sql);
           sql_success = ce.Database.SQL.SelectOpen();
 
@@ -2140,7 +2140,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
 
             // A provider type that cannot be mapped stops the load before any row is touched. The
             // exception names the type, the column position and the column name.
-            if (l_type == VTYPE.VT_UNKNOWN)
+            if (l_type == VTYPE.ANY)
             {
               throw new GAdtInternalException(21360036, 21367077, null, new String[] { type_name, Convert.ToString(n_load_byte_arguments), colName });
             }
@@ -2157,7 +2157,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
         using (FileStream fs = new FileStream(load_file, FileMode.Open, FileAccess.Read, FileShare.Read))
         {
             // Zjistím encoding UNL souboru pro informaci operátora
-            var result = GFileUtils.DetectEncoding(fs, true);
+            var result = GAdtFileUtils.DetectEncoding(fs, true);
 
             // A otevřu soubor jako StreamReader v daném encodingu
             using (StreamReader sr = new StreamReader(fs, result)) {
@@ -2261,35 +2261,35 @@ namespace Telvovio.Support.AdtEvaluationEngine
                                 // Detekce #err_stop a chyb ignorovaných kódů chyb #BERCES
                                 if(ce.TestErrStop(gAdtException.AdtErrNumber)) 
                                 {
-                                    GAdtDisplayRequest request = new GAdtDisplayRequest(GRequrementEnum.STOP_SCRIPT_CMD, "Chyba při vykonání scriptu", gAdtException.Message, cmd);
+                                    GAdtDisplayRequest request = new GAdtDisplayRequest(GRequrementEnum.on_error, "Chyba při vykonání scriptu", gAdtException.Message, cmd);
                                     GAdtDisplayResponse response = null;
 
                                     response = ce.DisplayRequred(request);
                                     ce.LogSqlError(gAdtEx, $"-- <INFO> Uživatel odpověděl: {response.ToString()}");
 
-                                    if (response.ErrorUserResponse == GErrorUserResponseEnum.ER_IGNORE_ERROR)
+                                    if (response.ErrorUserResponse == GErrorUserResponseEnum.Continue)
                                     {
                                         ce.LogSqlError(gAdtEx, $"-- <WARNING> Subpříkaz byl vynechán.");
                                         do_next_command = false;
-                                    } else if (response.ErrorUserResponse == GErrorUserResponseEnum.ER_BREAK_SCRIPT)
+                                    } else if (response.ErrorUserResponse == GErrorUserResponseEnum.Skip)
                                     {
                                         ce.LogSqlError(gAdtEx, $"-- <WARNING> Příkaz LOAD byl předčasně ukončen po načtení {line_number.ToString()} řádků. Nebyly načteny všechny řádky!!!");
                                         do_next_command = false;
                                         success = true;
                                     }
-                                    else if (response.ErrorUserResponse == GErrorUserResponseEnum.ER_ADD_TO_IGNORED_ERROR) // Přidej tuto chybu do listu ignorovaných chyb v rámci scriptu.
+                                    else if (response.ErrorUserResponse == GErrorUserResponseEnum.Ignore) // Přidej tuto chybu do listu ignorovaných chyb v rámci scriptu.
                                     {
                                         ce.LogSqlError(gAdtEx, $"-- <INFO> Od tohoto okamžiku bydou chyby č.{gAdtException.AdtErrNumber.ToString()} ignorovány.");
                                         ce.AddTo_err_ignore(gAdtException.AdtErrNumber);
                                         do_next_command = false;
                                     }
-                                    else if (response.ErrorUserResponse == GErrorUserResponseEnum.ER_SET_ERR_STOP_FALSE) // !err_stop ==> !
+                                    else if (response.ErrorUserResponse == GErrorUserResponseEnum.IgnoreAll) // !err_stop ==> !
                                     {
                                         ce.LogSqlError(gAdtEx, $"-- <WARNING> Od tohoto okamžiku bydou všechny chyby ignorovány.");
                                         ce.SetVar("Var.err_stop", false);
                                         do_next_command = false;
                                     }
-                                    else if (response.ErrorUserResponse == GErrorUserResponseEnum.ER_RETRY_SQL)
+                                    else if (response.ErrorUserResponse == GErrorUserResponseEnum.Retry)
                                     {
                                         ce.LogSqlError(gAdtEx, $"-- <INFO> Příkaz bude opakován.");
                                         // A retry runs the same line again from building its
@@ -2318,7 +2318,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
                                 throw cmdEx;
                             }
                         }
-                    } while (do_next_command); // Detekce GErrorUserResponseEnum.ER_RETRY_SQL
+                    } while (do_next_command); // Detekce GErrorUserResponseEnum.Retry
                 }
             }
         }

@@ -68,7 +68,6 @@ namespace Telvovio.Support.Database
 			MSSqlServer = MSSQL,
 			DT_MSSQL = MSSQL,
 			GE_MSSQL = MSSQL,
-			GE_LITE = SQLite,
 			PostgreSql = Postgres,
 			PostgreSQL = Postgres,
 			Postgre = Postgres,

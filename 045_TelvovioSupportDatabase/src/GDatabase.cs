@@ -19,7 +19,7 @@ using DatabaseType = Telvovio.Support.Database.GDBCommon.DatabaseType;
 
 namespace Telvovio.Support.Database
 {
-    public class GDatabase : IGObject, IDisposable
+    public partial class GDatabase : IGObject, IDisposable
     {
         /// <summary>
         /// Placeholder length: three prefix characters plus six digits, as in _ca000001.

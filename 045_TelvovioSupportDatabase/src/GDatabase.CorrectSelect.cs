@@ -1,0 +1,14 @@
+namespace Telvovio.Support.Database
+{
+    public partial class GDatabase
+    {
+        /// <summary>
+        /// The statement in the dialect of this database, without added column aliases (the ADT
+        /// functions that rewrite an UPDATE call it so).
+        /// </summary>
+        public string Correct_Select_To_Db(string a_select)
+        {
+            return Correct_Select_To_Db(a_select, false);
+        }
+    }
+}
