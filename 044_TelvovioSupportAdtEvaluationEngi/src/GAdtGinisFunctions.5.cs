@@ -463,24 +463,24 @@ namespace Telvovio.Support.AdtEvaluationEngine
 			const GDBCommon.DatabaseType databaseType = GDBCommon.DatabaseType.Undefined;
 			const int MAX_ROW_COUNT = 10000;
 			DataTable tbl = ce.Database.DbSelectFs(21360448, $"SELECT param,param_txt,k_v,priz_num,priz_zobr,popis,aktivita,priz_cen,priz_tem,k_s,submodel,login_uziv,priz_rp,typ_par,ixs_cis,priz_glob,form_pop,param_sgrp,spl_1,spl_2,spl_3,priz_hrom,config,config_txt,priz_multi,priz_passwd,povol_null,priz_crypt,priz_hash,param_rsx,priz_long,priz_zobr_adm FROM vas.gincpar WHERE param = {param}");
-			sb.Append(GDatabase.DateTableToSqlUpser(tbl, tableName: "vas.gincpar", new string[] { "param" }, databaseType, maxRowCount: MAX_ROW_COUNT));
-			sb.Append(GDatabase.DateTableToSqlDelete(tbl, "vas.gindpar", new string[] { "param" }, databaseType, maxRowCount: MAX_ROW_COUNT));
-			sb.Append(GDatabase.DateTableToSqlDelete(tbl, "vas.gincpau", new string[] { "param" }, databaseType, maxRowCount: MAX_ROW_COUNT));
-			sb.Append(GDatabase.DateTableToSqlDelete(tbl, "vas.gincpaf", new string[] { "param" }, databaseType, maxRowCount: MAX_ROW_COUNT));
-			sb.Append(GDatabase.DateTableToSqlDelete(tbl, "vas.gindhop", new string[] { "param" }, databaseType, maxRowCount: MAX_ROW_COUNT));
-			sb.Append(GDatabase.DateTableToSqlDelete(tbl, "vas.ginchop", new string[] { "param" }, databaseType, maxRowCount: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlUpser(tbl, tableName: "vas.gincpar", new string[] { "param" }, databaseType, commitAfter: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlDelete(tbl, "vas.gindpar", new string[] { "param" }, databaseType, commitAfter: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlDelete(tbl, "vas.gincpau", new string[] { "param" }, databaseType, commitAfter: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlDelete(tbl, "vas.gincpaf", new string[] { "param" }, databaseType, commitAfter: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlDelete(tbl, "vas.gindhop", new string[] { "param" }, databaseType, commitAfter: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlDelete(tbl, "vas.ginchop", new string[] { "param" }, databaseType, commitAfter: MAX_ROW_COUNT));
 			DataTable gincpaf = ce.Database.DbSelectFs(21360449, $"SELECT faze, param, aktivita, aktivita_usr FROM vas.gincpaf WHERE param = {param}");
-			sb.Append(GDatabase.DateTableToSqlInsert(gincpaf, tableName: "vas.gincpaf", databaseType, maxRowCount: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlInsert(gincpaf, tableName: "vas.gincpaf", databaseType, commitAfter: MAX_ROW_COUNT));
 			DataTable ginchop = ce.Database.DbSelectFs(21360450, $"SELECT param, config, config_txt, k_s, popis, aktivita, form_pop, param_rsx FROM vas.ginchop WHERE param = {param}");
-			sb.Append(GDatabase.DateTableToSqlInsert(ginchop, tableName: "vas.ginchop", databaseType, maxRowCount: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlInsert(ginchop, tableName: "vas.ginchop", databaseType, commitAfter: MAX_ROW_COUNT));
 			DataTable gincpau = ce.Database.DbSelectFs(21360451, $"SELECT uroven_cfg, param, aktivita_usr FROM vas.gincpau WHERE param = {param}");
-			sb.Append(GDatabase.DateTableToSqlInsert(gincpau, tableName: "vas.gincpau", databaseType, maxRowCount: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlInsert(gincpau, tableName: "vas.gincpau", databaseType, commitAfter: MAX_ROW_COUNT));
 			DataTable gindpar = ce.Database.DbSelectFs(21360452, $"SELECT param, por_cislo, popis FROM vas.gindpar WHERE param = {param}");
-			sb.Append(GDatabase.DateTableToSqlInsert(gindpar, tableName: "vas.gindpar", databaseType, maxRowCount: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlInsert(gindpar, tableName: "vas.gindpar", databaseType, commitAfter: MAX_ROW_COUNT));
 			DataTable gindhop = ce.Database.DbSelectFs(21360453, $"SELECT param, config, por_cislo, popis FROM vas.gindhop WHERE param = {param}");
-			sb.Append(GDatabase.DateTableToSqlInsert(gindhop, tableName: "vas.gindhop", databaseType, maxRowCount: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlInsert(gindhop, tableName: "vas.gindhop", databaseType, commitAfter: MAX_ROW_COUNT));
 			DataTable ginspar = ce.Database.DbSelectFs(21360454, $"SELECT uroven_cfg,subj_cfg,param,config,config_txt,aktivita FROM vas.ginspar WHERE uroven_cfg = 10 AND subj_cfg = 'glob' AND param = {param}");
-			sb.Append(GDatabase.DateTableToSqlInsertOnly(ginspar, tableName: "vas.ginspar", new string[] { "uroven_cfg", "subj_cfg", "param" }, databaseType, maxRowCount: MAX_ROW_COUNT));
+			sb.Append(GDatabase.DateTableToSqlInsertOnly(ginspar, tableName: "vas.ginspar", new string[] { "uroven_cfg", "subj_cfg", "param" }, databaseType, commitAfter: MAX_ROW_COUNT));
 			sb.AppendLine();
 			return sb.ToString();
 		}
@@ -535,7 +535,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
 			//Pokud je zadaný INSERT operace
 			if (v_operace.Equals("insert") || v_operace.Equals("i"))
 			{
-				l_parse_result = GDatabase.DateTableToSqlInsert(v_tabulka, tableName: v_table_name, databaseType: databaseType, ignoreColumn: ignoreColumn, maxRowCount: MAX_ROW_COUNT);
+				l_parse_result = GDatabase.DateTableToSqlInsert(v_tabulka, tableName: v_table_name, targetDBType: databaseType, ignoreColumn: ignoreColumn, commitAfter: MAX_ROW_COUNT);
 			} 
 			//Pokud je zadaná všeobecný SQL operace
 			else if (v_operace.Equals("insertonly") || v_operace.Equals("io") || v_operace.Equals("update") || v_operace.Equals("u")
@@ -550,20 +550,20 @@ namespace Telvovio.Support.AdtEvaluationEngine
 				}
 				if (v_operace.Equals("insertonly") || v_operace.Equals("io")) //operace INSERT As
 				{
-					l_parse_result = GDatabase.DateTableToSqlInsertOnly(v_tabulka, tableName: v_table_name, withWhereColumns: pkColumnsArray, databaseType: databaseType, ignoreColumn: ignoreColumn, maxRowCount: MAX_ROW_COUNT);
+					l_parse_result = GDatabase.DateTableToSqlInsertOnly(v_tabulka, tableName: v_table_name, pkColumn: pkColumnsArray, targetDBType: databaseType, ignoreColumn: ignoreColumn, commitAfter: MAX_ROW_COUNT);
 				}
 				else if (v_operace.Equals("update") || v_operace.Equals("u"))//operace UPDATE
 				{
-					l_parse_result = GDatabase.DateTableToSqlUpdate(v_tabulka, tableName: v_table_name, pkColumns: pkColumnsArray, databaseType: databaseType, ignoreColumn: ignoreColumn, maxRowCount: MAX_ROW_COUNT);
+					l_parse_result = GDatabase.DateTableToSqlUpdate(v_tabulka, tableName: v_table_name, pkColumn: pkColumnsArray, targetDBType: databaseType, ignoreColumn: ignoreColumn, commitAfter: MAX_ROW_COUNT);
 				}
 
 				else if (v_operace.Equals("delete") || v_operace.Equals("d"))//operace DELETE
 				{
-					l_parse_result = GDatabase.DateTableToSqlDelete(v_tabulka, tableName: v_table_name, pkColumns: pkColumnsArray, databaseType: databaseType, maxRowCount: MAX_ROW_COUNT);
+					l_parse_result = GDatabase.DateTableToSqlDelete(v_tabulka, tableName: v_table_name, pkColumn: pkColumnsArray, targetDBType: databaseType, commitAfter: MAX_ROW_COUNT);
 				}
 				else if (v_operace.Equals("upser") || v_operace.Equals("us"))
 				{
-					l_parse_result = GDatabase.DateTableToSqlUpser(v_tabulka, tableName: v_table_name, pkColumns: pkColumnsArray, databaseType: databaseType, ignoreColumn: ignoreColumn, maxRowCount: MAX_ROW_COUNT);
+					l_parse_result = GDatabase.DateTableToSqlUpser(v_tabulka, tableName: v_table_name, pkColumn: pkColumnsArray, targetDBType: databaseType, ignoreColumn: ignoreColumn, commitAfter: MAX_ROW_COUNT);
 				}
 			}
 			else
