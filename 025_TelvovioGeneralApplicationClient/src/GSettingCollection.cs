@@ -7,7 +7,7 @@ using System.Linq;
 using Telvovio.Diagnostics;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationTask;
+//using Telvovio.General.ApplicationTask; // namespace held by no part; nothing from it is used
 
 
 namespace Telvovio.General.ApplicationClient
@@ -319,7 +319,7 @@ namespace Telvovio.General.ApplicationClient
         {
             GSettingCollectionsAL logic = new GSettingCollectionsAL(GUserProcess.Current);
             GSettingCollectionDataSet.KolekceDataTable table = logic.NactiProfily(
-                sxs, new GFilter<FiltrSettingCollection>(FiltrSettingCollection.Nazev, OperatorEnum.Eq, GString.Parse(name)));
+                sxs, new GFilter<FiltrSettingCollection>(FiltrSettingCollection.nazev, OperatorEnum.Eq, GString.Parse(name)));
 
             if (table.Count == 0)
             {
