@@ -17,7 +17,7 @@ namespace Telvovio.General
     /// header, width, visibility and alignment.
     /// </summary>
     [Serializable]
-    public class GColumn : ICloneable
+    public partial class GColumn : ICloneable
     {
         /// <summary>
         /// Kind of cell the column shows.
