@@ -58,20 +58,20 @@ namespace Telvovio.WinForms.Controls
             retval.Items.Add(new ToolStripMenuItem("Odstranit", null, (sender, e) => DeleteCurrent()) { Enabled = enabled && CanRemoveActive() });
 
             // Import, export, publishing and the global reset appear only in customization mode.
-            if (SettingManager.AccessMode == GSettingManagerAccessMode.Customization)
+            if (SettingManager.AccessMode == GSettingManagerAccessMode.PowerUser)
             {
                 retval.Items.Add("-");
                 retval.Items.Add(new ToolStripMenuItem("Importovat...", null, (sender, e) => Import()) { Enabled = enabled });
                 retval.Items.Add(new ToolStripMenuItem("Exportovat...", null, (sender, e) => Export()) { Enabled = enabled });
                 // Publishing can be toggled only for personal-folder collections, and only when
                 // the control is editable.
-                bool hasPUVis = enabled && SettingManager.ActiveCollection.CollectionType == GSettingCollectionType.PersonalFolder;
+                bool hasPUVis = enabled && SettingManager.ActiveCollection.CollectionType == GSettingCollectionType.PowerUser;
                 switch (SettingManager.ActiveCollection.Visibility)
                 {
-                    case GSettingCollectionVisibility.Public:
+                    case GSettingCollectionVisibility.Visible:
                         retval.Items.Add(new ToolStripMenuItem("Nezveřejňovat", null, (sender, e) => VisibleToPUOnly()) { Enabled = hasPUVis });
                         break;
-                    case GSettingCollectionVisibility.PrivateOnly:
+                    case GSettingCollectionVisibility.PUOnly:
                         retval.Items.Add(new ToolStripMenuItem("Zveřejnit", null, (sender, e) => VisibleToAll()) { Enabled = hasPUVis });
                         break;
                 }
@@ -92,13 +92,13 @@ namespace Telvovio.WinForms.Controls
 
         private void VisibleToAll()
         {
-            SettingManager.ActiveCollection.Visibility = GSettingCollectionVisibility.Public;
+            SettingManager.ActiveCollection.Visibility = GSettingCollectionVisibility.Visible;
             SettingManager.SaveToDb(null);
         }
 
         private void VisibleToPUOnly()
         {
-            SettingManager.ActiveCollection.Visibility = GSettingCollectionVisibility.PrivateOnly;
+            SettingManager.ActiveCollection.Visibility = GSettingCollectionVisibility.PUOnly;
             SettingManager.SaveToDb(null);
         }
 
@@ -162,12 +162,12 @@ namespace Telvovio.WinForms.Controls
             GCbSettingSaveForm frm = new GCbSettingSaveForm();
             frm.gLabeledTextBox1.Text = input;
             frm.gLabeledTextBox1.SelectAll();
-            frm.gCheckBox1.Enabled = SettingManager.AccessMode == GSettingManagerAccessMode.Customization;
+            frm.gCheckBox1.Enabled = SettingManager.AccessMode == GSettingManagerAccessMode.PowerUser;
             frm.ShowDialogForm();
             input = frm.gLabeledTextBox1.Text;
             // A ticked box saves to the personal folder, which is shown as public; otherwise the
             // collection is a user collection.
-            type = frm.gCheckBox1.Checked ? GSettingCollectionType.PersonalFolder : GSettingCollectionType.User;
+            type = frm.gCheckBox1.Checked ? GSettingCollectionType.PowerUser : GSettingCollectionType.User;
             // An empty or blank name returns Retry, which callers treat as cancel, so nothing is
             // saved under a blank name.
             if (string.IsNullOrWhiteSpace(input))
@@ -222,7 +222,7 @@ namespace Telvovio.WinForms.Controls
         {
             // Only Changed events rebuild the item list; any other event only updates the shown
             // name.
-            SetActive(e.Typ == GSettingManagerEventType.Changed);
+            SetActive(e.Typ == GSettingManagerEventType.listChanged);
         }
 
         protected void SetActive(bool listChanged = true)
@@ -345,7 +345,7 @@ namespace Telvovio.WinForms.Controls
             }
             var item = ((GCbItem<GSettingCollection>)Items[e.Index]).Key;
             // Personal-folder collections get an icon at the right edge, centred vertically.
-            if (item.CollectionType == Telvovio.General.ApplicationClient.GSettingCollectionType.PersonalFolder)
+            if (item.CollectionType == Telvovio.General.ApplicationClient.GSettingCollectionType.PowerUser)
             {
                 using (Image img = GImageTool.ResizeImage(Telvovio.WinForms.Controls.Properties.Resources.Icons__Gin__vlastnictvi_verejne, GScale.ScaleHeight(16, m_factor), true))
                     e.Graphics.DrawImage(img, rect.Right - GScale.ScaleWidth(18, m_factor), rect.Y + (rect.Height - GScale.ScaleHeight(16, m_factor)) / 2);
@@ -354,15 +354,15 @@ namespace Telvovio.WinForms.Controls
             switch (item.CollectionType)
             {
                 // System and default collections are drawn in bold; private ones in grey italic.
-                case Telvovio.General.ApplicationClient.GSettingCollectionType.System:
-                case Telvovio.General.ApplicationClient.GSettingCollectionType.Default:
+                case Telvovio.General.ApplicationClient.GSettingCollectionType.Fixed:
+                case Telvovio.General.ApplicationClient.GSettingCollectionType.Prefab:
                     using (var bold = new Font(Font, FontStyle.Bold))
                         TextRenderer.DrawText(e.Graphics, item.Name, bold, rect, ForeColor, TextFormatFlags.VerticalCenter);
                     break;
                 default:
                     switch (item.Visibility)
                     {
-                        case GSettingCollectionVisibility.PrivateOnly:
+                        case GSettingCollectionVisibility.PUOnly:
                             using (var italic = new Font(Font, FontStyle.Italic))
                                 TextRenderer.DrawText(e.Graphics, item.Name, italic, rect, SystemColors.GrayText, TextFormatFlags.VerticalCenter);
                             break;
