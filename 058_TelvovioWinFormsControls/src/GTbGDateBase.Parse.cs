@@ -9,7 +9,7 @@ namespace Telvovio.WinForms.Controls
         /// <summary>
         /// Text to value for GTbGDate, GTbGDateTime and GTbGTime, read as OnTextChanged reads it:
         /// trailing separators of the pattern are dropped, an empty text is a null value and any
-        /// other text must be a date of the current culture (FormatException otherwise).
+        /// other text is read in the box's Pattern, else as a date of the current culture (FormatException otherwise).
         /// </summary>
         protected override GT ParseInput(string input)
         {
@@ -17,7 +17,12 @@ namespace Telvovio.WinForms.Controls
             GT value = new GT();
             if (s.Trim().Length == 0)
                 return value;
-            value.DbValue = DateTime.Parse(s, CultureInfo.CurrentCulture);
+            // The box's own Pattern first, so that the text FormatOutput wrote reads back in any culture.
+            DateTime parsed;
+            if (DateTime.TryParseExact(s.Trim(), Pattern, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed))
+                value.DbValue = parsed;
+            else
+                value.DbValue = DateTime.Parse(s, CultureInfo.CurrentCulture);
             return value;
         }
 
@@ -28,7 +33,7 @@ namespace Telvovio.WinForms.Controls
         {
             if (output == null || output.IsNull)
                 return string.Empty;
-            return ((DateTime)output.DbValue).ToString(Pattern);
+            return ((DateTime)output.DbValue).ToString(Pattern, CultureInfo.InvariantCulture);
         }
     }
 }

@@ -104,7 +104,7 @@ namespace Telvovio.WinForms.Controls
         {
             set
             {
-                base.Od = value;
+                base.Od = (GDate)value;
             }
             get
             {
@@ -125,7 +125,7 @@ namespace Telvovio.WinForms.Controls
         {
             set
             {
-                base.Do = value;
+                base.Do = (GDate)value;
             }
             get
             {
