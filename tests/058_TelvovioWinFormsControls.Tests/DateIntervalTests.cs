@@ -8,7 +8,7 @@ namespace Telvovio.WinForms.Controls.Tests
     public class DateIntervalTests
     {
         // The boxes take their pattern from the culture; the application runs in Czech.
-        public DateIntervalTests()
+        static void Czech()
         {
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("cs-CZ");
         }
@@ -16,6 +16,7 @@ namespace Telvovio.WinForms.Controls.Tests
         [Fact]
         public void PositiveDayRangeEndsTodayAndNegativeStartsToday()
         {
+            Czech();
             using (var i = new GTbGDateInterval())
             {
                 i.DayRange = 7;
@@ -35,6 +36,7 @@ namespace Telvovio.WinForms.Controls.Tests
         [Fact]
         public void DateTimeIntervalCoversWholeDaysOfItsEnds()
         {
+            Czech();
             using (var i = new GTbGDateTimeInterval())
             {
                 i.Od = new GDateTime(new DateTime(2024, 3, 5, 14, 30, 0));
@@ -49,6 +51,7 @@ namespace Telvovio.WinForms.Controls.Tests
         [Fact]
         public void NewDateTimeIntervalPushesAChosenEndToTheEndOfItsDay()
         {
+            Czech();
             using (var i = new GTbGDateTimeInterval_new())
             {
                 i.Do = new GDate(2024, 3, 9);
