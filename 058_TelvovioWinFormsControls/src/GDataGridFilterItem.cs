@@ -3,9 +3,9 @@ using Telvovio.General.ApplicationClient;
 using System.Windows.Forms;
 using Telvovio.WinForms.Controls;
 using System.ComponentModel;
-using Telvovio.DB;
+//using Telvovio.DB; // namespace held by no part; nothing from it is used
 using Telvovio.WinForms;
-using Telvovio.General.GGraphics;
+//using Telvovio.General.GGraphics; // namespace held by no part; nothing from it is used
 
 namespace Telvovio.WinForms.Controls
 {
