@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Telvovio.General;
-using Telvovio.General.Client;
+//using Telvovio.General.Client; // namespace held by no part
 using Microsoft.Win32;
 
 namespace Telvovio.WinForms.Controls
