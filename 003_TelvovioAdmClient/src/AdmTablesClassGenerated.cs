@@ -87,7 +87,7 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<GFilterReaderAdmGincpve>[] GetFilters()
         {
             return new GFilter<GFilterReaderAdmGincpve>[]{
-                new GFilter<GFilterReaderAdmGincpve, GInt16>(GFilterReaderAdmGincpve.PrizValEsu, FilterPrizValEsu),
+                new GFilter<GFilterReaderAdmGincpve, GInt16>(GFilterReaderAdmGincpve.priz_val_esu, FilterPrizValEsu),
             };
         }
         /// <summary>Vytvoří požadavek pro webové služby pro aktuální nastavení filtrů.</summary>
@@ -182,7 +182,7 @@ namespace Telvovio.Adm.Client
             if (DataValid && priz_val_esu.Equals(Data.priz_val_esu)) return true;
             // Loads the row for this key from the server. If no row matches, null is passed to the
             // base SetValidData. If several rows match, only the first is used.
-            return base.SetValidData(ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincpve>(GFilterReaderAdmGincpve.PrizValEsu, priz_val_esu)).FirstOrDefault());
+            return base.SetValidData(ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincpve>(GFilterReaderAdmGincpve.priz_val_esu, priz_val_esu)).FirstOrDefault());
         }/// <summary>Nastaví data na základě klíčů</summary>
         public override void SetValidDataFromKeys(string[] keys)
         {
@@ -268,7 +268,7 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<GFilterReaderAdmGincprv>[] GetFilters()
         {
             return new GFilter<GFilterReaderAdmGincprv>[]{
-                new GFilter<GFilterReaderAdmGincprv, GInt16>(GFilterReaderAdmGincprv.PrizVaz, FilterPrizVaz),
+                new GFilter<GFilterReaderAdmGincprv, GInt16>(GFilterReaderAdmGincprv.priz_vaz, FilterPrizVaz),
             };
         }
         /// <summary>Vytvoří požadavek pro webové služby pro aktuální nastavení filtrů.</summary>
@@ -356,7 +356,7 @@ namespace Telvovio.Adm.Client
             if (DataValid && priz_vaz.Equals(Data.priz_vaz)) return true;
             // Loads the row for this key from the server. If no row matches, null is passed to the
             // base SetValidData. If several rows match, only the first is used.
-            return base.SetValidData(ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincprv>(GFilterReaderAdmGincprv.PrizVaz, priz_vaz)).FirstOrDefault());
+            return base.SetValidData(ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincprv>(GFilterReaderAdmGincprv.priz_vaz, priz_vaz)).FirstOrDefault());
         }/// <summary>Nastaví data na základě klíčů</summary>
         public override void SetValidDataFromKeys(string[] keys)
         {
@@ -440,7 +440,7 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<GFilterReaderAdmGinckts>[] GetFilters()
         {
             return new GFilter<GFilterReaderAdmGinckts>[]{
-                new GFilter<GFilterReaderAdmGinckts, GInt16>(GFilterReaderAdmGinckts.KtgSpu, FilterKtgSpu),
+                new GFilter<GFilterReaderAdmGinckts, GInt16>(GFilterReaderAdmGinckts.ktg_spu, FilterKtgSpu),
             };
         }
         /// <summary>Vytvoří požadavek pro webové služby pro aktuální nastavení filtrů.</summary>
@@ -528,7 +528,7 @@ namespace Telvovio.Adm.Client
             if (DataValid && ktg_spu.Equals(Data.ktg_spu)) return true;
             // Loads the row for this key from the server. If no row matches, null is passed to the
             // base SetValidData. If several rows match, only the first is used.
-            return base.SetValidData(ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinckts>(GFilterReaderAdmGinckts.KtgSpu, ktg_spu)).FirstOrDefault());
+            return base.SetValidData(ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinckts>(GFilterReaderAdmGinckts.ktg_spu, ktg_spu)).FirstOrDefault());
         }/// <summary>Nastaví data na základě klíčů</summary>
         public override void SetValidDataFromKeys(string[] keys)
         {

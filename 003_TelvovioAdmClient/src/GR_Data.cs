@@ -122,8 +122,8 @@ namespace Telvovio.Adm.Client
     protected virtual GFilter<FilterGSrvspla>[] GetFilters()
     {
       return new GFilter<FilterGSrvspla>[]{
-    new GFilter<FilterGSrvspla,GInt16>(FilterGSrvspla.Aktivita, FilterAktivita),
-new GFilter<FilterGSrvspla,GString>(FilterGSrvspla.Ico, FilterIco)};
+    new GFilter<FilterGSrvspla,GInt16>(FilterGSrvspla.aktivita, FilterAktivita),
+new GFilter<FilterGSrvspla,GString>(FilterGSrvspla.ico, FilterIco)};
     }
 
     public override IGAppLogicDataRequest CreateRequest()
@@ -219,7 +219,7 @@ Data.nazev_ico = nazev_ico;
       }
       if (DataValid && ixs_pla.Equals(Data.ixs_pla))
         return true;
-      var dto = ReadDbDataFiltered(new GFilter<FilterGSrvspla>(FilterGSrvspla.IxsPla,ixs_pla)).FirstOrDefault();
+      var dto = ReadDbDataFiltered(new GFilter<FilterGSrvspla>(FilterGSrvspla.ixs_pla,ixs_pla)).FirstOrDefault();
       return SetValidData(dto);
     }
 
@@ -300,7 +300,7 @@ Data.nazev_ico = nazev_ico;
     protected virtual GFilter<GFilterReaderSslsump>[] GetFilters()
     {
       return new GFilter<GFilterReaderSslsump>[]{
-    new GFilter<GFilterReaderSslsump,GString>(GFilterReaderSslsump.Umisteni, FilterUmisteni)};
+    new GFilter<GFilterReaderSslsump,GString>(GFilterReaderSslsump.umisteni, FilterUmisteni)};
     }
 
     public override IGAppLogicDataRequest CreateRequest()
@@ -386,7 +386,7 @@ Data.umisteni_txt = umisteni_txt;
       }
       if (DataValid && umisteni.Equals(Data.umisteni))
         return true;
-      var dto = ReadDbDataFiltered(new GFilter<GFilterReaderSslsump>(GFilterReaderSslsump.Umisteni,umisteni)).FirstOrDefault();
+      var dto = ReadDbDataFiltered(new GFilter<GFilterReaderSslsump>(GFilterReaderSslsump.umisteni,umisteni)).FirstOrDefault();
       return SetValidData(dto);
     }
 
@@ -467,7 +467,7 @@ Data.umisteni_txt = umisteni_txt;
     protected virtual GFilter<GFilterReaderSslcpco>[] GetFilters()
     {
       return new GFilter<GFilterReaderSslcpco>[]{
-    new GFilter<GFilterReaderSslcpco,GInt16>(GFilterReaderSslcpco.PrizCjOnly, FilterPrizCjOnly)};
+    new GFilter<GFilterReaderSslcpco,GInt16>(GFilterReaderSslcpco.priz_cj_only, FilterPrizCjOnly)};
     }
 
     public override IGAppLogicDataRequest CreateRequest()
@@ -553,7 +553,7 @@ Data.priz_cj_only_txt = priz_cj_only_txt;
       }
       if (DataValid && priz_cj_only.Equals(Data.priz_cj_only))
         return true;
-      var dto = ReadDbDataFiltered(new GFilter<GFilterReaderSslcpco>(GFilterReaderSslcpco.PrizCjOnly,priz_cj_only)).FirstOrDefault();
+      var dto = ReadDbDataFiltered(new GFilter<GFilterReaderSslcpco>(GFilterReaderSslcpco.priz_cj_only,priz_cj_only)).FirstOrDefault();
       return SetValidData(dto);
     }
 

@@ -108,8 +108,8 @@ namespace Telvovio.Adm.Client
       protected virtual GFilter<FilterGAdeDdpstpp>[] GetFilters()
       {
          return new[] {
-          new GFilter<FilterGAdeDdpstpp, GString>(FilterGAdeDdpstpp.TypPhl, FilterTypPhl),
-          new GFilter<FilterGAdeDdpstpp, GInt16>(FilterGAdeDdpstpp.Aktivita, FilterAktivita)				
+          new GFilter<FilterGAdeDdpstpp, GString>(FilterGAdeDdpstpp.typ_phl, FilterTypPhl),
+          new GFilter<FilterGAdeDdpstpp, GInt16>(FilterGAdeDdpstpp.aktivita, FilterAktivita)				
 		   };
       }
       public override IGAppLogicDataRequest CreateRequest()
@@ -202,7 +202,7 @@ namespace Telvovio.Adm.Client
                return true;
          }
 
-         return SetValidData(ReadDbDataFiltered(new GFilter<FilterGAdeDdpstpp>(FilterGAdeDdpstpp.TypPhl, (GString)typ_phl)).FirstOrDefault());
+         return SetValidData(ReadDbDataFiltered(new GFilter<FilterGAdeDdpstpp>(FilterGAdeDdpstpp.typ_phl, (GString)typ_phl)).FirstOrDefault());
       }
       public override void SetValidDataFromKeys(string[] keys)
       {

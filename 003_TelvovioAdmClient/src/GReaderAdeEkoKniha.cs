@@ -139,13 +139,13 @@ namespace Telvovio.Adm.Client
         virtual protected GFilter<GFilterReaderAdeEkoKniha>[] GetFilters()
         {
             return new GFilter<GFilterReaderAdeEkoKniha>[] {
-                new GFilter<GFilterReaderAdeEkoKniha, GString>(GFilterReaderAdeEkoKniha.P_IxpDen, this.FilterIxpDen), 
-                new GFilter<GFilterReaderAdeEkoKniha, GInt16>(GFilterReaderAdeEkoKniha.P_Aktivita, this.FilterAktivita), 
-                new GFilter<GFilterReaderAdeEkoKniha, GString>(GFilterReaderAdeEkoKniha.P_Ico, this.FilterIco), 
-                new GFilter<GFilterReaderAdeEkoKniha, GInt16>(GFilterReaderAdeEkoKniha.P_Rok, this.FilterRok), 
-                new GFilter<GFilterReaderAdeEkoKniha, GString>(GFilterReaderAdeEkoKniha.P_Ucs, this.FilterUcs), 
-                new GFilter<GFilterReaderAdeEkoKniha, GBoolean>(GFilterReaderAdeEkoKniha.P_GpcIcoOrSharedIco, FilterGpcIcoOrSharedIco), 
-                new GFilter<GFilterReaderAdeEkoKniha, GString>(GFilterReaderAdeEkoKniha.P_IcoOrSharedIco, FilterIcoOrSharedIco)
+                new GFilter<GFilterReaderAdeEkoKniha, GString>(GFilterReaderAdeEkoKniha.ixp_den, this.FilterIxpDen), 
+                new GFilter<GFilterReaderAdeEkoKniha, GInt16>(GFilterReaderAdeEkoKniha.aktivita, this.FilterAktivita), 
+                new GFilter<GFilterReaderAdeEkoKniha, GString>(GFilterReaderAdeEkoKniha.ico, this.FilterIco), 
+                new GFilter<GFilterReaderAdeEkoKniha, GInt16>(GFilterReaderAdeEkoKniha.rok, this.FilterRok), 
+                new GFilter<GFilterReaderAdeEkoKniha, GString>(GFilterReaderAdeEkoKniha.ucs, this.FilterUcs), 
+                new GFilter<GFilterReaderAdeEkoKniha, GBoolean>(GFilterReaderAdeEkoKniha.GpcIcoOrSharedIco, FilterGpcIcoOrSharedIco), 
+                new GFilter<GFilterReaderAdeEkoKniha, GString>(GFilterReaderAdeEkoKniha.IcoOrSharedIco, FilterIcoOrSharedIco)
             };
         }
 
@@ -260,7 +260,7 @@ namespace Telvovio.Adm.Client
                 return true;
             }
             IEnumerable<GEkoKnihaDto> coll = ReadDbDataFiltered(
-            new GFilter<GFilterReaderAdeEkoKniha>(GFilterReaderAdeEkoKniha.P_IxpDen, ixp_den)
+            new GFilter<GFilterReaderAdeEkoKniha>(GFilterReaderAdeEkoKniha.ixp_den, ixp_den)
             );
             return base.SetValidData(coll.FirstOrDefault());
         }

@@ -109,7 +109,7 @@ namespace Telvovio.Adm.Client
       protected virtual GFilter<FilterGAdeEkocrpr>[] GetFilters()
       {
          return new[] {
-          new GFilter<FilterGAdeEkocrpr, GInt16>(FilterGAdeEkocrpr.PrizRpr, FilterPrizRpr)				
+          new GFilter<FilterGAdeEkocrpr, GInt16>(FilterGAdeEkocrpr.priz_rpr, FilterPrizRpr)				
 		   };
       }
       public override IGAppLogicDataRequest CreateRequest()
@@ -204,7 +204,7 @@ namespace Telvovio.Adm.Client
                return true;
          }
 
-         return SetValidData(ReadDbDataFiltered(new GFilter<FilterGAdeEkocrpr>(FilterGAdeEkocrpr.PrizRpr, (GInt16)priz_rpr)).FirstOrDefault());
+         return SetValidData(ReadDbDataFiltered(new GFilter<FilterGAdeEkocrpr>(FilterGAdeEkocrpr.priz_rpr, (GInt16)priz_rpr)).FirstOrDefault());
       }
       public override void SetValidDataFromKeys(string[] keys)
       {

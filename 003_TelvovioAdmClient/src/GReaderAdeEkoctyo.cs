@@ -104,8 +104,8 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<FilterGAdeEkoctyo>[] GetFilters()
 		{
 			return new GFilter<FilterGAdeEkoctyo>[] {
-				new GFilter<FilterGAdeEkoctyo, GInt16>(FilterGAdeEkoctyo.Field_TypOse, FilterTypOse),
-				new GFilter<FilterGAdeEkoctyo, GInt16>(FilterGAdeEkoctyo.Field_Aktivita, FilterAktivita),
+				new GFilter<FilterGAdeEkoctyo, GInt16>(FilterGAdeEkoctyo.typ_ose, FilterTypOse),
+				new GFilter<FilterGAdeEkoctyo, GInt16>(FilterGAdeEkoctyo.aktivita, FilterAktivita),
 			};
 		}
 
@@ -218,7 +218,7 @@ namespace Telvovio.Adm.Client
 			else
 			{
 				return SetValidData(
-					ReadDbDataFiltered(new GFilter<FilterGAdeEkoctyo>(FilterGAdeEkoctyo.Field_TypOse, typ_ose)).FirstOrDefault()
+					ReadDbDataFiltered(new GFilter<FilterGAdeEkoctyo>(FilterGAdeEkoctyo.typ_ose, typ_ose)).FirstOrDefault()
 				);
 			}
 		}

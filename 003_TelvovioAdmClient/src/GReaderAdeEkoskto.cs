@@ -128,8 +128,8 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<FilterGAdeEkoskto>[] GetFilters()
 		{
 			return new GFilter<FilterGAdeEkoskto>[] {
-				new GFilter<FilterGAdeEkoskto, GString>(FilterGAdeEkoskto.Field_IxsKto, FilterIxsKto),
-				new GFilter<FilterGAdeEkoskto, GInt16>(FilterGAdeEkoskto.Field_Aktivita, FilterAktivita),
+				new GFilter<FilterGAdeEkoskto, GString>(FilterGAdeEkoskto.ixs_kto, FilterIxsKto),
+				new GFilter<FilterGAdeEkoskto, GInt16>(FilterGAdeEkoskto.aktivita, FilterAktivita),
 			};
 		}
 
@@ -254,7 +254,7 @@ namespace Telvovio.Adm.Client
 			else
 			{
 				return SetValidData(
-					ReadDbDataFiltered(new GFilter<FilterGAdeEkoskto>(FilterGAdeEkoskto.Field_IxsKto, ixs_kto)).FirstOrDefault()
+					ReadDbDataFiltered(new GFilter<FilterGAdeEkoskto>(FilterGAdeEkoskto.ixs_kto, ixs_kto)).FirstOrDefault()
 				);
 			}
 		}

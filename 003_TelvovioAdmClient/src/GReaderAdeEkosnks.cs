@@ -120,8 +120,8 @@ namespace Telvovio.Adm.Client
         {
             return new[]
                 {
-                    new GFilter<FilterGAdeEkosnks, GInt16>(FilterGAdeEkosnks.Aktivita, FilterAktivita),
-                    new GFilter<FilterGAdeEkosnks, GString>(FilterGAdeEkosnks.FunkcniMistoUcs, FilterFunkcniMistoUcs)
+                    new GFilter<FilterGAdeEkosnks, GInt16>(FilterGAdeEkosnks.aktivita, FilterAktivita),
+                    new GFilter<FilterGAdeEkosnks, GString>(FilterGAdeEkosnks.funkcniMistoUcs, FilterFunkcniMistoUcs)
                 };
         }
 
@@ -233,8 +233,8 @@ namespace Telvovio.Adm.Client
                 return true;
 
             return SetValidData(
-                ReadDbDataFiltered(new GFilter<FilterGAdeEkosnks>(FilterGAdeEkosnks.Ico, (GString) ico),
-                                   new GFilter<FilterGAdeEkosnks>(FilterGAdeEkosnks.Nks, (GString) nks)
+                ReadDbDataFiltered(new GFilter<FilterGAdeEkosnks>(FilterGAdeEkosnks.ico, (GString) ico),
+                                   new GFilter<FilterGAdeEkosnks>(FilterGAdeEkosnks.nks, (GString) nks)
                     ).FirstOrDefault()
                 );
         }

@@ -209,9 +209,9 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<FilterGEkosose>[] GetFilters()
 		{
 			return new GFilter<FilterGEkosose>[] { 
-			    new GFilter<FilterGEkosose, GString>(FilterGEkosose.IxsOse, FilterIxsOse),
-				new GFilter<FilterGEkosose, GInt16>(FilterGEkosose.TypOse, FilterTypOse),
-				new GFilter<FilterGEkosose, GInt16>(FilterGEkosose.Aktivita, FilterAktivita)
+			    new GFilter<FilterGEkosose, GString>(FilterGEkosose.ixs_ose, FilterIxsOse),
+				new GFilter<FilterGEkosose, GInt16>(FilterGEkosose.typ_ose, FilterTypOse),
+				new GFilter<FilterGEkosose, GInt16>(FilterGEkosose.aktivita, FilterAktivita)
 			};
 		}
 		
@@ -348,7 +348,7 @@ namespace Telvovio.Adm.Client
 				return true;
 
 			var readData = ReadDbDataFiltered(
-				new GFilter<FilterGEkosose>(FilterGEkosose.IxsOse, ixs_ose)
+				new GFilter<FilterGEkosose>(FilterGEkosose.ixs_ose, ixs_ose)
 			);
 			
 			return SetValidData(readData.FirstOrDefault());

@@ -87,12 +87,12 @@ namespace Telvovio.Adm.Client {
 		
         protected virtual GFilter<FilterGAdeEkosuvl>[] GetFilters() {
             return new GFilter<FilterGAdeEkosuvl>[] {
-                new GFilter<FilterGAdeEkosuvl, GString>(FilterGAdeEkosuvl.SkVl, FilterSkVl),
-                new GFilter<FilterGAdeEkosuvl, GString>(FilterGAdeEkosuvl.BuVl, FilterBuVl),
-                new GFilter<FilterGAdeEkosuvl, GInt16>(FilterGAdeEkosuvl.Rok, FilterRok),
-                new GFilter<FilterGAdeEkosuvl, GString>(FilterGAdeEkosuvl.Ico, FilterIco),
-                new GFilter<FilterGAdeEkosuvl, GString>(FilterGAdeEkosuvl.Ucs, FilterUcs),
-                new GFilter<FilterGAdeEkosuvl, GInt16>(FilterGAdeEkosuvl.Aktivita, FilterAktivita),
+                new GFilter<FilterGAdeEkosuvl, GString>(FilterGAdeEkosuvl.sk_vl, FilterSkVl),
+                new GFilter<FilterGAdeEkosuvl, GString>(FilterGAdeEkosuvl.bu_vl, FilterBuVl),
+                new GFilter<FilterGAdeEkosuvl, GInt16>(FilterGAdeEkosuvl.rok, FilterRok),
+                new GFilter<FilterGAdeEkosuvl, GString>(FilterGAdeEkosuvl.ico, FilterIco),
+                new GFilter<FilterGAdeEkosuvl, GString>(FilterGAdeEkosuvl.ucs, FilterUcs),
+                new GFilter<FilterGAdeEkosuvl, GInt16>(FilterGAdeEkosuvl.aktivita, FilterAktivita),
             };
         }
 
@@ -186,9 +186,9 @@ namespace Telvovio.Adm.Client {
 			if (DataValid && rok.Equals(Data.rok) && bu_vl.Equals(Data.bu_vl) && sk_vl.Equals(Data.sk_vl)) return true;
     	    return SetValidData(
 	            ReadDbDataFiltered(
-					new GFilter<FilterGAdeEkosuvl>(FilterGAdeEkosuvl.Rok, rok),
-					new GFilter<FilterGAdeEkosuvl>(FilterGAdeEkosuvl.BuVl, bu_vl),
-					new GFilter<FilterGAdeEkosuvl>(FilterGAdeEkosuvl.SkVl, sk_vl)
+					new GFilter<FilterGAdeEkosuvl>(FilterGAdeEkosuvl.rok, rok),
+					new GFilter<FilterGAdeEkosuvl>(FilterGAdeEkosuvl.bu_vl, bu_vl),
+					new GFilter<FilterGAdeEkosuvl>(FilterGAdeEkosuvl.sk_vl, sk_vl)
 				).FirstOrDefault()
 	        );
         }

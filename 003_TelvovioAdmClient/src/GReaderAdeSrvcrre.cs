@@ -73,7 +73,7 @@ namespace Telvovio.Adm.Client
         virtual protected GFilter<FilterGAdeSrvcrre>[] GetFilters()
         {
             return new GFilter<FilterGAdeSrvcrre>[] {
-                new GFilter<FilterGAdeSrvcrre, GInt16>(FilterGAdeSrvcrre.P_RezimReal, this.FilterRezimReal)
+                new GFilter<FilterGAdeSrvcrre, GInt16>(FilterGAdeSrvcrre.rezim_real, this.FilterRezimReal)
             };
         }
 
@@ -176,7 +176,7 @@ namespace Telvovio.Adm.Client
                 return true;
             }
             IEnumerable<GSrvcrreDto> coll = ReadDbDataFiltered(
-            new GFilter<FilterGAdeSrvcrre>(FilterGAdeSrvcrre.P_RezimReal, rezim_real)
+            new GFilter<FilterGAdeSrvcrre>(FilterGAdeSrvcrre.rezim_real, rezim_real)
             );
             return base.SetValidData(coll.FirstOrDefault());
         }

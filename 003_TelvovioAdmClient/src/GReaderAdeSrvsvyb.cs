@@ -212,10 +212,10 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<FilterGAdeSrvsvyb>[] GetFilters()
         {
             return new GFilter<FilterGAdeSrvsvyb>[] {
-                new GFilter<FilterGAdeSrvsvyb, GString>(FilterGAdeSrvsvyb.Ico, FilterIco),
-                new GFilter<FilterGAdeSrvsvyb, GString>(FilterGAdeSrvsvyb.IdVyb, FilterIdVyb),
-                new GFilter<FilterGAdeSrvsvyb, GInt16>(FilterGAdeSrvsvyb.Aktivita, FilterAktivita),
-                new GFilter<FilterGAdeSrvsvyb, GInt16>(FilterGAdeSrvsvyb.Rok, FilterRok)
+                new GFilter<FilterGAdeSrvsvyb, GString>(FilterGAdeSrvsvyb.ico, FilterIco),
+                new GFilter<FilterGAdeSrvsvyb, GString>(FilterGAdeSrvsvyb.id_vyb, FilterIdVyb),
+                new GFilter<FilterGAdeSrvsvyb, GInt16>(FilterGAdeSrvsvyb.aktivita, FilterAktivita),
+                new GFilter<FilterGAdeSrvsvyb, GInt16>(FilterGAdeSrvsvyb.rok, FilterRok)
             };
         }
 
@@ -364,7 +364,7 @@ namespace Telvovio.Adm.Client
             {
                 return true;
             }
-            var xRes = ReadDbDataFiltered(new GFilter<FilterGAdeSrvsvyb>(FilterGAdeSrvsvyb.Ico, ico),new GFilter<FilterGAdeSrvsvyb>(FilterGAdeSrvsvyb.IdVyb, id_vyb));
+            var xRes = ReadDbDataFiltered(new GFilter<FilterGAdeSrvsvyb>(FilterGAdeSrvsvyb.ico, ico),new GFilter<FilterGAdeSrvsvyb>(FilterGAdeSrvsvyb.id_vyb, id_vyb));
 
             return SetValidData(xRes.FirstOrDefault());
         }

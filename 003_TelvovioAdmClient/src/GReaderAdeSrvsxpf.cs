@@ -236,12 +236,12 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<FilterGAdeSrvsxpf>[] GetFilters()
         {
             return new GFilter<FilterGAdeSrvsxpf>[] {
-                new GFilter<FilterGAdeSrvsxpf, GString>(FilterGAdeSrvsxpf.XpfPf, FilterXpfPf),
-                new GFilter<FilterGAdeSrvsxpf, GString>(FilterGAdeSrvsxpf.Uroven, FilterUroven),
-                new GFilter<FilterGAdeSrvsxpf, GInt16>(FilterGAdeSrvsxpf.PrizEds, FilterPrizEds),
-                new GFilter<FilterGAdeSrvsxpf, GInt16>(FilterGAdeSrvsxpf.Aktivita, FilterAktivita),
-                new GFilter<FilterGAdeSrvsxpf, GString>(FilterGAdeSrvsxpf.Ico, FilterIco),
-                new GFilter<FilterGAdeSrvsxpf, GInt16>(FilterGAdeSrvsxpf.Rok, FilterRok)
+                new GFilter<FilterGAdeSrvsxpf, GString>(FilterGAdeSrvsxpf.xpf_pf, FilterXpfPf),
+                new GFilter<FilterGAdeSrvsxpf, GString>(FilterGAdeSrvsxpf.uroven, FilterUroven),
+                new GFilter<FilterGAdeSrvsxpf, GInt16>(FilterGAdeSrvsxpf.priz_eds, FilterPrizEds),
+                new GFilter<FilterGAdeSrvsxpf, GInt16>(FilterGAdeSrvsxpf.aktivita, FilterAktivita),
+                new GFilter<FilterGAdeSrvsxpf, GString>(FilterGAdeSrvsxpf.ico, FilterIco),
+                new GFilter<FilterGAdeSrvsxpf, GInt16>(FilterGAdeSrvsxpf.rok, FilterRok)
             };
         }
 
@@ -390,7 +390,7 @@ namespace Telvovio.Adm.Client
             {
                 return true;
             }
-            var xRes = ReadDbDataFiltered(new GFilter<FilterGAdeSrvsxpf>(FilterGAdeSrvsxpf.XpfPf, xpf_pf),new GFilter<FilterGAdeSrvsxpf>(FilterGAdeSrvsxpf.Uroven, uroven));
+            var xRes = ReadDbDataFiltered(new GFilter<FilterGAdeSrvsxpf>(FilterGAdeSrvsxpf.xpf_pf, xpf_pf),new GFilter<FilterGAdeSrvsxpf>(FilterGAdeSrvsxpf.uroven, uroven));
 
             return SetValidData(xRes.FirstOrDefault());
         }

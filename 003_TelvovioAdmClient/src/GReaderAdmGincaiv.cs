@@ -82,7 +82,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GFilterReaderAdmGincaiv>[] GetFilters()
 		{
 			return new GFilter<GFilterReaderAdmGincaiv>[] 
-				{ new GFilter<GFilterReaderAdmGincaiv, GInt16>(GFilterReaderAdmGincaiv.FilterAivPoskyt, FilterAivPoskyt)
+				{ new GFilter<GFilterReaderAdmGincaiv, GInt16>(GFilterReaderAdmGincaiv.aiv_poskyt, FilterAivPoskyt)
 				 };
 		}
 
@@ -177,7 +177,7 @@ namespace Telvovio.Adm.Client
 				return true;
 			}
 
-			var data = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincaiv>(GFilterReaderAdmGincaiv.FilterAivPoskyt, aiv_poskyt));
+			var data = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincaiv>(GFilterReaderAdmGincaiv.aiv_poskyt, aiv_poskyt));
 
 			return SetValidData(data.FirstOrDefault());
 		}

@@ -150,7 +150,7 @@ namespace Telvovio.Adm.Client
 				return true;
 			}
 
-			var data = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincakt>(GFilterReaderAdmGincakt.FilterAktivita, aktivita));
+			var data = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincakt>(GFilterReaderAdmGincakt.aktivita, aktivita));
 
 			return SetValidData(data.FirstOrDefault());
 		}

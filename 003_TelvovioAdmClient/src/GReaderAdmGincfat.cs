@@ -129,7 +129,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GFilterReaderAdmGincfat>[] GetFilters()
 		{
 			return new GFilter<GFilterReaderAdmGincfat>[]{ 
-			new GFilter<GFilterReaderAdmGincfat,GInt16>(GFilterReaderAdmGincfat.FazeTyp, FilterFazeTyp)
+			new GFilter<GFilterReaderAdmGincfat,GInt16>(GFilterReaderAdmGincfat.faze_typ, FilterFazeTyp)
 			};
 		}
 
@@ -272,7 +272,7 @@ namespace Telvovio.Adm.Client
 			}
 
 			// Try to seek DTO by primary key
-			GGincfatDto dto = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincfat>(GFilterReaderAdmGincfat.FazeTyp,faze_typ)).FirstOrDefault();
+			GGincfatDto dto = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincfat>(GFilterReaderAdmGincfat.faze_typ,faze_typ)).FirstOrDefault();
 
 			// Set data
 			return SetValidData(dto);

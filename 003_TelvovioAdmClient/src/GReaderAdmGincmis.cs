@@ -129,7 +129,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GFilterReaderAdmGincmis>[] GetFilters()
 		{
 			return new GFilter<GFilterReaderAdmGincmis>[]{ 
-			new GFilter<GFilterReaderAdmGincmis,GInt16>(GFilterReaderAdmGincmis.MistnostDruh, FilterMistnostDruh)
+			new GFilter<GFilterReaderAdmGincmis,GInt16>(GFilterReaderAdmGincmis.mistnost_druh, FilterMistnostDruh)
 			};
 		}
 
@@ -272,7 +272,7 @@ namespace Telvovio.Adm.Client
 			}
 
 			// Try to seek DTO by primary key
-			GGincmisDto dto = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincmis>(GFilterReaderAdmGincmis.MistnostDruh,mistnost_druh)).FirstOrDefault();
+			GGincmisDto dto = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincmis>(GFilterReaderAdmGincmis.mistnost_druh,mistnost_druh)).FirstOrDefault();
 
 			// Set data
 			return SetValidData(dto);

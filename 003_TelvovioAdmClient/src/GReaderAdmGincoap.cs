@@ -129,7 +129,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GFilterReaderAdmGincoap>[] GetFilters()
 		{
 			return new GFilter<GFilterReaderAdmGincoap>[]{ 
-			new GFilter<GFilterReaderAdmGincoap,GInt16>(GFilterReaderAdmGincoap.Prompt, FilterPrompt)
+			new GFilter<GFilterReaderAdmGincoap,GInt16>(GFilterReaderAdmGincoap.prompt, FilterPrompt)
 			};
 		}
 
@@ -272,7 +272,7 @@ namespace Telvovio.Adm.Client
 			}
 
 			// Try to seek DTO by primary key
-			GGincoapDto dto = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincoap>(GFilterReaderAdmGincoap.Prompt,prompt)).FirstOrDefault();
+			GGincoapDto dto = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincoap>(GFilterReaderAdmGincoap.prompt,prompt)).FirstOrDefault();
 
 			// Set data
 			return SetValidData(dto);

@@ -76,7 +76,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GFilterReaderAdmGincpat>[]
 			{
-				new GFilter<GFilterReaderAdmGincpat, GInt16>(GFilterReaderAdmGincpat.PrizAutomat, FilterPrizAutomat),
+				new GFilter<GFilterReaderAdmGincpat, GInt16>(GFilterReaderAdmGincpat.priz_automat, FilterPrizAutomat),
 			};
 		}
 
@@ -164,7 +164,7 @@ namespace Telvovio.Adm.Client
 			if(base.DataValid && ((object)priz_automat).Equals(Data.priz_automat))
 				return true;
 
-			var list = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincpat>(GFilterReaderAdmGincpat.PrizAutomat, priz_automat));
+			var list = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincpat>(GFilterReaderAdmGincpat.priz_automat, priz_automat));
 			return base.SetValidData(list.FirstOrDefault());
 		}
 

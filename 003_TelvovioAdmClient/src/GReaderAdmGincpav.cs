@@ -82,7 +82,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GFilterReaderAdmGincpav>[] GetFilters()
 		{
 			return new GFilter<GFilterReaderAdmGincpav>[] 
-				{ new GFilter<GFilterReaderAdmGincpav, GInt16>(GFilterReaderAdmGincpav.FilterPrizAutVyriz, FilterPrizAutVyriz)
+				{ new GFilter<GFilterReaderAdmGincpav, GInt16>(GFilterReaderAdmGincpav.priz_aut_vyriz, FilterPrizAutVyriz)
 				 };
 		}
 
@@ -177,7 +177,7 @@ namespace Telvovio.Adm.Client
 				return true;
 			}
 
-			var data = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincpav>(GFilterReaderAdmGincpav.FilterPrizAutVyriz, priz_aut_vyriz));
+			var data = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincpav>(GFilterReaderAdmGincpav.priz_aut_vyriz, priz_aut_vyriz));
 
 			return SetValidData(data.FirstOrDefault());
 		}

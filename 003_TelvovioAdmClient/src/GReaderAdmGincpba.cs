@@ -76,7 +76,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterAdmGincpba>[]
 			{
-				new GFilter<GReaderFilterAdmGincpba, GInt16>(GReaderFilterAdmGincpba.PrizBa, FilterPrizBa),
+				new GFilter<GReaderFilterAdmGincpba, GInt16>(GReaderFilterAdmGincpba.priz_ba, FilterPrizBa),
 			};
 		}
 
@@ -164,7 +164,7 @@ namespace Telvovio.Adm.Client
 			if(base.DataValid && ((object)priz_ba).Equals(Data.priz_ba))
 				return true;
 
-			var list = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGincpba>(GReaderFilterAdmGincpba.PrizBa, priz_ba));
+			var list = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGincpba>(GReaderFilterAdmGincpba.priz_ba, priz_ba));
 			return base.SetValidData(list.FirstOrDefault());
 		}
 

@@ -111,7 +111,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GFilterReaderAdmGincpip>[]
 			{
-				new GFilter<GFilterReaderAdmGincpip, GInt16>(GFilterReaderAdmGincpip.PrizIpAdr, FilterPrizIpAdr)
+				new GFilter<GFilterReaderAdmGincpip, GInt16>(GFilterReaderAdmGincpip.priz_ip_adr, FilterPrizIpAdr)
 			};
 		}
 
@@ -259,7 +259,7 @@ namespace Telvovio.Adm.Client
 			if (priz_ip_adr == null || priz_ip_adr.IsNull) { Clear(); return false; }
 			if (DataValid && priz_ip_adr.Equals(Data.priz_ip_adr)) return true; // to be faster
 
-			var list = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincpip>(GFilterReaderAdmGincpip.PrizIpAdr, priz_ip_adr));
+			var list = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincpip>(GFilterReaderAdmGincpip.priz_ip_adr, priz_ip_adr));
 			
 			return SetValidData(list.FirstOrDefault());
 		}

@@ -129,9 +129,9 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<FilterGAdmGincpna>[]
 			{
-				new GFilter<FilterGAdmGincpna, GInt16>(FilterGAdmGincpna.PrizPovolNda, FilterPrizPovolNda), 
-				new GFilter<FilterGAdmGincpna, GInt16>(FilterGAdmGincpna.KtgPovolNda, FilterKtgPovolNda), 
-				new GFilter<FilterGAdmGincpna, GInt16>(FilterGAdmGincpna.Aktivita, FilterAktivita)
+				new GFilter<FilterGAdmGincpna, GInt16>(FilterGAdmGincpna.priz_povol_nda, FilterPrizPovolNda), 
+				new GFilter<FilterGAdmGincpna, GInt16>(FilterGAdmGincpna.ktg_povol_nda, FilterKtgPovolNda), 
+				new GFilter<FilterGAdmGincpna, GInt16>(FilterGAdmGincpna.aktivita, FilterAktivita)
 			};
 		}
 
@@ -279,7 +279,7 @@ namespace Telvovio.Adm.Client
 			if (priz_povol_nda == null || priz_povol_nda.IsNull) { Clear(); return false; }
 			if (DataValid && priz_povol_nda.Equals(Data.priz_povol_nda)) return true; // to be faster
 
-			var list = ReadDbDataFiltered(new GFilter<FilterGAdmGincpna>(FilterGAdmGincpna.PrizPovolNda, priz_povol_nda));
+			var list = ReadDbDataFiltered(new GFilter<FilterGAdmGincpna>(FilterGAdmGincpna.priz_povol_nda, priz_povol_nda));
 			
 			return SetValidData(list.FirstOrDefault());
 		}

@@ -118,7 +118,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterAdmGincren>[]
 			{
-				new GFilter<GReaderFilterAdmGincren, GInt16>(GReaderFilterAdmGincren.RezimNakl, FilterRezimNakl)
+				new GFilter<GReaderFilterAdmGincren, GInt16>(GReaderFilterAdmGincren.rezim_nakl, FilterRezimNakl)
 			};
 		}
 
@@ -268,7 +268,7 @@ namespace Telvovio.Adm.Client
 			if (rezim_nakl == null || rezim_nakl.IsNull) { Clear(); return false; }
 			if (DataValid && rezim_nakl.Equals(Data.rezim_nakl)) return true; // to be faster
 
-			var list = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGincren>(GReaderFilterAdmGincren.RezimNakl, rezim_nakl));
+			var list = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGincren>(GReaderFilterAdmGincren.rezim_nakl, rezim_nakl));
 			
 			return SetValidData(list.FirstOrDefault());
 		}

@@ -103,7 +103,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GFilterReaderAdmGincsbu>[] GetFilters()
 		{
 			return new GFilter<GFilterReaderAdmGincsbu>[] {
-				new GFilter<GFilterReaderAdmGincsbu,GInt16> (GFilterReaderAdmGincsbu.SegmentDruh, FilterSegmentDruh),
+				new GFilter<GFilterReaderAdmGincsbu,GInt16> (GFilterReaderAdmGincsbu.segment_druh, FilterSegmentDruh),
 			};
 		}
 
@@ -233,7 +233,7 @@ namespace Telvovio.Adm.Client
 				if (Equals(segment_druh, Data.segment_druh))
 					return true;
 			}
-			var lData = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincsbu>(GFilterReaderAdmGincsbu.SegmentDruh, segment_druh));
+			var lData = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincsbu>(GFilterReaderAdmGincsbu.segment_druh, segment_druh));
 			return SetValidData(lData.FirstOrDefault() as IGDto);
 		}
 

@@ -76,7 +76,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterAdmGinctao>[]
 			{
-				new GFilter<GReaderFilterAdmGinctao, GInt16>(GReaderFilterAdmGinctao.TypAutOauth, FilterTypAutOauth),
+				new GFilter<GReaderFilterAdmGinctao, GInt16>(GReaderFilterAdmGinctao.typ_aut_oauth, FilterTypAutOauth),
 			};
 		}
 
@@ -164,7 +164,7 @@ namespace Telvovio.Adm.Client
 			if(base.DataValid && ((object)typ_aut_oauth).Equals(Data.typ_aut_oauth))
 				return true;
 
-			var list = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGinctao>(GReaderFilterAdmGinctao.TypAutOauth, typ_aut_oauth));
+			var list = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGinctao>(GReaderFilterAdmGinctao.typ_aut_oauth, typ_aut_oauth));
 			return base.SetValidData(list.FirstOrDefault());
 		}
 

@@ -131,7 +131,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GFilterReaderAdmGincvps>[]
 				{
-					new GFilter<GFilterReaderAdmGincvps, GInt16>(GFilterReaderAdmGincvps.TypVps, FilterTypVps),
+					new GFilter<GFilterReaderAdmGincvps, GInt16>(GFilterReaderAdmGincvps.typ_vps, FilterTypVps),
 				};
 		}
 
@@ -284,7 +284,7 @@ namespace Telvovio.Adm.Client
 			{
 				return true;
 			}
-			IEnumerable<GGincvpsDto> found = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincvps>(GFilterReaderAdmGincvps.TypVps, typ_vps));
+			IEnumerable<GGincvpsDto> found = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGincvps>(GFilterReaderAdmGincvps.typ_vps, typ_vps));
 			return SetValidData(found.FirstOrDefault());
 		}
 

@@ -116,9 +116,9 @@ namespace Telvovio.Adm.Client
     protected virtual GFilter<GFilterReaderAdmGinsalv>[] GetFilters()
     {
       return new GFilter<GFilterReaderAdmGinsalv>[] {
-        new GFilter<GFilterReaderAdmGinsalv, GString>(GFilterReaderAdmGinsalv.FilterIxsAlv, FilterIxsAlv), 
-        new GFilter<GFilterReaderAdmGinsalv, GString>(GFilterReaderAdmGinsalv.FilterTema, FilterTema), 
-        new GFilter<GFilterReaderAdmGinsalv, GInt16>(GFilterReaderAdmGinsalv.FilterAktivita, FilterAktivita), 
+        new GFilter<GFilterReaderAdmGinsalv, GString>(GFilterReaderAdmGinsalv.ixs_alv, FilterIxsAlv), 
+        new GFilter<GFilterReaderAdmGinsalv, GString>(GFilterReaderAdmGinsalv.tema, FilterTema), 
+        new GFilter<GFilterReaderAdmGinsalv, GInt16>(GFilterReaderAdmGinsalv.aktivita, FilterAktivita), 
       };
     }
 
@@ -222,7 +222,7 @@ namespace Telvovio.Adm.Client
 
       var reader = this;
       var data = reader.ReadDbDataFiltered(
-        new GFilter<GFilterReaderAdmGinsalv>(GFilterReaderAdmGinsalv.FilterIxsAlv, ixs_alv)
+        new GFilter<GFilterReaderAdmGinsalv>(GFilterReaderAdmGinsalv.ixs_alv, ixs_alv)
       );
       return SetValidData(data.FirstOrDefault());
     }

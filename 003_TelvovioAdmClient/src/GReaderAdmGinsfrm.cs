@@ -118,8 +118,8 @@ namespace Telvovio.Adm.Client
     protected virtual GFilter<GFilterReaderAdmGinsfrm>[] GetFilters()
     {
       return new GFilter<GFilterReaderAdmGinsfrm>[] {
-        new GFilter<GFilterReaderAdmGinsfrm, GString>(GFilterReaderAdmGinsfrm.FilterIxsFrm, FilterIxsFrm), 
-        new GFilter<GFilterReaderAdmGinsfrm, GInt16>(GFilterReaderAdmGinsfrm.FilterAktivita, FilterAktivita), 
+        new GFilter<GFilterReaderAdmGinsfrm, GString>(GFilterReaderAdmGinsfrm.ixs_frm, FilterIxsFrm), 
+        new GFilter<GFilterReaderAdmGinsfrm, GInt16>(GFilterReaderAdmGinsfrm.aktivita, FilterAktivita), 
       };
     }
 
@@ -227,7 +227,7 @@ namespace Telvovio.Adm.Client
 
       var reader = this;
       var data = reader.ReadDbDataFiltered(
-        new GFilter<GFilterReaderAdmGinsfrm>(GFilterReaderAdmGinsfrm.FilterIxsFrm, ixs_frm)
+        new GFilter<GFilterReaderAdmGinsfrm>(GFilterReaderAdmGinsfrm.ixs_frm, ixs_frm)
       );
       return SetValidData(data.FirstOrDefault());
     }

@@ -122,8 +122,8 @@ namespace Telvovio.Adm.Client
         {
             return new GFilter<GFilterReaderAdmGinsfsp>[] 
             {
-                new GFilter<GFilterReaderAdmGinsfsp, GInt16>(GFilterReaderAdmGinsfsp.PronomId, this.FilterPronomId),
-                new GFilter<GFilterReaderAdmGinsfsp, GInt16>(GFilterReaderAdmGinsfsp.Aktivita, this.FilterAktivita)
+                new GFilter<GFilterReaderAdmGinsfsp, GInt16>(GFilterReaderAdmGinsfsp.pronom_id, this.FilterPronomId),
+                new GFilter<GFilterReaderAdmGinsfsp, GInt16>(GFilterReaderAdmGinsfsp.aktivita, this.FilterAktivita)
             };
         }
         #endregion Filters
@@ -259,7 +259,7 @@ namespace Telvovio.Adm.Client
                 return true;
             }
 
-            return base.SetValidData(ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinsfsp>(GFilterReaderAdmGinsfsp.PronomId, (GBaseFilter<IGDbType>)pronom_id)).FirstOrDefault());
+            return base.SetValidData(ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinsfsp>(GFilterReaderAdmGinsfsp.pronom_id, (GBaseFilter<IGDbType>)pronom_id)).FirstOrDefault());
         }
 
         /// <summary>

@@ -246,9 +246,9 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GReaderFilterAdmGinsfun>[] GetFilters()
 		{
 			return new [] {
-				new GFilter<GReaderFilterAdmGinsfun,GString>(GReaderFilterAdmGinsfun.IxsFun, FilterIxsFun),
-				new GFilter<GReaderFilterAdmGinsfun,GInt16>(GReaderFilterAdmGinsfun.Aktivita, FilterAktivita),
-				new GFilter<GReaderFilterAdmGinsfun,GString>(GReaderFilterAdmGinsfun.Ico, FilterIco),
+				new GFilter<GReaderFilterAdmGinsfun,GString>(GReaderFilterAdmGinsfun.ixs_fun, FilterIxsFun),
+				new GFilter<GReaderFilterAdmGinsfun,GInt16>(GReaderFilterAdmGinsfun.aktivita, FilterAktivita),
+				new GFilter<GReaderFilterAdmGinsfun,GString>(GReaderFilterAdmGinsfun.ico, FilterIco),
 				new GFilter<GReaderFilterAdmGinsfun,GString>(GReaderFilterAdmGinsfun.IxsOrInEsuIco, FilterIxsOrInEsuIco),
 				new GFilter<GReaderFilterAdmGinsfun,GBoolean>(GReaderFilterAdmGinsfun.GpcIcoOrSharedIco, FilterGpcIcoOrSharedIco),
 				new GFilter<GReaderFilterAdmGinsfun,GString>(GReaderFilterAdmGinsfun.IcoOrSharedIco, FilterIcoOrSharedIco),
@@ -428,7 +428,7 @@ namespace Telvovio.Adm.Client
 			if (DataValid && ixs_fun.Equals(Data.ixs_fun))
 				return true;
 
-			IEnumerable<GGinsfunDto> filteredData = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGinsfun>(GReaderFilterAdmGinsfun.IxsFun, ixs_fun));
+			IEnumerable<GGinsfunDto> filteredData = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGinsfun>(GReaderFilterAdmGinsfun.ixs_fun, ixs_fun));
 			return SetValidData(filteredData.FirstOrDefault());
 		}
 

@@ -127,8 +127,8 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GFilterReaderAdmGinskey>[] GetFilters()
 		{
 			return new GFilter<GFilterReaderAdmGinskey>[] {
-				new GFilter<GFilterReaderAdmGinskey,GString> (GFilterReaderAdmGinskey.Acckey, FilterAcckey),
-				new GFilter<GFilterReaderAdmGinskey,GInt16> (GFilterReaderAdmGinskey.Aktivita, FilterAktivita),
+				new GFilter<GFilterReaderAdmGinskey,GString> (GFilterReaderAdmGinskey.acckey, FilterAcckey),
+				new GFilter<GFilterReaderAdmGinskey,GInt16> (GFilterReaderAdmGinskey.aktivita, FilterAktivita),
 			};
 		}
 
@@ -261,7 +261,7 @@ namespace Telvovio.Adm.Client
 				if (Equals(acckey, Data.acckey))
 					return true;
 			}
-			var lData = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinskey>(GFilterReaderAdmGinskey.Acckey, acckey));
+			var lData = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinskey>(GFilterReaderAdmGinskey.acckey, acckey));
 			return SetValidData(lData.FirstOrDefault() as IGDto);
 		}
 

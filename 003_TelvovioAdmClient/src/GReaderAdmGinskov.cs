@@ -127,8 +127,8 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GFilterReaderAdmGinskov>[] GetFilters()
 		{
 			return new GFilter<GFilterReaderAdmGinskov>[] {
-				new GFilter<GFilterReaderAdmGinskov,GInt32> (GFilterReaderAdmGinskov.KodVyu, FilterKodVyu),
-				new GFilter<GFilterReaderAdmGinskov,GInt16> (GFilterReaderAdmGinskov.Aktivita, FilterAktivita),
+				new GFilter<GFilterReaderAdmGinskov,GInt32> (GFilterReaderAdmGinskov.kod_vyu, FilterKodVyu),
+				new GFilter<GFilterReaderAdmGinskov,GInt16> (GFilterReaderAdmGinskov.aktivita, FilterAktivita),
 			};
 		}
 
@@ -261,7 +261,7 @@ namespace Telvovio.Adm.Client
 				if (Equals(kod_vyu, Data.kod_vyu))
 					return true;
 			}
-			var lData = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinskov>(GFilterReaderAdmGinskov.KodVyu, kod_vyu));
+			var lData = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinskov>(GFilterReaderAdmGinskov.kod_vyu, kod_vyu));
 			return SetValidData(lData.FirstOrDefault() as IGDto);
 		}
 

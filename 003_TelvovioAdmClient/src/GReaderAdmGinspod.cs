@@ -137,7 +137,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GFilterReaderAdmGinspod>[] GetFilters()
 		{
 			return new [] {
-				new GFilter<GFilterReaderAdmGinspod,GString>(GFilterReaderAdmGinspod.IxsSu, FilterIxsSu),
+				new GFilter<GFilterReaderAdmGinspod,GString>(GFilterReaderAdmGinspod.ixs_su, FilterIxsSu),
 			};
 		}
 
@@ -293,7 +293,7 @@ namespace Telvovio.Adm.Client
 			if (DataValid && ixs_su.Equals(Data.ixs_su))
 				return true;
 
-			IEnumerable<GGinspodDto> filteredData = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinspod>(GFilterReaderAdmGinspod.IxsSu, ixs_su));
+			IEnumerable<GGinspodDto> filteredData = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinspod>(GFilterReaderAdmGinspod.ixs_su, ixs_su));
 			return SetValidData(filteredData.FirstOrDefault());
 		}
 

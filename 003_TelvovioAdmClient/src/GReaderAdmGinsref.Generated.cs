@@ -461,29 +461,29 @@ namespace Telvovio.Adm.Client
 			return new[]
 			{
 				   new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.IxsRef, FilterIxsRef)
+					GReaderFilterAdmGinsref.ixs_ref, FilterIxsRef)
 				, new GFilter<GReaderFilterAdmGinsref, GInt16>(
-					GReaderFilterAdmGinsref.Aktivita, FilterAktivita)
+					GReaderFilterAdmGinsref.aktivita, FilterAktivita)
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.IxsSu, FilterIxsSu)
+					GReaderFilterAdmGinsref.ixs_su, FilterIxsSu)
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.Zkratka, FilterZkratka)
+					GReaderFilterAdmGinsref.zkratka, FilterZkratka)
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.Nazev, FilterNazev)
+					GReaderFilterAdmGinsref.nazev, FilterNazev)
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.Jmeno, FilterJmeno)
+					GReaderFilterAdmGinsref.jmeno, FilterJmeno)
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.Prijmeni, FilterPrijmeni)
+					GReaderFilterAdmGinsref.prijmeni, FilterPrijmeni)
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.TitPred, FilterTitPred)
+					GReaderFilterAdmGinsref.tit_pred, FilterTitPred)
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.TitZa, FilterTitZa)
+					GReaderFilterAdmGinsref.tit_za, FilterTitZa)
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.Oc, FilterOc)
+					GReaderFilterAdmGinsref.oc, FilterOc)
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.Rc, FilterRc)
+					GReaderFilterAdmGinsref.rc, FilterRc)
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.LoginName, FilterLoginName)
+					GReaderFilterAdmGinsref.login_name, FilterLoginName)
 				, new GFilter<GReaderFilterAdmGinsref, GBoolean>(
 					GReaderFilterAdmGinsref.Zastup, FilterZastup)
 				, new GFilter<GReaderFilterAdmGinsref, GBoolean>(
@@ -495,11 +495,11 @@ namespace Telvovio.Adm.Client
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
 					GReaderFilterAdmGinsref.IcoOrSharedIco, FilterIcoOrSharedIco)
 				, new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.Ico, FilterIco)
+					GReaderFilterAdmGinsref.ico, FilterIco)
 				, new GFilter<GReaderFilterAdmGinsref, GInt16>(
 					GReaderFilterAdmGinsref.GinvreuStUtajId, FilterGinvreuStUtajId)
 				,  new GFilter<GReaderFilterAdmGinsref, GString>(
-					GReaderFilterAdmGinsref.Ico, DependancyIco?.DataValid == true ? new GBaseFilter<GString>(DependancyIco.Ico) : new GBaseFilter<GString>())
+					GReaderFilterAdmGinsref.ico, DependancyIco?.DataValid == true ? new GBaseFilter<GString>(DependancyIco.Ico) : new GBaseFilter<GString>())
 			};
 		}
 		#region InternalReadData
@@ -624,7 +624,7 @@ namespace Telvovio.Adm.Client
 			if (DataValid && ixs_ref.Equals(Data.ixs_ref))
 				return true;
 
-			return base.SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterAdmGinsref>(GReaderFilterAdmGinsref.IxsRef, ixs_ref)).FirstOrDefault());
+			return base.SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterAdmGinsref>(GReaderFilterAdmGinsref.ixs_ref, ixs_ref)).FirstOrDefault());
 		}
 
 		public override void SetValidDataFromKeys(string[] keys)

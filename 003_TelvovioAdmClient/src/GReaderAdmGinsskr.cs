@@ -177,9 +177,9 @@ namespace Telvovio.Adm.Client
         {
             return new GFilter<GFilterReaderAdmGinsskr>[] 
             {
-                new GFilter<GFilterReaderAdmGinsskr, GString>(GFilterReaderAdmGinsskr.IxsSkr, this.FilterIxsSkr),
-                new GFilter<GFilterReaderAdmGinsskr, GInt16>(GFilterReaderAdmGinsskr.Aktivita, this.FilterAktivita),
-                new GFilter<GFilterReaderAdmGinsskr, GBoolean>(GFilterReaderAdmGinsskr.ProTypyDokumentu, (GBaseFilter<GBoolean>)this.FilterProTypyDokumentu)
+                new GFilter<GFilterReaderAdmGinsskr, GString>(GFilterReaderAdmGinsskr.ixs_skr, this.FilterIxsSkr),
+                new GFilter<GFilterReaderAdmGinsskr, GInt16>(GFilterReaderAdmGinsskr.aktivita, this.FilterAktivita),
+                new GFilter<GFilterReaderAdmGinsskr, GBoolean>(GFilterReaderAdmGinsskr.proTypyDokumentu, (GBaseFilter<GBoolean>)this.FilterProTypyDokumentu)
             };
         }
         #endregion Filters
@@ -327,7 +327,7 @@ namespace Telvovio.Adm.Client
                 return true;
             }
 
-            return base.SetValidData(ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinsskr>(GFilterReaderAdmGinsskr.IxsSkr, (GBaseFilter<IGDbType>)ixs_skr)).FirstOrDefault());
+            return base.SetValidData(ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinsskr>(GFilterReaderAdmGinsskr.ixs_skr, (GBaseFilter<IGDbType>)ixs_skr)).FirstOrDefault());
         }
 
         /// <summary>

@@ -165,10 +165,10 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GReaderFilterAdmGinsvsk>[] GetFilters()
 		{
 			return new[]{
-					new GFilter<GReaderFilterAdmGinsvsk, GString>(GReaderFilterAdmGinsvsk.IxsVsk, FilterIxsVsk),
-					new GFilter<GReaderFilterAdmGinsvsk, GInt16>(GReaderFilterAdmGinsvsk.Aktivita, FilterAktivita),
-					new GFilter<GReaderFilterAdmGinsvsk, GInt16>(GReaderFilterAdmGinsvsk.Typ, FilterTyp),
-					new GFilter<GReaderFilterAdmGinsvsk, GString>(GReaderFilterAdmGinsvsk.IxsVskNad, FilterIxsVskNad),
+					new GFilter<GReaderFilterAdmGinsvsk, GString>(GReaderFilterAdmGinsvsk.ixs_vsk, FilterIxsVsk),
+					new GFilter<GReaderFilterAdmGinsvsk, GInt16>(GReaderFilterAdmGinsvsk.aktivita, FilterAktivita),
+					new GFilter<GReaderFilterAdmGinsvsk, GInt16>(GReaderFilterAdmGinsvsk.typ, FilterTyp),
+					new GFilter<GReaderFilterAdmGinsvsk, GString>(GReaderFilterAdmGinsvsk.ixs_vsk_nad, FilterIxsVskNad),
               };
 		}
 		
@@ -299,7 +299,7 @@ namespace Telvovio.Adm.Client
 				return true;
 			}
 
-			var data = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGinsvsk>(GReaderFilterAdmGinsvsk.IxsVsk,ixs_vsk));
+			var data = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGinsvsk>(GReaderFilterAdmGinsvsk.ixs_vsk,ixs_vsk));
 
 			return SetValidData(data.FirstOrDefault());
 		}

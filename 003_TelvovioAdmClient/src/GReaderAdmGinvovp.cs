@@ -255,11 +255,11 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GFilterReaderAdmGinvovp>[]
 				{
-					new GFilter<GFilterReaderAdmGinvovp, GInt16>(GFilterReaderAdmGinvovp.TypObj, FilterTypObj),
-					new GFilter<GFilterReaderAdmGinvovp, GString>(GFilterReaderAdmGinvovp.Ixs, FilterIxs),
-					new GFilter<GFilterReaderAdmGinvovp, GString>(GFilterReaderAdmGinvovp.Ico, FilterIco),
-					new GFilter<GFilterReaderAdmGinvovp, GInt16>(GFilterReaderAdmGinvovp.TypVps, FilterTypVps),
-					new GFilter<GFilterReaderAdmGinvovp, GInt16>(GFilterReaderAdmGinvovp.Aktivita, FilterAktivita),
+					new GFilter<GFilterReaderAdmGinvovp, GInt16>(GFilterReaderAdmGinvovp.typ_obj, FilterTypObj),
+					new GFilter<GFilterReaderAdmGinvovp, GString>(GFilterReaderAdmGinvovp.ixs, FilterIxs),
+					new GFilter<GFilterReaderAdmGinvovp, GString>(GFilterReaderAdmGinvovp.ico, FilterIco),
+					new GFilter<GFilterReaderAdmGinvovp, GInt16>(GFilterReaderAdmGinvovp.typ_vps, FilterTypVps),
+					new GFilter<GFilterReaderAdmGinvovp, GInt16>(GFilterReaderAdmGinvovp.aktivita, FilterAktivita),
 				};
 		}
 
@@ -444,7 +444,7 @@ namespace Telvovio.Adm.Client
 			{
 				return true;
 			}
-			IEnumerable<GGinvovpExtDto> found = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinvovp>(GFilterReaderAdmGinvovp.TypObj, typ_obj), new GFilter<GFilterReaderAdmGinvovp>(GFilterReaderAdmGinvovp.Ixs, ixs), new GFilter<GFilterReaderAdmGinvovp>(GFilterReaderAdmGinvovp.Ico, ico));
+			IEnumerable<GGinvovpExtDto> found = ReadDbDataFiltered(new GFilter<GFilterReaderAdmGinvovp>(GFilterReaderAdmGinvovp.typ_obj, typ_obj), new GFilter<GFilterReaderAdmGinvovp>(GFilterReaderAdmGinvovp.ixs, ixs), new GFilter<GFilterReaderAdmGinvovp>(GFilterReaderAdmGinvovp.ico, ico));
 			return SetValidData(found.FirstOrDefault());
 		}
 

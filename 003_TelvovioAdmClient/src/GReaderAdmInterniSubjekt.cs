@@ -140,7 +140,7 @@ public class GReaderAdmInterniSubjekt : GDataReader, ELDENIAClientGenerator482 {
 		/// <summary> List of active filters from hardcoded filters list </summary>
 		protected virtual GFilter<FilterReaderAdmInterniSubjekt>[] GetFilters() {
 			return new GFilter<FilterReaderAdmInterniSubjekt>[] {
-				new GFilter<FilterReaderAdmInterniSubjekt, GString>(FilterReaderAdmInterniSubjekt.IxsEsu, FilterIxsEsu),
+				new GFilter<FilterReaderAdmInterniSubjekt, GString>(FilterReaderAdmInterniSubjekt.ixs_esu, FilterIxsEsu),
 				new GFilter<FilterReaderAdmInterniSubjekt, GBoolean>(FilterReaderAdmInterniSubjekt.GpcIcoOrSharedIco, FilterGpcIcoOrSharedIco),
 				new GFilter<FilterReaderAdmInterniSubjekt, GString>(FilterReaderAdmInterniSubjekt.IcoOrSharedIco, FilterIcoOrSharedIco),
 			};
@@ -265,7 +265,7 @@ public class GReaderAdmInterniSubjekt : GDataReader, ELDENIAClientGenerator482 {
 		}
 		if(DataValid && ixs_esu.Equals(Data.ixs_esu)) return true;
 		// read from database
-		var filters = new [] {new GFilter<FilterReaderAdmInterniSubjekt>(FilterReaderAdmInterniSubjekt.IxsEsu, ixs_esu),};
+		var filters = new [] {new GFilter<FilterReaderAdmInterniSubjekt>(FilterReaderAdmInterniSubjekt.ixs_esu, ixs_esu),};
 		var enumerable = ReadDbDataFiltered(filters);
 		return base.SetValidData(enumerable.FirstOrDefault());
 	}

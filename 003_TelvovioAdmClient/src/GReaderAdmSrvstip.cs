@@ -78,10 +78,10 @@ public  class GReaderAdmSrvstip : GDataReader, ELDENIAClientGenerator482 {
 
 	protected virtual GFilter<FilterGSrvstip>[] GetFilters() {
 		return new GFilter<FilterGSrvstip>[] {
-			new GFilter<FilterGSrvstip, GInt16>(FilterGSrvstip.Aktivita, FilterAktivita),
-			new GFilter<FilterGSrvstip, GString>(FilterGSrvstip.IxsPla, FilterIxsPla),
-			new GFilter<FilterGSrvstip, GString>(FilterGSrvstip.IxsTip, FilterIxsTip),
-			new GFilter<FilterGSrvstip, GString>(FilterGSrvstip.IxsPrr, FilterIxsPrr),
+			new GFilter<FilterGSrvstip, GInt16>(FilterGSrvstip.aktivita, FilterAktivita),
+			new GFilter<FilterGSrvstip, GString>(FilterGSrvstip.ixs_pla, FilterIxsPla),
+			new GFilter<FilterGSrvstip, GString>(FilterGSrvstip.ixs_tip, FilterIxsTip),
+			new GFilter<FilterGSrvstip, GString>(FilterGSrvstip.ixs_prr, FilterIxsPrr),
 		};
 	}
 
@@ -153,7 +153,7 @@ public  class GReaderAdmSrvstip : GDataReader, ELDENIAClientGenerator482 {
 		if (DataValid && ixs_tip.Equals(Data.ixs_tip))
 			return true;
 
-		var c = ReadDbDataFiltered(new GFilter<FilterGSrvstip>(FilterGSrvstip.IxsTip, ixs_tip));
+		var c = ReadDbDataFiltered(new GFilter<FilterGSrvstip>(FilterGSrvstip.ixs_tip, ixs_tip));
 		return base.SetValidData(c.FirstOrDefault());
 	}
     #endregion

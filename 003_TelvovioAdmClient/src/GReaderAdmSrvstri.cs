@@ -144,8 +144,8 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<FilterGSrvstri>[] GetFilters()
         {
             return new GFilter<FilterGSrvstri>[] {
-                new GFilter<FilterGSrvstri, GInt16>(FilterGSrvstri.Aktivita,m_FilterAktivita) , 
-                new GFilter<FilterGSrvstri, GString>(FilterGSrvstri.IxsTri,m_FilterIxsTri)
+                new GFilter<FilterGSrvstri, GInt16>(FilterGSrvstri.aktivita,m_FilterAktivita) , 
+                new GFilter<FilterGSrvstri, GString>(FilterGSrvstri.ixs_tri,m_FilterIxsTri)
             };
         }
         #endregion
@@ -243,7 +243,7 @@ namespace Telvovio.Adm.Client
             {
                 return true;
             }
-            return SetValidData(ReadDbDataFiltered(new GFilter<FilterGSrvstri>(FilterGSrvstri.IxsTri, ixs_tri)).FirstOrDefault());
+            return SetValidData(ReadDbDataFiltered(new GFilter<FilterGSrvstri>(FilterGSrvstri.ixs_tri, ixs_tri)).FirstOrDefault());
         }
         public override void SetValidDataFromKeys(string[] keys)
         {

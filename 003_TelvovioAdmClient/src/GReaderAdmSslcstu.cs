@@ -150,7 +150,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterAdmSslcstu>[]
 			{
-				new GFilter<GReaderFilterAdmSslcstu, GInt16>(GReaderFilterAdmSslcstu.StavUzav, FilterStavUzav),
+				new GFilter<GReaderFilterAdmSslcstu, GInt16>(GReaderFilterAdmSslcstu.stav_uzav, FilterStavUzav),
 			};
 		}
 
@@ -274,7 +274,7 @@ namespace Telvovio.Adm.Client
 			if (stav_uzav == null || stav_uzav.IsNull){ Clear(); return false; }
 			if (DataValid && stav_uzav.Equals(Data.stav_uzav)) return true;
 			IEnumerable<GSslcstuDto> data = ReadDbDataFiltered(
-				new GFilter<GReaderFilterAdmSslcstu>(GReaderFilterAdmSslcstu.StavUzav, stav_uzav));
+				new GFilter<GReaderFilterAdmSslcstu>(GReaderFilterAdmSslcstu.stav_uzav, stav_uzav));
 			return SetValidData(data.FirstOrDefault());
 		}
 

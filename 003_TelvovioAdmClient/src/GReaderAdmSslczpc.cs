@@ -143,7 +143,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterAdmSslczpc>[]
 			{
-				new GFilter<GReaderFilterAdmSslczpc, GInt16>(GReaderFilterAdmSslczpc.ZpusPridCj, FilterZpusPridCj),
+				new GFilter<GReaderFilterAdmSslczpc, GInt16>(GReaderFilterAdmSslczpc.zpus_prid_cj, FilterZpusPridCj),
 			};
 		}
 
@@ -265,7 +265,7 @@ namespace Telvovio.Adm.Client
 			if (zpus_prid_cj == null || zpus_prid_cj.IsNull){ Clear(); return false; }
 			if (DataValid && zpus_prid_cj.Equals(Data.zpus_prid_cj)) return true;
 			IEnumerable<GSslczpcDto> data = ReadDbDataFiltered(
-				new GFilter<GReaderFilterAdmSslczpc>(GReaderFilterAdmSslczpc.ZpusPridCj, zpus_prid_cj));
+				new GFilter<GReaderFilterAdmSslczpc>(GReaderFilterAdmSslczpc.zpus_prid_cj, zpus_prid_cj));
 			return SetValidData(data.FirstOrDefault());
 		}
 

@@ -158,8 +158,8 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterAdmSsldden>[]
 			{
-				new GFilter<GReaderFilterAdmSsldden, GString>(GReaderFilterAdmSsldden.Sslden, FilterSslden),
-				new GFilter<GReaderFilterAdmSsldden, GInt16>(GReaderFilterAdmSsldden.Rok, FilterRok),
+				new GFilter<GReaderFilterAdmSsldden, GString>(GReaderFilterAdmSsldden.sslden, FilterSslden),
+				new GFilter<GReaderFilterAdmSsldden, GInt16>(GReaderFilterAdmSsldden.rok, FilterRok),
 			};
 		}
 
@@ -283,8 +283,8 @@ namespace Telvovio.Adm.Client
 			if (rok == null || rok.IsNull){ Clear(); return false; }
 			if (DataValid && sslden.Equals(Data.sslden) && rok.Equals(Data.rok)) return true;
 			IEnumerable<GSslddenDto> data = ReadDbDataFiltered(
-				new GFilter<GReaderFilterAdmSsldden>(GReaderFilterAdmSsldden.Sslden, sslden),
-				new GFilter<GReaderFilterAdmSsldden>(GReaderFilterAdmSsldden.Rok, rok));
+				new GFilter<GReaderFilterAdmSsldden>(GReaderFilterAdmSsldden.sslden, sslden),
+				new GFilter<GReaderFilterAdmSsldden>(GReaderFilterAdmSsldden.rok, rok));
 			return SetValidData(data.FirstOrDefault());
 		}
 

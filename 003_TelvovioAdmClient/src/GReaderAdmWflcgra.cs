@@ -81,7 +81,7 @@ namespace Telvovio.Adm.Client
     {
       return new GFilter<GFilterReaderAdmWflcgra>[]
       {
-        new GFilter<GFilterReaderAdmWflcgra, GInt16>(GFilterReaderAdmWflcgra.FilterTypGra, FilterTypGra)
+        new GFilter<GFilterReaderAdmWflcgra, GInt16>(GFilterReaderAdmWflcgra.typ_gra, FilterTypGra)
       };
     }
 
@@ -175,7 +175,7 @@ namespace Telvovio.Adm.Client
         return true;
 
       var iEnumerator = ReadDbDataFiltered(
-        new GFilter<GFilterReaderAdmWflcgra>(GFilterReaderAdmWflcgra.FilterTypGra, typ_gra)
+        new GFilter<GFilterReaderAdmWflcgra>(GFilterReaderAdmWflcgra.typ_gra, typ_gra)
       );
 
       var dto = iEnumerator.FirstOrDefault();

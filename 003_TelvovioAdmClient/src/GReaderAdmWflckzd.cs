@@ -74,7 +74,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterWflckzd>[]
 			{
-				new GFilter<GReaderFilterWflckzd, GInt16>(GReaderFilterWflckzd.KtgZpDor, this.FilterKtgZpDor),
+				new GFilter<GReaderFilterWflckzd, GInt16>(GReaderFilterWflckzd.ktg_zp_dor, this.FilterKtgZpDor),
 
 			};
 		}
@@ -161,7 +161,7 @@ namespace Telvovio.Adm.Client
 			{
 				return true;
 			}
-			var dr = ReadDbDataFiltered(new GFilter<GReaderFilterWflckzd>(GReaderFilterWflckzd.KtgZpDor, ktg_zp_dor)).FirstOrDefault();
+			var dr = ReadDbDataFiltered(new GFilter<GReaderFilterWflckzd>(GReaderFilterWflckzd.ktg_zp_dor, ktg_zp_dor)).FirstOrDefault();
 			return SetValidData(dr);
 		}
 

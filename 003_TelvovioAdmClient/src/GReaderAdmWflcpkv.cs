@@ -112,7 +112,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterAdmWflcpkv>[] 
                        {
-                           new GFilter<GReaderFilterAdmWflcpkv, GInt16>(GReaderFilterAdmWflcpkv.PrizKvcrt, FilterPrizKvcrt)
+                           new GFilter<GReaderFilterAdmWflcpkv, GInt16>(GReaderFilterAdmWflcpkv.priz_kvcrt, FilterPrizKvcrt)
                        };
 		}
 
@@ -229,7 +229,7 @@ namespace Telvovio.Adm.Client
             }
             if (DataValid && priz_kvcrt.Equals(Data.priz_kvcrt))
                 return true;
-            return SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflcpkv>(GReaderFilterAdmWflcpkv.PrizKvcrt, priz_kvcrt)).FirstOrDefault());
+            return SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflcpkv>(GReaderFilterAdmWflcpkv.priz_kvcrt, priz_kvcrt)).FirstOrDefault());
         }
 
         public override void SetValidDataFromKeys(string[] keys)

@@ -102,7 +102,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GFilterReaderAdmWflcpri>[]
 			{
-				new GFilter<GFilterReaderAdmWflcpri, GInt16>(GFilterReaderAdmWflcpri.PrizSpis, this.FilterPrizSpis),
+				new GFilter<GFilterReaderAdmWflcpri, GInt16>(GFilterReaderAdmWflcpri.priz_spis, this.FilterPrizSpis),
 
 			};
 		}
@@ -197,7 +197,7 @@ namespace Telvovio.Adm.Client
 			{
 				return true;
 			}
-			var dr = ReadDbDataFiltered(new GFilter<GFilterReaderAdmWflcpri>(GFilterReaderAdmWflcpri.PrizSpis, priz_spis)).FirstOrDefault();
+			var dr = ReadDbDataFiltered(new GFilter<GFilterReaderAdmWflcpri>(GFilterReaderAdmWflcpri.priz_spis, priz_spis)).FirstOrDefault();
 			return SetValidData(dr);
 		}
 

@@ -119,7 +119,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GReaderFilterAdmWflcpts>[] GetFilters()
 		{
 			return new GFilter<GReaderFilterAdmWflcpts>[]{ 
-				new GFilter<GReaderFilterAdmWflcpts, GInt16>(GReaderFilterAdmWflcpts.PrizTs, this.FilterPrizTs)};
+				new GFilter<GReaderFilterAdmWflcpts, GInt16>(GReaderFilterAdmWflcpts.priz_ts, this.FilterPrizTs)};
 		}
 
 
@@ -272,7 +272,7 @@ namespace Telvovio.Adm.Client
 			}
 			
 			// read the data from server
-			IEnumerable<GWflcptsDto> data = ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflcpts>(GReaderFilterAdmWflcpts.PrizTs, priz_ts));
+			IEnumerable<GWflcptsDto> data = ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflcpts>(GReaderFilterAdmWflcpts.priz_ts, priz_ts));
 			
 			return base.SetValidData(data.FirstOrDefault());
 		}

@@ -119,7 +119,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GReaderFilterAdmWflcpvp>[] GetFilters()
 		{
 			return new GFilter<GReaderFilterAdmWflcpvp>[]{ 
-				new GFilter<GReaderFilterAdmWflcpvp, GInt16>(GReaderFilterAdmWflcpvp.PozVizPodp, this.FilterPozVizPodp)};
+				new GFilter<GReaderFilterAdmWflcpvp, GInt16>(GReaderFilterAdmWflcpvp.poz_viz_podp, this.FilterPozVizPodp)};
 		}
 
 
@@ -272,7 +272,7 @@ namespace Telvovio.Adm.Client
 			}
 			
 			// read the data from server
-			IEnumerable<GWflcpvpDto> data = ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflcpvp>(GReaderFilterAdmWflcpvp.PozVizPodp, poz_viz_podp));
+			IEnumerable<GWflcpvpDto> data = ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflcpvp>(GReaderFilterAdmWflcpvp.poz_viz_podp, poz_viz_podp));
 			
 			return base.SetValidData(data.FirstOrDefault());
 		}

@@ -126,8 +126,8 @@ namespace Telvovio.Adm.Client
     {
       return new GFilter<GFilterReaderAdmWflcrsp>[]
              {
-               new GFilter<GFilterReaderAdmWflcrsp, GInt16>(GFilterReaderAdmWflcrsp.RezimSch, FilterRezimSch),
-               new GFilter<GFilterReaderAdmWflcrsp, GInt16>(GFilterReaderAdmWflcrsp.Aktivita, FilterAktivita)
+               new GFilter<GFilterReaderAdmWflcrsp, GInt16>(GFilterReaderAdmWflcrsp.rezim_sch, FilterRezimSch),
+               new GFilter<GFilterReaderAdmWflcrsp, GInt16>(GFilterReaderAdmWflcrsp.aktivita, FilterAktivita)
              };
     }
 
@@ -234,7 +234,7 @@ namespace Telvovio.Adm.Client
       }
 
       return SetValidData(ReadDbDataFiltered(
-        new GFilter<GFilterReaderAdmWflcrsp>(GFilterReaderAdmWflcrsp.RezimSch, rezim_sch)).FirstOrDefault());
+        new GFilter<GFilterReaderAdmWflcrsp>(GFilterReaderAdmWflcrsp.rezim_sch, rezim_sch)).FirstOrDefault());
     }
 
     public override void SetValidDataFromKeys(string[] keys)

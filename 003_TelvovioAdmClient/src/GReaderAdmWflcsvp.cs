@@ -109,7 +109,7 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<GFilterReaderAdmWflcsvp>[] GetFilters()
         {
             return new GFilter<GFilterReaderAdmWflcsvp>[] {
-                new GFilter<GFilterReaderAdmWflcsvp, GInt16>(GFilterReaderAdmWflcsvp.StrVizPodp, this.FilterStrVizPodp)
+                new GFilter<GFilterReaderAdmWflcsvp, GInt16>(GFilterReaderAdmWflcsvp.str_viz_podp, this.FilterStrVizPodp)
             };
         }
 
@@ -207,7 +207,7 @@ namespace Telvovio.Adm.Client
                 return true;
             }
 
-            return base.SetValidData(this.ReadDbDataFiltered(new GFilter<GFilterReaderAdmWflcsvp>(GFilterReaderAdmWflcsvp.StrVizPodp, str_viz_podp)).FirstOrDefault());
+            return base.SetValidData(this.ReadDbDataFiltered(new GFilter<GFilterReaderAdmWflcsvp>(GFilterReaderAdmWflcsvp.str_viz_podp, str_viz_podp)).FirstOrDefault());
         }
 
         public override void SetValidDataFromKeys(string[] keys)

@@ -140,7 +140,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GFilterReaderAdmWflctkr>[] GetFilters()
 		{
 			return new GFilter<GFilterReaderAdmWflctkr>[]{ 
-				new GFilter<GFilterReaderAdmWflctkr, GInt16>(GFilterReaderAdmWflctkr.TypKrok, this.FilterTypKrok)};
+				new GFilter<GFilterReaderAdmWflctkr, GInt16>(GFilterReaderAdmWflctkr.typ_krok, this.FilterTypKrok)};
 		}
 
 
@@ -302,7 +302,7 @@ namespace Telvovio.Adm.Client
 			}
 			
 			// read the data from server
-			IEnumerable<GWflctkrDto> data = ReadDbDataFiltered(new GFilter<GFilterReaderAdmWflctkr>(GFilterReaderAdmWflctkr.TypKrok, typ_krok));
+			IEnumerable<GWflctkrDto> data = ReadDbDataFiltered(new GFilter<GFilterReaderAdmWflctkr>(GFilterReaderAdmWflctkr.typ_krok, typ_krok));
 			
 			return base.SetValidData(data.FirstOrDefault());
 		}

@@ -81,7 +81,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GFilterReaderAdmWflctsu>[]
 			{
-				new GFilter<GFilterReaderAdmWflctsu, GInt16>(GFilterReaderAdmWflctsu.TypSubj, this.FilterTypSubj),
+				new GFilter<GFilterReaderAdmWflctsu, GInt16>(GFilterReaderAdmWflctsu.typ_subj, this.FilterTypSubj),
 
 			};
 		}
@@ -170,7 +170,7 @@ namespace Telvovio.Adm.Client
 			{
 				return true;
 			}
-			var dr = ReadDbDataFiltered(new GFilter<GFilterReaderAdmWflctsu>(GFilterReaderAdmWflctsu.TypSubj, typ_subj)).FirstOrDefault();
+			var dr = ReadDbDataFiltered(new GFilter<GFilterReaderAdmWflctsu>(GFilterReaderAdmWflctsu.typ_subj, typ_subj)).FirstOrDefault();
 			return SetValidData(dr);
 		}
 

@@ -87,7 +87,7 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<GReaderFilterAdmWflctvp>[] GetFilters()
         {
             return new GFilter<GReaderFilterAdmWflctvp>[] {
-                new GFilter<GReaderFilterAdmWflctvp, GInt16>(GReaderFilterAdmWflctvp.TypVizPodpis, this.FilterTypVizPodpis)
+                new GFilter<GReaderFilterAdmWflctvp, GInt16>(GReaderFilterAdmWflctvp.typ_viz_podpis, this.FilterTypVizPodpis)
             };
         }
 
@@ -181,7 +181,7 @@ namespace Telvovio.Adm.Client
                 return true;
             }
 
-            return base.SetValidData(this.ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflctvp>(GReaderFilterAdmWflctvp.TypVizPodpis, typ_viz_podpis)).FirstOrDefault());
+            return base.SetValidData(this.ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflctvp>(GReaderFilterAdmWflctvp.typ_viz_podpis, typ_viz_podpis)).FirstOrDefault());
         }
 
         public override void SetValidDataFromKeys(string[] keys)

@@ -109,7 +109,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterAdmWflctyp>[] 
                        {
-                           new GFilter<GReaderFilterAdmWflctyp, GInt16>(GReaderFilterAdmWflctyp.Typ, FilterTyp)
+                           new GFilter<GReaderFilterAdmWflctyp, GInt16>(GReaderFilterAdmWflctyp.typ, FilterTyp)
                        };
 		}
 
@@ -226,7 +226,7 @@ namespace Telvovio.Adm.Client
             }
             if (DataValid && typ.Equals(Data.typ))
                 return true;
-            return SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflctyp>(GReaderFilterAdmWflctyp.Typ, typ)).FirstOrDefault());
+            return SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflctyp>(GReaderFilterAdmWflctyp.typ, typ)).FirstOrDefault());
         }
 
         public override void SetValidDataFromKeys(string[] keys)

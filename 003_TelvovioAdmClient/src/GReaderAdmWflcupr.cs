@@ -85,7 +85,7 @@ namespace Telvovio.Adm.Client
     {
       return new GFilter<GFilterReaderAdmWflcupr>[]
              {
-               new GFilter<GFilterReaderAdmWflcupr, GInt16>(GFilterReaderAdmWflcupr.UrovenPrist, FilterUrovenPrist)
+               new GFilter<GFilterReaderAdmWflcupr, GInt16>(GFilterReaderAdmWflcupr.uroven_prist, FilterUrovenPrist)
              };
     }
 
@@ -183,7 +183,7 @@ namespace Telvovio.Adm.Client
       }
 
       return SetValidData(ReadDbDataFiltered(
-        new GFilter<GFilterReaderAdmWflcupr>(GFilterReaderAdmWflcupr.UrovenPrist, uroven_prist)).FirstOrDefault());
+        new GFilter<GFilterReaderAdmWflcupr>(GFilterReaderAdmWflcupr.uroven_prist, uroven_prist)).FirstOrDefault());
     }
 
     public override void SetValidDataFromKeys(string[] keys)

@@ -87,7 +87,7 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<GReaderFilterAdmWflcwsl>[] GetFilters()
         {
             return new GFilter<GReaderFilterAdmWflcwsl>[] {
-                new GFilter<GReaderFilterAdmWflcwsl, GInt16>(GReaderFilterAdmWflcwsl.PrizWsl, this.FilterPrizWsl)
+                new GFilter<GReaderFilterAdmWflcwsl, GInt16>(GReaderFilterAdmWflcwsl.priz_wsl, this.FilterPrizWsl)
             };
         }
 
@@ -181,7 +181,7 @@ namespace Telvovio.Adm.Client
                 return true;
             }
 
-            return base.SetValidData(this.ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflcwsl>(GReaderFilterAdmWflcwsl.PrizWsl, priz_wsl)).FirstOrDefault());
+            return base.SetValidData(this.ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflcwsl>(GReaderFilterAdmWflcwsl.priz_wsl, priz_wsl)).FirstOrDefault());
         }
 
         public override void SetValidDataFromKeys(string[] keys)

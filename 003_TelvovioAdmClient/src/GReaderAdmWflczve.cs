@@ -118,8 +118,8 @@ namespace Telvovio.Adm.Client
     {
       return new GFilter<GFilterReaderAdmWflczve>[]
              {
-               new GFilter<GFilterReaderAdmWflczve, GInt16>(GFilterReaderAdmWflczve.KtgZve, FilterKtgZve),
-               new GFilter<GFilterReaderAdmWflczve, GInt16>(GFilterReaderAdmWflczve.Aktivita, FilterAktivita)
+               new GFilter<GFilterReaderAdmWflczve, GInt16>(GFilterReaderAdmWflczve.ktg_zve, FilterKtgZve),
+               new GFilter<GFilterReaderAdmWflczve, GInt16>(GFilterReaderAdmWflczve.aktivita, FilterAktivita)
              };
     }
 
@@ -223,7 +223,7 @@ namespace Telvovio.Adm.Client
       }
 
       return SetValidData(ReadDbDataFiltered(
-        new GFilter<GFilterReaderAdmWflczve>(GFilterReaderAdmWflczve.KtgZve, ktg_zve)).FirstOrDefault());
+        new GFilter<GFilterReaderAdmWflczve>(GFilterReaderAdmWflczve.ktg_zve, ktg_zve)).FirstOrDefault());
     }
 
     public override void SetValidDataFromKeys(string[] keys)

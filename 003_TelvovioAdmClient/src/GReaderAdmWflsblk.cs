@@ -204,11 +204,11 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterAdmWflsblk>[5]
 			{
-				new GFilter<GReaderFilterAdmWflsblk, GString>(GReaderFilterAdmWflsblk.IxsBlk, FilterIxsBlk),
-				new GFilter<GReaderFilterAdmWflsblk, GInt16>(GReaderFilterAdmWflsblk.Typ, FilterTyp),
-				new GFilter<GReaderFilterAdmWflsblk, GInt16>(GReaderFilterAdmWflsblk.TypSubj, FilterTypSubj),
-				new GFilter<GReaderFilterAdmWflsblk, GInt16>(GReaderFilterAdmWflsblk.Aktivita, FilterAktivita),
-				new GFilter<GReaderFilterAdmWflsblk, GBoolean>(GReaderFilterAdmWflsblk.PouzePlatne, (GBaseFilter<GBoolean>)FilterPouzePlatne)
+				new GFilter<GReaderFilterAdmWflsblk, GString>(GReaderFilterAdmWflsblk.ixs_blk, FilterIxsBlk),
+				new GFilter<GReaderFilterAdmWflsblk, GInt16>(GReaderFilterAdmWflsblk.typ, FilterTyp),
+				new GFilter<GReaderFilterAdmWflsblk, GInt16>(GReaderFilterAdmWflsblk.typ_subj, FilterTypSubj),
+				new GFilter<GReaderFilterAdmWflsblk, GInt16>(GReaderFilterAdmWflsblk.aktivita, FilterAktivita),
+				new GFilter<GReaderFilterAdmWflsblk, GBoolean>(GReaderFilterAdmWflsblk.pouzePlatne, (GBaseFilter<GBoolean>)FilterPouzePlatne)
 			};
 		}
 
@@ -311,7 +311,7 @@ namespace Telvovio.Adm.Client
 			GReaderAdmWflsblk gReaderAdmWflsblk = this;
 			GFilter<GReaderFilterAdmWflsblk>[] filters = new GFilter<GReaderFilterAdmWflsblk>[1]
 			{
-				new GFilter<GReaderFilterAdmWflsblk>(GReaderFilterAdmWflsblk.IxsBlk, ixs_blk)
+				new GFilter<GReaderFilterAdmWflsblk>(GReaderFilterAdmWflsblk.ixs_blk, ixs_blk)
 			};
 			IEnumerable<GWflsblkDto> source = gReaderAdmWflsblk.ReadDbDataFiltered(filters);
 			return base.SetValidData(source.FirstOrDefault());

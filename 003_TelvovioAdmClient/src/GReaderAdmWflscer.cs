@@ -454,10 +454,10 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterWflscer>[] {
 				
-				new GFilter<GReaderFilterWflscer, GString>(GReaderFilterWflscer.IxsCer, FilterIxsCer),
-				new GFilter<GReaderFilterWflscer, GInt16>(GReaderFilterWflscer.PrizInt, FilterPrizInt),
-				new GFilter<GReaderFilterWflscer, GInt16>(GReaderFilterWflscer.Aktivita, FilterAktivita),
-				new GFilter<GReaderFilterWflscer, GBoolean>(GReaderFilterWflscer.PouzePlatne, FilterPouzePlatne),
+				new GFilter<GReaderFilterWflscer, GString>(GReaderFilterWflscer.ixs_cer, FilterIxsCer),
+				new GFilter<GReaderFilterWflscer, GInt16>(GReaderFilterWflscer.priz_int, FilterPrizInt),
+				new GFilter<GReaderFilterWflscer, GInt16>(GReaderFilterWflscer.aktivita, FilterAktivita),
+				new GFilter<GReaderFilterWflscer, GBoolean>(GReaderFilterWflscer.pouze_platne, FilterPouzePlatne),
 			};
 		}
 		#endregion
@@ -657,7 +657,7 @@ namespace Telvovio.Adm.Client
 			}
 			if (DataValid && ixs_cer.Equals(Data.ixs_cer))
 				return true;
-			var data = ReadDbDataFiltered(new GFilter<GReaderFilterWflscer>(GReaderFilterWflscer.IxsCer, ixs_cer));
+			var data = ReadDbDataFiltered(new GFilter<GReaderFilterWflscer>(GReaderFilterWflscer.ixs_cer, ixs_cer));
 			return SetValidData(data.FirstOrDefault());
 		}
 

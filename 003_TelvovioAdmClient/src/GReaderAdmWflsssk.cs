@@ -145,8 +145,8 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterAdmWflsssk>[] 
                        {
-                           new GFilter<GReaderFilterAdmWflsssk, GString>(GReaderFilterAdmWflsssk.IxsSlo, FilterIxsSlo) ,
-                           new GFilter<GReaderFilterAdmWflsssk, GInt16>(GReaderFilterAdmWflsssk.Aktivita, FilterAktivita)
+                           new GFilter<GReaderFilterAdmWflsssk, GString>(GReaderFilterAdmWflsssk.ixs_slo, FilterIxsSlo) ,
+                           new GFilter<GReaderFilterAdmWflsssk, GInt16>(GReaderFilterAdmWflsssk.aktivita, FilterAktivita)
                        };
 		}
 
@@ -269,7 +269,7 @@ namespace Telvovio.Adm.Client
             }
             if (DataValid && ixs_slo.Equals(Data.ixs_slo))
                 return true;
-            return SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflsssk>(GReaderFilterAdmWflsssk.IxsSlo, ixs_slo)).FirstOrDefault());
+            return SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterAdmWflsssk>(GReaderFilterAdmWflsssk.ixs_slo, ixs_slo)).FirstOrDefault());
         }
 
         public override void SetValidDataFromKeys(string[] keys)

@@ -120,7 +120,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<FilterGEkocref>[] GetFilters()
 		{
 			return new GFilter<FilterGEkocref>[] { 
-				new GFilter<FilterGEkocref, GInt16>(FilterGEkocref.RezimFin, FilterRezimFin)
+				new GFilter<FilterGEkocref, GInt16>(FilterGEkocref.rezim_fin, FilterRezimFin)
 			};
 		}
         
@@ -242,7 +242,7 @@ namespace Telvovio.Adm.Client
 				return true;
 
 			var readData = ReadDbDataFiltered(
-				new GFilter<FilterGEkocref>(FilterGEkocref.RezimFin, rezim_fin)
+				new GFilter<FilterGEkocref>(FilterGEkocref.rezim_fin, rezim_fin)
 			);
 			
 			return SetValidData(readData.FirstOrDefault());

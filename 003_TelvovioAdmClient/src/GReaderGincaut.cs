@@ -72,7 +72,7 @@ namespace Telvovio.Adm.Client
     protected virtual GFilter<GFilterReaderGincaut>[] GetFilters()
     {
       return new GFilter<GFilterReaderGincaut>[] {
-                new GFilter<GFilterReaderGincaut, GInt16>(GFilterReaderGincaut.TypAute, FilterTypAute)
+                new GFilter<GFilterReaderGincaut, GInt16>(GFilterReaderGincaut.typ_aute, FilterTypAute)
                 };
     }
 
@@ -155,7 +155,7 @@ namespace Telvovio.Adm.Client
       if (DataValid && typ_aute.Equals(Data.typ_aute)) return true;
 
       var res = ReadDbDataFiltered(
-        new GFilter<GFilterReaderGincaut>(GFilterReaderGincaut.TypAute, (GBaseFilter<IGDbType>)typ_aute));
+        new GFilter<GFilterReaderGincaut>(GFilterReaderGincaut.typ_aute, (GBaseFilter<IGDbType>)typ_aute));
 
       return SetValidData(res.FirstOrDefault());
     }

@@ -149,8 +149,8 @@ namespace Telvovio.Adm.Client
     {
       return new GFilter<GFilterReaderGinccfg>[]
       {
-        new GFilter<GFilterReaderGinccfg, GInt16>(GFilterReaderGinccfg.UrovenCfg, this.FilterUrovenCfg),
-        new GFilter<GFilterReaderGinccfg, GBoolean>(GFilterReaderGinccfg.PouzePlatne, this.FilterPouzePlatne)
+        new GFilter<GFilterReaderGinccfg, GInt16>(GFilterReaderGinccfg.uroven_cfg, this.FilterUrovenCfg),
+        new GFilter<GFilterReaderGinccfg, GBoolean>(GFilterReaderGinccfg.pouze_platne, this.FilterPouzePlatne)
       };
     }
 
@@ -292,7 +292,7 @@ namespace Telvovio.Adm.Client
       if (DataValid && uroven_cfg.Equals(Data.uroven_cfg))
         return true;
 
-      IEnumerable<GGinccfgDto> data = ReadDbDataFiltered(new GFilter<GFilterReaderGinccfg>(GFilterReaderGinccfg.UrovenCfg, uroven_cfg));
+      IEnumerable<GGinccfgDto> data = ReadDbDataFiltered(new GFilter<GFilterReaderGinccfg>(GFilterReaderGinccfg.uroven_cfg, uroven_cfg));
       return SetValidData(data.FirstOrDefault());
     }
 

@@ -130,7 +130,7 @@ namespace Telvovio.Adm.Client
     {
       return new GFilter<GFilterReaderGincdat>[]
       {
-        new GFilter<GFilterReaderGincdat, GInt16>(GFilterReaderGincdat.DatTyp, this.FilterDatTyp)
+        new GFilter<GFilterReaderGincdat, GInt16>(GFilterReaderGincdat.dat_typ, this.FilterDatTyp)
       };
     }
 
@@ -272,7 +272,7 @@ namespace Telvovio.Adm.Client
       if (DataValid && dat_typ.Equals(Data.dat_typ))
         return true;
 
-      IEnumerable<GGincdatDto> data = ReadDbDataFiltered(new GFilter<GFilterReaderGincdat>(GFilterReaderGincdat.DatTyp, dat_typ));
+      IEnumerable<GGincdatDto> data = ReadDbDataFiltered(new GFilter<GFilterReaderGincdat>(GFilterReaderGincdat.dat_typ, dat_typ));
       return SetValidData(data.FirstOrDefault());
     }
 

@@ -72,7 +72,7 @@ namespace Telvovio.Adm.Client
     protected virtual GFilter<GFilterReaderGincevn>[] GetFilters()
     {
       return new GFilter<GFilterReaderGincevn>[] {
-                new GFilter<GFilterReaderGincevn, GInt16>(GFilterReaderGincevn.KtgEvn, FilterKtgEvn)
+                new GFilter<GFilterReaderGincevn, GInt16>(GFilterReaderGincevn.ktg_evn, FilterKtgEvn)
                 };
     }
 
@@ -155,7 +155,7 @@ namespace Telvovio.Adm.Client
       if (DataValid && ktg_evn.Equals(Data.ktg_evn)) return true;
 
       var res = ReadDbDataFiltered(
-        new GFilter<GFilterReaderGincevn>(GFilterReaderGincevn.KtgEvn, (GBaseFilter<IGDbType>)ktg_evn));
+        new GFilter<GFilterReaderGincevn>(GFilterReaderGincevn.ktg_evn, (GBaseFilter<IGDbType>)ktg_evn));
 
       return SetValidData(res.FirstOrDefault());
     }

@@ -108,9 +108,9 @@ namespace Telvovio.Adm.Client
     protected virtual GFilter<GFilterReaderGinchop>[] GetFilters()
     {
       return new GFilter<GFilterReaderGinchop>[] {
-                new GFilter<GFilterReaderGinchop, GString>(GFilterReaderGinchop.Param, FilterParam),
-                new GFilter<GFilterReaderGinchop, GString>(GFilterReaderGinchop.Config, FilterConfig),
-                new GFilter<GFilterReaderGinchop, GInt16>(GFilterReaderGinchop.Aktivita, FilterAktivita)
+                new GFilter<GFilterReaderGinchop, GString>(GFilterReaderGinchop.param, FilterParam),
+                new GFilter<GFilterReaderGinchop, GString>(GFilterReaderGinchop.config, FilterConfig),
+                new GFilter<GFilterReaderGinchop, GInt16>(GFilterReaderGinchop.aktivita, FilterAktivita)
                 };
     }
 
@@ -209,8 +209,8 @@ namespace Telvovio.Adm.Client
       if (DataValid && param.Equals(Data.param) && config.Equals(Data.config)) return true;
 
       var res = ReadDbDataFiltered(
-        new GFilter<GFilterReaderGinchop>(GFilterReaderGinchop.Param, (GBaseFilter<IGDbType>)param),
-        new GFilter<GFilterReaderGinchop>(GFilterReaderGinchop.Config, (GBaseFilter<IGDbType>)config));
+        new GFilter<GFilterReaderGinchop>(GFilterReaderGinchop.param, (GBaseFilter<IGDbType>)param),
+        new GFilter<GFilterReaderGinchop>(GFilterReaderGinchop.config, (GBaseFilter<IGDbType>)config));
 
       return SetValidData(res.FirstOrDefault());
     }

@@ -130,7 +130,7 @@ namespace Telvovio.Adm.Client
     {
       return new GFilter<GFilterReaderGincmbx>[]
       {
-        new GFilter<GFilterReaderGincmbx, GInt16>(GFilterReaderGincmbx.TypMbx, this.FilterTypMbx)
+        new GFilter<GFilterReaderGincmbx, GInt16>(GFilterReaderGincmbx.typ_mbx, this.FilterTypMbx)
       };
     }
 
@@ -272,7 +272,7 @@ namespace Telvovio.Adm.Client
       if (DataValid && typ_mbx.Equals(Data.typ_mbx))
         return true;
 
-      IEnumerable<GGincmbxDto> data = ReadDbDataFiltered(new GFilter<GFilterReaderGincmbx>(GFilterReaderGincmbx.TypMbx, typ_mbx));
+      IEnumerable<GGincmbxDto> data = ReadDbDataFiltered(new GFilter<GFilterReaderGincmbx>(GFilterReaderGincmbx.typ_mbx, typ_mbx));
       return SetValidData(data.FirstOrDefault());
     }
 

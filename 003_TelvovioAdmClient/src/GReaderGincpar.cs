@@ -340,13 +340,13 @@ public class GReaderGincpar
     {
     return new GFilter_GFilterReaderGincpar_GBaseFilter1[]
       {
-      new GFilter<GFilterReaderGincpar, GString>(GFilterReaderGincpar.FilterParam,
+      new GFilter<GFilterReaderGincpar, GString>(GFilterReaderGincpar.param,
           FilterParam),
-      new GFilter<GFilterReaderGincpar, GInt16>(GFilterReaderGincpar.FilterAktivita,
+      new GFilter<GFilterReaderGincpar, GInt16>(GFilterReaderGincpar.aktivita,
           FilterAktivita),
-      new GFilter<GFilterReaderGincpar, GInt16>(GFilterReaderGincpar.FilterUrovenCfg,
+      new GFilter<GFilterReaderGincpar, GInt16>(GFilterReaderGincpar.uroven_cfg,
           FilterUrovenCfg),
-      new GFilter<GFilterReaderGincpar, GString>(GFilterReaderGincpar.FilterFaze,
+      new GFilter<GFilterReaderGincpar, GString>(GFilterReaderGincpar.faze,
           FilterFaze),
       };
     }
@@ -493,7 +493,7 @@ public class GReaderGincpar
     if (DataValid && param.Equals(Data.param))
       return true;
     GReaderGincpar reader = this;
-    IEnumerable<GReaderGincparDto> dtos = reader.ReadDbDataFiltered(new GFilter_GFilterReaderGincpar_GBaseFilter1(GFilterReaderGincpar.FilterParam, param));
+    IEnumerable<GReaderGincparDto> dtos = reader.ReadDbDataFiltered(new GFilter_GFilterReaderGincpar_GBaseFilter1(GFilterReaderGincpar.param, param));
     return base.SetValidData(dtos.FirstOrDefault());
     }
 

@@ -157,7 +157,7 @@ public class GReaderGincsve
     {
     return new GFilter_GFilterGincsve_GBaseFilter1[]
       {
-      new GFilter<GFilterGincsve, GInt16>(GFilterGincsve.FilterSvetadil,
+      new GFilter<GFilterGincsve, GInt16>(GFilterGincsve.svetadil,
           FilterSvetadil),
       };
     }
@@ -295,7 +295,7 @@ public class GReaderGincsve
     if (DataValid && svetadil.Equals(Data.svetadil))
       return true;
     GReaderGincsve reader = this;
-    IEnumerable<GGincsveDto> dtos = reader.ReadDbDataFiltered(new GFilter_GFilterGincsve_GBaseFilter1(GFilterGincsve.FilterSvetadil, svetadil));
+    IEnumerable<GGincsveDto> dtos = reader.ReadDbDataFiltered(new GFilter_GFilterGincsve_GBaseFilter1(GFilterGincsve.svetadil, svetadil));
     return base.SetValidData(dtos.FirstOrDefault());
     }
 

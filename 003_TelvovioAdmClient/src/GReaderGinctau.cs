@@ -247,7 +247,7 @@ namespace Telvovio.Adm.Client
             
             if(DataValid && typ_aut.Equals(Data.typ_aut))return true;
             
-            var lst = ReadDbDataFiltered(new GFilter<GFilterReaderGinctau>(GFilterReaderGinctau.Ginctau_TypAut, typ_aut));
+            var lst = ReadDbDataFiltered(new GFilter<GFilterReaderGinctau>(GFilterReaderGinctau.typ_aut, typ_aut));
             return SetValidData(lst.FirstOrDefault());
         }
 

@@ -247,7 +247,7 @@ namespace Telvovio.Adm.Client
             
             if(DataValid && typ_vla.Equals(Data.typ_vla))return true;
             
-            var lst = ReadDbDataFiltered(new GFilter<GFilterReaderGinctvp>(GFilterReaderGinctvp.Ginctvp_TypVla, typ_vla));
+            var lst = ReadDbDataFiltered(new GFilter<GFilterReaderGinctvp>(GFilterReaderGinctvp.typ_vla, typ_vla));
             return SetValidData(lst.FirstOrDefault());
         }
 

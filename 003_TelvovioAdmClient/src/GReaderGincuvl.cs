@@ -157,7 +157,7 @@ public class GReaderGincuvl
     {
     return new GFilter_GFilterReaderGincuvl_GBaseFilter1[]
       {
-      new GFilter<GFilterReaderGincuvl, GInt16>(GFilterReaderGincuvl.FilterUrovenVla,
+      new GFilter<GFilterReaderGincuvl, GInt16>(GFilterReaderGincuvl.uroven_vla,
           FilterUrovenVla),
       };
     }
@@ -295,7 +295,7 @@ public class GReaderGincuvl
     if (DataValid && uroven_vla.Equals(Data.uroven_vla))
       return true;
     GReaderGincuvl reader = this;
-    IEnumerable<GReaderGincuvlDto> dtos = reader.ReadDbDataFiltered(new GFilter_GFilterReaderGincuvl_GBaseFilter1(GFilterReaderGincuvl.FilterUrovenVla, uroven_vla));
+    IEnumerable<GReaderGincuvlDto> dtos = reader.ReadDbDataFiltered(new GFilter_GFilterReaderGincuvl_GBaseFilter1(GFilterReaderGincuvl.uroven_vla, uroven_vla));
     return base.SetValidData(dtos.FirstOrDefault());
     }
 

@@ -267,7 +267,7 @@ namespace Telvovio.Adm.Client
             
             if(DataValid && ixs_ins.Equals(Data.ixs_ins))return true;
             
-            var lst = ReadDbDataFiltered(new GFilter<GFilterReaderGinsins>(GFilterReaderGinsins.Ginsins_IxsIns, ixs_ins));
+            var lst = ReadDbDataFiltered(new GFilter<GFilterReaderGinsins>(GFilterReaderGinsins.ixs_ins, ixs_ins));
             return SetValidData(lst.FirstOrDefault());
         }
 

@@ -152,8 +152,8 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<GReaderFilterGinsmbx>[] GetFilters()
         {
             return new GFilter<GReaderFilterGinsmbx>[] {
-                new GFilter<GReaderFilterGinsmbx, GString>(GReaderFilterGinsmbx.Mailbox, FilterMailbox),
-                new GFilter<GReaderFilterGinsmbx, GInt16>(GReaderFilterGinsmbx.TypMbx, FilterTypMbx),
+                new GFilter<GReaderFilterGinsmbx, GString>(GReaderFilterGinsmbx.mailbox, FilterMailbox),
+                new GFilter<GReaderFilterGinsmbx, GInt16>(GReaderFilterGinsmbx.typ_mbx, FilterTypMbx),
             };
         }
 
@@ -265,7 +265,7 @@ namespace Telvovio.Adm.Client
             }
 
             return base.SetValidData(ReadDbDataFiltered
-                (new GFilter<GReaderFilterGinsmbx>(GReaderFilterGinsmbx.Mailbox, mailbox)).FirstOrDefault());
+                (new GFilter<GReaderFilterGinsmbx>(GReaderFilterGinsmbx.mailbox, mailbox)).FirstOrDefault());
         }
 
         public override void SetValidDataFromKeys(string[] keys)

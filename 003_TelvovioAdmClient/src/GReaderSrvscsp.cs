@@ -71,8 +71,8 @@ public class GReaderSrvscsp : GDataReader, ELDENIAClientGenerator482 {
 
 	protected virtual GFilter<FilterGSrvscsp>[] GetFilters() {
 		return new GFilter<FilterGSrvscsp>[] {
-			new GFilter<FilterGSrvscsp, GString>(FilterGSrvscsp.IxsCsp, FilterIxsCsp),
-			new GFilter<FilterGSrvscsp, GInt16>(FilterGSrvscsp.Aktivita, FilterAktivita),
+			new GFilter<FilterGSrvscsp, GString>(FilterGSrvscsp.ixs_csp, FilterIxsCsp),
+			new GFilter<FilterGSrvscsp, GInt16>(FilterGSrvscsp.aktivita, FilterAktivita),
 		};
 	}
 
@@ -146,7 +146,7 @@ public class GReaderSrvscsp : GDataReader, ELDENIAClientGenerator482 {
 		if (DataValid && ixs_csp.Equals(Data.ixs_csp))
 			return true;
 
-		var c = ReadDbDataFiltered(new GFilter<FilterGSrvscsp>(FilterGSrvscsp.IxsCsp, ixs_csp));
+		var c = ReadDbDataFiltered(new GFilter<FilterGSrvscsp>(FilterGSrvscsp.ixs_csp, ixs_csp));
 		return base.SetValidData(c.FirstOrDefault());
 	}
     #endregion

@@ -77,7 +77,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<FilterSslcpdc>[]
 			{
-				new GFilter<FilterSslcpdc, GInt16>(FilterSslcpdc.PrizDenCj, FilterPrizDenCj),
+				new GFilter<FilterSslcpdc, GInt16>(FilterSslcpdc.priz_den_cj, FilterPrizDenCj),
 			};
 		}
 
@@ -164,7 +164,7 @@ namespace Telvovio.Adm.Client
 				return true;
 
 			var res = ReadDbDataFiltered(
-				new GFilter<FilterSslcpdc>(FilterSslcpdc.PrizDenCj, priz_den_cj)
+				new GFilter<FilterSslcpdc>(FilterSslcpdc.priz_den_cj, priz_den_cj)
 			);
 
 			return base.SetValidData(res.FirstOrDefault());

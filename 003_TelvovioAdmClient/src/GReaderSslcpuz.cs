@@ -77,7 +77,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<FilterSslcpuz>[]
 			{
-				new GFilter<FilterSslcpuz, GInt16>(FilterSslcpuz.PrizUzav, FilterPrizUzav),
+				new GFilter<FilterSslcpuz, GInt16>(FilterSslcpuz.priz_uzav, FilterPrizUzav),
 			};
 		}
 
@@ -164,7 +164,7 @@ namespace Telvovio.Adm.Client
 				return true;
 
 			var res = ReadDbDataFiltered(
-				new GFilter<FilterSslcpuz>(FilterSslcpuz.PrizUzav, priz_uzav)
+				new GFilter<FilterSslcpuz>(FilterSslcpuz.priz_uzav, priz_uzav)
 			);
 
 			return base.SetValidData(res.FirstOrDefault());

@@ -77,7 +77,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<FilterSslctyd>[]
 			{
-				new GFilter<FilterSslctyd, GInt16>(FilterSslctyd.TypDen, FilterTypDen),
+				new GFilter<FilterSslctyd, GInt16>(FilterSslctyd.typ_den, FilterTypDen),
 			};
 		}
 
@@ -164,7 +164,7 @@ namespace Telvovio.Adm.Client
 				return true;
 
 			var res = ReadDbDataFiltered(
-				new GFilter<FilterSslctyd>(FilterSslctyd.TypDen, typ_den)
+				new GFilter<FilterSslctyd>(FilterSslctyd.typ_den, typ_den)
 			);
 
 			return base.SetValidData(res.FirstOrDefault());

@@ -118,10 +118,10 @@ namespace Telvovio.Adm.Client
     {
       return new GFilter<GReaderFilterAdmSslsspz>[]
       {
-        new GFilter<GReaderFilterAdmSslsspz, GString>(GReaderFilterAdmSslsspz.FilterSpisPl, FilterSpisPl),
-        new GFilter<GReaderFilterAdmSslsspz, GString>(GReaderFilterAdmSslsspz.FilterSpisZnak, FilterSpisZnak),
-        new GFilter<GReaderFilterAdmSslsspz, GInt16>(GReaderFilterAdmSslsspz.FilterAktivita, FilterAktivita),
-        new GFilter<GReaderFilterAdmSslsspz, GBoolean>(GReaderFilterAdmSslsspz.FilterComputeNextChildSpisZnak, FilterComputeNextChildSpisZnak)
+        new GFilter<GReaderFilterAdmSslsspz, GString>(GReaderFilterAdmSslsspz.spis_pl, FilterSpisPl),
+        new GFilter<GReaderFilterAdmSslsspz, GString>(GReaderFilterAdmSslsspz.spis_znak, FilterSpisZnak),
+        new GFilter<GReaderFilterAdmSslsspz, GInt16>(GReaderFilterAdmSslsspz.aktivita, FilterAktivita),
+        new GFilter<GReaderFilterAdmSslsspz, GBoolean>(GReaderFilterAdmSslsspz.ComputeNextChildSpisZnak, FilterComputeNextChildSpisZnak)
       };
     }
 
@@ -229,8 +229,8 @@ namespace Telvovio.Adm.Client
         return true;
 
       var iEnumerator = ReadDbDataFiltered(
-        new GFilter<GReaderFilterAdmSslsspz>(GReaderFilterAdmSslsspz.FilterSpisPl, spis_pl),
-        new GFilter<GReaderFilterAdmSslsspz>(GReaderFilterAdmSslsspz.FilterSpisZnak, spis_znak)
+        new GFilter<GReaderFilterAdmSslsspz>(GReaderFilterAdmSslsspz.spis_pl, spis_pl),
+        new GFilter<GReaderFilterAdmSslsspz>(GReaderFilterAdmSslsspz.spis_znak, spis_znak)
       );
 
       var dto = iEnumerator.FirstOrDefault();

@@ -103,7 +103,7 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterWflcpdo>[]
 			{
-				new GFilter<GReaderFilterWflcpdo, GInt16>(GReaderFilterWflcpdo.PrizDoruc, FilterPrizDoruc),
+				new GFilter<GReaderFilterWflcpdo, GInt16>(GReaderFilterWflcpdo.priz_doruc, FilterPrizDoruc),
 			};
 		}
 
@@ -234,7 +234,7 @@ namespace Telvovio.Adm.Client
 			{
 				return true;
 			}
-			var qData = ReadDbDataFiltered(new GFilter<GReaderFilterWflcpdo>(GReaderFilterWflcpdo.PrizDoruc, priz_doruc));
+			var qData = ReadDbDataFiltered(new GFilter<GReaderFilterWflcpdo>(GReaderFilterWflcpdo.priz_doruc, priz_doruc));
 			return base.SetValidData((IGDto)qData.FirstOrDefault());
 		}
 

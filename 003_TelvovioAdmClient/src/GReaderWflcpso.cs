@@ -139,11 +139,11 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterWflcpso>[]
 			{
-				new GFilter<GReaderFilterWflcpso, GInt16>(GReaderFilterWflcpso.PrizPozSkar, FilterPrizPozSkar),
-				new GFilter<GReaderFilterWflcpso, GString>(GReaderFilterWflcpso.PrizPozSkarTxt, FilterPrizPozSkarTxt),
-				new GFilter<GReaderFilterWflcpso, GInt16>(GReaderFilterWflcpso.KV, FilterKV),
-				new GFilter<GReaderFilterWflcpso, GString>(GReaderFilterWflcpso.KS, FilterKS),
-				new GFilter<GReaderFilterWflcpso, GInt32>(GReaderFilterWflcpso.PrizPozSkarRsx, FilterPrizPozSkarRsx),
+				new GFilter<GReaderFilterWflcpso, GInt16>(GReaderFilterWflcpso.priz_poz_skar, FilterPrizPozSkar),
+				new GFilter<GReaderFilterWflcpso, GString>(GReaderFilterWflcpso.priz_poz_skar_txt, FilterPrizPozSkarTxt),
+				new GFilter<GReaderFilterWflcpso, GInt16>(GReaderFilterWflcpso.k_v, FilterKV),
+				new GFilter<GReaderFilterWflcpso, GString>(GReaderFilterWflcpso.k_s, FilterKS),
+				new GFilter<GReaderFilterWflcpso, GInt32>(GReaderFilterWflcpso.priz_poz_skar_rsx, FilterPrizPozSkarRsx),
 			};
 		}
 
@@ -272,7 +272,7 @@ namespace Telvovio.Adm.Client
 			{
 				return true;
 			}
-			var qData = ReadDbDataFiltered(new GFilter<GReaderFilterWflcpso>(GReaderFilterWflcpso.PrizPozSkar, priz_poz_skar));
+			var qData = ReadDbDataFiltered(new GFilter<GReaderFilterWflcpso>(GReaderFilterWflcpso.priz_poz_skar, priz_poz_skar));
 			return base.SetValidData((IGDto)qData.FirstOrDefault());
 		}
 

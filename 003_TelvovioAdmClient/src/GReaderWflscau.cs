@@ -213,11 +213,11 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GReaderFilterWflscau>[] GetFilters()
 		{
 			return new GFilter<GReaderFilterWflscau>[] {
-				new GFilter<GReaderFilterWflscau, GString>(GReaderFilterWflscau.IXS_CAU, FilterIxsCau),
-				new GFilter<GReaderFilterWflscau, GString>(GReaderFilterWflscau.JMENO, FilterJmeno),
-				new GFilter<GReaderFilterWflscau, GString>(GReaderFilterWflscau.ID_CERT, FilterIdCert),
-				new GFilter<GReaderFilterWflscau, GString>(GReaderFilterWflscau.OTISK, FilterOtisk),
-				new GFilter<GReaderFilterWflscau, GInt16>(GReaderFilterWflscau.AKTIVITA, FilterAktivita)};
+				new GFilter<GReaderFilterWflscau, GString>(GReaderFilterWflscau.ixs_cau, FilterIxsCau),
+				new GFilter<GReaderFilterWflscau, GString>(GReaderFilterWflscau.jmeno, FilterJmeno),
+				new GFilter<GReaderFilterWflscau, GString>(GReaderFilterWflscau.id_cert, FilterIdCert),
+				new GFilter<GReaderFilterWflscau, GString>(GReaderFilterWflscau.otisk, FilterOtisk),
+				new GFilter<GReaderFilterWflscau, GInt16>(GReaderFilterWflscau.aktivita, FilterAktivita)};
 		}
 
 		public override IGAppLogicDataRequest CreateRequest()
@@ -339,7 +339,7 @@ namespace Telvovio.Adm.Client
 
 			// Looks up by key alone, ignoring the filter properties; only the first matching row
 			// is used.
-			return base.SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterWflscau>(GReaderFilterWflscau.IXS_CAU, (GBaseFilter<IGDbType>)ixs_cau)).FirstOrDefault());
+			return base.SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterWflscau>(GReaderFilterWflscau.ixs_cau, (GBaseFilter<IGDbType>)ixs_cau)).FirstOrDefault());
 		}
 
 		

@@ -136,7 +136,7 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<GReaderFilterWflsksl>[] GetFilters()
 		{
 			return new GFilter<GReaderFilterWflsksl>[] {
-				new GFilter<GReaderFilterWflsksl, GString>(GReaderFilterWflsksl.KOMB_SLUZEB, FilterKombSluzeb)};
+				new GFilter<GReaderFilterWflsksl, GString>(GReaderFilterWflsksl.komb_sluzeb, FilterKombSluzeb)};
 		}
 
 		public override IGAppLogicDataRequest CreateRequest()
@@ -249,7 +249,7 @@ namespace Telvovio.Adm.Client
 				return true;
 
 			// Queries by key only; when several rows match, the first one is used.
-			return base.SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterWflsksl>(GReaderFilterWflsksl.KOMB_SLUZEB, (GBaseFilter<IGDbType>)komb_sluzeb)).FirstOrDefault());
+			return base.SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterWflsksl>(GReaderFilterWflsksl.komb_sluzeb, (GBaseFilter<IGDbType>)komb_sluzeb)).FirstOrDefault());
 		}
 
 		

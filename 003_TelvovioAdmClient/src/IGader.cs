@@ -91,7 +91,7 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<FilterGAdeSrvctsp>[] GetFilters()
         {
             return new GFilter<FilterGAdeSrvctsp>[] {
-                new GFilter<FilterGAdeSrvctsp,GInt16>(FilterGAdeSrvctsp.TypSpec, FilterTypSpec)
+                new GFilter<FilterGAdeSrvctsp,GInt16>(FilterGAdeSrvctsp.typ_spec, FilterTypSpec)
             };
         }
 
@@ -184,7 +184,7 @@ namespace Telvovio.Adm.Client
             if( DataValid && typ_spec.Equals( Data.typ_spec ) )
                 return true;
 
-            var result = ReadDbDataFiltered(new GFilter<FilterGAdeSrvctsp>(FilterGAdeSrvctsp.TypSpec, typ_spec));
+            var result = ReadDbDataFiltered(new GFilter<FilterGAdeSrvctsp>(FilterGAdeSrvctsp.typ_spec, typ_spec));
             return base.SetValidData(result.FirstOrDefault());
         }
 
@@ -353,12 +353,12 @@ namespace Telvovio.Adm.Client
         protected virtual GFilter<FilterGAdeSrvsobl>[] GetFilters()
         {
             return new GFilter<FilterGAdeSrvsobl>[] {
-                new GFilter<FilterGAdeSrvsobl,GString>(FilterGAdeSrvsobl.Ico, FilterIco),
-                new GFilter<FilterGAdeSrvsobl,GInt16>(FilterGAdeSrvsobl.Rok, FilterRok),
-                new GFilter<FilterGAdeSrvsobl,GString>(FilterGAdeSrvsobl.IdTzd, FilterIdTzd),
-                new GFilter<FilterGAdeSrvsobl,GString>(FilterGAdeSrvsobl.IdVyb, FilterIdVyb),
-                new GFilter<FilterGAdeSrvsobl,GString>(FilterGAdeSrvsobl.IdEds, FilterIdEds),
-                new GFilter<FilterGAdeSrvsobl,GInt16>(FilterGAdeSrvsobl.Aktivita, FilterAktivita)
+                new GFilter<FilterGAdeSrvsobl,GString>(FilterGAdeSrvsobl.ico, FilterIco),
+                new GFilter<FilterGAdeSrvsobl,GInt16>(FilterGAdeSrvsobl.rok, FilterRok),
+                new GFilter<FilterGAdeSrvsobl,GString>(FilterGAdeSrvsobl.id_tzd, FilterIdTzd),
+                new GFilter<FilterGAdeSrvsobl,GString>(FilterGAdeSrvsobl.id_vyb, FilterIdVyb),
+                new GFilter<FilterGAdeSrvsobl,GString>(FilterGAdeSrvsobl.id_eds, FilterIdEds),
+                new GFilter<FilterGAdeSrvsobl,GInt16>(FilterGAdeSrvsobl.aktivita, FilterAktivita)
             };
         }
 
@@ -501,11 +501,11 @@ namespace Telvovio.Adm.Client
             if( DataValid && ico.Equals( Data.ico ) && rok.Equals( Data.rok ) && id_tzd.Equals( Data.id_tzd ) && id_vyb.Equals( Data.id_vyb ) && id_eds.Equals( Data.id_eds ) )
                 return true;
 
-            var result = ReadDbDataFiltered(new GFilter<FilterGAdeSrvsobl>(FilterGAdeSrvsobl.Ico, ico),
-                                            new GFilter<FilterGAdeSrvsobl>(FilterGAdeSrvsobl.Rok, rok),
-                                            new GFilter<FilterGAdeSrvsobl>(FilterGAdeSrvsobl.IdTzd, id_tzd),
-                                            new GFilter<FilterGAdeSrvsobl>(FilterGAdeSrvsobl.IdVyb, id_vyb),
-                                            new GFilter<FilterGAdeSrvsobl>(FilterGAdeSrvsobl.IdEds, id_eds));
+            var result = ReadDbDataFiltered(new GFilter<FilterGAdeSrvsobl>(FilterGAdeSrvsobl.ico, ico),
+                                            new GFilter<FilterGAdeSrvsobl>(FilterGAdeSrvsobl.rok, rok),
+                                            new GFilter<FilterGAdeSrvsobl>(FilterGAdeSrvsobl.id_tzd, id_tzd),
+                                            new GFilter<FilterGAdeSrvsobl>(FilterGAdeSrvsobl.id_vyb, id_vyb),
+                                            new GFilter<FilterGAdeSrvsobl>(FilterGAdeSrvsobl.id_eds, id_eds));
             return base.SetValidData(result.FirstOrDefault());
         }
 

@@ -68,9 +68,9 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterSslsden>[]
 			{
-				new GFilter<GReaderFilterSslsden,GString>(GReaderFilterSslsden.Sslden ,FilterSslden),
-				new GFilter<GReaderFilterSslsden,GInt16>(GReaderFilterSslsden.Aktivita ,FilterAktivita),
-				new GFilter<GReaderFilterSslsden,GString>(GReaderFilterSslsden.Nazev ,FilterNazev),
+				new GFilter<GReaderFilterSslsden,GString>(GReaderFilterSslsden.sslden ,FilterSslden),
+				new GFilter<GReaderFilterSslsden,GInt16>(GReaderFilterSslsden.aktivita ,FilterAktivita),
+				new GFilter<GReaderFilterSslsden,GString>(GReaderFilterSslsden.nazev ,FilterNazev),
 			};
 		}
 
@@ -145,7 +145,7 @@ namespace Telvovio.Adm.Client
 		{
 			if (sslden == null || sslden.IsNull) { Clear(); return false;}
 			if (DataValid && sslden.Equals(Data.sslden)) return true;
-			IEnumerable<GReaderSslsdenDto> q = ReadDbDataFiltered(new GFilter<GReaderFilterSslsden>(GReaderFilterSslsden.Sslden, sslden));
+			IEnumerable<GReaderSslsdenDto> q = ReadDbDataFiltered(new GFilter<GReaderFilterSslsden>(GReaderFilterSslsden.sslden, sslden));
 			return SetValidData(q.FirstOrDefault());
 		}
 		public override void SetValidDataFromKeys(string[] keys)
@@ -218,8 +218,8 @@ namespace Telvovio.Adm.Client
 		{
 			return new GFilter<GReaderFilterSslsspl>[]
 			{
-				new GFilter<GReaderFilterSslsspl,GString>(GReaderFilterSslsspl.SpisPl ,FilterSpisPl),
-				new GFilter<GReaderFilterSslsspl,GInt16>(GReaderFilterSslsspl.Aktivita ,FilterAktivita),
+				new GFilter<GReaderFilterSslsspl,GString>(GReaderFilterSslsspl.spis_pl ,FilterSpisPl),
+				new GFilter<GReaderFilterSslsspl,GInt16>(GReaderFilterSslsspl.aktivita ,FilterAktivita),
 			};
 		}
 
@@ -294,7 +294,7 @@ namespace Telvovio.Adm.Client
 		{
 			if (spis_pl == null || spis_pl.IsNull) { Clear(); return false;}
 			if (DataValid && spis_pl.Equals(Data.spis_pl)) return true;
-			IEnumerable<GReaderSslssplDto> q = ReadDbDataFiltered(new GFilter<GReaderFilterSslsspl>(GReaderFilterSslsspl.SpisPl, spis_pl));
+			IEnumerable<GReaderSslssplDto> q = ReadDbDataFiltered(new GFilter<GReaderFilterSslsspl>(GReaderFilterSslsspl.spis_pl, spis_pl));
 			return SetValidData(q.FirstOrDefault());
 		}
 		public override void SetValidDataFromKeys(string[] keys)
