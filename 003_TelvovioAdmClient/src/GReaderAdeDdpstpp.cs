@@ -107,7 +107,7 @@ namespace Telvovio.Adm.Client
       #region List
       protected virtual GFilter<FilterGAdeDdpstpp>[] GetFilters()
       {
-         return new[] {
+         return new GFilter<FilterGAdeDdpstpp>[] {
           new GFilter<FilterGAdeDdpstpp, GString>(FilterGAdeDdpstpp.typ_phl, FilterTypPhl),
           new GFilter<FilterGAdeDdpstpp, GInt16>(FilterGAdeDdpstpp.aktivita, FilterAktivita)				
 		   };

@@ -118,7 +118,7 @@ namespace Telvovio.Adm.Client
 
         protected virtual GFilter<FilterGAdeEkosnks>[] GetFilters()
         {
-            return new[]
+            return new GFilter<FilterGAdeEkosnks>[]
                 {
                     new GFilter<FilterGAdeEkosnks, GInt16>(FilterGAdeEkosnks.aktivita, FilterAktivita),
                     new GFilter<FilterGAdeEkosnks, GString>(FilterGAdeEkosnks.funkcniMistoUcs, FilterFunkcniMistoUcs)

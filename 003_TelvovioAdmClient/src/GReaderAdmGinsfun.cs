@@ -245,7 +245,7 @@ namespace Telvovio.Adm.Client
 		/// <returns></returns>
 		protected virtual GFilter<GReaderFilterAdmGinsfun>[] GetFilters()
 		{
-			return new [] {
+			return new GFilter<GReaderFilterAdmGinsfun>[] {
 				new GFilter<GReaderFilterAdmGinsfun,GString>(GReaderFilterAdmGinsfun.ixs_fun, FilterIxsFun),
 				new GFilter<GReaderFilterAdmGinsfun,GInt16>(GReaderFilterAdmGinsfun.aktivita, FilterAktivita),
 				new GFilter<GReaderFilterAdmGinsfun,GString>(GReaderFilterAdmGinsfun.ico, FilterIco),

@@ -458,7 +458,7 @@ namespace Telvovio.Adm.Client
 		#endregion
 		protected virtual GFilter<GReaderFilterAdmGinsref>[] GetFilters()
 		{
-			return new[]
+			return new GFilter<GReaderFilterAdmGinsref>[]
 			{
 				   new GFilter<GReaderFilterAdmGinsref, GString>(
 					GReaderFilterAdmGinsref.ixs_ref, FilterIxsRef)

@@ -164,7 +164,7 @@ namespace Telvovio.Adm.Client
 		
 		protected virtual GFilter<GReaderFilterAdmGinsvsk>[] GetFilters()
 		{
-			return new[]{
+			return new GFilter<GReaderFilterAdmGinsvsk>[]{
 					new GFilter<GReaderFilterAdmGinsvsk, GString>(GReaderFilterAdmGinsvsk.ixs_vsk, FilterIxsVsk),
 					new GFilter<GReaderFilterAdmGinsvsk, GInt16>(GReaderFilterAdmGinsvsk.aktivita, FilterAktivita),
 					new GFilter<GReaderFilterAdmGinsvsk, GInt16>(GReaderFilterAdmGinsvsk.typ, FilterTyp),

@@ -96,7 +96,7 @@ public class GReaderGincadr : GDataReader, ELDENIAClientGenerator482
 
 	protected virtual GFilter<FilterGincadr>[] GetFilters()
 	{
-		return new[]{
+		return new GFilter<FilterGincadr>[]{
 			new GFilter<FilterGincadr, GInt16>(FilterGincadr.TypAdr, FilterTypAdr),
 			new GFilter<FilterGincadr, GString>(FilterGincadr.TypAdrTxt, FilterTypAdrTxt),
 			new GFilter<FilterGincadr, GInt16>(FilterGincadr.KV, FilterKV),
@@ -281,7 +281,7 @@ public class GReaderGincpan : GDataReader, ELDENIAClientGenerator482
 
 	protected virtual GFilter<FilterGincpan>[] GetFilters()
 	{
-		return new[]{
+		return new GFilter<FilterGincpan>[]{
 			new GFilter<FilterGincpan, GInt16>(FilterGincpan.PrizAn, FilterPrizAn),
 			new GFilter<FilterGincpan, GString>(FilterGincpan.PrizAnTxt, FilterPrizAnTxt),
 			new GFilter<FilterGincpan, GString>(FilterGincpan.PrizAnC1, FilterPrizAnC1),

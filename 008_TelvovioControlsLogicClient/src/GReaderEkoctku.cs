@@ -82,7 +82,7 @@ namespace Telvovio.ControlsLogic.Client
             set { m_FilterKV = value.CheckNullFilter(); }
         }
 
-        protected virtual GFilter<Interface.FilterEkoctku>[] GetFilters() => new[] {
+        protected virtual GFilter<Interface.FilterEkoctku>[] GetFilters() => new GFilter<Interface.FilterEkoctku>[] {
             new GFilter<Interface.FilterEkoctku,GInt16>(Interface.FilterEkoctku.TypKuk      ,FilterTypKuk),
             new GFilter<Interface.FilterEkoctku,GString>(Interface.FilterEkoctku.TypKukTxt  ,FilterTypKukTxt),
             new GFilter<Interface.FilterEkoctku,GInt16>(Interface.FilterEkoctku.KV          ,FilterKV),

@@ -70,7 +70,7 @@ namespace Telvovio.ControlsLogic.Client
             set { m_FilterTypSpoTxt = value.CheckNullFilter(); }
         }
 
-        protected virtual GFilter<Interface.FilterEkoctsp>[] GetFilters() => new[] {
+        protected virtual GFilter<Interface.FilterEkoctsp>[] GetFilters() => new GFilter<Interface.FilterEkoctsp>[] {
             new GFilter<Interface.FilterEkoctsp,GInt16>(Interface.FilterEkoctsp.TypSpo       ,FilterTypSpo),
             new GFilter<Interface.FilterEkoctsp,GString>(Interface.FilterEkoctsp.TypSpoTxt   ,FilterTypSpoTxt),
          };

@@ -161,7 +161,7 @@ namespace Telvovio.ControlsLogic.Client
 		
 	#endregion
 
-	protected virtual GFilter<FilterGincmej>[] GetFilters() { return new []
+	protected virtual GFilter<FilterGincmej>[] GetFilters() { return new GFilter<FilterGincmej>[]
 	{
 		new GFilter<FilterGincmej, GString>(FilterGincmej.FilterMj, FilterMj),
 		new GFilter<FilterGincmej, GString>(FilterGincmej.FilterMjTxt, FilterMjTxt),

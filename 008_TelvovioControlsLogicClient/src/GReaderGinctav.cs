@@ -96,7 +96,7 @@ namespace Telvovio.ControlsLogic.Client
 		
 	#endregion
 
-	protected virtual GFilter<FilterGinctav>[] GetFilters() { return new []
+	protected virtual GFilter<FilterGinctav>[] GetFilters() { return new GFilter<FilterGinctav>[]
 	{
 		new GFilter<FilterGinctav, GInt16>(FilterGinctav.FilterTypAviz, FilterTypAviz),
 		new GFilter<FilterGinctav, GString>(FilterGinctav.FilterTypAvizTxt, FilterTypAvizTxt),

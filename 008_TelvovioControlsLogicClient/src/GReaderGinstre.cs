@@ -69,7 +69,7 @@ namespace Telvovio.ControlsLogic.Client
         [Filter(FilterColumn = "ico")]
         public GBaseFilter<GString> FilterIco { get => m_FilterIco; set => m_FilterIco = GAppLogicClient.CheckNullFilter(value); }
 
-        protected virtual GFilter<Interface.GReaderFilterGinstre>[] GetFilters() => new[] {
+        protected virtual GFilter<Interface.GReaderFilterGinstre>[] GetFilters() => new GFilter<Interface.GReaderFilterGinstre>[] {
             new GFilter<Interface.GReaderFilterGinstre, GString>(Interface.GReaderFilterGinstre.IxsTre, FilterIxsTre),
             new GFilter<Interface.GReaderFilterGinstre, GInt16>(Interface.GReaderFilterGinstre.Aktivita, FilterAktivita),
             new GFilter<Interface.GReaderFilterGinstre, GString>(Interface.GReaderFilterGinstre.Ico, FilterIco),

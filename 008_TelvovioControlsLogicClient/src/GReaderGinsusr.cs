@@ -191,7 +191,7 @@ namespace Telvovio.ControlsLogic.Client
         /// <summary>IČO člena</summary>
         [Filter(FilterColumn = "ico")]
         public GBaseFilter<GString> FilterIco { get => m_FilterIco; set => m_FilterIco = CheckNullFilter(value); }
-        protected virtual GFilter<FilterGinsusr>[] GetFilters() => new[] {
+        protected virtual GFilter<FilterGinsusr>[] GetFilters() => new GFilter<FilterGinsusr>[] {
           new GFilter<FilterGinsusr,GString> (FilterGinsusr.IxsUsr, FilterIxsUsr),
           new GFilter<FilterGinsusr,GString> (FilterGinsusr.Lic, FilterLic),
           new GFilter<FilterGinsusr,GInt16> (FilterGinsusr.Aktivita, FilterAktivita),

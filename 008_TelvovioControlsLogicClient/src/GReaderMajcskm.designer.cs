@@ -211,7 +211,7 @@ public class GReaderMajcskm :GDataReader, Telvovio.General.GeneratedBy.ELDENIACl
 
     protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm>[] GetFilters()
     {
-        return new[]
+        return new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm>[]
         {
         new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.Skupina_Id, FilterSkupinaId),
         new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GString>(Telvovio.ControlsLogic.Interface.FilterMajcskm.Skupina_Txt, FilterSkupinaTxt),

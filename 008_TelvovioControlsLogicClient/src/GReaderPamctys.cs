@@ -159,7 +159,7 @@ namespace Telvovio.ControlsLogic.Client
       /// </summary>
       protected virtual GFilter<Interface.FilterPamctys>[] GetFilters()
       {
-         return new[]
+         return new GFilter<Interface.FilterPamctys>[]
          {
             new GFilter<Interface.FilterPamctys, GInt16>(Interface.FilterPamctys.typ_slozky, FilterTypSlozky),
             new GFilter<Interface.FilterPamctys, GString>(Interface.FilterPamctys.typ_slozky_txt, FilterTypSlozkyTxt),

@@ -269,7 +269,7 @@ namespace Telvovio.ControlsLogic.Client
       /// </summary>
       protected virtual GFilter<Interface.FilterRcnsbla>[] GetFilters()
       {
-         return new[]
+         return new GFilter<Interface.FilterRcnsbla>[]
          {
             new GFilter<Interface.FilterRcnsbla, GString>(Interface.FilterRcnsbla.ixs_bla, FilterIxsBla),
             new GFilter<Interface.FilterRcnsbla, GString>(Interface.FilterRcnsbla.nazev, FilterNazev),

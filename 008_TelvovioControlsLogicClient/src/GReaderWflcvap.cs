@@ -102,7 +102,7 @@ namespace Telvovio.ControlsLogic.Client
 
         protected virtual GFilter<FilterWflcvap>[] GetFilters()
 	{
-		return new[]
+		return new GFilter<FilterWflcvap>[]
 	       	{
 	       		new GFilter<FilterWflcvap, GInt16>(FilterWflcvap.KtgTyp, m_FilterKtgTyp),
 		        new GFilter<FilterWflcvap, GInt16>(FilterWflcvap.VarProc, m_FilterVarProc),

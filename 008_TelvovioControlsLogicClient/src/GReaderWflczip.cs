@@ -82,7 +82,7 @@ namespace Telvovio.ControlsLogic.Client
 
         protected virtual GFilter<GReaderFilterWflczip>[] GetFilters()
 	{
-		return new[]
+		return new GFilter<GReaderFilterWflczip>[]
 	       	{
 	       		new GFilter<GReaderFilterWflczip, GInt16>(GReaderFilterWflczip.TypZip, m_FilterTypZip),
 		        new GFilter<GReaderFilterWflczip, GString>(GReaderFilterWflczip.TypZipTxt, m_FilterTypZipTxt)

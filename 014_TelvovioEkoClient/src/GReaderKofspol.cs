@@ -412,7 +412,7 @@ public class GReaderKofspol: GDataReader, ELDENIAClientGenerator482
 
     protected virtual GFilter<FilterKofspol>[] GetFilters()
     {
-        return new[] { new GFilter<FilterKofspol, GString>(FilterKofspol.kod_pol, FilterKodPol), 
+        return new GFilter<FilterKofspol>[] { new GFilter<FilterKofspol, GString>(FilterKofspol.kod_pol, FilterKodPol), 
                        new GFilter<FilterKofspol, GInt16>(FilterKofspol.typ_pol, FilterTypPol), 
                        new GFilter<FilterKofspol, GString>(FilterKofspol.nazev, FilterNazev), 
                        new GFilter<FilterKofspol, GString>(FilterKofspol.mat_cis, FilterMatCis), 
