@@ -1,0 +1,167 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Runtime.Serialization;
+using Telvovio.General;
+using Telvovio.General.GeneratedBy;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+  // Typovany DataSet ciselniku wflctdo: sloupce, typy a delky podle Dto klienta GReaderWflctdo.cs (008), shodne se SELECTem serveru (010).
+  [Serializable]
+  public class GWflctdoDataSet : GDataSet, GDataSetGenerator478
+  {
+    private SeznamDataTable tableSeznam;
+
+    public GWflctdoDataSet()
+    {
+      DataSetName = "GWflctdoDataSet";
+      Locale = new CultureInfo("en-US");
+      EnforceConstraints = false;
+      tableSeznam = new SeznamDataTable();
+      base.Tables.Add(tableSeznam);
+    }
+
+    protected GWflctdoDataSet(SerializationInfo info, StreamingContext context)
+      : base(info, context)
+    {
+      tableSeznam = (SeznamDataTable)base.Tables["Seznam"];
+    }
+
+    public SeznamDataTable Seznam
+    {
+      get { return tableSeznam; }
+    }
+
+    [Serializable]
+    public class SeznamDataTable : DataTable, IEnumerable, GDataSetGenerator478, IEnumerable<SeznamRow>
+    {
+      private DataColumn columntyp_vyh_dor;
+      private DataColumn columntyp_vyh_dor_txt;
+      private DataColumn columnk_v;
+
+      public SeznamDataTable()
+      {
+        TableName = "Seznam";
+        BeginInit();
+        InitClass();
+        EndInit();
+      }
+
+      protected SeznamDataTable(SerializationInfo info, StreamingContext context)
+        : base(info, context)
+      {
+        InitVars();
+      }
+
+      public DataColumn typ_vyh_dorColumn { get { return columntyp_vyh_dor; } }
+      public DataColumn typ_vyh_dor_txtColumn { get { return columntyp_vyh_dor_txt; } }
+      public DataColumn k_vColumn { get { return columnk_v; } }
+
+      public int Count
+      {
+        get { return Rows.Count; }
+      }
+
+      public SeznamRow this[int index]
+      {
+        get { return Rows[index]; }
+      }
+
+      public new GDataRowCollection<SeznamRow> Rows
+      {
+        get { return new GDataRowCollection<SeznamRow>(base.Rows); }
+      }
+
+      public void AddSeznamRow(SeznamRow row)
+      {
+        base.Rows.Add(row);
+      }
+
+      public SeznamRow NewSeznamRow()
+      {
+        return (SeznamRow)NewRow();
+      }
+
+      public virtual IEnumerator<SeznamRow> GetEnumerator()
+      {
+        return Rows.GetEnumerator();
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+
+      public override DataTable Clone()
+      {
+        SeznamDataTable clone = (SeznamDataTable)base.Clone();
+        clone.InitVars();
+        return clone;
+      }
+
+      protected override DataTable CreateInstance()
+      {
+        return new SeznamDataTable();
+      }
+
+      protected override Type GetRowType()
+      {
+        return typeof(SeznamRow);
+      }
+
+      protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+      {
+        return new SeznamRow(builder);
+      }
+
+      internal void InitVars()
+      {
+        columntyp_vyh_dor = Columns["typ_vyh_dor"];
+        columntyp_vyh_dor_txt = Columns["typ_vyh_dor_txt"];
+        columnk_v = Columns["k_v"];
+      }
+
+      private void InitClass()
+      {
+        columntyp_vyh_dor = new DataColumn("typ_vyh_dor", typeof(short), null, MappingType.Element);
+        Columns.Add(columntyp_vyh_dor);
+        columntyp_vyh_dor_txt = new DataColumn("typ_vyh_dor_txt", typeof(string), null, MappingType.Element);
+        Columns.Add(columntyp_vyh_dor_txt);
+        columnk_v = new DataColumn("k_v", typeof(short), null, MappingType.Element);
+        Columns.Add(columnk_v);
+      }
+    }
+
+    public class SeznamRow : GDataRow, GDataSetGenerator478
+    {
+      private SeznamDataTable tableSeznam;
+
+      internal SeznamRow(DataRowBuilder rb)
+        : base(rb)
+      {
+        tableSeznam = (SeznamDataTable)Table;
+      }
+
+      public GInt16 typ_vyh_dor
+      {
+        get { return GInt16.Parse(base[tableSeznam.typ_vyh_dorColumn]); }
+        set { base[tableSeznam.typ_vyh_dorColumn] = value == null ? System.DBNull.Value : value.DbValue; }
+      }
+
+      public GString typ_vyh_dor_txt
+      {
+        get { return GString.Parse(base[tableSeznam.typ_vyh_dor_txtColumn], 65535, true); }
+        set { base[tableSeznam.typ_vyh_dor_txtColumn] = value == null ? System.DBNull.Value : value.DbValue; }
+      }
+
+      public GInt16 k_v
+      {
+        get { return GInt16.Parse(base[tableSeznam.k_vColumn]); }
+        set { base[tableSeznam.k_vColumn] = value == null ? System.DBNull.Value : value.DbValue; }
+      }
+    }
+  }
+}
