@@ -5,15 +5,15 @@ using System.Data;
 using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GBrowsGrid;
-using Telvovio.General.ApplicationClient.GControler;
+//using Telvovio.General.ApplicationClient.GBrowsGrid; // namespace declared by no part
+//using Telvovio.General.ApplicationClient.GControler; // namespace declared by no part
 using static Telvovio.General.ApplicationClient.GDataReader;
-using Telvovio.General.ApplicationClient.GGridReader;
-using Telvovio.General.ApplicationClient.JSTemplateHandlers;
-using Telvovio.General.ApplicationDb;
+//using Telvovio.General.ApplicationClient.GGridReader; // namespace declared by no part
+//using Telvovio.General.ApplicationClient.JSTemplateHandlers; // namespace declared by no part
+//using Telvovio.General.ApplicationDb; // namespace declared by no part
 using Telvovio.Adm.Interface;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationControlsInterface;
+//using Telvovio.General.ApplicationControlsInterface; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 
 namespace Telvovio.Adm.Client

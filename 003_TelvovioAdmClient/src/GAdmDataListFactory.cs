@@ -5,7 +5,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.Adm.Interface;
 using System.CodeDom.Compiler;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.GDataCodec;
+//using Telvovio.General.GDataCodec; // namespace declared by no part
 using Telvovio.General.Log;
 
 namespace Telvovio.Adm.Client

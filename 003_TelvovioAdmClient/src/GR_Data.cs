@@ -6,8 +6,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationCommon;
-using Telvovio.General.ApplicationCommon.Podsystem;
+//using Telvovio.General.ApplicationCommon; // namespace declared by no part
+//using Telvovio.General.ApplicationCommon.Podsystem; // namespace declared by no part
 using Telvovio.General.ApplicationCommon.Security;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;

@@ -117,7 +117,7 @@ public class GReaderAdeEkocpov : Telvovio.General.ApplicationClient.GDataReader,
     {
         return(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocpov>[]
 		    {
-            new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocpov, Telvovio.General.GInt16>(Telvovio.Adm.Interface.FilterGAdeEkocpov.PrizOsv, this.m_FilterPrizOsv),
+            new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocpov, Telvovio.General.GInt16>(Telvovio.Adm.Interface.FilterGAdeEkocpov.priz_osv, this.m_FilterPrizOsv),
             });
     }
 
@@ -237,7 +237,7 @@ public class GReaderAdeEkocpov : Telvovio.General.ApplicationClient.GDataReader,
           }
 		    }
         Telvovio.General.GBaseFilter<Telvovio.General.IGDbType> keyFilter = priz_osv;
-        return base.SetValidData(this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocpov>(Telvovio.Adm.Interface.FilterGAdeEkocpov.PrizOsv, keyFilter)).FirstOrDefault());
+        return base.SetValidData(this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocpov>(Telvovio.Adm.Interface.FilterGAdeEkocpov.priz_osv, keyFilter)).FirstOrDefault());
     }
 
 	  /// <summary>

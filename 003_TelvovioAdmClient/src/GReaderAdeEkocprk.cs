@@ -117,7 +117,7 @@ public class GReaderAdeEkocprk : Telvovio.General.ApplicationClient.GDataReader,
     {
         return(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocprk>[]
 		    {
-            new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocprk, Telvovio.General.GInt16>(Telvovio.Adm.Interface.FilterGAdeEkocprk.PrizKom, this.m_FilterPrizKom),
+            new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocprk, Telvovio.General.GInt16>(Telvovio.Adm.Interface.FilterGAdeEkocprk.priz_kom, this.m_FilterPrizKom),
             });
     }
 
@@ -237,7 +237,7 @@ public class GReaderAdeEkocprk : Telvovio.General.ApplicationClient.GDataReader,
           }
 		    }
         Telvovio.General.GBaseFilter<Telvovio.General.IGDbType> keyFilter = priz_kom;
-        return base.SetValidData(this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocprk>(Telvovio.Adm.Interface.FilterGAdeEkocprk.PrizKom, keyFilter)).FirstOrDefault());
+        return base.SetValidData(this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocprk>(Telvovio.Adm.Interface.FilterGAdeEkocprk.priz_kom, keyFilter)).FirstOrDefault());
     }
 
 	  /// <summary>

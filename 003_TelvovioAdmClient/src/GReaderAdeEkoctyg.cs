@@ -133,8 +133,8 @@ public class GReaderAdeEkoctyg : Telvovio.General.ApplicationClient.GDataReader,
     {
         return(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkoctyg>[]
 		    {
-            new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkoctyg, Telvovio.General.GInt16>(Telvovio.Adm.Interface.FilterGAdeEkoctyg.TypOse, this.m_FilterTypOse),
-            new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkoctyg, Telvovio.General.GInt16>(Telvovio.Adm.Interface.FilterGAdeEkoctyg.Aktivita, this.m_FilterAktivita),
+            new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkoctyg, Telvovio.General.GInt16>(Telvovio.Adm.Interface.FilterGAdeEkoctyg.typ_ose, this.m_FilterTypOse),
+            new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkoctyg, Telvovio.General.GInt16>(Telvovio.Adm.Interface.FilterGAdeEkoctyg.aktivita, this.m_FilterAktivita),
             });
     }
 
@@ -256,7 +256,7 @@ public class GReaderAdeEkoctyg : Telvovio.General.ApplicationClient.GDataReader,
           }
 		    }
         Telvovio.General.GBaseFilter<Telvovio.General.IGDbType> keyFilter = typ_ose;
-        return base.SetValidData(this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkoctyg>(Telvovio.Adm.Interface.FilterGAdeEkoctyg.TypOse, keyFilter)).FirstOrDefault());
+        return base.SetValidData(this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkoctyg>(Telvovio.Adm.Interface.FilterGAdeEkoctyg.typ_ose, keyFilter)).FirstOrDefault());
     }
 
 	  /// <summary>

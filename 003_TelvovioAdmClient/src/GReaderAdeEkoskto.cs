@@ -8,7 +8,7 @@ namespace Telvovio.Adm.Client
 	using static Telvovio.General.ApplicationClient.GDataReader;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.General.GeneratedBy;
-	using Telvovio.General.JSON;
+	//using Telvovio.General.JSON; // namespace declared by no part
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Collections.Generic;

@@ -100,7 +100,7 @@ namespace Telvovio.Adm.Client
 
         protected virtual GFilter<Interface.FilterGAdeSrvczdd>[] GetFilters()
         {
-            return new GFilter<Interface.FilterGAdeSrvczdd>[] { new GFilter<Interface.FilterGAdeSrvczdd, GInt16>(Interface.FilterGAdeSrvczdd.zdrojdok, FilterZdrojDok) };
+            return new GFilter<Interface.FilterGAdeSrvczdd>[] { new GFilter<Interface.FilterGAdeSrvczdd, GInt16>(Interface.FilterGAdeSrvczdd.zdroj_dok, FilterZdrojDok) };
         }
 
         #endregion
@@ -245,7 +245,7 @@ namespace Telvovio.Adm.Client
             }
             if (DataValid && zdroj_dok.Equals(Data.zdroj_dok))
                 return true;
-            var lst = ReadDbDataFiltered(new GFilter<Interface.FilterGAdeSrvczdd>(Interface.FilterGAdeSrvczdd.zdrojdok, zdroj_dok));
+            var lst = ReadDbDataFiltered(new GFilter<Interface.FilterGAdeSrvczdd>(Interface.FilterGAdeSrvczdd.zdroj_dok, zdroj_dok));
             return SetValidData(lst.FirstOrDefault());
         }
 

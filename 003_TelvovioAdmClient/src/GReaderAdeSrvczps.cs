@@ -100,7 +100,7 @@ namespace Telvovio.Adm.Client
 
         protected virtual GFilter<Interface.FilterGAdeSrvczps>[] GetFilters()
         {
-            return new GFilter<Interface.FilterGAdeSrvczps>[] { new GFilter<Interface.FilterGAdeSrvczps, GInt16>(Interface.FilterGAdeSrvczps.zpusobschv, FilterZpusobSchv) };
+            return new GFilter<Interface.FilterGAdeSrvczps>[] { new GFilter<Interface.FilterGAdeSrvczps, GInt16>(Interface.FilterGAdeSrvczps.zpusob_schv, FilterZpusobSchv) };
         }
 
         #endregion
@@ -245,7 +245,7 @@ namespace Telvovio.Adm.Client
             }
             if (DataValid && zpusob_schv.Equals(Data.zpusob_schv))
                 return true;
-            var lst = ReadDbDataFiltered(new GFilter<Interface.FilterGAdeSrvczps>(Interface.FilterGAdeSrvczps.zpusobschv, zpusob_schv));
+            var lst = ReadDbDataFiltered(new GFilter<Interface.FilterGAdeSrvczps>(Interface.FilterGAdeSrvczps.zpusob_schv, zpusob_schv));
             return SetValidData(lst.FirstOrDefault());
         }
 

@@ -118,7 +118,7 @@ namespace Telvovio.Adm.Client
 
         protected virtual GFilter<Interface.FilterGAdeSrvstzd>[] GetFilters()
         {
-            return new GFilter<Interface.FilterGAdeSrvstzd>[] { new GFilter<Interface.FilterGAdeSrvstzd, GString>(Interface.FilterGAdeSrvstzd.idtzd, FilterIdTzd), new GFilter<Interface.FilterGAdeSrvstzd, GInt16>(Interface.FilterGAdeSrvstzd.aktivita, FilterAktivita) };
+            return new GFilter<Interface.FilterGAdeSrvstzd>[] { new GFilter<Interface.FilterGAdeSrvstzd, GString>(Interface.FilterGAdeSrvstzd.id_tzd, FilterIdTzd), new GFilter<Interface.FilterGAdeSrvstzd, GInt16>(Interface.FilterGAdeSrvstzd.aktivita, FilterAktivita) };
         }
 
         #endregion
@@ -266,7 +266,7 @@ namespace Telvovio.Adm.Client
             }
             if (DataValid && id_tzd.Equals(Data.id_tzd))
                 return true;
-            var lst = ReadDbDataFiltered(new GFilter<Interface.FilterGAdeSrvstzd>(Interface.FilterGAdeSrvstzd.idtzd, id_tzd));
+            var lst = ReadDbDataFiltered(new GFilter<Interface.FilterGAdeSrvstzd>(Interface.FilterGAdeSrvstzd.id_tzd, id_tzd));
             return SetValidData(lst.FirstOrDefault());
         }
 

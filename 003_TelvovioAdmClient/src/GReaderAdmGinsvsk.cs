@@ -9,12 +9,12 @@ using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.Database;
-using Telvovio.General.Database.Extensions;
+//using Telvovio.General.Database.Extensions; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Process;
+//using Telvovio.General.Process; // namespace declared by no part
 using Telvovio.General.ApplicationClient.GTable;
-using Telvovio.General.Collection;
-using Telvovio.General.ApplicationClient.GView;
+//using Telvovio.General.Collection; // namespace declared by no part
+//using Telvovio.General.ApplicationClient.GView; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Adm.Interface;
 using Telvovio.ControlsLogic.Client;

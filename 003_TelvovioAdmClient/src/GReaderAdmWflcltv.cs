@@ -6,7 +6,7 @@ using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.FormatInfo;
+//using Telvovio.General.ApplicationClient.FormatInfo; // namespace declared by no part
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.Adm.Interface;
 
@@ -70,7 +70,7 @@ namespace Telvovio.Adm.Client
 
         protected virtual GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcltv>[] GetFilters()
         {
-            GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcltv>[] arTmp = { new GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcltv, GInt16>(Telvovio.Adm.Interface.GReaderFilterAdmWflcltv.U_TYP_LTV, FilterTypLtv) };
+            GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcltv>[] arTmp = { new GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcltv, GInt16>(Telvovio.Adm.Interface.GReaderFilterAdmWflcltv.typ_ltv, FilterTypLtv) };
             return arTmp;
         }
 
@@ -168,7 +168,7 @@ namespace Telvovio.Adm.Client
             if ((DataValid)&&(typ_ltv.Equals(Data.typ_ltv)))
                 return true;
 
-            var data = ReadDbDataFiltered( new GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcltv>(Telvovio.Adm.Interface.GReaderFilterAdmWflcltv.U_TYP_LTV, typ_ltv) );
+            var data = ReadDbDataFiltered( new GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcltv>(Telvovio.Adm.Interface.GReaderFilterAdmWflcltv.typ_ltv, typ_ltv) );
             return base.SetValidData(data.FirstOrDefault());
         }
 

@@ -6,7 +6,7 @@ using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.FormatInfo;
+//using Telvovio.General.ApplicationClient.FormatInfo; // namespace declared by no part
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.Adm.Interface;
 
@@ -84,7 +84,7 @@ namespace Telvovio.Adm.Client
 
         protected virtual GFilter<Telvovio.Adm.Interface.GFilterReaderAdmWflcozv>[] GetFilters()
         {
-            GFilter<Telvovio.Adm.Interface.GFilterReaderAdmWflcozv>[] arTmp = { new GFilter<Telvovio.Adm.Interface.GFilterReaderAdmWflcozv, GInt16>(Telvovio.Adm.Interface.GFilterReaderAdmWflcozv.UOPERACE, FilterOperace) };
+            GFilter<Telvovio.Adm.Interface.GFilterReaderAdmWflcozv>[] arTmp = { new GFilter<Telvovio.Adm.Interface.GFilterReaderAdmWflcozv, GInt16>(Telvovio.Adm.Interface.GFilterReaderAdmWflcozv.operace, FilterOperace) };
             return arTmp;
         }
 
@@ -186,7 +186,7 @@ namespace Telvovio.Adm.Client
             if ((DataValid)&&(operace.Equals(Data.operace)))
                 return true;
 
-            var data = ReadDbDataFiltered( new GFilter<Telvovio.Adm.Interface.GFilterReaderAdmWflcozv>(Telvovio.Adm.Interface.GFilterReaderAdmWflcozv.UOPERACE, operace) );
+            var data = ReadDbDataFiltered( new GFilter<Telvovio.Adm.Interface.GFilterReaderAdmWflcozv>(Telvovio.Adm.Interface.GFilterReaderAdmWflcozv.operace, operace) );
             return base.SetValidData(data.FirstOrDefault());
         }
 

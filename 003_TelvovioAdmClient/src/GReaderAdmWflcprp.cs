@@ -6,7 +6,7 @@ using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.FormatInfo;
+//using Telvovio.General.ApplicationClient.FormatInfo; // namespace declared by no part
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.Adm.Interface;
 
@@ -70,7 +70,7 @@ namespace Telvovio.Adm.Client
 
         protected virtual GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcprp>[] GetFilters()
         {
-            GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcprp>[] arTmp = { new GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcprp, GInt16>(Telvovio.Adm.Interface.GReaderFilterAdmWflcprp.UPRIZ_PODP, FilterPrizPodp) };
+            GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcprp>[] arTmp = { new GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcprp, GInt16>(Telvovio.Adm.Interface.GReaderFilterAdmWflcprp.priz_podp, FilterPrizPodp) };
             return arTmp;
         }
 
@@ -168,7 +168,7 @@ namespace Telvovio.Adm.Client
             if ((DataValid)&&(priz_podp.Equals(Data.priz_podp)))
                 return true;
 
-            var data = ReadDbDataFiltered( new GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcprp>(Telvovio.Adm.Interface.GReaderFilterAdmWflcprp.UPRIZ_PODP, priz_podp) );
+            var data = ReadDbDataFiltered( new GFilter<Telvovio.Adm.Interface.GReaderFilterAdmWflcprp>(Telvovio.Adm.Interface.GReaderFilterAdmWflcprp.priz_podp, priz_podp) );
             return base.SetValidData(data.FirstOrDefault());
         }
 

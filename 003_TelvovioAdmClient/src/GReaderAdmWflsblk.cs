@@ -6,7 +6,7 @@ using System.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.Generator;
+//using Telvovio.General.ApplicationInterface.Generator; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.Adm.Interface;

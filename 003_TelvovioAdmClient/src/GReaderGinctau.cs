@@ -108,7 +108,7 @@ namespace Telvovio.Adm.Client
         {
             return new GFilter<GFilterReaderGinctau>[]
             {
-                    new GFilter<GFilterReaderGinctau, GInt16>(Telvovio.Adm.Interface.GFilterReaderGinctau.Ginctau_TypAut, FilterTypAut)
+                    new GFilter<GFilterReaderGinctau, GInt16>(Telvovio.Adm.Interface.GFilterReaderGinctau.typ_aut, FilterTypAut)
             };
         }
 

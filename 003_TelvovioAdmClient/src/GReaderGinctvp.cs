@@ -108,7 +108,7 @@ namespace Telvovio.Adm.Client
         {
             return new GFilter<GFilterReaderGinctvp>[]
             {
-                    new GFilter<GFilterReaderGinctvp, GInt16>(Telvovio.Adm.Interface.GFilterReaderGinctvp.Ginctvp_TypVla, FilterTypVla)
+                    new GFilter<GFilterReaderGinctvp, GInt16>(Telvovio.Adm.Interface.GFilterReaderGinctvp.typ_vla, FilterTypVla)
             };
         }
 

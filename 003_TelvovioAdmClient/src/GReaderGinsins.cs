@@ -122,7 +122,7 @@ namespace Telvovio.Adm.Client
         {
             return new GFilter<GFilterReaderGinsins>[]
             {
-                    new GFilter<GFilterReaderGinsins, GString>(Telvovio.Adm.Interface.GFilterReaderGinsins.Ginsins_IxsIns, FilterIxsIns)
+                    new GFilter<GFilterReaderGinsins, GString>(Telvovio.Adm.Interface.GFilterReaderGinsins.ixs_ins, FilterIxsIns)
             };
         }
 

@@ -4,7 +4,7 @@ namespace Telvovio.Adm.Client {
     using System.Linq;
     using Telvovio.General.GeneratedBy;
     using Telvovio.General;
-    using Telvovio.General.GDao;
+    //using Telvovio.General.GDao; // namespace declared by no part
     using Telvovio.Ginis.DbModel;
     using Telvovio.General.ApplicationClient;
     using Telvovio.Adm.Interface;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data;
 using Telvovio;
 using Telvovio.General;
-using Telvovio.General.GeneratorAttributes;
+//using Telvovio.General.GeneratorAttributes; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
@@ -206,23 +206,23 @@ public class GReaderSslcpfy : GDataReader, ELDENIAClientGenerator482
     {
         return new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcpfy>[]{ 
     new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcpfy, Telvovio.General.GInt16>(
-            Telvovio.Adm.Interface.GReaderFilterSslcpfy.SslcpfyPrizFyz, 
+            Telvovio.Adm.Interface.GReaderFilterSslcpfy.priz_fyz, 
             FilterPrizFyz)
             ,
     new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcpfy, Telvovio.General.GString>(
-            Telvovio.Adm.Interface.GReaderFilterSslcpfy.SslcpfyPrizFyzTxt, 
+            Telvovio.Adm.Interface.GReaderFilterSslcpfy.priz_fyz_txt, 
             FilterPrizFyzTxt)
             ,
     new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcpfy, Telvovio.General.GInt16>(
-            Telvovio.Adm.Interface.GReaderFilterSslcpfy.SslcpfyKV, 
+            Telvovio.Adm.Interface.GReaderFilterSslcpfy.k_v, 
             FilterKV)
             ,
     new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcpfy, Telvovio.General.GString>(
-            Telvovio.Adm.Interface.GReaderFilterSslcpfy.SslcpfyKS, 
+            Telvovio.Adm.Interface.GReaderFilterSslcpfy.k_s, 
             FilterKS)
             ,
     new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcpfy, Telvovio.General.GInt32>(
-            Telvovio.Adm.Interface.GReaderFilterSslcpfy.SslcpfyPrizFyzRsx, 
+            Telvovio.Adm.Interface.GReaderFilterSslcpfy.priz_fyz_rsx, 
             FilterPrizFyzRsx)
         };
     }
@@ -356,7 +356,7 @@ public class GReaderSslcpfy : GDataReader, ELDENIAClientGenerator482
             return true;
 
         IEnumerable<Telvovio.Adm.Interface.GReaderSslcpfyDto> data = ReadDbDataFiltered(
-            new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcpfy>(Telvovio.Adm.Interface.GReaderFilterSslcpfy.SslcpfyPrizFyz, priz_fyz));
+            new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcpfy>(Telvovio.Adm.Interface.GReaderFilterSslcpfy.priz_fyz, priz_fyz));
 
         return SetValidData(data.FirstOrDefault());
     }

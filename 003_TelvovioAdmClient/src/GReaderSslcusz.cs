@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data;
 using Telvovio;
 using Telvovio.General;
-using Telvovio.General.GeneratorAttributes;
+//using Telvovio.General.GeneratorAttributes; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
@@ -206,23 +206,23 @@ public class GReaderSslcusz : GDataReader, ELDENIAClientGenerator482
     {
         return new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz>[]{ 
     new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz, Telvovio.General.GInt16>(
-            Telvovio.Adm.Interface.GReaderFilterSslcusz.SslcuszUrceniSpisZ, 
+            Telvovio.Adm.Interface.GReaderFilterSslcusz.urceni_spis_z, 
             FilterUrceniSpisZ)
             ,
     new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz, Telvovio.General.GString>(
-            Telvovio.Adm.Interface.GReaderFilterSslcusz.SslcuszUrceniSpisZTxt, 
+            Telvovio.Adm.Interface.GReaderFilterSslcusz.urceni_spis_z_txt, 
             FilterUrceniSpisZTxt)
             ,
     new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz, Telvovio.General.GInt16>(
-            Telvovio.Adm.Interface.GReaderFilterSslcusz.SslcuszKV, 
+            Telvovio.Adm.Interface.GReaderFilterSslcusz.k_v, 
             FilterKV)
             ,
     new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz, Telvovio.General.GString>(
-            Telvovio.Adm.Interface.GReaderFilterSslcusz.SslcuszKS, 
+            Telvovio.Adm.Interface.GReaderFilterSslcusz.k_s, 
             FilterKS)
             ,
     new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz, Telvovio.General.GInt32>(
-            Telvovio.Adm.Interface.GReaderFilterSslcusz.SslcuszUrceniSpisZRsx, 
+            Telvovio.Adm.Interface.GReaderFilterSslcusz.urceni_spis_z_rsx, 
             FilterUrceniSpisZRsx)
         };
     }
@@ -356,7 +356,7 @@ public class GReaderSslcusz : GDataReader, ELDENIAClientGenerator482
             return true;
 
         IEnumerable<Telvovio.Adm.Interface.GReaderSslcuszDto> data = ReadDbDataFiltered(
-            new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz>(Telvovio.Adm.Interface.GReaderFilterSslcusz.SslcuszUrceniSpisZ, urceni_spis_z));
+            new GFilter<Telvovio.Adm.Interface.GReaderFilterSslcusz>(Telvovio.Adm.Interface.GReaderFilterSslcusz.urceni_spis_z, urceni_spis_z));
 
         return SetValidData(data.FirstOrDefault());
     }

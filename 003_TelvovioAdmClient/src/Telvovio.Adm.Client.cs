@@ -96,8 +96,8 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<Telvovio.Adm.Interface.GReaderFilterGincprf>[] GetFilters()
 		{
 			return new GFilter<Telvovio.Adm.Interface.GReaderFilterGincprf>[] {
-				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincprf, GInt16>(Telvovio.Adm.Interface.GReaderFilterGincprf.PriFun, FilterPriFun),
-				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincprf, GString>(Telvovio.Adm.Interface.GReaderFilterGincprf.PriFunTxt, FilterPriFunTxt),
+				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincprf, GInt16>(Telvovio.Adm.Interface.GReaderFilterGincprf.pri_fun, FilterPriFun),
+				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincprf, GString>(Telvovio.Adm.Interface.GReaderFilterGincprf.pri_fun_txt, FilterPriFunTxt),
 			};
 		}
 
@@ -217,7 +217,7 @@ namespace Telvovio.Adm.Client
 			}
 
 			// Zkusφm ænovu naÞst Data z DB a nastavit je (metoda SetData z·rove≥ naplnφ kl¡ΦovΘ sloľky)
-			var dtos = ReadDbDataFiltered(new GFilter<Telvovio.Adm.Interface.GReaderFilterGincprf>(Telvovio.Adm.Interface.GReaderFilterGincprf.PriFun, pri_fun));
+			var dtos = ReadDbDataFiltered(new GFilter<Telvovio.Adm.Interface.GReaderFilterGincprf>(Telvovio.Adm.Interface.GReaderFilterGincprf.pri_fun, pri_fun));
 			return base.SetValidData(dtos.FirstOrDefault());
 		}
 
@@ -326,8 +326,8 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<Telvovio.Adm.Interface.GReaderFilterGincpri>[] GetFilters()
 		{
 			return new GFilter<Telvovio.Adm.Interface.GReaderFilterGincpri>[] {
-				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincpri, GInt16>(Telvovio.Adm.Interface.GReaderFilterGincpri.PrioritaMax, FilterPrioritaMax),
-				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincpri, GString>(Telvovio.Adm.Interface.GReaderFilterGincpri.PrioritaMaxTxt, FilterPrioritaMaxTxt),
+				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincpri, GInt16>(Telvovio.Adm.Interface.GReaderFilterGincpri.priorita_max, FilterPrioritaMax),
+				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincpri, GString>(Telvovio.Adm.Interface.GReaderFilterGincpri.priorita_max_txt, FilterPrioritaMaxTxt),
 			};
 		}
 
@@ -447,7 +447,7 @@ namespace Telvovio.Adm.Client
 			}
 
 			// Zkusφm ænovu naÞst Data z DB a nastavit je (metoda SetData z·rove≥ naplnφ kl¡ΦovΘ sloľky)
-			var dtos = ReadDbDataFiltered(new GFilter<Telvovio.Adm.Interface.GReaderFilterGincpri>(Telvovio.Adm.Interface.GReaderFilterGincpri.PrioritaMax, priorita_max));
+			var dtos = ReadDbDataFiltered(new GFilter<Telvovio.Adm.Interface.GReaderFilterGincpri>(Telvovio.Adm.Interface.GReaderFilterGincpri.priorita_max, priorita_max));
 			return base.SetValidData(dtos.FirstOrDefault());
 		}
 
@@ -556,8 +556,8 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<Telvovio.Adm.Interface.GReaderFilterGincstf>[] GetFilters()
 		{
 			return new GFilter<Telvovio.Adm.Interface.GReaderFilterGincstf>[] {
-				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincstf, GInt16>(Telvovio.Adm.Interface.GReaderFilterGincstf.StatusFun, FilterStatusFun),
-				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincstf, GString>(Telvovio.Adm.Interface.GReaderFilterGincstf.StatusFunTxt, FilterStatusFunTxt),
+				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincstf, GInt16>(Telvovio.Adm.Interface.GReaderFilterGincstf.status_fun, FilterStatusFun),
+				new GFilter<Telvovio.Adm.Interface.GReaderFilterGincstf, GString>(Telvovio.Adm.Interface.GReaderFilterGincstf.status_fun_txt, FilterStatusFunTxt),
 			};
 		}
 
@@ -677,7 +677,7 @@ namespace Telvovio.Adm.Client
 			}
 
 			// Zkusφm ænovu naÞst Data z DB a nastavit je (metoda SetData z·rove≥ naplnφ kl¡ΦovΘ sloľky)
-			var dtos = ReadDbDataFiltered(new GFilter<Telvovio.Adm.Interface.GReaderFilterGincstf>(Telvovio.Adm.Interface.GReaderFilterGincstf.StatusFun, status_fun));
+			var dtos = ReadDbDataFiltered(new GFilter<Telvovio.Adm.Interface.GReaderFilterGincstf>(Telvovio.Adm.Interface.GReaderFilterGincstf.status_fun, status_fun));
 			return base.SetValidData(dtos.FirstOrDefault());
 		}
 

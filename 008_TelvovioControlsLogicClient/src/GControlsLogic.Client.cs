@@ -97,9 +97,9 @@ public class GReaderGincadr : GDataReader, ELDENIAClientGenerator482
 	protected virtual GFilter<FilterGincadr>[] GetFilters()
 	{
 		return new GFilter<FilterGincadr>[]{
-			new GFilter<FilterGincadr, GInt16>(FilterGincadr.TypAdr, FilterTypAdr),
-			new GFilter<FilterGincadr, GString>(FilterGincadr.TypAdrTxt, FilterTypAdrTxt),
-			new GFilter<FilterGincadr, GInt16>(FilterGincadr.KV, FilterKV),
+			new GFilter<FilterGincadr, GInt16>(FilterGincadr.typ_adr, FilterTypAdr),
+			new GFilter<FilterGincadr, GString>(FilterGincadr.typ_adr_txt, FilterTypAdrTxt),
+			new GFilter<FilterGincadr, GInt16>(FilterGincadr.k_v, FilterKV),
 		};
 	}
 
@@ -176,7 +176,7 @@ public class GReaderGincadr : GDataReader, ELDENIAClientGenerator482
 			return false;
 		}
 		if(DataValid && typ_adr.Equals(Data.typ_adr)) return true;
-		return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterGincadr>(FilterGincadr.TypAdr, typ_adr)));
+		return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterGincadr>(FilterGincadr.typ_adr, typ_adr)));
 	}
 
 	public override void SetValidDataFromKeys(string[] keys)
@@ -282,9 +282,9 @@ public class GReaderGincpan : GDataReader, ELDENIAClientGenerator482
 	protected virtual GFilter<FilterGincpan>[] GetFilters()
 	{
 		return new GFilter<FilterGincpan>[]{
-			new GFilter<FilterGincpan, GInt16>(FilterGincpan.PrizAn, FilterPrizAn),
-			new GFilter<FilterGincpan, GString>(FilterGincpan.PrizAnTxt, FilterPrizAnTxt),
-			new GFilter<FilterGincpan, GString>(FilterGincpan.PrizAnC1, FilterPrizAnC1),
+			new GFilter<FilterGincpan, GInt16>(FilterGincpan.priz_an, FilterPrizAn),
+			new GFilter<FilterGincpan, GString>(FilterGincpan.priz_an_txt, FilterPrizAnTxt),
+			new GFilter<FilterGincpan, GString>(FilterGincpan.priz_an_c1, FilterPrizAnC1),
 		};
 	}
 
@@ -361,7 +361,7 @@ public class GReaderGincpan : GDataReader, ELDENIAClientGenerator482
 			return false;
 		}
 		if(DataValid && priz_an.Equals(Data.priz_an)) return true;
-		return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterGincpan>(FilterGincpan.PrizAn, priz_an)));
+		return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterGincpan>(FilterGincpan.priz_an, priz_an)));
 	}
 
 	public override void SetValidDataFromKeys(string[] keys)

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationClient.GDataManager;
+//using Telvovio.General.ApplicationClient.GDataManager; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
 namespace Telvovio.ControlsLogic.Client
 {

@@ -1,3 +1,4 @@
+using Telvovio.General; // Shrink() of the filter arrays
 namespace Telvovio.ControlsLogic.Client
 {
 	[Telvovio.General.ApplicationClient.GDataReader.DataSource(typeof(Telvovio.ControlsLogic.Interface.IGAgpscka), typeof(Telvovio.ControlsLogic.Interface.GAgpsckaDataSet.SeznamDataTable), typeof(Telvovio.ControlsLogic.Interface.FilterAgpscka))]

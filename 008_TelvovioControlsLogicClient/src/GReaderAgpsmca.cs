@@ -1,3 +1,4 @@
+using Telvovio.General; // Shrink() of the filter arrays
 namespace Telvovio.ControlsLogic.Client
 {
 	[Telvovio.General.ApplicationClient.GDataReader.DataSource(typeof(Telvovio.ControlsLogic.Interface.IGAgpsmca), typeof(Telvovio.ControlsLogic.Interface.GAgpsmcaDataSet.SeznamDataTable), typeof(Telvovio.ControlsLogic.Interface.FilterAgpsmca))]

@@ -197,12 +197,12 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterBankovniPobocky>[]
 			{ 
-				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.IxsEsu, FilterIxsEsu),
-				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.Nazev, FilterNazev),
-				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.Obec, FilterObec),
-				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.EsuTxt, FilterEsuTxt),
-				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.ObJmeno, FilterObJmeno),
-				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.Sk, FilterSk),
+				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.ixs_esu, FilterIxsEsu),
+				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.nazev, FilterNazev),
+				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.obec, FilterObec),
+				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.esu_txt, FilterEsuTxt),
+				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.ob_jmeno, FilterObJmeno),
+				new GFilter<FilterBankovniPobocky, GString>(FilterBankovniPobocky.sk, FilterSk),
 			};
 		}
 		
@@ -299,7 +299,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 
-			GBankovniPobockyDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterBankovniPobocky>(FilterBankovniPobocky.IxsEsu, ixs_esu));
+			GBankovniPobockyDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterBankovniPobocky>(FilterBankovniPobocky.ixs_esu, ixs_esu));
 			return base.SetValidData(dt);
 		}
 

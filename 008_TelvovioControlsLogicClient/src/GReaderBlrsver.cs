@@ -296,20 +296,20 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterBlrsver>[] GetFilters()
 		{
 			return new GFilter<FilterBlrsver>[]{
-			 new GFilter<FilterBlrsver, GString>(FilterBlrsver.FilterIco, FilterIco),
-			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.FilterRok, FilterRok),
-			 new GFilter<FilterBlrsver, GString>(FilterBlrsver.FilterKompDec, FilterKompDec),
-			 new GFilter<FilterBlrsver, GString>(FilterBlrsver.FilterVerzeC, FilterVerzeC),
-			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.FilterVerzeK, FilterVerzeK),
-			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.FilterSNav, FilterSNav),
-			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.FilterPrizSehr, FilterPrizSehr),
-			 new GFilter<FilterBlrsver, GDateTime>(FilterBlrsver.FilterDatZmena, FilterDatZmena),
-			 new GFilter<FilterBlrsver, GString>(FilterBlrsver.FilterZmenuProv, FilterZmenuProv),
-			 new GFilter<FilterBlrsver, GDecimal>(FilterBlrsver.FilterCMax, FilterCMax),
-			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.FilterVerzeCNum, FilterVerzeCNum),
-			 new GFilter<FilterBlrsver, GString>(FilterBlrsver.FilterPopis, FilterPopis),
-			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.FilterPrizPrac, FilterPrizPrac),
-			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.FilterPrizXx, FilterPrizXx)
+			 new GFilter<FilterBlrsver, GString>(FilterBlrsver.ico, FilterIco),
+			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.rok, FilterRok),
+			 new GFilter<FilterBlrsver, GString>(FilterBlrsver.komp_dec, FilterKompDec),
+			 new GFilter<FilterBlrsver, GString>(FilterBlrsver.verze_c, FilterVerzeC),
+			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.verze_k, FilterVerzeK),
+			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.s_nav, FilterSNav),
+			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.priz_sehr, FilterPrizSehr),
+			 new GFilter<FilterBlrsver, GDateTime>(FilterBlrsver.dat_zmena, FilterDatZmena),
+			 new GFilter<FilterBlrsver, GString>(FilterBlrsver.zmenu_prov, FilterZmenuProv),
+			 new GFilter<FilterBlrsver, GDecimal>(FilterBlrsver.c_max, FilterCMax),
+			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.verze_c_num, FilterVerzeCNum),
+			 new GFilter<FilterBlrsver, GString>(FilterBlrsver.popis, FilterPopis),
+			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.priz_prac, FilterPrizPrac),
+			 new GFilter<FilterBlrsver, GInt16>(FilterBlrsver.priz_xx, FilterPrizXx)
 			};
 		}
 
@@ -418,7 +418,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (verze_c == null || verze_c.IsNull) { Clear(); return false; }
 			if (verze_k == null || verze_k.IsNull) { Clear(); return false; }
 			if (DataValid && ico.Equals(Data.ico) && rok.Equals(Data.rok) && komp_dec.Equals(Data.komp_dec) && verze_c.Equals(Data.verze_c) && verze_k.Equals(Data.verze_k)) return true;
-			var dt = ReadDbDataFiltered(new GFilter<FilterBlrsver>(FilterBlrsver.FilterIco, ico), new GFilter<FilterBlrsver>(FilterBlrsver.FilterRok, rok), new GFilter<FilterBlrsver>(FilterBlrsver.FilterKompDec, komp_dec), new GFilter<FilterBlrsver>(FilterBlrsver.FilterVerzeC, verze_c), new GFilter<FilterBlrsver>(FilterBlrsver.FilterVerzeK, verze_k));
+			var dt = ReadDbDataFiltered(new GFilter<FilterBlrsver>(FilterBlrsver.ico, ico), new GFilter<FilterBlrsver>(FilterBlrsver.rok, rok), new GFilter<FilterBlrsver>(FilterBlrsver.komp_dec, komp_dec), new GFilter<FilterBlrsver>(FilterBlrsver.verze_c, verze_c), new GFilter<FilterBlrsver>(FilterBlrsver.verze_k, verze_k));
 			return SetValidData(dt);
 		}
 

@@ -212,11 +212,11 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterDdpcsvy>[] GetFilters()
 		{
 			return new GFilter<FilterDdpcsvy>[] { 
-				new GFilter<FilterDdpcsvy, GInt16>(FilterDdpcsvy.StavVym, FilterStavVym),
-				new GFilter<FilterDdpcsvy, GString>(FilterDdpcsvy.StavVymTxt, FilterStavVymTxt),
-				new GFilter<FilterDdpcsvy, GString>(FilterDdpcsvy.StavNazev, FilterStavNazev),
-				new GFilter<FilterDdpcsvy, GString>(FilterDdpcsvy.KXml, FilterKXml),
-				new GFilter<FilterDdpcsvy, GInt16>(FilterDdpcsvy.Aktivita, FilterAktivita),};
+				new GFilter<FilterDdpcsvy, GInt16>(FilterDdpcsvy.stav_vym, FilterStavVym),
+				new GFilter<FilterDdpcsvy, GString>(FilterDdpcsvy.stav_vym_txt, FilterStavVymTxt),
+				new GFilter<FilterDdpcsvy, GString>(FilterDdpcsvy.stav_nazev, FilterStavNazev),
+				new GFilter<FilterDdpcsvy, GString>(FilterDdpcsvy.k_xml, FilterKXml),
+				new GFilter<FilterDdpcsvy, GInt16>(FilterDdpcsvy.aktivita, FilterAktivita),};
 		}
 
 		#endregion Filters
@@ -329,7 +329,7 @@ namespace Telvovio.ControlsLogic.Client
 			// Read from database
 			GDdpcsvyDataSet.DdpcsvyDataTable t =
 				ReadDbDataFiltered(
-					new GFilter<FilterDdpcsvy>(FilterDdpcsvy.StavVym, stav_vym)
+					new GFilter<FilterDdpcsvy>(FilterDdpcsvy.stav_vym, stav_vym)
 					);
 			// Fill by data from t
 			return SetValidData(t);

@@ -1,11 +1,11 @@
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GDdpctduDataSet;
+using static Telvovio.ControlsLogic.Interface.GDdpctduDataSet;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.Callbacks;
+//using Telvovio.General.ApplicationInterface.Callbacks; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.ApplicationInterface.ExprCallbacks;
+//using Telvovio.General.ApplicationInterface.ExprCallbacks; // namespace declared by no part
 using SysData = System.Data;
 using System.Data.SqlClient;
 
@@ -140,9 +140,9 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterDdpctdu>[]
 			{ 
-				new GFilter<FilterDdpctdu, GInt16>(FilterDdpctdu.TypDud, FilterTypDud),
-				new GFilter<FilterDdpctdu, GString>(FilterDdpctdu.TypDudTxt, FilterTypDudTxt),
-				new GFilter<FilterDdpctdu, GInt16>(FilterDdpctdu.KV, FilterKV),
+				new GFilter<FilterDdpctdu, GInt16>(FilterDdpctdu.typ_dud, FilterTypDud),
+				new GFilter<FilterDdpctdu, GString>(FilterDdpctdu.typ_dud_txt, FilterTypDudTxt),
+				new GFilter<FilterDdpctdu, GInt16>(FilterDdpctdu.k_v, FilterKV),
 			};
 		}
 
@@ -228,7 +228,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 
-			return SetValidData(ReadDbDataFiltered(new GFilter<FilterDdpctdu>(FilterDdpctdu.TypDud, typ_dud)));
+			return SetValidData(ReadDbDataFiltered(new GFilter<FilterDdpctdu>(FilterDdpctdu.typ_dud, typ_dud)));
 		}
 
 		public override void SetValidDataFromKeys(string[] keys)

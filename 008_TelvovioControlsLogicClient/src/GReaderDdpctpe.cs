@@ -7,7 +7,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.ControlsLogic.Interface.GDdpctpeDataSet;
+using static Telvovio.ControlsLogic.Interface.GDdpctpeDataSet;
 
 namespace Telvovio.ControlsLogic.Client
 {
@@ -240,11 +240,11 @@ namespace Telvovio.ControlsLogic.Client
     protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe>[] GetFilters()
     {
       return new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe>[]{
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe,GInt16>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.TypPen, FilterTypPen),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe,GString>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.TypPenTxt, FilterTypPenTxt),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe,GString>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.KXml, FilterKXml),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe,GString>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.TypNazev, FilterTypNazev),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe,GBoolean>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.BezNepenalizace, FilterBezNepenalizace),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe,GInt16>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.typ_pen, FilterTypPen),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe,GString>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.typ_pen_txt, FilterTypPenTxt),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe,GString>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.k_xml, FilterKXml),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe,GString>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.typ_nazev, FilterTypNazev),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe,GBoolean>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.bez_nepenalizace, FilterBezNepenalizace),
       };
     }
 
@@ -354,7 +354,7 @@ namespace Telvovio.ControlsLogic.Client
       // of an unchanged key does not re-read the data.
       if(DataValid && typ_pen.Equals(Data.typ_pen)) return true;
 
-      var xTable =ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.TypPen,typ_pen));
+      var xTable =ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpe>(Telvovio.ControlsLogic.Interface.FilterDdpctpe.typ_pen,typ_pen));
       return base.SetValidData( xTable );
 
     }

@@ -94,8 +94,8 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpl>[] GetFilters()
         {
             return new General.GFilter<Interface.FilterDdpctpl>[] {
-                new General.GFilter<Interface.FilterDdpctpl, General.GInt16>(Interface.FilterDdpctpl.TypPole, FilterTypPole), 
-                new General.GFilter<Interface.FilterDdpctpl, General.GString>(Interface.FilterDdpctpl.TypPoleTxt, FilterTypPoleTxt)};
+                new General.GFilter<Interface.FilterDdpctpl, General.GInt16>(Interface.FilterDdpctpl.typ_pole, FilterTypPole), 
+                new General.GFilter<Interface.FilterDdpctpl, General.GString>(Interface.FilterDdpctpl.typ_pole_txt, FilterTypPoleTxt)};
         }
         
         
@@ -175,7 +175,7 @@ namespace Telvovio.ControlsLogic.Client
             {
                 return true;
             }
-            var data = this.ReadDbDataFiltered(new General.GFilter<Interface.FilterDdpctpl>(Interface.FilterDdpctpl.TypPole, typ_pole));
+            var data = this.ReadDbDataFiltered(new General.GFilter<Interface.FilterDdpctpl>(Interface.FilterDdpctpl.typ_pole, typ_pole));
             return base.SetValidData(data);
         }
         

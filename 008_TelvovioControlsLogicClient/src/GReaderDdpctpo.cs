@@ -94,8 +94,8 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterDdpctpo>[] GetFilters()
         {
             return new General.GFilter<Interface.FilterDdpctpo>[] {
-                new General.GFilter<Interface.FilterDdpctpo, General.GInt16>(Interface.FilterDdpctpo.TextPov, FilterTextPov), 
-                new General.GFilter<Interface.FilterDdpctpo, General.GString>(Interface.FilterDdpctpo.TextPovTxt, FilterTextPovTxt)};
+                new General.GFilter<Interface.FilterDdpctpo, General.GInt16>(Interface.FilterDdpctpo.text_pov, FilterTextPov), 
+                new General.GFilter<Interface.FilterDdpctpo, General.GString>(Interface.FilterDdpctpo.text_pov_txt, FilterTextPovTxt)};
         }
         
         
@@ -175,7 +175,7 @@ namespace Telvovio.ControlsLogic.Client
             {
                 return true;
             }
-            var data = this.ReadDbDataFiltered(new General.GFilter<Interface.FilterDdpctpo>(Interface.FilterDdpctpo.TextPov, text_pov));
+            var data = this.ReadDbDataFiltered(new General.GFilter<Interface.FilterDdpctpo>(Interface.FilterDdpctpo.text_pov, text_pov));
             return base.SetValidData(data);
         }
         

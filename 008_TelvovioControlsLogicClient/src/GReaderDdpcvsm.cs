@@ -7,7 +7,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.ControlsLogic.Interface.GDdpcvsmDataSet;
+using static Telvovio.ControlsLogic.Interface.GDdpcvsmDataSet;
 
 namespace Telvovio.ControlsLogic.Client
 {
@@ -107,8 +107,8 @@ namespace Telvovio.ControlsLogic.Client
     protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterDdpcvsm>[] GetFilters()
     {
       return new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpcvsm>[]{
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpcvsm,GInt16>(Telvovio.ControlsLogic.Interface.FilterDdpcvsm.TypVsm, FilterTypVsm),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpcvsm,GString>(Telvovio.ControlsLogic.Interface.FilterDdpcvsm.TypVsmTxt, FilterTypVsmTxt),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpcvsm,GInt16>(Telvovio.ControlsLogic.Interface.FilterDdpcvsm.typ_vsm, FilterTypVsm),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpcvsm,GString>(Telvovio.ControlsLogic.Interface.FilterDdpcvsm.typ_vsm_txt, FilterTypVsmTxt),
       };
     }
 
@@ -191,7 +191,7 @@ namespace Telvovio.ControlsLogic.Client
       // Skips the server read when the valid record already has this key.
       if(DataValid && typ_vsm.Equals(Data.typ_vsm)) return true;
 
-      var xTable =ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpcvsm>(Telvovio.ControlsLogic.Interface.FilterDdpcvsm.TypVsm,typ_vsm));
+      var xTable =ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterDdpcvsm>(Telvovio.ControlsLogic.Interface.FilterDdpcvsm.typ_vsm,typ_vsm));
       return base.SetValidData( xTable );
 
     }

@@ -118,7 +118,7 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<FilterDdpczvu>[] 
       {
-        new GFilter<FilterDdpczvu, GInt16>(FilterDdpczvu.TypZvu, FilterTypZvu),         new GFilter<FilterDdpczvu, GString>(FilterDdpczvu.TypZvuTxt, FilterTypZvuTxt),         new GFilter<FilterDdpczvu, GString>(FilterDdpczvu.KXml, FilterKXml),       
+        new GFilter<FilterDdpczvu, GInt16>(FilterDdpczvu.typ_zvu, FilterTypZvu),         new GFilter<FilterDdpczvu, GString>(FilterDdpczvu.typ_zvu_txt, FilterTypZvuTxt),         new GFilter<FilterDdpczvu, GString>(FilterDdpczvu.k_xml, FilterKXml),       
       };
     }
 
@@ -262,7 +262,7 @@ namespace Telvovio.ControlsLogic.Client
       // in, so a code is validated against the whole source regardless of any filters set on the
       // reader.
       GDdpczvuDataSet.DdpczvuDataTable dt = ReadDbDataFiltered(
-        new GFilter<FilterDdpczvu>(FilterDdpczvu.TypZvu, typ_zvu)
+        new GFilter<FilterDdpczvu>(FilterDdpczvu.typ_zvu, typ_zvu)
        );
 
       // The keyed read returns a table that may hold zero or several rows; the base
@@ -399,7 +399,7 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<FilterDdpczuh>[] 
       {
-        new GFilter<FilterDdpczuh, GInt16>(FilterDdpczuh.ZpUhr, FilterZpUhr),         new GFilter<FilterDdpczuh, GString>(FilterDdpczuh.ZpUhrTxt, FilterZpUhrTxt),       
+        new GFilter<FilterDdpczuh, GInt16>(FilterDdpczuh.zp_uhr, FilterZpUhr),         new GFilter<FilterDdpczuh, GString>(FilterDdpczuh.zp_uhr_txt, FilterZpUhrTxt),       
       };
     }
 
@@ -518,7 +518,7 @@ namespace Telvovio.ControlsLogic.Client
 
       // Validated by key alone; FilterZpUhr and FilterZpUhrTxt do not restrict this lookup.
       GDdpczuhDataSet.DdpczuhDataTable dt = ReadDbDataFiltered(
-        new GFilter<FilterDdpczuh>(FilterDdpczuh.ZpUhr, zp_uhr)
+        new GFilter<FilterDdpczuh>(FilterDdpczuh.zp_uhr, zp_uhr)
        );
 
       return SetValidData(dt);
@@ -643,7 +643,7 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<FilterDdpczrp>[] 
       {
-        new GFilter<FilterDdpczrp, GInt16>(FilterDdpczrp.ZpRozPl, FilterZpRozPl),         new GFilter<FilterDdpczrp, GString>(FilterDdpczrp.ZpRozPlTxt, FilterZpRozPlTxt),       
+        new GFilter<FilterDdpczrp, GInt16>(FilterDdpczrp.zp_roz_pl, FilterZpRozPl),         new GFilter<FilterDdpczrp, GString>(FilterDdpczrp.zp_roz_pl_txt, FilterZpRozPlTxt),       
       };
     }
 
@@ -762,7 +762,7 @@ namespace Telvovio.ControlsLogic.Client
 
       // Validated by key alone; FilterZpRozPl and FilterZpRozPlTxt do not restrict this lookup.
       GDdpczrpDataSet.DdpczrpDataTable dt = ReadDbDataFiltered(
-        new GFilter<FilterDdpczrp>(FilterDdpczrp.ZpRozPl, zp_roz_pl)
+        new GFilter<FilterDdpczrp>(FilterDdpczrp.zp_roz_pl, zp_roz_pl)
        );
 
       return SetValidData(dt);

@@ -1,11 +1,11 @@
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GDdpssprDataSet;
+using static Telvovio.ControlsLogic.Interface.GDdpssprDataSet;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.Callbacks;
+//using Telvovio.General.ApplicationInterface.Callbacks; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.ApplicationInterface.ExprCallbacks;
+//using Telvovio.General.ApplicationInterface.ExprCallbacks; // namespace declared by no part
 using SysData = System.Data;
 using System.Data.SqlClient;
 
@@ -247,14 +247,14 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterDdpsspr>[]
 			{ 
-				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.Ico, FilterIco),
-				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.CisSpr, FilterCisSpr),
-				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.Nazev, FilterNazev),
-				new GFilter<FilterDdpsspr, GInt16>(FilterDdpsspr.Rok, FilterRok),
-				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.Ucs, FilterUcs),
-				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.TypPhl, FilterTypPhl),
-				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.CisSprNazev, FilterCisSprNazev),
-                new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.TypPhl , (DependancyTypPhl!= null && DependancyTypPhl.DataValid)
+				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.ico, FilterIco),
+				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.cis_spr, FilterCisSpr),
+				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.nazev, FilterNazev),
+				new GFilter<FilterDdpsspr, GInt16>(FilterDdpsspr.rok, FilterRok),
+				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.ucs, FilterUcs),
+				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.typ_phl, FilterTypPhl),
+				new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.cis_spr_nazev, FilterCisSprNazev),
+                new GFilter<FilterDdpsspr, GString>(FilterDdpsspr.typ_phl , (DependancyTypPhl!= null && DependancyTypPhl.DataValid)
                             ? new GBaseFilter<GString>(DependancyTypPhl.TypPhl) : new GBaseFilter<GString>()),
 			};
 		}
@@ -361,7 +361,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 
-			return SetValidData(ReadDbDataFiltered(new GFilter<FilterDdpsspr>(FilterDdpsspr.Ico, ico), new GFilter<FilterDdpsspr>(FilterDdpsspr.CisSpr, cis_spr)));
+			return SetValidData(ReadDbDataFiltered(new GFilter<FilterDdpsspr>(FilterDdpsspr.ico, ico), new GFilter<FilterDdpsspr>(FilterDdpsspr.cis_spr, cis_spr)));
 		}
 
 		public override void SetValidDataFromKeys(string[] keys)

@@ -102,13 +102,13 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterDdpstpp>[]
             {
-                new GFilter<FilterDdpstpp, GString>(FilterDdpstpp.FilterTypPhl, FilterTypPhl)
-                , new GFilter<FilterDdpstpp, GInt16>(FilterDdpstpp.FilterAktivita, FilterAktivita)
-                , new GFilter<FilterDdpstpp, GBoolean>(FilterDdpstpp.FilterNeKesovat, FilterNeKesovat)
-                , new GFilter<FilterDdpstpp, GString>(FilterDdpstpp.FilterPovoleneProKnihu, FilterPovoleneProKnihu)
-                , new GFilter<FilterDdpstpp, GString>(FilterDdpstpp.FilterPovoleneProFunkci, FilterPovoleneProFunkci)
-                , new GFilter<FilterDdpstpp, GBoolean>(FilterDdpstpp.FilterPhlProRoky, FilterPhlProRoky)
-                , new GFilter<FilterDdpstpp, GBoolean>(FilterDdpstpp.FilterTestKnihaFunkce, FilterTestKnihaFunkce)
+                new GFilter<FilterDdpstpp, GString>(FilterDdpstpp.typ_phl, FilterTypPhl)
+                , new GFilter<FilterDdpstpp, GInt16>(FilterDdpstpp.aktivita, FilterAktivita)
+                , new GFilter<FilterDdpstpp, GBoolean>(FilterDdpstpp.ne_kesovat, FilterNeKesovat)
+                , new GFilter<FilterDdpstpp, GString>(FilterDdpstpp.povolene_pro_knihu, FilterPovoleneProKnihu)
+                , new GFilter<FilterDdpstpp, GString>(FilterDdpstpp.povolene_pro_funkci, FilterPovoleneProFunkci)
+                , new GFilter<FilterDdpstpp, GBoolean>(FilterDdpstpp.phl_pro_roky, FilterPhlProRoky)
+                , new GFilter<FilterDdpstpp, GBoolean>(FilterDdpstpp.test_kniha_funkce, FilterTestKnihaFunkce)
             }; 
         }
 
@@ -197,7 +197,7 @@ namespace Telvovio.ControlsLogic.Client
             }
             if (DataValid && typ_phl.Equals(Data.typ_phl)) return true;
             GDdpstppDataSet.DdpstppDataTable t = ReadDbDataFiltered(new GFilter<FilterDdpstpp>[] {
-                new GFilter<FilterDdpstpp>(FilterDdpstpp.FilterTypPhl, typ_phl)
+                new GFilter<FilterDdpstpp>(FilterDdpstpp.typ_phl, typ_phl)
             });
             return SetValidData(t);
         }

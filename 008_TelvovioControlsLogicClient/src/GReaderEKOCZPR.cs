@@ -140,9 +140,9 @@ namespace Telvovio.ControlsLogic.Client {
         }
         protected virtual GFilter<FilterEkoczpr>[] GetFilters() {
             return new GFilter<FilterEkoczpr>[] {
-                new GFilter<FilterEkoczpr, GInt16>(FilterEkoczpr.SZpracEb, FilterSZpracEb),
-                new GFilter<FilterEkoczpr, GString>(FilterEkoczpr.SZpracEbTxt, FilterSZpracEbTxt),
-                new GFilter<FilterEkoczpr, GInt16>(FilterEkoczpr.KV, FilterKV),
+                new GFilter<FilterEkoczpr, GInt16>(FilterEkoczpr.s_zprac_eb, FilterSZpracEb),
+                new GFilter<FilterEkoczpr, GString>(FilterEkoczpr.s_zprac_eb_txt, FilterSZpracEbTxt),
+                new GFilter<FilterEkoczpr, GInt16>(FilterEkoczpr.k_v, FilterKV),
             };
         }
         #endregion
@@ -217,7 +217,7 @@ namespace Telvovio.ControlsLogic.Client {
             }
 
 
-            var arrayEkoczpr = ReadDbDataFiltered(new GFilter<FilterEkoczpr>(FilterEkoczpr.SZpracEb, s_zprac_eb));
+            var arrayEkoczpr = ReadDbDataFiltered(new GFilter<FilterEkoczpr>(FilterEkoczpr.s_zprac_eb, s_zprac_eb));
             return base.SetValidData(arrayEkoczpr);
         }
         public override void SetValidDataFromKeys(string[] keys) {

@@ -172,11 +172,11 @@ namespace Telvovio.ControlsLogic.Client {
         }
         protected virtual GFilter<FilterEkosvys>[] GetFilters() {
             return new GFilter<FilterEkosvys>[] {
-                new GFilter<FilterEkosvys, GString>(FilterEkosvys.SkCi, FilterSkCi),
-                new GFilter<FilterEkosvys, GString>(FilterEkosvys.IdVystavce, FilterIdVystavce),
-                new GFilter<FilterEkosvys, GString>(FilterEkosvys.VerDav, FilterVerDav),
-                new GFilter<FilterEkosvys, GString>(FilterEkosvys.VerIsdoc, FilterVerIsdoc),
-                new GFilter<FilterEkosvys, GString>(FilterEkosvys.SkCi, DependancySkCi!=null && DependancySkCi.DataValid? new GBaseFilter<GString>(DependancySkCi.Sk): new GBaseFilter<GString>()),
+                new GFilter<FilterEkosvys, GString>(FilterEkosvys.sk_ci, FilterSkCi),
+                new GFilter<FilterEkosvys, GString>(FilterEkosvys.id_vystavce, FilterIdVystavce),
+                new GFilter<FilterEkosvys, GString>(FilterEkosvys.ver_dav, FilterVerDav),
+                new GFilter<FilterEkosvys, GString>(FilterEkosvys.ver_isdoc, FilterVerIsdoc),
+                new GFilter<FilterEkosvys, GString>(FilterEkosvys.sk_ci, DependancySkCi!=null && DependancySkCi.DataValid? new GBaseFilter<GString>(DependancySkCi.Sk): new GBaseFilter<GString>()),
             };
         }
         #endregion
@@ -261,7 +261,7 @@ namespace Telvovio.ControlsLogic.Client {
             }
 
 
-            var arrayEkosvys = ReadDbDataFiltered(new GFilter<FilterEkosvys>(FilterEkosvys.SkCi, sk_ci), new GFilter<FilterEkosvys>(FilterEkosvys.IdVystavce, id_vystavce));
+            var arrayEkosvys = ReadDbDataFiltered(new GFilter<FilterEkosvys>(FilterEkosvys.sk_ci, sk_ci), new GFilter<FilterEkosvys>(FilterEkosvys.id_vystavce, id_vystavce));
             return base.SetValidData(arrayEkosvys);
         }
         public override void SetValidDataFromKeys(string[] keys) {

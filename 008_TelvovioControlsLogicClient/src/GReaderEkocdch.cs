@@ -139,12 +139,12 @@ public class GReaderEkocdch : GDataReader, ELDENIAClientGenerator482
   /// </summary>
   protected virtual GFilter<FilterEkocdch>[] GetFilters() => new GFilter<FilterEkocdch>[]
   {
-    new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.DRUH_CHAR, FilterDruhChar),
-    new GFilter<FilterEkocdch, GString>(FilterEkocdch.DRUH_CHAR_TXT, FilterDruhCharTxt),
-    new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.K_V, FilterKV),
+    new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.druh_char, FilterDruhChar),
+    new GFilter<FilterEkocdch, GString>(FilterEkocdch.druh_char_txt, FilterDruhCharTxt),
+    new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.k_v, FilterKV),
     FilterNeurceno
-      ? new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.DRUH_CHAR, OperatorEnum.NotEqual, new GInt16(0))
-      : new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.DRUH_CHAR)
+      ? new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.druh_char, OperatorEnum.NotEqual, new GInt16(0))
+      : new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.druh_char)
   };
 
   /// <summary>
@@ -249,7 +249,7 @@ public class GReaderEkocdch : GDataReader, ELDENIAClientGenerator482
     }
     if (DataValid && druh_char.Equals(Data.druh_char))
       return true;
-    GEkocdchDataSet.SeznamDataTable d = ReadDbDataFiltered(new GFilter<FilterEkocdch>(FilterEkocdch.DRUH_CHAR, druh_char));
+    GEkocdchDataSet.SeznamDataTable d = ReadDbDataFiltered(new GFilter<FilterEkocdch>(FilterEkocdch.druh_char, druh_char));
     return base.SetValidData(d);
   }
 

@@ -91,9 +91,9 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterEkocevp>[]
             {
-                new GFilter<FilterEkocevp, GInt16> (FilterEkocevp.TypOperUka, this.FilterTypOperUka),
-                new GFilter<FilterEkocevp, GString> (FilterEkocevp.TypOperUkaTxt, this.FilterTypOperUkaTxt),
-                new GFilter<FilterEkocevp, GInt16> (FilterEkocevp.KV, this.FilterKV),
+                new GFilter<FilterEkocevp, GInt16> (FilterEkocevp.typ_oper_uka, this.FilterTypOperUka),
+                new GFilter<FilterEkocevp, GString> (FilterEkocevp.typ_oper_uka_txt, this.FilterTypOperUkaTxt),
+                new GFilter<FilterEkocevp, GInt16> (FilterEkocevp.k_v, this.FilterKV),
             };
         }
         
@@ -158,7 +158,7 @@ namespace Telvovio.ControlsLogic.Client
         {
             if (GDbType.IsNotSet(typ_oper_uka)) { this.Clear(); return false; }
             if (DataValid && typ_oper_uka.Equals(Data.typ_oper_uka)) return true;
-            var result =  ReadDbDataFiltered(new GFilter<FilterEkocevp>(FilterEkocevp.TypOperUka, typ_oper_uka));
+            var result =  ReadDbDataFiltered(new GFilter<FilterEkocevp>(FilterEkocevp.typ_oper_uka, typ_oper_uka));
             return base.SetValidData(result);
         }
 

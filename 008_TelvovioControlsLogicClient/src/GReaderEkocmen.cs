@@ -269,19 +269,19 @@ namespace Telvovio.ControlsLogic.Client
     /// <summary>Získá pole definice filtrů tak jak jej používá reader pro čtení dat</summary>
     protected virtual GFilter<FilterEkocmen>[] GetFilters() {
       return new GFilter<FilterEkocmen>[]{
-		      new GFilter<FilterEkocmen,GInt16>(FilterEkocmen.IFMena, FilterMena), 
-		      new GFilter<FilterEkocmen,GString>(FilterEkocmen.IFMenaTxt, FilterMenaTxt), 
-		      new GFilter<FilterEkocmen,GString>(FilterEkocmen.IFMenaZkr, FilterMenaZkr), 
-		      new GFilter<FilterEkocmen,GInt16>(FilterEkocmen.IFKV, FilterKV), 
-		      new GFilter<FilterEkocmen,GString>(FilterEkocmen.IFMenaSisAa, FilterMenaSisAa), 
-		      new GFilter<FilterEkocmen,GString>(FilterEkocmen.IFMenaSisAaa, FilterMenaSisAaa), 
-		      new GFilter<FilterEkocmen,GInt16>(FilterEkocmen.IFMenaSisNnn, FilterMenaSisNnn), 
-		      new GFilter<FilterEkocmen,GInt16>(FilterEkocmen.IFAktivita, FilterAktivita), 
-		      new GFilter<FilterEkocmen,GDate>(FilterEkocmen.IFDatZmena, FilterDatZmena), 
-		      new GFilter<FilterEkocmen,GString>(FilterEkocmen.IFZmenuProv, FilterZmenuProv), 
-		      new GFilter<FilterEkocmen,GDecimal>(FilterEkocmen.IFCmp, FilterCmp), 
+		      new GFilter<FilterEkocmen,GInt16>(FilterEkocmen.mena, FilterMena), 
+		      new GFilter<FilterEkocmen,GString>(FilterEkocmen.mena_txt, FilterMenaTxt), 
+		      new GFilter<FilterEkocmen,GString>(FilterEkocmen.mena_zkr, FilterMenaZkr), 
+		      new GFilter<FilterEkocmen,GInt16>(FilterEkocmen.k_v, FilterKV), 
+		      new GFilter<FilterEkocmen,GString>(FilterEkocmen.mena_sis_aa, FilterMenaSisAa), 
+		      new GFilter<FilterEkocmen,GString>(FilterEkocmen.mena_sis_aaa, FilterMenaSisAaa), 
+		      new GFilter<FilterEkocmen,GInt16>(FilterEkocmen.mena_sis_nnn, FilterMenaSisNnn), 
+		      new GFilter<FilterEkocmen,GInt16>(FilterEkocmen.aktivita, FilterAktivita), 
+		      new GFilter<FilterEkocmen,GDate>(FilterEkocmen.dat_zmena, FilterDatZmena), 
+		      new GFilter<FilterEkocmen,GString>(FilterEkocmen.zmenu_prov, FilterZmenuProv), 
+		      new GFilter<FilterEkocmen,GDecimal>(FilterEkocmen.cmp, FilterCmp), 
 		//begin additional code !
-    FilterNeurceno ? new GFilter<FilterEkocmen, GInt16>(FilterEkocmen.IFMena, OperatorEnum.Greater, new GInt16(0)) : new GFilter<FilterEkocmen, GInt16>(FilterEkocmen.IFMena)
+    FilterNeurceno ? new GFilter<FilterEkocmen, GInt16>(FilterEkocmen.mena, OperatorEnum.Greater, new GInt16(0)) : new GFilter<FilterEkocmen, GInt16>(FilterEkocmen.mena)
       //end additional code 
       };
     }
@@ -408,7 +408,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && mena.Equals(Data.mena))
 				return true;
 
-			DataTable t = ReadDbDataFiltered(new GFilter<FilterEkocmen>(FilterEkocmen.IFMena, mena)); 
+			DataTable t = ReadDbDataFiltered(new GFilter<FilterEkocmen>(FilterEkocmen.mena, mena)); 
 				
 			return SetValidData(t);
 		}

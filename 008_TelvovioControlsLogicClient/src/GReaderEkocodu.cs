@@ -91,9 +91,9 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterEkocodu>[]
             {
-                new GFilter<FilterEkocodu, GInt16> (FilterEkocodu.TypOduk, this.FilterTypOduk),
-                new GFilter<FilterEkocodu, GString> (FilterEkocodu.TypOdukTxt, this.FilterTypOdukTxt),
-                new GFilter<FilterEkocodu, GInt16> (FilterEkocodu.KV, this.FilterKV),
+                new GFilter<FilterEkocodu, GInt16> (FilterEkocodu.typ_oduk, this.FilterTypOduk),
+                new GFilter<FilterEkocodu, GString> (FilterEkocodu.typ_oduk_txt, this.FilterTypOdukTxt),
+                new GFilter<FilterEkocodu, GInt16> (FilterEkocodu.k_v, this.FilterKV),
             };
         }
         
@@ -158,7 +158,7 @@ namespace Telvovio.ControlsLogic.Client
         {
             if (GDbType.IsNotSet(typ_oduk)) { this.Clear(); return false; }
             if (DataValid && typ_oduk.Equals(Data.typ_oduk)) return true;
-            var result =  ReadDbDataFiltered(new GFilter<FilterEkocodu>(FilterEkocodu.TypOduk, typ_oduk));
+            var result =  ReadDbDataFiltered(new GFilter<FilterEkocodu>(FilterEkocodu.typ_oduk, typ_oduk));
             return base.SetValidData(result);
         }
 

@@ -162,13 +162,13 @@ public class GReaderEkocpch : GDataReader, ELDENIAClientGenerator482
   /// </summary>
   protected virtual GFilter<FilterEkocpch>[] GetFilters() => new GFilter<FilterEkocpch>[]
   {
-    new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.PRIZ_CHAR, FilterPrizChar),
-    new GFilter<FilterEkocpch, GString>(FilterEkocpch.PRIZ_CHAR_TXT, FilterPrizCharTxt),
-    new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.K_V, FilterKV),
-    new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.DRUH_CHAR, FilterDruhChar),
+    new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.priz_char, FilterPrizChar),
+    new GFilter<FilterEkocpch, GString>(FilterEkocpch.priz_char_txt, FilterPrizCharTxt),
+    new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.k_v, FilterKV),
+    new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.druh_char, FilterDruhChar),
     FilterNeurceno
-      ? new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.PRIZ_CHAR, OperatorEnum.NotEqual, new GInt16(0))
-      : new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.PRIZ_CHAR)
+      ? new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.priz_char, OperatorEnum.NotEqual, new GInt16(0))
+      : new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.priz_char)
   };
 
   /// <summary>
@@ -275,7 +275,7 @@ public class GReaderEkocpch : GDataReader, ELDENIAClientGenerator482
     }
     if (DataValid && priz_char.Equals(Data.priz_char))
       return true;
-    GEkocpchDataSet.SeznamDataTable d = ReadDbDataFiltered(new GFilter<FilterEkocpch>(FilterEkocpch.PRIZ_CHAR, priz_char));
+    GEkocpchDataSet.SeznamDataTable d = ReadDbDataFiltered(new GFilter<FilterEkocpch>(FilterEkocpch.priz_char, priz_char));
     return base.SetValidData(d);
   }
 

@@ -73,9 +73,9 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<Interface.FilterEkocpeb>[]
 			{
-				new GFilter<Interface.FilterEkocpeb, GInt16>(Interface.FilterEkocpeb.S_deb, FilterSDeb),
-				new GFilter<Interface.FilterEkocpeb, GString>(Interface.FilterEkocpeb.S_deb_txt, FilterSDebTxt),
-				new GFilter<Interface.FilterEkocpeb, GInt16>(Interface.FilterEkocpeb.K_v, FilterKV)
+				new GFilter<Interface.FilterEkocpeb, GInt16>(Interface.FilterEkocpeb.s_deb, FilterSDeb),
+				new GFilter<Interface.FilterEkocpeb, GString>(Interface.FilterEkocpeb.s_deb_txt, FilterSDebTxt),
+				new GFilter<Interface.FilterEkocpeb, GInt16>(Interface.FilterEkocpeb.k_v, FilterKV)
 			};
 		}
 
@@ -157,7 +157,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			if (DataValid && s_deb.Equals(Data.s_deb))
 				return true;
-			var readed = ReadDbDataFiltered(new GFilter<Interface.FilterEkocpeb>(Interface.FilterEkocpeb.S_deb, s_deb));
+			var readed = ReadDbDataFiltered(new GFilter<Interface.FilterEkocpeb>(Interface.FilterEkocpeb.s_deb, s_deb));
 			return SetValidData(readed);
 		}
 		

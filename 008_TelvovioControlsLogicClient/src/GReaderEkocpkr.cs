@@ -77,8 +77,8 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterEkocpkr>[]
             {
-                new GFilter<FilterEkocpkr, GInt16> (FilterEkocpkr.PuvodKur, this.FilterPuvodKur),
-                new GFilter<FilterEkocpkr, GString> (FilterEkocpkr.PuvodKurTxt, this.FilterPuvodKurTxt),
+                new GFilter<FilterEkocpkr, GInt16> (FilterEkocpkr.puvod_kur, this.FilterPuvodKur),
+                new GFilter<FilterEkocpkr, GString> (FilterEkocpkr.puvod_kur_txt, this.FilterPuvodKurTxt),
             };
         }
         
@@ -141,7 +141,7 @@ namespace Telvovio.ControlsLogic.Client
         {
             if (GDbType.IsNotSet(puvod_kur)) { this.Clear(); return false; }
             if (DataValid && puvod_kur.Equals(Data.puvod_kur)) return true;
-            var result =  ReadDbDataFiltered(new GFilter<FilterEkocpkr>(FilterEkocpkr.PuvodKur, puvod_kur));
+            var result =  ReadDbDataFiltered(new GFilter<FilterEkocpkr>(FilterEkocpkr.puvod_kur, puvod_kur));
             return base.SetValidData(result);
         }
 

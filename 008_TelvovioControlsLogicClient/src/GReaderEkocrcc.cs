@@ -139,8 +139,8 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<Interface.FilterEkocrcc>[]
 			{
-				new GFilter<Interface.FilterEkocrcc, GInt16>(Interface.FilterEkocrcc.Id_sci, FilterIdSci),
-				new GFilter<Interface.FilterEkocrcc, GInt16>(Interface.FilterEkocrcc.Aktivita, FilterAktivita)
+				new GFilter<Interface.FilterEkocrcc, GInt16>(Interface.FilterEkocrcc.id_sci, FilterIdSci),
+				new GFilter<Interface.FilterEkocrcc, GInt16>(Interface.FilterEkocrcc.aktivita, FilterAktivita)
 			};
 		}
 
@@ -258,7 +258,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			if (DataValid && id_sci.Equals(Data.id_sci))
 				return true;
-			var readed = ReadDbDataFiltered(new GFilter<Interface.FilterEkocrcc>(Interface.FilterEkocrcc.Id_sci, id_sci));
+			var readed = ReadDbDataFiltered(new GFilter<Interface.FilterEkocrcc>(Interface.FilterEkocrcc.id_sci, id_sci));
 			return SetValidData(readed);
 		}
 		

@@ -3,11 +3,11 @@ using System;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GScriptAttributes;
+//using Telvovio.General.ApplicationClient.GScriptAttributes; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.UtilEditor;
-using Telvovio.General.UtilEditor.GAttributes;
-using Telvovio.General.UtilGWE.GAttributes;
+//using Telvovio.General.UtilEditor; // namespace declared by no part
+//using Telvovio.General.UtilEditor.GAttributes; // namespace declared by no part
+//using Telvovio.General.UtilGWE.GAttributes; // namespace declared by no part
 using Keys = Telvovio.ControlsLogic.Interface.FilterEkocsto;
 
 #endregion using Telvovio

@@ -115,9 +115,9 @@ namespace Telvovio.ControlsLogic.Client {
 
 		protected virtual GFilter<FilterEkoctis>[] GetFilters() {
 			return new GFilter<FilterEkoctis>[] {
-				new GFilter<FilterEkoctis, GInt16>(FilterEkoctis.STis, FilterSTis),
-				new GFilter<FilterEkoctis, GString>(FilterEkoctis.STisTxt, FilterSTisTxt),
-				new GFilter<FilterEkoctis, GString>(FilterEkoctis.STisZkr, FilterSTisZkr)
+				new GFilter<FilterEkoctis, GInt16>(FilterEkoctis.s_tis, FilterSTis),
+				new GFilter<FilterEkoctis, GString>(FilterEkoctis.s_tis_txt, FilterSTisTxt),
+				new GFilter<FilterEkoctis, GString>(FilterEkoctis.s_tis_zkr, FilterSTisZkr)
 			};
 		}
 
@@ -186,7 +186,7 @@ namespace Telvovio.ControlsLogic.Client {
 			if (DataValid && s_tis.Equals(Data.s_tis))
 				return true;
 
-			GEkoctisDataSet.EkoctisDataTable dt = ReadDbDataFiltered(new GFilter<FilterEkoctis>(FilterEkoctis.STis, (GBaseFilter<IGDbType>)s_tis));
+			GEkoctisDataSet.EkoctisDataTable dt = ReadDbDataFiltered(new GFilter<FilterEkoctis>(FilterEkoctis.s_tis, (GBaseFilter<IGDbType>)s_tis));
 			return SetValidData(dt);
 		}
 

@@ -83,9 +83,9 @@ namespace Telvovio.ControlsLogic.Client
         }
 
         protected virtual GFilter<Interface.FilterEkoctku>[] GetFilters() => new GFilter<Interface.FilterEkoctku>[] {
-            new GFilter<Interface.FilterEkoctku,GInt16>(Interface.FilterEkoctku.TypKuk      ,FilterTypKuk),
-            new GFilter<Interface.FilterEkoctku,GString>(Interface.FilterEkoctku.TypKukTxt  ,FilterTypKukTxt),
-            new GFilter<Interface.FilterEkoctku,GInt16>(Interface.FilterEkoctku.KV          ,FilterKV),
+            new GFilter<Interface.FilterEkoctku,GInt16>(Interface.FilterEkoctku.typ_kuk      ,FilterTypKuk),
+            new GFilter<Interface.FilterEkoctku,GString>(Interface.FilterEkoctku.typ_kuk_txt  ,FilterTypKukTxt),
+            new GFilter<Interface.FilterEkoctku,GInt16>(Interface.FilterEkoctku.k_v          ,FilterKV),
          };
 
         public override IGAppLogicDataRequest CreateRequest()
@@ -170,7 +170,7 @@ namespace Telvovio.ControlsLogic.Client
             {
                 if (DataValid && typ_kuk.Equals(Data.typ_kuk))
                     return true;
-                Interface.GEkoctkuDataSet.SeznamDataTable dataset = ReadDbDataFiltered(new GFilter<Interface.FilterEkoctku>(Interface.FilterEkoctku.TypKuk, (GBaseFilter<IGDbType>)(typ_kuk)));
+                Interface.GEkoctkuDataSet.SeznamDataTable dataset = ReadDbDataFiltered(new GFilter<Interface.FilterEkoctku>(Interface.FilterEkoctku.typ_kuk, (GBaseFilter<IGDbType>)(typ_kuk)));
                 return SetValidData(dataset);
             }
         }

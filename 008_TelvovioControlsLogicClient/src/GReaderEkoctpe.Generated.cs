@@ -9,21 +9,21 @@ namespace Telvovio.ControlsLogic.Client
     using System.Data;
 
     using Telvovio.General;
-    using Telvovio.General.Generics;
-    using Telvovio.General.Loggers;
+    //using Telvovio.General.Generics; // namespace declared by no part
+    //using Telvovio.General.Loggers; // namespace declared by no part
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationClient;
-    using Telvovio.General.ApplicationClient.Databazar;
+    //using Telvovio.General.ApplicationClient.Databazar; // namespace declared by no part
     using static Telvovio.General.ApplicationClient.GDataReader;
-    using Telvovio.General.ApplicationClient.Graph;
+    //using Telvovio.General.ApplicationClient.Graph; // namespace declared by no part
     using Telvovio.General.ApplicationClient.GSearch;
-    using Telvovio.General.ApplicationClient.Tables;
+    //using Telvovio.General.ApplicationClient.Tables; // namespace declared by no part
 
     using Telvovio.ControlsLogic.Interface;
 
-    using Telvovio.Gin.DbModel.DbControlsLogicInterfaceGinbagenLocal;
-    using Telvovio.Ginis.DbModel.DbControlsLogicInterfaceGinbagenLocal;
-	using Telvovio.ControlsLogic.Interface.DbGinbagenLocal;
+    //using Telvovio.Gin.DbModel.DbControlsLogicInterfaceGinbagenLocal; // namespace declared by no part
+    //using Telvovio.Ginis.DbModel.DbControlsLogicInterfaceGinbagenLocal; // namespace declared by no part
+	//using Telvovio.ControlsLogic.Interface.DbGinbagenLocal; // namespace declared by no part
 
     using GeneratedBy = Telvovio.General.GeneratedBy;
 
@@ -95,19 +95,19 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterEkoctpe>[]
             {
-                new GFilter<FilterEkoctpe, GInt16>(FilterEkoctpe.TypPen, FilterTypPen),
-                new GFilter<FilterEkoctpe, GString>(FilterEkoctpe.TypPenTxt, FilterTypPenTxt),
-                new GFilter<FilterEkoctpe, GInt16>(FilterEkoctpe.KV, FilterKV),
+                new GFilter<FilterEkoctpe, GInt16>(FilterEkoctpe.typ_pen, FilterTypPen),
+                new GFilter<FilterEkoctpe, GString>(FilterEkoctpe.typ_pen_txt, FilterTypPenTxt),
+                new GFilter<FilterEkoctpe, GInt16>(FilterEkoctpe.k_v, FilterKV),
                 FilterNeurceno 
                     ? 
                         new GFilter<FilterEkoctpe, GInt16>(
-                                FilterEkoctpe.TypPen, 
+                                FilterEkoctpe.typ_pen, 
                                 OperatorEnum.LargerOrEqual, 
                                 new GInt16(0)
                         )
                     :
                         new GFilter<FilterEkoctpe, GInt16>(
-                                FilterEkoctpe.TypPen
+                                FilterEkoctpe.typ_pen
                         )
                 ,
                 new GFilter<FilterEkoctpe, GInt16>(FilterEkoctpe.Filter0, FilterZakUpr) 
@@ -201,7 +201,7 @@ namespace Telvovio.ControlsLogic.Client
 			GReaderEkoctpe reader = this;
 			GEkoctpeDataSet.SeznamDataTable dt =
 				reader.ReadDbDataFiltered(
-					new GFilter<FilterEkoctpe>( FilterEkoctpe.TypPen, typ_pen)
+					new GFilter<FilterEkoctpe>( FilterEkoctpe.typ_pen, typ_pen)
 					);
 
 			return SetValidData(dt);

@@ -71,8 +71,8 @@ namespace Telvovio.ControlsLogic.Client
         }
 
         protected virtual GFilter<Interface.FilterEkoctsp>[] GetFilters() => new GFilter<Interface.FilterEkoctsp>[] {
-            new GFilter<Interface.FilterEkoctsp,GInt16>(Interface.FilterEkoctsp.TypSpo       ,FilterTypSpo),
-            new GFilter<Interface.FilterEkoctsp,GString>(Interface.FilterEkoctsp.TypSpoTxt   ,FilterTypSpoTxt),
+            new GFilter<Interface.FilterEkoctsp,GInt16>(Interface.FilterEkoctsp.typ_spo       ,FilterTypSpo),
+            new GFilter<Interface.FilterEkoctsp,GString>(Interface.FilterEkoctsp.typ_spo_txt   ,FilterTypSpoTxt),
          };
 
         public override IGAppLogicDataRequest CreateRequest()
@@ -164,7 +164,7 @@ namespace Telvovio.ControlsLogic.Client
             {
                 if (DataValid && typ_spo.Equals(Data.typ_spo))
                     return true;
-                GServiceListResponse<Interface.GEkoctspDto> dataset = ReadDbDataFiltered(new GFilter<Interface.FilterEkoctsp>(Interface.FilterEkoctsp.TypSpo, (GBaseFilter<IGDbType>)(typ_spo)));
+                GServiceListResponse<Interface.GEkoctspDto> dataset = ReadDbDataFiltered(new GFilter<Interface.FilterEkoctsp>(Interface.FilterEkoctsp.typ_spo, (GBaseFilter<IGDbType>)(typ_spo)));
                 return SetValidData(dataset);
             }
         }

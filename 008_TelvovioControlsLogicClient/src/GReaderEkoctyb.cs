@@ -133,9 +133,9 @@ namespace Telvovio.ControlsLogic.Client {
 
 		protected virtual GFilter<FilterEkoctyb>[] GetFilters() {
 			return new GFilter<FilterEkoctyb>[] {
-				new GFilter<FilterEkoctyb, GInt16>(FilterEkoctyb.TypBan, FilterTypBan),
-				new GFilter<FilterEkoctyb, GString>(FilterEkoctyb.TypBanTxt, FilterTypBanTxt),
-				new GFilter<FilterEkoctyb, GInt16>(FilterEkoctyb.KV, FilterKV)
+				new GFilter<FilterEkoctyb, GInt16>(FilterEkoctyb.typ_ban, FilterTypBan),
+				new GFilter<FilterEkoctyb, GString>(FilterEkoctyb.typ_ban_txt, FilterTypBanTxt),
+				new GFilter<FilterEkoctyb, GInt16>(FilterEkoctyb.k_v, FilterKV)
 			};
 		}
 
@@ -208,7 +208,7 @@ namespace Telvovio.ControlsLogic.Client {
 			if (DataValid && typ_ban.Equals(Data.typ_ban))
 				return true;
 
-			GEkoctybDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterEkoctyb>(FilterEkoctyb.TypBan, (GBaseFilter<IGDbType>)typ_ban));
+			GEkoctybDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterEkoctyb>(FilterEkoctyb.typ_ban, (GBaseFilter<IGDbType>)typ_ban));
 			return SetValidData(dt);
 		}
 

@@ -9,21 +9,21 @@ namespace Telvovio.ControlsLogic.Client
     using System.Data;
 
     using Telvovio.General;
-    using Telvovio.General.Generics;
-    using Telvovio.General.Loggers;
+    //using Telvovio.General.Generics; // namespace declared by no part
+    //using Telvovio.General.Loggers; // namespace declared by no part
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationClient;
-    using Telvovio.General.ApplicationClient.Databazar;
+    //using Telvovio.General.ApplicationClient.Databazar; // namespace declared by no part
     using static Telvovio.General.ApplicationClient.GDataReader;
-    using Telvovio.General.ApplicationClient.Graph;
+    //using Telvovio.General.ApplicationClient.Graph; // namespace declared by no part
     using Telvovio.General.ApplicationClient.GSearch;
-    using Telvovio.General.ApplicationClient.Tables;
+    //using Telvovio.General.ApplicationClient.Tables; // namespace declared by no part
 
     using Telvovio.ControlsLogic.Interface;
 
-    using Telvovio.Gin.DbModel.DbControlsLogicInterfaceGinbagenLocal;
-    using Telvovio.Ginis.DbModel.DbControlsLogicInterfaceGinbagenLocal;
-	using Telvovio.ControlsLogic.Interface.DbGinbagenLocal;
+    //using Telvovio.Gin.DbModel.DbControlsLogicInterfaceGinbagenLocal; // namespace declared by no part
+    //using Telvovio.Ginis.DbModel.DbControlsLogicInterfaceGinbagenLocal; // namespace declared by no part
+	//using Telvovio.ControlsLogic.Interface.DbGinbagenLocal; // namespace declared by no part
 
     using GeneratedBy = Telvovio.General.GeneratedBy;
 
@@ -117,23 +117,23 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterEkoczak>[]
             {
-                new GFilter<FilterEkoczak, GInt16>(FilterEkoczak.ZakUpr, FilterZakUpr),
-                new GFilter<FilterEkoczak, GString>(FilterEkoczak.ZakUprTxt, FilterZakUprTxt),
-                new GFilter<FilterEkoczak, GString>(FilterEkoczak.ZakUprZkr, FilterZakUprZkr),
-                new GFilter<FilterEkoczak, GString>(FilterEkoczak.RokmesOd, FilterRokmesOd),
-                new GFilter<FilterEkoczak, GString>(FilterEkoczak.RokmesDo, FilterRokmesDo),
-                new GFilter<FilterEkoczak, GInt16>(FilterEkoczak.TypAlg, FilterTypAlg),
-                new GFilter<FilterEkoczak, GInt16>(FilterEkoczak.KV, FilterKV),
+                new GFilter<FilterEkoczak, GInt16>(FilterEkoczak.zak_upr, FilterZakUpr),
+                new GFilter<FilterEkoczak, GString>(FilterEkoczak.zak_upr_txt, FilterZakUprTxt),
+                new GFilter<FilterEkoczak, GString>(FilterEkoczak.zak_upr_zkr, FilterZakUprZkr),
+                new GFilter<FilterEkoczak, GString>(FilterEkoczak.rokmes_od, FilterRokmesOd),
+                new GFilter<FilterEkoczak, GString>(FilterEkoczak.rokmes_do, FilterRokmesDo),
+                new GFilter<FilterEkoczak, GInt16>(FilterEkoczak.typ_alg, FilterTypAlg),
+                new GFilter<FilterEkoczak, GInt16>(FilterEkoczak.k_v, FilterKV),
                 FilterNeurceno 
                     ? 
                         new GFilter<FilterEkoczak, GInt16>(
-                                FilterEkoczak.ZakUpr, 
+                                FilterEkoczak.zak_upr, 
                                 OperatorEnum.LargerOrEqual, 
                                 new GInt16(0)
                         )
                     :
                         new GFilter<FilterEkoczak, GInt16>(
-                                FilterEkoczak.ZakUpr
+                                FilterEkoczak.zak_upr
                         )
                  
             };
@@ -234,7 +234,7 @@ namespace Telvovio.ControlsLogic.Client
 			GReaderEkoczak reader = this;
 			GEkoczakDataSet.SeznamDataTable dt =
 				reader.ReadDbDataFiltered(
-					new GFilter<FilterEkoczak>( FilterEkoczak.ZakUpr, zak_upr)
+					new GFilter<FilterEkoczak>( FilterEkoczak.zak_upr, zak_upr)
 					);
 
 			return SetValidData(dt);

@@ -114,8 +114,8 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterEkoczuh>[]
             {
-				new GFilter<FilterEkoczuh,GInt16>(FilterEkoczuh.Zu, FilterZu),
-				new GFilter<FilterEkoczuh,GString>(FilterEkoczuh.ZuTxt, FilterZuTxt) 
+				new GFilter<FilterEkoczuh,GInt16>(FilterEkoczuh.zu, FilterZu),
+				new GFilter<FilterEkoczuh,GString>(FilterEkoczuh.zu_txt, FilterZuTxt) 
             };
         }
 
@@ -212,7 +212,7 @@ namespace Telvovio.ControlsLogic.Client
                     return true;
                 }
 
-                var data = this.ReadDbDataFiltered(new GFilter<FilterEkoczuh>(FilterEkoczuh.Zu, zu));
+                var data = this.ReadDbDataFiltered(new GFilter<FilterEkoczuh>(FilterEkoczuh.zu, zu));
                 return this.SetValidData(data.FirstOrDefault());
             }
         }

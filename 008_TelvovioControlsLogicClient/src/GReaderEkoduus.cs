@@ -156,15 +156,15 @@ namespace Telvovio.ControlsLogic.Client
 
     protected virtual GFilter<FilterEkoduus>[] GetFilters() => new GFilter<FilterEkoduus>[]
     {
-      /* 00 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.FltrIco, FilterIco ),
-      /* 01 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.FltrUcs, FilterUcs ),
-      /* 02 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.FltrUus, FilterUus ),
-      /* 03 => */ new GFilter<FilterEkoduus, GInt16>( FilterEkoduus.FltrRok, FilterRok ),
-      /* 04 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.FltrNksVl, FilterNksVl ),
-      /* 05 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.FltrPoznamka, FilterPoznamka ),
-      /* 06 => */ new GFilter<FilterEkoduus, GDate>( FilterEkoduus.FltrDatZmena, FilterDatZmena ),
-      /* 07 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.FltrZmenuProv, FilterZmenuProv ),
-      /* 08 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.FltrNazevNks, FilterNazevNks )
+      /* 00 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.ico, FilterIco ),
+      /* 01 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.ucs, FilterUcs ),
+      /* 02 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.uus, FilterUus ),
+      /* 03 => */ new GFilter<FilterEkoduus, GInt16>( FilterEkoduus.rok, FilterRok ),
+      /* 04 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.nks_vl, FilterNksVl ),
+      /* 05 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.poznamka, FilterPoznamka ),
+      /* 06 => */ new GFilter<FilterEkoduus, GDate>( FilterEkoduus.dat_zmena, FilterDatZmena ),
+      /* 07 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.zmenu_prov, FilterZmenuProv ),
+      /* 08 => */ new GFilter<FilterEkoduus, GString>( FilterEkoduus.nazev_nks, FilterNazevNks )
     };
 
     public override IGAppLogicDataRequest CreateRequest() => new GAppLogicDataRequest<GFilter<FilterEkoduus>> { Filters = GetFilters() };
@@ -275,7 +275,7 @@ namespace Telvovio.ControlsLogic.Client
       {
         return true;
       }
-      return SetValidData( ReadDbDataFiltered( new GFilter<FilterEkoduus> ( FilterEkoduus.FltrIco, ico ), new GFilter<FilterEkoduus> ( FilterEkoduus.FltrUcs, ucs ), new GFilter<FilterEkoduus> ( FilterEkoduus.FltrUus, uus ), new GFilter<FilterEkoduus> ( FilterEkoduus.FltrRok, rok ) ) );
+      return SetValidData( ReadDbDataFiltered( new GFilter<FilterEkoduus> ( FilterEkoduus.ico, ico ), new GFilter<FilterEkoduus> ( FilterEkoduus.ucs, ucs ), new GFilter<FilterEkoduus> ( FilterEkoduus.uus, uus ), new GFilter<FilterEkoduus> ( FilterEkoduus.rok, rok ) ) );
     }
 
     public override void SetValidDataFromKeys(string[] keys) => SetValidData( GString.Parse( keys[0] ), GString.Parse( keys[1] ), GString.Parse( keys[2] ), GInt16.Parse( keys[3] ) );

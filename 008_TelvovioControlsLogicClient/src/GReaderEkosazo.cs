@@ -261,14 +261,14 @@ namespace Telvovio.ControlsLogic.Client
   {
     return(
     new GFilter<FilterEkosazo>[] {
-		new GFilter<FilterEkosazo, GString>(FilterEkosazo.Ico, FilterIco),
-		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.Rok, FilterRok),
-		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.Mesic, FilterMesic),
-		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.Aktivita, FilterAktivita),
-		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.TypPrizDph, FilterTypPrizDph),
-		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.SDph, FilterSDph),
-		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.SPrepDph, FilterSPrepDph),
-		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.PlatceDph, FilterPlatceDph)});
+		new GFilter<FilterEkosazo, GString>(FilterEkosazo.ico, FilterIco),
+		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.rok, FilterRok),
+		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.mesic, FilterMesic),
+		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.aktivita, FilterAktivita),
+		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.typ_priz_dph, FilterTypPrizDph),
+		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.s_dph, FilterSDph),
+		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.s_prep_dph, FilterSPrepDph),
+		new GFilter<FilterEkosazo, GInt16>(FilterEkosazo.platce_dph, FilterPlatceDph)});
   }
 
   public override IGAppLogicDataRequest CreateRequest()
@@ -418,9 +418,9 @@ GDecimal koef_vyp)
 	  return (true);
 
 	GEkosazoDataSet.SeznamDataTable dbData = ReadDbDataFiltered(
-		new GFilter<FilterEkosazo>(FilterEkosazo.Ico, ico),
-		new GFilter<FilterEkosazo>(FilterEkosazo.Rok, rok),
-		new GFilter<FilterEkosazo>(FilterEkosazo.Mesic, mesic));
+		new GFilter<FilterEkosazo>(FilterEkosazo.ico, ico),
+		new GFilter<FilterEkosazo>(FilterEkosazo.rok, rok),
+		new GFilter<FilterEkosazo>(FilterEkosazo.mesic, mesic));
 
 	return (SetValidData (dbData));
   }

@@ -326,16 +326,16 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<FilterEkoscsk>[11]
       {
-        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.Sk, this.FilterSk),
-        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.Nazev, this.FilterNazev),
-        new GFilter<FilterEkoscsk, GInt16>(FilterEkoscsk.KV, this.FilterKV),
-        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.IxsEsu, this.FilterIxsEsu),
-        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.Bic, this.FilterBic),
-        new GFilter<FilterEkoscsk, GInt16>(FilterEkoscsk.Aktivita, this.FilterAktivita),
-        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.Skz, this.FilterSkz),
-        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.SkNum, this.FilterSkNum),
-        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.Obec, this.FilterObec),
-        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.EsuTxt, this.FilterEsuTxt),
+        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.sk, this.FilterSk),
+        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.nazev, this.FilterNazev),
+        new GFilter<FilterEkoscsk, GInt16>(FilterEkoscsk.k_v, this.FilterKV),
+        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.ixs_esu, this.FilterIxsEsu),
+        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.bic, this.FilterBic),
+        new GFilter<FilterEkoscsk, GInt16>(FilterEkoscsk.aktivita, this.FilterAktivita),
+        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.skz, this.FilterSkz),
+        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.sk_num, this.FilterSkNum),
+        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.obec, this.FilterObec),
+        new GFilter<FilterEkoscsk, GString>(FilterEkoscsk.esu_txt, this.FilterEsuTxt),
         new GFilter<FilterEkoscsk, GBoolean>(FilterEkoscsk.VcetnePobocek, (GBaseFilter<GBoolean>) this.FilterVcetnePobocek)
       };
     }
@@ -431,7 +431,7 @@ namespace Telvovio.ControlsLogic.Client
       }
       if (this.DataValid && sk.Equals((object) this.Data.sk))
         return true;
-      GEkoscskDataSet.SeznamDataTable data = this.ReadDbDataFiltered(new GFilter<FilterEkoscsk>(FilterEkoscsk.Sk, (GBaseFilter<IGDbType>) sk));
+      GEkoscskDataSet.SeznamDataTable data = this.ReadDbDataFiltered(new GFilter<FilterEkoscsk>(FilterEkoscsk.sk, (GBaseFilter<IGDbType>) sk));
       return base.SetValidData((DataTable) data);
     }
 

@@ -248,12 +248,12 @@ namespace Telvovio.ControlsLogic.Client
     protected virtual GFilter<Interface.FilterEkoscss>[] GetFilters()
     {
       return new GFilter<Interface.FilterEkoscss>[]{
-            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ByBu_ci, FilterBuCi),
+            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.bu_ci, FilterBuCi),
             new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ByBu_ciSk_ci, FilterSkCi),
             new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ByBu_ciSk_ciSs, FilterSs),
-            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.BySs, FilterNazev),
+            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ss, FilterNazev),
             new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ByBu_ciZkratka, FilterZkratka),
-            new GFilter<Interface.FilterEkoscss, GInt16>(Interface.FilterEkoscss.ByAktivita, FilterAktivita),
+            new GFilter<Interface.FilterEkoscss, GInt16>(Interface.FilterEkoscss.aktivita, FilterAktivita),
             new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.StoreIxsEko, FilterIxsEko),
             };
     }
@@ -389,7 +389,7 @@ namespace Telvovio.ControlsLogic.Client
         // Přidáno pro GIN.ASP.NET - optimalizace. 
         return true;
       }
-      var table = ReadDbDataFiltered(new GFilter<Interface.FilterEkoscss>(Interface.FilterEkoscss.ByBu_ci, bu_ci),
+      var table = ReadDbDataFiltered(new GFilter<Interface.FilterEkoscss>(Interface.FilterEkoscss.bu_ci, bu_ci),
         new GFilter<Interface.FilterEkoscss>(Interface.FilterEkoscss.ByBu_ciSk_ci, sk_ci),
         new GFilter<Interface.FilterEkoscss>(Interface.FilterEkoscss.ByBu_ciSk_ciSs, ss));
 

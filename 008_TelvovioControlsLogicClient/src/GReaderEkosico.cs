@@ -155,10 +155,10 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico>[] GetFilters()
         {
             return new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico>[] {
-                    new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterEkosico.Ico, this.FilterIco),
-                    new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterEkosico.TypOrg, this.FilterTypOrg),
-                    new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterEkosico.Nazev, this.FilterNazev),
-                    new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterEkosico.IxsEsu, this.FilterIxsEsu)};
+                    new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterEkosico.ico, this.FilterIco),
+                    new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterEkosico.typ_org, this.FilterTypOrg),
+                    new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterEkosico.nazev, this.FilterNazev),
+                    new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterEkosico.ixs_esu, this.FilterIxsEsu)};
         }
 
         public override Telvovio.General.ApplicationInterface.IGAppLogicDataRequest CreateRequest()
@@ -261,7 +261,7 @@ namespace Telvovio.ControlsLogic.Client
             // The lookup uses only the ID filter passed here, not the
             // FilterIco/FilterTypOrg/FilterNazev/FilterIxsEsu properties, so user filters cannot
             // hide a valid ID.
-            Telvovio.ControlsLogic.Interface.GEkosicoDataSet.SeznamDataTable dt = this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico>(Telvovio.ControlsLogic.Interface.FilterEkosico.Ico, ico));
+            Telvovio.ControlsLogic.Interface.GEkosicoDataSet.SeznamDataTable dt = this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterEkosico>(Telvovio.ControlsLogic.Interface.FilterEkosico.ico, ico));
             // The outcome, valid or not, is decided by the base SetValidData overload that takes
             // the returned table.
             return SetValidData(dt);

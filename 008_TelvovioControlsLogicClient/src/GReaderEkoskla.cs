@@ -176,11 +176,11 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterEkoskla>[] 
 			{
-				new GFilter<FilterEkoskla, GString>( FilterEkoskla.Skp, FilterSkp ),
-				new GFilter<FilterEkoskla, GInt16>( FilterEkoskla.TypKla, FilterTypKla ),
-				new GFilter<FilterEkoskla, GString>( FilterEkoskla.Nazev, FilterNazev ),
-				new GFilter<FilterEkoskla, GInt16>( FilterEkoskla.Aktivita, FilterAktivita ),
-				new GFilter<FilterEkoskla, GInt16>( FilterEkoskla.Distribuce, FilterDistribuce ),
+				new GFilter<FilterEkoskla, GString>( FilterEkoskla.skp, FilterSkp ),
+				new GFilter<FilterEkoskla, GInt16>( FilterEkoskla.typ_kla, FilterTypKla ),
+				new GFilter<FilterEkoskla, GString>( FilterEkoskla.nazev, FilterNazev ),
+				new GFilter<FilterEkoskla, GInt16>( FilterEkoskla.aktivita, FilterAktivita ),
+				new GFilter<FilterEkoskla, GInt16>( FilterEkoskla.distribuce, FilterDistribuce ),
             };
         }
 
@@ -298,7 +298,7 @@ namespace Telvovio.ControlsLogic.Client
                 return true;
             }
 
-            var dt = ReadDbDataFiltered(new GFilter<FilterEkoskla>(FilterEkoskla.Skp, skp));
+            var dt = ReadDbDataFiltered(new GFilter<FilterEkoskla>(FilterEkoskla.skp, skp));
             return SetValidData(dt);
         }
 

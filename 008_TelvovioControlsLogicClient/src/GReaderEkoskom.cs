@@ -58,7 +58,7 @@ namespace Telvovio.ControlsLogic.Client
         {
             if (IxsFun.IsNull) { Clear(); return false; }
             var dt = ReadDbDataFiltered(
-                new GFilter<FilterEkoskom>(FilterEkoskom.IxsFun, IxsFun)
+                new GFilter<FilterEkoskom>(FilterEkoskom.ixs_fun, IxsFun)
                 );
             return base.SetValidData(dt);
         }
@@ -171,14 +171,14 @@ namespace Telvovio.ControlsLogic.Client
         }
         protected virtual GFilter<FilterEkoskom>[] GetFilters()
             => new GFilter<FilterEkoskom>[]{
-            new GFilter<FilterEkoskom, GString>(FilterEkoskom.Nazev, FilterNazev),
-            new GFilter<FilterEkoskom, GString>(FilterEkoskom.IxsFun, FilterIxsFun),
-            new GFilter<FilterEkoskom, GString>(FilterEkoskom.CisReal, FilterCisReal),
-            new GFilter<FilterEkoskom, GInt16>(FilterEkoskom.PrizKom, FilterPrizKom),
-            new GFilter<FilterEkoskom, GInt16>(FilterEkoskom.Aktivita, FilterAktivita),
-            new GFilter<FilterEkoskom, GString>(FilterEkoskom.Ico, FilterIco),
-            new GFilter<FilterEkoskom, GString>(FilterEkoskom.Ucs, FilterUcs),
-            new GFilter<FilterEkoskom, GString>(FilterEkoskom.Uus, FilterUus)};
+            new GFilter<FilterEkoskom, GString>(FilterEkoskom.nazev, FilterNazev),
+            new GFilter<FilterEkoskom, GString>(FilterEkoskom.ixs_fun, FilterIxsFun),
+            new GFilter<FilterEkoskom, GString>(FilterEkoskom.cis_real, FilterCisReal),
+            new GFilter<FilterEkoskom, GInt16>(FilterEkoskom.priz_kom, FilterPrizKom),
+            new GFilter<FilterEkoskom, GInt16>(FilterEkoskom.aktivita, FilterAktivita),
+            new GFilter<FilterEkoskom, GString>(FilterEkoskom.ico, FilterIco),
+            new GFilter<FilterEkoskom, GString>(FilterEkoskom.ucs, FilterUcs),
+            new GFilter<FilterEkoskom, GString>(FilterEkoskom.uus, FilterUus)};
         public override IGAppLogicDataRequest CreateRequest()
         {
             return new GAppLogicDataRequest<GFilter<FilterEkoskom>>()
@@ -300,8 +300,8 @@ namespace Telvovio.ControlsLogic.Client
             if (ico is null || ico.IsNull) { Clear(); return false; } else if (ixs_fun is null || ixs_fun.IsNull) { Clear(); return false; }
             if (DataValid && ico.Equals(Data.ico) && ixs_fun.Equals(Data.ixs_fun)) return true;
             GEkoskomDataSet.SeznamDataTable dt = ReadDbDataFiltered(
-                new GFilter<FilterEkoskom>(FilterEkoskom.Ico, ico),
-                new GFilter<FilterEkoskom>(FilterEkoskom.IxsFun, ixs_fun)
+                new GFilter<FilterEkoskom>(FilterEkoskom.ico, ico),
+                new GFilter<FilterEkoskom>(FilterEkoskom.ixs_fun, ixs_fun)
                 );
             return base.SetValidData(dt);
         }

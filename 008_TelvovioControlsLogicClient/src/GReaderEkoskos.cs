@@ -164,13 +164,13 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterEkoskos>[]
                 {
-                new GFilter<FilterEkoskos, GString>(FilterEkoskos.Ks, FilterKs),
-                new GFilter<FilterEkoskos, GString>(FilterEkoskos.KsTxt, FilterKsTxt),
-                new GFilter<FilterEkoskos, GInt16>(FilterEkoskos.Aktivita, FilterAktivita),
+                new GFilter<FilterEkoskos, GString>(FilterEkoskos.ks, FilterKs),
+                new GFilter<FilterEkoskos, GString>(FilterEkoskos.ks_txt, FilterKsTxt),
+                new GFilter<FilterEkoskos, GInt16>(FilterEkoskos.aktivita, FilterAktivita),
                 FilterNeurceno?
-                    new GFilter<FilterEkoskos, GString>(FilterEkoskos.Ks, OperatorEnum.NotEqual, " ")
+                    new GFilter<FilterEkoskos, GString>(FilterEkoskos.ks, OperatorEnum.NotEqual, " ")
                     :
-                    new GFilter<FilterEkoskos, GString>(FilterEkoskos.Ks) 
+                    new GFilter<FilterEkoskos, GString>(FilterEkoskos.ks) 
                 };
         }
 
@@ -251,7 +251,7 @@ namespace Telvovio.ControlsLogic.Client
             if (ks == null || ks.IsNull) { Clear(); return false; }
             if (DataValid && Object.Equals(ks, Data.ks)) return true;
             var dt = ReadDbDataFiltered(
-                new GFilter<FilterEkoskos>(FilterEkoskos.Ks, ks));
+                new GFilter<FilterEkoskos>(FilterEkoskos.ks, ks));
             return SetValidData(dt);
         }
 

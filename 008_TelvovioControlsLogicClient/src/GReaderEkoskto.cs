@@ -7,7 +7,7 @@ namespace Telvovio.ControlsLogic.Client
 	using Telvovio.General.GeneratedBy;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.General.ApplicationClient;
-	using Telvovio.Ginis.DbModel.Model;
+	//using Telvovio.Ginis.DbModel.Model; // namespace declared by no part
 	using Telvovio.ControlsLogic.Interface;
 	using Str = Telvovio.General.GString;
 
@@ -233,18 +233,18 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterEkoskto>[] GetFilters()
 		{
 			return new GFilter<FilterEkoskto>[] {
-				new GFilter<FilterEkoskto,GString>(FilterEkoskto.IxsKto, FilterIxsKto),
-				new GFilter<FilterEkoskto,GString>(FilterEkoskto.IxsKto, FilterIxsKto2),
-				new GFilter<FilterEkoskto,GString>(FilterEkoskto.Nazev, FilterNazev),
-				new GFilter<FilterEkoskto,GString>(FilterEkoskto.Zkratka, FilterZkratka),
-				new GFilter<FilterEkoskto,GString>(FilterEkoskto.Poznamka, FilterPoznamka),
-				new GFilter<FilterEkoskto,GString>(FilterEkoskto.TypOseTxt, FilterTypOseTxt),
-				new GFilter<FilterEkoskto,GInt16>(FilterEkoskto.Aktivita, FilterAktivita),
-				new GFilter<FilterEkoskto,GDate>(FilterEkoskto.DatZmena, FilterDatZmena),
-				new GFilter<FilterEkoskto,GString>(FilterEkoskto.ZmenuProv, FilterZmenuProv),
-				new GFilter<FilterEkoskto,GString>(FilterEkoskto.RokmesOd, FilterRokmesOd),
-				new GFilter<FilterEkoskto,GString>(FilterEkoskto.RokmesDo, FilterRokmesDo),
-				new GFilter<FilterEkoskto,GString>(FilterEkoskto.TypOseKs, FilterTypOseKs),
+				new GFilter<FilterEkoskto,GString>(FilterEkoskto.ixs_kto, FilterIxsKto),
+				new GFilter<FilterEkoskto,GString>(FilterEkoskto.ixs_kto, FilterIxsKto2),
+				new GFilter<FilterEkoskto,GString>(FilterEkoskto.nazev, FilterNazev),
+				new GFilter<FilterEkoskto,GString>(FilterEkoskto.zkratka, FilterZkratka),
+				new GFilter<FilterEkoskto,GString>(FilterEkoskto.poznamka, FilterPoznamka),
+				new GFilter<FilterEkoskto,GString>(FilterEkoskto.typ_ose_txt, FilterTypOseTxt),
+				new GFilter<FilterEkoskto,GInt16>(FilterEkoskto.aktivita, FilterAktivita),
+				new GFilter<FilterEkoskto,GDate>(FilterEkoskto.dat_zmena, FilterDatZmena),
+				new GFilter<FilterEkoskto,GString>(FilterEkoskto.zmenu_prov, FilterZmenuProv),
+				new GFilter<FilterEkoskto,GString>(FilterEkoskto.rokmes_od, FilterRokmesOd),
+				new GFilter<FilterEkoskto,GString>(FilterEkoskto.rokmes_do, FilterRokmesDo),
+				new GFilter<FilterEkoskto,GString>(FilterEkoskto.typ_ose_ks, FilterTypOseKs),
 			};
 		}
 		
@@ -350,7 +350,7 @@ namespace Telvovio.ControlsLogic.Client
 				// data jsou načtena
 				return true;
 			}
-			GEkosktoDataSet.SeznamDataTable table = ReadDbDataFiltered( new GFilter<FilterEkoskto>(FilterEkoskto.IxsKto, ixs_kto) );
+			GEkosktoDataSet.SeznamDataTable table = ReadDbDataFiltered( new GFilter<FilterEkoskto>(FilterEkoskto.ixs_kto, ixs_kto) );
 			return SetValidData(table);
 		}
 

@@ -264,13 +264,13 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterEkossds>[] GetFilters()
         {
             return new GFilter<FilterEkossds>[] {
-              new GFilter<FilterEkossds,GString>(FilterEkossds.c2_sds, FilterSds),
-              new GFilter<FilterEkossds,GString>(FilterEkossds.c2_sds_txt, FilterSdsTxt),
-              new GFilter<FilterEkossds,GString>(FilterEkossds.c2_pla_tit, FilterPlaTit),
-              new GFilter<FilterEkossds,GInt16>(FilterEkossds.c2_k_v, FilterKV),
-              new GFilter<FilterEkossds,GInt16>(FilterEkossds.c2_aktivita, FilterAktivita),
-              new GFilter<FilterEkossds,GDateTime>(FilterEkossds.c2_dat_zmena, FilterDatZmena),
-              new GFilter<FilterEkossds,GString>(FilterEkossds.c2_zmenu_prov, FilterZmenuProv)};
+              new GFilter<FilterEkossds,GString>(FilterEkossds.sds, FilterSds),
+              new GFilter<FilterEkossds,GString>(FilterEkossds.sds_txt, FilterSdsTxt),
+              new GFilter<FilterEkossds,GString>(FilterEkossds.pla_tit, FilterPlaTit),
+              new GFilter<FilterEkossds,GInt16>(FilterEkossds.k_v, FilterKV),
+              new GFilter<FilterEkossds,GInt16>(FilterEkossds.aktivita, FilterAktivita),
+              new GFilter<FilterEkossds,GDateTime>(FilterEkossds.dat_zmena, FilterDatZmena),
+              new GFilter<FilterEkossds,GString>(FilterEkossds.zmenu_prov, FilterZmenuProv)};
         }
 
         public override IGAppLogicDataRequest CreateRequest()
@@ -366,7 +366,7 @@ namespace Telvovio.ControlsLogic.Client
             if (DataValid && sds.Equals(Data.sds))
                 return true;
 
-            var rs = ReadDbDataFiltered(new GFilter<FilterEkossds>(FilterEkossds.c2_sds, sds));
+            var rs = ReadDbDataFiltered(new GFilter<FilterEkossds>(FilterEkossds.sds, sds));
 
             return SetValidData(rs);
         }

@@ -289,15 +289,15 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterEkostuk>[]
                 {
-                new GFilter<FilterEkostuk, GString>(FilterEkostuk.IxsTuk, FilterIxsTuk),
-                new GFilter<FilterEkostuk, GString>(FilterEkostuk.Nazev, FilterNazev),
-                new GFilter<FilterEkostuk, GString>(FilterEkostuk.Zkratka, FilterZkratka),
-                new GFilter<FilterEkostuk, GInt16>(FilterEkostuk.Aktivita, FilterAktivita),
-                new GFilter<FilterEkostuk, GInt16>(FilterEkostuk.KtgTuk, FilterKtgTuk),
-                new GFilter<FilterEkostuk, GInt16>(FilterEkostuk.TypKuk, FilterTypKuk),
-                new GFilter<FilterEkostuk, GInt16>(FilterEkostuk.TypOduk, FilterTypOduk),
-                new GFilter<FilterEkostuk, GDateTime>(FilterEkostuk.DatZmena, FilterDatZmena),
-                new GFilter<FilterEkostuk, GString>(FilterEkostuk.ZmenuProv, FilterZmenuProv)
+                new GFilter<FilterEkostuk, GString>(FilterEkostuk.ixs_tuk, FilterIxsTuk),
+                new GFilter<FilterEkostuk, GString>(FilterEkostuk.nazev, FilterNazev),
+                new GFilter<FilterEkostuk, GString>(FilterEkostuk.zkratka, FilterZkratka),
+                new GFilter<FilterEkostuk, GInt16>(FilterEkostuk.aktivita, FilterAktivita),
+                new GFilter<FilterEkostuk, GInt16>(FilterEkostuk.ktg_tuk, FilterKtgTuk),
+                new GFilter<FilterEkostuk, GInt16>(FilterEkostuk.typ_kuk, FilterTypKuk),
+                new GFilter<FilterEkostuk, GInt16>(FilterEkostuk.typ_oduk, FilterTypOduk),
+                new GFilter<FilterEkostuk, GDateTime>(FilterEkostuk.dat_zmena, FilterDatZmena),
+                new GFilter<FilterEkostuk, GString>(FilterEkostuk.zmenu_prov, FilterZmenuProv)
                 };
         }
 
@@ -388,7 +388,7 @@ namespace Telvovio.ControlsLogic.Client
             if (ixs_tuk == null || ixs_tuk.IsNull) { Clear(); return false; }
             if (DataValid && Object.Equals(ixs_tuk, Data.ixs_tuk)) return true;
             var dt = ReadDbDataFiltered(
-                new GFilter<FilterEkostuk>(FilterEkostuk.IxsTuk, ixs_tuk));
+                new GFilter<FilterEkostuk>(FilterEkostuk.ixs_tuk, ixs_tuk));
             return SetValidData(dt);
         }
 

@@ -105,22 +105,22 @@ namespace Telvovio.ControlsLogic.Client
         [Filter(FilterColumn = "rezim_fin")] public GBaseFilter<GInt16> FilterRezimFin { get => m_FilterRezimFin; set => m_FilterRezimFin = GAppLogicClient.CheckNullFilter(value); }
         protected virtual GFilter<FilterEkosucs>[] GetFilters() {
             return new GFilter<FilterEkosucs>[] {
-                new GFilter<FilterEkosucs, GString>(FilterEkosucs.AND_ico, FilterIco),
-                new GFilter<FilterEkosucs, GString>(FilterEkosucs.AND_ucs, FilterUcs),
-                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.AND_aktivita, FilterAktivita),
-                new GFilter<FilterEkosucs, GString>(FilterEkosucs.AND_poznamka, FilterPoznamka),
-                new GFilter<FilterEkosucs, GDate>(FilterEkosucs.AND_datOd, FilterDatOd),
-                new GFilter<FilterEkosucs, GDate>(FilterEkosucs.AND_datDo, FilterDatDo),
-                new GFilter<FilterEkosucs, GString>(FilterEkosucs.AND_nazev, FilterNazev),
-                new GFilter<FilterEkosucs, GString>(FilterEkosucs.AND_zkratka, FilterZkratka),
-                new GFilter<FilterEkosucs, GDateTime>(FilterEkosucs.AND_datZmena, FilterDatZmena),
-                new GFilter<FilterEkosucs, GString>(FilterEkosucs.AND_zmenuProv, FilterZmenuProv),
-                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.AND_rokOd, FilterRokOd),
-                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.AND_rokDo, FilterRokDo),
-                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.AND_aktProhl, FilterAktProhl),
-                new GFilter<FilterEkosucs, GString>(FilterEkosucs.AND_vazbaNksNaEkovnks, FilterVazbaNksNaEkovnks),
-                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.AND_rezimUct, FilterRezimUct),
-                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.AND_rezimFin, FilterRezimFin)
+                new GFilter<FilterEkosucs, GString>(FilterEkosucs.ico, FilterIco),
+                new GFilter<FilterEkosucs, GString>(FilterEkosucs.ucs, FilterUcs),
+                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.aktivita, FilterAktivita),
+                new GFilter<FilterEkosucs, GString>(FilterEkosucs.poznamka, FilterPoznamka),
+                new GFilter<FilterEkosucs, GDate>(FilterEkosucs.dat_od, FilterDatOd),
+                new GFilter<FilterEkosucs, GDate>(FilterEkosucs.dat_do, FilterDatDo),
+                new GFilter<FilterEkosucs, GString>(FilterEkosucs.nazev, FilterNazev),
+                new GFilter<FilterEkosucs, GString>(FilterEkosucs.zkratka, FilterZkratka),
+                new GFilter<FilterEkosucs, GDateTime>(FilterEkosucs.dat_zmena, FilterDatZmena),
+                new GFilter<FilterEkosucs, GString>(FilterEkosucs.zmenu_prov, FilterZmenuProv),
+                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.rok_od, FilterRokOd),
+                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.rok_do, FilterRokDo),
+                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.akt_prohl, FilterAktProhl),
+                new GFilter<FilterEkosucs, GString>(FilterEkosucs.vazbaNksNaEkovnks, FilterVazbaNksNaEkovnks),
+                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.rezim_uct, FilterRezimUct),
+                new GFilter<FilterEkosucs, GInt16>(FilterEkosucs.rezim_fin, FilterRezimFin)
             };
         }
 
@@ -210,8 +210,8 @@ namespace Telvovio.ControlsLogic.Client
             }
             if(DataValid && ico.Equals(Data.ico) && ucs.Equals(Data.ucs)) return true;
             return SetValidData(ReadDbDataFiltered(
-                new GFilter<FilterEkosucs>(FilterEkosucs.AND_ico, ico),
-                new GFilter<FilterEkosucs>(FilterEkosucs.AND_ucs, ucs)
+                new GFilter<FilterEkosucs>(FilterEkosucs.ico, ico),
+                new GFilter<FilterEkosucs>(FilterEkosucs.ucs, ucs)
             ));
         }
 

@@ -476,41 +476,41 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<Interface.FilterEkosuvl>[]
             {
-                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.Rok, FilterRok),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.BuVl, FilterBuVl),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.SkVl, FilterSkVl),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.BuTxt, FilterBuTxt),
-                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.Aktivita, FilterAktivita),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.IxsEsuBan, FilterIxsEsuBan),
-                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.TypBu, FilterTypBu),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.Nazev, FilterNazev),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.Zkratka, FilterZkratka),
-                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.Mena, FilterMena),
-                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.DruhBu, FilterDruhBu),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.UeaUc, FilterUeaUc),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.UebUc, FilterUebUc),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.Iban, FilterIban),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.MenaTxt, FilterMenaTxt),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.UeaRr, FilterUeaRr),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.UebRr, FilterUebRr),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.UeaLim, FilterUeaLim),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.UebLim, FilterUebLim),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.Ico, FilterIco),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.Ucs, FilterUcs),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.Uus, FilterUus),
-                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.AktivniRozpoctovyReprezentant, FilterAktivniRozpoctovyReprezentant),
-                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.TypAkceUka, FilterTypAkceUka),
-                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.IxpDen, FilterIxpDen),
-                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.PristupKBU, FilterPristupKBU),
-                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.UrovenPristupuKBU, FilterUrovenPristupuKBU),
-                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.RezimVyberuDleKnihy, FilterRezimVyberuDleKnihy),
+                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.rok, FilterRok),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.bu_vl, FilterBuVl),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.sk_vl, FilterSkVl),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.bu_txt, FilterBuTxt),
+                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.aktivita, FilterAktivita),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.ixs_esu_ban, FilterIxsEsuBan),
+                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.typ_bu, FilterTypBu),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.nazev, FilterNazev),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.zkratka, FilterZkratka),
+                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.mena, FilterMena),
+                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.druh_bu, FilterDruhBu),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.uea_uc, FilterUeaUc),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.ueb_uc, FilterUebUc),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.iban, FilterIban),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.mena_txt, FilterMenaTxt),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.uea_rr, FilterUeaRr),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.ueb_rr, FilterUebRr),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.uea_lim, FilterUeaLim),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.ueb_lim, FilterUebLim),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.ico, FilterIco),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.ucs, FilterUcs),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.uus, FilterUus),
+                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.aktivniRozpoctovyReprezentant, FilterAktivniRozpoctovyReprezentant),
+                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.typ_akce_uka, FilterTypAkceUka),
+                new GFilter<Interface.FilterEkosuvl,GString>(Interface.FilterEkosuvl.ixp_den, FilterIxpDen),
+                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.pristupKBU, FilterPristupKBU),
+                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.urovenPristupuKBU, FilterUrovenPristupuKBU),
+                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.rezimVyberuDleKnihy, FilterRezimVyberuDleKnihy),
             };
         }
         protected virtual GFilter<Interface.FilterEkosuvl>[] GetKeyFilters()
         {
             return new GFilter<Interface.FilterEkosuvl>[]
             {
-                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.AktivniRozpoctovyReprezentant, FilterAktivniRozpoctovyReprezentant),
+                new GFilter<Interface.FilterEkosuvl,GInt16>(Interface.FilterEkosuvl.aktivniRozpoctovyReprezentant, FilterAktivniRozpoctovyReprezentant),
             };
         }
         /// <summary>
@@ -676,7 +676,7 @@ namespace Telvovio.ControlsLogic.Client
             if (DataValid && rok.Equals(Data.rok) && bu_vl.Equals(Data.bu_vl) && sk_vl.Equals(Data.sk_vl))
                 return true;
             return SetValidData(
-                ReadDbDataFiltered(GFilter<Interface.FilterEkosuvl>.JoinFilters(GetKeyFilters(), new GFilter<Interface.FilterEkosuvl>[] { new GFilter<Interface.FilterEkosuvl>(Interface.FilterEkosuvl.Rok, rok), new GFilter<Interface.FilterEkosuvl>(Interface.FilterEkosuvl.BuVl, bu_vl), new GFilter<Interface.FilterEkosuvl>(Interface.FilterEkosuvl.SkVl, sk_vl) }))
+                ReadDbDataFiltered(GFilter<Interface.FilterEkosuvl>.JoinFilters(GetKeyFilters(), new GFilter<Interface.FilterEkosuvl>[] { new GFilter<Interface.FilterEkosuvl>(Interface.FilterEkosuvl.rok, rok), new GFilter<Interface.FilterEkosuvl>(Interface.FilterEkosuvl.bu_vl, bu_vl), new GFilter<Interface.FilterEkosuvl>(Interface.FilterEkosuvl.sk_vl, sk_vl) }))
             );
         }
         /// <summary>

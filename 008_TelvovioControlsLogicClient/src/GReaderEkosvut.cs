@@ -1,6 +1,6 @@
 using Telvovio.ControlsLogic.Interface;
 using General = Telvovio.General;
-using GeneratedBy = Telvovio.General.GeneratedBy;
+//using GeneratedBy = Telvovio.General.GeneratedBy; // the project names this alias for every file
 using ELDENIA=Telvovio.General.ApplicationClient;
 using System;
 using System.Data;
@@ -394,19 +394,19 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new General.GFilter<FilterEkosvut>[]
 			{
-				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.Vu, this.FilterVu),
-				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.Ico, this.FilterIco),
-				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.Nks, this.FilterNks),
-				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.Nazev, this.FilterNazev),
-				new General.GFilter<FilterEkosvut, General.GInt16>(FilterEkosvut.Aktivita, this.FilterAktivita),
-				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.Poznamka, this.FilterPoznamka),
-				new General.GFilter<FilterEkosvut, General.GDate>(FilterEkosvut.DatOd, this.FilterDatOd),
-				new General.GFilter<FilterEkosvut, General.GDate>(FilterEkosvut.DatDo, this.FilterDatDo),
-				new General.GFilter<FilterEkosvut, General.GInt16>(FilterEkosvut.RokOd, this.FilterRokOd),
-				new General.GFilter<FilterEkosvut, General.GInt16>(FilterEkosvut.RokDo, this.FilterRokDo),
-				new General.GFilter<FilterEkosvut, General.GDateTime>(FilterEkosvut.DatZmena, this.FilterDatZmena),
-				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.ZmenuProv, this.FilterZmenuProv),
-				new General.GFilter<FilterEkosvut, General.GInt16>(FilterEkosvut.AktProhl, this.FilterAktProhl)
+				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.vu, this.FilterVu),
+				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.ico, this.FilterIco),
+				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.nks, this.FilterNks),
+				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.nazev, this.FilterNazev),
+				new General.GFilter<FilterEkosvut, General.GInt16>(FilterEkosvut.aktivita, this.FilterAktivita),
+				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.poznamka, this.FilterPoznamka),
+				new General.GFilter<FilterEkosvut, General.GDate>(FilterEkosvut.dat_od, this.FilterDatOd),
+				new General.GFilter<FilterEkosvut, General.GDate>(FilterEkosvut.dat_do, this.FilterDatDo),
+				new General.GFilter<FilterEkosvut, General.GInt16>(FilterEkosvut.rok_od, this.FilterRokOd),
+				new General.GFilter<FilterEkosvut, General.GInt16>(FilterEkosvut.rok_do, this.FilterRokDo),
+				new General.GFilter<FilterEkosvut, General.GDateTime>(FilterEkosvut.dat_zmena, this.FilterDatZmena),
+				new General.GFilter<FilterEkosvut, General.GString>(FilterEkosvut.zmenu_prov, this.FilterZmenuProv),
+				new General.GFilter<FilterEkosvut, General.GInt16>(FilterEkosvut.akt_prohl, this.FilterAktProhl)
 			};
 		}
 
@@ -552,7 +552,7 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			if (vu == null || vu.IsNull) { Clear(); return false; }
 			if (DataValid && vu.Equals(Data.vu)) { return true; }
-			GEkosvutDataSet.SeznamDataTable dt = ReadDbDataFiltered(new General.GFilter<FilterEkosvut>(FilterEkosvut.Vu, vu));
+			GEkosvutDataSet.SeznamDataTable dt = ReadDbDataFiltered(new General.GFilter<FilterEkosvut>(FilterEkosvut.vu, vu));
 			return base.SetValidData(dt);
 		}
 		/// <summary>

@@ -2,7 +2,7 @@ namespace Telvovio.ControlsLogic.Client
 {
     using Telvovio.General.ApplicationClient;
     using Telvovio.ControlsLogic.Interface;
-    using Telvovio.ControlsLogic.Interface.GEkovuclDataSet;
+    using static Telvovio.ControlsLogic.Interface.GEkovuclDataSet;
     using Telvovio.General.ApplicationInterface;
     using System;
     using System.Data;
@@ -208,12 +208,12 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterEkovucl>[] GetFilters()
         {
             return new GFilter<FilterEkovucl>[] {
-                    new GFilter<FilterEkovucl, GInt16>(FilterEkovucl.FilterRok, FilterRok),
-                    new GFilter<FilterEkovucl, GString>(FilterEkovucl.FilterIco, FilterIco),
-                    new GFilter<FilterEkovucl, GString>(FilterEkovucl.FilterUcs, FilterUcs),
-                    new GFilter<FilterEkovucl, GString>(FilterEkovucl.FilterLic, FilterLic),
-                    new GFilter<FilterEkovucl, GInt16>(FilterEkovucl.FilterAktivita, FilterAktivita),
-                    new GFilter<FilterEkovucl, GString>(FilterEkovucl.FilterNksVl, FilterNksVl)};
+                    new GFilter<FilterEkovucl, GInt16>(FilterEkovucl.rok, FilterRok),
+                    new GFilter<FilterEkovucl, GString>(FilterEkovucl.ico, FilterIco),
+                    new GFilter<FilterEkovucl, GString>(FilterEkovucl.ucs, FilterUcs),
+                    new GFilter<FilterEkovucl, GString>(FilterEkovucl.lic, FilterLic),
+                    new GFilter<FilterEkovucl, GInt16>(FilterEkovucl.aktivita, FilterAktivita),
+                    new GFilter<FilterEkovucl, GString>(FilterEkovucl.nks_vl, FilterNksVl)};
         }
         
         public override IGAppLogicDataRequest CreateRequest()
@@ -334,10 +334,10 @@ namespace Telvovio.ControlsLogic.Client
             }
             return 
                 SetValidData(this.ReadDbDataFiltered(
-                        new GFilter<FilterEkovucl>(FilterEkovucl.FilterRok, ((GDbType)(rok))), 
-                        new GFilter<FilterEkovucl>(FilterEkovucl.FilterIco, ((GDbType)(ico))), 
-                        new GFilter<FilterEkovucl>(FilterEkovucl.FilterUcs, ((GDbType)(ucs))), 
-                        new GFilter<FilterEkovucl>(FilterEkovucl.FilterLic, ((GDbType)(lic)))));
+                        new GFilter<FilterEkovucl>(FilterEkovucl.rok, ((GDbType)(rok))), 
+                        new GFilter<FilterEkovucl>(FilterEkovucl.ico, ((GDbType)(ico))), 
+                        new GFilter<FilterEkovucl>(FilterEkovucl.ucs, ((GDbType)(ucs))), 
+                        new GFilter<FilterEkovucl>(FilterEkovucl.lic, ((GDbType)(lic)))));
         }
         
         public override void SetValidDataFromKeys(string[] keys)

@@ -141,11 +141,11 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterEvscalg>[]
 			{
-				new GFilter<FilterEvscalg, GInt16>(FilterEvscalg.Algoritmus, FilterAlgoritmus)
-				,new GFilter<FilterEvscalg, GString>(FilterEvscalg.AlgoritmusTxt, FilterAlgoritmusTxt)
+				new GFilter<FilterEvscalg, GInt16>(FilterEvscalg.algoritmus, FilterAlgoritmus)
+				,new GFilter<FilterEvscalg, GString>(FilterEvscalg.algoritmus_txt, FilterAlgoritmusTxt)
 				,FilterNeurceno
-					? new GFilter<FilterEvscalg, GInt16>(FilterEvscalg.Algoritmus, OperatorEnum.Equ, new GInt16(0))
-					: new GFilter<FilterEvscalg, GInt16>(FilterEvscalg.Algoritmus)
+					? new GFilter<FilterEvscalg, GInt16>(FilterEvscalg.algoritmus, OperatorEnum.Equ, new GInt16(0))
+					: new GFilter<FilterEvscalg, GInt16>(FilterEvscalg.algoritmus)
 			};
 		}
 
@@ -280,7 +280,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 
-			GEvscalgDataSet.SeznamDataTable d = ReadDbDataFiltered(GBaseFilter<IGDbType>.ToFilter(algoritmus, FilterEvscalg.Algoritmus));
+			GEvscalgDataSet.SeznamDataTable d = ReadDbDataFiltered(GBaseFilter<IGDbType>.ToFilter(algoritmus, FilterEvscalg.algoritmus));
 			return SetValidData(d);
 		}
 

@@ -141,11 +141,11 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterEvschod>[]
 			{
-				new GFilter<FilterEvschod, GInt16>(FilterEvschod.Hodnoceni, FilterHodnoceni)
-				,new GFilter<FilterEvschod, GString>(FilterEvschod.HodnoceniTxt, FilterHodnoceniTxt)
+				new GFilter<FilterEvschod, GInt16>(FilterEvschod.hodnoceni, FilterHodnoceni)
+				,new GFilter<FilterEvschod, GString>(FilterEvschod.hodnoceni_txt, FilterHodnoceniTxt)
 				,FilterNeurceno
-					? new GFilter<FilterEvschod, GInt16>(FilterEvschod.Hodnoceni, OperatorEnum.Equ, new GInt16(0))
-					: new GFilter<FilterEvschod, GInt16>(FilterEvschod.Hodnoceni)
+					? new GFilter<FilterEvschod, GInt16>(FilterEvschod.hodnoceni, OperatorEnum.Equ, new GInt16(0))
+					: new GFilter<FilterEvschod, GInt16>(FilterEvschod.hodnoceni)
 			};
 		}
 
@@ -280,7 +280,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 
-			GEvschodDataSet.SeznamDataTable d = ReadDbDataFiltered(GBaseFilter<IGDbType>.ToFilter(hodnoceni, FilterEvschod.Hodnoceni));
+			GEvschodDataSet.SeznamDataTable d = ReadDbDataFiltered(GBaseFilter<IGDbType>.ToFilter(hodnoceni, FilterEvschod.hodnoceni));
 			return SetValidData(d);
 		}
 

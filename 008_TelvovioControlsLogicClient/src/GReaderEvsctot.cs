@@ -141,11 +141,11 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterEvsctot>[]
 			{
-				new GFilter<FilterEvsctot, GInt16>(FilterEvsctot.TypOtazky, FilterTypOtazky)
-				,new GFilter<FilterEvsctot, GString>(FilterEvsctot.TypOtazkyTxt, FilterTypOtazkyTxt)
+				new GFilter<FilterEvsctot, GInt16>(FilterEvsctot.typ_otazky, FilterTypOtazky)
+				,new GFilter<FilterEvsctot, GString>(FilterEvsctot.typ_otazky_txt, FilterTypOtazkyTxt)
 				,FilterNeurceno
-					? new GFilter<FilterEvsctot, GInt16>(FilterEvsctot.TypOtazky, OperatorEnum.Equ, new GInt16(0))
-					: new GFilter<FilterEvsctot, GInt16>(FilterEvsctot.TypOtazky)
+					? new GFilter<FilterEvsctot, GInt16>(FilterEvsctot.typ_otazky, OperatorEnum.Equ, new GInt16(0))
+					: new GFilter<FilterEvsctot, GInt16>(FilterEvsctot.typ_otazky)
 			};
 		}
 
@@ -280,7 +280,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 
-			GEvsctotDataSet.SeznamDataTable d = ReadDbDataFiltered(GBaseFilter<IGDbType>.ToFilter(typ_otazky, FilterEvsctot.TypOtazky));
+			GEvsctotDataSet.SeznamDataTable d = ReadDbDataFiltered(GBaseFilter<IGDbType>.ToFilter(typ_otazky, FilterEvsctot.typ_otazky));
 			return SetValidData(d);
 		}
 

@@ -96,11 +96,11 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<FilterEvscvyp>[]
         {
-          new GFilter<FilterEvscvyp,GInt16>(FilterEvscvyp.VyberOtz, FilterVyberOtz),
-          new GFilter<FilterEvscvyp,GString>(FilterEvscvyp.VyberOtzTxt, FilterVyberOtzTxt),
+          new GFilter<FilterEvscvyp,GInt16>(FilterEvscvyp.vyber_otz, FilterVyberOtz),
+          new GFilter<FilterEvscvyp,GString>(FilterEvscvyp.vyber_otz_txt, FilterVyberOtzTxt),
           FilterNeurceno
-            ? new GFilter<FilterEvscvyp,GInt16>(FilterEvscvyp.VyberOtz, OperatorEnum.GreaterThan, new GInt16(0))
-            : new GFilter<FilterEvscvyp,GInt16>(FilterEvscvyp.VyberOtz),
+            ? new GFilter<FilterEvscvyp,GInt16>(FilterEvscvyp.vyber_otz, OperatorEnum.GreaterThan, new GInt16(0))
+            : new GFilter<FilterEvscvyp,GInt16>(FilterEvscvyp.vyber_otz),
             
         };
     }
@@ -179,7 +179,7 @@ namespace Telvovio.ControlsLogic.Client
       }
       if( DataValid && vyber_otz.Equals( Data.vyber_otz ) )
         return true;
-      var dt = ReadDbDataFiltered( new GFilter<FilterEvscvyp>( FilterEvscvyp.VyberOtz, (GBaseFilter<IGDbType>)vyber_otz ) );
+      var dt = ReadDbDataFiltered( new GFilter<FilterEvscvyp>( FilterEvscvyp.vyber_otz, (GBaseFilter<IGDbType>)vyber_otz ) );
       return SetValidData( dt );
     }
 

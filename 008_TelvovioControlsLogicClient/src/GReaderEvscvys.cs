@@ -96,11 +96,11 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<FilterEvscvys>[]
         {
-          new GFilter<FilterEvscvys,GInt16>(FilterEvscvys.Vysledek, FilterVysledek),
-          new GFilter<FilterEvscvys,GString>(FilterEvscvys.VysledekTxt, FilterVysledekTxt),
+          new GFilter<FilterEvscvys,GInt16>(FilterEvscvys.vysledek, FilterVysledek),
+          new GFilter<FilterEvscvys,GString>(FilterEvscvys.vysledek_txt, FilterVysledekTxt),
           FilterNeurceno
-            ? new GFilter<FilterEvscvys,GInt16>(FilterEvscvys.Vysledek, OperatorEnum.GreaterThan, new GInt16(0))
-            : new GFilter<FilterEvscvys,GInt16>(FilterEvscvys.Vysledek),
+            ? new GFilter<FilterEvscvys,GInt16>(FilterEvscvys.vysledek, OperatorEnum.GreaterThan, new GInt16(0))
+            : new GFilter<FilterEvscvys,GInt16>(FilterEvscvys.vysledek),
             
         };
     }
@@ -179,7 +179,7 @@ namespace Telvovio.ControlsLogic.Client
       }
       if( DataValid && vysledek.Equals( Data.vysledek ) )
         return true;
-      var dt = ReadDbDataFiltered( new GFilter<FilterEvscvys>( FilterEvscvys.Vysledek, (GBaseFilter<IGDbType>)vysledek ) );
+      var dt = ReadDbDataFiltered( new GFilter<FilterEvscvys>( FilterEvscvys.vysledek, (GBaseFilter<IGDbType>)vysledek ) );
       return SetValidData( dt );
     }
 

@@ -240,13 +240,13 @@ namespace Telvovio.ControlsLogic.Client
     protected virtual GFilter<FilterEvzsden>[] GetFilters()
     {
       return new GFilter<FilterEvzsden>[] {
-                new GFilter<FilterEvzsden, GString>(FilterEvzsden.IxpDen, FilterIxpDen),
-                new GFilter<FilterEvzsden, GInt16>(FilterEvzsden.Aktivita, FilterAktivita),
-                new GFilter<FilterEvzsden, GString>(FilterEvzsden.Ucs, FilterUcs),
-                new GFilter<FilterEvzsden, GString>(FilterEvzsden.Ico, FilterIco),
-                new GFilter<FilterEvzsden, GString>(FilterEvzsden.Nazev, FilterNazev),
-                new GFilter<FilterEvzsden, GInt16>(FilterEvzsden.Rok, FilterRok),
-                new GFilter<FilterEvzsden, GInt16>(FilterEvzsden.KtgDen, FilterKtgDen),
+                new GFilter<FilterEvzsden, GString>(FilterEvzsden.ixp_den, FilterIxpDen),
+                new GFilter<FilterEvzsden, GInt16>(FilterEvzsden.aktivita, FilterAktivita),
+                new GFilter<FilterEvzsden, GString>(FilterEvzsden.ucs, FilterUcs),
+                new GFilter<FilterEvzsden, GString>(FilterEvzsden.ico, FilterIco),
+                new GFilter<FilterEvzsden, GString>(FilterEvzsden.nazev, FilterNazev),
+                new GFilter<FilterEvzsden, GInt16>(FilterEvzsden.rok, FilterRok),
+                new GFilter<FilterEvzsden, GInt16>(FilterEvzsden.ktg_den, FilterKtgDen),
             };
     }
 
@@ -366,7 +366,7 @@ namespace Telvovio.ControlsLogic.Client
 
       MTable data = ReadDbDataFiltered(
       //external formating 59870278488
-      (FilterEvzsden.IxpDen).Is(ixp_den)
+      (FilterEvzsden.ixp_den).Is(ixp_den)
       //external formating on
       );
       return SetValidData(data);

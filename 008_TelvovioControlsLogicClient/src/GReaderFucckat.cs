@@ -151,12 +151,12 @@ namespace Telvovio.ControlsLogic.Client {
 			// The drd filter is sent to the server even though no drd column is kept in Dto or
 			// InternalSetData.
 			return new GFilter<FilterFucckat>[] {
-				new GFilter<FilterFucckat, GInt16>(FilterFucckat.KTG_TYP, FilterKtgTyp),
-				new GFilter<FilterFucckat, GString>(FilterFucckat.KTG_TYP_TXT, FilterKtgTypTxt),
-				new GFilter<FilterFucckat, GInt16>(FilterFucckat.DRD, FilterDrd),
-				new GFilter<FilterFucckat, GInt16>(FilterFucckat.KTG_UPR, FilterKtgUpr),
-				new GFilter<FilterFucckat, GString>(FilterFucckat.SML_IXP_UPR, FilterSmlIxpUpr),
-				new GFilter<FilterFucckat, GInt32>(FilterFucckat.SML_RADEK_UPO, FilterSmlRadekUpo),
+				new GFilter<FilterFucckat, GInt16>(FilterFucckat.ktg_typ, FilterKtgTyp),
+				new GFilter<FilterFucckat, GString>(FilterFucckat.ktg_typ_txt, FilterKtgTypTxt),
+				new GFilter<FilterFucckat, GInt16>(FilterFucckat.drd, FilterDrd),
+				new GFilter<FilterFucckat, GInt16>(FilterFucckat.ktg_upr, FilterKtgUpr),
+				new GFilter<FilterFucckat, GString>(FilterFucckat.sml_ixp_upr, FilterSmlIxpUpr),
+				new GFilter<FilterFucckat, GInt32>(FilterFucckat.sml_radek_upo, FilterSmlRadekUpo),
 			};
 		}
 
@@ -253,7 +253,7 @@ namespace Telvovio.ControlsLogic.Client {
 			// A match with the loaded valid key returns at once and saves a server query.
 			if (DataValid && ktg_typ.Equals(Data.ktg_typ)) return true;
 			return SetValidData(ReadDbDataFiltered(
-				FilterFucckat.KTG_TYP.Filter(ktg_typ)
+				FilterFucckat.ktg_typ.Filter(ktg_typ)
 				));
 		}
 		/// <inheritdoc />

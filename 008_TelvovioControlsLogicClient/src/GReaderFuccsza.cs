@@ -5,9 +5,9 @@ namespace Telvovio.ControlsLogic.Client
   using Telvovio.General;
   using Telvovio.General.ApplicationClient;
   using static Telvovio.General.ApplicationClient.GDataReader;
-  using Telvovio.General.ApplicationClient.GExtenders;
+  //using Telvovio.General.ApplicationClient.GExtenders; // namespace declared by no part
   using Telvovio.General.ApplicationInterface;
-  using Telvovio.General.EntitiesAspect;
+  //using Telvovio.General.EntitiesAspect; // namespace declared by no part
   using Telvovio.General.GeneratedBy;
 
   [GeneratedCode("ELDENIAClientGenerator482", "524.20.0.0")]
@@ -89,9 +89,9 @@ namespace Telvovio.ControlsLogic.Client
 
     protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterFuccsza>[] GetFilters()
     {
-      return new GFilter<ControlsLogic.Interface.FilterFuccsza>[] { new GFilter<ControlsLogic.Interface.FilterFuccsza, Telvovio.General.GInt16>(ControlsLogic.Interface.FilterFuccsza.sZau, FilterSZau)
-, new GFilter<ControlsLogic.Interface.FilterFuccsza, Telvovio.General.GString>(ControlsLogic.Interface.FilterFuccsza.sZauTxt, FilterSZauTxt)
-, new GFilter<ControlsLogic.Interface.FilterFuccsza, Telvovio.General.GString>(ControlsLogic.Interface.FilterFuccsza.kXml, FilterKXml)
+      return new GFilter<ControlsLogic.Interface.FilterFuccsza>[] { new GFilter<ControlsLogic.Interface.FilterFuccsza, Telvovio.General.GInt16>(ControlsLogic.Interface.FilterFuccsza.s_zau, FilterSZau)
+, new GFilter<ControlsLogic.Interface.FilterFuccsza, Telvovio.General.GString>(ControlsLogic.Interface.FilterFuccsza.s_zau_txt, FilterSZauTxt)
+, new GFilter<ControlsLogic.Interface.FilterFuccsza, Telvovio.General.GString>(ControlsLogic.Interface.FilterFuccsza.k_xml, FilterKXml)
 };
     }
 
@@ -172,7 +172,7 @@ namespace Telvovio.ControlsLogic.Client
       }
       if (DataValid && s_zau.Equals(Data.s_zau)) return true;
 
-      var list = ReadDbDataFiltered(new GFilter<ControlsLogic.Interface.FilterFuccsza>(ControlsLogic.Interface.FilterFuccsza.sZau, s_zau));
+      var list = ReadDbDataFiltered(new GFilter<ControlsLogic.Interface.FilterFuccsza>(ControlsLogic.Interface.FilterFuccsza.s_zau, s_zau));
 
       return SetValidData(list);
     }

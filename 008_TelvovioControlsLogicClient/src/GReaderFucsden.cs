@@ -176,13 +176,13 @@ namespace Telvovio.ControlsLogic.Client {
 			// The order here fixes the order of filters sent to the server; the IXP_DEN entry is
 			// first, matching the key field.
 			return new GFilter<FilterFucsden>[] {
-				new GFilter<FilterFucsden, GString>(FilterFucsden.IXP_DEN, FilterIxpDen),
-				new GFilter<FilterFucsden, GString>(FilterFucsden.NAZEV, FilterNazev),
-				new GFilter<FilterFucsden, GString>(FilterFucsden.ICO, FilterIco),
-				new GFilter<FilterFucsden, GString>(FilterFucsden.UCS, FilterUcs),
-				new GFilter<FilterFucsden, GInt16>(FilterFucsden.ROK, FilterRok),
-				new GFilter<FilterFucsden, GInt16>(FilterFucsden.KTG_DEN, FilterKtgDen),
-				new GFilter<FilterFucsden, GInt16>(FilterFucsden.AKTIVITA, FilterAktivita),
+				new GFilter<FilterFucsden, GString>(FilterFucsden.ixp_den, FilterIxpDen),
+				new GFilter<FilterFucsden, GString>(FilterFucsden.nazev, FilterNazev),
+				new GFilter<FilterFucsden, GString>(FilterFucsden.ico, FilterIco),
+				new GFilter<FilterFucsden, GString>(FilterFucsden.ucs, FilterUcs),
+				new GFilter<FilterFucsden, GInt16>(FilterFucsden.rok, FilterRok),
+				new GFilter<FilterFucsden, GInt16>(FilterFucsden.ktg_den, FilterKtgDen),
+				new GFilter<FilterFucsden, GInt16>(FilterFucsden.aktivita, FilterAktivita),
 			};
 		}
 
@@ -292,7 +292,7 @@ namespace Telvovio.ControlsLogic.Client {
 			// Uses the key filter only, not the property filters, so a record outside the current
 			// filter settings can still be found by key.
 			return SetValidData(ReadDbDataFiltered(
-				FilterFucsden.IXP_DEN.Filter(ixp_den)
+				FilterFucsden.ixp_den.Filter(ixp_den)
 				));
 		}
 		/// <inheritdoc />

@@ -149,10 +149,10 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<GReaderFilterGincakt>[]
 			{
-				new GFilter<GReaderFilterGincakt, GInt16>(GReaderFilterGincakt.Aktivita, FilterAktivita),
-				new GFilter<GReaderFilterGincakt, GString>(GReaderFilterGincakt.AktivitaTxt, FilterAktivitaTxt),
-				new GFilter<GReaderFilterGincakt, GInt16>(GReaderFilterGincakt.KV, FilterKV),
-				new GFilter<GReaderFilterGincakt, GInt32>(GReaderFilterGincakt.AktivitaRsx, FilterAktivitaRsx)
+				new GFilter<GReaderFilterGincakt, GInt16>(GReaderFilterGincakt.aktivita, FilterAktivita),
+				new GFilter<GReaderFilterGincakt, GString>(GReaderFilterGincakt.aktivita_txt, FilterAktivitaTxt),
+				new GFilter<GReaderFilterGincakt, GInt16>(GReaderFilterGincakt.k_v, FilterKV),
+				new GFilter<GReaderFilterGincakt, GInt32>(GReaderFilterGincakt.aktivita_rsx, FilterAktivitaRsx)
 			};
 		}
 
@@ -249,7 +249,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 
-			return SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterGincakt>(GReaderFilterGincakt.Aktivita, aktivita)).FirstOrDefault());
+			return SetValidData(ReadDbDataFiltered(new GFilter<GReaderFilterGincakt>(GReaderFilterGincakt.aktivita, aktivita)).FirstOrDefault());
 		}
 
 		public override void SetValidDataFromKeys(string[] keys)

@@ -118,7 +118,7 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		protected virtual GFilter<FilterGincaku>[] GetFilters()
 		{
-			return new GFilter<FilterGincaku>[]{ new GFilter<FilterGincaku, GString>(FilterGincaku.TypAku, FilterTypAku), new GFilter<FilterGincaku, GString>(FilterGincaku.TypAkuTxt, FilterTypAkuTxt), new GFilter<FilterGincaku, GInt16>(FilterGincaku.Aktivita, FilterAktivita), new GFilter<FilterGincaku, GString>(FilterGincaku.VykKod, FilterVykKod), new GFilter<FilterGincaku, GBoolean>(FilterGincaku.LicensedOnly, FilterLicensedOnly) };
+			return new GFilter<FilterGincaku>[]{ new GFilter<FilterGincaku, GString>(FilterGincaku.typ_aku, FilterTypAku), new GFilter<FilterGincaku, GString>(FilterGincaku.typ_aku_txt, FilterTypAkuTxt), new GFilter<FilterGincaku, GInt16>(FilterGincaku.aktivita, FilterAktivita), new GFilter<FilterGincaku, GString>(FilterGincaku.vyk_kod, FilterVykKod), new GFilter<FilterGincaku, GBoolean>(FilterGincaku.licensed_only, FilterLicensedOnly) };
 		}
 		public override IGAppLogicDataRequest CreateRequest()
 		{
@@ -178,7 +178,7 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			if((typ_aku == null) || typ_aku.IsNull) { Clear(); return false; }
 			if ((DataValid) && typ_aku.Equals(Data.typ_aku)) return true;
-			var data = ReadDbDataFiltered(new GFilter<FilterGincaku>(FilterGincaku.TypAku, typ_aku));
+			var data = ReadDbDataFiltered(new GFilter<FilterGincaku>(FilterGincaku.typ_aku, typ_aku));
 			return base.SetValidData((DataTable)data);
 		}
 		public override void SetValidDataFromKeys(string[] keys)

@@ -91,9 +91,9 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterGincavo>[] GetFilters()
 		{
 			return new GFilter<Telvovio.ControlsLogic.Interface.FilterGincavo>[]{
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincavo, GInt16>(Telvovio.ControlsLogic.Interface.FilterGincavo.IdAvo, FilterIdAvo),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincavo, GString>(Telvovio.ControlsLogic.Interface.FilterGincavo.IdAvoTxt, FilterIdAvoTxt),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincavo, GInt16>(Telvovio.ControlsLogic.Interface.FilterGincavo.KV, FilterKV)};
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincavo, GInt16>(Telvovio.ControlsLogic.Interface.FilterGincavo.id_avo, FilterIdAvo),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincavo, GString>(Telvovio.ControlsLogic.Interface.FilterGincavo.id_avo_txt, FilterIdAvoTxt),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincavo, GInt16>(Telvovio.ControlsLogic.Interface.FilterGincavo.k_v, FilterKV)};
 		}
 		public override IGAppLogicDataRequest CreateRequest()
 		{
@@ -181,7 +181,7 @@ namespace Telvovio.ControlsLogic.Client
 			// mozna neni treba nic hledat, mame jiz spravna data
 			if (DataValid && id_avo.Equals(Data.id_avo))
 				return true;
-			var t = ReadDbDataFiltered(new Telvovio.General.GFilter<FilterGincavo>(Telvovio.ControlsLogic.Interface.FilterGincavo.IdAvo,  id_avo));
+			var t = ReadDbDataFiltered(new Telvovio.General.GFilter<FilterGincavo>(Telvovio.ControlsLogic.Interface.FilterGincavo.id_avo,  id_avo));
 			// The row table from the read goes to the base overload, which sets the data from what
 			// was found.
 			return SetValidData(t);

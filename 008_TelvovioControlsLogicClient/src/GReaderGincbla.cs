@@ -6,9 +6,9 @@ namespace Telvovio.ControlsLogic.Client
   using Telvovio.General;
   using Telvovio.General.ApplicationClient;
   using static Telvovio.General.ApplicationClient.GDataReader;
-  using Telvovio.General.ApplicationClient.GExtenders;
+  //using Telvovio.General.ApplicationClient.GExtenders; // namespace declared by no part
   using Telvovio.General.ApplicationInterface;
-  using Telvovio.General.EntitiesAspect;
+  //using Telvovio.General.EntitiesAspect; // namespace declared by no part
   using Telvovio.General.GeneratedBy;
 
   [GeneratedCode("ELDENIAClientGenerator482", "524.30.0.0")]
@@ -92,7 +92,7 @@ namespace Telvovio.ControlsLogic.Client
 
     protected virtual GFilter<Telvovio.ControlsLogic.Interface.GReaderFilterGincbla>[] GetFilters()
     {
-      return new GFilter<ControlsLogic.Interface.GReaderFilterGincbla>[] { new GFilter<ControlsLogic.Interface.GReaderFilterGincbla, Telvovio.General.GInt16>(ControlsLogic.Interface.GReaderFilterGincbla.prizBlgAll, FilterPrizBlgAll)
+      return new GFilter<ControlsLogic.Interface.GReaderFilterGincbla>[] { new GFilter<ControlsLogic.Interface.GReaderFilterGincbla, Telvovio.General.GInt16>(ControlsLogic.Interface.GReaderFilterGincbla.priz_blg_all, FilterPrizBlgAll)
 };
     }
 
@@ -188,7 +188,7 @@ namespace Telvovio.ControlsLogic.Client
       }
       if (DataValid && priz_blg_all.Equals(Data.priz_blg_all)) return true;
 
-      var list = ReadDbDataFiltered(new GFilter<ControlsLogic.Interface.GReaderFilterGincbla>(ControlsLogic.Interface.GReaderFilterGincbla.prizBlgAll, priz_blg_all));
+      var list = ReadDbDataFiltered(new GFilter<ControlsLogic.Interface.GReaderFilterGincbla>(ControlsLogic.Interface.GReaderFilterGincbla.priz_blg_all, priz_blg_all));
 
       return SetValidData(list.FirstOrDefault<ControlsLogic.Interface.GReaderGincblaDto>());
     }

@@ -100,8 +100,8 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterGincblg>[] GetFilters()
 		{
 			return new GFilter<FilterGincblg>[] {
-				 new GFilter<FilterGincblg, GInt16>( FilterGincblg.TypBlg, this.FilterTypBlg),
-				 new GFilter<FilterGincblg, GString>( FilterGincblg.TypBlgTxt, this.FilterTypBlgTxt),
+				 new GFilter<FilterGincblg, GInt16>( FilterGincblg.typ_blg, this.FilterTypBlg),
+				 new GFilter<FilterGincblg, GString>( FilterGincblg.typ_blg_txt, this.FilterTypBlgTxt),
 			};
 		}
 		#endregion
@@ -201,7 +201,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (this.DataValid && typ_blg.Equals(Data.typ_blg))
 				return true;
 			
-			GGincblgDto dto = ReadDbDataFiltered(new GFilter<FilterGincblg>(FilterGincblg.TypBlg, typ_blg)).FirstOrDefault();
+			GGincblgDto dto = ReadDbDataFiltered(new GFilter<FilterGincblg>(FilterGincblg.typ_blg, typ_blg)).FirstOrDefault();
 			return SetValidData(dto);
 		}
 

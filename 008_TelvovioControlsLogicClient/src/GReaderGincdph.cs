@@ -120,10 +120,10 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterGincdph>[]
             {
-                new GFilter<FilterGincdph, GInt16>(FilterGincdph.PrizDph, FilterPrizDph),
-                new GFilter<FilterGincdph, GString>(FilterGincdph.PrizDphTxt, FilterPrizDphTxt),
-                new GFilter<FilterGincdph, GInt16>(FilterGincdph.KV, FilterKV),
-                FilterNeurceno?new GFilter<FilterGincdph, GInt16>(FilterGincdph.PrizDph, OperatorEnum.BiggerThan, new GInt16(0)):new GFilter<FilterGincdph, GInt16>(FilterGincdph.PrizDph)
+                new GFilter<FilterGincdph, GInt16>(FilterGincdph.priz_dph, FilterPrizDph),
+                new GFilter<FilterGincdph, GString>(FilterGincdph.priz_dph_txt, FilterPrizDphTxt),
+                new GFilter<FilterGincdph, GInt16>(FilterGincdph.k_v, FilterKV),
+                FilterNeurceno?new GFilter<FilterGincdph, GInt16>(FilterGincdph.priz_dph, OperatorEnum.BiggerThan, new GInt16(0)):new GFilter<FilterGincdph, GInt16>(FilterGincdph.priz_dph)
          };
         }
 
@@ -205,7 +205,7 @@ namespace Telvovio.ControlsLogic.Client
             if (DataValid && (priz_dph.Equals(Data.priz_dph)))
                 return true;
 
-            return this.SetValidData(this.ReadDbDataFiltered(new GFilter<FilterGincdph>(FilterGincdph.PrizDph, priz_dph)));
+            return this.SetValidData(this.ReadDbDataFiltered(new GFilter<FilterGincdph>(FilterGincdph.priz_dph, priz_dph)));
         }
 
         public override void SetValidDataFromKeys(string[] keys)

@@ -94,7 +94,7 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		protected virtual GFilter<FilterGincdtp>[] GetFilters()
 		{
-			return new GFilter<FilterGincdtp>[]{ new GFilter<FilterGincdtp, GInt16>(FilterGincdtp.DatTyp, FilterDatTyp), new GFilter<FilterGincdtp, GString>(FilterGincdtp.DatTypTxt, FilterDatTypTxt), new GFilter<FilterGincdtp, GInt16>(FilterGincdtp.KV, FilterKV) };
+			return new GFilter<FilterGincdtp>[]{ new GFilter<FilterGincdtp, GInt16>(FilterGincdtp.dat_typ, FilterDatTyp), new GFilter<FilterGincdtp, GString>(FilterGincdtp.dat_typ_txt, FilterDatTypTxt), new GFilter<FilterGincdtp, GInt16>(FilterGincdtp.k_v, FilterKV) };
 		}
 		public override IGAppLogicDataRequest CreateRequest()
 		{
@@ -152,7 +152,7 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			if((dat_typ == null) || dat_typ.IsNull) { Clear(); return false; }
 			if ((DataValid) && dat_typ.Equals(Data.dat_typ)) return true;
-			var data = ReadDbDataFiltered(new GFilter<FilterGincdtp>(FilterGincdtp.DatTyp, dat_typ));
+			var data = ReadDbDataFiltered(new GFilter<FilterGincdtp>(FilterGincdtp.dat_typ, dat_typ));
 			return base.SetValidData((DataTable)data);
 		}
 		public override void SetValidDataFromKeys(string[] keys)

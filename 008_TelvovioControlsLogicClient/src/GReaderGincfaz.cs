@@ -396,18 +396,18 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz>[] GetFilters()
 		{
 			return new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz>[]{
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.Faze, FilterFaze),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.FazeTxt, FilterFazeTxt),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.FazeTyp, FilterFazeTyp),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.Verze, FilterVerze),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.SubVerze, FilterSubVerze),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.KV, FilterKV),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.TypAg, FilterTypAg),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.Aktivita, FilterAktivita),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.Submodel, FilterSubmodel),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.Agt, FilterAgt),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.Subsyst, FilterSubsyst),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.Skoleni, FilterSkoleni),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.faze, FilterFaze),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.faze_txt, FilterFazeTxt),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.faze_typ, FilterFazeTyp),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.verze, FilterVerze),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.sub_verze, FilterSubVerze),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.k_v, FilterKV),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.typ_ag, FilterTypAg),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincfaz.aktivita, FilterAktivita),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.submodel, FilterSubmodel),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.agt, FilterAgt),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.subsyst, FilterSubsyst),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.skoleni, FilterSkoleni),
 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.ZastupovanaFunkce, FilterZastupovanaFunkce),
 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincfaz.ZastupovanyReferent, FilterZastupovanyReferent)
 			};
@@ -506,7 +506,7 @@ namespace Telvovio.ControlsLogic.Client
 			if(faze == null || faze.IsNull){ Clear(); return false; }
 			if(DataValid && faze.Equals(Data.faze)) return true;
 			Telvovio.ControlsLogic.Interface.GGincfazDataSet.SeznamDataTable t;
-                        t = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz>(Telvovio.ControlsLogic.Interface.FilterGincfaz.Faze, faze));
+                        t = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterGincfaz>(Telvovio.ControlsLogic.Interface.FilterGincfaz.faze, faze));
 			return SetValidData(t);
 		}
 

@@ -155,11 +155,11 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr>[] GetFilters()
 		{
 			return new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr>[] {
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincisr.DruhStavRizeni, FilterDruhStavRizeni),
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincisr.DruhStavRTxt, FilterDruhStavRTxt),
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincisr.KV, FilterKV),
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincisr.KXml, FilterKXml),
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincisr.AktivitaIsir, FilterAktivitaIsir),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincisr.druh_stav_rizeni, FilterDruhStavRizeni),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincisr.druh_stav_r_txt, FilterDruhStavRTxt),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincisr.k_v, FilterKV),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincisr.k_xml, FilterKXml),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincisr.aktivita_isir, FilterAktivitaIsir),
 					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GBoolean>(Telvovio.ControlsLogic.Interface.FilterGincisr.PridejVsechnyStavyInsolvence, FilterPridejVsechnyStavyInsolvence),
 					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr, Telvovio.General.GBoolean>(Telvovio.ControlsLogic.Interface.FilterGincisr.PridejNeniVInsolvenci, FilterPridejNeniVInsolvenci)};
 		}
@@ -254,7 +254,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			// The lookup applies only the key filter. The Pridej flags and the other filters set
 			// on this reader play no part in it.
-			global::Telvovio.ControlsLogic.Interface.GGincisrDataSet.SeznamDataTable c = this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr>(Telvovio.ControlsLogic.Interface.FilterGincisr.DruhStavRizeni, druh_stav_rizeni));
+			global::Telvovio.ControlsLogic.Interface.GGincisrDataSet.SeznamDataTable c = this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincisr>(Telvovio.ControlsLogic.Interface.FilterGincisr.druh_stav_rizeni, druh_stav_rizeni));
 			return this.SetValidData(c);
 		}
 		

@@ -140,12 +140,12 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterGinckon>[]
             {
-                new GFilter<FilterGinckon, GInt16>(FilterGinckon.TypKoch, FilterTypKoch),
-                new GFilter<FilterGinckon, GString>(FilterGinckon.TypKochTxt, FilterTypKochTxt),
-                new GFilter<FilterGinckon, GString>(FilterGinckon.IxsAlv, FilterIxsAlv),
-                new GFilter<FilterGinckon, GString>(FilterGinckon.TypAku, FilterTypAku),
-                new GFilter<FilterGinckon, GInt16>(FilterGinckon.KV, FilterKV),
-                new GFilter<FilterGinckon, GBoolean>(FilterGinckon.ExistingAlvOnly, FilterExistingAlvOnly)
+                new GFilter<FilterGinckon, GInt16>(FilterGinckon.typ_koch, FilterTypKoch),
+                new GFilter<FilterGinckon, GString>(FilterGinckon.typ_koch_txt, FilterTypKochTxt),
+                new GFilter<FilterGinckon, GString>(FilterGinckon.ixs_alv, FilterIxsAlv),
+                new GFilter<FilterGinckon, GString>(FilterGinckon.typ_aku, FilterTypAku),
+                new GFilter<FilterGinckon, GInt16>(FilterGinckon.k_v, FilterKV),
+                new GFilter<FilterGinckon, GBoolean>(FilterGinckon.existing_alv_only, FilterExistingAlvOnly)
             };
         }
 
@@ -256,7 +256,7 @@ namespace Telvovio.ControlsLogic.Client
                 return true;
             }
 
-            var dt = ReadDbDataFiltered(new GFilter<FilterGinckon>(FilterGinckon.TypKoch, typ_koch));
+            var dt = ReadDbDataFiltered(new GFilter<FilterGinckon>(FilterGinckon.typ_koch, typ_koch));
             return base.SetValidData(dt);
         }
 

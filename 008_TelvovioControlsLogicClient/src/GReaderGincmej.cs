@@ -163,15 +163,15 @@ namespace Telvovio.ControlsLogic.Client
 
 	protected virtual GFilter<FilterGincmej>[] GetFilters() { return new GFilter<FilterGincmej>[]
 	{
-		new GFilter<FilterGincmej, GString>(FilterGincmej.FilterMj, FilterMj),
-		new GFilter<FilterGincmej, GString>(FilterGincmej.FilterMjTxt, FilterMjTxt),
-		new GFilter<FilterGincmej, GString>(FilterGincmej.FilterMjZkr, FilterMjZkr),
-		new GFilter<FilterGincmej, GInt16>(FilterGincmej.FilterAktivita, FilterAktivita),
-		new GFilter<FilterGincmej, GString>(FilterGincmej.FilterUic, FilterUic),
-		new GFilter<FilterGincmej, GString>(FilterGincmej.FilterMjKodTyp, FilterMjKodTyp),
-		new GFilter<FilterGincmej, GDecimal>(FilterGincmej.FilterMjPk, FilterMjPk),
-		new GFilter<FilterGincmej, GString>(FilterGincmej.FilterMjTyp, FilterMjTyp),
-		new GFilter<FilterGincmej, GString>(FilterGincmej.FilterPrizDef, FilterPrizDef)
+		new GFilter<FilterGincmej, GString>(FilterGincmej.mj, FilterMj),
+		new GFilter<FilterGincmej, GString>(FilterGincmej.mj_txt, FilterMjTxt),
+		new GFilter<FilterGincmej, GString>(FilterGincmej.mj_zkr, FilterMjZkr),
+		new GFilter<FilterGincmej, GInt16>(FilterGincmej.aktivita, FilterAktivita),
+		new GFilter<FilterGincmej, GString>(FilterGincmej.uic, FilterUic),
+		new GFilter<FilterGincmej, GString>(FilterGincmej.mj_kod_typ, FilterMjKodTyp),
+		new GFilter<FilterGincmej, GDecimal>(FilterGincmej.mj_pk, FilterMjPk),
+		new GFilter<FilterGincmej, GString>(FilterGincmej.mj_typ, FilterMjTyp),
+		new GFilter<FilterGincmej, GString>(FilterGincmej.priz_def, FilterPrizDef)
 	};}
 	
     
@@ -272,7 +272,7 @@ namespace Telvovio.ControlsLogic.Client
 	
 		var t_Table = new[]
 		{
-			 new GFilter<FilterGincmej>(FilterGincmej.FilterMj, mj)
+			 new GFilter<FilterGincmej>(FilterGincmej.mj, mj)
 		};
 		var dr = ReadDbDataFiltered(t_Table);
 		

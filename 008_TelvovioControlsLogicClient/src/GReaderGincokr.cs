@@ -162,12 +162,12 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterGincokr>[]
             {
-                new GFilter<FilterGincokr, GString>(FilterGincokr.IdOkres, FilterIdOkres),
-                new GFilter<FilterGincokr, GString>(FilterGincokr.IdOkresTxt, FilterIdOkresTxt),
-                new GFilter<FilterGincokr, GString>(FilterGincokr.IdOkresZkr, FilterIdOkresZkr),
-                new GFilter<FilterGincokr, GString>(FilterGincokr.IdKraj, FilterIdKraj),
-                new GFilter<FilterGincokr, GInt32>(FilterGincokr.KodOkr, FilterKodOkr),
-                new GFilter<FilterGincokr, GInt16>(FilterGincokr.Aktivita, FilterAktivita),
+                new GFilter<FilterGincokr, GString>(FilterGincokr.id_okres, FilterIdOkres),
+                new GFilter<FilterGincokr, GString>(FilterGincokr.id_okres_txt, FilterIdOkresTxt),
+                new GFilter<FilterGincokr, GString>(FilterGincokr.id_okres_zkr, FilterIdOkresZkr),
+                new GFilter<FilterGincokr, GString>(FilterGincokr.id_kraj, FilterIdKraj),
+                new GFilter<FilterGincokr, GInt32>(FilterGincokr.kod_okr, FilterKodOkr),
+                new GFilter<FilterGincokr, GInt16>(FilterGincokr.aktivita, FilterAktivita),
             };
         }
 
@@ -282,7 +282,7 @@ namespace Telvovio.ControlsLogic.Client
             if (DataValid && id_okres.Equals(this.Data.id_okres))
                 return true; // already valid
 
-            data = ReadDbDataFiltered(new GFilter<FilterGincokr>(FilterGincokr.IdOkres, id_okres));
+            data = ReadDbDataFiltered(new GFilter<FilterGincokr>(FilterGincokr.id_okres, id_okres));
 
             return SetValidData((IGDto)data.FirstOrDefault());
         }

@@ -49,7 +49,7 @@ public class GReaderGincose : GDataReader, ELDENIAClientGenerator482 {
 		get { return m_FilterOauthService;  }
 		set { m_FilterOauthService = GAppLogicClient.CheckNullFilter(value); }
 	} //get/set
-	protected virtual GFilter<FilterGincose>[] GetFilters() {return new GFilter<FilterGincose>[]{new GFilter<FilterGincose, GInt16>(FilterGincose.OAUTH_SERVICE , FilterOauthService)};}
+	protected virtual GFilter<FilterGincose>[] GetFilters() {return new GFilter<FilterGincose>[]{new GFilter<FilterGincose, GInt16>(FilterGincose.oauth_service , FilterOauthService)};}
 	public override IGAppLogicDataRequest CreateRequest() { return new GAppLogicDataRequest<GFilter<FilterGincose>>() { Filters=GetFilters()} ;  }
 	#endregion
 	protected override DataTable ReadDbData() {return GDtoConverter.ToDataTable<GGincoseDto>(ReadDbDataFiltered( GetFilters())); }
@@ -89,7 +89,7 @@ public class GReaderGincose : GDataReader, ELDENIAClientGenerator482 {
 	public bool SetValidData(GInt16 oauth_service) {
 		if (oauth_service==null || ((GDbType)oauth_service).IsNull) {Clear();return false;}
 		if (DataValid && ((object)oauth_service).Equals((object)Data.oauth_service)) return true;
-		var o = this.ReadDbDataFiltered(new GFilter<FilterGincose>(FilterGincose.OAUTH_SERVICE , oauth_service)).FirstOrDefault();
+		var o = this.ReadDbDataFiltered(new GFilter<FilterGincose>(FilterGincose.oauth_service , oauth_service)).FirstOrDefault();
 		return base.SetValidData(o);;
 	}
 	/// <summary>

@@ -126,10 +126,10 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai>[] GetFilters()
 		{
 			return new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai>[] {
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincpai.PartnerIissp, FilterPartnerIissp),
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincpai.PartnerUct, FilterPartnerUct),
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincpai.Nazev, FilterNazev),
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincpai.Aktivita, FilterAktivita)};
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincpai.partner_iissp, FilterPartnerIissp),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincpai.partner_uct, FilterPartnerUct),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGincpai.nazev, FilterNazev),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGincpai.aktivita, FilterAktivita)};
 		}
 
 		public override Telvovio.General.ApplicationInterface.IGAppLogicDataRequest CreateRequest()
@@ -227,7 +227,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			// This read uses only the key filter and does not use the reader's own filters, so a
 			// partner whose activity is not 100 can still be found.
-			global::Telvovio.ControlsLogic.Interface.GGincpaiDataSet.SeznamDataTable c = this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai>(Telvovio.ControlsLogic.Interface.FilterGincpai.PartnerIissp, partner_iissp));
+			global::Telvovio.ControlsLogic.Interface.GGincpaiDataSet.SeznamDataTable c = this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGincpai>(Telvovio.ControlsLogic.Interface.FilterGincpai.partner_iissp, partner_iissp));
 			return this.SetValidData(c);
 		}
 		

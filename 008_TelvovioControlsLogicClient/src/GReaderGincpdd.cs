@@ -91,8 +91,8 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterGincpdd>[]
             {
-                new GFilter<FilterGincpdd, GInt16>(FilterGincpdd.PrizDd, FilterPrizDd),
-                new GFilter<FilterGincpdd, GString>(FilterGincpdd.PrizDdTxt, FilterPrizDdTxt),
+                new GFilter<FilterGincpdd, GInt16>(FilterGincpdd.priz_dd, FilterPrizDd),
+                new GFilter<FilterGincpdd, GString>(FilterGincpdd.priz_dd_txt, FilterPrizDdTxt),
             };
         }
 
@@ -192,7 +192,7 @@ namespace Telvovio.ControlsLogic.Client
             if (DataValid && priz_dd.Equals(this.Data.priz_dd))
                 return true; // already valid
 
-            table = ReadDbDataFiltered(new GFilter<FilterGincpdd>(FilterGincpdd.PrizDd, priz_dd));
+            table = ReadDbDataFiltered(new GFilter<FilterGincpdd>(FilterGincpdd.priz_dd, priz_dd));
 
             return SetValidData((DataTable)table);
         }

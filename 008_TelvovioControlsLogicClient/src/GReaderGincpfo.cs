@@ -151,11 +151,11 @@ namespace Telvovio.ControlsLogic.Client {
         
         protected virtual GFilter<FilterGincpfo>[] GetFilters() {
             return new GFilter<FilterGincpfo>[] {
-                    new GFilter<FilterGincpfo, GString>(FilterGincpfo.Pr_forma, FilterPrForma),
-                    new GFilter<FilterGincpfo, GString>(FilterGincpfo.Pr_forma_txt, FilterPrFormaTxt),
-                    new GFilter<FilterGincpfo, GDate>(FilterGincpfo.Dat_od, FilterDatOd),
-                    new GFilter<FilterGincpfo, GDate>(FilterGincpfo.Dat_akt, FilterDatAkt),
-                    new GFilter<FilterGincpfo, GString>(FilterGincpfo.Pr_forma_def, FilterPrFormaDef)};
+                    new GFilter<FilterGincpfo, GString>(FilterGincpfo.pr_forma, FilterPrForma),
+                    new GFilter<FilterGincpfo, GString>(FilterGincpfo.pr_forma_txt, FilterPrFormaTxt),
+                    new GFilter<FilterGincpfo, GDate>(FilterGincpfo.dat_od, FilterDatOd),
+                    new GFilter<FilterGincpfo, GDate>(FilterGincpfo.dat_akt, FilterDatAkt),
+                    new GFilter<FilterGincpfo, GString>(FilterGincpfo.pr_forma_def, FilterPrFormaDef)};
         }
         
         public override IGAppLogicDataRequest CreateRequest() {
@@ -247,7 +247,7 @@ namespace Telvovio.ControlsLogic.Client {
                 return true;
             }
             GServiceListResponse<GGincpfoDto> res = ReadDbDataFiltered(
-                        new GFilter<FilterGincpfo>(FilterGincpfo.Pr_forma, pr_forma));
+                        new GFilter<FilterGincpfo>(FilterGincpfo.pr_forma, pr_forma));
             return this.SetValidData<GGincpfoDto>(res);
         }
         

@@ -143,13 +143,13 @@ namespace Telvovio.ControlsLogic.Client {
         
         protected virtual GFilter<FilterGincpoh>[] GetFilters() {
             return new GFilter<FilterGincpoh>[] {
-                    new GFilter<FilterGincpoh, GInt16>(FilterGincpoh.Pohlavi, FilterPohlavi),
-                    new GFilter<FilterGincpoh, GString>(FilterGincpoh.Pohlavi_zkr, FilterPohlaviZkr),
-                    new GFilter<FilterGincpoh, GString>(FilterGincpoh.Pohlavi_txt, FilterPohlaviTxt),
-                    new GFilter<FilterGincpoh, GInt16>(FilterGincpoh.K_v, FilterKV),
+                    new GFilter<FilterGincpoh, GInt16>(FilterGincpoh.pohlavi, FilterPohlavi),
+                    new GFilter<FilterGincpoh, GString>(FilterGincpoh.pohlavi_zkr, FilterPohlaviZkr),
+                    new GFilter<FilterGincpoh, GString>(FilterGincpoh.pohlavi_txt, FilterPohlaviTxt),
+                    new GFilter<FilterGincpoh, GInt16>(FilterGincpoh.k_v, FilterKV),
                     ((FilterNeurceno) 
-                                ? new GFilter<FilterGincpoh, GInt16>(FilterGincpoh.Pohlavi, OperatorEnum.GreaterThan, new GInt16(0))
-                                : new GFilter<FilterGincpoh, GInt16>(FilterGincpoh.Pohlavi))};
+                                ? new GFilter<FilterGincpoh, GInt16>(FilterGincpoh.pohlavi, OperatorEnum.GreaterThan, new GInt16(0))
+                                : new GFilter<FilterGincpoh, GInt16>(FilterGincpoh.pohlavi))};
         }
         
         public override IGAppLogicDataRequest CreateRequest() {
@@ -232,7 +232,7 @@ namespace Telvovio.ControlsLogic.Client {
                 return true;
             }
             GGincpohDataSet.SeznamDataTable res = ReadDbDataFiltered(
-                        new GFilter<FilterGincpoh>(FilterGincpoh.Pohlavi, pohlavi));
+                        new GFilter<FilterGincpoh>(FilterGincpoh.pohlavi, pohlavi));
             return this.SetValidData(res);
         }
         

@@ -91,9 +91,9 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterGincppa>[] GetFilters()
 		{
 			return new GFilter<Telvovio.ControlsLogic.Interface.FilterGincppa>[]{
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincppa, GInt16>(Telvovio.ControlsLogic.Interface.FilterGincppa.IdPpa, FilterIdPpa),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincppa, GString>(Telvovio.ControlsLogic.Interface.FilterGincppa.IdPpaTxt, FilterIdPpaTxt),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincppa, GInt16>(Telvovio.ControlsLogic.Interface.FilterGincppa.KV, FilterKV)};
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincppa, GInt16>(Telvovio.ControlsLogic.Interface.FilterGincppa.id_ppa, FilterIdPpa),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincppa, GString>(Telvovio.ControlsLogic.Interface.FilterGincppa.id_ppa_txt, FilterIdPpaTxt),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGincppa, GInt16>(Telvovio.ControlsLogic.Interface.FilterGincppa.k_v, FilterKV)};
 		}
 		public override IGAppLogicDataRequest CreateRequest()
 		{
@@ -181,7 +181,7 @@ namespace Telvovio.ControlsLogic.Client
 			// mozna neni treba nic hledat, mame jiz spravna data
 			if (DataValid && id_ppa.Equals(Data.id_ppa))
 				return true;
-			var t = ReadDbDataFiltered(new Telvovio.General.GFilter<FilterGincppa>(Telvovio.ControlsLogic.Interface.FilterGincppa.IdPpa,  id_ppa));
+			var t = ReadDbDataFiltered(new Telvovio.General.GFilter<FilterGincppa>(Telvovio.ControlsLogic.Interface.FilterGincppa.id_ppa,  id_ppa));
 			// The base overload takes the result table and decides validity from the rows that
 			// were found.
 			return SetValidData(t);

@@ -116,9 +116,9 @@ namespace Telvovio.ControlsLogic.Client
 
 		protected virtual GFilter<FilterGincrzd>[] GetFilters() 
 		{
-			GFilter<FilterGincrzd>[] filters ={	new GFilter<FilterGincrzd  , GInt16 >(FilterGincrzd.TypRzd, FilterTypRzd),
-									new GFilter<FilterGincrzd  , GString >(FilterGincrzd.TypRzdTxt, FilterTypRzdTxt),
-									new GFilter<FilterGincrzd  , GInt16 >(FilterGincrzd.KV, FilterKV)
+			GFilter<FilterGincrzd>[] filters ={	new GFilter<FilterGincrzd  , GInt16 >(FilterGincrzd.typ_rzd, FilterTypRzd),
+									new GFilter<FilterGincrzd  , GString >(FilterGincrzd.typ_rzd_txt, FilterTypRzdTxt),
+									new GFilter<FilterGincrzd  , GInt16 >(FilterGincrzd.k_v, FilterKV)
 								};
 			return filters;
 		}
@@ -218,7 +218,7 @@ namespace Telvovio.ControlsLogic.Client
 
 			// Looks up by key alone; FilterTypRzd, FilterTypRzdTxt and FilterKV are not applied
 			// here.
-			GGincrzdDataSet.SeznamDataTable dt = this.ReadDbDataFiltered(new GFilter<FilterGincrzd>(FilterGincrzd.TypRzd, (GInt16)typ_rzd));
+			GGincrzdDataSet.SeznamDataTable dt = this.ReadDbDataFiltered(new GFilter<FilterGincrzd>(FilterGincrzd.typ_rzd, (GInt16)typ_rzd));
 			return base.SetValidData(dt);
 		}
 

@@ -135,12 +135,12 @@ namespace Telvovio.ControlsLogic.Client
 			// The fourth entry depends on FilterNeurceno: when set, it adds stupen_ver != 0, which
 			// drops the "undetermined" level. When clear, it is a stupen_ver filter with no
 			// condition, so the array has four entries either way.
-			GFilter<FilterGincses>[] filters ={	new GFilter<FilterGincses  , GInt16 >(FilterGincses.StupenVer, FilterStupenVer),
-									new GFilter<FilterGincses  , GString >(FilterGincses.StavVerTxt, FilterStavVerTxt),
-									new GFilter<FilterGincses  , GInt16 >(FilterGincses.KV, FilterKV),
+			GFilter<FilterGincses>[] filters ={	new GFilter<FilterGincses  , GInt16 >(FilterGincses.stupen_ver, FilterStupenVer),
+									new GFilter<FilterGincses  , GString >(FilterGincses.stav_ver_txt, FilterStavVerTxt),
+									new GFilter<FilterGincses  , GInt16 >(FilterGincses.k_v, FilterKV),
 									FilterNeurceno ?
-										new GFilter<FilterGincses  , GInt16 >(FilterGincses.StupenVer, OperatorEnum.Ne , new GInt16(0)) :
-										new GFilter<FilterGincses  , GInt16 >(FilterGincses.StupenVer)
+										new GFilter<FilterGincses  , GInt16 >(FilterGincses.stupen_ver, OperatorEnum.Ne , new GInt16(0)) :
+										new GFilter<FilterGincses  , GInt16 >(FilterGincses.stupen_ver)
 								};
 			return filters;
 		}
@@ -242,7 +242,7 @@ namespace Telvovio.ControlsLogic.Client
 
 			// Looks up by key alone. The property filters and FilterNeurceno are not applied, so a
 			// level excluded from lists can still be set here.
-			GGincsesDataSet.SeznamDataTable dt = this.ReadDbDataFiltered(new GFilter<FilterGincses>(FilterGincses.StupenVer, (GInt16)stupen_ver));
+			GGincsesDataSet.SeznamDataTable dt = this.ReadDbDataFiltered(new GFilter<FilterGincses>(FilterGincses.stupen_ver, (GInt16)stupen_ver));
 			return base.SetValidData(dt);
 		}
 

@@ -83,9 +83,9 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterGincssu>[] 
 			{ 
-				new GFilter<FilterGincssu, GInt16>(FilterGincssu.TypSsu, FilterTypSsu), 
-				new GFilter<FilterGincssu, GString>(FilterGincssu.TypSsuTxt, FilterTypSsuTxt), 
-				new GFilter<FilterGincssu, GInt16>(FilterGincssu.KV, FilterKV), 
+				new GFilter<FilterGincssu, GInt16>(FilterGincssu.typ_ssu, FilterTypSsu), 
+				new GFilter<FilterGincssu, GString>(FilterGincssu.typ_ssu_txt, FilterTypSsuTxt), 
+				new GFilter<FilterGincssu, GInt16>(FilterGincssu.k_v, FilterKV), 
 			};
 		}
 
@@ -153,7 +153,7 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			if (typ_ssu==null||typ_ssu.IsNull) {	Clear(); return false; }
  			if (DataValid && typ_ssu.Equals(Data.typ_ssu)) { return true; }
-			GGincssuDataSet.SeznamDataTable t =  ReadDbDataFiltered(new GFilter<FilterGincssu>(FilterGincssu.TypSsu, typ_ssu));
+			GGincssuDataSet.SeznamDataTable t =  ReadDbDataFiltered(new GFilter<FilterGincssu>(FilterGincssu.typ_ssu, typ_ssu));
 			return SetValidData(t);
 		}
 

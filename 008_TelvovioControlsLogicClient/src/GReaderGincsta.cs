@@ -461,28 +461,28 @@ namespace Telvovio.ControlsLogic.Client {
 
         protected virtual GFilter<FilterGincsta>[] GetFilters() {
             return new GFilter<FilterGincsta>[] {
-                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.Stat, this.FilterStat),
-                    new GFilter<FilterGincsta, GString>(FilterGincsta.StatTxt, this.FilterStatTxt),
-                    new GFilter<FilterGincsta, GString>(FilterGincsta.StatTxtOrig, this.FilterStatTxtOrig),
-                    new GFilter<FilterGincsta, GString>(FilterGincsta.StatZkr, this.FilterStatZkr),
-                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.KV, this.FilterKV),
-                    new GFilter<FilterGincsta, GString>(FilterGincsta.StatSisAa, this.FilterStatSisAa),
-                    new GFilter<FilterGincsta, GString>(FilterGincsta.StatSisAaa, this.FilterStatSisAaa),
-                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.StatSisNnn, this.FilterStatSisNnn),
-                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.Aktivita, this.FilterAktivita),
-                    new GFilter<FilterGincsta, GDate>(FilterGincsta.DatZmena, this.FilterDatZmena),
-                    new GFilter<FilterGincsta, GString>(FilterGincsta.ZmenuProv, this.FilterZmenuProv),
-                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.PrizEu, this.FilterPrizEu),
-                    new GFilter<FilterGincsta, GString>(FilterGincsta.KodZemeEu, this.FilterKodZemeEu),
-                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.Svetadil, this.FilterSvetadil),
-                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.PrizIban, this.FilterPrizIban),
-                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.StatCsu, this.FilterStatCsu),
-                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.StatMf, this.FilterStatMf),
-                    new GFilter<FilterGincsta, GString>(FilterGincsta.IxsLpc, this.FilterIxsLpc),
-                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.PrizSepa, this.FilterPrizSepa),
+                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.stat, this.FilterStat),
+                    new GFilter<FilterGincsta, GString>(FilterGincsta.stat_txt, this.FilterStatTxt),
+                    new GFilter<FilterGincsta, GString>(FilterGincsta.stat_txt_orig, this.FilterStatTxtOrig),
+                    new GFilter<FilterGincsta, GString>(FilterGincsta.stat_zkr, this.FilterStatZkr),
+                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.k_v, this.FilterKV),
+                    new GFilter<FilterGincsta, GString>(FilterGincsta.stat_sis_aa, this.FilterStatSisAa),
+                    new GFilter<FilterGincsta, GString>(FilterGincsta.stat_sis_aaa, this.FilterStatSisAaa),
+                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.stat_sis_nnn, this.FilterStatSisNnn),
+                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.aktivita, this.FilterAktivita),
+                    new GFilter<FilterGincsta, GDate>(FilterGincsta.dat_zmena, this.FilterDatZmena),
+                    new GFilter<FilterGincsta, GString>(FilterGincsta.zmenu_prov, this.FilterZmenuProv),
+                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.priz_eu, this.FilterPrizEu),
+                    new GFilter<FilterGincsta, GString>(FilterGincsta.kod_zeme_eu, this.FilterKodZemeEu),
+                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.svetadil, this.FilterSvetadil),
+                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.priz_iban, this.FilterPrizIban),
+                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.stat_csu, this.FilterStatCsu),
+                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.stat_mf, this.FilterStatMf),
+                    new GFilter<FilterGincsta, GString>(FilterGincsta.ixs_lpc, this.FilterIxsLpc),
+                    new GFilter<FilterGincsta, GInt16>(FilterGincsta.priz_sepa, this.FilterPrizSepa),
                         FilterNeurceno ?
-                            new GFilter<FilterGincsta, GInt16>(FilterGincsta.Stat, OperatorEnum.NotEqual, new GInt16(0)) :
-                            new GFilter<FilterGincsta, GInt16>(FilterGincsta.Stat),
+                            new GFilter<FilterGincsta, GInt16>(FilterGincsta.stat, OperatorEnum.NotEqual, new GInt16(0)) :
+                            new GFilter<FilterGincsta, GInt16>(FilterGincsta.stat),
         };
         }
 
@@ -583,7 +583,7 @@ namespace Telvovio.ControlsLogic.Client {
             if ((base.DataValid && stat.Equals(this.Data.stat))) {
                 return true;
             }
-            SeznamDataTable data = this.ReadDbDataFiltered(new GFilter<FilterGincsta>(FilterGincsta.Stat, stat));
+            SeznamDataTable data = this.ReadDbDataFiltered(new GFilter<FilterGincsta>(FilterGincsta.stat, stat));
             return base.SetValidData(data);
         }
 

@@ -151,15 +151,15 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterGincstu>[] 
 			{ 
-				new GFilter<FilterGincstu, GInt16>(FilterGincstu.StUtajId, FilterStUtajId), 
-				new GFilter<FilterGincstu, GString>(FilterGincstu.StUtajIdTxt, FilterStUtajIdTxt), 
-				new GFilter<FilterGincstu, GInt16>(FilterGincstu.KV, FilterKV), 
-				new GFilter<FilterGincstu, GInt16>(FilterGincstu.Aktivita, FilterAktivita), 
-				new GFilter<FilterGincstu, GString>(FilterGincstu.Zkratka, FilterZkratka), 
-				new GFilter<FilterGincstu, GInt16>(FilterGincstu.StUtajIdOrig, FilterStUtajIdOrig), 
-				new GFilter<FilterGincstu, GInt16>(FilterGincstu.RezimNakl, FilterRezimNakl), 
-				new GFilter<FilterGincstu, GInt16>(FilterGincstu.StupenUtaj, FilterStupenUtaj), 
-				new GFilter<FilterGincstu, GBoolean>(FilterGincstu.Gintreu, FilterGintreu), 
+				new GFilter<FilterGincstu, GInt16>(FilterGincstu.st_utaj_id, FilterStUtajId), 
+				new GFilter<FilterGincstu, GString>(FilterGincstu.st_utaj_id_txt, FilterStUtajIdTxt), 
+				new GFilter<FilterGincstu, GInt16>(FilterGincstu.k_v, FilterKV), 
+				new GFilter<FilterGincstu, GInt16>(FilterGincstu.aktivita, FilterAktivita), 
+				new GFilter<FilterGincstu, GString>(FilterGincstu.zkratka, FilterZkratka), 
+				new GFilter<FilterGincstu, GInt16>(FilterGincstu.st_utaj_id_orig, FilterStUtajIdOrig), 
+				new GFilter<FilterGincstu, GInt16>(FilterGincstu.rezim_nakl, FilterRezimNakl), 
+				new GFilter<FilterGincstu, GInt16>(FilterGincstu.stupen_utaj, FilterStupenUtaj), 
+				new GFilter<FilterGincstu, GBoolean>(FilterGincstu.gintreu, FilterGintreu), 
 			};
 		}
 
@@ -237,7 +237,7 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			if (st_utaj_id==null||st_utaj_id.IsNull) {	Clear(); return false; }
  			if (DataValid && st_utaj_id.Equals(Data.st_utaj_id)) { return true; }
-			GGincstuDataSet.SeznamDataTable t =  ReadDbDataFiltered(new GFilter<FilterGincstu>(FilterGincstu.StUtajId, st_utaj_id));
+			GGincstuDataSet.SeznamDataTable t =  ReadDbDataFiltered(new GFilter<FilterGincstu>(FilterGincstu.st_utaj_id, st_utaj_id));
 			return SetValidData(t);
 		}
 

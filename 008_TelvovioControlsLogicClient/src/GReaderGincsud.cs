@@ -104,9 +104,9 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterGincsud>[]
 			{
-				new GFilter<FilterGincsud, GInt16>(FilterGincsud.StavUda, FilterStavUda),
-				new GFilter<FilterGincsud, GString>(FilterGincsud.StavUdaTxt, FilterStavUdaTxt),
-				new GFilter<FilterGincsud, GInt16>(FilterGincsud.KV, FilterKV)
+				new GFilter<FilterGincsud, GInt16>(FilterGincsud.stav_uda, FilterStavUda),
+				new GFilter<FilterGincsud, GString>(FilterGincsud.stav_uda_txt, FilterStavUdaTxt),
+				new GFilter<FilterGincsud, GInt16>(FilterGincsud.k_v, FilterKV)
 			};
 		}
 		public override IGAppLogicDataRequest CreateRequest()
@@ -178,7 +178,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (stav_uda == null || stav_uda.IsNull) { Clear(); return false; }
 			if (DataValid && stav_uda.Equals(Data.stav_uda)) return true;
 			DataSet.SeznamDataTable data = ReadDbDataFiltered(
-				new GFilter<FilterGincsud>(FilterGincsud.StavUda, stav_uda)
+				new GFilter<FilterGincsud>(FilterGincsud.stav_uda, stav_uda)
 			);
 			return SetValidData(data);
 		}

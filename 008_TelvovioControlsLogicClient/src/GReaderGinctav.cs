@@ -98,10 +98,10 @@ namespace Telvovio.ControlsLogic.Client
 
 	protected virtual GFilter<FilterGinctav>[] GetFilters() { return new GFilter<FilterGinctav>[]
 	{
-		new GFilter<FilterGinctav, GInt16>(FilterGinctav.FilterTypAviz, FilterTypAviz),
-		new GFilter<FilterGinctav, GString>(FilterGinctav.FilterTypAvizTxt, FilterTypAvizTxt),
-		new GFilter<FilterGinctav, GInt16>(FilterGinctav.FilterKV, FilterKV),
-		new GFilter<FilterGinctav, GString>(FilterGinctav.FilterKXml, FilterKXml)
+		new GFilter<FilterGinctav, GInt16>(FilterGinctav.typ_aviz, FilterTypAviz),
+		new GFilter<FilterGinctav, GString>(FilterGinctav.typ_aviz_txt, FilterTypAvizTxt),
+		new GFilter<FilterGinctav, GInt16>(FilterGinctav.k_v, FilterKV),
+		new GFilter<FilterGinctav, GString>(FilterGinctav.k_xml, FilterKXml)
 	};}
 	
     
@@ -192,7 +192,7 @@ namespace Telvovio.ControlsLogic.Client
 	
 		var t_Table = new[]
 		{
-			 new GFilter<FilterGinctav>(FilterGinctav.FilterTypAviz, typ_aviz)
+			 new GFilter<FilterGinctav>(FilterGinctav.typ_aviz, typ_aviz)
 		};
 		var dr = ReadDbDataFiltered(t_Table);
 		

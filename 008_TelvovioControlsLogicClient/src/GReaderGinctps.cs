@@ -89,8 +89,8 @@ public GBaseFilter<GString> FilterTypPristSfuTxt {
 }
         protected virtual GFilter<Telvovio.ControlsLogic.Interface.GReaderFilterGinctps>[] GetFilters() {
 			return new GFilter<Telvovio.ControlsLogic.Interface.GReaderFilterGinctps>[] {
-				new GFilter<Telvovio.ControlsLogic.Interface.GReaderFilterGinctps, GInt16>(Telvovio.ControlsLogic.Interface.GReaderFilterGinctps.TypPristSfu, this.FilterTypPristSfu),
-				new GFilter<Telvovio.ControlsLogic.Interface.GReaderFilterGinctps, GString>(Telvovio.ControlsLogic.Interface.GReaderFilterGinctps.TypPristSfuTxt, this.FilterTypPristSfuTxt)
+				new GFilter<Telvovio.ControlsLogic.Interface.GReaderFilterGinctps, GInt16>(Telvovio.ControlsLogic.Interface.GReaderFilterGinctps.typ_prist_sfu, this.FilterTypPristSfu),
+				new GFilter<Telvovio.ControlsLogic.Interface.GReaderFilterGinctps, GString>(Telvovio.ControlsLogic.Interface.GReaderFilterGinctps.typ_prist_sfu_txt, this.FilterTypPristSfuTxt)
 		};}
 		
 		public override IGAppLogicDataRequest CreateRequest() {
@@ -154,7 +154,7 @@ public GBaseFilter<GString> FilterTypPristSfuTxt {
 			if(typ_prist_sfu == null || typ_prist_sfu.IsNull) { Clear();return false; }
 			
 			if (this.DataValid && typ_prist_sfu.Equals(Data.typ_prist_sfu)) { return true; }			
-			var dto = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.GReaderFilterGinctps>(Telvovio.ControlsLogic.Interface.GReaderFilterGinctps.TypPristSfu, typ_prist_sfu)).FirstOrDefault();
+			var dto = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.GReaderFilterGinctps>(Telvovio.ControlsLogic.Interface.GReaderFilterGinctps.typ_prist_sfu, typ_prist_sfu)).FirstOrDefault();
 			return SetValidData(dto);
 		}
 

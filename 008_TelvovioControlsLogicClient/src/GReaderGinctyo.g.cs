@@ -144,17 +144,17 @@ namespace Telvovio.ControlsLogic.Client
         public bool FilterNeurceno { get { return m_FilterNeurceno; } set { m_FilterNeurceno = value; } }
         protected virtual GFilter<FilterGinctyo>[] GetFilters()
         {
-            return new GFilter<FilterGinctyo>[] { new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.TypOrg, FilterTypOrg),
-            new GFilter<FilterGinctyo, GString>(FilterGinctyo.TypOrgTxt, FilterTypOrgTxt),
-            new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.KV, FilterKV),
-            new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.TypEsu, FilterTypEsu),
-            new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.Aktivita, FilterAktivita),
-            new GFilter<FilterGinctyo, GDate>(FilterGinctyo.DatZmena, FilterDatZmena),
-            new GFilter<FilterGinctyo, GString>(FilterGinctyo.ZmenuProv, FilterZmenuProv),
-            new GFilter<FilterGinctyo, GString>(FilterGinctyo.PrForma, FilterPrForma),
-            new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.PrizBanka, FilterPrizBanka),
-            new GFilter<FilterGinctyo, GString>(FilterGinctyo.TypIsds, FilterTypIsds),
-                FilterNeurceno ? new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.TypOrg, OperatorEnum.IsNe, new GInt16(0)) : new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.TypOrg) };
+            return new GFilter<FilterGinctyo>[] { new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.typ_org, FilterTypOrg),
+            new GFilter<FilterGinctyo, GString>(FilterGinctyo.typ_org_txt, FilterTypOrgTxt),
+            new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.k_v, FilterKV),
+            new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.typ_esu, FilterTypEsu),
+            new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.aktivita, FilterAktivita),
+            new GFilter<FilterGinctyo, GDate>(FilterGinctyo.dat_zmena, FilterDatZmena),
+            new GFilter<FilterGinctyo, GString>(FilterGinctyo.zmenu_prov, FilterZmenuProv),
+            new GFilter<FilterGinctyo, GString>(FilterGinctyo.pr_forma, FilterPrForma),
+            new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.priz_banka, FilterPrizBanka),
+            new GFilter<FilterGinctyo, GString>(FilterGinctyo.typ_isds, FilterTypIsds),
+                FilterNeurceno ? new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.typ_org, OperatorEnum.IsNe, new GInt16(0)) : new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.typ_org) };
         }
         public override IGAppLogicDataRequest CreateRequest()
         {
@@ -235,7 +235,7 @@ namespace Telvovio.ControlsLogic.Client
                 return false;
             }
             if (DataValid && typ_org.Equals(Data.typ_org)) return true;
-            GGinctyoDataSet.SeznamDataTable result = ReadDbDataFiltered(new GFilter<FilterGinctyo>(FilterGinctyo.TypOrg, typ_org));
+            GGinctyoDataSet.SeznamDataTable result = ReadDbDataFiltered(new GFilter<FilterGinctyo>(FilterGinctyo.typ_org, typ_org));
             return SetValidData(result);
         }
 

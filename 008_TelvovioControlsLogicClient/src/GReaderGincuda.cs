@@ -358,20 +358,20 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterGincuda>[14]
 			{
-				new GFilter<FilterGincuda, GString>(FilterGincuda.IdUda, FilterIdUda),
-				new GFilter<FilterGincuda, GString>(FilterGincuda.IdUdaTxt, FilterIdUdaTxt),
-				new GFilter<FilterGincuda, GInt16>(FilterGincuda.KtgUda, FilterKtgUda),
-				new GFilter<FilterGincuda, GInt16>(FilterGincuda.PrioritaUda, FilterPrioritaUda),
-				new GFilter<FilterGincuda, GString>(FilterGincuda.Poznamka, FilterPoznamka),
-				new GFilter<FilterGincuda, GInt16>(FilterGincuda.Aktivita, FilterAktivita),
-				new GFilter<FilterGincuda, GString>(FilterGincuda.Submodel, FilterSubmodel),
-				new GFilter<FilterGincuda, GDateTime>(FilterGincuda.DatZmena, FilterDatZmena),
-				new GFilter<FilterGincuda, GInt16>(FilterGincuda.PrizOdloz, FilterPrizOdloz),
-				new GFilter<FilterGincuda, GInt16>(FilterGincuda.PrizUnik, FilterPrizUnik),
-				new GFilter<FilterGincuda, GInt16>(FilterGincuda.PrizPlan, FilterPrizPlan),
-				new GFilter<FilterGincuda, GString>(FilterGincuda.CompName, FilterCompName),
-				new GFilter<FilterGincuda, GString>(FilterGincuda.ZmenuProv, FilterZmenuProv),
-				new GFilter<FilterGincuda, GBoolean>(FilterGincuda.LicensedOnly, FilterLicensedOnly)
+				new GFilter<FilterGincuda, GString>(FilterGincuda.id_uda, FilterIdUda),
+				new GFilter<FilterGincuda, GString>(FilterGincuda.id_uda_txt, FilterIdUdaTxt),
+				new GFilter<FilterGincuda, GInt16>(FilterGincuda.ktg_uda, FilterKtgUda),
+				new GFilter<FilterGincuda, GInt16>(FilterGincuda.priorita_uda, FilterPrioritaUda),
+				new GFilter<FilterGincuda, GString>(FilterGincuda.poznamka, FilterPoznamka),
+				new GFilter<FilterGincuda, GInt16>(FilterGincuda.aktivita, FilterAktivita),
+				new GFilter<FilterGincuda, GString>(FilterGincuda.submodel, FilterSubmodel),
+				new GFilter<FilterGincuda, GDateTime>(FilterGincuda.dat_zmena, FilterDatZmena),
+				new GFilter<FilterGincuda, GInt16>(FilterGincuda.priz_odloz, FilterPrizOdloz),
+				new GFilter<FilterGincuda, GInt16>(FilterGincuda.priz_unik, FilterPrizUnik),
+				new GFilter<FilterGincuda, GInt16>(FilterGincuda.priz_plan, FilterPrizPlan),
+				new GFilter<FilterGincuda, GString>(FilterGincuda.comp_name, FilterCompName),
+				new GFilter<FilterGincuda, GString>(FilterGincuda.zmenu_prov, FilterZmenuProv),
+				new GFilter<FilterGincuda, GBoolean>(FilterGincuda.licensed_only, FilterLicensedOnly)
 			};
 		}
 
@@ -474,7 +474,7 @@ namespace Telvovio.ControlsLogic.Client
 			{
 				return true;
 			}
-			return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterGincuda>(FilterGincuda.IdUda, id_uda)));
+			return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterGincuda>(FilterGincuda.id_uda, id_uda)));
 		}
 
 		public override void SetValidDataFromKeys(string[] keys)

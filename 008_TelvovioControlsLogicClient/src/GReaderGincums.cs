@@ -178,9 +178,9 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterGincums>[]
             {
-                new GFilter<FilterGincums, GInt16>(FilterGincums.UrovenMsgFilter, FilterUrovenMsg),
-                new GFilter<FilterGincums, GString>(FilterGincums.UrovenMsgTxtFilter, FilterUrovenMsgTxt),
-                new GFilter<FilterGincums, GInt16>(FilterGincums.KVFilter, FilterKV)
+                new GFilter<FilterGincums, GInt16>(FilterGincums.uroven_msg, FilterUrovenMsg),
+                new GFilter<FilterGincums, GString>(FilterGincums.uroven_msg_txt, FilterUrovenMsgTxt),
+                new GFilter<FilterGincums, GInt16>(FilterGincums.k_v, FilterKV)
             };
             
         }
@@ -287,7 +287,7 @@ namespace Telvovio.ControlsLogic.Client
             {
                 return true;
             }
-            var result = ReadDbDataFiltered(new GFilter<FilterGincums>(FilterGincums.UrovenMsgFilter, uroven_msg));
+            var result = ReadDbDataFiltered(new GFilter<FilterGincums>(FilterGincums.uroven_msg, uroven_msg));
             return base.SetValidData(result);
         }
         /// <summary>

@@ -235,17 +235,17 @@ public class GReaderGinsesu : GDataReader, ELDENIAClientGenerator482
 	protected virtual GFilter<FilterGinsesu>[] GetFilters()
 	{
 		return new GFilter<FilterGinsesu>[] {
-			new GFilter<FilterGinsesu, GString>(FilterGinsesu.IxsEsu, FilterIxsEsu),
-			new GFilter<FilterGinsesu, GInt16>(FilterGinsesu.Aktivita, FilterAktivita),
-			new GFilter<FilterGinsesu, GString>(FilterGinsesu.Nazev, FilterNazev),
-			new GFilter<FilterGinsesu, GString>(FilterGinsesu.Ico, FilterIco),
-			new GFilter<FilterGinsesu, GString>(FilterGinsesu.Rc, FilterRc),
-			new GFilter<FilterGinsesu, GString>(FilterGinsesu.Oc, FilterOc),
-			new GFilter<FilterGinsesu, GInt16>(FilterGinsesu.PrizInt, FilterPrizInt),
+			new GFilter<FilterGinsesu, GString>(FilterGinsesu.ixs_esu, FilterIxsEsu),
+			new GFilter<FilterGinsesu, GInt16>(FilterGinsesu.aktivita, FilterAktivita),
+			new GFilter<FilterGinsesu, GString>(FilterGinsesu.nazev, FilterNazev),
+			new GFilter<FilterGinsesu, GString>(FilterGinsesu.ico, FilterIco),
+			new GFilter<FilterGinsesu, GString>(FilterGinsesu.rc, FilterRc),
+			new GFilter<FilterGinsesu, GString>(FilterGinsesu.oc, FilterOc),
+			new GFilter<FilterGinsesu, GInt16>(FilterGinsesu.priz_int, FilterPrizInt),
 			new GFilter<FilterGinsesu, GBoolean>(FilterGinsesu.GpcIcoOrSharedIco, FilterGpcIcoOrSharedIco),
 			new GFilter<FilterGinsesu, GString>(FilterGinsesu.IcoOrSharedIco, FilterIcoOrSharedIco),
 			new GFilter<FilterGinsesu, GString>(FilterGinsesu.BuCiTxt, FilterBuCiTxt),
-			new GFilter<FilterGinsesu, GString>(FilterGinsesu.Ico, DependancyIco != null && DependancyIco.DataValid ? new GBaseFilter<GString>(DependancyIco.Ico) : new GBaseFilter<GString>())
+			new GFilter<FilterGinsesu, GString>(FilterGinsesu.ico, DependancyIco != null && DependancyIco.DataValid ? new GBaseFilter<GString>(DependancyIco.Ico) : new GBaseFilter<GString>())
 		};
 	}
 	#endregion
@@ -287,7 +287,7 @@ public class GReaderGinsesu : GDataReader, ELDENIAClientGenerator482
 	{
 		if (c.FastFilter != null) 
 		{
-			GFastFilter<FilterGinsesu> ff = new GFastFilter<FilterGinsesu>(FilterGinsesu.Fast, c.FastFilter);
+			GFastFilter<FilterGinsesu> ff = new GFastFilter<FilterGinsesu>(FilterGinsesu.fast, c.FastFilter);
 			var data = new GAppLogicData<Dto>(c, ReadDbDataFiltered(GFilter<FilterGinsesu>.JoinFilters(c.Filters, ff)).ToDtoList<Dto>());
 			data.FastFilterUsed = ff.Value.ToString();
 			return data;
@@ -340,7 +340,7 @@ public class GReaderGinsesu : GDataReader, ELDENIAClientGenerator482
 		}
 		if (DataValid && ixs_esu.Equals(Data.ixs_esu)) return true;
 		var tbl = ReadDbDataFiltered(
-			new GFilter<FilterGinsesu>(FilterGinsesu.IxsEsu, (GBaseFilter<GString>)ixs_esu));
+			new GFilter<FilterGinsesu>(FilterGinsesu.ixs_esu, (GBaseFilter<GString>)ixs_esu));
 		return base.SetValidData(tbl);
 	}
 

@@ -166,11 +166,11 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterGinsblg>[] GetFilters()
 		{
 			return new GFilter<FilterGinsblg>[] {
-				 new GFilter<FilterGinsblg, GString>( FilterGinsblg.IxsBlg, this.FilterIxsBlg),
-				 new GFilter<FilterGinsblg, GString>( FilterGinsblg.Nazev, this.FilterNazev),
-				 new GFilter<FilterGinsblg, GInt16>( FilterGinsblg.TypBlg, this.FilterTypBlg),
-				 new GFilter<FilterGinsblg, GInt16>( FilterGinsblg.Aktivita, this.FilterAktivita),
-				 new GFilter<FilterGinsblg, GString>( FilterGinsblg.IxsFun, this.FilterIxsFun),
+				 new GFilter<FilterGinsblg, GString>( FilterGinsblg.ixs_blg, this.FilterIxsBlg),
+				 new GFilter<FilterGinsblg, GString>( FilterGinsblg.nazev, this.FilterNazev),
+				 new GFilter<FilterGinsblg, GInt16>( FilterGinsblg.typ_blg, this.FilterTypBlg),
+				 new GFilter<FilterGinsblg, GInt16>( FilterGinsblg.aktivita, this.FilterAktivita),
+				 new GFilter<FilterGinsblg, GString>( FilterGinsblg.ixs_fun, this.FilterIxsFun),
 			};
 		}
 		#endregion
@@ -276,7 +276,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (this.DataValid && ixs_blg.Equals(Data.ixs_blg))
 				return true;
 			
-			GGinsblgDto dto = ReadDbDataFiltered(new GFilter<FilterGinsblg>(FilterGinsblg.IxsBlg, ixs_blg)).FirstOrDefault();
+			GGinsblgDto dto = ReadDbDataFiltered(new GFilter<FilterGinsblg>(FilterGinsblg.ixs_blg, ixs_blg)).FirstOrDefault();
 			return SetValidData(dto);
 		}
 

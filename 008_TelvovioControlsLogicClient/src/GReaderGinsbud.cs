@@ -289,13 +289,13 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterGinsbud>[]
             {
-                new GFilter<FilterGinsbud, GString>(FilterGinsbud.IcoFilter, FilterIco),
-                new GFilter<FilterGinsbud, GString>(FilterGinsbud.BudovaKodFilter, FilterBudovaKod),
-                new GFilter<FilterGinsbud, GString>(FilterGinsbud.BudovaNazFilter, FilterBudovaNaz),
-                new GFilter<FilterGinsbud, GString>(FilterGinsbud.PoznamkaFilter, FilterPoznamka),
-                new GFilter<FilterGinsbud, GInt16>(FilterGinsbud.BudovaDruhFilter, FilterBudovaDruh),
-                new GFilter<FilterGinsbud, GInt16>(FilterGinsbud.AktivitaFilter, FilterAktivita),
-                new GFilter<FilterGinsbud, GString>(FilterGinsbud.IxsSpiFilter, FilterIxsSpi)
+                new GFilter<FilterGinsbud, GString>(FilterGinsbud.ico, FilterIco),
+                new GFilter<FilterGinsbud, GString>(FilterGinsbud.budova_kod, FilterBudovaKod),
+                new GFilter<FilterGinsbud, GString>(FilterGinsbud.budova_naz, FilterBudovaNaz),
+                new GFilter<FilterGinsbud, GString>(FilterGinsbud.poznamka, FilterPoznamka),
+                new GFilter<FilterGinsbud, GInt16>(FilterGinsbud.budova_druh, FilterBudovaDruh),
+                new GFilter<FilterGinsbud, GInt16>(FilterGinsbud.aktivita, FilterAktivita),
+                new GFilter<FilterGinsbud, GString>(FilterGinsbud.ixs_spi, FilterIxsSpi)
             };
             
         }
@@ -415,7 +415,7 @@ namespace Telvovio.ControlsLogic.Client
             {
                 return true;
             }
-            var result = ReadDbDataFiltered(new GFilter<FilterGinsbud>(FilterGinsbud.IcoFilter, ico), new GFilter<FilterGinsbud>(FilterGinsbud.BudovaKodFilter, budova_kod));
+            var result = ReadDbDataFiltered(new GFilter<FilterGinsbud>(FilterGinsbud.ico, ico), new GFilter<FilterGinsbud>(FilterGinsbud.budova_kod, budova_kod));
             return base.SetValidData(result);
         }
         /// <summary>

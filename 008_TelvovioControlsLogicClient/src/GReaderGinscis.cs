@@ -349,17 +349,17 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return
             new GFilter<FilterGinscis>[] { 
-                new GFilter<FilterGinscis, GString>(FilterGinscis.IxsCis, FilterIxsCis),
-                new GFilter<FilterGinscis, GString>(FilterGinscis.Nazev, FilterNazev),
-                new GFilter<FilterGinscis, GString>(FilterGinscis.Zkratka, FilterZkratka),
-                new GFilter<FilterGinscis, GInt16>(FilterGinscis.Aktivita, FilterAktivita),
-                new GFilter<FilterGinscis, GDateTime>(FilterGinscis.DatZmena, FilterDatZmena),
-                new GFilter<FilterGinscis, GString>(FilterGinscis.ZmenuProv, FilterZmenuProv),
-                new GFilter<FilterGinscis, GString>(FilterGinscis.Sloupec1, FilterSloupec1),
-                new GFilter<FilterGinscis, GString>(FilterGinscis.Sloupec2, FilterSloupec2),
-                new GFilter<FilterGinscis, GString>(FilterGinscis.Nazev1, FilterNazev1),
-                new GFilter<FilterGinscis, GString>(FilterGinscis.Nazev2, FilterNazev2),
-                new GFilter<FilterGinscis, GInt16>(FilterGinscis.PrizVelcis, FilterPrizVelcis),
+                new GFilter<FilterGinscis, GString>(FilterGinscis.ixs_cis, FilterIxsCis),
+                new GFilter<FilterGinscis, GString>(FilterGinscis.nazev, FilterNazev),
+                new GFilter<FilterGinscis, GString>(FilterGinscis.zkratka, FilterZkratka),
+                new GFilter<FilterGinscis, GInt16>(FilterGinscis.aktivita, FilterAktivita),
+                new GFilter<FilterGinscis, GDateTime>(FilterGinscis.dat_zmena, FilterDatZmena),
+                new GFilter<FilterGinscis, GString>(FilterGinscis.zmenu_prov, FilterZmenuProv),
+                new GFilter<FilterGinscis, GString>(FilterGinscis.sloupec1, FilterSloupec1),
+                new GFilter<FilterGinscis, GString>(FilterGinscis.sloupec2, FilterSloupec2),
+                new GFilter<FilterGinscis, GString>(FilterGinscis.nazev1, FilterNazev1),
+                new GFilter<FilterGinscis, GString>(FilterGinscis.nazev2, FilterNazev2),
+                new GFilter<FilterGinscis, GInt16>(FilterGinscis.priz_velcis, FilterPrizVelcis),
                 new GFilter<FilterGinscis, GString>(FilterGinscis.FiltrPouzeProAgendu, FilterPouzeProAgendu)
              };
 		}
@@ -478,7 +478,7 @@ namespace Telvovio.ControlsLogic.Client
 			// on the properties do not apply to this lookup. An inactive entry can therefore still
 			// be found by its key.
 			GGinscisDataSet.SeznamDataTable dt = ReadDbDataFiltered(
-				new GFilter<FilterGinscis>(FilterGinscis.IxsCis, ixs_cis)
+				new GFilter<FilterGinscis>(FilterGinscis.ixs_cis, ixs_cis)
 			);
 			return SetValidData(dt);
 		}

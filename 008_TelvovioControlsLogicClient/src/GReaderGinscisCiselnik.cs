@@ -5,7 +5,7 @@ using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.Data;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.UpCall;
+//using Telvovio.General.UpCall; // namespace declared by no part
 using Newtonsoft.Json;
 using System;
 using System.Data;
@@ -147,8 +147,8 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterGinscisCiselnik>[] GetFilters()
         {
             return new GFilter<FilterGinscisCiselnik>[] { 
-                 new GFilter<FilterGinscisCiselnik, GString>(FilterGinscisCiselnik.F_klic, FilterKlic),
-                 new GFilter<FilterGinscisCiselnik, GString>(FilterGinscisCiselnik.F_hodnota, FilterHodnota),
+                 new GFilter<FilterGinscisCiselnik, GString>(FilterGinscisCiselnik.klic, FilterKlic),
+                 new GFilter<FilterGinscisCiselnik, GString>(FilterGinscisCiselnik.hodnota, FilterHodnota),
             };
         }
 
@@ -227,7 +227,7 @@ namespace Telvovio.ControlsLogic.Client
                 return true;
             }
             
-            GGinscisCiselnikDataSet.SeznamDataTable table = ReadDbDataFiltered(new GFilter<FilterGinscisCiselnik>(FilterGinscisCiselnik.F_klic, klic));
+            GGinscisCiselnikDataSet.SeznamDataTable table = ReadDbDataFiltered(new GFilter<FilterGinscisCiselnik>(FilterGinscisCiselnik.klic, klic));
 
             return SetValidData(table);
         }

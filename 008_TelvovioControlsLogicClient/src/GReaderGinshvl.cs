@@ -69,7 +69,7 @@ namespace Telvovio.ControlsLogic.Client
 		[Filter(FilterColumn = "aktivita")]
 		public GBaseFilter<GInt16> FilterAktivita { get => m_FilterAktivita; set => m_FilterAktivita = GAppLogicClient.CheckNullFilter(value); }
 
-		protected virtual GFilter<FilterGinshvl>[] GetFilters() => new GFilter<FilterGinshvl>[] { new GFilter<FilterGinshvl, GString>(FilterGinshvl.eIxsVla, FilterIxsVla), new GFilter<FilterGinshvl, GString>(FilterGinshvl.eHovla, FilterHovla), new GFilter<FilterGinshvl, GString>(FilterGinshvl.eHovlaTxt, FilterHovlaTxt), new GFilter<FilterGinshvl, GInt16>(FilterGinshvl.eAktivita, FilterAktivita) };
+		protected virtual GFilter<FilterGinshvl>[] GetFilters() => new GFilter<FilterGinshvl>[] { new GFilter<FilterGinshvl, GString>(FilterGinshvl.ixs_vla, FilterIxsVla), new GFilter<FilterGinshvl, GString>(FilterGinshvl.hovla, FilterHovla), new GFilter<FilterGinshvl, GString>(FilterGinshvl.hovla_txt, FilterHovlaTxt), new GFilter<FilterGinshvl, GInt16>(FilterGinshvl.aktivita, FilterAktivita) };
 		#endregion
 
 		#region Cteni
@@ -137,7 +137,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			if (DataValid && ixs_vla.Equals(Data.ixs_vla) && hovla.Equals(Data.hovla))
 				return true;
-			GGinshvlDataSet.SeznamDataTable table = ReadDbDataFiltered(new GFilter<FilterGinshvl>(FilterGinshvl.eIxsVla, ixs_vla), new GFilter<FilterGinshvl>(FilterGinshvl.eHovla, hovla));
+			GGinshvlDataSet.SeznamDataTable table = ReadDbDataFiltered(new GFilter<FilterGinshvl>(FilterGinshvl.ixs_vla, ixs_vla), new GFilter<FilterGinshvl>(FilterGinshvl.hovla, hovla));
 			return SetValidData(table);
 		}
 		public override void SetValidDataFromKeys(String[] keys) => SetValidData(GString.Parse(keys[0]), GString.Parse(keys[1]));

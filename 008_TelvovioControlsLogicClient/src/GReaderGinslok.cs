@@ -179,10 +179,10 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterGinslok>[] 
 			{
-				new GFilter<FilterGinslok, GString>(FilterGinslok.Lic, FilterLic) ,
-				new GFilter<FilterGinslok, GString>(FilterGinslok.Nazev, FilterNazev) ,
-				new GFilter<FilterGinslok, GInt16>(FilterGinslok.Aktivita, FilterAktivita) ,
-				new GFilter<FilterGinslok, GInt16>(FilterGinslok.Rezim, FilterRezim)
+				new GFilter<FilterGinslok, GString>(FilterGinslok.lic, FilterLic) ,
+				new GFilter<FilterGinslok, GString>(FilterGinslok.nazev, FilterNazev) ,
+				new GFilter<FilterGinslok, GInt16>(FilterGinslok.aktivita, FilterAktivita) ,
+				new GFilter<FilterGinslok, GInt16>(FilterGinslok.rezim, FilterRezim)
 			};
 		}
 		
@@ -281,7 +281,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			
 			GGinslokDataSet.SeznamDataTable table1 = ReadDbDataFiltered(
-				new GFilter<FilterGinslok>(FilterGinslok.Lic, lic)
+				new GFilter<FilterGinslok>(FilterGinslok.lic, lic)
 			);
 			
 			return SetValidData(table1);

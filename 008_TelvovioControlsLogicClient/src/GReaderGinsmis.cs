@@ -288,7 +288,7 @@ namespace Telvovio.ControlsLogic.Client
 
     protected virtual GFilter<FilterGinsmis>[] GetFilters()
     {
-      return new GFilter<FilterGinsmis>[] {  new GFilter<FilterGinsmis, GString>( FilterGinsmis.Ico, FilterIco), new GFilter<FilterGinsmis, GString>( FilterGinsmis.BudovaKod, FilterBudovaKod), new GFilter<FilterGinsmis, GString>( FilterGinsmis.SegmentKod, FilterSegmentKod), new GFilter<FilterGinsmis, GString>( FilterGinsmis.MistnostKod, FilterMistnostKod), new GFilter<FilterGinsmis, GString>( FilterGinsmis.MistnostNaz, FilterMistnostNaz), new GFilter<FilterGinsmis, GString>( FilterGinsmis.Patro, FilterPatro), new GFilter<FilterGinsmis, GInt16>( FilterGinsmis.Aktivita, FilterAktivita), new GFilter<FilterGinsmis, GString>( FilterGinsmis.IxsSpi, FilterIxsSpi), new GFilter<FilterGinsmis, GString>( FilterGinsmis.BudovaKod, DependancyBudovaKod != null && DependancyBudovaKod.DataValid ? new GBaseFilter<GString>( DependancyBudovaKod.BudovaKod ) : new GBaseFilter<GString>()), new GFilter<FilterGinsmis, GString>( FilterGinsmis.SegmentKod, DependancySegmentKod != null && DependancySegmentKod.DataValid ? new GBaseFilter<GString>( DependancySegmentKod.SegmentKod ) : new GBaseFilter<GString>())
+      return new GFilter<FilterGinsmis>[] {  new GFilter<FilterGinsmis, GString>( FilterGinsmis.ico, FilterIco), new GFilter<FilterGinsmis, GString>( FilterGinsmis.budova_kod, FilterBudovaKod), new GFilter<FilterGinsmis, GString>( FilterGinsmis.segment_kod, FilterSegmentKod), new GFilter<FilterGinsmis, GString>( FilterGinsmis.mistnost_kod, FilterMistnostKod), new GFilter<FilterGinsmis, GString>( FilterGinsmis.mistnost_naz, FilterMistnostNaz), new GFilter<FilterGinsmis, GString>( FilterGinsmis.patro, FilterPatro), new GFilter<FilterGinsmis, GInt16>( FilterGinsmis.aktivita, FilterAktivita), new GFilter<FilterGinsmis, GString>( FilterGinsmis.ixs_spi, FilterIxsSpi), new GFilter<FilterGinsmis, GString>( FilterGinsmis.budova_kod, DependancyBudovaKod != null && DependancyBudovaKod.DataValid ? new GBaseFilter<GString>( DependancyBudovaKod.BudovaKod ) : new GBaseFilter<GString>()), new GFilter<FilterGinsmis, GString>( FilterGinsmis.segment_kod, DependancySegmentKod != null && DependancySegmentKod.DataValid ? new GBaseFilter<GString>( DependancySegmentKod.SegmentKod ) : new GBaseFilter<GString>())
        };
     }
 
@@ -429,7 +429,7 @@ namespace Telvovio.ControlsLogic.Client
       }
       if( DataValid && ico.Equals( Data.ico ) && budova_kod.Equals( Data.budova_kod ) && segment_kod.Equals( Data.segment_kod ) && mistnost_kod.Equals( Data.mistnost_kod ) )
         return true;
-      GGinsmisDataSet.SeznamDataTable result = ReadDbDataFiltered( new GFilter<FilterGinsmis>( FilterGinsmis.Ico, ico), new GFilter<FilterGinsmis>( FilterGinsmis.BudovaKod, budova_kod), new GFilter<FilterGinsmis>( FilterGinsmis.SegmentKod, segment_kod), new GFilter<FilterGinsmis>( FilterGinsmis.MistnostKod, mistnost_kod) );
+      GGinsmisDataSet.SeznamDataTable result = ReadDbDataFiltered( new GFilter<FilterGinsmis>( FilterGinsmis.ico, ico), new GFilter<FilterGinsmis>( FilterGinsmis.budova_kod, budova_kod), new GFilter<FilterGinsmis>( FilterGinsmis.segment_kod, segment_kod), new GFilter<FilterGinsmis>( FilterGinsmis.mistnost_kod, mistnost_kod) );
       return base.SetValidData( result );
     }
 

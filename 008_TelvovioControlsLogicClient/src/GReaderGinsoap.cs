@@ -120,7 +120,7 @@ public class GReaderGinsoap : GDataReader, ELDENIAClientGenerator482 {
 		get { return m_FilterPouzePlatne;  }
 		set { m_FilterPouzePlatne = GAppLogicClient.CheckNullFilter(value); }
 	} //get/set
-	protected virtual GFilter<FilterGinsoap>[] GetFilters() {return new GFilter<FilterGinsoap>[]{new GFilter<FilterGinsoap, GString>(FilterGinsoap.IXS_OAP , FilterIxsOap), new GFilter<FilterGinsoap, GInt16>(FilterGinsoap.AKTIVITA , FilterAktivita), new GFilter<FilterGinsoap, GInt16>(FilterGinsoap.TYP_CLOUDU , FilterTypCloudu), new GFilter<FilterGinsoap, GInt16>(FilterGinsoap.TYP_AUT_OAUTH , FilterTypAutOauth), new GFilter<FilterGinsoap, GBoolean>(FilterGinsoap.POUZEPLATNE , FilterPouzePlatne)};}
+	protected virtual GFilter<FilterGinsoap>[] GetFilters() {return new GFilter<FilterGinsoap>[]{new GFilter<FilterGinsoap, GString>(FilterGinsoap.ixs_oap , FilterIxsOap), new GFilter<FilterGinsoap, GInt16>(FilterGinsoap.aktivita , FilterAktivita), new GFilter<FilterGinsoap, GInt16>(FilterGinsoap.typ_cloudu , FilterTypCloudu), new GFilter<FilterGinsoap, GInt16>(FilterGinsoap.typ_aut_oauth , FilterTypAutOauth), new GFilter<FilterGinsoap, GBoolean>(FilterGinsoap.pouzePlatne , FilterPouzePlatne)};}
 	public override IGAppLogicDataRequest CreateRequest() { return new GAppLogicDataRequest<GFilter<FilterGinsoap>>() { Filters=GetFilters()} ;  }
 	#endregion
 	protected override DataTable ReadDbData() {return GDtoConverter.ToDataTable<GGinsoapDto>(ReadDbDataFiltered( GetFilters())); }
@@ -178,7 +178,7 @@ public class GReaderGinsoap : GDataReader, ELDENIAClientGenerator482 {
 	public bool SetValidData(GString ixs_oap) {
 		if (ixs_oap==null || ((GDbType)ixs_oap).IsNull) {Clear();return false;}
 		if (DataValid && ((object)ixs_oap).Equals((object)Data.ixs_oap)) return true;
-		var o = this.ReadDbDataFiltered(new GFilter<FilterGinsoap>(FilterGinsoap.IXS_OAP , ixs_oap)).FirstOrDefault();
+		var o = this.ReadDbDataFiltered(new GFilter<FilterGinsoap>(FilterGinsoap.ixs_oap , ixs_oap)).FirstOrDefault();
 		return base.SetValidData(o);;
 	}
 	/// <summary>

@@ -4,12 +4,12 @@ using System.ComponentModel;
 using System.Data;
 
 using Telvovio.General;
-using Telvovio.General.IO;
+//using Telvovio.General.IO; // namespace declared by no part
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GGinspodDataSetTableAdapters;
+//using Telvovio.ControlsLogic.Interface.GGinspodDataSetTableAdapters; // namespace declared by no part
 
 namespace Telvovio.ControlsLogic.Client
 {
@@ -355,16 +355,16 @@ namespace Telvovio.ControlsLogic.Client
     protected virtual GFilter<FilterGinspod>[] GetFilters()
     {
         return new GFilter<FilterGinspod>[] {
-            new GFilter<FilterGinspod, GString>(FilterGinspod.IxsSu, this.FilterIxsSu),
-            new GFilter<FilterGinspod, GInt16>(FilterGinspod.Aktivita, this.FilterAktivita),
-            new GFilter<FilterGinspod, GString>(FilterGinspod.Poznamka, this.FilterPoznamka),
-            new GFilter<FilterGinspod, GString>(FilterGinspod.Zkratka, this.FilterZkratka),
-            new GFilter<FilterGinspod, GString>(FilterGinspod.Nazev, this.FilterNazev),
-            new GFilter<FilterGinspod, GString>(FilterGinspod.OficNazev, this.FilterOficNazev),
+            new GFilter<FilterGinspod, GString>(FilterGinspod.ixs_su, this.FilterIxsSu),
+            new GFilter<FilterGinspod, GInt16>(FilterGinspod.aktivita, this.FilterAktivita),
+            new GFilter<FilterGinspod, GString>(FilterGinspod.poznamka, this.FilterPoznamka),
+            new GFilter<FilterGinspod, GString>(FilterGinspod.zkratka, this.FilterZkratka),
+            new GFilter<FilterGinspod, GString>(FilterGinspod.nazev, this.FilterNazev),
+            new GFilter<FilterGinspod, GString>(FilterGinspod.ofic_nazev, this.FilterOficNazev),
             new GFilter<FilterGinspod, GBoolean>(FilterGinspod.PovoleneSuUzlu, this.FilterPovoleneSuUzlu),
             new GFilter<FilterGinspod, GBoolean>(FilterGinspod.PridruzenaStrediska, this.FilterPridruzenaStrediska),
             new GFilter<FilterGinspod, GBoolean>(FilterGinspod.CiziStrediska, this.FilterCiziStrediska),
-            new GFilter<FilterGinspod, GInt16>(FilterGinspod.PrizServis, this.FilterPrizServis),
+            new GFilter<FilterGinspod, GInt16>(FilterGinspod.priz_servis, this.FilterPrizServis),
             new GFilter<FilterGinspod, GBoolean>(FilterGinspod.NullPid, this.FilterNullPid)
             };
     }
@@ -490,7 +490,7 @@ namespace Telvovio.ControlsLogic.Client
         if (DataValid && ixs_su.Equals(Data.ixs_su))
             return true;
 
-        GGinspodDataSet.SeznamDataTable dt = ReadDbDataFiltered(FilterGinspod.IxsSu.AsFilter(ixs_su));
+        GGinspodDataSet.SeznamDataTable dt = ReadDbDataFiltered(FilterGinspod.ixs_su.AsFilter(ixs_su));
         return this.SetValidData(dt);
     }
 

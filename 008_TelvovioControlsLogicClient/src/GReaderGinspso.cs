@@ -146,14 +146,14 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterGinspso>[]
             {
-                new GFilter<FilterGinspso, GInt16>(FilterGinspso.Stat, FilterStat),
-                new GFilter<FilterGinspso, GString>(FilterGinspso.Psc, FilterPsc),
-                new GFilter<FilterGinspso, GString>(FilterGinspso.Obec, FilterObec),
-                new GFilter<FilterGinspso, GString>(FilterGinspso.IdOkres, FilterIdOkres),
-                new GFilter<FilterGinspso, GInt16>(FilterGinspso.Aktivita, FilterAktivita),
-                new GFilter<FilterGinspso, GString>(FilterGinspso.CastObce, FilterCastObce),
-                new GFilter<FilterGinspso, GInt32>(FilterGinspso.ObecKod, FilterObecKod),
-                new GFilter<FilterGinspso, GString>(FilterGinspso.OkresTxt, FilterOkresTxt)
+                new GFilter<FilterGinspso, GInt16>(FilterGinspso.stat, FilterStat),
+                new GFilter<FilterGinspso, GString>(FilterGinspso.psc, FilterPsc),
+                new GFilter<FilterGinspso, GString>(FilterGinspso.obec, FilterObec),
+                new GFilter<FilterGinspso, GString>(FilterGinspso.id_okres, FilterIdOkres),
+                new GFilter<FilterGinspso, GInt16>(FilterGinspso.aktivita, FilterAktivita),
+                new GFilter<FilterGinspso, GString>(FilterGinspso.cast_obce, FilterCastObce),
+                new GFilter<FilterGinspso, GInt32>(FilterGinspso.obec_kod, FilterObecKod),
+                new GFilter<FilterGinspso, GString>(FilterGinspso.okres_txt, FilterOkresTxt)
             };
         }
         
@@ -276,9 +276,9 @@ namespace Telvovio.ControlsLogic.Client
             if (DataValid && stat.Equals(Data.stat) && psc.Equals(Data.psc) && obec.Equals(Data.obec))
                 return true;
             var r = ReadDbDataFiltered(
-            new GFilter<FilterGinspso>(FilterGinspso.Stat, stat), 
-            new GFilter<FilterGinspso>(FilterGinspso.Psc, psc), 
-            new GFilter<FilterGinspso>(FilterGinspso.Obec, obec));
+            new GFilter<FilterGinspso>(FilterGinspso.stat, stat), 
+            new GFilter<FilterGinspso>(FilterGinspso.psc, psc), 
+            new GFilter<FilterGinspso>(FilterGinspso.obec, obec));
             return base.SetValidData(r);
         }
         

@@ -306,26 +306,26 @@ namespace Telvovio.ControlsLogic.Client
     protected virtual GFilter<FilterGinsref>[] GetFilters()
     {
       return new GFilter<FilterGinsref>[]
-        {  new GFilter<FilterGinsref, GString>(FilterGinsref.IxsRef, FilterIxsRef),
-           new GFilter<FilterGinsref, GInt16> (FilterGinsref.Aktivita, FilterAktivita),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.IxsSu, FilterIxsSu),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.Zkratka, FilterZkratka),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.Nazev, FilterNazev),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.Jmeno, FilterJmeno),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.Prijmeni, FilterPrijmeni),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.TitPred, FilterTitPred),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.TitZa, FilterTitZa),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.Oc, FilterOc),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.Rc, FilterRc),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.LoginName, FilterLoginName),
+        {  new GFilter<FilterGinsref, GString>(FilterGinsref.ixs_ref, FilterIxsRef),
+           new GFilter<FilterGinsref, GInt16> (FilterGinsref.aktivita, FilterAktivita),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.ixs_su, FilterIxsSu),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.zkratka, FilterZkratka),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.nazev, FilterNazev),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.jmeno, FilterJmeno),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.prijmeni, FilterPrijmeni),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.tit_pred, FilterTitPred),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.tit_za, FilterTitZa),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.oc, FilterOc),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.rc, FilterRc),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.login_name, FilterLoginName),
            new GFilter<FilterGinsref, GBoolean>(FilterGinsref.Zastup, FilterZastup),
            new GFilter<FilterGinsref, GBoolean>(FilterGinsref.NullPid, FilterNullPid),
            new GFilter<FilterGinsref, GBoolean>(FilterGinsref.PridruzenaStrediska, FilterPridruzenaStrediska),
            new GFilter<FilterGinsref, GBoolean>(FilterGinsref.GpcIcoOrSharedIco, FilterGpcIcoOrSharedIco),
            new GFilter<FilterGinsref, GString>(FilterGinsref.IcoOrSharedIco, FilterIcoOrSharedIco),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.Ico, FilterIco),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.ico, FilterIco),
            new GFilter<FilterGinsref, GInt16> (FilterGinsref.GinvreuStUtajId, FilterGinvreuStUtajId),
-           new GFilter<FilterGinsref, GString>(FilterGinsref.Ico, DependancyIco != null && DependancyIco.DataValid ? new GBaseFilter<GString>(DependancyIco.Ico) : new GBaseFilter<GString>() ),
+           new GFilter<FilterGinsref, GString>(FilterGinsref.ico, DependancyIco != null && DependancyIco.DataValid ? new GBaseFilter<GString>(DependancyIco.Ico) : new GBaseFilter<GString>() ),
         };
     }
 
@@ -458,7 +458,7 @@ namespace Telvovio.ControlsLogic.Client
        return true; 
       
       GGinsrefDataSet.SeznamDataTable table = ReadDbDataFiltered(
-        new GFilter<FilterGinsref>(FilterGinsref.IxsRef, ixs_ref)
+        new GFilter<FilterGinsref>(FilterGinsref.ixs_ref, ixs_ref)
         );
         
       return base.SetValidData(table);

@@ -161,14 +161,14 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterGinssbu>[] GetFilters()
         {
             return new GFilter<FilterGinssbu>[] {
-                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.Ico, FilterIco),
-                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.BudovaKod, FilterBudovaKod),
-                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.SegmentKod, FilterSegmentKod),
-                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.SegmentNaz, FilterSegmentNaz),
-                    new GFilter<FilterGinssbu, GInt16>(FilterGinssbu.Aktivita, FilterAktivita),
-                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.IxsSpi, FilterIxsSpi),
+                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.ico, FilterIco),
+                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.budova_kod, FilterBudovaKod),
+                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.segment_kod, FilterSegmentKod),
+                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.segment_naz, FilterSegmentNaz),
+                    new GFilter<FilterGinssbu, GInt16>(FilterGinssbu.aktivita, FilterAktivita),
+                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.ixs_spi, FilterIxsSpi),
 
-                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.BudovaKod, (DependancyBudovaKod != null && DependancyBudovaKod.DataValid) ? new GBaseFilter<GString>(DependancyBudovaKod.BudovaKod) : new GBaseFilter<GString>()),
+                    new GFilter<FilterGinssbu, GString>(FilterGinssbu.budova_kod, (DependancyBudovaKod != null && DependancyBudovaKod.DataValid) ? new GBaseFilter<GString>(DependancyBudovaKod.BudovaKod) : new GBaseFilter<GString>()),
                     };
         }
 
@@ -287,7 +287,7 @@ namespace Telvovio.ControlsLogic.Client
                 return true;
 
             GGinssbuDataSet.SeznamDataTable o = ReadDbDataFiltered(
-                 new GFilter<FilterGinssbu>(FilterGinssbu.Ico, ico),new GFilter<FilterGinssbu>(FilterGinssbu.BudovaKod, budova_kod),new GFilter<FilterGinssbu>(FilterGinssbu.SegmentKod, segment_kod));
+                 new GFilter<FilterGinssbu>(FilterGinssbu.ico, ico),new GFilter<FilterGinssbu>(FilterGinssbu.budova_kod, budova_kod),new GFilter<FilterGinssbu>(FilterGinssbu.segment_kod, segment_kod));
             return SetValidData(o);
         }
         

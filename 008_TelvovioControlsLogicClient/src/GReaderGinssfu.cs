@@ -221,13 +221,13 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterGinssfu>[] GetFilters()
 		{
 			return new GFilter<FilterGinssfu>[] {
-			new GFilter<FilterGinssfu, GString>(FilterGinssfu.IxsSfu, FilterIxsSfu),
-			new GFilter<FilterGinssfu, GString>(FilterGinssfu.Nazev, FilterNazev),
-			new GFilter<FilterGinssfu, GString>(FilterGinssfu.Zkratka, FilterZkratka),
-			new GFilter<FilterGinssfu, GString>(FilterGinssfu.Poznamka, FilterPoznamka),
-			new GFilter<FilterGinssfu, GInt16>(FilterGinssfu.Aktivita, FilterAktivita),
-			new GFilter<FilterGinssfu, GDateTime>(FilterGinssfu.DatZmena, FilterDatZmena),
-			new GFilter<FilterGinssfu, GString>(FilterGinssfu.ZmenuProv, FilterZmenuProv)
+			new GFilter<FilterGinssfu, GString>(FilterGinssfu.ixs_sfu, FilterIxsSfu),
+			new GFilter<FilterGinssfu, GString>(FilterGinssfu.nazev, FilterNazev),
+			new GFilter<FilterGinssfu, GString>(FilterGinssfu.zkratka, FilterZkratka),
+			new GFilter<FilterGinssfu, GString>(FilterGinssfu.poznamka, FilterPoznamka),
+			new GFilter<FilterGinssfu, GInt16>(FilterGinssfu.aktivita, FilterAktivita),
+			new GFilter<FilterGinssfu, GDateTime>(FilterGinssfu.dat_zmena, FilterDatZmena),
+			new GFilter<FilterGinssfu, GString>(FilterGinssfu.zmenu_prov, FilterZmenuProv)
 			};
 		}
 		
@@ -317,7 +317,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			
 			GGinssfuDataSet.SeznamDataTable c = this.ReadDbDataFiltered(
-				new GFilter<FilterGinssfu>(FilterGinssfu.IxsSfu, ixs_sfu)
+				new GFilter<FilterGinssfu>(FilterGinssfu.ixs_sfu, ixs_sfu)
 			);
 			return base.SetValidData(c);
 		}

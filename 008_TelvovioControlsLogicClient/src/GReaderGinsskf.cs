@@ -6,7 +6,7 @@ using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
-using Telvovio.General.ApplicationClient.GDataDesigner;
+//using Telvovio.General.ApplicationClient.GDataDesigner; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.ControlsLogic.Interface;
 
@@ -254,13 +254,13 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterGinsskf>[] GetFilters()
 		{
 			return new GFilter<FilterGinsskf>[]{
-				new GFilter<FilterGinsskf, GString>(FilterGinsskf.IxsSkf, this.FilterIxsSkf),
-				new GFilter<FilterGinsskf, GString>(FilterGinsskf.Zkratka, this.FilterZkratka),
-				new GFilter<FilterGinsskf, GString>(FilterGinsskf.Nazev, this.FilterNazev),
-				new GFilter<FilterGinsskf, GString>(FilterGinsskf.Poznamka, this.FilterPoznamka),
-				new GFilter<FilterGinsskf, GInt16>(FilterGinsskf.Aktivita, this.FilterAktivita),
-				new GFilter<FilterGinsskf, GDateTime>(FilterGinsskf.DatZmena, this.FilterDatZmena),
-				new GFilter<FilterGinsskf, GString>(FilterGinsskf.ZmenuProv, this.FilterZmenuProv),
+				new GFilter<FilterGinsskf, GString>(FilterGinsskf.ixs_skf, this.FilterIxsSkf),
+				new GFilter<FilterGinsskf, GString>(FilterGinsskf.zkratka, this.FilterZkratka),
+				new GFilter<FilterGinsskf, GString>(FilterGinsskf.nazev, this.FilterNazev),
+				new GFilter<FilterGinsskf, GString>(FilterGinsskf.poznamka, this.FilterPoznamka),
+				new GFilter<FilterGinsskf, GInt16>(FilterGinsskf.aktivita, this.FilterAktivita),
+				new GFilter<FilterGinsskf, GDateTime>(FilterGinsskf.dat_zmena, this.FilterDatZmena),
+				new GFilter<FilterGinsskf, GString>(FilterGinsskf.zmenu_prov, this.FilterZmenuProv),
 			};
 		}
 
@@ -362,7 +362,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			if (this.DataValid && ixs_skf.Equals(Data.ixs_skf)) return true;
 
-			var r = this.ReadDbDataFiltered(new GFilter<FilterGinsskf>(FilterGinsskf.IxsSkf, ixs_skf));
+			var r = this.ReadDbDataFiltered(new GFilter<FilterGinsskf>(FilterGinsskf.ixs_skf, ixs_skf));
 			return this.SetValidData(r);
 		}
 

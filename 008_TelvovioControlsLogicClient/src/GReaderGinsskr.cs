@@ -394,35 +394,35 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<FilterGinsskr>[]
              {
-               new GFilter<FilterGinsskr, GString> (FilterGinsskr.IxsSkr,
+               new GFilter<FilterGinsskr, GString> (FilterGinsskr.ixs_skr,
                                FilterIxsSkr),
-               new GFilter<FilterGinsskr, GString> (FilterGinsskr.IxsSpu,
+               new GFilter<FilterGinsskr, GString> (FilterGinsskr.ixs_spu,
                                FilterIxsSpu),
-               new GFilter<FilterGinsskr, GString> (FilterGinsskr.Zkratka,
+               new GFilter<FilterGinsskr, GString> (FilterGinsskr.zkratka,
                                FilterZkratka),
-               new GFilter<FilterGinsskr, GString> (FilterGinsskr.Nazev,
+               new GFilter<FilterGinsskr, GString> (FilterGinsskr.nazev,
                                FilterNazev),
-               new GFilter<FilterGinsskr, GString> (FilterGinsskr.Poznamka,
+               new GFilter<FilterGinsskr, GString> (FilterGinsskr.poznamka,
                                FilterPoznamka),
-               new GFilter<FilterGinsskr, GString> (FilterGinsskr.Komentar,
+               new GFilter<FilterGinsskr, GString> (FilterGinsskr.komentar,
                                FilterKomentar),
-               new GFilter<FilterGinsskr, GString> (FilterGinsskr.SkarZnak,
+               new GFilter<FilterGinsskr, GString> (FilterGinsskr.skar_znak,
                                FilterSkarZnak),
-               new GFilter<FilterGinsskr, GInt16> (FilterGinsskr.SkarLhuta,
+               new GFilter<FilterGinsskr, GInt16> (FilterGinsskr.skar_lhuta,
                                FilterSkarLhuta),
-               new GFilter<FilterGinsskr, GDate> (FilterGinsskr.DatOd,
+               new GFilter<FilterGinsskr, GDate> (FilterGinsskr.dat_od,
                                FilterDatOd),
-               new GFilter<FilterGinsskr, GDate> (FilterGinsskr.DatDo,
+               new GFilter<FilterGinsskr, GDate> (FilterGinsskr.dat_do,
                                FilterDatDo),
-               new GFilter<FilterGinsskr, GInt16> (FilterGinsskr.Aktivita,
+               new GFilter<FilterGinsskr, GInt16> (FilterGinsskr.aktivita,
                                FilterAktivita),
-               new GFilter<FilterGinsskr, GInt16> (FilterGinsskr.KontrolniLhuta,
+               new GFilter<FilterGinsskr, GInt16> (FilterGinsskr.kontrolni_lhuta,
                                FilterKontrolniLhuta),
-               new GFilter<FilterGinsskr, GInt16> (FilterGinsskr.RokVyrazeni,
+               new GFilter<FilterGinsskr, GInt16> (FilterGinsskr.rok_vyrazeni,
                                FilterRokVyrazeni),
-               new GFilter<FilterGinsskr, GDateTime> (FilterGinsskr.DatZmena,
+               new GFilter<FilterGinsskr, GDateTime> (FilterGinsskr.dat_zmena,
                                FilterDatZmena),
-               new GFilter<FilterGinsskr, GString> (FilterGinsskr.ZmenuProv,
+               new GFilter<FilterGinsskr, GString> (FilterGinsskr.zmenu_prov,
                                FilterZmenuProv),
              };
     }
@@ -616,7 +616,7 @@ namespace Telvovio.ControlsLogic.Client
 
       var values = ReadDbDataFiltered(new GFilter<FilterGinsskr>
       {
-        Column = FilterGinsskr.IxsSkr,
+        Column = FilterGinsskr.ixs_skr,
         Filter = ixs_skr
       });
 

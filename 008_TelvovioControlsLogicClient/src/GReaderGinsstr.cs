@@ -7,7 +7,7 @@ namespace Telvovio.ControlsLogic.Client
     using System.Xml.Serialization;
     	using static Telvovio.General.ApplicationClient.GDataReader;
 	using Telvovio.General.ApplicationClient;
-	using Telvovio.General.ApplicationClient.GLookUpEdit;
+	//using Telvovio.General.ApplicationClient.GLookUpEdit; // namespace declared by no part
 
 	[GeneratedCode("ELDENIAClientGenerator482", "482.45.0.0")]
 	[DataSource(typeof(Telvovio.ControlsLogic.Interface.IGGinsstr), typeof(Telvovio.ControlsLogic.Interface.GGinsstrDataSet.SeznamDataTable), typeof(Telvovio.ControlsLogic.Interface.FilterGinsstr))]
@@ -376,17 +376,17 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr>[]
 			{
- 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.IxsStr, FilterIxsStr),
- 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.Nazev, FilterNazev),
- 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.Tema, FilterTema),
- 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.IxsStrNad, FilterIxsStrNad),
- 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GInt16>(Telvovio.ControlsLogic.Interface.FilterGinsstr.Aktivita, FilterAktivita),
- 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.RokmesOd, FilterRokmesOd),
- 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.RokmesDo, FilterRokmesDo),
- 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GInt16>(Telvovio.ControlsLogic.Interface.FilterGinsstr.PrizDist, FilterPrizDist),
- 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GInt16>(Telvovio.ControlsLogic.Interface.FilterGinsstr.PrizRoot, FilterPrizRoot),
- 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GInt16>(Telvovio.ControlsLogic.Interface.FilterGinsstr.PrizOper, FilterPrizOper),
- 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.Tema,DependancyTema != null && DependancyTema.DataValid  ? new GBaseFilter<GString>(DependancyTema.Tema) : new GBaseFilter<GString>())
+ 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.ixs_str, FilterIxsStr),
+ 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.nazev, FilterNazev),
+ 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.tema, FilterTema),
+ 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.ixs_str_nad, FilterIxsStrNad),
+ 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GInt16>(Telvovio.ControlsLogic.Interface.FilterGinsstr.aktivita, FilterAktivita),
+ 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.rokmes_od, FilterRokmesOd),
+ 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.rokmes_do, FilterRokmesDo),
+ 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GInt16>(Telvovio.ControlsLogic.Interface.FilterGinsstr.priz_dist, FilterPrizDist),
+ 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GInt16>(Telvovio.ControlsLogic.Interface.FilterGinsstr.priz_root, FilterPrizRoot),
+ 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GInt16>(Telvovio.ControlsLogic.Interface.FilterGinsstr.priz_oper, FilterPrizOper),
+ 				new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr,GString>(Telvovio.ControlsLogic.Interface.FilterGinsstr.tema,DependancyTema != null && DependancyTema.DataValid  ? new GBaseFilter<GString>(DependancyTema.Tema) : new GBaseFilter<GString>())
 			};
 		}
 		
@@ -515,7 +515,7 @@ namespace Telvovio.ControlsLogic.Client
 
 			var reader = 
 				(Telvovio.ControlsLogic.Interface.GGinsstrDataSet.SeznamDataTable)
-				ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr>(Telvovio.ControlsLogic.Interface.FilterGinsstr.IxsStr, ixs_str));
+				ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterGinsstr>(Telvovio.ControlsLogic.Interface.FilterGinsstr.ixs_str, ixs_str));
  
 			return SetValidData(reader);
 		}

@@ -174,14 +174,14 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterGinsstv>[] 
             { 
-                new GFilter<FilterGinsstv, GString>( FilterGinsstv.IxsStv, this.FilterIxsStv ), 
-                new GFilter<FilterGinsstv, GString>( FilterGinsstv.Nazev, this.FilterNazev ), 
-                new GFilter<FilterGinsstv, GString>( FilterGinsstv.Zkratka, this.FilterZkratka ), 
-                new GFilter<FilterGinsstv, GString>( FilterGinsstv.Kod, this.FilterKod ), 
-                new GFilter<FilterGinsstv, GInt16>( FilterGinsstv.Aktivita, this.FilterAktivita ), 
-                new GFilter<FilterGinsstv, GDateTime>( FilterGinsstv.DatZmena, this.FilterDatZmena ), 
-                new GFilter<FilterGinsstv, GString>( FilterGinsstv.ZmenuProv, this.FilterZmenuProv ), 
-                new GFilter<FilterGinsstv, GInt16>( FilterGinsstv.PrizVir, this.FilterPrizVir ), 
+                new GFilter<FilterGinsstv, GString>( FilterGinsstv.ixs_stv, this.FilterIxsStv ), 
+                new GFilter<FilterGinsstv, GString>( FilterGinsstv.nazev, this.FilterNazev ), 
+                new GFilter<FilterGinsstv, GString>( FilterGinsstv.zkratka, this.FilterZkratka ), 
+                new GFilter<FilterGinsstv, GString>( FilterGinsstv.kod, this.FilterKod ), 
+                new GFilter<FilterGinsstv, GInt16>( FilterGinsstv.aktivita, this.FilterAktivita ), 
+                new GFilter<FilterGinsstv, GDateTime>( FilterGinsstv.dat_zmena, this.FilterDatZmena ), 
+                new GFilter<FilterGinsstv, GString>( FilterGinsstv.zmenu_prov, this.FilterZmenuProv ), 
+                new GFilter<FilterGinsstv, GInt16>( FilterGinsstv.priz_vir, this.FilterPrizVir ), 
                 new GFilter<FilterGinsstv, GString>( FilterGinsstv.VtvlIxsTyp, this.FilterVtvlIxsTyp ) 
             };
         }
@@ -281,7 +281,7 @@ namespace Telvovio.ControlsLogic.Client
             }
             if ( DataValid && ixs_stv.Equals( this.Data.ixs_stv ) ) return true;
 
-            GGinsstvDataSet.SeznamDataTable data = ReadDbDataFiltered( new GFilter<FilterGinsstv>( FilterGinsstv.IxsStv, ixs_stv ) );
+            GGinsstvDataSet.SeznamDataTable data = ReadDbDataFiltered( new GFilter<FilterGinsstv>( FilterGinsstv.ixs_stv, ixs_stv ) );
 
             return SetValidData( data );
         }

@@ -5,7 +5,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using ApplicationInterface = Telvovio.General.ApplicationInterface;
-using GeneratedBy = Telvovio.General.GeneratedBy;
+//using GeneratedBy = Telvovio.General.GeneratedBy; // the project names this alias for every file
 #pragma warning disable IDE0055 // nadbytečná mezera
 namespace Telvovio.ControlsLogic.Client
 {
@@ -70,9 +70,9 @@ namespace Telvovio.ControlsLogic.Client
         public GBaseFilter<GString> FilterIco { get => m_FilterIco; set => m_FilterIco = GAppLogicClient.CheckNullFilter(value); }
 
         protected virtual GFilter<Interface.GReaderFilterGinstre>[] GetFilters() => new GFilter<Interface.GReaderFilterGinstre>[] {
-            new GFilter<Interface.GReaderFilterGinstre, GString>(Interface.GReaderFilterGinstre.IxsTre, FilterIxsTre),
-            new GFilter<Interface.GReaderFilterGinstre, GInt16>(Interface.GReaderFilterGinstre.Aktivita, FilterAktivita),
-            new GFilter<Interface.GReaderFilterGinstre, GString>(Interface.GReaderFilterGinstre.Ico, FilterIco),
+            new GFilter<Interface.GReaderFilterGinstre, GString>(Interface.GReaderFilterGinstre.ixs_tre, FilterIxsTre),
+            new GFilter<Interface.GReaderFilterGinstre, GInt16>(Interface.GReaderFilterGinstre.aktivita, FilterAktivita),
+            new GFilter<Interface.GReaderFilterGinstre, GString>(Interface.GReaderFilterGinstre.ico, FilterIco),
         };
 
         public override ApplicationInterface.IGAppLogicDataRequest CreateRequest() => new ApplicationInterface.GAppLogicDataRequest<GFilter<Interface.GReaderFilterGinstre>>() {
@@ -139,7 +139,7 @@ namespace Telvovio.ControlsLogic.Client
             }
             if (DataValid && ixs_tre.Equals(Data.ixs_tre))
                 return true;
-            return base.SetValidData(ReadDbDataFiltered(new GFilter<Interface.GReaderFilterGinstre>(Interface.GReaderFilterGinstre.IxsTre, ixs_tre)).FirstOrDefault());
+            return base.SetValidData(ReadDbDataFiltered(new GFilter<Interface.GReaderFilterGinstre>(Interface.GReaderFilterGinstre.ixs_tre, ixs_tre)).FirstOrDefault());
         }
         public override void SetValidDataFromKeys(string[] keys) => SetValidData(GString.Parse(keys[0]));
         public override object Verify(object o) => Verify((Interface.GReaderGinstreDto)o);

@@ -152,11 +152,11 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<GModuleFilterEnum>[]
       {
-        new GFilter<GModuleFilterEnum, GString>(GModuleFilterEnum.FazeEQ, FilterFaze),
-        new GFilter<GModuleFilterEnum, GString>(GModuleFilterEnum.DescriptionEQ, FilterDescription),
-        new GFilter<GModuleFilterEnum, GString>(GModuleFilterEnum.UrlEQ, FilterUrl),
-        new GFilter<GModuleFilterEnum, GString>(GModuleFilterEnum.NamedByUserEQ, FilterNamedByUser),
-        new GFilter<GModuleFilterEnum, GString>(GModuleFilterEnum.RepresentedNameEQ, FilterRepresentedName)
+        new GFilter<GModuleFilterEnum, GString>(GModuleFilterEnum.faze, FilterFaze),
+        new GFilter<GModuleFilterEnum, GString>(GModuleFilterEnum.description, FilterDescription),
+        new GFilter<GModuleFilterEnum, GString>(GModuleFilterEnum.url, FilterUrl),
+        new GFilter<GModuleFilterEnum, GString>(GModuleFilterEnum.namedByUser, FilterNamedByUser),
+        new GFilter<GModuleFilterEnum, GString>(GModuleFilterEnum.representedName, FilterRepresentedName)
       };
     }
     #endregion Filtry pro cteni z DB
@@ -296,7 +296,7 @@ namespace Telvovio.ControlsLogic.Client
       if (DataValid && faze.Equals(Data.faze))
         return true;
 
-      var c = ReadDbDataFiltered(new GFilter<GModuleFilterEnum>(GModuleFilterEnum.FazeEQ, faze));
+      var c = ReadDbDataFiltered(new GFilter<GModuleFilterEnum>(GModuleFilterEnum.faze, faze));
       return SetValidData(c);
     }
 

@@ -239,13 +239,13 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterGinsurp>[] GetFilters()
 		{
 			return new GFilter<FilterGinsurp>[] { 
-				new GFilter<FilterGinsurp, GInt16>(FilterGinsurp.UrPri, FilterUrPri),
-				new GFilter<FilterGinsurp, GString>(FilterGinsurp.UrPriTxt, FilterUrPriTxt),
-				new GFilter<FilterGinsurp, GString>(FilterGinsurp.Popis, FilterPopis),
-				new GFilter<FilterGinsurp, GString>(FilterGinsurp.Poznamka, FilterPoznamka),
-				new GFilter<FilterGinsurp, GInt16>(FilterGinsurp.Aktivita, FilterAktivita),
-				new GFilter<FilterGinsurp, GDateTime>(FilterGinsurp.DatZmena, FilterDatZmena),
-				new GFilter<FilterGinsurp, GString>(FilterGinsurp.ZmenuProv, FilterZmenuProv),
+				new GFilter<FilterGinsurp, GInt16>(FilterGinsurp.ur_pri, FilterUrPri),
+				new GFilter<FilterGinsurp, GString>(FilterGinsurp.ur_pri_txt, FilterUrPriTxt),
+				new GFilter<FilterGinsurp, GString>(FilterGinsurp.popis, FilterPopis),
+				new GFilter<FilterGinsurp, GString>(FilterGinsurp.poznamka, FilterPoznamka),
+				new GFilter<FilterGinsurp, GInt16>(FilterGinsurp.aktivita, FilterAktivita),
+				new GFilter<FilterGinsurp, GDateTime>(FilterGinsurp.dat_zmena, FilterDatZmena),
+				new GFilter<FilterGinsurp, GString>(FilterGinsurp.zmenu_prov, FilterZmenuProv),
 			};
 		}
 
@@ -358,7 +358,7 @@ namespace Telvovio.ControlsLogic.Client
 
 			if (DataValid  && ur_pri.Equals(Data.ur_pri))
 				return true;
-			var response = ReadDbDataFiltered(new GFilter<FilterGinsurp>(FilterGinsurp.UrPri, ur_pri));
+			var response = ReadDbDataFiltered(new GFilter<FilterGinsurp>(FilterGinsurp.ur_pri, ur_pri));
 
 			return base.SetValidData(response);
 		}

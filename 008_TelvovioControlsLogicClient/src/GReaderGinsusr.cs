@@ -192,22 +192,22 @@ namespace Telvovio.ControlsLogic.Client
         [Filter(FilterColumn = "ico")]
         public GBaseFilter<GString> FilterIco { get => m_FilterIco; set => m_FilterIco = CheckNullFilter(value); }
         protected virtual GFilter<FilterGinsusr>[] GetFilters() => new GFilter<FilterGinsusr>[] {
-          new GFilter<FilterGinsusr,GString> (FilterGinsusr.IxsUsr, FilterIxsUsr),
-          new GFilter<FilterGinsusr,GString> (FilterGinsusr.Lic, FilterLic),
-          new GFilter<FilterGinsusr,GInt16> (FilterGinsusr.Aktivita, FilterAktivita),
-          new GFilter<FilterGinsusr,GInt16> (FilterGinsusr.Arw, FilterArw),
-          new GFilter<FilterGinsusr,GString> (FilterGinsusr.Poznamka, FilterPoznamka),
-          new GFilter<FilterGinsusr,GDate> (FilterGinsusr.DatOd, FilterDatOd),
-          new GFilter<FilterGinsusr,GDate> (FilterGinsusr.DatDo, FilterDatDo),
-          new GFilter<FilterGinsusr,GDateTime> (FilterGinsusr.DatZmena, FilterDatZmena),
-          new GFilter<FilterGinsusr,GString> (FilterGinsusr.ZmenuProv, FilterZmenuProv),
-          new GFilter<FilterGinsusr,GString> (FilterGinsusr.Zkratka, FilterZkratka),
-          new GFilter<FilterGinsusr,GString> (FilterGinsusr.Nazev, FilterNazev),
-          new GFilter<FilterGinsusr,GInt16> (FilterGinsusr.KtgUsr, FilterKtgUsr),
-          new GFilter<FilterGinsusr,GDateTime> (FilterGinsusr.DatMpd, FilterDatMpd),
-          new GFilter<FilterGinsusr,GInt16> (FilterGinsusr.TypUsr, FilterTypUsr),
-          new GFilter<FilterGinsusr,GString> (FilterGinsusr.IxsLpc, FilterIxsLpc),
-          new GFilter<FilterGinsusr,GString> (FilterGinsusr.Ico, FilterIco)
+          new GFilter<FilterGinsusr,GString> (FilterGinsusr.ixs_usr, FilterIxsUsr),
+          new GFilter<FilterGinsusr,GString> (FilterGinsusr.lic, FilterLic),
+          new GFilter<FilterGinsusr,GInt16> (FilterGinsusr.aktivita, FilterAktivita),
+          new GFilter<FilterGinsusr,GInt16> (FilterGinsusr.arw, FilterArw),
+          new GFilter<FilterGinsusr,GString> (FilterGinsusr.poznamka, FilterPoznamka),
+          new GFilter<FilterGinsusr,GDate> (FilterGinsusr.dat_od, FilterDatOd),
+          new GFilter<FilterGinsusr,GDate> (FilterGinsusr.dat_do, FilterDatDo),
+          new GFilter<FilterGinsusr,GDateTime> (FilterGinsusr.dat_zmena, FilterDatZmena),
+          new GFilter<FilterGinsusr,GString> (FilterGinsusr.zmenu_prov, FilterZmenuProv),
+          new GFilter<FilterGinsusr,GString> (FilterGinsusr.zkratka, FilterZkratka),
+          new GFilter<FilterGinsusr,GString> (FilterGinsusr.nazev, FilterNazev),
+          new GFilter<FilterGinsusr,GInt16> (FilterGinsusr.ktg_usr, FilterKtgUsr),
+          new GFilter<FilterGinsusr,GDateTime> (FilterGinsusr.dat_mpd, FilterDatMpd),
+          new GFilter<FilterGinsusr,GInt16> (FilterGinsusr.typ_usr, FilterTypUsr),
+          new GFilter<FilterGinsusr,GString> (FilterGinsusr.ixs_lpc, FilterIxsLpc),
+          new GFilter<FilterGinsusr,GString> (FilterGinsusr.ico, FilterIco)
           };
 
         #endregion
@@ -283,7 +283,7 @@ namespace Telvovio.ControlsLogic.Client
         {
             if (ixs_usr is null || ixs_usr.IsNull) { Clear(); return false; }
             if ((DataValid) && (ixs_usr.Equals(Data.ixs_usr))) return true;
-            GGinsusrDataSet.SeznamDataTable t = ReadDbDataFiltered( new GFilter<FilterGinsusr> (FilterGinsusr.IxsUsr, ixs_usr) );
+            GGinsusrDataSet.SeznamDataTable t = ReadDbDataFiltered( new GFilter<FilterGinsusr> (FilterGinsusr.ixs_usr, ixs_usr) );
             return SetValidData(t);
         }
 

@@ -366,15 +366,15 @@ public class GReaderGinsvsk : GDataReader, ELDENIAClientGenerator482
   protected virtual GFilter<FilterGinsvsk>[] GetFilters()
   {
     return new GFilter<FilterGinsvsk>[] {
-      new GFilter<FilterGinsvsk, GString>(FilterGinsvsk.IxsVsk, FilterIxsVsk),
-      new GFilter<FilterGinsvsk, GString>(FilterGinsvsk.Ico, FilterIco),
-      new GFilter<FilterGinsvsk, GDateTime>(FilterGinsvsk.DatOd, FilterDatOd),
-      new GFilter<FilterGinsvsk, GDateTime>(FilterGinsvsk.DatDo, FilterDatDo),
-      new GFilter<FilterGinsvsk, GString>(FilterGinsvsk.SpisZnak, FilterSpisZnak),
-      new GFilter<FilterGinsvsk, GString>(FilterGinsvsk.SpisZnakShort, FilterSpisZnakShort),
-      new GFilter<FilterGinsvsk, GString>(FilterGinsvsk.Nazev, FilterNazev),
-      new GFilter<FilterGinsvsk, GInt16>(FilterGinsvsk.Aktivita, FilterAktivita),
-      new GFilter<FilterGinsvsk, GInt16>(FilterGinsvsk.UrceniSpisZ, FilterUrceniSpisZ),
+      new GFilter<FilterGinsvsk, GString>(FilterGinsvsk.ixs_vsk, FilterIxsVsk),
+      new GFilter<FilterGinsvsk, GString>(FilterGinsvsk.ico, FilterIco),
+      new GFilter<FilterGinsvsk, GDateTime>(FilterGinsvsk.dat_od, FilterDatOd),
+      new GFilter<FilterGinsvsk, GDateTime>(FilterGinsvsk.dat_do, FilterDatDo),
+      new GFilter<FilterGinsvsk, GString>(FilterGinsvsk.spis_znak, FilterSpisZnak),
+      new GFilter<FilterGinsvsk, GString>(FilterGinsvsk.spis_znak_short, FilterSpisZnakShort),
+      new GFilter<FilterGinsvsk, GString>(FilterGinsvsk.nazev, FilterNazev),
+      new GFilter<FilterGinsvsk, GInt16>(FilterGinsvsk.aktivita, FilterAktivita),
+      new GFilter<FilterGinsvsk, GInt16>(FilterGinsvsk.urceni_spis_z, FilterUrceniSpisZ),
       new GFilter<FilterGinsvsk, GBoolean>(FilterGinsvsk.JenKoncove, FilterJenKoncove),
     };
   }
@@ -507,7 +507,7 @@ public class GReaderGinsvsk : GDataReader, ELDENIAClientGenerator482
       return false;
     }
     if (DataValid && ixs_vsk.Equals(Data.ixs_vsk)) return true;
-    var data = ReadDbDataFiltered(new GFilter<FilterGinsvsk>(FilterGinsvsk.IxsVsk, ixs_vsk));
+    var data = ReadDbDataFiltered(new GFilter<FilterGinsvsk>(FilterGinsvsk.ixs_vsk, ixs_vsk));
     return(SetValidData((IGDto)data.FirstOrDefault()));
   }
 

@@ -362,14 +362,14 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp>[] 
 			{
-				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.IxsWgp, this.FilterIxsWgp),
-				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.Nazev, this.FilterNazev),
-				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.DuvodVzniku, this.FilterDuvodVzniku),
-				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.Poznamka, this.FilterPoznamka),
-				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGinswgp.Aktivita, this.FilterAktivita),
-				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GDateTime>(Telvovio.ControlsLogic.Interface.FilterGinswgp.DatZmena, this.FilterDatZmena),
-				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.ZmenuProv, this.FilterZmenuProv),
-				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.IxsLpc, this.FilterIxsLpc),
+				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.ixs_wgp, this.FilterIxsWgp),
+				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.nazev, this.FilterNazev),
+				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.duvod_vzniku, this.FilterDuvodVzniku),
+				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.poznamka, this.FilterPoznamka),
+				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterGinswgp.aktivita, this.FilterAktivita),
+				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GDateTime>(Telvovio.ControlsLogic.Interface.FilterGinswgp.dat_zmena, this.FilterDatZmena),
+				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.zmenu_prov, this.FilterZmenuProv),
+				new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterGinswgp, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterGinswgp.ixs_lpc, this.FilterIxsLpc),
 			};
 		}
 
@@ -557,7 +557,7 @@ namespace Telvovio.ControlsLogic.Client
 			// The lookup uses only the key filter, not the current Filter* properties, so a record
 			// stays findable even when it would not pass the user's filters (for example an
 			// inactive one).
-			var t = ReadDbDataFiltered(Telvovio.ControlsLogic.Interface.FilterGinswgp.IxsWgp.Filter(ixs_wgp));
+			var t = ReadDbDataFiltered(Telvovio.ControlsLogic.Interface.FilterGinswgp.ixs_wgp.Filter(ixs_wgp));
 			// The base class decides validity from the table returned here. The row is copied into
 			// Data through InternalSetData, which trims the string fields.
 			return base.SetValidData(t);

@@ -162,12 +162,12 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<FilterGinvpsu>[]
       {
-        new GFilter<FilterGinvpsu, GString>(FilterGinvpsu.IxsSuEQ, FilterIxsSu),
-        new GFilter<FilterGinvpsu, GString>(FilterGinvpsu.CjExtEQ, FilterCjExt),
-        new GFilter<FilterGinvpsu, GInt16>(FilterGinvpsu.KVEQ, FilterKV),
-        new GFilter<FilterGinvpsu, GInt16>(FilterGinvpsu.AktivitaEQ, FilterAktivita),
-        new GFilter<FilterGinvpsu, GDateTime>(FilterGinvpsu.DatZmenaEQ, FilterDatZmena),
-        new GFilter<FilterGinvpsu, GString>(FilterGinvpsu.ZmenuProvEQ, FilterZmenuProv)
+        new GFilter<FilterGinvpsu, GString>(FilterGinvpsu.ixs_su, FilterIxsSu),
+        new GFilter<FilterGinvpsu, GString>(FilterGinvpsu.cj_ext, FilterCjExt),
+        new GFilter<FilterGinvpsu, GInt16>(FilterGinvpsu.k_v, FilterKV),
+        new GFilter<FilterGinvpsu, GInt16>(FilterGinvpsu.aktivita, FilterAktivita),
+        new GFilter<FilterGinvpsu, GDateTime>(FilterGinvpsu.dat_zmena, FilterDatZmena),
+        new GFilter<FilterGinvpsu, GString>(FilterGinvpsu.zmenu_prov, FilterZmenuProv)
       };
     }
     #endregion Filtry pro cteni z DB
@@ -319,7 +319,7 @@ namespace Telvovio.ControlsLogic.Client
       if (DataValid && ixs_su.Equals(Data.ixs_su) && cj_ext.Equals(Data.cj_ext))
         return true;
 
-      var c = ReadDbDataFiltered(new GFilter<FilterGinvpsu>(FilterGinvpsu.IxsSuEQ, ixs_su), new GFilter<FilterGinvpsu>(FilterGinvpsu.CjExtEQ, cj_ext));
+      var c = ReadDbDataFiltered(new GFilter<FilterGinvpsu>(FilterGinvpsu.ixs_su, ixs_su), new GFilter<FilterGinvpsu>(FilterGinvpsu.cj_ext, cj_ext));
       return SetValidData(c);
     }
 

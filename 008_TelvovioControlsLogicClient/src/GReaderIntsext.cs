@@ -196,14 +196,14 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterIntsext>[] GetFilters()
         {
             return new GFilter<FilterIntsext>[] {
-                new GFilter<FilterIntsext, GString>(FilterIntsext.IxsExt, FilterIxsExt),
-                new GFilter<FilterIntsext, GString>(FilterIntsext.Nazev, FilterNazev),
-                new GFilter<FilterIntsext, GInt16>(FilterIntsext.Aktivita, FilterAktivita),
-                new GFilter<FilterIntsext, GString>(FilterIntsext.MutaceEss, FilterMutaceEss),
-                new GFilter<FilterIntsext, GInt16>(FilterIntsext.PrizNoIs, FilterPrizNoIs),
-                new GFilter<FilterIntsext, GInt16>(FilterIntsext.PrizEss, FilterPrizEss),
-                new GFilter<FilterIntsext, GInt16>(FilterIntsext.PrizRucPreDoEa, FilterPrizRucPreDoEa),
-                new GFilter<FilterIntsext, GInt16>(FilterIntsext.JeSedList, FilterJeSedList),
+                new GFilter<FilterIntsext, GString>(FilterIntsext.ixs_ext, FilterIxsExt),
+                new GFilter<FilterIntsext, GString>(FilterIntsext.nazev, FilterNazev),
+                new GFilter<FilterIntsext, GInt16>(FilterIntsext.aktivita, FilterAktivita),
+                new GFilter<FilterIntsext, GString>(FilterIntsext.mutace_ess, FilterMutaceEss),
+                new GFilter<FilterIntsext, GInt16>(FilterIntsext.priz_no_is, FilterPrizNoIs),
+                new GFilter<FilterIntsext, GInt16>(FilterIntsext.priz_ess, FilterPrizEss),
+                new GFilter<FilterIntsext, GInt16>(FilterIntsext.priz_ruc_pre_do_ea, FilterPrizRucPreDoEa),
+                new GFilter<FilterIntsext, GInt16>(FilterIntsext.je_sed_list, FilterJeSedList),
                 new GFilter<FilterIntsext, GString>(FilterIntsext.ZodpovednaOsobaDleIxsFun, FilterZodpovednaOsobaDleIxsFun),
                 new GFilter<FilterIntsext, GString>(FilterIntsext.PovolenDleTypuDokumentuVIntvpty, FilterPovolenDleTypuDokumentuVIntvpty),
                 new GFilter<FilterIntsext, GString>(FilterIntsext.PovolenDleTypuDokumentuVIntvaty, FilterPovolenDleTypuDokumentuVIntvaty),
@@ -322,7 +322,7 @@ namespace Telvovio.ControlsLogic.Client
             }
 
             // Читаем новые данные из базы.
-            SeznamDataTable data = ReadDbDataFiltered(new GFilter<FilterIntsext>(FilterIntsext.IxsExt, ixs_ext));
+            SeznamDataTable data = ReadDbDataFiltered(new GFilter<FilterIntsext>(FilterIntsext.ixs_ext, ixs_ext));
 
             return SetValidData(data);
         }

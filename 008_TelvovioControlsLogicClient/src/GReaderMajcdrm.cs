@@ -4,7 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GMajcdrmDataSet;
+using static Telvovio.ControlsLogic.Interface.GMajcdrmDataSet;
 
 namespace Telvovio.ControlsLogic.Client
 {
@@ -242,15 +242,15 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterMajcdrm>[]
 				{
-				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.FilterDrhId, FilterDrhId),
-				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.FilterSkupinaId, FilterSkupinaId),
-				new GFilter<FilterMajcdrm, GString>(FilterMajcdrm.FilterDrhTxt, FilterDrhTxt),
-				new GFilter<FilterMajcdrm, GString>(FilterMajcdrm.FilterDrhZkr, FilterDrhZkr),
-				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.FilterModeOdp, FilterModeOdp),
-				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.FilterDistribuce, FilterDistribuce),
-				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.FilterAktivita, FilterAktivita),
-				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.FilterTypRp, FilterTypRp),
-				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.FilterInSoubor, FilterInSoubor),
+				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.drh_id, FilterDrhId),
+				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.skupina_id, FilterSkupinaId),
+				new GFilter<FilterMajcdrm, GString>(FilterMajcdrm.drh_txt, FilterDrhTxt),
+				new GFilter<FilterMajcdrm, GString>(FilterMajcdrm.drh_zkr, FilterDrhZkr),
+				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.mode_odp, FilterModeOdp),
+				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.distribuce, FilterDistribuce),
+				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.aktivita, FilterAktivita),
+				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.typ_rp, FilterTypRp),
+				new GFilter<FilterMajcdrm, GInt16>(FilterMajcdrm.in_soubor, FilterInSoubor),
 				};
 		}
 		#endregion
@@ -359,7 +359,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 			
-			SeznamDataTable data = ReadDbDataFiltered( new GFilter<FilterMajcdrm>(FilterMajcdrm.FilterDrhId, (GBaseFilter<IGDbType>)drh_id));
+			SeznamDataTable data = ReadDbDataFiltered( new GFilter<FilterMajcdrm>(FilterMajcdrm.drh_id, (GBaseFilter<IGDbType>)drh_id));
 			return SetValidData(data);
 		}
 		#endregion

@@ -213,16 +213,16 @@ public class GReaderMajcskm :GDataReader, Telvovio.General.GeneratedBy.ELDENIACl
     {
         return new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm>[]
         {
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.Skupina_Id, FilterSkupinaId),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GString>(Telvovio.ControlsLogic.Interface.FilterMajcskm.Skupina_Txt, FilterSkupinaTxt),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GString>(Telvovio.ControlsLogic.Interface.FilterMajcskm.Skupina_Zkr, FilterSkupinaZkr),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.Mode_Odp, FilterModeOdp),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.Skupina_Typ, FilterSkupinaTyp),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.Distribuce, FilterDistribuce),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.S_Unique, FilterSUnique),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.Aktivita, FilterAktivita),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GDecimal>(Telvovio.ControlsLogic.Interface.FilterMajcskm.C_Min_Dp, FilterCMinDp),
-        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.Typ_Dm, FilterTypDm)
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.skupina_id, FilterSkupinaId),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GString>(Telvovio.ControlsLogic.Interface.FilterMajcskm.skupina_txt, FilterSkupinaTxt),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GString>(Telvovio.ControlsLogic.Interface.FilterMajcskm.skupina_zkr, FilterSkupinaZkr),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.mode_odp, FilterModeOdp),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.skupina_typ, FilterSkupinaTyp),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.distribuce, FilterDistribuce),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.s_unique, FilterSUnique),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.aktivita, FilterAktivita),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GDecimal>(Telvovio.ControlsLogic.Interface.FilterMajcskm.c_min_dp, FilterCMinDp),
+        new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm, GInt16>(Telvovio.ControlsLogic.Interface.FilterMajcskm.typ_dm, FilterTypDm)
         };
     }
 
@@ -325,7 +325,7 @@ public class GReaderMajcskm :GDataReader, Telvovio.General.GeneratedBy.ELDENIACl
         }
         if(DataValid && skupina_id.Equals(Data.skupina_id)) return true;
     
-		Telvovio.ControlsLogic.Interface.GMajcskmDataSet.SeznamDataTable data = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm>(Telvovio.ControlsLogic.Interface.FilterMajcskm.Skupina_Id, skupina_id));
+		Telvovio.ControlsLogic.Interface.GMajcskmDataSet.SeznamDataTable data = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterMajcskm>(Telvovio.ControlsLogic.Interface.FilterMajcskm.skupina_id, skupina_id));
 
 		return SetValidData(data);
 	}

@@ -4,7 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.General.ApplicationClient.GTableReader;
+//using Telvovio.General.ApplicationClient.GTableReader; // namespace declared by no part
 using System.Data;
 
 namespace Telvovio.ControlsLogic.Client

@@ -274,11 +274,11 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterMajsmaj>[] GetFilters()
 		{
 			return new GFilter<FilterMajsmaj>[] {
-			    new GFilter<FilterMajsmaj, GString>(FilterMajsmaj.InvCis, FilterInvCis),
-			    new GFilter<FilterMajsmaj, GInt16>(FilterMajsmaj.DrhId, FilterDrhId),
-			    new GFilter<FilterMajsmaj, GString>(FilterMajsmaj.Ico, FilterIco),
-			    new GFilter<FilterMajsmaj, GString>(FilterMajsmaj.Ucs, FilterUcs),
-			    new GFilter<FilterMajsmaj, GString>(FilterMajsmaj.Nks, FilterNks)
+			    new GFilter<FilterMajsmaj, GString>(FilterMajsmaj.inv_cis, FilterInvCis),
+			    new GFilter<FilterMajsmaj, GInt16>(FilterMajsmaj.drh_id, FilterDrhId),
+			    new GFilter<FilterMajsmaj, GString>(FilterMajsmaj.ico, FilterIco),
+			    new GFilter<FilterMajsmaj, GString>(FilterMajsmaj.ucs, FilterUcs),
+			    new GFilter<FilterMajsmaj, GString>(FilterMajsmaj.nks, FilterNks)
 			    };
 		}
 
@@ -388,7 +388,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && ixs_maj.Equals(Data.ixs_maj))
 				return true;
 
-			GMajsmajDataSet.SeznamDataTable data = ReadDbDataFiltered(FilterMajsmaj.IxsMaj.EqualTo(ixs_maj));
+			GMajsmajDataSet.SeznamDataTable data = ReadDbDataFiltered(FilterMajsmaj.ixs_maj.EqualTo(ixs_maj));
 
 			return SetValidData(data);
 		}

@@ -152,9 +152,9 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterMpdctpr>[] 
 			{
-				new GFilter<FilterMpdctpr, GString>(FilterMpdctpr.TypPren, FilterTypPren) ,
-				new GFilter<FilterMpdctpr, GString>(FilterMpdctpr.Pop, FilterPop) ,
-				new GFilter<FilterMpdctpr, GInt16>(FilterMpdctpr.Aktivita, FilterAktivita)
+				new GFilter<FilterMpdctpr, GString>(FilterMpdctpr.typ_pren, FilterTypPren) ,
+				new GFilter<FilterMpdctpr, GString>(FilterMpdctpr.pop, FilterPop) ,
+				new GFilter<FilterMpdctpr, GInt16>(FilterMpdctpr.aktivita, FilterAktivita)
 			};
 		}
 		
@@ -251,7 +251,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			
 			GMpdctprDataSet.SeznamDataTable table1 = ReadDbDataFiltered(
-				new GFilter<FilterMpdctpr>(FilterMpdctpr.TypPren, typ_pren)
+				new GFilter<FilterMpdctpr>(FilterMpdctpr.typ_pren, typ_pren)
 			);
 			
 			return SetValidData(table1);

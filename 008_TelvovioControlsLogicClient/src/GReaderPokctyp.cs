@@ -156,10 +156,10 @@ namespace Telvovio.ControlsLogic.Client
       return 
    	new GFilter<FilterPokctyp>[]
    	{
-			new GFilter<FilterPokctyp, GInt16>(FilterPokctyp.TypPok, FilterTypPok), 
-			new GFilter<FilterPokctyp, GString>(FilterPokctyp.DruhDokTxt, FilterDruhDokTxt), 
-			new GFilter<FilterPokctyp, GInt16>(FilterPokctyp.KV, FilterKV), 
-			new GFilter<FilterPokctyp, GString>(FilterPokctyp.KS, FilterKS)
+			new GFilter<FilterPokctyp, GInt16>(FilterPokctyp.typ_pok, FilterTypPok), 
+			new GFilter<FilterPokctyp, GString>(FilterPokctyp.druh_dok_txt, FilterDruhDokTxt), 
+			new GFilter<FilterPokctyp, GInt16>(FilterPokctyp.k_v, FilterKV), 
+			new GFilter<FilterPokctyp, GString>(FilterPokctyp.k_s, FilterKS)
 		};
 	}
 
@@ -268,7 +268,7 @@ namespace Telvovio.ControlsLogic.Client
 			return true;
 		}
 		GPokctypDataSet.PokctypDataTable dt = ReadDbDataFiltered(
-			new GFilter<FilterPokctyp>(FilterPokctyp.TypPok, typ_pok)
+			new GFilter<FilterPokctyp>(FilterPokctyp.typ_pok, typ_pok)
 			);
 		return SetValidData(dt);
 	}

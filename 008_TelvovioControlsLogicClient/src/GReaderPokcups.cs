@@ -178,11 +178,11 @@ namespace Telvovio.ControlsLogic.Client
       return 
    	new GFilter<FilterPokcups>[]
    	{
-			new GFilter<FilterPokcups, GInt16>(FilterPokcups.UpStav, FilterUpStav), 
-			new GFilter<FilterPokcups, GString>(FilterPokcups.UpStavTxt, FilterUpStavTxt), 
-			new GFilter<FilterPokcups, GString>(FilterPokcups.UpStavZkr, FilterUpStavZkr), 
-			new GFilter<FilterPokcups, GInt16>(FilterPokcups.KV, FilterKV), 
-			new GFilter<FilterPokcups, GString>(FilterPokcups.KS, FilterKS)
+			new GFilter<FilterPokcups, GInt16>(FilterPokcups.up_stav, FilterUpStav), 
+			new GFilter<FilterPokcups, GString>(FilterPokcups.up_stav_txt, FilterUpStavTxt), 
+			new GFilter<FilterPokcups, GString>(FilterPokcups.up_stav_zkr, FilterUpStavZkr), 
+			new GFilter<FilterPokcups, GInt16>(FilterPokcups.k_v, FilterKV), 
+			new GFilter<FilterPokcups, GString>(FilterPokcups.k_s, FilterKS)
 		};
 	}
 
@@ -293,7 +293,7 @@ namespace Telvovio.ControlsLogic.Client
 			return true;
 		}
 		GPokcupsDataSet.PokcupsDataTable dt = ReadDbDataFiltered(
-			new GFilter<FilterPokcups>(FilterPokcups.UpStav, up_stav)
+			new GFilter<FilterPokcups>(FilterPokcups.up_stav, up_stav)
 			);
 		return SetValidData(dt);
 	}

@@ -192,11 +192,11 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterPokczpp>[] GetFilters()
 		{
 			return new GFilter<FilterPokczpp>[] {
-			    new GFilter<FilterPokczpp, GInt16>(FilterPokczpp.ZpusPlatby, FilterZpusPlatby),
-			    new GFilter<FilterPokczpp, GString>(FilterPokczpp.ZpusPlatbyTxt, FilterZpusPlatbyTxt),
-			    new GFilter<FilterPokczpp, GInt16>(FilterPokczpp.KV, FilterKV),
-			    new GFilter<FilterPokczpp, GString>(FilterPokczpp.KS, FilterKS),
-			    new GFilter<FilterPokczpp, GString>(FilterPokczpp.KXml, FilterKXml)
+			    new GFilter<FilterPokczpp, GInt16>(FilterPokczpp.zpus_platby, FilterZpusPlatby),
+			    new GFilter<FilterPokczpp, GString>(FilterPokczpp.zpus_platby_txt, FilterZpusPlatbyTxt),
+			    new GFilter<FilterPokczpp, GInt16>(FilterPokczpp.k_v, FilterKV),
+			    new GFilter<FilterPokczpp, GString>(FilterPokczpp.k_s, FilterKS),
+			    new GFilter<FilterPokczpp, GString>(FilterPokczpp.k_xml, FilterKXml)
 			    };
 		}
 
@@ -292,7 +292,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && zpus_platby.Equals(Data.zpus_platby))
 				return true;
 
-			GPokczppDataSet.PokczppDataTable data = ReadDbDataFiltered(FilterPokczpp.ZpusPlatby.EqualTo(zpus_platby));
+			GPokczppDataSet.PokczppDataTable data = ReadDbDataFiltered(FilterPokczpp.zpus_platby.EqualTo(zpus_platby));
 
 			return SetValidData(data);
 		}

@@ -7,7 +7,7 @@ using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GPscczpdDataSet;
+using static Telvovio.ControlsLogic.Interface.GPscczpdDataSet;
 
 namespace Telvovio.ControlsLogic.Client {
 
@@ -163,15 +163,15 @@ namespace Telvovio.ControlsLogic.Client {
 		protected virtual GFilter<FilterPscczpd>[] GetFilters()
 		{
 			return new GFilter<FilterPscczpd>[] {  
-				new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.ZpDopr, FilterZpDopr), 
+				new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.zp_dopr, FilterZpDopr), 
 				
-				new GFilter<FilterPscczpd, GString>(FilterPscczpd.ZpDoprTxt, FilterZpDoprTxt), 
+				new GFilter<FilterPscczpd, GString>(FilterPscczpd.zp_dopr_txt, FilterZpDoprTxt), 
 				
-				new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.KV, FilterKV), 
+				new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.k_v, FilterKV), 
 				
 			    FilterNeurceno ? 
-				new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.ZpDopr, OperatorEnum.IsNotNull, new GInt16(0))
-                : new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.ZpDopr)
+				new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.zp_dopr, OperatorEnum.IsNotNull, new GInt16(0))
+                : new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.zp_dopr)
 			};
 		}
 
@@ -268,7 +268,7 @@ namespace Telvovio.ControlsLogic.Client {
 			} //if
 			if (DataValid && zp_dopr.Equals(Data.zp_dopr))
 				return true;
-			SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterPscczpd>[] { new GFilter<FilterPscczpd>(FilterPscczpd.ZpDopr, zp_dopr) });
+			SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterPscczpd>[] { new GFilter<FilterPscczpd>(FilterPscczpd.zp_dopr, zp_dopr) });
 			return SetValidData(dt);
 		} //SetValidData
 

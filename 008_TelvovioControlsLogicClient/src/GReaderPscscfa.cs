@@ -138,11 +138,11 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterPscscfa>[]
 			       {
-				       new GFilter<FilterPscscfa, GInt16>(FilterPscscfa.Rok, FilterRok),
-				       new GFilter<FilterPscscfa, GString>(FilterPscscfa.UexAkt, FilterUexAkt),
-				       new GFilter<FilterPscscfa, GString>(FilterPscscfa.Nazev, FilterNazev),
-				       new GFilter<FilterPscscfa, GString>(FilterPscscfa.Poznamka, FilterPoznamka),
-				       new GFilter<FilterPscscfa, GInt16>(FilterPscscfa.Aktivita, FilterAktivita),
+				       new GFilter<FilterPscscfa, GInt16>(FilterPscscfa.rok, FilterRok),
+				       new GFilter<FilterPscscfa, GString>(FilterPscscfa.uex_akt, FilterUexAkt),
+				       new GFilter<FilterPscscfa, GString>(FilterPscscfa.nazev, FilterNazev),
+				       new GFilter<FilterPscscfa, GString>(FilterPscscfa.poznamka, FilterPoznamka),
+				       new GFilter<FilterPscscfa, GInt16>(FilterPscscfa.aktivita, FilterAktivita),
 				       new GFilter<FilterPscscfa, GBoolean>(FilterPscscfa.Zamek, FilterZamek),
 			       };
 		}
@@ -240,7 +240,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && rok.Equals(Data.rok) && uex_akt.Equals(Data.uex_akt))
 				return true;
 
-			SeznamDataTable data = ReadDbDataFiltered(new GFilter<FilterPscscfa>(FilterPscscfa.Rok, rok), new GFilter<FilterPscscfa>(FilterPscscfa.UexAkt, uex_akt));
+			SeznamDataTable data = ReadDbDataFiltered(new GFilter<FilterPscscfa>(FilterPscscfa.rok, rok), new GFilter<FilterPscscfa>(FilterPscscfa.uex_akt, uex_akt));
 
 			return SetValidData(data);
 

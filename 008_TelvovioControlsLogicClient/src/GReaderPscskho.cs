@@ -203,16 +203,16 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterPscskho>[]{
 
-                new GFilter<FilterPscskho, GString>(FilterPscskho.Ico,  FilterIco),
-                new GFilter<FilterPscskho, GInt16>(FilterPscskho.Rok,  FilterRok),
-                new GFilter<FilterPscskho, GString>(FilterPscskho.KatHod,  FilterKatHod),
-                new GFilter<FilterPscskho, GString>(FilterPscskho.KatHodTxt,  FilterKatHodTxt),
-                new GFilter<FilterPscskho, GString>(FilterPscskho.Filtr,  FilterFiltr),
-                new GFilter<FilterPscskho, GString>(FilterPscskho.Poznamka,  FilterPoznamka),
-                new GFilter<FilterPscskho, GInt16>(FilterPscskho.Aktivita,  FilterAktivita),
-                new GFilter<FilterPscskho, GDateTime>(FilterPscskho.DatZmena,  FilterDatZmena),
-                new GFilter<FilterPscskho, GString>(FilterPscskho.ZmenuProv,  FilterZmenuProv),
-                new GFilter<FilterPscskho, GInt16>(FilterPscskho.TypPoz,  FilterTypPoz),
+                new GFilter<FilterPscskho, GString>(FilterPscskho.ico,  FilterIco),
+                new GFilter<FilterPscskho, GInt16>(FilterPscskho.rok,  FilterRok),
+                new GFilter<FilterPscskho, GString>(FilterPscskho.kat_hod,  FilterKatHod),
+                new GFilter<FilterPscskho, GString>(FilterPscskho.kat_hod_txt,  FilterKatHodTxt),
+                new GFilter<FilterPscskho, GString>(FilterPscskho.filtr,  FilterFiltr),
+                new GFilter<FilterPscskho, GString>(FilterPscskho.poznamka,  FilterPoznamka),
+                new GFilter<FilterPscskho, GInt16>(FilterPscskho.aktivita,  FilterAktivita),
+                new GFilter<FilterPscskho, GDateTime>(FilterPscskho.dat_zmena,  FilterDatZmena),
+                new GFilter<FilterPscskho, GString>(FilterPscskho.zmenu_prov,  FilterZmenuProv),
+                new GFilter<FilterPscskho, GInt16>(FilterPscskho.typ_poz,  FilterTypPoz),
             };
         }
 
@@ -341,7 +341,7 @@ namespace Telvovio.ControlsLogic.Client
             }
 
             if (DataValid && ico.Equals(Data.ico) && rok.Equals(Data.rok) && kat_hod.Equals(Data.kat_hod) && typ_poz.Equals(Data.typ_poz)) return true;
-            var d = ReadDbDataFiltered(new GFilter<FilterPscskho>(FilterPscskho.Ico, ico), new GFilter<FilterPscskho>(FilterPscskho.Rok, rok), new GFilter<FilterPscskho>(FilterPscskho.KatHod, kat_hod), new GFilter<FilterPscskho>(FilterPscskho.TypPoz, typ_poz));
+            var d = ReadDbDataFiltered(new GFilter<FilterPscskho>(FilterPscskho.ico, ico), new GFilter<FilterPscskho>(FilterPscskho.rok, rok), new GFilter<FilterPscskho>(FilterPscskho.kat_hod, kat_hod), new GFilter<FilterPscskho>(FilterPscskho.typ_poz, typ_poz));
             return SetValidData(d);
         }
 

@@ -7,7 +7,7 @@ using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GRcnczpdDataSet;
+using static Telvovio.ControlsLogic.Interface.GRcnczpdDataSet;
 
 namespace Telvovio.ControlsLogic.Client {
 
@@ -187,17 +187,17 @@ namespace Telvovio.ControlsLogic.Client {
 		protected virtual GFilter<FilterRcnczpd>[] GetFilters()
 		{
 			return new GFilter<FilterRcnczpd>[] {  
-				new GFilter<FilterRcnczpd, GInt16>(FilterRcnczpd.ZpDopr, FilterZpDopr), 
+				new GFilter<FilterRcnczpd, GInt16>(FilterRcnczpd.zp_dopr, FilterZpDopr), 
 				
-				new GFilter<FilterRcnczpd, GString>(FilterRcnczpd.ZpDoprTxt, FilterZpDoprTxt), 
+				new GFilter<FilterRcnczpd, GString>(FilterRcnczpd.zp_dopr_txt, FilterZpDoprTxt), 
 				
-				new GFilter<FilterRcnczpd, GInt16>(FilterRcnczpd.KV, FilterKV), 
+				new GFilter<FilterRcnczpd, GInt16>(FilterRcnczpd.k_v, FilterKV), 
 				
-				new GFilter<FilterRcnczpd, GString>(FilterRcnczpd.KS, FilterKS), 
+				new GFilter<FilterRcnczpd, GString>(FilterRcnczpd.k_s, FilterKS), 
 				
 			    FilterNeurceno ? 
-				new GFilter<FilterRcnczpd, GInt16>(FilterRcnczpd.ZpDopr, OperatorEnum.IsNotNull, new GInt16(0))
-                : new GFilter<FilterRcnczpd, GInt16>(FilterRcnczpd.ZpDopr)
+				new GFilter<FilterRcnczpd, GInt16>(FilterRcnczpd.zp_dopr, OperatorEnum.IsNotNull, new GInt16(0))
+                : new GFilter<FilterRcnczpd, GInt16>(FilterRcnczpd.zp_dopr)
 			};
 		}
 
@@ -296,7 +296,7 @@ namespace Telvovio.ControlsLogic.Client {
 			} //if
 			if (DataValid && zp_dopr.Equals(Data.zp_dopr))
 				return true;
-			SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterRcnczpd>[] { new GFilter<FilterRcnczpd>(FilterRcnczpd.ZpDopr, zp_dopr) });
+			SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterRcnczpd>[] { new GFilter<FilterRcnczpd>(FilterRcnczpd.zp_dopr, zp_dopr) });
 			return SetValidData(dt);
 		} //SetValidData
 

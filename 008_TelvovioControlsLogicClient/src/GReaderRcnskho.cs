@@ -105,14 +105,14 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterRcnskho>[] GetFilters()
 		{
 			return new GFilter<FilterRcnskho>[] {
-				new GFilter<FilterRcnskho, GString>(FilterRcnskho.Ico, this.FilterIco),
-				new GFilter<FilterRcnskho, GInt16>(FilterRcnskho.Rok, this.FilterRok),
-				new GFilter<FilterRcnskho, GString>(FilterRcnskho.KatHod, this.FilterKatHod),
-				new GFilter<FilterRcnskho, GString>(FilterRcnskho.KatHodTxt, this.FilterKatHodTxt),
-				new GFilter<FilterRcnskho, GString>(FilterRcnskho.Poznamka, this.FilterPoznamka),
-				new GFilter<FilterRcnskho, GInt16>(FilterRcnskho.Aktivita, this.FilterAktivita),
-				new GFilter<FilterRcnskho, GDateTime>(FilterRcnskho.DatZmena, this.FilterDatZmena),
-				new GFilter<FilterRcnskho, GString>(FilterRcnskho.ZmenuProv, this.FilterZmenuProv),
+				new GFilter<FilterRcnskho, GString>(FilterRcnskho.ico, this.FilterIco),
+				new GFilter<FilterRcnskho, GInt16>(FilterRcnskho.rok, this.FilterRok),
+				new GFilter<FilterRcnskho, GString>(FilterRcnskho.kat_hod, this.FilterKatHod),
+				new GFilter<FilterRcnskho, GString>(FilterRcnskho.kat_hod_txt, this.FilterKatHodTxt),
+				new GFilter<FilterRcnskho, GString>(FilterRcnskho.poznamka, this.FilterPoznamka),
+				new GFilter<FilterRcnskho, GInt16>(FilterRcnskho.aktivita, this.FilterAktivita),
+				new GFilter<FilterRcnskho, GDateTime>(FilterRcnskho.dat_zmena, this.FilterDatZmena),
+				new GFilter<FilterRcnskho, GString>(FilterRcnskho.zmenu_prov, this.FilterZmenuProv),
 			};
 		}
 		public override IGAppLogicDataRequest CreateRequest()
@@ -226,7 +226,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			if (this.DataValid && ico.Equals(Data.ico) && rok.Equals(Data.rok) && kat_hod.Equals(Data.kat_hod)) return true;
 
-			var seznam = this.ReadDbDataFiltered(new GFilter<FilterRcnskho>(FilterRcnskho.Ico, ico), new GFilter<FilterRcnskho>(FilterRcnskho.Rok, rok), new GFilter<FilterRcnskho>(FilterRcnskho.KatHod, kat_hod));
+			var seznam = this.ReadDbDataFiltered(new GFilter<FilterRcnskho>(FilterRcnskho.ico, ico), new GFilter<FilterRcnskho>(FilterRcnskho.rok, rok), new GFilter<FilterRcnskho>(FilterRcnskho.kat_hod, kat_hod));
 			return this.SetValidData(seznam);
 		}
 

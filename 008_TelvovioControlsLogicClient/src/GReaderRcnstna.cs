@@ -226,18 +226,18 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterRcnstna>[]
 			{
-				new GFilter<FilterRcnstna, GString>(FilterRcnstna.IxsTna, this.FilterIxsTna),
-				new GFilter<FilterRcnstna, GInt16>(FilterRcnstna.KtgTna, this.FilterKtgTna),
-				new GFilter<FilterRcnstna, GString>(FilterRcnstna.KtgTnaTxt, this.FilterKtgTnaTxt),
-				new GFilter<FilterRcnstna, GString>(FilterRcnstna.IxsZpz, this.FilterIxsZpz),
-				new GFilter<FilterRcnstna, GString>(FilterRcnstna.Nazev, this.FilterNazev),
-				new GFilter<FilterRcnstna, GDate>(FilterRcnstna.DatOd, this.FilterDatOd),
-				new GFilter<FilterRcnstna, GDate>(FilterRcnstna.DatDo, this.FilterDatDo),
-				new GFilter<FilterRcnstna, GInt16>(FilterRcnstna.Aktivita, this.FilterAktivita),
-				new GFilter<FilterRcnstna, GDateTime>(FilterRcnstna.DatZmena, this.FilterDatZmena),
-				new GFilter<FilterRcnstna, GString>(FilterRcnstna.ZmenuProv, this.FilterZmenuProv),
-				new GFilter<FilterRcnstna, GInt16>(FilterRcnstna.PrizNah, this.FilterPrizNah),
-				new GFilter<FilterRcnstna, GString>(FilterRcnstna.KodTna, this.FilterKodTna),
+				new GFilter<FilterRcnstna, GString>(FilterRcnstna.ixs_tna, this.FilterIxsTna),
+				new GFilter<FilterRcnstna, GInt16>(FilterRcnstna.ktg_tna, this.FilterKtgTna),
+				new GFilter<FilterRcnstna, GString>(FilterRcnstna.ktg_tna_txt, this.FilterKtgTnaTxt),
+				new GFilter<FilterRcnstna, GString>(FilterRcnstna.ixs_zpz, this.FilterIxsZpz),
+				new GFilter<FilterRcnstna, GString>(FilterRcnstna.nazev, this.FilterNazev),
+				new GFilter<FilterRcnstna, GDate>(FilterRcnstna.dat_od, this.FilterDatOd),
+				new GFilter<FilterRcnstna, GDate>(FilterRcnstna.dat_do, this.FilterDatDo),
+				new GFilter<FilterRcnstna, GInt16>(FilterRcnstna.aktivita, this.FilterAktivita),
+				new GFilter<FilterRcnstna, GDateTime>(FilterRcnstna.dat_zmena, this.FilterDatZmena),
+				new GFilter<FilterRcnstna, GString>(FilterRcnstna.zmenu_prov, this.FilterZmenuProv),
+				new GFilter<FilterRcnstna, GInt16>(FilterRcnstna.priz_nah, this.FilterPrizNah),
+				new GFilter<FilterRcnstna, GString>(FilterRcnstna.kod_tna, this.FilterKodTna),
 				new GFilter<FilterRcnstna, GInt16>(FilterRcnstna.TypDok, this.FilterTypDok),
 				new GFilter<FilterRcnstna, GInt16>(FilterRcnstna.RokOffset, this.FilterRokOffset)
 			};
@@ -367,7 +367,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 
-			GRcnstnaDataSet.SeznamDataTable d = ReadDbDataFiltered(new GFilter<FilterRcnstna>(FilterRcnstna.IxsTna, ixs_tna));
+			GRcnstnaDataSet.SeznamDataTable d = ReadDbDataFiltered(new GFilter<FilterRcnstna>(FilterRcnstna.ixs_tna, ixs_tna));
 			return base.SetValidData(d);
 		}
 

@@ -233,14 +233,14 @@ namespace Telvovio.ControlsLogic.Client
 		private List<Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde>> InternalFilters()
 		{
 			return new List<Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde>> {
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GInt16>(Telvovio.ControlsLogic.Interface.FilterRozddde.Rok, FilterRok),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GString>(Telvovio.ControlsLogic.Interface.FilterRozddde.Ico, FilterIco),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GInt32>(Telvovio.ControlsLogic.Interface.FilterRozddde.Subrada, FilterSubrada),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GString>(Telvovio.ControlsLogic.Interface.FilterRozddde.Nazev, FilterNazev),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GInt16>(Telvovio.ControlsLogic.Interface.FilterRozddde.Mesic, FilterMesic),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GInt16>(Telvovio.ControlsLogic.Interface.FilterRozddde.Drd, FilterDrd),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GString>(Telvovio.ControlsLogic.Interface.FilterRozddde.Ucs, FilterUcs),
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GInt16>(Telvovio.ControlsLogic.Interface.FilterRozddde.Agenda, FilterAgenda),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GInt16>(Telvovio.ControlsLogic.Interface.FilterRozddde.rok, FilterRok),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GString>(Telvovio.ControlsLogic.Interface.FilterRozddde.ico, FilterIco),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GInt32>(Telvovio.ControlsLogic.Interface.FilterRozddde.subrada, FilterSubrada),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GString>(Telvovio.ControlsLogic.Interface.FilterRozddde.nazev, FilterNazev),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GInt16>(Telvovio.ControlsLogic.Interface.FilterRozddde.mesic, FilterMesic),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GInt16>(Telvovio.ControlsLogic.Interface.FilterRozddde.drd, FilterDrd),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GString>(Telvovio.ControlsLogic.Interface.FilterRozddde.ucs, FilterUcs),
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde, GInt16>(Telvovio.ControlsLogic.Interface.FilterRozddde.agenda, FilterAgenda),
 			};
 		}
 
@@ -349,7 +349,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && rok.Equals(Data.rok) && ico.Equals(Data.ico) && subrada.Equals(Data.subrada)) {
 				return true;
 			}
-			GRozUctSubradyDataSet.SeznamDataTable t = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde>(Telvovio.ControlsLogic.Interface.FilterRozddde.Rok, rok), new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde>(Telvovio.ControlsLogic.Interface.FilterRozddde.Ico, ico), new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde>(Telvovio.ControlsLogic.Interface.FilterRozddde.Subrada, subrada));
+			GRozUctSubradyDataSet.SeznamDataTable t = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde>(Telvovio.ControlsLogic.Interface.FilterRozddde.rok, rok), new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde>(Telvovio.ControlsLogic.Interface.FilterRozddde.ico, ico), new GFilter<Telvovio.ControlsLogic.Interface.FilterRozddde>(Telvovio.ControlsLogic.Interface.FilterRozddde.subrada, subrada));
 			return SetValidData(t);
 		}
 

@@ -210,14 +210,14 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterRozsden>[] GetFilters()
         {
             return new GFilter<FilterRozsden>[] {
-                new GFilter<FilterRozsden, GString>(FilterRozsden.IxpDen,FilterIxpDen),
-                new GFilter<FilterRozsden, GInt16>(FilterRozsden.Rok,FilterRok),
-                new GFilter<FilterRozsden, GString>(FilterRozsden.Nazev,FilterNazev),
-                new GFilter<FilterRozsden, GInt16>(FilterRozsden.Aktivita,FilterAktivita),
-                new GFilter<FilterRozsden, GString>(FilterRozsden.Ico,FilterIco),
-                new GFilter<FilterRozsden, GString>(FilterRozsden.Ucs,FilterUcs),
-                new GFilter<FilterRozsden, GString>(FilterRozsden.Uus,FilterUus),
-                new GFilter<FilterRozsden, GInt16>(FilterRozsden.TypDen,FilterTypDen),
+                new GFilter<FilterRozsden, GString>(FilterRozsden.ixp_den,FilterIxpDen),
+                new GFilter<FilterRozsden, GInt16>(FilterRozsden.rok,FilterRok),
+                new GFilter<FilterRozsden, GString>(FilterRozsden.nazev,FilterNazev),
+                new GFilter<FilterRozsden, GInt16>(FilterRozsden.aktivita,FilterAktivita),
+                new GFilter<FilterRozsden, GString>(FilterRozsden.ico,FilterIco),
+                new GFilter<FilterRozsden, GString>(FilterRozsden.ucs,FilterUcs),
+                new GFilter<FilterRozsden, GString>(FilterRozsden.uus,FilterUus),
+                new GFilter<FilterRozsden, GInt16>(FilterRozsden.typ_den,FilterTypDen),
             };
         }
 
@@ -326,7 +326,7 @@ namespace Telvovio.ControlsLogic.Client
 
             if (DataValid && ixp_den.Equals(Data.ixp_den)) return true;
 
-            RozsdenDataTable tbl = ReadDbDataFiltered(new GFilter<FilterRozsden>(FilterRozsden.IxpDen, ixp_den));
+            RozsdenDataTable tbl = ReadDbDataFiltered(new GFilter<FilterRozsden>(FilterRozsden.ixp_den, ixp_den));
             return base.SetValidData(tbl);
         }
 

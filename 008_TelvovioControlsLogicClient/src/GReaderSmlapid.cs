@@ -189,13 +189,13 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterSmlapid>[]
 			{ 
-				new GFilter<FilterSmlapid, GString>(FilterSmlapid.IxpSmlPri, FilterIxpSmlPri),
-				new GFilter<FilterSmlapid, GInt16>(FilterSmlapid.KtgSml, FilterKtgSml),
-				new GFilter<FilterSmlapid, GString>(FilterSmlapid.Popis, FilterPopis),
-				new GFilter<FilterSmlapid, GString>(FilterSmlapid.Nazev, FilterNazev),
-				new GFilter<FilterSmlapid, GString>(FilterSmlapid.Ac, FilterAc),
-				new GFilter<FilterSmlapid, GString>(FilterSmlapid.AcSml, FilterAcSml),
-				new GFilter<FilterSmlapid, GString>(FilterSmlapid.SpidAcSml, FilterSpidAcSml),
+				new GFilter<FilterSmlapid, GString>(FilterSmlapid.ixp_sml_pri, FilterIxpSmlPri),
+				new GFilter<FilterSmlapid, GInt16>(FilterSmlapid.ktg_sml, FilterKtgSml),
+				new GFilter<FilterSmlapid, GString>(FilterSmlapid.popis, FilterPopis),
+				new GFilter<FilterSmlapid, GString>(FilterSmlapid.nazev, FilterNazev),
+				new GFilter<FilterSmlapid, GString>(FilterSmlapid.ac, FilterAc),
+				new GFilter<FilterSmlapid, GString>(FilterSmlapid.ac_sml, FilterAcSml),
+				new GFilter<FilterSmlapid, GString>(FilterSmlapid.spid_ac_sml, FilterSpidAcSml),
 				new GFilter<FilterSmlapid, GBoolean>(FilterSmlapid.SmlStavDisable, FilterSmlStavDisable),
 			};
 		}
@@ -237,7 +237,7 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			if (c.FastFilter != null)
 			{
-				var fastFilter = new GFastFilter<FilterSmlapid>(FilterSmlapid.Fast, c.FastFilter);
+				var fastFilter = new GFastFilter<FilterSmlapid>(FilterSmlapid.fast, c.FastFilter);
 				return new GAppLogicData<Dto>(c, GDtoConverter.ToDtoList<Dto>(ReadDbDataFiltered(GFilter<FilterSmlapid>.JoinFilters(c.Filters, fastFilter)))) { FastFilterUsed = fastFilter.Value.ToString() };
 			}
 			return new GAppLogicData<Dto>(c, GDtoConverter.ToDtoList<Dto>(ReadDbDataFiltered(c.Filters)));
@@ -290,7 +290,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 			GSmlapidDataSet.SeznamDataTable result = ReadDbDataFiltered(
-				new GFilter<FilterSmlapid>(FilterSmlapid.IxpSmlPri, (GBaseFilter<IGDbType>)ixp_sml_pri));
+				new GFilter<FilterSmlapid>(FilterSmlapid.ixp_sml_pri, (GBaseFilter<IGDbType>)ixp_sml_pri));
 			return base.SetValidData(result);
 		}
 

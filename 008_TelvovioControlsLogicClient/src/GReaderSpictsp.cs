@@ -106,9 +106,9 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterSpictsp>[]
 			{ 
-				new GFilter<FilterSpictsp, GInt16>(FilterSpictsp.TypSpi, FilterTypSpi),
-				new GFilter<FilterSpictsp, GString>(FilterSpictsp.TypSpiTxt, FilterTypSpiTxt),
-				new GFilter<FilterSpictsp, GInt16>(FilterSpictsp.KV, FilterKV),
+				new GFilter<FilterSpictsp, GInt16>(FilterSpictsp.typ_spi, FilterTypSpi),
+				new GFilter<FilterSpictsp, GString>(FilterSpictsp.typ_spi_txt, FilterTypSpiTxt),
+				new GFilter<FilterSpictsp, GInt16>(FilterSpictsp.k_v, FilterKV),
 			};
 		}
 
@@ -189,7 +189,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 			GSpictspDataSet.SeznamDataTable result = ReadDbDataFiltered(
-				new GFilter<FilterSpictsp>(FilterSpictsp.TypSpi, (GBaseFilter<IGDbType>)typ_spi));
+				new GFilter<FilterSpictsp>(FilterSpictsp.typ_spi, (GBaseFilter<IGDbType>)typ_spi));
 			return base.SetValidData(result);
 		}
 

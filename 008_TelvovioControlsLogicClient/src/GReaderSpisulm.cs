@@ -214,14 +214,14 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterSpisulm>[] GetFilters()
 		{
 			return new GFilter<FilterSpisulm>[] {
-				new GFilter<FilterSpisulm, GString>(FilterSpisulm.IxsUlm, this.FilterIxsUlm),
-				new GFilter<FilterSpisulm, GInt16>(FilterSpisulm.Aktivita, this.FilterAktivita),
-				new GFilter<FilterSpisulm, GString>(FilterSpisulm.MistnostKod, this.FilterMistnostKod),
-				new GFilter<FilterSpisulm, GString>(FilterSpisulm.BudovaKod, this.FilterBudovaKod),
-				new GFilter<FilterSpisulm, GString>(FilterSpisulm.SegmentKod, this.FilterSegmentKod),
-				new GFilter<FilterSpisulm, GInt16>(FilterSpisulm.KodTyu, this.FilterKodTyu),
-				new GFilter<FilterSpisulm, GString>(FilterSpisulm.IxsSpi, this.FilterIxsSpi),
-				new GFilter<FilterSpisulm, GString>(FilterSpisulm.Popis, this.FilterPopis)
+				new GFilter<FilterSpisulm, GString>(FilterSpisulm.ixs_ulm, this.FilterIxsUlm),
+				new GFilter<FilterSpisulm, GInt16>(FilterSpisulm.aktivita, this.FilterAktivita),
+				new GFilter<FilterSpisulm, GString>(FilterSpisulm.mistnost_kod, this.FilterMistnostKod),
+				new GFilter<FilterSpisulm, GString>(FilterSpisulm.budova_kod, this.FilterBudovaKod),
+				new GFilter<FilterSpisulm, GString>(FilterSpisulm.segment_kod, this.FilterSegmentKod),
+				new GFilter<FilterSpisulm, GInt16>(FilterSpisulm.kod_tyu, this.FilterKodTyu),
+				new GFilter<FilterSpisulm, GString>(FilterSpisulm.ixs_spi, this.FilterIxsSpi),
+				new GFilter<FilterSpisulm, GString>(FilterSpisulm.popis, this.FilterPopis)
 			};
 		}
 
@@ -316,7 +316,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			
 			GSpisulmDataSet.SeznamDataTable t = ReadDbDataFiltered(
-				new GFilter<FilterSpisulm>(FilterSpisulm.IxsUlm, ixs_ulm)
+				new GFilter<FilterSpisulm>(FilterSpisulm.ixs_ulm, ixs_ulm)
 			);
 			
 			return SetValidData(t);

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GSrvcktaDataSet;
+using static Telvovio.ControlsLogic.Interface.GSrvcktaDataSet;
 namespace Telvovio.ControlsLogic.Client {
     [Telvovio.General.ApplicationClient.GDataReader.DataSource(typeof(Telvovio.ControlsLogic.Interface.IGSrvckta), typeof(Telvovio.ControlsLogic.Interface.GSrvcktaDataSet.SeznamDataTable), typeof(Telvovio.ControlsLogic.Interface.FilterSrvckta))]
     [Telvovio.General.ApplicationClient.GDataReader.Field("ktg_akce", IsKey=true)]
@@ -101,12 +101,12 @@ namespace Telvovio.ControlsLogic.Client {
 
         protected virtual GFilter<FilterSrvckta>[] GetFilters() {
              return new GFilter<FilterSrvckta>[4] { 
-             new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.KtgAkce,FilterKtgAkce),
-             new GFilter<FilterSrvckta,GString>(FilterSrvckta.KtgAkceTxt,FilterKtgAkceTxt),
-             new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.KV,FilterKV),
+             new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.ktg_akce,FilterKtgAkce),
+             new GFilter<FilterSrvckta,GString>(FilterSrvckta.ktg_akce_txt,FilterKtgAkceTxt),
+             new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.k_v,FilterKV),
              FilterNeurceno
-                ? new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.KtgAkce,Telvovio.General.OperatorEnum.NotEqual,new GInt16(0))
-                : new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.KtgAkce)
+                ? new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.ktg_akce,Telvovio.General.OperatorEnum.NotEqual,new GInt16(0))
+                : new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.ktg_akce)
              };
         }
         public override IGAppLogicDataRequest CreateRequest() {
@@ -172,7 +172,7 @@ namespace Telvovio.ControlsLogic.Client {
             if (this.DataValid && ktg_akce.Equals(this.Data.ktg_akce)) 
                 return true;
 
-            SeznamDataTable tbl =ReadDbDataFiltered(new GFilter<FilterSrvckta>(FilterSrvckta.KtgAkce,ktg_akce) );
+            SeznamDataTable tbl =ReadDbDataFiltered(new GFilter<FilterSrvckta>(FilterSrvckta.ktg_akce,ktg_akce) );
             return SetValidData(tbl);
         }
 

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GSrvcpskDataSet;
+using static Telvovio.ControlsLogic.Interface.GSrvcpskDataSet;
 namespace Telvovio.ControlsLogic.Client {
     [Telvovio.General.ApplicationClient.GDataReader.DataSource(typeof(Telvovio.ControlsLogic.Interface.IGSrvcpsk), typeof(Telvovio.ControlsLogic.Interface.GSrvcpskDataSet.SeznamDataTable), typeof(Telvovio.ControlsLogic.Interface.FilterSrvcpsk))]
     [Telvovio.General.ApplicationClient.GDataReader.Field("skp_akce", IsKey=true)]
@@ -125,10 +125,10 @@ namespace Telvovio.ControlsLogic.Client {
 
         protected virtual GFilter<FilterSrvcpsk>[] GetFilters() {
              return new GFilter<FilterSrvcpsk>[4] { 
-             new GFilter<FilterSrvcpsk,GString>(FilterSrvcpsk.SkpAkce,FilterSkpAkce),
-             new GFilter<FilterSrvcpsk,GString>(FilterSrvcpsk.PskAkce,FilterPskAkce),
-             new GFilter<FilterSrvcpsk,GString>(FilterSrvcpsk.PskAkceTxt,FilterPskAkceTxt),
-             new GFilter<FilterSrvcpsk,GInt16>(FilterSrvcpsk.KV,FilterKV)
+             new GFilter<FilterSrvcpsk,GString>(FilterSrvcpsk.skp_akce,FilterSkpAkce),
+             new GFilter<FilterSrvcpsk,GString>(FilterSrvcpsk.psk_akce,FilterPskAkce),
+             new GFilter<FilterSrvcpsk,GString>(FilterSrvcpsk.psk_akce_txt,FilterPskAkceTxt),
+             new GFilter<FilterSrvcpsk,GInt16>(FilterSrvcpsk.k_v,FilterKV)
              };
         }
         public override IGAppLogicDataRequest CreateRequest() {
@@ -206,7 +206,7 @@ namespace Telvovio.ControlsLogic.Client {
             if (this.DataValid && skp_akce.Equals(this.Data.skp_akce) && psk_akce.Equals(this.Data.psk_akce)) 
                 return true;
 
-            SeznamDataTable tbl =ReadDbDataFiltered(new GFilter<FilterSrvcpsk>(FilterSrvcpsk.SkpAkce,skp_akce),new GFilter<FilterSrvcpsk>(FilterSrvcpsk.PskAkce,psk_akce) );
+            SeznamDataTable tbl =ReadDbDataFiltered(new GFilter<FilterSrvcpsk>(FilterSrvcpsk.skp_akce,skp_akce),new GFilter<FilterSrvcpsk>(FilterSrvcpsk.psk_akce,psk_akce) );
             return SetValidData(tbl);
         }
 

@@ -136,10 +136,10 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterSrvctya>[] GetFilters()
 		{
 			return new GFilter<FilterSrvctya>[] {
-				new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.TypAkce, this.FilterTypAkce),
-				new GFilter<FilterSrvctya, GString>(FilterSrvctya.TypAkceTxt, this.FilterTypAkceTxt),
-				new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.KV, this.FilterKV),
-				this.FilterNeurceno ? new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.TypAkce, OperatorEnum.NotOperand, new GInt16(0)) : new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.TypAkce)
+				new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.typ_akce, this.FilterTypAkce),
+				new GFilter<FilterSrvctya, GString>(FilterSrvctya.typ_akce_txt, this.FilterTypAkceTxt),
+				new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.k_v, this.FilterKV),
+				this.FilterNeurceno ? new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.typ_akce, OperatorEnum.NotOperand, new GInt16(0)) : new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.typ_akce)
 			};
 		}
 
@@ -222,7 +222,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			
 			GSrvctyaDataSet.SeznamDataTable t = ReadDbDataFiltered(
-				new GFilter<FilterSrvctya>(FilterSrvctya.TypAkce, typ_akce)
+				new GFilter<FilterSrvctya>(FilterSrvctya.typ_akce, typ_akce)
 			);
 			
 			return SetValidData(t);

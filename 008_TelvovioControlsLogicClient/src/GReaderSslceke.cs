@@ -192,10 +192,10 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterSslceke>[] GetFilters()
 		{
 			return new GFilter<FilterSslceke>[]{
-				new GFilter<FilterSslceke, GString>(FilterSslceke.StavMaterialu, FilterStavMaterialu),
-				new GFilter<FilterSslceke, GString>(FilterSslceke.StavMaterialuTxt, FilterStavMaterialuTxt),
-				new GFilter<FilterSslceke, GInt16>(FilterSslceke.KV, FilterKV),
-				new GFilter<FilterSslceke, GString>(FilterSslceke.KS, FilterKS)
+				new GFilter<FilterSslceke, GString>(FilterSslceke.stav_materialu, FilterStavMaterialu),
+				new GFilter<FilterSslceke, GString>(FilterSslceke.stav_materialu_txt, FilterStavMaterialuTxt),
+				new GFilter<FilterSslceke, GInt16>(FilterSslceke.k_v, FilterKV),
+				new GFilter<FilterSslceke, GString>(FilterSslceke.k_s, FilterKS)
 			};
 		}
 		
@@ -355,7 +355,7 @@ namespace Telvovio.ControlsLogic.Client
 				}
 				
 				var res = ReadDbDataFiltered(
-					new GFilter<FilterSslceke>(FilterSslceke.StavMaterialu, stav_materialu)
+					new GFilter<FilterSslceke>(FilterSslceke.stav_materialu, stav_materialu)
 				);	
 				return SetValidData(res.FirstOrDefault());
 			

@@ -192,10 +192,10 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterSslcekm>[] GetFilters()
 		{
 			return new GFilter<FilterSslcekm>[]{
-				new GFilter<FilterSslcekm, GString>(FilterSslcekm.TypMaterialu, FilterTypMaterialu),
-				new GFilter<FilterSslcekm, GString>(FilterSslcekm.TypMaterialuTxt, FilterTypMaterialuTxt),
-				new GFilter<FilterSslcekm, GInt16>(FilterSslcekm.KV, FilterKV),
-				new GFilter<FilterSslcekm, GString>(FilterSslcekm.KS, FilterKS)
+				new GFilter<FilterSslcekm, GString>(FilterSslcekm.typ_materialu, FilterTypMaterialu),
+				new GFilter<FilterSslcekm, GString>(FilterSslcekm.typ_materialu_txt, FilterTypMaterialuTxt),
+				new GFilter<FilterSslcekm, GInt16>(FilterSslcekm.k_v, FilterKV),
+				new GFilter<FilterSslcekm, GString>(FilterSslcekm.k_s, FilterKS)
 			};
 		}
 		
@@ -355,7 +355,7 @@ namespace Telvovio.ControlsLogic.Client
 				}
 				
 				var res = ReadDbDataFiltered(
-					new GFilter<FilterSslcekm>(FilterSslcekm.TypMaterialu, typ_materialu)
+					new GFilter<FilterSslcekm>(FilterSslcekm.typ_materialu, typ_materialu)
 				);	
 				return SetValidData(res.FirstOrDefault());
 			

@@ -95,10 +95,10 @@ namespace Telvovio.ControlsLogic.Client
 		/// seznam filtrů pro dataset
 		/// </summary>
 		protected virtual GFilter<FilterSslcekp>[] GetFilters() { return new GFilter<FilterSslcekp>[]{
-				new GFilter< FilterSslcekp, GString>(FilterSslcekp.TypPril, FilterTypPril),
-				new GFilter< FilterSslcekp, GString>(FilterSslcekp.TypPrilTxt, FilterTypPrilTxt),
-				new GFilter< FilterSslcekp, GInt16>(FilterSslcekp.KV, FilterKV),
-				new GFilter< FilterSslcekp, GString>(FilterSslcekp.KS, FilterKS)};}
+				new GFilter< FilterSslcekp, GString>(FilterSslcekp.typ_pril, FilterTypPril),
+				new GFilter< FilterSslcekp, GString>(FilterSslcekp.typ_pril_txt, FilterTypPrilTxt),
+				new GFilter< FilterSslcekp, GInt16>(FilterSslcekp.k_v, FilterKV),
+				new GFilter< FilterSslcekp, GString>(FilterSslcekp.k_s, FilterKS)};}
 		#endregion
 		#region Read
 
@@ -212,7 +212,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && typ_pril.Equals(Data.typ_pril))
 				return true;
 
-			var d = ReadDbDataFiltered(new GFilter<FilterSslcekp>(FilterSslcekp.TypPril, typ_pril));
+			var d = ReadDbDataFiltered(new GFilter<FilterSslcekp>(FilterSslcekp.typ_pril, typ_pril));
 			return SetValidData(d.FirstOrDefault());
 		}
 

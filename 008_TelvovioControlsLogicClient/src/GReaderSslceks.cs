@@ -142,10 +142,10 @@ namespace Telvovio.ControlsLogic.Client {
     /// <summary>Vrací všechny filtry</summary>
     protected virtual GFilter<FilterSslceks>[] GetFilters() {
       return new GFilter<FilterSslceks>[]{
-        new GFilter<FilterSslceks, GInt16>(FilterSslceks.FilterStavRizeni, this.FilterStavRizeni),
-        new GFilter<FilterSslceks, GString>(FilterSslceks.FilterStavRizeniTxt, this.FilterStavRizeniTxt),
-        new GFilter<FilterSslceks, GInt16>(FilterSslceks.FilterKV, this.FilterKV),
-        new GFilter<FilterSslceks, GString>(FilterSslceks.FilterKS, this.FilterKS)
+        new GFilter<FilterSslceks, GInt16>(FilterSslceks.stav_rizeni, this.FilterStavRizeni),
+        new GFilter<FilterSslceks, GString>(FilterSslceks.stav_rizeni_txt, this.FilterStavRizeniTxt),
+        new GFilter<FilterSslceks, GInt16>(FilterSslceks.k_v, this.FilterKV),
+        new GFilter<FilterSslceks, GString>(FilterSslceks.k_s, this.FilterKS)
       };
     }
 
@@ -234,7 +234,7 @@ namespace Telvovio.ControlsLogic.Client {
         return true;
     }
     
-      var v = this.ReadDbDataFiltered(new GFilter<FilterSslceks>(FilterSslceks.FilterStavRizeni, stav_rizeni));
+      var v = this.ReadDbDataFiltered(new GFilter<FilterSslceks>(FilterSslceks.stav_rizeni, stav_rizeni));
       return this.SetValidData(v.FirstOrDefault());
     }
 

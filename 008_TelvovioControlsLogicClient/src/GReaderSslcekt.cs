@@ -99,10 +99,10 @@ namespace Telvovio.ControlsLogic.Client
 		/// seznam filtrů pro dataset
 		/// </summary>
 		protected virtual GFilter<FilterSslcekt>[] GetFilters() { return new GFilter<FilterSslcekt>[]{
-				new GFilter< FilterSslcekt, GString>(FilterSslcekt.TypPripominky, FilterTypPripominky),
-				new GFilter< FilterSslcekt, GString>(FilterSslcekt.TypPripominkyTxt, FilterTypPripominkyTxt),
-				new GFilter< FilterSslcekt, GInt16>(FilterSslcekt.KV, FilterKV),
-				new GFilter< FilterSslcekt, GString>(FilterSslcekt.KS, FilterKS)};}
+				new GFilter< FilterSslcekt, GString>(FilterSslcekt.typ_pripominky, FilterTypPripominky),
+				new GFilter< FilterSslcekt, GString>(FilterSslcekt.typ_pripominky_txt, FilterTypPripominkyTxt),
+				new GFilter< FilterSslcekt, GInt16>(FilterSslcekt.k_v, FilterKV),
+				new GFilter< FilterSslcekt, GString>(FilterSslcekt.k_s, FilterKS)};}
 		#endregion
 		#region Read
 
@@ -216,7 +216,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && typ_pripominky.Equals(Data.typ_pripominky))
 				return true;
 
-			var d = ReadDbDataFiltered(new GFilter<FilterSslcekt>(FilterSslcekt.TypPripominky, typ_pripominky));
+			var d = ReadDbDataFiltered(new GFilter<FilterSslcekt>(FilterSslcekt.typ_pripominky, typ_pripominky));
 			return SetValidData(d.FirstOrDefault());
 		}
 

@@ -97,8 +97,8 @@ namespace Telvovio.ControlsLogic.Client {
     /// <summary>Vrací všechny filtry</summary>
     protected virtual GFilter<GReaderFilterSslcpdt>[] GetFilters() {
       return new GFilter<GReaderFilterSslcpdt>[]{
-        new GFilter<GReaderFilterSslcpdt, GInt16>(GReaderFilterSslcpdt.FilterPrizDenTs, this.FilterPrizDenTs),
-        new GFilter<GReaderFilterSslcpdt, GString>(GReaderFilterSslcpdt.FilterPrizDenTsTxt, this.FilterPrizDenTsTxt)
+        new GFilter<GReaderFilterSslcpdt, GInt16>(GReaderFilterSslcpdt.priz_den_ts, this.FilterPrizDenTs),
+        new GFilter<GReaderFilterSslcpdt, GString>(GReaderFilterSslcpdt.priz_den_ts_txt, this.FilterPrizDenTsTxt)
       };
     }
 
@@ -183,7 +183,7 @@ namespace Telvovio.ControlsLogic.Client {
         return true;
     }
     
-      var v = this.ReadDbDataFiltered(new GFilter<GReaderFilterSslcpdt>(GReaderFilterSslcpdt.FilterPrizDenTs, priz_den_ts));
+      var v = this.ReadDbDataFiltered(new GFilter<GReaderFilterSslcpdt>(GReaderFilterSslcpdt.priz_den_ts, priz_den_ts));
       return this.SetValidData(v.FirstOrDefault());
     }
 

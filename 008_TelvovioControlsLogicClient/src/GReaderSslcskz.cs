@@ -200,11 +200,11 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz>[] GetFilters()
 		{
 			return new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz>[] {
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterSslcskz.FSkarZnak, this.FilterSkarZnak),
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterSslcskz.FSkarZnakTxt, this.FilterSkarZnakTxt),
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterSslcskz.FKV, this.FilterKV),
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterSslcskz.FSkarZnakZkr, this.FilterSkarZnakZkr),
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterSslcskz.FPriorita, this.FilterPriorita)};
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterSslcskz.skar_znak, this.FilterSkarZnak),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterSslcskz.skar_znak_txt, this.FilterSkarZnakTxt),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterSslcskz.k_v, this.FilterKV),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz, Telvovio.General.GString>(Telvovio.ControlsLogic.Interface.FilterSslcskz.skar_znak_zkr, this.FilterSkarZnakZkr),
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz, Telvovio.General.GInt16>(Telvovio.ControlsLogic.Interface.FilterSslcskz.priorita, this.FilterPriorita)};
 		}
 		
 		/// <summary>
@@ -314,7 +314,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 			Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz>[] filters = new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz>[] {
-					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz>(Telvovio.ControlsLogic.Interface.FilterSslcskz.FSkarZnak, skar_znak)};
+					new Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterSslcskz>(Telvovio.ControlsLogic.Interface.FilterSslcskz.skar_znak, skar_znak)};
 			Telvovio.ControlsLogic.Interface.GSslcskzDataSet.SeznamDataTable typed_table = ReadDbDataFiltered(filters);
 			return SetValidData(typed_table);
 		}

@@ -126,9 +126,9 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterSslctvy>[] GetFilters()
         {
             return new GFilter<FilterSslctvy>[] {
-                new GFilter<FilterSslctvy, GInt16>(FilterSslctvy.TypVyriz, FilterTypVyriz),
-                new GFilter<FilterSslctvy, GString>(FilterSslctvy.TypVyrizTxt, FilterTypVyrizTxt),
-                new GFilter<FilterSslctvy, GInt16>(FilterSslctvy.KV, FilterKV)
+                new GFilter<FilterSslctvy, GInt16>(FilterSslctvy.typ_vyriz, FilterTypVyriz),
+                new GFilter<FilterSslctvy, GString>(FilterSslctvy.typ_vyriz_txt, FilterTypVyrizTxt),
+                new GFilter<FilterSslctvy, GInt16>(FilterSslctvy.k_v, FilterKV)
             };
         }
 
@@ -227,7 +227,7 @@ namespace Telvovio.ControlsLogic.Client
                 return true;
             // Read data and set
             SeznamDataTable t = ReadDbDataFiltered(
-                new GFilter<FilterSslctvy>(FilterSslctvy.TypVyriz, typ_vyriz)
+                new GFilter<FilterSslctvy>(FilterSslctvy.typ_vyriz, typ_vyriz)
             );
             return SetValidData(t);
         }

@@ -126,9 +126,9 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterSslcvsp>[] GetFilters()
         {
             return new GFilter<FilterSslcvsp>[] {
-                new GFilter<FilterSslcvsp, GInt16>(FilterSslcvsp.VztahSpis, FilterVztahSpis),
-                new GFilter<FilterSslcvsp, GString>(FilterSslcvsp.VztahSpisTxt, FilterVztahSpisTxt),
-                new GFilter<FilterSslcvsp, GInt16>(FilterSslcvsp.KV, FilterKV)
+                new GFilter<FilterSslcvsp, GInt16>(FilterSslcvsp.vztah_spis, FilterVztahSpis),
+                new GFilter<FilterSslcvsp, GString>(FilterSslcvsp.vztah_spis_txt, FilterVztahSpisTxt),
+                new GFilter<FilterSslcvsp, GInt16>(FilterSslcvsp.k_v, FilterKV)
             };
         }
 
@@ -227,7 +227,7 @@ namespace Telvovio.ControlsLogic.Client
                 return true;
             // Read data and set
             SeznamDataTable t = ReadDbDataFiltered(
-                new GFilter<FilterSslcvsp>(FilterSslcvsp.VztahSpis, vztah_spis)
+                new GFilter<FilterSslcvsp>(FilterSslcvsp.vztah_spis, vztah_spis)
             );
             return SetValidData(t);
         }

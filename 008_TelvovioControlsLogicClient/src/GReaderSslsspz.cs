@@ -465,19 +465,19 @@ namespace Telvovio.ControlsLogic.Client {
         /// <returns>Filtry</returns>
         private System.Collections.Generic.List<Telvovio.General.GFilter<FilterSslsspz>> InternalFilters() {
             return new System.Collections.Generic.List<GFilter<FilterSslsspz>> {
-                  new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.SpisPl, FilterSpisPl)
-                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.SpisZnak, FilterSpisZnak)
-                , new Telvovio.General.GFilter<FilterSslsspz, GInt16>(FilterSslsspz.Aktivita, FilterAktivita)
-                , new Telvovio.General.GFilter<FilterSslsspz, GInt16>(FilterSslsspz.AktivitaPlan, FilterAktivitaPlan)
-                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.Nazev, FilterNazev)
-                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.SkarZnak, FilterSkarZnak)
-                , new Telvovio.General.GFilter<FilterSslsspz, GInt16>(FilterSslsspz.SkarLhuta, FilterSkarLhuta)
-                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.Popis, FilterPopis)
-                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.Poznamka, FilterPoznamka)
-                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.Cs2SpisZnak, FilterCs2SpisZnak)
-                , new Telvovio.General.GFilter<FilterSslsspz, GInt16>(FilterSslsspz.SkarLhutaSpra, FilterSkarLhutaSpra)
-                , new Telvovio.General.GFilter<FilterSslsspz, GInt16>(FilterSslsspz.TypSpisZ, FilterTypSpisZ)
-                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.SpisZnakComma, FilterSpisZnakComma)
+                  new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.spis_pl, FilterSpisPl)
+                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.spis_znak, FilterSpisZnak)
+                , new Telvovio.General.GFilter<FilterSslsspz, GInt16>(FilterSslsspz.aktivita, FilterAktivita)
+                , new Telvovio.General.GFilter<FilterSslsspz, GInt16>(FilterSslsspz.aktivita_plan, FilterAktivitaPlan)
+                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.nazev, FilterNazev)
+                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.skar_znak, FilterSkarZnak)
+                , new Telvovio.General.GFilter<FilterSslsspz, GInt16>(FilterSslsspz.skar_lhuta, FilterSkarLhuta)
+                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.popis, FilterPopis)
+                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.poznamka, FilterPoznamka)
+                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.cs2_spis_znak, FilterCs2SpisZnak)
+                , new Telvovio.General.GFilter<FilterSslsspz, GInt16>(FilterSslsspz.skar_lhuta_spra, FilterSkarLhutaSpra)
+                , new Telvovio.General.GFilter<FilterSslsspz, GInt16>(FilterSslsspz.typ_spis_z, FilterTypSpisZ)
+                , new Telvovio.General.GFilter<FilterSslsspz, GString>(FilterSslsspz.spis_znak_comma, FilterSpisZnakComma)
                 };
         }
         public override Telvovio.General.ApplicationInterface.IGAppLogicDataRequest CreateRequest() {
@@ -606,8 +606,8 @@ namespace Telvovio.ControlsLogic.Client {
 
 
             var data = this.ReadDbDataFiltered(
-                new GFilter<FilterSslsspz>(FilterSslsspz.SpisPl, spis_pl)
-                , new GFilter<FilterSslsspz>(FilterSslsspz.SpisZnak, spis_znak)
+                new GFilter<FilterSslsspz>(FilterSslsspz.spis_pl, spis_pl)
+                , new GFilter<FilterSslsspz>(FilterSslsspz.spis_znak, spis_znak)
             );
             return SetValidData(data);
         }
@@ -745,7 +745,7 @@ namespace Telvovio.ControlsLogic.Client {
             var f = InternalFilters();
 
             foreach (var filterAll in f) {
-                if (filterAll.FilterId == FilterSslsspz.SkarZnak) {
+                if (filterAll.FilterId == FilterSslsspz.skar_znak) {
                     foreach (GOperatorValue<IGDbType> filterValue in filterAll.OperatorValueList) {
                         var val = filterValue.Value;
                         var str = val as GString;
@@ -760,7 +760,7 @@ namespace Telvovio.ControlsLogic.Client {
             if (FilterOblibeneSz) {
                 var seznamStr = NactiSeznamOblibenychSz().SeznamOblibenychSpisovychZnaku;
                 if (seznamStr.Rows.Count > 0) {
-                    var filter = new GFilter<FilterSslsspz>(FilterSslsspz.SpisZnak, seznamStr.Rows.Select(r => r.spis_znak).ToArray());
+                    var filter = new GFilter<FilterSslsspz>(FilterSslsspz.spis_znak, seznamStr.Rows.Select(r => r.spis_znak).ToArray());
                     f.Add(filter);
                 }
             }

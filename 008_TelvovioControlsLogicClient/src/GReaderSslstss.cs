@@ -267,21 +267,21 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterSslstss>[]
             {
-              new GFilter<FilterSslstss,GString>( FilterSslstss.IxsTss,FilterIxsTss)
-              ,new GFilter<FilterSslstss,GString>( FilterSslstss.Sslden,FilterSslden)
-              ,new GFilter<FilterSslstss,GString>( FilterSslstss.IxsTyp,FilterIxsTyp)
-              ,new GFilter<FilterSslstss,GInt16>( FilterSslstss.StUtajId,FilterStUtajId)
-              ,new GFilter<FilterSslstss,GString>( FilterSslstss.Zkratka,FilterZkratka)
-              ,new GFilter<FilterSslstss,GString>( FilterSslstss.Nazev,FilterNazev)
-              ,new GFilter<FilterSslstss,GString>( FilterSslstss.Poznamka,FilterPoznamka)
-              ,new GFilter<FilterSslstss,GInt16>( FilterSslstss.PrizVycetTypu,FilterPrizVycetTypu)
-              ,new GFilter<FilterSslstss,GString>( FilterSslstss.FormatCj,FilterFormatCj)
-              ,new GFilter<FilterSslstss,GInt16>( FilterSslstss.TypStys,FilterTypStys)
-              ,new GFilter<FilterSslstss,GDate>( FilterSslstss.DatOd,FilterDatOd)
-              ,new GFilter<FilterSslstss,GDate>( FilterSslstss.DatDo,FilterDatDo)
-              ,new GFilter<FilterSslstss,GInt16>( FilterSslstss.Aktivita,FilterAktivita)
-              ,new GFilter<FilterSslstss,GDateTime>( FilterSslstss.DatZmena,FilterDatZmena)
-              ,new GFilter<FilterSslstss,GString>( FilterSslstss.ZmenuProv,FilterZmenuProv)
+              new GFilter<FilterSslstss,GString>( FilterSslstss.ixs_tss,FilterIxsTss)
+              ,new GFilter<FilterSslstss,GString>( FilterSslstss.sslden,FilterSslden)
+              ,new GFilter<FilterSslstss,GString>( FilterSslstss.ixs_typ,FilterIxsTyp)
+              ,new GFilter<FilterSslstss,GInt16>( FilterSslstss.st_utaj_id,FilterStUtajId)
+              ,new GFilter<FilterSslstss,GString>( FilterSslstss.zkratka,FilterZkratka)
+              ,new GFilter<FilterSslstss,GString>( FilterSslstss.nazev,FilterNazev)
+              ,new GFilter<FilterSslstss,GString>( FilterSslstss.poznamka,FilterPoznamka)
+              ,new GFilter<FilterSslstss,GInt16>( FilterSslstss.priz_vycet_typu,FilterPrizVycetTypu)
+              ,new GFilter<FilterSslstss,GString>( FilterSslstss.format_cj,FilterFormatCj)
+              ,new GFilter<FilterSslstss,GInt16>( FilterSslstss.typ_stys,FilterTypStys)
+              ,new GFilter<FilterSslstss,GDate>( FilterSslstss.dat_od,FilterDatOd)
+              ,new GFilter<FilterSslstss,GDate>( FilterSslstss.dat_do,FilterDatDo)
+              ,new GFilter<FilterSslstss,GInt16>( FilterSslstss.aktivita,FilterAktivita)
+              ,new GFilter<FilterSslstss,GDateTime>( FilterSslstss.dat_zmena,FilterDatZmena)
+              ,new GFilter<FilterSslstss,GString>( FilterSslstss.zmenu_prov,FilterZmenuProv)
             };
 
         }
@@ -426,7 +426,7 @@ namespace Telvovio.ControlsLogic.Client
                 return true;
             }
 
-            return SetValidData(ReadDbDataFiltered(new GFilter<FilterSslstss>(FilterSslstss.IxsTss, ixs_tss)));
+            return SetValidData(ReadDbDataFiltered(new GFilter<FilterSslstss>(FilterSslstss.ixs_tss, ixs_tss)));
 
         }
 

@@ -121,10 +121,10 @@ namespace Telvovio.ControlsLogic.Client
             return new System.Collections.Generic.List<GFilter<FilterSslszvs>>
                 (
                 new GFilter<FilterSslszvs> [] {
-                new GFilter<FilterSslszvs, GString>(FilterSslszvs.ZpVyriz, FilterZpVyriz ),
-                new GFilter<FilterSslszvs, GInt16>(FilterSslszvs.Aktivita, FilterAktivita ),
-                new GFilter<FilterSslszvs, GString>(FilterSslszvs.ZpVyrizTxt, FilterZpVyrizTxt ),
-                new GFilter<FilterSslszvs, GInt16>(FilterSslszvs.PrizCjOnly, FilterPrizCjOnly ),
+                new GFilter<FilterSslszvs, GString>(FilterSslszvs.zp_vyriz, FilterZpVyriz ),
+                new GFilter<FilterSslszvs, GInt16>(FilterSslszvs.aktivita, FilterAktivita ),
+                new GFilter<FilterSslszvs, GString>(FilterSslszvs.zp_vyriz_txt, FilterZpVyrizTxt ),
+                new GFilter<FilterSslszvs, GInt16>(FilterSslszvs.priz_cj_only, FilterPrizCjOnly ),
                 }
                 );
             }
@@ -215,7 +215,7 @@ namespace Telvovio.ControlsLogic.Client
                 }
 
 #pragma warning disable IDE0022 // Use expression body for methods
-            return SetValidData( ReadDbDataFiltered( new GFilter<FilterSslszvs>( FilterSslszvs.ZpVyriz, zp_vyriz ) ) );
+            return SetValidData( ReadDbDataFiltered( new GFilter<FilterSslszvs>( FilterSslszvs.zp_vyriz, zp_vyriz ) ) );
 #pragma warning restore IDE0022 // Use expression body for methods
             }
 

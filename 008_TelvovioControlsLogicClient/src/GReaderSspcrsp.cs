@@ -93,8 +93,8 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterSspcrsp>[] GetFilters()
             {
             return new GFilter<FilterSspcrsp>[] {
-                new GFilter<FilterSspcrsp, GInt16>(FilterSspcrsp.SRezsp, FilterSRezsp ),
-                new GFilter<FilterSspcrsp, GString>(FilterSspcrsp.SRezspTxt, FilterSRezspTxt ),
+                new GFilter<FilterSspcrsp, GInt16>(FilterSspcrsp.s_rezsp, FilterSRezsp ),
+                new GFilter<FilterSspcrsp, GString>(FilterSspcrsp.s_rezsp_txt, FilterSRezspTxt ),
                 };
             }
 
@@ -180,7 +180,7 @@ namespace Telvovio.ControlsLogic.Client
                 }
 
 #pragma warning disable IDE0022 // Use expression body for methods
-            return SetValidData( ReadDbDataFiltered( new GFilter<FilterSspcrsp>( FilterSspcrsp.SRezsp, s_rezsp ) ) );
+            return SetValidData( ReadDbDataFiltered( new GFilter<FilterSspcrsp>( FilterSspcrsp.s_rezsp, s_rezsp ) ) );
 #pragma warning restore IDE0022 // Use expression body for methods
             }
 

@@ -6,9 +6,9 @@ using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Newtonsoft.Json;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationClient.DbRestClient;
+//using Telvovio.General.ApplicationClient.DbRestClient; // namespace declared by no part
 using Telvovio.Gin.Interface;
-using Telvovio.Ginis.DbModel.Telvovio_Ginis_DbModel;
+//using Telvovio.Ginis.DbModel.Telvovio_Ginis_DbModel; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
 using System.CodeDom.Compiler;
 using Newtonsoft.Json.Linq;

@@ -146,15 +146,15 @@ namespace Telvovio.ControlsLogic.Client {
         }
         protected virtual GFilter<FilterSzrsage>[] GetFilters() {
             return new GFilter<FilterSzrsage>[] { 
-                 new GFilter<FilterSzrsage, GString>(FilterSzrsage.Agenda, FilterAgenda)
-                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.Nazev, FilterNazev)
-                ,new GFilter<FilterSzrsage, GInt16>(FilterSzrsage.Aktivita, FilterAktivita)
-                ,new GFilter<FilterSzrsage, GInt16>(FilterSzrsage.UrPri, FilterUrPri)
-                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.IxsFun, FilterIxsFun)
-                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.Faze, FilterFaze)
-                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.IxsTyp, FilterIxsTyp)
-                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.IxpDen, FilterIxpDen)
-                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.TypPhl, FilterTypPhl)
+                 new GFilter<FilterSzrsage, GString>(FilterSzrsage.agenda, FilterAgenda)
+                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.nazev, FilterNazev)
+                ,new GFilter<FilterSzrsage, GInt16>(FilterSzrsage.aktivita, FilterAktivita)
+                ,new GFilter<FilterSzrsage, GInt16>(FilterSzrsage.ur_pri, FilterUrPri)
+                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.ixs_fun, FilterIxsFun)
+                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.faze, FilterFaze)
+                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.ixs_typ, FilterIxsTyp)
+                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.ixp_den, FilterIxpDen)
+                ,new GFilter<FilterSzrsage, GString>(FilterSzrsage.typ_phl, FilterTypPhl)
             };
         }
         public override IGAppLogicDataRequest CreateRequest() {
@@ -240,7 +240,7 @@ namespace Telvovio.ControlsLogic.Client {
             // Kontrola, jeslti se nečte zbytečně znova totožný záznam
             if(agenda == null || agenda.IsNull) { Clear(); return false; }
             if(DataValid && agenda.Equals(Data.agenda)) { return true; }
-            GSzrsageDataSet.SeznamDataTable dataTable = ReadDbDataFiltered(FilterSzrsage.Agenda.Equal(agenda));
+            GSzrsageDataSet.SeznamDataTable dataTable = ReadDbDataFiltered(FilterSzrsage.agenda.Equal(agenda));
             return SetValidData(dataTable);
         }
 

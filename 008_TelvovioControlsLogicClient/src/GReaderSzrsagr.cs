@@ -235,17 +235,17 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterSzrsagr>[] 
             {
-                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.Agenda, FilterAgenda), 
-                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.AgendovaRole, FilterAgendovaRole), 
-                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.Nazev, FilterNazev), 
-                new GFilter<FilterSzrsagr, GInt16>(FilterSzrsagr.Aktivita, FilterAktivita), 
-                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.IxsFun, FilterIxsFun), 
-                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.IxsFunVaro, FilterIxsFunVaro), 
-                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.IxsFunVfar, FilterIxsFunVfar), 
-                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.Faze, FilterFaze), 
-                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.IxsTyp, FilterIxsTyp), 
-                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.IxpDen, FilterIxpDen), 
-                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.TypPhl, FilterTypPhl)
+                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.agenda, FilterAgenda), 
+                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.agendova_role, FilterAgendovaRole), 
+                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.nazev, FilterNazev), 
+                new GFilter<FilterSzrsagr, GInt16>(FilterSzrsagr.aktivita, FilterAktivita), 
+                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.ixs_fun, FilterIxsFun), 
+                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.ixs_fun_varo, FilterIxsFunVaro), 
+                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.ixs_fun_vfar, FilterIxsFunVfar), 
+                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.faze, FilterFaze), 
+                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.ixs_typ, FilterIxsTyp), 
+                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.ixp_den, FilterIxpDen), 
+                new GFilter<FilterSzrsagr, GString>(FilterSzrsagr.typ_phl, FilterTypPhl)
             };
         }
 
@@ -366,8 +366,8 @@ namespace Telvovio.ControlsLogic.Client
                 {return true;}
 
             var cReadDataTable  = ReadDbDataFiltered(
-                new GFilter<FilterSzrsagr>(FilterSzrsagr.Agenda, agenda), 
-                new GFilter<FilterSzrsagr>(FilterSzrsagr.AgendovaRole, agendova_role));
+                new GFilter<FilterSzrsagr>(FilterSzrsagr.agenda, agenda), 
+                new GFilter<FilterSzrsagr>(FilterSzrsagr.agendova_role, agendova_role));
             return SetValidData(cReadDataTable);
 		}
 

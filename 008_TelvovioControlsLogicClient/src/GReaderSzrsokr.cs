@@ -103,10 +103,10 @@ namespace Telvovio.ControlsLogic.Client {
         }
         protected virtual GFilter<FilterSzrsokr>[] GetFilters() {
             return new GFilter<FilterSzrsokr>[] { 
-                 new GFilter<FilterSzrsokr, GInt16>(FilterSzrsokr.OkresKod, FilterOkresKod)
-                ,new GFilter<FilterSzrsokr, GString>(FilterSzrsokr.OkresNazev, FilterOkresNazev)
-                ,new GFilter<FilterSzrsokr, GInt16>(FilterSzrsokr.VuscKod, FilterVuscKod)
-                ,new GFilter<FilterSzrsokr, GInt16>(FilterSzrsokr.Aktivita, FilterAktivita)
+                 new GFilter<FilterSzrsokr, GInt16>(FilterSzrsokr.okres_kod, FilterOkresKod)
+                ,new GFilter<FilterSzrsokr, GString>(FilterSzrsokr.okres_nazev, FilterOkresNazev)
+                ,new GFilter<FilterSzrsokr, GInt16>(FilterSzrsokr.vusc_kod, FilterVuscKod)
+                ,new GFilter<FilterSzrsokr, GInt16>(FilterSzrsokr.aktivita, FilterAktivita)
             };
         }
         public override IGAppLogicDataRequest CreateRequest() {
@@ -186,7 +186,7 @@ namespace Telvovio.ControlsLogic.Client {
             // Kontrola, jeslti se nečte zbytečně znova totožný záznam
             if(okres_kod == null || okres_kod.IsNull) { Clear(); return false; }
             if(DataValid && okres_kod.Equals(Data.okres_kod)) { return true; }
-            GSzrsokrDataSet.SeznamDataTable dataTable = ReadDbDataFiltered(FilterSzrsokr.OkresKod.Equal(okres_kod));
+            GSzrsokrDataSet.SeznamDataTable dataTable = ReadDbDataFiltered(FilterSzrsokr.okres_kod.Equal(okres_kod));
             return SetValidData(dataTable);
         }
 

@@ -130,13 +130,13 @@ namespace Telvovio.ControlsLogic.Client
 
 	#region Методы получения фильтров
 		protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf>[] GetFilters() => new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf>[]{
-			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GInt32>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.KodPravniFormy, FilterKodPravniFormy),
-			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GString>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.NazevPravFormy, FilterNazevPravFormy),
-			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GDateTime>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.CasOdpovedi, FilterCasOdpovedi),
-			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GInt16>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.Aktivita, FilterAktivita),
-			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GDateTime>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.DatZmena, FilterDatZmena),
-			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GString>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.ZmenuProv, FilterZmenuProv),
-			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GInt16>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.TypOrg, FilterTypOrg),
+			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GInt32>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.kod_pravni_formy, FilterKodPravniFormy),
+			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GString>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.nazev_prav_formy, FilterNazevPravFormy),
+			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GDateTime>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.cas_odpovedi, FilterCasOdpovedi),
+			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GInt16>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.aktivita, FilterAktivita),
+			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GDateTime>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.dat_zmena, FilterDatZmena),
+			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GString>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.zmenu_prov, FilterZmenuProv),
+			new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf,GInt16>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.typ_org, FilterTypOrg),
 		};
 	#endregion
 
@@ -216,7 +216,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && kod_pravni_formy.Equals(Data.kod_pravni_formy)) return true;
 
 			var c = ReadDbDataFiltered(
-				new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.KodPravniFormy, kod_pravni_formy)
+				new GFilter<Telvovio.ControlsLogic.Interface.FilterGSzrsprf>(Telvovio.ControlsLogic.Interface.FilterGSzrsprf.kod_pravni_formy, kod_pravni_formy)
 			);
 			return base.SetValidData(c);
 		}

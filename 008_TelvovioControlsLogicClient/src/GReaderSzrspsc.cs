@@ -65,10 +65,10 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterSzrspsc>[] GetFilters()
         {
             return new GFilter<FilterSzrspsc>[] {
-			new GFilter<FilterSzrspsc, GInt32>(FilterSzrspsc.FilterPostaKod, FilterPostaKod),
-			new GFilter<FilterSzrspsc, GString>(FilterSzrspsc.FilterPostaNazev, FilterPostaNazev),
-			new GFilter<FilterSzrspsc, GString>(FilterSzrspsc.FilterPsc, FilterPsc),
-			new GFilter<FilterSzrspsc, GInt16>(FilterSzrspsc.FilterAktivita, FilterAktivita),
+			new GFilter<FilterSzrspsc, GInt32>(FilterSzrspsc.posta_kod, FilterPostaKod),
+			new GFilter<FilterSzrspsc, GString>(FilterSzrspsc.posta_nazev, FilterPostaNazev),
+			new GFilter<FilterSzrspsc, GString>(FilterSzrspsc.psc, FilterPsc),
+			new GFilter<FilterSzrspsc, GInt16>(FilterSzrspsc.aktivita, FilterAktivita),
 			};
         }
         #endregion
@@ -170,7 +170,7 @@ namespace Telvovio.ControlsLogic.Client
         {
             if (posta_kod == null || ((IGDbType)posta_kod).IsNull) { Clear(); return false; }
             if (DataValid && ((object)posta_kod).Equals(Data.posta_kod)) return true;
-            GSzrspscDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterSzrspsc>(FilterSzrspsc.FilterPostaKod, (GBaseFilter<IGDbType>)posta_kod));
+            GSzrspscDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterSzrspsc>(FilterSzrspsc.posta_kod, (GBaseFilter<IGDbType>)posta_kod));
             return SetValidData(dt);
         }
 

@@ -67,10 +67,10 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterSzrsuli>[] GetFilters()
         {
             return new GFilter<FilterSzrsuli>[] {
-			new GFilter<FilterSzrsuli, GInt32>(FilterSzrsuli.FilterUliceKod, FilterUliceKod),
-			new GFilter<FilterSzrsuli, GString>(FilterSzrsuli.FilterUliceNazev, FilterUliceNazev),
-			new GFilter<FilterSzrsuli, GInt32>(FilterSzrsuli.FilterObecKod, FilterObecKod),
-			new GFilter<FilterSzrsuli, GInt16>(FilterSzrsuli.FilterAktivita, FilterAktivita),
+			new GFilter<FilterSzrsuli, GInt32>(FilterSzrsuli.ulice_kod, FilterUliceKod),
+			new GFilter<FilterSzrsuli, GString>(FilterSzrsuli.ulice_nazev, FilterUliceNazev),
+			new GFilter<FilterSzrsuli, GInt32>(FilterSzrsuli.obec_kod, FilterObecKod),
+			new GFilter<FilterSzrsuli, GInt16>(FilterSzrsuli.aktivita, FilterAktivita),
 			};
         }
         #endregion
@@ -179,7 +179,7 @@ namespace Telvovio.ControlsLogic.Client
         {
             if (ulice_kod == null || ((IGDbType)ulice_kod).IsNull) { Clear(); return false; }
             if (DataValid && ((object)ulice_kod).Equals(Data.ulice_kod)) return true;
-            GSzrsuliDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterSzrsuli>(FilterSzrsuli.FilterUliceKod, (GBaseFilter<IGDbType>)ulice_kod));
+            GSzrsuliDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterSzrsuli>(FilterSzrsuli.ulice_kod, (GBaseFilter<IGDbType>)ulice_kod));
             return SetValidData(dt);
         }
 

@@ -291,18 +291,18 @@ namespace Telvovio.ControlsLogic.Client
 		{ 
 			return new GFilter<FilterUctdroz>[] 
 			{
-				new GFilter<FilterUctdroz, GString>(FilterUctdroz.Xuete, FilterXuete) ,
-				new GFilter<FilterUctdroz, GString>(FilterUctdroz.IxsRoz, FilterIxsRoz) ,
-				new GFilter<FilterUctdroz, GString>(FilterUctdroz.UrovenKon, FilterUrovenKon) ,
-				new GFilter<FilterUctdroz, GString>(FilterUctdroz.Code, FilterCode) ,
-				new GFilter<FilterUctdroz, GInt16>(FilterUctdroz.AktivitaUct, FilterAktivitaUct) ,
-				new GFilter<FilterUctdroz, GInt16>(FilterUctdroz.AktivitaRoz, FilterAktivitaRoz) ,
-				new GFilter<FilterUctdroz, GString>(FilterUctdroz.Zkratka, FilterZkratka) ,
-				new GFilter<FilterUctdroz, GString>(FilterUctdroz.Nazev, FilterNazev) ,
-				new GFilter<FilterUctdroz, GDate>(FilterUctdroz.DatOd, FilterDatOd) ,
-				new GFilter<FilterUctdroz, GDate>(FilterUctdroz.DatDo, FilterDatDo) ,
-				new GFilter<FilterUctdroz, GString>(FilterUctdroz.Uea, FilterUea) ,
-				new GFilter<FilterUctdroz, GString>(FilterUctdroz.Ueb, FilterUeb) ,
+				new GFilter<FilterUctdroz, GString>(FilterUctdroz.xuete, FilterXuete) ,
+				new GFilter<FilterUctdroz, GString>(FilterUctdroz.ixs_roz, FilterIxsRoz) ,
+				new GFilter<FilterUctdroz, GString>(FilterUctdroz.uroven_kon, FilterUrovenKon) ,
+				new GFilter<FilterUctdroz, GString>(FilterUctdroz.code, FilterCode) ,
+				new GFilter<FilterUctdroz, GInt16>(FilterUctdroz.aktivita_uct, FilterAktivitaUct) ,
+				new GFilter<FilterUctdroz, GInt16>(FilterUctdroz.aktivita_roz, FilterAktivitaRoz) ,
+				new GFilter<FilterUctdroz, GString>(FilterUctdroz.zkratka, FilterZkratka) ,
+				new GFilter<FilterUctdroz, GString>(FilterUctdroz.nazev, FilterNazev) ,
+				new GFilter<FilterUctdroz, GDate>(FilterUctdroz.dat_od, FilterDatOd) ,
+				new GFilter<FilterUctdroz, GDate>(FilterUctdroz.dat_do, FilterDatDo) ,
+				new GFilter<FilterUctdroz, GString>(FilterUctdroz.uea, FilterUea) ,
+				new GFilter<FilterUctdroz, GString>(FilterUctdroz.ueb, FilterUeb) ,
 				new GFilter<FilterUctdroz, GString>(FilterUctdroz.NapovedaColumn, FilterNapovedaColumn) ,
 				new GFilter<FilterUctdroz, GBoolean>(FilterUctdroz.CntKnihyOnly, FilterCntKnihyOnly) 
 			};
@@ -462,9 +462,9 @@ namespace Telvovio.ControlsLogic.Client
 			// This lookup uses only the three key filters. It calls ReadDbDataFiltered directly,
 			// so the filters set on this reader's properties are not applied to it.
 			GUctdrozDataSet.SeznamDataTable oTable = ReadDbDataFiltered(
-					new GFilter<FilterUctdroz>(FilterUctdroz.Xuete, xuete) ,
-					new GFilter<FilterUctdroz>(FilterUctdroz.IxsRoz, ixs_roz) ,
-					new GFilter<FilterUctdroz>(FilterUctdroz.UrovenKon, uroven_kon) 
+					new GFilter<FilterUctdroz>(FilterUctdroz.xuete, xuete) ,
+					new GFilter<FilterUctdroz>(FilterUctdroz.ixs_roz, ixs_roz) ,
+					new GFilter<FilterUctdroz>(FilterUctdroz.uroven_kon, uroven_kon) 
 				);
 			return SetValidData(oTable);
 		}

@@ -7,7 +7,7 @@ using Telvovio.ControlsLogic.Interface;
 using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using System.Data;
-using Telvovio.ControlsLogic.Interface.GUctsdenDataSet;
+using static Telvovio.ControlsLogic.Interface.GUctsdenDataSet;
 
 namespace Telvovio.ControlsLogic.Client
 {
@@ -197,14 +197,14 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterUctsden>[]
 			{
-				new GFilter<FilterUctsden,GString>(FilterUctsden.IxpDen,FilterIxpDen),
-				new GFilter<FilterUctsden,GInt16>(FilterUctsden.Rok,FilterRok),
-				new GFilter<FilterUctsden,GString>(FilterUctsden.Nazev,FilterNazev),
-				new GFilter<FilterUctsden,GInt16>(FilterUctsden.Aktivita,FilterAktivita),
-				new GFilter<FilterUctsden,GString>(FilterUctsden.Ico,FilterIco),
-				new GFilter<FilterUctsden,GString>(FilterUctsden.Ucs,FilterUcs),
-				new GFilter<FilterUctsden,GString>(FilterUctsden.Uus,FilterUus),
-				new GFilter<FilterUctsden,GInt16>(FilterUctsden.TypDen,FilterTypDen),
+				new GFilter<FilterUctsden,GString>(FilterUctsden.ixp_den,FilterIxpDen),
+				new GFilter<FilterUctsden,GInt16>(FilterUctsden.rok,FilterRok),
+				new GFilter<FilterUctsden,GString>(FilterUctsden.nazev,FilterNazev),
+				new GFilter<FilterUctsden,GInt16>(FilterUctsden.aktivita,FilterAktivita),
+				new GFilter<FilterUctsden,GString>(FilterUctsden.ico,FilterIco),
+				new GFilter<FilterUctsden,GString>(FilterUctsden.ucs,FilterUcs),
+				new GFilter<FilterUctsden,GString>(FilterUctsden.uus,FilterUus),
+				new GFilter<FilterUctsden,GInt16>(FilterUctsden.typ_den,FilterTypDen),
 				new GFilter<FilterUctsden,GInt16>(FilterUctsden.AktivniVrfu,FilterAktivniVrfu),
 			};
 		}
@@ -361,7 +361,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			
 			var result = ReadDbDataFiltered(
-				new GFilter<FilterUctsden>(FilterUctsden.IxpDen, ixp_den)
+				new GFilter<FilterUctsden>(FilterUctsden.ixp_den, ixp_den)
 			);
 			return SetValidData(result);
 		}

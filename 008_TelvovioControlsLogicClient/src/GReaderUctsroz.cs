@@ -370,20 +370,20 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterUctsroz>[]
             {
-               new GFilter<FilterUctsroz, GString>(FilterUctsroz.IxsRoz, FilterIxsRoz) 
-               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.Lic, FilterLic) 
-               , new GFilter<FilterUctsroz, GInt16>(FilterUctsroz.Aktivita, FilterAktivita) 
-               , new GFilter<FilterUctsroz, GInt16>(FilterUctsroz.Arw, FilterArw) 
-               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.Poznamka, FilterPoznamka) 
-               , new GFilter<FilterUctsroz, GDate>(FilterUctsroz.DatOd, FilterDatOd) 
-               , new GFilter<FilterUctsroz, GDate>(FilterUctsroz.DatDo, FilterDatDo) 
-               , new GFilter<FilterUctsroz, GDateTime>(FilterUctsroz.DatZmena, FilterDatZmena) 
-               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.ZmenuProv, FilterZmenuProv) 
-               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.Zkratka, FilterZkratka) 
-               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.Nazev, FilterNazev) 
-               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.TypRzv, FilterTypRzv) 
-               , new GFilter<FilterUctsroz, GInt16>(FilterUctsroz.Rok, FilterRok) 
-               , new GFilter<FilterUctsroz, GDateTime>(FilterUctsroz.DatMpd0, FilterDatMpd0) 
+               new GFilter<FilterUctsroz, GString>(FilterUctsroz.ixs_roz, FilterIxsRoz) 
+               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.lic, FilterLic) 
+               , new GFilter<FilterUctsroz, GInt16>(FilterUctsroz.aktivita, FilterAktivita) 
+               , new GFilter<FilterUctsroz, GInt16>(FilterUctsroz.arw, FilterArw) 
+               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.poznamka, FilterPoznamka) 
+               , new GFilter<FilterUctsroz, GDate>(FilterUctsroz.dat_od, FilterDatOd) 
+               , new GFilter<FilterUctsroz, GDate>(FilterUctsroz.dat_do, FilterDatDo) 
+               , new GFilter<FilterUctsroz, GDateTime>(FilterUctsroz.dat_zmena, FilterDatZmena) 
+               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.zmenu_prov, FilterZmenuProv) 
+               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.zkratka, FilterZkratka) 
+               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.nazev, FilterNazev) 
+               , new GFilter<FilterUctsroz, GString>(FilterUctsroz.typ_rzv, FilterTypRzv) 
+               , new GFilter<FilterUctsroz, GInt16>(FilterUctsroz.rok, FilterRok) 
+               , new GFilter<FilterUctsroz, GDateTime>(FilterUctsroz.dat_mpd0, FilterDatMpd0) 
             };
         }
 		#endregion
@@ -534,7 +534,7 @@ namespace Telvovio.ControlsLogic.Client
             }
             if (DataValid && ixs_roz.Equals(Data.ixs_roz)) return true;
 
-            return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterUctsroz>(FilterUctsroz.IxsRoz, ixs_roz)));
+            return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterUctsroz>(FilterUctsroz.ixs_roz, ixs_roz)));
         }
 
         public override void SetValidDataFromKeys(string[] keys)

@@ -59,7 +59,7 @@ namespace Telvovio.ControlsLogic.Client
 		[Filter(FilterColumn = "ProZapis")]
 		public GValueFilter<GBoolean> FilterProZapis { get => m_FilterProZapis; set => m_FilterProZapis = GAppLogicClient.CheckNullFilter(value); }
 
-		protected virtual GFilter<FilterUrovenPristupu>[] GetFilters() => new GFilter<FilterUrovenPristupu>[] { new GFilter<FilterUrovenPristupu, GInt16>(FilterUrovenPristupu.eUpr, FilterUpr), new GFilter<FilterUrovenPristupu, GString>(FilterUrovenPristupu.eUprTxt, FilterUprTxt), new GFilter<FilterUrovenPristupu, GBoolean>(FilterUrovenPristupu.eProZapis, FilterProZapis) };
+		protected virtual GFilter<FilterUrovenPristupu>[] GetFilters() => new GFilter<FilterUrovenPristupu>[] { new GFilter<FilterUrovenPristupu, GInt16>(FilterUrovenPristupu.upr, FilterUpr), new GFilter<FilterUrovenPristupu, GString>(FilterUrovenPristupu.upr_txt, FilterUprTxt), new GFilter<FilterUrovenPristupu, GBoolean>(FilterUrovenPristupu.ProZapis, FilterProZapis) };
 		#endregion
 
 		#region Cteni
@@ -113,7 +113,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			if (DataValid && upr.Equals(Data.upr))
 				return true;
-			GUrovenPristupuDataSet.SeznamDataTable table = ReadDbDataFiltered(new GFilter<FilterUrovenPristupu>(FilterUrovenPristupu.eUpr, upr));
+			GUrovenPristupuDataSet.SeznamDataTable table = ReadDbDataFiltered(new GFilter<FilterUrovenPristupu>(FilterUrovenPristupu.upr, upr));
 			return SetValidData(table);
 		}
 		public override void SetValidDataFromKeys(String[] keys) => SetValidData(GInt16.Parse(keys[0]));

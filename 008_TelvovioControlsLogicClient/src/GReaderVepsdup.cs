@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationClient;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GVepsdupDataSet;
+using static Telvovio.ControlsLogic.Interface.GVepsdupDataSet;
 
 namespace Telvovio.ControlsLogic.Client
 {
@@ -179,11 +179,11 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterVepsdup>[]
 			{
-				new GFilter<FilterVepsdup, GString>(FilterVepsdup.IxsDup, FilterIxsDup),
-				new GFilter<FilterVepsdup, GString>(FilterVepsdup.Nazev, FilterNazev),
-				new GFilter<FilterVepsdup, GInt16>(FilterVepsdup.KtgPoz, FilterKtgPoz),
-				new GFilter<FilterVepsdup, GInt16>(FilterVepsdup.Znam, FilterZnam),
-				new GFilter<FilterVepsdup, GInt16>(FilterVepsdup.Aktivita, FilterAktivita)
+				new GFilter<FilterVepsdup, GString>(FilterVepsdup.ixs_dup, FilterIxsDup),
+				new GFilter<FilterVepsdup, GString>(FilterVepsdup.nazev, FilterNazev),
+				new GFilter<FilterVepsdup, GInt16>(FilterVepsdup.ktg_poz, FilterKtgPoz),
+				new GFilter<FilterVepsdup, GInt16>(FilterVepsdup.znam, FilterZnam),
+				new GFilter<FilterVepsdup, GInt16>(FilterVepsdup.aktivita, FilterAktivita)
 			};
 		}
         public override IGAppLogicDataRequest CreateRequest()
@@ -274,7 +274,7 @@ namespace Telvovio.ControlsLogic.Client
 			if ((DataValid) && (ixs_dup.Equals(Data.ixs_dup)))
 				return true; 
 
-			return SetValidData(ReadDbDataFiltered(new GFilter<FilterVepsdup>(FilterVepsdup.IxsDup, ixs_dup)));
+			return SetValidData(ReadDbDataFiltered(new GFilter<FilterVepsdup>(FilterVepsdup.ixs_dup, ixs_dup)));
 		}
 
 		public override void SetValidDataFromKeys(string[] keys)

@@ -39,7 +39,7 @@ namespace Telvovio.ControlsLogic.Client
 		#region ====== Imp.: GReaderWflaprj::ReadData ======
 		public virtual GAppLogicData<GReaderWflaprj.Dto> ReadData(GAppLogicDataRequest<GFilter<FilterWflaprj>> c)
 		{
-			if (c != null && c.Filters?.Length > 0 && c.Filters.Contains(FilterWflaprj.CasoveRozliseni) && !c.Filters.Contains(FilterWflaprj.GPlus))
+			if (c != null && c.Filters?.Length > 0 && c.Filters.Contains(FilterWflaprj.CasoveRozliseni) && !c.Filters.Contains(FilterWflaprj.gplus))
 			{
 	            for (int i = 0; i < c.Filters.Length; i++)
 	            {
@@ -370,7 +370,7 @@ namespace Telvovio.ControlsLogic.Client
 			return new GFilter<FilterWflaprj>[] {
 					new GFilter<FilterWflaprj, GString>(FilterWflaprj.Ixs, FilterIxsFun),
 					new GFilter<FilterWflaprj, GInt16>(FilterWflaprj.Priznak, FilterPrizSpis),
-					new GFilter<FilterWflaprj, GString>(FilterWflaprj.Ixs_Typ, FilterIxsTyp),
+					new GFilter<FilterWflaprj, GString>(FilterWflaprj.ixs_typ, FilterIxsTyp),
 					new GFilter<FilterWflaprj, GString>(FilterWflaprj.TypAdresata, FilterTypAdr),
 					new GFilter<FilterWflaprj, GInt16>(FilterWflaprj.ZpusobDoruceni, FilterZpusobDor),
 					new GFilter<FilterWflaprj, GInt16>(FilterWflaprj.DruhZasilky, FilterDruhZas),

@@ -209,9 +209,9 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWflccsk>[] GetFilters()
 		{
 			return new GFilter<FilterWflccsk>[] {
-        new GFilter<FilterWflccsk, GInt16>(FilterWflccsk.IdCsk, this.FilterIdCsk),
-        new GFilter<FilterWflccsk, GString>(FilterWflccsk.IdCskTxt, this.FilterIdCskTxt),
-        new GFilter<FilterWflccsk, GString>(FilterWflccsk.CskClass, this.FilterCskClass)
+        new GFilter<FilterWflccsk, GInt16>(FilterWflccsk.id_csk, this.FilterIdCsk),
+        new GFilter<FilterWflccsk, GString>(FilterWflccsk.id_csk_txt, this.FilterIdCskTxt),
+        new GFilter<FilterWflccsk, GString>(FilterWflccsk.csk_class, this.FilterCskClass)
       };
 		}
 
@@ -356,7 +356,7 @@ namespace Telvovio.ControlsLogic.Client
         return true;
       }
       return SetValidData(this.ReadDbDataFiltered(
-        new GFilter<FilterWflccsk>(FilterWflccsk.IdCsk, id_csk)
+        new GFilter<FilterWflccsk>(FilterWflccsk.id_csk, id_csk)
       ).FirstOrDefault());
     }
 

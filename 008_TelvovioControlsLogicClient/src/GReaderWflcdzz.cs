@@ -91,12 +91,12 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		protected virtual GFilter<FilterWflcdzz>[]	GetFilters()	{
 			return new	GFilter<FilterWflcdzz>[]	{
-				new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.DRUH_ZAS_ZACH, this.FilterDruhZasZach),
-				new GFilter<FilterWflcdzz, GString>(FilterWflcdzz.DRUH_ZAS_ZACH_TXT, this.FilterDruhZasZachTxt),
-				new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.K_V, this.FilterKV),
-				new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.AKTIVITA, this.FilterAktivita),
-				(FilterNeurceno ? new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.DRUH_ZAS_ZACH, OperatorEnum.Neq, new GInt16(0)) :
-					new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.DRUH_ZAS_ZACH))			};
+				new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.druh_zas_zach, this.FilterDruhZasZach),
+				new GFilter<FilterWflcdzz, GString>(FilterWflcdzz.druh_zas_zach_txt, this.FilterDruhZasZachTxt),
+				new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.k_v, this.FilterKV),
+				new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.aktivita, this.FilterAktivita),
+				(FilterNeurceno ? new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.druh_zas_zach, OperatorEnum.Neq, new GInt16(0)) :
+					new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.druh_zas_zach))			};
 		}
 		#endregion
 		public override IGAppLogicDataRequest	CreateRequest()	{
@@ -156,7 +156,7 @@ namespace Telvovio.ControlsLogic.Client
 			if( this.DataValid && druh_zas_zach.Equals(this.Data.druh_zas_zach) )
 				return true ;
 			return SetValidData(this.ReadDbDataFiltered(
-				new GFilter<FilterWflcdzz>(FilterWflcdzz.DRUH_ZAS_ZACH, druh_zas_zach))) ;
+				new GFilter<FilterWflcdzz>(FilterWflcdzz.druh_zas_zach, druh_zas_zach))) ;
 		}
 		public	override	void	SetValidDataFromKeys(string[] keys)	{
 			SetValidData(GInt16.Parse(keys[0]));		}

@@ -147,8 +147,8 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWflcepsReader>[] GetFilters()
 		{
 			return new GFilter<FilterWflcepsReader>[] {
-        new GFilter<FilterWflcepsReader, GInt16>(FilterWflcepsReader.TypEps, this.FilterTypEps),
-        new GFilter<FilterWflcepsReader, GString>(FilterWflcepsReader.TypEpsTxt, this.FilterTypEpsTxt)
+        new GFilter<FilterWflcepsReader, GInt16>(FilterWflcepsReader.typ_eps, this.FilterTypEps),
+        new GFilter<FilterWflcepsReader, GString>(FilterWflcepsReader.typ_eps_txt, this.FilterTypEpsTxt)
       };
 		}
 
@@ -284,7 +284,7 @@ namespace Telvovio.ControlsLogic.Client
         return true;
       }
       return SetValidData(this.ReadDbDataFiltered(
-        new GFilter<FilterWflcepsReader>(FilterWflcepsReader.TypEps, typ_eps)
+        new GFilter<FilterWflcepsReader>(FilterWflcepsReader.typ_eps, typ_eps)
       ).FirstOrDefault());
     }
 

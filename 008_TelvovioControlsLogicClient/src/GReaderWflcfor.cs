@@ -231,10 +231,10 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWflcfor>[] GetFilters()
 		{
 			return new GFilter<FilterWflcfor>[] {
-					new GFilter<FilterWflcfor, GInt16>(FilterWflcfor.FormaPrilohy, FilterFormaPrilohy),
-					new GFilter<FilterWflcfor, GString>(FilterWflcfor.FormaPrilohyTxt, FilterFormaPrilohyTxt),
-					new GFilter<FilterWflcfor, GInt16>(FilterWflcfor.Kv, FilterKV),
-					new GFilter<FilterWflcfor, GInt16>(FilterWflcfor.TypPrilohy, FilterTypPrilohy)
+					new GFilter<FilterWflcfor, GInt16>(FilterWflcfor.forma_prilohy, FilterFormaPrilohy),
+					new GFilter<FilterWflcfor, GString>(FilterWflcfor.forma_prilohy_txt, FilterFormaPrilohyTxt),
+					new GFilter<FilterWflcfor, GInt16>(FilterWflcfor.k_v, FilterKV),
+					new GFilter<FilterWflcfor, GInt16>(FilterWflcfor.typ_prilohy, FilterTypPrilohy)
 			};
 		}
 		#endregion
@@ -354,7 +354,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 			GWflcforDataSet.SeznamDataTable tbl = ReadDbDataFiltered(
-					new GFilter<FilterWflcfor>(FilterWflcfor.FormaPrilohy, forma_prilohy)
+					new GFilter<FilterWflcfor>(FilterWflcfor.forma_prilohy, forma_prilohy)
 				);
 			return SetValidData(tbl);
 		}

@@ -149,8 +149,8 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWflcfskReader>[] GetFilters()
 		{
 			return new GFilter<FilterWflcfskReader>[] {
-        new GFilter<FilterWflcfskReader, GInt16>(FilterWflcfskReader.TypZarazeni, this.FilterTypZarazeni),
-        new GFilter<FilterWflcfskReader, GString>(FilterWflcfskReader.TypZarazeniTxt, this.FilterTypZarazeniTxt)
+        new GFilter<FilterWflcfskReader, GInt16>(FilterWflcfskReader.typ_zarazeni, this.FilterTypZarazeni),
+        new GFilter<FilterWflcfskReader, GString>(FilterWflcfskReader.typ_zarazeni_txt, this.FilterTypZarazeniTxt)
       };
 		}
 
@@ -286,7 +286,7 @@ namespace Telvovio.ControlsLogic.Client
         return true;
       }
       return SetValidData(this.ReadDbDataFiltered(
-        new GFilter<FilterWflcfskReader>(FilterWflcfskReader.TypZarazeni, typ_zarazeni)
+        new GFilter<FilterWflcfskReader>(FilterWflcfskReader.typ_zarazeni, typ_zarazeni)
       ).FirstOrDefault());
     }
 

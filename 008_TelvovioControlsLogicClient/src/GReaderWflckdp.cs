@@ -257,12 +257,12 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWflckdp>[] GetFilters()
 		{
 			return new GFilter<FilterWflckdp>[] {
-				new GFilter<FilterWflckdp, GInt16>(FilterWflckdp.Ktg_Duv_Podp, FilterKtgDuvPodp), 
-				new GFilter<FilterWflckdp, GString>(FilterWflckdp.Ktg_Duv_Podp_Txt, FilterKtgDuvPodpTxt), 
-				new GFilter<FilterWflckdp, GInt16>(FilterWflckdp.K_V, FilterKV), 
-				new GFilter<FilterWflckdp, GString>(FilterWflckdp.K_S, FilterKS), 
-				new GFilter<FilterWflckdp, GInt16>(FilterWflckdp.Pri_Multi, FilterPriMulti), 
-				new GFilter<FilterWflckdp, GInt32>(FilterWflckdp.Ktg_Duv_Podp_Rsx, FilterKtgDuvPodpRsx), 
+				new GFilter<FilterWflckdp, GInt16>(FilterWflckdp.ktg_duv_podp, FilterKtgDuvPodp), 
+				new GFilter<FilterWflckdp, GString>(FilterWflckdp.ktg_duv_podp_txt, FilterKtgDuvPodpTxt), 
+				new GFilter<FilterWflckdp, GInt16>(FilterWflckdp.k_v, FilterKV), 
+				new GFilter<FilterWflckdp, GString>(FilterWflckdp.k_s, FilterKS), 
+				new GFilter<FilterWflckdp, GInt16>(FilterWflckdp.pri_multi, FilterPriMulti), 
+				new GFilter<FilterWflckdp, GInt32>(FilterWflckdp.ktg_duv_podp_rsx, FilterKtgDuvPodpRsx), 
 				};
 		}
 		
@@ -291,7 +291,7 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="filters">
 		/// pokud je zadán, pøidá se k filtrùm objektu
 		/// </param>
-		/// <example>ctec.ReadData(new GFilter<FilterWflckdp>(FilterWflckdp.Ktg_Duv_Podp, 3)); </example>
+		/// <example>ctec.ReadData(new GFilter<FilterWflckdp>(FilterWflckdp.ktg_duv_podp, 3)); </example>
 		public System.Data.DataTable ReadData(params GFilter<FilterWflckdp>[] filters) 
 		{
 		    return ReadDbDataFiltered(GFilter<FilterWflckdp>.JoinFilters(GetFilters(), filters)).ToDataTable();
@@ -399,7 +399,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 			
-			var c = ReadDbDataFiltered(new GFilter<FilterWflckdp>(FilterWflckdp.Ktg_Duv_Podp, ktg_duv_podp));
+			var c = ReadDbDataFiltered(new GFilter<FilterWflckdp>(FilterWflckdp.ktg_duv_podp, ktg_duv_podp));
 			return SetValidData(c.FirstOrDefault());
 		}
 		

@@ -133,8 +133,8 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWflckrs>[] GetFilters()
 		{
 			return new GFilter<FilterWflckrs>[] {
-				new GFilter<FilterWflckrs, GInt16>(FilterWflckrs.Krg_Rsp, FilterKrgRsp), 
-				new GFilter<FilterWflckrs, GString>(FilterWflckrs.Krg_Rsp_Txt, FilterKrgRspTxt), 
+				new GFilter<FilterWflckrs, GInt16>(FilterWflckrs.krg_rsp, FilterKrgRsp), 
+				new GFilter<FilterWflckrs, GString>(FilterWflckrs.krg_rsp_txt, FilterKrgRspTxt), 
 				};
 		}
 		
@@ -163,7 +163,7 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="filters">
 		/// pokud je zadán, pøidá se k filtrùm objektu
 		/// </param>
-		/// <example>ctec.ReadData(new GFilter<FilterWflckrs>(FilterWflckrs.Krg_Rsp, 3)); </example>
+		/// <example>ctec.ReadData(new GFilter<FilterWflckrs>(FilterWflckrs.krg_rsp, 3)); </example>
 		public GWflckrsDataSet.SeznamDataTable ReadData(params GFilter<FilterWflckrs>[] filters) 
 		{
 		    return ReadDbDataFiltered(GFilter<FilterWflckrs>.JoinFilters(GetFilters(), filters));
@@ -253,7 +253,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 			
-			var c = ReadDbDataFiltered(new GFilter<FilterWflckrs>(FilterWflckrs.Krg_Rsp, krg_rsp));
+			var c = ReadDbDataFiltered(new GFilter<FilterWflckrs>(FilterWflckrs.krg_rsp, krg_rsp));
 			return SetValidData(c);
 		}
 		

@@ -176,13 +176,13 @@ public class GReaderWflcksr : Telvovio.General.ApplicationClient.GDataReader, Te
 	
 	protected virtual GFilter<FilterWflcksr>[] GetFilters()
 	{ return new GFilter<FilterWflcksr>[] {
-		new GFilter<FilterWflcksr, GInt16>(FilterWflcksr.KtgSchRole, FilterKtgSchRole),
-		new GFilter<FilterWflcksr, GString>(FilterWflcksr.KtgSchRoleTxt, FilterKtgSchRoleTxt),
-		new GFilter<FilterWflcksr, GString>(FilterWflcksr.KtgSchRolePopis, FilterKtgSchRolePopis),
-		new GFilter<FilterWflcksr, GInt16>(FilterWflcksr.SchRoleChar, FilterSchRoleChar),
-		new GFilter<FilterWflcksr, GInt16>(FilterWflcksr.PrizOpakRole, FilterPrizOpakRole),
-		new GFilter<FilterWflcksr, GInt16>(FilterWflcksr.KV, FilterKV),
-		new GFilter<FilterWflcksr, GInt16>(FilterWflcksr.Aktivita, FilterAktivita)}; }
+		new GFilter<FilterWflcksr, GInt16>(FilterWflcksr.ktg_sch_role, FilterKtgSchRole),
+		new GFilter<FilterWflcksr, GString>(FilterWflcksr.ktg_sch_role_txt, FilterKtgSchRoleTxt),
+		new GFilter<FilterWflcksr, GString>(FilterWflcksr.ktg_sch_role_popis, FilterKtgSchRolePopis),
+		new GFilter<FilterWflcksr, GInt16>(FilterWflcksr.sch_role_char, FilterSchRoleChar),
+		new GFilter<FilterWflcksr, GInt16>(FilterWflcksr.priz_opak_role, FilterPrizOpakRole),
+		new GFilter<FilterWflcksr, GInt16>(FilterWflcksr.k_v, FilterKV),
+		new GFilter<FilterWflcksr, GInt16>(FilterWflcksr.aktivita, FilterAktivita)}; }
 	
 	// constructor
 	public GReaderWflcksr(Telvovio.General.ApplicationClient.GUserProcess userProcess):base(userProcess)
@@ -275,7 +275,7 @@ public class GReaderWflcksr : Telvovio.General.ApplicationClient.GDataReader, Te
 		{ return true; }
 
 		var tab = ReadDbDataFiltered(
-			new GFilter<FilterWflcksr>(FilterWflcksr.KtgSchRole, ktg_sch_role));
+			new GFilter<FilterWflcksr>(FilterWflcksr.ktg_sch_role, ktg_sch_role));
 		return base.SetValidData(tab);
 	}
 	/// <summary>Reads the data from DB according to specified key / filter criteria.

@@ -149,10 +149,10 @@ namespace Telvovio.ControlsLogic.Client
       {
 
     
-                new GFilter<GReaderFilterWflcpro, GInt16>( GReaderFilterWflcpro.PrizRo, FilterPrizRo),
+                new GFilter<GReaderFilterWflcpro, GInt16>( GReaderFilterWflcpro.priz_ro, FilterPrizRo),
 
     
-                new GFilter<GReaderFilterWflcpro, GString>( GReaderFilterWflcpro.PrizRoTxt, FilterPrizRoTxt)
+                new GFilter<GReaderFilterWflcpro, GString>( GReaderFilterWflcpro.priz_ro_txt, FilterPrizRoTxt)
 
       };
     }
@@ -289,7 +289,7 @@ namespace Telvovio.ControlsLogic.Client
       {
         return true;
       }
-      GReaderWflcproDto dto = ReadDbDataFiltered(new GFilter<GReaderFilterWflcpro>(GReaderFilterWflcpro.PrizRo, priz_ro)).FirstOrDefault();
+      GReaderWflcproDto dto = ReadDbDataFiltered(new GFilter<GReaderFilterWflcpro>(GReaderFilterWflcpro.priz_ro, priz_ro)).FirstOrDefault();
       return
           SetValidData(dto);
     }

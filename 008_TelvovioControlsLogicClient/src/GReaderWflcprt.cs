@@ -200,10 +200,10 @@ namespace Telvovio.ControlsLogic.Client
                 new GFilter<FilterWflcprt, GInt16>( FilterWflcprt.PrilohyTYP, FilterTypPrilohy),
 
     
-                new GFilter<FilterWflcprt, GString>( FilterWflcprt.TypPrilohyTxt, FilterTypPrilohyTxt),
+                new GFilter<FilterWflcprt, GString>( FilterWflcprt.typ_prilohy_txt, FilterTypPrilohyTxt),
 
     
-                new GFilter<FilterWflcprt, GInt16>( FilterWflcprt.KV, FilterKV)
+                new GFilter<FilterWflcprt, GInt16>( FilterWflcprt.k_v, FilterKV)
 
       };
     }

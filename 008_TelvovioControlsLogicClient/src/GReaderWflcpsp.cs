@@ -142,11 +142,11 @@ public class GReaderWflcpsp : Telvovio.General.ApplicationClient.GDataReader, Te
 	
 	protected virtual GFilter<FilterWflcpsp>[] GetFilters()
 	{ return new GFilter<FilterWflcpsp>[] {
-		new GFilter<FilterWflcpsp, GInt16>(FilterWflcpsp.PrizRsp, FilterPrizRsp),
-		new GFilter<FilterWflcpsp, GString>(FilterWflcpsp.PrizRspZkr, FilterPrizRspZkr),
-		new GFilter<FilterWflcpsp, GString>(FilterWflcpsp.PrizRspTxt, FilterPrizRspTxt),
-		new GFilter<FilterWflcpsp, GInt16>(FilterWflcpsp.KV, FilterKV),
-		new GFilter<FilterWflcpsp, GInt16>(FilterWflcpsp.Aktivita, FilterAktivita)}; }
+		new GFilter<FilterWflcpsp, GInt16>(FilterWflcpsp.priz_rsp, FilterPrizRsp),
+		new GFilter<FilterWflcpsp, GString>(FilterWflcpsp.priz_rsp_zkr, FilterPrizRspZkr),
+		new GFilter<FilterWflcpsp, GString>(FilterWflcpsp.priz_rsp_txt, FilterPrizRspTxt),
+		new GFilter<FilterWflcpsp, GInt16>(FilterWflcpsp.k_v, FilterKV),
+		new GFilter<FilterWflcpsp, GInt16>(FilterWflcpsp.aktivita, FilterAktivita)}; }
 	
 	// constructor
 	public GReaderWflcpsp(Telvovio.General.ApplicationClient.GUserProcess userProcess):base(userProcess)
@@ -235,7 +235,7 @@ public class GReaderWflcpsp : Telvovio.General.ApplicationClient.GDataReader, Te
 		{ return true; }
 
 		var tab = ReadDbDataFiltered(
-			new GFilter<FilterWflcpsp>(FilterWflcpsp.PrizRsp, priz_rsp));
+			new GFilter<FilterWflcpsp>(FilterWflcpsp.priz_rsp, priz_rsp));
 		return base.SetValidData(tab);
 	}
 	/// <summary>Reads the data from DB according to specified key / filter criteria.

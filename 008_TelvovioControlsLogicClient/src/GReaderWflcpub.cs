@@ -146,10 +146,10 @@ namespace Telvovio.ControlsLogic.Client
       {
 
     
-                new GFilter<FilterWflcpubReader, GInt16>( FilterWflcpubReader.PrizPub, FilterPrizPub),
+                new GFilter<FilterWflcpubReader, GInt16>( FilterWflcpubReader.priz_pub, FilterPrizPub),
 
     
-                new GFilter<FilterWflcpubReader, GString>( FilterWflcpubReader.PrizPubTxt, FilterPrizPubTxt)
+                new GFilter<FilterWflcpubReader, GString>( FilterWflcpubReader.priz_pub_txt, FilterPrizPubTxt)
 
       };
     }
@@ -286,7 +286,7 @@ namespace Telvovio.ControlsLogic.Client
       {
         return true;
       }
-      GWflcpubReaderDto dto = ReadDbDataFiltered(new GFilter<FilterWflcpubReader>(FilterWflcpubReader.PrizPub, priz_pub)).FirstOrDefault();
+      GWflcpubReaderDto dto = ReadDbDataFiltered(new GFilter<FilterWflcpubReader>(FilterWflcpubReader.priz_pub, priz_pub)).FirstOrDefault();
       return
           SetValidData(dto);
     }

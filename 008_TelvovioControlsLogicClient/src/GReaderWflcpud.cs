@@ -5,8 +5,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.GenPatterns.ClassGen;
-using Telvovio.General.GenPatterns.PropertyGen;
+//using Telvovio.General.GenPatterns.ClassGen; // namespace declared by no part
+//using Telvovio.General.GenPatterns.PropertyGen; // namespace declared by no part
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.ControlsLogic.Interface;
@@ -64,8 +64,8 @@ namespace Telvovio.ControlsLogic.Client {
         protected virtual GFilter<FilterWflcpudReader>[] GetFilters()
         {
             return new GFilter<FilterWflcpudReader>[] {
-                new GFilter<FilterWflcpudReader, GInt16>(FilterWflcpudReader.PRIZ_UD, FilterPrizUd),
-                new GFilter<FilterWflcpudReader, GString>(FilterWflcpudReader.PRIZ_UD_TXT, FilterPrizUdTxt),
+                new GFilter<FilterWflcpudReader, GInt16>(FilterWflcpudReader.priz_ud, FilterPrizUd),
+                new GFilter<FilterWflcpudReader, GString>(FilterWflcpudReader.priz_ud_txt, FilterPrizUdTxt),
             };
         }
 
@@ -145,7 +145,7 @@ namespace Telvovio.ControlsLogic.Client {
             if (DataValid && priz_ud.Equals(Data.priz_ud))
                 return true;
             var list = ReadDbDataFiltered(new[] {
-                new GFilter<FilterWflcpudReader>(FilterWflcpudReader.PRIZ_UD, priz_ud),
+                new GFilter<FilterWflcpudReader>(FilterWflcpudReader.priz_ud, priz_ud),
             });
             return SetValidData(list.FirstOrDefault());
         }

@@ -95,9 +95,9 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWflcpuv>[] GetFilters()
 		{
 			return new GFilter<FilterWflcpuv>[]{
-					new GFilter<FilterWflcpuv, GInt16>(FilterWflcpuv.Puvod, FilterPuvod), 
-					new GFilter<FilterWflcpuv, GString>(FilterWflcpuv.PuvodTxt, FilterPuvodTxt), 
-					new GFilter<FilterWflcpuv, GInt16>(FilterWflcpuv.KV, FilterKV)};
+					new GFilter<FilterWflcpuv, GInt16>(FilterWflcpuv.puvod, FilterPuvod), 
+					new GFilter<FilterWflcpuv, GString>(FilterWflcpuv.puvod_txt, FilterPuvodTxt), 
+					new GFilter<FilterWflcpuv, GInt16>(FilterWflcpuv.k_v, FilterKV)};
 		}
 		#endregion
 		#region ReadData
@@ -180,7 +180,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 			var t = ReadDbDataFiltered(
-				new GFilter<FilterWflcpuv>(FilterWflcpuv.Puvod, puvod));
+				new GFilter<FilterWflcpuv>(FilterWflcpuv.puvod, puvod));
 			return base.SetValidData(t);
 		}
 		public override void SetValidDataFromKeys(string[] keys)

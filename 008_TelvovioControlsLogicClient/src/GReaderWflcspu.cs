@@ -5,8 +5,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.GenPatterns.ClassGen;
-using Telvovio.General.GenPatterns.PropertyGen;
+//using Telvovio.General.GenPatterns.ClassGen; // namespace declared by no part
+//using Telvovio.General.GenPatterns.PropertyGen; // namespace declared by no part
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.ControlsLogic.Interface;
@@ -64,8 +64,8 @@ namespace Telvovio.ControlsLogic.Client {
         protected virtual GFilter<FilterWflcspuReader>[] GetFilters()
         {
             return new GFilter<FilterWflcspuReader>[] {
-                new GFilter<FilterWflcspuReader, GInt16>(FilterWflcspuReader.SCH_POV, FilterSchPov),
-                new GFilter<FilterWflcspuReader, GString>(FilterWflcspuReader.SCH_POV_TXT, FilterSchPovTxt),
+                new GFilter<FilterWflcspuReader, GInt16>(FilterWflcspuReader.sch_pov, FilterSchPov),
+                new GFilter<FilterWflcspuReader, GString>(FilterWflcspuReader.sch_pov_txt, FilterSchPovTxt),
             };
         }
 
@@ -145,7 +145,7 @@ namespace Telvovio.ControlsLogic.Client {
             if (DataValid && sch_pov.Equals(Data.sch_pov))
                 return true;
             var list = ReadDbDataFiltered(new[] {
-                new GFilter<FilterWflcspuReader>(FilterWflcspuReader.SCH_POV, sch_pov),
+                new GFilter<FilterWflcspuReader>(FilterWflcspuReader.sch_pov, sch_pov),
             });
             return SetValidData(list.FirstOrDefault());
         }

@@ -2,7 +2,7 @@ using System;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GAppLogicProvider;
+//using Telvovio.General.ApplicationClient.GAppLogicProvider; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 
 using Telvovio.ControlsLogic.Interface;
@@ -173,10 +173,10 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new Telvovio.General.GFilter<FilterWflcstp>[]
       {
-        new Telvovio.General.GFilter<FilterWflcstp, Telvovio.General.GInt16>(FilterWflcstp.StavPis, FilterStavPis),
-        new Telvovio.General.GFilter<FilterWflcstp, Telvovio.General.GString>(FilterWflcstp.StavPisTxt, FilterStavPisTxt),
-        new Telvovio.General.GFilter<FilterWflcstp, Telvovio.General.GInt16>(FilterWflcstp.KV, FilterKV),
-        FilterNeurceno ? new Telvovio.General.GFilter<FilterWflcstp, Telvovio.General.GInt16>(FilterWflcstp.StavPis, OperatorEnum.Different, new Telvovio.General.GInt16(0)) : new Telvovio.General.GFilter<FilterWflcstp, Telvovio.General.GInt16>(FilterWflcstp.StavPis)
+        new Telvovio.General.GFilter<FilterWflcstp, Telvovio.General.GInt16>(FilterWflcstp.stav_pis, FilterStavPis),
+        new Telvovio.General.GFilter<FilterWflcstp, Telvovio.General.GString>(FilterWflcstp.stav_pis_txt, FilterStavPisTxt),
+        new Telvovio.General.GFilter<FilterWflcstp, Telvovio.General.GInt16>(FilterWflcstp.k_v, FilterKV),
+        FilterNeurceno ? new Telvovio.General.GFilter<FilterWflcstp, Telvovio.General.GInt16>(FilterWflcstp.stav_pis, OperatorEnum.Different, new Telvovio.General.GInt16(0)) : new Telvovio.General.GFilter<FilterWflcstp, Telvovio.General.GInt16>(FilterWflcstp.stav_pis)
       };
     }
     #endregion Filtering
@@ -272,7 +272,7 @@ namespace Telvovio.ControlsLogic.Client
         return true;
       }
 
-      ISql.SeznamDataTable table= ReadDbDataFiltered(new Telvovio.General.GFilter<FilterWflcstp>(FilterWflcstp.StavPis, (Telvovio.General.GBaseFilter<Telvovio.General.IGDbType>)stav_pis));
+      ISql.SeznamDataTable table= ReadDbDataFiltered(new Telvovio.General.GFilter<FilterWflcstp>(FilterWflcstp.stav_pis, (Telvovio.General.GBaseFilter<Telvovio.General.IGDbType>)stav_pis));
 
       return base.SetValidData(table);
     }

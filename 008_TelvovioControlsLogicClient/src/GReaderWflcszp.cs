@@ -3,14 +3,14 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.ServerWeb;
+//using Telvovio.General.ServerWeb; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
 using static Telvovio.General.GLinq;
 using System;
 using System.Data;
 using System.Linq;
 using System.CodeDom.Compiler;
-using Telvovio.General.Extensions;
+//using Telvovio.General.Extensions; // namespace declared by no part
 using Newtonsoft.Json;
 #pragma warning restore CS0105
 
@@ -62,8 +62,8 @@ namespace Telvovio.ControlsLogic.Client {
 		protected virtual GFilter<FilterWflcszp>[] GetFilters()
 		{
 			return new GFilter<FilterWflcszp>[] {
-				new GFilter<FilterWflcszp, GInt16>(FilterWflcszp.STAV_ZPV_, FilterStavZpv),
-				new GFilter<FilterWflcszp, GString>(FilterWflcszp.STAV_ZPV_TXT, FilterStavZpvTxt),
+				new GFilter<FilterWflcszp, GInt16>(FilterWflcszp.stav_zpv, FilterStavZpv),
+				new GFilter<FilterWflcszp, GString>(FilterWflcszp.stav_zpv_txt, FilterStavZpvTxt),
 			};
 		}
 		public override IGAppLogicDataRequest CreateRequest() {
@@ -131,7 +131,7 @@ namespace Telvovio.ControlsLogic.Client {
 				return false;
 			}
 			if(DataValid && stav_zpv.Equals(Data.stav_zpv)) return true;
-			var dt = ReadDbDataFiltered(new GFilter<FilterWflcszp>(FilterWflcszp.STAV_ZPV_, stav_zpv));
+			var dt = ReadDbDataFiltered(new GFilter<FilterWflcszp>(FilterWflcszp.stav_zpv, stav_zpv));
 			return SetValidData(dt);
 		}
 

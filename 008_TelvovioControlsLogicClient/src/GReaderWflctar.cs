@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.ServerWeb;
+//using Telvovio.General.ServerWeb; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
 using static Telvovio.General.GLinq;
 using System;
@@ -11,7 +11,7 @@ using System.Data;
 using System.Linq;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using Telvovio.General.Extensions;
+//using Telvovio.General.Extensions; // namespace declared by no part
 using Newtonsoft.Json;
 #pragma warning restore CS0105
 
@@ -85,10 +85,10 @@ namespace Telvovio.ControlsLogic.Client {
 		protected virtual GFilter<FilterWflctar>[] GetFilters()
 		{
 			return new GFilter<FilterWflctar>[] {
-				new GFilter<FilterWflctar, GInt16>(FilterWflctar.TYP_ARCHIVACE_, FilterTypArchivace),
-				new GFilter<FilterWflctar, GString>(FilterWflctar.TYP_ARCHIVACE_TXT_, FilterTypArchivaceTxt),
-				new GFilter<FilterWflctar, GInt16>(FilterWflctar.K_V_, FilterKV),
-				new GFilter<FilterWflctar, GInt16>(FilterWflctar.AKTIVITA_, FilterAktivita),
+				new GFilter<FilterWflctar, GInt16>(FilterWflctar.typ_archivace, FilterTypArchivace),
+				new GFilter<FilterWflctar, GString>(FilterWflctar.typ_archivace_txt, FilterTypArchivaceTxt),
+				new GFilter<FilterWflctar, GInt16>(FilterWflctar.k_v, FilterKV),
+				new GFilter<FilterWflctar, GInt16>(FilterWflctar.aktivita, FilterAktivita),
 			};
 		}
 		public override IGAppLogicDataRequest CreateRequest() {
@@ -160,7 +160,7 @@ namespace Telvovio.ControlsLogic.Client {
 				return false;
 			}
 			if(DataValid && typ_archivace.Equals(Data.typ_archivace)) return true;
-			var dt = ReadDbDataFiltered(new GFilter<FilterWflctar>(FilterWflctar.TYP_ARCHIVACE_, typ_archivace));
+			var dt = ReadDbDataFiltered(new GFilter<FilterWflctar>(FilterWflctar.typ_archivace, typ_archivace));
 			return SetValidData(dt);
 		}
 

@@ -150,9 +150,9 @@ namespace Telvovio.ControlsLogic.Client {
       /// </summary>
       protected virtual GFilter<FilterWflctdo>[] GetFilters() {
          return new GFilter<FilterWflctdo>[] {
-               new GFilter<FilterWflctdo,GInt16>(FilterWflctdo.TypVyhDor, FilterTypVyhDor), 
-               new GFilter<FilterWflctdo,GString>(FilterWflctdo.TypVyhDorTxt, FilterTypVyhDorTxt), 
-               new GFilter<FilterWflctdo,GInt16>(FilterWflctdo.KV, FilterKV)
+               new GFilter<FilterWflctdo,GInt16>(FilterWflctdo.typ_vyh_dor, FilterTypVyhDor), 
+               new GFilter<FilterWflctdo,GString>(FilterWflctdo.typ_vyh_dor_txt, FilterTypVyhDorTxt), 
+               new GFilter<FilterWflctdo,GInt16>(FilterWflctdo.k_v, FilterKV)
             };
       }
       #endregion
@@ -251,7 +251,7 @@ namespace Telvovio.ControlsLogic.Client {
       public bool SetValidData(GInt16 typ_vyh_dor) {
          if(typ_vyh_dor == null || typ_vyh_dor.IsNull) { Clear(); return false; }
          if( DataValid && typ_vyh_dor.Equals(Data.typ_vyh_dor)) return true;
-         GWflctdoDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterWflctdo>(FilterWflctdo.TypVyhDor, typ_vyh_dor));
+         GWflctdoDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterWflctdo>(FilterWflctdo.typ_vyh_dor, typ_vyh_dor));
          return SetValidData(dt);
       }
       /// <summary>

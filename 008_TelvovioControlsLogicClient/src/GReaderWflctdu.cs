@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.ServerWeb;
+//using Telvovio.General.ServerWeb; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
 using static Telvovio.General.GLinq;
 using System;
@@ -11,7 +11,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.CodeDom.Compiler;
-using Telvovio.General.Extensions;
+//using Telvovio.General.Extensions; // namespace declared by no part
 using Newtonsoft.Json;
 #pragma warning restore CS0105
 
@@ -56,8 +56,8 @@ namespace Telvovio.ControlsLogic.Client {
 		protected virtual GFilter<GReaderFilterWflctdu>[] GetFilters()
 		{
 			return new GFilter<GReaderFilterWflctdu>[] {
-				new GFilter<GReaderFilterWflctdu, GInt16>(GReaderFilterWflctdu.DUVOD_PRIST_, FilterDuvodPrist),
-				new GFilter<GReaderFilterWflctdu, GString>(GReaderFilterWflctdu.DUVOD_PRIST_TXT_, FilterDuvodPristTxt),
+				new GFilter<GReaderFilterWflctdu, GInt16>(GReaderFilterWflctdu.duvod_prist, FilterDuvodPrist),
+				new GFilter<GReaderFilterWflctdu, GString>(GReaderFilterWflctdu.duvod_prist_txt, FilterDuvodPristTxt),
 			};
 		}
 		public override IGAppLogicDataRequest CreateRequest() {
@@ -129,7 +129,7 @@ namespace Telvovio.ControlsLogic.Client {
 				return false;
 			}
 			if(DataValid && duvod_prist.Equals(Data.duvod_prist)) return true;
-			var dt = ReadDbDataFiltered(new GFilter<GReaderFilterWflctdu>(GReaderFilterWflctdu.DUVOD_PRIST_, duvod_prist));
+			var dt = ReadDbDataFiltered(new GFilter<GReaderFilterWflctdu>(GReaderFilterWflctdu.duvod_prist, duvod_prist));
 			return SetValidData((IGDto)dt.FirstOrDefault());
 		}
 

@@ -150,9 +150,9 @@ namespace Telvovio.ControlsLogic.Client {
       /// </summary>
       protected virtual GFilter<FilterWflctko>[] GetFilters() {
          return new GFilter<FilterWflctko>[] {
-               new GFilter<FilterWflctko,GInt16>(FilterWflctko.TypKonverze, FilterTypKonverze), 
-               new GFilter<FilterWflctko,GString>(FilterWflctko.TypKonverzeTxt, FilterTypKonverzeTxt), 
-               new GFilter<FilterWflctko,GInt16>(FilterWflctko.KV, FilterKV)
+               new GFilter<FilterWflctko,GInt16>(FilterWflctko.typ_konverze, FilterTypKonverze), 
+               new GFilter<FilterWflctko,GString>(FilterWflctko.typ_konverze_txt, FilterTypKonverzeTxt), 
+               new GFilter<FilterWflctko,GInt16>(FilterWflctko.k_v, FilterKV)
             };
       }
       #endregion
@@ -251,7 +251,7 @@ namespace Telvovio.ControlsLogic.Client {
       public bool SetValidData(GInt16 typ_konverze) {
          if(typ_konverze == null || typ_konverze.IsNull) { Clear(); return false; }
          if( DataValid && typ_konverze.Equals(Data.typ_konverze)) return true;
-         GWflctkoDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterWflctko>(FilterWflctko.TypKonverze, typ_konverze));
+         GWflctkoDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterWflctko>(FilterWflctko.typ_konverze, typ_konverze));
          return SetValidData(dt);
       }
       /// <summary>

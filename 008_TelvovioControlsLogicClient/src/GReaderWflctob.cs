@@ -197,10 +197,10 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterWflctob>[]
 			{
-				(new GFilter<FilterWflctob, GInt16>(FilterWflctob.TypObsOb, FilterTypObsOb)),
-				(new GFilter<FilterWflctob, GString>(FilterWflctob.TypObsObTxt, FilterTypObsObTxt)),
-				(new GFilter<FilterWflctob, GInt16>(FilterWflctob.KV, FilterKV)),
-				(FilterNeurceno ? new GFilter<FilterWflctob, GInt16>(FilterWflctob.TypObsOb, OperatorEnum.NonZero, new Telvovio.General.GInt16((short)0)) : new GFilter<FilterWflctob, GInt16>(FilterWflctob.TypObsOb))
+				(new GFilter<FilterWflctob, GInt16>(FilterWflctob.typ_obs_ob, FilterTypObsOb)),
+				(new GFilter<FilterWflctob, GString>(FilterWflctob.typ_obs_ob_txt, FilterTypObsObTxt)),
+				(new GFilter<FilterWflctob, GInt16>(FilterWflctob.k_v, FilterKV)),
+				(FilterNeurceno ? new GFilter<FilterWflctob, GInt16>(FilterWflctob.typ_obs_ob, OperatorEnum.NonZero, new Telvovio.General.GInt16((short)0)) : new GFilter<FilterWflctob, GInt16>(FilterWflctob.typ_obs_ob))
 			};
 		}
 
@@ -348,7 +348,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 
 			// nove data
-			GWflctobDataSet.SeznamDataTable l_data = ReadDbDataFiltered(new GFilter<FilterWflctob>(FilterWflctob.TypObsOb, typ_obs_ob));
+			GWflctobDataSet.SeznamDataTable l_data = ReadDbDataFiltered(new GFilter<FilterWflctob>(FilterWflctob.typ_obs_ob, typ_obs_ob));
 			return SetValidData(l_data);
 		}
 

@@ -116,8 +116,8 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWflctsk>[] GetFilters() 
 		{ 
 			return new GFilter<FilterWflctsk>[] { 
-				new GFilter<FilterWflctsk, GInt16>(FilterWflctsk.TYP_SLO_UPVS, FilterTypSloUpvs), 
-				new GFilter<FilterWflctsk, GString>(FilterWflctsk.TYP_SLO_UPVS_TXT, FilterTypSloUpvsTxt) }; 
+				new GFilter<FilterWflctsk, GInt16>(FilterWflctsk.typ_slo_upvs, FilterTypSloUpvs), 
+				new GFilter<FilterWflctsk, GString>(FilterWflctsk.typ_slo_upvs_txt, FilterTypSloUpvsTxt) }; 
 		} 
 		
 		public override IGAppLogicDataRequest CreateRequest()

@@ -117,8 +117,8 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWflctsrReader>[] GetFilters() 
 		{ 
 			return new GFilter<FilterWflctsrReader>[] { 
-				new GFilter<FilterWflctsrReader, GInt16>(FilterWflctsrReader.TYP_SRV, FilterTypSrv), 
-				new GFilter<FilterWflctsrReader, GString>(FilterWflctsrReader.TYP_SRV_TXT, FilterTypSrvTxt) }; 
+				new GFilter<FilterWflctsrReader, GInt16>(FilterWflctsrReader.typ_srv, FilterTypSrv), 
+				new GFilter<FilterWflctsrReader, GString>(FilterWflctsrReader.typ_srv_txt, FilterTypSrvTxt) }; 
 		} 
 		
 		public override IGAppLogicDataRequest CreateRequest()

@@ -131,9 +131,9 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWflctti>[] GetFilters() 
 		{ 
 			return new GFilter<FilterWflctti>[] { 
-				new GFilter<FilterWflctti, GInt16>(FilterWflctti.TYP_TISKU, FilterTypTisku), 
-				new GFilter<FilterWflctti, GString>(FilterWflctti.TYP_TISKU_TXT, FilterTypTiskuTxt), 
-				new GFilter<FilterWflctti, GInt16>(FilterWflctti.K_V, FilterKV) }; 
+				new GFilter<FilterWflctti, GInt16>(FilterWflctti.typ_tisku, FilterTypTisku), 
+				new GFilter<FilterWflctti, GString>(FilterWflctti.typ_tisku_txt, FilterTypTiskuTxt), 
+				new GFilter<FilterWflctti, GInt16>(FilterWflctti.k_v, FilterKV) }; 
 		} 
 		
 		public override IGAppLogicDataRequest CreateRequest()

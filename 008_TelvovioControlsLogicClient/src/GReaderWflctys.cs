@@ -2,7 +2,7 @@ using System;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GAppLogicProvider;
+//using Telvovio.General.ApplicationClient.GAppLogicProvider; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 
 using Telvovio.ControlsLogic.Interface;
@@ -164,9 +164,9 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new Telvovio.General.GFilter<FilterWflctys>[]
       {
-        new Telvovio.General.GFilter<FilterWflctys, Telvovio.General.GInt16>(FilterWflctys.TypSpis, FilterTypSpis),
-        new Telvovio.General.GFilter<FilterWflctys, Telvovio.General.GString>(FilterWflctys.TypSpisTxt, FilterTypSpisTxt),
-        new Telvovio.General.GFilter<FilterWflctys, Telvovio.General.GInt16>(FilterWflctys.KV, FilterKV),
+        new Telvovio.General.GFilter<FilterWflctys, Telvovio.General.GInt16>(FilterWflctys.typ_spis, FilterTypSpis),
+        new Telvovio.General.GFilter<FilterWflctys, Telvovio.General.GString>(FilterWflctys.typ_spis_txt, FilterTypSpisTxt),
+        new Telvovio.General.GFilter<FilterWflctys, Telvovio.General.GInt16>(FilterWflctys.k_v, FilterKV),
       };
     }
     #endregion Filtering
@@ -262,7 +262,7 @@ namespace Telvovio.ControlsLogic.Client
         return true;
       }
 
-      ISql.SeznamDataTable table= ReadDbDataFiltered(new Telvovio.General.GFilter<FilterWflctys>(FilterWflctys.TypSpis, (Telvovio.General.GBaseFilter<Telvovio.General.IGDbType>)typ_spis));
+      ISql.SeznamDataTable table= ReadDbDataFiltered(new Telvovio.General.GFilter<FilterWflctys>(FilterWflctys.typ_spis, (Telvovio.General.GBaseFilter<Telvovio.General.IGDbType>)typ_spis));
 
       return base.SetValidData(table);
     }

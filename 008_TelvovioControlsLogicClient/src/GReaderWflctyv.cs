@@ -180,9 +180,9 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterWflctyv>[]
 			{
-				(new GFilter<FilterWflctyv, GInt16>(FilterWflctyv.TypVazby, FilterTypVazby)),
-				(new GFilter<FilterWflctyv, GString>(FilterWflctyv.TypVazbyTxt, FilterTypVazbyTxt)),
-				(new GFilter<FilterWflctyv, GInt16>(FilterWflctyv.KV, FilterKV))
+				(new GFilter<FilterWflctyv, GInt16>(FilterWflctyv.typ_vazby, FilterTypVazby)),
+				(new GFilter<FilterWflctyv, GString>(FilterWflctyv.typ_vazby_txt, FilterTypVazbyTxt)),
+				(new GFilter<FilterWflctyv, GInt16>(FilterWflctyv.k_v, FilterKV))
 			};
 		}
 
@@ -330,7 +330,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 
 			// nove data
-			GWflctyvDataSet.SeznamDataTable l_data = ReadDbDataFiltered(new GFilter<FilterWflctyv>(FilterWflctyv.TypVazby, typ_vazby));
+			GWflctyvDataSet.SeznamDataTable l_data = ReadDbDataFiltered(new GFilter<FilterWflctyv>(FilterWflctyv.typ_vazby, typ_vazby));
 			return SetValidData(l_data);
 		}
 

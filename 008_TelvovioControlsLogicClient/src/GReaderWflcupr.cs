@@ -123,8 +123,8 @@ namespace Telvovio.ControlsLogic.Client {
       /// </summary>
       protected virtual GFilter<GReaderFilterWflcupr>[] GetFilters() {
          return new GFilter<GReaderFilterWflcupr>[] {
-               new GFilter<GReaderFilterWflcupr,GInt16>(GReaderFilterWflcupr.UrovenPrist, FilterUrovenPrist), 
-               new GFilter<GReaderFilterWflcupr,GString>(GReaderFilterWflcupr.UrovenPristTxt, FilterUrovenPristTxt)
+               new GFilter<GReaderFilterWflcupr,GInt16>(GReaderFilterWflcupr.uroven_prist, FilterUrovenPrist), 
+               new GFilter<GReaderFilterWflcupr,GString>(GReaderFilterWflcupr.uroven_prist_txt, FilterUrovenPristTxt)
             };
       }
       #endregion
@@ -234,7 +234,7 @@ namespace Telvovio.ControlsLogic.Client {
       public bool SetValidData(GInt16 uroven_prist) {
          if(uroven_prist == null || uroven_prist.IsNull) { Clear(); return false; }
          if( DataValid && uroven_prist.Equals(Data.uroven_prist)) return true;
-         IEnumerable<GReaderWflcuprDto> dt = ReadDbDataFiltered(new GFilter<GReaderFilterWflcupr>(GReaderFilterWflcupr.UrovenPrist, uroven_prist));
+         IEnumerable<GReaderWflcuprDto> dt = ReadDbDataFiltered(new GFilter<GReaderFilterWflcupr>(GReaderFilterWflcupr.uroven_prist, uroven_prist));
          return SetValidData(dt.FirstOrDefault());
       }
       /// <summary>

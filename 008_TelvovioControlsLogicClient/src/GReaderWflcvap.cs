@@ -104,11 +104,11 @@ namespace Telvovio.ControlsLogic.Client
 	{
 		return new GFilter<FilterWflcvap>[]
 	       	{
-	       		new GFilter<FilterWflcvap, GInt16>(FilterWflcvap.KtgTyp, m_FilterKtgTyp),
-		        new GFilter<FilterWflcvap, GInt16>(FilterWflcvap.VarProc, m_FilterVarProc),
-		        new GFilter<FilterWflcvap, GString>(FilterWflcvap.VarProcTxt, m_FilterVarProcTxt),
-		        new GFilter<FilterWflcvap, GInt16>(FilterWflcvap.Aktivita, m_FilterAktivita)
-				, new GFilter<FilterWflcvap, GInt16>(FilterWflcvap.KtgTyp, DependancyKtgTyp != null && DependancyKtgTyp.DataValid ? new GBaseFilter<GInt16>(DependancyKtgTyp.KtgTyp) : new GBaseFilter<GInt16>())
+	       		new GFilter<FilterWflcvap, GInt16>(FilterWflcvap.ktg_typ, m_FilterKtgTyp),
+		        new GFilter<FilterWflcvap, GInt16>(FilterWflcvap.var_proc, m_FilterVarProc),
+		        new GFilter<FilterWflcvap, GString>(FilterWflcvap.var_proc_txt, m_FilterVarProcTxt),
+		        new GFilter<FilterWflcvap, GInt16>(FilterWflcvap.aktivita, m_FilterAktivita)
+				, new GFilter<FilterWflcvap, GInt16>(FilterWflcvap.ktg_typ, DependancyKtgTyp != null && DependancyKtgTyp.DataValid ? new GBaseFilter<GInt16>(DependancyKtgTyp.KtgTyp) : new GBaseFilter<GInt16>())
 				};
 	}
 
@@ -210,8 +210,8 @@ namespace Telvovio.ControlsLogic.Client
                 return true;
 
             return SetValidData(ReadDbDataFiltered(
-									 new GFilter<FilterWflcvap>(FilterWflcvap.KtgTyp, ktg_typ)
-									,new GFilter<FilterWflcvap>(FilterWflcvap.VarProc, var_proc)
+									 new GFilter<FilterWflcvap>(FilterWflcvap.ktg_typ, ktg_typ)
+									,new GFilter<FilterWflcvap>(FilterWflcvap.var_proc, var_proc)
 									));
         }
 

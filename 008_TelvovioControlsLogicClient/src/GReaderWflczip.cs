@@ -84,8 +84,8 @@ namespace Telvovio.ControlsLogic.Client
 	{
 		return new GFilter<GReaderFilterWflczip>[]
 	       	{
-	       		new GFilter<GReaderFilterWflczip, GInt16>(GReaderFilterWflczip.TypZip, m_FilterTypZip),
-		        new GFilter<GReaderFilterWflczip, GString>(GReaderFilterWflczip.TypZipTxt, m_FilterTypZipTxt)
+	       		new GFilter<GReaderFilterWflczip, GInt16>(GReaderFilterWflczip.typ_zip, m_FilterTypZip),
+		        new GFilter<GReaderFilterWflczip, GString>(GReaderFilterWflczip.typ_zip_txt, m_FilterTypZipTxt)
 				
 				};
 	}
@@ -182,7 +182,7 @@ namespace Telvovio.ControlsLogic.Client
                 return true;
 
             return SetValidData(ReadDbDataFiltered(
-									 new GFilter<GReaderFilterWflczip>(GReaderFilterWflczip.TypZip, typ_zip)
+									 new GFilter<GReaderFilterWflczip>(GReaderFilterWflczip.typ_zip, typ_zip)
 									).FirstOrDefault());
         }
 

@@ -132,11 +132,11 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWfldulz>[] GetFilters()
 		{
 			return new GFilter<FilterWfldulz>[]{
-					new GFilter<FilterWfldulz, GString>(FilterWfldulz.IxsUlz, FilterIxsUlz), 
-					new GFilter<FilterWfldulz, GString>(FilterWfldulz.KtgDms, FilterKtgDms), 
-					new GFilter<FilterWfldulz, GString>(FilterWfldulz.KtgDmsNad, FilterKtgDmsNad), 
-					new GFilter<FilterWfldulz, GString>(FilterWfldulz.Nazev, FilterNazev), 
-					new GFilter<FilterWfldulz, GInt16>(FilterWfldulz.Aktivita, FilterAktivita)};
+					new GFilter<FilterWfldulz, GString>(FilterWfldulz.ixs_ulz, FilterIxsUlz), 
+					new GFilter<FilterWfldulz, GString>(FilterWfldulz.ktg_dms, FilterKtgDms), 
+					new GFilter<FilterWfldulz, GString>(FilterWfldulz.ktg_dms_nad, FilterKtgDmsNad), 
+					new GFilter<FilterWfldulz, GString>(FilterWfldulz.nazev, FilterNazev), 
+					new GFilter<FilterWfldulz, GInt16>(FilterWfldulz.aktivita, FilterAktivita)};
 		}
 		#endregion
 		#region ReadData
@@ -235,8 +235,8 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 			var t = ReadDbDataFiltered(
-				new GFilter<FilterWfldulz>(FilterWfldulz.IxsUlz, ixs_ulz), 
-				new GFilter<FilterWfldulz>(FilterWfldulz.KtgDms, ktg_dms));
+				new GFilter<FilterWfldulz>(FilterWfldulz.ixs_ulz, ixs_ulz), 
+				new GFilter<FilterWfldulz>(FilterWfldulz.ktg_dms, ktg_dms));
 			return base.SetValidData(t);
 		}
 		public override void SetValidDataFromKeys(string[] keys)

@@ -279,28 +279,28 @@ namespace Telvovio.ControlsLogic.Client
         {
             return 
             new GFilter<FilterWflscer>[] {
-                new GFilter<FilterWflscer, GString>(FilterWflscer.IxsCer, FilterIxsCer),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.Jmeno, FilterJmeno),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.Stat, FilterStat),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.Ulice, FilterUlice),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.Obec, FilterObec),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.Firma, FilterFirma),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.Utvar, FilterUtvar),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.Email, FilterEmail),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.IdCert, FilterIdCert),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.Otisk, FilterOtisk),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.IxsCau, FilterIxsCau),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.Poznamka, FilterPoznamka),
-                new GFilter<FilterWflscer, GDateTime>(FilterWflscer.DatOd, FilterDatOd),
-                new GFilter<FilterWflscer, GDateTime>(FilterWflscer.DatDo, FilterDatDo),
-                new GFilter<FilterWflscer, GInt16>(FilterWflscer.Aktivita, FilterAktivita),
-                new GFilter<FilterWflscer, GDateTime>(FilterWflscer.DatZmena, FilterDatZmena),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.ZmenuProv, FilterZmenuProv),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.Adresa, FilterAdresa),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.Tel, FilterTel),
-                new GFilter<FilterWflscer, GDecimal>(FilterWflscer.Bio, FilterBio),
-                new GFilter<FilterWflscer, GInt16>(FilterWflscer.TypCer, FilterTypCer),
-                new GFilter<FilterWflscer, GString>(FilterWflscer.AlgH, FilterAlgH)
+                new GFilter<FilterWflscer, GString>(FilterWflscer.ixs_cer, FilterIxsCer),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.jmeno, FilterJmeno),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.stat, FilterStat),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.ulice, FilterUlice),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.obec, FilterObec),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.firma, FilterFirma),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.utvar, FilterUtvar),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.email, FilterEmail),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.id_cert, FilterIdCert),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.otisk, FilterOtisk),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.ixs_cau, FilterIxsCau),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.poznamka, FilterPoznamka),
+                new GFilter<FilterWflscer, GDateTime>(FilterWflscer.dat_od, FilterDatOd),
+                new GFilter<FilterWflscer, GDateTime>(FilterWflscer.dat_do, FilterDatDo),
+                new GFilter<FilterWflscer, GInt16>(FilterWflscer.aktivita, FilterAktivita),
+                new GFilter<FilterWflscer, GDateTime>(FilterWflscer.dat_zmena, FilterDatZmena),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.zmenu_prov, FilterZmenuProv),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.adresa, FilterAdresa),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.tel, FilterTel),
+                new GFilter<FilterWflscer, GDecimal>(FilterWflscer.bio, FilterBio),
+                new GFilter<FilterWflscer, GInt16>(FilterWflscer.typ_cer, FilterTypCer),
+                new GFilter<FilterWflscer, GString>(FilterWflscer.alg_h, FilterAlgH)
             };
         }
 
@@ -422,7 +422,7 @@ namespace Telvovio.ControlsLogic.Client
             }
             if (DataValid && ixs_cer.Equals(Data.ixs_cer))
                 return true;
-			GWflscerDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterWflscer>(FilterWflscer.IxsCer, ixs_cer));
+			GWflscerDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterWflscer>(FilterWflscer.ixs_cer, ixs_cer));
             return base.SetValidData(dt);            
         }
 

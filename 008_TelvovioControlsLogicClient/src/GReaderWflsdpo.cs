@@ -291,20 +291,20 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<FilterWflsdpo>[]
       {
-         new GFilter<FilterWflsdpo, GString>(FilterWflsdpo.FilterIxsDpo, this.FilterIxsDpo)
-        ,new GFilter<FilterWflsdpo, GString>(FilterWflsdpo.FilterNazev, this.FilterNazev)
-        ,new GFilter<FilterWflsdpo, GString>(FilterWflsdpo.FilterDuvodTxt, this.FilterDuvodTxt)
-        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.FilterKtgDuvPodp, this.FilterKtgDuvPodp)
-        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.FilterPrizEditText, this.FilterPrizEditText)
-        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.FilterPrizZnacka, this.FilterPrizZnacka)
-        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.FilterPrizPodpis, this.FilterPrizPodpis)
-        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.FilterTypLtv, this.FilterTypLtv)
-        ,new GFilter<FilterWflsdpo, GString>(FilterWflsdpo.FilterPoznamka, this.FilterPoznamka)
-        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.FilterAktivita, this.FilterAktivita)
-        ,new GFilter<FilterWflsdpo, GDateTime>(FilterWflsdpo.FilterDatZmena, this.FilterDatZmena)
-        ,new GFilter<FilterWflsdpo, GString>(FilterWflsdpo.FilterZmenuProv, this.FilterZmenuProv)
-        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.FilterPrizTs, this.FilterPrizTs)
-        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.FilterPrizKvcrt, this.FilterPrizKvcrt)
+         new GFilter<FilterWflsdpo, GString>(FilterWflsdpo.ixs_dpo, this.FilterIxsDpo)
+        ,new GFilter<FilterWflsdpo, GString>(FilterWflsdpo.nazev, this.FilterNazev)
+        ,new GFilter<FilterWflsdpo, GString>(FilterWflsdpo.duvod_txt, this.FilterDuvodTxt)
+        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.ktg_duv_podp, this.FilterKtgDuvPodp)
+        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.priz_edit_text, this.FilterPrizEditText)
+        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.priz_znacka, this.FilterPrizZnacka)
+        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.priz_podpis, this.FilterPrizPodpis)
+        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.typ_ltv, this.FilterTypLtv)
+        ,new GFilter<FilterWflsdpo, GString>(FilterWflsdpo.poznamka, this.FilterPoznamka)
+        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.aktivita, this.FilterAktivita)
+        ,new GFilter<FilterWflsdpo, GDateTime>(FilterWflsdpo.dat_zmena, this.FilterDatZmena)
+        ,new GFilter<FilterWflsdpo, GString>(FilterWflsdpo.zmenu_prov, this.FilterZmenuProv)
+        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.priz_ts, this.FilterPrizTs)
+        ,new GFilter<FilterWflsdpo, GInt16>(FilterWflsdpo.priz_kvcrt, this.FilterPrizKvcrt)
       };
     }
 
@@ -445,7 +445,7 @@ namespace Telvovio.ControlsLogic.Client
       if (ixs_dpo == null || ixs_dpo.IsNull) { this.Clear(); return false; }
       if (this.DataValid && ixs_dpo.Equals(Data.ixs_dpo)) return true;
 
-      var t = ReadDbDataFiltered(new GFilter<FilterWflsdpo>(FilterWflsdpo.FilterIxsDpo, ixs_dpo));
+      var t = ReadDbDataFiltered(new GFilter<FilterWflsdpo>(FilterWflsdpo.ixs_dpo, ixs_dpo));
       return SetValidData(t);
     }
 

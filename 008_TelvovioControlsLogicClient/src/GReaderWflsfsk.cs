@@ -76,7 +76,7 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterWflsfsk>[]
 			{
-				new GFilter<FilterWflsfsk, GInt16>(FilterWflsfsk.AKTIVITA, FilterAktivita),
+				new GFilter<FilterWflsfsk, GInt16>(FilterWflsfsk.aktivita, FilterAktivita),
 			};
 		}
 		#endregion Filters
@@ -164,7 +164,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && ixs_fsk.Equals(Data.ixs_fsk))
 				return true;
 			IGWflsfsk r = Reader; // optimalization for Compact Framework
-			GWflsfskDataSet.SeznamDataTable t = ReadDbDataFiltered(FilterWflsfsk.IXS_FSK.Equals(ixs_fsk));
+			GWflsfskDataSet.SeznamDataTable t = ReadDbDataFiltered(FilterWflsfsk.ixs_fsk.Equals(ixs_fsk));
 			return SetValidData(t);
 		}
 

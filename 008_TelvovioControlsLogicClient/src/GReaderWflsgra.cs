@@ -79,10 +79,10 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterWflsgraReader>[]
 			{
-				new GFilter<FilterWflsgraReader, GString>(FilterWflsgraReader.SPIS_GRAF, FilterSpisGraf),
-				new GFilter<FilterWflsgraReader, GInt16>(FilterWflsgraReader.AKTIVITA, FilterAktivita),
-				new GFilter<FilterWflsgraReader, GString>(FilterWflsgraReader.NAZEV, FilterNazev),
-				new GFilter<FilterWflsgraReader, GInt16>(FilterWflsgraReader.TYP_GRA, FilterTypGra),
+				new GFilter<FilterWflsgraReader, GString>(FilterWflsgraReader.spis_graf, FilterSpisGraf),
+				new GFilter<FilterWflsgraReader, GInt16>(FilterWflsgraReader.aktivita, FilterAktivita),
+				new GFilter<FilterWflsgraReader, GString>(FilterWflsgraReader.nazev, FilterNazev),
+				new GFilter<FilterWflsgraReader, GInt16>(FilterWflsgraReader.typ_gra, FilterTypGra),
 			};
 		}
 		#endregion Filters
@@ -179,7 +179,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && spis_graf.Equals(Data.spis_graf))
 				return true;
 			IGWflsgraReader r = Reader; // optimalization for Compact Framework
-			IEnumerable<GWflsgraReaderDto> t = ReadDbDataFiltered(FilterWflsgraReader.SPIS_GRAF.Equals(spis_graf));
+			IEnumerable<GWflsgraReaderDto> t = ReadDbDataFiltered(FilterWflsgraReader.spis_graf.Equals(spis_graf));
 			return base.SetValidData(t.FirstOrDefault());
 		}
 

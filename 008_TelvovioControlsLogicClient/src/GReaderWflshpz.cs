@@ -285,14 +285,14 @@ namespace Telvovio.ControlsLogic.Client
             // The order matches the Filter attributes on the class; every column is always sent,
             // set or not.
             return new GFilter<FilterWflshpz>[] {
-                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.IxsHpz, this.FilterIxsHpz),
-                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.Nazev, this.FilterNazev),
-                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.Popis, this.FilterPopis),
-                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.KodStandZak, this.FilterKodStandZak),
-                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.KodDoplnSlu, this.FilterKodDoplnSlu),
-                                                      new GFilter<FilterWflshpz, GInt16>(FilterWflshpz.Aktivita, this.FilterAktivita),
-                                                      new GFilter<FilterWflshpz, GDateTime>(FilterWflshpz.DatZmena, this.FilterDatZmena),
-                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.ZmenuProv, this.FilterZmenuProv),
+                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.ixs_hpz, this.FilterIxsHpz),
+                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.nazev, this.FilterNazev),
+                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.popis, this.FilterPopis),
+                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.kod_stand_zak, this.FilterKodStandZak),
+                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.kod_dopln_slu, this.FilterKodDoplnSlu),
+                                                      new GFilter<FilterWflshpz, GInt16>(FilterWflshpz.aktivita, this.FilterAktivita),
+                                                      new GFilter<FilterWflshpz, GDateTime>(FilterWflshpz.dat_zmena, this.FilterDatZmena),
+                                                      new GFilter<FilterWflshpz, GString>(FilterWflshpz.zmenu_prov, this.FilterZmenuProv),
                                                   };
         }
         public override IGAppLogicDataRequest CreateRequest()
@@ -466,7 +466,7 @@ namespace Telvovio.ControlsLogic.Client
             // The lookup uses only the key filter, not the reader's column filters, so a record
             // whose activity is not 100 can still be loaded by its key.
             CSharp.GWflshpzDataSet.SeznamDataTable dt = ReadDbDataFiltered(
-                         new GFilter<FilterWflshpz>(FilterWflshpz.IxsHpz, ixs_hpz));
+                         new GFilter<FilterWflshpz>(FilterWflshpz.ixs_hpz, ixs_hpz));
 
                 
             // The overload taking the table decides validity from the rows read; this method

@@ -124,9 +124,9 @@ public class GReaderWflsksl: GDataReader, ELDENIAClientGenerator482
    {
       return new GFilter<Telvovio.ControlsLogic.Interface.FilterWflsksl>[]
       {
-         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflsksl, GString>(Telvovio.ControlsLogic.Interface.FilterWflsksl.KombSluzeb, FilterKombSluzeb),
-         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflsksl, GString>(Telvovio.ControlsLogic.Interface.FilterWflsksl.Nazev, FilterNazev),
-         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflsksl, GString>(Telvovio.ControlsLogic.Interface.FilterWflsksl.Zkratka, FilterZkratka),
+         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflsksl, GString>(Telvovio.ControlsLogic.Interface.FilterWflsksl.komb_sluzeb, FilterKombSluzeb),
+         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflsksl, GString>(Telvovio.ControlsLogic.Interface.FilterWflsksl.nazev, FilterNazev),
+         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflsksl, GString>(Telvovio.ControlsLogic.Interface.FilterWflsksl.zkratka, FilterZkratka),
          new GFilter<Telvovio.ControlsLogic.Interface.FilterWflsksl, GBoolean>(Telvovio.ControlsLogic.Interface.FilterWflsksl.VcetneNeaktivnich, FilterVcetneNeaktivnich),
       };
    }
@@ -219,7 +219,7 @@ public class GReaderWflsksl: GDataReader, ELDENIAClientGenerator482
       }
 
       Telvovio.ControlsLogic.Interface.GWflskslDataSet.SeznamDataTable t = 
-         ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterWflsksl>(Telvovio.ControlsLogic.Interface.FilterWflsksl.KombSluzeb, komb_sluzeb));
+         ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterWflsksl>(Telvovio.ControlsLogic.Interface.FilterWflsksl.komb_sluzeb, komb_sluzeb));
 
       return SetValidData(t);
    }

@@ -3,7 +3,7 @@ using System;
 using Telvovio.Ginis.DbModel;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.Define;
+//using Telvovio.General.ApplicationClient.Define; // namespace declared by no part
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;

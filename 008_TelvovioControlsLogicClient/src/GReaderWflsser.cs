@@ -5,7 +5,7 @@ using System.Linq;
 using Telvovio.Ginis.DbModel;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.Define;
+//using Telvovio.General.ApplicationClient.Define; // namespace declared by no part
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
@@ -118,8 +118,8 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<GReaderFilterWflsser>[] GetFilters()
 		{
 			return new GFilter<GReaderFilterWflsser>[] {
-					new GFilter<GReaderFilterWflsser, GString>(GReaderFilterWflsser.ServerName, FilterServerName),
-					new GFilter<GReaderFilterWflsser, GString>(GReaderFilterWflsser.Nazev, FilterNazev),
+					new GFilter<GReaderFilterWflsser, GString>(GReaderFilterWflsser.server_name, FilterServerName),
+					new GFilter<GReaderFilterWflsser, GString>(GReaderFilterWflsser.nazev, FilterNazev),
 				};
 		}
 
@@ -213,7 +213,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 			IEnumerable<GReaderWflsserDto> dt = ReadDbDataFiltered(((GFilter<GReaderFilterWflsser>)(
-					GReaderFilterWflsser.ServerName | server_name)));
+					GReaderFilterWflsser.server_name | server_name)));
 			return SetValidData(dt.FirstOrDefault());
 		}
 

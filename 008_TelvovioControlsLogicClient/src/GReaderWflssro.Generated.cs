@@ -178,16 +178,16 @@ public class GReaderWflssro:GDataReader, GeneratedBy.ELDENIAClientGenerator482 {
  }
  protected virtual GFilter<FilterWflssro>[] GetFilters() {
     return new GFilter<FilterWflssro>[] {
-  new GFilter<FilterWflssro,GString>(FilterWflssro.IxsSro, FilterIxsSro),
-  new GFilter<FilterWflssro,GString>(FilterWflssro.Ico, FilterIco),
-  new GFilter<FilterWflssro,GString>(FilterWflssro.Zkratka, FilterZkratka),
-  new GFilter<FilterWflssro,GString>(FilterWflssro.Nazev, FilterNazev),
-  new GFilter<FilterWflssro,GInt16>(FilterWflssro.KtgSchRole, FilterKtgSchRole),
-  new GFilter<FilterWflssro,GInt16>(FilterWflssro.Aktivita, FilterAktivita),
-  new GFilter<FilterWflssro,GDateTime>(FilterWflssro.DatZmena, FilterDatZmena),
-  new GFilter<FilterWflssro,GString>(FilterWflssro.ZmenuProv, FilterZmenuProv),
-  new GFilter<FilterWflssro,GString>(FilterWflssro.KtgSchRoleTxt, FilterKtgSchRoleTxt),
-  new GFilter<FilterWflssro,GInt16>(FilterWflssro.SchRoleChar, FilterSchRoleChar)
+  new GFilter<FilterWflssro,GString>(FilterWflssro.ixs_sro, FilterIxsSro),
+  new GFilter<FilterWflssro,GString>(FilterWflssro.ico, FilterIco),
+  new GFilter<FilterWflssro,GString>(FilterWflssro.zkratka, FilterZkratka),
+  new GFilter<FilterWflssro,GString>(FilterWflssro.nazev, FilterNazev),
+  new GFilter<FilterWflssro,GInt16>(FilterWflssro.ktg_sch_role, FilterKtgSchRole),
+  new GFilter<FilterWflssro,GInt16>(FilterWflssro.aktivita, FilterAktivita),
+  new GFilter<FilterWflssro,GDateTime>(FilterWflssro.dat_zmena, FilterDatZmena),
+  new GFilter<FilterWflssro,GString>(FilterWflssro.zmenu_prov, FilterZmenuProv),
+  new GFilter<FilterWflssro,GString>(FilterWflssro.ktg_sch_role_txt, FilterKtgSchRoleTxt),
+  new GFilter<FilterWflssro,GInt16>(FilterWflssro.sch_role_char, FilterSchRoleChar)
  };
  }
  public override IGAppLogicDataRequest CreateRequest() {
@@ -284,7 +284,7 @@ public class GReaderWflssro:GDataReader, GeneratedBy.ELDENIAClientGenerator482 {
   // Reads by key alone through ReadDbDataFiltered, so the stored filters, the aktivita default
   // among them, do not restrict this lookup.
   var d = ReadDbDataFiltered(
-   new GFilter<FilterWflssro>(FilterWflssro.IxsSro, ixs_sro));
+   new GFilter<FilterWflssro>(FilterWflssro.ixs_sro, ixs_sro));
   return base.SetValidData(d);
  }
  public override void SetValidDataFromKeys(string[] keys) {

@@ -115,7 +115,7 @@ namespace Telvovio.ControlsLogic.Client
 				}
 				if (UdajePrimarnihoDokladu.Count > 0 && UserProcess.TestMinDbVersion("378XXX002x39", "378XXX003T08"))
 				{
-					if (!filtersShrinked.Any(f => f.FilterId == FilterWflsssa.IxsSsa))
+					if (!filtersShrinked.Any(f => f.FilterId == FilterWflsssa.ixs_ssa))
 					{
 						DataTable dt = new DataTable();
 						DataRow dataRow = dt.Rows.Add();
@@ -367,21 +367,21 @@ namespace Telvovio.ControlsLogic.Client
 		{
 		    return new GFilter<FilterWflsssa>[]
 		    {
-		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.IxsSsa, FilterIxsSsa),
-		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.Nazev, FilterNazev),
-		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.Ico, FilterIco),
-		        new GFilter<FilterWflsssa, GDate>(FilterWflsssa.DatOd, FilterDatOd),
-		        new GFilter<FilterWflsssa, GDate>(FilterWflsssa.DatDo, FilterDatDo),
-		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.SchWflTyp, FilterSchWflTyp),
-		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.RezimSch, FilterRezimSch),
-		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.DnuCelk, FilterDnuCelk),
-		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.IdDefWwf, FilterIdDefWwf),
-		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.Aktivita, FilterAktivita),
-		        new GFilter<FilterWflsssa, GDateTime>(FilterWflsssa.DatZmena, FilterDatZmena),
-		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.ZmenuProv, FilterZmenuProv),
-		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.KrgRsp, FilterKrgRsp),
-		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.KtgTyp, FilterKtgTyp),
-		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.IxsTyp, FilterIxsTyp),
+		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.ixs_ssa, FilterIxsSsa),
+		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.nazev, FilterNazev),
+		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.ico, FilterIco),
+		        new GFilter<FilterWflsssa, GDate>(FilterWflsssa.dat_od, FilterDatOd),
+		        new GFilter<FilterWflsssa, GDate>(FilterWflsssa.dat_do, FilterDatDo),
+		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.sch_wfl_typ, FilterSchWflTyp),
+		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.rezim_sch, FilterRezimSch),
+		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.dnu_celk, FilterDnuCelk),
+		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.id_def_wwf, FilterIdDefWwf),
+		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.aktivita, FilterAktivita),
+		        new GFilter<FilterWflsssa, GDateTime>(FilterWflsssa.dat_zmena, FilterDatZmena),
+		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.zmenu_prov, FilterZmenuProv),
+		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.krg_rsp, FilterKrgRsp),
+		        new GFilter<FilterWflsssa, GInt16>(FilterWflsssa.ktg_typ, FilterKtgTyp),
+		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.ixs_typ, FilterIxsTyp),
 		        new GFilter<FilterWflsssa, GBoolean>(FilterWflsssa.ObsahujeAlgoritmySchvalovacihoProcesu, FilterObsahujeAlgoritmySchvalovacihoProcesu),
 		        new GFilter<FilterWflsssa, GString>(FilterWflsssa.DleFunSPovolenouRoliNaSablone, FilterDleFunSPovolenouRoliNaSablone),
 		    };
@@ -516,7 +516,7 @@ namespace Telvovio.ControlsLogic.Client
 		    if (DataValid && ixs_ssa.Equals(Data.ixs_ssa)) return true;
 		
 		    var temp = (GReaderWflsssa)MemberwiseClone();
-		    var data = temp.ReadDbDataFiltered(new GFilter<FilterWflsssa>(FilterWflsssa.IxsSsa, ixs_ssa));
+		    var data = temp.ReadDbDataFiltered(new GFilter<FilterWflsssa>(FilterWflsssa.ixs_ssa, ixs_ssa));
 		
 		    return SetValidData(data);
 		}

@@ -124,10 +124,10 @@ public class GReaderWflstra: GDataReader, ELDENIAClientGenerator482
    {
       return new GFilter<Telvovio.ControlsLogic.Interface.FilterWflstra>[]
       {
-         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflstra, GString>(Telvovio.ControlsLogic.Interface.FilterWflstra.IxsTra, FilterIxsTra),
-         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflstra, GString>(Telvovio.ControlsLogic.Interface.FilterWflstra.Nazev, FilterNazev),
-         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflstra, GString>(Telvovio.ControlsLogic.Interface.FilterWflstra.Poznamka, FilterPoznamka),
-         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflstra, GInt16>(Telvovio.ControlsLogic.Interface.FilterWflstra.Aktivita, FilterAktivita),
+         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflstra, GString>(Telvovio.ControlsLogic.Interface.FilterWflstra.ixs_tra, FilterIxsTra),
+         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflstra, GString>(Telvovio.ControlsLogic.Interface.FilterWflstra.nazev, FilterNazev),
+         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflstra, GString>(Telvovio.ControlsLogic.Interface.FilterWflstra.poznamka, FilterPoznamka),
+         new GFilter<Telvovio.ControlsLogic.Interface.FilterWflstra, GInt16>(Telvovio.ControlsLogic.Interface.FilterWflstra.aktivita, FilterAktivita),
       };
    }
 
@@ -219,7 +219,7 @@ public class GReaderWflstra: GDataReader, ELDENIAClientGenerator482
       }
 
       Telvovio.ControlsLogic.Interface.GWflstraDataSet.SeznamDataTable t = 
-         ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterWflstra>(Telvovio.ControlsLogic.Interface.FilterWflstra.IxsTra, ixs_tra));
+         ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterWflstra>(Telvovio.ControlsLogic.Interface.FilterWflstra.ixs_tra, ixs_tra));
 
       return SetValidData(t);
    }

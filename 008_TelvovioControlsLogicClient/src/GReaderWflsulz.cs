@@ -148,12 +148,12 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<FilterWflsulz>[]
       {
-        new GFilter<FilterWflsulz, GString>(FilterWflsulz.F_IXS_ULZ, FilterIxsUlz),
-        new GFilter<FilterWflsulz, GString>(FilterWflsulz.F_NAZEV, FilterNazev),
-        new GFilter<FilterWflsulz, GString>(FilterWflsulz.F_POZNAMKA, FilterPoznamka),
-        new GFilter<FilterWflsulz, GInt16>(FilterWflsulz.F_AKTIVITA, FilterAktivita),
-        new GFilter<FilterWflsulz, GInt16>(FilterWflsulz.F_PRIZ_PUB, FilterPrizPub),
-        new GFilter<FilterWflsulz, GInt16>(FilterWflsulz.F_PRIZ_UD, FilterPrizUd)
+        new GFilter<FilterWflsulz, GString>(FilterWflsulz.ixs_ulz, FilterIxsUlz),
+        new GFilter<FilterWflsulz, GString>(FilterWflsulz.nazev, FilterNazev),
+        new GFilter<FilterWflsulz, GString>(FilterWflsulz.poznamka, FilterPoznamka),
+        new GFilter<FilterWflsulz, GInt16>(FilterWflsulz.aktivita, FilterAktivita),
+        new GFilter<FilterWflsulz, GInt16>(FilterWflsulz.priz_pub, FilterPrizPub),
+        new GFilter<FilterWflsulz, GInt16>(FilterWflsulz.priz_ud, FilterPrizUd)
       };
     }
     #endregion
@@ -240,7 +240,7 @@ namespace Telvovio.ControlsLogic.Client
           return true;
       }
       
-      var data = ReadDbDataFiltered(new GFilter<FilterWflsulz>(FilterWflsulz.F_IXS_ULZ, ixs_ulz));
+      var data = ReadDbDataFiltered(new GFilter<FilterWflsulz>(FilterWflsulz.ixs_ulz, ixs_ulz));
       return SetValidData(data);
     }
     public override void SetValidDataFromKeys(string[] keys)
@@ -367,10 +367,10 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<FilterWflcver>[]
       {
-        new GFilter<FilterWflcver, GInt16>(FilterWflcver.F_PRIZ_VERIF, FilterPrizVerif),
-        new GFilter<FilterWflcver, GString>(FilterWflcver.F_PRIZ_VERIF_TXT, FilterPrizVerifTxt),
-        new GFilter<FilterWflcver, GInt16>(FilterWflcver.F_K_V, FilterKV),
-        FilterNeurceno ? new GFilter<FilterWflcver, GInt16>(FilterWflcver.F_PRIZ_VERIF, OperatorEnum.OP_NE, new GInt16(0)) : new GFilter<FilterWflcver, GInt16>(FilterWflcver.F_PRIZ_VERIF)
+        new GFilter<FilterWflcver, GInt16>(FilterWflcver.priz_verif, FilterPrizVerif),
+        new GFilter<FilterWflcver, GString>(FilterWflcver.priz_verif_txt, FilterPrizVerifTxt),
+        new GFilter<FilterWflcver, GInt16>(FilterWflcver.k_v, FilterKV),
+        FilterNeurceno ? new GFilter<FilterWflcver, GInt16>(FilterWflcver.priz_verif, OperatorEnum.OP_NE, new GInt16(0)) : new GFilter<FilterWflcver, GInt16>(FilterWflcver.priz_verif)
       };
     }
     #endregion
@@ -451,7 +451,7 @@ namespace Telvovio.ControlsLogic.Client
           return true;
       }
       
-      var data = ReadDbDataFiltered(new GFilter<FilterWflcver>(FilterWflcver.F_PRIZ_VERIF, priz_verif));
+      var data = ReadDbDataFiltered(new GFilter<FilterWflcver>(FilterWflcver.priz_verif, priz_verif));
       return SetValidData(data);
     }
     public override void SetValidDataFromKeys(string[] keys)

@@ -289,22 +289,22 @@ namespace Telvovio.ControlsLogic.Client
         {
             return new GFilter<FilterWflszpv>[]
             {
-                new GFilter<FilterWflszpv, GString>(FilterWflszpv.IxsZpv, FilterIxsZpv),
-                new GFilter<FilterWflszpv, GString>(FilterWflszpv.Nazev, FilterNazev),
-                new GFilter<FilterWflszpv, GString>(FilterWflszpv.Popis, FilterPopis),
-                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.KtgZve, FilterKtgZve),
-                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.ZpusobDor, FilterZpusobDor),
-                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.TerminZve, FilterTerminZve),
-                new GFilter<FilterWflszpv, GString>(FilterWflszpv.IxsEsu, FilterIxsEsu),
-                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.PrizEdit, FilterPrizEdit),
-                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.PrizAutZve, FilterPrizAutZve),
-                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.Aktivita, FilterAktivita),
-                new GFilter<FilterWflszpv, GDateTime>(FilterWflszpv.DatZmena, FilterDatZmena),
-                new GFilter<FilterWflszpv, GString>(FilterWflszpv.ZmenuProv, FilterZmenuProv),
-                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.MaxPocetSoub, FilterMaxPocetSoub),
-                new GFilter<FilterWflszpv, GInt32>(FilterWflszpv.MaxVelikostSoub, FilterMaxVelikostSoub),
-                new GFilter<FilterWflszpv, GString>(FilterWflszpv.XmlNamespace, FilterXmlNamespace),
-                new GFilter<FilterWflszpv, GString>(FilterWflszpv.IdRejstriku, FilterIdRejstriku),
+                new GFilter<FilterWflszpv, GString>(FilterWflszpv.ixs_zpv, FilterIxsZpv),
+                new GFilter<FilterWflszpv, GString>(FilterWflszpv.nazev, FilterNazev),
+                new GFilter<FilterWflszpv, GString>(FilterWflszpv.popis, FilterPopis),
+                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.ktg_zve, FilterKtgZve),
+                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.zpusob_dor, FilterZpusobDor),
+                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.termin_zve, FilterTerminZve),
+                new GFilter<FilterWflszpv, GString>(FilterWflszpv.ixs_esu, FilterIxsEsu),
+                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.priz_edit, FilterPrizEdit),
+                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.priz_aut_zve, FilterPrizAutZve),
+                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.aktivita, FilterAktivita),
+                new GFilter<FilterWflszpv, GDateTime>(FilterWflszpv.dat_zmena, FilterDatZmena),
+                new GFilter<FilterWflszpv, GString>(FilterWflszpv.zmenu_prov, FilterZmenuProv),
+                new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.max_pocet_soub, FilterMaxPocetSoub),
+                new GFilter<FilterWflszpv, GInt32>(FilterWflszpv.max_velikost_soub, FilterMaxVelikostSoub),
+                new GFilter<FilterWflszpv, GString>(FilterWflszpv.xml_namespace, FilterXmlNamespace),
+                new GFilter<FilterWflszpv, GString>(FilterWflszpv.id_rejstriku, FilterIdRejstriku),
                 new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.Operace, FilterOperace),
                 new GFilter<FilterWflszpv, GInt16>(FilterWflszpv.TypAg, FilterTypAg),
             };
@@ -428,7 +428,7 @@ namespace Telvovio.ControlsLogic.Client
 
             if(DataValid && ixs_zpv.Equals(Data.ixs_zpv)) return true; // data již jsou naètená
 
-            var rdr = ReadDbDataFiltered (new GFilter<FilterWflszpv>(FilterWflszpv.IxsZpv, ixs_zpv));
+            var rdr = ReadDbDataFiltered (new GFilter<FilterWflszpv>(FilterWflszpv.ixs_zpv, ixs_zpv));
             return SetValidData(rdr);
         }
 

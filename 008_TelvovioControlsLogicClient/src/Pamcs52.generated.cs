@@ -1,3 +1,4 @@
+using Telvovio.General; // Shrink() of the filter arrays
 namespace Telvovio.ControlsLogic.Client;
 
 using Telvovio.General.GeneratedBy;

@@ -538,39 +538,39 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new System.Collections.Generic.List<GFilter<Interface.FilterSslstyp>>
 			{ 
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.IxsTyp, FilterIxsTyp),
-				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.Aktivita, FilterAktivita),
-				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.Arw, FilterArw),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.Poznamka, FilterPoznamka),
-				new GFilter<Interface.FilterSslstyp, GDate>(Interface.FilterSslstyp.DatOd, FilterDatOd),
-				new GFilter<Interface.FilterSslstyp, GDate>(Interface.FilterSslstyp.DatDo, FilterDatDo),
-				new GFilter<Interface.FilterSslstyp, GDateTime>(Interface.FilterSslstyp.DatZmena, FilterDatZmena),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.ZmenuProv, FilterZmenuProv),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.Nazev, FilterNazev),
-				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.KtgTyp, FilterKtgTyp),
-				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.StUtajId, FilterStUtajId),
-				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.LhutaVyr, FilterLhutaVyr),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.Zkratka, FilterZkratka),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.IxsUlz, FilterIxsUlz),
-				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.AktivitaSsl, FilterAktivitaSsl),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.SpisPl, FilterSpisPl),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.SpisZnak, FilterSpisZnak),
-				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.SGenCj, FilterSGenCj),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.IxsEsu, FilterIxsEsu),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.IxsFrmGform, FilterIxsFrmGform),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.IxpSablony, FilterIxpSablony),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.IxsFsk, FilterIxsFsk),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.KtgTypTxt, FilterKtgTypTxt),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.ixs_typ, FilterIxsTyp),
+				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.aktivita, FilterAktivita),
+				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.arw, FilterArw),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.poznamka, FilterPoznamka),
+				new GFilter<Interface.FilterSslstyp, GDate>(Interface.FilterSslstyp.dat_od, FilterDatOd),
+				new GFilter<Interface.FilterSslstyp, GDate>(Interface.FilterSslstyp.dat_do, FilterDatDo),
+				new GFilter<Interface.FilterSslstyp, GDateTime>(Interface.FilterSslstyp.dat_zmena, FilterDatZmena),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.zmenu_prov, FilterZmenuProv),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.nazev, FilterNazev),
+				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.ktg_typ, FilterKtgTyp),
+				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.st_utaj_id, FilterStUtajId),
+				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.lhuta_vyr, FilterLhutaVyr),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.zkratka, FilterZkratka),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.ixs_ulz, FilterIxsUlz),
+				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.aktivita_ssl, FilterAktivitaSsl),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.spis_pl, FilterSpisPl),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.spis_znak, FilterSpisZnak),
+				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.s_gen_cj, FilterSGenCj),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.ixs_esu, FilterIxsEsu),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.ixs_frm_gform, FilterIxsFrmGform),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.ixp_sablony, FilterIxpSablony),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.ixs_fsk, FilterIxsFsk),
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.ktg_typ_txt, FilterKtgTypTxt),
 				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.Oblibene, FilterOblibene),
 				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.VazbaNaKnihu, FilterVazbaNaKnihu),
 				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.PouzeROZ, FilterPouzeROZ),
 				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.PouzeUCT, FilterPouzeUCT),
 				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.PouzeFUC, FilterPouzeFUC),
-				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.TypAg, FilterTypAg),
+				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.typ_ag, FilterTypAg),
 				new GFilter<Interface.FilterSslstyp, GInt16>(Interface.FilterSslstyp.Defaultni, FilterDefaultni),
 				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.NadIxp, FilterNadIxp),
 				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.NadTyp, FilterNadTyp),
-				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.IxsSkr, FilterIxsSkr)
+				new GFilter<Interface.FilterSslstyp, GString>(Interface.FilterSslstyp.ixs_skr, FilterIxsSkr)
 			};
 		}
 		
@@ -712,7 +712,7 @@ namespace Telvovio.ControlsLogic.Client
 			{
 				return true;
 			}
-			Interface.GSslstypDataSet.SeznamDataTable data = ReadDbDataFiltered(new GFilter<Interface.FilterSslstyp>(Interface.FilterSslstyp.IxsTyp, ixs_typ));
+			Interface.GSslstypDataSet.SeznamDataTable data = ReadDbDataFiltered(new GFilter<Interface.FilterSslstyp>(Interface.FilterSslstyp.ixs_typ, ixs_typ));
 			return base.SetValidData(data);
 		}
 		

@@ -370,25 +370,25 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			return new GFilter<FilterGinsvla>[]
 			{
-				new GFilter<FilterGinsvla,GString>(FilterGinsvla.IxsVla, FilterIxsVla),
-				new GFilter<FilterGinsvla,GString>(FilterGinsvla.Nazev, FilterNazev),
-				new GFilter<FilterGinsvla,GString>(FilterGinsvla.Zkratka, FilterZkratka),
-				new GFilter<FilterGinsvla,GString>(FilterGinsvla.Kod, FilterKod),
-				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.Aktivita, FilterAktivita),
-				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.TypVla, FilterTypVla),
-				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.DatTyp, FilterDatTyp),
-				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.Velikost, FilterVelikost),
-				new GFilter<FilterGinsvla,GString>(FilterGinsvla.Maska, FilterMaska),
-				new GFilter<FilterGinsvla,GString>(FilterGinsvla.IxsCis, FilterIxsCis),
-				new GFilter<FilterGinsvla,GString>(FilterGinsvla.Hovla, FilterHovla),
-				new GFilter<FilterGinsvla,GString>(FilterGinsvla.HovlaTxt, FilterHovlaTxt),
-				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.PrizAdd, FilterPrizAdd),
-				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.PrizEdit, FilterPrizEdit),
-				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.PrizDel, FilterPrizDel),
-				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.UrovenVla, FilterUrovenVla),
+				new GFilter<FilterGinsvla,GString>(FilterGinsvla.ixs_vla, FilterIxsVla),
+				new GFilter<FilterGinsvla,GString>(FilterGinsvla.nazev, FilterNazev),
+				new GFilter<FilterGinsvla,GString>(FilterGinsvla.zkratka, FilterZkratka),
+				new GFilter<FilterGinsvla,GString>(FilterGinsvla.kod, FilterKod),
+				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.aktivita, FilterAktivita),
+				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.typ_vla, FilterTypVla),
+				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.dat_typ, FilterDatTyp),
+				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.velikost, FilterVelikost),
+				new GFilter<FilterGinsvla,GString>(FilterGinsvla.maska, FilterMaska),
+				new GFilter<FilterGinsvla,GString>(FilterGinsvla.ixs_cis, FilterIxsCis),
+				new GFilter<FilterGinsvla,GString>(FilterGinsvla.hovla, FilterHovla),
+				new GFilter<FilterGinsvla,GString>(FilterGinsvla.hovla_txt, FilterHovlaTxt),
+				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.priz_add, FilterPrizAdd),
+				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.priz_edit, FilterPrizEdit),
+				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.priz_del, FilterPrizDel),
+				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.uroven_vla, FilterUrovenVla),
 				new GFilter<FilterGinsvla,GString>(FilterGinsvla.VtvlIxsTyp, FilterVtvlIxsTyp),
 				new GFilter<FilterGinsvla,GInt16>(FilterGinsvla.VovlTypObj, FilterVovlTypObj),
-				new GFilter<FilterGinsvla,GString>(FilterGinsvla.VovkTSxs, FilterVovkTSxs),
+				new GFilter<FilterGinsvla,GString>(FilterGinsvla.VovkT_sxs, FilterVovkTSxs),
 				new GFilter<FilterGinsvla,GString>(FilterGinsvla.VrppIxsTyp, FilterVrppIxsTyp)
 			};
 		}
@@ -498,7 +498,7 @@ namespace Telvovio.ControlsLogic.Client
 				return (false);
 			}
 			if (DataValid && ixs_vla.Equals(Data.ixs_vla)) return (true);
-			return (SetValidData(ReadDbDataFiltered(new GFilter<FilterGinsvla>(FilterGinsvla.IxsVla, ixs_vla))));
+			return (SetValidData(ReadDbDataFiltered(new GFilter<FilterGinsvla>(FilterGinsvla.ixs_vla, ixs_vla))));
 		}
 
 		public override void SetValidDataFromKeys(String[] keys) { SetValidData(GString.Parse(keys[0])); }

@@ -39,7 +39,7 @@ namespace Telvovio.ControlsLogic.Client {
         
         [Filter(FilterColumn = "priz_opa_txt")]
         public GBaseFilter<GString> FilterPrizOpaTxt { get { return m_FilterPrizOpaTxt; } set { m_FilterPrizOpaTxt = Telvovio.General.ApplicationClient.GAppLogicClient.CheckNullFilter<GString>(value); } }
-        protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader>[] GetFilters() { return new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader>[] { new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader, GInt16>(Telvovio.ControlsLogic.Interface.FilterWflcopaReader.FilterPrizOpa, FilterPrizOpa), new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader, GString>(Telvovio.ControlsLogic.Interface.FilterWflcopaReader.FilterPrizOpaTxt, FilterPrizOpaTxt) }; }
+        protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader>[] GetFilters() { return new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader>[] { new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader, GInt16>(Telvovio.ControlsLogic.Interface.FilterWflcopaReader.priz_opa, FilterPrizOpa), new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader, GString>(Telvovio.ControlsLogic.Interface.FilterWflcopaReader.priz_opa_txt, FilterPrizOpaTxt) }; }
         public override Telvovio.General.ApplicationInterface.IGAppLogicDataRequest CreateRequest() { return new Telvovio.General.ApplicationInterface.GAppLogicDataRequest<GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader>> { Filters = GetFilters() }; }
         protected override System.Data.DataTable ReadDbData() { return ReadDbDataFiltered(GetFilters()).ToDataTable<Telvovio.ControlsLogic.Interface.GWflcopaReaderDto>(); }
         public System.Data.DataTable ReadData(params GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader>[] filters) { return ReadDbDataFiltered(GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader>.JoinFilters(GetFilters(), filters)).ToDataTable<Telvovio.ControlsLogic.Interface.GWflcopaReaderDto>(); }
@@ -72,7 +72,7 @@ namespace Telvovio.ControlsLogic.Client {
 		public bool SetValidData(Telvovio.General.GInt16 priz_opa) {
             if(priz_opa == null ||priz_opa.IsNull) { Clear(); return false; }
 		    if(DataValid && priz_opa.Equals(Data.priz_opa)) { return true; }
-		    var resp = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader>(Telvovio.ControlsLogic.Interface.FilterWflcopaReader.FilterPrizOpa, priz_opa));
+		    var resp = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcopaReader>(Telvovio.ControlsLogic.Interface.FilterWflcopaReader.priz_opa, priz_opa));
             return SetValidData(resp.FirstOrDefault());
 		}
         public override void SetValidDataFromKeys(string[] keys) {
@@ -116,7 +116,7 @@ namespace Telvovio.ControlsLogic.Client {
         
         [Filter(FilterColumn = "priz_edit_termin_t")]
         public GBaseFilter<GString> FilterPrizEditTerminT { get { return m_FilterPrizEditTerminT; } set { m_FilterPrizEditTerminT = Telvovio.General.ApplicationClient.GAppLogicClient.CheckNullFilter<GString>(value); } }
-        protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader>[] GetFilters() { return new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader>[] { new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader, GInt16>(Telvovio.ControlsLogic.Interface.FilterWflcpetReader.FilterPrizEditTermin, FilterPrizEditTermin), new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader, GString>(Telvovio.ControlsLogic.Interface.FilterWflcpetReader.FilterPrizEditTerminT, FilterPrizEditTerminT) }; }
+        protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader>[] GetFilters() { return new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader>[] { new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader, GInt16>(Telvovio.ControlsLogic.Interface.FilterWflcpetReader.priz_edit_termin, FilterPrizEditTermin), new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader, GString>(Telvovio.ControlsLogic.Interface.FilterWflcpetReader.priz_edit_termin_t, FilterPrizEditTerminT) }; }
         public override Telvovio.General.ApplicationInterface.IGAppLogicDataRequest CreateRequest() { return new Telvovio.General.ApplicationInterface.GAppLogicDataRequest<GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader>> { Filters = GetFilters() }; }
         protected override System.Data.DataTable ReadDbData() { return ReadDbDataFiltered(GetFilters()).ToDataTable<Telvovio.ControlsLogic.Interface.GWflcpetReaderDto>(); }
         public System.Data.DataTable ReadData(params GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader>[] filters) { return ReadDbDataFiltered(GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader>.JoinFilters(GetFilters(), filters)).ToDataTable<Telvovio.ControlsLogic.Interface.GWflcpetReaderDto>(); }
@@ -149,7 +149,7 @@ namespace Telvovio.ControlsLogic.Client {
 		public bool SetValidData(Telvovio.General.GInt16 priz_edit_termin) {
             if(priz_edit_termin == null ||priz_edit_termin.IsNull) { Clear(); return false; }
 		    if(DataValid && priz_edit_termin.Equals(Data.priz_edit_termin)) { return true; }
-		    var resp = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader>(Telvovio.ControlsLogic.Interface.FilterWflcpetReader.FilterPrizEditTermin, priz_edit_termin));
+		    var resp = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpetReader>(Telvovio.ControlsLogic.Interface.FilterWflcpetReader.priz_edit_termin, priz_edit_termin));
             return SetValidData(resp.FirstOrDefault());
 		}
         public override void SetValidDataFromKeys(string[] keys) {
@@ -193,7 +193,7 @@ namespace Telvovio.ControlsLogic.Client {
         
         [Filter(FilterColumn = "priz_opak_txt")]
         public GBaseFilter<GString> FilterPrizOpakTxt { get { return m_FilterPrizOpakTxt; } set { m_FilterPrizOpakTxt = Telvovio.General.ApplicationClient.GAppLogicClient.CheckNullFilter<GString>(value); } }
-        protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader>[] GetFilters() { return new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader>[] { new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader, GInt16>(Telvovio.ControlsLogic.Interface.FilterWflcpokReader.FilterPrizOpak, FilterPrizOpak), new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader, GString>(Telvovio.ControlsLogic.Interface.FilterWflcpokReader.FilterPrizOpakTxt, FilterPrizOpakTxt) }; }
+        protected virtual GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader>[] GetFilters() { return new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader>[] { new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader, GInt16>(Telvovio.ControlsLogic.Interface.FilterWflcpokReader.priz_opak, FilterPrizOpak), new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader, GString>(Telvovio.ControlsLogic.Interface.FilterWflcpokReader.priz_opak_txt, FilterPrizOpakTxt) }; }
         public override Telvovio.General.ApplicationInterface.IGAppLogicDataRequest CreateRequest() { return new Telvovio.General.ApplicationInterface.GAppLogicDataRequest<GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader>> { Filters = GetFilters() }; }
         protected override System.Data.DataTable ReadDbData() { return ReadDbDataFiltered(GetFilters()).ToDataTable<Telvovio.ControlsLogic.Interface.GWflcpokReaderDto>(); }
         public System.Data.DataTable ReadData(params GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader>[] filters) { return ReadDbDataFiltered(GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader>.JoinFilters(GetFilters(), filters)).ToDataTable<Telvovio.ControlsLogic.Interface.GWflcpokReaderDto>(); }
@@ -226,7 +226,7 @@ namespace Telvovio.ControlsLogic.Client {
 		public bool SetValidData(Telvovio.General.GInt16 priz_opak) {
             if(priz_opak == null ||priz_opak.IsNull) { Clear(); return false; }
 		    if(DataValid && priz_opak.Equals(Data.priz_opak)) { return true; }
-		    var resp = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader>(Telvovio.ControlsLogic.Interface.FilterWflcpokReader.FilterPrizOpak, priz_opak));
+		    var resp = ReadDbDataFiltered(new GFilter<Telvovio.ControlsLogic.Interface.FilterWflcpokReader>(Telvovio.ControlsLogic.Interface.FilterWflcpokReader.priz_opak, priz_opak));
             return SetValidData(resp.FirstOrDefault());
 		}
         public override void SetValidDataFromKeys(string[] keys) {

@@ -207,13 +207,13 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterFuccupo>[] GetFilters()
 		{
 			return new GFilter<FilterFuccupo>[]
-			{new GFilter<FilterFuccupo, GInt16>(FilterFuccupo.cKTG_UPO, FilterKtgUpo), 
-			new GFilter<FilterFuccupo, GString>(FilterFuccupo.cKTG_UPO_TXT, FilterKtgUpoTxt), 
-			new GFilter<FilterFuccupo, GInt16>(FilterFuccupo.cPRIZ_DD, FilterPrizDd), 
-			new GFilter<FilterFuccupo, GInt16>(FilterFuccupo.cDRUH_UPO, FilterDruhUpo), 
-			new GFilter<FilterFuccupo, GString>(FilterFuccupo.cUPONAZEV, FilterUponazev), 
-			new GFilter<FilterFuccupo, GBoolean>(FilterFuccupo.cBEZ_NULA_UPO, FilterBezNulaUpo), 
-			new GFilter<FilterFuccupo, GBoolean>(FilterFuccupo.cDDP_PREDP_VRAT_OPR, FilterDdpPredpVratOpr)
+			{new GFilter<FilterFuccupo, GInt16>(FilterFuccupo.ktg_upo, FilterKtgUpo), 
+			new GFilter<FilterFuccupo, GString>(FilterFuccupo.ktg_upo_txt, FilterKtgUpoTxt), 
+			new GFilter<FilterFuccupo, GInt16>(FilterFuccupo.priz_dd, FilterPrizDd), 
+			new GFilter<FilterFuccupo, GInt16>(FilterFuccupo.druh_upo, FilterDruhUpo), 
+			new GFilter<FilterFuccupo, GString>(FilterFuccupo.uponazev, FilterUponazev), 
+			new GFilter<FilterFuccupo, GBoolean>(FilterFuccupo.bez_nula_upo, FilterBezNulaUpo), 
+			new GFilter<FilterFuccupo, GBoolean>(FilterFuccupo.ddp_predp_vrat_opr, FilterDdpPredpVratOpr)
 			 };
         }
 
@@ -310,7 +310,7 @@ namespace Telvovio.ControlsLogic.Client
 		    if (DataValid && ktg_upo.Equals(Data.ktg_upo))
 		        return true;
             
-            var data = ReadDbDataFiltered(new GFilter<FilterFuccupo>(FilterFuccupo.cKTG_UPO, ktg_upo));
+            var data = ReadDbDataFiltered(new GFilter<FilterFuccupo>(FilterFuccupo.ktg_upo, ktg_upo));
             		            
             return SetValidData(data);
         }

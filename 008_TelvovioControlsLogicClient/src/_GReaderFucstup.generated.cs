@@ -160,10 +160,10 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterFucstup>[] GetFilters()
 		{
 			return new GFilter<FilterFucstup>[]
-			{new GFilter<FilterFucstup, GString>(FilterFucstup.cTYP_UPR, FilterTypUpr), 
-			new GFilter<FilterFucstup, GString>(FilterFucstup.cNAZEV_UPR, FilterNazevUpr), 
-			new GFilter<FilterFucstup, GInt16>(FilterFucstup.cAKTIVITA, FilterAktivita), 
-			new GFilter<FilterFucstup, GInt16>(FilterFucstup.cKTG_TYP, FilterKtgTyp)
+			{new GFilter<FilterFucstup, GString>(FilterFucstup.typ_upr, FilterTypUpr), 
+			new GFilter<FilterFucstup, GString>(FilterFucstup.nazev_upr, FilterNazevUpr), 
+			new GFilter<FilterFucstup, GInt16>(FilterFucstup.aktivita, FilterAktivita), 
+			new GFilter<FilterFucstup, GInt16>(FilterFucstup.ktg_typ, FilterKtgTyp)
 			 };
         }
 
@@ -256,7 +256,7 @@ namespace Telvovio.ControlsLogic.Client
 		    if (DataValid && typ_upr.Equals(Data.typ_upr))
 		        return true;
             
-            var data = ReadDbDataFiltered(new GFilter<FilterFucstup>(FilterFucstup.cTYP_UPR, typ_upr));
+            var data = ReadDbDataFiltered(new GFilter<FilterFucstup>(FilterFucstup.typ_upr, typ_upr));
             		            
             return SetValidData(data);
         }

@@ -770,26 +770,26 @@ namespace Telvovio.ControlsLogic.Client
         protected virtual GFilter<FilterGinckat>[] GetFilters()
         {
             return new GFilter<FilterGinckat>[] {
-				new GFilter<FilterGinckat, GInt16>(FilterGinckat.KtgTyp, this.FilterKtgTyp),
-				new GFilter<FilterGinckat, GString>(FilterGinckat.KtgTypTxt, this.FilterKtgTypTxt),
-				new GFilter<FilterGinckat, GInt16>(FilterGinckat.KV, this.FilterKV),
-				new GFilter<FilterGinckat, GString>(FilterGinckat.KS, this.FilterKS),
-				new GFilter<FilterGinckat, GInt16>(FilterGinckat.TypAg, this.FilterTypAg),
-				new GFilter<FilterGinckat, GString>(FilterGinckat.SpisPl, this.FilterSpisPl),
-				new GFilter<FilterGinckat, GString>(FilterGinckat.SpisZnak, this.FilterSpisZnak),
-				new GFilter<FilterGinckat, GInt16>(FilterGinckat.Drd, this.FilterDrd),
-				new GFilter<FilterGinckat, GInt16>(FilterGinckat.PrizDd, this.FilterPrizDd),
-				new GFilter<FilterGinckat, GInt16>(FilterGinckat.PrizVaz, this.FilterPrizVaz),
-				new GFilter<FilterGinckat, GString>(FilterGinckat.OficNazev, this.FilterOficNazev),
-				new GFilter<FilterGinckat, GInt16>(FilterGinckat.PrizValEsu, this.FilterPrizValEsu),
-				new GFilter<FilterGinckat, GString>(FilterGinckat.KXml, this.FilterKXml),
-				new GFilter<FilterGinckat, GString>(FilterGinckat.CsNazev, this.FilterCsNazev),
-				new GFilter<FilterGinckat, GInt16>(FilterGinckat.KtgIsdoc, this.FilterKtgIsdoc),
-				new GFilter<FilterGinckat, GInt16>(FilterGinckat.PrizRpr, this.FilterPrizRpr),
-				new GFilter<FilterGinckat, GInt16>(FilterGinckat.Aktivita, this.FilterAktivita),
-				new GFilter<FilterGinckat, GDateTime>(FilterGinckat.DatZmena, this.FilterDatZmena),
-				new GFilter<FilterGinckat, GString>(FilterGinckat.ZmenuProv, this.FilterZmenuProv),
-				new GFilter<FilterGinckat, GInt16>(FilterGinckat.PrizAutVyriz, this.FilterPrizAutVyriz),
+				new GFilter<FilterGinckat, GInt16>(FilterGinckat.ktg_typ, this.FilterKtgTyp),
+				new GFilter<FilterGinckat, GString>(FilterGinckat.ktg_typ_txt, this.FilterKtgTypTxt),
+				new GFilter<FilterGinckat, GInt16>(FilterGinckat.k_v, this.FilterKV),
+				new GFilter<FilterGinckat, GString>(FilterGinckat.k_s, this.FilterKS),
+				new GFilter<FilterGinckat, GInt16>(FilterGinckat.typ_ag, this.FilterTypAg),
+				new GFilter<FilterGinckat, GString>(FilterGinckat.spis_pl, this.FilterSpisPl),
+				new GFilter<FilterGinckat, GString>(FilterGinckat.spis_znak, this.FilterSpisZnak),
+				new GFilter<FilterGinckat, GInt16>(FilterGinckat.drd, this.FilterDrd),
+				new GFilter<FilterGinckat, GInt16>(FilterGinckat.priz_dd, this.FilterPrizDd),
+				new GFilter<FilterGinckat, GInt16>(FilterGinckat.priz_vaz, this.FilterPrizVaz),
+				new GFilter<FilterGinckat, GString>(FilterGinckat.ofic_nazev, this.FilterOficNazev),
+				new GFilter<FilterGinckat, GInt16>(FilterGinckat.priz_val_esu, this.FilterPrizValEsu),
+				new GFilter<FilterGinckat, GString>(FilterGinckat.k_xml, this.FilterKXml),
+				new GFilter<FilterGinckat, GString>(FilterGinckat.cs_nazev, this.FilterCsNazev),
+				new GFilter<FilterGinckat, GInt16>(FilterGinckat.ktg_isdoc, this.FilterKtgIsdoc),
+				new GFilter<FilterGinckat, GInt16>(FilterGinckat.priz_rpr, this.FilterPrizRpr),
+				new GFilter<FilterGinckat, GInt16>(FilterGinckat.aktivita, this.FilterAktivita),
+				new GFilter<FilterGinckat, GDateTime>(FilterGinckat.dat_zmena, this.FilterDatZmena),
+				new GFilter<FilterGinckat, GString>(FilterGinckat.zmenu_prov, this.FilterZmenuProv),
+				new GFilter<FilterGinckat, GInt16>(FilterGinckat.priz_aut_vyriz, this.FilterPrizAutVyriz),
 				new GFilter<FilterGinckat, GInt16>(FilterGinckat.PouzeFUC, this.FilterPouzeFUC),
 				};
         }
@@ -957,7 +957,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 
-			GGinckatDataSet.SeznamDataTable t = ReadDbDataFiltered(new GFilter<FilterGinckat>(FilterGinckat.KtgTyp, ktg_typ));
+			GGinckatDataSet.SeznamDataTable t = ReadDbDataFiltered(new GFilter<FilterGinckat>(FilterGinckat.ktg_typ, ktg_typ));
 			return this.SetValidData(t);
 		}
 		

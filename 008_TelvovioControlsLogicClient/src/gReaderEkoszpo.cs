@@ -159,11 +159,11 @@ namespace Telvovio.ControlsLogic.Client
 		/// </summary>
 		protected virtual GFilter<FilterEkoszpo>[] GetFilters()
 		{
-			return new GFilter<FilterEkoszpo>[] { new GFilter<FilterEkoszpo, GString>(FilterEkoszpo.KOD_ZDRAV_POJ, FilterKodZdravPoj),
-												 new GFilter<FilterEkoszpo, GString>(FilterEkoszpo.IXS_ESU, FilterIxsEsu),
-												 new GFilter<FilterEkoszpo, GString>(FilterEkoszpo.NAZEV, FilterNazev),
-												 new GFilter<FilterEkoszpo, GString>(FilterEkoszpo.ZKRATKA, FilterZkratka),
-												 new GFilter<FilterEkoszpo, GInt16>(FilterEkoszpo.AKTIVITA, FilterAktivita),
+			return new GFilter<FilterEkoszpo>[] { new GFilter<FilterEkoszpo, GString>(FilterEkoszpo.kod_zdrav_poj, FilterKodZdravPoj),
+												 new GFilter<FilterEkoszpo, GString>(FilterEkoszpo.ixs_esu, FilterIxsEsu),
+												 new GFilter<FilterEkoszpo, GString>(FilterEkoszpo.nazev, FilterNazev),
+												 new GFilter<FilterEkoszpo, GString>(FilterEkoszpo.zkratka, FilterZkratka),
+												 new GFilter<FilterEkoszpo, GInt16>(FilterEkoszpo.aktivita, FilterAktivita),
 			};
 		}
 
@@ -280,7 +280,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			if (DataValid && kod_zdrav_poj.Equals(Data.kod_zdrav_poj)) return true;
 			GEkoszpoDataSet.SeznamDataTable data = ReadDbDataFiltered(
-												new GFilter<FilterEkoszpo>(FilterEkoszpo.KOD_ZDRAV_POJ, kod_zdrav_poj));
+												new GFilter<FilterEkoszpo>(FilterEkoszpo.kod_zdrav_poj, kod_zdrav_poj));
 			return SetValidData(data);
 		}
 

@@ -128,9 +128,9 @@ namespace Telvovio.ControlsLogic.Client
 		/// </summary>
 		protected virtual GFilter<FilterWflsdos>[] GetFilters()
 		{
-			return new GFilter<FilterWflsdos>[] { new GFilter<FilterWflsdos, GString>(FilterWflsdos.DOR_SLUZBA, FilterDorSluzba),
-												 new GFilter<FilterWflsdos, GString>(FilterWflsdos.NAZEV, FilterNazev),
-												 new GFilter<FilterWflsdos, GInt16>(FilterWflsdos.K_V, FilterKV),
+			return new GFilter<FilterWflsdos>[] { new GFilter<FilterWflsdos, GString>(FilterWflsdos.dor_sluzba, FilterDorSluzba),
+												 new GFilter<FilterWflsdos, GString>(FilterWflsdos.nazev, FilterNazev),
+												 new GFilter<FilterWflsdos, GInt16>(FilterWflsdos.k_v, FilterKV),
 			};
 		}
 
@@ -243,7 +243,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			if (DataValid && dor_sluzba.Equals(Data.dor_sluzba)) return true;
 			GWflsdosDataSet.SeznamDataTable data = ReadDbDataFiltered(
-												new GFilter<FilterWflsdos>(FilterWflsdos.DOR_SLUZBA, dor_sluzba));
+												new GFilter<FilterWflsdos>(FilterWflsdos.dor_sluzba, dor_sluzba));
 			return SetValidData(data);
 		}
 

@@ -5,7 +5,7 @@ namespace Telvovio.ControlsLogic.Client
 	using Telvovio.General.GeneratedBy;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.General.ApplicationClient;
-	using Telvovio.Ginis.DbModel.Model;
+	//using Telvovio.Ginis.DbModel.Model; // namespace declared by no part
 	using Telvovio.ControlsLogic.Interface;
 	// Defines the data to return from server to client application.
 	#pragma warning disable CS0108

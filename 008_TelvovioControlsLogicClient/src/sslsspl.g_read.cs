@@ -278,18 +278,18 @@ namespace Telvovio.ControlsLogic.Client {
     protected virtual GFilter<FilterSslsspl>[] GetFilters()
     {
       return new GFilter<FilterSslsspl>[] { 
-                new GFilter<FilterSslsspl, GString>(FilterSslsspl.SpisPl, FilterSpisPl), 
-                new GFilter<FilterSslsspl, GString>(FilterSslsspl.Lic, FilterLic), 
-                new GFilter<FilterSslsspl, GInt16>(FilterSslsspl.Aktivita, FilterAktivita), 
-                new GFilter<FilterSslsspl, GInt16>(FilterSslsspl.Arw, FilterArw), 
-                new GFilter<FilterSslsspl, GString>(FilterSslsspl.Poznamka, FilterPoznamka), 
-                new GFilter<FilterSslsspl, GDate>(FilterSslsspl.DatOd, FilterDatOd), 
-                new GFilter<FilterSslsspl, GDate>(FilterSslsspl.DatDo, FilterDatDo), 
-                new GFilter<FilterSslsspl, GDateTime>(FilterSslsspl.DatZmena, FilterDatZmena), 
-                new GFilter<FilterSslsspl, GString>(FilterSslsspl.ZmenuProv, FilterZmenuProv), 
-                new GFilter<FilterSslsspl, GString>(FilterSslsspl.Nazev, FilterNazev), 
-                new GFilter<FilterSslsspl, GString>(FilterSslsspl.Popis, FilterPopis), 
-                new GFilter<FilterSslsspl, GString>(FilterSslsspl.IxsTre, FilterIxsTre), 
+                new GFilter<FilterSslsspl, GString>(FilterSslsspl.spis_pl, FilterSpisPl), 
+                new GFilter<FilterSslsspl, GString>(FilterSslsspl.lic, FilterLic), 
+                new GFilter<FilterSslsspl, GInt16>(FilterSslsspl.aktivita, FilterAktivita), 
+                new GFilter<FilterSslsspl, GInt16>(FilterSslsspl.arw, FilterArw), 
+                new GFilter<FilterSslsspl, GString>(FilterSslsspl.poznamka, FilterPoznamka), 
+                new GFilter<FilterSslsspl, GDate>(FilterSslsspl.dat_od, FilterDatOd), 
+                new GFilter<FilterSslsspl, GDate>(FilterSslsspl.dat_do, FilterDatDo), 
+                new GFilter<FilterSslsspl, GDateTime>(FilterSslsspl.dat_zmena, FilterDatZmena), 
+                new GFilter<FilterSslsspl, GString>(FilterSslsspl.zmenu_prov, FilterZmenuProv), 
+                new GFilter<FilterSslsspl, GString>(FilterSslsspl.nazev, FilterNazev), 
+                new GFilter<FilterSslsspl, GString>(FilterSslsspl.popis, FilterPopis), 
+                new GFilter<FilterSslsspl, GString>(FilterSslsspl.ixs_tre, FilterIxsTre), 
       };
     }
 
@@ -395,7 +395,7 @@ namespace Telvovio.ControlsLogic.Client {
       if (DataValid && spis_pl.Equals(Data.spis_pl))
         return true;
 
-      var data = ReadDbDataFiltered(new GFilter<FilterSslsspl>(FilterSslsspl.SpisPl, spis_pl));
+      var data = ReadDbDataFiltered(new GFilter<FilterSslsspl>(FilterSslsspl.spis_pl, spis_pl));
       return base.SetValidData(data);
     }
 

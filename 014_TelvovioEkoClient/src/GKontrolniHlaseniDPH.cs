@@ -2,10 +2,10 @@ using System;
 using Telvovio.Eko.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationInterface.GActiveXDataset;
+//using Telvovio.General.ApplicationInterface.GActiveXDataset; // namespace declared by no part
 using Telvovio.ControlsLogic.Client;
-using Telvovio.Gin.Client;
-using Telvovio.Esu.Client;
+//using Telvovio.Gin.Client; // namespace declared by no part
+//using Telvovio.Esu.Client; // namespace declared by no part
 using System.Collections.Generic;
 using System.Data;
 using Telvovio.ControlsLogic.Interface;

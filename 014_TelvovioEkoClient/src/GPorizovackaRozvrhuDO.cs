@@ -4,8 +4,8 @@ using Telvovio.Eko.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Gin.Client;
-using Telvovio.Wfl.Client;
+//using Telvovio.Gin.Client; // namespace declared by no part
+//using Telvovio.Wfl.Client; // namespace declared by no part
 using System;
 using System.Data;
 

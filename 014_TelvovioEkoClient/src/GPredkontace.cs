@@ -319,7 +319,7 @@ namespace Telvovio.Eko.Client
                     else
                     {
                         GFilter<GEFilterdkonDto>[] filtr = {
-                                                 new GFilter<GEFilterdkonDto>(GEFilterdkonDto.Ixs_kon, (IGDbType)IDKontace)
+                                                 new GFilter<GEFilterdkonDto>(GEFilterdkonDto.ixs_kon, (IGDbType)IDKontace)
                                              };
                         mRadkyKontaceDto = UserProcess.CreateObject<IGEkoPrekontaceSablonaRadek>()
                            .List(TypAgendy, new GServiceListRequest<GEFilterdkonDto>(filtr))

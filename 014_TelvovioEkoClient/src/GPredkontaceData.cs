@@ -5,7 +5,7 @@ using System.Data;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General;
 using Telvovio.Eko.Interface;
-using Telvovio.Gin.Client;
+//using Telvovio.Gin.Client; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Eko.Client

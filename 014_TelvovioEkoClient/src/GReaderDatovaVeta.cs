@@ -73,7 +73,7 @@ namespace Telvovio.Eko.Client
             // Compares object references, not the text. A different object holding the same code
             // still triggers a server read.
             if (m_sKod == kod) { return true; }
-            return base.SetValidData(ReadData(new GFilter<FilterDatovaVeta>(FilterDatovaVeta.Kod, Telvovio.General.OperatorEnum.Equal, kod)));
+            return base.SetValidData(ReadData(new GFilter<FilterDatovaVeta>(FilterDatovaVeta.kod, Telvovio.General.OperatorEnum.Equal, kod)));
         }
 
         protected override void InternalSetData(DataRow row)
@@ -113,7 +113,7 @@ namespace Telvovio.Eko.Client
             // Without IxsRoz no lookup is possible, so it fails before any filter is read.
             if (m_oDatovaVeta.IxsRoz == null || m_oDatovaVeta.IxsRoz.IsNullOrEmpty) { throw new GEkoClientException(23400010, 23420006, new string[] { }); }
             // A Kod filter is required. If it is missing, the cast or the Value access fails.
-            GString val = ((GBaseFilter<IGDbType>)filters.Find(FilterDatovaVeta.Kod)).Value as GString;
+            GString val = ((GBaseFilter<IGDbType>)filters.Find(FilterDatovaVeta.kod)).Value as GString;
 
             GInt16 uroven = ((GInt16)1);
             // pokud jsem na filtr bez uvedeni rozsireni zpetna kompatibilita bez predpony

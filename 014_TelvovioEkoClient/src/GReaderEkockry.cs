@@ -78,9 +78,9 @@ namespace Telvovio.Eko.Client
 		
 		protected virtual GFilter<FilterEkockry>[] GetFilters() {
 			return new GFilter<FilterEkockry>[] {
-				new GFilter<FilterEkockry,GInt16>(FilterEkockry.SKry, FilterSKry),
-				new GFilter<FilterEkockry,GString>(FilterEkockry.SKryTxt, FilterSKryTxt),
-				new GFilter<FilterEkockry,GString>(FilterEkockry.SKryZkr, FilterSKryZkr)
+				new GFilter<FilterEkockry,GInt16>(FilterEkockry.s_kry, FilterSKry),
+				new GFilter<FilterEkockry,GString>(FilterEkockry.s_kry_txt, FilterSKryTxt),
+				new GFilter<FilterEkockry,GString>(FilterEkockry.s_kry_zkr, FilterSKryZkr)
 			};
 		}
 		
@@ -147,7 +147,7 @@ namespace Telvovio.Eko.Client
 			if(DataValid && s_kry.Equals(Data.s_kry)) {
 				return true;
 			}
-			var records = this.ReadDbDataFiltered(new GFilter<FilterEkockry>(FilterEkockry.SKry, s_kry));
+			var records = this.ReadDbDataFiltered(new GFilter<FilterEkockry>(FilterEkockry.s_kry, s_kry));
 			return SetValidData(records.FirstOrDefault());
 		}
 		

@@ -78,9 +78,9 @@ namespace Telvovio.Eko.Client
 		
 		protected virtual GFilter<FilterEkoclik>[] GetFilters() {
 			return new GFilter<FilterEkoclik>[] {
-				new GFilter<FilterEkoclik,GInt16>(FilterEkoclik.SLik, FilterSLik),
-				new GFilter<FilterEkoclik,GString>(FilterEkoclik.SLikTxt, FilterSLikTxt),
-				new GFilter<FilterEkoclik,GString>(FilterEkoclik.SLikZkr, FilterSLikZkr)
+				new GFilter<FilterEkoclik,GInt16>(FilterEkoclik.s_lik, FilterSLik),
+				new GFilter<FilterEkoclik,GString>(FilterEkoclik.s_lik_txt, FilterSLikTxt),
+				new GFilter<FilterEkoclik,GString>(FilterEkoclik.s_lik_zkr, FilterSLikZkr)
 			};
 		}
 		
@@ -147,7 +147,7 @@ namespace Telvovio.Eko.Client
 			if(DataValid && s_lik.Equals(Data.s_lik)) {
 				return true;
 			}
-			var records = this.ReadDbDataFiltered(new GFilter<FilterEkoclik>(FilterEkoclik.SLik, s_lik));
+			var records = this.ReadDbDataFiltered(new GFilter<FilterEkoclik>(FilterEkoclik.s_lik, s_lik));
 			return SetValidData(records.FirstOrDefault());
 		}
 		

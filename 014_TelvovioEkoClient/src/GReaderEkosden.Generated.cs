@@ -6,7 +6,7 @@ using System.CodeDom.Compiler;
 using Newtonsoft.Json;
 
 using Telvovio.General;
-using Telvovio.General.Utils;
+//using Telvovio.General.Utils; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
@@ -192,20 +192,20 @@ namespace Telvovio.Eko.Client
 
 		protected virtual GFilter<FilterEkosden>[] GetFilters() {
 			return new GFilter<FilterEkosden>[] { 
-				new GFilter<FilterEkosden, GInt16>(FilterEkosden.TYP_AG, FilterTypAg),
-				new GFilter<FilterEkosden, GString>(FilterEkosden.IXP_DEN, FilterIxpDen),
-				new GFilter<FilterEkosden, GString>(FilterEkosden.NAZEV, FilterNazev),
-				new GFilter<FilterEkosden, GInt16>(FilterEkosden.ROK, FilterRok),
-				new GFilter<FilterEkosden, GInt16>(FilterEkosden.KTG_DEN, FilterKtgDen),
-				new GFilter<FilterEkosden, GInt16>(FilterEkosden.AKTIVITA, FilterAktivita),
-				new GFilter<FilterEkosden, GString>(FilterEkosden.NKS, FilterNks),
-				new GFilter<FilterEkosden, GString>(FilterEkosden.UCS, FilterUcs),
-				new GFilter<FilterEkosden, GBoolean>(FilterEkosden.POUZE_AKT_OBD, FilterPouzeAktObd) };
+				new GFilter<FilterEkosden, GInt16>(FilterEkosden.typ_ag, FilterTypAg),
+				new GFilter<FilterEkosden, GString>(FilterEkosden.ixp_den, FilterIxpDen),
+				new GFilter<FilterEkosden, GString>(FilterEkosden.nazev, FilterNazev),
+				new GFilter<FilterEkosden, GInt16>(FilterEkosden.rok, FilterRok),
+				new GFilter<FilterEkosden, GInt16>(FilterEkosden.ktg_den, FilterKtgDen),
+				new GFilter<FilterEkosden, GInt16>(FilterEkosden.aktivita, FilterAktivita),
+				new GFilter<FilterEkosden, GString>(FilterEkosden.nks, FilterNks),
+				new GFilter<FilterEkosden, GString>(FilterEkosden.ucs, FilterUcs),
+				new GFilter<FilterEkosden, GBoolean>(FilterEkosden.pouzeAktObd, FilterPouzeAktObd) };
 		}
 
 		protected virtual GFilter<FilterEkosden>[] GetKeyFilters() {
 			return new GFilter<FilterEkosden>[] { 
-				new GFilter<FilterEkosden, GInt16>(FilterEkosden.TYP_AG, FilterTypAg) };
+				new GFilter<FilterEkosden, GInt16>(FilterEkosden.typ_ag, FilterTypAg) };
 		}
 
 		public override IGAppLogicDataRequest CreateRequest() {
@@ -276,7 +276,7 @@ namespace Telvovio.Eko.Client
 			if (DataValid && ixp_den.Equals(this.Data.ixp_den))
 				return true;
 			var r = ReadDbDataFiltered(GFilter<FilterEkosden>.JoinFilters(GetKeyFilters(), 
-				new GFilter<FilterEkosden>(FilterEkosden.IXP_DEN, ixp_den)));
+				new GFilter<FilterEkosden>(FilterEkosden.ixp_den, ixp_den)));
 			return SetValidData(r);
 		}
 
@@ -311,7 +311,7 @@ namespace Telvovio.Eko.Client
 				return Reader.List(
 					GFilter<FilterEkosden>.JoinFilters(
 						filters,
-						new GFilter<FilterEkosden>(FilterEkosden.TYP_AG, TypAg)).Shrink());
+						new GFilter<FilterEkosden>(FilterEkosden.typ_ag, TypAg)).Shrink());
 			}	
 			finally {
 				OnDbReadEnd();

@@ -274,9 +274,9 @@ namespace Telvovio.Eko.Client
 		{
 			return new List<GFilter<FilterEkosose>>
 			{
-				new GFilter<FilterEkosose, GString>(FilterEkosose.IXS_OSE, FilterIxsOse),
-				new GFilter<FilterEkosose, GString>(FilterEkosose.IXS_KTO, FilterIxsKto),
-				new GFilter<FilterEkosose, GInt16>(FilterEkosose.AKTIVITA, FilterAktivita)
+				new GFilter<FilterEkosose, GString>(FilterEkosose.ixs_ose, FilterIxsOse),
+				new GFilter<FilterEkosose, GString>(FilterEkosose.ixs_kto, FilterIxsKto),
+				new GFilter<FilterEkosose, GInt16>(FilterEkosose.aktivita, FilterAktivita)
 			};
 		}
 		public override IGAppLogicDataRequest CreateRequest()
@@ -383,7 +383,7 @@ namespace Telvovio.Eko.Client
 			}
 			GEkososeDataSet.SeznamDataTable data = ReadDbDataFiltered(new GFilter<FilterEkosose>[]
 			{
-				new GFilter<FilterEkosose>(FilterEkosose.IXS_OSE, ixs_ose)
+				new GFilter<FilterEkosose>(FilterEkosose.ixs_ose, ixs_ose)
 			});
 			return base.SetValidData(data);
 		}

@@ -74,17 +74,17 @@ namespace Telvovio.Eko.Client
 		List<GFilter<Telvovio.Eko.Interface.FilterSmlSeznam>> InternalFilters()
 		{
 			return new List<GFilter<Telvovio.Eko.Interface.FilterSmlSeznam>>() {
-				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.IxpSmlPri, FilterIxpSmlPri),
-				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GInt16>(Telvovio.Eko.Interface.FilterSmlSeznam.KtgTyp, FilterKtgTyp),
+				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.ixp_sml_pri, FilterIxpSmlPri),
+				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GInt16>(Telvovio.Eko.Interface.FilterSmlSeznam.ktg_typ, FilterKtgTyp),
 				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.CisReal, FilterCisReal),
 				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.AcSml, FilterAcSml),
 				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.Ac, FilterAc),
 				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.IxsEsu, FilterIxsEsu),
-				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.IxsFunAkt, FilterIxsFunAkt),
-				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.IxsFunVyriz, FilterIxsFunVyriz),
-				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.Ucs, FilterUcs),
-				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.Nks, FilterNks),
-				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.Ico, FilterIco),
+				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.ixs_fun_akt, FilterIxsFunAkt),
+				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.ixs_fun_vyriz, FilterIxsFunVyriz),
+				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.ucs, FilterUcs),
+				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.nks, FilterNks),
+				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.ico, FilterIco),
 			};
 		}
 
@@ -824,7 +824,7 @@ namespace Telvovio.Eko.Client
 			{
 				return true;
 			}
-			return SetValidData(ReadDbDataFiltered(new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam>(FilterSmlSeznam.IxpSmlPri, ixp_sml_pri)));
+			return SetValidData(ReadDbDataFiltered(new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam>(FilterSmlSeznam.ixp_sml_pri, ixp_sml_pri)));
 		}
 
 		public override void SetValidDataFromKeys(string[] keys)

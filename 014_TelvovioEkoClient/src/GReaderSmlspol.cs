@@ -774,10 +774,10 @@ namespace Telvovio.Eko.Client
     protected virtual GFilter<FilterSmlPolSeznam>[] GetFilters()
     {
       return new GFilter<FilterSmlPolSeznam>[] {
-          new GFilter<FilterSmlPolSeznam, GString>(FilterSmlPolSeznam.Ixp, this.FilterIxp),
-          new GFilter<FilterSmlPolSeznam, GInt16>(FilterSmlPolSeznam.Rok, this.FilterRok),
-          new GFilter<FilterSmlPolSeznam, GInt32>(FilterSmlPolSeznam.Cislo, this.FilterCislo),
-          new GFilter<FilterSmlPolSeznam, GString>(FilterSmlPolSeznam.Ico, this.FilterIco)
+          new GFilter<FilterSmlPolSeznam, GString>(FilterSmlPolSeznam.ixp, this.FilterIxp),
+          new GFilter<FilterSmlPolSeznam, GInt16>(FilterSmlPolSeznam.rok, this.FilterRok),
+          new GFilter<FilterSmlPolSeznam, GInt32>(FilterSmlPolSeznam.cislo, this.FilterCislo),
+          new GFilter<FilterSmlPolSeznam, GString>(FilterSmlPolSeznam.ico, this.FilterIco)
       };
     }
 
@@ -970,9 +970,9 @@ namespace Telvovio.Eko.Client
       }
 
       var table = ReadDbDataFiltered(
-        GFilter.F(FilterSmlPolSeznam.Ixp, ixp),
-        GFilter.F(FilterSmlPolSeznam.Rok, rok),
-        GFilter.F(FilterSmlPolSeznam.Cislo, cislo));
+        GFilter.F(FilterSmlPolSeznam.ixp, ixp),
+        GFilter.F(FilterSmlPolSeznam.rok, rok),
+        GFilter.F(FilterSmlPolSeznam.cislo, cislo));
       
       return SetValidData(table);
     }

@@ -161,9 +161,9 @@ namespace Telvovio.Eko.Client
         /// </summary>
         protected virtual GFilter<FilterUctcsud>[] GetFilters()
         {
-            return new GFilter<FilterUctcsud>[] {new GFilter<FilterUctcsud, GInt16>(FilterUctcsud.DruhSud, FilterDruhSud), new GFilter<FilterUctcsud, GString>(FilterUctcsud.DruhSudTxt, FilterDruhSudTxt), ((FilterNeurceno)
-                        ? (new GFilter<FilterUctcsud, GInt16>(FilterUctcsud.DruhSud, OperatorEnum.GreaterThan, new GInt16(0)))
-                        : (new GFilter<FilterUctcsud, GInt16>(FilterUctcsud.DruhSud)))}
+            return new GFilter<FilterUctcsud>[] {new GFilter<FilterUctcsud, GInt16>(FilterUctcsud.druh_sud, FilterDruhSud), new GFilter<FilterUctcsud, GString>(FilterUctcsud.druh_sud_txt, FilterDruhSudTxt), ((FilterNeurceno)
+                        ? (new GFilter<FilterUctcsud, GInt16>(FilterUctcsud.druh_sud, OperatorEnum.GreaterThan, new GInt16(0)))
+                        : (new GFilter<FilterUctcsud, GInt16>(FilterUctcsud.druh_sud)))}
                 ;
         }
         
@@ -282,7 +282,7 @@ namespace Telvovio.Eko.Client
             if (DataValid && druh_sud.Equals(Data.druh_sud)) return true;
             
             GUctcsudDataSet.SeznamDataTable dt = ReadDbDataFiltered(
-                new GFilter<FilterUctcsud>(FilterUctcsud.DruhSud, druh_sud)
+                new GFilter<FilterUctcsud>(FilterUctcsud.druh_sud, druh_sud)
             );
 
             return SetValidData(dt);

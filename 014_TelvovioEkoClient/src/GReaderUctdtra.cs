@@ -177,11 +177,11 @@ namespace Telvovio.Eko.Client
         protected virtual GFilter<Telvovio.Eko.Interface.FilterUctdtra>[] GetFilters()
         {
             return new GFilter<Telvovio.Eko.Interface.FilterUctdtra>[] {
-                new GFilter<Telvovio.Eko.Interface.FilterUctdtra, GString>(Telvovio.Eko.Interface.FilterUctdtra.Ico, FilterIco),
-                new GFilter<Telvovio.Eko.Interface.FilterUctdtra, GString>(Telvovio.Eko.Interface.FilterUctdtra.Ucs, FilterUcs),
-                new GFilter<Telvovio.Eko.Interface.FilterUctdtra, GString>(Telvovio.Eko.Interface.FilterUctdtra.UeaReg, FilterUeaReg),
-                new GFilter<Telvovio.Eko.Interface.FilterUctdtra, GString>(Telvovio.Eko.Interface.FilterUctdtra.UebReg, FilterUebReg),
-                new GFilter<Telvovio.Eko.Interface.FilterUctdtra, GString>(Telvovio.Eko.Interface.FilterUctdtra.Popis, FilterPopis),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdtra, GString>(Telvovio.Eko.Interface.FilterUctdtra.ico, FilterIco),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdtra, GString>(Telvovio.Eko.Interface.FilterUctdtra.ucs, FilterUcs),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdtra, GString>(Telvovio.Eko.Interface.FilterUctdtra.uea_reg, FilterUeaReg),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdtra, GString>(Telvovio.Eko.Interface.FilterUctdtra.ueb_reg, FilterUebReg),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdtra, GString>(Telvovio.Eko.Interface.FilterUctdtra.popis, FilterPopis),
             };
         }
 
@@ -312,10 +312,10 @@ namespace Telvovio.Eko.Client
                 return true;
 
             System.Data.DataTable dataTable = ReadDbDataFiltered(
-                new GFilter<Telvovio.Eko.Interface.FilterUctdtra>(Telvovio.Eko.Interface.FilterUctdtra.Ico, (GString)ico),
-                new GFilter<Telvovio.Eko.Interface.FilterUctdtra>(Telvovio.Eko.Interface.FilterUctdtra.Ucs, (GString)ucs),
-                new GFilter<Telvovio.Eko.Interface.FilterUctdtra>(Telvovio.Eko.Interface.FilterUctdtra.UeaReg, (GString)uea_reg),
-                new GFilter<Telvovio.Eko.Interface.FilterUctdtra>(Telvovio.Eko.Interface.FilterUctdtra.UebReg, (GString)ueb_reg)
+                new GFilter<Telvovio.Eko.Interface.FilterUctdtra>(Telvovio.Eko.Interface.FilterUctdtra.ico, (GString)ico),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdtra>(Telvovio.Eko.Interface.FilterUctdtra.ucs, (GString)ucs),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdtra>(Telvovio.Eko.Interface.FilterUctdtra.uea_reg, (GString)uea_reg),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdtra>(Telvovio.Eko.Interface.FilterUctdtra.ueb_reg, (GString)ueb_reg)
                 );
 
             return SetValidData(dataTable);

@@ -7,7 +7,7 @@ namespace Telvovio.Eko.Client
 	using System.Data;
 	using Telvovio.General;
 	using Telvovio.General.ApplicationClient;
-	using Telvovio.Esu.Client;
+	//using Telvovio.Esu.Client; // namespace declared by no part
 	using Telvovio.Eko.Interface;
 	using System.Linq;
     using Telvovio.ControlsLogic.Client;

@@ -179,7 +179,7 @@ namespace Telvovio.Eko.Client
             }
 
             var ret = new List<GFilter<FilterSmlPolSeznam>>();
-            ret.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.IXP, ixpSmlPri.ToArray()));
+            ret.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.ixp, ixpSmlPri.ToArray()));
 
             // The matching-item filter is added when the user did not ask for contracts only or
             // for all items. bVzdyPouzeVyhovujici forces it regardless of those two flags.
@@ -284,7 +284,7 @@ namespace Telvovio.Eko.Client
                     break;
 
                 case "uzi":
-                    ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXS_FUN_AKT, OperatorEnum.Rovno, ixsFun));
+                    ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.ixs_fun_akt, OperatorEnum.Rovno, ixsFun));
                     break;
 
                 case "komp":
@@ -292,7 +292,7 @@ namespace Telvovio.Eko.Client
                     // IxsFunVyriz is null; the other modes add it unconditionally.
                     if (inputDto.IxsFunVyriz != null)
                     {
-                        ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXS_FUN_VYRIZ, OperatorEnum.Rovno, inputDto.IxsFunVyriz));
+                        ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.ixs_fun_vyriz, OperatorEnum.Rovno, inputDto.IxsFunVyriz));
                     }
                     break;
 
@@ -435,7 +435,7 @@ namespace Telvovio.Eko.Client
                 ktgTyp.Add(new GInt16(-1));
             }            
 
-            ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.KTG_TYP, ktgTyp.ToArray()));
+            ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.ktg_typ, ktgTyp.ToArray()));
 
             if (filters?.SmluvniPripady?.Contains(GSmluvniPripadyEnum.SeSchvalenouPolozkou) == true)
             {

@@ -71,11 +71,11 @@ namespace Telvovio.Eko.Client
         {
             m_Data.Hodnoty.Clear();
             m_Data.Hodnoty.Merge(m_dreg.Load(
-                new GFilter<FilterUctdreg>(FilterUctdreg.Ico, DataZp.ico),
-                new GFilter<FilterUctdreg>(FilterUctdreg.Ucs, DataZp.ucs),
-                new GFilter<FilterUctdreg>(FilterUctdreg.UeaReg, DataZp.uea_reg),
-                new GFilter<FilterUctdreg>(FilterUctdreg.UebReg, DataZp.ueb_reg),
-                new GFilter<FilterUctdreg>(FilterUctdreg.UexReg, DataZp.uex_reg)
+                new GFilter<FilterUctdreg>(FilterUctdreg.ico, DataZp.ico),
+                new GFilter<FilterUctdreg>(FilterUctdreg.ucs, DataZp.ucs),
+                new GFilter<FilterUctdreg>(FilterUctdreg.uea_reg, DataZp.uea_reg),
+                new GFilter<FilterUctdreg>(FilterUctdreg.ueb_reg, DataZp.ueb_reg),
+                new GFilter<FilterUctdreg>(FilterUctdreg.uex_reg, DataZp.uex_reg)
                 ));
         }
 

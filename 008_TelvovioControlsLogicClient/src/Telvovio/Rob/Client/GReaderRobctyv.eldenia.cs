@@ -108,10 +108,10 @@ namespace Telvovio.Rob.Client
         {
             return new GFilter<FilterRobctyv>[]
             {
-                new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.TypVztahu, FilterTypVztahu),
-                new GFilter<FilterRobctyv, GString>(FilterRobctyv.TypVztahuTxt, FilterTypVztahuTxt),
-                new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.KV, FilterKV),
-                FilterNeurceno ? new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.TypVztahu, OperatorEnum.Unequal, new GInt16(0)): new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.TypVztahu),
+                new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.typ_vztahu, FilterTypVztahu),
+                new GFilter<FilterRobctyv, GString>(FilterRobctyv.typ_vztahu_txt, FilterTypVztahuTxt),
+                new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.k_v, FilterKV),
+                FilterNeurceno ? new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.typ_vztahu, OperatorEnum.Unequal, new GInt16(0)): new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.typ_vztahu),
             };
         }
 
@@ -216,7 +216,7 @@ namespace Telvovio.Rob.Client
                 return true;
             }
 
-            var dt = ReadDbDataFiltered(new GFilter<FilterRobctyv>(FilterRobctyv.TypVztahu, typ_vztahu));
+            var dt = ReadDbDataFiltered(new GFilter<FilterRobctyv>(FilterRobctyv.typ_vztahu, typ_vztahu));
             return base.SetValidData(dt);
         }
 
