@@ -29,6 +29,11 @@ namespace Telvovio.General {
             Add(operato, value);
         }
 
+        /// <summary>A key value as the filter equal to it (the readers' SetValidData cast their key so).</summary>
+        public static explicit operator GBaseFilter<T>(T value) {
+            return new GBaseFilter<T>(value);
+        }
+
         public GBaseFilter(params GOperatorValue<T>[] values) {
             if (values != null) {
                 foreach (GOperatorValue<T> value in values) {
