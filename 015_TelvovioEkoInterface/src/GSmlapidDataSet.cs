@@ -5,6 +5,7 @@ namespace Telvovio.Eko.Interface {
     using System.Collections;
     using System.Collections.Generic; // Plnì generické kolekce
     using System.ComponentModel;
+    using System.ComponentModel.Design; // HelpKeywordAttribute
     using System.Data;
     using System.Diagnostics;
     using System.Runtime.Serialization;
