@@ -107,9 +107,9 @@ namespace Telvovio.Adm.Client
       #region List
       protected virtual GFilter<FilterGAdeDdpstpp>[] GetFilters()
       {
-         return new[] {
-          new GFilter<FilterGAdeDdpstpp, GString>(FilterGAdeDdpstpp.TypPhl, FilterTypPhl),
-          new GFilter<FilterGAdeDdpstpp, GInt16>(FilterGAdeDdpstpp.Aktivita, FilterAktivita)				
+         return new GFilter<FilterGAdeDdpstpp>[] {
+          new GFilter<FilterGAdeDdpstpp, GString>(FilterGAdeDdpstpp.typ_phl, FilterTypPhl),
+          new GFilter<FilterGAdeDdpstpp, GInt16>(FilterGAdeDdpstpp.aktivita, FilterAktivita)				
 		   };
       }
       public override IGAppLogicDataRequest CreateRequest()
@@ -202,7 +202,7 @@ namespace Telvovio.Adm.Client
                return true;
          }
 
-         return SetValidData(ReadDbDataFiltered(new GFilter<FilterGAdeDdpstpp>(FilterGAdeDdpstpp.TypPhl, (GString)typ_phl)).FirstOrDefault());
+         return SetValidData(ReadDbDataFiltered(new GFilter<FilterGAdeDdpstpp>(FilterGAdeDdpstpp.typ_phl, (GString)typ_phl)).FirstOrDefault());
       }
       public override void SetValidDataFromKeys(string[] keys)
       {

@@ -8,7 +8,7 @@ namespace Telvovio.Adm.Client
 	using static Telvovio.General.ApplicationClient.GDataReader;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.General.GeneratedBy;
-	using Telvovio.General.JSON;
+	//using Telvovio.General.JSON; // namespace declared by no part
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Collections.Generic;
@@ -128,8 +128,8 @@ namespace Telvovio.Adm.Client
 		protected virtual GFilter<FilterGAdeEkoskto>[] GetFilters()
 		{
 			return new GFilter<FilterGAdeEkoskto>[] {
-				new GFilter<FilterGAdeEkoskto, GString>(FilterGAdeEkoskto.Field_IxsKto, FilterIxsKto),
-				new GFilter<FilterGAdeEkoskto, GInt16>(FilterGAdeEkoskto.Field_Aktivita, FilterAktivita),
+				new GFilter<FilterGAdeEkoskto, GString>(FilterGAdeEkoskto.ixs_kto, FilterIxsKto),
+				new GFilter<FilterGAdeEkoskto, GInt16>(FilterGAdeEkoskto.aktivita, FilterAktivita),
 			};
 		}
 
@@ -254,7 +254,7 @@ namespace Telvovio.Adm.Client
 			else
 			{
 				return SetValidData(
-					ReadDbDataFiltered(new GFilter<FilterGAdeEkoskto>(FilterGAdeEkoskto.Field_IxsKto, ixs_kto)).FirstOrDefault()
+					ReadDbDataFiltered(new GFilter<FilterGAdeEkoskto>(FilterGAdeEkoskto.ixs_kto, ixs_kto)).FirstOrDefault()
 				);
 			}
 		}

@@ -9,12 +9,12 @@ using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.Database;
-using Telvovio.General.Database.Extensions;
+//using Telvovio.General.Database.Extensions; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Process;
+//using Telvovio.General.Process; // namespace declared by no part
 using Telvovio.General.ApplicationClient.GTable;
-using Telvovio.General.Collection;
-using Telvovio.General.ApplicationClient.GView;
+//using Telvovio.General.Collection; // namespace declared by no part
+//using Telvovio.General.ApplicationClient.GView; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Adm.Interface;
 using Telvovio.ControlsLogic.Client;
@@ -164,11 +164,11 @@ namespace Telvovio.Adm.Client
 		
 		protected virtual GFilter<GReaderFilterAdmGinsvsk>[] GetFilters()
 		{
-			return new[]{
-					new GFilter<GReaderFilterAdmGinsvsk, GString>(GReaderFilterAdmGinsvsk.IxsVsk, FilterIxsVsk),
-					new GFilter<GReaderFilterAdmGinsvsk, GInt16>(GReaderFilterAdmGinsvsk.Aktivita, FilterAktivita),
-					new GFilter<GReaderFilterAdmGinsvsk, GInt16>(GReaderFilterAdmGinsvsk.Typ, FilterTyp),
-					new GFilter<GReaderFilterAdmGinsvsk, GString>(GReaderFilterAdmGinsvsk.IxsVskNad, FilterIxsVskNad),
+			return new GFilter<GReaderFilterAdmGinsvsk>[]{
+					new GFilter<GReaderFilterAdmGinsvsk, GString>(GReaderFilterAdmGinsvsk.ixs_vsk, FilterIxsVsk),
+					new GFilter<GReaderFilterAdmGinsvsk, GInt16>(GReaderFilterAdmGinsvsk.aktivita, FilterAktivita),
+					new GFilter<GReaderFilterAdmGinsvsk, GInt16>(GReaderFilterAdmGinsvsk.typ, FilterTyp),
+					new GFilter<GReaderFilterAdmGinsvsk, GString>(GReaderFilterAdmGinsvsk.ixs_vsk_nad, FilterIxsVskNad),
               };
 		}
 		
@@ -299,7 +299,7 @@ namespace Telvovio.Adm.Client
 				return true;
 			}
 
-			var data = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGinsvsk>(GReaderFilterAdmGinsvsk.IxsVsk,ixs_vsk));
+			var data = ReadDbDataFiltered(new GFilter<GReaderFilterAdmGinsvsk>(GReaderFilterAdmGinsvsk.ixs_vsk,ixs_vsk));
 
 			return SetValidData(data.FirstOrDefault());
 		}
