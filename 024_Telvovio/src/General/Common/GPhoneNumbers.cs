@@ -23,6 +23,8 @@ namespace Telvovio.General {
 
         public static GPhoneNumbers GetPhoneNumbers(string numbers, string prefix, int numberOfDigits) {
             GPhoneNumbers result = new GPhoneNumbers();
+            result.InternationalPrefix = prefix ?? string.Empty;
+            result.NumberOfDigits = numberOfDigits;
             if (string.IsNullOrEmpty(numbers))
                 return result;
             foreach (string item in numbers.Split(Separators, StringSplitOptions.RemoveEmptyEntries)) {
@@ -32,6 +34,12 @@ namespace Telvovio.General {
             }
             return result;
         }
+
+        /// <summary>The prefix the numbers were read with (e.g. "+420").</summary>
+        public string InternationalPrefix { get; set; } = string.Empty;
+
+        /// <summary>The digit count of a number without the prefix.</summary>
+        public int NumberOfDigits { get; set; }
 
         public static bool IsValidPhoneNumber(string number, string prefix, int numberOfDigits) {
             return Normalize(number, prefix, numberOfDigits) != null;
@@ -65,7 +73,7 @@ namespace Telvovio.General {
         }
 
         public object Clone() {
-            return new GPhoneNumbers(this);
+            return new GPhoneNumbers(this) { InternationalPrefix = InternationalPrefix, NumberOfDigits = NumberOfDigits };
         }
     }
 }

@@ -55,6 +55,11 @@ namespace Telvovio.General {
             get { return new GDateTime(); }
         }
 
+        /// <summary>The value as a point in time; a value without a kind counts as local time.</summary>
+        public DateTimeOffset OffsetValue {
+            get { return new DateTimeOffset(Value); }
+        }
+
         public static GDateTime MinValue {
             get { return new GDateTime(DateTime.MinValue); }
         }

@@ -98,6 +98,11 @@ namespace Telvovio.General {
             get { return new GString(); }
         }
 
+        /// <summary>A new value of the text; a null text gives a null value.</summary>
+        public static GString New(string value) {
+            return value == null ? Null : new GString(value);
+        }
+
         public static GString Empty {
             get { return new GString(string.Empty); }
         }
