@@ -220,7 +220,12 @@ namespace Telvovio.General.ApplicationInterface
         SHAKE_128 = 28955,
         SHAKE_256 = 28956,
         SHAKE_128_LEN = 28957,
-        SHAKE_256_LEN = 28958
+        SHAKE_256_LEN = 28958,
+        /// <summary>
+        /// Chosen explicitly: no algorithm (unlike Unknown, which means not configured).
+        /// </summary>
+        None = -1,
+        Haval128 = 28959
     }
 
     /// <summary>

@@ -22,7 +22,7 @@ namespace Telvovio.General.ApplicationInterface
 	/// </summary>
 	[DebuggerStepThrough()]
 	[SecurityCritical()]
-	public class GApplicationCommon
+	public partial class GApplicationCommon
 	{
 		/// <summary>
 		/// Required .NET framework version.

@@ -336,7 +336,7 @@ namespace Telvovio.General.ApplicationServer
 				Telvovio.Support.Mail.GMailSignatureConfig signatureMailConfig = null;
 				if (mailInfo.Sign)
 				{
-					if (mailInfo.HashAlgorithm == GHashAlgEnum.NotSet)
+					if (mailInfo.HashAlgorithm == GHashAlgEnum.Unknown)
 						throw new GException(ExceptionIds.Id_23200358, ThisAssembly);
 
 					// Signing needs a hash algorithm and either a certificate serial number or a
@@ -441,7 +441,7 @@ namespace Telvovio.General.ApplicationServer
 			{ 
 				// A hash algorithm that is not set falls back to the common default.
 				Telvovio.Support.Mail.GMimeBuilder mimeBuilder = new Telvovio.Support.Mail.GMimeBuilder(false,
-					mailInfo.HashAlgorithm != GHashAlgEnum.NotSet ? mailInfo.HashAlgorithm : GCommon.DefaultHashAlgorithm,
+					mailInfo.HashAlgorithm != GHashAlgEnum.Unknown ? mailInfo.HashAlgorithm : GApplicationCommon.DefaultHashAlgorithm,
 					false);
 
 				mimeBuilder.MailHeaders.From.Set(mailInfo.From.DisplayName, mailInfo.From.Address);

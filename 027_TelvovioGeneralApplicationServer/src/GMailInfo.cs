@@ -1315,7 +1315,7 @@ namespace Telvovio.General.ApplicationServer
                 {
                     case 0: This.HashAlgorithm = GHashAlgEnum.None; break;
                     case 1: This.HashAlgorithm = GHashAlgEnum.Haval128; break;
-                    case 2: This.HashAlgorithm = GHashAlgEnum.Sha256; break;
+                    case 2: This.HashAlgorithm = GHashAlgEnum.SHA256; break;
                 }
             }
 
@@ -1428,7 +1428,7 @@ namespace Telvovio.General.ApplicationServer
                 {
                     case 0: This.HashAlgorithm = GHashAlgEnum.None; break;
                     case 1: This.HashAlgorithm = GHashAlgEnum.Haval128; break;
-                    case 2: This.HashAlgorithm = GHashAlgEnum.Sha256; break;
+                    case 2: This.HashAlgorithm = GHashAlgEnum.SHA256; break;
                 }
             }
 
