@@ -205,7 +205,7 @@ public partial class GCoreServerLogic : MarshalByRefObject, IGObject, IGCoreServ
 	/// <seealso cref="EditPublicUser(string, string, IGPublicUserInfo, bool)"/>
 	public IGPublicUserInfo GetPublicUser(string ixsExu)
 	{
-		GPublicUserInfo publicUserInfo = null;
+		IGPublicUserInfo publicUserInfo = null;
 		try
 		{
 			if(ixsExu == null || (ixsExu = ixsExu.Trim()) == string.Empty) throw new GArgumentNullException(23200545);

@@ -1,0 +1,57 @@
+using System;
+
+namespace Telvovio.General.ApplicationInterface
+{
+    /// <summary>
+    /// Zkrácený zápis do logovacího stroje kontextu (IGAppLogic.Log) po úrovních: Info a Error
+    /// zapisují zprávu, s výjimkou i výjimku, bez identifikace logu.
+    /// </summary>
+    public static class GLogEngineExtensions
+    {
+        public static void Info(this IGLogEngine log, FormattableString message)
+        {
+            Write(log, LogLevel.Info, false, null, message);
+        }
+
+        public static void Info(this IGLogEngine log, Exception exception, FormattableString message)
+        {
+            Write(log, LogLevel.Info, false, exception, message);
+        }
+
+        public static void Error(this IGLogEngine log, FormattableString message)
+        {
+            Write(log, LogLevel.Error, false, null, message);
+        }
+
+        public static void Error(this IGLogEngine log, Exception exception, FormattableString message)
+        {
+            Write(log, LogLevel.Error, false, exception, message);
+        }
+
+        /// <summary>Chyba s příznakem tajného obsahu: zpráva (formát s parametry) a pak výjimka.</summary>
+        public static void Error(this IGLogEngine log, bool secret, Exception exception, string message, params object[] parameters)
+        {
+            if (log == null)
+                return;
+            if (message != null)
+                log.Write(null, LogLevel.Error, secret, message, parameters ?? new object[0]);
+            if (exception != null)
+                log.Write(null, LogLevel.Error, secret, exception);
+        }
+
+        public static void Error(this IGLogEngine log, bool secret, Exception exception, GLogString text, params object[] parameters)
+        {
+            Error(log, secret, exception, text.Text, parameters);
+        }
+
+        private static void Write(IGLogEngine log, LogLevel level, bool secret, Exception exception, FormattableString message)
+        {
+            if (log == null)
+                return;
+            if (message != null)
+                log.Write(null, level, secret, message.ToString());
+            if (exception != null)
+                log.Write(null, level, secret, exception);
+        }
+    }
+}
