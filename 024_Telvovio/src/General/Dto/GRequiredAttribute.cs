@@ -32,5 +32,11 @@ namespace Telvovio.General {
 
         /// <summary>Validation groups (separated by ',' or ';'); null or empty: always.</summary>
         public string Group { get; set; }
+
+        /// <summary>Name of the static string property of ErrorMessageResourceType that gives the message for a missing value.</summary>
+        public string ErrorMessageResourceName { get; set; }
+
+        /// <summary>Resources class (Properties.Resources of the DTO's assembly) that holds ErrorMessageResourceName.</summary>
+        public Type ErrorMessageResourceType { get; set; }
     }
 }
