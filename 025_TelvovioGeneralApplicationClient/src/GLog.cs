@@ -579,7 +579,7 @@ namespace Telvovio.General.ApplicationClient
         /// </summary>
         public static void NLogWrite(GLogMessageDto message, bool secret = false)
         {
-            NLogLogLevel oLogLevel = message.Level.ToNLogLevel();
+            NLogLogLevel oLogLevel = GLogExtensions.ToNLogLevel(message.Level);
 
             NLogLogger l_oLogger = LogManager.GetLogger(message.LoggerName);
 

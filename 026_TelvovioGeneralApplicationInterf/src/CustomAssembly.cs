@@ -624,7 +624,8 @@ namespace Telvovio.General.ApplicationInterface
         Txt,
         System,
         Debug,
-        TxtAppend
+        TxtAppend,
+        Dnp
     }
 
     public enum MoreFilesMode

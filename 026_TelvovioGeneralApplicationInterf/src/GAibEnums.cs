@@ -81,7 +81,11 @@ namespace Telvovio.General.ApplicationInterface
     {
         Normal,
         Wildcard,
-        RegExpression
+        RegExpression,
+        // names the log configuration of 025's GLog gives in its 'use' attribute (read by Enum.Parse)
+        Exact = Normal,
+        WildCard = Wildcard,
+        RegEx = RegExpression
     }
 
     public enum FilterType

@@ -27,6 +27,12 @@ namespace Telvovio.General.ApplicationInterface
         /// escaping. Otherwise context is used as a format string.
         /// </summary>
         [SecurityCritical]
+        public void Write(Exception ex)
+        {
+            Write(ex, string.Empty);
+        }
+
+        [SecurityCritical]
         public void Write(Exception ex, string context, params object[] arguments)
         {
             GException gException = ex as GException;

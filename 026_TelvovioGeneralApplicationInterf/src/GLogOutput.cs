@@ -260,6 +260,8 @@ namespace Telvovio.General.ApplicationInterface
                     return "Telvovio.General.ApplicationInterface.GDebugLogWriter";
                 case LogWriter.TxtAppend:
                     return "Telvovio.General.ApplicationInterface.GTxtAppendLogWriter";
+                case LogWriter.Dnp:
+                    return "Telvovio.General.ApplicationInterface.GTxtLogWriter";
                 default:
                     throw new GLogInterfaceException(23300012, 23320010, new string[] { });
             }

@@ -9,5 +9,6 @@ namespace Telvovio.General.ApplicationInterface
         void Setup(string[] keys, string[] values);
         void Write(GLogMessage logMessage);
         void Flush();
+        void Close();
     }
 }
