@@ -12,6 +12,11 @@ namespace Telvovio.App.Interface
         Running,
         Complete,
         Unknown,
-        Queued
+        Queued,
+        Cancelled,
+        // names of 025's GGinisAsyncAppServerProvider
+        Ok = Complete,
+        Assigned = Queued,
+        Executing = Running
     }
 }

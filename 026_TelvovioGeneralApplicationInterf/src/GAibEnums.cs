@@ -347,7 +347,10 @@ namespace Telvovio.General.ApplicationInterface
         /// Cancellation was requested but the task has not yet reached Cancelled.
         /// </summary>
         CancelSignalized,
-        Inactive
+        Inactive,
+        // names of the client (025 GAsyncTaskClient): a task still working, and one that ran to its end
+        Processing = Running,
+        Finished = RanToCompletion
     }
 
     /// <summary>
@@ -366,7 +369,11 @@ namespace Telvovio.General.ApplicationInterface
         State,
         Aktivita,
         IsPersistent,
-        Profile
+        Profile,
+        // further fields the client (025 GAsyncTaskClient) filters on
+        Progress,
+        TaskType,
+        PersistenceType
     }
 
     /// <summary>
@@ -376,7 +383,10 @@ namespace Telvovio.General.ApplicationInterface
     {
         Client = 0,
         Server = 1,
-        AppServer = 2
+        AppServer = 2,
+        // names of the client (025 GAsyncTaskClient): a task run by the application logic, or by the application server
+        AppLogicTask = Server,
+        AppServerTask = AppServer
     }
 
     /// <summary>

@@ -99,6 +99,11 @@ namespace Telvovio.General {
             return new GInt16(value);
         }
 
+        /// <summary>Numeric value of an enum member, as filters pass enum states and types (a null enum gives a null value).</summary>
+        public static explicit operator GInt16(Enum value) {
+            return value == null ? new GInt16() : new GInt16(Convert.ToInt16(value));
+        }
+
         /// <summary>The base value; a null value cannot convert and throws.</summary>
         public static implicit operator short(GInt16 value) {
             return value.Value;
