@@ -13,10 +13,6 @@ namespace Telvovio.App.Interface
         Complete,
         Unknown,
         Queued,
-        Cancelled,
-        // names of 025's GGinisAsyncAppServerProvider
-        Ok = Complete,
-        Assigned = Queued,
-        Executing = Running
+        Cancelled
     }
 }

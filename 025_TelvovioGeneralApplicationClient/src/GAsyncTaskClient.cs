@@ -98,17 +98,17 @@ namespace Telvovio.General.ApplicationClient
             {
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.Progress, (GInt16)100),
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IxsFun, UserProcess.SessionInfo.IxsFun),
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.TaskType, new GInt16[]{ (GInt16)GAsyncTaskType.AppServerTask }),
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.TaskType, new GInt16[]{ (GInt16)GAsyncTaskType.AppServer }),
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.PersistenceType, (GInt16)GAsyncTaskPersistenceType.None),
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.State, new GOperatorValue<GInt16>(OperatorEnum.diff, (GInt16)GAsyncState.Finished))
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.State, new GOperatorValue<GInt16>(OperatorEnum.diff, (GInt16)GAsyncState.RanToCompletion))
             }));
 
             resp.AddRange(AppLogic.GetStates(currVersions, new GFilter<GAsyncTaskFilter>[]
             {
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.Progress, (GInt16)100),
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IxsFun, UserProcess.SessionInfo.IxsFun),
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.TaskType, new GInt16[]{ (GInt16)GAsyncTaskType.AppLogicTask }),
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.State, new GOperatorValue<GInt16>(OperatorEnum.diff, (GInt16)GAsyncState.Finished)),
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.TaskType, new GInt16[]{ (GInt16)GAsyncTaskType.Server }),
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.State, new GOperatorValue<GInt16>(OperatorEnum.diff, (GInt16)GAsyncState.RanToCompletion)),
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.RelationId, (GString)relationId),
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.PersistenceType, (GInt16)GAsyncTaskPersistenceType.Persistent)
             }));
@@ -123,7 +123,7 @@ namespace Telvovio.General.ApplicationClient
             {
                 foreach (GAsyncFilterDto curr in currVersions)
                 {
-                    if (curr.State == GAsyncState.Processing && !resp.Any(i => (GString)i.Id == (GString)curr.Id))
+                    if (curr.State == GAsyncState.Running && !resp.Any(i => (GString)i.Id == (GString)curr.Id))
                     {
                         GAsyncResponseDto tmpState = AppLogic.GetState(new GAsyncRequestDto(curr.Id));
 
@@ -192,9 +192,9 @@ namespace Telvovio.General.ApplicationClient
             // unknown task type throws.
             switch (type)
             {
-                case GAsyncTaskType.AppLogicTask:
+                case GAsyncTaskType.Server:
                     return AppLogic;
-                case GAsyncTaskType.AppServerTask:
+                case GAsyncTaskType.AppServer:
                     return GAsyncAppServerProvider.IsAppServerPresented ? AppServerProvider : AppLogic;
                 default:
                     throw new GNotImplementedException();

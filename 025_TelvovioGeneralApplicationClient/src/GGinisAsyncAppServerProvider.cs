@@ -169,7 +169,7 @@ namespace Telvovio.General.ApplicationClient
 			while (true)
 			{
 				var state = Manager.QueryAsyncTask(appServerTaskId, null);
-				if (state.State == JobState.Ok)
+				if (state.State == JobState.Complete)
 				{
 					var result = state.Result as GAppServerTransportResponse;
 					if (result == null || result.exc == null)
@@ -177,7 +177,7 @@ namespace Telvovio.General.ApplicationClient
 					else
 						throw new Exception(excMsg, result.exc);
 				}
-				else if (state.State == JobState.Assigned || state.State == JobState.Executing
+				else if (state.State == JobState.Queued || state.State == JobState.Running
 					|| state.State == JobState.Cancelled)
 					Thread.Sleep(m_cnAsyncReqDelay);
 			}

@@ -347,10 +347,7 @@ namespace Telvovio.General.ApplicationInterface
         /// Cancellation was requested but the task has not yet reached Cancelled.
         /// </summary>
         CancelSignalized,
-        Inactive,
-        // names of the client (025 GAsyncTaskClient): a task still working, and one that ran to its end
-        Processing = Running,
-        Finished = RanToCompletion
+        Inactive
     }
 
     /// <summary>
@@ -383,10 +380,7 @@ namespace Telvovio.General.ApplicationInterface
     {
         Client = 0,
         Server = 1,
-        AppServer = 2,
-        // names of the client (025 GAsyncTaskClient): a task run by the application logic, or by the application server
-        AppLogicTask = Server,
-        AppServerTask = AppServer
+        AppServer = 2
     }
 
     /// <summary>
