@@ -12,6 +12,7 @@ namespace Telvovio.App.Interface
         Running,
         Complete,
         Unknown,
-        Queued
+        Queued,
+        Cancelled
     }
 }
