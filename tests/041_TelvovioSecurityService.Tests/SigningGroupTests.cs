@@ -160,10 +160,18 @@ namespace Telvovio.Security.Service.Tests
         }
 
         [Fact]
-        public void TimeStamp_GarbageToken_ParseError()
+        public void TimeStamp_GarbageOrForgedToken_ParseError()
         {
             Assert.Equal(GTimeStampInfo.VerifyTSStatusEnum.Parse_CMS_SError,
                 new GTStamp().Verify(new byte[] { 0x30, 0x03, 0x02, 0x01, 0x00 }, new byte[] { 1 }).VerifStatus);
+
+            // the authority's signature value ends the token: a changed byte there is a forged token over the same imprint
+            byte[] data = { 1, 2, 3 };
+            byte[] token;
+            using (LocalTsa tsa = new LocalTsa(0))
+                token = new GTStamp().CreateTimeStamp(data, tsa.Info());
+            token[token.Length - 1] ^= 0x01;
+            Assert.Equal(GTimeStampInfo.VerifyTSStatusEnum.Parse_CMS_SError, new GTStamp().Verify(token, data).VerifStatus);
         }
 
         /// <summary>
@@ -171,7 +179,7 @@ namespace Telvovio.Security.Service.Tests
         /// the CA in the certificates), with the authority's time-stamp over the signature as unsigned attribute.
         /// </summary>
         private static byte[] SignedElsewhere(byte[] data, Org.BouncyCastle.X509.X509Certificate signer, AsymmetricKeyParameter key,
-            Org.BouncyCastle.X509.X509Certificate ca, LocalTsa tsa)
+            Org.BouncyCastle.X509.X509Certificate ca, LocalTsa tsa, byte[] stampedInstead = null)
         {
             Org.BouncyCastle.Asn1.Asn1EncodableVector attrs = new Org.BouncyCastle.Asn1.Asn1EncodableVector();
             attrs.Add(new Org.BouncyCastle.Asn1.Cms.Attribute(Org.BouncyCastle.Asn1.Cms.CmsAttributes.SigningTime,
@@ -190,7 +198,7 @@ namespace Telvovio.Security.Service.Tests
 
             Org.BouncyCastle.Cms.SignerInformation si = null;
             foreach (Org.BouncyCastle.Cms.SignerInformation s in signed.GetSignerInfos().GetSigners()) si = s;
-            byte[] token = new GTStamp().CreateTimeStamp(si.GetSignature(), tsa.Info());
+            byte[] token = new GTStamp().CreateTimeStamp(stampedInstead ?? si.GetSignature(), tsa.Info());
             Org.BouncyCastle.Asn1.Asn1EncodableVector unsigned = new Org.BouncyCastle.Asn1.Asn1EncodableVector();
             unsigned.Add(new Org.BouncyCastle.Asn1.Cms.Attribute(Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.IdAASignatureTimeStampToken,
                 new Org.BouncyCastle.Asn1.DerSet(Org.BouncyCastle.Asn1.Asn1Object.FromByteArray(token))));
@@ -216,6 +224,28 @@ namespace Telvovio.Security.Service.Tests
                 Assert.Equal(new X509Certificate2(signer.GetEncoded()).Thumbprint, read.GetSigningCert(0).Thumbprint, StringComparer.OrdinalIgnoreCase);
                 Assert.Equal("Test CA h1", Assert.Single(read.GetSigningCertChain(0)).SubjectSimpleName);
                 Assert.Single(read.GetTimeStamps(0));
+                Assert.Equal(GTimeStampInfo.VerifyTSStatusEnum.Verified, Assert.Single(read.GetSignature(0).TimeStamps).VerifStatus);
+            }
+        }
+
+        [Fact]
+        public void CmsMessage_TimeStampOfAnotherSignature_InvalidImprint()
+        {
+            AsymmetricCipherKeyPair key = NewKey();
+            Org.BouncyCastle.X509.X509Certificate cert = NewCert("CN=Moved stamp h1", key, "CN=Moved stamp h1", key.Private, false, false);
+            byte[] p7s;
+            using (LocalTsa tsa = new LocalTsa(0))
+            {
+                Org.BouncyCastle.Cms.CmsSignedData other = new Org.BouncyCastle.Cms.CmsSignedData(SignedElsewhere(new byte[] { 9 }, cert, key.Private, cert, null));
+                byte[] otherSignature = null;
+                foreach (Org.BouncyCastle.Cms.SignerInformation s in other.GetSignerInfos().GetSigners()) otherSignature = s.GetSignature();
+                p7s = SignedElsewhere(new byte[] { 1 }, cert, key.Private, cert, tsa, otherSignature);
+            }
+
+            using (GCMSMessage read = new GCMSMessage())
+            {
+                read.LoadCmsMessage(new MemoryStream(p7s));
+                Assert.Equal(GTimeStampInfo.VerifyTSStatusEnum.Invalid_Imprint, Assert.Single(read.GetSignature(0).TimeStamps).VerifStatus);
             }
         }
 

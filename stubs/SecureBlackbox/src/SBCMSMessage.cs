@@ -328,7 +328,7 @@ namespace SBCMS
 						}
 					}
 					else if (oid == OID_CONTENT_TIMESTAMP)
-						m_ContentTimestamps.Add(new TElCMSTimestamp(value.RawData));
+						m_ContentTimestamps.Add(new TElCMSTimestamp(value.RawData, message.NewContent));
 					else if (oid == OID_CONTENT_IDENTIFIER)
 						ContentIdentifier = DerNode.ReadAll(value.RawData)[0].Content;
 					else if (oid == OID_CONTENT_HINTS)
@@ -355,7 +355,7 @@ namespace SBCMS
 				{
 					string oid = attr.Oid.Value;
 					if (oid == OID_TIMESTAMP_TOKEN)
-						m_Timestamps.Add(new TElCMSTimestamp(value.RawData));
+						m_Timestamps.Add(new TElCMSTimestamp(value.RawData, SignatureValueOf(message.Encoded, m_Index)));
 					else if (oid == OID_CERTIFICATE_VALUES)
 					{
 						foreach (DerNode n in DerNode.ReadAll(value.RawData)[0].Children)
@@ -398,6 +398,16 @@ namespace SBCMS
 			return DerNode.Encode(0x30, DerNode.Concat(
 				DerNode.Encode(0x0A, new byte[] { 0 }),
 				DerNode.Encode(0xA0, responseBytes)));
+		}
+
+		/// <summary>The signature value of the index-th signer of a SignedData (what its signature time-stamps stamp).</summary>
+		private static byte[] SignatureValueOf(byte[] contentInfo, int index)
+		{
+			int i = 0;
+			foreach (Org.BouncyCastle.Cms.SignerInformation si in new Org.BouncyCastle.Cms.CmsSignedData(contentInfo).GetSignerInfos().GetSigners())
+				if (i++ == index)
+					return si.GetSignature();
+			return null;
 		}
 
 		/// <summary>The CRLs of a SignedData ([1] IMPLICIT crls of RFC 5652), each as its DER bytes.</summary>
@@ -459,11 +469,16 @@ namespace SBCMS
 		public TSBCMSAdvancedSignatureValidity LastValidationResult { get { return m_LastValidationResult; } }
 
 		/// <summary>
-		/// Checks the signature value against the signer's certificate (and the content of an attached
-		/// message); the certificate's chain and revocation are not judged here.
+		/// Checks what the validation type asks for: avtNone the signature value against the signer's certificate (and
+		/// the content of an attached message); avtBES also the certificate's chain through the validator (X509Chain over
+		/// the message's certificates) and its revocation in the CRLs the message and the signature carry; avtT also the
+		/// signature time-stamps. The forms with validation references and archive time-stamps (avtC, avtXL, avtA) throw
+		/// NotSupportedException.
 		/// </summary>
 		public TSBCMSAdvancedSignatureValidity Validate(SBCertValidator.TElX509CertificateValidator validator, TSBCMSAdvancedValidationType validationType)
 		{
+			if (validationType > TSBCMSAdvancedValidationType.avtT)
+				throw new NotSupportedException("not in the SecureBlackbox stand-in");
 			if (m_Info.Certificate == null)
 				m_LastValidationResult = TSBCMSAdvancedSignatureValidity.savSignerNotFound;
 			else
@@ -471,14 +486,58 @@ namespace SBCMS
 				try
 				{
 					m_Info.CheckSignature(true);
-					m_LastValidationResult = TSBCMSAdvancedSignatureValidity.savValid;
+					m_LastValidationResult = validationType == TSBCMSAdvancedValidationType.avtNone ? TSBCMSAdvancedSignatureValidity.savValid : ValidateCertificate(validator ?? new SBCertValidator.TElX509CertificateValidator());
 				}
 				catch (System.Security.Cryptography.CryptographicException)
 				{
 					m_LastValidationResult = TSBCMSAdvancedSignatureValidity.savSignatureCorrupted;
 				}
 			}
+			if (m_LastValidationResult == TSBCMSAdvancedSignatureValidity.savValid && validationType == TSBCMSAdvancedValidationType.avtT)
+			{
+				if (m_Timestamps.Count == 0)
+					m_LastValidationResult = TSBCMSAdvancedSignatureValidity.savTimestampInfoNotFound;
+				else if (!m_Timestamps.TrueForAll(t => t.Validate()))
+					m_LastValidationResult = TSBCMSAdvancedSignatureValidity.savBadTimestamp;
+			}
 			return m_LastValidationResult;
+		}
+
+		/// <summary>The signer's certificate at the signing time (now without one): its chain, time and revocation.</summary>
+		private TSBCMSAdvancedSignatureValidity ValidateCertificate(SBCertValidator.TElX509CertificateValidator validator)
+		{
+			SBCustomCertStorage.TElMemoryCertStorage known = new SBCustomCertStorage.TElMemoryCertStorage();
+			m_Message.ExtractAllCertificates(known);
+			SBX509.TSBCertificateValidity validity = SBX509.TSBCertificateValidity.cvInvalid;
+			int reason = 0;
+			validator.Validate(FindSigningCertificate(), known, false, SigningTime == DateTime.MinValue ? DateTime.UtcNow : SigningTime, ref validity, ref reason);
+			if ((reason & 2) != 0 || RevokedInCarriedCrls(known))
+				return TSBCMSAdvancedSignatureValidity.savCertificateRevoked;
+			if ((reason & 12) != 0)
+				return TSBCMSAdvancedSignatureValidity.savCertificateExpired;
+			if (validity == SBX509.TSBCertificateValidity.cvInvalid)
+				return TSBCMSAdvancedSignatureValidity.savChainValidationFailed;
+			return validity == SBX509.TSBCertificateValidity.cvOk ? TSBCMSAdvancedSignatureValidity.savValid : TSBCMSAdvancedSignatureValidity.savUntrustedCA;
+		}
+
+		/// <summary>True when a CRL of the message or of the signature, signed by the signer's issuer, lists the signer's certificate.</summary>
+		private bool RevokedInCarriedCrls(SBCustomCertStorage.TElMemoryCertStorage known)
+		{
+			byte[] serial = Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(m_Info.Certificate).SerialNumber.ToByteArrayUnsigned();
+			List<SBCRL.TElCertificateRevocationList> crls = new List<SBCRL.TElCertificateRevocationList>(m_RevocationValues.m_CRLs);
+			for (int i = 0; i < m_Message.CRLs.Count; i++)
+				crls.Add(m_Message.CRLs.get_CRLs(i));
+			foreach (SBX509.TElX509Certificate issuer in known.Certificates)
+			{
+				if (issuer.Certificate.SubjectName.Name != m_Info.Certificate.IssuerName.Name)
+					continue;
+				foreach (SBCRL.TElCertificateRevocationList crl in crls)
+					if (crl.Validate(issuer) == 0)
+						for (int i = 0; i < crl.Count; i++)
+							if (System.Linq.Enumerable.SequenceEqual(crl.get_Items(i).SerialNumber, serial))
+								return true;
+			}
+			return false;
 		}
 
 		public TElCMSCommitmentTypeIndication CommitmentTypeIndication { get; } = new TElCMSCommitmentTypeIndication();

@@ -390,19 +390,20 @@ namespace SBHTTPTSPClient
             return CheckToken(replyCMS, hashedData, nonce);
         }
 
-        /// <summary>Reads the token into TSPInfo and checks that it stamps hashedData (and repeats the nonce).</summary>
+        /// <summary>Reads the token into TSPInfo and checks the authority's signature, that it stamps hashedData (and repeats the nonce).</summary>
         protected int CheckToken(byte[] token, byte[] hashedData, byte[] nonce)
         {
             m_TSPInfo = new TElClientTSPInfo();
+            int parsed = SbbTspErrors.SB_TSP_ERROR_UNRECOGNIZED_FORMAT;
             try
             {
-                if (m_TSPInfo.ParseCMS(token) != 0)
-                    return SbbTspErrors.SB_TSP_ERROR_UNRECOGNIZED_FORMAT;
+                parsed = m_TSPInfo.ParseCMS(token);
             }
             catch (CryptographicException)
             {
-                return SbbTspErrors.SB_TSP_ERROR_UNRECOGNIZED_FORMAT;
             }
+            if (parsed != 0)
+                return parsed == 1 ? SbbTspErrors.SB_TSP_ERROR_UNRECOGNIZED_FORMAT : parsed;
             if (!SameBytes(m_TSPInfo.HashedMessage, hashedData))
                 return SbbTspErrors.SB_TSP_ERROR_WRONG_IMPRINT;
             if (nonce != null && (Options & 4) == 0 && !SameBytes(TrimInt(m_TSPInfo.Nonce), TrimInt(nonce)))

@@ -1,5 +1,6 @@
 // Stand-in for SecureBlackbox (SecureBlackbox.dll), namespaces SBTSPClient and SBCMS: an RFC 3161
-// time-stamp token (CMS SignedData holding a TSTInfo) read with System.Security.Cryptography.Pkcs.SignedCms.
+// time-stamp token (CMS SignedData holding a TSTInfo) read with System.Security.Cryptography.Pkcs.SignedCms, the
+// authority's signature checked, and its imprint compared with the data it stamps.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -42,7 +43,10 @@ namespace SBTSPClient
             get { return m_oCertificates; }
         }
 
-        /// <summary>Reads the token (DER of the ContentInfo); 0 when it is a time-stamp token.</summary>
+        /// <summary>
+        /// Reads the token (DER of the ContentInfo); 0 when it is a time-stamp token whose authority's signature
+        /// verifies with the certificate it carries (SB_TSP_ERROR_INVALID_SIGNATURE when not, NO_CERTIFICATES without one).
+        /// </summary>
         public int ParseCMS(byte[] token)
         {
             SignedCms cms = new SignedCms();
@@ -57,6 +61,14 @@ namespace SBTSPClient
             if (cms.ContentInfo.ContentType.Value != "1.2.840.113549.1.9.16.1.4")
             {
                 return 1;
+            }
+            try
+            {
+                cms.CheckSignature(true);
+            }
+            catch (System.Security.Cryptography.CryptographicException)
+            {
+                return cms.SignerInfos.Count > 0 && cms.SignerInfos[0].Certificate != null ? SbbTspErrors.SB_TSP_ERROR_INVALID_SIGNATURE : SbbTspErrors.SB_TSP_ERROR_NO_CERTIFICATES;
             }
             m_oCms = cms;
             foreach (var c in cms.Certificates)
@@ -133,11 +145,19 @@ namespace SBCMS
     {
         private readonly SBTSPClient.TElClientTSPInfo m_oInfo = new SBTSPClient.TElClientTSPInfo();
         private readonly byte[] m_oToken;
+        private readonly byte[] m_oStampedData;
+        private readonly int m_nParseResult;
 
-        public TElCMSTimestamp(byte[] token)
+        public TElCMSTimestamp(byte[] token) : this(token, null)
+        {
+        }
+
+        /// <summary>A token over stampedData: the signer's signature value (signature time-stamp) or the content.</summary>
+        internal TElCMSTimestamp(byte[] token, byte[] stampedData)
         {
             m_oToken = token;
-            m_oInfo.ParseCMS(token);
+            m_oStampedData = stampedData;
+            m_nParseResult = m_oInfo.ParseCMS(token);
         }
 
         /// <summary>The signers of the token (a signed CMS message).</summary>
@@ -152,20 +172,16 @@ namespace SBCMS
         {
         }
 
-        /// <summary>True when the token's signature checks out against the TSA certificate it carries.</summary>
+        /// <summary>
+        /// True when the authority's signature over the token checks out against the TSA certificate it carries and
+        /// the token's imprint is the hash of the data it stamps (for a signature time-stamp the signer's signature value).
+        /// </summary>
         public bool Validate()
         {
-            try
-            {
-                System.Security.Cryptography.Pkcs.SignedCms cms = new System.Security.Cryptography.Pkcs.SignedCms();
-                cms.Decode(m_oToken);
-                cms.CheckSignature(true);
-                return true;
-            }
-            catch (System.Security.Cryptography.CryptographicException)
-            {
+            if (m_nParseResult != 0 || m_oStampedData == null)
                 return false;
-            }
+            using (System.Security.Cryptography.HashAlgorithm hash = SBHashFunction.TElHashFunction.Create(SBConstants.__Global.GetHashAlgorithmByOID(m_oInfo.HashAlgorithm)))
+                return hash != null && System.Linq.Enumerable.SequenceEqual(hash.ComputeHash(m_oStampedData), m_oInfo.HashedMessage);
         }
 
         public SBTSPClient.TElClientTSPInfo Info
