@@ -239,8 +239,9 @@ namespace Microsoft.Web.Services3.Security
     }
 
     /// <summary>
-    /// Reads the Security header of an incoming message: each UsernameToken is verified by the token manager
-    /// (TokenManager), each signature is checked with the key of its token, then ValidateMessageSecurity decides.
+    /// Reads the Security header of an incoming message: each UsernameToken is verified by the token manager of the
+    /// configuration (UsernameTokenManager.Configured), each signature is checked with the key of its token, then
+    /// ValidateMessageSecurity decides.
     /// </summary>
     public abstract class ReceiveSecurityFilter : SoapFilter
     {
@@ -252,9 +253,6 @@ namespace Microsoft.Web.Services3.Security
             m_sActor = serviceActor;
             m_bClientSide = clientSide;
         }
-
-        /// <summary>The manager that gives the passwords of UsernameTokens; none: the tokens are taken as they are.</summary>
-        public static UsernameTokenManager TokenManager { get; set; }
 
         public abstract void ValidateMessageSecurity(SoapEnvelope envelope, Security security);
 
@@ -269,7 +267,7 @@ namespace Microsoft.Web.Services3.Security
                     if (node is XmlElement e && e.LocalName == "UsernameToken" && e.NamespaceURI == Security.WsseNamespace)
                     {
                         var token = new UsernameToken(e);
-                        TokenManager?.VerifyToken(token);
+                        UsernameTokenManager.Configured.VerifyToken(token);
                         security.Tokens.Add(token);
                     }
                 }

@@ -1,6 +1,7 @@
 // Stand-in for Microsoft.Web.Services3.Security.Tokens of Web Services Enhancements 3.0 (WSE3 is not served):
 // the WS-Security UsernameToken (OASIS UsernameToken Profile: user name, password as text or digest, nonce,
-// created), the token collection of a Security header and the token manager that gives a user's password.
+// created), the token collection of a Security header, the token manager that gives a user's password (found in the
+// configuration as WSE3 finds it) and the handler of the microsoft.web.services3 configuration section.
 using System;
 using System.Collections.ObjectModel;
 using System.Security.Cryptography;
@@ -108,7 +109,7 @@ namespace Microsoft.Web.Services3.Security.Tokens
                 case PasswordOption.SendPlainText:
                     return Password == password;
                 default:
-                    return true;
+                    return false;
             }
         }
 
@@ -161,8 +162,28 @@ namespace Microsoft.Web.Services3.Security.Tokens
     /// </summary>
     public class UsernameTokenManager
     {
+        private static readonly Lazy<UsernameTokenManager> s_oConfigured = new Lazy<UsernameTokenManager>(FromConfiguration);
+
         public UsernameTokenManager()
         {
+        }
+
+        /// <summary>
+        /// The manager of UsernameTokens as WSE3 finds it in the application's configuration (section
+        /// microsoft.web.services3: security/securityTokenManager/add of the wsse namespace and localName UsernameToken),
+        /// created with the child nodes of its element. Without one, this base manager: it knows no password (WSE3's
+        /// would log the user on to Windows), so every token is refused.
+        /// </summary>
+        internal static UsernameTokenManager Configured => s_oConfigured.Value;
+
+        private static UsernameTokenManager FromConfiguration()
+        {
+            XmlNode section = System.Configuration.ConfigurationManager.GetSection("microsoft.web.services3") as XmlNode;
+            if (section != null)
+                foreach (XmlElement add in section.SelectNodes("security/securityTokenManager/add"))
+                    if (add.GetAttribute("localName") == "UsernameToken" && add.GetAttribute("namespace") == Security.WsseNamespace)
+                        return (UsernameTokenManager)Activator.CreateInstance(Type.GetType(add.GetAttribute("type"), true), add.ChildNodes);
+            return new UsernameTokenManager();
         }
 
         public UsernameTokenManager(XmlNodeList nodes)
@@ -189,6 +210,18 @@ namespace Microsoft.Web.Services3.Security.Tokens
                 usernameToken.Password = password;
                 CacheSecurityToken(usernameToken);
             }
+        }
+    }
+}
+
+namespace Microsoft.Web.Services3.Configuration
+{
+    /// <summary>Handler of the microsoft.web.services3 configuration section: the section's XML as it stands.</summary>
+    public class WebServicesConfiguration : System.Configuration.IConfigurationSectionHandler
+    {
+        public object Create(object parent, object configContext, XmlNode section)
+        {
+            return section;
         }
     }
 }
