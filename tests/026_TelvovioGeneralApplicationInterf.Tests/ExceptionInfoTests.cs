@@ -1,3 +1,4 @@
+using System.Xml;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
@@ -7,8 +8,9 @@ namespace Telvovio.General.ApplicationInterface.Tests
 {
     public class ExceptionInfoTests
     {
+        // An error as the LogError request of the authorization service carries it into the service's log.
         [Fact]
-        public void TakesRequestDetailsAndDatabaseErrorFromTheChain()
+        public void LogErrorRequest_CarriesCodeDatabaseErrorAndRequestDetailsOfTheChain()
         {
             var dbError = new GDbException(904, 904, (System.Exception)null);
             var exception = new GException(23200107, 23200107, typeof(GActivator).Assembly, dbError)
@@ -18,10 +20,14 @@ namespace Telvovio.General.ApplicationInterface.Tests
                 CurrentContent = "{}"
             };
 
-            var info = new GExceptionInfo(exception);
+            XmlElement request = GAuth01ServiceSerializer.SerializeLogErrorRequest("PROFIL", "test", new GExceptionInfo(exception));
+            GAuth01ServiceSerializer.DeserializeLogErrorRequest(request, out string profile, out string faze, out GExceptionInfo info);
 
+            Assert.Equal(new[] { "PROFIL", "test" }, new[] { profile, faze });
             Assert.Equal(new object[] { 23200107, 904 }, new object[] { info.ErrCode, info.SqlErr });
-            Assert.Equal(new[] { "http://127.0.0.1/app/AppServer.ashx", "app01", "{}" }, new[] { info.Url, info.ServerName, info.Content });
+            // the log gets the request's details inside the complete message
+            Assert.Contains("http://127.0.0.1/app/AppServer.ashx", info.CompleteMessage);
+            Assert.Contains("app01", info.CompleteMessage);
         }
     }
 }
