@@ -23,6 +23,8 @@ namespace Telvovio.App.Core
         MultipartJSON = 10,
         GPNG = 11,
         Ginis = 12,
+        HTTP_BINARY = 13,
+        HTTP_BINARY_RAW = 14,
         JSON2_0 = JSON_2_0
 	}
     

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Immutable;
 using System.Linq;
 using Telvovio.App.Core;
 
@@ -51,6 +52,18 @@ namespace Telvovio.App.Interface
             var result = Claims.ToDictionary(c => c.Name, c => c.Value?.ToString());
             result["TicketID"] = TicketID;
             return result;
+        }
+
+        /// <summary>
+        /// The claims handed to an application with a call (the "Ticket" extension, as
+        /// TransferClaims wrote them); none when the call carries no ticket.
+        /// </summary>
+        public static ImmutableArray<ExtensionAttribute> RestoreClaims(ExtensionAttribute[] extensions)
+        {
+            var claims = extensions?.FirstOrDefault(e => e.Name == "Ticket")?.Value as IDictionary<string, string>;
+            return claims == null
+                ? ImmutableArray<ExtensionAttribute>.Empty
+                : claims.Select(c => new ExtensionAttribute(c.Key, c.Value)).ToImmutableArray();
         }
 
         public override string ToString()

@@ -32,7 +32,7 @@ namespace Telvovio.General.ApplicationServer
                 var error = $"Invalid ticket: [{ticketID}]";
                 Activity.Current?.SetStatus(ActivityStatusCode.Error);
                 GLogManager.SIEM.Error(error);
-                WriteStatusResponse(adapter, request, ResponseStatusCodes.Unauthorized, error);
+                WriteStatusResponse(adapter, request, ResponseStatusCodes.ApplicationNotFound, error);
                 return;
             }
             
@@ -114,11 +114,11 @@ namespace Telvovio.General.ApplicationServer
                     // get a fixed message instead.
                     if (CanWriteExceptionResponse(handler))
                     {
-                        WriteStatusResponse(adapter, request, ResponseStatusCodes.InternalServerError, getOutput.ExceptionText);
+                        WriteStatusResponse(adapter, request, ResponseStatusCodes.Error, getOutput.ExceptionText);
                     }
                     else
                     {
-                        WriteStatusResponse(adapter, request, ResponseStatusCodes.InternalServerError, "Object [Serializable] error");
+                        WriteStatusResponse(adapter, request, ResponseStatusCodes.Error, "Object [Serializable] error");
                     }
                 }
 
@@ -128,7 +128,7 @@ namespace Telvovio.General.ApplicationServer
             {
                 Activity.Current?.SetStatus(ActivityStatusCode.Error);
                 Logger.Error(exc, "[{requestId}]", request.RequestID);
-                WriteStatusResponse(adapter, request, ResponseStatusCodes.InternalServerError, exc.Message);
+                WriteStatusResponse(adapter, request, ResponseStatusCodes.Error, exc.Message);
             }
 
             // Reached only after an exception; callers get null and the client has already

@@ -19,6 +19,7 @@ namespace Telvovio.General.ApplicationServer
              : base(new GGinisAppLogicFactory())
         {
             this.Claims = GAppServerTicket.RestoreClaims(pars);
+            foreach (ExtensionAttribute extension in pars) ((IMethodInvoker2)this).ExecuteExtension(extension.Name, extension.Value);
         }
 
         /// <summary>
@@ -53,7 +54,7 @@ namespace Telvovio.General.ApplicationServer
             GOutputStream invokeStream = invokeResult as GOutputStream;
             if (invokeStream != null)
             {
-                this.OutputStreams = GTransportStreams.Create(GAbstractApplication.Current.ApplicationName, this.RequestID, invokeStream.Streams);
+                this.OutputStreams = GTransportStreams.Create(GAbstractApplication.Current.ApplicationName, this.RequestId, invokeStream.Streams);
             }
             return base.AfterInvoke(invokeResult);
         }
@@ -67,7 +68,7 @@ namespace Telvovio.General.ApplicationServer
             {
                 if (this.OutputStreams == null)
                 {
-                    this.OutputStreams = new GTransportStreams(GAbstractApplication.Current.ApplicationName, this.RequestID);
+                    this.OutputStreams = new GTransportStreams(GAbstractApplication.Current.ApplicationName, this.RequestId);
                 }
                 using (MemoryStream ms = new MemoryStream())
                 {

@@ -9,7 +9,7 @@ namespace Telvovio.General.ApplicationServer
     using Telvovio.App.Server;
     using Telvovio.General;
     using Telvovio.General.ApplicationInterface;
-    using Telvovio.General.Auth.OAuth;
+    //using Telvovio.General.Auth.OAuth;
 
     /// <summary>
     /// Místo poskytující služby aplikační logice.

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Dynamic;
 using System.IO;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ServicesDatabase;
+//using Telvovio.General.ServicesDatabase;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

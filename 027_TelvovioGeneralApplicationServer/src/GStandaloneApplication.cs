@@ -20,7 +20,7 @@ namespace Telvovio.General.ApplicationServer
             // they are not yet in place during it.
             base.Start(applicationConfigSet);
 
-            GServiceCatalog.Register<IGSystemConfiguration>(new GStandaloneApplicationSystemConfiguration(applicationConfigSet));
+            GServiceCatalog.Register<IGSystemConfiguration>(new Telvovio.App.Server.GStandaloneApplicationSystemConfiguration(applicationConfigSet));
 
             GServiceRegistry.RegisterServices2(GLogManager.CurrentClassLogger());
         }

@@ -309,6 +309,15 @@ namespace Telvovio.App.Server
             }
         }
 
+        /// <summary>
+        /// Keeps a failure of the call in the host's message memory (IGAppMessageStorage, when one
+        /// is registered), with the request id.
+        /// </summary>
+        protected void StoreExceptionToMemory(Exception ex)
+        {
+            GComponentCatalog.Mediate<IGAppMessageStorage>(false)?.Store($"{DateTime.Now:yyyy-MM-dd HH:mm:ss.ffff} [{RequestId}] {ex}");
+        }
+
         protected GTransportStreams InputStreams { get; set; }
         protected GTransportStreams OutputStreams { get; set; }
 

@@ -22,7 +22,8 @@ namespace Telvovio.App.Server
         {
             Ginis,
             Implicit,
-            Custom
+            Custom,
+            OnlyInternal
         }
 
         private readonly ConcurrentDictionary<string, MetaInfo> m_oMetaInfos = new ConcurrentDictionary<string, MetaInfo>();

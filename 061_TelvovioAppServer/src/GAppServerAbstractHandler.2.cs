@@ -241,7 +241,7 @@ namespace Telvovio.App.Server
             {
                 response = new TicketResponse()
                 {
-                    State = TicketResponse.TicketResponseStates.NotFoundError,
+                    State = TicketResponse.TicketResponseStates.InvalidTicket,
                     TicketID = null
                 };
             }
@@ -252,14 +252,14 @@ namespace Telvovio.App.Server
                 {
                     return new TicketResponse()
                     {
-                        State = TicketResponse.TicketResponseStates.Unauthorized,
+                        State = TicketResponse.TicketResponseStates.AccessDenied,
                         TicketID = null
                     };
                 }
                 ah.Tickets.Remove(ticket);
                 response = new TicketResponse()
                 {
-                    State = TicketResponse.TicketResponseStates.Success,
+                    State = TicketResponse.TicketResponseStates.Ok,
                     TicketID = null
                 };
             }
@@ -274,7 +274,7 @@ namespace Telvovio.App.Server
                 return new TicketResponse()
                 {
                     TicketID = null,
-                    State = TicketResponse.TicketResponseStates.NotFoundError
+                    State = TicketResponse.TicketResponseStates.InvalidTicket
                 };
             }
             TicketResponse response = null;
@@ -286,7 +286,7 @@ namespace Telvovio.App.Server
                 LOG.Error("Unknown application: [{appName}] cannot get ticket", request.ApplicationName);
                 response = new TicketResponse()
                 {
-                    State = TicketResponse.TicketResponseStates.NotFoundError,
+                    State = TicketResponse.TicketResponseStates.InvalidTicket,
                     TicketID = null
                 };
             }
@@ -296,14 +296,14 @@ namespace Telvovio.App.Server
                 {
                     return new TicketResponse()
                     {
-                        State = TicketResponse.TicketResponseStates.Unauthorized,
+                        State = TicketResponse.TicketResponseStates.AccessDenied,
                         TicketID = null
                     };
                 }
                 ah.Tickets.Add(ticket);
                 response = new TicketResponse()
                 {
-                    State = TicketResponse.TicketResponseStates.Success,
+                    State = TicketResponse.TicketResponseStates.Ok,
                     TicketID = ticket.TicketID
                 };
             }
@@ -362,7 +362,7 @@ namespace Telvovio.App.Server
             public readonly string[] Files;
             public readonly Protocols Protocol;
 
-            public InternalRequest(Protocols protocol, byte[] binaryRequest, string[] files)
+            public InternalRequest(Protocols protocol, byte[] binaryRequest, string[] files = null)
             {
                 this.Protocol = protocol;
                 this.BinaryRequest = binaryRequest;

@@ -15,7 +15,7 @@ namespace Telvovio.App.Server
 		private static IGMessageObjectArchiver MessageObjectArchiver => GComponentCatalog.Mediate<IGMessageObjectArchiver>();
 
 		public static void StoreRequestResponseFiles(GApplicationHolder appHolder, IGHttpContextAdapter httpContextAdapter,
-			IGHandlerRequest request, GAppServerAbstractHandler handler, InvokeMethodOutput methodOutput, string archivePart)
+			IGHandlerRequest request, GAppServerAbstractHandler handler, InvokeMethodOutput methodOutput, string archivePart = null)
 		{
 			if (!appHolder.ApplicationConfig.LogRequests && !appHolder.ApplicationConfig.LogResponses)
 			{

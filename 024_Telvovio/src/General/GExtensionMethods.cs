@@ -81,5 +81,13 @@ namespace Telvovio.General {
             a_builder.Length -= count;
             return a_builder;
         }
+
+        /// <summary>The rest of the stream (from its position) as bytes.</summary>
+        public static byte[] ReadAsByteArray(this System.IO.Stream a_stream) {
+            using (var buffer = new System.IO.MemoryStream()) {
+                a_stream.CopyTo(buffer);
+                return buffer.ToArray();
+            }
+        }
     }
 }

@@ -73,8 +73,23 @@ namespace Telvovio.General {
         /// Takes over streams handed on by Release (their paths); with deleteOnDispose the files
         /// are deleted when this set is disposed. Null gives an empty set.
         /// </summary>
-        public static GTransportStreams Create(string[] streamNames, bool deleteOnDispose) {
+        public static GTransportStreams Create(string[] streamNames, bool deleteOnDispose = true) {
             return new GTransportStreams(streamNames ?? new string[0], deleteOnDispose);
+        }
+
+        /// <summary>
+        /// The streams of a call's result copied into the folder of the tag and request id, under
+        /// their names (the copies are deleted with the new set). Null gives an empty set.
+        /// </summary>
+        public static GTransportStreams Create(string tag, string id, GTransportStreams streams) {
+            var result = new GTransportStreams(tag, id);
+            foreach (GTransportStream stream in streams ?? new GTransportStreams(new string[0], false)) {
+                string path = Path.Combine(result.m_Folder, SafeName(stream.Name));
+                Directory.CreateDirectory(result.m_Folder);
+                File.Copy(stream.Path, path, true);
+                result.Add(new GTransportStream(stream.Name, path));
+            }
+            return result;
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-using Telvovio.Ginis.AibServer;
+//using Telvovio.Ginis.AibServer;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
