@@ -182,7 +182,7 @@ namespace Telvovio.ApplicationServer.Tests
                 var call = new GAppServerTransportRequest { type = typeof(IGEcho).AssemblyQualifiedName, name = "Echo", inargs = new object[] { "x" } };
 
                 HttpResponseMessage missing = client.PostAsync(m_Site.Url + "apg.ashx", Multipart(call, null)).Result;
-                Assert.Equal(HttpStatusCode.Unauthorized, missing.StatusCode);
+                Assert.True(missing.StatusCode == HttpStatusCode.Unauthorized, missing.Content.ReadAsStringAsync().Result);
                 Assert.Equal("Invalid ticket: []", missing.Content.ReadAsStringAsync().Result);
 
                 HttpResponseMessage unknown = client.PostAsync(m_Site.Url + "apg.ashx", Multipart(call, "no-such-ticket")).Result;
