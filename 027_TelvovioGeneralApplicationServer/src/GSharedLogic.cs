@@ -8,10 +8,10 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-//using Telvovio.Support.AdtScriptSourceManager;
+using Telvovio.Support.AdtScriptSourceManager;
 using Telvovio.Support.Database;
 using Telvovio.Support.EvaluationEngine;
-//using Telvovio.Support.ScriptEngine;
+using Telvovio.Support.ScriptEngine;
 
 namespace Telvovio.General.ApplicationServer
 {
