@@ -282,6 +282,13 @@ namespace Telvovio.General.ApplicationInterface
         void SetContextParams(string applicationInfo, string loginInfo, string ticket);
     }
 
+    /// <summary>
+    /// A task that runs only on the application server, in the context it was started with.
+    /// </summary>
+    public interface IGAsyncAppServerTask
+    {
+    }
+
     public interface IGAsyncGinisTask
     {
         string Profile { get; }

@@ -375,7 +375,10 @@ namespace Telvovio.General.ApplicationInterface
         // further fields the client (025 GAsyncTaskClient) filters on
         Progress,
         TaskType,
-        PersistenceType
+        PersistenceType,
+        // carried by the loading options; 027 GAsyncTaskDbLogic adds no condition for them
+        CurrVersions,
+        LoadWithAppInfo
     }
 
     /// <summary>

@@ -44,6 +44,16 @@ namespace Telvovio.General.ApplicationInterface
             Error(log, secret, exception, text.Text, parameters);
         }
 
+        /// <summary>Zpráva úrovně platformy: Trace a Debug jako Verbose, Warn jako Warning, Fatal jako Error; Off nic.</summary>
+        public static void Log(this IGLogEngine log, Telvovio.General.GLogLevel level, string message, params object[] parameters)
+        {
+            if (log == null || level == Telvovio.General.GLogLevel.Off)
+                return;
+            LogLevel logLevel = level <= Telvovio.General.GLogLevel.Debug ? LogLevel.Verbose : level == Telvovio.General.GLogLevel.Info ? LogLevel.Info
+                : level == Telvovio.General.GLogLevel.Warn ? LogLevel.Warning : LogLevel.Error;
+            log.Write(null, logLevel, message, parameters ?? new object[0]);
+        }
+
         private static void Write(IGLogEngine log, LogLevel level, bool secret, Exception exception, FormattableString message)
         {
             if (log == null)

@@ -45,6 +45,15 @@ namespace Telvovio.General.ApplicationInterface
             return new GString(Sanitize(text.BaseValue));
         }
 
+        /// <summary>
+        /// True, když by Sanitize text změnilo; diagnostics nese analyzovaný text.
+        /// </summary>
+        public static bool ShouldBeModifiedBySanitization(string text, out GHtmlSanitizationDiagnosticsResult diagnostics)
+        {
+            diagnostics = new GHtmlSanitizationDiagnosticsResult { AnalysedString = text };
+            return !string.IsNullOrEmpty(text) && Sanitize(text) != text;
+        }
+
         /// <summary>Text bez všech značek.</summary>
         public static string RemoveAllTags(string text)
         {
@@ -70,5 +79,11 @@ namespace Telvovio.General.ApplicationInterface
             }
             return new string(chars);
         }
+    }
+
+    /// <summary>Výsledek posouzení textu čištěním HTML.</summary>
+    public class GHtmlSanitizationDiagnosticsResult
+    {
+        public string AnalysedString { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace Telvovio.General.ApplicationInterface
 {
     /// <summary>
     /// Uložené kolekce nastavení (profily) uživatele: referent (prázdný pro společné), název,
-    /// pořadí (k_v), obsah nastavení v XML a aktivita.
+    /// pořadí (k_v), obsah nastavení v XML, aktivita, čas a autor změny.
     /// </summary>
     [Serializable]
     public class GSettingCollectionDataSet : DataSet
@@ -22,7 +22,10 @@ namespace Telvovio.General.ApplicationInterface
         [Serializable]
         public class KolekceDataTable : GTypedDataTable<KolekceRow>
         {
-            public KolekceDataTable() : base("Kolekce", new[] { "ixs_ref", "nazev", "settings" }, new[] { "k_v", "aktivita" }) { }
+            public KolekceDataTable() : base("Kolekce", new[] { "ixs_ref", "nazev", "settings", "zmenu_prov" }, new[] { "k_v", "aktivita" })
+            {
+                Columns.Add("dat_zmena", typeof(DateTime));
+            }
 
             protected KolekceDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
                 : base(info, context) { }
@@ -43,8 +46,10 @@ namespace Telvovio.General.ApplicationInterface
             public GString ixs_ref { get => GetTyped<GString>("ixs_ref"); set => SetTyped("ixs_ref", value); }
             public GString nazev { get => GetTyped<GString>("nazev"); set => SetTyped("nazev", value); }
             public GInt16 k_v { get => GetTyped<GInt16>("k_v"); set => SetTyped("k_v", value); }
-            public string settings { get => this["settings"] as string; set => this["settings"] = (object)value ?? DBNull.Value; }
+            public GString settings { get => GetTyped<GString>("settings"); set => SetTyped("settings", value); }
             public GInt16 aktivita { get => GetTyped<GInt16>("aktivita"); set => SetTyped("aktivita", value); }
+            public GDateTime dat_zmena { get => GetTyped<GDateTime>("dat_zmena"); set => SetTyped("dat_zmena", value); }
+            public GString zmenu_prov { get => GetTyped<GString>("zmenu_prov"); set => SetTyped("zmenu_prov", value); }
         }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Support.Logger;
+//using Telvovio.Support.Logger;
 
 namespace Telvovio.General.ApplicationServer
 {

@@ -1,13 +1,13 @@
 using System.Runtime.Remoting.Messaging;
 using System.Threading;
-using Telvovio.App.Interface.GInterfaces;
-using Telvovio.App.Interface.GProtocols;
+//using Telvovio.App.Interface.GInterfaces;
+using static Telvovio.App.Interface.GProtocols;
 using Telvovio.App.Server;
-using Telvovio.App.Server.GRegistration;
+//using Telvovio.App.Server.GRegistration;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.WcfInterface;
-using Logger = Telvovio.Diagnostics.Logger;
+//using Logger = Telvovio.Diagnostics.Logger;
 using Telvovio.Diagnostics;
 
 namespace Telvovio.General.ApplicationServer

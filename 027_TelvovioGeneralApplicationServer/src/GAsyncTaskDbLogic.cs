@@ -229,7 +229,7 @@ namespace Telvovio.General.ApplicationServer
         {
             GFilter<GAsyncTaskFilter>[] filter = new GFilter<GAsyncTaskFilter>[]
             {
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IxsAst, new GString(id))
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.Id, new GString(id))
             };
             GAsyncAppServerTaskDto[] result = Read(lo, filter);
             if (result.Count() != 1)
@@ -281,16 +281,16 @@ namespace Telvovio.General.ApplicationServer
                     case GAsyncTaskFilter.Aktivita:
                         where.Add("aktivita", (IGFilter)f);
                         break;
-                    case GAsyncTaskFilter.IxsAst:
+                    case GAsyncTaskFilter.Id:
                         where.Add("ixs_ast", (IGFilter)f);
                         break;
                     case GAsyncTaskFilter.IxsFun:
                         where.Add("ixs_fun", (IGFilter)f);
                         break;
-                    case GAsyncTaskFilter.PrizOdstrVysl:
+                    case GAsyncTaskFilter.ClearOnFinish:
                         where.Add("priz_odstr_vysl", (IGFilter)f);
                         break;
-                    case GAsyncTaskFilter.StavAst:
+                    case GAsyncTaskFilter.State:
                         where.Add("stav_ast", f.Operator, f.Value);
                         break;
                 }
@@ -334,7 +334,7 @@ namespace Telvovio.General.ApplicationServer
                         continue;
                     }
                     GAsyncAppServerTaskDto newDto = RowToDto(row, is5250211Compatible);
-                    byte[] bCtx = db.SQL.SelectBlob("SELECT obsah_ctx_init FROM ginsast WHERE ixs_ast = ?", ixsAst);
+                    byte[] bCtx = db.SQL.SelectBlob("SELECT obsah_ctx_init FROM ginsast WHERE ixs_ast = ?", (IGDbType)ixsAst);
                     // A context that cannot be deserialized does not fail the whole read; the task
                     // is returned marked Failed with the wrapped exception.
                     try
@@ -345,7 +345,7 @@ namespace Telvovio.General.ApplicationServer
                     {
                         newDto.TaskInfo.Exception = new GException(31100015, 31150012, ex);
                         newDto.TaskInfo.ExceptionInfo = new GExceptionInfo(ex);
-                        newDto.TaskInfo.State = GAsyncState.Failed;
+                        newDto.TaskInfo.State = GAsyncState.Faulted;
                     }
                     newDto.TaskInfo.InstanceId = (GString)newDto.ContextInit?.InstanceId;
                     if (loadWithAppInfo && newDto.ContextInit?.ApplicationInfo != null)
@@ -365,9 +365,9 @@ namespace Telvovio.General.ApplicationServer
                     // info.
                     if (newDto.TaskInfo.Exception == null && GLocalInvoke.FindType((string)newDto.TaskInfo.ClassName) != null)
                     {
-                        byte[] bArg = db.SQL.SelectBlob("SELECT obsah_vstup FROM ginsast WHERE ixs_ast = ?", ixsAst);
-                        byte[] bProgress = db.SQL.SelectBlob("SELECT obsah_prubeh FROM ginsast WHERE ixs_ast = ?", ixsAst);
-                        byte[] bResult = db.SQL.SelectBlob("SELECT obsah_vysledek FROM ginsast WHERE ixs_ast = ?", ixsAst);
+                        byte[] bArg = db.SQL.SelectBlob("SELECT obsah_vstup FROM ginsast WHERE ixs_ast = ?", (IGDbType)ixsAst);
+                        byte[] bProgress = db.SQL.SelectBlob("SELECT obsah_prubeh FROM ginsast WHERE ixs_ast = ?", (IGDbType)ixsAst);
+                        byte[] bResult = db.SQL.SelectBlob("SELECT obsah_vysledek FROM ginsast WHERE ixs_ast = ?", (IGDbType)ixsAst);
                         // Each BLOB failure is wrapped with its own codes so the stored exception
                         // tells which part was unreadable; all end as a Failed task, not a thrown
                         // error.
@@ -403,7 +403,7 @@ namespace Telvovio.General.ApplicationServer
                         {
                             newDto.TaskInfo.Exception = taskEx;
                             newDto.TaskInfo.ExceptionInfo = new GExceptionInfo(taskEx);
-                            newDto.TaskInfo.State = GAsyncState.Failed;
+                            newDto.TaskInfo.State = GAsyncState.Faulted;
                         }
                     }
                     returnValue.Add(newDto);
@@ -470,7 +470,7 @@ namespace Telvovio.General.ApplicationServer
         /// </summary>
         /// <param name="filter"></param>
         [SecuritySafeCritical]
-        public void Touch(GFilter<GAsyncTaskFilter>[] filter)
+        public void Touch(params GFilter<GAsyncTaskFilter>[] filter)
         {
             GWhereBuilder where = new GWhereBuilder();
             foreach (GFilter<GAsyncTaskFilter> a in filter)
@@ -479,13 +479,13 @@ namespace Telvovio.General.ApplicationServer
                 {
                     default:
                         throw new GNotImplementedException();
-                    case GAsyncTaskFilter.IxsAst:
+                    case GAsyncTaskFilter.Id:
                         where.Add("ixs_ast", (IGFilter)a);
                         continue;
                     case GAsyncTaskFilter.IxsFun:
                         where.Add("ixs_fun", (IGFilter)a);
                         continue;
-                    case GAsyncTaskFilter.PrizOdstrVysl:
+                    case GAsyncTaskFilter.ClearOnFinish:
                         where.Add("priz_odstr_vysl", (IGFilter)a);
                         continue;
                 }
@@ -521,13 +521,13 @@ namespace Telvovio.General.ApplicationServer
                 {
                     default:
                         throw new GNotImplementedException();
-                    case GAsyncTaskFilter.IxsAst:
+                    case GAsyncTaskFilter.Id:
                         wb.Add("ixs_ast", (IGFilter)a);
                         continue;
                     case GAsyncTaskFilter.IxsFun:
                         wb.Add("ixs_fun", (IGFilter)a);
                         continue;
-                    case GAsyncTaskFilter.PrizOdstrVysl:
+                    case GAsyncTaskFilter.ClearOnFinish:
                         wb.Add("priz_odstr_vysl", (IGFilter)a);
                         continue;
                 }
@@ -552,7 +552,7 @@ namespace Telvovio.General.ApplicationServer
         {
             GFilter<GAsyncTaskFilter>[] filter = new GFilter<GAsyncTaskFilter>[]
             {
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IxsAst, new GString(id))
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.Id, new GString(id))
             };
             // Calls the public Delete without a new transaction, so the surrounding caller's
             // transaction commits this change.

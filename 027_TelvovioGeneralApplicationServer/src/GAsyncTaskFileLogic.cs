@@ -68,7 +68,7 @@ namespace Telvovio.General.ApplicationServer
         public void Delete(params GFilter<GAsyncTaskFilter>[] filter)
         {
             if (filter == null) return;
-            if (filter.Length == 1 && filter[0].FilterId == GAsyncTaskFilter.Task_Id)
+            if (filter.Length == 1 && filter[0].FilterId == GAsyncTaskFilter.Id)
             {
                 this.Delete((string)(filter[0].Value as GString));
                 return;

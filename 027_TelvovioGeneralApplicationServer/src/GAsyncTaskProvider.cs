@@ -37,7 +37,7 @@ namespace Telvovio.General.ApplicationServer
             bool isUpdatePersistent = false;
 
             // An application-server-only task must be PERSISTENTONLY.
-            if (taskType != GAsyncTaskType.PERSISTENTONLY && isAppServerOnly)
+            if (taskType != GAsyncTaskType.AppServer && isAppServerOnly)
             {
                 throw new GArgumentException(
                     31100002,
@@ -184,9 +184,9 @@ namespace Telvovio.General.ApplicationServer
             // deleted from the store here.
             if (task.ClearOnFinish)
             {
-                if (task.State == GAsyncState.STOPPED ||
-                    task.State == GAsyncState.ERROR ||
-                    task.State == GAsyncState.CANCELLED)
+                if (task.State == GAsyncState.RanToCompletion ||
+                    task.State == GAsyncState.Faulted ||
+                    task.State == GAsyncState.Cancelled)
                 {
                     CleanUp(task, false);
                 }
@@ -197,7 +197,7 @@ namespace Telvovio.General.ApplicationServer
                 m_oLogger.Trace($"OnChanged, id='{args.Id}', className='{args.ClassName}', state='{args.State}', args:{Environment.NewLine}{ Newtonsoft.Json.JsonConvert.SerializeObject(args, Newtonsoft.Json.Formatting.Indented)}");
             }
 
-            if (args.State == GAsyncState.ERROR)
+            if (args.State == GAsyncState.Faulted)
             {
                 m_oLogger.Error(task.Exception);
             }
@@ -364,8 +364,8 @@ namespace Telvovio.General.ApplicationServer
                 // A RUNNING record whose last change is too old means no live instance is
                 // reporting it; the version is bumped so a client polling by version sees the
                 // INACTIVE state as a change.
-                response.State = this.IsInactive(response) ? GAsyncState.INACTIVE : response.State;
-                if (response.State == GAsyncState.INACTIVE)
+                response.State = this.IsInactive(response) ? GAsyncState.Inactive : response.State;
+                if (response.State == GAsyncState.Inactive)
                 {
                     response.Version++;
                 }
@@ -376,7 +376,7 @@ namespace Telvovio.General.ApplicationServer
             {
                 return new GAsyncResponseDto(req)
                 {
-                    State = GAsyncState.CLEANED,
+                    State = GAsyncState.Disposed,
                     Version = -3
                 };
             }
@@ -448,8 +448,8 @@ namespace Telvovio.General.ApplicationServer
         {
             //ktere ukoly neskoncily, ale jsou persistentni
             filters = filters.Concat(new GFilter<GAsyncTaskFilter>[]{
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IS_PERSISTENT, OperatorEnum.O_EQ, new GInt16(1)),
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.AKTIVITA, OperatorEnum.O_EQ, new GInt16(100))
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IsPersistent, OperatorEnum.O_EQ, new GInt16(1)),
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.Aktivita, OperatorEnum.O_EQ, new GInt16(100))
             }).ToArray();
             List<GAsyncResponseDto> result = new List<GAsyncResponseDto>();
             GAsyncAppServerTaskDto[] fromDb = Store.Read(new GAsyncRequestLoadingOptionsDto() { LoadWithAppInfo = true }, filters);
@@ -463,7 +463,7 @@ namespace Telvovio.General.ApplicationServer
                 {
                     // A task can only be repeated in the phase it was started in.
                     resp.CanBeRepeated = string.Compare(resp.Phase, currPhase) == 0;
-                    resp.State = GAsyncState.INACTIVE;
+                    resp.State = GAsyncState.Inactive;
                     // Bumped so clients polling by version receive the INACTIVE state.
                     resp.Version++;
                     result.Add(resp);
@@ -477,7 +477,7 @@ namespace Telvovio.General.ApplicationServer
         {
             IGAsyncTask task = GetTask(req.Id);
             bool isPersistent = true;
-            GAsyncState taskState = GAsyncState.CANCELLED;
+            GAsyncState taskState = GAsyncState.Cancelled;
             GAsyncAppServerTaskDto db = null;
 
             // Version -2 marks a task found neither in memory nor in use when nothing better is
@@ -522,7 +522,7 @@ namespace Telvovio.General.ApplicationServer
 
             // Cleanup only happens for states after RUNNING; a running task cleans itself through
             // OnChanged once it reaches a terminal state.
-            if (req.ClearOnFinish && taskState > GAsyncState.RUNNING)
+            if (req.ClearOnFinish && taskState > GAsyncState.Running)
             {
                 if (task != null)
                 {
@@ -533,7 +533,7 @@ namespace Telvovio.General.ApplicationServer
                     this.CleanUp(req);
                 }
 
-                result.State = GAsyncState.CLEANED;
+                result.State = GAsyncState.Disposed;
             }
 
             return result;
@@ -548,7 +548,7 @@ namespace Telvovio.General.ApplicationServer
             // Version is one past the task's last version so clients see the CLEANED state as new;
             // -2 when the task was not in memory.
             result.Version = task == null ? -2 : CleanUp(task) + 1;
-            result.State = GAsyncState.CLEANED;
+            result.State = GAsyncState.Disposed;
 
             //uklid, torzo v db
             if (task == null)
@@ -619,7 +619,7 @@ namespace Telvovio.General.ApplicationServer
         protected bool IsInactive(GAsyncResponseDto ti)
         {
             // Only RUNNING tasks can go stale; finished or waiting ones never count as inactive.
-            if (ti.State != GAsyncState.RUNNING)
+            if (ti.State != GAsyncState.Running)
             {
                 return false;
             }
@@ -649,7 +649,7 @@ namespace Telvovio.General.ApplicationServer
                 {
                     // A watchdog that has stopped, failed or been cancelled is replaced; one that
                     // is initializing or running is kept.
-                    if (taskChecker.State != GAsyncState.RUNNING && taskChecker.State != GAsyncState.INITIALIZED)
+                    if (taskChecker.State != GAsyncState.Running && taskChecker.State != GAsyncState.Created)
                     {
                         taskChecker.Dispose();
                         RemoveTask(taskCheckerName);
@@ -683,8 +683,8 @@ namespace Telvovio.General.ApplicationServer
         {
             //nemame v pameti, nechytame se
             GString[] inAppServerMemory = this.SelectInMemoryTasks(new GFilter<GAsyncTaskFilter>[] {
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IS_PERSISTENT, OperatorEnum.O_EQ, new GInt16(1)),
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.PROFILE, OperatorEnum.O_EQ, profile)
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IsPersistent, OperatorEnum.O_EQ, new GInt16(1)),
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.Profile, OperatorEnum.O_EQ, profile)
             })
                 .Where(t => t.IsPersistent)
                 .Select(t => new GString(t.Id))
@@ -700,7 +700,7 @@ namespace Telvovio.General.ApplicationServer
             // Touching the rows of tasks still in memory keeps their last change fresh so they are
             // not reported as inactive.
             logic.Touch(new GFilter<GAsyncTaskFilter>(
-                GAsyncTaskFilter.TAG, inAppServerMemory));
+                GAsyncTaskFilter.Id, inAppServerMemory));
         }
     }
 }

@@ -7,7 +7,7 @@ using System.Security;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Security.Permissions;
-using Telvovio.General.InterfaceExtensions;
+//using Telvovio.General.InterfaceExtensions;
 
 namespace Telvovio.General.ApplicationServer
 {

@@ -51,21 +51,20 @@ namespace Telvovio.General.ApplicationServer
             System.Type[] interfaceArguments;
             GAsyncTaskType? taskType = null;
 
-            // The checks run from most specific to least, and later matches overwrite earlier
-            // ones, so a type matching several bases gets the last kind that matches.
+            // The checks run from most specific to least; the first match gives the kind.
             if (type.IsAssignableToGenericType(typeof(GAsyncTaskAppServer<,,>)))
             {
-                taskType = GAsyncTaskType.AsyncTaskAppServer;
+                taskType = GAsyncTaskType.AppServer;
             }
 
-            if (type.IsAssignableToGenericType(typeof(GAsyncTaskServer<,,>)))
+            else if (type.IsAssignableToGenericType(typeof(GAsyncTaskServer<,,>)))
             {
-                taskType = GAsyncTaskType.AsyncTaskServer;
+                taskType = GAsyncTaskType.Server;
             }
 
-            if (type.IsAssignableToGenericType(typeof(GAsyncTaskBase<,,>)))
+            else if (type.IsAssignableToGenericType(typeof(GAsyncTaskBase<,,>)))
             {
-                taskType = GAsyncTaskType.AsyncTaskClient;
+                taskType = GAsyncTaskType.Client;
             }
 
             if (taskType == null)

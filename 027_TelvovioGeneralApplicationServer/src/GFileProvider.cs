@@ -1,11 +1,11 @@
 using System.Security;
 using System.IO;
-using Telvovio.App.Interface.GInterfaces;
+//using Telvovio.App.Interface.GInterfaces;
 using Telvovio.App.Server;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.WcfInterface;
 using Newtonsoft.Json;
-using Telvovio.App.Interface.GProtocols;
+using static Telvovio.App.Interface.GProtocols;
 using Telvovio.Diagnostics;
 
 namespace Telvovio.General.ApplicationServer
@@ -24,7 +24,7 @@ namespace Telvovio.General.ApplicationServer
             var path = GFileService.GetFile(guid);
             // Opens the file stored under the guid; the caller owns and must dispose the returned
             // stream.
-            return GTransportStream.OpenRead(path).GetStream();
+            return GTransportStream.OpenRead(path).GetStreamAPG();
         }
 
         /// <summary>

@@ -1,18 +1,18 @@
-using Telvovio.Diagnostics.GFileProvider;
-using Telvovio.Diagnostics.Interfaces;
-using Telvovio.Diagnostics.Log;
-using Telvovio.Diagnostics.WatchDog;
+//using Telvovio.Diagnostics.GFileProvider;
+//using Telvovio.Diagnostics.Interfaces;
+//using Telvovio.Diagnostics.Log;
+//using Telvovio.Diagnostics.WatchDog;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationProvider.Common.AnyType;
+//using Telvovio.General.ApplicationProvider.Common.AnyType;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ServerFramework.Configuration;
-using Telvovio.Ginis.EvaluationEngine;
-using Telvovio.Ginis.RemoteStartInterface;
+//using Telvovio.General.ServerFramework.Configuration;
+//using Telvovio.Ginis.EvaluationEngine;
+//using Telvovio.Ginis.RemoteStartInterface;
 using Telvovio.Support.Auth;
-using Telvovio.Support.Communication;
+//using Telvovio.Support.Communication;
 using Telvovio.Support.Database;
-using Telvovio.Support.Diagnostics;
+//using Telvovio.Support.Diagnostics;
 using Telvovio.Support.Mail;
 using System;
 using System.Data;
@@ -79,7 +79,7 @@ namespace Telvovio.General.ApplicationServer
                 select.From("vas.ginlaib ginlaib", null, null)
                 .Where(where);
 
-                var result = FillDto(select);
+                var result = FillDto<GAibLogDto>(select);
                 // if not found, error
                 if (result.Count == 0) throw new GNonFatalException(33000016, 33000011, rq.Data.request_id);
                 return result.First();
@@ -122,12 +122,12 @@ namespace Telvovio.General.ApplicationServer
                 String webConfigHashStr = ", web_config_hash";
                 String webConfigHashVar = ", :web_config_hash";
 
-                if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.DbServer || Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.DbInterbase)
+                if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Informix || Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.InterBase)
                 {
                         Sql.DbCommand(33000020,"INSERT INTO vas.ginlaib (request_id, modul_aib, dat_start, log_por_cislo, vysledek, dat_zmena, zmenu_prov " + (CheckLogError() ? err : "") + " " + (IsPovolRevizeAib() ? revizeAIB : "") + " " + (IsPovolWebConfigHash() ? webConfigHashStr : "") + ") VALUES (:request_id, :modul_aib, :dat_start, :log_por_cislo, :vysledek, :dat_zmena, :zmenu_prov " + (CheckLogError() ? err_var : "") + " " + (IsPovolRevizeAib() ? revizeAIBVar : "") + " " + (IsPovolWebConfigHash() ? webConfigHashVar : "") + ")", new
                         {
                             request_id = Truncate(rq.Data.request_id, IsPovolLonger() ? 55 : 36),
-                            modul_aib = Truncate(rq.Data.modul_aib ?? AibModules.Default.ToString(), IsPovolLonger() ? 20 : 15),
+                            modul_aib = Truncate(rq.Data.modul_aib ?? AibModules.UNKNOWN.ToString(), IsPovolLonger() ? 20 : 15),
                             dat_start = rq.Data.dat_start ?? new GDateTime(DateTime.Now),
                             log_por_cislo = rq.Data.log_por_cislo ?? SessionInfo.LogPorCislo,
                             vysledek = new GInt16(0),
@@ -152,7 +152,7 @@ namespace Telvovio.General.ApplicationServer
                         {
                             ser_cislo = serCislo,
                             request_id = Truncate(rq.Data.request_id, IsPovolLonger() ? 55 : 36),
-                            modul_aib = Truncate(rq.Data.modul_aib ?? AibModules.Default.ToString(), IsPovolLonger() ? 20 : 15),
+                            modul_aib = Truncate(rq.Data.modul_aib ?? AibModules.UNKNOWN.ToString(), IsPovolLonger() ? 20 : 15),
                             dat_start = rq.Data.dat_start ?? new GDateTime(DateTime.Now),
                             log_por_cislo = rq.Data.log_por_cislo ?? SessionInfo.LogPorCislo,
                             vysledek = new GInt16(0),
@@ -176,7 +176,7 @@ namespace Telvovio.General.ApplicationServer
                 Sql.DbCommand(33000019,"UPDATE vas.ginlaib SET modul_aib = :modul_aib, dat_start = :dat_start, log_por_cislo = :log_por_cislo, vysledek = :vysledek, dat_zmena = :dat_zmena, zmenu_prov = :zmenu_prov " + (CheckLogError() ? err : "") + " " + (IsPovolRevizeAib() ? revizeAIB : "") + " " + (IsPovolWebConfigHash() ? webConfigHashStr : "") + "WHERE request_id = :request_id", new
                     {
                         request_id = Truncate(rq.Data.request_id, IsPovolLonger() ? 55 : 36),
-                        modul_aib = Truncate(rq.Data.modul_aib ?? AibModules.Default.ToString(), IsPovolLonger() ? 20 : 15),
+                        modul_aib = Truncate(rq.Data.modul_aib ?? AibModules.UNKNOWN.ToString(), IsPovolLonger() ? 20 : 15),
                         dat_start = rq.Data.dat_start,
                         log_por_cislo = rq.Data.log_por_cislo,
                         vysledek = new GInt16((int)rq.Data.vysledek),

@@ -431,7 +431,7 @@ namespace Telvovio.General.ApplicationServer
             }
             catch (Exception e)
             {
-                m_oLogger.Log(LogLevel.Error, e, $"Chyba pri logovani potencionalne nebezpecne HTML hodnoty: '{str}'");
+                m_oLogger.Log(NLog.LogLevel.Error, e, $"Chyba pri logovani potencionalne nebezpecne HTML hodnoty: '{str}'");
             }
         }
 #endregion --------------------------------------------------------------------------------------------

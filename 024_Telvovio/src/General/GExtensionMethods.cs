@@ -10,6 +10,22 @@ namespace Telvovio.General {
     /// (Written for the database layer; members that other parts call may be added beside.)
     /// </summary>
     public static partial class GExtensionMethods {
+        /// <summary>
+        /// Whether the type is, derives from or implements a constructed form of the open generic
+        /// type (e.g. typeof(List&lt;&gt;)).
+        /// </summary>
+        public static bool IsAssignableToGenericType(this Type a_type, Type a_generic) {
+            if (a_type.GetInterfaces().Any(i => i.IsGenericType && i.GetGenericTypeDefinition() == a_generic)) {
+                return true;
+            }
+            for (Type t = a_type; t != null; t = t.BaseType) {
+                if (t.IsGenericType && t.GetGenericTypeDefinition() == a_generic) {
+                    return true;
+                }
+            }
+            return false;
+        }
+
         /// <summary>Whether the value equals one of the values.</summary>
         public static bool In<T>(this T a_value, params T[] a_values) {
             if (a_values == null) {

@@ -176,6 +176,11 @@ namespace Telvovio.General {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public GException(int code, Exception innerException)
+            : this(code, code, Assembly.GetCallingAssembly(), innerException, null) {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public GException(int code, int resourceCode, params object[] parameters)
             : this(code, resourceCode, Assembly.GetCallingAssembly(), null, parameters) {
         }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 
 namespace Telvovio.General {
     /// <summary>
@@ -7,6 +9,33 @@ namespace Telvovio.General {
     /// the attribute (its own name when the attribute names none).
     /// </summary>
     public interface IGFilterDto<TFilterId> {
+    }
+
+    public static class GFilterDtoExtensions {
+        /// <summary>
+        /// The filters of the members marked [GFilter] that hold a value: a GBaseFilter as it is,
+        /// a typed value as an Equals filter; members without a value give none.
+        /// </summary>
+        public static List<GFilter<TFilterId>> GetFilters<TFilterId>(this IGFilterDto<TFilterId> dto) {
+            List<GFilter<TFilterId>> filters = new List<GFilter<TFilterId>>();
+            if (dto == null) {
+                return filters;
+            }
+            foreach (MemberInfo member in dto.GetType().GetMembers(BindingFlags.Public | BindingFlags.Instance)) {
+                GFilterAttribute attribute = member.GetCustomAttribute<GFilterAttribute>();
+                object value = member is FieldInfo ? ((FieldInfo)member).GetValue(dto) : member is PropertyInfo ? ((PropertyInfo)member).GetValue(dto) : null;
+                if (attribute == null || value == null) {
+                    continue;
+                }
+                TFilterId id = (TFilterId)Enum.Parse(typeof(TFilterId), attribute.FilterEnumVal ?? member.Name);
+                if (value is IGBaseFilter) {
+                    filters.Add(new GFilter<TFilterId>(id, (IGBaseFilter)value));
+                } else if (value is IGDbType && !((IGDbType)value).IsNull) {
+                    filters.Add(new GFilter<TFilterId>(id, (IGDbType)value));
+                }
+            }
+            return filters;
+        }
     }
 
     /// <summary>

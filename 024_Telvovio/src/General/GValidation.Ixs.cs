@@ -1,0 +1,19 @@
+namespace Telvovio.General {
+    public static partial class GValidation {
+        /// <summary>
+        /// A row identifier (ixs): GDbType.cIxp characters, each a digit or an upper-case letter
+        /// (the base-36 digits that GIxsUtils generates).
+        /// </summary>
+        public static bool ValidateIxs(string ixs) {
+            if (ixs == null || ixs.Length != GDbType.cIxp) {
+                return false;
+            }
+            foreach (char c in ixs) {
+                if (!(c >= '0' && c <= '9') && !(c >= 'A' && c <= 'Z')) {
+                    return false;
+                }
+            }
+            return true;
+        }
+    }
+}
