@@ -11,6 +11,9 @@ namespace Telvovio.General {
         private static readonly object s_registeredLock = new object();
         private static readonly HashSet<string> s_registered = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
+        /// <summary>Creates an empty file with a unique name in the temporary folder and registers it.</summary>
+        public static string CreateRegisteredTempFile() => CreateRegisteredTempFile(null, null);
+
         /// <summary>Creates an empty file with a unique name and the extension in the folder and registers it.</summary>
         public static string CreateRegisteredTempFile(string directory, string extension) {
             return CreateRegisteredTempFile(directory, null, extension);
