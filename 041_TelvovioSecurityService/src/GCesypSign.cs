@@ -383,7 +383,7 @@ namespace Telvovio.Security.Service
             GVisualSgnText visualSignText,
             int timeoutMs,
             out Guid operationId,
-            GHashAlgEnum hashAlg = GHashAlgEnum.hasalgSHA512)
+            GHashAlgEnum hashAlg = GHashAlgEnum.SHA512)
         {
             // These two fields set the time budget for everything this call does, including nested
             // callbacks. Since they are instance state, one instance cannot run overlapping
@@ -392,17 +392,17 @@ namespace Telvovio.Security.Service
             m_TimeoutMs = timeoutMs;
 
             //we know only SHA512
-            if (tsConfig != null && tsConfig.HashAlg != GHashAlgEnum.hasalgSHA512)
+            if (tsConfig != null && tsConfig.HashAlg != GHashAlgEnum.SHA512)
             {
                 Logger.WriteLn("Incorrect hash algorithm for TS ({0}), changing to SHA-512", tsConfig.HashAlg);
-                tsConfig.HashAlg = GHashAlgEnum.hasalgSHA512;
+                tsConfig.HashAlg = GHashAlgEnum.SHA512;
             }
             // Any requested algorithm is replaced by SHA-512, so the parameter only affects
             // logging.
-            if (hashAlg != GHashAlgEnum.hasalgSHA512)
+            if (hashAlg != GHashAlgEnum.SHA512)
             {
                 Logger.WriteLn("Incorrect hash algorithm ({0}), changing to SHA-512", hashAlg);
-                hashAlg = GHashAlgEnum.hasalgSHA512;
+                hashAlg = GHashAlgEnum.SHA512;
             }
 
             DateTime signingTime = GSecServiceCommon.CheckUtcSigningTime(signingTimeUtc, Logger);
@@ -497,7 +497,7 @@ namespace Telvovio.Security.Service
         /// </summary>
         /// <param name="fileToSign"></param>
         /// <returns></returns>
-        internal byte[] CreateTimestamp(byte[] fileToSign, string filename, out Guid operationId, GHashAlgEnum hashAlg = GHashAlgEnum.hasalgSHA512)
+        internal byte[] CreateTimestamp(byte[] fileToSign, string filename, out Guid operationId, GHashAlgEnum hashAlg = GHashAlgEnum.SHA512)
         {
             try
             {
@@ -528,7 +528,7 @@ namespace Telvovio.Security.Service
         internal byte[] CreateP7s(byte[] fileToSign, GCertificateInfoDTO certificate, 
             DateTime signingTimeUtc,
             out Guid operationId,
-            GHashAlgEnum hashAlg = GHashAlgEnum.hasalgSHA512)
+            GHashAlgEnum hashAlg = GHashAlgEnum.SHA512)
         {
             try
             {
@@ -654,7 +654,7 @@ namespace Telvovio.Security.Service
             GPdfVisualSignConfig visualSignCfg,
             GVisualSgnText visualSignText,
             out Guid operationId,
-            GHashAlgEnum hashAlg = GHashAlgEnum.hasalgSHA512)
+            GHashAlgEnum hashAlg = GHashAlgEnum.SHA512)
         {
             byte[] signedFile = null;
             try

@@ -35,6 +35,9 @@ namespace Telvovio.General {
             return new MemoryStream(data, false);
         }
 
+        /// <summary>The file opened for reading.</summary>
+        public static Stream FileToStream(string path) => File.OpenRead(path);
+
         /// <summary>The content of the file.</summary>
         public static byte[] FileToBytes(string path) {
             return File.ReadAllBytes(path);
