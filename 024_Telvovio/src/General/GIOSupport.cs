@@ -16,7 +16,7 @@ namespace Telvovio.General {
         }
 
         /// <summary>Writes the bytes to the file, replacing it.</summary>
-        public static void BytesToFile(byte[] data, string path) {
+        public static void BytesToFile(this byte[] data, string path) {
             BytesToFile(data, path, true);
         }
 
@@ -31,9 +31,12 @@ namespace Telvovio.General {
         }
 
         /// <summary>A readable stream over the bytes, positioned at the start; the caller disposes it.</summary>
-        public static Stream BytesToStream(byte[] data) {
+        public static Stream BytesToStream(this byte[] data) {
             return new MemoryStream(data, false);
         }
+
+        /// <summary>The bytes as a stream (as BytesToStream).</summary>
+        public static Stream GetStream(this byte[] data) => BytesToStream(data);
 
         /// <summary>The file opened for reading.</summary>
         public static Stream FileToStream(string path) => File.OpenRead(path);
@@ -62,7 +65,7 @@ namespace Telvovio.General {
         /// The whole content of the stream: a seekable stream is read from its start (callers pass streams
         /// they have just written), another one from its position.
         /// </summary>
-        public static byte[] StreamToBytes(Stream stream) {
+        public static byte[] StreamToBytes(this Stream stream) {
             if (stream.CanSeek) {
                 stream.Seek(0, SeekOrigin.Begin);
             }

@@ -1,6 +1,6 @@
 // Stand-in for SecureBlackbox for .NET: namespaces that 041's CAdES/PAdES/CRL/OCSP core names in its usings
 // (SBCore, SBBufferUtils, SBConverter, SBHashTable, SBTSP, SBWinCertStorage, SBCertValid, SBXMLSig, SBXMLEnc,
-// SBXMLDefs, SBAuthenticodeSign, SBASN1, SBDC*). Only what the code calls; members that no job of this
+// SBXMLDefs, SBAuthenticodeSign, SBASN1, SBDC*, and the ASiC/XML/PKCS7/revocation namespaces 041, 049 and 069 name). Only what the code calls; members that no job of this
 // issue runs through throw NotSupportedException("not in the SecureBlackbox stand-in").
 // No licensing: the runtime licence key the code sets is only stored (SBUtils).
 namespace SBCore { internal static class __Marker { } }
@@ -14,6 +14,39 @@ namespace SBXMLDefs { internal static class __Marker { } }
 namespace SBAuthenticodeSign { internal static class __Marker { } }
 namespace SBASN1 { internal static class __Marker { } }
 namespace SBOCSP { internal static class __Marker { } }
+namespace SBASiCContainer { internal static class __Marker { } }
+namespace SBArcZip { internal static class __Marker { } }
+namespace SBAttributes { internal static class __Marker { } }
+namespace SBAuthenticode { internal static class __Marker { } }
+namespace SBCAdESChecker { internal static class __Marker { } }
+namespace SBCMSCertificateRefs { internal static class __Marker { } }
+namespace SBCMSStructures { internal static class __Marker { } }
+namespace SBCertRetriever { internal static class __Marker { } }
+namespace SBCertStorage { internal static class __Marker { } }
+namespace SBClient { internal static class __Marker { } }
+namespace SBCustomCrypto { internal static class __Marker { } }
+namespace SBCustomRequest { internal static class __Marker { } }
+namespace SBCustomTSVerifier { internal static class __Marker { } }
+namespace SBDCCMSOID { internal static class __Marker { } }
+namespace SBDataCoding { internal static class __Marker { } }
+namespace SBHTTPSharedTypes { internal static class __Marker { } }
+namespace SBMessages { internal static class __Marker { } }
+namespace SBPDFExtensions { internal static class __Marker { } }
+namespace SBPDFObjects { internal static class __Marker { } }
+namespace SBPGPKeys { internal static class __Marker { } }
+namespace SBPKCS7 { internal static class __Marker { } }
+namespace SBPKCS7_2 { internal static class __Marker { } }
+namespace SBPKIText { internal static class __Marker { } }
+namespace SBRSA { internal static class __Marker { } }
+namespace SBRevocationCommon { internal static class __Marker { } }
+namespace SBRevocationIdentifier { internal static class __Marker { } }
+namespace SBRevocationInfo { internal static class __Marker { } }
+namespace SBSMIMESignatures { internal static class __Marker { } }
+namespace SBSignService { internal static class __Marker { } }
+namespace SBSymmetricCrypto { internal static class __Marker { } }
+namespace SBXMLCore { internal static class __Marker { } }
+namespace SBXMLSec { internal static class __Marker { } }
+namespace SBXMLTransform { internal static class __Marker { } }
 
 namespace SBBufferUtils
 {
