@@ -1,6 +1,6 @@
 using System;
 using System.Security.Cryptography.Pkcs;
-using Telvovio.Security.SBBObject;
+//using Telvovio.Security.SBBObject;
 using Telvovio.DocConv.Common;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;

@@ -10,7 +10,7 @@ using SBPKCS7Utils;
 using Telvovio.General;
 using Telvovio.DocConv.Common;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Security.SBBObject;
+//using Telvovio.Security.SBBObject;
 using SBPKCS7;
 using System.IO;
 using SBUtils;
