@@ -10,13 +10,13 @@ namespace Telvovio.Support.Auth
 		/// </summary>
 		public string CallPaymentAuthorization()
 		{
-			return HttpServerTask.Start(oauth: OAuthRuntime, profile: Profile,
-				onAuthenticate: (ctx) => new CodeAndStateDTO(), onResult: (codeAndState) =>
+			return HttpServerTask.Start(runtime: OAuthRuntime, profile: Profile,
+				createDto: (ctx) => new CodeAndStateDTO(), processDto: (codeAndState) =>
 				{
 					return new CSASHttpServerTaskAuthorizationResult()
 					{
 						State = "OK",
-						Html = TemplateHtml.GetHtmlResponse(config: GComponentCatalog.Mediate<IGSystemConfiguration>(required: false), profile: Profile, service: OAuthService.CSASBankPayment, statusNotOK: true, errorJson: null),
+						Html = TemplateHtml.GetHtmlResponse(systemConfiguration: GComponentCatalog.Mediate<IGSystemConfiguration>(required: false), profile: Profile, service: OAuthService.CSASBankPayment, success: false, token: null),
 					};
 				}).Result.State;
 		}

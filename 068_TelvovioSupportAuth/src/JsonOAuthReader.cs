@@ -32,6 +32,13 @@ namespace Telvovio.Support.Auth
 
 			return default(T);
 		}
+		/// <summary>As ReadJSONResponse, also handing back the response's JSON text.</summary>
+		internal T ReadJSONResponse<T>(string url, System.Threading.Tasks.Task<HttpResponseMessage> task, out string jsonResponse) where T : OAuthAbstractDTO
+		{
+			jsonResponse = task.Result.Content.ReadAsStringAsync().Result;
+			return ReadJSONResponse<T>(url, task);
+		}
+
 		internal JsonOAuthReader(IGOAuthProfile profile)
 		{
 			Profile = profile;

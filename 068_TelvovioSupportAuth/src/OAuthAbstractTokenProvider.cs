@@ -36,6 +36,9 @@ namespace Telvovio.Support.Auth
 
         protected readonly IOAuthTokenStorage TokenStorage = GComponentCatalog.Mediate<IOAuthTokenStorage>();
 
+        /// <summary>The protocol of the profile's provider and flow (ProtocolFactory), as the interface T.</summary>
+        private protected T GripProtocol<T>() where T : IOAuthProtocol => (T)(object)ProtocolFactory.Create(Profile, Service);
+
         private IGSystemConfiguration SystemConfiguration => GComponentCatalog.Mediate<IGSystemConfiguration>();
 
         protected OAuthAbstractTokenProvider(OAuthService service, IGOAuthProfile profile)

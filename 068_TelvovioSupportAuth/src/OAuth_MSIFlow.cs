@@ -30,6 +30,8 @@ namespace Telvovio.Support.Auth
 		}
 
 		protected override SecretScope FlowSecretScope => SecretScope.Shared;
+
+		public override string ExecuteTokenExtension(System.Collections.Generic.Dictionary<OAuthTokenType, string> tokens) => throw new System.NotImplementedException("Token extension is not available for OAuth_MSIFlow");
 		
         private OAuthTokenSecret AcquireAccessToken()
 		{

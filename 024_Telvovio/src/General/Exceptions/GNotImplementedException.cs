@@ -27,6 +27,12 @@ namespace Telvovio.General {
             : base(code, code, Assembly.GetCallingAssembly(), null, null) {
         }
 
+        /// <summary>Code of an error-code enum (its value is also the message code).</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GNotImplementedException(Enum code, params object[] parameters)
+            : base(Convert.ToInt32(code), Convert.ToInt32(code), Assembly.GetCallingAssembly(), null, parameters) {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public GNotImplementedException(int code, int resourceCode, params object[] parameters)
             : base(code, resourceCode, Assembly.GetCallingAssembly(), null, parameters) {

@@ -49,6 +49,8 @@ namespace Telvovio.General {
         CSASBankPayment = 10,
         CSASBankDecoupled = 11,
         AzureOpenAIv1 = 12,
+        ČSAS = 13,
+        ČSAS_SandboxTesting = 14,
 
         Pop3 = ExchangePop,
         AzureKeyVault = KeyVault,
@@ -80,8 +82,8 @@ namespace Telvovio.General {
         }
 
         /// <summary>Token that expires the given number of seconds from now.</summary>
-        public OAuthTokenSecret(string secretValue, OAuthTokenType tokenType, int expiresIn, OAuthService service, SecretScope secretScope, GString profile, IEnumerable<string> serviceScopes)
-            : this(secretValue, tokenType, DateTime.Now.AddSeconds(expiresIn), service, secretScope, profile, serviceScopes) {
+        public OAuthTokenSecret(string secret, OAuthTokenType type, int expiresIn, OAuthService service, SecretScope scope, GString profile, IEnumerable<string> serviceScopes)
+            : this(secret, type, DateTime.Now.AddSeconds(expiresIn), service, scope, profile, serviceScopes) {
         }
 
         public OAuthTokenSecret(string secretValue, OAuthTokenType tokenType, TimeSpan expiresIn, OAuthService service, SecretScope secretScope, GString profile, IEnumerable<string> serviceScopes)

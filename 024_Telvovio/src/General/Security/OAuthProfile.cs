@@ -36,7 +36,7 @@ namespace Telvovio.General {
     /// <summary>What the OAuth flows need from the program that runs them: profiles, token storage, user agent.</summary>
     public interface IGOAuthRuntime {
         /// <summary>Profile of the given id, null when there is none.</summary>
-        IGOAuthProfile LoadProfile(GString profile);
+        IGOAuthProfile LoadProfile(GString profileId);
 
         /// <summary>True in a web application (no local browser or console).</summary>
         bool IsWebapplication { get; }
