@@ -84,7 +84,7 @@ namespace SelroLix.Utilities
 			if (!Enum.TryParse((string)tmpElem.Element("AuthenticationMethod"),
 				out retVal._authenticationMethod)) throw MimeLix.FromNet("Element Authentication/AuthenticationMethod nebyl nalezen nebo obsahuje neplatnou hodnotu.", 105);
 			// CertificateAuthentication
-			if (retVal.AuthenticationMethod == AuthenticationMethod.CertificateAuthentication)
+			if (retVal.AuthenticationMethod == AuthenticationMethod.Certificate)
 			{
 				// tmpElem now refers to the CertificateAuthentication child. The
 				// BasicAuthentication block below cannot also run, because the method holds only
