@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using Telvovio.Security.Service;
 
 namespace Telvovio.Support.Sign
 {
