@@ -1,4 +1,4 @@
-using Telvovio.General.EslCache;
+//using Telvovio.General.EslCache;
 using System.Collections.Generic;
 
 namespace Telvovio.General.ApplicationInterface

@@ -2,11 +2,11 @@ using System.Collections.Immutable;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Auth;
-using Telvovio.General.Auth.OAuth;
-using Telvovio.General.Security.Service;
+//using Telvovio.General.Auth;
+//using Telvovio.General.Auth.OAuth;
+//using Telvovio.General.Security.Service;
 using Telvovio.Security.Service;
-using Telvovio.Support.Auth.Basic.Vault;
+//using Telvovio.Support.Auth.Basic.Vault;
 using Telvovio.App.Server;
 
 namespace Telvovio.General.ApplicationServer

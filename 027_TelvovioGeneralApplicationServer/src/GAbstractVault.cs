@@ -1,10 +1,10 @@
 using System.Security.Cryptography.X509Certificates;
-using Telvovio.Data;
+//using Telvovio.Data;
 using Telvovio.General.ApplicationServer.Security.Database;
 using Telvovio.General.ApplicationServer.Security.File;
-using Telvovio.General.ApplicationServer.Security.GinisProxySecuredVault;
-using Telvovio.General.ApplicationServer.Security.Vault;
-using Telvovio.Support.Logger;
+//using Telvovio.General.ApplicationServer.Security.GinisProxySecuredVault;
+//using Telvovio.General.ApplicationServer.Security.Vault;
+//using Telvovio.Support.Logger;
 
 namespace Telvovio.General.ApplicationServer
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using Telvovio.General.ApplicationInterface;
+using Telvovio.App.Core;
 
 namespace Telvovio.General.ApplicationServer
 {

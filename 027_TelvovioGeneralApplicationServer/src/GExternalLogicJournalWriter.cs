@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationServer.Data.DbSql.Ginlaib;
+//using Telvovio.General.ApplicationServer.Data.DbSql.Ginlaib;
 
 namespace Telvovio.General.ApplicationServer
 {

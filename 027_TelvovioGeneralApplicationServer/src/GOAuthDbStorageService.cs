@@ -1,6 +1,6 @@
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.Database;
-using Telvovio.Support.GDefines;
+//using Telvovio.Support.GDefines;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;

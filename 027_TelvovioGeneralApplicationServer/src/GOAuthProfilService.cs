@@ -1,6 +1,6 @@
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.Database;
-using Telvovio.Support.GDefines;
+//using Telvovio.Support.GDefines;
 using System.Security;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General;

@@ -4,7 +4,7 @@ namespace Telvovio.General.ApplicationServer
     /// What the secrets catalog knows about a secret path: whether the secret exists and under which
     /// path (MappedPath) a vault holds it; by default the path itself.
     /// </summary>
-    public abstract class GSecretDefinition
+    public abstract class GSecretDefinition : IExistable
     {
         protected GSecretDefinition(string path, bool exists)
         {

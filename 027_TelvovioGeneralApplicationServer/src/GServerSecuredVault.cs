@@ -1,5 +1,5 @@
-using Telvovio.Data;
-using Telvovio.Support.Configuration;
+//using Telvovio.Data;
+//using Telvovio.Support.Configuration;
 
 namespace Telvovio.General.ApplicationServer
 {

@@ -1,8 +1,8 @@
-using Telvovio.Data;
+//using Telvovio.Data;
 using Telvovio.General.ApplicationServer.Security.Azure;
 using Telvovio.General.ApplicationServer.Security.File;
 using Telvovio.General.ApplicationServer.Security.SAB;
-using Telvovio.Support.Logger;
+//using Telvovio.Support.Logger;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -38,7 +38,7 @@ namespace Telvovio.General.ApplicationServer
 					{
 						// On an older database the SAB columns are not selected, so SAB rows are
 						// logged and dropped instead of failing in CreateVaultConfig.
-						bool sabVaultNotPossible = GetVaultType(row) == VaultTypes.SynchroAzureBrokerVault;
+						bool sabVaultNotPossible = GetVaultType(row) == VaultTypes.SAB;
 						if (sabVaultNotPossible)
 							Logger.Error("Database is configured to SAB vault, but DB-version is not correct!");
 						return !sabVaultNotPossible;
@@ -53,12 +53,12 @@ namespace Telvovio.General.ApplicationServer
 
 			switch (vaultType)
 			{
-				case VaultTypes.Ginis:
+				case VaultTypes.File:
 					return new GGinisFileVault.GGinisFileVaultConfig(vaultId, row["path"].ToString(), vaultName);
-				case VaultTypes.AzureVault:
+				case VaultTypes.AzureApi:
 					return new GAzureSecuredVault.GAzureSecuredVaultConfig(vaultId, row["nazev_azure"].ToString(),
 						row["ixs_oap"].ToString(), vaultName);
-				case VaultTypes.SynchroAzureBrokerVault:
+				case VaultTypes.SAB:
 					return new GSABVault.GSABVaultConfig(vaultId, vaultName, row["sab_url"].ToString(), row["sab_login"].ToString());
 				// A None vault and any unmapped type, including Database and Unknown, get the base
 				// config with no type-specific settings.
@@ -81,7 +81,7 @@ namespace Telvovio.General.ApplicationServer
 				case 10: return VaultTypes.Ginis;
 				case 20: return VaultTypes.Database;
 				case 30: return VaultTypes.AzureVault;
-				case 40: return VaultTypes.SynchroAzureBrokerVault;
+				case 40: return VaultTypes.SAB;
 				default:
 					Logger.Error("Unsupported typ_vau: {VaultType}", typeCode);
 					return VaultTypes.Unknown;

@@ -9,7 +9,7 @@ namespace Telvovio.General.ApplicationServer
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
 
-    public sealed class OAuthFileTokenStorage: GAppLogicServer, IOAuthTokenStorage, INamed
+    public sealed partial class OAuthFileTokenStorage: GAppLogicServer, IOAuthTokenStorage, INamed
     {
         private static IGSystemConfiguration SystemConfiguration => GServiceCatalog.Mediate<IGSystemConfiguration>();
         private static string Faze => SystemConfiguration.GetSystemParameter("Faze", "GWA");

@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 using System;
 
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Auth.OAuth;
+//using Telvovio.General.Auth.OAuth;
 
 namespace Telvovio.General.ApplicationServer
 {

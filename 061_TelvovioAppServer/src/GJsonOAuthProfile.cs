@@ -1,5 +1,6 @@
 using Telvovio.App.Interface;
 using Telvovio.General;
+using Telvovio.General.ApplicationServer;
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;

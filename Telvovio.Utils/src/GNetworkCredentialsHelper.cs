@@ -1,4 +1,5 @@
 using System.Net;
+using Telvovio.General;
 
 namespace Telvovio.Utils
 {
@@ -19,6 +20,18 @@ namespace Telvovio.Utils
         public static NetworkCredential CreateNetworkCredentials(string domain, string userName, string password)
         {
             return string.IsNullOrEmpty(domain) ? new NetworkCredential(userName, password) : new NetworkCredential(userName, password, domain);
+        }
+    
+        /// <summary>The password is the value of a vault secret; a secret that does not exist gives no password.</summary>
+        public static NetworkCredential CreateNetworkCredentials(string domain, string userName, IPasswordSecret password)
+        {
+            return CreateNetworkCredentials(domain, userName, password != null && password.Exists ? password.Secret : null);
+        }
+
+        /// <summary>Credentials for the AIB gateway of a connector's configuration.</summary>
+        public static NetworkCredential CreateAIBNetworkCredentials(GAppLogicExternalConfiguration config)
+        {
+            return CreateNetworkCredentials(config.AIB_Domain, config.AIB_UserName, config.AIB_Password);
         }
     }
 }

@@ -30,7 +30,14 @@ namespace Telvovio.General {
 
         /// <inheritdoc />
         public HttpClient CreateHttpClient(string url) {
-            var handler = new HttpClientHandler();
+            return CreateHttpClient(url, System.Security.Authentication.SslProtocols.None, null);
+        }
+
+        /// <inheritdoc />
+        public HttpClient CreateHttpClient(string url, System.Security.Authentication.SslProtocols sslProtocols, ICredentials credentials) {
+            var handler = new HttpClientHandler { SslProtocols = sslProtocols };
+            if (credentials != null)
+                handler.Credentials = credentials;
             IGHttpProxyFactory factory = GComponentCatalog.Mediate<IGHttpProxyFactory>(false);
             IWebProxy proxy = factory == null ? null : factory.CreateWebProxy();
             if (proxy != null) {

@@ -14,5 +14,8 @@ namespace Telvovio.General {
 
         /// <summary>An HTTP client for the URL (its base address) with the proxy of the process.</summary>
         HttpClient CreateHttpClient(string url);
+
+        /// <summary>As CreateHttpClient(url), with the TLS versions allowed (None: the system's) and the credentials given.</summary>
+        HttpClient CreateHttpClient(string url, System.Security.Authentication.SslProtocols sslProtocols, ICredentials credentials);
     }
 }

@@ -8,7 +8,7 @@ namespace Telvovio.General {
     /// configuration from it and add what only they need.
     /// </summary>
     [Serializable]
-    public class GAppLogicExternalConfiguration {
+    public class GAppLogicExternalConfiguration : IGExternalLogicTransferConfig {
         /// <summary>Address of the service (or of the AIB gateway that forwards to it).</summary>
         public string Url { get; set; }
 
@@ -20,6 +20,9 @@ namespace Telvovio.General {
 
         /// <summary>Whether the call goes through the AIB gateway.</summary>
         public bool AIB_Enabled { get; set; }
+
+        /// <summary>Domain of the login to the AIB gateway; empty for a login without a domain.</summary>
+        public string AIB_Domain { get; set; }
 
         /// <summary>Login to the AIB gateway.</summary>
         public string AIB_UserName { get; set; }

@@ -140,6 +140,12 @@ namespace Telvovio.General {
                 && new HashSet<string>(ServiceScopes).SetEquals(serviceScopes ?? new string[0]);
         }
 
+        /// <summary>Whether the other token is this one: the same keys and the same content.</summary>
+        public bool EQ(OAuthTokenSecret other) {
+            return other != null && TokenEquals(other.TokenType, other.Service, other.Scope, other.Profile, other.ServiceScopes)
+                && string.Equals(Secret, other.Secret, StringComparison.Ordinal);
+        }
+
         /// <summary>Whether the token is of the kind and has the content given (a state or a code).</summary>
         public bool TokenEqualsBy(string content, OAuthTokenType tokenType) {
             return TokenType == tokenType && string.Equals(Secret, content, StringComparison.Ordinal);

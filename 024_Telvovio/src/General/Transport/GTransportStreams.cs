@@ -78,6 +78,17 @@ namespace Telvovio.General {
         }
 
         /// <summary>
+        /// A set of the tag and request id that takes over the given streams (null: none); its
+        /// Dispose deletes their files.
+        /// </summary>
+        public static GTransportStreams Create(string tag, string id, IEnumerable<GTransportStream> streams) {
+            var set = new GTransportStreams(tag, id);
+            if (streams != null)
+                set.AddRange(streams);
+            return set;
+        }
+
+        /// <summary>
         /// Appends count bytes of the buffer to the stream of the given name; the first write of a
         /// name creates its file (an existing file of that name is replaced).
         /// </summary>

@@ -52,7 +52,7 @@ internal sealed class GAzureSecuredVault : GAbstractVault {
         private readonly string AzureVaultName;
         internal readonly string IxsOap;
 
-        internal GAzureSecuredVaultConfig(string vaultId, string azureVaultName, string ixsOap, string vaultName) : base(vaultId, VaultTypes.Azure,
+        internal GAzureSecuredVaultConfig(string vaultId, string azureVaultName, string ixsOap, string vaultName) : base(vaultId, VaultTypes.AzureApi,
             vaultName) {
             AzureVaultName = azureVaultName;
             IxsOap = ixsOap;

@@ -11,9 +11,9 @@ internal static class GAzureVaultClient {
     internal const string ApiVersion = "api-version=7.4";
     private static readonly IGLogger LOG = GLogManager.CurrentClassLogger();
 
-    private static IGHttpClientFactory HttpClientFactory {
+    private static IGOAuthHttpClientFactory HttpClientFactory {
         get {
-            return GServiceCatalog.Mediate<IGHttpClientFactory>();
+            return GServiceCatalog.Mediate<IGOAuthHttpClientFactory>();
         }
     }
 

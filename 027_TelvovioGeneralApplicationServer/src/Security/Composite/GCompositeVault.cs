@@ -89,7 +89,7 @@ namespace Telvovio.General.ApplicationServer.Security.Composite
                         Logger.Trace("{path} => {n}({type}.{id}) => {secret}", path, n, vault.GetType().Name, vault.Id, secret);
                         return secret;
                     })
-                    .Where(secret => !secret.IsNull)
+                    .Where(secret => secret.Exists)
                     .DefaultIfEmpty(() =>
                     {
                         var secret = createNullSecret();
@@ -147,10 +147,10 @@ namespace Telvovio.General.ApplicationServer.Security.Composite
                 case VaultTypes.SAB:
                     return new GSABVault(vaultConfig as GSABVault.GSABVaultConfig);
 
-                case VaultTypes.Configuration:
+                case VaultTypes.Config:
                     return new GGinisConfigVault(vaultConfig);
 
-                case VaultTypes.CertStorage:
+                case VaultTypes.WindowsCertStore:
                     return new GCertStorageVault(vaultConfig);
 
                 case VaultTypes.AzureApi:

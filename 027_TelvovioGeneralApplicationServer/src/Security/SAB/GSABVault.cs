@@ -5,6 +5,7 @@ using System.Threading;
 using System.Web;
 
 using Telvovio.General.ApplicationServer.Security;
+using static Telvovio.General.ApplicationServer.Security.SAB.SABClient;
 
 namespace Telvovio.General.ApplicationServer.Security.SAB
 {
@@ -49,7 +50,7 @@ namespace Telvovio.General.ApplicationServer.Security.SAB
                                      SAB_Login;
 
             internal GSABVaultConfig(String vaultId, String vaultName, String sabUrl, String sabLogin)
-                :base(vaultId, VaultTypes.SABVault, vaultName)
+                :base(vaultId, VaultTypes.SAB, vaultName)
             {
                 this.SAB_Url = sabUrl;
                 this.SAB_Login = sabLogin;
