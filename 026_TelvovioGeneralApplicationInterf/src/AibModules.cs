@@ -110,6 +110,7 @@ namespace Telvovio.General.ApplicationInterface
         /// Add new modules after the last number instead of filling gaps.
         /// </summary>
         BANK_GATEWAY = 39,
+        mNotification = 40,
 
         /// <summary>
         /// Names the web services of the AIB gateway (031) use for the modules above.

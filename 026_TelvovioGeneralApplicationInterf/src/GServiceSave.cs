@@ -87,6 +87,8 @@ namespace Telvovio.General.ApplicationInterface
         string[] IGAppLogicData.Fragments { get { return null; } }
         //~IGAppLogicData
 
+        public GServiceSaveResponse() { }
+
         public GServiceSaveResponse(TDto dto)
         {
             Data = dto;

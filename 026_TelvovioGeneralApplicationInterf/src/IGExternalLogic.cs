@@ -54,4 +54,13 @@ namespace Telvovio.General.ApplicationInterface
 
         GAibMethodResponse ModifyResponse(GAibMethodResponse response);
     }
+
+    /// <summary>
+    /// Connector of the notification module: the context of a request as the gateway sees it (a
+    /// call that is not journalled).
+    /// </summary>
+    public interface IGAibNotification : IGAppLogicExternal
+    {
+        GetRequestContextResponse GetRequestContext(GetRequestContextRequest request);
+    }
 }

@@ -11,6 +11,7 @@ using System.Text;
 using Telvovio.App.Core;
 using static Telvovio.App.Interface.GProtocols;
 using Telvovio.General.ApplicationInterface;
+using Telvovio.Utils;
 using Newtonsoft.Json;
 
 namespace Telvovio.General.ApplicationServer

@@ -49,7 +49,7 @@ namespace Telvovio.General.ApplicationServer
         throw new ArgumentNullException(nameof(parentLogic));
       }
 
-      IGExternalLogicConfigProvider igExternalLogicConfigProvider = parentLogic;
+      IGConfigProvider igExternalLogicConfigProvider = parentLogic;
 
       var aibConfig = igExternalLogicConfigProvider.CreateConfig();
       Logger.Debug("Config provider [{configProvider}] => {config}", igExternalLogicConfigProvider.GetType().FullName, aibConfig.GetType().FullName);

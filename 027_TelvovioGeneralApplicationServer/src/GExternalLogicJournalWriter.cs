@@ -24,7 +24,7 @@ namespace Telvovio.General.ApplicationServer
                                                                     dat_start     = DateTime.Now,
                                                                     log_por_cislo = sessionInfo.LogPorCislo,
                                                                     url           = url,
-                                                                    vysledek      = GAibLogVysledekEnum.Chyba,
+                                                                    vysledek      = GAibLogVysledekEnum.Error,
                                                                     chyba_txt_ext = "",
                                                                     vysledek_ext  = 0,
                                                                     request_id    = requestID,
@@ -72,7 +72,7 @@ namespace Telvovio.General.ApplicationServer
     void IGExternalLogicJournalWriter.Error(IGExternalLogicJournalID journalID, int vysledek_ext, string chyba_txt_ext)
     {
       Logger.Error("journalID-{JournalID} vysledek_ext:{vysledek_ext}, chyba_txt_ext:{chyba_txt_ext}", journalID, vysledek_ext, chyba_txt_ext);
-      UpdateAibJournal(journalID, GAibLogVysledekEnum.Chyba, vysledek_ext, chyba_txt_ext, string.Empty);
+      UpdateAibJournal(journalID, GAibLogVysledekEnum.Error, vysledek_ext, chyba_txt_ext, string.Empty);
     }
 
     void IGExternalLogicJournalWriter.OK(IGExternalLogicJournalID journalID, int vysledek_ext, string chyba_txt_ext, string aib_version)

@@ -80,7 +80,7 @@ namespace Telvovio.General.ApplicationServer
 
                 GServiceSaveResponse<GOAuthTokenDto> rs = new GServiceSaveResponse<GOAuthTokenDto>();
                 rs.Data = Trans_Commit_List(new GServiceListRequest<GOAuthTokenFilter>(
-                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.OAuthToken, OperatorEnum.Equal, key)
+                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_token, OperatorEnum.Equal, key)
                 )).Data[0];
                 
                 return rs;
@@ -132,13 +132,13 @@ namespace Telvovio.General.ApplicationServer
                     {
                         switch (filter.FilterId)
                         {
-                            case GOAuthTokenFilter.ServiceScope:
+                            case GOAuthTokenFilter.service_scope:
                                 if (filter.HasMultipleValue)
                                     gWhereBuilder.AddIn("gindoat.service_scope", filter.Values);
                                 else
                                     gWhereBuilder.Add("gindoat.service_scope", OperatorEnum.Like, filter.Value);
                                 break;
-                            case GOAuthTokenFilter.TypAutOAuth:
+                            case GOAuthTokenFilter.flow:
                                 gWhereBuilder.Add("ginsoap.typ_aut_oauth", OperatorEnum.Equal, filter.Value);
                                 break;
                             default:
@@ -148,11 +148,11 @@ namespace Telvovio.General.ApplicationServer
                     }
 
 					bool gen107 = true;
-					if (rq.Filters.Contains(GOAuthTokenFilter.Typ_oauth))
+					if (rq.Filters.Contains(GOAuthTokenFilter.oa_token_typ))
 					{
 						if (
 							(
-								((GBaseFilter<IGDbType>)rq.Filters.Where(f => f.FilterId == GOAuthTokenFilter.Typ_oauth).ToList()[0]).Value
+								((GBaseFilter<IGDbType>)rq.Filters.Where(f => f.FilterId == GOAuthTokenFilter.oa_token_typ).ToList()[0]).Value
 							)
 							as GInt16
 							== new GInt16(90) // OAuth token typ pro adm. konzent
@@ -160,7 +160,7 @@ namespace Telvovio.General.ApplicationServer
 							gen107 = false;
 					}
 
-                    if (!rq.Filters.Contains(GOAuthTokenFilter.OAuthToken))
+                    if (!rq.Filters.Contains(GOAuthTokenFilter.oauth_token))
                     {
                         gWhereBuilder.Add("ginsoat.aktivita", OperatorEnum.Equal, new GInt16((short) 100));
                         gWhereBuilder.Add("ginsoat.dat_exp", OperatorEnum.GreatherOrEqual, new GDateTime(DateTime.Now));
@@ -169,7 +169,7 @@ namespace Telvovio.General.ApplicationServer
                     }
                 }
                 string joinTyp_aut_oauth = "";
-                if (rq.Filters.Contains(GOAuthTokenFilter.TypAutOAuth))
+                if (rq.Filters.Contains(GOAuthTokenFilter.flow))
                     joinTyp_aut_oauth = " LEFT JOIN vas.ginsoap ON ginsoat.ixs_oap = ginsoap.ixs_oap ";
 
                 string command = "SELECT DISTINCT ginsoat.oauth_token, ginsoat.ixs_oap, oa_token_typ, dat_exp,"
@@ -249,7 +249,7 @@ namespace Telvovio.General.ApplicationServer
                 throw new GArgumentException(33000003, 33000001);
             GServiceListResponse<GOAuthTokenDto> tokensList = Trans_Commit_List(
                 new GServiceListRequest<GOAuthTokenFilter>(
-                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.OAuthToken, OperatorEnum.Equal, rq.Data.oauth_token)));
+                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_token, OperatorEnum.Equal, rq.Data.oauth_token)));
             if (tokensList.Data.Count == 0)
                 throw new GNonFatalException(33000005, 33000003);
             GServiceReadResponse<GOAuthTokenDto> rs = new GServiceReadResponse<GOAuthTokenDto>();
@@ -274,7 +274,7 @@ namespace Telvovio.General.ApplicationServer
 
             GServiceListResponse<GOAuthTokenDto> tokensList = Trans_Commit_List(
                 new GServiceListRequest<GOAuthTokenFilter>(
-                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.OAuthToken, OperatorEnum.Equal, rq.Data.oauth_token)));
+                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_token, OperatorEnum.Equal, rq.Data.oauth_token)));
             if (tokensList.Data.Count == 0)
                 throw new GNonFatalException(33000009, 33000006);
 

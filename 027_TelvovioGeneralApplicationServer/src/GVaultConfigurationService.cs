@@ -78,9 +78,9 @@ namespace Telvovio.General.ApplicationServer
 			switch (Convert.ToInt16(typeCode))
 			{
 				case 0: return VaultTypes.None;
-				case 10: return VaultTypes.Ginis;
+				case 10: return VaultTypes.File;
 				case 20: return VaultTypes.Database;
-				case 30: return VaultTypes.AzureVault;
+				case 30: return VaultTypes.AzureApi;
 				case 40: return VaultTypes.SAB;
 				default:
 					Logger.Error("Unsupported typ_vau: {VaultType}", typeCode);

@@ -129,11 +129,11 @@ namespace Telvovio.General.ApplicationServer
         {
             return new GFilter<GOAuthTokenFilter>[]
             {
-                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.UserProfile,OperatorEnum.oeqEqual,profile),
-                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.TokenType,OperatorEnum.oeqEqual,new GInt16((int)tokenType)),
-                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.Service,OperatorEnum.oeqEqual,new GInt16((int)service)),
-                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.SecretScope,OperatorEnum.oeqEqual,new GInt16((int)secretScope)),
-                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.ServiceScopes, serviceScopes.Select(scope => new GString(scope)).ToArray())
+                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.ixs_oap,OperatorEnum.oeqEqual,profile),
+                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oa_token_typ,OperatorEnum.oeqEqual,new GInt16((int)tokenType)),
+                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_service,OperatorEnum.oeqEqual,new GInt16((int)service)),
+                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.secret_scope,OperatorEnum.oeqEqual,new GInt16((int)secretScope)),
+                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.service_scope, serviceScopes.Select(scope => new GString(scope)).ToArray())
             };
         }
 
@@ -163,7 +163,7 @@ namespace Telvovio.General.ApplicationServer
         {
             return new GFilter<GOAuthTokenFilter>[]
             {
-                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.TokenType,OperatorEnum.oeqEqual,new GInt16((int)tokenType)),
+                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oa_token_typ,OperatorEnum.oeqEqual,new GInt16((int)tokenType)),
             };
         }
 

@@ -4257,7 +4257,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public GString DbSelectGStringQm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public GString DbSelectGStringQm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectGStringQm_internal(a_error_location_code, a_command, a_params);
         }

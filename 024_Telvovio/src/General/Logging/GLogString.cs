@@ -93,6 +93,11 @@ namespace Telvovio.General {
             logger.LogFull(GLogLevel.Warn, secret, exception, text.Text, args);
         }
 
+        /// <summary>An error with its exception and a message formatted as an interpolated string is.</summary>
+        public static void Error(this IGLogger logger, Exception exception, FormattableString text) {
+            logger.Log(GLogLevel.Error, exception, text.Format, text.GetArguments());
+        }
+
         public static void Error(this IGLogger logger, GLogString text, params object[] args) {
             logger.LogFull(GLogLevel.Error, false, null, text.Text, args);
         }

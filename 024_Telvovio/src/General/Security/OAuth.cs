@@ -49,6 +49,8 @@ namespace Telvovio.General {
         CSASBankPayment = 10,
         CSASBankDecoupled = 11,
         AzureOpenAIv1 = 12,
+        /// <summary>Access of an outside application to this one (the application server issues the tokens).</summary>
+        ExternalAccess = 13,
 
         Pop3 = ExchangePop,
         AzureKeyVault = KeyVault,

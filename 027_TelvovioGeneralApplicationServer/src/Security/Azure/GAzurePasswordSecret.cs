@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net.Http;
 
 namespace Telvovio.General.ApplicationServer.Security.Azure;

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Net.Http;
 
 namespace Telvovio.General.ApplicationServer.Security.Azure;

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using InvalidDataException = System.IO.InvalidDataException;

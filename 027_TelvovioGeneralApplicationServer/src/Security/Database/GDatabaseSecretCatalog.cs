@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Telvovio.General.ApplicationServer.Security.Catalog;
 
 namespace Telvovio.General.ApplicationServer.Security.Database;
