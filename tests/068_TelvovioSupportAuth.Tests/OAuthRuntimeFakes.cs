@@ -61,6 +61,7 @@ namespace Telvovio.Support.Auth.Tests
         // IGHttpClientFactory: the identity provider's token endpoint answers here
         public WebRequest CreateWebRequest(string url, IGHttpProxyFactory proxyFactory = null) => throw new NotSupportedException();
         public HttpClient CreateHttpClient(string url) => new HttpClient(new TokenEndpoint(this));
+        public HttpClient CreateHttpClient(string url, System.Security.Authentication.SslProtocols sslProtocols, ICredentials credentials) => CreateHttpClient(url);
 
         // IGSystemConfiguration
         public string GetSystemParameter(string name, string defaultValue) => defaultValue;
