@@ -51,6 +51,8 @@ namespace Telvovio.General {
         AzureOpenAIv1 = 12,
         ČSAS = 13,
         ČSAS_SandboxTesting = 14,
+        /// <summary>Access of an outside application to this one (the application server issues the tokens).</summary>
+        ExternalAccess = 15,
 
         Pop3 = ExchangePop,
         AzureKeyVault = KeyVault,
@@ -140,6 +142,12 @@ namespace Telvovio.General {
             return TokenType == tokenType && Service == service && Scope == secretScope
                 && string.Equals(ProfileText(Profile), ProfileText(profile), StringComparison.Ordinal)
                 && new HashSet<string>(ServiceScopes).SetEquals(serviceScopes ?? new string[0]);
+        }
+
+        /// <summary>Whether the other token is this one: the same keys and the same content.</summary>
+        public bool EQ(OAuthTokenSecret other) {
+            return other != null && TokenEquals(other.TokenType, other.Service, other.Scope, other.Profile, other.ServiceScopes)
+                && string.Equals(Secret, other.Secret, StringComparison.Ordinal);
         }
 
         /// <summary>Whether the token is of the kind and has the content given (a state or a code).</summary>

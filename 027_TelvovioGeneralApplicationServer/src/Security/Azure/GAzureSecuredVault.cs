@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Net.Http;
 
 namespace Telvovio.General.ApplicationServer.Security.Azure;
@@ -52,7 +54,7 @@ internal sealed class GAzureSecuredVault : GAbstractVault {
         private readonly string AzureVaultName;
         internal readonly string IxsOap;
 
-        internal GAzureSecuredVaultConfig(string vaultId, string azureVaultName, string ixsOap, string vaultName) : base(vaultId, VaultTypes.Azure,
+        internal GAzureSecuredVaultConfig(string vaultId, string azureVaultName, string ixsOap, string vaultName) : base(vaultId, VaultTypes.AzureApi,
             vaultName) {
             AzureVaultName = azureVaultName;
             IxsOap = ixsOap;

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using InvalidDataException = System.IO.InvalidDataException;
@@ -11,9 +13,9 @@ internal static class GAzureVaultClient {
     internal const string ApiVersion = "api-version=7.4";
     private static readonly IGLogger LOG = GLogManager.CurrentClassLogger();
 
-    private static IGHttpClientFactory HttpClientFactory {
+    private static IGOAuthHttpClientFactory HttpClientFactory {
         get {
-            return GServiceCatalog.Mediate<IGHttpClientFactory>();
+            return GServiceCatalog.Mediate<IGOAuthHttpClientFactory>();
         }
     }
 
