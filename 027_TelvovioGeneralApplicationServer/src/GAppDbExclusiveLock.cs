@@ -1,6 +1,6 @@
 using System;
-using Telvovio.Data;
-using Telvovio.Runtime;
+//using Telvovio.Data;
+//using Telvovio.Runtime;
 using Telvovio.Support.Database;
 
 namespace Telvovio.General.ApplicationServer

@@ -65,7 +65,7 @@ public class GDbCache : IDisposable
     /// server context is kept.
     /// </summary>
     [SecurityCritical]
-    public GDbCache(GDatabase database, int? log_por_cislo)
+    public GDbCache(GDatabase database, int? log_por_cislo = null)
     {
         _creater = null;
 

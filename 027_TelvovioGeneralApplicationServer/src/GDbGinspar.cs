@@ -365,7 +365,7 @@ namespace Telvovio.General.ApplicationServer
 	         AND gincpar.param = gincpaf.param
 	         AND gincpar.aktivita = 100
 ";
-				string[] parametryFaze = database.DbSelectStringArray(21300185, sqlCmd, new ac<string>(faze));
+				string[] parametryFaze = database.DbSelectStringArray(21300185, sqlCmd, new { a_faze = faze });
 
 				//Prochazeni všechch parametrů.
 				foreach (var param in parametryFaze)

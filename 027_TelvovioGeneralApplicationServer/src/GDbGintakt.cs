@@ -6,9 +6,9 @@ using System.Threading.Tasks;
 using Telvovio.Diagnostics;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer.DbCache;
-using Telvovio.Support.Data;
+//using Telvovio.Support.Data;
 using Telvovio.Support.Database;
-using Telvovio.Support.Logger;
+//using Telvovio.Support.Logger;
 
 namespace Telvovio.General.ApplicationServer
 {

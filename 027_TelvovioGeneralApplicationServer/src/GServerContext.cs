@@ -1166,7 +1166,7 @@ namespace Telvovio.General.ApplicationServer
             try
             {
                 var logic = new GSharedLogic();
-                return logic.StoredProcedureExists("vas.sp_err6", database, throwExceptions: false);
+                return logic.StoredProcedureExists("vas.sp_err6", database, false);
             }
             catch
             {

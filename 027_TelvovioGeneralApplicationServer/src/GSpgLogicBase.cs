@@ -38,6 +38,12 @@ namespace Telvovio.Support.Database
         /// </summary>
         protected bool SanitizeHtml { get; set; } = true;
 
+        /// <summary>
+        /// Whether the call takes part in the negative log number mode ("Spg_zaporne_lpc"); the
+        /// server context sets it off for the call that itself sets up the database context.
+        /// </summary>
+        public bool? UseSpgNegativeLpc { get; set; }
+
         protected GSpgLogicBase()
         {
         }

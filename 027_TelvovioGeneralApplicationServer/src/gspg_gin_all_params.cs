@@ -25,7 +25,7 @@ namespace Telvovio.General.ApplicationServer
 				// reads this property, so an unset value always goes to the procedure as the
 				// session's login number.
 				if(m_oa_log_por_cislo.IsNull) 
-            		m_oa_log_por_cislo.DbValue = Telvovio.Ginis.DbModel.SessionInfo.LogPorCislo.DbValue;
+            		m_oa_log_por_cislo.DbValue = SessionInfo.LogPorCislo.DbValue;
                 return m_oa_log_por_cislo;
             }
             set

@@ -24,7 +24,7 @@ namespace Telvovio.General.ApplicationServer
 				// A null login number falls back to the current session's login number when it is
 				// read, which Execute does.
 				if(m_oa_log_por_cislo.IsNull) 
-            		m_oa_log_por_cislo.DbValue = Telvovio.Ginis.DbModel.SessionInfo.LogPorCislo.DbValue;
+            		m_oa_log_por_cislo.DbValue = SessionInfo.LogPorCislo.DbValue;
                 return m_oa_log_por_cislo;
             }
             set

@@ -23,7 +23,7 @@ namespace Telvovio.General.ApplicationServer
             {
 				// A null login number is taken from the current session when it is read.
 				if(m_oa_log_por_cislo.IsNull) 
-            		m_oa_log_por_cislo.DbValue = Telvovio.Ginis.DbModel.SessionInfo.LogPorCislo.DbValue;
+            		m_oa_log_por_cislo.DbValue = SessionInfo.LogPorCislo.DbValue;
                 return m_oa_log_por_cislo;
             }
             set

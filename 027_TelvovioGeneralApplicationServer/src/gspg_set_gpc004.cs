@@ -1,7 +1,7 @@
 using System;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.Driver;
+//using Telvovio.Support.Database.Driver;
 using System.Security.Permissions;
 using System.Security;
 namespace Telvovio.General.ApplicationServer

@@ -40,6 +40,8 @@ namespace Telvovio.Support.Database
 			MSAccess2007 = -11,
 			Odbc = -12,
 			AzureSQL = -13,
+			FirebirdSS = -14,
+			FirebirdCS = -15,
 			// Other spellings the parts use for the same back ends. The Firebird/FB branch of 027's
 			// SQL builders writes Informix SQL (SELECT FIRST n, CURRENT), the dialect that the other
 			// branches translate from.

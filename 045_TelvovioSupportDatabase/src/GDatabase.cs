@@ -2399,7 +2399,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <param name="a_params"></param>
-        public void DbCommandQm(int a_error_location_code, string a_command, IGDbType[] a_arguments)
+        public void DbCommandQm(int a_error_location_code, string a_command, params IGDbType[] a_arguments)
         {
             DbCommandQm_internal(a_error_location_code, a_command, a_arguments);
         }
@@ -2658,7 +2658,7 @@ namespace Telvovio.Support.Database
         /// <param name="a_command"></param>
         /// <param name="a_params"></param>
         /// <param name="a_out_params"></param>
-        public DataTable DbSelect(int a_error_location_code, string a_command, object a_params)
+        public DataTable DbSelect(int a_error_location_code, string a_command, object a_params = null)
         {
             GDbTypeDictionary h_params = new GDbTypeDictionary(a_params);
 
@@ -3625,7 +3625,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public Int32? DbSelectIntQm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public Int32? DbSelectIntQm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectIntQm_internal(a_error_location_code, a_command, a_params);
         }
@@ -3754,7 +3754,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public Int64? DbSelectLongQm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public Int64? DbSelectLongQm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectLongQm_internal(a_error_location_code, a_command, a_params);
         }
@@ -3882,7 +3882,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public string DbSelectStringQm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public string DbSelectStringQm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectStringQm_internal(a_error_location_code, a_command, a_params);
         }
@@ -4008,7 +4008,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public DateTime? DbSelectDateTimeQm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public DateTime? DbSelectDateTimeQm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectDateTimeQm_internal(a_error_location_code, a_command, a_params);
         }
@@ -4132,7 +4132,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public decimal? DbSelectDecimalQm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public decimal? DbSelectDecimalQm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectDecimalQm_internal(a_error_location_code, a_command, a_params);
         }
@@ -4257,7 +4257,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public GString DbSelectGStringQm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public GString DbSelectGStringQm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectGStringQm_internal(a_error_location_code, a_command, a_params);
         }
@@ -4381,7 +4381,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public GInt16 DbSelectGInt16Qm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public GInt16 DbSelectGInt16Qm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectGInt16Qm_internal(a_error_location_code, a_command, a_params);
         }
@@ -4507,7 +4507,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public GInt32 DbSelectGInt32Qm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public GInt32 DbSelectGInt32Qm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectGInt32Qm_internal(a_error_location_code, a_command, a_params);
         }
@@ -4631,7 +4631,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public GInt64 DbSelectGInt64Qm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public GInt64 DbSelectGInt64Qm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectGInt64Qm_internal(a_error_location_code, a_command, a_params);
         }
@@ -4755,7 +4755,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public GDecimal DbSelectGDecimalQm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public GDecimal DbSelectGDecimalQm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectGDecimalQm_internal(a_error_location_code, a_command, a_params);
         }
@@ -4879,7 +4879,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public GDateTime DbSelectGDateTimeQm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public GDateTime DbSelectGDateTimeQm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectGDateTimeQm_internal(a_error_location_code, a_command, a_params);
         }
@@ -5004,7 +5004,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public GDate DbSelectGDateQm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public GDate DbSelectGDateQm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectGDateQm_internal(a_error_location_code, a_command, a_params);
         }
@@ -5129,7 +5129,7 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
-        public GBlob DbSelectGBlobQm(int a_error_location_code, string a_command, Telvovio.General.IGDbType[] a_params)
+        public GBlob DbSelectGBlobQm(int a_error_location_code, string a_command, params Telvovio.General.IGDbType[] a_params)
         {
             return DbSelectGBlobQm_internal(a_error_location_code, a_command, a_params);
         }

@@ -19,5 +19,16 @@ namespace Telvovio.General {
         public string Faze { get; }
 
         public override string ToString() => Revize;
+
+        /// <summary>
+        /// The phase of a program from its executable name ("G3212345.EXE" is phase "GIN12345", other
+        /// eight-character names are their phase), or null for another name.
+        /// </summary>
+        public static string GetFazeForExeName(string exeName) {
+            string name = System.IO.Path.GetFileNameWithoutExtension(exeName ?? string.Empty).ToUpperInvariant();
+            if (name.Length != 8 || name[0] != 'G')
+                return null;
+            return name.StartsWith("G32") ? "GIN" + name.Substring(3) : name;
+        }
     }
 }

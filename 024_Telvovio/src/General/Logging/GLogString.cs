@@ -45,6 +45,13 @@ namespace Telvovio.General {
             logger.LogFull(GLogLevel.Trace, secret, exception, text.Text, args);
         }
 
+        /// <summary>Trace record whose text and arguments are worked out only when tracing is on.</summary>
+        public static void Trace(this IGLogger logger, Func<GLogString> text, params Func<object>[] args) {
+            if (logger.IsTraceEnabled) {
+                logger.LogFull(GLogLevel.Trace, false, null, text().Text, Array.ConvertAll(args, a => a()));
+            }
+        }
+
         public static void Debug(this IGLogger logger, GLogString text, params object[] args) {
             logger.LogFull(GLogLevel.Debug, false, null, text.Text, args);
         }

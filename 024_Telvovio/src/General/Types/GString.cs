@@ -135,6 +135,10 @@ namespace Telvovio.General {
             return Parse(value, 0, true);
         }
 
+        public static GString Parse(object value, bool nullable) {
+            return Parse(value, 0, nullable);
+        }
+
         public static GString Parse(object value, int maxLength) {
             return Parse(value, maxLength, true);
         }
