@@ -351,9 +351,9 @@ namespace Telvovio.General {
             return Find(filters, filterId) != null;
         }
 
-        /// <summary>Filter of the column equal to the value (a null reference adds no condition).</summary>
-        public static GFilter<TFilterId> FilterEqual<TFilterId>(this TFilterId filterId, IGDbType value) where TFilterId : struct, Enum {
-            return new GFilter<TFilterId>(filterId, value);
+        /// <summary>Filter of the column equal to the value, typed or plain (a null reference adds no condition).</summary>
+        public static GFilter<TFilterId> FilterEqual<TFilterId>(this TFilterId filterId, object value) where TFilterId : struct, Enum {
+            return new GFilter<TFilterId>(filterId, value == null ? null : GDbType.FromObject(value));
         }
 
         /// <summary>The filter, or an empty one in place of null (for the setters of filter fields).</summary>
