@@ -66,16 +66,16 @@ namespace Telvovio.General.ApplicationInterface
             var required = (GRequiredAttribute)Attribute.GetCustomAttribute(member, typeof(GRequiredAttribute), true);
             if (required != null && required.Required && IsInGroups(required.Group, groups) && IsEmpty(value))
             {
-                yield return new GValidationResult(name, required.ErrorId != 0
+                yield return new GPropertyValidationResult(name, required.ErrorId != 0
                     ? GResources.GetResourceText(dtoType.Assembly, required.ErrorId, true)
-                    : GResources.GetResourceText(typeof(GDtoPropertyValidator).Assembly, 31120001, true));
+                    : GResources.GetResourceText(typeof(GDtoPropertyValidator).Assembly, 31120001, true), typeof(GRequiredAttribute));
             }
 
             var length = (GLengthAttribute)Attribute.GetCustomAttribute(member, typeof(GLengthAttribute), true);
             string text = TextOf(value);
             if (length != null && length.Length > 0 && text != null && text.Length > length.Length)
             {
-                yield return new GValidationResult(name, GResources.GetResourceText(typeof(GDtoPropertyValidator).Assembly, 31120002, length.Length));
+                yield return new GPropertyValidationResult(name, GResources.GetResourceText(typeof(GDtoPropertyValidator).Assembly, 31120002, length.Length), typeof(GLengthAttribute));
             }
 
             foreach (GValidationAttribute validation in Attribute.GetCustomAttributes(member, typeof(GValidationAttribute), true).Cast<GValidationAttribute>())
@@ -87,7 +87,7 @@ namespace Telvovio.General.ApplicationInterface
                 validation.Init(memberType);
                 if (!validation.IsValid(value))
                 {
-                    yield return new GValidationResult(name, validation.GetMessage(dtoType, member.Name)) { Severity = validation.ErrorType };
+                    yield return new GPropertyValidationResult(name, validation.GetMessage(dtoType, member.Name), validation.GetType()) { Severity = validation.ErrorType };
                 }
             }
 
@@ -131,5 +131,20 @@ namespace Telvovio.General.ApplicationInterface
                 return gs.BaseValue;
             return null;
         }
+    }
+
+    /// <summary>
+    /// Výsledek kontroly člena DTO s typem atributu, který ji provedl (GRequired, GLength, …).
+    /// </summary>
+    [Serializable]
+    public class GPropertyValidationResult : GValidationResult
+    {
+        public GPropertyValidationResult(string member, string message, Type validationAttributeType)
+            : base(member, message)
+        {
+            ValidationAttributeType = validationAttributeType;
+        }
+
+        public Type ValidationAttributeType { get; set; }
     }
 }

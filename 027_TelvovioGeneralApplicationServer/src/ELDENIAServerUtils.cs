@@ -246,7 +246,7 @@ namespace Telvovio.General.ApplicationServer
             if (val is GDateTime)
             {
                 serverContext = serverContext ?? new GServerContext();
-                if (serverContext.IsAuthorized && (serverContext.GetDatabase(throwIfNullAuth: false).Setup.ActiveDatabase == GDBCommon.DatabaseType.INFORMIX))
+                if (serverContext.IsAuthorized && (serverContext.GetDatabase(ensureConnect: false).Setup.ActiveDatabase == GDBCommon.DatabaseType.INFORMIX))
                 {
                     return ((GDateTime)val).ToString("yyyy-MM-dd HH:mm:ss");
                 }

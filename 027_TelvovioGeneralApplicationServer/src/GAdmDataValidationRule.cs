@@ -3,11 +3,11 @@ using System.ServiceModel;
 
 using Telvovio.Support.Database;
 using Telvovio.Support.EvaluationEngine;
-using Telvovio.Support.EldeniaObsolete.CustomInterface;
+//using Telvovio.Support.EldeniaObsolete.CustomInterface;
 
 using Telvovio.General;
-using Telvovio.General.DAL;
-using Telvovio.General.Logic;
+//using Telvovio.General.DAL;
+//using Telvovio.General.Logic;
 using Telvovio.Support.Auth;
 using Telvovio.Support.ScriptEngine;
 

@@ -34,6 +34,17 @@ namespace Telvovio.General.ApplicationServer
 			return FillDto<TDto>(select + where.WhereQM, where.WhereValues);
 		}
 
+		/// <summary>
+		/// DTO z prvního řádku SELECTu končícího "WHERE " nebo "… AND " doplněného podmínkami; null, když nic nevrátí.
+		/// </summary>
+		public TDto SelectImmediateDto<TDto>(string select, GWhereBuilder where)
+			where TDto : class, new()
+		{
+			if (where == null)
+				where = new GWhereBuilder();
+			return SelectImmediateDto<TDto>(select + where.WhereQM, where.WhereValues);
+		}
+
 		public void FillDataTable(DataTable table, GSelectBuilder select)
 		{
 			GSelectBuilder.SqlBindedString sql = select.ForDatabase(Database).ToSql(false);

@@ -55,5 +55,13 @@ namespace Telvovio.General.ApplicationServer
 				return loginInfo;
 			}
 		}
+
+		/// <summary>
+		/// IČO of the session's organisation (the GPC parameter Urovenic).
+		/// </summary>
+		public GString GpcIco
+		{
+			get { return SessionInfo.Ico; }
+		}
 	}
 }

@@ -254,29 +254,29 @@ namespace Telvovio.General.ApplicationServer
             // Trimming runs before the existence test and the write, so the stored values are the
             // trimmed ones.
             TrimValues();
-            if (Rezim == GRezimObjEnum.MANUALNI)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // MANUALNI picks INSERT or UPDATE by whether the primary key already exists in the
                 // database.
                 if (Sql.DbTestExists(_dto))
                 {
-                    Rezim = GRezimObjEnum.UPDATE;
+                    Rezim = GRezimObjEnum.update;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.INSERT;
+                    Rezim = GRezimObjEnum.insert;
                 }
             }
-            if (Rezim == GRezimObjEnum.INSERT)
+            if (Rezim == GRezimObjEnum.insert)
                 DbInsert();
-            else if (Rezim == GRezimObjEnum.UPDATE)
+            else if (Rezim == GRezimObjEnum.update)
                 DbUpdate();
             else
                 throw new GArgumentException(21300086, 21300047, a_rezim.ToString());
 
             // The gin_hobj record is written after the main write, with true only for an insert.
             if (PrizSaveGinhobj == true)
-                DbSave_ginhobj(Rezim == GRezimObjEnum.INSERT); //uložení záznamu do gin_hobj
+                DbSave_ginhobj(Rezim == GRezimObjEnum.insert); //uložení záznamu do gin_hobj
 
             //vycisteni cache
             if ((typ_obj != null) && (!string.IsNullOrWhiteSpace(typ_obj.STabName)))
@@ -485,7 +485,7 @@ namespace Telvovio.General.ApplicationServer
         /// </summary>
         public virtual void SetDefaultValue()
         {
-            SetDefaultValue(SetDefaultTypeEnum.Standardne);
+            SetDefaultValue(SetDefaultTypeEnum.BeforeSaveToDb);
         }
 
         /// <summary>
@@ -837,19 +837,19 @@ namespace Telvovio.General.ApplicationServer
             GDbTypeDictionary l_new_values = GetValues(_dto);
             // Only INSERT and UPDATE can build a result. Other modes throw before anything is
             // loaded.
-            if (Rezim != GRezimObjEnum.INSERT && Rezim != GRezimObjEnum.UPDATE)
+            if (Rezim != GRezimObjEnum.insert && Rezim != GRezimObjEnum.update)
                 throw new GNotImplementedException(21300133, 21300049, "GetNewDto");
 
             IGDto l_dto = (IGDto)Activator.CreateInstance(_dto.GetType());
 
             // In update mode the database values are loaded lazily, once, if nothing has loaded
             // them yet.
-            if (Rezim == GRezimObjEnum.UPDATE && _dto_orig == null)
+            if (Rezim == GRezimObjEnum.update && _dto_orig == null)
                 DbLoadOrig();
 
             // For insert the new values alone form the result. For update they are merged over the
             // database values, so columns not set in _dto keep their stored values.
-            if (Rezim == GRezimObjEnum.INSERT)
+            if (Rezim == GRezimObjEnum.insert)
                 l_dto.SetValues(l_new_values);
             else
             {
@@ -867,15 +867,15 @@ namespace Telvovio.General.ApplicationServer
         public virtual IGDto GetChangedDto()
         {
             GDbTypeDictionary l_new_values = GetValues(_dto);
-            if (Rezim != GRezimObjEnum.INSERT && Rezim != GRezimObjEnum.UPDATE)
+            if (Rezim != GRezimObjEnum.insert && Rezim != GRezimObjEnum.update)
                 throw new GNotImplementedException(21300028, 21300049, "GetNewDto");
 
             IGDto l_dto = (IGDto)Activator.CreateInstance(_dto.GetType());
 
-            if (Rezim == GRezimObjEnum.UPDATE && _dto_orig == null)
+            if (Rezim == GRezimObjEnum.update && _dto_orig == null)
                 DbLoadOrig();
 
-            if (Rezim == GRezimObjEnum.INSERT)
+            if (Rezim == GRezimObjEnum.insert)
                 l_dto.SetValues(l_new_values);
             else
             {
@@ -895,13 +895,13 @@ namespace Telvovio.General.ApplicationServer
         public virtual GDbTypeDictionary GetValuesNew()
         {
             GDbTypeDictionary l_new_values = GetValues(_dto);
-            if (Rezim != GRezimObjEnum.INSERT && Rezim != GRezimObjEnum.UPDATE)
+            if (Rezim != GRezimObjEnum.insert && Rezim != GRezimObjEnum.update)
                 throw new GNotImplementedException(21300116, 21300049, "GetValuesNew");
 
-            if (Rezim == GRezimObjEnum.UPDATE && _dto_orig == null)
+            if (Rezim == GRezimObjEnum.update && _dto_orig == null)
                 DbLoadOrig();
 
-            if (Rezim == GRezimObjEnum.INSERT)
+            if (Rezim == GRezimObjEnum.insert)
                 return l_new_values;
             else
             {
@@ -1570,7 +1570,7 @@ namespace Telvovio.General.ApplicationServer
                             {
                                 string l_system_ixs = (string)l_param;
                                 if (l_retype_value == l_system_ixs)
-                                    throw new GOperationAccessDeniedException(21300064, 21300033, l_retype_value, a_coll_name) { Member = a_coll_name };
+                                    throw new GOperationAccessDeniedException(21300064, 21300033, l_retype_value, a_coll_name) { FieldName = a_coll_name };
                             }
                         }
                     }

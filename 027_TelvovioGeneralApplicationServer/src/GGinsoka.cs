@@ -62,17 +62,17 @@ namespace Telvovio.General.ApplicationServer
       Rezim = a_rezim;
       // Auto mode picks the mode from the key. A null or empty ixs_oka means a new entry,
       // otherwise the existing entry is updated.
-      if (Rezim == GRezimObjEnum.Auto)
+      if (Rezim == GRezimObjEnum.save)
       {
         if (ginsoka.ixs_oka == null || ginsoka.ixs_oka.IsNullOrEmpty)
-          Rezim = GRezimObjEnum.InsertFromClient;
+          Rezim = GRezimObjEnum.insert;
         else
-          Rezim = GRezimObjEnum.UpdateFromClient;
+          Rezim = GRezimObjEnum.update;
       }
 
       bool _bInsert = false;
 
-      if (Rezim == GRezimObjEnum.InsertFromClient)
+      if (Rezim == GRezimObjEnum.insert)
       {
         _bInsert = true;
         // The order matters here. Defaults are filled in first, computed values are derived from
@@ -107,7 +107,7 @@ namespace Telvovio.General.ApplicationServer
     {
       // The statement has no WHERE clause, so it stamps every row of ginroka. Readers take
       // MAX(dat_zmena), so any one row is enough.
-      Sql.DbCommand(32000015, "UPDATE vas.ginroka SET dat_zmena = :dat_zmena", new at<GDateTimeCurrent>(new GDateTimeCurrent()));
+      Sql.DbCommand(32000015, "UPDATE vas.ginroka SET dat_zmena = :dat_zmena", new { dat_zmena = new GDateTimeCurrent() });
     }
 
 		/// <summary>

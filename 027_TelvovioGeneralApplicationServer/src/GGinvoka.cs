@@ -59,15 +59,15 @@ namespace Telvovio.General.ApplicationServer
     {
       Rezim = a_rezim;
 
-      if (Rezim == GRezimObjEnum.AutoSave)
+      if (Rezim == GRezimObjEnum.save)
       {
         if (DbTestExists())
         {
-          Rezim = GRezimObjEnum.Modify;
+          Rezim = GRezimObjEnum.update;
         }
         else
         {
-          Rezim = GRezimObjEnum.New;
+          Rezim = GRezimObjEnum.insert;
         }
       }
 
@@ -75,7 +75,7 @@ namespace Telvovio.General.ApplicationServer
 
 			// New rows skip the existence test and DbLoadOrig, so a duplicate key surfaces only as
 			// an insert failure.
-			if (Rezim == GRezimObjEnum.New)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				nowCreated = true;
 				SetDefaultValue();
@@ -310,7 +310,7 @@ namespace Telvovio.General.ApplicationServer
           if (a_values.ContainsKey(_Column[i0]) == true)
           {
             // Exact type match, so subclasses of GString are not truncated.
-            if (a_values[_Column[i0]] != null && a_values[_Column[i0]].GetType() == typeof(Telvovio.General.ApplicationInterface.GString))
+            if (a_values[_Column[i0]] != null && a_values[_Column[i0]].GetType() == typeof(Telvovio.General.GString))
             {
               if (_ColumnSize[i0] < ((GString)a_values[_Column[i0]]).Value.Length)
               {
@@ -325,7 +325,7 @@ namespace Telvovio.General.ApplicationServer
     /// <summary>
     /// With a_not_null_object set, null entries are skipped rather than clearing the field.
     /// </summary>
-    public override void SetValues(Telvovio.General.ApplicationInterface.IGDto a_dto, GDbTypeDictionary v_hodnoty, bool a_not_null_object, bool a_truncate)
+    public override void SetValues(Telvovio.General.IGDto a_dto, GDbTypeDictionary v_hodnoty, bool a_not_null_object, bool a_truncate)
     {
       foreach (String v_nazev in v_hodnoty.Keys)
       {
@@ -338,12 +338,12 @@ namespace Telvovio.General.ApplicationServer
     /// <summary>
     /// Always iterates the full column list, so the result follows column order.
     /// </summary>
-    public override GDbTypeDictionary GetValues(Telvovio.General.ApplicationInterface.IGDto a_dto, bool a_not_null_object)
+    public override GDbTypeDictionary GetValues(Telvovio.General.IGDto a_dto, bool a_not_null_object)
     {
       GDbTypeDictionary ret = new GDbTypeDictionary();
       foreach (String v_nazev in Columns)
       {
-      	Telvovio.General.ApplicationInterface.IGDbType v_value = this.GetValue(a_dto, v_nazev);
+      	Telvovio.General.IGDbType v_value = this.GetValue(a_dto, v_nazev);
       	if ( !( (v_value == null) && a_not_null_object ) )
       	{
       		ret.Add(v_nazev, v_value);
@@ -352,7 +352,7 @@ namespace Telvovio.General.ApplicationServer
       return ret;
     }
 
-    public override void SetValue(Telvovio.General.ApplicationInterface.IGDto a_dto, String a_val_name, Telvovio.General.ApplicationInterface.IGDbType a_value, bool a_truncate)
+    public override void SetValue(Telvovio.General.IGDto a_dto, String a_val_name, Telvovio.General.IGDbType a_value, bool a_truncate)
     {
       // Extension handling gets first claim, and only for this record's own DTO; if it accepts the
       // value, no type check or truncation happens.
@@ -385,7 +385,7 @@ namespace Telvovio.General.ApplicationServer
           case "ixs_oka":
           if (a_value is GDbTypeNull)
           {
-            dtoTemp.ixs_oka = Telvovio.Ginis.DbModel.GDbType.GetNull<GString>();
+            dtoTemp.ixs_oka = Telvovio.General.GDbType.GetNull<GString>();
           }
           else
           {
@@ -397,7 +397,7 @@ namespace Telvovio.General.ApplicationServer
           case "typ_avizace":
           if (a_value is GDbTypeNull)
           {
-            dtoTemp.typ_avizace = Telvovio.Ginis.DbModel.GDbType.GetNull<GInt16>();
+            dtoTemp.typ_avizace = Telvovio.General.GDbType.GetNull<GInt16>();
           }
           else if (a_value is GInt32)
           {
@@ -412,7 +412,7 @@ namespace Telvovio.General.ApplicationServer
           case "dat_avizace":
           if (a_value is GDbTypeNull)
           {
-            dtoTemp.dat_avizace = Telvovio.Ginis.DbModel.GDbType.GetNull<GDateTime>();
+            dtoTemp.dat_avizace = Telvovio.General.GDbType.GetNull<GDateTime>();
           }
           else if (a_value is GDate)
           {
@@ -426,7 +426,7 @@ namespace Telvovio.General.ApplicationServer
           case "nazev":
           if (a_value is GDbTypeNull)
           {
-            dtoTemp.nazev = Telvovio.Ginis.DbModel.GDbType.GetNull<GString>();
+            dtoTemp.nazev = Telvovio.General.GDbType.GetNull<GString>();
           }
           else
           {
@@ -436,7 +436,7 @@ namespace Telvovio.General.ApplicationServer
           case "dat_zmena":
           if (a_value is GDbTypeNull)
           {
-            dtoTemp.dat_zmena = Telvovio.Ginis.DbModel.GDbType.GetNull<GDateTime>();
+            dtoTemp.dat_zmena = Telvovio.General.GDbType.GetNull<GDateTime>();
           }
           else if (a_value is GDate)
           {
@@ -450,7 +450,7 @@ namespace Telvovio.General.ApplicationServer
           case "zmenu_prov":
           if (a_value is GDbTypeNull)
           {
-            dtoTemp.zmenu_prov = Telvovio.Ginis.DbModel.GDbType.GetNull<GString>();
+            dtoTemp.zmenu_prov = Telvovio.General.GDbType.GetNull<GString>();
           }
           else
           {
@@ -460,7 +460,7 @@ namespace Telvovio.General.ApplicationServer
           case "val_avizace":
           if (a_value is GDbTypeNull)
           {
-            dtoTemp.val_avizace = Telvovio.Ginis.DbModel.GDbType.GetNull<GInt16>();
+            dtoTemp.val_avizace = Telvovio.General.GDbType.GetNull<GInt16>();
           }
           else
           {
@@ -470,7 +470,7 @@ namespace Telvovio.General.ApplicationServer
           case "unit_avizace":
           if (a_value is GDbTypeNull)
           {
-            dtoTemp.unit_avizace = Telvovio.Ginis.DbModel.GDbType.GetNull<GInt16>();
+            dtoTemp.unit_avizace = Telvovio.General.GDbType.GetNull<GInt16>();
           }
           else
           {
@@ -489,7 +489,7 @@ namespace Telvovio.General.ApplicationServer
       }
     }
 
-    public override Telvovio.General.ApplicationInterface.IGDbType GetValue(Telvovio.General.ApplicationInterface.IGDto a_dto, String a_val_name)
+    public override Telvovio.General.IGDbType GetValue(Telvovio.General.IGDto a_dto, String a_val_name)
     {
       if (a_dto.GetType() != typeof(GGinvokaDto))
       {

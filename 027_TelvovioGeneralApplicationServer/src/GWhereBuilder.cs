@@ -355,6 +355,16 @@ namespace Telvovio.General.ApplicationServer
             return mine.Concat(other.WhereValues).ToArray();
         }
 
+        /// <summary>
+        /// The conditions as one GWhere (text with '?' marks and its values).
+        /// </summary>
+        public GWhere Result()
+        {
+            GWhere w = new GWhere();
+            w.SetTextWhereWithQM(WhereQM, WhereValues);
+            return w;
+        }
+
         public override string ToString()
         {
             return Where;

@@ -44,5 +44,26 @@ namespace Telvovio.General {
             }
             return soucet % 11 == 0;
         }
+
+        /// <summary>
+        /// Czech company number (IČO): 8 digits, the last one the check digit of the first seven
+        /// weighted 8…2: (11 - sum mod 11) mod 10. A null or empty value fails.
+        /// </summary>
+        public static bool ValidateICO8(GString ico) {
+            string cislo = ico == null || ico.IsNull ? string.Empty : ico.Value;
+            if (cislo.Length != 8) {
+                return false;
+            }
+            int soucet = 0;
+            for (int i = 0; i < 8; i++) {
+                if (cislo[i] < '0' || cislo[i] > '9') {
+                    return false;
+                }
+                if (i < 7) {
+                    soucet += (cislo[i] - '0') * (8 - i);
+                }
+            }
+            return (11 - soucet % 11) % 10 == cislo[7] - '0';
+        }
     }
 }

@@ -61,15 +61,35 @@ namespace Telvovio.General {
 
         /// <summary>
         /// Resource manager of the assembly: of the .resources named, or of the first one the
-        /// assembly holds when no name is given; null when it holds none.
+        /// assembly holds when no name is given; one that finds nothing when it holds none.
         /// </summary>
         public static ResourceManager GetResourceManager(string baseName, Assembly assembly) {
             if (!string.IsNullOrEmpty(baseName)) {
                 return new ResourceManager(baseName, assembly);
             }
             ResourceManager[] managers = GetManagers(assembly);
-            return managers.Length == 0 ? null : managers[0];
+            return managers.Length == 0 ? new NoResources() : managers[0];
         }
+
+        private class NoResources : ResourceManager {
+            public override object GetObject(string name) {
+                return null;
+            }
+
+            public override object GetObject(string name, CultureInfo culture) {
+                return null;
+            }
+
+            public override string GetString(string name, CultureInfo culture) {
+                return null;
+            }
+        }
+
+        /// <summary>Texts and objects that take precedence over the assemblies' resources (none unless set).</summary>
+        public static IGResourceOverride Override { get; set; }
+
+        /// <summary>With an override, texts show their resource id in brackets before them.</summary>
+        public static bool OverrideDebug { get; set; }
 
         /// <summary>The text under the number in the resources of the assembly; null when there is none.</summary>
         public static string FindText(Assembly assembly, int code) {

@@ -179,5 +179,27 @@ namespace Telvovio.General {
             }
             return result;
         }
+
+        /// <summary>All columns with their values; with notNullObject the columns holding a null reference are left out.</summary>
+        public static GDbTypeDictionary GetValues(this IGDto dto, bool notNullObject) {
+            GDbTypeDictionary result = new GDbTypeDictionary();
+            foreach (Column column in Columns(dto.GetType())) {
+                IGDbType value = (IGDbType)column.Get(dto);
+                if (value != null || !notNullObject) {
+                    result[column.Name] = value;
+                }
+            }
+            return result;
+        }
+
+        /// <summary>Trims the texts of the text columns that hold a value; an empty result stays an empty text.</summary>
+        public static void TrimValues(this IGDto dto, GTrimTypeEnum trimType) {
+            foreach (Column column in Columns(dto.GetType())) {
+                GString text = column.Get(dto) as GString;
+                if (text != null && !text.IsNull) {
+                    text.Value = text.Value.Trim();
+                }
+            }
+        }
     }
 }

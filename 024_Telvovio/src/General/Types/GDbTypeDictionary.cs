@@ -119,5 +119,34 @@ namespace Telvovio.General {
         public bool TryRemove(string key) {
             return Remove(key);
         }
+
+        /// <summary>
+        /// The entries of newValues whose value differs from the one here (a key missing here
+        /// counts as changed): the changed fields of a row with their new values.
+        /// </summary>
+        public GDbTypeDictionary ChangedValues(GDbTypeDictionary newValues) {
+            GDbTypeDictionary result = new GDbTypeDictionary();
+            if (newValues != null) {
+                foreach (KeyValuePair<string, IGDbType> entry in newValues) {
+                    IGDbType old;
+                    if (!base.TryGetValue(entry.Key, out old) || !old.IsEquals(entry.Value)) {
+                        result[entry.Key] = entry.Value;
+                    }
+                }
+            }
+            return result;
+        }
+
+        /// <summary>Texts longer than the [GLength] of the DTO's column of that name are cut to it.</summary>
+        public void TruncateByDtoDefinition(IGDto dto) {
+            foreach (GDtoAccessor.Field field in GDtoAccessor.Get(dto.GetType())) {
+                IGDbType value;
+                GLengthAttribute length = (GLengthAttribute)Attribute.GetCustomAttribute(field.Member, typeof(GLengthAttribute));
+                if (length != null && length.Length > 0 && base.TryGetValue(field.Name, out value) && value is GString
+                    && !value.IsNull && ((GString)value).Value.Length > length.Length) {
+                    this[field.Name] = new GString(((GString)value).Value.Substring(0, length.Length));
+                }
+            }
+        }
     }
 }

@@ -94,5 +94,14 @@ namespace Telvovio.General {
             }
             return Convert.ToString(v, CultureInfo.InvariantCulture);
         }
+
+        /// <summary>Same value: both without a value (null reference or null value), or equal values.</summary>
+        public static bool IsEquals(this IGDbType value, IGDbType other) {
+            if (IsNullOrNullValue(value) || IsNullOrNullValue(other)) {
+                return IsNullOrNullValue(value) && IsNullOrNullValue(other);
+            }
+            return value.Equals(other);
+        }
+
     }
 }
