@@ -286,11 +286,11 @@ namespace Telvovio.General.ApplicationServer
             // A wildcard is added only when the text has no % or _. Contained wraps both sides
             // ("abc" becomes "%abc%"), and the other two append ("abc" becomes "abc%"). Wildcards
             // are added before quoting, so they end up inside the quotes.
-            if (oper == OperatorEnum.FirstCutOut || oper == OperatorEnum.Contained || oper == OperatorEnum.LikePatUpper)
+            if (oper == OperatorEnum.Like || oper == OperatorEnum.Contains || oper == OperatorEnum.LikePatUpper)
             {
                 if ((s.IndexOf('%') < 0) && (s.IndexOf('_') < 0))
                 {
-                    if (oper == OperatorEnum.Contained)
+                    if (oper == OperatorEnum.Contains)
                         s = "%" + s + "%";
                     else
                         s = s + "%";

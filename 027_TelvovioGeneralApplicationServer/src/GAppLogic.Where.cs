@@ -11,5 +11,13 @@ namespace Telvovio.General.ApplicationServer
 		{
 			return GWhereBuilder.VytvorWhere<T>(null, filters);
 		}
+
+		/// <summary>
+		/// Text for the cs_* search columns (see ELDENIAServerUtils.MakeCs).
+		/// </summary>
+		public GString MakeCs(GString text)
+		{
+			return ELDENIAServerUtils.MakeCs(text);
+		}
 	}
 }

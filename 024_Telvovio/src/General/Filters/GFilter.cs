@@ -333,6 +333,30 @@ namespace Telvovio.General {
             return shrunk.ToArray();
         }
 
+        /// <summary>Filter of the column: equal to the value (a typed or plain value; null adds no condition).</summary>
+        public static GFilter<TFilterId> FilterEqual<TFilterId>(this TFilterId filterId, object value) where TFilterId : struct, Enum {
+            return new GFilter<TFilterId>(filterId, OperatorEnum.Equals, Typed(value));
+        }
+
+        /// <summary>Filter of the column: equal to any of the values.</summary>
+        public static GFilter<TFilterId> FilterIn<TFilterId>(this TFilterId filterId, params object[] values) where TFilterId : struct, Enum {
+            return new GFilter<TFilterId>(filterId, values == null ? null : Array.ConvertAll(values, Typed));
+        }
+
+        /// <summary>Filter of the column: less than the value.</summary>
+        public static GFilter<TFilterId> FilterLess<TFilterId>(this TFilterId filterId, object value) where TFilterId : struct, Enum {
+            return new GFilter<TFilterId>(filterId, OperatorEnum.LessThan, Typed(value));
+        }
+
+        /// <summary>Filter of the column: greater than the value.</summary>
+        public static GFilter<TFilterId> FilterGreater<TFilterId>(this TFilterId filterId, object value) where TFilterId : struct, Enum {
+            return new GFilter<TFilterId>(filterId, OperatorEnum.GreaterThan, Typed(value));
+        }
+
+        private static IGDbType Typed(object value) {
+            return value == null ? null : GDbType.FromObject(value);
+        }
+
         /// <summary>The first filter on the column given, null when there is none.</summary>
         public static GFilter<TFilterId> Find<TFilterId>(this GFilter<TFilterId>[] filters, TFilterId filterId) {
             if (filters != null) {
