@@ -246,7 +246,7 @@ namespace Telvovio.General.ApplicationServer
             if (val is GDateTime)
             {
                 serverContext = serverContext ?? new GServerContext();
-                if (serverContext.IsAuthorized && (serverContext.GetDatabase(throwIfNullAuth: false).Setup.ActiveDatabase == GDBCommon.DatabaseType.INFORMIX))
+                if (serverContext.IsAuthorized && (serverContext.GetDatabase(ensureConnect: false).Setup.ActiveDatabase == GDBCommon.DatabaseType.INFORMIX))
                 {
                     return ((GDateTime)val).ToString("yyyy-MM-dd HH:mm:ss");
                 }
@@ -286,11 +286,11 @@ namespace Telvovio.General.ApplicationServer
             // A wildcard is added only when the text has no % or _. Contained wraps both sides
             // ("abc" becomes "%abc%"), and the other two append ("abc" becomes "abc%"). Wildcards
             // are added before quoting, so they end up inside the quotes.
-            if (oper == OperatorEnum.FirstCutOut || oper == OperatorEnum.Contained || oper == OperatorEnum.LikePatUpper)
+            if (oper == OperatorEnum.Like || oper == OperatorEnum.Contains || oper == OperatorEnum.LikePatUpper)
             {
                 if ((s.IndexOf('%') < 0) && (s.IndexOf('_') < 0))
                 {
-                    if (oper == OperatorEnum.Contained)
+                    if (oper == OperatorEnum.Contains)
                         s = "%" + s + "%";
                     else
                         s = s + "%";
