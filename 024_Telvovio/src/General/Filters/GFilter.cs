@@ -375,11 +375,6 @@ namespace Telvovio.General {
             return Find(filters, filterId) != null;
         }
 
-        /// <summary>Filter of the column equal to the value, typed or plain (a null reference adds no condition).</summary>
-        public static GFilter<TFilterId> FilterEqual<TFilterId>(this TFilterId filterId, object value) where TFilterId : struct, Enum {
-            return new GFilter<TFilterId>(filterId, value == null ? null : GDbType.FromObject(value));
-        }
-
         /// <summary>The filter, or an empty one in place of null (for the setters of filter fields).</summary>
         public static GBaseFilter<T> CheckNullFilter<T>(this GBaseFilter<T> filter) where T : IGDbType {
             return filter ?? new GBaseFilter<T>();
