@@ -112,6 +112,11 @@ namespace Telvovio.General.ApplicationInterface
         BANK_GATEWAY = 39,
 
         /// <summary>
+        /// Vzdělávací služby
+        /// </summary>
+        VzdelavaciSluzby = 40,
+
+        /// <summary>
         /// Names the web services of the AIB gateway (031) use for the modules above.
         /// </summary>
         TimeStamp = TIME_STAMP,

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.Security;
 using Telvovio.General.ApplicationInterface;
-using static Telvovio.General.ApplicationServer.GSecuritySupport;
+//using static Telvovio.General.ApplicationServer.GSecuritySupport;
 
 // ReSharper disable InconsistentNaming
 namespace Telvovio.General.ApplicationServer

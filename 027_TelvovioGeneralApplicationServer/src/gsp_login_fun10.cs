@@ -1,10 +1,10 @@
 ///ApplicationServer.GeneratedCode.Procedures.SP_LOGIN_FUN10.cs
 
-using Telvovio.Support.Utils;
-using Telvovio.Support.Utils.Logging;
+//using Telvovio.Support.Utils;
+//using Telvovio.Support.Utils.Logging;
 using Telvovio.Support.Database;
-using Telvovio.General.DbTypes;
-using Telvovio.Support.AdtRuntime;
+//using Telvovio.General.DbTypes;
+//using Telvovio.Support.AdtRuntime;
 using Telvovio.Utils;
 
 namespace Telvovio.General.ApplicationServer

@@ -1,0 +1,22 @@
+namespace Telvovio.General.ApplicationInterface
+{
+    /// <summary>
+    /// Licence of the AIB connectors (027 GLicenseProvider, 031 AibLicenseProvider), registered in GServiceCatalog.
+    /// </summary>
+    public interface IGLicenseProvider
+    {
+        string[] GetCertificatePaths();
+
+        bool IsAibModuleCallLicensed(AibModuleAttribute aibModuleAttribute, IGTenant tenant = null);
+    }
+
+    /// <summary>
+    /// The tenant (licence, production/test, organisation) a call is made for.
+    /// </summary>
+    public interface IGTenant
+    {
+        string Tenant { get; }
+
+        string ResolvedTenant { get; }
+    }
+}
