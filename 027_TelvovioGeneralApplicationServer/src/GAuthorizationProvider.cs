@@ -1055,8 +1055,8 @@ namespace Telvovio.General.ApplicationServer
           gsp_login12.a_rezim = loginInfo.Rezim;                                // flag přihlášeni -- rezim (0=WIN, 1=MDI, 2=ANI, 3=DOS, 4=WEB)
         gsp_login12.a_login_win = loginInfo.LoginWin;
 
-        if (Telvovio.Support.EvaluationEngine.GDatabase.DbPoolExpiration != TimeSpan.Zero)
-          gsp_login12.a_pool_expirace = Telvovio.Support.EvaluationEngine.GDatabase.DbPoolExpiration?.TotalSeconds;
+        if (GDatabase.DbPoolExpiration != 0)
+          gsp_login12.a_pool_expirace = GDatabase.DbPoolExpiration;
         else
           gsp_login12.a_pool_expirace.DbValue = null;
 

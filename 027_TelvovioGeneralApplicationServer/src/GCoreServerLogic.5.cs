@@ -351,8 +351,8 @@ namespace Telvovio.General.ApplicationServer
 					if (mailInfo.CertificateThumbprint != string.Empty)
 						signatureMailConfig.CertFingerPrint = mailInfo.CertificateThumbprint;
 					signatureMailConfig.HashAlg = (GSecServiceCommon.HashAlgEnum)mailInfo.HashAlgorithm;
-					signatureMailConfig.StorageAccess = (GCertStore.StorageAccessType)mailInfo.StoreLocation;
-					signatureMailConfig.StoreId = (GCertStore.StoreIdEnum)mailInfo.StoreName;
+					signatureMailConfig.StorageAccess = (GCertStoreStorageAccessType)mailInfo.StoreLocation;
+					signatureMailConfig.StoreId = (GCertStoreIdEnum)mailInfo.StoreName;
 					signatureMailConfig.UseNetCriptography = mailInfo.NetCryptography;
 				}
 

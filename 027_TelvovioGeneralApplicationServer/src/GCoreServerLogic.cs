@@ -246,7 +246,7 @@ namespace Telvovio.General.ApplicationServer
 			try {
 				GDateTime dbDat = new GDateTime();
 				// The database's own current time is read through the dialect's Sysdate constant.
-				Database.SQL.SelectImmediate("SELECT " + Database.DBConst.Sysdate + " FROM vas.ginscfd", null, dbDat);
+				Database.SQL.SelectImmediate("SELECT " + Database.DBConst.Sysdate + " FROM vas.ginscfd", (IGDbType[])null, dbDat);
                 return dbDat;
 			} catch(Exception e) {
 				throw new GException(23200173, ThisAssembly, e);

@@ -86,13 +86,13 @@ namespace Telvovio.General.ApplicationServer
             }
             // Runs only when some required kind is missing, then lists each missing kind on its
             // own line.
-            if (UsedChars != PasswordCharType.Undefined && (UsedChars & charsUsed) != UsedChars)
+            if (UsedChars != PasswordCharType.None && (UsedChars & charsUsed) != UsedChars)
             {
                 foreach (PasswordCharType f_passs_char_type in Enum.GetValues(typeof(PasswordCharType)))
                 {
                     // Only single flags in both masks are reported, so Undefined (zero) is never
                     // listed as missing.
-                    if ((UsedChars & f_passs_char_type) != PasswordCharType.Undefined && (charsUsed & f_passs_char_type) == PasswordCharType.Undefined)
+                    if ((UsedChars & f_passs_char_type) != PasswordCharType.None && (charsUsed & f_passs_char_type) == PasswordCharType.None)
                     {
                         charsError.Add(this.GetResourceText(31400003/*Heslo neobsahuje {0}."*/, f_passs_char_type.GetDescription()));
                     }
@@ -158,9 +158,9 @@ namespace Telvovio.General.ApplicationServer
         {
             int passwordStrength = 0;
             string notAllowed = "";
-            charsUsed = PasswordCharType.Undefined;
+            charsUsed = PasswordCharType.None;
             charsError = new List<string>();
-            PasswordCharType previousBitField = PasswordCharType.Undefined;
+            PasswordCharType previousBitField = PasswordCharType.None;
             // Counts down so charIndex is the zero-based position during the body.
             for (int charIndex = password.Length; charIndex-- > 0; )
             {
@@ -185,35 +185,35 @@ namespace Telvovio.General.ApplicationServer
                     // A kind gets its bonus only when it differs from the kind of the neighbouring
                     // character, so "1111" scores the digit bonus once but "1a1a" scores it on
                     // every character.
-                    if (previousBitField != PasswordCharType.Digit) //kontrola, zda plus nebránit (resp. nebonusovat), pokud se znaky často opakují
+                    if (previousBitField != PasswordCharType.N) //kontrola, zda plus nebránit (resp. nebonusovat), pokud se znaky často opakují
                     {
-                        charsUsed |= PasswordCharType.Digit;
-                        previousBitField = PasswordCharType.Digit;
+                        charsUsed |= PasswordCharType.N;
+                        previousBitField = PasswordCharType.N;
                         passwordStrength += 4;
                     }
                 }
                 else if (char.IsSymbol(c))
                 {
-                    if (previousBitField != PasswordCharType.Symbol)
+                    if (previousBitField != PasswordCharType.S)
                     {
-                        charsUsed |= PasswordCharType.Symbol;
-                        previousBitField = PasswordCharType.Symbol;
+                        charsUsed |= PasswordCharType.S;
+                        previousBitField = PasswordCharType.S;
                         passwordStrength += 8;
                     }
                 }
                 else if (char.IsUpper(c))
                 {
-                    if (previousBitField != PasswordCharType.Uppercase)
+                    if (previousBitField != PasswordCharType.U)
                     {
-                        charsUsed |= PasswordCharType.Uppercase;
-                        previousBitField = PasswordCharType.Uppercase;
+                        charsUsed |= PasswordCharType.U;
+                        previousBitField = PasswordCharType.U;
                         passwordStrength++;
                     }
                 }
-                else if (previousBitField != PasswordCharType.Lowercase)
+                else if (previousBitField != PasswordCharType.L)
                 {
-                    charsUsed |= PasswordCharType.Lowercase;
-                    previousBitField = PasswordCharType.Lowercase;
+                    charsUsed |= PasswordCharType.L;
+                    previousBitField = PasswordCharType.L;
                     passwordStrength += 2;
                 }
                 // Position weight: 1 for positions 0 to 3, 2 for 4 and 5, 4 for 6 and 7, 8 for 8
@@ -242,7 +242,7 @@ namespace Telvovio.General.ApplicationServer
         private static void ParseRequirements(string requirements, out int minLength, out PasswordCharType usedChars)
         {
             minLength = 0;
-            usedChars = PasswordCharType.Undefined;
+            usedChars = PasswordCharType.None;
             for (int i = 0; i < requirements.Length; i++)
             {
                 if (requirements[i] == 'A')
@@ -255,7 +255,7 @@ namespace Telvovio.General.ApplicationServer
                     minLength = Math.Max(minLength, 8);
                     continue;
                 }
-                usedChars |= GCommon.ParseEnum<PasswordCharType>(requirements.Substring(i, 1), PasswordCharType.Undefined);
+                usedChars |= GCommon.ParseEnum<PasswordCharType>(requirements.Substring(i, 1), PasswordCharType.None);
             }
         }
 

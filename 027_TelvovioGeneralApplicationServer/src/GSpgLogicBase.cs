@@ -65,6 +65,12 @@ namespace Telvovio.Support.Database
             get { return csProcedureName; }
         }
 
+        /// <summary>The procedure's name in error reports (owner.package.procedure).</summary>
+        public string Name
+        {
+            get { return FullProcedureName; }
+        }
+
         /// <summary>
         /// owner.package.procedure, without the empty parts.
         /// </summary>

@@ -181,6 +181,11 @@ namespace Telvovio.General.ApplicationServer
 
     public GInt16 a_kultura { get { return m_oa_kultura; } set { m_oa_kultura.DbValue = value.DbValue; } }
 
+    // Pool expiry in seconds set by the caller; SP_LOGIN12's inputs bound in Execute do not take it.
+    private GInt32 m_oa_pool_expirace = new GInt32();
+
+    public GInt32 a_pool_expirace { get { return m_oa_pool_expirace; } set { m_oa_pool_expirace.DbValue = value.DbValue; } }
+
     public GInt32 o_err_code { get { return m_oo_err_code; } set { m_oo_err_code.DbValue = value.DbValue; } }
 
     public GInt32 o_sql_err { get { return m_oo_sql_err; } set { m_oo_sql_err.DbValue = value.DbValue; } }

@@ -185,6 +185,35 @@ namespace Telvovio.Support.EvaluationEngine
                 return process.ExitCode;
             }
         }
+
+        public int ExitCode { get; private set; }
+        public string StdOut { get; private set; } = string.Empty;
+        public string StdErr { get; private set; } = string.Empty;
+
+        /// <summary>
+        /// Runs a program with the arguments and waits for its end: with a_use_shell through the
+        /// shell (its own window), else with its output and errors read into StdOut and StdErr.
+        /// </summary>
+        public static GProcess Execute(string a_file_name, bool a_use_shell, params string[] a_arguments)
+        {
+            GProcess result = new GProcess(a_file_name, null, false) { CommandLineArguments = a_arguments };
+            ProcessStartInfo psi = new ProcessStartInfo(a_file_name, a_arguments == null ? string.Empty : string.Join(" ", a_arguments));
+            psi.UseShellExecute = a_use_shell;
+            psi.RedirectStandardOutput = !a_use_shell;
+            psi.RedirectStandardError = !a_use_shell;
+            using (Process process = Process.Start(psi))
+            {
+                if (!a_use_shell)
+                {
+                    var error = process.StandardError.ReadToEndAsync();
+                    result.StdOut = process.StandardOutput.ReadToEnd();
+                    result.StdErr = error.Result;
+                }
+                process.WaitForExit();
+                result.ExitCode = process.ExitCode;
+            }
+            return result;
+        }
     }
 
     /// <summary>

@@ -60,9 +60,8 @@ namespace Telvovio.Support.Mail
 	}
 
 	/// <summary>
-	/// Signing of a mail with a certificate (by serial number or thumbprint). The hash algorithm and
-	/// the certificate store members wait for their types in 041 (GSecServiceCommon.HashAlgEnum,
-	/// GCertStore.StorageAccessType/StoreIdEnum).
+	/// Signing of a mail with a certificate (by serial number or thumbprint) from a certificate
+	/// store, with a hash algorithm (026's enums, as the mail settings IGMailInfo carry them).
 	/// </summary>
 	public class GMailSignatureConfig
 	{
@@ -70,5 +69,8 @@ namespace Telvovio.Support.Mail
 		public string CertId { get; set; }
 		public string CertFingerPrint { get; set; }
 		public bool UseNetCriptography { get; set; }
+		public GHashAlgEnum HashAlg { get; set; }
+		public GCertStoreStorageAccessType StorageAccess { get; set; }
+		public GCertStoreIdEnum StoreId { get; set; }
 	}
 }

@@ -133,5 +133,23 @@ namespace Telvovio.General {
                 return managers.ToArray();
             });
         }
+
+        /// <summary>The cultures of the application's texts (kultura of the login and the database).</summary>
+        public enum GKulturaEnum : short {
+            Cs = 1,
+            En = 2
+        }
+
+        /// <summary>
+        /// The culture of the current UI thread as GKulturaEnum (by its language: cs, en); false for
+        /// another language.
+        /// </summary>
+        public static bool TryGetGinisKultura(out GKulturaEnum kultura) {
+            switch (CultureInfo.CurrentUICulture.TwoLetterISOLanguageName) {
+                case "cs": kultura = GKulturaEnum.Cs; return true;
+                case "en": kultura = GKulturaEnum.En; return true;
+                default: kultura = default(GKulturaEnum); return false;
+            }
+        }
     }
 }

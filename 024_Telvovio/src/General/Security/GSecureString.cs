@@ -43,6 +43,11 @@ namespace Telvovio.General {
         public override string ToString() {
             return "<secret>";
         }
+
+        /// <summary>A secret from a stored value (see GWin32.FromGinisCoverString).</summary>
+        public static GSecureString FromGinisCoverString(string a_value) {
+            return new GSecureString(GWin32.FromGinisCoverString(a_value));
+        }
     }
 
     public static class GPasswordSecretExtensions {

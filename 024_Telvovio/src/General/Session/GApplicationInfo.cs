@@ -12,6 +12,19 @@ namespace Telvovio.General {
         /// <summary>Name of the XML element and of the server-context slot.</summary>
         public const string SerializationName = "ApplicationInfo";
 
+        /// <summary>The phase of an application info that names none (a session without the login procedure).</summary>
+        public const string DefaultFaze = null;
+
+        /// <summary>
+        /// The installation folder of a phase: INSTALL_ADR under HKLM Software\Telvovio\Ginis\Shared\&lt;faze&gt;
+        /// (as the installer keeps GINIS.INI sections); null when the phase is not installed.
+        /// </summary>
+        public static string GetFazeRegistryPath(string faze) {
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\Telvovio\Ginis\Shared\" + faze)) {
+                return key?.GetValue("INSTALL_ADR") as string;
+            }
+        }
+
         public GApplicationInfo() {
             Faze = new GString();
             Verze = new GInt32();
@@ -26,6 +39,7 @@ namespace Telvovio.General {
             DependantModules = new GString();
             DependantRevisions = new GString();
             LoadDatabaseConfiguration = new GBoolean();
+            UseConnectPool = new GBoolean();
         }
 
         public GApplicationInfo(IGApplicationInfo source) : this() {
@@ -91,7 +105,7 @@ namespace Telvovio.General {
         public GString DependantModules { get; set; }
         public GString DependantRevisions { get; set; }
         public GBoolean LoadDatabaseConfiguration { get; set; }
-        public bool UseConnectPool { get; set; }
+        public GBoolean UseConnectPool { get; set; }
         public bool TestVerzeDb { get; set; }
 
         /// <summary>A new empty application identification.</summary>
@@ -114,7 +128,7 @@ namespace Telvovio.General {
             GSessionXml.Write(root, "DependantModules", DependantModules);
             GSessionXml.Write(root, "DependantRevisions", DependantRevisions);
             GSessionXml.Write(root, "LoadDatabaseConfiguration", LoadDatabaseConfiguration);
-            GSessionXml.WriteText(root, "UseConnectPool", XmlConvert.ToString(UseConnectPool));
+            GSessionXml.Write(root, "UseConnectPool", UseConnectPool);
             GSessionXml.WriteText(root, "TestVerzeDb", XmlConvert.ToString(TestVerzeDb));
             return root;
         }
@@ -133,7 +147,7 @@ namespace Telvovio.General {
             DependantModules = GSessionXml.ReadString(node, "DependantModules");
             DependantRevisions = GSessionXml.ReadString(node, "DependantRevisions");
             LoadDatabaseConfiguration = GSessionXml.ReadBoolean(node, "LoadDatabaseConfiguration");
-            UseConnectPool = GSessionXml.ReadBool(node, "UseConnectPool");
+            UseConnectPool = GSessionXml.ReadBoolean(node, "UseConnectPool");
             TestVerzeDb = GSessionXml.ReadBool(node, "TestVerzeDb");
         }
     }

@@ -19,7 +19,7 @@ namespace Telvovio.General {
         GString DependantModules { get; set; }
         GString DependantRevisions { get; set; }
         GBoolean LoadDatabaseConfiguration { get; set; }
-        bool UseConnectPool { get; set; }
+        GBoolean UseConnectPool { get; set; }
         bool TestVerzeDb { get; set; }
 
         XmlNode ToXml();
