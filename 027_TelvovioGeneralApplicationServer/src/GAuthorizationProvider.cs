@@ -518,6 +518,8 @@ namespace Telvovio.General.ApplicationServer
           return GDBCommon.DatabaseType.ORACLE;
         case GCommon.DatabaseType.SQL_SERVER:
           return GDBCommon.DatabaseType.SQL_SERVER;
+        case GCommon.DatabaseType.SQLite:
+          return GDBCommon.DatabaseType.SQLite;
         default:
           throw new GException(23200003, ThisAssembly);
       }
@@ -529,6 +531,10 @@ namespace Telvovio.General.ApplicationServer
       if (providerType == GCommon.ProviderType.ADO_NET)
       {
         provider = GDBCommon.ProviderType.ADO_NET;
+      }
+      if (databaseType == GCommon.DatabaseType.SQLite)
+      {
+        provider = GDBCommon.ProviderType.Native;
       }
       return provider;
     }
