@@ -114,7 +114,7 @@ namespace Telvovio.General.ApplicationInterface
         /// <summary>
         /// Vzdělávací služby
         /// </summary>
-        VzdelavaciSluzby = 40,
+        VzdelavaciSluzby = 41,
 
         /// <summary>
         /// Names the web services of the AIB gateway (031) use for the modules above.

@@ -10,11 +10,5 @@ namespace Telvovio.General.ApplicationServer
 		{
 			return GServiceCatalog.Mediate<T>(this, secrets);
 		}
-
-		/// <summary>Trezor tajemství (registrovaný v katalogu služeb).</summary>
-		protected IGSecuredVault Vault
-		{
-			get { return Mediate<IGSecuredVault>(); }
-		}
 	}
 }
