@@ -19,6 +19,8 @@ namespace Telvovio.General {
             string text;
             if (value is GDateTime)
                 text = ((GDateTime)value).Value.ToString(GDateTime.XmlFormat, CultureInfo.InvariantCulture);
+            else if (value is GBoolean)
+                text = XmlConvert.ToString((bool)value.DbValue);
             else
                 text = Convert.ToString(value.DbValue, CultureInfo.InvariantCulture);
             WriteText(root, name, text);
