@@ -113,6 +113,11 @@ namespace Telvovio.General.ApplicationInterface
         mNotification = 40,
 
         /// <summary>
+        /// Vzdělávací služby
+        /// </summary>
+        VzdelavaciSluzby = 41,
+
+        /// <summary>
         /// Names the web services of the AIB gateway (031) use for the modules above.
         /// </summary>
         TimeStamp = TIME_STAMP,

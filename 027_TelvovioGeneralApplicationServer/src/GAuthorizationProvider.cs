@@ -518,6 +518,8 @@ namespace Telvovio.General.ApplicationServer
           return GDBCommon.DatabaseType.ORACLE;
         case GCommon.DatabaseType.SQL_SERVER:
           return GDBCommon.DatabaseType.SQL_SERVER;
+        case GCommon.DatabaseType.SQLite:
+          return GDBCommon.DatabaseType.SQLite;
         default:
           throw new GException(23200003, ThisAssembly);
       }
@@ -529,6 +531,10 @@ namespace Telvovio.General.ApplicationServer
       if (providerType == GCommon.ProviderType.ADO_NET)
       {
         provider = GDBCommon.ProviderType.ADO_NET;
+      }
+      if (databaseType == GCommon.DatabaseType.SQLite)
+      {
+        provider = GDBCommon.ProviderType.Native;
       }
       return provider;
     }
@@ -1055,8 +1061,8 @@ namespace Telvovio.General.ApplicationServer
           gsp_login12.a_rezim = loginInfo.Rezim;                                // flag přihlášeni -- rezim (0=WIN, 1=MDI, 2=ANI, 3=DOS, 4=WEB)
         gsp_login12.a_login_win = loginInfo.LoginWin;
 
-        if (Telvovio.Support.EvaluationEngine.GDatabase.DbPoolExpiration != TimeSpan.Zero)
-          gsp_login12.a_pool_expirace = Telvovio.Support.EvaluationEngine.GDatabase.DbPoolExpiration?.TotalSeconds;
+        if (GDatabase.DbPoolExpiration != 0)
+          gsp_login12.a_pool_expirace = GDatabase.DbPoolExpiration;
         else
           gsp_login12.a_pool_expirace.DbValue = null;
 
