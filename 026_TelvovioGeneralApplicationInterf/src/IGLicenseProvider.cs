@@ -9,7 +9,4 @@ namespace Telvovio.General.ApplicationInterface
 
         bool IsAibModuleCallLicensed(AibModuleAttribute aibModuleAttribute, IGTenant tenant = null);
     }
-
-        string ResolvedTenant { get; }
-    }
 }
