@@ -7,7 +7,7 @@ using nsoftware.SecureBlackbox;
 using Telvovio.General;
 using Microsoft.Win32;
 using System.Security.Cryptography.X509Certificates;
-using Telvovio.Serialization;
+using Telvovio.Support.Tools;
 using Telvovio.DocConv.Common;
 
 namespace Telvovio.Security.Service
@@ -204,7 +204,7 @@ namespace Telvovio.Security.Service
       int refIdx = Signer.References.Add();
       Signer.References.ReferenceDefault[refIdx].ID = "Ref_" + Guid.NewGuid().ToString();
       Signer.References.ReferenceDefault[refIdx].URI = "#" + keyInfoRefId ;
-      Signer.References.ReferenceDefault[refIdx].DigestMethod = (short)GetDigestMethod(GHashAlgEnum.haSHA256);
+      Signer.References.ReferenceDefault[refIdx].DigestMethod = (short)GetDigestMethod(GHashAlgEnum.SHA256);
 
       SBXMLAdES.TElXMLDataObjectFormat signedFileDataObj = new SBXMLAdES.TElXMLDataObjectFormat(XAdESSigner.XAdESVersion);
       signedFileDataObj.MimeType = "application/xml";
@@ -306,7 +306,7 @@ namespace Telvovio.Security.Service
     {
       // Reference digests are always SHA-256, independent of the signature hash.
       int refIdx = sigEntry.AddReference(entry);
-      sigEntry.References[refIdx].HashAlgorithm = (int)GHashAlgEnum.haSHA256;
+      sigEntry.References[refIdx].HashAlgorithm = (int)GHashAlgEnum.SHA256;
 
       SBXMLAdESIntf.TElXAdESSigner XAdESSigner = sigEntry.XAdESProcessor as SBXMLAdESIntf.TElXAdESSigner;
       if (XAdESSigner != null)
@@ -339,29 +339,29 @@ namespace Telvovio.Security.Service
       switch (hashAlg)
       {
 
-        case GHashAlgEnum.haGOST:
+        case GHashAlgEnum.GOST_R3411_1994:
           return TElXMLDigestMethod.xdmGOST;
-        case GHashAlgEnum.haMD5:
+        case GHashAlgEnum.MD5:
           return TElXMLDigestMethod.xdmMD5;
-        case GHashAlgEnum.haRIPEMD160:
+        case GHashAlgEnum.RIPEMD160:
           return TElXMLDigestMethod.xdmRIPEMD160;
-        case GHashAlgEnum.haSHA1:
+        case GHashAlgEnum.SHA1:
           return TElXMLDigestMethod.xdmSHA1;
-        case GHashAlgEnum.haSHA224:
+        case GHashAlgEnum.SHA224:
           return TElXMLDigestMethod.xdmSHA224;
-        case GHashAlgEnum.haSHA256:
+        case GHashAlgEnum.SHA256:
           return TElXMLDigestMethod.xdmSHA256;
-        case GHashAlgEnum.haSHA384:
+        case GHashAlgEnum.SHA384:
           return TElXMLDigestMethod.xdmSHA384;
-        case GHashAlgEnum.haSHA3_224:
+        case GHashAlgEnum.SHA3_224:
           return TElXMLDigestMethod.xdmSHA3_224;
-        case GHashAlgEnum.haSHA3_256:
+        case GHashAlgEnum.SHA3_256:
           return TElXMLDigestMethod.xdmSHA3_256;
-        case GHashAlgEnum.haSHA3_512:
+        case GHashAlgEnum.SHA3_512:
           return TElXMLDigestMethod.xdmSHA3_512;
-        case GHashAlgEnum.haSHA512:
+        case GHashAlgEnum.SHA512:
           return TElXMLDigestMethod.xdmSHA512;
-        case GHashAlgEnum.haWhirlpool:
+        case GHashAlgEnum.WHIRLPOOL:
           return TElXMLDigestMethod.xdmWhirlpool;
         // Unlisted values, such as SHA3-384, throw instead of falling back to a default.
         default:
@@ -428,14 +428,14 @@ namespace Telvovio.Security.Service
       if (!String.IsNullOrEmpty(signedFileName))
       {
         int refIdx = sigEntry.AddReference(moContainer.Directory.EntryWithName(signedFileName));
-        sigEntry.References[refIdx].HashAlgorithm = (int)GHashAlgEnum.haSHA256;
+        sigEntry.References[refIdx].HashAlgorithm = (int)GHashAlgEnum.SHA256;
       }
       else
       {
         foreach (var existEntry in m_ExistingEntries)
         {
           int refIdx = sigEntry.AddReference(existEntry.Key);
-          sigEntry.References[refIdx].HashAlgorithm = (int)GHashAlgEnum.haSHA256;
+          sigEntry.References[refIdx].HashAlgorithm = (int)GHashAlgEnum.SHA256;
         }
       }
 

@@ -1,5 +1,5 @@
 using Telvovio.DocConv.Common;
-using nScsm;
+//using nScsm;
 using SBBaseClasses;
 using SBCMS;
 using System.Collections.Generic;

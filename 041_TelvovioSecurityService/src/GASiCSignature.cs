@@ -1,6 +1,7 @@
 using Telvovio.General;
 using nsoftware.SecureBlackbox;
 using System.IO.Compression;
+using Telvovio.Support.Tools;
 using System.Security.Cryptography.X509Certificates;
 
 namespace Telvovio.Security.Service

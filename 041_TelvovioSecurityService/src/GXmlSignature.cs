@@ -254,6 +254,18 @@ namespace Telvovio.Security.Service
         }
 
         /// <summary>Namespace of the first (root) element of the file and its local name.</summary>
+        /// <summary>
+        /// Result of a signature that the library read (a XAdES signature of an ASiC container):
+        /// its signature value and its references as the verifier checks them.
+        /// </summary>
+        public GVerifyXmlResult VerifyXmlDoc(SBXMLSig.TElXMLVerifier verifier, bool getCertificates)
+        {
+            GVerifyXmlResult result = new GVerifyXmlResult();
+            result.ValidationSignatureStatus = verifier.ValidateSignature();
+            result.ValidationReferenceStatus = verifier.ValidateReferences();
+            return result;
+        }
+
         public static GNSDef GetFirstNodeNsDef(string xmlFilePath, out string localName)
         {
             using (XmlReader r = XmlReader.Create(xmlFilePath))

@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using static Telvovio.Security.Service.NativeMethods;
+//using static Telvovio.Security.Service.NativeMethods;
 
 namespace Telvovio.Security.Service
 {

@@ -32,14 +32,14 @@ namespace Telvovio.Security.Service.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", StoreHome);
         }
 
-        private static AsymmetricCipherKeyPair NewKey()
+        internal static AsymmetricCipherKeyPair NewKey()
         {
             RsaKeyPairGenerator g = new RsaKeyPairGenerator();
             g.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
             return g.GenerateKeyPair();
         }
 
-        private static Org.BouncyCastle.X509.X509Certificate NewCert(string subject, AsymmetricCipherKeyPair key, string issuer, AsymmetricKeyParameter issuerKey, bool ca, bool tsa)
+        internal static Org.BouncyCastle.X509.X509Certificate NewCert(string subject, AsymmetricCipherKeyPair key, string issuer, AsymmetricKeyParameter issuerKey, bool ca, bool tsa)
         {
             Org.BouncyCastle.X509.X509V3CertificateGenerator g = new Org.BouncyCastle.X509.X509V3CertificateGenerator();
             g.SetSerialNumber(BigInteger.ProbablePrime(64, new Random()));
@@ -54,7 +54,7 @@ namespace Telvovio.Security.Service.Tests
             return g.Generate(new Asn1SignatureFactory("SHA256WITHRSA", issuerKey));
         }
 
-        private static X509Certificate2 WithKey(Org.BouncyCastle.X509.X509Certificate cert, AsymmetricCipherKeyPair key)
+        internal static X509Certificate2 WithKey(Org.BouncyCastle.X509.X509Certificate cert, AsymmetricCipherKeyPair key)
         {
             Pkcs12Store p12 = new Pkcs12StoreBuilder().Build();
             p12.SetKeyEntry("k", new AsymmetricKeyEntry(key.Private), new[] { new X509CertificateEntry(cert) });

@@ -109,6 +109,15 @@ namespace SBConstants
         /// <summary>id-data (1.2.840.113549.1.7.1) as OID content bytes.</summary>
         public static readonly byte[] SB_OID_PKCS7_DATA = DerNode.OidFromString("1.2.840.113549.1.7.1");
 
+        /// <summary>Name attribute OIDs as content bytes (organizational unit as a Latin-1 string of them).</summary>
+        public static readonly byte[] SB_CERT_OID_COUNTRY = DerNode.OidFromString("2.5.4.6");
+        public static readonly byte[] SB_CERT_OID_STATE_OR_PROVINCE = DerNode.OidFromString("2.5.4.8");
+        public static readonly byte[] SB_CERT_OID_LOCALITY = DerNode.OidFromString("2.5.4.7");
+        public static readonly byte[] SB_CERT_OID_ORGANIZATION = DerNode.OidFromString("2.5.4.10");
+        public const string SB_CERT_OID_ORGANIZATION_UNIT = "\x55\x04\x0B";
+        public static readonly byte[] SB_CERT_OID_COMMON_NAME = DerNode.OidFromString("2.5.4.3");
+        public static readonly byte[] SB_CMC_OID_ADD_EXTENSIONS = DerNode.OidFromString("1.3.6.1.5.5.7.7.2");
+
         private static readonly Dictionary<string, int> s_HashByOid = new Dictionary<string, int>
         {
             { "1.3.14.3.2.26", 0x7101 },            // SHA1

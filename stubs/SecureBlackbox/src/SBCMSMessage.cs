@@ -205,10 +205,13 @@ namespace SBCMS
 
 		public byte[] ContentType { get { return DerNode.OidFromString(m_Cms.ContentInfo.ContentType.Value); } }
 
+		private bool m_DetachedNew;
+
+		/// <summary>A new message set detached leaves its content out when it is signed.</summary>
 		public bool Detached
 		{
-			get { return m_Cms != null && m_Cms.Detached; }
-			set { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+			get { return m_Cms != null ? m_Cms.Detached : m_DetachedNew; }
+			set { m_DetachedNew = value; }
 		}
 
 		public SBCustomCertStorage.TElMemoryCertStorage Certificates { get { return m_Certificates; } }
@@ -226,7 +229,14 @@ namespace SBCMS
 		public int SignatureCount { get { return m_Signatures.Count; } }
 		public TElCMSSignature get_Signatures(int index) { return m_Signatures[index]; }
 
-		public void CreateNew(Stream stream, long startIndex, long count) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public void CreateNew(Stream stream, long startIndex, long count)
+		{
+			TElCMSContent content = new TElCMSContent(null);
+			content.Init(stream, startIndex, count);
+			byte[] data = new byte[content.Size];
+			content.Read(ref data, 0, data.Length, 0);
+			CreateNew(data, 0, data.Length);
+		}
 
 		/// <summary>Starts a new message over the content (which Content.Init can replace before signing).</summary>
 		public void CreateNew(byte[] buffer, int startIndex, int count)
@@ -593,7 +603,21 @@ namespace SBCMS
 				}
 			gen.AddCertificates(Org.BouncyCastle.X509.Store.X509StoreFactory.Create("Certificate/Collection",
 				new Org.BouncyCastle.X509.Store.X509CollectionStoreParameters(certs)));
-			Org.BouncyCastle.Cms.CmsSignedData signed = gen.Generate(new Org.BouncyCastle.Cms.CmsProcessableByteArray(m_Message.NewContent), true);
+			Org.BouncyCastle.Cms.CmsSignedData signed = gen.Generate(new Org.BouncyCastle.Cms.CmsProcessableByteArray(m_Message.NewContent), !m_Message.Detached);
+			if (m_Message.Encoded != null)
+			{
+				// An opened message keeps its signers and certificates; the new signer is added after them.
+				Org.BouncyCastle.Cms.CmsSignedData old = new Org.BouncyCastle.Cms.CmsSignedData(m_Message.Encoded);
+				List<Org.BouncyCastle.Cms.SignerInformation> signers = new List<Org.BouncyCastle.Cms.SignerInformation>();
+				foreach (Org.BouncyCastle.Cms.SignerInformation si in old.GetSignerInfos().GetSigners()) signers.Add(si);
+				foreach (Org.BouncyCastle.Cms.SignerInformation si in signed.GetSignerInfos().GetSigners()) signers.Add(si);
+				foreach (Org.BouncyCastle.X509.X509Certificate c in old.GetCertificates("Collection").GetMatches(null))
+					if (!certs.Contains(c)) certs.Add(c);
+				signed = Org.BouncyCastle.Cms.CmsSignedData.ReplaceSigners(old, new Org.BouncyCastle.Cms.SignerInformationStore(signers));
+				signed = Org.BouncyCastle.Cms.CmsSignedData.ReplaceCertificatesAndCrls(signed,
+					Org.BouncyCastle.X509.Store.X509StoreFactory.Create("Certificate/Collection", new Org.BouncyCastle.X509.Store.X509CollectionStoreParameters(certs)),
+					old.GetCrls("Collection"), null);
+			}
 			m_Message.Reload(signed.GetEncoded());
 		}
 
@@ -618,6 +642,11 @@ namespace SBCMS
 			}
 			return null;
 		}
+
+		internal int Index { get { return m_Index; } }
+
+		/// <summary>The signature value of the made signature (what a signature time-stamp covers).</summary>
+		internal byte[] SignatureValue { get { return SignatureValueOf(m_Message.Encoded, m_Index); } }
 
 		/// <summary>Adds the time-stamp token (a signature time-stamp, unsigned attribute id-aa-timeStampToken).</summary>
 		public void AddTimestamp(byte[] token)

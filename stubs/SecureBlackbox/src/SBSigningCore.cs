@@ -2,7 +2,7 @@
 // cryptography (SBDC*) classes that 041's signing core names. Only the members the code calls. Real work: a CMS/CAdES
 // signature is read on .NET's SignedCms (SBCMSMessage.cs); CRLs (TElCertificateRevocationList) and OCSP responses
 // are read and their signatures checked with BouncyCastle; TElHTTPOCSPClient asks a responder over HTTP. Members that
-// no job of this issue runs through (CAdES creation/upgrade/validation, SBDC distributed signing, the ASN.1 path
+// no job of this issue runs through (CAdES upgrade beyond -T and validation, SBDC distributed signing, the ASN.1 path
 // processor, RSA hash signing) throw NotSupportedException("not in the SecureBlackbox stand-in").
 // No licensing: nothing here checks a key; the runtime key the code sets is only stored (TSBControlBase).
 using System;
@@ -13,7 +13,7 @@ namespace SBCAdES
 	public delegate void TSBCAdESBeforeSignEvent(object Sender, SBCMS.TElCMSSignature Signature, SBX509.TElX509Certificate Cert, SBCustomCertStorage.TElCustomCertStorage Chain);
 	public delegate void TSBCAdESRemoteSignEvent(object Sender, byte[] Hash, ref byte[] SignedHash);
 
-	/// <summary>CAdES creation, upgrade and validation of a CMS signature: not stood in, every operation throws.</summary>
+	/// <summary>CAdES creation (BES, and -T with an HTTP time-stamp client) of a CMS signature; the other upgrades and validation throw.</summary>
 	public class TElCAdESSignatureProcessor : SBBaseClasses.TSBControlBase
 	{
 		private readonly SBCMS.TElCMSSignature m_Signature;
@@ -34,9 +34,41 @@ namespace SBCAdES
 		public event TSBCAdESBeforeSignEvent OnBeforeSign;
 		public event TSBCAdESRemoteSignEvent OnRemoteSign;
 
-		public void CreateExtendedBES(SBX509.TElX509Certificate certificate) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
-		public void CreateExtendedBES(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage chain, byte[] contentType) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
-		public void UpgradeToT(SBTSPCommon.TElTSPClass tspClient) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public void CreateExtendedBES(SBX509.TElX509Certificate certificate) { CreateExtendedBES(certificate, null, null); }
+
+		/// <summary>
+		/// Makes the signature (CAdES-BES with signing time and ESS signing-certificate-v2) with the certificate's
+		/// private key, after OnBeforeSign; remote signing (the hash handed to OnRemoteSign) is not stood in.
+		/// </summary>
+		public void CreateExtendedBES(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage chain, byte[] contentType)
+		{
+			if (RemoteSigningMode)
+				throw new NotSupportedException("not in the SecureBlackbox stand-in");
+			if (certificate == null)
+				throw new ArgumentNullException("certificate");
+			OnBeforeSign?.Invoke(this, m_Signature, certificate, chain);
+			m_Signature.Sign(certificate, chain);
+		}
+
+		/// <summary>Adds a signature time-stamp from the authority over the hash of the signature value (CAdES-T).</summary>
+		public void UpgradeToT(SBTSPCommon.TElTSPClass tspClient)
+		{
+			SBHTTPTSPClient.TElHTTPTSPClient client = tspClient as SBHTTPTSPClient.TElHTTPTSPClient;
+			if (client == null)
+				throw new NotSupportedException("not in the SecureBlackbox stand-in");
+			SBCMS.TElSignedCMSMessage message = m_Signature.GetSignedCMSMessage();
+			SBCMS.TElCMSSignature made = message.get_Signatures(m_Signature.Index);
+			string oid = SBConstants.__Global.GetOidByHashAlgorithm(client.HashAlgorithm);
+			byte[] hash;
+			using (System.Security.Cryptography.HashAlgorithm h = System.Security.Cryptography.HashAlgorithm.Create(new System.Security.Cryptography.Oid(oid).FriendlyName))
+				hash = h.ComputeHash(made.SignatureValue);
+			int serverResult = 0, failureInfo = 0;
+			byte[] token = null;
+			int result = client.Timestamp(hash, ref serverResult, ref failureInfo, ref token);
+			if (result != 0)
+				throw new System.Security.Cryptography.CryptographicException("Time-stamp request failed: " + result);
+			made.AddTimestamp(token);
+		}
 		public void UpgradeToXL(SBTSPCommon.TElTSPClass tspClient) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public TSBCAdESSignatureValidity Validate() { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 	}

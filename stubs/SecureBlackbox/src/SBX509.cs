@@ -468,10 +468,20 @@ namespace SBRDN
             return null;
         }
 
-                public int Count
+        public int Count
         {
             get { return m_oOids.Count; }
+            set
+            {
+                while (m_oOids.Count < value) { m_oOids.Add(new byte[0]); m_oValues.Add(new byte[0]); m_oTags.Add(0x0C); }
+                if (m_oOids.Count > value) { m_oOids.RemoveRange(value, m_oOids.Count - value); m_oValues.RemoveRange(value, m_oValues.Count - value); }
+            }
         }
+
+        private readonly System.Collections.Generic.List<int> m_oTags = new System.Collections.Generic.List<int>();
+        public void set_Tags(int index, int tag) { while (m_oTags.Count <= index) m_oTags.Add(0x0C); m_oTags[index] = tag; }
+        public void set_OIDs(int index, byte[] oid) { m_oOids[index] = oid; }
+        public void set_Values(int index, byte[] value) { m_oValues[index] = value; }
 
         /// <summary>DER content bytes of the OID of the attribute.</summary>
         public byte[] get_OIDs(int index)

@@ -428,7 +428,11 @@ namespace SBX509Ext
             }
         }
 
-        public int OtherCount { get { return m_oOthers.Count; } }
+        public int OtherCount
+        {
+            get { return m_oOthers.Count; }
+            set { while (m_oOthers.Count < value) m_oOthers.Add(new TElCustomExtension()); if (m_oOthers.Count > value) m_oOthers.RemoveRange(value, m_oOthers.Count - value); }
+        }
 
         public TElCustomExtension get_OtherExtensions(int index)
         {
