@@ -216,6 +216,11 @@ namespace Telvovio.DocConv.Common
 			SetParam(par.ToString(), Convert.ToBase64String(aValue));
 		}
 
+		protected byte[] GetPrmBytes(Enum par)
+		{
+			return GetPrmBytes(par, null);
+		}
+
 		protected byte[] GetPrmBytes(Enum par, byte[] defaultvalue)
 		{
             if (Assigned)
@@ -259,6 +264,11 @@ namespace Telvovio.DocConv.Common
             }
             else return defaultvalue;
 		}
+
+        protected string GetPrm(Enum par)
+        {
+            return GetPrm(par, "");
+        }
 
         protected string GetPrm(Enum par, string defaultvalue)
         {
@@ -348,6 +358,11 @@ namespace Telvovio.DocConv.Common
             }
         }
 
+        protected bool? GetPrmBool(Enum par)
+        {
+            return GetPrmBool(par, null);
+        }
+
         protected bool? GetPrmBool(Enum par, bool? defaultvalue)
         {
             try
@@ -410,6 +425,11 @@ namespace Telvovio.DocConv.Common
 				return defaultvalue;
 			}
 		}
+
+        protected int? GetPrmInt(Enum par)
+        {
+            return GetPrmInt(par, (int?)null);
+        }
 
         protected int? GetPrmInt(Enum par, int? defaultvalue)
         {

@@ -341,7 +341,7 @@ namespace Telvovio.DocConv.Common
             using (GCommandParameters inParams = new GCommandParameters())
             {
                 inParams.LoadFromFile(inParamFile);
-                if (!Telvovio.General.GRegistryConfig.CheckFile(inParams.Prm_SourceServerFile) && !(inParams.ThroughGinis))
+                if (!GRegistryConfig.CheckFile(inParams.Prm_SourceServerFile) && !(inParams.ThroughGinis))
                 {
                     LogOutput("Source file not defined or not found [" + inParams.Prm_SourceServerFile + "], deleting input param file.", module);
                     File.Delete(inParamFile);
@@ -626,7 +626,7 @@ namespace Telvovio.DocConv.Common
 				LogOutput(string.Format("Main thread ID: {0}", Thread.CurrentThread.ManagedThreadId), ModuleType);
 				Calldelegate(ProcessTypeEnum.ReadConfig, ModuleType, null, "");
 
-				if (!Telvovio.General.GRegistryConfig.CheckParams(out failReason))
+				if (!GRegistryConfig.CheckParams(out failReason))
                 {
                     throw new Exception("Configuration error [" + failReason + "] is not set or not found");
                 }

@@ -123,7 +123,7 @@ namespace Telvovio.DocConv.Common
                         throw new Exception("In.Parameter [SourceFileExtension] not defined");
                     }
 
-                    if (cmdParam.Prm_Template == GCommandParameters.TemplateType.none)
+                    if (cmdParam.Prm_Template == GCommandParameters.TemplateType.NOT_DEFINED)
                     {
                         throw new Exception("In.Parameter [Template] is not defined");
                     }
@@ -226,7 +226,7 @@ namespace Telvovio.DocConv.Common
                         throw new Exception("In.Parameter [SourceFileExtension] is not defined");
                     }
 
-                    if (cmdParam.Prm_Template == GCommandParameters.TemplateType.none)
+                    if (cmdParam.Prm_Template == GCommandParameters.TemplateType.NOT_DEFINED)
                     {
                         throw new Exception("In.Parameter [Template] is not defined");
                     }
@@ -368,7 +368,7 @@ namespace Telvovio.DocConv.Common
                             throw new Exception("In.Parameter [SourceFileExtension] is not defined");
                         }
 
-                        if (cmdParam.Prm_Template == GCommandParameters.TemplateType.none)
+                        if (cmdParam.Prm_Template == GCommandParameters.TemplateType.NOT_DEFINED)
                         {
                             throw new Exception("In.Parameter [Template] is not defined");
                         }

@@ -772,6 +772,45 @@ namespace Telvovio.DocConv.Common
 			return gCommandParameters;
 		}
 
+		/// <summary>
+		/// The output parameters of ID as text (see GetOutputParams above); false when no module holds them.
+		/// </summary>
+		public static bool GetOutputParams(string ID, out string commandParamsStr, out ServiceModuleType? moduleType, out string filePath)
+		{
+			GCommandParameters parameters = GetOutputParams(ID, out moduleType, out filePath);
+			commandParamsStr = parameters != null ? parameters.GetAllParamsString(false) : "";
+			return parameters != null;
+		}
+
+		/// <summary>
+		/// The module whose folders take a request of these parameters (by its template).
+		/// </summary>
+		public static ServiceModuleType GetModuleTypeFromParams(GCommandParameters parameters)
+		{
+			switch (parameters.Prm_Template)
+			{
+				case GCommandParameters.TemplateType.CONVERT:
+				case GCommandParameters.TemplateType.COPY_TEST:
+					return ServiceModuleType.Conversion;
+				case GCommandParameters.TemplateType.VALIDATE:
+					return ServiceModuleType.ValidationPdfA;
+				case GCommandParameters.TemplateType.OCR:
+					return ServiceModuleType.OCR;
+				case GCommandParameters.TemplateType.SGNVERIFY:
+					return ServiceModuleType.SignatureVerify;
+				case GCommandParameters.TemplateType.CERTVERIFY:
+					return ServiceModuleType.CertificateVerify;
+				case GCommandParameters.TemplateType.FORMAT_IDENTIFY:
+					return ServiceModuleType.FileFormatIdentification;
+				case GCommandParameters.TemplateType.COMPLETE_LTV:
+					return ServiceModuleType.LtvCompletition;
+				case GCommandParameters.TemplateType.SIGN_FILE:
+					return ServiceModuleType.SignFile;
+				default:
+					throw new NotImplementedException("Neznámá šablona " + parameters.Prm_Template.ToString());
+			}
+		}
+
 		public static string GetMimeType(string Extension)
 		{
 			try

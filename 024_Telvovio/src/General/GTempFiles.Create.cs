@@ -24,5 +24,12 @@ namespace Telvovio.General {
         public static string CreateTempFile(string directory, string prefix, string extension) {
             return new GTempFile(directory, prefix, extension, true).Path;
         }
+
+        /// <summary>
+        /// Creates a new empty file with a unique name and the extension in the folder.
+        /// </summary>
+        public static string CreateTempFile(string directory, string extension) {
+            return CreateTempFile(directory, "", extension);
+        }
     }
 }
