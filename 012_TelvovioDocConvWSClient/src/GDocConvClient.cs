@@ -820,7 +820,7 @@ namespace Telvovio.DocConv.WSClient
         public void IdentifyFileFormat(string URL, Stream sourceStream, Telvovio.DocConv.Common.GCommandParameters cmdP, Telvovio.DocConv.WSClient.GDocConvClient.UserBreakDelegate aBreakDlgt, out Telvovio.DocConv.Common.GCommandParameters outParams, out string ErrText, out string DebugStr)
         {
             // This overwrites the template in the caller's cmdP.
-            cmdP.Prm_Template = Telvovio.DocConv.Common.GCommandParameters.TemplateType.IDENTIFY;
+            cmdP.Prm_Template = Telvovio.DocConv.Common.GCommandParameters.TemplateType.FORMAT_IDENTIFY;
             ProcessDocument(URL, sourceStream, cmdP, aBreakDlgt, out outParams, out ErrText, out DebugStr);
         }
 
@@ -985,7 +985,7 @@ namespace Telvovio.DocConv.WSClient
         public void VerifyCertificate(string URL, Stream sourceStream, Telvovio.DocConv.Common.GCommandParameters cmdP, Telvovio.DocConv.WSClient.GDocConvClient.UserBreakDelegate aBreakDlgt, out Telvovio.DocConv.Common.GCommandParameters outParams, out string ErrText, out string DebugStr)
         {
             // This overwrites the template in the caller's cmdP.
-            cmdP.Prm_Template = Telvovio.DocConv.Common.GCommandParameters.TemplateType.VERIFY;
+            cmdP.Prm_Template = Telvovio.DocConv.Common.GCommandParameters.TemplateType.CERTVERIFY;
             ProcessDocument(URL, sourceStream, cmdP, aBreakDlgt, out outParams, out ErrText, out DebugStr);
         }
 
@@ -1001,7 +1001,7 @@ namespace Telvovio.DocConv.WSClient
             // Must be set before ProcessDocumentSync, which converts it to the HTTP timeout in
             // milliseconds.
             cmdP.Prm_Timeout = TimeOutSec;
-            cmdP.Prm_Template = Telvovio.DocConv.Common.GCommandParameters.TemplateType.VALIDATE_PDFA;
+            cmdP.Prm_Template = Telvovio.DocConv.Common.GCommandParameters.TemplateType.VALIDATE;
 
             if (SingleRequestProcessing)
             {

@@ -35,6 +35,11 @@ namespace Telvovio.General {
             return new MemoryStream(data, false);
         }
 
+        /// <summary>A stream over the content of the file (read whole, so the file stays free); the caller disposes it.</summary>
+        public static Stream FileToStream(string path) {
+            return new MemoryStream(File.ReadAllBytes(path));
+        }
+
         /// <summary>The content of the file.</summary>
         public static byte[] FileToBytes(string path) {
             return File.ReadAllBytes(path);
