@@ -89,6 +89,13 @@ namespace Telvovio.General
             return ComputeToHexa(data, alg);
         }
 
+        /// <summary>ComputeToHexa of the file's content.</summary>
+        public string HashOfFileToHexa(string path, GHashAlgEnum alg)
+        {
+            using (System.IO.Stream data = System.IO.File.OpenRead(path))
+                return ComputeToHexa(data, alg);
+        }
+
         private HashAlgorithm CreateAlgorithm(GHashAlgEnum alg)
         {
             switch (alg)

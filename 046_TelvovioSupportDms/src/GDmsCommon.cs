@@ -358,7 +358,7 @@ namespace Telvovio.Support.Dms
             // A null log engine silently drops all trace output.
             if (LogEngine != null)
             {
-                LogEngine.Write("Telvovio ELE .NET", LogLevel.All, OutputLine);
+                LogEngine.Write("Telvovio ELE .NET", LogLevel.Error, OutputLine);
             }
         }
 

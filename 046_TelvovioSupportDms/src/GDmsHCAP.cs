@@ -86,7 +86,7 @@ namespace Telvovio.Support.Dms
             // The extension is added only for Zip compression, after truncation, and only when the
             // truncated name does not already end with it. So the name can exceed 12 characters,
             // e.g. "invoice_2023" becomes "invoice_2023.zip".
-            if (base.Remote.FileCompression == NDmsFileCompression.Zip
+            if (base.Remote.FileCompression == GDmsCommon.Compression.ZIP_NoPassword
                 && base.Remote.FileExtension != null
                 && base.Remote.FileExtension.Trim().Length > 0
                 && aFileNamePrefix.EndsWith("." + base.Remote.FileExtension) == false)
@@ -184,7 +184,7 @@ namespace Telvovio.Support.Dms
                 aFileNamePrefix = base.Remote.File; //nezmenitelne 8.3
             }
 
-            if (base.Remote.FileCompression == NDmsFileCompression.Zip
+            if (base.Remote.FileCompression == GDmsCommon.Compression.ZIP_NoPassword
                 && base.Remote.FileExtension != null
                 && base.Remote.FileExtension.Trim().Length > 0
                 && aFileNamePrefix.EndsWith("." + base.Remote.FileExtension) == false)
@@ -247,7 +247,7 @@ namespace Telvovio.Support.Dms
                 aFileNamePrefix = base.Remote.File; //nezmenitelne 8.3
             }
 
-            if (base.Remote.FileCompression == NDmsFileCompression.Zip
+            if (base.Remote.FileCompression == GDmsCommon.Compression.ZIP_NoPassword
                 && base.Remote.FileExtension != null
                 && base.Remote.FileExtension.Trim().Length > 0
                 && aFileNamePrefix.EndsWith("." + base.Remote.FileExtension) == false)

@@ -7,6 +7,7 @@ using Telvovio.General.ApplicationInterface;
 using System.Web;
 using System.Xml;
 using Telvovio.Security.Service;
+using Telvovio.General;
 
 namespace Telvovio.Support.Dms
 {

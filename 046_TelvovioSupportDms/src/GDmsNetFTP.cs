@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.WsDms.Client;
+//using Telvovio.WsDms.Client;
 using System;
 using System.IO;
 using System.Net;
@@ -164,7 +164,7 @@ namespace Telvovio.Support.Dms
                 Remote.Connected = false;
                 GDmsCommon.TraceOutLn(moLogEngine, " Error - exception :" + ex.Message);
                 VirtualDisconnect(); 
-                throw new GException(24220042, ex);
+                throw new GException(24220042, 24220042, ex);
             }
         }
 
@@ -205,7 +205,7 @@ namespace Telvovio.Support.Dms
 
                 // The extension is added only for uncompressed files, and only when the name does
                 // not already end with it.
-                if (Remote.FileCompression == FileCompressionType.None)
+                if (Remote.FileCompression == GDmsCommon.Compression.No)
                 {
 
                     if (Remote.FileExtension != null
@@ -311,7 +311,7 @@ namespace Telvovio.Support.Dms
                 }
                 GDmsCommon.TraceOutLn(moLogEngine, "      Upload Error : " + ex.Message);
                 VirtualDisconnect();
-                throw new GException(24220041, ex);
+                throw new GException(24220041, 24220041, ex);
             }
 
         }
@@ -383,7 +383,7 @@ namespace Telvovio.Support.Dms
                 }
 
 
-                if (Remote.FileCompression == FileCompressionType.None)
+                if (Remote.FileCompression == GDmsCommon.Compression.No)
                 {
 
                     if (Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0)
@@ -421,7 +421,7 @@ namespace Telvovio.Support.Dms
             {
                 GDmsCommon.TraceOutLn(moLogEngine, "      Download Error : " + ex.Message);
                 VirtualDisconnect();
-                throw new GException(24220040, ex);
+                throw new GException(24220040, 24220040, ex);
             }
 
             return;
@@ -450,7 +450,7 @@ namespace Telvovio.Support.Dms
                 }
 
 
-                if (Remote.FileCompression == FileCompressionType.None)
+                if (Remote.FileCompression == GDmsCommon.Compression.No)
                 {
 
                     if (Remote.FileExtension != null
@@ -500,7 +500,7 @@ namespace Telvovio.Support.Dms
             {
                 GDmsCommon.TraceOutLn(moLogEngine, "      Delete Error : " + ex.Message);
                 VirtualDisconnect();
-                throw new GException(24220039, ex);
+                throw new GException(24220039, 24220039, ex);
             }
 
             return;

@@ -96,7 +96,7 @@ namespace Telvovio.Support.Dms
             // at least 12 characters; with NoCompression and extension "pdf" it becomes the 12
             // characters plus ".pdf".
             string sRet = Remote.File.Substring(0, 12);
-            if ((Remote.FileCompression == GDmsFileCompressionEnum.NoCompression) && (Remote.FileExtension != null) && (Remote.FileExtension.Trim().Length > 0))
+            if ((Remote.FileCompression == GDmsCommon.Compression.No) && (Remote.FileExtension != null) && (Remote.FileExtension.Trim().Length > 0))
             {
                 sRet += "." + Remote.FileExtension;
             }
@@ -266,7 +266,7 @@ namespace Telvovio.Support.Dms
 
         // Only the contains-words search mode is accepted; any other mode, or an empty word list,
         // is rejected before the client is called.
-        if (moSearch.Searchby != GDmsSearchbyEnum.ContainWords) throw new Exception("Only [SearchBy.ContainWords] is supported");
+        if (moSearch.Searchby != GSearch.SearchBy.ContainWords) throw new Exception("Only [SearchBy.ContainWords] is supported");
         if ((moSearch.Containt == null) || (moSearch.Containt.Length == 0)) throw new Exception("Serch words is not defined");
 
         GDmsCommon.TraceOutLn(moLogEngine, "    - Calling [DeleteFile]");

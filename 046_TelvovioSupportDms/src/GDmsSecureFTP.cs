@@ -137,7 +137,7 @@ namespace Telvovio.Support.Dms
 
                 // The extension is added only for uncompressed files, and only when the name does
                 // not already end with it, e.g. "REPORT" with "pdf" becomes "REPORT.pdf".
-                if (Remote.FileCompression == DmsFileCompression.None)
+                if (Remote.FileCompression == GDmsCommon.Compression.No)
                 {
                     if (Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0)
                     {
@@ -227,7 +227,7 @@ namespace Telvovio.Support.Dms
                     sRemoteFileName = Remote.File;
                 }
 
-                if (Remote.FileCompression == DmsFileCompression.None)
+                if (Remote.FileCompression == GDmsCommon.Compression.No)
                 {
                     if (Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0)
                     {
@@ -302,7 +302,7 @@ namespace Telvovio.Support.Dms
                     sRemoteFileName = Remote.File;
                 }
 
-                if (Remote.FileCompression == DmsFileCompression.None)
+                if (Remote.FileCompression == GDmsCommon.Compression.No)
                 {
                     if (Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0)
                     {

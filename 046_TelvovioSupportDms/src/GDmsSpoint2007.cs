@@ -4,6 +4,7 @@ using System.IO;
 using Telvovio.General;
 using Telvovio.SharePoint2007.Client;
 using Telvovio.SharePoint2007.Common;
+using GCommon = Telvovio.SharePoint2007.Common.GCommon;
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Support.Dms
