@@ -14,6 +14,27 @@ namespace Telvovio.General {
             s_tempDirectory = string.IsNullOrWhiteSpace(directory) ? null : directory;
         }
 
+        /// <summary>Creates a new empty folder with a unique name in the temporary folder and returns its path.</summary>
+        public static string CreateTempDirectory() {
+            string path = Path.Combine(GetTempDirectory(), Path.GetRandomFileName());
+            Directory.CreateDirectory(path);
+            return path;
+        }
+
+        /// <summary>Deletes the temporary folder with its content when it exists; a folder that cannot be deleted stays.</summary>
+        public static void DeleteTempDirectory(string path) {
+            if (string.IsNullOrEmpty(path)) {
+                return;
+            }
+            try {
+                if (Directory.Exists(path)) {
+                    Directory.Delete(path, true);
+                }
+            } catch (IOException) {
+            } catch (System.UnauthorizedAccessException) {
+            }
+        }
+
         /// <summary>Deletes the temporary file when it exists; a file that cannot be deleted stays.</summary>
         public static void DeleteTempFile(string path) {
             if (string.IsNullOrEmpty(path)) {

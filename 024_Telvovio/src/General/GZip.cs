@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 
 namespace Telvovio.General {
     /// <summary>
@@ -34,6 +35,71 @@ namespace Telvovio.General {
         /// <summary>Extracts the archive into the folder.</summary>
         public static void Unzip(string zipPath, string directory) {
             ZipFile.ExtractToDirectory(zipPath, directory);
+        }
+   
+        /// <summary>The entry names (full paths within the archive) of the archive's files.</summary>
+        public static string[] GetIncludedFiles(string zipPath) {
+            using (ZipArchive archive = ZipFile.OpenRead(zipPath)) {
+                return archive.Entries.Where(e => e.Name.Length > 0).Select(e => e.FullName).ToArray();
+            }
+        }
+
+        /// <summary>Whether the archive holds the entry.</summary>
+        public static bool ContainsFile(string zipPath, string entryName) {
+            using (ZipArchive archive = ZipFile.OpenRead(zipPath)) {
+                return archive.GetEntry(entryName) != null;
+            }
+        }
+
+        /// <summary>Writes the entry into the stream. Password-protected archives are not supported.</summary>
+        public static void Unzip(string zipPath, string entryName, Stream output, string password) {
+            RefusePassword(password);
+            using (ZipArchive archive = ZipFile.OpenRead(zipPath)) {
+                ZipArchiveEntry entry = archive.GetEntry(entryName);
+                if (entry == null) {
+                    throw new FileNotFoundException("The archive holds no entry " + entryName, zipPath);
+                }
+                using (Stream s = entry.Open()) {
+                    s.CopyTo(output);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the entry of the archive (the file zipPath, or zipContent when no path is given) into the
+        /// stream; false when the archive holds no such entry.
+        /// </summary>
+        public static bool TryExtractOneFile(string zipPath, Stream zipContent, string entryName, string password, Stream output) {
+            RefusePassword(password);
+            using (ZipArchive archive = String.IsNullOrEmpty(zipPath) ? new ZipArchive(zipContent, ZipArchiveMode.Read, true) : ZipFile.OpenRead(zipPath)) {
+                ZipArchiveEntry entry = archive.GetEntry(entryName);
+                if (entry == null) {
+                    return false;
+                }
+                using (Stream s = entry.Open()) {
+                    s.CopyTo(output);
+                }
+                return true;
+            }
+        }
+
+        /// <summary>Adds the stream's content to the archive (created when missing) as the entry, replacing one of that name.</summary>
+        public static void ZipAdd(string zipPath, string entryName, Stream content) {
+            using (ZipArchive archive = ZipFile.Open(zipPath, ZipArchiveMode.Update)) {
+                ZipArchiveEntry old = archive.GetEntry(entryName);
+                if (old != null) {
+                    old.Delete();
+                }
+                using (Stream s = archive.CreateEntry(entryName).Open()) {
+                    content.CopyTo(s);
+                }
+            }
+        }
+
+        private static void RefusePassword(string password) {
+            if (!String.IsNullOrEmpty(password)) {
+                throw new NotSupportedException("Password-protected ZIP archives are not supported");
+            }
         }
     }
 }

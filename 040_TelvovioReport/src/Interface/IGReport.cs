@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Telvovio.Data;
+//using Telvovio.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Pdil.Interface;
+//using Telvovio.Pdil.Interface;
 using System.Security;
 using System.Data.Common;
 using System.Data;

@@ -1,7 +1,7 @@
 using System.Data.Common;
-using Telvovio.Data;
+//using Telvovio.Data;
 using Telvovio.General;
-using Telvovio.Pdil.Interface;
+//using Telvovio.Pdil.Interface;
 
 namespace Telvovio.Report.Interface
 {

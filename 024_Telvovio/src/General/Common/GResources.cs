@@ -27,6 +27,22 @@ namespace Telvovio.General {
             return GetResourceText(Assembly.GetCallingAssembly(), code, args);
         }
 
+        /// <summary>Text under the name in the resources of the calling assembly; the name itself when they lack it.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static string GetResourceText(string name) {
+            foreach (ResourceManager manager in GetManagers(Assembly.GetCallingAssembly())) {
+                try {
+                    string text = manager.GetString(name);
+                    if (text != null) {
+                        return text;
+                    }
+                } catch (MissingManifestResourceException) {
+                } catch (InvalidOperationException) {
+                }
+            }
+            return name;
+        }
+
         /// <summary>
         /// Text of the assembly; with <paramref name="plainWhenMissing"/> false a missing text
         /// gives null instead of the plain text.

@@ -38,6 +38,9 @@ namespace Telvovio.General {
 
         public bool FixedLength { get; private set; }
 
+        /// <summary>Validation groups (separated by '.', ',' or ';'); null or empty: always.</summary>
+        public string Group { get; set; }
+
         /// <summary>Least number of characters a value must have.</summary>
         public int Minimum { get; set; }
     }
