@@ -351,7 +351,7 @@ namespace Telvovio.DocConv.Common
                 DateTime layingTime = File.GetCreationTimeUtc(inParamFile);
                 TimeSpan layTimeSpan = DateTime.UtcNow.Subtract(layingTime);
                 ProcessFile(module, inParamFile, inParams, docCounter, layTimeSpan, layingTime);
-                string outParamFile = SYSALIXCommon.AddSlash(MainConfig.GetModuleFolderPath(GMainConfig.FolderType.ParamsDestFolder, module)) + inParams.Prm_FileID + ".xml";
+                string outParamFile = SYSALIXCommon.AddSlash(MainConfig.GetModuleFolderPath(GMainConfig.FolderType.ParamsDestFolder, module)) + inParams.Prm_FileID + ".XML";
                 using (GCommandParameters copyInParams = new GCommandParameters(inParams.GetAllParamsString(true)))
                 {
 					// clear unused params for smaller xml file
