@@ -1,0 +1,43 @@
+namespace Telvovio.ToPDF.Support
+{
+    /// <summary>
+    /// PDF version or PDF/A level of a document (values as 011's GFileFormatCommon.PdfType; PDF/A-4, which that
+    /// enum lacks, takes the next number).
+    /// </summary>
+    public enum PdfType
+    {
+        PDF_1_0 = 613,
+        PDF_1_1 = 614,
+        PDF_1_2 = 615,
+        PDF_1_3 = 616,
+        PDF_1_4 = 617,
+        PDF_1_5 = 618,
+        PDF_1_6 = 637,
+        PDF_1_7 = 1016,
+        PDFA_1a = 770,
+        PDFA_1b = 1100,
+        PDFA_2a = 1263,
+        PDFA_2b = 1264,
+        PDFA_2u = 1265,
+        PDFA_3a = 1266,
+        PDFA_3b = 1267,
+        PDFA_3u = 1268,
+        PDFA_4 = 1269
+    }
+
+    /// <summary>
+    /// A PDF/A validator; the number travels in the DKS parameters (Prm_ValPlugins, PluginVersion).
+    /// </summary>
+    public enum PdfValidationPlugin : short
+    {
+        AdobeLiveCycle,
+        DynaPdf,
+        PdfHeader,
+        HeightsPdfValidator,
+        DKS,
+        LTD,
+        CESYP,
+        veraPDF,
+        OFFICE2PDFHEADER
+    }
+}
