@@ -11,6 +11,10 @@ namespace Telvovio.Report.Implementation
         protected internal Dictionary<K, V> d;
         protected internal List<KeyValuePair<K, V>> l;
 
+        public GBaseList() : this(0)
+        {
+        }
+
         public GBaseList(int capacity)
         {
             d = new Dictionary<K, V>(capacity);
