@@ -65,11 +65,6 @@ namespace Telvovio.General {
             return string.IsNullOrEmpty(a_text);
         }
 
-        /// <summary>Whether the text is null, empty or white space only.</summary>
-        public static bool IsNullOrWhiteSpace(this string a_text) {
-            return string.IsNullOrWhiteSpace(a_text);
-        }
-
         /// <summary>A new array with the item added at the end (a null array counts as empty).</summary>
         public static T[] Add<T>(this T[] a_array, T a_item) {
             T[] result = new T[(a_array == null ? 0 : a_array.Length) + 1];
