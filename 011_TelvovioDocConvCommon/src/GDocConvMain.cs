@@ -341,7 +341,7 @@ namespace Telvovio.DocConv.Common
             using (GCommandParameters inParams = new GCommandParameters())
             {
                 inParams.LoadFromFile(inParamFile);
-                if (!Telvovio.General.GRegistryConfig.CheckFile(inParams.Prm_SourceServerFile) && !(inParams.ThroughGinis))
+                if (!GRegistryConfig.CheckFile(inParams.Prm_SourceServerFile) && !(inParams.ThroughGinis))
                 {
                     LogOutput("Source file not defined or not found [" + inParams.Prm_SourceServerFile + "], deleting input param file.", module);
                     File.Delete(inParamFile);
@@ -351,7 +351,7 @@ namespace Telvovio.DocConv.Common
                 DateTime layingTime = File.GetCreationTimeUtc(inParamFile);
                 TimeSpan layTimeSpan = DateTime.UtcNow.Subtract(layingTime);
                 ProcessFile(module, inParamFile, inParams, docCounter, layTimeSpan, layingTime);
-                string outParamFile = SYSALIXCommon.AddSlash(MainConfig.GetModuleFolderPath(GMainConfig.FolderType.ParamsDestFolder, module)) + inParams.Prm_FileID + ".xml";
+                string outParamFile = SYSALIXCommon.AddSlash(MainConfig.GetModuleFolderPath(GMainConfig.FolderType.ParamsDestFolder, module)) + inParams.Prm_FileID + ".XML";
                 using (GCommandParameters copyInParams = new GCommandParameters(inParams.GetAllParamsString(true)))
                 {
 					// clear unused params for smaller xml file
@@ -626,7 +626,7 @@ namespace Telvovio.DocConv.Common
 				LogOutput(string.Format("Main thread ID: {0}", Thread.CurrentThread.ManagedThreadId), ModuleType);
 				Calldelegate(ProcessTypeEnum.ReadConfig, ModuleType, null, "");
 
-				if (!Telvovio.General.GRegistryConfig.CheckParams(out failReason))
+				if (!GRegistryConfig.CheckParams(out failReason))
                 {
                     throw new Exception("Configuration error [" + failReason + "] is not set or not found");
                 }

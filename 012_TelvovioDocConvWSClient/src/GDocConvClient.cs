@@ -985,7 +985,7 @@ namespace Telvovio.DocConv.WSClient
         public void VerifyCertificate(string URL, Stream sourceStream, Telvovio.DocConv.Common.GCommandParameters cmdP, Telvovio.DocConv.WSClient.GDocConvClient.UserBreakDelegate aBreakDlgt, out Telvovio.DocConv.Common.GCommandParameters outParams, out string ErrText, out string DebugStr)
         {
             // This overwrites the template in the caller's cmdP.
-            cmdP.Prm_Template = Telvovio.DocConv.Common.GCommandParameters.TemplateType.SGNVERIFY;
+            cmdP.Prm_Template = Telvovio.DocConv.Common.GCommandParameters.TemplateType.CERTVERIFY;
             ProcessDocument(URL, sourceStream, cmdP, aBreakDlgt, out outParams, out ErrText, out DebugStr);
         }
 

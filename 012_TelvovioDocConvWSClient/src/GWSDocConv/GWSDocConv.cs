@@ -4,109 +4,132 @@ using System.Web.Services.Protocols;
 namespace Telvovio.DocConv.WSClient.GWSDocConv
 {
     /// <summary>
-    /// SOAP proxy of the document converter web service (the web reference the first commit names but does
-    /// not ship), with the operations GDocConvClient calls; 011's GDocConvProcessor does the work on the
-    /// service side.
+    /// SOAP client of the DKS web service (the document conversion service whose back end is 011's
+    /// GDocConvProcessor): upload, status, download and release of a document, single-call processing,
+    /// conversion rules and the server's certificates.
     /// </summary>
-    [WebServiceBinding(Name = "GWSDocConvSoap", Namespace = Ns)]
+    [WebServiceBindingAttribute(Name = "GWSDocConvSoap", Namespace = "http://tempuri.org/")]
     public class GWSDocConv : SoapHttpClientProtocol
     {
-        const string Ns = "http://tempuri.org/";
+        private const string Ns = "http://tempuri.org/";
 
-        [SoapDocumentMethod(Ns + "WSPing", RequestNamespace = Ns, ResponseNamespace = Ns)]
-        public string WSPing(out string version, out bool isEnabled, out bool serviceIsInstalled, out bool serviceIsRunning)
+        [SoapDocumentMethodAttribute(Ns + "WSPing", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public string WSPing(out string PingVersion, out bool WSIsEnabled, out bool ServiceIsInstalled, out bool ServiceIsRunning)
         {
-            object[] r = Invoke("WSPing", new object[0]);
-            version = (string)r[1]; isEnabled = (bool)r[2]; serviceIsInstalled = (bool)r[3]; serviceIsRunning = (bool)r[4];
-            return (string)r[0];
+            object[] results = this.Invoke("WSPing", new object[0]);
+            PingVersion = (string)results[1];
+            WSIsEnabled = (bool)results[2];
+            ServiceIsInstalled = (bool)results[3];
+            ServiceIsRunning = (bool)results[4];
+            return (string)results[0];
         }
 
-        [SoapDocumentMethod(Ns + "WSUploadDoc", RequestNamespace = Ns, ResponseNamespace = Ns)]
-        public bool WSUploadDoc(byte[] data, string commandParams, out string id, out string errText)
+        [SoapDocumentMethodAttribute(Ns + "WSUploadDoc", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public bool WSUploadDoc([System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")] byte[] InputData, string CommandParamsStr, out string ID, out string ErrText)
         {
-            object[] r = Invoke("WSUploadDoc", new object[] { data, commandParams });
-            id = (string)r[1]; errText = (string)r[2];
-            return (bool)r[0];
+            object[] results = this.Invoke("WSUploadDoc", new object[] { InputData, CommandParamsStr });
+            ID = (string)results[1];
+            ErrText = (string)results[2];
+            return (bool)results[0];
         }
 
-        [SoapDocumentMethod(Ns + "WSUploadDocPart", RequestNamespace = Ns, ResponseNamespace = Ns)]
-        public bool WSUploadDocPart(byte[] data, string commandParams, string id, bool finished, out string newId, out string errText)
+        [SoapDocumentMethodAttribute(Ns + "WSUploadDocPart", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public bool WSUploadDocPart([System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")] byte[] InputData, string CommandParamsStr, string ID, bool Finished, out string NewID, out string ErrText)
         {
-            object[] r = Invoke("WSUploadDocPart", new object[] { data, commandParams, id, finished });
-            newId = (string)r[1]; errText = (string)r[2];
-            return (bool)r[0];
+            object[] results = this.Invoke("WSUploadDocPart", new object[] { InputData, CommandParamsStr, ID, Finished });
+            NewID = (string)results[1];
+            ErrText = (string)results[2];
+            return (bool)results[0];
         }
 
-        [SoapDocumentMethod(Ns + "WSConvertedStatus", RequestNamespace = Ns, ResponseNamespace = Ns)]
-        public bool WSConvertedStatus(string id, out int destFileSize, out string newParams, out bool errorDetected, out string errText)
+        [SoapDocumentMethodAttribute(Ns + "WSConvertedStatus", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public bool WSConvertedStatus(string ID, out int DestFileSize, out string CommandParamsStr, out bool ErrorDetected, out string ErrText)
         {
-            object[] r = Invoke("WSConvertedStatus", new object[] { id });
-            destFileSize = (int)r[1]; newParams = (string)r[2]; errorDetected = (bool)r[3]; errText = (string)r[4];
-            return (bool)r[0];
+            object[] results = this.Invoke("WSConvertedStatus", new object[] { ID });
+            DestFileSize = (int)results[1];
+            CommandParamsStr = (string)results[2];
+            ErrorDetected = (bool)results[3];
+            ErrText = (string)results[4];
+            return (bool)results[0];
         }
 
-        [SoapDocumentMethod(Ns + "WSValidatedStatus", RequestNamespace = Ns, ResponseNamespace = Ns)]
-        public bool WSValidatedStatus(string id, out int destFileSize, out string newParams, out bool errorDetected, out string errText)
+        [SoapDocumentMethodAttribute(Ns + "WsIsProcessed", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public bool WsIsProcessed(string ID, out string CommandParamsStr, out string ErrText)
         {
-            object[] r = Invoke("WSValidatedStatus", new object[] { id });
-            destFileSize = (int)r[1]; newParams = (string)r[2]; errorDetected = (bool)r[3]; errText = (string)r[4];
-            return (bool)r[0];
+            object[] results = this.Invoke("WsIsProcessed", new object[] { ID });
+            CommandParamsStr = (string)results[1];
+            ErrText = (string)results[2];
+            return (bool)results[0];
         }
 
-        [SoapDocumentMethod(Ns + "WsIsProcessed", RequestNamespace = Ns, ResponseNamespace = Ns)]
-        public bool WsIsProcessed(string id, out string newParams, out string errText)
+        [SoapDocumentMethodAttribute(Ns + "WSValidatedStatus", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public bool WSValidatedStatus(string ID, out int DestFileSize, out string CommandParamsStr, out bool ErrorDetected, out string ErrText)
         {
-            object[] r = Invoke("WsIsProcessed", new object[] { id });
-            newParams = (string)r[1]; errText = (string)r[2];
-            return (bool)r[0];
+            object[] results = this.Invoke("WSValidatedStatus", new object[] { ID });
+            DestFileSize = (int)results[1];
+            CommandParamsStr = (string)results[2];
+            ErrorDetected = (bool)results[3];
+            ErrText = (string)results[4];
+            return (bool)results[0];
         }
 
-        [SoapDocumentMethod(Ns + "WSDownloadDoc", RequestNamespace = Ns, ResponseNamespace = Ns)]
-        public bool WSDownloadDoc(string id, out byte[] data, out string result, out bool errorDetected, out string errText)
+        [SoapDocumentMethodAttribute(Ns + "WSDownloadDoc", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public bool WSDownloadDoc(string ID, [System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")] out byte[] OutputData, out string CommandParamsStr, out bool ErrorDetected, out string ErrText)
         {
-            object[] r = Invoke("WSDownloadDoc", new object[] { id });
-            data = (byte[])r[1]; result = (string)r[2]; errorDetected = (bool)r[3]; errText = (string)r[4];
-            return (bool)r[0];
+            object[] results = this.Invoke("WSDownloadDoc", new object[] { ID });
+            OutputData = (byte[])results[1];
+            CommandParamsStr = (string)results[2];
+            ErrorDetected = (bool)results[3];
+            ErrText = (string)results[4];
+            return (bool)results[0];
         }
 
-        [SoapDocumentMethod(Ns + "WSDownloadDocPart", RequestNamespace = Ns, ResponseNamespace = Ns)]
-        public bool WSDownloadDocPart(string id, int position, int length, out byte[] data, out string result, out bool errorDetected, out string errText)
+        [SoapDocumentMethodAttribute(Ns + "WSDownloadDocPart", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public bool WSDownloadDocPart(string ID, int position, int len, [System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")] out byte[] OutputData, out string CommandParamsStr, out bool ErrorDetected, out string ErrText)
         {
-            object[] r = Invoke("WSDownloadDocPart", new object[] { id, position, length });
-            data = (byte[])r[1]; result = (string)r[2]; errorDetected = (bool)r[3]; errText = (string)r[4];
-            return (bool)r[0];
+            object[] results = this.Invoke("WSDownloadDocPart", new object[] { ID, position, len });
+            OutputData = (byte[])results[1];
+            CommandParamsStr = (string)results[2];
+            ErrorDetected = (bool)results[3];
+            ErrText = (string)results[4];
+            return (bool)results[0];
         }
 
-        [SoapDocumentMethod(Ns + "WSReleaseDoc", RequestNamespace = Ns, ResponseNamespace = Ns)]
-        public void WSReleaseDoc(string id)
+        [SoapDocumentMethodAttribute(Ns + "WSReleaseDoc", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public void WSReleaseDoc(string ID)
         {
-            Invoke("WSReleaseDoc", new object[] { id });
+            this.Invoke("WSReleaseDoc", new object[] { ID });
         }
 
-        [SoapDocumentMethod(Ns + "WSProcessFile", RequestNamespace = Ns, ResponseNamespace = Ns)]
-        public bool WSProcessFile(byte[] inputData, string commandParams, out byte[] outputData, out string outCommandParams, out string errText)
+        [SoapDocumentMethodAttribute(Ns + "WSProcessFile", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public bool WSProcessFile([System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")] byte[] InputData, string CommandParamsStr, [System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")] out byte[] OutputData, out string OutCommandParamsStr, out string ErrText)
         {
-            object[] r = Invoke("WSProcessFile", new object[] { inputData, commandParams });
-            outputData = (byte[])r[1]; outCommandParams = (string)r[2]; errText = (string)r[3];
-            return (bool)r[0];
+            object[] results = this.Invoke("WSProcessFile", new object[] { InputData, CommandParamsStr });
+            OutputData = (byte[])results[1];
+            OutCommandParamsStr = (string)results[2];
+            ErrText = (string)results[3];
+            return (bool)results[0];
         }
 
-        [SoapDocumentMethod(Ns + "GetAvailableCertificates", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        [SoapDocumentMethodAttribute(Ns + "GetAvailableCertificates", RequestNamespace = Ns, ResponseNamespace = Ns)]
         public Telvovio.Security.Service.GCertificateInfoDTO[] GetAvailableCertificates(string authToken)
         {
-            return (Telvovio.Security.Service.GCertificateInfoDTO[])Invoke("GetAvailableCertificates", new object[] { authToken })[0];
+            object[] results = this.Invoke("GetAvailableCertificates", new object[] { authToken });
+            return (Telvovio.Security.Service.GCertificateInfoDTO[])results[0];
         }
 
-        [SoapDocumentMethod(Ns + "WSCanConvertExtension", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        [SoapDocumentMethodAttribute(Ns + "WSCanConvertExtension", RequestNamespace = Ns, ResponseNamespace = Ns)]
         public bool WSCanConvertExtension(string extIn, string extOut)
         {
-            return (bool)Invoke("WSCanConvertExtension", new object[] { extIn, extOut })[0];
+            object[] results = this.Invoke("WSCanConvertExtension", new object[] { extIn, extOut });
+            return (bool)results[0];
         }
 
-        [SoapDocumentMethod(Ns + "WSCanConvertPuid", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        [SoapDocumentMethodAttribute(Ns + "WSCanConvertPuid", RequestNamespace = Ns, ResponseNamespace = Ns)]
         public bool WSCanConvertPuid(string puidIn, string puidOut)
         {
-            return (bool)Invoke("WSCanConvertPuid", new object[] { puidIn, puidOut })[0];
+            object[] results = this.Invoke("WSCanConvertPuid", new object[] { puidIn, puidOut });
+            return (bool)results[0];
         }
     }
 }

@@ -37,9 +37,10 @@ namespace Telvovio.General {
 
         /// <summary>The bytes as a stream (as BytesToStream).</summary>
         public static Stream GetStream(this byte[] data) => BytesToStream(data);
-
-        /// <summary>The file opened for reading.</summary>
-        public static Stream FileToStream(string path) => File.OpenRead(path);
+        /// <summary>A stream over the content of the file (read whole, so the file stays free); the caller disposes it.</summary>
+        public static Stream FileToStream(string path) {
+            return new MemoryStream(File.ReadAllBytes(path));
+        }
 
         /// <summary>The content of the file.</summary>
         public static byte[] FileToBytes(string path) {
