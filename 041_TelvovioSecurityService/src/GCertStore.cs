@@ -30,6 +30,12 @@ namespace Telvovio.Security.Service
             return cert;
         }
 
+        /// <summary>Loads the certificate file (PFX with the password, or DER/PEM) as a certificate object.</summary>
+        public GCertificate GetCertFromFile(string fileName, string password)
+        {
+            return new GCertificate(new X509Certificate2(File.ReadAllBytes(fileName), password ?? ""), Logger as IGSecServiceLog);
+        }
+
         /// <summary>The .NET store name of the store; SPC, TRUST and TWINS have none.</summary>
         public static StoreName GetNetStorename(GCertStoreIdEnum storeId)
         {

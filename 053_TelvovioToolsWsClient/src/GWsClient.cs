@@ -290,7 +290,7 @@ namespace Telvovio.Tools.WsClient
         IGAdaWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetAdaReference3();
             break;
           default:
@@ -308,7 +308,7 @@ namespace Telvovio.Tools.WsClient
         IGAdmWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetAdmReference3();
             break;
           default:
@@ -324,7 +324,7 @@ namespace Telvovio.Tools.WsClient
         IGAutWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetAutReference3();
             break;
           default:
@@ -340,7 +340,7 @@ namespace Telvovio.Tools.WsClient
         IGDdpWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetDdpReference3();
             break;
           default:
@@ -356,7 +356,7 @@ namespace Telvovio.Tools.WsClient
         IGEfaWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetEfaReference3();
             break;
           default:
@@ -372,7 +372,7 @@ namespace Telvovio.Tools.WsClient
         IGEkoWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetEkoReference3();
             break;
           default:
@@ -388,7 +388,7 @@ namespace Telvovio.Tools.WsClient
         IGEvsWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetEvsReference3();
             break;
           default:
@@ -404,7 +404,7 @@ namespace Telvovio.Tools.WsClient
         IGEvzWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetEvzReference3();
             break;
           default:
@@ -420,7 +420,7 @@ namespace Telvovio.Tools.WsClient
         IGExampleWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetExampleReference3();
             break;
           default:
@@ -436,7 +436,7 @@ namespace Telvovio.Tools.WsClient
         IGFiaWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetFiaReference3();
             break;
           default:
@@ -452,7 +452,7 @@ namespace Telvovio.Tools.WsClient
         IGFibWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetFibReference3();
             break;
           default:
@@ -468,7 +468,7 @@ namespace Telvovio.Tools.WsClient
         IGFucWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetFucReference3();
             break;
           default:
@@ -484,7 +484,7 @@ namespace Telvovio.Tools.WsClient
         IGGduWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetGduReference3();
             break;
           default:
@@ -500,7 +500,7 @@ namespace Telvovio.Tools.WsClient
         IGGexWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetGexReference3();
             break;
           default:
@@ -516,7 +516,7 @@ namespace Telvovio.Tools.WsClient
         IGGinWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetGinReference3();
             break;
           default:
@@ -532,7 +532,7 @@ namespace Telvovio.Tools.WsClient
         IGIntWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetIntReference3();
             break;
           default:
@@ -548,7 +548,7 @@ namespace Telvovio.Tools.WsClient
         IGKdfWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetKdfReference3();
             break;
           default:
@@ -564,7 +564,7 @@ namespace Telvovio.Tools.WsClient
         IGKofWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetKofReference3();
             break;
           default:
@@ -580,7 +580,7 @@ namespace Telvovio.Tools.WsClient
         IGMajWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetMajReference3();
             break;
           default:
@@ -596,7 +596,7 @@ namespace Telvovio.Tools.WsClient
         IGMpdWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetMpdReference3();
             break;
           default:
@@ -612,7 +612,7 @@ namespace Telvovio.Tools.WsClient
         IGMsmWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetMsmReference3();
             break;
           default:
@@ -628,7 +628,7 @@ namespace Telvovio.Tools.WsClient
         IGMudWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetMudReference3();
             break;
           default:
@@ -644,7 +644,7 @@ namespace Telvovio.Tools.WsClient
         IGPamWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetPamReference3();
             break;
           default:
@@ -660,7 +660,7 @@ namespace Telvovio.Tools.WsClient
         IGPerWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetPerReference3();
             break;
           default:
@@ -676,7 +676,7 @@ namespace Telvovio.Tools.WsClient
         IGPkrWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetPkrReference3();
             break;
           default:
@@ -692,7 +692,7 @@ namespace Telvovio.Tools.WsClient
         IGPodWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetPodReference3();
             break;
           default:
@@ -708,7 +708,7 @@ namespace Telvovio.Tools.WsClient
         IGPokWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetPokReference3();
             break;
           default:
@@ -724,7 +724,7 @@ namespace Telvovio.Tools.WsClient
         IGPouWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetPouReference3();
             break;
           default:
@@ -740,7 +740,7 @@ namespace Telvovio.Tools.WsClient
         IGPpdWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetPpdReference3();
             break;
           default:
@@ -756,7 +756,7 @@ namespace Telvovio.Tools.WsClient
         IGPrrWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetPrrReference3();
             break;
           default:
@@ -772,7 +772,7 @@ namespace Telvovio.Tools.WsClient
         IGRlsWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetRlsReference3();
             break;
           default:
@@ -788,7 +788,7 @@ namespace Telvovio.Tools.WsClient
         IGRepWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetRepReference3();
             break;
           default:
@@ -804,7 +804,7 @@ namespace Telvovio.Tools.WsClient
         IGRobWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetRobReference3();
             break;
           default:
@@ -820,7 +820,7 @@ namespace Telvovio.Tools.WsClient
         IGRonWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetRonReference3();
             break;
           default:
@@ -836,7 +836,7 @@ namespace Telvovio.Tools.WsClient
         IGSahWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetSahReference3();
             break;
           default:
@@ -852,7 +852,7 @@ namespace Telvovio.Tools.WsClient
         IGSkoWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetSkoReference3();
             break;
           default:
@@ -868,7 +868,7 @@ namespace Telvovio.Tools.WsClient
         IGSmlWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetSmlReference3();
             break;
           default:
@@ -884,7 +884,7 @@ namespace Telvovio.Tools.WsClient
         IGSslWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetSslReference3();
             break;
           default:
@@ -900,7 +900,7 @@ namespace Telvovio.Tools.WsClient
         IGUcrWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetUcrReference3();
             break;
           default:
@@ -916,7 +916,7 @@ namespace Telvovio.Tools.WsClient
         IGUdeWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetUdeReference3();
             break;
           default:
@@ -932,7 +932,7 @@ namespace Telvovio.Tools.WsClient
         IGUsnWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetUsnReference3();
             break;
           default:
@@ -948,7 +948,7 @@ namespace Telvovio.Tools.WsClient
         IGVepWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetVepReference3();
             break;
           default:
@@ -964,7 +964,7 @@ namespace Telvovio.Tools.WsClient
         IGVfpWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetVfpReference3();
             break;
           default:
@@ -980,7 +980,7 @@ namespace Telvovio.Tools.WsClient
         IGZudWebServices proxyInterface=null;
         switch(GWebServiceUserProcess.GetWseVersion(WseVersion))
         {
-          case GWebServiceUserProcess.WseVersion.WSE3:
+          case GWebServiceUserProcess.WseVersion.Version30:
             proxyInterface=GetZudReference3();
             break;
           default:
@@ -1020,7 +1020,7 @@ namespace Telvovio.Tools.WsClient
     /// <summary>
     /// WSE3 is the default and the only version the reference properties accept.
     /// </summary>
-    private GWebServiceUserProcess.WseVersion m_eWseVersion=GWebServiceUserProcess.WseVersion.WSE3;
+    private GWebServiceUserProcess.WseVersion m_eWseVersion=GWebServiceUserProcess.WseVersion.Version30;
     private PasswordOption m_ePasswordOption;
     /// <summary>
     /// 100 seconds by default. Zero or a negative value means no timeout for ASMX proxies (see
@@ -1323,7 +1323,7 @@ namespace Telvovio.Tools.WsClient
       Uri uri;
       cWcfClient.UseMtom=UseMtom || (Uri.TryCreate(Url,UriKind.RelativeOrAbsolute,out uri) && uri.GetLeftPart(UriPartial.Path).TrimEnd(new char[]{'/'}).EndsWith(".svc/mtom",StringComparison.OrdinalIgnoreCase));
       cWcfClient.UseMtomFiles=UseMtomFiles;
-      cWcfClient.MtomPath=MtomPath;
+      //cWcfClient.MtomPath=MtomPath; (063 GWcfClient derives it from OutputFile and UseMtomFiles)
       cWcfClient.Call();
       ResponseNode=cWcfClient.ResponseData;
     }

@@ -58,7 +58,7 @@ namespace Telvovio.Tools.WsClient
         {
           // Marks the ticket for WSE 3.0 before its Uri is read for the reference, so the header
           // is produced in the form this filter signs.
-          m_oParentAssertion.Ticket.WseVersion = GWebServiceUserProcess.WseVersion.V_3_0;
+          m_oParentAssertion.Ticket.WseVersion = GWebServiceUserProcess.WseVersion.Version30;
           SignatureReference signatureReference = new SignatureReference(m_oParentAssertion.Ticket.Uri);
           // Exclusive canonicalization keeps the digest stable when the ticket header is moved
           // into a different namespace context in the envelope.

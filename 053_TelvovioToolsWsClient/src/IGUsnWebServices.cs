@@ -1,6 +1,6 @@
 using System.Xml;
 using System.Web.Services.Protocols;
-using Telvovio.General.SecurityService;
+//using Telvovio.General.SecurityService;
 using Telvovio.General.WebService;
 
 namespace Telvovio.Tools.WsClient

@@ -25,7 +25,7 @@ namespace Telvovio.Tools.WsTest
 		private string m_sCertificateFile       = string.Empty;
 		private string m_sCertificateThumbprint = string.Empty;
 
-		private GWebServiceUserProcess.WseVersion m_eWseVersion  = GWebServiceUserProcess.WseVersion.WseVersion3_0;
+		private GWebServiceUserProcess.WseVersion m_eWseVersion  = GWebServiceUserProcess.WseVersion.Version30;
 		private GWsClient.PasswordOption          m_ePasswordOption = GWsClient.PasswordOption.SendHashed;
 		private short                             m_nTimeout        = 100;
 		private int                               m_nMaxMessageSize = 0;
@@ -167,7 +167,7 @@ namespace Telvovio.Tools.WsTest
 							{
 								if(arguments[nIndex + 1] == "3.0")
 								{
-									m_eWseVersion = GWebServiceUserProcess.WseVersion.WseVersion3_0;
+									m_eWseVersion = GWebServiceUserProcess.WseVersion.Version30;
 									continue;
 								}
 								bParseError = true;
