@@ -2805,13 +2805,13 @@ namespace Telvovio.Ids2.WsProxy
 
                         certStore = new GCertStore(new GAibSecServiceLog(Logger));
 
-                        GCertStoreStorageAccessType storageType = GCertStoreStorageAccessType.currentUser;
-                        certificate = certStore.GetCertByTPrintFrom(certificateHash, storageType, GCertStoreIdEnum.forAuthUse);
+                        GCertStoreStorageAccessType storageType = GCertStoreStorageAccessType.CurrentUser;
+                        certificate = certStore.GetCertByTPrintFrom(certificateHash, storageType, GCertStoreIdEnum.MY);
 
                         if (certificate != null)
                         {
                             Logger.Info("Certifikát s hash \"" + certificateHash + "\" nalezen v úložišti");
-                            tStampInfo.SetupConnectParams(WsUrl, certificate, storageType, GCertStoreIdEnum.forAuthUse);
+                            tStampInfo.SetupConnectParams(WsUrl, certificate, storageType, GCertStoreIdEnum.MY);
                         }
                         else
                         {
@@ -2937,13 +2937,13 @@ namespace Telvovio.Ids2.WsProxy
 
                         certStore = new GCertStore(new GAibSecServiceLog(Logger));
 
-                        GCertStoreStorageAccessType storageType = GCertStoreStorageAccessType.currentUser;
-                        certificate = certStore.GetCertByTPrintFrom(certificateHash, storageType, GCertStoreIdEnum.forAuthUse);
+                        GCertStoreStorageAccessType storageType = GCertStoreStorageAccessType.CurrentUser;
+                        certificate = certStore.GetCertByTPrintFrom(certificateHash, storageType, GCertStoreIdEnum.MY);
 
                         if (certificate != null)
                         {
                             Logger.Info("Certifikát s hash \"" + certificateHash + "\" nalezen v úložišti");
-                            tStampInfo.SetupConnectParams(WsUrl, certificate, storageType, GCertStoreIdEnum.forAuthUse);
+                            tStampInfo.SetupConnectParams(WsUrl, certificate, storageType, GCertStoreIdEnum.MY);
                         }
                         else
                         {

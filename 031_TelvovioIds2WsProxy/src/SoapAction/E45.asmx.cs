@@ -28,8 +28,8 @@ namespace Telvovio.Ids2.WsProxy.SoapAction
             // The first lambda builds the client from the user process the base class supplies.
             // The second makes the actual call. The same numeric code is passed by every register
             // endpoint here.
-            return this.InvokeIszrWebMethod<Iszr.Interface.OrgPrihlasAifoResponseType, Client.GIszrOrgPrihlasAifo>(BaseIszrWebService.Wrap(parametry),
-                                            (userProcess) => new Client.GIszrOrgPrihlasAifo(userProcess),
+            return this.InvokeIszrWebMethod<Iszr.Interface.OrgPrihlasAifoResponseType, IszrClient.GIszrOrgPrihlasAifo>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new IszrClient.GIszrOrgPrihlasAifo(userProcess),
                                             (client) => client.IszrOrgPrihlasAifo(parametry), 24700099);
         }
     }

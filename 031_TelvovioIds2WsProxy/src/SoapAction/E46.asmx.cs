@@ -28,8 +28,8 @@ namespace Telvovio.Ids2.WsProxy.SoapAction
             // The client is created per call from the supplied user process and then invoked with
             // the unchanged request. The trailing code matches the one used by the sibling
             // endpoints.
-            return this.InvokeIszrWebMethod<Iszr.Interface.OrgOdhlasAifoResponseType, Client.GIszrOrgOdhlasAifo>(BaseIszrWebService.Wrap(parametry),
-                                            (userProcess) => new Client.GIszrOrgOdhlasAifo(userProcess),
+            return this.InvokeIszrWebMethod<Iszr.Interface.OrgOdhlasAifoResponseType, IszrClient.GIszrOrgOdhlasAifo>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new IszrClient.GIszrOrgOdhlasAifo(userProcess),
                                             (client) => client.IszrOrgOdhlasAifo(parametry), 24700099);
         }
     }

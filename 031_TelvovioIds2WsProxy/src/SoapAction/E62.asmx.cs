@@ -28,8 +28,8 @@ namespace Telvovio.Ids2.WsProxy.SoapAction
             // The factory lambda gives the base class control over when the client is built. The
             // call lambda forwards the request object as received, and the result is returned
             // unchanged.
-            return this.InvokeIszrWebMethod<Iszr.Interface.IszrReklamujUdajeRobResponseType, Client.GIszrReklamujUdajeRob>(BaseIszrWebService.Wrap(parametry),
-                                            (userProcess) => new Client.GIszrReklamujUdajeRob(userProcess),
+            return this.InvokeIszrWebMethod<Iszr.Interface.IszrReklamujUdajeRobResponseType, IszrClient.GIszrReklamujUdajeRob>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new IszrClient.GIszrReklamujUdajeRob(userProcess),
                                             (client) => client.IszrReklamujUdajeRob(parametry), 24700099);
         }
     }

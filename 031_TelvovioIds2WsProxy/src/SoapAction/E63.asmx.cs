@@ -28,8 +28,8 @@ namespace Telvovio.Ids2.WsProxy.SoapAction
             // The factory lambda gives the base class control over when the client is built. The
             // call lambda forwards the request object as received, and the result is returned
             // unchanged.
-            return this.InvokeIszrWebMethod<Iszr.Interface.IszrReklamujUdajeRosResponseType, Client.GIszrReklamujUdajeRos>(BaseIszrWebService.Wrap(parametry),
-                                            (userProcess) => new Client.GIszrReklamujUdajeRos(userProcess),
+            return this.InvokeIszrWebMethod<Iszr.Interface.IszrReklamujUdajeRosResponseType, IszrClient.GIszrReklamujUdajeRos>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new IszrClient.GIszrReklamujUdajeRos(userProcess),
                                             (client) => client.IszrReklamujUdajeRos(parametry), 24700099);
         }
     }

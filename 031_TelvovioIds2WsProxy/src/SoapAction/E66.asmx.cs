@@ -28,8 +28,8 @@ namespace Telvovio.Ids2.WsProxy.SoapAction
             // The base class receives the wrapped request for its own use, while the client gets
             // the raw request object. The numeric code is shared with every other register
             // endpoint.
-            return this.InvokeIszrWebMethod<Iszr.Interface.IszrVyhledejObyvateleResponseType, Client.GIszrVyhledejObyvatele>(BaseIszrWebService.Wrap(parametry),
-                                            (userProcess) => new Client.GIszrVyhledejObyvatele(userProcess),
+            return this.InvokeIszrWebMethod<Iszr.Interface.IszrVyhledejObyvateleResponseType, IszrClient.GIszrVyhledejObyvatele>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new IszrClient.GIszrVyhledejObyvatele(userProcess),
                                             (client) => client.IszrVyhledejObyvatele(parametry), 24700099);
         }
     }

@@ -28,8 +28,8 @@ namespace Telvovio.Ids2.WsProxy.SoapAction
             // The base class receives the wrapped request for its own use, while the client gets
             // the raw request object. The numeric code is shared with every other register
             // endpoint.
-            return this.InvokeIszrWebMethod<Iszr.Interface.OrgKompromitujAifoResponseType, Client.GIszrOrgKompromitujAifo>(BaseIszrWebService.Wrap(parametry),
-                                            (userProcess) => new Client.GIszrOrgKompromitujAifo(userProcess),
+            return this.InvokeIszrWebMethod<Iszr.Interface.OrgKompromitujAifoResponseType, IszrClient.GIszrOrgKompromitujAifo>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new IszrClient.GIszrOrgKompromitujAifo(userProcess),
                                             (client) => client.IszrOrgKompromitujAifo(parametry), 24700099);
         }
     }

@@ -27,8 +27,8 @@ namespace Telvovio.Ids2.WsProxy.SoapAction
         {
             // The client is built lazily from the user process by the base class and then invoked
             // with the unchanged request. The trailing code is common to all register endpoints.
-            return this.InvokeIszrWebMethod<Iszr.Interface.OrgCtiDavkuAifoResponseType, Client.GIszrOrgCtiDavkuAifo>(BaseIszrWebService.Wrap(parametry),
-                                            (userProcess) => new Client.GIszrOrgCtiDavkuAifo(userProcess),
+            return this.InvokeIszrWebMethod<Iszr.Interface.OrgCtiDavkuAifoResponseType, IszrClient.GIszrOrgCtiDavkuAifo>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new IszrClient.GIszrOrgCtiDavkuAifo(userProcess),
                                             (client) => client.IszrOrgCtiDavkuAifo(parametry), 24700099);
         }
     }

@@ -27,8 +27,8 @@ namespace Telvovio.Ids2.WsProxy.SoapAction
         {
             // The client is built lazily from the user process by the base class and then invoked
             // with the unchanged request. The trailing code is common to all register endpoints.
-            return this.InvokeIszrWebMethod<Iszr.Interface.OrgCtiZmenyAifoResponseType, Client.GIszrOrgCtiZmenyAifo>(BaseIszrWebService.Wrap(parametry),
-                                            (userProcess) => new Client.GIszrOrgCtiZmenyAifo(userProcess),
+            return this.InvokeIszrWebMethod<Iszr.Interface.OrgCtiZmenyAifoResponseType, IszrClient.GIszrOrgCtiZmenyAifo>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new IszrClient.GIszrOrgCtiZmenyAifo(userProcess),
                                             (client) => client.IszrOrgCtiZmenyAifo(parametry), 24700099);
         }
     }

@@ -27,8 +27,8 @@ namespace Telvovio.Ids2.WsProxy.SoapAction
         {
             // The factory and call lambdas let the base class wrap construction and invocation in
             // its own access check and error handling. The response passes through untouched.
-            return this.InvokeIszrWebMethod<Iszr.Interface.OrgCtiNotifikaceAifoResponseType, Client.GIszrOrgCtiNotifikaceAifo>(BaseIszrWebService.Wrap(parametry),
-                                            (userProcess) => new Client.GIszrOrgCtiNotifikaceAifo(userProcess),
+            return this.InvokeIszrWebMethod<Iszr.Interface.OrgCtiNotifikaceAifoResponseType, IszrClient.GIszrOrgCtiNotifikaceAifo>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new IszrClient.GIszrOrgCtiNotifikaceAifo(userProcess),
                                             (client) => client.IszrOrgCtiNotifikaceAifo(parametry), 24700099);
         }
     }

@@ -27,8 +27,8 @@ namespace Telvovio.Ids2.WsProxy.SoapAction
         {
             // The factory and call lambdas let the base class wrap construction and invocation in
             // its own access check and error handling. The response passes through untouched.
-            return this.InvokeIszrWebMethod<Iszr.Interface.IszrCtiSeznamCiselnikuResponseType, Client.GIszrCtiSeznamCiselniku>(BaseIszrWebService.Wrap(parametry),
-                                            (userProcess) => new Client.GIszrCtiSeznamCiselniku(userProcess),
+            return this.InvokeIszrWebMethod<Iszr.Interface.IszrCtiSeznamCiselnikuResponseType, IszrClient.GIszrCtiSeznamCiselniku>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new IszrClient.GIszrCtiSeznamCiselniku(userProcess),
                                             (client) => client.IszrCtiSeznamCiselniku(parametry), 24700099);
         }
     }

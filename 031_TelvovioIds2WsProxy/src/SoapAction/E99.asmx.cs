@@ -28,8 +28,8 @@ namespace Telvovio.Ids2.WsProxy.SoapAction
             // The factory lambda gives the base class control over when the client is built. The
             // call lambda forwards the request object as received, and the result is returned
             // unchanged.
-            return this.InvokeIszrWebMethod<Iszr.Interface.IszrAsyncVypisFrontyResponseType, Client.GIszrAsyncVypisFronty>(BaseIszrWebService.Wrap(parametry),
-                                            (userProcess) => new Client.GIszrAsyncVypisFronty(userProcess),
+            return this.InvokeIszrWebMethod<Iszr.Interface.IszrAsyncVypisFrontyResponseType, IszrClient.GIszrAsyncVypisFronty>(BaseIszrWebService.Wrap(parametry),
+                                            (userProcess) => new IszrClient.GIszrAsyncVypisFronty(userProcess),
                                             (client) => client.IszrAsyncVypisFronty(parametry), 24700099);
         }
     }
