@@ -121,13 +121,30 @@ namespace Telvovio.Ids2.Client
 			return (TStatus)Read(response, statusName, typeof(TStatus));
 		}
 
+		private static readonly Dictionary<string, XmlSerializer> s_Serializers = new Dictionary<string, XmlSerializer>();
+
+		/// <summary>One serializer a type and element name for the life of the process (each one builds an assembly).</summary>
+		private static XmlSerializer Serializer(Type type, string name, string ns)
+		{
+			string key = type.AssemblyQualifiedName + "|" + ns + "|" + name;
+			lock (s_Serializers)
+			{
+				if (!s_Serializers.TryGetValue(key, out XmlSerializer serializer))
+				{
+					serializer = new XmlSerializer(type, new XmlRootAttribute(name) { Namespace = ns });
+					s_Serializers.Add(key, serializer);
+				}
+				return serializer;
+			}
+		}
+
 		private static XmlElement Write(string name, object value)
 		{
 			Type type = value.GetType();
 			XmlDocument document = new XmlDocument();
 			using (XmlWriter writer = document.CreateNavigator().AppendChild())
 			{
-				new XmlSerializer(type, new XmlRootAttribute(name) { Namespace = IsdsNamespace }).Serialize(writer, value);
+				Serializer(type, name, IsdsNamespace).Serialize(writer, value);
 			}
 			return document.DocumentElement;
 		}
@@ -147,10 +164,14 @@ namespace Telvovio.Ids2.Client
 			{
 				return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null;
 			}
+			if (type == typeof(string))
+			{
+				return element.InnerText;
+			}
 			Type read = Nullable.GetUnderlyingType(type) ?? type;
 			using (XmlNodeReader reader = new XmlNodeReader(element))
 			{
-				return new XmlSerializer(read, new XmlRootAttribute(name) { Namespace = element.NamespaceURI }).Deserialize(reader);
+				return Serializer(read, name, element.NamespaceURI).Deserialize(reader);
 			}
 		}
 

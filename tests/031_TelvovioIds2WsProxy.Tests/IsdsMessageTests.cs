@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Web;
+using System.Xml;
+using System.Xml.Linq;
+using Telvovio.Aib.Server;
+using Telvovio.App.Core;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationServer;
+using Telvovio.Ids2.Interface.Common;
+using Telvovio.Support.DataMessage;
+using Xunit;
+
+namespace Telvovio.Ids2.WsProxy.Tests
+{
+    /// <summary>
+    /// A data-box message sent through the AIB gateway's ProxyWebService.MessageCreate, called in process as the
+    /// ASMX host runs it (call context through IGConfigurable), to the ISDS stand-in (stubs/IsdsStandIn) through
+    /// the Telvovio.Ids2.Client operations client.
+    /// </summary>
+    [Collection("AIB host settings")]
+    public sealed class IsdsMessageTests : IDisposable
+    {
+        private sealed class Settings : IAibPlatformProvider
+        {
+            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
+            public XmlElement Section;
+            public string Get(string key) => Values.TryGetValue(key, out string v) ? v : null;
+            public bool ContainsKey(string key) => Values.ContainsKey(key);
+            public XmlElement GetSection() => Section;
+            public XElement GetXElement(string elementName)
+            {
+                string[] path = elementName.Split('/');
+                XmlNode node = path.Length == 1 ? Section : Section.SelectSingleNode(string.Join("/", path.Skip(1)));
+                return node == null ? null : XElement.Parse(node.OuterXml);
+            }
+            public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
+        }
+
+        private sealed class Caller : IGHttpContextAdapter
+        {
+            public string LogonUserName;
+            public bool IsAuthenticated => LogonUserName != null;
+            public string RequestMethod => "POST";
+            public IEnumerable<string> GetRequestQuery(string name) => new string[0];
+            public Stream GetInputStream() => Stream.Null;
+            public string GetRequestHeader(string header) => null;
+            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
+            public void SetResponseHeader(string header, string value) { }
+            public string GetMetadata(HttpMetadata httpMetadata) =>
+                httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
+            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
+            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
+        }
+
+        private sealed class CallContext : IAibCallContext
+        {
+            public AibModules Module => AibModules.ISDS;
+            public string SoapMethodName => "MessageCreate";
+            public string RequestID { get; } = Guid.NewGuid().ToString("N");
+            public IGHttpContextAdapter HttpContextAdapter { get; set; }
+        }
+
+        private readonly Settings m_oSettings = new Settings();
+        private readonly Process m_Isds;
+        private readonly List<string> m_Printed = new List<string>();
+        private readonly string m_Url;
+        private readonly System.Threading.CancellationTokenSource m_Shutdown = new System.Threading.CancellationTokenSource();
+        private readonly string m_LogFolder = Path.Combine(Path.GetTempPath(), "aib-" + Guid.NewGuid().ToString("N"));
+
+        public IsdsMessageTests()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            m_Url = "http://127.0.0.1:" + port + "/DS/";
+            string standIn = Path.Combine(Path.GetDirectoryName(typeof(IsdsMessageTests).Assembly.Location), "IsdsStandIn.exe");
+            m_Isds = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.StartsWith("ISDS on", m_Isds.StandardOutput.ReadLine());
+            new System.Threading.Thread(() =>
+            {
+                string line;
+                while ((line = m_Isds.StandardOutput.ReadLine()) != null)
+                    lock (m_Printed) m_Printed.Add(line);
+            }) { IsBackground = true }.Start();
+
+            var config = new XmlDocument();
+            config.LoadXml("<aibSettings><authorization><ISDS><allowedUser userName='URAD\\spisovka' /></ISDS></authorization></aibSettings>");
+            m_oSettings.Section = config.DocumentElement;
+            m_oSettings.Values["LogFolder"] = m_LogFolder;
+            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(m_oSettings);
+            // the host's shutdown token, which ends the manager's purge loop
+            GComponentCatalog.ReplaceRegistration<System.Threading.CancellationTokenSource>(m_Shutdown);
+            AibManagerNET48.IsRunning = true;
+            GServiceCatalog.Register<AibManagerNET48>(AibManagerNET48.CreateAndStart());
+            // The serializers read the configuration once before the request starts (see AibIszrWebServiceTests).
+            // Outside a hosted site Mono's web configuration cannot answer under a request, so the client's message
+            // serializers are built once before it starts (an envelope without recipient, which the system refuses).
+            var warm = new Telvovio.Ids2.Client.IsdsDmOperationsWs(new ProxyWebService().UserProcess);
+            warm.SetConfig(m_Url, "spisovka", "heslo", IsdsAuthenticatonType.Basic, null);
+            warm.CreateMessage(new tMessageEnvelopeSub(), new tFilesArrayDmFile[0], out _);
+            ServicePointManager.FindServicePoint(new Uri(m_Url));
+            HttpContext.Current = new HttpContext(new HttpRequest("ProxyWebService.asmx", "http://aib.example/ProxyWebService.asmx", ""), new HttpResponse(TextWriter.Null));
+        }
+
+        public void Dispose()
+        {
+            HttpContext.Current = null;
+            AibManagerNET48.IsRunning = false;
+            m_Shutdown.Cancel();
+            GComponentCatalog.Unregister<IAibPlatformProvider>();
+            if (!m_Isds.HasExited)
+                m_Isds.Kill();
+            m_Isds.Dispose();
+            try { Directory.Delete(m_LogFolder, true); } catch (IOException) { }
+        }
+
+        private static ProxyWebService Service(string logonUserName)
+        {
+            var service = new ProxyWebService();
+            ((IGConfigurable)service).Configure(new CallContext { HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
+            return service;
+        }
+
+        private tStatus Send(string logonUserName, string recipient, out string dmID)
+        {
+            string cookies = "";
+            var envelope = new tMessageEnvelopeSub { dbIDRecipient = recipient, dmAnnotation = "Rozhodnutí" };
+            var files = new[] { new tFilesArrayDmFile { dmFileDescr = "rozhodnuti.txt", dmMimeType = "text/plain", dmFileMetaType = "main", dmEncodedContent = new byte[] { 65, 66 } } };
+            return Service(logonUserName).MessageCreate("spisovka", "heslo", m_Url, null, IsdsAuthenticatonType.Basic, envelope, files, "cs", out dmID, ref cookies);
+        }
+
+        [Fact]
+        public void MessageCreate_SendsTheMessageToTheDataBoxSystem_AndGivesBackItsId()
+        {
+            tStatus status = Send("URAD\\spisovka", "abc7def", out string dmID);
+
+            Assert.Equal("0000", status.dmStatusCode);
+            Assert.Equal("1001", dmID);
+            System.Threading.Thread.Sleep(200);
+            lock (m_Printed)
+                Assert.Contains("message 1001 from spisovka to abc7def: abc7defRozhodnutí", m_Printed);
+
+            // the system's own refusal (no recipient) comes back as the status of the call
+            status = Send("URAD\\spisovka", "", out dmID);
+            Assert.Equal("1214", status.dmStatusCode);
+            Assert.Null(dmID);
+        }
+
+        [Fact]
+        public void MessageCreate_CallerWithoutRights_IsRefusedWith401_AndNothingIsSent()
+        {
+            HttpException e = Assert.Throws<HttpException>(() => Send("URAD\\jiny", "abc7def", out _));
+
+            Assert.Equal(401, e.GetHttpCode());
+            System.Threading.Thread.Sleep(200);
+            lock (m_Printed)
+                Assert.Empty(m_Printed);
+        }
+    }
+}
