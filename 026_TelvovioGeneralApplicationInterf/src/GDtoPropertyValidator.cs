@@ -73,7 +73,7 @@ namespace Telvovio.General.ApplicationInterface
 
             var length = (GLengthAttribute)Attribute.GetCustomAttribute(member, typeof(GLengthAttribute), true);
             string text = TextOf(value);
-            if (length != null && length.Length > 0 && text != null && text.Length > length.Length)
+            if (length != null && length.Length > 0 && IsInGroups(length.Group, groups) && text != null && text.Length > length.Length)
             {
                 yield return new GPropertyValidationResult(name, GResources.GetResourceText(typeof(GDtoPropertyValidator).Assembly, 31120002, length.Length), typeof(GLengthAttribute));
             }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Telvovio.General;
 
 namespace Telvovio.General.ApplicationInterface
@@ -16,7 +17,7 @@ namespace Telvovio.General.ApplicationInterface
     /// <summary>
     /// Výsledek hromadné operace: položky po záznamech, chyba podle klíče.
     /// </summary>
-    public interface IGGroupResult
+    public interface IGGroupResult : IEnumerable<IGGroupResultItem>
     {
         int Count { get; }
         void Add(IGGroupResultItem val);

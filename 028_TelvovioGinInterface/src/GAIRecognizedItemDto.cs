@@ -155,50 +155,50 @@ namespace Telvovio.Gin.Interface
 
 			switch (item.Value)
 			{
-				case GGinctpoEnum.Enum.Rodinny_stav_sro_cis: // 160
-				case GGinctpoEnum.Enum.Zpusob_vyplaty: // 430
+				case GGinctpoEnum.Enum.ZpusobUhrady: // 160
+				case GGinctpoEnum.Enum.DruhPlatby: // 430
 
 					// These enum-coded types return the parsed enum or, per the helper's name, the
 					// string itself.
 					return GGinInterfaceUtils.EnumParseOrString<GEkocizpEnum>(valueString);
 
-				case GGinctpoEnum.Enum.Stav_pripadu_ulo_cis: // 170
+				case GGinctpoEnum.Enum.Mena: // 170
 
 					return GGinInterfaceUtils.EnumParseOrString<GEkocmenEnum>(valueString);
 
-				case GGinctpoEnum.Enum.Cis: // 10
+				case GGinctpoEnum.Enum.TypDokladu: // 10
 
 					// Goes straight to GInt16.Parse, so text out of GInt16 range or not numeric is
 					// not caught here.
 					return GInt16.Parse(valueString);
 
-				case GGinctpoEnum.Enum.Final_payment: // 440
+				case GGinctpoEnum.Enum.PriznakDodaneni: // 440
 
 					return GBoolean.Parse(valueString);
 
-				case GGinctpoEnum.Enum.Castka: // 180
-				case GGinctpoEnum.Enum.Cis_cizi: // 190
-				case GGinctpoEnum.Enum.Dobropis_rada_od: // 240
-				case GGinctpoEnum.Enum.Herederstvi_pomer: // 250
-				case GGinctpoEnum.Enum.Herederstvi_pomer_kr: // 260
-				case GGinctpoEnum.Enum.Herederstvi_pomer_pred: // 270
-				case GGinctpoEnum.Enum.Januar_ulo_cis: // 280
-				case GGinctpoEnum.Enum.Mena_ulo_cis: // 290
-				case GGinctpoEnum.Enum.Platba_ks: // 300
-				case GGinctpoEnum.Enum.Platba_s: // 310
-				case GGinctpoEnum.Enum.Predpokladany_zustatek: // 320
-				case GGinctpoEnum.Enum.Skutecny_zustatek: // 330
-				case GGinctpoEnum.Enum.Splatka_vyse: // 340
-				case GGinctpoEnum.Enum.Splatka_zustatek: // 350
-				case GGinctpoEnum.Enum.Vek: // 420
+				case GGinctpoEnum.Enum.CastkaVMene: // 180
+				case GGinctpoEnum.Enum.CastkaVCZK: // 190
+				case GGinctpoEnum.Enum.RozpisDPHSazba: // 240
+				case GGinctpoEnum.Enum.RozpisDPHZakladDaneVCZK: // 250
+				case GGinctpoEnum.Enum.RozpisDPHDanVCZK: // 260
+				case GGinctpoEnum.Enum.RozpisDPHCelkovaCastkaSDaniVDanoveSazbe: // 270
+				case GGinctpoEnum.Enum.CelkovaCastkaZaokrouhleni: // 280
+				case GGinctpoEnum.Enum.CelkovaCastkaCelkemZakladDane: // 290
+				case GGinctpoEnum.Enum.CelkovaCastkaCelkemDan: // 300
+				case GGinctpoEnum.Enum.CelkovaCastkaCelkem: // 310
+				case GGinctpoEnum.Enum.ZalohyZaokrouhleni: // 320
+				case GGinctpoEnum.Enum.ZalohyCelkemZakladDane: // 330
+				case GGinctpoEnum.Enum.ZalohyCelkemDan: // 340
+				case GGinctpoEnum.Enum.ZalohyCelkem: // 350
+				case GGinctpoEnum.Enum.CelkemKUhrade: // 420
 
 					// Dots are changed to commas before parsing, so "12.50" is read as "12,50";
 					// this relies on a parser that takes the comma as the decimal separator.
 					return GDecimal.Parse(valueString.Value.Replace('.', ','));
 
-				case GGinctpoEnum.Enum.Datum: // 200
-				case GGinctpoEnum.Enum.Datum_ulo_cis: // 210
-				case GGinctpoEnum.Enum.Splatka_splatkovy_kalendar: // 380
+				case GGinctpoEnum.Enum.DatumZdanitelnehoPlneni: // 200
+				case GGinctpoEnum.Enum.DatumSplatnosti: // 210
+				case GGinctpoEnum.Enum.DatumVystaveni: // 380
 
 					return GDate.Parse(valueString);
 
@@ -221,191 +221,191 @@ namespace Telvovio.Gin.Interface
 		{
 			switch (item.Value)
 			{
-				case GGinctpoEnum.Enum.Cis: // 10
+				case GGinctpoEnum.Enum.TypDokladu: // 10
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105606, true);
 
-				case GGinctpoEnum.Enum.Cislo_clena: // 20
+				case GGinctpoEnum.Enum.SmlouvaObjednavka: // 20
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105607, true);
 
-				case GGinctpoEnum.Enum.Dic_vpt: // 370
+				case GGinctpoEnum.Enum.ExterniSubjekt: // 370
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 31700001, true);
 
-				case GGinctpoEnum.Enum.Castka: // 180
+				case GGinctpoEnum.Enum.CastkaVMene: // 180
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105623, true);
 
-				case GGinctpoEnum.Enum.Cis_cizi: // 190
+				case GGinctpoEnum.Enum.CastkaVCZK: // 190
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105624, true);
 
-				case GGinctpoEnum.Enum.Datum: // 200
+				case GGinctpoEnum.Enum.DatumZdanitelnehoPlneni: // 200
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105625, true);
 
-				case GGinctpoEnum.Enum.Datum_ulo_cis: // 210
+				case GGinctpoEnum.Enum.DatumSplatnosti: // 210
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105626, true);
 
-				case GGinctpoEnum.Enum.Splatka_splatkovy_kalendar: // 380
+				case GGinctpoEnum.Enum.DatumVystaveni: // 380
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 29750008, true);
 
-				case GGinctpoEnum.Enum.Dobropis_rada_od: // 240
+				case GGinctpoEnum.Enum.RozpisDPHSazba: // 240
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105629, true);
 
-				case GGinctpoEnum.Enum.Datum_zapisu: // 30
+				case GGinctpoEnum.Enum.ExterniSubjektIC: // 30
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105608, true);
 
-				case GGinctpoEnum.Enum.Datum_do: // 40
+				case GGinctpoEnum.Enum.ExterniSubjektNazev: // 40
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105609, true);
 
-				case GGinctpoEnum.Enum.Datum_od: // 50
+				case GGinctpoEnum.Enum.ExterniSubjektDIC: // 50
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105610, true);
 
-				case GGinctpoEnum.Enum.Evidencni_cislo: // 60
+				case GGinctpoEnum.Enum.ExterniSubjektAdresa: // 60
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105611, true);
 
-				case GGinctpoEnum.Enum.Ic_vpt: // 70
+				case GGinctpoEnum.Enum.ExterniSubjektAdresaPrijemce: // 70
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105612, true);
 
-				case GGinctpoEnum.Enum.Nazev_vpt: // 80
+				case GGinctpoEnum.Enum.CisloDokladu: // 80
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105613, true);
 
-				case GGinctpoEnum.Enum.Adresa_vpt: // 90
+				case GGinctpoEnum.Enum.BankovniUcetCisloUctu: // 90
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105614, true);
 
-				case GGinctpoEnum.Enum.Final_payment: // 440
+				case GGinctpoEnum.Enum.PriznakDodaneni: // 440
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 29750001, true);
 
-				case GGinctpoEnum.Enum.Herederstvi_pomer: // 250
+				case GGinctpoEnum.Enum.RozpisDPHZakladDaneVCZK: // 250
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105630, true);
 
-				case GGinctpoEnum.Enum.Herederstvi_pomer_kr: // 260
+				case GGinctpoEnum.Enum.RozpisDPHDanVCZK: // 260
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105631, true);
 
-				case GGinctpoEnum.Enum.Herederstvi_pomer_pred: // 270
+				case GGinctpoEnum.Enum.RozpisDPHCelkovaCastkaSDaniVDanoveSazbe: // 270
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105632, true);
 
-				case GGinctpoEnum.Enum.Hodnota_pomer: // 100
+				case GGinctpoEnum.Enum.BankovniUcetKodBanky: // 100
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105615, true);
 
-				case GGinctpoEnum.Enum.Hodnota_pomer_kr: // 110
+				case GGinctpoEnum.Enum.BankovniUcetIBAN: // 110
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105616, true);
 
-				case GGinctpoEnum.Enum.Hodnota_pomer_pred: // 120
+				case GGinctpoEnum.Enum.BankovniUcetBIC: // 120
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105617, true);
 
-				case GGinctpoEnum.Enum.Iban_cis: // 400
+				case GGinctpoEnum.Enum.BankovniUcet: // 400
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 29750007, true);
 
-				case GGinctpoEnum.Enum.Januar_ulo_cis: // 280
+				case GGinctpoEnum.Enum.CelkovaCastkaZaokrouhleni: // 280
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105633, true);
 
-				case GGinctpoEnum.Enum.Mena_ulo_cis: // 290
+				case GGinctpoEnum.Enum.CelkovaCastkaCelkemZakladDane: // 290
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105634, true);
 
-				case GGinctpoEnum.Enum.Platba_ks: // 300
+				case GGinctpoEnum.Enum.CelkovaCastkaCelkemDan: // 300
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105635, true);
 
-				case GGinctpoEnum.Enum.Platba_s: // 310
+				case GGinctpoEnum.Enum.CelkovaCastkaCelkem: // 310
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105636, true);
 
-				case GGinctpoEnum.Enum.Predpokladany_zustatek: // 320
+				case GGinctpoEnum.Enum.ZalohyZaokrouhleni: // 320
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105637, true);
 
-				case GGinctpoEnum.Enum.Poradi: // 130
+				case GGinctpoEnum.Enum.VariabilniSymbol: // 130
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105618, true);
 
-				case GGinctpoEnum.Enum.Priznanek_odpocitatelnosti: // 140
+				case GGinctpoEnum.Enum.KonstatniSymbol: // 140
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105619, true);
 
-				case GGinctpoEnum.Enum.Rodinny_stav_sro_cis: // 160
+				case GGinctpoEnum.Enum.ZpusobUhrady: // 160
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105621, true);
 
-				case GGinctpoEnum.Enum.Skutecny_zustatek: // 330
+				case GGinctpoEnum.Enum.ZalohyCelkemZakladDane: // 330
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105638, true);
 
-				case GGinctpoEnum.Enum.Splatka_vyse: // 340
+				case GGinctpoEnum.Enum.ZalohyCelkemDan: // 340
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105639, true);
 
-				case GGinctpoEnum.Enum.Soubor_pri: // 150
+				case GGinctpoEnum.Enum.SpecifickySymbol: // 150
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105620, true);
 
-				case GGinctpoEnum.Enum.Splatka_zustatek: // 350
+				case GGinctpoEnum.Enum.ZalohyCelkem: // 350
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105640, true);
 
-				case GGinctpoEnum.Enum.Stav_info_cis: // 410
+				case GGinctpoEnum.Enum.DruhDokladu: // 410
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105646, true);
 
-				case GGinctpoEnum.Enum.Stav_pripadu_ulo_cis: // 170
+				case GGinctpoEnum.Enum.Mena: // 170
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105622, true);
 
-				case GGinctpoEnum.Enum.Vek: // 420
+				case GGinctpoEnum.Enum.CelkemKUhrade: // 420
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105645, true);
 
-				case GGinctpoEnum.Enum.Vyuctovani_do: // 220
+				case GGinctpoEnum.Enum.Popis: // 220
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105627, true);
 
-				case GGinctpoEnum.Enum.Vyuctovani_od: // 230
+				case GGinctpoEnum.Enum.PodkladyDPHZdaneniPrijemcem: // 230
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105628, true);
 
-				case GGinctpoEnum.Enum.Zpusob_vyplaty: // 430
+				case GGinctpoEnum.Enum.DruhPlatby: // 430
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 32105647, true);
 
-				case GGinctpoEnum.Enum.Dedicky_podil: // 450
+				case GGinctpoEnum.Enum.OdberatelIC: // 450
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 29750002, true);
 
-				case GGinctpoEnum.Enum.Dedicky_podil_kr: // 470
+				case GGinctpoEnum.Enum.OdberatelDIC: // 470
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 29750003, true);
 
-				case GGinctpoEnum.Enum.Dedicky_podil_pred: // 460
+				case GGinctpoEnum.Enum.OdberatelNazev: // 460
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 29750004, true);
 
-				case GGinctpoEnum.Enum.Mesic_platby: // 490
+				case GGinctpoEnum.Enum.OdberatelAdresaDodaci: // 490
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 29750005, true);
 
-				case GGinctpoEnum.Enum.Mena_platby: // 480
+				case GGinctpoEnum.Enum.OdberatelAdresaFakturacni: // 480
 
 					return GResources.GetResourceText(GThisAssembly.Assembly, 29750006, true);
 			}

@@ -16,7 +16,7 @@ namespace Telvovio.Gin.Interface
         {
             // Only the Recognized state counts; a missing or null state, or any other state,
             // yields false and never throws.
-            get { return stav_vytez != null && !stav_vytez.IsNull && stav_vytez.Value == GGincsvyEnum.Enum.Recognized; }
+            get { return stav_vytez != null && !stav_vytez.IsNull && stav_vytez.Value == GGincsvyEnum.Enum.Vytezeno; }
         }
 
         public GAiRecognizerIsRecognizedResponseDto()

@@ -51,7 +51,7 @@ namespace Telvovio.Gin.Interface
 
             // Revision row is added only when the ping reports a non-blank revision; the type name
             // row below is always added.
-            if (!aibPingResponse.AibRevize.IsNullOrWhiteSpace())
+            if (!string.IsNullOrWhiteSpace(aibPingResponse.AibRevize))
             {
                 polozkyAib.Add(new GAibConnectorInfoPolozkaDto(GResources.GetResourceText(33000001), aibPingResponse.AibRevize));
             }

@@ -1,6 +1,6 @@
 namespace Telvovio.Gin.Interface {
 	using Telvovio.General;
-	using Telvovio.GinService.Model;
+	//using Telvovio.GinService.Model; // no part declares this namespace, and nothing here uses a type of it
 	using System.Security.Cryptography.X509Certificates;
 
 	/// <summary>

@@ -2,7 +2,7 @@ namespace Telvovio.Gin.Interface {
 	using Telvovio.General;
 	using System.Reflection;
 	using System.Security.Cryptography.X509Certificates;
-	using Telvovio.GinService.Model;
+	//using Telvovio.GinService.Model; // no part declares this namespace, and nothing here uses a type of it
 	using Telvovio.General.ApplicationInterface;
 
 	public class GControlsSystemCommon : IGObject 

@@ -8,7 +8,7 @@ namespace Telvovio.Gin.Interface {
     using System.Data;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using Telvovio.Ids2.Interface;
+    using System.ComponentModel.Design;
     using System.ComponentModel;
     
     

@@ -1,7 +1,7 @@
 namespace Telvovio.Gin.Interface {
 	using Telvovio.General;
 	using Telvovio.General.ApplicationInterface;
-	using Telvovio.GinService.Model;
+	//using Telvovio.GinService.Model; // no part declares this namespace, and nothing here uses a type of it
 
 	/// <summary>
 	/// Adds nothing to GGinsovpDto except the binding to the ginsovp table.

@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Ids2.Interface.Common;
+using Telvovio.Security.Service.AIBProxyWebReference;
 
 namespace Telvovio.Gin.Interface
 {

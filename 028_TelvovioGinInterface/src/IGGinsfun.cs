@@ -1,15 +1,15 @@
 using Telvovio.General;
 using System;
 using System.Data;
-using GStringBase = Telvovio.General.String;
+//using GStringBase = Telvovio.General.String; // no part declares Telvovio.General.String and nothing uses the alias
 using GStringUni = Telvovio.General.GString;
-using GDateTimeBase = Telvovio.General.DateTime;
+//using GDateTimeBase = Telvovio.General.DateTime; // no part declares Telvovio.General.DateTime and nothing uses the alias
 using GDateTimeUni = Telvovio.General.GDateTime;
-using GCurrencyBase = Telvovio.General.Currency;
-using GCurrencyUni = Telvovio.General.GCurrency;
-using GInt16Base = Telvovio.General.Int16;
+//using GCurrencyBase = Telvovio.General.Currency; // no part declares Telvovio.General.Currency and nothing uses the alias
+//using GCurrencyUni = Telvovio.General.GCurrency; // no part declares Telvovio.General.GCurrency and nothing uses the alias
+//using GInt16Base = Telvovio.General.Int16; // no part declares Telvovio.General.Int16 and nothing uses the alias
 using GInt16Uni = Telvovio.General.GInt16;
-using GInt32Base = Telvovio.General.Int32;
+//using GInt32Base = Telvovio.General.Int32; // no part declares Telvovio.General.Int32 and nothing uses the alias
 using GInt32Uni = Telvovio.General.GInt32;
 using Telvovio.General.ApplicationInterface;
 //using Telvovio.General.AppLogic; // no part declares this namespace, and nothing here uses a type of it

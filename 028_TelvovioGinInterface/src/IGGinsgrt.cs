@@ -2,10 +2,10 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 //using Telvovio.General.ApplicationInterface.Base; // no part declares this namespace, and nothing here uses a type of it
 //using Telvovio.General.AppLogic; // no part declares this namespace, and nothing here uses a type of it
-using GString = Telvovio.General.String;
-using GInt16 = Telvovio.General.Int16;
-using GInt32 = Telvovio.General.Int32;
-using GDateTime = Telvovio.General.DateTime;
+//using GString = Telvovio.General.String; // no part declares Telvovio.General.String and nothing uses the alias
+//using GInt16 = Telvovio.General.Int16; // no part declares Telvovio.General.Int16 and nothing uses the alias
+//using GInt32 = Telvovio.General.Int32; // no part declares Telvovio.General.Int32 and nothing uses the alias
+//using GDateTime = Telvovio.General.DateTime; // no part declares Telvovio.General.DateTime and nothing uses the alias
 
 namespace Telvovio.Gin.Interface
 {

@@ -1,5 +1,5 @@
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Environment;
+using Telvovio.General;
 
 namespace Telvovio.Gin.Interface
 {

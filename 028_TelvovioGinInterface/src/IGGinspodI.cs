@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 //using Telvovio.General.AppLogic; // no part declares this namespace, and nothing here uses a type of it
-using Telvovio.General.Diagnostics;
+//using Telvovio.General.Diagnostics; // no part declares this namespace, and nothing here uses a type of it
 
 namespace Telvovio.Gin.Interface
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Telvovio.General;
-using Telvovio.General.ApplicationInterface.Dtos;
+//using Telvovio.General.ApplicationInterface.Dtos; // no part declares this namespace, and nothing here uses a type of it
 using Telvovio.General.ApplicationInterface;
 //using Telvovio.General.ApplicationInterface.Base; // no part declares this namespace, and nothing here uses a type of it
 //using Telvovio.General.AppLogic; // no part declares this namespace, and nothing here uses a type of it

@@ -1,8 +1,8 @@
 using Telvovio.General;
-using Telvovio.General.TypAkce;
+//using Telvovio.General.TypAkce; // no part declares this namespace, and nothing here uses a type of it
 using Telvovio.Gin.Interface.DataSety;
-using Telvovio.Gin.Interface.MVP.Podpisovat;
-using Telvovio.Ids2.Interface.AkceRzr;
+//using Telvovio.Gin.Interface.MVP.Podpisovat; // no part declares this namespace, and nothing here uses a type of it
+//using Telvovio.Ids2.Interface.AkceRzr; // no part declares this namespace, and nothing here uses a type of it
 using Telvovio.Support.Sign;
 using System.Collections.Generic;
 using Telvovio.Security.Service;

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using Telvovio.General;
-using Telvovio.General.TypAkce;
+//using Telvovio.General.TypAkce; // no part declares this namespace, and nothing here uses a type of it
 using Telvovio.Gin.Interface.DataSety;
-using Telvovio.Ids2.Interface.AkceRzr;
+//using Telvovio.Ids2.Interface.AkceRzr; // no part declares this namespace, and nothing here uses a type of it
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Security.Service;
 

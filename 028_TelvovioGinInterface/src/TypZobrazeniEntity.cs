@@ -11,6 +11,9 @@ namespace Telvovio.Gin.Interface
 
         View = 2,
 
-        Edit = 4
+        Edit = 4,
+
+        /// <summary>Display of a book (list of records; 042 GBalikReadRequestDto needs no package key in it).</summary>
+        Book = 8
     }
 }

@@ -25,5 +25,17 @@ namespace Telvovio.Support.Sign
         /// DKS služba podepisování.
         /// </summary>
         DKS = 4,
+        /// <summary>
+        /// Software602 SecuSign (prefix of a remote-sign thumbprint, GRemoteSignInfo).
+        /// </summary>
+        S602 = 5,
+        /// <summary>
+        /// Remote signing with a thumbprint of several parts (GRemoteSignInfo).
+        /// </summary>
+        ESignro = 6,
+        /// <summary>
+        /// Remote signing by a thumbprint prefix (GRemoteSignInfo).
+        /// </summary>
+        Zdigitu = 7,
     }
 }

@@ -66,11 +66,11 @@ namespace Telvovio.Support.Sign
             // The checks run in this order and the first match wins, so a thumbprint carrying
             // several prefixes takes the earliest type listed.
             if (parts.Contains(MonetRemoteSealPrefix))
-                return GSgnWebserviceType.Monet;
+                return GSgnWebserviceType.Monet_RemoteSeal;
             if (parts.Contains(S602SecuSignPrefix))
                 return GSgnWebserviceType.S602;
 
-            return parts.Contains(IcaRemoteSealPrefix) ? GSgnWebserviceType.Ica : (GSgnWebserviceType?)null;
+            return parts.Contains(IcaRemoteSealPrefix) ? GSgnWebserviceType.Ica_RemoteSeal : (GSgnWebserviceType?)null;
         }
 
         public GSgnWebserviceType WebServiceType;
@@ -181,8 +181,8 @@ namespace Telvovio.Support.Sign
                 {
                     switch (WebServiceType)
                     {
-                        case GSgnWebserviceType.Ica: m_Prefix = IcaRemoteSealPrefix; break;
-                        case GSgnWebserviceType.Monet: m_Prefix = MonetRemoteSealPrefix; break;
+                        case GSgnWebserviceType.Ica_RemoteSeal: m_Prefix = IcaRemoteSealPrefix; break;
+                        case GSgnWebserviceType.Monet_RemoteSeal: m_Prefix = MonetRemoteSealPrefix; break;
                         case GSgnWebserviceType.S602: m_Prefix = S602SecuSignPrefix; break;
                         default: m_Prefix = RemoteSignThumbprintPrefix; break;
                     }

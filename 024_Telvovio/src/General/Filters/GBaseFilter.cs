@@ -169,4 +169,18 @@ namespace Telvovio.General {
             Add(value);
         }
     }
+
+    /// <summary>
+    /// A filter on a composite key (028 GGinVlastnostiExtPropsFilterDto.t_sxs): the key DTOs whose
+    /// key columns a row must match, one of them.
+    /// </summary>
+    [Serializable]
+    public class GBaseCompositeFilter<TDto> where TDto : IGDto {
+        public List<TDto> Values { get; set; } = new List<TDto>();
+
+        [JsonIgnore]
+        public bool IsEmpty {
+            get { return Values == null || Values.Count == 0; }
+        }
+    }
 }
