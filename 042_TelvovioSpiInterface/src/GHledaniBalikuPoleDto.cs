@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.Wfl.Interface.Filter;
+//using Telvovio.Wfl.Interface.Filter; // no part declares this namespace, and nothing here uses a type of it
 
 namespace Telvovio.Spi.Interface
 {

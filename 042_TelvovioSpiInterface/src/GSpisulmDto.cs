@@ -1,7 +1,7 @@
-using Telvovio.Desa.Interface;
+//using Telvovio.Desa.Interface; // no part declares this namespace, and nothing here uses a type of it
 using Telvovio.General;
-using Telvovio.General.Deprecated;
-using Telvovio.General.NServiceBus;
+//using Telvovio.General.Deprecated; // no part declares this namespace, and nothing here uses a type of it
+//using Telvovio.General.NServiceBus; // no part declares this namespace, and nothing here uses a type of it
 using Telvovio.Wfl.Interface;
 using Newtonsoft.Json;
 using System.Collections.Concurrent;

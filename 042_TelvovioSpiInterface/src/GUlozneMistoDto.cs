@@ -1,5 +1,5 @@
 using System;
-using Telvovio.Desa.Server;
+//using Telvovio.Desa.Server; // no part declares this namespace, and nothing here uses a type of it
 using Telvovio.Ginis.DbModel;
 using Telvovio.Gin.Interface;
 using Telvovio.General;
