@@ -43,8 +43,5 @@ namespace Telvovio.General {
 
         /// <summary>Least number of characters a value must have.</summary>
         public int Minimum { get; set; }
-
-        /// <summary>Validation groups (separated by ',' or ';'); null or empty: always.</summary>
-        public string Group { get; set; }
     }
 }
