@@ -211,7 +211,7 @@ SELECT ginsfil.faze,
                                 v_blob = this.moDatabase.SQL.SelectBlob("SELECT ginsfiz.kopie " +
                                                                     "FROM vas.ginsfiz ginsfiz " +
                                                                     "WHERE ginsfiz.faze=? AND ginsfiz.cesta = ? AND ginsfiz.soubor = ? ",
-                                                                    new GString(faze), new GString(cesta), new GString(soubor));
+                                                                    (IGDbType)new GString(faze), new GString(cesta), new GString(soubor));
 
                                 // A null blob with no exception means no ginsfiz copy exists.
                                 // Setting priznak_zip to 0 makes the code use the ginsfil copy
@@ -343,7 +343,7 @@ SELECT ginsfil.faze,
                                                                 "WHERE ginsfil.faze = ? " +
                                                                 "AND ginsfil.cesta = ? " +
                                                                 "AND ginsfil.soubor = ? ",
-                                                                new GString(faze), new GString(cesta), new GString(soubor));
+                                                                (IGDbType)new GString(faze), new GString(cesta), new GString(soubor));
                             // Setting i is redundant because the break that follows already ends
                             // the loop.
                             i = 9999;

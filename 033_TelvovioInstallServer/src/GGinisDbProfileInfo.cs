@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GStrFce = Telvovio.General.GStrFce;
 using Telvovio.General;
+using Telvovio.Support.Database;
 
 namespace Telvovio.Install.Server
 {

@@ -5,10 +5,10 @@ namespace Telvovio.Install.Server
   using System.IO;
   using System.Text;
   using System.Windows.Forms;
-  using Telvovio.Soap.Base;
+  //using Telvovio.Soap.Base;
   using Telvovio.General;
   using Telvovio.Support.Database;
-  using Telvovio.Support.Windows;
+  //using Telvovio.Support.Windows;
 
 /// <summary>
 /// Export dat pro TELVENIA

@@ -49,7 +49,7 @@ namespace Telvovio.General
         /// Hash of the whole stream in hexadecimal form: a seekable stream is read from its start and left
         /// at the position it had.
         /// </summary>
-        public string ComputeToHexa(System.IO.Stream data, GHashAlgEnum alg)
+        public string ComputeToHexa(System.IO.Stream data, GHashAlgEnum alg = GHashAlgEnum.SHA256)
         {
             if (data == null)
             {

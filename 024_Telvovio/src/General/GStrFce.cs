@@ -260,6 +260,10 @@ namespace Telvovio.General {
             return a_text.Substring(start, end - start);
         }
 
+        public static string CutFromKey(int a_index, string a_text, string a_key) {
+            return CutFromKey(a_text, a_index, a_text, a_key);
+        }
+
         public static string CutFromKey(int a_index, string a_text, string a_mask, string a_key) {
             return CutFromKey(a_text, a_index, a_mask, a_key);
         }

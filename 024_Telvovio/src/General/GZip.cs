@@ -31,6 +31,28 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>
+        /// Packs one file into a new archive (an existing one is replaced). a_full_path: the entry keeps the
+        /// file's path, else only its name. level as in ZipDirectoryContent.
+        /// </summary>
+        public static void Zip(string file, string zipPath, bool a_full_path, int level = -1) {
+            if (File.Exists(zipPath)) {
+                File.Delete(zipPath);
+            }
+            ZipAdd(file, zipPath, a_full_path, level);
+        }
+
+        /// <summary>Adds one file to an archive, creating it when missing; an entry of the same name is replaced.</summary>
+        public static void ZipAdd(string file, string zipPath, bool a_full_path, int level = -1) {
+            CompressionLevel compression = level == 0 ? CompressionLevel.NoCompression
+                : level > 0 && level <= 3 ? CompressionLevel.Fastest : CompressionLevel.Optimal;
+            string entry = a_full_path ? Path.GetFullPath(file).TrimStart('/', '\\').Replace('\\', '/') : Path.GetFileName(file);
+            using (ZipArchive archive = ZipFile.Open(zipPath, ZipArchiveMode.Update)) {
+                archive.GetEntry(entry)?.Delete();
+                archive.CreateEntryFromFile(file, entry, compression);
+            }
+        }
+
         /// <summary>Extracts the archive into the folder.</summary>
         public static void Unzip(string zipPath, string directory) {
             ZipFile.ExtractToDirectory(zipPath, directory);

@@ -12,6 +12,11 @@ namespace Telvovio.General {
             return GStrFce.CutTo(a_text, a_mark, a_include_mark);
         }
 
+        /// <summary>Replaces the occurrences found in the mask (see GStrFce.ReplaceText).</summary>
+        public static string Replace(string a_text, string a_mask, string a_old, string a_new) {
+            return GStrFce.ReplaceText(a_text, a_mask, a_old, a_new);
+        }
+
         /// <summary>The text after the mark (see GStrFce.CutFrom).</summary>
         public static string CutFrom(string a_text, string a_mark, bool a_include_mark = false) {
             return GStrFce.CutFrom(a_text, a_mark, a_include_mark);
