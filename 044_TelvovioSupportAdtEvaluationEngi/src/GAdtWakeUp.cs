@@ -1,6 +1,6 @@
 using System.Net.Sockets;
 using System.Net;
-using Telvovio.Support.AdtRtfControl;
+//using Telvovio.Support.AdtRtfControl;
 using Telvovio.Support.Tools;
 using Telvovio.Support.Database;
 using Telvovio.General;

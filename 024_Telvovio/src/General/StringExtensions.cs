@@ -17,6 +17,11 @@ namespace Telvovio.General {
             return GStrFce.ReplaceText(a_text, a_mask, a_old, a_new);
         }
 
+        /// <summary>The text read as a flag (see GStrFce.ToBool).</summary>
+        public static bool ToBool(string a_text) {
+            return GStrFce.ToBool(a_text);
+        }
+
         /// <summary>The text after the mark (see GStrFce.CutFrom).</summary>
         public static string CutFrom(string a_text, string a_mark, bool a_include_mark = false) {
             return GStrFce.CutFrom(a_text, a_mark, a_include_mark);
