@@ -4,11 +4,11 @@ using System.IO;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using System.Xml.Schema;
-using Telvovio.Dms.DocumentPackage;
+//using Telvovio.Dms.DocumentPackage;
 using Telvovio.WinForms.Controls;
 using Telvovio.General.ApplicationClient;
 using Telvovio.WinForms.Gui;
-using Telvovio.Thales;
+//using Telvovio.Thales;
 
 namespace Telvovio.Archivation.Controls
 {

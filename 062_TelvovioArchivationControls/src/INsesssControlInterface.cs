@@ -1,4 +1,4 @@
-using Telvovio.Archivation.Context;
+//using Telvovio.Archivation.Context;
 using System.ComponentModel;
 using System.Windows.Forms;
 

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Telvovio.Wfl.Interface;
-using Telvovio.General.WinApplication;
+//using Telvovio.General.WinApplication;
 using Telvovio.WinForms.Gui;
 
 namespace Telvovio.Archivation.Controls

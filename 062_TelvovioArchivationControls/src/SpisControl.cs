@@ -1,4 +1,4 @@
-using Telvovio.Archivation.Context;
+//using Telvovio.Archivation.Context;
 using Telvovio.Controls;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.NsesssV2;

@@ -1,4 +1,4 @@
-using Telvovio.Archivation.Context;
+//using Telvovio.Archivation.Context;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.NsesssV2;
 using System.ComponentModel;

@@ -1,0 +1,11 @@
+namespace Telvovio.Archivation.Controls
+{
+    /// <summary>
+    /// Context of the metadata being edited, which the editors reach through their tab or SIP editor.
+    /// </summary>
+    public class EditedMetsContext
+    {
+        /// <summary>Whether the editors check their data before they accept it (OK, save).</summary>
+        public bool KontrolaDat { get; set; } = true;
+    }
+}
