@@ -1,0 +1,58 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Telvovio.General;
+using Telvovio.Wfl.Interface.NsesssV2;
+using Xunit;
+
+namespace Telvovio.Archivation.Controls.Tests
+{
+    public class NsesssEditorTests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void DateEditor_InSipEditor_EditsDateMetadata_AndTakesEditorsContext()
+        {
+            EditedMetsContext context = new EditedMetsContext();
+            using (Form form = new Form())
+            {
+                SipEditorControl sip = new SipEditorControl { MetsContext = context };
+                DatumControl editor = new DatumControl();
+                sip.Controls.Add(editor);
+                form.Controls.Add(sip);
+                form.Show();
+
+                DateTime cas = new DateTime(2024, 3, 5, 14, 30, 0);
+                editor.Hodnota = new tDatum { datum = cas, datumSpecified = true };
+                Assert.True(Find<RadioButton>(editor, "rbtnPresnyCas").Checked);
+                Assert.Equal(DateTimePickerFormat.Custom, Find<DateTimePicker>(editor, "dtpDatum").Format);
+
+                // the user switches to a plain date: the exact time is no longer written
+                Find<RadioButton>(editor, "rbtnDatum").Checked = true;
+                tDatum hodnota = editor.Hodnota;
+                Assert.False(hodnota.datumSpecified);
+                Assert.Equal(cas, hodnota.Value);
+
+                Assert.Same(context, editor.Context);
+                editor.ReadOnly = true;
+                Assert.False(Find<DateTimePicker>(editor, "dtpDatum").Enabled);
+                editor.Enabled = false;
+                Assert.Null(editor.Hodnota);
+            }
+        }
+
+        [Fact]
+        public void Editor_OutsideSipEditorOrTab_HasNoContext()
+        {
+            using (DatumControl editor = new DatumControl())
+            {
+                GException ex = Assert.Throws<GException>(() => editor.Context);
+                Assert.Equal(29500001, ex.Code);
+            }
+        }
+    }
+}
