@@ -8,7 +8,7 @@ namespace Telvovio.Wfl.Interface {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="info:lc/xmlns/premis-v2")]
-    public partial class file : objectComplexType {
+    public partial class @file : objectComplexType {
         
         private objectIdentifierComplexType[] objectIdentifierField;
         
