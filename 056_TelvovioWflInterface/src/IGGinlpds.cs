@@ -1,7 +1,7 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
-using Telvovio.Ginis.DbModel.GinisDs.SpisypLpdDsTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs.SpisypLpdDsTableAdapters;
 using Telvovio.Ginis.DbModel;
 
 namespace Telvovio.Wfl.Interface

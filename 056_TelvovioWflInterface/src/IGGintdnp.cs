@@ -4,8 +4,8 @@ using Telvovio.Gin.Interface;
 using System.Security.Cryptography;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin;
-using Telvovio.Ginis.DbModel.GinisDs.IntdnpTableAdapters;
-using Telvovio.Ginis.DbModel.GinisDs;
+// using Telvovio.Ginis.DbModel.GinisDs.IntdnpTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs;
 
 namespace Telvovio.Wfl.Interface
 {

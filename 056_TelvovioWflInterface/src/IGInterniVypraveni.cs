@@ -2,9 +2,9 @@ using Telvovio.General;
 using Telvovio.Gin;
 using Telvovio.Ginis.DbModel;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Ginis.DbModel.GinisDs.ZasilkyTableAdapters;
-using Telvovio.Ginis.DbModel.GinisDs.AttachTableAdapters;
-using Telvovio.Ginis.DbModel.GinisDs.SpisyTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs.ZasilkyTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs.AttachTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs.SpisyTableAdapters;
 
 namespace Telvovio.Wfl.Interface
 {

@@ -3,8 +3,8 @@ using Telvovio.General;
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin;
-using Telvovio.Ginis.DbModel.GinisDs;
-using Telvovio.Ginis.DbModel.GinisDs.WflKlicSlovaTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs;
+// using Telvovio.Ginis.DbModel.GinisDs.WflKlicSlovaTableAdapters;
 
 namespace Telvovio.Wfl.Interface
 {

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Ginis.DbModel.GinisDs.WflSpitkonTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs.WflSpitkonTableAdapters;
 using Telvovio.Gin.Interface;
-using Telvovio.Ginis.DbModel.GinisDs;
+// using Telvovio.Ginis.DbModel.GinisDs;
 using Telvovio.Gin;
 using Telvovio.Ginis.DbModel;
 

@@ -2,10 +2,10 @@ using Telvovio.General;
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin;
-using Telvovio.Ginis.DbModel.GinisDs;
-using Telvovio.Ginis.DbModel.GinisDs.OdeslDokSpisTableAdapters;
-using Telvovio.Ginis.DbModel.GinisDs.OdeslPostyTableAdapters;
-using Telvovio.Ginis.DbModel.GinisDs.OdeslPrDokTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs;
+// using Telvovio.Ginis.DbModel.GinisDs.OdeslDokSpisTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs.OdeslPostyTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs.OdeslPrDokTableAdapters;
 
 namespace Telvovio.Wfl.Interface
 {

@@ -1,8 +1,8 @@
 using Telvovio.General;
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Ginis.DbModel.GinisDs;
-using Telvovio.Ginis.DbModel.GinisDs.OdeslMailNastavTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs;
+// using Telvovio.Ginis.DbModel.GinisDs.OdeslMailNastavTableAdapters;
 
 namespace Telvovio.Wfl.Interface
 {

@@ -4,8 +4,8 @@ using Telvovio.Gin.Interface;
 using Telvovio.Support.Sign;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin;
-using Telvovio.Ginis.DbModel.GinisDs;
-using Telvovio.Ginis.DbModel.GinisDs.InfoElSubPodTableAdapters;
+// using Telvovio.Ginis.DbModel.GinisDs;
+// using Telvovio.Ginis.DbModel.GinisDs.InfoElSubPodTableAdapters;
 
 namespace Telvovio.Wfl.Interface
 {
