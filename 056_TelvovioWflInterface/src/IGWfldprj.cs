@@ -7,7 +7,7 @@ using Telvovio.GIS.DpeDatabase;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Report.Interface;
 using Telvovio.Documents;
-using Telvovio.Documents.DetailDokumentuViewer;
+// using Telvovio.Documents.DetailDokumentuViewer;
 
 
 

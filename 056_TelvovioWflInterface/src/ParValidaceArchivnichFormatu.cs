@@ -1,0 +1,497 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Telvovio.General;
+
+namespace Telvovio.Wfl.Interface
+{
+    /// <summary>
+    /// Typed DataSet of the archive-format checks (IGParCommon lists): the columns GFileFormatCheckDto and GParCheckTxtLayerDto copy from and to their rows.
+    /// </summary>
+    [Serializable]
+    public class ParValidaceArchivnichFormatu : GDataSet
+    {
+        private ValidaceArchvinichFormatuDataTable tableValidaceArchvinichFormatu;
+        private ValidaceTextoveVrstvyPdfDataTable tableValidaceTextoveVrstvyPdf;
+
+        public ParValidaceArchivnichFormatu() : base("ParValidaceArchivnichFormatu")
+        {
+            tableValidaceArchvinichFormatu = new ValidaceArchvinichFormatuDataTable();
+            Tables.Add(tableValidaceArchvinichFormatu);
+            tableValidaceTextoveVrstvyPdf = new ValidaceTextoveVrstvyPdfDataTable();
+            Tables.Add(tableValidaceTextoveVrstvyPdf);
+        }
+
+        public ValidaceArchvinichFormatuDataTable ValidaceArchvinichFormatu
+        {
+            get { return tableValidaceArchvinichFormatu; }
+        }
+
+        public ValidaceTextoveVrstvyPdfDataTable ValidaceTextoveVrstvyPdf
+        {
+            get { return tableValidaceTextoveVrstvyPdf; }
+        }
+
+        [Serializable]
+        public class ValidaceArchvinichFormatuDataTable : DataTable, IEnumerable<ValidaceArchvinichFormatuRow>
+        {
+            public ValidaceArchvinichFormatuDataTable() : base("ValidaceArchvinichFormatu")
+            {
+                Columns.Add(new DataColumn("ixp", typeof(string)));
+                Columns.Add(new DataColumn("typ_elp", typeof(short)));
+                Columns.Add(new DataColumn("ixb", typeof(string)));
+                Columns.Add(new DataColumn("ixs_ulo", typeof(string)));
+                Columns.Add(new DataColumn("dat_zmena", typeof(DateTime)));
+                Columns.Add(new DataColumn("dat_mpd", typeof(DateTime)));
+                Columns.Add(new DataColumn("sel_row", typeof(bool)));
+                Columns.Add(new DataColumn("stat_code", typeof(short)));
+                Columns.Add(new DataColumn("stat_text", typeof(string)));
+                Columns.Add(new DataColumn("popis", typeof(string)));
+                Columns.Add(new DataColumn("soubor", typeof(string)));
+                Columns.Add(new DataColumn("ixs_su_akt", typeof(string)));
+                Columns.Add(new DataColumn("soubor_pri", typeof(string)));
+                Columns.Add(new DataColumn("kov_typ_soub", typeof(string)));
+                Columns.Add(new DataColumn("ser_cislo", typeof(short)));
+                Columns.Add(new DataColumn("pdf_version", typeof(string)));
+                Columns.Add(new DataColumn("pdf_type", typeof(string)));
+                Columns.Add(new DataColumn("resultALC", typeof(short)));
+                Columns.Add(new DataColumn("stat_ALC", typeof(string)));
+                Columns.Add(new DataColumn("errALC", typeof(string)));
+                Columns.Add(new DataColumn("resultDyna", typeof(short)));
+                Columns.Add(new DataColumn("stat_Dyna", typeof(string)));
+                Columns.Add(new DataColumn("errDyna", typeof(string)));
+                Columns.Add(new DataColumn("chyba", typeof(string)));
+                Columns.Add(new DataColumn("resultPdfTools", typeof(short)));
+                Columns.Add(new DataColumn("stat_PdfTools", typeof(string)));
+                Columns.Add(new DataColumn("errPdfTools", typeof(string)));
+                Columns.Add(new DataColumn("pronom_id", typeof(short)));
+                Columns.Add(new DataColumn("nazev_rf_vlozil", typeof(string)));
+                Columns.Add(new DataColumn("dat_vlozeni", typeof(DateTime)));
+                Columns.Add(new DataColumn("konv_plugin", typeof(short)));
+            }
+
+            protected ValidaceArchvinichFormatuDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+                : base(info, context)
+            {
+            }
+
+            public ValidaceArchvinichFormatuRow this[int index]
+            {
+                get { return (ValidaceArchvinichFormatuRow)Rows[index]; }
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public ValidaceArchvinichFormatuRow NewValidaceArchvinichFormatuRow()
+            {
+                return (ValidaceArchvinichFormatuRow)NewRow();
+            }
+
+            public void AddValidaceArchvinichFormatuRow(ValidaceArchvinichFormatuRow row)
+            {
+                Rows.Add(row);
+            }
+
+            public IEnumerator<ValidaceArchvinichFormatuRow> GetEnumerator()
+            {
+                foreach (DataRow row in Rows)
+                    yield return (ValidaceArchvinichFormatuRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
+            }
+
+            protected override DataTable CreateInstance()
+            {
+                return new ValidaceArchvinichFormatuDataTable();
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ValidaceArchvinichFormatuRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(ValidaceArchvinichFormatuRow);
+            }
+        }
+
+        public class ValidaceArchvinichFormatuRow : GDataRow
+        {
+            internal ValidaceArchvinichFormatuRow(DataRowBuilder rb) : base(rb)
+            {
+            }
+
+            public GString ixp
+            {
+                get { return GString.Parse(this["ixp"], Table.Columns["ixp"].MaxLength, true); }
+                set { SetValue("ixp", value); }
+            }
+
+            public GInt16 typ_elp
+            {
+                get { return GInt16.Parse(this["typ_elp"]); }
+                set { SetValue("typ_elp", value); }
+            }
+
+            public GString ixb
+            {
+                get { return GString.Parse(this["ixb"], Table.Columns["ixb"].MaxLength, true); }
+                set { SetValue("ixb", value); }
+            }
+
+            public GString ixs_ulo
+            {
+                get { return GString.Parse(this["ixs_ulo"], Table.Columns["ixs_ulo"].MaxLength, true); }
+                set { SetValue("ixs_ulo", value); }
+            }
+
+            public GDateTime dat_zmena
+            {
+                get { return GDateTime.Parse(this["dat_zmena"]); }
+                set { SetValue("dat_zmena", value); }
+            }
+
+            public GDateTime dat_mpd
+            {
+                get { return GDateTime.Parse(this["dat_mpd"]); }
+                set { SetValue("dat_mpd", value); }
+            }
+
+            public GBoolean sel_row
+            {
+                get { return GBoolean.Parse(this["sel_row"]); }
+                set { SetValue("sel_row", value); }
+            }
+
+            public GInt16 stat_code
+            {
+                get { return GInt16.Parse(this["stat_code"]); }
+                set { SetValue("stat_code", value); }
+            }
+
+            public GString stat_text
+            {
+                get { return GString.Parse(this["stat_text"], Table.Columns["stat_text"].MaxLength, true); }
+                set { SetValue("stat_text", value); }
+            }
+
+            public GString popis
+            {
+                get { return GString.Parse(this["popis"], Table.Columns["popis"].MaxLength, true); }
+                set { SetValue("popis", value); }
+            }
+
+            public GString soubor
+            {
+                get { return GString.Parse(this["soubor"], Table.Columns["soubor"].MaxLength, true); }
+                set { SetValue("soubor", value); }
+            }
+
+            public GString ixs_su_akt
+            {
+                get { return GString.Parse(this["ixs_su_akt"], Table.Columns["ixs_su_akt"].MaxLength, true); }
+                set { SetValue("ixs_su_akt", value); }
+            }
+
+            public GString soubor_pri
+            {
+                get { return GString.Parse(this["soubor_pri"], Table.Columns["soubor_pri"].MaxLength, true); }
+                set { SetValue("soubor_pri", value); }
+            }
+
+            public GString kov_typ_soub
+            {
+                get { return GString.Parse(this["kov_typ_soub"], Table.Columns["kov_typ_soub"].MaxLength, true); }
+                set { SetValue("kov_typ_soub", value); }
+            }
+
+            public GInt16 ser_cislo
+            {
+                get { return GInt16.Parse(this["ser_cislo"]); }
+                set { SetValue("ser_cislo", value); }
+            }
+
+            public GString pdf_version
+            {
+                get { return GString.Parse(this["pdf_version"], Table.Columns["pdf_version"].MaxLength, true); }
+                set { SetValue("pdf_version", value); }
+            }
+
+            public GString pdf_type
+            {
+                get { return GString.Parse(this["pdf_type"], Table.Columns["pdf_type"].MaxLength, true); }
+                set { SetValue("pdf_type", value); }
+            }
+
+            public GInt16 resultALC
+            {
+                get { return GInt16.Parse(this["resultALC"]); }
+                set { SetValue("resultALC", value); }
+            }
+
+            public GString stat_ALC
+            {
+                get { return GString.Parse(this["stat_ALC"], Table.Columns["stat_ALC"].MaxLength, true); }
+                set { SetValue("stat_ALC", value); }
+            }
+
+            public GString errALC
+            {
+                get { return GString.Parse(this["errALC"], Table.Columns["errALC"].MaxLength, true); }
+                set { SetValue("errALC", value); }
+            }
+
+            public GInt16 resultDyna
+            {
+                get { return GInt16.Parse(this["resultDyna"]); }
+                set { SetValue("resultDyna", value); }
+            }
+
+            public GString stat_Dyna
+            {
+                get { return GString.Parse(this["stat_Dyna"], Table.Columns["stat_Dyna"].MaxLength, true); }
+                set { SetValue("stat_Dyna", value); }
+            }
+
+            public GString errDyna
+            {
+                get { return GString.Parse(this["errDyna"], Table.Columns["errDyna"].MaxLength, true); }
+                set { SetValue("errDyna", value); }
+            }
+
+            public GString chyba
+            {
+                get { return GString.Parse(this["chyba"], Table.Columns["chyba"].MaxLength, true); }
+                set { SetValue("chyba", value); }
+            }
+
+            public GInt16 resultPdfTools
+            {
+                get { return GInt16.Parse(this["resultPdfTools"]); }
+                set { SetValue("resultPdfTools", value); }
+            }
+
+            public GString stat_PdfTools
+            {
+                get { return GString.Parse(this["stat_PdfTools"], Table.Columns["stat_PdfTools"].MaxLength, true); }
+                set { SetValue("stat_PdfTools", value); }
+            }
+
+            public GString errPdfTools
+            {
+                get { return GString.Parse(this["errPdfTools"], Table.Columns["errPdfTools"].MaxLength, true); }
+                set { SetValue("errPdfTools", value); }
+            }
+
+            public GInt16 pronom_id
+            {
+                get { return GInt16.Parse(this["pronom_id"]); }
+                set { SetValue("pronom_id", value); }
+            }
+
+            public GString nazev_rf_vlozil
+            {
+                get { return GString.Parse(this["nazev_rf_vlozil"], Table.Columns["nazev_rf_vlozil"].MaxLength, true); }
+                set { SetValue("nazev_rf_vlozil", value); }
+            }
+
+            public GDateTime dat_vlozeni
+            {
+                get { return GDateTime.Parse(this["dat_vlozeni"]); }
+                set { SetValue("dat_vlozeni", value); }
+            }
+
+            public GInt16 konv_plugin
+            {
+                get { return GInt16.Parse(this["konv_plugin"]); }
+                set { SetValue("konv_plugin", value); }
+            }
+        }
+
+        [Serializable]
+        public class ValidaceTextoveVrstvyPdfDataTable : DataTable, IEnumerable<ValidaceTextoveVrstvyPdfRow>
+        {
+            public ValidaceTextoveVrstvyPdfDataTable() : base("ValidaceTextoveVrstvyPdf")
+            {
+                Columns.Add(new DataColumn("ixp", typeof(string)));
+                Columns.Add(new DataColumn("typ_elp", typeof(short)));
+                Columns.Add(new DataColumn("ixb", typeof(string)));
+                Columns.Add(new DataColumn("ixs_ulo", typeof(string)));
+                Columns.Add(new DataColumn("dat_zmena", typeof(DateTime)));
+                Columns.Add(new DataColumn("dat_mpd", typeof(DateTime)));
+                Columns.Add(new DataColumn("sel_row", typeof(bool)));
+                Columns.Add(new DataColumn("stat_code", typeof(short)));
+                Columns.Add(new DataColumn("stat_text", typeof(string)));
+                Columns.Add(new DataColumn("popis", typeof(string)));
+                Columns.Add(new DataColumn("soubor", typeof(string)));
+                Columns.Add(new DataColumn("ixs_su_akt", typeof(string)));
+                Columns.Add(new DataColumn("soubor_pri", typeof(string)));
+                Columns.Add(new DataColumn("kov_typ_soub", typeof(string)));
+                Columns.Add(new DataColumn("ser_cislo", typeof(int)));
+                Columns.Add(new DataColumn("chyba", typeof(string)));
+            }
+
+            protected ValidaceTextoveVrstvyPdfDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+                : base(info, context)
+            {
+            }
+
+            public ValidaceTextoveVrstvyPdfRow this[int index]
+            {
+                get { return (ValidaceTextoveVrstvyPdfRow)Rows[index]; }
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public ValidaceTextoveVrstvyPdfRow NewValidaceTextoveVrstvyPdfRow()
+            {
+                return (ValidaceTextoveVrstvyPdfRow)NewRow();
+            }
+
+            public void AddValidaceTextoveVrstvyPdfRow(ValidaceTextoveVrstvyPdfRow row)
+            {
+                Rows.Add(row);
+            }
+
+            public IEnumerator<ValidaceTextoveVrstvyPdfRow> GetEnumerator()
+            {
+                foreach (DataRow row in Rows)
+                    yield return (ValidaceTextoveVrstvyPdfRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
+            }
+
+            protected override DataTable CreateInstance()
+            {
+                return new ValidaceTextoveVrstvyPdfDataTable();
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ValidaceTextoveVrstvyPdfRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(ValidaceTextoveVrstvyPdfRow);
+            }
+        }
+
+        public class ValidaceTextoveVrstvyPdfRow : GDataRow
+        {
+            internal ValidaceTextoveVrstvyPdfRow(DataRowBuilder rb) : base(rb)
+            {
+            }
+
+            public GString ixp
+            {
+                get { return GString.Parse(this["ixp"], Table.Columns["ixp"].MaxLength, true); }
+                set { SetValue("ixp", value); }
+            }
+
+            public GInt16 typ_elp
+            {
+                get { return GInt16.Parse(this["typ_elp"]); }
+                set { SetValue("typ_elp", value); }
+            }
+
+            public GString ixb
+            {
+                get { return GString.Parse(this["ixb"], Table.Columns["ixb"].MaxLength, true); }
+                set { SetValue("ixb", value); }
+            }
+
+            public GString ixs_ulo
+            {
+                get { return GString.Parse(this["ixs_ulo"], Table.Columns["ixs_ulo"].MaxLength, true); }
+                set { SetValue("ixs_ulo", value); }
+            }
+
+            public GDateTime dat_zmena
+            {
+                get { return GDateTime.Parse(this["dat_zmena"]); }
+                set { SetValue("dat_zmena", value); }
+            }
+
+            public GDateTime dat_mpd
+            {
+                get { return GDateTime.Parse(this["dat_mpd"]); }
+                set { SetValue("dat_mpd", value); }
+            }
+
+            public GBoolean sel_row
+            {
+                get { return GBoolean.Parse(this["sel_row"]); }
+                set { SetValue("sel_row", value); }
+            }
+
+            public GInt16 stat_code
+            {
+                get { return GInt16.Parse(this["stat_code"]); }
+                set { SetValue("stat_code", value); }
+            }
+
+            public GString stat_text
+            {
+                get { return GString.Parse(this["stat_text"], Table.Columns["stat_text"].MaxLength, true); }
+                set { SetValue("stat_text", value); }
+            }
+
+            public GString popis
+            {
+                get { return GString.Parse(this["popis"], Table.Columns["popis"].MaxLength, true); }
+                set { SetValue("popis", value); }
+            }
+
+            public GString soubor
+            {
+                get { return GString.Parse(this["soubor"], Table.Columns["soubor"].MaxLength, true); }
+                set { SetValue("soubor", value); }
+            }
+
+            public GString ixs_su_akt
+            {
+                get { return GString.Parse(this["ixs_su_akt"], Table.Columns["ixs_su_akt"].MaxLength, true); }
+                set { SetValue("ixs_su_akt", value); }
+            }
+
+            public GString soubor_pri
+            {
+                get { return GString.Parse(this["soubor_pri"], Table.Columns["soubor_pri"].MaxLength, true); }
+                set { SetValue("soubor_pri", value); }
+            }
+
+            public GString kov_typ_soub
+            {
+                get { return GString.Parse(this["kov_typ_soub"], Table.Columns["kov_typ_soub"].MaxLength, true); }
+                set { SetValue("kov_typ_soub", value); }
+            }
+
+            public GInt32 ser_cislo
+            {
+                get { return GInt32.Parse(this["ser_cislo"]); }
+                set { SetValue("ser_cislo", value); }
+            }
+
+            public GString chyba
+            {
+                get { return GString.Parse(this["chyba"], Table.Columns["chyba"].MaxLength, true); }
+                set { SetValue("chyba", value); }
+            }
+        }
+    }
+}
