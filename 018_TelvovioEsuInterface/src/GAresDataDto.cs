@@ -50,7 +50,7 @@ namespace Telvovio.Esu.Interface
         /// Konstruktor
         /// </summary>
         /// <param name="row">Řádek subjektu z datasetu</param>
-		public GAresDataDto( EsuEkonomickySubjektDataSet.EkonomickySubjektRow row ) : 
+		public GAresDataDto( EkonomickySubjektDataSet.EkonomickySubjektRow row ) : 
 			this(
 				row.AdresaKod != null && !row.AdresaKod.IsNullOrWhiteSpace ? GInt32.Parse( ( string ) row.AdresaKod ) : null,
 				row.ICO, 

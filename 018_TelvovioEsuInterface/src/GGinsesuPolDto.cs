@@ -1,7 +1,7 @@
 using Telvovio.General;
 using System.Collections.Generic;
 using static Telvovio.General.GResources;
-using Telvovio.Ids2.Interface.Dto;
+// using Telvovio.Ids2.Interface.Dto;
 using Telvovio.Iszr.Interface;
 
 namespace Telvovio.Esu.Interface

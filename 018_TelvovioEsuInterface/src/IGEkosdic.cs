@@ -4,7 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Esu.Interface;
 
-using GrozhraniCRPDPHTypes;
+using Telvovio.Esu.Interface.GrozhraniCRPDPHTypes;
 
 namespace Telvovio.Esu.Interface
 {
