@@ -2200,4 +2200,45 @@ namespace Telvovio.Wfl.Interface.NsesssV3 {
         [System.Xml.Serialization.XmlEnumAttribute("převedený do výstupního datového formátu")]
         prevedenyDoVystupnihoDatovehoFormatu,
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mvcr.cz/nsesss/v3", IncludeInSchema=false)]
+    public enum ItemsChoiceType1 {
+
+        /// <remarks/>
+        DatumDo,
+
+        /// <remarks/>
+        DatumOd,
+
+        /// <remarks/>
+        MesicDo,
+
+        /// <remarks/>
+        MesicOd,
+
+        /// <remarks/>
+        Rok,
+
+        /// <remarks/>
+        RokDo,
+
+        /// <remarks/>
+        RokOd,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mvcr.cz/nsesss/v3", IncludeInSchema=false)]
+    public enum ItemsChoiceType2 {
+
+        /// <remarks/>
+        OdkazVyrizovanyDokument,
+
+        /// <remarks/>
+        OdkazVyrizujiciDokument,
+    }
 }

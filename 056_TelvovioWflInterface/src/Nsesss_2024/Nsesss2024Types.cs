@@ -882,4 +882,17 @@ namespace Telvovio.Wfl.Interface.Nsesss_2024 {
         [System.Xml.Serialization.XmlEnumAttribute("jiný způsob")]
         jinyZpusob,
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mvcr.cz/nsesss/v4", IncludeInSchema=false)]
+    public enum ItemsChoiceType2 {
+
+        /// <remarks/>
+        OdkazVyrizovanyDokument,
+
+        /// <remarks/>
+        OdkazVyrizujiciDokument,
+    }
 }
