@@ -88,25 +88,4 @@ namespace Telvovio.Support.DataMessage
         public DateTime PeriodTo;
         public string DbState;
     }
-
-    /// <summary>The status of an answer of the data-box system about a data box (code 0000 is success).</summary>
-    [Serializable]
-    public partial class tDbReqStatus
-    {
-        public string dbStatusCode;
-        public string dbStatusMessage;
-    }
-
-    /// <summary>A data box and its owner as the data-box search (FindDataBox) takes and returns it.</summary>
-    [Serializable]
-    public partial class tDbOwnerInfo
-    {
-    }
-
-    /// <summary>The data boxes found by a data-box search.</summary>
-    [Serializable]
-    public partial class tDbOwnersArray
-    {
-        public tDbOwnerInfo[] dbOwnerInfo;
-    }
 }
