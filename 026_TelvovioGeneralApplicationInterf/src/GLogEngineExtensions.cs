@@ -18,6 +18,11 @@ namespace Telvovio.General.ApplicationInterface
             Write(log, LogLevel.Info, false, exception, message);
         }
 
+        public static void Trace(this IGLogEngine log, FormattableString message)
+        {
+            Write(log, LogLevel.Verbose, false, null, message);
+        }
+
         public static void Error(this IGLogEngine log, FormattableString message)
         {
             Write(log, LogLevel.Error, false, null, message);

@@ -18,6 +18,8 @@ namespace Telvovio.General.ApplicationServer
 	public partial class GAppLogic
 	{
 		private static readonly Dictionary<string, object> s_oCachedDtoLists = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+		// Tabulka → jména cache, která z ní čtou (RemoveDataTableCached(tabulka) je zahodí také).
+		private static readonly Dictionary<string, HashSet<string>> s_oCachedDependencies = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
 
 		/// <summary>
 		/// Nová tabulka téhož typu s řádky, které vyhovují všem filtrům (zdroj se nemění).
@@ -94,10 +96,44 @@ namespace Telvovio.General.ApplicationServer
 			return new List<TDto>((List<TDto>)cached);
 		}
 
+		/// <summary>
+		/// FillDtoCached, jejíž seznam zahodí i RemoveDataTableCached kterékoli z tabulek, z nichž SELECT čte.
+		/// </summary>
+		public List<TDto> FillDtoCached<TDto>(string name, string select, IGDbType[] values, int rowLimit, string[] tables)
+			where TDto : class, new()
+		{
+			lock (s_oCachedDtoLists)
+			{
+				foreach (string table in tables ?? new string[0])
+				{
+					HashSet<string> names;
+					if (!s_oCachedDependencies.TryGetValue(table, out names))
+						s_oCachedDependencies[table] = names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+					names.Add(name);
+				}
+			}
+			return FillDtoCached<TDto>(name, select, rowLimit, values);
+		}
+
+		/// <summary>První DTO SELECTu z cache (viz FillDtoCached s tabulkami); null, když nic nevrátí.</summary>
+		public TDto SelectImmediateDtoCached<TDto>(string name, string select, string[] tables)
+			where TDto : class, new()
+		{
+			return FillDtoCached<TDto>(name, select, new IGDbType[0], 1, tables).FirstOrDefault();
+		}
+
 		partial void OnRemoveCached(string name)
 		{
 			lock (s_oCachedDtoLists)
 			{
+				HashSet<string> dependents;
+				if (s_oCachedDependencies.TryGetValue(name, out dependents))
+				{
+					s_oCachedDependencies.Remove(name);
+					foreach (string dependent in dependents)
+						foreach (string key in s_oCachedDtoLists.Keys.Where(k => k.StartsWith(dependent + "\n", StringComparison.OrdinalIgnoreCase)).ToList())
+							s_oCachedDtoLists.Remove(key);
+				}
 				foreach (string key in s_oCachedDtoLists.Keys.Where(k => k.StartsWith(name + "\n", StringComparison.OrdinalIgnoreCase)).ToList())
 					s_oCachedDtoLists.Remove(key);
 			}

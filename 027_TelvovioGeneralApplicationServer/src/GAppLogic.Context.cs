@@ -95,6 +95,17 @@ namespace Telvovio.General.ApplicationServer
 			get { return ServerContext.Log; }
 		}
 
+		/// <summary>Účetní kontext (IČO, účetní kniha, rok …) zvolený v kontextu serveru; null, dokud není nastaven.</summary>
+		protected GEkoParams EkoParams
+		{
+			get { return ServerContext.GetObject(GApplicationCommon.EkoParamsSerializationName) as GEkoParams; }
+		}
+
+		protected bool IsEkoInitialized
+		{
+			get { return EkoParams != null; }
+		}
+
 		#endregion
 
 		#region Databáze a transakce
@@ -160,12 +171,35 @@ namespace Telvovio.General.ApplicationServer
 		#region SQL
 
 		/// <summary>
-		/// Doplní podmínky do SELECTu, který končí "WHERE " nebo "… AND " (text s otazníky; hodnoty
-		/// dává <see cref="GWhereBuilder.WhereValues"/>).
+		/// Doplní podmínky do SELECTu (text s otazníky; hodnoty dává <see cref="GWhereBuilder.WhereValues"/>):
+		/// za "WHERE " nebo "… AND " je připojí, k SELECTu s vlastním WHERE přes " AND ", jinak přes " WHERE ".
 		/// </summary>
 		public static string AddWhereToSelect(string select, GWhereBuilder where)
 		{
-			return select + (where == null ? new GWhereBuilder() : where).WhereQM;
+			string conditions = (where == null ? new GWhereBuilder() : where).WhereQM;
+			string text = select.TrimEnd();
+			if (System.Text.RegularExpressions.Regex.IsMatch(text, @"(^|\s)(WHERE|AND|OR)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+				return text + " " + conditions;
+			return text + (HasOwnWhere(text) ? " AND " : " WHERE ") + conditions;
+		}
+
+		/// <summary>True, když SELECT má WHERE mimo závorky (poddotazy se nepočítají).</summary>
+		private static bool HasOwnWhere(string select)
+		{
+			int depth = 0;
+			for (int i = 0; i < select.Length; i++)
+			{
+				char c = select[i];
+				if (c == '(')
+					depth++;
+				else if (c == ')')
+					depth--;
+				else if (depth == 0 && (i == 0 || !char.IsLetterOrDigit(select[i - 1]) && select[i - 1] != '_')
+					&& string.Compare(select, i, "WHERE", 0, 5, StringComparison.OrdinalIgnoreCase) == 0
+					&& (i + 5 == select.Length || !char.IsLetterOrDigit(select[i + 5]) && select[i + 5] != '_'))
+					return true;
+			}
+			return false;
 		}
 
 		/// <summary>
@@ -195,6 +229,20 @@ namespace Telvovio.General.ApplicationServer
 			if (where == null)
 				where = new GWhereBuilder();
 			FillDataTable(table, AddWhereToSelect(select, where) + (suffix ?? string.Empty), where.WhereValues);
+		}
+
+		/// <summary>Odřízne mezery na konci textových hodnot všech řádků tabulky (pevná délka sloupců CHAR).</summary>
+		public void TrimDataTable(DataTable table)
+		{
+			foreach (DataRow row in table.Rows)
+			{
+				bool unchanged = row.RowState == DataRowState.Unchanged;
+				foreach (DataColumn column in table.Columns)
+					if (column.DataType == typeof(string) && !column.ReadOnly && row[column] is string text && text.Length != text.TrimEnd().Length)
+						row[column] = text.TrimEnd();
+				if (unchanged)
+					row.AcceptChanges();
+			}
 		}
 
 		#endregion

@@ -24,25 +24,25 @@ namespace Telvovio.General.ApplicationServer
 		}
 
 		/// <summary>
-		/// SELECT končící "WHERE " nebo "… AND " doplněný podmínkami.
+		/// SELECT doplněný podmínkami (<see cref="AddWhereToSelect"/>).
 		/// </summary>
 		public List<TDto> FillDto<TDto>(string select, GWhereBuilder where)
 			where TDto : class, new()
 		{
 			if (where == null)
 				where = new GWhereBuilder();
-			return FillDto<TDto>(select + where.WhereQM, where.WhereValues);
+			return FillDto<TDto>(AddWhereToSelect(select, where), where.WhereValues);
 		}
 
 		/// <summary>
-		/// DTO z prvního řádku SELECTu končícího "WHERE " nebo "… AND " doplněného podmínkami; null, když nic nevrátí.
+		/// DTO z prvního řádku SELECTu doplněného podmínkami (<see cref="AddWhereToSelect"/>); null, když nic nevrátí.
 		/// </summary>
 		public TDto SelectImmediateDto<TDto>(string select, GWhereBuilder where)
 			where TDto : class, new()
 		{
 			if (where == null)
 				where = new GWhereBuilder();
-			return SelectImmediateDto<TDto>(select + where.WhereQM, where.WhereValues);
+			return SelectImmediateDto<TDto>(AddWhereToSelect(select, where), where.WhereValues);
 		}
 
 		public void FillDataTable(DataTable table, GSelectBuilder select)

@@ -36,6 +36,9 @@ namespace Telvovio.General.ApplicationServer
 	[DebuggerStepThrough]
 	public class GConfiguration : MarshalByRefObject, IGConfiguration, IGObject
 	{
+		/// <summary>Database culture (vas.ginscfd.kultura); 0 is Czech.</summary>
+		public enum Culture { Czech = 0 }
+
 		private static readonly object m_coStaticLock = new object();
 
 		private static readonly string[] m_casDefaultDbPoolExpirationPrefixes = { "GSA", "GWA", "GSS" };

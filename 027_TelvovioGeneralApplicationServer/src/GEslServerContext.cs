@@ -199,10 +199,10 @@ namespace Telvovio.General.ApplicationServer
 
 				// Login info is refreshed from the setup on both the cached and uncached paths, so
 				// it always describes the database just returned.
-				m_oLoginInfo.DatabaseType = setup.ActiveDatabase;
+				m_oLoginInfo.DatabaseType = GDBCommon.ToCommon(setup.ActiveDatabase);
 				m_oLoginInfo.Database.DbValue = setup.Database;
 				m_oLoginInfo.DataSource.DbValue = setup.Server;
-				m_oLoginInfo.ProviderType = setup.ActiveProvider;
+				m_oLoginInfo.ProviderType = GDBCommon.ToCommon(setup.ActiveProvider);
 				m_oLoginInfo.UseUnicode = setup.UseUnicode;
 				m_oLoginInfo.IsAzure = setup.IsAzure;
 				m_oLoginInfo.ProviderName = setup.ProviderName;

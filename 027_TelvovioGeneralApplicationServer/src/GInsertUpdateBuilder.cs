@@ -214,9 +214,20 @@ namespace Telvovio.General.ApplicationServer
         /// UPDATE of the value columns of the row given by the keys. With raiseException an update that
         /// finds no row throws GNoDataFoundException.
         /// </summary>
-        public void RunUpdate(GDatabase database, string table, bool raiseException = false, bool doSouborProvedl = true)
+        public void RunUpdate(GDatabase database, string table, bool raiseException = false, bool doSouborProvedl = true, bool doZmpCasZmena = false)
         {
+            AddCasZmena(doZmpCasZmena);
             RunUpdateGetRowsA(database, table, raiseException);
+        }
+
+        /// <summary>
+        /// With doZmpCasZmena the time of the change (dat_zmena) is written, unless a column already sets it.
+        /// The builder knows no user, so zmenu_prov stays with the caller.
+        /// </summary>
+        private void AddCasZmena(bool doZmpCasZmena)
+        {
+            if (doZmpCasZmena && !m_aoColumns.Any(c => c.Column == m_csDatZmena))
+                Add(m_csDatZmena, new GDateTimeCurrent());
         }
 
         /// <summary>
@@ -263,8 +274,9 @@ namespace Telvovio.General.ApplicationServer
         /// <summary>
         /// UPDATE when a row with the keys exists, INSERT otherwise.
         /// </summary>
-        public void RunInsertOrUpdate(GDatabase database, string table, bool raiseException = false)
+        public void RunInsertOrUpdate(GDatabase database, string table, bool raiseException = false, bool doZmpCasZmena = false)
         {
+            AddCasZmena(doZmpCasZmena);
             if (RunSelectExistsKey(database, table, raiseException))
                 RunUpdate(database, table, raiseException);
             else

@@ -3,7 +3,7 @@ using System.Reflection;
 using Telvovio.App.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-//using Telvovio.General.ApplicationServer.Security.Composite;
+using Telvovio.General.ApplicationServer.Security.Composite;
 using Telvovio.Support.Auth;
 
 namespace Telvovio.General.ApplicationServer

@@ -79,6 +79,19 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
+        /// A client filter on the column, as <see cref="GWhere(string, IGFilter)"/>.
+        /// </summary>
+        public GWhereBuilder Add(string column, IGFilter filter)
+        {
+            return Add(new GWhere(column, filter));
+        }
+
+        public GWhereBuilder Add(string column, IGBaseFilter filter)
+        {
+            return Add(new GWhere(column, filter));
+        }
+
+        /// <summary>
         /// column IN (values); no values give no condition, as in <see cref="GWhere.SetIn"/>.
         /// </summary>
         public GWhereBuilder AddIn(string column, params IGDbType[] values)

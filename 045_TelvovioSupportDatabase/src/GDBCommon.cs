@@ -114,6 +114,26 @@ namespace Telvovio.Support.Database
 			SQLOnly = 1
 		}
 
+		/// <summary>The database kind as the session's login info names it (GCommon.DatabaseType).</summary>
+		public static GCommon.DatabaseType ToCommon(DatabaseType type)
+		{
+			switch (type)
+			{
+				case DatabaseType.Informix: return GCommon.DatabaseType.Informix;
+				case DatabaseType.Oracle: return GCommon.DatabaseType.Oracle;
+				case DatabaseType.MSSQL: return GCommon.DatabaseType.SqlServer;
+				case DatabaseType.SQLite: return GCommon.DatabaseType.SQLite;
+				case DatabaseType.Postgres: return GCommon.DatabaseType.PostgreSql;
+				default: return GCommon.DatabaseType.Undefined;
+			}
+		}
+
+		/// <summary>The provider kind as the session's login info names it (GCommon.ProviderType).</summary>
+		public static GCommon.ProviderType ToCommon(ProviderType type)
+		{
+			return type == ProviderType.Native ? GCommon.ProviderType.ADO_NET : GCommon.ProviderType.OLE_DB;
+		}
+
 		public const string CrLf = "\r\n";
 
 		/// <summary>

@@ -71,6 +71,20 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>The conditions, switch and case sensitivity as an untyped base filter.</summary>
+        public static explicit operator GBaseFilter<IGDbType>(GFilter<TFilterId> filter) {
+            if (filter == null) {
+                return null;
+            }
+            var result = new GBaseFilter<IGDbType>();
+            foreach (IGOperatorValue ov in filter.m_aoFilterValues) {
+                result.Add(ov.Operator, ov.Value);
+            }
+            result.Enabled = filter.Enabled;
+            result.CaseSensitive = filter.CaseSensitive;
+            return result;
+        }
+
         protected void AddValue(OperatorEnum operato, IGDbType value) {
             if (value == null) {
                 return;

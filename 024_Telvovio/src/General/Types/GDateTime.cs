@@ -167,6 +167,11 @@ namespace Telvovio.General {
             return new GDateTime(value);
         }
 
+        /// <summary>The point in time in local time (the inverse of OffsetValue).</summary>
+        public static implicit operator GDateTime(DateTimeOffset value) {
+            return new GDateTime(value.LocalDateTime);
+        }
+
         public static implicit operator DateTime(GDateTime value) {
             return value.Value;
         }

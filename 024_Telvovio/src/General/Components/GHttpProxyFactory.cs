@@ -2,7 +2,7 @@ using System;
 using System.Net;
 using Telvovio.General;
 
-namespace Telvovio.App.Server
+namespace Telvovio.General
 {
     /// <summary>
     /// Proxy of the application server's outgoing HTTP requests, from its system parameters:

@@ -2,13 +2,13 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 
-namespace Telvovio.App.Server
+namespace Telvovio.General
 {
     /// <summary>
     /// Reads a certificate from its PEM text, as a front end forwards the client certificate in a
     /// header (SSL_CLIENT_CERT), where the line breaks may have become spaces.
     /// </summary>
-    public static class GPemExtensions
+    public static class GSignUtils
     {
         private const string BEGIN = "-----BEGIN CERTIFICATE-----";
         private const string END = "-----END CERTIFICATE-----";
