@@ -75,6 +75,20 @@ namespace Telvovio.General.ApplicationInterface
         InvalidHash,                // Invalid patch hash
         NothingToDo,                // Nothing to do
         PatchExists, // Patch already exists
+        // Results of the server patch installer (GPatchInstaller) that the members above do not name.
+        FileAccessError,
+        FileMissingError,
+        FileSizeInfoError,
+        NoChangesSave,
+        NoChangesSaveFile,
+        NothingChanged,
+        PatchTooLarge,
+        NecessaryPatchesMissing,
+        PatchesDestroyed,
+        AppliedPatchSizeError,
+        AppliedPatchHashError,
+        IntegratingPatchError,
+        NoFilesAvailable,
         /// <summary>
         /// Unknown is the only member given an explicit value besides Ok. Every member between them
         /// takes its number from its position (InvalidParameter = 1, PatchExists = 24), so

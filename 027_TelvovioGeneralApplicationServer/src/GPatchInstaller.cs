@@ -6,6 +6,7 @@ using System.Text;
 using System.Reflection;
 using Telvovio.Support.Database;
 using Telvovio.General.ApplicationInterface;
+using Telvovio.Support.EvaluationEngine;
 
 namespace Telvovio.General.ApplicationServer
 {
@@ -432,7 +433,7 @@ namespace Telvovio.General.ApplicationServer
             try
             {
                 PatchInstaller.CreatePatch(faze, soubor, cesta, filePath);
-                result = PatchInstallerResult.OK;
+                result = PatchInstallerResult.Ok;
             }
             catch (GException e)
             {
@@ -442,10 +443,10 @@ namespace Telvovio.General.ApplicationServer
             catch
             {
                 // Non-G exceptions become InternalError.
-                result = PatchInstallerResult.InternalError;
+                result = PatchInstallerResult.Unknown;
             }
 
-            return (result == PatchInstallerResult.OK);
+            return (result == PatchInstallerResult.Ok);
         }
 
         [System.Security.SecurityCritical]
@@ -507,7 +508,7 @@ namespace Telvovio.General.ApplicationServer
             try
             {
                 PatchInstaller.ApplyPatch(faze, soubor, cesta, filePath);
-                result = PatchInstallerResult.OK;
+                result = PatchInstallerResult.Ok;
             }
             catch (GException e)
             {
@@ -515,10 +516,10 @@ namespace Telvovio.General.ApplicationServer
             }
             catch
             {
-                result = PatchInstallerResult.InternalError;
+                result = PatchInstallerResult.Unknown;
             }
 
-            return (result == PatchInstallerResult.OK);
+            return (result == PatchInstallerResult.Ok);
         }
 
         [System.Security.SecurityCritical]
@@ -558,7 +559,7 @@ namespace Telvovio.General.ApplicationServer
             try
             {
                 PatchInstaller.CreatePatches(faze);
-                result = PatchInstallerResult.OK;
+                result = PatchInstallerResult.Ok;
             }
             catch (GException e)
             {
@@ -566,10 +567,10 @@ namespace Telvovio.General.ApplicationServer
             }
             catch
             {
-                result = PatchInstallerResult.InternalError;
+                result = PatchInstallerResult.Unknown;
             }
 
-            return (result == PatchInstallerResult.OK);
+            return (result == PatchInstallerResult.Ok);
         }
 
         [System.Security.SecuritySafeCritical]
@@ -756,7 +757,7 @@ namespace Telvovio.General.ApplicationServer
         private PatchInstallerResult GetExceptionResult(GException exception)
         {
             if (exception.ContainsInnerException(typeof(GArgumentException)))
-                return PatchInstallerResult.ArgumentError;
+                return PatchInstallerResult.InvalidParameter;
 
             List<int> codes = GetExceptionCodes(exception);
             // Reversed so the innermost, most specific code is matched first.
@@ -765,34 +766,34 @@ namespace Telvovio.General.ApplicationServer
             foreach (int code in codes)
                 switch (code)
                 {
-                    case 23200375: return PatchInstallerResult.DatabaseConnectionError;
+                    case 23200375: return PatchInstallerResult.DatabaseConnectFail;
                     case 23200378: return PatchInstallerResult.FileAccessError;
                     case 23200383: return PatchInstallerResult.FileMissingError;
-                    case 23200384: return PatchInstallerResult.HashTypeSetupError;
+                    case 23200384: return PatchInstallerResult.UnsupportedAlgorithm;
                     case 23200385: return PatchInstallerResult.FileSizeInfoError;
-                    case 23200386: return PatchInstallerResult.CreateTempDirectoryError;
-                    case 23200387: return PatchInstallerResult.ComputingFileHashError;
-                    case 23200388: return PatchInstallerResult.NoFileDataStored;
-                    case 23200389: return PatchInstallerResult.DatabaseReadError;
-                    case 23200390: return PatchInstallerResult.PatchHashError;
+                    case 23200386: return PatchInstallerResult.CannotCreateDirectory;
+                    case 23200387: return PatchInstallerResult.ComputeHashFail;
+                    case 23200388: return PatchInstallerResult.FileNotFound;
+                    case 23200389: return PatchInstallerResult.SqlError;
+                    case 23200390: return PatchInstallerResult.InvalidHash;
                     case 23200391: return PatchInstallerResult.NoChangesSave;
-                    case 23200392: return PatchInstallerResult.DatabaseReadError;
+                    case 23200392: return PatchInstallerResult.SqlError;
                     case 23200393: return PatchInstallerResult.NothingChanged;
-                    case 23200394: return PatchInstallerResult.CreatingPatchError;
+                    case 23200394: return PatchInstallerResult.ComputePatchFail;
                     case 23200395: return PatchInstallerResult.PatchTooLarge;
-                    case 23200396: return PatchInstallerResult.StoringPatchError;
-                    case 23200397: return PatchInstallerResult.DatabaseReadError;
-                    case 23200398: return PatchInstallerResult.NoPatchInfoStored;
-                    case 23200399: return PatchInstallerResult.DatabaseReadError;
+                    case 23200396: return PatchInstallerResult.StorePatchFail;
+                    case 23200397: return PatchInstallerResult.SqlError;
+                    case 23200398: return PatchInstallerResult.PatchNotFound;
+                    case 23200399: return PatchInstallerResult.SqlError;
                     case 23200400: return PatchInstallerResult.NecessaryPatchesMissing;
                     case 23200401: return PatchInstallerResult.FileAccessError;
-                    case 23200402: return PatchInstallerResult.DatabaseReadError;
+                    case 23200402: return PatchInstallerResult.SqlError;
                     case 23200403: return PatchInstallerResult.NecessaryPatchesMissing;
                     case 23200404: return PatchInstallerResult.PatchesDestroyed;
                     case 23200405: return PatchInstallerResult.AppliedPatchSizeError;
                     case 23200406: return PatchInstallerResult.FileSizeInfoError;
                     case 23200407: return PatchInstallerResult.AppliedPatchHashError;
-                    case 23200408: return PatchInstallerResult.ApplyingPatchError;
+                    case 23200408: return PatchInstallerResult.ApplyPatchFail;
                     case 23200409: return PatchInstallerResult.IntegratingPatchError;
                     case 23200413: return PatchInstallerResult.NoChangesSave;
                     case 23200417: return PatchInstallerResult.NoFilesAvailable;
@@ -800,7 +801,7 @@ namespace Telvovio.General.ApplicationServer
                 }
 
             // Codes not in this list fall back to InternalError.
-            return PatchInstallerResult.InternalError;
+            return PatchInstallerResult.Unknown;
         }
 
         private void GetFileInfo(GFileInfo fileInfo, bool lowercaseFaze = false)

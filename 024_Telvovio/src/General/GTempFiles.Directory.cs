@@ -14,6 +14,20 @@ namespace Telvovio.General {
             s_tempDirectory = string.IsNullOrWhiteSpace(directory) ? null : directory;
         }
 
+        /// <summary>Creates a new empty folder under the folder of the temporary files and returns its path.</summary>
+        public static string CreateTempDirectory() {
+            string path = Path.Combine(GetTempDirectory(), Path.GetRandomFileName());
+            Directory.CreateDirectory(path);
+            return path;
+        }
+
+        /// <summary>Deletes the temporary folder with its content when it exists.</summary>
+        public static void DeleteTempDirectory(string path) {
+            if (!string.IsNullOrEmpty(path) && Directory.Exists(path)) {
+                Directory.Delete(path, true);
+            }
+        }
+
         /// <summary>Deletes the temporary file when it exists; a file that cannot be deleted stays.</summary>
         public static void DeleteTempFile(string path) {
             if (string.IsNullOrEmpty(path)) {

@@ -25,6 +25,17 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>Path of the running program (of the application domain's folder when no program started it, e.g. under IIS).</summary>
+        public static string GetApplicationExePath() {
+            System.Reflection.Assembly entry = System.Reflection.Assembly.GetEntryAssembly();
+            return entry != null ? entry.Location : System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "bin");
+        }
+
+        /// <summary>The installation folder: INSTALL_ADR under HKLM Software\Telvovio\Ginis\Shared, else the folder of the program.</summary>
+        public static string GetInstallPath() {
+            return GetFazeRegistryPath(string.Empty) ?? System.IO.Path.GetDirectoryName(GetApplicationExePath());
+        }
+
         public GApplicationInfo() {
             Faze = new GString();
             Verze = new GInt32();
