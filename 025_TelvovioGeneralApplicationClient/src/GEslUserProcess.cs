@@ -3,7 +3,7 @@ using System.Collections;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.WebServices;
+//using Telvovio.General.ApplicationInterface.WebServices;
 
 namespace Telvovio.General.ApplicationClient
 {
