@@ -163,14 +163,8 @@ namespace Telvovio.ApplicationServer.Tests
 
         public AppServerDispatchTests(GDispatchSite site) => m_Site = site;
 
-        // The module application is 027's GApplication, whose invoker GApgMethodInvoker creates the
-        // server class; both are left out until GServerContext, GConfiguration and
-        // GApplicationConfiguration (c1) and GApplicationOAuthSupport (c5) compile. Until then the
-        // handler answers a call with a valid ticket with 500 "#24700001" (the application is no
-        // IApplication2).
-        private const string WaitsForGApplication = "waits for 027 GApplication/GApgMethodInvoker (GServerContext, GApplicationOAuthSupport)";
 
-        [Fact(Skip = WaitsForGApplication)]
+        [Fact]
         public void AJsonCallReachesTheModuleServerClassThroughGApgHandlerAndItsResultComesBack()
         {
             using (var appContext = new GModAppContext(m_Site.Url + "apg.ashx#Mod"))
@@ -196,7 +190,7 @@ namespace Telvovio.ApplicationServer.Tests
             }
         }
 
-        [Fact(Skip = WaitsForGApplication)]
+        [Fact]
         public void TheDispatchAnswersAnUnknownMethodWith500AndTheInvokersText()
         {
             using (var client = new HttpClient())
