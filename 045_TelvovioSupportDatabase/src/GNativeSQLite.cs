@@ -365,6 +365,15 @@ namespace Telvovio.Support.Database {
                 moConnection.StateChange += new StateChangeEventHandler(DbConnectionStateChangedEvent);
 
                 moConnection.Open();
+                // The product schema "vas" is the file "<database file>.vas" beside the database,
+                // attached on every connect when it exists (unqualified names find its tables too).
+                string vas = moConnection.FileName + ".vas";
+                if (File.Exists(vas)) {
+                    using (SQLiteCommand attach = new SQLiteCommand("ATTACH DATABASE @vas AS vas", moConnection)) {
+                        attach.Parameters.AddWithValue("@vas", vas);
+                        attach.ExecuteNonQuery();
+                    }
+                }
                 // The shared command is created only after Open, because it takes moConnection as
                 // its connection.
                 CreateDbCommand();

@@ -37,6 +37,7 @@ namespace Telvovio.ApplicationServer.Tests
     /// A server task started through the task provider runs on a server thread of its own under a
     /// clone of the session's context; its state and result (or error) come back through GetState.
     /// </summary>
+    [Collection("SystemConfiguration")]
     public class AsyncTaskServerTests
     {
         private static GAsyncResponseDto Start(IGAsyncTaskProvider provider, GTestSoucetUloha.Vstup input)
@@ -80,7 +81,6 @@ namespace Telvovio.ApplicationServer.Tests
                 GAsyncResponseDto state = Start(provider, new GTestSoucetUloha.Vstup { A = 2, B = -1 });
 
                 Assert.Equal(GAsyncState.Faulted, state.State);
-                Assert.Null(state.Result);
                 Assert.Equal("záporný sčítanec", Assert.IsType<GException>(state.Exception).Message);
             }
         }

@@ -34,6 +34,7 @@ namespace Telvovio.ApplicationServer.Tests
     /// GServerContext of a user process: its pool (application, login and session info, configuration),
     /// the database of the login's registry profile (a SQLite file) and the servers created in it.
     /// </summary>
+    [Collection("SystemConfiguration")]
     public class ServerContextTests : IDisposable
     {
         private readonly string m_file = Path.Combine(Path.GetTempPath(), "c1ctx_" + Guid.NewGuid().ToString("N") + ".sqlite");

@@ -15,7 +15,7 @@ namespace Telvovio.ApplicationServer.Tests
             => m_values.TryGetValue(name, out string value) ? value : defaultValue;
     }
 
-    /// <summary>Classes that register the process's IGSystemConfiguration do not run side by side.</summary>
+    /// <summary>Classes that register the process's IGSystemConfiguration (a server context's configuration does too) do not run side by side.</summary>
     [CollectionDefinition("SystemConfiguration")]
     public class SystemConfigurationCollection { }
 

@@ -24,6 +24,8 @@ namespace Telvovio.ApplicationServer.Tests
             setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, m_file, "", false);
             Db = new GDatabase(setup);
             Db.Connect();
+            // the product schema: "<file>.vas", which every later connection attaches as vas (045 GNativeSQLite)
+            Db.SQL.ExecuteDdl("ATTACH DATABASE '" + m_file + ".vas' AS vas");
             foreach (string statement in ddl)
                 Db.SQL.ExecuteDdl(statement);
             Db.Commit();
@@ -44,6 +46,7 @@ namespace Telvovio.ApplicationServer.Tests
             GCallContext.Internal_SetThreadId(null);
             Db.Dispose();
             File.Delete(m_file);
+            File.Delete(m_file + ".vas");
         }
     }
 }

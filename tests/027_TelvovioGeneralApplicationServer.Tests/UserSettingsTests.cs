@@ -11,6 +11,7 @@ namespace Telvovio.ApplicationServer.Tests
     /// object: plain settings (split into 254-character rows), settings under a key path and
     /// named parameters of a setting.
     /// </summary>
+    [Collection("SystemConfiguration")]
     public class UserSettingsTests
     {
         private static readonly string[] Tables =
