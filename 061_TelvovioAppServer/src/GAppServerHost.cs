@@ -227,7 +227,7 @@ namespace Telvovio.App.Server
 		{
 			// The type string has the form "assembly#type"; a value without '#' leaves index 1 out
 			// of range and the holder cannot be created.
-			var assemblyTypeName = (String.IsNullOrEmpty(appConfig.Type) ? "Telvovio.General.ApplicationServer, Version=*, Culture=neutral#Telvovio.General.ApplicationServer.GApplication" : appConfig.Type).Split('#');
+			var assemblyTypeName = (String.IsNullOrEmpty(appConfig.Type) ? "Telvovio.General.ApplicationServer, Culture=neutral#Telvovio.General.ApplicationServer.GApplication" : appConfig.Type).Split('#');
 			return new GNet48ApplicationHolder()
 			{
 				WhenCreated = DateTime.Now,

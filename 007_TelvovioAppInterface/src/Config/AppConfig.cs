@@ -22,7 +22,7 @@ namespace Telvovio.App.Interface.Config
         /// this format lies elsewhere.
         /// </summary>
         [XmlAttribute(AttributeName = "type")]
-        public string Type { get; set; } = "Telvovio.General.ApplicationServer, Version=*, Culture=neutral#Telvovio.General.ApplicationServer.GApplication";
+        public string Type { get; set; } = "Telvovio.General.ApplicationServer, Culture=neutral#Telvovio.General.ApplicationServer.GApplication";
 
         /// <summary>
         /// All boolean attributes fall back to their initializers when the attribute is absent from
