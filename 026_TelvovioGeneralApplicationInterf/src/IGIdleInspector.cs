@@ -6,6 +6,7 @@ namespace Telvovio.General.ApplicationInterface
     /// Hlídač období nečinnosti (časová okna podle profilu): Test říká, zda je teď nečinnost,
     /// Ends kdy skončí, Check vyhodí výjimku v nečinnosti.
     /// </summary>
+    [ActivatedObject("Telvovio.General.ApplicationServer.GIdleInspector")]
     public interface IGIdleInspector
     {
         DateTime Changed { get; }

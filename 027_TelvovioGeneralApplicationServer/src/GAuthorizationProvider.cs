@@ -1811,7 +1811,7 @@ namespace Telvovio.General.ApplicationServer
 
     private string GetProfileRegistryValue(RegistryKey registryKey, string name)
     {
-      if (registryKey.GetValue(name) is string value)
+      if (registryKey.GetValue(registryKey.GetValueNames().FirstOrDefault(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase)) ?? name) is string value)
       {
         return value.Trim();
       }

@@ -189,7 +189,9 @@ namespace Telvovio.Support.Database
 			}
 			else if (iDBType == GDbProfilParamTypDbEnum.SQLite)
 			{
-				// A local SQLite file: DATABASE holds its path; only the native client serves it.
+				// A local SQLite file: SERVERNAME32 holds its path (as 027's profile reader reads it);
+				// only the native client serves it.
+				sDatabase = "";
 				dbType = GDBCommon.DatabaseType.SQLite;
 				provider = GDBCommon.ProviderType.Native;
 				sAddress = sServerName;

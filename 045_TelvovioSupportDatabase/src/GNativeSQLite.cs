@@ -506,10 +506,10 @@ namespace Telvovio.Support.Database {
             if (mbIsAzure) {
                 throw new GNotImplementedException();
             }
-            GDBCommon.AddToStr(ref lConnectString, "Data Source=" + Database, ";");
+            GDBCommon.AddToStr(ref lConnectString, "Data Source=" + (string.IsNullOrEmpty(Database) ? Server : Database), ";");
             // The password is added only when one is given, so an unprotected file opens without
             // it.
-            if (!(Password is null)) {
+            if (!string.IsNullOrEmpty(Password?.Secret)) {
                 GDBCommon.AddToStr(ref lConnectString, "Password=" + Password.Secret, ";");
             }
             GDBCommon.AddToStr(ref lConnectString, "Version=3", ";");

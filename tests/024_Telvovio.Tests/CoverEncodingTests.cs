@@ -19,7 +19,7 @@ namespace Telvovio.Tests {
         public void ValueMarkedPlain_IsReadWithoutTheMark_AndEmptyStaysEmpty() {
             Assert.Equal("abc", GWin32.FromGinisCoverString("~D~abc"));
             Assert.Equal(string.Empty, GWin32.ToGinisCoverString(string.Empty));
-            Assert.Null(GWin32.FromGinisCoverString(null));
+            Assert.Equal(string.Empty, GWin32.FromGinisCoverString(null));   // a session without a stored login (DBA) opens with none
         }
     }
 }

@@ -39,14 +39,14 @@ namespace Telvovio.ApplicationServer.Tests
     {
         private readonly string m_file = Path.Combine(Path.GetTempPath(), "c1ctx_" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly string m_profile = "C1CTX" + Guid.NewGuid().ToString("N").Substring(0, 8);
-        private string RegistryKeyName => "SOFTWARE\\Telvovio\\GINIS\\SHARED\\SET_" + m_profile;
+        private string RegistryKeyName => "SOFTWARE\\WOW6432Node\\Telvovio\\GINIS\\SHARED\\SET_" + m_profile;
 
         public ServerContextTests()
         {
             using (RegistryKey rk = Registry.LocalMachine.CreateSubKey(RegistryKeyName))
             {
                 rk.SetValue("TYP_DB", "7");
-                rk.SetValue("DATABASE", m_file);
+                rk.SetValue("SERVERNAME32", m_file);
                 rk.SetValue("TYP_DR_NET", "Native");
             }
             GDatabase db = new GDatabase();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
@@ -7,6 +8,25 @@ using Xunit;
 
 namespace Telvovio.ApplicationServer.Tests
 {
+    /// <summary>A server logic keeping its rows with the 027 builders: GInsertUpdateBuilder writes, GSelectBuilder reads under the client's filters.</summary>
+    public class GTestEvidence : GAppLogic
+    {
+        public GTestEvidence(GDatabase db) : base(db) { }
+
+        public void Zaloz(GString ixsRef, GString login, GInt32 stav)
+        {
+            new GInsertUpdateBuilder().AddKey("ixs_ref", ixsRef).Add("login_name", login).Add("stav", stav).AddDZ(new GInt16(100))
+                .RunInsert(Database, "ginsref", raiseException: true);
+        }
+
+        public IList<SqlBuilderTests.GTestRefDto> Seznam(int rowLimit, params GFilter<FilterTestSql>[] filters)
+        {
+            GSelectBuilder select = new GSelectBuilder().Add("ixs_ref").Add("login_name").Add("stav", "Stav__stav").From("ginsref")
+                .Where(VytvorWhere("ginsref", filters)).OrderBy("ixs_ref DESC");
+            return FillDto<SqlBuilderTests.GTestRefDto>(rowLimit == 0 ? select : select.LimitRows(0, rowLimit));
+        }
+    }
+
     public partial class SqlBuilderTests
     {
         [Fact]
@@ -71,19 +91,19 @@ namespace Telvovio.ApplicationServer.Tests
             Assert.Equal("C3", rows.Rows[0]["ixs_ref"]);
         }
         [Fact]
-        public void SelectBuilderReadsDtosWithBoundWhereOrderAndRowLimit()
+        public void ServerLogicWritesThroughTheInsertBuilderAndReadsThroughSelectAndWhereBuildersWithAClientFilter()
         {
+            var logic = new GTestEvidence(m_db);
             foreach (var r in new[] { Tuple.Create("F1", "novak", 1), Tuple.Create("F2", "svoboda", 2), Tuple.Create("F3", "dvorak", 3) })
-                Insert(r.Item1, r.Item2, r.Item3);
-            var logic = new GTestReferenti(m_db);
+                logic.Zaloz(new GString(r.Item1), new GString(r.Item2), new GInt32(r.Item3));
 
-            GSelectBuilder select = new GSelectBuilder().Add("ixs_ref").Add("login_name").Add("stav", "Stav__stav").From("ginsref")
-                .Where(new GWhereBuilder().Add("stav >= ?", new GInt32(2))).OrderBy("ixs_ref DESC");
-            var all = logic.FillDto<GTestRefDto>(select);
+            var filter = new GFilter<FilterTestSql>(FilterTestSql.stav, OperatorEnum.GreaterThanOrEquals, new GInt32(2));
+            var all = logic.Seznam(0, filter);
             Assert.Equal(new[] { "F3", "F2" }, new[] { all[0].ixs_ref.Value, all[1].ixs_ref.Value });
             Assert.Equal(3, all[0].Stav.stav.Value);
+            Assert.Equal(100L, Rows("ixs_ref = ?", new GString("F3")).Rows[0]["aktivita"]);
 
-            Assert.Single(logic.FillDto<GTestRefDto>(select.LimitRows(0, 1)));
+            Assert.Single(logic.Seznam(1, filter));
         }
 
         [Fact]

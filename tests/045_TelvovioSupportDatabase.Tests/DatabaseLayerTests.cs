@@ -86,11 +86,11 @@ namespace Telvovio.Support.Database.Tests
 		{
 			m_db.Disconnect();
 			string profile = "H6TEST" + Guid.NewGuid().ToString("N").Substring(0, 8);
-			string key = "SOFTWARE\\Telvovio\\GINIS\\SHARED\\SET_" + profile;
+			string key = "SOFTWARE\\WOW6432Node\\Telvovio\\GINIS\\SHARED\\SET_" + profile;
 			using (RegistryKey rk = Registry.LocalMachine.CreateSubKey(key))
 			{
 				rk.SetValue("TYP_DB", "7");
-				rk.SetValue("DATABASE", m_file);
+				rk.SetValue("SERVERNAME32", m_file);
 				rk.SetValue("TYP_DR_NET", "Native");
 			}
 			try

@@ -57,11 +57,11 @@ namespace Telvovio.General {
 
         /// <summary>
         /// Gives back a value encoded by ToGinisCoverString; a value marked ~D~ is plain after the
-        /// mark, and a value in neither form is taken as plain.
+        /// mark, and a value in neither form is taken as plain; none (null) gives an empty string.
         /// </summary>
         public static string FromGinisCoverString(string hidden) {
             if (string.IsNullOrEmpty(hidden)) {
-                return hidden;
+                return string.Empty;
             }
             if (hidden.StartsWith(PlainMark, StringComparison.Ordinal)) {
                 return hidden.Substring(PlainMark.Length);
