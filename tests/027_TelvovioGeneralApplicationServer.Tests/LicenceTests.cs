@@ -15,9 +15,11 @@ namespace Telvovio.ApplicationServer.Tests
         [Fact]
         public void ConnectorCallWithoutALicenceCertificateIsRefused()
         {
-            using (new TestServerSession("CREATE TABLE vas.ginslic (lic TEXT, pol TEXT, ppol TEXT, dat_od TEXT, dat_do TEXT, pocet INTEGER)",
+            using (TestServerSession session = new TestServerSession("CREATE TABLE vas.ginslic (lic TEXT, pol TEXT, ppol TEXT, dat_od TEXT, dat_do TEXT, pocet INTEGER)",
                 "CREATE TABLE vas.ginscas (c_test REAL)", "INSERT INTO vas.ginscas VALUES (6543.21)"))
             {
+                // a signed-in session: its log number and licence
+                session.Context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { LogPorCislo = 12, LicAdr = (GString)"ABCD" });
                 IGLicenseProvider licence = GServiceCatalog.Mediate<IGLicenseProvider>();
 
                 Assert.False(licence.IsAibModuleCallLicensed(new AibModuleAttribute(AibModules.UNKNOWN, 5, 7, "ISZR"), null));

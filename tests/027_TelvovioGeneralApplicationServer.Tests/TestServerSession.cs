@@ -34,7 +34,7 @@ namespace Telvovio.ApplicationServer.Tests
             Context = new GServerContext();
             ((IGServerContext)Context).CreatePool(new GApplicationInfo { Faze = (GString)"GINBUC01" });
             Context.SetObject(GLoginInfo.SerializationName, new GLoginInfo { Profile = (GString)"TEST", User = (GString)"novak" });
-            Context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { IxsRef = (GString)"0000SR00000B", LogPorCislo = 12, LicAdr = (GString)"ABCD" });
+            Context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { IxsRef = (GString)"0000SR00000B" });
             Context.SetObject(GUserSettings.SerializationName, new GUserSettings());
             Context.SetObject(GApplicationCommon.ComputerSettingsSerializationName, new GComputerSettings());
             Context.SetServerContextInternalDatabase(Db);
