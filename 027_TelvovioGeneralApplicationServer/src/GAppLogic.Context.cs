@@ -119,7 +119,9 @@ namespace Telvovio.General.ApplicationServer
 
 		partial void GetContextDatabase(bool ensureConnect, ref GDatabase database)
 		{
-			database = ServerContext.GetDatabase(ensureConnect);
+			// Bez kontextu volání (vlákno nenese proces uživatele) server žádnou databázi kontextu nemá.
+			if (ServerContext.IsInitialized)
+				database = ServerContext.GetDatabase(ensureConnect);
 		}
 
 		public GSqlBuilder Sql
@@ -129,6 +131,9 @@ namespace Telvovio.General.ApplicationServer
 
 		partial void OnContextDisconnect(GDatabase database)
 		{
+			// Server bez kontextu volání (jen s vlastní databází) nemá konfiguraci, podle níž by odpojil.
+			if (m_oConfiguration == null && ParentServer == null && !ServerContext.IsInitialized)
+				return;
 			ServerContext.ConditionalDatabaseDisconnect(database, Configuration);
 		}
 

@@ -78,7 +78,7 @@ namespace Telvovio.ApplicationServer.Tests
         [Fact]
         public void ServerWithoutDatabaseOrContextRefusesDatabaseWork()
         {
-            Assert.ThrowsAny<GException>(() => new GTestReferenti().SeznamVeStavu(new GInt32(1)));
+            Assert.Throws<GException>(() => new GTestReferenti().SeznamVeStavu(new GInt32(1)));
         }
     }
 }
