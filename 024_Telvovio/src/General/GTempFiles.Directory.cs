@@ -14,24 +14,17 @@ namespace Telvovio.General {
             s_tempDirectory = string.IsNullOrWhiteSpace(directory) ? null : directory;
         }
 
-        /// <summary>Creates a new empty folder with a unique name in the temporary folder and returns its path.</summary>
+        /// <summary>Creates a new empty folder under the folder of the temporary files and returns its path.</summary>
         public static string CreateTempDirectory() {
             string path = Path.Combine(GetTempDirectory(), Path.GetRandomFileName());
             Directory.CreateDirectory(path);
             return path;
         }
 
-        /// <summary>Deletes the temporary folder with its content when it exists; a folder that cannot be deleted stays.</summary>
+        /// <summary>Deletes the temporary folder with its content when it exists.</summary>
         public static void DeleteTempDirectory(string path) {
-            if (string.IsNullOrEmpty(path)) {
-                return;
-            }
-            try {
-                if (Directory.Exists(path)) {
-                    Directory.Delete(path, true);
-                }
-            } catch (IOException) {
-            } catch (System.UnauthorizedAccessException) {
+            if (!string.IsNullOrEmpty(path) && Directory.Exists(path)) {
+                Directory.Delete(path, true);
             }
         }
 
