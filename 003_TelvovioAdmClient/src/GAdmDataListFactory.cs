@@ -6,7 +6,7 @@ using Telvovio.Adm.Interface;
 using System.CodeDom.Compiler;
 using Telvovio.General.GeneratedBy;
 //using Telvovio.General.GDataCodec; // namespace declared by no part
-using Telvovio.General.Log;
+//using Telvovio.General.Log; // namespace declared by no part
 
 namespace Telvovio.Adm.Client
 {

@@ -8,7 +8,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 //using Telvovio.General.ApplicationCommon; // namespace declared by no part
 //using Telvovio.General.ApplicationCommon.Podsystem; // namespace declared by no part
-using Telvovio.General.ApplicationCommon.Security;
+//using Telvovio.General.ApplicationCommon.Security; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Attr=Telvovio.General.ApplicationClient.GDataReader;

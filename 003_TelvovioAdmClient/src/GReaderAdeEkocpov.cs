@@ -236,7 +236,7 @@ public class GReaderAdeEkocpov : Telvovio.General.ApplicationClient.GDataReader,
             return true;
           }
 		    }
-        Telvovio.General.GBaseFilter<Telvovio.General.IGDbType> keyFilter = priz_osv;
+        Telvovio.General.GBaseFilter<Telvovio.General.IGDbType> keyFilter = (Telvovio.General.GBaseFilter<Telvovio.General.IGDbType>)priz_osv;
         return base.SetValidData(this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocpov>(Telvovio.Adm.Interface.FilterGAdeEkocpov.priz_osv, keyFilter)).FirstOrDefault());
     }
 

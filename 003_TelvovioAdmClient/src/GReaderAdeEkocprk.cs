@@ -236,7 +236,7 @@ public class GReaderAdeEkocprk : Telvovio.General.ApplicationClient.GDataReader,
             return true;
           }
 		    }
-        Telvovio.General.GBaseFilter<Telvovio.General.IGDbType> keyFilter = priz_kom;
+        Telvovio.General.GBaseFilter<Telvovio.General.IGDbType> keyFilter = (Telvovio.General.GBaseFilter<Telvovio.General.IGDbType>)priz_kom;
         return base.SetValidData(this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkocprk>(Telvovio.Adm.Interface.FilterGAdeEkocprk.priz_kom, keyFilter)).FirstOrDefault());
     }
 

@@ -255,7 +255,7 @@ public class GReaderAdeEkoctyg : Telvovio.General.ApplicationClient.GDataReader,
             return true;
           }
 		    }
-        Telvovio.General.GBaseFilter<Telvovio.General.IGDbType> keyFilter = typ_ose;
+        Telvovio.General.GBaseFilter<Telvovio.General.IGDbType> keyFilter = (Telvovio.General.GBaseFilter<Telvovio.General.IGDbType>)typ_ose;
         return base.SetValidData(this.ReadDbDataFiltered(new Telvovio.General.GFilter<Telvovio.Adm.Interface.FilterGAdeEkoctyg>(Telvovio.Adm.Interface.FilterGAdeEkoctyg.typ_ose, keyFilter)).FirstOrDefault());
     }
 

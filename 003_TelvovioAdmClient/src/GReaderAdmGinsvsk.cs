@@ -8,11 +8,11 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Database;
+//using Telvovio.General.Database; // namespace declared by no part
 //using Telvovio.General.Database.Extensions; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 //using Telvovio.General.Process; // namespace declared by no part
-using Telvovio.General.ApplicationClient.GTable;
+//using Telvovio.General.ApplicationClient.GTable; // namespace declared by no part
 //using Telvovio.General.Collection; // namespace declared by no part
 //using Telvovio.General.ApplicationClient.GView; // namespace declared by no part
 using Telvovio.Ginis.DbModel;

@@ -10,6 +10,7 @@ namespace Telvovio.Adm.Client {
     using Telvovio.General.ApplicationInterface;
     using static Telvovio.General.ApplicationClient.GDataReader;
     using System.Data;
+    using System.CodeDom.Compiler;
 
     #pragma warning disable CS0219, CS1591, CS1587, CS1570, CS1572, CS1573
 [DataSource(typeof(IGReaderSrvstip), typeof(GSrvstipDto), typeof(FilterGSrvstip))]

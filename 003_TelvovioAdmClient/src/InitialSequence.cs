@@ -65,7 +65,7 @@ namespace Telvovio.Adm.Client
                     // steps run against that internal subject's database. It is skipped when there
                     // is no current process or configuration.
                     if (userprocess != null && userprocess.Configuration != null)
-                        userprocess.Configuration.ReloadDatabaseConfiguration(ico);                    
+                        userprocess.Configuration.ReloadDatabaseConfiguration(ico, null);                    
                 }
 
                 return GInitialSequenceCommon.ExecuteNextStep(this, context);

@@ -9,7 +9,7 @@ namespace Telvovio.Adm.Interface
 	public class GUctdrozOrjDto : IGDtoWithCompositeKey
 	{
 		///<summary>1. znak PRIMARY pouzite Tabulky</summary>
-		[GKey, GRequired, GLength(16)]  public GString KeyCode;
+		[GKey, GRequired, GLength(16)]  public GString te0;
 		///<summary>Název binárního soboru tabulky orjinalu</summary>
 		 public GString nazev;
 		///<summary>Položka je v úrovni kontrola u uctdroz("I" nebo "O")</summary>

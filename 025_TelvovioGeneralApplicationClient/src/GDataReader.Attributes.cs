@@ -61,6 +61,15 @@ namespace Telvovio.General.ApplicationClient
 			public uint Width { get; set; }
 			public bool AllowFilter { get; set; }
 			public int Length { get; set; }
+			/// <summary>Initial sort of the column in the reader's grid.</summary>
+			public GColumnSort Sort { get; set; }
+		}
+
+		/// <summary>Sort of a reader's column (FieldAttribute.Sort).</summary>
+		public enum GColumnSort
+		{
+			None,
+			Ascending
 		}
 
 		/// <summary>
