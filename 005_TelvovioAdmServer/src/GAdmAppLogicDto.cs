@@ -5,7 +5,7 @@ using Telvovio;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
-using Telvovio.Int.Server;
+//using Telvovio.Int.Server; // namespace declared by no part
 
 using Exc = Telvovio.Adm.Interface.AdmExceptions;
 

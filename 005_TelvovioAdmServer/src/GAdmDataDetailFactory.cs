@@ -5,7 +5,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Server;
-using Telvovio.Int.Server;
+//using Telvovio.Int.Server; // namespace declared by no part
 using Telvovio.Support.AdtEvaluationEngine;
 using Telvovio.Support.EvaluationEngine;
 using System;

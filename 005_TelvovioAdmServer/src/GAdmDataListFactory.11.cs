@@ -1,35 +1,35 @@
-using Telvovio.Adm.Implementation;
+//using Telvovio.Adm.Implementation; // namespace declared by no part
 using Telvovio.Adm.Interface;
 using static Telvovio.Adm.Interface.GAdmDataTransformation;
-using Telvovio.Adm.Interface.PraceVed;
+//using Telvovio.Adm.Interface.PraceVed; // namespace declared by no part
 using Telvovio.AdmIsl.Interface;
-using Telvovio.AdmIsl.Interface.WorkingCondition;
-using Telvovio.Adx.Interface;
-using Telvovio.Adx.Server;
-using Telvovio.Benefitik.Internal.Interface;
-using Telvovio.Benefitik.Internal.Server;
-using Telvovio.FastUDI.Interface;
-using Telvovio.FastUDI.Server;
-using Telvovio.FastUDI.Server.Import;
+//using Telvovio.AdmIsl.Interface.WorkingCondition; // namespace declared by no part
+//using Telvovio.Adx.Interface; // namespace declared by no part
+//using Telvovio.Adx.Server; // namespace declared by no part
+//using Telvovio.Benefitik.Internal.Interface; // namespace declared by no part
+//using Telvovio.Benefitik.Internal.Server; // namespace declared by no part
+//using Telvovio.FastUDI.Interface; // namespace declared by no part
+//using Telvovio.FastUDI.Server; // namespace declared by no part
+//using Telvovio.FastUDI.Server.Import; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Int.Interface;
-using Telvovio.Int.Server;
+//using Telvovio.Int.Interface; // namespace declared by no part
+//using Telvovio.Int.Server; // namespace declared by no part
 using Telvovio.Support.AdtEvaluationEngine;
-using Telvovio.Support.AppLogicToAdt;
-using Telvovio.Support.Cohort.Server;
-using Telvovio.Support.CommandPost.Server;
-using Telvovio.Support.DatabaseModelUpdate.Server;
+//using Telvovio.Support.AppLogicToAdt; // namespace declared by no part
+//using Telvovio.Support.Cohort.Server; // namespace declared by no part
+//using Telvovio.Support.CommandPost.Server; // namespace declared by no part
+//using Telvovio.Support.DatabaseModelUpdate.Server; // namespace declared by no part
 using Telvovio.Support.EvaluationEngine;
-using Telvovio.Support.Export.Server;
-using Telvovio.Support.Localization;
-using Telvovio.Support.Report.Server;
-using Telvovio.Support.Report.Server.Export;
-using Telvovio.Support.Scheduler.Server;
-using Telvovio.Support.SPLToADT;
-using Telvovio.Support.Workflow;
+//using Telvovio.Support.Export.Server; // namespace declared by no part
+//using Telvovio.Support.Localization; // namespace declared by no part
+//using Telvovio.Support.Report.Server; // namespace declared by no part
+//using Telvovio.Support.Report.Server.Export; // namespace declared by no part
+//using Telvovio.Support.Scheduler.Server; // namespace declared by no part
+//using Telvovio.Support.SPLToADT; // namespace declared by no part
+//using Telvovio.Support.Workflow; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 using static Telvovio.General.GXmlExtensions;

@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using Telvovio.General;
 using static Telvovio.Adm.Interface.GAdmDataTransformation;
-using Telvovio.Adx.Interface;
+//using Telvovio.Adx.Interface; // namespace declared by no part
 
 
 namespace Telvovio.Adm.Server

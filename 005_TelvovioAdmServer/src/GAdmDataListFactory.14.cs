@@ -3,9 +3,9 @@ using static Telvovio.Adm.Interface.GAdmDataTransformation;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.GIO.StructuredData.Interface;
+//using Telvovio.General.GIO.StructuredData.Interface; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
-using Telvovio.Int.Server;
+//using Telvovio.Int.Server; // namespace declared by no part
 using Telvovio.Security.Service;
 using Telvovio.Support.Database;
 using System;

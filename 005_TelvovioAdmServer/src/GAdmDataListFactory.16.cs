@@ -10,11 +10,11 @@ using System.Reflection;
 using System.Collections.Generic;
 
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.IsVersionControl.Enum;
+//using Telvovio.Ginis.IsVersionControl.Enum; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Security.Service;
-using Telvovio.Adt;
-using Telvovio.Ginis.ApplicationInterface;
+//using Telvovio.Adt; // namespace declared by no part
+//using Telvovio.Ginis.ApplicationInterface; // namespace declared by no part
 
 
 namespace Telvovio.Adm.Server {

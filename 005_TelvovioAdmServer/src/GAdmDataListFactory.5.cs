@@ -7,7 +7,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Adm.Interface;
-using Telvovio.Adx.Interface;
+//using Telvovio.Adx.Interface; // namespace declared by no part
 
 using DataRow = System.Collections.Generic.Dictionary<string, object>;
 

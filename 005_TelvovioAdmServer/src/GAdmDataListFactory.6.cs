@@ -4,14 +4,14 @@ using System.Dynamic;
 using System.Linq;
 using System.Net.Http;
 using Telvovio.Adm.Interface;
-using Telvovio.Adm.Interface.GAdmDataListTransformation;
-using Telvovio.Adm.Interface.GAdmObject;
-using Telvovio.Gin.DbModel.EKV;
+//using Telvovio.Adm.Interface.GAdmDataListTransformation; // namespace declared by no part
+//using Telvovio.Adm.Interface.GAdmObject; // namespace declared by no part
+//using Telvovio.Gin.DbModel.EKV; // namespace declared by no part
 using Telvovio.General;
-using Telvovio.General.AdtClient;
+//using Telvovio.General.AdtClient; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.GinDataList;
+//using Telvovio.General.GinDataList; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.Database;
 

@@ -6,7 +6,7 @@ using Telvovio.Ginis.DbModel;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.ContextProvider;
+//using Telvovio.General.ApplicationServer.ContextProvider; // namespace declared by no part
 
 namespace Telvovio.Adm.Server
 {

@@ -6,18 +6,18 @@ using Telvovio.Adm.Interface;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Ginis.Model;
-using Telvovio.Support.Database.Interfaces;
-using Telvovio.General.Model;
-using Telvovio.Ginis.Interface.IntProcessing;
-using Telvovio.Support.Database.GDBCommon;
+//using Telvovio.Ginis.Model; // namespace declared by no part
+//using Telvovio.Support.Database.Interfaces; // namespace declared by no part
+//using Telvovio.General.Model; // namespace declared by no part
+//using Telvovio.Ginis.Interface.IntProcessing; // namespace declared by no part
+using static Telvovio.Support.Database.GDBCommon;
 using Telvovio.Support.AdtScriptEngine;
 using Telvovio.Support.AdtEvaluationEngine;
-using Telvovio.General.Database;
-using Telvovio.Adm.Interface.FormatMaster;
+//using Telvovio.General.Database; // namespace declared by no part
+//using Telvovio.Adm.Interface.FormatMaster; // namespace declared by no part
 using System.Xml.XPath;
-using Telvovio.Adm.Initialization;
-using Telvovio.MTS.Base;
+//using Telvovio.Adm.Initialization; // namespace declared by no part
+//using Telvovio.MTS.Base; // namespace declared by no part
 
 
 namespace Telvovio.Adm.Server

@@ -1,8 +1,8 @@
 using Telvovio.Adm.Interface;
 using static Telvovio.Adm.Interface.GAdmDataTransformation;
-using Telvovio.Adt;
+//using Telvovio.Adt; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.IsVersionControl.Enum;
+//using Telvovio.Ginis.IsVersionControl.Enum; // namespace declared by no part
 using Telvovio.Support.Database;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Adm.Interface;
-using Telvovio.Adm.Interface.BusinessObjects.AutoRuleCondition;
+//using Telvovio.Adm.Interface.BusinessObjects.AutoRuleCondition; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 
 namespace Telvovio.Adm.Server

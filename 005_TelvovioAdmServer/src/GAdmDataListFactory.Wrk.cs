@@ -6,7 +6,7 @@ using Telvovio.Ginis.DbModel;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Int.Server.ApplicationServer.DataLists;
+//using Telvovio.Int.Server.ApplicationServer.DataLists; // namespace declared by no part
 
 namespace Telvovio.Adm.Server
 {

@@ -9,7 +9,7 @@ using static Telvovio.Adm.Interface.GAdmDataTransformation;
 using System.Data.SqlClient;
 using Telvovio.Support.Database;
 using Telvovio.Security.Service;
-using Telvovio.General.ApplicationStructure;
+//using Telvovio.General.ApplicationStructure; // namespace declared by no part
 using static Telvovio.General.TextResource;
 
 namespace Telvovio.Adm.Server

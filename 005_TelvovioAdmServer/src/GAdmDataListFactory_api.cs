@@ -5,7 +5,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Adm.Interface;
 using static Telvovio.Adm.Interface.GAdmDataTransformation;
-using Telvovio.General.Interface;
+//using Telvovio.General.Interface; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Gin.Server;
 

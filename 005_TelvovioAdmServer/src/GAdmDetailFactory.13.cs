@@ -5,13 +5,13 @@ using System;
 using System.Collections.Generic;
 using Telvovio.Adm.Interface;
 using Telvovio.AdmIsl.Interface;
-using Telvovio.Support.AdtScriptEngine.LogInterface;
-using Telvovio.Adm.Server.Evidence;
-using Telvovio.Adm.Server.EvalObjects;
-using Telvovio.DbModel;
-using Telvovio.Support.AdtScriptEngine.ServerAtomic;
+//using Telvovio.Support.AdtScriptEngine.LogInterface; // namespace declared by no part
+//using Telvovio.Adm.Server.Evidence; // namespace declared by no part
+//using Telvovio.Adm.Server.EvalObjects; // namespace declared by no part
+//using Telvovio.DbModel; // namespace declared by no part
+//using Telvovio.Support.AdtScriptEngine.ServerAtomic; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
-using Telvovio.Adm.Server.KeystoreEvidence;
+//using Telvovio.Adm.Server.KeystoreEvidence; // namespace declared by no part
 
 namespace Telvovio.Adm.Server
 {

@@ -1,29 +1,29 @@
-using Telvovio.Adx.BusinessObjects.Interface;
-using Telvovio.Adx.BusinessObjects.Interface.Entities;
-using Telvovio.Adx.BusinessObjects.MsSqlServer.Entities;
-using Telvovio.Adx.BusinessObjects.MsSqlServer.EntityDatabase;
-using Telvovio.Adx.Client.Interface;
-using Telvovio.Adx.DB;
-using Telvovio.Adx.Dto.Adm;
-using Telvovio.Adx.Isl;
-using Telvovio.Adx.Isl.Searching;
-using Telvovio.Adx.Isl.Services;
-using Telvovio.Adx.Isl.Spisovna;
-using Telvovio.Adx.Isl.System;
-using Telvovio.Adx.Isl.Taiga;
+//using Telvovio.Adx.BusinessObjects.Interface; // namespace declared by no part
+//using Telvovio.Adx.BusinessObjects.Interface.Entities; // namespace declared by no part
+//using Telvovio.Adx.BusinessObjects.MsSqlServer.Entities; // namespace declared by no part
+//using Telvovio.Adx.BusinessObjects.MsSqlServer.EntityDatabase; // namespace declared by no part
+//using Telvovio.Adx.Client.Interface; // namespace declared by no part
+//using Telvovio.Adx.DB; // namespace declared by no part
+//using Telvovio.Adx.Dto.Adm; // namespace declared by no part
+//using Telvovio.Adx.Isl; // namespace declared by no part
+//using Telvovio.Adx.Isl.Searching; // namespace declared by no part
+//using Telvovio.Adx.Isl.Services; // namespace declared by no part
+//using Telvovio.Adx.Isl.Spisovna; // namespace declared by no part
+//using Telvovio.Adx.Isl.System; // namespace declared by no part
+//using Telvovio.Adx.Isl.Taiga; // namespace declared by no part
 using Telvovio.Gin.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Service;
+//using Telvovio.General.Service; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
-using Telvovio.Int.Isl.Editors;
-using Telvovio.Int.Isl.Interface;
-using Telvovio.Int.Server.js;
-using Telvovio.Support.Client.Adx;
-using Telvovio.Support.RdpPortWeb.Interface;
-using Telvovio.Support.RdpPortWeb.Interface.V140;
-using Telvovio.Support.ServiceBroker.EvaluationEngine.Interface;
+//using Telvovio.Int.Isl.Editors; // namespace declared by no part
+//using Telvovio.Int.Isl.Interface; // namespace declared by no part
+//using Telvovio.Int.Server.js; // namespace declared by no part
+//using Telvovio.Support.Client.Adx; // namespace declared by no part
+//using Telvovio.Support.RdpPortWeb.Interface; // namespace declared by no part
+//using Telvovio.Support.RdpPortWeb.Interface.V140; // namespace declared by no part
+//using Telvovio.Support.ServiceBroker.EvaluationEngine.Interface; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 using System.IO;

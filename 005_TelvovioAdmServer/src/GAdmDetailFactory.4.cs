@@ -8,7 +8,7 @@ using Telvovio.AdmIsl.Interface;
 using Telvovio.Security.Service;
 using Telvovio.Support.Database;
 using Telvovio.Adm.Interface;
-using Telvovio.General.ApplicationServer.Persistence;
+//using Telvovio.General.ApplicationServer.Persistence; // namespace declared by no part
 
 
 namespace Telvovio.Adm.Server

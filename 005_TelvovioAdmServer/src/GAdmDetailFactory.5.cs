@@ -7,15 +7,15 @@ using Telvovio.General.ApplicationServer;
 using System;
 using System.Collections.Generic;
 using Telvovio.Ginis.DbModel;
-using Telvovio.General.Interface;
-using Telvovio.Adm.Server.IFace;
-using Telvovio.Support.AdtEvaluationEngine.Evaluation;
-using Telvovio.Support.AdtEvaluationEngine.FuncLib;
-using Telvovio.Support.AdtEvaluationEngine.Parser;
-using Telvovio.Support.AdtEvaluationEngine.Parser.Ast;
+//using Telvovio.General.Interface; // namespace declared by no part
+//using Telvovio.Adm.Server.IFace; // namespace declared by no part
+//using Telvovio.Support.AdtEvaluationEngine.Evaluation; // namespace declared by no part
+//using Telvovio.Support.AdtEvaluationEngine.FuncLib; // namespace declared by no part
+//using Telvovio.Support.AdtEvaluationEngine.Parser; // namespace declared by no part
+//using Telvovio.Support.AdtEvaluationEngine.Parser.Ast; // namespace declared by no part
 using Telvovio.Support.EvaluationEngine;
-using Telvovio.Support.EvaluationEngine.Parser.Ast;
-using Telvovio.Support.EvaluationEngine.Text;
+//using Telvovio.Support.EvaluationEngine.Parser.Ast; // namespace declared by no part
+//using Telvovio.Support.EvaluationEngine.Text; // namespace declared by no part
 
 namespace Telvovio.Adm.Server
 {

@@ -4,7 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using System.Collections.Generic;
-using Telvovio.Support.Database.GDBCommon;
+using static Telvovio.Support.Database.GDBCommon;
 
 namespace Telvovio.Adm.Server
 {

@@ -3,8 +3,8 @@ using Telvovio.AdmIsl.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.DbModel;
-using Telvovio.General.GoInteface;
+//using Telvovio.General.DbModel; // namespace declared by no part
+//using Telvovio.General.GoInteface; // namespace declared by no part
 using Telvovio.Support.AdtEvaluationEngine;
 using Telvovio.Support.AdtScriptEngine;
 using System;

@@ -5,10 +5,10 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.Server;
+//using Telvovio.Ginis.Server; // namespace declared by no part
 using Telvovio.AdmIsl.Interface;
-using Telvovio.Int.Server;
-using Telvovio.Support.Intf.Data.Database;
+//using Telvovio.Int.Server; // namespace declared by no part
+//using Telvovio.Support.Intf.Data.Database; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Security.Service;
 

@@ -3,9 +3,9 @@ using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.AutorizationService;
-using Telvovio.General.ApplicationInterface.CommonService;
-using Telvovio.General.Enums;
+//using Telvovio.General.ApplicationInterface.AutorizationService; // namespace declared by no part
+//using Telvovio.General.ApplicationInterface.CommonService; // namespace declared by no part
+//using Telvovio.General.Enums; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Security.Service;
 using Telvovio.Support.Database;

@@ -2,22 +2,22 @@ using System;
 using Telvovio;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Services.ExceptionManager;
+//using Telvovio.General.Services.ExceptionManager; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Support.EvaluationEngine;
-using Telvovio.Support.EvaluationEngine.Model;
+//using Telvovio.Support.EvaluationEngine.Model; // namespace declared by no part
 using Telvovio.Adm.Interface;
-using Telvovio.General.Json;
+//using Telvovio.General.Json; // namespace declared by no part
 
 
 using Telvovio.Gin.Server;
-using Telvovio.Support.Database.Provider.Fastreports;
-using Telvovio.Support.FormDefBasic;
-using Telvovio.Support.Database.Provider.OleDb;
-using Telvovio.Support.Database.Provider.Odbc;
-using Telvovio.Int.Server;
+//using Telvovio.Support.Database.Provider.Fastreports; // namespace declared by no part
+//using Telvovio.Support.FormDefBasic; // namespace declared by no part
+//using Telvovio.Support.Database.Provider.OleDb; // namespace declared by no part
+//using Telvovio.Support.Database.Provider.Odbc; // namespace declared by no part
+//using Telvovio.Int.Server; // namespace declared by no part
 
-using Telvovio.Support.Configuration;
+//using Telvovio.Support.Configuration; // namespace declared by no part
 
 namespace Telvovio.Adm.Server {
 	public class GCoreSetup : GAppLogic, IGCoreSetup, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482 {

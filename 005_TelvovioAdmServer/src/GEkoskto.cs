@@ -7,10 +7,10 @@ using Telvovio.Support.Database;
 using Telvovio.Support.EvaluationEngine;
 
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationServer.GAdmDataValidationRule;
+using static Telvovio.General.ApplicationServer.GAdmDataValidationRule;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Gin.Server.GAmbiguities;
-using Telvovio.General.Expressions;
+//using Telvovio.Gin.Server.GAmbiguities; // namespace declared by no part
+//using Telvovio.General.Expressions; // namespace declared by no part
 
 namespace Telvovio.Adm.Server
 {

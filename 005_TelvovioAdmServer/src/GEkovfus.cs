@@ -3,12 +3,12 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Adm.Interface;
-using Telvovio.General.ApplicationServer.QueryControlers;
+//using Telvovio.General.ApplicationServer.QueryControlers; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Gin.Server;
 using System.Linq;
 using Telvovio.Support.Database;
-using Telvovio.General.ApplicationServer.DataLayer;
+//using Telvovio.General.ApplicationServer.DataLayer; // namespace declared by no part
 
 namespace Telvovio.Adm.Server
 {

@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General;
-using Telvovio.General.ApplicationContext;
+//using Telvovio.General.ApplicationContext; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Adm.Interface;

@@ -1,7 +1,7 @@
 using Telvovio.General;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Adm.Interface;
-using Telvovio.Adx.Interface;
+//using Telvovio.Adx.Interface; // namespace declared by no part
 
 namespace Telvovio.Adm.Server
 {

@@ -5,7 +5,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Standard;
+//using Telvovio.Ginis.DbModel.Standard; // namespace declared by no part
 using Telvovio.Adm.Interface;
 
 namespace Telvovio.Adm.Server

@@ -4,12 +4,12 @@ using Telvovio.Ginis.DbModel;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.GEvaluationEngine;
+//using Telvovio.General.GEvaluationEngine; // namespace declared by no part
 using Telvovio.Gin.Server;
-using Telvovio.Support.AdtScriptEngine.Abstreact;
+//using Telvovio.Support.AdtScriptEngine.Abstreact; // namespace declared by no part
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.SQLDatabase.Statement;
-using Telvovio.Support.EvaluationEngine.Interface;
+//using Telvovio.Support.Database.SQLDatabase.Statement; // namespace declared by no part
+//using Telvovio.Support.EvaluationEngine.Interface; // namespace declared by no part
 
 namespace Telvovio.Adm.Server
 {

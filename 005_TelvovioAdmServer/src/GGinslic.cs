@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using Telvovio;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Services.ExceptionManager;
+//using Telvovio.General.Services.ExceptionManager; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Adm.Interface;
-using Telvovio.General.Json;
+//using Telvovio.General.Json; // namespace declared by no part
 namespace Telvovio.Adm.Server
 {
 	/// <summary>

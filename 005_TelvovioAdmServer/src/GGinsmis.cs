@@ -4,11 +4,11 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
-using Telvovio.Support.DatabaseDesc;
+//using Telvovio.Support.DatabaseDesc; // namespace declared by no part
 using System;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Gin.Server;
-using Telvovio.General.Attributes;
+//using Telvovio.General.Attributes; // namespace declared by no part
 using System.Linq;
 
 namespace Telvovio.Adm.Server

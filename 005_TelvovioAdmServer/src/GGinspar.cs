@@ -11,7 +11,7 @@ using Telvovio.Support.Database;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Adm.Interface;
-using Telvovio.Adx.Interface;
+//using Telvovio.Adx.Interface; // namespace declared by no part
 using Telvovio.AdmIsl.Interface;
 using Telvovio.Ginis.DbModel;
 

@@ -6,6 +6,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.Database;
+using JetBrains.Annotations;
 
 namespace Telvovio.Adm.Server {
   /// <summary>

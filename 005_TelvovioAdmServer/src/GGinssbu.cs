@@ -1,18 +1,18 @@
 using System;
 using System.Linq;
 
-using Telvovio.Common;
+//using Telvovio.Common; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.Support.Database;
-using Telvovio.Security.Support;
+//using Telvovio.Security.Support; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.EvaluationEngine;
 using Telvovio.Support.AdtScriptEngine;
 using Telvovio.Support.AdtEvaluationEngine;
 using System.Collections.Immutable;
-using Telvovio.Support.AdtScriptEngine.EvaluationEngine;
-using Telvovio.Support.AdtScriptEngine.Context;
+//using Telvovio.Support.AdtScriptEngine.EvaluationEngine; // namespace declared by no part
+//using Telvovio.Support.AdtScriptEngine.Context; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Adm.Interface;
 

@@ -6,7 +6,7 @@ using Telvovio.Support.Database;
 using Telvovio.Support.AdtScriptEngine;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Adm.Interface;
-using Telvovio.Int.Server;
+//using Telvovio.Int.Server; // namespace declared by no part
 using Telvovio.Gin.Server;
 
 namespace Telvovio.Adm.Server

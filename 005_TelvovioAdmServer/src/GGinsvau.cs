@@ -1,4 +1,4 @@
-using Telvovio.Ginis.Common.DbModel;
+//using Telvovio.Ginis.Common.DbModel; // namespace declared by no part
 
 
 using Telvovio.Ginis.DbModel;
@@ -7,14 +7,14 @@ using System.Collections.Generic;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Data;
-using Telvovio.General.Http;
+//using Telvovio.General.Data; // namespace declared by no part
+//using Telvovio.General.Http; // namespace declared by no part
 using tvf = Telvovio.General.GArguments;
 using ivf = Telvovio.General.GReturnObjectCollection;
 using GAdmExtendedController = Telvovio.General.ApplicationServer.GAdmDefaultController<Telvovio.Adm.Interface.GGinsvauDto>;
-using Telvovio.General.ApplicationInterface.DataMgr;
+//using Telvovio.General.ApplicationInterface.DataMgr; // namespace declared by no part
 using Telvovio.Support.Database;
-using Telvovio.General.Logger;
+//using Telvovio.General.Logger; // namespace declared by no part
 
 using ass = Telvovio.Adm.Server;
 using ivi = Telvovio.Adm.Interface;
@@ -22,14 +22,14 @@ using c = Telvovio.Ginis.DbModel.GColumn;
 using cc = Telvovio.Ginis.DbModel.GGinsvauConst;
 using ccc = Telvovio.Ginis.DbModel.GGinsvauConst.Column;
 using GSqlSelectCmd = Telvovio.Support.Database.GDbSql.GSqlSelectCmd;
-using Telvovio.General.ApplicationServer.Rescriptor;
-using Telvovio.General.ApplicationServer.CommandBuilder;
-using Telvovio.Adx.Interface.ibf;
+//using Telvovio.General.ApplicationServer.Rescriptor; // namespace declared by no part
+//using Telvovio.General.ApplicationServer.CommandBuilder; // namespace declared by no part
+//using Telvovio.Adx.Interface.ibf; // namespace declared by no part
 using System.Security.Cryptography.X509Certificates;
-using Telvovio.Adx.Interface;
+//using Telvovio.Adx.Interface; // namespace declared by no part
 using System.Text.RegularExpressions;
 using System.Security.Policy;
-using Telvovio.Ginis.Grf.Mgr;
+//using Telvovio.Ginis.Grf.Mgr; // namespace declared by no part
 using System.Runtime.Remoting.Contexts;
 
 

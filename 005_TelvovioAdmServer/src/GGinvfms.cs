@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Adm.Interface;
-using Telvovio.Adx.Interface;
+//using Telvovio.Adx.Interface; // namespace declared by no part
 namespace Telvovio.Adm.Server
 {
     /// <summary>

@@ -6,7 +6,7 @@ using Telvovio.General;
 using Telvovio.Ginis.DbModel;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.GAdmDataValidationRule;
+using static Telvovio.General.ApplicationServer.GAdmDataValidationRule;
 using Telvovio.Gin.Server;
 
 namespace Telvovio.Adm.Server

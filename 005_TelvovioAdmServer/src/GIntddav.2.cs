@@ -1,11 +1,11 @@
 using Telvovio.Adm.Interface;
 using Telvovio.Ginis.DbModel;
 using Telvovio.General;
-using Telvovio.General.HARDCODE;
-using Telvovio.General.HARDCODE_ENUM;
+//using Telvovio.General.HARDCODE; // namespace declared by no part
+//using Telvovio.General.HARDCODE_ENUM; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationSupport;
+//using Telvovio.General.ApplicationSupport; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Support.EvaluationEngine;
 using System;

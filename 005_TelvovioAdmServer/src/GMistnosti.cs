@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationServer;
 
 using Telvovio.Adm.Interface;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Database;
+//using Telvovio.Database; // namespace declared by no part
 
 namespace Telvovio.Adm.Server
 {

@@ -3,15 +3,15 @@ using System.Collections.Generic;
 
 using Telvovio.Adm.Interface;
 using Telvovio.General;
-using Telvovio.General.ApplicationInfo;
+//using Telvovio.General.ApplicationInfo; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Database;
-using Telvovio.Ginis.DbModel.Database.MetaInfo;
+//using Telvovio.Ginis.DbModel.Database; // namespace declared by no part
+//using Telvovio.Ginis.DbModel.Database.MetaInfo; // namespace declared by no part
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.Extensions;
-using Telvovio.Support.Database.MetaInfo;
+//using Telvovio.Support.Database.Extensions; // namespace declared by no part
+//using Telvovio.Support.Database.MetaInfo; // namespace declared by no part
 using System.Data;
 using System.Transactions;
 using System.CodeDom.Compiler;

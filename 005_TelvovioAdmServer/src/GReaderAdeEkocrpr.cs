@@ -2,9 +2,9 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Ginis.DbModel.Database.SqlValidator;
+//using Telvovio.Ginis.DbModel.Database.SqlValidator; // namespace declared by no part
 using System.Collections.Generic;
-using Telvovio.Ginis.DbModel.Database;
+//using Telvovio.Ginis.DbModel.Database; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Adm.Interface;
 using System.CodeDom.Compiler;

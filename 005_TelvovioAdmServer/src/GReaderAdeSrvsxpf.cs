@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.DbConstraints;
+//using Telvovio.General.ApplicationServer.DbConstraints; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Adm.Interface;
 using adm_Constraint = Telvovio.Adm.DbModel.Constraint;

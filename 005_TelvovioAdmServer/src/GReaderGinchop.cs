@@ -2,8 +2,8 @@ using Telvovio.Adm.Interface;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Logging;
-using Telvovio.General.Security;
+//using Telvovio.General.Logging; // namespace declared by no part
+//using Telvovio.General.Security; // namespace declared by no part
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

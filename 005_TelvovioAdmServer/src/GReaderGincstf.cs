@@ -2,14 +2,14 @@ using System;
 using System.Collections.Generic;
 using Telvovio;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Support.FormDefBasic;
+//using Telvovio.Support.FormDefBasic; // namespace declared by no part
 using Telvovio.General;
-using Telvovio.General.Services.ExceptionManager;
+//using Telvovio.General.Services.ExceptionManager; // namespace declared by no part
 
-using Telvovio.Support.Database.Provider.Fastreports;
+//using Telvovio.Support.Database.Provider.Fastreports; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Adm.Interface;
-using Telvovio.General.Json;
+//using Telvovio.General.Json; // namespace declared by no part
 
 namespace Telvovio.Adm.Server
 {

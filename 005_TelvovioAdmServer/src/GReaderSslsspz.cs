@@ -6,7 +6,7 @@ using Telvovio.General;
 using Telvovio.Adm.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.General.ApplicationServer;
-using Telvovio.IsdB;
+//using Telvovio.IsdB; // namespace declared by no part
 using gw = Telvovio.General.GDbParam<string>;
 
 

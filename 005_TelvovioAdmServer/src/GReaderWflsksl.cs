@@ -1,7 +1,7 @@
 namespace Telvovio.Adm.Server {
 using Telvovio.Adm;
 using Telvovio.Adm.Interface;
-using Telvovio.Int;
+//using Telvovio.Int; // namespace declared by no part
 using Telvovio.Security;
 using Telvovio.Gin;
 using Telvovio.Support;

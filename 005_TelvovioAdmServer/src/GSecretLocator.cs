@@ -1,7 +1,7 @@
 using Telvovio.Adm.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.GAbstractVault;
+using static Telvovio.General.ApplicationServer.GAbstractVault;
 using Telvovio.General.GeneratedBy;
 using System;
 using System.CodeDom.Compiler;

@@ -3,9 +3,9 @@ using System.Data;
 using Telvovio.Adm.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationContext;
+//using Telvovio.General.ApplicationContext; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.Adx.Interface;
+//using Telvovio.Adx.Interface; // namespace declared by no part
 using Database;
 
 namespace Telvovio.Adm.Server

@@ -4,7 +4,7 @@ using Telvovio.General.ApplicationServer;
 using System;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.Exception;
+//using Telvovio.Support.Database.Exception; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 
 namespace Telvovio.Adm.Server

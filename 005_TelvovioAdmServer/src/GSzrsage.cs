@@ -13,7 +13,7 @@ using Telvovio.Ginis.DbModel;
 using Telvovio.Support.Database;
 using Telvovio.Adm.Interface;
 using Telvovio.AdmIsl.Interface;
-using Telvovio.Int.Server;
+//using Telvovio.Int.Server; // namespace declared by no part
 /*GENPRODUCTNAME*/
 namespace Telvovio.Adm.Server
 {

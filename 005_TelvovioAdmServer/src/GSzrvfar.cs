@@ -8,7 +8,7 @@ using System.Security.Principal;
 using Telvovio.Ginis.DbModel;
 
 using Telvovio.Gin.Server;
-using Telvovio.Int.Server;
+//using Telvovio.Int.Server; // namespace declared by no part
 using Telvovio.Support.EvaluationEngine;
 using Telvovio.Support.AdtScriptEngine;
 using Telvovio.Support.AdtEvaluationEngine;

@@ -8,14 +8,14 @@ using Telvovio.Gin.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Int.Server;
+//using Telvovio.Int.Server; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support;
 using Telvovio.Support.Database;
 using Telvovio.Support.EvaluationEngine;
 using Telvovio.Support.AdtEvaluationEngine;
 using Telvovio.Support.AdtScriptEngine;
-using Telvovio.Adx.Interface;
+//using Telvovio.Adx.Interface; // namespace declared by no part
 using Telvovio.AdmIsl.Interface;
 using Telvovio.Adm.Interface;
 

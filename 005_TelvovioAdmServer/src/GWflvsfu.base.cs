@@ -5,7 +5,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin;
 using Telvovio.Gin.Interface;
-using Telvovio.Int.Server;
+//using Telvovio.Int.Server; // namespace declared by no part
 using Telvovio.Support.EvaluationEngine;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Adm.Interface;

@@ -5,7 +5,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Server;
 using Telvovio.Gin;
 using Telvovio.Gin.Interface;
-using Telvovio.Int.Server;
+//using Telvovio.Int.Server; // namespace declared by no part
 using System.CodeDom.Compiler;
 using Telvovio.Support.EvaluationEngine;
 using Telvovio.General.GeneratedBy;

@@ -4,12 +4,12 @@ using System.Collections.Immutable;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.GAdmDataValidationRule;
-using Telvovio.General.Service;
+using static Telvovio.General.ApplicationServer.GAdmDataValidationRule;
+//using Telvovio.General.Service; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Adm.Interface;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.Extensions;
+//using Telvovio.Support.Database.Extensions; // namespace declared by no part
 using static Telvovio.General.GDbTypeHelper;
 
 namespace Telvovio.Adm.Server

@@ -5,10 +5,10 @@ namespace Telvovio.Adm.Server
     using Telvovio.General.ApplicationServer;
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General;
-    using Telvovio.General.ApplicationServer.Entities;
+    //using Telvovio.General.ApplicationServer.Entities; // namespace declared by no part
     using Telvovio.Adm.Interface;
     using Telvovio.Support.Database;
-    using Telvovio.General.ApplicationServer.Ruzne.LocalDtoCache;
+    //using Telvovio.General.ApplicationServer.Ruzne.LocalDtoCache; // namespace declared by no part
     using Telvovio.Support.AdtEvaluationEngine;
     using static Telvovio.General.ApplicationServer.GAdmDataValidationRule;
     using Telvovio.Ginis.DbModel;	

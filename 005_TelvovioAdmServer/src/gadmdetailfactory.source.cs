@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Telvovio.General;
-using Telvovio.General.Database;
+//using Telvovio.General.Database; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.DataExchangeInterface.Xml.Dso;
+//using Telvovio.General.DataExchangeInterface.Xml.Dso; // namespace declared by no part
 using Telvovio.Gin.Server;
 using Telvovio.Support.Database;
 using Telvovio.Adm.Interface;

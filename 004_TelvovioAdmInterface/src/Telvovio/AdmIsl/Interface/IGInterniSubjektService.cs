@@ -25,11 +25,11 @@ namespace Telvovio.AdmIsl.Interface
     }
 
     /// <summary>
-    /// One internal subject: its ico and name (vas.ekosico with its subject in vas.ginsesu).
+    /// One internal subject: its ico and name (vas.ekosico), lengths as GEkosicoDto.
     /// </summary>
     public class GInterniSubjektDto : IGDto
     {
-        [GKey, GLength(14)]
+        [GKey, GLength(10)]
         public GString ico;
 
         [GLength(100)]
