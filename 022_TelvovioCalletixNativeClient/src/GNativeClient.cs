@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using Telvovio.General;
 using Telvovio.DocConv.Common;
-using Telvovio.Security.Native;
+using Telvovio.Support.Security;
 
 namespace Telvovio.Calletix.NativeClient
 {

@@ -45,7 +45,7 @@ namespace Telvovio.Calletix.NativeClient {
         public static void doLog(string text, GNativeClientLogger logger = null) {
             // Writes nothing when logging is off or no logger is given.
             if (GBaseManager.logRequired && logger != null) {
-                logger.WriteLn(text, LogSeverity.INFO);
+                logger.WriteLn(text, LogSeverity.Info);
             }
         }
     }

@@ -39,7 +39,7 @@ namespace Telvovio.Calletix.NativeClient
 
             sb.AppendLine(string.Format("UseNTLMAuth: {0}", proxy?.UseNTLMAuth.ToString() ?? "n/a"));
             sb.AppendLine(string.Format("ProxyUsername length: {0}", proxy?.ProxyUsername.Length ?? 0));
-            sb.AppendLine(string.Format("ProxyPassword length: {0}", proxy?.ProxyPassword.Length ?? 0));
+            sb.AppendLine(string.Format("ProxyPassword length: {0}", proxy?.ProxyPassword.Secret.Length ?? 0));
             sb.AppendLine(string.Format("ProxyPort: {0}", proxy?.ProxyPort.ToString() ?? "n/a"));
             sb.AppendLine(string.Format("ProxyHost length: {0}", proxy?.ProxyHost.Length ?? 0));
             return sb.ToString();
@@ -50,7 +50,7 @@ namespace Telvovio.Calletix.NativeClient
 
             sb.AppendLine(string.Format("AIBUrl: {0}", aIBConnection?.AIBUrl ?? "n/a"));
             sb.AppendLine(string.Format("AIBUser length: {0}", aIBConnection?.AIBUser.Length ?? 0));
-            sb.AppendLine(string.Format("AIBPass length: {0}", aIBConnection?.AIBPass.Length ?? 0));
+            sb.AppendLine(string.Format("AIBPass length: {0}", aIBConnection?.AIBPass.Secret.Length ?? 0));
 
             return sb.ToString();
         }
@@ -107,14 +107,14 @@ namespace Telvovio.Calletix.NativeClient
             sb.AppendLine(string.Format("SignReason: {0}", config.SignReason));
             sb.AppendLine(string.Format("TimestampAttemptDelayMs: {0}", config.TimestampAttemptDelayMs));
             sb.AppendLine("TimestampConfig");
-            sb.AppendLine(string.Format("AIB password length: {0}", config.TimestampConfig?.AIB_Password?.Length ?? 0));
+            sb.AppendLine(string.Format("AIB password length: {0}", config.TimestampConfig?.AIB_Password?.Secret.Length ?? 0));
             sb.AppendLine(string.Format("AIB url: {0}", config.TimestampConfig?.AIB_URL ?? "n/a"));
             sb.AppendLine(string.Format("AIB user name length: {0}", config.TimestampConfig?.AIB_UserName?.Length ?? 0));
             sb.AppendLine(string.Format("Alternative url: {0}", config.TimestampConfig?.AlternativeURL ?? "n/a"));
             sb.AppendLine(string.Format("AuthorizeCerStorageAccess: {0}", config.TimestampConfig?.AuthorizeCerStorageAccess.ToString() ?? "n/a"));
             sb.AppendLine(string.Format("AuthorizeCerStoreId: {0}", config.TimestampConfig?.AuthorizeCerStoreId.ToString() ?? "n/a"));
             sb.AppendLine(string.Format("AuthorizeCertificate: {0}", config.TimestampConfig?.AuthorizeCertificate == null? "n/a" : "is available"));
-            sb.AppendLine(string.Format("AuthorizePassword length: {0}", config.TimestampConfig?.AuthorizePassword?.Length ?? 0));
+            sb.AppendLine(string.Format("AuthorizePassword length: {0}", config.TimestampConfig?.AuthorizePassword?.Secret.Length ?? 0));
             sb.AppendLine(string.Format("AuthorizeUserName length: {0}", config.TimestampConfig?.AuthorizeUserName?.Length ?? 0));
             sb.AppendLine(string.Format("Certificates count: {0}", config.TimestampConfig?.Certificates?.Length ?? 0));
             sb.AppendLine(string.Format("CTsMethos: {0}", config.TimestampConfig?.CTsMethos.ToString() ?? "n/a"));
@@ -165,7 +165,7 @@ namespace Telvovio.Calletix.NativeClient
                     }
                     l_oSignConfig.SigningCertChain = GCertificateChain.LoadByThumbprint(l_oCustomSignConfig.CertificateThumbprint);
                     var ltv = l_oSignConfig.LtvAdditionType;
-                    l_oSignConfig.LtvAdditionType = GLtvAdditionType.None;
+                    l_oSignConfig.LtvAdditionType = GLtvAdditionType.NoLtv;
                     new GFileSigner().SignFile(ref l_oSignConfig);
                     l_oSignConfig.LtvAdditionType = ltv;
 

@@ -1,4 +1,4 @@
-using Telvovio.Security.Service.Client;
+using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
 using System;
 using System.Collections.Generic;

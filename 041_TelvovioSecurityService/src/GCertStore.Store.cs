@@ -41,7 +41,50 @@ namespace Telvovio.Security.Service
             Logger = logger;
         }
 
+        /// <summary>A PKCS#11 token's store: the token's driver library is a device driver that does not load here.</summary>
+        public GCertStore(string driverDllPath, int slotIndex, string pin, bool useNSSMode, IGDocConvLog logger) : this(logger)
+        {
+            throw new NotSupportedException(string.Format("The PKCS#11 driver {0} cannot be loaded", driverDllPath));
+        }
+
+        /// <summary>Store locations and names of the older callers, by the values of GCertStoreStorageAccessType and GCertStoreIdEnum.</summary>
+        public enum StorageAccessType { USER = GCertStoreStorageAccessType.CurrentUser }
+
+        public enum StoreIdEnum { eStoreId_MY = GCertStoreIdEnum.MY }
+
         public IGDocConvLog Logger { get; set; }
+
+        /// <summary>Every certificate of the store at the location.</summary>
+        public GCertificate[] GetAllCertFromStore(StorageAccessType accessType, StoreIdEnum storeId)
+        {
+            List<GCertificate> certs = new List<GCertificate>();
+            X509Store store = Open((GCertStoreStorageAccessType)accessType, (GCertStoreIdEnum)storeId);
+            if (store == null)
+                return certs.ToArray();
+            try
+            {
+                foreach (X509Certificate2 c in store.Certificates)
+                    certs.Add(new GCertificate(c, Logger as IGSecServiceLog) { StoreId = (GCertStoreIdEnum)storeId, AccessType = (GCertStoreStorageAccessType)accessType });
+            }
+            finally
+            {
+                store.Close();
+            }
+            return certs.ToArray();
+        }
+
+        /// <summary>The certificate from its DER (or PEM) bytes.</summary>
+        public GCertificate GetCertFromBuffer(byte[] data)
+        {
+            return new GCertificate(new X509Certificate2(data), Logger as IGSecServiceLog);
+        }
+
+        /// <summary>The issuer of the certificate from the stores; null for a self-signed or unknown issuer.</summary>
+        public GCertificate GetIssuerCert(GCertificate cert)
+        {
+            GCertificateInfoDTO issuer = GetIssuerCertificate(cert);
+            return issuer == null ? null : new GCertificate(issuer, Logger as IGSecServiceLog);
+        }
 
         public bool UseCachedCertificates { get; set; }
 

@@ -1,5 +1,5 @@
 // Stand-in for SecureBlackbox (SecureBlackbox.dll): the global set-up the code calls once per process
-// (namespaces nsoftware.SecureBlackbox, SBUtils, SBCryptoProvWin32, SBPDF, SBPAdES, SBPDFSecurity,
+// (namespaces nsoftware.SecureBlackbox, SBUtils, SBCryptoProvWin32, SBCryptoProvManager, SBPDF, SBPAdES, SBPDFSecurity,
 // SBHTTPCRL, SBLDAPCRL, SBHTTPOCSPClient, SBSSHCommon, SBSSLCommon) and the enums of SBPublicKeyCrypto
 // and SBPKICommon. This stand-in has no licensing of its own: a licence key that the code sets is only
 // kept. Registering a security handler or a retriever factory records it in a list.
@@ -105,6 +105,13 @@ namespace SBCryptoProvWin32
         {
             return s_Provider;
         }
+    }
+}
+
+namespace SBCryptoProvManager
+{
+    public class TElBuiltInCryptoProviderManager
+    {
     }
 }
 
