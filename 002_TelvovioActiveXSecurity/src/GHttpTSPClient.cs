@@ -8,7 +8,7 @@ using System.Security.Cryptography;
 using SBTSPClient;
 using SBHTTPTSPClient;
 using SBX509;
-using Telvovio.ActiveX.Security.TelvovioProxyWebService;
+using Telvovio.Security.Service.AIBProxyWebReference;
 
 namespace Telvovio.ActiveX.Security
 {
@@ -104,7 +104,7 @@ namespace Telvovio.ActiveX.Security
     /// <param name="FailureInfo"></param>
     /// <param name="ReplyCMS"></param>
     /// <returns></returns>
-    public override int Timestamp(byte[] HashedData, out int ServerResult, out int FailureInfo, out byte[] ReplyCMS)
+    public override int Timestamp(byte[] HashedData, ref int ServerResult, ref int FailureInfo, ref byte[] ReplyCMS)
     {
       // Sends the hash and replaces ReplyCMS with the decoded tsa_out bytes; any failure there
       // throws instead of returning a code.

@@ -1,7 +1,7 @@
 using System;
 using System.Net;
 using System.Diagnostics;
-using Telvovio.ActiveX.Security.TelvovioProxyWebService;
+using Telvovio.Security.Service.AIBProxyWebReference;
 using Telvovio.General;
 
 namespace Telvovio.ActiveX.Security

@@ -325,6 +325,20 @@ namespace SBHTTPTSPClient
             get { return m_TSPInfo; }
         }
 
+        /// <summary>The token read last (TSPInfo), for clients that derive from this one.</summary>
+        protected TElClientTSPInfo FTSPInfo
+        {
+            get { return m_TSPInfo; }
+        }
+
+        protected int FHashAlgorithm
+        {
+            get { return HashAlgorithm; }
+        }
+
+        /// <summary>Whether the request asks the authority to put its certificate into the token (certReq).</summary>
+        public bool IncludeCertificates { get; set; } = true;
+
         /// <summary>
         /// Requests a token over hashedData. serverResult is the PKIStatus of the reply, failureInfo its
         /// PKIFailureInfo bits, replyCMS the token. 0 when a token for this hash came back, otherwise an
@@ -355,7 +369,7 @@ namespace SBHTTPTSPClient
                     DerNode.Encode(0x30, DerNode.Concat(DerNode.Encode(0x06, DerNode.OidFromString(oid)), DerNode.Encode(0x05, new byte[0]))),
                     DerNode.Encode(0x04, hashedData))),
                 DerNode.Encode(0x02, nonce),
-                DerNode.Encode(0x01, new byte[] { 0xFF })));
+                DerNode.Encode(0x01, new byte[] { (byte)(IncludeCertificates ? 0xFF : 0x00) })));
 
             SBHTTPSClient.TElHTTPSClient client = HTTPClient ?? new SBHTTPSClient.TElHTTPSClient();
             byte[] reply = client.Post(URL, "application/timestamp-query", request);
@@ -367,6 +381,16 @@ namespace SBHTTPTSPClient
         /// <summary>Reads a TimeStampResp: SEQUENCE { PKIStatusInfo, timeStampToken ContentInfo OPTIONAL }.</summary>
         protected int ProcessReply(byte[] reply, byte[] hashedData, byte[] nonce, ref int serverResult, ref int failureInfo, ref byte[] replyCMS)
         {
+            int result = ProcessReply(reply, out serverResult, out failureInfo, out replyCMS);
+            return result != 0 ? result : CheckToken(replyCMS, hashedData, nonce);
+        }
+
+        /// <summary>The status and the token of a TimeStampResp (the token is not checked here); 0 when a token came back.</summary>
+        protected int ProcessReply(byte[] reply, out int serverResult, out int failureInfo, out byte[] replyCMS)
+        {
+            serverResult = 0;
+            failureInfo = 0;
+            replyCMS = null;
             System.Collections.Generic.List<DerNode> resp;
             try
             {
@@ -387,7 +411,7 @@ namespace SBHTTPTSPClient
             if (resp.Count < 2)
                 return serverResult > 1 ? SbbTspErrors.SB_TSP_ERROR_REQUEST_REJECTED : SbbTspErrors.SB_TSP_ERROR_UNSUPPORTED_REPLY;
             replyCMS = resp[1].Encoded;
-            return CheckToken(replyCMS, hashedData, nonce);
+            return 0;
         }
 
         /// <summary>Reads the token into TSPInfo and checks the authority's signature, that it stamps hashedData (and repeats the nonce).</summary>
