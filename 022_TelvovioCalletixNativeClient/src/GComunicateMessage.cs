@@ -109,7 +109,7 @@ namespace Telvovio.Calletix.NativeClient
                             using (var ms = new MemoryStream(Convert.FromBase64String(b[i])))
                             {
 
-                                using (var cs = new System.Security.Cryptography.CryptoStream(ms, dec,
+                                using (var cs = new System.Security.Cryptography.CryptoStream(ms, System.Security.Cryptography.Aes.Create().CreateDecryptor(Encoding.UTF8.GetBytes(l_oMessage.SendID), _key),
                                     System.Security.Cryptography.CryptoStreamMode.Read))
                                 {
                                     using (var sr = new StreamReader(cs))

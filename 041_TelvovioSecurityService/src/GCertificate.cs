@@ -1074,6 +1074,7 @@ namespace Telvovio.Security.Service
         /// <summary>
         /// Returns a new instance every time
         /// </summary>
+        [Newtonsoft.Json.JsonIgnore] // Mono cannot serialize an X509Certificate2 to JSON; the bytes go out as RawData
         public X509Certificate2 X509Cert
         {
             get

@@ -191,6 +191,11 @@ namespace SBSSLCommon
     public class TElSSLMemoryManager
     {
         public bool Enabled { get; set; }
+
+        /// <summary>Frees the pooled buffers; this stand-in pools none.</summary>
+        public void ReleaseAll()
+        {
+        }
     }
 
     public class TElSSLEnvironment

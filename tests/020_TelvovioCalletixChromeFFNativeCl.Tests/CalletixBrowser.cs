@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Pkcs;
+using Org.BouncyCastle.Security;
+
+namespace Telvovio.Calletix.Tests
+{
+    /// <summary>
+    /// Plays the browser extension: messages as the extension sends them (content AES-encrypted with the
+    /// message's send key, the send key encrypted with the msgID, zero IV) and the reading of the answers.
+    /// </summary>
+    internal static class CalletixBrowser
+    {
+        public const string SendKey = "calletix-sendkey";
+
+        public static string Encrypt(string key, string text)
+        {
+            using (ICryptoTransform enc = Aes.Create().CreateEncryptor(Encoding.UTF8.GetBytes(key), new byte[16]))
+            {
+                byte[] plain = Encoding.UTF8.GetBytes(text);
+                return Convert.ToBase64String(enc.TransformFinalBlock(plain, 0, plain.Length));
+            }
+        }
+
+        public static string Decrypt(string key, string base64)
+        {
+            using (ICryptoTransform dec = Aes.Create().CreateDecryptor(Encoding.UTF8.GetBytes(key), new byte[16]))
+            {
+                byte[] cipher = Convert.FromBase64String(base64);
+                return Encoding.UTF8.GetString(dec.TransformFinalBlock(cipher, 0, cipher.Length));
+            }
+        }
+
+        /// <summary>The encrypted chunks of the content (as the extension splits a long content).</summary>
+        public static string[] Chunks(params string[] contentPieces)
+        {
+            return Array.ConvertAll(contentPieces, piece => Encrypt(SendKey, piece));
+        }
+
+        public static JObject Request(string mID, string msgID, string[] chunks)
+        {
+            return new JObject
+            {
+                ["mID"] = mID,
+                ["msgID"] = msgID,
+                ["sendID"] = Encrypt(msgID, SendKey),
+                ["logRequired"] = false,
+                ["msgContent"] = JsonConvert.SerializeObject(chunks)
+            };
+        }
+
+        public static JObject Service(string cmd, string mID, string msgID, int part = 0)
+        {
+            return new JObject { ["cmd"] = cmd, ["part"] = part, ["type"] = "service", ["mID"] = mID, ["msgID"] = msgID, ["versionState"] = "actualVersion", ["versionCheck"] = false };
+        }
+
+        /// <summary>A certificate with its private key in the user's personal store (Mono's store under XDG_CONFIG_HOME).</summary>
+        public static X509Certificate2 AddPersonalCertificate(string subject)
+        {
+            RsaKeyPairGenerator g = new RsaKeyPairGenerator();
+            g.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
+            AsymmetricCipherKeyPair key = g.GenerateKeyPair();
+            Org.BouncyCastle.X509.X509V3CertificateGenerator cg = new Org.BouncyCastle.X509.X509V3CertificateGenerator();
+            cg.SetSerialNumber(BigInteger.ProbablePrime(64, new Random()));
+            cg.SetIssuerDN(new X509Name(subject));
+            cg.SetSubjectDN(new X509Name(subject));
+            cg.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+            cg.SetNotAfter(DateTime.UtcNow.AddYears(1));
+            cg.SetPublicKey(key.Public);
+            Org.BouncyCastle.X509.X509Certificate cert = cg.Generate(new Asn1SignatureFactory("SHA256WITHRSA", key.Private));
+            Pkcs12Store p12 = new Pkcs12StoreBuilder().Build();
+            p12.SetKeyEntry("k", new AsymmetricKeyEntry(key.Private), new[] { new X509CertificateEntry(cert) });
+            using (MemoryStream ms = new MemoryStream())
+            {
+                p12.Save(ms, "pwd".ToCharArray(), new SecureRandom());
+                X509Certificate2 result = new X509Certificate2(ms.ToArray(), "pwd", X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
+                X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+                store.Open(OpenFlags.ReadWrite);
+                store.Add(result);
+                store.Close();
+                // Mono's store keeps the private key of a certificate in the key container named by the hex of its
+                // (Mono.Security) hash
+                Type monoCert = Type.GetType("Mono.Security.X509.X509Certificate, Mono.Security, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756", true);
+                byte[] hash = (byte[])monoCert.GetProperty("Hash").GetValue(Activator.CreateInstance(monoCert, result.RawData));
+                using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(new CspParameters { KeyContainerName = BitConverter.ToString(hash).Replace("-", "") }))
+                {
+                    rsa.ImportParameters(DotNetUtilities.ToRSAParameters((Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters)key.Private));
+                    rsa.PersistKeyInCsp = true;
+                }
+                return result;
+            }
+        }
+    }
+
+    /// <summary>
+    /// 020 started as the browser starts a native-messaging host: frames of a 4-byte little-endian length and
+    /// UTF-8 JSON on stdin and stdout. Keep-alive pings of the host are answered and not handed on.
+    /// </summary>
+    internal sealed class NativeHost : IDisposable
+    {
+        private readonly Process m_Process;
+        private readonly BlockingCollection<string> m_Frames = new BlockingCollection<string>();
+
+        public NativeHost(string tempDir)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Telvovio.Calletix.ChromeFFNativeClient.exe") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true
+            };
+            psi.EnvironmentVariables["TMPDIR"] = tempDir;
+            m_Process = Process.Start(psi);
+            Stream stdout = m_Process.StandardOutput.BaseStream;
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    byte[] length = new byte[4];
+                    while (ReadAll(stdout, length))
+                    {
+                        byte[] body = new byte[BitConverter.ToInt32(length, 0)];
+                        if (!ReadAll(stdout, body))
+                            break;
+                        string frame = Encoding.UTF8.GetString(body);
+                        if (frame.Contains("\"cmd\":\"keepAlive\""))
+                            Send(new JObject { ["response"] = "keepAlive", ["msgID"] = JObject.Parse(frame)["msgID"] });
+                        else
+                            m_Frames.Add(frame);
+                    }
+                }
+                finally
+                {
+                    m_Frames.CompleteAdding();
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        private static bool ReadAll(Stream s, byte[] buffer)
+        {
+            int read = 0;
+            while (read < buffer.Length)
+            {
+                int n = s.Read(buffer, read, buffer.Length - read);
+                if (n <= 0)
+                    return false;
+                read += n;
+            }
+            return true;
+        }
+
+        public void Send(JObject message)
+        {
+            byte[] body = Encoding.UTF8.GetBytes(message.ToString(Formatting.None));
+            lock (m_Process)
+            {
+                Stream stdin = m_Process.StandardInput.BaseStream;
+                stdin.Write(BitConverter.GetBytes(body.Length), 0, 4);
+                stdin.Write(body, 0, body.Length);
+                stdin.Flush();
+            }
+        }
+
+        public JObject Read()
+        {
+            string frame;
+            if (!m_Frames.TryTake(out frame, 30000))
+                throw new TimeoutException("The host sent no answer");
+            return JObject.Parse(frame);
+        }
+
+        /// <summary>Sends a request and fetches its answer part by part (getPart, then isCompleted); the decrypted answer.</summary>
+        public JObject Ask(JObject request)
+        {
+            Send(request);
+            JObject first = Read();
+            if ((string)first["Status"] == "NOK")
+                return first;
+            string mID = (string)request["mID"], msgID = (string)request["msgID"];
+            StringBuilder answer = new StringBuilder();
+            for (int part = 1; part <= (int)first["totalParts"]; part++)
+            {
+                Send(CalletixBrowser.Service("getPart", mID, msgID, part));
+                answer.Append(CalletixBrowser.Decrypt(CalletixBrowser.SendKey, (string)Read()["data"]));
+            }
+            Send(CalletixBrowser.Service("isCompleted", mID, msgID));
+            if ((string)Read()["res4cmd"] != "isCompleted")
+                throw new InvalidOperationException("The answer was not completed");
+            return JObject.Parse(answer.ToString());
+        }
+
+        /// <summary>Asks the host to exit (tryToExit); true when it says so and ends.</summary>
+        public bool Exit()
+        {
+            Send(new JObject { ["cmd"] = "tryToExit" });
+            return (string)Read()["exitState"] == "exiting" && m_Process.WaitForExit(10000);
+        }
+
+        public void Dispose()
+        {
+            if (!m_Process.HasExited)
+                m_Process.Kill();
+            m_Process.Dispose();
+        }
+    }
+}
