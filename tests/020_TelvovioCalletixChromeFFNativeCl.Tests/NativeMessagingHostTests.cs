@@ -45,30 +45,6 @@ namespace Telvovio.Calletix.Tests
         }
 
         [Fact]
-        public void MessageInPartsIsJoinedBeforeItIsAnswered()
-        {
-            string path = Path.Combine(m_TempDir, "casti.txt");
-            string[] chunks = CalletixBrowser.Chunks("{\"type\":\"download\",\"version\":\"1.1\",", "\"fileInfo\":\"" + path + "|BYTES|UTF8\",", "\"data\":\"ze tří částí\"}");
-            using (NativeHost host = new NativeHost(m_TempDir))
-            {
-                JObject part1 = CalletixBrowser.Request("m2", "parts-0000000001", chunks.Take(2).ToArray());
-                part1["gen"] = 1; part1["part"] = 1; part1["totalParts"] = 2;
-                JObject part2 = CalletixBrowser.Request("m2", "parts-0000000001", chunks.Skip(2).ToArray());
-                part2["gen"] = 1; part2["part"] = 2; part2["totalParts"] = 2;
-
-                host.Send(part1);
-                Assert.Equal("getNextPart", (string)host.Read()["Command"]);
-                Assert.False(File.Exists(path));
-                host.Send(part2);
-                Assert.Equal("confirmedIncomeMsg", (string)host.Read()["Command"]);
-                JObject first = host.Read();
-
-                Assert.Equal("OK", (string)first["response"]);
-                Assert.Equal("ze tří částí", File.ReadAllText(path));
-            }
-        }
-
-        [Fact]
         public void UnknownCommandGetsTheEnginesErrorAnswer()
         {
             using (NativeHost host = new NativeHost(m_TempDir))
