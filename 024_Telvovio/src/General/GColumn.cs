@@ -49,6 +49,8 @@ namespace Telvovio.General
         private bool m_bFrozen;
         private int m_iIndex = -1;
         private GColumnAlignment m_eAlignment = GColumnAlignment.Left;
+        private string m_sDataName;
+        private bool m_bSortable = true;
         #endregion
 
         #region Constructors
@@ -148,6 +150,49 @@ namespace Telvovio.General
             get { return m_eAlignment; }
             set { m_eAlignment = value; }
         }
+
+        /// <summary>
+        /// Data column the grid column is bound to; by default the column's ID.
+        /// </summary>
+        public string DataName
+        {
+            get { return m_sDataName ?? m_sID; }
+            set { m_sDataName = value; }
+        }
+
+        /// <summary>Format string of the values (numbers, dates); null: the grid's default.</summary>
+        public string Format { get; set; }
+
+        public bool Sortable
+        {
+            get { return m_bSortable; }
+            set { m_bSortable = value; }
+        }
+
+        /// <summary>Text of the cell made from the row: {column} stands for the value of that column.</summary>
+        public string ValueTemplate { get; set; }
+
+        /// <summary>Gives the image (with text and tooltip) a cell of the column shows for a row.</summary>
+        public SelectImageDelegate SelectImageCallBack { get; set; }
+
+        public delegate GImageColumnInfo SelectImageDelegate(System.Data.DataRow row, string columnName);
+
+        /// <summary>Lookup column: table of the data set with the values, its display and value members.</summary>
+        public string LookupTable { get; set; }
+
+        public string LookupMember { get; set; }
+
+        public string LookupValueMember { get; set; }
+
+        /// <summary>A grid column (of the grid's own kind) used as the pattern of this column.</summary>
+        public object CustomColumn { get; set; }
+
+        /// <summary>Check column: the values that mean checked, unchecked and not set.</summary>
+        public object TrueValue { get; set; }
+
+        public object FalseValue { get; set; }
+
+        public object NullValue { get; set; }
         #endregion
 
         #region Methods
@@ -161,5 +206,17 @@ namespace Telvovio.General
             return m_sTitle;
         }
         #endregion
+    }
+
+    /// <summary>
+    /// Image of a cell with the text beside it and its tooltip (<see cref="GColumn.SelectImageCallBack"/>).
+    /// </summary>
+    public class GImageColumnInfo
+    {
+        public System.Drawing.Image Image { get; set; }
+
+        public string Text { get; set; }
+
+        public string ToolTip { get; set; }
     }
 }

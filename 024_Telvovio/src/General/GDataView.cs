@@ -5,6 +5,7 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 
 namespace Telvovio.General {
     /// <summary>
@@ -12,12 +13,21 @@ namespace Telvovio.General {
     /// SQL WHERE condition), in the order given by Sort. Unlike DataView it enumerates the DataRows
     /// themselves. The view follows later changes of the table.
     /// </summary>
-    public class GDataView : IEnumerable {
+    public class GDataView : IBindingList, ITypedList {
         private readonly DataTable m_oTable;
         private GDataFilter m_oFilter;
         private GSort m_oSort;
         private GSort m_oGrouping;
         private List<DataRow> m_lRows;
+        private GGroupingDataRow.GGroupingTable m_oExtraTable;
+        private readonly Dictionary<string, bool> m_oExpanded = new Dictionary<string, bool>();
+        private readonly Dictionary<DataRow, GGroupingDataRow> m_oParents = new Dictionary<DataRow, GGroupingDataRow>();
+        private readonly Dictionary<DataRow, int> m_oSubtotalRows = new Dictionary<DataRow, int>();
+        private readonly List<GDataViewComputedColumn> m_lComputed = new List<GDataViewComputedColumn>();
+        private DataRow m_oTotalRow;
+        private bool m_bTotals;
+        private int[] m_aSubtotalLevels;
+        private GTotalFilter m_eTotalFilter;
 
         public GDataView(DataTable table) : this(table, (GDataFilter)null) {
         }
@@ -71,7 +81,7 @@ namespace Telvovio.General {
             get { return m_oFilter; }
             set {
                 m_oFilter = value;
-                m_lRows = null;
+                Reset();
             }
         }
 
@@ -86,13 +96,25 @@ namespace Telvovio.General {
             get { return m_oSort; }
             set {
                 m_oSort = value;
-                m_lRows = null;
+                Reset();
             }
         }
 
         /// <summary>Columns the rows are grouped by; null: no grouping.</summary>
         public GSort GroupingObject {
             get { return m_oGrouping; }
+            set {
+                m_oGrouping = value;
+                Reset();
+            }
+        }
+
+        public bool HasSort {
+            get { return m_oSort != null && m_oSort.Count > 0; }
+        }
+
+        public bool HasGrouping {
+            get { return m_oGrouping != null && m_oGrouping.Count > 0; }
         }
 
         /// <summary>Number of rows in the view.</summary>
@@ -102,6 +124,11 @@ namespace Telvovio.General {
 
         public DataRow this[int index] {
             get { return Rows[index]; }
+        }
+
+        object IList.this[int index] {
+            get { return Rows[index]; }
+            set { throw new NotSupportedException(); }
         }
 
         /// <summary>Index of the column of the table; -1 when the table has no such column.</summary>
@@ -141,11 +168,350 @@ namespace Telvovio.General {
                     if (order != null && order.Count > 0) {
                         StableSort(rows, order.GetComparer(m_oTable));
                     }
-                    m_lRows = rows;
+                    m_lRows = Arrange(rows, order);
                 }
                 return m_lRows;
             }
         }
+
+        /// <summary>
+        /// Adds the group header rows (grouping), subtotal rows after each run of equal leading sort
+        /// keys (levels 1-based over the grouping and sort columns), the total row at the end, and
+        /// leaves out the rows of collapsed groups or, with JustTotals, all data rows.
+        /// </summary>
+        private List<DataRow> Arrange(List<DataRow> rows, GSort order) {
+            m_oParents.Clear();
+            m_oSubtotalRows.Clear();
+            m_oTotalRow = null;
+            if (!HasGrouping && m_aSubtotalLevels == null && !m_bTotals) {
+                return rows;
+            }
+            m_oExtraTable = new GGroupingDataRow.GGroupingTable(m_oTable);
+            List<DataRow> result = new List<DataRow>(rows.Count);
+            int groups = HasGrouping ? m_oGrouping.Count : 0;
+            GGroupingDataRow[] open = new GGroupingDataRow[groups];
+            int[] levels = m_aSubtotalLevels ?? new int[0];
+            for (int i = 0; i < rows.Count; i++) {
+                DataRow row = rows[i];
+                int same = i == 0 ? 0 : SameKeys(rows[i - 1], row, order, groups);
+                for (int g = same; g < groups; g++) {
+                    GGroupingDataRow group = m_oExtraTable.NewGroup(open, g, m_oGrouping[g].ColumnName, row[m_oGrouping[g].ColumnName]);
+                    bool expanded;
+                    group.IsExpanded = m_oExpanded.TryGetValue(group.Key, out expanded) && expanded;
+                    open[g] = group;
+                    if (g == 0 || (open[g - 1].IsExpanded && IsVisible(open[g - 1]))) {
+                        result.Add(group);
+                    }
+                }
+                if (groups > 0) {
+                    m_oParents[row] = open[groups - 1];
+                    open[groups - 1].Rows.Add(row);
+                }
+                if (m_eTotalFilter != GTotalFilter.JustTotals && (groups == 0 || (open[groups - 1].IsExpanded && IsVisible(open[groups - 1])))) {
+                    result.Add(row);
+                }
+                int next = i + 1 < rows.Count ? SameKeys(row, rows[i + 1], order, order == null ? 0 : order.Count) : 0;
+                for (int l = levels.Length - 1; l >= 0; l--) {
+                    if (levels[l] > next) {
+                        result.Add(Sum(rows, i, levels[l], order, true));
+                    }
+                }
+            }
+            if (m_bTotals) {
+                m_oTotalRow = Sum(rows, rows.Count - 1, 0, order, false);
+                result.Add(m_oTotalRow);
+            }
+            return result;
+        }
+
+        private static bool IsVisible(GGroupingDataRow group) {
+            for (GGroupingDataRow g = group.ParentGroup; g != null; g = g.ParentGroup) {
+                if (!g.IsExpanded) {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        private static int SameKeys(DataRow a, DataRow b, GSort order, int count) {
+            int n = 0;
+            while (n < count && n < order.Count && Equals(a[order[n].ColumnName], b[order[n].ColumnName])) {
+                n++;
+            }
+            return n;
+        }
+
+        /// <summary>Row with the sums of the numeric columns over the run of rows ending at last whose first level keys equal.</summary>
+        private DataRow Sum(List<DataRow> rows, int last, int level, GSort order, bool subtotal) {
+            DataRow sum = m_oExtraTable.NewRow();
+            int first = last;
+            while (first > 0 && SameKeys(rows[first - 1], rows[last], order, level) >= level) {
+                first--;
+            }
+            for (int k = 0; k < level; k++) {
+                sum[order[k].ColumnName] = rows[last][order[k].ColumnName];
+            }
+            foreach (DataColumn column in m_oTable.Columns) {
+                TypeCode code = Type.GetTypeCode(column.DataType);
+                if (code < TypeCode.SByte || code > TypeCode.Decimal || !sum.Table.Columns.Contains(column.ColumnName)) {
+                    continue;
+                }
+                decimal total = 0;
+                for (int i = first; i <= last; i++) {
+                    if (rows[i][column] != DBNull.Value) {
+                        total += Convert.ToDecimal(rows[i][column]);
+                    }
+                }
+                sum[column.ColumnName] = Convert.ChangeType(total, column.DataType);
+            }
+            m_oExtraTable.Rows.Add(sum);
+            if (subtotal) {
+                m_oSubtotalRows[sum] = level;
+            }
+            return sum;
+        }
+
+        #region Grouping, totals and computed columns
+        /// <summary>Level of a row in the group tree: a group's own level, a data row's number of grouping columns.</summary>
+        public int GroupingLevel(DataRow row) {
+            GGroupingDataRow group = row as GGroupingDataRow;
+            if (group != null) {
+                return group.GroupingLevel;
+            }
+            return HasGrouping && row != null && m_oParents.ContainsKey(row) ? m_oGrouping.Count : 0;
+        }
+
+        /// <summary>Innermost group that holds the data row (a group row: its parent group); null without one.</summary>
+        public GGroupingDataRow GroupingParentRow(DataRow row) {
+            Touch();
+            GGroupingDataRow group = row as GGroupingDataRow;
+            if (group != null) {
+                return group.ParentGroup;
+            }
+            GGroupingDataRow parent;
+            return row != null && m_oParents.TryGetValue(row, out parent) ? parent : null;
+        }
+
+        /// <summary>Expands or collapses one group.</summary>
+        public void SetExpanded(GGroupingDataRow group, bool expanded) {
+            m_oExpanded[group.Key] = expanded;
+            Reset();
+        }
+
+        /// <summary>Expands the groups of the first level.</summary>
+        public void ExpandGroups() {
+            ExpandLevels(1);
+        }
+
+        public void ExpandAllGroups() {
+            ExpandLevels(int.MaxValue);
+        }
+
+        public void CollapseGroups() {
+            m_oExpanded.Clear();
+            Reset();
+        }
+
+        private void ExpandLevels(int count) {
+            Touch();
+            if (m_oExtraTable != null) {
+                foreach (DataRow row in m_oExtraTable.Rows) {
+                    GGroupingDataRow group = row as GGroupingDataRow;
+                    if (group != null && group.GroupingLevel < count) {
+                        m_oExpanded[group.Key] = true;
+                    }
+                }
+            }
+            Reset();
+        }
+
+        /// <summary>Adds a row with the sums of the numeric columns at the end of the view.</summary>
+        public void ComputeTotals() {
+            m_bTotals = true;
+            Reset();
+        }
+
+        public void RemoveTotals() {
+            m_bTotals = false;
+            Reset();
+        }
+
+        /// <summary>The total row; null when totals are not shown.</summary>
+        public DataRow GetTotalRow() {
+            Touch();
+            return m_oTotalRow;
+        }
+
+        /// <summary>Adds subtotal rows at the given levels (1-based positions in the grouping and sort columns); null or empty: none.</summary>
+        public void ComputeSubtotals(int[] levels) {
+            m_aSubtotalLevels = levels == null || levels.Length == 0 ? null : levels;
+            Reset();
+        }
+
+        public int[] SubtotalLevels {
+            get { return m_aSubtotalLevels; }
+        }
+
+        /// <summary>Deepest subtotal level; 0 without subtotals.</summary>
+        public int SubtotalLevel {
+            get { return m_aSubtotalLevels == null ? 0 : m_aSubtotalLevels.Max(); }
+        }
+
+        /// <summary>Level of a subtotal row (the total row: 0); -1 for any other row.</summary>
+        public int GetSubtotalLevel(DataRow row) {
+            Touch();
+            int level;
+            if (row != null && m_oSubtotalRows.TryGetValue(row, out level)) {
+                return level;
+            }
+            return row != null && row == m_oTotalRow ? 0 : -1;
+        }
+
+        public GTotalFilter TotalFilter {
+            get { return m_eTotalFilter; }
+        }
+
+        /// <summary>JustTotals: only subtotal and total rows are listed.</summary>
+        public void RunFilter(GTotalFilter filter) {
+            m_eTotalFilter = filter;
+            Reset();
+        }
+
+        public IEnumerable<GDataViewComputedColumn> ComputedColumns {
+            get { return m_lComputed; }
+        }
+
+        /// <summary>Adds a column of the table computed by the expression (DataColumn.Expression).</summary>
+        public void AddComputedColumn(GDataViewComputedColumn column) {
+            if (!m_oTable.Columns.Contains(column.Name)) {
+                m_oTable.Columns.Add(column.Name, column.Type, (string)column.Expression);
+            }
+            m_lComputed.Add(column);
+            Reset();
+        }
+
+        public void ClearComputedColumns() {
+            foreach (GDataViewComputedColumn column in m_lComputed) {
+                if (m_oTable.Columns.Contains(column.Name) && m_oTable.Columns[column.Name].Expression.Length > 0) {
+                    m_oTable.Columns.Remove(column.Name);
+                }
+            }
+            m_lComputed.Clear();
+            Reset();
+        }
+
+        private void Touch() {
+            if (m_lRows == null) {
+                m_lRows = Rows;
+            }
+        }
+
+        public enum GTotalFilter {
+            None = 0,
+            JustTotals = 1
+        }
+
+        /// <summary>A column of the view computed from the others.</summary>
+        public class GDataViewComputedColumn {
+            public GDataViewComputedColumn(string name, Type type, GDataExpression expression) {
+                Name = name;
+                Type = type;
+                Expression = expression;
+            }
+
+            public string Name { get; private set; }
+
+            public Type Type { get; private set; }
+
+            public GDataExpression Expression { get; private set; }
+        }
+        #endregion
+
+        #region IBindingList, ITypedList
+        public event ListChangedEventHandler ListChanged;
+
+        private void Reset() {
+            m_lRows = null;
+            if (ListChanged != null) {
+                ListChanged(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
+            }
+        }
+
+        PropertyDescriptorCollection ITypedList.GetItemProperties(PropertyDescriptor[] listAccessors) {
+            List<PropertyDescriptor> list = new List<PropertyDescriptor>();
+            foreach (DataColumn column in m_oTable.Columns) {
+                list.Add(new GRowPropertyDescriptor(column));
+            }
+            return new PropertyDescriptorCollection(list.ToArray());
+        }
+
+        string ITypedList.GetListName(PropertyDescriptor[] listAccessors) {
+            return m_oTable.TableName;
+        }
+
+        public int IndexOf(object value) {
+            return Rows.IndexOf(value as DataRow);
+        }
+
+        public bool Contains(object value) {
+            return IndexOf(value) >= 0;
+        }
+
+        public void CopyTo(Array array, int index) {
+            ((ICollection)Rows).CopyTo(array, index);
+        }
+
+        bool IList.IsReadOnly { get { return true; } }
+        bool IList.IsFixedSize { get { return true; } }
+        object ICollection.SyncRoot { get { return this; } }
+        bool ICollection.IsSynchronized { get { return false; } }
+        int IList.Add(object value) { throw new NotSupportedException(); }
+        void IList.Clear() { throw new NotSupportedException(); }
+        void IList.Insert(int index, object value) { throw new NotSupportedException(); }
+        void IList.Remove(object value) { throw new NotSupportedException(); }
+        void IList.RemoveAt(int index) { throw new NotSupportedException(); }
+        bool IBindingList.AllowNew { get { return false; } }
+        bool IBindingList.AllowEdit { get { return true; } }
+        bool IBindingList.AllowRemove { get { return false; } }
+        bool IBindingList.SupportsChangeNotification { get { return true; } }
+        bool IBindingList.SupportsSearching { get { return false; } }
+        bool IBindingList.SupportsSorting { get { return false; } }
+        bool IBindingList.IsSorted { get { return false; } }
+        PropertyDescriptor IBindingList.SortProperty { get { return null; } }
+        ListSortDirection IBindingList.SortDirection { get { return ListSortDirection.Ascending; } }
+        object IBindingList.AddNew() { throw new NotSupportedException(); }
+        void IBindingList.AddIndex(PropertyDescriptor property) { }
+        void IBindingList.ApplySort(PropertyDescriptor property, ListSortDirection direction) { throw new NotSupportedException(); }
+        int IBindingList.Find(PropertyDescriptor property, object key) { throw new NotSupportedException(); }
+        void IBindingList.RemoveIndex(PropertyDescriptor property) { }
+        void IBindingList.RemoveSort() { throw new NotSupportedException(); }
+
+        /// <summary>A column of the table read from (and written to) the DataRows of the view.</summary>
+        private class GRowPropertyDescriptor : PropertyDescriptor {
+            private readonly DataColumn m_oColumn;
+
+            public GRowPropertyDescriptor(DataColumn column) : base(column.ColumnName, null) {
+                m_oColumn = column;
+            }
+
+            public override Type ComponentType { get { return typeof(DataRow); } }
+            public override bool IsReadOnly { get { return m_oColumn.ReadOnly || m_oColumn.Expression.Length > 0; } }
+            public override Type PropertyType { get { return m_oColumn.DataType; } }
+            public override bool CanResetValue(object component) { return false; }
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) { return false; }
+
+            public override object GetValue(object component) {
+                DataRow row = (DataRow)component;
+                return row.Table.Columns.Contains(Name) ? row[Name] : DBNull.Value;
+            }
+
+            public override void SetValue(object component, object value) {
+                ((DataRow)component)[Name] = value ?? DBNull.Value;
+                OnValueChanged(component, EventArgs.Empty);
+            }
+        }
+        #endregion
 
         private static GSort Combine(GSort first, GSort second) {
             if (first == null || first.Count == 0) {
@@ -177,11 +543,15 @@ namespace Telvovio.General {
         }
 
         private void OnTableChanged(object sender, DataRowChangeEventArgs e) {
-            m_lRows = null;
+            if (e.Action != DataRowAction.Change) {
+                Reset();
+            } else {
+                m_lRows = null;
+            }
         }
 
         private void OnTableCleared(object sender, DataTableClearEventArgs e) {
-            m_lRows = null;
+            Reset();
         }
 
         private static void Refill<T>(DataTable table, IList<T> list) {

@@ -28,6 +28,7 @@ namespace Telvovio.General
         #region Data Members
         private GColumnCollection m_oColumns = new GColumnCollection();
         private bool m_bRowNumbering;
+        private bool m_bAllowSorting = true;
         private Color m_oRowsColor = Color.White;
         private Color m_oAlternatingRowsColor = Color.White;
         #endregion
@@ -45,6 +46,13 @@ namespace Telvovio.General
                     m_oColumns[i].Index = i;
                 return m_oColumns;
             }
+        }
+
+        /// <summary>The user may sort the grid by its columns.</summary>
+        public bool AllowSorting
+        {
+            get { return m_bAllowSorting; }
+            set { m_bAllowSorting = value; }
         }
 
         public bool RowNumbering

@@ -70,6 +70,39 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>Names of texts looked up by name (GetResourceText(string)): the grid's context menu.</summary>
+        public static class ID {
+            public const string GridContextCopy = "GridContextCopy";
+            public const string GridContextCopyAll = "GridContextCopyAll";
+            public const string GridContextCopyCell = "GridContextCopyCell";
+            public const string GridContextCopyRow = "GridContextCopyRow";
+            public const string GridContextCopySelected = "GridContextCopySelected";
+            public const string GridContextDeselect = "GridContextDeselect";
+            public const string GridContextDeselectAll = "GridContextDeselectAll";
+            public const string GridContextFilterDisable = "GridContextFilterDisable";
+            public const string GridContextFilterEnable = "GridContextFilterEnable";
+            public const string GridContextFirstChecked = "GridContextFirstChecked";
+            public const string GridContextFirstUnchecked = "GridContextFirstUnchecked";
+            public const string GridContextGroupCollapse = "GridContextGroupCollapse";
+            public const string GridContextGroupDisable = "GridContextGroupDisable";
+            public const string GridContextGroupEnable = "GridContextGroupEnable";
+            public const string GridContextGroupEnableOnlyOne = "GridContextGroupEnableOnlyOne";
+            public const string GridContextGroupExpand = "GridContextGroupExpand";
+            public const string GridContextHideColumn = "GridContextHideColumn";
+            public const string GridContextLockColumn = "GridContextLockColumn";
+            public const string GridContextSeemsToBeAscending = "GridContextSeemsToBeAscending";
+            public const string GridContextSeemsToBeDescending = "GridContextSeemsToBeDescending";
+            public const string GridContextSelect = "GridContextSelect";
+            public const string GridContextSelectAll = "GridContextSelectAll";
+            public const string GridContextSortAscending = "GridContextSortAscending";
+            public const string GridContextSortDescending = "GridContextSortDescending";
+            public const string GridContextSortDisable = "GridContextSortDisable";
+            public const string GridContextTableRevert = "GridContextTableRevert";
+            public const string GridContextTableSetup = "GridContextTableSetup";
+            public const string GridContextUnlockColumn = "GridContextUnlockColumn";
+            public const string GridCopyAllExcel = "GridCopyAllExcel";
+        }
+
         /// <summary>Resource manager of the .resources named, for the generated Resources classes.</summary>
         public static ResourceManager GetResourceManagerBase(string baseName, Assembly assembly) {
             return new ResourceManager(baseName, assembly);
