@@ -11,6 +11,19 @@ namespace Telvovio.General.ApplicationClient
 	public abstract partial class GUserProcess
 	{
 		private static readonly IGLogger m_oLog = GLogManager.CurrentClassLogger();
+		private GLog m_oProcessLog;
+
+		/// <summary>The client log of the process.</summary>
+		public GLog Log
+		{
+			get { return m_oProcessLog ?? ( m_oProcessLog = new GLog() ); }
+		}
+
+		/// <summary>Writes the whole description of the error to the log.</summary>
+		public void LogError( GException exception )
+		{
+			WriteToLog( GetExceptionInfo( exception ), true, false );
+		}
 
 		/// <summary>
 		/// The cultures the application offers (the parameter Available-cultures, names separated

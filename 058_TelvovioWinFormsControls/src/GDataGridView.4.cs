@@ -7,15 +7,15 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Telvovio.General;
-using Telvovio.General.Controls;
-using Telvovio.General.Controls.Designer;
+//using Telvovio.General.Controls;
+//using Telvovio.General.Controls.Designer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Designer;
-using Telvovio.General.Diagnostic;
-using Telvovio.General.DragDrop;
-using Telvovio.General.ExtensionCommands;
-using Telvovio.General.ExtensionDataTable;
-using Telvovio.General.FormDesigner;
+//using Telvovio.General.Designer;
+//using Telvovio.General.Diagnostic;
+//using Telvovio.General.DragDrop;
+//using Telvovio.General.ExtensionCommands;
+//using Telvovio.General.ExtensionDataTable;
+//using Telvovio.General.FormDesigner;
 
 namespace Telvovio.WinForms.Controls
 {

@@ -9,9 +9,9 @@ using System.Linq;
 using System.Windows.Forms.VisualStyles;
 using System.Windows.Forms;
 using System.Windows.Forms.ComponentModel.Com2Interop;
-using Telvovio.General.Cs2In;
-using Telvovio.General.Cs2In.Diagnostics;
-using Telvovio.WinForms.Localization;
+//using Telvovio.General.Cs2In;
+//using Telvovio.General.Cs2In.Diagnostics;
+//using Telvovio.WinForms.Localization;
 using System.Reflection;
 using System.Diagnostics.Eventing.Reader;
 

@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using Telvovio.General;
 using System.Drawing;
-using Telvovio.General.Cs2In;
-using Telvovio.General.Cs2In.Diagnostics;
+//using Telvovio.General.Cs2In;
+//using Telvovio.General.Cs2In.Diagnostics;
 
 namespace Telvovio.WinForms.Controls
 {

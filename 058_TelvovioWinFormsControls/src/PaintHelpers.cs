@@ -693,7 +693,9 @@ namespace Telvovio.WinForms.Controls
 		{
 			Normal,
 			Focused,
-			Highlight
+			Highlight,
+			Selected,
+			Ignored
 		}
 
 		/// <summary>
@@ -708,7 +710,9 @@ namespace Telvovio.WinForms.Controls
 			{
 				// Alpha 86 makes the sunken selection translucent. Focused and Highlight modes
 				// lighten it further by 0.3 and 0.8.
+				case STBackgroundMode.Ignored:
 				case STBackgroundMode.Normal: return Color.FromArgb(86, ntColor);
+				case STBackgroundMode.Selected:
 				case STBackgroundMode.Focused:return Color.FromArgb(86, ControlPaint.Light(ntColor, 0.3f));
 				case STBackgroundMode.Highlight: return Color.FromArgb(86, ControlPaint.Light(ntColor, 0.8f));
 				default: return ntColor;

@@ -100,6 +100,15 @@ namespace Telvovio.General
         public string Name
         {
             get { return m_sID; }
+            set { m_sID = value; }
+        }
+
+        /// <summary>Longer description of the column (shown after the title in lists of columns).</summary>
+        public string Description { get; set; }
+
+        public string TitleAndDescription
+        {
+            get { return string.IsNullOrEmpty(Description) ? m_sTitle : m_sTitle + " (" + Description + ")"; }
         }
 
         public string Title

@@ -42,6 +42,12 @@ namespace Telvovio.General {
         public bool RemoveSpacesInAsterix { get; set; }
 
         /// <summary>
+        /// In the "*" search, only the data columns of the visible columns of this format are
+        /// searched; null: every column of the row.
+        /// </summary>
+        public GGridFormat GridFormatForAsterix { get; set; }
+
+        /// <summary>
         /// Builds the filter from the typed text.
         /// </summary>
         /// <param name="column">Column name, or "*" for all columns</param>
@@ -91,6 +97,9 @@ namespace Telvovio.General {
             if (m_sColumn == AllColumns) {
                 string search = RemoveSpacesInAsterix ? m_sText.Replace(" ", string.Empty) : m_sText;
                 foreach (DataColumn column in row.Table.Columns) {
+                    if (GridFormatForAsterix != null && !GridFormatForAsterix.Columns.Exists(c => c.Visible && c.DataName == column.ColumnName)) {
+                        continue;
+                    }
                     object cell = CellValue(row, column);
                     if (cell == null) {
                         continue;

@@ -8,7 +8,7 @@ namespace Telvovio.General
     /// Columns of a grid format, in display order; a column is also found by its ID.
     /// </summary>
     [Serializable]
-    public class GColumnCollection : List<GColumn>
+    public class GColumnList : List<GColumn>
     {
         /// <summary>
         /// The column with the ID (case insensitive), null if none.
@@ -26,7 +26,7 @@ namespace Telvovio.General
     public class GGridFormat : ICloneable
     {
         #region Data Members
-        private GColumnCollection m_oColumns = new GColumnCollection();
+        private GColumnList m_oColumns = new GColumnList();
         private bool m_bRowNumbering;
         private bool m_bAllowSorting = true;
         private Color m_oRowsColor = Color.White;
@@ -38,7 +38,7 @@ namespace Telvovio.General
         /// The columns in display order. Reading the list numbers the columns (Index) by their
         /// position.
         /// </summary>
-        public GColumnCollection Columns
+        public GColumnList Columns
         {
             get
             {
@@ -92,7 +92,7 @@ namespace Telvovio.General
         public GGridFormat Clone()
         {
             GGridFormat clone = (GGridFormat)MemberwiseClone();
-            clone.m_oColumns = new GColumnCollection();
+            clone.m_oColumns = new GColumnList();
             foreach (GColumn column in m_oColumns)
                 clone.m_oColumns.Add((GColumn)column.Clone());
             return clone;
