@@ -81,6 +81,7 @@ namespace Telvovio.General
         public GColumn AddStringColumn(string id, string title, int width)
         {
             GColumn column = new GColumn(GColumn.ColumnTypeEnum.Text, id, title, width);
+            column.DataType = GColumnType.String;
             m_oColumns.Add(column);
             column.Index = m_oColumns.Count - 1;
             return column;
