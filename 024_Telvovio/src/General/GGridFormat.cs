@@ -8,7 +8,7 @@ namespace Telvovio.General
     /// Columns of a grid format, in display order; a column is also found by its ID.
     /// </summary>
     [Serializable]
-    public class GColumnCollection : List<GColumn>
+    public class GColumnList : List<GColumn>
     {
         /// <summary>
         /// The column with the ID (case insensitive), null if none.
@@ -26,8 +26,9 @@ namespace Telvovio.General
     public class GGridFormat : ICloneable
     {
         #region Data Members
-        private GColumnCollection m_oColumns = new GColumnCollection();
+        private GColumnList m_oColumns = new GColumnList();
         private bool m_bRowNumbering;
+        private bool m_bAllowSorting = true;
         private Color m_oRowsColor = Color.White;
         private Color m_oAlternatingRowsColor = Color.White;
         #endregion
@@ -37,7 +38,7 @@ namespace Telvovio.General
         /// The columns in display order. Reading the list numbers the columns (Index) by their
         /// position.
         /// </summary>
-        public GColumnCollection Columns
+        public GColumnList Columns
         {
             get
             {
@@ -45,6 +46,13 @@ namespace Telvovio.General
                     m_oColumns[i].Index = i;
                 return m_oColumns;
             }
+        }
+
+        /// <summary>The user may sort the grid by its columns.</summary>
+        public bool AllowSorting
+        {
+            get { return m_bAllowSorting; }
+            set { m_bAllowSorting = value; }
         }
 
         public bool RowNumbering
@@ -73,6 +81,7 @@ namespace Telvovio.General
         public GColumn AddStringColumn(string id, string title, int width)
         {
             GColumn column = new GColumn(GColumn.ColumnTypeEnum.Text, id, title, width);
+            column.DataType = GColumnType.String;
             m_oColumns.Add(column);
             column.Index = m_oColumns.Count - 1;
             return column;
@@ -84,7 +93,7 @@ namespace Telvovio.General
         public GGridFormat Clone()
         {
             GGridFormat clone = (GGridFormat)MemberwiseClone();
-            clone.m_oColumns = new GColumnCollection();
+            clone.m_oColumns = new GColumnList();
             foreach (GColumn column in m_oColumns)
                 clone.m_oColumns.Add((GColumn)column.Clone());
             return clone;
