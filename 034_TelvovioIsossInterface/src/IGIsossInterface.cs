@@ -78,7 +78,11 @@ namespace Telvovio.Isoss.Interface
         /// <summary>
         /// Nelze se připojit k ISOSS - offline mód
         /// </summary>
-        Offline_PojedemeOffline = 04
+        Offline_PojedemeOffline = 04,
+        /// <summary>
+        /// Test - vyhodit výjimku ISOSS (GIsossServerException)
+        /// </summary>
+        Test_GException = 05
     }
 
     /// <summary>

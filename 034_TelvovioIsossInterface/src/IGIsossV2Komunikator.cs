@@ -8,7 +8,7 @@ namespace Telvovio.Isoss.Interface
     /// Rozhraní pro volání externích služeb ISOSS 2.0
     /// </summary>
     [ActivatedObject("Telvovio.Isoss.Server.GIsossV2Komunikator")]
-    [GInternalService(Domain = "Pam", BusinessObject = "IsossV2Komunikator", MethodInclude = GInternalServiceMethodIncludeEnum.None)]
+    [GInternalService(Domain = "Pam", BusinessObject = "IsossV2Komunikator", MethodInclude = GInternalServiceMethodIncludeEnum.OptIn)]
     public interface IGIsossV2Komunikator : IGAppLogic
     {
         /// <summary>

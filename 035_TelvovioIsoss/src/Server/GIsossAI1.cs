@@ -132,24 +132,24 @@ namespace Telvovio.Isoss.Server {
                 // TestVysledek decides whether the real service is called, a canned or file answer
                 // is used, or an error is simulated.
                 switch (TestVysledek) {
-                    case VysledekVolaniTest.Normalni:
+                    case VysledekVolaniTest.VolatWS_NejdeOTest:
                         m_oEnvelope = ZavolejSluzbu(false);
                         break;
-                    case VysledekVolaniTest.XmlOkTest:
+                    case VysledekVolaniTest.Test_OK:
                         // Test answers have no wire text, so they are serialized here. This gives
                         // logging and output validation the same input as a real call.
                         m_oEnvelope = VratStatusXML_OK();
                         m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
                         break;
-                    case VysledekVolaniTest.SouborOdpoved:
+                    case VysledekVolaniTest.Test_PouzijSoubor:
                         m_oEnvelope = VratSoubor(TestSouborOdpoved);
                         m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
                         break;
-                    case VysledekVolaniTest.SimulaceException:
+                    case VysledekVolaniTest.Test_Exception:
                         // These two cases throw on purpose to exercise the error path. They are
                         // caught and wrapped by the public Execute.
                         throw new Exception("TELVOVIO: simulace exception.");
-                    case VysledekVolaniTest.SimulaceGIsossException:
+                    case VysledekVolaniTest.Test_GException:
                         throw new GIsossServerException(eResult.ISOSSSB1_5, eMessage.GEN_314);
                     default:
                         throw new Exception("S tím se nepočítalo - GetConfiguration.TestovaciVysledek = " + TestVysledek.ToString());

@@ -145,22 +145,22 @@ namespace Telvovio.Isoss.Server
 				ValidujXml(false);
 				switch (TestVysledek)
 				{
-					case VysledekVolaniTest.Normalni:
+					case VysledekVolaniTest.VolatWS_NejdeOTest:
 						m_oEnvelope = ZavolejSluzbu(false);
 						break;
-					case VysledekVolaniTest.XmlOkTest:
+					case VysledekVolaniTest.Test_OK:
 						// The canned or file answer is serialized to m_oEnvelopeXmlVystup, as a
 						// real reply would be, for logging and validation.
 						m_oEnvelope = VratOK();
 						m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
 						break;
-					case VysledekVolaniTest.SouborOdpoved:
+					case VysledekVolaniTest.Test_PouzijSoubor:
 						m_oEnvelope = VratSoubor(TestSouborOdpoved);
 						m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
 						break;
-					case VysledekVolaniTest.SimulaceException:
+					case VysledekVolaniTest.Test_Exception:
 						throw new Exception("TELVOVIO: simulace exception.");
-					case VysledekVolaniTest.SimulaceGIsossException:
+					case VysledekVolaniTest.Test_GException:
 						throw new GIsossServerException(eResult.ISOSSSBI11_5, eMessage.GEN_314);
 					default:
 						throw new Exception("S tím se nepočítalo - GetConfiguration.TestovaciVysledek = " + TestVysledek.ToString());

@@ -23,7 +23,7 @@ namespace Telvovio.Isoss.Server
 		/// The base class uses this to choose the service operation, and it also appears in the
 		/// error text in Execute.
 		/// </summary>
-		protected override IsossMetody Metoda => IsossMetody.ZamestnanecZmena;
+		protected override IsossMetody Metoda => IsossMetody.BI3;
 		/// <summary>
 		/// Because this is false, the signing step in Execute is always skipped.
 		/// </summary>
@@ -132,22 +132,22 @@ namespace Telvovio.Isoss.Server
 				// error, and unknown values throw.
 				switch (TestVysledek)
 				{
-					case VysledekVolaniTest.KomunikovatSeServerem:
+					case VysledekVolaniTest.VolatWS_NejdeOTest:
 						m_oEnvelope = ZavolejSluzbu(false);
 						break;
-					case VysledekVolaniTest.VratitOK:
+					case VysledekVolaniTest.Test_OK:
 						// The fake reply is serialized so the output XML is available for logging
 						// and reply validation, as after a real call.
 						m_oEnvelope = VratOK();
 						m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
 						break;
-					case VysledekVolaniTest.VratitTestSoubor:
+					case VysledekVolaniTest.Test_PouzijSoubor:
 						m_oEnvelope = VratSoubor(TestSouborOdpoved);
 						m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
 						break;
-					case VysledekVolaniTest.VratitExceptionjako499:
+					case VysledekVolaniTest.Test_Exception:
 						throw new Exception("TELVOVIO: simulace exception.");
-					case VysledekVolaniTest.VratitExceptionjako450:
+					case VysledekVolaniTest.Test_GException:
 						throw new GIsossServerException(23790024, 24450314);
 					default:
 						throw new Exception("S tím se nepočítalo - GetConfiguration.TestovaciVysledek = " + TestVysledek.ToString());

@@ -22,7 +22,7 @@ namespace Telvovio.Isoss.Server
 		/// The base class reads Metoda to pick the service operation, and it also appears in the
 		/// wrapping exception text in Execute.
 		/// </summary>
-		protected override IsossMetody Metoda => IsossMetody.ZamestnanecVymaz;
+		protected override IsossMetody Metoda => IsossMetody.BI5;
 		/// <summary>
 		/// With false here, the signing branch in Execute never runs for this request, whatever
 		/// SignOnClient says.
@@ -144,24 +144,24 @@ namespace Telvovio.Isoss.Server
 				// or an error, and any value not listed throws.
 				switch (TestVysledek)
 				{
-					case VysledekVolaniTest.KomunikovatSeServerem:
+					case VysledekVolaniTest.VolatWS_NejdeOTest:
 						m_oEnvelope = ZavolejSluzbu(false);
 						break;
-					case VysledekVolaniTest.VratitOK:
+					case VysledekVolaniTest.Test_OK:
 						// The canned and file replies are serialized again here so the output XML
 						// exists for logging and validation, just as it does after a real call.
 						m_oEnvelope = VratOK();
 						m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
 						break;
-					case VysledekVolaniTest.VratitTestSoubor:
+					case VysledekVolaniTest.Test_PouzijSoubor:
 						m_oEnvelope = VratSoubor(TestSouborOdpoved);
 						m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
 						break;
 					// These two cases produce a plain exception and a server exception, so both
 					// error paths can be tested. Both are wrapped by the outer Execute.
-					case VysledekVolaniTest.VratitExceptionjako499:
+					case VysledekVolaniTest.Test_Exception:
 						throw new Exception("TELVOVIO: simulace exception.");
-					case VysledekVolaniTest.VratitExceptionjako450:
+					case VysledekVolaniTest.Test_GException:
 						throw new GIsossServerException(23790026, 24450314);
 					default:
 						throw new Exception("S tím se nepočítalo - GetConfiguration.TestovaciVysledek = " + TestVysledek.ToString());

@@ -5,7 +5,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using Telvovio.Isoss.Interface;
-using ApplicationServer;
+using Telvovio.General.ApplicationServer;
 //--PRIDANE PRO PRUKAZ SLUZEBNI
 using Telvovio.Isoss.Interface.XsdTypy;
 
@@ -30,7 +30,7 @@ namespace Telvovio.Isoss.Server
         }
         //--PRIDANE PRO PRUKAZ SLUZEBNI
         #region IGIsossBI7 Members
-        protected override IsossMetody Metoda { get { return IsossMetody.PrukazSluzebniCislo; } }
+        protected override IsossMetody Metoda { get { return IsossMetody.BI7; } }
 
         /// <summary>
         /// No electronic signature is added to the outgoing envelope here, so the SignOnClient
@@ -141,22 +141,22 @@ namespace Telvovio.Isoss.Server
               // configuration.
               switch (this.TestVysledek)
               {
-                case VysledekVolaniTest.ISOSS_VolejSluzbu:
+                case VysledekVolaniTest.VolatWS_NejdeOTest:
                   m_oEnvelope = ZavolejSluzbu(false);
                   break;
-                case VysledekVolaniTest.ISOSS_VratOK:
+                case VysledekVolaniTest.Test_OK:
                   m_oEnvelope = this.VratOK();
                   // Only the test branches serialize the reply into the output XML here. The real
                   // call leaves m_oEnvelopeXmlVystup to ZavolejSluzbu.
                   m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
                   break;
-                case VysledekVolaniTest.ISOSS_VratSoubor:
+                case VysledekVolaniTest.Test_PouzijSoubor:
                   m_oEnvelope = VratSoubor(TestSouborOdpoved);
                   m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
                   break;
-                case VysledekVolaniTest.ISOSS_SimulujExceptionTelvovio:
+                case VysledekVolaniTest.Test_Exception:
                   throw new Exception("TELVOVIO: simulace exception.");
-                case VysledekVolaniTest.ISOSS_SimulujExceptionIsoss:
+                case VysledekVolaniTest.Test_GException:
                   throw new GIsossServerException(23790065, 24450314);
                 default:
                   throw new Exception("S tím se nepočítalo - GetConfiguration.TestovaciVysledek = " + this.TestVysledek.ToString());

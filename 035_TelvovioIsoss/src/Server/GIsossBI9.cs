@@ -157,11 +157,11 @@ namespace Telvovio.Isoss.Server
 
                 switch (TestVysledek)
                 {
-                    case VysledekVolaniTest.NormalniPostupBusinessLogikaVolana:
+                    case VysledekVolaniTest.VolatWS_NejdeOTest:
                         m_oEnvelope = ZavolejSluzbu(false);
                         break;
 
-                    case VysledekVolaniTest.VratitKorektniOdpoved:
+                    case VysledekVolaniTest.Test_OK:
                         m_oEnvelope = VratOK();
                         // Test replies are serialized back into m_oEnvelopeXmlVystup so the
                         // logging and output validation below see XML just as they would after a
@@ -169,17 +169,17 @@ namespace Telvovio.Isoss.Server
                         m_oEnvelopeXmlVystup = base.SerializeEnvelope(m_oEnvelope);
                         break;
 
-                    case VysledekVolaniTest.VratitZeSouboru:
+                    case VysledekVolaniTest.Test_PouzijSoubor:
                         m_oEnvelope = VratSoubor(TestSouborOdpoved);
                         m_oEnvelopeXmlVystup = base.SerializeEnvelope(m_oEnvelope);
                         break;
 
-                    case VysledekVolaniTest.VratitSimulaciException:
+                    case VysledekVolaniTest.Test_Exception:
                         throw new Exception("TELVOVIO: simulace exception.");
 
                     // Simulates a content-semantics error reported by the state system, so callers
                     // can exercise their error path without a live call.
-                    case VysledekVolaniTest.VratitSimulaciChybySemantikyObsahu:
+                    case VysledekVolaniTest.Test_GException:
                         throw new GIsossServerException(23790050, 24450314);
 
                     // Any TestVysledek value not listed here fails loudly, so a new test mode

@@ -5,7 +5,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using Telvovio.Isoss.Interface;
-using ApplicationServer;
+using Telvovio.General.ApplicationServer;
 using Telvovio.Isoss.Interface.XsdTypy;
 
 namespace Telvovio.Isoss.Server
@@ -31,7 +31,7 @@ namespace Telvovio.Isoss.Server
         /// <summary>
         /// The method shown in error messages and used by the base for this request.
         /// </summary>
-        protected override IsossMetody Metoda { get { return IsossMetody.MistoSluzebniOsazovane; } }
+        protected override IsossMetody Metoda { get { return IsossMetody.CI1; } }
 
         /// <summary>
         /// Signing is turned off, so PridejElPodpis in Execute is not called for this request.
@@ -139,20 +139,20 @@ namespace Telvovio.Isoss.Server
               // also serialize the reply themselves so that it can be logged and validated.
               switch (this.TestVysledek)
               {
-                case VysledekVolaniTest.ISOSS_VolejSluzbu:
+                case VysledekVolaniTest.VolatWS_NejdeOTest:
                   m_oEnvelope = ZavolejSluzbu(false);
                   break;
-                case VysledekVolaniTest.ISOSS_VratOK:
+                case VysledekVolaniTest.Test_OK:
                   m_oEnvelope = this.VratOK();
                   m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
                   break;
-                case VysledekVolaniTest.ISOSS_VratSoubor:
+                case VysledekVolaniTest.Test_PouzijSoubor:
                   m_oEnvelope = VratSoubor(TestSouborOdpoved);
                   m_oEnvelopeXmlVystup = SerializeEnvelope(m_oEnvelope);
                   break;
-                case VysledekVolaniTest.ISOSS_SimulujExceptionTelvovio:
+                case VysledekVolaniTest.Test_Exception:
                   throw new Exception("TELVOVIO: simulace exception.");
-                case VysledekVolaniTest.ISOSS_SimulujExceptionIsoss:
+                case VysledekVolaniTest.Test_GException:
                   // The error codes here differ from those of the other request class, so logs
                   // show which request failed.
                   throw new GIsossServerException(23790035, 24450314);

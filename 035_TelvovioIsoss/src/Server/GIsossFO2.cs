@@ -30,7 +30,7 @@ namespace Telvovio.Isoss.Server
             {
                 // Identifies this service to the base class. It is also used as the method name in
                 // wrapped exceptions.
-                return IsossMetody.Fo2;
+                return IsossMetody.FO2;
             }
         }
         protected override bool ElPodpis
@@ -154,12 +154,12 @@ namespace Telvovio.Isoss.Server
                 {
                     // Only Normalni calls the real service. The envelope is not signed there
                     // either, which is why false is passed.
-                    case VysledekVolaniTest.Normalni:
+                    case VysledekVolaniTest.VolatWS_NejdeOTest:
                         // OPMS-6397: Skutečné zavolání služby
                         // OPMS-7331: m_oGAsyncIsossWebServices nemá podepisovat obálku na straně ISS, protože přímo posílá vytištěné FO1
                         m_oEnvelope = this.ZavolejSluzbu(false);
                         break;
-                    case VysledekVolaniTest.OK:
+                    case VysledekVolaniTest.Test_OK:
                         // OK and Soubor serialize the substituted reply into the output XML. The
                         // result is then logged and validated by the same later steps that handle
                         // a real reply.
@@ -167,7 +167,7 @@ namespace Telvovio.Isoss.Server
                         // Poslední událost - OPMS-6397                    
                         this.m_oEnvelopeXmlVystup = this.SerializeEnvelope(this.m_oEnvelope);
                         break;
-                    case VysledekVolaniTest.Soubor:
+                    case VysledekVolaniTest.Test_PouzijSoubor:
                         // Reads the reply from the configured test file instead of calling the
                         // service.
                         m_oEnvelope = this.VratSoubor(base.TestSouborOdpoved);
@@ -176,9 +176,9 @@ namespace Telvovio.Isoss.Server
                         break;
                     // Exception and Soap only simulate failures. They end in the outer catch,
                     // which wraps them, so no reply is logged or stored.
-                    case VysledekVolaniTest.Exception:
+                    case VysledekVolaniTest.Test_Exception:
                         throw new Exception("TELVOVIO: simulace exception.");
-                    case VysledekVolaniTest.Soap:
+                    case VysledekVolaniTest.Test_GException:
                         throw new GIsossServerException(23790033, 24450314);
                     // Any unrecognised test mode stops processing and reports the configured
                     // value, rather than continuing with no reply.
@@ -328,7 +328,7 @@ namespace Telvovio.Isoss.Server
             // which case it is replaced by a fuller reply. Any other TypZpracovaniFO2 value gets
             // the default reply. Both replies go through the same deserialization, so either must
             // match ZpracovaniVysledekOdpovedType or the OK test mode fails.
-            if (m_typZpracFO2 == TypZpracovaniFO2.PlneOsoby) //OPMS-6397
+            if (m_typZpracFO2 == TypZpracovaniFO2.BI3) //OPMS-6397
                 xmlFo2Odpoved =
                         "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n" +
                         "<imsg:ZpracovaniVysledekOdpoved xmlns:imsg=\"urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1\" xmlns:app=\"urn:cz:mvcr:isoss:schemas:Application:v1\" xmlns:cmn=\"urn:cz:mvcr:isoss:schemas:Common:v1\">\r\n" +

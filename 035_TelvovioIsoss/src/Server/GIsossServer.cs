@@ -90,7 +90,7 @@ namespace Telvovio.Isoss.Server
 
         public bool IsOffline
         {
-            get { return (TestVysledek == VysledekVolaniTest.Offline); }
+            get { return (TestVysledek == VysledekVolaniTest.Offline_PojedemeOffline); }
         }
 
         public bool CteniHistorie

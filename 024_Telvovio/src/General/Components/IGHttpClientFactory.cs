@@ -17,5 +17,8 @@ namespace Telvovio.General {
 
         /// <summary>As CreateHttpClient(url), with the TLS versions allowed (None: the system's) and the credentials given.</summary>
         HttpClient CreateHttpClient(string url, System.Security.Authentication.SslProtocols sslProtocols, ICredentials credentials);
+
+        /// <summary>An HTTP client for the URL signed in with the certificates and credentials given, through the proxy of proxyFactory (else of the process).</summary>
+        HttpClient CreateHttpClient(string url, System.Collections.Generic.IEnumerable<GHttpClientCredential> credentials, IGHttpProxyFactory proxyFactory = null);
     }
 }
