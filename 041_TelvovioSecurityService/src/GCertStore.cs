@@ -36,6 +36,12 @@ namespace Telvovio.Security.Service
             return new GCertificate(new X509Certificate2(File.ReadAllBytes(fileName), password ?? ""), Logger as IGSecServiceLog);
         }
 
+        /// <summary>Loads a certificate from PFX bytes with the password (064's signing certificate).</summary>
+        public GCertificate GetCertFromBufferPFX(byte[] data, string password)
+        {
+            return new GCertificate(new X509Certificate2(data, password ?? "", X509KeyStorageFlags.Exportable), Logger as IGSecServiceLog);
+        }
+
         /// <summary>The .NET store name of the store; SPC, TRUST and TWINS have none.</summary>
         public static StoreName GetNetStorename(GCertStoreIdEnum storeId)
         {

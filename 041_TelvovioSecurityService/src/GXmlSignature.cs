@@ -600,5 +600,36 @@ namespace Telvovio.Security.Service
         }
 
         #endregion
+
+        /// <summary>
+        /// Signing of the answers of the Telvenia interface (064 GTelveniaInterfaceOutputFilter): the whole SOAP
+        /// envelope gets an enveloped XML signature (exclusive c14n, RSA-SHA256, the certificate in KeyInfo) in its Header.
+        /// </summary>
+        public static class TelveniaSupport
+        {
+            public static void SignSoapMessage(XmlDocument envelope, GCertificate certificate)
+            {
+                RSA key = certificate.X509Cert.GetRSAPrivateKey();
+                if (key == null)
+                    throw new InvalidOperationException(string.Format("Certificate {0} has no RSA private key", certificate.Thumbprint));
+                XmlNamespaceManager ns = new XmlNamespaceManager(envelope.NameTable);
+                ns.AddNamespace("s", envelope.DocumentElement.NamespaceURI);
+                XmlElement header = envelope.DocumentElement.SelectSingleNode("s:Header", ns) as XmlElement;
+                if (header == null)
+                    header = (XmlElement)envelope.DocumentElement.PrependChild(envelope.CreateElement(envelope.DocumentElement.Prefix, "Header", envelope.DocumentElement.NamespaceURI));
+
+                SignedXml signedXml = new SignedXml(envelope) { SigningKey = key };
+                signedXml.SignedInfo.CanonicalizationMethod = SignedXml.XmlDsigExcC14NTransformUrl;
+                signedXml.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
+                Reference reference = new Reference("") { DigestMethod = "http://www.w3.org/2001/04/xmlenc#sha256" };
+                reference.AddTransform(new XmlDsigEnvelopedSignatureTransform());
+                reference.AddTransform(new XmlDsigExcC14NTransform());
+                signedXml.AddReference(reference);
+                signedXml.KeyInfo = new KeyInfo();
+                signedXml.KeyInfo.AddClause(new KeyInfoX509Data(certificate.X509Cert));
+                signedXml.ComputeSignature();
+                header.AppendChild(envelope.ImportNode(signedXml.GetXml(), true));
+            }
+        }
     }
 }
