@@ -1,4 +1,5 @@
 using Telvovio.General;
+using GeneratedBy = Telvovio.General.GeneratedBy;
 
 namespace Telvovio.SzrRob.Interface
 {

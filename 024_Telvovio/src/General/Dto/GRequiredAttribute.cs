@@ -24,6 +24,14 @@ namespace Telvovio.General {
             ErrorId = errorId;
         }
 
+        /// <summary>Required when the object is saved (the only check the DTOs name).</summary>
+        public GRequiredAttribute(ErrorOn errorOn) : this() {
+            ErrorOn = errorOn;
+        }
+
+        /// <summary>When a missing value is reported.</summary>
+        public ErrorOn ErrorOn { get; private set; }
+
         public bool Required { get; private set; }
 
         public ERROR Error { get; private set; }
@@ -38,5 +46,11 @@ namespace Telvovio.General {
 
         /// <summary>Resources class (Properties.Resources of the DTO's assembly) that holds ErrorMessageResourceName.</summary>
         public Type ErrorMessageResourceType { get; set; }
+    }
+
+    /// <summary>When a missing required value is reported.</summary>
+    public enum ErrorOn {
+        /// <summary>When the object is saved.</summary>
+        Save = 0
     }
 }
