@@ -48,26 +48,6 @@ namespace Telvovio.General {
         }
 
         /// <inheritdoc />
-        public HttpClient CreateHttpClient(string url, System.Collections.Generic.IEnumerable<GHttpClientCredential> credentials, IGHttpProxyFactory proxyFactory = null) {
-            var handler = new HttpClientHandler();
-            foreach (GHttpClientCredential credential in credentials ?? new GHttpClientCredential[0]) {
-                if (credential.Certificate != null) {
-                    handler.ClientCertificateOptions = ClientCertificateOption.Manual;
-                    handler.ClientCertificates.Add(credential.Certificate);
-                }
-                if (credential.Credentials != null)
-                    handler.Credentials = credential.Credentials;
-            }
-            IGHttpProxyFactory factory = proxyFactory ?? GComponentCatalog.Mediate<IGHttpProxyFactory>(false);
-            IWebProxy proxy = factory == null ? null : factory.CreateWebProxy();
-            if (proxy != null) {
-                handler.Proxy = proxy;
-                handler.UseProxy = true;
-            }
-            return new HttpClient(handler) { BaseAddress = new System.Uri(url) };
-        }
-
-        /// <inheritdoc />
         public WebRequest CreateWebRequest(string url, IGHttpProxyFactory proxyFactory = null) {
             WebRequest request = WebRequest.Create(url);
             IGHttpProxyFactory factory = proxyFactory ?? GComponentCatalog.Mediate<IGHttpProxyFactory>(false);

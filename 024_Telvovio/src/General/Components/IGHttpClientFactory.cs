@@ -17,8 +17,30 @@ namespace Telvovio.General {
 
         /// <summary>As CreateHttpClient(url), with the TLS versions allowed (None: the system's) and the credentials given.</summary>
         HttpClient CreateHttpClient(string url, System.Security.Authentication.SslProtocols sslProtocols, ICredentials credentials);
+    }
 
+    /// <summary>
+    /// Clients signed in with the certificates and credentials given (GHttpClientCredential).
+    /// </summary>
+    public static class GHttpClientFactoryExtensions {
         /// <summary>An HTTP client for the URL signed in with the certificates and credentials given, through the proxy of proxyFactory (else of the process).</summary>
-        HttpClient CreateHttpClient(string url, System.Collections.Generic.IEnumerable<GHttpClientCredential> credentials, IGHttpProxyFactory proxyFactory = null);
+        public static HttpClient CreateHttpClient(this IGHttpClientFactory factory, string url, System.Collections.Generic.IEnumerable<GHttpClientCredential> credentials, IGHttpProxyFactory proxyFactory = null) {
+            var handler = new HttpClientHandler();
+            foreach (GHttpClientCredential credential in credentials ?? new GHttpClientCredential[0]) {
+                if (credential.Certificate != null) {
+                    handler.ClientCertificateOptions = ClientCertificateOption.Manual;
+                    handler.ClientCertificates.Add(credential.Certificate);
+                }
+                if (credential.Credentials != null)
+                    handler.Credentials = credential.Credentials;
+            }
+            IGHttpProxyFactory proxies = proxyFactory ?? GComponentCatalog.Mediate<IGHttpProxyFactory>(false);
+            IWebProxy proxy = proxies == null ? null : proxies.CreateWebProxy();
+            if (proxy != null) {
+                handler.Proxy = proxy;
+                handler.UseProxy = true;
+            }
+            return new HttpClient(handler) { BaseAddress = new System.Uri(url) };
+        }
     }
 }
