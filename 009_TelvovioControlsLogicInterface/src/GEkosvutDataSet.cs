@@ -1,0 +1,203 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Telvovio.General;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// Typed DataSet of the list ekosvut (table Seznam): the columns that GReaderEkosvut reads from its rows and filters on.
+    /// </summary>
+    [Serializable]
+    public class GEkosvutDataSet : GDataSet
+    {
+        private SeznamDataTable tableSeznam;
+
+        public GEkosvutDataSet() : base("GEkosvutDataSet")
+        {
+            tableSeznam = new SeznamDataTable();
+            Tables.Add(tableSeznam);
+        }
+
+        public SeznamDataTable Seznam
+        {
+            get { return tableSeznam; }
+        }
+
+        [Serializable]
+        public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
+        {
+            public SeznamDataTable() : base("Seznam")
+            {
+                Columns.Add(new DataColumn("vu", typeof(string)) { MaxLength = 6 });
+                Columns.Add(new DataColumn("ico", typeof(string)) { MaxLength = 10 });
+                Columns.Add(new DataColumn("nazev", typeof(string)) { MaxLength = 50 });
+                Columns.Add(new DataColumn("nks", typeof(string)) { MaxLength = 12 });
+                Columns.Add(new DataColumn("aktivita", typeof(short)));
+                Columns.Add(new DataColumn("poznamka", typeof(string)) { MaxLength = 50 });
+                Columns.Add(new DataColumn("dat_od", typeof(DateTime)));
+                Columns.Add(new DataColumn("dat_do", typeof(DateTime)));
+                Columns.Add(new DataColumn("rok_od", typeof(short)));
+                Columns.Add(new DataColumn("rok_do", typeof(short)));
+                Columns.Add(new DataColumn("dat_zmena", typeof(DateTime)));
+                Columns.Add(new DataColumn("zmenu_prov", typeof(string)) { MaxLength = 12 });
+                Columns.Add(new DataColumn("akt_prohl", typeof(short)));
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+                : base(info, context)
+            {
+            }
+
+            public SeznamRow this[int index]
+            {
+                get { return (SeznamRow)Rows[index]; }
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public SeznamRow NewSeznamRow()
+            {
+                return (SeznamRow)NewRow();
+            }
+
+            public void AddSeznamRow(SeznamRow row)
+            {
+                Rows.Add(row);
+            }
+
+            public IEnumerator<SeznamRow> GetEnumerator()
+            {
+                foreach (DataRow row in Rows)
+                    yield return (SeznamRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
+            }
+
+            protected override DataTable CreateInstance()
+            {
+                return new SeznamDataTable();
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SeznamRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(SeznamRow);
+            }
+        }
+
+        public class SeznamRow : GDataRow
+        {
+            internal SeznamRow(DataRowBuilder rb) : base(rb)
+            {
+            }
+
+            [GLength(6, 0)]
+            public GString vu
+            {
+                get { return GString.Parse(this["vu"], Table.Columns["vu"].MaxLength, true); }
+                set { SetValue("vu", value); }
+            }
+
+            [GLength(10, 0)]
+            public GString ico
+            {
+                get { return GString.Parse(this["ico"], Table.Columns["ico"].MaxLength, true); }
+                set { SetValue("ico", value); }
+            }
+
+            [GLength(50, 0)]
+            public GString nazev
+            {
+                get { return GString.Parse(this["nazev"], Table.Columns["nazev"].MaxLength, true); }
+                set { SetValue("nazev", value); }
+            }
+
+            [GLength(12, 0)]
+            public GString nks
+            {
+                get { return GString.Parse(this["nks"], Table.Columns["nks"].MaxLength, true); }
+                set { SetValue("nks", value); }
+            }
+
+            public GInt16 aktivita
+            {
+                get { return GInt16.Parse(this["aktivita"]); }
+                set { SetValue("aktivita", value); }
+            }
+
+            [GLength(50, 0)]
+            public GString poznamka
+            {
+                get { return GString.Parse(this["poznamka"], Table.Columns["poznamka"].MaxLength, true); }
+                set { SetValue("poznamka", value); }
+            }
+
+            public GDate dat_od
+            {
+                get { return GDate.Parse(this["dat_od"]); }
+                set { SetValue("dat_od", value); }
+            }
+
+            public GDate dat_do
+            {
+                get { return GDate.Parse(this["dat_do"]); }
+                set { SetValue("dat_do", value); }
+            }
+
+            public GInt16 rok_od
+            {
+                get { return GInt16.Parse(this["rok_od"]); }
+                set { SetValue("rok_od", value); }
+            }
+
+            public GInt16 rok_do
+            {
+                get { return GInt16.Parse(this["rok_do"]); }
+                set { SetValue("rok_do", value); }
+            }
+
+            public GDateTime dat_zmena
+            {
+                get { return GDateTime.Parse(this["dat_zmena"]); }
+                set { SetValue("dat_zmena", value); }
+            }
+
+            [GLength(12, 0)]
+            public GString zmenu_prov
+            {
+                get { return GString.Parse(this["zmenu_prov"], Table.Columns["zmenu_prov"].MaxLength, true); }
+                set { SetValue("zmenu_prov", value); }
+            }
+
+            public GInt16 akt_prohl
+            {
+                get { return GInt16.Parse(this["akt_prohl"]); }
+                set { SetValue("akt_prohl", value); }
+            }
+
+            // A null or IsNull value clears the column; otherwise the base value is stored in the
+            // column's type.
+            private void SetValue(string column, IGDbType value)
+            {
+                if (value == null || value.IsNull)
+                    this[column] = DBNull.Value;
+                else if (Table.Columns[column].DataType == typeof(byte[]))
+                    this[column] = value.DbValue;
+                else
+                    this[column] = Convert.ChangeType(value.DbValue, Table.Columns[column].DataType);
+            }
+        }
+    }
+}

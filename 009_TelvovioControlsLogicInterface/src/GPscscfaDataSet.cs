@@ -1,0 +1,141 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Telvovio.General;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// Typed DataSet of the list pscscfa (table Seznam): the columns that GReaderPscscfa reads from its rows and filters on.
+    /// </summary>
+    [Serializable]
+    public class GPscscfaDataSet : GDataSet
+    {
+        private SeznamDataTable tableSeznam;
+
+        public GPscscfaDataSet() : base("GPscscfaDataSet")
+        {
+            tableSeznam = new SeznamDataTable();
+            Tables.Add(tableSeznam);
+        }
+
+        public SeznamDataTable Seznam
+        {
+            get { return tableSeznam; }
+        }
+
+        [Serializable]
+        public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
+        {
+            public SeznamDataTable() : base("Seznam")
+            {
+                Columns.Add(new DataColumn("rok", typeof(short)));
+                Columns.Add(new DataColumn("uex_akt", typeof(string)));
+                Columns.Add(new DataColumn("nazev", typeof(string)));
+                Columns.Add(new DataColumn("poznamka", typeof(string)));
+                Columns.Add(new DataColumn("aktivita", typeof(short)));
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+                : base(info, context)
+            {
+            }
+
+            public SeznamRow this[int index]
+            {
+                get { return (SeznamRow)Rows[index]; }
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public SeznamRow NewSeznamRow()
+            {
+                return (SeznamRow)NewRow();
+            }
+
+            public void AddSeznamRow(SeznamRow row)
+            {
+                Rows.Add(row);
+            }
+
+            public IEnumerator<SeznamRow> GetEnumerator()
+            {
+                foreach (DataRow row in Rows)
+                    yield return (SeznamRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
+            }
+
+            protected override DataTable CreateInstance()
+            {
+                return new SeznamDataTable();
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SeznamRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(SeznamRow);
+            }
+        }
+
+        public class SeznamRow : GDataRow
+        {
+            internal SeznamRow(DataRowBuilder rb) : base(rb)
+            {
+            }
+
+            public GInt16 rok
+            {
+                get { return GInt16.Parse(this["rok"]); }
+                set { SetValue("rok", value); }
+            }
+
+            public GString uex_akt
+            {
+                get { return GString.Parse(this["uex_akt"], Table.Columns["uex_akt"].MaxLength, true); }
+                set { SetValue("uex_akt", value); }
+            }
+
+            public GString nazev
+            {
+                get { return GString.Parse(this["nazev"], Table.Columns["nazev"].MaxLength, true); }
+                set { SetValue("nazev", value); }
+            }
+
+            public GString poznamka
+            {
+                get { return GString.Parse(this["poznamka"], Table.Columns["poznamka"].MaxLength, true); }
+                set { SetValue("poznamka", value); }
+            }
+
+            public GInt16 aktivita
+            {
+                get { return GInt16.Parse(this["aktivita"]); }
+                set { SetValue("aktivita", value); }
+            }
+
+            // A null or IsNull value clears the column; otherwise the base value is stored in the
+            // column's type.
+            private void SetValue(string column, IGDbType value)
+            {
+                if (value == null || value.IsNull)
+                    this[column] = DBNull.Value;
+                else if (Table.Columns[column].DataType == typeof(byte[]))
+                    this[column] = value.DbValue;
+                else
+                    this[column] = Convert.ChangeType(value.DbValue, Table.Columns[column].DataType);
+            }
+        }
+    }
+}

@@ -1,0 +1,182 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Telvovio.General;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// Typed DataSet of the list pscskho (table Seznam): the columns that GReaderPscskho reads from its rows and filters on.
+    /// </summary>
+    [Serializable]
+    public class GPscskhoDataSet : GDataSet
+    {
+        private SeznamDataTable tableSeznam;
+
+        public GPscskhoDataSet() : base("GPscskhoDataSet")
+        {
+            tableSeznam = new SeznamDataTable();
+            Tables.Add(tableSeznam);
+        }
+
+        public SeznamDataTable Seznam
+        {
+            get { return tableSeznam; }
+        }
+
+        [Serializable]
+        public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
+        {
+            public SeznamDataTable() : base("Seznam")
+            {
+                Columns.Add(new DataColumn("ico", typeof(string)) { MaxLength = 10 });
+                Columns.Add(new DataColumn("rok", typeof(short)));
+                Columns.Add(new DataColumn("kat_hod", typeof(string)) { MaxLength = 15 });
+                Columns.Add(new DataColumn("kat_hod_txt", typeof(string)) { MaxLength = 254 });
+                Columns.Add(new DataColumn("filtr", typeof(string)) { MaxLength = 254 });
+                Columns.Add(new DataColumn("poznamka", typeof(string)) { MaxLength = 254 });
+                Columns.Add(new DataColumn("aktivita", typeof(short)));
+                Columns.Add(new DataColumn("dat_zmena", typeof(DateTime)));
+                Columns.Add(new DataColumn("zmenu_prov", typeof(string)) { MaxLength = 12 });
+                Columns.Add(new DataColumn("typ_poz", typeof(short)));
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+                : base(info, context)
+            {
+            }
+
+            public SeznamRow this[int index]
+            {
+                get { return (SeznamRow)Rows[index]; }
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public SeznamRow NewSeznamRow()
+            {
+                return (SeznamRow)NewRow();
+            }
+
+            public void AddSeznamRow(SeznamRow row)
+            {
+                Rows.Add(row);
+            }
+
+            public IEnumerator<SeznamRow> GetEnumerator()
+            {
+                foreach (DataRow row in Rows)
+                    yield return (SeznamRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
+            }
+
+            protected override DataTable CreateInstance()
+            {
+                return new SeznamDataTable();
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SeznamRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(SeznamRow);
+            }
+        }
+
+        public class SeznamRow : GDataRow
+        {
+            internal SeznamRow(DataRowBuilder rb) : base(rb)
+            {
+            }
+
+            [GLength(10, 0)]
+            public GString ico
+            {
+                get { return GString.Parse(this["ico"], Table.Columns["ico"].MaxLength, true); }
+                set { SetValue("ico", value); }
+            }
+
+            public GInt16 rok
+            {
+                get { return GInt16.Parse(this["rok"]); }
+                set { SetValue("rok", value); }
+            }
+
+            [GLength(15, 0)]
+            public GString kat_hod
+            {
+                get { return GString.Parse(this["kat_hod"], Table.Columns["kat_hod"].MaxLength, true); }
+                set { SetValue("kat_hod", value); }
+            }
+
+            [GLength(254, 0)]
+            public GString kat_hod_txt
+            {
+                get { return GString.Parse(this["kat_hod_txt"], Table.Columns["kat_hod_txt"].MaxLength, true); }
+                set { SetValue("kat_hod_txt", value); }
+            }
+
+            [GLength(254, 0)]
+            public GString filtr
+            {
+                get { return GString.Parse(this["filtr"], Table.Columns["filtr"].MaxLength, true); }
+                set { SetValue("filtr", value); }
+            }
+
+            [GLength(254, 0)]
+            public GString poznamka
+            {
+                get { return GString.Parse(this["poznamka"], Table.Columns["poznamka"].MaxLength, true); }
+                set { SetValue("poznamka", value); }
+            }
+
+            public GInt16 aktivita
+            {
+                get { return GInt16.Parse(this["aktivita"]); }
+                set { SetValue("aktivita", value); }
+            }
+
+            public GDateTime dat_zmena
+            {
+                get { return GDateTime.Parse(this["dat_zmena"]); }
+                set { SetValue("dat_zmena", value); }
+            }
+
+            [GLength(12, 0)]
+            public GString zmenu_prov
+            {
+                get { return GString.Parse(this["zmenu_prov"], Table.Columns["zmenu_prov"].MaxLength, true); }
+                set { SetValue("zmenu_prov", value); }
+            }
+
+            public GInt16 typ_poz
+            {
+                get { return GInt16.Parse(this["typ_poz"]); }
+                set { SetValue("typ_poz", value); }
+            }
+
+            // A null or IsNull value clears the column; otherwise the base value is stored in the
+            // column's type.
+            private void SetValue(string column, IGDbType value)
+            {
+                if (value == null || value.IsNull)
+                    this[column] = DBNull.Value;
+                else if (Table.Columns[column].DataType == typeof(byte[]))
+                    this[column] = value.DbValue;
+                else
+                    this[column] = Convert.ChangeType(value.DbValue, Table.Columns[column].DataType);
+            }
+        }
+    }
+}
