@@ -2,6 +2,7 @@
 using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
+using Telvovio.General.ApplicationInterface;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.ControlsLogic.Interface;
 using System.Data;

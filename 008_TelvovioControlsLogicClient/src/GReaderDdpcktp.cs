@@ -43,9 +43,9 @@ namespace Telvovio.ControlsLogic.Client
 	[Field(name: "k_xml")]
 	#endregion
 	#region DdpcktpFltrs
-	[Filter(filterColumn: "ktg_phl")]
-	[Filter(filterColumn: "ktg_phl_txt")]
-	[Filter(filterColumn: "k_xml")]
+	[Filter(col: "ktg_phl")]
+	[Filter(col: "ktg_phl_txt")]
+	[Filter(col: "k_xml")]
 	#endregion
 	#endregion
     [System.CodeDom.Compiler.GeneratedCode("ELDENIAClientGenerator482", "524.20.0.0")]

@@ -45,11 +45,11 @@ namespace Telvovio.ControlsLogic.Client
 	[Field(name: "aktivita")]
 	#endregion
 	#region DdpcsvyFltrs
-	[Filter(filterColumn: "stav_vym")]
-	[Filter(filterColumn: "stav_vym_txt")]
-	[Filter(filterColumn: "stav_nazev")]
-	[Filter(filterColumn: "k_xml")]
-	[Filter(filterColumn: "aktivita")]
+	[Filter(col: "stav_vym")]
+	[Filter(col: "stav_vym_txt")]
+	[Filter(col: "stav_nazev")]
+	[Filter(col: "k_xml")]
+	[Filter(col: "aktivita")]
 	#endregion
 	#endregion
     [System.CodeDom.Compiler.GeneratedCode("ELDENIAClientGenerator482", "524.20.0.0")]

@@ -4,7 +4,7 @@ using System.CodeDom.Compiler;
 
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.GDatabase;
+//using Telvovio.General.GDatabase; // namespace declared by no part
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 using static Telvovio.General.ApplicationClient.GDataReader;

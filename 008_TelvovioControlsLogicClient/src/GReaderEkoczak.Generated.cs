@@ -16,7 +16,7 @@ namespace Telvovio.ControlsLogic.Client
     //using Telvovio.General.ApplicationClient.Databazar; // namespace declared by no part
     using static Telvovio.General.ApplicationClient.GDataReader;
     //using Telvovio.General.ApplicationClient.Graph; // namespace declared by no part
-    using Telvovio.General.ApplicationClient.GSearch;
+    //using Telvovio.General.ApplicationClient.GSearch; // namespace declared by no part
     //using Telvovio.General.ApplicationClient.Tables; // namespace declared by no part
 
     using Telvovio.ControlsLogic.Interface;

@@ -7,7 +7,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.Data;
+//using Telvovio.ControlsLogic.Interface.Data; // namespace declared by no part
 using static Telvovio.General.ApplicationClient.GDataReader;
 namespace Telvovio.ControlsLogic.Client
 {

@@ -10,7 +10,7 @@ namespace Telvovio.ControlsLogic.Client
     using Telvovio.General.ApplicationInterface;    
     using static Telvovio.General.ApplicationClient.GDataReader;
     using Telvovio.General.GeneratedBy;  
-    using Telvovio.ControlsLogic.Interface.GEkoskosDataSet;
+    using static Telvovio.ControlsLogic.Interface.GEkoskosDataSet;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ELDENIAClientGenerator482", "524.20.0.0")]
     [DataSourceAttribute(typeof(IGEkoskos), typeof(SeznamDataTable), typeof(FilterEkoskos))]

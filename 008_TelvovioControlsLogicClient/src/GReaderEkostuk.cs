@@ -10,7 +10,7 @@ namespace Telvovio.ControlsLogic.Client
     using Telvovio.General.ApplicationInterface;    
     using static Telvovio.General.ApplicationClient.GDataReader;
     using Telvovio.General.GeneratedBy;  
-    using Telvovio.ControlsLogic.Interface.GEkostukDataSet;
+    using static Telvovio.ControlsLogic.Interface.GEkostukDataSet;
     
     [DataSourceAttribute(typeof(IGEkostuk), typeof(SeznamDataTable), typeof(FilterEkostuk))]
     [FieldAttribute("ixs_tuk", IsKey = true)]

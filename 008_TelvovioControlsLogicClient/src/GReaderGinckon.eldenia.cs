@@ -1,4 +1,5 @@
 using Telvovio.ControlsLogic.Interface;
+using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;

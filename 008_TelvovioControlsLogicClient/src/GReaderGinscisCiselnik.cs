@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Data;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 //using Telvovio.General.UpCall; // namespace declared by no part
 using Newtonsoft.Json;

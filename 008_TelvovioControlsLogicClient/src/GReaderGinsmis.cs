@@ -9,6 +9,7 @@ using System.Data;
 using System.CodeDom.Compiler;
 using System.Linq;
 using Telvovio.Gin.Interface;
+using IGGinsmis = Telvovio.ControlsLogic.Interface.IGGinsmis;
 
 
 namespace Telvovio.ControlsLogic.Client

@@ -8,6 +8,7 @@ using Telvovio.General;
 using System.Data;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Gin.Interface;
+using IGGinsref = Telvovio.ControlsLogic.Interface.IGGinsref;
 
 namespace Telvovio.ControlsLogic.Client
 {

@@ -6,7 +6,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
-using Telvovio.General.Data;
+using Telvovio.General.ApplicationInterface;
 
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General.GeneratedBy;

@@ -23,27 +23,27 @@ namespace Telvovio.ControlsLogic.Client
 	[GField( "xuete", IsKey=true),
 	 GField( "ixs_roz", IsKey=true),
 	 GField( "uroven_kon", IsKey=true),
-	 GField( "code", nLabel :31850048, nLen :120),
+	 GField( "code", dbType: 31850048, size: 120),
 	 GField( "aktivita_uct"),
 	 GField( "aktivita_roz"),
 	 GField( "zkratka"),
-	 GField( "nazev", nLabel :31850004, nLen :250),
+	 GField( "nazev", dbType: 31850004, size: 250),
 	 GField( "dat_od"),
 	 GField( "dat_do")]
-	[GFilter( "xuete"),
-	 GFilter( "ixs_roz"),
-	 GFilter( "uroven_kon"),
-	 GFilter( "code"),
-	 GFilter( "aktivita_uct"),
-	 GFilter( "aktivita_roz"),
-	 GFilter( "zkratka"),
-	 GFilter( "nazev"),
-	 GFilter( "dat_od"),
-	 GFilter( "dat_do"),
-	 GFilter( "uea"),
-	 GFilter( "ueb"),
-	 GFilter("NapovedaColumn", FilterType = typeof(GString), IsValueFilter=true),
-	 GFilter("CntKnihyOnly", FilterType = typeof(GBoolean), IsValueFilter=true, DefaultValue = false),
+	[@GFilter( "xuete"),
+	 @GFilter( "ixs_roz"),
+	 @GFilter( "uroven_kon"),
+	 @GFilter( "code"),
+	 @GFilter( "aktivita_uct"),
+	 @GFilter( "aktivita_roz"),
+	 @GFilter( "zkratka"),
+	 @GFilter( "nazev"),
+	 @GFilter( "dat_od"),
+	 @GFilter( "dat_do"),
+	 @GFilter( "uea"),
+	 @GFilter( "ueb"),
+	 @GFilter("NapovedaColumn", FilterType = typeof(GString), IsValueFilter=true),
+	 @GFilter("CntKnihyOnly", FilterType = typeof(GBoolean), IsValueFilter=true, DefaultValue = false),
 	 GeneratedCode("ELDENIAClientGenerator482", "482.45.0.0") ]
 
 	public class GReaderUctdroz : GDataReader, ELDENIAClientGenerator482
@@ -156,7 +156,7 @@ namespace Telvovio.ControlsLogic.Client
 			Data = new Dto();
 		}
 
-		[GFilter( FilterColumn = "xuete")]
+		[@GFilter( FilterColumn = "xuete")]
 		public GBaseFilter<GString> FilterXuete 
 		{ 
 			get { return m_FilterXuete; }
@@ -165,7 +165,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterXuete = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "ixs_roz")]
+		[@GFilter( FilterColumn = "ixs_roz")]
 		public GBaseFilter<GString> FilterIxsRoz 
 		{ 
 			get { return m_FilterIxsRoz; }
@@ -174,7 +174,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterIxsRoz = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "uroven_kon")]
+		[@GFilter( FilterColumn = "uroven_kon")]
 		public GBaseFilter<GString> FilterUrovenKon 
 		{ 
 			get { return m_FilterUrovenKon; }
@@ -183,7 +183,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterUrovenKon = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "code")]
+		[@GFilter( FilterColumn = "code")]
 		public GBaseFilter<GString> FilterCode 
 		{ 
 			get { return m_FilterCode; }
@@ -192,7 +192,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterCode = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "aktivita_uct")]
+		[@GFilter( FilterColumn = "aktivita_uct")]
 		public GBaseFilter<GInt16> FilterAktivitaUct 
 		{ 
 			get { return m_FilterAktivitaUct; }
@@ -201,7 +201,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterAktivitaUct = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "aktivita_roz")]
+		[@GFilter( FilterColumn = "aktivita_roz")]
 		public GBaseFilter<GInt16> FilterAktivitaRoz 
 		{ 
 			get { return m_FilterAktivitaRoz; }
@@ -210,7 +210,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterAktivitaRoz = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "zkratka")]
+		[@GFilter( FilterColumn = "zkratka")]
 		public GBaseFilter<GString> FilterZkratka 
 		{ 
 			get { return m_FilterZkratka; }
@@ -219,7 +219,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterZkratka = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "nazev")]
+		[@GFilter( FilterColumn = "nazev")]
 		public GBaseFilter<GString> FilterNazev 
 		{ 
 			get { return m_FilterNazev; }
@@ -228,7 +228,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterNazev = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "dat_od")]
+		[@GFilter( FilterColumn = "dat_od")]
 		public GBaseFilter<GDate> FilterDatOd 
 		{ 
 			get { return m_FilterDatOd; }
@@ -237,7 +237,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterDatOd = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "dat_do")]
+		[@GFilter( FilterColumn = "dat_do")]
 		public GBaseFilter<GDate> FilterDatDo 
 		{ 
 			get { return m_FilterDatDo; }
@@ -246,7 +246,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterDatDo = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "uea")]
+		[@GFilter( FilterColumn = "uea")]
 		public GBaseFilter<GString> FilterUea 
 		{ 
 			get { return m_FilterUea; }
@@ -255,7 +255,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterUea = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "ueb")]
+		[@GFilter( FilterColumn = "ueb")]
 		public GBaseFilter<GString> FilterUeb 
 		{ 
 			get { return m_FilterUeb; }
@@ -264,7 +264,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterUeb = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "NapovedaColumn")]
+		[@GFilter( FilterColumn = "NapovedaColumn")]
 		public GValueFilter<GString> FilterNapovedaColumn 
 		{ 
 			get { return m_FilterNapovedaColumn; }
@@ -273,7 +273,7 @@ namespace Telvovio.ControlsLogic.Client
 				m_FilterNapovedaColumn = GReaderControls.CheckNullFilter(value);
 			}
 		}
-		[GFilter( FilterColumn = "CntKnihyOnly")]
+		[@GFilter( FilterColumn = "CntKnihyOnly")]
 		public GValueFilter<GBoolean> FilterCntKnihyOnly 
 		{ 
 			get { return m_FilterCntKnihyOnly; }

@@ -15,7 +15,7 @@ namespace Telvovio.ControlsLogic.Client
 	// ***************************************************************************
 	[GDataReader.DataSource(typeof(IGWflchod), typeof(GV.SeznamDataTable), typeof(FilterWflchod))]
 	[GDataReader.Field("hodnost", IsKey = true)]
-	[GDataReader.Field("hodnost_txt", DbType = Telvovio.General.General.eT_ENUM.STRING, Length = 100)]
+	[GDataReader.Field("hodnost_txt", Length = 100)]
 	[GDataReader.Field("k_v")]
 	[GDataReader.Field("k_s")]
 	[GDataReader.Filter("hodnost")]

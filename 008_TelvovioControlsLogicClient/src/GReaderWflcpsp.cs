@@ -3,6 +3,7 @@ using System;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
+using Telvovio.General.ApplicationInterface;
 
 using Telvovio.ControlsLogic.Interface;
 

@@ -5,7 +5,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 //using Telvovio.General.ServerWeb; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
-using static Telvovio.General.GLinq;
+//using static Telvovio.General.GLinq; // type declared by no part
 using System;
 using System.Data;
 using System.Linq;

@@ -1,9 +1,10 @@
 using System;
 using System.Data;
+using System.CodeDom.Compiler;
 using System.Linq;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Data;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
 
 using static Telvovio.General.ApplicationClient.GDataReader;

@@ -15,7 +15,7 @@ namespace Telvovio.ControlsLogic.Client
 	// ***************************************************************************
 	[GDataReader.DataSource(typeof(IGWflctpp), typeof(GV.SeznamDataTable), typeof(FilterWflctpp))]
 	[GDataReader.Field("typ_pozad_pod", IsKey = true)]
-	[GDataReader.Field("typ_pozad_pod_txt", DbType = Telvovio.General.General.eT_ENUM.STRING, Length = 100)]
+	[GDataReader.Field("typ_pozad_pod_txt", Length = 100)]
 	[GDataReader.Field("k_v")]
 	[GDataReader.Filter("typ_pozad_pod")]
 	[GDataReader.Filter("typ_pozad_pod_txt")]

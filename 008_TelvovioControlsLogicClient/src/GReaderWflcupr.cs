@@ -2,10 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.CodeDom.Compiler;
 using System.Linq;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Data;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
 
 using static Telvovio.General.ApplicationClient.GDataReader;

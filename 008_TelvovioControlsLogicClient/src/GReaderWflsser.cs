@@ -9,7 +9,7 @@ using Telvovio.General.ApplicationClient;
 using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Message;
+//using Telvovio.General.Message; // namespace declared by no part
 
 using System.Data;
 

@@ -16,9 +16,9 @@ namespace Telvovio.ControlsLogic.Client
 
 
 
-    [DataSource(dataInterface: typeof(IGDdpsden),
-                dataInterfaceTableAttrib: typeof(GDdpsdenDataSet.DdpsdenDataTable), 
-                filterEnum: typeof(FilterDdpsden))]
+    [DataSource(interfaceType: typeof(IGDdpsden),
+                tableType: typeof(GDdpsdenDataSet.DdpsdenDataTable), 
+                filterType: typeof(FilterDdpsden))]
     [Field(col: "ixp_den", IsKey = true)]
     [Field("nazev", 31850251, 100)]
     [Field(col: "aktivita")]

@@ -89,6 +89,20 @@ namespace Telvovio.General.ApplicationClient
 		}
 
 		/// <summary>
+		/// The reader's fast filter: the filter member whose value the fast search fills.
+		/// </summary>
+		[AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = true)]
+		public class FastFilterAttribute : Attribute
+		{
+			public FastFilterAttribute(string col)
+			{
+				FilterColumn = col;
+			}
+
+			public string FilterColumn { get; private set; }
+		}
+
+		/// <summary>
 		/// The reader can leave out the rows whose column holds the "not determined" value.
 		/// </summary>
 		[AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = true)]

@@ -1,0 +1,129 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Telvovio.General;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// Typed DataSet of the list srvcskp (table Seznam): the columns that GReaderSrvcskp reads and GSrvcskp selects.
+    /// </summary>
+    [Serializable]
+    public class GSrvcskpDataSet : GDataSet
+    {
+        private SeznamDataTable tableSeznam;
+
+        public GSrvcskpDataSet() : base("GSrvcskpDataSet")
+        {
+            tableSeznam = new SeznamDataTable();
+            Tables.Add(tableSeznam);
+        }
+
+        public SeznamDataTable Seznam
+        {
+            get { return tableSeznam; }
+        }
+
+        [Serializable]
+        public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
+        {
+            public SeznamDataTable() : base("Seznam")
+            {
+                Columns.Add(new DataColumn("skp_akce", typeof(string)) { MaxLength = 6 });
+                Columns.Add(new DataColumn("skp_akce_txt", typeof(string)) { MaxLength = 50 });
+                Columns.Add(new DataColumn("k_v", typeof(short)));
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+                : base(info, context)
+            {
+            }
+
+            public SeznamRow this[int index]
+            {
+                get { return (SeznamRow)Rows[index]; }
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public SeznamRow NewSeznamRow()
+            {
+                return (SeznamRow)NewRow();
+            }
+
+            public void AddSeznamRow(SeznamRow row)
+            {
+                Rows.Add(row);
+            }
+
+            public IEnumerator<SeznamRow> GetEnumerator()
+            {
+                foreach (DataRow row in Rows)
+                    yield return (SeznamRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
+            }
+
+            protected override DataTable CreateInstance()
+            {
+                return new SeznamDataTable();
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SeznamRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(SeznamRow);
+            }
+        }
+
+        public class SeznamRow : GDataRow
+        {
+            internal SeznamRow(DataRowBuilder rb) : base(rb)
+            {
+            }
+
+            [GLength(6, 0)]
+            public GString skp_akce
+            {
+                get { return GString.Parse(this["skp_akce"], Table.Columns["skp_akce"].MaxLength, true); }
+                set { SetValue("skp_akce", value); }
+            }
+
+            [GLength(50, 0)]
+            public GString skp_akce_txt
+            {
+                get { return GString.Parse(this["skp_akce_txt"], Table.Columns["skp_akce_txt"].MaxLength, true); }
+                set { SetValue("skp_akce_txt", value); }
+            }
+
+            public GInt16 k_v
+            {
+                get { return GInt16.Parse(this["k_v"]); }
+                set { SetValue("k_v", value); }
+            }
+
+            // A null or IsNull value clears the column; otherwise the base value is stored in the
+            // column's type.
+            private void SetValue(string column, IGDbType value)
+            {
+                if (value == null || value.IsNull)
+                    this[column] = DBNull.Value;
+                else if (Table.Columns[column].DataType == typeof(byte[]))
+                    this[column] = value.DbValue;
+                else
+                    this[column] = Convert.ChangeType(value.DbValue, Table.Columns[column].DataType);
+            }
+        }
+    }
+}

@@ -1,0 +1,151 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Telvovio.General;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+    /// <summary>
+    /// Typed DataSet of the list vepsdup (table Seznam): the columns that GReaderVepsdup reads from its rows and filters on.
+    /// </summary>
+    [Serializable]
+    public class GVepsdupDataSet : GDataSet
+    {
+        private SeznamDataTable tableSeznam;
+
+        public GVepsdupDataSet() : base("GVepsdupDataSet")
+        {
+            tableSeznam = new SeznamDataTable();
+            Tables.Add(tableSeznam);
+        }
+
+        public SeznamDataTable Seznam
+        {
+            get { return tableSeznam; }
+        }
+
+        [Serializable]
+        public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
+        {
+            public SeznamDataTable() : base("Seznam")
+            {
+                Columns.Add(new DataColumn("ixs_dup", typeof(string)) { MaxLength = 12 });
+                Columns.Add(new DataColumn("ktg_poz_txt", typeof(string)) { MaxLength = 50 });
+                Columns.Add(new DataColumn("nazev", typeof(string)) { MaxLength = 50 });
+                Columns.Add(new DataColumn("ktg_poz", typeof(short)));
+                Columns.Add(new DataColumn("znam", typeof(short)));
+                Columns.Add(new DataColumn("aktivita", typeof(short)));
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+                : base(info, context)
+            {
+            }
+
+            public SeznamRow this[int index]
+            {
+                get { return (SeznamRow)Rows[index]; }
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public SeznamRow NewSeznamRow()
+            {
+                return (SeznamRow)NewRow();
+            }
+
+            public void AddSeznamRow(SeznamRow row)
+            {
+                Rows.Add(row);
+            }
+
+            public IEnumerator<SeznamRow> GetEnumerator()
+            {
+                foreach (DataRow row in Rows)
+                    yield return (SeznamRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
+            }
+
+            protected override DataTable CreateInstance()
+            {
+                return new SeznamDataTable();
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SeznamRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(SeznamRow);
+            }
+        }
+
+        public class SeznamRow : GDataRow
+        {
+            internal SeznamRow(DataRowBuilder rb) : base(rb)
+            {
+            }
+
+            [GLength(12, 0)]
+            public GString ixs_dup
+            {
+                get { return GString.Parse(this["ixs_dup"], Table.Columns["ixs_dup"].MaxLength, true); }
+                set { SetValue("ixs_dup", value); }
+            }
+
+            [GLength(50, 0)]
+            public GString ktg_poz_txt
+            {
+                get { return GString.Parse(this["ktg_poz_txt"], Table.Columns["ktg_poz_txt"].MaxLength, true); }
+                set { SetValue("ktg_poz_txt", value); }
+            }
+
+            [GLength(50, 0)]
+            public GString nazev
+            {
+                get { return GString.Parse(this["nazev"], Table.Columns["nazev"].MaxLength, true); }
+                set { SetValue("nazev", value); }
+            }
+
+            public GInt16 ktg_poz
+            {
+                get { return GInt16.Parse(this["ktg_poz"]); }
+                set { SetValue("ktg_poz", value); }
+            }
+
+            public GInt16 znam
+            {
+                get { return GInt16.Parse(this["znam"]); }
+                set { SetValue("znam", value); }
+            }
+
+            public GInt16 aktivita
+            {
+                get { return GInt16.Parse(this["aktivita"]); }
+                set { SetValue("aktivita", value); }
+            }
+
+            // A null or IsNull value clears the column; otherwise the base value is stored in the
+            // column's type.
+            private void SetValue(string column, IGDbType value)
+            {
+                if (value == null || value.IsNull)
+                    this[column] = DBNull.Value;
+                else if (Table.Columns[column].DataType == typeof(byte[]))
+                    this[column] = value.DbValue;
+                else
+                    this[column] = Convert.ChangeType(value.DbValue, Table.Columns[column].DataType);
+            }
+        }
+    }
+}
