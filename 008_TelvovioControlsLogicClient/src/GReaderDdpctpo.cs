@@ -1,5 +1,6 @@
 using System;
 
+using Telvovio.General;
 namespace Telvovio.ControlsLogic.Client
 {
 	[Telvovio.General.ApplicationClient.GDataReader.FieldAttribute("text_pov", IsKey=true)]

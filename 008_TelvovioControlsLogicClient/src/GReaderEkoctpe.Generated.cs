@@ -110,7 +110,7 @@ namespace Telvovio.ControlsLogic.Client
                                 FilterEkoctpe.typ_pen
                         )
                 ,
-                new GFilter<FilterEkoctpe, GInt16>(FilterEkoctpe.Filter0, FilterZakUpr) 
+                new GFilter<FilterEkoctpe, GInt16>(FilterEkoctpe.zak_upr, FilterZakUpr) 
             };
         }
 

@@ -45,13 +45,13 @@ public class GReaderFucctup : GAC::GDataReader, ELDENIAClientGenerator482
 	[GAC.GDataReader.Field( IsKey = true )]
 	public GInt16 TypUpo
 	{
-		get { return GInt16.Parse ( Data.typ_upo, markNull: true ); }
+		get { return GInt16.Parse ( Data.typ_upo, nullable: true ); }
 	}
 
 	[GAC.GDataReader.Field]
 	public GString TypUpoTxt
 	{
-		get { return GString.Parse ( Data.typ_upo_txt, 50, markNull: true ); }
+		get { return GString.Parse ( Data.typ_upo_txt, 50, nullable: true ); }
 	}
 
 	protected override void InternalClear()

@@ -45,13 +45,13 @@ public class GReaderFuccupr : GAC::GDataReader, ELDENIAClientGenerator482
 	[GAC.GDataReader.Field( IsKey = true )]
 	public GInt16 KtgUpr
 	{
-		get { return GInt16.Parse ( Data.ktg_upr, markNull: true ); }
+		get { return GInt16.Parse ( Data.ktg_upr, nullable: true ); }
 	}
 
 	[GAC.GDataReader.Field]
 	public GString KtgUprTxt
 	{
-		get { return GString.Parse ( Data.ktg_upr_txt, 50, markNull: true ); }
+		get { return GString.Parse ( Data.ktg_upr_txt, 50, nullable: true ); }
 	}
 
 	protected override void InternalClear()

@@ -2,6 +2,7 @@ namespace Telvovio.ControlsLogic.Client
 {
 	using System;
 	using System.Data;
+	using Telvovio.General.ApplicationClient;
 	
     /// <summary>
     /// Reader for kinds of insolvency-proceeding state, keyed by the Int16 druh_stav_rizeni. The

@@ -2,6 +2,7 @@ namespace Telvovio.ControlsLogic.Client
 {
 	using System;
 	using System.Data;
+	using Telvovio.General.ApplicationClient;
 	
     /// <summary>
     /// Reader for partners, keyed by partner_iissp, listing the registry code, accounting code,

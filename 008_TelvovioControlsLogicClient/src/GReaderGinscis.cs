@@ -360,7 +360,7 @@ namespace Telvovio.ControlsLogic.Client
                 new GFilter<FilterGinscis, GString>(FilterGinscis.nazev1, FilterNazev1),
                 new GFilter<FilterGinscis, GString>(FilterGinscis.nazev2, FilterNazev2),
                 new GFilter<FilterGinscis, GInt16>(FilterGinscis.priz_velcis, FilterPrizVelcis),
-                new GFilter<FilterGinscis, GString>(FilterGinscis.FiltrPouzeProAgendu, FilterPouzeProAgendu)
+                new GFilter<FilterGinscis, GString>(FilterGinscis.PouzeProAgendu, FilterPouzeProAgendu)
              };
 		}
 

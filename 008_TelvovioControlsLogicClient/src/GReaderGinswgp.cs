@@ -1,3 +1,4 @@
+using Telvovio.General;
 namespace Telvovio.ControlsLogic.Client
 {
 

@@ -76,7 +76,7 @@ namespace Telvovio.ControlsLogic.Client
 	public
 	GInt16 TypPok
 	{ 
-		get { return GInt16.Parse(Data.typ_pok, suppressException: true); }
+		get { return GInt16.Parse(Data.typ_pok, nullable: true); }
 	}
 
 
@@ -84,7 +84,7 @@ namespace Telvovio.ControlsLogic.Client
 	public
 	GString DruhDokTxt
 	{ 
-		get { return GString.Parse(Data.druh_dok_txt, 50, suppressException: true); }
+		get { return GString.Parse(Data.druh_dok_txt, 50, nullable: true); }
 	}
 
 
@@ -92,7 +92,7 @@ namespace Telvovio.ControlsLogic.Client
 	public
 	GInt16 KV
 	{ 
-		get { return GInt16.Parse(Data.k_v, suppressException: true); }
+		get { return GInt16.Parse(Data.k_v, nullable: true); }
 	}
 
 
@@ -100,7 +100,7 @@ namespace Telvovio.ControlsLogic.Client
 	public
 	GString KS
 	{ 
-		get { return GString.Parse(Data.k_s, 15, suppressException: true); }
+		get { return GString.Parse(Data.k_s, 15, nullable: true); }
 	}
 
 

@@ -80,7 +80,7 @@ namespace Telvovio.ControlsLogic.Client
 	public
 	GInt16 UpStav
 	{ 
-		get { return GInt16.Parse(Data.up_stav, suppressException: true); }
+		get { return GInt16.Parse(Data.up_stav, nullable: true); }
 	}
 
 
@@ -88,7 +88,7 @@ namespace Telvovio.ControlsLogic.Client
 	public
 	GString UpStavTxt
 	{ 
-		get { return GString.Parse(Data.up_stav_txt, 50, suppressException: true); }
+		get { return GString.Parse(Data.up_stav_txt, 50, nullable: true); }
 	}
 
 
@@ -96,7 +96,7 @@ namespace Telvovio.ControlsLogic.Client
 	public
 	GString UpStavZkr
 	{ 
-		get { return GString.Parse(Data.up_stav_zkr, 3, suppressException: true); }
+		get { return GString.Parse(Data.up_stav_zkr, 3, nullable: true); }
 	}
 
 
@@ -104,7 +104,7 @@ namespace Telvovio.ControlsLogic.Client
 	public
 	GInt16 KV
 	{ 
-		get { return GInt16.Parse(Data.k_v, suppressException: true); }
+		get { return GInt16.Parse(Data.k_v, nullable: true); }
 	}
 
 
@@ -112,7 +112,7 @@ namespace Telvovio.ControlsLogic.Client
 	public
 	GString KS
 	{ 
-		get { return GString.Parse(Data.k_s, 15, suppressException: true); }
+		get { return GString.Parse(Data.k_s, 15, nullable: true); }
 	}
 
 

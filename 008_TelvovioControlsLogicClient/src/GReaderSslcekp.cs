@@ -185,7 +185,7 @@ namespace Telvovio.ControlsLogic.Client
 		/// <returns>true pokud je setnuto validní dto, jinak false</returns>
 		public bool SetValidData(GString typ_pril, GString typ_pril_txt, GInt16 k_v, GString k_s)
 		{
-			if (typ_pril.IsNullOrEmpty())
+			if (typ_pril.IsNullOrEmptyValue())
 			{
 				Clear();
 				return false;
@@ -204,7 +204,7 @@ namespace Telvovio.ControlsLogic.Client
 		/// <returns>true pokud je setnuto validní dto, jinak false</returns>
 		public bool SetValidData(GString typ_pril)
 		{
-			if (typ_pril.IsNullOrEmpty())
+			if (typ_pril.IsNullOrEmptyValue())
 			{
 				Clear();
 				return false;

@@ -189,7 +189,7 @@ namespace Telvovio.ControlsLogic.Client
 		/// <returns>true pokud je setnuto validní dto, jinak false</returns>
 		public bool SetValidData(GString typ_pripominky, GString typ_pripominky_txt, GInt16 k_v, GString k_s)
 		{
-			if (typ_pripominky.IsNullOrEmpty())
+			if (typ_pripominky.IsNullOrEmptyValue())
 			{
 				Clear();
 				return false;
@@ -208,7 +208,7 @@ namespace Telvovio.ControlsLogic.Client
 		/// <returns>true pokud je setnuto validní dto, jinak false</returns>
 		public bool SetValidData(GString typ_pripominky)
 		{
-			if (typ_pripominky.IsNullOrEmpty())
+			if (typ_pripominky.IsNullOrEmptyValue())
 			{
 				Clear();
 				return false;

@@ -1,3 +1,4 @@
+using Telvovio.General;
 namespace Telvovio.ControlsLogic.Client
 {
     [global::System.CodeDom.Compiler.GeneratedCode("ELDENIAClientGenerator482", "482.64.0.0")]

@@ -197,7 +197,7 @@ namespace Telvovio.ControlsLogic.Client
       {
 
     
-                new GFilter<FilterWflcprt, GInt16>( FilterWflcprt.PrilohyTYP, FilterTypPrilohy),
+                new GFilter<FilterWflcprt, GInt16>( FilterWflcprt.typ_prilohy, FilterTypPrilohy),
 
     
                 new GFilter<FilterWflcprt, GString>( FilterWflcprt.typ_prilohy_txt, FilterTypPrilohyTxt),
@@ -328,7 +328,7 @@ namespace Telvovio.ControlsLogic.Client
       {
         return true;
       }
-      GWflcprtDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterWflcprt>(FilterWflcprt.PrilohyTYP, typ_prilohy));
+      GWflcprtDataSet.SeznamDataTable dt = ReadDbDataFiltered(new GFilter<FilterWflcprt>(FilterWflcprt.typ_prilohy, typ_prilohy));
       return
           SetValidData((DataTable)dt);
     }

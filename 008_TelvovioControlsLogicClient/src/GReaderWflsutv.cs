@@ -1,3 +1,4 @@
+using Telvovio.General;
 namespace Telvovio.ControlsLogic.Client {
     
     
@@ -186,13 +187,13 @@ namespace Telvovio.ControlsLogic.Client {
         // array always has seven entries.
         protected virtual global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv>[] GetFilters() {
             return new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv>[] {
-                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GString>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.ds_wflsutv_seznam_by_utvar, this.FilterUtvar),
-                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GString>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.ds_wflsutv_seznam_by_utvar_txt, this.FilterUtvarTxt),
-                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GString>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.ds_wflsutv_seznam_by_mvokr, this.FilterMvokr),
-                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GInt16>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.ds_wflsutv_seznam_by_aktivita, this.FilterAktivita),
-                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GDateTime>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.ds_wflsutv_seznam_by_dat_zmena, this.FilterDatZmena),
-                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GString>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.ds_wflsutv_seznam_by_zmenu_prov, this.FilterZmenuProv),
-                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GString>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.ds_wflsutv_seznam_by_mvokr, ((this.DependancyMvokr != null) 
+                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GString>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.utvar, this.FilterUtvar),
+                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GString>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.utvar_txt, this.FilterUtvarTxt),
+                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GString>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.mvokr, this.FilterMvokr),
+                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GInt16>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.aktivita, this.FilterAktivita),
+                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GDateTime>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.dat_zmena, this.FilterDatZmena),
+                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GString>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.zmenu_prov, this.FilterZmenuProv),
+                    new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflsutv, global::Telvovio.General.GString>(global::Telvovio.ControlsLogic.Interface.FilterWflsutv.mvokr, ((this.DependancyMvokr != null) 
                                     && this.DependancyMvokr.DataValid) 
                                         ? new global::Telvovio.General.GBaseFilter<global::Telvovio.General.GString>(this.DependancyMvokr.Mvokr) 
                                         : new global::Telvovio.General.GBaseFilter<global::Telvovio.General.GString>())};

@@ -66,8 +66,8 @@ namespace Telvovio.ControlsLogic.Client
         }
 
         Telvovio.ControlsLogic.Interface.GSslsumiDataSet.SeznamDataTable dt = ReadDbDataFiltered(
-            new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.f0, (GBaseFilter<GString>)ixsSu),
-            new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.f1, (GBaseFilter<GString>)umisteni));
+            new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.ixs_su, (GBaseFilter<GString>)ixsSu),
+            new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.umisteni, (GBaseFilter<GString>)umisteni));
         return base.SetValidData(dt);
     }
 
@@ -336,17 +336,17 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<Interface.FilterSslsumi>[] GetFilters() 
 		{
 			return new GFilter<Interface.FilterSslsumi>[]{
-				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.f0, FilterIxsSu),
-				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.f1, FilterUmisteni),
-				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.f2, FilterUmisteniNad),
-				new GFilter<Interface.FilterSslsumi, GInt16>(Interface.FilterSslsumi.f3, FilterAktivita),
-				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.f4, FilterPoznamka),
-				new GFilter<Interface.FilterSslsumi, GDateTime>(Interface.FilterSslsumi.f5, FilterDatZmena),
-				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.f6, FilterZmenuProv),
-				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.f7, FilterUmisteniTxt),
-				new GFilter<Interface.FilterSslsumi, GInt16>(Interface.FilterSslsumi.f8, FilterPrizOper),
-				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.f9, FilterIxsFunZodp),
-				new GFilter<Interface.FilterSslsumi, GBoolean>(Interface.FilterSslsumi.f10, FilterAktualSpisUzel),
+				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.ixs_su, FilterIxsSu),
+				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.umisteni, FilterUmisteni),
+				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.umisteni_nad, FilterUmisteniNad),
+				new GFilter<Interface.FilterSslsumi, GInt16>(Interface.FilterSslsumi.aktivita, FilterAktivita),
+				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.poznamka, FilterPoznamka),
+				new GFilter<Interface.FilterSslsumi, GDateTime>(Interface.FilterSslsumi.dat_zmena, FilterDatZmena),
+				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.zmenu_prov, FilterZmenuProv),
+				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.umisteni_txt, FilterUmisteniTxt),
+				new GFilter<Interface.FilterSslsumi, GInt16>(Interface.FilterSslsumi.priz_oper, FilterPrizOper),
+				new GFilter<Interface.FilterSslsumi, GString>(Interface.FilterSslsumi.ixs_fun_zodp, FilterIxsFunZodp),
+				new GFilter<Interface.FilterSslsumi, GBoolean>(Interface.FilterSslsumi.AktualSpisUzel, FilterAktualSpisUzel),
 			};
 		}
 
@@ -493,7 +493,7 @@ namespace Telvovio.ControlsLogic.Client
             }
 
             Telvovio.ControlsLogic.Interface.GSslsumiDataSet.SeznamDataTable dt = ReadDbDataFiltered(
-                new GFilter<Interface.FilterSslsumi>(Interface.FilterSslsumi.f1, umisteni));
+                new GFilter<Interface.FilterSslsumi>(Interface.FilterSslsumi.umisteni, umisteni));
             return base.SetValidData(dt);
         }
 

@@ -142,6 +142,15 @@ namespace Telvovio.General.ApplicationClient
 		}
 
 		/// <summary>
+		/// Takes over the first DTO of a service's list. An empty (or missing) list clears the reader.
+		/// </summary>
+		/// <returns>true when a DTO was taken over</returns>
+		public bool SetValidData<TDto>(Telvovio.General.ApplicationInterface.GServiceListResponse<TDto> response) where TDto : class, IGDto, new()
+		{
+			return SetValidData(response == null || response.Data == null || response.Data.Count == 0 ? null : (IGDto)response.Data[0]);
+		}
+
+		/// <summary>
 		/// The data of the reader as one object (the reader's DTO); null for a reader without one.
 		/// </summary>
 		public virtual object GetDto()
