@@ -1297,7 +1297,7 @@ namespace Telvovio.Eko.Interface {
         
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [Telvovio.General.GLengthAttribute(length: 4, alias: 0)]
+        [Telvovio.General.GLengthAttribute(lenght: 4, scale: 0)]
         public global::Telvovio.General.GString lic {
             get {
 				return global::Telvovio.General.GString.Parse(this[this.tableSeznamZapisuStavu.licColumn], (ushort)this.tableSeznamZapisuStavu.licColumn.MaxLength, true);
@@ -1318,7 +1318,7 @@ namespace Telvovio.Eko.Interface {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [Telvovio.General.GLengthAttribute(length: 10, alias: 0)]
+        [Telvovio.General.GLengthAttribute(lenght: 10, scale: 0)]
         public global::Telvovio.General.GString ico {
             get {
 				return global::Telvovio.General.GString.Parse(this[this.tableSeznamZapisuStavu.icoColumn], (ushort)this.tableSeznamZapisuStavu.icoColumn.MaxLength, true);
@@ -1339,7 +1339,7 @@ namespace Telvovio.Eko.Interface {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [Telvovio.General.GLengthAttribute(length: 10, alias: 0)]
+        [Telvovio.General.GLengthAttribute(lenght: 10, scale: 0)]
         public global::Telvovio.General.GString ucs {
             get {
 				return global::Telvovio.General.GString.Parse(this[this.tableSeznamZapisuStavu.ucsColumn], (ushort)this.tableSeznamZapisuStavu.ucsColumn.MaxLength, true);
@@ -1360,7 +1360,7 @@ namespace Telvovio.Eko.Interface {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [Telvovio.General.GLengthAttribute(length: 10, alias: 0)]
+        [Telvovio.General.GLengthAttribute(lenght: 10, scale: 0)]
         public global::Telvovio.General.GString uus {
             get {
 				return global::Telvovio.General.GString.Parse(this[this.tableSeznamZapisuStavu.uusColumn], (ushort)this.tableSeznamZapisuStavu.uusColumn.MaxLength, true);
@@ -1381,7 +1381,7 @@ namespace Telvovio.Eko.Interface {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [Telvovio.General.GLengthAttribute(length: 12, alias: 0)]
+        [Telvovio.General.GLengthAttribute(lenght: 12, scale: 0)]
         public global::Telvovio.General.GString nks {
             get {
 				return global::Telvovio.General.GString.Parse(this[this.tableSeznamZapisuStavu.nksColumn], (ushort)this.tableSeznamZapisuStavu.nksColumn.MaxLength, true);

@@ -1,6 +1,6 @@
 using Telvovio.General;
-using Telvovio.Kis.Standard.General.Filter;
-using Telvovio.Kis.General;
+//using Telvovio.Kis.Standard.General.Filter; // namespace declared by no part
+//using Telvovio.Kis.General; // namespace declared by no part
 
 namespace Telvovio.Eko.Interface
 {

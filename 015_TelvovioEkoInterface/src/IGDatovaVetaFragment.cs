@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General;
-using Telvovio.Kis.Standard.General.Filter;
+//using Telvovio.Kis.Standard.General.Filter; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using System.Data;
 using Telvovio.Wfl.Interface.Print;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Telvovio.General;
-using Telvovio.Kis.Standard.General.Filter;
+//using Telvovio.Kis.Standard.General.Filter; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Eko.Interface

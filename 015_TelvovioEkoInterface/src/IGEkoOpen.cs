@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Gin.Interface.Datasets;
+//using Telvovio.Gin.Interface.Datasets; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
 
 

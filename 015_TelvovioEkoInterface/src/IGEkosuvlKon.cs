@@ -2,7 +2,7 @@ using Telvovio.General;
 using Telvovio.Gin.Interface;
 using Telvovio.Eko.Interface;
 using Telvovio.Wfl.Interface;
-using Telvovio.Gin.Interface.Datasets;
+//using Telvovio.Gin.Interface.Datasets; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.ControlsLogic.Interface;
 

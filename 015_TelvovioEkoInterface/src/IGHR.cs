@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General;
-using Telvovio.Gin.Interface.Datasets;
+//using Telvovio.Gin.Interface.Datasets; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.Eko.Interface

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Gin.Interface.Datasets;
+//using Telvovio.Gin.Interface.Datasets; // namespace declared by no part
 
 namespace Telvovio.Eko.Interface
 {

@@ -1,7 +1,7 @@
 using Telvovio.Eko.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Gin.Interface.Datasets;
+//using Telvovio.Gin.Interface.Datasets; // namespace declared by no part
 
 namespace Telvovio.Eko.Interface
 {

@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Data;
+//using Telvovio.General.Data; // namespace declared by no part
 
 namespace Telvovio.Eko.Interface
 {

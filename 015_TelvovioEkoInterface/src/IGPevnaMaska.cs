@@ -1,7 +1,7 @@
 using System.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Data;
+//using Telvovio.General.Data; // namespace declared by no part
 using Telvovio.General.Reporting;
 
 namespace Telvovio.Eko.Interface

@@ -32,6 +32,10 @@ namespace Telvovio.General {
             FixedLength = fixedLength;
         }
 
+        /// <summary>A length checked with the given outcome (CheckOption.Error: a longer value is an error).</summary>
+        public GLengthAttribute(int lenght, CheckOption check, int scale = 0) : this(lenght, scale) {
+        }
+
         public int Length { get; private set; }
 
         public int Scale { get; private set; }

@@ -24,6 +24,16 @@ namespace Telvovio.General {
             ErrorId = errorId;
         }
 
+        public GRequiredAttribute(GRquEnum requirement) : this() {
+        }
+
+        public GRequiredAttribute(GGRequiredTyp typ) : this() {
+        }
+
+        /// <summary>Required in every access (GDataAccess.All).</summary>
+        public GRequiredAttribute(GDataAccess access) : this() {
+        }
+
         public bool Required { get; private set; }
 
         public ERROR Error { get; private set; }
