@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General;
-using Telvovio.General.Data.Queries;
+//using Telvovio.General.Data.Queries; // namespace declared by no part
 
 namespace Telvovio.Eko.Interface
 {

@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.Data.Queries;
+//using Telvovio.General.Data.Queries; // namespace declared by no part
 
 namespace Telvovio.Eko.Interface
 {
