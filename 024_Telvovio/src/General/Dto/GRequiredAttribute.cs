@@ -31,6 +31,15 @@ namespace Telvovio.General {
 
         /// <summary>When a missing value is reported.</summary>
         public ErrorOn ErrorOn { get; private set; }
+        public GRequiredAttribute(GRquEnum requirement) : this() {
+        }
+
+        public GRequiredAttribute(GGRequiredTyp typ) : this() {
+        }
+
+        /// <summary>Required in every access (GDataAccess.All).</summary>
+        public GRequiredAttribute(GDataAccess access) : this() {
+        }
 
         public bool Required { get; private set; }
 
