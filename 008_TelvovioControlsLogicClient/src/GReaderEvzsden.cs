@@ -366,7 +366,7 @@ namespace Telvovio.ControlsLogic.Client
 
       MTable data = ReadDbDataFiltered(
       //external formating 59870278488
-      (FilterEvzsden.ixp_den).Is(ixp_den)
+      (FilterEvzsden.ixp_den).FilterEqual(ixp_den)
       //external formating on
       );
       return SetValidData(data);

@@ -253,7 +253,7 @@ namespace Telvovio.ControlsLogic.Client {
 			// A match with the loaded valid key returns at once and saves a server query.
 			if (DataValid && ktg_typ.Equals(Data.ktg_typ)) return true;
 			return SetValidData(ReadDbDataFiltered(
-				FilterFucckat.ktg_typ.Filter(ktg_typ)
+				FilterFucckat.ktg_typ.FilterEqual(ktg_typ)
 				));
 		}
 		/// <inheritdoc />

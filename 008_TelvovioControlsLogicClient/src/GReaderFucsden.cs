@@ -292,7 +292,7 @@ namespace Telvovio.ControlsLogic.Client {
 			// Uses the key filter only, not the property filters, so a record outside the current
 			// filter settings can still be found by key.
 			return SetValidData(ReadDbDataFiltered(
-				FilterFucsden.ixp_den.Filter(ixp_den)
+				FilterFucsden.ixp_den.FilterEqual(ixp_den)
 				));
 		}
 		/// <inheritdoc />

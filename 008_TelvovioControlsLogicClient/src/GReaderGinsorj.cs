@@ -275,7 +275,7 @@ namespace Telvovio.ControlsLogic.Client
 				return false;
 			}
 			if (DataValid && ixs_orj.Equals(Data.ixs_orj)) return true;
-			GGinsorjDataSet.SeznamDataTable dt = ReadDbDataFiltered(FilterGinsorj.ixs_orj.Equal(ixs_orj));
+			GGinsorjDataSet.SeznamDataTable dt = ReadDbDataFiltered(FilterGinsorj.ixs_orj.FilterEqual(ixs_orj));
 			return SetValidData(dt);
 		}
 

@@ -490,7 +490,7 @@ namespace Telvovio.ControlsLogic.Client
         if (DataValid && ixs_su.Equals(Data.ixs_su))
             return true;
 
-        GGinspodDataSet.SeznamDataTable dt = ReadDbDataFiltered(FilterGinspod.ixs_su.AsFilter(ixs_su));
+        GGinspodDataSet.SeznamDataTable dt = ReadDbDataFiltered(FilterGinspod.ixs_su.FilterEqual(ixs_su));
         return this.SetValidData(dt);
     }
 

@@ -558,7 +558,7 @@ namespace Telvovio.ControlsLogic.Client
 			// The lookup uses only the key filter, not the current Filter* properties, so a record
 			// stays findable even when it would not pass the user's filters (for example an
 			// inactive one).
-			var t = ReadDbDataFiltered(Telvovio.ControlsLogic.Interface.FilterGinswgp.ixs_wgp.Filter(ixs_wgp));
+			var t = ReadDbDataFiltered(Telvovio.ControlsLogic.Interface.FilterGinswgp.ixs_wgp.FilterEqual(ixs_wgp));
 			// The base class decides validity from the table returned here. The row is copied into
 			// Data through InternalSetData, which trims the string fields.
 			return base.SetValidData(t);

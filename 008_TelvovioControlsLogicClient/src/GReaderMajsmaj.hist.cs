@@ -388,7 +388,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && ixs_maj.Equals(Data.ixs_maj))
 				return true;
 
-			GMajsmajDataSet.SeznamDataTable data = ReadDbDataFiltered(FilterMajsmaj.ixs_maj.EqualTo(ixs_maj));
+			GMajsmajDataSet.SeznamDataTable data = ReadDbDataFiltered(FilterMajsmaj.ixs_maj.FilterEqual(ixs_maj));
 
 			return SetValidData(data);
 		}

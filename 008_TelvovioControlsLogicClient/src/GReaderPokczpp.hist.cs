@@ -292,7 +292,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && zpus_platby.Equals(Data.zpus_platby))
 				return true;
 
-			GPokczppDataSet.PokczppDataTable data = ReadDbDataFiltered(FilterPokczpp.zpus_platby.EqualTo(zpus_platby));
+			GPokczppDataSet.PokczppDataTable data = ReadDbDataFiltered(FilterPokczpp.zpus_platby.FilterEqual(zpus_platby));
 
 			return SetValidData(data);
 		}

@@ -240,7 +240,7 @@ namespace Telvovio.ControlsLogic.Client {
             // Kontrola, jeslti se nečte zbytečně znova totožný záznam
             if(agenda == null || agenda.IsNull) { Clear(); return false; }
             if(DataValid && agenda.Equals(Data.agenda)) { return true; }
-            GSzrsageDataSet.SeznamDataTable dataTable = ReadDbDataFiltered(FilterSzrsage.agenda.Equal(agenda));
+            GSzrsageDataSet.SeznamDataTable dataTable = ReadDbDataFiltered(FilterSzrsage.agenda.FilterEqual(agenda));
             return SetValidData(dataTable);
         }
 

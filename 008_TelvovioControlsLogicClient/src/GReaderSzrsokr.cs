@@ -186,7 +186,7 @@ namespace Telvovio.ControlsLogic.Client {
             // Kontrola, jeslti se nečte zbytečně znova totožný záznam
             if(okres_kod == null || okres_kod.IsNull) { Clear(); return false; }
             if(DataValid && okres_kod.Equals(Data.okres_kod)) { return true; }
-            GSzrsokrDataSet.SeznamDataTable dataTable = ReadDbDataFiltered(FilterSzrsokr.okres_kod.Equal(okres_kod));
+            GSzrsokrDataSet.SeznamDataTable dataTable = ReadDbDataFiltered(FilterSzrsokr.okres_kod.FilterEqual(okres_kod));
             return SetValidData(dataTable);
         }
 

@@ -276,7 +276,7 @@ namespace Telvovio.ControlsLogic.Client
             //ak je uz platne a je rovnake ako nastavovane, netreba volat db
             if (DataValid && ixp_den.Equals(Data.ixp_den)) return true;
 
-            return SetValidData(ReadDbDataFiltered(FilterDdpsden.ixp_den.Equal(ixp_den)));
+            return SetValidData(ReadDbDataFiltered(FilterDdpsden.ixp_den.FilterEqual(ixp_den)));
         }
 
         public override void SetValidDataFromKeys(string[] keys)

@@ -334,31 +334,6 @@ namespace Telvovio.General {
 
     /// <summary>Operations on arrays of filters and on filter fields.</summary>
     public static class GFilterExtensions {
-        /// <summary>Filter of the column that the filter id names, equal to the value (readers' key reads).</summary>
-        public static GFilter<TFilterId> Equal<TFilterId>(this TFilterId filterId, IGDbType value) where TFilterId : struct, Enum {
-            return new GFilter<TFilterId>(filterId, value);
-        }
-
-        /// <summary>As Equal.</summary>
-        public static GFilter<TFilterId> EqualTo<TFilterId>(this TFilterId filterId, IGDbType value) where TFilterId : struct, Enum {
-            return new GFilter<TFilterId>(filterId, value);
-        }
-
-        /// <summary>As Equal.</summary>
-        public static GFilter<TFilterId> Is<TFilterId>(this TFilterId filterId, IGDbType value) where TFilterId : struct, Enum {
-            return new GFilter<TFilterId>(filterId, value);
-        }
-
-        /// <summary>As Equal.</summary>
-        public static GFilter<TFilterId> AsFilter<TFilterId>(this TFilterId filterId, IGDbType value) where TFilterId : struct, Enum {
-            return new GFilter<TFilterId>(filterId, value);
-        }
-
-        /// <summary>As Equal.</summary>
-        public static GFilter<TFilterId> Filter<TFilterId>(this TFilterId filterId, IGDbType value) where TFilterId : struct, Enum {
-            return new GFilter<TFilterId>(filterId, value);
-        }
-
         /// <summary>The filters that carry a condition (nulls and empty filters left out).</summary>
         public static GFilter<TFilterId>[] Shrink<TFilterId>(this GFilter<TFilterId>[] filters) {
             List<GFilter<TFilterId>> shrunk = new List<GFilter<TFilterId>>();
