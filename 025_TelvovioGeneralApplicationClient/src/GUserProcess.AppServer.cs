@@ -23,6 +23,8 @@ namespace Telvovio.General.ApplicationClient
 			if (applicationServer != null)
 			{
 				serverContext = new GAppServerContext(this, applicationServer);
+				// the configuration: a proxy of the server context's (GAppServerConfiguration), made here
+				serverContext.CreateObject(GApplicationCommon.ConfigurationSerializationName, typeof(IGConfiguration).AssemblyQualifiedName);
 			}
 		}
 	}

@@ -40,7 +40,8 @@ namespace Telvovio.General.ApplicationClient
 		}
 
 		/// <summary>
-		/// Authorizes the process (OnAuthorize); an authorized process stays as it is.
+		/// Authorizes the process (OnAuthorize); an authorized process stays as it is. The first session
+		/// creates the process's pool in its server context with the application info.
 		/// </summary>
 		public virtual void OpenSession()
 		{
@@ -54,7 +55,9 @@ namespace Telvovio.General.ApplicationClient
 			}
 			if (ServerContext.ApplicationInfo == null)
 			{
-				ServerContext.ReplaceObject(GApplicationInfo.SerializationName, OnCreateApplicationInfo());
+				IGApplicationInfo applicationInfo = OnCreateApplicationInfo();
+				ServerContext.CreatePool(applicationInfo);
+				ServerContext.ReplaceObject(GApplicationInfo.SerializationName, applicationInfo);
 			}
 			Hashtable configuration = OnLoadConfiguration(ApplicationInfo);
 			if (configuration != null)

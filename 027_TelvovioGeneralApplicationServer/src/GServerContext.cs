@@ -2791,7 +2791,7 @@ namespace Telvovio.General.ApplicationServer
         private void CheckSslValidations()
         {
             var log = GLogManager.GetLogger("SECURITY");
-            var items = System.Net.ServicePointManager.ServerCertificateValidationCallback.GetInvocationList();
+            var items = System.Net.ServicePointManager.ServerCertificateValidationCallback?.GetInvocationList() ?? new Delegate[0];
             if (items.Length != 1)
             {
                 var chain = items.Aggregate("", (x, y) => x + y.Target.GetType()?.ToString());

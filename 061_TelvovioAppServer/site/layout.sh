@@ -6,6 +6,11 @@
 # 061 (Telvovio.App.Server.dll and its references, and 027 Telvovio.General.ApplicationServer.dll,
 # the default module app, when it is built), apps/ (the apps root) and logs/, and apps.config
 # from apps.config.in unless one is already there.
+# The module application apps/$APP (027's GApplication) gets bin/ with the built module assemblies
+# (Telvovio.*.Server.dll of the *Server parts and what they load). The database of the profile $PROFILE is
+# data/<profile>.sqlite (+ .vas), made from db/*.sql when missing; the registry profile SET_$PROFILE names it
+# (Mono's registry: $MONO_REGISTRY_PATH, else /etc/mono/registry). Settings: APP (default Telvovio),
+# PROFILE (default TELVOVIO; empty: no database, no profile), DB_FILE (default SITE_DIR/data/<profile>.sqlite).
 set -e
 HERE=$(cd "$(dirname "$0")" && pwd)
 PART=$(dirname "$HERE")
@@ -17,7 +22,7 @@ mkdir -p "$SITE"
 SITE=$(cd "$SITE" && pwd)
 
 if [ $BUILD = 1 ]; then
-  dotnet build "$PART/061_TelvovioAppServer.csproj" -nologo -v q -clp:NoSummary\;ErrorsOnly
+  dotnet build "$ROOT/Telvovio.sln" -nologo -v q -clp:NoSummary\;ErrorsOnly
 fi
 
 mkdir -p "$SITE/bin" "$SITE/apps" "$SITE/logs"
@@ -35,4 +40,28 @@ fi
 if [ ! -f "$SITE/apps.config" ]; then
   sed "s|@SITE@|$SITE|g" "$HERE/apps.config.in" > "$SITE/apps.config"
 fi
-echo "site laid out in $SITE (start: xsp4 --address 127.0.0.1 --port 8080 --root $SITE --nonstop)"
+
+APP=${APP:-Telvovio}
+PROFILE=${PROFILE-TELVOVIO}
+APPBIN="$SITE/apps/$APP/bin"
+mkdir -p "$APPBIN"
+[ -f "$SITE/apps/$APP/apg.config" ] || echo "<app name=\"$APP\" />" > "$SITE/apps/$APP/apg.config"
+cp "$HERE/GWAAPG05.tst" "$SITE/apps/$APP/"
+cp "$SITE"/bin/*.dll "$SITE"/bin/*.config "$APPBIN/" 2>/dev/null || true
+for proj in "$ROOT"/*/*.csproj; do
+  asm=$(sed -n 's|.*<AssemblyName>\(Telvovio\.[A-Za-z.]*\.Server\)</AssemblyName>.*|\1|p' "$proj")
+  out="$(dirname "$proj")/bin/Debug/net48"
+  if [ -n "$asm" ] && [ "$asm" != Telvovio.App.Server ] && [ -f "$out/$asm.dll" ]; then
+    cp "$out"/*.dll "$APPBIN/"
+    cp "$out"/*.dll.config "$APPBIN/" 2>/dev/null || true
+  fi
+done
+
+if [ -n "$PROFILE" ]; then
+  DB_FILE=${DB_FILE:-$SITE/data/$(echo "$PROFILE" | tr 'A-Z' 'a-z').sqlite}
+  mkdir -p "$(dirname "$DB_FILE")"
+  DB_FILE="$DB_FILE" PROFILE="$PROFILE" DB_SCRIPTS="$HERE/db" csharp -r:Mono.Data.Sqlite "$HERE/db/create-database.csx"
+fi
+
+echo "site laid out in $SITE, module application $APP (App-server-url http://127.0.0.1:8080/apg.ashx#$APP)"
+echo "start: mono $ROOT/stubs/IisSiteHost/bin/Debug/net48/IisSiteHost.exe --root $SITE --port 8080"

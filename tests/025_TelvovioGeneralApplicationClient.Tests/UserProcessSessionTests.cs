@@ -36,7 +36,9 @@ namespace Telvovio.General.ApplicationClient.Tests {
         public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg) {
             var call = (System.Runtime.Remoting.Messaging.IMethodCallMessage)msg;
             object result = null;
-            if (call.MethodName == "ReplaceObject")
+            if (call.MethodName == "CreatePool")
+                Objects["ApplicationInfo"] = call.Args[0];
+            else if (call.MethodName == "ReplaceObject")
                 Objects[(string)call.Args[0]] = call.Args[1];
             else if (call.MethodName == "GetObject" || call.MethodName.StartsWith("get_"))
                 Objects.TryGetValue(call.MethodName == "GetObject" ? (string)call.Args[0] : call.MethodName.Substring(4), out result);

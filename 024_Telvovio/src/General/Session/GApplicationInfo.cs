@@ -8,6 +8,7 @@ namespace Telvovio.General {
     /// Identification of the running application (phase, version, subversion, revision); stored in
     /// the server context and passed to the authorization service under <see cref="SerializationName"/>.
     /// </summary>
+    [Serializable]
     public class GApplicationInfo : IGApplicationInfo {
         /// <summary>Name of the XML element and of the server-context slot.</summary>
         public const string SerializationName = "ApplicationInfo";

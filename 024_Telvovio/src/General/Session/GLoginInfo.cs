@@ -9,6 +9,7 @@ namespace Telvovio.General {
     /// authorization service under <see cref="SerializationName"/>, one child element per member.
     /// The passwords held as secrets (SecurePassword, SecurePasswordDb) stay in memory only.
     /// </summary>
+    [Serializable]
     public class GLoginInfo : IGLoginInfo {
         /// <summary>Name of the XML element and of the server-context slot.</summary>
         public const string SerializationName = "LoginInfo";
@@ -81,8 +82,8 @@ namespace Telvovio.General {
         public GCommon.AuthenticationType AuthenticationType { get; set; }
         public GString Password { get; set; }
         public GString PasswordDb { get; set; }
-        public IPasswordSecret SecurePassword { get; set; }
-        public IPasswordSecret SecurePasswordDb { get; set; }
+        [field: NonSerialized] public IPasswordSecret SecurePassword { get; set; }
+        [field: NonSerialized] public IPasswordSecret SecurePasswordDb { get; set; }
         public GString PasswordHash { get; set; }
         public GString LoginDb { get; set; }
         public GString LoginWin { get; set; }

@@ -6,6 +6,7 @@ namespace Telvovio.General {
     /// and returned by the authorization service under <see cref="SerializationName"/>, one child
     /// element per member.
     /// </summary>
+    [System.Serializable]
     public class GSessionInfo : IGSessionInfo {
         /// <summary>Name of the XML element and of the server-context slot.</summary>
         public const string SerializationName = "SessionInfo";

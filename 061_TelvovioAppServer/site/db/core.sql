@@ -1,0 +1,40 @@
+-- Login and session (027 GAuthorizationProvider, GServerContext): the tables a login reads, in the schema "vas"
+-- (on SQLite an attached database named vas). The profile (SET_<profile> in the registry, written by layout.sh)
+-- names this database; its user is the account the server runs under, logging in as the profile's DBA
+-- (Windows authentication): the only login that runs on SQLite, since a user's login (sp_login12) is logic
+-- only the database server holds.
+
+-- The database's decimal check (CheckDatabaseSettings compares c_test with 6543.21).
+CREATE TABLE vas.ginscas (
+    c_test      DECIMAL(10,2)
+);
+INSERT INTO vas.ginscas (c_test) VALUES (6543.21);
+
+-- The database's one configuration row: the DBA session is made from it (GetDbaSessionInfo), priz_unicode is
+-- checked against the profile (CheckUnicodeSettings).
+CREATE TABLE vas.ginscfd (
+    lic             VARCHAR(4),
+    verze_db        INTEGER,
+    sub_verze_db    INTEGER,
+    sub_verze_adz   INTEGER,
+    revize_adz      INTEGER,
+    cs_db           SMALLINT,
+    typ_inst        SMALLINT,
+    priz_archiv     SMALLINT,
+    priz_blob       SMALLINT,
+    priz_d          SMALLINT,
+    vodotisk        VARCHAR(254),
+    priz_unicode    SMALLINT
+);
+INSERT INTO vas.ginscfd (lic, verze_db, sub_verze_db, sub_verze_adz, revize_adz, cs_db, typ_inst, priz_archiv, priz_blob, priz_d, vodotisk, priz_unicode)
+    VALUES ('TLV1', 524, 3, 1, 56, 1, 1, 0, 1, 0, NULL, 0);
+
+-- Licences (implementations) of the database: the session's licence names its implementation
+-- (GConfiguration.SelectImplementationName); GAppLogic key generators take the active one (rezim 100).
+CREATE TABLE vas.ginslok (
+    lic         VARCHAR(4) NOT NULL PRIMARY KEY,
+    nazev       VARCHAR(100),
+    rezim       SMALLINT,
+    aktivita    SMALLINT
+);
+INSERT INTO vas.ginslok (lic, nazev, rezim, aktivita) VALUES ('TLV1', 'Telvovio', 100, 100);
