@@ -267,7 +267,7 @@ namespace Telvovio.Adm.Server
 
 
       // A null start or null max always yields not used, as does Add mode.
-      return (GBoolean)(Rezim != GRezimObjEnum.Add && !ac_cislo_od.IsNull && !ac_cislo_max.IsNull &&
+      return (GBoolean)(Rezim != GRezimObjEnum.insert && !ac_cislo_od.IsNull && !ac_cislo_max.IsNull &&
           ac_cislo_od != ac_cislo_max + (GInt32)1);
     }
 

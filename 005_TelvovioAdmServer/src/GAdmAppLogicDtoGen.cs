@@ -91,7 +91,7 @@ namespace Telvovio.Adm.Server
                 // The original values are loaded lazily, and only in Edit or View mode. In Insert
                 // mode, or when the load yields nothing, this returns null, and callers must allow
                 // for that.
-                if (_dto_orig == null && (this.Rezim == GRezimObjEnum.Edit || this.Rezim == GRezimObjEnum.View))
+                if (_dto_orig == null && (this.Rezim == GRezimObjEnum.update || this.Rezim == GRezimObjEnum.view))
                     this.DbLoadOrig();
                 return (TDto) _dto_orig;
             }
@@ -142,13 +142,13 @@ namespace Telvovio.Adm.Server
 
         public void ValidateValidationRules()
         {
-            var insert = this.Rezim == GRezimObjEnum.Insert;
+            var insert = this.Rezim == GRezimObjEnum.insert;
             ValidateValidationRules(insert);
         }
 
         public void ValidateValidationRules(int? a_ValidationErrorCode)
         {
-            var insert = this.Rezim == GRezimObjEnum.Insert;
+            var insert = this.Rezim == GRezimObjEnum.insert;
             ValidateValidationRules(a_ValidationErrorCode, insert);
         }
 
@@ -184,7 +184,7 @@ namespace Telvovio.Adm.Server
         /// </summary>
         public virtual void CheckValue()
         {
-            var insert = this.Rezim == GRezimObjEnum.Insert;
+            var insert = this.Rezim == GRezimObjEnum.insert;
             this.CheckValue(insert);
         }
 
@@ -194,7 +194,7 @@ namespace Telvovio.Adm.Server
         /// <param name="a_ValidationErrorCode">Chybova promenna, pokud je null, berou se hodnoty z validacniho pravidla.</param>
         public virtual void CheckValue(int? a_ValidationErrorCode)
         {
-            var insert = this.Rezim == GRezimObjEnum.Insert;
+            var insert = this.Rezim == GRezimObjEnum.insert;
             this.CheckValue(a_ValidationErrorCode, insert);
         }
 
@@ -510,7 +510,7 @@ namespace Telvovio.Adm.Server
                 // dictionaries passed in are changed by this method.
                 if (newItem.ContainsKey("aktivita"))
                     newItem.Add("aktivita_txt", slovnikAktivita[(GInt16)newItem["aktivita"]]);
-                if (this.Rezim == GRezimObjEnum.Edit && origItem.ContainsKey("aktivita"))
+                if (this.Rezim == GRezimObjEnum.update && origItem.ContainsKey("aktivita"))
                     origItem.Add("aktivita_txt", slovnikAktivita[(GInt16)origItem["aktivita"]]);
 
                 // In edit mode, the first item of newItem is always logged once as an identifying
@@ -527,7 +527,7 @@ namespace Telvovio.Adm.Server
                             name += " (txt)";
                         namesClone.Add(item.Key, name);
                     }
-                    if (this.Rezim == GRezimObjEnum.Insert)
+                    if (this.Rezim == GRezimObjEnum.insert)
                     {
                         // On insert every value is logged except the change-author and change-date
                         // columns.
@@ -589,7 +589,7 @@ namespace Telvovio.Adm.Server
                 // The protocol title uses one resource for insert and another for every other
                 // mode.
                 serverTransactionProtocol.Write(new GString(this.GetSxs()), new GString(this.typ_obj.ValueTxt + " - "
-                    + GResources.GetResourceText(this.Rezim == GRezimObjEnum.Insert ? 33000303 : 33000304)), ktg_evn, (GInt16)0, (GInt16)1, this.typ_obj.Value, this.GetSxs(),
+                    + GResources.GetResourceText(this.Rezim == GRezimObjEnum.insert ? 33000303 : 33000304)), ktg_evn, (GInt16)0, (GInt16)1, this.typ_obj.Value, this.GetSxs(),
                     this.typ_obj.STabName, items.ToArray());
             }
             else

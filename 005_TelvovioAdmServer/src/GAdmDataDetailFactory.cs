@@ -683,7 +683,7 @@ namespace Telvovio.Adm.Server
 
             // The new-record flag is taken from detail_rezim, since a save request has no
             // priz_new.
-            engineData.Add("_priz_new", (a_pozadavek.detail_rezim == GRezimObjEnum.New));
+            engineData.Add("_priz_new", (a_pozadavek.detail_rezim == GRezimObjEnum.insert));
 
             var engine = new GAdtEvaluationEngineOnDictionary { row_data = engineData };
 
@@ -744,7 +744,7 @@ namespace Telvovio.Adm.Server
 
                 // Defaults fill only fields missing from the client data, so a value the user
                 // typed is never replaced. For an existing record, field_eval always overwrites.
-                if (a_pozadavek.detail_rezim == GRezimObjEnum.New)
+                if (a_pozadavek.detail_rezim == GRezimObjEnum.insert)
                 {
                     if (!engineData.ContainsKey(key) && pagefield.field_default.HasValue() && !pagefield.field_default.IsNullOrWhiteSpace)
                     {
@@ -1623,7 +1623,7 @@ namespace Telvovio.Adm.Server
 
             // A new record with a filled-in identifier that already exists is refused with
             // GNonFatalException, before any write.
-            if (a_pozadavek.detail_rezim == GRezimObjEnum.New &&
+            if (a_pozadavek.detail_rezim == GRezimObjEnum.insert &&
                 !seznam.sslden.HasNullOrEmptyValue() &&
                 seznam.DbTestExists())
                 throw new GNonFatalException(33000390, 33000004);
@@ -2776,7 +2776,7 @@ namespace Telvovio.Adm.Server
             if (a_pozadavek.detail_data.ContainsKey("content"))
             {
                 Table.SetValues(a_pozadavek.detail_data);
-                Table.DbSave(GRezimObjEnum.New, a_pozadavek.request_context);
+                Table.DbSave(GRezimObjEnum.insert, a_pozadavek.request_context);
             }
             else
             {
@@ -2818,7 +2818,7 @@ namespace Telvovio.Adm.Server
             if (a_pozadavek.detail_data.ContainsKey("content"))
             {
                 Table.SetValues(a_pozadavek.detail_data);
-                Table.DbSave(GRezimObjEnum.New, a_pozadavek.request_context);
+                Table.DbSave(GRezimObjEnum.insert, a_pozadavek.request_context);
             }
             else
             {

@@ -369,7 +369,7 @@ namespace Telvovio.Adm.Server
 			// without the request context.
 			main_dto.ixs_su = ixs_su_new;
 			main_dto.mode = mode;
-			main_dto.DbSave(GRezimObjEnum.Save);
+			main_dto.DbSave(GRezimObjEnum.save);
 
 			response.detail_data.Add("ixs_su_new", (GString)ixs_su_new);
 			response.detail_data.Add("ixs_su_new_txt", (GString)main_dto.DbLoadIxsSuTxt(main_dto.ixs_su));

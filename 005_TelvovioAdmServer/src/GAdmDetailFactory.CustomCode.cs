@@ -527,7 +527,7 @@ namespace Telvovio.Adm.Server
                             // Every write, including a changed note on an existing link, goes
                             // through the Pridat mode with a new record object; the stored row is
                             // whatever DbSave does for that mode.
-                            qSaveDto.DbSave(GRezimObjEnum.Pridat);
+                            qSaveDto.DbSave(GRezimObjEnum.insert);
 
                             dicOrgStrediska[(string)qStrediskoSpisovychUzluListDto.ixs_tre] = (GSslvtysDto)qSaveDto.Dto;
                         }
@@ -553,7 +553,7 @@ namespace Telvovio.Adm.Server
                         qSaveDto.ixs_typ = qItem.Value.ixs_typ;
                         qSaveDto.aktivita = (GInt16)GGincaktEnum.Neaktivni;
 
-                        qSaveDto.DbSave(GRezimObjEnum.Pridat);
+                        qSaveDto.DbSave(GRezimObjEnum.insert);
                     }
                     #endregion
 

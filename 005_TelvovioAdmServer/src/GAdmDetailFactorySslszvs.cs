@@ -163,7 +163,7 @@ namespace Telvovio.Adm.Server
                         l_ulozit.zp_vyriz = l_detail.zp_vyriz;
                         l_ulozit.poznamka = l_strediska.poznamka;
                         l_ulozit.aktivita = GGincaktEnum.Aktivni;
-                        l_ulozit.DbSave(GRezimObjEnum.Edit);
+                        l_ulozit.DbSave(GRezimObjEnum.update);
 
                         // Recording a newly saved unit makes a repeat of the same ixs_tre later in
                         // the array compare against it instead of saving again.
@@ -188,7 +188,7 @@ namespace Telvovio.Adm.Server
                     l_ulozit.ixs_tre = l_item.Value.ixs_tre;
                     l_ulozit.zp_vyriz = l_item.Value.zp_vyriz;
                     l_ulozit.aktivita = GGincaktEnum.Neaktivni;
-                    l_ulozit.DbSave(GRezimObjEnum.Edit);
+                    l_ulozit.DbSave(GRezimObjEnum.update);
                 }
 
                 // External identifiers are written only on this path, so they are kept only when

@@ -62,21 +62,21 @@ namespace Telvovio.Adm.Server
             Rezim = a_rezim;
             TrimValues();
 
-            if (Rezim == GRezimObjEnum.Edit)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {
                     // záznam nenalezen
-                    Rezim = GRezimObjEnum.New;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             bool isInsert = false;
-            if (Rezim == GRezimObjEnum.New)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 isInsert = true;
                 SetDefaultValue();

@@ -195,19 +195,19 @@ namespace Telvovio.Adm.Server {
                 // UlozitZaznam is a generic save. Whether a row with the same key already exists
                 // decides between insert and update, so callers do not have to know that in
                 // advance.
-                if (this.Rezim == GRezimObjEnum.UlozitZaznam)
+                if (this.Rezim == GRezimObjEnum.save)
                 {
                     if (!DbTestExists())
                     {
-                        this.Rezim = GRezimObjEnum.InsertZaznamu;
+                        this.Rezim = GRezimObjEnum.insert;
                     }
                     else
                     {
-                        this.Rezim = GRezimObjEnum.UpdateZaznamu;
+                        this.Rezim = GRezimObjEnum.update;
                     }
                 }
                 bool v_insert = false;
-                if (this.Rezim == GRezimObjEnum.InsertZaznamu)
+                if (this.Rezim == GRezimObjEnum.insert)
                 {
 
                     #region zapis záznamu v režimu insert

@@ -85,20 +85,20 @@ namespace Telvovio.Adm.Server
 			TrimValues();
 
 			// Rezim s1: Pouze zkusí dohledat, jestli už objekt existuje, a v tomto případě změní režim na S3, jinak na S2
-			if (Rezim == GRezimObjEnum.Save1)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (DbTestExists())
 				{
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 			}
 
 			bool v_insert = false;
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				v_insert = true;
 
@@ -189,7 +189,7 @@ namespace Telvovio.Adm.Server
 
 			// The relationship checks against ginsfun/ginsorj and ekosrea run only on insert. An
 			// update that changes ixs_fun, ico or cis_real is not rechecked here.
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				TestIxsFuninIxsOrj();
 				TestIcoRealizator();

@@ -70,21 +70,21 @@ namespace Telvovio.Adm.Server
 
             // UNKNOWN mode is resolved from the key: a missing or empty ixs_kto means a new
             // record, anything else means an update of an existing one.
-            if (Rezim == GRezimObjEnum.UNKNOWN)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ixs_kto == null ||
                     ixs_kto.IsNullOrEmpty)
                 {
-                    Rezim = GRezimObjEnum.INSERT;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.UPDATE;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             var insert = false;
-            if (Rezim == GRezimObjEnum.INSERT)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // Defaults must be filled before CheckValue, otherwise the NotNull rules on
@@ -267,7 +267,7 @@ namespace Telvovio.Adm.Server
                         };
                         GEkodkto ekodktoScript = new GEkodkto();
                         ekodktoScript.SetValues(ekodkto.ToGDbTypeDictionary());
-                        ekodktoScript.DbSave(GRezimObjEnum.UNKNOWN);
+                        ekodktoScript.DbSave(GRezimObjEnum.save);
                     }
                 }
             }

@@ -66,21 +66,21 @@ namespace Telvovio.Adm.Server
 
             // With no mode given, the mode follows the key: an empty or null ixs_ose means a new
             // record, any other value means an update of that key.
-            if (Rezim == GRezimObjEnum.Null)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ixs_ose == null || ixs_ose.IsNullOrEmpty)
                 {
-                    Rezim = GRezimObjEnum.NewCreate;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             bool isInsert = false;
 
-            if (Rezim == GRezimObjEnum.NewCreate)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 isInsert = true;
                 // Defaults are set before the computed values and the checks, so the not-null

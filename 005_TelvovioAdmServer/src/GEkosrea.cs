@@ -104,11 +104,11 @@ namespace Telvovio.Adm.Server {
 			TrimValues();
 			// Mode Je is resolved by an existence check: a missing row becomes an insert, an
 			// existing one a replacing update.
-			if (Rezim == GRezimObjEnum.Je)
-				if (!DbTestExists()) Rezim = GRezimObjEnum.Nove;
-				else Rezim = GRezimObjEnum.Je_Nahrazeny;
+			if (Rezim == GRezimObjEnum.save)
+				if (!DbTestExists()) Rezim = GRezimObjEnum.insert;
+				else Rezim = GRezimObjEnum.update;
 			bool bInsert = false;
-			if (Rezim == GRezimObjEnum.Nove) {
+			if (Rezim == GRezimObjEnum.insert) {
 				bInsert = true;
 				// Defaults are applied on insert only; an update never fills in aktivita or
 				// poznamka.

@@ -86,19 +86,19 @@ namespace Telvovio.Adm.Server {
       // Modify is not a mode of its own. It resolves to Insert or Update by whether a row with
       // this ico and ucs already exists, so callers can save without knowing whether the unit is
       // new.
-      if (Rezim == GRezimObjEnum.Modify) {
+      if (Rezim == GRezimObjEnum.save) {
         if (!DbTestExists()) {
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
         }
         else {
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
         }
       }
 
       // The flag is passed on to the compute, validation and history steps. It is true only on the
       // insert path.
       bool insert = false;
-      if (Rezim == GRezimObjEnum.Insert) {
+      if (Rezim == GRezimObjEnum.insert) {
         insert = true;
 
         // Defaults are applied only on insert, before validation, so a new unit passes the
@@ -248,7 +248,7 @@ namespace Telvovio.Adm.Server {
       controler.SetValues(ekosuus.ToGDbTypeDictionary());
       // Modify lets the child controller decide between insert and update, so saving the same unit
       // again does not create a duplicate.
-      controler.DbSave(GRezimObjEnum.Modify);
+      controler.DbSave(GRezimObjEnum.save);
     }
 
     public void DbSave_ekovucl() {
@@ -278,7 +278,7 @@ namespace Telvovio.Adm.Server {
 
         GEkovucl controler = new GEkovucl();
         controler.SetValues(ekovucl.ToGDbTypeDictionary());
-        controler.DbSave(GRezimObjEnum.Modify);
+        controler.DbSave(GRezimObjEnum.save);
       }
     }
     /// <summary>
@@ -315,7 +315,7 @@ namespace Telvovio.Adm.Server {
 
           GEkovago controler = new GEkovago();
           controler.SetValues(ekovago.ToGDbTypeDictionary());
-          controler.DbSave(GRezimObjEnum.Modify);
+          controler.DbSave(GRezimObjEnum.save);
         }
       }
     }

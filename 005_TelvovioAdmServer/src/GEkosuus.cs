@@ -88,16 +88,16 @@ namespace Telvovio.Adm.Server
             // Trimming runs before the existence test and before validation, so key and text
             // values are compared and checked without padding.
             TrimValues();
-            if (Rezim == GRezimObjEnum.Save)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // Save mode is resolved into Insert or Update by checking for an existing row. The
                 // rest of the method then sees only Insert or Update.
-                if (!DbTestExists()) Rezim = GRezimObjEnum.Insert;
-                else Rezim = GRezimObjEnum.Update;
+                if (!DbTestExists()) Rezim = GRezimObjEnum.insert;
+                else Rezim = GRezimObjEnum.update;
             }
 
             var insert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // Defaults apply only on insert. They run before SetComputeValue and CheckValue so

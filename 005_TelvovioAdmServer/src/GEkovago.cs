@@ -74,23 +74,23 @@ namespace Telvovio.Adm.Server
             this.TrimValues();
             // In the default mode, the mode is chosen by whether a row with this primary key
             // exists: no row means insert, an existing row means edit.
-            if (this.Rezim == GRezimObjEnum.Vychozi)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 bool existuje;
                 existuje = this.DbTestExists();
                 if (!existuje)
                 {
-                    this.Rezim = GRezimObjEnum.Insert;
+                    this.Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    this.Rezim = GRezimObjEnum.Edit;
+                    this.Rezim = GRezimObjEnum.update;
                 }
             }
             // lInsert selects the insert branch here and also tells DbSave_ginhobj whether the
             // history entry is for a new record.
             bool lInsert = false; //TRUE = INSERT
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 lInsert = true;
                 // Defaults are set only on insert. An update keeps the stored lic and aktivita

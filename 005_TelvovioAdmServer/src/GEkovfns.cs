@@ -317,24 +317,24 @@ namespace Telvovio.Adm.Server
       Rezim = a_rezim;
 
       TrimValues();
-      if (Rezim == GRezimObjEnum.Auto)
+      if (Rezim == GRezimObjEnum.save)
       {
         // In Auto mode the row's existence decides the mode: a missing primary key becomes an
         // insert, an existing one an update. Trimming runs first, so the existence test looks up
         // the trimmed key values.
         if (!DbTestExists())
         {
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
         }
         else
         {
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
         }
       }
 
       // Default hodnoty a Kontrola dat před uložením
       bool a_void = false;
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         a_void = true;
         SetDefaultValue();

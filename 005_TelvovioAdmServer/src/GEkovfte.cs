@@ -323,16 +323,16 @@ namespace Telvovio.Adm.Server
             TrimValues();
             // Auto mode picks insert or update depending on whether the primary key (ico, nks,
             // ixs_fun) already exists.
-            if(Rezim == GRezimObjEnum.EditLogickyAuto)//kdyz mam objekt nactene, tak jen useknu mezery a zkontroluju dto zda existuje v DB
+            if(Rezim == GRezimObjEnum.save)//kdyz mam objekt nactene, tak jen useknu mezery a zkontroluju dto zda existuje v DB
             {
                 if (DbTestExists())
-                    Rezim = GRezimObjEnum.EditLogickySpravne;
+                    Rezim = GRezimObjEnum.update;
                 else
-                    Rezim = GRezimObjEnum.DavkovyPridavek;
+                    Rezim = GRezimObjEnum.insert;
             }
 
             bool a_insert = false;
-            if (Rezim == GRezimObjEnum.DavkovyPridavek)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 a_insert = true;
                 SetDefaultValue();
@@ -479,7 +479,7 @@ namespace Telvovio.Adm.Server
             ValidationRules.Validate(a_insert, ekovfte.ToGDbTypeDictionary());
 
             //zkontroluj zda je vazba ekovnks - ekovfns existuje
-            if (Rezim == GRezimObjEnum.DavkovyPridavek)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 // Runs only on insert (mode DavkovyPridavek), so an update never rechecks the
                 // links. The cost centre must resolve to an active ucs first; that ucs is then

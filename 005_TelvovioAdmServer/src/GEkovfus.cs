@@ -80,15 +80,15 @@ namespace Telvovio.Adm.Server
 			Rezim = a_rezim;
 			TrimValues();
 			// New means insert or update, depending on whether the key already exists.
-			if (Rezim == GRezimObjEnum.New)
+			if (Rezim == GRezimObjEnum.save)
 			{
-				if (!DbTestExists()) { Rezim = GRezimObjEnum.Insert; }
-				else { Rezim = GRezimObjEnum.Update; }
+				if (!DbTestExists()) { Rezim = GRezimObjEnum.insert; }
+				else { Rezim = GRezimObjEnum.update; }
 			}
 
 			bool insert = false;
 
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				insert = true;
 				// Defaults are applied only on insert. An update keeps whatever values the caller
@@ -180,7 +180,7 @@ namespace Telvovio.Adm.Server
 				throw new GNonFatalException(33000494, 33000139);
 			}
 
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				// On insert the record needs an existing GEkovfns row with the same ixs_fun, ucs
 				// and ico and ixs_top equal to 100. ico and ucs are compared in memory after the
@@ -206,7 +206,7 @@ namespace Telvovio.Adm.Server
 						// The link is saved inside CheckValue, so it is written before this
 						// record's own DbInsert. If that insert then fails, the link remains
 						// unless an outer transaction rolls it back.
-						_ekovfn.DbSave(GRezimObjEnum.New);
+						_ekovfn.DbSave(GRezimObjEnum.save);
 					}
 					else { throw new Telvovio.General.GNonFatalException(33000495, 33000140); }
 

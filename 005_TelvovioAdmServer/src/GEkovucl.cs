@@ -78,17 +78,17 @@ public class GEkovucl :
 	TrimValues();
 
 	// NEJDŘÍVE SE ZKONTROLUJE, ZDA SE NEMÁ AUTOMATICKY PŘIDAT (vkládat) NEBO UPDATE (měnit) ZADANÁ VĚC
-	if (this.Rezim == GRezimObjEnum.Saveauto)
+	if (this.Rezim == GRezimObjEnum.save)
 	{
 	// Saveauto turns into Insert or Modify depending on whether the key already exists, so callers
 	// do not have to check existence themselves.
-	if (this.DbTestExists() == false) this.Rezim = GRezimObjEnum.Insert;
-	else Rezim = GRezimObjEnum.Modify;
+	if (this.DbTestExists() == false) this.Rezim = GRezimObjEnum.insert;
+	else Rezim = GRezimObjEnum.update;
 	}
 
 	//---------- NOVÝ ZÁZNAM
 	bool a_insert = false;
-	if (this.Rezim == GRezimObjEnum.Insert)
+	if (this.Rezim == GRezimObjEnum.insert)
 	{
 	a_insert = true;
 	// SET DEFAULT VALUES

@@ -134,21 +134,21 @@ namespace Telvovio.Adm.Server
 
 			// Save is turned into Insert or Update by whether the row exists, so the branches
 			// below only ever see Insert or Update.
-			if (this.Rezim == GRezimObjEnum.Save)
+			if (this.Rezim == GRezimObjEnum.save)
 			{
 				if (!this.DbTestExists())
 				{
-					this.Rezim = GRezimObjEnum.Insert;
+					this.Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					this.Rezim = GRezimObjEnum.Update;
+					this.Rezim = GRezimObjEnum.update;
 				}
 			}
 
 			bool v_insert = false;
 
-			if (this.Rezim == GRezimObjEnum.Insert)
+			if (this.Rezim == GRezimObjEnum.insert)
 			{
 				v_insert = true;
 				// Defaults come before the computed values and the checks, so a missing aktivita
@@ -270,7 +270,7 @@ namespace Telvovio.Adm.Server
 
 			// The book's existence and the IČO, year and UCS match are checked only on insert,
 			// because the key columns include ixp_den, rok, bu_vl and sk_vl.
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				GAdmUtilsValidators.TestExistKniha(ixp_den, Database);
 				this.ValidatorIcoUcsRok();

@@ -75,20 +75,20 @@ namespace Telvovio.Adm.Server
 	        Rezim = a_rezim;
 	        TrimValues();
 
-	        if (Rezim == GRezimObjEnum.Edit)
+	        if (Rezim == GRezimObjEnum.save)
 	        {
 	            if (DbTestExists() == false)
 	            {
-	                Rezim = GRezimObjEnum.New;
+	                Rezim = GRezimObjEnum.insert;
 	            }
 	            else
 	            {
-	                Rezim = GRezimObjEnum.Remove;
+	                Rezim = GRezimObjEnum.update;
 	            }
 	        }
 
 	        bool insert = false;
-	        if (Rezim == GRezimObjEnum.New)
+	        if (Rezim == GRezimObjEnum.insert)
 	        {
 	            insert = true;
 	            // Defaults are applied only on insert, so an update keeps whatever aktivita and
@@ -100,7 +100,7 @@ namespace Telvovio.Adm.Server
 	            CheckValue(insert);
 	            DbInsert();
 	        }
-	        else // GRezimObjEnum.Edit
+	        else // GRezimObjEnum.save
 	        {
 	            if (DbTestExists() == false)
 	            {

@@ -136,12 +136,12 @@ namespace Telvovio.Adm.Server
             // Text columns are trimmed before the existence test and validation, so comparisons
             // and not-null checks see trimmed values.
             this.TrimValues();
-            if (this.Rezim == GRezimObjEnum.Edit)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 // An incoming Edit is turned into New when the row is absent and into NewUpdate
                 // when it exists, so the checks below see only those two modes.
-                if (DbTestExists() == false) this.Rezim = GRezimObjEnum.New;
-                else this.Rezim = GRezimObjEnum.NewUpdate;
+                if (DbTestExists() == false) this.Rezim = GRezimObjEnum.insert;
+                else this.Rezim = GRezimObjEnum.update;
             }
 
             // insert stays false throughout, so the compute, validation and object-registration
@@ -150,7 +150,7 @@ namespace Telvovio.Adm.Server
             // Edit has already been resolved to New or NewUpdate above, so reaching New here means
             // no row exists and the update path cannot continue; this branch stops an insert
             // through this handler.
-            if (this.Rezim == GRezimObjEnum.New) { throw new GNonFatalException(33000833/*Pokus o vloženi již existujícího záznamu/objektu ({0}) do tabulky ({1}).*/, 33000260); }
+            if (this.Rezim == GRezimObjEnum.insert) { throw new GNonFatalException(33000833/*Pokus o vloženi již existujícího záznamu/objektu ({0}) do tabulky ({1}).*/, 33000260); }
 
             // The row's existence is checked a second time; a missing key is reported with the
             // ktg_evn value and column name as arguments.

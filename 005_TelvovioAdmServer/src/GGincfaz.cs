@@ -479,15 +479,15 @@ namespace Telvovio.Adm.Server
       Rezim = a_rezim;
  
       TrimValues();
-      if (Rezim == GRezimObjEnum.Save)
+      if (Rezim == GRezimObjEnum.save)
       {
         if (DbTestExists() == false)
         {
-          Rezim = GRezimObjEnum._Insert;
+          Rezim = GRezimObjEnum.insert;
         }
         else
         {
-          Rezim = GRezimObjEnum._Update;
+          Rezim = GRezimObjEnum.update;
         }
       }
 
@@ -495,7 +495,7 @@ namespace Telvovio.Adm.Server
       bool isTesting = false;
       switch (Rezim)
       {
-        case GRezimObjEnum._Insert:
+        case GRezimObjEnum.insert:
           //vse v poradku -> testovani se provede, vrati se skutecny rezim, insert, update... 
           isTesting = true;
           // The order matters. Defaults go first, then the computed stamp, and validation runs
@@ -812,7 +812,7 @@ namespace Telvovio.Adm.Server
       builder.Add("pocet_lic_srv", pocet_lic_srv);
       builder.Add("pocet_skut_srv", pocet_skut_srv);
       builder.Add("pozn_srv", pozn_srv);
-      if (Rezim == GRezimObjEnum._Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         builder.RunInsert(Database, "vas.ginctfa", true);
       }

@@ -76,15 +76,15 @@ namespace Telvovio.Adm.Server
             TrimValues();
             // Default mode chooses Insert or Update by whether the primary key already exists. The
             // choice is made after trimming, so the existence test sees the trimmed values.
-            if (Rezim == GRezimObjEnum.Default)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
@@ -93,7 +93,7 @@ namespace Telvovio.Adm.Server
             // as their a_insert argument, so those steps always run with the non-insert behaviour.
             bool osobniUdaje = false;
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 // Creating new entries is refused. Only existing catalogue rows can be edited,
                 // whether Insert was passed directly or derived from Default mode.
@@ -155,7 +155,7 @@ namespace Telvovio.Adm.Server
             // overwritten with its stored value. Client changes to the other columns are therefore
             // discarded silently; only the filing plan, mark, activity and ixs_zap can be edited.
             // If a column is added to this list, it becomes read-only.
-            if (Rezim == GRezimObjEnum.Update)
+            if (Rezim == GRezimObjEnum.update)
             {
                 ktg_typ_txt = ginckat_orig.ktg_typ_txt;                
                 k_v = ginckat_orig.k_v;

@@ -67,21 +67,21 @@ namespace Telvovio.Adm.Server
 
             // Guess mode settles on Insert or Update from whether a row with this stat already
             // exists. Every later branch relies on Rezim being one of those two.
-            if (Rezim == GRezimObjEnum.Guess)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             var insert = false;
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
 

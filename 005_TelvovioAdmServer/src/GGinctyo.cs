@@ -802,20 +802,20 @@ namespace Telvovio.Adm.Server
 			TrimValues();
 
 			// překlop do správného režimu
-			if (Rezim == GRezimObjEnum.Auto)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				// Auto mode picks insert or update according to whether the row already exists.
 				if (DbTestExists())
 				{
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 			}
 			bool insert = false;
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				insert = true;
 

@@ -67,13 +67,13 @@ namespace Telvovio.Adm.Server
 
             // Only inserting is handled here. Editing an existing row is rejected with an internal
             // exception.
-            if (Rezim == GRezimObjEnum.Editovat)
+            if (Rezim == GRezimObjEnum.update)
             {
                 throw new GInternalException(21300655, 33000113, "GGindevn");
             }
 
             bool insert = false;
-            if (Rezim == GRezimObjEnum.Novy)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // The order matters. Defaults and computed values are filled first, then the row

@@ -192,15 +192,15 @@ namespace Telvovio.Adm.Server
 			TrimValues();
 			// With no mode given, the mode comes from whether the row already exists. An existing
 			// key updates it, a new key inserts.
-			if (Rezim == GRezimObjEnum.Unspecified)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (DbTestExists())
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				else
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 			}
 			bool insert = false;
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				insert = true;
 				SetDefaultValue();

@@ -515,18 +515,18 @@ namespace Telvovio.Adm.Server {
 			// strings.
 			TrimValues();
 
-			if (Rezim == GRezimObjEnum.Save) {
+			if (Rezim == GRezimObjEnum.save) {
 				// Save mode is resolved from the key alone. A missing or null por_cislo means a
 				// new note, and any value means an update of an existing row.
 				if (gindpoz.por_cislo == null || gindpoz.por_cislo.IsNull) {
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				} else {
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
 			bool v_insert = false;
-			if (Rezim == GRezimObjEnum.Insert) {
+			if (Rezim == GRezimObjEnum.insert) {
 				v_insert = true;
 				SetDefaultValue();
 				SetComputeValue(v_insert);

@@ -80,17 +80,17 @@ namespace Telvovio.Adm.Server
             // saved use trimmed CHAR values.
             TrimValues();
 
-			if (Rezim == GRezimObjEnum.Auto)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				// In Auto mode the mode follows from whether the primary key already exists in the
 				// table.
-				if (DbTestExists()) Rezim = GRezimObjEnum.Update;
-				else Rezim = GRezimObjEnum.Insert;
+				if (DbTestExists()) Rezim = GRezimObjEnum.update;
+				else Rezim = GRezimObjEnum.insert;
 			}
 
 			var insert = false;
 
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				insert = true;
 				// The order is defaults, then computed values, then validation. The not-null

@@ -73,15 +73,15 @@ namespace Telvovio.Adm.Server
       // Trimming runs before the existence test and validation so that padded CHAR key values
       // match the stored keys and pass the empty checks.
       TrimValues();
-      if (Rezim == GRezimObjEnum.InsertIfNotExists)
+      if (Rezim == GRezimObjEnum.save)
       {
         // InsertIfNotExists is resolved into a concrete mode before any other step, so the
         // branches below only ever see Insert or an update-style mode.
-        if (DbTestExists()) { Rezim = GRezimObjEnum.UpdateOrInsert; } else { Rezim = GRezimObjEnum.Insert; }
+        if (DbTestExists()) { Rezim = GRezimObjEnum.save; } else { Rezim = GRezimObjEnum.insert; }
       }
 
       bool isInsert = false;
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         isInsert = true;
         // Defaults are applied only on insert; an update keeps whatever activity state the caller

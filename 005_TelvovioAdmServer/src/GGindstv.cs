@@ -72,18 +72,18 @@ namespace Telvovio.Adm.Server
             Rezim = a_rezim;
             TrimValues();
             // Zjisti co s daty (Insert/Update):
-            if (Rezim == GRezimObjEnum.Uloz)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // Uloz means "save whatever fits". It becomes Zmena when the row exists and Novy
                 // when it does not.
                 if (DbTestExists())
-                    Rezim = GRezimObjEnum.Zmena;
+                    Rezim = GRezimObjEnum.update;
                 else
-                    Rezim = GRezimObjEnum.Novy;
+                    Rezim = GRezimObjEnum.insert;
             }
 
             bool insert = false;
-            if (Rezim == GRezimObjEnum.Novy)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // Defaults are applied only on insert. An update keeps aktivita and priz_vir

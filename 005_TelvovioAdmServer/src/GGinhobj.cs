@@ -36,7 +36,7 @@ namespace Telvovio.Adm.Server
 		{
 			this.Rezim = a_rezim;
 			this.TrimValues();
-			if (this.Rezim == GRezimObjEnum.EditInsert)
+			if (this.Rezim == GRezimObjEnum.insert)
 			{
 				bool l_insert = true;
 				this.SetDefaultValue();
@@ -93,7 +93,7 @@ namespace Telvovio.Adm.Server
 
 				// Both insert and update requests go through EditInsert; a_typ_op_inserts only
 				// sets typ_op to 10 or 0.
-				this.DbSave(GRezimObjEnum.EditInsert);
+				this.DbSave(GRezimObjEnum.insert);
 			}
 		}
 

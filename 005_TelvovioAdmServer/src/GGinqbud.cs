@@ -224,22 +224,22 @@ namespace Telvovio.Adm.Server
       TrimValues();
 
       // Operation mode setting
-      if (Rezim == GRezimObjEnum.Read)
+      if (Rezim == GRezimObjEnum.save)
         {
         // Rezim : read
         if (!DbTestExists())
           {
           // Operation mode : Insert
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
           }
         else
           {
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
           }
         }
 
       var v_insert = false;
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
         {
         v_insert = true;
 

@@ -84,16 +84,16 @@ namespace Telvovio.Adm.Server
       Rezim = a_rezim;
       TrimValues();
 
-      if (Rezim == GRezimObjEnum.InsertOrUpdate)
+      if (Rezim == GRezimObjEnum.save)
       {
         if (!DbTestExists())
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
         else
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
       }
 
       bool insert = false;
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         insert = true;
         // Defaults are applied only on insert and before validation, so a missing aktivita does

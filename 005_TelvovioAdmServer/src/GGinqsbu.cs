@@ -126,20 +126,20 @@ namespace Telvovio.Adm.Server
 
             // An update request on a row that is missing becomes an insert. An update request on a
             // row that exists becomes UpdDelIns, so it goes through the non-Add branch.
-            if (Rezim == GRezimObjEnum.Upd)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {    
-                     Rezim = GRezimObjEnum.Add;
+                     Rezim = GRezimObjEnum.insert;
                 }                
                 else
                 {
-                     Rezim = GRezimObjEnum.UpdDelIns; 
+                     Rezim = GRezimObjEnum.update; 
                 }
             }
             
             bool ins = false;
-            if (Rezim == GRezimObjEnum.Add)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 ins = true;
                 // Defaults only apply on insert. An existing row keeps its stored aktivita.

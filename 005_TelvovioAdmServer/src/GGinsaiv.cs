@@ -134,15 +134,15 @@ namespace Telvovio.Adm.Server
 			TrimValues();
 			// AUTO picks the mode from the key alone: a null or empty ixs_aiv means a new record,
 			// any other value means an update of that row.
-			if (Rezim == GRezimObjEnum.AUTO)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (ixs_aiv == null || ixs_aiv.IsNullOrEmpty)
 				{
-					Rezim = GRezimObjEnum.INS;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.UPD;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
@@ -150,7 +150,7 @@ namespace Telvovio.Adm.Server
 
 			switch (Rezim)
 			{
-				case GRezimObjEnum.INS:
+				case GRezimObjEnum.insert:
 					lcl_insert = true;
 					// Defaults are filled only on insert, so an update never replaces a cleared
 					// ico or aktivita; validation then rejects a null aktivita.
@@ -294,7 +294,7 @@ namespace Telvovio.Adm.Server
 			this.ValidationRules.Validate(a_insert, this.ginsaiv.ToGDbTypeDictionary(), null);
 
 			// The count check runs only for inserts; updates skip it.
-			if ( this.Rezim == GRezimObjEnum.INS )
+			if ( this.Rezim == GRezimObjEnum.insert )
 			{
 				if ( this.Database.DbSelectCount( 33000567,
 					@"SELECT COUNT(ixs_aiv) FROM vas.ginsaiv WHERE aiv_poskyt = :aiv_poskyt AND aktivita = :aktivita"

@@ -310,17 +310,17 @@ namespace Telvovio.Adm.Server
             TrimValues();
 
             // Pokud je požadováno "Smart ulož" detekujeme režim zápisu
-            if (Rezim == GRezimObjEnum.SaveSmart)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // Pokud záznam existuje, provede se UPDATE
                 if (DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
                 // Záznam neexistuje, pak se bude provádět pouze zápis nového
                 else
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
             }
 
@@ -329,7 +329,7 @@ namespace Telvovio.Adm.Server
             // Podle požadovaného režimu pak volám třídu pro zápis do Databáze
             switch (Rezim)
             {
-                case GRezimObjEnum.Insert:
+                case GRezimObjEnum.insert:
 
                     v_insert = true;
 

@@ -135,15 +135,15 @@ namespace Telvovio.Adm.Server
 
             // Insert_or_Update is resolved into Insert or Update first, because the steps below
             // depend on which of the two applies.
-            if (this.Rezim == GRezimObjEnum.Insert_or_Update) // nastav rezim podle toho jestli objekt existuje
+            if (this.Rezim == GRezimObjEnum.save) // nastav rezim podle toho jestli objekt existuje
             {
                 if (!DbTestExists())
                 {
-                    this.Rezim = GRezimObjEnum.Insert;
+                    this.Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    this.Rezim = GRezimObjEnum.Update;
+                    this.Rezim = GRezimObjEnum.update;
                 }
             }
 
@@ -152,7 +152,7 @@ namespace Telvovio.Adm.Server
 
             bool priz_insert = false;
 
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 priz_insert = true;
 
@@ -246,7 +246,7 @@ namespace Telvovio.Adm.Server
             ValidationRules.Validate(a_insert, ginsdbp.ToGDbTypeDictionary());
 
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 // The length and character checks run only on insert, so an existing profile whose
                 // name breaks them can still be updated. The 8-character limit is tighter than the

@@ -78,16 +78,16 @@ namespace Telvovio.Adm.Server
             // With an unknown mode, an empty key means a new record and a filled key means an
             // update. This is decided after TrimValues, so a key made only of spaces counts as
             // empty once trimmed.
-            if (Rezim == GRezimObjEnum.eNezname)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ixs_epa == null || ixs_epa.IsNullOrEmpty)
-                    Rezim = GRezimObjEnum.eNew;
+                    Rezim = GRezimObjEnum.insert;
                 else
-                    Rezim = GRezimObjEnum.eUpdate;
+                    Rezim = GRezimObjEnum.update;
             }
             bool l_insert = false;
             // Rezim new
-            if (Rezim == GRezimObjEnum.eNew)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 // The order matters. Defaults are set before the computed values, and both come
                 // before validation, so the not-null rules on aktivita, dat_zmena and zmenu_prov

@@ -166,7 +166,7 @@ namespace Telvovio.Adm.Server
 			// Events are saved only after all of them have been built. A missing primary key field
 			// in any row throws in GetEvnSxs before anything is written.
 			foreach (var row in insertList){
-				row.DbSave(GRezimObjEnum.Insert, this.AusContext);
+				row.DbSave(GRezimObjEnum.insert, this.AusContext);
 			}
  		}
 
@@ -386,12 +386,12 @@ namespace Telvovio.Adm.Server
 			TrimValues();
 			switch (Rezim)
 			{
-				case GRezimObjEnum.None:
+				case GRezimObjEnum.save:
 				{
 					throw new GInternalException(21300652,33000113,new object[]{"GGinsevn"});
 				}
 
-				case GRezimObjEnum.Insert:
+				case GRezimObjEnum.insert:
 				{	bool toCheck = true;
 					{
 						SetDefaultValue();
@@ -492,7 +492,7 @@ namespace Telvovio.Adm.Server
 				radek++;
 				evnd.evn_por_cislo = this.evn_por_cislo;
 				evnd.radek = radek;
-				evnd.DbSave(GRezimObjEnum.Insert, this.AusContext);
+				evnd.DbSave(GRezimObjEnum.insert, this.AusContext);
 			}
 		}
 

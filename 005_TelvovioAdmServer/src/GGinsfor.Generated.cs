@@ -44,7 +44,7 @@ namespace Telvovio.Adm.Server
 
       // Rezim is read while the object is being constructed, before DbSave sets it. This rule is
       // only added when Rezim already equals Modify at that point.
-      if (Rezim == GRezimObjEnum.Modify)
+      if (Rezim == GRezimObjEnum.update)
       {
           ValidationRules.Add(GGinsforDto.Columns.ixs_for.ToString(), 
               base.ValidatorIxsIsInDb, GGincobjEnumShort.Ginsfor.STabName, GGinsforDto.Columns.ixs_for.ToString());
@@ -92,21 +92,21 @@ namespace Telvovio.Adm.Server
 
       // Smart mode picks insert or update by checking whether a row with the current key exists.
       // An empty key on a Smart save therefore ends up as an insert.
-      if (this.Rezim == GRezimObjEnum.Smart)
+      if (this.Rezim == GRezimObjEnum.save)
       {
 
         if (this.DbTestExists() == false)
         {
-          this.Rezim = GRezimObjEnum.Insert;
+          this.Rezim = GRezimObjEnum.insert;
         }
         else
         {
-          this.Rezim = GRezimObjEnum.Modify;
+          this.Rezim = GRezimObjEnum.update;
         }
       }
 
       bool insertResult = false;
-      if (this.Rezim == GRezimObjEnum.Insert)
+      if (this.Rezim == GRezimObjEnum.insert)
       {
 
           insertResult = true;
@@ -240,7 +240,7 @@ namespace Telvovio.Adm.Server
       GGinspro ginspro = new GGinspro();
       ginspro.SetValues(ginsproDto.ToGDbTypeDictionary());
       // Smart mode lets GGinspro decide for itself whether to insert or update.
-      ginspro.DbSave(GRezimObjEnum.Smart);
+      ginspro.DbSave(GRezimObjEnum.save);
 
       return ginspro.ixs_pro;
     }
@@ -265,7 +265,7 @@ namespace Telvovio.Adm.Server
       
       GGinvtvl ginvtvl = new GGinvtvl();
       ginvtvl.SetValues(ginvtvlDto.ToGDbTypeDictionary());
-      ginvtvl.DbSave(GRezimObjEnum.Smart);
+      ginvtvl.DbSave(GRezimObjEnum.save);
       
     }
 

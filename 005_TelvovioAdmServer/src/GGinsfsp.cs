@@ -59,16 +59,16 @@ namespace Telvovio.Adm.Server
 				
 				// Save resolves to Insert or Update by a database lookup on the primary key; any
 				// other mode is treated as an update.
-				if (Rezim == GRezimObjEnum.Save)
+				if (Rezim == GRezimObjEnum.save)
 				{
 					  if (!DbTestExists())
-					     Rezim=GRezimObjEnum.Insert;
-					  else Rezim=GRezimObjEnum.Update;
+					     Rezim=GRezimObjEnum.insert;
+					  else Rezim=GRezimObjEnum.update;
 				}
 				
 				bool insert_in = false;
 				
-				if (Rezim==GRezimObjEnum.Insert)
+				if (Rezim==GRezimObjEnum.insert)
 				{
 					insert_in = true;
 					// Defaults are applied only on insert, so an update never resets aktivita.

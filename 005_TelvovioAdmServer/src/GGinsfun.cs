@@ -133,16 +133,16 @@ namespace Telvovio.Adm.Server
         TrimValues();
 
         //Load pro GBasedAppLogicInterface
-        if (this.Rezim == GRezimObjEnum.Load)
+        if (this.Rezim == GRezimObjEnum.save)
         {
           if (this.ixs_fun == null
                 || this.ixs_fun.IsNullOrEmptyOrWhiteSpaceValue())
           {
-            this.Rezim = GRezimObjEnum.Insert;
+            this.Rezim = GRezimObjEnum.insert;
           }
           else
           {
-            this.Rezim = GRezimObjEnum.Update;
+            this.Rezim = GRezimObjEnum.update;
           }
         }
 
@@ -151,7 +151,7 @@ namespace Telvovio.Adm.Server
         // Insert order matters. Defaults and derived values come first, then validation, and only
         // then is a new key drawn. A record that fails validation therefore never uses up an
         // ixs_fun.
-        if (this.Rezim == GRezimObjEnum.Insert)
+        if (this.Rezim == GRezimObjEnum.insert)
         {
           a_insert = true;
           SetDefaultValue();
@@ -733,7 +733,7 @@ namespace Telvovio.Adm.Server
         spivspi.ixs_spi = ixs_spi;
         spivspi.aktivita = (GInt16) GGincaktEnum.Aktivni;
 
-        spivspi.DbSave(GRezimObjEnum.Load);
+        spivspi.DbSave(GRezimObjEnum.save);
       }
     }
 
@@ -1004,7 +1004,7 @@ namespace Telvovio.Adm.Server
           var ginvfus = new GGinvfus();
           ginvfus.SetValues(spisovyUzel.ToGDbTypeDictionary());
           // Load mode inserts or updates each link.
-          ginvfus.DbSave(GRezimObjEnum.Load);
+          ginvfus.DbSave(GRezimObjEnum.save);
         }
       }
 
@@ -1120,7 +1120,7 @@ namespace Telvovio.Adm.Server
         // The user-level licence check is skipped here. Licences are checked once at the end of
         // DbSave.
         ginsusr.checkLic = false;
-        ginsusr.DbSave(GRezimObjEnum.Update);//nezade se Rezim, i kdyz jejich aktualni stav je jina volba
+        ginsusr.DbSave(GRezimObjEnum.update);//nezade se Rezim, i kdyz jejich aktualni stav je jina volba
       }
       else
       {
@@ -1139,7 +1139,7 @@ namespace Telvovio.Adm.Server
         GGinsusr ginsusr = new GGinsusr(true);
         ginsusr.SetValues(funkcen.ToGDbTypeDictionary());
         ginsusr.checkLic = false;
-        ginsusr.DbSave(GRezimObjEnum.Insert);
+        ginsusr.DbSave(GRezimObjEnum.insert);
       }
 
     }
@@ -1160,7 +1160,7 @@ namespace Telvovio.Adm.Server
         ginvusr.aktivita = new GInt16(100);
         ginvusr.checkLic = false;
 
-        ginvusr.DbSave(GRezimObjEnum.Insert);
+        ginvusr.DbSave(GRezimObjEnum.insert);
       }
     }
 
@@ -1197,7 +1197,7 @@ namespace Telvovio.Adm.Server
       {
         // When adm_sufunnuref is 1 and an update clears the referent to IxsNeurceno, the
         // previously linked referent loses its registry node.
-        if (Rezim == GRezimObjEnum.Update && ginsfun_orig.ixs_ref != ixs_ref && ixs_ref == GGincobjEnumShort.Ginsref.IxsNeurceno && ginsfun_orig.ixs_ref.Trim() != GGincobjEnumShort.Ginsref.IxsNeurceno)
+        if (Rezim == GRezimObjEnum.update && ginsfun_orig.ixs_ref != ixs_ref && ixs_ref == GGincobjEnumShort.Ginsref.IxsNeurceno && ginsfun_orig.ixs_ref.Trim() != GGincobjEnumShort.Ginsref.IxsNeurceno)
         {
           this.Sql.DbCommand(33000636, @"UPDATE vas.ginsref SET ixs_su = :v_null_ixs_su, dat_zmena = :dat_zmena, zmenu_prov = :zmenu_prov WHERE ixs_ref = :ixs_ref",
                              new { v_null_ixs_su = GGincobjEnumShort.Ginspod.IxsNeurceno, dat_zmena = new GDateTimeCurrent(), zmenu_prov = this.ServerContext.GetSessionInfo().IxsZmp, ixs_ref = this.ginsfun_orig.ixs_ref });

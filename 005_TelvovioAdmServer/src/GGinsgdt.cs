@@ -384,12 +384,12 @@ namespace Telvovio.Adm.Server {
       TrimValues();
 
       // When no mode is given, an empty key means insert and a filled key means update.
-      if (this.Rezim == GRezimObjEnum.Undefined) {
+      if (this.Rezim == GRezimObjEnum.save) {
 
         if (ixs_gdt == null || ixs_gdt.IsNullOrEmpty) {
-          this.Rezim = GRezimObjEnum.Insert;
+          this.Rezim = GRezimObjEnum.insert;
         } else {
-          this.Rezim = GRezimObjEnum.Update;
+          this.Rezim = GRezimObjEnum.update;
         }
       }
 
@@ -397,7 +397,7 @@ namespace Telvovio.Adm.Server {
 
       // On insert, defaults are set before computed values and checks, so validation sees the
       // filled-in activity flag. The new key is assigned only after validation passes.
-      if (this.Rezim == GRezimObjEnum.Insert) {
+      if (this.Rezim == GRezimObjEnum.insert) {
         insert = true;
         SetDefaultValue();
         SetComputeValue(insert);

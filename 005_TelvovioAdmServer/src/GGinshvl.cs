@@ -52,15 +52,15 @@ namespace Telvovio.Adm.Server
             // InsertOrUpdate is resolved here into a concrete mode by testing whether the primary
             // key (ixs_vla, hovla) already exists; everything below branches only on Insert versus
             // Update.
-            if (this.Rezim == GRezimObjEnum.InsertOrUpdate)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 if (!this.DbTestExists())
                 {
-                    this.Rezim = GRezimObjEnum.Insert;
+                    this.Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    this.Rezim = GRezimObjEnum.Update;
+                    this.Rezim = GRezimObjEnum.update;
                 }
             }
 
@@ -69,7 +69,7 @@ namespace Telvovio.Adm.Server
             // Order matters: defaults are filled before computed values, and both come before
             // validation, because the validators require aktivita, dat_zmena and zmenu_prov to be
             // non-null.
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 inserting = true;
                 this.SetDefaultValue();

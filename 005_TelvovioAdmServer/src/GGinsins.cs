@@ -112,20 +112,20 @@ namespace Telvovio.Adm.Server
 
 			// InsertOrUpdate is resolved from the key alone. An empty or null ixs_ins means
 			// insert, and any other value means update of that record.
-			if (Rezim == GRezimObjEnum.InsertOrUpdate)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (ginsins.ixs_ins == null || ginsins.ixs_ins.IsNullOrEmpty)
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
 			bool isInsert = false;
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				isInsert = true;
 
@@ -256,7 +256,7 @@ namespace Telvovio.Adm.Server
 			ixs_lpc = ServerContext.GetSessionInfo().IxsLpc;
 			// On update the client's ixs_ext is replaced by the stored one, because the user
 			// interface does not send it. On insert the client's value is kept.
-			if (Rezim == GRezimObjEnum.Update) ixs_ext = ginsins_orig.ixs_ext;	// Cizí identifikační klíč se z uživatelského rozhraní neposílá
+			if (Rezim == GRezimObjEnum.update) ixs_ext = ginsins_orig.ixs_ext;	// Cizí identifikační klíč se z uživatelského rozhraní neposílá
 		}
 
 
@@ -285,7 +285,7 @@ namespace Telvovio.Adm.Server
 				int pocet = 0;
 				// On insert every matching row counts. On update the record itself is excluded, so
 				// saving it unchanged does not clash with itself.
-				if (Rezim == GRezimObjEnum.Insert)
+				if (Rezim == GRezimObjEnum.insert)
 				{
 					pocet = Database.DbSelectCount(33001032, sql, new { ixs_ext, faze, aktivita = new GInt16(100) });
 				}

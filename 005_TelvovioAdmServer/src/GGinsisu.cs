@@ -427,9 +427,9 @@ namespace Telvovio.Adm.Server
 
             // The ico rules apply only while Rezim is Insert. An update is not checked for format
             // or for a changed ico by these three rules.
-            ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.Insert, "ico", ValidatorNotNullOrEmpty);
-            ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.Insert, "ico", ValidatorIcoFormat);
-            ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.Insert, "ico", ValidatorValueNotChaged);
+            ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.insert, "ico", ValidatorNotNullOrEmpty);
+            ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.insert, "ico", ValidatorIcoFormat);
+            ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.insert, "ico", ValidatorValueNotChaged);
             ValidationRules.Add("stupen_ver", ValidatorEnumShortIsInDb, "gincses", "stupen_ver");
             // This rule is registered with its own numeric code, unlike the rules above.
             ValidationRules.Add(21300720, "ico", ValidatorIcoAccess);            
@@ -473,15 +473,15 @@ namespace Telvovio.Adm.Server
             TrimValues();
             // Cache means "decide for me". An empty or null key becomes Insert, and any other key
             // becomes Update.
-            if (Rezim == GRezimObjEnum.Cache)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ginsesu.ixs_esu == null || ginsesu.ixs_esu.IsNullOrEmpty)
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
@@ -489,7 +489,7 @@ namespace Telvovio.Adm.Server
             // recomputes only the derived columns.
             bool a_insert = false;
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 a_insert = true;
                 // The order matters. Defaults first (they may set typ_adr and copy ico or dic from
@@ -1035,7 +1035,7 @@ namespace Telvovio.Adm.Server
 
                 var service = new GGinsobd();
                 service.SetValues(data.ToGDbTypeDictionary());
-                service.DbSave(GRezimObjEnum.Cache);
+                service.DbSave(GRezimObjEnum.save);
             }
         }
         /// <summary>

@@ -89,14 +89,14 @@ namespace Telvovio.Adm.Server
         // Trimming runs before the Upsert lookup so a key that differs only by trailing spaces
         // still matches the CHAR(12) column.
         TrimValues();
-        if (Rezim == GRezimObjEnum.Upsert)
+        if (Rezim == GRezimObjEnum.save)
         {
           // Upsert is resolved here by a key lookup, so only Insert or Update reach the branches
           // below.
-          if (DbTestExists()){ Rezim = GRezimObjEnum.Update; } else {Rezim = GRezimObjEnum.Insert;}
+          if (DbTestExists()){ Rezim = GRezimObjEnum.update; } else {Rezim = GRezimObjEnum.insert;}
         }
         bool insert = false;
-        if (Rezim == GRezimObjEnum.Insert)
+        if (Rezim == GRezimObjEnum.insert)
         {
           //insert
           insert = true;

@@ -1517,17 +1517,17 @@ namespace Telvovio.Adm.Server
             Rezim = a_rezim;
             this.TrimValues();
 
-            if (Rezim == GRezimObjEnum.GUndefined)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (mailbox.HasValue())
                 {
                     if (DbTestExists())
                     {
-                        Rezim = GRezimObjEnum.GUpdate;
+                        Rezim = GRezimObjEnum.update;
                     }
                     else
                     {
-                        Rezim = GRezimObjEnum.GInsert;
+                        Rezim = GRezimObjEnum.insert;
                     }
                 }
                 else
@@ -1538,7 +1538,7 @@ namespace Telvovio.Adm.Server
 
             bool a_insert = false;
 
-            if (Rezim == GRezimObjEnum.GInsert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 a_insert = true;
 
@@ -1887,7 +1887,7 @@ namespace Telvovio.Adm.Server
             {
                 if (this.typ_obj == GGincobjEnumShort.GinsmbxMail)
                 {
-                    if (Rezim == GRezimObjEnum.GInsert)
+                    if (Rezim == GRezimObjEnum.insert)
                     {
                         if (ixs_su.Trim() != SessionInfo.IxsSu.Trim())
                         {

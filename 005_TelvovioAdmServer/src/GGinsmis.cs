@@ -95,21 +95,21 @@ namespace Telvovio.Adm.Server
 
             //Nastavení rezimu ukládání objktu
             //Režim UPSERT se nastaví na INSERT,UPDATE podle dat v DTO a DB
-            if (Rezim == GRezimObjEnum.UPSERT)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // UPSERT is resolved here so that the rest of the method only ever sees INSERT or
                 // UPDATE.
                 if (DbTestExists() == false)
-                    Rezim = GRezimObjEnum.INSERT;
+                    Rezim = GRezimObjEnum.insert;
                 else
-                    Rezim = GRezimObjEnum.UPDATE;
+                    Rezim = GRezimObjEnum.update;
             }
 
             // Použité globální proměné
             bool v_insert = false;
 
             // Nastavení a kontrola hodnot pro INSERT
-            if (Rezim == GRezimObjEnum.INSERT)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 // v_insert stays false on the update path. DbSave_ginhobj and the validators rely
                 // on it to tell the two paths apart.

@@ -190,19 +190,19 @@ namespace Telvovio.Adm.Server
       TrimValues();
       // AutoInsertUpdate is resolved by the key: an empty ixs_oap means a new record, any other
       // value means an update of an existing one.
-      if (this.Rezim == GRezimObjEnum.AutoInsertUpdate)
+      if (this.Rezim == GRezimObjEnum.save)
       {
         if ((this.ixs_oap == null) || (this.ixs_oap.IsNullOrEmpty))
         {
-          this.Rezim = GRezimObjEnum.ForceInsert;
+          this.Rezim = GRezimObjEnum.insert;
         }
         else
         {
-          this.Rezim = GRezimObjEnum.ForceUpdate;
+          this.Rezim = GRezimObjEnum.update;
         }
       }
       bool first = false;
-      if ((Rezim == GRezimObjEnum.ForceInsert))
+      if ((Rezim == GRezimObjEnum.insert))
       {
         first = true;
         // On insert the defaults are filled before the computed values and validation, so required

@@ -116,16 +116,16 @@ namespace Telvovio.Adm.Server
             // stored key.
             TrimValues();
 
-            if (Rezim == GRezimObjEnum.Save)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // Save is resolved to Insert or Update by checking whether the row exists, so one
                 // call covers both new and existing tokens.
-                if (DbTestExists() == false) Rezim = GRezimObjEnum.Insert;
-                else Rezim = GRezimObjEnum.Update;
+                if (DbTestExists() == false) Rezim = GRezimObjEnum.insert;
+                else Rezim = GRezimObjEnum.update;
             }
             bool bInsertMode = false;
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 bInsertMode = true;
 

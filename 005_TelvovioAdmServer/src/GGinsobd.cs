@@ -161,22 +161,22 @@ namespace Telvovio.Adm.Server
 
             TrimValues();
 
-            if (Rezim == GRezimObjEnum.Compute)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ixs_obd == null || ixs_obd.IsNullOrEmpty)
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
 
             bool insert = false;
             bool existObdobiIco = ExistObdobiIco(ico);
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 SetDefaultValue();
@@ -241,7 +241,7 @@ namespace Telvovio.Adm.Server
         {
             dat_zmena = new GDateTimeCurrent();
             zmenu_prov = ServerContext.GetSessionInfo().IxsZmp;
-            if (Rezim == GRezimObjEnum.Update)
+            if (Rezim == GRezimObjEnum.update)
             {
                 por_cislo_obd_max = ginsobd_orig.por_cislo_obd_max;
 
@@ -257,7 +257,7 @@ namespace Telvovio.Adm.Server
 
             ValidationRules.Validate(a_insert, ginsobd.ToGDbTypeDictionary());
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 if (ExistObdobiIco(ico) && dat_od <= DateTime.Now)
                 {
@@ -292,7 +292,7 @@ namespace Telvovio.Adm.Server
                 };
 
                 // Pokud se jedná o update, musím ignorovat přiřazování sebe sama
-                if (Rezim == GRezimObjEnum.Update) 
+                if (Rezim == GRezimObjEnum.update) 
                 {
                     whereBuilder.Add(new GWhere("ixs_obd", OperatorEnum.NotIn, ixs_obd));
                 }
@@ -414,7 +414,7 @@ namespace Telvovio.Adm.Server
                     {
                         obdobi.aktivita = (short)GGincaktEnumShort.Aktivni;
                         control.SetValues(obdobi.ToGDbTypeDictionary());
-                        control.DbSave(GRezimObjEnum.Compute);
+                        control.DbSave(GRezimObjEnum.save);
                     }
                 }
                 else if (obdobi.dat_od > today)
@@ -423,14 +423,14 @@ namespace Telvovio.Adm.Server
                     {
                         obdobi.aktivita = (short)GGincaktEnumShort.Budouci;
                         control.SetValues(obdobi.ToGDbTypeDictionary());
-                        control.DbSave(GRezimObjEnum.Compute);
+                        control.DbSave(GRezimObjEnum.save);
                     }
                 }
                 else if (obdobi.dat_do < today && obdobi.aktivita != (short)GGincaktEnumShort.Predesle)
                 {
                     obdobi.aktivita = (short)GGincaktEnumShort.Predesle;
                     control.SetValues(obdobi.ToGDbTypeDictionary());
-                    control.DbSave(GRezimObjEnum.Compute);
+                    control.DbSave(GRezimObjEnum.save);
                 }
             }
         }

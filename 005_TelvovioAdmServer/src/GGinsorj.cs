@@ -82,20 +82,20 @@ namespace Telvovio.Adm.Server
             // Values are trimmed before the key is tested, so the Save mode decision sees the same
             // value that gets stored.
             TrimValues();
-            if (Rezim == GRezimObjEnum.Save)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // A Save request with no key is treated as a create, and one with a key as a
                 // change.
                 if (ginsorj.ixs_orj == null || ginsorj.ixs_orj.IsNullOrEmpty)
-                    Rezim = GRezimObjEnum.Create;
+                    Rezim = GRezimObjEnum.insert;
                 else
-                    Rezim = GRezimObjEnum.Change;
+                    Rezim = GRezimObjEnum.update;
             }
 
             // joinedInsert is true only on the create path. It controls defaulting of ofic_nazev,
             // skipping the parent-move check, and the ginhobj insert.
             bool joinedInsert = false;
-            if (Rezim == GRezimObjEnum.Create)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 joinedInsert = true;
                 SetDefaultValue();

@@ -267,15 +267,15 @@ namespace Telvovio.Adm.Server
 
          // In Unknown mode a database lookup decides between Update and Insert, so one call covers
          // add-or-edit.
-         if (Rezim == GRezimObjEnum.Unknown)
+         if (Rezim == GRezimObjEnum.save)
          {
             if (DbTestExists())
             {
-               Rezim = GRezimObjEnum.Update;
+               Rezim = GRezimObjEnum.update;
             }
             else
             {
-               Rezim = GRezimObjEnum.Insert;
+               Rezim = GRezimObjEnum.insert;
             }
          }
          // The parameter definition is loaded after the insert/update mode is settled, because
@@ -290,7 +290,7 @@ namespace Telvovio.Adm.Server
 
          bool v_insert = false;
          //Insert do databáze
-         if (Rezim == GRezimObjEnum.Insert)
+         if (Rezim == GRezimObjEnum.insert)
          {
             v_insert = true;
             // Defaults are applied only on insert; an update keeps aktivita as sent.
@@ -1029,7 +1029,7 @@ namespace Telvovio.Adm.Server
 
          // On insert there is no old row, so the procedure gets an empty old config, aktivita 100
          // and the insert flag 1.
-         if (Rezim == GRezimObjEnum.Update)
+         if (Rezim == GRezimObjEnum.update)
          {
             v_config_old = ginspar_orig.config;
             v_aktivita_old = ginspar_orig.aktivita;
@@ -1135,7 +1135,7 @@ namespace Telvovio.Adm.Server
          GInt16 v_ins_upd_del;
          GInt16 v_prvni;
 
-         if (Rezim == GRezimObjEnum.Update)
+         if (Rezim == GRezimObjEnum.update)
          {
             v_config_old = ginspar_orig.config;
             v_aktivita_old = ginspar_orig.aktivita;
@@ -1236,7 +1236,7 @@ namespace Telvovio.Adm.Server
          GInt16 v_ins_upd_del;
          GInt16 v_prvni;
 
-         if (Rezim == GRezimObjEnum.Update)
+         if (Rezim == GRezimObjEnum.update)
          {
             v_config_old = ginspar_orig.config;
             v_aktivita_old = ginspar_orig.aktivita;

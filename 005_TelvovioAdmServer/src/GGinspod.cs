@@ -244,17 +244,17 @@ namespace Telvovio.Adm.Server
 
             TrimValues();
 
-            if (Rezim == GRezimObjEnum.Ulozit)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // A blank ixs_su means the unit has no key yet, so Ulozit becomes an insert. Any
                 // other value is treated as an update of an existing row.
                 if ((ixs_su == null) || ixs_su.IsNullOrEmptyOrWhiteSpaceValue())
                 {
-                    Rezim = GRezimObjEnum.Insertovat;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Updatovat;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
@@ -263,7 +263,7 @@ namespace Telvovio.Adm.Server
             // On insert the defaults must come first, because SetComputeValue and the validators
             // read the filled values. The new key is taken only after validation passes, so a
             // rejected entry uses no identifier.
-            if (Rezim == GRezimObjEnum.Insertovat)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 a_insert = true;
                 SetDefaultValue();
@@ -558,7 +558,7 @@ namespace Telvovio.Adm.Server
             // A unit leaving the active value 100 is refused while any ginsfun row under it is
             // still active. The check runs only when aktivita actually changes from the stored
             // row.
-            if (Rezim == GRezimObjEnum.Updatovat &&
+            if (Rezim == GRezimObjEnum.update &&
                 aktivita != (GInt16)100 &&
                 ginspod_orig.aktivita != aktivita &&
                 Database.DbSelectCount(21300886, "SELECT COUNT(ixs_fun) FROM vas.ginsfun WHERE ixs_su = :ixs_su AND aktivita = :aktivita", new { ixs_su, aktivita = 100 }) > 0)
@@ -573,7 +573,7 @@ namespace Telvovio.Adm.Server
             {
                 var sqlCommandParameters = "SELECT COUNT(ixs_su) FROM vas.ginspod WHERE ixs_nad = :ixs_null AND ixs_su <> :ixs_null AND ixs_su <> :ixs_nezarazeno";
 
-                if (Rezim == GRezimObjEnum.Updatovat)
+                if (Rezim == GRezimObjEnum.update)
                 {
                     sqlCommandParameters += " AND ixs_su <> :ixs_su ";
                 }

@@ -191,8 +191,8 @@ namespace Telvovio.Adm.Server
 			// The check that the id is not system protected and the check that the row exists only
 			// make sense for an existing record. They are therefore limited to Update; an Insert
 			// has no id yet when the rules run.
-			ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.Update, Column.ixs_pro.ToString(), ValidatorIxsNotSystemProtected, GGincobjEnumShort.Ginspro.IxsNeurceno);
-			ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.Update, Column.ixs_pro.ToString(), ValidatorIxsIsInDb, GGincobjEnumShort.Ginspro.STabName, Column.ixs_pro.ToString());
+			ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.update, Column.ixs_pro.ToString(), ValidatorIxsNotSystemProtected, GGincobjEnumShort.Ginspro.IxsNeurceno);
+			ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.update, Column.ixs_pro.ToString(), ValidatorIxsIsInDb, GGincobjEnumShort.Ginspro.STabName, Column.ixs_pro.ToString());
 			ValidationRules.Add(Column.aktivita.ToString(), ValidatorIsInIGDbEnumShort, typeof(GGincaktEnumShort));
 			ValidationRules.Add(Column.nazev.ToString(), ValidatorNotNullOrEmpty);
 			ValidationRules.Add(Column.nazev.ToString(), ValidatorNotNull);
@@ -226,21 +226,21 @@ namespace Telvovio.Adm.Server
 			TrimValues();
 
 			var insert = false;
-			if (Rezim == GRezimObjEnum.InsertOrUpdate)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				// InsertOrUpdate is resolved from the key alone: no id means a new record, any id
 				// means an update of an existing one.
 				if (ixs_pro == null || ixs_pro.IsNullOrEmpty)
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				insert = true;
 				// On insert, defaults are filled before the stamps and the new id, and all of them
@@ -302,7 +302,7 @@ namespace Telvovio.Adm.Server
 
 			#region Upravy, ktere nelze povolit
 
-			if (Rezim == GRezimObjEnum.Update)
+			if (Rezim == GRezimObjEnum.update)
 			{
 				// On update, any difference from the stored kod is rejected as a non-fatal error.
 				// This includes clearing a kod or setting one that was empty before.
@@ -314,7 +314,7 @@ namespace Telvovio.Adm.Server
 
 			#region Test unikatnosti kodu profilu pri vlozeni
 
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				// The query counts active rows with the same kod and ignores a row whose id equals
 				// ixs_pro, so a record is not counted against itself.

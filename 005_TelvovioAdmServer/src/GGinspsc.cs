@@ -123,14 +123,14 @@ namespace Telvovio.Adm.Server {
       TrimValues();
       // SelectInsertUpdate is resolved to a plain Insert or Update here, so every later step sees
       // only those two modes.
-      if (Rezim == GRezimObjEnum.SelectInsertUpdate) {
+      if (Rezim == GRezimObjEnum.save) {
         if (!DbTestExists())
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
         else
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
       }
       bool a_insert = false;
-      if (Rezim == GRezimObjEnum.Insert) {
+      if (Rezim == GRezimObjEnum.insert) {
         a_insert = true;
         // Defaults are applied only on insert; an update keeps aktivita and dat_mpd as supplied or
         // as loaded.

@@ -276,20 +276,20 @@ namespace Telvovio.Adm.Server
 			this.TrimValues();
 
 			// prevod rezimu insert nebo update v zavislosti na existenci v DB
-			if (this.Rezim == GRezimObjEnum.InsertUpdate)
+			if (this.Rezim == GRezimObjEnum.save)
 			{
 				if (!this.DbTestExists())
 				{
-					this.Rezim = GRezimObjEnum.Insert;
+					this.Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					this.Rezim = GRezimObjEnum.Update;
+					this.Rezim = GRezimObjEnum.update;
 				}
 			} //if
 
 			bool v_insert = false;
-			if (this.Rezim == GRezimObjEnum.Insert) //===================================================================
+			if (this.Rezim == GRezimObjEnum.insert) //===================================================================
 			{
 				v_insert = true;
 

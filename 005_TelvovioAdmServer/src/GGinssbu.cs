@@ -542,19 +542,19 @@ namespace Telvovio.Adm.Server
                       
            // Modif is resolved into Insert when no row with this key exists, or into Update when
            // one does.
-           if (Rezim == GRezimObjEnum.Modif) {
+           if (Rezim == GRezimObjEnum.save) {
                if(!DbTestExists()) {                                                    
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                }
                else {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                }
            }
            bool insert = false;
             
            // Defaults are applied only on insert, so an update never replaces a value that was
            // deliberately left empty.
-           if (Rezim == GRezimObjEnum.Insert) {               
+           if (Rezim == GRezimObjEnum.insert) {               
                insert = true;
                SetDefaultValue();
                // Stamps are set before CheckValue because dat_zmena, zmenu_prov and ixs_lpc carry

@@ -73,20 +73,20 @@ namespace Telvovio.Adm.Server
 			// In AutoDetect mode an empty or null key means a new record and any other key means
 			// an update of an existing one. The decision is made after TrimValues, so a key made
 			// only of spaces counts as empty.
-			if (Rezim == GRezimObjEnum.AutoDetect)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (ixs_sfu == null || ixs_sfu.IsNullOrEmpty)
 				{
-					Rezim = GRezimObjEnum.InsertNew;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.UpdateExist;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
 			bool b_insert = false;
-			if (Rezim == GRezimObjEnum.InsertNew)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				b_insert = true;
 

@@ -87,23 +87,23 @@ namespace Telvovio.Adm.Server
 			
 			// ProEditaci lets the caller skip choosing between insert and update: if no row exists
 			// for this ixs_ref it becomes an insert, otherwise an update.
-			if (Rezim == GRezimObjEnum.ProEditaci)
+			if (Rezim == GRezimObjEnum.update)
 			{
 				//ZJISTI JESTLI TENTO ZAZNAM JE NOVY
 				if (Sql.DbSelectCount(33000791, "SELECT COUNT(*) FROM vas.ginssgn WHERE ixs_ref = :ixs_ref", new { this.ixs_ref }) == 0)
 				{
-					Rezim = GRezimObjEnum.ProInsert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.ProUpdate;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
 			// This flag is true only on insert. It tells SetComputeValue, CheckValue and
 			// DbSave_ginhobj which mode they run in.
 			bool zpracovat_i_orig = false;
-			if (Rezim == GRezimObjEnum.ProInsert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				zpracovat_i_orig = true;
 				// Defaults are applied only on insert, so an update never overwrites a poznamka

@@ -111,17 +111,17 @@ namespace Telvovio.Adm.Server
 
             // With Unknown mode, a missing or empty primary key means insert and any other key
             // means update.
-            if (this.Rezim == GRezimObjEnum.Unknown)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 if (ixs_skr == null || ixs_skr.IsNullOrEmpty)
-                    this.Rezim = GRezimObjEnum.Insert;
+                    this.Rezim = GRezimObjEnum.insert;
                 else
-                    this.Rezim = GRezimObjEnum.Update;
+                    this.Rezim = GRezimObjEnum.update;
             }
 
             bool a_insert = false;
             //INSERT
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 a_insert = true;
 
@@ -255,7 +255,7 @@ namespace Telvovio.Adm.Server
 
             // On update, the shredding sign, period and plan item always revert to the stored
             // values, so the three-part name and the uniqueness key cannot be changed here.
-            if (Rezim == GRezimObjEnum.Update)
+            if (Rezim == GRezimObjEnum.update)
             {
                 skar_znak = ginsskr_orig.skar_znak;
                 skar_lhuta = ginsskr_orig.skar_lhuta;
@@ -285,11 +285,11 @@ namespace Telvovio.Adm.Server
             }
             else
             {
-                if (Rezim == GRezimObjEnum.Update)
+                if (Rezim == GRezimObjEnum.update)
                 {
                     kontrolni_lhuta = ginsskr_orig.kontrolni_lhuta;
                 }
-                else if (Rezim == GRezimObjEnum.Insert)
+                else if (Rezim == GRezimObjEnum.insert)
                 {
                     kontrolni_lhuta = GInt16.Null;
                 }
@@ -310,7 +310,7 @@ namespace Telvovio.Adm.Server
             ValidationRules.Validate(a_insert, this.ginsskr.ToGDbTypeDictionary());
 
             // Tvrdá unikátnost na trojici hodnot
-            if (Rezim == GRezimObjEnum.Insert && Database.DbSelectCount(33000886, @"SELECT COUNT(*) FROM vas.ginsskr WHERE skar_znak = :skar_znak AND skar_lhuta = :skar_lhuta AND ixs_spu = :ixs_spu", new { skar_znak, skar_lhuta, ixs_spu }) > 0)
+            if (Rezim == GRezimObjEnum.insert && Database.DbSelectCount(33000886, @"SELECT COUNT(*) FROM vas.ginsskr WHERE skar_znak = :skar_znak AND skar_lhuta = :skar_lhuta AND ixs_spu = :ixs_spu", new { skar_znak, skar_lhuta, ixs_spu }) > 0)
                 throw new GNonFatalException(33000887, 33000270);
 
             if (IsPovolKontrolniLhutaRokVyrazeni())
@@ -325,7 +325,7 @@ namespace Telvovio.Adm.Server
 
             // With parameter gin_n23_adm set to 1, a new record may only have sign "A" or "S", and
             // it is checked after trimming.
-            if (Rezim == GRezimObjEnum.Insert && ServerContext.GetConfiguration().GetDatabaseParameter("gin_n23_adm") == 1)
+            if (Rezim == GRezimObjEnum.insert && ServerContext.GetConfiguration().GetDatabaseParameter("gin_n23_adm") == 1)
             {
                 skar_znak = skar_znak.Trim();
                 if (skar_znak != "A" && skar_znak != "S")
@@ -333,7 +333,7 @@ namespace Telvovio.Adm.Server
             }
             // With the same parameter, an update that sets aktivita to anything other than 100 is
             // refused while the regime is still referenced in ginsvsk.
-            if (Rezim == GRezimObjEnum.Update && aktivita != 100 && ServerContext.GetConfiguration().GetDatabaseParameter("gin_n23_adm") == 1 &&
+            if (Rezim == GRezimObjEnum.update && aktivita != 100 && ServerContext.GetConfiguration().GetDatabaseParameter("gin_n23_adm") == 1 &&
                 Database.DbSelectCount(33001183, @"SELECT COUNT(*) FROM vas.ginsvsk WHERE ixs_skr = :ixs_skr", new { ixs_skr }) > 0)
                     throw new GNonFatalException(33001184, 33000407);
         }
@@ -381,7 +381,7 @@ namespace Telvovio.Adm.Server
             // not just the key; on insert the original side stays empty.
             newValues.Add("ixs_spu_txt", (String)GetIxsSpuTxt(ixs_spu));
             var origValues = new GDbTypeDictionary();
-            if (Rezim == GRezimObjEnum.Update)
+            if (Rezim == GRezimObjEnum.update)
             {
                 origValues = ginsskr_orig.ToGDbTypeDictionary();
                 origValues.Add("ixs_spu_txt", (String)GetIxsSpuTxt(ginsskr_orig.ixs_spu));

@@ -67,17 +67,17 @@ namespace Telvovio.Adm.Server
       // Trimming runs first so that defaults, validation and the uniqueness test all see the
       // trimmed values.
       TrimValues();
-      if (Rezim == GRezimObjEnum.InsertOrUpdate)
+      if (Rezim == GRezimObjEnum.save)
       {
         // In InsertOrUpdate mode an empty or null key means a new record; any other value is
         // treated as an update of that key.
         if (ixs_spu == (GString)null || ixs_spu.IsNullOrEmpty)
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
         else
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
       }
       bool insert = false;
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         insert = true;
         // Defaults are applied only on insert; on update, empty fields are left for validation to
@@ -148,7 +148,7 @@ namespace Telvovio.Adm.Server
       where.Add(new GWhere("ginsspu.aktivita", operatorEnum.Equal, new GInt16(100)));
       // On update the record itself is excluded, otherwise saving it unchanged would clash with
       // its own name.
-      if (Rezim == GRezimObjEnum.Update)
+      if (Rezim == GRezimObjEnum.update)
         where.Add(new GWhere("ginsspu.ixs_spu", operatorEnum.NotEqual, ixs_spu));
       // Names are compared trimmed and case-insensitively, and only against records whose aktivita
       // is 100, so inactive records may share a name.
@@ -184,7 +184,7 @@ namespace Telvovio.Adm.Server
       nove.Add("ktg_spu_txt", (string)GetKtgSpuTxt(ktg_spu));
       GDbTypeDictionary puvodni = new GDbTypeDictionary();
       // On insert the original snapshot stays empty, so every field is logged as new.
-      if (Rezim == GRezimObjEnum.Update)
+      if (Rezim == GRezimObjEnum.update)
       {
         puvodni = ginsspu_orig.ToGDbTypeDictionary();
         puvodni.Add("ktg_spu_txt", (string)GetKtgSpuTxt(ginsspu_orig.ktg_spu));

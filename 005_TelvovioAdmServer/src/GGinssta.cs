@@ -131,19 +131,19 @@ namespace Telvovio.Adm.Server
 			TrimValues();
 			// UN means the caller left the choice open. It becomes an insert when no row with this
 			// key exists yet and an update when one does.
-			if (Rezim == GRezimObjEnum.UN)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (!DbTestExists())
 				{
-					Rezim = GRezimObjEnum.I;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.U;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 			var a_insert = false;
-			if (Rezim == GRezimObjEnum.I)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				a_insert = true;
 				SetDefaultValue();
@@ -293,7 +293,7 @@ namespace Telvovio.Adm.Server
 			// save through this object can therefore change only aktivita, arw, poznamka, dat_od,
 			// dat_do, nazev, priz_restrict and the audit columns, and any other edits are dropped
 			// silently.
-			if (Rezim == GRezimObjEnum.U)
+			if (Rezim == GRezimObjEnum.update)
 			{
 				ram = ginssta_orig.ram;
 				hdd = ginssta_orig.hdd;

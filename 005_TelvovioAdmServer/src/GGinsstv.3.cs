@@ -63,8 +63,8 @@ namespace Telvovio.Adm.Server
             ValidationRules.Add(GGinsstvDto.CmpPropNames.ixs_stv, base.ValidatorActionAccess, base.typ_obj);
             // The system-protection and in-database checks on the key apply only in Edit mode,
             // since on insert the key is generated later in DbSave.
-            ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.Edit, GGinsstvDto.CmpPropNames.ixs_stv, base.ValidatorIxsNotSystemProtected, GGincobjEnumShort.Ginsstv.IxsNeurceno);
-            ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.Edit, GGinsstvDto.CmpPropNames.ixs_stv, base.ValidatorIxsIsInDb, GGincobjEnumShort.Ginsstv.STabName, GGinsstvDto.CmpPropNames.ixs_stv);
+            ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.update, GGinsstvDto.CmpPropNames.ixs_stv, base.ValidatorIxsNotSystemProtected, GGincobjEnumShort.Ginsstv.IxsNeurceno);
+            ValidationRules.AddWithCondition(() => Rezim == GRezimObjEnum.update, GGinsstvDto.CmpPropNames.ixs_stv, base.ValidatorIxsIsInDb, GGincobjEnumShort.Ginsstv.STabName, GGinsstvDto.CmpPropNames.ixs_stv);
             ValidationRules.Add(GGinsstvDto.CmpPropNames.aktivita, base.ValidatorIsInIGDbEnumShort, typeof(GGincaktEnumShort));
 
             ValidationRules.Add(GGinsstvDto.CmpPropNames.nazev, base.ValidatorNotNullOrEmpty);
@@ -101,20 +101,20 @@ namespace Telvovio.Adm.Server
 
             // In Default mode the operation is chosen by the key: a null or empty ixs_stv means
             // insert, any other value means edit.
-            if (Rezim == GRezimObjEnum.Default)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ixs_stv == null || ixs_stv.IsNullOrEmpty)
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Edit;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             var insert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // vygeneruju novy pk
@@ -265,12 +265,12 @@ namespace Telvovio.Adm.Server
             base.CheckValue(33000205);
 
             // On edit, kod must equal the loaded original; any change is refused.
-            if(Rezim == GRezimObjEnum.Edit && ginsstv_orig.kod != kod)
+            if(Rezim == GRezimObjEnum.update && ginsstv_orig.kod != kod)
             {
                 throw new GNonFatalException(33000255, 33000084, new Object[] { });
             }
 
-            if(Rezim == GRezimObjEnum.Insert)
+            if(Rezim == GRezimObjEnum.insert)
             {
                 // On insert the code must also be unused among active rows in ginspro and ginsvla,
                 // since each new state is copied into ginspro under the same code.
@@ -321,12 +321,12 @@ namespace Telvovio.Adm.Server
         /// Validační pravidlo "AOZ":Je validní pokud Rezim == GRezimObjEnum.Edit
         /// </summary>
         /// <returns> pokud true, všechno je v pořádku, pokud není daná akce povolena, pak false</returns>
-        private bool aoz() => Rezim == GRezimObjEnum.Edit;
+        private bool aoz() => Rezim == GRezimObjEnum.update;
         /// <summary>
         /// Validační pravidlo "APA":Je validní pokud Rezim == GRezimObjEnum.Edit
         /// </summary>
         /// <returns> pokud true, všechno je v pořádku, pokud není daná akce povolena, pak false</returns>
-        private bool apa() => Rezim == GRezimObjEnum.Edit;
+        private bool apa() => Rezim == GRezimObjEnum.update;
 
         #endregion Validation functions
     }

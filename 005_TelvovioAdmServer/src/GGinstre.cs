@@ -280,20 +280,20 @@ namespace Telvovio.Adm.Server
 
             // Save picks the mode from the key: an empty ixs_tre means a new record, otherwise the
             // existing one is updated.
-            if (Rezim == GRezimObjEnum.Save)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ixs_tre == null || ixs_tre.IsNullOrEmpty)
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             bool insert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // Defaults are filled only on insert, before computed values and validation, so

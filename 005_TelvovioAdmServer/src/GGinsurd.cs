@@ -67,19 +67,19 @@ namespace Telvovio.Adm.Server
             // so a caller that omits por_cislo on Save gets a fresh number and the existence test
             // then looks for that new key, which normally resolves to Insert.
             por_cislo =  (por_cislo.IsNull ? GetNewPorCislo() : por_cislo);
-            if (Rezim == GRezimObjEnum.Save)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
             }
             bool l_insert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 l_insert = true;
                 // Defaults are applied only on insert, so an update never overwrites stored type,

@@ -81,21 +81,21 @@ namespace Telvovio.Adm.Server
 
 			// A plain save becomes an insert or an update depending on whether a row with this key
 			// already exists.
-			if (Rezim == GRezimObjEnum.Ulozit)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (!DbTestExists())
 				{
-					Rezim = GRezimObjEnum.Vlozit;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Zmenit;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 		
 			bool v_insert = false;
 
-			if (Rezim == GRezimObjEnum.Vlozit)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				v_insert = true;
 				// Defaults are filled only on insert; an update keeps whatever the caller left

@@ -91,19 +91,19 @@ namespace Telvovio.Adm.Server
 			// never reaches the checks or the database.
 			TrimValues();
 
-			if (Rezim == GRezimObjEnum.Auto)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (!DbTestExists())
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				else
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 			}
 			
 			// This stays false for updates. Compute, validation and the ginhobj step therefore run
 			// in update mode, and only Insert switches them to true.
 			bool isNotNull = false;
 
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				isNotNull = true;
 				// Defaults are filled before validation, so an empty aktivita or poznamka on
@@ -115,7 +115,7 @@ namespace Telvovio.Adm.Server
 				DbInsert();
 				
 			}
-			else //(Rezim == GRezimObjEnum.Update)
+			else //(Rezim == GRezimObjEnum.update)
 			{
 				// On the Auto path existence was already tested, but an explicit Update has not
 				// been checked yet. This makes Update on a missing row fail with 33001052 instead
@@ -174,7 +174,7 @@ namespace Telvovio.Adm.Server
 			// TryValidate, with the same insert flag.
 			ValidationRules.Validate(a_insert, ginsurp.ToGDbTypeDictionary(), null);
 			
-			if (Rezim == GRezimObjEnum.Insert) // vkládaný kód musí být mezi čísly 1-32000
+			if (Rezim == GRezimObjEnum.insert) // vkládaný kód musí být mezi čísly 1-32000
 			{
 				// Only new codes are range-checked: 2 through 32000 pass, while 1, 0, negatives
 				// and 32001 or more raise 33001050. A null ur_pri has no value to compare, so its
@@ -185,7 +185,7 @@ namespace Telvovio.Adm.Server
 			
 			// Code 999 is locked only on update. Insert does not stop it, since 999 lies inside
 			// the allowed range.
-			if (Rezim == GRezimObjEnum.Update && ur_pri == (GInt16)(short)999) // kódu 999 nelze již upravit obsah
+			if (Rezim == GRezimObjEnum.update && ur_pri == (GInt16)(short)999) // kódu 999 nelze již upravit obsah
 				throw new GNonFatalException(33001051, 33000343, ur_pri);
 			
 		}

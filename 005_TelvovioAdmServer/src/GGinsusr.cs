@@ -114,15 +114,15 @@ namespace Telvovio.Adm.Server
 
 			// Default mode is resolved from the key alone: a null or empty ixs_usr means insert,
 			// anything else means a safe update of an existing row.
-			if(Rezim == GRezimObjEnum.Default)
+			if(Rezim == GRezimObjEnum.save)
 			{
 				if(ixs_usr == null || ixs_usr.IsNullOrEmpty)
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.SafeUpdate;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
@@ -134,7 +134,7 @@ namespace Telvovio.Adm.Server
 			// Insert order matters: defaults first, then session-derived audit values, then
 			// validation, so the validators see filled lic, dat_od, dat_do, aktivita and the audit
 			// columns rather than nulls.
-			if(Rezim == GRezimObjEnum.Insert)
+			if(Rezim == GRezimObjEnum.insert)
 			{
 				a_insert = true;
 				SetDefaultValue();
@@ -153,7 +153,7 @@ namespace Telvovio.Adm.Server
 
 				DbInsert();
 			}
-			else // Rezim == GRezimObjEnum.Update || Rezim == GRezimObjEnum.SafeUpdate
+			else // Rezim == GRezimObjEnum.update || Rezim == GRezimObjEnum.update
 			{
 				// An update of a key that is not in the table fails here with the key in the
 				// message, before any original values are loaded or written.

@@ -178,20 +178,20 @@ namespace Telvovio.Adm.Server
             Rezim = a_rezim;
             this.TrimValues();
             //v urcitych pripadech se provede insert i kdyz se zavola update
-            if (Rezim == GRezimObjEnum.Nespecifikovano)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (this.ixs_vau == null || this.ixs_vau.IsNullOrEmpty)
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             Boolean isInsert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 isInsert = true;
                 SetDefaultValue();
@@ -356,7 +356,7 @@ namespace Telvovio.Adm.Server
                 throw new GNonFatalException(33050060, 33050023, new object[] { });
             }
 
-            if (Rezim == GRezimObjEnum.Insert &&
+            if (Rezim == GRezimObjEnum.insert &&
                  typ_vau == 0 &&
                  Database.DbSelectCount(33000242, "SELECT COUNT(ixs_vau) FROM vas.ginsvau WHERE typ_vau = :typ_vau", new { typ_vau = 0 }) > 0)
             {

@@ -51,8 +51,8 @@ public partial class GGinsvla : GAdmAppLogicDtoGen<Telvovio.Adm.Interface.GGinsv
         ValidationRules.Add("ixs_vla", ValidatorActionAccess, typ_obj);
         // The system-protection and existence checks on the key run only in Save mode; Insert and
         // Update calls skip them.
-        ValidationRules.AddWithCondition(() => Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.Save, "ixs_vla", ValidatorIxsNotSystemProtected, Telvovio.Ginis.DbModel.GGincobjEnumShort.Ginsvla.IxsNeurceno);
-        ValidationRules.AddWithCondition(() => Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.Save, "ixs_vla", ValidatorIxsIsInDb, Telvovio.Ginis.DbModel.GGincobjEnumShort.Ginsvla.STabName, "ixs_vla");
+        ValidationRules.AddWithCondition(() => Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.save, "ixs_vla", ValidatorIxsNotSystemProtected, Telvovio.Ginis.DbModel.GGincobjEnumShort.Ginsvla.IxsNeurceno);
+        ValidationRules.AddWithCondition(() => Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.save, "ixs_vla", ValidatorIxsIsInDb, Telvovio.Ginis.DbModel.GGincobjEnumShort.Ginsvla.STabName, "ixs_vla");
         ValidationRules.Add("aktivita", ValidatorIsInIGDbEnumShort, typeof(Telvovio.Ginis.DbModel.GGincaktEnumShort));
         ValidationRules.Add("nazev", ValidatorNotNullOrEmpty);
         ValidationRules.Add("nazev", ValidatorNotNull);
@@ -107,18 +107,18 @@ public partial class GGinsvla : GAdmAppLogicDtoGen<Telvovio.Adm.Interface.GGinsv
         // an insert.
         TrimValues();
         //A. Při ukládací metode SAVE detekuje zda se má provést insert nebo update.
-        if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.Save)
+        if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.save)
         {
             //pokud je pk null, jedná se o insert
             if ((ixs_vla == null || ixs_vla.IsNullOrEmpty) )
             {
                 // A Save with no key is treated as an insert and gets a new key below.
-                Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.Insert;
+                Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.insert;
             }
             //jinak je prikazem update
             else
             {
-                Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.Update;
+                Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.update;
             }
         }
 
@@ -126,7 +126,7 @@ public partial class GGinsvla : GAdmAppLogicDtoGen<Telvovio.Adm.Interface.GGinsv
         // the requested one.
         bool v_insert = false;
         //B. Ukládání záznamu v režimu Insert
-        if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.Insert)
+        if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.insert)
         {
             v_insert = true;
 
@@ -292,13 +292,13 @@ public partial class GGinsvla : GAdmAppLogicDtoGen<Telvovio.Adm.Interface.GGinsv
         base.CheckValue(33000204);
 
         //kód nelze při změně měnit
-        if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.Update)
+        if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.update)
         {
             // On update the stored kod always wins, whatever the caller sent.
             kod = ginsvla_orig.kod;
         }
         //v režimu přidání se testuje, zda kód nepoužívá jiný aktivní záznam
-        if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.Insert)
+        if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.insert)
         {
                // The new code must also be unused among active records in ginspro and ginsstv, not
                // only in ginsvla.

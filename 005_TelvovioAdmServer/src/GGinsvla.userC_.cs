@@ -17,12 +17,12 @@ partial class GGinsvla
     bool apc()  //mohou byt volany z condition validators
     {
         // apc and apd both hold only in Update mode.
-        return (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.Update);
+        return (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.update);
     }
     //---------------Pre-definovane podminky --------
     bool apd()  //mohou byt volany z condition validators
     {
-        return (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.Update);
+        return (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.update);
     }
     #endregion UserCodeValidaceAKontroly
 

@@ -302,20 +302,20 @@ namespace Telvovio.Adm.Server
             // In Auto mode an empty or null key means insert and anything else means update. A
             // caller that sets a key for a new row therefore gets an update attempt and the
             // not-found error.
-            if (Rezim == GRezimObjEnum.Auto)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ixs_vsk == (GString)null || ixs_vsk.IsNullOrEmpty)
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             bool insert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 SetDefaultValue();
@@ -420,7 +420,7 @@ namespace Telvovio.Adm.Server
             dat_zmena = new GDateTimeCurrent();
             zmenu_prov = ServerContext.GetSessionInfo().IxsZmp;
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 if (ixs_vsk_nad.IsNullOrEmptyOrWhiteSpaceValue())
                 {
@@ -480,7 +480,7 @@ namespace Telvovio.Adm.Server
             // Runs after the type-based defaults above, so on update these identity and hierarchy
             // fields always win over anything the caller sent. This includes spis_znak_short and
             // ixs_vsk_nad, which are therefore read-only after insert.
-            if (Rezim == GRezimObjEnum.Update)
+            if (Rezim == GRezimObjEnum.update)
             {
                 ico = ginsvsk_orig.ico;
                 spis_znak = ginsvsk_orig.spis_znak;
@@ -507,7 +507,7 @@ namespace Telvovio.Adm.Server
 
             // A terminal plain group that stays terminal keeps its stored ixs_skr. A value sent by
             // the caller is ignored unless urceni_spis_z itself changes.
-            if (urceni_spis_z == (GInt16)2 && Rezim == GRezimObjEnum.Update && ginsvsk_orig.urceni_spis_z == ginsvsk.urceni_spis_z)
+            if (urceni_spis_z == (GInt16)2 && Rezim == GRezimObjEnum.update && ginsvsk_orig.urceni_spis_z == ginsvsk.urceni_spis_z)
             {
                 ixs_skr = ginsvsk_orig.ixs_skr;
             }
@@ -518,7 +518,7 @@ namespace Telvovio.Adm.Server
                 // orig comparison is only reached on update. The stamp (time and user) is set only
                 // when the suspension flag is switched on or off. An unchanged flag keeps the
                 // stored stamp.
-                if (Rezim == GRezimObjEnum.Insert || priz_poz_skar != ginsvsk_orig.priz_poz_skar)
+                if (Rezim == GRezimObjEnum.insert || priz_poz_skar != ginsvsk_orig.priz_poz_skar)
                 {
                     if (priz_poz_skar == (GInt16)1)
                     {
@@ -571,7 +571,7 @@ namespace Telvovio.Adm.Server
             TryValidate(a_insert);
             ValidationRules.Validate(a_insert, ginsvsk.ToGDbTypeDictionary(), (GDbTypeDictionary)null);
 
-            if (Rezim == GRezimObjEnum.Insert && ixs_vsk_nad.IsNullOrEmptyOrWhiteSpaceValue())
+            if (Rezim == GRezimObjEnum.insert && ixs_vsk_nad.IsNullOrEmptyOrWhiteSpaceValue())
             {
                 TestExistForIco();
             }
@@ -585,7 +585,7 @@ namespace Telvovio.Adm.Server
 
             if (urceni_spis_z == (GInt16)2 || urceni_spis_z == (GInt16)7)
             {
-                if (Rezim == GRezimObjEnum.Update)
+                if (Rezim == GRezimObjEnum.update)
                 {
                     // On update the allocation method only has to be 10 or 20 when the row is
                     // unused and has no children. A used or parent row had its stored method
@@ -601,7 +601,7 @@ namespace Telvovio.Adm.Server
                 }
             }
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 if (urceni_spis_z == (GInt16)6 || urceni_spis_z == (GInt16)7)
                 {
@@ -638,7 +638,7 @@ namespace Telvovio.Adm.Server
                 }
             }
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 GString oddelovacVal = GetOddelovac();
                 // The short code must not contain the separator used to join codes. Otherwise the
@@ -650,7 +650,7 @@ namespace Telvovio.Adm.Server
                 }
             }
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 // Switching suspension on for a new row needs a reason. On update, any change of
                 // the flag, either on or off, needs a non-blank reason.
@@ -1000,7 +1000,7 @@ namespace Telvovio.Adm.Server
             {
                 // Logged only when suspension is switched on for a new terminal row, or when the
                 // flag changes on update. An insert without suspension writes nothing.
-                if ((Rezim == GRezimObjEnum.Insert && priz_poz_skar == (GInt16)1) || (Rezim == GRezimObjEnum.Update && priz_poz_skar != ginsvsk_orig.priz_poz_skar))
+                if ((Rezim == GRezimObjEnum.insert && priz_poz_skar == (GInt16)1) || (Rezim == GRezimObjEnum.update && priz_poz_skar != ginsvsk_orig.priz_poz_skar))
                 {
                     // The audit entry is written only when both event kinds, 13514 and 13515,
                     // exist in the catalogue.

@@ -67,16 +67,16 @@ namespace Telvovio.Adm.Server
       
       // Slouží pro korektní inicializaci hodnot, nevkládá se jako pre event
       // musíme řešit před aktivací pre eventů v databázi	    
-      if (Rezim == GRezimObjEnum.NotSet) 
+      if (Rezim == GRezimObjEnum.save) 
       {
         if (ixs_wgp == null || ixs_wgp.IsNullOrEmpty)      
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
         else
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
       }
             
       bool _insert = false;
-      if(Rezim == GRezimObjEnum.Insert)
+      if(Rezim == GRezimObjEnum.insert)
       {
         _insert = true;
         SetDefaultValue();

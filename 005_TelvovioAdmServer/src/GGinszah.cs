@@ -128,21 +128,21 @@ namespace Telvovio.Adm.Server
 
 			// An unspecified mode is resolved by whether a row with this heslo already exists: no
 			// row gives Insert, otherwise Update.
-			if (Rezim == GRezimObjEnum.Nespecifikovano)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (!DbTestExists())
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
 			bool insert = false;
 			//#### SAVE
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				insert = true;
 				// Defaults go in before the computed stamps and the validation, so that a missing

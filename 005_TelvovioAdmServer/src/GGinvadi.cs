@@ -147,17 +147,17 @@ namespace Telvovio.Adm.Server
             TrimValues();
 
             //Pokud je nastaven na AUTO - musí se rozhodnout.
-            if (Rezim == GRezimObjEnum.Auto)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // Auto is resolved before the permission check because the rejection raises a
                 // different error for insert than for update.
                 if (DbTestExists()==false)
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
@@ -166,7 +166,7 @@ namespace Telvovio.Adm.Server
                // Any session whose function differs from the one administrator code compared here
                // is refused before anything is written. Only the error numbers differ between the
                // two modes.
-               if(Rezim == GRezimObjEnum.Insert){
+               if(Rezim == GRezimObjEnum.insert){
                   throw new GNonFatalException(33000971, 21300040);
                }else{
                   throw new GNonFatalException(33000972, 21300041);
@@ -175,7 +175,7 @@ namespace Telvovio.Adm.Server
 
             //Pokud je natavený na INSERT, provede INSERT
             bool Alldata=false;
-            if (Rezim==GRezimObjEnum.Insert)
+            if (Rezim==GRezimObjEnum.insert)
             {
                 Alldata = true;  //Insert je vdy nad vechnama hodnotama
                 // Defaults come before the computed values and validation, so a missing aktivita

@@ -97,19 +97,19 @@ namespace Telvovio.Adm.Server
             this.TrimValues();
             // AUTO becomes INSERT or UPDATE from whether the key already exists, so the branches
             // below see only those two modes.
-            if (this.Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.AUTO)
+            if (this.Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.save)
             {
                 if (!this.DbTestExists())
                 {
-                    this.Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.INSERT;
+                    this.Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.insert;
                 }
                 else
                 {
-                    this.Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.UPDATE;
+                    this.Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.update;
                 }
             }
             bool v_insert = false;
-            if (this.Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.INSERT)
+            if (this.Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.insert)
             {
                 v_insert = true;
                 // Defaults are filled only on insert and before validation, so the not-null rules

@@ -176,20 +176,20 @@ namespace Telvovio.Adm.Server
 
             // An Update request is resolved against the database. If no row with this key exists
             // it becomes an Insert, otherwise an Edit, so callers can use Update as an upsert.
-            if (Rezim == GRezimObjEnum.Update)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Edit;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             bool v_insert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 v_insert = true;
                 // Defaults are applied only on insert, so an edit never resets aktivita. Defaults

@@ -88,14 +88,14 @@ namespace Telvovio.Adm.Server
 
       TrimValues();
       // Pro rezim Pouze zmena se vyhodnotí jeslti se jedná o Update nebo Insert
-      if (Rezim == GRezimObjEnum.PouzeZmena)
+      if (Rezim == GRezimObjEnum.save)
       {
         // PouzeZmena is turned into Update or Insert by whether the key already exists, so the
         // branches below only ever see those two modes.
         if (DbTestExists())
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
         else
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
       }
 
       // Only the insert branch sets this to true. The same flag is passed on as the a_insert
@@ -103,7 +103,7 @@ namespace Telvovio.Adm.Server
       // exactly on insert.
       var jeTransakce = false; /* zda spouštíme jako jedinou transakci dané funkce - zvyšuje se counter při volání subfunkcí */
 
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         jeTransakce = true;
         SetDefaultValue();

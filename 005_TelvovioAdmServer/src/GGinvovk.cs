@@ -56,12 +56,12 @@ namespace Telvovio.Adm.Server
             TrimValues();
             // With DEFAULT the mode comes from the row's existence: an existing row is updated, a
             // missing one inserted.
-            if (Rezim == GRezimObjEnum.DEFAULT)
+            if (Rezim == GRezimObjEnum.save)
             {
-                if (DbTestExists()) Rezim = GRezimObjEnum.UPDATE; else Rezim = GRezimObjEnum.INSERT;
+                if (DbTestExists()) Rezim = GRezimObjEnum.update; else Rezim = GRezimObjEnum.insert;
             }
             bool insert = false;
-            if (Rezim == GRezimObjEnum.INSERT)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // Only an insert fills defaults, so an update keeps any empty aktivita or poradi

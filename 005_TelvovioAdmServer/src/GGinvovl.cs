@@ -90,21 +90,21 @@ namespace Telvovio.Adm.Server
             this.TrimValues();
             // pokud je požadavek na save, a neexistuje
             // vyměnit za insert , vše ostatní je update
-            if (this.Rezim == GRezimObjEnum.Ulozit)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 // Ulozit is resolved here into Vlozit or Zmena, so every step below sees only one
                 // of those two modes and v_insert follows from it.
                 if (!DbTestExists())
                 {
-                    this.Rezim = GRezimObjEnum.Vlozit;
+                    this.Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    this.Rezim = GRezimObjEnum.Zmena;
+                    this.Rezim = GRezimObjEnum.update;
                 }
             }
             bool v_insert = false;
-            if (this.Rezim == GRezimObjEnum.Vlozit)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 v_insert = true;
                 // Naplnit atributy defaultními hodnotami

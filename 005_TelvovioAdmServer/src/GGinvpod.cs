@@ -112,19 +112,19 @@ namespace Telvovio.Adm.Server
       TrimValues();
 
       // zjisti
-      if (Rezim == GRezimObjEnum.Zjisti)
+      if (Rezim == GRezimObjEnum.save)
       {
         // In Zjisti mode the existence test on the primary key decides between insert and edit. A
         // caller can therefore save without knowing whether the link already exists.
-        if (DbTestExists()) Rezim = GRezimObjEnum.Edit;
-        else Rezim = GRezimObjEnum.Insert;
+        if (DbTestExists()) Rezim = GRezimObjEnum.update;
+        else Rezim = GRezimObjEnum.insert;
       }
 
       
       bool v_insert = false;
       
       // insert
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         v_insert = true;
 

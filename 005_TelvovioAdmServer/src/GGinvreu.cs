@@ -258,21 +258,21 @@ namespace Telvovio.Adm.Server
             // UnknowAutoUpdate is resolved by an existence check on the primary key, so the same
             // call can either create the row or overwrite it; the Insert or Update branch below
             // then decides which defaults and checks apply.
-            if (this.Rezim == GRezimObjEnum.UnknowAutoUpdate)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {
-                    this.Rezim = GRezimObjEnum.Insert;
+                    this.Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    this.Rezim = GRezimObjEnum.Update;
+                    this.Rezim = GRezimObjEnum.update;
                 }
             }
 
             bool insert = false;
 
-            if ((this.Rezim == GRezimObjEnum.Insert))
+            if ((this.Rezim == GRezimObjEnum.insert))
             {
                 insert = true;
                 // Defaults are filled only on insert, before validation, so a new row with an

@@ -433,21 +433,21 @@ namespace Telvovio.Adm.Server
             this.TrimValues();
 
             // zjisteni realneho Rezimu
-            if (this.Rezim == GRezimObjEnum.DefaultSave)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 if (this.DbTestExists() == false)
                 {
-                    this.Rezim = GRezimObjEnum.Insert;
+                    this.Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    this.Rezim = GRezimObjEnum.Update;
+                    this.Rezim = GRezimObjEnum.update;
                 }
             }
             
             bool insert = false;
             
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 // The order matters: defaults first, then the stamps, then validation. The stamps
                 // are needed because dat_zmena, zmenu_prov and aktivita all carry ValidatorNotNull
@@ -575,7 +575,7 @@ namespace Telvovio.Adm.Server
                 // parameter is always passed in the anonymous object, so the bound parameters do
                 // not depend on the mode.
                 string sql = "SELECT COUNT(*) FROM vas.ginvsfu WHERE ixs_fun = :ixs_fun AND ixs_sfu = :ixs_sfu AND aktivita = :aktivita " +
-                             (this.Rezim == GRezimObjEnum.Insert ? "" : " AND typ_prist_sfu <> :typ_prist_sfu ");
+                             (this.Rezim == GRezimObjEnum.insert ? "" : " AND typ_prist_sfu <> :typ_prist_sfu ");
 
                 // Any active row for the same ixs_fun and ixs_sfu blocks an insert. On update,
                 // rows whose typ_prist_sfu differs from this one block the save, so at most one
@@ -583,7 +583,7 @@ namespace Telvovio.Adm.Server
                 // row being updated shares typ_prist_sfu, so it never counts against itself.
                 if (this.Database.DbSelectCount(33001131, sql, new { ixs_fun = this.ixs_fun, ixs_sfu = this.ixs_sfu, aktivita = 100, typ_prist_sfu = this.typ_prist_sfu }) > 0)
                 {
-                    if (this.Rezim == GRezimObjEnum.Insert)
+                    if (this.Rezim == GRezimObjEnum.insert)
                     {
                         throw new GNonFatalException(GErrInfo.G33001132, GErrInfo.G33000375);
                     }

@@ -154,15 +154,15 @@ namespace Telvovio.Adm.Server
       TrimValues();
 
       //Pokus o ostatni operace
-      if (Rezim == GRezimObjEnum.YouNotSet)
+      if (Rezim == GRezimObjEnum.save)
       {
         if (DbTestExists())
         {
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
         }
         else
         {
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
         }
       }
 
@@ -170,7 +170,7 @@ namespace Telvovio.Adm.Server
       bool v_insert = false;
 
       //Pro add nastavim
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         // ma se provadet vypocet
         v_insert = true;

@@ -102,23 +102,23 @@ namespace Telvovio.Adm.Server
             //odstraň nadbytečné mezery reťezce
             this.TrimValues();
 
-            if (this.Rezim == GRezimObjEnum.Merge)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 // Merge is resolved into Insert or Update once, up front, so everything below only
                 // ever sees one of those two modes.
                 if (this.DbTestExists())
                 {
-                    this.Rezim = GRezimObjEnum.Update;
+                    this.Rezim = GRezimObjEnum.update;
                 }
                 else
                 {
-                    this.Rezim = GRezimObjEnum.Insert;
+                    this.Rezim = GRezimObjEnum.insert;
                 }
             }
 
             bool insertAction = false;
 
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 insertAction = true;
 

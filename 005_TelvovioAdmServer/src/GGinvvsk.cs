@@ -94,21 +94,21 @@ namespace Telvovio.Adm.Server
 			// Trimming runs before the existence test, so the test and the write both use the
 			// trimmed key values.
 			TrimValues();
-			if (Rezim == GRezimObjEnum.None)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (DbTestExists())
 				{
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 			}
 
 			bool is_insert = false;
 
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				is_insert = true;
 				// Defaults are filled only on insert. On update, empty fields are left as they are

@@ -363,22 +363,22 @@ namespace Telvovio.Adm.Server
       TrimValues(); // trim hodnot
 
       // Zjisti zda je nový
-      if (Rezim == GRezimObjEnum.Edit)
+      if (Rezim == GRezimObjEnum.save)
       {
         // An Edit request becomes an insert when no row with this key exists yet, and an update
         // otherwise.
         if (!DbTestExists())
         {
-          Rezim = GRezimObjEnum.NewFromEdit;
+          Rezim = GRezimObjEnum.insert;
         }
         else
         {
-          Rezim = GRezimObjEnum.EditFromEdit;
+          Rezim = GRezimObjEnum.update;
         }
       }
 
       bool insert = false;
-      if (Rezim == GRezimObjEnum.NewFromEdit)
+      if (Rezim == GRezimObjEnum.insert)
       {
         // vkládání nového záznamu
         insert = true;

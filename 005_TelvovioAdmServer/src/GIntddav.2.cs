@@ -53,20 +53,20 @@ namespace Telvovio.Adm.Server
       // Trimming runs before the existence test, so the lookup uses the trimmed key values.
       TrimValues();
 
-      if (Rezim == GRezimObjEnum.Auto)
+      if (Rezim == GRezimObjEnum.save)
       {
         if (!DbTestExists())
         {
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
         }
         else
         {
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
         }
       }
 
       var insert = false;
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         insert = true;
         // Defaults are filled only on insert, so an update with an empty aktivita fails the

@@ -184,21 +184,21 @@ namespace Telvovio.Adm.Server
 			this.TrimValues();
 
 			// Převod rezimu na Insert nebo Update
-			if (this.Rezim == GRezimObjEnum.Save)
+			if (this.Rezim == GRezimObjEnum.save)
 			{
 				if (this.ixs_ext == null || this.ixs_ext.IsNullOrEmpty)
 				{
-					this.Rezim = GRezimObjEnum.Insert;
+					this.Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					this.Rezim = GRezimObjEnum.Update;
+					this.Rezim = GRezimObjEnum.update;
 				}
 			}
 
 			bool bInsert = false;
 
-			if (this.Rezim == GRezimObjEnum.Insert)
+			if (this.Rezim == GRezimObjEnum.insert)
 			{
 				bInsert = true;
 				// Defaults are applied only on insert. An update keeps whatever values the caller
@@ -218,7 +218,7 @@ namespace Telvovio.Adm.Server
 				this.DbInsert_ginsins();
 			}
 
-			else // (Rezim == GRezimObjEnum.Update)
+			else // (Rezim == GRezimObjEnum.update)
 			{
 				// An update of a key that is not in the database fails here rather than updating
 				// nothing.
@@ -497,7 +497,7 @@ namespace Telvovio.Adm.Server
 
 			// A record whose stored aktivita is 900 may not change its aktivita on update. The
 			// other columns can still change.
-			if (this.Rezim == GRezimObjEnum.Update && this.intsext_orig.aktivita == 900 && this.intsext_orig.aktivita != this.aktivita)
+			if (this.Rezim == GRezimObjEnum.update && this.intsext_orig.aktivita == 900 && this.intsext_orig.aktivita != this.aktivita)
 			{
 				throw new GNonFatalException(33001067, 33000351);
 			}
@@ -642,7 +642,7 @@ namespace Telvovio.Adm.Server
 					ixs_ext = this.ixs_ext,
 					ixs_zap = GString.Null,
 				};
-				ginsins.DbSave(GRezimObjEnum.Save);
+				ginsins.DbSave(GRezimObjEnum.save);
 			}
 		}
 
@@ -701,7 +701,7 @@ namespace Telvovio.Adm.Server
 					// This instance lets ginsins generate its own agenda type, unlike the
 					// instances from DbInsert_ginsins, which reuse typ_ag_ext.
 					ginsins.PovolGenerTypAg(true);
-					ginsins.DbSave(GRezimObjEnum.Save);
+					ginsins.DbSave(GRezimObjEnum.save);
 				}
 			}
 		}

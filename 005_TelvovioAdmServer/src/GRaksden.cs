@@ -78,15 +78,15 @@ namespace Telvovio.Adm.Server
         {
             Rezim = a_rezim;
             TrimValues();
-            if (Rezim == GRezimObjEnum.Undefined)
+            if (Rezim == GRezimObjEnum.save)
                 if (ixp_den.IsNullOrEmptyOrWhiteSpaceValue())
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 else
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
 
             bool v_insert = false;
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 v_insert = true;
                 // Insert order matters: defaults fill the empty fields, computed fields follow,
@@ -150,7 +150,7 @@ namespace Telvovio.Adm.Server
             // The change time and the user are set on every save, on insert and on update alike.
             dat_zmena = new GDateTimeCurrent();
             zmenu_prov = ServerContext.GetSessionInfo().IxsZmp;
-            if (Rezim == GRezimObjEnum.Update)
+            if (Rezim == GRezimObjEnum.update)
             {
                 // On update the maximum sequence number always comes from the stored row, so a
                 // value sent by the caller is overwritten and CheckValue compares against the

@@ -143,20 +143,20 @@ namespace Telvovio.Adm.Server
             Rezim = a_rezim;
             TrimValues();
 
-            if (Rezim == GRezimObjEnum.Wild)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
             }
 
             bool insert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
 

@@ -164,16 +164,16 @@ namespace Telvovio.Adm.Server
             TrimValues();
 
             // Nepredana pk_hodnota -> defaultni hodnoty
-            if (Rezim == GRezimObjEnum.Undefined)
+            if (Rezim == GRezimObjEnum.save)
             {
-                if ((ixs_ste == null) || ixs_ste.IsNullOrEmpty) { Rezim = GRezimObjEnum.Insert; }
-                else { Rezim = GRezimObjEnum.Update; }
+                if ((ixs_ste == null) || ixs_ste.IsNullOrEmpty) { Rezim = GRezimObjEnum.insert; }
+                else { Rezim = GRezimObjEnum.update; }
             }
 
             bool insert = false;
             switch (Rezim)
             {
-                case GRezimObjEnum.Insert:
+                case GRezimObjEnum.insert:
                     insert = true;
                     SetDefaultValue();
                     SetComputeValue(insert);

@@ -48,21 +48,21 @@ public class GSpisspi : GAdmAppLogicDtoGen<GSpisspiDto>, IGDtoControler
 	{
 		Rezim = a_rezim;
 		TrimValues();
-   		if (Rezim == GRezimObjEnum.Auto)
+   		if (Rezim == GRezimObjEnum.save)
    		{
    			// An Auto save becomes an insert when there is no key, null or empty. With any key it
    			// becomes an update.
    			if ((ixs_spi == null) || (ixs_spi.IsNullOrEmpty))
    			{
-   				Rezim = GRezimObjEnum.Insert;
+   				Rezim = GRezimObjEnum.insert;
    			}  
    			else
    			{
-   				Rezim = GRezimObjEnum.Update;
+   				Rezim = GRezimObjEnum.update;
    			}
    		}  	
 		var v_insert = false;
-   		if ((Rezim == GRezimObjEnum.Insert) || (Rezim == GRezimObjEnum.Insert))
+   		if ((Rezim == GRezimObjEnum.insert) || (Rezim == GRezimObjEnum.insert))
    		{
    			v_insert = true;		
    			// Defaults are applied only on insert. An update keeps whatever the caller sent,
@@ -126,7 +126,7 @@ public class GSpisspi : GAdmAppLogicDtoGen<GSpisspiDto>, IGDtoControler
 		ValidationRules.Validate(a_insert, spisspi.ToGDbTypeDictionary(), null);
 		// This check applies only to updates. Both sides are trimmed, so a difference in trailing
 		// spaces alone does not count as a move to another ixs_su.
-		if ((Rezim == GRezimObjEnum.Update) && (spisspi_orig.ixs_su.Trim() != spisspi.ixs_su.Trim()))
+		if ((Rezim == GRezimObjEnum.update) && (spisspi_orig.ixs_su.Trim() != spisspi.ixs_su.Trim()))
 		{
 			// Moving a register to another ixs_su is refused with a non-fatal error once any row
 			// in spivzup refers to it.
@@ -165,7 +165,7 @@ public class GSpisspi : GAdmAppLogicDtoGen<GSpisspiDto>, IGDtoControler
   			v_sslsumi.aktivita = (GInt16)GGincaktEnum.Zrusen;
   			if (v_sslsumi.DbTestExists())
   			{
-  				v_sslsumi.DbSave(GRezimObjEnum.Update, false);
+  				v_sslsumi.DbSave(GRezimObjEnum.update, false);
   			}
   		} 
   
@@ -178,7 +178,7 @@ public class GSpisspi : GAdmAppLogicDtoGen<GSpisspiDto>, IGDtoControler
   		v_sslsump.umisteni_nad = " ";
   		v_sslsump.poznamka = poznamka;
   		v_sslsump.umisteni_txt = nazev;
-  		v_sslsump.DbSave(GRezimObjEnum.Auto, false);
+  		v_sslsump.DbSave(GRezimObjEnum.save, false);
 
   		// The link to the current ixs_su is written on every save. It carries the same name and
   		// note as the location record.
@@ -189,7 +189,7 @@ public class GSpisspi : GAdmAppLogicDtoGen<GSpisspiDto>, IGDtoControler
   		v_sslsumi_new.umisteni_nad = " ";
   		v_sslsumi_new.poznamka = poznamka;
   		v_sslsumi_new.umisteni_txt = nazev;
-  		v_sslsumi_new.DbSave(GRezimObjEnum.Auto, false);
+  		v_sslsumi_new.DbSave(GRezimObjEnum.save, false);
  	}
 
 	public bool IsPovolZmenaSpisUzel()

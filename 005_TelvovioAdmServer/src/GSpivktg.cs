@@ -69,16 +69,16 @@ namespace Telvovio.Adm.Server
 
          // Insert_AsDbExisting is resolved into a plain Insert or Update by checking whether the
          // row exists, so the branches below only ever see Insert or Update.
-         if (this.Rezim == GRezimObjEnum.Insert_AsDbExisting)
+         if (this.Rezim == GRezimObjEnum.save)
          {
             if (this.DbTestExists() == false)
-               this.Rezim = GRezimObjEnum.Insert;
+               this.Rezim = GRezimObjEnum.insert;
             else
-               this.Rezim = GRezimObjEnum.Update;
+               this.Rezim = GRezimObjEnum.update;
          }
 
          bool v_insert = false;
-         if (this.Rezim == GRezimObjEnum.Insert)
+         if (this.Rezim == GRezimObjEnum.insert)
          {
             v_insert = true;
 

@@ -64,22 +64,22 @@ namespace Telvovio.Adm.Server
             TrimValues();
 
             // pokud chceme zalozit novy zaznam, pokusim se v DB najit, jestli jiz neexistuje, pokud ano, nastavim Rezim na update
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // Insert is treated as an upsert: if a row with the same primary key already
                 // exists, the save silently becomes an update instead of failing on a duplicate
                 // key.
                 if (DbTestExists())
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 else
-                    Rezim = GRezimObjEnum.InsertExplicit;
+                    Rezim = GRezimObjEnum.insert;
             }
 
             // priznak zalozeni noveho zaznamu
             Boolean x_insert = false;
             // Only InsertExplicit fills defaults; an update keeps whatever aktivita the caller set
             // or the stored row already has.
-            if (Rezim == GRezimObjEnum.InsertExplicit)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 x_insert = true;
 

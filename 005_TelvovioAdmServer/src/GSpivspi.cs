@@ -62,19 +62,19 @@ namespace Telvovio.Adm.Server {
             // Keys are trimmed before the existence test, so padded CHAR(12) values match the
             // stored row and the lookup does not report a false miss.
             TrimValues();
-            if (Rezim == GRezimObjEnum.Auto) {
+            if (Rezim == GRezimObjEnum.save) {
                 if (DbTestExists() == false) {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
             
             // The insert flag is also passed on to DbSave_ginhobj, so the history record sees the
             // same mode that was used to write the row.
             bool insert = false;
-            if (Rezim == GRezimObjEnum.Insert) {
+            if (Rezim == GRezimObjEnum.insert) {
                 insert = true;
                 // Defaults are filled in before validation, so a missing aktivita on insert passes
                 // the not-null rule instead of failing it.

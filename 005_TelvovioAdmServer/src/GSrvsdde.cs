@@ -77,20 +77,20 @@ namespace Telvovio.Adm.Server
 
             // An unspecified mode is resolved by whether the primary key already exists: missing
             // becomes insert (Zalozit), present becomes update (Opravit).
-            if (Rezim == GRezimObjEnum.Nezadan)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Zalozit;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Opravit;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             bool insert = false;
-            if (Rezim == GRezimObjEnum.Zalozit)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // Defaults are filled only on insert and before CheckValue, because aktivita has a

@@ -101,17 +101,17 @@ namespace Telvovio.Adm.Server
          TrimValues();
 
          // Zjištění defaultního režimu
-         if (Rezim == GRezimObjEnum.Default)
+         if (Rezim == GRezimObjEnum.save)
          {
             // Default mode picks Update or Insert by whether a row with the current primary key
             // already exists.
-            if (DbTestExists()) Rezim = GRezimObjEnum.Update;
-            else Rezim = GRezimObjEnum.Insert;
+            if (DbTestExists()) Rezim = GRezimObjEnum.update;
+            else Rezim = GRezimObjEnum.insert;
          }
 
          // Uložení dat
          bool a_insert = false;
-         if (Rezim == GRezimObjEnum.Insert)
+         if (Rezim == GRezimObjEnum.insert)
          {
             a_insert = true;
 
@@ -318,7 +318,7 @@ namespace Telvovio.Adm.Server
 
          // Uses Rezim rather than a_insert; both agree only because DbSave sets Rezim before
          // calling CheckValue.
-         if (Rezim == GRezimObjEnum.Insert)
+         if (Rezim == GRezimObjEnum.insert)
          {
             // Year range is enforced only on insert; an update keeps whatever year the stored row
             // already has.

@@ -75,12 +75,12 @@ namespace Telvovio.Adm.Server
             Rezim = a_rezim;
             TrimValues();
 
-            if (Rezim == GRezimObjEnum.Undefined)
+            if (Rezim == GRezimObjEnum.save)
             {//Automatické určení režimu
                 if (ixs_pla == null || ixs_pla.IsNullOrEmpty)
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 else
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
             }
 
             bool v_insert = false;
@@ -88,7 +88,7 @@ namespace Telvovio.Adm.Server
             // On insert the order matters: defaults fill gaps, computed audit values overwrite,
             // validation then sees the complete record, and only a validated record gets a new
             // key.
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 v_insert = true;
                 SetDefaultValue();

@@ -76,24 +76,24 @@ namespace Telvovio.Adm.Server
 			// counts as empty.
 			TrimValues();
 			//pokud je definováno INSERT_UPDATE - ruším jej. Pokud je PK vyplněná -> UPDATE, jinak INSERT
-			if (Rezim == GRezimObjEnum.InsertUpdate)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				// An ixs_prr that is null or empty means a new record, so InsertUpdate becomes
 				// Insert. Any filled key becomes Update, and DbTestExists then requires that the
 				// row already exists.
 				if (ixs_prr == null || ixs_prr.IsNullOrEmpty)
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
 			bool insert = false;
 
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				insert = true;
 				SetDefaultValue();		    //Nastavení výchozích hodnot

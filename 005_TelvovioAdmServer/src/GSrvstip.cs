@@ -182,16 +182,16 @@ namespace Telvovio.Adm.Server
             TrimValues();
 
             //automatika
-            if (Rezim == GRezimObjEnum.Auto)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // In Auto mode a null or empty key means a new record and anything else an update;
                 // a caller who passes a key for a record that does not exist gets the exception
                 // below instead of an insert.
-                Rezim = (ixs_tip == null || ixs_tip.IsNullOrEmpty) ? GRezimObjEnum.Insert : GRezimObjEnum.Update;
+                Rezim = (ixs_tip == null || ixs_tip.IsNullOrEmpty) ? GRezimObjEnum.insert : GRezimObjEnum.update;
             }
 
             bool v_insert=false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 v_insert=true;
                 // Defaults are applied only on insert, so an update never replaces a value the

@@ -76,15 +76,15 @@ namespace Telvovio.Adm.Server
             TrimValues();
             // AutoSave is not a mode of its own: an empty or missing ixs_tri makes it an Insert,
             // any other value makes it an Update.
-            if (Rezim == GRezimObjEnum.AutoSave)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // automaticke uklady, tak se chovame stejne jako Save, i kdyz je ixs prazdny...
-                if (ixs_tri == null || ixs_tri.IsNullOrEmpty) Rezim = GRezimObjEnum.Insert;
-                else Rezim = GRezimObjEnum.Update;
+                if (ixs_tri == null || ixs_tri.IsNullOrEmpty) Rezim = GRezimObjEnum.insert;
+                else Rezim = GRezimObjEnum.update;
             }
 
             bool insert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {   // Insert
               insert = true;
 

@@ -65,7 +65,7 @@ namespace Telvovio.Adm.Server
             // default_rezim lets the caller defer the choice: an existing key becomes an update
             // and a new key becomes an insert. The existence test then runs a second time on the
             // update path.
-            if (Rezim == GRezimObjEnum.default_rezim)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {

@@ -85,24 +85,24 @@ namespace Telvovio.Adm.Server
 			// the same row as its trimmed form.
 			TrimValues();
 			
-			if (Rezim == GRezimObjEnum.Analyza)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				// Zjistime zda existuje zaznam v databazi s hodnotami klice
 				if (!base.DbTestExists())
 				{
 					// Neexistuje -> INSERT
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
 					// Existuje -> UPDATE
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
 			bool a_insert = false;
 			
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				a_insert = true;
 				// Only inserts get defaults. An update leaves aktivita as the caller supplied it.

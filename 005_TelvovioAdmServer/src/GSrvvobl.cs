@@ -288,20 +288,20 @@ namespace Telvovio.Adm.Server
             TrimValues();
             // With an undetermined mode the existence of the key decides between insert and edit,
             // so a caller can save without knowing whether the row is already stored.
-            if (Rezim == GRezimObjEnum.neurcen)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (DbTestExists() == false)
                 {
-                    Rezim = GRezimObjEnum.vloz;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.edituj;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
             bool insert = false;
             //* Příprava dat
-            if (Rezim == GRezimObjEnum.vloz)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // Defaults are applied only on insert; on edit an empty aktivita is left as is and

@@ -122,17 +122,17 @@ namespace Telvovio.Adm.Server
 
             // Prepared mode has no fixed direction: it becomes Update when a row with the same key
             // exists and Insert otherwise, so callers can save without checking first.
-            if (Rezim == GRezimObjEnum.Prepared)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (DbTestExists())
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 else
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
             }
 
             bool bLastAccessUpdated = false;
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 // Only an insert counts as a new record; this flag drives defaults, validation and
                 // the history write below, so it must be set before those calls.

@@ -159,20 +159,20 @@ namespace Telvovio.Adm.Server
          TrimValues();
          // Automatic mode picks insert or update by whether the primary key (ixs_prr, ixs_tip)
          // already exists.
-         if (Rezim == GRezimObjEnum.Automatic)
+         if (Rezim == GRezimObjEnum.save)
          {
             if (DbTestExists())
             {
-               Rezim = GRezimObjEnum.EdWin;
+               Rezim = GRezimObjEnum.update;
             }
             else
             {
-               Rezim = GRezimObjEnum.GRezimInsert;
+               Rezim = GRezimObjEnum.insert;
             }
          }
 
          bool v_insert = false;
-         if (Rezim == GRezimObjEnum.GRezimInsert)
+         if (Rezim == GRezimObjEnum.insert)
          {
             v_insert = true;
 

@@ -88,22 +88,22 @@ namespace Telvovio.Adm.Server
 			this.Rezim = a_rezim;
 
 			this.TrimValues();
-			if (this.Rezim == GRezimObjEnum.Auto)
+			if (this.Rezim == GRezimObjEnum.save)
 			{
 				// Auto mode picks Insert or Update by whether a row with the current primary key
 				// (ixs_fun, ixp_den) already exists; it runs after TrimValues so the existence
 				// check uses the trimmed key values.
 				if (!this.DbTestExists())
 				{
-					this.Rezim = GRezimObjEnum.Insert;
+					this.Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					this.Rezim = GRezimObjEnum.Update;
+					this.Rezim = GRezimObjEnum.update;
 				}
 			}
 			bool v_insert = false;
-			if (this.Rezim == GRezimObjEnum.Insert)
+			if (this.Rezim == GRezimObjEnum.insert)
 			{
 				v_insert = true;
 				// Defaults are applied only on insert; an update keeps empty aktivita, dat_od and

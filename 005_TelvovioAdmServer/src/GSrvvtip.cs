@@ -140,19 +140,19 @@ namespace Telvovio.Adm.Server
 
             // Save means upsert. An existence test picks Insert or Edit so callers need not know
             // which one applies.
-            if (Rezim == GRezimObjEnum.Save)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 else
-                    Rezim = GRezimObjEnum.Edit;
+                    Rezim = GRezimObjEnum.update;
             }
 
             bool insert = false;
 
             // Only an insert fills defaults. An edit keeps whatever the caller sent, including
             // nulls, so mandatory columns left empty on an edit fail validation.
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // nastavení implicitních hodnot DTO

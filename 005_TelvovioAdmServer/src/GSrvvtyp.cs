@@ -78,15 +78,15 @@ namespace Telvovio.Adm.Server
         {
             this.Rezim = a_rezim;
             this.TrimValues();
-            if (this.Rezim == GRezimObjEnum.Neurceno)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 if (!this.DbTestExists())
-                    this.Rezim = GRezimObjEnum.Insert;
+                    this.Rezim = GRezimObjEnum.insert;
                 else
-                    this.Rezim = GRezimObjEnum.Update;
+                    this.Rezim = GRezimObjEnum.update;
             }
             bool insert = false;
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // Defaults must be set before CheckValue, or the NotNull rule on aktivita would

@@ -164,15 +164,15 @@ namespace Telvovio.Adm.Server
 
       TrimValues();
 
-      if (Rezim == GRezimObjEnum.Auto) 
+      if (Rezim == GRezimObjEnum.save) 
       {
         // Auto turns into Update when the ssldden row exists and into Insert when it does not.
         // This choice also decides how DbSave_sslrdcj writes the register row.
-        Rezim = DbTestExists() ? GRezimObjEnum.Update : GRezimObjEnum.Insert;
+        Rezim = DbTestExists() ? GRezimObjEnum.update : GRezimObjEnum.insert;
       }
 
       bool insert = false;
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         insert = true;
 
@@ -397,7 +397,7 @@ namespace Telvovio.Adm.Server
       // stav_uzav are not covered by these rules.
       ValidationRules.Validate(a_insert, ssldden.ToGDbTypeDictionary());
 
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         int rokNyni = DateTime.Now.Year;
         // Je povolen ročník plusmínus 100 let oproti aktuálnímu roku. 
@@ -436,7 +436,7 @@ namespace Telvovio.Adm.Server
         .AddKey("rok", rok)
         .AddKey("subrada", new GInt16(1));
 
-      if (Rezim != GRezimObjEnum.Update)
+      if (Rezim != GRezimObjEnum.update)
       {
         // On insert the stored row keeps the value one below the first number to hand out, so
         // por_cislo_od 1 is stored as 0. Highest used is seeded to the same value, so a new

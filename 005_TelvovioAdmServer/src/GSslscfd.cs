@@ -77,18 +77,18 @@ namespace Telvovio.Adm.Server
 
        TrimValues();
       
-      if (Rezim == GRezimObjEnum.AUTO)
+      if (Rezim == GRezimObjEnum.save)
       {          
         
         if (DbTestExists()){
-          Rezim = GRezimObjEnum.UPDATE;
+          Rezim = GRezimObjEnum.update;
         }else
-          Rezim = GRezimObjEnum.INSERT;
+          Rezim = GRezimObjEnum.insert;
       }
 
       bool insert=false;
 
-      if (Rezim == GRezimObjEnum.INSERT)
+      if (Rezim == GRezimObjEnum.insert)
       {
         insert = true;
 

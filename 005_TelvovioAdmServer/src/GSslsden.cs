@@ -84,13 +84,13 @@ namespace Telvovio.Adm.Server
       this.Rezim = a_rezim;
       this.TrimValues();
 
-      if (this.Rezim == GRezimObjEnum.Update)
+      if (this.Rezim == GRezimObjEnum.update)
       {
         // An empty code is treated as a request for a new journal: the insert path lets
         // SetComputeValue generate a code when the database is new enough.
         if (this.sslden == "")
         {
-          this.Rezim = GRezimObjEnum.Insert;
+          this.Rezim = GRezimObjEnum.insert;
         }
         else if (this.sslden.HasValue())
         {
@@ -99,11 +99,11 @@ namespace Telvovio.Adm.Server
             // Update is switched to Change only when a row with this sslden already exists; an
             // unknown code falls through to Insert, so a save of a missing journal creates it
             // instead of failing.
-            this.Rezim = GRezimObjEnum.Change;
+            this.Rezim = GRezimObjEnum.update;
           }
           else
           {
-            this.Rezim = GRezimObjEnum.Insert;
+            this.Rezim = GRezimObjEnum.insert;
           }
         }
         else
@@ -117,7 +117,7 @@ namespace Telvovio.Adm.Server
       // cislo_generuj is true only on the insert path and is passed on to the compute, check and
       // ginhobj steps so they can tell a new row from a change.
       bool cislo_generuj = false;
-      if (this.Rezim == GRezimObjEnum.Insert)
+      if (this.Rezim == GRezimObjEnum.insert)
       {
         cislo_generuj = true;
         // Defaults are filled before SetComputeValue so that values it relies on, such as dat_od
@@ -159,7 +159,7 @@ namespace Telvovio.Adm.Server
 
       // Companion journals are created only once, on the first insert of a typed-file journal;
       // later saves never add them again.
-      if (this.Rezim == GRezimObjEnum.Insert && this.priz_den_ts == (GInt16)GSslcpdtEnumShort.DenikTypovychSpisu)
+      if (this.Rezim == GRezimObjEnum.insert && this.priz_den_ts == (GInt16)GSslcpdtEnumShort.DenikTypovychSpisu)
       {
         DbInsertSoucastiDily(loAgv);
       }
@@ -400,7 +400,7 @@ namespace Telvovio.Adm.Server
     {
       // Guard kept in step with the only caller in DbSave: companion journals may be made only for
       // a newly inserted typed-file journal.
-      if (this.Rezim != GRezimObjEnum.Insert ||
+      if (this.Rezim != GRezimObjEnum.insert ||
         this.priz_den_ts != (GInt16)GSslcpdtEnumShort.DenikTypovychSpisu)
       {
         throw new GArgumentException(

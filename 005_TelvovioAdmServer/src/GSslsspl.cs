@@ -945,22 +945,22 @@ namespace Telvovio.Adm.Server
             // Auto mode is resolved by checking whether the row exists. An existing row switches
             // to Update, which loads the original and may run the cascade. A new row switches to
             // Create, which fills defaults.
-            if (Rezim == GRezimObjEnum.Auto)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // zjisti, zda existuje jiz zaznam pro specified ixs
                 bool v_auto_exists = DbTestExists();
                 if (v_auto_exists)
                 {
-                    Rezim = GRezimObjEnum.Update; 
+                    Rezim = GRezimObjEnum.update; 
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Create;
+                    Rezim = GRezimObjEnum.insert;
                 }
             }
 
             bool v_insert = false;
-            if (Rezim == GRezimObjEnum.Create)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 v_insert = true;
                 // Defaults are filled only on insert. An update keeps whatever the caller left

@@ -76,16 +76,16 @@ namespace Telvovio.Adm.Server
 
             // An undefined mode resolves to Edit or Insert depending on whether the primary key
             // already exists.
-            if (Rezim == GRezimObjEnum.Undefined)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (DbTestExists())
-                    Rezim = GRezimObjEnum.Edit;
+                    Rezim = GRezimObjEnum.update;
                 else
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
             }
 
             bool insert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 SetDefaultValue();
@@ -165,7 +165,7 @@ namespace Telvovio.Adm.Server
         public override void SetComputeValue(bool a_insert)
         {
             // ixs_szn is assigned once on insert; on edit the stored value is kept.
-            if (Rezim == GRezimObjEnum.Edit) ixs_szn = sslsspz_orig.ixs_szn;
+            if (Rezim == GRezimObjEnum.update) ixs_szn = sslsspz_orig.ixs_szn;
 
             dat_zmena = new GDateTimeCurrent();
             zmenu_prov = ServerContext.GetSessionInfo().IxsZmp;

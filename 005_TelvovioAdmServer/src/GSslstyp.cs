@@ -93,7 +93,7 @@ namespace Telvovio.Adm.Server
 			ValidationRules.Add("ixs_typ", ValidatorIxsNotSystemProtected, GGincobjEnumShort.Sslstyp.IxsNeurceno);
 			// Rezim is read while the object is still being constructed, so this existence rule
 			// applies only to instances created in Edit mode.
-			if (Rezim == GRezimObjEnum.Edit)
+			if (Rezim == GRezimObjEnum.update)
 			{
 				ValidationRules.Add("ixs_typ", ValidatorIxsIsInDb, "sslstyp", "ixs_typ");
 			}
@@ -214,19 +214,19 @@ namespace Telvovio.Adm.Server
 
 			// Save is a generic request. An empty key means a new record, and any key means an
 			// update.
-			if (Rezim == GRezimObjEnum.Save)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (ixs_typ == null || ixs_typ.IsNullOrEmpty)
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Edit;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				insert = true;
 				// Order matters here. Defaults are applied first, then computed fields, then the
@@ -500,7 +500,7 @@ namespace Telvovio.Adm.Server
 					hp.Add(new GTransactionProtocolItem("sslstyp.ixs_typ", GResources.GetResourceText(33000430), this.ixs_typ, this.ixs_typ)); //Typ
 					hp.Add(new GTransactionProtocolItem("sslstyp.nazev", GResources.GetResourceText(33000431), this.nazev, this.nazev)); //Název
 
-					if (Rezim == GRezimObjEnum.Insert)
+					if (Rezim == GRezimObjEnum.insert)
 					{
 						if (!ixs_skr.IsNullOrEmptyOrWhiteSpaceValue())
 						{
@@ -510,7 +510,7 @@ namespace Telvovio.Adm.Server
 							hp.Add(new GTransactionProtocolItem("sslstyp.ixs_skr_txt_new", GResources.GetResourceText(33000425), skartKatgNew, skartKatgNew)); //Nový název skartačního režimu
 						}
 					}
-					else if (Rezim == GRezimObjEnum.Edit)
+					else if (Rezim == GRezimObjEnum.update)
 					{
 						// Compares the current and original GString values. On an edit, both the
 						// new and old key and name are recorded.

@@ -100,15 +100,15 @@ namespace Telvovio.Adm.Server
             // A generic Save is resolved here into Create or Update, depending on whether a row
             // with the current primary key (ixs_su, umisteni) already exists. Any other mode
             // passes through unchanged.
-            if (Rezim == GRezimObjEnum.Save)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Create;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
@@ -117,7 +117,7 @@ namespace Telvovio.Adm.Server
             // Order matters. Defaults and computed values must be set before CheckValue, because
             // the not-null rules on aktivita, dat_zmena and zmenu_prov would otherwise fail for a
             // caller who left them empty.
-            if (Rezim == GRezimObjEnum.Create)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
 

@@ -74,22 +74,22 @@ namespace Telvovio.Adm.Server
             /* FI:obj_adm_dmlrw_start_object_database_operation */
             
             bool prizInsert=false;
-            if (Rezim == GRezimObjEnum.RezimAuto)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // RezimAuto decides by a lookup on the key: a missing row becomes an insert, an
                 // existing one an update.
                 if (!DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.RezimInsert;
+                    Rezim = GRezimObjEnum.insert;
 
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.RezimUpdate;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
-            if (Rezim == GRezimObjEnum.RezimInsert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 prizInsert = true;
                 // Defaults come first so that the not-null rules on aktivita and priz_oper,

@@ -73,17 +73,17 @@ namespace Telvovio.Adm.Server {
           // Uloz means "save either way": a missing or empty key, or a key not found in the table,
           // becomes an insert, and an existing key becomes an update. Vloz and Uprav passed in by
           // the caller are kept as given.
-          if(this.Rezim == GRezimObjEnum.Uloz) {
+          if(this.Rezim == GRezimObjEnum.save) {
             if(zp_vyriz == null || zp_vyriz.HasNullOrEmptyValue()) {
-              this.Rezim = GRezimObjEnum.Vloz;
+              this.Rezim = GRezimObjEnum.insert;
             } else if(!DbTestExists()) {
-              this.Rezim = GRezimObjEnum.Vloz;
+              this.Rezim = GRezimObjEnum.insert;
             } else { 
-              this.Rezim = GRezimObjEnum.Uprav;
+              this.Rezim = GRezimObjEnum.update;
             }
           }
           
-          if(Rezim == GRezimObjEnum.Vloz) {
+          if(Rezim == GRezimObjEnum.insert) {
             _insert = true;
             SetDefaultValue();
             SetComputeValue(_insert);//+++ souhrnné nastavení dopočítávaných hodnot

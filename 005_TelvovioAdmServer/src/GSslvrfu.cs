@@ -84,19 +84,19 @@ namespace Telvovio.Adm.Server
 			// Create is resolved to Insert or Update by probing the database, so everything below
 			// only ever sees Insert or Update. Callers that pass Update or another mode skip the
 			// probe and take the update branch.
-			if (Rezim == GRezimObjEnum.Create)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (!DbTestExists())
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 			bool v_insert = false;
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				v_insert = true;
 				// Defaults are filled only on insert; an update keeps whatever the caller left

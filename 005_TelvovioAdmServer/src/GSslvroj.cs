@@ -108,20 +108,20 @@ namespace Telvovio.Adm.Server
             // Values are trimmed before the existence test, because the trimmed key is the one the
             // database compares.
             TrimValues();
-            if (this.Rezim == GRezimObjEnum.Save)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 if (!this.DbTestExists())
                 {
-                    this.Rezim = GRezimObjEnum.Insert;
+                    this.Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    this.Rezim = GRezimObjEnum.Update;
+                    this.Rezim = GRezimObjEnum.update;
                 };
             }
 
             bool v_insert = false;
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 v_insert = true;
                 // The order matters. Defaults fill empty fields, computed audit values come next,

@@ -410,15 +410,15 @@ namespace Telvovio.Adm.Server
 
             // Zjistit is resolved into insert or update by an existence test on the primary key
             // before any other step.
-            if (Rezim == GRezimObjEnum.Zjistit)
+            if (Rezim == GRezimObjEnum.save)
             {
-                if (!DbTestExists()) Rezim = GRezimObjEnum.Vytvorit;
-                else Rezim = GRezimObjEnum.Aktualizovat;
+                if (!DbTestExists()) Rezim = GRezimObjEnum.insert;
+                else Rezim = GRezimObjEnum.update;
             }
 
             Boolean v_insert = false;
 
-            if (Rezim == GRezimObjEnum.Vytvorit)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 // indikace vkladani
                 v_insert = true;

@@ -88,20 +88,20 @@ namespace Telvovio.Adm.Server
       Rezim = a_rezim;
       TrimValues();
       //-->Detekce nového/editace záznamu
-      if (Rezim == GRezimObjEnum.Automatic)
+      if (Rezim == GRezimObjEnum.save)
       {//1. Rezim[=automatic] > 2. Vstup z GUI, nevyplněný
         if (DbTestExists())
         {//2. Pokud objekt existuje
-          Rezim = GRezimObjEnum.OverWrite;
+          Rezim = GRezimObjEnum.update;
         }
         else
         {//3. Pokud objekt neexistuje
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
         }
       }
       //<---
       bool insert = false;
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {       //1. Rezim[=insert]
         insert = true;
         // Defaults are filled only on insert, before validation, so the NotNull rule on aktivita

@@ -72,20 +72,20 @@ namespace Telvovio.Adm.Server
             this.TrimValues();
 
             //stanovení režimu pro ulz objekty
-            if (this.Rezim == GRezimObjEnum.Ulozit)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 // Ulozit is resolved into insert or update by checking whether the key already
                 // exists, so callers can save without knowing which one applies.
                 if (!DbTestExists())
-                    this.Rezim = GRezimObjEnum.Vlozit;
+                    this.Rezim = GRezimObjEnum.insert;
                 else
-                    this.Rezim = GRezimObjEnum.Aktualizovat;
+                    this.Rezim = GRezimObjEnum.update;
             }
 
             bool is_insert = false;
 
             // rozsirene metody pred ulozenim - modifikace dat, doplneni pp dalsich akci a validaci
-            if (this.Rezim == GRezimObjEnum.Vlozit)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 is_insert = true;
                 // Defaults are applied only on insert; an update keeps whatever activity and note

@@ -76,20 +76,20 @@ namespace Telvovio.Adm.Server
 			// EDIT_auto becomes an update or an insert depending on whether a row with the current
 			// key already exists. Values are trimmed first, so the existence check and the later
 			// write use the same trimmed keys.
-			if(Rezim == GRezimObjEnum.EDIT_auto)
+			if(Rezim == GRezimObjEnum.save)
 			{
 				if(DbTestExists())
 				{
-					Rezim = GRezimObjEnum.EDIT_update;
+					Rezim = GRezimObjEnum.update;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.EDIT_insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 			}
 
 			bool insert = false;
-			if(Rezim == GRezimObjEnum.EDIT_insert)
+			if(Rezim == GRezimObjEnum.insert)
 			{
 				insert = true;
 

@@ -148,22 +148,22 @@ namespace Telvovio.Adm.Server
 			this.TrimValues();
 			// INVALID means the caller did not choose; the mode is then decided by whether a row
 			// with these key values already exists.
-			if (this.Rezim == GRezimObjEnum.INVALID)
+			if (this.Rezim == GRezimObjEnum.save)
 			{
 				// závislost na režimu
 				if (this.DbTestExists())
 				{
-					this.Rezim = GRezimObjEnum.UPDATE;
+					this.Rezim = GRezimObjEnum.update;
 				}
 				else
 				{
-					this.Rezim = GRezimObjEnum.INSERT;
+					this.Rezim = GRezimObjEnum.insert;
 				}
 			}
 
 			bool insert = false;
 
-			if (this.Rezim == GRezimObjEnum.INSERT)
+			if (this.Rezim == GRezimObjEnum.insert)
 			{
 				// nastavení defaultníc hodnot na nevyplněných vlastnostech objektu
 				insert = true;

@@ -819,17 +819,17 @@ namespace Telvovio.Adm.Server
 			// existing one Edit. Without this SetComputeValue and the validators would run with an
 			// undecided mode.
 			TrimValues();
-			if (Rezim == GRezimObjEnum.Unknown)
+			if (Rezim == GRezimObjEnum.save)
 			{ // Z toho důvodu aby se správně spustili evalcode v rámci funkce SetComputeValue
 			  // Nebylo nutné řešit rezim především ve specifických hodnotách
 			  // Jinak by následně docházelo k neočekávaným chybám
 				if (DbTestExists() == false)
-					Rezim = GRezimObjEnum.AddNew;
+					Rezim = GRezimObjEnum.insert;
 				else
-					Rezim = GRezimObjEnum.Edit;
+					Rezim = GRezimObjEnum.update;
 			}
 			bool vkladam = false;
-			if (Rezim == GRezimObjEnum.AddNew)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				vkladam = true;
 				// Defaults are only applied for new records, and only to fields that have no value

@@ -195,22 +195,22 @@ public class GSzrsaro : GAdmAppLogicDtoGen<GSzrsaroDto>, IGDtoControler
 
     // Save is resolved to Insert or Update by whether the row exists, and the rest of the method
     // depends on Rezim being one of those two.
-    if (Rezim == GRezimObjEnum.Save)
+    if (Rezim == GRezimObjEnum.save)
     {
       if (!DbTestExists())
       {
-        Rezim = GRezimObjEnum.Insert;
+        Rezim = GRezimObjEnum.insert;
       }
       else
       {
-        Rezim = GRezimObjEnum.Update;
+        Rezim = GRezimObjEnum.update;
       }
     }
 
     /// nacteni a kontrola originalni hodnoty pri editaci
     bool a_insert = false;
 
-    if (Rezim == GRezimObjEnum.Insert)
+    if (Rezim == GRezimObjEnum.insert)
     {
       a_insert = true;
 
@@ -237,7 +237,7 @@ public class GSzrsaro : GAdmAppLogicDtoGen<GSzrsaroDto>, IGDtoControler
     CheckValue(a_insert);
 
     // provedeni zapisu do DB
-    if (Rezim == GRezimObjEnum.Insert)
+    if (Rezim == GRezimObjEnum.insert)
     {
       DbInsert();
     }

@@ -114,7 +114,7 @@ namespace Telvovio.Adm.Server
             // This existence check applies only in Aos (update) mode. Rezim is assigned in DbSave
             // before CheckValue runs, so the condition sees the resolved mode rather than Auto.
             ValidationRules.AddWithCondition(
-                        () => Rezim == GRezimObjEnum.Aos,
+                        () => Rezim == GRezimObjEnum.update,
                         "ixs_isu",
                         ValidatorIxsIsInDb,
                         GGincobjEnumShort.Szrsisu.STabName,
@@ -198,15 +198,15 @@ namespace Telvovio.Adm.Server
             // Auto mode resolves to an update (Aos) when a row with this ixs_isu already exists,
             // and to an insert otherwise. This has to happen after TrimValues so that the lookup
             // uses the trimmed key.
-            if(Rezim == GRezimObjEnum.Auto)
+            if(Rezim == GRezimObjEnum.save)
             {
                 if (ExistInDb())
                 {
-                    Rezim = GRezimObjEnum.Aos;
+                    Rezim = GRezimObjEnum.update;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Ins;
+                    Rezim = GRezimObjEnum.insert;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace Telvovio.Adm.Server
             // The insert path fills defaults before computed values, so SetComputeValue overwrites
             // any defaulted aktivita.
             var insert = false;
-            if (Rezim == GRezimObjEnum.Ins)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 SetDefaultValue();

@@ -52,22 +52,22 @@ namespace Telvovio.Adm.Server
 			TrimValues();
 			// Save mode is resolved to Ins or Upd by whether the key already exists. A missing key
 			// becomes Ins and is then refused below, so Save never creates a row.
-			if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.Save)
+			if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.save)
 			{
 				if (!DbTestExists())
 				{
-					Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.Ins;
+					Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.Upd;
+					Rezim = Telvovio.General.ApplicationInterface.GRezimObjEnum.update;
 				}
 			}
 	
 			// Always false here, because the insert path throws before it is used; the
 			// computation, validation and history steps all run in update mode.
 			bool insert = false;
-			if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.Ins)
+			if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.insert)
 			{
 				// Any insert, explicit or resolved from Save, is rejected with a non-fatal error.
 				throw new Telvovio.General.GNonFatalException(33001042, 33000290);
@@ -98,7 +98,7 @@ namespace Telvovio.Adm.Server
 		/// </summary>
 		public override void SetComputeValue(bool a_insert)
 		{
-			if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.Ins)
+			if (Rezim == Telvovio.General.ApplicationInterface.GRezimObjEnum.insert)
 			{
 				this.dat_zmena = new Telvovio.General.GDateTimeCurrent();
 				this.zmenu_prov = ServerContext.GetSessionInfo().IxsZmp;

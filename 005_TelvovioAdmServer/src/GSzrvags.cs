@@ -150,20 +150,20 @@ namespace Telvovio.Adm.Server
             // matched and checked in their trimmed form.
             TrimValues();
 
-            if (Rezim == GRezimObjEnum.Test)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             bool insert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
 

@@ -183,23 +183,23 @@ namespace Telvovio.Adm.Server
 			TrimValues();
 
 			// Pokud je objekt v režimu DbSave, pak se dozjistí zda-li je již v db uložen, protože následně musí být nastaven režim na příslušnou operaci (INSERT/UPDATE).
-			if (Rezim == GRezimObjEnum.DbSave)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				// A generic save becomes an insert or an update depending on whether the key is
 				// already stored. Every branch below reads only the resolved mode.
 				if (DbTestExists() == false)
 				{
-					Rezim = GRezimObjEnum.DbInsert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.DbUpdate;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
 			bool v_insert = false;
 
-			if (Rezim == GRezimObjEnum.DbInsert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				// On insert, defaults run first because SetDefaultValue may generate the key, and
 				// the computed values and checks below need it.

@@ -58,19 +58,19 @@ namespace Telvovio.Adm.Server
 		{
 			this.Rezim = a_rezim;
 			this.TrimValues();
-			if (this.Rezim == GRezimObjEnum.AUTO)
+			if (this.Rezim == GRezimObjEnum.save)
 			{
 				if (this.DbTestExists() == false)
 				{
-					this.Rezim = GRezimObjEnum.INSERT;
+					this.Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					this.Rezim = GRezimObjEnum.UPDATE;
+					this.Rezim = GRezimObjEnum.update;
 				}
 			}
 			bool insert = false;
-			if (this.Rezim == GRezimObjEnum.INSERT)
+			if (this.Rezim == GRezimObjEnum.insert)
 			{
 				insert = true;
 				// Defaults come first so a newly assigned post_sluzba and aktivita exist before

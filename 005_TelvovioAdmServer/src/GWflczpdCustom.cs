@@ -24,16 +24,16 @@ namespace Telvovio.Adm.Server
 
       TrimValues();
 
-      if (Rezim == GRezimObjEnum.Nezjistit)
+      if (Rezim == GRezimObjEnum.save)
       {
         if (DbTestExists())
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
         else
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
       }
 
       bool a_force = false;
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         a_force = true;  //vzdy tvrdy zapis
 

@@ -87,20 +87,20 @@ namespace Telvovio.Adm.Server
 
         // Auto mode is turned into Ins or Upd by checking whether the key already exists. After
         // this point only those two branches run.
-        if (Rezim == GRezimObjEnum.Auto) // doplnění správného režimu informace
+        if (Rezim == GRezimObjEnum.save) // doplnění správného režimu informace
         {
             if (DbTestExists())
             {
-                Rezim = GRezimObjEnum.Upd;
+                Rezim = GRezimObjEnum.update;
             }
             else
             {
-                Rezim = GRezimObjEnum.Ins;
+                Rezim = GRezimObjEnum.insert;
             }
         }
 
         bool insert = false;
-        if (Rezim == GRezimObjEnum.Ins) // vkladani hodnot
+        if (Rezim == GRezimObjEnum.insert) // vkladani hodnot
         {
             insert = true;
             // Defaults are applied only on insert, and before SetComputeValue and CheckValue. This

@@ -111,17 +111,17 @@ namespace Telvovio.Adm.Server
       // is treated as empty.
       this.TrimValues();
       // specificky pro sasu - rozhodnuti o insertu/updatu 
-      if (this.Rezim == GRezimObjEnum.Save)
+      if (this.Rezim == GRezimObjEnum.save)
       {
         // A row number that is present and non-zero means the row already exists, so Save becomes
         // Update; an empty, whitespace or zero row number becomes Insert.
         if (!this.radek_sab.IsNullOrEmptyOrWhiteSpaceValue() && this.radek_sab != 0)
-          { this.Rezim = GRezimObjEnum.Update; }
+          { this.Rezim = GRezimObjEnum.update; }
         else
-          { this.Rezim = GRezimObjEnum.Insert; }   
+          { this.Rezim = GRezimObjEnum.insert; }   
       }
       bool a_insert = false;
-      if (this.Rezim == GRezimObjEnum.Insert)
+      if (this.Rezim == GRezimObjEnum.insert)
       {
         a_insert = true;
         this.SetDefaultValue();

@@ -912,12 +912,12 @@ namespace Telvovio.Adm.Server
 
             // SaveAuto is resolved here into Insert or Update from whether the key already exists.
             // Everything below then takes exactly one of the two paths.
-            if (Rezim == GRezimObjEnum.SaveAuto)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
-                { Rezim = GRezimObjEnum.Insert; }
+                { Rezim = GRezimObjEnum.insert; }
                 else
-                { Rezim = GRezimObjEnum.Update; }
+                { Rezim = GRezimObjEnum.update; }
             }
 
             bool insert = false;
@@ -925,7 +925,7 @@ namespace Telvovio.Adm.Server
             // Defaults are filled before the audit stamps and validation on insert only. An update
             // keeps whatever the stored row or caller holds, so mandatory columns must already be
             // present.
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
 

@@ -166,19 +166,19 @@ namespace Telvovio.Adm.Server
             TrimValues();
             // ANY is resolved from the key: no ixs_blk means a new record, otherwise an update of
             // the existing one.
-            if (Rezim == GRezimObjEnum.ANY)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ixs_blk == null || ixs_blk.IsNullOrEmpty)
                 {
-                    Rezim = GRezimObjEnum.INSERT;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.UPDATE;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
             bool v_insert = false;
-            if (Rezim == GRezimObjEnum.INSERT)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 v_insert = true;
                 // Defaults are applied only on insert; an update keeps the values the caller
@@ -272,7 +272,7 @@ namespace Telvovio.Adm.Server
             ValidationRules.Validate(a_insert, wflsblk.ToGDbTypeDictionary());
             // typ 30 is refused only on insert; an existing record with this typ can still be
             // updated.
-            if ( Rezim == GRezimObjEnum.INSERT && typ == 30)
+            if ( Rezim == GRezimObjEnum.insert && typ == 30)
             {
                 throw new GNonFatalException(
                     33001200,

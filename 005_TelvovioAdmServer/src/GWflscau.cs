@@ -158,18 +158,18 @@ public class GWflscau : GAdmAppLogicDtoGen<GWflscauDto>, IGDtoControler
 
     TrimValues();
 
-    if (Rezim == GRezimObjEnum.Unknown)
+    if (Rezim == GRezimObjEnum.save)
       {
       // When the mode is Unknown, a row that exists with a non-null ixs_cau is treated as an
       // update, and anything else as an insert.
       if (DbTestExists() == true && this.ixs_cau != null)
-        Rezim = GRezimObjEnum.Update;
+        Rezim = GRezimObjEnum.update;
       else
-        Rezim = GRezimObjEnum.Insert;
+        Rezim = GRezimObjEnum.insert;
       }
 
     bool isInsert = false;
-    if (Rezim == GRezimObjEnum.Insert)
+    if (Rezim == GRezimObjEnum.insert)
       {
       isInsert = true;
 

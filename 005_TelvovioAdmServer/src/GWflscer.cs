@@ -227,15 +227,15 @@ namespace Telvovio.Adm.Server {
 			Rezim=a_rezim;
 
 			TrimValues();
-			if(Rezim == GRezimObjEnum.UpdateInsert) {
+			if(Rezim == GRezimObjEnum.save) {
 				 // nebudu kontrolovat aktivitu...
 
-				if(!DbTestExists()) { Rezim=GRezimObjEnum.Insert; }
-				else { Rezim=GRezimObjEnum.Update; }
+				if(!DbTestExists()) { Rezim=GRezimObjEnum.insert; }
+				else { Rezim=GRezimObjEnum.update; }
 			}
 
 			bool v_ins = false;
-			if(Rezim == GRezimObjEnum.Update) {
+			if(Rezim == GRezimObjEnum.update) {
 				// On the update path the certificate is registered, the file copy is stored, and
 				// then the record is reloaded by the base class so later steps see the stored
 				// values.

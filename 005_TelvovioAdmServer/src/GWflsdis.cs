@@ -261,20 +261,20 @@ namespace Telvovio.Adm.Server
 
             TrimValues();
             //přesné urcení nového režimu, protože z klienta může přijít Update ale v DB je požadavek,aby byl objekt nový
-            if (Rezim == GRezimObjEnum.Update)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
-                    Rezim = GRezimObjEnum.New;
+                    Rezim = GRezimObjEnum.insert;
                 else
                 {
-                    Rezim = GRezimObjEnum.Modify;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             // _insert records which path was taken. It is passed on to computation, validation and
             // the GINHOBJ record.
             bool _insert = false;
-            if (Rezim == GRezimObjEnum.New)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 _insert = true;
                 // Defaults are filled in before the computed values and before validation. Without
@@ -634,11 +634,11 @@ namespace Telvovio.Adm.Server
                 // years. Example: created at 2:00 on 1 March 2025, valid until 2:00 on 1 March
                 // 2125. In any other mode the original row's dates are kept. That path requires
                 // DbLoadOrig to have run first.
-                dat_od = (Rezim == GRezimObjEnum.New) ? centralniAdresar.GetServerDateTime(false) : wflsdis_orig.dat_od;                
+                dat_od = (Rezim == GRezimObjEnum.insert) ? centralniAdresar.GetServerDateTime(false) : wflsdis_orig.dat_od;                
             }
             if (!dat_do.HasValue())
             {
-                dat_do = (Rezim == GRezimObjEnum.New) ? new GDateTime(centralniAdresar.GetServerDateTime(false).BaseValue.AddYears(100)) : wflsdis_orig.dat_do;
+                dat_do = (Rezim == GRezimObjEnum.insert) ? new GDateTime(centralniAdresar.GetServerDateTime(false).BaseValue.AddYears(100)) : wflsdis_orig.dat_do;
             }
         }
 
@@ -657,7 +657,7 @@ namespace Telvovio.Adm.Server
             // vel_max is derived and never taken from the client. A new disk has no stored files,
             // so vel_max equals vel_free. On later saves the used space is added. Example:
             // vel_free 500000000 with 200000000 used gives vel_max 700000000.
-            if (Rezim == GRezimObjEnum.New)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 vel_max = vel_free;
             }
@@ -711,7 +711,7 @@ namespace Telvovio.Adm.Server
             // the active database type, and db_name must match the configured database name,
             // ignoring case and surrounding spaces. For any other database type typDB stays empty,
             // so typ_db must be empty after trimming.
-            if (Rezim == GRezimObjEnum.Modify && aktivita == 100)
+            if (Rezim == GRezimObjEnum.update && aktivita == 100)
             {
                 string typDB = "";
                 switch(Database.Setup.ActiveDatabase) {
@@ -914,7 +914,7 @@ namespace Telvovio.Adm.Server
                 GWflsdiz obj = new GWflsdiz();
                 obj.SetValues(wflsdiz.ToGDbTypeDictionary());
                 // The mirror is always saved in Update mode, on the same pattern as DbSave above.
-                obj.DbSave(GRezimObjEnum.Update);
+                obj.DbSave(GRezimObjEnum.save);
             }
         }
 

@@ -70,18 +70,18 @@ public class GWflsdiz : GAdmAppLogicDtoGen<GWflsdizDto>, IGDtoControler
 		TrimValues(); // musí se provádět před controlami nulovatelnosti
 		
 		// RW_AUTO picks insert or update by checking whether the primary key row exists.
-		if (Rezim == GRezimObjEnum.RW_AUTO)
+		if (Rezim == GRezimObjEnum.save)
 		{
 			if (!DbTestExists())
-				Rezim = GRezimObjEnum.RW_INSERT;
+				Rezim = GRezimObjEnum.insert;
 			else
-				Rezim = GRezimObjEnum.RW_UPDATE;
+				Rezim = GRezimObjEnum.update;
 		}
 
 		bool insert = false;
 
 
-		if (Rezim == GRezimObjEnum.RW_INSERT)
+		if (Rezim == GRezimObjEnum.insert)
 		{
 			insert = true;
 

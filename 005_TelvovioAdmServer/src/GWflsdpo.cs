@@ -171,17 +171,17 @@ namespace Telvovio.Adm.Server
             TrimValues();
             // Merge is resolved here into Insert or Update: a null or empty ixs_dpo means a new
             // record. Every later step sees only Insert or Update.
-            if (Rezim == GRezimObjEnum.Merge)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ixs_dpo is null || ixs_dpo.IsNullOrEmpty)
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 else
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
             }
 
             bool _computed_ = false;
             
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 // _computed_ doubles as the insert flag for SetComputeValue, CheckValue and
                 // DbSave_ginhobj. It is false on every update path.
@@ -340,7 +340,7 @@ namespace Telvovio.Adm.Server
 
             /* Je-li přidáváno další duvod_podp_txt text, testuje se lokálně na duplicitu*/
             /* 2017.10.16 U důvodu, který se nepoužívá také nelze přidat - idi vstupní validace  */
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 // Runs on insert only. When a record with the same reason category already exists,
                 // a second one is allowed only if pri_multi for that category in wflckdp is

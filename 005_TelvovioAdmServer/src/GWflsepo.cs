@@ -116,9 +116,9 @@ namespace Telvovio.Adm.Server
 		public override void DbSave(GRezimObjEnum a_rezim)
 		{
 			this.Rezim = a_rezim;
-			if (this.Rezim == GRezimObjEnum.Load)
+			if (this.Rezim == GRezimObjEnum.save)
 			{
-				if (DbTestExists()) this.Rezim = GRezimObjEnum.Edit; else this.Rezim = GRezimObjEnum.Insert;
+				if (DbTestExists()) this.Rezim = GRezimObjEnum.update; else this.Rezim = GRezimObjEnum.insert;
 			}
 			#region Variables
 			bool v_insert = false;
@@ -126,7 +126,7 @@ namespace Telvovio.Adm.Server
 			#region ActionAccess(Insert)
 			// New records are never created through this object; only an existing state can be
 			// edited.
-			if (this.Rezim == GRezimObjEnum.Insert) throw new GNonFatalException(33001113, 21300304);
+			if (this.Rezim == GRezimObjEnum.insert) throw new GNonFatalException(33001113, 21300304);
 			#endregion ActionAccess(Insert)
 			// The existence check runs again after mode resolution, so a save explicitly in Edit
 			// mode of a missing record also fails here.

@@ -74,19 +74,19 @@ namespace Telvovio.Adm.Server
 
             // Save mode is resolved from the key: an empty ixs_fsk means a new record and a filled
             // one means an update. New and Update passed in directly are used as they are.
-            if (Rezim == GRezimObjEnum.Save)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ixs_fsk == null || ixs_fsk.IsNullOrEmpty)
                 {
-                    Rezim = GRezimObjEnum.New;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
             bool insert = false;
-            if (Rezim == GRezimObjEnum.New)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // SetDefaultValue clears the primary key, so a new record always receives a
@@ -199,7 +199,7 @@ namespace Telvovio.Adm.Server
             };
             var ginsfor = new GGinsfor();
             ginsfor.SetValues(ginsforDto.ToGDbTypeDictionary());
-            ginsfor.DbSave(GRezimObjEnum.Save);
+            ginsfor.DbSave(GRezimObjEnum.save);
         }
 
         public void DbSavePolozkyFormulare(GGindforDto[] polozky)
@@ -292,7 +292,7 @@ namespace Telvovio.Adm.Server
                         };
                         var gindpro = new GGindpro();
                         gindpro.SetValues(gindporDto.ToGDbTypeDictionary());
-                        gindpro.DbSave(GRezimObjEnum.Save);
+                        gindpro.DbSave(GRezimObjEnum.save);
                         GInsertUpdateBuilder insertupdate = new GInsertUpdateBuilder()
                           .AddKey("ixs_for", ixs_fsk)
                           .AddKey("ixs_pro", ixsPro)

@@ -112,17 +112,17 @@ namespace Telvovio.Adm.Server
 			this.Rezim = a_rezim;
 			TrimValues();
 			//zjisti realny zpusob ukladani, pokud je insert_update
-			if (this.Rezim == GRezimObjEnum.RezimInsertUpdate)
+			if (this.Rezim == GRezimObjEnum.save)
 			{
 				// An existing row turns the request into an update, a missing one into an insert.
 				// The update branch then tests existence again before loading the original.
 				if (!DbTestExists())
 				{
-					this.Rezim = GRezimObjEnum.RezimInsert;
+					this.Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					this.Rezim = GRezimObjEnum.RezimUpdate;
+					this.Rezim = GRezimObjEnum.update;
 				}
 			}
 			// Vse sem s daty pred zmenou (napr. SetDefaultValue(), SetComputeValue(), CheckValue(), ...)!
@@ -130,7 +130,7 @@ namespace Telvovio.Adm.Server
 			bool a_insert = false;
 			// On insert the tree table gets only the root row, linked under the undetermined node.
 			// The undetermined node's own row is written only by DbUpdate_wfldgra or RefreshTree.
-			if (this.Rezim == GRezimObjEnum.RezimInsert)
+			if (this.Rezim == GRezimObjEnum.insert)
 			{
 				a_insert = true;
 				// Defaults must be filled before validation, because aktivita is mandatory and has
@@ -141,7 +141,7 @@ namespace Telvovio.Adm.Server
 				DbInsert();
 				DbInsert_wfldgra();
 			}
-			else // GRezimObjEnum.RezimUpdate
+			else // GRezimObjEnum.update
 			{
 				// The row can disappear between the mode decision and this point, or the caller
 				// can pass RezimUpdate directly. Either way the save stops with a data exception
@@ -309,8 +309,8 @@ namespace Telvovio.Adm.Server
 					// validation runs.
 					ginspod.ixs_nad = GGincobjEnumShort.Ginspod.IxsNeurceno;
 					ginspod_orig.ixs_nad = wflsgra.ixs_su_root;
-					ginspod.DbSave(GRezimObjEnum.RezimUpdate);
-					ginspod_orig.DbSave(GRezimObjEnum.RezimUpdate);
+					ginspod.DbSave(GRezimObjEnum.update);
+					ginspod_orig.DbSave(GRezimObjEnum.update);
 				}
 				else
 				{

@@ -55,19 +55,19 @@ namespace Telvovio.Adm.Server
         {
             Rezim = a_rezim;
             TrimValues();
-            if (this.Rezim == GRezimObjEnum.MoznoInsertNeboUpdate)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {
-                    this.Rezim = GRezimObjEnum.Insert;
+                    this.Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    this.Rezim = GRezimObjEnum.UpdateWhere;
+                    this.Rezim = GRezimObjEnum.update;
                 }
             }
             bool v_insert = false;
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 v_insert = true;
                 // Defaults are filled in before validation, so a missing aktivita or zkratka does

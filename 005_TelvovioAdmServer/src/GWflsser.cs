@@ -248,20 +248,20 @@ namespace Telvovio.Adm.Server
 
             TrimValues();
 
-            if (Rezim == GRezimObjEnum.Ulozit)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (DbTestExists() == false)
                 {
-                    Rezim = GRezimObjEnum.Vlozit;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Aktualizovat;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             bool v_insert = false;
-            if (Rezim == GRezimObjEnum.Vlozit)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 v_insert = true;
 
@@ -732,7 +732,7 @@ namespace Telvovio.Adm.Server
                 values.Add("update_password", mirror_update_password);
                 gWflssez.SetValues(values);
 
-                gWflssez.DbSave(GRezimObjEnum.Ulozit);
+                gWflssez.DbSave(GRezimObjEnum.save);
             }
         }
 

@@ -118,20 +118,20 @@ public class GWflssez : GAdmAppLogicDtoGen<GWflssezDto>, IGDtoControler
 		TrimValues();
 
 		//ověřím existenci objektu v DB
-		if (Rezim == GRezimObjEnum.Zaznam)
+		if (Rezim == GRezimObjEnum.save)
 		{
 			if (DbTestExists())
 			{
-				Rezim = GRezimObjEnum.Update;
+				Rezim = GRezimObjEnum.update;
 			}
 			else
 			{
-				Rezim = GRezimObjEnum.Insert;
+				Rezim = GRezimObjEnum.insert;
 			}
 		}
 
 		bool insert = false;
-		if (Rezim == GRezimObjEnum.Insert) // ul_wflssez_0
+		if (Rezim == GRezimObjEnum.insert) // ul_wflssez_0
 		{
 			insert = true;
 			// Defaults are applied only on insert, before validation. Otherwise the not-null rule

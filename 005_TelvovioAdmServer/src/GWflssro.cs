@@ -325,18 +325,18 @@ namespace Telvovio.Adm.Server
             this.TrimValues();
 
             //Testovani zda je rezim insert nebo update podle PK sloupce
-            if (this.Rezim == GRezimObjEnum.UpdateOrInsert)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 // A filled ixs_sro means the row already exists, so UpdateOrInsert becomes Update;
                 // an empty key becomes Insert and receives a newly generated key below.
-                if (this.ixs_sro.HasValue()) this.Rezim = GRezimObjEnum.Update;
-                else this.Rezim = GRezimObjEnum.Insert;
+                if (this.ixs_sro.HasValue()) this.Rezim = GRezimObjEnum.update;
+                else this.Rezim = GRezimObjEnum.insert;
             }
 
             bool a_insert = false;
 
             //Nastaveni defaultnich hodnot pro radek nebo pro objekt.
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 a_insert = true;
                 // Defaults must be filled before validation, otherwise the not null rules on

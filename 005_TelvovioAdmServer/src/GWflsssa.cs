@@ -671,16 +671,16 @@ namespace Telvovio.Adm.Server
 
 			// Start mode picks the path from the key alone: a scheme with an ixs_ssa value is
 			// updated, one without is inserted.
-			if( Rezim == GRezimObjEnum.Start )
+			if( Rezim == GRezimObjEnum.save )
 			{
 				if( ixs_ssa.HasValue() )
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				else
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 			}
 
 			bool a_insert = false;
-			if( Rezim == GRezimObjEnum.Insert )
+			if( Rezim == GRezimObjEnum.insert )
 			{
 				a_insert = true;
 				SetDefaultValue();

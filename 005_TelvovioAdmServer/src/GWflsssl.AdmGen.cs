@@ -67,15 +67,15 @@ namespace Telvovio.Adm.Server
 
 			// Mode Any resolves to Insert or Update by a key lookup, so a caller need not know
 			// whether the row already exists.
-			if (Rezim == GRezimObjEnum.Any)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (DbTestExists() == false)
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
@@ -83,7 +83,7 @@ namespace Telvovio.Adm.Server
 			// On insert the order is defaults, then computed audit fields, then validation, so
 			// that validation sees the filled values and the NotNull rules on dat_zmena and
 			// zmenu_prov pass.
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				insert = true;
 				SetDefaultValue();

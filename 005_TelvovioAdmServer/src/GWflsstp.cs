@@ -40,13 +40,13 @@ namespace Telvovio.Adm.Server
             TrimValues();
             
             // Rozhodnuti zda je zaznam pro update nebo insert
-            if (Rezim == GRezimObjEnum.Rezim_Save)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // A save without a key is always treated as a new record, even if the caller meant
                 // an update.
                 if ((stav_schvproc == null) || stav_schvproc.IsNull)
                 {
-                    Rezim = GRezimObjEnum.Rezim_Add;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
@@ -55,16 +55,16 @@ namespace Telvovio.Adm.Server
                     // number.
                     if (DbTestExists())
                     {
-                        Rezim = GRezimObjEnum.Rezim_Update;
+                        Rezim = GRezimObjEnum.update;
                     }
                     else
                     {
-                        Rezim = GRezimObjEnum.Rezim_Add;
+                        Rezim = GRezimObjEnum.insert;
                     }
                 }
             }
             bool a_insert = false;
-            if (Rezim == GRezimObjEnum.Rezim_Add)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 a_insert = true;
                 SetDefaultValue();

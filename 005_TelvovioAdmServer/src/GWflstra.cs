@@ -79,15 +79,15 @@ namespace Telvovio.Adm.Server
 
             // An undefined mode is resolved from the key: no ixs_tra means a new record, any
             // ixs_tra means an existing one.
-            if (Rezim == GRezimObjEnum.Undefined)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (ixs_tra == null || ixs_tra.IsNullOrEmpty)
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
@@ -95,7 +95,7 @@ namespace Telvovio.Adm.Server
 
             // Defaults are filled only on insert, so an update never overwrites a value the caller
             // left unset with a default.
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 vlozitRecord = true;
                 SetDefaultValue();

@@ -85,21 +85,21 @@ namespace Telvovio.Adm.Server
 			// Trimming happens before the mode is chosen, so the null-or-empty test on ixs_ulz
 			// sees the trimmed value.
 			TrimValues();
-			if (Rezim == GRezimObjEnum.Empty)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				// A null or empty key means insert. Any other key means update, which fails above
 				// if no row with that key exists.
 				if ((ixs_ulz == null) || (ixs_ulz.IsNullOrEmpty))
 				{
-					Rezim = GRezimObjEnum.Insert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.Update;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 			bool jeInsert = false;
-			if (Rezim == GRezimObjEnum.Insert)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				jeInsert = true;
 				// Defaults come before SetComputeValue and CheckValue, so an unset aktivita is

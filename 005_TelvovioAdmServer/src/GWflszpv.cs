@@ -263,15 +263,15 @@ namespace Telvovio.Adm.Server
             this.Rezim = a_rezim;
 
             TrimValues();
-			if(Rezim == GRezimObjEnum.Detekce)
+			if(Rezim == GRezimObjEnum.save)
 			{
 				if(wflszpv.ixs_zpv == null || wflszpv.ixs_zpv.IsNullOrEmpty)
 				{
-					Rezim = GRezimObjEnum.SkuteciInsert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.SkuteciUpdate;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
@@ -279,7 +279,7 @@ namespace Telvovio.Adm.Server
 			// checks and the history save.
 			bool ignorovatTrigger = false;
 
-			if(Rezim == GRezimObjEnum.SkuteciInsert)
+			if(Rezim == GRezimObjEnum.insert)
 			{
                 // Ohlidani AktivityObjektu
                 ignorovatTrigger = true;

@@ -114,21 +114,21 @@ namespace Telvovio.Adm.Server
 
             // In Auto mode the mode is chosen by whether a row with the current primary key
             // (ixs_cer, ixs, lic, por_zast) already exists.
-            if (Rezim == GRezimObjEnum.Auto)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
             }
 
             bool a_insert = false;
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 a_insert = true;
 

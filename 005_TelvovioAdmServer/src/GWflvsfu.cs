@@ -81,15 +81,15 @@ namespace Telvovio.Adm.Server
 
             TrimValues();
 
-            if (Rezim == GRezimObjEnum.AutomatickyRezim)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (DbTestExists())
-                    Rezim = GRezimObjEnum.EditaceRezim;
+                    Rezim = GRezimObjEnum.update;
                 else
-                    Rezim = GRezimObjEnum.NovyRezim;
+                    Rezim = GRezimObjEnum.insert;
             }
 
-            bool insert = Rezim == GRezimObjEnum.NovyRezim;
+            bool insert = Rezim == GRezimObjEnum.insert;
 
             if (insert)
             {

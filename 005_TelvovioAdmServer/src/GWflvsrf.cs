@@ -99,21 +99,21 @@ namespace Telvovio.Adm.Server
             TrimValues();
 
             // automaticke nastaveni rezimu
-            if (Rezim == GRezimObjEnum.AUTO)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.UPDATE;
+                    Rezim = GRezimObjEnum.update;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.INSERT;
+                    Rezim = GRezimObjEnum.insert;
                 }
             }
 
             // Rezim insert nebo update
             bool insert = false;
-            if (Rezim == GRezimObjEnum.INSERT)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // Defaults are filled only for inserts; on update missing dates or aktivita stay

@@ -88,19 +88,19 @@ namespace Telvovio.Adm.Server
             // values still match the stored key.
             TrimValues();
 
-            if (Rezim == GRezimObjEnum.SaveData)
+            if (Rezim == GRezimObjEnum.save)
             {
                 // SaveData is resolved to Update when a row with this primary key (ixs_ssa,
                 // ixs_typ) already exists and to Insert otherwise, so the same call works for new
                 // and existing records.
                 if (DbTestExists())
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 else
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
             }
 
             bool insert = false;
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 // Defaults are filled only on insert and before CheckValue, so the not-null rules

@@ -1055,21 +1055,21 @@ namespace Telvovio.Adm.Server
             TrimValues();
             // AutoInsUpd becomes Insert or Update here, depending on whether a row with the
             // current primary key exists. Every later branch sees only Insert or Update.
-            if (Rezim == GRezimObjEnum.AutoInsUpd)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             bool a_insert = false;
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 a_insert = true;
                 // Defaults are applied only on insert. An update keeps whatever aktivita the

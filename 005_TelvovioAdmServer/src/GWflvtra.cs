@@ -77,20 +77,20 @@ namespace Telvovio.Adm.Server
       TrimValues();
 
       // Zjišťování prováděné akce
-      if (Rezim == GRezimObjEnum.Save)
+      if (Rezim == GRezimObjEnum.save)
       {
         // Only Save is resolved here, to Insert when no row with this key exists and to Update
         // otherwise. An explicit Insert or Update skips the lookup.
         if (!DbTestExists())
-          Rezim = GRezimObjEnum.Insert;
+          Rezim = GRezimObjEnum.insert;
         else
-          Rezim = GRezimObjEnum.Update;
+          Rezim = GRezimObjEnum.update;
       }
 
       bool insert = false;
 
       // Zavolání potřebných metod v závislosti na akci
-      if (Rezim == GRezimObjEnum.Insert)
+      if (Rezim == GRezimObjEnum.insert)
       {
         insert = true;
 

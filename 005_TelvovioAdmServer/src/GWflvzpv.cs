@@ -274,20 +274,20 @@ namespace Telvovio.Adm.Server
             // SaveAuto is resolved here by testing whether the primary key exists: a missing row
             // becomes Create and an existing one becomes Update. Every later branch therefore sees
             // only Create or Update.
-            if (Rezim == GRezimObjEnum.SaveAuto)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Create;
+                    Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
                 }
             }
 
             Boolean insert = false;
-            if (Rezim == GRezimObjEnum.Create)
+            if (Rezim == GRezimObjEnum.insert)
             {
 				insert = true;
 				// Defaults are applied only on insert, and before SetComputeValue and CheckValue,

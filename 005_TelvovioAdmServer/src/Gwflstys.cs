@@ -83,17 +83,17 @@ namespace Telvovio.Adm.Server
 
 			// If is user's session Update mode then is neccessary
 			// to decide whether it is actialy an update or a new insert
-			if (Rezim == GRezimObjEnum.Update)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				// Update mode is resolved against the stored row: an existing key is edited, a
 				// missing key becomes an insert, so the client need not know which one applies.
 				if (DbTestExists())
         {
-			Rezim = GRezimObjEnum.Edit;
+			Rezim = GRezimObjEnum.update;
 		}
 				else
         {
-			Rezim = GRezimObjEnum.New;
+			Rezim = GRezimObjEnum.insert;
         }
 			}
 	      
@@ -104,7 +104,7 @@ namespace Telvovio.Adm.Server
 
 			// Only inserts receive defaults; on edit, absent fields keep the values loaded into
 			// the original row, and DbSave_ginhobj falls back to those.
-			if (Rezim == GRezimObjEnum.New)
+			if (Rezim == GRezimObjEnum.insert)
 			{
 				v_insert = true;
 		      
@@ -179,7 +179,7 @@ namespace Telvovio.Adm.Server
 			zmenu_prov = ServerContext.GetSessionInfo().IxsZmp;
 
 			// A té to na start jenom malymi.
-			if (Rezim==GRezimObjEnum.New)
+			if (Rezim==GRezimObjEnum.insert)
 				typ_soub = (GString)typ_soub.BaseValue.ToLower();
 		}
 

@@ -100,7 +100,7 @@ namespace Telvovio.Adm.Server
 				gWflscau.priz_eu_tsl = new GInt16(1);
 				try
 				{
-					gWflscau.DbSave(GRezimObjEnum.Insert);
+					gWflscau.DbSave(GRezimObjEnum.insert);
 					a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Uspech, gWflscau.jmeno + " (" + gWflscau.id_cert + ")", "CER"));
 					// Commits every 50 attempted certificates to keep transactions small; the
 					// counter also counts certificates that failed, and the final commit writes

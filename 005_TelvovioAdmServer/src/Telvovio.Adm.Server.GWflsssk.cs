@@ -325,19 +325,19 @@ namespace Telvovio.Adm.Server
 			// Trimming comes before validation so that values differing only by padding count as
 			// duplicates.
 			this.TrimValues();
-			if (this.Rezim == GRezimObjEnum.InsertOrUpdate)
+			if (this.Rezim == GRezimObjEnum.save)
 			{
 				if (this.wflsssk.ixs_slo == null || this.wflsssk.ixs_slo.IsNullOrEmpty)
 				{
-					this.Rezim = GRezimObjEnum.Insert;
+					this.Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					this.Rezim = GRezimObjEnum.Update;
+					this.Rezim = GRezimObjEnum.update;
 				}
 			}
 			bool flag = false;
-			if (this.Rezim == GRezimObjEnum.Insert)
+			if (this.Rezim == GRezimObjEnum.insert)
 			{
 				flag = true;
 				// Defaults are set before validation so that a missing aktivita becomes active and

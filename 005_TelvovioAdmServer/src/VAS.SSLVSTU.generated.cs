@@ -151,21 +151,21 @@ namespace Telvovio.Adm.Server
 
 			// In Default mode the row's existence picks the path: a missing key inserts and an
 			// existing key updates.
-			if (Rezim == GRezimObjEnum.Default)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (!DbTestExists())
 				{
-					Rezim = GRezimObjEnum.DbModeInsert;
+					Rezim = GRezimObjEnum.insert;
 				}
 				else
 				{
-					Rezim = GRezimObjEnum.DbModeUpdate;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
 			
 		    bool bInsert = false;
-            if (Rezim == GRezimObjEnum.DbModeInsert)
+            if (Rezim == GRezimObjEnum.insert)
 			{
 				bInsert = true;
 		        // Defaults are filled before validation, so an insert with no aktivita gets

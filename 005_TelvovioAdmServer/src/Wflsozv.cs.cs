@@ -248,21 +248,21 @@ namespace Telvovio.Adm.Server
             TrimValues();
             // ReadWrite is resolved here into Insert or Write by testing whether the record
             // already exists, so the steps below only see Insert or Write.
-            if (Rezim == GRezimObjEnum.ReadWrite)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (DbTestExists())
                 {
-                    Rezim = GRezimObjEnum.Write;
+                    Rezim = GRezimObjEnum.update;
                 }
                 else
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
             }
 
             var insert = false;
 
             // On insert, defaults are applied before computed values and validation, so a missing
             // aktivita is filled in before the not-null check runs.
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 insert = true;
                 SetDefaultValue();
@@ -419,7 +419,7 @@ namespace Telvovio.Adm.Server
             {
                 // wflsozv_orig is filled by DbLoadOrig, which DbSave calls before this method only
                 // on the update path, so the Write branch relies on that order.
-                pass_proxy = Rezim == GRezimObjEnum.Write ? wflsozv_orig.pass_proxy : GString.Null;
+                pass_proxy = Rezim == GRezimObjEnum.update ? wflsozv_orig.pass_proxy : GString.Null;
             }
 
             if (update_pass_ws == true)
@@ -429,7 +429,7 @@ namespace Telvovio.Adm.Server
             }
             else
             {
-                pass_ws = Rezim == GRezimObjEnum.Write ? wflsozv_orig.pass_ws : GString.Null;
+                pass_ws = Rezim == GRezimObjEnum.update ? wflsozv_orig.pass_ws : GString.Null;
             }
 
             if (update_pass_server == true)
@@ -439,7 +439,7 @@ namespace Telvovio.Adm.Server
             }
             else
             {
-                pass_server = Rezim == GRezimObjEnum.Write ? wflsozv_orig.pass_server : GString.Null;
+                pass_server = Rezim == GRezimObjEnum.update ? wflsozv_orig.pass_server : GString.Null;
             }
             // The change time and changing user are set on every save, insert or update,
             // overwriting any value the caller sent.

@@ -43,7 +43,7 @@ namespace Telvovio.Adm.Server
 			ValidationRules.Add("priz_bal", ValidatorNotNull);
 			// The existence check of ixs_roz in uctsroz runs only in EDITACE mode, which DbSave
 			// never lets reach validation.
-			ValidationRules.AddWithCondition(() => { return Rezim == GRezimObjEnum.EDITACE; }, "ixs_roz", ValidatorIsInDb, "uctsroz", "ixs_roz");
+			ValidationRules.AddWithCondition(() => { return Rezim == GRezimObjEnum.insert; }, "ixs_roz", ValidatorIsInDb, "uctsroz", "ixs_roz");
 			ValidationRules.Add("aktivita", ValidatorIsInDb, "gincakt", "aktivita");
 			ValidationRules.Add("zmenu_prov", ValidatorIsInDb, "ginszmp", "ixs_zmp");
 		}
@@ -57,13 +57,13 @@ namespace Telvovio.Adm.Server
 			// An INSERT of a year that does not exist yet becomes EDITACE and is refused below; an
 			// INSERT of an existing year becomes DELETE_INSERT and goes on as an update. New years
 			// are never created here.
-			if (Rezim == GRezimObjEnum.INSERT)
+			if (Rezim == GRezimObjEnum.save)
 			{
 				if (!DbTestExists())
-					Rezim = GRezimObjEnum.EDITACE;
+					Rezim = GRezimObjEnum.insert;
 				else
 				{
-					Rezim = GRezimObjEnum.DELETE_INSERT;
+					Rezim = GRezimObjEnum.update;
 				}
 			}
 
@@ -71,7 +71,7 @@ namespace Telvovio.Adm.Server
 			// EDITACE is rejected outright, whether passed in directly or converted from INSERT
 			// above, so only DELETE_INSERT (and any other mode the caller passes) reaches the
 			// update path.
-			if (Rezim == GRezimObjEnum.EDITACE)
+			if (Rezim == GRezimObjEnum.insert)
 				throw new GNonFatalException(33000919, 33000290); 
 			
             // The row for this rok must already exist; otherwise the save fails with the year
@@ -103,7 +103,7 @@ namespace Telvovio.Adm.Server
 			// what the caller sent.
 			dat_zmena = new GDateTimeCurrent();
 			zmenu_prov = ServerContext.GetSessionInfo().IxsZmp;
-			if (Rezim == GRezimObjEnum.DELETE_INSERT)
+			if (Rezim == GRezimObjEnum.update)
 			{
 				// In DELETE_INSERT mode ixs_roz is taken from the stored row, so a value sent by
 				// the caller is discarded.

@@ -104,17 +104,17 @@ namespace Telvovio.Adm.Server
 
             // Test mode picks insert or update by whether the key already exists, so one save call
             // covers both.
-            if (Rezim == GRezimObjEnum.Test)
+            if (Rezim == GRezimObjEnum.save)
             {
                 if (!DbTestExists())
-                    Rezim = GRezimObjEnum.Insert;
+                    Rezim = GRezimObjEnum.insert;
                 else
-                    Rezim = GRezimObjEnum.Update;
+                    Rezim = GRezimObjEnum.update;
             }
 
             bool v_insert = false;
 
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 // This flag is passed to SetComputeValue, CheckValue and DbSave_ginhobj, so it
                 // must stay false on the update path.
@@ -230,7 +230,7 @@ namespace Telvovio.Adm.Server
 
             // A code is generated only on insert and only when priz_gener is 1. Otherwise the
             // caller supplies ktg_typ_pri, and CheckValue rejects it unless it is above 1000.
-            if (Rezim == GRezimObjEnum.Insert && priz_gener == 1)
+            if (Rezim == GRezimObjEnum.insert && priz_gener == 1)
             {
                 ktg_typ_pri = GetMaxKtgTypPri();
             }
@@ -244,7 +244,7 @@ namespace Telvovio.Adm.Server
             // Only inserts must carry a code above 1000; updates of entries with lower codes are
             // still accepted. A generated code always passes, because GetMaxKtgTypPri never
             // returns less than 1001.
-            if (Rezim == GRezimObjEnum.Insert)
+            if (Rezim == GRezimObjEnum.insert)
             {
                 if (ktg_typ_pri <= 1000)
                     throw new GNonFatalException(33001060, 33000347);
