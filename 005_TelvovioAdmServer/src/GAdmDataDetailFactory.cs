@@ -38,12 +38,12 @@ namespace Telvovio.Adm.Server
         {
             GDataFieldDescription[] res = new GDataFieldDescription[]
             {
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeString, field_type = TypeCode.String, field_size = 12, field_name = "ixs_su", field_caption = GResources.GetResourceText(29802637), field_visible = true, field_mandatory = true, field_readonly = false },
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeString, field_type = TypeCode.String, field_size = 16, field_name = "zkratka", field_caption = GResources.GetResourceText(33000137), field_visible = true, field_mandatory = false, field_readonly = false },
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeInt16, field_type = TypeCode.Int32, field_name = "ac_cislo_od", field_caption = GResources.GetResourceText(33000127), field_visible = true, field_mandatory = true, field_readonly = false },
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeInt16, field_type = TypeCode.Int32, field_name = "ac_cislo_do", field_caption = GResources.GetResourceText(33000128), field_visible = true, field_mandatory = true, field_readonly = false },
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeInt16, field_type = TypeCode.Int32, field_name = "ac_cislo_max", field_caption = GResources.GetResourceText(33000129), field_visible = true, field_mandatory = false, field_readonly = true },
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeInt16, field_type = TypeCode.Int16, field_name = "akt_subrady", field_caption = GResources.GetResourceText(33000130), field_visible = true, field_mandatory = true, field_readonly = newRecord },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_type = TypeCode.String, field_size = 12, field_name = "ixs_su", field_caption = GResources.GetResourceText(29802637), field_visible = true, field_mandatory = true, field_readonly = false },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_type = TypeCode.String, field_size = 16, field_name = "zkratka", field_caption = GResources.GetResourceText(33000137), field_visible = true, field_mandatory = false, field_readonly = false },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Short, field_type = TypeCode.Int32, field_name = "ac_cislo_od", field_caption = GResources.GetResourceText(33000127), field_visible = true, field_mandatory = true, field_readonly = false },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Short, field_type = TypeCode.Int32, field_name = "ac_cislo_do", field_caption = GResources.GetResourceText(33000128), field_visible = true, field_mandatory = true, field_readonly = false },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Short, field_type = TypeCode.Int32, field_name = "ac_cislo_max", field_caption = GResources.GetResourceText(33000129), field_visible = true, field_mandatory = false, field_readonly = true },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Short, field_type = TypeCode.Int16, field_name = "akt_subrady", field_caption = GResources.GetResourceText(33000130), field_visible = true, field_mandatory = true, field_readonly = newRecord },
             };
             return res;
         }
@@ -1331,7 +1331,7 @@ namespace Telvovio.Adm.Server
             res.detail_data.Add("priz_no_znaku_a_lhuty", objekt.skar_lhuta.IsNull);
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeBoolean,
+                field_base_type = GFieldBaseTypeEnum.Boolean,
                 field_caption = this.GetResourceText(21300217),
                 field_mandatory = false,
                 field_name = "priz_no_znaku_a_lhuty",
@@ -1344,7 +1344,7 @@ namespace Telvovio.Adm.Server
             res.detail_data.Add("priz_no_skar_lhuta_spra", objekt.skar_lhuta_spra.IsNull);
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeBoolean,
+                field_base_type = GFieldBaseTypeEnum.Boolean,
                 field_caption = this.GetResourceText(21300216),
                 field_mandatory = false,
                 field_name = "priz_no_skar_lhuta_spra",
@@ -1787,7 +1787,7 @@ namespace Telvovio.Adm.Server
 
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeString,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = this.GetResourceText(21300277),
                 field_mandatory = false,
                 field_name = "ico",
@@ -1799,7 +1799,7 @@ namespace Telvovio.Adm.Server
 
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeString,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = GResources.GetResourceText(33000141), // alias -- (33000141, 33250084, @"Alias zástupu"),
                 field_mandatory = false,
                 field_name = "ico_ref",
@@ -1811,7 +1811,7 @@ namespace Telvovio.Adm.Server
 
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeInt16,
+                field_base_type = GFieldBaseTypeEnum.Short,
                 field_caption = this.GetResourceText(21300279),
                 field_mandatory = false,
                 field_name = "faze_ginisall",
@@ -1823,7 +1823,7 @@ namespace Telvovio.Adm.Server
 
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeString,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = this.GetResourceText(21300280),
                 field_mandatory = false,
                 field_name = "mimo_faze_array",
@@ -1835,7 +1835,7 @@ namespace Telvovio.Adm.Server
 
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeString,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = "Agendy",
                 field_mandatory = false,
                 field_name = "agenda_array",

@@ -241,7 +241,7 @@ AND gincsta.stat = ginspsc.stat
             list.list_description.list_pk_fields.Add("stat");
             list.list_description.list_pk_fields.Add("psc");
 
-            SetBaseType(list.list_description.list_fields, "dat_zmena", GFieldBaseTypeEnum.bDateTime);
+            SetBaseType(list.list_description.list_fields, "dat_zmena", GFieldBaseTypeEnum.DateTime);
 
             // The order string lists the visible fields, including the computed
             // priz_indiv_prir_txt added above.
@@ -405,7 +405,7 @@ ginspro.ixs_pro,
             list.SetCaptions(captions, a_pozadavek.list_name, nameof(GGincobjEnumShort.Ginspro));
 
             list.list_description.list_pk_fields.Add("ixs_pro");
-            SetBaseType(list.list_description.list_fields, "priz_ixs_rpp", GFieldBaseTypeEnum.bBool);
+            SetBaseType(list.list_description.list_fields, "priz_ixs_rpp", GFieldBaseTypeEnum.Boolean);
             return list;
         }
         /// <summary>
@@ -511,8 +511,8 @@ ginspro.ixs_pro,
             list.list_description.list_pk_fields.Add("ixs_pro");
             list.list_description.list_pk_fields.Add("ixs_stv");
 
-            SetBaseType(list.list_description.list_fields, "dat_zmena", GFieldBaseTypeEnum.bDateTime);
-            SetBaseType(list.list_description.list_fields, "priz_pov", GFieldBaseTypeEnum.bBool);
+            SetBaseType(list.list_description.list_fields, "dat_zmena", GFieldBaseTypeEnum.DateTime);
+            SetBaseType(list.list_description.list_fields, "priz_pov", GFieldBaseTypeEnum.Boolean);
 
             // aktivita_txt is not produced in this method; its position here relies on it being
             // created elsewhere.

@@ -32,8 +32,8 @@ using Telvovio.Support.EvaluationEngine;
 //using Telvovio.Support.Workflow; // namespace declared by no part
 using System;
 using System.Collections.Generic;
-using static Telvovio.General.GXmlExtensions;
-using static Telvovio.General.Zip.GZipExtensions;
+//using static Telvovio.General.GXmlExtensions; // type declared by no part
+//using static Telvovio.General.Zip.GZipExtensions; // type declared by no part
 
 namespace Telvovio.Adm.Server
 {
@@ -231,7 +231,7 @@ spivmis.ixs_spi,
             o_seznam.list_description.list_fields.SetBaseType("dat_do", GFieldBaseTypeEnum.Date);
             // priz_vycet is typed as Bool so that the client shows it as a flag and not as a
             // number.
-            o_seznam.list_description.list_fields.SetBaseType("priz_vycet", GFieldBaseTypeEnum.Bool);
+            o_seznam.list_description.list_fields.SetBaseType("priz_vycet", GFieldBaseTypeEnum.Boolean);
 
             return o_seznam;
         }
@@ -454,15 +454,15 @@ sslvspl.ixs_tre,
             o_seznam.list_description.list_fields.SetBaseType("dat_do", GFieldBaseTypeEnum.Date);
             // Each flag also gets a _txt column above; the base type here sets how the raw column
             // itself is displayed.
-            o_seznam.list_description.list_fields.SetBaseType("priz_pod", GFieldBaseTypeEnum.Bool);
-            o_seznam.list_description.list_fields.SetBaseType("priz_vyp", GFieldBaseTypeEnum.Bool);
-            o_seznam.list_description.list_fields.SetBaseType("priz_kur", GFieldBaseTypeEnum.Bool);
-            o_seznam.list_description.list_fields.SetBaseType("priz_evy", GFieldBaseTypeEnum.Bool);
-            o_seznam.list_description.list_fields.SetBaseType("z_int", GFieldBaseTypeEnum.Bool);
-            o_seznam.list_description.list_fields.SetBaseType("priz_prut", GFieldBaseTypeEnum.Bool);
+            o_seznam.list_description.list_fields.SetBaseType("priz_pod", GFieldBaseTypeEnum.Boolean);
+            o_seznam.list_description.list_fields.SetBaseType("priz_vyp", GFieldBaseTypeEnum.Boolean);
+            o_seznam.list_description.list_fields.SetBaseType("priz_kur", GFieldBaseTypeEnum.Boolean);
+            o_seznam.list_description.list_fields.SetBaseType("priz_evy", GFieldBaseTypeEnum.Boolean);
+            o_seznam.list_description.list_fields.SetBaseType("z_int", GFieldBaseTypeEnum.Boolean);
+            o_seznam.list_description.list_fields.SetBaseType("priz_prut", GFieldBaseTypeEnum.Boolean);
             // These base types apply only to the raw flag columns; the computed _txt columns stay
             // strings.
-            o_seznam.list_description.list_fields.SetBaseType("priz_servis", GFieldBaseTypeEnum.Bool);
+            o_seznam.list_description.list_fields.SetBaseType("priz_servis", GFieldBaseTypeEnum.Boolean);
             return o_seznam;
         }
         #endregion ginspod
@@ -675,9 +675,9 @@ ginsstv.ixs_stv,
             o_seznam.list_description.list_fields.SetBaseType("dat_zmena", GFieldBaseTypeEnum.DateTime);
             // priz_vir is still typed as Bool even though the WHERE clause keeps only rows where
             // it is 0.
-            o_seznam.list_description.list_fields.SetBaseType("priz_vir", GFieldBaseTypeEnum.Bool);
+            o_seznam.list_description.list_fields.SetBaseType("priz_vir", GFieldBaseTypeEnum.Boolean);
             // priz_pov comes from a scalar subquery and is null when gindpro has no matching row.
-            o_seznam.list_description.list_fields.SetBaseType("priz_pov", GFieldBaseTypeEnum.Bool);
+            o_seznam.list_description.list_fields.SetBaseType("priz_pov", GFieldBaseTypeEnum.Boolean);
             
             return o_seznam;
         }

@@ -473,7 +473,7 @@ wflczpd.zpusob_dor,
 
             // The base type is set after the compute fields were added. priz_vycet is marked as
             // Byte, while its lookup dictionary uses int keys.
-            SetBaseType(l_lst.list_description.list_fields, "priz_vycet", GFieldBaseTypeEnum.Byte);
+            SetBaseType(l_lst.list_description.list_fields, "priz_vycet", GFieldBaseTypeEnum.Short);
 
             return l_lst;
         }

@@ -106,8 +106,8 @@ namespace Telvovio.Adm.Server
             vysledek.list_description.list_pk_fields.Add("sslden");
 
             // These are date fields, so they are typed as dates (D), not as plain values.
-            SetBaseType(vysledek.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.D);
-            SetBaseType(vysledek.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.D);
+            SetBaseType(vysledek.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+            SetBaseType(vysledek.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
 
             return vysledek;
         }
@@ -340,7 +340,7 @@ wflsulz.ixs_ulz,
             vysledek.list_description.list_pk_fields.Add("ixs_ulz");
 
             // dat_zmena keeps its time part, so it is typed DT rather than D.
-            SetBaseType(vysledek.list_description.list_fields, "dat_zmena", GFieldBaseTypeEnum.DT);            
+            SetBaseType(vysledek.list_description.list_fields, "dat_zmena", GFieldBaseTypeEnum.DateTime);            
 
             return vysledek;
         }
@@ -602,13 +602,13 @@ SELECT
             // ixs_ref alone identifies a worker.
             vysledek.list_description.list_pk_fields.Add("ixs_ref");
 
-            SetBaseType(vysledek.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.D);
-            SetBaseType(vysledek.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.D);
-            SetBaseType(vysledek.list_description.list_fields, "dat_exp", GFieldBaseTypeEnum.D);
-            SetBaseType(vysledek.list_description.list_fields, "dat_exp2", GFieldBaseTypeEnum.D);
+            SetBaseType(vysledek.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+            SetBaseType(vysledek.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
+            SetBaseType(vysledek.list_description.list_fields, "dat_exp", GFieldBaseTypeEnum.Date);
+            SetBaseType(vysledek.list_description.list_fields, "dat_exp2", GFieldBaseTypeEnum.Date);
             // These flags are shown as boolean values (B).
-            SetBaseType(vysledek.list_description.list_fields, "priz_int", GFieldBaseTypeEnum.B);
-            SetBaseType(vysledek.list_description.list_fields, "priz_ext", GFieldBaseTypeEnum.B);
+            SetBaseType(vysledek.list_description.list_fields, "priz_int", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(vysledek.list_description.list_fields, "priz_ext", GFieldBaseTypeEnum.Boolean);
 
             return vysledek;
         }

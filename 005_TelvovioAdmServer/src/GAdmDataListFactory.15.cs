@@ -99,7 +99,7 @@ namespace Telvovio.Adm.Server
             // requests also describe the column.
             _datalist.list_description.list_fields.Add( new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.VarChar,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = GResources.GetResourceText( 33000374 ),  // Agenda
                 field_is_pk = false,
                 field_mandatory = false,

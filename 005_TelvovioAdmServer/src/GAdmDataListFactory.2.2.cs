@@ -91,7 +91,7 @@ namespace Telvovio.Adm.Server
             // typ_ag_ext_txt.
             _datalist.list_description.list_fields.Add( new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.VarChar,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = GResources.GetResourceText( 33000373 ),  // Agenda
                 field_is_pk = false,
                 field_mandatory = false,

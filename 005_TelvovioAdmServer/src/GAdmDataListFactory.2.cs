@@ -223,7 +223,7 @@ namespace Telvovio.Adm.Server
             });
             data.list_description.list_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.Number,
+                field_base_type = GFieldBaseTypeEnum.Short,
                 field_caption = GResources.GetResourceText(33000170/*Aktivita realizátora*/),
                 field_is_pk = false,
                 field_mandatory = false,
@@ -242,7 +242,7 @@ namespace Telvovio.Adm.Server
             });
             data.list_description.list_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.Number,
+                field_base_type = GFieldBaseTypeEnum.Short,
                 field_caption = GResources.GetResourceText(33000170/*Aktivita realizátora*/),
                 field_is_pk = false,
                 field_mandatory = false,
@@ -261,7 +261,7 @@ namespace Telvovio.Adm.Server
             });
             data.list_description.list_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.Number,
+                field_base_type = GFieldBaseTypeEnum.Short,
                 field_caption = GResources.GetResourceText(33000183/*Aktivita osoby*/),
                 field_is_pk = false,
                 field_mandatory = false,

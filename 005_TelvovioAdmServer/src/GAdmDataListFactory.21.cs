@@ -166,8 +166,8 @@ namespace Telvovio.Adm.Server
       typDataList.list_description.list_pk_fields.Add("ixs_typ");
       // dat_od and dat_do are not in the select list, so these two calls only matter if the list
       // fields contain those names.
-      this.SetBaseType(typDataList.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Moment);
-      this.SetBaseType(typDataList.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Moment);
+      this.SetBaseType(typDataList.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.DateTime);
+      this.SetBaseType(typDataList.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.DateTime);
       this.SetBaseType(typDataList.list_description.list_fields, "s_gen_cj", GFieldBaseTypeEnum.String);
       return typDataList;
     }

@@ -222,11 +222,11 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
         gDataList.list_description.list_pk_fields.Add("ixs_vsk");
         // Base types are set after the captions, so the boolean flags and dates show as typed
         // fields rather than raw numbers.
-        SetBaseType(gDataList.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.gftDateTime);
-        SetBaseType(gDataList.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.gftDateTime);
-        SetBaseType(gDataList.list_description.list_fields, "priz_vazba_fun", GFieldBaseTypeEnum.gftBoolean);
-        SetBaseType(gDataList.list_description.list_fields, "priz_kon_form", GFieldBaseTypeEnum.gftBoolean);
-        SetBaseType(gDataList.list_description.list_fields, "priz_trvskar", GFieldBaseTypeEnum.gftBoolean);
+        SetBaseType(gDataList.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.DateTime);
+        SetBaseType(gDataList.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.DateTime);
+        SetBaseType(gDataList.list_description.list_fields, "priz_vazba_fun", GFieldBaseTypeEnum.Boolean);
+        SetBaseType(gDataList.list_description.list_fields, "priz_kon_form", GFieldBaseTypeEnum.Boolean);
+        SetBaseType(gDataList.list_description.list_fields, "priz_trvskar", GFieldBaseTypeEnum.Boolean);
         return gDataList;
     }
 
@@ -372,8 +372,8 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
         Dictionary<string, string> captions = new Dictionary<string, string>();
         result.SetCaptions(captions, a_pozadavek.list_name, "ginsvsk");
         result.list_description.list_pk_fields.Add("ixs_vsk");
-        SetBaseType(result.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.gftDateTime);
-        SetBaseType(result.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.gftDateTime);
+        SetBaseType(result.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.DateTime);
+        SetBaseType(result.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.DateTime);
         return result;
     }
 

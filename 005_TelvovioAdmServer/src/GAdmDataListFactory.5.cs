@@ -105,8 +105,8 @@ namespace Telvovio.Adm.Server
 
             // dat_od and dat_do would otherwise be typed as strings in the list description, so
             // they are forced to DT_DATE for the client.
-            SetBaseType(l_ret.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.DT_DATE); //Z nějakého důvodu se to bere jako string
-            SetBaseType(l_ret.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.DT_DATE);
+            SetBaseType(l_ret.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date); //Z nějakého důvodu se to bere jako string
+            SetBaseType(l_ret.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
 
 
 
@@ -214,10 +214,10 @@ namespace Telvovio.Adm.Server
 
             // These flag columns are forced to DT_NUMERIC because otherwise they are typed as
             // strings.
-            SetBaseType(l_ret.list_description.list_fields, "priz_arch_form", GFieldBaseTypeEnum.DT_NUMERIC); //Z nějakého důvodu se to bere jako string
-            SetBaseType(l_ret.list_description.list_fields, "priz_migr_form", GFieldBaseTypeEnum.DT_NUMERIC);
-            SetBaseType(l_ret.list_description.list_fields, "konv_pdf_s_pri", GFieldBaseTypeEnum.DT_NUMERIC);
-            SetBaseType(l_ret.list_description.list_fields, "povol_pri_do_pdf", GFieldBaseTypeEnum.DT_NUMERIC);
+            SetBaseType(l_ret.list_description.list_fields, "priz_arch_form", GFieldBaseTypeEnum.Short); //Z nějakého důvodu se to bere jako string
+            SetBaseType(l_ret.list_description.list_fields, "priz_migr_form", GFieldBaseTypeEnum.Short);
+            SetBaseType(l_ret.list_description.list_fields, "konv_pdf_s_pri", GFieldBaseTypeEnum.Short);
+            SetBaseType(l_ret.list_description.list_fields, "povol_pri_do_pdf", GFieldBaseTypeEnum.Short);
 
 
 
@@ -390,14 +390,14 @@ namespace Telvovio.Adm.Server
             // Detail nema sablonu ui-control-group-v a proto moc nezobrazoval, takze jsem pridal definici poli
             l_ret.list_description.list_fields.AddRange(new System.Collections.Generic.List<GDataFieldDescription>()
             {
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DT_ALFANUM, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "nazev", field_visible = true},
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DT_ALFANUM, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "popis", field_visible = true},
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DT_NUMERIC, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "priz_public", field_visible = true},
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DT_NUMERIC, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "priz_log_db", field_visible = true},
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DT_NUMBER, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "verze_db", field_visible = true},
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DT_NUMBER, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "sub_verze_db", field_visible = true},
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DT_ALFANUM, field_is_pk = false, field_mandatory = false, field_max_data_size = 50, field_name = "typ_gdt_txt", field_visible = true},
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DT_ALFANUM, field_is_pk = false, field_mandatory = false, field_max_data_size = 50, field_name = "priorita_gdt_txt", field_visible = true},
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "nazev", field_visible = true},
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "popis", field_visible = true},
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Short, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "priz_public", field_visible = true},
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Short, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "priz_log_db", field_visible = true},
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Integer, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "verze_db", field_visible = true},
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Integer, field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "sub_verze_db", field_visible = true},
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_is_pk = false, field_mandatory = false, field_max_data_size = 50, field_name = "typ_gdt_txt", field_visible = true},
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_is_pk = false, field_mandatory = false, field_max_data_size = 50, field_name = "priorita_gdt_txt", field_visible = true},
             });
 
             //Konkretni data

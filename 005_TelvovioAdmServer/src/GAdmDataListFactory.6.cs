@@ -162,9 +162,9 @@ namespace Telvovio.Adm.Server
             list_ginckat.list_description.list_pk_fields.Add("ktg_typ_pri");
             // These flags are forced to Int16 after the list is built, so the client treats them
             // as numbers regardless of the type reported by the query.
-            SetBaseType(list_ginckat.list_description.list_fields, "priz_plat_ver", GFieldBaseTypeEnum.Int16);
-            SetBaseType(list_ginckat.list_description.list_fields, "priz_arch_ver", GFieldBaseTypeEnum.Int16);
-            SetBaseType(list_ginckat.list_description.list_fields, "priz_ode_pri", GFieldBaseTypeEnum.Int16);
+            SetBaseType(list_ginckat.list_description.list_fields, "priz_plat_ver", GFieldBaseTypeEnum.Short);
+            SetBaseType(list_ginckat.list_description.list_fields, "priz_arch_ver", GFieldBaseTypeEnum.Short);
+            SetBaseType(list_ginckat.list_description.list_fields, "priz_ode_pri", GFieldBaseTypeEnum.Short);
             return list_ginckat;
         }
         #endregion WFLCKTP

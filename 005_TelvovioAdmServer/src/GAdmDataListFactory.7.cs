@@ -116,8 +116,8 @@ namespace Telvovio.Adm.Server
             result.list_description.list_pk_fields.Add(GGinsskrField.ixs_skr.ToString());
             // The date fields are retyped to a date-only base type so the time part is not shown
             // or compared.
-            SetBaseType(result.list_description.list_fields, GGinsskrField.dat_od.ToString(), GFieldBaseTypeEnum.DOB_DATE);
-            SetBaseType(result.list_description.list_fields, GGinsskrField.dat_do.ToString(), GFieldBaseTypeEnum.DOB_DATE);
+            SetBaseType(result.list_description.list_fields, GGinsskrField.dat_od.ToString(), GFieldBaseTypeEnum.Date);
+            SetBaseType(result.list_description.list_fields, GGinsskrField.dat_do.ToString(), GFieldBaseTypeEnum.Date);
 
             return result;
         }
@@ -484,8 +484,8 @@ namespace Telvovio.Adm.Server
             result.SetCaptions(dataTransformationDictionary, a_pozadavek.list_name, GTableName.ginsspu);
 
             result.list_description.list_pk_fields.Add(GGinsspuField.ixs_spu.ToString());
-            SetBaseType(result.list_description.list_fields, GGinsspuField.dat_od.ToString(), GFieldBaseTypeEnum.DOB_DATE);
-            SetBaseType(result.list_description.list_fields, GGinsspuField.dat_do.ToString(), GFieldBaseTypeEnum.DOB_DATE);
+            SetBaseType(result.list_description.list_fields, GGinsspuField.dat_od.ToString(), GFieldBaseTypeEnum.Date);
+            SetBaseType(result.list_description.list_fields, GGinsspuField.dat_do.ToString(), GFieldBaseTypeEnum.Date);
             return result;
         }
 

@@ -495,8 +495,8 @@ namespace Telvovio.Adm.Server
                 });
             list.SetCaptions(new Dictionary<string, string>(), a_pozadavek.list_name, "ginsvsk");
             list.list_description.list_pk_fields.Add("ixs_vsk");
-            SetBaseType(list.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.DateAndTime);
-            SetBaseType(list.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.DateAndTime);
+            SetBaseType(list.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.DateTime);
+            SetBaseType(list.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.DateTime);
             SetBaseType(list.list_description.list_fields, "priz_trvskar", GFieldBaseTypeEnum.Default);
             SetBaseType(list.list_description.list_fields, "priz_kon_form", GFieldBaseTypeEnum.Default);
             // SetBaseType is called for priz_vazba_fun and priz_kon_form even when the version

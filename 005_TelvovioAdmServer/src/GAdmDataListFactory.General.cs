@@ -112,10 +112,10 @@ namespace Telvovio.Adm.Server {
             v_vystup.list_description.list_pk_fields.Add("spis_znak");
 
             //nastavení base fields
-            SetBaseType(v_vystup.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.DatePeriodMin);
+            SetBaseType(v_vystup.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
             // Both ends of the period use DatePeriodMin.
-            SetBaseType(v_vystup.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.DatePeriodMin);
-            SetBaseType(v_vystup.list_description.list_fields, "priz_poz_skar", GFieldBaseTypeEnum.Bool);
+            SetBaseType(v_vystup.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
+            SetBaseType(v_vystup.list_description.list_fields, "priz_poz_skar", GFieldBaseTypeEnum.Boolean);
 
             return v_vystup;
         }
@@ -304,14 +304,14 @@ gincevn.ktg_evn,
             SetSignificantField(v_vystup, "ktg_evn_txt", true);
 
             //nastavení base fields
-            SetBaseType(v_vystup.list_description.list_fields, "priz_gen", GFieldBaseTypeEnum.Bool);
+            SetBaseType(v_vystup.list_description.list_fields, "priz_gen", GFieldBaseTypeEnum.Boolean);
             // The flags are typed Bool after their text columns are added; the raw short values
             // remain as the source of each text.
-            SetBaseType(v_vystup.list_description.list_fields, "priz_prn", GFieldBaseTypeEnum.Bool);
-            SetBaseType(v_vystup.list_description.list_fields, "priz_xml", GFieldBaseTypeEnum.Bool);
-            SetBaseType(v_vystup.list_description.list_fields, "priz_evn", GFieldBaseTypeEnum.Bool);
-            SetBaseType(v_vystup.list_description.list_fields, "priz_exp", GFieldBaseTypeEnum.Bool);
-            SetBaseType(v_vystup.list_description.list_fields, "priz_zobr", GFieldBaseTypeEnum.Bool);
+            SetBaseType(v_vystup.list_description.list_fields, "priz_prn", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(v_vystup.list_description.list_fields, "priz_xml", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(v_vystup.list_description.list_fields, "priz_evn", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(v_vystup.list_description.list_fields, "priz_exp", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(v_vystup.list_description.list_fields, "priz_zobr", GFieldBaseTypeEnum.Boolean);
             return v_vystup;
         }
 
@@ -390,8 +390,8 @@ gincevn.ktg_evn,
                 v_vystup.list_description.list_pk_fields.Add("ixs_typ");
 
                 //nastavení base fields
-                SetBaseType(v_vystup.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.DatePeriodMin);
-                SetBaseType(v_vystup.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.DatePeriodMin);
+                SetBaseType(v_vystup.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+                SetBaseType(v_vystup.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
 
                 return v_vystup;
             }

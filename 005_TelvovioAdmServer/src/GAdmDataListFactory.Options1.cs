@@ -225,9 +225,9 @@ namespace Telvovio.Adm.Server {
 
             // These flag columns are set to Int in the description after the compute fields and
             // captions have been added.
-            SetBaseType(data.list_description.list_fields, "priz_epk", GFieldBaseTypeEnum.Int);
-            SetBaseType(data.list_description.list_fields, "priz_pov_zve", GFieldBaseTypeEnum.Int);
-            SetBaseType(data.list_description.list_fields, "priz_zakon", GFieldBaseTypeEnum.Int);
+            SetBaseType(data.list_description.list_fields, "priz_epk", GFieldBaseTypeEnum.Integer);
+            SetBaseType(data.list_description.list_fields, "priz_pov_zve", GFieldBaseTypeEnum.Integer);
+            SetBaseType(data.list_description.list_fields, "priz_zakon", GFieldBaseTypeEnum.Integer);
             return data;
         }
 
@@ -387,7 +387,7 @@ namespace Telvovio.Adm.Server {
             data.list_description.list_caption = this.GetResourceText(29802867);
             
             data.list_description.list_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_caption = GResources.GetResourceText(33000161), field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "vazba_txt", field_visible = true });
-            data.list_description.list_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Int, field_caption = GResources.GetResourceText(33000161), field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "vazba", field_visible = true });
+            data.list_description.list_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Integer, field_caption = GResources.GetResourceText(33000161), field_is_pk = false, field_mandatory = false, field_max_data_size = 254, field_name = "vazba", field_visible = true });
 
             // vazba mirrors the typ_vazby filter: 1 when the link's ixs_su equals the function's
             // own ixs_su_main, and 0 otherwise. Both values are compared as strings. This runs on

@@ -80,8 +80,8 @@ wflcdrz.druh_zas,
 			// druh_zas is the key used to open the detail_wflcdrz_full detail.
 			l_result.list_description.list_pk_fields.Add("druh_zas");
 
-			SetBaseType(l_result.list_description.list_fields, "priz_zahr", GFieldBaseTypeEnum.b_boolean);
-			SetBaseType(l_result.list_description.list_fields, "priz_doruc", GFieldBaseTypeEnum.b_boolean);
+			SetBaseType(l_result.list_description.list_fields, "priz_zahr", GFieldBaseTypeEnum.Boolean);
+			SetBaseType(l_result.list_description.list_fields, "priz_doruc", GFieldBaseTypeEnum.Boolean);
 			return l_result;
 		}
 
@@ -179,8 +179,8 @@ wflcdrz.druh_zas,
 
 			l_result.list_description.list_pk_fields.Add("ixs_fun");
 
-			SetBaseType(l_result.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.b_date);
-			SetBaseType(l_result.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.b_date);
+			SetBaseType(l_result.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+			SetBaseType(l_result.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
 
 			return l_result;
 		}
@@ -485,7 +485,7 @@ wflcdrz.druh_zas,
 
 			l_result.list_description.list_pk_fields.Add("ixs_esu");
 
-			SetBaseType(l_result.list_description.list_fields, "priz_main", GFieldBaseTypeEnum.b_boolean);
+			SetBaseType(l_result.list_description.list_fields, "priz_main", GFieldBaseTypeEnum.Boolean);
 
 			// Sets the column order for the listed names; columns not named here are not placed by
 			// this call.
@@ -557,7 +557,7 @@ wflcdrz.druh_zas,
 
 			l_result.list_description.list_pk_fields.Add("agenda");
 
-			SetBaseType(l_result.list_description.list_fields, "s_prist_rob", GFieldBaseTypeEnum.b_boolean);
+			SetBaseType(l_result.list_description.list_fields, "s_prist_rob", GFieldBaseTypeEnum.Boolean);
 			return l_result;
 		}
 

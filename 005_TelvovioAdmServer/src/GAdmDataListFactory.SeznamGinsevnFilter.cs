@@ -186,7 +186,7 @@ namespace Telvovio.Adm.Server
             m_dl.list_description.list_caption = this.GetResourceText("userEventsFullList");
             m_dl.list_description.list_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.GEnumShort,
+                field_base_type = GFieldBaseTypeEnum.Cis,
                 field_caption = GResources.GetResourceText("GAdmDataListFactory.Make_seznam_ginsevn_full.list_description.list_fields.typSubjTxt"),
                 field_is_pk = false,
                 field_mandatory = false,
@@ -249,7 +249,7 @@ namespace Telvovio.Adm.Server
             var captionGroups = new Dictionary<string, string>();
             m_dl.SetCaptions(captionGroups, a_pozadavek.list_name, "ginsevn");
             m_dl.list_description.list_pk_fields.Add("evn_por_cislo");
-            this.SetBaseType(m_dl.list_description.list_fields, "dat_evn", GFieldBaseTypeEnum.GDateTime);
+            this.SetBaseType(m_dl.list_description.list_fields, "dat_evn", GFieldBaseTypeEnum.DateTime);
             // The listed fields come first in this order; fields not listed keep their relative
             // position after them.
             this.SetFieldstOrder(m_dl.list_description.list_fields, "dat_evn,proces_txt,evn_por_cislo,nazev_rf,faze,revize,comp_name,login_uziv,dat_login,dat_logout,log_por_cislo");

@@ -98,8 +98,8 @@ namespace Telvovio.Adm.Server
             m_dl.SetCaptions(captionGroups, a_pozadavek.list_name, "ginsorj");
             m_dl.list_description.list_pk_fields.Add("ixs_orj");
             // dat_od and dat_do are shown as dates without a time part.
-            this.SetBaseType(m_dl.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.GDate);
-            this.SetBaseType(m_dl.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.GDate);
+            this.SetBaseType(m_dl.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+            this.SetBaseType(m_dl.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
 
             return m_dl;
         }

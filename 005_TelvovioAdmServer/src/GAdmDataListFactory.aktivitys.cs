@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 using Telvovio.Support.Database;
 using Telvovio.Security.Service;
 //using Telvovio.General.ApplicationStructure; // namespace declared by no part
-using static Telvovio.General.TextResource;
+//using static Telvovio.General.TextResource; // type declared by no part
 
 namespace Telvovio.Adm.Server
 {

@@ -50,7 +50,7 @@ namespace Telvovio.Adm.Server
 			// layout is the same for metadata-only requests.
 			result.list_description.list_fields.Add(new GDataFieldDescription
 			{
-				field_base_type = GFieldBaseTypeEnum.GFT_TEXT,
+				field_base_type = GFieldBaseTypeEnum.String,
 				field_caption = GResources.GetResourceText(33000219),
 				field_is_pk = false,
 				field_mandatory = false,
@@ -60,7 +60,7 @@ namespace Telvovio.Adm.Server
 			});
 			result.list_description.list_fields.Add(new GDataFieldDescription
 			{
-				field_base_type = GFieldBaseTypeEnum.GFT_LONG,
+				field_base_type = GFieldBaseTypeEnum.Long,
 				field_caption = GResources.GetResourceText(33000220),
 				field_is_pk = false,
 				field_mandatory = false,
@@ -69,7 +69,7 @@ namespace Telvovio.Adm.Server
 			});
 			result.list_description.list_fields.Add(new GDataFieldDescription
 			{
-				field_base_type = GFieldBaseTypeEnum.GFT_LONG,
+				field_base_type = GFieldBaseTypeEnum.Long,
 				field_caption = GResources.GetResourceText(33000221),
 				field_is_pk = false,
 				field_mandatory = false,
@@ -78,7 +78,7 @@ namespace Telvovio.Adm.Server
 			});
 			result.list_description.list_fields.Add(new GDataFieldDescription
 			{
-				field_base_type = GFieldBaseTypeEnum.GFT_TEXT,
+				field_base_type = GFieldBaseTypeEnum.String,
 				field_caption = GResources.GetResourceText(33000222),
 				field_is_pk = false,
 				field_mandatory = false,
@@ -88,7 +88,7 @@ namespace Telvovio.Adm.Server
 			});
 			result.list_description.list_fields.Add(new GDataFieldDescription
 			{
-				field_base_type = GFieldBaseTypeEnum.GFT_TEXT,
+				field_base_type = GFieldBaseTypeEnum.String,
 				field_caption = GResources.GetResourceText(33000223),
 				field_is_pk = false,
 				field_mandatory = false,
@@ -312,7 +312,7 @@ namespace Telvovio.Adm.Server
 			gDataList.list_description.list_pk_fields.Add("ixs_tip");
 			// priz_nevyzad is an integer flag shown as a boolean. Its yes/no text is computed from
 			// it above.
-			SetBaseType(gDataList.list_description.list_fields, "priz_nevyzad", GFieldBaseTypeEnum.GFT_BOOLEAN_INTEGER);
+			SetBaseType(gDataList.list_description.list_fields, "priz_nevyzad", GFieldBaseTypeEnum.Boolean);
 			// The order string must list only fields that exist, so the optional text fields are
 			// inserted under the same flags as their columns.
 			SetFieldstOrder(gDataList.list_description.list_fields, "aktivita,nazev,priz_nevyzad_txt,k_v," + (flag ? "zdroj_dok_txt," : "") + (flag2 ? "typ_spec_txt," : "") + "rezim_real_txt");

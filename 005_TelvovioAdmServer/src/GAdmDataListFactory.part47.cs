@@ -582,7 +582,7 @@ namespace Telvovio.Adm.Server
             // description.
             l_list.list_description.list_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.TEXT,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_is_pk = false,
                 field_mandatory = false,
                 field_max_data_size = 254,
@@ -594,7 +594,7 @@ namespace Telvovio.Adm.Server
             // down, from the same ginsalv dictionary.
             l_list.list_description.list_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.TEXT,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_is_pk = false,
                 field_mandatory = false,
                 field_max_data_size = 254,

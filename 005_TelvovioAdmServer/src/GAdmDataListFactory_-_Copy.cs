@@ -169,7 +169,7 @@ namespace Telvovio.Adm.Server
             // and does not trim the value.
             data_list.list_description.list_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.BLString,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = GResources.GetResourceText(33000289),
                 field_is_pk = false,
                 field_mandatory = false,
@@ -532,8 +532,8 @@ srvstri.ixs_tri,
             data_list.list_description.list_pk_fields.Add("ucs");
             data_list.list_description.list_pk_fields.Add("ixs_fun");
             // dat_od and dat_do are shown to the client as date text, not as their database type.
-            SetBaseType(data_list.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.BLDateText);
-            SetBaseType(data_list.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.BLDateText);
+            SetBaseType(data_list.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+            SetBaseType(data_list.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
             return data_list;
         }
 
@@ -619,8 +619,8 @@ srvstri.ixs_tri,
             data_list.list_description.list_pk_fields.Add("ucs");
             data_list.list_description.list_pk_fields.Add("uus");
             // As with the section links, validity dates are shown as date text.
-            SetBaseType(data_list.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.BLDateText);
-            SetBaseType(data_list.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.BLDateText);
+            SetBaseType(data_list.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+            SetBaseType(data_list.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
             return data_list;
         }
 
@@ -718,8 +718,8 @@ srvstri.ixs_tri,
             data_list.list_description.list_pk_fields.Add("ixs_fun");
             // Validity dates are converted to date text for display, the same as in the other
             // lists of economic units.
-            SetBaseType(data_list.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.BLDateText);
-            SetBaseType(data_list.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.BLDateText);
+            SetBaseType(data_list.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+            SetBaseType(data_list.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
             return data_list;
         }
     }

@@ -122,10 +122,10 @@ namespace Telvovio.Adm.Server
 			data_list.list_description.list_pk_fields.Add("ixs_zpv");
 
 			// "priz_edit"
-			SetBaseType(data_list.list_description.list_fields, "priz_edit", GFieldBaseTypeEnum.GBaseBool);
+			SetBaseType(data_list.list_description.list_fields, "priz_edit", GFieldBaseTypeEnum.Boolean);
 
 			// "priz_aut_zve"
-			SetBaseType(data_list.list_description.list_fields, "priz_aut_zve", GFieldBaseTypeEnum.GBaseBool);
+			SetBaseType(data_list.list_description.list_fields, "priz_aut_zve", GFieldBaseTypeEnum.Boolean);
 
 			return data_list;
 		}

@@ -467,7 +467,7 @@ srvspla.nazev as ixp_den_txt,
 
             retval.list_description.list_pk_fields.Add("ixs_prr");
             if (bPrizLimit)
-                this.SetBaseType(retval.list_description.list_fields, "priz_lim", GFieldBaseTypeEnum.Char);
+                this.SetBaseType(retval.list_description.list_fields, "priz_lim", GFieldBaseTypeEnum.String);
             // priz_lim_txt is appended to the order only when the flag is set, to match the
             // computed field added above.
             this.SetFieldstOrder(retval.list_description.list_fields, $"aktivita,nazev,zkratka,poznamka,rok_od,rok_do,ixs_sro_az_txt{(bPrizLimit ? ",priz_lim_txt" : "")}");

@@ -220,7 +220,7 @@ namespace Telvovio.Adm.Server
       detail_response.data_right = Make_DataAccessRightByIco(main_detail.ico, GpcIco, detail_response.data_right);
       
       //Model is readonly -> doplnim popisek pro nazev, ktery je v modelu jako readonly atribut
-      detail_response.detail_fields.Add(new GDataFieldDescription(){field_is_pk = false, field_type = TypeCode.String, field_base_type = GFieldBaseTypeEnum.Txt, field_caption = GResources.GetResourceText(33000065), field_name = GVlastnostObecnyObjektReadDtoFieldNamesEnum.nazev.ToString(), field_visible = true, field_readonly = true, field_mandatory = true});
+      detail_response.detail_fields.Add(new GDataFieldDescription(){field_is_pk = false, field_type = TypeCode.String, field_base_type = GFieldBaseTypeEnum.String, field_caption = GResources.GetResourceText(33000065), field_name = GVlastnostObecnyObjektReadDtoFieldNamesEnum.nazev.ToString(), field_visible = true, field_readonly = true, field_mandatory = true});
 
       detail_response.SetFieldsMandatory(false, $"{GVlastnostObecnyObjektReadDtoFieldNamesEnum.dat_zmena}," +
                                                 $"{GVlastnostObecnyObjektReadDtoFieldNamesEnum.zmenu_prov}," +

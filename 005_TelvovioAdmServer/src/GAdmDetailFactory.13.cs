@@ -441,7 +441,7 @@ namespace Telvovio.Adm.Server
             {
                 field_is_pk = false,
                 field_type = TypeCode.String,
-                field_base_type = GFieldBaseTypeEnum.DynamicEnum,
+                field_base_type = GFieldBaseTypeEnum.Cis,
                 field_caption = GResources.GetResourceText((int)GResourcesTextsEnumAdministrace.ZpusobPrideleniCj),
                 field_name = GGinsisu.JmZpusPridCj,
                 field_visible = l_ginsisu.IsPovolZpusobPrideleniCjFormatCj(),

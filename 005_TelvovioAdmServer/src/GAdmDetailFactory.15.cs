@@ -413,7 +413,7 @@ namespace Telvovio.Adm.Server
             // Přidání virtuálního pole
             lo_Res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.Virtualne,
+                field_base_type = GFieldBaseTypeEnum.Default,
                 field_type = System.TypeCode.String,
                 field_name = "remsig_id",
                 field_caption = GResources.GetResourceText(33000305),
@@ -425,7 +425,7 @@ namespace Telvovio.Adm.Server
             // Přidání virtuálního pole
             lo_Res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.Virtualne,
+                field_base_type = GFieldBaseTypeEnum.Default,
                 field_type = System.TypeCode.String,
                 field_name = "ucet_602_sofa",
                 field_caption = GResources.GetResourceText(33000364),

@@ -240,7 +240,7 @@ namespace Telvovio.Adm.Server
 			// shown on the form.
 			detail.detail_fields.Add(new GDataFieldDescription()
 			{
-				field_base_type = GFieldBaseTypeEnum.text,
+				field_base_type = GFieldBaseTypeEnum.String,
 				field_caption = GResources.GetResourceText(33000054),
 				field_mandatory = false,
 				field_name = "ixs_isu_adresa",

@@ -452,8 +452,8 @@ public partial class GAdmDetailFactory<TDtoResp, TDtoReq> where TDtoReq : class,
             }
         }
         // Nastavení dalších položek if náhodou nejsou.
-        resp.detail_fields.Add(new() { field_base_type = GFieldBaseTypeEnum.Int16, field_type = System.TypeCode.Int16, field_name = GSzrsisu.rectkey_iszr_ais, field_caption = GResources.GetResourceText(33000309), field_visible = true, field_mandatory = false, field_readonly = false });
-        resp.detail_fields.Add(new() { field_base_type = GFieldBaseTypeEnum.Int16, field_type = System.TypeCode.Int16, field_name = GSzrsisu.rectkey_update_password, field_caption = GResources.GetResourceText(33000059), field_visible = true, field_mandatory = false, field_readonly = false });
+        resp.detail_fields.Add(new() { field_base_type = GFieldBaseTypeEnum.Short, field_type = System.TypeCode.Int16, field_name = GSzrsisu.rectkey_iszr_ais, field_caption = GResources.GetResourceText(33000309), field_visible = true, field_mandatory = false, field_readonly = false });
+        resp.detail_fields.Add(new() { field_base_type = GFieldBaseTypeEnum.Short, field_type = System.TypeCode.Int16, field_name = GSzrsisu.rectkey_update_password, field_caption = GResources.GetResourceText(33000059), field_visible = true, field_mandatory = false, field_readonly = false });
         resp.detail_fields.Add(new() { field_base_type = GFieldBaseTypeEnum.String, field_type = System.TypeCode.String, field_name = GSzrsisu.rectkey_zkratka, field_caption = GResources.GetResourceText(33000137), field_visible = true, field_mandatory = false, field_readonly = false });
         // The certificate field for this link is shown only when dto.IsPovolSspsisu allows it. All
         // the other appended fields are always visible.

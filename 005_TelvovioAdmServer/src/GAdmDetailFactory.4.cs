@@ -53,7 +53,7 @@ namespace Telvovio.Adm.Server
             {
                 field_is_pk = false,
                 field_type = TypeCode.Int32,
-                field_base_type = GFieldBaseTypeEnum.Enum,
+                field_base_type = GFieldBaseTypeEnum.Cis,
                 field_caption = GResources.GetResourceText(33000346),
                 field_name = nameof(l_dto.priz_gener),
                 field_visible = a_pozadavek.priz_new.Value,
@@ -114,7 +114,7 @@ namespace Telvovio.Adm.Server
             // value.
             l_desc.detail_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.Standard,
+                field_base_type = GFieldBaseTypeEnum.Default,
                 field_caption = GResources.GetResourceText(33050007),
                 field_mandatory = false,
                 field_name = nameof(GAdmOperaceZpusobuZverejneniDto.update_pass_proxy),
@@ -125,7 +125,7 @@ namespace Telvovio.Adm.Server
             });
             l_desc.detail_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.Standard,
+                field_base_type = GFieldBaseTypeEnum.Default,
                 field_caption = GResources.GetResourceText(33050008),
                 field_mandatory = false,
                 field_name = nameof(GAdmOperaceZpusobuZverejneniDto.update_pass_ws),
@@ -136,7 +136,7 @@ namespace Telvovio.Adm.Server
             });
             l_desc.detail_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.Standard,
+                field_base_type = GFieldBaseTypeEnum.Default,
                 field_caption = GResources.GetResourceText(33050009),
                 field_mandatory = false,
                 field_name = nameof(GAdmOperaceZpusobuZverejneniDto.update_pass_server),

@@ -152,7 +152,7 @@ namespace Telvovio.Adm.Server
             // datove sloupce
             q.detail_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.GString,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = GResources.GetResourceText(33000326),
                 field_mandatory = false,
                 field_name = "pristup",
@@ -403,7 +403,7 @@ namespace Telvovio.Adm.Server
             // datove sloupce
             q.detail_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.GString,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = GResources.GetResourceText(33000337),
                 field_mandatory = false,
                 field_name = "typ_org_all_txt",

@@ -413,7 +413,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_fields.Add(new GDataFieldDescription()
                                             {
-                                                field_base_type = GFieldBaseTypeEnum._string,
+                                                field_base_type = GFieldBaseTypeEnum.String,
                                                 field_caption = GResources.GetResourceText(33000340),
                                                 field_is_pk = false,
                                                 field_mandatory = false,

@@ -211,7 +211,7 @@ namespace Telvovio.Adm.Server
         // so its value arrives in the save request as a loose field.
         l_response.detail_fields.Add(new GDataFieldDescription()
         {
-          field_base_type = GFieldBaseTypeEnum.Obecny,
+          field_base_type = GFieldBaseTypeEnum.Default,
           field_type = System.TypeCode.Int16,
           field_name = "priz_create_ucs",
           field_caption = GResources.GetResourceText(33000142), // Vytvořit účetní středisko

@@ -78,17 +78,17 @@ namespace Telvovio.Adm.Server
 
          // doplneni polozky vypocitane ktere nejsou v dto
 
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.INTEGER, field_caption = GResources.GetResourceText(33000190), field_name = "path_free", field_is_pk = false, field_mandatory = false, field_readonly = true, field_visible = true });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Integer, field_caption = GResources.GetResourceText(33000190), field_name = "path_free", field_is_pk = false, field_mandatory = false, field_readonly = true, field_visible = true });
          // The free and used counts are computed values, so they are always read-only.
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.INTEGER, field_caption = GResources.GetResourceText(33000191), field_name = "path_used", field_is_pk = false, field_mandatory = false, field_readonly = true, field_visible = true });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Integer, field_caption = GResources.GetResourceText(33000191), field_name = "path_used", field_is_pk = false, field_mandatory = false, field_readonly = true, field_visible = true });
 
          // doplnit definici atributu 
          // pokud neni primo v dto nebo si chceme schovat 
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.INTEGER, field_type = TypeCode.Int16, field_name = "is_mirror", field_caption = GResources.GetResourceText(33000211), field_mandatory = true, field_readonly = false });
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.INTEGER, field_type = TypeCode.Int16, field_name = "mirror_typ_zip", field_caption = GResources.GetResourceText(33000212), field_mandatory = false, field_readonly = false });
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.INTEGER, field_type = TypeCode.Int16, field_name = "mirror_aktivita", field_caption = GResources.GetResourceText(33000213), field_mandatory = false, field_readonly = false });
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.STRING, field_type = TypeCode.String, field_name = "mirror_poznamka", field_caption = GResources.GetResourceText(33000214), field_mandatory = false, field_readonly = false });
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.STRING, field_type = TypeCode.String, field_name = "mirror_disk_name_fyz", field_caption = GResources.GetResourceText(33000215), field_mandatory = false, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Integer, field_type = TypeCode.Int16, field_name = "is_mirror", field_caption = GResources.GetResourceText(33000211), field_mandatory = true, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Integer, field_type = TypeCode.Int16, field_name = "mirror_typ_zip", field_caption = GResources.GetResourceText(33000212), field_mandatory = false, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Integer, field_type = TypeCode.Int16, field_name = "mirror_aktivita", field_caption = GResources.GetResourceText(33000213), field_mandatory = false, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_type = TypeCode.String, field_name = "mirror_poznamka", field_caption = GResources.GetResourceText(33000214), field_mandatory = false, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_type = TypeCode.String, field_name = "mirror_disk_name_fyz", field_caption = GResources.GetResourceText(33000215), field_mandatory = false, field_readonly = false });
 
          ret_val.SetFieldsMandatory(false, new[] { "dat_zmena,zmenu_prov,aktivita" });
          ret_val.SetFieldsMandatory(true, new[] { "ixs_ulz" });

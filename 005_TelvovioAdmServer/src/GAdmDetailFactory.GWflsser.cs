@@ -60,15 +60,15 @@ namespace Telvovio.Adm.Server
          // pokud neni primo v dto nebo si chceme schovat 
 
 
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.STRING, field_type = TypeCode.String, field_name = "login", field_caption = GResources.GetResourceText(33000186), field_mandatory = false, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_type = TypeCode.String, field_name = "login", field_caption = GResources.GetResourceText(33000186), field_mandatory = false, field_readonly = false });
          // Mirror attributes are described by hand because they are not plain DTO columns. Only
          // is_mirror is mandatory.
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.INTEGER, field_type = TypeCode.Int16, field_name = "is_mirror", field_caption = GResources.GetResourceText(33000205), field_mandatory = true, field_readonly = false });
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.STRING, field_type = TypeCode.String, field_name = "mirror_server_name_fyz", field_caption = GResources.GetResourceText(33000206), field_mandatory = false, field_readonly = false });
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.STRING, field_type = TypeCode.String, field_name = "mirror_poznamka", field_caption = GResources.GetResourceText(33000207), field_mandatory = false, field_readonly = false });
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.INTEGER, field_type = TypeCode.Int16, field_name = "mirror_typ_srv", field_caption = GResources.GetResourceText(33000208), field_mandatory = false, field_readonly = false });
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.STRING, field_type = TypeCode.String, field_name = "mirror_login", field_caption = GResources.GetResourceText(33000186), field_mandatory = false, field_readonly = false });
-         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.INTEGER, field_type = TypeCode.Int16, field_name = "mirror_aktivita", field_caption = GResources.GetResourceText(33000209), field_mandatory = false, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Integer, field_type = TypeCode.Int16, field_name = "is_mirror", field_caption = GResources.GetResourceText(33000205), field_mandatory = true, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_type = TypeCode.String, field_name = "mirror_server_name_fyz", field_caption = GResources.GetResourceText(33000206), field_mandatory = false, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_type = TypeCode.String, field_name = "mirror_poznamka", field_caption = GResources.GetResourceText(33000207), field_mandatory = false, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Integer, field_type = TypeCode.Int16, field_name = "mirror_typ_srv", field_caption = GResources.GetResourceText(33000208), field_mandatory = false, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_type = TypeCode.String, field_name = "mirror_login", field_caption = GResources.GetResourceText(33000186), field_mandatory = false, field_readonly = false });
+         ret_val.detail_fields.Add(new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Integer, field_type = TypeCode.Int16, field_name = "mirror_aktivita", field_caption = GResources.GetResourceText(33000209), field_mandatory = false, field_readonly = false });
 
 
          ret_val.SetFieldsMandatory(false, new[] { "dat_zmena", "zmenu_prov", "aktivita", "dat_od", "dat_do", "ixs_ref" });

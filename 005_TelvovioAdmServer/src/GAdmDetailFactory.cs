@@ -142,7 +142,7 @@ namespace Telvovio.Adm.Server
                 dto.aktivita = 100;
             }
 
-            result.detail_fields.Add(new GDataFieldDescription { field_base_type = GFieldBaseTypeEnum.t_string, 
+            result.detail_fields.Add(new GDataFieldDescription { field_base_type = GFieldBaseTypeEnum.String, 
                 field_type = System.TypeCode.String, 
                 field_name = "element_ose_nks",
                 field_caption = GResources.GetResourceText(33000155),
@@ -153,7 +153,7 @@ namespace Telvovio.Adm.Server
 
             result.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.t_string,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_type = System.TypeCode.String,
                 field_name = "element_ose_org",
                 field_caption = GResources.GetResourceText(33000156),

@@ -39,7 +39,7 @@ namespace Telvovio.Adm.Server
             // value that was filled in and cannot change it.
             res.detail_fields.Add(new GDataFieldDescription()
             {
-                field_base_type = GFieldBaseTypeEnum.STRING,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_type = System.TypeCode.String,
                 field_name = "ico",
                 field_caption = GResources.GetResourceText(33000042),//"IČO",

@@ -328,7 +328,7 @@ namespace Telvovio.Adm.Server
             // client can edit it as an Int16 column.
             GDataFieldDescription l_field_poznamka = new GDataFieldDescription() 
             { 
-                field_base_type = GFieldBaseTypeEnum.Column, 
+                field_base_type = GFieldBaseTypeEnum.Short, 
                 field_caption = GResources.GetResourceText(33000370), 
                 field_mandatory = false, 
                 field_name = "priz_automatic_rok", 

@@ -62,7 +62,7 @@ namespace Telvovio.Adm.Server
 				// Nastavím .update_sab_acc a field_readonly se nastavuje níže
 				full_response.detail_fields.Add(new GDataFieldDescription()
 				{
-					field_base_type = GFieldBaseTypeEnum.Sab_acc,
+					field_base_type = GFieldBaseTypeEnum.Short,
 					field_type = System.TypeCode.Int16,
 					field_name = "update_sab_acc",
 					field_caption = GResources.GetResourceText(33050022),

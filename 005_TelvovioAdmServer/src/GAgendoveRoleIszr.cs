@@ -1,4 +1,4 @@
-using Database;
+//using Database; // namespace declared by no part
 using Telvovio.Adm.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;

@@ -1,10 +1,10 @@
-using Database;
+//using Database; // namespace declared by no part
 using Telvovio.Adm.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using System;
-using static Telvovio.Adm.Interface.GlobalIszr;
+//using static Telvovio.Adm.Interface.GlobalIszr; // type declared by no part
 
 namespace Telvovio.Adm.Server
 {

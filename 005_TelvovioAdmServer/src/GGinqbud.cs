@@ -1,6 +1,6 @@
 namespace Telvovio.Adm.Server
   {
-  using static Telvovio.General.GDataTypeHelper;
+  //using static Telvovio.General.GDataTypeHelper; // type declared by no part
   using Telvovio.Adm.Interface;
   using Telvovio.General;
   using Telvovio.General.ApplicationInterface;

@@ -6,14 +6,15 @@ using Telvovio.General.ApplicationServer;
 using SB = Telvovio.General.ApplicationServer.GSelectBuilder;
 using WB = Telvovio.General.ApplicationServer.GWhereBuilder;
 using operatorEnum = Telvovio.General.OperatorEnum;
-using AppDao = Telvovio.General.ApplicationServer.GDao;
+//using AppDao = Telvovio.General.ApplicationServer.GDao; // type declared by no part
 using Telvovio.Gin.Server;
+using Telvovio.Support.Database;
 using Telvovio.Adm.Interface;
 using Telvovio.Ginis.DbModel;
 using Telvovio.General.ApplicationInterface;
-using static Telvovio.General.GDbTypeInterface;
-using static Telvovio.General.GDtoInterface;
-using static Telvovio.General.ApplicationInterface.GDtoControlerInterface;
+//using static Telvovio.General.GDbTypeInterface; // type declared by no part
+//using static Telvovio.General.GDtoInterface; // type declared by no part
+//using static Telvovio.General.ApplicationInterface.GDtoControlerInterface; // type declared by no part
 
 namespace Telvovio.Adm.Server
 {

@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Adm.Interface;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.Database;
-using static Telvovio.Support.Database.GDatabaseObject;
+//using static Telvovio.Support.Database.GDatabaseObject; // type declared by no part
 
 namespace Telvovio.Adm.Server
 {

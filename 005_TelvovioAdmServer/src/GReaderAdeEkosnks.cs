@@ -8,7 +8,7 @@ using Telvovio.General.ApplicationServer;
 //using Telvovio.General.ApplicationServer.DbConstraints; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Adm.Interface;
-using adm_Constraint = Telvovio.Adm.DbModel.Constraint;
+//using adm_Constraint = Telvovio.Adm.DbModel.Constraint; // type declared by no part
 
 namespace Telvovio.Adm.Server
 {

@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationServer;
 //using Telvovio.General.ApplicationContext; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 //using Telvovio.Adx.Interface; // namespace declared by no part
-using Database;
+//using Database; // namespace declared by no part
 
 namespace Telvovio.Adm.Server
 {

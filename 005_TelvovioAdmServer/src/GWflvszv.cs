@@ -10,7 +10,7 @@ using Telvovio.Ginis.DbModel;
 using Telvovio.Adm.Interface;
 using Telvovio.Support.Database;
 //using Telvovio.Support.Database.Extensions; // namespace declared by no part
-using static Telvovio.General.GDbTypeHelper;
+//using static Telvovio.General.GDbTypeHelper; // type declared by no part
 
 namespace Telvovio.Adm.Server
 {

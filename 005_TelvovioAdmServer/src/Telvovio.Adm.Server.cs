@@ -116,12 +116,12 @@ SELECT
                 dataList.list_description.list_pk_fields.Add("ixs_vla");
                 // The priz_ flags and priz_ixs_rpp, which is 0 or 1, are typed as BOOL. dat_zmena
                 // is typed as DATETIME.
-                SetBaseType(dataList.list_description.list_fields, "dat_zmena", Telvovio.General.GFieldBaseTypeEnum.DATETIME);
-                SetBaseType(dataList.list_description.list_fields, "priz_edit", Telvovio.General.GFieldBaseTypeEnum.BOOL);
-                SetBaseType(dataList.list_description.list_fields, "priz_add", Telvovio.General.GFieldBaseTypeEnum.BOOL);
-                SetBaseType(dataList.list_description.list_fields, "priz_del", Telvovio.General.GFieldBaseTypeEnum.BOOL);
-                SetBaseType(dataList.list_description.list_fields, "priz_ixs_rpp", Telvovio.General.GFieldBaseTypeEnum.BOOL);
-                SetBaseType(dataList.list_description.list_fields, "priz_pov", Telvovio.General.GFieldBaseTypeEnum.BOOL);
+                SetBaseType(dataList.list_description.list_fields, "dat_zmena", Telvovio.General.GFieldBaseTypeEnum.DateTime);
+                SetBaseType(dataList.list_description.list_fields, "priz_edit", Telvovio.General.GFieldBaseTypeEnum.Boolean);
+                SetBaseType(dataList.list_description.list_fields, "priz_add", Telvovio.General.GFieldBaseTypeEnum.Boolean);
+                SetBaseType(dataList.list_description.list_fields, "priz_del", Telvovio.General.GFieldBaseTypeEnum.Boolean);
+                SetBaseType(dataList.list_description.list_fields, "priz_ixs_rpp", Telvovio.General.GFieldBaseTypeEnum.Boolean);
+                SetBaseType(dataList.list_description.list_fields, "priz_pov", Telvovio.General.GFieldBaseTypeEnum.Boolean);
                 return dataList;
             }
         }

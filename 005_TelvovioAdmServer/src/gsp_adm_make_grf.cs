@@ -4,7 +4,7 @@ namespace Telvovio.Adm.Server
 	/// Střední vrstva, obalová třída stored procedure vas.sp_adm_make_grf
 	/// </summary>
 	[System.Security.SecurityCritical]
-	public class gsp_adm_make_grf : Telvovio.General.ApplicationServer.GSpgLogicBase, Telvovio.General.GeneratedBy.GSPGenerator470
+	public class gsp_adm_make_grf : Telvovio.Support.Database.GSpgLogicBase, Telvovio.General.GeneratedBy.GSPGenerator470
 	{
 		/// <summary>
 		/// The only in parameter, with a length of 12; it has no default, so it must be set before

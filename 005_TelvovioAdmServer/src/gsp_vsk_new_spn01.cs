@@ -4,6 +4,7 @@ namespace Telvovio.Adm.Server
   using Telvovio.General;
   using Telvovio.General.ApplicationServer;
   using Telvovio.Support.Database;
+  using GeneratedBy = Telvovio.General.GeneratedBy;
 
   // Trida reprezentujici proceduru vas.sp_vsk_new_spn01.
   [Serializable]

@@ -4,6 +4,7 @@ namespace Telvovio.Adm.Server
   using Telvovio.General;
   using Telvovio.General.ApplicationServer;
   using Telvovio.Support.Database;
+  using GeneratedBy = Telvovio.General.GeneratedBy;
 
   /// <summary>
   /// <para>Class representing pl/sql procedure <see cref="vas.spg_vsk_opcl02">spg_vsk_opcl02</see>.</para>

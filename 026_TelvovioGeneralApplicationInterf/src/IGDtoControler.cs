@@ -1,4 +1,5 @@
 using Telvovio.General;
+using Telvovio.Ginis.DbModel;
 
 namespace Telvovio.General.ApplicationInterface
 {
@@ -17,5 +18,17 @@ namespace Telvovio.General.ApplicationInterface
         bool[] ColumnMandatory { get; }
 
         void SetValue(string a_val_name, IGDbType a_value);
+
+        // The logic of the table (GAppLogicDto) as the list/detail factories drive it.
+        IGDto Dto { get; }
+        GGincobjEnumShort typ_obj { get; }
+        void SetValues(GDbTypeDictionary v_hodnoty);
+        void SetDefaultValue(SetDefaultTypeEnum setDefaultType, GDataDetailRequest a_pozadavek = null);
+        void DbLoad(GDbTypeDictionary a_pk);
+        void DbSave(GRezimObjEnum a_rezim);
+        void DbSave(GRezimObjEnum a_rezim, GAusContext a_context);
+        GDbTypeDictionary GetValues();
+        GDbTypeDictionary GetPkValues();
+        string GetSxs();
     }
 }

@@ -14,7 +14,9 @@ namespace Telvovio.General {
         Decimal = 5,
         Date = 6,
         DateTime = 7,
-        Boolean = 8
+        Boolean = 8,
+        /// <summary>A value chosen from a code list (číselník).</summary>
+        Cis = 9
     }
 
     /// <summary>
