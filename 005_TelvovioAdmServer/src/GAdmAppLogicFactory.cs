@@ -32,7 +32,7 @@ namespace Telvovio.Adm.Server
                 // For a new record only the given key values are set before defaults are applied;
                 // nothing is loaded from the database.
                 a_dto.Dto.SetValues(a_pozadavek.detail_pk_fields);
-                a_dto.SetDefaultValue(SetDefaultTypeEnum.New, a_pozadavek);
+                a_dto.SetDefaultValue(SetDefaultTypeEnum.BeforeShowNewWindow, a_pozadavek);
             }
             else
             {

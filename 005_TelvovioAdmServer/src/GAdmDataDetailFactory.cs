@@ -859,17 +859,17 @@ namespace Telvovio.Adm.Server
                     if (e is GAdmDataRequestedSpecificationException cp)
                     {
                         string chybaText = GDataFieldResx.TranslateTextPart(cp.ShortMessage, _captions, _detail_name, MainDto?.typ_obj?.STabName ?? "");
-                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.DataContentError, chybaText, cp.field_name);
+                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.ErrorData, chybaText, cp.field_name);
                     }
                     else if (e is GAppDataException ad)
                     {
                         string chybaText = GDataFieldResx.TranslateTextPart(ad.ShortMessage, _captions, _detail_name, MainDto?.typ_obj?.STabName ?? "");
-                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.OtherError, chybaText, ad.field_name);
+                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.ErrorAction, chybaText, ad.field_name);
                     }
                     else if (e is GOperationAccessDeniedException op)
                     {
                         string chybaText = GDataFieldResx.TranslateTextPart(op.ShortMessage, _captions, _detail_name, MainDto?.typ_obj?.STabName ?? "");
-                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.AccessDeny, chybaText, op.Member);
+                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.Member);
                     }
                     // The error response is stored under the index of the failed record. Records
                     // saved before it keep their success responses in the list, but none of their
@@ -950,17 +950,17 @@ namespace Telvovio.Adm.Server
                 catch (GAdmDataRequestedSpecificationException cp)
                 {
                     string chybaText = GDataFieldResx.TranslateTextPart(cp.ShortMessage, _captions, a_pozadavek.detail_name, MainDto?.typ_obj?.STabName ?? "");
-                    response.SetSaveError(GSaveDataResultEnum.DataContentError, chybaText, cp.field_name);
+                    response.SetSaveError(GSaveDataResultEnum.ErrorData, chybaText, cp.field_name);
                 }
                 catch (GAppDataException ad)
                 {
                     string chybaText = GDataFieldResx.TranslateTextPart(ad.ShortMessage, _captions, a_pozadavek.detail_name, MainDto?.typ_obj?.STabName ?? "");
-                    response.SetSaveError(GSaveDataResultEnum.OtherError, chybaText, ad.field_name);
+                    response.SetSaveError(GSaveDataResultEnum.ErrorAction, chybaText, ad.field_name);
                 }
                 catch (GOperationAccessDeniedException op)
                 {
                     string chybaText = GDataFieldResx.TranslateTextPart(op.ShortMessage, _captions, a_pozadavek.detail_name, MainDto?.typ_obj?.STabName ?? "");
-                    response.SetSaveError(GSaveDataResultEnum.AccessDeny, chybaText, op.Member);
+                    response.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.Member);
                 }
                 catch (GArgumentException) { throw; }
                 catch (GException e) { throw new GException(21300174, 21300303, e, e.Message); }
@@ -2089,7 +2089,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2136,7 +2136,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2201,7 +2201,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2246,7 +2246,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2271,7 +2271,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2424,7 +2424,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2464,7 +2464,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -3464,7 +3464,7 @@ namespace Telvovio.Adm.Server
             response.detail_save_info = new List<GSaveDataResult>();
             if (resultInfo.Count == 0)
             {
-                response.detail_save_info.Add(new GSaveDataResult(GSaveDataResultEnum.Ok, "Data byla uložena"));
+                response.detail_save_info.Add(new GSaveDataResult(GSaveDataResultEnum.Success, "Data byla uložena"));
                 response.detail_saved = true;
             }
             else

@@ -762,21 +762,21 @@ namespace Telvovio.Adm.Server
                     var message = GDataFieldResx.TranslateTextPart(ex.ShortMessage, _captions, a_pozadavek.detail_name, MainDto?.typ_obj?.STabName ?? "");
                     // A requested-specification error is reported in the response with its field
                     // name, and the scope still completes.
-                    odpoved.SetSaveError(GSaveDataResultEnum.RequestedSpecificationException, message, ex.field_name);
+                    odpoved.SetSaveError(GSaveDataResultEnum.ErrorData, message, ex.field_name);
                 }
                 catch (GAppDataException ex)
                 {
                     var message = GDataFieldResx.TranslateTextPart(ex.ShortMessage, _captions, a_pozadavek.detail_name, MainDto?.typ_obj?.STabName ?? "");
                     // A data validation error is returned in the response with the offending field
                     // name, not thrown.
-                    odpoved.SetSaveError(GSaveDataResultEnum.DataValidationException, message, ex.field_name);
+                    odpoved.SetSaveError(GSaveDataResultEnum.ErrorData, message, ex.field_name);
                 }
                 catch (GOperationAccessDeniedException ex)
                 {
                     var message = GDataFieldResx.TranslateTextPart(ex.ShortMessage, _captions, a_pozadavek.detail_name, MainDto?.typ_obj?.STabName ?? "");
                     // For access denial, the member taken from the exception is the field reported
                     // to the client.
-                    odpoved.SetSaveError(GSaveDataResultEnum.OperationAccessDeniedException, message, ex.Member);
+                    odpoved.SetSaveError(GSaveDataResultEnum.ErrorAccess, message, ex.Member);
                 }
                 catch (GNonFatalException ex)
                 {

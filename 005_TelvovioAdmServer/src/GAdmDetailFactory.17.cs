@@ -715,7 +715,7 @@ namespace Telvovio.Adm.Server
             if (a_pozadavek.priz_new)
             {
                 a_dto.Dto.SetValues(a_pozadavek.detail_pk_fields);
-                a_dto.SetDefaultValue(SetDefaultTypeEnum.Create, a_pozadavek);
+                a_dto.SetDefaultValue(SetDefaultTypeEnum.BeforeShowNewWindow, a_pozadavek);
 
             }
             else

@@ -677,7 +677,7 @@ namespace Telvovio.Adm.Server
             ClearValues(PkColumns);
             // For a New request, ico comes from the current context. In any other case, an empty
             // ico forces dic to an empty string.
-            if (setDefaultType == SetDefaultTypeEnum.New)
+            if (setDefaultType == SetDefaultTypeEnum.BeforeShowNewWindow)
             {
                 ico = this.GetCurrentIco();
             }

@@ -1717,7 +1717,7 @@ namespace Telvovio.Adm.Server
         /// <param name="a_pozadavek">(volitelny parametr) - pokud je dodan, nektere defaulty muzou byt zkopirovany z hlavniho objektu (pouze v pripade ginmbx, ginsisu a ginssgl)</param>
         public override void SetDefaultValue(SetDefaultTypeEnum setDefaultType, GDataDetailRequest a_pozadavek = null)
         {
-            if (setDefaultType == SetDefaultTypeEnum.DefaultAppFields)
+            if (setDefaultType == SetDefaultTypeEnum.BeforeShowNewWindow)
             {
                 ico = this.GetCurrentIco();
                 mailbox = "";

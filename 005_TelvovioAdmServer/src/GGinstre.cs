@@ -348,7 +348,7 @@ namespace Telvovio.Adm.Server
             // DbSave then generates a fresh one.
             ClearValues(PkColumns);
 
-            if (setDefaultType == SetDefaultTypeEnum.New)
+            if (setDefaultType == SetDefaultTypeEnum.BeforeShowNewWindow)
             {
                 ico = this.GetCurrentIco();
             }

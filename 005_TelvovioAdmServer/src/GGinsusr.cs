@@ -186,7 +186,7 @@ namespace Telvovio.Adm.Server
 		/// <param name="a_pozadavek">Pouze pro ServerDataGenGin</param>
 		public override void SetDefaultValue(SetDefaultTypeEnum setDefaultType, GDataDetailRequest a_pozadavek = null)
 		{
-			if (setDefaultType == SetDefaultTypeEnum.FunMisto)
+			if (setDefaultType == SetDefaultTypeEnum.BeforeShowNewWindow)
 			{
 				// For the funkční místo default type, ico is overwritten with the current ico even
 				// if one was set, so the HasValue fallback below does not apply in that case.

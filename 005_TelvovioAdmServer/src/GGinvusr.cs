@@ -209,7 +209,7 @@ namespace Telvovio.Adm.Server
         {
             // The ico, change date and author are filled in only for a clean insert. aktivita
             // defaults to active for any kind of default, but only when it is empty.
-            if (setDefaultType == SetDefaultTypeEnum.CleanInsert)
+            if (setDefaultType == SetDefaultTypeEnum.BeforeShowNewWindow)
             {
                 this.ico = this.GetCurrentIco();
                 dat_zmena = (GDateTime)DateTime.Now;

@@ -541,7 +541,7 @@ namespace Telvovio.Adm.Server
       // Used only to read the server date, so dat_od and dat_do follow the server clock rather
       // than the client's.
       Gin.Server.GGinscas s = new GGinscas();
-      if (setDefaultType == SetDefaultTypeEnum.NewItem)
+      if (setDefaultType == SetDefaultTypeEnum.BeforeShowNewWindow)
       {
         // Only a new item takes the current company ID and starts with faze_ginisall set to 0 and
         // mimo_faze null. Other default types fill an empty mimo_faze with a single space.

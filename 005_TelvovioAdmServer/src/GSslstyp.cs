@@ -328,7 +328,7 @@ namespace Telvovio.Adm.Server
 			ClearValues(PkColumns);
 
 			//predvyplnim ico podle hlavicky rozhrani
-			if (setDefaultType == SetDefaultTypeEnum.Insert)
+			if (setDefaultType == SetDefaultTypeEnum.BeforeShowNewWindow)
 			{
 				// ico is prefilled only for Insert. Other default types keep whatever ico is
 				// already set.

@@ -119,7 +119,7 @@ namespace Telvovio.Adm.Server {
           // Key columns are cleared first so that defaults never carry over an existing key;
           // DbSave assigns a fresh one on insert.
           ClearValues(PkColumns);
-          if(setDefaultType == SetDefaultTypeEnum.Complet){
+          if(setDefaultType == SetDefaultTypeEnum.BeforeShowNewWindow){
             // Only a complete default run sets ico from the current context; other run types leave
             // it as it is.
             ico = this.GetCurrentIco();

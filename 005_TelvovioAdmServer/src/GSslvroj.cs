@@ -170,7 +170,7 @@ namespace Telvovio.Adm.Server
 
             // subrada is reset to 1 only for a new object. Other default types keep whatever
             // subrada is already set.
-            if (setDefaultType == SetDefaultTypeEnum.New) { this.subrada = 1; }
+            if (setDefaultType == SetDefaultTypeEnum.BeforeShowNewWindow) { this.subrada = 1; }
         }
         /// <summary> Nastaví vypočítané hodnoty objektu, volá se v metodě DbSave. </summary>
         public override void SetComputeValue(bool a_insert)

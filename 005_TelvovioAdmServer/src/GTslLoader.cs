@@ -91,7 +91,7 @@ namespace Telvovio.Adm.Server
                 LOG.Error("CHYBA - HTTPS Certifikát pro server https://ec.europa.eu/information_society/policy/esignature/trusted-list/tl-mp.xml je jiný, než je očekáváno.");
                 LOG.Info(MainDocXml.InnerXml);
 
-                a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, "CHYBA - HTTPS Certifikát pro server https://ec.europa.eu/information_society/policy/esignature/trusted-list/tl-mp.xml je jiný, než je očekáváno."));
+                a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, "CHYBA - HTTPS Certifikát pro server https://ec.europa.eu/information_society/policy/esignature/trusted-list/tl-mp.xml je jiný, než je očekáváno."));
             }
             else if (server_cert.Thumbprint != "6AAAABE401A615F12415CBE1140EF842FDF76775"
             && server_cert.Thumbprint != "B4C0EA6694A5627E8A448BC830483CD38DBD63EC"
@@ -106,11 +106,11 @@ namespace Telvovio.Adm.Server
                 LOG.Error($"CHYBA - Certifikát pro server https://ec.europa.eu/information_society/policy/esignature/trusted-list/tl-mp.xml je jiný, než je očekáváno {server_cert.Thumbprint}, {server_cert.Subject}");
                 LOG.Info(MainDocXml.InnerXml);
 
-                a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, $"CHYBA - Certifikát pro server https://ec.europa.eu/information_society/policy/esignature/trusted-list/tl-mp.xml je jiný, než je očekáváno {server_cert.Thumbprint}"));
+                a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, $"CHYBA - Certifikát pro server https://ec.europa.eu/information_society/policy/esignature/trusted-list/tl-mp.xml je jiný, než je očekáváno {server_cert.Thumbprint}"));
             }
             else if (!sign.Verify(MainDocXml, MainSignNode, out MainSignCert, out SignatureMethod))
             {
-                a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, "CHYBA - Neplatný podpis XML souboru hlavního seznamu z https://ec.europa.eu/information_society/policy/esignature/trusted-list/tl-mp.xml "));
+                a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, "CHYBA - Neplatný podpis XML souboru hlavního seznamu z https://ec.europa.eu/information_society/policy/esignature/trusted-list/tl-mp.xml "));
             }
             else  // dale se zpracovava pouze pokud je certifikat podepisujici TL-EU overeny
             {
@@ -177,11 +177,11 @@ namespace Telvovio.Adm.Server
                         // list is refused instead of being loaded unverified.
                         if (FoundCertList.Count == 0)
                         {
-                            a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, $"CHYBA ZPRACOVÁNÍ ZEMĚ {SchemeTerritory} - XML z \n  {TSLLocation}\n nelze číst. V seznamu EU není pro tento odkaz uveden podpisový certifikát a proto nelze tomuto zdroji důvěřovat."));
+                            a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, $"CHYBA ZPRACOVÁNÍ ZEMĚ {SchemeTerritory} - XML z \n  {TSLLocation}\n nelze číst. V seznamu EU není pro tento odkaz uveden podpisový certifikát a proto nelze tomuto zdroji důvěřovat."));
                         }
                         else if (TSLLocation.ToLower().EndsWith(".zip"))
                         {
-                            a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, $"CHYBA ZPRACOVÁNÍ ZEMĚ {SchemeTerritory} - XML z \n  {TSLLocation}\n nelze číst. Soubor není XML"));
+                            a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, $"CHYBA ZPRACOVÁNÍ ZEMĚ {SchemeTerritory} - XML z \n  {TSLLocation}\n nelze číst. Soubor není XML"));
                         }
                         else
                         {
@@ -235,7 +235,7 @@ namespace Telvovio.Adm.Server
                 // are still collected when the signer matches.
                 if (TSLVersionIdentifierNode == null || TSLVersionIdentifierNode.InnerText != "5")
                 {
-                    a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, $"CHYBA ZPRACOVÁNÍ ZEMĚ {a_SchemeTerritory} - Neplatná verze XML souboru z \n  {a_url}"));
+                    a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, $"CHYBA ZPRACOVÁNÍ ZEMĚ {a_SchemeTerritory} - Neplatná verze XML souboru z \n  {a_url}"));
                 }
 
                 var TSLSequenceNumberNode = docXml.SelectSingleNode("tsl:TrustServiceStatusList/tsl:SchemeInformation/tsl:TSLSequenceNumber", nsmgr);
@@ -256,14 +256,14 @@ namespace Telvovio.Adm.Server
                 {
                     var err = $"CHYBA ZPRACOVÁNÍ ZEMĚ {a_SchemeTerritory} - Neplatný podpis XML souboru z \n  {a_url}";
                     LOG.Error(err);
-                    a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, err));
+                    a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, err));
                 }
 
                 if (signCert == null)
                 {
                     var err = $"CHYBA ZPRACOVÁNÍ ZEMĚ {a_SchemeTerritory} - Nepodařilo se zjistit podpisový certifikát pro XML soubor: \n  {a_url}\n";
                     LOG.Error(err);
-                    a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, err));
+                    a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, err));
                 }
                 else
                 {
@@ -283,7 +283,7 @@ namespace Telvovio.Adm.Server
                 {
                     var err = $"CHYBA ZPRACOVÁNÍ ZEMĚ {a_SchemeTerritory} - XML souboru z \n  {a_url}\n je podepsán jiným certifikátem než je uvedeno v hlavním TSL-EU.";
                     LOG.Error(err);
-                    a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, err));
+                    a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, err));
                 }
 
                 // Services are read only when the signer matched, so an unverified list adds
@@ -349,7 +349,7 @@ namespace Telvovio.Adm.Server
                                     {
                                         var err = $"CHYBA ZPRACOVÁNÍ CERTIFIKÁTU {ServiceName} - {e.Message}";
                                         LOG.Error(err, e);
-                                        a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, err));
+                                        a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, err));
                                     }
                                 }
                             }
@@ -361,7 +361,7 @@ namespace Telvovio.Adm.Server
                                 var inner_e = e.InnerException?.InnerException?.Message ?? e.Message;
                                 var err = $"CHYBA ZPRACOVÁNÍ AUTORITY {AutorityName} - {inner_e}";
                                 LOG.Error(e, err);
-                                a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, err));
+                                a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, err));
                             }
                         }
                     }
@@ -372,7 +372,7 @@ namespace Telvovio.Adm.Server
                 var inner_e = e.InnerException?.InnerException?.Message ?? e.Message;
                 var err = $"CHYBA ZPRACOVÁNÍ ZEMĚ {a_SchemeTerritory} - {inner_e}";
                 LOG.Error(e, err);
-                a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Error, err));
+                a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, err));
             }
         }
 

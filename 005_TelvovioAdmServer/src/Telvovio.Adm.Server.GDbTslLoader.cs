@@ -101,7 +101,7 @@ namespace Telvovio.Adm.Server
 				try
 				{
 					gWflscau.DbSave(GRezimObjEnum.insert);
-					a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Uspech, gWflscau.jmeno + " (" + gWflscau.id_cert + ")", "CER"));
+					a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Success, gWflscau.jmeno + " (" + gWflscau.id_cert + ")", "CER"));
 					// Commits every 50 attempted certificates to keep transactions small; the
 					// counter also counts certificates that failed, and the final commit writes
 					// the remainder.
@@ -115,7 +115,7 @@ namespace Telvovio.Adm.Server
 				{
 					X509Certificate2 x509Certificate = new X509Certificate2(System.Convert.FromBase64String(text2));
 					string text3 = x509Certificate.GetNameInfo(X509NameType.SimpleName, false) + " (" + x509Certificate.SerialNumber + ")";
-					a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.Chyba, text3, "CER"));
+					a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, text3, "CER"));
 					GLoggerExtensions.Error(this.Log, ex, FormattableStringFactory.Create("{0}: {1}", new object[]
 					{
 						GResources.GetResourceText(33000372),

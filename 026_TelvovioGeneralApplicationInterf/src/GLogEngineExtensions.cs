@@ -18,6 +18,21 @@ namespace Telvovio.General.ApplicationInterface
             Write(log, LogLevel.Info, false, exception, message);
         }
 
+        public static void Info(this IGLogEngine log, string message)
+        {
+            log?.Write(null, LogLevel.Info, false, message);
+        }
+
+        public static void Info(this IGLogEngine log, bool secret, string message, params object[] parameters)
+        {
+            if (log == null)
+                return;
+            if (parameters == null || parameters.Length == 0)
+                log.Write(null, LogLevel.Info, secret, message);
+            else
+                log.Write(null, LogLevel.Info, secret, message, parameters);
+        }
+
         public static void Trace(this IGLogEngine log, FormattableString message)
         {
             Write(log, LogLevel.Verbose, false, null, message);

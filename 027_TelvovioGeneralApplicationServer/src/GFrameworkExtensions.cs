@@ -8,7 +8,7 @@ namespace Telvovio.General.ApplicationServer
     /// Members of newer .NET (Type.IsAssignableTo, StringBuilder ends) and of the DTO value dictionary
     /// that the server logics of this assembly call; .NET Framework 4.8 lacks them.
     /// </summary>
-    internal static class GFrameworkExtensions
+    public static class GFrameworkExtensions
     {
         public static bool IsAssignableTo(this Type a_type, Type a_target)
         {

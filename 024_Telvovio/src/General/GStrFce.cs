@@ -64,7 +64,7 @@ namespace Telvovio.General {
             return a_text == null ? "" : a_text.ToUpper(CultureInfo.InvariantCulture);
         }
 
-        public static string Lower(string a_text) {
+        public static string Lower(this string a_text) {
             return a_text == null ? "" : a_text.ToLower(CultureInfo.InvariantCulture);
         }
 

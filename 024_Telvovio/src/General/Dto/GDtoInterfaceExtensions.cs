@@ -112,6 +112,15 @@ namespace Telvovio.General {
             Assign(dto, Find(dto, name), value, truncate);
         }
 
+        /// <summary>Cuts the texts of the DTO to the [GLength] of their columns.</summary>
+        public static void TruncateValues(this IGDto dto) {
+            foreach (Column column in Columns(dto.GetType())) {
+                if (column.Get(dto) is GString) {
+                    Assign(dto, column, (IGDbType)column.Get(dto), true);
+                }
+            }
+        }
+
         private static void Assign(IGDto dto, Column column, IGDbType value, bool truncate) {
             object target = value;
             if (value != null && !column.Type.IsInstanceOfType(value)) {
@@ -181,7 +190,7 @@ namespace Telvovio.General {
         }
 
         /// <summary>All columns with their values; with notNullObject the columns holding a null reference are left out.</summary>
-        public static GDbTypeDictionary GetValues(this IGDto dto, bool notNullObject) {
+        public static GDbTypeDictionary GetValues(this IGDto dto, bool notNullObject = true) {
             GDbTypeDictionary result = new GDbTypeDictionary();
             foreach (Column column in Columns(dto.GetType())) {
                 IGDbType value = (IGDbType)column.Get(dto);
