@@ -124,7 +124,7 @@ namespace Telvovio.Adm.Server
         /// <param name="a_nazev">Název objektu změny</param>
         /// <param name="a_typ_op_inserts">A_typ_op_inserts</param>
         /// <param name="a_poznamka">Poznámka o změně objektu</param>
-        protected virtual void DbSave_ginhobj(bool a_typ_op_inserts, short a_aktivita, string a_nazev, string a_poznamka)
+        protected virtual void DbSave_ginhobj(bool a_typ_op_inserts, short a_aktivita, string a_nazev, string a_poznamka = null)
         {
             // The change is logged only when GetSxs() is at most 50 characters; a longer value
             // skips the log without error.

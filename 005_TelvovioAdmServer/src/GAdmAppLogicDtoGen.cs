@@ -8,6 +8,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.Database;
+using Telvovio.Support.EvaluationEngine;
 
 namespace Telvovio.Adm.Server
 {

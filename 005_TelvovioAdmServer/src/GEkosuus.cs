@@ -424,7 +424,7 @@ namespace Telvovio.Adm.Server
         /// <param name="a_sxs">Sxs objektu</param>
         protected override void SetSxsBase(string a_sxs)
         {
-            SetPkValuesFromSxs(a_sxs);
+            this.SetPkValuesFromSxs(a_sxs);
         }
 
         /// <summary>Vrací hodnotu primárního klíče objektu v serializovaném formátu</summary>

@@ -601,7 +601,7 @@ namespace Telvovio.Adm.Server
 
         protected override void SetSxsBase(string a_sxs)
         {
-            SetPkValuesFromSxs(a_sxs);
+            this.SetPkValuesFromSxs(a_sxs);
         }
 
         protected override string GetSxsBase()

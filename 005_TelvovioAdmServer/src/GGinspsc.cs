@@ -212,7 +212,7 @@ namespace Telvovio.Adm.Server {
     #region Nastavení klíčů 
 
     protected override void SetSxsBase(string a_sxs) {
-      SetPkValuesFromSxs(a_sxs);
+      this.SetPkValuesFromSxs(a_sxs);
     }
     protected override string GetSxsBase() {
       string sxs = "";

@@ -1,4 +1,6 @@
 using System;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Adm.Server
 {

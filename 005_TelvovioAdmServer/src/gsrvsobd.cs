@@ -248,7 +248,7 @@ namespace Telvovio.Adm.Server
 
 		protected override void SetSxsBase(String a_sxs)
 		{
-			SetPkValuesFromSxs(a_sxs);
+			this.SetPkValuesFromSxs(a_sxs);
 		}
 		protected override String GetSxsBase()
 		{

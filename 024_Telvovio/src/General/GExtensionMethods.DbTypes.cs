@@ -18,5 +18,10 @@ namespace Telvovio.General {
             }
             return a_values.Contains(a_value.Value);
         }
+
+        /// <summary>Whether the text is set and, trimmed, equals one of the texts.</summary>
+        public static bool In(this GString a_value, params string[] a_values) {
+            return a_value != null && !a_value.IsNull && a_value.Value.In(false, true, a_values);
+        }
     }
 }
