@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text.RegularExpressions;
 using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
 
@@ -46,5 +47,31 @@ namespace Telvovio.Adm.Server.Tests
     {
         public GTestVolajici(GDatabase db) : base(db) { }
         public T Server<T>() where T : GAppLogic, new() { return CreateServer<T>(); }
+    }
+
+    /// <summary>A signed-in session of the calling thread whose server context works in an AdmDatabase.</summary>
+    public sealed class AdmServerSession : IDisposable
+    {
+        public readonly AdmDatabase Db = new AdmDatabase();
+        public readonly GServerContext Context;
+
+        public AdmServerSession()
+        {
+            GCallContext.Internal_SetThreadId("a005-" + Guid.NewGuid().ToString("N"));
+            Context = new GServerContext();
+            ((IGServerContext)Context).CreatePool(new GApplicationInfo { Faze = (GString)"GINADM01" });
+            Context.SetObject(GLoginInfo.SerializationName, new GLoginInfo { Profile = (GString)"TEST", User = (GString)"novak" });
+            Context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { IxsZmp = (GString)"0000ZMP00001" });
+            Context.SetObject(GUserSettings.SerializationName, new GUserSettings());
+            Context.SetObject(GApplicationCommon.ComputerSettingsSerializationName, new GComputerSettings());
+            Context.SetServerContextInternalDatabase(Db.Db);
+        }
+
+        public void Dispose()
+        {
+            try { ((IGServerContext)Context).ReleasePool(); } catch (GException) { }
+            GCallContext.Internal_SetThreadId(null);
+            Db.Dispose();
+        }
     }
 }

@@ -8,3 +8,71 @@ CREATE TABLE vas.ekosico (
     nazev       VARCHAR(100),
     ixs_esu     VARCHAR(12)
 );
+
+-- Workstations (IP addresses) allowed to work with the system: 005 GReaderGinssta (003's reader), GGinssta.
+CREATE TABLE vas.ginssta (
+    ip_adr        VARCHAR(50) NOT NULL PRIMARY KEY,
+    aktivita      SMALLINT NOT NULL,
+    nazev         VARCHAR(254),
+    poznamka      VARCHAR(254),
+    priz_restrict SMALLINT,
+    dat_zmena     DATETIME,
+    zmenu_prov    CHAR(12)
+);
+
+-- Code list of record activity (100 active, 900 cancelled ...): validation of aktivita (ValidatorIsInDb "gincakt").
+CREATE TABLE vas.gincakt (
+    aktivita    SMALLINT NOT NULL PRIMARY KEY,
+    nazev       VARCHAR(50)
+);
+INSERT INTO vas.gincakt (aktivita, nazev) VALUES (100, 'aktivní');
+INSERT INTO vas.gincakt (aktivita, nazev) VALUES (300, 'neaktivní');
+INSERT INTO vas.gincakt (aktivita, nazev) VALUES (500, 'archivní');
+INSERT INTO vas.gincakt (aktivita, nazev) VALUES (600, 'skrytý');
+INSERT INTO vas.gincakt (aktivita, nazev) VALUES (900, 'zrušený');
+
+-- Who made a change (zmenu_prov of every table): validation "ginszmp", 027 zmenu_prov_txt.
+CREATE TABLE vas.ginszmp (
+    ixs_zmp     CHAR(12) NOT NULL PRIMARY KEY,
+    nazev_rf    VARCHAR(254)
+);
+
+-- Access keys: 005 GGinskey (table controller).
+CREATE TABLE vas.ginskey (
+    acckey      CHAR(12) NOT NULL PRIMARY KEY,
+    nazev       VARCHAR(50),
+    poznamka    VARCHAR(254),
+    aktivita    SMALLINT NOT NULL,
+    dat_zmena   DATETIME,
+    zmenu_prov  CHAR(12)
+);
+
+-- History of changed objects and the objects themselves: GAdmAppLogicDto.DbSave_ginhobj -> 005 GGinhobj.
+CREATE TABLE vas.ginhobj (
+    por_cislo   INTEGER PRIMARY KEY,
+    sxs         VARCHAR(254),
+    typ_obj     SMALLINT,
+    typ_ag      SMALLINT,
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  CHAR(12),
+    nazev       VARCHAR(254),
+    ixs_lpc     CHAR(12),
+    typ_op      SMALLINT,
+    poznamka    VARCHAR(254),
+    ixs_ext     CHAR(12),
+    cs_nazev    VARCHAR(254),
+    nazev_rf    VARCHAR(254),
+    faze        VARCHAR(12)
+);
+CREATE TABLE vas.ginsobj (
+    sxs         VARCHAR(254) NOT NULL,
+    typ_obj     SMALLINT NOT NULL,
+    typ_ag      SMALLINT,
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  CHAR(12),
+    nazev       VARCHAR(254),
+    ixs_lpc     CHAR(12),
+    PRIMARY KEY (sxs, typ_obj)
+);
