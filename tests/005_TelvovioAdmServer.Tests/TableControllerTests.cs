@@ -22,10 +22,10 @@ namespace Telvovio.Adm.Server.Tests
 
         public void Dispose() { m_Session.Dispose(); }
 
-        private static GGinskey Key(string acckey, string nazev)
+        private static GGinskey Key(string acckey, string nazev, GInt16 aktivita = null)
         {
             var key = new GGinskey();
-            key.SetValues(new GGinskeyDto { acckey = (GString)acckey, nazev = (GString)nazev }.ToGDbTypeDictionary());
+            key.SetValues(new GGinskeyDto { acckey = (GString)acckey, nazev = (GString)nazev, aktivita = aktivita }.ToGDbTypeDictionary());
             return key;
         }
 
@@ -36,7 +36,8 @@ namespace Telvovio.Adm.Server.Tests
             Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(1, "SELECT COUNT(*) FROM vas.ginskey WHERE acckey = 'KEY000000001' AND aktivita = 100 AND zmenu_prov = '0000ZMP00001'"));
             Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(2, "SELECT COUNT(*) FROM vas.ginhobj WHERE sxs = 'KEY000000001' AND typ_op = 10"));
 
-            Key("KEY000000001", "Spisovna").DbSave(GRezimObjEnum.save);
+            // an update carries the whole record, as the detail form sends it
+            Key("KEY000000001", "Spisovna", new GInt16(100)).DbSave(GRezimObjEnum.save);
             Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(3, "SELECT COUNT(*) FROM vas.ginskey WHERE nazev = 'Spisovna'"));
         }
 
