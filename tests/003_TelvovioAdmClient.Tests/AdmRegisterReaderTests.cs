@@ -24,14 +24,16 @@ namespace Telvovio.Adm.Client.Tests {
         public void Dispose() { m_Session.Dispose(); }
 
         [Fact]
-        public void ClientReader_GetsTheRowsOfTheServerClass_FilteredOnTheDatabase() {
+        public void ClientReader_GetsTheRowsOfTheServerClass_ByItsFilters() {
             var reader = new GReaderGinssta(new AppServerUserProcess(null));
 
-            DataTable all = reader.ReadData();
-            Assert.Equal(new[] { "10.0.0.1", "10.0.0.2" }, all.Rows.Cast<DataRow>().Select(r => r["ip_adr"].ToString().Trim()).OrderBy(s => s));
+            // the reader's own filter (active rows, aktivita 100) reaches the server's WHERE
+            DataTable active = reader.ReadData();
+            Assert.Equal("10.0.0.1", active.Rows.Cast<DataRow>().Single()["ip_adr"].ToString().Trim());
 
-            DataTable active = reader.ReadData(new GFilter<FilterGinssta>(FilterGinssta.aktivita, new GInt16(100)));
-            Assert.Equal("Podatelna", active.Rows.Cast<DataRow>().Single()["nazev"].ToString());
+            reader.FilterAktivita = new GBaseFilter<GInt16>((GInt16)(short)900);
+            DataTable cancelled = reader.ReadData();
+            Assert.Equal("Archiv", cancelled.Rows.Cast<DataRow>().Single()["nazev"].ToString());
         }
     }
 }
