@@ -16,9 +16,9 @@ namespace Telvovio.ControlsLogic.Client
 
 
 
-    [DataSource(dataInterface: typeof(IGDdpsden),
-                dataInterfaceTableAttrib: typeof(GDdpsdenDataSet.DdpsdenDataTable), 
-                filterEnum: typeof(FilterDdpsden))]
+    [DataSource(interfaceType: typeof(IGDdpsden),
+                tableType: typeof(GDdpsdenDataSet.DdpsdenDataTable), 
+                filterType: typeof(FilterDdpsden))]
     [Field(col: "ixp_den", IsKey = true)]
     [Field("nazev", 31850251, 100)]
     [Field(col: "aktivita")]
@@ -276,7 +276,7 @@ namespace Telvovio.ControlsLogic.Client
             //ak je uz platne a je rovnake ako nastavovane, netreba volat db
             if (DataValid && ixp_den.Equals(Data.ixp_den)) return true;
 
-            return SetValidData(ReadDbDataFiltered(FilterDdpsden.ixp_den.Equal(ixp_den)));
+            return SetValidData(ReadDbDataFiltered(FilterDdpsden.ixp_den.FilterEqual(ixp_den)));
         }
 
         public override void SetValidDataFromKeys(string[] keys)

@@ -1,5 +1,5 @@
 // Stand-in for SecureBlackbox (SecureBlackbox.dll): the global set-up the code calls once per process
-// (namespaces nsoftware.SecureBlackbox, SBUtils, SBCryptoProvWin32, SBPDF, SBPAdES, SBPDFSecurity,
+// (namespaces nsoftware.SecureBlackbox, SBUtils, SBCryptoProvWin32, SBCryptoProvManager, SBPDF, SBPAdES, SBPDFSecurity,
 // SBHTTPCRL, SBLDAPCRL, SBHTTPOCSPClient, SBSSHCommon, SBSSLCommon) and the enums of SBPublicKeyCrypto
 // and SBPKICommon. This stand-in has no licensing of its own: a licence key that the code sets is only
 // kept. Registering a security handler or a retriever factory records it in a list.
@@ -108,6 +108,13 @@ namespace SBCryptoProvWin32
     }
 }
 
+namespace SBCryptoProvManager
+{
+    public class TElBuiltInCryptoProviderManager
+    {
+    }
+}
+
 namespace SBPDF
 {
     public static class __Global
@@ -184,6 +191,11 @@ namespace SBSSLCommon
     public class TElSSLMemoryManager
     {
         public bool Enabled { get; set; }
+
+        /// <summary>Frees the pooled buffers; this stand-in pools none.</summary>
+        public void ReleaseAll()
+        {
+        }
     }
 
     public class TElSSLEnvironment

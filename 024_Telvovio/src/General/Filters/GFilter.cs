@@ -210,7 +210,7 @@ namespace Telvovio.General {
         /// <summary>
         /// The filters of both arrays, the first array's first; a null array counts as empty.
         /// </summary>
-        public static GFilter<TFilterId>[] JoinFilters(GFilter<TFilterId>[] filters1, GFilter<TFilterId>[] filters2) {
+        public static GFilter<TFilterId>[] JoinFilters(GFilter<TFilterId>[] filters1, params GFilter<TFilterId>[] filters2) {
             List<GFilter<TFilterId>> joined = new List<GFilter<TFilterId>>();
             if (filters1 != null) {
                 joined.AddRange(filters1);
