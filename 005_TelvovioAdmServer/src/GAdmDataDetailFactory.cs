@@ -38,12 +38,12 @@ namespace Telvovio.Adm.Server
         {
             GDataFieldDescription[] res = new GDataFieldDescription[]
             {
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeString, field_type = TypeCode.String, field_size = 12, field_name = "ixs_su", field_caption = GResources.GetResourceText(29802637), field_visible = true, field_mandatory = true, field_readonly = false },
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeString, field_type = TypeCode.String, field_size = 16, field_name = "zkratka", field_caption = GResources.GetResourceText(33000137), field_visible = true, field_mandatory = false, field_readonly = false },
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeInt16, field_type = TypeCode.Int32, field_name = "ac_cislo_od", field_caption = GResources.GetResourceText(33000127), field_visible = true, field_mandatory = true, field_readonly = false },
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeInt16, field_type = TypeCode.Int32, field_name = "ac_cislo_do", field_caption = GResources.GetResourceText(33000128), field_visible = true, field_mandatory = true, field_readonly = false },
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeInt16, field_type = TypeCode.Int32, field_name = "ac_cislo_max", field_caption = GResources.GetResourceText(33000129), field_visible = true, field_mandatory = false, field_readonly = true },
-                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.DbTypeInt16, field_type = TypeCode.Int16, field_name = "akt_subrady", field_caption = GResources.GetResourceText(33000130), field_visible = true, field_mandatory = true, field_readonly = newRecord },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_type = TypeCode.String, field_size = 12, field_name = "ixs_su", field_caption = GResources.GetResourceText(29802637), field_visible = true, field_mandatory = true, field_readonly = false },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.String, field_type = TypeCode.String, field_size = 16, field_name = "zkratka", field_caption = GResources.GetResourceText(33000137), field_visible = true, field_mandatory = false, field_readonly = false },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Short, field_type = TypeCode.Int32, field_name = "ac_cislo_od", field_caption = GResources.GetResourceText(33000127), field_visible = true, field_mandatory = true, field_readonly = false },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Short, field_type = TypeCode.Int32, field_name = "ac_cislo_do", field_caption = GResources.GetResourceText(33000128), field_visible = true, field_mandatory = true, field_readonly = false },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Short, field_type = TypeCode.Int32, field_name = "ac_cislo_max", field_caption = GResources.GetResourceText(33000129), field_visible = true, field_mandatory = false, field_readonly = true },
+                new GDataFieldDescription() { field_base_type = GFieldBaseTypeEnum.Short, field_type = TypeCode.Int16, field_name = "akt_subrady", field_caption = GResources.GetResourceText(33000130), field_visible = true, field_mandatory = true, field_readonly = newRecord },
             };
             return res;
         }
@@ -683,7 +683,7 @@ namespace Telvovio.Adm.Server
 
             // The new-record flag is taken from detail_rezim, since a save request has no
             // priz_new.
-            engineData.Add("_priz_new", (a_pozadavek.detail_rezim == GRezimObjEnum.New));
+            engineData.Add("_priz_new", (a_pozadavek.detail_rezim == GRezimObjEnum.insert));
 
             var engine = new GAdtEvaluationEngineOnDictionary { row_data = engineData };
 
@@ -744,7 +744,7 @@ namespace Telvovio.Adm.Server
 
                 // Defaults fill only fields missing from the client data, so a value the user
                 // typed is never replaced. For an existing record, field_eval always overwrites.
-                if (a_pozadavek.detail_rezim == GRezimObjEnum.New)
+                if (a_pozadavek.detail_rezim == GRezimObjEnum.insert)
                 {
                     if (!engineData.ContainsKey(key) && pagefield.field_default.HasValue() && !pagefield.field_default.IsNullOrWhiteSpace)
                     {
@@ -859,17 +859,17 @@ namespace Telvovio.Adm.Server
                     if (e is GAdmDataRequestedSpecificationException cp)
                     {
                         string chybaText = GDataFieldResx.TranslateTextPart(cp.ShortMessage, _captions, _detail_name, MainDto?.typ_obj?.STabName ?? "");
-                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.DataContentError, chybaText, cp.field_name);
+                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.ErrorData, chybaText, cp.field_name);
                     }
                     else if (e is GAppDataException ad)
                     {
                         string chybaText = GDataFieldResx.TranslateTextPart(ad.ShortMessage, _captions, _detail_name, MainDto?.typ_obj?.STabName ?? "");
-                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.OtherError, chybaText, ad.field_name);
+                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.ErrorAction, chybaText, ad.field_name);
                     }
                     else if (e is GOperationAccessDeniedException op)
                     {
                         string chybaText = GDataFieldResx.TranslateTextPart(op.ShortMessage, _captions, _detail_name, MainDto?.typ_obj?.STabName ?? "");
-                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.AccessDeny, chybaText, op.Member);
+                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.Member);
                     }
                     // The error response is stored under the index of the failed record. Records
                     // saved before it keep their success responses in the list, but none of their
@@ -950,17 +950,17 @@ namespace Telvovio.Adm.Server
                 catch (GAdmDataRequestedSpecificationException cp)
                 {
                     string chybaText = GDataFieldResx.TranslateTextPart(cp.ShortMessage, _captions, a_pozadavek.detail_name, MainDto?.typ_obj?.STabName ?? "");
-                    response.SetSaveError(GSaveDataResultEnum.DataContentError, chybaText, cp.field_name);
+                    response.SetSaveError(GSaveDataResultEnum.ErrorData, chybaText, cp.field_name);
                 }
                 catch (GAppDataException ad)
                 {
                     string chybaText = GDataFieldResx.TranslateTextPart(ad.ShortMessage, _captions, a_pozadavek.detail_name, MainDto?.typ_obj?.STabName ?? "");
-                    response.SetSaveError(GSaveDataResultEnum.OtherError, chybaText, ad.field_name);
+                    response.SetSaveError(GSaveDataResultEnum.ErrorAction, chybaText, ad.field_name);
                 }
                 catch (GOperationAccessDeniedException op)
                 {
                     string chybaText = GDataFieldResx.TranslateTextPart(op.ShortMessage, _captions, a_pozadavek.detail_name, MainDto?.typ_obj?.STabName ?? "");
-                    response.SetSaveError(GSaveDataResultEnum.AccessDeny, chybaText, op.Member);
+                    response.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.Member);
                 }
                 catch (GArgumentException) { throw; }
                 catch (GException e) { throw new GException(21300174, 21300303, e, e.Message); }
@@ -1331,7 +1331,7 @@ namespace Telvovio.Adm.Server
             res.detail_data.Add("priz_no_znaku_a_lhuty", objekt.skar_lhuta.IsNull);
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeBoolean,
+                field_base_type = GFieldBaseTypeEnum.Boolean,
                 field_caption = this.GetResourceText(21300217),
                 field_mandatory = false,
                 field_name = "priz_no_znaku_a_lhuty",
@@ -1344,7 +1344,7 @@ namespace Telvovio.Adm.Server
             res.detail_data.Add("priz_no_skar_lhuta_spra", objekt.skar_lhuta_spra.IsNull);
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeBoolean,
+                field_base_type = GFieldBaseTypeEnum.Boolean,
                 field_caption = this.GetResourceText(21300216),
                 field_mandatory = false,
                 field_name = "priz_no_skar_lhuta_spra",
@@ -1623,7 +1623,7 @@ namespace Telvovio.Adm.Server
 
             // A new record with a filled-in identifier that already exists is refused with
             // GNonFatalException, before any write.
-            if (a_pozadavek.detail_rezim == GRezimObjEnum.New &&
+            if (a_pozadavek.detail_rezim == GRezimObjEnum.insert &&
                 !seznam.sslden.HasNullOrEmptyValue() &&
                 seznam.DbTestExists())
                 throw new GNonFatalException(33000390, 33000004);
@@ -1787,7 +1787,7 @@ namespace Telvovio.Adm.Server
 
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeString,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = this.GetResourceText(21300277),
                 field_mandatory = false,
                 field_name = "ico",
@@ -1799,7 +1799,7 @@ namespace Telvovio.Adm.Server
 
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeString,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = GResources.GetResourceText(33000141), // alias -- (33000141, 33250084, @"Alias zástupu"),
                 field_mandatory = false,
                 field_name = "ico_ref",
@@ -1811,7 +1811,7 @@ namespace Telvovio.Adm.Server
 
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeInt16,
+                field_base_type = GFieldBaseTypeEnum.Short,
                 field_caption = this.GetResourceText(21300279),
                 field_mandatory = false,
                 field_name = "faze_ginisall",
@@ -1823,7 +1823,7 @@ namespace Telvovio.Adm.Server
 
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeString,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = this.GetResourceText(21300280),
                 field_mandatory = false,
                 field_name = "mimo_faze_array",
@@ -1835,7 +1835,7 @@ namespace Telvovio.Adm.Server
 
             res.detail_fields.Add(new GDataFieldDescription
             {
-                field_base_type = GFieldBaseTypeEnum.DbTypeString,
+                field_base_type = GFieldBaseTypeEnum.String,
                 field_caption = "Agendy",
                 field_mandatory = false,
                 field_name = "agenda_array",
@@ -2089,7 +2089,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2136,7 +2136,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2201,7 +2201,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2246,7 +2246,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2271,7 +2271,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2424,7 +2424,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2464,7 +2464,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_save_info.Add(new GSaveDataResult
             {
-                result_type = GSaveDataResultEnum.Ok,
+                result_type = GSaveDataResultEnum.Success,
                 result_text = "Data byla uložena"
             });
 
@@ -2776,7 +2776,7 @@ namespace Telvovio.Adm.Server
             if (a_pozadavek.detail_data.ContainsKey("content"))
             {
                 Table.SetValues(a_pozadavek.detail_data);
-                Table.DbSave(GRezimObjEnum.New, a_pozadavek.request_context);
+                Table.DbSave(GRezimObjEnum.insert, a_pozadavek.request_context);
             }
             else
             {
@@ -2818,7 +2818,7 @@ namespace Telvovio.Adm.Server
             if (a_pozadavek.detail_data.ContainsKey("content"))
             {
                 Table.SetValues(a_pozadavek.detail_data);
-                Table.DbSave(GRezimObjEnum.New, a_pozadavek.request_context);
+                Table.DbSave(GRezimObjEnum.insert, a_pozadavek.request_context);
             }
             else
             {
@@ -3464,7 +3464,7 @@ namespace Telvovio.Adm.Server
             response.detail_save_info = new List<GSaveDataResult>();
             if (resultInfo.Count == 0)
             {
-                response.detail_save_info.Add(new GSaveDataResult(GSaveDataResultEnum.Ok, "Data byla uložena"));
+                response.detail_save_info.Add(new GSaveDataResult(GSaveDataResultEnum.Success, "Data byla uložena"));
                 response.detail_saved = true;
             }
             else

@@ -363,22 +363,22 @@ namespace Telvovio.Adm.Server
       TrimValues(); // trim hodnot
 
       // Zjisti zda je nový
-      if (Rezim == GRezimObjEnum.Edit)
+      if (Rezim == GRezimObjEnum.save)
       {
         // An Edit request becomes an insert when no row with this key exists yet, and an update
         // otherwise.
         if (!DbTestExists())
         {
-          Rezim = GRezimObjEnum.NewFromEdit;
+          Rezim = GRezimObjEnum.insert;
         }
         else
         {
-          Rezim = GRezimObjEnum.EditFromEdit;
+          Rezim = GRezimObjEnum.update;
         }
       }
 
       bool insert = false;
-      if (Rezim == GRezimObjEnum.NewFromEdit)
+      if (Rezim == GRezimObjEnum.insert)
       {
         // vkládání nového záznamu
         insert = true;
@@ -541,7 +541,7 @@ namespace Telvovio.Adm.Server
       // Used only to read the server date, so dat_od and dat_do follow the server clock rather
       // than the client's.
       Gin.Server.GGinscas s = new GGinscas();
-      if (setDefaultType == SetDefaultTypeEnum.NewItem)
+      if (setDefaultType == SetDefaultTypeEnum.BeforeShowNewWindow)
       {
         // Only a new item takes the current company ID and starts with faze_ginisall set to 0 and
         // mimo_faze null. Other default types fill an empty mimo_faze with a single space.
