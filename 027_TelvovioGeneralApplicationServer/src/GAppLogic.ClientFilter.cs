@@ -147,25 +147,58 @@ namespace Telvovio.General.ApplicationServer
 			{
 				if (filter == null || !filter.Enabled || filter.IsEmpty)
 					continue;
-				object cell = ToPlain(getValue(filter.FilterId.ToString()));
-				bool anyOr = false, hasOr = false;
-				foreach (IGOperatorValue ov in filter.OperatorValueList)
-				{
-					bool? match = MatchesValue(cell, ov.Operator, ToPlain(ov.Value), filter.CaseSensitive);
-					if (match == null)
-						continue;
-					if (ov.Operator < OperatorEnum.FlagAndOperator)
-					{
-						hasOr = true;
-						anyOr |= match.Value;
-					}
-					else if (!match.Value)
-						return false;
-				}
-				if (hasOr && !anyOr)
+				if (!MatchesOperatorValues(ToPlain(getValue(filter.FilterId.ToString())), filter.OperatorValueList, filter.CaseSensitive))
 					return false;
 			}
 			return true;
+		}
+
+		private static bool MatchesOperatorValues(object cell, IEnumerable<IGOperatorValue> values, bool caseSensitive)
+		{
+			bool anyOr = false, hasOr = false;
+			foreach (IGOperatorValue ov in values)
+			{
+				bool? match = MatchesValue(cell, ov.Operator, ToPlain(ov.Value), caseSensitive);
+				if (match == null)
+					continue;
+				if (ov.Operator < OperatorEnum.FlagAndOperator)
+				{
+					hasOr = true;
+					anyOr |= match.Value;
+				}
+				else if (!match.Value)
+					return false;
+			}
+			return !hasOr || anyOr;
+		}
+
+		/// <summary>
+		/// Nová tabulka s řádky, které vyhovují podmínkám nad sloupci (VytvorWhere); sloupec tabulky je
+		/// jméno za poslední tečkou, podmínka bez sloupce (text SQL) se v paměti vyhodnotit nedá.
+		/// </summary>
+		protected TTable ApplyClientFilter<TTable>(TTable table, GWhereBuilder where)
+			where TTable : DataTable
+		{
+			TTable result = (TTable)table.Clone();
+			foreach (DataRow row in table.Rows)
+			{
+				if (row.RowState == DataRowState.Deleted)
+					continue;
+				bool all = true;
+				foreach (GWhere w in where)
+				{
+					if (!w.Enabled || w.IsEmpty)
+						continue;
+					string column = (w.Column ?? "").Substring((w.Column ?? "").LastIndexOf('.') + 1);
+					if (!table.Columns.Contains(column))
+						throw new GException(21000094, ThisAssembly, column);
+					if (!(all = MatchesOperatorValues(ToPlain(row[column]), w.OperatorValueList, w.CaseSensitive)))
+						break;
+				}
+				if (all)
+					result.ImportRow(row);
+			}
+			return result;
 		}
 
 		/// <summary>

@@ -111,5 +111,91 @@ namespace Telvovio.General.ApplicationServer
 		{
 			Database.SQL.FillDataTableX(table, select, values ?? new IGDbType[0]);
 		}
+
+		/// <summary>Režim potvrzení procedury: 1 potvrdí sama (vlastní transakce), 0 nechá volajícímu.</summary>
+		public GInt16 ComMode(bool commit)
+		{
+			return new GInt16((short)(commit ? 1 : 0));
+		}
+
+		/// <summary>Konstanty SQL dialektu databáze serveru.</summary>
+		public GDBConst DBConst
+		{
+			get { return Database.DBConst; }
+		}
+
+		/// <summary>SQL formule dialektu databáze serveru.</summary>
+		public GDbFunctions DbFunctions
+		{
+			get { return new GDbFunctions(Database, Configuration); }
+		}
+
+		/// <summary>Operátor spojení řetězců.</summary>
+		public string SqlConcat
+		{
+			get { return Database.DBConst.StrConcat; }
+		}
+
+		/// <summary>Osekání mezer výrazu.</summary>
+		public string SqlTrim(string what)
+		{
+			return DbFunctions.Trim(what);
+		}
+
+		/// <summary>
+		/// Hodnota prvního sloupce prvního řádku SELECTu, bez řádku null.
+		/// </summary>
+		private T SelectImmediateValue<T>(T value, string select, IGDbType[] values) where T : class, IGDbType
+		{
+			return Database.SQL.SelectImmediate(select, values ?? new IGDbType[0], value) ? value : null;
+		}
+
+		public GString SelectImmediateString(string select, params IGDbType[] values)
+		{
+			return SelectImmediateValue(new GString((ushort)Int16.MaxValue), select, values);
+		}
+
+		public GInt16 SelectImmediateInt16(string select, params IGDbType[] values)
+		{
+			return SelectImmediateValue(new GInt16(), select, values);
+		}
+
+		public GInt32 SelectImmediateInt32(string select, params IGDbType[] values)
+		{
+			return SelectImmediateValue(new GInt32(), select, values);
+		}
+
+		public GDecimal SelectImmediateDecimal(string select, params IGDbType[] values)
+		{
+			return SelectImmediateValue(new GDecimal(), select, values);
+		}
+
+		public GInt16 SelectImmediateInt16(string select, GWhereBuilder where)
+		{
+			return SelectImmediateInt16(AddWhereToSelect(select, where), where.WhereValues);
+		}
+
+		public GInt32 SelectImmediateInt32(string select, GWhereBuilder where)
+		{
+			return SelectImmediateInt32(AddWhereToSelect(select, where), where.WhereValues);
+		}
+
+		public GString SelectImmediateString(string select, GWhereBuilder where)
+		{
+			return SelectImmediateString(AddWhereToSelect(select, where), where.WhereValues);
+		}
+
+		/// <summary>
+		/// Ořízne mezery na konci textových hodnot řádku (sloupce char z databáze).
+		/// </summary>
+		public void TrimDataRow(DataRow row)
+		{
+			foreach (DataColumn column in row.Table.Columns)
+			{
+				string text = row[column] as string;
+				if (text != null && !column.ReadOnly)
+					row[column] = text.TrimEnd();
+			}
+		}
 	}
 }

@@ -22,6 +22,18 @@ namespace Telvovio.General.ApplicationServer
 		}
 
 		/// <summary>
+		/// Nové klíče tabulky v počtu count, potvrzené jednou transakcí.
+		/// </summary>
+		public GString[] GenerateIxx(string tableName, int count)
+		{
+			GString[] ixs = new GString[count];
+			for (int i = 0; i < count; i++)
+				ixs[i] = GenerateIxx_NoCommit(tableName);
+			Commit();
+			return ixs;
+		}
+
+		/// <summary>
 		/// Nový klíč v transakci volajícího (bez Commit).
 		/// </summary>
 		public GString GenerateIxx_NoCommit(string tableName)

@@ -19,5 +19,11 @@ namespace Telvovio.General.ApplicationServer
 		{
 			return ELDENIAServerUtils.MakeCs(text);
 		}
+
+		/// <summary>Text jako SQL literál (see ELDENIAServerUtils.Quote).</summary>
+		public GString Quote(GString text)
+		{
+			return ELDENIAServerUtils.Quote(text);
+		}
 	}
 }

@@ -92,6 +92,18 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
+        /// Search of the cs_* column (text in MakeCs form): '*' stands for any text, a text without
+        /// a wildcard matches the beginning.
+        /// </summary>
+        public GWhereBuilder AddCsExpression(string column, string text)
+        {
+            string cs = ELDENIAServerUtils.MakeCs(new GString(text ?? string.Empty)).BaseValueTrimmed.Replace('*', '%');
+            if (cs.IndexOf('%') < 0)
+                cs += "%";
+            return Add(column + " LIKE ?", new GString(cs));
+        }
+
+        /// <summary>
         /// column IN (values); no values give no condition, as in <see cref="GWhere.SetIn"/>.
         /// </summary>
         public GWhereBuilder AddIn(string column, params IGDbType[] values)

@@ -6,7 +6,7 @@ using System.Reflection;
 using Telvovio.General;
 using Telvovio.General.WcfInterface;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.GDBCommon;
+using static Telvovio.Support.Database.GDBCommon;
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;

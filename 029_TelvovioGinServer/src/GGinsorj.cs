@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General;
-using Database = Telvovio.General.ApplicationServer.GAppSession;
+//using Database = Telvovio.General.ApplicationServer.GAppSession;
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationServer;
 

@@ -660,7 +660,7 @@ namespace Telvovio.Gin.Server
             {
                 // The ixs_su, ofic_nazev and cs_nazev columns are selected, but only ixs_su and
                 // ofic_nazev are used.
-                result[i] = new GIxsAndName(GString.Parse(resultTab.Rows[i]["ixs_su"]), GString.Parse(resultTab.Rows[i]["ofic_nazev"]), IxsType.SpisovyUzel);
+                result[i] = new GIxsAndName(GString.Parse(resultTab.Rows[i]["ixs_su"]), GString.Parse(resultTab.Rows[i]["ofic_nazev"]), IxsType.IxsSu);
             }
 
             return result;
@@ -927,7 +927,7 @@ namespace Telvovio.Gin.Server
                 GString csName = GString.Parse(result.Rows[i]["nazev_ref"]);
                 // The display name is taken from nazev_ref as it was already composed, so the name
                 // layout rule is not applied again here.
-                arSulu[i] = new GIxsAndName(GString.Parse(result.Rows[i]["ixs_fun"]), csName, IxsType.Osoba);
+                arSulu[i] = new GIxsAndName(GString.Parse(result.Rows[i]["ixs_fun"]), csName, IxsType.IxsFun);
             }
 
             return arSulu;
@@ -1040,7 +1040,7 @@ namespace Telvovio.Gin.Server
                     nazev += ", " + nameSpisovyUzel + " ";
                 }
 
-                result[i] = new GIxsAndName(GString.Parse(resultTab.Rows[i]["ixs_fun"]), nazev, IxsType.Osoba);
+                result[i] = new GIxsAndName(GString.Parse(resultTab.Rows[i]["ixs_fun"]), nazev, IxsType.IxsFun);
             }
 
             // This query has no ORDER BY. The order comes only from this sort by the composed

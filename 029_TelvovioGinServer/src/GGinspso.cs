@@ -4,7 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 
-using Database = Telvovio.General.ApplicationServer.GAppSession;
+//using Database = Telvovio.General.ApplicationServer.GAppSession;
 
 namespace Telvovio.Gin.Server
 {

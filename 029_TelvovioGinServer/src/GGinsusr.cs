@@ -1,7 +1,7 @@
 using System;
 
 using Telvovio.Support.Database;
-using Telvovio.Support.AdtIns;
+//using Telvovio.Support.AdtIns;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;

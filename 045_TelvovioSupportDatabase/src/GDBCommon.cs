@@ -43,6 +43,8 @@ namespace Telvovio.Support.Database
 			FirebirdSS = -14,
 			FirebirdCS = -15,
 			DB2NT = -21,
+			OraOLEDB = -22,
+			MariaDB = -23,
 			// Other spellings the parts use for the same back ends. The Firebird/FB branch of 027's
 			// SQL builders writes Informix SQL (SELECT FIRST n, CURRENT), the dialect that the other
 			// branches translate from.

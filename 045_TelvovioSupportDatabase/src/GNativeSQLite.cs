@@ -365,6 +365,8 @@ namespace Telvovio.Support.Database {
                 moConnection.StateChange += new StateChangeEventHandler(DbConnectionStateChangedEvent);
 
                 moConnection.Open();
+                // NVL, which the code's SQL names on every engine but SQL Server, as the engines have it.
+                moConnection.BindFunction(new SQLiteFunctionAttribute("NVL", 2, FunctionType.Scalar), new SQLiteNvl());
                 // The product schema "vas" is the file "<database file>.vas" beside the database,
                 // attached on every connect when it exists (unqualified names find its tables too).
                 string vas = moConnection.FileName + ".vas";
@@ -735,6 +737,13 @@ namespace Telvovio.Support.Database {
 
         protected override DataTable? GetProcedureInput() {
             throw new GNotImplementedException(21370055, 21300036, Array.Empty<object>());
+        }
+    }
+
+    /// <summary>NVL(value, replacement): the replacement where the value is null.</summary>
+    internal sealed class SQLiteNvl : SQLiteFunction {
+        public override object Invoke(object[] args) {
+            return args[0] is DBNull || args[0] == null ? args[1] : args[0];
         }
     }
 }
