@@ -1908,7 +1908,17 @@ namespace Telvovio.Support.Database
 
         public virtual bool SelectImmediate(String sSelect, params IGDbType[] GorOutParamsSet)
         {
-            return SelectImmediate(sSelect, null, GorOutParamsSet);
+            // Callers pass the values of the '?' marks first, then the outputs.
+            int marks = 0;
+            bool quoted = false;
+            foreach (char c in sSelect ?? "")
+            {
+                if (c == '\'') quoted = !quoted;
+                else if (c == '?' && !quoted) marks++;
+            }
+            if (marks == 0 || GorOutParamsSet == null || GorOutParamsSet.Length <= marks)
+                return SelectImmediate(sSelect, null, GorOutParamsSet);
+            return SelectImmediate(sSelect, GorOutParamsSet.Take(marks).ToArray(), GorOutParamsSet.Skip(marks).ToArray());
         }
 
         /// <summary>

@@ -1,0 +1,91 @@
+-- Gin module (028/029): tables that its jobs read and write, in the schema "vas" (on SQLite an attached
+-- database named vas). Columns as 029's SQL names them.
+
+-- User groups (GGinsusr) and the code lists their detail reads.
+CREATE TABLE vas.ginsusr (
+    ixs_usr     VARCHAR(12) NOT NULL PRIMARY KEY,
+    lic         VARCHAR(4),
+    aktivita    SMALLINT,
+    arw         SMALLINT,
+    poznamka    VARCHAR(254),
+    dat_od      DATETIME,
+    dat_do      DATETIME,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    zkratka     VARCHAR(30),
+    nazev       VARCHAR(100),
+    ktg_usr     SMALLINT,
+    dat_mpd     DATETIME,
+    typ_usr     SMALLINT,
+    ixs_lpc     VARCHAR(12)
+);
+CREATE TABLE vas.ginvusr (ixs_usr VARCHAR(12), ixs_fun VARCHAR(12), aktivita SMALLINT);
+CREATE TABLE vas.gincakt (aktivita SMALLINT PRIMARY KEY, aktivita_txt VARCHAR(60));
+CREATE TABLE vas.gincusr (ktg_usr SMALLINT PRIMARY KEY, ktg_usr_txt VARCHAR(60));
+CREATE TABLE vas.ginckus (typ_usr SMALLINT PRIMARY KEY, typ_usr_txt VARCHAR(60));
+CREATE TABLE vas.ginszmp (ixs_zmp VARCHAR(12) PRIMARY KEY, nazev_ref VARCHAR(100), nazev_fun VARCHAR(100), nazev_su VARCHAR(100));
+
+-- Organisation units (GGinsorj).
+CREATE TABLE vas.ginsorj (
+    ixs_orj     VARCHAR(12) NOT NULL PRIMARY KEY,
+    lic         VARCHAR(4),
+    aktivita    SMALLINT,
+    arw         SMALLINT,
+    poznamka    VARCHAR(254),
+    dat_od      DATETIME,
+    dat_do      DATETIME,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    ixs_su      VARCHAR(12),
+    zkratka     VARCHAR(30),
+    nazev       VARCHAR(100),
+    uroven_orj  SMALLINT,
+    ixs_nad     VARCHAR(12),
+    kod_orj     VARCHAR(30),
+    ixs_isu     VARCHAR(12),
+    ixs_fun     VARCHAR(12),
+    ofic_nazev  VARCHAR(254),
+    cs_nazev    VARCHAR(100),
+    num_pod     SMALLINT,
+    mail        VARCHAR(100),
+    z_int       SMALLINT,
+    dat_mpd     DATETIME,
+    tel         VARCHAR(30),
+    fax         VARCHAR(30),
+    ico         VARCHAR(10),
+    ixs_lpc     VARCHAR(12)
+);
+
+-- Referents, functions and their deputies (GGinvzas).
+CREATE TABLE vas.ginsref (ixs_ref VARCHAR(12) NOT NULL PRIMARY KEY, login_name VARCHAR(60), nazev VARCHAR(100), aktivita SMALLINT);
+CREATE TABLE vas.ginsfun (ixs_fun VARCHAR(12) NOT NULL PRIMARY KEY, ixs_ref VARCHAR(12), nazev VARCHAR(100), nazev_rf VARCHAR(200), aktivita SMALLINT);
+CREATE TABLE vas.ginvzas (
+    ixs_fun     VARCHAR(12) NOT NULL,
+    ixs_ref     VARCHAR(12) NOT NULL,
+    nazev_ref   VARCHAR(100),
+    ixs_zmp     VARCHAR(12),
+    aktivita    SMALLINT,
+    dat_od      DATETIME,
+    dat_do      DATETIME,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    nazev_rf    VARCHAR(200),
+    poradi_log  INTEGER,
+    faze        VARCHAR(8) NOT NULL
+);
+
+-- New identifiers (GGeneratorIxs): the licence, the kinds of identifiers, one counter table (referents),
+-- the requests and the identifiers they gave.
+CREATE TABLE vas.ginslok (lic VARCHAR(4) NOT NULL, rezim SMALLINT);
+CREATE TABLE vas.gincixs (ix VARCHAR(3) NOT NULL PRIMARY KEY, subjekt_txt VARCHAR(100), r_tab VARCHAR(18), s_tab VARCHAR(18), nazev_ixs VARCHAR(60));
+CREATE TABLE vas.ginrref (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
+CREATE TABLE vas.ginlixg (
+    id_ixg      INTEGER NOT NULL PRIMARY KEY,
+    login_uziv  VARCHAR(60),
+    ix          VARCHAR(3),
+    pocet       INTEGER,
+    poznamka    VARCHAR(254),
+    zdroj       VARCHAR(60),
+    dat_zmena   DATETIME
+);
+CREATE TABLE vas.ginlixd (ixs VARCHAR(12) NOT NULL, id_ixg INTEGER NOT NULL);
