@@ -17,7 +17,7 @@ namespace Telvovio.Wfl.Interface
     [GModelProvider(typeof(DotceneSubjektyDataSet.DotceneSubjektyRow))]
     [GTable("wflvspe", DbRefresh = false, DbFromVersion = "390.0.0")]
 
-    public class GDotcenySubjektDto : IGDotceneSubjektyReadRequestDto
+    public class GDotcenySubjektDto : IGDotceneSubjektyReadRequestDto, IGDto
     {
         public GDotcenySubjektDto()
         {

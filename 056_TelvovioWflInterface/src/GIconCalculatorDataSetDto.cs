@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.Gin;
-using Telvovio.Xml;
+//using Telvovio.Xml; // namespace declared by no part
 
 
 namespace Telvovio.Wfl.Interface

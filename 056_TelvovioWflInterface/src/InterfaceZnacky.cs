@@ -1,8 +1,8 @@
-using Telvovio.Ele.Services;
-using Telvovio.Ele.Services.Utility;
+//using Telvovio.Ele.Services; // namespace declared by no part
+//using Telvovio.Ele.Services.Utility; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.Ginis.DbModel;
-using Telvovio.ToPDF.Support.AllExceptions;
+//using Telvovio.ToPDF.Support.AllExceptions; // namespace declared by no part
 
 namespace Telvovio.Wfl.Interface
 {

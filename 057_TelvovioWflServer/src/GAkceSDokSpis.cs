@@ -8,13 +8,13 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
 using System.Linq;
 using System.Data;
-using Telvovio.Support.Database.SqlSharp;
+//using Telvovio.Support.Database.SqlSharp; // namespace declared by no part
 #if NET40_OR_GREATER
 #endif
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Support.Database.SqlSharp.Include;
+//using Telvovio.Support.Database.SqlSharp.Include; // namespace declared by no part
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Interface.WflObjects;
+//using Telvovio.Wfl.Interface.WflObjects; // namespace declared by no part
 
 #if NET40_OR_GREATER
 #endif

@@ -10,7 +10,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using static Telvovio.General.GeneratedBy.ELDENIAServerGenerator482;
 using Telvovio.Wfl.Interface;
-using Telvovio.Support.Database.DataLayer.Impl;
+//using Telvovio.Support.Database.DataLayer.Impl; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

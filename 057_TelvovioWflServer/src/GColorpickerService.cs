@@ -7,7 +7,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Ids2Helpers;
+//using Telvovio.General.Ids2Helpers; // namespace declared by no part
 using Telvovio.Ids2.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.Gin.Interface;

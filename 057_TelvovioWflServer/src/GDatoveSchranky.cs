@@ -2,7 +2,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
-using Database;
+//using Database; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 
 using Telvovio.General;
-using Telvovio.General.Exceptions;
-using Telvovio.General.IGDbTypes;
+//using Telvovio.General.Exceptions; // namespace declared by no part
+//using Telvovio.General.IGDbTypes; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;

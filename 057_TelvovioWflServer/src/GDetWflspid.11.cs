@@ -4,13 +4,13 @@ using System.Linq;
 using Telvovio.General;
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Configuration;
+//using Telvovio.General.Configuration; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Ele.Interface;
 using Telvovio.ToPDF.Support;
-using Telvovio.Support.DocumentEngine;
-using Telvovio.GinWS.Interface;
+//using Telvovio.Support.DocumentEngine; // namespace declared by no part
+//using Telvovio.GinWS.Interface; // namespace declared by no part
 using Telvovio.Gin.Server;
 using Telvovio.Support.DataMessage;
 using System.ServiceModel;
@@ -19,7 +19,7 @@ using Telvovio.ControlsLogic.Interface;
 using Telvovio.Diagnostics;
 using Telvovio.Documents;
 using NLog;
-using Telvovio.General.WebServiceProxy;
+//using Telvovio.General.WebServiceProxy; // namespace declared by no part
 using System.Drawing.Imaging;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Mail;

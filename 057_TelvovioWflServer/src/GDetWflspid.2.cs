@@ -5,9 +5,9 @@ using Telvovio.Ele.Interface;
 
 using Telvovio.Wfl.Interface;
 using Telvovio.DocConv.Common;
-using Telvovio.DocConv.Engine;
+//using Telvovio.DocConv.Engine; // namespace declared by no part
 using Telvovio.Support;
-using Telvovio.Support.DocumentEngine;
+//using Telvovio.Support.DocumentEngine; // namespace declared by no part
 using Telvovio.Support.DataMessage;
 using Telvovio.Esu.Interface;
 using Telvovio.Security.Service;

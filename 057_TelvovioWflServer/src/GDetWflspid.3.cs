@@ -5,7 +5,7 @@ namespace Telvovio.Wfl.Server
 	using Telvovio.General;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.General.ApplicationServer;
-	using Telvovio.General.Collections;
+	//using Telvovio.General.Collections; // namespace declared by no part
 	using Telvovio.Support.Database;
 
 	using Telvovio.Wfl.Interface;

@@ -5,7 +5,7 @@ using System.Security.Cryptography;
 using Telvovio.General;
 using Telvovio.Wfl.Server;
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Server.spg;
+//using Telvovio.Wfl.Server.spg; // namespace declared by no part
 using Telvovio.Esu.Server;
 using Telvovio.Esu.Interface;
 using Telvovio.Adm.Interface;

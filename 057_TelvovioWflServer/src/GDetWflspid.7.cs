@@ -1,12 +1,12 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.BusinessPlugin;
-using Telvovio.General.DynamicFilter;
+//using Telvovio.General.BusinessPlugin; // namespace declared by no part
+//using Telvovio.General.DynamicFilter; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.OperationContext;
+//using Telvovio.General.OperationContext; // namespace declared by no part
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.SelectBuilder.Contract;
+//using Telvovio.Support.Database.SelectBuilder.Contract; // namespace declared by no part
 using Telvovio.Support.DataMessage;
 using Telvovio.ToPDF.Support;
 using Telvovio.Wfl.Interface;

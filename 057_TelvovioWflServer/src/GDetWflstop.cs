@@ -4,12 +4,12 @@ using System.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Security.ServerInterface;
+//using Telvovio.Security.ServerInterface; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;
 using Telvovio.Ids2.Server;
 using Telvovio.ControlsLogic.Server;
-using Telvovio.Adm.Server;
+//using Telvovio.Adm.Server; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

@@ -3,7 +3,7 @@ using System.Text;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
-using Telvovio.General.IO;
+//using Telvovio.General.IO; // namespace declared by no part
 using Telvovio.Esu.Interface;
 
 namespace Telvovio.Wfl.Server

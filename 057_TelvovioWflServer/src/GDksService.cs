@@ -2,7 +2,7 @@ using Telvovio.DocConv.Common;
 using System;
 using Telvovio.General;
 using Telvovio.Wfl.Interface;
-using Telvovio.DocConv.Engine;
+//using Telvovio.DocConv.Engine; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using System.IO;

@@ -1,5 +1,5 @@
 using Telvovio.DocConv.Common;
-using Telvovio.DocConv.Engine;
+//using Telvovio.DocConv.Engine; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using System;

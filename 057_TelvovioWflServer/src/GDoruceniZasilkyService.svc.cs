@@ -1,9 +1,9 @@
 using Telvovio.Diagnostics;
 using Telvovio.General;
-using Telvovio.General.App;
+//using Telvovio.General.App; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Context;
+//using Telvovio.General.Context; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;

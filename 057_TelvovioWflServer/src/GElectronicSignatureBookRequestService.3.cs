@@ -5,7 +5,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;
-using Telvovio.Zud.BaseProviders;
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 using System.IO;

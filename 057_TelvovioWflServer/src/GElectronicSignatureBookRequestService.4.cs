@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using GemBox.Email;
+//using GemBox.Email; // namespace declared by no part
 using Telvovio.Diagnostics;
 using Telvovio.General;
 
@@ -17,7 +17,7 @@ using System.ServiceModel;
 using Telvovio.Support.DataMessage;
 using Telvovio.Gin.Interface;
 using Telvovio.Adm.Interface;
-using Telvovio.Adm.Server;
+//using Telvovio.Adm.Server; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

@@ -10,7 +10,7 @@ namespace Telvovio.Wfl.Server
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationServer;
     using Telvovio.General.GeneratedBy;
-    using Telvovio.General.Internal;
+    //using Telvovio.General.Internal; // namespace declared by no part
 
     using Telvovio.Wfl.Interface;
 

@@ -5,11 +5,11 @@ using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
-using Telvovio.Ginis.DbModel.Wfl;
+//using Telvovio.Ginis.DbModel.Wfl; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Ele.Interface;
-using Telvovio.Wfl.Server.ElektronickyObraz;
+//using Telvovio.Wfl.Server.ElektronickyObraz; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

@@ -9,9 +9,9 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using static Telvovio.General.GeneratedBy.ELDENIAServerGenerator482;
 using Telvovio.Wfl.Interface;
-using Telvovio.Support.Database.DataLayer.Impl;
+//using Telvovio.Support.Database.DataLayer.Impl; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Impl;
+//using Telvovio.Ginis.DbModel.Impl; // namespace declared by no part
 using System.IO;
 using Telvovio.Support.Mail;
 using Telvovio.Ele.Server;

@@ -1,6 +1,6 @@
 using System.IO;
 using Telvovio.General;
-using Telvovio.Rss.Interface;
+//using Telvovio.Rss.Interface; // namespace declared by no part
 using Telvovio.Support;
 using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationServer;
@@ -8,14 +8,14 @@ using Telvovio.Support.Database;
 using Telvovio.DocConv.Common;
 using Telvovio.Tools.eSAT;
 using Telvovio.Esu.Interface;
-using Telvovio.Tools.DopisOnline;
+//using Telvovio.Tools.DopisOnline; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
-using Telvovio.Wfl.Interface.Conf;
+//using Telvovio.Wfl.Interface.Conf; // namespace declared by no part
 using Telvovio.Support.Sign;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 using Telvovio.Diagnostics;
-using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
 using Telvovio.Support.SignVerify;
 
 namespace Telvovio.Wfl.Server

@@ -5,7 +5,7 @@ using System.Linq;
 using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General;
-using Telvovio.General.ApplicationServer.GeneralBase.App;
+//using Telvovio.General.ApplicationServer.GeneralBase.App; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 
 namespace Telvovio.Wfl.Server

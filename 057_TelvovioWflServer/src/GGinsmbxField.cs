@@ -6,7 +6,7 @@ namespace Telvovio.Wfl.Server
     using System.Data;
     using System.Diagnostics;
 
-    using Database;
+    //using Database; // namespace declared by no part
 
     using Telvovio.General;
     using Telvovio.General.ApplicationServer;

@@ -1,8 +1,8 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
 using Telvovio.Wfl.Interface;
-using Telvovio.Zud.BaseProviders;
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
 using System;
 using System.Collections;
 using System.Reflection;

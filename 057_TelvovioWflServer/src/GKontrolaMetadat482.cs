@@ -11,7 +11,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Wfl.Interface;
 using System.Linq;
-using Telvovio.Wfl.Interface.gsp;
+//using Telvovio.Wfl.Interface.gsp; // namespace declared by no part
 
 #region namespace Telvovio.Wfl.Server
 

@@ -11,10 +11,10 @@ namespace Telvovio.Wfl.Server
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationServer;
     using Telvovio.General.GeneratedBy;
-    using Telvovio.General.Internal;
+    //using Telvovio.General.Internal; // namespace declared by no part
     using Telvovio.Gin.Server;
     using Telvovio.Report.Interface;
-    using Telvovio.Report.Server;
+    //using Telvovio.Report.Server; // namespace declared by no part
     using Telvovio.Security.Service;
     using Telvovio.ToPDF.Support;
 

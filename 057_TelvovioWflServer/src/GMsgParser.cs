@@ -7,10 +7,10 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Ids2Helpers;
+//using Telvovio.General.Ids2Helpers; // namespace declared by no part
 using Telvovio.Ids2.Interface;
-using Telvovio.GemBox.Licenser;
-using GemBox.Email;
+//using Telvovio.GemBox.Licenser; // namespace declared by no part
+//using GemBox.Email; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

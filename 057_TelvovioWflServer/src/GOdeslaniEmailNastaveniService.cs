@@ -10,10 +10,10 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using static Telvovio.General.GeneratedBy.ELDENIAServerGenerator482;
-using Telvovio.Support.Database.DataLayer.Impl;
+//using Telvovio.Support.Database.DataLayer.Impl; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Impl;
-using Telvovio.Ginis.DbModel.QueryBuilderUsage;
+//using Telvovio.Ginis.DbModel.Impl; // namespace declared by no part
+//using Telvovio.Ginis.DbModel.QueryBuilderUsage; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;

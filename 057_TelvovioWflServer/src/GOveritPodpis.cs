@@ -1,11 +1,11 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Server;
-using Telvovio.Psr.Server;
+//using Telvovio.Psr.Server; // namespace declared by no part
 using Telvovio.Security.Service;
-using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
 using Telvovio.Wfl.Interface;
-using Telvovio.Zud.BaseProviders;
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
 using NLog;
 using System;
 using System.Collections.Generic;

@@ -12,7 +12,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface;
 
-using Telvovio.General.Threading;
+//using Telvovio.General.Threading; // namespace declared by no part
 using System.Linq;
 using Telvovio.Gin.Server;
 

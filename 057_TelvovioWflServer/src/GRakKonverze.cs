@@ -5,7 +5,7 @@ using Telvovio.Ele.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.GemBox.Licenser;
+//using Telvovio.GemBox.Licenser; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface;
 

@@ -18,7 +18,7 @@ using Telvovio.Wfl.Interface;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Server;
 using Telvovio.Support.DataMessage;
-using Telvovio.Zud.BaseProviders;
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

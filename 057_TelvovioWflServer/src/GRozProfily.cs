@@ -3,7 +3,7 @@ using System.Data;
 
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Database;
+//using Telvovio.Database; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.Wfl.Interface;
 

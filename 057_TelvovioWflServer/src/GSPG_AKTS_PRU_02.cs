@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General;
-using Telvovio.General.Database;
+//using Telvovio.General.Database; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.General.ApplicationServer;
 namespace Telvovio.Wfl.Server {

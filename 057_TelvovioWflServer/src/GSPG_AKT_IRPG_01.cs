@@ -4,7 +4,7 @@ using System.Security.Permissions;
 
 using Telvovio.Support.Database;
 using Telvovio.General;
-using Telvovio.General.Diagnostics;
+//using Telvovio.General.Diagnostics; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 

@@ -1,5 +1,5 @@
 using Telvovio.Diagnostics;
-using Telvovio.Diagnostics.Data;
+//using Telvovio.Diagnostics.Data; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;

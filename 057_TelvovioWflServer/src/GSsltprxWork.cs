@@ -4,8 +4,8 @@ using System.Collections;
 using Telvovio;
 using Telvovio.General;
 using IWflInterface = Telvovio.Wfl.Interface;
-using Telvovio.General.SignVerify;
-using Telvovio.General.Sign;
+//using Telvovio.General.SignVerify; // namespace declared by no part
+//using Telvovio.General.Sign; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;

@@ -5,8 +5,8 @@ using System.Reflection;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Zud.BaseProviders;
-using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

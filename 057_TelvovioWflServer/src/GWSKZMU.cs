@@ -12,8 +12,8 @@ using System.Web;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.ControlsLogic.Interface.Tables;
-using Telvovio.Support.Database.SQL.Objects;
+//using Telvovio.ControlsLogic.Interface.Tables; // namespace declared by no part
+//using Telvovio.Support.Database.SQL.Objects; // namespace declared by no part
 using Telvovio.Support.DataMessage;
 using Telvovio.Wfl.Interface;
 

@@ -7,6 +7,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;
+using TypOznaceniRadkuSeznamu = Telvovio.Wfl.Interface.TypOznaceniRadkuSeznamu;
 
 namespace Telvovio.Wfl.Server
 {

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.Services;
-using Telvovio.General.Databases;
-using Telvovio.General.Extensions;
-using Telvovio.General.HierarchicTable;
+//using Telvovio.General.ApplicationServer.Services; // namespace declared by no part
+//using Telvovio.General.Databases; // namespace declared by no part
+//using Telvovio.General.Extensions; // namespace declared by no part
+//using Telvovio.General.HierarchicTable; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using JetBrains.Annotations;
 

@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Models;
+//using Telvovio.Ginis.DbModel.Models; // namespace declared by no part
 using System;
 
 namespace Telvovio.Wfl.Server

@@ -7,7 +7,7 @@ using System.Diagnostics;
 using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Database;
+//using Database; // namespace declared by no part
 using Telvovio.Esu.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.General.GeneratedBy;

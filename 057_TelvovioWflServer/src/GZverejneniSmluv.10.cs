@@ -25,12 +25,12 @@ namespace Telvovio.Wfl.Server
     using Telvovio.Security.Service;
     using Telvovio.Support.Database;
     using Telvovio.Support.DataMessage;
-    using Telvovio.Support.DocumentEngine;
+    //using Telvovio.Support.DocumentEngine; // namespace declared by no part
     using Telvovio.ControlsLogic.Interface;
-    using Telvovio.Services.EventProcessorInterface;
+    //using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
 
-    using Telvovio.Support.Database.SQLSchema;
-    using Telvovio.Services.EventProcessorInterface.EventStructures.eventSpecificData;
+    //using Telvovio.Support.Database.SQLSchema; // namespace declared by no part
+    //using Telvovio.Services.EventProcessorInterface.EventStructures.eventSpecificData; // namespace declared by no part
 
     public partial class GZverejneniSmluv : GWflCommon, IGZverejneniSmluv, ELDENIAServerGenerator482
     {

@@ -10,23 +10,23 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Esu.Interface;
 using Telvovio.Ele.Server;
 using Telvovio.Ele.Interface;
-using Telvovio.GemBox.Licenser;
+//using Telvovio.GemBox.Licenser; // namespace declared by no part
 using static Telvovio.Gin.Interface.GinInterface;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Psr.Interface;
 using Telvovio.Adm.Interface;
 using System.Net.Mail;
 
-using GemBox.Email;
-using GemBox.Email.Smtp;
+//using GemBox.Email; // namespace declared by no part
+//using GemBox.Email.Smtp; // namespace declared by no part
 using System.Collections;
 using Telvovio.Documents.Xml.V2;
 using System.Xml.XPath;
-using Telvovio.General.DataMessage;
+//using Telvovio.General.DataMessage; // namespace declared by no part
 using Telvovio.Report.Interface;
-using GemBox.Email.Imap;
+//using GemBox.Email.Imap; // namespace declared by no part
 using Newtonsoft.Json;
-using Telvovio.Rss.Interface;
+//using Telvovio.Rss.Interface; // namespace declared by no part
 using Telvovio.Documents;
 
 #pragma warning disable 436

@@ -10,12 +10,12 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
 using System.Diagnostics;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 using Telvovio.Report.Interface;
 using Telvovio.Support.DataMessage;
-using Telvovio.Support.DataMessage.StructuredData;
+//using Telvovio.Support.DataMessage.StructuredData; // namespace declared by no part
 using System.Reflection;
-using Telvovio.Support.DocumentEngine;
+//using Telvovio.Support.DocumentEngine; // namespace declared by no part
 using Telvovio.DocConv.Common;
 
 namespace Telvovio.Wfl.Server

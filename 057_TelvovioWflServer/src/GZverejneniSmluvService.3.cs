@@ -2,7 +2,7 @@ using Telvovio.Diagnostics;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServices;
+//using Telvovio.General.ApplicationServices; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Wfl.Interface;
 using System.Collections.Generic;

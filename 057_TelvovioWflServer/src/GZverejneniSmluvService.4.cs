@@ -3,12 +3,12 @@ using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.ExtIface;
-using Telvovio.General.Collections;
-using Telvovio.General.EtherPipe;
-using Telvovio.General.Schema.ApplicationSchemaZacatek;
-using Telvovio.General.Schema.ApplicationSchemaZacatek.ZAI;
-using Telvovio.General.Schema.ApplicationSchemaZacatek.ZAI.Search;
+//using Telvovio.General.ApplicationServer.ExtIface; // namespace declared by no part
+//using Telvovio.General.Collections; // namespace declared by no part
+//using Telvovio.General.EtherPipe; // namespace declared by no part
+//using Telvovio.General.Schema.ApplicationSchemaZacatek; // namespace declared by no part
+//using Telvovio.General.Schema.ApplicationSchemaZacatek.ZAI; // namespace declared by no part
+//using Telvovio.General.Schema.ApplicationSchemaZacatek.ZAI.Search; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface;
 

@@ -5,11 +5,11 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.PsrServer;
+//using Telvovio.PsrServer; // namespace declared by no part
 using Telvovio.Support.Sign;
 using Telvovio.Support.SignVerify;
 using Telvovio.Wfl.Interface;
-using Telvovio.Zud.BaseProviders;
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
 using GZverejneniSmluvForms = Telvovio.Wfl.Server.External.GZverejneniSmluvForms;
 using Telvovio.Esu;
 using Telvovio.Report;

@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;
-using Microsoft.ML.Data;
+//using Microsoft.ML.Data; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 using System.Linq;

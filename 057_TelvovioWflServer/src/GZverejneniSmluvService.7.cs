@@ -2,9 +2,9 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Wfl.Interface;
-using Telvovio.General.CSLib.General;
+//using Telvovio.General.CSLib.General; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.CSLib.Base;
+//using Telvovio.General.CSLib.Base; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

@@ -4,7 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Tools.eSAT;
 using Telvovio.Wfl.Interface;
@@ -12,16 +12,16 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.ML.Data;
+//using Microsoft.ML.Data; // namespace declared by no part
 using Telvovio.Support.Mail;
 using static GemBox.Email.MailMessage;
-using Telvovio.Tools.DopisOnline.PrimaCSV;
-using Telvovio.Services.EventProcessorInterface;
-using GemBox.Pdf;
-using GemBox.Pdf.Objects.FileSpecification;
-using Telvovio.Wfl.Interface.Structures;
-using eSbirkaService.Client;
-using Telvovio.Support.BaseProviders.Helper;
+//using Telvovio.Tools.DopisOnline.PrimaCSV; // namespace declared by no part
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
+//using GemBox.Pdf; // namespace declared by no part
+//using GemBox.Pdf.Objects.FileSpecification; // namespace declared by no part
+//using Telvovio.Wfl.Interface.Structures; // namespace declared by no part
+//using eSbirkaService.Client; // namespace declared by no part
+//using Telvovio.Support.BaseProviders.Helper; // namespace declared by no part
 using static Telvovio.Wfl.Interface.GZverejneniSmluvConsts;
 
 namespace Telvovio.Wfl.Server

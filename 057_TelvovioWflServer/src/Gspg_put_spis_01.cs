@@ -4,7 +4,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
 using System.Security.Principal;
-using Telvovio.General.Security.SecurityUtils;
+//using Telvovio.General.Security.SecurityUtils; // namespace declared by no part
 using System.Security;
 
 

@@ -4,11 +4,11 @@ using System;
 using System.Reflection;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Configuration;
-using Telvovio.General.Database;
+//using Telvovio.General.Configuration; // namespace declared by no part
+//using Telvovio.General.Database; // namespace declared by no part
 
-using Telvovio.General.GenericCollections;
-using GVasLib;
+//using Telvovio.General.GenericCollections; // namespace declared by no part
+//using GVasLib; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.General.GeneratedBy;
 

@@ -3,7 +3,7 @@ using Telvovio.Esu.Interface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General;
 using Telvovio.Wfl.Interface;
-using Telvovio.General.Database;
+//using Telvovio.General.Database; // namespace declared by no part
 using System.CodeDom.Compiler;
 using Telvovio.General.GeneratedBy;
 

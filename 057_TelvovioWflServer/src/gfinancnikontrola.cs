@@ -7,20 +7,20 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using Telvovio.Ids2.Interface;
-using Telvovio.Ids2.Interface.Management;
+//using Telvovio.Ids2.Interface.Management; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServices;
-using Telvovio.General.Data;
+//using Telvovio.General.ApplicationServices; // namespace declared by no part
+//using Telvovio.General.Data; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
-using Telvovio.Support.Extension;
-using Telvovio.Support.Logging;
-using Telvovio.Support.Reflection;
+//using Telvovio.Support.Extension; // namespace declared by no part
+//using Telvovio.Support.Logging; // namespace declared by no part
+//using Telvovio.Support.Reflection; // namespace declared by no part
 using System.Data.Common;
 
 namespace Telvovio.Wfl.Server

@@ -5,10 +5,10 @@ using System.Linq;
 
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Gen.ELDENIADatabaseTable;
+//using Telvovio.General.Gen.ELDENIADatabaseTable; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.Ext;
+//using Telvovio.General.ApplicationServer.Ext; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
 using Telvovio.Esu.Interface;

@@ -1,6 +1,6 @@
 using System;
 using Telvovio.General;
-using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;

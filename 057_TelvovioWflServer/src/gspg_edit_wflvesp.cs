@@ -8,7 +8,7 @@ using Telvovio.ToPDF.Support;
 
 using Telvovio.General.ApplicationServer;
 using Telvovio.Documents.Info;
-using Telvovio.Doc.Common;
+//using Telvovio.Doc.Common; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

@@ -2,7 +2,7 @@ using System;
 using System.Data.Common;
 
 using Telvovio.General;
-using Telvovio.General.ApplicationGeneral;
+//using Telvovio.General.ApplicationGeneral; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;

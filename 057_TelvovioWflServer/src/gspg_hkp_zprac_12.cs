@@ -7,7 +7,7 @@ using System.ServiceModel;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
-using Telvovio.Esu.Interface.Logic;
+//using Telvovio.Esu.Interface.Logic; // namespace declared by no part
 using Telvovio.Esu.Interface;
 
 namespace Telvovio.Wfl.Server

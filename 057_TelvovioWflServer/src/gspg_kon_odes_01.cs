@@ -1,7 +1,7 @@
 using System;
 
 using Telvovio.General;
-using Telvovio.General.SafetyWithinSession;
+//using Telvovio.General.SafetyWithinSession; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
 using Telvovio.General.ApplicationServer;

@@ -6,7 +6,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Esu.Server;
 using Telvovio.Esu.Interface;
-using Telvovio.Psr.Server;
+//using Telvovio.Psr.Server; // namespace declared by no part
 using Telvovio.Psr.Interface;
 using Telvovio.General.ApplicationInterface;
 

@@ -9,7 +9,7 @@ using System.Data.Common;
 using Telvovio.General;
 using Telvovio.Support.Database;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServices;
+//using Telvovio.General.ApplicationServices; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 
 

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
-using Telvovio.General.CSLib.General;
+//using Telvovio.General.CSLib.General; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

@@ -2,11 +2,11 @@ using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
-using Telvovio.General.IO;
-using Telvovio.General.Localization;
+//using Telvovio.General.IO; // namespace declared by no part
+//using Telvovio.General.Localization; // namespace declared by no part
 using System;
 using System.Security.Cryptography.X509Certificates;
-using Telvovio.General.Security;
+//using Telvovio.General.Security; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.Parsing;
+//using Telvovio.General.Parsing; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.General.GeneratedBy;
 

@@ -4,11 +4,11 @@ namespace Telvovio.Wfl.Server {
 	using System.Data.SqlClient;
 	using Telvovio.General;
 	using Telvovio.General.GeneratedBy;
-	using Telvovio.General.Exceptions;
+	//using Telvovio.General.Exceptions; // namespace declared by no part
 	using Telvovio.General.ApplicationServer;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.Support.Database;
-	using Telvovio.Support.Database.GinErrExceptions;
+	//using Telvovio.Support.Database.GinErrExceptions; // namespace declared by no part
 	using Telvovio.Support.Sign;
   using Telvovio.Wfl.Interface;
 

@@ -4,7 +4,7 @@ namespace Telvovio.Wfl.Server {
     using Telvovio.General;
     using Telvovio.Support.Database;
     using Telvovio.General.GeneratedBy;
-    using Telvovio.General.DbProvider;
+    //using Telvovio.General.DbProvider; // namespace declared by no part
     using Telvovio.General.ApplicationServer;
 
 

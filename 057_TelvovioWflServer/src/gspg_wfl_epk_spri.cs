@@ -2,7 +2,7 @@ using System;
 
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.DbOwnerBase;
+//using Telvovio.General.DbOwnerBase; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
 

@@ -14,7 +14,7 @@ using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
 using Telvovio.Documents;
 
 

@@ -2,8 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using Telvovio.Support.Database;
 using System.Security;
-using Telvovio.General.Data.Odbc.Db2.iSeriesAccess;
-using Telvovio.General.Syadapt;
+//using Telvovio.General.Data.Odbc.Db2.iSeriesAccess; // namespace declared by no part
+//using Telvovio.General.Syadapt; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;

@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.Ginf;
+//using Telvovio.General.Ginf; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
 using Telvovio.General.ApplicationServer;
