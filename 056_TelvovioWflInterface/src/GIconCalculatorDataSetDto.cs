@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.Gin;
-using Telvovio.Xml;
+// using Telvovio.Xml;
 
 
 namespace Telvovio.Wfl.Interface

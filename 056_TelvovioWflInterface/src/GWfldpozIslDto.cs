@@ -72,7 +72,7 @@ namespace Telvovio.Wfl.Interface
         /// Typ poznámky.
         /// </summary>
         [GFragment(FRAGMENT_BASE)]
-        public GWflctpzEnum typ_pozn;
+        public NoteTypeEnum typ_pozn;
         /// <summary>
         /// Číslo interního subjektu, který poznámku vložil.
         /// </summary>

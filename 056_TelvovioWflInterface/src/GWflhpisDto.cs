@@ -52,7 +52,7 @@ namespace Telvovio.Wfl.Interface
         /// Kód pro kategorii změny.
         /// </summary>
         [GFragment(FRAGMENT_WFLHPIS)]
-        public GWflczktEnum zmena_ktg;
+        public WorkflowChangeKind zmena_ktg;
         /// <summary>
         /// Poznámka k záznamu.
         /// </summary>

@@ -28,7 +28,7 @@ public class GWflhpisFilterDto : IGFilterDto<GWflhpisFilter>, IGDto
     public GString zmena_txt;
 
     [GFilter(Group = "WFLHPIS")]
-    public GWflczktEnum zmena_ktg;
+    public WorkflowChangeKind zmena_ktg;
 
     [GFilter(Group = "WFLHPIS")]
     [GLength(254, 0)]

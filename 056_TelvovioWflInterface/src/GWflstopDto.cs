@@ -3,6 +3,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Gin.Interface;
 using Telvovio.Adm.Interface;
+using GGinspodDto = Telvovio.Gin.Interface.GGinspodDto;
 
 namespace Telvovio.Wfl.Interface
 {
@@ -135,7 +136,7 @@ namespace Telvovio.Wfl.Interface
         /// Typ vlastnosti
         /// </summary>
         [GKey(Order = 1)]
-        public GWflcvlaEnum typ_vlast;
+        public OwnerTypeEnum typ_vlast;
         /// <summary>
         /// Belongs to the SERVICE fragment together with dat_zmena and zmenu_prov.
         /// </summary>

@@ -23,7 +23,7 @@ namespace Telvovio.Wfl.Interface
         /// </summary>
         [GKey(Order = 1)]
         [GRequired]
-        public GWflcvlaEnum typ_vlast;
+        public OwnerTypeEnum typ_vlast;
     }
 
 }

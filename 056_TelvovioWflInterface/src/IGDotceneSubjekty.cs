@@ -28,7 +28,7 @@ namespace Telvovio.Wfl.Interface
     /// <summary>
     /// Request pro Read servisu pro dotčené subjekty
     /// </summary>
-    public interface IGDotceneSubjektyReadRequestDto
+    public interface IGDotceneSubjektyReadRequestDto : IGDto
     {
         /// <summary>
         /// Together with ixs_esu, typ_vazby, lic_zast and por_zast this identifies one affected

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Data;
 using Telvovio.Gin;
-using Telvovio.Gin.Support;
+// using Telvovio.Gin.Support;
 using Telvovio.Gin.Interface;
-using Telvovio.Gin.DbModel;
+// using Telvovio.Gin.DbModel;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Ids2.Interface;

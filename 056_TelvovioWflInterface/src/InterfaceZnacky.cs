@@ -1,8 +1,8 @@
-using Telvovio.Ele.Services;
-using Telvovio.Ele.Services.Utility;
+// using Telvovio.Ele.Services;
+// using Telvovio.Ele.Services.Utility;
 using Telvovio.General;
 using Telvovio.Ginis.DbModel;
-using Telvovio.ToPDF.Support.AllExceptions;
+// using Telvovio.ToPDF.Support.AllExceptions;
 
 namespace Telvovio.Wfl.Interface
 {

@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.GLinq;
+// using Telvovio.General.GLinq;
 using Telvovio.General.GeneratedBy;
 using System;
 using System.CodeDom.Compiler;

@@ -20,7 +20,7 @@ namespace Telvovio.Wfl.Server
         #region GenericAccess
         /// <summary>
         /// Joins this table into another query on the caller's ixp column. Only rows whose
-        /// typ_vlast equals GWflcvlaEnum.AGWFL match, so rows of any other owner type never join.
+        /// typ_vlast equals OwnerTypeEnum.AGWFL match, so rows of any other owner type never join.
         /// </summary>
         public void LinkTo(GSelectBuilder.ServiceLinkArgs link, string ixpCol, string tableAlias = "")
         {
@@ -32,7 +32,7 @@ namespace Telvovio.Wfl.Server
             if (string.IsNullOrWhiteSpace(tableAlias))
                 tableAlias = TABLE_NAME;
             string joinString = new GWhereBuilder { tableAlias + ".ixp = " + ixpCol,
-            new GWhere(tableAlias + ".typ_vlast", OperatorEnum.Equal, GWflcvlaEnum.AGWFL) }.ToString();
+            new GWhere(tableAlias + ".typ_vlast", OperatorEnum.Equal, OwnerTypeEnum.AGWFL) }.ToString();
             link.SimpleLink(Select(tableAlias), joinString);
         }
         #endregion

@@ -1,0 +1,20 @@
+using Telvovio.General;
+
+namespace Telvovio.Wfl.Interface
+{
+    /// <summary>
+    /// A retention mark (vas.sslcskz), keyed by skar_znak.
+    /// </summary>
+    [GTable("sslcskz", DbRefresh = false)]
+    public class GSkartacniZnakDto : IGDto
+    {
+        [GKey]
+        public GString skar_znak;
+        public GString skar_znak_txt;
+        public GInt16 k_v;
+        public GString k_s;
+        public GString skar_znak_zkr;
+        public GInt16 priorita;
+        public GInt32 skar_znak_rsx;
+    }
+}
