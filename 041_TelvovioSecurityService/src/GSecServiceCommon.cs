@@ -30,6 +30,8 @@ namespace Telvovio.Security.Service
 
         private const string LicenseKey16After = "SBB_LICENSE_KEY_16_AFTER_PLACEHOLDER";
 
+        public const int SB_ERROR_OK = 0;
+
         private static Hashfunction m_StaticObjectForKeepingLicense;
         /// <summary>
         /// Interface class for access to resources of this assembly

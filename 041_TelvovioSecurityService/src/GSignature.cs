@@ -429,7 +429,7 @@ namespace Telvovio.Security.Service
 
             Certificates = null;
             Timestamps = null;
-            HashAlgorithm = (GSecServiceCommon.HashAlgEnum)GHashAlgEnum.halgND;
+            HashAlgorithm = (GSecServiceCommon.HashAlgEnum)GHashAlgEnum.Unknown;
             SigningTime = System.DateTime.MinValue;
             ErrorNum = -1;
             bool bRetVal = false;
@@ -533,7 +533,7 @@ namespace Telvovio.Security.Service
 
             Certificates = null;
             Timestamps = null;
-            HashAlgorithm = GHashAlgEnum.halgND;
+            HashAlgorithm = GHashAlgEnum.Unknown;
             SigningTime = System.DateTime.MinValue;
             ErrorNum = -1;
             bool bRetVal = false;
@@ -621,7 +621,7 @@ namespace Telvovio.Security.Service
             OriginalDocument = null;
             Certificates = null;
             Timestamps = null;
-            HashAlgorithm = GHashAlgEnum.halgND;
+            HashAlgorithm = GHashAlgEnum.Unknown;
             SigningTime = System.DateTime.MinValue;
             ErrorNum = -1;
             bool bRetVal = false;
@@ -711,7 +711,7 @@ namespace Telvovio.Security.Service
             OriginalDocument = null;
             Certificates = null;
             Timestamps = null;
-            HashAlgorithm = (GSecServiceCommon.HashAlgEnum)GHashAlgEnum.halgND;
+            HashAlgorithm = (GSecServiceCommon.HashAlgEnum)GHashAlgEnum.Unknown;
             SigningTime = System.DateTime.MinValue;
             ErrorNum = -1;
             bool bRetVal = false;

@@ -133,6 +133,7 @@ namespace SBCMS
 	// The numbers follow SBPKICommon.TSBCMSAdvancedSignatureValidity (casv*), so that the one converts into the other.
 	public enum TSBCMSAdvancedSignatureValidity { savValid, savSignatureCorrupted, savSignerNotFound, savIncompleteChain, savBadCountersignature, savBadTimestamp, savCertificateExpired, savCertificateRevoked, savCertificateCorrupted, savUntrustedCA, savRevInfoNotFound, savTimestampInfoNotFound, savFailure, savCertificateMalformed, savUnknown, savChainValidationFailed }
 	/// <summary>How deep a validation goes; avtNone checks the signature value only.</summary>
+	public enum TSBCMSTimestampType { tstSignature, tstEscCAdESC, tstRefsOnly, tstArchive }
 	public enum TSBCMSAdvancedValidationType { avtNone, avtBES, avtT, avtC, avtXL, avtA }
 
 	/// <summary>A signed CMS message (PKCS#7 signed data).</summary>
@@ -288,6 +289,19 @@ namespace SBCMS
 		public DateTime SigningTime = DateTime.MinValue;
 		public TElCMSSignerIdentifier Signer = new TElCMSSignerIdentifier();
 		public int SigningOptions;
+
+		/// <summary>A signature of its own, on a new message without content.</summary>
+		public TElCMSSignature(object owner) : this(NewMessage()) { }
+
+		private static TElSignedCMSMessage NewMessage()
+		{
+			TElSignedCMSMessage message = new TElSignedCMSMessage();
+			message.CreateNew(new byte[0], 0, 0);
+			return message;
+		}
+
+		/// <summary>A validation time-stamp (over the made signature) is not stood in.</summary>
+		public void AddValidationTimestamp(SBTSPCommon.TElTSPClass tspClient, TSBCMSTimestampType type) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 
 		/// <summary>A signature still to be made (Sign) on a new message.</summary>
 		internal TElCMSSignature(TElSignedCMSMessage message)

@@ -574,12 +574,6 @@ namespace SBASiCContainer
 		}
 	}
 }
-namespace SBMessages
-{
-	public class TElMessageSigner : SBBaseClasses.TSBControlBase { }
-	public class TElMessageVerifier : SBBaseClasses.TSBControlBase { }
-	public enum TSBMessageSignatureType { mstPublicKey, mstMAC }
-}
 namespace nsoftware.SecureBlackbox
 {
 	public class Cadessigner : System.ComponentModel.Component { }
