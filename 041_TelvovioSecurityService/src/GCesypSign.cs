@@ -83,7 +83,7 @@ namespace Telvovio.Security.Service
                     // The password is signed with the client certificate using RSA PKCS#1 and
                     // SHA-256. The resulting bytes are what the service receives as the hashed
                     // password.
-                    return new GRSASupport(null).SignDataOrHash(textBytes, privateCertificate, GSecServiceCommon.RSAdSubalgorithmEnum.PKCS1, GHashAlgEnum.hasalgSHA256, false);
+                    return new GRSASupport(null).SignDataOrHash(textBytes, privateCertificate, GSecServiceCommon.RSAdSubalgorithmEnum.PKCS1, GHashAlgEnum.SHA256, false);
                 }
             }
             catch (Exception ex)

@@ -74,7 +74,7 @@ namespace Telvovio.Security.Service
 
       var RSAEncr = new SBPublicKeyCrypto.TElRSAPublicKeyCrypto();
       RSAEncr.KeyMaterial = KeyMat;
-      RSAEncr.CryptoType = ArgCryptoType;
+      RSAEncr.CryptoType = (SBPublicKeyCrypto.TSBRSAPublicKeyCryptoType)ArgCryptoType;
       // Zero encodings keep input and output as raw binary.
       RSAEncr.InputEncoding = 0;
       RSAEncr.OutputEncoding = 0;
@@ -116,7 +116,7 @@ namespace Telvovio.Security.Service
 
       var RSAEncr = new SBPublicKeyCrypto.TElRSAPublicKeyCrypto();
       RSAEncr.KeyMaterial = KeyMat;
-      RSAEncr.CryptoType = cryptoType;
+      RSAEncr.CryptoType = (SBPublicKeyCrypto.TSBRSAPublicKeyCryptoType)cryptoType;
       // A count of 0 is passed for the input length, leaving the library to determine how much to
       // read.
       RSAEncr.Decrypt(inStream, outStream, 0);

@@ -260,6 +260,12 @@ namespace nsoftware.SecureBlackbox
         }
 
         public byte[] Bytes { get; private set; }
+
+        /// <summary>SHA-1 of the certificate as hex digits.</summary>
+        public string Fingerprint
+        {
+            get { return BitConverter.ToString(System.Security.Cryptography.SHA1.Create().ComputeHash(Bytes)).Replace("-", ""); }
+        }
     }
 
     /// <summary>An OCSP response as received.</summary>

@@ -776,16 +776,156 @@ namespace SBDCDef
 
 namespace SBPublicKeyCrypto
 {
+	using System.Security.Cryptography;
+
 	/// <summary>Form of a signature made remotely over a hash.</summary>
 	public enum TSBRemoteSignatureType { rstPKCS1, rstRawHash }
-	/// <summary>RSA signing of a hash with a certificate's key: not stood in.</summary>
+	/// <summary>Result of VerifyDetached.</summary>
+	public enum TSBPublicKeyVerificationResult { pkvrSuccess, pkvrInvalidSignature, pkvrKeyNotFound, pkvrFailure }
+
+	/// <summary>An RSA key pair of its own (generated or loaded), or a certificate's key taken over (Assign).</summary>
+	public class TElRSAKeyMaterial : SBX509.TElPublicKeyMaterial
+	{
+		private RSA m_Rsa;
+		private bool m_Secret;
+
+		public TElRSAKeyMaterial() { }
+
+		public short HashAlgorithm { get; set; } = 0x7104;
+		public byte[] PublicExponent { get { return PublicRsa.ExportParameters(false).Exponent; } }
+		public byte[] PublicModulus { get { return PublicRsa.ExportParameters(false).Modulus; } }
+
+		public void Generate(int bits) { m_Rsa = new RSACryptoServiceProvider(bits); m_Secret = true; }
+
+		/// <summary>Takes over the key of the certificate's key material (its private key too, when the certificate has one).</summary>
+		public void Assign(SBX509.TElPublicKeyMaterial source)
+		{
+			m_Rsa = source.PrivateRsa ?? source.PublicRsa;
+			m_Secret = source.PrivateRsa != null;
+		}
+
+		public new void SavePublic(System.IO.Stream stream) { Write(stream, PublicRsa.ExportParameters(false), false); }
+		public new void SaveSecret(System.IO.Stream stream) { Write(stream, PrivateRsa.ExportParameters(true), true); }
+
+		private static void Write(System.IO.Stream stream, RSAParameters p, bool secret)
+		{
+			using (RSACryptoServiceProvider csp = new RSACryptoServiceProvider())
+			{
+				csp.ImportParameters(p);
+				byte[] blob = csp.ExportCspBlob(secret);
+				stream.Write(blob, 0, blob.Length);
+			}
+		}
+
+		/// <summary>Reads a key SavePublic wrote (a CSP blob), or an RSAPublicKey in DER.</summary>
+		public void LoadPublic(byte[] buffer, int startIndex, int count) { Load(buffer, startIndex, count, false); }
+		public void LoadSecret(byte[] buffer, int startIndex, int count) { Load(buffer, startIndex, count, true); }
+
+		private void Load(byte[] buffer, int startIndex, int count, bool secret)
+		{
+			byte[] data = new byte[count];
+			Array.Copy(buffer, startIndex, data, 0, count);
+			RSACryptoServiceProvider csp = new RSACryptoServiceProvider();
+			if (data.Length > 0 && data[0] == 0x30 && !secret)
+			{
+				Org.BouncyCastle.Asn1.X509.RsaPublicKeyStructure key = Org.BouncyCastle.Asn1.X509.RsaPublicKeyStructure.GetInstance(Org.BouncyCastle.Asn1.Asn1Object.FromByteArray(data));
+				csp.ImportParameters(new RSAParameters { Modulus = key.Modulus.ToByteArrayUnsigned(), Exponent = key.PublicExponent.ToByteArrayUnsigned() });
+			}
+			else
+				csp.ImportCspBlob(data);
+			m_Rsa = csp;
+			m_Secret = secret;
+		}
+
+		internal override RSA PublicRsa { get { if (m_Rsa == null) throw new CryptographicException("No key"); return m_Rsa; } }
+		internal override RSA PrivateRsa { get { return m_Secret ? m_Rsa : null; } }
+	}
+
+	/// <summary>RSA encryption and signatures with a key material's key (binary input and output).</summary>
 	public class TElRSAPublicKeyCrypto : SBBaseClasses.TSBControlBase
 	{
 		public SBX509.TElPublicKeyMaterial KeyMaterial { get; set; }
 		public bool InputIsHash { get; set; }
 		public bool UseAlgorithmPrefix { get; set; }
-		public int HashAlgorithm { get; set; }
-		public void SignDetached(byte[] buffer, int startIndex, int count, ref byte[] signature, int signatureIndex, ref int signatureSize) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		public int HashAlgorithm { get; set; } = 0x7104;
+		public TSBRSAPublicKeyCryptoType CryptoType { get; set; }
+		public int InputEncoding { get; set; }
+		public int OutputEncoding { get; set; }
+
+		private RSAEncryptionPadding Padding
+		{
+			get
+			{
+				if (CryptoType == TSBRSAPublicKeyCryptoType.rsapktPKCS1) return RSAEncryptionPadding.Pkcs1;
+				if (CryptoType == TSBRSAPublicKeyCryptoType.rsapktOAEP) return RSAEncryptionPadding.OaepSHA1;
+				throw new NotSupportedException("not in the SecureBlackbox stand-in");
+			}
+		}
+
+		private HashAlgorithmName HashName
+		{
+			get
+			{
+				string oid = SBConstants.__Global.GetOidByHashAlgorithm(HashAlgorithm);
+				if (oid == null) throw new NotSupportedException("Unsupported hash algorithm " + HashAlgorithm);
+				return new HashAlgorithmName(new Oid(oid).FriendlyName.Replace("sha", "SHA").Replace("md5", "MD5"));
+			}
+		}
+
+		private RSA PrivateKey
+		{
+			get
+			{
+				RSA rsa = KeyMaterial == null ? null : KeyMaterial.PrivateRsa;
+				if (rsa == null) throw new CryptographicException("The key material has no private key");
+				return rsa;
+			}
+		}
+
+		private static byte[] Read(System.IO.Stream stream)
+		{
+			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			stream.CopyTo(ms);
+			return ms.ToArray();
+		}
+
+		public void Encrypt(System.IO.Stream inStream, System.IO.Stream outStream, int count)
+		{
+			byte[] result = KeyMaterial.PublicRsa.Encrypt(Read(inStream), Padding);
+			outStream.Write(result, 0, result.Length);
+		}
+
+		public void Decrypt(System.IO.Stream inStream, System.IO.Stream outStream, int count)
+		{
+			byte[] result = PrivateKey.Decrypt(Read(inStream), Padding);
+			outStream.Write(result, 0, result.Length);
+		}
+
+		/// <summary>PKCS#1 v1.5 signature of the data (or of the hash, InputIsHash) with the private key.</summary>
+		public void SignDetached(byte[] buffer, int startIndex, int count, ref byte[] signature, int signatureIndex, ref int signatureSize)
+		{
+			if (CryptoType != TSBRSAPublicKeyCryptoType.rsapktPKCS1)
+				throw new NotSupportedException("not in the SecureBlackbox stand-in");
+			byte[] data = new byte[count];
+			Array.Copy(buffer, startIndex, data, 0, count);
+			byte[] result = InputIsHash ? PrivateKey.SignHash(data, HashName, RSASignaturePadding.Pkcs1) : PrivateKey.SignData(data, HashName, RSASignaturePadding.Pkcs1);
+			if (signature == null || signature.Length - signatureIndex < result.Length)
+				throw new ArgumentException("The signature buffer is too small");
+			Array.Copy(result, 0, signature, signatureIndex, result.Length);
+			signatureSize = result.Length;
+		}
+
+		public TSBPublicKeyVerificationResult VerifyDetached(byte[] buffer, int startIndex, int count, byte[] signature, int signatureIndex, int signatureSize)
+		{
+			if (KeyMaterial == null)
+				return TSBPublicKeyVerificationResult.pkvrKeyNotFound;
+			byte[] data = new byte[count];
+			Array.Copy(buffer, startIndex, data, 0, count);
+			byte[] sig = new byte[signatureSize];
+			Array.Copy(signature, signatureIndex, sig, 0, signatureSize);
+			bool ok = InputIsHash ? KeyMaterial.PublicRsa.VerifyHash(data, sig, HashName, RSASignaturePadding.Pkcs1) : KeyMaterial.PublicRsa.VerifyData(data, sig, HashName, RSASignaturePadding.Pkcs1);
+			return ok ? TSBPublicKeyVerificationResult.pkvrSuccess : TSBPublicKeyVerificationResult.pkvrInvalidSignature;
+		}
 	}
 }
 

@@ -62,6 +62,21 @@ namespace SBX509
             m_oCert = cert;
         }
 
+        internal TElPublicKeyMaterial()
+        {
+        }
+
+        /// <summary>The certificate's RSA keys (the private one null when the certificate has none).</summary>
+        internal virtual RSA PublicRsa
+        {
+            get { return m_oCert.GetRSAPublicKey(); }
+        }
+
+        internal virtual RSA PrivateRsa
+        {
+            get { return m_oCert.HasPrivateKey ? m_oCert.GetRSAPrivateKey() : null; }
+        }
+
         public string KeyExchangePIN { get; set; }
 
         public string SignaturePIN { get; set; }

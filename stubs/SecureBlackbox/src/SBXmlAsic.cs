@@ -576,8 +576,6 @@ namespace SBASiCContainer
 }
 namespace nsoftware.SecureBlackbox
 {
-	public class Cadessigner : System.ComponentModel.Component { }
-	public class CadessignerExternalSignEventArgs : EventArgs { }
 	public class Asicsigner : System.ComponentModel.Component { }
 	/// <summary>XML digest methods, numbered as the digest codes (1 SHA-1, 3 SHA-256, 4 SHA-384, 5 SHA-512).</summary>
 	public enum TElXMLDigestMethod { xdmSHA1 = 1, xdmMD5 = 2, xdmSHA256 = 3, xdmSHA384 = 4, xdmSHA512 = 5, xdmSHA224 = 6, xdmRIPEMD160 = 7, xdmGOST = 8, xdmWhirlpool = 9, xdmSHA3_224 = 10, xdmSHA3_256 = 11, xdmSHA3_512 = 13 }
