@@ -56,9 +56,9 @@ namespace Telvovio.Security.Service
 
         private SbbTlsError? m_TlsError;
 
-        public static byte[] SignPreparedData(byte[] asyncStateData, GCertificate[] SigningCertChain, RemoteSignDelegate onRemoteEventDelegate, bool externalHashCalculation)
+        public static byte[] SignPreparedData(byte[] preparedData, GCertificate[] certs, RemoteSignDelegate signFunction, bool externalHashCalculation)
         {
-            return SignPreparedData(asyncStateData, SigningCertChain, onRemoteEventDelegate, externalHashCalculation, false);
+            return SignPreparedData(preparedData, certs, signFunction, externalHashCalculation, false);
         }
 
         public static byte[] GetHashToSign(byte[] asyncStateData, GCertificate[] SigningCertChain, bool externalHashCalculation)

@@ -135,7 +135,7 @@ namespace Telvovio.Security.Service
                                 {
                                     Logger.WriteLn("Adding signature to document");
 
-                                    GPdfSignSupport.AddPdfSignature(fileToSign: signConfig.GetFileToSign().FileName, document: pdfDocument.PdfDocument, signerCert: signConfig.SigningCertificateInfo, signatureTime: signConfig.SigningTime, hashAlg: signConfig.SgnHash, timestampConfig: signConfig.TimestampConfig, visualSignConfig: signConfig.VisualSignConfig, visualSignText: signConfig.VisualSignText, signReason: signConfig.SignReason, signatureName: signConfig.SignatureName, isFiction: signConfig.IsFiction, authorName: signConfig.AuthorName, timeout: signConfig.SgnWebServiceTimeout * 1000, pin: GWin32.FromGinisCoverString(signConfig.KeyExchange), remoteSignDelegate: remoteSignDelegate, transactionId: signConfig.TransactionId, operationId: "", logger: Logger, externalHashCalculation: externalHashCalculation);
+                                    GPdfSignSupport.AddPdfSignature(filename: signConfig.GetFileToSign().FileName, currentDocument: pdfDocument.PdfDocument, certificate: signConfig.SigningCertificateInfo, signingTime: signConfig.SigningTime, hashAlg: signConfig.SgnHash, tsConfig: signConfig.TimestampConfig, visualSignConfig: signConfig.VisualSignConfig, visualSignText: signConfig.VisualSignText, signReason: signConfig.SignReason, signatureName: signConfig.SignatureName, isFiction: signConfig.IsFiction, authorName: signConfig.AuthorName, timeoutMs: signConfig.SgnWebServiceTimeout * 1000, pin: GWin32.FromGinisCoverString(signConfig.KeyExchange), remoteSignDel: remoteSignDelegate, transactionId: signConfig.TransactionId, operationId: "", logger: Logger, externalHashCalculation: externalHashCalculation);
                                     // AddPdfSignature writes into the streamer's stream, so the
                                     // signed PDF is read back from that same stream.
                                     return GIOSupport.StreamToBytes(fileStreamer.Stream);
@@ -236,10 +236,10 @@ namespace Telvovio.Security.Service
                                     System.IO.Stream outStream;
 
                                     // CMS signature
-                                    outStream = cades.SignNewCMS(inStream: fileStreamer.Stream, resultSignatureOnly: out var resultSignatureOnly, signerCert: new GCertificate(signConfig.SigningCertificateInfo), timestampConfig: signConfig.TimestampConfig, hashAlg: signConfig.SgnHash, remoteSign: (object Sender, byte[] Hash, ref byte[] SignedHash) =>
+                                    outStream = cades.SignNewCMS(sourceData: fileStreamer.Stream, preparedData: out var resultSignatureOnly, SigningCert: new GCertificate(signConfig.SigningCertificateInfo), TSInfo: signConfig.TimestampConfig, HashAlgorithm: signConfig.SgnHash, aRemoteSignEvent: (object Sender, byte[] Hash, ref byte[] SignedHash) =>
                                     {
                                         CallRemoteSignDelegate(remoteSignDelegate, signConfig, Hash, ref SignedHash);
-                                    }, addCert: false, detachSignature: signConfig.SignatureType == SignatureType.P7S
+                                    }, onlyPrepare: false, detached: signConfig.SignatureType == SignatureType.P7S
                                     );
 
 

@@ -73,6 +73,43 @@ namespace Telvovio.Security.Service
         }
 
         /// <summary>
+        /// Signs the signature's SignedInfo remotely: handed the hash of its canonical form, it gives back the
+        /// RSA PKCS#1 signature value. Used when the certificate has no private key here.
+        /// </summary>
+        public event GDistributedCryptography.RemoteSignDelegate RemoteSignDelegate;
+
+        /// <summary>
+        /// Signs the file as the properties say (the whole node by the enveloped transform when none is named),
+        /// with the certificate in KeyInfo; a time-stamp config makes it XAdES with a signature time-stamp.
+        /// </summary>
+        /// <param name="signInMemory">true leaves the file as it is; the signed document is only returned</param>
+        public void Sign(string xmlFilePath, GCertificate cert, GXmlSignProperties properties, GSecServiceCommon.HashAlgEnum hashAlg,
+            GTimeStampInfo tsInfo, bool signInMemory, out byte[] signedDocument)
+        {
+            SignatureMethodEnum signatureMethod;
+            DigestMethodEnum digestMethod;
+            switch ((Telvovio.General.ApplicationInterface.GHashAlgEnum)hashAlg)
+            {
+                case Telvovio.General.ApplicationInterface.GHashAlgEnum.SHA1: signatureMethod = SignatureMethodEnum.RSAwithSHA1; digestMethod = DigestMethodEnum.SHA1; break;
+                case Telvovio.General.ApplicationInterface.GHashAlgEnum.SHA384: signatureMethod = SignatureMethodEnum.RSAwithSHA384; digestMethod = DigestMethodEnum.SHA384; break;
+                case Telvovio.General.ApplicationInterface.GHashAlgEnum.SHA512: signatureMethod = SignatureMethodEnum.RSAwithSHA512; digestMethod = DigestMethodEnum.SHA512; break;
+                default: signatureMethod = SignatureMethodEnum.RSAwithSHA256; digestMethod = DigestMethodEnum.SHA256; break;
+            }
+            GXAdESDescriptor xades = tsInfo == null ? null : new GXAdESDescriptor() { TimeStampInfo = tsInfo, XAdESVersion = GXAdESDescriptor.XAdESVersionEnum.XAdES_v1_3_2 };
+            Sign(xmlFilePath, properties.NodeToSign, properties.NodeToPlaceSignature, cert, signInMemory, out signedDocument, null,
+                properties.CanonicalizationMethod == CanonMethodEnum.UNDEF ? CanonMethodEnum.W3c_20010315_C14nWithoutComments : properties.CanonicalizationMethod,
+                properties.TransformMethod, signatureMethod, digestMethod, true, properties.AddAttributeToReferencedNode, false,
+                properties.ReferenceAttributeName, properties.ReferenceAttributeValue, properties.AddQualifyingProperties || xades != null,
+                properties.AddSubjectNameToKeyData, xades, properties.SignElementPrefix, properties.IncludeKeyValue, properties.AddXadesSchemaLocation);
+        }
+
+        /// <summary>Completes a distributed XML signature from the signed prepared data: the stand-in prepares none (SBDC).</summary>
+        public void FinishDistributedSignature(Stream signedData, Stream xmlToSign, GTimeStampInfo tsInfo)
+        {
+            throw new NotSupportedException("distributed XML signing is not in the SecureBlackbox stand-in");
+        }
+
+        /// <summary>
         /// Signs the node nodeToSign of the file and writes the signed file back.
         /// </summary>
         /// <param name="xmlFilePath">XML file (UTF-8), overwritten with the signed document</param>
@@ -162,13 +199,13 @@ namespace Telvovio.Security.Service
             }
 
             X509Certificate2 x509 = cert.X509Cert;
-            RSA key = x509.GetRSAPrivateKey();
-            if (key == null)
+            RSA key = x509.HasPrivateKey ? x509.GetRSAPrivateKey() : null;
+            if (key == null && RemoteSignDelegate == null)
                 throw new InvalidOperationException(string.Format("Certificate {0} has no RSA private key", cert.Thumbprint));
 
             string signatureId = "Signature-" + Guid.NewGuid().ToString("N");
             GXAdESSignedXml signedXml = new GXAdESSignedXml(doc);
-            signedXml.SigningKey = key;
+            signedXml.SigningKey = key ?? RSA.Create();
             signedXml.Signature.Id = signatureId;
             signedXml.SignedInfo.CanonicalizationMethod = GetCanonUrl(canonMethod);
             signedXml.SignedInfo.SignatureMethod = GetSignatureUrl(signatureMethod);
@@ -234,10 +271,11 @@ namespace Telvovio.Security.Service
             placeNode.AppendChild(doc.ImportNode(signature, true));
             signature = (XmlElement)placeNode.LastChild;
 
-            if (!string.IsNullOrEmpty(signatureElemPrefix))
+            if (!string.IsNullOrEmpty(signatureElemPrefix) || key == null)
             {
-                signature = SetSignaturePrefix(signature, signatureElemPrefix);
-                ResignSignedInfo(signature, key, canonMethod, signatureMethod);
+                if (!string.IsNullOrEmpty(signatureElemPrefix))
+                    signature = SetSignaturePrefix(signature, signatureElemPrefix);
+                ResignSignedInfo(signature, key, canonMethod, signatureMethod, RemoteSignDelegate);
             }
 
             if (xadesDescriptor != null && xadesNs != null)
@@ -427,7 +465,8 @@ namespace Telvovio.Security.Service
             return copy;
         }
 
-        private static void ResignSignedInfo(XmlElement signature, RSA key, CanonMethodEnum canonMethod, SignatureMethodEnum signatureMethod)
+        private static void ResignSignedInfo(XmlElement signature, RSA key, CanonMethodEnum canonMethod, SignatureMethodEnum signatureMethod,
+            GDistributedCryptography.RemoteSignDelegate remoteSign = null)
         {
             XmlNamespaceManager nsm = new XmlNamespaceManager(signature.OwnerDocument.NameTable);
             nsm.AddNamespace("dsx", XmlDsigNamespace);
@@ -443,7 +482,14 @@ namespace Telvovio.Security.Service
                 case SignatureMethodEnum.RSAwithSHA256: hashName = HashAlgorithmName.SHA256; break;
                 default: throw new NotSupportedException(signatureMethod.ToString());
             }
-            byte[] value = key.SignData(canonical, hashName, RSASignaturePadding.Pkcs1);
+            byte[] value = null;
+            if (key != null)
+                value = key.SignData(canonical, hashName, RSASignaturePadding.Pkcs1);
+            else
+            {
+                using (HashAlgorithm hash = HashAlgorithm.Create(hashName.Name))
+                    remoteSign(null, hash.ComputeHash(canonical), ref value);
+            }
             signature.SelectSingleNode("dsx:SignatureValue", nsm).InnerText = Convert.ToBase64String(value);
         }
 

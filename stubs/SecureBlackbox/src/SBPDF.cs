@@ -290,7 +290,7 @@ namespace SBPDF
 
 namespace SBPDFSecurity
 {
-	public enum TSBPDFPublicKeySignatureType { pstPKCS7, pstPKCS7SHA1, pstX509RSASHA1, pstPKCS1SHA1 = pstX509RSASHA1, pstRFC3161 }
+	public enum TSBPDFPublicKeySignatureType { pstPKCS7, pstPKCS7SHA1, pstX509RSASHA1, pstPKCS1SHA1 = pstX509RSASHA1, pstRFC3161, pstCMS }
 
 	public class TElPDFPasswordSecurityHandler : SBPDF.TElPDFSecurityHandler
 	{
@@ -385,6 +385,10 @@ namespace SBDCCMS
 	{
 		public event TSBDCCMSPreparedEvent OnCMSPrepared;
 		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
+		public bool RemoteSigningMode { get; set; }
+		public bool RequireDefinedSignCert { get; set; }
+		public SBDCPKI.TElDCRemoteSigningParams RemoteSigningParams { get; } = new SBDCPKI.TElDCRemoteSigningParams();
+		public event SBDCPKI.TSBDCRemoteSignEvent OnRemoteSign;
 		public void Dispose() { }
 	}
 }

@@ -685,6 +685,8 @@ namespace SBDC
 	{
 		/// <summary>Kind of the saved state (0 = none loaded).</summary>
 		public int StateType { get; private set; }
+		/// <summary>Kinds of the operations the state holds (none: a state is never loaded here).</summary>
+		public System.Collections.Generic.List<object> StateSubtypes { get; } = new System.Collections.Generic.List<object>();
 		public void SaveToStream(System.IO.Stream stream, TElDCEncoding encoding) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public void LoadFromStream(System.IO.Stream stream, TElDCEncoding encoding) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public void Dispose() { }
@@ -720,9 +722,17 @@ namespace SBDCServer
 
 namespace SBDCPKI
 {
+	public delegate void TSBDCRemoteSignEvent(object Sender, byte[] Hash, ref byte[] SignedHash);
+	public class TElDCRemoteSigningParams
+	{
+		public bool ExternalHashCalculation { get; set; }
+	}
 	public class TElDCX509SignOperationHandler : System.IDisposable
 	{
 		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
+		public bool RemoteSigningMode { get; set; }
+		public TElDCRemoteSigningParams RemoteSigningParams { get; } = new TElDCRemoteSigningParams();
+		public event TSBDCRemoteSignEvent OnRemoteSign;
 		public void Dispose() { }
 	}
 }
