@@ -137,12 +137,25 @@ namespace SBPDF
 
 namespace SBHTTPCRL
 {
+    /// <summary>The CRL retriever over HTTP (the validator gets no CRLs through it here).</summary>
+    public class TElHTTPCRLRetriever : SBCRLStorage.TElCustomCRLRetriever
+    {
+    }
+
     public static class __Global
     {
         public static void RegisterHTTPCRLRetrieverFactory()
         {
             SBStandIn.Registry.Add("HTTPCRLRetrieverFactory");
         }
+    }
+}
+
+namespace SBHTTPCertRetriever
+{
+    /// <summary>The issuer-certificate retriever over HTTP (the validator gets none through it here).</summary>
+    public class TElHTTPCertificateRetriever : SBCertRetriever.TElCustomCertificateRetriever
+    {
     }
 }
 

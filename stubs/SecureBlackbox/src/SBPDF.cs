@@ -342,6 +342,9 @@ namespace SBPAdES
 		public SBPublicKeyCrypto.TSBRemoteSignatureType SignatureType { get; set; }
 	}
 
+	public delegate void TSBPDFCertValidatorPreparedEvent(object Sender, ref SBCertValidator.TElX509CertificateValidator CertValidator, SBX509.TElX509Certificate Cert);
+	public delegate void TSBPDFCertValidatorFinishedEvent(object Sender, SBCertValidator.TElX509CertificateValidator CertValidator, SBX509.TElX509Certificate Cert, SBX509.TSBCertificateValidity Validity, int Reason);
+
 	/// <summary>The PAdES signature handler of a PDF signature.</summary>
 	public class TElPDFAdvancedPublicKeySecurityHandler : SBPDFSecurity.TElPDFPublicKeySecurityHandler
 	{
@@ -351,6 +354,8 @@ namespace SBPAdES
 		}
 
 		public event TSBPDFRemoteSignEvent OnRemoteSign;
+		public event TSBPDFCertValidatorPreparedEvent OnCertValidatorPrepared;
+		public event TSBPDFCertValidatorFinishedEvent OnCertValidatorFinished;
 
 		public TSBPAdESSignatureType PAdESSignatureType { get; set; }
 		public int PAdESOptions { get; set; }

@@ -445,7 +445,7 @@ namespace SBHTTPOCSPClient
 	/// An OCSP client over HTTP (RFC 6960 POST): asks the responder at URL about the certificates of CertStorage,
 	/// their issuers taken from IssuerCertStorage; BouncyCastle builds the request. An unsigned request only.
 	/// </summary>
-	public class TElHTTPOCSPClient : SBBaseClasses.TSBControlBase
+	public class TElHTTPOCSPClient : SBOCSPClient.TElOCSPClient
 	{
 		public SBHTTPSClient.TElHTTPSClient HTTPClient { get; set; }
 		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
@@ -517,6 +517,8 @@ namespace SBHTTPOCSPClient
 namespace SBCertValidator
 {
 	public delegate void TSBBeforeCRLRetrieverUseEvent(object Sender, SBX509.TElX509Certificate Certificate, SBX509.TElX509Certificate CACertificate, SBX509Ext.TSBGeneralName NameType, string Location, ref SBCRLStorage.TElCustomCRLRetriever Retriever);
+	public delegate void TSBBeforeCertificateRetrieverUseEvent(object Sender, SBX509.TElX509Certificate Certificate, SBX509Ext.TSBGeneralName NameType, string Location, ref SBCertRetriever.TElCustomCertificateRetriever Retriever);
+	public delegate void TSBBeforeOCSPClientUseEvent(object Sender, SBX509.TElX509Certificate Certificate, SBX509.TElX509Certificate CACertificate, string OCSPLocation, ref SBOCSPClient.TElOCSPClient OCSPClient);
 
 	/// <summary>What the validator wrote while it ran.</summary>
 	public class TElValidatorLog
@@ -552,6 +554,15 @@ namespace SBCertValidator
 
 		public event TSBAfterCRLUseEvent OnAfterCRLUse;
 		public event TSBBeforeCRLRetrieverUseEvent OnBeforeCRLRetrieverUse;
+		public event TSBBeforeCertificateRetrieverUseEvent OnBeforeCertificateRetrieverUse;
+		public event TSBBeforeOCSPClientUseEvent OnBeforeOCSPClientUse;
+		/// <summary>Only kept (the PDF handlers that set them do not validate here): X509Chain decides the trust.</summary>
+		public bool ImplicitlyTrustSelfSignedCertificates { get; set; }
+		public bool IgnoreSystemTrust { get; set; }
+		public bool MandatoryOCSPCheck { get; set; }
+
+		/// <summary>Takes the system stores (UseSystemStorages), as X509Chain reads them.</summary>
+		public void InitializeWinStorages() { UseSystemStorages = true; }
 
 		public void AddKnownCertificates(SBCustomCertStorage.TElCustomCertStorage storage)
 		{
@@ -789,7 +800,7 @@ namespace SBPublicKeyCrypto
 	using System.Security.Cryptography;
 
 	/// <summary>Form of a signature made remotely over a hash.</summary>
-	public enum TSBRemoteSignatureType { rstPKCS1, rstRawHash }
+	public enum TSBRemoteSignatureType { rstPKCS1, rstRawHash, rstDetached }
 	/// <summary>Result of VerifyDetached.</summary>
 	public enum TSBPublicKeyVerificationResult { pkvrSuccess, pkvrInvalidSignature, pkvrKeyNotFound, pkvrFailure }
 
