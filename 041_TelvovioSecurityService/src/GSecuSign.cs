@@ -41,6 +41,56 @@ namespace Telvovio.Security.Service
             }
         }
 
+        /// <summary>
+        /// Signs the file with the service as the config form of SignFile does, from the values given one by one.
+        /// </summary>
+        public byte[] SignFile(byte[] fileData, string fileName, SignatureType signatureType, int timeoutMs, GCertificateInfoDTO certificateInfo,
+            string pin, GPdfVisualSignConfig visualSignConfig, GVisualSgnText visualSignText, GTimeStampInfo tsConfig, DateTime signingTime,
+            string signReason, out string signedFileExtension, out byte[] externalSignature, out byte[] externalTimestamp)
+        {
+            GCachedFile file = new GCachedFile() { FileName = fileName, Extension = Path.GetExtension(fileName), FileData = fileData };
+            return SignFile(new FileSignConfig()
+            {
+                FileToSign = file, SignatureType = signatureType, SgnWebServiceTimeout = timeoutMs / 1000, SigningCertificateInfo = certificateInfo,
+                KeyExchange = pin, VisualSignConfig = visualSignConfig, VisualSignText = visualSignText, TimestampConfig = tsConfig,
+                AddTimestamp = tsConfig != null, SigningTime = signingTime, SignReason = signReason, SgnHash = Telvovio.General.ApplicationInterface.GHashAlgEnum.SHA256,
+                SecuSignUrl = m_Url, SecuSignUserId = m_UserId, SgnWebServiceAuthCertThumbprint = CertificateThumbprint
+            }, out signedFileExtension, out externalSignature, out externalTimestamp);
+        }
+
+        /// <summary>The signing config of one file given by values.</summary>
+        private class FileSignConfig : IGSignCreateConfig
+        {
+            public GCachedFile FileToSign;
+            public GCachedFile GetFileToSign() { return FileToSign; }
+            public GCachedFile GetUnchangedFileToSign() { return FileToSign; }
+            public byte[] ExternalSignatureData { get; set; }
+            public GCertificateInfoDTO SigningCertificateInfo { get; set; }
+            public SignatureType? SignatureType { get; set; }
+            public Telvovio.General.ApplicationInterface.GHashAlgEnum SgnHash { get; set; }
+            public GPdfVisualSignConfig VisualSignConfig { get; set; }
+            public GVisualSgnText VisualSignText { get; set; }
+            public GTimeStampInfo TimestampConfig { get; set; }
+            public string SignReason { get; set; }
+            public string SignatureName { get; set; }
+            public string AuthorName { get; set; }
+            public bool IsFiction { get; set; }
+            public DateTime SigningTime { get; set; }
+            public string SecuSignUrl { get; set; }
+            public string SecuSignUserId { get; set; }
+            public string SgnWebServiceAuthCertThumbprint { get; set; }
+            public int SgnWebServiceTimeout { get; set; }
+            public string TransactionId { get; set; }
+            public string FileId { get; set; }
+            public string KeyExchange { get; set; }
+            public GCertificateChain SigningCertChain { get; set; }
+            public List<GSignatureAttemptLogItem> SgnAttemptLogItems { get; set; } = new List<GSignatureAttemptLogItem>();
+            public bool AddTimestamp { get; set; }
+            public byte[] RemoteSealActivationFile { get; set; }
+            public byte[] DistributivelySignedPreparedData { get; set; }
+            public byte[] DistributivelySignedHash { get; set; }
+        }
+
         private ICredentials GetCredentials()
         {
             // Credentials are sent only when a password secret exists; a null result makes

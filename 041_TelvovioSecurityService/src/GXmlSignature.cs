@@ -31,7 +31,9 @@ namespace Telvovio.Security.Service
             Exclusive = ExcC14n,
             ExclusiveCanonicalization = ExcC14n,
             XmlDsigExcC14NTransform = ExcC14n,
-            W3c_XmlCanonicalizationMethod__2006_12_Exclusive_C14nMethod = ExcC14n
+            W3c_XmlCanonicalizationMethod__2006_12_Exclusive_C14nMethod = ExcC14n,
+            /// <summary>The remote seal's own canonicalization of METS without attributes (GIcaRemoteSeal); not for local signing.</summary>
+            CaMetsNoAttributes = 3
         }
 
         public enum SignatureTypeEnum

@@ -23,6 +23,32 @@ namespace Telvovio.Security.Service
         DocumentTimestamp,
         AssociatedTimestamp,
         TST,
-        EML
+        EML,
+        // The signing config's kinds (069 GFileSigner, GRemoteSign, GIcaRemoteSeal)
+        CAdEStoCMS,
+        CMStoCMS,
+        CAdESinASiC,
+        XAdESinASiC,
+        XAdESenveloped,
+        XAdESdetachedInDOM,
+        XAdESdetachedTrustedList,
+        PAdEStoPDF,
+        PAdESNTtoPDF,
+        PAdESDocTSToPDF,
+        Timestamp_RFC3161,
+        Timestamp_RFC3161_PDF,
+        Timestamp_RFC3161_ASiC,
+        CAdESoutOfContainerTimestamp,
+        PAdES,
+        Visual,
+        PAdESVisual,
+        Detached,
+        Pdf,
+        PdfTst,
+        PkcsPades,
+        Pkcs7,
+        Pades,
+        Timestamp,
+        Standard
     }
 }

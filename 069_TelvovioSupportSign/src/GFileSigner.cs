@@ -1,9 +1,9 @@
 using Telvovio.DocConv.Common;
 using Telvovio.DocConv.WSClient;
 using Telvovio.General;
-using Telvovio.General.SharedCertificateCache;
+// using Telvovio.General.SharedCertificateCache; (a namespace no part holds; nothing of it is used)
 using Telvovio.Security.Service;
-using Telvovio.Security.Service.Entities;
+// using Telvovio.Security.Service.Entities; (a namespace no part holds; nothing of it is used)
 using Telvovio.Support.Sign.GSignerWcfService;
 using System;
 using System.Collections.Generic;
@@ -23,7 +23,7 @@ namespace Telvovio.Support.Sign
         /// <summary>
         /// Store and logger are optional and handed to the base class.
         /// </summary>
-        public GFileSigner(IGCertificateStore store = null, IGSecServiceLog logger = null) : base(store, logger)
+        public GFileSigner(IGCertificateStore store = null, IGDocConvLog logger = null) : base(store, logger)
         {
         }
 
@@ -51,7 +51,7 @@ namespace Telvovio.Support.Sign
                     using (GFileToSignStreamer ftsStreamer = new GFileToSignStreamer(config.FileToSign))
                     {
                         // Add original file to ASiC Package
-                        asicBuilder.AddDocument(ftsStreamer.FileToSignStream, config.FileToSign.FileName);
+                        asicBuilder.AddDocument(ftsStreamer.FileToSignStream, config.FileToSign.FileName, config.FileToSign.Mimetype, config.FileToSign.Description, config.FileToSign.ObjectIdentifier);
 
                         using (GCertStore store = new GCertStore(Logger))
                         {
@@ -82,7 +82,7 @@ namespace Telvovio.Support.Sign
                                 tmpFilesToSignStreams.Add(str);
 
                                 // Add original file to ASiC Package
-                                asicBuilder.AddDocument(str.FileToSignStream, otherfts.FileName);
+                                asicBuilder.AddDocument(str.FileToSignStream, otherfts.FileName, otherfts.Mimetype, otherfts.Description, otherfts.ObjectIdentifier);
 
                                 if (config.SignatureType == SignatureType.CAdESinASiC)
                                 {
@@ -134,7 +134,7 @@ namespace Telvovio.Support.Sign
         {
             GXmlSignature.SignatureMethodEnum ret = GXmlSignature.SignatureMethodEnum.RSAwithSHA256;
 
-            switch (hashAlg)
+            switch ((Telvovio.General.ApplicationInterface.GHashAlgEnum)hashAlg)
             {
                 case GSecServiceCommon.HashAlgEnum.SHA1:
                     ret = GXmlSignature.SignatureMethodEnum.RSAwithSHA1;
@@ -169,7 +169,7 @@ namespace Telvovio.Support.Sign
         {
             GXmlSignature.DigestMethodEnum ret = GXmlSignature.DigestMethodEnum.SHA256;
 
-            switch (hashAlg)
+            switch ((Telvovio.General.ApplicationInterface.GHashAlgEnum)hashAlg)
             {
                 case GSecServiceCommon.HashAlgEnum.SHA1:
                     ret = GXmlSignature.DigestMethodEnum.SHA1;
@@ -298,7 +298,7 @@ namespace Telvovio.Support.Sign
                         {
                             AddProductionPlace = false,
                             TimeStampInfo = signConfig.AddTimestamp ? signConfig.TimestampConfig : null,
-                            XAdESVersion = GXAdESDescriptor.XAdESVersionEnum.XAdES_v1_3_2_LTA
+                            XAdESVersion = GXAdESDescriptor.XAdESVersionEnum.XAdES_v1_3_2
                         };
                     }
 
@@ -344,7 +344,7 @@ namespace Telvovio.Support.Sign
                 if (Math.Abs(DateTime.Now.Subtract(signConfig.SigningTime).TotalMinutes) > 60)
                 {
                     signConfig.SigningTime = DateTime.UtcNow;
-                    WriteLn("Signing time set to far - setting to current machine time: ", signConfig.SigningTime.DateToLocalWithOffset());
+                    WriteLn("Signing time set to far - setting to current machine time: ", GSecServiceCommon.DateToLocalWithOffset(signConfig.SigningTime));
                 }
 
                 // Local signing only when no remote service is named, either by
@@ -358,10 +358,10 @@ namespace Telvovio.Support.Sign
                     && !(signConfig.CertificateThumbprint.StartsWith("{MONRS}") && signConfig.SignatureType != SignatureType.Timestamp_RFC3161)
                     && !(signConfig.CertificateThumbprint.StartsWith("{S602}") && signConfig.SignatureType != SignatureType.Timestamp_RFC3161)
                     && signConfig.SgnWebServiceType != GSgnWebserviceType.CEZ
-                    && signConfig.SgnWebServiceType != GSgnWebserviceType.ICARS
-                    && signConfig.SgnWebServiceType != GSgnWebserviceType.MONRS
+                    && signConfig.SgnWebServiceType != GSgnWebserviceType.Ica_RemoteSeal
+                    && signConfig.SgnWebServiceType != GSgnWebserviceType.Monet_RemoteSeal
                     && signConfig.SgnWebServiceType != GSgnWebserviceType.CESYP
-                    && signConfig.SgnWebServiceType != GSgnWebserviceType.SecuSign
+                    && signConfig.SgnWebServiceType != GSgnWebserviceType.S602
                     && !(signConfig.SgnWebServiceType == GSgnWebserviceType.DKS && !string.IsNullOrEmpty(signConfig.SgnWebServiceUrl) && signConfig.CertificateThumbprint.StartsWith("{EZ}"))
                     && !(signConfig.SgnWebServiceType == GSgnWebserviceType.ETSOCKS && !string.IsNullOrEmpty(signConfig.SgnWebServiceUrl) && signConfig.CertificateThumbprint.StartsWith("{EZ}"));
 
@@ -371,15 +371,15 @@ namespace Telvovio.Support.Sign
                 {
                     if (signConfig.CertificateThumbprint.StartsWith("{ICARS}"))
                     {
-                        signConfig.SgnWebServiceType = GSgnWebserviceType.ICARS;
+                        signConfig.SgnWebServiceType = GSgnWebserviceType.Ica_RemoteSeal;
                     }
                     else if (signConfig.CertificateThumbprint.StartsWith("{MONRS}"))
                     {
-                        signConfig.SgnWebServiceType = GSgnWebserviceType.MONRS;
+                        signConfig.SgnWebServiceType = GSgnWebserviceType.Monet_RemoteSeal;
                     }
                     else if (signConfig.CertificateThumbprint.StartsWith("{S602}"))
                     {
-                        signConfig.SgnWebServiceType = GSgnWebserviceType.SecuSign;
+                        signConfig.SgnWebServiceType = GSgnWebserviceType.S602;
                     }
                     else if (!signConfig.SgnWebServiceType.HasValue)
                     {
@@ -404,7 +404,7 @@ namespace Telvovio.Support.Sign
                             // The timeout is configured in seconds and passed in milliseconds,
                             // e.g. 30 becomes 30000. The operation id is kept on CesypConfig.
                             var cesypSignData = new GCesypSign(signConfig.CesypConfig, Logger).SignFile(signConfig.FileToSign.GetFileData(),
-                            signConfig.FileToSign.FileName, signConfig.SignatureType.Value, null, signConfig.SigningTime, signConfig.SignReason,
+                            signConfig.FileToSign.FileName, signConfig.SignatureType.Value, null, signConfig.SigningTime, signConfig.SignReason, "", false, "",
                             signConfig.AddTimestamp ? signConfig.TimestampConfig : null, signConfig.VisualSignConfig, signConfig.VisualSignText,
                             signConfig.SgnWebServiceTimeout * 1000, out Guid operationId, signConfig.SgnHash);
 
@@ -423,7 +423,7 @@ namespace Telvovio.Support.Sign
                                     if (signConfig.AddTimestamp && signConfig.ExternalTimestampData == null)
                                     {
                                         var cesypTimetStampData = new GCesypSign(signConfig.CesypConfig, Logger).SignFile(signConfig.FileToSign.GetFileData(),
-                                        signConfig.FileToSign.FileName, SignatureType.Timestamp_RFC3161, null, signConfig.SigningTime, signConfig.SignReason,
+                                        signConfig.FileToSign.FileName, SignatureType.Timestamp_RFC3161, null, signConfig.SigningTime, signConfig.SignReason, "", false, "",
                                         signConfig.AddTimestamp ? signConfig.TimestampConfig : null, signConfig.VisualSignConfig, signConfig.VisualSignText,
                                         signConfig.SgnWebServiceTimeout * 1000, out Guid _, signConfig.SgnHash);
 
@@ -457,14 +457,14 @@ namespace Telvovio.Support.Sign
                             throw ex;
                         }
                     }
-                    else if (signConfig.SgnWebServiceType == GSgnWebserviceType.SecuSign)
+                    else if (signConfig.SgnWebServiceType == GSgnWebserviceType.S602)
                     {
-                        var secuSignData = new GSecuSign(signConfig.SecuSignUrl, signConfig.SecuSignUserId, signConfig.SecuSignUserPassword, Logger)
+                        var secuSignData = new GSecuSign(signConfig.SecuSignUrl, signConfig.SecuSignUserId, new GStringBasedPasswordSecret(signConfig.SecuSignUserPassword), Logger)
                         {
                             CertificateThumbprint = signConfig.SgnWebServiceAuthCertThumbprint,
                         }.SignFile(signConfig.FileToSign.FileData,
                             signConfig.FileToSign.FileName, signConfig.SignatureType.Value, signConfig.SgnWebServiceTimeout * 1000,
-                            signConfig.SigningCertificateInfo, signConfig.KeyExchange.FromGinisCoverString(), signConfig.VisualSignConfig, signConfig.VisualSignText,
+                            signConfig.SigningCertificateInfo, GWin32.FromGinisCoverString(signConfig.KeyExchange), signConfig.VisualSignConfig, signConfig.VisualSignText,
                             signConfig.AddTimestamp ? signConfig.TimestampConfig : null, signConfig.SigningTime, signConfig.SignReason, out string forSignExtension, out byte[] extSgnData, out byte[] extTimeStampData);
 
                         if (secuSignData != null)
@@ -517,7 +517,7 @@ namespace Telvovio.Support.Sign
                         signConfig.SignedFileExtension = certConfFromService.SignedFileExtension;
                         signConfig.SgnWebServiceType = GSgnWebserviceType.CEZ;
                     }
-                    else if (signConfig.SgnWebServiceType == GSgnWebserviceType.ICARS)
+                    else if (signConfig.SgnWebServiceType == GSgnWebserviceType.Ica_RemoteSeal)
                     {
                         using (GIcaRemoteSeal remSeal = new GIcaRemoteSeal())
                         {
@@ -540,7 +540,7 @@ namespace Telvovio.Support.Sign
                             CompleteLtv(signConfig);
                         }
                     }
-                    else if (signConfig.SgnWebServiceType == GSgnWebserviceType.MONRS)
+                    else if (signConfig.SgnWebServiceType == GSgnWebserviceType.Monet_RemoteSeal)
                     {
                         // TimestampConfig and SgnHash are always handed to the sealer.
                         // CreateTimeStamp alone decides whether a timestamp is made.
@@ -1225,7 +1225,7 @@ namespace Telvovio.Support.Sign
 
                 GCommandParameters inParams = new GCommandParameters()
                 {
-                    Prm_Template = GCommandParameters.TemplateType.Defaultni,
+                    Prm_Template = GCommandParameters.TemplateType.NOT_DEFINED,
                     Prm_SourceFileExtension = extension,
                     Prm_OriginalFilename = signConfig.SignedFile.FileName,
                     Prm_DemandTrustedVerification = false,
@@ -1265,7 +1265,7 @@ namespace Telvovio.Support.Sign
 
                         XmlDocument document = new XmlDocument();
                         document.LoadXml(outParams.Prm_LtvCompletitionResult);
-                        signConfig.LtvCompletitionResult = document.DeserializeXml<GLtvCompletitionResult>();
+                        signConfig.LtvCompletitionResult = GXmlWorker.DeserializeXml<GLtvCompletitionResult>(document);
 
                         // The returned file replaces SignedFile only when both the operation and
                         // the LTV addition succeeded.
@@ -1378,7 +1378,7 @@ namespace Telvovio.Support.Sign
                 if (!string.IsNullOrEmpty(signConfig.KeyExchange))
                 {
                     WriteLn("Secret for certificate provided");
-                    cert.SetKeyExchangePin(signConfig.KeyExchange.FromGinisCoverString());
+                    cert.SetKeyExchangePin(GWin32.FromGinisCoverString(signConfig.KeyExchange));
                 }
                 else
                 {
@@ -1390,7 +1390,7 @@ namespace Telvovio.Support.Sign
                     {
                         WriteLn("Secret for certificate found. Length {0}", secret.Length);
 
-                        cert.SetKeyExchangePin(signConfig.KeyExchange.FromGinisCoverString());
+                        cert.SetKeyExchangePin(GWin32.FromGinisCoverString(signConfig.KeyExchange));
                     }
                 }
             }
@@ -1452,7 +1452,7 @@ namespace Telvovio.Support.Sign
                                     using (GPdfSignSupport signSupport = new GPdfSignSupport(GetCertificateStore(), this.Logger))
                                     {
                                         signSupport.FinishDistributedSignature(completedDataStream, fileStream,
-                                            true, signConfig.SgnHash, (signConfig.AddTimestamp ? signConfig.TimestampConfig : null));
+                                            true, signConfig.SgnHash, (signConfig.AddTimestamp ? signConfig.TimestampConfig : null), signConfig.MaxTimestampAttempts, signConfig.TimestampAttemptDelayMs);
                                         WriteLn("** Distributed signature finished succesfully **");
                                     }
 
@@ -1572,7 +1572,7 @@ namespace Telvovio.Support.Sign
 
                                 WriteLn(" ** Creating PAdES signature **");
                                 using (Stream filePreparedForDistributedSignature = signSupport.PrepareOrSignPDFPAdES(fileToSign,
-                                    signConfig.DistributedSignature == true, certChain?.GetSortedChain(false).ToArray(), signConfig.SigningTime, signConfig.SgnHash, signConfig.SignReason, (signConfig.AddTimestamp ? signConfig.TimestampConfig : null),
+                                    signConfig.DistributedSignature == true, certChain?.GetSortedChain(false).ToArray(), signConfig.SigningTime, signConfig.SgnHash, "", false, "", signConfig.SignReason, (signConfig.AddTimestamp ? signConfig.TimestampConfig : null),
                                     signConfig.VisualSignConfig, signConfig.VisualSignText, signConfig.SignaturePolicy, signConfig.MaxTimestampAttempts, signConfig.TimestampAttemptDelayMs,
                                     out int signResultCode, out string signResultText))
                                 {
@@ -1803,7 +1803,7 @@ namespace Telvovio.Support.Sign
                             bool ocspAllowed = (config.LtvAdditionType == GLtvAdditionType.OnlyOCSP || config.LtvAdditionType == GLtvAdditionType.PreferOCSP);
                             WriteLn("OCSP povoleno: " + ocspAllowed);
 
-                            GPAdESNT.RevocInfoDownloadMethodEnum infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.OnlyCRL;
+                            GPAdESNT.RevocInfoDownloadMethodEnum infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.useCRL;
                             if (ocspAllowed)
                             {
                                 if (config.AdditionalOcspUrlsDel != null && certAuthority != null && !string.IsNullOrEmpty(certAuthority.Thumbprint))
@@ -1812,12 +1812,12 @@ namespace Telvovio.Support.Sign
                                     ocspUrls = config.AdditionalOcspUrlsDel(certAuthority.Thumbprint);
                                 }
 
-                                infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.CrlOrOcsp;
+                                infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.preferOCSP;
                             }
 
                             if (ocspAllowed && config.LtvAdditionType == GLtvAdditionType.OnlyOCSP)
                             {
-                                infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.OnlyOCSP;
+                                infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.useOCSP;
                             }
 
                             WriteLn("Kompletuji podpis " + i.ToString() + " ...");
@@ -1984,7 +1984,7 @@ namespace Telvovio.Support.Sign
                                         sgn.SetCertificateStore(GetCertificateStore());
 
                                         WriteLn("Completing signature at position {0} - {1}, signing time {2}",
-                                            sgnKVP.Key, sgn.SignatureName, sgn.SigningTimeUTC.DateToLocalWithOffset());
+                                            sgnKVP.Key, sgn.SignatureName, GSecServiceCommon.DateToLocalWithOffset(sgn.SigningTimeUTC));
 
                                         // A placeholder is recorded even when the signing
                                         // certificate cannot be found. The finally adds it, so
@@ -2031,9 +2031,9 @@ namespace Telvovio.Support.Sign
                                         // timestamps are completed. Any other type sets
                                         // AdditionResult to false with an error naming its key,
                                         // and the loop goes on to the next signature.
-                                        if (sgn.SignatureType == GPdfSign.SignatureTypeEnum.PAdES_ETSI_EN ||
-                                            sgn.SignatureType == GPdfSign.SignatureTypeEnum.PAdES_ISO ||
-                                            sgn.SignatureType == GPdfSign.SignatureTypeEnum.DocumentTimestamp)
+                                        if (sgn.SignatureType == GPdfSign.SignatureTypeEnum.PAdES_Enhanced ||
+                                            sgn.SignatureType == GPdfSign.SignatureTypeEnum.PAdES_Basic ||
+                                            sgn.SignatureType == GPdfSign.SignatureTypeEnum.PAdES_TimeStamp)
                                         {
                                             // pdfDoc is closed after each completed signature (see
                                             // 1902). For the next one it is reopened from the
@@ -2061,7 +2061,7 @@ namespace Telvovio.Support.Sign
 
                                             WriteLn("OCSP {0} allowed", ocspAllowed ? "is" : "is NOT");
 
-                                            GPAdESNT.RevocInfoDownloadMethodEnum infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.OnlyCRL;
+                                            GPAdESNT.RevocInfoDownloadMethodEnum infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.useCRL;
                                             if (ocspAllowed)
                                             {
                                                 if (config.AdditionalOcspUrlsDel != null && issuerCert != null && !string.IsNullOrEmpty(issuerCert.Thumbprint))
@@ -2070,11 +2070,11 @@ namespace Telvovio.Support.Sign
                                                     ocspUrls = config.AdditionalOcspUrlsDel(issuerCert.Thumbprint);
                                                 }
 
-                                                infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.CrlOrOcsp;
+                                                infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.preferOCSP;
                                             }
 
                                             if (ocspAllowed && config.LtvAdditionType == GLtvAdditionType.OnlyOCSP)
-                                            { infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.OnlyOCSP; }
+                                            { infoCompleteMethod = GPAdESNT.RevocInfoDownloadMethodEnum.useOCSP; }
 
                                             WriteLn("Trying to complete certificate chains");
                                             // A failed chain completion is only logged. The
@@ -2378,7 +2378,7 @@ namespace Telvovio.Support.Sign
         /// [leaf, CA, root]: if only root lacks data, the result is true and root is listed. If CA
         /// lacks data, the result is false. log is used for every certificate and must not be null.
         /// </summary>
-        public static bool CheckRevocationInfoAvailable(GCRL[] crlSet, GOCSP[] ocspSet, bool allowAddCurrent, GCertificate[] certsOfSignature, DateTime signingTimeUtc, out List<GCertificate> notAddedCrls, IGSecServiceLog log, IGCertificateStore store, GVerifyCertConfig verifConfig = null)
+        public static bool CheckRevocationInfoAvailable(GCRL[] crlSet, GOCSP[] ocspSet, bool allowAddCurrent, GCertificate[] certsOfSignature, DateTime signingTimeUtc, out List<GCertificate> notAddedCrls, IGDocConvLog log, IGCertificateStore store, GVerifyCertConfig verifConfig = null)
         {
             notAddedCrls = new List<GCertificate>();
             if (certsOfSignature == null || certsOfSignature.Length == 0) { return false; }

@@ -1,4 +1,4 @@
-using Telvovio.DocConv.Common.Model;
+// using Telvovio.DocConv.Common.Model; (a namespace no part holds; nothing of it is used)
 using Telvovio.General;
 using Telvovio.Security.Service;
 using RSeC.NET;
@@ -89,19 +89,19 @@ namespace Telvovio.Support.Sign
         private RSeC.NET.CommonOptions.HashAlgorithm GetHashAlg(GSignCreateConfig config)
         {
 
-            switch (config.SgnHash)
+            switch ((Telvovio.General.ApplicationInterface.GHashAlgEnum)config.SgnHash)
             {
-                case GSecServiceCommon.HashAlgEnum.HashAlgSHA1:
-                    return RSeC.NET.CommonOptions.HashAlgorithm.SHA1;
+                case GSecServiceCommon.HashAlgEnum.SHA1:
+                    return RSeC.NET.CommonOptions.HashAlgorithm.haSHA1;
 
-                case GSecServiceCommon.HashAlgEnum.HashAlgSHA256:
-                    return RSeC.NET.CommonOptions.HashAlgorithm.SHA256;
+                case GSecServiceCommon.HashAlgEnum.SHA256:
+                    return RSeC.NET.CommonOptions.HashAlgorithm.haSHA256;
 
-                case GSecServiceCommon.HashAlgEnum.HashAlgSHA512:
-                    return RSeC.NET.CommonOptions.HashAlgorithm.SHA512;
+                case GSecServiceCommon.HashAlgEnum.SHA512:
+                    return RSeC.NET.CommonOptions.HashAlgorithm.haSHA512;
 
                 default:
-                    return RSeC.NET.CommonOptions.HashAlgorithm.SHA512;
+                    return RSeC.NET.CommonOptions.HashAlgorithm.haSHA512;
             }
         }
 
@@ -270,7 +270,7 @@ namespace Telvovio.Support.Sign
                     var l_signer = new AibSignFile.Rs();
 
                     l_signer.Url = config.SignCreateTelvovioProxyConfiguration.AIBUrl;
-                    l_signer.Credentials = new System.Net.NetworkCredential(config.SignCreateTelvovioProxyConfiguration.AIBUser, config.SignCreateTelvovioProxyConfiguration.AIBPass);
+                    l_signer.Credentials = new System.Net.NetworkCredential(config.SignCreateTelvovioProxyConfiguration.AIBUser, config.SignCreateTelvovioProxyConfiguration.AIBPass.Secret);
 
                     var l_proxyConf = config.SignCreateTelvovioProxyConfiguration;
                     // The proxy settings are cleared before the call so they are not sent to the
@@ -338,7 +338,7 @@ namespace Telvovio.Support.Sign
                     Log("System proxy found: {0}", proxy.ProxyHost);
                     // The port is appended only when positive, so a proxy with port 0 is passed as
                     // a bare host, for example "proxy" rather than "proxy:0".
-                    rSeC.ConfigureProxy(string.Format("{0}{1}", proxy.ProxyHost, (proxy.ProxyPort > 0 ? ":" + proxy.ProxyPort.ToString() : "")), proxy.ProxyUsername, proxy.ProxyPassword);
+                    rSeC.ConfigureProxy(string.Format("{0}{1}", proxy.ProxyHost, (proxy.ProxyPort > 0 ? ":" + proxy.ProxyPort.ToString() : "")), proxy.ProxyUsername, proxy.ProxyPassword.Secret);
 
                 }
 
@@ -424,7 +424,7 @@ namespace Telvovio.Support.Sign
                                             // Only the first stored position is used. PageIndex is
                                             // zero based while the library counts pages from 1,
                                             // hence the + 1.
-                                            vso = new VisibleSignatureOptions(VisibleSignatureOptions.VisibleSignatureType.SignDetailsOnly, config.VisualSignConfig.SignaturePositions[0].PageIndex + 1, bckgd, config.VisualSignText.ToString(), l_left, l_top, l_width, l_height, null);
+                                            vso = new VisibleSignatureOptions(VisibleSignatureOptions.VisibleSignatureType.vstTextOnly, config.VisualSignConfig.SignaturePositions[0].PageIndex + 1, bckgd, config.VisualSignText.ToString(), l_left, l_top, l_width, l_height, null);
                                         }
                                         else
                                         {
@@ -449,7 +449,7 @@ namespace Telvovio.Support.Sign
                                             // and the horizontal offset as the top coordinate;
                                             // keep that pairing in mind when changing either
                                             // setting.
-                                            vso = new VisibleSignatureOptions(VisibleSignatureOptions.VisibleSignatureType.SignDetailsOnly, pageIndex, bckgd, config.VisualSignText.ToString(),
+                                            vso = new VisibleSignatureOptions(VisibleSignatureOptions.VisibleSignatureType.vstTextOnly, pageIndex, bckgd, config.VisualSignText.ToString(),
                                                  DynaPointToMm(config.VisualSignConfig.VerticalOffset),
                                                  DynaPointToMm(config.VisualSignConfig.HorizontalOffset), DynaPointToMm(100), DynaPointToMm(50), null);
                                         }
@@ -470,7 +470,7 @@ namespace Telvovio.Support.Sign
                                         try
                                         {
                                             Log("Setting visible signature options - text only");
-                                            vso = new VisibleSignatureOptions(VisibleSignatureOptions.VisibleSignatureType.SignDetailsOnly, 1, null, config.VisualSignText.ToString(), 0, 0, 55, 35, null);
+                                            vso = new VisibleSignatureOptions(VisibleSignatureOptions.VisibleSignatureType.vstTextOnly, 1, null, config.VisualSignText.ToString(), 0, 0, 55, 35, null);
                                         }
                                         catch (Exception ex)
                                         {
@@ -492,7 +492,7 @@ namespace Telvovio.Support.Sign
                                 {
                                     var l_dataToSign = config.FileToSign.GetFileData();
                                     Log("Calling SealPades");
-                                    byte[] data = rSeC.SealPades(padesOptions, l_dataToSign);
+                                    byte[] data = rSeC.SealPades(padesOptions, l_dataToSign, config.FileToSign.FileName);
 
                                     Log("Sealed succesfully - result file size: {0}", data.Length);
 
@@ -519,8 +519,8 @@ namespace Telvovio.Support.Sign
 
                         case SignatureType.CAdES:
 
-                            CadesOptions cadesOptions = new CadesOptions(ck, GetHashAlg(config), config.AddTimestamp, CadesOptions.CadesType.Detached);
-                            config.ExternalSignatureData = rSeC.SealCades(cadesOptions, config.FileToSign.FileData);
+                            CadesOptions cadesOptions = new CadesOptions(ck, GetHashAlg(config), config.AddTimestamp, CadesOptions.CadesType.ctExternal);
+                            config.ExternalSignatureData = rSeC.SealCades(cadesOptions, config.FileToSign.FileData, config.FileToSign.FileName);
                             // A CAdES request is sealed detached: the signature goes to
                             // ExternalSignatureData, the document itself is left unchanged, and
                             // the type is reported as Detached.
@@ -534,7 +534,7 @@ namespace Telvovio.Support.Sign
                             // The canonicalization value is replaced only for the METS no
                             // attributes setting; every other setting uses the standard inclusive
                             // C14N method.
-                            if (config.XmlSignProperties != null && config.XmlSignProperties.CanonicalizationMethod == GSecServiceCommon.CanonicalizationMethod.CaMetsNoAttributes)
+                            if (config.XmlSignProperties != null && config.XmlSignProperties.CanonicalizationMethod == GXmlSignature.CanonMethodEnum.CaMetsNoAttributes)
                             {
                                 canonicalizationMethod = "!!!NSESSS-METS!!!";
                             }
@@ -555,17 +555,17 @@ namespace Telvovio.Support.Sign
                                 // XAdES always uses SHA-512 for both hashes, whatever SgnHash
                                 // says.
                                 XadesOptions xadesOptions = new XadesOptions(ck,
-                                    CommonOptions.HashAlgorithm.SHA512,
+                                    CommonOptions.HashAlgorithm.haSHA512,
                                     config.AddTimestamp,
                                     canonicalizationMethod,
                                     referenceData,
-                                    CommonOptions.HashAlgorithm.SHA512,
+                                    CommonOptions.HashAlgorithm.haSHA512,
                                     "G_1500442d-81c3-4563-af86-8e95d3a5fbbe");
 
                                 // The stream has already been read once by XmlDocument.Load, so
                                 // the bytes passed here depend on how StreamToBytes handles the
                                 // stream's position.
-                                config.SignedFile.Set(rSeC.SealXades(xadesOptions, GIOSupport.StreamToBytes(fileToSignStreamer.FileToSignStream)), ".xml");
+                                config.SignedFile.Set(rSeC.SealXades(xadesOptions, GIOSupport.StreamToBytes(fileToSignStreamer.FileToSignStream), config.FileToSign.FileName), ".xml");
                             }
                             config.SignatureType = SignatureType.Detached;
                             break;
@@ -574,10 +574,10 @@ namespace Telvovio.Support.Sign
                                 // Every other signature type is sealed as attached CAdES, so the
                                 // output is a .p7m file that wraps the document.
                                 CadesOptions cadesOptions2 = new CadesOptions(ck, GetHashAlg(config), config.AddTimestamp,
-                                    CadesOptions.CadesType.Attached);
+                                    CadesOptions.CadesType.ctInternal);
 
                                 config.SignedFileExtension = ".p7m";
-                                config.SignedFile.Set(rSeC.SealCades(cadesOptions2, config.FileToSign.FileData), config.SignedFileExtension);
+                                config.SignedFile.Set(rSeC.SealCades(cadesOptions2, config.FileToSign.FileData, config.FileToSign.FileName), config.SignedFileExtension);
                                 config.SignatureType = SignatureType.Detached;
                                 break;
                             }

@@ -17,7 +17,7 @@ namespace Telvovio.Support.Sign
 	public class GRemoteSign : GCertStoreBasedObject
 	{
 		#region Constructors
-		public GRemoteSign(IGCertificateStore store = null, IGSecServiceLog logger = null) : base(store, logger)
+		public GRemoteSign(IGCertificateStore store = null, IGDocConvLog logger = null) : base(store, logger)
 		{
 		}
 		#endregion Constructors
@@ -36,7 +36,7 @@ namespace Telvovio.Support.Sign
 				Logger.WriteLn($"Creating parameters");
 				GCommandParameters cmdParam = new GCommandParameters
 				{
-					Prm_Template = GCommandParameters.TemplateType.CreateSignature,
+					Prm_Template = GCommandParameters.TemplateType.SIGN_FILE,
 					Prm_SourceFileExtension = Path.GetExtension(config.FileToSign.FileName),
 					Prm_Timeout = config.SgnWebServiceTimeout,
 					Prm_OcspEnabled = true,
@@ -138,13 +138,13 @@ namespace Telvovio.Support.Sign
 		internal static GDksAuthToken GenerateDksToken(string user, string userGroup)
 		{
 			GDksAuthToken result = new GDksAuthToken();
-			result.SetPropertyValue(GDksAuthTokenProperties.IpAddress, GSupportSignCommon.GetLocalIPAddress());
-			result.SetPropertyValue(GDksAuthTokenProperties.SenderId, Environment.UserName);
-			result.SetPropertyValue(GDksAuthTokenProperties.Id, Guid.NewGuid().ToString());
+			result.SetPropertyValue(GDksAuthTokenProperties.ip, GSupportSignCommon.GetLocalIPAddress());
+			result.SetPropertyValue(GDksAuthTokenProperties.machine_user, Environment.UserName);
+			result.SetPropertyValue(GDksAuthTokenProperties.guid, Guid.NewGuid().ToString());
 			// Local time without zone, to one-second precision.
-			result.SetPropertyValue(GDksAuthTokenProperties.Timestamp, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-			result.SetPropertyValue(GDksAuthTokenProperties.User, user);
-			result.SetPropertyValue(GDksAuthTokenProperties.UserGroup, userGroup);
+			result.SetPropertyValue(GDksAuthTokenProperties.time_generated, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+			result.SetPropertyValue(GDksAuthTokenProperties.user_id, user);
+			result.SetPropertyValue(GDksAuthTokenProperties.user_group, userGroup);
 			return result;
 		}
 		internal void CreateRemoteSignature(ref GSignCreateConfig signConfig)
@@ -412,7 +412,7 @@ namespace Telvovio.Support.Sign
 			{
 				certThumb = certThumb.Substring(EzCheckType.EzCert.Length);
 			}
-			if (signConfig.SgnWebServiceType == GSgnWebserviceType.Dks)
+			if (signConfig.SgnWebServiceType == GSgnWebserviceType.DKS)
 			{
 				Logger.WriteLn($"Checking certificates on DKS");
 				GCertificateInfoDTO[] dksCertificates = GetAvailableCertificatesOnDks(signConfig.SgnWebServiceUrl, signConfig.SgnWebServiceUser, signConfig.SgnWebServicePassword, signConfig.SgnWebServiceUseNtlm, signConfig.SgnWebServiceCertificateUser, signConfig.SgnWebServiceCertificateUserGroup);
@@ -427,7 +427,7 @@ namespace Telvovio.Support.Sign
 						{
 							// Remote-seal certificates get the IcaRemoteSeal prefix on the
 							// returned thumbprint.
-							return new GRemoteSignInfo(dksCert.IcaRemoteSeal == true ? EzCheckType.IcaRemoteSeal + dksCert.Thumbprint : dksCert.Thumbprint, GSgnWebserviceType.Dks)
+							return new GRemoteSignInfo(dksCert.IcaRemoteSeal == true ? EzCheckType.IcaRemoteSeal + dksCert.Thumbprint : dksCert.Thumbprint, GSgnWebserviceType.DKS)
 							{
 								Issuer = dksCert.Issuer,
 								Subject = dksCert.Subject,
@@ -451,7 +451,7 @@ namespace Telvovio.Support.Sign
 			}
 			foreach (DataRow row in tableTemplate.Rows)
 			{
-				GRemoteSignInfo result = new GRemoteSignInfo(row, GSgnWebserviceType.Telvovio);
+				GRemoteSignInfo result = new GRemoteSignInfo(row, GSgnWebserviceType.GSignerWcfService);
 				if (result.CertThumb.ToUpper().Trim() == certThumb)
 				{
 					// Without template checking, the first matching row wins and no date or type

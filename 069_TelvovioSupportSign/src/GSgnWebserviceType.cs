@@ -37,5 +37,17 @@ namespace Telvovio.Support.Sign
         /// Remote signing by a thumbprint prefix (GRemoteSignInfo).
         /// </summary>
         Zdigitu = 7,
+        /// <summary>
+        /// WCF signing service (GSignerDuplexServiceClient) with a DKS token.
+        /// </summary>
+        CEZ = 8,
+        /// <summary>
+        /// CESYP seal service (GCesypSign).
+        /// </summary>
+        CESYP = 9,
+        /// <summary>
+        /// Remote signature through the signing web service ({EZ} thumbprints, GRemoteSign.CreateRemoteSignature).
+        /// </summary>
+        ETSOCKS = 10,
     }
 }

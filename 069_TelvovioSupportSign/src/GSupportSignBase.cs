@@ -6,7 +6,7 @@ namespace Telvovio.Support.Sign
 {
     public class GSupportSignBase
     {
-        IGSecServiceLog m_Log;
+        Telvovio.DocConv.Common.IGDocConvLog m_Log;
 
         public const string SgnTempDirName = "SGN";
 
@@ -15,7 +15,7 @@ namespace Telvovio.Support.Sign
         /// logger.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
-        public IGSecServiceLog Logger
+        public Telvovio.DocConv.Common.IGDocConvLog Logger
         {
 
             get

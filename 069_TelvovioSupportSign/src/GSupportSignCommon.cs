@@ -33,7 +33,7 @@ namespace Telvovio.Support.Sign
         /// Same lookup, but any failure is logged and yields an empty string, so callers cannot
         /// tell a failure from a missing secret.
         /// </summary>
-        public static string TryGetSecretForCertificate(string path, Telvovio.Security.Service.IGSecServiceLog logger)
+        public static string TryGetSecretForCertificate(string path, Telvovio.DocConv.Common.IGDocConvLog logger)
         {
             //use Vault secured Password secret
 

@@ -63,7 +63,11 @@ namespace RSeC.NET {
             /// <summary>
             /// SHA-512 hash algorithm
             /// </summary>
-            haSHA512
+            haSHA512,
+            /// <summary>
+            /// SHA-1 hash algorithm (GIcaRemoteSeal maps SHA-1 to it)
+            /// </summary>
+            haSHA1
         }
     }
 }

@@ -1,0 +1,39 @@
+using System.Net;
+using Telvovio.Security.Service;
+using Telvovio.Support.Sign.GSignerWebReference;
+
+namespace Telvovio.Support.Sign
+{
+    /// <summary>
+    /// Client of the signing web service by its signature templates (ping, sign with a template, sign with a
+    /// visual text), over the service's proxy.
+    /// </summary>
+    public class GSignerWSClient
+    {
+        private readonly GSigner m_Client;
+
+        public GSignerWSClient(string url, NetworkCredential credentials, GHTTPProxy proxy)
+        {
+            m_Client = new GSigner() { Url = url, Credentials = credentials };
+            if (proxy != null)
+            {
+                m_Client.Proxy = proxy.GetWebProxy();
+            }
+        }
+
+        public string WSPing()
+        {
+            return m_Client.WSPing();
+        }
+
+        public bool WSMake(string template, string reason, byte[] data, out byte[] signature, out string message)
+        {
+            return m_Client.WSMakeSignature(template, reason, data, out signature, out message);
+        }
+
+        public bool WSMakeSetTxt(string template, string text, string reason, byte[] data, out byte[] signature, out string message)
+        {
+            return m_Client.WSMakeSignatureSetText(template, text, reason, data, out signature, out message);
+        }
+    }
+}
