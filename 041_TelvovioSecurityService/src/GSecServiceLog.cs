@@ -13,5 +13,11 @@ namespace Telvovio.Security.Service
         {
             Prefix = prefix ?? "";
         }
+
+        /// <summary>A line about one signature (its name in brackets first).</summary>
+        public static void WriteSignatureLog(IGDocConvLog logger, string signatureName, string message, params object[] parameters)
+        {
+            logger?.WriteLn("[" + signatureName + "] " + message, parameters);
+        }
     }
 }

@@ -403,7 +403,7 @@ namespace Telvovio.Security.Service
             Type = SignatureType.CAdES;
             SignatureValid = cadesSgn.IsValid;
             // The signing time is forced to UTC kind before use.
-            SigningTimeUtc = ((DateTime?)cadesSgn.SigningTime).CheckDateTimeKind(DateTimeKind.Utc).Value;
+            SigningTimeUtc = GSecServiceCommon.CheckDateTimeKind(cadesSgn.SigningTime, DateTimeKind.Utc).Value;
             Reason = "";
 
             CopyRevocationInfo(cadesSgn);
@@ -418,7 +418,7 @@ namespace Telvovio.Security.Service
         {
             Type = SignatureType.XAdES;
             SignatureValid = xmlSgn.ValidationStatus;
-            SigningTimeUtc = ((DateTime?)xmlSgn.SigningTime).CheckDateTimeKind(DateTimeKind.Utc).Value;
+            SigningTimeUtc = GSecServiceCommon.CheckDateTimeKind(xmlSgn.SigningTime, DateTimeKind.Utc).Value;
             Reason = "";
             CopyRevocationInfo(xmlSgn);
             AssignTimestamp(false, xmlSgn.TimeStamps, store);
@@ -437,7 +437,7 @@ namespace Telvovio.Security.Service
         {
             Type = SignatureType.CAdES;
             SignatureValid = verifyStatus;
-            SigningTimeUtc = ((DateTime?)sigTime).CheckDateTimeKind(DateTimeKind.Utc).Value;
+            SigningTimeUtc = GSecServiceCommon.CheckDateTimeKind(sigTime, DateTimeKind.Utc).Value;
             Reason = "";
 
             if (certificates != null)
@@ -475,7 +475,7 @@ namespace Telvovio.Security.Service
                     OcspResponsesEmbeddedInSignature = this.OcspResponsesEmbeddedInSignature,
                     VerificationPlugin = this.VerificationPlugin
                 };
-                if (tsInfo.VerifStatus == GTimeStampInfo.VerifyTSStatusEnum.NotVerified)
+                if (tsInfo.VerifStatus == GTimeStampInfo.VerifyTSStatusEnum.NotSet)
                 {
                     signatureInfo.SignatureValid = null;
                 }

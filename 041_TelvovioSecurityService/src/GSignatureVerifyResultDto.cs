@@ -67,7 +67,7 @@ namespace Telvovio.Security.Service
 
         public DateTime VerifiedTo
         {
-            get { return ((DateTime?)m_VerifiedToTime).CheckDateTimeKind(DateTimeKind.Utc).Value; }
+            get { return GSecServiceCommon.CheckDateTimeKind(m_VerifiedToTime, DateTimeKind.Utc).Value; }
             set { m_VerifiedToTime = value; }
         }
         public SignatureVerifyPluginType? VerificationPlugin;
