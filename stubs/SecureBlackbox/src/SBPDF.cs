@@ -290,7 +290,7 @@ namespace SBPDF
 
 namespace SBPDFSecurity
 {
-	public enum TSBPDFPublicKeySignatureType { pstPKCS7, pstPKCS7SHA1, pstX509RSASHA1, pstPKCS1SHA1 = pstX509RSASHA1, pstRFC3161 }
+	public enum TSBPDFPublicKeySignatureType { pstPKCS7, pstPKCS7SHA1, pstX509RSASHA1, pstPKCS1SHA1 = pstX509RSASHA1, pstRFC3161, pstCMS }
 
 	public class TElPDFPasswordSecurityHandler : SBPDF.TElPDFSecurityHandler
 	{
@@ -342,6 +342,9 @@ namespace SBPAdES
 		public SBPublicKeyCrypto.TSBRemoteSignatureType SignatureType { get; set; }
 	}
 
+	public delegate void TSBPDFCertValidatorPreparedEvent(object Sender, ref SBCertValidator.TElX509CertificateValidator CertValidator, SBX509.TElX509Certificate Cert);
+	public delegate void TSBPDFCertValidatorFinishedEvent(object Sender, SBCertValidator.TElX509CertificateValidator CertValidator, SBX509.TElX509Certificate Cert, SBX509.TSBCertificateValidity Validity, int Reason);
+
 	/// <summary>The PAdES signature handler of a PDF signature.</summary>
 	public class TElPDFAdvancedPublicKeySecurityHandler : SBPDFSecurity.TElPDFPublicKeySecurityHandler
 	{
@@ -351,6 +354,8 @@ namespace SBPAdES
 		}
 
 		public event TSBPDFRemoteSignEvent OnRemoteSign;
+		public event TSBPDFCertValidatorPreparedEvent OnCertValidatorPrepared;
+		public event TSBPDFCertValidatorFinishedEvent OnCertValidatorFinished;
 
 		public TSBPAdESSignatureType PAdESSignatureType { get; set; }
 		public int PAdESOptions { get; set; }
@@ -385,6 +390,10 @@ namespace SBDCCMS
 	{
 		public event TSBDCCMSPreparedEvent OnCMSPrepared;
 		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
+		public bool RemoteSigningMode { get; set; }
+		public bool RequireDefinedSignCert { get; set; }
+		public SBDCPKI.TElDCRemoteSigningParams RemoteSigningParams { get; } = new SBDCPKI.TElDCRemoteSigningParams();
+		public event SBDCPKI.TSBDCRemoteSignEvent OnRemoteSign;
 		public void Dispose() { }
 	}
 }
