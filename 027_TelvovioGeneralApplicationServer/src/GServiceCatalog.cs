@@ -43,7 +43,7 @@ namespace Telvovio.General.ApplicationServer
 		}
 
 		/// <summary>
-		/// Registrovaná služba; neregistrovaná služba je chyba.
+		/// Registrovaná služba (také komponenta GComponentCatalog); neregistrovaná služba je chyba.
 		/// </summary>
 		public static T Mediate<T>() where T : class
 		{
@@ -77,7 +77,7 @@ namespace Telvovio.General.ApplicationServer
 		private static T Find<T>() where T : class
 		{
 			Lazy<object> service;
-			return m_oServices.TryGetValue(typeof(T), out service) ? (T)service.Value : null;
+			return m_oServices.TryGetValue(typeof(T), out service) ? (T)service.Value : GComponentCatalog.Mediate<T>(false);
 		}
 	}
 }

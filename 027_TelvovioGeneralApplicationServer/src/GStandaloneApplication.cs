@@ -9,6 +9,8 @@ namespace Telvovio.General.ApplicationServer
     /// </summary>
     public class GStandaloneApplication : GApplication
     {
+        public System.DateTime StartedAt { get; } = System.DateTime.Now;
+
         public static GStandaloneApplication RegisterAndStart(Dictionary<string, string> appConfig)
         {
             return GApplicationLoader.RegisterAndStart<GStandaloneApplication>(appConfig);

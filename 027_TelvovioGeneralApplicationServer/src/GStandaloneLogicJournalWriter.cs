@@ -7,7 +7,7 @@ namespace Telvovio.General.ApplicationServer
   /// Journal of outside-logic calls for a process without the product database: the calls are
   /// written to the log only, their ids carry no journal row.
   /// </summary>
-  internal sealed class GStandaloneLogicJournalWriter : IGExternalLogicJournalWriter
+  public sealed class GStandaloneLogicJournalWriter : IGExternalLogicJournalWriter
   {
     private static readonly IGLogger Logger = GLogManager.CurrentClassLogger();
 

@@ -64,7 +64,7 @@ public sealed class AibApplicationNET48 : GStandaloneApplication, IApplication2
         GComponentCatalog.ReplaceRegistration<IGWhitelistProvider>(new AibWhitelistProvider());
         GComponentCatalog.ReplaceRegistration<IGActionExecutor>(new GActionExecutor());
 
-        GComponentCatalog.ReplaceRegistration<IGAppServerContext>(new AibAppServerContextNET48(this));
+        GComponentCatalog.ReplaceRegistration<IGAppServerContext>(new AibAppServerContextNET48());
         GComponentCatalog.PrintRegistrations("GWSIDS02", GLogManager.CurrentClassLogger());
 
         /** print startup knowledge */

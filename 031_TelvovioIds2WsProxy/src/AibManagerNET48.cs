@@ -28,7 +28,7 @@ namespace Telvovio.Ids2.WsProxy
             // is cancelled, the exception is swallowed and the loop checks IsRunning again.
             DaemonThread = new Thread(() =>
             {
-                CancellationToken token = GComponentCatalog.Mediate<CancellationTokenSource>(false).Token;
+                CancellationToken token = GComponentCatalog.Mediate<CancellationTokenSource>(false)?.Token ?? CancellationToken.None;
                 while (IsRunning)
                 {
                     DoPurge(this);

@@ -1,3 +1,4 @@
+using Telvovio.App.Core;
 using Telvovio.App.Interface;
 using Telvovio.Aib.Server;
 using Telvovio.General;

@@ -259,4 +259,36 @@ namespace Telvovio.General {
         GAdvisedResult<D> ExecuteAction(Func<GAdvisedResult<D>> action);
     }
 
+    /// <summary>
+    /// Runs an action again while the caller's rule asks for it after a failure (the rule gets the
+    /// exception and the number of the failed attempt, from 0).
+    /// </summary>
+    public interface IGActionExecutor {
+        T Execute<T>(Func<T> action, Func<Exception, int, bool> retry);
+    }
+
+    /// <summary>
+    /// The executor of the process: an attempt after each failure the rule retries, at once.
+    /// </summary>
+    public sealed class GActionExecutor : IGActionExecutor {
+        T IGActionExecutor.Execute<T>(Func<T> action, Func<Exception, int, bool> retry) {
+            for(var attempt = 0; ; attempt++) {
+                try {
+                    return action();
+                } catch(Exception ex) when(retry(ex, attempt)) {
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Repeats an action after the failures of one exception type; other exceptions go to the caller.
+    /// Without an executor the action runs once.
+    /// </summary>
+    public static class IGActionExecutorExtensions {
+        public static T RepeatUntil<T, TException>(this IGActionExecutor executor, Func<T> action, Func<TException, int, bool> retry) where TException : Exception {
+            return (executor ?? new GActionExecutor()).Execute(action, (ex, n) => ex is TException e && retry(e, n));
+        }
+    }
+
 }

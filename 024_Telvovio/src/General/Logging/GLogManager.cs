@@ -58,7 +58,7 @@ namespace Telvovio.General {
         /// <summary>
         /// Sets NLog up for the process: the variables LogFolder and Faze (the module), the
         /// caller's own variables, a file target "{LogFolder}/{Faze}.log" when no configuration
-        /// file is found, and the caller's extra targets.
+        /// file is found, and the caller's extra targets; logging suspended until then is resumed.
         /// </summary>
         public static void Initialize(string logFolder, string module = null, Action setCustomVariables = null, Action<LogFactory> extraTargetInitializer = null) {
             lock (s_lock) {
@@ -91,6 +91,9 @@ namespace Telvovio.General {
                     extraTargetInitializer(factory);
                 }
                 factory.ReconfigExistingLoggers();
+                if (!factory.IsLoggingEnabled()) {
+                    factory.ResumeLogging();
+                }
             }
         }
 

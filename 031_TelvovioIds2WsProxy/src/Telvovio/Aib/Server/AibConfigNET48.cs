@@ -2,7 +2,7 @@ using Telvovio.Aib.Server;
 
 namespace Telvovio.Aib.Server;
 
-public sealed class AibConfigNET48 : AibConfig
+public sealed class AibConfigNET48 : AibConfig, IAibConfig
 {
     public static bool SaveAllIncomingRequests => GetConfigBool("SaveAllIncomingRequests", false);
 

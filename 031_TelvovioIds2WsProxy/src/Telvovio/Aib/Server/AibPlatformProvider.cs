@@ -1,12 +1,12 @@
-using Telvovio.General;
+using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.Aib.Server;
 
 /// <summary>
-/// The platform provider that the host registered in the component catalog; a missing registration
-/// is a GException of the catalog.
+/// The platform provider that the host registered (GGinWebServiceApplication in the service catalog, or a
+/// component of GComponentCatalog); a missing registration is a GException of the catalog.
 /// </summary>
 public static class AibPlatformProvider
 {
-    public static IAibPlatformProvider Current => GComponentCatalog.Mediate<IAibPlatformProvider>();
+    public static IAibPlatformProvider Current => GServiceCatalog.Mediate<IAibPlatformProvider>();
 }

@@ -16,4 +16,10 @@ public interface IAibCallContext
     string RequestID { get; }
 
     IGHttpContextAdapter HttpContextAdapter { get; }
+
+    /// <summary>The call of an ASMX service: binds the context to the service's module and SOAP method.</summary>
+    IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName);
+
+    /// <summary>Ends the call (with its request).</summary>
+    void EndRequest();
 }

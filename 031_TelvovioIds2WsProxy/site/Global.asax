@@ -1,0 +1,1 @@
+<%@ Application Language="C#" Inherits="Telvovio.Ids2.WsProxy.GGinWebServiceApplication" %>
