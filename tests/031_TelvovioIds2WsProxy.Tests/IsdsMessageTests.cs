@@ -65,6 +65,8 @@ namespace Telvovio.Ids2.WsProxy.Tests
             public string SoapMethodName => "MessageCreate";
             public string RequestID { get; } = Guid.NewGuid().ToString("N");
             public IGHttpContextAdapter HttpContextAdapter { get; set; }
+            public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
+            public void EndRequest() { }
         }
 
         private readonly Settings m_oSettings = new Settings();
