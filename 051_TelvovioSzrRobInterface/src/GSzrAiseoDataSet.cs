@@ -368,17 +368,6 @@ namespace Telvovio.SzrRob.Interface {
                 xs.Add(dsSchema);
                 return type;
             }
-            
-            /// <summary>
-            /// A new wrapper is created on every get, so two reads are never the same reference.
-            /// Both wrap the same base.Rows, so changes made through either are visible through the
-            /// other.
-            /// </summary>
-            public GDataRowCollection<SzrsieoRow> Rows {
-                get {
-                    return new GDataRowCollection<SzrsieoRow>(base.Rows);
-                }
-            }
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Telvovio.SzrRob.Interface
         /// <param name="aisAplikacniStatus"></param>
         /// <param name="paramAsync"></param>
         /// <returns></returns>
-        GSzrAiscDataSet AiscCtiAifoData(GString aifo, out OdpovedInfoType odpovedInfo, out AiscAplikacniStatusType aisAplikacniStatus
+        GSzrAiscDataSet AiscCtiAifoData(GString aifo, out OdpovedInfoType odpovedInfo, out AiscAplikacniStatusType1 aisAplikacniStatus
             , Dictionary<ParametryAsyncUlozeni, GString> paramAsync = null);
         #endregion
 

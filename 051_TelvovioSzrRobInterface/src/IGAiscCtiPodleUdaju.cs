@@ -39,7 +39,7 @@ namespace Telvovio.SzrRob.Interface
 		/// <param name="paramAsync"></param>
 		/// <returns></returns>
 		GSzrAiscDataSet AiscCtiPodleUdajuData(GString rodneCislo, GString jmeno, GString prijmeni, GString rodnePrijmeni, GDate datumNarozeni,
-            out OdpovedInfoType odpovedInfo, out AiscAplikacniStatusType aisAplikacniStatus, Dictionary<ParametryAsyncUlozeni, GString> paramAsync = null);
+            out OdpovedInfoType odpovedInfo, out AiscAplikacniStatusType1 aisAplikacniStatus, Dictionary<ParametryAsyncUlozeni, GString> paramAsync = null);
 		#endregion
 
 		#region AiscCtiPodleUdaju2

@@ -15,11 +15,11 @@ namespace Telvovio.SzrRob.Interface
     #region Metody    
 
     #region RobDokladyData
-    GSzrsdokDataSet RobDokladyData(GString aifo);
+    GSzrsrobDataSet RobDokladyData(GString aifo);
     #endregion RobDokladyData
 
     #region RobObcanstviData
-    GSzrsoboDataSet RobObcanstviData(GString aifo);
+    GSzrsrobDataSet RobObcanstviData(GString aifo);
     #endregion RobObcanstviData
     
       #region RobCtiAifoDataDb

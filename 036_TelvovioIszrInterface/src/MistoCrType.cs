@@ -1,0 +1,7 @@
+namespace Telvovio.Iszr.Interface {
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    public partial class MistoCrType {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Telvovio.Iszr.Interface {
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    public partial class RobCtiAifoDataType {
+        
+        public LokalniAifoType Aifo { get; set; }
+    }
+}
