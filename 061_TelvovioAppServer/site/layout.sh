@@ -9,7 +9,7 @@
 # The module application apps/$APP (027's GApplication) gets bin/ with the built module assemblies
 # (Telvovio.*.Server.dll of the *Server parts and what they load). The database of the profile $PROFILE is
 # data/<profile>.sqlite (+ .vas), made from db/*.sql when missing; the registry profile SET_$PROFILE names it
-# (Mono's registry: $MONO_REGISTRY_PATH, else /etc/mono/registry). Settings: APP (default Telvovio),
+# (Mono's registry: $MONO_REGISTRY_PATH, else /etc/mono/registry). Settings: APP (default Telvovio; empty: none),
 # PROFILE (default TELVOVIO; empty: no database, no profile), DB_FILE (default SITE_DIR/data/<profile>.sqlite).
 set -e
 HERE=$(cd "$(dirname "$0")" && pwd)
@@ -41,21 +41,23 @@ if [ ! -f "$SITE/apps.config" ]; then
   sed "s|@SITE@|$SITE|g" "$HERE/apps.config.in" > "$SITE/apps.config"
 fi
 
-APP=${APP:-Telvovio}
+APP=${APP-Telvovio}
 PROFILE=${PROFILE-TELVOVIO}
-APPBIN="$SITE/apps/$APP/bin"
-mkdir -p "$APPBIN"
-[ -f "$SITE/apps/$APP/apg.config" ] || echo "<app name=\"$APP\" />" > "$SITE/apps/$APP/apg.config"
-cp "$HERE/GWAAPG05.tst" "$SITE/apps/$APP/"
-cp "$SITE"/bin/*.dll "$SITE"/bin/*.config "$APPBIN/" 2>/dev/null || true
-for proj in "$ROOT"/*/*.csproj; do
-  asm=$(sed -n 's|.*<AssemblyName>\(Telvovio\.[A-Za-z.]*\.Server\)</AssemblyName>.*|\1|p' "$proj")
-  out="$(dirname "$proj")/bin/Debug/net48"
-  if [ -n "$asm" ] && [ "$asm" != Telvovio.App.Server ] && [ -f "$out/$asm.dll" ]; then
-    cp "$out"/*.dll "$APPBIN/"
-    cp "$out"/*.dll.config "$APPBIN/" 2>/dev/null || true
-  fi
-done
+if [ -n "$APP" ]; then
+  APPBIN="$SITE/apps/$APP/bin"
+  mkdir -p "$APPBIN"
+  [ -f "$SITE/apps/$APP/apg.config" ] || echo "<app name=\"$APP\" />" > "$SITE/apps/$APP/apg.config"
+  cp "$HERE/GWAAPG05.tst" "$SITE/apps/$APP/"
+  for proj in "$ROOT"/*/*.csproj; do
+    asm=$(sed -n 's|.*<AssemblyName>\(Telvovio\.[A-Za-z.]*\.Server\)</AssemblyName>.*|\1|p' "$proj")
+    out="$(dirname "$proj")/bin/Debug/net48"
+    if [ -n "$asm" ] && [ "$asm" != Telvovio.App.Server ] && [ -f "$out/$asm.dll" ]; then
+      cp "$out"/*.dll "$APPBIN/"
+      cp "$out"/*.dll.config "$APPBIN/" 2>/dev/null || true
+    fi
+  done
+  cp "$SITE"/bin/*.dll "$SITE"/bin/*.config "$APPBIN/" 2>/dev/null || true
+fi
 
 if [ -n "$PROFILE" ]; then
   DB_FILE=${DB_FILE:-$SITE/data/$(echo "$PROFILE" | tr 'A-Z' 'a-z').sqlite}

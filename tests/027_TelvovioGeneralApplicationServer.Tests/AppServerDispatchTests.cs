@@ -92,7 +92,7 @@ namespace Telvovio.ApplicationServer.Tests
         public GDispatchSite()
         {
             string layout = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../061_TelvovioAppServer/site/layout.sh"));
-            using (var p = Process.Start(new ProcessStartInfo("sh", $"\"{layout}\" --no-build \"{m_Site}\"") { UseShellExecute = false }))
+            using (var p = Process.Start(new ProcessStartInfo("sh", $"\"{layout}\" --no-build \"{m_Site}\"") { UseShellExecute = false, EnvironmentVariables = { ["APP"] = "", ["PROFILE"] = "" } }))
             {
                 p.WaitForExit(60000);
                 Assert.Equal(0, p.ExitCode);

@@ -188,7 +188,7 @@ namespace Telvovio.App.Server.Tests
 
         private static void Run(string file, string args)
         {
-            using (var p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false }))
+            using (var p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false, EnvironmentVariables = { ["APP"] = "", ["PROFILE"] = "" } }))
             {
                 Assert.True(p.WaitForExit(60000));
                 Assert.Equal(0, p.ExitCode);

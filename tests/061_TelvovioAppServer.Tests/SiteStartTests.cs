@@ -1,0 +1,138 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using Telvovio.ControlsLogic.Client;
+using Telvovio.ControlsLogic.Interface;
+using Telvovio.Examples.AppServerClient;
+using Telvovio.General;
+using Xunit;
+
+namespace Telvovio.App.Server.Tests
+{
+    /// <summary>
+    /// The application server as a user starts it: the site laid out by layout.sh (module application apps/Telvovio,
+    /// the profile's SQLite database made from site/db/*.sql, its registry profile under a registry of its own) and
+    /// served by the IIS stand-in (stubs/IisSiteHost) on 127.0.0.1.
+    /// </summary>
+    public sealed class GStartedSite : IDisposable
+    {
+        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "i15-" + Guid.NewGuid().ToString("N"));
+        private readonly Process m_Host;
+        public readonly string Profile = "I15" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+        public readonly string Url;
+
+        public GStartedSite()
+        {
+            string site = Path.Combine(m_Dir, "site"), registry = Path.Combine(m_Dir, "registry");
+            string layout = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../061_TelvovioAppServer/site/layout.sh"));
+            var start = new ProcessStartInfo("sh", $"\"{layout}\" --no-build \"{site}\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            start.EnvironmentVariables["PROFILE"] = Profile;
+            start.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry;
+            using (Process p = Process.Start(start))
+            {
+                p.StandardOutput.ReadToEnd();
+                Assert.True(p.WaitForExit(120000));
+                Assert.Equal(0, p.ExitCode);
+            }
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string host = Path.Combine(Path.GetDirectoryName(typeof(GStartedSite).Assembly.Location), "IisSiteHost.exe");
+            start = new ProcessStartInfo("mono", $"\"{host}\" --root \"{site}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true };
+            start.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry;
+            m_Host = Process.Start(start);
+            Assert.StartsWith("Serving", m_Host.StandardOutput.ReadLine());
+            Url = $"http://127.0.0.1:{port}/apg.ashx#Telvovio";
+        }
+
+        public void Dispose()
+        {
+            if (!m_Host.HasExited)
+            {
+                m_Host.Kill();
+                m_Host.WaitForExit(10000);
+            }
+            try { Directory.Delete(m_Dir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+        }
+    }
+
+    public class SiteStartTests : IClassFixture<GStartedSite>
+    {
+        private static readonly string s_Account = Environment.UserDomainName + "\\" + Environment.UserName;
+        private readonly GStartedSite m_Site;
+
+        public SiteStartTests(GStartedSite site) => m_Site = site;
+
+        [Fact]
+        public void SessionOpensOverHttpWithATicketOnTheProfilesDatabaseAndCloses()
+        {
+            var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, s_Account);
+            try
+            {
+                process.Initialize();
+                process.OpenSession();
+
+                Assert.True(process.IsAuthorized);
+                Assert.False(string.IsNullOrEmpty(process.Ticket));
+                Assert.Equal("TLV1", process.SessionInfo.LicAdr.BaseValueTrimmed);   // vas.ginscfd of core.sql
+
+                process.CloseSession();
+                Assert.False(process.IsAuthorized);
+            }
+            finally
+            {
+                process.Release();
+            }
+        }
+
+        [Fact]
+        public void BankBranchReaderReturnsTheRowsOfTheSchemasDatabaseFromTheModuleServer()
+        {
+            var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, s_Account);
+            try
+            {
+                process.Initialize();
+                process.OpenSession();
+
+                GBankovniPobockyDataSet.SeznamDataTable rows = new GReaderBankovniPobocky(process).ReadData(
+                    new GFilter<FilterBankovniPobocky>(FilterBankovniPobocky.sk, new GString("0800")));
+
+                GBankovniPobockyDataSet.SeznamRow row = Assert.Single(rows);
+                Assert.Equal("B0800P1", row.ixs_esu.BaseValueTrimmed);
+                Assert.Equal("GIBACZPX", row.bic.BaseValueTrimmed);
+                process.CloseSession();
+            }
+            finally
+            {
+                process.Release();
+            }
+        }
+
+        /// <summary>
+        /// On SQLite a database password checks no user (a user's login is sp_login12, which only the database server
+        /// holds), so the refusal shown is the one that applies here: a login under an account that is not the
+        /// server's is refused (23200108 inside the login's 23200033).
+        /// </summary>
+        [Fact]
+        public void ALoginUnderAnotherAccountIsRefusedWithTheLoginsOwnError()
+        {
+            var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, "CIZI\\nekdo");
+            try
+            {
+                process.Initialize();
+                GAuthorizationException refused = Assert.Throws<GAuthorizationException>(() => process.OpenSession());
+
+                Assert.Equal(23200033, refused.Code);
+                Assert.Equal(23200108, Assert.IsType<GException>(refused.InnerException).Code);
+                Assert.False(process.IsAuthorized);
+            }
+            finally
+            {
+                process.Release();
+            }
+        }
+    }
+}
