@@ -21,20 +21,25 @@ CREATE TABLE vas.ginssta (
 );
 
 -- Code list of record activity (100 active, 900 cancelled ...): validation of aktivita (ValidatorIsInDb "gincakt").
-CREATE TABLE vas.gincakt (
+-- (gin.sql has the same tables: both scripts make them when missing, with the columns of both)
+CREATE TABLE IF NOT EXISTS vas.gincakt (
     aktivita    SMALLINT NOT NULL PRIMARY KEY,
-    nazev       VARCHAR(50)
+    nazev       VARCHAR(50),
+    aktivita_txt VARCHAR(60)
 );
-INSERT INTO vas.gincakt (aktivita, nazev) VALUES (100, 'aktivní');
-INSERT INTO vas.gincakt (aktivita, nazev) VALUES (300, 'neaktivní');
-INSERT INTO vas.gincakt (aktivita, nazev) VALUES (500, 'archivní');
-INSERT INTO vas.gincakt (aktivita, nazev) VALUES (600, 'skrytý');
-INSERT INTO vas.gincakt (aktivita, nazev) VALUES (900, 'zrušený');
+INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (100, 'aktivní');
+INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (300, 'neaktivní');
+INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (500, 'archivní');
+INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (600, 'skrytý');
+INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (900, 'zrušený');
 
 -- Who made a change (zmenu_prov of every table): validation "ginszmp", 027 zmenu_prov_txt.
-CREATE TABLE vas.ginszmp (
+CREATE TABLE IF NOT EXISTS vas.ginszmp (
     ixs_zmp     CHAR(12) NOT NULL PRIMARY KEY,
-    nazev_rf    VARCHAR(254)
+    nazev_rf    VARCHAR(254),
+    nazev_ref   VARCHAR(100),
+    nazev_fun   VARCHAR(100),
+    nazev_su    VARCHAR(100)
 );
 
 -- Access keys: 005 GGinskey (table controller).

@@ -31,10 +31,10 @@ INSERT INTO vas.ginscfd (lic, verze_db, sub_verze_db, sub_verze_adz, revize_adz,
 
 -- Licences (implementations) of the database: the session's licence names its implementation
 -- (GConfiguration.SelectImplementationName); GAppLogic key generators take the active one (rezim 100).
-CREATE TABLE vas.ginslok (
+CREATE TABLE IF NOT EXISTS vas.ginslok (
     lic         VARCHAR(4) NOT NULL PRIMARY KEY,
     nazev       VARCHAR(100),
     rezim       SMALLINT,
     aktivita    SMALLINT
 );
-INSERT INTO vas.ginslok (lic, nazev, rezim, aktivita) VALUES ('TLV1', 'Telvovio', 100, 100);
+INSERT OR IGNORE INTO vas.ginslok (lic, nazev, rezim, aktivita) VALUES ('TLV1', 'Telvovio', 100, 100);

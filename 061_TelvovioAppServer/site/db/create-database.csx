@@ -17,7 +17,8 @@ try
 			connection.Open();
 			using (var command = connection.CreateCommand())
 			{
-				command.CommandText = "ATTACH DATABASE '" + file.Replace("'", "''") + ".vas' AS vas";
+				command.CommandText = "ATTACH DATABASE @vas AS vas";
+				command.Parameters.AddWithValue("@vas", file + ".vas");
 				command.ExecuteNonQuery();
 				foreach (string script in scripts)
 				{

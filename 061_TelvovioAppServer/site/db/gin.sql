@@ -20,10 +20,10 @@ CREATE TABLE vas.ginsusr (
     ixs_lpc     VARCHAR(12)
 );
 CREATE TABLE vas.ginvusr (ixs_usr VARCHAR(12), ixs_fun VARCHAR(12), aktivita SMALLINT);
-CREATE TABLE vas.gincakt (aktivita SMALLINT PRIMARY KEY, aktivita_txt VARCHAR(60));
+CREATE TABLE IF NOT EXISTS vas.gincakt (aktivita SMALLINT NOT NULL PRIMARY KEY, nazev VARCHAR(50), aktivita_txt VARCHAR(60));   -- also in adm.sql
 CREATE TABLE vas.gincusr (ktg_usr SMALLINT PRIMARY KEY, ktg_usr_txt VARCHAR(60));
 CREATE TABLE vas.ginckus (typ_usr SMALLINT PRIMARY KEY, typ_usr_txt VARCHAR(60));
-CREATE TABLE vas.ginszmp (ixs_zmp VARCHAR(12) PRIMARY KEY, nazev_ref VARCHAR(100), nazev_fun VARCHAR(100), nazev_su VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vas.ginszmp (ixs_zmp CHAR(12) NOT NULL PRIMARY KEY, nazev_rf VARCHAR(254), nazev_ref VARCHAR(100), nazev_fun VARCHAR(100), nazev_su VARCHAR(100));   -- also in adm.sql
 
 -- Organisation units (GGinsorj).
 CREATE TABLE vas.ginsorj (
@@ -76,7 +76,7 @@ CREATE TABLE vas.ginvzas (
 
 -- New identifiers (GGeneratorIxs): the licence, the kinds of identifiers, one counter table (referents),
 -- the requests and the identifiers they gave.
-CREATE TABLE vas.ginslok (lic VARCHAR(4) NOT NULL, rezim SMALLINT);
+CREATE TABLE IF NOT EXISTS vas.ginslok (lic VARCHAR(4) NOT NULL PRIMARY KEY, nazev VARCHAR(100), rezim SMALLINT, aktivita SMALLINT);   -- also in core.sql
 CREATE TABLE vas.gincixs (ix VARCHAR(3) NOT NULL PRIMARY KEY, subjekt_txt VARCHAR(100), r_tab VARCHAR(18), s_tab VARCHAR(18), nazev_ixs VARCHAR(60));
 CREATE TABLE vas.ginrref (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
 CREATE TABLE vas.ginlixg (
