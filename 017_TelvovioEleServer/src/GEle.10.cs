@@ -293,7 +293,7 @@ namespace Telvovio.Ele.Server
 
                 dms.Remote.File = (string)ixs_ulo;
                 dms.Remote.FileExtension = typSoub.Value.TrimEnd();
-                dms.Remote.FileCompression = GDmsCommon.Compression.None;
+                dms.Remote.FileCompression = GDmsCommon.Compression.No;
                 dms.Remote.CanOverWrite = true;
                 dms.Remote.FTPActiveMode = GEleCom.CanUseFtpActiveMode(( dms is GDmsNetFTP ) || ( dms is GDmsFTP ), this.Configuration);
 

@@ -5,7 +5,7 @@ using Telvovio.Ele.Server.SPL;
 using Telvovio.Support.Database;
 using System;
 using Telvovio.Support.Dms;
-using Telvovio.Support.Utils;
+//using Telvovio.Support.Utils;
 using System.Text;
 
 namespace Telvovio.Ele.Server
@@ -37,7 +37,7 @@ namespace Telvovio.Ele.Server
 				// Dis_Priz_RO of 900 stops the delete before any server check or storage call.
 				if (Dis_Priz_RO == 900)
 				{
-					throw new GNonFatalException(errorId: 24400003, alertId: 24450003, Dis_Priz_RO.BaseValue.ToString());
+					throw new GNonFatalException(code: 24400003, resourceCode: 24450003, Dis_Priz_RO.BaseValue.ToString());
 				}
 
 				GString ginscfdServerName = new GString();
@@ -53,7 +53,7 @@ namespace Telvovio.Ele.Server
 					GExtensionMethods.IsBlank(ginscfdPriz_Cluster, true) ||
 					((ginscfdPriz_Cluster == 0 && GExtensionMethods.IsBlank(ginscfdServerName, true))))
 				{
-					throw new GException(errorId: 24400004, alertId: 24450007,
+					throw new GException(code: 24400004, resourceCode: 24450007,
 						GExtensionMethods.IsBlank(ginscfdServerName, true) ? "N/A" : ginscfdServerName.Value,
 						GExtensionMethods.IsBlank(ginscfdDbName, true) ? "N/A" : ginscfdDbName.Value,
 						GExtensionMethods.IsBlank(ginscfdPriz_Cluster, true) ? "N/A" : ginscfdPriz_Cluster.Value.ToString());
@@ -113,7 +113,7 @@ namespace Telvovio.Ele.Server
 				{
 					MyLog(context.Log, $"       [tm] DeleteDocOnAllDms returns {DeleteDocOnAllDmsReturn.NoDelete.ToString()} - end");
 					Database.Rollback();
-					throw new GNonFatalException(errorId: 24400005, alertId: 24450013, new object[] { Environment.NewLine + sbShowError.ToString() });
+					throw new GNonFatalException(code: 24400005, resourceCode: 24450013, new object[] { Environment.NewLine + sbShowError.ToString() });
 				}
 
 				// The database changes are committed before any file is removed, so a later
@@ -152,7 +152,7 @@ namespace Telvovio.Ele.Server
 							ID_DMS_ALT.Value, context.Log, EleAP, primary_server.Value, isPrimary: false);
 					// The result is Deleted_Both only when both deletes ran; the primary alone
 					// gives Deleted_Primary and the alternate alone Deleted_Altern.
-					result = (result == DeleteDocOnAllDmsReturn.Deleted_Primary) ? DeleteDocOnAllDmsReturn.Deleted_Both : DeleteDocOnAllDmsReturn.Deleted_Altern;
+					result = (result == DeleteDocOnAllDmsReturn.Deleted_Primary) ? DeleteDocOnAllDmsReturn.Deleted_Everywhere : DeleteDocOnAllDmsReturn.Deleted_Altenative;
 				}
 
 				MyLog(context.Log, $"       [tm] METHOD : DeleteDocOnAllDms - end");
@@ -308,7 +308,7 @@ where
 				GEleCom.CanUseNETFtp(Configuration),
 				EleAP, GEleCom.IsExternalConnect(context));
 			if (DmsObject is null)
-				throw new GException(errorId: 24200051, alertId: 24200051);
+				throw new GException(code: 24200051, resourceCode: 24200051);
 
 			DmsObject.Remote.User = GEleCom.decodeF51(RemoteUser);
 			DmsObject.Remote.PasswordSecret = GetEleServerPasswordSecret(server_name, isPrimary);
@@ -323,11 +323,11 @@ where
 			// including 0, is treated as compressed.
 			if (FileCompression == 10)
 			{
-				DmsObject.Remote.FileCompression = GDmsCommon.Compression.Uncompress;
+				DmsObject.Remote.FileCompression = GDmsCommon.Compression.No;
 			}
 			else
 			{
-				DmsObject.Remote.FileCompression = GDmsCommon.Compression.Compress;
+				DmsObject.Remote.FileCompression = GDmsCommon.Compression.ZIP_NoPassword;
 			}
 			DmsObject.Remote.ID = IdDms;
 			try
@@ -520,7 +520,7 @@ where
 			}
 
 			if (throwex && !can)
-				throw new GNonFatalException(errorId: 24200180, alertId: 24200180);
+				throw new GNonFatalException(code: 24200180, resourceCode: 24200180);
 
 			return can;
 		}

@@ -1,17 +1,17 @@
 using Telvovio.Ele.Interface;
 using Telvovio.Ele.Server.SPL;
-using Telvovio.Ele.Server.VFS;
+//using Telvovio.Ele.Server.VFS;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Security.Service.Interface;
+//using Telvovio.Security.Service.Interface;
 using Telvovio.Support.Database;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
-using static Telvovio.Ele.Server.SPL.pckg_wfl_srv;
-using static Telvovio.Ele.Server.SPL.pckg_wfl_srv.types;
-using static Telvovio.General.GTypes;
+//using static Telvovio.Ele.Server.SPL.pckg_wfl_srv;
+//using static Telvovio.Ele.Server.SPL.pckg_wfl_srv.types;
+//using static Telvovio.General.GTypes;
 
 namespace Telvovio.Ele.Server
 {
@@ -684,7 +684,7 @@ namespace Telvovio.Ele.Server
 
             try
             {
-                return DownloadIxsUloLocal(Database, IxsUlo, DoCheckOut: false);
+                return DownloadIxsUloLocal(Database, IxsUlo, doCheckOut: false);
             }
             finally
             {
@@ -701,11 +701,11 @@ namespace Telvovio.Ele.Server
             {
                 // Name and extension come from the lowest ixb that shares this ixs_ulo, because
                 // several records can point to the same stored file.
-                var dto = SelectImmediateDto<GFileDto>("select soubor, soubor_pri from vas.wflsixb where ixb = (select min(ixb) from vas.wflsixb where ixs_ulo = ?)", IxsUlo);
+                var dto = SelectImmediateDto<GFileDto>("select soubor, soubor_pri from vas.wflsixb where ixb = (select min(ixb) from vas.wflsixb where ixs_ulo = ?)", new IGDbType[] { IxsUlo });
                 FileName = dto.soubor;
                 FileExtension = dto.soubor_pri;
 
-                var stream = DownloadIxsUloLocal(Database, IxsUlo, DoCheckOut: false);
+                var stream = DownloadIxsUloLocal(Database, IxsUlo, doCheckOut: false);
 
                 // The commit happens only after the stream has been obtained, and any failure
                 // rolls back and rethrows.
@@ -762,7 +762,7 @@ namespace Telvovio.Ele.Server
 
         public Stream DownloadIxsUloLocal(GDatabase Database, GString IxsUlo)
         {
-            return DownloadIxsUloLocal(Database, IxsUlo, DoCheckOut: false);
+            return DownloadIxsUloLocal(Database, IxsUlo, doCheckOut: false);
         }
 
         public Stream TestDownload(GDatabase Database, GString IxsUlo, int testBytesLength, bool doIxsUloCheck)
@@ -772,7 +772,7 @@ namespace Telvovio.Ele.Server
                 TestDownloadBytesLength = testBytesLength;
                 DoIxsUloCheck = doIxsUloCheck;
 
-                return DownloadIxsUloLocal(Database, IxsUlo, DoCheckOut: false);
+                return DownloadIxsUloLocal(Database, IxsUlo, doCheckOut: false);
             }
             finally
             {
@@ -795,7 +795,7 @@ namespace Telvovio.Ele.Server
 
             try
             {
-                return DownloadIxsUloToFile(database, gServerCtx, IxsUlo, DoCheckOut: false);
+                return DownloadIxsUloToFile(database, gServerCtx, IxsUlo, doCheckOut: false);
             }
             catch (Exception e)
             {
@@ -817,7 +817,7 @@ namespace Telvovio.Ele.Server
             {
                 // Unlike the Force variant, this uses whatever DoIxsUloCheck and
                 // DoPhysicallyDeletedCheck values the instance currently holds.
-                return DownloadIxsUloToFile(database, gServerCtx, IxsUlo, DoCheckOut: false);
+                return DownloadIxsUloToFile(database, gServerCtx, IxsUlo, doCheckOut: false);
             }
             catch (Exception e)
             {

@@ -4,8 +4,8 @@ using Telvovio.Ele.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.DbInterfaceBehavior;
-using Telvovio.Security.Interface;
+//using Telvovio.General.DbInterfaceBehavior;
+//using Telvovio.Security.Interface;
 using Telvovio.Support.Database;
 using Telvovio.Support.Dms;
 

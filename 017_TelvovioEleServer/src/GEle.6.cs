@@ -6,11 +6,11 @@ using System;
 using System.Collections.Generic;
 using Telvovio.Ele.Interface;
 using Telvovio.Support.Dms;
-using Telvovio.Support.Database.GDbMsSqlFlavor;
+//using Telvovio.Support.Database.GDbMsSqlFlavor;
 
-using Telvovio.General.DataCluster;
+//using Telvovio.General.DataCluster;
 using static Telvovio.Support.Dms.GCenteraConnector;
-using Telvovio.Dms.Plugin;
+//using Telvovio.Dms.Plugin;
 
 
 namespace Telvovio.Ele.Server
@@ -589,11 +589,11 @@ namespace Telvovio.Ele.Server
                 // uploads the archive, any other value uploads the source as it is.
                 if (fileinfo.typ_zip == 10)
                 {
-                    Dms.Remote.FileCompression = GDmsCommon.Compression.FiletimeSpecial;
+                    Dms.Remote.FileCompression = GDmsCommon.Compression.ZIP_NoPassword;
                 }
                 else
                 {
-                    Dms.Remote.FileCompression = GDmsCommon.Compression.None;
+                    Dms.Remote.FileCompression = GDmsCommon.Compression.No;
                 }
                 Dms.Remote.Title = Popis;
                 Dms.Remote.Description = PopisDms;

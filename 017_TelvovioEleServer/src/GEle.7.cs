@@ -121,18 +121,18 @@ namespace Telvovio.Ele.Server
 
                         // If the active database is none of ORA, INF or MSS, CheckOK stays false
                         // and any non-empty typ_db is rejected.
-                        if (Database.Setup.ActiveDatabase == GDatabase.DatabaseType.dbtORA)
+                        if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
                         {
                             // The disk column holds at most three characters, so the comparison is
                             // against the trimmed, upper-cased three-letter code.
                             CheckOK = dis_typ_db.Trimmed.Value.ToUpper() == "ORA";
                         }
-                        if (Database.Setup.ActiveDatabase == GDatabase.DatabaseType.dbtINF)
+                        if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Informix)
                         {
                             CheckOK = dis_typ_db.Trimmed.Value.ToUpper() == "INF";
                         }
 
-                        if (Database.Setup.ActiveDatabase == GDatabase.DatabaseType.dbtMSS)
+                        if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
                         {
                             CheckOK = dis_typ_db.Trimmed.Value.ToUpper() == "MSS";
                         }
@@ -234,7 +234,7 @@ namespace Telvovio.Ele.Server
                         // When the caller already zipped the document, that archive is reused;
                         // otherwise the source is zipped here into a fresh temp file so the
                         // caller's file is left unchanged.
-                        if (compress == GDmsCommon.Compression.Zip)
+                        if (compress == GDmsCommon.Compression.ZIP_NoPassword)
                         {
                             tmp_compressed_file = ZippedFile;
                         }
@@ -334,13 +334,13 @@ namespace Telvovio.Ele.Server
 
                     if (dis_typ_zip == (short)10)
                     {
-                        DmsObject.Remote.FileCompression = GDmsCommon.Compression.Zip;
+                        DmsObject.Remote.FileCompression = GDmsCommon.Compression.ZIP_NoPassword;
                     }
                     else
                     {
                         // Only the path is trimmed; the file name is passed as given, so
                         // surrounding spaces in DestFileName reach the remote side unchanged.
-                        DmsObject.Remote.FileCompression = GDmsCommon.Compression.None;
+                        DmsObject.Remote.FileCompression = GDmsCommon.Compression.No;
                     }
 
                     DmsObject.Remote.Title = Popis;

@@ -312,7 +312,7 @@ namespace Telvovio.Ele.Server
                     upIul.RunUpdate(Database, "vas.wflsulo", true, false);
 
                     // If workauround used document wasn't deleted => nothing to do
-                    if (deleted == GEle.DeleteDocOnAllDmsReturn.NothingDeleted)
+                    if (deleted == GEle.DeleteDocOnAllDmsReturn.NoDelete)
                     {
                         MyLog(context.Log, "       - [jv] nic se fyzicky nemazalo");
                     }
@@ -620,7 +620,7 @@ namespace Telvovio.Ele.Server
                 throw new GException(24200110);
             }
 
-            GUserSessionKey sInfo = context.GetSessionInfo();
+            IGSessionInfo sInfo = context.GetSessionInfo();
             GString ser_server_name = new GString(254);
             GString ser_server_name_fyz = new GString(254);
             GString ser_pdb = new GString(254);
@@ -702,7 +702,7 @@ namespace Telvovio.Ele.Server
             
             dms.Remote.DMSFolder = ktg_dms.Trim(); // data from input
             dms.Remote.FileExtension = extension;
-            dms.Remote.FileCompression = GDmsCommon.Compression.Default;
+            dms.Remote.FileCompression = GDmsCommon.Compression.No;
             dms.Remote.CanOverWrite= true;
             // Active mode is only considered for the two FTP client types and is decided by the
             // configuration.

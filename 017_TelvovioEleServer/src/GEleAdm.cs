@@ -45,7 +45,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.GetAdmDataset");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             GEleAdmGorDatasetDataSet dsAdm = null;
             try
@@ -98,7 +98,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.GetPthInfo");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             GDataTable data = null;
             try
@@ -245,7 +245,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.GetErrTableDates");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             DataTable data = new DataTable();
             try
@@ -271,7 +271,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.GetErrTableContent");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             DataTable data = new DataTable();
             try
@@ -351,7 +351,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.GetErrTableContent");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             try
             {
@@ -380,7 +380,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.GetDocContentTable");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             DataTable data = CreateDocContentTable(context);
             IGDbType[] libs = null;
@@ -461,7 +461,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.GetDeletedDocTable");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             DataTable data = CreateDocContentTable(context);
             IGDbType[] libs = null;
@@ -544,7 +544,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.SearchDocById");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             // The context is null, so the result table never gets verification columns, which
             // matches this select.
@@ -611,7 +611,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.GetVerifStatus");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             try
             {
@@ -680,7 +680,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.GetVerifStatus");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             try
             {
@@ -716,7 +716,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.SetVerifStatus");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             try
             {
@@ -750,7 +750,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.SetVerifStatusPrimAlt");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             try
             {
@@ -789,7 +789,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.SetLocation");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             try
             {
@@ -842,7 +842,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.DocumentDetail");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             try
             {
@@ -929,7 +929,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdmServer.GetDocVerifData");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             Error = false;
             // ErrorText is a value parameter, so this assignment and the one in the catch do not
@@ -1201,7 +1201,7 @@ namespace Telvovio.Ele.Server
             GEleFileInfo file = null;
             GServerContext context = new GServerContext();
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             IGSessionInfo session = context.GetSessionInfo();
 
@@ -1256,7 +1256,7 @@ namespace Telvovio.Ele.Server
 
             GServerContext context = new GServerContext();
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
             
             GEleAdvParams EleAP = GEleAdvParamsSupport.LoadDataBySerAndDisk(context, ServerRow.SERVER_NAME, DiskRow.DISK_NAME);
 
@@ -1311,7 +1311,7 @@ namespace Telvovio.Ele.Server
 
             GServerContext context = new GServerContext();
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             GEleAdvParams EleAP = GEleAdvParamsSupport.LoadDataBySerAndDisk(context, ServerRow.SERVER_NAME, DiskRow.DISK_NAME);
 
@@ -1358,7 +1358,7 @@ namespace Telvovio.Ele.Server
 
             GServerContext context = new GServerContext();
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             GEleAdvParams EleAP = GEleAdvParamsSupport.LoadDataBySerAndDisk(context, ServerRow.SERVER_NAME, DiskRow.DISK_NAME);
             String file = MakeTempFile(out strHash);
@@ -1405,7 +1405,7 @@ namespace Telvovio.Ele.Server
 
             GServerContext context = new GServerContext();
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             GEleAdvParams EleAP = GEleAdvParamsSupport.LoadDataBySerAndDisk(context, ServerRow.SERVER_NAME, DiskRow.DISK_NAME);
 
@@ -1453,7 +1453,7 @@ namespace Telvovio.Ele.Server
 
             GServerContext context = new GServerContext();
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             try
             {
@@ -1555,7 +1555,7 @@ namespace Telvovio.Ele.Server
                 dms.Remote.Path = pathName.Trim();
                 dms.Remote.File = fileext.Trim();
                 dms.Remote.FileExtension = fileExtension.TrimEnd();
-                dms.Remote.FileCompression = (Zipped ? GDmsCommon.Compression.Dms : GDmsCommon.Compression.None);
+                dms.Remote.FileCompression = (Zipped ? GDmsCommon.Compression.ZIP_NoPassword : GDmsCommon.Compression.No);
                 dms.Remote.Title = "";
                 dms.Remote.Description = "";
                 dms.Remote.DMSIxsUlo = fileID;
@@ -1632,7 +1632,7 @@ namespace Telvovio.Ele.Server
 
             GServerContext context = new GServerContext();
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             try
             {
@@ -1678,7 +1678,7 @@ namespace Telvovio.Ele.Server
 
             GServerContext context = new GServerContext();
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             try
             {
@@ -1742,7 +1742,7 @@ namespace Telvovio.Ele.Server
 
             GServerContext context = new GServerContext();
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             try
             {
@@ -1852,7 +1852,7 @@ namespace Telvovio.Ele.Server
                 dms.Remote.Path = ServerPath.Trim();
                 dms.Remote.File = ServerDoc.Trim();
                 dms.Remote.FileExtension = DocExtension.TrimEnd();
-                dms.Remote.FileCompression = (Zipped ? GDmsCommon.Compression.Dms : GDmsCommon.Compression.None);
+                dms.Remote.FileCompression = (Zipped ? GDmsCommon.Compression.ZIP_NoPassword : GDmsCommon.Compression.No);
                 dms.Remote.FTPActiveMode = FTPActiveMode;
 
                 dms.Download();
@@ -1997,7 +1997,7 @@ namespace Telvovio.Ele.Server
                                                "] [altern:" + FromAlternativeStore.ToString() + "]");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             GEleAdvParams EleAP = null;
             GInt16 typ_srv; GString server_name, disk_name, ldb, pdb, server_name_fyz, disk_name_fyz, path_name, soubor_pri, id_dms_p; GInt16 typ_zip;
@@ -2842,7 +2842,7 @@ namespace Telvovio.Ele.Server
             GDmsCommon.TraceOutLn(context.Log, "GEleAdm.GetDeleteStatus");
 
             GDatabase dbs = context.GetDatabase();
-            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.None;
+            dbs.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             IGDbType[] libs = null;
 

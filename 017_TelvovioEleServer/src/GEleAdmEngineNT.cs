@@ -150,7 +150,7 @@ namespace Telvovio.Ele.Server
             GServerContext lcbContext = new GServerContext();
             GDatabase Database = lcbContext.GetDatabase();
             // note :pouziti pouze tam kde se neselectuje z kontextu
-            Database.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.Disabled;
+            Database.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
             try
             {
                 DataTable = GetDocTableForProc(lcbContext, Database, null, Server, Disk, OrderCfg, TestType, batchLen, OlderThanMin, DoSelectDocCount, ProcToVerifOnly, StatusType, out DocCount, out usedselect);
@@ -209,7 +209,7 @@ namespace Telvovio.Ele.Server
             DocCount = 0;
 
             // note :pouziti pouze tam kde se neselectuje z kontextu
-            Database.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.Disabled;
+            Database.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             DataTable DataTable = new DataTable("DocumentTable");
 
@@ -278,11 +278,11 @@ namespace Telvovio.Ele.Server
 
                     // Each database has its own row-limit syntax. On Oracle the limit is appended
                     // to the WHERE clause instead of the SELECT.
-                    if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Firebird15)
+                    if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Firebird)
                         SQL += string.Format("SELECT FIRST {0} ", nBatchLen);
-                    else if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.SQLServer64)
+                    else if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
                         SQL += string.Format("SELECT TOP ({0}) ", nBatchLen);
-                    else if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle11)
+                    else if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
                     {
                         SQL += "SELECT ";
                         // The rownum condition goes before ORDER BY, so on Oracle rows are limited
@@ -937,7 +937,7 @@ namespace Telvovio.Ele.Server
                 // the ? placeholders appended to the statement.
                 Array.Resize(ref parameters, parameters.Length + 3);
                 parameters[parameters.Length - 3] = new GString(StorageFileInfo.SHA1.Trim());
-                parameters[parameters.Length - 2] = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.GHALG_SHA_1));
+                parameters[parameters.Length - 2] = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA1));
                 parameters[parameters.Length - 1] = new GDateTime(datumH);
             }
 
@@ -951,7 +951,7 @@ namespace Telvovio.Ele.Server
                 usedsha256 = true;
                 Array.Resize(ref parameters, parameters.Length + 3);
                 parameters[parameters.Length - 3] = new GString(StorageFileInfo.SHA256.Trim());
-                parameters[parameters.Length - 2] = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.GHALG_SHA_256));
+                parameters[parameters.Length - 2] = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA256));
                 parameters[parameters.Length - 1] = new GDateTime(datumH);
             }
 

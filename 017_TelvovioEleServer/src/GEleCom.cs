@@ -189,7 +189,7 @@ namespace Telvovio.Ele.Server
 		/// <returns></returns>
 		public static GAllHashesInfo GetSHAOfFile(string Filename, bool do_sha1, bool do_sha2)
 		{
-			Telvovio.Security.Service.GHash h = new Telvovio.Security.Service.GHash(null);
+			GHash h = new GHash(null);
 			GAllHashesInfo hashes = new GAllHashesInfo();
 			// When both digests are requested the file is read once through a stream that feeds
 			// both algorithms, rather than read twice.
@@ -217,8 +217,8 @@ namespace Telvovio.Ele.Server
 						// whole file.
 						string sha1 = gf.Hash1Hex();
 						string sha2 = gf.Hash2Hex();
-						hashes.Sha1 = new GOneHashInfo(sha1, Telvovio.Security.Service.GSecServiceCommon.HashAlgEnum.ALG_SHA1);
-						hashes.Sha2 = new GOneHashInfo(sha2, Telvovio.Security.Service.GSecServiceCommon.HashAlgEnum.ALG_SHA256);
+						hashes.Sha1 = new GOneHashInfo(sha1, Telvovio.Security.Service.GSecServiceCommon.HashAlgEnum.SHA1);
+						hashes.Sha2 = new GOneHashInfo(sha2, Telvovio.Security.Service.GSecServiceCommon.HashAlgEnum.SHA256);
 					}
 				}
 			}
@@ -227,13 +227,13 @@ namespace Telvovio.Ele.Server
 				// With neither flag set, no branch runs and the returned object holds no hashes.
 				if (do_sha1)
 				{
-					string sha1 = h.HashOfFileToHexa(Filename, GHashAlgEnum.HA_sha1);
-					hashes.Sha1 = new GOneHashInfo(sha1, Telvovio.Security.Service.GSecServiceCommon.HashAlgEnum.ALG_SHA1);
+					string sha1 = h.HashOfFileToHexa(Filename, GHashAlgEnum.SHA1);
+					hashes.Sha1 = new GOneHashInfo(sha1, Telvovio.Security.Service.GSecServiceCommon.HashAlgEnum.SHA1);
 				}
 				else if (do_sha2)
 				{
-					string sha2 = h.HashOfFileToHexa(Filename, GHashAlgEnum.HA_sha2_256);
-					hashes.Sha2 = new GOneHashInfo(sha2, Telvovio.Security.Service.GSecServiceCommon.HashAlgEnum.ALG_SHA256);
+					string sha2 = h.HashOfFileToHexa(Filename, GHashAlgEnum.SHA256);
+					hashes.Sha2 = new GOneHashInfo(sha2, Telvovio.Security.Service.GSecServiceCommon.HashAlgEnum.SHA256);
 				}
 			}
 			return hashes;
@@ -298,9 +298,9 @@ namespace Telvovio.Ele.Server
 		{
 			GOneHashInfo ret = new GOneHashInfo();
 
-			Telvovio.Security.Service.GHash h = new Telvovio.Security.Service.GHash(null);
-			string hash = h.HashOfStreamToHexa(souborStream, GHashAlgEnum.HA_sha2_256);
-			string hashAlg = Telvovio.Security.Service.GHash.GetHashOIDStatic(GHashAlgEnum.HA_sha2_256);
+			GHash h = new GHash(null);
+			string hash = h.HashOfStreamToHexa(souborStream, GHashAlgEnum.SHA256);
+			string hashAlg = GHash.GetHashOIDStatic(GHashAlgEnum.SHA256);
 			ret.Hash = new GString(hash);
 			ret.HashAlg = new GString(hashAlg);
 			return ret;
@@ -330,9 +330,9 @@ namespace Telvovio.Ele.Server
 		{
 			GOneHashInfo ret = new GOneHashInfo();
 
-			Telvovio.Security.Service.GHash h = new Telvovio.Security.Service.GHash(null);
-			string hash = h.HashOfStreamToHexa(souborStream, GHashAlgEnum.HA_sha1);
-			string hashAlg = Telvovio.Security.Service.GHash.GetHashOIDStatic(GHashAlgEnum.HA_sha1);
+			GHash h = new GHash(null);
+			string hash = h.HashOfStreamToHexa(souborStream, GHashAlgEnum.SHA1);
+			string hashAlg = GHash.GetHashOIDStatic(GHashAlgEnum.SHA1);
 			ret.Hash = new GString(hash);
 			ret.HashAlg = new GString(hashAlg);
 			return ret;
@@ -362,9 +362,9 @@ namespace Telvovio.Ele.Server
 		{
 			GOneHashInfo ret = new GOneHashInfo();
 
-			Telvovio.Security.Service.GHash h = new Telvovio.Security.Service.GHash(null);
-			string hash = h.HashOfStreamToHexa(souborStream, GHashAlgEnum.HA_md5);
-			string hashAlg = Telvovio.Security.Service.GHash.GetHashOIDStatic(GHashAlgEnum.HA_md5);
+			GHash h = new GHash(null);
+			string hash = h.HashOfStreamToHexa(souborStream, GHashAlgEnum.MD5);
+			string hashAlg = GHash.GetHashOIDStatic(GHashAlgEnum.MD5);
 			ret.Hash = new GString(hash);
 			ret.HashAlg = new GString(hashAlg);
 			return ret;

@@ -3,7 +3,7 @@ namespace Telvovio.Ele.Server {
 	using System;
 	using Telvovio.General;
 	using Telvovio.General.ApplicationInterface;
-	using Telvovio.General.ApplicationInterface.Module;
+	//using Telvovio.General.ApplicationInterface.Module;
 	using Telvovio.General.ApplicationServer;
 	using Telvovio.Ele.Server;
 	using Telvovio.Ele.Interface;

@@ -18,6 +18,11 @@ namespace Telvovio.General.ApplicationInterface
             Write(log, LogLevel.Info, false, exception, message);
         }
 
+        public static void Warn(this IGLogEngine log, string message)
+        {
+            log?.Write(null, LogLevel.Warning, message);
+        }
+
         public static void Trace(this IGLogEngine log, FormattableString message)
         {
             Write(log, LogLevel.Verbose, false, null, message);

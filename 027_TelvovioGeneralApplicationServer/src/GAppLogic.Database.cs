@@ -111,5 +111,23 @@ namespace Telvovio.General.ApplicationServer
 		{
 			Database.SQL.FillDataTableX(table, select, values ?? new IGDbType[0]);
 		}
+
+		/// <summary>
+		/// Hodnota prvního sloupce prvního řádku SELECTu, bez řádku null.
+		/// </summary>
+		private T SelectImmediateValue<T>(T value, string select, IGDbType[] values) where T : class, IGDbType
+		{
+			return Database.SQL.SelectImmediate(select, values ?? new IGDbType[0], value) ? value : null;
+		}
+
+		public GString SelectImmediateString(string select, params IGDbType[] values)
+		{
+			return SelectImmediateValue(new GString((ushort)Int16.MaxValue), select, values);
+		}
+
+		public GInt16 SelectImmediateInt16(string select, params IGDbType[] values)
+		{
+			return SelectImmediateValue(new GInt16(), select, values);
+		}
 	}
 }

@@ -96,6 +96,20 @@ namespace Telvovio.General
                 return ComputeToHexa(data, alg);
         }
 
+        /// <summary>ComputeToBytes of the file's content.</summary>
+        public byte[] HashOfFileToBytes(string path, GHashAlgEnum alg)
+        {
+            using (HashAlgorithm h = CreateAlgorithm(alg))
+            using (System.IO.Stream data = System.IO.File.OpenRead(path))
+                return h.ComputeHash(data);
+        }
+
+        /// <summary>The object identifier of the algorithm (GSecServiceCommon.HashAlgToOid).</summary>
+        public static string GetHashOIDStatic(GHashAlgEnum alg)
+        {
+            return GSecServiceCommon.HashAlgToOid(alg);
+        }
+
         private HashAlgorithm CreateAlgorithm(GHashAlgEnum alg)
         {
             switch (alg)

@@ -116,6 +116,14 @@ namespace Telvovio.Ele.Interface
         public GString HIXB_SOUBOR_PRI = new GString();
         public GString HIXB_ID_DMS = new GString();
         public GInt16 HIXB_TYP_ZIP = new GInt16();
+
+        /// <summary>Takes each member from the row's column of the same name (the SELECT aliases them so).</summary>
+        public void SetFromRow(System.Data.DataRow row)
+        {
+            foreach (System.Reflection.FieldInfo f in GetType().GetFields())
+                if (row.Table.Columns.Contains(f.Name))
+                    ((IGDbType)f.GetValue(this)).ParseValue(row[f.Name]);
+        }
     }
 
     /// <summary>
@@ -248,6 +256,17 @@ namespace Telvovio.Ele.Interface
             ChybaHash,
             ChybaUploadPrimary,
             ChybaUploadAlternative
+        }
+
+        public ProcessDocResult()
+        {
+        }
+
+        /// <summary>A copy of another result (the repair checks write into the copy).</summary>
+        public ProcessDocResult(ProcessDocResult source)
+        {
+            foreach (System.Reflection.FieldInfo f in typeof(ProcessDocResult).GetFields())
+                f.SetValue(this, f.GetValue(source));
         }
 
         public bool Result;

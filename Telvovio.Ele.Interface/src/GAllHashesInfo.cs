@@ -24,6 +24,12 @@ namespace Telvovio.Ele.Interface
             HashAlg = hashAlg ?? new GString();
         }
 
+        /// <summary>A hash with the object identifier of its algorithm.</summary>
+        public GOneHashInfo(string hash, Telvovio.Security.Service.GSecServiceCommon.HashAlgEnum alg)
+            : this(new GString(hash), new GString(Telvovio.Security.Service.GSecServiceCommon.HashAlgToOid((Telvovio.General.ApplicationInterface.GHashAlgEnum)alg)))
+        {
+        }
+
         /// <summary>
         /// Whether both hashes are of one algorithm and have one value (trimmed, ignoring case);
         /// a missing hash equals nothing.

@@ -7,7 +7,7 @@ namespace Telvovio.Ele.Server.SPL
 	/// reports its result in o_nErrorResult.
 	/// </summary>
 	[System.Security.SecurityCritical]
-	public class gsp_elecom_get_ixb : Telvovio.General.ApplicationServer.GSpgLogicBase, Telvovio.General.GeneratedBy.GSPGenerator470
+	public class gsp_elecom_get_ixb : Telvovio.Support.Database.GSpgLogicBase, Telvovio.General.GeneratedBy.GSPGenerator470
 	{
 		public gsp_elecom_get_ixb(GDatabase db)
 			: base(db)

@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.Profiler;
+//using Telvovio.General.Profiler;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;

@@ -13,7 +13,7 @@ namespace Telvovio.Ele.Server.SPL
     /// </summary>
     [SecurityCritical]
     public class gsp_elecom_zrus_01 :
-        Telvovio.General.ApplicationServer.GSpgLogicBase, GSPGenerator470
+        Telvovio.Support.Database.GSpgLogicBase, GSPGenerator470
     {
         private GString m_oa_ixs_ulo;
         private GString m_oa_zmenu_prov;

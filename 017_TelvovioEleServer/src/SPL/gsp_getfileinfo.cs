@@ -13,7 +13,7 @@ namespace Telvovio.Ele.Server.SPL
     /// </summary>
     [SecurityCritical]
     public class gsp_getfileinfo :
-        Telvovio.General.ApplicationServer.GSpgLogicBase, GSPGenerator470
+        Telvovio.Support.Database.GSpgLogicBase, GSPGenerator470
     {
         private GInt32 m_oa_log_por_cislo;
         private GString m_oa_ixb;

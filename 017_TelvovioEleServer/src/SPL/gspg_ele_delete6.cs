@@ -1,10 +1,10 @@
 using System;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.LogCallStack;
+//using Telvovio.General.LogCallStack;
 using Telvovio.Support.Database;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Databaze;
+//using Telvovio.General.Databaze;
 namespace Telvovio.Ele.Server.SPL
 {
     //==============================================================

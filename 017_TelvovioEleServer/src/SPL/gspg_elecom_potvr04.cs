@@ -1,7 +1,7 @@
 using System.Security;
 
 using Telvovio.General;
-using Telvovio.General.Com;
+//using Telvovio.General.Com;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
 using Telvovio.Support.Dms;
@@ -15,7 +15,7 @@ namespace Telvovio.Ele.Server.SPL
     /// through SourceColumn.
     /// </summary>
     [SecurityCritical]
-    public class gspg_elecom_potvr04 : Telvovio.General.ApplicationServer.GSpgLogicBase, Telvovio.General.GeneratedBy.GSPGenerator470
+    public class gspg_elecom_potvr04 : Telvovio.Support.Database.GSpgLogicBase, Telvovio.General.GeneratedBy.GSPGenerator470
     {
         #region SPL Private Members
         /// <summary>

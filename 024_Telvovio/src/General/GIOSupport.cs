@@ -76,6 +76,11 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>The whole content of the stream (as StreamToBytes reads it) in a memory stream at its start.</summary>
+        public static MemoryStream ToMemoryStream(this Stream stream) {
+            return new MemoryStream(stream.StreamToBytes());
+        }
+
         /// <summary>Copies the source stream from its position to its end into the target stream.</summary>
         public static void CopyStream(Stream source, Stream target) {
             source.CopyTo(target);

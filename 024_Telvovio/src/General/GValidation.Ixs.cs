@@ -15,5 +15,10 @@ namespace Telvovio.General {
             }
             return true;
         }
+
+        /// <summary>0 for a valid row identifier (ValidateIxs), a positive value for an invalid one.</summary>
+        public static int CheckIxs(string ixs) {
+            return ValidateIxs(ixs) ? 0 : 1;
+        }
     }
 }

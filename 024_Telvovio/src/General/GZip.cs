@@ -59,6 +59,26 @@ namespace Telvovio.General {
             ZipFile.ExtractToDirectory(zipPath, directory);
         }
    
+        /// <summary>Extracts the first file of the archive into the file destFile (overwritten).</summary>
+        public static void UnzipFirstFile(string zipPath, string destFile) {
+            using (ZipArchive archive = ZipFile.OpenRead(zipPath)) {
+                archive.Entries.First(e => e.Name.Length > 0).ExtractToFile(destFile, true);
+            }
+        }
+
+        /// <summary>Writes the first file of the archive into the stream.</summary>
+        public static void UnzipFirstFile(string zipPath, Stream output) {
+            using (ZipArchive archive = ZipFile.OpenRead(zipPath))
+            using (Stream s = archive.Entries.First(e => e.Name.Length > 0).Open()) {
+                s.CopyTo(output);
+            }
+        }
+
+        /// <summary>Zip of one file under its name alone, at the compression level.</summary>
+        public static void Zip(string file, string zipPath, int level) {
+            Zip(file, zipPath, false, level);
+        }
+
         /// <summary>The entry names (full paths within the archive) of the archive's files.</summary>
         public static string[] GetIncludedFiles(string zipPath) {
             using (ZipArchive archive = ZipFile.OpenRead(zipPath)) {
