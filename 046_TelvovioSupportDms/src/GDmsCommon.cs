@@ -129,7 +129,7 @@ namespace Telvovio.Support.Dms
                 }
                 else
                 {
-                    return sSourc + @"\";
+                    return sSourc + Path.DirectorySeparatorChar;
                 }
             }
             else
