@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Telvovio.Gdt.Interface;
+using Telvovio.Gdt.Server.GdtExtSupportService;
 using Telvovio.General;
 using Telvovio.Support.Database;
 using PackageRevizeInfo = Telvovio.General.GRevize;

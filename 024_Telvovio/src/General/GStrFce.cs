@@ -27,6 +27,27 @@ namespace Telvovio.General {
             return a_text == null ? 0 : a_text.Length;
         }
 
+        /// <summary>
+        /// A stored text with its escapes undone: \n, \r, \t and \\ become the characters they
+        /// stand for; any other backslash stays as it is.
+        /// </summary>
+        public static string UnEscape(string a_text) {
+            if (a_text == null || a_text.IndexOf('\\') < 0) {
+                return a_text;
+            }
+            StringBuilder sb = new StringBuilder(a_text.Length);
+            for (int i = 0; i < a_text.Length; i++) {
+                char c = a_text[i];
+                if (c == '\\' && i + 1 < a_text.Length && "nrt\\".IndexOf(a_text[i + 1]) >= 0) {
+                    char e = a_text[++i];
+                    sb.Append(e == 'n' ? '\n' : e == 'r' ? '\r' : e == 't' ? '\t' : '\\');
+                } else {
+                    sb.Append(c);
+                }
+            }
+            return sb.ToString();
+        }
+
         /// <summary>The first a_count characters (all of a shorter text).</summary>
         public static string Left(this string a_text, int a_count) {
             if (a_text == null) {

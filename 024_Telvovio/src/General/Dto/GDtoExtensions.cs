@@ -18,5 +18,10 @@ namespace Telvovio.General {
         public static List<T> ToDtoList<T>(this DataTable table) where T : new() {
             return GDtoConverter.ToDtoList<T>(table);
         }
+
+        /// <summary>The rows as DTOs whose members (properties or fields) take the cells of the same name.</summary>
+        public static T[] ConvertToDtoArrayByPropertyName<T>(this DataTable table) where T : new() {
+            return GDtoConverter.ToDtoList<T>(table).ToArray();
+        }
     }
 }
