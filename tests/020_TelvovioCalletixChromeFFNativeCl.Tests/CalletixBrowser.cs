@@ -10,10 +10,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Crypto.Generators;
 using Org.BouncyCastle.Crypto.Operators;
 using Org.BouncyCastle.Math;
-using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.Security;
 
 namespace Telvovio.Calletix.Tests
@@ -70,9 +68,11 @@ namespace Telvovio.Calletix.Tests
         /// <summary>A certificate with its private key in the user's personal store (Mono's store under XDG_CONFIG_HOME).</summary>
         public static X509Certificate2 AddPersonalCertificate(string subject)
         {
-            RsaKeyPairGenerator g = new RsaKeyPairGenerator();
-            g.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
-            AsymmetricCipherKeyPair key = g.GenerateKeyPair();
+            // the key is made by Mono itself: Mono's store does not load a key imported with zero-padded parameters
+            RSAParameters rsaKey;
+            using (RSACryptoServiceProvider gen = new RSACryptoServiceProvider(2048))
+                rsaKey = gen.ExportParameters(true);
+            AsymmetricCipherKeyPair key = DotNetUtilities.GetRsaKeyPair(rsaKey);
             Org.BouncyCastle.X509.X509V3CertificateGenerator cg = new Org.BouncyCastle.X509.X509V3CertificateGenerator();
             cg.SetSerialNumber(BigInteger.ProbablePrime(64, new Random()));
             cg.SetIssuerDN(new X509Name(subject));
@@ -80,28 +80,21 @@ namespace Telvovio.Calletix.Tests
             cg.SetNotBefore(DateTime.UtcNow.AddDays(-1));
             cg.SetNotAfter(DateTime.UtcNow.AddYears(1));
             cg.SetPublicKey(key.Public);
-            Org.BouncyCastle.X509.X509Certificate cert = cg.Generate(new Asn1SignatureFactory("SHA256WITHRSA", key.Private));
-            Pkcs12Store p12 = new Pkcs12StoreBuilder().Build();
-            p12.SetKeyEntry("k", new AsymmetricKeyEntry(key.Private), new[] { new X509CertificateEntry(cert) });
-            using (MemoryStream ms = new MemoryStream())
+            X509Certificate2 result = new X509Certificate2(cg.Generate(new Asn1SignatureFactory("SHA256WITHRSA", key.Private)).GetEncoded());
+            // Mono's store keeps the private key of a certificate in the key container named by the hex of its
+            // (Mono.Security) hash
+            Type monoCert = Type.GetType("Mono.Security.X509.X509Certificate, Mono.Security, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756", true);
+            byte[] hash = (byte[])monoCert.GetProperty("Hash").GetValue(Activator.CreateInstance(monoCert, result.RawData));
+            using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(new CspParameters { KeyContainerName = BitConverter.ToString(hash).Replace("-", "") }))
             {
-                p12.Save(ms, "pwd".ToCharArray(), new SecureRandom());
-                X509Certificate2 result = new X509Certificate2(ms.ToArray(), "pwd", X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
-                X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-                store.Open(OpenFlags.ReadWrite);
-                store.Add(result);
-                store.Close();
-                // Mono's store keeps the private key of a certificate in the key container named by the hex of its
-                // (Mono.Security) hash
-                Type monoCert = Type.GetType("Mono.Security.X509.X509Certificate, Mono.Security, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756", true);
-                byte[] hash = (byte[])monoCert.GetProperty("Hash").GetValue(Activator.CreateInstance(monoCert, result.RawData));
-                using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(new CspParameters { KeyContainerName = BitConverter.ToString(hash).Replace("-", "") }))
-                {
-                    rsa.ImportParameters(DotNetUtilities.ToRSAParameters((Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters)key.Private));
-                    rsa.PersistKeyInCsp = true;
-                }
-                return result;
+                rsa.ImportParameters(rsaKey);
+                rsa.PersistKeyInCsp = true;
             }
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            store.Add(result);
+            store.Close();
+            return result;
         }
     }
 

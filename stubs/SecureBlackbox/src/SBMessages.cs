@@ -125,7 +125,9 @@ namespace SBMessages
 				outSize = content.Length;
 				return MessageErrors.SB_MESSAGE_ERROR_BUFFER_TOO_SMALL;
 			}
+			// the buffer comes back at the content's size (callers take it as the document)
 			Array.Copy(content, outBuffer, content.Length);
+			Array.Resize(ref outBuffer, content.Length);
 			outSize = content.Length;
 			return result;
 		}

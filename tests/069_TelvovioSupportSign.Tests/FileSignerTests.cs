@@ -1,0 +1,116 @@
+using System;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
+using System.Text;
+using System.Xml;
+using Telvovio.Calletix.Tests;
+using Telvovio.General;
+using Telvovio.Security.Service;
+using Telvovio.Support.Sign;
+using Xunit;
+
+namespace Telvovio.Support.Sign.Tests
+{
+    // Local file signing (GFileSigner.SignFile) with a certificate and its key in the user's personal store (Mono's
+    // store under XDG_CONFIG_HOME), as the signing config names it by thumbprint.
+    public class FileSignerTests : IClassFixture<FileSignerTests.UserStore>
+    {
+        /// <summary>One user store for the tests (Mono keeps the key store's path it found first).</summary>
+        public sealed class UserStore : IDisposable
+        {
+            private readonly string m_TempDir = Path.Combine(Path.GetTempPath(), "h22c-" + Guid.NewGuid().ToString("N"));
+
+            public UserStore()
+            {
+                Directory.CreateDirectory(m_TempDir);
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(m_TempDir, "config"));
+            }
+
+            public void Dispose()
+            {
+                Directory.Delete(m_TempDir, true);
+            }
+        }
+
+        private static GSignCreateConfig Config(string thumbprint, SignatureType type, string fileName, byte[] data)
+        {
+            GSignCreateConfig config = new GSignCreateConfig(DateTime.UtcNow, false, thumbprint) { SignatureType = type, LtvAdditionType = GLtvAdditionType.NoLtv };
+            config.FileToSign.Set(data, Path.GetExtension(fileName));
+            config.FileToSign.FileName = fileName;
+            return config;
+        }
+
+        /// <summary>Verifies the enveloping signature (041 GSignature); the signed file and the signer's thumbprint.</summary>
+        private static bool VerifyP7m(byte[] p7m, out byte[] content, out string signer)
+        {
+            bool valid = new GSignature(null).Verify(p7m, null, true, out content, out GCertificate[] certs, out GTimeStampInfo[] _,
+                out Telvovio.General.ApplicationInterface.GHashAlgEnum _, out DateTime _, out int _);
+            signer = certs == null || certs.Length == 0 ? null : certs[0].Thumbprint;
+            return valid;
+        }
+
+        [Fact]
+        public void SignFile_CAdES_Verifies_ChangedFileFails_UnknownCertificateRefused()
+        {
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Signer h22c");
+            byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
+            GSignCreateConfig config = Config(cert.Thumbprint, SignatureType.CAdEStoCMS, "smlouva.txt", data);
+
+            new GFileSigner().SignFile(ref config);
+
+            byte[] p7m = config.SignedFile.GetFileData();
+            Assert.Equal(".p7m", config.SignedFileExtension);
+            Assert.True(VerifyP7m(p7m, out byte[] content, out string signer));
+            Assert.Equal(data, content);
+            Assert.Equal(cert.Thumbprint, signer, StringComparer.OrdinalIgnoreCase);
+
+            // the file inside the signature changed ("22" -> "23")
+            int at = IndexOf(p7m, data);
+            p7m[at + data.Length - 1] = (byte)'3';
+            Assert.False(VerifyP7m(p7m, out content, out signer));
+
+            GSignCreateConfig unknown = Config("0123456789ABCDEF0123456789ABCDEF01234567", SignatureType.CAdEStoCMS, "smlouva.txt", data);
+            Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref unknown));
+            Assert.False(unknown.SignedFile.IsSet());
+        }
+
+        private static int IndexOf(byte[] haystack, byte[] needle)
+        {
+            for (int i = 0; i + needle.Length <= haystack.Length; i++)
+            {
+                int j = 0;
+                while (j < needle.Length && haystack[i + j] == needle[j])
+                    j++;
+                if (j == needle.Length)
+                    return i;
+            }
+            throw new InvalidOperationException("The signed file does not hold the file");
+        }
+
+        [Fact]
+        public void SignFile_XAdESEnveloped_SignatureChecks_ChangedDocumentFails_NonXmlRefused()
+        {
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=XML signer h22c");
+            byte[] xml = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><dokument xmlns=\"urn:telvovio:test\"><vec>Žádost</vec></dokument>");
+            GSignCreateConfig config = Config(cert.Thumbprint, SignatureType.XAdESenveloped, "zadost.xml", xml);
+
+            new GFileSigner().SignFile(ref config);
+
+            XmlDocument signed = new XmlDocument { PreserveWhitespace = true };
+            signed.Load(new MemoryStream(config.SignedFile.GetFileData()));
+            XmlElement signature = (XmlElement)signed.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0];
+            SignedXml check = new SignedXml(signed);
+            check.LoadXml(signature);
+            Assert.True(check.CheckSignature(new X509Certificate2(cert.RawData), true));
+
+            signed.DocumentElement.FirstChild.InnerText = "Změněná žádost";
+            SignedXml changed = new SignedXml(signed);
+            changed.LoadXml(signature);
+            Assert.False(changed.CheckSignature(new X509Certificate2(cert.RawData), true));
+
+            GSignCreateConfig notXml = Config(cert.Thumbprint, SignatureType.XAdESenveloped, "zadost.xml", Encoding.UTF8.GetBytes("not xml"));
+            Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref notXml));
+        }
+    }
+}
