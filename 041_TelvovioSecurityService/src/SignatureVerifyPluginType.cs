@@ -1,8 +1,8 @@
 namespace Telvovio.Security.Service
 {
     /// <summary>
-    /// Which verifier checked a signature (the local security library, the document server, the validation
-    /// services or the third-party libraries), as the verification results record it.
+    /// The engine that checked a signature (GSignatureVerifyResultDto.VerificationPlugin; 050's verifiers
+    /// and 056's GWflOverInfoItem.Plugin name these members).
     /// </summary>
     public enum SignatureVerifyPluginType
     {
@@ -11,12 +11,12 @@ namespace Telvovio.Security.Service
         EIdentity,
         PdfBox,
         SecuSignValidateWs,
-        S602_SecuSign,
         DSS,
-        GContentServer,
+        S602_SecuSign,
+        Mica,
         GDks,
         GDocSigning,
         GOnline,
-        Mica
+        GContentServer
     }
 }
