@@ -39,7 +39,7 @@ namespace Telvovio.Support.Security
                 certs.Clear();
                 
                 const bool includeAllCerts = true;
-                certs.Add(cetificate.Certificate, includeAllCerts);
+                certs.Add((SBX509.TElX509Certificate)cetificate.Certificate, includeAllCerts);
                 if(cetificate.IssuerCert != null)
                     certs.Add(cetificate.IssuerCert, false);
 

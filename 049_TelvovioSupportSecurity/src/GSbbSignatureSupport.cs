@@ -191,7 +191,7 @@ namespace Telvovio.Support.Security
             TElMessageSigner signer = new TElMessageSigner();
             signer.CertStorage = new TElMemoryCertStorage();
             signer.IncludeCertificates = IncludeChain;
-            signer.CertStorage.Add(Certificate.Certificate, true);
+            signer.CertStorage.Add((TElX509Certificate)Certificate.Certificate, true);
 
             if (MakeTimeStamp)
             {

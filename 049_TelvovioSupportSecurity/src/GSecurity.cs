@@ -5,7 +5,7 @@ using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography;
 using System.Net;
 using Telvovio.General;
-using Telvovio.GTasks;
+//using Telvovio.GTasks; // a namespace no part declares, nothing used from it
 
 namespace Telvovio.Support.Security
 {

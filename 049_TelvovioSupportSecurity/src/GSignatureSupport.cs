@@ -148,7 +148,7 @@ namespace Telvovio.Support.Security
                 ContentInfo l_oContentInfo = new ContentInfo(data);
                 SignedCms l_oSignedCms = new SignedCms(l_oContentInfo, false);
 
-                CmsSigner l_oCmsSigner = new CmsSigner(SubjectIdentifierType.IssuerAndSerialNumber, certificate.Certificate);
+                CmsSigner l_oCmsSigner = new CmsSigner(SubjectIdentifierType.IssuerAndSerialNumber, (X509Certificate2)certificate.Certificate);
 
                 if (bincludechain)
                     l_oCmsSigner.IncludeOption = X509IncludeOption.WholeChain;
@@ -207,7 +207,7 @@ namespace Telvovio.Support.Security
                     {
                         X509Certificate2Collection lterCerts = new X509Certificate2Collection();
                         foreach (GCert crt in aditionalCertificates)
-                            lterCerts.Add(crt.Certificate);
+                            lterCerts.Add((X509Certificate2)crt.Certificate);
                         l_oVerifyCms.CheckSignature(lterCerts, true);
                     }
 
@@ -368,7 +368,7 @@ namespace Telvovio.Support.Security
                 ContentInfo l_oContentInfo = new ContentInfo(data);
                 SignedCms l_oSignedCms = new SignedCms(l_oContentInfo, true);
 
-                CmsSigner l_oCmsSigner = new CmsSigner(SubjectIdentifierType.IssuerAndSerialNumber, certificate.Certificate);
+                CmsSigner l_oCmsSigner = new CmsSigner(SubjectIdentifierType.IssuerAndSerialNumber, (X509Certificate2)certificate.Certificate);
 
                 if (bincludechain)
                     l_oCmsSigner.IncludeOption = X509IncludeOption.WholeChain;
@@ -430,7 +430,7 @@ namespace Telvovio.Support.Security
                     {
                         X509Certificate2Collection lterCerts = new X509Certificate2Collection();
                         foreach (GCert crt in aditionalCertificates)
-                            lterCerts.Add(crt.Certificate);
+                            lterCerts.Add((X509Certificate2)crt.Certificate);
                         l_oVerifyCms.CheckSignature(lterCerts, true);
                     }
 

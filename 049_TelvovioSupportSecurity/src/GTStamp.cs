@@ -41,7 +41,7 @@ namespace Telvovio.Support.Security
             int iFailureInfo = -1;
 
             httpclient.HashAlgorithm = DefaultHashAlgorithm;
-            httpclient.Timestamp(oHashValue, out iResultCode, out iFailureInfo, out razitko);
+            httpclient.Timestamp(oHashValue, ref iResultCode, ref iFailureInfo, ref razitko);
 
             if (iResultCode != 0)
             {

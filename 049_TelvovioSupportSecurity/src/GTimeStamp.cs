@@ -143,7 +143,7 @@ namespace Telvovio.Support.Security
         /// <returns>The timestamp response in PKCS#7 format as specified in the RFC 3161.</returns>
         public byte[] CreateTimeStamp(byte[] data)
         {
-            byte[] razitko;
+            byte[] razitko = null;
             var httpclient = new TElHTTPTSPClient();
             var HttpClient = new TElHTTPSClient();
 
@@ -162,7 +162,7 @@ namespace Telvovio.Support.Security
             int oResultCode = -1;
             int oFailureInfo = -1;
             httpclient.HashAlgorithm = DefaultHashAlgorithm;
-            httpclient.Timestamp(oHashValue, out oResultCode, out oFailureInfo, out razitko);
+            httpclient.Timestamp(oHashValue, ref oResultCode, ref oFailureInfo, ref razitko);
 
             if (oResultCode != 0)
             {

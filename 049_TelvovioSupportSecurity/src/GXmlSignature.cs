@@ -3,7 +3,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
 using System.Xml;
 using System.IO;
-using Telvovio.Support.IO;
+//using Telvovio.Support.IO;
 using Telvovio.General;
 
 namespace Telvovio.Support.Security

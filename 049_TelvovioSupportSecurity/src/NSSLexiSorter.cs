@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using Telvovio.Security.Service;
 
 namespace Telvovio.Support.Security
 {

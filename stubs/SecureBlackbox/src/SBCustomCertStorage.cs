@@ -26,6 +26,27 @@ namespace SBCustomCertStorage
             get { return m_oCerts.ToArray(); }
         }
 
+        /// <summary>Index of the held certificate that issued the certificate (its subject is the issuer and its key verifies the signature); -1 when none.</summary>
+        public int GetIssuerCertificate(TElX509Certificate cert)
+        {
+            Org.BouncyCastle.X509.X509Certificate child = new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(cert.CertificateBinary);
+            for (int i = 0; i < m_oCerts.Count; i++)
+            {
+                Org.BouncyCastle.X509.X509Certificate issuer = new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(m_oCerts[i].CertificateBinary);
+                if (!issuer.SubjectDN.Equivalent(child.IssuerDN))
+                    continue;
+                try
+                {
+                    child.Verify(issuer.GetPublicKey());
+                    return i;
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+            return -1;
+        }
+
         /// <summary>Adds the certificate; a certificate already held (same DER) is not added twice.</summary>
         public void Add(TElX509Certificate cert)
         {

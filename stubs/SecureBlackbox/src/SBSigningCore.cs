@@ -206,6 +206,12 @@ namespace SBCRL
 			}
 		}
 
+		/// <summary>The certificate is on the list (revoked).</summary>
+		public bool IsPresent(SBX509.TElX509Certificate certificate)
+		{
+			return m_Crl != null && m_Crl.IsRevoked(new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(certificate.CertificateBinary));
+		}
+
 		public void Dispose() { }
 	}
 
@@ -579,6 +585,12 @@ namespace SBCertValidator
 		/// self-signed certificate, cvInvalid when the certificate is out of its time or a signature/revocation
 		/// check fails, cvChainUnvalidated when no trusted root is reached. reason: the GCertificateInvalidityReason bits.
 		/// </summary>
+		/// <summary>The same check; the stand-in keeps no certificate cache to reset.</summary>
+		public void Validate(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage additionalCertificates, bool completeChainValidation, bool resetCertificateCache, DateTime validityMoment, ref SBX509.TSBCertificateValidity validity, ref int reason)
+		{
+			Validate(certificate, additionalCertificates, completeChainValidation, validityMoment, ref validity, ref reason);
+		}
+
 		public void Validate(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage additionalCertificates, bool completeChainValidation, DateTime validityMoment, ref SBX509.TSBCertificateValidity validity, ref int reason)
 		{
 			reason = 0;
@@ -651,6 +663,7 @@ namespace SBWinCertStorage
 
 		public int Count { get { return m_Names.Count; } }
 		public void BeginUpdate() { }
+		public void Clear() { m_Names.Clear(); }
 		public int Add(string name) { m_Names.Add(name); return m_Names.Count - 1; }
 		public void EndUpdate() { m_Owner.Reload(m_Names); }
 	}

@@ -188,6 +188,64 @@ namespace SBX509
             }
         }
 
+        /// <summary>The format of the certificate file: 1 DER, 2 PEM, 3 PFX, 0 unknown (the stream is read from its position).</summary>
+        public static int DetectCertFileFormat(System.IO.Stream stream)
+        {
+            byte[] data = ReadStream(stream, 0);
+            if (LooksLikePem(data))
+                return 2;
+            try
+            {
+                // a certificate is a SEQUENCE of SEQUENCEs (tbsCertificate …), a PFX starts with its version INTEGER
+                Org.BouncyCastle.Asn1.Asn1Sequence seq = Org.BouncyCastle.Asn1.Asn1Sequence.GetInstance(Org.BouncyCastle.Asn1.Asn1Object.FromByteArray(data));
+                if (seq[0] is Org.BouncyCastle.Asn1.DerInteger)
+                    return 3;
+                return seq[0] is Org.BouncyCastle.Asn1.Asn1Sequence ? 1 : 0;
+            }
+            catch (System.Exception)
+            {
+                return 0;
+            }
+        }
+
+        private static byte[] ReadStream(System.IO.Stream stream, int count)
+        {
+            System.IO.MemoryStream ms = new System.IO.MemoryStream();
+            if (count <= 0)
+                stream.CopyTo(ms);
+            else
+            {
+                byte[] buffer = new byte[count];
+                int read, total = 0;
+                while (total < count && (read = stream.Read(buffer, total, count - total)) > 0)
+                    total += read;
+                ms.Write(buffer, 0, total);
+            }
+            return ms.ToArray();
+        }
+
+        /// <summary>Loads a DER certificate from the stream (count 0: to its end).</summary>
+        public void LoadFromStream(System.IO.Stream stream, int count)
+        {
+            LoadFromBuffer(ReadStream(stream, count));
+        }
+
+        public int LoadFromStreamPEM(System.IO.Stream stream, string password, int count)
+        {
+            return LoadFromBufferPEM(ReadStream(stream, count), password);
+        }
+
+        public int LoadFromStreamPFX(System.IO.Stream stream, string password, int count)
+        {
+            return LoadFromBufferPFX(ReadStream(stream, count), password);
+        }
+
+        /// <summary>True for a self-signed certificate whose signature verifies with its own key.</summary>
+        public bool Validate()
+        {
+            return SelfSigned;
+        }
+
         /// <summary>Loads the first CERTIFICATE block of a PEM text (without its private key).</summary>
         public int LoadFromBufferPEM(byte[] buffer, string password)
         {
