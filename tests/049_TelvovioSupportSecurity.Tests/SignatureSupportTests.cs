@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Pkcs;
+using Org.BouncyCastle.Security;
+using Telvovio.General;
+using Telvovio.Support.Security;
+using Xunit;
+
+namespace Telvovio.Support.Security.Tests
+{
+    public class SignatureSupportTests
+    {
+        /// <summary>A PFX file of a self-signed certificate with its private key (the key made by Mono).</summary>
+        private static string PfxFile(string subject, string password)
+        {
+            RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048);
+            AsymmetricCipherKeyPair key = DotNetUtilities.GetRsaKeyPair(rsa);
+            Org.BouncyCastle.X509.X509V3CertificateGenerator cg = new Org.BouncyCastle.X509.X509V3CertificateGenerator();
+            cg.SetSerialNumber(BigInteger.ValueOf(DateTime.UtcNow.Ticks));
+            cg.SetIssuerDN(new X509Name(subject));
+            cg.SetSubjectDN(new X509Name(subject));
+            cg.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+            cg.SetNotAfter(DateTime.UtcNow.AddYears(1));
+            cg.SetPublicKey(key.Public);
+            Org.BouncyCastle.X509.X509Certificate cert = cg.Generate(new Asn1SignatureFactory("SHA256WITHRSA", key.Private));
+            Pkcs12Store p12 = new Pkcs12StoreBuilder().Build();
+            p12.SetKeyEntry("k", new AsymmetricKeyEntry(key.Private), new[] { new X509CertificateEntry(cert) });
+            string path = Path.Combine(Path.GetTempPath(), "h22c-" + Guid.NewGuid().ToString("N") + ".pfx");
+            using (FileStream fs = File.Create(path))
+                p12.Save(fs, password.ToCharArray(), new SecureRandom());
+            return path;
+        }
+
+        [Fact]
+        public void DetachedSignature_VerifiesWithItsTime_ChangedDataFails_NoDataRefused()
+        {
+            string pfx = PfxFile("CN=Podepisujici h22c", "heslo");
+            GCert cert = new GCert(pfx, "heslo");
+            File.Delete(pfx);
+            byte[] data = Encoding.UTF8.GetBytes("Rozhodnutí č. 49");
+            DateTime signingTime = new DateTime(2026, 12, 13, 10, 0, 0, DateTimeKind.Utc);
+
+            byte[] p7s = GSignatureSupport.Sign(data, cert, signingTime, true, false, true);
+
+            Assert.True(GSignatureSupport.Verify(data, p7s, out DateTime readTime, cert));
+            Assert.Equal(signingTime, readTime.ToUniversalTime());
+            Assert.False(GSignatureSupport.Verify(Encoding.UTF8.GetBytes("Rozhodnutí č. 50"), p7s, cert));
+            Assert.Equal(cert.Thumbprint, Assert.Single(GSignatureSupport.ExtractCertificates(p7s)).Thumbprint);
+            Assert.Throws<GArgumentNullException>(() => GSignatureSupport.Sign(null, cert));
+        }
+    }
+}
