@@ -3,7 +3,7 @@ using Telvovio.Security.Service;
 using System;
 using System.Net;
 using System.Xml.Serialization;
-using uStd;
+//using uStd; // nothing used from it: the delegates are the verifier's own (GSignVerifyDelegates.cs)
 
 namespace Telvovio.Support.SignVerify
 {
