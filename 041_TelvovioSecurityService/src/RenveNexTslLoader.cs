@@ -255,7 +255,7 @@ namespace Telvovio.Security.Service
 
             try
             {
-                Log("Loading services for provider {0}", LogSeverity.Information, provider.NameEn);
+                Log("Loading services for provider {0}", LogSeverity.Info, provider.NameEn);
 
                 XmlNodeList serviceNodes = providerNode.SelectNodes(string.Format(@"{0}:TSPServices/{0}:TSPService", GetMainPrefix(mngr)), mngr);
                 foreach (XmlNode serviceNode in serviceNodes)
@@ -285,7 +285,7 @@ namespace Telvovio.Security.Service
                                 GCertificateChain chain = GCertificateChain.Load(new GCertificate[] { cer }, CertificateStore);
                                 if (chain.GetSortedChain(false).Count > 1)
                                 {
-                                    Log("Loaded chain length: {0}", LogSeverity.Information, chain.GetSortedChain(false).Count);
+                                    Log("Loaded chain length: {0}", LogSeverity.Info, chain.GetSortedChain(false).Count);
                                 }
                                 service.CertificateChains.Add(chain);
                             }
@@ -427,7 +427,7 @@ namespace Telvovio.Security.Service
         {
             try
             {
-                Log("Downloading TSL for territory {0} from {1}", LogSeverity.Information, pointer.Territory, pointer.TslLocation);
+                Log("Downloading TSL for territory {0} from {1}", LogSeverity.Info, pointer.Territory, pointer.TslLocation);
                 X509Certificate2 serverCert;
                 byte[] tslRaw = DownloadTsl(pointer.TslLocation, out serverCert);
                 XmlDocument doc = new XmlDocument();

@@ -10,6 +10,24 @@ using SBRDN;
 
 namespace SBX509
 {
+    /// <summary>The reasons a certificate validation reports (bits of the validator's reason).</summary>
+    [Flags]
+    public enum TSBCertificateValidityReason
+    {
+        vrBadData = 1,
+        vrRevoked = 2,
+        vrNotYetValid = 4,
+        vrExpired = 8,
+        vrInvalidSignature = 16,
+        vrUnknownCA = 32,
+        vrCAUnauthorized = 64,
+        vrCRLNotVerified = 128,
+        vrOCSPNotVerified = 256,
+        vrIdentityMismatch = 512,
+        vrNoKeyUsage = 1024,
+        vrBlocked = 2048
+    }
+
     /// <summary>Parts of a distinguished name as SecureBlackbox's TName gives them.</summary>
     public struct TName
     {
