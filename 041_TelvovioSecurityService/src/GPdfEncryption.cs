@@ -32,7 +32,7 @@ namespace Telvovio.Security.Service
 
         #region Constructors and destructors
         public GPdfEncryption(
-            Telvovio.General.ApplicationInterface.IGSecServiceLog logger = null)
+            IGSecServiceLog logger = null)
             : base(logger)
         { }
         #endregion

@@ -75,7 +75,7 @@ namespace Telvovio.Support.Sign.Tests
             Assert.False(unknown.SignedFile.IsSet());
         }
 
-        private static int IndexOf(byte[] haystack, byte[] needle)
+        private static int IndexOf(byte[] haystack, byte[] needle, bool required = true)
         {
             for (int i = 0; i + needle.Length <= haystack.Length; i++)
             {
@@ -85,7 +85,9 @@ namespace Telvovio.Support.Sign.Tests
                 if (j == needle.Length)
                     return i;
             }
-            throw new InvalidOperationException("The signed file does not hold the file");
+            if (required)
+                throw new InvalidOperationException("The signed file does not hold the file");
+            return -1;
         }
 
         [Fact]
@@ -111,6 +113,23 @@ namespace Telvovio.Support.Sign.Tests
 
             GSignCreateConfig notXml = Config(cert.Thumbprint, SignatureType.XAdESenveloped, "zadost.xml", Encoding.UTF8.GetBytes("not xml"));
             Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref notXml));
+        }
+
+        [Fact]
+        public void CrypSupport_EncryptsForTheCertificate_ItsKeyDecrypts_ChangedMessageRefused()
+        {
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Recipient h22c");
+            GCertificate recipient = new GCertStore().GetMyCertByTPrint(cert.Thumbprint);
+            byte[] data = Encoding.UTF8.GetBytes("Důvěrné sdělení");
+            GCrypSupport crypt = new GCrypSupport();
+
+            Assert.True(crypt.Encrypt(data, recipient, GCrypSupport.CryptAlgorithmEnum.aes256, out byte[] envelope, out int error, out string text), text);
+            Assert.Equal(-1, IndexOf(envelope, data, false));
+            Assert.True(crypt.Decrypt(envelope, recipient, out byte[] decrypted, out error, out text), text);
+            Assert.Equal(data, decrypted);
+
+            envelope[envelope.Length - 20] ^= 0xFF;
+            Assert.False(crypt.Decrypt(envelope, recipient, out decrypted, out error, out text));
         }
     }
 }

@@ -639,7 +639,7 @@ namespace SBCMS
 		/// The certificate with its private key from the personal store (the user's, then the machine's), as a
 		/// certificate read from a Windows store reaches its key; null when no store has it with a key.
 		/// </summary>
-		private static System.Security.Cryptography.X509Certificates.X509Certificate2 FindWithPrivateKey(string thumbprint)
+		internal static System.Security.Cryptography.X509Certificates.X509Certificate2 FindWithPrivateKey(string thumbprint)
 		{
 			foreach (System.Security.Cryptography.X509Certificates.StoreLocation location in new[] { System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser, System.Security.Cryptography.X509Certificates.StoreLocation.LocalMachine })
 			{

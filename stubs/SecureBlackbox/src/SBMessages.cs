@@ -2,7 +2,8 @@
 // verifier. Signing makes a CMS SignedData on the stand-in's TElSignedCMSMessage (BouncyCastle; the signer is the first
 // certificate of CertStorage with a private key, else the first one, whose key is then looked up in the personal store),
 // with a signature time-stamp when a TSPClient is set. Verifying checks the signature on .NET's SignedCms and reads the
-// signing time, digest, certificates, signer ids and time-stamps. The error codes are the stand-in's own (0x2000 range).
+// signing time, digest, certificates, signer ids and time-stamps. The encryptor and decryptor make and open a CMS
+// EnvelopedData (BouncyCastle). The error codes are the stand-in's own (0x2000 range).
 using System;
 using System.IO;
 using System.Security.Cryptography;
@@ -20,6 +21,7 @@ namespace SBMessages
 		internal const int SB_MESSAGE_ERROR_INVALID_SIGNATURE = 0x200C;
 		internal const int SB_MESSAGE_ERROR_SIGNING_FAILED = 0x200E;
 		internal const int SB_MESSAGE_ERROR_BAD_TIMESTAMP = 0x201A;
+		internal const int SB_MESSAGE_ERROR_UNSUPPORTED_ALGORITHM = 0x2010;
 	}
 
 	/// <summary>Signs data into a PKCS#7/CMS message (enveloping, or detached).</summary>
@@ -212,6 +214,90 @@ namespace SBMessages
 			return result;
 		}
 	}
+	/// <summary>
+	/// Encrypts data into a CMS EnvelopedData (BouncyCastle) for every certificate of CertStorage (key transport by
+	/// RSA); Algorithm is the content cipher by SecureBlackbox's constant (SB_ALGORITHM_CNT_*).
+	/// </summary>
+	public class TElMessageEncryptor : SBBaseClasses.TSBControlBase
+	{
+		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
+		public int Algorithm { get; set; } = 0x7004;
+
+		private static string CipherOid(int algorithm)
+		{
+			switch (algorithm)
+			{
+				case 0x7003: return Org.BouncyCastle.Cms.CmsEnvelopedGenerator.DesEde3Cbc;
+				case 0x7004: return Org.BouncyCastle.Cms.CmsEnvelopedGenerator.RC2Cbc;
+				case 0x7005: return Org.BouncyCastle.Cms.CmsEnvelopedGenerator.Aes128Cbc;
+				case 0x7006: return Org.BouncyCastle.Cms.CmsEnvelopedGenerator.Aes192Cbc;
+				case 0x7007: return Org.BouncyCastle.Cms.CmsEnvelopedGenerator.Aes256Cbc;
+				default: return null;
+			}
+		}
+
+		/// <summary>The enveloped message goes to outBuffer (its length to outSize); 0 when made.</summary>
+		public int Encrypt(byte[] inBuffer, ref byte[] outBuffer, ref int outSize)
+		{
+			if (CertStorage == null || CertStorage.Count == 0)
+				return MessageErrors.SB_MESSAGE_ERROR_NO_CERTIFICATE;
+			string oid = CipherOid(Algorithm);
+			if (oid == null)
+				return MessageErrors.SB_MESSAGE_ERROR_UNSUPPORTED_ALGORITHM;
+			Org.BouncyCastle.Cms.CmsEnvelopedDataGenerator gen = new Org.BouncyCastle.Cms.CmsEnvelopedDataGenerator();
+			foreach (SBX509.TElX509Certificate c in CertStorage.Certificates)
+				gen.AddKeyTransRecipient(new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(c.CertificateBinary));
+			byte[] message = gen.Generate(new Org.BouncyCastle.Cms.CmsProcessableByteArray(inBuffer), oid).GetEncoded();
+			outSize = message.Length;
+			if (outBuffer == null || outBuffer.Length < message.Length)
+				return MessageErrors.SB_MESSAGE_ERROR_BUFFER_TOO_SMALL;
+			Array.Copy(message, outBuffer, message.Length);
+			return 0;
+		}
+	}
+
+	/// <summary>Decrypts a CMS EnvelopedData with the private key of the certificate of CertStorage it is meant for (from the personal store when the certificate holds none).</summary>
+	public class TElMessageDecryptor : SBBaseClasses.TSBControlBase
+	{
+		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
+
+		/// <summary>The content goes to outBuffer (its length to outSize); 0 when decrypted.</summary>
+		public int Decrypt(byte[] inBuffer, ref byte[] outBuffer, ref int outSize)
+		{
+			Org.BouncyCastle.Cms.CmsEnvelopedData env;
+			try
+			{
+				env = new Org.BouncyCastle.Cms.CmsEnvelopedData(inBuffer);
+			}
+			catch (Exception)
+			{
+				return MessageErrors.SB_MESSAGE_ERROR_INVALID_FORMAT;
+			}
+			if (CertStorage != null)
+			{
+				foreach (SBX509.TElX509Certificate c in CertStorage.Certificates)
+				{
+					Org.BouncyCastle.X509.X509Certificate bc = new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(c.CertificateBinary);
+					Org.BouncyCastle.Cms.RecipientInformation recipient = env.GetRecipientInfos().GetFirstRecipient(new Org.BouncyCastle.Cms.RecipientID
+					{
+						Issuer = bc.IssuerDN,
+						SerialNumber = bc.SerialNumber
+					});
+					// a certificate read from a store reaches its key there
+					System.Security.Cryptography.X509Certificates.X509Certificate2 x = c.Certificate.HasPrivateKey ? c.Certificate : SBCMS.TElCMSSignature.FindWithPrivateKey(c.Certificate.Thumbprint);
+					if (recipient == null || x == null)
+						continue;
+					byte[] content = recipient.GetContent(Org.BouncyCastle.Security.DotNetUtilities.GetKeyPair((RSA)x.PrivateKey).Private);
+					outSize = content.Length;
+					if (outBuffer == null || outBuffer.Length < content.Length)
+						return MessageErrors.SB_MESSAGE_ERROR_BUFFER_TOO_SMALL;
+					Array.Copy(content, outBuffer, content.Length);
+					return 0;
+				}
+			}
+			return MessageErrors.SB_MESSAGE_ERROR_NO_CERTIFICATE;
+		}
+	}
 }
 
 namespace SBSMIMESignatures
@@ -221,4 +307,5 @@ namespace SBSMIMESignatures
 	{
 		public bool UseUndefSize { get; set; }
 	}
+
 }
