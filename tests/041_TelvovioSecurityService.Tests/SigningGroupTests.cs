@@ -32,11 +32,11 @@ namespace Telvovio.Security.Service.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", StoreHome);
         }
 
+        /// <summary>A key made by Mono (Mono does not load an imported key whose parameters are zero-padded).</summary>
         internal static AsymmetricCipherKeyPair NewKey()
         {
-            RsaKeyPairGenerator g = new RsaKeyPairGenerator();
-            g.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
-            return g.GenerateKeyPair();
+            using (System.Security.Cryptography.RSACryptoServiceProvider rsa = new System.Security.Cryptography.RSACryptoServiceProvider(2048))
+                return DotNetUtilities.GetRsaKeyPair(rsa.ExportParameters(true));
         }
 
         internal static Org.BouncyCastle.X509.X509Certificate NewCert(string subject, AsymmetricCipherKeyPair key, string issuer, AsymmetricKeyParameter issuerKey, bool ca, bool tsa)
