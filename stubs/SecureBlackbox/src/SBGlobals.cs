@@ -137,12 +137,25 @@ namespace SBPDF
 
 namespace SBHTTPCRL
 {
+    /// <summary>The CRL retriever over HTTP (the validator gets no CRLs through it here).</summary>
+    public class TElHTTPCRLRetriever : SBCRLStorage.TElCustomCRLRetriever
+    {
+    }
+
     public static class __Global
     {
         public static void RegisterHTTPCRLRetrieverFactory()
         {
             SBStandIn.Registry.Add("HTTPCRLRetrieverFactory");
         }
+    }
+}
+
+namespace SBHTTPCertRetriever
+{
+    /// <summary>The issuer-certificate retriever over HTTP (the validator gets none through it here).</summary>
+    public class TElHTTPCertificateRetriever : SBCertRetriever.TElCustomCertificateRetriever
+    {
     }
 }
 
@@ -260,6 +273,12 @@ namespace nsoftware.SecureBlackbox
         }
 
         public byte[] Bytes { get; private set; }
+
+        /// <summary>SHA-1 of the certificate as hex digits.</summary>
+        public string Fingerprint
+        {
+            get { return BitConverter.ToString(System.Security.Cryptography.SHA1.Create().ComputeHash(Bytes)).Replace("-", ""); }
+        }
     }
 
     /// <summary>An OCSP response as received.</summary>
