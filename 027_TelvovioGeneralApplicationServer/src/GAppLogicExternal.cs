@@ -57,7 +57,7 @@ namespace Telvovio.General.ApplicationServer
     protected IGSecuredVault Vault { get => _Vault ?? (_Vault = GComponentCatalog.Mediate<IGSecuredVault>(false));
       private set => _Vault = value; }
     
-    protected ImmutableArray<string> SecretPaths { set => _SecretPaths = value; }
+    protected ImmutableArray<string> SecretPaths { get => _SecretPaths.IsDefault ? ImmutableArray<string>.Empty : _SecretPaths; set => _SecretPaths = value; }
 
     #endregion
 

@@ -212,7 +212,7 @@ namespace Telvovio.Ids2.WsProxy
                             }
                             catch (Exception ex)
                             {
-                                Logger.Write(LogLevel.Error, "Failed to read CA certificate sent from client");
+                                Logger.Write(Aib.Server.LogLevel.Error, "Failed to read CA certificate sent from client");
                                 Logger.Error(ex);
                             }
                         }

@@ -1,5 +1,6 @@
 using System.Linq;
 using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Support.ExtData
 {

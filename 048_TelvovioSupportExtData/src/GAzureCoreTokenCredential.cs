@@ -30,7 +30,7 @@ namespace Telvovio.Support.ExtData
 		/// </summary>
 		public static AccessToken ToAzureCoreAcessToken(this OAuthTokenSecret tokenSecret) =>
 			new AccessToken(
-				token: tokenSecret.Secret,
+				accessToken: tokenSecret.Secret,
 				expiresOn: tokenSecret.ExpiresAt
 			);
 

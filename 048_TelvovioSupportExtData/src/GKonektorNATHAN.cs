@@ -5,7 +5,7 @@ using System.Net.Http.Headers;
 using System.Text;
 
 using Telvovio.General;
-using Telvovio.General.Serialization;
+// using Telvovio.General.Serialization;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 

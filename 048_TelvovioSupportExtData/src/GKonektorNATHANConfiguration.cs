@@ -1,7 +1,7 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Messaging;
-using Telvovio.General.Net;
+// using Telvovio.General.Messaging;
+// using Telvovio.General.Net;
 
 namespace Telvovio.Support.ExtData
 {

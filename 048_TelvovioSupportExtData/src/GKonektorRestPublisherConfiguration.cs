@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Collections;
+// using Telvovio.General.Collections;
 
 namespace Telvovio.Support.ExtData
 {

@@ -1,0 +1,11 @@
+using Telvovio.App.Core;
+
+namespace Telvovio.Support.ExtData
+{
+	/// <summary>
+	/// Výsledek platby.
+	/// </summary>
+	public class GPayResponse : GAibMethodResponse
+	{
+	}
+}
