@@ -1,0 +1,9 @@
+namespace Telvovio.Support.ExtData.Eklep
+{
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://odok.cz")]
+    public class Attachment
+    {
+    }
+}
