@@ -92,14 +92,14 @@ namespace Telvovio.ToPDF.Support
             RegistryKey key = Registry.LocalMachine.OpenSubKey(string.Format("Software\\Microsoft\\Office\\{0}\\{1}\\InstallRoot", version, soft));
             if (key == null)
             {
-                m_oLog.WriteLn("Key 32-32 NOT FOUND", LogSeverity.Information);
+                m_oLog.WriteLn("Key 32-32 NOT FOUND", LogSeverity.Info);
                 key = Registry.LocalMachine.OpenSubKey(string.Format("Software\\Wow6432Node\\Microsoft\\Office\\{0}\\{1}\\InstallRoot", version, soft));
             }
             if (key == null)
             {
-                m_oLog.WriteLn("Key 64-32 NOT FOUND", LogSeverity.Information);
+                m_oLog.WriteLn("Key 64-32 NOT FOUND", LogSeverity.Info);
                 var registry64 = RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, RegistryView.Registry64);
-                m_oLog.WriteLn("Key reg64 " + (registry64 == null ? "NOT FOUND" : "found"), LogSeverity.Information);
+                m_oLog.WriteLn("Key reg64 " + (registry64 == null ? "NOT FOUND" : "found"), LogSeverity.Info);
                 key = registry64.OpenSubKey(string.Format("Software\\Microsoft\\Office\\{0}\\{1}\\InstallRoot", version, soft));
             }
 
@@ -115,7 +115,7 @@ namespace Telvovio.ToPDF.Support
                     return true;
                 }
                 else
-                    m_oLog.WriteLn("Path value NOT FOUND", LogSeverity.Information);
+                    m_oLog.WriteLn("Path value NOT FOUND", LogSeverity.Info);
             }
 
             m_OfficeProductInstalled.Add(new GMsOfficeProductInstallationInfo(soft, false, version));
@@ -182,7 +182,7 @@ namespace Telvovio.ToPDF.Support
             {
                 string currVer = (string)reg.GetValue(null, "");
 
-                m_oLog.WriteLn(string.Format("{0} version: {1}", prodName, currVer), LogSeverity.Information);
+                m_oLog.WriteLn(string.Format("{0} version: {1}", prodName, currVer), LogSeverity.Info);
 
                 // Versions 9 to 12 need an exact, case-sensitive match with CurVer, e.g.
                 // "Word.Application.12". Versions 14 to 16 use the InstallRoot check instead.
@@ -266,21 +266,21 @@ namespace Telvovio.ToPDF.Support
                 return (bool)IsAdobeReaderInstalled;
             }
             RegistryKey key = Registry.LocalMachine.OpenSubKey("Software\\Adobe");
-            m_oLog.WriteLn("registry key Software\\Adobe " + (key == null ? "NOT found" : "found"), LogSeverity.Information);
+            m_oLog.WriteLn("registry key Software\\Adobe " + (key == null ? "NOT found" : "found"), LogSeverity.Info);
             // Set to false when only the Adobe Acrobat key exists. It decides below whether the
             // Path value is consulted.
             bool isAR = true; //AdobeReader or AdobeAcrobat
             if (key != null)
             {
                 RegistryKey readerKey = key.OpenSubKey("Acrobat Reader");
-                m_oLog.WriteLn("registry key Software\\Adobe\\Acrobat Reader " + (readerKey == null ? "NOT found" : "found"), LogSeverity.Information);
+                m_oLog.WriteLn("registry key Software\\Adobe\\Acrobat Reader " + (readerKey == null ? "NOT found" : "found"), LogSeverity.Info);
                 // The Acrobat Reader key wins. Adobe Acrobat is read only when that key is
                 // missing.
                 if (readerKey == null)
                 {
                     isAR = false;
                     readerKey = key.OpenSubKey("Adobe Acrobat");
-                    m_oLog.WriteLn("registry key Software\\Adobe\\Adobe Acrobat " + (readerKey == null ? "NOT found" : "found"), LogSeverity.Information);
+                    m_oLog.WriteLn("registry key Software\\Adobe\\Adobe Acrobat " + (readerKey == null ? "NOT found" : "found"), LogSeverity.Info);
                 }
                 if (readerKey != null)
                 {
@@ -293,11 +293,11 @@ namespace Telvovio.ToPDF.Support
                         RegistryKey installerKey = readerKey.OpenSubKey(string.Format(@"{0}\Installer", version));
                         if (installerKey != null)
                         {
-                            m_oLog.WriteLn(string.Format("version {0} probably installed.", version), LogSeverity.Information);
+                            m_oLog.WriteLn(string.Format("version {0} probably installed.", version), LogSeverity.Info);
 
                             // Invalid: SOFTWARE\Adobe\Acrobat Reader\Latest\Installer\Acrobat.exe = "Not to be used for detection. Use Installer\\Path"; type = reg_sz
                             object exePathObj = installerKey.GetValue("Acrobat.exe");
-                            m_oLog.WriteLn(string.Format("'Acrobat.exe' value: {0}.", exePathObj == null ? "NULL" : exePathObj.ToString()), LogSeverity.Information);
+                            m_oLog.WriteLn(string.Format("'Acrobat.exe' value: {0}.", exePathObj == null ? "NULL" : exePathObj.ToString()), LogSeverity.Info);
 
                             // if we don't have exePath... we can check the path ..                            
                             if ((exePathObj == null && version == "10.0") || isAR)
@@ -307,7 +307,7 @@ namespace Telvovio.ToPDF.Support
                                 // App Paths entry instead. When it is empty or missing, nothing is
                                 // found for this version.
                                 exePathObj = installerKey.GetValue("Path");
-                                m_oLog.WriteLn(string.Format("'Path' value: {0}.", exePathObj == null ? "NULL" : exePathObj.ToString()), LogSeverity.Information);
+                                m_oLog.WriteLn(string.Format("'Path' value: {0}.", exePathObj == null ? "NULL" : exePathObj.ToString()), LogSeverity.Info);
                                 if (exePathObj != null && !string.IsNullOrEmpty(exePathObj.ToString()))
                                     exePathObj = GetAcrobatReaderExePath();                                    
                             }
@@ -315,9 +315,9 @@ namespace Telvovio.ToPDF.Support
                             if ((exePathObj != null) && (!string.IsNullOrEmpty(exePathObj.ToString())))
                             {
                                 AdobeReaderInstallPath = readerExePath = exePathObj.ToString();
-                                m_oLog.WriteLn(string.Format("Acrobat exe path: {0}", readerExePath), LogSeverity.Information);
+                                m_oLog.WriteLn(string.Format("Acrobat exe path: {0}", readerExePath), LogSeverity.Info);
                                 AdobeReaderVersion = readerVersion = version;
-                                m_oLog.WriteLn(string.Format("Version found: {0} ", readerVersion), LogSeverity.Information);
+                                m_oLog.WriteLn(string.Format("Version found: {0} ", readerVersion), LogSeverity.Info);
                                 res = true;
                             }
                         }
@@ -325,7 +325,7 @@ namespace Telvovio.ToPDF.Support
                 }
             }
             IsAdobeReaderInstalled = res;
-            m_oLog.WriteLn(string.Format("Acrobat Reader is {0}installed.", res ? "" : "NOT "), LogSeverity.Information);
+            m_oLog.WriteLn(string.Format("Acrobat Reader is {0}installed.", res ? "" : "NOT "), LogSeverity.Info);
             return res;
         }
 
@@ -359,14 +359,14 @@ namespace Telvovio.ToPDF.Support
             RegistryKey key = Registry.LocalMachine.OpenSubKey(string.Format("Software\\{0}", subkeyname));
             if (key == null)
             {
-                log.WriteLn("Key 32-32 NOT FOUND", LogSeverity.Information);
+                log.WriteLn("Key 32-32 NOT FOUND", LogSeverity.Info);
                 key = Registry.LocalMachine.OpenSubKey(string.Format("Software\\Wow6432Node\\{0}", subkeyname));
             }
             if (key == null)
             {
-                log.WriteLn("Key 64-32 NOT FOUND", LogSeverity.Information);
+                log.WriteLn("Key 64-32 NOT FOUND", LogSeverity.Info);
                 var registry64 = RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, RegistryView.Registry64);
-                log.WriteLn("Key reg64 " + (registry64 == null ? "NOT FOUND" : "found"), LogSeverity.Information);
+                log.WriteLn("Key reg64 " + (registry64 == null ? "NOT FOUND" : "found"), LogSeverity.Info);
                 key = registry64.OpenSubKey(string.Format("Software\\{0}", subkeyname));
             }
 
@@ -387,10 +387,10 @@ namespace Telvovio.ToPDF.Support
                     return Path.Combine((string)path, "tesseract.exe");
                 }
                 else
-                    log.WriteLn("Path value NOT FOUND", LogSeverity.Information);
+                    log.WriteLn("Path value NOT FOUND", LogSeverity.Info);
                 return "";
             }
-            log.WriteLn($"{subkeyname} key not found", LogSeverity.Information);
+            log.WriteLn($"{subkeyname} key not found", LogSeverity.Info);
             return "";
         }
 
@@ -405,32 +405,32 @@ namespace Telvovio.ToPDF.Support
             RegistryKey key = null;
             readerExePath = "";
             key = Registry.LocalMachine.OpenSubKey("Software\\Foxit Software");
-            m_oLog.WriteLn("registry key Software\\Foxit Software " + (key == null ? "NOT found" : "found"), LogSeverity.Information);
+            m_oLog.WriteLn("registry key Software\\Foxit Software " + (key == null ? "NOT found" : "found"), LogSeverity.Info);
             // if registry key does not exists, try registry key for 64bit servers...
             if (key == null)
             {
                 key = Registry.LocalMachine.OpenSubKey("Software\\Wow6432Node\\Foxit Software");
-                m_oLog.WriteLn("registry key Software\\Wow6432Node\\Foxit Software " + (key == null ? "NOT found" : "found"), LogSeverity.Information);
+                m_oLog.WriteLn("registry key Software\\Wow6432Node\\Foxit Software " + (key == null ? "NOT found" : "found"), LogSeverity.Info);
             }
             if (key == null)
             {
                 // Same fallback order as the Office check. The explicit 64-bit view reaches keys
                 // that a 32-bit process does not see.
                 key = RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, RegistryView.Registry64);
-                m_oLog.WriteLn("Checking 64bit registry. " + (key == null ? "NOT found" : "found"), LogSeverity.Information);
+                m_oLog.WriteLn("Checking 64bit registry. " + (key == null ? "NOT found" : "found"), LogSeverity.Info);
                 key = key.OpenSubKey("Software\\Foxit Software");
-                m_oLog.WriteLn("registry key Software\\Foxit Software " + (key == null ? "NOT found" : "found"), LogSeverity.Information);
+                m_oLog.WriteLn("registry key Software\\Foxit Software " + (key == null ? "NOT found" : "found"), LogSeverity.Info);
 
             }
             if (key != null)
             {
                 key = key.OpenSubKey("Foxit Reader");
-                m_oLog.WriteLn("registry key Software\\Foxit Software\\Foxit Reader " + (key == null ? "NOT found" : "found"), LogSeverity.Information);
+                m_oLog.WriteLn("registry key Software\\Foxit Software\\Foxit Reader " + (key == null ? "NOT found" : "found"), LogSeverity.Info);
                 if (key != null)
                 {
                     // The returned readerExePath is this InstallPath value exactly as stored.
                     var path = key.GetValue("InstallPath");
-                    m_oLog.WriteLn("value Software\\Foxit Software\\Foxit Reader\\InstallPath " + (path == null ? "NOT found" : "found"), LogSeverity.Information);
+                    m_oLog.WriteLn("value Software\\Foxit Software\\Foxit Reader\\InstallPath " + (path == null ? "NOT found" : "found"), LogSeverity.Info);
                     if (path != null && !string.IsNullOrEmpty(path.ToString()))
                     {
                         res = true;
@@ -439,7 +439,7 @@ namespace Telvovio.ToPDF.Support
                 }
                 
             }
-            m_oLog.WriteLn(string.Format("Acrobat Reader is {0}installed.", res ? "" : "NOT "), LogSeverity.Information);
+            m_oLog.WriteLn(string.Format("Acrobat Reader is {0}installed.", res ? "" : "NOT "), LogSeverity.Info);
             return res;
         }
 
@@ -462,12 +462,12 @@ namespace Telvovio.ToPDF.Support
                     // Trim throw, and the catch below turns that into an empty result.
                     exePath = (key.GetValue(null, String.Empty) as string).Trim();
                 }
-                m_oLog.WriteLn("Acrobat Reader exe path - " + exePath, LogSeverity.Information);
+                m_oLog.WriteLn("Acrobat Reader exe path - " + exePath, LogSeverity.Info);
                 return exePath;
             }
             catch
             {
-                m_oLog.WriteLn("cannot find AcroRd32.exe", LogSeverity.Information);
+                m_oLog.WriteLn("cannot find AcroRd32.exe", LogSeverity.Info);
                 return String.Empty;
             }
         }

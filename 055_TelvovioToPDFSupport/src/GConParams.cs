@@ -1,16 +1,16 @@
 using System;
 using System.Collections.Generic;
-using Telvovio.UCL;
-using Telvovio.UCL.Security;
-using Ini = Telvovio.UCL.IniFile;
-using Telvovio.UCL.Version;
+//using Telvovio.UCL;
+//using Telvovio.UCL.Security;
+//using Ini = Telvovio.UCL.IniFile;
+//using Telvovio.UCL.Version;
 using System.Web;
-using Telvovio.UCL.OS;
+//using Telvovio.UCL.OS;
 using System.IO;
 
 using IOPath = System.IO.Path;
 using NetUri = System.Uri;
-using Telvovio.UCL.System;
+//using Telvovio.UCL.System;
 
 namespace Telvovio.ToPDF.Support
 {

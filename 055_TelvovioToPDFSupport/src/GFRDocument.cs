@@ -238,7 +238,7 @@ namespace Telvovio.ToPDF.Support
 					{
 						try
 						{
-							m_Logger.WriteLn("Adding image file for processing", LogSeverity.TRACE);
+							m_Logger.WriteLn("Adding image file for processing", LogSeverity.Trace);
 
 							m_Doc12.AddImageFile(filePath, pim, null);
 						}
@@ -265,7 +265,7 @@ namespace Telvovio.ToPDF.Support
 					}
 					while (isBusy == true);
 
-					m_Logger.WriteLn("Image file added", LogSeverity.TRACE);
+					m_Logger.WriteLn("Image file added", LogSeverity.Trace);
 
 					m_ImageLoaded = true;
 				}
@@ -310,7 +310,7 @@ namespace Telvovio.ToPDF.Support
 					{
 						try
 						{
-							m_Logger.WriteLn("Adding image file for processing", LogSeverity.TRACE);
+							m_Logger.WriteLn("Adding image file for processing", LogSeverity.Trace);
 
 							// Each retry is a separate engine call with its own 15000 ms limit.
 							GOcr.DoActionWithFREngine(() => { m_Doc11.AddImageFile(filePath, pim, null); }, 15000);
@@ -336,7 +336,7 @@ namespace Telvovio.ToPDF.Support
 					}
 					while (isBusy == true);
 
-					m_Logger.WriteLn("Image file added", LogSeverity.TRACE);
+					m_Logger.WriteLn("Image file added", LogSeverity.Trace);
 
 					m_ImageLoaded = true;
 				}

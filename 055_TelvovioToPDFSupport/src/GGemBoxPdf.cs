@@ -220,7 +220,7 @@ namespace Telvovio.ToPDF.Support
                             document.Save(stream, options);
                             if (IsPageBlank(document.Pages[i], stream))
                             {
-                                m_Logger.WriteLn("Removing empty page: " + i.ToString(), LogSeverity.Verbose);
+                                m_Logger.WriteLn("Removing empty page: " + i.ToString(), LogSeverity.Debug);
                                 emptyPages.Add(i);
                             }
                         }

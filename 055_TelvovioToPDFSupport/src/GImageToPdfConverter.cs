@@ -15,7 +15,7 @@ namespace Telvovio.ToPDF.Support
     {
         public static bool ConvertImageToPdf(byte[] sourcedata, string sourcefilename, out byte[] destdata, out string errortext, GConParams conParams, GDocConvLog log)
         {
-            log.WriteLn("ConvertImageToPdf", LogSeverity.Verbose);
+            log.WriteLn("ConvertImageToPdf", LogSeverity.Debug);
 
             errortext = "";
             destdata = null;
@@ -51,7 +51,7 @@ namespace Telvovio.ToPDF.Support
 
                         pdf.InsertImage(tmpInputImageFile, GPdfEngine.ImageEncoding.JPEG, GPdfEngine.ImageCompressionLevel.Medium);
 
-                        log.WriteLn(string.Format("Saving PDF temp file to: {0}", tmpPdfFile), LogSeverity.Verbose);
+                        log.WriteLn(string.Format("Saving PDF temp file to: {0}", tmpPdfFile), LogSeverity.Debug);
                         pdf.OptimizedSave();
                     }
 
@@ -89,7 +89,7 @@ namespace Telvovio.ToPDF.Support
         /// </summary>
         public static GConversionResultItem ConvertImageToPdf(string sourceFilePath, GConParams conParams, GDocConvLog log)
         {
-            log.WriteLn("ConvertImageToPdf", LogSeverity.Verbose);
+            log.WriteLn("ConvertImageToPdf", LogSeverity.Debug);
 
             try
             {
@@ -111,7 +111,7 @@ namespace Telvovio.ToPDF.Support
 
                     pdf.InsertImage(sourceFilePath, GPdfEngine.ImageEncoding.JPEG, GPdfEngine.ImageCompressionLevel.Medium);
 
-                    log.WriteLn(string.Format("Saving PDF temp file to: {0}", tmpPdfFile), LogSeverity.Verbose);
+                    log.WriteLn(string.Format("Saving PDF temp file to: {0}", tmpPdfFile), LogSeverity.Debug);
                     pdf.OptimizedSave();
                 }
 

@@ -129,14 +129,14 @@ namespace Telvovio.ToPDF.Support
                     AutoRecycleUsageCount != 0 &&
                     AutoRecycleUsageCount <= m_EngineHolders[engineIndex].EngineUsageCount;
 
-                m_Logger.WriteLn("Unlock engine", LogSeverity.Information);
+                m_Logger.WriteLn("Unlock engine", LogSeverity.Info);
                 // Unlocked before any disposal, so the holder ends up unlocked whether or not it
                 // is recycled.
                 m_EngineHolders[engineIndex].UnlockEngine();
 
                 if (isRecycleRequired || autoRecycle)
                 {
-                    m_Logger.WriteLn("Dispose engine", LogSeverity.Information);
+                    m_Logger.WriteLn("Dispose engine", LogSeverity.Info);
                     m_EngineHolders[engineIndex].Dispose();
                     
                     // The replacement holder gets the same project id, version and directory as

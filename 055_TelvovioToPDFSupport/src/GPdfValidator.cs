@@ -497,12 +497,12 @@ namespace Telvovio.ToPDF.Support
                 try
                 {
                   string additionalText = System.Text.Encoding.UTF8.GetString(cesypResult.AdditionalData);
-                  log.WriteLn(additionalText, LogSeverity.Verbose);
+                  log.WriteLn(additionalText, LogSeverity.Debug);
                   resultText = additionalText;
                 }
                 catch (Exception decodeEx)
                 {
-                  log.WriteLn(decodeEx.ToString(), LogSeverity.Verbose);
+                  log.WriteLn(decodeEx.ToString(), LogSeverity.Debug);
                 }
               }
             }
@@ -670,23 +670,23 @@ namespace Telvovio.ToPDF.Support
         //  ALC connection
         if (GAdobeLCGenerator.IsConfiguredCorrectly(valConfig.AlcPluginParams, true))
         {
-          log.WriteLn("ALC configured correctly", LogSeverity.Verbose);
+          log.WriteLn("ALC configured correctly", LogSeverity.Debug);
 
           GAdobeLCGenerator validator = new GAdobeLCGenerator(valConfig.AlcPluginParams, log);
 
-          log.WriteLn("ValidityTest", LogSeverity.Verbose);
+          log.WriteLn("ValidityTest", LogSeverity.Debug);
 
           string standard;
           var result = validator.ValidityTest(file, out standard);
 
-          log.WriteLn("ValidityTest done", LogSeverity.Verbose);
+          log.WriteLn("ValidityTest done", LogSeverity.Debug);
 
           result.PluginVersion = validator.ValidationServiceVersion;
           return result;
         }
         else
         {
-          log.WriteLn("ALC NOT configured correctly", LogSeverity.Verbose);
+          log.WriteLn("ALC NOT configured correctly", LogSeverity.Debug);
 
           // GinElePdfvalt == 1 makes an unusable ALC fatal. The exception escapes to the caller
           // instead of becoming a failed result.
@@ -700,7 +700,7 @@ namespace Telvovio.ToPDF.Support
       }
       catch (Exception ex)
       {
-        log.WriteLn("exception in ALC validation: " + ex.Message, LogSeverity.Verbose);
+        log.WriteLn("exception in ALC validation: " + ex.Message, LogSeverity.Debug);
 
         // The same switch also rethrows validation exceptions. The catch here wraps them in a new
         // plain Exception.
@@ -727,18 +727,18 @@ namespace Telvovio.ToPDF.Support
 
         if (GLtdWebServiceClient.IsConfiguredCorrectly(valConfig.LtdParams, out errorMessage))
         {
-          log.WriteLn("ALC configured correctly", LogSeverity.Verbose);
+          log.WriteLn("ALC configured correctly", LogSeverity.Debug);
 
           GLtdWebServiceClient validator = new GLtdWebServiceClient(valConfig.LtdParams, log);
 
-          log.WriteLn("ValidityTest", LogSeverity.Verbose);
+          log.WriteLn("ValidityTest", LogSeverity.Debug);
 
           string standard;
           // The LTD client builds the result itself. Failures and missing configuration always
           // produce a failed result and never throw.
           var result = validator.ValidityTest(file, out standard);
 
-          log.WriteLn("ValidityTest done", LogSeverity.Verbose);
+          log.WriteLn("ValidityTest done", LogSeverity.Debug);
 
           return result;
         }
@@ -750,7 +750,7 @@ namespace Telvovio.ToPDF.Support
       }
       catch (Exception ex)
       {
-        log.WriteLn("exception in Long-Term Docs validation: " + ex.Message, LogSeverity.Verbose);
+        log.WriteLn("exception in Long-Term Docs validation: " + ex.Message, LogSeverity.Debug);
         return new PdfValidationResult(PdfValidationPlugin.LTD, false, "Validation failed: " + ex.Message, false);
       }
     }
@@ -791,27 +791,27 @@ namespace Telvovio.ToPDF.Support
         // that copy is deleted afterwards.
         if (string.IsNullOrEmpty(filePath))
         {
-          log.WriteLn("creating temp file", LogSeverity.Verbose);
+          log.WriteLn("creating temp file", LogSeverity.Debug);
           f = GSupportCommon.CreateTempFile(file, ".pdf");
 
           // pokud ulozim stream na disk musime ho smazat
           deleteTmpIfNeeded = true;
 
-          log.WriteLn("temp file created: " + f, LogSeverity.Verbose);
+          log.WriteLn("temp file created: " + f, LogSeverity.Debug);
         }
 
         string metadata = "";
         try
         {
-          log.WriteLn("GPdfEngine", LogSeverity.Verbose);
+          log.WriteLn("GPdfEngine", LogSeverity.Debug);
 
           using (Telvovio.Report.Interface.GPdfEngine pdf = new Telvovio.Report.Interface.GPdfEngine())
           {
             GPdfCommon.NewPdf(pdf, "", PdfType.PDFA_2b);
 
-            log.WriteLn("Loading PDF", LogSeverity.Verbose);
+            log.WriteLn("Loading PDF", LogSeverity.Debug);
             pdf.MergeIn(f, true);
-            log.WriteLn("Extracting XMP metadata", LogSeverity.Verbose);
+            log.WriteLn("Extracting XMP metadata", LogSeverity.Debug);
             metadata = pdf.GetMetadata();
           }
         }
@@ -819,7 +819,7 @@ namespace Telvovio.ToPDF.Support
         {
           if (deleteTmpIfNeeded)
           {
-            log.WriteLn(string.Format("TryDeleteFile {0} - {1}", f, GSupportCommon.TryDeleteFile(f, log)), LogSeverity.Verbose);
+            log.WriteLn(string.Format("TryDeleteFile {0} - {1}", f, GSupportCommon.TryDeleteFile(f, log)), LogSeverity.Debug);
           }
         }
 
@@ -838,7 +838,7 @@ namespace Telvovio.ToPDF.Support
         if (partStartIndex < 0)
         {
           partStartIndex = GetLastIndexOf(metadata, "pdfaid:part");
-          log.WriteLn("GetLastIndexOf pdfaid:part", LogSeverity.Verbose);
+          log.WriteLn("GetLastIndexOf pdfaid:part", LogSeverity.Debug);
         }
 
         if (partStartIndex >= 0)
@@ -850,7 +850,7 @@ namespace Telvovio.ToPDF.Support
           if (confStartIndex < 0)
           {
             confStartIndex = GetLastIndexOf(metadata, "pdfaid:conformance");
-            log.WriteLn("GetLastIndexOf pdfaid:conformance", LogSeverity.Verbose);
+            log.WriteLn("GetLastIndexOf pdfaid:conformance", LogSeverity.Debug);
           }
           if (confStartIndex >= 0)
           {
@@ -875,7 +875,7 @@ namespace Telvovio.ToPDF.Support
       }
       catch (Exception ex)
       {
-        log.WriteLn("Check PDF/A failed: ", LogSeverity.Verbose);
+        log.WriteLn("Check PDF/A failed: ", LogSeverity.Debug);
         log.WriteLn(ex);
 
         return new PdfValidationResult(PdfValidationPlugin.PdfHeader, false, string.Format("Check PDF/A failed: {0}. [{1}{2}{3}]", ex.Message, version, PdfHeaderInfoSeparator, type), true);
@@ -987,14 +987,14 @@ namespace Telvovio.ToPDF.Support
     {
       PdfValidationResult result = null;
 
-      log.WriteLn("GPdfAVerifier", LogSeverity.Verbose);
+      log.WriteLn("GPdfAVerifier", LogSeverity.Debug);
       using (GPdfAVerifier pdfVerify = new GPdfAVerifier())
       {
         try
         {
-          log.WriteLn("RegisterIcc", LogSeverity.Verbose);
+          log.WriteLn("RegisterIcc", LogSeverity.Debug);
           InsertCmykIcc(pdfVerify);
-          log.WriteLn("Icc profile registered", LogSeverity.Verbose);
+          log.WriteLn("Icc profile registered", LogSeverity.Debug);
 
           // Attachments are collected from the source before ValidateA3 writes newFile. On success
           // they are inserted into newFile.
@@ -1010,11 +1010,11 @@ namespace Telvovio.ToPDF.Support
 
           if (!pdfVerify.ValidateA3(filePath, normalize, newFile))
           {
-            log.WriteLn("(dyna) NOT PDF/A-3", LogSeverity.Verbose);
+            log.WriteLn("(dyna) NOT PDF/A-3", LogSeverity.Debug);
 
             // The verifier console text is the error report that is returned in the result.
             string pdfErrorResult = pdfVerify.Console.ToString();
-            log.WriteLn(pdfErrorResult, LogSeverity.Verbose);
+            log.WriteLn(pdfErrorResult, LogSeverity.Debug);
 
             result = new PdfValidationResult(PdfValidationPlugin.DynaPdf, false, pdfErrorResult, true)
             {
@@ -1031,7 +1031,7 @@ namespace Telvovio.ToPDF.Support
               InsertAttachments(newFile, log, attachs);
             }
 
-            log.WriteLn("validated succesfully", LogSeverity.Verbose);
+            log.WriteLn("validated succesfully", LogSeverity.Debug);
 
             result = new PdfValidationResult(PdfValidationPlugin.DynaPdf, true, "", true)
             {
@@ -1065,11 +1065,11 @@ namespace Telvovio.ToPDF.Support
         using (var pdfFlattener = new GPdfEngine())
         {
           GPdfCommon.NewPdf(pdfFlattener, newFilePath, PdfType.PDFA_2b);
-          log.WriteLn("Merging", LogSeverity.Verbose);
+          log.WriteLn("Merging", LogSeverity.Debug);
           pdfFlattener.MergeIn(inputFilePath, true);
-          log.WriteLn("Flattening form", LogSeverity.Verbose);
+          log.WriteLn("Flattening form", LogSeverity.Debug);
           pdfFlattener.FlattenForm();
-          log.WriteLn("Save", LogSeverity.Verbose);
+          log.WriteLn("Save", LogSeverity.Debug);
           pdfFlattener.Save(false);
         }
 
@@ -1077,7 +1077,7 @@ namespace Telvovio.ToPDF.Support
         {
           if (new FileInfo(newFilePath).Length == 0)
           {
-            log.WriteLn("Dyna created the file but it has 0 length!", LogSeverity.Verbose);
+            log.WriteLn("Dyna created the file but it has 0 length!", LogSeverity.Debug);
             errorText = GResources.GetResourceText(29550074);
             return false;
           }
@@ -1090,14 +1090,14 @@ namespace Telvovio.ToPDF.Support
         else
         {
           errorText = GResources.GetResourceText(29550075);
-          log.WriteLn("Dyna did not save the flattened file", LogSeverity.Verbose);
+          log.WriteLn("Dyna did not save the flattened file", LogSeverity.Debug);
           return false;
         }
       }
       catch (Exception ex)
       {
         errorText = GResources.GetResourceText(29550076, ex.Message);
-        log.WriteLn("Failed to flatten PDF form", LogSeverity.Verbose);
+        log.WriteLn("Failed to flatten PDF form", LogSeverity.Debug);
         log.WriteLn(ex);
         return false;
       }
@@ -1117,22 +1117,22 @@ namespace Telvovio.ToPDF.Support
     {
       PdfValidationResult result = null;
 
-      log.WriteLn("GPdfAVerifier", LogSeverity.Verbose);
+      log.WriteLn("GPdfAVerifier", LogSeverity.Debug);
       using (GPdfAVerifier pdfVerify = new GPdfAVerifier())
       {
         try
         {
-          log.WriteLn("RegisterIcc", LogSeverity.Verbose);
+          log.WriteLn("RegisterIcc", LogSeverity.Debug);
           InsertCmykIcc(pdfVerify);
-          log.WriteLn("Icc profile registered", LogSeverity.Verbose);
+          log.WriteLn("Icc profile registered", LogSeverity.Debug);
 
           // Always validates against PDF/A-2, whatever the file's own header declares.
           if (!pdfVerify.ValidateA2(filePath, normalize, newFile))
           {
-            log.WriteLn("(dyna) NOT PDF/A", LogSeverity.Verbose);
+            log.WriteLn("(dyna) NOT PDF/A", LogSeverity.Debug);
 
             string pdfErrorResult = pdfVerify.Console.ToString();
-            log.WriteLn(pdfErrorResult, LogSeverity.Verbose);
+            log.WriteLn(pdfErrorResult, LogSeverity.Debug);
 
             result = new PdfValidationResult(PdfValidationPlugin.DynaPdf, false, pdfErrorResult, true)
             {
@@ -1141,9 +1141,9 @@ namespace Telvovio.ToPDF.Support
           }
           else
           {
-            log.WriteLn("validated succesfully", LogSeverity.Verbose);
+            log.WriteLn("validated succesfully", LogSeverity.Debug);
             string pdfResult = pdfVerify.Console.ToString();
-            log.WriteLn(pdfResult, LogSeverity.Verbose);
+            log.WriteLn(pdfResult, LogSeverity.Debug);
             result = new PdfValidationResult(PdfValidationPlugin.DynaPdf, true, "", true)
             {
               PluginVersion = pdfVerify.DynaPDFVersion
@@ -1201,7 +1201,7 @@ namespace Telvovio.ToPDF.Support
           string type = "";
           string version = "";
 
-          log.WriteLn("inserting CMYK profile", LogSeverity.Verbose);
+          log.WriteLn("inserting CMYK profile", LogSeverity.Debug);
           InsertCmykIcc(pdfVerify);
 
           bool valResult = false;
@@ -1222,7 +1222,7 @@ namespace Telvovio.ToPDF.Support
               case "1A":
               case "1B":
                 {
-                  log.WriteLn("Validating as PDF/A-1", LogSeverity.Verbose);
+                  log.WriteLn("Validating as PDF/A-1", LogSeverity.Debug);
                   valResult = pdfVerify.Validate(pdfFile, normalize, newFile);
                   break;
                 }
@@ -1230,7 +1230,7 @@ namespace Telvovio.ToPDF.Support
               case "2B":
               case "2U":
                 {
-                  log.WriteLn("Validating as PDF/A-2", LogSeverity.Verbose);
+                  log.WriteLn("Validating as PDF/A-2", LogSeverity.Debug);
                   valResult = pdfVerify.ValidateA2(pdfFile, normalize, newFile);
                   break;
                 }
@@ -1238,7 +1238,7 @@ namespace Telvovio.ToPDF.Support
               case "3B":
               case "3U":
                 {
-                  log.WriteLn("Validating as PDF/A-3", LogSeverity.Verbose);
+                  log.WriteLn("Validating as PDF/A-3", LogSeverity.Debug);
                   valResult = pdfVerify.ValidateA3(pdfFile, normalize, newFile);
                   break;
                 }
@@ -1261,10 +1261,10 @@ namespace Telvovio.ToPDF.Support
 
           if (!valResult)
           {
-            log.WriteLn("(dyna) NOT PDF/A", LogSeverity.Verbose);
+            log.WriteLn("(dyna) NOT PDF/A", LogSeverity.Debug);
 
             string pdfErrorResult = pdfVerify.Console.ToString();
-            log.WriteLn(pdfErrorResult, LogSeverity.Verbose);
+            log.WriteLn(pdfErrorResult, LogSeverity.Debug);
 
             result = new PdfValidationResult(PdfValidationPlugin.DynaPdf, false, pdfErrorResult, true)
             {
@@ -1273,7 +1273,7 @@ namespace Telvovio.ToPDF.Support
           }
           else
           {
-            log.WriteLn("is valid PDF/A by DynaPdf", LogSeverity.Verbose);
+            log.WriteLn("is valid PDF/A by DynaPdf", LogSeverity.Debug);
 
             result = new PdfValidationResult(PdfValidationPlugin.DynaPdf, true, "", true)
             {
@@ -1373,7 +1373,7 @@ namespace Telvovio.ToPDF.Support
       }
       catch (Exception ex)
       {
-        log.WriteLn(string.Format("Normalizace se nezdařila. Důvod: {0}", ex.Message) + Environment.NewLine, LogSeverity.Verbose);
+        log.WriteLn(string.Format("Normalizace se nezdařila. Důvod: {0}", ex.Message) + Environment.NewLine, LogSeverity.Debug);
         throw;
       }
       finally
@@ -1382,7 +1382,7 @@ namespace Telvovio.ToPDF.Support
         {
           if (GSupportCommon.TryDeleteFile(tempPath, log))
           {
-            log.WriteLn("DeleteRegisteredTempFile", LogSeverity.Verbose);
+            log.WriteLn("DeleteRegisteredTempFile", LogSeverity.Debug);
             GTempFiles.DeleteRegisteredTempFile(tempPath);
           }
         }
@@ -1467,12 +1467,12 @@ namespace Telvovio.ToPDF.Support
       using (Bitmap img = sourcePdf.ExportToImage(p, size, 0, out ctm))
       {
         imgFilePath = GSupportCommon.CreateTempFilePath(".png", log);
-        log.WriteLn("img.Save", LogSeverity.Verbose);
+        log.WriteLn("img.Save", LogSeverity.Debug);
         img.Save(imgFilePath);
-        log.WriteLn("image exists: " + File.Exists(imgFilePath), LogSeverity.Verbose);
+        log.WriteLn("image exists: " + File.Exists(imgFilePath), LogSeverity.Debug);
 
         var textAndPoss = sourcePdf.ExtractTextAndPos(p);
-        log.WriteLn("ExportToImage", LogSeverity.Verbose);
+        log.WriteLn("ExportToImage", LogSeverity.Debug);
 
         var textToTransfer = new List<GPdfEngine.TextAndPos>();
 
@@ -1530,7 +1530,7 @@ namespace Telvovio.ToPDF.Support
               }
               catch (Exception testEx)
               {
-                log.WriteLn("failed to check glyph: " + testEx.Message, LogSeverity.Verbose);
+                log.WriteLn("failed to check glyph: " + testEx.Message, LogSeverity.Debug);
                 singleCharTextResult += chr.ToString();
               }
             }
@@ -1548,11 +1548,11 @@ namespace Telvovio.ToPDF.Support
         }
 
         newpdf.PageCoordSystem = GPdfEngine.PageCoord.TopLeft;
-        log.WriteLn("InsertImage " + imgFilePath + " " + File.Exists(imgFilePath), LogSeverity.Verbose);
+        log.WriteLn("InsertImage " + imgFilePath + " " + File.Exists(imgFilePath), LogSeverity.Debug);
         newpdf.SetPageSize(originalPageSize);
         newpdf.InsertImage(imgFilePath, GPdfEngine.ImageEncoding.JP2K, GPdfEngine.ImageCompressionLevel.Max);
 
-        log.WriteLn("InsertInvisibleTextAndPos", LogSeverity.Verbose);
+        log.WriteLn("InsertInvisibleTextAndPos", LogSeverity.Debug);
         // Text is inserted after the image so it lies over the page picture. It carries the source
         // page number p.
         newpdf.InsertInvisibleTextAndPos(p, textToTransfer);
@@ -1578,16 +1578,16 @@ namespace Telvovio.ToPDF.Support
 
         using (var newpdf = new GPdfEngine())
         {
-          log.WriteLn("Initializing new pdf", LogSeverity.Verbose);
+          log.WriteLn("Initializing new pdf", LogSeverity.Debug);
           GPdfCommon.NewPdf(newpdf, tempNewPdf, type);
 
           using (var pdf = new GPdfEngine())
           {
-            log.WriteLn("Creating instance for source PDF", LogSeverity.Verbose);
+            log.WriteLn("Creating instance for source PDF", LogSeverity.Debug);
             // The source engine gets no output path. It is only used to read pages.
             GPdfCommon.NewPdf(pdf, null, type);
 
-            log.WriteLn("Loading source PDF", LogSeverity.Verbose);
+            log.WriteLn("Loading source PDF", LogSeverity.Debug);
             pdf.MergeIn(sourceFilePath, true);
 
             int pageCount = pdf.PageCount;
@@ -1603,11 +1603,11 @@ namespace Telvovio.ToPDF.Support
             }
           }
 
-          log.WriteLn("Save", LogSeverity.Verbose);
+          log.WriteLn("Save", LogSeverity.Debug);
           newpdf.OptimizedSave();
         }
 
-        log.WriteLn("Checking the PDF is created", LogSeverity.Verbose);
+        log.WriteLn("Checking the PDF is created", LogSeverity.Debug);
         // The checks use 30 and the current time, as in NormalizePdf. A missing temp PDF aborts
         // before normalization.
         if (!GSupportCommon.CheckPdfCreated(tempNewPdf, 30, DateTime.Now, log))
@@ -1620,7 +1620,7 @@ namespace Telvovio.ToPDF.Support
       }
       catch (Exception ex)
       {
-        log.WriteLn(string.Format("Převod do PDF bez textové vrstvy se nezdařil. Důvod: {0}, {1}", ex.Message, ex.StackTrace) + Environment.NewLine, LogSeverity.Verbose);
+        log.WriteLn(string.Format("Převod do PDF bez textové vrstvy se nezdařil. Důvod: {0}, {1}", ex.Message, ex.StackTrace) + Environment.NewLine, LogSeverity.Debug);
         throw;
       }
       finally
@@ -1684,7 +1684,7 @@ namespace Telvovio.ToPDF.Support
       }
       catch (Exception ex)
       {
-        log.WriteLn(string.Format("Převod do PDF bez textové vrstvy se nezdařil. Důvod: {0}", ex.Message) + Environment.NewLine, LogSeverity.Verbose);
+        log.WriteLn(string.Format("Převod do PDF bez textové vrstvy se nezdařil. Důvod: {0}", ex.Message) + Environment.NewLine, LogSeverity.Debug);
         throw;
       }
       finally

@@ -72,7 +72,7 @@ namespace Telvovio.ToPDF.Support
             string path = "";
             try
             {
-                log.WriteLn("Creating log file.", Telvovio.DocConv.Common.LogSeverity.INFO);
+                log.WriteLn("Creating log file.", Telvovio.DocConv.Common.LogSeverity.Info);
                 path = GSupportCommon.CreateTempFile(file, "pdf", log);
                 return Validate(pdfValidatorPath, path, detailedReport, log);
             }
@@ -86,7 +86,7 @@ namespace Telvovio.ToPDF.Support
                 // The temp file is unregistered only when it was actually deleted.
                 if (GSupportCommon.TryDeleteFile(path, log))
                 {
-                    log.WriteLn("DeleteRegisteredTempFile", Telvovio.DocConv.Common.LogSeverity.INFO);
+                    log.WriteLn("DeleteRegisteredTempFile", Telvovio.DocConv.Common.LogSeverity.Info);
                     Telvovio.General.GTempFiles.DeleteRegisteredTempFile(path);
                 }
             }
@@ -100,7 +100,7 @@ namespace Telvovio.ToPDF.Support
                 {
                     throw new System.Exception("veraPDF.bat not found");
                 }
-                log.WriteLn("Validating by veraPDF", LogSeverity.INFO);
+                log.WriteLn("Validating by veraPDF", LogSeverity.Info);
 
                 string report;
                 string shellError;
@@ -111,7 +111,7 @@ namespace Telvovio.ToPDF.Support
                     // Output that is not well-formed XML throws here and is reported as a check
                     // that did not run.
                     msg.LoadXml(report);
-                    log.WriteLn("Deserializing report XML", LogSeverity.INFO);
+                    log.WriteLn("Deserializing report XML", LogSeverity.Info);
                     veraPdfReport rpt = GXmlWorker.DeserializeXml<veraPdfReport>(msg);
                     bool result = false;
                     string stringResult = "";

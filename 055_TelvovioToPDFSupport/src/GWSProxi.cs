@@ -30,7 +30,7 @@ namespace Telvovio.ToPDF.Support
         public GWSProxi(GConParams inputParams, GDocConvLog debug)
         {
             this.moDebug = debug;
-            moDebug.WriteLn("GWSProxi - constructor", LogSeverity.OK);
+            moDebug.WriteLn("GWSProxi - constructor", LogSeverity.Info);
             this.InParams = inputParams;
             this.msUrl = this.InParams.GetParamDef(GConParams.ParametersEnum.proxiurl, "");
             this.mnPort = this.InParams.GetParamNum(GConParams.ParametersEnum.proxiport, -1);
@@ -38,25 +38,25 @@ namespace Telvovio.ToPDF.Support
             this.msPassword = this.InParams.GetParamDef(GConParams.ParametersEnum.proxipass, "");
             this.mbUseNtlm = this.InParams.ParamIs(GConParams.ParametersEnum.proxiusentlm, "1");
 
-            moDebug.WriteLn("\t- Url : " + this.msUrl, LogSeverity.OK);
-            moDebug.WriteLn("\t- Port : " + this.mnPort.ToString(), LogSeverity.OK);
-            moDebug.WriteLn("\t- Name : " + this.msName, LogSeverity.OK);
+            moDebug.WriteLn("\t- Url : " + this.msUrl, LogSeverity.Info);
+            moDebug.WriteLn("\t- Port : " + this.mnPort.ToString(), LogSeverity.Info);
+            moDebug.WriteLn("\t- Name : " + this.msName, LogSeverity.Info);
             // Only the password length is logged so the secret never reaches the log.
-            moDebug.WriteLn("\t- Password (len.): " + this.msPassword.Length.ToString(), LogSeverity.OK);
-            moDebug.WriteLn("\t- UseNtlm : " + this.mbUseNtlm.ToString(), LogSeverity.OK);
+            moDebug.WriteLn("\t- Password (len.): " + this.msPassword.Length.ToString(), LogSeverity.Info);
+            moDebug.WriteLn("\t- UseNtlm : " + this.mbUseNtlm.ToString(), LogSeverity.Info);
         }
 
 
         public WebProxy GetProxi()
         {
-            moDebug.WriteLn("GWSProxi - GetProxi()", LogSeverity.OK);
+            moDebug.WriteLn("GWSProxi - GetProxi()", LogSeverity.Info);
 
             WebProxy retVal = null;
 
             // Returns null when no address is set, so callers must handle a null proxy.
             if (IsConfigured == true)
             {
-                moDebug.WriteLn("       - proxi is configured", LogSeverity.OK);
+                moDebug.WriteLn("       - proxi is configured", LogSeverity.Info);
 
                 string lsDomain = "";
                 string lsUser = "";
@@ -77,7 +77,7 @@ namespace Telvovio.ToPDF.Support
                 // ignored.
                 if (mbUseNtlm == true)
                 {
-                    moDebug.WriteLn("       - use NTLM (CredentialCache.DefaultCredentials)", LogSeverity.OK);
+                    moDebug.WriteLn("       - use NTLM (CredentialCache.DefaultCredentials)", LogSeverity.Info);
                     retVal.Credentials = CredentialCache.DefaultCredentials;
                 }
                 else
@@ -87,7 +87,7 @@ namespace Telvovio.ToPDF.Support
                     // credentials.
                     if ((msName != null) && (msName.Trim().Length > 0) && (msPassword != null) && (msPassword.Trim().Length > 0))
                     {
-                        moDebug.WriteLn("       - use Name and Pass System.Net.NetworkCredential(User, Password, Domain)", LogSeverity.OK);
+                        moDebug.WriteLn("       - use Name and Pass System.Net.NetworkCredential(User, Password, Domain)", LogSeverity.Info);
 
                         string[] loAr = msName.Split('\\');
 
@@ -106,13 +106,13 @@ namespace Telvovio.ToPDF.Support
                     }
                     else
                     {
-                        moDebug.WriteLn("       - No NTLM No Name-Pass : Credentials no set", LogSeverity.OK);
+                        moDebug.WriteLn("       - No NTLM No Name-Pass : Credentials no set", LogSeverity.Info);
                     }
                 }
             }
             else
             {
-                moDebug.WriteLn("       - proxi is not configured", LogSeverity.OK);
+                moDebug.WriteLn("       - proxi is not configured", LogSeverity.Info);
             }
 
             return retVal;
@@ -125,10 +125,10 @@ namespace Telvovio.ToPDF.Support
                 // An address made only of whitespace counts as not configured.
                 if ((this.msUrl != null) && (this.msUrl.Trim().Length > 0))
                 {
-                    moDebug.WriteLn("GWSProxi - IsConfigured : TRUE", LogSeverity.OK);
+                    moDebug.WriteLn("GWSProxi - IsConfigured : TRUE", LogSeverity.Info);
                     return true;
                 }
-                moDebug.WriteLn("GWSProxi - IsConfigured : FALSE", LogSeverity.OK);
+                moDebug.WriteLn("GWSProxi - IsConfigured : FALSE", LogSeverity.Info);
                 return false;
             }
         }
