@@ -292,7 +292,7 @@ namespace Telvovio.ToPDF.Support
         {
             string version = "";
             type = "";
-            GSTreamResult pdfParams = GPdfValidator.CheckPdfAHeader(file, "", log);
+            var pdfParams = GPdfValidator.CheckPdfAHeader(file, "", log);
             // The header result has the form "version#type"; empty parts are dropped, so "#X"
             // yields only "X", which is read as the version.
             string[] values = pdfParams.StringResult.Split(new string[] { "#" }, StringSplitOptions.RemoveEmptyEntries);

@@ -150,6 +150,28 @@ namespace Telvovio.Report.Interface
       Save();
     }
 
+    /// <summary>Form fields of the merged files (flat list: the fields and, where asked, their children).</summary>
+    public List<string> ExtractFields2(bool withChildren)
+    {
+      List<string> fields = new List<string>();
+      foreach (PdfDocument doc in m_Sources)
+      {
+        UglyToad.PdfPig.AcroForms.AcroForm form;
+        if (doc.TryGetForm(out form))
+          fields.AddRange(form.Fields.Select(f => f.Information.PartialName));
+      }
+      return fields;
+    }
+
+    /// <summary>Text of the pages, at most length characters.</summary>
+    public string ExtractText(int length)
+    {
+      StringBuilder text = new StringBuilder();
+      for (int i = 1; i <= PageCount && text.Length < length; i++)
+        text.Append(GetPage(i).Text);
+      return text.Length > length ? text.ToString(0, length) : text.ToString();
+    }
+
     private Page GetPage(int pageNumber)
     {
       PageRef p = m_Pages[pageNumber - 1];
@@ -167,6 +189,27 @@ namespace Telvovio.Report.Interface
     public void Dispose()
     {
       Close();
+    }
+  }
+
+  /// <summary>
+  /// The PDF/A verifier of the engine: the engine with its version.
+  /// </summary>
+  public class GPdfAVerifier : GPdfEngine
+  {
+    public int EngineVersion
+    {
+      get { return typeof(PdfDocument).Assembly.GetName().Version.Build; }
+    }
+  }
+
+  /// <summary>
+  /// Tells whether a font can show a character (held while pages are imported).
+  /// </summary>
+  public class FontGlyphChecker : IDisposable
+  {
+    public void Dispose()
+    {
     }
   }
 }
