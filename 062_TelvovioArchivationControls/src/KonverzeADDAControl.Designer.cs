@@ -36,7 +36,7 @@ namespace Telvovio.Archivation.Controls
 			this.gbOdkaz = new System.Windows.Forms.GroupBox();
 			this.odkazControl = new Telvovio.Archivation.Controls.OdkazControl();
 			this.cmbAutorizovanaKonverze = new Telvovio.WinForms.Controls.LogickyComboBox();
-			this.txtOduvodneni = new Telvovio.WinForms.Controls.StringTextBox();
+			this.txtOduvodneni = new Telvovio.Archivation.Controls.StringTextBox();
 			this.vystupSeznamControl = new Telvovio.Archivation.Controls.VystupSeznamControl();
 			this.pnlTop.SuspendLayout();
 			this.pnlVstup.SuspendLayout();
@@ -135,7 +135,7 @@ namespace Telvovio.Archivation.Controls
 		private System.Windows.Forms.GroupBox gbOdkaz;
 		private OdkazControl odkazControl;
 		private Telvovio.WinForms.Controls.LogickyComboBox cmbAutorizovanaKonverze;
-		private Telvovio.WinForms.Controls.StringTextBox txtOduvodneni;
+		private Telvovio.Archivation.Controls.StringTextBox txtOduvodneni;
 		private VystupSeznamControl vystupSeznamControl;
 	}
 }

@@ -25,8 +25,8 @@ namespace Telvovio.Archivation.Controls
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SkartacniRezimControl));
-            this.txtOduvodneni = new Telvovio.Wfl.Interface.StringTextBox();
-            this.txtSpousteciUdalost = new Telvovio.Wfl.Interface.StringTextBox();
+            this.txtOduvodneni = new Telvovio.Archivation.Controls.StringTextBox();
+            this.txtSpousteciUdalost = new Telvovio.Archivation.Controls.StringTextBox();
             this.lblSkartacniZnak = new System.Windows.Forms.Label();
             this.txtSkartacniLhuta = new Telvovio.Archivation.Controls.SkartacniLhutaTextBox();
             this.cmbSkartacniZnak = new Telvovio.Archivation.Controls.SkartacniZnakComboBox();
@@ -130,10 +130,10 @@ namespace Telvovio.Archivation.Controls
 
         private KomentarTextBox txtKomentar;
         private NazevTextBox txtNazev;
-        private Telvovio.Wfl.Interface.StringTextBox txtOduvodneni;
+        private Telvovio.Archivation.Controls.StringTextBox txtOduvodneni;
         private SkartacniZnakComboBox cmbSkartacniZnak;
         private SkartacniLhutaTextBox txtSkartacniLhuta;
-        private Telvovio.Wfl.Interface.StringTextBox txtSpousteciUdalost;
+        private Telvovio.Archivation.Controls.StringTextBox txtSpousteciUdalost;
         private System.Windows.Forms.Label lblSkartacniZnak;
         private System.Windows.Forms.GroupBox gbIdentifikator;
         private IdentifikatorControl identifikatorControl;
