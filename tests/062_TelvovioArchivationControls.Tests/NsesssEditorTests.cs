@@ -54,5 +54,24 @@ namespace Telvovio.Archivation.Controls.Tests
                 Assert.Equal(29500001, ex.Code);
             }
         }
+
+        [Fact]
+        public void OutputEditor_EditsJustificationAndLink_RefusesMissingJustification()
+        {
+            // not shown: an invalid box takes the focus, which calls user32 (Windows only)
+            using (VystupControl editor = new VystupControl())
+            {
+                editor.Hodnota = new tVystup { Oduvodneni = "Převod do výstupního formátu", OdkazVystup = new tOdkaz { Identifikator = new tIdentifikator { Value = "ID-42", zdroj = "SSL" } } };
+                tVystup hodnota = editor.Hodnota;
+                Assert.Equal("Převod do výstupního formátu", hodnota.Oduvodneni);
+                Assert.Equal("ID-42", hodnota.OdkazVystup.Identifikator.Value);
+                Assert.Equal("SSL", hodnota.OdkazVystup.Identifikator.zdroj);
+                Assert.True(editor.Valid);
+
+                // the justification is required
+                editor.Hodnota = new tVystup { OdkazVystup = hodnota.OdkazVystup };
+                Assert.False(editor.Valid);
+            }
+        }
     }
 }
