@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Telvovio.Windows.Controls;
+using Telvovio.WinForms.Controls;
 using Telvovio.Wfl.Interface.Common;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.NsesssV2;
@@ -15,7 +15,7 @@ namespace Telvovio.Archivation.Controls
     /// Tabbed editor for a document component's register data. Hodnota builds a new model from the
     /// child controls on every read and fans a model out to them on every write.
     /// </summary>
-    public class EvidencniUdajeKomponentyControl : Telvovio.Windows.Controls.NsesssControlBase
+    public class EvidencniUdajeKomponentyControl : Telvovio.Archivation.Controls.NsesssControlBase
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.TabControl tabControlEvidencniUdaje;
@@ -28,7 +28,7 @@ namespace Telvovio.Archivation.Controls
         private System.Windows.Forms.TabPage tabManipulace;
         private System.Windows.Forms.TabPage tabPrevod;
         private Telvovio.Pdu.Interface.Nsesss.OvereniBezpecnostnihoPrvkuSeznamControl overeniBezpecnostnihoPrvkuSeznamControl;
-        private Telvovio.Windows.Controls.GCheckableGroupBox gbOvereniBezpecnostnihoPrvku;
+        private Telvovio.WinForms.Controls.GCheckableGroupBox gbOvereniBezpecnostnihoPrvku;
         private Telvovio.Pdu.Interface.Nsesss.PrevodKomponentyControl prevodKomponenty;
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace Telvovio.Archivation.Controls
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.trideniControl = new Telvovio.Pdu.Interface.Nsesss.TrideniControl();
             this.tabManipulace = new System.Windows.Forms.TabPage();
-            this.gbOvereniBezpecnostnihoPrvku = new Telvovio.Windows.Controls.GCheckableGroupBox();
+            this.gbOvereniBezpecnostnihoPrvku = new Telvovio.WinForms.Controls.GCheckableGroupBox();
             this.overeniBezpecnostnihoPrvkuSeznamControl = new Telvovio.Pdu.Interface.Nsesss.OvereniBezpecnostnihoPrvkuSeznamControl();
             this.tabPrevod = new System.Windows.Forms.TabPage();
             this.prevodKomponenty = new Telvovio.Pdu.Interface.Nsesss.PrevodKomponentyControl();

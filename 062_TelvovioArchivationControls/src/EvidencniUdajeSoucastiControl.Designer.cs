@@ -1,5 +1,6 @@
 using Telvovio.General;
 
+using Telvovio.WinForms.Controls;
 namespace Telvovio.Archivation.Controls
 {
     partial class EvidencniUdajeSoucastiControl

@@ -11,7 +11,7 @@ namespace Telvovio.Archivation.Controls
     /// Tabbed editor for a subject group's register data. Hodnota is rebuilt from the child
     /// controls on each read and fanned out to them on each write.
     /// </summary>
-    public class EvidencniUdajeVecneSkupinyControl : Telvovio.Windows.Controls.NsesssControlBase
+    public class EvidencniUdajeVecneSkupinyControl : Telvovio.Archivation.Controls.NsesssControlBase
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.TabControl tabControl;

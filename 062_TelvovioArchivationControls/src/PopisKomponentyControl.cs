@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telvovio.Wfl.Interface.NsesssV2;
 
+using Telvovio.WinForms.Controls;
 namespace Telvovio.Archivation.Controls
 {
     /// <summary>

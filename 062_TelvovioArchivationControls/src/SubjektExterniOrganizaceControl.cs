@@ -1,3 +1,4 @@
+using Telvovio.WinForms.Controls;
 namespace Telvovio.Archivation.Controls
 {
     using Telvovio.General;

@@ -9,7 +9,7 @@ namespace Telvovio.Archivation.Controls {
         
         private global::System.Windows.Forms.Panel pnlRight;
         
-        private global::Telvovio.Archivation.Controls.GCheckableGroupBox gbOdkaz1;
+        private global::Telvovio.WinForms.Controls.GCheckableGroupBox gbOdkaz1;
         
         private global::Telvovio.Archivation.Controls.OdkazControl odkazControl1;
         
@@ -19,7 +19,7 @@ namespace Telvovio.Archivation.Controls {
         
         private global::Telvovio.WinForms.Controls.GRadioButton rbtnOdkaz1Vyrizujici;
         
-        private global::Telvovio.Archivation.Controls.GCheckableGroupBox gbOdkaz2;
+        private global::Telvovio.WinForms.Controls.GCheckableGroupBox gbOdkaz2;
         
         private global::Telvovio.WinForms.Controls.GPanel pnlOdkaz2Top;
         
@@ -53,21 +53,21 @@ namespace Telvovio.Archivation.Controls {
 
         private global::Telvovio.Archivation.Controls.StringTextBox txtOduvodneni;
 
-        private global::Telvovio.Archivation.Controls.GCheckableGroupBox gbSchvalovani;
+        private global::Telvovio.WinForms.Controls.GCheckableGroupBox gbSchvalovani;
 
         private global::Telvovio.Archivation.Controls.SchvalovaniControl schvalovaniControl;
 
-        private global::Telvovio.Archivation.Controls.GCheckableGroupBox gbKonzultant;
+        private global::Telvovio.WinForms.Controls.GCheckableGroupBox gbKonzultant;
 
         private global::Telvovio.Archivation.Controls.OsobyInterniControl osobyInterniControlKonzultant;
 
-        private global::Telvovio.Archivation.Controls.GCheckableGroupBox gbPrijemce;
+        private global::Telvovio.WinForms.Controls.GCheckableGroupBox gbPrijemce;
 
         private global::Telvovio.Archivation.Controls.OsobyExterniControl osobyExterniControlPrijemce;
         
         private global::Telvovio.WinForms.Controls.GPanel gPanel2;
 
-        private global::Telvovio.Archivation.Controls.GCheckableGroupBox gbDatumOdeslani;
+        private global::Telvovio.WinForms.Controls.GCheckableGroupBox gbDatumOdeslani;
 
         private global::Telvovio.Archivation.Controls.DatumControl datumControlDatumOdeslani;
 
@@ -84,23 +84,23 @@ namespace Telvovio.Archivation.Controls {
         private void InitializeComponent() {
             global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(VyrizeniEntityControl));
             this.groupBox1 = new global::System.Windows.Forms.GroupBox();
-            this.gbOdkaz2 = new global::Telvovio.Archivation.Controls.GCheckableGroupBox();
+            this.gbOdkaz2 = new global::Telvovio.WinForms.Controls.GCheckableGroupBox();
             this.odkazControl2 = new global::Telvovio.Archivation.Controls.OdkazControl();
             this.pnlOdkaz2Top = new global::Telvovio.WinForms.Controls.GPanel();
             this.rbtnOdkaz2Vyrizovany = new global::Telvovio.WinForms.Controls.GRadioButton();
             this.rbtnOdkaz2Vyrizujici = new global::Telvovio.WinForms.Controls.GRadioButton();
             this.pnlRight = new global::System.Windows.Forms.Panel();
-            this.gbOdkaz1 = new global::Telvovio.Archivation.Controls.GCheckableGroupBox();
+            this.gbOdkaz1 = new global::Telvovio.WinForms.Controls.GCheckableGroupBox();
             this.odkazControl1 = new global::Telvovio.Archivation.Controls.OdkazControl();
             this.pnlOdkaz1Top = new global::Telvovio.WinForms.Controls.GPanel();
             this.rbtnOdkaz1Vyrizovany = new global::Telvovio.WinForms.Controls.GRadioButton();
             this.rbtnOdkaz1Vyrizujici = new global::Telvovio.WinForms.Controls.GRadioButton();
             this.tableLayoutPanel1 = new global::System.Windows.Forms.Panel();
-            this.gbKonzultant = new global::Telvovio.Archivation.Controls.GCheckableGroupBox();
+            this.gbKonzultant = new global::Telvovio.WinForms.Controls.GCheckableGroupBox();
             this.osobyInterniControlKonzultant = new global::Telvovio.Archivation.Controls.OsobyInterniControl();
-            this.gbPrijemce = new global::Telvovio.Archivation.Controls.GCheckableGroupBox();
+            this.gbPrijemce = new global::Telvovio.WinForms.Controls.GCheckableGroupBox();
             this.osobyExterniControlPrijemce = new global::Telvovio.Archivation.Controls.OsobyExterniControl();
-            this.gbSchvalovani = new global::Telvovio.Archivation.Controls.GCheckableGroupBox();
+            this.gbSchvalovani = new global::Telvovio.WinForms.Controls.GCheckableGroupBox();
             this.schvalovaniControl = new global::Telvovio.Archivation.Controls.SchvalovaniControl();
             this.lblZpusob = new global::System.Windows.Forms.Label();
             this.pnlFill = new global::System.Windows.Forms.Panel();
@@ -113,7 +113,7 @@ namespace Telvovio.Archivation.Controls {
             this.groupBox2 = new global::System.Windows.Forms.GroupBox();
             this.osobyInterniControlZpracovatel = new global::Telvovio.Archivation.Controls.OsobyInterniControl();
             this.gPanel2 = new global::Telvovio.WinForms.Controls.GPanel();
-            this.gbDatumOdeslani = new global::Telvovio.Archivation.Controls.GCheckableGroupBox();
+            this.gbDatumOdeslani = new global::Telvovio.WinForms.Controls.GCheckableGroupBox();
             this.datumControlDatumOdeslani = new global::Telvovio.Archivation.Controls.DatumControl();
             this.txtOdeslaneMnozstvi = new global::Telvovio.Archivation.Controls.StringTextBox();
             this.cmbZpusobVyrizeni = new global::Telvovio.Archivation.Controls.ZpusobVyrizeniComboBox();
