@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using Telvovio.Support;
 using Telvovio.General;
-using Telvovio.General.InteractionAutorizovaneConversion;
-using Telvovio.General.Interface;
+// using Telvovio.General.InteractionAutorizovaneConversion;
+// using Telvovio.General.Interface;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Security.Service;
-using Telvovio.Tools;
+// using Telvovio.Tools;
 using Telvovio.Support.Mail;
 
 namespace Telvovio.Wfl.Interface

@@ -8,7 +8,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface.Lists;
-using Telvovio.Wfl.Interface.SeznamDokSpis;
+//using Telvovio.Wfl.Interface.SeznamDokSpis; // namespace declared by no part
 using System.Drawing;
 using GEx = Telvovio.General.ApplicationClient.GUserProcess;
 using Telvovio.Ginis.DbModel;

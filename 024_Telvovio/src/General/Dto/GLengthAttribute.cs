@@ -32,6 +32,13 @@ namespace Telvovio.General {
             FixedLength = fixedLength;
         }
 
+        public GLengthAttribute(int lenght, int scale = 0, bool isUnicode = true) : this(lenght, scale) {
+            IsUnicode = isUnicode;
+        }
+
+        /// <summary>False for a column of single-byte text (VARCHAR rather than NVARCHAR).</summary>
+        public bool IsUnicode { get; private set; } = true;
+
         public int Length { get; private set; }
 
         public int Scale { get; private set; }
