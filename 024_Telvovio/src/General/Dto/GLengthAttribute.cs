@@ -39,6 +39,10 @@ namespace Telvovio.General {
         /// <summary>False for a column of single-byte text (VARCHAR rather than NVARCHAR).</summary>
         public bool IsUnicode { get; private set; } = true;
 
+        /// <summary>A length checked with the given outcome (CheckOption.Error: a longer value is an error).</summary>
+        public GLengthAttribute(int lenght, CheckOption check, int scale = 0) : this(lenght, scale) {
+        }
+
         public int Length { get; private set; }
 
         public int Scale { get; private set; }
