@@ -1,16 +1,16 @@
 using System;
 using System.Collections.Generic;
-using Telvovio.UCL;
-using Telvovio.UCL.Security;
-using Ini = Telvovio.UCL.IniFile;
-using Telvovio.UCL.Version;
+//using Telvovio.UCL; // namespace declared by no part
+//using Telvovio.UCL.Security; // namespace declared by no part
+//using Ini = Telvovio.UCL.IniFile; // namespace declared by no part
+//using Telvovio.UCL.Version; // namespace declared by no part
 using System.Web;
-using Telvovio.UCL.OS;
+//using Telvovio.UCL.OS; // namespace declared by no part
 using System.IO;
 
 using IOPath = System.IO.Path;
 using NetUri = System.Uri;
-using Telvovio.UCL.System;
+//using Telvovio.UCL.System; // namespace declared by no part
 
 namespace Telvovio.ToPDF.Support
 {

@@ -6,8 +6,8 @@ using System.Drawing.Drawing2D;
 using System.IO;
 using System.Drawing.Printing;
 using Telvovio.General;
-using MessageExchange.SenderToImageConvertor;
-using Telvovio.DocConv.WebService;
+//using MessageExchange.SenderToImageConvertor; // namespace declared by no part
+//using Telvovio.DocConv.WebService; // namespace declared by no part
 using Telvovio.DocConv.Common;
 using System.Diagnostics.Eventing.Reader;
 
@@ -104,13 +104,13 @@ namespace Telvovio.ToPDF.Support
             string outfile = "";
 
             string tempdir = SYSALIXCommon.GetTempDirectory();
-            log.WriteLn("temp directory: " + tempdir, LogSeverity.INFO);
+            log.WriteLn("temp directory: " + tempdir, LogSeverity.Info);
             
             // The file is created through GTempFiles so it is registered, and TryDeleteFile can
             // later remove it through the same register.
             outfile = GTempFiles.CreateRegisteredTempFile(tempdir, ext);
 
-            log.WriteLn("temp file: " + outfile, LogSeverity.INFO);
+            log.WriteLn("temp file: " + outfile, LogSeverity.Info);
             GIOSupport.StreamToFile(file, outfile);
             return outfile;
         }
@@ -170,7 +170,7 @@ namespace Telvovio.ToPDF.Support
                 // Log the error
                 if (log != null)
                 {
-                    log.WriteLn($"Failed to delete file '{path}': {ex.Message}", LogSeverity.INFO);
+                    log.WriteLn($"Failed to delete file '{path}': {ex.Message}", LogSeverity.Info);
 
                     // Only for an IOException, and only when a log is given, are the processes
                     // holding the path listed, as a diagnostic aid. Errors during that lookup are
@@ -182,7 +182,7 @@ namespace Telvovio.ToPDF.Support
 
                         foreach (string li in lockinfo)
                         {
-                            log.WriteLn($"File '{path}' locked by process {li}", LogSeverity.INFO);
+                            log.WriteLn($"File '{path}' locked by process {li}", LogSeverity.Info);
                         }
                     }
                     catch { }
@@ -213,7 +213,7 @@ namespace Telvovio.ToPDF.Support
                 // Log the error
                 if (log != null)
                 {
-                    log.WriteLn($"Failed to delete file '{path}': {ex.Message}", LogSeverity.INFO);
+                    log.WriteLn($"Failed to delete file '{path}': {ex.Message}", LogSeverity.Info);
 
                     GFileLockInfo fileLockInfo = new GFileLockInfo();
                     try
@@ -222,7 +222,7 @@ namespace Telvovio.ToPDF.Support
 
                         foreach (string li in lockinfo)
                         {
-                            log.WriteLn($"File '{path}' locked by process {li}", LogSeverity.INFO);
+                            log.WriteLn($"File '{path}' locked by process {li}", LogSeverity.Info);
                         }
                     }
                     catch { }
@@ -231,7 +231,7 @@ namespace Telvovio.ToPDF.Support
             }
             catch (Exception ex)
             {
-                log?.WriteLn($"Failed to delete file '{path}': {ex.Message}", LogSeverity.INFO);
+                log?.WriteLn($"Failed to delete file '{path}': {ex.Message}", LogSeverity.Info);
                 return false;
             }
         }
@@ -335,7 +335,7 @@ namespace Telvovio.ToPDF.Support
 
             FileInfo fileinfo = new FileInfo(filePath);
 
-            log.WriteLn("File length check: " + fileinfo.Length.ToString(), LogSeverity.INFO);
+            log.WriteLn("File length check: " + fileinfo.Length.ToString(), LogSeverity.Info);
 
             // The loop polls every 500 ms while the file is below minimumFileSizeToCheck. It
             // returns true once the file reaches that size, or false after timeout seconds.

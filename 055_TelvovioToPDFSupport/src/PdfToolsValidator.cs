@@ -74,7 +74,7 @@ namespace Telvovio.ToPDF.Support
             string path = "";
             try
             {
-                log.WriteLn("Creating log file.", Telvovio.DocConv.Common.LogSeverity.INFO);
+                log.WriteLn("Creating log file.", Telvovio.DocConv.Common.LogSeverity.Info);
                 path = GSupportCommon.CreateTempFile(file, "pdf", log);
                 return Validate(pdfValidatorPath, path, detailedReport, log);
             }
@@ -87,7 +87,7 @@ namespace Telvovio.ToPDF.Support
             {
                 if (GSupportCommon.TryDeleteFile(path, log))
                 {
-                    log.WriteLn("DeleteRegisteredTempFile", Telvovio.DocConv.Common.LogSeverity.INFO);
+                    log.WriteLn("DeleteRegisteredTempFile", Telvovio.DocConv.Common.LogSeverity.Info);
                     Telvovio.General.GTempFiles.DeleteRegisteredTempFile(path);
                 }
             }
@@ -104,11 +104,11 @@ namespace Telvovio.ToPDF.Support
                 string results = "";
                 string pdfVersion = "";
 
-                log.WriteLn("Validating by 3-Heights PDF Validator Shell", LogSeverity.INFO);
-                log.WriteLn("Getting PDF version", LogSeverity.INFO); 
+                log.WriteLn("Validating by 3-Heights PDF Validator Shell", LogSeverity.Info);
+                log.WriteLn("Getting PDF version", LogSeverity.Info); 
                 // Only the report text of this first pass is used, not its return value.
                 ValidateByShell(pdfValidatorPath, string.Format("-ccl \"{0}\"", filePath), 10, out pdfVersion);
-                log.WriteLn("Pdf version: " + pdfVersion, LogSeverity.INFO);
+                log.WriteLn("Pdf version: " + pdfVersion, LogSeverity.Info);
                 // Cuts the "Conformance: " label and the last two characters, so "Conformance:
                 // PDF/A-1b\r\n" gives "PDF/A-1b". Output too short for either cut throws
                 // ArgumentOutOfRangeException, and the check is then reported as not run.
@@ -120,7 +120,7 @@ namespace Telvovio.ToPDF.Support
                 // stops here with a result that is non-compliant but marked as executed.
                 if (TryStringToPdfType(pdfVersion, out conf))
                 {
-                    log.WriteLn("Validating", LogSeverity.INFO);
+                    log.WriteLn("Validating", LogSeverity.Info);
                     // Example arguments are "\"a.pdf\" -cl PDF/A-1b -rs", and detailedReport
                     // switches -rs to -rd.
                     result = ValidateByShell(pdfValidatorPath, string.Format("\"{0}\" -cl {1} {2}", filePath, pdfVersion, detailedReport ? "-rd" : "-rs"), 10, out results);

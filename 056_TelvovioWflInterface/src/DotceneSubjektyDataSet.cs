@@ -41,6 +41,7 @@ namespace Telvovio.Wfl.Interface
                 Columns.Add(new DataColumn("por_cislo", typeof(short)));
                 Columns.Add(new DataColumn("lic_zast", typeof(string)) { MaxLength = 4 });
                 Columns.Add(new DataColumn("por_zast", typeof(short)));
+                Columns.Add(new DataColumn("aktivita", typeof(short)));
                 Columns.Add(new DataColumn("ixs_dva", typeof(string)));
                 Columns.Add(new DataColumn("ixs_lpc", typeof(string)));
                 Columns.Add(new DataColumn("mvi", typeof(short)));
@@ -206,6 +207,12 @@ namespace Telvovio.Wfl.Interface
             {
                 get { return GInt16.Parse(this["por_zast"]); }
                 set { SetValue("por_zast", value); }
+            }
+
+            public GInt16 aktivita
+            {
+                get { return GInt16.Parse(this["aktivita"]); }
+                set { SetValue("aktivita", value); }
             }
 
             public GString ixs_dva

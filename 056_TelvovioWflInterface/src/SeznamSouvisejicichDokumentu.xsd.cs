@@ -2732,10 +2732,10 @@ namespace Telvovio.Wfl.Interface {
             // skips a second column rebinding.
             if ((this.IsBinarySerialized(info, context) == true)) {
                 this.InitVars(false);
-                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler0 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
                 // The schema handlers are attached here as well, because this path returns early.
-                this.Tables.CollectionChanged += schemaChangedHandler1;
-                this.Relations.CollectionChanged += schemaChangedHandler1;
+                this.Tables.CollectionChanged += schemaChangedHandler0;
+                this.Relations.CollectionChanged += schemaChangedHandler0;
                 return;
             }
             // The XML path carries the schema as a string under the key "XmlSchema". It is read

@@ -63,6 +63,7 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("HU_SAJN", typeof(short)));
                 Columns.Add(new DataColumn("PRIZ_VERIF", typeof(short)));
                 Columns.Add(new DataColumn("POPIS_DMS", typeof(string)) { MaxLength = 254 });
+                Columns.Add(new DataColumn("VISUAL_SIGN", typeof(string)));
                 Columns.Add(new DataColumn("SER_CISLO", typeof(int)));
                 Columns.Add(new DataColumn("PRIZ_PLAT_VER", typeof(short)));
                 Columns.Add(new DataColumn("PRIZ_ARCH_VER", typeof(short)));
@@ -256,6 +257,12 @@ namespace Telvovio.Ele.Interface
             {
                 get { return GetString("POPIS_DMS"); }
                 set { SetValue("POPIS_DMS", value); }
+            }
+
+            public GString VISUAL_SIGN
+            {
+                get { return GetString("VISUAL_SIGN"); }
+                set { SetValue("VISUAL_SIGN", value); }
             }
 
             public GInt32 SER_CISLO

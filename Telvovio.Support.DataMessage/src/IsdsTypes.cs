@@ -73,6 +73,10 @@ namespace Telvovio.Support.DataMessage
 	public partial class tDelivery
 	{
 		public string dmID;
+		public tReturnedMessageDmDm dmDm;
+		public DateTime? dmDeliveryTime;
+		public DateTime? dmAcceptanceTime;
+		public string dmMessageStatus;
 	}
 
 	/// <summary>One message of a list of received or sent messages.</summary>

@@ -207,6 +207,11 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>A new null value of TSelf (no code).</summary>
+        public static TSelf Null {
+            get { return (TSelf)Activator.CreateInstance(typeof(TSelf), true); }
+        }
+
         /// <summary>All static instances of TSelf.</summary>
         public static IEnumerable<TSelf> GetValues() {
             foreach (GEnum item in GetValues(typeof(TSelf))) {
