@@ -32,6 +32,13 @@ namespace Telvovio.General {
             FixedLength = fixedLength;
         }
 
+        public GLengthAttribute(int lenght, int scale = 0, bool isUnicode = true) : this(lenght, scale) {
+            IsUnicode = isUnicode;
+        }
+
+        /// <summary>False for a column of single-byte text (VARCHAR rather than NVARCHAR).</summary>
+        public bool IsUnicode { get; private set; } = true;
+
         /// <summary>A length checked with the given outcome (CheckOption.Error: a longer value is an error).</summary>
         public GLengthAttribute(int lenght, CheckOption check, int scale = 0) : this(lenght, scale) {
         }
