@@ -34,7 +34,8 @@ namespace Telvovio.ControlsLogic.Interface
 		typ_pen_txt,
 		k_xml,
         typ_nazev,
-        bez_nepenalizace
+        bez_nepenalizace,
+		Sjednatelcost
 	}
 
 	public enum FilterDdpctpl
@@ -106,7 +107,8 @@ namespace Telvovio.ControlsLogic.Interface
 		ico,
 		ucs,
 		pro_funkci,
-		nazev_rok
+		nazev_rok,
+		UzivatelPrirazenVBarile
 	}
 
 	public enum FilterDdpsspr
@@ -117,7 +119,11 @@ namespace Telvovio.ControlsLogic.Interface
 		typ_phl,
 		ucs,
 		rok,
-		cis_spr_nazev
+		cis_spr_nazev,
+		CisloSeznamu,
+		NazevSeznamu,
+		PoznamkaSeznamu,
+		CisloAPolozkaSeznamu
 	}
 
 	/// <summary>
@@ -134,7 +140,13 @@ namespace Telvovio.ControlsLogic.Interface
 		phl_pro_roky,
 		test_kniha_funkce,
 		typ_nazev,
-		poznamka
+		poznamka,
+		F_06_PHLTEXTACEVZ,
+		F_08_TYP_NAZEV,
+		F_07_ROKYDEN,
+		F_03_SPAR,
+		F_04_DEN,
+		F_07_SPECSPAR
 	}
 
     public enum FilterEkocakr
@@ -213,7 +225,8 @@ namespace Telvovio.ControlsLogic.Interface
         s_vydaj,
         zp_txt_v,
         zp_txt_p,
-        Iissp_fp
+        Iissp_fp,
+        CekatVzorkuaKonecLec
     }
 
     public enum FilterEkocktd
@@ -335,7 +348,8 @@ namespace Telvovio.ControlsLogic.Interface
         typ_pen = 0,
         typ_pen_txt,
         k_v,
-        zak_upr
+        zak_upr,
+        TYP_ORG
     }
 
     /// <summary>
@@ -442,7 +456,10 @@ namespace Telvovio.ControlsLogic.Interface
         sk_num,
         obec,
         esu_txt,
-        VcetnePobocek
+        VcetnePobocek,
+        Sk,
+        EsuTxt,
+        Obec
     }
 
     public enum FilterEkoscss
@@ -503,7 +520,9 @@ namespace Telvovio.ControlsLogic.Interface
         nazev_rf,
         zkratka_su,
         ucs,
-        uus
+        uus,
+        aktivita2,
+        nazev_orj
     }
 
     public enum FilterEkoskos
@@ -526,7 +545,11 @@ namespace Telvovio.ControlsLogic.Interface
         rokmes_od,
         rokmes_do,
         typ_ose_ks,
-        typ_ag
+        typ_ag,
+        TypOseTxt,
+        KS,
+        TypAg,
+        Aktivita
     }
 
     /// <summary>
@@ -560,7 +583,15 @@ namespace Telvovio.ControlsLogic.Interface
         priz_pam,
         priz_zdrav,
         priz_mise,
-        priz_ped
+        priz_ped,
+        RezimFin,
+        NksKod,
+        UseKod,
+        UcsKod,
+        RokOd,
+        RokDo,
+        RezimUct,
+        Aktivita
     }
 
     public enum FilterEkosplt
@@ -639,7 +670,9 @@ namespace Telvovio.ControlsLogic.Interface
         iban,
         esu_txt,
         priz_uc_fu,
-        ode_sp
+        ode_sp,
+        Aktivita,
+        EsuTxt
     }
 
     /// <summary>
@@ -659,7 +692,9 @@ namespace Telvovio.ControlsLogic.Interface
         iban,
         esu_txt,
         priz_uc_fu,
-        ode_sp
+        ode_sp,
+        F_04_AKTIVITA,
+        F_08_ESUTXT
     }
 
     public enum FilterEkosucs
@@ -679,7 +714,13 @@ namespace Telvovio.ControlsLogic.Interface
         akt_prohl,
         vazbaNksNaEkovnks,
         rezim_uct,
-        rezim_fin
+        rezim_fin,
+        CisloNks,
+        Aktivita,
+        RokOd,
+        RokDo,
+        RezimFin,
+        RezimUct
     }
 
     /// <summary>
@@ -711,7 +752,14 @@ namespace Telvovio.ControlsLogic.Interface
         vazbaNksNaEkovnus_rokmes_do,
         vazbaHistorieOdpisu_rokobd,
         vazbaHistorieOdpisu_mesobd,
-        vazbaHistorieOdpisu_pumpovano
+        vazbaHistorieOdpisu_pumpovano,
+        ixs_fun,
+        ks,
+        rokmes_od,
+        rokmes_do,
+        hsdh_rokobd_odp,
+        hsdh_mesobd_odp,
+        hsdh_pumpovano
     }
 
     /// <summary>
@@ -750,7 +798,16 @@ namespace Telvovio.ControlsLogic.Interface
         ixp_den,
         pristupKBU,
         urovenPristupuKBU,
-        rezimVyberuDleKnihy
+        rezimVyberuDleKnihy,
+        IFERROR,
+        JIZ_EKOVUVL,
+        AKTIVITA_HO,
+        UEA,
+        UEB,
+        KLASIFIKACE_UKAZATELE,
+        VOLBA_IXP_DEN,
+        VOLBA_ROZPOCTU,
+        RIDI_SE_STAV_PKBU
     }
 
     public enum FilterEkosvut
@@ -878,7 +935,9 @@ namespace Telvovio.ControlsLogic.Interface
         drd,
         ktg_upr,
         sml_ixp_upr,
-        sml_radek_upo
+        sml_radek_upo,
+        Ixp_upr,
+        Ktg_upr
     }
 
     public enum FilterFuccsza
@@ -902,7 +961,10 @@ namespace Telvovio.ControlsLogic.Interface
         druh_upo,
         bez_nula_upo,
         uponazev,
-        ddp_predp_vrat_opr
+        ddp_predp_vrat_opr,
+        Uponazev,
+        PoukazkyKuzeny,
+        PoukazkyVsechny
     }
 
     public enum FilterFuccupr
@@ -940,7 +1002,8 @@ namespace Telvovio.ControlsLogic.Interface
         prefix,
         suffix,
         uus,
-        subrada_duz
+        subrada_duz,
+        Nazev
     }
 
     public enum FilterFucstup
@@ -980,7 +1043,8 @@ namespace Telvovio.ControlsLogic.Interface
         typ_aku_txt,
         aktivita,
         vyk_kod,
-        licensed_only
+        licensed_only,
+        PrizSAFeNe
     }
 
     public enum FilterGincavo
@@ -1061,7 +1125,8 @@ namespace Telvovio.ControlsLogic.Interface
         k_xml,
         aktivita_isir,
 		PridejVsechnyStavyInsolvence,
-		PridejNeniVInsolvenci
+		PridejNeniVInsolvenci,
+        PridejVseUdalostiMimoRizeni
 	}
 
     /// <summary>
@@ -1090,7 +1155,8 @@ namespace Telvovio.ControlsLogic.Interface
         dat_zmena,
         zmenu_prov,
         priz_aut_vyriz,
-        PouzeFUC
+        PouzeFUC,
+        PriznakFunkconal
     }
 
     public enum FilterGinckon
@@ -1100,7 +1166,8 @@ namespace Telvovio.ControlsLogic.Interface
         ixs_alv,
         typ_aku,
         k_v,
-        existing_alv_only
+        existing_alv_only,
+        PrizSAFeNe
     }
 
     public enum FilterGincktu
@@ -1299,7 +1366,10 @@ namespace Telvovio.ControlsLogic.Interface
         priz_ekovago,
         PouzeVazaneNaFaze,        
         ExistujeVTabulce,
-        NeniExterniSystemNeboNulovyPrizEss
+        NeniExterniSystemNeboNulovyPrizEss,
+        Gincfaz_faze_ins,
+        Ginctem_tema,
+        Gincpar_as_zadosti
     }
 
     public enum FilterGinctav
@@ -1322,7 +1392,10 @@ namespace Telvovio.ControlsLogic.Interface
         faze,
         JenSestavySPrizIpa,
         JenTemataMdf,
-        tema_or_nazev
+        tema_or_nazev,
+        Ginctag_typ_ag,
+        Gincpar_ipisu,
+        Gincpar_mdis
     }
 
     public enum FilterGinctyo
@@ -1358,7 +1431,8 @@ namespace Telvovio.ControlsLogic.Interface
         priz_plan,
         comp_name,
         zmenu_prov,
-        licensed_only
+        licensed_only,
+        PrizSAFeNe
     }
 
     public enum FilterGincums
@@ -1374,7 +1448,8 @@ namespace Telvovio.ControlsLogic.Interface
         nazev,
         typ_blg,
         aktivita,
-        ixs_fun
+        ixs_fun,
+        FUNKCIONAR_ID
     }
 
     /// <summary>
@@ -1388,7 +1463,8 @@ namespace Telvovio.ControlsLogic.Interface
         poznamka,
         budova_druh,
         aktivita,
-        ixs_spi
+        ixs_spi,
+        SpiProOsobu
     }
 
     public enum FilterGinscis
@@ -1404,7 +1480,8 @@ namespace Telvovio.ControlsLogic.Interface
         nazev1,
         nazev2,
         priz_velcis,
-        PouzeProAgendu
+        PouzeProAgendu,
+        onlyCallsINo
     }
 
     /// <summary>
@@ -1414,7 +1491,9 @@ namespace Telvovio.ControlsLogic.Interface
     public enum FilterGinscisCiselnik
     {
         klic = 0,
-        hodnota
+        hodnota,
+        sloupecKlic,
+        sloupecHodnota
     }
 
     /// <summary>
@@ -1433,7 +1512,13 @@ namespace Telvovio.ControlsLogic.Interface
         priz_int,
         GpcIcoOrSharedIco,
 		IcoOrSharedIco,
-        BuCiTxt
+        BuCiTxt,
+        BtnHledat,
+        Ico,
+        Nazev,
+        CekatNaVysledVsechna,
+        CekatIco,
+        CekatBuCi
 	}
 
     /// <summary>
@@ -1505,7 +1590,8 @@ namespace Telvovio.ControlsLogic.Interface
         GpcIcoOrSharedIco,
          IcoOrSharedIco,
          ico,
-         PamIxsPra
+         PamIxsPra,
+        Gplus
 	}
 
     public enum FilterGinsgrf
@@ -1545,7 +1631,8 @@ namespace Telvovio.ControlsLogic.Interface
         mistnost_naz,
         patro,
         aktivita,
-        ixs_spi
+        ixs_spi,
+        PouzeSneuborovanych
     }
 
     /// <summary>
@@ -1557,7 +1644,8 @@ namespace Telvovio.ControlsLogic.Interface
         aktivita,
         typ_cloudu,
         typ_aut_oauth,
-        pouzePlatne
+        pouzePlatne,
+        AktivniOdDo
     }
 
     public enum FilterGinsorj
@@ -1572,7 +1660,10 @@ namespace Telvovio.ControlsLogic.Interface
         PridruzenaStrediska,
         GpcIcoOrSharedIco,
         IcoOrSharedIco,
-        ico
+        ico,
+        JenSiZmenu,
+        VsechnyVedouci,
+        IcoOrg
     }
 
     /// <summary>
@@ -1594,7 +1685,13 @@ namespace Telvovio.ControlsLogic.Interface
         NullPid,
         GpcIcoOrSharedIco,
          IcoOrSharedIco,
-        ico
+        ico,
+        povolene_su_uzle,
+        pridruzena_clenska_strediska,
+        cizi_strediska,
+        null_pid,
+        predfiltr_gpc_ico,
+        predfiltr_ico
     }
     #endregion GIncFilters
 }

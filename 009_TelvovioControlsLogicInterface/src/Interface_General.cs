@@ -78,7 +78,8 @@ namespace Telvovio.ControlsLogic.Interface
         zmenu_prov = 7,
         priz_vir = 8,
         kod = 9,
-        VtvlIxsTyp = 10
+        VtvlIxsTyp = 10,
+        ciselnik_rezie
     }
     /// <summary>
     /// The trailing comma after okres_txt is allowed by C# and adds no member; the enum still ends
@@ -179,6 +180,10 @@ namespace Telvovio.ControlsLogic.Interface
         VovlTypObj = 18,
         VovkT_sxs = 19,
         VrppIxsTyp = 20,
+        VyhledatStupenOvla,
+        VyhledatRpp,
+        ExtFilter,
+        NotExtFilter
     }
     public enum FilterIntsext
     {
@@ -215,6 +220,9 @@ namespace Telvovio.ControlsLogic.Interface
         ZodpovednaOsobaDleIxsFun = 30,
         PovolenDleTypuDokumentuVIntvpty = 31,
         PovolenDleTypuDokumentuVIntvaty = 32,
+        FilterFormulare,
+        MemberType,
+        VariabilityType
     }
     /// <summary>
     /// SmlStavDisable has no explicit value, so C# gives it the previous value plus one, 10; moving
@@ -236,7 +244,11 @@ namespace Telvovio.ControlsLogic.Interface
         /// Implicitly 10, one more than spid_ac_sml; keep it last or give it an explicit value
         /// before adding members.
         /// </summary>
-        SmlStavDisable
+        SmlStavDisable,
+        IxpSmlPri,
+        AcSmlastx,
+        AcSml,
+        FilterSmlStavDisable
     }
     public enum FilterSmlsden
     {
@@ -275,7 +287,10 @@ namespace Telvovio.ControlsLogic.Interface
         uea = 11,
         ueb = 12,
         NapovedaColumn = 13,
-        CntKnihyOnly = 14
+        CntKnihyOnly = 14,
+        napovedaID,
+        disableInvalid,
+        filterHledej
     }
     public enum FilterUctsroz
     {
@@ -304,7 +319,11 @@ namespace Telvovio.ControlsLogic.Interface
         typ = 5,
         rok = 6,
         ico = 7,
-        aktivita = 8
+        aktivita = 8,
+        filtrTyp,
+        filtrCisloOd,
+        filtrCisloDo,
+        filtrHledej
     }
     /// <summary>
     /// Members are declared out of numeric order, but only the assigned numbers matter: subrada is
@@ -331,7 +350,16 @@ namespace Telvovio.ControlsLogic.Interface
         drd = 4,
         ucs = 5,
         agenda = 6,
-        gplus = 7
+        gplus = 7,
+        RokKeFiltraci,
+        Drd,
+        Mesic,
+        Nazev,
+        Uzmo,
+        Subrada,
+        ICO,
+        Ucs,
+        Plusdde
     }
     public enum FilterRozsden
     {
@@ -378,7 +406,11 @@ namespace Telvovio.ControlsLogic.Interface
         PouzeUzivatelskeDeniky = 27,
         SVazbouNaAgendu = 28,
         IxsTre = 29,
-        StupenUtajeniId = 30
+        StupenUtajeniId = 30,
+        SFilterDenikVse,
+        SFilterTypAgenda,
+        SFilterIxsTre,
+        SFilterStUtaj02
     }
     /// <summary>
     /// A smaller column set of the same table as FilterSslsden, with its own numbering; sslden and
@@ -392,7 +424,8 @@ namespace Telvovio.ControlsLogic.Interface
         zkratka = 2,
         nazev = 3,
         priz_den_cj = 4,
-        StupenUtajeniId = 5
+        StupenUtajeniId = 5,
+        STxtUtaj02
     }
     public enum FilterSslsspl
     {
@@ -407,7 +440,9 @@ namespace Telvovio.ControlsLogic.Interface
         zmenu_prov = 8,
         nazev = 9,
         popis = 10,
-        ixs_tre = 11
+        ixs_tre = 11,
+        Vsechno,
+        Aktivita
     }
     public enum FilterSslsspz
     {
@@ -425,6 +460,8 @@ namespace Telvovio.ControlsLogic.Interface
         typ_spis_z = 11,
         spis_znak_comma = 12,
         aktivita_plan = 13,
+        Aktivita,
+        VcetneNadrazenych
     }
     public enum FilterSslstss
     {
@@ -484,6 +521,15 @@ namespace Telvovio.ControlsLogic.Interface
         id_ext_alt = 35,
         ktg_typ_txt = 36,
         ixs_skr = 37,
+        Ixs_typ,
+        GPlusPoradi,
+        GInnerJoinXsl,
+        TypAg,
+        FilterDefault,
+        VazbaNadAgendu,
+        VazbaNadIxsTyp,
+        VazbaPodAgendu,
+        VazbaPodIxsTyp
     }
     public enum FilterSslsumi
     {
@@ -499,6 +545,9 @@ namespace Telvovio.ControlsLogic.Interface
         ixs_fun_zodp = 9,
         AktualSpisUzel = 10,
         AktualStrediskoSU = 11,
+        sslsumi_ixs_su,
+        tylko_SU,
+        tylko_AktuaSS
     }
     public enum FilterSslszvs
     {
@@ -507,6 +556,7 @@ namespace Telvovio.ControlsLogic.Interface
         zp_vyriz_txt = 2,
         priz_cj_only = 3,
         gplus = 4,
+        MaterskyJazyk
     }
     /// <summary>
     /// Same first ten positions as FilterRozsden, plus AktivniVrfu at 10; the two enums are
@@ -524,7 +574,8 @@ namespace Telvovio.ControlsLogic.Interface
         typ_den = 7,
         subrada_max = 8,
         subrada_duz = 9,
-        AktivniVrfu = 10
+        AktivniVrfu = 10,
+        filtrHledej
     }
     public enum FilterSpictsp
     {
@@ -543,7 +594,11 @@ namespace Telvovio.ControlsLogic.Interface
         PristupProIxsFun = 6,
         NeaktivniNeboPodrizene = 7,
         NeaktivniNeboPodrizeneSVybranou = 8,
-        StrediskaSpisovychUzlu = 9
+        StrediskaSpisovychUzlu = 9,
+        PrizPristupProIxsFun,
+        PrizZobrazitSpisoveUzlyZnackyKlice,
+        PrizZobrazitSpisoveUzlyZnackyKliceNaDatumAJenZnackyPlatneKDnesuVcetne,
+        ZkratkaVceStredisku
     }
     /// <summary>
     /// The blank line after zmenu_prov is layout only; zkratka still follows straight on at 9,
@@ -580,7 +635,8 @@ namespace Telvovio.ControlsLogic.Interface
         spis_znak_short = 6,
         nazev           = 7,
         JenKoncove      = 8,
-        urceni_spis_z   = 9
+        urceni_spis_z   = 9,
+        PouzeKoncoveSkartacniRezimy
     }
     public enum FilterGinssbu
     {
@@ -589,7 +645,8 @@ namespace Telvovio.ControlsLogic.Interface
         segment_kod = 2,
         segment_naz = 3,
         aktivita    = 4,
-        ixs_spi     = 5
+        ixs_spi     = 5,
+        WtihIxs_spi
     }
     public enum FilterGinssfu
     {
@@ -612,7 +669,9 @@ namespace Telvovio.ControlsLogic.Interface
         dat_mpd     = 6,
         ixs_lpc     = 7,
         stat_txt    = 8,
-        PridruzenaStrediska = 9
+        PridruzenaStrediska = 9,
+        ginspsc_stat,
+        gincsta_stat_txt
     }
     public enum FilterGinswgp
     {
@@ -645,7 +704,13 @@ namespace Telvovio.ControlsLogic.Interface
         GpcIcoOrSharedIco = 15,
         IcoOrSharedIco = 16,
         ico = 17,
-        GinvreuStUtajId = 18
+        GinvreuStUtajId = 18,
+        login_name_logout,
+        null_pid,
+        pridruzena_strediska,
+        predfiltr_gpc_ico,
+        predfiltr_ico,
+        st_utaj_id
     }
     public enum FilterGinsstv
     {
@@ -657,7 +722,8 @@ namespace Telvovio.ControlsLogic.Interface
         dat_zmena = 5,
         zmenu_prov = 6,
         priz_vir = 7,
-        VtvlIxsTyp = 8
+        VtvlIxsTyp = 8,
+        VyhledatTypStupenOVla
     }
     public enum FilterGinszmp
     {
@@ -668,7 +734,8 @@ namespace Telvovio.ControlsLogic.Interface
         nazev_ref = 4,
         nazev_fun = 5,
         nazev_su = 6,
-        aktivita = 7
+        aktivita = 7,
+        ZobrazPouzeAktualizovatelneMA
     }
     public enum FilterGinvpsu
     {
@@ -686,7 +753,8 @@ namespace Telvovio.ControlsLogic.Interface
         nazev = 2,
         poznamka = 3,
         aktivita = 4,
-        Zamek = 5
+        Zamek = 5,
+        UziPoriz
     }
     public enum FilterPscskho
     {
@@ -801,7 +869,8 @@ namespace Telvovio.ControlsLogic.Interface
         priz_nah = 10,
         kod_tna = 11,
         TypDok = 12,
-        RokOffset = 13
+        RokOffset = 13,
+        DruhNemocEV
     }
     public enum FilterRobcpru
     {
@@ -952,7 +1021,12 @@ namespace Telvovio.ControlsLogic.Interface
         faze            = 7,
         ixs_typ         = 8,
         ixp_den         = 9,
-        typ_phl         = 10
+        typ_phl         = 10,
+        ixs_fun_podrezim,
+        faze_orezim,
+        ixs_typ_orezim,
+        ixp_den_orezim,
+        typ_phl_orezim
     }
     public enum FilterSzrsagr
     {
@@ -967,6 +1041,12 @@ namespace Telvovio.ControlsLogic.Interface
         typ_phl             = 8,
         ixs_fun_varo        = 9,
         ixs_fun_vfar        = 10,
+        ixs_fun_v_ose,
+        ixs_fun_rol,
+        faze_orezim,
+        ixs_typ_orezim,
+        ixp_den_orezim,
+        typ_phl_orezim
     }
     public enum FilterSzrsobc
     {
@@ -999,7 +1079,8 @@ namespace Telvovio.ControlsLogic.Interface
         posta_nazev     = 1,
         psc             = 2,
         cas_odpovedi    = 3,
-        aktivita        = 4
+        aktivita        = 4,
+        PSC
     }
     public enum FilterSzrsuli
     {
@@ -1069,7 +1150,9 @@ namespace Telvovio.ControlsLogic.Interface
         def_txt = 13,
         typ_adr = 14,
         gplus = 15,
-        casove_rozmezi = 16
+        casove_rozmezi = 16,
+        FGplus,
+        FKomplex
     }
     public enum FilterWflcbyp
     {
@@ -1098,7 +1181,8 @@ namespace Telvovio.ControlsLogic.Interface
         priz_doruc = 7,
         filtr_format = 8,
         povol_sl = 9,
-        gplus = 10
+        gplus = 10,
+        OdeslaniSpisuTiskGrid
     }
     public enum FilterWflcdzz
     {
@@ -1298,7 +1382,8 @@ namespace Telvovio.ControlsLogic.Interface
         typ_archivace = 0,
         typ_archivace_txt = 1,
         k_v = 2,
-        aktivita = 3
+        aktivita = 3,
+        FAktivita
     }
     public enum FilterWflctdo
     {

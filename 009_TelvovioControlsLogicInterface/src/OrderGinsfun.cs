@@ -8,5 +8,7 @@ namespace Telvovio.ControlsLogic.Interface
     {
         funkce,
         referent,
+        Default,
+        Order02
     }
 }

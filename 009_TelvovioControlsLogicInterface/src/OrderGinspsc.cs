@@ -8,5 +8,6 @@ namespace Telvovio.ControlsLogic.Interface
     {
         psc,
         stat,
+        ginspsc_psc
     }
 }

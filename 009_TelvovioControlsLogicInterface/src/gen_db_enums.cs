@@ -37,7 +37,8 @@ namespace Telvovio.ControlsLogic.Interface
 		priz_pro_doruc,
 		priz_pro_odes,
 		ixs_su_evyp,
-		ixs_fun_evyp
+		ixs_fun_evyp,
+		OrderByPoradiVypraveniPostouMnemonikyUCisloFunkce
 	}
 	public enum FilterWfldulz
 	{
@@ -199,7 +200,11 @@ namespace Telvovio.ControlsLogic.Interface
 		ktg_typ,
 		ixs_typ,
 		ObsahujeAlgoritmySchvalovacihoProcesu,
-		DleFunSPovolenouRoliNaSablone
+		DleFunSPovolenouRoliNaSablone,
+		SchWflTyp,
+		VazbaIxstyp,
+		ExistPodminkaColor,
+		ExistVypPostoupeni
 	}
 	public enum FilterWflsssl
 	{
@@ -209,7 +214,8 @@ namespace Telvovio.ControlsLogic.Interface
 		soubor_obr_m,
 		soubor_obr_v,
 		VcetneNeaktivnich,
-		gplus
+		gplus,
+		OdeslaniSpisuTiskGrid
 	}
 	public enum FilterWflsstpReader
 	{

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.ControlsLogic.Server {
-  public class GEvscalg:GAppLogic,IGEvscalg  {
+  public partial class GEvscalg:GAppLogic,IGEvscalg  {
 
     /// <summary>
     /// Returns the evscalg codebook ordered by algoritmus. Each filter is applied to the column

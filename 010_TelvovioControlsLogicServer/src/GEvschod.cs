@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.ControlsLogic.Server {
-  public class GEvschod:GAppLogic,IGEvschod  {
+  public partial class GEvschod:GAppLogic,IGEvschod  {
 
     /// <summary>
     /// Returns the evschod codebook ordered by hodnoceni. Each filter is applied to the column

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.ControlsLogic.Server {
-  public class GEvsctot:GAppLogic,IGEvsctot  {
+  public partial class GEvsctot:GAppLogic,IGEvsctot  {
 
     /// <summary>
     /// Returns the evsctot codebook ordered by typ_otazky. Each filter is applied to the column

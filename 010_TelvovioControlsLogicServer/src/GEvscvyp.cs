@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.ControlsLogic.Server {
-  public class GEvscvyp:GAppLogic,IGEvscvyp  {
+  public partial class GEvscvyp:GAppLogic,IGEvscvyp  {
 
     /// <summary>
     /// Returns the evscvyp codebook ordered by vyber_otz. Each filter is applied to the column

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.ControlsLogic.Server {
-  public class GEvscvys:GAppLogic,IGEvscvys  {
+  public partial class GEvscvys:GAppLogic,IGEvscvys  {
 
     /// <summary>
     /// Returns the evscvys codebook ordered by vysledek. Each filter is applied to the column named

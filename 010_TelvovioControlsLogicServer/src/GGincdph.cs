@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Server
   /// <summary>
   /// VAT-flag lookup read once into the cache and filtered per call on the client side.
   /// </summary>
-  public class GGincdph : GAppLogic, IGGincdph
+  public partial class GGincdph : GAppLogic, IGGincdph
   {
     public GGincdphDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterGincdph>[] filters)
     {

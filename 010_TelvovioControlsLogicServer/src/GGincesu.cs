@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Server
   /// <summary>
   /// ESU-type lookup read from the cache and filtered on the client side.
   /// </summary>
-  public class GGincesu : GAppLogic, IGGincesu
+  public partial class GGincesu : GAppLogic, IGGincesu
   {
     public GGincesuDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterGincesu>[] filters)
     {

@@ -9,7 +9,7 @@ using Telvovio.General.ApplicationServer;
 namespace Telvovio.ControlsLogic.Server
 {
 	[TelvovioEnvironment(typeof(GGincokrDto))]
-	internal class GGincokr : GAppLogic, IGGincokr
+	internal partial class GGincokr : GAppLogic, IGGincokr
 	{
 		/// <summary>
 		/// Returns districts; each filter is turned into a where condition by the shared builder,

@@ -9,7 +9,7 @@ using Telvovio.General.ApplicationServer;
 namespace Telvovio.ControlsLogic.Server
 {
   [TelvovioEnvironment(typeof(GGincpfoDto))]
-	public class GGincpfo : GAppLogic, IGGincpfo
+	public partial class GGincpfo : GAppLogic, IGGincpfo
 	{
     /// <summary>
     /// Selects every DTO column from the DTO's table; the alias and prefix default to empty.

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace Telvovio.ControlsLogic.Server
 {
   [TelvovioEnvironment(typeof(GGinsblgDto), Description = "Zdrojová data.", ConfigurationName = "")]
-  internal class GGinsblg : GAppLogic, IGGinsblg
+  internal partial class GGinsblg : GAppLogic, IGGinsblg
   {
     [TelvovioMethod(typeof(GGinsblgDto), Description = "Metoda vrací objekty - Ginsblg.", SecurityFunctionName = "")]
     public List<GGinsblgDto> Trans_GetData(params GFilter<FilterGinsblg>[] filters)

@@ -5,7 +5,7 @@ using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Server
 {
-  public class GGinshvl : GAppLogic, IGGinshvl
+  public partial class GGinshvl : GAppLogic, IGGinshvl
   {
     public GGinshvlDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterGinshvl>[] filters)
     {

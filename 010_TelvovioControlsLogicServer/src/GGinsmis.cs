@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Server
   /// <summary>
   /// Lookup of rooms with building and segment names resolved through correlated subselects.
   /// </summary>
-  public class GGinsmis : GAppLogic, IGGinsmis
+  public partial class GGinsmis : GAppLogic, IGGinsmis
   {
     public GGinsmisDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterGinsmis>[] filters)
     {

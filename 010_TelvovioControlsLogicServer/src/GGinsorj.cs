@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Server
   /// Lookup of organisational units; every entry point builds its WHERE through VytvorFiltry so the
   /// special filters are handled the same way.
   /// </summary>
-  public class GGinsorj : GAppLogic, IGGinsorj
+  public partial class GGinsorj : GAppLogic, IGGinsorj
   {
     public GGinsorjDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterGinsorj>[] filters)
     {

@@ -8,7 +8,7 @@ namespace Telvovio.ControlsLogic.Server
   /// <summary>
   /// Lookup of role assignments; the ginsfun table is joined only when a filter needs it.
   /// </summary>
-  public class GGinszmp : GAppLogic, IGGinszmp
+  public partial class GGinszmp : GAppLogic, IGGinszmp
   {
     public GGinszmpDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterGinszmp>[] filters)
     {

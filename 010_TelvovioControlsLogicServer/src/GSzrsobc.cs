@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.ControlsLogic.Server {
-  public class GSzrsobc:GAppLogic,IGSzrsobc {
+  public partial class GSzrsobc:GAppLogic,IGSzrsobc {
 
     /// <summary>
     /// Returns municipality parts with their municipality name, ordered by municipality code then

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.ControlsLogic.Server {
-  public class GSzrsobe:GAppLogic,IGSzrsobe {
+  public partial class GSzrsobe:GAppLogic,IGSzrsobe {
 
     /// <summary>
     /// Returns municipalities with their district name, ordered by obec_kod. A null filter array

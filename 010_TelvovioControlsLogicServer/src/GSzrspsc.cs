@@ -4,7 +4,7 @@ using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.ControlsLogic.Server
 {
-  public class GSzrspsc:GAppLogic,IGSzrspsc
+  public partial class GSzrspsc:GAppLogic,IGSzrspsc
   {
     /// <summary>
     /// Returns post offices ordered by posta_kod. The psc column exists only on databases that pass

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.ControlsLogic.Server {
-  public class GSzrsuli:GAppLogic,IGSzrsuli {
+  public partial class GSzrsuli:GAppLogic,IGSzrsuli {
 
     /// <summary>
     /// Returns streets with their municipality name, ordered by municipality code then street code.

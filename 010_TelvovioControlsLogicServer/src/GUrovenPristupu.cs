@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Server
   /// <summary>
   /// Access levels come from comma-separated database parameters, not from a table.
   /// </summary>
-  public class GUrovenPristupu : GAppLogic, IGUrovenPristupu
+  public partial class GUrovenPristupu : GAppLogic, IGUrovenPristupu
   {
     public GUrovenPristupuDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterUrovenPristupu>[] filters)
     {

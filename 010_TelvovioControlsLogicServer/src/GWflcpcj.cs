@@ -5,7 +5,7 @@ using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Server
 {
-	public class GWflcpcj: GAppLogic, IGWflcpcj
+	public partial class GWflcpcj: GAppLogic, IGWflcpcj
 	{
 		public GWflcpcjDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflcpcj>[] filters)
 		{

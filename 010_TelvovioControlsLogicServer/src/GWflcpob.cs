@@ -5,7 +5,7 @@ using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Server
 {
-	public class GWflcpob: GAppLogic, IGWflcpob
+	public partial class GWflcpob: GAppLogic, IGWflcpob
 	{
 		public GWflcpobDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflcpob>[] filters)
 		{

@@ -5,7 +5,7 @@ using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Server
 {
-	public class GWflcpos: GAppLogic, IGWflcpos
+	public partial class GWflcpos: GAppLogic, IGWflcpos
 	{
 		public GWflcposDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflcpos>[] filters)
 		{

@@ -5,7 +5,7 @@ using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Server
 {
-	public class GWflcsdo: GAppLogic, IGWflcsdo
+	public partial class GWflcsdo: GAppLogic, IGWflcsdo
 	{
 		public GWflcsdoDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflcsdo>[] filters)
 		{

@@ -5,7 +5,7 @@ using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Server
 {
-	public class GWflcsve: GAppLogic, IGWflcsve
+	public partial class GWflcsve: GAppLogic, IGWflcsve
 	{
 		public GWflcsveDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflcsve>[] filters)
 		{

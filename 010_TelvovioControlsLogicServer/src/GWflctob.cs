@@ -5,7 +5,7 @@ using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Server
 {
-	public class GWflctob: GAppLogic, IGWflctob
+	public partial class GWflctob: GAppLogic, IGWflctob
 	{
 		public GWflctobDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflctob>[] filters)
 		{

@@ -5,7 +5,7 @@ using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Server
 {
-	public class GWflctyv: GAppLogic, IGWflctyv
+	public partial class GWflctyv: GAppLogic, IGWflctyv
 	{
 		public GWflctyvDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflctyv>[] filters)
 		{

@@ -5,7 +5,7 @@ using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Server
 {
-	public class GWflcver: GAppLogic, IGWflcver
+	public partial class GWflcver: GAppLogic, IGWflcver
 	{
 		public GWflcverDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflcver>[] filters)
 		{

@@ -7,7 +7,7 @@ using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Server
 {
-	public class GWflczpd: GAppLogic, IGWflczpd
+	public partial class GWflczpd: GAppLogic, IGWflczpd
 	{
 		public GWflczpdDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflczpd>[] filters)
 		{

@@ -4,7 +4,7 @@ using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.ControlsLogic.Server
 {
-	public class GWflsdva: GAppLogic, IGWflsdva
+	public partial class GWflsdva: GAppLogic, IGWflsdva
 	{
 		public GWflsdvaDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflsdva>[] filters)
 		{

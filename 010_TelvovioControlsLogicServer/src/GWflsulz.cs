@@ -7,7 +7,7 @@ using Telvovio.Gin.Server;
 
 namespace Telvovio.ControlsLogic.Server
 {
-	public class GWflsulz: GAppLogic, IGWflsulz
+	public partial class GWflsulz: GAppLogic, IGWflsulz
 	{
 		public GWflsulzDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflsulz>[] filters)
 		{

@@ -12,11 +12,11 @@ namespace Telvovio.Eko.Server {
     using Telvovio.General;
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationServer;
-    using Telvovio.General.Types;
-    using Telvovio.General.Types.XmlTypes;
-    using Telvovio.General.Database;
-    using Telvovio.General.Database.DbGeneric;
-    using Telvovio.General.Database.DbGeneric.PostgreSql;
+    //using Telvovio.General.Types; // namespace declared by no part
+    //using Telvovio.General.Types.XmlTypes; // namespace declared by no part
+    //using Telvovio.General.Database; // namespace declared by no part
+    //using Telvovio.General.Database.DbGeneric; // namespace declared by no part
+    //using Telvovio.General.Database.DbGeneric.PostgreSql; // namespace declared by no part
     using Telvovio.Eko.Interface;
     using Support.Database;
     using ElsaStates = Telvovio.Support.ElsaStates;

@@ -1,7 +1,7 @@
 using Telvovio.Eko.Interface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Data;
-using Telvovio.General.CommonData.Ctc;
+//using Telvovio.General.Data; // namespace declared by no part
+//using Telvovio.General.CommonData.Ctc; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 

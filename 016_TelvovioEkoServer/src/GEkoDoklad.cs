@@ -4,7 +4,7 @@ using System.Diagnostics;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.Security.Service.Host;
+//using Telvovio.Security.Service.Host; // namespace declared by no part
 
 namespace Telvovio.Eko.Server
 {

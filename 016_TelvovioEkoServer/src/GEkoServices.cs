@@ -10,13 +10,13 @@ using Telvovio.Wfl.Server;
 using Telvovio.Eko.Interface;
 using Telvovio.Security.Service;
 using System.ServiceModel;
-using Telvovio.Security.Service.Authentication;
+//using Telvovio.Security.Service.Authentication; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Esu.Server;
-using Telvovio.Esu.Interface.Plugins;
+//using Telvovio.Esu.Interface.Plugins; // namespace declared by no part
 using Telvovio.Ele.Interface;
-using Telvovio.Support.BusinessLogic;
+//using Telvovio.Support.BusinessLogic; // namespace declared by no part
 using Telvovio.Esu.Interface;
 
 namespace Telvovio.Eko.Server

@@ -10,17 +10,17 @@ using Telvovio.Eko.Server;
 
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Eko.Interface.Database.Tables;
-using Telvovio.Eko.Interface.Database.VirtualTables;
-using Telvovio.ControlsLogic.Server.Insitution;
+//using Telvovio.Eko.Interface.Database.Tables; // namespace declared by no part
+//using Telvovio.Eko.Interface.Database.VirtualTables; // namespace declared by no part
+//using Telvovio.ControlsLogic.Server.Insitution; // namespace declared by no part
 using Telvovio.ControlsLogic.Server;
-using Telvovio.ControlsLogic.Server.Database.StoredProcedures;
+//using Telvovio.ControlsLogic.Server.Database.StoredProcedures; // namespace declared by no part
 using Telvovio.Eko.Interface;
-using Telvovio.ControlsLogic.Interface.Database.VirtualTables;
-using Telvovio.ControlsLogic.Server.Rozpocty;
-using Telvovio.Wfl.Interface.Database.Tables;
-using Telvovio.General.Enumerations;
-using Telvovio.Support.General;
+//using Telvovio.ControlsLogic.Interface.Database.VirtualTables; // namespace declared by no part
+//using Telvovio.ControlsLogic.Server.Rozpocty; // namespace declared by no part
+//using Telvovio.Wfl.Interface.Database.Tables; // namespace declared by no part
+//using Telvovio.General.Enumerations; // namespace declared by no part
+//using Telvovio.Support.General; // namespace declared by no part
 
 namespace Telvovio.Eko.Server
 {

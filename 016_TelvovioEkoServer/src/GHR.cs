@@ -2,7 +2,7 @@ using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.Database;
+//using Telvovio.Database; // namespace declared by no part
 using Telvovio.Eko.Interface;
 
 

@@ -5,7 +5,7 @@ using Telvovio.General;
 
 using Telvovio.General.ApplicationServer;
 
-using Telvovio.General.DbMetadata;
+//using Telvovio.General.DbMetadata; // namespace declared by no part
 // using Telvovio.General.DataAccess; (no type of it is used)
 
 using Telvovio.Eko.Interface;

@@ -12,7 +12,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
 
 using Telvovio.Eko.Interface;
-using Telvovio.Eko.Server.Helpers;
+//using Telvovio.Eko.Server.Helpers; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Server;
 

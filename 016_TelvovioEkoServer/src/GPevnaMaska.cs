@@ -1,6 +1,6 @@
 namespace Telvovio.Eko.Server
 {
-    using Telvovio.Esu.BL;
+    //using Telvovio.Esu.BL; // namespace declared by no part
     using Telvovio.Eko.Interface;
     using Telvovio.General;
     using Telvovio.General.ApplicationServer;

@@ -10,9 +10,9 @@ using Database;
 using Telvovio.General;
 using Telvovio.Eko.Interface;
 using System.Linq;
-using Telvovio.Controls.XTable.Server;
-using Telvovio.Security.SecurityExtension;
-using Telvovio.Eko.Interface.FormIds;
+//using Telvovio.Controls.XTable.Server; // namespace declared by no part
+//using Telvovio.Security.SecurityExtension; // namespace declared by no part
+//using Telvovio.Eko.Interface.FormIds; // namespace declared by no part
 
 namespace Telvovio.Eko.Server
 {

@@ -12,7 +12,7 @@ namespace Telvovio.Eko.Server
 	using System.Security;
 	using Telvovio.General;
 	using Telvovio.General.GeneratedBy;
-	using Telvovio.General.Exceptions;
+	//using Telvovio.General.Exceptions; // namespace declared by no part
 	using Telvovio.Support.Database;
 	using Telvovio.General.ApplicationServer;
 

@@ -3,19 +3,19 @@ using Telvovio.Eko.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Clever;
-using Telvovio.General.Dialogs;
-using Telvovio.General.Validations;
-using Telvovio.General.Configuration.Storage;
-using Telvovio.General.ELDENIASupport;
-using Telvovio.Wfl.Interface.Workflows.InterProcessCommunication;
-using Telvovio.Security.Interface.Objects;
+//using Telvovio.General.Clever; // namespace declared by no part
+//using Telvovio.General.Dialogs; // namespace declared by no part
+//using Telvovio.General.Validations; // namespace declared by no part
+//using Telvovio.General.Configuration.Storage; // namespace declared by no part
+//using Telvovio.General.ELDENIASupport; // namespace declared by no part
+//using Telvovio.Wfl.Interface.Workflows.InterProcessCommunication; // namespace declared by no part
+//using Telvovio.Security.Interface.Objects; // namespace declared by no part
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.Logic;
-using Telvovio.Support.Database.Utilities;
-using Telvovio.Support.Database.DatabaseAbstract;
-using Telvovio.Support.Database.Data;
-using Telvovio.Wfl.Server.Workflows.InterProcessCommunication;
+//using Telvovio.Support.Database.Logic; // namespace declared by no part
+//using Telvovio.Support.Database.Utilities; // namespace declared by no part
+//using Telvovio.Support.Database.DatabaseAbstract; // namespace declared by no part
+//using Telvovio.Support.Database.Data; // namespace declared by no part
+//using Telvovio.Wfl.Server.Workflows.InterProcessCommunication; // namespace declared by no part
 using System.Data;
 
 namespace Telvovio.Eko.Server

@@ -5,7 +5,7 @@ using System.Diagnostics;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.Wfl.Interface.Workflows;
+//using Telvovio.Wfl.Interface.Workflows; // namespace declared by no part
 using Telvovio.Eko.Interface;
 
 namespace Telvovio.Eko.Server

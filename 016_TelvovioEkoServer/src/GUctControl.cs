@@ -7,7 +7,7 @@ using Telvovio.General.GeneratedBy;
 
 using Telvovio.Eko.Interface;
 
-using Telvovio.Support.Application;
+//using Telvovio.Support.Application; // namespace declared by no part
 
 using Telvovio.Wfl.Interface;
 

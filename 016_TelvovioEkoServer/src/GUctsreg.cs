@@ -1,4 +1,4 @@
-using Telvovio.Database;
+//using Telvovio.Database; // namespace declared by no part
 using Telvovio.Eko.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;

@@ -8,25 +8,25 @@ using System.Linq;
 using System.Text;
 using System.Data;
 
-using Telvovio.Security.Library;
+//using Telvovio.Security.Library; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Esu.Interface;
-using Telvovio.Database;
+//using Telvovio.Database; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Eko.Interface;
 using Telvovio.Esu.Server;
 using Telvovio.Ele.Interface;
 using System.Data.SqlTypes;
 using System.Linq.Expressions;
-using Telvovio.Database.DatabaseTypes;
+//using Telvovio.Database.DatabaseTypes; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Newtonsoft.Json;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Wfl.Server;
 using Telvovio.ControlsLogic.Server;
 using System.Diagnostics;
-using Telvovio.General.AppObjects;
+//using Telvovio.General.AppObjects; // namespace declared by no part
 using Microsoft.SqlServer.Server;
 
 public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady

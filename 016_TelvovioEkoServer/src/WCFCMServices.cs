@@ -6,23 +6,23 @@ namespace Telvovio.Eko.Server
 	using System.Linq;
 	using System.Diagnostics;
 	using Telvovio.General;
-	using Telvovio.Gpa.Interface;
+	//using Telvovio.Gpa.Interface; // namespace declared by no part
 	using Telvovio.Eko.Interface;
 	using Telvovio.Eko.Server.Maj;
 	using Telvovio.General.ApplicationServer;
-	using Telvovio.General.ApplicationServer.Client;
+	//using Telvovio.General.ApplicationServer.Client; // namespace declared by no part
 	using Telvovio.General.GeneratedBy;
 	using Telvovio.ControlsLogic.Interface;
-	using Telvovio.General.Support.Data;
-	using Telvovio.General.Support.Xml;
-	using Telvovio.Gpa.Server;
+	//using Telvovio.General.Support.Data; // namespace declared by no part
+	//using Telvovio.General.Support.Xml; // namespace declared by no part
+	//using Telvovio.Gpa.Server; // namespace declared by no part
 	using Telvovio.Wfl.Server;
-	using Telvovio.Security.Server;
+	//using Telvovio.Security.Server; // namespace declared by no part
 	using Telvovio.Security.Service;
 	using Telvovio.Wfl.Interface;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.ControlsLogic.Server;
-	using Telvovio.General.Collections;
+	//using Telvovio.General.Collections; // namespace declared by no part
 	using Telvovio.Ele.Interface;
 
 	public class GEkoPokMajsmaj : GEkoPokServer, IGEkoPokMajsmaj, ELDENIAServerGenerator482
@@ -551,22 +551,22 @@ namespace Telvovio.Eko.Server
 	using System.Data;
 	using System.Diagnostics;
 	using Telvovio.General;
-	using Telvovio.Gpa.Interface;
+	//using Telvovio.Gpa.Interface; // namespace declared by no part
 	using Telvovio.Eko.Interface;
 	using Telvovio.General.ApplicationServer;
-	using Telvovio.General.ApplicationServer.Client;
+	//using Telvovio.General.ApplicationServer.Client; // namespace declared by no part
 	using Telvovio.General.GeneratedBy;
 	using Telvovio.ControlsLogic.Interface;
-	using Telvovio.General.Support.Data;
-	using Telvovio.General.Support.Xml;
-	using Telvovio.Gpa.Server;
+	//using Telvovio.General.Support.Data; // namespace declared by no part
+	//using Telvovio.General.Support.Xml; // namespace declared by no part
+	//using Telvovio.Gpa.Server; // namespace declared by no part
 	using Telvovio.Wfl.Server;
-	using Telvovio.Security.Server;
+	//using Telvovio.Security.Server; // namespace declared by no part
 	using Telvovio.Security.Service;
 	using Telvovio.Wfl.Interface;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.ControlsLogic.Server;
-	using Telvovio.General.Collections;
+	//using Telvovio.General.Collections; // namespace declared by no part
 	using Telvovio.Ele.Interface;
 
     public class GEkovabt : GAppLogic, IGEkovabt, IGAppLogic, IGObject, ELDENIAServerGenerator482

@@ -7,7 +7,7 @@ using Telvovio.Eko.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.MultiThreadAlert;
+//using Telvovio.General.MultiThreadAlert; // namespace declared by no part
 
 using Telvovio.Security.Service;
 

@@ -4,7 +4,7 @@ using System.Security.Permissions;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.SqlDbSpecific;
+//using Telvovio.General.SqlDbSpecific; // namespace declared by no part
 using Telvovio.Support.Database;
 
 

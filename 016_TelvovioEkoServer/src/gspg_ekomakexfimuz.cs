@@ -1,5 +1,5 @@
 using Telvovio.Eko.Interface;
-using Telvovio.Eko.Interface.DataAccess;
+//using Telvovio.Eko.Interface.DataAccess; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;

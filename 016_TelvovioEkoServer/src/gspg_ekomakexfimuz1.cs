@@ -5,7 +5,7 @@ using System.Security;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.Database;
+//using Telvovio.General.Database; // namespace declared by no part
 using Telvovio.Support.Database;
 using GenText = Telvovio.General.Text.IGenerator;
 

@@ -1,11 +1,11 @@
 using System;
 using System.Security;
 using Telvovio.General;
-using Telvovio.General.Data;
-using Telvovio.General.Office;
+//using Telvovio.General.Data; // namespace declared by no part
+//using Telvovio.General.Office; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.WCF;
+//using Telvovio.General.WCF; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
 using Telvovio.ControlsLogic.Server;
@@ -13,10 +13,10 @@ using Telvovio.Wfl.Server;
 using Telvovio.Security.Service;
 using Telvovio.Eko.Server;
 using Telvovio.Eko.Interface;
-using Telvovio.General.ApplicationInterface.Data;
+//using Telvovio.General.ApplicationInterface.Data; // namespace declared by no part
 using Telvovio.Wfl.Interface;
-using Telvovio.General.Registry;
-using Telvovio.General.Reporting;
+//using Telvovio.General.Registry; // namespace declared by no part
+//using Telvovio.General.Reporting; // namespace declared by no part
 using Telvovio.Esu.Server;
 
 namespace Telvovio.Eko.Server

@@ -2,7 +2,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.SysType;
+//using Telvovio.General.SysType; // namespace declared by no part
 using Telvovio.Support.Database;
 using System;
 using System.Security;

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Eko.Interface;
 using Telvovio.Eko.Server;
-using Telvovio.General.ApplicationDataBase;
+//using Telvovio.General.ApplicationDataBase; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
 

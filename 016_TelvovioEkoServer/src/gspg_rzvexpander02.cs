@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.SystemExtensions;
+//using Telvovio.General.SystemExtensions; // namespace declared by no part
 using Telvovio.Support.Database;
 using System.ServiceModel;
 using System.Security;

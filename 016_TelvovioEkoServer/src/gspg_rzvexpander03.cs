@@ -2,7 +2,7 @@ using System;
 using Telvovio.Support.Database;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationSupport.Logging;
+//using Telvovio.General.ApplicationSupport.Logging; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Eko.Interface;
 using System.Security;

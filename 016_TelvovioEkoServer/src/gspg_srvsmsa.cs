@@ -2,10 +2,10 @@ using System;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.GspgEko;
+//using Telvovio.General.ApplicationServer.GspgEko; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.DbSp;
+//using Telvovio.Support.Database.DbSp; // namespace declared by no part
 
 namespace Telvovio.Eko.Server
 {

@@ -2,7 +2,7 @@
 
 using System;
 using Telvovio.General;
-using Telvovio.General.SystemMessages;
+//using Telvovio.General.SystemMessages; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;

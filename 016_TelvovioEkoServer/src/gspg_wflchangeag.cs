@@ -1,8 +1,8 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.DataSource;
+//using Telvovio.General.DataSource; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.ViewController;
+//using Telvovio.General.ViewController; // namespace declared by no part
 using Telvovio.Support.Database;
 using System;
 using System.Security;

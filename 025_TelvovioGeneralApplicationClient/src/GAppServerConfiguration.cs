@@ -43,6 +43,11 @@ namespace Telvovio.General.ApplicationClient
 			get { return Remote.GinisPath; }
 		}
 
+		public string Schema
+		{
+			get { return Remote.Schema; }
+		}
+
 		public string ApplicationType
 		{
 			get { return Remote.ApplicationType; }

@@ -559,6 +559,10 @@ namespace Telvovio.General.ApplicationInterface
     public interface IGConfiguration
     {
         string GinisPath { get; }
+        /// <summary>
+        /// Prefix of the product schema's tables in SQL ("vas.").
+        /// </summary>
+        string Schema { get; }
         string ApplicationType { get; }
         string IxsExt { get; }
         string SendErrorsTo { get; }

@@ -111,5 +111,18 @@ namespace Telvovio.General.ApplicationServer
 		{
 			Database.SQL.FillDataTableX(table, select, values ?? new IGDbType[0]);
 		}
+
+		/// <summary>
+		/// SQL příkazy, konstanty a funkce databáze serveru (jejího dialektu).
+		/// </summary>
+		protected ISQL SQL { get { return Database.SQL; } }
+
+		protected GDBConst DBConst { get { return Database.DBConst; } }
+
+		protected GDbFunctions DbFunctions { get { return new GDbFunctions(Database, Configuration); } }
+
+		protected string SqlConcat { get { return DBConst.StrConcat; } }
+
+		protected string SqlTrim(string what) { return DbFunctions.Trim(what); }
 	}
 }

@@ -26,12 +26,12 @@ namespace Telvovio.General.ApplicationServer
 		/// <summary>
 		/// SELECT doplněný podmínkami (<see cref="AddWhereToSelect"/>).
 		/// </summary>
-		public List<TDto> FillDto<TDto>(string select, GWhereBuilder where)
+		public List<TDto> FillDto<TDto>(string select, GWhereBuilder where, string suffix = null)
 			where TDto : class, new()
 		{
 			if (where == null)
 				where = new GWhereBuilder();
-			return FillDto<TDto>(AddWhereToSelect(select, where), where.WhereValues);
+			return FillDto<TDto>(AddWhereToSelect(select, where) + (suffix ?? string.Empty), where.WhereValues);
 		}
 
 		/// <summary>
@@ -56,6 +56,40 @@ namespace Telvovio.General.ApplicationServer
 		{
 			GSelectBuilder.SqlBindedString sql = select.ForDatabase(Database).ToSql(false);
 			return FillDataTableCached<DT>(name, sql.Sql, sql.Binds);
+		}
+
+		/// <summary>
+		/// Hodnota prvního sloupce prvního řádku SELECTu (hodnoty za otazníky v pořadí, nebo podmínky
+		/// <see cref="AddWhereToSelect"/>); null, když nic nevrátí.
+		/// </summary>
+		public GString SelectImmediateString(string select, params IGDbType[] values)
+		{
+			return SelectImmediateValue(new GString((ushort)Int16.MaxValue), select, values);
+		}
+
+		public GInt16 SelectImmediateInt16(string select, params IGDbType[] values)
+		{
+			return SelectImmediateValue(new GInt16(), select, values);
+		}
+
+		public GInt32 SelectImmediateInt32(string select, params IGDbType[] values)
+		{
+			return SelectImmediateValue(new GInt32(), select, values);
+		}
+
+		public GInt16 SelectImmediateInt16(string select, GWhereBuilder where)
+		{
+			return SelectImmediateInt16(AddWhereToSelect(select, where), where.WhereValues);
+		}
+
+		public GInt32 SelectImmediateInt32(string select, GWhereBuilder where)
+		{
+			return SelectImmediateInt32(AddWhereToSelect(select, where), where.WhereValues);
+		}
+
+		private T SelectImmediateValue<T>(T value, string select, IGDbType[] values) where T : class, IGDbType
+		{
+			return Database.SQL.SelectImmediate(select, values ?? new IGDbType[0], value) ? value : null;
 		}
 	}
 }

@@ -586,6 +586,14 @@ namespace Telvovio.General.ApplicationServer
 			}
 		}
 
+		/// <summary>
+		/// Předpona tabulek schématu produktu v SQL.
+		/// </summary>
+		public string Schema
+		{
+			get { return "vas."; }
+		}
+
 		string IGConfiguration.DatabaseServerVersion
 		{
 			get

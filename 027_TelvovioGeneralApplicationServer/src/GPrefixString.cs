@@ -35,7 +35,7 @@ namespace Telvovio.General.ApplicationServer
             return new GPrefixString(prefix.Prefix(m_csSeparator) + name);
         }
 
-        public static explicit operator GPrefixString(string value)
+        public static implicit operator GPrefixString(string value)
         {
             return new GPrefixString(value);
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Telvovio.General;
-using Telvovio.General.Database;
+//using Telvovio.General.Database; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.General.ApplicationServer;
 
