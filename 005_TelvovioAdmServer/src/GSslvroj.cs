@@ -108,20 +108,20 @@ namespace Telvovio.Adm.Server
             // Values are trimmed before the existence test, because the trimmed key is the one the
             // database compares.
             TrimValues();
-            if (this.Rezim == GRezimObjEnum.Save)
+            if (this.Rezim == GRezimObjEnum.save)
             {
                 if (!this.DbTestExists())
                 {
-                    this.Rezim = GRezimObjEnum.Insert;
+                    this.Rezim = GRezimObjEnum.insert;
                 }
                 else
                 {
-                    this.Rezim = GRezimObjEnum.Update;
+                    this.Rezim = GRezimObjEnum.update;
                 };
             }
 
             bool v_insert = false;
-            if (this.Rezim == GRezimObjEnum.Insert)
+            if (this.Rezim == GRezimObjEnum.insert)
             {
                 v_insert = true;
                 // The order matters. Defaults fill empty fields, computed audit values come next,
@@ -170,7 +170,7 @@ namespace Telvovio.Adm.Server
 
             // subrada is reset to 1 only for a new object. Other default types keep whatever
             // subrada is already set.
-            if (setDefaultType == SetDefaultTypeEnum.New) { this.subrada = 1; }
+            if (setDefaultType == SetDefaultTypeEnum.BeforeShowNewWindow) { this.subrada = 1; }
         }
         /// <summary> Nastaví vypočítané hodnoty objektu, volá se v metodě DbSave. </summary>
         public override void SetComputeValue(bool a_insert)

@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using Telvovio.Eko.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Database;
+//using Database; // no part declares a namespace Database
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 

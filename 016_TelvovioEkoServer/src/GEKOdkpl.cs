@@ -1,5 +1,5 @@
 using Telvovio.Eko.Interface;
-using Telvovio.Esu.Server;
+//using Telvovio.Esu.Server; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 

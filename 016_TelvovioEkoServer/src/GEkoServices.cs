@@ -13,7 +13,7 @@ using System.ServiceModel;
 //using Telvovio.Security.Service.Authentication; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.Esu.Server;
+//using Telvovio.Esu.Server; // namespace declared by no part
 //using Telvovio.Esu.Interface.Plugins; // namespace declared by no part
 using Telvovio.Ele.Interface;
 //using Telvovio.Support.BusinessLogic; // namespace declared by no part

@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationInterface;
 using System.Collections.Generic;
 using System.Data;
 using Telvovio.ControlsLogic.Server;
-using Database;
+//using Database; // no part declares a namespace Database
 using Telvovio.General;
 using Telvovio.Eko.Interface;
 using System.Linq;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
-using Database;
+//using Database; // no part declares a namespace Database
 using Dos = Telvovio.Eko.Interface.GUctdrozMoreDto;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;

@@ -14,7 +14,7 @@ using Telvovio.ControlsLogic.Interface;
 using Telvovio.Esu.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
-using Telvovio.Esu.Server;
+//using Telvovio.Esu.Server; // namespace declared by no part
 using Telvovio.ControlsLogic.Server;
 using Telvovio.Ele.Interface;
 

@@ -4,7 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Eko.Interface;
-using Telvovio.Esu.Server;
+//using Telvovio.Esu.Server; // namespace declared by no part
 
 namespace Telvovio.Eko.Server
 {

@@ -15,7 +15,7 @@ using Telvovio.Esu.Interface;
 //using Telvovio.Database; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Eko.Interface;
-using Telvovio.Esu.Server;
+//using Telvovio.Esu.Server; // namespace declared by no part
 using Telvovio.Ele.Interface;
 using System.Data.SqlTypes;
 using System.Linq.Expressions;

@@ -8,7 +8,7 @@ using Telvovio.Security.Service;
 using Telvovio.Eko.Interface;
 using Telvovio.Ele.Interface;
 using Telvovio.Esu.Interface;
-using Telvovio.Esu.Server;
+//using Telvovio.Esu.Server; // namespace declared by no part
 using Telvovio.Eko.Server;
 using System.Security;
 

@@ -17,7 +17,7 @@ using Telvovio.Eko.Interface;
 using Telvovio.Wfl.Interface;
 //using Telvovio.General.Registry; // namespace declared by no part
 //using Telvovio.General.Reporting; // namespace declared by no part
-using Telvovio.Esu.Server;
+//using Telvovio.Esu.Server; // namespace declared by no part
 
 namespace Telvovio.Eko.Server
 {
