@@ -11,7 +11,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Esu.Interface;
-using Telvovio.Esu.Server;
+//using Telvovio.Esu.Server; // namespace declared by no part
 using Telvovio.Wfl.Server;
 using Telvovio.Ele.Interface;
 using Telvovio.Eko.Interface;

@@ -1,7 +1,7 @@
 using System;
 using Telvovio.General;
 using Telvovio.Eko.Interface;
-using Database;
+//using Database; // no part declares a namespace Database
 using Telvovio.Support.Database;
 
 namespace Telvovio.Eko.Server

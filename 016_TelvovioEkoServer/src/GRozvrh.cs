@@ -6,13 +6,13 @@ using Telvovio.General.ApplicationInterface;
 using System.Collections.Generic;
 using System.Data;
 using Telvovio.ControlsLogic.Server;
-using Database;
+//using Database; // no part declares a namespace Database
 using Telvovio.General;
 using Telvovio.Eko.Interface;
 using System.Linq;
-using Telvovio.Controls.XTable.Server;
-using Telvovio.Security.SecurityExtension;
-using Telvovio.Eko.Interface.FormIds;
+//using Telvovio.Controls.XTable.Server; // namespace declared by no part
+//using Telvovio.Security.SecurityExtension; // namespace declared by no part
+//using Telvovio.Eko.Interface.FormIds; // namespace declared by no part
 
 namespace Telvovio.Eko.Server
 {

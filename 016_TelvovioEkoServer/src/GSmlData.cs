@@ -10,7 +10,7 @@ using Telvovio.Eko.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Esu.Interface;
 using System.Linq;
-using Database;
+//using Database; // no part declares a namespace Database
 using Telvovio.Wfl.Interface;
 
 namespace Telvovio.Eko.Server

@@ -5,7 +5,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
 using System;
-using Telvovio.Esu.Server;
+//using Telvovio.Esu.Server; // namespace declared by no part
 using Telvovio.Esu.Interface;
 using Telvovio.Eko.Interface;
 using System.Collections.Generic;

@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.ServiceModel;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Server;
-using Telvovio.Esu.Server;
+//using Telvovio.Esu.Server; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;

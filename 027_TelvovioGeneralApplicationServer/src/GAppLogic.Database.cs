@@ -112,6 +112,11 @@ namespace Telvovio.General.ApplicationServer
 			Database.SQL.FillDataTableX(table, select, values ?? new IGDbType[0]);
 		}
 
+		/// <summary>
+		/// SQL příkazy databáze serveru.
+		/// </summary>
+		protected ISQL SQL { get { return Database.SQL; } }
+
 		/// <summary>Režim potvrzení procedury: 1 potvrdí sama (vlastní transakce), 0 nechá volajícímu.</summary>
 		public GInt16 ComMode(bool commit)
 		{

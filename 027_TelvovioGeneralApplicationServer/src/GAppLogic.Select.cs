@@ -26,12 +26,12 @@ namespace Telvovio.General.ApplicationServer
 		/// <summary>
 		/// SELECT doplněný podmínkami (<see cref="AddWhereToSelect"/>).
 		/// </summary>
-		public List<TDto> FillDto<TDto>(string select, GWhereBuilder where)
+		public List<TDto> FillDto<TDto>(string select, GWhereBuilder where, string suffix = null)
 			where TDto : class, new()
 		{
 			if (where == null)
 				where = new GWhereBuilder();
-			return FillDto<TDto>(AddWhereToSelect(select, where), where.WhereValues);
+			return FillDto<TDto>(AddWhereToSelect(select, where) + (suffix ?? string.Empty), where.WhereValues);
 		}
 
 		/// <summary>

@@ -15,9 +15,6 @@ namespace Telvovio.Ginis.DbModel
             InterniElektronicky = 710
         }
 
-        /// <summary>No delivery mode.</summary>
-        public static readonly GWflczpdEnum Null = new GWflczpdEnum();
-
         public GWflczpdEnum() : base() { }
         public GWflczpdEnum(GInt16 value) : base(value) { }
 
@@ -35,9 +32,6 @@ namespace Telvovio.Ginis.DbModel
         public enum Enum : short
         {
         }
-
-        /// <summary>No kind.</summary>
-        public static readonly GWflcdrzEnum Null = new GWflcdrzEnum();
 
         public GWflcdrzEnum() : base() { }
         public GWflcdrzEnum(GInt16 value) : base(value) { }

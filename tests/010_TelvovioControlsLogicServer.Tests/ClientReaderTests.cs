@@ -1,0 +1,99 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Telvovio.ControlsLogic.Client;
+using Telvovio.ControlsLogic.Interface;
+using Telvovio.General;
+using Telvovio.General.ApplicationClient;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationServer;
+using Telvovio.Support.Database;
+using Xunit;
+
+namespace Telvovio.ControlsLogic.Server.Tests
+{
+    /// <summary>The application server as a client process reaches it: every object the client asks for is created by
+    /// the session's server context (026 GActivator -> IGServerContext.CreateObject -> [ActivatedObject] class).</summary>
+    public class SessionAppContext : IGAppContext
+    {
+        public IGServerContext Context;
+        public object GetAppLogic(Type alType) { return Context.CreateObject(Guid.NewGuid().ToString("N"), alType.FullName); }
+        public void SaveTicket(string ticketId) { }
+        public string LoadTicket() { return null; }
+        public string DefaultApplication() { return "test"; }
+    }
+
+    public class SessionUserProcess : GUserProcess
+    {
+        public SessionUserProcess(IGAppContext context) : base(GCommon.ApplicationType.GUI_WINDOWS) { AppContext = context; }
+    }
+
+    /// <summary>008's client classes over 010's servers in a signed-in session on a SQLite database made from the site's
+    /// db/controlslogic.sql.</summary>
+    public class ClientReaderTests : IDisposable
+    {
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "k17db_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_process = "k17-" + Guid.NewGuid().ToString("N");
+        private readonly GDatabase m_db;
+        private readonly GServerContext m_context;
+        private readonly GUserProcess m_client;
+
+        public ClientReaderTests()
+        {
+            GDBSetup setup = new GDBSetup();
+            setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, m_file, "", false);
+            m_db = new GDatabase(setup);
+            m_db.Connect();
+            m_db.SQL.ExecuteDdl("ATTACH DATABASE '" + m_file + ".vas' AS vas");
+            string script = File.ReadAllText(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../061_TelvovioAppServer/site/db/controlslogic.sql")));
+            foreach (string statement in Regex.Replace(script, "--[^\n]*", "").Split(';'))
+                if (statement.Trim().Length > 0)
+                    m_db.SQL.ExecuteDdl(statement);
+            m_db.Commit();
+
+            GCallContext.Internal_SetThreadId(m_process);
+            m_context = new GServerContext();
+            ((IGServerContext)m_context).CreatePool(new GApplicationInfo { Faze = (GString)"GINBUC01" });
+            m_context.SetObject(GLoginInfo.SerializationName, new GLoginInfo { Profile = (GString)"TEST", User = (GString)"novak" });
+            m_context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { IxsRef = (GString)"0000SR00000B" });
+            m_context.SetObject(GUserSettings.SerializationName, new GUserSettings());
+            m_context.SetObject(GApplicationCommon.ComputerSettingsSerializationName, new GComputerSettings());
+            m_context.SetServerContextInternalDatabase(m_db);
+            m_client = new SessionUserProcess(new SessionAppContext { Context = m_context });
+        }
+
+        public void Dispose()
+        {
+            try { ((IGServerContext)m_context).ReleasePool(); } catch (GException) { }
+            GCallContext.Internal_SetThreadId(null);
+            m_db.Dispose();
+            File.Delete(m_file);
+            File.Delete(m_file + ".vas");
+        }
+
+        [Fact]
+        public void BranchReaderGetsTheBranchesOfABankThroughTheServer()
+        {
+            GReaderBankovniPobocky reader = new GReaderBankovniPobocky(m_client);
+            reader.FilterSk = new GBaseFilter<GString>((GString)"0800");
+
+            DataRow row = Assert.Single(reader.ReadData().Rows.Cast<DataRow>());
+
+            Assert.Equal("B0800P1", row["ixs_esu"].ToString().Trim());
+            Assert.Equal("GIBACZPX", row["bic"].ToString().Trim());
+        }
+
+        [Fact]
+        public void IbanIsMadeFromACzechAccountWithTheCurrencysCountryAndABadAccountIsRefused()
+        {
+            Client.GCisloUctu ucet = new Client.GCisloUctu(m_client);
+
+            Assert.Equal("CZ0408000000192000145399", ucet.CreateIban(new GInt16(0), (GString)"0800", (GString)"19-2000145399").BaseValueTrimmed);
+
+            string text, formatted;
+            Assert.Equal(VysledekKontrolyBUEnum.Chyba, ucet.TestujCisloUctu((GString)"19-2000145398", new GInt16(0), (GString)"B0800P1", out text, out formatted));
+        }
+    }
+}
