@@ -10,6 +10,6 @@ namespace Telvovio.Spi.Interface
 
 		public bool BezVlastnika { get; set; }
 
-		public TypEntityDokSpis TypEntity { get; set; } = TypEntityDokSpis.Spis;
+		public TypEntityDokSpis TypEntity { get; set; } = TypEntityDokSpis.Spisy;
 	}
 }

@@ -396,7 +396,7 @@ namespace Telvovio.Spi.Interface
 		}
 
 		#region NeaktivniDokSpis
-		public static GServiceListRequestWithData<FilterDokSpis, GNeaktivDokSpisListRequestDto> GetNeaktivniDokSpisFilterRequest(TypSeznamuNeaktivni _typSeznamu, List<GFilter<FilterDokSpis>> _listFilter, bool Vlastni = false, bool BezVlastnika = false, TypEntityDokSpis TypEntity = TypEntityDokSpis.Vse)
+		public static GServiceListRequestWithData<FilterDokSpis, GNeaktivDokSpisListRequestDto> GetNeaktivniDokSpisFilterRequest(TypSeznamuNeaktivni _typSeznamu, List<GFilter<FilterDokSpis>> _listFilter, bool Vlastni = false, bool BezVlastnika = false, TypEntityDokSpis TypEntity = TypEntityDokSpis.Vsechny)
 		{
 			GNeaktivDokSpisListRequestDto dto = new GNeaktivDokSpisListRequestDto();
 			dto.TypSeznamu = _typSeznamu;

@@ -2,6 +2,7 @@ using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
+using Telvovio.Adm.Interface;
 
 namespace Telvovio.Spi.Interface
 {

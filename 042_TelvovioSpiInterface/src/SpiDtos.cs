@@ -18,7 +18,7 @@ namespace Telvovio.Spi.Interface
 
     public class GSmazaneFilterDto : GSeznamFilterBaseDto
     {
-        public TypEntityDokSpis TypEntity { get; set; } = TypEntityDokSpis.Dokument;
+        public TypEntityDokSpis TypEntity { get; set; } = TypEntityDokSpis.Dokumenty;
     }
 
     public class GPrehledBalikyVDigitSpiFilterDto : GSeznamFilterBaseDto

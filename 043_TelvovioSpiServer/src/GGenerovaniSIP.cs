@@ -138,7 +138,7 @@ namespace Telvovio.Spi.Server
 
             try
                 {
-                if(_imputDto.TypRezimuPrace == TypRezimuPraceSeznamu.Zup)
+                if(_imputDto.TypRezimuPrace == TypRezimuPraceSeznamu.Baliky)
                     {
                     GenerujSIPBalikyVybranychBaliku(_imputDto, ref returnDto);
                     }
@@ -465,7 +465,7 @@ namespace Telvovio.Spi.Server
                         GString ixp = GString.Null;
                         ixp = item;
 
-                        TypWflObjektu typWflObjektu = _imputDto.TypRezimuPrace == TypRezimuPraceSeznamu.Zup ?
+                        TypWflObjektu typWflObjektu = _imputDto.TypRezimuPrace == TypRezimuPraceSeznamu.Baliky ?
                                                         TypWflObjektu.dokspisBalik :
                                                         TypWflObjektu.dokspisNeurceno;
                         bool jeVeSpisovne;

@@ -143,7 +143,7 @@ namespace Telvovio.Spi.Server
 
             switch (_filterDto.TypEntity)
             {
-                case TypEntityDokSpis.Vse: wb.Add(sTable + ".priz_spis", OperatorEnum.In, GString.Parse("0,2")); break;
+                case TypEntityDokSpis.Vsechny: wb.Add(sTable + ".priz_spis", OperatorEnum.In, GString.Parse("0,2")); break;
                 case TypEntityDokSpis.OdlozeneSpisy:
                 case TypEntityDokSpis.Spisy:
                 case TypEntityDokSpis.Dokumenty: wb.Add(sTable + ".priz_spis", OperatorEnum.Equal, new GInt16(dokProcData)); break;

@@ -487,7 +487,8 @@ namespace Telvovio.Wfl.Interface
         Dokumenty,
         Spisy,
         MimoSpis,
-        VeSpisu
+        VeSpisu,
+        OdlozeneSpisy
     }
 
     /// <summary>

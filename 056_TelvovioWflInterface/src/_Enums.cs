@@ -109,7 +109,8 @@ namespace Telvovio.Wfl.Interface
         DigitalniSouboryAktualniVerze = 7,
         UloznaMista = 8,
         Ostatni = 9,
-        Interaktivni = 10
+        Interaktivni = 10,
+        JQ = 11
     }
     #endregion
 
@@ -455,7 +456,8 @@ namespace Telvovio.Wfl.Interface
     {
         neurceno = 0,
         sVlastnikem = 1,
-        bezVlastnika = 2
+        bezVlastnika = 2,
+        vncizi = 3
     }
     #endregion
 

@@ -8,7 +8,7 @@ namespace Telvovio.General {
     /// [GFilter] is the filter (GBaseFilter of a typed value) of the filter enum member named by
     /// the attribute (its own name when the attribute names none).
     /// </summary>
-    public interface IGFilterDto<TFilterId> {
+    public interface IGFilterDto<TFilterId> : IGDto {
     }
 
     public static class GFilterDtoExtensions {
