@@ -413,7 +413,7 @@ namespace Telvovio.Adm.Server
 
             response.detail_fields.Add(new GDataFieldDescription()
                                             {
-                                                field_base_type = GFieldBaseTypeEnum._string,
+                                                field_base_type = GFieldBaseTypeEnum.String,
                                                 field_caption = GResources.GetResourceText(33000340),
                                                 field_is_pk = false,
                                                 field_mandatory = false,
@@ -527,7 +527,7 @@ namespace Telvovio.Adm.Server
                             // Every write, including a changed note on an existing link, goes
                             // through the Pridat mode with a new record object; the stored row is
                             // whatever DbSave does for that mode.
-                            qSaveDto.DbSave(GRezimObjEnum.Pridat);
+                            qSaveDto.DbSave(GRezimObjEnum.insert);
 
                             dicOrgStrediska[(string)qStrediskoSpisovychUzluListDto.ixs_tre] = (GSslvtysDto)qSaveDto.Dto;
                         }
@@ -553,7 +553,7 @@ namespace Telvovio.Adm.Server
                         qSaveDto.ixs_typ = qItem.Value.ixs_typ;
                         qSaveDto.aktivita = (GInt16)GGincaktEnum.Neaktivni;
 
-                        qSaveDto.DbSave(GRezimObjEnum.Pridat);
+                        qSaveDto.DbSave(GRezimObjEnum.insert);
                     }
                     #endregion
 

@@ -31,7 +31,9 @@ namespace Telvovio.Security.Service
             Exclusive = ExcC14n,
             ExclusiveCanonicalization = ExcC14n,
             XmlDsigExcC14NTransform = ExcC14n,
-            W3c_XmlCanonicalizationMethod__2006_12_Exclusive_C14nMethod = ExcC14n
+            W3c_XmlCanonicalizationMethod__2006_12_Exclusive_C14nMethod = ExcC14n,
+            /// <summary>The remote seal's own canonicalization of METS without attributes (GIcaRemoteSeal); not for local signing.</summary>
+            CaMetsNoAttributes = 3
         }
 
         public enum SignatureTypeEnum
@@ -70,6 +72,43 @@ namespace Telvovio.Security.Service
 
         public GXmlSignature(IGDocConvLog logger) : base(logger)
         {
+        }
+
+        /// <summary>
+        /// Signs the signature's SignedInfo remotely: handed the hash of its canonical form, it gives back the
+        /// RSA PKCS#1 signature value. Used when the certificate has no private key here.
+        /// </summary>
+        public event GDistributedCryptography.RemoteSignDelegate RemoteSignDelegate;
+
+        /// <summary>
+        /// Signs the file as the properties say (the whole node by the enveloped transform when none is named),
+        /// with the certificate in KeyInfo; a time-stamp config makes it XAdES with a signature time-stamp.
+        /// </summary>
+        /// <param name="signInMemory">true leaves the file as it is; the signed document is only returned</param>
+        public void Sign(string xmlFilePath, GCertificate cert, GXmlSignProperties properties, GSecServiceCommon.HashAlgEnum hashAlg,
+            GTimeStampInfo tsInfo, bool signInMemory, out byte[] signedDocument)
+        {
+            SignatureMethodEnum signatureMethod;
+            DigestMethodEnum digestMethod;
+            switch ((Telvovio.General.ApplicationInterface.GHashAlgEnum)hashAlg)
+            {
+                case Telvovio.General.ApplicationInterface.GHashAlgEnum.SHA1: signatureMethod = SignatureMethodEnum.RSAwithSHA1; digestMethod = DigestMethodEnum.SHA1; break;
+                case Telvovio.General.ApplicationInterface.GHashAlgEnum.SHA384: signatureMethod = SignatureMethodEnum.RSAwithSHA384; digestMethod = DigestMethodEnum.SHA384; break;
+                case Telvovio.General.ApplicationInterface.GHashAlgEnum.SHA512: signatureMethod = SignatureMethodEnum.RSAwithSHA512; digestMethod = DigestMethodEnum.SHA512; break;
+                default: signatureMethod = SignatureMethodEnum.RSAwithSHA256; digestMethod = DigestMethodEnum.SHA256; break;
+            }
+            GXAdESDescriptor xades = tsInfo == null ? null : new GXAdESDescriptor() { TimeStampInfo = tsInfo, XAdESVersion = GXAdESDescriptor.XAdESVersionEnum.XAdES_v1_3_2 };
+            Sign(xmlFilePath, properties.NodeToSign, properties.NodeToPlaceSignature, cert, signInMemory, out signedDocument, null,
+                properties.CanonicalizationMethod == CanonMethodEnum.UNDEF ? CanonMethodEnum.W3c_20010315_C14nWithoutComments : properties.CanonicalizationMethod,
+                properties.TransformMethod, signatureMethod, digestMethod, true, properties.AddAttributeToReferencedNode, false,
+                properties.ReferenceAttributeName, properties.ReferenceAttributeValue, properties.AddQualifyingProperties || xades != null,
+                properties.AddSubjectNameToKeyData, xades, properties.SignElementPrefix, properties.IncludeKeyValue, properties.AddXadesSchemaLocation);
+        }
+
+        /// <summary>Completes a distributed XML signature from the signed prepared data: the stand-in prepares none (SBDC).</summary>
+        public void FinishDistributedSignature(Stream signedData, Stream xmlToSign, GTimeStampInfo tsInfo)
+        {
+            throw new NotSupportedException("distributed XML signing is not in the SecureBlackbox stand-in");
         }
 
         /// <summary>
@@ -162,13 +201,13 @@ namespace Telvovio.Security.Service
             }
 
             X509Certificate2 x509 = cert.X509Cert;
-            RSA key = x509.GetRSAPrivateKey();
-            if (key == null)
+            RSA key = x509.HasPrivateKey ? x509.GetRSAPrivateKey() : null;
+            if (key == null && RemoteSignDelegate == null)
                 throw new InvalidOperationException(string.Format("Certificate {0} has no RSA private key", cert.Thumbprint));
 
             string signatureId = "Signature-" + Guid.NewGuid().ToString("N");
             GXAdESSignedXml signedXml = new GXAdESSignedXml(doc);
-            signedXml.SigningKey = key;
+            signedXml.SigningKey = key ?? RSA.Create();
             signedXml.Signature.Id = signatureId;
             signedXml.SignedInfo.CanonicalizationMethod = GetCanonUrl(canonMethod);
             signedXml.SignedInfo.SignatureMethod = GetSignatureUrl(signatureMethod);
@@ -234,10 +273,11 @@ namespace Telvovio.Security.Service
             placeNode.AppendChild(doc.ImportNode(signature, true));
             signature = (XmlElement)placeNode.LastChild;
 
-            if (!string.IsNullOrEmpty(signatureElemPrefix))
+            if (!string.IsNullOrEmpty(signatureElemPrefix) || key == null)
             {
-                signature = SetSignaturePrefix(signature, signatureElemPrefix);
-                ResignSignedInfo(signature, key, canonMethod, signatureMethod);
+                if (!string.IsNullOrEmpty(signatureElemPrefix))
+                    signature = SetSignaturePrefix(signature, signatureElemPrefix);
+                ResignSignedInfo(signature, key, canonMethod, signatureMethod, RemoteSignDelegate);
             }
 
             if (xadesDescriptor != null && xadesNs != null)
@@ -427,7 +467,8 @@ namespace Telvovio.Security.Service
             return copy;
         }
 
-        private static void ResignSignedInfo(XmlElement signature, RSA key, CanonMethodEnum canonMethod, SignatureMethodEnum signatureMethod)
+        private static void ResignSignedInfo(XmlElement signature, RSA key, CanonMethodEnum canonMethod, SignatureMethodEnum signatureMethod,
+            GDistributedCryptography.RemoteSignDelegate remoteSign = null)
         {
             XmlNamespaceManager nsm = new XmlNamespaceManager(signature.OwnerDocument.NameTable);
             nsm.AddNamespace("dsx", XmlDsigNamespace);
@@ -443,7 +484,14 @@ namespace Telvovio.Security.Service
                 case SignatureMethodEnum.RSAwithSHA256: hashName = HashAlgorithmName.SHA256; break;
                 default: throw new NotSupportedException(signatureMethod.ToString());
             }
-            byte[] value = key.SignData(canonical, hashName, RSASignaturePadding.Pkcs1);
+            byte[] value = null;
+            if (key != null)
+                value = key.SignData(canonical, hashName, RSASignaturePadding.Pkcs1);
+            else
+            {
+                using (HashAlgorithm hash = HashAlgorithm.Create(hashName.Name))
+                    remoteSign(null, hash.ComputeHash(canonical), ref value);
+            }
             signature.SelectSingleNode("dsx:SignatureValue", nsm).InnerText = Convert.ToBase64String(value);
         }
 
@@ -600,5 +648,36 @@ namespace Telvovio.Security.Service
         }
 
         #endregion
+
+        /// <summary>
+        /// Signing of the answers of the Telvenia interface (064 GTelveniaInterfaceOutputFilter): the whole SOAP
+        /// envelope gets an enveloped XML signature (exclusive c14n, RSA-SHA256, the certificate in KeyInfo) in its Header.
+        /// </summary>
+        public static class TelveniaSupport
+        {
+            public static void SignSoapMessage(XmlDocument envelope, GCertificate certificate)
+            {
+                RSA key = certificate.X509Cert.GetRSAPrivateKey();
+                if (key == null)
+                    throw new InvalidOperationException(string.Format("Certificate {0} has no RSA private key", certificate.Thumbprint));
+                XmlNamespaceManager ns = new XmlNamespaceManager(envelope.NameTable);
+                ns.AddNamespace("s", envelope.DocumentElement.NamespaceURI);
+                XmlElement header = envelope.DocumentElement.SelectSingleNode("s:Header", ns) as XmlElement;
+                if (header == null)
+                    header = (XmlElement)envelope.DocumentElement.PrependChild(envelope.CreateElement(envelope.DocumentElement.Prefix, "Header", envelope.DocumentElement.NamespaceURI));
+
+                SignedXml signedXml = new SignedXml(envelope) { SigningKey = key };
+                signedXml.SignedInfo.CanonicalizationMethod = SignedXml.XmlDsigExcC14NTransformUrl;
+                signedXml.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
+                Reference reference = new Reference("") { DigestMethod = "http://www.w3.org/2001/04/xmlenc#sha256" };
+                reference.AddTransform(new XmlDsigEnvelopedSignatureTransform());
+                reference.AddTransform(new XmlDsigExcC14NTransform());
+                signedXml.AddReference(reference);
+                signedXml.KeyInfo = new KeyInfo();
+                signedXml.KeyInfo.AddClause(new KeyInfoX509Data(certificate.X509Cert));
+                signedXml.ComputeSignature();
+                header.AppendChild(envelope.ImportNode(signedXml.GetXml(), true));
+            }
+        }
     }
 }

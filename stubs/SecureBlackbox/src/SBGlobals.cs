@@ -1,5 +1,5 @@
 // Stand-in for SecureBlackbox (SecureBlackbox.dll): the global set-up the code calls once per process
-// (namespaces nsoftware.SecureBlackbox, SBUtils, SBCryptoProvWin32, SBPDF, SBPAdES, SBPDFSecurity,
+// (namespaces nsoftware.SecureBlackbox, SBUtils, SBCryptoProvWin32, SBCryptoProvManager, SBPDF, SBPAdES, SBPDFSecurity,
 // SBHTTPCRL, SBLDAPCRL, SBHTTPOCSPClient, SBSSHCommon, SBSSLCommon) and the enums of SBPublicKeyCrypto
 // and SBPKICommon. This stand-in has no licensing of its own: a licence key that the code sets is only
 // kept. Registering a security handler or a retriever factory records it in a list.
@@ -108,6 +108,13 @@ namespace SBCryptoProvWin32
     }
 }
 
+namespace SBCryptoProvManager
+{
+    public class TElBuiltInCryptoProviderManager
+    {
+    }
+}
+
 namespace SBPDF
 {
     public static class __Global
@@ -130,12 +137,25 @@ namespace SBPDF
 
 namespace SBHTTPCRL
 {
+    /// <summary>The CRL retriever over HTTP (the validator gets no CRLs through it here).</summary>
+    public class TElHTTPCRLRetriever : SBCRLStorage.TElCustomCRLRetriever
+    {
+    }
+
     public static class __Global
     {
         public static void RegisterHTTPCRLRetrieverFactory()
         {
             SBStandIn.Registry.Add("HTTPCRLRetrieverFactory");
         }
+    }
+}
+
+namespace SBHTTPCertRetriever
+{
+    /// <summary>The issuer-certificate retriever over HTTP (the validator gets none through it here).</summary>
+    public class TElHTTPCertificateRetriever : SBCertRetriever.TElCustomCertificateRetriever
+    {
     }
 }
 
@@ -184,6 +204,11 @@ namespace SBSSLCommon
     public class TElSSLMemoryManager
     {
         public bool Enabled { get; set; }
+
+        /// <summary>Frees the pooled buffers; this stand-in pools none.</summary>
+        public void ReleaseAll()
+        {
+        }
     }
 
     public class TElSSLEnvironment
@@ -248,6 +273,12 @@ namespace nsoftware.SecureBlackbox
         }
 
         public byte[] Bytes { get; private set; }
+
+        /// <summary>SHA-1 of the certificate as hex digits.</summary>
+        public string Fingerprint
+        {
+            get { return BitConverter.ToString(System.Security.Cryptography.SHA1.Create().ComputeHash(Bytes)).Replace("-", ""); }
+        }
     }
 
     /// <summary>An OCSP response as received.</summary>

@@ -4,32 +4,33 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace Telvovio.General {
     /// <summary>
-    /// A credential an HTTP client of IGHttpClientFactory presents: a network credential or a client certificate.
+    /// One sign-in of an outgoing HTTP client (IGHttpClientFactory): a client certificate or network credentials.
     /// </summary>
     public sealed class GHttpClientCredential {
-        private readonly NetworkCredential m_oCredential;
-        private readonly X509Certificate m_oCertificate;
-
-        private GHttpClientCredential(NetworkCredential credential, X509Certificate certificate) {
-            m_oCredential = credential;
-            m_oCertificate = certificate;
+        private GHttpClientCredential() {
         }
 
-        public static GHttpClientCredential Build(NetworkCredential credential) {
-            return new GHttpClientCredential(credential, null);
-        }
+        /// <summary>The client certificate (TLS), or null.</summary>
+        public X509Certificate Certificate { get; private set; }
+
+        /// <summary>The network credentials (Basic, NTLM …), or null.</summary>
+        public ICredentials Credentials { get; private set; }
 
         public static GHttpClientCredential Build(X509Certificate certificate) {
-            return new GHttpClientCredential(null, certificate);
+            return new GHttpClientCredential { Certificate = certificate };
+        }
+
+        public static GHttpClientCredential Build(ICredentials credentials) {
+            return new GHttpClientCredential { Credentials = credentials };
         }
 
         /// <summary>Puts the credential on the handler of a client.</summary>
         public void Apply(HttpClientHandler handler) {
-            if (m_oCredential != null)
-                handler.Credentials = m_oCredential;
-            if (m_oCertificate != null) {
+            if (Credentials != null)
+                handler.Credentials = Credentials;
+            if (Certificate != null) {
                 handler.ClientCertificateOptions = ClientCertificateOption.Manual;
-                handler.ClientCertificates.Add(m_oCertificate);
+                handler.ClientCertificates.Add(Certificate);
             }
         }
     }
