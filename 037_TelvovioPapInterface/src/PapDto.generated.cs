@@ -5,10 +5,10 @@ using Telvovio.General;
 using Telvovio.Eko.Interface;
 using Telvovio.Report.Interface;
 using Telvovio.App.Core;
-using Telvovio.Eko.Interface.BLL;
+//using Telvovio.Eko.Interface.BLL; // namespace declared by no part
 using Newtonsoft.Json;
-using Telvovio.Pap.Interface.Dao;
-using Telvovio.Gin.Interface.BLL;
+//using Telvovio.Pap.Interface.Dao; // namespace declared by no part
+//using Telvovio.Gin.Interface.BLL; // namespace declared by no part
 
 namespace Telvovio.Pap.Interface
 {

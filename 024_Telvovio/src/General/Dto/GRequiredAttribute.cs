@@ -41,6 +41,13 @@ namespace Telvovio.General {
         public GRequiredAttribute(GDataAccess access) : this() {
         }
 
+        public GRequiredAttribute(GRequiredType type) : this() {
+        }
+
+        /// <summary>Required where the database column takes no NULL.</summary>
+        public GRequiredAttribute(GDbNullable nullable) : this(nullable == GDbNullable.False) {
+        }
+
         public bool Required { get; private set; }
 
         public ERROR Error { get; private set; }

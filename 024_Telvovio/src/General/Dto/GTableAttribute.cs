@@ -19,6 +19,13 @@ namespace Telvovio.General {
             DbRefresh = true;
         }
 
+        /// <summary>Table name and the schema that holds it (null: the default one).</summary>
+        public GTableAttribute(string name, string schema) : this(name) {
+            Schema = schema;
+        }
+
+        public string Schema { get; set; }
+
         /// <summary>Table name.</summary>
         public string Name {
             get { return m_Name; }

@@ -19,3 +19,16 @@ namespace Telvovio.General {
         All
     }
 }
+
+namespace Telvovio.General {
+    /// <summary>Kind of check of a GRequired column (MSVALIDATION: the generated DTOs' validation).</summary>
+    public enum GRequiredType {
+        MSVALIDATION
+    }
+
+    /// <summary>Whether the database column of a GRequired column takes NULL.</summary>
+    public enum GDbNullable {
+        True,
+        False
+    }
+}
