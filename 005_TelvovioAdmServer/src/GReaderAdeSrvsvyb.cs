@@ -44,7 +44,7 @@ namespace Telvovio.Adm.Server
             GWhereBuilder whereBuilder = new GWhereBuilder();
             foreach (var filter in filters)
             {
-                if (filter.FilterId == FilterGAdeSrvsvyb.FilterSrvsvybRok)
+                if (filter.FilterId == FilterGAdeSrvsvyb.rok)
                 {
                     whereBuilder.Add(new GWhere("srvsvyb.rok_od", OperatorEnum.LessEqual, filter.Value));
                     whereBuilder.Add(new GWhere("srvsvyb.rok_do", OperatorEnum.GreaterEqual, filter.Value));

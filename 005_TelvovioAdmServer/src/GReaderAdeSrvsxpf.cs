@@ -45,7 +45,7 @@ namespace Telvovio.Adm.Server
             GWhereBuilder whereBuilder = new GWhereBuilder();
             foreach (var filter in filters)
             {
-                if (filter.FilterId == FilterGAdeSrvsxpf.FilterSrvsxpfRok)
+                if (filter.FilterId == FilterGAdeSrvsxpf.rok)
                 {
                     whereBuilder.Add(new GWhere("srvsxpf.rok_od", OperatorEnum.LessEqual, filter.Value));
                     whereBuilder.Add(new GWhere("srvsxpf.rok_do", OperatorEnum.GreaterEqual, filter.Value));

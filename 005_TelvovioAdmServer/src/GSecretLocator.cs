@@ -1,5 +1,6 @@
 using Telvovio.Adm.Interface;
 using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using static Telvovio.General.ApplicationServer.GAbstractVault;
 using Telvovio.General.GeneratedBy;

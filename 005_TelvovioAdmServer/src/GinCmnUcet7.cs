@@ -276,7 +276,7 @@ namespace Telvovio.Adm.Server
 
 			var poboImisDtos = FillDto<GGinsesuExtDto>(GetDotaz(false), VytvorFiltry(false, filters));
 			var poboExtDtos = FillDto<GGinsesuExtDto>(GetDotaz(true), VytvorFiltry(true, filters));
-			var pracDtos = FillDto<GGinsesuExtDto>(GetDotaz(true, true), VytvorFiltry(true, new GFilter<FilterReaderAdmInterniSubjekt>[] { new GFilter<FilterReaderAdmInterniSubjekt>(FilterReaderAdmInterniSubjekt.Ixs_esu, OperatorEnum.Equals, new GString("0000SE00000M")) }, true));
+			var pracDtos = FillDto<GGinsesuExtDto>(GetDotaz(true, true), VytvorFiltry(true, new GFilter<FilterReaderAdmInterniSubjekt>[] { new GFilter<FilterReaderAdmInterniSubjekt>(FilterReaderAdmInterniSubjekt.ixs_esu, OperatorEnum.Equals, new GString("0000SE00000M")) }, true));
 
 			if (pracDtos.Count > 0)
 			{

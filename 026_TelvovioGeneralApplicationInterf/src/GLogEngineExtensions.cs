@@ -38,6 +38,11 @@ namespace Telvovio.General.ApplicationInterface
             Write(log, LogLevel.Verbose, false, null, message);
         }
 
+        public static void Warn(this IGLogEngine log, FormattableString message)
+        {
+            Write(log, LogLevel.Warning, false, null, message);
+        }
+
         public static void Error(this IGLogEngine log, FormattableString message)
         {
             Write(log, LogLevel.Error, false, null, message);

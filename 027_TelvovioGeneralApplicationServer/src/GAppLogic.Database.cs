@@ -38,6 +38,9 @@ namespace Telvovio.General.ApplicationServer
 			}
 		}
 
+		/// <summary>SQL příkazy databáze kontextu.</summary>
+		protected ISQL SQL { get { return Database.SQL; } }
+
 		public void Commit()
 		{
 			Database.Commit();

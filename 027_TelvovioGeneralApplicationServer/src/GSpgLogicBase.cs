@@ -121,7 +121,7 @@ namespace Telvovio.Support.Database
         /// of the database call carries the caller's error location code, an error reported in
         /// the outputs throws as in <see cref="CheckSpResult"/>.
         /// </summary>
-        protected void DbExecute(int a_error_location_code, string owner, string package, string procedure, IGDbType[] inParams, IGDbType[] outParams)
+        public void DbExecute(int a_error_location_code, string owner, string package, string procedure, IGDbType[] inParams, IGDbType[] outParams)
         {
             m_aoOutParams = outParams ?? new IGDbType[0];
             SanitizeInParams(inParams);

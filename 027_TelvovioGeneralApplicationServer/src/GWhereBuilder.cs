@@ -42,6 +42,12 @@ namespace Telvovio.General.ApplicationServer
             }
         }
 
+        /// <summary>The conditions as a list (callers read its Count).</summary>
+        public static explicit operator ArrayList(GWhereBuilder builder)
+        {
+            return new ArrayList(builder.m_aoWheres);
+        }
+
         #region Adding
 
         public GWhereBuilder Add(GWhere where)

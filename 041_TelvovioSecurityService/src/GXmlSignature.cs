@@ -266,6 +266,37 @@ namespace Telvovio.Security.Service
             return result;
         }
 
+        /// <summary>
+        /// Checks the ds:Signature element of the document against the certificate in its KeyInfo;
+        /// gives that certificate and the signature method. False when no certificate is given or
+        /// the signature or a reference does not match.
+        /// </summary>
+        public bool Verify(XmlDocument doc, XmlNode signNode, out GCertificate cert, out GSecServiceCommon.XmlSignMethodEnum method)
+        {
+            cert = null;
+            method = GSecServiceCommon.XmlSignMethodEnum.Unknown;
+            if (doc == null || !(signNode is XmlElement))
+                return false;
+            GXAdESSignedXml signedXml = new GXAdESSignedXml(doc);
+            signedXml.LoadXml((XmlElement)signNode);
+            switch (signedXml.SignatureMethod)
+            {
+                case SignedXml.XmlDsigRSASHA1Url: method = GSecServiceCommon.XmlSignMethodEnum.RSA_SHA1; break;
+                case SignedXml.XmlDsigDSAUrl: method = GSecServiceCommon.XmlSignMethodEnum.DSS; break;
+                case "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256": method = GSecServiceCommon.XmlSignMethodEnum.RSA_SHA256; break;
+                case "http://www.w3.org/2001/04/xmldsig-more#rsa-sha384": method = GSecServiceCommon.XmlSignMethodEnum.RSA_SHA384; break;
+                case "http://www.w3.org/2001/04/xmldsig-more#rsa-sha512": method = GSecServiceCommon.XmlSignMethodEnum.RSA_SHA512; break;
+            }
+            X509Certificate2 x509 = null;
+            foreach (KeyInfoClause clause in signedXml.KeyInfo)
+                if (clause is KeyInfoX509Data data && data.Certificates != null && data.Certificates.Count > 0)
+                    x509 = (X509Certificate2)data.Certificates[0];
+            if (x509 == null || !signedXml.CheckSignature(x509, true))
+                return false;
+            cert = new GCertificate(x509);
+            return true;
+        }
+
         public static GNSDef GetFirstNodeNsDef(string xmlFilePath, out string localName)
         {
             using (XmlReader r = XmlReader.Create(xmlFilePath))

@@ -8,7 +8,7 @@ namespace Telvovio.General {
         /// also spaces only); called as GExtensionMethods.IsBlank(value, trim).
         /// </summary>
         public static bool IsBlank(IGDbType a_value, bool a_trim) {
-            return GDbTypeExtensions.IsBlank(a_value, a_trim);
+            return GDbTypeInterfaceExtensions.IsBlank(a_value, a_trim);
         }
 
         /// <summary>Whether the value is set and equals one of the numbers; a null value is in no list.</summary>

@@ -9,13 +9,13 @@ namespace Telvovio.General
     public static class Return<TResult>
     {
         /// <summary>
-        /// Looks the value up once; a non-null value goes to whenNotNull, otherwise whenNull gives the
-        /// result.
+        /// Looks the value up once; a non-null value goes to foundAction, otherwise otherwiseAction gives
+        /// the result.
         /// </summary>
-        public static TResult WhenNotNull<T>(Func<T> lookup, Func<T, TResult> whenNotNull, Func<TResult> whenNull) where T : class
+        public static TResult WhenNotNull<T>(Func<T> action, Func<T, TResult> foundAction, Func<TResult> otherwiseAction) where T : class
         {
-            T value = lookup();
-            return value != null ? whenNotNull(value) : whenNull();
+            T value = action();
+            return value != null ? foundAction(value) : otherwiseAction();
         }
 
         /// <summary>As WhenNotNull, for a nullable value type.</summary>
@@ -26,13 +26,13 @@ namespace Telvovio.General
         }
 
         /// <summary>
-        /// Looks the value up once; one that exists goes to whenExists, a null or missing one gives
-        /// whenNotExists.
+        /// Looks the value up once; one that exists goes to foundAction, a null or missing one gives
+        /// notFoundAction.
         /// </summary>
-        public static TResult WhenExists<T>(Func<T> lookup, Func<T, TResult> whenExists, Func<TResult> whenNotExists) where T : IExistable
+        public static TResult WhenExists<T>(Func<T> action, Func<T, TResult> foundAction, Func<TResult> notFoundAction) where T : IExistable
         {
-            T value = lookup();
-            return value != null && value.Exists ? whenExists(value) : whenNotExists();
+            T value = action();
+            return value != null && value.Exists ? foundAction(value) : notFoundAction();
         }
 
         public static TResult WhenCondition(Func<bool> condition, Func<TResult> whenTrue, Func<TResult> whenFalse)

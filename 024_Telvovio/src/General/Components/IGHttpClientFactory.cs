@@ -36,5 +36,20 @@ namespace Telvovio.General {
             }
             return new HttpClient(handler) { BaseAddress = new System.Uri(url) };
         }
+
+        /// <summary>An HTTP client for the URL with the TLS versions allowed, whose server certificate certValidationCallback accepts or refuses.</summary>
+        public static HttpClient CreateHttpClient(this IGHttpClientFactory factory, string url, System.Security.Authentication.SslProtocols sslProtocols,
+            ICredentials credentials = null, System.Func<HttpRequestMessage, System.Security.Cryptography.X509Certificates.X509Certificate2, System.Security.Cryptography.X509Certificates.X509Chain, System.Net.Security.SslPolicyErrors, bool> certValidationCallback = null) {
+            var handler = new HttpClientHandler { SslProtocols = sslProtocols, ServerCertificateCustomValidationCallback = certValidationCallback };
+            if (credentials != null)
+                handler.Credentials = credentials;
+            IGHttpProxyFactory proxies = GComponentCatalog.Mediate<IGHttpProxyFactory>(false);
+            IWebProxy proxy = proxies == null ? null : proxies.CreateWebProxy();
+            if (proxy != null) {
+                handler.Proxy = proxy;
+                handler.UseProxy = true;
+            }
+            return new HttpClient(handler) { BaseAddress = new System.Uri(url) };
+        }
     }
 }

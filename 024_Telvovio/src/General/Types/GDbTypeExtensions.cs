@@ -6,10 +6,17 @@ namespace Telvovio.General {
     /// Checks of typed values that also take a null reference (a field never assigned), so the
     /// callers need no separate null test.
     /// </summary>
-    public static class GDbTypeExtensions {
+    public static class GDbTypeInterfaceExtensions {
         /// <summary>True when the reference is set and holds a value.</summary>
         public static bool HasValue(this IGDbType value) {
             return value != null && !value.IsNull;
+        }
+
+        /// <summary>Trims the value as it is stored (text without trailing spaces); a null reference stays.</summary>
+        public static void DbTrim(this IGDbType value) {
+            if (value != null) {
+                value.DbTrim();
+            }
         }
 
         /// <summary>True for a null reference or a null value.</summary>
