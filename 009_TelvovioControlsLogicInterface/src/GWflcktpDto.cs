@@ -18,5 +18,7 @@ namespace Telvovio.ControlsLogic.Interface
     public GInt16 aktivita;
 
     public GInt16 k_v;
+
+    public GInt32 ktg_typ_pri_rsx;
   }
 }
