@@ -19,13 +19,13 @@ namespace Telvovio.Adm.Server
 			GFilter<FilterGAdeUctdrozOrj>[] array = filters;
 			foreach (GFilter<FilterGAdeUctdrozOrj> gFilter in array)
 			{
-				if (gFilter.FilterId != FilterGAdeUctdrozOrj.Te)
+				if (gFilter.FilterId != FilterGAdeUctdrozOrj.notEmptyTe0)
 				{
 					list.Add(gFilter);
 				}
 			}
 			GWhereBuilder gWhereBuilder = VytvorWhere("uctdroz", list.ToArray());
-			if (filters.Contains(FilterGAdeUctdrozOrj.Te))
+			if (filters.Contains(FilterGAdeUctdrozOrj.notEmptyTe0))
 			{
 				gWhereBuilder.AddNotBlank("uctdroz.te0 <> ?", false, new GString(" "));
 			}

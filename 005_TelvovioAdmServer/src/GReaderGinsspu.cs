@@ -108,8 +108,8 @@ namespace Telvovio.Adm.Server
                     // This hides sectors of category 4, except the one row with the listed
                     // ixs_spu, which stays visible. It is only added when the column exists.
                     whereBuilder.Add(new GWhere(
-                        whereStatement: "(ginsspu.ktg_spu != ? OR ixs_spu = ?)", 
-                        values: new IGDbType[] {
+                        whereWithQM: "(ginsspu.ktg_spu != ? OR ixs_spu = ?)", 
+                        val: new IGDbType[] {
                             new GInt16(4),
                             new GString("0000AW800019")
                         }

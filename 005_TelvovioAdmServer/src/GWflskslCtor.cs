@@ -184,7 +184,7 @@ namespace Telvovio.Adm.Server
         {
             GWhereBuilder where = VytvorWhere<GFilterWflvksl>("wflvksl",
                 new GFilter<GFilterWflvksl>(GFilterWflvksl.komb_sluzeb, OperatorEnum.Equal, komb_sluzeb),
-                new GFilter<GFilterWflvksl>(GFilterWflvksl.Ixs, OperatorEnum.Equal, new GString("0000SS00000O")),
+                new GFilter<GFilterWflvksl>(GFilterWflvksl.ixs, OperatorEnum.Equal, new GString("0000SS00000O")),
                 new GFilter<GFilterWflvksl>(GFilterWflvksl.Aktivita, OperatorEnum.Equal, new GInt16(100)));
             return FillDto<GWflvkslDto>("SELECT komb_sluzeb, ixs, ix, aktivita, dat_zmena, zmenu_prov FROM vas.wflvksl WHERE " + where.WhereQM, where.WhereValues);
         }

@@ -110,9 +110,9 @@ namespace Telvovio.General.ApplicationServer
 		/// <summary>
 		/// Naplní tabulku výsledkem SELECTu s hodnotami za otazníky v pořadí.
 		/// </summary>
-		public void FillDataTable(DataTable table, string select, params IGDbType[] values)
+		public void FillDataTable(DataTable dataTable, string stm, params IGDbType[] values)
 		{
-			Database.SQL.FillDataTableX(table, select, values ?? new IGDbType[0]);
+			Database.SQL.FillDataTableX(dataTable, stm, values ?? new IGDbType[0]);
 		}
 
 		/// <summary>Režim potvrzení procedury: 1 potvrdí sama (vlastní transakce), 0 nechá volajícímu.</summary>

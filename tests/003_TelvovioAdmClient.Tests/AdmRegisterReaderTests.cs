@@ -12,6 +12,7 @@ namespace Telvovio.Adm.Client.Tests {
     /// IGReaderGinssta in process (026 GActivator, [ActivatedObject] → 005 GReaderGinssta), whose
     /// FillDto reads vas.ginssta through the session's database (SQLite from adm.sql).
     /// </summary>
+    [Collection("AdmServerSession")]
     public class AdmRegisterReaderTests : IDisposable {
         private readonly AdmServerSession m_Session = new AdmServerSession();
 

@@ -76,3 +76,31 @@ CREATE TABLE vas.ginsobj (
     ixs_lpc     CHAR(12),
     PRIMARY KEY (sxs, typ_obj)
 );
+
+-- Vaults of secrets configured for the server (027 GVaultConfigurationService; 005 GSecretLocator names a vault by them).
+CREATE TABLE vas.ginsvau (
+    ixs_vau     CHAR(12) NOT NULL PRIMARY KEY,
+    poradi      SMALLINT,
+    typ_vau     SMALLINT NOT NULL,
+    nazev       VARCHAR(254),
+    nazev_azure VARCHAR(254),
+    ixs_oap     CHAR(12),
+    path        VARCHAR(254),
+    aktivita    SMALLINT NOT NULL,
+    sab_url     VARCHAR(254),
+    sab_login   VARCHAR(254)
+);
+
+-- Segments of buildings: 005 GSegmenty (003's GSegmenty client).
+CREATE TABLE vas.ginssbu (
+    ico          VARCHAR(10) NOT NULL,
+    budova_kod   VARCHAR(8) NOT NULL,
+    segment_kod  VARCHAR(8) NOT NULL,
+    segment_naz  VARCHAR(50),
+    segment_druh SMALLINT,
+    poznamka     VARCHAR(254),
+    aktivita     SMALLINT NOT NULL,
+    dat_zmena    DATETIME,
+    zmenu_prov   CHAR(12),
+    PRIMARY KEY (ico, budova_kod, segment_kod)
+);
