@@ -7,6 +7,7 @@ using System.Xml;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Pdu.Interface;
+using ColSpisinb = Telvovio.Pdu.Interface.GSpisinbDataSet.Colspisinb;
 using Telvovio.Wfl.Server;
 using Telvovio.Ele.Server;
 using Telvovio.Wfl.Interface;

@@ -14,6 +14,7 @@ using Telvovio.Wfl.Server;
 using Telvovio.Ele.Interface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Pdu.Interface;
+using ColSpisinb = Telvovio.Pdu.Interface.GSpisinbDataSet.Colspisinb;
 using Telvovio.Services.EventProcessorInterface;
 using Telvovio.Security.Service;
 using Telvovio.General.ApplicationInterface;

@@ -1,8 +1,9 @@
-using Database;
+//using Database; // no part declares this namespace
 using Telvovio.Ele.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Pdu.Interface;
+using ColSpisinb = Telvovio.Pdu.Interface.GSpisinbDataSet.Colspisinb;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
 using System;

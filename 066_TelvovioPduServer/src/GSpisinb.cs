@@ -9,6 +9,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Pdu.Interface;
+using ColSpisinb = Telvovio.Pdu.Interface.GSpisinbDataSet.Colspisinb;
 using Telvovio.ToPDF.Support;
 using Telvovio.Wfl.Interface;
 using Telvovio.Ele.Server;

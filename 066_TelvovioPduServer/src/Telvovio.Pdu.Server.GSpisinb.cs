@@ -10,6 +10,7 @@ using Telvovio.Ssl.Interface;
 using Telvovio.Ssl.Server;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
+using NsesssV3 = Telvovio.Wfl.Interface.NsesssV3;
 
 namespace Telvovio.Pdu.Server
 {
