@@ -1,7 +1,5 @@
 using System;
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using System.Diagnostics;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
@@ -10,30 +8,12 @@ namespace Telvovio.ControlsLogic.Server {
   // Generovana cast GGincdph (v prvnim commitu chybi): volani IGGincdph v nove transakci
   // nad Trans_ metodami, stejne jako u ostatnich ctenaru ciselniku.
   partial class GGincdph {
-    [DebuggerNonUserCode]
-    [GeneratedCode("ELDENIAServerGenerator482", "482.32.0.0")]
     GGincdphDataSet.SeznamDataTable IGGincdph.GetData(GFilter<FilterGincdph>[] filters) {
       return GetData(filters, true);
     }
 
-    [DebuggerNonUserCode]
-    [GeneratedCode("ELDENIAServerGenerator482", "482.32.0.0")]
     public GGincdphDataSet.SeznamDataTable GetData(GFilter<FilterGincdph>[] filters, bool newTransaction = false) {
-      try {
-        if (newTransaction)
-          ReinitServerContext();
-        return Trans_GetData(filters);
-      }
-      catch (GException) {
-        throw;
-      }
-      catch (Exception ex) {
-        throw GetUnexpectedException(ex);
-      }
-      finally {
-        if (newTransaction)
-          CondDbDisconnect();
-      }
+      return InTransaction(newTransaction, () => Trans_GetData(filters));
     }
   }
 }

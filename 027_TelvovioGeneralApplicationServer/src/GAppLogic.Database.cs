@@ -108,6 +108,34 @@ namespace Telvovio.General.ApplicationServer
 		}
 
 		/// <summary>
+		/// Práce serveru volaná zvenku (generované části): s newTransaction na znovu připojené databázi
+		/// kontextu (<see cref="ReinitServerContext"/>, na konci <see cref="CondDbDisconnect"/>);
+		/// neočekávaná chyba se předá jako <see cref="GetUnexpectedException"/>.
+		/// </summary>
+		protected T InTransaction<T>(bool newTransaction, Func<T> work)
+		{
+			try
+			{
+				if (newTransaction)
+					ReinitServerContext();
+				return work();
+			}
+			catch (GException)
+			{
+				throw;
+			}
+			catch (Exception ex)
+			{
+				throw GetUnexpectedException(ex);
+			}
+			finally
+			{
+				if (newTransaction)
+					CondDbDisconnect();
+			}
+		}
+
+		/// <summary>
 		/// Naplní tabulku výsledkem SELECTu s hodnotami za otazníky v pořadí.
 		/// </summary>
 		public void FillDataTable(DataTable dataTable, string stm, params IGDbType[] values)
