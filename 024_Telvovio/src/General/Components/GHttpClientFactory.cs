@@ -38,13 +38,7 @@ namespace Telvovio.General {
             var handler = new HttpClientHandler { SslProtocols = sslProtocols };
             if (credentials != null)
                 handler.Credentials = credentials;
-            IGHttpProxyFactory factory = GComponentCatalog.Mediate<IGHttpProxyFactory>(false);
-            IWebProxy proxy = factory == null ? null : factory.CreateWebProxy();
-            if (proxy != null) {
-                handler.Proxy = proxy;
-                handler.UseProxy = true;
-            }
-            return new HttpClient(handler) { BaseAddress = new System.Uri(url) };
+            return GHttpClientFactoryExtensions.Client(handler, url, null);
         }
 
         /// <inheritdoc />

@@ -28,13 +28,7 @@ namespace Telvovio.General {
             var handler = new HttpClientHandler();
             foreach (GHttpClientCredential credential in credentials ?? new GHttpClientCredential[0])
                 credential.Apply(handler);
-            IGHttpProxyFactory proxies = proxyFactory ?? GComponentCatalog.Mediate<IGHttpProxyFactory>(false);
-            IWebProxy proxy = proxies == null ? null : proxies.CreateWebProxy();
-            if (proxy != null) {
-                handler.Proxy = proxy;
-                handler.UseProxy = true;
-            }
-            return new HttpClient(handler) { BaseAddress = new System.Uri(url) };
+            return Client(handler, url, proxyFactory);
         }
 
         /// <summary>An HTTP client for the URL with the TLS versions allowed, whose server certificate certValidationCallback accepts or refuses.</summary>
@@ -43,7 +37,12 @@ namespace Telvovio.General {
             var handler = new HttpClientHandler { SslProtocols = sslProtocols, ServerCertificateCustomValidationCallback = certValidationCallback };
             if (credentials != null)
                 handler.Credentials = credentials;
-            IGHttpProxyFactory proxies = GComponentCatalog.Mediate<IGHttpProxyFactory>(false);
+            return Client(handler, url, null);
+        }
+
+        /// <summary>An HTTP client for the URL on the handler, through the proxy of proxyFactory (else the one registered in GComponentCatalog; else the default).</summary>
+        internal static HttpClient Client(HttpClientHandler handler, string url, IGHttpProxyFactory proxyFactory) {
+            IGHttpProxyFactory proxies = proxyFactory ?? GComponentCatalog.Mediate<IGHttpProxyFactory>(false);
             IWebProxy proxy = proxies == null ? null : proxies.CreateWebProxy();
             if (proxy != null) {
                 handler.Proxy = proxy;
