@@ -23,6 +23,11 @@ namespace Telvovio.General.ApplicationInterface
             log?.Write(null, LogLevel.Warning, message);
         }
 
+        public static void Debug(this IGLogEngine log, string message)
+        {
+            log?.Write(null, LogLevel.Verbose, message);
+        }
+
         public static void Info(this IGLogEngine log, string message)
         {
             log?.Write(null, LogLevel.Info, false, message);

@@ -67,6 +67,7 @@ namespace Telvovio.Isoss.Interface
         public string AIB_Password { get; set; }
         public string AIB_Domain { get; set; }
         public string AIB_SigningCertificateHash { get; set; }
+        public string SigningCertificateHash { get; set; }
 
         public string LOG_Directory { get; set; }
     }

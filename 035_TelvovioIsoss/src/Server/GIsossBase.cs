@@ -7,6 +7,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
 
 namespace Telvovio.Isoss.Server

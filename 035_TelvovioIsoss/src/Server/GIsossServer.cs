@@ -8,11 +8,12 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using System.Diagnostics;
 using Telvovio.Isoss.Interface;
+using GIsossCommon = Telvovio.Iissp.Interface.GIisspCommon;
 using System.Xml.Schema;
 using System.IO;
 using System.Net;
 using System.Text.RegularExpressions;
-using Telvovio.Isoss.Server.Logic;
+//using Telvovio.Isoss.Server.Logic;
 using Telvovio.Security.Service;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
@@ -596,7 +597,7 @@ where
         {
             // TechnickaChyba is sticky: once set, later results cannot overwrite it through this
             // method.
-            if (m_oVysledek != VysledekVolani.TechnickaChyba)
+            if (m_oVysledek != VysledekVolani.WebException)
             {
                 m_oVysledek = vysl;
             }
@@ -907,7 +908,7 @@ where
                 var text = ex.Message;
                 // Assigned directly, not through SetVysledek, so a transport failure always marks
                 // the call as a technical error.
-                m_oVysledek = VysledekVolani.TechnickaChyba;
+                m_oVysledek = VysledekVolani.WebException;
                 if (m_bAib)
                 {
                     ZalogujSoapAibIsoss("RESPONSERROR", WebUtility.HtmlDecode(text));
@@ -1164,10 +1165,10 @@ where
                                 // messaging namespace, so the root name must match the one used
                                 // during serialization.
                                 GXmlRef xr = new GXmlRef(@"/msg:" + rootXMLName + @"/msg:ZpravaData",
-                                    new GNSDef("msg", m_csDefaultNamespaceMessaging));
+                                    new[] { new GNSDef("msg", m_csDefaultNamespaceMessaging) });
 
                                 GXmlRef xr2 = new GXmlRef(@"/msg:" + rootXMLName + @"/msg:ZpravaMetadata",
-                                    new GNSDef("msg", m_csDefaultNamespaceMessaging));
+                                    new[] { new GNSDef("msg", m_csDefaultNamespaceMessaging) });
 
                                 using (GXmlSignature gxs = new GXmlSignature())
                                 {

@@ -13,6 +13,7 @@ using System.Linq;
 using System.IO;
 using System.Data;
 using Telvovio.Isoss.Interface;
+using GIsossCommon = Telvovio.Iissp.Interface.GIisspCommon;
 using Telvovio.Isoss.Interface.XsdTypy;
 using Telvovio.Isoss.Interface.XsdTypyV2;
 using System.Xml.Schema;

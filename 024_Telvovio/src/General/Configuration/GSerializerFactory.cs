@@ -13,5 +13,12 @@ namespace Telvovio.General {
         public static XmlSerializer GetXmlSerializer(Type type) {
             return s_XmlSerializers.GetOrAdd(type, t => new XmlSerializer(t));
         }
+
+        private static readonly ConcurrentDictionary<Tuple<Type, string, string>, XmlSerializer> s_RootSerializers = new ConcurrentDictionary<Tuple<Type, string, string>, XmlSerializer>();
+
+        /// <summary>The type's serializer under the given root element name and namespace.</summary>
+        public static XmlSerializer GetXmlSerializer(Type type, string rootName, string rootNamespace) {
+            return s_RootSerializers.GetOrAdd(Tuple.Create(type, rootName, rootNamespace), k => new XmlSerializer(k.Item1, new XmlRootAttribute(k.Item2) { Namespace = k.Item3 }));
+        }
     }
 }
