@@ -14,8 +14,13 @@ passed=0; failed=0; rc=0
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
   [ -f "$dll" ] || continue
   out=$(mktemp)
-  xvfb-run -a mono "$runner" "$dll" -noshadow -nologo -xml "$out.xml" 2>&1 | tee "$out"
-  r=${PIPESTATUS[0]}
+  # Mono at times spins when the runner unloads a finished test domain: such a stalled run is killed and run again once.
+  for attempt in 1 2; do
+    rm -f "$out.xml"
+    xvfb-run -a timeout -k 10 600 mono "$runner" "$dll" -noshadow -nologo -xml "$out.xml" 2>&1 | tee "$out"
+    r=${PIPESTATUS[0]}
+    [ "$r" -eq 124 ] || break
+  done
   if [ -f "$out.xml" ]; then
     read -r t f s < <(python3 - "$out.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
