@@ -3,8 +3,8 @@ using System.Web;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
-using Telvovio.Ids2.DataContracts;
-using Telvovio.Ids2.TechnicalContext;
+//using Telvovio.Ids2.DataContracts;
+//using Telvovio.Ids2.TechnicalContext;
 using Telvovio.Ids2.WsProxy;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
