@@ -192,5 +192,32 @@ namespace Telvovio.Ids2.WsProxy.Tests
             Assert.NotNull(Service(null).IszrRosPridelIco(Request()));
             Assert.Equal(2, m_Calls);
         }
+
+        [Fact]
+        public void RuianMethod_RequestAndReplyPassThroughTheGatewayWithTheirContent()
+        {
+            XmlDocument doc = new XmlDocument();
+            XmlElement zadost = doc.CreateElement("Zadost", "urn:cz:isvs:iszr:schemas:IszrRuianVyhledejPrvekOkres2:v1");
+            zadost.InnerXml = "<OkresPodminka xmlns='urn:cz:isvs:ruian:schemas:OkresPodminka:v2'><Nazev>Benešov</Nazev></OkresPodminka>";
+            XmlElement odpoved = doc.CreateElement("RuianVyhledejPrvekOkres2Data", "urn:cz:isvs:iszr:schemas:IszrRuianVyhledejPrvekOkres2:v1");
+            odpoved.InnerXml = "<Okres xmlns='urn:cz:isvs:ruian:schemas:OkresVyhledejPrvekOkres:v2'><Kod>3201</Kod></Okres>";
+            HttpContext request = HttpContext.Current;   // the messages' serializers are made outside the request (see the constructor)
+            HttpContext.Current = null;
+            new XmlSerializer(typeof(RuianVyhledejPrvekOkres2Type));
+            new XmlSerializer(typeof(RuianVyhledejPrvekOkres2ResponseType));
+            HttpContext.Current = request;
+            Answer(new RuianVyhledejPrvekOkres2ResponseType { Any = new[] { odpoved } });
+            E249i service = new E249i();
+            ((IGConfigurable)service).Configure(new CallContext { HttpContextAdapter = new Caller { LogonUserName = "URAD\\spisovka" } });
+
+            RuianVyhledejPrvekOkres2ResponseType response = service.IszrRuianVyhledejPrvekOkres2(new RuianVyhledejPrvekOkres2Type { ZadostInfo = Request().ZadostInfo, Any = new[] { zadost } });
+
+            Assert.Equal("/iszr/IszrRuianVyhledejPrvekOkres2", m_Path);
+            XmlElement body = (XmlElement)m_Request.DocumentElement.FirstChild.FirstChild;
+            Assert.Equal("RuianVyhledejPrvekOkres2", body.LocalName);
+            Assert.Contains("00000001", body.InnerXml);
+            Assert.Contains("<Nazev>Benešov</Nazev>", body.InnerXml);
+            Assert.Equal("3201", Assert.Single(response.Any).InnerText);
+        }
     }
 }
