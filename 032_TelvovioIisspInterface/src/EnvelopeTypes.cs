@@ -1,10 +1,13 @@
 global using jazykType = Telvovio.Isoss.Interface.XsdTypy.jazykType;
+global using VysledekVolani = Telvovio.Isoss.Interface.VysledekVolani;
+global using VysledekVolaniTest = Telvovio.Isoss.Interface.VysledekVolaniTest;
 
 namespace Telvovio.Iissp.Interface
 {
 #pragma warning disable 1591
-    // Parts of the IISSP message envelope (EnvelopeType in WsOprTypes.cs) that the code names; the
-    // language codes are 034's jazykType (the same CoreComponentTypes schema type). Parts no caller
+    // Parts of the IISSP message envelope (EnvelopeType in WsOprTypes.cs) that the code names. The
+    // language codes, call results and test modes are 034's (jazykType of the same CoreComponentTypes
+    // schema, VysledekVolani, VysledekVolaniTest), joined by the global usings above. Parts no caller
     // reads keep their content as it comes (any elements and attributes), so it passes through.
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:cz:mfcr:iissp:schemas:Messaging:v1")]

@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.GTypedList;
+//using Telvovio.General.GTypedList;
 
 namespace Telvovio.Iissp.Interface
 {
