@@ -53,10 +53,10 @@ namespace Telvovio.Ids2.WsProxy
 
         private static readonly Dictionary<AibModules, Action<XmlElement, ProxyParamsNET48>> ConfigLoaders = new Dictionary<AibModules, Action<XmlElement, ProxyParamsNET48>>
         {
-            // ISDS, ISEP, IISSP, EHPNB2B, PPF wait until their Base*WebService builds (Telvovio.Ids2.Client/Interface, Telvovio.Isep.Interface, 032 WsConfiguration/GPpfWsConfig)
+            // ISDS, ISEP, EHPNB2B, PPF wait until their Base*WebService builds (Telvovio.Ids2.Client/Interface, Telvovio.Isep.Interface, GPpfWsConfig)
             //{AibModules.ISDS       , BaseIsdsWebService.FillConfiguration         },
             //{AibModules.ISEP       , BaseIsepWebService.FillConfiguration         },
-            //{AibModules.IISSP      , BaseIisspWebService.FillConfiguration        },
+            {AibModules.IISSP      , BaseIisspWebService.FillConfiguration        },
             {AibModules.ISOSS      , BaseIsosspWebService.FillConfiguration       },
             //{AibModules.EHPNB2B    , BaseEhpnB2BWebService.FillConfiguration      },
             {AibModules.EDSSMVS    , BaseEdsSmvsWebService.FillConfiguration      },

@@ -73,6 +73,11 @@ namespace Telvovio.Iissp.Interface
 		{
 		}
 
+		public GIisspDataException(EIisspErrorCode code, EGinisExceptionCode resourceCode, params object[] parameters)
+			: base((int)code, (int)resourceCode, parameters)
+		{
+		}
+
 		/// <summary>
 		/// Constructor 
 		/// </summary>

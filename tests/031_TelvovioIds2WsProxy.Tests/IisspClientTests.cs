@@ -1,0 +1,115 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using System.Xml;
+using Telvovio.General;
+using Telvovio.General.ApplicationClient;
+using Telvovio.Iissp.Client;
+using Telvovio.Iissp.Interface;
+using Xunit;
+
+namespace Telvovio.Ids2.WsProxy.Tests
+{
+    /// <summary>
+    /// An IISSP client as the gateway's B_* services drive it (new, SetConfig, ExecuteOnAib with the received
+    /// envelope), against the register's SAP-XI service on a local port.
+    /// </summary>
+    public class IisspClientTests : IDisposable
+    {
+        private sealed class WsUserProcess : GUserProcess
+        {
+            public WsUserProcess() : base(GCommon.ApplicationType.GUI_WINDOWS) { }
+        }
+
+        private const string Messaging = "urn:cz:mfcr:iissp:schemas:Messaging:v1";
+        private readonly HttpListener m_Listener = new HttpListener();
+        private readonly string m_Url;
+        private string m_Path;
+        private string m_Action;
+        private XmlDocument m_Request;
+
+        public IisspClientTests()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            m_Url = "http://127.0.0.1:" + port + "/iissp/";
+            m_Listener.Prefixes.Add(m_Url);
+            m_Listener.Start();
+        }
+
+        public void Dispose()
+        {
+            m_Listener.Close();
+        }
+
+        private void Answer(int status, string body)
+        {
+            Task.Run(() =>
+            {
+                HttpListenerContext context = m_Listener.GetContext();
+                m_Path = context.Request.Url.AbsolutePath;
+                m_Action = context.Request.Headers["SOAPAction"];
+                m_Request = new XmlDocument();
+                m_Request.Load(context.Request.InputStream);
+                byte[] bytes = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>");
+                context.Response.StatusCode = status;
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            });
+        }
+
+        private static EnvelopeType Envelope()
+        {
+            XmlDocument doc = new XmlDocument();
+            XmlElement rezervace = doc.CreateElement("Rezervace", "urn:cz:mfcr:iissp:schemas:Risre:Ps:v1");
+            rezervace.InnerText = "REZ-2026-17";
+            return new EnvelopeType
+            {
+                EnvelopeHeader = new EnvelopeHeaderType { Sender = new SenderSubjectType { Item = new SubjektICOType { Value = "00006947" } } },
+                EnvelopeBody = new EnvelopeBodyType { Any = new[] { rezervace } },
+            };
+        }
+
+        [Fact]
+        public void Envelope_GoesToTheRegistersInterface_AndItsAnswerComesBackInItsPlace()
+        {
+            Answer(200, "<Envelope xmlns=\"" + Messaging + "\"><EnvelopeBody><Vysledek xmlns=\"urn:cz:mfcr:iissp:schemas:Risre:Ps:v1\">prijato</Vysledek></EnvelopeBody></Envelope>");
+            GIisspBSpEkisRez client = new GIisspBSpEkisRez(new WsUserProcess());
+            client.SetConfig(new WsConfiguration { WsUrl = m_Url });
+            EnvelopeType envelope = Envelope();
+
+            ((GIisspClient<IGIisspBSpEkisRez>)client).ExecuteOnAib(ref envelope);
+
+            Assert.Equal("/iissp/SI_B15_REZData_OUTSync", m_Path);
+            Assert.Equal("\"http://sap.com/xi/WebService/soap1.1\"", m_Action);
+            XmlElement sent = (XmlElement)m_Request.DocumentElement.FirstChild.FirstChild;
+            Assert.Equal("Envelope", sent.LocalName);
+            Assert.Equal(Messaging, sent.NamespaceURI);
+            Assert.Contains("00006947", sent.InnerXml);
+            Assert.Contains("REZ-2026-17", sent.InnerXml);
+            Assert.Null(envelope.EnvelopeHeader);
+            Assert.Equal("prijato", Assert.Single(envelope.EnvelopeBody.Any).InnerText);
+        }
+
+        [Fact]
+        public void RegistersFault_AndMissingAddress_EndAsGException()
+        {
+            Answer(500, "<s:Fault><faultcode>s:Client</faultcode><faultstring>Neplatná obálka</faultstring></s:Fault>");
+            GIisspBEkisSpRez client = new GIisspBEkisSpRez(new WsUserProcess());
+            client.SetConfig(new WsConfiguration { WsUrl = m_Url });
+            EnvelopeType envelope = Envelope();
+
+            GException fault = Assert.Throws<GException>(() => client.ExecuteOnAib(ref envelope));
+            Assert.Contains("Neplatná obálka", fault.Message);
+            Assert.Equal("/iissp/SI_B21_REZData_OUTSync", m_Path);
+
+            client.SetConfig(new WsConfiguration());
+            Assert.Throws<GException>(() => client.ExecuteOnAib(ref envelope));
+        }
+    }
+}
