@@ -134,8 +134,8 @@ namespace Telvovio.Security.Service
                             // The defaults only apply when the key is absent; an empty string, as
                             // written by SaveCert(null) or CreateEmptyCert, makes Enum.Parse throw
                             // and lands in the catch.
-                            accessstr = cfgitem.GetValue(group, "cer_accesstype", GCertStoreStorageAccessType.acctCurrentUser.ToString());
-                            storeidstr = cfgitem.GetValue(group, "cer_storeid", GCertStoreIdEnum.stOwnCert.ToString());
+                            accessstr = cfgitem.GetValue(group, "cer_accesstype", GCertStoreStorageAccessType.CurrentUser.ToString());
+                            storeidstr = cfgitem.GetValue(group, "cer_storeid", GCertStoreIdEnum.MY.ToString());
                             GCertStoreStorageAccessType sSACcesstype = (GCertStoreStorageAccessType)Enum.Parse(typeof(GCertStoreStorageAccessType), accessstr);
                             GCertStoreIdEnum storeid = (GCertStoreIdEnum)Enum.Parse(typeof(GCertStoreIdEnum), storeidstr);
 

@@ -2,7 +2,7 @@ using Telvovio.DocConv.Common;
 
 namespace Telvovio.Security.Service
 {
-    public class GMonetPlus : GRemoteSigningServiceClientBase
+    public partial class GMonetPlus : GRemoteSigningServiceClientBase
     {
         public GMonetPlus(IGDocConvLog logger) : base(logger, false)
         {        

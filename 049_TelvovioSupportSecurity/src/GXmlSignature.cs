@@ -5,6 +5,7 @@ using System.Xml;
 using System.IO;
 //using Telvovio.Support.IO;
 using Telvovio.General;
+using GXMLCanonicalizer = Telvovio.Security.Service.GXMLCanonicalizer;
 
 namespace Telvovio.Support.Security
 {

@@ -4,6 +4,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
 using System.Security.Cryptography.X509Certificates;
+using GXMLCanonicalizer = Telvovio.Security.Service.GXMLCanonicalizer;
 
 namespace Telvovio.Support.Security
 {

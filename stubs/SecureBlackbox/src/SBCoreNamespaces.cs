@@ -46,7 +46,31 @@ namespace SBSignService { internal static class __Marker { } }
 namespace SBSymmetricCrypto { internal static class __Marker { } }
 namespace SBXMLCore { internal static class __Marker { } }
 namespace SBXMLSec { internal static class __Marker { } }
-namespace SBXMLTransform { internal static class __Marker { } }
+namespace SBXMLTransform
+{
+	/// <summary>SecureBlackbox's canonicalization transform: the XML bytes canonicalized by the method its URI names
+	/// (inclusive or exclusive C14N, with or without comments), on System.Security.Cryptography.Xml.</summary>
+	public class TElXMLC14NTransform
+	{
+		public string TransformAlgorithmURI { get; set; } = System.Security.Cryptography.Xml.SignedXml.XmlDsigC14NTransformUrl;
+		public byte[] TransformedData { get; private set; }
+		public void TransformData(byte[] data)
+		{
+			string uri = TransformAlgorithmURI;
+			System.Security.Cryptography.Xml.Transform t;
+			if (uri == System.Security.Cryptography.Xml.SignedXml.XmlDsigC14NTransformUrl) t = new System.Security.Cryptography.Xml.XmlDsigC14NTransform(false);
+			else if (uri == System.Security.Cryptography.Xml.SignedXml.XmlDsigC14NWithCommentsTransformUrl) t = new System.Security.Cryptography.Xml.XmlDsigC14NTransform(true);
+			else if (uri == System.Security.Cryptography.Xml.SignedXml.XmlDsigExcC14NTransformUrl) t = new System.Security.Cryptography.Xml.XmlDsigExcC14NTransform(false);
+			else if (uri == System.Security.Cryptography.Xml.SignedXml.XmlDsigExcC14NWithCommentsTransformUrl) t = new System.Security.Cryptography.Xml.XmlDsigExcC14NTransform(true);
+			else throw new System.NotSupportedException("Unknown canonicalization method: " + uri);
+			var doc = new System.Xml.XmlDocument { PreserveWhitespace = true };
+			using (var ms = new System.IO.MemoryStream(data)) doc.Load(ms);
+			t.LoadInput(doc);
+			using (var o = (System.IO.Stream)t.GetOutput(typeof(System.IO.Stream)))
+			using (var r = new System.IO.MemoryStream()) { o.CopyTo(r); TransformedData = r.ToArray(); }
+		}
+	}
+}
 
 namespace SBBufferUtils
 {

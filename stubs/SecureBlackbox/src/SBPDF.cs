@@ -57,7 +57,7 @@ namespace SBPDF
 		public bool Signed { get { return false; } }
 		public bool Encrypted { get { return false; } }
 		public int DocumentVersion { get { return 0; } }
-		public TElPDFSecurityHandler EncryptionHandler { get { return null; } }
+		public TElPDFSecurityHandler EncryptionHandler { get; set; }
 		public TElPDFFile PDFFile { get { return null; } }
 		public int SignatureCount { get { return 0; } }
 		public TElPDFSignature[] Signatures { get { return new TElPDFSignature[0]; } }
@@ -68,6 +68,7 @@ namespace SBPDF
 		public void Open(Stream stream) { throw PdfStandIn.NotHere(); }
 		public void Close(bool saveChanges) { }
 		public void Decrypt() { throw PdfStandIn.NotHere(); }
+		public void Encrypt() { throw PdfStandIn.NotHere(); }
 		public TElPDFSignature get_Signatures(int index) { throw new ArgumentOutOfRangeException("index"); }
 		public TElPDFPageInfo get_PageInfos(int index) { throw new ArgumentOutOfRangeException("index"); }
 		public int AddSignature() { throw PdfStandIn.NotHere(); }
