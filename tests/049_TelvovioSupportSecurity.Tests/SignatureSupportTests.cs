@@ -3,6 +3,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using System.Xml;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Operators;
@@ -54,6 +55,27 @@ namespace Telvovio.Support.Security.Tests
             Assert.False(GSignatureSupport.Verify(Encoding.UTF8.GetBytes("Rozhodnutí č. 50"), p7s, cert));
             Assert.Equal(cert.Thumbprint, Assert.Single(GSignatureSupport.ExtractCertificates(p7s)).Thumbprint);
             Assert.Throws<GArgumentNullException>(() => GSignatureSupport.Sign(null, cert));
+        }
+
+        [Fact]
+        public void EnvelopedXmlSignature_Verifies_ChangedDocumentFails_C14N2000OfItsPart_NoDocumentRefused()
+        {
+            string pfx = PfxFile("CN=Podepisujici xml", "heslo");
+            GCertificate cert = new GCertificate(pfx, "heslo", X509KeyStorageFlags.Exportable);
+            File.Delete(pfx);
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<podani xmlns=\"urn:x\"><b x=\"2\" a=\"1\">Žádost</b></podani>");
+
+            GXmlSignature.CreateEnvelopedXmlSignature(doc, cert, true);
+
+            Assert.True(GXmlSignature.VerifyXmlSignature(doc, cert));
+            XmlNamespaceManager nsm = new XmlNamespaceManager(doc.NameTable);
+            nsm.AddNamespace("p", "urn:x");
+            Assert.Equal("<b xmlns=\"urn:x\" a=\"1\" x=\"2\">Žádost</b>",
+                Encoding.UTF8.GetString(GXmlSignature.CanonalizeXmlC14N2000(doc, "/p:podani/p:b", nsm)));
+            doc.DocumentElement.FirstChild.InnerText = "Jiná žádost";
+            Assert.False(GXmlSignature.VerifyXmlSignature(doc, cert));
+            Assert.Throws<GArgumentNullException>(() => GXmlSignature.CreateEnvelopedXmlSignature(null, cert, true));
         }
     }
 }
