@@ -337,6 +337,24 @@ namespace Telvovio.Security.Service
             return true;
         }
 
+        /// <summary>As Verify with one certificate, giving every certificate of the signature's KeyInfo (the signer's first).</summary>
+        public bool Verify(XmlDocument doc, XmlNode signNode, out GCertificate[] certificates, out GSecServiceCommon.XmlSignMethodEnum method)
+        {
+            bool valid = Verify(doc, signNode, out GCertificate cert, out method);
+            List<GCertificate> list = new List<GCertificate>();
+            if (signNode is XmlElement element)
+            {
+                SignedXml signedXml = new SignedXml(doc);
+                signedXml.LoadXml(element);
+                foreach (KeyInfoClause clause in signedXml.KeyInfo)
+                    if (clause is KeyInfoX509Data data && data.Certificates != null)
+                        foreach (X509Certificate2 x509 in data.Certificates)
+                            list.Add(new GCertificate(x509));
+            }
+            certificates = list.ToArray();
+            return valid;
+        }
+
         public static GNSDef GetFirstNodeNsDef(string xmlFilePath, out string localName)
         {
             using (XmlReader r = XmlReader.Create(xmlFilePath))
