@@ -27,6 +27,16 @@ namespace Telvovio.Report.Implementation
                 m_Strings[str] = ptr;
         }
 
+        /// <summary>
+        /// Hands a text to the native caller through RepStringOut: the owner's cache goes on the marshaller's stack,
+        /// so the native copy made when the text is marshalled is kept (and freed) with the owner.
+        /// </summary>
+        public static string RepString(IGNativeStringOwner owner, string str)
+        {
+            RepStringOut.ns_cache.Push(owner.NativeStringCache);
+            return str;
+        }
+
         public void Dispose()
         {
             foreach (IntPtr ptr in m_Strings.Values)

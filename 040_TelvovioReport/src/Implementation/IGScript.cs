@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Telvovio.Pdil.Objects;
+//using Telvovio.Pdil.Objects;
 using Telvovio.Report;
 using System.Security.Permissions;
 using System.Security;

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Runtime.CompilerServices;
-using Telvovio.Pdil.Objects;
+//using Telvovio.Pdil.Objects;
 
 namespace Telvovio.Report.Implementation
 {
