@@ -11,6 +11,7 @@ using SBSimpleSSL;
 using SBTSPCommon;
 using SBHashFunction;
 using SBCryptoProv;
+using SBSSLClient;
 
 namespace Telvovio.Support.Security
 {
@@ -190,7 +191,7 @@ namespace Telvovio.Support.Security
             HttpClient.OnCertificateNeededEx += new TSBCertificateNeededExEvent(httpcl_OnCertificateNeededEx);
 
             //validate server certificate
-            HttpClient.OnCertificateValidate += new SBSSLCommon.TSBCertificateValidateEvent(httpcl_OnCertificateValidate);
+            HttpClient.OnCertificateValidate += new TSBCertificateValidateEvent(httpcl_OnCertificateValidate);
 
             HttpClient.SSLEnabled = true;
 
@@ -205,10 +206,10 @@ namespace Telvovio.Support.Security
             return CreateHttpTSClient(Url, UserName, Password, cert, null);
         }
 
-        void httpcl_OnCertificateValidate(object Sender, TElX509Certificate X509Certificate, ref bool Validate)
+        void httpcl_OnCertificateValidate(object Sender, TElX509Certificate X509Certificate, ref TSBCertificateValidity Validity, ref int Reason)
         {
             X509Chain chain = new X509Chain();
-            Validate = X509Certificate != null && chain.Build(new X509Certificate2(X509Certificate.CertificateBinary));
+            Validity = X509Certificate != null && chain.Build(new X509Certificate2(X509Certificate.CertificateBinary)) ? TSBCertificateValidity.cvOk : TSBCertificateValidity.cvInvalid;
         }
 
         void httpcl_OnCertificateNeededEx(object Sender, ref TElX509Certificate Certificate)
