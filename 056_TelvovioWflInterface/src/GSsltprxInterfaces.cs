@@ -59,6 +59,7 @@ namespace Telvovio.Wfl.Interface {
       /// 99 stands apart from the other codes, so it cannot collide with members added later.
       /// </summary>
       Neznamo=99,
+      uzamcena, vraceno_lze_editovat, vraceno_nelze_editovat, chyby,
   }
   public enum TableSsltprxEnum
   {

@@ -618,7 +618,7 @@ namespace Telvovio.Wfl.Interface
 			get
 			{
 				string result = string.Empty;
-				if (TypOvereni == ElpCasRazitkoEnum.ElektronickyPodpis)
+				if (TypOvereni == ElpCasRazitkoEnum.Podpis)
 				{
 					if (Certificate != null)
 					{
@@ -644,7 +644,7 @@ namespace Telvovio.Wfl.Interface
 			get
 			{
 				string result = string.Empty;
-				if (TypOvereni == ElpCasRazitkoEnum.ElektronickyPodpis)
+				if (TypOvereni == ElpCasRazitkoEnum.Podpis)
 				{
 					if (Certificate != null)
 					{
@@ -667,7 +667,7 @@ namespace Telvovio.Wfl.Interface
 			get
 			{
 				string result = string.Empty;
-				if (TypOvereni == ElpCasRazitkoEnum.ElektronickyPodpis)
+				if (TypOvereni == ElpCasRazitkoEnum.Podpis)
 				{
 					if (Certificate != null)
 					{
@@ -877,7 +877,7 @@ namespace Telvovio.Wfl.Interface
 				// Any type other than DetachedOnly also counts as LTV-enabled when it is Other
 				// with a PDF file name, or when its parent is LTV-enabled, so nested timestamps
 				// inherit from their signature.
-				if (SignType != SignatureType.DetachedOnly)
+				if (SignType != SignatureType.Detached)
 				{
 					if (m_LtvEnabledTypes.Contains(SignType))
 					{
@@ -1448,7 +1448,7 @@ namespace Telvovio.Wfl.Interface
 				// Code 128 together with KeyInactive, or an expired CRL in the chain, means no
 				// valid revocation information exists. This test comes first so those cases never
 				// fall through to the CRL download or revocation branches below.
-				if (((info.InvalidityReason != null && (int)info.InvalidityReason == 128) && info.Validity == GCertificateValidity.KeyInactive) || info.Validity == GCertificateValidity.ChainOfTrustNotVerifiedCrlExpired)
+				if (((info.InvalidityReason != null && (int)info.InvalidityReason == 128) && info.Validity == GCertificateValidity.KeyInactive) || info.Validity == GCertificateValidity.CrlDidntPassDateCheck)
 				{
 					StavOvereni = StavVerif.OdvolaniCertifikatuNeexistujiPlatneInformace;
 				}
@@ -1464,15 +1464,15 @@ namespace Telvovio.Wfl.Interface
 				{
 					StavOvereni = StavVerif.VyprselaDobaPlatnostiCertifikatu;
 				}
-				else if (info.InvalidityReason == GCertificateInvalidityReason.CertificationAuthorityCertificateNotFound)
+				else if (info.InvalidityReason == GCertificateInvalidityReason.UnknownCA)
 				{
 					StavOvereni = StavVerif.CertifikacniAutoritaCertifikatNenalezen;
 				}
-				else if (info.InvalidityReason == GCertificateInvalidityReason.CertificationAuthorityIncorrectCertificate)
+				else if (info.InvalidityReason == GCertificateInvalidityReason.CAUnauthorized)
 				{
 					StavOvereni = StavVerif.CertifikacniAutoritaNekorektniCertifikat;
 				}
-				else if (info.InvalidityReason == GCertificateInvalidityReason.CrlError)
+				else if (info.InvalidityReason == GCertificateInvalidityReason.CRLNotVerified)
 				{
 					StavOvereni = StavVerif.OdvolaniCertifikatuNelzeStahnoutInformace;
 				}
@@ -1538,7 +1538,7 @@ namespace Telvovio.Wfl.Interface
 
 				// Only LTV-capable types and DetachedOnly are checked at all. Every other type
 				// reports LTV as not completed.
-				if (IsLtvEnabled || SignType == SignatureType.DetachedOnly)
+				if (IsLtvEnabled || SignType == SignatureType.Detached)
 				{
 					GCRL[] crls = CRLSet?.Values.ToArray();
 					GOCSP[] ocspResponses = OCSPResponseSet?.Values.ToArray();
@@ -1600,7 +1600,7 @@ namespace Telvovio.Wfl.Interface
 			{
 				types = GResources.GetResourceText(29550040);
 			}
-			else if (TypOvereni == ElpCasRazitkoEnum.ElektronickyPodpis)
+			else if (TypOvereni == ElpCasRazitkoEnum.Podpis)
 			{
 				types = GResources.GetResourceText(29550041);
 			}
@@ -1654,7 +1654,7 @@ namespace Telvovio.Wfl.Interface
 
 		public string GetSignatureTypeText(bool withValidity = false)
 		{
-			if (TypOvereni == ElpCasRazitkoEnum.ElektronickyPodpis)
+			if (TypOvereni == ElpCasRazitkoEnum.Podpis)
 			{
 				if (CertifikatValidationInfo == null)
 				{

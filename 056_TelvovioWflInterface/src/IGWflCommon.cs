@@ -51,13 +51,13 @@ namespace Telvovio.Wfl.Interface {
 
         public static string GetTextVysledkuOperace(TypVysledkuOperace _typVysledku) {
             switch (_typVysledku) {
-                case TypVysledkuOperace.Ok:
+                case TypVysledkuOperace.Provedeno:
                     return GResources.GetResourceText(ThisAssembly, 23920153, true);
-                case TypVysledkuOperace.Error:
+                case TypVysledkuOperace.Neprovedeno:
                     return GResources.GetResourceText(ThisAssembly, 23920154, true);
-                case TypVysledkuOperace.Warning:
+                case TypVysledkuOperace.ProvedenoSUpozornenim:
                     return GResources.GetResourceText(ThisAssembly, 23920156, true);
-                case TypVysledkuOperace.Information:
+                case TypVysledkuOperace.ProvedenoJizDrive:
                     return GResources.GetResourceText(ThisAssembly, 23920155, true);
                 default:
                     return GResources.GetResourceText(ThisAssembly, 23920157, true);
@@ -112,7 +112,7 @@ namespace Telvovio.Wfl.Interface {
         /// </summary>
         public static string GetValidFileName(String _fileName) {
             LogWrite("GetValidFileName 23900075/1 POZOR: NEW: " + _fileName);
-            _fileName = GIOSupport.GetValidFileName(_fileName.Trim()).Trim();
+            _fileName = GSanitizer.SanitizeFileName(_fileName.Trim()).Trim();
             LogWrite("GetValidFileName 23900075/2 POZOR: NEW: " + _fileName);
             // The comparison uses a lower-cased base name, so "AUX.doc" is matched as well.
             var l_fileNameBez = GetFileNameWithoutExtension(_fileName).Trim().ToLower();
@@ -149,7 +149,7 @@ namespace Telvovio.Wfl.Interface {
             }
             // The second sanitising pass covers the suffix that was just added; the log line only
             // fires when it changed something.
-            var l_newFileName = GIOSupport.GetValidFileName(_fileName.Trim()).Trim();
+            var l_newFileName = GSanitizer.SanitizeFileName(_fileName.Trim()).Trim();
             if (l_newFileName != _fileName) {
                 LogWrite("GetValidFileName 23900075/4: OLD: " + _fileName + ", NEW: " + l_newFileName);
             }
@@ -283,7 +283,7 @@ namespace Telvovio.Wfl.Interface {
             string l_text = string.Empty;
             var l_header = GResources.GetResourceText(ThisAssembly, 23920137, true) + " " + _labelAkce.Trim() + ":";
             if ((_results == null) || (_results.Count == 0)) {
-                _resultType = TypVysledkuOperace.Error;
+                _resultType = TypVysledkuOperace.Neprovedeno;
                 l_text = l_header + " " + GResources.GetResourceText(ThisAssembly, 23920142, true);
             }
             else {
@@ -295,12 +295,12 @@ namespace Telvovio.Wfl.Interface {
                 var l_countAll = _results.Count;
                 foreach (GResultInfo item in _results) {
                     switch (item.Vysledek) {
-                        case TypVysledkuOperace.Ok:
-                        case TypVysledkuOperace.Warning:
-                        case TypVysledkuOperace.Information:
+                        case TypVysledkuOperace.Provedeno:
+                        case TypVysledkuOperace.ProvedenoSUpozornenim:
+                        case TypVysledkuOperace.ProvedenoJizDrive:
                             l_countSuccess += 1;
                             break;
-                        case TypVysledkuOperace.Error:
+                        case TypVysledkuOperace.Neprovedeno:
                             l_countErrors += 1;
                             break;
                         default:
@@ -310,14 +310,14 @@ namespace Telvovio.Wfl.Interface {
                 if (l_countSuccess > 0) {
                     // Ok is set first and then lowered to Warning inside the branch when errors
                     // exist; keep that order if the branch is edited.
-                    _resultType = TypVysledkuOperace.Ok;
+                    _resultType = TypVysledkuOperace.Provedeno;
                     if (l_countErrors > 0) {
                         l_text = l_header + " " + GResources.GetResourceText(ThisAssembly, 23920138, true);
                         if (uvadetPocty) {
                             // Count format is total/success/errors inside brackets.
                             l_text += Environment.NewLine + "[" + GResources.GetResourceText(ThisAssembly, 23920139, true) + "]:[" + l_countAll.ToString().Trim() + "/" + l_countSuccess.ToString().Trim() + "/" + l_countErrors.ToString().Trim() + "]";
                         }
-                        _resultType = TypVysledkuOperace.Warning;
+                        _resultType = TypVysledkuOperace.ProvedenoSUpozornenim;
                     }
                     else {
                         l_text = l_header + " " + GResources.GetResourceText(ThisAssembly, 23920140, true);
@@ -333,7 +333,7 @@ namespace Telvovio.Wfl.Interface {
                     else {
                         l_text = l_header + " " + GResources.GetResourceText(ThisAssembly, 23920142, true);
                     }
-                    _resultType = TypVysledkuOperace.Error;
+                    _resultType = TypVysledkuOperace.Neprovedeno;
                 }
             }
             return l_text;
@@ -668,7 +668,7 @@ namespace Telvovio.Wfl.Interface {
 
         public static void ResolveException(Exception _exception, ref GResultInfo _result) {
             try {
-                _result.Vysledek = TypVysledkuOperace.Error;
+                _result.Vysledek = TypVysledkuOperace.Neprovedeno;
                 // Falls back to the raw message; G exceptions supply their ShortMessage instead.
                 _result.ErrorText = _exception.Message.ToString();
                 if (_exception is GNonFatalException) {
@@ -1509,17 +1509,17 @@ namespace Telvovio.Wfl.Interface {
         public static TypIkonyPredmetu GetTypIkonyPredmetu(TypRezimuPraceSeznamu _typ) {
             switch (_typ) {
                 case TypRezimuPraceSeznamu.DokumentyASpisy:
-                    return TypIkonyPredmetu.Zaznam;
+                    return TypIkonyPredmetu.dokSpis;
                 case TypRezimuPraceSeznamu.Dokumenty:
-                    return TypIkonyPredmetu.Dokument;
+                    return TypIkonyPredmetu.dokument;
                 case TypRezimuPraceSeznamu.Spisy:
-                    return TypIkonyPredmetu.Spis;
+                    return TypIkonyPredmetu.spis;
                 case TypRezimuPraceSeznamu.Baliky:
-                    return TypIkonyPredmetu.Balik;
+                    return TypIkonyPredmetu.balik;
                 case TypRezimuPraceSeznamu.Zasilky:
-                    return TypIkonyPredmetu.Zasilka;
+                    return TypIkonyPredmetu.zasilka;
                 case TypRezimuPraceSeznamu.DigitalniSouboryVUlozisti:
-                    return TypIkonyPredmetu.DigitalniSouboryVUlozisti;
+                    return TypIkonyPredmetu.soubor;
                 case TypRezimuPraceSeznamu.UloznaMista:
                 case TypRezimuPraceSeznamu.Neurceno:
                 default:
@@ -1542,18 +1542,18 @@ namespace Telvovio.Wfl.Interface {
                 foreach (IGGroupResultItem lineResultItem in (IEnumerable<IGGroupResultItem>)_groupResult) {
                     if (!lineResultItem.Key.IsNullOrEmpty) {
                         switch (_typOznaceni) {
-                            case TypVysledkuOperace.NeUveden:
+                            case TypVysledkuOperace.Neurceno:
                                 // Nutno pouzit, pokud je pozadavek vzit vse s carkou, pokud v konkretani operaci nevime
                                 // jestli chceme warningy nebo ok nebo errory
                                 l_list.Add(lineResultItem.Key);
                                 break;
 
-                            case TypVysledkuOperace.Ok:
+                            case TypVysledkuOperace.Provedeno:
                                 if (!lineResultItem.IsError) {
                                     l_list.Add(lineResultItem.Key);
                                 }
                                 break;
-                            case TypVysledkuOperace.Error:
+                            case TypVysledkuOperace.Neprovedeno:
                                 if (lineResultItem.IsError) {
                                     l_list.Add(lineResultItem.Key);
                                 }
@@ -1972,18 +1972,18 @@ namespace Telvovio.Wfl.Interface {
                 case WflczpdEnum.EMail_JinySystem:
                 case WflczpdEnum.EVypravna:
                 case WflczpdEnum.JakoEMail:
-                    return TypMailboxu.Email;
+                    return TypMailboxu.email;
                 case WflczpdEnum.DatovaSchranka:
                 case WflczpdEnum.DatovaSchranka_EVypravna:
                 case WflczpdEnum.DatovaSchranka_JinySystem:
-                    return TypMailboxu.DatovaSchranka;
+                    return TypMailboxu.datovaSchranka;
                 case WflczpdEnum.GEX:
                 case WflczpdEnum.GEX_EVypravna:
-                    return TypMailboxu.GEX;
+                    return TypMailboxu.telvovioExchange;
                 case WflczpdEnum.eDesk:
                 case WflczpdEnum.ElSchrankaSK:
                 case WflczpdEnum.ElSchrankaSK_JinySystem:
-                    return TypMailboxu.eDesk;
+                    return TypMailboxu.eDeskUPVS;
                 default:
                     return TypMailboxu.neurceno;
             }
@@ -2520,10 +2520,10 @@ namespace Telvovio.Wfl.Interface {
                         // a result, and others are ignored.
                         TypOznaceniRadkuSeznamu l_oTyp = (TypOznaceniRadkuSeznamu)Int32.Parse(row[l_Col].ToString());
                         switch (l_oTyp) {
-                            case TypOznaceniRadkuSeznamu.ok:
-                            case TypOznaceniRadkuSeznamu.err:
-                            case TypOznaceniRadkuSeznamu.wrn:
-                            case TypOznaceniRadkuSeznamu.info:
+                            case TypOznaceniRadkuSeznamu.Provedeno:
+                            case TypOznaceniRadkuSeznamu.Neprovedeno:
+                            case TypOznaceniRadkuSeznamu.ProvedenoSUpozornenim:
+                            case TypOznaceniRadkuSeznamu.ProvedenoJizDrive:
                                 GResultInfo l_resultOnjekt = new GResultInfo();
                                 l_resultOnjekt.Ixs = (GString)row[_IDPrimaryKeyGridu].ToString();
                                 l_resultOnjekt.Vysledek = GetTypVysledkuOperace(l_oTyp);
@@ -2557,18 +2557,18 @@ namespace Telvovio.Wfl.Interface {
         public static string GetPriznakResult(TypOznaceniRadkuSeznamu _typ) {
             string l_s = string.Empty;
             switch (_typ) {
-                case TypOznaceniRadkuSeznamu.err:
+                case TypOznaceniRadkuSeznamu.Neprovedeno:
                     l_s = "ERR";
                     break;
-                case TypOznaceniRadkuSeznamu.wrn:
+                case TypOznaceniRadkuSeznamu.ProvedenoSUpozornenim:
                     l_s = "WRN";
                     break;
-                case TypOznaceniRadkuSeznamu.ok:
+                case TypOznaceniRadkuSeznamu.Provedeno:
                     break;
                 case TypOznaceniRadkuSeznamu.uzamcena:
                 case TypOznaceniRadkuSeznamu.vraceno_lze_editovat:
                 case TypOznaceniRadkuSeznamu.vraceno_nelze_editovat:
-                case TypOznaceniRadkuSeznamu.neoznaceno:
+                case TypOznaceniRadkuSeznamu.Neurceno:
                 case TypOznaceniRadkuSeznamu.chyby:
                 default:
                     break;
@@ -2592,7 +2592,7 @@ namespace Telvovio.Wfl.Interface {
                 // old value.
                 int i = 1;
                 foreach (DataRow row in _table.Rows) {
-                    if (GetTypOznaceniRadkuSeznamu(row) == TypOznaceniRadkuSeznamu.oznaceno) {
+                    if (GetTypOznaceniRadkuSeznamu(row) == TypOznaceniRadkuSeznamu.Vybrano) {
                         row[_sloupec] = i;
                         i++;
                     }
@@ -2638,11 +2638,11 @@ namespace Telvovio.Wfl.Interface {
                 foreach (DataRow row in _table.Rows) {
                     TypOznaceniRadkuSeznamu l_oTyp = GetTypOznaceniRadkuSeznamu(row);
                     switch (l_oTyp) {
-                        case TypOznaceniRadkuSeznamu.oznaceno:
-                        case TypOznaceniRadkuSeznamu.ok:
-                        case TypOznaceniRadkuSeznamu.err:
-                        case TypOznaceniRadkuSeznamu.wrn:
-                        case TypOznaceniRadkuSeznamu.info:
+                        case TypOznaceniRadkuSeznamu.Vybrano:
+                        case TypOznaceniRadkuSeznamu.Provedeno:
+                        case TypOznaceniRadkuSeznamu.Neprovedeno:
+                        case TypOznaceniRadkuSeznamu.ProvedenoSUpozornenim:
+                        case TypOznaceniRadkuSeznamu.ProvedenoJizDrive:
                             GZasilkyWorkListDto l_dto = new GZasilkyWorkListDto();
                             l_dto.sxs = GetSXSRadku(row).Sxs;
                             l_dto.oznaceni = l_oTyp;
@@ -2668,7 +2668,7 @@ namespace Telvovio.Wfl.Interface {
         /// </summary>
         /// <param name="_row">not null</param>
         public static TypOznaceniRadkuSeznamu GetTypOznaceniRadkuSeznamu(DataRow _row) {
-            TypOznaceniRadkuSeznamu l_retuType = TypOznaceniRadkuSeznamu.neoznaceno;
+            TypOznaceniRadkuSeznamu l_retuType = TypOznaceniRadkuSeznamu.Neurceno;
             try {
                 int oznaceni;
                 // A non-numeric or empty value parses as 0, which is then cast to the enum.
@@ -3035,7 +3035,7 @@ namespace Telvovio.Wfl.Interface {
             // ErrorText.
             if (_info != null && _info.Trim() != string.Empty) {
                 _info = _info.Trim();
-                if (_vysledek == TypVysledkuOperace.Ok) {
+                if (_vysledek == TypVysledkuOperace.Provedeno) {
                     l_result.Info = _info;
                 }
                 else {
@@ -3052,16 +3052,16 @@ namespace Telvovio.Wfl.Interface {
         /// <returns></returns>
         public static TypVysledkuOperace GetTypVysledkuOperace(TypOznaceniRadkuSeznamu _vysledek) {
             switch (_vysledek) {
-                case TypOznaceniRadkuSeznamu.ok:
-                    return TypVysledkuOperace.Ok;
-                case TypOznaceniRadkuSeznamu.err:
-                    return TypVysledkuOperace.Error;
-                case TypOznaceniRadkuSeznamu.wrn:
-                    return TypVysledkuOperace.Warning;
-                case TypOznaceniRadkuSeznamu.info:
-                    return TypVysledkuOperace.Information;
+                case TypOznaceniRadkuSeznamu.Provedeno:
+                    return TypVysledkuOperace.Provedeno;
+                case TypOznaceniRadkuSeznamu.Neprovedeno:
+                    return TypVysledkuOperace.Neprovedeno;
+                case TypOznaceniRadkuSeznamu.ProvedenoSUpozornenim:
+                    return TypVysledkuOperace.ProvedenoSUpozornenim;
+                case TypOznaceniRadkuSeznamu.ProvedenoJizDrive:
+                    return TypVysledkuOperace.ProvedenoJizDrive;
                 default:
-                    return TypVysledkuOperace.NeUveden;
+                    return TypVysledkuOperace.Neurceno;
             }
         }
 
@@ -3457,18 +3457,18 @@ namespace Telvovio.Wfl.Interface {
         /// <returns></returns>
         public static TypMailboxu GetTypMailboxuByZpusobDor(int zpusDor) {
             // In is the fallback for any code not matched below.
-            TypMailboxu l_typ = TypMailboxu.In;
+            TypMailboxu l_typ = TypMailboxu.ostatni;
             if (IsZpDorMailOrEVyp(zpusDor)) {
-                l_typ = TypMailboxu.Email;
+                l_typ = TypMailboxu.email;
             }
             else if (IsZpDorDZOrDZEVyp(zpusDor)) {
-                l_typ = TypMailboxu.DatovaSchranka;
+                l_typ = TypMailboxu.datovaSchranka;
             }
             else if (IsZpDorGEXOrGEXEVyp(zpusDor)) {
-                l_typ = TypMailboxu.GEX;
+                l_typ = TypMailboxu.telvovioExchange;
             }
             else if (IsZpDorTypuEDesk(zpusDor)) {
-                l_typ = TypMailboxu.eDesk;
+                l_typ = TypMailboxu.eDeskUPVS;
             }
 
             return l_typ;
@@ -3476,13 +3476,13 @@ namespace Telvovio.Wfl.Interface {
         public static TypMailboxu GetTypMailboxuByZpusobDor(TypPrijmuPodani _typ) {
             switch (_typ) {
                 case TypPrijmuPodani.DatovaSchranka:
-                    return TypMailboxu.DatovaSchranka;
+                    return TypMailboxu.datovaSchranka;
                 case TypPrijmuPodani.EMail:
-                    return TypMailboxu.Email;
+                    return TypMailboxu.email;
                 case TypPrijmuPodani.GEX:
-                    return TypMailboxu.GEX;
+                    return TypMailboxu.telvovioExchange;
                 case TypPrijmuPodani.eDesk:
-                    return TypMailboxu.eDesk;
+                    return TypMailboxu.eDeskUPVS;
                 default:
                     throw new NotImplementedException("ERROR 23900091: TypPrijmuPodani: " + _typ.ToString());
             }
@@ -4601,7 +4601,7 @@ namespace Telvovio.Wfl.Interface {
             StavZasilkyEnum l_stavZasiklyEnum = (StavZasilkyEnum)_SDor.Value;
             // Errored or cancelled consignments and data box or exchange deliveries can never be
             // edited, whatever the setting.
-            if (l_stavZasiklyEnum == StavZasilkyEnum.ChybaNeurceno || l_stavZasiklyEnum == StavZasilkyEnum.Stornovano) {
+            if (l_stavZasiklyEnum == StavZasilkyEnum.Chybna || l_stavZasiklyEnum == StavZasilkyEnum.Stornovano) {
                 return false;
             }
             if (IsZpDorDZOrDZEVypGEXOrGEXEVyp((int)_zpusobDor)) {
@@ -4635,7 +4635,7 @@ namespace Telvovio.Wfl.Interface {
         /// <returns></returns>
         public static List<GSxsVyber> GetSxsVyber(GString[] _sxsArray) {
             // m_vyber = 1
-            return GetSXSVyber(_sxsArray, TypOznaceniRadkuSeznamu.oznaceno);
+            return GetSXSVyber(_sxsArray, TypOznaceniRadkuSeznamu.Vybrano);
         }
 
         public static List<GSxsVyber> GetSXSVyber(GString[] _IDs, TypOznaceniRadkuSeznamu _typOznaceni) {
@@ -4823,7 +4823,7 @@ namespace Telvovio.Wfl.Interface {
         if (_infoItems != null && _infoItems.Length != 0) {
           // Every item overwrites the result, so the last item in the array decides the outcome.
           foreach (GWflOverInfoItem item in _infoItems) {
-            if (item.TypOvereni == TypOvereniPDF.PodpisPDF) {
+            if (item.TypOvereni == ElpCasRazitkoEnum.Podpis) {
               // Qualified e-seals get SSgn 1, other PDF signatures 2 and timestamps 3. Timestamps
               // leave TypPodepsani unchanged.
               if (item.Certificate  != null && item.Certificate.EtsiQctEseal) {

@@ -168,7 +168,9 @@ namespace Telvovio.Wfl.Interface
         preevidovane = 25,
         irpPrehled = 26,
         irpPrehledMnouPridelenaPrava = 27,
-        irpPrehledKPrevzetiNeboZamitnuti = 28
+        irpPrehledKPrevzetiNeboZamitnuti = 28,
+        RedistribucePisemnostiZeSpicu, RedistribucePisemnostiSpisu_digi_fyzi, RedistribucePisemnostiSpisu_fyzi_fyzi,
+        RedistribucePisemnostiSpisu_fyzi_hybr, RedistribucePisemnostiSpisu_digi_hybr, RedistribucePisemnostiSpisu_hybr_fyzi_hybr
     }
     #endregion
 

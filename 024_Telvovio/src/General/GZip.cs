@@ -79,6 +79,20 @@ namespace Telvovio.General {
             Zip(file, zipPath, false, level);
         }
 
+        /// <summary>
+        /// Packs the files that the path names into a new archive, each under its name; the path's file name may
+        /// hold the wildcards * and ?.
+        /// </summary>
+        public static void Zip(string files, string zipPath) {
+            if (File.Exists(zipPath)) {
+                File.Delete(zipPath);
+            }
+            string dir = Path.GetDirectoryName(files);
+            foreach (string file in Directory.GetFiles(String.IsNullOrEmpty(dir) ? "." : dir, Path.GetFileName(files))) {
+                ZipAdd(file, zipPath, false);
+            }
+        }
+
         /// <summary>The entry names (full paths within the archive) of the archive's files.</summary>
         public static string[] GetIncludedFiles(string zipPath) {
             using (ZipArchive archive = ZipFile.OpenRead(zipPath)) {
