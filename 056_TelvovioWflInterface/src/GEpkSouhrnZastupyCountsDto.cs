@@ -1,0 +1,25 @@
+using System;
+using Telvovio.General;
+
+namespace Telvovio.Wfl.Interface
+{
+    /// <summary>
+    /// Úvodní počty podpisové knihy za zástupy (sloupce dotazu dle zástupů).
+    /// </summary>
+    [Serializable]
+    public class GEpkSouhrnZastupyCountsDto : IGDto
+    {
+        public GInt32 White = new GInt32(0);
+        public GInt32 Red = new GInt32(0);
+        public GInt32 Green = new GInt32(0);
+        public GInt32 Blue = new GInt32(0);
+        public GInt32 Yellow = new GInt32(0);
+        public GInt32 Purple = new GInt32(0);
+        public GInt32 EpkNevyrizenoPred = new GInt32(0);
+        public GInt32 EpkPoTerminu = new GInt32(0);
+        public GInt32 EpkNevyrizenoTesnePred = new GInt32(0);
+        public GInt32 EpkPosouzeniSchvaleni = new GInt32(0);
+        public GInt32 EpkVraceno = new GInt32(0);
+        public GInt32 EpkPosouzenoSchvaleno = new GInt32(0);
+    }
+}
