@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Newtonsoft.Json;
 
 namespace Telvovio.General {
@@ -154,6 +155,15 @@ namespace Telvovio.General {
             }
             result.DbValue = value;
             result.m_Value = Cut(result.m_Value, result.m_MaxLength);
+            return result;
+        }
+
+        /// <summary>As Parse(value, maxLength, nullable); with bReplaceControlCharacters each control character becomes a space.</summary>
+        public static GString Parse(object value, int maxLength, bool nullable = true, bool bReplaceControlCharacters = false) {
+            GString result = Parse(value, maxLength, nullable);
+            if (bReplaceControlCharacters && result.m_Value != null) {
+                result.m_Value = new string(result.m_Value.Select(c => char.IsControl(c) ? ' ' : c).ToArray());
+            }
             return result;
         }
         #endregion
