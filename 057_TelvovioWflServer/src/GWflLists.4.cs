@@ -15,7 +15,6 @@ namespace Telvovio.Wfl.Server
 {
     public partial class GWflLists
     {
-        private string FilterDok { get { return Configuration.GetDatabaseParameter(c_DatabaseParameter_wfl_filzazdok, string.Empty); } }
 
         #region INTERFACE: IGWflLists
 

@@ -13,29 +13,6 @@ namespace Telvovio.Wfl.Server
 {
 	public partial class GWflSearch : GWflCommon, Telvovio.Wfl.Interface.IGWflSearch
 	{
-		/// <summary>
-		/// Získá nastavené sloupce v parametru "wfl:gcopw:hled_col" pro hledacky
-		/// </summary>
-		public string UzivatelskeSloupceZParametruProHledacky
-		{
-			// Returns the column list from the database parameter with a trailing ", " so it can
-			// be appended straight into a select list; an empty parameter yields "" and adds no
-			// columns.
-			get 
-			{
-				string parametr = Configuration.GetDatabaseParameter("wfl:gcopw:hled_col", "");
-				if(parametr == "")
-				{
-					return "";
-				}
-				else
-				{
-					// The trailing separator means the caller's select text always ends with a
-					// comma after these columns.
-					return (string)MakeCs(parametr, false)+", ";
-				}
-			}
-		}
 
 
         #region [METODA NA VYTVOŘENÍ WHERE CLAUSE PODLE FILTRŮ]

@@ -17,7 +17,7 @@ namespace Telvovio.Wfl.Server
 	//==============
 	// GWfllmai
 	//==============
-	public class GWfllmai: GWflCommon, ELDENIAServerGenerator482, IGWfllmai
+	public partial class GWfllmai: GWflCommon, ELDENIAServerGenerator482, IGWfllmai
 	{
         public virtual void NaplnEleOdeslani(int prizDebug, GString Ixp, GString prefix, ref GDocumentDataSet ds)
         {

@@ -59,16 +59,6 @@ namespace Telvovio.Wfl.Server
             public GString cj_doc;
         }
 
-        private enum GinN06Op : int
-        {
-            Ginis = 0,
-            ZadneInformace = 1,
-            PorvdiExistenci = 2,
-            ZakladniInformace = 3,
-            RozsireneInformace = 4,
-            NSESSS2023 = 10,
-        }
-
         private enum sslsdcjFilter : int
         {
             sslden = 0,
