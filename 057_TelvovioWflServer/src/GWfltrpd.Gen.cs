@@ -14,7 +14,7 @@ namespace Telvovio.Wfl.Server
 
     public partial void SmazVsechnyZaznamy(bool newTransaction)
     {
-      InTransaction<object>(newTransaction, () => { Trans_Commit_SmazVsechnyZaznamy(); return null; });
+      InTransaction<object>(newTransaction, () => { Trans_Commit_SmazVsechnyZaznamy(); if (newTransaction) Commit(); return null; });
     }
 
     GString[] IGWfltrpd.LoadData()
@@ -34,7 +34,7 @@ namespace Telvovio.Wfl.Server
 
     public partial void InsertData(GSxsVyber[] pole, bool newTransaction)
     {
-      InTransaction<object>(newTransaction, () => { Trans_Commit_InsertData(pole); return null; });
+      InTransaction<object>(newTransaction, () => { Trans_Commit_InsertData(pole); if (newTransaction) Commit(); return null; });
     }
   }
 }
