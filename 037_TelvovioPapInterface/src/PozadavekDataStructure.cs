@@ -162,8 +162,6 @@ namespace Telvovio.Pap.Interface {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SystemoveCisloType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(EvidCisloVestnikuType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TEDType))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:micr:schemas:CoreComponentTypes:v1")]

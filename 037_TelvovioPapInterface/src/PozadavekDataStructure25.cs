@@ -151,8 +151,6 @@ namespace Telvovio.Pap.Interface {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypPodaniType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(KrajNUTSKodType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NIPEZKodType))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:micr:schemas:CoreComponentTypes:v1")]
