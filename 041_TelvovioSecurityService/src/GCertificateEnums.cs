@@ -36,6 +36,7 @@ namespace Telvovio.Security.Service
         IdentityMismatch = 512,
         NoKeyUsage = 1024,
         Blocked = 2048,
+        CrlError = 4096, CertificationAuthorityCertificateNotFound = 8192, CertificationAuthorityIncorrectCertificate = 16384,
     }
 
     public enum GCertificateValidity
@@ -62,6 +63,7 @@ namespace Telvovio.Security.Service
         OcspDoNotKnowCertificate = 107,
         FailedToDownloadCrl = 108,
         FailedToVerifyDownloadedCrl = 109,
+        KeyInactive = 110, ChainOfTrustNotVerifiedCrlExpired = 111,
     }
 
     public enum GRevocationInformationType

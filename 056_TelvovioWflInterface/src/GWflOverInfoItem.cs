@@ -618,7 +618,7 @@ namespace Telvovio.Wfl.Interface
 			get
 			{
 				string result = string.Empty;
-				if (TypOvereni == ElpCasRazitkoEnum.ElektronickyPodpis)
+				if (TypOvereni == ElpCasRazitkoEnum.Podpis)
 				{
 					if (Certificate != null)
 					{
@@ -644,7 +644,7 @@ namespace Telvovio.Wfl.Interface
 			get
 			{
 				string result = string.Empty;
-				if (TypOvereni == ElpCasRazitkoEnum.ElektronickyPodpis)
+				if (TypOvereni == ElpCasRazitkoEnum.Podpis)
 				{
 					if (Certificate != null)
 					{
@@ -667,7 +667,7 @@ namespace Telvovio.Wfl.Interface
 			get
 			{
 				string result = string.Empty;
-				if (TypOvereni == ElpCasRazitkoEnum.ElektronickyPodpis)
+				if (TypOvereni == ElpCasRazitkoEnum.Podpis)
 				{
 					if (Certificate != null)
 					{
@@ -1600,7 +1600,7 @@ namespace Telvovio.Wfl.Interface
 			{
 				types = GResources.GetResourceText(29550040);
 			}
-			else if (TypOvereni == ElpCasRazitkoEnum.ElektronickyPodpis)
+			else if (TypOvereni == ElpCasRazitkoEnum.Podpis)
 			{
 				types = GResources.GetResourceText(29550041);
 			}
@@ -1654,7 +1654,7 @@ namespace Telvovio.Wfl.Interface
 
 		public string GetSignatureTypeText(bool withValidity = false)
 		{
-			if (TypOvereni == ElpCasRazitkoEnum.ElektronickyPodpis)
+			if (TypOvereni == ElpCasRazitkoEnum.Podpis)
 			{
 				if (CertifikatValidationInfo == null)
 				{
