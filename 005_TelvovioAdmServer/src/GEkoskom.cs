@@ -170,7 +170,7 @@ namespace Telvovio.Adm.Server
 			// Defaults are applied only to fields the caller left empty. Explicit values are kept
 			// and then validated.
 			if (!aktivita.HasValue()) aktivita = (short)GGincaktEnumShort.Aktivni;
-			if (!dat_od.HasValue()) dat_od = sysDate.GetServerDateTime();
+			if (!dat_od.HasValue()) dat_od = (GDate)sysDate.GetServerDateTime();
 			// The default end date is the server date plus 100 years. With the default dat_od, the
 			// dat_od <= dat_do rule is then always satisfied.
 			if (!dat_do.HasValue()) dat_do = sysDate.GetServerDateTime().BaseValue.AddYears(100);

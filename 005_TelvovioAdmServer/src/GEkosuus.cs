@@ -141,7 +141,7 @@ namespace Telvovio.Adm.Server
             if (!poznamka.HasValue())
                 poznamka = " ";
             if (!dat_od.HasValue())
-                dat_od = base_gins.GetServerDateTime();
+                dat_od = (GDate)base_gins.GetServerDateTime();
             // The default end date is the current server date plus 100 years. Together with the
             // dat_od default, this satisfies the dat_od <= dat_do rule.
             if (!dat_do.HasValue())

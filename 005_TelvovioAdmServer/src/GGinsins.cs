@@ -205,7 +205,7 @@ namespace Telvovio.Adm.Server
 			if (!aktivita.HasValue()) aktivita = (GInt16)GGincaktEnumShort.Aktivni;	// Aktivní
 			arw = 111;	// Neošetřeno
 			if (!poznamka.HasValue()) poznamka = " ";	
-			if (!dat_od.HasValue()) dat_od = gginscas.GetServerDateTime(); 
+			if (!dat_od.HasValue()) dat_od = (GDate)gginscas.GetServerDateTime(); 
 			// Example: a server date of 1 March 2024 gives a dat_do of 1 March 2124.
 			if (!dat_do.HasValue()) dat_do = gginscas.GetServerDateTime().BaseValue.AddYears(100); 
 			if (!zkratka.HasValue()) zkratka = " ";	
@@ -232,7 +232,7 @@ namespace Telvovio.Adm.Server
 			lic = ServerContext.GetSessionInfo().LicAdr;
 			arw = 111;	// Neošetřeno
 			if (!aktivita.HasValue()) aktivita = (GInt16)GGincaktEnumShort.Aktivni;	// Aktivní		
-			if (!dat_od.HasValue()) dat_od = gginscas.GetServerDateTime(); 
+			if (!dat_od.HasValue()) dat_od = (GDate)gginscas.GetServerDateTime(); 
 			if (!dat_do.HasValue()) dat_do = gginscas.GetServerDateTime().BaseValue.AddYears(100); 
 			if (!zkratka.HasValue()) zkratka = " ";	
 			if (!ktg_ins.HasValue()) ktg_ins = 1;		// Neurčeno

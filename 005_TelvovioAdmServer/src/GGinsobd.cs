@@ -221,7 +221,7 @@ namespace Telvovio.Adm.Server
 
             if (!dat_od.HasValue())
             {
-                dat_od = ginscas.GetServerDateTime();
+                dat_od = (GDate)ginscas.GetServerDateTime();
             }
 
             if (!dat_do.HasValue())

@@ -196,19 +196,19 @@ namespace Telvovio.Adm.Server
 			// lic always comes from the session licence address; SetComputeValue sets it again, so
 			// a caller-supplied lic never reaches the database.
 			lic = this.ServerContext.GetSessionInfo().LicAdr;
-			if (!aktivita.HasValue) aktivita = (GInt16) GGincaktEnumShort.Aktivni;
+			if (!aktivita.HasValue()) aktivita = (GInt16) GGincaktEnumShort.Aktivni;
 			// arw is forced to 111 on every default fill, whatever the caller set.
 			arw = (GInt16) 111;
-			if (!ico.HasValue) ico = (GString) this.GpcIco;
-			if (!ktg_usr.HasValue) ktg_usr = (GInt16) 0;
+			if (!ico.HasValue()) ico = (GString) this.GpcIco;
+			if (!ktg_usr.HasValue()) ktg_usr = (GInt16) 0;
 			// Empty poznamka and zkratka become a single space rather than null.
-			if (!poznamka.HasValue) poznamka = (GString) " ";
-			if (!dat_od.HasValue) dat_od = (GDate) ncas.GetServerDateTime(false);
+			if (!poznamka.HasValue()) poznamka = (GString) " ";
+			if (!dat_od.HasValue()) dat_od = (GDate) ncas.GetServerDateTime(false);
 			// The default validity window runs from today's server date to the same day one
 			// hundred years later, so the ValidatorLowerHigher rule on dat_od and dat_do holds for
 			// defaulted records.
-			if (!dat_do.HasValue) dat_do = (GDate) ncas.GetServerDateTime(false).BaseValue.AddYears(100);
-			if (!zkratka.HasValue) zkratka = (GString) " ";
+			if (!dat_do.HasValue()) dat_do = (GDate) ncas.GetServerDateTime(false).BaseValue.AddYears(100);
+			if (!zkratka.HasValue()) zkratka = (GString) " ";
 			// The last-authorisation time is reset to the current time on every default fill, not
 			// only when empty.
 			dat_mpd = new GDateTimeCurrent();

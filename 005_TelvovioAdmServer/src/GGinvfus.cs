@@ -274,7 +274,7 @@ namespace Telvovio.Adm.Server
         public override void SetDefaultValue()
         {
             #region Nastavené defaultních hodnot při insertu záznamu
-            if (!aktivita.HasValue)
+            if (!aktivita.HasValue())
             {
                 aktivita = (GInt16)GGincaktEnumShort.Aktivni;
             }

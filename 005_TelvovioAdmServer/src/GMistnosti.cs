@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationServer;
 
 using Telvovio.Adm.Interface;
 using Telvovio.Ginis.DbModel;
-//using Telvovio.Database; // namespace declared by no part
+using Telvovio.Database;
 
 namespace Telvovio.Adm.Server
 {

@@ -197,7 +197,7 @@ namespace Telvovio.Adm.Server
       // A single space stands in for an empty note, because the note is set only when it has no
       // value.
       if (!this.poznamka.HasValue()) this.poznamka = " ";
-      if (!this.dat_od.HasValue()) this.dat_od = pr_inf.GetServerDateTime(false);
+      if (!this.dat_od.HasValue()) this.dat_od = (GDate)pr_inf.GetServerDateTime(false);
       // The default validity runs one hundred years from today's server date, for example from
       // 2024-03-01 to 2124-03-01.
       if (!this.dat_do.HasValue()) this.dat_do = pr_inf.GetServerDateTime(false).BaseValue.AddYears(100);

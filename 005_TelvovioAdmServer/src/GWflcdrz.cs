@@ -1,6 +1,7 @@
 #pragma warning disable 1591 //disable no comment warning		
 
 using Telvovio.Adm.Interface;
+using GWflcdrzDto = Telvovio.Adm.Interface.GWflcdrzDto;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;

@@ -7,6 +7,8 @@ namespace Telvovio.Adm.Server
 	using Telvovio.General.ApplicationServer;
 	using Telvovio.General;
 	using Telvovio.Adm.Interface;
+	using GWflcdrzDto = Telvovio.Adm.Interface.GWflcdrzDto;
+	using GWflczpdDto = Telvovio.Adm.Interface.GWflczpdDto;
 	using Telvovio.Support.Database;
 	using Telvovio.Ginis.DbModel;
 

@@ -1,6 +1,7 @@
 using System;
 
 using Telvovio.Adm.Interface;
+using GWflczpdDto = Telvovio.Adm.Interface.GWflczpdDto;
 using Telvovio.Ginis.DbModel;
 
 using Telvovio.General;

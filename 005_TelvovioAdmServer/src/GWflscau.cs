@@ -97,7 +97,7 @@ public class GWflscau : GAdmAppLogicDtoGen<GWflscauDto>, IGDtoControler
                         WHERE ixs_cau = :ixs_cau", 
             new { ixs_cau = wflscau.ixs_cau }) == 1)
       {
-      byte[] blob = Database.SQL.SelectBlob("SELECT kopie FROM vas.wfldcau WHERE ixs_cau = ? ", wflscau.ixs_cau);
+      byte[] blob = Database.SQL.SelectBlob("SELECT kopie FROM vas.wfldcau WHERE ixs_cau = ? ", (IGDbType)wflscau.ixs_cau);
       // An empty blob leaves file_content null rather than an empty string.
       if (blob.Length != 0)
         _file_content = (GString)System.Convert.ToBase64String(blob);

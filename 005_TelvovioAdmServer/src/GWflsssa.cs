@@ -726,7 +726,7 @@ namespace Telvovio.Adm.Server
 
 			GGinscas scas = new GGinscas();
 			if( !dat_od.HasValue() )
-				dat_od = scas.GetServerDateTime(false);
+				dat_od = (GDate)scas.GetServerDateTime(false);
 
 			// The default end is the server date plus 100 years, e.g. a start of 1.3.2024 gives an
 			// end of 1.3.2124.

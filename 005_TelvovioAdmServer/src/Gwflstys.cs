@@ -154,13 +154,13 @@ namespace Telvovio.Adm.Server
 		{
 			// A missing activity defaults to active, so a new row is active unless the client says
 			// otherwise.
-			if ((!aktivita.HasValue))
+			if ((!aktivita.HasValue()))
 			{
 				aktivita = (GInt16)GGincaktEnumShort.Aktivni;
 			}
 			// poznamka is set to a single space rather than left null; the trim before save runs
 			// earlier, so the space reaches the insert.
-			if ((!poznamka.HasValue))
+			if ((!poznamka.HasValue()))
 			{
 				poznamka = (GString)" ";
 			}

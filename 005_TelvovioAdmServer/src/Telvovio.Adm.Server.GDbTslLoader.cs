@@ -116,11 +116,11 @@ namespace Telvovio.Adm.Server
 					X509Certificate2 x509Certificate = new X509Certificate2(System.Convert.FromBase64String(text2));
 					string text3 = x509Certificate.GetNameInfo(X509NameType.SimpleName, false) + " (" + x509Certificate.SerialNumber + ")";
 					a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, text3, "CER"));
-					GLoggerExtensions.Error(this.Log, ex, FormattableStringFactory.Create("{0}: {1}", new object[]
+					GLogEngineExtensions.Error(this.Log, ex, FormattableStringFactory.Create("{0}: {1}", new object[]
 					{
 						GResources.GetResourceText(33000372),
 						text3
-					}), new object[0]);
+					}));
 				}
 			}
 			this.Database.Commit();

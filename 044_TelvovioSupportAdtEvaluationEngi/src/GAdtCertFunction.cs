@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
 using Telvovio.Support.EvaluationEngine;
@@ -215,7 +216,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
          }
          else
          {
-            result = General.GSignUtils.CheckSignThumbprint(tstFile, p7sFile, a_Thumbprint);
+            result = CheckSignThumbprint(tstFile, p7sFile, a_Thumbprint);
          }
 
          return result;
@@ -234,7 +235,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
          }
          else
          {
-            result = General.GSignUtils.CheckSignThumbprint(tstFile, p7sFile, a_Thumbprint);
+            result = CheckSignThumbprint(tstFile, p7sFile, a_Thumbprint);
          }
 
          return result;

@@ -89,6 +89,10 @@ namespace Telvovio.General {
             return a_text == null ? "" : a_text.ToLower(CultureInfo.InvariantCulture);
         }
 
+        public static string Lower(this GString a_text) {
+            return Lower((string)a_text);
+        }
+
         /// <summary>The text in lower case except the parts blotted out in the mask (string literals).</summary>
         public static string Lower(this string a_text, string a_mask) {
             if (a_text == null) {
