@@ -28,6 +28,8 @@ namespace Telvovio.ControlsLogic.Interface
         [Serializable]
         public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
         {
+            public DataColumn typ_komp_txtColumn => Columns["typ_komp_txt"];
+
             public SeznamDataTable() : base("Seznam")
             {
                 Columns.Add(new DataColumn("typ_komp", typeof(short)));

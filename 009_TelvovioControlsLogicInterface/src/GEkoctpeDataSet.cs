@@ -28,6 +28,8 @@ namespace Telvovio.ControlsLogic.Interface
         [Serializable]
         public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
         {
+            public DataColumn typ_pen_txtColumn => Columns["typ_pen_txt"];
+
             public SeznamDataTable() : base("Seznam")
             {
                 Columns.Add(new DataColumn("typ_pen", typeof(short)));

@@ -28,6 +28,8 @@ namespace Telvovio.ControlsLogic.Interface
         [Serializable]
         public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
         {
+            public DataColumn zak_upr_txtColumn => Columns["zak_upr_txt"];
+
             public SeznamDataTable() : base("Seznam")
             {
                 Columns.Add(new DataColumn("zak_upr", typeof(short)));

@@ -44,6 +44,8 @@ namespace Telvovio.ControlsLogic.Interface
         [Serializable]
         public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
         {
+            public DataColumn partner_iisspColumn => Columns["partner_iissp"];
+
             public SeznamDataTable() : base("Seznam")
             {
                 Columns.Add(new DataColumn("partner_iissp", typeof(string)) { MaxLength = 5 });

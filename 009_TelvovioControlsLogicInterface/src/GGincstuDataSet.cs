@@ -28,6 +28,8 @@ namespace Telvovio.ControlsLogic.Interface
         [Serializable]
         public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
         {
+            public DataColumn st_utaj_id_txtColumn => Columns["st_utaj_id_txt"];
+
             public SeznamDataTable() : base("Seznam")
             {
                 Columns.Add(new DataColumn("st_utaj_id", typeof(short)));

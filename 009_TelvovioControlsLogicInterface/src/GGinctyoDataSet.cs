@@ -28,6 +28,8 @@ namespace Telvovio.ControlsLogic.Interface
         [Serializable]
         public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
         {
+            public DataColumn typ_org_txtColumn => Columns["typ_org_txt"];
+
             public SeznamDataTable() : base("Seznam")
             {
                 Columns.Add(new DataColumn("typ_org", typeof(short)));

@@ -28,6 +28,8 @@ namespace Telvovio.ControlsLogic.Interface
         [Serializable]
         public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
         {
+            public DataColumn k_vColumn => Columns["k_v"];
+
             public SeznamDataTable() : base("Seznam")
             {
                 Columns.Add(new DataColumn("stav_vyriz", typeof(short)));

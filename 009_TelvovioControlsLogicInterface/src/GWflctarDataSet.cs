@@ -39,6 +39,7 @@ namespace Telvovio.ControlsLogic.Interface
     public class SeznamDataTable : DataTable, IEnumerable, GDataSetGenerator478, IEnumerable<SeznamRow>
     {
       private DataColumn columntyp_archivace;
+      private DataColumn columntyp_archivace_txt;
       private DataColumn columnk_v;
       private DataColumn columnaktivita;
 
@@ -57,6 +58,7 @@ namespace Telvovio.ControlsLogic.Interface
       }
 
       public DataColumn typ_archivaceColumn { get { return columntyp_archivace; } }
+      public DataColumn typ_archivace_txtColumn { get { return columntyp_archivace_txt; } }
       public DataColumn k_vColumn { get { return columnk_v; } }
       public DataColumn aktivitaColumn { get { return columnaktivita; } }
 
@@ -120,6 +122,7 @@ namespace Telvovio.ControlsLogic.Interface
       internal void InitVars()
       {
         columntyp_archivace = Columns["typ_archivace"];
+        columntyp_archivace_txt = Columns["typ_archivace_txt"];
         columnk_v = Columns["k_v"];
         columnaktivita = Columns["aktivita"];
       }
@@ -128,6 +131,9 @@ namespace Telvovio.ControlsLogic.Interface
       {
         columntyp_archivace = new DataColumn("typ_archivace", typeof(short), null, MappingType.Element);
         Columns.Add(columntyp_archivace);
+        columntyp_archivace_txt = new DataColumn("typ_archivace_txt", typeof(string), null, MappingType.Element);
+        columntyp_archivace_txt.MaxLength = 100;
+        Columns.Add(columntyp_archivace_txt);
         columnk_v = new DataColumn("k_v", typeof(short), null, MappingType.Element);
         Columns.Add(columnk_v);
         columnaktivita = new DataColumn("aktivita", typeof(short), null, MappingType.Element);
@@ -149,6 +155,12 @@ namespace Telvovio.ControlsLogic.Interface
       {
         get { return GInt16.Parse(base[tableSeznam.typ_archivaceColumn]); }
         set { base[tableSeznam.typ_archivaceColumn] = value == null ? System.DBNull.Value : value.DbValue; }
+      }
+
+      public GString typ_archivace_txt
+      {
+        get { return GString.Parse(base[tableSeznam.typ_archivace_txtColumn], (ushort)tableSeznam.typ_archivace_txtColumn.MaxLength, true); }
+        set { base[tableSeznam.typ_archivace_txtColumn] = value == null ? System.DBNull.Value : value.DbValue; }
       }
 
       public GInt16 k_v

@@ -28,6 +28,8 @@ namespace Telvovio.ControlsLogic.Interface
         [Serializable]
         public class SeznamDataTable : DataTable, IEnumerable<SeznamRow>
         {
+            public DataColumn nazevColumn => Columns["nazev"];
+
             public SeznamDataTable() : base("Seznam")
             {
                 Columns.Add(new DataColumn("ixs_ulz", typeof(string)) { MaxLength = 12 });

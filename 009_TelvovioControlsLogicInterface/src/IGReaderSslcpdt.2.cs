@@ -8,7 +8,8 @@ namespace Telvovio.ControlsLogic.Interface
     /// <summary>
     /// The reader server class is bound by this string; keep it matching.
     /// </summary>
-    public partial interface IGReaderSslcpdt : IGAppLogic
+    [ActivatedObject("Telvovio.ControlsLogic.Server.GReaderSslcpdt")]
+    public interface IGReaderSslcpdt : IGAppLogic
     {
         /// <summary>
         /// Returns a List of transfer objects; callers may omit filters.

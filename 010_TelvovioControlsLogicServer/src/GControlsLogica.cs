@@ -10,6 +10,8 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.ControlsLogic.Interface;
+using IGWflscer = Telvovio.ControlsLogic.Interface.IGWflscer;
+using GWflscerDataSet = Telvovio.ControlsLogic.Interface.GWflscerDataSet;
 
 namespace Telvovio.ControlsLogic.Server
 {

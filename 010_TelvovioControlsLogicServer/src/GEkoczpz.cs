@@ -5,7 +5,7 @@ namespace Telvovio.ControlsLogic.Server
   using System.Data;
   using System.Diagnostics;
   using Telvovio.ControlsLogic.Interface;
-  using Telvovio.ControlsLogic.Interface.GEkoczpzDataSet;
+  using static Telvovio.ControlsLogic.Interface.GEkoczpzDataSet;
   using Telvovio.General;
   using Telvovio.General.ApplicationServer;
   using Telvovio.General.GeneratedBy;

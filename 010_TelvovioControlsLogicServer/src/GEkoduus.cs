@@ -6,7 +6,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
 //using Database; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GEkoduusDataSet;
+using static Telvovio.ControlsLogic.Interface.GEkoduusDataSet;
 
 namespace Telvovio.ControlsLogic.Server
 {

@@ -7,7 +7,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GEkoskosDataSet;
+using static Telvovio.ControlsLogic.Interface.GEkoskosDataSet;
 
 
 namespace Telvovio.ControlsLogic.Server

@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationServer;
 namespace Telvovio.ControlsLogic.Server
 {
     [TelvovioEnvironment(typeof(GGincpddDto))]
-    public class GGincpdd : GAppLogic, IGGincpdd
+    public partial class GGincpdd : GAppLogic, IGGincpdd
     {
         public GGincpddDataSet.GincpddDataTable Trans_GetData(params GFilter<FilterGincpdd>[] filters)
         {

@@ -1,11 +1,12 @@
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
+using GGincstaDto = Telvovio.Adm.Interface.GGincstaDto;
 
 namespace Telvovio.ControlsLogic.Server
 {
     [TelvovioEnvironment(typeof(GGincstaDto), typeof(GGincstaDataSet.SeznamDataTable))]
-    public class GGincsta : GAppLogic, IGGincsta
+    public partial class GGincsta : GAppLogic, IGGincsta
     {
         public GGincstaDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterGincsta>[] filters)
         {

@@ -4,11 +4,12 @@ using System.Data;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
+using GGincstuDto = Telvovio.Ginis.DbModel.GGincstuDto;
 
 namespace Telvovio.ControlsLogic.Server
 {
     [TelvovioEnvironment(typeof(GGincstuDto), typeof(GGincstuDataSet.SeznamDataTable), Security.FUNCTION_ID.SOC, UseCaching = false)]
-    public class GGincstu : GAppLogic, IGGincstu
+    public partial class GGincstu : GAppLogic, IGGincstu
     {
         public GGincstuDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterGincstu>[] filters)
         {

@@ -7,7 +7,7 @@ using Telvovio.General.ApplicationServer;
 namespace Telvovio.ControlsLogic.Server
 {
   [TelvovioEnvironment(typeof(GGinctavDto))]
-  public class GGinctav : GAppLogic, IGGinctav
+  public partial class GGinctav : GAppLogic, IGGinctav
   {
     public GGinctavDataSet.GinctavDataTable Trans_GetData(params GFilter<FilterGinctav>[] filters)
     {

@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
 //using Telvovio.General.Extensions; // namespace declared by no part
-using RSV = Telvovio.ControlsLogic.Interface.RESOURCESSERVERCONTROLLOGIC;
+//using RSV = Telvovio.ControlsLogic.Interface.RESOURCESSERVERCONTROLLOGIC; // declared by no part, not used
 
 namespace Telvovio.ControlsLogic.Server
 {
@@ -113,7 +113,7 @@ namespace Telvovio.ControlsLogic.Server
                     case FilterGinsfun.AktivniFaze:
                         // A false or empty value adds no condition, so any function passes; only
                         // true requires an active row in sslvrfu.
-                        if (!gWhere.IsEmpty && ((GBoolean)gWhere.FirstOperatorValue.Value).ToBool())
+                        if (!gWhere.IsEmpty && ((GBoolean)gWhere.FirstOperatorValue.Value).BaseValue)
                         {
                             gWhere.SetTextWhere(" EXISTS( SELECT ixs_fun FROM vas.sslvrfu sslvrfu WHERE sslvrfu.ixs_fun = ginsfun.ixs_fun AND sslvrfu.aktivita = 100)");
                         }

@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Data;
 using Telvovio.ControlsLogic.Interface;
+using IGWflsdpo = Telvovio.ControlsLogic.Interface.IGWflsdpo;
 using Telvovio.General;
 using Telvovio.Gin.Server;
 //using Telvovio.ControlsLogic.Interface.Rebricky; // namespace declared by no part

@@ -152,6 +152,10 @@ namespace Telvovio.Eko.Interface {
     prefix = 11,
     suffix = 12,
     subrada = 13,
+    // named by 016's GEkosden
+    Denik,
+    Rok_neex,
+    J_rok,
   }
 
   /// <summary>
@@ -216,6 +220,14 @@ namespace Telvovio.Eko.Interface {
     dan_typ = 11,
     ico = 12,
     agenda = 13,
+  }
+
+  // Filter of the SU/AU register combinations and of the global code lists (GKombinaceSuAuRegFilterDto,
+  // GGlobalniCiselnikFilterDto): their lists take no filter value.
+  public enum FilterKombinaceSuAuRegEnum {
+  }
+
+  public enum FilterGlobalniCiselnikEnum {
   }
 
   public enum FilterKombinaceSuAuEnum {

@@ -137,7 +137,7 @@ namespace Telvovio.Eko.Server
 
             if (rq.Data.typ_ag is object && !rq.Data.typ_ag.IsNull)
             {
-                filters.Add(new GFilter<FilterEkosden>(Telvovio.Eko.Interface.FilterEkosden.Agendova, OperatorEnum.Equal, rq.Data.typ_ag));
+                filters.Add(new GFilter<FilterEkosden>(Telvovio.Eko.Interface.FilterEkosden.typ_ag, OperatorEnum.Equal, rq.Data.typ_ag));
             }
 
             return Trans_List(new GServiceListRequest<FilterEkosden>()
@@ -227,7 +227,7 @@ namespace Telvovio.Eko.Server
 
         public virtual GServiceListResponse<GEkosdenDto> Trans_List(GServiceListRequest<FilterEkosden> rq)
         {
-            GInt16 typAg = (rq.Filters?.FirstOrDefault(f => f.FilterId == FilterEkosden.Agendova)?.Value as GInt16) ?? SessionInfo.TypAg;
+            GInt16 typAg = (rq.Filters?.FirstOrDefault(f => f.FilterId == FilterEkosden.typ_ag)?.Value as GInt16) ?? SessionInfo.TypAg;
             string zkratkaAg = new GSharedLogic().GetZkrAg(typAg).Value.ToLowerInvariant();
 
             GSelectBuilder select = GetSelect(zkratkaAg, SessionInfo.IxsFun, EkoParams.Ico);

@@ -18,7 +18,7 @@ namespace Telvovio.Eko.Server {
         public IList<GEkosdenDto> Trans_GetData(params GFilter<FilterEkosden>[] filters) {
             // With no agenda filter, or one not holding a GInt16, the session's agenda type is
             // used.
-            var filter = filters.FirstOrDefault(f => f.FilterId == FilterEkosden.Typ_ag);
+            var filter = filters.FirstOrDefault(f => f.FilterId == FilterEkosden.typ_ag);
             var typag = filter?.Value as GInt16 ?? SessionInfo.TypAg;
             var zkrag = new GSharedLogic().GetZkrAg(typag);
             zkrag = zkrag.Value.ToLowerInvariant();
@@ -51,7 +51,7 @@ namespace Telvovio.Eko.Server {
             foreach (var filter  in filters) {
                 var where = new GWhere(filter);
                 switch (filter.FilterId) {
-                        case FilterEkosden.Typ_ag:
+                        case FilterEkosden.typ_ag:
                             continue;
                         case FilterEkosden.Denik:
                             continue;

@@ -38,6 +38,21 @@ namespace Telvovio.General.ApplicationInterface
                 log.Write(null, LogLevel.Info, secret, message, parameters);
         }
 
+        public static void Debug(this IGLogEngine log, string message, params object[] parameters)
+        {
+            if (log == null)
+                return;
+            if (parameters == null || parameters.Length == 0)
+                log.Write(null, LogLevel.Verbose, false, message);
+            else
+                log.Write(null, LogLevel.Verbose, false, message, parameters);
+        }
+
+        public static void Error(this IGLogEngine log, Exception exception, string message)
+        {
+            Write(log, LogLevel.Error, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
+        }
+
         public static void Trace(this IGLogEngine log, FormattableString message)
         {
             Write(log, LogLevel.Verbose, false, null, message);

@@ -196,6 +196,25 @@ namespace Telvovio.General.ApplicationServer
 			return SelectImmediateValue(new GInt32(), select, values);
 		}
 
+		/// <summary>Hodnota prvního sloupce prvního řádku SELECTu; bez řádku nebo s null hodnotou def.</summary>
+		public GString SelectImmediateStringDef(string select, GString def, params IGDbType[] values)
+		{
+			GString value = SelectImmediateString(select, values);
+			return value == null || value.IsNull ? def : value;
+		}
+
+		public GInt16 SelectImmediateInt16Def(string select, GInt16 def, params IGDbType[] values)
+		{
+			GInt16 value = SelectImmediateInt16(select, values);
+			return value == null || value.IsNull ? def : value;
+		}
+
+		public GInt32 SelectImmediateInt32Def(string select, GInt32 def, params IGDbType[] values)
+		{
+			GInt32 value = SelectImmediateInt32(select, values);
+			return value == null || value.IsNull ? def : value;
+		}
+
 		public GDecimal SelectImmediateDecimal(string select, params IGDbType[] values)
 		{
 			return SelectImmediateValue(new GDecimal(), select, values);

@@ -21,6 +21,15 @@ namespace Telvovio.General.ApplicationServer
 			UseCaching = true;
 		}
 
+		/// <summary>Server číselníku, jehož data smí číst jen funkce functionId.</summary>
+		public TelvovioEnvironmentAttribute(Type dtoType, Type dataTableType, Telvovio.Security.FUNCTION_ID functionId)
+			: this(dtoType, dataTableType)
+		{
+			FunctionId = functionId;
+		}
+
+		public Telvovio.Security.FUNCTION_ID? FunctionId { get; }
+
 		public Type DtoType { get; }
 
 		public Type DataTableType { get; }
@@ -31,5 +40,14 @@ namespace Telvovio.General.ApplicationServer
 		public string Description { get; set; }
 
 		public string ConfigurationName { get; set; }
+	}
+}
+
+namespace Telvovio.Security
+{
+	/// <summary>Funkce (agenda), k níž patří data serveru číselníku.</summary>
+	public enum FUNCTION_ID
+	{
+		SOC
 	}
 }

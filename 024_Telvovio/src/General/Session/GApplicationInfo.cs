@@ -52,6 +52,7 @@ namespace Telvovio.General {
             DependantRevisions = new GString();
             LoadDatabaseConfiguration = new GBoolean();
             UseConnectPool = new GBoolean();
+            ShortName = new GString();
         }
 
         public GApplicationInfo(IGApplicationInfo source) : this() {
@@ -72,6 +73,8 @@ namespace Telvovio.General {
             LoadDatabaseConfiguration = source.LoadDatabaseConfiguration;
             UseConnectPool = source.UseConnectPool;
             TestVerzeDb = source.TestVerzeDb;
+            ShortName = source.ShortName;
+            Subsystem = source.Subsystem;
         }
 
         /// <summary>
@@ -119,6 +122,11 @@ namespace Telvovio.General {
         public GBoolean LoadDatabaseConfiguration { get; set; }
         public GBoolean UseConnectPool { get; set; }
         public bool TestVerzeDb { get; set; }
+
+        /// <summary>Short name of the application (e.g. "EKO01"); its first three letters name the subsystem.</summary>
+        public GString ShortName { get; set; }
+
+        public GCommon.Subsystem Subsystem { get; set; }
 
         /// <summary>A new empty application identification.</summary>
         public static GApplicationInfo DefaultInstance {

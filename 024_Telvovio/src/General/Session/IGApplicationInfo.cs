@@ -21,6 +21,8 @@ namespace Telvovio.General {
         GBoolean LoadDatabaseConfiguration { get; set; }
         GBoolean UseConnectPool { get; set; }
         bool TestVerzeDb { get; set; }
+        GString ShortName { get; set; }
+        GCommon.Subsystem Subsystem { get; set; }
 
         XmlNode ToXml();
         void ParseXml(XmlNode node);

@@ -1,0 +1,67 @@
+-- Economic module (014/015/016 Eko): tables that 016's books and records read, in the schema "vas". Columns as
+-- the code names them.
+
+-- Agenda types: the agenda's short name prefixes its book tables (027 GSharedLogic.GetZkrAg; "EKO" -> ekosden).
+CREATE TABLE IF NOT EXISTS vas.ginctag (
+    typ_ag      SMALLINT NOT NULL PRIMARY KEY,
+    typ_ag_txt  VARCHAR(50),
+    zkr_ag      VARCHAR(3),
+    k_v         SMALLINT,
+    aktivita    SMALLINT
+);
+INSERT OR IGNORE INTO vas.ginctag (typ_ag, typ_ag_txt, zkr_ag, k_v, aktivita) VALUES (1, 'Ekonomika', 'EKO', 1, 100);
+
+-- Books (deniky) of an organisation (ico) and accounting unit (ucs) for a year: 016 GEkosden, GEkoKniha.
+CREATE TABLE vas.ekosden (
+    ixp_den     VARCHAR(12) NOT NULL PRIMARY KEY,
+    lic         VARCHAR(4),
+    aktivita    SMALLINT,
+    arw         SMALLINT,
+    poznamka    VARCHAR(50),
+    dat_od      DATE,
+    dat_do      DATE,
+    ico         VARCHAR(10),
+    ucs         VARCHAR(12),
+    nazev       VARCHAR(50),
+    rok         SMALLINT,
+    typ_den     SMALLINT,
+    ktg_den     SMALLINT,
+    prefix      VARCHAR(10),
+    suffix      VARCHAR(10),
+    nks         VARCHAR(12),
+    ixs_vpk     VARCHAR(12),
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12)
+);
+
+-- Series (rady) of a book: its short name, the series number and its state.
+CREATE TABLE vas.ekordac (
+    ixp_den     VARCHAR(12) NOT NULL,
+    subrada     SMALLINT NOT NULL,
+    zkratka     VARCHAR(16),
+    akt_subrady SMALLINT,
+    j_rok       SMALLINT,
+    PRIMARY KEY (ixp_den, subrada)
+);
+
+-- Which function place may work with which series of a book.
+CREATE TABLE vas.ekovrfu (
+    ixs_fun     VARCHAR(12) NOT NULL,
+    ixp_den     VARCHAR(12) NOT NULL,
+    subrada     SMALLINT NOT NULL,
+    aktivita    SMALLINT,
+    PRIMARY KEY (ixs_fun, ixp_den, subrada)
+);
+
+-- Book categories and series states (texts of ktg_den and akt_subrady).
+CREATE TABLE vas.ekocktd (
+    ktg_den     SMALLINT NOT NULL PRIMARY KEY,
+    ktg_den_txt VARCHAR(50),
+    k_v         SMALLINT
+);
+
+CREATE TABLE vas.ekocakr (
+    akt_subrady     SMALLINT NOT NULL PRIMARY KEY,
+    akt_subrady_txt VARCHAR(50),
+    k_v             SMALLINT
+);

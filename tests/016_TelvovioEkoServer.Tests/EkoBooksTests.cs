@@ -1,0 +1,115 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Telvovio.Eko.Client;
+using Telvovio.General;
+using Telvovio.General.ApplicationClient;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationServer;
+using Telvovio.Support.Database;
+using Xunit;
+
+namespace Telvovio.Eko.Server.Tests
+{
+    /// <summary>The client asks the session's server context for each object (026 GActivator -> IGServerContext.CreateObject).</summary>
+    public class EkoAppContext : IGAppContext
+    {
+        public IGServerContext Context;
+        public object GetAppLogic(Type alType) { return Context.CreateObject(Guid.NewGuid().ToString("N"), alType.FullName); }
+        public void SaveTicket(string ticketId) { }
+        public string LoadTicket() { return null; }
+        public string DefaultApplication() { return "test"; }
+    }
+
+    public class EkoUserProcess : GUserProcess
+    {
+        public EkoUserProcess(IGAppContext context) : base(GCommon.ApplicationType.GUI_WINDOWS) { AppContext = context; }
+    }
+
+    /// <summary>014's book reader over 016's GEkosden in a session whose economic context (organisation, year, unit) is
+    /// set, on a SQLite database made from the site's db/eko.sql.</summary>
+    public class EkoBooksTests : IDisposable
+    {
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "eko17_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly GDatabase m_db;
+        private readonly GServerContext m_context;
+        private readonly GSessionInfo m_session = new GSessionInfo { IxsRef = (GString)"0000SR00000B", IxsFun = (GString)"0000SF00000F" };
+        private readonly GUserProcess m_client;
+
+        public EkoBooksTests()
+        {
+            GDBSetup setup = new GDBSetup();
+            setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, m_file, "", false);
+            m_db = new GDatabase(setup);
+            m_db.Connect();
+            m_db.SQL.ExecuteDdl("ATTACH DATABASE '" + m_file + ".vas' AS vas");
+            string script = File.ReadAllText(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../061_TelvovioAppServer/site/db/eko.sql")));
+            foreach (string statement in Regex.Replace(script, "--[^\n]*", "").Split(';'))
+                if (statement.Trim().Length > 0)
+                    m_db.SQL.ExecuteDdl(statement);
+            // Two books of the organisation for 2026 (one closed), one of 2025 and one of another organisation; the
+            // function place may use series 1 of each.
+            Book("DEN000000001", "00012345", 2026, "Faktury prijate", 100);
+            Book("DEN000000002", "00012345", 2026, "Banka", 900);
+            Book("DEN000000003", "00012345", 2025, "Faktury 2025", 100);
+            Book("DEN000000004", "99999999", 2026, "Cizi kniha", 100);
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekocktd (ktg_den, ktg_den_txt, k_v) VALUES (10, 'Faktury', 1)");
+            m_db.Commit();
+
+            GCallContext.Internal_SetThreadId("eko17-" + Guid.NewGuid().ToString("N"));
+            m_context = new GServerContext();
+            ((IGServerContext)m_context).CreatePool(new GApplicationInfo { Faze = (GString)"GINEKO01" });
+            m_context.SetObject(GLoginInfo.SerializationName, new GLoginInfo { Profile = (GString)"TEST", User = (GString)"novak" });
+            m_context.SetObject(GSessionInfo.SerializationName, m_session);
+            m_context.SetObject(GUserSettings.SerializationName, new GUserSettings());
+            m_context.SetObject(GApplicationCommon.ComputerSettingsSerializationName, new GComputerSettings());
+            m_context.SetObject(GApplicationCommon.EkoParamsSerializationName, new GEkoParams { Ico = (GString)"00012345", Ucs = (GString)"UCS1", Rok = (GInt16)2026 });
+            m_context.SetServerContextInternalDatabase(m_db);
+            m_client = new EkoUserProcess(new EkoAppContext { Context = m_context });
+        }
+
+        private void Book(string ixp, string ico, int rok, string nazev, int aktivita)
+        {
+            m_db.SQL.Execute("INSERT INTO vas.ekosden (ixp_den, ico, ucs, rok, nazev, ktg_den, typ_den, aktivita) VALUES (?, ?, 'UCS1', ?, ?, 10, 1, ?)",
+                (GString)ixp, (GString)ico, (GInt16)rok, (GString)nazev, (GInt16)aktivita);
+            m_db.SQL.Execute("INSERT INTO vas.ekordac (ixp_den, subrada, zkratka, akt_subrady) VALUES (?, 1, 'FP', 1)", (GString)ixp);
+            m_db.SQL.Execute("INSERT INTO vas.ekovrfu (ixs_fun, ixp_den, subrada, aktivita) VALUES ('0000SF00000F', ?, 1, 100)", (GString)ixp);
+        }
+
+        public void Dispose()
+        {
+            try { ((IGServerContext)m_context).ReleasePool(); } catch (GException) { }
+            GCallContext.Internal_SetThreadId(null);
+            m_db.Dispose();
+            File.Delete(m_file);
+            File.Delete(m_file + ".vas");
+        }
+
+        [Fact]
+        public void BookReaderListsTheOpenBooksOfTheOrganisationsYearForTheAgenda()
+        {
+            GReaderEkosden reader = new GReaderEkosden(m_client);
+            reader.FilterTypAg = new GBaseFilter<GInt16>((GInt16)1);
+            reader.FilterRok = new GBaseFilter<GInt16>((GInt16)2026);
+
+            DataRow row = Assert.Single(reader.ReadData().Rows.Cast<DataRow>());
+
+            Assert.Equal("DEN000000001", row["ixp_den"].ToString().Trim());
+            Assert.Equal("Faktury prijate", row["nazev"].ToString().Trim());
+            Assert.Equal("Faktury", row["ktg_den_txt"].ToString().Trim());
+        }
+
+        [Fact]
+        /// <summary>Neither the reader nor the session names the agenda, so GSharedLogic.GetZkrAg refuses the blank type.</summary>
+        public void WithoutAnAgendaTypeTheServerRefusesToList()
+        {
+            GReaderEkosden reader = new GReaderEkosden(m_client);
+
+            GException ex = Assert.ThrowsAny<GException>(() => reader.ReadData());
+            Assert.Equal(23200436, ex.Code);
+            Assert.Equal(23200435, Assert.IsType<GArgumentException>(ex.InnerException).Code);
+        }
+    }
+}
