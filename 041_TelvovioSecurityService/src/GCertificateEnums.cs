@@ -36,6 +36,7 @@ namespace Telvovio.Security.Service
         IdentityMismatch = 512,
         NoKeyUsage = 1024,
         Blocked = 2048,
+        CrlError = 4096, CertificationAuthorityCertificateNotFound = 8192, CertificationAuthorityIncorrectCertificate = 16384,
     }
 
     public enum GCertificateValidity
@@ -49,6 +50,7 @@ namespace Telvovio.Security.Service
         Invalid = 2,
         StorageError = 3,
         ChainUnvalidated = 4,
+        KeyInactive = 5,
         /// <summary>
         /// Codes from 101 on describe revocation failures, kept apart from the general results 0 to
         /// 4.
@@ -62,6 +64,7 @@ namespace Telvovio.Security.Service
         OcspDoNotKnowCertificate = 107,
         FailedToDownloadCrl = 108,
         FailedToVerifyDownloadedCrl = 109,
+        KeyInactive = 110, ChainOfTrustNotVerifiedCrlExpired = 111,
     }
 
     public enum GRevocationInformationType
