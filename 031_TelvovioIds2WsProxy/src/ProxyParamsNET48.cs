@@ -53,14 +53,14 @@ namespace Telvovio.Ids2.WsProxy
 
         private static readonly Dictionary<AibModules, Action<XmlElement, ProxyParamsNET48>> ConfigLoaders = new Dictionary<AibModules, Action<XmlElement, ProxyParamsNET48>>
         {
-            // ISDS, ISEP, EHPNB2B, PPF wait until their Base*WebService builds (Telvovio.Ids2.Client/Interface, Telvovio.Isep.Interface, GPpfWsConfig)
-            //{AibModules.ISDS       , BaseIsdsWebService.FillConfiguration         },
+            // ISEP, EHPNB2B wait until their Base*WebService builds (Telvovio.Isep.Interface, Telvovio.Ehpn.Interface)
+            {AibModules.ISDS       , BaseIsdsWebService.FillConfiguration         },
             //{AibModules.ISEP       , BaseIsepWebService.FillConfiguration         },
             {AibModules.IISSP      , BaseIisspWebService.FillConfiguration        },
             {AibModules.ISOSS      , BaseIsosspWebService.FillConfiguration       },
             //{AibModules.EHPNB2B    , BaseEhpnB2BWebService.FillConfiguration      },
             {AibModules.EDSSMVS    , BaseEdsSmvsWebService.FillConfiguration      },
-            //{AibModules.PPF        , BasePpfWebService.FillConfiguration          },
+            {AibModules.PPF        , BasePpfWebService.FillConfiguration          },
             {AibModules.ISIR       , BaseIsirWebService.FillConfiguration         },
             {AibModules.SECUSTAMP602, BaseSecustamp602WebService.FillConfiguration},
             {AibModules.ADIS       , BaseAdisWebService.FillConfiguration         },
