@@ -22,14 +22,14 @@ namespace Telvovio.Pap.Server
 
     [DebuggerNonUserCode]
     [GeneratedCode("ELDENIAServerGenerator482", "524.1.0.0")]
-    List<GMzacstcDto> IGPapMzacstc.GetData(GFilter<FilterMzacstc>[] filters)
+    List<PartStateDto> IGPapMzacstc.GetData(GFilter<FilterMzacstc>[] filters)
     {
       return GetData(filters, true);
     }
 
     [DebuggerNonUserCode]
     [GeneratedCode("ELDENIAServerGenerator482", "524.1.0.0")]
-    public List<GMzacstcDto> GetData(GFilter<FilterMzacstc>[] filters, bool newTransaction = false)
+    public List<PartStateDto> GetData(GFilter<FilterMzacstc>[] filters, bool newTransaction = false)
     {
       try
       {
@@ -59,14 +59,14 @@ namespace Telvovio.Pap.Server
 
     #region Custom code
 
-    public List<GMzacstcDto> Trans_GetData(params GFilter<FilterMzacstc>[] filters)
+    public List<PartStateDto> Trans_GetData(params GFilter<FilterMzacstc>[] filters)
     {
       return ApplyClientFilter(GetDataCached(), filters);
     }
 
-    protected virtual List<GMzacstcDto> GetDataCached()
+    protected virtual List<PartStateDto> GetDataCached()
     {
-      return FillDtoCached<GMzacstcDto>("mzacstc", "SELECT stav_caza," +
+      return FillDtoCached<PartStateDto>("mzacstc", "SELECT stav_caza," +
                                                           "stav_caza_txt," +
                                                           "popis," +
                                                           "k_xml " +

@@ -22,14 +22,14 @@ namespace Telvovio.Pap.Server
 
     [DebuggerNonUserCode]
     [GeneratedCode("ELDENIAServerGenerator482", "524.20.0.0")]
-    List<GRzacpruDto> IGPapRzacpru.GetData(GFilter<FilterRzacpru>[] filters)
+    List<ContractKindDto> IGPapRzacpru.GetData(GFilter<FilterRzacpru>[] filters)
     {
       return GetData(filters, true);
     }
 
     [DebuggerNonUserCode]
     [GeneratedCode("ELDENIAServerGenerator482", "524.20.0.0")]
-    public List<GRzacpruDto> GetData(GFilter<FilterRzacpru>[] filters, bool newTransaction = false)
+    public List<ContractKindDto> GetData(GFilter<FilterRzacpru>[] filters, bool newTransaction = false)
     {
       try
       {
@@ -59,7 +59,7 @@ namespace Telvovio.Pap.Server
 
     #region Custom code
 
-    public List<GRzacpruDto> Trans_GetData(params GFilter<FilterRzacpru>[] filters)
+    public List<ContractKindDto> Trans_GetData(params GFilter<FilterRzacpru>[] filters)
     {
       GWhereBuilder whereBuilder = new GWhereBuilder();
       // Aplikovani filtru filters.
@@ -70,7 +70,7 @@ namespace Telvovio.Pap.Server
         whereBuilder.Add(where);
       }
       whereBuilder.Add("rzacpru.k_v is not NULL");
-      return FillDto<GRzacpruDto>("SELECT rzacpru.pre_urc," +
+      return FillDto<ContractKindDto>("SELECT rzacpru.pre_urc," +
                                          "rzacpru.pre_urc_txt," +
                                          "rzacpru.k_v," +
                                          "rzacpru.k_s " +

@@ -22,14 +22,14 @@ namespace Telvovio.Pap.Server
 
     [DebuggerNonUserCode]
     [GeneratedCode("ELDENIAServerGenerator482", "524.1.0.0")]
-    List<GRzactzaDto> IGPapRzactza.GetData(GFilter<FilterRzactza>[] filters)
+    List<CashFlowKindDto> IGPapRzactza.GetData(GFilter<FilterRzactza>[] filters)
     {
       return GetData(filters, true);
     }
 
     [DebuggerNonUserCode]
     [GeneratedCode("ELDENIAServerGenerator482", "524.1.0.0")]
-    public List<GRzactzaDto> GetData(GFilter<FilterRzactza>[] filters, bool newTransaction = false)
+    public List<CashFlowKindDto> GetData(GFilter<FilterRzactza>[] filters, bool newTransaction = false)
     {
       try
       {
@@ -59,14 +59,14 @@ namespace Telvovio.Pap.Server
 
     #region Custom code
 
-    public List<GRzactzaDto> Trans_GetData(params GFilter<FilterRzactza>[] filters)
+    public List<CashFlowKindDto> Trans_GetData(params GFilter<FilterRzactza>[] filters)
     {
       return ApplyClientFilter(GetDataCached(), filters);
     }
 
-    protected virtual List<GRzactzaDto> GetDataCached()
+    protected virtual List<CashFlowKindDto> GetDataCached()
     {
-      return FillDtoCached<GRzactzaDto>("rzactza", "SELECT pap_tza," +
+      return FillDtoCached<CashFlowKindDto>("rzactza", "SELECT pap_tza," +
                                                           "pap_tza_txt," +
                                                           "k_v," +
                                                           "k_s " +

@@ -1,0 +1,46 @@
+using System.Linq;
+using Telvovio.General;
+using Telvovio.ModuleTests;
+using Telvovio.Pap.Interface;
+using Xunit;
+
+namespace Telvovio.Pap.Server.Tests
+{
+	/// <summary>
+	/// Pap code lists as the app server reads them: 037 contract → the session's activation → 038 server
+	/// class → the SQLite database made from site/db/pap.sql.
+	/// </summary>
+	[Collection("NLog")]
+	public class PapCodeListTests
+	{
+		[Fact]
+		public void KindsOfPurchaseAreListedWithAValue_AndNarrowedByTheirKey()
+		{
+			using (ModuleSession s = new ModuleSession("pap.sql"))
+			{
+				s.Sql("INSERT INTO vas.rzacpru (pre_urc, pre_urc_txt, k_v, k_s) VALUES (20, ?, 20, 'S')", (GString)"Sluzby");
+				s.Sql("INSERT INTO vas.rzacpru (pre_urc, pre_urc_txt, k_v, k_s) VALUES (10, ?, 10, 'D')", (GString)"Dodavky");
+				s.Sql("INSERT INTO vas.rzacpru (pre_urc, pre_urc_txt) VALUES (30, ?)", (GString)"Bez hodnoty");
+				IGPapRzacpru kinds = s.Server<IGPapRzacpru>();
+
+				Assert.Equal(new[] { "Dodavky", "Sluzby" }, kinds.GetData().Select(k => k.pre_urc_txt.BaseValueTrimmed));
+				Assert.Equal("Sluzby", kinds.GetData(new GFilter<FilterRzacpru>(FilterRzacpru.pre_urc, OperatorEnum.Equals, (GInt16)20)).Single().pre_urc_txt.BaseValueTrimmed);
+			}
+		}
+
+		[Fact]
+		public void RolesAreFilteredInMemory_AnOperatorWithoutSuchMeaningIsRefused()
+		{
+			using (ModuleSession s = new ModuleSession("pap.sql"))
+			{
+				s.Sql("INSERT INTO vas.mzacros (role_ez, role_ez_txt, popis, k_xml) VALUES (1, ?, ?, 'ZADAVATEL')", (GString)"Zadavatel", (GString)"Zadavatel zakazky");
+				s.Sql("INSERT INTO vas.mzacros (role_ez, role_ez_txt, popis, k_xml) VALUES (2, ?, ?, 'DODAVATEL')", (GString)"Dodavatel", (GString)"Dodavatel zakazky");
+				IGPapMzacros roles = s.Server<IGPapMzacros>();
+
+				Assert.Equal(new[] { "Dodavatel", "Zadavatel" }, roles.GetData().Select(r => r.role_ez_txt.BaseValueTrimmed));
+				Assert.Equal("ZADAVATEL", roles.GetData(new GFilter<FilterMzacros>(FilterMzacros.role_ez, OperatorEnum.Equals, (GInt16)1)).Single().k_xml.BaseValueTrimmed);
+				Assert.Equal(21000095, Assert.Throws<GException>(() => roles.GetData(new GFilter<FilterMzacros>(FilterMzacros.role_ez, OperatorEnum.Between, (GInt16)1))).Code);
+			}
+		}
+	}
+}
