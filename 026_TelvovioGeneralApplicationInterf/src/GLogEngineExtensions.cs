@@ -38,6 +38,27 @@ namespace Telvovio.General.ApplicationInterface
                 log.Write(null, LogLevel.Info, secret, message, parameters);
         }
 
+        /// <summary>Zprávy po úrovních ve tvaru formát s parametry (Debug jako Verbose).</summary>
+        public static void Debug(this IGLogEngine log, string message, params object[] parameters)
+        {
+            log?.Write(null, LogLevel.Verbose, message, parameters ?? new object[0]);
+        }
+
+        public static void Debug(this IGLogEngine log, GLogString text, params object[] parameters)
+        {
+            Debug(log, text.Text, parameters);
+        }
+
+        public static void Info(this IGLogEngine log, string message, params object[] parameters)
+        {
+            log?.Write(null, LogLevel.Info, message, parameters ?? new object[0]);
+        }
+
+        public static void Error(this IGLogEngine log, Exception exception, GLogString text, params object[] parameters)
+        {
+            Error(log, false, exception, text.Text, parameters);
+        }
+
         public static void Trace(this IGLogEngine log, FormattableString message)
         {
             Write(log, LogLevel.Verbose, false, null, message);

@@ -11,11 +11,11 @@ namespace Telvovio.General.ApplicationServer
     [SecurityCritical]
     public abstract class GSpgLogicGinBase : GSpgLogicBase
     {
-        protected GInt32 GinErrCode = new GInt32();
-        protected GInt32 GinSqlErr = new GInt32();
-        protected GInt32 GinIsamErr = new GInt32();
-        protected GString GinTxtErr = new GString(254);
-        protected GString GinLokErr = new GString(254);
+        public GInt32 GinErrCode = new GInt32();
+        public GInt32 GinSqlErr = new GInt32();
+        public GInt32 GinIsamErr = new GInt32();
+        public GString GinTxtErr = new GString(254);
+        public GString GinLokErr = new GString(254);
 
         protected GSpgLogicGinBase()
         {

@@ -10,5 +10,6 @@ namespace Telvovio.Wfl.Interface
         /// member.
         /// </summary>
         typ_elp,
+        dat_vlo,
     }
 }

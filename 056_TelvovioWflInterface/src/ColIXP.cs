@@ -8,6 +8,7 @@ namespace Telvovio.Wfl.Interface
     {
         Neznamy,
         Generovany,
-        Tisteny
+        Tisteny,
+        Podatelna, Elektronicke
     }
 }

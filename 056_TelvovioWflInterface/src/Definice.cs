@@ -184,7 +184,11 @@ namespace Telvovio.Wfl.Interface
         ElektronickyObrazSCasovymRazitkem = 33,
         ElektronickyObrazSFyzickouPodobouSCasovymRazitkem = 34,
         PisemnostPrirazenaSpisu = 35,
-        CiziDokumentPrirazenSpisu = 36
+        CiziDokumentPrirazenSpisu = 36,
+        Pomocny, KlasickyVyrizeny, KorespondenceOut, Podani, SpisOutVyrizeny, SpisInVyrizeny, SpisOutPrirazenyVyrizeny, SpisInPrirazenyVyrizeny, ZCiziAgendy,
+        PodaniDistribuceEmailem, PracovniDokumentEmo, PodaniDistribuceDS, PracovniDokumentDS, PodaniDistribuceInter, PracovniDokumentInter, PracovniDokument,
+        CisSpisoveDil, VecnaSkupinaDil, DilSpisuNeevidovany, DilVecneSkupinyNeevidovany, EDokumentSilnyPodpis, EDokumentSPodpisemCastecne,
+        EDokumentSeCasovymRazitkem, EDokumentSaPodpisemCasovymCastecne, EDokumentSePodpisem, EDokumentSPodpisemCastecne1, KlasickyDokument, KlasickyDokumentCastecnaKonverze
     }
 
     public enum ModFormuZasilkaInfo

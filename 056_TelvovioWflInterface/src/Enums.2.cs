@@ -129,6 +129,8 @@ namespace Telvovio.Wfl.Interface
         Schvaleno = 0x7d0,
         SchvalenoVyrizeno = 210,
         SchvalenoUzavreno = 220,
+        NevyrizeneSOdeslanymVystupem, NevyrizeneSAVystupemOdeslanymCastecne, NevyrizeneBezOdeslanehoVystupu, NevyrizeneBezOdeslanehoAVystupuCastecne,
+        VyrizeneOdeslanoCastecne, ZarazenaKSourceniSpisu, OdevzdanaKOdreseni, PodanKOdreseni, OdreseniRegistrovane, OdreseniProcesu, Ukoncena, VedlejsiProcesyUkonceny,
     }
 
     /// <summary>
@@ -157,6 +159,7 @@ namespace Telvovio.Wfl.Interface
         spitspi = 10,
         spitulo = 11,
         spitmaz = 12,
+        SSLSZR, SSLSZV, SSLSZZ,
     }
 
     public enum TechnickeVlastnostiIco

@@ -60,6 +60,7 @@ namespace Telvovio.Wfl.Interface {
       /// </summary>
       Neznamo=99,
       uzamcena, vraceno_lze_editovat, vraceno_nelze_editovat, chyby,
+      Ukazatel, Aktualni,
   }
   public enum TableSsltprxEnum
   {

@@ -88,6 +88,7 @@ namespace Telvovio.Wfl.Interface
     {
         Or = 0,
         And = 1,
-        Fraze = 2
+        Fraze = 2,
+        FreeTextSearch
     }
 }

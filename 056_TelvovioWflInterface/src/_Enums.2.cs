@@ -448,7 +448,8 @@ namespace Telvovio.Wfl.Interface
         Skartováno = 110,
         PreevidovanoDoSamostatneEvidence = 200,
         Preneseno = 210,
-        PredanoDoExterniAgendy = 333
+        PredanoDoExterniAgendy = 333,
+        Zarazena = 5
     }
     #endregion
 
@@ -514,7 +515,8 @@ namespace Telvovio.Wfl.Interface
         TypovySpis = 2,
         Soucast = 3,
         Dil = 4,
-        SoucastVirtualni = 5
+        SoucastVirtualni = 5,
+        VecnaSkup
     }
     #endregion
 

@@ -575,7 +575,8 @@ namespace Telvovio.Wfl.Interface
         Pripravena = 3,
         PripravenaSdruzena = 4,
         PripravenaVnorena = 5,
-        ZastavenaVnorena = 6
+        ZastavenaVnorena = 6,
+        Datova, DatovaRedistribuovano, Obalka, ObalkaRedistribuovano, PlnaForma, PlnaFormaRedistribuovano
     }
     #endregion
 
@@ -808,7 +809,8 @@ namespace Telvovio.Wfl.Interface
         Odeslanim = 1,
         Priorovanim = 2,
         VyrizenimAUzavrenim = 3,
-        Vyrizenim = 4
+        Vyrizenim = 4,
+        CekaNaVyrizeni, Ostatni
     }
     #endregion
 

@@ -386,11 +386,11 @@ namespace Telvovio.Wfl.Server
 		/// <returns></returns>
 		public PisemnostBitmap IkonaTypPisemnosti(GInt16 prizSpis, GInt16 ucelDist, GInt16 typAG, GInt16 s_fyz, GInt16 s_ele, GInt16 s_prij, GInt16 puvod, GInt16 typSpis, string ixpSpisPrir = "")
 		{
-			// Returns 0, not PisemnostBitmap.Null. Callers that compare against Null must allow
+			// Returns 0, not PisemnostBitmap.NoBitmap. Callers that compare against Null must allow
 			// for this value.
 			if (prizSpis.IsNull || ucelDist.IsNull || typAG.IsNull) return 0;
 
-			var ikona = PisemnostBitmap.Null;
+			var ikona = PisemnostBitmap.NoBitmap;
 
 			// ucel_dist 10 means working document; 100 is the default taken when the row has no
 			// ucel_dist column. Any other value leaves the icon as Null.
@@ -400,7 +400,7 @@ namespace Telvovio.Wfl.Server
 			}
 			else if (ucelDist.Value == 100)
 			{
-				WflcpriEnum pris = WflcpriEnum.Neznamy;
+				WflcpriEnum pris = WflcpriEnum.Neurceno;
 				WflctysEnum typs = WflctysEnum.Spis;
 				try
 				{
@@ -417,8 +417,8 @@ namespace Telvovio.Wfl.Server
 
 				switch (typs)
 				{
-					case WflctysEnum.DokumentOrSpis:
-						if (pris == WflcpriEnum.VSpisu)
+					case WflctysEnum.Dokument:
+						if (pris == WflcpriEnum.PisemnostVeSpisu)
 						{
 							// s_prij 0 is outgoing, anything else incoming. The same convention is
 							// used in the branches below.
@@ -436,7 +436,7 @@ namespace Telvovio.Wfl.Server
 								// a null s_fyz therefore depends on that operator's null handling.
 								if (s_fyz == 0) // listinná verze neodpojována
 								{
-									ikona = PisemnostBitmap.Null;
+									ikona = PisemnostBitmap.NoBitmap;
 								}
 								else
 								{
@@ -461,7 +461,7 @@ namespace Telvovio.Wfl.Server
 								}
 								else // stejná agenda - nastavovani ikonek podle puvodu dokumentu
 								{
-									var puvodEnum = TypPuvoduDokumentuEnum.Neznamy;
+									var puvodEnum = TypPuvoduDokumentuEnum.Neurceno;
 									try
 									{
 										puvodEnum = (TypPuvoduDokumentuEnum)puvod.Value;
@@ -474,7 +474,7 @@ namespace Telvovio.Wfl.Server
 
 									switch (puvodEnum)
 									{
-										case TypPuvoduDokumentuEnum.PocitacovaSit:
+										case TypPuvoduDokumentuEnum.ElekronickePodani:
 											if (s_fyz == 0) // listinná verze neodpojována
 											{
 												ikona = PisemnostBitmap.PodaniDistribuceEmailem;
@@ -494,7 +494,7 @@ namespace Telvovio.Wfl.Server
 												ikona = PisemnostBitmap.PracovniDokumentDS;
 											}
 											break;
-										case TypPuvoduDokumentuEnum.KomunikacniModul:
+										case TypPuvoduDokumentuEnum.Interface:
 											if (s_fyz == 0) // listinná verze neodpojována
 											{
 												ikona = PisemnostBitmap.PodaniDistribuceInter;
@@ -507,7 +507,7 @@ namespace Telvovio.Wfl.Server
 										default:
 											if (s_fyz == 0) // listinná verze neodpojována
 											{
-												ikona = PisemnostBitmap.Null;
+												ikona = PisemnostBitmap.NoBitmap;
 											}
 											else // listinná verze odpojována
 											{
@@ -569,21 +569,21 @@ namespace Telvovio.Wfl.Server
 		/// </summary>
 		protected TerminBitmap IkonaTermin(GDateTime datum, int UpozornovatDnuPredem)
 		{
-			if (datum.IsNull) return TerminBitmap.BezTerminu;
+			if (datum.IsNull) return TerminBitmap.NoBitmap;
 
 			// Only dates are compared, so a deadline today is not yet exceeded.
 			if (ActualDate.Value.Date.CompareTo(datum.Value.Date) > 0)
 				// terminu je prekroceno
-				return TerminBitmap.TerminPrekrocen;
+				return TerminBitmap.PoTerminu;
 
 			// Warning window example: with 7 days, a deadline of day 20 and today day 14, 14 > 13
 			// gives BliziciSeTermin. On day 13 itself the result is BezTerminu, so the warning
 			// starts one day after deadline minus N.
 			if (ActualDate.Value.Date.CompareTo(datum.Value.AddDays(-UpozornovatDnuPredem).Date) > 0)
 				// blížící se termín
-				return TerminBitmap.BliziciSeTermin;
+				return TerminBitmap.TesnePredTerminem;
 
-			return TerminBitmap.BezTerminu;
+			return TerminBitmap.NoBitmap;
 		}
 
 		/// <summary>
@@ -695,11 +695,11 @@ namespace Telvovio.Wfl.Server
 		/// </summary>
 		public static PisemnostBitmap IkonaElektronicka(GInt16 s_ele, GInt16 s_fyz, GInt16 s_sgn)
 		{
-			var ikona = PisemnostBitmap.Null;
+			var ikona = PisemnostBitmap.NoBitmap;
 
 			// A null component means no icon, rather than falling through as a document with no
 			// electronic form.
-			if (s_ele.IsNull || s_fyz.IsNull || s_sgn.IsNull) return PisemnostBitmap.Null;
+			if (s_ele.IsNull || s_fyz.IsNull || s_sgn.IsNull) return PisemnostBitmap.NoBitmap;
 
 			if (s_ele != 0)
 			{
@@ -756,7 +756,7 @@ namespace Telvovio.Wfl.Server
 			}
 			else
 			{
-				ikona = PisemnostBitmap.Null; // bez el. formy
+				ikona = PisemnostBitmap.NoBitmap; // bez el. formy
 			}
 
 			return ikona;
@@ -841,17 +841,17 @@ namespace Telvovio.Wfl.Server
 			// Re-reads the parameter on each call instead of using the cached SslUpozTermDniPar.
 			int UpozornovatDnuPredem = Configuration.GetDatabaseParameter("ssl_upoztermdni", 7);
 
-			if (datum.IsNull) return TerminBitmap.BezTerminu;
+			if (datum.IsNull) return TerminBitmap.NoBitmap;
 
 			if (ActualDate.Value.Date.CompareTo(datum.Value.Date) > 0)
 				// terminu je prekroceno
-				return TerminBitmap.TerminPrekrocen;
+				return TerminBitmap.PoTerminu;
 
 			if (ActualDate.Value.Date.CompareTo(datum.Value.AddDays(-UpozornovatDnuPredem).Date) > 0)
 				// blížící se termín
-				return TerminBitmap.BliziciSeTermin;
+				return TerminBitmap.TesnePredTerminem;
 
-			return TerminBitmap.BezTerminu;
+			return TerminBitmap.NoBitmap;
 		}
 
 		/// <summary>
@@ -859,13 +859,13 @@ namespace Telvovio.Wfl.Server
 		/// </summary>
 		protected VyrizeniBitmap IkonaVyrizeni(GInt16 stavPis)
 		{
-			if (stavPis.IsNull) return VyrizeniBitmap.Null;
+			if (stavPis.IsNull) return VyrizeniBitmap.NoBitmap;
 
 			// Only the codes 50, 90 and 30 have their own icon; every other state maps to Ostatni.
 			if (stavPis.Value == 50) // vyřízeno
-				return VyrizeniBitmap.Vyrizeno;
+				return VyrizeniBitmap.Vyrizenim;
 			if (stavPis.Value == 90) // uzavreno
-				return VyrizeniBitmap.Uzavreno;
+				return VyrizeniBitmap.VyrizenimAUzavrenim;
 			if (stavPis.Value == 30) // čeká k vyřízení
 				return VyrizeniBitmap.CekaNaVyrizeni;
 
@@ -877,7 +877,7 @@ namespace Telvovio.Wfl.Server
 		/// </summary>
 		public StavPisBitmap IkonaStavPisemnosti(GInt16 stavPis)
 		{
-			if (stavPis.IsNull) return StavPisBitmap.Unknown;
+			if (stavPis.IsNull) return StavPisBitmap.NoBitmap;
 			// Casts the state code straight onto the icon enum, so the two must share their
 			// numeric values.
 			return (StavPisBitmap) stavPis.BaseValue;
@@ -1200,7 +1200,7 @@ namespace Telvovio.Wfl.Server
 				}
 			}
 
-			var ikona = PisemnostBitmap.Null;
+			var ikona = PisemnostBitmap.NoBitmap;
 			if (prizSpis == 1)
 				ikona = PisemnostBitmap.Spis;
 			else if (prizSpis == 0)
@@ -1219,9 +1219,9 @@ namespace Telvovio.Wfl.Server
 
 		public static DilciTerminEnum StavDilciTermin(GDateTime datDilciTermin)
 		{
-			if (datDilciTermin.IsNull) return DilciTerminEnum.Null;
+			if (datDilciTermin.IsNull) return DilciTerminEnum.BezTerminu;
 
-			DilciTerminEnum ret = DilciTerminEnum.Null;
+			DilciTerminEnum ret = DilciTerminEnum.BezTerminu;
 			DateTime terminDT = datDilciTermin.Value;
 			DateTime nowDT = DateTime.Now;
 			DateTime datum5DT = DateTime.Now.AddDays(5);
@@ -1231,13 +1231,13 @@ namespace Telvovio.Wfl.Server
 			// gives exceeded, under 5 days gives the first warning, under 15 days gives the second
 			// warning, otherwise no problem.
 			if (terminDT.Ticks < nowDT.Ticks)
-				ret = DilciTerminEnum.TerminJePrekrocen;
+				ret = DilciTerminEnum.PoTerminu;
 			else if (terminDT.Ticks < datum5DT.Ticks)
-				ret = DilciTerminEnum.PodrizenyTerminVBlizkostiTerminu;
+				ret = DilciTerminEnum.MeneJak5PredTerminem;
 			else if (terminDT.Ticks < datum15DT.Ticks)
-				ret = DilciTerminEnum.TerminVBlizkostiTerminu;
+				ret = DilciTerminEnum.MeneJak15PredTerminem;
 			else
-				ret = DilciTerminEnum.PodrizenyTerminBezProblemu;
+				ret = DilciTerminEnum.ViceJak15PredTerminem;
 
 			return ret;
 		}
@@ -2222,7 +2222,7 @@ namespace Telvovio.Wfl.Server
 					}
 					else if (kontrola == 2)
 					{
-						return new GOperationResult(GOperationResultKind.WarningOrInformation, GResources.GetResourceText(31750062));
+						return new GOperationResult(GOperationResultKind.Warning, GResources.GetResourceText(31750062));
 					}
 				}
 			}
@@ -2284,12 +2284,12 @@ namespace Telvovio.Wfl.Server
 				// anything else gives 0.
 				switch ((WflcpriEnum)_dto.priz_spis.Value)
 				{
-					case WflcpriEnum.JakoSpis:
+					case WflcpriEnum.Spis:
 						_dto.typ_spis = new GInt16(1);
 						break;
 
-					case WflcpriEnum.JakoDokument:
-					case WflcpriEnum.VSpisu:
+					case WflcpriEnum.SamostatnaPisemnost:
+					case WflcpriEnum.PisemnostVeSpisu:
 						_dto.typ_spis = new GInt16(0);
 						break;
 
@@ -2580,7 +2580,7 @@ namespace Telvovio.Wfl.Server
 
 			if (_dto.priz_spis == null || _dto.priz_spis.IsNull)
 			{
-				row.priz_spis = WflcpriEnum.JakoDokument;
+				row.priz_spis = WflcpriEnum.SamostatnaPisemnost;
 			}
 			else
 			{
@@ -2589,7 +2589,7 @@ namespace Telvovio.Wfl.Server
 
 			if (_dto.typ_spis == null || _dto.typ_spis.IsNull)
 			{
-				row.typ_spis = WflctysEnum.DokumentOrSpis;
+				row.typ_spis = WflctysEnum.Dokument;
 			}
 			else
 			{
@@ -2639,15 +2639,15 @@ namespace Telvovio.Wfl.Server
 		/// Vypočítá ikonku typu entity.
 		/// </summary>
 		/// <param name="_dto">Data přenosový objekt.</param>
-		/// <returns>Vrací vypočtenou ikonku <see cref="TypEntityIco">TypEntityIco</see> nebo <see cref="TypEntityIco">TypEntityIco.Null</see>, pokud nebylo možné ikonu vypočítat.</returns>
+		/// <returns>Vrací vypočtenou ikonku <see cref="TypEntityIco">TypEntityIco</see> nebo <see cref="TypEntityIco">TypEntityIco.NoType</see>, pokud nebylo možné ikonu vypočítat.</returns>
 		public TypEntityIco IkonaTypEntity(GDokSpisListBaseDto _dto)
 		{
-			TypEntityIco tMObjectIco = TypEntityIco.Null;
+			TypEntityIco tMObjectIco = TypEntityIco.NoType;
 
 			GIconCalculatorDto row = new GIconCalculatorDto();
 			if (_dto.priz_spis == null || _dto.priz_spis.IsNull)
 			{
-				row.priz_spis = WflcpriEnum.JakoDokument;
+				row.priz_spis = WflcpriEnum.SamostatnaPisemnost;
 			}
 			else
 			{
@@ -2656,7 +2656,7 @@ namespace Telvovio.Wfl.Server
 
 			if (_dto.typ_spis == null || _dto.typ_spis.IsNull)
 			{
-				row.typ_spis = WflctysEnum.DokumentOrSpis;
+				row.typ_spis = WflctysEnum.Dokument;
 			}
 			else
 			{
@@ -2692,7 +2692,7 @@ namespace Telvovio.Wfl.Server
 
 			if (_dto.s_prij == null || _dto.s_prij.IsNull)
 			{
-				row.s_prij = WflcsprEnum.VytvorenaAgendou;
+				row.s_prij = WflcsprEnum.VlastniDokument;
 			}
 			else
 			{
@@ -2701,7 +2701,7 @@ namespace Telvovio.Wfl.Server
 
 			if (_dto.stav_pis == null || (_dto.stav_pis.IsNull))
 			{
-				row.stav_pis = WflcstpEnum.Registrovana;
+				row.stav_pis = WflcstpEnum.Podano;
 			}
 			else
 			{
@@ -2710,7 +2710,7 @@ namespace Telvovio.Wfl.Server
 
 			if (_dto.priz_cj == null || (_dto.priz_cj.IsNull))
 			{
-				row.priz_cj = WflcpcjEnum.Null;
+				row.priz_cj = WflcpcjEnum.VazbaNaCJNeexistuje;
 			}
 			else
 			{
@@ -2719,7 +2719,7 @@ namespace Telvovio.Wfl.Server
 
 			if (_dto.puvod == null || (_dto.puvod.IsNull))
 			{
-				row.puvod = TypPuvoduDokumentuEnum.KlasickaSluzba;
+				row.puvod = TypPuvoduDokumentuEnum.RucniEvidence;
 			}
 			else
 			{
@@ -2733,7 +2733,7 @@ namespace Telvovio.Wfl.Server
 
 		public TypEntityIco IkonaTypEntity(DataRow row)
 		{
-			TypEntityIco tMObjectIco = TypEntityIco.Null;
+			TypEntityIco tMObjectIco = TypEntityIco.NoType;
 
 			IGIconCalculatorDto dto = new GIconCalculatorDto();
 
@@ -2741,7 +2741,7 @@ namespace Telvovio.Wfl.Server
 			// returns Null, because the form decides the entity type.
 			if ((!row.Table.Columns.Contains("priz_spis")) || row["priz_spis"] == null || row["priz_spis"] == DBNull.Value)
 			{
-				dto.priz_spis = WflcpriEnum.JakoDokument;
+				dto.priz_spis = WflcpriEnum.SamostatnaPisemnost;
 			}
 			else
 			{
@@ -2750,7 +2750,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("typ_spis")) || row["typ_spis"] == null || row["typ_spis"] == DBNull.Value)
 			{
-				dto.typ_spis = WflctysEnum.DokumentOrSpis;
+				dto.typ_spis = WflctysEnum.Dokument;
 			}
 			else
 			{
@@ -2786,7 +2786,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("s_prij")) || row["s_prij"] == null || row["s_prij"] == DBNull.Value)
 			{
-				dto.s_prij = WflcsprEnum.VytvorenaAgendou;
+				dto.s_prij = WflcsprEnum.VlastniDokument;
 			}
 			else
 			{
@@ -2795,7 +2795,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("stav_pis")) || row["stav_pis"] == null || row["stav_pis"] == DBNull.Value)
 			{
-				dto.stav_pis = WflcstpEnum.Registrovana;
+				dto.stav_pis = WflcstpEnum.Podano;
 			}
 			else
 			{
@@ -2804,7 +2804,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("priz_cj")) || row["priz_cj"] == null || row["priz_cj"] == DBNull.Value)
 			{
-				dto.priz_cj = WflcpcjEnum.Null;
+				dto.priz_cj = WflcpcjEnum.VazbaNaCJNeexistuje;
 			}
 			else
 			{
@@ -2813,7 +2813,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("puvod")) || row["puvod"] == null || row["puvod"] == DBNull.Value)
 			{
-				dto.puvod = TypPuvoduDokumentuEnum.KlasickaSluzba;
+				dto.puvod = TypPuvoduDokumentuEnum.RucniEvidence;
 			}
 			else
 			{
@@ -2826,7 +2826,7 @@ namespace Telvovio.Wfl.Server
 
 		public TypEntityIco IkonaTypEntity(IGIconCalculatorDto dto)
 		{
-			TypEntityIco tMObjectIco = TypEntityIco.Null;
+			TypEntityIco tMObjectIco = TypEntityIco.NoType;
 
 			// The checks below run in a fixed order and each match overwrites the one before, so
 			// the last matching check decides the icon. Moving a check up or down changes which
@@ -2835,27 +2835,27 @@ namespace Telvovio.Wfl.Server
 			{
 				if (IsCiziDokument(dto))
 				{
-					tMObjectIco = TypEntityIco.CiziDokument;
+					tMObjectIco = TypEntityIco.Cizi;
 				}
 
 				if (IsDokumentFyzicky(dto) || IsDokumentFyzickyVSpisu(dto))
 				{
-					tMObjectIco = TypEntityIco.CiziDokumentKlasickaVerze;
+					tMObjectIco = TypEntityIco.CiziDokumentFyzicky;
 				}
 
 				if (IsDokumentPrimarneFyzicky(dto) || IsDokumentPrimarneFyzickyVSpisu(dto))
 				{
-					tMObjectIco = TypEntityIco.CiziDokumentOdpojovanaVerze;
+					tMObjectIco = TypEntityIco.CiziDokumentPrimarneFyzicky;
 				}
 
 				if (IsDokumentPrimarneElektronicky(dto) || IsDokumentPrimarneElektronickyVSpisu(dto))
 				{
-					tMObjectIco = TypEntityIco.CiziDokumentElektronickaVerze;
+					tMObjectIco = TypEntityIco.CiziDokumentPrimarneElektronicky;
 				}
 
 				if (IsDokumentElektronicky(dto) || IsDokumentElektronickyVSpisu(dto))
 				{
-					tMObjectIco = TypEntityIco.CiziDokumentElektronickaKonvertovanaVerze;
+					tMObjectIco = TypEntityIco.CiziDokumentElektronicky;
 				}
 
 				if (IsCiziDokumentDatovaZprava(dto))
@@ -2865,12 +2865,12 @@ namespace Telvovio.Wfl.Server
 
 				if (IsCizipisemnostEmailElektronickePodani(dto))
 				{
-					tMObjectIco = TypEntityIco.CiziDokumentEmailElektronickePodani;
+					tMObjectIco = TypEntityIco.CizipisemnostEmailElektronickePodani;
 				}
 
 				if (IsCizipisemnostInterface(dto))
 				{
-					tMObjectIco = TypEntityIco.CiziDokumentInterface;
+					tMObjectIco = TypEntityIco.CizipisemnostInterface;
 				}
 			}
 			else
@@ -2880,42 +2880,42 @@ namespace Telvovio.Wfl.Server
 				// so they override everything before them when typ_ag is null.
 				if (IsDokumentFyzicky(dto))
 				{
-					tMObjectIco = TypEntityIco.Podani;
+					tMObjectIco = TypEntityIco.DokumentFyzicky;
 				}
 
 				if (IsDokumentFyzickyVSpisu(dto))
 				{
-					tMObjectIco = TypEntityIco.PodaniVSpisu;
+					tMObjectIco = TypEntityIco.DokumentFyzickyVSpisu;
 				}
 
 				if (IsDokumentPrimarneFyzicky(dto))
 				{
-					tMObjectIco = TypEntityIco.PracovniDokumentFyzicky;
+					tMObjectIco = TypEntityIco.DokumentPrimarneFyzicky;
 				}
 
 				if (IsDokumentPrimarneFyzickyVSpisu(dto))
 				{
-					tMObjectIco = TypEntityIco.PracovniDokumentFyzickyVSpisu;
+					tMObjectIco = TypEntityIco.DokumentPrimarneFyzickyVSpisu;
 				}
 
 				if (IsDokumentPrimarneElektronicky(dto))
 				{
-					tMObjectIco = TypEntityIco.PracovniDokumentElektronicky;
+					tMObjectIco = TypEntityIco.DokumentPrimarneElektronicky;
 				}
 
 				if (IsDokumentPrimarneElektronickyVSpisu(dto))
 				{
-					tMObjectIco = TypEntityIco.PracovniDokumentElektronickyVSpisu;
+					tMObjectIco = TypEntityIco.DokumentPrimarneElektronickyVSpisu;
 				}
 
 				if (IsDokumentElektronicky(dto))
 				{
-					tMObjectIco = TypEntityIco.Interni;
+					tMObjectIco = TypEntityIco.DokumentElektronicky;
 				}
 
 				if (IsDokumentElektronickyVSpisu(dto))
 				{
-					tMObjectIco = TypEntityIco.InterniVSpisu;
+					tMObjectIco = TypEntityIco.DokumentElektronickyVSpisu;
 				}
 
 				if (IsDokumentKoncept(dto))
@@ -2925,7 +2925,7 @@ namespace Telvovio.Wfl.Server
 
 				if (IsDokumentBezFormy(dto))
 				{
-					tMObjectIco = TypEntityIco.DokumentBezFormy;
+					tMObjectIco = TypEntityIco.DokumentBezNastaveneFormy;
 				}
 
 				if (IsSpisAnalogovy(dto))
@@ -2965,12 +2965,12 @@ namespace Telvovio.Wfl.Server
 
 				if (IsSoucast(dto))
 				{
-					tMObjectIco = TypEntityIco.SoucastVeSpisu;
+					tMObjectIco = TypEntityIco.Soucast;
 				}
 
 				if (IsDil(dto))
 				{
-					tMObjectIco = TypEntityIco.DilSpisu;
+					tMObjectIco = TypEntityIco.Dil;
 				}
 
 				if (ISNeevidovanySpis(dto))
@@ -2980,11 +2980,11 @@ namespace Telvovio.Wfl.Server
 
 				if (ISNeevidovanyDokument(dto))
 				{
-					tMObjectIco = TypEntityIco.NeevidovaneSpisoveDilyKViceSpisum;
+					tMObjectIco = TypEntityIco.NeevidovanyDokument;
 				}
 			}
 
-			if (tMObjectIco != TypEntityIco.Null && dto.typ_ag != null && !dto.typ_ag.IsNull)
+			if (tMObjectIco != TypEntityIco.NoType && dto.typ_ag != null && !dto.typ_ag.IsNull)
 			{
 				if (IsZCiziAgendyWK(dto.typ_ag))
 				{
@@ -3004,11 +3004,11 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.DokumentOrSpis)
+			if (dto.typ_spis == WflctysEnum.Dokument)
 			{
-				if (dto.s_fyz == WflcfyzEnum.Listinna || dto.s_fyz == WflcfyzEnum.ListinnaPrimarni)
+				if (dto.s_fyz == WflcfyzEnum.MaFyzickouPodobu || dto.s_fyz == WflcfyzEnum.DokumentMaPrimarneFyzickouPodobu)
 				{
-					if (dto.s_ele == WflceleEnum.Neveden && dto.priz_spis == WflcpriEnum.JakoDokument)
+					if (dto.s_ele == WflceleEnum.PisemnostNemaElektronickouPodobu && dto.priz_spis == WflcpriEnum.SamostatnaPisemnost)
 					{
 						retVal = true;
 					}
@@ -3022,11 +3022,11 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.DokumentOrSpis)
+			if (dto.typ_spis == WflctysEnum.Dokument)
 			{
-				if (dto.s_fyz == WflcfyzEnum.Listinna || dto.s_fyz == WflcfyzEnum.ListinnaPrimarni)
+				if (dto.s_fyz == WflcfyzEnum.MaFyzickouPodobu || dto.s_fyz == WflcfyzEnum.DokumentMaPrimarneFyzickouPodobu)
 				{
-					if (dto.s_ele == WflceleEnum.Neveden && dto.priz_spis == WflcpriEnum.VSpisu)
+					if (dto.s_ele == WflceleEnum.PisemnostNemaElektronickouPodobu && dto.priz_spis == WflcpriEnum.PisemnostVeSpisu)
 					{
 						retVal = true;
 					}
@@ -3040,7 +3040,7 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.DokumentOrSpis && dto.s_fyz == WflcfyzEnum.ListinnaPrimarni && dto.s_ele == WflceleEnum.Elektronicka && dto.priz_spis == WflcpriEnum.JakoDokument)
+			if (dto.typ_spis == WflctysEnum.Dokument && dto.s_fyz == WflcfyzEnum.DokumentMaPrimarneFyzickouPodobu && dto.s_ele == WflceleEnum.PisemnostMaElektronickouPodobu && dto.priz_spis == WflcpriEnum.SamostatnaPisemnost)
 			{
 				retVal = true;
 			}
@@ -3052,7 +3052,7 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.DokumentOrSpis && dto.s_fyz == WflcfyzEnum.ListinnaPrimarni && dto.s_ele == WflceleEnum.Elektronicka && dto.priz_spis == WflcpriEnum.VSpisu)
+			if (dto.typ_spis == WflctysEnum.Dokument && dto.s_fyz == WflcfyzEnum.DokumentMaPrimarneFyzickouPodobu && dto.s_ele == WflceleEnum.PisemnostMaElektronickouPodobu && dto.priz_spis == WflcpriEnum.PisemnostVeSpisu)
 			{
 				retVal = true;
 			}
@@ -3064,7 +3064,7 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.DokumentOrSpis && dto.s_fyz == WflcfyzEnum.Listinna && dto.s_ele == WflceleEnum.ElektronickaPrimarni && dto.priz_spis == WflcpriEnum.JakoDokument)
+			if (dto.typ_spis == WflctysEnum.Dokument && dto.s_fyz == WflcfyzEnum.MaFyzickouPodobu && dto.s_ele == WflceleEnum.PisemnostMaPrimarneElektronickouPodobu && dto.priz_spis == WflcpriEnum.SamostatnaPisemnost)
 			{
 				retVal = true;
 			}
@@ -3076,7 +3076,7 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.DokumentOrSpis && dto.s_fyz == WflcfyzEnum.Listinna && dto.s_ele == WflceleEnum.ElektronickaPrimarni && dto.priz_spis == WflcpriEnum.VSpisu)
+			if (dto.typ_spis == WflctysEnum.Dokument && dto.s_fyz == WflcfyzEnum.MaFyzickouPodobu && dto.s_ele == WflceleEnum.PisemnostMaPrimarneElektronickouPodobu && dto.priz_spis == WflcpriEnum.PisemnostVeSpisu)
 			{
 				retVal = true;
 			}
@@ -3088,11 +3088,11 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.DokumentOrSpis && dto.s_fyz == WflcfyzEnum.Neveden)
+			if (dto.typ_spis == WflctysEnum.Dokument && dto.s_fyz == WflcfyzEnum.NemaFyzickouPodobu)
 			{
-				if (dto.s_ele == WflceleEnum.Elektronicka || dto.s_ele == WflceleEnum.ElektronickaPrimarni)
+				if (dto.s_ele == WflceleEnum.PisemnostMaElektronickouPodobu || dto.s_ele == WflceleEnum.PisemnostMaPrimarneElektronickouPodobu)
 				{
-					if (dto.priz_spis == WflcpriEnum.JakoDokument)
+					if (dto.priz_spis == WflcpriEnum.SamostatnaPisemnost)
 					{
 						retVal = true;
 					}
@@ -3106,11 +3106,11 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.DokumentOrSpis && dto.s_fyz == WflcfyzEnum.Neveden)
+			if (dto.typ_spis == WflctysEnum.Dokument && dto.s_fyz == WflcfyzEnum.NemaFyzickouPodobu)
 			{
-				if (dto.s_ele == WflceleEnum.Elektronicka || dto.s_ele == WflceleEnum.ElektronickaPrimarni)
+				if (dto.s_ele == WflceleEnum.PisemnostMaElektronickouPodobu || dto.s_ele == WflceleEnum.PisemnostMaPrimarneElektronickouPodobu)
 				{
-					if (dto.priz_spis == WflcpriEnum.VSpisu)
+					if (dto.priz_spis == WflcpriEnum.PisemnostVeSpisu)
 					{
 						retVal = true;
 					}
@@ -3124,9 +3124,9 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.DokumentOrSpis && dto.s_fyz == WflcfyzEnum.Neveden && dto.s_ele == WflceleEnum.Neveden)
+			if (dto.typ_spis == WflctysEnum.Dokument && dto.s_fyz == WflcfyzEnum.NemaFyzickouPodobu && dto.s_ele == WflceleEnum.PisemnostNemaElektronickouPodobu)
 			{
-				if (dto.priz_spis == WflcpriEnum.JakoDokument || dto.priz_spis == WflcpriEnum.VSpisu)
+				if (dto.priz_spis == WflcpriEnum.SamostatnaPisemnost || dto.priz_spis == WflcpriEnum.PisemnostVeSpisu)
 				{
 					retVal = true;
 				}
@@ -3139,13 +3139,13 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.s_prij == WflcsprEnum.VytvorenaAgendou)
+			if (dto.s_prij == WflcsprEnum.VlastniDokument)
 			{
-				if (dto.priz_spis == WflcpriEnum.JakoDokument || dto.priz_spis == WflcpriEnum.VSpisu)
+				if (dto.priz_spis == WflcpriEnum.SamostatnaPisemnost || dto.priz_spis == WflcpriEnum.PisemnostVeSpisu)
 				{
 					// A concept is an agenda-created document with no reference number, no form,
 					// and a state before Zarazena. It relies on the enum order of WflcstpEnum.
-					if (dto.priz_cj == WflcpcjEnum.Null && dto.s_fyz == WflcfyzEnum.Neveden && dto.s_ele == WflceleEnum.Neveden && dto.stav_pis < WflcstpEnum.Zarazena)
+					if (dto.priz_cj == WflcpcjEnum.VazbaNaCJNeexistuje && dto.s_fyz == WflcfyzEnum.NemaFyzickouPodobu && dto.s_ele == WflceleEnum.PisemnostNemaElektronickouPodobu && dto.stav_pis < WflcstpEnum.Zarazena)
 					{
 						retVal = true;
 					}
@@ -3159,7 +3159,7 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.Spis && dto.s_fyz != WflcfyzEnum.Neveden && dto.s_ele == WflceleEnum.Neveden)
+			if (dto.typ_spis == WflctysEnum.Spis && dto.s_fyz != WflcfyzEnum.NemaFyzickouPodobu && dto.s_ele == WflceleEnum.PisemnostNemaElektronickouPodobu)
 			{
 				retVal = true;
 			}
@@ -3173,7 +3173,7 @@ namespace Telvovio.Wfl.Server
 
 			// Any spis without a physical form counts as electronic here, even one with no
 			// electronic form either.
-			if (dto.typ_spis == WflctysEnum.Spis && dto.s_fyz == WflcfyzEnum.Neveden)
+			if (dto.typ_spis == WflctysEnum.Spis && dto.s_fyz == WflcfyzEnum.NemaFyzickouPodobu)
 			{
 				retVal = true;
 			}
@@ -3185,7 +3185,7 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.Spis && dto.s_fyz != WflcfyzEnum.Neveden && dto.s_ele != WflceleEnum.Neveden)
+			if (dto.typ_spis == WflctysEnum.Spis && dto.s_fyz != WflcfyzEnum.NemaFyzickouPodobu && dto.s_ele != WflceleEnum.PisemnostNemaElektronickouPodobu)
 			{
 				retVal = true;
 			}
@@ -3197,7 +3197,7 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.Spis && dto.s_fyz == WflcfyzEnum.Neveden && dto.s_ele == WflceleEnum.Neveden)
+			if (dto.typ_spis == WflctysEnum.Spis && dto.s_fyz == WflcfyzEnum.NemaFyzickouPodobu && dto.s_ele == WflceleEnum.PisemnostNemaElektronickouPodobu)
 			{
 				retVal = true;
 			}
@@ -3209,7 +3209,7 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.TypovySpis && dto.s_fyz != WflcfyzEnum.Neveden && dto.s_ele == WflceleEnum.Neveden)
+			if (dto.typ_spis == WflctysEnum.TypovySpis && dto.s_fyz != WflcfyzEnum.NemaFyzickouPodobu && dto.s_ele == WflceleEnum.PisemnostNemaElektronickouPodobu)
 			{
 				retVal = true;
 			}
@@ -3221,7 +3221,7 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.TypovySpis && dto.s_fyz == WflcfyzEnum.Neveden && dto.s_ele != WflceleEnum.Neveden)
+			if (dto.typ_spis == WflctysEnum.TypovySpis && dto.s_fyz == WflcfyzEnum.NemaFyzickouPodobu && dto.s_ele != WflceleEnum.PisemnostNemaElektronickouPodobu)
 			{
 				retVal = true;
 			}
@@ -3233,7 +3233,7 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.TypovySpis && dto.s_fyz != WflcfyzEnum.Neveden && dto.s_ele != WflceleEnum.Neveden)
+			if (dto.typ_spis == WflctysEnum.TypovySpis && dto.s_fyz != WflcfyzEnum.NemaFyzickouPodobu && dto.s_ele != WflceleEnum.PisemnostNemaElektronickouPodobu)
 			{
 				retVal = true;
 			}
@@ -3245,7 +3245,7 @@ namespace Telvovio.Wfl.Server
 		{
 			bool retVal = false;
 
-			if (dto.typ_spis == WflctysEnum.TypovySpis && dto.s_fyz == WflcfyzEnum.Neveden && dto.s_ele == WflceleEnum.Neveden)
+			if (dto.typ_spis == WflctysEnum.TypovySpis && dto.s_fyz == WflcfyzEnum.NemaFyzickouPodobu && dto.s_ele == WflceleEnum.PisemnostNemaElektronickouPodobu)
 			{
 				retVal = true;
 			}
@@ -3283,7 +3283,7 @@ namespace Telvovio.Wfl.Server
 
 			if (dto.typ_ag == null || dto.typ_ag.IsNull)
 			{
-				if (dto.priz_spis == WflcpriEnum.JakoSpis)
+				if (dto.priz_spis == WflcpriEnum.Spis)
 				{
 					retVal = true;
 				}
@@ -3298,7 +3298,7 @@ namespace Telvovio.Wfl.Server
 
 			if (dto.typ_ag == null || dto.typ_ag.IsNull)
 			{
-				if (dto.priz_spis != WflcpriEnum.JakoSpis)
+				if (dto.priz_spis != WflcpriEnum.Spis)
 				{
 					retVal = true;
 				}
@@ -3351,7 +3351,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("s_prij")) || row["s_prij"] == null || row["s_prij"] == DBNull.Value)
 			{
-				dto.s_prij = WflcsprEnum.VytvorenaAgendou;
+				dto.s_prij = WflcsprEnum.VlastniDokument;
 			}
 			else
 			{
@@ -3360,7 +3360,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("puvod")) || row["puvod"] == null || row["puvod"] == DBNull.Value)
 			{
-				dto.puvod = TypPuvoduDokumentuEnum.KlasickaSluzba;
+				dto.puvod = TypPuvoduDokumentuEnum.RucniEvidence;
 			}
 			else
 			{
@@ -3372,11 +3372,11 @@ namespace Telvovio.Wfl.Server
 
 		public VlastnictviDoruceniIco IkonaVlastnictviDoruceni(IGIconCalculatorDto dto)
 		{
-			VlastnictviDoruceniIco VlastnictviDoruceniIco = VlastnictviDoruceniIco.Null;
+			VlastnictviDoruceniIco VlastnictviDoruceniIco = VlastnictviDoruceniIco.Neurceno;
 
 			if (IsCiziDokument(dto))
 			{
-				VlastnictviDoruceniIco = VlastnictviDoruceniIco.CiziDokument;
+				VlastnictviDoruceniIco = VlastnictviDoruceniIco.Cizi;
 			}
 
 			if (IsCiziDokumentDatovaZprava(dto))
@@ -3386,12 +3386,12 @@ namespace Telvovio.Wfl.Server
 
 			if (IsCizipisemnostEmailElektronickePodani(dto))
 			{
-				VlastnictviDoruceniIco = VlastnictviDoruceniIco.CiziDokumentEmailElektronickePodani;
+				VlastnictviDoruceniIco = VlastnictviDoruceniIco.CizipisemnostEmailElektronickePodani;
 			}
 
 			if (IsCizipisemnostInterface(dto))
 			{
-				VlastnictviDoruceniIco = VlastnictviDoruceniIco.CiziDokumentInterface;
+				VlastnictviDoruceniIco = VlastnictviDoruceniIco.CizipisemnostInterface;
 			}
 
 			dto.vlastnictvi_doruceni_ico = VlastnictviDoruceniIco;
@@ -3411,7 +3411,7 @@ namespace Telvovio.Wfl.Server
 		/// </summary>
 		public static bool IsCiziDokument(WflcsprEnum s_prij)
 		{
-			return s_prij == WflcsprEnum.PrijataMimoAgendu;
+			return s_prij == WflcsprEnum.CiziDokument;
 		}
 
 		/// <summary>
@@ -3432,14 +3432,14 @@ namespace Telvovio.Wfl.Server
 		/// <returns>true jestliže jde o cizí dokument v DZ.</returns>
 		public bool IsCiziDokumentDatovaZprava(WflcsprEnum s_prij, TypPuvoduDokumentuEnum puvod)
 		{
-			return s_prij == WflcsprEnum.PrijataMimoAgendu && puvod == TypPuvoduDokumentuEnum.DatovaSchranka;
+			return s_prij == WflcsprEnum.CiziDokument && puvod == TypPuvoduDokumentuEnum.DatovaSchranka;
 		}
 
 		public bool IsCizipisemnostEmailElektronickePodani(IGIconCalculatorDto dto)
 		{
 			bool retVal = false;
 
-			if (dto.s_prij == WflcsprEnum.PrijataMimoAgendu && dto.puvod == TypPuvoduDokumentuEnum.PocitacovaSit)
+			if (dto.s_prij == WflcsprEnum.CiziDokument && dto.puvod == TypPuvoduDokumentuEnum.ElekronickePodani)
 			{
 				retVal = true;
 			}
@@ -3452,7 +3452,7 @@ namespace Telvovio.Wfl.Server
 			bool retVal = false;
 
 			// Matches any document from the communication module, whether own or foreign.
-			if (dto.puvod == TypPuvoduDokumentuEnum.KomunikacniModul)
+			if (dto.puvod == TypPuvoduDokumentuEnum.Interface)
 			{
 				retVal = true;
 			}
@@ -3504,7 +3504,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("s_sgn")) || row["s_sgn"] == null || row["s_sgn"] == DBNull.Value)
 			{
-				dto.s_sgn = WflcsgnEnum.Neexistuje;
+				dto.s_sgn = WflcsgnEnum.Nenipodepsan;
 			}
 			else
 			{
@@ -3515,7 +3515,7 @@ namespace Telvovio.Wfl.Server
 		}
 
 		/// <summary>
-		/// Vypočítá ikonku "technické vlastnosti". Výchozí hodnota <see cref="TechnickeVlastnostiIco.Null">TechnickeVlastnostiIco.Null</see>.
+		/// Vypočítá ikonku "technické vlastnosti". Výchozí hodnota <see cref="TechnickeVlastnostiIco.nic">TechnickeVlastnostiIco.nic</see>.
 		/// </summary>
 		/// <param name="dto">Data přenosový objekt.</param>
 		/// <returns>Vrací vypočtenou ikonku <see cref="TechnickeVlastnostiIco">TechnickeVlastnostiIco</see>.</returns>
@@ -3527,7 +3527,7 @@ namespace Telvovio.Wfl.Server
 		}
 
 		/// <summary>
-		/// Vypočítá ikonku "technické vlastnosti". Výchozí hodnota <see cref="TechnickeVlastnostiIco.Null">TechnickeVlastnostiIco.Null</see>.
+		/// Vypočítá ikonku "technické vlastnosti". Výchozí hodnota <see cref="TechnickeVlastnostiIco.nic">TechnickeVlastnostiIco.nic</see>.
 		/// </summary>
 		/// <param name="s_sgn">Podepsáno.</param>
 		/// <returns>Vrací vypočtenou ikonku <see cref="TechnickeVlastnostiIco">TechnickeVlastnostiIco</see>.</returns>
@@ -3537,29 +3537,29 @@ namespace Telvovio.Wfl.Server
 		}
 
 		/// <summary>
-		/// Vypočítá ikonku "technické vlastnosti". Výchozí hodnota <see cref="TechnickeVlastnostiIco.Null">TechnickeVlastnostiIco.Null</see>.
+		/// Vypočítá ikonku "technické vlastnosti". Výchozí hodnota <see cref="TechnickeVlastnostiIco.nic">TechnickeVlastnostiIco.nic</see>.
 		/// </summary>
 		/// <param name="s_sgn">Podepsáno.</param>
 		/// <returns>Vrací vypočtenou ikonku <see cref="TechnickeVlastnostiIco">TechnickeVlastnostiIco</see>.</returns>
 		public static TechnickeVlastnostiIco IkonaTechnickeVlastnosti(WflcsgnEnum s_sgn)
 		{
-			TechnickeVlastnostiIco result = TechnickeVlastnostiIco.Null;
+			TechnickeVlastnostiIco result = TechnickeVlastnostiIco.nic;
 
 			// At most one of these three matches, because each tests a different single value of
 			// s_sgn, so their order does not matter here.
 			if (IsPodepsany(s_sgn))
 			{
-				result = TechnickeVlastnostiIco.Podepsano;
+				result = TechnickeVlastnostiIco.Podepsany;
 			}
 
 			if (IsPodepsanySCasovymRazitkem(s_sgn))
 			{
-				result = TechnickeVlastnostiIco.PodepsanoSCasovymRazitkem;
+				result = TechnickeVlastnostiIco.PodepsanySCasovymRazitkem;
 			}
 
 			if (IsSCasovymRazitkem(s_sgn))
 			{
-				result = TechnickeVlastnostiIco.CasovyRazitkoPouzito;
+				result = TechnickeVlastnostiIco.SCasovymRazitkem;
 			}
 
 			return result;
@@ -3582,7 +3582,7 @@ namespace Telvovio.Wfl.Server
 		/// <returns><code>true</code>jestliže je dokument podepsan</returns>
 		public static bool IsPodepsany(WflcsgnEnum s_sgn)
 		{
-			return s_sgn == WflcsgnEnum.Podepsano;
+			return s_sgn == WflcsgnEnum.Podepsan;
 		}
 
 		/// <summary>
@@ -3602,7 +3602,7 @@ namespace Telvovio.Wfl.Server
 		/// <returns><code>true</code>jestliže je dokument podepsan s časovým razítkem</returns>
 		public static bool IsPodepsanySCasovymRazitkem(WflcsgnEnum s_sgn)
 		{
-			return s_sgn == WflcsgnEnum.PodepsanoSCasovymRazitkem;
+			return s_sgn == WflcsgnEnum.PodepsanScasovymRazitkem;
 		}
 
 		/// <summary>
@@ -3622,7 +3622,7 @@ namespace Telvovio.Wfl.Server
 		/// <returns><code>true</code>jestliže má dokument pouze časové razítko</returns>
 		public static bool IsSCasovymRazitkem(WflcsgnEnum s_sgn)
 		{
-			return s_sgn == WflcsgnEnum.CasoveRazitko;
+			return s_sgn == WflcsgnEnum.ScasovymRazitkem;
 		}
 		#endregion
 
@@ -3684,7 +3684,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("stav_pis")) || row["stav_pis"] == null || row["stav_pis"] == DBNull.Value)
 			{
-				dto.stav_pis = WflcstpEnum.Registrovana;
+				dto.stav_pis = WflcstpEnum.Podano;
 			}
 			else
 			{
@@ -3702,7 +3702,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("priz_spis")) || row["priz_spis"] == null || row["priz_spis"] == DBNull.Value)
 			{
-				dto.priz_spis = WflcpriEnum.JakoDokument;
+				dto.priz_spis = WflcpriEnum.SamostatnaPisemnost;
 			}
 			else
 			{
@@ -3720,7 +3720,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("typ_spis")) || row["typ_spis"] == null || row["typ_spis"] == DBNull.Value)
 			{
-				dto.typ_spis = WflctysEnum.DokumentOrSpis;
+				dto.typ_spis = WflctysEnum.Dokument;
 			}
 			else
 			{
@@ -3731,7 +3731,7 @@ namespace Telvovio.Wfl.Server
 		}
 
 		/// <summary>
-		/// Vypočítá ikonku "stav zpracování". Výchozí hodnota <see cref="StavZpracovaniIco.Null">StavZpracovaniIco.Null</see>.
+		/// Vypočítá ikonku "stav zpracování". Výchozí hodnota <see cref="StavZpracovaniIco.NoBitmap">StavZpracovaniIco.NoBitmap</see>.
 		/// </summary>
 		/// <param name="dto">Data přenosový objekt.</param>
 		/// <returns>Vrací vypočtenou ikonku <see cref="StavZpracovaniIco">StavZpracovaniIco</see>.</returns>
@@ -3743,7 +3743,7 @@ namespace Telvovio.Wfl.Server
 		}
 
 		/// <summary>
-		/// Vypočítá ikonku "stav zpracování". Výchozí hodnota <see cref="StavZpracovaniIco.Null">StavZpracovaniIco.Null</see>.
+		/// Vypočítá ikonku "stav zpracování". Výchozí hodnota <see cref="StavZpracovaniIco.NoBitmap">StavZpracovaniIco.NoBitmap</see>.
 		/// </summary>
 		/// <param name="s_schval">Schváleno.</param>
 		/// <param name="stav_pis">Stav písemnosti.</param>
@@ -3757,7 +3757,7 @@ namespace Telvovio.Wfl.Server
 		}
 
 		/// <summary>
-		/// Vypočítá ikonku "stav zpracování". Výchozí hodnota <see cref="StavZpracovaniIco.Null">StavZpracovaniIco.Null</see>.
+		/// Vypočítá ikonku "stav zpracování". Výchozí hodnota <see cref="StavZpracovaniIco.NoBitmap">StavZpracovaniIco.NoBitmap</see>.
 		/// </summary>
 		/// <param name="s_schval">Schváleno.</param>
 		/// <param name="stav_pis">Stav písemnosti.</param>
@@ -3767,7 +3767,7 @@ namespace Telvovio.Wfl.Server
 		/// <returns>Vrací vypočtenou ikonku <see cref="StavZpracovaniIco">StavZpracovaniIco</see>.</returns>
 		public static StavZpracovaniIco IkonkaStavZpracovani(GInt16 s_schval, WflcstpEnum stav_pis, GInt16 s_odes, WflcpriEnum priz_spis, WflctysEnum typ_spis)
 		{
-			StavZpracovaniIco tMObjectIco = StavZpracovaniIco.Null;
+			StavZpracovaniIco tMObjectIco = StavZpracovaniIco.NoBitmap;
 			// Casts the document state straight onto the icon enum, so both enums must keep
 			// matching numeric values for the state codes used here.
 			StavZpracovaniIco tmpStavPis = (StavZpracovaniIco)stav_pis;
@@ -3781,36 +3781,36 @@ namespace Telvovio.Wfl.Server
 			// These states pass through unchanged as the final icon. This works because
 			// StavZpracovaniIco shares its numeric values with WflcstpEnum through the cast above,
 			// and none of the rules below may override these states.
-			if (tmpStavPis == StavZpracovaniIco.ZarazenaKSourceniSpisu || tmpStavPis == StavZpracovaniIco.OdevzdanaKOdreseni || tmpStavPis == StavZpracovaniIco.PodanKOdreseni || tmpStavPis == StavZpracovaniIco.OdreseniRegistrovane || tmpStavPis == StavZpracovaniIco.OdreseniProcesu || tmpStavPis == StavZpracovaniIco.Ukoncena || tmpStavPis == StavZpracovaniIco.VedlejsiProcesyUkonceny || tmpStavPis == StavZpracovaniIco.SchvalenoAVyrizeno)
+			if (tmpStavPis == StavZpracovaniIco.ZarazenaKSourceniSpisu || tmpStavPis == StavZpracovaniIco.OdevzdanaKOdreseni || tmpStavPis == StavZpracovaniIco.PodanKOdreseni || tmpStavPis == StavZpracovaniIco.OdreseniRegistrovane || tmpStavPis == StavZpracovaniIco.OdreseniProcesu || tmpStavPis == StavZpracovaniIco.Ukoncena || tmpStavPis == StavZpracovaniIco.VedlejsiProcesyUkonceny || tmpStavPis == StavZpracovaniIco.SchvalenoVyrizeno)
 			{
 				return tmpStavPis;
 			}
 
-			if (spis && stav_pis == WflcstpEnum.Registrovana)
+			if (spis && stav_pis == WflcstpEnum.Podano)
 			{
-				tMObjectIco = StavZpracovaniIco.RegistrovaneSpisove;
+				tMObjectIco = StavZpracovaniIco.Podan;
 			}
 
 			if (spis && stav_pis == WflcstpEnum.Zarazena)
 			{
-				tMObjectIco = StavZpracovaniIco.ZarazenaKeZpracovani;
+				tMObjectIco = StavZpracovaniIco.Nevyrizen;
 			}
 
-			if (spis && stav_pis == WflcstpEnum.PredanaKVyrizeni)
+			if (spis && stav_pis == WflcstpEnum.Nevyrizeno)
 			{
-				tMObjectIco = StavZpracovaniIco.ZarazenaKeZpracovani;
+				tMObjectIco = StavZpracovaniIco.Nevyrizen;
 			}
 
 			if (IsVyrizenoOdeslano(s_odes, tmpStavPis))
 			{
-				tMObjectIco = StavZpracovaniIco.VyrizenoOdeslano;
+				tMObjectIco = StavZpracovaniIco.VyrizenOdeslan;
 			}
 
-			if (!spis && stav_pis == WflcstpEnum.PredanaKVyrizeni)
+			if (!spis && stav_pis == WflcstpEnum.Nevyrizeno)
 			{
 				if (s_odes != null && !s_odes.IsNull && s_odes == 1)
 				{
-					if (priz_spis == WflcpriEnum.JakoDokument || priz_spis == WflcpriEnum.VSpisu)
+					if (priz_spis == WflcpriEnum.SamostatnaPisemnost || priz_spis == WflcpriEnum.PisemnostVeSpisu)
 					{
 						tMObjectIco = StavZpracovaniIco.NevyrizeneSOdeslanymVystupem;
 					}
@@ -3821,7 +3821,7 @@ namespace Telvovio.Wfl.Server
 				}
 				else
 				{
-					if (priz_spis == WflcpriEnum.JakoDokument || priz_spis == WflcpriEnum.VSpisu)
+					if (priz_spis == WflcpriEnum.SamostatnaPisemnost || priz_spis == WflcpriEnum.PisemnostVeSpisu)
 					{
 						tMObjectIco = StavZpracovaniIco.NevyrizeneBezOdeslanehoVystupu;
 					}
@@ -3832,11 +3832,11 @@ namespace Telvovio.Wfl.Server
 				}
 			}
 
-			if (stav_pis == WflcstpEnum.Vyrizena)
+			if (stav_pis == WflcstpEnum.Vyrizeno)
 			{
-				if (priz_spis == WflcpriEnum.JakoDokument || priz_spis == WflcpriEnum.VSpisu)
+				if (priz_spis == WflcpriEnum.SamostatnaPisemnost || priz_spis == WflcpriEnum.PisemnostVeSpisu)
 				{
-					tMObjectIco = StavZpracovaniIco.VyrizeneOdeslano;
+					tMObjectIco = StavZpracovaniIco.VyrizenOdeslan;
 				}
 				else
 				{
@@ -3848,21 +3848,21 @@ namespace Telvovio.Wfl.Server
 			// icon even when a distribution or state rule above also matched.
 			if (IsSchvaleno(s_schval))
 			{
-				tMObjectIco = StavZpracovaniIco.SchvalenoKVyrizeni;
+				tMObjectIco = StavZpracovaniIco.Schvaleno;
 			}
 
 			if (IsSchvalenoAVyrizeno(s_schval, tmpStavPis))
 			{
-				tMObjectIco = StavZpracovaniIco.SchvalenoAVyrizeno;
+				tMObjectIco = StavZpracovaniIco.SchvalenoVyrizeno;
 			}
 
 			if (IsSchvalenoAUzavreno(s_schval, tmpStavPis))
 			{
-				tMObjectIco = StavZpracovaniIco.SchvalenoAUzavreno;
+				tMObjectIco = StavZpracovaniIco.SchvalenoUzavreno;
 			}
 
 			// pokud se ikonku nepodařilo vypočítat, převezme se stav písemnosti
-			if (tMObjectIco == StavZpracovaniIco.Null)
+			if (tMObjectIco == StavZpracovaniIco.NoBitmap)
 			{
 				tMObjectIco = tmpStavPis;
 			}
@@ -3909,7 +3909,7 @@ namespace Telvovio.Wfl.Server
 		/// <returns><code>true</code> jestliže je dokument schválen a vyřízen</returns>
 		public static bool IsSchvalenoAVyrizeno(GInt16 s_schval, StavZpracovaniIco typ)
 		{
-			return typ == StavZpracovaniIco.Vyrizeno && s_schval != null && !s_schval.IsNull && s_schval == 1;
+			return typ == StavZpracovaniIco.Vyrizen && s_schval != null && !s_schval.IsNull && s_schval == 1;
 		}
 
 		/// <summary>
@@ -3931,7 +3931,7 @@ namespace Telvovio.Wfl.Server
 		/// <returns><code>true</code> jestliže je dokument schválen a uzavřen</returns>
 		public static bool IsSchvalenoAUzavreno(GInt16 s_schval, StavZpracovaniIco typ)
 		{
-			return typ == StavZpracovaniIco.Uzavreno && s_schval != null && !s_schval.IsNull && s_schval == 1;
+			return typ == StavZpracovaniIco.Uzavren && s_schval != null && !s_schval.IsNull && s_schval == 1;
 		}
 
 		/// <summary>
@@ -3953,7 +3953,7 @@ namespace Telvovio.Wfl.Server
 		/// <returns><code>true</code> jestliže je dokument vyřízen a odeslán</returns>
 		public static bool IsVyrizenoOdeslano(GInt16 s_odes, StavZpracovaniIco typ)
 		{
-			return typ == StavZpracovaniIco.Vyrizeno && s_odes != null && !s_odes.IsNull && s_odes == 1;
+			return typ == StavZpracovaniIco.Vyrizen && s_odes != null && !s_odes.IsNull && s_odes == 1;
 		}
 
 		#endregion
@@ -4030,7 +4030,7 @@ namespace Telvovio.Wfl.Server
 
 		public VlastnictviRedistribuceIco IkonaVlastnictviRedistribuce(IGIconCalculatorDto dto)
 		{
-			VlastnictviRedistribuceIco VlastnictviRedistribuceIco = VlastnictviRedistribuceIco.Null;
+			VlastnictviRedistribuceIco VlastnictviRedistribuceIco = VlastnictviRedistribuceIco.Neurceno;
 
 			if (dto.stav_dist != null && !dto.stav_dist.IsNull && dto.ixs_fun != null && !dto.ixs_fun.IsNullOrEmpty)
 			{
@@ -4040,15 +4040,15 @@ namespace Telvovio.Wfl.Server
 				// session's function. A stav_dist above 0 adds the node variant.
 				if (dto.ixs_fun != sessionInfo.IxsFun && dto.stav_dist > 0)
 				{
-					VlastnictviRedistribuceIco = VlastnictviRedistribuceIco.UmistenoNaFunkciDruheOsobyUzlu;
+					VlastnictviRedistribuceIco = VlastnictviRedistribuceIco.VlastnenoJinouFunkciVRedistribuci;
 				}
 				else if (dto.ixs_fun != sessionInfo.IxsFun)
 				{
-					VlastnictviRedistribuceIco = VlastnictviRedistribuceIco.UmistenoNaFunkciDruheOsoby;
+					VlastnictviRedistribuceIco = VlastnictviRedistribuceIco.VlastnenoJinouFunkci;
 				}
 				else if (dto.stav_dist > 0)
 				{
-					VlastnictviRedistribuceIco = VlastnictviRedistribuceIco.UmistenoNaFunkciNasiOsobyUzlu;
+					VlastnictviRedistribuceIco = VlastnictviRedistribuceIco.VRedistribuci;
 				}
 			}
 
@@ -4095,7 +4095,7 @@ namespace Telvovio.Wfl.Server
 		}
 
 		/// <summary>
-		/// Vypočítá ikonku <code>pozice</code>. Výchozí hodnota <code>PoziceSpisIco.Null</code>.
+		/// Vypočítá ikonku <code>pozice</code>. Výchozí hodnota <code>PoziceSpisIco.Neurceno</code>.
 		/// </summary>
 		/// <param name="row">DataRow s informacemi o pozici ve spise.</param>
 		public PoziceSpisIco IkonkaPoziceSpis(DataRow row)
@@ -4104,7 +4104,7 @@ namespace Telvovio.Wfl.Server
 
 			if ((!row.Table.Columns.Contains("priz_spis") || row["priz_spis"] == null || row["priz_spis"] == DBNull.Value))
 			{
-				dto.priz_spis = WflcpriEnum.JakoDokument;
+				dto.priz_spis = WflcpriEnum.SamostatnaPisemnost;
 			}
 			else
 			{
@@ -4112,7 +4112,7 @@ namespace Telvovio.Wfl.Server
 			}
 			if ((!row.Table.Columns.Contains("typ_spis")) || row["typ_spis"] == null || row["typ_spis"] == DBNull.Value)
 			{
-				dto.typ_spis = WflctysEnum.DokumentOrSpis;
+				dto.typ_spis = WflctysEnum.Dokument;
 			}
 			else
 			{
@@ -4159,7 +4159,7 @@ namespace Telvovio.Wfl.Server
 		}
 
 		/// <summary>
-		/// Vypočítá ikonku <code>pozice</code>. Výchozí hodnota <code>PoziceSpisIco.Null</code>.
+		/// Vypočítá ikonku <code>pozice</code>. Výchozí hodnota <code>PoziceSpisIco.Neurceno</code>.
 		/// </summary>
 		/// <param name="dto">Objekt IGIconCalculatorDto, který obsahuje informace o pozici spisu.</param>
 		public static PoziceSpisIco IkonkaPoziceSpis(IGIconCalculatorDto dto)
@@ -4170,7 +4170,7 @@ namespace Telvovio.Wfl.Server
 		}
 
 		/// <summary>
-		/// Vypočítá ikonku "pozice ve spise". Výchozí hodnota <see cref="PoziceSpisIco.Null">PoziceSpisIco.Null</see>.
+		/// Vypočítá ikonku "pozice ve spise". Výchozí hodnota <see cref="PoziceSpisIco.Neurceno">PoziceSpisIco.Neurceno</see>.
 		/// </summary>
 		/// <param name="ixp_spis_prir">Ident. plne pisemnosti spisu, ktery je prirazenou entitou.</param>
 		/// <param name="typ_spis">Příznak spisu, odpovídá typu pisemnosti.</param>
@@ -4193,7 +4193,7 @@ namespace Telvovio.Wfl.Server
 		}
 
 		/// <summary>
-		/// Vypočítá ikonku <code>pozice</code>. Výchozí hodnota <code>PoziceSpisIco.Null</code>.
+		/// Vypočítá ikonku <code>pozice</code>. Výchozí hodnota <code>PoziceSpisIco.Neurceno</code>.
 		/// </summary>
 		/// <param name="ixp_spis_prir">Ident. plne pisemnosti spisu, ktery je prirazenou entitou.</param>
 		/// <param name="typ_spis">Příznak spisu, odpovídá typu pisemnosti.</param>
@@ -4208,18 +4208,18 @@ namespace Telvovio.Wfl.Server
 			GString ixp_soucast
 		)
 		{
-			PoziceSpisIco tMObjectIco = PoziceSpisIco.Null;
+			PoziceSpisIco tMObjectIco = PoziceSpisIco.Neurceno;
 
 			// Same last-match-wins order: the more specific positions (součást in typový spis,
 			// nested součást) are tested last and so take priority over plain "in spis".
 			if (IsVSpisu(priz_spis))
 			{
-				tMObjectIco = PoziceSpisIco.VSpisu;
+				tMObjectIco = PoziceSpisIco.VeSpisu;
 			}
 
 			if (IsDokumentVSpisu(typ_spis, priz_spis))
 			{
-				tMObjectIco = PoziceSpisIco.DokumentVSpisu;
+				tMObjectIco = PoziceSpisIco.DokumentVeSpisu;
 			}
 
 			if (IsEntitaPrirazenaKeSpisu(ixp_spis_prir, typ_spis, priz_spis))
@@ -4267,7 +4267,7 @@ namespace Telvovio.Wfl.Server
 		/// <returns><c>true</c> jestliže se nachází ve spise</returns>
 		public static bool IsVSpisu(WflcpriEnum priz_spis)
 		{
-			return priz_spis == WflcpriEnum.VSpisu;
+			return priz_spis == WflcpriEnum.PisemnostVeSpisu;
 		}
 
 		/// <summary>
@@ -4290,7 +4290,7 @@ namespace Telvovio.Wfl.Server
 		/// <returns>TRUE jestliže se jedná o dokument, ktery ma priz_spis = VSpisu</returns>
 		public static bool IsDokumentVSpisu(WflctysEnum typ_spis, WflcpriEnum priz_spis)
 		{
-			return typ_spis == WflctysEnum.DokumentOrSpis && priz_spis == WflcpriEnum.VSpisu;
+			return typ_spis == WflctysEnum.Dokument && priz_spis == WflcpriEnum.PisemnostVeSpisu;
 		}
 
 		/// <summary>
@@ -4314,7 +4314,7 @@ namespace Telvovio.Wfl.Server
 		/// <returns>TRUE jestliže je spis přiřazen a jedná se o samostatný dokument</returns>
 		public static bool IsEntitaPrirazenaKeSpisu(GString ixp_spis_prir, WflctysEnum typ_spis, WflcpriEnum priz_spis)
 		{
-			return ixp_spis_prir != null && !ixp_spis_prir.IsNullOrEmpty && typ_spis == WflctysEnum.DokumentOrSpis && priz_spis == WflcpriEnum.JakoDokument;
+			return ixp_spis_prir != null && !ixp_spis_prir.IsNullOrEmpty && typ_spis == WflctysEnum.Dokument && priz_spis == WflcpriEnum.SamostatnaPisemnost;
 		}
 
 		/// <summary>
@@ -4467,7 +4467,7 @@ namespace Telvovio.Wfl.Server
 
 			if (!(row.Table.Columns.Contains("priz_spis")) || row["priz_spis"] == null || row["priz_spis"] == DBNull.Value)
 			{
-				dto.priz_spis = WflcpriEnum.JakoDokument;
+				dto.priz_spis = WflcpriEnum.SamostatnaPisemnost;
 			}
 			else
 			{
@@ -4512,15 +4512,15 @@ namespace Telvovio.Wfl.Server
 		/// <param name="dat_vyriz">Datum vyřízení.</param>
 		public TerminIco IkonkaTermin(WflcpriEnum priz_spis, GDateTime dat_vyriz_do, GDateTime dat_vyriz)
 		{
-			TerminIco terminIco = TerminIco.Null;
+			TerminIco terminIco = TerminIco.Neurceno;
 
 			// No deadline means no deadline icon, even if dat_vyriz is set.
 			if (IsTerminovany(dat_vyriz_do))
 			{
-				terminIco = TerminIco.Terminovana;
+				terminIco = TerminIco.TerminovanyDokument;
 			}
 
-			if (terminIco == TerminIco.Terminovana)
+			if (terminIco == TerminIco.TerminovanyDokument)
 			{
 				// When a completion date exists, it decides early versus late by comparing it with
 				// the deadline. Otherwise the remaining time to the deadline decides.
@@ -4528,11 +4528,11 @@ namespace Telvovio.Wfl.Server
 				{
 					if (dat_vyriz > dat_vyriz_do)
 					{
-						terminIco = TerminIco.TerminPozde;
+						terminIco = TerminIco.VyrizenoPoTerminu;
 					}
 					else
 					{
-						terminIco = TerminIco.TerminVcas;
+						terminIco = TerminIco.VyrizenoPredTerminem;
 					}
 				}
 				else
@@ -4546,13 +4546,13 @@ namespace Telvovio.Wfl.Server
 					}
 
 					TerminBitmap img_vyr = IkonaTermin(dat_vyriz_do, upozornnovat);
-					if (img_vyr == TerminBitmap.BliziciSeTermin)
+					if (img_vyr == TerminBitmap.TesnePredTerminem)
 					{
-						terminIco = TerminIco.TerminSeBlizi;
+						terminIco = TerminIco.NevyrizenoPredTerminem;
 					}
-					else if (img_vyr == TerminBitmap.TerminPrekrocen)
+					else if (img_vyr == TerminBitmap.PoTerminu)
 					{
-						terminIco = TerminIco.TerminPrekrocen;
+						terminIco = TerminIco.NevyrizenoPoTerminu;
 					}
 				}
 			}
@@ -4565,7 +4565,7 @@ namespace Telvovio.Wfl.Server
 			// A null or undefined value maps to a fallback member instead of throwing.
 			if ((value == null) || value.IsNull || (!Enum.TryParse(((int)value.Value).ToString(), out stateOut)))
 			{
-				return WflcpriEnum.Neznamy;
+				return WflcpriEnum.Neurceno;
 			}
 			return stateOut;
 		}
@@ -4575,7 +4575,7 @@ namespace Telvovio.Wfl.Server
 			WflctysEnum stateOut;
 			if ((value == null) || value.IsNull || (!Enum.TryParse(((int)value.Value).ToString(), out stateOut)))
 			{
-				return WflctysEnum.DokumentOrSpis;
+				return WflctysEnum.Dokument;
 			}
 			return stateOut;
 		}
@@ -4585,7 +4585,7 @@ namespace Telvovio.Wfl.Server
 			WflcsgnEnum stateOut;
 			if ((value == null) || value.IsNull || (!Enum.TryParse(((int)value.Value).ToString(), out stateOut)))
 			{
-				return WflcsgnEnum.Neexistuje;
+				return WflcsgnEnum.Nenipodepsan;
 			}
 			return stateOut;
 		}
@@ -4595,7 +4595,7 @@ namespace Telvovio.Wfl.Server
 			WflcstpEnum stateOut;
 			if ((value == null) || value.IsNull || (!Enum.TryParse(((int)value.Value).ToString(), out stateOut)))
 			{
-				return WflcstpEnum.Neznamy;
+				return WflcstpEnum.Neurceno;
 			}
 			return stateOut;
 		}
@@ -4605,7 +4605,7 @@ namespace Telvovio.Wfl.Server
 			WflcpcjEnum stateOut;
 			if ((value == null) || value.IsNull || (!Enum.TryParse(((int)value.Value).ToString(), out stateOut)))
 			{
-				return WflcpcjEnum.Null;
+				return WflcpcjEnum.VazbaNaCJNeexistuje;
 			}
 
 			return stateOut;
@@ -4679,7 +4679,7 @@ namespace Telvovio.Wfl.Server
 			IGIconCalculatorDto dto = new GIconCalculatorDto();
 			if (!row.Table.Columns.Contains("priz_spis") || row["priz_spis"] == null || row["priz_spis"] == DBNull.Value)
 			{
-				dto.priz_spis = WflcpriEnum.JakoDokument;
+				dto.priz_spis = WflcpriEnum.SamostatnaPisemnost;
 			}
 			else
 			{
@@ -4688,7 +4688,7 @@ namespace Telvovio.Wfl.Server
 
 			if (!row.Table.Columns.Contains("priz_cj") || row["priz_cj"] == null || row["priz_cj"] == DBNull.Value)
 			{
-				dto.priz_cj = WflcpcjEnum.Null;
+				dto.priz_cj = WflcpcjEnum.VazbaNaCJNeexistuje;
 			}
 			else
 			{
@@ -4730,16 +4730,16 @@ namespace Telvovio.Wfl.Server
 
 			// A spis gets no extra icons. A document gets at most two: the reference-number role
 			// and original or copy.
-			if (priz_spis != WflcpriEnum.JakoSpis)
+			if (priz_spis != WflcpriEnum.Spis)
 			{
 				DoplnujiciInformaceIco ikokaPriznak = IsIniciacniNeboVyrizujici(priz_cj);
-				if (ikokaPriznak != DoplnujiciInformaceIco.Null)
+				if (ikokaPriznak != DoplnujiciInformaceIco.Neurceno)
 				{
 					doplnujiciInformaceIco.Add(ikokaPriznak);
 				}
 
 				DoplnujiciInformaceIco ikokaOrig = IsMaterskyNeboKopie(s_orig);
-				if (ikokaOrig != DoplnujiciInformaceIco.Null)
+				if (ikokaOrig != DoplnujiciInformaceIco.Neurceno)
 				{
 					doplnujiciInformaceIco.Add(ikokaOrig);
 				}
@@ -4774,15 +4774,15 @@ namespace Telvovio.Wfl.Server
 		/// <param name="priz_cj">Příznak čísla jednacího.</param>
 		public static DoplnujiciInformaceIco IsIniciacniNeboVyrizujici(WflcpcjEnum priz_cj)
 		{
-			DoplnujiciInformaceIco doplnujiciInformaceIco = DoplnujiciInformaceIco.Null;
+			DoplnujiciInformaceIco doplnujiciInformaceIco = DoplnujiciInformaceIco.Neurceno;
 
-			if (priz_cj != WflcpcjEnum.Null)
+			if (priz_cj != WflcpcjEnum.VazbaNaCJNeexistuje)
 			{
-				if (priz_cj == WflcpcjEnum.JakoIniciacni)
+				if (priz_cj == WflcpcjEnum.DokumentJePrimarnim)
 				{
 					doplnujiciInformaceIco = DoplnujiciInformaceIco.Iniciacni;
 				}
-				else if (priz_cj == WflcpcjEnum.JakoVysledne)
+				else if (priz_cj == WflcpcjEnum.DokumentJeSecundarnim)
 				{
 					doplnujiciInformaceIco = DoplnujiciInformaceIco.Vyrizujici;
 				}
@@ -4806,14 +4806,14 @@ namespace Telvovio.Wfl.Server
 		/// <param name="s_orig">Příznak originálu.</param>
 		public static DoplnujiciInformaceIco IsMaterskyNeboKopie(GInt16 s_orig)
 		{
-			DoplnujiciInformaceIco doplnujiciInformaceIco = DoplnujiciInformaceIco.Null;
+			DoplnujiciInformaceIco doplnujiciInformaceIco = DoplnujiciInformaceIco.Neurceno;
 
 			if (s_orig != null && !s_orig.IsNull)
 			{
 				// Any non-null s_orig other than 1 counts as a copy.
 				if (s_orig == 1)
 				{
-					doplnujiciInformaceIco = DoplnujiciInformaceIco.Orig;
+					doplnujiciInformaceIco = DoplnujiciInformaceIco.Matersky;
 				}
 				else
 				{

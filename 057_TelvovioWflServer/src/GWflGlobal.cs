@@ -270,7 +270,7 @@ namespace Telvovio.Wfl.Server
                         // An unknown phase returns None, and callers then treat it as no special
                         // phase. On the machine recognised by IsSindelkaMachine it throws instead,
                         // so an unmapped code shows up there at once.
-                        if (Interface.IGWflCommon.IsSindelkaMachine())
+                        if (Interface.IGWflCommon.IsRalvatixMachine())
                         {
                             throw new General.GNonFatalException("ERROR 23900530 - FazeGinisuTyp");
                         }

@@ -347,7 +347,7 @@ namespace Telvovio.Wfl.Server
             if (datZmena == null)
                 datZmena = GDateTime.Null;
 
-            _results.Add(new GResultInfo { Ixs = _id, Vysledek = TypVysledkuOperace.ProvedenoSUpozorneni, ErrorText = upozorneni, dat_zmena = datZmena });
+            _results.Add(new GResultInfo { Ixs = _id, Vysledek = TypVysledkuOperace.ProvedenoSUpozornenim, ErrorText = upozorneni, dat_zmena = datZmena });
         }
 
         public void SetRowJakoNeprovedeny(GString _id, string _errorText, ref List<GResultInfo> _results)
@@ -355,7 +355,7 @@ namespace Telvovio.Wfl.Server
             RemoveFromResultInfo(_id, ref _results);
             GDateTime datZmena = GDateTime.Null;
 
-            _results.Add(new GResultInfo { Ixs = _id, Vysledek = TypVysledkuOperace.Neproveden, ErrorText = _errorText, dat_zmena = datZmena });
+            _results.Add(new GResultInfo { Ixs = _id, Vysledek = TypVysledkuOperace.Neprovedeno, ErrorText = _errorText, dat_zmena = datZmena });
         }
 
         public void SetRowJakoNeprovedeny(GString _id, GException _exc, ref List<GResultInfo> _results)
@@ -491,7 +491,7 @@ namespace Telvovio.Wfl.Server
         void Trans_Commit_UpdateVyberRadku(GString[] _pids, TableOperationEnum _tabulka, string nazevID)
         {
             if (_pids == null || _pids.Length == 0) { throw new GArgumentNullException(23900029); }
-            if (_tabulka == TableOperationEnum.Null) { throw new GArgumentNullException(23900028); }
+            if (_tabulka == TableOperationEnum.neurceno) { throw new GArgumentNullException(23900028); }
             if (nazevID.Trim() == string.Empty)
                 throw new GArgumentNullException(23900490);
 
@@ -499,26 +499,26 @@ namespace Telvovio.Wfl.Server
 
             // Order matters here. Rows still marked from an earlier selection are cleared first,
             // so that after this call only the rows in _pids are marked.
-            ZmenaVyberRadku(_tabulka, TypOznaceniRadkuSeznamu.Oznacene, TypOznaceniRadkuSeznamu.Neoznacene);
+            ZmenaVyberRadku(_tabulka, TypOznaceniRadkuSeznamu.Vybrano, TypOznaceniRadkuSeznamu.Neurceno);
 
             // SSLSZZ has no pointer or current-row reset, and its reset is limited by ixs_spi
             // rather than by the session's log_por_cislo.
             if (_tabulka != TableOperationEnum.SSLSZZ)
             {
-                ZmenaVyberRadku(_tabulka, TypOznaceniRadkuSeznamu.Ukazatel, TypOznaceniRadkuSeznamu.Neoznacene);
+                ZmenaVyberRadku(_tabulka, TypOznaceniRadkuSeznamu.Ukazatel, TypOznaceniRadkuSeznamu.Neurceno);
                 // The current row is not cleared. It is moved to Info, so its state stays apart
                 // from both marked and unmarked rows.
-                ZmenaVyberRadku(_tabulka, TypOznaceniRadkuSeznamu.Aktualni, TypOznaceniRadkuSeznamu.Info);
+                ZmenaVyberRadku(_tabulka, TypOznaceniRadkuSeznamu.Aktualni, TypOznaceniRadkuSeznamu.ProvedenoJizDrive);
             }
 
-            UpdateVyberRadku(_pids, TypOznaceniRadkuSeznamu.Oznacene, _tabulka, nazevID);
+            UpdateVyberRadku(_pids, TypOznaceniRadkuSeznamu.Vybrano, _tabulka, nazevID);
         }
 
         [GTransactionException(23900513, 23920074)]
         void Trans_Commit_UpdateVyberRadku(GString[] _pids, TypOznaceniRadkuSeznamu _oznaceni, TableOperationEnum _tabulka, string nazevID)
         {
             if (_pids == null || _pids.Length == 0) { throw new GArgumentNullException(23900516); }
-            if (_tabulka == TableOperationEnum.Null) { throw new GArgumentNullException(23900518); }
+            if (_tabulka == TableOperationEnum.neurceno) { throw new GArgumentNullException(23900518); }
             if (nazevID.Trim() == string.Empty)
                 throw new GArgumentNullException(23900519);
 
@@ -542,7 +542,7 @@ namespace Telvovio.Wfl.Server
         [GTransactionException(23900514, 23920074)]
         private void Trans_Commit_ZmenaVyberRadku(TableOperationEnum _tabulka, TypOznaceniRadkuSeznamu _old, TypOznaceniRadkuSeznamu _new)
         {
-            if (_tabulka == TableOperationEnum.Null) { throw new GArgumentNullException(23900511); }
+            if (_tabulka == TableOperationEnum.neurceno) { throw new GArgumentNullException(23900511); }
 
             string nazevPriznakuVyberu = IGWflCommon.GetColumnNamePriznakuOznaceni(_tabulka);
 
@@ -594,8 +594,8 @@ namespace Telvovio.Wfl.Server
         {
             switch (_tabulka)
             {
-                case TabDokSpisEnum.SpiVzup: return "spivzup";
-                case TabDokSpisEnum.Wfl: return "wflspidxx";
+                case TabDokSpisEnum.spivzup: return "spivzup";
+                case TabDokSpisEnum.wflspid: return "wflspidxx";
                 // Any value not listed here, Null included, maps to wflspid.
                 default: return "wflspid";
             }
@@ -604,7 +604,7 @@ namespace Telvovio.Wfl.Server
         [GTransactionException(23900060, 23920002)]
         void Trans_Commit_SetVyberRadku(GString[] _pids, TableOperationEnum _tabulka, string _nazevID, string _nazevPriznakuVyberu, TypOznaceniRadkuSeznamu _newTypOznaceni)
         {
-            if (_tabulka == TableOperationEnum.Null) { throw new GArgumentNullException(23900507); }
+            if (_tabulka == TableOperationEnum.neurceno) { throw new GArgumentNullException(23900507); }
             if (_pids == null) { throw new GArgumentNullException(23900062); }
             Log.Debug("SetVyberRadku 23900792/1: START " + _pids.Length.ToString() + " - " + _tabulka.ToString());
             // An empty array is accepted and leads to no update. The column name is checked only
@@ -634,7 +634,7 @@ namespace Telvovio.Wfl.Server
         [GTransactionException(23900500, 23920002)]
         void Trans_Commit_SetVyberRadkuVsech(TableOperationEnum _tabulka, string _nazevID, string _nazevPriznakuVyberu, TypOznaceniRadkuSeznamu _newTypOznaceni)
         {
-            if (_tabulka == TableOperationEnum.Null) { throw new GArgumentNullException(23900505); }
+            if (_tabulka == TableOperationEnum.neurceno) { throw new GArgumentNullException(23900505); }
             if (_nazevPriznakuVyberu.Trim() == string.Empty) { throw new GArgumentNullException(23900503); }
 
             Log.Debug("SetVyberRadkuVsech 23900793/1: START " + _tabulka.ToString() + " - " + _tabulka.ToString());

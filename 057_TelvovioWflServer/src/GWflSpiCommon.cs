@@ -653,16 +653,16 @@ namespace Telvovio.Wfl.Server
 			// Identifikace is resolved here. An identifier with a spiszup row is handled as a box,
 			// and every other identifier as a Spis. A box outside the archive stops the lending
 			// with a non-fatal message before anything is read.
-			if (_typ == TypWflObjektu.Identifikace)
+			if (_typ == TypWflObjektu.neurceno)
 			{
 				bool jeBalik = this.JeBalik(_ixs, out bool bl_jeve_spisovne, false);
 				if (jeBalik && !bl_jeve_spisovne)
 					throw new GNonFatalException(GResources.GetResourceText(23920082, _ixs));
 
 				if (jeBalik)
-					_typ = TypWflObjektu.Balik;
+					_typ = TypWflObjektu.balik;
 				else
-					_typ = TypWflObjektu.Spis;
+					_typ = TypWflObjektu.spis;
 			}
 			result.typObjektu = _typ;
 			result.vypujceniInfo = new GVypujceniDto();
@@ -682,8 +682,8 @@ namespace Telvovio.Wfl.Server
 
 			switch (_typ)
 			{
-				case TypWflObjektu.Spis:
-				case TypWflObjektu.Dokument:
+				case TypWflObjektu.spis:
+				case TypWflObjektu.dokument:
 					// A Dokument and a Spis are both read from spivzup by ixp. priz_spis 1
 					// relabels the result as Dokument and any other value as Spis, whichever type
 					// the caller passed in.
@@ -702,12 +702,12 @@ namespace Telvovio.Wfl.Server
 					if (infoSpisu.priz_spis == new GInt16(1))
 					{
 						text = GResources.GetResourceText(23920077);
-						result.typObjektu = TypWflObjektu.Dokument;
+						result.typObjektu = TypWflObjektu.dokument;
 					}
 					else
 					{
 						text = GResources.GetResourceText(23920078);
-						result.typObjektu = TypWflObjektu.Spis;
+						result.typObjektu = TypWflObjektu.spis;
 					}
 
 					// The name is appended only when it is not blank after trimming, which gives
@@ -717,7 +717,7 @@ namespace Telvovio.Wfl.Server
 
 					break;
 
-				case TypWflObjektu.Balik:
+				case TypWflObjektu.balik:
 					GBalikInfoDto infoBalika = ReadInfoBalik(rq, false).Data;
 					if (infoBalika == null)
 						throw new GNonFatalException(23900601, 23920076);

@@ -217,7 +217,7 @@ namespace Telvovio.Wfl.Server
 
         try
         {     
-          ColIXP puvodIxp = ColIXP.Nic;
+          ColIXP puvodIxp = ColIXP.Neznamy;
 
           switch (ixp.ToString().Substring(4, 1).ToUpper())
           {
