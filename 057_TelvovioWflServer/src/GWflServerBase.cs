@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;

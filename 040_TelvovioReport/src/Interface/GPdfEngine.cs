@@ -58,22 +58,22 @@ namespace Telvovio.Report.Interface
         return doc.NumberOfPages;
     }
 
-    public void NewPdf(string path, object buffer)
+    public void NewPdf(string path, object buffer = null)
     {
       New(path, PdfAStandard.A1B);
     }
 
-    public void NewPdfA2(string path, object buffer)
+    public void NewPdfA2(string path, object buffer = null)
     {
       New(path, PdfAStandard.A2B);
     }
 
-    public void NewPdfA3(string path, object buffer)
+    public void NewPdfA3(string path, object buffer = null)
     {
       New(path, PdfAStandard.A3B);
     }
 
-    public void NewPdf17(string path, object buffer)
+    public void NewPdf17(string path, object buffer = null)
     {
       New(path, PdfAStandard.None);
     }
