@@ -1,116 +1,148 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Text;
-using UglyToad.PdfPig.Content;
 using UglyToad.PdfPig.Core;
-using UglyToad.PdfPig.Fonts.Standard14Fonts;
 using UglyToad.PdfPig.Writer;
 
 namespace Telvovio.Report.Interface
 {
   /// <summary>
-  /// Stand-in for the wrapper of the native report engine (its text bridge): RunTextBridge lays a text
-  /// file out on A4 pages in a monospaced font and writes it as a PDF (PdfPig underneath). The system's
-  /// DejaVu Sans Mono is embedded when present (needed for PDF/A and Czech letters); otherwise Courier
-  /// is used and characters it cannot show are written as '?'. A form feed starts a new page.
+  /// Entry of the report engine's text bridge: a plain text file printed to a PDF file in the engine's print format.
+  /// The native engine is not in the code; the bridge lays the text out here with PdfPig, one text line a PDF line,
+  /// a form feed starting a new page, each character in a fixed-pitch cell (0.6 of the font size, as Courier) drawn
+  /// in a TrueType font (Arial, else DejaVu Sans; PdfPig 0.1.16 cannot embed a monospaced font's one-metric table).
   /// </summary>
   public static class GUnsafeRepWrapper
   {
-    /// <summary>Print format handed to the engine; the stand-in reads orientation (1 landscape) and font size.</summary>
+    /// <summary>The print format the engine asks while it prints (sizes and margins in millimetres).</summary>
     public interface IPrintFormat
     {
+      IntPtr GetName();
+      IntPtr GetPrinterName();
+      IntPtr GetDisplayName();
+      IntPtr GetPaperName();
+      int GetTextWidth();
+      int GetTextHeight();
+      int GetTopMargin();
+      int GetLeftMargin();
+      int GetRightMargin();
+      int GetBottomMargin();
       int GetOrientation();
+      int GetDuplex();
+      int GetColor();
+      IntPtr GetFontName();
       int GetFontSize();
+      int GetFontCharset();
+      IntPtr GetCustomString();
+      int GetPageWidth();
+      int GetPageHeight();
+      void __stub1();
+      void __stub2();
+      void __stub3();
+      void __stub4();
     }
 
-    /// <summary>Print format of the GDI engine (millimetre sizes); the stand-in does not read it.</summary>
+    /// <summary>The GDI side of a print format: paper, margins and character cell in hundredths of a millimetre.</summary>
     public interface IPrintFormatGDI
     {
+      void GetmmPaperSize(out Point p);
+      void GetmmPageMargins(out Rectangle p);
+      void GetmmCharSize(out Point p);
     }
 
-    /// <summary>Error of the engine.</summary>
+    /// <summary>An error of the report engine.</summary>
     public class GrrException : Exception
     {
-      public GrrException(string message, Exception innerException) : base(message, innerException) { }
-
-      public string ShortMessage
+      public GrrException(string shortMessage) : base(shortMessage)
       {
-        get { return Message; }
+        ShortMessage = shortMessage;
       }
+
+      public string ShortMessage { get; }
     }
 
-    private const string MonoFont = "/usr/share/fonts/truetype/dejavu/DejaVuSansMono.ttf";
+    private static readonly string[] FontFiles =
+    {
+      Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "arial.ttf"),
+      "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf",
+      "/usr/share/fonts/TTF/DejaVuSans.ttf",
+    };
 
     /// <summary>
-    /// Writes the text file as a PDF. pdfType: "PDF", "PDF$A2", "PDF$A3" (PDF/A-1b, -2b, -3b when the
-    /// font can be embedded, else a plain PDF).
+    /// Prints the text file to outputFile. outputType is the engine's output kind: "PDF", "PDF$A2" or "PDF$A3"
+    /// (PDF/A-2b, PDF/A-3b). Without a format: A4 portrait, 10 mm margins, 10 pt.
     /// </summary>
-    public static void RunTextBridge(string inputTxtFilePath, IPrintFormat printFormat, string pdfType, string outPdfFilePath)
+    public static void RunTextBridge(string inputFile, IPrintFormat format, string outputType, string outputFile)
     {
-      try
+      PdfAStandard standard;
+      switch ((outputType ?? "").ToUpperInvariant())
       {
-        bool landscape = printFormat != null && printFormat.GetOrientation() == 1;
-        double fontSize = printFormat != null && printFormat.GetFontSize() > 0 ? printFormat.GetFontSize() : 10;
-        PageSize size = PageSize.A4;
-        double width = landscape ? 842 : 595, height = landscape ? 595 : 842, margin = 36;
-        using (PdfDocumentBuilder builder = new PdfDocumentBuilder())
-        {
-          bool embedded = File.Exists(MonoFont);
-          PdfDocumentBuilder.AddedFont font = embedded ? builder.AddTrueTypeFont(File.ReadAllBytes(MonoFont)) : builder.AddStandard14Font(Standard14Font.Courier);
-          if (embedded)
-            builder.ArchiveStandard = pdfType == "PDF$A3" ? PdfAStandard.A3B : pdfType == "PDF$A2" ? PdfAStandard.A2B : PdfAStandard.A1B;
-          int perLine = Math.Max(1, (int)((width - 2 * margin) / (fontSize * 0.6)));
-          int perPage = Math.Max(1, (int)((height - 2 * margin) / (fontSize * 1.2)));
-          foreach (List<string> page in Pages(File.ReadAllText(inputTxtFilePath, Encoding.Default), perLine, perPage, embedded))
-          {
-            PdfPageBuilder pageBuilder = builder.AddPage(size, !landscape);
-            double y = height - margin - fontSize;
-            foreach (string line in page)
-            {
-              if (line.Length > 0)
-                pageBuilder.AddText(line, fontSize, new PdfPoint(margin, y), font);
-              y -= fontSize * 1.2;
-            }
-          }
-          File.WriteAllBytes(outPdfFilePath, builder.Build());
-        }
+        case "PDF": standard = PdfAStandard.None; break;
+        case "PDF$A2": standard = PdfAStandard.A2B; break;
+        case "PDF$A3": standard = PdfAStandard.A3B; break;
+        default: throw new GrrException("Unknown output type: " + outputType);
       }
-      catch (Exception ex)
+      if (!File.Exists(inputFile))
+        throw new GrrException("Input file not found: " + inputFile);
+      string font = Array.Find(FontFiles, File.Exists);
+      if (font == null)
+        throw new GrrException("No TrueType font (Arial, DejaVu Sans)");
+
+      double width = 210, height = 297, left = 10, top = 10, right = 10, bottom = 10, size = 10;
+      if (format is IPrintFormatGDI gdi)
       {
-        throw new GrrException("RunTextBridge: " + ex.Message, ex);
+        gdi.GetmmPaperSize(out Point paper);
+        gdi.GetmmPageMargins(out Rectangle margins);
+        width = paper.X / 100.0; height = paper.Y / 100.0;
+        left = margins.X / 100.0; top = margins.Y / 100.0; right = margins.Width / 100.0; bottom = margins.Height / 100.0;
+        size = format.GetFontSize();
+      }
+      else if (format != null)
+      {
+        width = format.GetPageWidth(); height = format.GetPageHeight();
+        left = format.GetLeftMargin(); top = format.GetTopMargin(); right = format.GetRightMargin(); bottom = format.GetBottomMargin();
+        size = format.GetFontSize();
+      }
+      const double pt = 72 / 25.4;
+      double lineHeight = size * 1.2;
+
+      using (PdfDocumentBuilder builder = new PdfDocumentBuilder { ArchiveStandard = standard })
+      {
+        PdfDocumentBuilder.AddedFont added = builder.AddTrueTypeFont(File.ReadAllBytes(font));
+        PdfPageBuilder page = null;
+        double y = 0;
+        foreach (string rawLine in ReadLines(inputFile))
+        {
+          string[] pieces = rawLine.Split('\f');
+          for (int i = 0; i < pieces.Length; i++)
+          {
+            if (page == null || i > 0 || y - lineHeight < bottom * pt)
+            {
+              page = builder.AddPage(width * pt, height * pt);
+              y = (height - top) * pt - size;
+            }
+            string text = pieces[i].Replace("\t", "    ").TrimEnd();
+            for (int c = 0; c < text.Length; c++)
+              page.AddText(text[c].ToString(), size, new PdfPoint(left * pt + c * size * 0.6, y), added);
+            y -= lineHeight;
+          }
+        }
+        if (page == null)
+          builder.AddPage(width * pt, height * pt);
+        File.WriteAllBytes(outputFile, builder.Build());
       }
     }
 
-    /// <summary>The text split into pages of lines: wrapped at perLine characters, a form feed ends a page (an empty text gives one empty line).</summary>
-    private static IEnumerable<List<string>> Pages(string text, int perLine, int perPage, bool unicode)
+    private static IEnumerable<string> ReadLines(string file)
     {
-      List<string> page = new List<string>();
-      foreach (string block in text.Replace("\r\n", "\n").Replace('\r', '\n').Split('\f'))
+      using (StreamReader reader = new StreamReader(file, Encoding.UTF8, true))
       {
-        foreach (string raw in block.Split('\n'))
-        {
-          string line = raw.Replace("\t", "    ");
-          StringBuilder shown = new StringBuilder(line.Length);
-          foreach (char c in line)
-            shown.Append(char.IsControl(c) || (!unicode && c > 255) ? '?' : c);
-          line = shown.ToString();
-          do
-          {
-            if (page.Count == perPage)
-            {
-              yield return page;
-              page = new List<string>();
-            }
-            page.Add(line.Length > perLine ? line.Substring(0, perLine) : line);
-            line = line.Length > perLine ? line.Substring(perLine) : string.Empty;
-          } while (line.Length > 0);
-        }
-        if (page.Count > 0)
-        {
-          yield return page;
-          page = new List<string>();
-        }
+        string line;
+        while ((line = reader.ReadLine()) != null)
+          yield return line;
       }
     }
   }
