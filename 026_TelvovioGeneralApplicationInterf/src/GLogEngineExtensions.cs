@@ -43,6 +43,21 @@ namespace Telvovio.General.ApplicationInterface
                 log.Write(null, LogLevel.Info, secret, message, parameters);
         }
 
+        public static void Debug(this IGLogEngine log, GLogString text, params object[] parameters)
+        {
+            Debug(log, text.Text, parameters);
+        }
+
+        public static void Info(this IGLogEngine log, string message, params object[] parameters)
+        {
+            log?.Write(null, LogLevel.Info, message, parameters ?? new object[0]);
+        }
+
+        public static void Error(this IGLogEngine log, Exception exception, GLogString text, params object[] parameters)
+        {
+            Error(log, false, exception, text.Text, parameters);
+        }
+
         public static void Debug(this IGLogEngine log, string message, params object[] parameters)
         {
             if (log == null)
