@@ -8,7 +8,7 @@ using Telvovio.Support.Database;
 
 namespace Telvovio.Adm.Server.Tests
 {
-    /// <summary>A SQLite database with the schema "vas" attached, made from the site's adm.sql.</summary>
+    /// <summary>A SQLite database with the schema "vas" attached, made from the site's core.sql and adm.sql.</summary>
     public sealed class AdmDatabase : IDisposable
     {
         private readonly string m_file = Path.Combine(Path.GetTempPath(), "m16db_" + Guid.NewGuid().ToString("N") + ".sqlite");
@@ -22,10 +22,13 @@ namespace Telvovio.Adm.Server.Tests
             Db = new GDatabase(setup);
             Db.Connect();
             Db.SQL.ExecuteDdl("ATTACH DATABASE '" + m_vas + "' AS vas");
-            string script = File.ReadAllText(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../061_TelvovioAppServer/site/db/adm.sql")));
-            foreach (string statement in Regex.Replace(script, "--[^\n]*", "").Split(';'))
-                if (statement.Trim().Length > 0)
-                    Db.SQL.ExecuteDdl(statement);
+            foreach (string name in new[] { "core.sql", "adm.sql" })
+            {
+                string script = File.ReadAllText(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../061_TelvovioAppServer/site/db/" + name)));
+                foreach (string statement in Regex.Replace(script, "--[^\n]*", "").Split(';'))
+                    if (statement.Trim().Length > 0)
+                        Db.SQL.ExecuteDdl(statement);
+            }
             Db.Commit();
         }
 

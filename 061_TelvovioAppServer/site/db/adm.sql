@@ -96,6 +96,21 @@ CREATE TABLE vas.ginsvau (
     sab_login   VARCHAR(254)
 );
 
+-- Buildings: 005 GBudovy (003's GBudovy client).
+CREATE TABLE IF NOT EXISTS vas.ginsbud (
+    ico          VARCHAR(10) NOT NULL,
+    budova_kod   VARCHAR(8) NOT NULL,
+    budova_naz   VARCHAR(50),
+    budova_druh  SMALLINT,
+    dat_od       DATETIME,
+    dat_do       DATETIME,
+    poznamka     VARCHAR(254),
+    aktivita     SMALLINT NOT NULL,
+    dat_zmena    DATETIME,
+    zmenu_prov   CHAR(12),
+    PRIMARY KEY (ico, budova_kod)
+);
+
 -- Segments of buildings: 005 GSegmenty (003's GSegmenty client).
 CREATE TABLE vas.ginssbu (
     ico          VARCHAR(10) NOT NULL,
