@@ -17,10 +17,10 @@ namespace Telvovio.General.ApplicationServer
 			return select.Execute<TDto>(glcCode, Database, glcFile, glcLine);
 		}
 
-		public IList<TDto> FillDto<TDto>(GSelectBuilder select)
+		public IList<TDto> FillDto<TDto>(GSelectBuilder sql)
 			where TDto : class, IGDto, new()
 		{
-			return FillDto<TDto>(0, select);
+			return FillDto<TDto>(0, sql);
 		}
 
 		/// <summary>
@@ -32,6 +32,18 @@ namespace Telvovio.General.ApplicationServer
 			if (where == null)
 				where = new GWhereBuilder();
 			return FillDto<TDto>(AddWhereToSelect(select, where) + (suffix ?? string.Empty), where.WhereValues);
+		}
+
+		/// <summary>
+		/// Jako FillDto se SELECTem a podmínkami, nad zadanou databází (např. databází cache).
+		/// </summary>
+		public List<TDto> FillDto<TDto>(GDatabase db, string select, GWhereBuilder where)
+			where TDto : class, new()
+		{
+			if (where == null)
+				where = new GWhereBuilder();
+			bool limited;
+			return FillDto<TDto>(db, false, AddWhereToSelect(select, where), where.WhereValues, out limited);
 		}
 
 		/// <summary>
@@ -49,6 +61,13 @@ namespace Telvovio.General.ApplicationServer
 		{
 			GSelectBuilder.SqlBindedString sql = select.ForDatabase(Database).ToSql(false);
 			FillDataTable(table, sql.Sql, sql.Binds ?? new IGDbType[0]);
+		}
+
+		public List<TDto> FillDtoCached<TDto>(string name, GSelectBuilder select)
+			where TDto : class, new()
+		{
+			GSelectBuilder.SqlBindedString sql = select.ForDatabase(Database).ToSql(false);
+			return FillDtoCached<TDto>(name, sql.Sql, int.MaxValue, sql.Binds ?? new IGDbType[0]);
 		}
 
 		public DT FillDataTableCached<DT>(string name, GSelectBuilder select)
