@@ -64,7 +64,7 @@ namespace Telvovio.Security.Service
         OcspDoNotKnowCertificate = 107,
         FailedToDownloadCrl = 108,
         FailedToVerifyDownloadedCrl = 109,
-        KeyInactive = 110, ChainOfTrustNotVerifiedCrlExpired = 111,
+        ChainOfTrustNotVerifiedCrlExpired = 111,
     }
 
     public enum GRevocationInformationType
