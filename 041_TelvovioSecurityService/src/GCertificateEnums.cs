@@ -63,7 +63,7 @@ namespace Telvovio.Security.Service
         OcspDoNotKnowCertificate = 107,
         FailedToDownloadCrl = 108,
         FailedToVerifyDownloadedCrl = 109,
-        ChainOfTrustNotVerifiedCrlExpired = 111,
+        KeyInactive = 110, ChainOfTrustNotVerifiedCrlExpired = 111,
     }
 
     public enum GRevocationInformationType
