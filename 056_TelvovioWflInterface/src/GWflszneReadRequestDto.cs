@@ -1,5 +1,6 @@
 namespace Telvovio.Wfl.Interface {
 	using Telvovio.General;
+	using Telvovio.Ele.Interface;
 	using Telvovio.General.ApplicationInterface;
 
 	public class GWflszneReadRequestDto : IGDto {
