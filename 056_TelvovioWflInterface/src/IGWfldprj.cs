@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 
 using Telvovio.General;
-using Telvovio.GIS.DpeDatabase;
+//using Telvovio.GIS.DpeDatabase; // namespace declared by no part, nothing of it used
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Report.Interface;
 using Telvovio.Documents;
