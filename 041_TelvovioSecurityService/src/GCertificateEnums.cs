@@ -50,7 +50,6 @@ namespace Telvovio.Security.Service
         Invalid = 2,
         StorageError = 3,
         ChainUnvalidated = 4,
-        KeyInactive = 5,
         /// <summary>
         /// Codes from 101 on describe revocation failures, kept apart from the general results 0 to
         /// 4.

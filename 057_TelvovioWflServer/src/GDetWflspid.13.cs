@@ -6,7 +6,7 @@ using Telvovio.Wfl.Interface;
 using System;
 using System.Data;
 using System.Linq;
-using Database = Telvovio.Support.Database.Database;
+//using Database = Telvovio.Support.Database.Database; // type declared by no part; Database is the logic's own
 
 namespace Telvovio.Wfl.Server
 {

@@ -6,7 +6,7 @@ using Telvovio.General;
 using Telvovio.Wfl.Server;
 using Telvovio.Wfl.Interface;
 //using Telvovio.Wfl.Server.spg; // namespace declared by no part
-using Telvovio.Esu.Server;
+//using Telvovio.Esu.Server; // namespace declared by no part, nothing of it used here
 using Telvovio.Esu.Interface;
 using Telvovio.Adm.Interface;
 

@@ -14,7 +14,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Telvovio.Gin.Interface;
-using OrderSort = Telvovio.Wfl.Interface.OrderSort;
+//using OrderSort = Telvovio.Wfl.Interface.OrderSort; // type declared by no part, not used here
 using wsi = Telvovio.Wfl.Interface;
 using System.ServiceModel;
 using G = Telvovio.Wfl.Interface;
