@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Security.Service.AIBProxyWebReference;
+using Telvovio.Ids2.Interface.Common;
 
 namespace Telvovio.Gin.Interface
 {

@@ -4,14 +4,14 @@ namespace Telvovio.Gin.Server
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationServer;
     using Telvovio.Gin.Interface;
-    using Telvovio.Support.AdtIns;
+    //using Telvovio.Support.AdtIns;
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Linq;
     using System.IO;
-    using Telvovio.Gin.Interface.Extension;
+    //using Telvovio.Gin.Interface.Extension;
 
     public class GAdsService : GAppLogicService<GAdsDto, GAdsFilter>, IGAds, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482
     {

@@ -407,7 +407,7 @@ namespace Telvovio.Gin.Server
         GSelectBuilder Select(string tableAlias= TABLE_NAME)
         {
             var br = new GSelectBuilder<GArticleFileDto>()
-                .Add($"{tableAlias}.{GINSBLE.Columns.ixs_ble}", isKey: true)
+                .Add($"{tableAlias}.{GINSBLE.Columns.ixs_ble}", required: true)
                 .Add($"{tableAlias}.{GINSBLE.Columns.nazev}")
                 .Add($"{tableAlias}.{GINSBLE.Columns.obsah}")
                 .Add($"{tableAlias}.{GINSBLE.Columns.aktivita}")
@@ -424,7 +424,7 @@ namespace Telvovio.Gin.Server
         GSelectBuilder SelectGrid(string tableAlias = TABLE_NAME)
         {
             var br = new GSelectBuilder<GArticleFileDto>()
-                .Add($"{tableAlias}.{GINSBLE.Columns.ixs_ble}", isKey: true)
+                .Add($"{tableAlias}.{GINSBLE.Columns.ixs_ble}", required: true)
                 .Add($"{tableAlias}.{GINSBLE.Columns.nazev}")
                 .Add($"{tableAlias}.{GINSBLE.Columns.velikost}")
                 .Add($"{tableAlias}.{GINSBLE.Columns.dat_zmena}")
@@ -437,7 +437,7 @@ namespace Telvovio.Gin.Server
         GSelectBuilder SelectPreview(string tableAlias = TABLE_NAME)
         {
             var br = new GSelectBuilder<GArticleFileDto>()
-                .Add($"{tableAlias}.{GINSBLE.Columns.ixs_ble}", isKey: true)
+                .Add($"{tableAlias}.{GINSBLE.Columns.ixs_ble}", required: true)
                 .Add($"{tableAlias}.{GINSBLE.Columns.nazev}")
                 .Add($"{tableAlias}.{GINSBLE.Columns.dat_zmena}")
                 .Add($"{tableAlias}.{GINSBLE.Columns.zmenu_prov}")

@@ -179,7 +179,7 @@ namespace Telvovio.Gin.Server
         private GSelectBuilder Select()
         {
             return new GSelectBuilder<GBlogClanekUdalostiDto>()
-                .Add(TABLE_NAME_UDALOST + "." + "ixs_clb", isPrimaryKey: true)
+                .Add(TABLE_NAME_UDALOST + "." + "ixs_clb", required: true)
                 .Add(TABLE_NAME_UDALOST + "." + "ser_cislo")
                 .Add(TABLE_NAME_UDALOST + "." + "zmena_clb")
                 .AddSubselect("zmena_clb_txt", "vas.gincclu", "zmena_clb=" + TABLE_NAME_UDALOST + ".zmena_clb", "zmena_clb_txt")

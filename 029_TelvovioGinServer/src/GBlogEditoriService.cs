@@ -86,7 +86,7 @@ namespace Telvovio.Gin.Server
             // as well; the function name comes from ginsfun through a subselect rather than a
             // join.
             return new GSelectBuilder<GBlogEditoriDto>()
-                .Add(TABLE_NAME_EDITORI + "." + "ixs_fun", isPrimaryKey: true)
+                .Add(TABLE_NAME_EDITORI + "." + "ixs_fun", required: true)
                 .Add(TABLE_NAME_EDITORI + "." + "ixs_blg")
                 .Add(TABLE_NAME_EDITORI + "." + "aktivita")
                 .Add(TABLE_NAME_EDITORI + "." + "dat_zmena")

@@ -1,18 +1,18 @@
 using System;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Orm;
+//using Telvovio.Ginis.DbModel.Orm;
 using Telvovio.Gin.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Support.AdtIns.ServerContext;
+//using Telvovio.Support.AdtIns.ServerContext;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovio.General.GeneratedBy;
 
 namespace Telvovio.Gin.Server
 {
-    public class GCalendarNotificationService: GAppLogicService<GCalendarNotificationDto, GCalendarNotificationFilter>, IGCalendarNotificationService
+    public partial class GCalendarNotificationService: GAppLogicService<GCalendarNotificationDto, GCalendarNotificationFilter>, IGCalendarNotificationService
     {
         GCalendarService _CalendarService { get; set; }
         public GCalendarService CalendarService

@@ -10,7 +10,7 @@ using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.Support.Database.Interfaces;
+//using Telvovio.Support.Database.Interfaces;
 
 namespace Telvovio.Gin.Server
 {

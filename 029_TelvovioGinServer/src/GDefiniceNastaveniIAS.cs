@@ -2,10 +2,10 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Gin.Support;
+//using Telvovio.Gin.Support;
 using Telvovio.Gin.Interface;
 using Telvovio.General.WcfInterface;
-using Telvovio.General.WcfInterface.Common;
+//using Telvovio.General.WcfInterface.Common;
 using Telvovio.General;
 
 namespace Telvovio.Gin.Server

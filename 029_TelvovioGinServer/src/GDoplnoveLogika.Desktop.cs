@@ -1,7 +1,7 @@
 using Telvovio.General.ApplicationServer;
 using Telvovio.General;
 using Telvovio.Support.Database;
-using Telvovio.Support.AdtIns;
+//using Telvovio.Support.AdtIns;
 using Telvovio.Gin.Interface;
 
 namespace Telvovio.Gin.Server

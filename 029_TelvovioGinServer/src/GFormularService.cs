@@ -35,8 +35,8 @@ namespace Telvovio.Gin.Server
 				tableAlias = this.TABLE_NAME;
 
 			return new GSelectBuilder<GFormularDto>()
-				.AddMemberDynamicAlias(tableAlias, nameof(GFormularParameters.ixp), isKey: true)
-				.AddMemberDynamicAlias(tableAlias, nameof(GFormularParameters.ixs_frm_gform), isKey: true)
+				.AddMemberDynamicAlias(tableAlias, nameof(GFormularParameters.ixp), required: true)
+				.AddMemberDynamicAlias(tableAlias, nameof(GFormularParameters.ixs_frm_gform), required: true)
 				.AddMemberDynamicAlias(tableAlias, "ixb")
 				.AddMemberDynamicAlias(tableAlias, "dat_zmena")
 				.AddMemberDynamicAlias(tableAlias, "zmenu_prov")

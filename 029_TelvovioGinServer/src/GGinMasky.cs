@@ -4,7 +4,7 @@ using System.Reflection;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
-using Telvovio.Gin.Server.DbModel;
+//using Telvovio.Gin.Server.DbModel;
 using Telvovio.Support.Database;
 
 namespace Telvovio.Gin.Server

@@ -5,7 +5,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
 using Telvovio.Gin.Interface;
-using Telvovio.General.ExceptionServer;
+//using Telvovio.General.ExceptionServer;
 
 namespace Telvovio.Gin.Server
 {

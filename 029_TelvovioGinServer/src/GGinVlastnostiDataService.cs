@@ -4,7 +4,7 @@ using Telvovio.Ginis.DbModel;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.GEAL;
+//using Telvovio.General.ApplicationServer.GEAL;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
 using System;

@@ -3,7 +3,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
-using Telvovio.Gin.Interface.Common;
+//using Telvovio.Gin.Interface.Common;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

@@ -3,7 +3,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
-using Telvovio.Ginis.DbModel.Exceptions;
+//using Telvovio.Ginis.DbModel.Exceptions;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 
 namespace Telvovio.Gin.Server {
-    public class GGindgrf : GAppLogic, IGGindgrf {
+    public partial class GGindgrf : GAppLogic, IGGindgrf {
 
 
         public GGrafyDS.GindgrfDataTable Trans_SeznamDatGrafu(GString ixsGrf, params GFilter<GGrafyDS.ColGindgrf>[] filtry) {

@@ -9,7 +9,7 @@ using Telvovio.Support.Database;
 
 namespace Telvovio.Gin.Server
 {
-	public class GGindpoz : GAppLogic, IGGindpoz
+	public partial class GGindpoz : GAppLogic, IGGindpoz
 	{
 		/// <summary>
 		/// Zobrazit role pouze admin?
@@ -170,7 +170,7 @@ namespace Telvovio.Gin.Server
 				a_poznamka = poznamka,
 				a_sxs = sxs,
 				a_typ_obj = typObj,
-				a_verejna = !verejna ? 1 : (GInt16)0, // Private is public = false
+				a_verejna = !verejna ? (GInt16)1 : (GInt16)0, // Private is public = false
 				a_dat_plat_do = GDate.Parse("2999-12-31"),
 				o_por_cislo = porCislo
 			}.Execute();

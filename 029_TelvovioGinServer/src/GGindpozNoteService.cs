@@ -1,6 +1,6 @@
 using System;
 using Telvovio.Gin.Interface;
-using Telvovio.Gin.Server.Ginobj;
+//using Telvovio.Gin.Server.Ginobj;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;

@@ -3,7 +3,7 @@ using System;
 
 using Telvovio.General;
 using Telvovio.Gin.Interface;
-using Telvovio.General.Classes;
+//using Telvovio.General.Classes;
 using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.Gin.Server

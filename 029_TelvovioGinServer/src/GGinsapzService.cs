@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace Telvovio.Gin.Server
 {
-	public class GGinsapzService : GAppLogicService<GGinsapzDto, GGinsapzFilter>, IGGinsapz
+	public partial class GGinsapzService : GAppLogicService<GGinsapzDto, GGinsapzFilter>, IGGinsapz
 	{
 		private readonly string TABLE_NAME = "ginsapz";
 
@@ -41,7 +41,7 @@ namespace Telvovio.Gin.Server
 
 			// Vyčtení dat
 			var filter = new List<GFilter<GGinsapzFilter>>();
-			filter.Add(GGinsapzFilter.apz.FilterEqual(request.Data.apz));
+			filter.Add(GGinsapzFilter.Apz.FilterEqual(request.Data.apz));
 
 			return (GServiceReadResponse<GGinsapzDto>)this.Trans_List(new GServiceListRequest<GGinsapzFilter>(filter.ToArray()) { Fragments = request.Fragments }).Data.FirstOrDefault();
 		}

@@ -25,7 +25,7 @@ namespace Telvovio.Gin.Server
 
             return new GSelectBuilder<GFunkcniMistoDto>()
                 .FromDtoTable(tableAlias)
-                .AddMemberDynamicAlias(tableAlias, "ixs_fun", null, isKeyMember: true)
+                .AddMemberDynamicAlias(tableAlias, "ixs_fun", null, required: true)
                 .AddMemberDynamicAlias(tableAlias, "lic", null)
                 .AddMemberDynamicAlias(tableAlias, "aktivita", null)
                 .AddMemberDynamicAlias(tableAlias, "arw", null)

@@ -3,7 +3,7 @@ using System.Linq;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General;
 using Telvovio.Support.Database;
-using Telvovio.Support.AdtIns;
+//using Telvovio.Support.AdtIns;
 using Telvovio.Gin.Interface;
 
 namespace Telvovio.Gin.Server

@@ -6,6 +6,7 @@ using System.Linq;
 using Telvovio.Gin.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 
 namespace Telvovio.Gin.Server
@@ -23,7 +24,7 @@ namespace Telvovio.Gin.Server
         tableAlias = TABLE_NAME;
       return new GSelectBuilder<GGinspodDto>()
         .FromDtoTable(tableAlias)
-        .AddMemberDynamicAlias(tableAlias, "ixs_su", isKey: true)
+        .AddMemberDynamicAlias(tableAlias, "ixs_su", required: true)
         .AddMemberDynamicAlias(tableAlias, "lic")
         .AddMemberDynamicAlias(tableAlias, "aktivita")
         .AddMemberDynamicAlias(tableAlias, "arw")

@@ -7,7 +7,7 @@ namespace Telvovio.Gin.Server
   using System.Data;
   //using Database; // no part declares a namespace Database
   using Telvovio.General.ApplicationServer;
-  using Telvovio.General.Support;
+  //using Telvovio.General.Support;
   using Telvovio.General;
   using Telvovio.Gin.Interface;
 

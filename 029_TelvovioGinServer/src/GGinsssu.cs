@@ -3,7 +3,7 @@ using System;
 using Telvovio.General;
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Classes;
+//using Telvovio.General.Classes;
 
 //using Database; // no part declares a namespace Database
 

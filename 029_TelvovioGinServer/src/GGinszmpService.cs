@@ -2,6 +2,7 @@ using System.CodeDom.Compiler;
 using Telvovio.Gin.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 
 namespace Telvovio.Gin.Server
@@ -54,7 +55,7 @@ namespace Telvovio.Gin.Server
       // The fm suffix gives the ginsfun join its own alias, e.g. ginszmpfm, so its columns cannot
       // clash with this table's.
       return new GSelectBuilder<GGinszmpDto>()
-        .Add(GetDatabaseColumnName("ixs_zmp", tableAlias), isKey: true)
+        .Add(GetDatabaseColumnName("ixs_zmp", tableAlias), required: true)
         .Add(GetDatabaseColumnName("lic", tableAlias))
         .Add(GetDatabaseColumnName("aktivita", tableAlias))
         .Add(GetDatabaseColumnName("arw", tableAlias))

@@ -1,9 +1,9 @@
 using System;
 using System.Data;
 using Telvovio.General;
-using Telvovio.General.ApplicationInfo;
+//using Telvovio.General.ApplicationInfo;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Resources;
+//using Telvovio.General.Resources;
 using Telvovio.Gin.Interface;
 using Telvovio.Ginis.DbModel;
 

@@ -8,7 +8,7 @@ using System.Text;
 
 namespace Telvovio.Gin.Server
 {
-	public class GIcsService : GAppLogicService<GIcsDto, GIcsFilter>, IGIcsService
+	public partial class GIcsService : GAppLogicService<GIcsDto, GIcsFilter>, IGIcsService
 	{
 
 		/// <summary>

@@ -1,10 +1,10 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Caching;
+//using Telvovio.General.Caching;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
-using Telvovio.Support.Database.DbTrans.SqlCommand;
+//using Telvovio.Support.Database.DbTrans.SqlCommand;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace Telvovio.Gin.Server
 {
-    public class GPersonSignatureImageService : GAppLogicService<GPersonSignatureImageDto, GPersonSignatureImageFilter>, IGPersonSignatureImage
+    public partial class GPersonSignatureImageService : GAppLogicService<GPersonSignatureImageDto, GPersonSignatureImageFilter>, IGPersonSignatureImage
     {
         private readonly string TABLE_NAME = "ginssgn";
 
@@ -19,7 +19,7 @@ namespace Telvovio.Gin.Server
             // sestavení
             return new GSelectBuilder<GPersonSignatureImageDto>()
                 .FromDtoTable(tableAlias)
-                .AddMemberDynamicAlias(tableAlias, "ixs_ref", isPrimaryKey: true)
+                .AddMemberDynamicAlias(tableAlias, "ixs_ref", required: true)
                 .AddMemberDynamicAlias(tableAlias, "soubor_pri")
                 .AddMemberDynamicAlias(tableAlias, nameof(GPersonSignatureImageDto.podklad))
                 .AddMemberDynamicAlias(tableAlias, nameof(GPersonSignatureImageDto.sirka))

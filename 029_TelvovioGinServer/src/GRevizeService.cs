@@ -9,10 +9,10 @@ using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.GGeneratorAttributes;
-using Telvovio.General.CbDbc;
+//using Telvovio.General.ApplicationServer.GGeneratorAttributes;
+//using Telvovio.General.CbDbc;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Metrics;
+//using Telvovio.General.Metrics;
 using Telvovio.Gin.Interface;
 
 namespace Telvovio.Gin.Server

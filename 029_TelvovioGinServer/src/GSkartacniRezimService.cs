@@ -85,9 +85,9 @@ namespace Telvovio.Gin.Server
         {
             GFilter<GSkartacniRezimFilter>[] filters = request?.Filters ?? new GFilter<GSkartacniRezimFilter>[0];
 
-            if (!filters.Any(i => i.FilterId == GSkartacniRezimFilter.only_active_pars))
+            if (!filters.Any(i => i.FilterId == GSkartacniRezimFilter.aktivita))
             {
-                filters = filters.Add(new GFilter<GSkartacniRezimFilter>(GSkartacniRezimFilter.only_active_pars, OperatorEnum.Eq, GGincaktEnum.Aktivni));
+                filters = filters.Add(new GFilter<GSkartacniRezimFilter>(GSkartacniRezimFilter.aktivita, OperatorEnum.Eq, GGincaktEnum.Aktivni));
             }
 
             string tableAlias = CreateTableAliasOrDefault();

@@ -4,7 +4,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General;
 using Telvovio.Support.Database;
 using System.Reflection;
-using Telvovio.Support.AdtIns;
+//using Telvovio.Support.AdtIns;
 using Telvovio.Gin.Interface;
 
 

@@ -1,5 +1,5 @@
 using Telvovio.Gin.Interface;
-using Telvovio.Gin.Server.Ginobj;
+//using Telvovio.Gin.Server.Ginobj;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;

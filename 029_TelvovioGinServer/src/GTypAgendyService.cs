@@ -66,8 +66,8 @@ namespace Telvovio.Gin.Server
 			// Reads a single agenda type by reusing the list filter with an equality test on
 			// TypAgendy.
 			return Select()
-				.Where(VytvorWhere(TABLE_NAME, new GFilter<GTypAgendyFilter>(GTypAgendyFilter.Id, OperatorEnum.Equals, request.Data.TypAgendy)))
-				.ExecuteRequest(this, request);
+				.Where(VytvorWhere(TABLE_NAME, new GFilter<GTypAgendyFilter>(GTypAgendyFilter.typ_ag, OperatorEnum.Equals, request.Data.TypAgendy)))
+				.ExecuteRequest<GTypAgendyDto>(this, request);
 		}
 	}
 }

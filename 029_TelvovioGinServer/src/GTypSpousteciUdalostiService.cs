@@ -39,7 +39,7 @@ namespace Telvovio.Gin.Server
 				tableAlias = this.TABLE_NAME;
 
 			return new GSelectBuilder<GTypSpousteciUdalostiDto>()
-				.AddMemberDynamicAlias(tableAlias, nameof(ixs_spu), isKey: true)
+				.AddMemberDynamicAlias(tableAlias, nameof(ixs_spu), required: true)
 				.AddMemberDynamicAlias(tableAlias, nameof(zkratka))
 				.AddMemberDynamicAlias(tableAlias, nameof(nazev))
 				.AddMemberDynamicAlias(tableAlias, nameof(aktivita))

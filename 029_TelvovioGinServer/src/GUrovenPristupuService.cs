@@ -1,8 +1,8 @@
-using Telvovio.General.ApplicationServer.GGeneratorAttributes;
+//using Telvovio.General.ApplicationServer.GGeneratorAttributes;
 using System.Diagnostics.CodeAnalysis;
-using Telvovio.General.Metrics;
+//using Telvovio.General.Metrics;
 using Telvovio.General;
-using Telvovio.General.CbDbc;
+//using Telvovio.General.CbDbc;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationInterface;
@@ -47,7 +47,7 @@ namespace Telvovio.Gin.Server
                 tableAlias = TABLE_NAME;
             }
             return new GSelectBuilder<GUrovenPristupuDto>()
-                .AddMemberDynamicAlias(tableAlias, "st_utaj_id", isKey: true)
+                .AddMemberDynamicAlias(tableAlias, "st_utaj_id", required: true)
                 .AddMemberDynamicAlias(tableAlias, "st_utaj_id_txt")
                 .AddMemberDynamicAlias(tableAlias, "k_v")
                 .AddMemberDynamicAlias(tableAlias, "k_s")

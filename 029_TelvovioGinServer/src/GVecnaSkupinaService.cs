@@ -42,7 +42,7 @@ namespace Telvovio.Gin.Server
                 tableAlias = TableAlias(aliasPrefix);
 
             GSelectBuilder builder = new GSelectBuilder<GVecnaSkupinaDto>()
-                .Add(tableAlias + ".ixs_vsk", primaryKey: true)
+                .Add(tableAlias + ".ixs_vsk", required: true)
                 .Add(tableAlias + ".ico").Add(tableAlias + ".nazev").Add(tableAlias + ".dat_od").Add(tableAlias + ".dat_do").Add(tableAlias + ".spis_znak")
                 .Add(tableAlias + ".spis_znak_short").Add(tableAlias + ".poznamka").Add(tableAlias + ".ixs_vsk_nad").Add(tableAlias + ".ixs_skr").Add(tableAlias + ".urceni_spis_z")
                 .Add(tableAlias + ".priz_trvskar").Add(tableAlias + ".priz_poz_skar").Add(tableAlias + ".priz_kon_form").Add(tableAlias + ".priz_vazba_fun").Add(tableAlias + ".aktivita")

@@ -5,7 +5,7 @@ using System.Diagnostics;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General;
 using Telvovio.Support.Database;
-using Telvovio.Support.AdtIns;
+//using Telvovio.Support.AdtIns;
 using Telvovio.Gin.Interface;
 
 

@@ -5,7 +5,7 @@ using Telvovio.Ele.Server;
 using Telvovio.Esu.Interface;
 using Telvovio.Gin.Interface;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Support.AdtIns;
+//using Telvovio.Support.AdtIns;
 using Telvovio.Support.Database;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.ExtData;

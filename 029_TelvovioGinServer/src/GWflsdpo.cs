@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Telvovio.General;
 using Telvovio.Gin.Server;
-using Telvovio.Support.AdtIns;
+//using Telvovio.Support.AdtIns;
 using Telvovio.Support.ExtData;
 using Telvovio.Support.Sign;
 using Telvovio.Security.Service;

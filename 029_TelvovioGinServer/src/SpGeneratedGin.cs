@@ -3,8 +3,8 @@ using System.Security;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
 using Telvovio.General;
-using Telvovio.General.Search;
-using Telvovio.General.AccessRights;
+//using Telvovio.General.Search;
+//using Telvovio.General.AccessRights;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 

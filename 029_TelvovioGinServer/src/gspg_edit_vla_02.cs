@@ -2,10 +2,10 @@ using System.Security;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.DataComponent;
-using Telvovio.General.Interface;
+//using Telvovio.General.DataComponent;
+//using Telvovio.General.Interface;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.TraceLogging;
+//using Telvovio.General.TraceLogging;
 using Telvovio.Support.Database;
 using Telvovio.Gin.Interface;
  

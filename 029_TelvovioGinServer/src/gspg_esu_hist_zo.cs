@@ -7,7 +7,7 @@ using Telvovio.Ids2.Interface;
 using Telvovio.Support.Database;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.ExtData;
-using Telvovio.Support.AdtIns;
+//using Telvovio.Support.AdtIns;
 namespace Telvovio.Gin.Server {
 	/// <summary>
 	/// Functional class <c>gspg_esu_hist_zo</c> for working with database procedure <br/>

@@ -2,7 +2,7 @@ using System;
 
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.RIM;
+//using Telvovio.General.RIM;
 using Telvovio.Support.Database;
 using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationServer;

@@ -12,7 +12,7 @@ using Telvovio.Wfl.Interface;
 
 using Newtonsoft.Json;
 using Telvovio.ControlsLogic.Interface;
-//using Telvovio.Desa.Server; // no part declares this namespace, and nothing here uses a type of it
+using Telvovio.Desa.Server;
 using System.Xml.Serialization;
 using Telvovio.Ginis.DbModel;
 

@@ -103,7 +103,7 @@ namespace Telvovio.Spi.Server
             {
                 switch (filter.FilterId)
                 {
-                    case KeSmazaniPoSkartRizeniFilter.IXS_SKA:
+                    case KeSmazaniPoSkartRizeniFilter.ixs_ska:
 
                         if (this.Typ == TypSkartacnihoRizeni.Delimitace) //se spisy to nepujde přes spivska, ale je potřeba spivdel
                         {
@@ -131,7 +131,7 @@ namespace Telvovio.Spi.Server
 
             foreach (var filter in filters)
             {
-                if (filter.FilterId == KeSmazaniPoSkartRizeniFilter.SKAR_ZNAK)
+                if (filter.FilterId == KeSmazaniPoSkartRizeniFilter.skar_znak)
                 {
                     this.Typ = IGSpiCommon.IsSkarZnakDelimitace(filter.Value.ToString()) ? TypSkartacnihoRizeni.Delimitace : TypSkartacnihoRizeni.SkartacniRizeni;
                 }

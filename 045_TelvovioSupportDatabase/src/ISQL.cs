@@ -576,7 +576,7 @@ namespace Telvovio.Support.Database
     /// <summary>
     /// Array form of FillDataTable.
     /// </summary>
-    void FillDataTableX(DataTable DTable, string sSQL, IGDbType[] GorInParamsArr);
+    void FillDataTableX(DataTable DTable, string sSQL, params IGDbType[] GorInParamsArr);
 
     /// <summary>
     /// sTable names the table inside DSet that receives the rows.

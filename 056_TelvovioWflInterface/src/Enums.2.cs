@@ -647,6 +647,9 @@ namespace Telvovio.Wfl.Interface
         /// Neurceno is 50, so default(TypGenerovanehoBalickuDlePrijemce) is NaseKDS (0).
         /// </summary>
         Neurceno = 50,
+        NeceMne = 51,
+        archivovaneSpisy = 52,
+        skartovaneSpisy = 53,
     }
 
     public enum TypGenerovaniSablonyEnum

@@ -448,7 +448,8 @@ namespace Telvovio.Wfl.Interface
         Skartováno = 110,
         PreevidovanoDoSamostatneEvidence = 200,
         Preneseno = 210,
-        PredanoDoExterniAgendy = 333
+        PredanoDoExterniAgendy = 333,
+        Vybrane = 1000
     }
     #endregion
 

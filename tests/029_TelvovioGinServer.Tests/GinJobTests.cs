@@ -82,5 +82,23 @@ namespace Telvovio.Gin.Server.Tests
 				Assert.Equal(25000003, Assert.Throws<GException>(() => { generator.GenerujIxs(request); }).Code);
 			}
 		}
+
+		[Fact]
+		public void AgendaTypeOfTheFilingPlanIsReadByItsKey_ARequestWithoutTheTypeIsRefused()
+		{
+			using (ModuleSession s = new ModuleSession("gin.sql"))
+			{
+				s.Sql("INSERT INTO vas.ginctag (typ_ag, typ_ag_txt, zkr_ag, k_v) VALUES (10, ?, 'SPI', 1)", (GString)"Spisova sluzba");
+				s.Sql("INSERT INTO vas.ginctag (typ_ag, typ_ag_txt, zkr_ag, k_v) VALUES (20, ?, 'EKO', 2)", (GString)"Ekonomika");
+				IGTypAgendy agendy = s.Server<IGTypAgendy>();
+
+				GTypAgendyDto spi = agendy.Read(new GTypAgendyReadRequestDto { TypAgendy = new GInt16(10) }).Data;
+
+				Assert.Equal("Spisova sluzba", spi.typ_ag_txt.BaseValueTrimmed);
+				Assert.Equal("SPI", spi.zkr_ag.BaseValueTrimmed);
+				// the agenda type is a required key of the request: the server's validation refuses it before any SELECT
+				Assert.Equal(31100009, Assert.Throws<GValidationException>(() => agendy.Read(new GTypAgendyReadRequestDto())).Code);
+			}
+		}
 	}
 }

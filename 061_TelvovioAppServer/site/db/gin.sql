@@ -89,3 +89,19 @@ CREATE TABLE vas.ginlixg (
     dat_zmena   DATETIME
 );
 CREATE TABLE vas.ginlixd (ixs VARCHAR(12) NOT NULL, id_ixg INTEGER NOT NULL);
+
+-- Agenda types of the filing plan (GTypAgendyService).
+CREATE TABLE IF NOT EXISTS vas.ginctag (
+    typ_ag       SMALLINT NOT NULL PRIMARY KEY,
+    typ_ag_txt   VARCHAR(100),
+    k_v          SMALLINT,
+    k_s          VARCHAR(15),
+    typ_uct      SMALLINT,
+    zkr_ag       VARCHAR(3),
+    ktg_ag       SMALLINT,
+    priz_ext     SMALLINT,
+    priz_ekovago SMALLINT,
+    k_xml        VARCHAR(254),
+    ixs_ext      VARCHAR(12),
+    typ_ag_rsx   SMALLINT
+);

@@ -201,6 +201,17 @@ namespace Telvovio.General {
             return result;
         }
 
+        /// <summary>
+        /// A new DTO of the same type: the values of dto with those newValues defines (not a null
+        /// reference) laid over them (a record read from the database updated by the fields a request sent).
+        /// </summary>
+        public static IGDto MergeValues(this IGDto dto, IGDto newValues) {
+            IGDto result = (IGDto)Activator.CreateInstance(dto.GetType());
+            result.SetValues(dto.GetValues(false), false, false);
+            result.SetValues(newValues.GetValues(), true, false);
+            return result;
+        }
+
         /// <summary>Trims the texts of the text columns that hold a value; an empty result stays an empty text.</summary>
         public static void TrimValues(this IGDto dto, GTrimTypeEnum trimType) {
             foreach (Column column in Columns(dto.GetType())) {
