@@ -5,5 +5,7 @@ namespace Telvovio.Adm.Interface {
   public enum FilterGindpoz {
     sxs,
     typ_obj,
+    por_cislo,
+    aktivita,
   }
 }

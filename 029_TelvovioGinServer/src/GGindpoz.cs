@@ -6,6 +6,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Support.Database;
+using FilterGindpoz = Telvovio.Adm.Interface.FilterGindpoz;
 
 namespace Telvovio.Gin.Server
 {

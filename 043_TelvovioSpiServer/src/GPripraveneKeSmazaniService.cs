@@ -5,7 +5,7 @@ using System.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Ssl.Server;
+//using Telvovio.Ssl.Server;
 using Telvovio.Esu.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Gin.Interface;
@@ -15,7 +15,7 @@ using Telvovio.Desa.Server;
 using Telvovio.Ele.Server;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Wfl.Interface;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server;
 using GOperatorEnum = Telvovio.General.OperatorEnum;
 
 namespace Telvovio.Spi.Server

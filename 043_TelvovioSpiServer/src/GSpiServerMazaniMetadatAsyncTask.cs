@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Database;
+//using Telvovio.General.Database;
 using Telvovio.Wfl.Interface;
 using System;
 using System.Threading;

@@ -8,10 +8,10 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Spi.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
-using Telvovio.Ssl.Interface;
+//using Telvovio.Ssl.Interface;
 using System.Collections.Generic;
 using System.Linq;
-using Telvovio.Ssl.Server;
+//using Telvovio.Ssl.Server;
 
 namespace Telvovio.Spi.Server 
 {

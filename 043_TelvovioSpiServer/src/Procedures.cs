@@ -4,7 +4,7 @@ namespace Telvovio.Spi.Server
 	using Telvovio.General;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.Esu.Interface;
-	using Telvovio.Ssl.Server;
+	//using Telvovio.Ssl.Server;
 	using Telvovio.General.ApplicationServer;
 	using Telvovio.General.WebService;
 

@@ -3,8 +3,8 @@ using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Collections;
-using Telvovio.General.DistTransLog;
+//using Telvovio.General.Collections;
+//using Telvovio.General.DistTransLog;
 using Telvovio.General.WebService;
 using Telvovio.Support.Database;
 

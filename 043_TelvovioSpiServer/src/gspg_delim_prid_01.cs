@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.GinisErrorCodes;
+//using Telvovio.Ginis.DbModel.GinisErrorCodes;
 using Telvovio.Support.Database;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;

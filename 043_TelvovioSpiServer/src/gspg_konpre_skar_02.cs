@@ -7,7 +7,7 @@ namespace Telvovio.Spi.Server
   using Telvovio.General.GeneratedBy;
   using Telvovio.General.ApplicationInterface;
   using Telvovio.General.ApplicationServer;
-  using Telvovio.Ssl.Interface;
+  //using Telvovio.Ssl.Interface;
 
   /// <summary>
   /// Wraps the stored procedure spg_konpre_skar_02 owned by vas with no package. Inputs are bound

@@ -7,7 +7,7 @@ namespace Telvovio.Spi.Server
   using Telvovio.General.GeneratedBy;
   using Telvovio.General.ApplicationInterface;
   using Telvovio.General.ApplicationServer;
-  using Telvovio.Ssl.Interface;
+  //using Telvovio.Ssl.Interface;
 
   /// <summary>
   /// Wraps vas.spg_konpre_ske_01. It has the same shape as the skar_02 wrapper plus a_ikc, a 64-bit

@@ -1,13 +1,13 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 // using Telvovio.General.DataAccess; (no type of it is used)
-using Telvovio.General.Description;
-using Telvovio.General.Description.Attributes;
+//using Telvovio.General.Description;
+//using Telvovio.General.Description.Attributes;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Model;
-using Telvovio.General.Serialization;
+//using Telvovio.General.Model;
+//using Telvovio.General.Serialization;
 using Telvovio.Support.Database;
-using Telvovio.Support.TypedData;
+//using Telvovio.Support.TypedData;
 using System;
 using System.Xml.Serialization;
 

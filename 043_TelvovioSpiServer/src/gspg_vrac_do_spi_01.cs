@@ -1,6 +1,6 @@
 using System;
 using Telvovio.Support;
-using Telvovio.Support.Generated;
+//using Telvovio.Support.Generated;
 using Telvovio.Support.Database;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;

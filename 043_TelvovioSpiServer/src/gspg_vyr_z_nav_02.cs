@@ -1,11 +1,11 @@
 using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.DataDictionary;
+//using Telvovio.General.DataDictionary;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Info;
-using Telvovio.General.Interface;
-using Telvovio.General.Sql;
+//using Telvovio.General.Info;
+//using Telvovio.General.Interface;
+//using Telvovio.General.Sql;
 using Telvovio.Support.Database;
 using System.Data.SqlClient;
 
