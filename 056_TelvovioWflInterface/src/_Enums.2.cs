@@ -449,6 +449,7 @@ namespace Telvovio.Wfl.Interface
         PreevidovanoDoSamostatneEvidence = 200,
         Preneseno = 210,
         PredanoDoExterniAgendy = 333,
+        Zarazena = 5,
         Vybrane = 1000
     }
     #endregion
@@ -515,7 +516,8 @@ namespace Telvovio.Wfl.Interface
         TypovySpis = 2,
         Soucast = 3,
         Dil = 4,
-        SoucastVirtualni = 5
+        SoucastVirtualni = 5,
+        VecnaSkup
     }
     #endregion
 
