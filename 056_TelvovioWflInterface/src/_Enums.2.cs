@@ -449,7 +449,8 @@ namespace Telvovio.Wfl.Interface
         PreevidovanoDoSamostatneEvidence = 200,
         Preneseno = 210,
         PredanoDoExterniAgendy = 333,
-        Zarazena = 5
+        Zarazena = 5,
+        Vybrane = 1000
     }
     #endregion
 
