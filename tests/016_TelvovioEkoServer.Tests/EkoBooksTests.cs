@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Telvovio.Eko.Client;
+using Telvovio.Eko.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
@@ -85,6 +86,33 @@ namespace Telvovio.Eko.Server.Tests
             m_db.Dispose();
             File.Delete(m_file);
             File.Delete(m_file + ".vas");
+        }
+
+        /// <summary>A statement's lines of one account: the lines with the variable symbol are marked removed (s_pol 90) by the
+        /// changing user; a line of another symbol or account stays. Without the account the server refuses.</summary>
+        [Fact]
+        public void StatementLinesWithTheSymbolOfAnAccountAreRemovedAndAMissingAccountIsRefused()
+        {
+            m_session.IxsZmp = (GString)"0000SZ00000Z";
+            Line(1, "POK000000001", "2026001");
+            Line(2, "POK000000001", "2026002");
+            Line(3, "POK000000002", "2026001");
+            m_db.Commit();
+            IGBankovniVypisy vypisy = (IGBankovniVypisy)m_client.CreateObject(typeof(IGBankovniVypisy));
+
+            vypisy.SmazPolBankovniVypis((GString)"2026001", (GString)"POK000000001", null);
+
+            DataTable lines = new DataTable();
+            m_db.SQL.FillDataTable(lines, "SELECT radek_pol, s_pol, zmenu_prov FROM vas.bucdpol ORDER BY radek_pol");
+            Assert.Equal(new[] { "1:90:0000SZ00000Z", "2:10:", "3:10:" }, lines.Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2].ToString().Trim()));
+            GArgumentNullException ex = Assert.Throws<GArgumentNullException>(() => vypisy.SmazPolBankovniVypis((GString)"2026001", new GString(), null));
+            Assert.Equal(26600071, ex.Code);
+        }
+
+        private void Line(int radek, string ixpPok, string vs)
+        {
+            m_db.SQL.Execute("INSERT INTO vas.bucdpol (ixp, radek_pol, subradek, radek_av, ixp_pok, s_pol, vs) VALUES ('BV0000000001', ?, 0, 0, ?, 10, ?)",
+                (GInt32)radek, (GString)ixpPok, (GString)vs);
         }
 
         [Fact]

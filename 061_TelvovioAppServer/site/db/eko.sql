@@ -65,3 +65,32 @@ CREATE TABLE vas.ekocakr (
     akt_subrady_txt VARCHAR(50),
     k_v             SMALLINT
 );
+
+-- Bank statements: the header (bucspid) and its lines (bucdpol), 016 GBankovniVypisy.
+CREATE TABLE vas.bucspid (
+    ixp         VARCHAR(12) NOT NULL PRIMARY KEY,
+    ico         VARCHAR(10),
+    ucs         VARCHAR(12),
+    ixp_den     VARCHAR(12),
+    rok         SMALLINT,
+    cis_pid     SMALLINT,
+    s_bvy       SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12)
+);
+
+CREATE TABLE vas.bucdpol (
+    ixp         VARCHAR(12) NOT NULL,
+    radek_pol   INTEGER NOT NULL,
+    subradek    SMALLINT NOT NULL,
+    radek_av    INTEGER NOT NULL,
+    ixp_pok     VARCHAR(12),
+    s_pol       SMALLINT,
+    nazev       VARCHAR(100),
+    vs          VARCHAR(20),
+    ss          VARCHAR(20),
+    c           DECIMAL(15,2),
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    PRIMARY KEY (ixp, radek_pol, subradek, radek_av)
+);
