@@ -35,6 +35,7 @@ namespace Telvovio.Eko.Interface
                 Columns.Add(new DataColumn("uea_reg", typeof(string)) { MaxLength = 3 });
                 Columns.Add(new DataColumn("ueb_reg", typeof(string)) { MaxLength = 4 });
                 Columns.Add(new DataColumn("popis", typeof(string)) { MaxLength = 254 });
+                Columns.Add(new DataColumn("aktivita", typeof(short)));
             }
 
             protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
@@ -128,6 +129,12 @@ namespace Telvovio.Eko.Interface
             {
                 get { return GString.Parse(this["popis"], Table.Columns["popis"].MaxLength, true); }
                 set { SetValue("popis", value); }
+            }
+
+            public GInt16 aktivita
+            {
+                get { return GInt16.Parse(this["aktivita"], true); }
+                set { SetValue("aktivita", value); }
             }
 
             // A null or IsNull value clears the column; otherwise the base value is stored in the

@@ -11,5 +11,8 @@ namespace Telvovio.Eko.Server
 		public GEkoBaseAppLogic()
 		{
 		}
+
+		/// <summary>Rozšířená účetní věta (slova uek–uen a texty te5–te9): databáze od verze 524.3.1, jak ji testuje GPozadavkyService.</summary>
+		public bool RozsirenaUcetniVeta => ServerContext.TestMinDbVersion(524, 3, 1);
 	}
 }

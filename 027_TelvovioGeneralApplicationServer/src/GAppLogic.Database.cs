@@ -196,6 +196,12 @@ namespace Telvovio.General.ApplicationServer
 			return SelectImmediateValue(new GInt32(), select, values);
 		}
 
+		/// <summary>Sloupce prvního řádku SELECTu do hodnot results; false, když SELECT nevrátí řádek.</summary>
+		public bool SelectImmediate(string select, IGDbType[] values, IGDbType[] results)
+		{
+			return Database.SQL.SelectImmediate(select, values ?? new IGDbType[0], results);
+		}
+
 		/// <summary>Hodnota prvního sloupce prvního řádku SELECTu; bez řádku nebo s null hodnotou def.</summary>
 		public GString SelectImmediateStringDef(string select, GString def, params IGDbType[] values)
 		{
