@@ -9,7 +9,7 @@ using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 
 using Telvovio.Eko.Interface;
-using Telvovio.Eko.Interface.GSmlspolDataSet;
+using static Telvovio.Eko.Interface.GSmlspolDataSet;
 
 
 

@@ -130,9 +130,9 @@ namespace Telvovio.Eko.Client
         {
             return new GFilter<FilterUctcdrv>[]
             {
-        new GFilter<FilterUctcdrv,GInt16>(FilterUctcdrv.Ketg, this.FilterKtgUeab),
-        new GFilter<FilterUctcdrv,GString>(FilterUctcdrv.NagevKetg, this.FilterKtgUeabTxt),
-        FilterNeurceno ? new GFilter<FilterUctcdrv,GInt16>(FilterUctcdrv.Ketg,OperatorEnum.GreaterAnd,new GInt16(0))  : new GFilter<FilterUctcdrv, GInt16> (FilterUctcdrv.Ketg)
+        new GFilter<FilterUctcdrv,GInt16>(FilterUctcdrv.ktg_ueab, this.FilterKtgUeab),
+        new GFilter<FilterUctcdrv,GString>(FilterUctcdrv.ktg_ueab_txt, this.FilterKtgUeabTxt),
+        FilterNeurceno ? new GFilter<FilterUctcdrv,GInt16>(FilterUctcdrv.ktg_ueab,OperatorEnum.GreaterAnd,new GInt16(0))  : new GFilter<FilterUctcdrv, GInt16> (FilterUctcdrv.ktg_ueab)
             };
         }
 
@@ -222,7 +222,7 @@ namespace Telvovio.Eko.Client
 
             var rdr = this;
             var dt = rdr.ReadDbDataFiltered(
-                new GFilter<FilterUctcdrv>(FilterUctcdrv.Ketg, ktg_ueab)
+                new GFilter<FilterUctcdrv>(FilterUctcdrv.ktg_ueab, ktg_ueab)
             );
             return SetValidData(dt);
         }

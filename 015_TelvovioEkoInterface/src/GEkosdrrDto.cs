@@ -60,8 +60,8 @@ namespace Telvovio.Eko.Interface
         public GString te8_1;
         public GString te9_0;
         public GString te9_1;
-        public GInt16 uroven;
-        public GInt16 uroven2;
+        [GLength(1)] public GString uroven;
+        [GLength(1)] public GString uroven2;
         public GInt16 aktivita;
     }
 }

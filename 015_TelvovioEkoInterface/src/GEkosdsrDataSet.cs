@@ -33,11 +33,11 @@ namespace Telvovio.Eko.Interface
                 Columns.Add(new DataColumn("rok", typeof(short)));
                 Columns.Add(new DataColumn("ico", typeof(string)) { MaxLength = 10 });
                 Columns.Add(new DataColumn("ucs", typeof(string)) { MaxLength = 12 });
-                Columns.Add(new DataColumn("uroven", typeof(short)));
+                Columns.Add(new DataColumn("uroven", typeof(string)) { MaxLength = 1 });
                 Columns.Add(new DataColumn("dat_zmena", typeof(DateTime)));
                 Columns.Add(new DataColumn("zmenu_prov", typeof(string)) { MaxLength = 12 });
                 Columns.Add(new DataColumn("aktivita", typeof(short)));
-                Columns.Add(new DataColumn("uroven2", typeof(short)));
+                Columns.Add(new DataColumn("uroven2", typeof(string)) { MaxLength = 1 });
             }
 
             protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
@@ -127,9 +127,10 @@ namespace Telvovio.Eko.Interface
                 set { SetValue("ucs", value); }
             }
 
-            public GInt16 uroven
+            [GLength(1, 0)]
+            public GString uroven
             {
-                get { return GInt16.Parse(this["uroven"], true); }
+                get { return GString.Parse(this["uroven"], Table.Columns["uroven"].MaxLength, true); }
                 set { SetValue("uroven", value); }
             }
 
@@ -152,9 +153,10 @@ namespace Telvovio.Eko.Interface
                 set { SetValue("aktivita", value); }
             }
 
-            public GInt16 uroven2
+            [GLength(1, 0)]
+            public GString uroven2
             {
-                get { return GInt16.Parse(this["uroven2"], true); }
+                get { return GString.Parse(this["uroven2"], Table.Columns["uroven2"].MaxLength, true); }
                 set { SetValue("uroven2", value); }
             }
 

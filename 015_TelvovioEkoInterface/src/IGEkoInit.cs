@@ -46,4 +46,12 @@ namespace Telvovio.Eko.Interface
         GEkoParams AfterChangeEkoParams(GEkoParams ekoParams);
         GEkoParams LoadInitializedData();
     }
+
+    /// <summary>
+    /// The Eko initialisation of the ADR agenda: the same contract, served by GAdrEkoInit (its own periods).
+    /// </summary>
+    [ActivatedObject("Telvovio.Eko.Server.GAdrEkoInit")]
+    public interface IGAdrEkoInit : IGEkoInit
+    {
+    }
 }

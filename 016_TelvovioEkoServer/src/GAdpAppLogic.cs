@@ -23,7 +23,7 @@ namespace Telvovio.Eko.Server
         /// <param name="akce">Akce, která je provedena</param>
         /// <param name="zdroj">Zdroj zmeny - manualni, import</param>
         /// <param name="popis">Dalsi informace k provedene akci</param>
-        protected void AddHist(GString tablename, GString id, GEAdpHistoriAkce akce, GEAdpHistoreZdroj zdroj = GEAdpHistoreZdroj.GEAdpHistoreZdrojManualni, string popis = "")
+        protected void AddHist(GString tablename, GString id, GEAdpHistoriAkce akce, GEAdpHistoreZdroj zdroj = GEAdpHistoreZdroj.RUCNE, string popis = "")
         {
             if (gAdpHistory == null)
                 gAdpHistory = CreateServer<GAdpHistory>();
