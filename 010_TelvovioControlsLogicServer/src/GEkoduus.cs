@@ -87,7 +87,7 @@ namespace Telvovio.ControlsLogic.Server
             foreach (GFilter<FilterEkoduus> fil in filters)
             {
                 GWhere whr = new GWhere(fil);
-                if (fil.FilterId == FilterEkoduus.NazevNks)
+                if (fil.FilterId == FilterEkoduus.nazev_nks)
                 {
                     whr.Column = "ekosnks.nazev";
                 }
