@@ -3,11 +3,19 @@
 
 -- Agenda types: the agenda's short name prefixes its book tables (027 GSharedLogic.GetZkrAg; "EKO" -> ekosden).
 CREATE TABLE IF NOT EXISTS vas.ginctag (
-    typ_ag      SMALLINT NOT NULL PRIMARY KEY,
-    typ_ag_txt  VARCHAR(50),
-    zkr_ag      VARCHAR(3),
-    k_v         SMALLINT,
-    aktivita    SMALLINT
+    typ_ag       SMALLINT NOT NULL PRIMARY KEY,
+    typ_ag_txt   VARCHAR(100),
+    k_v          SMALLINT,
+    k_s          VARCHAR(15),
+    typ_uct      SMALLINT,
+    zkr_ag       VARCHAR(3),
+    ktg_ag       SMALLINT,
+    priz_ext     SMALLINT,
+    priz_ekovago SMALLINT,
+    k_xml        VARCHAR(254),
+    ixs_ext      VARCHAR(12),
+    typ_ag_rsx   SMALLINT,
+    aktivita     SMALLINT
 );
 INSERT OR IGNORE INTO vas.ginctag (typ_ag, typ_ag_txt, zkr_ag, k_v, aktivita) VALUES (1, 'Ekonomika', 'EKO', 1, 100);
 

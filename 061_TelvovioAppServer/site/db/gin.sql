@@ -103,5 +103,6 @@ CREATE TABLE IF NOT EXISTS vas.ginctag (
     priz_ekovago SMALLINT,
     k_xml        VARCHAR(254),
     ixs_ext      VARCHAR(12),
-    typ_ag_rsx   SMALLINT
+    typ_ag_rsx   SMALLINT,
+    aktivita     SMALLINT
 );
