@@ -18,14 +18,23 @@ namespace Telvovio.Security.Service.Tests
     {
         private static GCertificate Signer(string name, bool withKey)
         {
-            AsymmetricCipherKeyPair key = SigningGroupTests.NewKey();
-            Org.BouncyCastle.X509.X509Certificate cert = SigningGroupTests.NewCert("CN=" + name, key, "CN=" + name, key.Private, false, false);
+            AsymmetricCipherKeyPair key;
+            Org.BouncyCastle.X509.X509Certificate cert;
+            byte[] pfxData;
+            // Mono at times reads a PFX it wrote back without its key: then a new key is made.
+            do
+            {
+                key = SigningGroupTests.NewKey();
+                cert = SigningGroupTests.NewCert("CN=" + name, key, "CN=" + name, key.Private, false, false);
+                pfxData = SigningGroupTests.WithKey(cert, key).Export(X509ContentType.Pfx, "pwd");
+            }
+            while (!new X509Certificate2(pfxData, "pwd", X509KeyStorageFlags.Exportable).HasPrivateKey);
             GCertificate result = new GCertificate(new X509Certificate2(cert.GetEncoded()));
             if (withKey)
             {
                 // The key comes from the certificate's PFX file, as for a certificate loaded from a file.
                 string pfx = Path.Combine(Path.GetTempPath(), "h22-" + Guid.NewGuid().ToString("N") + ".pfx");
-                File.WriteAllBytes(pfx, SigningGroupTests.WithKey(cert, key).Export(X509ContentType.Pfx, "pwd"));
+                File.WriteAllBytes(pfx, pfxData);
                 result.Sourcefile = pfx;
                 result.SourceFilePassword = "pwd";
                 result.LoadedFromFile = true;
