@@ -17,7 +17,7 @@ for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
   # Mono at times spins when the runner unloads a finished test domain: such a stalled run is killed and run again once.
   for attempt in 1 2; do
     rm -f "$out.xml"
-    xvfb-run -a timeout -k 10 600 mono "$runner" "$dll" -noshadow -nologo -xml "$out.xml" 2>&1 | tee "$out"
+    xvfb-run -a timeout -k 10 180 mono "$runner" "$dll" -noshadow -nologo -xml "$out.xml" 2>&1 | tee "$out"
     r=${PIPESTATUS[0]}
     [ "$r" -eq 124 ] || break
   done
