@@ -1,7 +1,7 @@
 using Telvovio.Eko.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.Eko.Interface.GEkodkplDataSet;
+using static Telvovio.Eko.Interface.GEkodkplDataSet;
 
 
 namespace Telvovio.Eko.Client
@@ -51,13 +51,13 @@ namespace Telvovio.Eko.Client
 					new GFilter<ColSeznam>(ColSeznam.c_z, GDecimal.Null),
 					new GFilter<ColSeznam>(ColSeznam.dan_proc, GDecimal.Null),
 					new GFilter<ColSeznam>(ColSeznam.dan_typ, GInt16.Null),
-					new GFilter<ColSeznam>(ColSeznam.doklad, GDate.Null),
+					new GFilter<ColSeznam>(ColSeznam.d_opr, GDate.Null),
 					new GFilter<ColSeznam>(ColSeznam.ixp, GString.Null),
 					new GFilter<ColSeznam>(ColSeznam.kod_klas, GInt16.Null),
 					new GFilter<ColSeznam>(ColSeznam.radek_pde, GInt16.Null),
 					new GFilter<ColSeznam>(ColSeznam.radek_z, GInt16.Null),
 					new GFilter<ColSeznam>(ColSeznam.typ_klas, GInt16.Null),
-					new GFilter<ColSeznam>(ColSeznam.zakazka, GString.Null)
+					new GFilter<ColSeznam>(ColSeznam.uz_jm, GString.Null)
 				}, hodnotyKam = new GFilter<ColSeznam>[]{ 
 					new GFilter<ColSeznam>(ColSeznam.ixp, ixpNew),
 					new GFilter<ColSeznam>(ColSeznam.radek_pde, radekPDENew)

@@ -100,7 +100,7 @@ namespace Telvovio.Eko.Client
       return (DBObjekt.Count(new GFilter<GEkospdeDataSet.ColSeznam>[]
                             { new GFilter<GEkospdeDataSet.ColSeznam>(GEkospdeDataSet.ColSeznam.ixp, ixp),
                               new GFilter<GEkospdeDataSet.ColSeznam>(GEkospdeDataSet.ColSeznam.radek_pde, radekPDE)
-                            }) > 0);
+                            }, null) > 0);
     }
 
 

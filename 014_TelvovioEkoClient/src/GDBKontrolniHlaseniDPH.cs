@@ -116,10 +116,10 @@ namespace Telvovio.Eko.Client
 		{
 			GFilter<GEkodkplDataSet.ColSeznam>[] filtr = new[]
 			{
-				new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.IXP, ixp),
-				new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.RADEK, radek)
+				new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.ixp, ixp),
+				new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.radek_pde, radek)
 			};
-			return DbRows.DBObjekt.GetSeznam<GEkodkplDataSet.ColSeznam>(null, filtr);
+			return DbRows.DBObjekt.GetSeznam<GEkodkplDataSet.ColSeznam>(null, filtr, false);
 		}
 
 
@@ -128,10 +128,10 @@ namespace Telvovio.Eko.Client
 		{
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtr = new[]
 			{
-				new GFilter<GEkospdeDataSet.ColSeznam>(GEkospdeDataSet.ColSeznam.IXP, ixp),
-				new GFilter<GEkospdeDataSet.ColSeznam>(GEkospdeDataSet.ColSeznam.RADEK, radek)
+				new GFilter<GEkospdeDataSet.ColSeznam>(GEkospdeDataSet.ColSeznam.ixp, ixp),
+				new GFilter<GEkospdeDataSet.ColSeznam>(GEkospdeDataSet.ColSeznam.radek_pde, radek)
 			};
-			GEkospdeDataSet.SeznamDataTable table = DbHead.DBObjekt.GetSeznam<GEkospdeDataSet.ColSeznam>(null, filtr);
+			GEkospdeDataSet.SeznamDataTable table = DbHead.DBObjekt.GetSeznam<GEkospdeDataSet.ColSeznam>(null, filtr, false);
 			// The filter is on IXP and RADEK, which identifies one header, so only the first row
 			// is used.
 			if (table.Count > 0)

@@ -1805,6 +1805,10 @@ namespace Telvovio.Eko.Interface {
             priz_zahr = 32,
             ixp_prim = 33,
             radek_pde_prim = 34,
+            typ_pr = 35,
+            dat_zprac = 36,
+            typ_zprac = 37,
+            uhotsb = 38,
         }
         
         [GeneratedCode("GDataSetGenerator478", "490.1.0.0")]

@@ -221,16 +221,16 @@ namespace Telvovio.Eko.Server
 		public GEkodkplDataSet.SeznamDataTable GetSeznamRadku( GString ixp, GInt32 radek )
 		{
 			GFilter<GEkodkplDataSet.ColSeznam>[] filtrRoot = new GFilter<GEkodkplDataSet.ColSeznam>[] { 
-				new GFilter<GEkodkplDataSet.ColSeznam>( GEkodkplDataSet.ColSeznam.Ixp, ixp ),
-				new GFilter<GEkodkplDataSet.ColSeznam>( GEkodkplDataSet.ColSeznam.Radek_pde, radek ) };
+				new GFilter<GEkodkplDataSet.ColSeznam>( GEkodkplDataSet.ColSeznam.ixp, ixp ),
+				new GFilter<GEkodkplDataSet.ColSeznam>( GEkodkplDataSet.ColSeznam.radek_pde, radek ) };
 			return DbRows.DBObjekt.GetSeznam<GEkodkplDataSet.ColSeznam>( null, filtrRoot, false );
 		}
 
 		public GEkospdeDataSet.SeznamRow GetHead( GString ixp, GInt32 radek )
 		{
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Ixp, ixp ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Radek_pde, radek ) };
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.ixp, ixp ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.radek_pde, radek ) };
 			// The lookup uses the header key ixp and radek_pde, so at most one row is expected.
 			var dt = DbHead.DBObjekt.GetSeznam<GEkospdeDataSet.ColSeznam>( null, filtrRoot, false );
 
@@ -252,8 +252,8 @@ namespace Telvovio.Eko.Server
 		public GEkospdeDto GetHeadDto( GString ixp, GInt32 radek )
 		{
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Ixp, ixp ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Radek_pde, radek ) };
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.ixp, ixp ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.radek_pde, radek ) };
 			var dt = DbHead.DBObjekt.GetSeznam<GEkospdeDataSet.ColSeznam>( null, filtrRoot, false );
 
 			// When nothing is found, an empty DTO is returned rather than null.
@@ -312,16 +312,16 @@ namespace Telvovio.Eko.Server
 		{
 			GEkospdeDataSet.SeznamRow ident = DbHead.FindIdentPripadu( ixp, radekPde );
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Ixp, GString.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Radek_pde, GInt32.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Datum_od_sazby, GDate.Null ) };
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.ixp, GString.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.radek_pde, GInt32.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.dat_upd, GDate.Null ) };
 			// Without a case ident there are no other versions to compare with, so the answer is
 			// false.
 			if( ident == null )
 				return false;
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrPripadu = VytvorFiltrPripadu( ident );
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot_Datum = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Datum_od_sazby, GDate.Null)
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.dat_upd, GDate.Null)
 			};
 			GEkospdeDataSet.SeznamDataTable dtPripad = DbHead.DBObjekt.GetSeznam<GEkospdeDataSet.ColSeznam>( filtrRoot, filtrPripadu, filtrRoot_Datum, false );
 			// pokud existuje jen jedna verze, nemuze existovat novejsi
@@ -353,16 +353,16 @@ namespace Telvovio.Eko.Server
 			// The date filter uses the server clock at call time, so the same call can return
 			// different versions on different days.
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Ixp, GString.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Radek_pde, GInt32.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Datum_sazby, SessionInfo.TypAg ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Datum_od_sazby, new GDate(DateTime.Now) ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Aktivita, GInt16.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.ixp, GString.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.radek_pde, GInt32.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.typ_ag, SessionInfo.TypAg ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.dat_upd, new GDate(DateTime.Now) ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.aktivita, GInt16.Null ),
 			};
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrPripadu = VytvorFiltrPripadu( ident );
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot_Datum = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Datum_od_sazby, new GDate(DateTime.Now)),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Aktivita, GInt16.Null),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.dat_upd, new GDate(DateTime.Now)),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.aktivita, GInt16.Null),
 			};
 			GEkospdeDataSet.SeznamDataTable dtPripad = DbHead.DBObjekt.GetSeznam<GEkospdeDataSet.ColSeznam>( filtrRoot, filtrPripadu, filtrRoot_Datum, false );
 			dtVysledna = dtPripad;
@@ -378,14 +378,14 @@ namespace Telvovio.Eko.Server
 				return false;
 
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot = new GFilter<GEkospdeDataSet.ColSeznam>[] {
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Ixp, GString.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Radek_pde, GInt32.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Aktivita, GInt16.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.ixp, GString.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.radek_pde, GInt32.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.aktivita, GInt16.Null ),
 			};
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrPripadu = VytvorFiltrPripadu( ident );
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot_Datum = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Datum_od_sazby, GDate.Null),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Aktivita, GInt16.Null),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.dat_upd, GDate.Null),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.aktivita, GInt16.Null),
 			};
 			GEkospdeDataSet.SeznamDataTable dtPripad = DbHead.DBObjekt.GetSeznam<GEkospdeDataSet.ColSeznam>( filtrRoot, filtrPripadu, filtrRoot_Datum, false );
 			if( dtPripad.Count > 0 )
@@ -418,14 +418,14 @@ namespace Telvovio.Eko.Server
 				return;
 
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Ixp, GString.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Radek_pde, GInt32.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Aktivita, GInt16.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.ixp, GString.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.radek_pde, GInt32.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.aktivita, GInt16.Null ),
 			};
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrPripadu = VytvorFiltrPripadu( ident );
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot_Datum = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Datum_od_sazby, GDate.Null),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Aktivita, GInt16.Null),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.dat_upd, GDate.Null),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.aktivita, GInt16.Null),
 			};
 			GEkospdeDataSet.SeznamDataTable dtPripad = DbHead.DBObjekt.GetSeznam<GEkospdeDataSet.ColSeznam>( filtrRoot, filtrPripadu, filtrRoot_Datum, false );
 			if( dtPripad.Count > 0 )
@@ -462,14 +462,14 @@ namespace Telvovio.Eko.Server
 			if( idPripadu == null || idPripadu.ixp_prim.IsNull )
 				return null;
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Ixp, GString.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Radek_pde, GInt32.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Aktivita, new GInt16(100) ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.ixp, GString.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.radek_pde, GInt32.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.aktivita, new GInt16(100) ),
 			};
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrPripadu = VytvorFiltrPripadu( idPripadu );
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot_Datum = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Datum_od_sazby, GDate.Null),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Aktivita, GInt16.Null),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.dat_upd, GDate.Null),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.aktivita, GInt16.Null),
 			};
 			GEkospdeDataSet.SeznamDataTable dtPripad = DbHead.DBObjekt.GetSeznam<GEkospdeDataSet.ColSeznam>( filtrRoot, filtrPripadu, filtrRoot_Datum, false );
 			GEkospdeDataSet.SeznamRow row = null;
@@ -489,14 +489,14 @@ namespace Telvovio.Eko.Server
 			if( idPripadu == null || idPripadu.ixp_prim.IsNull )
 				return null;
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Ixp, GString.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Radek_pde, GInt32.Null ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Aktivita, GInt16.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.ixp, GString.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.radek_pde, GInt32.Null ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.aktivita, GInt16.Null ),
 			};
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrPripadu = VytvorFiltrPripadu( idPripadu );
 			GFilter<GEkospdeDataSet.ColSeznam>[] filtrRoot_Datum = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Datum_od_sazby, GDate.Null),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Aktivita, GInt16.Null),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.dat_upd, GDate.Null),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.aktivita, GInt16.Null),
 			};
 			GEkospdeDataSet.SeznamDataTable dtPripad = DbHead.DBObjekt.GetSeznam<GEkospdeDataSet.ColSeznam>( filtrRoot, filtrPripadu, filtrRoot_Datum, false );
 			GEkospdeDataSet.SeznamRow row = null;
@@ -531,8 +531,8 @@ namespace Telvovio.Eko.Server
 		private static GFilter<GEkospdeDataSet.ColSeznam>[] VytvorFiltrPripadu( GEkospdeDataSet.SeznamRow idPripadu )
 		{
 			GFilter<GEkospdeDataSet.ColSeznam>[] result = new GFilter<GEkospdeDataSet.ColSeznam>[] { 
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Ixp_prim, idPripadu.ixp_prim ),
-				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.Radek_pde_prim, idPripadu.radek_pde_prim ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.ixp_prim, idPripadu.ixp_prim ),
+				new GFilter<GEkospdeDataSet.ColSeznam>( GEkospdeDataSet.ColSeznam.radek_pde_prim, idPripadu.radek_pde_prim ),
 			};
 			return result;
 		}
