@@ -741,17 +741,17 @@ namespace Telvovio.Eko.Server {
 			{
 				wb.Add("wfl.ixs_fun_akt = ?", ixsFun);
 			}
-			if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.PreneseniPopisuJenomZAZapisu || zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.PreneseniPopisuJenomZAZapisuKterePopisNemaji)
+			if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.zAgendyDoObecnychVcetneExistujicich || zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.zAgendyDoObecnychVyjmaExistujicich)
 			{
                 if(from!=null && !from.IsNull)
 				    wb.Add("spid.dat_zmena>=?",from);
                 if(to!=null && !to.IsNull)
 				    wb.Add("spid.dat_zmena<=?",to);
 				
-				if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.PreneseniPopisuJenomZAZapisuKterePopisNemaji)
+				if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.zAgendyDoObecnychVyjmaExistujicich)
 					wb.Add(" NOT exists (select 1 from vas.wflspop pop where spid.ixp=pop.ixp AND pop.faze=?)", faze);
 			}
-			if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.PreneseniPopisuJenomIzRevize) //Následný popis
+			if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.zObecnychDoAgendyVcetneExistujicich) //Následný popis
 			{
 				q1+=",vas.wflspop pop";
 				wb.Add("pop.ixp=wfl.ixp");
@@ -804,16 +804,16 @@ namespace Telvovio.Eko.Server {
 			{
 				wb.Add("wfl.ixs_fun_akt = ?", ixsFun);
 			}
-			if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.PreneseniPopisuJenomZAZapisu || zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.PreneseniPopisuJenomZAZapisuKterePopisNemaji)
+			if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.zAgendyDoObecnychVcetneExistujicich || zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.zAgendyDoObecnychVyjmaExistujicich)
 			{
                 if(to!=null && !to.IsNull)
 				    wb.Add("spid.dat_zmena<=?",to);
                 if(from!=null && !from.IsNull)
 				    wb.Add("spid.dat_zmena>=?",from);
-				if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.PreneseniPopisuJenomZAZapisuKterePopisNemaji)
+				if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.zAgendyDoObecnychVyjmaExistujicich)
 					wb.Add(" NOT exists (select 1 from vas.wflspop pop where spid.ixp=pop.ixp AND pop.faze=?)", faze);
 			}
-			if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.PreneseniPopisuJenomIzRevize) //Následný popis
+			if(zpusob==Telvovio.Eko.Interface.GSynchronizacePopisuEnum.zObecnychDoAgendyVcetneExistujicich) //Následný popis
 			{
 				q1+=",vas.wflspop pop";
 				wb.Add("pop.ixp=wfl.ixp");
@@ -929,7 +929,7 @@ namespace Telvovio.Eko.Server {
 			string q_tmp="";
 			KontrolaIdentifikatoru(agendovaTable, "agendovaTable");
 			KontrolaIdentifikatoru(sloupecPopis, "sloupecPopis");
-	        if(zpusob==GSynchronizacePopisuEnum.PreneseniPopisuJenomIzRevize)// Vynutit popis ve vsech identitach
+	        if(zpusob==GSynchronizacePopisuEnum.zObecnychDoAgendyVcetneExistujicich)// Vynutit popis ve vsech identitach
 	        {
 
 	            Telvovio.Eko.Interface.GPopisDokladuDO PopisDokladu = GetPopisDokladu(ixp, faze, null, false);
@@ -963,12 +963,12 @@ namespace Telvovio.Eko.Server {
 	        {
 	            GPopisDokladuDO data=new GPopisDokladuDO();
 	            data.ixp = ixp;
-	            data.format = TypFormatuDokladu.Textovy;
+	            data.format = TypFormatuDokladu.plainText;
 	            data.faze = faze;
 	            data.aktivita = 100;
 	            data.dat_zmena = DateTime.Now;
 	            data.por_cislo = -1;
-	            data.typPopisu = TypPopisuDokladu.KsPopisuDokladu;
+	            data.typPopisu = TypPopisuDokladu.zakladniLimitovany;
 
 				Telvovio.General.ApplicationServer.GWhereBuilder wb = new Telvovio.General.ApplicationServer.GWhereBuilder();
 				wb.Add("ixp = ?", ixp);

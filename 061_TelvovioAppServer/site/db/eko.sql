@@ -102,3 +102,104 @@ CREATE TABLE vas.bucdpol (
     zmenu_prov  VARCHAR(12),
     PRIMARY KEY (ixp, radek_pol, subradek, radek_av)
 );
+
+-- VAT control statement: the header of a document's line (ekospde) and its classified lines (ekodkpl), 016 GDBEkospde,
+-- GEkodkpl; the texts the line list adds: classification codes (ekoskls) and tax types (ekocdat, also read by 010).
+CREATE TABLE vas.ekospde (
+    ixp         VARCHAR(12) NOT NULL,
+    radek_pde   INTEGER NOT NULL,
+    rok_dph     SMALLINT,
+    ec_dd       VARCHAR(30),
+    ixs_esu     VARCHAR(12),
+    dic_esu     VARCHAR(14),
+    ico_esu     VARCHAR(10),
+    osoba_esu   VARCHAR(57),
+    dat_nar_esu DATE,
+    adresa_esu  VARCHAR(100),
+    dat_zdan    DATE,
+    dat_upd     DATE,
+    dat_vyst    DATE,
+    dat_dor     DATE,
+    dat_evid    DATE,
+    priz_ozp    SMALLINT,
+    priz_pomer  SMALLINT,
+    priz_inr    SMALLINT,
+    ec_dd_puv   VARCHAR(30),
+    typ_ag      SMALLINT,
+    ktg_typ     SMALLINT,
+    ixs_typ     VARCHAR(12),
+    ixp_den     VARCHAR(12),
+    priz_pdp    SMALLINT,
+    priz_zpl    SMALLINT,
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    ec_dd_o     VARCHAR(30),
+    dic_esu_o   VARCHAR(14),
+    dat_nar_esu_o DATE,
+    dat_upd_o   DATE,
+    priz_zahr   SMALLINT,
+    ixp_prim    VARCHAR(12),
+    radek_pde_prim INTEGER,
+    typ_pr      VARCHAR(2),
+    dat_zprac   DATE,
+    typ_zprac   SMALLINT,
+    uhotsb      SMALLINT,
+    PRIMARY KEY (ixp, radek_pde)
+);
+
+CREATE TABLE vas.ekodkpl (
+    ixp         VARCHAR(12) NOT NULL,
+    radek_pde   INTEGER NOT NULL,
+    radek_z     SMALLINT NOT NULL,
+    typ_klas    SMALLINT,
+    kod_klas    SMALLINT,
+    dan_typ     SMALLINT,
+    dan_proc    DECIMAL(5,2),
+    c_z         DECIMAL(15,2),
+    c_d         DECIMAL(15,2),
+    d_opr       DATE,
+    uz_jm       VARCHAR(12),
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    PRIMARY KEY (ixp, radek_pde, radek_z)
+);
+
+CREATE TABLE vas.ekoskls (
+    typ_klas    SMALLINT NOT NULL,
+    kod_klas    SMALLINT NOT NULL,
+    nazev       VARCHAR(254),
+    aktivita    SMALLINT,
+    PRIMARY KEY (typ_klas, kod_klas)
+);
+
+CREATE TABLE IF NOT EXISTS vas.ekocdat (
+    dan_typ     SMALLINT NOT NULL PRIMARY KEY,
+    dan_typ_txt VARCHAR(30),
+    dan_typ_zkr VARCHAR(10),
+    k_v         SMALLINT,
+    k_s         VARCHAR(2),
+    k_xml       VARCHAR(10)
+);
+
+-- Descriptions of documents per phase (016 GPopisDokladu): the header (wflspop) and its text in rows of at most 254
+-- characters (wfldpop).
+CREATE TABLE IF NOT EXISTS vas.wflspop (
+    ixp         VARCHAR(12) NOT NULL,
+    por_cislo   SMALLINT NOT NULL,
+    faze        VARCHAR(8),
+    typ_pop     SMALLINT,
+    format_pop  SMALLINT,
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    PRIMARY KEY (ixp, por_cislo)
+);
+
+CREATE TABLE IF NOT EXISTS vas.wfldpop (
+    ixp         VARCHAR(12) NOT NULL,
+    por_cislo   SMALLINT NOT NULL,
+    radek       SMALLINT NOT NULL,
+    popis       VARCHAR(254),
+    PRIMARY KEY (ixp, por_cislo, radek)
+);
