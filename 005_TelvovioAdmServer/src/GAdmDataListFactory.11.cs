@@ -133,7 +133,7 @@ spivmis.ixs_spi,
                             TransformationShortDictionary, v_cis_aktivita);
             // The raw aktivita code is hidden because aktivita_txt, added just above, shows its
             // text instead.
-            o_seznam.list_description.list_fields.SetCanVisible("aktivita", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "aktivita", false);
 
             // dopnuti zkratek polozek podle schemat
             Dictionary<string, string> v_zkratky_schema = new Dictionary<string, string>();
@@ -227,11 +227,11 @@ spivmis.ixs_spi,
             o_seznam.list_description.list_pk_fields.Add("spis_pl");
 
             //priznaky
-            o_seznam.list_description.list_fields.SetBaseType("dat_od", GFieldBaseTypeEnum.Date);
-            o_seznam.list_description.list_fields.SetBaseType("dat_do", GFieldBaseTypeEnum.Date);
+            SetBaseType(o_seznam.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+            SetBaseType(o_seznam.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
             // priz_vycet is typed as Bool so that the client shows it as a flag and not as a
             // number.
-            o_seznam.list_description.list_fields.SetBaseType("priz_vycet", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(o_seznam.list_description.list_fields, "priz_vycet", GFieldBaseTypeEnum.Boolean);
 
             return o_seznam;
         }
@@ -429,12 +429,12 @@ sslvspl.ixs_tre,
                             TransformationCisPrizAnoNe, null);
 
             // skryti sloupcu
-            o_seznam.list_description.list_fields.SetCanVisible("ixs_fun", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "ixs_fun", false);
             // The raw ids are hidden; ixs_nad and ixs_fun are shown through their _txt columns
             // from the subqueries.
-            o_seznam.list_description.list_fields.SetCanVisible("ixs_nad", false);
-            o_seznam.list_description.list_fields.SetCanVisible("ixs_tre", false);
-            o_seznam.list_description.list_fields.SetCanVisible("zmenu_prov", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "ixs_nad", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "ixs_tre", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "zmenu_prov", false);
 
             // dopnuti zkratek polozek podle schemat
             Dictionary<string, string> v_zkratky_schema = new Dictionary<string, string>();
@@ -450,19 +450,19 @@ sslvspl.ixs_tre,
             o_seznam.list_description.list_pk_fields.Add("ixs_su");
 
             //priznaky
-            o_seznam.list_description.list_fields.SetBaseType("dat_od", GFieldBaseTypeEnum.Date);
-            o_seznam.list_description.list_fields.SetBaseType("dat_do", GFieldBaseTypeEnum.Date);
+            SetBaseType(o_seznam.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+            SetBaseType(o_seznam.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
             // Each flag also gets a _txt column above; the base type here sets how the raw column
             // itself is displayed.
-            o_seznam.list_description.list_fields.SetBaseType("priz_pod", GFieldBaseTypeEnum.Boolean);
-            o_seznam.list_description.list_fields.SetBaseType("priz_vyp", GFieldBaseTypeEnum.Boolean);
-            o_seznam.list_description.list_fields.SetBaseType("priz_kur", GFieldBaseTypeEnum.Boolean);
-            o_seznam.list_description.list_fields.SetBaseType("priz_evy", GFieldBaseTypeEnum.Boolean);
-            o_seznam.list_description.list_fields.SetBaseType("z_int", GFieldBaseTypeEnum.Boolean);
-            o_seznam.list_description.list_fields.SetBaseType("priz_prut", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(o_seznam.list_description.list_fields, "priz_pod", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(o_seznam.list_description.list_fields, "priz_vyp", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(o_seznam.list_description.list_fields, "priz_kur", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(o_seznam.list_description.list_fields, "priz_evy", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(o_seznam.list_description.list_fields, "z_int", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(o_seznam.list_description.list_fields, "priz_prut", GFieldBaseTypeEnum.Boolean);
             // These base types apply only to the raw flag columns; the computed _txt columns stay
             // strings.
-            o_seznam.list_description.list_fields.SetBaseType("priz_servis", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(o_seznam.list_description.list_fields, "priz_servis", GFieldBaseTypeEnum.Boolean);
             return o_seznam;
         }
         #endregion ginspod
@@ -559,23 +559,23 @@ WHERE ginszmp.ixs_zmp = gincsta.zmenu_prov
                             TransformationCisPrizAnoNe);
             
             // skryti sloupcu
-            o_seznam.list_description.list_fields.SetCanVisible("stat_txt_orig", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "stat_txt_orig", false);
             // Hidden columns are still loaded and can be used for filtering or detail, they are
             // only left out of the default view.
-            o_seznam.list_description.list_fields.SetCanVisible("k_v", false);
-            o_seznam.list_description.list_fields.SetCanVisible("k_s", false);
-            o_seznam.list_description.list_fields.SetCanVisible("cs_stat_txt", false);
-            o_seznam.list_description.list_fields.SetCanVisible("priz_iban", false);
-            o_seznam.list_description.list_fields.SetCanVisible("priz_eu", false);
-            o_seznam.list_description.list_fields.SetCanVisible("stat_csu", false);
-            o_seznam.list_description.list_fields.SetCanVisible("stat_mf", false);
-            o_seznam.list_description.list_fields.SetCanVisible("stat_zkr_orig", false);
-            o_seznam.list_description.list_fields.SetCanVisible("priz_sepa", false);
-            o_seznam.list_description.list_fields.SetCanVisible("ixs_lpc", false);
-            o_seznam.list_description.list_fields.SetCanVisible("zmenu_prov", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "k_v", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "k_s", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "cs_stat_txt", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "priz_iban", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "priz_eu", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "stat_csu", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "stat_mf", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "stat_zkr_orig", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "priz_sepa", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "ixs_lpc", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "zmenu_prov", false);
             // svetadil is hidden because svetadil_txt, computed from gincsve, shows its text
             // instead.
-            o_seznam.list_description.list_fields.SetCanVisible("svetadil", false);
+            SetCanVisible(o_seznam.list_description.list_fields, "svetadil", false);
 
             // dopnuti zkratek polozek podle schemat
             Dictionary<string, string> v_zkratky_schema = new Dictionary<string, string>();
@@ -588,10 +588,10 @@ WHERE ginszmp.ixs_zmp = gincsta.zmenu_prov
             o_seznam.list_description.list_pk_fields.Add("stat");
 
             //priznaky
-            o_seznam.list_description.list_fields.SetBaseType("dat_zmena", GFieldBaseTypeEnum.DateTime);
+            SetBaseType(o_seznam.list_description.list_fields, "dat_zmena", GFieldBaseTypeEnum.DateTime);
 
             // dopinim poradi fieldu
-            o_seznam.list_description.list_fields.SetFieldstOrder("stat,stat_txt,stat_zkr,stat_sis_aa,stat_sis_aaa,stat_sis_nnn,svetadil_txt,priz_eu_txt,kod_zeme_eu,priz_iban_txt,dat_zmena,zmenu_provedl");
+            SetFieldstOrder(o_seznam.list_description.list_fields, "stat,stat_txt,stat_zkr,stat_sis_aa,stat_sis_aaa,stat_sis_nnn,svetadil_txt,priz_eu_txt,kod_zeme_eu,priz_iban_txt,dat_zmena,zmenu_provedl");
 
             return o_seznam;
         }
@@ -672,12 +672,12 @@ ginsstv.ixs_stv,
             o_seznam.list_description.list_pk_fields.Add("ixs_stv");
 
             //priznaky
-            o_seznam.list_description.list_fields.SetBaseType("dat_zmena", GFieldBaseTypeEnum.DateTime);
+            SetBaseType(o_seznam.list_description.list_fields, "dat_zmena", GFieldBaseTypeEnum.DateTime);
             // priz_vir is still typed as Bool even though the WHERE clause keeps only rows where
             // it is 0.
-            o_seznam.list_description.list_fields.SetBaseType("priz_vir", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(o_seznam.list_description.list_fields, "priz_vir", GFieldBaseTypeEnum.Boolean);
             // priz_pov comes from a scalar subquery and is null when gindpro has no matching row.
-            o_seznam.list_description.list_fields.SetBaseType("priz_pov", GFieldBaseTypeEnum.Boolean);
+            SetBaseType(o_seznam.list_description.list_fields, "priz_pov", GFieldBaseTypeEnum.Boolean);
             
             return o_seznam;
         }

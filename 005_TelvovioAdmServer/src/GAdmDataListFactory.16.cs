@@ -90,7 +90,7 @@ namespace Telvovio.Adm.Server {
             switch (Database.Setup.ActiveDatabase) {
                 case GDBCommon.DatabaseType.MsSql:
                     return $"IsNull({columnName}, '{defaultValue}')";
-                case GDBCommon.DatabaseType.OracleOdp:
+                case GDBCommon.DatabaseType.Oracle:
                     return $"NVL({columnName}, '{defaultValue}')";
                 case GDBCommon.DatabaseType.MySql:
                     return $"Nvl({columnName}, '{defaultValue}')";

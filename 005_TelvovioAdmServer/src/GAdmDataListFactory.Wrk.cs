@@ -112,12 +112,12 @@ namespace Telvovio.Adm.Server
 
 			// Raw code and key columns stay in the data for the detail and the compute fields but
 			// are not offered to the user.
-			l_seznam.list_description.list_fields.SetCanVisible("priz_akr", false);
-			l_seznam.list_description.list_fields.SetCanVisible("aktivita", false);
-			l_seznam.list_description.list_fields.SetCanVisible("ixs_cau", false);
-			l_seznam.list_description.list_fields.SetCanVisible("stav_revok", false);
-			l_seznam.list_description.list_fields.SetCanVisible("priz_int", false);
-			l_seznam.list_description.list_fields.SetCanVisible("ixs_cer_next", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "priz_akr", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "aktivita", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "ixs_cau", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "stav_revok", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "priz_int", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "ixs_cer_next", false);
 
 			//Zobrazované captions
 			Dictionary<String, String> l_dfields = new Dictionary<String, String>();
@@ -138,8 +138,8 @@ namespace Telvovio.Adm.Server
 			l_seznam.list_description.list_pk_fields.Add("ixs_cer");
 
 			// Marked as plain dates so they display without a time part.
-			l_seznam.list_description.list_fields.SetBaseType("dat_od", GFieldBaseTypeEnum.Date);
-			l_seznam.list_description.list_fields.SetBaseType("dat_do", GFieldBaseTypeEnum.Date);
+			SetBaseType(l_seznam.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+			SetBaseType(l_seznam.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
 
 			return l_seznam;
         }
@@ -220,10 +220,10 @@ namespace Telvovio.Adm.Server
 							new GTransformacniFunkce(TransformationDbEnumShort), typeof(GGincaktEnumShort));
 
 
-			l_seznam.list_description.list_fields.SetCanVisible("aktivita", false);
-			l_seznam.list_description.list_fields.SetCanVisible("ixs", false);
-			l_seznam.list_description.list_fields.SetCanVisible("lic", false);
-			l_seznam.list_description.list_fields.SetCanVisible("por_zast", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "aktivita", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "ixs", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "lic", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "por_zast", false);
 
 			//Zobrazované captions
 			Dictionary<String, String> l_dfields = new Dictionary<String, String>();
@@ -233,8 +233,8 @@ namespace Telvovio.Adm.Server
 			l_seznam.SetCaptions(l_dfields, a_pozadavek.list_name, "wflscer");
 			l_seznam.list_description.list_pk_fields.Add("ixs_cer");
 
-			l_seznam.list_description.list_fields.SetBaseType("dat_od", GFieldBaseTypeEnum.Date);
-			l_seznam.list_description.list_fields.SetBaseType("dat_do", GFieldBaseTypeEnum.Date);
+			SetBaseType(l_seznam.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+			SetBaseType(l_seznam.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
 
 			return l_seznam;
 		}
@@ -321,15 +321,15 @@ namespace Telvovio.Adm.Server
 			AddComputeField(l_seznam, "priz_den_cj", "priz_den_cj_txt", TypeCode.String,
 							new GTransformacniFunkce(TransformationShortDictionary), l_prizden);
 
-			l_seznam.list_description.list_fields.SetCanVisible("ixs_su", false);
-			l_seznam.list_description.list_fields.SetCanVisible("subrada", false);
-			l_seznam.list_description.list_fields.SetCanVisible("aktivita", false);
-			l_seznam.list_description.list_fields.SetCanVisible("dat_od", false);
-			l_seznam.list_description.list_fields.SetCanVisible("dat_do", false);
-			l_seznam.list_description.list_fields.SetCanVisible("zmenu_prov", false);
-			l_seznam.list_description.list_fields.SetCanVisible("zmenu_prov_txt", false);
-			l_seznam.list_description.list_fields.SetCanVisible("dat_zmena", false);
-			l_seznam.list_description.list_fields.SetCanVisible("priz_den_cj", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "ixs_su", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "subrada", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "aktivita", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "dat_od", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "dat_do", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "zmenu_prov", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "zmenu_prov_txt", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "dat_zmena", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "priz_den_cj", false);
 
 			//Zobrazované captions
 			Dictionary<String, String> l_dfields = new Dictionary<String, String>();
@@ -340,8 +340,8 @@ namespace Telvovio.Adm.Server
 			l_seznam.list_description.list_pk_fields.Add("sslden");
 			l_seznam.list_description.list_pk_fields.Add("subrada");
 
-			l_seznam.list_description.list_fields.SetBaseType("dat_od", GFieldBaseTypeEnum.Date);
-			l_seznam.list_description.list_fields.SetBaseType("dat_do", GFieldBaseTypeEnum.Date);
+			SetBaseType(l_seznam.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+			SetBaseType(l_seznam.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
 
 			return l_seznam;
 
@@ -425,15 +425,15 @@ namespace Telvovio.Adm.Server
 			AddComputeField(l_seznam, "priz_den_cj", "priz_den_cj_txt", TypeCode.String,
 							new GTransformacniFunkce(TransformationShortDictionary), l_prizden);
 
-			l_seznam.list_description.list_fields.SetCanVisible("ixs_orj", false);
-			l_seznam.list_description.list_fields.SetCanVisible("subrada", false);
-			l_seznam.list_description.list_fields.SetCanVisible("aktivita", false);
-			l_seznam.list_description.list_fields.SetCanVisible("dat_od", false);
-			l_seznam.list_description.list_fields.SetCanVisible("dat_do", false);
-			l_seznam.list_description.list_fields.SetCanVisible("zmenu_prov", false);
-			l_seznam.list_description.list_fields.SetCanVisible("zmenu_prov_txt", false);
-			l_seznam.list_description.list_fields.SetCanVisible("dat_zmena", false);
-			l_seznam.list_description.list_fields.SetCanVisible("priz_den_cj", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "ixs_orj", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "subrada", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "aktivita", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "dat_od", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "dat_do", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "zmenu_prov", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "zmenu_prov_txt", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "dat_zmena", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "priz_den_cj", false);
 
 			//Zobrazované captions
 			Dictionary<String, String> l_dfields = new Dictionary<String, String>();
@@ -443,8 +443,8 @@ namespace Telvovio.Adm.Server
 			l_seznam.list_description.list_pk_fields.Add("sslden");
 			l_seznam.list_description.list_pk_fields.Add("subrada");
 
-			l_seznam.list_description.list_fields.SetBaseType("dat_od", GFieldBaseTypeEnum.Date);
-			l_seznam.list_description.list_fields.SetBaseType("dat_do", GFieldBaseTypeEnum.Date);
+			SetBaseType(l_seznam.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
+			SetBaseType(l_seznam.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
 
 			return l_seznam;
 
@@ -518,12 +518,12 @@ namespace Telvovio.Adm.Server
 			l_seznam.list_description.list_short_caption = "Skupiny přiřazené k instanci";
 
 
-			l_seznam.list_description.list_fields.SetCanVisible("ixs_ins", false);
-			l_seznam.list_description.list_fields.SetCanVisible("lic", false);
-			l_seznam.list_description.list_fields.SetCanVisible("aktivita", false);
-			l_seznam.list_description.list_fields.SetCanVisible("zmenu_prov", false);
-			l_seznam.list_description.list_fields.SetCanVisible("zmenu_prov_txt", false);
-			l_seznam.list_description.list_fields.SetCanVisible("dat_zmena", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "ixs_ins", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "lic", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "aktivita", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "zmenu_prov", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "zmenu_prov_txt", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "dat_zmena", false);
 
 			//Zobrazované captions
 			Dictionary<String, String> l_dfields = new Dictionary<String, String>();
@@ -636,14 +636,14 @@ namespace Telvovio.Adm.Server
 			AddComputeField(l_seznam, "aktivita", "aktivita_txt", TypeCode.String,
 							new GTransformacniFunkce(TransformationDbEnumShortToXml), typeof(GGincaktEnumShort));
 
-			l_seznam.list_description.list_fields.SetCanVisible("uroven_cfg", false);
-			l_seznam.list_description.list_fields.SetCanVisible("subj_cfg", false);
-			l_seznam.list_description.list_fields.SetCanVisible("config", false);
-			l_seznam.list_description.list_fields.SetCanVisible("priz_cen", false);
-			l_seznam.list_description.list_fields.SetCanVisible("aktivita", false);
-			l_seznam.list_description.list_fields.SetCanVisible("zmenu_prov", false);
-			l_seznam.list_description.list_fields.SetCanVisible("zmenu_prov_txt", false);
-			l_seznam.list_description.list_fields.SetCanVisible("dat_zmena", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "uroven_cfg", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "subj_cfg", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "config", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "priz_cen", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "aktivita", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "zmenu_prov", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "zmenu_prov_txt", false);
+			SetCanVisible(l_seznam.list_description.list_fields, "dat_zmena", false);
 			//Zobrazované captions
 			Dictionary<String, String> l_dfields = new Dictionary<String, String>();
 

@@ -10,5 +10,11 @@ namespace Telvovio.General.ApplicationServer
 		{
 			return GResources.GetResourceText(GetType().Assembly, code, args);
 		}
+
+		/// <summary>Text zdroje s daným číslem z assembly typu T.</summary>
+		protected string GetResourceText<T>(int code, params object[] args)
+		{
+			return GResources.GetResourceText(typeof(T).Assembly, code, args);
+		}
 	}
 }

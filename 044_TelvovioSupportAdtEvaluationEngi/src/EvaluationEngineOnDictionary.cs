@@ -30,6 +30,11 @@ namespace Telvovio.Support.AdtEvaluationEngine
             row_data = a_row_data;
         }
 
+        public GAdtEvaluationEngineOnDictionary(Telvovio.General.GDbTypeDictionary a_row_data)
+            : this(System.Linq.Enumerable.ToDictionary(a_row_data, kvp => kvp.Key.ToLower(), kvp => kvp.Value?.DbValue))
+        {
+        }
+
         public override bool GetExternalObject(string identifier, out object a_vysledek)
         {
             a_vysledek = null;
