@@ -28,7 +28,7 @@ namespace Telvovio.Adm.Server
             var where = VytvorWhere("gincpve", filters);
 
             var select = new GSelectBuilder<GGincpveDto>()
-                .Add("priz_val_esu", primaryKey: true)
+                .Add("priz_val_esu", required: true)
                 .Add("priz_val_esu_txt")
                 .Add("k_v")
                 .Add("k_s")

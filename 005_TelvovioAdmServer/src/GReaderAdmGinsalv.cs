@@ -29,7 +29,7 @@ namespace Telvovio.Adm.Server
             var where = VytvorWhere("ginsalv", filters);
 
             var select = new GSelectBuilder<GGinsalvDto>()
-                .Add("ixs_alv", primaryKey: true)
+                .Add("ixs_alv", required: true)
                 .Add("nazev")
                 .Add("id_ses")
                 .Add("tema")

@@ -18,11 +18,11 @@ public class GReaderAdmWflcprp : GAppLogic, IGReaderAdmWflcprp, General.Generate
   private List<GWflcprpDto> Trans_GetData(params GFilter<GReaderFilterAdmWflcprp>[] filters)
   {
     var select = new GSelectBuilder<GWflcprpDto>()
-      .Add(nameof(GWflcprpDto.PrizPodp))
-      .Add(nameof(GWflcprpDto.PrizPodpTxt))
-      .Add(nameof(GWflcprpDto.Kv))
-      .Add(nameof(GWflcprpDto.Ks))
-      .AddRsx(nameof(GWflcprpDto.PrizPodp), "wflcprp.priz_podp_rsx")
+      .Add(nameof(GWflcprpDto.priz_podp))
+      .Add(nameof(GWflcprpDto.priz_podp_txt))
+      .Add(nameof(GWflcprpDto.k_v))
+      .Add(nameof(GWflcprpDto.k_s))
+      .AddRsx(nameof(GWflcprpDto.priz_podp), "wflcprp.priz_podp_rsx")
       .From("vas.wflcprp wflcprp");
 
     var data = this.FillDtoCached<GWflcprpDto>("wflcprp", select);

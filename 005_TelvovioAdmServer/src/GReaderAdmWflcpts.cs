@@ -15,10 +15,10 @@ public class GReaderAdmWflcpts : GAppLogic, IGReaderAdmWflcpts, General.Generate
   private List<GWflcptsDto> Trans_GetData(params GFilter<GReaderFilterAdmWflcpts>[] filters)
   {
     var select = new GSelectBuilder<GWflcptsDto>()
-      .Add(nameof(GWflcptsDto.PrizTs))
-      .Add(nameof(GWflcptsDto.PrizTsTxt))
-      .Add(nameof(GWflcptsDto.Kv))
-      .Add(nameof(GWflcptsDto.Ks))
+      .Add(nameof(GWflcptsDto.priz_ts))
+      .Add(nameof(GWflcptsDto.priz_ts_txt))
+      .Add(nameof(GWflcptsDto.k_v))
+      .Add(nameof(GWflcptsDto.k_s))
       .From("vas.wflcpts wflcpts");
 
     var data = this.FillDtoCached<GWflcptsDto>("wflcpts", select);

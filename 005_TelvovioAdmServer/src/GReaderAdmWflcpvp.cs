@@ -15,10 +15,10 @@ public class GReaderAdmWflcpvp : GAppLogic, IGReaderAdmWflcpvp, General.Generate
   private List<GWflcpvpDto> Trans_GetData(params GFilter<GReaderFilterAdmWflcpvp>[] filters)
   {
     var select = new GSelectBuilder<GWflcpvpDto>()
-      .Add(nameof(GWflcpvpDto.PozVizPodp))
-      .Add(nameof(GWflcpvpDto.PozVizPodpTxt))
-      .Add(nameof(GWflcpvpDto.Kv))
-      .Add(nameof(GWflcpvpDto.Ks))
+      .Add(nameof(GWflcpvpDto.poz_viz_podp))
+      .Add(nameof(GWflcpvpDto.poz_viz_podp_txt))
+      .Add(nameof(GWflcpvpDto.k_v))
+      .Add(nameof(GWflcpvpDto.k_s))
       .From("vas.wflcpvp wflcpvp");
 
     var data = this.FillDtoCached<GWflcpvpDto>("wflcpvp", select);

@@ -15,12 +15,12 @@ public class GReaderAdmWflcrsp : GAppLogic, IGReaderAdmWflcrsp, General.Generate
   private List<GWflcrspDto> Trans_GetData(params GFilter<GFilterReaderAdmWflcrsp>[] filters)
   {
     var select = new GSelectBuilder<GWflcrspDto>()
-      .Add(nameof(GWflcrspDto.RezimSch))
-      .Add(nameof(GWflcrspDto.RezimSchZkr))
-      .Add(nameof(GWflcrspDto.RezimSchTxt))
-      .Add(nameof(GWflcrspDto.Kv))
-      .Add(nameof(GWflcrspDto.Ks))
-      .Add(nameof(GWflcrspDto.Aktivita))
+      .Add(nameof(GWflcrspDto.rezim_sch))
+      .Add(nameof(GWflcrspDto.rezim_sch_zkr))
+      .Add(nameof(GWflcrspDto.rezim_sch_txt))
+      .Add(nameof(GWflcrspDto.k_v))
+      .Add(nameof(GWflcrspDto.k_s))
+      .Add(nameof(GWflcrspDto.aktivita))
       .AddRsx("rezim_sch_rsx", "rezim_sch_txt")
       .From("vas.wflcrsp wflcrsp");
 

@@ -15,10 +15,10 @@ public class GReaderAdmWflcsvp : GAppLogic, IGReaderAdmWflcsvp, General.Generate
   private List<GWflcsvpDto> Trans_GetData(params GFilter<GFilterReaderAdmWflcsvp>[] filters)
   {
     var select = new GSelectBuilder<GWflcsvpDto>()
-      .Add(nameof(GWflcsvpDto.StrVizPodp))
-      .Add(nameof(GWflcsvpDto.StrVizPodpTxt))
-      .Add(nameof(GWflcsvpDto.Kv))
-      .Add(nameof(GWflcsvpDto.Ks))
+      .Add(nameof(GWflcsvpDto.str_viz_podp))
+      .Add(nameof(GWflcsvpDto.str_viz_podp_txt))
+      .Add(nameof(GWflcsvpDto.k_v))
+      .Add(nameof(GWflcsvpDto.k_s))
       .From("vas.wflcsvp wflcsvp");
 
     var data = this.FillDtoCached<GWflcsvpDto>("wflcsvp", select);

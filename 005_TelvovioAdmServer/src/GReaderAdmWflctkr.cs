@@ -16,11 +16,11 @@ public class GReaderAdmWflctkr : GAppLogic, IGReaderAdmWflctkr, General.Generate
   private List<GWflctkrDto> Trans_GetData(params GFilter<GFilterReaderAdmWflctkr>[] filters)
   {
     GSelectBuilder select = new GSelectBuilder<GWflctkrDto>()
-      .Add(nameof(GWflctkrDto.TypKrok))
-      .Add(nameof(GWflctkrDto.TypKrokTxt))
-      .Add(nameof(GWflctkrDto.Kv))
-      .Add(nameof(GWflctkrDto.Ks))
-      .Add(nameof(GWflctkrDto.TypKrokRsx))
+      .Add(nameof(GWflctkrDto.typ_krok))
+      .Add(nameof(GWflctkrDto.typ_krok_txt))
+      .Add(nameof(GWflctkrDto.k_v))
+      .Add(nameof(GWflctkrDto.k_s))
+      .Add(nameof(GWflctkrDto.typ_krok_rsx))
       .From("vas.wflctkr wflctkr")
       .OrderBy("wflctkr.typ_krok_txt");
     this.VytvorWhere("wflctkr", filters);

@@ -15,10 +15,10 @@ public class GReaderAdmWflctvp : GAppLogic, IGReaderAdmWflctvp, General.Generate
   private List<GWflctvpDto> Trans_GetData(params GFilter<GReaderFilterAdmWflctvp>[] filters)
   {
     var select = new GSelectBuilder<GWflctvpDto>()
-      .Add(nameof(GWflctvpDto.TypVizPodpis))
-      .Add(nameof(GWflctvpDto.TypVizPodpisTxt))
-      .Add(nameof(GWflctvpDto.Kv))
-      .Add(nameof(GWflctvpDto.Ks))
+      .Add(nameof(GWflctvpDto.typ_viz_podpis))
+      .Add(nameof(GWflctvpDto.typ_viz_podpis_txt))
+      .Add(nameof(GWflctvpDto.k_v))
+      .Add(nameof(GWflctvpDto.k_s))
       .From("vas.wflctvp wflctvp");
 
     var data = this.FillDtoCached<GWflctvpDto>("wflctvp", select);

@@ -19,10 +19,10 @@ public class GReaderAdmWflcwsl : GAppLogic, IGReaderAdmWflcwsl, General.Generate
         ServerContext.TestMinDbVersion(524, 1, 29, 524, 2, 13))
     {
       var select = new GSelectBuilder<GWflcwslDto>()
-        .Add(nameof(GWflcwslDto.PrizWsl))
-        .Add(nameof(GWflcwslDto.PrizWslTxt))
-        .Add(nameof(GWflcwslDto.Kv))
-        .Add(nameof(GWflcwslDto.Ks))
+        .Add(nameof(GWflcwslDto.priz_wsl))
+        .Add(nameof(GWflcwslDto.priz_wsl_txt))
+        .Add(nameof(GWflcwslDto.k_v))
+        .Add(nameof(GWflcwslDto.k_s))
         .From("vas.wflcwsl wflcwsl");
 
       var data = this.FillDtoCached<GWflcwslDto>("wflcwsl", select);

@@ -15,11 +15,11 @@ public class GReaderAdmWflczve : GAppLogic, IGReaderAdmWflczve, General.Generate
   private List<GWflczveDto> Trans_GetData(params GFilter<GFilterReaderAdmWflczve>[] filters)
   {
     var select = new GSelectBuilder<GWflczveDto>()
-      .Add(nameof(GWflczveDto.KtgZve))
-      .Add(nameof(GWflczveDto.KtgZveTxt))
-      .Add(nameof(GWflczveDto.Aktivita))
-      .Add(nameof(GWflczveDto.Kv))
-      .Add(nameof(GWflczveDto.Ks))
+      .Add(nameof(GWflczveDto.ktg_zve))
+      .Add(nameof(GWflczveDto.ktg_zve_txt))
+      .Add(nameof(GWflczveDto.aktivita))
+      .Add(nameof(GWflczveDto.k_v))
+      .Add(nameof(GWflczveDto.k_s))
       .From("vas.wflczve wflczve");
 
     var data = this.FillDtoCached<GWflczveDto>("wflczve", select);

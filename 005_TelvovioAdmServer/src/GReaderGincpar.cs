@@ -59,7 +59,7 @@ namespace Telvovio.Adm.Server
     {
       // generace pomocí: ELDENIAServerGenerator.exe -path "C:\SVN\PrvniProgramek\Adm\Server" -file GReaderGincpar.cs -transdatagetmethodname "GReaderGincparTransDataGetMethod"
       var builder = new GSelectBuilder<GReaderGincparDto>()
-        .Add("gincpar.param", primaryKey: true)
+        .Add("gincpar.param", required: true)
         .Add("gincpar.param_txt")
         .Add("gincpar.priz_num")
         .Add("gincpar.popis")

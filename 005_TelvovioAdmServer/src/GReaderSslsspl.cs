@@ -36,7 +36,7 @@ namespace Telvovio.Adm.Server
 
 
 			GSelectBuilder selectBuilder = new GSelectBuilder<GReaderSslssplDto>()
-				.Add("sslsspl.spis_pl", primaryKey:true)
+				.Add("sslsspl.spis_pl", required: true)
 				.Add("sslsspl.aktivita")
 				.Add("sslsspl.nazev")
 				.From("vas.sslsspl sslsspl");
