@@ -28,6 +28,8 @@ namespace Telvovio.Pap.Interface
     public GString ixs_zmp;
     [GLength(50)]
     public GString nazev_rf;
+    [GLength(12,false)]
+    public GString ixs_cia;
     public GString hlas;
   }
 }

@@ -2,8 +2,8 @@ using System;
 using System.Security;
 
 using Telvovio.General;
-using Telvovio.General.Interface;
-using Telvovio.General.Xml;
+//using Telvovio.General.Interface;
+//using Telvovio.General.Xml;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;

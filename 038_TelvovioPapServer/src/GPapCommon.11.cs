@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovio.General;
-using Database;
+//using Database;
 using Telvovio.Eko.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Utility;
+//using Telvovio.General.Utility;
 using Telvovio.Pap.Interface;
 using Telvovio.Eko.Server;
 using Telvovio.Gin.Interface;
@@ -300,7 +300,7 @@ namespace Telvovio.Pap.Server
                 // Only error code 0 counts as success, and only then is history written. op_vs is
                 // returned either way, even on failure. Outside the evz agenda the result is an
                 // empty string.
-                err.Value = spg_ddp_gvsphl.op_err_code == 0 ? 1 : -1;
+                err.Value = (short)(spg_ddp_gvsphl.op_err_code == 0 ? 1 : -1);
                 result = spg_ddp_gvsphl.op_vs;
                 if (err.Value == 1)
                 {
@@ -326,7 +326,7 @@ namespace Telvovio.Pap.Server
                 // Returns 1 only when the calculation reports 0 and the history write does not
                 // throw; it stays -1 outside the evz agenda. The flag is also passed into the
                 // history text.
-                result.Value = spg_evzcaluda.err_code == 0 ? 1 : -1;
+                result.Value = (short)(spg_evzcaluda.err_code == 0 ? 1 : -1);
                 if (result.Value == 1)
                 {
                     result.Value = -1;

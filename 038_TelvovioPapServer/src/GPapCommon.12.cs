@@ -2,7 +2,7 @@
 
 using System;
 using Telvovio.General;
-using Telvovio.General.DataObject;
+//using Telvovio.General.DataObject;
 using Telvovio.Pap.Interface;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

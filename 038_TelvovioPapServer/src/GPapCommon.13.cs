@@ -2,7 +2,7 @@ using System;
 
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.IntegratedServer;
+//using Telvovio.General.IntegratedServer;
 using Telvovio.Support.Database;
 
 namespace Telvovio.Pap.Server

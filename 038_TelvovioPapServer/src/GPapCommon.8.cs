@@ -2,11 +2,11 @@ namespace Telvovio.Pap.Server {
     using Telvovio.General;
     using System;
     using System.ServiceModel;
-    using Telvovio.General.Database;
+    //using Telvovio.General.Database;
     using Telvovio.Wfl.Server;
     using Telvovio.Wfl.Interface;
     using Telvovio.Pap.Interface;
-    using Telvovio.General.Database.Expressions;
+    //using Telvovio.General.Database.Expressions;
     using Telvovio.Ele.Interface;
     using Telvovio.Gin.Interface;
     using Telvovio.Report.Interface;
@@ -16,7 +16,7 @@ namespace Telvovio.Pap.Server {
     public partial class GPapCommon : GPapServer, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482, Telvovio.Pap.Interface.IGPapCommon, Telvovio.General.ApplicationInterface.IGAppLogic, Telvovio.General.IGObject {
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("ELDENIAServerGenerator482", "524.30.0.0")]
-        public Telvovio.General.GInt16 UlozSmlssbl(Telvovio.Pap.Interface.GSmlssblDto l_ssbl, string rezim, bool newTransaction = false) {
+        public Telvovio.General.GInt16 UlozSmlssbl(Telvovio.Pap.Interface.ContractSubjectDto l_ssbl, string rezim, bool newTransaction = false) {
             try {
                 if (newTransaction) {
                     this.ReinitServerContext();
