@@ -1,4 +1,5 @@
 using Telvovio.General;
+using Telvovio.Support.EvaluationEngine;
 using Microsoft.Win32;
 using System;
 using System.Collections;

@@ -157,7 +157,7 @@ namespace Telvovio.Support.EvaluationEngine
         private string _working_directory;
         private bool _no_wait;
 
-        public GProcess(string a_file_name, string a_working_directory, bool a_no_wait)
+        public GProcess(string a_file_name, string a_working_directory, bool a_no_wait = false)
         {
             _file_name = a_file_name;
             _working_directory = a_working_directory;

@@ -23,6 +23,18 @@ namespace Telvovio.General {
         }
 
         #region Simple functions
+        /// <summary>Whether the text (trimmed) is a whole number: digits only.</summary>
+        public static bool IsNumber(string a_text) {
+            return !string.IsNullOrWhiteSpace(a_text) && System.Linq.Enumerable.All(a_text.Trim(), char.IsDigit);
+        }
+
+        /// <summary>The text with its characters in reverse order.</summary>
+        public static string Reverse(string a_text) {
+            char[] chars = (a_text ?? string.Empty).ToCharArray();
+            Array.Reverse(chars);
+            return new string(chars);
+        }
+
         public static int Len(this string a_text) {
             return a_text == null ? 0 : a_text.Length;
         }

@@ -18,7 +18,19 @@ namespace Telvovio.General {
 
         public string Faze { get; }
 
+        /// <summary>
+        /// Version of the revision (and of the database it needs): the three digits after the
+        /// first seven characters ("GINPLM0322..." is 322), 0 when the revision has none.
+        /// </summary>
+        public int VerzeDb => Revize.Length >= 10 && int.TryParse(Revize.Substring(7, 3), out int verze) ? verze : 0;
+
         public override string ToString() => Revize;
+
+        /// <summary>The phase of a revision: its phase code, at most eight characters.</summary>
+        public static string GetFaze2FromRevize(string revize) {
+            string faze = new GRevize(revize).Faze.ToUpperInvariant();
+            return faze.Length > 8 ? faze.Substring(0, 8) : faze;
+        }
 
         /// <summary>
         /// The phase of a program from its executable name ("G3212345.EXE" is phase "GIN12345", other

@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using Telvovio.General;
+
+namespace Telvovio.Install.Server
+{
+    /// <summary>
+    /// Distribučni archiv (zip) jednoho modulu: soubory modulu a jeho .tst soubor (v kořeni
+    /// archivu), z jehož sekce [program] se čte revize ("revize=...").
+    /// Cesty v archivu se porovnávají bez ohledu na velikost písmen a na '\' nebo '/'.
+    /// </summary>
+    public class GZipDistributionFile : IDisposable
+    {
+        private readonly ZipArchive _Zip;
+        private readonly string _ZipFileName;
+        private readonly string _TstFileName;
+        private readonly MemoryStream _TstFileContent;
+        private readonly string _Revize;
+
+        public GZipDistributionFile(string a_zip_file_name)
+        {
+            _ZipFileName = a_zip_file_name;
+            _Zip = ZipFile.OpenRead(a_zip_file_name);
+
+            ZipArchiveEntry v_tst = _Zip.Entries.FirstOrDefault(e => e.FullName.IndexOfAny(new[] { '/', '\\' }) < 0
+                && e.FullName.EndsWith(".tst", StringComparison.OrdinalIgnoreCase));
+            if (v_tst == null)
+            {
+                _Zip.Dispose();
+                throw new GException(String.Format("Distribuční archiv {0} neobsahuje soubor .TST.", a_zip_file_name));
+            }
+
+            _TstFileName = v_tst.FullName;
+            _TstFileContent = new MemoryStream(ReadEntry(v_tst));
+            _Revize = ReadTstValue("[program]", "revize=");
+        }
+
+        public string ZipFileName
+        {
+            get { return _ZipFileName; }
+        }
+
+        public string TstFileName
+        {
+            get { return _TstFileName; }
+        }
+
+        public Stream TstFileContent
+        {
+            get { return _TstFileContent; }
+        }
+
+        public string Revize
+        {
+            get { return _Revize; }
+        }
+
+        public bool ContainsFileInZip(string a_file_name)
+        {
+            return FindEntry(a_file_name) != null;
+        }
+
+        public byte[] GetFileContent(string a_file_name)
+        {
+            ZipArchiveEntry v_entry = FindEntry(a_file_name);
+            if (v_entry == null)
+                throw new GException(String.Format("Distribuční archiv {0} neobsahuje soubor {1}.", _ZipFileName, a_file_name));
+            return ReadEntry(v_entry);
+        }
+
+        /// <summary>
+        /// Kontrola seznamu souborů: každý soubor sekce [files] .tst souboru (adresář + jméno) musí
+        /// v archivu být, jinak GException se jmény chybějících souborů.
+        /// </summary>
+        public void CheckFileList()
+        {
+            List<string> v_missing = new List<string>();
+            string v_dir = "";
+            bool v_files = false;
+            foreach (string v_line in ReadTstLines())
+            {
+                string v_row = v_line.Replace("\t", " ");
+                if (v_row.Trim().StartsWith("["))
+                {
+                    v_files = v_row.Trim().StartsWith("[files]", StringComparison.OrdinalIgnoreCase);
+                    continue;
+                }
+                if (!v_files || v_row.Trim() == "" || v_row.Trim().StartsWith(";"))
+                    continue;
+                if (!v_row.StartsWith(" "))
+                {
+                    v_dir = v_row.Trim().TrimEnd('\\') + "\\";
+                    continue;
+                }
+                string v_name = v_row.Trim().Split(' ')[0];
+                if (FindEntry(v_dir + v_name) == null && FindEntry(v_name) == null)
+                    v_missing.Add(v_dir + v_name);
+            }
+            if (v_missing.Count > 0)
+                throw new GException(String.Format("Distribuční archiv {0}: chybí soubory {1}.", _ZipFileName, String.Join(", ", v_missing)));
+        }
+
+        private ZipArchiveEntry FindEntry(string a_file_name)
+        {
+            string v_name = Normalize(a_file_name);
+            return _Zip.Entries.FirstOrDefault(e => String.Equals(Normalize(e.FullName), v_name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private static string Normalize(string a_path)
+        {
+            return (a_path ?? "").Replace('\\', '/').TrimStart('/');
+        }
+
+        private static byte[] ReadEntry(ZipArchiveEntry a_entry)
+        {
+            using (Stream v_in = a_entry.Open())
+            using (MemoryStream v_out = new MemoryStream())
+            {
+                v_in.CopyTo(v_out);
+                return v_out.ToArray();
+            }
+        }
+
+        private IEnumerable<string> ReadTstLines()
+        {
+            _TstFileContent.Position = 0;
+            MemoryStream v_copy = new MemoryStream(_TstFileContent.ToArray());
+            using (StreamReader v_sr = new StreamReader(v_copy, GFileUtils.DetectEncoding(v_copy, true)))
+            {
+                string v_line;
+                while ((v_line = v_sr.ReadLine()) != null)
+                    yield return v_line;
+            }
+        }
+
+        private string ReadTstValue(string a_section, string a_key)
+        {
+            bool v_in = false;
+            foreach (string v_line in ReadTstLines())
+            {
+                string v_row = v_line.Trim();
+                if (v_row.StartsWith("["))
+                    v_in = v_row.StartsWith(a_section, StringComparison.OrdinalIgnoreCase);
+                else if (v_in && v_row.StartsWith(a_key, StringComparison.OrdinalIgnoreCase))
+                    return v_row.Substring(a_key.Length);
+            }
+            return "";
+        }
+
+        public void Dispose()
+        {
+            _Zip.Dispose();
+        }
+    }
+}
