@@ -139,5 +139,53 @@ namespace Telvovio.Eko.Server.Tests
             Assert.Equal(23200436, ex.Code);
             Assert.Equal(23200435, Assert.IsType<GArgumentException>(ex.InnerException).Code);
         }
+
+        /// <summary>014's line writer over 016's GEkodkpl: a VAT control statement line is saved, copied to another document's
+        /// statement and listed there with the texts of its code and tax type; the same line number saved twice is refused by the table's key.</summary>
+        [Fact]
+        public void VatStatementLineIsSavedCopiedAndListedWithItsTextsAndATakenLineNumberIsRefused()
+        {
+            m_session.IxsZmp = (GString)"0000SZ00000Z";
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekoskls (typ_klas, kod_klas, nazev, aktivita) VALUES (10, 1, 'Dodani zbozi', 100)");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekocdat (dan_typ, dan_typ_txt) VALUES (2, 'Zakladni sazba')");
+            m_db.Commit();
+            Client.GDBEkodkpl lines = new Client.GDBEkodkpl(m_client);
+            GEkodkplDataSet.SeznamRow row = new GEkodkplDataSet.SeznamDataTable().NewSeznamRow();
+            row.ixp = "DOK000000001"; row.radek_pde = 1; row.radek_z = (GInt16)1; row.typ_klas = (GInt16)10; row.kod_klas = (GInt16)1;
+            row.dan_typ = (GInt16)2; row.dan_proc = (GDecimal)21m; row.c_z = (GDecimal)1000m; row.c_d = (GDecimal)210m;
+
+            lines.Save(row, true, true);
+            lines.CopyFromRecord("DOK000000001", 1, "DOK000000002", 3, true);
+
+            // The list names its columns: without them GTableAncestor selects "vas.ekodkpl.*", which SQLite cannot parse.
+            GEkodkplDataSet.SeznamRow copy = Assert.Single(lines.DBObjekt.GetSeznam(
+                new[] { new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.c_z), new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.c_d) },
+                new[] { new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.ixp, (GString)"DOK000000002"),
+                    new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.radek_pde, (GInt32)3) }, false));
+            Assert.Equal("1000.00:210.00:Dodani zbozi:Zakladni sazba", string.Format(System.Globalization.CultureInfo.InvariantCulture,
+                "{0:0.00}:{1:0.00}:{2}:{3}", copy.c_z.BaseValue, copy.c_d.BaseValue, copy["nazev_kod"], copy["dan_typ_txt"]));
+            GDBException ex = Assert.Throws<GDBException>(() => lines.Save(row, true, true));
+            Assert.Equal(24200097, ex.Code);
+        }
+
+        /// <summary>014's GPopisDokladu saves a document's description through 016, which keeps it in rows of at most 254
+        /// characters cut at a word; read back it is whole. A description without its document is refused.</summary>
+        [Fact]
+        public void DocumentDescriptionIsKeptInRowsAndReadBackWholeAndOneWithoutItsDocumentIsRefused()
+        {
+            m_session.IxsZmp = (GString)"0000SZ00000Z";
+            string text = string.Concat(Enumerable.Repeat("platba faktury ", 20)).Trim();
+            Client.GPopisDokladu popis = new Client.GPopisDokladu(m_client);
+
+            Assert.True(popis.UlozPopisDokladu(new GPopisDokladuDO { ixp = "DOK000000001", faze = "GINEKO01", por_cislo = (GInt16)(-1), text = text }));
+
+            DataTable rows = new DataTable();
+            m_db.SQL.FillDataTable(rows, "SELECT radek FROM vas.wfldpop WHERE ixp = 'DOK000000001'");
+            Assert.Equal(2, rows.Rows.Count);
+            IGPopisDokladu server = (IGPopisDokladu)m_client.CreateObject(typeof(IGPopisDokladu));
+            Assert.Equal(text, server.GetPopisDokladu("DOK000000001", "GINEKO01", null).text.BaseValue);
+            GException ex = Assert.ThrowsAny<GException>(() => popis.UlozPopisDokladu(new GPopisDokladuDO { ixp = "", faze = "GINEKO01", por_cislo = (GInt16)(-1), text = text }));
+            Assert.Equal(23400149, ex.Code);
+        }
     }
 }
