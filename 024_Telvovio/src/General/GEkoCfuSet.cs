@@ -33,6 +33,14 @@ namespace Telvovio.General
         }
 
         /// <summary>
+        /// The level of the column name given (its DbNazev); null when the year has none.
+        /// </summary>
+        public GEkoCfuItem this[string dbNazev]
+        {
+            get { return m_Items.Find(i => string.Equals(i.DbNazev.BaseValueTrimmed, dbNazev, StringComparison.OrdinalIgnoreCase)); }
+        }
+
+        /// <summary>
         /// Takes the levels of another set (none when it is null).
         /// </summary>
         public void LoadFrom(GEkoCfuSet source)
