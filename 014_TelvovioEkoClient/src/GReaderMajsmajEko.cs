@@ -232,12 +232,12 @@ namespace Telvovio.Eko.Client
 		protected virtual GFilter<FilterMajsmajEko>[] GetFilters()
 		{
 			return new GFilter<FilterMajsmajEko>[]{
-				new GFilter<FilterMajsmajEko,GString>(FilterMajsmajEko.ix_inv_cis, FilterIxsMaj),
-				new GFilter<FilterMajsmajEko,GString>(FilterMajsmajEko.pk, FilterInvCis),
-				new GFilter<FilterMajsmajEko,GString>(FilterMajsmajEko.ix_skp, FilterSkp),
-				new GFilter<FilterMajsmajEko,GString>(FilterMajsmajEko.ix_nzv, FilterNazevSkp),
-				new GFilter<FilterMajsmajEko,GInt16>(FilterMajsmajEko.ix_drh_id, FilterDrhId),
-				new GFilter<FilterMajsmajEko,GInt16>(FilterMajsmajEko.ix_skupina_id, FilterSkupinaId),
+				new GFilter<FilterMajsmajEko,GString>(FilterMajsmajEko.ixs_maj, FilterIxsMaj),
+				new GFilter<FilterMajsmajEko,GString>(FilterMajsmajEko.inv_cis, FilterInvCis),
+				new GFilter<FilterMajsmajEko,GString>(FilterMajsmajEko.skp, FilterSkp),
+				new GFilter<FilterMajsmajEko,GString>(FilterMajsmajEko.nazev_skp, FilterNazevSkp),
+				new GFilter<FilterMajsmajEko,GInt16>(FilterMajsmajEko.drh_id, FilterDrhId),
+				new GFilter<FilterMajsmajEko,GInt16>(FilterMajsmajEko.skupina_id, FilterSkupinaId),
 				new GFilter<FilterMajsmajEko,GString>(FilterMajsmajEko.mj, FilterMj),
 				new GFilter<FilterMajsmajEko,GString>(FilterMajsmajEko.mat_cis, FilterMatCis),
 				new GFilter<FilterMajsmajEko,GString>(FilterMajsmajEko.sarze, FilterSarze),
@@ -376,7 +376,7 @@ namespace Telvovio.Eko.Client
 			if (this.DataValid && ((object)inv_cis).Equals(Data.inv_cis)) { return true; }
 
 			// Nacteni z DB
-			var e = this.ReadDbDataFiltered(new GFilter<FilterMajsmajEko>(FilterMajsmajEko.pk, inv_cis)); // Cteni dat z DB
+			var e = this.ReadDbDataFiltered(new GFilter<FilterMajsmajEko>(FilterMajsmajEko.inv_cis, inv_cis)); // Cteni dat z DB
 			return base.SetValidData((IGDto)e.FirstOrDefault());
 		}
 

@@ -161,9 +161,9 @@ namespace Telvovio.Eko.Client
         protected virtual GFilter<Telvovio.Eko.Interface.FilterUctdroz>[] GetFilters()
         {
             return new GFilter<Telvovio.Eko.Interface.FilterUctdroz>[] {
-                new GFilter<Telvovio.Eko.Interface.FilterUctdroz, GString>(Telvovio.Eko.Interface.FilterUctdroz.IxsRoz, FilterIxsRoz),
-                new GFilter<Telvovio.Eko.Interface.FilterUctdroz, GString>(Telvovio.Eko.Interface.FilterUctdroz.UrovenKon, FilterUrovenKon),
-                new GFilter<Telvovio.Eko.Interface.FilterUctdroz, GString>(Telvovio.Eko.Interface.FilterUctdroz.Nazev, FilterNazev),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdroz, GString>(Telvovio.Eko.Interface.FilterUctdroz.ixs_roz, FilterIxsRoz),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdroz, GString>(Telvovio.Eko.Interface.FilterUctdroz.uroven_kon, FilterUrovenKon),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdroz, GString>(Telvovio.Eko.Interface.FilterUctdroz.nazev, FilterNazev),
                 new GFilter<Telvovio.Eko.Interface.FilterUctdroz, GString>(Telvovio.Eko.Interface.FilterUctdroz.SuUcty, FilterSuUcty),
             };
         }
@@ -273,8 +273,8 @@ namespace Telvovio.Eko.Client
                 return true;
 
             System.Data.DataTable dataTable = ReadDbDataFiltered(
-                new GFilter<Telvovio.Eko.Interface.FilterUctdroz>(Telvovio.Eko.Interface.FilterUctdroz.IxsRoz, (GString)ixs_roz),
-                new GFilter<Telvovio.Eko.Interface.FilterUctdroz>(Telvovio.Eko.Interface.FilterUctdroz.UrovenKon, (GString)uroven_kon)
+                new GFilter<Telvovio.Eko.Interface.FilterUctdroz>(Telvovio.Eko.Interface.FilterUctdroz.ixs_roz, (GString)ixs_roz),
+                new GFilter<Telvovio.Eko.Interface.FilterUctdroz>(Telvovio.Eko.Interface.FilterUctdroz.uroven_kon, (GString)uroven_kon)
                 );
 
             return SetValidData(dataTable);

@@ -419,11 +419,11 @@ namespace Telvovio.Eko.Client
             // The array has exactly three slots, one per filter, and all three are always filled
             // before Seznam is called.
             GFilter<FilterUctssud>[] filters = new GFilter<FilterUctssud>[3];
-            filters[0] = new GFilter<FilterUctssud>(FilterUctssud.Uea, uea);
+            filters[0] = new GFilter<FilterUctssud>(FilterUctssud.pridruzene_ueaReg, uea);
             // Without kumulace the Ueb filter is pinned to "0000" instead of the passed ueb, so
             // only rows with that fixed Ueb value are returned.
-            filters[1] = new GFilter<FilterUctssud>(FilterUctssud.Ueb, kumulace ? ueb : new GString("0000"));
-            filters[2] = new GFilter<FilterUctssud>(FilterUctssud.DruhSudnou, druh_sud);
+            filters[1] = new GFilter<FilterUctssud>(FilterUctssud.pridruzene_uebReg, kumulace ? ueb : new GString("0000"));
+            filters[2] = new GFilter<FilterUctssud>(FilterUctssud.druh_sud, druh_sud);
             return Seznam(filters);
         }
 

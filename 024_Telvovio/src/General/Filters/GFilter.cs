@@ -334,8 +334,8 @@ namespace Telvovio.General {
 
     /// <summary>Operations on arrays of filters and on filter fields.</summary>
     public static class GFilterExtensions {
-        /// <summary>The filters that carry a condition (nulls and empty filters left out).</summary>
-        public static GFilter<TFilterId>[] Shrink<TFilterId>(this GFilter<TFilterId>[] filters) {
+        /// <summary>The filters that carry a condition (nulls and empty filters left out), of an array or a list.</summary>
+        public static GFilter<TFilterId>[] Shrink<TFilterId>(this IEnumerable<GFilter<TFilterId>> filters) {
             List<GFilter<TFilterId>> shrunk = new List<GFilter<TFilterId>>();
             if (filters != null) {
                 foreach (GFilter<TFilterId> filter in filters) {
