@@ -18,16 +18,16 @@ namespace Telvovio.Eko.Server {
             GUctdrozMoreDataSet.SeznamDataTable dataTable = ds.Seznam;
 
             foreach (GFilter<FilterUctdroz> aFilter in filters) {
-                if (aFilter.FilterId == FilterUctdroz.UceAS) {
+                if (aFilter.FilterId == FilterUctdroz.SuUcty) {
                     whereBuilder.AddIn("uea", new GString(aFilter.Value.ToString()).Split(','));
                 }
-                if (aFilter.FilterId == FilterUctdroz.IxsRoz) {
+                if (aFilter.FilterId == FilterUctdroz.ixs_roz) {
                     whereBuilder.Add("ixs_roz", OperatorEnum.Equal, aFilter.Value);
                 }
-                if (aFilter.FilterId == FilterUctdroz.UrovenKon) {
+                if (aFilter.FilterId == FilterUctdroz.uroven_kon) {
                     whereBuilder.Add("uroven_kon", OperatorEnum.Equal, aFilter.Value);
                 }
-                if (aFilter.FilterId == FilterUctdroz.Nazev) {
+                if (aFilter.FilterId == FilterUctdroz.nazev) {
                     whereBuilder.Add("nazev", OperatorEnum.Like, aFilter.Value);
                 }
             }

@@ -125,6 +125,14 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
+        /// column IN (texts), e.g. the parts of a comma-separated list.
+        /// </summary>
+        public GWhereBuilder AddIn(string column, IEnumerable<string> values)
+        {
+            return AddIn(column, values == null ? null : values.Select(v => (IGDbType)new GString(v)).ToArray());
+        }
+
+        /// <summary>
         /// An IN condition written out by the caller, e.g. "typ IN ( 0, 1 )".
         /// </summary>
         public GWhereBuilder AddIn(string where)
