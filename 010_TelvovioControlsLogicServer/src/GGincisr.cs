@@ -76,14 +76,14 @@ namespace Telvovio.ControlsLogic.Server
         switch (flt.FilterId)
         {
           case FilterGincisr.PridejVseUdalostiMimoRizeni:
-            if (!w.IsEmpty && w.FirstOperatorValue.Value as GBoolean? == true)
+            if (!w.IsEmpty && w.FirstOperatorValue.Value as GBoolean == true)
               pridejVsechnyStavyInsolvence = true;
 
             // je to jen signalizace pro pridavnou metody
             w.Enabled = false; // jinak by to dalo typ podminku do SQL
             break;
           case FilterGincisr.PridejNeniVInsolvenci:
-            if (!w.IsEmpty && w.FirstOperatorValue.Value as GBoolean? == true)
+            if (!w.IsEmpty && w.FirstOperatorValue.Value as GBoolean == true)
               pridejNeniVInsolvenci = true;
 
             // je to jen signalizace pro pridavnou metody

@@ -155,7 +155,7 @@ namespace Telvovio.ControlsLogic.Server
         switch (flt.FilterId)
         {
           case FilterGinctag.Gincfaz_faze_ins:
-            if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean?) == true)
+            if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean) == true)
             {
               w = new GWhere(
                 "typ_ag IN ( SELECT DISTINCT gincfaz.typ_ag FROM vas.gincfaz gincfaz "+
@@ -178,7 +178,7 @@ namespace Telvovio.ControlsLogic.Server
             break;
 
           case FilterGinctag.Gincpar_as_zadosti:
-            if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean?) == true)
+            if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean) == true)
             {
               w = new GWhere(
                 "((priz_ext = 0) OR ixs_ext IN (SELECT intsext.ixs_ext FROM vas.intsext intsext "+

@@ -122,7 +122,7 @@ namespace Telvovio.ControlsLogic.Server
               w.WhereValues);
             break;
           case FilterGinctem.Gincpar_ipisu:
-            if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean?) == true)
+            if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean) == true)
             {
               w.SetTextWhere("ginctem.tema IN (SELECT ginsalv.tema FROM vas." +
                              "ginsalv ginsalv WHERE " + 
@@ -136,7 +136,7 @@ namespace Telvovio.ControlsLogic.Server
             }
             break;
           case FilterGinctem.Gincpar_mdis:
-            if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean?) == true)
+            if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean) == true)
             {
               w.SetTextWhere("ginctem.tema IN (SELECT ginsalv.tema FROM vas.ginsalv ginsalv WHERE ginsalv.typ_alv IN ('MDF'))");
               w.Enabled = true;
