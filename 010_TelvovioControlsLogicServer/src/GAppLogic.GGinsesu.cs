@@ -41,7 +41,7 @@ namespace Telvovio.ControlsLogic.Server
 				switch (filter.FilterId)
 				{
 					case FilterGinsesu.BtnHledat:
-						where = GFastFilterServer.VytvorWhere((GFastFilter<FilterGinsesu>)filter, new GFastFilterServerDef<FilterGinsesu>() { FilterId = FilterGinsesu.Ico, Column = "ginsesu.ico", Method = GFastFilterServerMethod.StartsWith }, new GFastFilterServerDef<FilterGinsesu>() { FilterId = FilterGinsesu.Nazev, Column = "ginsesu.nazev" });
+						where = GFastFilterServer.VytvorWhere((GFastFilter<FilterGinsesu>)filter, new GFastFilterServerDef<FilterGinsesu>() { FilterId = FilterGinsesu.Ico, Column = "ginsesu.ico", Method = GFastFilterServerMethod.StartWith }, new GFastFilterServerDef<FilterGinsesu>() { FilterId = FilterGinsesu.Nazev, Column = "ginsesu.nazev" });
 						break;
 					case FilterGinsesu.CekatNaVysledVsechna:
 						if (!where.IsEmpty && (where.FirstOperatorValue.Value as GBoolean) == true)
