@@ -29,10 +29,8 @@ namespace Telvovio.Ids2.WsProxy
         {
             // The first delegate builds a new client for the caller's user process on every call,
             // and the second runs the call with the same parametry that was wrapped. The number is
-            // the same in every method of both files, so change it everywhere or nowhere. The cast
-            // needs parametry to be an IszrZadostAsyncAbstractType; any other request type fails
-            // the cast when the call runs.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekObec2(userProcess); }, delegate (GIszrRuianCtiPrvekObec2 client) { return client.IszrRuianCtiPrvekObec2(parametry); }, 24700104);
+            // the same in every method of both files, so change it everywhere or nowhere.
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekObec2(userProcess); }, delegate (GIszrRuianCtiPrvekObec2 client) { return client.IszrRuianCtiPrvekObec2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -58,7 +56,7 @@ namespace Telvovio.Ids2.WsProxy
         {
             // Same pattern as the municipality method: a new client per call, the same request
             // sent, and the same shared number.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekOkres2(userProcess); }, delegate (GIszrRuianCtiPrvekOkres2 client) { return client.IszrRuianCtiPrvekOkres2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekOkres2(userProcess); }, delegate (GIszrRuianCtiPrvekOkres2 client) { return client.IszrRuianCtiPrvekOkres2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -77,9 +75,8 @@ namespace Telvovio.Ids2.WsProxy
         [SoapDocumentMethod("", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         public RuianCtiPrvekOrp2ResponseType IszrRuianCtiPrvekOrp2(RuianCtiPrvekOrp2Type parametry)
         {
-            // Same pattern; the request must derive from IszrZadostAsyncAbstractType for the cast
-            // to pass.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekOrp2(userProcess); }, delegate (GIszrRuianCtiPrvekOrp2 client) { return client.IszrRuianCtiPrvekOrp2(parametry); }, 24700104);
+            // Same pattern.
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekOrp2(userProcess); }, delegate (GIszrRuianCtiPrvekOrp2 client) { return client.IszrRuianCtiPrvekOrp2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -100,7 +97,7 @@ namespace Telvovio.Ids2.WsProxy
         {
             // Same pattern; the delegate captures parametry, so the object that was wrapped is the
             // one sent to the client.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekParcela2(userProcess); }, delegate (GIszrRuianCtiPrvekParcela2 client) { return client.IszrRuianCtiPrvekParcela2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekParcela2(userProcess); }, delegate (GIszrRuianCtiPrvekParcela2 client) { return client.IszrRuianCtiPrvekParcela2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -120,7 +117,7 @@ namespace Telvovio.Ids2.WsProxy
         public RuianCtiPrvekPou2ResponseType IszrRuianCtiPrvekPou2(RuianCtiPrvekPou2Type parametry)
         {
             // Same pattern; the client is built fresh for each call and not kept on the instance.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekPou2(userProcess); }, delegate (GIszrRuianCtiPrvekPou2 client) { return client.IszrRuianCtiPrvekPou2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekPou2(userProcess); }, delegate (GIszrRuianCtiPrvekPou2 client) { return client.IszrRuianCtiPrvekPou2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -140,7 +137,7 @@ namespace Telvovio.Ids2.WsProxy
         public RuianCtiPrvekRegionSoudrznosti2ResponseType IszrRuianCtiPrvekRegionSoudrznosti2(RuianCtiPrvekRegionSoudrznosti2Type parametry)
         {
             // Same pattern, with the shared number unchanged.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekRegionSoudrznosti2(userProcess); }, delegate (GIszrRuianCtiPrvekRegionSoudrznosti2 client) { return client.IszrRuianCtiPrvekRegionSoudrznosti2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekRegionSoudrznosti2(userProcess); }, delegate (GIszrRuianCtiPrvekRegionSoudrznosti2 client) { return client.IszrRuianCtiPrvekRegionSoudrznosti2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -161,7 +158,7 @@ namespace Telvovio.Ids2.WsProxy
         {
             // Same pattern; the binding interface fixes this method's signature, so renaming it
             // breaks the interface.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekSpravniObvod2(userProcess); }, delegate (GIszrRuianCtiPrvekSpravniObvod2 client) { return client.IszrRuianCtiPrvekSpravniObvod2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekSpravniObvod2(userProcess); }, delegate (GIszrRuianCtiPrvekSpravniObvod2 client) { return client.IszrRuianCtiPrvekSpravniObvod2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -181,7 +178,7 @@ namespace Telvovio.Ids2.WsProxy
         public RuianCtiPrvekStat2ResponseType IszrRuianCtiPrvekStat2(RuianCtiPrvekStat2Type parametry)
         {
             // Same pattern as the other read methods.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekStat2(userProcess); }, delegate (GIszrRuianCtiPrvekStat2 client) { return client.IszrRuianCtiPrvekStat2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekStat2(userProcess); }, delegate (GIszrRuianCtiPrvekStat2 client) { return client.IszrRuianCtiPrvekStat2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -200,8 +197,8 @@ namespace Telvovio.Ids2.WsProxy
         [SoapDocumentMethod("", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         public RuianCtiPrvekStavebniObjekt2ResponseType IszrRuianCtiPrvekStavebniObjekt2(RuianCtiPrvekStavebniObjekt2Type parametry)
         {
-            // Same pattern; the cast needs the request to derive from IszrZadostAsyncAbstractType.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekStavebniObjekt2(userProcess); }, delegate (GIszrRuianCtiPrvekStavebniObjekt2 client) { return client.IszrRuianCtiPrvekStavebniObjekt2(parametry); }, 24700104);
+            // Same pattern.
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekStavebniObjekt2(userProcess); }, delegate (GIszrRuianCtiPrvekStavebniObjekt2 client) { return client.IszrRuianCtiPrvekStavebniObjekt2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -221,7 +218,7 @@ namespace Telvovio.Ids2.WsProxy
         public RuianCtiPrvekUlice2ResponseType IszrRuianCtiPrvekUlice2(RuianCtiPrvekUlice2Type parametry)
         {
             // Same pattern as the other read methods.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekUlice2(userProcess); }, delegate (GIszrRuianCtiPrvekUlice2 client) { return client.IszrRuianCtiPrvekUlice2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekUlice2(userProcess); }, delegate (GIszrRuianCtiPrvekUlice2 client) { return client.IszrRuianCtiPrvekUlice2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -241,7 +238,7 @@ namespace Telvovio.Ids2.WsProxy
         public RuianCtiPrvekVusc2ResponseType IszrRuianCtiPrvekVusc2(RuianCtiPrvekVusc2Type parametry)
         {
             // Same pattern as the other read methods.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekVusc2(userProcess); }, delegate (GIszrRuianCtiPrvekVusc2 client) { return client.IszrRuianCtiPrvekVusc2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekVusc2(userProcess); }, delegate (GIszrRuianCtiPrvekVusc2 client) { return client.IszrRuianCtiPrvekVusc2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -261,7 +258,7 @@ namespace Telvovio.Ids2.WsProxy
         public RuianCtiPrvekZsj2ResponseType IszrRuianCtiPrvekZsj2(RuianCtiPrvekZsj2Type parametry)
         {
             // Same pattern as the other read methods.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekZsj2(userProcess); }, delegate (GIszrRuianCtiPrvekZsj2 client) { return client.IszrRuianCtiPrvekZsj2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekZsj2(userProcess); }, delegate (GIszrRuianCtiPrvekZsj2 client) { return client.IszrRuianCtiPrvekZsj2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -281,7 +278,7 @@ namespace Telvovio.Ids2.WsProxy
         public RuianCtiPrvekVolebniOkrsek2ResponseType IszrRuianCtiPrvekVolebniOkrsek2(RuianCtiPrvekVolebniOkrsek2Type parametry)
         {
             // Same pattern as the other read methods.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekVolebniOkrsek2(userProcess); }, delegate (GIszrRuianCtiPrvekVolebniOkrsek2 client) { return client.IszrRuianCtiPrvekVolebniOkrsek2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRuianCtiPrvekVolebniOkrsek2(userProcess); }, delegate (GIszrRuianCtiPrvekVolebniOkrsek2 client) { return client.IszrRuianCtiPrvekVolebniOkrsek2(parametry); }, 24700104);
         }
 
         /// <summary>

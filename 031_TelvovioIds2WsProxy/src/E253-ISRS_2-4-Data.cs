@@ -28,7 +28,7 @@ namespace Telvovio.Ids2.WsProxy
             // new client is built for the caller's user process, and the same number is passed.
             // Nothing here retries or checks for duplicates, so that behaviour rests with the
             // client.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRosVlozOsobu2(userProcess); }, delegate (GIszrRosVlozOsobu2 client) { return client.IszrRosVlozOsobu2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRosVlozOsobu2(userProcess); }, delegate (GIszrRosVlozOsobu2 client) { return client.IszrRosVlozOsobu2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace Telvovio.Ids2.WsProxy
         {
             // Same path as the insert; the whole request object is passed on to the client as it
             // arrives.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRosZmenOsobu2(userProcess); }, delegate (GIszrRosZmenOsobu2 client) { return client.IszrRosZmenOsobu2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRosZmenOsobu2(userProcess); }, delegate (GIszrRosZmenOsobu2 client) { return client.IszrRosZmenOsobu2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -68,8 +68,8 @@ namespace Telvovio.Ids2.WsProxy
         [SoapDocumentMethod("", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         public RosCtiIco2ResponseType IszrRosCtiIco2(RosCtiIco2Type parametry)
         {
-            // Same pattern; the request must derive from IszrZadostAsyncAbstractType.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRosCtiIco2(userProcess); }, delegate (GIszrRosCtiIco2 client) { return client.IszrRosCtiIco2(parametry); }, 24700104);
+            // Same pattern.
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRosCtiIco2(userProcess); }, delegate (GIszrRosCtiIco2 client) { return client.IszrRosCtiIco2(parametry); }, 24700104);
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace Telvovio.Ids2.WsProxy
         public RosCtiAifo2ResponseType IszrRosCtiAifo2(RosCtiAifo2Type parametry)
         {
             // Same pattern and the same shared number.
-            return InvokeIszrWebMethod(Wrap((IszrZadostAsyncAbstractType)parametry), delegate (GUserProcess userProcess) { return new GIszrRosCtiAifo2(userProcess); }, delegate (GIszrRosCtiAifo2 client) { return client.IszrRosCtiAifo2(parametry); }, 24700104);
+            return InvokeIszrWebMethod(Wrap(parametry), delegate (GUserProcess userProcess) { return new GIszrRosCtiAifo2(userProcess); }, delegate (GIszrRosCtiAifo2 client) { return client.IszrRosCtiAifo2(parametry); }, 24700104);
         }
 
         /// <summary>

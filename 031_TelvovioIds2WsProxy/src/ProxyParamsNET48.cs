@@ -53,9 +53,9 @@ namespace Telvovio.Ids2.WsProxy
 
         private static readonly Dictionary<AibModules, Action<XmlElement, ProxyParamsNET48>> ConfigLoaders = new Dictionary<AibModules, Action<XmlElement, ProxyParamsNET48>>
         {
-            // ISEP, EHPNB2B wait until their Base*WebService builds (Telvovio.Isep.Interface, Telvovio.Ehpn.Interface)
+            // EHPNB2B waits until its BaseEhpnB2BWebService builds (Telvovio.Ehpn.Interface)
             {AibModules.ISDS       , BaseIsdsWebService.FillConfiguration         },
-            //{AibModules.ISEP       , BaseIsepWebService.FillConfiguration         },
+            {AibModules.ISEP       , BaseIsepWebService.FillConfiguration         },
             {AibModules.IISSP      , BaseIisspWebService.FillConfiguration        },
             {AibModules.ISOSS      , BaseIsosspWebService.FillConfiguration       },
             //{AibModules.EHPNB2B    , BaseEhpnB2BWebService.FillConfiguration      },

@@ -116,4 +116,69 @@ namespace Telvovio.Iszr.Interface {
         
         RuianCtiAdresu2ResponseType IszrRuianCtiAdresu2(RuianCtiAdresu2Type parametry);
     }
+
+    public interface IszrRuianCtiPrvekObec2Binding {
+        
+        RuianCtiPrvekObec2ResponseType IszrRuianCtiPrvekObec2(RuianCtiPrvekObec2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekOkres2Binding {
+        
+        RuianCtiPrvekOkres2ResponseType IszrRuianCtiPrvekOkres2(RuianCtiPrvekOkres2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekOrp2Binding {
+        
+        RuianCtiPrvekOrp2ResponseType IszrRuianCtiPrvekOrp2(RuianCtiPrvekOrp2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekParcela2Binding {
+        
+        RuianCtiPrvekParcela2ResponseType IszrRuianCtiPrvekParcela2(RuianCtiPrvekParcela2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekPou2Binding {
+        
+        RuianCtiPrvekPou2ResponseType IszrRuianCtiPrvekPou2(RuianCtiPrvekPou2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekRegionSoudrznosti2Binding {
+        
+        RuianCtiPrvekRegionSoudrznosti2ResponseType IszrRuianCtiPrvekRegionSoudrznosti2(RuianCtiPrvekRegionSoudrznosti2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekSpravniObvod2Binding {
+        
+        RuianCtiPrvekSpravniObvod2ResponseType IszrRuianCtiPrvekSpravniObvod2(RuianCtiPrvekSpravniObvod2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekStat2Binding {
+        
+        RuianCtiPrvekStat2ResponseType IszrRuianCtiPrvekStat2(RuianCtiPrvekStat2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekStavebniObjekt2Binding {
+        
+        RuianCtiPrvekStavebniObjekt2ResponseType IszrRuianCtiPrvekStavebniObjekt2(RuianCtiPrvekStavebniObjekt2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekUlice2Binding {
+        
+        RuianCtiPrvekUlice2ResponseType IszrRuianCtiPrvekUlice2(RuianCtiPrvekUlice2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekVolebniOkrsek2Binding {
+        
+        RuianCtiPrvekVolebniOkrsek2ResponseType IszrRuianCtiPrvekVolebniOkrsek2(RuianCtiPrvekVolebniOkrsek2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekVusc2Binding {
+        
+        RuianCtiPrvekVusc2ResponseType IszrRuianCtiPrvekVusc2(RuianCtiPrvekVusc2Type parametry);
+    }
+
+    public interface IszrRuianCtiPrvekZsj2Binding {
+        
+        RuianCtiPrvekZsj2ResponseType IszrRuianCtiPrvekZsj2(RuianCtiPrvekZsj2Type parametry);
+    }
 }

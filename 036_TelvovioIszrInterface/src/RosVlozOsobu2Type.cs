@@ -8,6 +8,10 @@ namespace Telvovio.Iszr.Interface {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRosVlozOsobu2:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RosVlozOsobu2", Namespace="urn:cz:isvs:iszr:schemas:IszrRosVlozOsobu2:v1", IsNullable=false)]
-    public partial class RosVlozOsobu2Type {
+    public partial class RosVlozOsobu2Type : IszrZadostAbstractType {
+        
+        // The rest of the request (its schema is not in the code) passes on as it came.
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
     }
 }

@@ -9,5 +9,9 @@ namespace Telvovio.Iszr.Interface {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRosZmenOsobu2:v1")]
     [System.Xml.Serialization.XmlRootAttribute("RosZmenOsobu2", Namespace="urn:cz:isvs:iszr:schemas:IszrRosZmenOsobu2:v1", IsNullable=false)]
     public partial class RosZmenOsobu2Type : IszrZadostAbstractType {
+        
+        // The rest of the request (its schema is not in the code) passes on as it came.
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
     }
 }

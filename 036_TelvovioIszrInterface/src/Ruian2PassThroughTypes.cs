@@ -360,4 +360,147 @@ namespace Telvovio.Iszr.Interface {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
         public System.Xml.XmlAttribute[] AnyAttr;
     }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekObec2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekObec2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekObec2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekObec2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekOkres2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekOkres2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekOkres2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekOkres2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekOrp2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekOrp2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekOrp2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekOrp2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekParcela2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekParcela2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekParcela2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekParcela2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekPou2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekPou2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekPou2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekPou2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekRegionSoudrznosti2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekRegionSoudrznosti2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekRegionSoudrznosti2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekRegionSoudrznosti2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekSpravniObvod2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekSpravniObvod2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekSpravniObvod2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekSpravniObvod2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekStat2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekStat2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekStat2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekStat2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekStavebniObjekt2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekStavebniObjekt2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekStavebniObjekt2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekStavebniObjekt2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekUlice2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekUlice2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekUlice2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekUlice2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekVolebniOkrsek2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekVolebniOkrsek2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekVolebniOkrsek2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekVolebniOkrsek2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekVusc2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekVusc2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekVusc2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekVusc2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekZsj2:v1")]
+    [System.Xml.Serialization.XmlRootAttribute("RuianCtiPrvekZsj2Response", Namespace="urn:cz:isvs:iszr:schemas:IszrRuianCtiPrvekZsj2:v1", IsNullable=false)]
+    public partial class RuianCtiPrvekZsj2ResponseType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
 }

@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Web;
+using System.Xml;
+using System.Xml.Linq;
+using Telvovio.Aib.Server;
+using Telvovio.App.Core;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationServer;
+using Telvovio.Isep.Interface;
+using Xunit;
+
+namespace Telvovio.Ids2.WsProxy.Tests
+{
+    /// <summary>
+    /// The offence register (ISEP): the client logic MikesWS runs (Telvovio.Isep.Client, configured as
+    /// BaseIsepWebService.getConfiguration configures it) against the ISEP stand-in (stubs/IsepStandIn) on
+    /// 127.0.0.1, and MikesWS itself, called in process as the ASMX host runs it, refusing a caller without rights.
+    /// (MikesWS reads isepBaseUrl through WebConfigurationManager, which Mono answers only inside a hosted site.)
+    /// </summary>
+    [Collection("AIB host settings")]
+    public sealed class IsepTests : IDisposable
+    {
+        private sealed class Settings : IAibPlatformProvider
+        {
+            public XmlElement Section;
+            public string Get(string key) => null;
+            public bool ContainsKey(string key) => false;
+            public XmlElement GetSection() => Section;
+            public XElement GetXElement(string elementName) => XElement.Parse(Section.OuterXml);
+            public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
+        }
+
+        private sealed class Caller : IGHttpContextAdapter
+        {
+            public string LogonUserName;
+            public bool IsAuthenticated => true;
+            public string RequestMethod => "POST";
+            public IEnumerable<string> GetRequestQuery(string name) => new string[0];
+            public Stream GetInputStream() => Stream.Null;
+            public string GetRequestHeader(string header) => null;
+            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
+            public void SetResponseHeader(string header, string value) { }
+            public string GetMetadata(HttpMetadata httpMetadata) =>
+                httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
+            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
+            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
+        }
+
+        private sealed class CallContext : IAibCallContext
+        {
+            public AibModules Module => AibModules.Isep;
+            public string SoapMethodName => "IsepZapisPrestupku";
+            public string RequestID { get; } = Guid.NewGuid().ToString("N");
+            public IGHttpContextAdapter HttpContextAdapter { get; set; }
+            public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
+            public void EndRequest() { }
+        }
+
+        private readonly Process m_Isep;
+        private readonly List<string> m_Printed = new List<string>();
+        private readonly System.Threading.CancellationTokenSource m_Shutdown = new System.Threading.CancellationTokenSource();
+
+        private readonly int m_Port = FreePort();
+
+        private static int FreePort()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        public IsepTests()
+        {
+            string standIn = Path.Combine(Path.GetDirectoryName(typeof(IsepTests).Assembly.Location), "IsepStandIn.exe");
+            m_Isep = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {m_Port}") { UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.StartsWith("ISEP on", m_Isep.StandardOutput.ReadLine());
+            new System.Threading.Thread(() =>
+            {
+                string line;
+                while ((line = m_Isep.StandardOutput.ReadLine()) != null)
+                    lock (m_Printed) m_Printed.Add(line);
+            }) { IsBackground = true }.Start();
+
+            var config = new XmlDocument();
+            config.LoadXml("<aibSettings><authorization><ISEP><allowedUser userName='URAD\\prestupky' /></ISEP></authorization></aibSettings>");
+            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement });
+            GComponentCatalog.ReplaceRegistration<System.Threading.CancellationTokenSource>(m_Shutdown);
+            AibManagerNET48.IsRunning = true;
+            GServiceCatalog.Register<AibManagerNET48>(AibManagerNET48.CreateAndStart());
+        }
+
+        public void Dispose()
+        {
+            AibManagerNET48.IsRunning = false;
+            m_Shutdown.Cancel();
+            GComponentCatalog.Unregister<IAibPlatformProvider>();
+            if (!m_Isep.HasExited)
+                m_Isep.Kill();
+            m_Isep.Dispose();
+        }
+
+        private static MikesWS Service(string logonUserName)
+        {
+            var service = new MikesWS();
+            ((IGConfigurable)service).Configure(new CallContext { HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
+            return service;
+        }
+
+        private static XmlElement Element(string xml)
+        {
+            var document = new XmlDocument();
+            document.LoadXml(xml);
+            return document.DocumentElement;
+        }
+
+        private static PozadavekInfoType Info(string ovm) => new PozadavekInfoType { OVM = ovm, ZkratkaOVM = "MMB" };
+
+        private T Client<T>(Func<Telvovio.General.ApplicationClient.GUserProcess, T> create) where T : Telvovio.Isep.Client.GIsepClient
+        {
+            T client = create(new MikesWS().UserProcess);
+            client.SetConfig(new ISEPConfiguration { WS_UrlBase = "http://127.0.0.1:" + m_Port + "/isep", HTTP_ProxyAuthType = GProxyType.NO_PROXY });
+            return client;
+        }
+
+        [Fact]
+        public void ZapisAndOpisPrestupku_GoToTheRegister_AndItsAnswerComesBack_ItsFaultAsGIsepSOAPException()
+        {
+            ZapisPrestupkuVystupType written = Client(p => new Telvovio.Isep.Client.GIsepZapisPrestupku(p)).IsepZapisPrestupku(new ZapisPrestupkuVstupType
+            {
+                PozadavekInfo = Info("00064581"),
+                Any = new[] { Element("<Prestupek xmlns='urn:x'><Paragraf>125c</Paragraf></Prestupek>") }
+            });
+            string id = written.Any.Single(e => e.LocalName == "IdPrestupku").InnerText;
+
+            OpisPrestupkuVystupType read = Client(p => new Telvovio.Isep.Client.GIsepOpisPrestupku(p)).IsepOpisPrestupku(new OpisPrestupkuVstupType
+            {
+                PozadavekInfo = Info("00064581"),
+                Any = new[] { Element("<IdPrestupku xmlns='urn:cz:isvs:isep:schemas:Isep:v1'>" + id + "</IdPrestupku>") }
+            });
+
+            Assert.Equal("125c", read.Any.Single(e => e.LocalName == "Prestupek").InnerText);
+            System.Threading.Thread.Sleep(200);
+            lock (m_Printed)
+                Assert.Equal(new[] { "ZapisPrestupku " + id + " 00064581", "OpisPrestupku " + id + " 00064581" }, m_Printed);
+
+            // the register's fault (an offence it does not hold) comes back as a SOAP fault with its text
+            var e2 = Assert.Throws<Telvovio.Isep.Client.GIsepSOAPException>(() => Client(p => new Telvovio.Isep.Client.GIsepZruseniPrestupku(p)).IsepZruseniPrestupku(new ZruseniPrestupkuVstupType
+            {
+                PozadavekInfo = Info("00064581"),
+                Any = new[] { Element("<IdPrestupku xmlns='urn:cz:isvs:isep:schemas:Isep:v1'>9</IdPrestupku>") }
+            }));
+            Assert.Contains("offence 9 is not in the register", e2.Message);
+        }
+
+        [Fact]
+        public void MikesWS_CallerWithoutRights_IsRefusedWith401_AndNothingIsSent()
+        {
+            HttpException e = Assert.Throws<HttpException>(() => Service("URAD\\jiny").IsepZapisPrestupku(new ZapisPrestupkuVstupType { PozadavekInfo = Info("00064581") }));
+
+            Assert.Equal(401, e.GetHttpCode());
+            System.Threading.Thread.Sleep(200);
+            lock (m_Printed)
+                Assert.Empty(m_Printed);
+        }
+    }
+}
