@@ -1,0 +1,48 @@
+namespace Telvovio.Iissp.Interface
+{
+    /// <summary>
+    /// The errors of an EDS/SMVS request or query (IGEdsExtension.Chyby) (table Seznam); no caller names its columns, so the table takes those of the
+    /// rows it is filled with.
+    /// </summary>
+    public class GEdssexeDataSet : System.Data.DataSet
+    {
+        private readonly SeznamDataTable m_oSeznam = new SeznamDataTable();
+
+        public GEdssexeDataSet()
+        {
+            DataSetName = "GEdssexeDataSet";
+            Tables.Add(m_oSeznam);
+        }
+
+        public SeznamDataTable Seznam
+        {
+            get { return m_oSeznam; }
+        }
+
+        public class SeznamDataTable : System.Data.DataTable
+        {
+            public SeznamDataTable()
+                : base("Seznam")
+            {
+            }
+
+            protected override System.Type GetRowType()
+            {
+                return typeof(SeznamRow);
+            }
+
+            protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder)
+            {
+                return new SeznamRow(builder);
+            }
+        }
+
+        public class SeznamRow : System.Data.DataRow
+        {
+            internal SeznamRow(System.Data.DataRowBuilder rb)
+                : base(rb)
+            {
+            }
+        }
+    }
+}

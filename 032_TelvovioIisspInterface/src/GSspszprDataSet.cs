@@ -1,0 +1,30 @@
+namespace Telvovio.Iissp.Interface
+{
+    /// <summary>
+    /// The messages of an inbox entry (IGInbox.InboxZpravy) (table GSspszpr); no caller names its columns, so the table takes those of the
+    /// rows it is filled with.
+    /// </summary>
+    public class GSspszprDataSet : System.Data.DataSet
+    {
+        private readonly GSspszprDataTable m_oGSspszpr = new GSspszprDataTable();
+
+        public GSspszprDataSet()
+        {
+            DataSetName = "GSspszprDataSet";
+            Tables.Add(m_oGSspszpr);
+        }
+
+        public GSspszprDataTable GSspszpr
+        {
+            get { return m_oGSspszpr; }
+        }
+
+        public class GSspszprDataTable : System.Data.DataTable
+        {
+            public GSspszprDataTable()
+                : base("GSspszpr")
+            {
+            }
+        }
+    }
+}
