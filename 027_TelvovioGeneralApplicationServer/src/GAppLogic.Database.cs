@@ -173,6 +173,14 @@ namespace Telvovio.General.ApplicationServer
 			return DbFunctions.Trim(what);
 		}
 
+		/// <summary>Značka parametru příkazu, slovo aliasu sloupce (i u počtu), předpona databáze (místní: žádná) a schéma produktu.</summary>
+		public string SqlPrm { get { return "?"; } }
+		public string SqlCAS { get { return "AS"; } }
+		public string SqlCas_COUNT { get { return "AS"; } }
+		public string DatabaseLns { get { return ""; } }
+		protected string schemaNameSql { get { return DatabaseLns + Schema.PLS + "."; } }
+		public static class Schema { public const string PLS = "vas"; }
+
 		/// <summary>
 		/// Hodnota prvního sloupce prvního řádku SELECTu, bez řádku null.
 		/// </summary>

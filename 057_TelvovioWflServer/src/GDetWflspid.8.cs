@@ -8,6 +8,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Server;
 using Telvovio.ToPDF.Support;
 using Telvovio.Wfl.Interface;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

@@ -9,6 +9,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.General.GeneratedBy;
+using Telvovio.General.ApplicationInterface;
 using static Telvovio.Wfl.Interface.DetailWflDokumentuDataSet;
 
 namespace Telvovio.Wfl.Server

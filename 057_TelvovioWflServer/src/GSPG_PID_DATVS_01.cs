@@ -11,7 +11,7 @@ namespace Telvovio.Wfl.Server
    /// Wraps one call to VAS.SPG_PID_DATVS_01, which takes a message key, a case-file key and two
    /// dates.
    /// </summary>
-   [global::SecurityCritical()]
+   [SecurityCritical()]
    public class gspg_pid_datvs_01 : GSpgLogicGinBase, GSPGenerator470
    {
       private GInt32    m_oa_log_por_cislo = new GInt32()    { SourceColumn = "a_log_por_cislo" };

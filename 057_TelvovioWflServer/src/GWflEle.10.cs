@@ -9,7 +9,7 @@ using Telvovio.Wfl.Interface;
 using Telvovio.General;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.Database;
-using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Services.EventProcessorInterface;
 using Telvovio.DocConv.Common;
 using Telvovio.Gin.Server;
 using Telvovio.Security.Service;

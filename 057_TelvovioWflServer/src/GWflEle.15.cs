@@ -1,5 +1,5 @@
 using System;
-using Database.SQL;
+//using Database.SQL;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,12 +13,12 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 
 using Telvovio.Gin.Interface;
-using Telvovio.Diagnostics.GAT;
+//using Telvovio.Diagnostics.GAT;
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;
 using Telvovio.DocConv.Common;
 
-using Telvovio.Wfl.Server.Properties;
+//using Telvovio.Wfl.Server.Properties;
 using Telvovio.Security.Service;
 
 namespace Telvovio.Wfl.Server

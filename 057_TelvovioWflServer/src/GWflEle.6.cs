@@ -4,19 +4,19 @@ using System.Xml.XPath;
 
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.StringOper;
+//using Telvovio.General.StringOper;
 using Telvovio.Wfl.Interface;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Tools.eSAT;
 using Telvovio.Support.Database;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.SPs;
-using Telvovio.Ginis.DbModel.ebvSPs;
+//using Telvovio.Ginis.DbModel.SPs;
+//using Telvovio.Ginis.DbModel.ebvSPs;
 using Telvovio.Ele.Server;
 using Telvovio.Ele.Interface;
 using Telvovio.Support.DataMessage;
-using Telvovio.Resources;
+//using Telvovio.Resources;
 
 namespace Telvovio.Wfl.Server
 {

@@ -1,7 +1,7 @@
 using System;
 using Telvovio.General ;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.DocConv.Engine;
+//using Telvovio.DocConv.Engine;
 using Telvovio.Gin.Interface;
 
 using Telvovio.Esu.Interface ;
@@ -10,33 +10,33 @@ using System.IO;
 
 using Telvovio.Gin.Server;
 using Telvovio.Tools.eSAT;
-using Telvovio.Ids2.Server;
+//using Telvovio.Ids2.Server;
 
 using Telvovio.DocConv.Common;
-using Telvovio.Support.DataEncryption;
+//using Telvovio.Support.DataEncryption;
 using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;
 using Telvovio.Support.DataMessage;
-using Telvovio.Gin.DbModel;
+//using Telvovio.Gin.DbModel;
 using Telvovio.Security.Service;
 using Telvovio.ControlsLogic.Server;
 using Telvovio.Support.Mail;
 using GemBox.Pdf;
-using GemBox.Email;
+//using GemBox.Email;
 using Telvovio.Support.SignVerify;
-using Telvovio.Services.EventProcessorInterface;
-using Telvovio.Controls;
+//using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Controls;
 using Telvovio.Ele.Interface;
 using Telvovio.Documents;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server;
 using Telvovio.General.GeneratedBy;
-using Telvovio.Servers;
+//using Telvovio.Servers;
 using SBPDF;
-using Telvovio.GWeb.Container;
-using Telvovio.Rss.Interface;
+//using Telvovio.GWeb.Container;
+//using Telvovio.Rss.Interface;
 using Telvovio.Psr.Interface;
 using static Telvovio.Gin.Server.GWflContext;
-using Telvovio.Licenser;
+//using Telvovio.Licenser;
 using Telvovio.Adm.Interface;
 using Newtonsoft.Json;
 

@@ -13,7 +13,7 @@ using Telvovio.Security.Service;
 using Telvovio.ControlsLogic.Interface;
 using System.Linq;
 using Telvovio.Report.Interface;
-using Telvovio.Rss.Interface;
+//using Telvovio.Rss.Interface;
 using Telvovio.Ele.Interface;
 using System.Web;
 using Telvovio.Adm.Interface;

@@ -3,16 +3,16 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using Database;
+//using Database;
 using Telvovio.Diagnostics;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Security.Service;
 using Telvovio.Support.DataMessage;
-using Telvovio.Support.DataMessage.Config;
-using Telvovio.Support.SignVerify.Verification;
-using Telvovio.Tools.DopisOnline;
+//using Telvovio.Support.DataMessage.Config;
+//using Telvovio.Support.SignVerify.Verification;
+//using Telvovio.Tools.DopisOnline;
 using Telvovio.Wfl.Interface;
 namespace Telvovio.Wfl.Server
 {

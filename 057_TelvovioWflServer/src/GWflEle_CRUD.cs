@@ -2,17 +2,17 @@ using System;
 using System.Data;
 using System.IO;
 
-using Telvovio.Database.SQLBuilder;
+//using Telvovio.Database.SQLBuilder;
 using Telvovio.Diagnostics;
 using Telvovio.Ele.Interface;
 using Telvovio.Ele.Server;
-using Telvovio.Ele.Server.Util;
+//using Telvovio.Ele.Server.Util;
 using Telvovio.General;
 using Telvovio.Gin.Interface;
-using Telvovio.Support.ContextDB;
+//using Telvovio.Support.ContextDB;
 using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Server.Util;
+//using Telvovio.Wfl.Server.Util;
 
 namespace Telvovio.Wfl.Server
 {

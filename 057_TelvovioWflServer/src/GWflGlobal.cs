@@ -1,4 +1,5 @@
 using System.Linq;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

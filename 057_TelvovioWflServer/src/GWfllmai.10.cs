@@ -10,6 +10,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Server;
 using Telvovio.Support.Mail;
 using Telvovio.Wfl.Interface;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

@@ -4,13 +4,13 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.Gin.Interface.Filters;
-using Telvovio.Gin.Interface.InterchangeFormats;
+//using Telvovio.Gin.Interface.Filters;
+//using Telvovio.Gin.Interface.InterchangeFormats;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Wfl.Interface;
-using GSecurityServiceLib;
+//using GSecurityServiceLib;
 using DbType = System.Data.DbType;
-using GinisException = Telvovio.Gin.Interface.GinisException;
+//using GinisException = Telvovio.Gin.Interface.GinisException;
 
 namespace Telvovio.Wfl.Server
 {

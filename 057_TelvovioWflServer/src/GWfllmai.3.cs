@@ -6,6 +6,7 @@ using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.DocConv.Common;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

@@ -10,9 +10,9 @@ using System.Text;
 using System.Security.Cryptography;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Database;
+//using Telvovio.Database;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Security.Principal;
+//using Telvovio.Security.Principal;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Wfl.Interface;
 

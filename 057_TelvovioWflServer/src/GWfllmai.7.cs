@@ -1,6 +1,6 @@
 using System;
-using GADB;
-using WkAD;
+//using GADB;
+//using WkAD;
 using Telvovio;
 using Telvovio.Wfl.Interface;
 using Telvovio.Ele.Interface;

@@ -9,7 +9,7 @@ using Esu = Telvovio.Esu;
 using Ids2 = Telvovio.Ids2; 
 using Adm = Telvovio.Adm; 
 using Psr = Telvovio.Psr; 
-using Rss = Telvovio.Rss;
+//using Rss = Telvovio.Rss;
 
 namespace Telvovio.Wfl.Server 
 {

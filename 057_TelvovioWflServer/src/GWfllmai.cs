@@ -8,6 +8,7 @@ using Telvovio.Support.Database;
 using System.Linq.Expressions;
 
 using Telvovio.General.GeneratedBy;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {
