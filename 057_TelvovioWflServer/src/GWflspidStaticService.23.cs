@@ -15,7 +15,7 @@ using Telvovio.Report.Interface;
 using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;
 using Telvovio.ControlsLogic.Interface;
-using GGinhesu = Telvovio.Gin.Server.GGinhesu;
+using GGinhesu = Telvovio.Esu.Server.GGinhesu;
 using AppLogic = Telvovio.General.ApplicationServer.GAppLogic;
 
 namespace Telvovio.Wfl.Server

@@ -54,7 +54,7 @@ using Telvovio.Esu.Server;
 				
 				switch (filter.FilterId)
 				{
-                    case GParEleSubmissionsFilter.DateRange:
+                    case GParEleSubmissionsFilter.date:
                         var date = filter.Values;
                         if (date != null && date.Length == 2)
                         {
@@ -62,7 +62,7 @@ using Telvovio.Esu.Server;
                             m_PodDateTo = GDateTime.Parse(date[1]);
                         }
                     break;
-                    case GParEleSubmissionsFilter.TypePodani:
+                    case GParEleSubmissionsFilter.typ_podani:
 
                         foreach (var val in filter.Values)
                         {

@@ -2,19 +2,21 @@
 -- names them; types as 009's DataSets give them.
 
 -- Economic subjects: banks and their branches (a branch's ixs_nad is its bank), 010 GBankovniPobocky, GBankovniUcet.
-CREATE TABLE vas.ginsesu (
-    ixs_esu     VARCHAR(12) NOT NULL PRIMARY KEY,
-    ixs_nad     VARCHAR(12),
-    ixs_prev    VARCHAR(12),
-    nazev       VARCHAR(100),
-    zkratka     VARCHAR(50),
-    ob_jmeno    VARCHAR(100),
-    esu_txt     VARCHAR(254),
-    obec        VARCHAR(48),
-    ico         VARCHAR(10),
-    stat        SMALLINT,
-    typ_org     SMALLINT,
-    aktivita    SMALLINT
+-- (also in esu.sql, the same columns: whichever runs first makes the table)
+CREATE TABLE IF NOT EXISTS vas.ginsesu (
+    ixs_esu VARCHAR(12) NOT NULL PRIMARY KEY, ixs_nad VARCHAR(12), ixs_prev VARCHAR(12), lic VARCHAR(4), typ_esu SMALLINT,
+    nazev VARCHAR(100), zkratka VARCHAR(50), ob_jmeno VARCHAR(100), esu_txt VARCHAR(254), poznamka VARCHAR(254),
+    stupen_ver SMALLINT, stat SMALLINT, stat_sp SMALLINT, psc VARCHAR(12), obec VARCHAR(48), cast_obce VARCHAR(48),
+    ulice VARCHAR(48), cor VARCHAR(8), cpop VARCHAR(10), adresa_kod VARCHAR(20), pobox VARCHAR(20), tel VARCHAR(40),
+    mail VARCHAR(254), fax VARCHAR(40), typ_org SMALLINT, ico VARCHAR(10), dic VARCHAR(14), rc VARCHAR(12), oc VARCHAR(30),
+    jmeno VARCHAR(100), prijmeni VARCHAR(100), tit_pred VARCHAR(35), tit_za VARCHAR(10), st0 VARCHAR(50), st1 VARCHAR(50),
+    st2 VARCHAR(50), st3 VARCHAR(50), st4 VARCHAR(50), st5 VARCHAR(50), st6 VARCHAR(50), st7 VARCHAR(50), ur_pri SMALLINT,
+    priz_dph SMALLINT, priz_int SMALLINT, neakt_oba_int SMALLINT, url VARCHAR(254), dat_nar DATE, bio DECIMAL(15,2),
+    kod_o INTEGER, pco INTEGER, ixs_oso VARCHAR(12), ixs_eko VARCHAR(12), typ_upadku SMALLINT, typ_upadku_txt VARCHAR(50),
+    url_upadku VARCHAR(254), gps_sirka VARCHAR(12), gps_delka VARCHAR(12), priz_umrti SMALLINT, dat_umrti DATE,
+    pohlavi SMALLINT, rod_stav SMALLINT, typ_adr SMALLINT, rod_prijmeni VARCHAR(36), misto_nar VARCHAR(100),
+    prezdivka VARCHAR(100), ixs_esu_zam VARCHAR(12), id_ds VARCHAR(7), id_gex VARCHAR(20), dat_akt_ds DATETIME,
+    aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12)
 );
 
 -- Bank codes: the bank (ixs_esu) with its code sk.

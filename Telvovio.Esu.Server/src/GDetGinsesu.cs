@@ -1,0 +1,167 @@
+using System;
+using System.Data;
+
+using Telvovio.General;
+using Telvovio.General.ApplicationServer;
+
+namespace Telvovio.Esu.Server
+{
+	/// <summary>
+	/// Detail of an economic subject (register vas.ginsesu): the reads the Wfl, Pdu and Eko servers call.
+	/// A method with <c>newTransaction</c> opens its own context when true; the others open one.
+	/// </summary>
+	public class GDetGinsesu : GEsuCommon
+	{
+		private static System.Reflection.Assembly ThisAssembly
+		{
+			get { return typeof(GDetGinsesu).Assembly; }
+		}
+
+		/// <summary>
+		/// The columns ReadGinsesuDetail returns, in the order of its ref parameters.
+		/// </summary>
+		private const string SloupceDetailu =
+			"ixs_esu, typ_esu, nazev, zkratka, poznamka, stupen_ver, stat, psc, obec, cast_obce, ulice, cor, cpop, adresa_kod, pobox, " +
+			"tel, mail, fax, ob_jmeno, typ_org, ico, dic, rc, jmeno, prijmeni, tit_pred, tit_za, st0, st1, st2, st3, st4, st5, st6, st7, " +
+			"ur_pri, esu_txt, priz_dph, neakt_oba_int, url, dat_nar, bio, kod_o, pco, ixs_oso, aktivita, dat_zmena, zmenu_prov, " +
+			"typ_upadku_txt, url_upadku, ixs_nad, stat_sp, gps_sirka, gps_delka, priz_umrti, dat_umrti, oc, pohlavi, rod_stav, typ_adr, " +
+			"rod_prijmeni, misto_nar, prezdivka, ixs_esu_zam, id_ds, id_gex, dat_akt_ds, ixs_eko, priz_int";
+
+		/// <summary>
+		/// Reads the subject's row; a subject not in the register is refused (GException 23300101).
+		/// </summary>
+		private DataRow NactiRadek(GString ixsEsu, string sloupce, bool newTransaction)
+		{
+			if (ixsEsu == null || ixsEsu.IsNullOrEmpty)
+			{
+				throw new GException(23300100, ThisAssembly);
+			}
+			if (newTransaction)
+			{
+				ReinitServerContext();
+			}
+			try
+			{
+				DataTable tab = Database.SQL.GetDataTable("SELECT " + sloupce + " FROM vas.ginsesu WHERE ixs_esu = ?", ixsEsu);
+				if (tab.Rows.Count == 0)
+				{
+					throw new GException(23300101, ThisAssembly, ixsEsu.ToString());
+				}
+				return tab.Rows[0];
+			}
+			finally
+			{
+				if (newTransaction)
+				{
+					CondDbDisconnect();
+				}
+			}
+		}
+
+		public void ReadGinsesuDetail(GString keyIxsEsu, ref GString idEsu, ref GInt16 typEsu, ref GString nazev, ref GString zkratka,
+			ref GString poznamka, ref GInt16 stupenVerifikace, ref GInt16 stat, ref GString psc, ref GString obec, ref GString castObce,
+			ref GString ulice, ref GString cisloOrientacni, ref GString cisloPopisne, ref GString kodUirAdr, ref GString poBox,
+			ref GString telefon, ref GString eMail, ref GString fax, ref GString obchodniJmeno, ref GInt16 typOrganizace, ref GString ico,
+			ref GString dic, ref GString rodneCislo, ref GString jmeno, ref GString prijmeni, ref GString titulPred, ref GString titulZa,
+			ref GString st0, ref GString st1, ref GString st2, ref GString st3, ref GString st4, ref GString st5, ref GString st6,
+			ref GString st7, ref GInt16 urPri, ref GString esuTxt, ref GInt16 prizDph, ref GInt16 neaktObaInt, ref GString url,
+			ref GDate datNar, ref GDecimal bio, ref GInt32 kod_o, ref GInt32 pco, ref GString ixsOso, ref GInt16 aktivita,
+			ref GDateTime datZmena, ref GString zmenuProv, ref GString typUpadkuTxt, ref GString urlUpadku, ref GString ixsNad,
+			ref GInt16 statSp, ref GString gpsSirka, ref GString gpsDelka, ref GInt16 prizUmrti, ref GDate datUmrti, ref GString oc,
+			ref GInt16 pohlavi, ref GInt16 rodStav, ref GInt16 typAdr, ref GString rodPrijmeni, ref GString mistoNar,
+			ref GString prezdivka, ref GString ixsEsuZam, ref GString idDs, ref GString idGex, ref GDateTime datAktDs,
+			ref GString ixsEko, ref GInt16 prizInt)
+		{
+			ReadGinsesuDetail(keyIxsEsu, ref idEsu, ref typEsu, ref nazev, ref zkratka, ref poznamka, ref stupenVerifikace, ref stat,
+				ref psc, ref obec, ref castObce, ref ulice, ref cisloOrientacni, ref cisloPopisne, ref kodUirAdr, ref poBox, ref telefon,
+				ref eMail, ref fax, ref obchodniJmeno, ref typOrganizace, ref ico, ref dic, ref rodneCislo, ref jmeno, ref prijmeni,
+				ref titulPred, ref titulZa, ref st0, ref st1, ref st2, ref st3, ref st4, ref st5, ref st6, ref st7, ref urPri, ref esuTxt,
+				ref prizDph, ref neaktObaInt, ref url, ref datNar, ref bio, ref kod_o, ref pco, ref ixsOso, ref aktivita, ref datZmena,
+				ref zmenuProv, ref typUpadkuTxt, ref urlUpadku, ref ixsNad, ref statSp, ref gpsSirka, ref gpsDelka, ref prizUmrti,
+				ref datUmrti, ref oc, ref pohlavi, ref rodStav, ref typAdr, ref rodPrijmeni, ref mistoNar, ref prezdivka, ref ixsEsuZam,
+				ref idDs, ref idGex, ref datAktDs, ref ixsEko, ref prizInt, true);
+		}
+
+		public void ReadGinsesuDetail(GString keyIxsEsu, ref GString idEsu, ref GInt16 typEsu, ref GString nazev, ref GString zkratka,
+			ref GString poznamka, ref GInt16 stupenVerifikace, ref GInt16 stat, ref GString psc, ref GString obec, ref GString castObce,
+			ref GString ulice, ref GString cisloOrientacni, ref GString cisloPopisne, ref GString kodUirAdr, ref GString poBox,
+			ref GString telefon, ref GString eMail, ref GString fax, ref GString obchodniJmeno, ref GInt16 typOrganizace, ref GString ico,
+			ref GString dic, ref GString rodneCislo, ref GString jmeno, ref GString prijmeni, ref GString titulPred, ref GString titulZa,
+			ref GString st0, ref GString st1, ref GString st2, ref GString st3, ref GString st4, ref GString st5, ref GString st6,
+			ref GString st7, ref GInt16 urPri, ref GString esuTxt, ref GInt16 prizDph, ref GInt16 neaktObaInt, ref GString url,
+			ref GDate datNar, ref GDecimal bio, ref GInt32 kod_o, ref GInt32 pco, ref GString ixsOso, ref GInt16 aktivita,
+			ref GDateTime datZmena, ref GString zmenuProv, ref GString typUpadkuTxt, ref GString urlUpadku, ref GString ixsNad,
+			ref GInt16 statSp, ref GString gpsSirka, ref GString gpsDelka, ref GInt16 prizUmrti, ref GDate datUmrti, ref GString oc,
+			ref GInt16 pohlavi, ref GInt16 rodStav, ref GInt16 typAdr, ref GString rodPrijmeni, ref GString mistoNar,
+			ref GString prezdivka, ref GString ixsEsuZam, ref GString idDs, ref GString idGex, ref GDateTime datAktDs,
+			ref GString ixsEko, ref GInt16 prizInt, bool newTransaction)
+		{
+			DataRow r = NactiRadek(keyIxsEsu, SloupceDetailu, newTransaction);
+			int i = 0;
+			idEsu = GString.Parse(r[i++]); typEsu = GInt16.Parse(r[i++]); nazev = GString.Parse(r[i++]); zkratka = GString.Parse(r[i++]);
+			poznamka = GString.Parse(r[i++]); stupenVerifikace = GInt16.Parse(r[i++]); stat = GInt16.Parse(r[i++]);
+			psc = GString.Parse(r[i++]); obec = GString.Parse(r[i++]); castObce = GString.Parse(r[i++]); ulice = GString.Parse(r[i++]);
+			cisloOrientacni = GString.Parse(r[i++]); cisloPopisne = GString.Parse(r[i++]); kodUirAdr = GString.Parse(r[i++]);
+			poBox = GString.Parse(r[i++]); telefon = GString.Parse(r[i++]); eMail = GString.Parse(r[i++]); fax = GString.Parse(r[i++]);
+			obchodniJmeno = GString.Parse(r[i++]); typOrganizace = GInt16.Parse(r[i++]); ico = GString.Parse(r[i++]);
+			dic = GString.Parse(r[i++]); rodneCislo = GString.Parse(r[i++]); jmeno = GString.Parse(r[i++]); prijmeni = GString.Parse(r[i++]);
+			titulPred = GString.Parse(r[i++]); titulZa = GString.Parse(r[i++]);
+			st0 = GString.Parse(r[i++]); st1 = GString.Parse(r[i++]); st2 = GString.Parse(r[i++]); st3 = GString.Parse(r[i++]);
+			st4 = GString.Parse(r[i++]); st5 = GString.Parse(r[i++]); st6 = GString.Parse(r[i++]); st7 = GString.Parse(r[i++]);
+			urPri = GInt16.Parse(r[i++]); esuTxt = GString.Parse(r[i++]); prizDph = GInt16.Parse(r[i++]); neaktObaInt = GInt16.Parse(r[i++]);
+			url = GString.Parse(r[i++]); datNar = GDate.Parse(r[i++]); bio = GDecimal.Parse(r[i++]); kod_o = GInt32.Parse(r[i++]);
+			pco = GInt32.Parse(r[i++]); ixsOso = GString.Parse(r[i++]); aktivita = GInt16.Parse(r[i++]); datZmena = GDateTime.Parse(r[i++]);
+			zmenuProv = GString.Parse(r[i++]); typUpadkuTxt = GString.Parse(r[i++]); urlUpadku = GString.Parse(r[i++]);
+			ixsNad = GString.Parse(r[i++]); statSp = GInt16.Parse(r[i++]); gpsSirka = GString.Parse(r[i++]); gpsDelka = GString.Parse(r[i++]);
+			prizUmrti = GInt16.Parse(r[i++]); datUmrti = GDate.Parse(r[i++]); oc = GString.Parse(r[i++]); pohlavi = GInt16.Parse(r[i++]);
+			rodStav = GInt16.Parse(r[i++]); typAdr = GInt16.Parse(r[i++]); rodPrijmeni = GString.Parse(r[i++]);
+			mistoNar = GString.Parse(r[i++]); prezdivka = GString.Parse(r[i++]); ixsEsuZam = GString.Parse(r[i++]);
+			idDs = GString.Parse(r[i++]); idGex = GString.Parse(r[i++]); datAktDs = GDateTime.Parse(r[i++]); ixsEko = GString.Parse(r[i++]);
+			prizInt = GInt16.Parse(r[i++]);
+		}
+
+		public GString GetIco(GString ixsEsu)
+		{
+			return GetIco(ixsEsu, true);
+		}
+
+		public GString GetIco(GString ixsEsu, bool newTransaction)
+		{
+			return GString.Parse(NactiRadek(ixsEsu, "ico", newTransaction)[0]);
+		}
+
+		public GString GetIdDs(GString ixsEsu, bool newTransaction)
+		{
+			return GString.Parse(NactiRadek(ixsEsu, "id_ds", newTransaction)[0]);
+		}
+
+		public GString GetIdGex(GString ixsEsu, bool newTransaction)
+		{
+			return GString.Parse(NactiRadek(ixsEsu, "id_gex", newTransaction)[0]);
+		}
+
+		public GInt16 GetStat(GString ixsEsu, bool newTransaction)
+		{
+			return GInt16.Parse(NactiRadek(ixsEsu, "stat", newTransaction)[0]);
+		}
+
+		public GInt16 GetTypEsu(GString ixsEsu, bool newTransaction)
+		{
+			return GInt16.Parse(NactiRadek(ixsEsu, "typ_esu", newTransaction)[0]);
+		}
+
+		public GDate GetDatNar(GString ixs_esu, bool newTransaction)
+		{
+			return GDate.Parse(NactiRadek(ixs_esu, "dat_nar", newTransaction)[0]);
+		}
+
+		/// <summary>
+		/// The subject that stands for ixsEsu now: its ixs_prev, or the subject itself when it has none.
+		/// </summary>
+		public GString IxsPrevSubjektu(GString ixsEsu)
+		{
+			GString ixsPrev = GString.Parse(NactiRadek(ixsEsu, "ixs_prev", true)[0]);
+			return ixsPrev.IsNullOrEmpty || ixsPrev.Trimmed.IsNullOrEmpty ? ixsEsu : ixsPrev;
+		}
+	}
+}
