@@ -124,3 +124,36 @@ CREATE TABLE vas.ginssbu (
     zmenu_prov   CHAR(12),
     PRIMARY KEY (ico, budova_kod, segment_kod)
 );
+
+-- Signature flags (code list): 005 GReaderAdmWflcprp (003's reader).
+CREATE TABLE vas.wflcprp (
+    priz_podp     SMALLINT NOT NULL PRIMARY KEY,
+    priz_podp_txt VARCHAR(50),
+    k_v           SMALLINT,
+    k_s           VARCHAR(15),
+    priz_podp_rsx INTEGER
+);
+
+-- ISZR agendas, their levels of assignment and roles: 005 GAgendyIszr, GAgendoveRoleIszr.
+CREATE TABLE vas.ginsurp (
+    ur_pri      SMALLINT NOT NULL PRIMARY KEY,
+    nazev       VARCHAR(100)
+);
+CREATE TABLE vas.szrsage (
+    agenda           VARCHAR(10) NOT NULL PRIMARY KEY,
+    nazev            VARCHAR(254),
+    aktivita         SMALLINT NOT NULL,
+    poznamka         VARCHAR(254),
+    dat_zmena        DATETIME,
+    zmenu_prov       CHAR(12),
+    ur_pri           SMALLINT,
+    priz_agr         SMALLINT,
+    dat_od           DATETIME,
+    dat_do           DATETIME,
+    ag_role_num      INTEGER,
+    ag_role_status   VARCHAR(50),
+    cs2_ag_role      VARCHAR(254),
+    seznam_udaju     TEXT,
+    s_prist_rob      SMALLINT,
+    seznam_udaju_ros TEXT
+);
