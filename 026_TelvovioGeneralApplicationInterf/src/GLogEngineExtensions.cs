@@ -73,6 +73,11 @@ namespace Telvovio.General.ApplicationInterface
             Write(log, LogLevel.Error, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
         }
 
+        public static void Trace(this IGLogEngine log, string message, params object[] parameters)
+        {
+            Debug(log, message, parameters);
+        }
+
         public static void Trace(this IGLogEngine log, FormattableString message)
         {
             Write(log, LogLevel.Verbose, false, null, message);

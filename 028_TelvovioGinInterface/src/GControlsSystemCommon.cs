@@ -39,6 +39,11 @@ namespace Telvovio.Gin.Interface {
 			por_cis_oav = 13,
 			typ_ag = 14,
 			aktivita = 15,
+			typ_aku = 16,
+			typ_kobj_txt = 17,
+			J_CID_PLATNOST = 18,
+			J_CID_UKON = 19,
+			J_CID_AGENDA = 20,
 		}
 	}
 }

@@ -5,6 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GAiChatRole = Telvovio.Support.ExtData.GAiChatRole;
+using GAiChatAppDto = Telvovio.Support.ExtData.GAiChatAppDto;
+using Telvovio.General.Db;
 
 namespace Telvovio.Gin.Server
 {

@@ -12,6 +12,8 @@ using Telvovio.Ginis.DbModel;
 using Telvovio.Security.Service;
 using Telvovio.Support.ExtData;
 using Newtonsoft.Json;
+using Telvovio.General.Db;
+using GAiChatAppDto = Telvovio.Gin.Interface.GAiChatAppDto;
 
 namespace Telvovio.Gin.Server
 {

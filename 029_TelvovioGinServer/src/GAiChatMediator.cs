@@ -3,6 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.ExtData;
+using Telvovio.General.Db;
 
 namespace Telvovio.Gin.Server
 {

@@ -7,6 +7,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
 using Telvovio.Ginis.DbModel;
+using static Telvovio.General.ApplicationServer.GSelectBuilder;
 
 namespace Telvovio.Gin.Server
 {

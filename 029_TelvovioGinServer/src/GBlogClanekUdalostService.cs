@@ -75,7 +75,7 @@ namespace Telvovio.Gin.Server
             foreach (var item in list.Data)
             {
                 // Trims string values on each returned item after the query has run.
-                item.TrimValues(GTrimTypeEnum.TrimOnly);
+                item.TrimValues(GTrimTypeEnum.Both);
             }
             return list;
         }

@@ -165,12 +165,12 @@ namespace Telvovio.Gin.Server
 
 		public GDashboardAccessEnum GetAccess()
 		{
-			GDashboardAccessEnum retval = GDashboardAccessEnum.ReadOnlyOwn;
+			GDashboardAccessEnum retval = GDashboardAccessEnum.Owner;
 			if (Enum.TryParse<GDashboardAccessEnum>(ServerContext.GetConfiguration().GetDatabaseParameter("ipa_rp_usrpanel"), out retval))
 			{
 				return retval;
 			}
-			return GDashboardAccessEnum.ReadOnlyOwn;
+			return GDashboardAccessEnum.Owner;
 		}
 
 		/// <summary>
@@ -288,7 +288,7 @@ namespace Telvovio.Gin.Server
 			var hasPermission = permissionGrantIds.Any(shIxsFun => string.Compare(shIxsFun, ixsFun) == 0);
 			if (!skipPermissionCheck)
 			{
-				if (panelPermission != GDashboardAccessEnum.Readwriteall)
+				if (panelPermission != GDashboardAccessEnum.Admin)
 				{
 					if (string.Compare(ixsFun, panelObject.ixs_fun_akt, true) != 0 && hasPermission == false)
 					{
@@ -737,7 +737,7 @@ namespace Telvovio.Gin.Server
 			var panel = Read(new GServiceReadRequest<GDashboardPanelDto>() { Data = new GDashboardPanelDto() { panelId = panelId } }, false).Data;
 			//Kontrola opravneni k panelu (owner nebo neco jineho)
 			if (string.Compare(panel.ixsFun, ixsFun, true) != 0
-					&& panelPermission != GDashboardAccessEnum.Readwriteall
+					&& panelPermission != GDashboardAccessEnum.Admin
 				)
 			{
 				throw new GAccessDeniedException();
@@ -938,7 +938,7 @@ namespace Telvovio.Gin.Server
 					}
 				}, false)?.Data;
 
-				if (panelPermission != GDashboardAccessEnum.Readwriteall
+				if (panelPermission != GDashboardAccessEnum.Admin
 						&& string.Compare(ixsFun, panel.ixsFun, true) != 0)
 				{
 					throw new GAccessDeniedException();

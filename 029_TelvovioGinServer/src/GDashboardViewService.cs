@@ -205,9 +205,9 @@ namespace Telvovio.Gin.Server
         /// <returns></returns>
         private GServiceSaveResponse<GDashboardViewDto> Trans_Commit_Create(GServiceSaveRequest<GDashboardViewDto> rq)
         {
-            // Only Prohibition blocks creation. Unlike Update and Delete, creation does not check
+            // Only None blocks creation. Unlike Update and Delete, creation does not check
             // ownership of the view.
-            if (GetAccess()== GDashboardAccessEnum.Prohibition)
+            if (GetAccess()== GDashboardAccessEnum.None)
                 throw new GAccessDeniedException();
                 
             //Nasteveni pozadovanych hodnot
@@ -458,12 +458,12 @@ namespace Telvovio.Gin.Server
         private bool IsActiveOpAllowed(GString ixsUpo)
         {
             var editableOutside = GetAccess();            
-            if (editableOutside == GDashboardAccessEnum.Prohibition)
+            if (editableOutside == GDashboardAccessEnum.None)
                 return false;
             
-            // AllowAll skips the ownership lookup. Any other value that parsed also falls through
+            // Admin skips the ownership lookup. Any other value that parsed also falls through
             // to the participant check.
-            if (editableOutside == GDashboardAccessEnum.AllowAll)
+            if (editableOutside == GDashboardAccessEnum.Admin)
                 return true;
          
             // Zjisti si u tohoto panelu ucastnika, ktery ma jeho puvodni editaci
@@ -495,7 +495,7 @@ namespace Telvovio.Gin.Server
                 return userPermission;
 
             m_oLogger.Warn("Unresolved database value: {0}", parameter);
-            return GDashboardAccessEnum.Prohibition;
+            return GDashboardAccessEnum.None;
         }
 
         #endregion

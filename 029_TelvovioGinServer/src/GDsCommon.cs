@@ -4,6 +4,7 @@ namespace Telvovio.Gin.Server
 {
     using General;
     using General.ApplicationServer;
+    using General.ApplicationInterface;
     using Interface;
     using Ids2.Interface.Common;
 

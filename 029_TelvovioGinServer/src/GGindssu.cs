@@ -179,13 +179,13 @@ namespace Telvovio.Gin.Server
       // anything else means inactive.
       GInt16 pom = AktivitaSubjektuVeSkupine(ixsSsu, ixs, false);
       GString ix = new GString(3);
-      // Role maps to "SF", Adresar to "SS" and Odkaz to "SG", the same codes the listing reads
+      // Funkce maps to "SF", SpisovyUzel to "SS" and Organizace to "SG", the same codes the listing reads
       // back; any other value leaves ix empty, which the inner insert or update then rejects.
-      if (typ == TypSubjektuEnum.Role)
+      if (typ == TypSubjektuEnum.Funkce)
         ix.Value = "SF";
-      else if (typ == TypSubjektuEnum.Adresar)
+      else if (typ == TypSubjektuEnum.SpisovyUzel)
         ix.Value = "SS";
-      else if (typ == TypSubjektuEnum.Odkaz)
+      else if (typ == TypSubjektuEnum.Organizace)
         ix.Value = "SG";
 
 

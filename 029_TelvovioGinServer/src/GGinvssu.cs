@@ -58,15 +58,15 @@ namespace Telvovio.Gin.Server
 			if (newTransaction)
 				ReinitServerContext();
 			
-			// Any typ other than TypSF, TypSS or TypSG leaves typ2 unset, and that empty value
+			// Any typ other than Funkce, SpisovyUzel or Organizace leaves typ2 unset, and that empty value
 			// reaches the insert or update below, where the ix check rejects it.
 			GString typ2 = new GString(3);
 			
-			if (typ == TypSubjektuEnum.TypSF)
+			if (typ == TypSubjektuEnum.Funkce)
 				typ2.Value = "SF";
-			else if (typ == TypSubjektuEnum.TypSS)
+			else if (typ == TypSubjektuEnum.SpisovyUzel)
 				typ2.Value = "SS";
-			else if (typ == TypSubjektuEnum.TypSG)
+			else if (typ == TypSubjektuEnum.Organizace)
 				typ2.Value = "SG";
 			
 			// Read without its own transaction so the lookup shares the connection and transaction

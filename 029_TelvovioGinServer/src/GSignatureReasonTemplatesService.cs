@@ -110,7 +110,7 @@ namespace Telvovio.Gin.Server
             var data = rq.Data;
 
             Sql.DbSelect(data);
-            data.TrimValues(GTrimTypeEnum.RightTrim);
+            data.TrimValues(GTrimTypeEnum.Right);
 
             return data;
         }

@@ -94,7 +94,7 @@ namespace Telvovio.Gin.Server
                   aIRecognizedItemGroupService ??= new GAIRecognizedItemGroupService();
                   aIRecognizedItemGroupService.LinkTo(link
                      , ixs_uloCol: ixs_uloCol
-                     , por_cisloCol: por_cislo_skupinaCol
+                     , por_cislo_skupinaCol: por_cislo_skupinaCol
                      , tableAlias : tableAlias + "grp"
                      );
                })

@@ -213,13 +213,19 @@ namespace Telvovio.General {
         }
 
         /// <summary>Trims the texts of the text columns that hold a value; an empty result stays an empty text.</summary>
-        public static void TrimValues(this IGDto dto, GTrimTypeEnum trimType) {
+        public static void TrimValues(this IGDto dto, GTrimTypeEnum trimType = GTrimTypeEnum.AND_TO_EMPTY_STRING) {
             foreach (Column column in Columns(dto.GetType())) {
                 GString text = column.Get(dto) as GString;
-                if (text != null && !text.IsNull) {
-                    text.Value = text.Value.Trim();
+                if (text != null && !text.IsNull && trimType != GTrimTypeEnum.None) {
+                    text.Value = trimType == GTrimTypeEnum.Right ? text.Value.TrimEnd()
+                        : trimType == GTrimTypeEnum.WhiteSpacePreserveSenseOfLine ? text.Value.Trim(' ', '\t') : text.Value.Trim();
                 }
             }
+        }
+
+        /// <summary>Trims the padding off the end of the texts read for a user (CHAR columns).</summary>
+        public static void TrimValuesForUser(this IGDto dto) {
+            dto.TrimValues(GTrimTypeEnum.Right);
         }
     }
 }

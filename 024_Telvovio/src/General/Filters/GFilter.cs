@@ -357,6 +357,11 @@ namespace Telvovio.General {
             return new GFilter<TFilterId>(filterId, values == null ? null : Array.ConvertAll(values, Typed));
         }
 
+        /// <summary>Filter of the column: equal to any of the values (values of one type).</summary>
+        public static GFilter<TFilterId> FilterIn<TFilterId, TValue>(this TFilterId filterId, params TValue[] values) where TFilterId : struct, Enum {
+            return FilterIn(filterId, values == null ? null : Array.ConvertAll(values, v => (object)v));
+        }
+
         /// <summary>Filter of the column: less than the value.</summary>
         public static GFilter<TFilterId> FilterLess<TFilterId>(this TFilterId filterId, object value) where TFilterId : struct, Enum {
             return new GFilter<TFilterId>(filterId, OperatorEnum.LessThan, Typed(value));
