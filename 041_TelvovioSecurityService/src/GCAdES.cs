@@ -149,7 +149,7 @@ namespace Telvovio.Security.Service
             cms.Save(cmsOutputStream);
         }
 
-        public GCAdESSignInfo GetAllSignInfo(Stream sourceCmsStream, Stream dataStream)
+        public GCAdESSignInfo GetAllSignInfo(Stream sourceCmsStream, Stream dataStream = null)
         {
             GCAdESSignInfo signInfo = new GCAdESSignInfo();
             SBCMS.TElSignedCMSMessage signature = null;

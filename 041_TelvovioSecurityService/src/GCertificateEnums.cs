@@ -24,6 +24,7 @@ namespace Telvovio.Security.Service
     /// </summary>
     public enum GCertificateInvalidityReason
     {
+        Unknown = 0,
         BadData = 1,
         Revoked = 2,
         NotYetValid = 4,

@@ -108,6 +108,7 @@ namespace Telvovio.Security.Service
         UserDefined = 50,
         InsertedToSystem = 60,
         VerificationTime = 70,
+        ArchiveTimestampTime = 80,
     }
 
     /// <summary>

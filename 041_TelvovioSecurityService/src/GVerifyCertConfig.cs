@@ -286,7 +286,7 @@ namespace Telvovio.Security.Service
 			this.mbDisableControlPrivKey = aDisableControlPrivKey;
 		}
 
-		public void SetS602WSbyNet(string aURL, string aUser, IPasswordSecret aPass, GCertificate aCredentialsCert, GHTTPProxy aWebProxy, bool aDisableControlPrivKey)
+		public void SetS602WSbyNet(string aURL, string aUser, IPasswordSecret aPass, GCertificate aCredentialsCert, GHTTPProxy aWebProxy, bool aDisableControlPrivKey = false)
 		{
 			this.ClearCfg();
 			this.moVerifyMethod = GVerifyCertConfig.VerifyMethodEnum.S602WS;
@@ -303,7 +303,7 @@ namespace Telvovio.Security.Service
 		/// Order matters: SetS602WSbyNet clears the whole configuration, so the gateway has to be
 		/// overwritten after it. VerifyMethod stays S602WS here. It does not become S602WS_AIB.
 		/// </summary>
-		public void SetS602WSbyAIB(string aURL, string aUser, IPasswordSecret aPass, GCertificate aCredentialsCert, GHTTPProxy aWebProxy, bool aDisableControlPrivKey)
+		public void SetS602WSbyAIB(string aURL, string aUser, IPasswordSecret aPass, GCertificate aCredentialsCert, GHTTPProxy aWebProxy, bool aDisableControlPrivKey = false)
 		{
 			this.SetS602WSbyNet(aURL, aUser, aPass, aCredentialsCert, aWebProxy, aDisableControlPrivKey);
 			this.moGatewayType = GVerifyCertConfig.GatewayTypeEnum.AIB;
@@ -361,7 +361,7 @@ namespace Telvovio.Security.Service
 		/// <summary>
 		/// Shorthand that uses CRL checking, not OCSP preference, and no CRL time verification.
 		/// </summary>
-		public static GVerifyCertConfig UseCustomValidateINet(GHTTPProxy aWebProxy, bool DisableCheckCRL, GCertificate aCRLIssuerCert, GCertStoreStorageAccessType aCRLIssuerAccessType, GCertStoreIdEnum aCRLIssuerStoreId, string ocspadr)
+		public static GVerifyCertConfig UseCustomValidateINet(GHTTPProxy aWebProxy, bool DisableCheckCRL, GCertificate aCRLIssuerCert, GCertStoreStorageAccessType aCRLIssuerAccessType, GCertStoreIdEnum aCRLIssuerStoreId, string ocspadr = null)
 		{
 			return UseCustomValidateINet(aWebProxy, DisableCheckCRL, aCRLIssuerCert, aCRLIssuerAccessType, aCRLIssuerStoreId, ocspadr, false, VerifCRLTimeMethodEnum.NoVerifTime);
 		}
@@ -389,7 +389,7 @@ namespace Telvovio.Security.Service
 			return gverifyCertConfig;
 		}
 
-		public static GVerifyCertConfig UseCustomValidateAIB(string AibURL, string AibUser, IPasswordSecret AibPass, int AibPort, GHTTPProxy aWebProxy, bool DisableCheckCRL, GCertificate aCRLIssuerCert, GCertStoreStorageAccessType aCRLIssuerAccessType, GCertStoreIdEnum aCRLIssuerStoreId, bool CheckByOCSP, GVerifyCertConfig.VerifCRLTimeMethodEnum VerifCRLTimeMethod)
+		public static GVerifyCertConfig UseCustomValidateAIB(string AibURL, string AibUser, IPasswordSecret AibPass, int AibPort, GHTTPProxy aWebProxy, bool DisableCheckCRL, GCertificate aCRLIssuerCert, GCertStoreStorageAccessType aCRLIssuerAccessType, GCertStoreIdEnum aCRLIssuerStoreId, bool CheckByOCSP = false, GVerifyCertConfig.VerifCRLTimeMethodEnum VerifCRLTimeMethod = VerifCRLTimeMethodEnum.NoVerifTime)
 		{
 			GVerifyCertConfig gverifyCertConfig = new GVerifyCertConfig();
 			gverifyCertConfig.SetCustomValidateAIB(AibURL, AibUser, AibPass, AibPort, aWebProxy, DisableCheckCRL, aCRLIssuerCert, aCRLIssuerAccessType, aCRLIssuerStoreId, CheckByOCSP, VerifCRLTimeMethod);

@@ -52,6 +52,8 @@ namespace Telvovio.Security.Service
         Standard,
         // The ETSI baseline levels 056's GWflOverInfoItem sorts verified signatures by
         PAdES_B, PAdES_B_wR, PAdES_B_t, PAdES_B_LT, PAdES_B_LTA, PAdES_B_LT_PROFI, CAdES_B_LT, CAdES_B_LTA, CMS_B, CMS_T, CMS_B_LTA,
-        X_ES_B, X_ES_T, X_ES_B_LTA, ASiC_S, ASiC_E, ASiC_E_LTA, Other
+        X_ES_B, X_ES_T, X_ES_B_LTA, ASiC_S, ASiC_E, ASiC_E_LTA, Other,
+        // 050 GSignatureVerifier: a data message's signature, one version of a 602 form
+        MessageDM, ZFOVersionSignature
     }
 }

@@ -31,7 +31,7 @@ namespace Telvovio.Support.SignVerify
             VerificationTime = verificationTime;
             RevocationFlag = X509RevocationFlag.ExcludeRoot;
             RevocationMode = X509RevocationMode.Online;
-            VerifyMethod = GVerifyCertConfig.VerifyMethodEnum.CrlAndOcsp;
+            VerifyMethod = GVerifyCertConfig.VerifyMethodEnum.DotNetCustomCRL;
             OcspEnabled = false;
             UseXHourOldCrl = true;
             CrlPublishIntervalHours = 24;

@@ -320,7 +320,7 @@ namespace Telvovio.Support.SignVerify
         internal GSignatureVerifyConfig AddSingleSignatureConfig(GVersionItem zfoVersion)
         {
             GSignatureVerifyConfig config = new GSignatureVerifyConfig(VerificationTime, VerifyToTimeUtc, IsAuthorityTrustedDel);
-            GSecServiceCommon.CopyClassPropertiesValues(this, config);
+            GSecServiceCommon.CopyClassPropertiesValues<GSignatureVerifyConfigBase>(this, config);
             config.Result.Type = SignatureType.ZFOVersionSignature;
             // A missing verify-to time, or one before 1950 (for example DateTime.MinValue, year
             // 1), counts as not set. VerifiedTo then falls back to VerificationTime.
@@ -339,7 +339,7 @@ namespace Telvovio.Support.SignVerify
         {
             GSignatureVerifyConfig config = new GSignatureVerifyConfig(VerificationTime, VerifyToTimeUtc, IsAuthorityTrustedDel);
 
-            GSecServiceCommon.CopyClassPropertiesValues(this, config);
+            GSecServiceCommon.CopyClassPropertiesValues<GSignatureVerifyConfigBase>(this, config);
             config.Result.LoadFromCmsSign(cmsSgn, store);
             CheckAvailableCrucialTime(config);
 
@@ -383,7 +383,7 @@ namespace Telvovio.Support.SignVerify
         internal GSignatureVerifyConfig CreateSingleSignatureConfig(GPdfSign pdfSgn, IGCertificateStore store)
         {
             GSignatureVerifyConfig newSgnVerif = new GSignatureVerifyConfig(VerificationTime, VerifyToTimeUtc, IsAuthorityTrustedDel);
-            GSecServiceCommon.CopyClassPropertiesValues(this, newSgnVerif);
+            GSecServiceCommon.CopyClassPropertiesValues<GSignatureVerifyConfigBase>(this, newSgnVerif);
             newSgnVerif.Result.LoadFromPdfSign(pdfSgn, store);
             CheckAvailableCrucialTime(newSgnVerif);
             if (pdfSgn.Certificates != null)
@@ -420,7 +420,7 @@ namespace Telvovio.Support.SignVerify
             // This runs after the properties are copied, so for archive timestamps it overrides
             // the inherited VerifyToTimeUtc. Verification is then taken to the archive timestamp's
             // own time.
-            if (pdfSgn.SignatureType == GPdfSign.SignatureTypeEnum.Archive)
+            if (pdfSgn.SignatureType == GPdfSign.SignatureTypeEnum.PAdES_TimeStamp)
             {
                 newSgnVerif.VerifyToTimeUtc = pdfSgn.SigningTimeUTC;
                 newSgnVerif.VerifyToTimeType = GVerifiedToTimeType.ArchiveTimestampTime;
@@ -433,7 +433,7 @@ namespace Telvovio.Support.SignVerify
         {
             GSignatureVerifyConfig config = new GSignatureVerifyConfig(VerificationTime, VerifyToTimeUtc, IsAuthorityTrustedDel);
             
-            GSecServiceCommon.CopyClassPropertiesValues(this, config);
+            GSecServiceCommon.CopyClassPropertiesValues<GSignatureVerifyConfigBase>(this, config);
 
             config.Result.LoadFromCAdESSign(cadesSgn, allSignInfo, store);
 
@@ -447,7 +447,7 @@ namespace Telvovio.Support.SignVerify
         {
             GSignatureVerifyConfig config = new GSignatureVerifyConfig(VerificationTime, VerifyToTimeUtc, IsAuthorityTrustedDel);
 
-            GSecServiceCommon.CopyClassPropertiesValues(this, config);
+            GSecServiceCommon.CopyClassPropertiesValues<GSignatureVerifyConfigBase>(this, config);
             config.Result.LoadFromValues(mailSgn.VerifyStatus, mailSgn.SignatureDate, mailSgn.Certificates, store);
             CheckAvailableCrucialTime(config);
 
@@ -459,7 +459,7 @@ namespace Telvovio.Support.SignVerify
         {
             GSignatureVerifyConfig config = new GSignatureVerifyConfig(VerificationTime, VerifyToTimeUtc, IsAuthorityTrustedDel);
 
-            GSecServiceCommon.CopyClassPropertiesValues(this, config);
+            GSecServiceCommon.CopyClassPropertiesValues<GSignatureVerifyConfigBase>(this, config);
 
             config.Result.LoadFromXmlSign(xmlSig, store);
             CheckAvailableCrucialTime(config);
@@ -495,7 +495,7 @@ namespace Telvovio.Support.SignVerify
         {
             GSignatureVerifyConfig config = new GSignatureVerifyConfig(VerificationTime, VerifyToTimeUtc, IsAuthorityTrustedDel);
 
-            GSecServiceCommon.CopyClassPropertiesValues(this, config);
+            GSecServiceCommon.CopyClassPropertiesValues<GSignatureVerifyConfigBase>(this, config);
             // The logger passed in is used here. The timestamp variants use this instance's Logger
             // instead.
             config.Result.Logger = logger;
@@ -515,7 +515,7 @@ namespace Telvovio.Support.SignVerify
             {
                 GSignatureVerifyConfig config = new GSignatureVerifyConfig(VerificationTime, VerifyToTimeUtc, IsAuthorityTrustedDel);
 
-                GSecServiceCommon.CopyClassPropertiesValues(this, config);
+                GSecServiceCommon.CopyClassPropertiesValues<GSignatureVerifyConfigBase>(this, config);
                 config.Result.Logger = Logger;
                 config.Result.LoadForTimestamp(tsInfo, store);
                 CheckAvailableCrucialTime(config);
@@ -533,7 +533,7 @@ namespace Telvovio.Support.SignVerify
             {
                 GSignatureVerifyConfig config = new GSignatureVerifyConfig(VerificationTime, VerifyToTimeUtc, IsAuthorityTrustedDel);
 
-                GSecServiceCommon.CopyClassPropertiesValues(this, config);
+                GSecServiceCommon.CopyClassPropertiesValues<GSignatureVerifyConfigBase>(this, config);
                 config.Result.Logger = Logger; 
                 config.Result.LoadForExternalTimestamp(file, externalTimestamp, store);
                 CheckAvailableCrucialTime(config);

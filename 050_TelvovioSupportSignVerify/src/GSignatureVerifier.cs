@@ -53,13 +53,13 @@ namespace Telvovio.Support.SignVerify
             GCertificate m_certificate = null;
             switch (config.GatewayType)
             {
-                case GVerifyCertConfig.GatewayTypeEnum.S602GWS:
+                case GVerifyCertConfig.GatewayTypeEnum.AIB:
                     {
                         WriteCertLog(logger, config.Certificate.Thumbprint, config.Result.SignatureName, "Revocation information will be downloaded using {0} gateway.", config.GatewayType);
                         // The gateway variant receives the configured URL and credentials; the
                         // certificate argument is always null here.
                         tmpRet = GVerifyCertConfig.UseCustomValidateAIB(config.URL, config.User,
-                            config.Password, 0, config.Proxy, l_IgnoreRevocationMode, m_certificate, GCertStoreStorageAccessType.User, GCertStoreIdEnum.CertificatesRoot);
+                            config.Password, 0, config.Proxy, l_IgnoreRevocationMode, m_certificate, GCertStoreStorageAccessType.CurrentUser, GCertStoreIdEnum.ROOT);
 
                         break;
                     }
@@ -67,7 +67,7 @@ namespace Telvovio.Support.SignVerify
                 default:
                     WriteCertLog(logger, config.Certificate.Thumbprint, config.Result.SignatureName, "Certificate will be validated using revocation information downloaded directly from Internet.");
                     tmpRet = GVerifyCertConfig.UseCustomValidateINet(
-                        config.Proxy, l_IgnoreRevocationMode, m_certificate, GCertStoreStorageAccessType.User, GCertStoreIdEnum.CertificatesRoot);
+                        config.Proxy, l_IgnoreRevocationMode, m_certificate, GCertStoreStorageAccessType.CurrentUser, GCertStoreIdEnum.ROOT);
                     break;
             }
             tmpRet.RevocationFlag = config.RevocationFlag;
@@ -129,7 +129,7 @@ namespace Telvovio.Support.SignVerify
                         // checking.
                         config.TrustedAnchorCertificate = localCertInfo;
                         config.Result.Result = true;
-                        config.Result.Validity = GCertificateValidity.VerifyOK;
+                        config.Result.Validity = GCertificateValidity.Valid;
                         config.Result.IssuerIsTrusted = true;
                         config.Result.IssuerIsEuTrusted = true;
                     }
@@ -212,7 +212,7 @@ namespace Telvovio.Support.SignVerify
                             WriteCertLog(logger, config.Certificate.Thumbprint, config.Result.SignatureName, "Self-signed certificate. Probably root certificate");
 
                             // Samopodepsaný => overuji, jestli na cert store existuje
-                            if (GetCertificateStore(null, null).GetCertificateInfo(l_IssuerCert.Thumbprint, GCertStoreIdEnum.CertificatesRoot, GCertStoreIdEnum.Trust) != null)
+                            if (GetCertificateStore(null, null).GetCertificateInfo(l_IssuerCert.Thumbprint, GCertStoreIdEnum.ROOT, GCertStoreIdEnum.TRUST) != null)
                             {
                                 WriteCertLog(logger, config.Certificate.Thumbprint, config.Result.SignatureName, "Certificate found in root certificates");
                                 config.Result.IssuerIsTrusted = true;
@@ -266,8 +266,8 @@ namespace Telvovio.Support.SignVerify
                 switch (config.VerifyMethod)
                 {
                     // Both local methods share the same validator path.
-                    case GVerifyCertConfig.VerifyMethodEnum.LocalBySecuritySlib:
-                    case GVerifyCertConfig.VerifyMethodEnum.LocalByDotNet:
+                    case GVerifyCertConfig.VerifyMethodEnum.SecureBlackBox:
+                    case GVerifyCertConfig.VerifyMethodEnum.DotNet:
                         using (GCertificateValidator certValidator = new GCertificateValidator(GetCertificateStore(), logger))
                             VerifyCertificateTelvovio(config, certValidator, GetCertificateStore(config.CacheCertificateStore, logger), logger);
                         break;
@@ -278,8 +278,8 @@ namespace Telvovio.Support.SignVerify
                         new GSignatureVerifier(GetCertificateStore(), logger).VerifyCertificateWsEidentity(config);
                         break;
 
-                    case GVerifyCertConfig.VerifyMethodEnum.Secured602:
-                    case GVerifyCertConfig.VerifyMethodEnum.Secured602Ws:
+                    case GVerifyCertConfig.VerifyMethodEnum.S602WS:
+                    case GVerifyCertConfig.VerifyMethodEnum.S602WS_AIB:
                         new GSignatureVerifier(GetCertificateStore(), logger).VerifyCertificateWs602(config);
                         break;
                 }
@@ -335,7 +335,7 @@ namespace Telvovio.Support.SignVerify
                             l_SgnVerCfg.Result.CertVerifications.Add(certInfo);
                             certInfo.CertificateInfo = new GCertificateInfoDTO(GSignatureVerificationInfo.GetCAdESSigningCertificate(signature, signInfo));
                             certInfo.SignatureName = index.ToString();
-                            l_SgnVerCfg.Result.SetError(GResources.GetResourceText(29550018), GSignatureVerificationStatus.Indetermined);
+                            l_SgnVerCfg.Result.SetError(GResources.GetResourceText(29550018), GSignatureVerificationStatus.Neurceno);
                         }
                     }
                 }
@@ -433,7 +433,7 @@ namespace Telvovio.Support.SignVerify
                             GSignatureVerificationInfo sigVerif = config.SignatureVerifications[index].Result;
                             // Only types Normal and CertIssue signed after the fixed cutoff date
                             // are affected; other types and earlier signatures keep their status.
-                            if (sigVerif.Type == SignatureType.CertIssue || sigVerif.Type == SignatureType.Normal)
+                            if (sigVerif.Type == SignatureType.PAdES_Basic || sigVerif.Type == SignatureType.PDF_Simple)
                             {
                                 // Overuji jen pravé podpisy
                                 if (sigVerif.SigningTimeUtc > new DateTime(2016, 7, 1))
@@ -450,7 +450,7 @@ namespace Telvovio.Support.SignVerify
 
                                     // Overwrites any earlier status, and the signature is marked
                                     // invalid.
-                                    sigVerif.VerificationStatus = GSignatureVerificationStatus.Error | GSignatureVerificationStatus.UnsupportedVersion | GSignatureVerificationStatus.NotSignedWithQualifiedCert;//Chyba - nepodporavny typ podpisu
+                                    sigVerif.VerificationStatus = GSignatureVerificationStatus.Nepodporovano;//Chyba - nepodporavny typ podpisu
                                     sigVerif.SignatureValid = false;//Chyba - nepodporavny typ podpisu
                                 }
                             }
@@ -492,7 +492,7 @@ namespace Telvovio.Support.SignVerify
                             GCMSSignature signature = message.GetSignature(signIndex);
                             // Start asynchronously
                             GSignatureVerifyConfig subConfig = config.AddSingleSignatureConfig(signature, GetCertificateStore());
-                            subConfig.Result.Type = SignatureType.ContainerASiC;
+                            subConfig.Result.Type = SignatureType.ASiC_CAdES;
 
                             if (index == signInfo.CAdESSignatureCount - 1 || !config.VerifyOnlyLastAdded)
                             {
@@ -516,7 +516,7 @@ namespace Telvovio.Support.SignVerify
                                 subConfig.Result.CertVerifications.Add(certInfo);
                                 certInfo.CertificateInfo = GSignatureVerificationInfo.FindSigningCertificate(signature.Certificates);
                                 certInfo.SignatureName = index.ToString();
-                                subConfig.Result.SetError(GResources.GetResourceText(29550018), GSignatureVerificationStatus.Indetermined);
+                                subConfig.Result.SetError(GResources.GetResourceText(29550018), GSignatureVerificationStatus.Neurceno);
                             }
                         }
                     }
@@ -530,7 +530,7 @@ namespace Telvovio.Support.SignVerify
                         foreach (GVerifyXmlResult xmlSignature in signInfo.XadesSignatures[index].VerifyXmlResults)
                         {
                             GSignatureVerifyConfig subConfig = config.AddSingleSignatureConfig(xmlSignature, GetCertificateStore());
-                            subConfig.Result.Type = SignatureType.ContainerASiCXAdES;
+                            subConfig.Result.Type = SignatureType.ASiC_XAdES;
                             if (index == signInfo.XAdESSignatureCount - 1 || !config.VerifyOnlyLastAdded)
                             {
 
@@ -552,7 +552,7 @@ namespace Telvovio.Support.SignVerify
                                 subConfig.Result.CertVerifications.Add(certInfo);
                                 certInfo.CertificateInfo = GSignatureVerificationInfo.FindSigningCertificate(xmlSignature.Certificates);
                                 certInfo.SignatureName = index.ToString();
-                                subConfig.Result.SetError(GResources.GetResourceText(29550018), GSignatureVerificationStatus.Indetermined);
+                                subConfig.Result.SetError(GResources.GetResourceText(29550018), GSignatureVerificationStatus.Neurceno);
                             }
 
                         }
@@ -648,7 +648,7 @@ namespace Telvovio.Support.SignVerify
                         }
                         certInfo.CertificateInfo = GSignatureVerificationInfo.FindSigningCertificate(certs);
                         certInfo.SignatureName = signatureInfo.SignatureName;
-                        l_SgnVerCfg.Result.SetError(GResources.GetResourceText(29550018), GSignatureVerificationStatus.Indetermined);
+                        l_SgnVerCfg.Result.SetError(GResources.GetResourceText(29550018), GSignatureVerificationStatus.Neurceno);
                     }
                 }
                 // Join returns only after each thread has added its config, so the list is
@@ -822,7 +822,7 @@ namespace Telvovio.Support.SignVerify
                     l_SgnVerCfg.Result.SignatureValid = msgSecInfo.VerifyStatus;
                     if (!msgSecInfo.VerifyStatus)
                     {
-                        l_SgnVerCfg.Result.SetError(GSecServiceCommon.GetCMSError(msgSecInfo.ErrorNum), GSignatureVerificationStatus.ErrorInvalidTimestamp);
+                        l_SgnVerCfg.Result.SetError(GSecServiceCommon.GetCMSError(msgSecInfo.ErrorNum), GSignatureVerificationStatus.ChybneCasoveRazitko);
                     }
                     else
                     {
@@ -850,7 +850,7 @@ namespace Telvovio.Support.SignVerify
                     {
                         // Verify to last timestamp
                         l_SgnVerCfg.VerifyToTimeUtc = lastValidTimestampDateTime.Value;
-                        l_SgnVerCfg.VerifyToTimeType = GVerifiedToTimeType.TimestampTimeInSignature;
+                        l_SgnVerCfg.VerifyToTimeType = GVerifiedToTimeType.AttachedTimestamp;
                     }
                 }
 
@@ -1078,11 +1078,11 @@ namespace Telvovio.Support.SignVerify
                         {
                             switch (certVerif.VerifyMethod.Value)
                             {
-                                case GVerifyCertConfig.VerifyMethodEnum.LocalBySecuritySlib:
+                                case GVerifyCertConfig.VerifyMethodEnum.SecureBlackBox:
                                     sgnVerCfg.Result.VerificationPlugin = SignatureVerifyPluginType.SecuritySlib;
                                     break;
 
-                                case GVerifyCertConfig.VerifyMethodEnum.Secured602:
+                                case GVerifyCertConfig.VerifyMethodEnum.S602WS:
                                     sgnVerCfg.Result.VerificationPlugin = SignatureVerifyPluginType.Secured602LibraryFor602SignToolDotNet;
                                     break;
 
@@ -1293,7 +1293,7 @@ namespace Telvovio.Support.SignVerify
                                     l_SgnVerCfg.Result.CertVerifications.Add(certInfo);
                                     certInfo.CertificateInfo = GSignatureVerificationInfo.FindSigningCertificate(xmlSignature.Certificates);
                                     certInfo.SignatureName = index.ToString();
-                                    l_SgnVerCfg.Result.SetError(GResources.GetResourceText(29550018), GSignatureVerificationStatus.Indetermined);
+                                    l_SgnVerCfg.Result.SetError(GResources.GetResourceText(29550018), GSignatureVerificationStatus.Neurceno);
                                 }
                             }
                             catch (Exception ex)
@@ -1304,7 +1304,7 @@ namespace Telvovio.Support.SignVerify
                                 if (l_SgnVerCfg != null)
                                 {
                                     l_SgnVerCfg.Result.SignatureValid = false;
-                                    l_SgnVerCfg.Result.SetError(ex.Message, GSignatureVerificationStatus.Error);
+                                    l_SgnVerCfg.Result.SetError(ex.Message, GSignatureVerificationStatus.InterniChyba);
                                 }
                             }
                         }
@@ -1371,7 +1371,7 @@ namespace Telvovio.Support.SignVerify
                     this.Log(ex);
                     l_SgnVerCfg.Result.SignatureValid = false;
                     l_SgnVerCfg.Result.VerificationError = ex.Message;
-                    l_SgnVerCfg.Result.VerificationStatus = GSignatureVerificationStatus.Error;
+                    l_SgnVerCfg.Result.VerificationStatus = GSignatureVerificationStatus.InterniChyba;
                 }
             }
         }
@@ -1416,7 +1416,7 @@ namespace Telvovio.Support.SignVerify
                 // Preset before any check, so even a failed timestamp reports a verified-to time.
                 config.Result.VerifiedTo = config.Result.SigningTimeUtc;
 
-                config.Result.VerifiedToDateType = GVerifiedToTimeType.SigningTime;
+                config.Result.VerifiedToDateType = GVerifiedToTimeType.SignatureSigningTime;
 
                 // A timestamp whose validity was never set cannot be judged and is recorded as an
                 // error.
@@ -1440,12 +1440,12 @@ namespace Telvovio.Support.SignVerify
                 }
                 else
                 {	//TS_Hash_mismatch 
-                    config.Result.VerificationStatus = GSignatureVerificationStatus.ErrorInvalidTimestamp;
+                    config.Result.VerificationStatus = GSignatureVerificationStatus.ChybneCasoveRazitko;
                 }
             }
             catch (Exception e)
             {
-                config.Result.SetError(e.Message, GSignatureVerificationStatus.Error);
+                config.Result.SetError(e.Message, GSignatureVerificationStatus.InterniChyba);
             }
 
 
@@ -1465,7 +1465,7 @@ namespace Telvovio.Support.SignVerify
             //pokud by tomu tak bylo, pak ignoruji config limit, a pokud neni casove razitko, 
             //tak se nastavuje novy limit na current time
             DateTime? ctDate = null;
-            GVerifiedToTimeType ctDateType = GVerifiedToTimeType.Unknown;
+            GVerifiedToTimeType ctDateType = GVerifiedToTimeType.Unspecified;
             WriteSignatureLog(logger, verifInfo.Name, "Checking crucial time");
 
             // Upřednostňován configem setřený čas (z DMu či explicitně)
@@ -1515,28 +1515,28 @@ namespace Telvovio.Support.SignVerify
                     {
                         WriteSignatureLog(logger, verifInfo.Name, "Changing verify to time to: {0}", GSecServiceCommon.DateToLocalWithOffset(latestTimeOfReceipt));
                         ctDate = latestTimeOfReceipt.Value;
-                        ctDateType = GVerifiedToTimeType.TimestampTimeInSignature;
+                        ctDateType = GVerifiedToTimeType.AttachedTimestamp;
                     }
                     else
                     {
                         WriteSignatureLog(logger, verifInfo.Name, "Valid timestamp not found.");
                         // If the config time came from an attached timestamp but none of the
                         // timestamps validated, that time has no remaining basis and is discarded.
-                        if (ctDateType == GVerifiedToTimeType.TimestampTimeInSignature)
+                        if (ctDateType == GVerifiedToTimeType.AttachedTimestamp)
                         {
                             WriteSignatureLog(logger, verifInfo.Name, "Crucial time was set to attached timestamp, but no valid found");
-                            ctDateType = GVerifiedToTimeType.Unknown;
+                            ctDateType = GVerifiedToTimeType.Unspecified;
                             ctDate = null;
                         }
                     }
                 }
-                else if (verifInfo.Type == SignatureType.TimeStamp || verifInfo.Type == SignatureType.CadesT || verifInfo.Type == SignatureType.PAdES_LTV || verifInfo.Type == SignatureType.XmlDSigTimestamp)
+                else if (verifInfo.Type == SignatureType.TST || verifInfo.Type == SignatureType.CAdES_Timestamp || verifInfo.Type == SignatureType.PAdES_Timestamp || verifInfo.Type == SignatureType.XAdES_Timestamp)
                 {
                     WriteSignatureLog(logger, verifInfo.Name, "Signature is a document timestamp.");
                     // A document timestamp proves its own time, so its signing time is the crucial
                     // time.
                     ctDate = verifInfo.SigningTimeUtc;
-                    ctDateType = GVerifiedToTimeType.SigningTime;
+                    ctDateType = GVerifiedToTimeType.SignatureSigningTime;
                 }
                 else
                 {
@@ -1566,8 +1566,8 @@ namespace Telvovio.Support.SignVerify
                     // Timestamp-type entries are skipped here because attached timestamps were
                     // already handled. Signing-time entries count only when verification to
                     // signing time is allowed.
-                    if ((srcCt.CrucialTimeType != GVerifiedToTimeType.TimestampTimeInSignature) &&
-                        (srcCt.CrucialTimeType != GVerifiedToTimeType.SigningTime || config.VerifyToSigningTimeEnabled))
+                    if ((srcCt.CrucialTimeType != GVerifiedToTimeType.AttachedTimestamp) &&
+                        (srcCt.CrucialTimeType != GVerifiedToTimeType.SignatureSigningTime || config.VerifyToSigningTimeEnabled))
                     {
                         if (srcCt.CrucialTime > verifInfo.SigningTimeUtc)
                         {
@@ -1593,7 +1593,7 @@ namespace Telvovio.Support.SignVerify
                 WriteSignatureLog(logger, verifInfo.Name, "Crucial time is specified before signing time.");
             }
 
-            if (ctDateType == GVerifiedToTimeType.Unknown)
+            if (ctDateType == GVerifiedToTimeType.Unspecified)
             {
                 WriteSignatureLog(logger, verifInfo.Name, "Crucial time type is not specified");
             }
@@ -1603,7 +1603,7 @@ namespace Telvovio.Support.SignVerify
             }
             // A timestamp-derived time is final. The signing-time and current-time fallbacks below
             // never replace it.
-            if (ctDateType == GVerifiedToTimeType.TimestampTimeInSignature)
+            if (ctDateType == GVerifiedToTimeType.AttachedTimestamp)
             {
                 WriteSignatureLog(logger, verifInfo.Name, "Crucial time type is specified to attached timestamp time {0}", GSecServiceCommon.DateToLocalWithOffset(ctDate));
             }
@@ -1614,7 +1614,7 @@ namespace Telvovio.Support.SignVerify
                 if (config.VerifyToSigningTimeEnabled)
                 {
                     ctDate = verifInfo.SigningTimeUtc;
-                    ctDateType = GVerifiedToTimeType.SigningTime;
+                    ctDateType = GVerifiedToTimeType.SignatureSigningTime;
                     WriteSignatureLog(logger, verifInfo.Name, "Setting crucial time to signing time: {0}.", GSecServiceCommon.DateToLocalWithOffset(ctDate));
                 }
                 else
@@ -1632,14 +1632,14 @@ namespace Telvovio.Support.SignVerify
                 if (config.VerifyToSigningTimeEnabled)
                 {
                     ctDate = verifInfo.SigningTimeUtc;
-                    ctDateType = GVerifiedToTimeType.SigningTime;
+                    ctDateType = GVerifiedToTimeType.SignatureSigningTime;
                     WriteSignatureLog(logger, verifInfo.Name, "Setting crucial time to signing time: {0}.", GSecServiceCommon.DateToLocalWithOffset(ctDate));
                 }
             }
 
             // Last guard for an unknown type. A missing time, or one before signing, falls back
             // the same way as above. Otherwise the given time is kept with type Unknown.
-            if (ctDateType == GVerifiedToTimeType.Unknown)
+            if (ctDateType == GVerifiedToTimeType.Unspecified)
             {
                 if (!ctDate.HasValue || ctDate.Value < verifInfo.SigningTimeUtc)
                 {
@@ -1647,7 +1647,7 @@ namespace Telvovio.Support.SignVerify
                     {
                         WriteSignatureLog(logger, verifInfo.Name, "Verifying to signing time.");
                         ctDate = verifInfo.SigningTimeUtc;
-                        ctDateType = GVerifiedToTimeType.SigningTime;
+                        ctDateType = GVerifiedToTimeType.SignatureSigningTime;
                     }
                     else
                     {
@@ -1738,7 +1738,7 @@ namespace Telvovio.Support.SignVerify
             catch (Exception ex)
             {
                 WriteSignatureLog(logger, config.Result.Name, "Unexpected exception: " + ex.Message);
-                config.Result.SetError(ex.Message, GSignatureVerificationStatus.Error);
+                config.Result.SetError(ex.Message, GSignatureVerificationStatus.InterniChyba);
             }
             WriteSignatureLog(logger, config.Result.Name, "Verify signature end");
         }
@@ -2100,7 +2100,7 @@ namespace Telvovio.Support.SignVerify
         public static GTimeStampInfo[] GetTimeStampInfos(GPdfSign signature)
         {
             List<GTimeStampInfo> result = new List<GTimeStampInfo>();
-            if (signature.SignatureType == GPdfSign.SignatureTypeEnum.Timestamp)
+            if (signature.SignatureType == GPdfSign.SignatureTypeEnum.PAdES_TimeStamp)
             {
                 result.AddRange(signature.TimeStamps.Values);
             }
@@ -2237,7 +2237,7 @@ namespace Telvovio.Support.SignVerify
                 if (config.CrlsEmbeddedInSignature?.Length > 0)
                 {
                     WriteCertLog(logger, config.Certificate.Thumbprint, config.Result.SignatureName, "Verifying against embedded CRLs");
-                    verified = GCertificateValidator.VerifyCertificateByCrl(config.Certificate, config.CrlsEmbeddedInSignature, config.GetVerifyToTime(), config.CanUseCurrentCrl, out vystup, certVerConf, certStore, logger, true);
+                    verified = GCertificateValidator.VerifyCertificateByCrl(config.Certificate, config.CrlsEmbeddedInSignature, config.GetVerifyToTime(), config.CanUseCurrentCrl, ref vystup, certVerConf, certStore, logger, true);
                     if (verified)
                     {
                         // The CRL must be dated more than CrlPublishIntervalHours after the
@@ -2263,7 +2263,7 @@ namespace Telvovio.Support.SignVerify
                 if ((!verified || !hasSufficientlyNewRevocationInfoAvailable) && config.OcspResponsesEmbeddedInSignature?.Length > 0)
                 {
                     WriteCertLog(logger, config.Certificate.Thumbprint, config.Result.SignatureName, "Verifying against embedded OCSP");
-                    ocspVerify = GCertificateValidator.VerifyCertificateByOcsp(config.Certificate, config.OcspResponsesEmbeddedInSignature, config.GetVerifyToTime(), config.CanUseCurrentCrl, out vystup, logger, true);
+                    ocspVerify = GCertificateValidator.VerifyCertificateByOcsp(config.Certificate, config.OcspResponsesEmbeddedInSignature, config.GetVerifyToTime(), config.CanUseCurrentCrl, ref vystup, logger, true);
                     if (ocspVerify)
                     {
                         // A verified OCSP response is always taken as new enough; no age check is
@@ -2336,12 +2336,12 @@ namespace Telvovio.Support.SignVerify
                 if (config.OcspEnabled)
                 {
                     WriteCertLog(logger, config.Certificate.Thumbprint, config.Result.SignatureName, "Prefer OSCP");
-                    certVerConf.RevocationType = GVerifyCertConfig.RevocationCheckTypeEnum.OCSP;
+                    certVerConf.RevocationType = GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP;
                 }
                 else
                 {
                     WriteCertLog(logger, config.Certificate.Thumbprint, config.Result.SignatureName, "Use CRL");
-                    certVerConf.RevocationType = GVerifyCertConfig.RevocationCheckTypeEnum.CRL;
+                    certVerConf.RevocationType = GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL;
                 }
 
                 // Extra OCSP addresses are looked up by issuer thumbprint, so they need a known
@@ -2418,9 +2418,9 @@ namespace Telvovio.Support.SignVerify
             // Order of the decision: a failed check or an expired certificate comes first, then an
             // untrusted issuer, then an issuer missing from the store, and only then success. An
             // untrusted issuer fails the certificate even when the PKI check passed.
-            if (vystup.Validity != GCertificateValidity.VerifyOK || vystup.IsExpired)
+            if (vystup.Validity != GCertificateValidity.Valid || vystup.IsExpired)
             {
-                if (vystup.Validity != GCertificateValidity.VerifyOK)
+                if (vystup.Validity != GCertificateValidity.Valid)
                 {
                     WriteCertLog(logger, config.Certificate.Thumbprint, config.Result.SignatureName, "Chyba overeni certifikatu: Reason {0}, CertValidity {1}", config.Result.ReasonText, config.Result.CertValidityText);
                     config.Result.StatusText = GResources.GetResourceText(29550020, config.Certificate.SubjectSimpleName) + ": " + string.Format("{0} ({1})", config.Result.CertValidityText, config.Result.ReasonText);
@@ -2433,12 +2433,12 @@ namespace Telvovio.Support.SignVerify
                 }
                 config.Result.Result = false;
             }
-            else if (vystup.Validity != GCertificateValidity.VerifyOK)
+            else if (vystup.Validity != GCertificateValidity.Valid)
             {
                 config.Result.StatusText = GResources.GetResourceText(29550020, config.Certificate.SubjectSimpleName) + ": " + string.Format("{0} ({1})", config.Result.CertValidityText, config.Result.ReasonText);//"Certificate is not valid: "
                 WriteCertLog(logger, config.Certificate.Thumbprint, config.Result.SignatureName, "{0}", config.Result.CertValidityText);
                 config.Result.Result = false;
-                config.Result.Validity = GCertificateValidity.Unknown;
+                config.Result.Validity = GCertificateValidity.ChainUnvalidated;
             }
             else if (config.Result.IssuerIsTrusted == false)
             {
@@ -2448,7 +2448,7 @@ namespace Telvovio.Support.SignVerify
 
                 config.Result.StatusText = GResources.GetResourceText(29550030);
                 config.Result.Result = false;
-                config.Result.Validity = GCertificateValidity.Unknown;
+                config.Result.Validity = GCertificateValidity.ChainUnvalidated;
             }
             else if (config.Result.IssuerFoundInCertStore == false)
             {
@@ -2460,7 +2460,7 @@ namespace Telvovio.Support.SignVerify
                 // "Authority certificate was not found in certificate store"
                 config.Result.StatusText = GResources.GetResourceText(29550031);
                 config.Result.Result = false;
-                config.Result.Validity = GCertificateValidity.Unknown;
+                config.Result.Validity = GCertificateValidity.ChainUnvalidated;
             }
             else
             {
@@ -2499,7 +2499,7 @@ namespace Telvovio.Support.SignVerify
                     certVerConf.SetEIdentity(config.URL, config.User, config.Password, null, config.Proxy, false);
                     this.Log("Verifying certificate {0} [{1}]", config.Certificate.SubjectSimpleName, config.Certificate.Thumbprint);
                     vystup = certValidator.VerifyByPKI(config.Certificate, config.GetVerifyToTime(), certVerConf);
-                    if (vystup.Validity != GCertificateValidity.VerifyOK)
+                    if (vystup.Validity != GCertificateValidity.Valid)
                     {
                         this.Log("Chyba overeni certifikatu: {0}", vystup.ReasonText);
                         this.Log("TraceValues " + vystup.GetTraceValuesString(""));
@@ -2551,7 +2551,7 @@ namespace Telvovio.Support.SignVerify
                     this.Log("Overuji cert {0}: {1}", config.Certificate.SubjectSimpleName, config.Certificate.Thumbprint);
                     // The gateway type selects between two remote variants that take the same URL
                     // and credentials.
-                    if (config.GatewayType == GVerifyCertConfig.GatewayTypeEnum.S602GWS)
+                    if (config.GatewayType == GVerifyCertConfig.GatewayTypeEnum.AIB)
                     {
                         this.Log("Verifying with AIB");
                         certVerConf.SetS602WSbyAIB(config.URL, config.User, config.Password, loginCert, config.Proxy);
@@ -2562,7 +2562,7 @@ namespace Telvovio.Support.SignVerify
                         certVerConf.SetS602WSbyNet(config.URL, config.User, config.Password, loginCert, config.Proxy);
                     }
 
-                    if (certValidator.VerifyByPKI(config.Certificate, config.GetVerifyToTime(), certVerConf).Validity != GCertificateValidity.VerifyOK)
+                    if (certValidator.VerifyByPKI(config.Certificate, config.GetVerifyToTime(), certVerConf).Validity != GCertificateValidity.Valid)
                     {
                         this.Log("Certificate verification error: {0}", validityText);
                         result = false;
@@ -2587,7 +2587,7 @@ namespace Telvovio.Support.SignVerify
         /// </summary>
         public static void SetCertVerifConfigCustomMethod(GVerifyCertConfig certVerifConfig, bool isSigningCert, DateTime verificationTime, bool useXHourOldCrl, int crlPublishingIntervalHours = 24)
 		{
-			certVerifConfig.VerifCRLTimeMethod = GVerifyCertConfig.VerifCRLTimeMethodEnum.SpecialMethod;
+			certVerifConfig.VerifCRLTimeMethod = GVerifyCertConfig.VerifCRLTimeMethodEnum.Custom;
             certVerifConfig.CRLDateValidator = new GCrlDateValidator(isSigningCert, useXHourOldCrl, verificationTime) { CRLPublishingIntervalHours = crlPublishingIntervalHours };
         }
 

@@ -105,5 +105,34 @@ namespace Telvovio.General {
                 return buffer.ToArray();
             }
         }
+    
+        /// <summary>
+        /// Absolute XPath of an element (or attribute) within its document: one step per ancestor with
+        /// its position among same-named siblings, names with the prefixes the manager knows for
+        /// their namespaces (else matched by local name and namespace).
+        /// </summary>
+        public static string FindXPath(this System.Xml.XmlNode node, System.Xml.XmlNamespaceManager ns) {
+            StringBuilder path = new StringBuilder();
+            while (node != null && node.NodeType != System.Xml.XmlNodeType.Document) {
+                string prefix = string.IsNullOrEmpty(node.NamespaceURI) ? null : ns.LookupPrefix(node.NamespaceURI);
+                string name = !string.IsNullOrEmpty(prefix) ? prefix + ":" + node.LocalName
+                    : string.IsNullOrEmpty(node.NamespaceURI) ? node.LocalName
+                    : "*[local-name()='" + node.LocalName + "' and namespace-uri()='" + node.NamespaceURI + "']";
+                if (node is System.Xml.XmlAttribute) {
+                    path.Insert(0, "/@" + name);
+                    node = ((System.Xml.XmlAttribute)node).OwnerElement;
+                    continue;
+                }
+                int index = 1;
+                for (System.Xml.XmlNode s = node.PreviousSibling; s != null; s = s.PreviousSibling) {
+                    if (s.LocalName == node.LocalName && s.NamespaceURI == node.NamespaceURI) {
+                        index++;
+                    }
+                }
+                path.Insert(0, "/" + name + "[" + index + "]");
+                node = node.ParentNode;
+            }
+            return path.ToString();
+        }
     }
 }

@@ -47,16 +47,19 @@ namespace Telvovio.General {
             return File.ReadAllBytes(path);
         }
 
-        /// <summary>Copies the stream from its position to its end into the file, replacing it.</summary>
-        public static void StreamToFile(Stream stream, string path) {
+        /// <summary>Writes the whole stream (from its start when it can seek) into the file, replacing it.</summary>
+        public static void StreamToFile(this Stream stream, string path) {
             StreamToFile(stream, path, true);
         }
 
         /// <summary>
-        /// Copies the stream from its position to its end into the file. An existing file is replaced when
-        /// overwrite is true; otherwise an IOException is thrown.
+        /// Writes the whole stream (from its start when it can seek) into the file. An existing file is
+        /// replaced when overwrite is true; otherwise an IOException is thrown.
         /// </summary>
         public static void StreamToFile(Stream stream, string path, bool overwrite) {
+            if (stream.CanSeek) {
+                stream.Position = 0;
+            }
             using (FileStream fs = new FileStream(path, overwrite ? FileMode.Create : FileMode.CreateNew, FileAccess.Write)) {
                 stream.CopyTo(fs);
             }

@@ -58,6 +58,13 @@ namespace Telvovio.General {
         public static void Unzip(string zipPath, string directory) {
             ZipFile.ExtractToDirectory(zipPath, directory);
         }
+
+        /// <summary>Extracts the archive read from the stream into the folder.</summary>
+        public static void Unzip(Stream zip, string directory) {
+            using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Read, true)) {
+                archive.ExtractToDirectory(directory);
+            }
+        }
    
         /// <summary>Extracts the first file of the archive into the file destFile (overwritten).</summary>
         public static void UnzipFirstFile(string zipPath, string destFile) {
