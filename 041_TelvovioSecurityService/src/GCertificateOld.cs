@@ -29,7 +29,7 @@ namespace Telvovio.Security.Service
         /// <summary>
         /// Certificates default to user-level store access until AccessType is set.
         /// </summary>
-        private GCertStoreStorageAccessType moAccessType = GCertStoreStorageAccessType.User;
+        private GCertStoreStorageAccessType moAccessType = GCertStoreStorageAccessType.CurrentUser;
         /// <summary>
         /// This holds the enum's default value until StoreId is assigned.
         /// </summary>

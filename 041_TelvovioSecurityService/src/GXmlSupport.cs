@@ -21,6 +21,12 @@ namespace Telvovio.Security.Service
             return document.SelectSingleNode(nodeReference.XPath, nsm);
         }
 
+        /// <summary>The bytes a node holds as Base64 text (its inner text; whitespace ignored).</summary>
+        public static byte[] GetDataFromBase64XmlNode(XmlDocument document, GXmlRef nodeReference)
+        {
+            return System.Convert.FromBase64String(GetXmlNode(document, nodeReference).InnerText.Trim());
+        }
+
         /// <summary>Signature method code (RSA with the hash): 1 SHA-1, 3 SHA-256, 4 SHA-384, 5 SHA-512.</summary>
         public static int GetHashAlg(GHashAlgEnum hashAlg)
         {
