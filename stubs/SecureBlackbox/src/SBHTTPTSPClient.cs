@@ -356,26 +356,35 @@ namespace SBHTTPTSPClient
         {
             if (hashedData == null || hashedData.Length == 0 || string.IsNullOrEmpty(URL))
                 return SbbTspErrors.SB_TSP_ERROR_NO_PARAMETERS;
+            byte[] nonce;
+            byte[] request = BuildRequest(hashedData, out nonce);
+            if (request == null)
+                return SbbTspErrors.SB_TSP_ERROR_WRONG_DATA;
+            SBHTTPSClient.TElHTTPSClient client = HTTPClient ?? new SBHTTPSClient.TElHTTPSClient();
+            byte[] reply = client.Post(URL, "application/timestamp-query", request);
+            if (reply == null || reply.Length == 0)
+                return SbbTspErrors.SB_TSP_ERROR_NO_REPLY;
+            return ProcessReply(reply, hashedData, nonce, ref serverResult, ref failureInfo, ref replyCMS);
+        }
+
+        /// <summary>A TimeStampReq over hashedData with a new nonce; null for an unknown hash algorithm.</summary>
+        protected byte[] BuildRequest(byte[] hashedData, out byte[] nonce)
+        {
+            nonce = null;
             string oid = SBConstants.__Global.GetOidByHashAlgorithm(HashAlgorithm);
             if (oid == null)
-                return SbbTspErrors.SB_TSP_ERROR_WRONG_DATA;
-            byte[] nonce = new byte[8];
+                return null;
+            nonce = new byte[8];
             using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
                 rng.GetBytes(nonce);
             nonce[0] &= 0x7F;
-            byte[] request = DerNode.Encode(0x30, DerNode.Concat(
+            return DerNode.Encode(0x30, DerNode.Concat(
                 DerNode.Encode(0x02, new byte[] { 1 }),
                 DerNode.Encode(0x30, DerNode.Concat(
                     DerNode.Encode(0x30, DerNode.Concat(DerNode.Encode(0x06, DerNode.OidFromString(oid)), DerNode.Encode(0x05, new byte[0]))),
                     DerNode.Encode(0x04, hashedData))),
                 DerNode.Encode(0x02, nonce),
                 DerNode.Encode(0x01, new byte[] { (byte)(IncludeCertificates ? 0xFF : 0x00) })));
-
-            SBHTTPSClient.TElHTTPSClient client = HTTPClient ?? new SBHTTPSClient.TElHTTPSClient();
-            byte[] reply = client.Post(URL, "application/timestamp-query", request);
-            if (reply == null || reply.Length == 0)
-                return SbbTspErrors.SB_TSP_ERROR_NO_REPLY;
-            return ProcessReply(reply, hashedData, nonce, ref serverResult, ref failureInfo, ref replyCMS);
         }
 
         /// <summary>Reads a TimeStampResp: SEQUENCE { PKIStatusInfo, timeStampToken ContentInfo OPTIONAL }.</summary>

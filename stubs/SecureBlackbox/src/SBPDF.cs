@@ -13,7 +13,9 @@ namespace SBPDF
 {
 	public enum TSBPDFColorSpaceType { ctUnknown, ctRGB, ctCMYK, ctGray, ctGRAY = ctGray }
 	public enum TSBPDFImageType { itJPEG, itJPEG2000, itBitmap, itTIFF }
-	public enum TSBPDFWidgetBackgroundStyle { bsStandard, bsNone, bsCustom, bsImageOnly }
+	public enum TSBPDFWidgetBackgroundStyle { bsStandard, bsNone, bsCustom, bsImageOnly, pbsNoBackground }
+	/// <summary>Converts a widget text to the bytes of the font's encoding.</summary>
+	public delegate byte[] TSBPDFConvertStringToAnsiEvent(object Sender, string Str);
 
 	public delegate void TSBPDFPrepareSignatureWidgetEvent(object Sender, TElPDFSignature Signature, ref bool IsLastSignatureWidget);
 	public delegate void TSBPDFCreateTemporaryStreamEvent(object Sender, ref Stream Stream, ref bool FreeOnClose);
@@ -169,6 +171,11 @@ namespace SBPDF
 		public bool ShowTimestamp { get; set; }
 		public bool HideDefaultText { get; set; }
 		public string SignerCaption { get; set; }
+		public bool AutoText { get; set; }
+		public string Header { get; set; }
+		public string SignerInfo { get; set; }
+		public bool NoZoom { get; set; }
+		public event TSBPDFConvertStringToAnsiEvent OnConvertStringToAnsi;
 		public string AlgorithmCaption { get; set; }
 		public string AlgorithmInfo { get; set; }
 		public double TitleFontSize { get; set; }
@@ -182,6 +189,19 @@ namespace SBPDF
 		public bool get_PagesToPlaceOn(int page) { return m_Pages.Contains(page); }
 		public void AddFont(object font) { m_Fonts.Add(font); }
 		public void AddFontObject(object fontObject) { m_FontObjects.Add(fontObject); }
+	}
+
+	/// <summary>A simple (Type 1/TrueType by name) font of a widget.</summary>
+	public class TElPDFSimpleFont
+	{
+		public string BaseFont { get; set; }
+		public string FontName { get; set; }
+		public TElPDFEncoding EncodingObject { get; set; }
+	}
+
+	public class TElPDFEncoding
+	{
+		public string BaseEncoding { get; set; }
 	}
 
 	public class TElPDFPublicKeyRevocationInfo : IDisposable
@@ -311,6 +331,7 @@ namespace SBPDFSecurity
 
 		public TSBPDFPublicKeySignatureType SignatureType { get; set; }
 		public int HashAlgorithm { get; set; } = 0x7104;
+		public string CustomName { get; set; }
 		public SBTSPCommon.TElTSPClass TSPClient { get; set; }
 		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
 		public SBCustomCertStorage.TElMemoryCertStorage Certificates { get; } = new SBCustomCertStorage.TElMemoryCertStorage();
