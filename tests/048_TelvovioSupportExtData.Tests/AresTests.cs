@@ -15,6 +15,7 @@ namespace Telvovio.Support.ExtData.Tests
     /// connector (IGKonektorARES, activated through the service catalog) reads gin_ares_url/…/ekonomicke-subjekty/{ico}
     /// and the subject is mapped into EkonomickySubjektDataSet. The register is the ARES stand-in (stubs/AresStandIn).
     /// </summary>
+    [Collection("System configuration")]
     public sealed class AresTests : IDisposable
     {
         private sealed class SystemConfiguration : IGSystemConfiguration

@@ -15,6 +15,7 @@ namespace Telvovio.Support.ExtData.Tests
     /// activated through the service catalog, signs in with gin_bchain_user and the vault secret gin_bchain_psw at
     /// gin_bchain_url, writes a trusted record and reads it back. The service is stubs/NotariusStandIn on 127.0.0.1.
     /// </summary>
+    [Collection("System configuration")]
     public sealed class BlockchainNotariusTests : IDisposable
     {
         private sealed class SystemConfiguration : IGSystemConfiguration
@@ -89,7 +90,7 @@ namespace Telvovio.Support.ExtData.Tests
         [Fact]
         public void AddRecord_WritesTheHashes_ViewRecordReadsTheRecordBack()
         {
-            IGBlockchainNotarius notarius = GServiceCatalog.Mediate<IGBlockchainNotarius>();
+            IGBlockchainNotarius notarius = GServiceCatalog.Mediate<IGBlockchainNotarius>((GAppLogic)null);
 
             GBlockchainAddRecordResponse added = notarius.AddRecord(Record("9f86d081884c7d65"));
             GBlockchainViewRecordResponse read = notarius.ViewRecord(new GBlockchainViewRecordRequest { Id = added.DocumentId });
@@ -110,7 +111,7 @@ namespace Telvovio.Support.ExtData.Tests
         {
             m_Vault.Secret = "jine";
 
-            Exception e = Assert.ThrowsAny<Exception>(() => GServiceCatalog.Mediate<IGBlockchainNotarius>().AddRecord(Record("9f86d081884c7d65")));
+            Exception e = Assert.ThrowsAny<Exception>(() => GServiceCatalog.Mediate<IGBlockchainNotarius>((GAppLogic)null).AddRecord(Record("9f86d081884c7d65")));
 
             Assert.Contains("401", e.ToString());
             lock (m_Printed)

@@ -1,9 +1,9 @@
 // Stand-in for the blockchain notarisation service (trusted records of document hashes, REST/JSON), which cannot be
 // had here. It listens on 127.0.0.1 and keeps the records it is sent in memory. POST <url>/api/login {email,
 // password} signs in the one administrator given on the command line and sets a session cookie (other credentials:
-// 401). With that cookie, POST <url>/api/add stores a record (a name and at least one hash with documentHash, else
-// 400) under a new documentId and answers {documentId, timestamp}; GET <url>/api/view/{id} answers the stored record
-// with its id, author, timestamp and status (404 for an id it does not hold). Without the cookie: 401.
+// 401). With that cookie (else 401), POST <url>/api/add stores a record (a name and at least one hash with
+// documentHash, else 400) under a new documentId and answers {documentId, timestamp}. GET <url>/api/view/{id}, which
+// anyone may call, answers the stored record with its id, author, timestamp and status (404 for an id it does not hold).
 // Each call is printed as "<operation> <id> <status code>".
 //   mono NotariusStandIn.exe --port N --user EMAIL --password PASSWORD
 using System;
@@ -59,7 +59,7 @@ namespace NotariusStandIn
 						answer = "\"wrong e-mail or password\"";
 					}
 				}
-				else if (session == null || !s_Sessions.Contains(session.Value))
+				else if (operation == "add" && (session == null || !s_Sessions.Contains(session.Value)))
 				{
 					status = 401;
 					answer = "\"not signed in\"";
