@@ -40,11 +40,18 @@ namespace Telvovio.Iissp.Client
 
 		public void ExecuteOnAib(ref EnvelopeType envelope)
 		{
+			Execute(ref envelope);
+		}
+
+		/// <summary>Sends an envelope of the type <typeparamref name="TEnvelope"/> (the test service has its own).</summary>
+		protected void Execute<TEnvelope>(ref TEnvelope envelope)
+			where TEnvelope : EnvelopeType
+		{
 			if (m_oConfig == null)
 				throw new GException("IISSP: konfigurace klienta nebyla nastavena (SetConfig).");
 			if (string.IsNullOrEmpty(m_oConfig.WsUrl))
 				throw new GException("IISSP " + Rozhrani + ": adresa služby (iisspBaseUrl) není nastavena.");
-			XmlSerializer serializer = new XmlSerializer(typeof(EnvelopeType), new XmlRootAttribute("Envelope") { Namespace = MessagingNamespace });
+			XmlSerializer serializer = new XmlSerializer(typeof(TEnvelope), new XmlRootAttribute("Envelope") { Namespace = MessagingNamespace });
 			XmlDocument body = new XmlDocument();
 			using (XmlWriter writer = body.CreateNavigator().AppendChild())
 			{
@@ -69,7 +76,7 @@ namespace Telvovio.Iissp.Client
 			}
 			using (XmlNodeReader reader = new XmlNodeReader(content))
 			{
-				envelope = (EnvelopeType)serializer.Deserialize(reader);
+				envelope = (TEnvelope)serializer.Deserialize(reader);
 			}
 		}
 

@@ -111,5 +111,23 @@ namespace Telvovio.Ids2.WsProxy.Tests
             client.SetConfig(new WsConfiguration());
             Assert.Throws<GException>(() => client.ExecuteOnAib(ref envelope));
         }
+
+        [Fact]
+        public void TestServiceEnvelope_GoesToTheTestInterface_AndComesBackAsTheTestEnvelope()
+        {
+            Answer(200, "<Envelope xmlns=\"" + Messaging + "\"><EnvelopeBody><Odpoved xmlns=\"urn:test\">ok</Odpoved></EnvelopeBody></Envelope>");
+            GIisspBEkisSpTestws client = new GIisspBEkisSpTestws(new WsUserProcess());
+            client.SetConfig(new WsConfiguration { WsUrl = m_Url });
+            var envelope = new Telvovio.Iissp.Interface.Test.EnvelopeType { EnvelopeBody = Envelope().EnvelopeBody };
+
+            client.ExecuteOnAib(ref envelope);
+
+            Assert.Equal("/iissp/SI_TESTWS_OUTSync", m_Path);
+            XmlElement sent = (XmlElement)m_Request.DocumentElement.FirstChild.FirstChild;
+            Assert.Equal("Envelope", sent.LocalName);
+            Assert.False(sent.HasAttribute("type", "http://www.w3.org/2001/XMLSchema-instance"));
+            Assert.Contains("REZ-2026-17", sent.InnerXml);
+            Assert.Equal("ok", Assert.Single(envelope.EnvelopeBody.Any).InnerText);
+        }
     }
 }
