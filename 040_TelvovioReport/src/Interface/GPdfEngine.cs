@@ -172,6 +172,33 @@ namespace Telvovio.Report.Interface
       return text.Length > length ? text.ToString(0, length) : text.ToString();
     }
 
+    /// <summary>A file embedded in a merged document, named by its file specification.</summary>
+    public class AttachmentInfo
+    {
+      public string FileName;
+      internal byte[] Data;
+    }
+
+    /// <summary>The files embedded in the merged documents (their name trees), in document order.</summary>
+    public List<AttachmentInfo> Attachments
+    {
+      get
+      {
+        List<AttachmentInfo> list = new List<AttachmentInfo>();
+        foreach (PdfDocument doc in m_Sources)
+          if (doc.Advanced.TryGetEmbeddedFiles(out IReadOnlyList<EmbeddedFile> files))
+            foreach (EmbeddedFile f in files)
+              list.Add(new AttachmentInfo { FileName = string.IsNullOrEmpty(f.FileSpecification) ? f.Name : f.FileSpecification, Data = f.Bytes.ToArray() });
+        return list;
+      }
+    }
+
+    /// <summary>Writes the attachment with the given index (from 0, order of Attachments) to a file.</summary>
+    public void SaveAttachment(int index, string path)
+    {
+      File.WriteAllBytes(path, Attachments[index].Data);
+    }
+
     private Page GetPage(int pageNumber)
     {
       PageRef p = m_Pages[pageNumber - 1];
