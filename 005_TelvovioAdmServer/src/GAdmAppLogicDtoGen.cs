@@ -693,13 +693,13 @@ namespace Telvovio.Adm.Server
             return text;
         }
 
-        protected IGDbType SetValueExtProperty(IGDbType a_value, IGDbType nullValue)
+        protected T SetValueExtProperty<T>(IGDbType a_value, T nullValue) where T : IGDbType
         {
-            IGDbType result = nullValue;
+            T result = nullValue;
             // The value is accepted only when its runtime type is exactly the same as nullValue's;
             // a subtype or any other type throws.
             if (a_value.GetType() == result.GetType())
-                result = a_value;
+                result = (T)a_value;
             else
                 throw new GNotImplementedException(33050007, 21300152, a_value.GetType().ToString());
             return result;

@@ -124,7 +124,7 @@ namespace Telvovio.Adm.Server
         public override void SetDefaultValue()
 		{
 			if (aktivita.HasValue() == false )
-				aktivita = (int)GIncAkt.Aktivni;
+				aktivita = (GInt16)(int)GIncAkt.Aktivni;
 
 			// A single space stands in for an empty note, since the column is optional but the
 			// value is kept non-null.

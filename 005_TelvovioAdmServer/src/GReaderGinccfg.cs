@@ -65,7 +65,7 @@ GetData(GFilter<GFilterReaderGinccfg>[] filters, bool newTransaction = false)
             {
                 switch (filter.FilterId)
                 {
-                    case GFilterReaderGinccfg.UrovenCfg:
+                    case GFilterReaderGinccfg.uroven_cfg:
                         {
                             if (filter.HasMultipleValue)
                                 oWhere.Add(GWhere.In("ginccfg." + filter.FilterId.ToString(), filter.Values));
@@ -73,7 +73,7 @@ GetData(GFilter<GFilterReaderGinccfg>[] filters, bool newTransaction = false)
                                 oWhere.Add(filter.FilterId.ToString(), filter.Value);
                         }break;
 
-                    case GFilterReaderGinccfg.ForActiveUroven:
+                    case GFilterReaderGinccfg.pouze_platne:
                         {
                         oWhere.AddOr(new[] {
                             GWhere.In("uroven_cfg",

@@ -50,7 +50,7 @@ namespace Telvovio.Adm.Server
 		{
 			GSelectBuilder sb =
 				new GSelectBuilder<GReaderGincprfDto>()
-				.Add("gincprf.pri_fun", null)
+				.Add("gincprf.pri_fun", (string)null)
 				.AddRsx("gincprf.pri_fun_txt", "gincprf.pri_fun_rsx", null, null)
 				.Add("gincprf.pri_fun_rsx", null, null, false)
 				.From("vas.gincprf gincprf");

@@ -50,7 +50,7 @@ namespace Telvovio.Adm.Server
 		{
 			GSelectBuilder sb =
 				new GSelectBuilder<GReaderGincpriDto>()
-				.Add("gincpri.priorita_max", null)
+				.Add("gincpri.priorita_max", (string)null)
 				.AddRsx("gincpri.priorita_max_txt", "gincpri.priorita_max_rsx", null, null)
 				.Add("gincpri.priorita_max_rsx", null, null, false)
 				.From("vas.gincpri gincpri");

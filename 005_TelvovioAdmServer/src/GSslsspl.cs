@@ -987,7 +987,7 @@ namespace Telvovio.Adm.Server
                 // against sslsspl_orig, which DbLoadOrig filled before the update. An update that
                 // leaves priz_vycet unset (no value) skips the cascade. So does an update where
                 // the stored value was already 0.
-                if (priz_vycet.HasValue
+                if (priz_vycet.HasValue()
                   && priz_vycet == (GInt16)0
                   && sslsspl_orig.priz_vycet != (GInt16)0
                     )
@@ -1010,30 +1010,30 @@ namespace Telvovio.Adm.Server
 
             // lic is always overwritten from the session, even when the caller supplied a value.
             lic = ServerContext.GetSessionInfo().LicAdr;
-            if (!aktivita.HasValue)
+            if (!aktivita.HasValue())
             {
                 aktivita = (GInt16)GGincaktEnumShort.Aktivni;
             }
             // arw is always forced to this bit pattern on insert, regardless of input.
             arw = 0x006F;
-            if (!popis.HasValue)
+            if (!popis.HasValue())
             {
                 // popis copies nazev only when popis is unset. If nazev is also unset, popis stays
                 // unset and the nazev validator rejects the record.
                 popis = nazev;
             }
-            if (!poznamka.HasValue)
+            if (!poznamka.HasValue())
             {
                 // A single space fills poznamka instead of an empty value. TrimValues has already
                 // run at this point, so the space is not trimmed away.
                 poznamka = " ";
             }
-            if (!dat_od.HasValue)
+            if (!dat_od.HasValue())
             {
                 // Default validity starts today, by server time.
-                dat_od = v_ginscas.GetServerDateTime(false);
+                dat_od = (GDate)v_ginscas.GetServerDateTime(false);
             }
-            if (!dat_do.HasValue)
+            if (!dat_do.HasValue())
             {
                 // Default validity ends 100 years after today. Example: a record created on the
                 // first day of a year gets dat_do on the same day 100 years later. This keeps
@@ -1042,37 +1042,37 @@ namespace Telvovio.Adm.Server
             }
             // This repeats the aktivita default above. It never changes anything, because aktivita
             // is already set by this point.
-            if (!aktivita.HasValue)
+            if (!aktivita.HasValue())
             {
                 aktivita = (GInt16)GGincaktEnumShort.Aktivni;
             }
-            if (!priz_vycet.HasValue)
+            if (!priz_vycet.HasValue())
             {
                 priz_vycet = (GInt16)0;
             }
-            if (!oddelovace.HasValue)
+            if (!oddelovace.HasValue())
             {
                 // Default separator characters are dot, comma, hyphen, backslash and slash, five
                 // characters in all. They fit the VARCHAR(20) column.
                 oddelovace = ".,-\\/";
             }
-            if (!priz_num.HasValue)
+            if (!priz_num.HasValue())
             {
                 priz_num = (GInt16)0;
             }
-            if (!priz_manual.HasValue)
+            if (!priz_manual.HasValue())
             {
                 priz_manual = (GInt16)0;
             }
-            if (!priz_check_lev.HasValue)
+            if (!priz_check_lev.HasValue())
             {
                 priz_check_lev = (GInt16)0;
             }
-            if (!root_level.HasValue)
+            if (!root_level.HasValue())
             {
                 root_level = (GInt16)0;
             }
-            if (!priz_end_znak.HasValue)
+            if (!priz_end_znak.HasValue())
             {
                 priz_end_znak = (GInt16)0;
             }

@@ -197,9 +197,9 @@ namespace Telvovio.Adm.Server
 
 		#region Property
 		/// <summary>DTO (Data Transfer Object) Objekt </summary>
-		private GWflsulzDto wflsulz 	{ get { return _dto; } }
+		private GWflsulzDto wflsulz 	{ get { return (GWflsulzDto)_dto; } }
 		/// <summary>DTO (Data Transfer Object) Objekt s daty loadovanými z databáze použitý v případě Update</summary>
-		private GWflsulzDto wflsulz_orig { get { return _dto_orig; } }
+		private GWflsulzDto wflsulz_orig { get { return (GWflsulzDto)_dto_orig; } }
 		/// <summary>Jméno tabulky, ze které je DTO objekt plněn daty </summary>
 		public string TableName { get { return _TableName; } }
 		/// <summary>Pole jmen sloupců </summary>

@@ -165,7 +165,7 @@ namespace Telvovio.General.ApplicationServer
         /// <param name="column">Name of columns from which we are deterining whether it belongs to predefined set</param>
         /// <param name="inValues">Values to be checked agains</param>
         /// <returns>WHERE with column IN (inValues)</returns>
-        public static GWhere In(string column, IGDbType[] inValues)
+        public static GWhere In(string column, params IGDbType[] inValues)
         {
             var filter = new GWhere();
             filter.SetIn(column, inValues);
