@@ -157,3 +157,10 @@ CREATE TABLE vas.szrsage (
     s_prist_rob      SMALLINT,
     seznam_udaju_ros TEXT
 );
+
+-- Configuration levels: 005 GReaderGinccfg (003's reader).
+CREATE TABLE vas.ginccfg (
+    uroven_cfg     SMALLINT NOT NULL PRIMARY KEY,
+    uroven_cfg_txt VARCHAR(100),
+    aktivita_usr   SMALLINT
+);
