@@ -188,8 +188,8 @@ namespace Telvovio.Adm.Server
             DbSave_ginhobj(a_insert, (short)akt, (string)name, "");
         }
 
-        private GEkososeDto ekosose {get {return _dto;}}
-        private GEkososeDto ekosose_orig {get {return _dto_orig;}}
+        private GEkososeDto ekosose {get {return (GEkososeDto)_dto;}}
+        private GEkososeDto ekosose_orig {get {return (GEkososeDto)_dto_orig;}}
 
         #region Table Gen Info
         public string TableName {get{return _TableName;}}
@@ -229,7 +229,7 @@ namespace Telvovio.Adm.Server
         #endregion
 
         #region PK Sxs Access
-        protected override void SetSxsBase(String a_sxs) { SetPkValuesFromSxs(a_sxs); }
+        protected override void SetSxsBase(String a_sxs) { this.SetPkValuesFromSxs(a_sxs); }
 
         /// <summary>
         /// For a single-key type the key is the bare value of the first key column; otherwise each
@@ -260,7 +260,7 @@ namespace Telvovio.Adm.Server
         /// </summary>
         public override void TrimValues()
         {
-            GEkososeDto item = _dto;
+            GEkososeDto item = (GEkososeDto)_dto;
             item.ixs_ose.DbTrim(); 
             item.poznamka.DbTrim(); 
             item.nazev.DbTrim(); 
