@@ -106,3 +106,10 @@ CREATE TABLE IF NOT EXISTS vas.ginctag (
     typ_ag_rsx   SMALLINT,
     aktivita     SMALLINT
 );
+
+-- groups of subjects and their members (029 GGindssu: ix SF function, SS filing node, SG organisation)
+CREATE TABLE vas.ginsssu (ixs_ssu VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100), zkratka VARCHAR(20), typ_ssu SMALLINT, priz_ssu SMALLINT, aktivita SMALLINT);
+CREATE TABLE vas.gindssu (ixs_ssu VARCHAR(12) NOT NULL, ixs VARCHAR(12) NOT NULL, ix CHAR(3), aktivita SMALLINT, poznamka VARCHAR(254), dat_zmena TIMESTAMP, zmenu_prov VARCHAR(12), PRIMARY KEY (ixs_ssu, ixs));
+
+-- groups of the items an AI recognizer found in a task's document (029 GAIRecognizedItemGroupService)
+CREATE TABLE vas.gindarg (ixs_ulo VARCHAR(12) NOT NULL, por_cislo_skupina INTEGER NOT NULL, druh_skupiny SMALLINT, PRIMARY KEY (ixs_ulo, por_cislo_skupina));
