@@ -39,7 +39,7 @@ namespace Telvovio.General.ApplicationInterface
         /// Po uložení se záznam znovu načte podle klíče v DTO uloženého požadavku; DTO se sdílí,
         /// kontext požadavku se přenáší.
         /// </summary>
-        public static explicit operator GServiceReadRequest<TDto>(GServiceSaveRequest<TDto> rq)
+        public static implicit operator GServiceReadRequest<TDto>(GServiceSaveRequest<TDto> rq)
         {
             return new GServiceReadRequest<TDto>(rq.Data) { RequestContext = rq.RequestContext };
         }

@@ -3211,6 +3211,21 @@ namespace Telvovio.General.ApplicationServer
             return ExecuteRequest<TDto>(0, al, rq, null, 0);
         }
 
+        /// <summary>The request of a service: the DTO type is the service's own.</summary>
+        [System.Security.SecurityCritical]
+        public GServiceListResponse<TDto> ExecuteRequest<TDto, TFilter>(GAppLogicService<TDto, TFilter> al, IGServiceListRequest rq)
+            where TDto : class, IGDto, new()
+        {
+            return ExecuteRequest<TDto>(0, al, rq, null, 0);
+        }
+
+        [System.Security.SecurityCritical]
+        public GServiceReadResponse<TDto> ExecuteRequest<TDto, TFilter>(GAppLogicService<TDto, TFilter> al, IGServiceReadRequest rq, bool throwDataNotFound = true)
+            where TDto : class, IGDto, new()
+        {
+            return ExecuteRequest<TDto>(0, al, rq, throwDataNotFound, null, 0);
+        }
+
         [System.Security.SecurityCritical]
         public GServiceReadResponse<TDto> ExecuteRequest<TDto>(int glcCode, GAppLogic al, IGServiceReadRequest rq, bool throwDataNotFound = true, string glcFile = "", int glcLine = 0) where TDto : class, IGDto, new()
         {

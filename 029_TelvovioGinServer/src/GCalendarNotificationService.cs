@@ -268,17 +268,17 @@ namespace Telvovio.Gin.Server
             if(minutes < 61)
             {
                 unit_avizace = 10;
-                val_avizace = (int)minutes;
+                val_avizace = (short)minutes;
             }
             else if(hours < 25)
             {
                 unit_avizace = 20;
-                val_avizace = (int)hours;
+                val_avizace = (short)hours;
             }
             else
             {
                 unit_avizace = 30;
-                val_avizace = (int)days;
+                val_avizace = (short)days;
             }
         }
 

@@ -205,8 +205,8 @@ namespace Telvovio.General {
         /// A new DTO of the same type: the values of dto with those newValues defines (not a null
         /// reference) laid over them (a record read from the database updated by the fields a request sent).
         /// </summary>
-        public static IGDto MergeValues(this IGDto dto, IGDto newValues) {
-            IGDto result = (IGDto)Activator.CreateInstance(dto.GetType());
+        public static T MergeValues<T>(this T dto, IGDto newValues) where T : IGDto {
+            T result = (T)Activator.CreateInstance(dto.GetType());
             result.SetValues(dto.GetValues(false), false, false);
             result.SetValues(newValues.GetValues(), true, false);
             return result;
