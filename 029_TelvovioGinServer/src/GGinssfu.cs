@@ -234,7 +234,7 @@ namespace Telvovio.Gin.Server
               dbHod1 += (GString)", " + dbFuNazev + (GString)" ";
             }
             result.Add(new GIxsAndName(ixsFunLocal, dbHod1,
-                                        IxsType.FUN));
+                                        IxsType.IxsFun));
           }
         }
         return (GIxsAndName[])result.ToArray(typeof(GIxsAndName));
@@ -406,7 +406,7 @@ namespace Telvovio.Gin.Server
             {
               Ixs = ixsFunLocal,
               Name = dbHod1,
-              IxsType = IxsType.FUN,
+              IxsType = IxsType.IxsFun,
               NameSfu = dbSfuNazev,
             });
           }

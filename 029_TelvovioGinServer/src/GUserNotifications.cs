@@ -680,7 +680,7 @@ namespace Telvovio.Gin.Server
         {
             // Exactly one Equals filter on Mail with a non-blank GString value is accepted;
             // anything else throws 23200578.
-            if (filters == null || filters.Length != 1 || filters[0].FilterId != GUserBlackListFilter.Mail
+            if (filters == null || filters.Length != 1 || filters[0].FilterId != GUserBlackListFilter.mail
             || filters[0].Operator != OperatorEnum.Equals || !(filters[0].Value is GString)
             || filters[0].Value.IsNullOrEmptyOrWhiteSpaceValue())
             {
