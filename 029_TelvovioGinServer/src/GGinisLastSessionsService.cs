@@ -79,7 +79,7 @@ namespace Telvovio.Gin.Server
 
             // The response is built by hand as a plain success, with no limit flag and no service
             // permissions attached.
-            var result = new GOperationResult(GOperationResultKind.OK, "OK", null);
+            var result = new GOperationResult(GOperationResultKind.Success, "OK", null);
             var response = new GServiceListResponse<GGinisSessionDto> { Data = retList };
             ((GServiceResponse)response).Result = result;
             response.LimitExceeded = false;

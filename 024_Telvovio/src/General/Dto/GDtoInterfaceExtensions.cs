@@ -165,7 +165,7 @@ namespace Telvovio.General {
         /// The cells of a row as typed values of their column types (DBNull gives a null of that
         /// type). With trimStrings texts lose their padding; with skipNulls null cells are left out.
         /// </summary>
-        public static GDbTypeDictionary ToGDbTypeDictionary(this DataRow row, bool trimStrings, bool skipNulls = false) {
+        public static GDbTypeDictionary ToGDbTypeDictionary(this DataRow row, bool trimStrings = false, bool skipNulls = false) {
             GDbTypeDictionary result = new GDbTypeDictionary();
             foreach (DataColumn column in row.Table.Columns) {
                 object cell = row[column];
