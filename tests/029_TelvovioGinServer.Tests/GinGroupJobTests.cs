@@ -57,5 +57,15 @@ namespace Telvovio.Gin.Server.Tests
 				Assert.Throws<GValidationException>(() => skupiny.Create(new GServiceSaveRequest<GAIRecognizedItemGroupCreateRequestDto>(new GAIRecognizedItemGroupCreateRequestDto { ixs_ulo = ulo, druh_skupiny = GGincargEnum.Enum.polozky })));
 			}
 		}
+
+		[Fact]
+		public void TheListOfLastSessionsIsRefusedWhileTheLogParameterIsNot30()
+		{
+			using (ModuleSession s = new ModuleSession("gin.sql"))
+			{
+				// gin_net_logdl is not set in this database (reads as 0): the list is refused before any log row is read
+				Assert.Equal(33050013, Assert.Throws<GAccessDeniedException>(() => s.Server<IGGinisLastSessions>().List(new GServiceListRequest<GGinisLastSessionsFilterEnum>())).Code);
+			}
+		}
 	}
 }
