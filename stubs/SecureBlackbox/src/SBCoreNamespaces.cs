@@ -43,7 +43,6 @@ namespace SBRevocationIdentifier { internal static class __Marker { } }
 namespace SBRevocationInfo { internal static class __Marker { } }
 namespace SBSMIMESignatures { internal static class __Marker { } }
 namespace SBSignService { internal static class __Marker { } }
-namespace SBSymmetricCrypto { internal static class __Marker { } }
 namespace SBXMLCore { internal static class __Marker { } }
 namespace SBXMLSec { internal static class __Marker { } }
 namespace SBXMLTransform

@@ -29,6 +29,28 @@ namespace SBPDF
 	/// <summary>Base of the security handlers (signature and encryption).</summary>
 	public class TElPDFSecurityHandler : SBBaseClasses.TSBControlBase
 	{
+		public int StreamEncryptionAlgorithm { get; set; }
+		public int StringEncryptionAlgorithm { get; set; }
+		public int StreamEncryptionKeyBits { get; set; }
+		public int StringEncryptionKeyBits { get; set; }
+	}
+
+	/// <summary>What a reader of an encrypted document may do (all off until enabled).</summary>
+	public class TElPDFPermissions
+	{
+		public bool EnableAll() { Print = Modify = Copy = Annotate = true; return true; }
+		public bool Print { get; set; }
+		public bool Modify { get; set; }
+		public bool Copy { get; set; }
+		public bool Annotate { get; set; }
+	}
+
+	/// <summary>Recipients who may open a document encrypted for their certificates.</summary>
+	public class TElPDFPublicKeyRecipientGroup
+	{
+		private readonly List<SBX509.TElX509Certificate> m_Recipients = new List<SBX509.TElX509Certificate>();
+		public int AddRecipient(SBX509.TElX509Certificate certificate) { m_Recipients.Add(certificate); return m_Recipients.Count - 1; }
+		public int RecipientCount { get { return m_Recipients.Count; } }
 	}
 
 	/// <summary>The document's file stream.</summary>
@@ -317,6 +339,7 @@ namespace SBPDFSecurity
 	{
 		public string UserPassword { get; set; }
 		public string OwnerPassword { get; set; }
+		public SBPDF.TElPDFPermissions Permissions { get; } = new SBPDF.TElPDFPermissions();
 		/// <summary>No encrypted document is read here, so no password is found valid.</summary>
 		public bool IsUserPasswordValid() { return false; }
 	}
@@ -332,6 +355,9 @@ namespace SBPDFSecurity
 		public TSBPDFPublicKeySignatureType SignatureType { get; set; }
 		public int HashAlgorithm { get; set; } = 0x7104;
 		public string CustomName { get; set; }
+		private readonly List<SBPDF.TElPDFPublicKeyRecipientGroup> m_RecipientGroups = new List<SBPDF.TElPDFPublicKeyRecipientGroup>();
+		public int AddRecipientGroup() { m_RecipientGroups.Add(new SBPDF.TElPDFPublicKeyRecipientGroup()); return m_RecipientGroups.Count - 1; }
+		public SBPDF.TElPDFPublicKeyRecipientGroup get_RecipientGroups(int index) { return m_RecipientGroups[index]; }
 		public SBTSPCommon.TElTSPClass TSPClient { get; set; }
 		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
 		public SBCustomCertStorage.TElMemoryCertStorage Certificates { get; } = new SBCustomCertStorage.TElMemoryCertStorage();
