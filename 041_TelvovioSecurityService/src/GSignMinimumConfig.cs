@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.Security.Service.DataProvider;
+//using Telvovio.Security.Service.DataProvider;
 using Newtonsoft.Json;
 
 namespace Telvovio.Security.Service
