@@ -166,9 +166,9 @@ namespace Telvovio.Pap.Server
         #endregion
 
         #region SobSobl  Číselník oblastí
-        public GServiceListResponse<GVfpsoblDto> Trans_ListVfpsobl()
+        public GServiceListResponse<RegionDto> Trans_ListVfpsobl()
         {
-            GServiceListResponse<GVfpsoblDto> response = new GServiceListResponse<GVfpsoblDto>();
+            GServiceListResponse<RegionDto> response = new GServiceListResponse<RegionDto>();
 
             // An empty key loads the whole area table.
             response.Data = NactiVfpsobl("");
@@ -181,9 +181,9 @@ namespace Telvovio.Pap.Server
             return response;
         }
 
-        IList<GVfpsoblDto> NactiVfpsobl(GString oblast_dt)
+        IList<RegionDto> NactiVfpsobl(GString oblast_dt)
         {
-            var select = new GSelectBuilder<GVfpsoblDto>()
+            var select = new GSelectBuilder<RegionDto>()
                                     .Add("sobl.oblast_dt")
                                     .Add("sobl.zkratka")
                                     .Add("sobl.nazev")
@@ -204,7 +204,7 @@ namespace Telvovio.Pap.Server
                 select.Where("sobl.oblast_dt = '" + oblast_dt.ToString().Replace("'", "''") + "'");
             }
 
-            var items = FillDto<GVfpsoblDto>(select.ToString());
+            var items = FillDto<RegionDto>(select.ToString());
             items = items.OrderBy(item => item.nazev.BaseValueTrimmed).ToList();
             return items;           
         }        
@@ -277,9 +277,9 @@ namespace Telvovio.Pap.Server
         /// Transakční operace načtení dat do číselníku VfpCtdg.
         /// </summary>
         /// <returns>Odpověď požadavku pro načtení dat pro číselník VfpCtdg.</returns>
-        public GServiceListResponse<GVfpctdgDto> Trans_ListVfpctdg()
+        public GServiceListResponse<DegreeTypeDto> Trans_ListVfpctdg()
         {
-            GServiceListResponse<GVfpctdgDto> response = new GServiceListResponse<GVfpctdgDto>();
+            GServiceListResponse<DegreeTypeDto> response = new GServiceListResponse<DegreeTypeDto>();
 
             // An empty key loads the whole table.
             response.Data = NactiVfpctdg("");
@@ -292,9 +292,9 @@ namespace Telvovio.Pap.Server
             return response;
         }
 
-        IList<GVfpctdgDto> NactiVfpctdg(GString typ_dgr)
+        IList<DegreeTypeDto> NactiVfpctdg(GString typ_dgr)
         {
-            var select = new GSelectBuilder<GVfpctdgDto>()
+            var select = new GSelectBuilder<DegreeTypeDto>()
                                     .Add("tdg.typ_dgr")
                                     .Add("tdg.typ_dgr_txt")
                                     .Add("tdg.k_v")
@@ -307,7 +307,7 @@ namespace Telvovio.Pap.Server
                 select.Where("tdg.typ_dgr = '" + typ_dgr.ToString().Replace("'", "''") + "'");
             }
 
-            var items = FillDto<GVfpctdgDto>(select.ToString());
+            var items = FillDto<DegreeTypeDto>(select.ToString());
             // This table is sorted by typ_dgr_txt because it has no nazev column.
             items = items.OrderBy(item => item.typ_dgr_txt.BaseValueTrimmed).ToList();
             return items;
@@ -340,9 +340,9 @@ namespace Telvovio.Pap.Server
         /// Transakční operace načtení dat do číselníku RzaCpru.
         /// </summary>
         /// <returns>Odpověď požadavku pro načtení dat pro číselník RzaCpru.</returns>
-        public GServiceListResponse<GRzacpruDto> Trans_ListRzacpru()
+        public GServiceListResponse<ContractKindDto> Trans_ListRzacpru()
         {
-            GServiceListResponse<GRzacpruDto> response = new GServiceListResponse<GRzacpruDto>();
+            GServiceListResponse<ContractKindDto> response = new GServiceListResponse<ContractKindDto>();
 
             // Passing -1 loads every row with no key filter.
             response.Data = NactiRzacpru(new GInt16(-1));
@@ -515,7 +515,7 @@ namespace Telvovio.Pap.Server
         #endregion
 
         #region RzaCpru - změna aktivity
-        public GServiceSaveResponse<GRzacpruDto> Trans_Commit_UpdateAktRzacpru(GServiceSaveRequest<GRzacpruDto> zaznam)
+        public GServiceSaveResponse<ContractKindDto> Trans_Commit_UpdateAktRzacpru(GServiceSaveRequest<ContractKindDto> zaznam)
         {
             var proc = new AddressUpdateProcedure(Database);
 
@@ -526,7 +526,7 @@ namespace Telvovio.Pap.Server
 
             proc.Execute();
 
-            return new GServiceSaveResponse<GRzacpruDto>(zaznam);
+            return new GServiceSaveResponse<ContractKindDto>(zaznam);
         }
         #endregion
 

@@ -5,7 +5,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Pap.Interface;
 using Telvovio.Pap.Server.Procedures;
-using Telvovio.Report.Interface.Outputs.Subscribers;
+//using Telvovio.Report.Interface.Outputs.Subscribers;
 using System;
 using System.ServiceModel;
 
@@ -82,7 +82,7 @@ namespace Telvovio.Pap.Server
             return new GServiceSaveResponse<GEvzskpuDto>( new GEvzskpuDto() { kat_pru = kat_pru } );
         }
 
-        public GServiceSaveResponse<GVfpsoblDto> Trans_Commit_UpdateAktVfpsobl( GString oblast_dt, GInt16 aktivita )
+        public GServiceSaveResponse<RegionDto> Trans_Commit_UpdateAktVfpsobl( GString oblast_dt, GInt16 aktivita )
         {
             var builder = new GInsertUpdateBuilder();
             builder.AddKey( "oblast_dt", oblast_dt ); 
@@ -91,7 +91,7 @@ namespace Telvovio.Pap.Server
 
             builder.RunUpdate( ServerContext.Database, "vas.vfpsobl", true );
 
-            return new GServiceSaveResponse<GVfpsoblDto>( new GVfpsoblDto() { oblast_dt = oblast_dt } );
+            return new GServiceSaveResponse<RegionDto>( new RegionDto() { oblast_dt = oblast_dt } );
         }
 
         public GServiceSaveResponse<GEvzsazaDto> Trans_Commit_UpdateAktEvzsaza( GString ixs_aza, GInt16 aktivita )
@@ -379,7 +379,7 @@ namespace Telvovio.Pap.Server
                 builder.RunInsert( ServerContext.Database, "vas.evzskpu", true );
         }
 
-        public GServiceSaveResponse<GVfpsoblDto> Trans_Commit_CreateVfpsobl( GServiceSaveRequest<GVfpsoblDto> rq )
+        public GServiceSaveResponse<RegionDto> Trans_Commit_CreateVfpsobl( GServiceSaveRequest<RegionDto> rq )
         {
             var zaznam = rq.Data;
 
@@ -389,29 +389,29 @@ namespace Telvovio.Pap.Server
             {
                 zaznam.aktivita = 100;
                 InsUpdVfpsobl( zaznam, false );
-                return new GServiceSaveResponse<GVfpsoblDto>( zaznam );
+                return new GServiceSaveResponse<RegionDto>( zaznam );
             }
             else
             {
                 zaznam.hlas = GResources.GetResourceText(26650259);
-                return new GServiceSaveResponse<GVfpsoblDto>( zaznam );
+                return new GServiceSaveResponse<RegionDto>( zaznam );
             }
         }
 
-        public GServiceSaveResponse<GVfpsoblDto> Trans_Commit_UpdateVfpsobl( GServiceSaveRequest<GVfpsoblDto> rq )
+        public GServiceSaveResponse<RegionDto> Trans_Commit_UpdateVfpsobl( GServiceSaveRequest<RegionDto> rq )
         {
             InsUpdVfpsobl( rq.Data, true );
 
-            return new GServiceSaveResponse<GVfpsoblDto>( rq.Data );
+            return new GServiceSaveResponse<RegionDto>( rq.Data );
         }
 
-        private void InsUpdVfpsobl( GVfpsoblDto zaznam, bool update )
+        private void InsUpdVfpsobl( RegionDto zaznam, bool update )
         {
             var builder = new GInsertUpdateBuilder();
 
             builder.AddKey( "oblast_dt", zaznam.oblast_dt );
             builder.Add( "aktivita", zaznam.aktivita );
-            builder.Add( "zkratka", zaznam.zkratka );
+            builder.Add( "zkratka", zaznam.Abbreviation );
             builder.Add( "poznamka", zaznam.poznamka );
             builder.Add( "nazev", zaznam.nazev );
             builder.AddDZ();
@@ -485,7 +485,7 @@ namespace Telvovio.Pap.Server
                 builder.RunInsert( ServerContext.Database, "vas.evzsaza", true );
         }
 
-        public GServiceSaveResponse<GVfpctdgDto> Trans_Commit_CreateVfpctdg( GServiceSaveRequest<GVfpctdgDto> rq )
+        public GServiceSaveResponse<DegreeTypeDto> Trans_Commit_CreateVfpctdg( GServiceSaveRequest<DegreeTypeDto> rq )
         {
             var zaznam = rq.Data;
 
@@ -496,12 +496,12 @@ namespace Telvovio.Pap.Server
             if (cnt == 0)
             {
                 InsUpdVfpctdg( zaznam, false );
-                return new GServiceSaveResponse<GVfpctdgDto>( zaznam );
+                return new GServiceSaveResponse<DegreeTypeDto>( zaznam );
             }
             else
             {
                 zaznam.hlas = GResources.GetResourceText(26650259);
-                return new GServiceSaveResponse<GVfpctdgDto>( zaznam );
+                return new GServiceSaveResponse<DegreeTypeDto>( zaznam );
             }
         }
 

@@ -3,9 +3,9 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Pap.Interface;
-using Telvovio.Pap.Interface.CodeList;
-using Telvovio.Pap.Interface.Common;
-using Telvovio.Support.Database.Common;
+//using Telvovio.Pap.Interface.CodeList;
+//using Telvovio.Pap.Interface.Common;
+//using Telvovio.Support.Database.Common;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -26,20 +26,20 @@ namespace Telvovio.Pap.Server
 
         #region VFPCTDG 
 
-        public GServiceSaveResponse<GVfpctdgDto> Trans_Commit_UpdateVfpctdg(GServiceSaveRequest<GVfpctdgDto> rq)
+        public GServiceSaveResponse<DegreeTypeDto> Trans_Commit_UpdateVfpctdg(GServiceSaveRequest<DegreeTypeDto> rq)
         {
             InsUpdVfpctdg(rq.Data, true);
 
-            return new GServiceSaveResponse<GVfpctdgDto>(rq.Data);
+            return new GServiceSaveResponse<DegreeTypeDto>(rq.Data);
         }
 
-        private void InsUpdVfpctdg(GVfpctdgDto zaznam, bool update)
+        private void InsUpdVfpctdg(DegreeTypeDto zaznam, bool update)
         {
             GInsertUpdateBuilder iub = new GInsertUpdateBuilder();
             iub.AddKey("typ_dgr", zaznam.typ_dgr.Trim());
             iub.Add("typ_dgr_txt", zaznam.typ_dgr_txt.Trim());
 
-            iub.Add("k_v", update ? zaznam.k_v : VratKV());
+            iub.Add("k_v", update ? zaznam.KeyValue : VratKV());
             iub.Add("k_s", new GString("1"));
 
             if (update)
@@ -276,14 +276,14 @@ namespace Telvovio.Pap.Server
 
         [DebuggerNonUserCode]
         [GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        GServiceReadResponse<GVfpsoblDto> IGPapAdministrace.ReadVfpsobl(GString oblast_dt)
+        GServiceReadResponse<RegionDto> IGPapAdministrace.ReadVfpsobl(GString oblast_dt)
         {
             return ReadVfpsobl(oblast_dt, true);
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        public GServiceReadResponse<GVfpsoblDto> ReadVfpsobl(GString oblast_dt, bool newTransaction = false)
+        public GServiceReadResponse<RegionDto> ReadVfpsobl(GString oblast_dt, bool newTransaction = false)
         {
             try
             {
@@ -348,14 +348,14 @@ namespace Telvovio.Pap.Server
 
         [DebuggerNonUserCode]
         [GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        GServiceReadResponse<GVfpctdgDto> IGPapAdministrace.ReadVfpctdg(GString typ_dgr)
+        GServiceReadResponse<DegreeTypeDto> IGPapAdministrace.ReadVfpctdg(GString typ_dgr)
         {
             return ReadVfpctdg(typ_dgr, true);
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        public GServiceReadResponse<GVfpctdgDto> ReadVfpctdg(GString typ_dgr, bool newTransaction = false)
+        public GServiceReadResponse<DegreeTypeDto> ReadVfpctdg(GString typ_dgr, bool newTransaction = false)
         {
             try
             {
@@ -564,14 +564,14 @@ namespace Telvovio.Pap.Server
 
         [DebuggerNonUserCode]
         [GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        GServiceReadResponse<GRzacpruDto> IGPapAdministrace.ReadRzacpru(GInt16 pre_urc)
+        GServiceReadResponse<ContractKindDto> IGPapAdministrace.ReadRzacpru(GInt16 pre_urc)
         {
             return ReadRzacpru(pre_urc, true);
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        public GServiceReadResponse<GRzacpruDto> ReadRzacpru(GInt16 pre_urc, bool newTransaction = false)
+        public GServiceReadResponse<ContractKindDto> ReadRzacpru(GInt16 pre_urc, bool newTransaction = false)
         {
             try
             {
@@ -708,14 +708,14 @@ namespace Telvovio.Pap.Server
 
         [DebuggerNonUserCode]
         [GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        GServiceReadResponse<RequestKindDto> IGPapAdministrace.ReadMzacsou(GInt16 druh_zad_riz)
+        GServiceReadResponse<TenderKindDto> IGPapAdministrace.ReadMzacsou(GInt16 druh_zad_riz)
         {
             return ReadMzacsou(druh_zad_riz, true);
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        public GServiceReadResponse<RequestKindDto> ReadMzacsou(GInt16 druh_zad_riz, bool newTransaction = false)
+        public GServiceReadResponse<TenderKindDto> ReadMzacsou(GInt16 druh_zad_riz, bool newTransaction = false)
         {
             try
             {
@@ -816,7 +816,7 @@ namespace Telvovio.Pap.Server
 
         [DebuggerNonUserCode]
         [GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        GServiceListResponse<RequestKindDto> IGPapAdministrace.ListMzacsou()
+        GServiceListResponse<TenderKindDto> IGPapAdministrace.ListMzacsou()
         {
             return ListMzacsou(true);
         }

@@ -5,8 +5,8 @@ namespace Telvovio.Pap.Server
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.General.ApplicationServer;
 	using Telvovio.General.GeneratedBy;
-	using Telvovio.General.Permissions;
-	using Telvovio.Labels;
+	//using Telvovio.General.Permissions;
+	//using Telvovio.Labels;
 
 	using Dto = Telvovio.Pap.Interface;
 
@@ -23,7 +23,7 @@ namespace Telvovio.Pap.Server
 		/// </summary>
         /// <param name="newTransaction">Priznak, ze se nova transakce po ukonceni ma commitnout (pro samostatne volani napr. z testu). Pokud je volana z jine metody, je tento priznak nastaven na false.</param>
         [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        public GServiceListResponse<Dto.RequestKindDto> ListMzacsou(bool newTransaction = false)
+        public GServiceListResponse<Dto.TenderKindDto> ListMzacsou(bool newTransaction = false)
         {
             // The list wrappers never call Commit or Rollback. They only read, and with
             // newTransaction true they reinitialise the context and disconnect afterwards.
@@ -245,7 +245,7 @@ namespace Telvovio.Pap.Server
 		/// ListVfpsobl (ATTR UCALL)
 		/// </summary>
         [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-		GServiceListResponse<Dto.GVfpsoblDto> IGPapAdministrace.ListVfpsobl()
+		GServiceListResponse<Dto.RegionDto> IGPapAdministrace.ListVfpsobl()
         {
             // The service entry passes true, so this call reinitialises its context and
             // disconnects when finished.
@@ -257,7 +257,7 @@ namespace Telvovio.Pap.Server
 		/// </summary>
         /// <param name="newTransaction">Priznak, ze se nova transakce po ukonceni ma commitnout (pro samostatne volani napr. z testu). Pokud je volana z jine metody, je tento priznak nastaven na false.</param>
         [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        public GServiceListResponse<Dto.GVfpsoblDto> ListVfpsobl(bool newTransaction = false)
+        public GServiceListResponse<Dto.RegionDto> ListVfpsobl(bool newTransaction = false)
         {
             try
             {
@@ -332,7 +332,7 @@ namespace Telvovio.Pap.Server
 		/// ListVfpctdg (ATTR UCALL)
 		/// </summary>
         [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-		GServiceListResponse<Dto.GVfpctdgDto> IGPapAdministrace.ListVfpctdg()
+		GServiceListResponse<Dto.DegreeTypeDto> IGPapAdministrace.ListVfpctdg()
         {
             // The service entry passes true, so this call reinitialises its context and
             // disconnects at the end.
@@ -344,7 +344,7 @@ namespace Telvovio.Pap.Server
 		/// </summary>
         /// <param name="newTransaction">Priznak, ze se nova transakce po ukonceni ma commitnout (pro samostatne volani napr. z testu). Pokud je volana z jine metody, je tento priznak nastaven na false.</param>
         [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        public GServiceListResponse<Dto.GVfpctdgDto> ListVfpctdg(bool newTransaction = false)
+        public GServiceListResponse<Dto.DegreeTypeDto> ListVfpctdg(bool newTransaction = false)
         {
             try
             {
@@ -419,7 +419,7 @@ namespace Telvovio.Pap.Server
 		/// ListRzacpru (ATTR UCALL)
 		/// </summary>
         [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-		GServiceListResponse<Dto.GRzacpruDto> IGPapAdministrace.ListRzacpru()
+		GServiceListResponse<Dto.ContractKindDto> IGPapAdministrace.ListRzacpru()
         {
             // The service entry passes true, so this call owns its context for the read.
             return this.ListRzacpru(true);
@@ -430,7 +430,7 @@ namespace Telvovio.Pap.Server
 		/// </summary>
         /// <param name="newTransaction">Priznak, ze se nova transakce po ukonceni ma commitnout (pro samostatne volani napr. z testu). Pokud je volana z jine metody, je tento priznak nastaven na false.</param>
         [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        public GServiceListResponse<Dto.GRzacpruDto> ListRzacpru(bool newTransaction = false)
+        public GServiceListResponse<Dto.ContractKindDto> ListRzacpru(bool newTransaction = false)
         {
             try
             {
@@ -709,7 +709,7 @@ namespace Telvovio.Pap.Server
 		/// UpdateAktRzacpru (ATTR UCALL)
 		/// </summary>
         [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-		GServiceSaveResponse<Dto.GRzacpruDto> IGPapAdministrace.UpdateAktRzacpru(GServiceSaveRequest<Dto.GRzacpruDto> zaznam)
+		GServiceSaveResponse<Dto.ContractKindDto> IGPapAdministrace.UpdateAktRzacpru(GServiceSaveRequest<Dto.ContractKindDto> zaznam)
         {
             // The service entry passes true, so this update commits or rolls back in its own
             // transaction.
@@ -721,7 +721,7 @@ namespace Telvovio.Pap.Server
 		/// </summary>
         /// <param name="newTransaction">Priznak, ze se nova transakce po ukonceni ma commitnout (pro samostatne volani napr. z testu). Pokud je volana z jine metody, je tento priznak nastaven na false.</param>
         [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        public GServiceSaveResponse<Dto.GRzacpruDto> UpdateAktRzacpru(GServiceSaveRequest<Dto.GRzacpruDto> zaznam, bool newTransaction = false)
+        public GServiceSaveResponse<Dto.ContractKindDto> UpdateAktRzacpru(GServiceSaveRequest<Dto.ContractKindDto> zaznam, bool newTransaction = false)
         {
             try
             {
@@ -1132,7 +1132,7 @@ namespace Telvovio.Pap.Server
 		/// UpdateAktVfpsobl (ATTR UCALL)
 		/// </summary>
         [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-		GServiceSaveResponse<Dto.GVfpsoblDto> IGPapAdministrace.UpdateAktVfpsobl(GString oblast_dt, GInt16 aktivita)
+		GServiceSaveResponse<Dto.RegionDto> IGPapAdministrace.UpdateAktVfpsobl(GString oblast_dt, GInt16 aktivita)
         {
             // The key here is a GString, oblast_dt, not a number. true gives this call its own
             // transaction.
@@ -1145,7 +1145,7 @@ namespace Telvovio.Pap.Server
 		/// </summary>
         /// <param name="newTransaction">Priznak, ze se nova transakce po ukonceni ma commitnout (pro samostatne volani napr. z testu). Pokud je volana z jine metody, je tento priznak nastaven na false.</param>
         [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
-        public GServiceSaveResponse<Dto.GVfpsoblDto> UpdateAktVfpsobl(GString oblast_dt, GInt16 aktivita, bool newTransaction = false)
+        public GServiceSaveResponse<Dto.RegionDto> UpdateAktVfpsobl(GString oblast_dt, GInt16 aktivita, bool newTransaction = false)
         {
             // This follows the same owned-transaction pattern as the other update wrappers.
             try

@@ -477,19 +477,19 @@ namespace Telvovio.Pap.Server
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ELDENIAServerGenerator482", "524.30.0.0")]
-            GServiceSaveResponse<GVfpsoblDto> IGPapAdministrace.CreateVfpsobl(GServiceSaveRequest<GVfpsoblDto> rq) => CreateVfpsobl(rq, true);
+            GServiceSaveResponse<RegionDto> IGPapAdministrace.CreateVfpsobl(GServiceSaveRequest<RegionDto> rq) => CreateVfpsobl(rq, true);
 
             /// <summary>
             /// The result is returned only after a successful Commit when newTransaction is true.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ELDENIAServerGenerator482", "524.30.0.0")]
-            public GServiceSaveResponse<GVfpsoblDto> CreateVfpsobl(GServiceSaveRequest<GVfpsoblDto> @rq, bool newTransaction = false)
+            public GServiceSaveResponse<RegionDto> CreateVfpsobl(GServiceSaveRequest<RegionDto> @rq, bool newTransaction = false)
             {
                 try
                 {
                     if (newTransaction) ReinitServerContext();
-                    GServiceSaveResponse<GVfpsoblDto> result = Trans_Commit_CreateVfpsobl(@rq);
+                    GServiceSaveResponse<RegionDto> result = Trans_Commit_CreateVfpsobl(@rq);
                     if (newTransaction) Commit();
                     return result;
                 }
@@ -515,19 +515,19 @@ namespace Telvovio.Pap.Server
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ELDENIAServerGenerator482", "524.30.0.0")]
-            GServiceSaveResponse<GVfpsoblDto> IGPapAdministrace.UpdateVfpsobl(GServiceSaveRequest<GVfpsoblDto> rq) => UpdateVfpsobl(rq, true);
+            GServiceSaveResponse<RegionDto> IGPapAdministrace.UpdateVfpsobl(GServiceSaveRequest<RegionDto> rq) => UpdateVfpsobl(rq, true);
 
             /// <summary>
             /// With false, the update shares the caller's transaction and connection.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ELDENIAServerGenerator482", "524.30.0.0")]
-            public GServiceSaveResponse<GVfpsoblDto> UpdateVfpsobl(GServiceSaveRequest<GVfpsoblDto> @rq, bool newTransaction = false)
+            public GServiceSaveResponse<RegionDto> UpdateVfpsobl(GServiceSaveRequest<RegionDto> @rq, bool newTransaction = false)
             {
                 try
                 {
                     if (newTransaction) ReinitServerContext();
-                    GServiceSaveResponse<GVfpsoblDto> result = Trans_Commit_UpdateVfpsobl(@rq);
+                    GServiceSaveResponse<RegionDto> result = Trans_Commit_UpdateVfpsobl(@rq);
                     if (newTransaction) Commit();
                     return result;
                 }
@@ -631,19 +631,19 @@ namespace Telvovio.Pap.Server
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ELDENIAServerGenerator482", "524.30.0.0")]
-            GServiceSaveResponse<GVfpctdgDto> IGPapAdministrace.CreateVfpctdg(GServiceSaveRequest<GVfpctdgDto> rq) => CreateVfpctdg(rq, true);
+            GServiceSaveResponse<DegreeTypeDto> IGPapAdministrace.CreateVfpctdg(GServiceSaveRequest<DegreeTypeDto> rq) => CreateVfpctdg(rq, true);
 
             /// <summary>
             /// Only a call made with true ends in CondDbDisconnect.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ELDENIAServerGenerator482", "524.30.0.0")]
-            public GServiceSaveResponse<GVfpctdgDto> CreateVfpctdg(GServiceSaveRequest<GVfpctdgDto> @rq, bool newTransaction = false)
+            public GServiceSaveResponse<DegreeTypeDto> CreateVfpctdg(GServiceSaveRequest<DegreeTypeDto> @rq, bool newTransaction = false)
             {
                 try
                 {
                     if (newTransaction) ReinitServerContext();
-                    GServiceSaveResponse<GVfpctdgDto> result = Trans_Commit_CreateVfpctdg(@rq);
+                    GServiceSaveResponse<DegreeTypeDto> result = Trans_Commit_CreateVfpctdg(@rq);
                     if (newTransaction) Commit();
                     return result;
                 }
@@ -669,19 +669,19 @@ namespace Telvovio.Pap.Server
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ELDENIAServerGenerator482", "524.30.0.0")]
-            GServiceSaveResponse<GVfpctdgDto> IGPapAdministrace.UpdateVfpctdg(GServiceSaveRequest<GVfpctdgDto> rq) => UpdateVfpctdg(rq, true);
+            GServiceSaveResponse<DegreeTypeDto> IGPapAdministrace.UpdateVfpctdg(GServiceSaveRequest<DegreeTypeDto> rq) => UpdateVfpctdg(rq, true);
 
             /// <summary>
             /// The caller's transaction decides the outcome when newTransaction is false.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ELDENIAServerGenerator482", "524.30.0.0")]
-            public GServiceSaveResponse<GVfpctdgDto> UpdateVfpctdg(GServiceSaveRequest<GVfpctdgDto> @rq, bool newTransaction = false)
+            public GServiceSaveResponse<DegreeTypeDto> UpdateVfpctdg(GServiceSaveRequest<DegreeTypeDto> @rq, bool newTransaction = false)
             {
                 try
                 {
                     if (newTransaction) ReinitServerContext();
-                    GServiceSaveResponse<GVfpctdgDto> result = Trans_Commit_UpdateVfpctdg(@rq);
+                    GServiceSaveResponse<DegreeTypeDto> result = Trans_Commit_UpdateVfpctdg(@rq);
                     if (newTransaction) Commit();
                     return result;
                 }

@@ -40,11 +40,11 @@ namespace Telvovio.Pap.Server
             return new GServiceReadResponse<Interface.GEvzskpuDto>(dto);
         }
 
-        public GServiceReadResponse<Interface.GVfpsoblDto> Trans_ReadVfpsobl(GString oblast_dt)
+        public GServiceReadResponse<Interface.RegionDto> Trans_ReadVfpsobl(GString oblast_dt)
         {
-            Interface.GVfpsoblDto dto = NactiVfpsobl(oblast_dt)[0];
+            Interface.RegionDto dto = NactiVfpsobl(oblast_dt)[0];
             dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
-            return new GServiceReadResponse<Interface.GVfpsoblDto>(dto);
+            return new GServiceReadResponse<Interface.RegionDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GEvzsazaDto> Trans_ReadEvzsaza(GString ixs_aza)
@@ -54,11 +54,11 @@ namespace Telvovio.Pap.Server
             return new GServiceReadResponse<Interface.GEvzsazaDto>(dto);
         }
 
-        public GServiceReadResponse<Interface.GVfpctdgDto> Trans_ReadVfpctdg(GString typ_dgr)
+        public GServiceReadResponse<Interface.DegreeTypeDto> Trans_ReadVfpctdg(GString typ_dgr)
         {
-            Interface.GVfpctdgDto dto = NactiVfpctdg(typ_dgr)[0];
+            Interface.DegreeTypeDto dto = NactiVfpctdg(typ_dgr)[0];
             dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
-            return new GServiceReadResponse<Interface.GVfpctdgDto>(dto);
+            return new GServiceReadResponse<Interface.DegreeTypeDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GEvzsokoDto> Trans_ReadEvzsoko(GString ixs_oko)
@@ -96,11 +96,11 @@ namespace Telvovio.Pap.Server
             return new GServiceReadResponse<Interface.GRzacrezDto>(dto);
         }
 
-        public GServiceReadResponse<Interface.GRzacpruDto> Trans_ReadRzacpru(GInt16 pre_urc)
+        public GServiceReadResponse<Interface.ContractKindDto> Trans_ReadRzacpru(GInt16 pre_urc)
         {
-            Interface.GRzacpruDto dto = NactiRzacpru(pre_urc)[0];
+            Interface.ContractKindDto dto = NactiRzacpru(pre_urc)[0];
             dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
-            return new GServiceReadResponse<Interface.GRzacpruDto>(dto);
+            return new GServiceReadResponse<Interface.ContractKindDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GRzacvriDto> Trans_ReadRzacvri(GInt16 vri_pri)
@@ -124,13 +124,13 @@ namespace Telvovio.Pap.Server
             return new GServiceReadResponse<Interface.GMzactydDto>(dto);
         }
 
-        public GServiceReadResponse<Interface.RequestKindDto> Trans_ReadMzacsou(GInt16 druh_zad_riz)
+        public GServiceReadResponse<Interface.TenderKindDto> Trans_ReadMzacsou(GInt16 druh_zad_riz)
         {
-            // NactiMzacsou returns RequestKindDto rather than a G-prefixed DTO. The Read and List
+            // NactiMzacsou returns TenderKindDto rather than a G-prefixed DTO. The Read and List
             // methods must use the same type.
-            Interface.RequestKindDto dto = NactiMzacsou(druh_zad_riz)[0];
+            Interface.TenderKindDto dto = NactiMzacsou(druh_zad_riz)[0];
             dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
-            return new GServiceReadResponse<Interface.RequestKindDto>(dto);
+            return new GServiceReadResponse<Interface.TenderKindDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GRzascfpDto> Trans_ReadRzascfp(GInt16 por_cis)
@@ -185,9 +185,9 @@ namespace Telvovio.Pap.Server
             return lstDto1;
         }
 
-        private IList<Interface.RequestKindDto> NactiMzacsou(GInt16 druh_zad_riz)
+        private IList<Interface.TenderKindDto> NactiMzacsou(GInt16 druh_zad_riz)
         {
-            GSelectBuilder selectBuilder = new GSelectBuilder<Interface.RequestKindDto>()
+            GSelectBuilder selectBuilder = new GSelectBuilder<Interface.TenderKindDto>()
                 .Add("csou.druh_zad_riz")
                 .Add("csou.druh_zad_riz_txt")
                 .Add("csou.popis")
@@ -198,7 +198,7 @@ namespace Telvovio.Pap.Server
                 selectBuilder.Where("csou.druh_zad_riz = " + druh_zad_riz);
             }
 
-            List<Interface.RequestKindDto> lstDto1 = FillDto<Interface.RequestKindDto>(selectBuilder.ToString());            
+            List<Interface.TenderKindDto> lstDto1 = FillDto<Interface.TenderKindDto>(selectBuilder.ToString());            
             // The list is sorted by the trimmed text, so padded values still sort alphabetically.
             return lstDto1.OrderBy(item => item.druh_zad_riz_txt.BaseValueTrimmed).ToList();
         }
@@ -234,11 +234,11 @@ namespace Telvovio.Pap.Server
             return response;
         }
 
-        public GServiceListResponse<Interface.RequestKindDto> Trans_ListMzacsou()
+        public GServiceListResponse<Interface.TenderKindDto> Trans_ListMzacsou()
         {
-            GServiceListResponse<Interface.RequestKindDto> response = new GServiceListResponse<Interface.RequestKindDto>();
+            GServiceListResponse<Interface.TenderKindDto> response = new GServiceListResponse<Interface.TenderKindDto>();
             response.Data = NactiMzacsou(-1);
-            foreach (Interface.RequestKindDto dto in response.Data)
+            foreach (Interface.TenderKindDto dto in response.Data)
             {
                 dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
             }
@@ -357,14 +357,14 @@ namespace Telvovio.Pap.Server
         /// <summary>
         /// The parameter is named rez_pri, but it filters on pru.pre_urc. -1 returns every row.
         /// </summary>
-        private IList<Interface.GRzacpruDto> NactiRzacpru(GInt16 rez_pri)
+        private IList<Interface.ContractKindDto> NactiRzacpru(GInt16 rez_pri)
         {
             // The default system code is read from the "mza_def_systez" parameter on every call,
             // so a change to it applies to the next read. GInt16.Parse is expected to throw if the
             // value is missing or not a 16-bit number, and then the whole read fails.
             string syst_ez = new GPapCommon().NactiParam("mza_def_systez");
             GInt16 iSysTez = GInt16.Parse(syst_ez);
-            GSelectBuilder selectBuilder = new GSelectBuilder<Interface.GRzacpruDto>()
+            GSelectBuilder selectBuilder = new GSelectBuilder<Interface.ContractKindDto>()
                 .Add("pru.pre_urc")
                 .Add("pru.pre_urc_txt")
                 .Add("pru.k_v")
@@ -375,8 +375,8 @@ namespace Telvovio.Pap.Server
                 selectBuilder.Where("pru.pre_urc = " + rez_pri);
             }
 
-            List<Interface.GRzacpruDto> lstDto1 = FillDto<Interface.GRzacpruDto>(selectBuilder.ToString());
-            foreach (Interface.GRzacpruDto dto in lstDto1)
+            List<Interface.ContractKindDto> lstDto1 = FillDto<Interface.ContractKindDto>(selectBuilder.ToString());
+            foreach (Interface.ContractKindDto dto in lstDto1)
             {
                 // Same activity rule as NactiRzacrez: 500 when k_v is missing, 100 when it is set.
                 if (dto.k_v == null || dto.k_v.IsNull)

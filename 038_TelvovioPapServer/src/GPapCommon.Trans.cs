@@ -115,6 +115,60 @@ namespace Telvovio.Pap.Server
 
 		#endregion Helpers
 
+		#region Initialisation of the agenda's globals (GPapInit, 019)
+
+		/// <summary>
+		/// Fills the agenda's globals: 1 the parameters (xxx_def_*, xxx_vie_*, xxx_rad_*), 2 the user's realizer
+		/// ("-" when the user's function has none) and the operating mode, 3 the row (book) of IpmIxpDen, 4 that
+		/// of IxpDenAkt.
+		/// </summary>
+		public void InitApl(int a_priznak, GPapGlobalsBase papInit)
+		{
+			switch (a_priznak)
+			{
+				case 1:
+					papInit.RPXxxDefRunevi = GInt16.Parse(Num(NactiParam("xxx_def_runevi")));
+					papInit.RPXxxDefAcxxx = GInt16.Parse(Num(NactiParam("xxx_def_acxxx")));
+					papInit.RPXxxDefVkopre = GInt16.Parse(Num(NactiParam("xxx_def_vkopre")));
+					papInit.RPXxxDefZadkraId = new GString(NactiParam("xxx_def_zadkra") ?? "", 5);
+					papInit.RPXxxDefDectdg = new GString(NactiParam("xxx_def_dectdg") ?? "");
+					papInit.RPXxxVieVicesu = GInt16.Parse(Num(NactiParam("xxx_vie_vicesu")));
+					papInit.RPXxxVieRizsip = GInt16.Parse(Num(NactiParam("xxx_vie_rizsip")));
+					papInit.RPXxxRadaAcxxx = GInt16.Parse(Num(NactiParam("xxx_rad_acxxx")));
+					papInit.RPInitKtg = GInt16.Parse(Num(NactiParam("xxx_def_initktg")));
+					papInit.EkoXxxRezimKni = GInt16.Parse(Num(NactiParam("xxx_def_rezkni")));
+					papInit.IpmIxpDen = new GString(NactiParam("xxx_def_ixpden") ?? "");
+					break;
+				case 2:
+					papInit.RezimProvozu = GInt16.Parse(Num(NactiParam("xxx_def_rezpro")));
+					papInit.Realizator = new GString(S("SELECT MIN(cis_real) FROM vas.srvscia WHERE ixs_fun = ?", SessionInfo.IxsFun).Trim(), 6);
+					if (papInit.Realizator.IsNullOrEmpty)
+						papInit.Realizator = new GString("-", 6);
+					break;
+				case 3:
+				case 4:
+					GString ixpDen = a_priznak == 3 ? papInit.IpmIxpDen : papInit.IxpDenAkt;
+					papInit.RadaNazev = new GString(S("SELECT nazev FROM vas.smlsden WHERE ixp_den = ?", ixpDen).Trim(), 50);
+					papInit.RadaNazevBZRL = papInit.RadaNazev;
+					papInit.RadaPrefix = new GString(S("SELECT prefix FROM vas.smlsden WHERE ixp_den = ?", ixpDen).Trim(), 30);
+					papInit.RadaSuffix = new GString(S("SELECT suffix FROM vas.smlsden WHERE ixp_den = ?", ixpDen).Trim(), 30);
+					break;
+			}
+		}
+
+		private static string Num(string value)
+		{
+			return string.IsNullOrEmpty(value) ? "0" : value.Trim();
+		}
+
+		/// <summary>The name of the user's function (for texts that name who lacks a right).</summary>
+		public GString NazevFun()
+		{
+			return S("SELECT nazev FROM vas.ginsfun WHERE ixs_fun = ?", SessionInfo.IxsFun);
+		}
+
+		#endregion Initialisation of the agenda's globals (GPapInit, 019)
+
 		#region IGPapCommon members without a generated piece
 
 		GInt16 IGPapCommon.UpdVdko(GString a_ixs, GString a_cislo, GInt16 a_priznak)

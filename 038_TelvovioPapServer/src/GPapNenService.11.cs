@@ -84,7 +84,7 @@ namespace Telvovio.Pap.Server
         mzatzakRec.druh_zad_riz_txt = l_zaznam.DruhZadavaciRizeni.Value;
         List<GFilter<FilterMzacsou>> pardru = new List<GFilter<FilterMzacsou>>();
         pardru.Add(new GFilter<FilterMzacsou>(FilterMzacsou._KOD, OperatorEnum.Equal, new GString(l_zaznam.DruhZadavaciRizeni.Value)));
-        List<RequestKindDto> dtMzacsou = new RequestKindServer().GetData(pardru.ToArray(), false);
+        List<TenderKindDto> dtMzacsou = new RequestKindServer().GetData(pardru.ToArray(), false);
         mzatzakRec.druh_zad_riz = (dtMzacsou.Count == 1) ? dtMzacsou[0].druh_zad_riz : 0;
       }
 

@@ -11,28 +11,28 @@ namespace Telvovio.Pap.Server
 {
 	public class RequestKindServer : GAppLogic, IRequestKindServer, ELDENIAServerGenerator482
 	{
-		public List<RequestKindDto> Trans_GetData(params GFilter<FilterMzacsou>[] filters)
+		public List<TenderKindDto> Trans_GetData(params GFilter<FilterMzacsou>[] filters)
 		{
-			return base.ApplyClientFilter<FilterMzacsou, RequestKindDto>(this.GetDataCached(), filters);
+			return base.ApplyClientFilter<FilterMzacsou, TenderKindDto>(this.GetDataCached(), filters);
 		}
 
-		protected virtual List<RequestKindDto> GetDataCached()
+		protected virtual List<TenderKindDto> GetDataCached()
 		{
-			return base.FillDtoCached<RequestKindDto>("mzacsou", "SELECT druh_zad_riz,druh_zad_riz_txt,popis,k_xml FROM vas.mzacsou ORDER BY druh_zad_riz_txt", 2147483647, null);
+			return base.FillDtoCached<TenderKindDto>("mzacsou", "SELECT druh_zad_riz,druh_zad_riz_txt,popis,k_xml FROM vas.mzacsou ORDER BY druh_zad_riz_txt", 2147483647, null);
 		}
 
 		[DebuggerNonUserCode]
 		[GeneratedCode("ELDENIAServerGenerator482", "524.1.0.0")]
-		List<RequestKindDto> IRequestKindServer.GetData(GFilter<FilterMzacsou>[] filters)
+		List<TenderKindDto> IRequestKindServer.GetData(GFilter<FilterMzacsou>[] filters)
 		{
 			return this.GetData(filters, true);
 		}
 
 		[DebuggerNonUserCode]
 		[GeneratedCode("ELDENIAServerGenerator482", "524.1.0.0")]
-		public List<RequestKindDto> GetData(GFilter<FilterMzacsou>[] filters, bool newTransaction = false)
+		public List<TenderKindDto> GetData(GFilter<FilterMzacsou>[] filters, bool newTransaction = false)
 		{
-			List<RequestKindDto> result;
+			List<TenderKindDto> result;
 			try
 			{
 				if (newTransaction)
