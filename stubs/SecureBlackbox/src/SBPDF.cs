@@ -13,7 +13,9 @@ namespace SBPDF
 {
 	public enum TSBPDFColorSpaceType { ctUnknown, ctRGB, ctCMYK, ctGray, ctGRAY = ctGray }
 	public enum TSBPDFImageType { itJPEG, itJPEG2000, itBitmap, itTIFF }
-	public enum TSBPDFWidgetBackgroundStyle { bsStandard, bsNone, bsCustom, bsImageOnly }
+	public enum TSBPDFWidgetBackgroundStyle { bsStandard, bsNone, bsCustom, bsImageOnly, pbsNoBackground }
+	/// <summary>Converts a widget text to the bytes of the font's encoding.</summary>
+	public delegate byte[] TSBPDFConvertStringToAnsiEvent(object Sender, string Str);
 
 	public delegate void TSBPDFPrepareSignatureWidgetEvent(object Sender, TElPDFSignature Signature, ref bool IsLastSignatureWidget);
 	public delegate void TSBPDFCreateTemporaryStreamEvent(object Sender, ref Stream Stream, ref bool FreeOnClose);
@@ -27,6 +29,28 @@ namespace SBPDF
 	/// <summary>Base of the security handlers (signature and encryption).</summary>
 	public class TElPDFSecurityHandler : SBBaseClasses.TSBControlBase
 	{
+		public int StreamEncryptionAlgorithm { get; set; }
+		public int StringEncryptionAlgorithm { get; set; }
+		public int StreamEncryptionKeyBits { get; set; }
+		public int StringEncryptionKeyBits { get; set; }
+	}
+
+	/// <summary>What a reader of an encrypted document may do (all off until enabled).</summary>
+	public class TElPDFPermissions
+	{
+		public bool EnableAll() { Print = Modify = Copy = Annotate = true; return true; }
+		public bool Print { get; set; }
+		public bool Modify { get; set; }
+		public bool Copy { get; set; }
+		public bool Annotate { get; set; }
+	}
+
+	/// <summary>Recipients who may open a document encrypted for their certificates.</summary>
+	public class TElPDFPublicKeyRecipientGroup
+	{
+		private readonly List<SBX509.TElX509Certificate> m_Recipients = new List<SBX509.TElX509Certificate>();
+		public int AddRecipient(SBX509.TElX509Certificate certificate) { m_Recipients.Add(certificate); return m_Recipients.Count - 1; }
+		public int RecipientCount { get { return m_Recipients.Count; } }
 	}
 
 	/// <summary>The document's file stream.</summary>
@@ -169,6 +193,11 @@ namespace SBPDF
 		public bool ShowTimestamp { get; set; }
 		public bool HideDefaultText { get; set; }
 		public string SignerCaption { get; set; }
+		public bool AutoText { get; set; }
+		public string Header { get; set; }
+		public string SignerInfo { get; set; }
+		public bool NoZoom { get; set; }
+		public event TSBPDFConvertStringToAnsiEvent OnConvertStringToAnsi;
 		public string AlgorithmCaption { get; set; }
 		public string AlgorithmInfo { get; set; }
 		public double TitleFontSize { get; set; }
@@ -182,6 +211,19 @@ namespace SBPDF
 		public bool get_PagesToPlaceOn(int page) { return m_Pages.Contains(page); }
 		public void AddFont(object font) { m_Fonts.Add(font); }
 		public void AddFontObject(object fontObject) { m_FontObjects.Add(fontObject); }
+	}
+
+	/// <summary>A simple (Type 1/TrueType by name) font of a widget.</summary>
+	public class TElPDFSimpleFont
+	{
+		public string BaseFont { get; set; }
+		public string FontName { get; set; }
+		public TElPDFEncoding EncodingObject { get; set; }
+	}
+
+	public class TElPDFEncoding
+	{
+		public string BaseEncoding { get; set; }
 	}
 
 	public class TElPDFPublicKeyRevocationInfo : IDisposable
@@ -297,6 +339,7 @@ namespace SBPDFSecurity
 	{
 		public string UserPassword { get; set; }
 		public string OwnerPassword { get; set; }
+		public SBPDF.TElPDFPermissions Permissions { get; } = new SBPDF.TElPDFPermissions();
 		/// <summary>No encrypted document is read here, so no password is found valid.</summary>
 		public bool IsUserPasswordValid() { return false; }
 	}
@@ -311,6 +354,10 @@ namespace SBPDFSecurity
 
 		public TSBPDFPublicKeySignatureType SignatureType { get; set; }
 		public int HashAlgorithm { get; set; } = 0x7104;
+		public string CustomName { get; set; }
+		private readonly List<SBPDF.TElPDFPublicKeyRecipientGroup> m_RecipientGroups = new List<SBPDF.TElPDFPublicKeyRecipientGroup>();
+		public int AddRecipientGroup() { m_RecipientGroups.Add(new SBPDF.TElPDFPublicKeyRecipientGroup()); return m_RecipientGroups.Count - 1; }
+		public SBPDF.TElPDFPublicKeyRecipientGroup get_RecipientGroups(int index) { return m_RecipientGroups[index]; }
 		public SBTSPCommon.TElTSPClass TSPClient { get; set; }
 		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
 		public SBCustomCertStorage.TElMemoryCertStorage Certificates { get; } = new SBCustomCertStorage.TElMemoryCertStorage();

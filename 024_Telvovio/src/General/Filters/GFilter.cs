@@ -334,8 +334,8 @@ namespace Telvovio.General {
 
     /// <summary>Operations on arrays of filters and on filter fields.</summary>
     public static class GFilterExtensions {
-        /// <summary>The filters that carry a condition (nulls and empty filters left out).</summary>
-        public static GFilter<TFilterId>[] Shrink<TFilterId>(this GFilter<TFilterId>[] filters) {
+        /// <summary>The filters that carry a condition (nulls and empty filters left out), of an array or a list.</summary>
+        public static GFilter<TFilterId>[] Shrink<TFilterId>(this IEnumerable<GFilter<TFilterId>> filters) {
             List<GFilter<TFilterId>> shrunk = new List<GFilter<TFilterId>>();
             if (filters != null) {
                 foreach (GFilter<TFilterId> filter in filters) {
@@ -355,6 +355,11 @@ namespace Telvovio.General {
         /// <summary>Filter of the column: equal to any of the values.</summary>
         public static GFilter<TFilterId> FilterIn<TFilterId>(this TFilterId filterId, params object[] values) where TFilterId : struct, Enum {
             return new GFilter<TFilterId>(filterId, values == null ? null : Array.ConvertAll(values, Typed));
+        }
+
+        /// <summary>Filter of the column: equal to any of the values (values of one type).</summary>
+        public static GFilter<TFilterId> FilterIn<TFilterId, TValue>(this TFilterId filterId, params TValue[] values) where TFilterId : struct, Enum {
+            return FilterIn(filterId, values == null ? null : Array.ConvertAll(values, v => (object)v));
         }
 
         /// <summary>Filter of the column: less than the value.</summary>
