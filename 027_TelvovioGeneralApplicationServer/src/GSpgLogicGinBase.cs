@@ -25,5 +25,17 @@ namespace Telvovio.General.ApplicationServer
             : base(db)
         {
         }
+
+        /// <summary>A parameter of the procedure: a null value bound to its column.</summary>
+        protected void SetDefSource<T>(out T value, string sourceColumn) where T : GDbType, new()
+        {
+            value = new T { SourceColumn = sourceColumn };
+        }
+
+        /// <summary>A text parameter of the procedure, of the declared width, bound to its column.</summary>
+        protected void SetDefSource(out GString value, string sourceColumn, int length)
+        {
+            value = new GString(length) { SourceColumn = sourceColumn };
+        }
     }
 }
