@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Telvovio.General;
+using Telvovio.WinForms.Controls;
 using Telvovio.Wfl.Interface.NsesssV2;
 using Xunit;
 
@@ -71,6 +72,28 @@ namespace Telvovio.Archivation.Controls.Tests
                 // the justification is required
                 editor.Hodnota = new tVystup { OdkazVystup = hodnota.OdkazVystup };
                 Assert.False(editor.Valid);
+            }
+        }
+
+        [Fact]
+        public void DescriptionEditor_FilledFromData_GivesItBack_DisabledGivesNone()
+        {
+            using (Form form = new Form())
+            {
+                PopisControl editor = new PopisControl();
+                form.Controls.Add(editor);
+                form.Show();
+
+                editor.Hodnota = new tPopis { Nazev = "Smlouva o dílo", Komentar = "podepsaná", KlicovaSlova = new[] { "smlouva", "stavba" } };
+                Assert.True(Find<GCheckableGroupBox>(editor, "gbKlicovaSlova").Checked);
+
+                tPopis hodnota = editor.Hodnota;
+                Assert.Equal("Smlouva o dílo", hodnota.Nazev);
+                Assert.Equal("podepsaná", hodnota.Komentar);
+                Assert.Equal(new[] { "smlouva", "stavba" }, hodnota.KlicovaSlova);
+
+                editor.Enabled = false;
+                Assert.Null(editor.Hodnota);
             }
         }
     }
