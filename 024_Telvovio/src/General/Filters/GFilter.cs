@@ -7,7 +7,7 @@ namespace Telvovio.General {
     /// Filter on the column <see cref="FilterId"/> (a value of the filter enum of a reader or a
     /// list): its conditions are operator-value pairs, joined by OR or AND as their operator
     /// tells (OperatorEnum.FlagAndOperator). A filter without conditions is empty and is left
-    /// out by <see cref="GFilterExtensions.Shrink{TFilterId}(GFilter{TFilterId}[])"/>.
+    /// out by <see cref="GFilterExtensions.Shrink{TFilterId}(IEnumerable{GFilter{TFilterId}})"/>.
     /// </summary>
     [Serializable]
     public class GFilter<TFilterId> : IGFilter<TFilterId> {
