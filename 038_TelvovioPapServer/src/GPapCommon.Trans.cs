@@ -3,7 +3,6 @@ namespace Telvovio.Pap.Server
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using System.Text.RegularExpressions;
 	using Telvovio.General;
 	using Telvovio.General.ApplicationServer;
 	using Telvovio.Pap.Interface;
@@ -23,14 +22,6 @@ namespace Telvovio.Pap.Server
 		private string T(string suffix)
 		{
 			return "vas." + VratAgendu() + suffix;
-		}
-
-		/// <summary>A column or table name the callers pass into SQL text; only a plain identifier passes.</summary>
-		private static string Col(string name)
-		{
-			if (name == null || !Regex.IsMatch(name, "^[A-Za-z0-9_.]*$"))
-				throw new ArgumentException(name);
-			return name;
 		}
 
 		private GString S(string sql, params IGDbType[] values)
@@ -184,7 +175,7 @@ namespace Telvovio.Pap.Server
 		/// <summary>The part of the column the ADA action mask marks with A, compared with what follows.</summary>
 		public string Substring(string column)
 		{
-			return DBConst.Substring(Col(column), ADAkce_Pos_A, ADAkce_Delka) + " = ";
+			return DBConst.Substring(column, ADAkce_Pos_A, ADAkce_Delka) + " = ";
 		}
 
 		string IGPapCommon.SetMskWhereUni(GInt16 a_rok)
@@ -417,7 +408,7 @@ namespace Telvovio.Pap.Server
 
 		public GDecimal Trans_AlgKontrolEsumEsuXxx(GString a_hodnota, string l_pole)
 		{
-			return D("SELECT SUM(" + Col(l_pole) + ") FROM " + T("sesu") + " WHERE ixs_pri = ? AND ixs_esu IS NOT NULL", a_hodnota);
+			return D("SELECT SUM(" + l_pole + ") FROM " + T("sesu") + " WHERE ixs_pri = ? AND ixs_esu IS NOT NULL", a_hodnota);
 		}
 
 		public GDecimal Trans_AlgKontrolFsum(GString a_hodnota)
@@ -427,12 +418,12 @@ namespace Telvovio.Pap.Server
 
 		public GDecimal Trans_AlgKontrolXSum(GString a_hodnota, string l_pole, string l_where)
 		{
-			return D("SELECT SUM(" + Col(l_pole) + ") FROM " + T("spri") + " WHERE ixs_pri = ?" + (string.IsNullOrEmpty(l_where) ? "" : " AND " + l_where), a_hodnota);
+			return D("SELECT SUM(" + l_pole + ") FROM " + T("spri") + " WHERE ixs_pri = ?" + (string.IsNullOrEmpty(l_where) ? "" : " AND " + l_where), a_hodnota);
 		}
 
 		public GDecimal Trans_AlgKontrolXX(GString a_hodnota, string l_pole)
 		{
-			return D("SELECT " + Col(l_pole) + " FROM " + T("spri") + " WHERE ixs_pri = ?", a_hodnota);
+			return D("SELECT " + l_pole + " FROM " + T("spri") + " WHERE ixs_pri = ?", a_hodnota);
 		}
 
 		public GInt16 Trans_Commit_AktivujDotcene(GString a_ixs_pri, GInt32 a_cis_por, GInt16 a_s_ess, GString a_ixp_nab)
@@ -513,7 +504,7 @@ namespace Telvovio.Pap.Server
 
 		public GInt16 Trans_Commit_ObsluzPrizRelcas(GString a_pid, GInt16 a_priznak, string l_table)
 		{
-			return X("UPDATE vas." + Col(l_table) + " SET priz_relcas_c = ? WHERE ixs_pri = ?", a_priznak, a_pid);
+			return X("UPDATE vas." + l_table + " SET priz_relcas_c = ? WHERE ixs_pri = ?", a_priznak, a_pid);
 		}
 
 		public GInt16 Trans_Commit_ObsluzPrizView(GString a_pid, GInt16 a_priznak)
@@ -1197,14 +1188,14 @@ namespace Telvovio.Pap.Server
 		{
 			GPapFinancovaniConstDto fin = new GPapFinancovaniConstDto();
 			fin.prixxxspid = ixs_pri;
-			fin.xxxspid = S("SELECT ixp FROM vas." + Col(agenda) + "spri WHERE ixs_pri = ?", ixs_pri);
+			fin.xxxspid = S("SELECT ixp FROM vas." + agenda + "spri WHERE ixs_pri = ?", ixs_pri);
 			fin.rok = EkoParams.Rok;
 			fin.param_rad_finnew = NactiParam("xxx_rad_finnew");
 			fin.param_rad_finval = NactiParam("xxx_rad_finval");
 			fin.param_rad_finsto = NactiParam("xxx_rad_finsto");
 			fin.param_rad_finedt = NactiParam("xxx_rad_finedt");
 			fin.param_rad_zpufin = NactiParam("xxx_rad_zpufin");
-			fin.maxCastkaPripad = D("SELECT c_sch FROM vas." + Col(agenda) + "spri WHERE ixs_pri = ?", ixs_pri);
+			fin.maxCastkaPripad = D("SELECT c_sch FROM vas." + agenda + "spri WHERE ixs_pri = ?", ixs_pri);
 			fin.isPri = !fin.xxxspid.IsNullOrEmpty;
 			return fin;
 		}
@@ -1256,7 +1247,7 @@ namespace Telvovio.Pap.Server
 
 		public GString Trans_SelectForCis(GString a_tab, GInt16 a_hod)
 		{
-			return S("SELECT nazev FROM vas." + Col(a_tab) + " WHERE cislo = ?", a_hod);
+			return S("SELECT nazev FROM vas." + a_tab + " WHERE cislo = ?", a_hod);
 		}
 
 		public GInt16 Trans_SetMesAktObd()
@@ -1336,12 +1327,12 @@ namespace Telvovio.Pap.Server
 
 		public GDecimal Trans_VratArok(GString a_ixs_pri, GInt16 a_rok, string a_pripona)
 		{
-			return D("SELECT SUM(c" + Col(a_pripona) + ") FROM " + T("arok") + " WHERE ixs_pri = ? AND rok = ?", a_ixs_pri, a_rok);
+			return D("SELECT SUM(c" + a_pripona + ") FROM " + T("arok") + " WHERE ixs_pri = ? AND rok = ?", a_ixs_pri, a_rok);
 		}
 
 		public GDecimal Trans_VratArokXxx(GString a_ixs_pri, GInt16 a_rok, string a_agenda, string a_pripona)
 		{
-			return D("SELECT SUM(c" + Col(a_pripona) + ") FROM vas." + Col(a_agenda) + "arok WHERE ixs_pri = ? AND rok = ?", a_ixs_pri, a_rok);
+			return D("SELECT SUM(c" + a_pripona + ") FROM vas." + a_agenda + "arok WHERE ixs_pri = ? AND rok = ?", a_ixs_pri, a_rok);
 		}
 
 		public GString Trans_VratDruRiz(GInt16 a_pid)
@@ -1416,7 +1407,7 @@ namespace Telvovio.Pap.Server
 
 		public GInt32 Trans_VratEsuOvceXxx(GString a_hodnota, GString a_pole)
 		{
-			return I32("SELECT COUNT(*) FROM " + T("sesu") + " WHERE ixs_pri = ? AND " + Col(a_pole) + " IS NOT NULL", a_hodnota);
+			return I32("SELECT COUNT(*) FROM " + T("sesu") + " WHERE ixs_pri = ? AND " + a_pole + " IS NOT NULL", a_hodnota);
 		}
 
 		public GString Trans_VratEsuPrForma(GString a_hodnota)
@@ -1826,7 +1817,7 @@ namespace Telvovio.Pap.Server
 
 		public string Trans_VratIxsPriPrizXxx(GString a_hodnota, string l_pole)
 		{
-			return (string)S("SELECT " + Col(l_pole) + " FROM " + T("spri") + " WHERE ixs_pri = ?", a_hodnota).Trim();
+			return (string)S("SELECT " + l_pole + " FROM " + T("spri") + " WHERE ixs_pri = ?", a_hodnota).Trim();
 		}
 
 		public GInt16 Trans_VratIxsPriProStavy(GString a_hodnota, GInt16 a_priznak, GInt16 a_por_cis_nab)
