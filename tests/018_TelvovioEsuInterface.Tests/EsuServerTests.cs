@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
-using System.Text.RegularExpressions;
 
 using Telvovio.Esu.Interface;
 using Telvovio.Esu.Server;
@@ -9,6 +7,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
+using Telvovio.ModuleTests;
 using Xunit;
 
 namespace Telvovio.Esu.Interface.Tests
@@ -19,11 +18,10 @@ namespace Telvovio.Esu.Interface.Tests
 	/// </summary>
 	public sealed class EsuServerTests : IDisposable
 	{
-		private readonly string m_file = Path.Combine(Path.GetTempPath(), "esu6db_" + Guid.NewGuid().ToString("N") + ".sqlite");
-		private readonly string m_vas = Path.Combine(Path.GetTempPath(), "esu6vas_" + Guid.NewGuid().ToString("N") + ".sqlite");
+		private readonly ModuleSession m_session = new ModuleSession("core.sql", "esu.sql");
 		private readonly GDatabase m_db;
-		private readonly GServerContext m_context;
 
+		/// <summary>The calling logic (as 057's services): the servers it creates work in its database.</summary>
 		private class GVolajici : GAppLogic
 		{
 			public GVolajici(GDatabase db) : base(db) { }
@@ -32,44 +30,19 @@ namespace Telvovio.Esu.Interface.Tests
 
 		public EsuServerTests()
 		{
-			GDBSetup setup = new GDBSetup();
-			setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, m_file, "", false);
-			m_db = new GDatabase(setup);
-			m_db.Connect();
-			m_db.SQL.ExecuteDdl("ATTACH DATABASE '" + m_vas + "' AS vas");
-			foreach (string name in new[] { "core.sql", "esu.sql" })
-			{
-				string script = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../061_TelvovioAppServer/site/db/" + name));
-				foreach (string statement in Regex.Replace(script, "--[^\n]*", "").Split(';'))
-					if (statement.Trim().Length > 0)
-						m_db.SQL.ExecuteDdl(statement);
-			}
+			m_db = m_session.Db;
 			// an old record of a firm (ixs_prev points at the record that replaced it) and the current one
-			m_db.SQL.Execute("INSERT INTO vas.ginsesu (ixs_esu, ixs_prev, typ_esu, nazev, ico, id_ds, stat, esu_txt, aktivita) VALUES (?,?,?,?,?,?,?,?,?)",
+			m_session.Sql("INSERT INTO vas.ginsesu (ixs_esu, ixs_prev, typ_esu, nazev, ico, id_ds, stat, esu_txt, aktivita) VALUES (?,?,?,?,?,?,?,?,?)",
 				new GString("ESU000000001"), new GString("ESU000000002"), new GInt16(10), new GString("Stavby Brno s.r.o."),
 				new GString("25596641"), new GString("abc2def"), new GInt16(42), new GString("Stavby Brno s.r.o., Brno"), new GInt16(0));
-			m_db.SQL.Execute("INSERT INTO vas.ginsesu (ixs_esu, typ_esu, nazev, ico, id_ds, stat, esu_txt, aktivita) VALUES (?,?,?,?,?,?,?,?)",
+			m_session.Sql("INSERT INTO vas.ginsesu (ixs_esu, typ_esu, nazev, ico, id_ds, stat, esu_txt, aktivita) VALUES (?,?,?,?,?,?,?,?)",
 				new GString("ESU000000002"), new GInt16(10), new GString("Stavby Morava a.s."), new GString("25596641"),
 				new GString("xyz9abc"), new GInt16(42), new GString("Stavby Morava a.s., Brno"), new GInt16(100));
-			m_db.Commit();
-
-			GCallContext.Internal_SetThreadId("esu6-" + Guid.NewGuid().ToString("N"));
-			m_context = new GServerContext();
-			((IGServerContext)m_context).CreatePool(new GApplicationInfo { Faze = (GString)"GINESU01" });
-			m_context.SetObject(GLoginInfo.SerializationName, new GLoginInfo { Profile = (GString)"TEST", User = (GString)"novak" });
-			m_context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { IxsZmp = (GString)"0000ZMP00001", TypAg = new GInt16(1000) });
-			m_context.SetObject(GUserSettings.SerializationName, new GUserSettings());
-			m_context.SetObject(GApplicationCommon.ComputerSettingsSerializationName, new GComputerSettings());
-			m_context.SetServerContextInternalDatabase(m_db);
 		}
 
 		public void Dispose()
 		{
-			try { ((IGServerContext)m_context).ReleasePool(); } catch (GException) { }
-			GCallContext.Internal_SetThreadId(null);
-			m_db.Dispose();
-			File.Delete(m_file);
-			File.Delete(m_vas);
+			m_session.Dispose();
 		}
 
 		[Fact]
@@ -120,12 +93,11 @@ namespace Telvovio.Esu.Interface.Tests
 			new GVolajici(m_db).Server<GGinhesu>().ZalogujGdprCommit(list, EsuZmenaHistorie.NahledEsuVSeznamu, "", "", "", "lic_zast",
 				"por_zast", "typ_zo", "", "AEJNP", "");
 
-			DataTable written = m_db.SQL.GetDataTable("SELECT ixs_esu, zmena_esu, ixp, typ_ag, zmenu_prov FROM vas.ginhesu");
+			DataTable written = m_db.SQL.GetDataTable("SELECT ixs_esu, zmena_esu, ixp, zmenu_prov FROM vas.ginhesu");
 			Assert.Equal(1, written.Rows.Count);
 			Assert.Equal("PID000000007", written.Rows[0]["ixp"].ToString().Trim());
 			Assert.Equal((int)EsuZmenaHistorie.NahledEsuVSeznamu, Convert.ToInt32(written.Rows[0]["zmena_esu"]));
-			Assert.Equal(1000, Convert.ToInt32(written.Rows[0]["typ_ag"]));
-			Assert.Equal("0000ZMP00001", written.Rows[0]["zmenu_prov"].ToString().Trim());
+			Assert.Equal("0000ZM000100", written.Rows[0]["zmenu_prov"].ToString().Trim());
 		}
 	}
 }

@@ -7,3 +7,20 @@ CREATE TABLE IF NOT EXISTS vas.wfltprd (
     ixp              VARCHAR(12) NOT NULL,
     poradi           INTEGER
 );
+
+-- Electronic submissions (057 GWflsinb: the columns SeznamElPodani selects, types as 056's GWflsinbDto).
+CREATE TABLE IF NOT EXISTS vas.wflsinb (
+    ixb VARCHAR(12) NOT NULL PRIMARY KEY, mailbox VARCHAR(254), uidl VARCHAR(254), message_id VARCHAR(254),
+    mail_to VARCHAR(254), mail_from VARCHAR(254), dat_pod DATETIME, stav_inb SMALLINT, zpusob_dor SMALLINT,
+    priz_elp SMALLINT, ixs_cer VARCHAR(12), priz_verif SMALLINT, hu_sajn SMALLINT, dat_verif DATETIME,
+    aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), poznamka VARCHAR(254), ixs_fun VARCHAR(12),
+    ixs_su VARCHAR(12), ixp VARCHAR(12), ixb_nad VARCHAR(12), priz_rozl SMALLINT, epod_s_odp SMALLINT,
+    stav_verif SMALLINT, dat_prij DATETIME, dat_zprac DATETIME, dat_odp DATETIME, priz_verif_c SMALLINT,
+    stav_verif_c SMALLINT, ixs_cer_c VARCHAR(12), hu_sajn_c SMALLINT, priz_neodp SMALLINT, typ_ed SMALLINT,
+    priz_automat SMALLINT, id_vnitr_adr VARCHAR(254), utvar VARCHAR(254), motorinb VARCHAR(254),
+    znacka_odes VARCHAR(254), zakon_dz VARCHAR(254), paragraf_dz VARCHAR(254), odstavec_dz VARCHAR(254),
+    priz_dovl_rukou SMALLINT, k_rukam VARCHAR(254), id_ds_odes VARCHAR(254), typ_ds_odes SMALLINT,
+    zakon_rok SMALLINT, zakon_cislo INTEGER, paragraf VARCHAR(254), odstavec VARCHAR(254), pismeno VARCHAR(254),
+    sp_zn_odes VARCHAR(254), znacka_nase VARCHAR(254), sp_zn_nase VARCHAR(254), dat_mpd0 DATETIME,
+    duvod_chyby VARCHAR(254), typ_duv_del SMALLINT, dat_podpisu DATETIME, dat_over_k DATETIME
+);
