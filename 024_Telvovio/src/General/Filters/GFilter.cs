@@ -7,7 +7,7 @@ namespace Telvovio.General {
     /// Filter on the column <see cref="FilterId"/> (a value of the filter enum of a reader or a
     /// list): its conditions are operator-value pairs, joined by OR or AND as their operator
     /// tells (OperatorEnum.FlagAndOperator). A filter without conditions is empty and is left
-    /// out by <see cref="GFilterExtensions.Shrink{TFilterId}(GFilter{TFilterId}[])"/>.
+    /// out by <see cref="GFilterExtensions.Shrink{TFilterId}(IEnumerable{GFilter{TFilterId}})"/>.
     /// </summary>
     [Serializable]
     public class GFilter<TFilterId> : IGFilter<TFilterId> {
@@ -334,8 +334,8 @@ namespace Telvovio.General {
 
     /// <summary>Operations on arrays of filters and on filter fields.</summary>
     public static class GFilterExtensions {
-        /// <summary>The filters that carry a condition (nulls and empty filters left out).</summary>
-        public static GFilter<TFilterId>[] Shrink<TFilterId>(this GFilter<TFilterId>[] filters) {
+        /// <summary>The filters that carry a condition (nulls and empty filters left out), of an array or a list.</summary>
+        public static GFilter<TFilterId>[] Shrink<TFilterId>(this IEnumerable<GFilter<TFilterId>> filters) {
             List<GFilter<TFilterId>> shrunk = new List<GFilter<TFilterId>>();
             if (filters != null) {
                 foreach (GFilter<TFilterId> filter in filters) {
