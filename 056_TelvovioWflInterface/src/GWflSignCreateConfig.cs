@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using Telvovio.General;
 using Telvovio.Support.Sign;
 
 namespace Telvovio.Wfl.Interface
 {
     /// <summary>
-    /// Signing of a Wfl document (ixp) at a time, with or without a time stamp, by the certificate
-    /// with the given thumbprint; the signing settings themselves are 069's GSignCreateConfig.
+    /// Signing of a Wfl electronic file (ixb, version) of a document (ixp) at a time, with or without a
+    /// time stamp, by the certificate with the given thumbprint; the signing settings themselves are
+    /// 069's GSignCreateConfig.
     /// </summary>
     [Serializable]
     public class GWflSignCreateConfig : GSignCreateConfig
@@ -15,9 +18,9 @@ namespace Telvovio.Wfl.Interface
         {
         }
 
-        public GWflSignCreateConfig(GString ixp, GDateTime datum, bool addTimeStamp, string otisk)
+        public GWflSignCreateConfig(GString ixb, GDateTime datum, bool addTimeStamp, string otisk)
         {
-            Ixp = ixp;
+            Ixb = ixb;
             SigningTime = datum == null || datum.IsNull ? DateTime.Now : (DateTime)datum;
             AddTimestamp = addTimeStamp;
             Otisk = otisk;
@@ -25,6 +28,31 @@ namespace Telvovio.Wfl.Interface
 
         public GString Ixp { get; set; }
 
+        public GString Ixb { get; set; }
+
+        public GInt32 IxbVersion { get; set; }
+
         public string Otisk { get; set; }
+
+        /// <summary>Reason of signing (vas.wflsdpo).</summary>
+        public GString IxsDpo { get; set; }
+
+        public TypElpEpxEnum? ElDocumentType { get; set; }
+
+        public bool SaveToStorage { get; set; }
+
+        public bool IsConverted { get; set; }
+
+        public List<GString> OtherFilesToSignIxbs { get; set; }
+
+        /// <summary>
+        /// Takes over the settings and results of another signing configuration (its fields and
+        /// properties of GSignCreateConfig).
+        /// </summary>
+        public void SetFromSignConfig(GSignCreateConfig other)
+        {
+            foreach (FieldInfo f in typeof(GSignCreateConfig).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                f.SetValue(this, f.GetValue(other));
+        }
     }
 }

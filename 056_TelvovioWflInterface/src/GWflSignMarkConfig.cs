@@ -26,7 +26,7 @@ namespace Telvovio.Wfl.Interface
             if (verifiedToTime.HasValue == false)
             {
                 VerifiedToTime = DateTime.Now;
-                VerifiedToTimeType = GVerifiedToTimeType.DateAndTimeFromUtcNow;
+                VerifiedToTimeType = GVerifiedToTimeType.VerificationTime;
                 RozhodnyOkamzikPodpisuDleVlozeni = true;
             }
             else

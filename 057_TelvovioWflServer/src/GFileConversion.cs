@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

@@ -7,6 +7,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 
 using Telvovio.Gin.Server;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

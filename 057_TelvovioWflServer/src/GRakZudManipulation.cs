@@ -16,6 +16,7 @@ using System.ServiceModel;
 using System.CodeDom.Compiler;
 using Telvovio.Ids2.Interface;
 using Telvovio.DocConv.Common;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

@@ -64,6 +64,7 @@ using Telvovio.Esu.Server.Model;
 //using Telvovio.Gin.Server.Files;
 using NLog;
 using nsoftware.SecureBlackbox;
+using Telvovio.Security.Service;
 
 //using Telvovio.Adm.Esss.Interface;
 //using Telvovio.Adm.Esss.Interface.Helpers;

@@ -35,7 +35,7 @@ using SBPDF;
 //using Telvovio.GWeb.Container;
 //using Telvovio.Rss.Interface;
 using Telvovio.Psr.Interface;
-using static Telvovio.Gin.Server.GWflContext;
+//using static Telvovio.Gin.Server.GWflContext;
 //using Telvovio.Licenser;
 using Telvovio.Adm.Interface;
 using Newtonsoft.Json;

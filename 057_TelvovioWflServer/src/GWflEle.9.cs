@@ -26,6 +26,7 @@ using System.Xml;
 using Telvovio.Support.Mail;
 using DateTime = System.DateTime;
 using Telvovio.Esu.Server;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

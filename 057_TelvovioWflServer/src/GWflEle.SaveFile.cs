@@ -4,6 +4,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
 using System;
 using System.IO;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

@@ -12,6 +12,7 @@ using Telvovio.Gin.Interface;
 //using Telvovio.Support.ContextDB;
 using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;
+using Telvovio.General.ApplicationInterface;
 //using Telvovio.Wfl.Server.Util;
 
 namespace Telvovio.Wfl.Server

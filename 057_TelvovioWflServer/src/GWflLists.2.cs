@@ -8,6 +8,7 @@ using Telvovio.General.ApplicationServer;
 using System.Text;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.Lists;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
 
 namespace Telvovio.Wfl.Server
 {
@@ -229,7 +230,7 @@ WHERE
                 "ginspod.ixs_fun AS ixs_fun," +
                 "ginspod.ixs_fun AS ixs_fun_predat," +
                 "ginsfun.ixs_ref AS ixs_ref_predat," +
-                (_typIxs == IxsType.Su ? "(SELECT Count(*) FROM vas.wflstop wflstop WHERE wflstop.ixs_fun_akt = ? AND wflstop.ixs_su_do = ginspod.ixs_su) AS pocet, " : "(SELECT Count(*) FROM vas.wflstop wflstop WHERE wflstop.ixs_su_akt = ?  AND wflstop.ixs_su_do = ginspod.ixs_su) AS pocet, ") +
+                (_typIxs == IxsType.IxsSu ? "(SELECT Count(*) FROM vas.wflstop wflstop WHERE wflstop.ixs_fun_akt = ? AND wflstop.ixs_su_do = ginspod.ixs_su) AS pocet, " : "(SELECT Count(*) FROM vas.wflstop wflstop WHERE wflstop.ixs_su_akt = ?  AND wflstop.ixs_su_do = ginspod.ixs_su) AS pocet, ") +
                 "ginspod.ofic_nazev " +
                 @" FROM vas.ginspod ginspod, vas.ginsfun ginsfun " +
                 @" WHERE " + whereBuilder.WhereQM +

@@ -10,6 +10,7 @@ using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.Lists;
 using Telvovio.Report.Interface;
 using Telvovio.General;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
 
 namespace Telvovio.Wfl.Server
 {
@@ -142,13 +143,13 @@ namespace Telvovio.Wfl.Server
                 // A subject gets the function-group and access filters in addition to the owner
                 // match. A function is matched only on ixs_fun_akt. Any other IxsType adds no
                 // owner restriction.
-                if (odType == IxsType.Subjekt)
+                if (odType == IxsType.IxsSu)
                 {
                     whereBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
                     PridejFiltrNaSkupinuFunkci(whereBuilder);
                     PridejFiltrNaPristup(whereBuilder, c_VirtTableWflspid);
                 }
-                else if (odType == IxsType.Funkce)
+                else if (odType == IxsType.IxsFun)
                 {
                     whereBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
                 }

@@ -7,6 +7,7 @@ using Telvovio.Wfl.Interface;
 using System;
 using System.Collections;
 using System.Data;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
 
 namespace Telvovio.Wfl.Server
 {
@@ -117,12 +118,12 @@ namespace Telvovio.Wfl.Server
 				// Owner mode restricts rows to the owning unit and adds the function-group filter.
 				// Function mode matches the current function. Any other IxsType adds neither
 				// condition, so the list is then limited only by state, dates and filters.
-				if (odType == IxsType.Vlastnik)
+				if (odType == IxsType.IxsSu)
 				{
 					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
 					PridejFiltrNaSkupinuFunkci(l_oBuilder);
 				}
-				else if (odType == IxsType.Funkce)
+				else if (odType == IxsType.IxsFun)
 				{
 					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
 				}
@@ -266,12 +267,12 @@ namespace Telvovio.Wfl.Server
 					l_oBuilder.AddIn("wflspid.typ_spis IN ( 0, 1 )");
 				}
 
-				if (odType == IxsType.Vlastnik)
+				if (odType == IxsType.IxsSu)
 				{
 					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
 					PridejFiltrNaSkupinuFunkci(l_oBuilder);
 				}
-				else if (odType == IxsType.Funkce)
+				else if (odType == IxsType.IxsFun)
 				{
 					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
 				}
@@ -434,12 +435,12 @@ namespace Telvovio.Wfl.Server
 					l_oBuilder.AddIn("wflspid.typ_spis IN ( 0, 1 )");
 				}
 
-				if (odType == IxsType.Vlastnik)
+				if (odType == IxsType.IxsSu)
 				{
 					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
 					PridejFiltrNaSkupinuFunkci(l_oBuilder);
 				}
-				else if (odType == IxsType.Funkce)
+				else if (odType == IxsType.IxsFun)
 				{
 					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
 				}
@@ -584,12 +585,12 @@ namespace Telvovio.Wfl.Server
 					l_oBuilder.AddIn("wflspid.typ_spis IN ( 0, 1 )");
 				}
 
-				if (odType == IxsType.Vlastnik)
+				if (odType == IxsType.IxsSu)
 				{
 					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
 					PridejFiltrNaSkupinuFunkci(l_oBuilder);
 				}
-				else if (odType == IxsType.Funkce)
+				else if (odType == IxsType.IxsFun)
 				{
 					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
 				}
@@ -740,12 +741,12 @@ namespace Telvovio.Wfl.Server
 					l_oBuilder.Add("wflspid.typ_spis = 1");
 				}
 
-				if (odType == IxsType.Vlastnik)
+				if (odType == IxsType.IxsSu)
 				{
 					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
 					PridejFiltrNaSkupinuFunkci(l_oBuilder);
 				}
-				else if (odType == IxsType.Funkce)
+				else if (odType == IxsType.IxsFun)
 				{
 					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
 				}

@@ -7,6 +7,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Esu.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.Gin.Interface;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
 
 namespace Telvovio.Wfl.Server
 {
@@ -75,12 +76,12 @@ namespace Telvovio.Wfl.Server
 
 					// With any doType other than Scr or Gin, ixsDo is not applied and targets of
 					// every kind are listed.
-					if (doType == IxsType.Scr)
+					if (doType == IxsType.IxsSu)
 					{
                         /* target = Dist. Area */
 						filter.Add("wflhtop.ixs_su_cil", OperatorEnum.Equal, ixsDo);
 					}
-                    else if (doType == IxsType.Gin)
+                    else if (doType == IxsType.IxsFun)
 					{
 						/* target = persona */
 						filter.Add("wflhtop.ixs_fun_cil", OperatorEnum.Equal, ixsDo);
@@ -108,12 +109,12 @@ namespace Telvovio.Wfl.Server
 					filter.Add("wflhupi.dat_zmena", OperatorEnum.LessOrEqual, doToDateTime);
 
 
-                    if (doType == IxsType.Scr)
+                    if (doType == IxsType.IxsSu)
 					{
 						/* target = Dist. Area */
 						filter.Add("wflhupi.ixs_su_do", OperatorEnum.Equal, ixsDo);
 					}
-                    else if (doType == IxsType.Gin)
+                    else if (doType == IxsType.IxsFun)
 					{
 						/* target = persona */
 						filter.Add("wflhupi.ixs_fun_do", OperatorEnum.Equal, ixsDo);

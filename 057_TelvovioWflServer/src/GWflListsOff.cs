@@ -6,6 +6,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
 
 namespace Telvovio.Wfl.Server
 {
@@ -109,9 +110,9 @@ namespace Telvovio.Wfl.Server
 
                 // An odType other than SpravniJednotka or Funkce adds no owner condition, so the
                 // list is not restricted to ixsOd even though ixsOd is required.
-                if (odType == IxsType.SpravniJednotka)
+                if (odType == IxsType.IxsSu)
                     lWhere.Add("wflstop.ixs_su_akt", OperatorEnum.Equal, ixsOd);
-                else if (odType == IxsType.Funkce)
+                else if (odType == IxsType.IxsFun)
                     lWhere.Add("wflstop.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
 
                 //FILTR dokumentu
@@ -395,9 +396,9 @@ namespace Telvovio.Wfl.Server
             // Both branches pass an empty 12-character sxsObal, which is ignored because vlozene
             // is false.
             if(zaFunkci)
-                return RedistribuceZasilkyInternal(false, SessionInfo.IxsFun, IxsType.Funkce, new GString(12, true), filterSdr,  filterRed, filters);
+                return RedistribuceZasilkyInternal(false, SessionInfo.IxsFun, IxsType.IxsFun, new GString(12, true), filterSdr,  filterRed, filters);
 
-            return RedistribuceZasilkyInternal(false, SessionInfo.IxsSu, IxsType.SpravniJednotka, new GString(12, true), filterSdr, filterRed, filters);
+            return RedistribuceZasilkyInternal(false, SessionInfo.IxsSu, IxsType.IxsSu, new GString(12, true), filterSdr, filterRed, filters);
         }
 
         /// <summary>
@@ -450,7 +451,7 @@ namespace Telvovio.Wfl.Server
         {
             // Members of a grouping envelope are selected by sxs_obal alone. The owner identifier
             // is empty and unused because vlozene is true.
-            return RedistribuceZasilkyInternal(true, new GString(12, true), IxsType.SpravniJednotka, sxsSdruzujiciObalky, 
+            return RedistribuceZasilkyInternal(true, new GString(12, true), IxsType.IxsSu, sxsSdruzujiciObalky, 
                 ZasilkyFilterSdr.VsechnyZasilky, ZasilkyFilterRed.FiltrovaniVypnuto, filters);
         }
 
@@ -541,9 +542,9 @@ namespace Telvovio.Wfl.Server
                     whereB.Add("wfldprj.s_dor = 10");
                     whereB.Add("wfldprj.priz_obal <> 20");
 
-                    if (type == IxsType.SpravniJednotka)
+                    if (type == IxsType.IxsSu)
                         whereB.Add("wfldprj.akt_ixs_su", OperatorEnum.Equal, ixs);
-                    else if (type == IxsType.Funkce)
+                    else if (type == IxsType.IxsFun)
                         whereB.Add("wfldprj.akt_ixs_fun", OperatorEnum.Equal, ixs);
 
                     // The ZasilkyFilterSdr and ZasilkyFilterRed values not listed here
@@ -621,9 +622,9 @@ namespace Telvovio.Wfl.Server
                 whereB.Add("wfldprj.s_dor = 10");
                 whereB.Add("wfldprj.priz_obal <> 20");
 
-                if (type == IxsType.SpravniJednotka)
+                if (type == IxsType.IxsSu)
                     whereB.Add("wfldprj.akt_ixs_su", OperatorEnum.Equal, ixs);
-                else if (type == IxsType.Funkce)
+                else if (type == IxsType.IxsFun)
                     whereB.Add("wfldprj.akt_ixs_fun", OperatorEnum.Equal, ixs);
 
                 if (filterSdr == ZasilkyFilterSdr.ZasilkyVeSdruzujicichObalkach)
@@ -655,9 +656,9 @@ namespace Telvovio.Wfl.Server
 
             // Counts by the starting unit or function, not the current one. Any other type leaves
             // the builder empty.
-            if (type == IxsType.SpravniJednotka)
+            if (type == IxsType.IxsSu)
                 whereB.Add("wfldprj.start_ixs_su", OperatorEnum.Equal, ixs);
-            else if (type == IxsType.Funkce)
+            else if (type == IxsType.IxsFun)
                 whereB.Add("wfldprj.start_ixs_fun", OperatorEnum.Equal, ixs);
 
             return Database.SQL.SelectCount("SELECT COUNT(*) FROM vas.wfldprj wfldprj WHERE " + whereB.WhereQM, whereB.WhereValues);

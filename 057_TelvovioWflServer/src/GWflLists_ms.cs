@@ -8,6 +8,7 @@ using Telvovio.Gin.Interface;
 using Telvovio.Tools;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.Lists;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
 
 namespace Telvovio.Wfl.Server;
 
@@ -243,13 +244,13 @@ public partial class GWflLists
             // A node (Uzel) filters on the current unit and adds function-group and access
             // filters. A function (Funkce) filters on the current owner function only. Any other
             // IxsType adds no owner condition.
-            if (odType == IxsType.Uzel)
+            if (odType == IxsType.IxsSu)
             {
                 where.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
                 PridejFiltrNaSkupinuFunkci(where);
                 PridejFiltrNaPristup(where, "wflspid");
             }
-            else if (odType == IxsType.Funkce)
+            else if (odType == IxsType.IxsFun)
             {
                 where.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
             }
@@ -482,13 +483,13 @@ public partial class GWflLists
 
             where.Add("wflspid.ixs_vsk = ginsvsk.ixs_vsk");
             // Node and function filtering follow the same rules as in NevyrizeneSpisyKeZpracovani.
-            if (odType == IxsType.Uzel)
+            if (odType == IxsType.IxsSu)
             {
                 where.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
                 PridejFiltrNaSkupinuFunkci(where);
                 PridejFiltrNaPristup(where, "wflspid");
             }
-            else if (odType == IxsType.Funkce)
+            else if (odType == IxsType.IxsFun)
             {
                 where.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
             }

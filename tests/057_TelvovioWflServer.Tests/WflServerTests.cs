@@ -1,4 +1,6 @@
+using System.IO;
 using System.Linq;
+using System.Text;
 using Telvovio.General;
 using Telvovio.ModuleTests;
 using Telvovio.Wfl.Interface;
@@ -25,6 +27,36 @@ namespace Telvovio.Wfl.Server.Tests
 				session.Db.SQL.SelectImmediate("SELECT COUNT(*) FROM vas.wfltprd", new IGDbType[0], new IGDbType[] { others });
 				Assert.Equal(1, (int)others);
 			}
+		}
+
+		[Fact]
+		public void InvoicePreviewReadsTheIsdocVersionTheDocumentNamesAndNothingFromAnArchiveWithoutOne()
+		{
+			GIsdocInvoiceDto v52 = new GIsdocService().GetInvoiceDto(Xml("<Invoice xmlns=\"http://isdoc.cz/namespace/invoice\" version=\"5.2.1\"/>"));
+			Assert.NotNull(v52.v52);
+			Assert.Null(v52.v53);
+			GIsdocInvoiceDto v6 = new GIsdocService().GetInvoiceDto(Xml("<Invoice xmlns=\"http://isdoc.cz/namespace/2013\" version=\"6.0.1\"/>"));
+			Assert.NotNull(v6.v60);
+			Assert.Null(v6.v52);
+
+			string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			Directory.CreateDirectory(dir);
+			try
+			{
+				File.WriteAllText(Path.Combine(dir, "faktura.pdf"), "%PDF-1.4");
+				GZip.Zip(Path.Combine(dir, "faktura.pdf"), Path.Combine(dir, "priloha.zip"), false);
+				using (Stream zip = File.OpenRead(Path.Combine(dir, "priloha.zip")))
+					Assert.Null(new GIsdocService().GetInvoiceDto(zip));
+			}
+			finally
+			{
+				Directory.Delete(dir, true);
+			}
+		}
+
+		private static Stream Xml(string xml)
+		{
+			return new MemoryStream(Encoding.UTF8.GetBytes(xml));
 		}
 	}
 }

@@ -85,5 +85,14 @@ namespace Telvovio.General {
         public static void CopyStream(Stream source, Stream target) {
             source.CopyTo(target);
         }
+
+        /// <summary>Whether a seekable stream holds a ZIP archive (its local file header "PK\x03\x04"); the position is kept.</summary>
+        public static bool IsStreamZipped(Stream stream) {
+            long position = stream.Position;
+            byte[] header = new byte[4];
+            int read = stream.Read(header, 0, 4);
+            stream.Position = position;
+            return read == 4 && header[0] == 0x50 && header[1] == 0x4B && header[2] == 3 && header[3] == 4;
+        }
     }
 }

@@ -58,6 +58,19 @@ namespace Telvovio.General {
         public static void Unzip(string zipPath, string directory) {
             ZipFile.ExtractToDirectory(zipPath, directory);
         }
+
+        /// <summary>Extracts the archive the stream holds into the folder; overwrite replaces files already there.</summary>
+        public static void Unzip(Stream zip, string directory, bool overwrite = false) {
+            using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Read, true)) {
+                foreach (ZipArchiveEntry entry in archive.Entries) {
+                    string target = Path.Combine(directory, entry.FullName);
+                    Directory.CreateDirectory(entry.Name.Length == 0 ? target : Path.GetDirectoryName(target));
+                    if (entry.Name.Length > 0) {
+                        entry.ExtractToFile(target, overwrite);
+                    }
+                }
+            }
+        }
    
         /// <summary>Extracts the first file of the archive into the file destFile (overwritten).</summary>
         public static void UnzipFirstFile(string zipPath, string destFile) {
