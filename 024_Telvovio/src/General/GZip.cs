@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -59,8 +59,15 @@ namespace Telvovio.General {
             ZipFile.ExtractToDirectory(zipPath, directory);
         }
 
+        /// <summary>Extracts the archive read from the stream into the folder.</summary>
+        public static void Unzip(Stream zip, string directory) {
+            using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Read, true)) {
+                archive.ExtractToDirectory(directory);
+            }
+        }
+
         /// <summary>Extracts the archive the stream holds into the folder; overwrite replaces files already there.</summary>
-        public static void Unzip(Stream zip, string directory, bool overwrite = false) {
+        public static void Unzip(Stream zip, string directory, bool overwrite) {
             using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Read, true)) {
                 foreach (ZipArchiveEntry entry in archive.Entries) {
                     string target = Path.Combine(directory, entry.FullName);

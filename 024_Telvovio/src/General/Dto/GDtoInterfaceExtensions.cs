@@ -165,7 +165,7 @@ namespace Telvovio.General {
         /// The cells of a row as typed values of their column types (DBNull gives a null of that
         /// type). With trimStrings texts lose their padding; with skipNulls null cells are left out.
         /// </summary>
-        public static GDbTypeDictionary ToGDbTypeDictionary(this DataRow row, bool trimStrings, bool skipNulls = false) {
+        public static GDbTypeDictionary ToGDbTypeDictionary(this DataRow row, bool trimStrings = false, bool skipNulls = false) {
             GDbTypeDictionary result = new GDbTypeDictionary();
             foreach (DataColumn column in row.Table.Columns) {
                 object cell = row[column];
@@ -205,21 +205,27 @@ namespace Telvovio.General {
         /// A new DTO of the same type: the values of dto with those newValues defines (not a null
         /// reference) laid over them (a record read from the database updated by the fields a request sent).
         /// </summary>
-        public static IGDto MergeValues(this IGDto dto, IGDto newValues) {
-            IGDto result = (IGDto)Activator.CreateInstance(dto.GetType());
+        public static T MergeValues<T>(this T dto, IGDto newValues) where T : IGDto {
+            T result = (T)Activator.CreateInstance(dto.GetType());
             result.SetValues(dto.GetValues(false), false, false);
             result.SetValues(newValues.GetValues(), true, false);
             return result;
         }
 
         /// <summary>Trims the texts of the text columns that hold a value; an empty result stays an empty text.</summary>
-        public static void TrimValues(this IGDto dto, GTrimTypeEnum trimType) {
+        public static void TrimValues(this IGDto dto, GTrimTypeEnum trimType = GTrimTypeEnum.AND_TO_EMPTY_STRING) {
             foreach (Column column in Columns(dto.GetType())) {
                 GString text = column.Get(dto) as GString;
-                if (text != null && !text.IsNull) {
-                    text.Value = text.Value.Trim();
+                if (text != null && !text.IsNull && trimType != GTrimTypeEnum.None) {
+                    text.Value = trimType == GTrimTypeEnum.Right ? text.Value.TrimEnd()
+                        : trimType == GTrimTypeEnum.WhiteSpacePreserveSenseOfLine ? text.Value.Trim(' ', '\t') : text.Value.Trim();
                 }
             }
+        }
+
+        /// <summary>Trims the padding off the end of the texts read for a user (CHAR columns).</summary>
+        public static void TrimValuesForUser(this IGDto dto) {
+            dto.TrimValues(GTrimTypeEnum.Right);
         }
     }
 }
