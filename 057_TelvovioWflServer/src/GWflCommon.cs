@@ -1,5 +1,6 @@
 using Telvovio.DocConv.Common;
 using Telvovio.Esu.Interface;
+using Telvovio.Esu.Server;
 using Telvovio.Ginis.DbModel;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -63,6 +63,19 @@ namespace Telvovio.General {
         public static void Unzip(Stream zip, string directory) {
             using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Read, true)) {
                 archive.ExtractToDirectory(directory);
+            }
+        }
+
+        /// <summary>Extracts the archive the stream holds into the folder; overwrite replaces files already there.</summary>
+        public static void Unzip(Stream zip, string directory, bool overwrite) {
+            using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Read, true)) {
+                foreach (ZipArchiveEntry entry in archive.Entries) {
+                    string target = Path.Combine(directory, entry.FullName);
+                    Directory.CreateDirectory(entry.Name.Length == 0 ? target : Path.GetDirectoryName(target));
+                    if (entry.Name.Length > 0) {
+                        entry.ExtractToFile(target, overwrite);
+                    }
+                }
             }
         }
    
