@@ -26,13 +26,13 @@ namespace Telvovio.Install.Server.Tests
         {
             GFileLink links = new GFileLink();
             string group = Path.Combine(m_Dir, "menu", "Gin");
-            links.CreateShortcut(group, "Spisová služba", @"C:\Ginis\Bin\GINSPS01.EXE", "Spisová služba", @"C:\Ginis\Bin\spis.ico");
+            links.CreateShortcut(group, "Spisová služba", @"C:\Telvovio\Bin\GINSPS01.EXE", "Spisová služba", @"C:\Telvovio\Bin\spis.ico");
 
-            Assert.Equal(Path.Combine(group, "Spisová služba.lnk"), links.FindLinkToExe(group, @"c:\ginis\bin\ginsps01.exe"));
+            Assert.Equal(Path.Combine(group, "Spisová služba.lnk"), links.FindLinkToExe(group, @"c:\telvovio\bin\ginsps01.exe"));
             ArrayList found = new ArrayList();
-            links.FindLinkToDirectory(Path.Combine(m_Dir, "menu"), ref found, @"C:\GINIS\BIN\");
+            links.FindLinkToDirectory(Path.Combine(m_Dir, "menu"), ref found, @"C:\TELVOVIO\BIN\");
             Assert.Equal(new object[] { Path.Combine(group, "Spisová služba.lnk") }, found.ToArray());
-            Assert.Null(links.FindLinkToExe(group, @"C:\Ginis\Bin\GINSPS02.EXE"));
+            Assert.Null(links.FindLinkToExe(group, @"C:\Telvovio\Bin\GINSPS02.EXE"));
         }
     }
 }
