@@ -53,7 +53,11 @@ namespace Telvovio.Gin.Interface
     fax,
     login_names,
     nazev__expr,
-    Zastup
+    Zastup,
+    LoginNameEqual,
+    CsNazevSearch,
+    OnlyPerson,
+    IsBlockedPerson
   }
 
   /// <summary>

@@ -8,6 +8,7 @@ namespace Telvovio.Gin.Interface {
 /// </summary>
 [GTable("ginsref")]
 public class GReferentDto : IGDto {
+  public const string LoginName = "login";
 
   [GKey]
   [GRequired]

@@ -79,6 +79,11 @@ namespace Telvovio.Gin.Interface {
   public enum GDashboardSqlTypVystupu {
   }
 
+  /// <summary>Kind of the centre structure (database parameter adm_ginstre_typ).</summary>
+  public enum GtrtypEnum {
+    Pracoviste = 10,
+  }
+
   public enum GHledaniTypIxs {
     WflPisemnost = 0,
     WflZasilka = 1,

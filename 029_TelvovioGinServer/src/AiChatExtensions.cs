@@ -56,7 +56,7 @@ namespace Telvovio.Gin.Server
             {
                 // Only this provider value is recognised; every other value becomes Unknown, which
                 // the mediator rejects.
-                case GGinclpsEnum.Enum.Val_10:
+                case GGinclpsEnum.Enum.AzureOpenAI:
                     return GAiChatConnectorType.Azure;
                 default:
                     return GAiChatConnectorType.Unknown;
@@ -169,8 +169,8 @@ namespace Telvovio.Gin.Server
             switch (api)
             {
                 // Unlisted API types map to None.
-                case GGinclmaEnum.Enum.Val_10: return GAiChatExtApiVersionsEnum.Preview;
-                case GGinclmaEnum.Enum.Val_11: return GAiChatExtApiVersionsEnum.Stable;
+                case GGinclmaEnum.Enum.OpenAI_24_06_01: return GAiChatExtApiVersionsEnum.Preview;
+                case GGinclmaEnum.Enum.OpenAI_24_10_21: return GAiChatExtApiVersionsEnum.Stable;
                 default: return GAiChatExtApiVersionsEnum.None;
             }
         }

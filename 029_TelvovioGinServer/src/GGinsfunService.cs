@@ -239,7 +239,7 @@ namespace Telvovio.Gin.Server
             if (!d.aktivita.HasValue()) d.aktivita = (Int16)GGincaktEnumShort.Aktivni;
             d.arw = 111;
             if (!d.poznamka.HasValue()) d.poznamka = " ";
-            if (!d.dat_od.HasValue()) d.dat_od = new GGinscas().GetServerDateTime();
+            if (!d.dat_od.HasValue()) d.dat_od = (GDate)new GGinscas().GetServerDateTime();
             if (!d.dat_do.HasValue()) d.dat_do = d.dat_od.BaseValue.AddYears(100);
             if (!d.ixs_su.HasValue()) d.ixs_su = GGincobjEnumShort.Ginspod.IxsNeurceno;
             if (!d.zkratka.HasValue()) d.zkratka = " ";
@@ -403,7 +403,7 @@ namespace Telvovio.Gin.Server
         {
             Sql.AddKey("ixs_fun", rq.Data.ixs_fun)
                 .AddDZ((GInt16)900)
-                .RunUpdate(Database, "ginsfun", isDoDel: true, isLogDel: false);
+                .RunUpdate(Database, "ginsfun", true, false);
 
             return Read(rq, false);
         }//Trans_Commit_Delete

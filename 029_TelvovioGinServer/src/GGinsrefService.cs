@@ -179,7 +179,7 @@ namespace Telvovio.Gin.Server
 			if( !d.aktivita.HasValue() ) d.aktivita = GGincaktEnum.Aktivni;
 			d.arw = 111;
 			if( !d.poznamka.HasValue() ) d.poznamka = new GString( " " );
-			if( !d.dat_od.HasValue() ) d.dat_od = new GGinscas().GetServerDateTime( false );
+			if( !d.dat_od.HasValue() ) d.dat_od = (GDate)new GGinscas().GetServerDateTime( false );
 			if( !d.dat_do.HasValue() ) d.dat_do = d.dat_od.BaseValue.AddYears( 100 );
 			if( !d.ixs_su.HasValue() ) d.ixs_su = GGincobjEnumShort.Ginspod.IxsNeurceno;
 			if( !d.zkratka.HasValue() ) d.zkratka = " ";

@@ -45,7 +45,7 @@ public class GSettingTemplate : GAppLogicService<GSettingTemplateDto, GSettingTe
 
 	private GSelectBuilder SelectAllActive()
 	{
-		GSelectBuilder<GSettingTemplateDto> gSelectBuilder = new GSelectBuilder<GSettingTemplateDto>().Add("ginsunw.ixs_unw", null, null, fromRoot: true).Add("ginsunw.nazev");
+		GSelectBuilder<GSettingTemplateDto> gSelectBuilder = new GSelectBuilder<GSettingTemplateDto>().Add("ginsunw.ixs_unw", null, null, true).Add("ginsunw.nazev");
 		if (CanUpdateNote == true)
 		{
 			gSelectBuilder.Add("gindunw.poznamka");
@@ -73,7 +73,7 @@ public class GSettingTemplate : GAppLogicService<GSettingTemplateDto, GSettingTe
 	private GString EnsureUserTemplate(GString nazev, GString poznamka)
 	{
 		GString gString = "{}";
-		if (List(new GServiceListRequest<GSettingTemplateFilter>(new GFilter<GSettingTemplateFilter>(GSettingTemplateFilter.Nazev, OperatorEnum.Equal, nazev)), false).Data.Count != 0)
+		if (List(new GServiceListRequest<GSettingTemplateFilter>(new GFilter<GSettingTemplateFilter>(GSettingTemplateFilter.nazev, OperatorEnum.Equal, nazev)), false).Data.Count != 0)
 		{
 			throw new GDataInvalidException(33050001, "DuplicateName", 33050001, null);
 		}

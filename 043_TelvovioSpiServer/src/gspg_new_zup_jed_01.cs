@@ -6,7 +6,7 @@ namespace Telvovio.Spi.Server
 
 
 	[System.Security.SecurityCritical]
-	[global::Telvovio.General.GeneratedBy.GSPGenerator470()]
+	//[global::Telvovio.General.GeneratedBy.GSPGenerator470()]
 	public class gspg_new_zup_jed_01 : GSpgLogicGinBase
 	{
 		#region Definice atributu

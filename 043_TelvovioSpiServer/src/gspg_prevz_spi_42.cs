@@ -112,7 +112,7 @@ namespace Telvovio.Spi.Server
 
 		#region public properties
 		// in params
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt32 a_log_por_cislo
 		{
 			get
@@ -134,7 +134,7 @@ namespace Telvovio.Spi.Server
 				m_oa_log_por_cislo.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt16 a_com_mode
 		{
 			get
@@ -153,7 +153,7 @@ namespace Telvovio.Spi.Server
 				m_oa_com_mode.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString a_ixs_spi
 		{
 			get
@@ -166,7 +166,7 @@ namespace Telvovio.Spi.Server
 				m_oa_ixs_spi.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString a_ixs_su
 		{
 			get
@@ -179,7 +179,7 @@ namespace Telvovio.Spi.Server
 				m_oa_ixs_su.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString a_ixs_fun
 		{
 			get
@@ -192,7 +192,7 @@ namespace Telvovio.Spi.Server
 				m_oa_ixs_fun.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString a_ixs_zup
 		{
 			get
@@ -205,7 +205,7 @@ namespace Telvovio.Spi.Server
 				m_oa_ixs_zup.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt32 a_uzav
 		{
 			get
@@ -218,7 +218,7 @@ namespace Telvovio.Spi.Server
 				m_oa_uzav.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt32 a_lpc
 		{
 			get
@@ -234,7 +234,7 @@ namespace Telvovio.Spi.Server
 
 
 		// out params
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt32 o_err_code
 		{
 			get
@@ -249,7 +249,7 @@ namespace Telvovio.Spi.Server
 				base.GinErrCode.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt32 o_sql_err
 		{
 			get
@@ -262,7 +262,7 @@ namespace Telvovio.Spi.Server
 				base.GinSqlErr.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt32 o_isam_err
 		{
 			get
@@ -275,7 +275,7 @@ namespace Telvovio.Spi.Server
 				base.GinIsamErr.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString o_err_txt
 		{
 			get
@@ -288,7 +288,7 @@ namespace Telvovio.Spi.Server
 				base.GinTxtErr.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString o_lok_err
 		{
 			get

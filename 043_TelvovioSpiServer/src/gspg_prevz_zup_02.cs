@@ -104,7 +104,7 @@ namespace Telvovio.Spi.Server
 
 		#region public properties
 		// in params
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt32 a_log_por_cislo
 		{
 			get
@@ -123,7 +123,7 @@ namespace Telvovio.Spi.Server
 				m_oa_log_por_cislo.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt16 a_com_mode
 		{
 			get
@@ -141,7 +141,7 @@ namespace Telvovio.Spi.Server
 				m_oa_com_mode.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString a_ixs_spi_od
 		{
 			get
@@ -156,7 +156,7 @@ namespace Telvovio.Spi.Server
 				m_oa_ixs_spi_od.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString a_ixs_fun_od
 		{
 			get
@@ -169,7 +169,7 @@ namespace Telvovio.Spi.Server
 				m_oa_ixs_fun_od.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString a_ixs_spi_do
 		{
 			get
@@ -182,7 +182,7 @@ namespace Telvovio.Spi.Server
 				m_oa_ixs_spi_do.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString a_ixs_fun_do
 		{
 			get
@@ -195,7 +195,7 @@ namespace Telvovio.Spi.Server
 				m_oa_ixs_fun_do.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt16 a_kon_vol_ulm
 		{
 			get
@@ -211,7 +211,7 @@ namespace Telvovio.Spi.Server
 
 
 		// out params
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt32 v_err_code
 		{
 			get
@@ -226,7 +226,7 @@ namespace Telvovio.Spi.Server
 				base.GinErrCode.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt32 v_sql_err
 		{
 			get
@@ -239,7 +239,7 @@ namespace Telvovio.Spi.Server
 				base.GinSqlErr.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GInt32 v_isam_err
 		{
 			get
@@ -252,7 +252,7 @@ namespace Telvovio.Spi.Server
 				base.GinIsamErr.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString v_err_txt
 		{
 			get
@@ -265,7 +265,7 @@ namespace Telvovio.Spi.Server
 				base.GinTxtErr.DbValue = value.DbValue;
 			}
 		}
-		[SecurityCritical]
+		//[SecurityCritical]
 		public GString o_lok_err
 		{
 			get

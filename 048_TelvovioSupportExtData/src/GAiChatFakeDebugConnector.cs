@@ -4,7 +4,7 @@ using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Support.ExtData
 {
-	public class GAiChatFakeDebugConnector : IGAiChatConnector
+	public class GAiChatFakeDebugConnector : IGAiChatFakeDebugConnector
 	{
 		public GAiChatCompletionResponse ChatCompletionResponse(GAiChatCompletionRequest request)
 		{

@@ -16,6 +16,13 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>Runs the action on each item.</summary>
+        public static void ForEach<T>(this IEnumerable<T> a_items, Action<T> a_action) {
+            foreach (T item in a_items) {
+                a_action(item);
+            }
+        }
+
         /// <summary>
         /// The text with each "{name}" of the given names replaced by its value (computed only for the
         /// names the text holds); other braces stay.
