@@ -36,91 +36,91 @@ namespace Telvovio.Pap.Server
             Interface.GEvzskpuDto dto = NactiEvzskpu(kat_pru)[0];
             // Each DTO is trimmed before it goes back to the client. The Nacti methods sort on
             // BaseValueTrimmed and do not trim, so any new caller has to trim too.
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.GEvzskpuDto>(dto);
         }
 
         public GServiceReadResponse<Interface.RegionDto> Trans_ReadVfpsobl(GString oblast_dt)
         {
             Interface.RegionDto dto = NactiVfpsobl(oblast_dt)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.RegionDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GEvzsazaDto> Trans_ReadEvzsaza(GString ixs_aza)
         {
             Interface.GEvzsazaDto dto = NactiEvzsaza(ixs_aza)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.GEvzsazaDto>(dto);
         }
 
         public GServiceReadResponse<Interface.DegreeTypeDto> Trans_ReadVfpctdg(GString typ_dgr)
         {
             Interface.DegreeTypeDto dto = NactiVfpctdg(typ_dgr)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.DegreeTypeDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GEvzsokoDto> Trans_ReadEvzsoko(GString ixs_oko)
         {
             Interface.GEvzsokoDto dto = NactiEvzsoko(ixs_oko)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.GEvzsokoDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GEvzskdnDto> Trans_ReadEvzskdn(GString ixs_kdn)
         {
             Interface.GEvzskdnDto dto = NactiEvzskdn(ixs_kdn)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.GEvzskdnDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GRzaskpuDto> Trans_ReadRzaskpu(GInt16 kpr_urc)
         {
             Interface.GRzaskpuDto dto = NactiRzaskpu(kpr_urc)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.GRzaskpuDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GRzaslegDto> Trans_ReadRzasleg(GInt16 leg_usm_par)
         {
             Interface.GRzaslegDto dto = NactiRzasleg(leg_usm_par)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.GRzaslegDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GRzacrezDto> Trans_ReadRzacrez(GInt16 rez_pri)
         {
             Interface.GRzacrezDto dto = NactiRzacrez(rez_pri)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.GRzacrezDto>(dto);
         }
 
         public GServiceReadResponse<Interface.ContractKindDto> Trans_ReadRzacpru(GInt16 pre_urc)
         {
             Interface.ContractKindDto dto = NactiRzacpru(pre_urc)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.ContractKindDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GRzacvriDto> Trans_ReadRzacvri(GInt16 vri_pri)
         {
             Interface.GRzacvriDto dto = NactiRzacvri(vri_pri)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.GRzacvriDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GRzaczprDto> Trans_ReadRzaczpr(GInt16 zpu_rea)
         {
             Interface.GRzaczprDto dto = NactiRzaczpr(zpu_rea)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.GRzaczprDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GMzactydDto> Trans_ReadMzactyd(GInt16 typ_doza)
         {
             Interface.GMzactydDto dto = NactiMzactyd(typ_doza)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.GMzactydDto>(dto);
         }
 
@@ -129,14 +129,14 @@ namespace Telvovio.Pap.Server
             // NactiMzacsou returns TenderKindDto rather than a G-prefixed DTO. The Read and List
             // methods must use the same type.
             Interface.TenderKindDto dto = NactiMzacsou(druh_zad_riz)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.TenderKindDto>(dto);
         }
 
         public GServiceReadResponse<Interface.GRzascfpDto> Trans_ReadRzascfp(GInt16 por_cis)
         {
             Interface.GRzascfpDto dto = NactiRzascfp(por_cis)[0];
-            dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+            dto.TrimValues(GTrimTypeEnum.Right);
             return new GServiceReadResponse<Interface.GRzascfpDto>(dto);
         }
 
@@ -229,7 +229,7 @@ namespace Telvovio.Pap.Server
             response.Data = NactiRzascfp(-1);
             foreach (Interface.GRzascfpDto dto in response.Data)
             {
-                dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+                dto.TrimValues(GTrimTypeEnum.Right);
             }
             return response;
         }
@@ -240,7 +240,7 @@ namespace Telvovio.Pap.Server
             response.Data = NactiMzacsou(-1);
             foreach (Interface.TenderKindDto dto in response.Data)
             {
-                dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+                dto.TrimValues(GTrimTypeEnum.Right);
             }
             return response;
         }
@@ -251,7 +251,7 @@ namespace Telvovio.Pap.Server
             response.Data = NactiMzactyd(-1);
             foreach (Interface.GMzactydDto dto in response.Data)
             {
-                dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+                dto.TrimValues(GTrimTypeEnum.Right);
             }
             return response;
         }
@@ -262,7 +262,7 @@ namespace Telvovio.Pap.Server
             response.Data = NactiRzasleg(-1);
             foreach (Interface.GRzaslegDto dto in response.Data)
             {
-                dto.TrimValues(GTrimTypeEnum.FromBaseToDB);
+                dto.TrimValues(GTrimTypeEnum.Right);
             }
             return response;
         }

@@ -1,0 +1,11 @@
+namespace Telvovio.Pap.Interface.Common
+{
+  /// <summary>
+  /// Constants of the Pap tables.
+  /// </summary>
+  public static class Const
+  {
+    /// <summary>aktivita of an active row (ginsakt 100).</summary>
+    public const short Aktivita_Ano = 100;
+  }
+}
