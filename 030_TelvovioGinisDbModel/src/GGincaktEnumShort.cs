@@ -9,7 +9,7 @@ namespace Telvovio.Ginis.DbModel
     /// Closed set of activity states, each a code with display text and an XML key; the fields
     /// below are the only instances and register themselves when the class is first used.
     /// </summary>
-    public partial class GGincaktEnumShort : GDbEnumShort
+    public partial class GGincaktEnumShort : GDbEnumShort, IGDbEnumShort
     {
         /// <summary>
         /// Shared by all instances and filled only by the constructor; a second instance with an

@@ -12,7 +12,7 @@ namespace Telvovio.Ginis.DbModel
 	/// instance registers itself in _enums while it is constructed, so declaring a field is enough
 	/// to make it findable by code or by table name.
 	/// </summary>
-	public class GGincobjEnumShort : GDbEnumShort
+	public class GGincobjEnumShort : GDbEnumShort, IGDbEnumShort
 	{
 
 

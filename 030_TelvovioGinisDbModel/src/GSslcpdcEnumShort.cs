@@ -38,7 +38,7 @@ namespace Telvovio.Ginis.DbModel
 	/// <td>spisu_od_dokumentu</td>
 	/// </tr>
 	/// </table></summary>
-	public class GSslcpdcEnumShort : GDbEnumShort
+	public class GSslcpdcEnumShort : GDbEnumShort, IGDbEnumShort
 	{
 		#region constructors
 		/// <summary>Vyjmenovaný typ - adaptér na položku z enum-u</summary>

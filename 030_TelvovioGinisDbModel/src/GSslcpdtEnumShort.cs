@@ -36,7 +36,7 @@ namespace Telvovio.Ginis.DbModel
 	/// <td>denik_dilu</td>
 	/// </tr>
 	/// </table></summary>
-	public class GSslcpdtEnumShort : GDbEnumShort
+	public class GSslcpdtEnumShort : GDbEnumShort, IGDbEnumShort
 	{
 		#region constructors
 		/// <summary>Vyjmenovaný typ - adaptér na položku z enum-u</summary>

@@ -9,7 +9,7 @@ namespace Telvovio.Ginis.DbModel
     /// Closed set of book-closing options: 0 forbids closing, 10 closes without renumbering, 20
     /// closes and renumbers.
     /// </summary>
-    public class GSslcpuzEnumShort : GDbEnumShort
+    public class GSslcpuzEnumShort : GDbEnumShort, IGDbEnumShort
     {
         /// <summary>
         /// Filled only by the constructor; reusing a code makes Add throw during type

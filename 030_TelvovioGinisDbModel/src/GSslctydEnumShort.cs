@@ -8,7 +8,7 @@ namespace Telvovio.Ginis.DbModel
     /// <summary>
     /// Closed set of number-series continuity kinds: 0 continuous, 10 discontinuous, 20 combined.
     /// </summary>
-    public class GSslctydEnumShort : GDbEnumShort
+    public class GSslctydEnumShort : GDbEnumShort, IGDbEnumShort
     {
         /// <summary>
         /// Only the constructor adds entries; a duplicate code throws while the type initialises.

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Interface.GeneratorIxsDataSet;
 using Telvovio.ModuleTests;
@@ -98,6 +99,26 @@ namespace Telvovio.Gin.Server.Tests
 				Assert.Equal("SPI", spi.zkr_ag.BaseValueTrimmed);
 				// the agenda type is a required key of the request: the server's validation refuses it before any SELECT
 				Assert.Equal(31100009, Assert.Throws<GValidationException>(() => agendy.Read(new GTypAgendyReadRequestDto())).Code);
+			}
+		}
+
+		[Fact]
+		public void ReferentIsFoundByItsSecondLoginAndAFunctionIsDeleted_AnUnknownFunctionIsNotFound()
+		{
+			using (ModuleSession s = new ModuleSession("gin.sql"))
+			{
+				s.Sql("INSERT INTO vas.ginsref (ixs_ref, login_name, login_name2, nazev, aktivita) VALUES (?, 'JNOVAK', 'novak2', ?, 100)", (GString)"0000SR000200", (GString)"Novak Jan");
+				s.Sql("INSERT INTO vas.ginsref (ixs_ref, login_name, nazev, aktivita) VALUES (?, 'JINY', 'Jiny', 100)", (GString)"0000SR000201");
+				s.Sql("INSERT INTO vas.ginsfun (ixs_fun, ixs_ref, nazev, aktivita) VALUES (?, ?, ?, 100)", (GString)"0000SF000200", (GString)"0000SR000200", (GString)"Referent podatelny");
+				IGFunkcniMisto funkce = s.Server<IGFunkcniMisto>();
+
+				GReferentDto novak = s.Server<IGReferent>().List(new GServiceListRequest<GReferentFilter>(new GFilter<GReferentFilter>(GReferentFilter.LoginNameEqual, (GString)"novak2"))).Data.Single();
+				GFunkcniMistoDto smazana = funkce.Delete(new GServiceSaveRequest<GFunkcniMistoDto>(new GFunkcniMistoDto { ixs_fun = (GString)"0000SF000200" })).Data;
+
+				Assert.Equal("Novak Jan", novak.nazev.BaseValueTrimmed);
+				Assert.Equal(900, (short)smazana.aktivita);
+				// the delete marks the row (aktivita 900) and refuses a key that finds none
+				Assert.Throws<GNoDataFoundException>(() => funkce.Delete(new GServiceSaveRequest<GFunkcniMistoDto>(new GFunkcniMistoDto { ixs_fun = (GString)"0000SF000999" })));
 			}
 		}
 	}

@@ -56,9 +56,25 @@ CREATE TABLE vas.ginsorj (
     ixs_lpc     VARCHAR(12)
 );
 
--- Referents, functions and their deputies (GGinvzas).
-CREATE TABLE vas.ginsref (ixs_ref VARCHAR(12) NOT NULL PRIMARY KEY, login_name VARCHAR(60), nazev VARCHAR(100), aktivita SMALLINT);
-CREATE TABLE vas.ginsfun (ixs_fun VARCHAR(12) NOT NULL PRIMARY KEY, ixs_ref VARCHAR(12), nazev VARCHAR(100), nazev_rf VARCHAR(200), aktivita SMALLINT);
+-- Referents, functions and their deputies (GGinvzas); the columns GGinsrefService/GGinsfunService select.
+CREATE TABLE vas.ginsref (ixs_ref VARCHAR(12) NOT NULL PRIMARY KEY, login_name VARCHAR(60), nazev VARCHAR(100), aktivita SMALLINT,
+    lic VARCHAR(4), arw SMALLINT, poznamka VARCHAR(254), dat_od DATE, dat_do DATE, dat_zmena TIMESTAMP, zmenu_prov VARCHAR(12),
+    ixs_su VARCHAR(12), zkratka VARCHAR(20), jmeno VARCHAR(50), prijmeni VARCHAR(50), tit_pred VARCHAR(30), tit_za VARCHAR(30),
+    oc VARCHAR(20), rc VARCHAR(11), pritomnost SMALLINT, cs_nazev VARCHAR(25), dat_mpd TIMESTAMP, mail VARCHAR(254),
+    ixs_esu VARCHAR(12), z_int SMALLINT, typ_aut SMALLINT, poc_dni_exp SMALLINT, dat_exp DATE, priz_ext SMALLINT,
+    priz_int SMALLINT, priz_f SMALLINT, login_name_ext VARCHAR(254), login_name_grant VARCHAR(60), login_name2 VARCHAR(60),
+    login_name_grant2 VARCHAR(60), typ_aut2 SMALLINT, dat_exp2 DATE, priz_msmsesu SMALLINT, ixs_esu_pam VARCHAR(12),
+    tel VARCHAR(50), tel_privat VARCHAR(50), tel_mobil VARCHAR(50), ixs_lpc VARCHAR(12), rod_prijmeni VARCHAR(50), fax VARCHAR(50),
+    login_passwdh VARCHAR(254), login_salt VARCHAR(254), login_passwdh2 VARCHAR(254), login_salt2 VARCHAR(254), ico VARCHAR(10),
+    login_sid VARCHAR(254), login_sid2 VARCHAR(254), ixs_zap VARCHAR(12));
+CREATE TABLE vas.ginsfun (ixs_fun VARCHAR(12) NOT NULL PRIMARY KEY, ixs_ref VARCHAR(12), nazev VARCHAR(100), nazev_rf VARCHAR(200), aktivita SMALLINT,
+    lic VARCHAR(4), arw SMALLINT, poznamka VARCHAR(254), dat_od DATE, dat_do DATE, dat_zmena TIMESTAMP, zmenu_prov VARCHAR(12),
+    ixs_su VARCHAR(12), nazev_su VARCHAR(100), zkratka VARCHAR(20), uroven_fun SMALLINT, priorita_max SMALLINT, fc VARCHAR(20),
+    ixs_nad VARCHAR(12), nazev_ref VARCHAR(100), ixs_orj VARCHAR(12), nazev_orj VARCHAR(100), mistnost_kod VARCHAR(20),
+    ur_hod VARCHAR(254), tel VARCHAR(50), mail VARCHAR(254), fax VARCHAR(50), ofic_nazev VARCHAR(254), status_fun SMALLINT,
+    pri_fun SMALLINT, ixs_zmp VARCHAR(12), num_pod SMALLINT, dat_mpd TIMESTAMP, zkratka_su VARCHAR(20), url VARCHAR(254),
+    z_int SMALLINT, aktuz SMALLINT, poradi_log INTEGER, ixs_ose VARCHAR(12), priz_servis SMALLINT, ixs_lpc VARCHAR(12),
+    ixs_su_navrh VARCHAR(12), barva VARCHAR(20), ico VARCHAR(10), ixs_zap VARCHAR(12));
 CREATE TABLE vas.ginvzas (
     ixs_fun     VARCHAR(12) NOT NULL,
     ixs_ref     VARCHAR(12) NOT NULL,
