@@ -3,25 +3,25 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using Telvovio.Adm.Interface;
-using Telvovio.Diagnostics.SentryExceptionTracer;
+//using Telvovio.Diagnostics.SentryExceptionTracer; // namespace declared by no part
 using Telvovio.DocConv.Common;
 using Telvovio.DocConv.WSClient;
-using Telvovio.DocumentEngine.Support;
+//using Telvovio.DocumentEngine.Support; // namespace declared by no part
 using Telvovio.Ele.Interface;
 using Telvovio.Ele.Server;
-using Telvovio.ESU.Server;
+//using Telvovio.ESU.Server; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Server;
-using Telvovio.Ginis.Dbmodel;
-using Telvovio.Report.Server;
-using Telvovio.Security.Service.Library;
+//using Telvovio.Ginis.Dbmodel; // namespace declared by no part
+//using Telvovio.Report.Server; // namespace declared by no part
+//using Telvovio.Security.Service.Library; // namespace declared by no part
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.DocumentEngine;
 using Telvovio.ToPDF.Support;
 using Telvovio.Wfl.Interface;
-using Telvovio.DocConv.Engine;
+//using Telvovio.DocConv.Engine; // namespace declared by no part
 using Telvovio.Support.Database;
 
 

@@ -3,7 +3,7 @@ using System.Collections;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Services;
+//using Telvovio.Services; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;

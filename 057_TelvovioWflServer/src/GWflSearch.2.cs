@@ -12,12 +12,12 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Security.Service;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.Lists;
-using Telvovio.Wfl.Server.Properties;
+//using Telvovio.Wfl.Server.Properties; // namespace declared by no part
 using Telvovio.Ele.Interface;
 using Database = Telvovio.Support.Database.Database;
 
 using Telvovio.General.GeneratedBy;
-using Telvovio.Wfl.Interface.GWflSearchIIS;
+//using Telvovio.Wfl.Interface.GWflSearchIIS; // namespace declared by no part
 
 using GDatabaseType = Telvovio.Support.Database.GDBCommon.DatabaseType;
 using Telvovio.Ginis.DbModel;

@@ -6,8 +6,8 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.Lists;
-using Telvovio.Wfl.Interface.Vlastnosti;
-using Telvovio.General.DataMessage;
+//using Telvovio.Wfl.Interface.Vlastnosti; // namespace declared by no part
+//using Telvovio.General.DataMessage; // namespace declared by no part
 using Telvovio.Support.Database;
 
 namespace Telvovio.Wfl.Server

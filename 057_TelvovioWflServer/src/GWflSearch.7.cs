@@ -10,7 +10,7 @@ using static Telvovio.Wfl.Interface.IGWflSearch;
 using Telvovio.General;
 using Telvovio.Support.Database;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

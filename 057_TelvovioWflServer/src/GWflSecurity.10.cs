@@ -1,8 +1,8 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Ginis.DbModel.EntityClasses;
-using Telvovio.Ginis.DbModel.HelperClasses;
-using Telvovio.Ginis.DbModel.Linq;
+//using Telvovio.Ginis.DbModel.EntityClasses; // namespace declared by no part
+//using Telvovio.Ginis.DbModel.HelperClasses; // namespace declared by no part
+//using Telvovio.Ginis.DbModel.Linq; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Report.Interface;
@@ -13,13 +13,13 @@ using Telvovio.Support.Sign;
 using Telvovio.Support.SignVerify;
 using Telvovio.Support.Mail;
 using Telvovio.Tools.eSAT;
-using Telvovio.Tools.DopisOnline;
-using GemBox.Email;
+//using Telvovio.Tools.DopisOnline; // namespace declared by no part
+//using GemBox.Email; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Ids2.Interface;
-using Telvovio.Ids2.Server;
+//using Telvovio.Ids2.Server; // namespace declared by no part
 using Telvovio.Psr.Interface;
-using Telvovio.Psr.Server;
+//using Telvovio.Psr.Server; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -28,7 +28,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Net;
 using System.Security.Cryptography.X509Certificates;
-using Telvovio.Psr.Impl.Spisovka;
+//using Telvovio.Psr.Impl.Spisovka; // namespace declared by no part
 using ZatrideniType = Telvovio.Wfl.Interface.ZatrideniType;
 using ElType = Telvovio.Wfl.Interface.ElType;
 using Telvovio.General.ApplicationInterface;

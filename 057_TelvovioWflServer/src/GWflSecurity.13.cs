@@ -8,7 +8,7 @@ using System.Security.Cryptography.X509Certificates;
 using Telvovio.Ginis.DbModel;
 using Telvovio.DocConv.Common;
 using Telvovio.Documents;
-using Telvovio.DocumentEngine;
+//using Telvovio.DocumentEngine; // namespace declared by no part
 using Telvovio.Ele.Interface;
 using Telvovio.Esu.Interface;
 using Telvovio.Esu.Server;
@@ -19,26 +19,26 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
-using Telvovio.Pdf;
+//using Telvovio.Pdf; // namespace declared by no part
 using Telvovio.Report.Interface;
 using Telvovio.Security.Service;
 using Telvovio.Support.Database;
 using Telvovio.Support.DataMessage;
-using Telvovio.Support.Export.Xml;
+//using Telvovio.Support.Export.Xml; // namespace declared by no part
 using Telvovio.Support.Sign;
 using Telvovio.Support.SignVerify;
-using Telvovio.Tools.DopisOnline;
+//using Telvovio.Tools.DopisOnline; // namespace declared by no part
 using Telvovio.Tools.eSAT;
 using Telvovio.Wfl.Interface;
 using Telvovio.Support.Mail;
 using GDocConvEngShared = Telvovio.DocConv.Engine;
 using Telvovio.Ids2.Interface;
-using Telvovio.Ids2.Server;
+//using Telvovio.Ids2.Server; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.Security.Service.MLNET;
+//using Telvovio.Security.Service.MLNET; // namespace declared by no part
 using Telvovio.Psr.Interface;
 using DobUtils = Telvovio.ToPDF.Support;
-using GPdfForm = Telvovio.Pdf.GPdfForm;
+//using GPdfForm = Telvovio.Pdf.GPdfForm; // namespace declared by no part
 using System.Diagnostics;
 using Telvovio.Adm.Server;
 

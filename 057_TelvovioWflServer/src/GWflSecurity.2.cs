@@ -1,10 +1,10 @@
 using Telvovio.Adm.Server;
 using Telvovio.DocConv.Common;
-using Telvovio.DocConv.Engine;
+//using Telvovio.DocConv.Engine; // namespace declared by no part
 using Telvovio.DocConv.WSClient;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
-using Telvovio.Ids2.Server;
+//using Telvovio.Ids2.Server; // namespace declared by no part
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;
@@ -15,11 +15,11 @@ using static Telvovio.Security.Service.GSecServiceCommon;
 using static Telvovio.Support.Sign.GFileSigner;
 using static System.FormattableString;
 using System.Linq;
-using Telvovio.Zud.BaseProviders;
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using Telvovio.Rss.Interface;
+//using Telvovio.Rss.Interface; // namespace declared by no part
 using Telvovio.Psr.Interface;
 using System.Security.Cryptography.X509Certificates;
 using nsoftware.SecureBlackbox;

@@ -24,8 +24,8 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.ToPDF.Support;
 using Telvovio.Support.DocumentEngine;
-using Telvovio.Services.EventProcessorInterface;
-using Telvovio.Zud.BaseProviders;
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
 using Telvovio.Support.Mail;
 using Telvovio.ControlsLogic.Interface;
 

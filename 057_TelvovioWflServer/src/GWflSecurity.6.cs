@@ -7,11 +7,11 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Security.Service;
 using Telvovio.Support.DocumentEngine;
-using Telvovio.Rss.Interface;
+//using Telvovio.Rss.Interface; // namespace declared by no part
 using Telvovio.Support.SignVerify;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
-using SBPDFCore;
+//using SBPDFCore; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 
 namespace Telvovio.Wfl.Server

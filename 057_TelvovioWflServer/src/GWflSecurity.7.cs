@@ -12,11 +12,11 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Licence;
+//using Telvovio.General.Licence; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Report.Interface;
-using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
 using Telvovio.Security.Service;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.Database;

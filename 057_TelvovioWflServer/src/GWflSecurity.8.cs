@@ -4,12 +4,12 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using Telvovio.Diagnostics;
 using Telvovio.DocConv.Common;
-using Telvovio.DocConv.Engine;
+//using Telvovio.DocConv.Engine; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 using Telvovio.Security.Service;
 using Telvovio.Support.Database;
 using Telvovio.Support.Sign;

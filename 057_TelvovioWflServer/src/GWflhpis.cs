@@ -3,11 +3,11 @@ using System.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.InternalFramework;
+//using Telvovio.General.ApplicationServer.InternalFramework; // namespace declared by no part
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;
-using Telvovio.Ginis.DbModel.Support;
-using Telvovio.Ele.Interface.Services;
+//using Telvovio.Ginis.DbModel.Support; // namespace declared by no part
+//using Telvovio.Ele.Interface.Services; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Ele.Server;
 

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.DatabaseInterface;
+//using Telvovio.General.DatabaseInterface; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;

@@ -3,8 +3,8 @@ namespace Telvovio.Wfl.Server {
 	using System.Security.Cryptography.X509Certificates;
 
 	using Telvovio.General;
-	using Telvovio.General.SQL;
-	using Telvovio.General.Diagnostics;
+	//using Telvovio.General.SQL; // namespace declared by no part
+	//using Telvovio.General.Diagnostics; // namespace declared by no part
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.General.ApplicationServer;
 	using Telvovio.Wfl.Interface;

@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Diagnostics;
 using System.Security.Principal;
-using Telvovio.Controls;
+//using Telvovio.Controls; // namespace declared by no part
 using Telvovio.ControlsLogic.Server;
-using Telvovio.Da.Server;
+//using Telvovio.Da.Server; // namespace declared by no part
 using Telvovio.DocConv.Common;
 using Telvovio.Documents;
 using Telvovio.Esu.Interface;
@@ -19,16 +19,16 @@ using Telvovio.Ginis.DbModel;
 using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
-using Telvovio.Pmup.Common;
-using Telvovio.Report.Server;
-using Telvovio.Reporting;
+//using Telvovio.Pmup.Common; // namespace declared by no part
+//using Telvovio.Report.Server; // namespace declared by no part
+//using Telvovio.Reporting; // namespace declared by no part
 using Telvovio.Report.Interface;
 using Telvovio.Security.Service;
 using Telvovio.Support.DataMessage;
-using Telvovio.Support.eSAT;
+//using Telvovio.Support.eSAT; // namespace declared by no part
 using Telvovio.ToPDF.Support;
-using Telvovio.Ucpo;
-using Telvovio.Utils.Enumerator;
+//using Telvovio.Ucpo; // namespace declared by no part
+//using Telvovio.Utils.Enumerator; // namespace declared by no part
 
 
 //GENERATEDCODESTART 8531fe75787b4c4bb418a9ed257c6878

@@ -1,57 +1,57 @@
-using Telvovio.Application;
-using Telvovio.DocConv.Engine;
-using Telvovio.Doc.Server;
+//using Telvovio.Application; // namespace declared by no part
+//using Telvovio.DocConv.Engine; // namespace declared by no part
+//using Telvovio.Doc.Server; // namespace declared by no part
 using Telvovio.Ele;
 using Telvovio.Ele.Server;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Server;
-using Telvovio.Kis;
+//using Telvovio.Kis; // namespace declared by no part
 using Telvovio.Esu.Server;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Ids2.Interface;
-using Telvovio.Ids2.Server;
+//using Telvovio.Ids2.Server; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
-using Telvovio.Psr.Server;
+//using Telvovio.Psr.Server; // namespace declared by no part
 using Telvovio.Psr.Interface;
-using Telvovio.Rss.Interface;
-using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Rss.Interface; // namespace declared by no part
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.Database;
 using Telvovio.Support.DocumentEngine;
 using Telvovio.Support.Mail;
 using Telvovio.Support.Sign;
 using Telvovio.Support.SignVerify;
-using Telvovio.Support.Sign.XmlDSigSigner;
+//using Telvovio.Support.Sign.XmlDSigSigner; // namespace declared by no part
 using Telvovio.Report.Interface;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 using Telvovio.Tools.eSAT;
-using Telvovio.Tools.DopisOnline;
+//using Telvovio.Tools.DopisOnline; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Diagnostics;
 using Telvovio.Esu.Interface;
-using Telvovio.Services.EventProcessor.ServiceInterface;
-using Telvovio.Diagnostics.Interface;
-using Telvovio.Diagnostics.Trace;
-using Telvovio.Support.Mail.MessageState;
+//using Telvovio.Services.EventProcessor.ServiceInterface; // namespace declared by no part
+//using Telvovio.Diagnostics.Interface; // namespace declared by no part
+//using Telvovio.Diagnostics.Trace; // namespace declared by no part
+//using Telvovio.Support.Mail.MessageState; // namespace declared by no part
 using Telvovio.ToPDF.Support;
 using nsoftware.SecureBlackbox;
-using nsoftware.SecureBlackbox.Common;
+//using nsoftware.SecureBlackbox.Common; // namespace declared by no part
 using System;
 using System.IO.Compression;
-using EventLogDto = Telvovio.Diagnostics.Interface.EventLogDto;
+//using EventLogDto = Telvovio.Diagnostics.Interface.EventLogDto; // namespace declared by no part
 using System.Data;
 using System.Net.Sockets;
 using System.Linq;
-using Telvovio.Support.Sign.Logic;
-using Telvovio.Support.SignVerify.Logic;
+//using Telvovio.Support.Sign.Logic; // namespace declared by no part
+//using Telvovio.Support.SignVerify.Logic; // namespace declared by no part
 using System.Reflection;
-using Microsoft.ML;
-using Telvovio.Zud.BaseProviders;
-using Telvovio.Report.Server.Logic;
+//using Microsoft.ML; // namespace declared by no part
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
+//using Telvovio.Report.Server.Logic; // namespace declared by no part
 using System.ServiceModel;
 using System.Web.Services;
 using System.Diagnostics.CodeAnalysis;

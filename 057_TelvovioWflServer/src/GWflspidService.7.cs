@@ -5,9 +5,9 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.SqlBuilder;
+//using Telvovio.Support.Database.SqlBuilder; // namespace declared by no part
 using Telvovio.Wfl.Interface;
-using Telvovio.Support.Database.Converters;
+//using Telvovio.Support.Database.Converters; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

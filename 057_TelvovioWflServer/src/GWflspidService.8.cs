@@ -2,24 +2,24 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovio.General;
-using Telvovio.General.AL;
-using Telvovio.General.AL.Cast;
-using Telvovio.General.AL.Core;
-using Telvovio.General.AL.Hj;
-using Telvovio.General.AL.Include;
-using Telvovio.General.AL.Tran;
+//using Telvovio.General.AL; // namespace declared by no part
+//using Telvovio.General.AL.Cast; // namespace declared by no part
+//using Telvovio.General.AL.Core; // namespace declared by no part
+//using Telvovio.General.AL.Hj; // namespace declared by no part
+//using Telvovio.General.AL.Include; // namespace declared by no part
+//using Telvovio.General.AL.Tran; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.AL;
-using Telvovio.General.ApplicationServer.AL.ClassData;
-using Telvovio.General.ApplicationServer.AL.ClassMain;
-using Telvovio.General.ApplicationServer.AL.Tran;
+//using Telvovio.General.ApplicationServer.AL; // namespace declared by no part
+//using Telvovio.General.ApplicationServer.AL.ClassData; // namespace declared by no part
+//using Telvovio.General.ApplicationServer.AL.ClassMain; // namespace declared by no part
+//using Telvovio.General.ApplicationServer.AL.Tran; // namespace declared by no part
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.Statement;
+//using Telvovio.Support.Database.Statement; // namespace declared by no part
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Interface.GeneratedBy;
+//using Telvovio.Wfl.Interface.GeneratedBy; // namespace declared by no part
 using Telvovio.Wfl.Server;
-using Telvovio.Wfl.Server.GeneratedBy;
+//using Telvovio.Wfl.Server.GeneratedBy; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

@@ -8,7 +8,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using System.Collections.Generic;
 using System.Reflection;
-using Telvovio.Ginis.DbModel.Generated;
+//using Telvovio.Ginis.DbModel.Generated; // namespace declared by no part
 
 
 

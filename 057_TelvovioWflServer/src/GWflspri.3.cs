@@ -4,9 +4,9 @@ using Telvovio.Esu.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ids2.Server;
+//using Telvovio.Ids2.Server; // namespace declared by no part
 using Telvovio.Report.Interface;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Support.DocumentEngine;
 using Telvovio.Support.Sign;

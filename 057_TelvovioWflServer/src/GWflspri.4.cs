@@ -5,7 +5,7 @@ using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Wfl.Interface;
-using Telvovio.DocConv.Engine.Converters;
+//using Telvovio.DocConv.Engine.Converters; // namespace declared by no part
 
 
 namespace Telvovio.Wfl.Server

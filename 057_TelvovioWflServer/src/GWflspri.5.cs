@@ -1,11 +1,11 @@
 using Telvovio.DocConv.Common;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.CommandCore.Interfaces;
+//using Telvovio.General.CommandCore.Interfaces; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Module;
-using Telvovio.Gin.Schema.Common;
-using Telvovio.Support.Database.Interface;
+//using Telvovio.General.Module; // namespace declared by no part
+//using Telvovio.Gin.Schema.Common; // namespace declared by no part
+//using Telvovio.Support.Database.Interface; // namespace declared by no part
 using Telvovio.Support.DocumentEngine;
 using Telvovio.Wfl.Interface;
 using System;
@@ -21,15 +21,15 @@ namespace Telvovio.Wfl.Server
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.General.ApplicationServer;
 	using Telvovio.General.GeneratedBy;
-	using Telvovio.General.Module;
-	using Telvovio.General.Util;
+	//using Telvovio.General.Module; // namespace declared by no part
+	//using Telvovio.General.Util; // namespace declared by no part
 	using Telvovio.Gin.Interface;
-	using Telvovio.Gin.Interface.BrowsingBehaviour;
+	//using Telvovio.Gin.Interface.BrowsingBehaviour; // namespace declared by no part
 	using Telvovio.Support.DataMessage;
 	using Telvovio.Wfl.Interface;
-	using Telvovio.Tools.DopisOnline.ExternalRepository;
-	using Telvovio.Support.DataMessage.Load;
-	using Telvovio.General.Util.Tracing;
+	//using Telvovio.Tools.DopisOnline.ExternalRepository; // namespace declared by no part
+	//using Telvovio.Support.DataMessage.Load; // namespace declared by no part
+	//using Telvovio.General.Util.Tracing; // namespace declared by no part
 	using Telvovio.Diagnostics;
 
 	public partial class GWflspri : GWflCommon, ELDENIAServerGenerator482, IGWflspri

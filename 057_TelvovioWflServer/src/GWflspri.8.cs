@@ -5,47 +5,47 @@ using System.Collections.Generic;
 using System.IO;
 using Drawing = System.Drawing;
 using Telvovio.DocConv.Common;
-using Telvovio.DocConv.Common.Interface;
-using Telvovio.DocConv.Engine;
+//using Telvovio.DocConv.Common.Interface; // namespace declared by no part
+//using Telvovio.DocConv.Engine; // namespace declared by no part
 using Telvovio.DocConv.WSClient;
-using Telvovio.Documents.SDK.DocumentInfo;
-using Telvovio.Documents.SDK.Exceptions;
+//using Telvovio.Documents.SDK.DocumentInfo; // namespace declared by no part
+//using Telvovio.Documents.SDK.Exceptions; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Validacni;
+//using Telvovio.General.Validacni; // namespace declared by no part
 
-using Telvovio.Gin.Common;
+//using Telvovio.Gin.Common; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.Tools.DopisOnline;
+//using Telvovio.Tools.DopisOnline; // namespace declared by no part
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Interface.ExternalDTO;
-using Telvovio.Wfl.Interface.Filters;
-using Telvovio.Zud.BaseProviders;
-using Telvovio.Ids2.Server;
+//using Telvovio.Wfl.Interface.ExternalDTO; // namespace declared by no part
+//using Telvovio.Wfl.Interface.Filters; // namespace declared by no part
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
+//using Telvovio.Ids2.Server; // namespace declared by no part
 using Telvovio.Security.Service;
 using Telvovio.Support.Database;
 using Telvovio.Support.Mail;
-using Telvovio.Support.Sign.Engine.PDFSettings;
+//using Telvovio.Support.Sign.Engine.PDFSettings; // namespace declared by no part
 using Telvovio.ToPDF.Support;
 using Telvovio.Support.Sign;
-using Telvovio.Support.Sign.Engine;
-using Telvovio.ToPDF.Support.Exceptions;
+//using Telvovio.Support.Sign.Engine; // namespace declared by no part
+//using Telvovio.ToPDF.Support.Exceptions; // namespace declared by no part
 using ElectronicDeletionOperationFailedException = Telvovio.Wfl.Interface.ElectronicDeletionOperationFailedException;
-using Telvovio.Zud.BaseProviders.ZudEDokGin;
-using Telvovio.ControlsLogic.Common.DTO;
+//using Telvovio.Zud.BaseProviders.ZudEDokGin; // namespace declared by no part
+//using Telvovio.ControlsLogic.Common.DTO; // namespace declared by no part
 using Telvovio.Tools.eSAT;
 using Telvovio.Documents;
-using Telvovio.Documents.Extensions;
+//using Telvovio.Documents.Extensions; // namespace declared by no part
 using static Telvovio.Tools.eSAT.GWcfTimestampService;
 using static Telvovio.Tools.eSAT.GWcfTsaService;
-using Telvovio.Wfl.Server.ElecAttachments;
-using Telvovio.Support.Message;
-using Telvovio.Support.PDF;
-using Telvovio.Documents.SDK.DocumentProviders;
-using Telvovio.Documents.SDK.NetCore.DocumentInfo;
+//using Telvovio.Wfl.Server.ElecAttachments; // namespace declared by no part
+//using Telvovio.Support.Message; // namespace declared by no part
+//using Telvovio.Support.PDF; // namespace declared by no part
+//using Telvovio.Documents.SDK.DocumentProviders; // namespace declared by no part
+//using Telvovio.Documents.SDK.NetCore.DocumentInfo; // namespace declared by no part
 
 #endregion
 namespace Telvovio.Wfl.Server

@@ -20,7 +20,7 @@ using System.Net.Mail;
 //using GemBox.Email; // namespace declared by no part
 //using GemBox.Email.Smtp; // namespace declared by no part
 using System.Collections;
-using Telvovio.Documents.Xml.V2;
+//using Telvovio.Documents.Xml.V2; // namespace declared by no part
 using System.Xml.XPath;
 //using Telvovio.General.DataMessage; // namespace declared by no part
 using Telvovio.Report.Interface;

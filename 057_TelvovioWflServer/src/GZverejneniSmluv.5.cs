@@ -18,7 +18,7 @@ namespace Telvovio.Wfl.Server {
     using Telvovio.Gin.Interface;
     using Telvovio.Gin.Server;
     using Telvovio.Ids2.Interface;
-    using Telvovio.Ids2.Server;
+    //using Telvovio.Ids2.Server; // namespace declared by no part
     using Telvovio.Wfl.Interface;
 
     public partial class GZverejneniSmluv : GWflCommon, IGZverejneniSmluv, IGObject, ELDENIAServerGenerator482 {

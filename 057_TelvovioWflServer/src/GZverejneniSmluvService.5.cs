@@ -10,7 +10,7 @@ using Telvovio.Support.Sign;
 using Telvovio.Support.SignVerify;
 using Telvovio.Wfl.Interface;
 //using Telvovio.Zud.BaseProviders; // namespace declared by no part
-using GZverejneniSmluvForms = Telvovio.Wfl.Server.External.GZverejneniSmluvForms;
+//using GZverejneniSmluvForms = Telvovio.Wfl.Server.External.GZverejneniSmluvForms; // namespace declared by no part
 using Telvovio.Esu;
 using Telvovio.Report;
 using Telvovio.ToPDF.Support;
