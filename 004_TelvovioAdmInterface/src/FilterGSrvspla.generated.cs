@@ -1,10 +1,11 @@
 namespace Telvovio.Adm.Interface {
   /// <summary>
-  /// Filter keys enum. ico is last with value 2, so add new members after it.
+  /// Filter keys enum. ico has value 2 and rok 3, so add new members after them.
   /// </summary>
   public enum FilterGSrvspla {
     ixs_pla,
     aktivita,
     ico,
+    rok,
   }
 }

@@ -316,6 +316,12 @@ namespace Telvovio.Adm.Server
             return response;
         }
 
+        /// <summary>The positional values as a where builder gives them (WhereValues).</summary>
+        public GDataList MakeDataListFromSqlSelect(int a_gor_err, string a_select, IGDbType[] a_in_arguments, GDataListRequestBase a_pozadavek = null)
+        {
+            return MakeDataListFromSqlSelect(a_gor_err, a_select, new GDbTypeList(a_in_arguments), a_pozadavek);
+        }
+
         public GDataList MakeDataListFromSqlSelect(int a_gor_err, string a_select, GDbTypeList a_in_arguments, GDataListRequestBase a_pozadavek = null)
         {
             string sql_txt = a_select;

@@ -312,7 +312,7 @@ wflcpos.post_sluzba,
                                                     null);
             AddComputeField(list, "priz_doruc", "priz_doruc_txt", TypeCode.String, TransformationShortDictionary, list_ciselnik);
             // priz_zamek nema cenu posilat, jeden zamek hlida adm a druhy rozsiril int
-            list.list_description.list_fields.Add(new GDataFieldDescription("zamek", TypeCode.Int16));
+            list.list_description.list_fields.Add(new GDataFieldDescription("zamek", TypeCode.Int16, null));
             SetCanVisible(list.list_description.list_fields, "priz_doruc", false);
             Dictionary<string, string> captions = new Dictionary<string, string>();
 

@@ -123,7 +123,7 @@ spivmis.ixs_spi,
             o_seznam.list_description.data_right = Make_DataAccessRight(o_seznam.list_description.typ_obj);
             o_seznam.list_description.detail_name = "detail_spivmis_full";
             // nacteni nazvu seznamu z resourcefiles
-            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(this, 29807747); /*Seznam vte*/
+            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(29807747); /*Seznam vte*/
 
             // naplneni nazvu polozek instancnimi
             Dictionary<int, string> v_cis_aktivita = MakeDataEnumShortFromSqlSelect(21300613, "SELECT aktivita, aktivita_txt FROM vas.gincakt");
@@ -211,7 +211,7 @@ spivmis.ixs_spi,
             o_seznam.list_description.data_right = Make_DataAccessRight(o_seznam.list_description.typ_obj);
             o_seznam.list_description.detail_name = "detail_sslsspl_full";
             // nacteni nazvu seznamu z resourcefiles
-            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(this, 29808065); //Seznam forem sociální pomoci
+            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(29808065); //Seznam forem sociální pomoci
 
             // dopocty
             AddComputeField(o_seznam, "aktivita", "aktivita_txt", TypeCode.String,
@@ -301,7 +301,7 @@ sslvspl.ixs_tre,
             o_seznam.list_description.data_right = Make_DataAccessRight(o_seznam.list_description.typ_obj);
             o_seznam.list_description.detail_name = "detail_sslvspl_full";
             // nacteni nazvu seznamu z resourcefiles
-            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(this, 21300292); /*Seznam vazby druhu žijících v domácnosti na formu sociální pomoci*/
+            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(21300292); /*Seznam vazby druhu žijících v domácnosti na formu sociální pomoci*/
 
             // naplneni nazvu polozek instancnimi
             Dictionary<int, string> v_cis_aktivita = MakeDataEnumShortFromSqlSelect(21300613, "SELECT aktivita, aktivita_txt FROM vas.gincakt");
@@ -403,7 +403,7 @@ sslvspl.ixs_tre,
             o_seznam.list_description.data_right = Make_DataAccessRight(o_seznam.list_description.typ_obj);
             o_seznam.list_description.detail_name = "detail_ginspod_full";
             // nacteni nazvu seznamu z resourcefiles
-            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(this, 29802637); /*Seznam stálých pracovišť*/
+            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(29802637); /*Seznam stálých pracovišť*/
 
             // naplneni nazvu polozek instancnimi
             Dictionary<int, string> v_cis_aktivita = MakeDataEnumShortFromSqlSelect(21300613, "SELECT aktivita, aktivita_txt FROM vas.gincakt");
@@ -541,7 +541,7 @@ WHERE ginszmp.ixs_zmp = gincsta.zmenu_prov
             o_seznam.list_description.data_right = Make_DataAccessRight(o_seznam.list_description.typ_obj);
             o_seznam.list_description.detail_name = "detail_gincsta_full";
             // nacteni nazvu seznamu z resourcefiles
-            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(this, 29802073); /*Seznam států*/
+            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(29802073); /*Seznam států*/
 
             // naplneni nazvu polozek instancnimi
             Dictionary<int, string> v_cis_svetadil = MakeDataEnumShortFromSqlSelect(21300613, "SELECT svetadil, svetadil_txt FROM vas.gincsve");
@@ -659,7 +659,7 @@ ginsstv.ixs_stv,
             o_seznam.list_description.data_right = Make_DataAccessRight(o_seznam.list_description.typ_obj);
             o_seznam.list_description.detail_name = "detail_ginsstv_full";
             // nacteni nazvu seznamu z resourcefiles
-            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(this, 29802692); /*Seznam služeb*/
+            o_seznam.list_description.list_caption = GetResourceText<GAdmDataListFactory>(29802692); /*Seznam služeb*/
 
             // dopnuti zkratek polozek podle schemat
             Dictionary<string, string> v_zkratky_schema = new Dictionary<string, string>();

@@ -36,9 +36,9 @@ namespace Telvovio.Adm.Server
 				case "seznam_sslvspl_full":
 					odpoved.data_list = Make_seznam_sslvspl_full(a_pozadavek);
 					break;
-				case "seznam_ginsorj_full":
-					odpoved.data_list = Make_seznam_ginsorj_full(a_pozadavek);
-					break;
+				//case "seznam_ginsorj_full":
+					//odpoved.data_list = Make_seznam_ginsorj_full(a_pozadavek); // not built: its piece is of another generation (see the project file)
+					//break;
 				case "seznam_ginsref_full":
 					odpoved.data_list = Make_seznam_ginsref_full(a_pozadavek);
 					break;
@@ -108,13 +108,13 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_sslsspz_full(a_pozadavek);
 					break;
 
-				case "seznam_ginsvla_full":
-					odpoved.data_list = Make_seznam_ginsvla_full(a_pozadavek);
-					break;
+				//case "seznam_ginsvla_full":
+					//odpoved.data_list = Make_seznam_ginsvla_full(a_pozadavek); // no file holds this builder
+					//break;
 
-				case "seznam_ginshvl_full":
-					odpoved.data_list = Make_seznam_ginshvl_full(a_pozadavek);
-					break;
+				//case "seznam_ginshvl_full":
+					//odpoved.data_list = Make_seznam_ginshvl_full(a_pozadavek); // no file holds this builder
+					//break;
 
 				case "seznam_ginspro_full":
 					odpoved.data_list = Make_seznam_ginspro_full(a_pozadavek);
@@ -320,9 +320,9 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_vyber_ginspod_for_sslsumi(a_pozadavek);
 					break;
 
-				case "seznam_ginsevn_full":
-					odpoved.data_list = Make_seznam_ginsevn_full(a_pozadavek);
-					break;
+				//case "seznam_ginsevn_full":
+					//odpoved.data_list = Make_seznam_ginsevn_full(a_pozadavek); // not built: its piece is of another generation (see the project file)
+					//break;
 
 				case "seznam_gindevn_full":
 					odpoved.data_list = Make_seznam_gindevn_full(a_pozadavek);
@@ -332,13 +332,13 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_intsrzp_full(a_pozadavek);
 					break;
 
-				case "seznam_wflsssk_full":
-					odpoved.data_list = Make_seznam_wflsssk_full(a_pozadavek);
-					break;
+				//case "seznam_wflsssk_full":
+					//odpoved.data_list = Make_seznam_wflsssk_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
+					//break;
 
-				case "seznam_wfldssa_for_wflsssa_full":
-					odpoved.data_list = Make_seznam_wfldssa_for_wflsssa_full(a_pozadavek);
-					break;
+				//case "seznam_wfldssa_for_wflsssa_full":
+					//odpoved.data_list = Make_seznam_wfldssa_for_wflsssa_full(a_pozadavek); // not built: GAdmDataListFactory.19.cs (see the project file)
+					//break;
 
 				case "seznam_wflsfsk_full":
 					odpoved.data_list = Make_seznam_wflsfsk_full(a_pozadavek);
@@ -372,9 +372,9 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_gincevn_full(a_pozadavek);
 					break;
 
-				case "seznam_assembly_shortcuts":
-					odpoved.data_list = Make_seznam_assembly_shortcuts(a_pozadavek);
-					break;
+				//case "seznam_assembly_shortcuts":
+					//odpoved.data_list = Make_seznam_assembly_shortcuts(a_pozadavek); // not built: GAdmDataListFactory.19.cs (see the project file)
+					//break;
 
 				case "seznam_ginssfu_full":
 				case "SkupinaFunkci":
@@ -507,20 +507,20 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_ginssag_full(a_pozadavek);
 					break;
 
-				case "seznam_ginvovp_full":
-				case "AdmVlastnostTypSubjektu":
-					odpoved.data_list = Make_seznam_ginvovp_full(a_pozadavek);
-					break;
+				//case "seznam_ginvovp_full":
+				//case "AdmVlastnostTypSubjektu":
+					//odpoved.data_list = Make_seznam_ginvovp_full(a_pozadavek); // no file holds this builder
+					//break;
 
-				case "seznam_ginvovk_full":
-				case "AdmVlastnostObecnyObjekt":
-					odpoved.data_list = Make_seznam_ginvovk_full(a_pozadavek);
-					break;
+				//case "seznam_ginvovk_full":
+				//case "AdmVlastnostObecnyObjekt":
+					//odpoved.data_list = Make_seznam_ginvovk_full(a_pozadavek); // no file holds this builder
+					//break;
 
-				case "seznam_ginvovl_full":
-				case "AdmVlastnostTypObjektu":
-					odpoved.data_list = Make_seznam_ginvovl_full(a_pozadavek);
-					break;
+				//case "seznam_ginvovl_full":
+				//case "AdmVlastnostTypObjektu":
+					//odpoved.data_list = Make_seznam_ginvovl_full(a_pozadavek); // no file holds this builder
+					//break;
 
 				case "seznam_wflsblk_full":
 				case "AdmVyberovaSkupina":
@@ -532,10 +532,10 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_wfldblk_full(a_pozadavek);
 					break;
 
-				case "seznam_ginvtvl_full":
-				case "AdmVlastnostTypDokumentu":
-					odpoved.data_list = Make_seznam_ginvtvl_full(a_pozadavek);
-					break;
+				//case "seznam_ginvtvl_full":
+				//case "AdmVlastnostTypDokumentu":
+					//odpoved.data_list = Make_seznam_ginvtvl_full(a_pozadavek); // no file holds this builder
+					//break;
 
 				case "seznam_ginsvau_full":
 				case "AdmVault":
@@ -612,15 +612,15 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_wfldtra_full(a_pozadavek);
 					break;
 
-				case "seznam_wflvtra_full":
-				case "AdmTrasaProTypDokumentu":
-					odpoved.data_list = Make_seznam_wflvtra_full(a_pozadavek);
-					break;
+				//case "seznam_wflvtra_full":
+				//case "AdmTrasaProTypDokumentu":
+					//odpoved.data_list = Make_seznam_wflvtra_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
+					//break;
 
-				case "seznam_spivktg_full":
-				case "AdmSpisovnaKategorieDokumentu":
-					odpoved.data_list = Make_seznam_spivktg_full(a_pozadavek);
-					break;
+				//case "seznam_spivktg_full":
+				//case "AdmSpisovnaKategorieDokumentu":
+					//odpoved.data_list = Make_seznam_spivktg_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
+					//break;
 
 				case "seznam_wflssro_full":
 				case "SchvalovaciRoleEpk":
@@ -657,10 +657,10 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_wflsstp_full(a_pozadavek);
 					break;
 
-				case "seznam_ginvpod_full":
-				case "AdmSpisovyUzelProPredavani":
-					odpoved.data_list = Make_seznam_ginvpod_full(a_pozadavek);
-					break;
+				//case "seznam_ginvpod_full":
+				//case "AdmSpisovyUzelProPredavani":
+					//odpoved.data_list = Make_seznam_ginvpod_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
+					//break;
 
 				case "seznam_wflsdpo_full":
 				case "AdmSablonaElektronickychPodpisu":
@@ -726,20 +726,20 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_rakvden_full(a_pozadavek);
 					break;
 
-				case "seznam_ginsskr_full":
-				case "AdmSkartacniRezim":
-					odpoved.data_list = Make_seznam_ginsskr_full(a_pozadavek);
-					break;
+				//case "seznam_ginsskr_full":
+				//case "AdmSkartacniRezim":
+					//odpoved.data_list = Make_seznam_ginsskr_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
+					//break;
 
 				case "seznam_ginsobd_full":
 				case "AdmEvidencniObdobi":
 					odpoved.data_list = Make_seznam_ginsobd_full(a_pozadavek);
 					break;
 
-				case "seznam_ginsspu_full":
-				case "AdmSpousteciUdalost":
-					odpoved.data_list = Make_seznam_ginsspu_full(a_pozadavek);
-					break;
+				//case "seznam_ginsspu_full":
+				//case "AdmSpousteciUdalost":
+					//odpoved.data_list = Make_seznam_ginsspu_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
+					//break;
 
 				case "seznam_ginvadi_full":
 				case "AdmFunkcniMistoPovoleneIco":
@@ -836,15 +836,15 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_ginsvsk_sou_full(a_pozadavek);
 					break;
 
-				case "seznam_ginsspn_full":
-				case "AdmSpisovyPlanNS2023":
-					odpoved.data_list = Make_seznam_ginsspn_full(a_pozadavek);
-					break;
+				//case "seznam_ginsspn_full":
+				//case "AdmSpisovyPlanNS2023":
+					//odpoved.data_list = Make_seznam_ginsspn_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
+					//break;
 
-				case "seznam_wflsepo_full":
-				case "AdmTextOdpovedi":
-					odpoved.data_list = Make_seznam_wflsepo_full(a_pozadavek);
-					break;
+				//case "seznam_wflsepo_full":
+				//case "AdmTextOdpovedi":
+					//odpoved.data_list = Make_seznam_wflsepo_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
+					//break;
 
 				case "seznam_wflstys_full":
 				case "AdmAkceptovanySouborElPodatelnou":
@@ -938,13 +938,13 @@ namespace Telvovio.Adm.Server
 
 				// The "xrg_" names have their own builders and are not aliases of the plain lists
 				// with similar names, so their data and saved settings are independent.
-				case "xrg_seznam_ginstre_full":
-					odpoved.data_list = Make_xrg_seznam_ginstre_full(a_pozadavek);
-					break;
+				//case "xrg_seznam_ginstre_full":
+					//odpoved.data_list = Make_xrg_seznam_ginstre_full(a_pozadavek); // not built: GAdmDataListFactory.19.cs (see the project file)
+					//break;
 
-				case "xrg_seznam_ginsisu_full":
-					odpoved.data_list = Make_xrg_seznam_ginsisu_full(a_pozadavek);
-					break;
+				//case "xrg_seznam_ginsisu_full":
+					//odpoved.data_list = Make_xrg_seznam_ginsisu_full(a_pozadavek); // not built: GAdmDataListFactory.19.cs (see the project file)
+					//break;
 
 				case "xrg_detail_ginsisu_full":
 					odpoved.data_list = Make_xrg_detail_ginsisu_full(a_pozadavek);

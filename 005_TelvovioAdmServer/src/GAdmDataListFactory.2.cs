@@ -48,7 +48,7 @@ namespace Telvovio.Adm.Server
             bool containsIcoInFilter = false;
             GWhereBuilder whereBuilder = new GWhereBuilder();
 
-            List<GFilter<GAdeKnihaPLAFilterEnum>> allFilters = a_pozadavek.list_filters.ToList() as List<GFilter<GAdeKnihaPLAFilterEnum>>;
+            List<GFilter<FilterGSrvspla>> allFilters = a_pozadavek.list_filters.ToList() as List<GFilter<FilterGSrvspla>>;
 
             //return data for ico, if it's not for adm faze
             if (GAdmUtils.IsAdmFaze(ApplicationInfo.Faze) == false)
@@ -56,7 +56,7 @@ namespace Telvovio.Adm.Server
                 // Outside the adm phase the session's own ico is forced in as a filter, which also
                 // marks the ico filter as present and skips the generic organisation condition
                 // below.
-                allFilters.Add(new GFilter<GAdeKnihaPLAFilterEnum>(GAdeKnihaPLAFilterEnum.ico, OperatorEnum.Equals, SessionInfo.Ico));
+                allFilters.Add(new GFilter<FilterGSrvspla>(FilterGSrvspla.ico, OperatorEnum.Equals, SessionInfo.Ico));
             }
 
             foreach (var gFilter in allFilters)
@@ -67,15 +67,15 @@ namespace Telvovio.Adm.Server
                 {
                     // Any ico filter, supplied or forced, replaces the generic organisation
                     // condition.
-                    case nameof(GAdeKnihaPLAFilterEnum.ico):
+                    case nameof(FilterGSrvspla.ico):
                         containsIcoInFilter = true;
                         where.Column = "srvspla." + gFilter.FilterId;
                         whereBuilder.Add(where);
                         break;
 
-                    case nameof(GAdeKnihaPLAFilterEnum.ixs_pla):
-                    case nameof(GAdeKnihaPLAFilterEnum.rok):
-                    case nameof(GAdeKnihaPLAFilterEnum.aktivita):
+                    case nameof(FilterGSrvspla.ixs_pla):
+                    case nameof(FilterGSrvspla.rok):
+                    case nameof(FilterGSrvspla.aktivita):
                         where.Column = "srvspla." + gFilter.FilterId;
                         whereBuilder.Add(where);
                         break;
@@ -91,7 +91,7 @@ namespace Telvovio.Adm.Server
             // never apply together.
             if (!containsIcoInFilter)
             {
-                AddMyIcoConditionToWhere(ref whereBuilder, "srvspla.ico", useSvaziTable: false);
+                AddMyIcoConditionToWhere(ref whereBuilder, "srvspla.ico", false);
             }
 
             if (whereBuilder.Count > 0)
@@ -192,7 +192,7 @@ namespace Telvovio.Adm.Server
             }
 
             // Organisation rows are always limited here, whatever filters were sent.
-            AddMyIcoConditionToWhere(ref whereBuilder, "ekoskom.ico", useSvaziTable: false);
+            AddMyIcoConditionToWhere(ref whereBuilder, "ekoskom.ico", false);
 
             if (whereBuilder.Count > 0)
             {
@@ -474,12 +474,12 @@ namespace Telvovio.Adm.Server
                 var where = new GWhere(gFilter);
                 switch (filterName)
                 {
-                    case nameof(SrvsoplFilterEnum.ico):
-                    case nameof(SrvsoplFilterEnum.rok):
-                    case nameof(SrvsoplFilterEnum.id_tzd):
-                    case nameof(SrvsoplFilterEnum.id_vyb):
-                    case nameof(SrvsoplFilterEnum.id_eds):
-                    case nameof(SrvsoplFilterEnum.aktivita):
+                    case nameof(FilterGAdeSrvsobl.ico):
+                    case nameof(FilterGAdeSrvsobl.rok):
+                    case nameof(FilterGAdeSrvsobl.id_tzd):
+                    case nameof(FilterGAdeSrvsobl.id_vyb):
+                    case nameof(FilterGAdeSrvsobl.id_eds):
+                    case nameof(FilterGAdeSrvsobl.aktivita):
                         where.Column = "srvsobl." + gFilter.FilterId;
                         whereBuilder.Add(where);
                         break;
@@ -492,7 +492,7 @@ namespace Telvovio.Adm.Server
 
             // The organisation condition is applied to the ico of the joined srvsvyb table, not to
             // srvsobl.ico.
-            AddMyIcoConditionToWhere(ref whereBuilder, "srvsvyb.ico", useSvaziTable: false);
+            AddMyIcoConditionToWhere(ref whereBuilder, "srvsvyb.ico", false);
 
             if (whereBuilder.Count > 0)
             {

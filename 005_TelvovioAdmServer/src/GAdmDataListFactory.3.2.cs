@@ -6,6 +6,7 @@ namespace Telvovio.Adm.Server
     using Telvovio.General;
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationServer;
+    using Telvovio.Ginis.DbModel;
 
     public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFactory
     {

@@ -14,6 +14,7 @@ using Telvovio.General.ApplicationServer;
 //using Telvovio.General.GinDataList; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.Database;
+using GWflczpdDto = Telvovio.Adm.Interface.GWflczpdDto;
 
 namespace Telvovio.Adm.Server
 {

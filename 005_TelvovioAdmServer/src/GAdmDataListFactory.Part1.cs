@@ -71,7 +71,7 @@ wflcdrz.druh_zas,
 			l_result.list_description.detail_name = "detail_wflcdrz_full";
 			l_result.list_description.list_caption = this.GetResourceText(29809161);
 			// zamek is added to the field descriptions only; the select does not return it.
-			l_result.list_description.list_fields.Add(new GDataFieldDescription("zamek", System.TypeCode.Int16));
+			l_result.list_description.list_fields.Add(new GDataFieldDescription("zamek", System.TypeCode.Int16, null));
 
 			//přejmenování sloupečků 
 			var languages = new System.Collections.Generic.Dictionary<string, string>() { };

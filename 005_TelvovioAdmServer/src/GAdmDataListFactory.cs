@@ -167,7 +167,7 @@ namespace Telvovio.Adm.Server
 				});
 				// An empty array means no organisation restriction applies, and every remaining
 				// row is kept.
-				GString[] allowIcos = GetAllowIcos(zobrazPouzeJenJePrihlaseny: false);
+				GString[] allowIcos = GetAllowIcos(false);
 				if (allowIcos.Length != 0)
 				{
 					// A row is kept only when its book's organisation number, trimmed, is in the

@@ -81,7 +81,7 @@ namespace Telvovio.Adm.Server
             }
 
             // 4. Podle dotazu z databáze nacteme seznam ve strukture do ktere se vejde vse co je do seznamu potreba
-            GDataList data_list = MakeDataListFromSqlSelect<TFilterId>(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
+            GDataList data_list = MakeDataListFromSqlSelect(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
 
             // 5. Dodatečné informace pro správnou obsluhu seznamu v klientské aplikaci
             data_list.list_description.list_name = a_pozadavek.list_name; // Dodam všechny základní informace nutné pro práci s klientem, protože vracím i popis
@@ -153,7 +153,7 @@ namespace Telvovio.Adm.Server
             }
 
             // 4. Podle dotazu z databáze nacteme seznam ve strukture do ktere se vejde vse co je do seznamu potreba
-            GDataList data_list = MakeDataListFromSqlSelect<TFilterId>(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
+            GDataList data_list = MakeDataListFromSqlSelect(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
 
             // 5. Dodatečné informace pro správnou obsluhu seznamu v klientské aplikaci
             data_list.list_description.list_name = a_pozadavek.list_name; // Dodam všechny základní informace nutné pro práci s klientem, protože vracím i popis
@@ -276,7 +276,7 @@ srvsdde.rok,
             }
 
             // 4. Podle dotazu z databáze nacteme seznam ve strukture do ktere se vejde vse co je do seznamu potreba
-            GDataList data_list = MakeDataListFromSqlSelect<TFilterId>(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
+            GDataList data_list = MakeDataListFromSqlSelect(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
 
             // 5. Dodatečné informace pro správnou obsluhu seznamu v klientské aplikaci
             data_list.list_description.list_name = a_pozadavek.list_name; // Dodam všechny základní informace nutné pro práci s klientem, protože vracím i popis
@@ -353,7 +353,7 @@ srvstri.ixs_tri,
             }
 
             // 4. Podle dotazu z databáze nacteme seznam ve strukture do ktere se vejde vse co je do seznamu potreba
-            GDataList data_list = MakeDataListFromSqlSelect<TFilterId>(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
+            GDataList data_list = MakeDataListFromSqlSelect(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
 
             // 5. Dodatečné informace pro správnou obsluhu seznamu v klientské aplikaci
             data_list.list_description.list_name = a_pozadavek.list_name; // Dodam všechny základní informace nutné pro práci s klientem, protože vracím i popis
@@ -439,7 +439,7 @@ srvstri.ixs_tri,
             }
 
             // 4. Podle dotazu z databáze nacteme seznam ve strukture do ktere se vejde vse co je do seznamu potreba
-            GDataList data_list = MakeDataListFromSqlSelect<TFilterId>(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
+            GDataList data_list = MakeDataListFromSqlSelect(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
 
             // 5. Dodatečné informace pro správnou obsluhu seznamu v klientské aplikaci
             data_list.list_description.list_name = a_pozadavek.list_name; // Dodam všechny základní informace nutné pro práci s klientem, protože vracím i popis
@@ -517,7 +517,7 @@ srvstri.ixs_tri,
             }
 
             // 4. Podle dotazu z databáze nacteme seznam ve strukture do ktere se vejde vse co je do seznamu potreba
-            GDataList data_list = MakeDataListFromSqlSelect<TFilterId>(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
+            GDataList data_list = MakeDataListFromSqlSelect(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
 
             // 5. Dodatečné informace pro správnou obsluhu seznamu v klientské aplikaci
             data_list.list_description.list_name = a_pozadavek.list_name; // Dodam všechny základní informace nutné pro práci s klientem, protože vracím i popis
@@ -605,7 +605,7 @@ srvstri.ixs_tri,
             }
 
             // 4. Podle dotazu z databáze nacteme seznam ve strukture do ktere se vejde vse co je do seznamu potreba
-            GDataList data_list = MakeDataListFromSqlSelect<TFilterId>(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
+            GDataList data_list = MakeDataListFromSqlSelect(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
 
             // 5. Dodatečné informace pro správnou obsluhu seznamu v klientské aplikaci
             data_list.list_description.list_name = a_pozadavek.list_name; // Dodam všechny základní informace nutné pro práci s klientem, protože vracím i popis
@@ -700,7 +700,7 @@ srvstri.ixs_tri,
             }
 
             // 4. Podle dotazu z databáze nacteme seznam ve strukture do ktere se vejde vse co je do seznamu potreba
-            GDataList data_list = MakeDataListFromSqlSelect<TFilterId>(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
+            GDataList data_list = MakeDataListFromSqlSelect(21300616, dotaz, new GDbTypeList(where.WhereValues), a_pozadavek);
 
             // 5. Dodatečné informace pro správnou obsluhu seznamu v klientské aplikaci
             data_list.list_description.list_name = a_pozadavek.list_name; // Dodam všechny základní informace nutné pro práci s klientem, protože vracím i popis

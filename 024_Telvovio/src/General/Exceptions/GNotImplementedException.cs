@@ -27,6 +27,12 @@ namespace Telvovio.General {
             : base(code, code, Assembly.GetCallingAssembly(), null, null) {
         }
 
+        /// <summary>Code that is its own message code, with the message's one parameter.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GNotImplementedException(int code, string parameter)
+            : base(code, code, Assembly.GetCallingAssembly(), null, new object[] { parameter }) {
+        }
+
         /// <summary>Code of an error-code enum (its value is also the message code).</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public GNotImplementedException(Enum code, params object[] parameters)

@@ -51,6 +51,16 @@ namespace Telvovio.General {
             return IsBlank(value, false);
         }
 
+        /// <summary>The number as a GInt32; false (result null) for a null value or one outside the Int32 range.</summary>
+        public static bool TryParse(this IGDbTypeNumber value, out GInt32 result) {
+            result = new GInt32();
+            if (value == null || value.IsNull || value.ToDecimal() < int.MinValue || value.ToDecimal() > int.MaxValue) {
+                return false;
+            }
+            result = new GInt32(value.ToInt32());
+            return true;
+        }
+
         /// <summary>A new parameter array with value appended (a null array counts as empty).</summary>
         public static IGDbType[] Add(this IGDbType[] values, IGDbType value) {
             IGDbType[] result = new IGDbType[values == null ? 1 : values.Length + 1];
