@@ -1,5 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
+using Telvovio.General.ApplicationInterface;
 using System;
 using System.Collections.Generic;
 using System.IO;
