@@ -65,6 +65,8 @@ namespace Telvovio.Security.Service
         FailedToDownloadCrl = 108,
         FailedToVerifyDownloadedCrl = 109,
         KeyInactive = 110, ChainOfTrustNotVerifiedCrlExpired = 111,
+        // 050 SecuSignValidate: the remote validator's findings
+        Revoked = 112, CertificateExpired = 113, NoCrlOnlineOrCADisabled = 114, RevocationStateNotKnownTryLater = 115, RevocationStateNotKnownNoInternetTslConnection = 116,
     }
 
     public enum GRevocationInformationType

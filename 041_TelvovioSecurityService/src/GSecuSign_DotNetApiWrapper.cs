@@ -12,7 +12,7 @@ namespace Telvovio.Security.Service
 
     using Telvovio.DocConv.Common;
     using Telvovio.General;
-    using Telvovio.General.Shared;
+    // using Telvovio.General.Shared; (a namespace no part holds; nothing of it is used)
 
     using Org.BouncyCastle.Asn1;
     using Org.BouncyCastle.Asn1.Tsp;

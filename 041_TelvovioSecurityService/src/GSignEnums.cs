@@ -93,6 +93,8 @@ namespace Telvovio.Security.Service
         OdvolaniCertifikatuNeexistujiPlatneInformace = 370,
         OdvolaniCertifikatuNelzeStahnoutInformace = 380,
         NepodariloSeOveritDuveryhodnostCertifikatu = 400,
+        // 050 SecuSignValidate: the remote validator's indeterminate results
+        IndeterminateWithServerProblems = 410, IndeterminateWithInsufficientTechReqs = 420, IndeterminateWithOutOfBoundsNoPoe = 430, IndeterminateWithTimeProblems = 440,
     }
 
     /// <summary>

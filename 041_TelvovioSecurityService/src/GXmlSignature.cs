@@ -307,6 +307,35 @@ namespace Telvovio.Security.Service
         }
 
         /// <summary>
+        /// Checks the signature the XPath finds in the XML file (namespaces by their prefixes): its value and references
+        /// against the certificate in its KeyInfo, XAdES or not, its XAdES signing time and (getCertificates) certificates.
+        /// </summary>
+        public GVerifyXmlResult VerifyXmlDoc(string xmlFilePath, string signatureXPath, GNSDef[] nsDefs, bool getCertificates)
+        {
+            XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
+            doc.Load(xmlFilePath);
+            XmlNamespaceManager nsm = new XmlNamespaceManager(doc.NameTable);
+            foreach (GNSDef def in nsDefs ?? new GNSDef[0])
+                if (!string.IsNullOrEmpty(def.Prefix) && def.Prefix != "xml" && def.Prefix != "xmlns")
+                    nsm.AddNamespace(def.Prefix, def.URI);
+            XmlNode signNode = doc.SelectSingleNode(signatureXPath, nsm);
+            GVerifyXmlResult result = new GVerifyXmlResult();
+            bool valid = Verify(doc, signNode, out GCertificate[] certificates, out GSecServiceCommon.XmlSignMethodEnum method);
+            result.ValidationSignatureStatus = result.ValidationReferenceStatus = valid;
+            result.SignatureMethod = method;
+            XmlElement qualifying = (signNode as XmlElement)?.GetElementsByTagName("QualifyingProperties", "http://uri.etsi.org/01903/v1.3.2#").Count > 0
+                ? (XmlElement)((XmlElement)signNode).GetElementsByTagName("QualifyingProperties", "http://uri.etsi.org/01903/v1.3.2#")[0] : null;
+            result.IsXAdES = qualifying != null;
+            XmlNodeList time = qualifying?.GetElementsByTagName("SigningTime", "http://uri.etsi.org/01903/v1.3.2#");
+            if (time != null && time.Count > 0)
+                result.SigningTime = XmlConvert.ToDateTime(time[0].InnerText, XmlDateTimeSerializationMode.Utc);
+            if (getCertificates)
+                for (int i = 0; i < certificates.Length; i++)
+                    result.Certificates[i] = new GCertificateInfoDTO(certificates[i]);
+            return result;
+        }
+
+        /// <summary>
         /// Checks the ds:Signature element of the document against the certificate in its KeyInfo;
         /// gives that certificate and the signature method. False when no certificate is given or
         /// the signature or a reference does not match.

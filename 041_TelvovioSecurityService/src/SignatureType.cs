@@ -54,6 +54,8 @@ namespace Telvovio.Security.Service
         PAdES_B, PAdES_B_wR, PAdES_B_t, PAdES_B_LT, PAdES_B_LTA, PAdES_B_LT_PROFI, CAdES_B_LT, CAdES_B_LTA, CMS_B, CMS_T, CMS_B_LTA,
         X_ES_B, X_ES_T, X_ES_B_LTA, ASiC_S, ASiC_E, ASiC_E_LTA, Other,
         // 050 GSignatureVerifier: a data message's signature, one version of a 602 form
-        MessageDM, ZFOVersionSignature
+        MessageDM, ZFOVersionSignature,
+        // 050 SecuSignValidate: an office document's (or 602 form's) own signature
+        Office2007
     }
 }

@@ -5,6 +5,7 @@ using Telvovio.DocConv.Common;
 using Telvovio.General;
 using Telvovio.Security.Service;
 using Telvovio.Support.SignVerify.S602;
+using SignatureType = Telvovio.Security.Service.SignatureType;
 
 namespace Telvovio.Support.SignVerify
 {
@@ -171,9 +172,9 @@ namespace Telvovio.Support.SignVerify
 		{
 			// These defaults stay in place for statuses that do not mention the signing
 			// certificate, the signature or the chain.
-			signingCertValidity = GCertificateValidity.Unknown;
+			signingCertValidity = GCertificateValidity.NotPerformed;
 			signValidity = null;
-			chainValidity = GCertificateValidity.Unknown;
+			chainValidity = GCertificateValidity.NotPerformed;
 
 			switch ( status )
 			{
@@ -193,7 +194,7 @@ namespace Telvovio.Support.SignVerify
 					return GResources.GetResourceText(29550047);
 
 				case CmsStatus.INDETERMINATE_NO_SIGNER_CERTIFICATE_FOUND:
-					completeStatus = GSignatureVerificationStatus.IndeterminateWithNotEnoughParts;
+					completeStatus = GSignatureVerificationStatus.CertifikatNenalezen;
 					return GResources.GetResourceText(29550051);
 
 				case CmsStatus.INDETERMINATE_OUT_OF_BOUNDS_NO_POE:
@@ -204,16 +205,16 @@ namespace Telvovio.Support.SignVerify
 				case CmsStatus.INDETERMINATE_REVOKED_CA_NO_POE:
 					signingCertValidity = GCertificateValidity.NoCrlOnlineOrCADisabled;
 					chainValidity = GCertificateValidity.Revoked;
-					completeStatus = GSignatureVerificationStatus.IndeterminateWithCertificateRevokedNoInfo;
+					completeStatus = GSignatureVerificationStatus.OdvolaniCertifikatuNeexistujiPlatneInformace;
 					return GResources.GetResourceText(29550053);
 
 				case CmsStatus.INDETERMINATE_REVOKED_NO_POE:
 					signingCertValidity = GCertificateValidity.NoCrlOnlineOrCADisabled;
-					completeStatus = GSignatureVerificationStatus.InvalidWithCertificateRevoked;
+					completeStatus = GSignatureVerificationStatus.ZneplatnenyCertifikat;
 					return GResources.GetResourceText(29550054);
 
 				case CmsStatus.INDETERMINATE_SIGNED_DATA_NOT_FOUND:
-					completeStatus = GSignatureVerificationStatus.IndeterminateWithFormatFailure;
+					completeStatus = GSignatureVerificationStatus.DokumentNenalezen;
 					return GResources.GetResourceText(29550048);
 
 				case CmsStatus.INDETERMINATE_TRY_LATER:
@@ -238,60 +239,60 @@ namespace Telvovio.Support.SignVerify
 
 				case CmsStatus.INVALID_EXPIRED:
 					signingCertValidity = GCertificateValidity.CertificateExpired;
-					completeStatus = GSignatureVerificationStatus.InvalidWithCertificateExpired;
+					completeStatus = GSignatureVerificationStatus.VyprselaDobaPlatnostiCertifikatu;
 					return GResources.GetResourceText(29550060);
 
 				case CmsStatus.INVALID_FORMAT_FAILURE:
-					completeStatus = GSignatureVerificationStatus.InvalidWithFormatFailure;
+					completeStatus = GSignatureVerificationStatus.ChybaDat;
 					return GResources.GetResourceText(29550062);
 
 				case CmsStatus.INVALID_HASH_FAILURE:
 					// Only hash, crypto, signature-constraint and ATS hash-index failures set the
 					// signature itself to invalid.
 					signValidity = false;
-					completeStatus = GSignatureVerificationStatus.InvalidWithHashFailure;
+					completeStatus = GSignatureVerificationStatus.ChybnyPodpis;
 					return GResources.GetResourceText(29550050);
 
 				case CmsStatus.INVALID_NOT_YET_VALID:
 					// Not yet valid shares the expired validity and status values; only the reason
 					// text differs.
 					signingCertValidity = GCertificateValidity.CertificateExpired;
-					completeStatus = GSignatureVerificationStatus.InvalidWithCertificateExpired;
+					completeStatus = GSignatureVerificationStatus.VyprselaDobaPlatnostiCertifikatu;
 					return GResources.GetResourceText(29550061);
 
 				case CmsStatus.INVALID_REVOKED:
 					signingCertValidity = GCertificateValidity.Revoked;
-					completeStatus = GSignatureVerificationStatus.InvalidWithCertificateRevoked;
+					completeStatus = GSignatureVerificationStatus.ZneplatnenyCertifikat;
 					return GResources.GetResourceText(29550049);
 
 				case CmsStatus.INVALID_SIG_CONSTRAINTS_FAILURE:
 					signValidity = false;
-					completeStatus = GSignatureVerificationStatus.InvalidWithHashFailure;
+					completeStatus = GSignatureVerificationStatus.ChybnyPodpis;
 					return GResources.GetResourceText(29550063);
 
 				case CmsStatus.INVALID_SIG_CRYPTO_FAILURE:
 					signValidity = false;
-					completeStatus = GSignatureVerificationStatus.InvalidWithHashFailure;
+					completeStatus = GSignatureVerificationStatus.ChybnyPodpis;
 					return GResources.GetResourceText(29550064);
 
 				case CmsStatus.UNKNOWN:
-					completeStatus = GSignatureVerificationStatus.Unknown;
+					completeStatus = GSignatureVerificationStatus.Neurceno;
 					return GResources.GetResourceText(29550044);
 
 				case CmsStatus.VALID:
 
-					signingCertValidity = GCertificateValidity.Ok;
+					signingCertValidity = GCertificateValidity.Valid;
 					signValidity = true;
-					chainValidity = GCertificateValidity.Ok;
-					completeStatus = GSignatureVerificationStatus.ValidLongTerm;
+					chainValidity = GCertificateValidity.Valid;
+					completeStatus = GSignatureVerificationStatus.OK;
 					return "";
 
 				case CmsStatus.VALID_WITH_WARNINGS:
 
-					signingCertValidity = GCertificateValidity.Ok;
+					signingCertValidity = GCertificateValidity.Valid;
 					signValidity = true;
-					chainValidity = GCertificateValidity.Ok;
-					completeStatus = GSignatureVerificationStatus.ValidLongTerm;
+					chainValidity = GCertificateValidity.Valid;
+					completeStatus = GSignatureVerificationStatus.OK;
 					return GResources.GetResourceText(29550065);
 
 
@@ -306,21 +307,21 @@ namespace Telvovio.Support.SignVerify
 					return GResources.GetResourceText(29550059, status);
 
 				case CmsStatus.INVALID_TIMESTAMP_ORDER_FAILURE:
-					completeStatus = GSignatureVerificationStatus.InvalidWithTimestampOrderFailure;
+					completeStatus = GSignatureVerificationStatus.ChybneCasoveRazitko;
 					return GResources.GetResourceText(29550059, status);
 
 				case CmsStatus.INVALID_UNKNOWN_COMMITMENT_TYPE:
-					completeStatus = GSignatureVerificationStatus.InvalidWithUnknownCommitmentType;
+					completeStatus = GSignatureVerificationStatus.Nepodporovano;
 					return GResources.GetResourceText(29550059, status);
 
 				case CmsStatus.INVALID_ATS_HASH_INDEX_FAILURE:
 					signValidity = false;
-					completeStatus = GSignatureVerificationStatus.InvalidWithHashFailure;
+					completeStatus = GSignatureVerificationStatus.ChybnyPodpis;
 					return GResources.GetResourceText(29550059, status);
 
 				// Statuses not listed here map to Unknown, with the status name in the text.
 				default:
-					completeStatus = GSignatureVerificationStatus.Unknown;
+					completeStatus = GSignatureVerificationStatus.Neurceno;
 					return GResources.GetResourceText(29550059, status);
 
 
@@ -511,17 +512,17 @@ namespace Telvovio.Support.SignVerify
 			switch ( source )
 			{
 				case DecisiveMomentSource.CUSTOM_VALIDATION_DATE:
-					return GVerifiedToTimeType.UserVerifyToTime;
+					return GVerifiedToTimeType.UserDefined;
 				case DecisiveMomentSource.TIMESTAMP:
-					return GVerifiedToTimeType.TimestampTime;
+					return GVerifiedToTimeType.AttachedTimestamp;
 				case DecisiveMomentSource.VALIDATION_DATE:
 					return GVerifiedToTimeType.VerificationTime;
 				case DecisiveMomentSource.CLAIMED_TIME:
-					return GVerifiedToTimeType.ClaimedSignTime;
+					return GVerifiedToTimeType.SignatureSigningTime;
 			}
 
 			// Any other source maps to Unknown.
-			return GVerifiedToTimeType.Unknown;
+			return GVerifiedToTimeType.Unspecified;
 		}
 
 		/// <summary>
@@ -540,18 +541,18 @@ namespace Telvovio.Support.SignVerify
 				case DocType.ASiC_S_CAdES:
 					return SignatureType.CAdES;
 				case DocType.ASiC_S_Tst:
-					return SignatureType.RFC3161;
+					return SignatureType.Timestamp_RFC3161;
 				case DocType.CMSPKCS7:
-					return SignatureType.PKCS7;
+					return SignatureType.Pkcs7;
 				case DocType.CMSPKCS7Ext:
-					return SignatureType.CMSPKCS7;
+					return SignatureType.P7S;
 				case DocType.EML:
 				case DocType.MSG:
-					return SignatureType.Struct;
+					return SignatureType.EML;
 				case DocType.XML:
-					return SignatureType.XMLDSIG;
+					return SignatureType.XML_Simple;
 				case DocType.PDF:
-					return SignatureType.PDF; //default pdf signatura
+					return SignatureType.Pdf; //default pdf signatura
 				case DocType.XML602FORM:
 				case DocType.XMLISDOC:
 				case DocType.MS_WORD:

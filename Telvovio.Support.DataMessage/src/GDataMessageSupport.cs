@@ -145,6 +145,8 @@ namespace Telvovio.Support.DataMessage
             }
             if (cms.SignerInfos.Count > 0)
             {
+                if (cms.SignerInfos[0].Certificate != null)
+                    info.Certificates = new[] { new Telvovio.Security.Service.GCertificate(cms.SignerInfos[0].Certificate) };
                 foreach (CryptographicAttributeObject attr in cms.SignerInfos[0].SignedAttributes)
                 {
                     foreach (AsnEncodedData value in attr.Values)

@@ -1,4 +1,5 @@
 using System;
+using Telvovio.Security.Service;
 
 namespace Telvovio.Support.DataMessage
 {
@@ -12,5 +13,8 @@ namespace Telvovio.Support.DataMessage
         public bool VerifyStatus { get; set; }
         public int ErrorNum { get; set; }
         public DateTime SigningTime { get; set; }
+        /// <summary>The signer's certificates, and the time-stamps held in the signature (none in a data message's own CMS).</summary>
+        public GCertificate[] Certificates { get; set; } = new GCertificate[0];
+        public GTimeStampInfo[] Timestamps { get; set; } = new GTimeStampInfo[0];
     }
 }

@@ -3,13 +3,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Web;
 using System.Numerics;
 
-using Telvovio.General.Log;
-using Telvovio.General.Json;
-using Telvovio.General.Exceptions;
-using Telvovio.General.IO;
-using Telvovio.General.Localization;
-using Telvovio.General.Xml;
-using Telvovio.Security.Gui;
 using Telvovio.Security.Service;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.DocumentEngine;
@@ -17,10 +10,7 @@ using Telvovio.Support.Mail;
 using Telvovio.Support.SignVerify.S602;
 
 using Telvovio.DocConv.Common;
-using Telvovio.DocConv.Common.General.IO.Sign_Verify.AiS602;
-using Telvovio.DocConv.Common.General.IO.Sign_Verify.AiS602.PDF;
 
-using ICA.VerifyClient;
 
 namespace Telvovio.Support.SignVerify.S602
 {
