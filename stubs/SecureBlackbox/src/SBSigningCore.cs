@@ -2,7 +2,7 @@
 // cryptography (SBDC*) classes that 041's signing core names. Only the members the code calls. Real work: a CMS/CAdES
 // signature is read on .NET's SignedCms (SBCMSMessage.cs); CRLs (TElCertificateRevocationList) and OCSP responses
 // are read and their signatures checked with BouncyCastle; TElHTTPOCSPClient asks a responder over HTTP. Members that
-// no job of this issue runs through (CAdES upgrade beyond -T and validation, SBDC distributed signing, the ASN.1 path
+// no job of this issue runs through (CAdES upgrade beyond -T, SBDC distributed signing, the ASN.1 path
 // processor, RSA hash signing) throw NotSupportedException("not in the SecureBlackbox stand-in").
 // No licensing: nothing here checks a key; the runtime key the code sets is only stored (TSBControlBase).
 using System;
@@ -13,7 +13,7 @@ namespace SBCAdES
 	public delegate void TSBCAdESBeforeSignEvent(object Sender, SBCMS.TElCMSSignature Signature, SBX509.TElX509Certificate Cert, SBCustomCertStorage.TElCustomCertStorage Chain);
 	public delegate void TSBCAdESRemoteSignEvent(object Sender, byte[] Hash, ref byte[] SignedHash);
 
-	/// <summary>CAdES creation (BES, and -T with an HTTP time-stamp client) of a CMS signature; the other upgrades and validation throw.</summary>
+	/// <summary>CAdES creation (BES, and -T with an HTTP time-stamp client) of a CMS signature and its validation; the other upgrades throw.</summary>
 	public class TElCAdESSignatureProcessor : SBBaseClasses.TSBControlBase
 	{
 		private readonly SBCMS.TElCMSSignature m_Signature;
@@ -70,7 +70,15 @@ namespace SBCAdES
 			made.AddTimestamp(token);
 		}
 		public void UpgradeToXL(SBTSPCommon.TElTSPClass tspClient) { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
-		public TSBCAdESSignatureValidity Validate() { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+		/// <summary>
+		/// The signature value against the signer's certificate (and an attached content); unless IgnoreChainValidationErrors,
+		/// also the certificate's chain at the ValidationMoment (TElCMSSignature.Validate, avtBES).
+		/// </summary>
+		public TSBCAdESSignatureValidity Validate()
+		{
+			SBCMS.TSBCMSAdvancedValidationType type = IgnoreChainValidationErrors ? SBCMS.TSBCMSAdvancedValidationType.avtNone : SBCMS.TSBCMSAdvancedValidationType.avtBES;
+			return m_Signature.Validate(null, type) == SBCMS.TSBCMSAdvancedSignatureValidity.savValid ? TSBCAdESSignatureValidity.esvValid : TSBCAdESSignatureValidity.esvInvalid;
+		}
 	}
 	public enum TSBCAdESSignatureValidity { esvValid, esvInvalid }
 }
