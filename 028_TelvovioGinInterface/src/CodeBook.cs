@@ -160,6 +160,9 @@ namespace Telvovio.Gin.Interface
     /// The trailing comma after the last member is legal in C# and adds no extra value.
     /// </summary>
     typ_ag,
+    EpkFilter,
+    DenFilter,
+    TypAgFilter,
   }
 
   public enum GTypSpousteciUdalostiFilter

@@ -556,6 +556,9 @@ namespace Telvovio.Gin.Interface {
   }
 
   public enum GPublicUserDelegationFilter {
+    ixs_exu,
+    ixs_exu_zas,
+    por_cis_zas,
   }
 
   public enum GRevizeFilter {

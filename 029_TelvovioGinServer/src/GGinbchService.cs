@@ -198,7 +198,7 @@ namespace Telvovio.Gin.Server
 
           string strSql = "INSERT INTO vas.ginvbch (ixs_ulo, typ_bch, id_bch, popis, poznamka, dat_zmena_bch, zmenu_prov)";
           strSql += "VALUES(?,?,?,?,?,?,?)";
-          Database.SQL.Execute(strSql, Dto.ixs_ulo, typ_bch, Dto.id_bch, Dto.popis.HasValue() ? Dto.popis : "", Dto.poznamka.HasValue() ? Dto.poznamka : "", Dto.dat_zmena_bch, SessionInfo.IxsZmp);
+          Database.SQL.Execute(strSql, Dto.ixs_ulo, typ_bch, Dto.id_bch, Dto.popis.HasValue() ? Dto.popis : (GString)"", Dto.poznamka.HasValue() ? Dto.poznamka : (GString)"", Dto.dat_zmena_bch, SessionInfo.IxsZmp);
         }
         else
         {

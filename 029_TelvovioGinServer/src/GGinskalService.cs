@@ -9,7 +9,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Ginis.DbModel;
-using static Telvovio.Ginis.DbModel.GGinskalParameters;
+using static Telvovio.Ginis.DbModel.GGinskalFilter;
 
 namespace Telvovio.Gin.Server
 {

@@ -10,7 +10,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
 using Telvovio.Ginis.DbModel;
 using static Telvovio.General.ApplicationServer.GSelectBuilder;
-using static Telvovio.Gin.Interface.GTypSpousteciUdalostiParameters;
+using static Telvovio.Gin.Interface.GTypSpousteciUdalostiFilter;
 
 namespace Telvovio.Gin.Server
 {

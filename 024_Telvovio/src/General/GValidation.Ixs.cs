@@ -16,6 +16,11 @@ namespace Telvovio.General {
             return true;
         }
 
+        /// <summary>A document identifier (PID, the ixp of a document): the form of a row identifier.</summary>
+        public static bool ValidatePid(string pid) {
+            return ValidateIxs(pid);
+        }
+
         /// <summary>0 for a valid row identifier (ValidateIxs), a positive value for an invalid one.</summary>
         public static int CheckIxs(string ixs) {
             return ValidateIxs(ixs) ? 0 : 1;

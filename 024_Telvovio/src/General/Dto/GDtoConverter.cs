@@ -135,7 +135,7 @@ namespace Telvovio.General {
         }
 
         /// <summary>Writes the members into the cells of the same name (null gives DBNull).</summary>
-        public static void CopyToRow(object dto, DataRow row) {
+        public static void CopyToRow(this object dto, DataRow row) {
             GDtoAccessor accessor = GDtoAccessor.Get(dto.GetType());
             foreach (DataColumn column in row.Table.Columns) {
                 GDtoAccessor.Field field;

@@ -97,6 +97,11 @@ namespace Telvovio.General {
             AddValue(operato, value);
         }
 
+        /// <summary>Adds a condition given as an operator and its value.</summary>
+        public void AddFilterValue(IGOperatorValue value) {
+            m_aoFilterValues.Add(value);
+        }
+
         /// <summary>
         /// Whether the filter stands for a condition over several columns (a quick filter over
         /// the text columns of a list) rather than one column.
