@@ -413,6 +413,11 @@ namespace Telvovio.Gin.Interface {
   }
 
   public enum GFormularFilter {
+    ixp,
+    ixs_frm_gform,
+    ixb,
+    dat_zmena,
+    zmenu_prov,
   }
 
   public enum GFunkcniMistoFilter {

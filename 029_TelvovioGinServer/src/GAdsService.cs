@@ -22,7 +22,7 @@ namespace Telvovio.Gin.Server
         }
         public GServiceReadResponse<GAdsBaseDto> Trans_Read(GString IxsAlv)
         {
-            if (!IxsAlv.HasValue) throw new GException(32000051, 32000044);
+            if (!IxsAlv.HasValue()) throw new GException(32000051, 32000044);
 
             GSelectBuilder sqlBuilder = new GSelectBuilder();
             sqlBuilder.Add("ginsalv.ixs_alv");
@@ -304,7 +304,7 @@ namespace Telvovio.Gin.Server
 
             string sql = "SELECT gincakt.aktivita_txt FROM vas.ginsalv ginsalv, vas.gincakt gincakt WHERE ginsalv.ixs_alv = ? AND ginsalv.aktivita = gincakt.aktivita";
             GString res0 = Database.SQL.SelectGString(sql, IxsAlv);
-            if (res0.HasValue)
+            if (res0.HasValue())
             {
                 msg.Alv.State = "success";
                 msg.Alv.Caption = GResources.GetResourceText(32000041);
@@ -317,7 +317,7 @@ namespace Telvovio.Gin.Server
 
             sql = "SELECT gincakt.aktivita_txt FROM vas.ginsxme ginsxme, vas.gincakt gincakt WHERE ginsxme.ixs_xme = ? AND ginsxme.aktivita = gincakt.aktivita";
             GString res1 = Database.SQL.SelectGString(sql, IxsXme);
-            if (res1.HasValue)
+            if (res1.HasValue())
             {
                 msg.Xme.State = "success";
                 msg.Xme.Caption = GResources.GetResourceText(32000042);
@@ -331,7 +331,7 @@ namespace Telvovio.Gin.Server
             sql = "SELECT Count(*) aktivita_alf_count FROM vas.ginsfrm ginsfrm, vas.gincakt gincakt WHERE ginsfrm.ixs_xme = ? AND ginsfrm.aktivita = gincakt.aktivita";
             var collCount = Database.SQL.SelectCount(sql, IxsXme);
             GString res2 = new GString(collCount.ToString());
-            if (res2.HasValue && collCount > 0)
+            if (res2.HasValue() && collCount > 0)
             {
                 msg.Alf.State = "success";
                 msg.Alf.Caption = string.Format("{0} ... ({1})", GResources.GetResourceText(32000043), res2);

@@ -6,6 +6,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
+using GFormularParameters = Telvovio.Gin.Interface.GFormularFilter;
 
 namespace Telvovio.Gin.Server
 {

@@ -7,7 +7,7 @@ namespace Telvovio.General {
         /// Whether the typed value has no text (null reference, null value, empty text, with trim
         /// also spaces only); called as GExtensionMethods.IsBlank(value, trim).
         /// </summary>
-        public static bool IsBlank(IGDbType a_value, bool a_trim) {
+        public static bool IsBlank(IGDbType a_value, bool a_trim = false) {
             return GDbTypeInterfaceExtensions.IsBlank(a_value, a_trim);
         }
 

@@ -172,6 +172,22 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>
+        /// Writes into output a new archive with the whole content (from its start when it can seek) as
+        /// the one entry; output stays open, positioned at its start.
+        /// </summary>
+        public static void Zip(Stream output, string entryName, Stream content) {
+            if (content.CanSeek) {
+                content.Position = 0;
+            }
+            using (ZipArchive archive = new ZipArchive(output, ZipArchiveMode.Create, true)) {
+                using (Stream s = archive.CreateEntry(entryName).Open()) {
+                    content.CopyTo(s);
+                }
+            }
+            output.Position = 0;
+        }
+
         private static void RefusePassword(string password) {
             if (!String.IsNullOrEmpty(password)) {
                 throw new NotSupportedException("Password-protected ZIP archives are not supported");
