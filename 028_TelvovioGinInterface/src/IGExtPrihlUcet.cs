@@ -6,7 +6,8 @@ namespace Telvovio.Gin.Interface
 	/// <summary>
 	/// FiltrSeznamExtUctu starts at 1001, so FiltrNastaveniPortal is 1002.
 	/// </summary>
-	public enum FiltrExtPrihlUcty { FiltrSeznamExtUctu = 1001, FiltrNastaveniPortal }
+	public enum FiltrExtPrihlUcty { FiltrSeznamExtUctu = 1001, FiltrNastaveniPortal,
+		ext_login_nenitext, esu_por_zast, esu_mail, esu_kontrolni_odpoved, esu_kontolni_otazka, esu_tel, esu_lic, esu_nazev, esu_nazev_kratky, esu_nazev_uplny }
 
 	/// <summary>
 	/// Service for external login accounts, keyed by ixsExu.

@@ -483,7 +483,7 @@ namespace Telvovio.Gin.Server
 
             GInsertUpdateBuilder br = new GInsertUpdateBuilder();
             AddValues(rq.Data, br);
-            br.RunUpdate(Database, TABLE_NAME, b_executeUafter: true, b_executeGroupBy: false);
+            br.RunUpdate(Database, TABLE_NAME, true, false);
 
             return new GServiceSaveResponse<GArticleFileDto>(rq);
         }
@@ -496,7 +496,7 @@ namespace Telvovio.Gin.Server
             br.Add(GINSBLE.Columns.obsah, GBlob.Null);
             br.Add(GINSBLE.Columns.miniatura, GBlob.Null);
             br.AddDZ(GGincaktEnum.Zrusen);
-            br.RunUpdate(Database, TABLE_NAME, b_executeUafter: true, b_executeGroupBy: false);
+            br.RunUpdate(Database, TABLE_NAME, true, false);
 
             return new GServiceSaveResponse<GArticleFileDto>(rq);
         }
