@@ -4,6 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Interface.GeneratorIxsDataSet;
+using Telvovio.Ginis.DbModel;
 using Telvovio.ModuleTests;
 using Xunit;
 
@@ -119,6 +120,23 @@ namespace Telvovio.Gin.Server.Tests
 				Assert.Equal(900, (short)smazana.aktivita);
 				// the delete marks the row (aktivita 900) and refuses a key that finds none
 				Assert.Throws<GNoDataFoundException>(() => funkce.Delete(new GServiceSaveRequest<GFunkcniMistoDto>(new GFunkcniMistoDto { ixs_fun = (GString)"0000SF000999" })));
+			}
+		}
+
+		[Fact]
+		public void CalendarDayIsReadAndItsHolidayRenamed_ARequestWithoutTheDateIsRefused()
+		{
+			using (ModuleSession s = new ModuleSession("core.sql", "gin.sql"))
+			{
+				s.Sql("INSERT INTO vas.ginskal (datum, den_mes, mesic, rok, typ_dne, svatek) VALUES ('2024-12-24 00:00:00', 24, 12, 2024, 40, ?)", (GString)"Stedry den");
+				IGGinskal kalendar = s.Server<IGGinskal>();
+
+				GGinskalDto den = kalendar.Read(new GServiceReadRequest<GGinskalDto> { Data = new GGinskalDto { datum = new GDate(2024, 12, 24) } }).Data;
+				kalendar.Update(new GServiceSaveRequest<GGinskalDto>(new GGinskalDto { datum = new GDate(2024, 12, 24), svatek = (GString)"Stedry den (volno)" }));
+
+				Assert.Equal(GGinctydEnum.Enum.statni_svatek, (GGinctydEnum.Enum)(short)den.typ_dne.Value);
+				Assert.Equal("Stedry den (volno)", kalendar.Read(new GServiceReadRequest<GGinskalDto> { Data = new GGinskalDto { datum = new GDate(2024, 12, 24) } }).Data.svatek.BaseValueTrimmed);
+				Assert.Equal(31988005, Assert.Throws<GDataInvalidException>(() => kalendar.Read(new GServiceReadRequest<GGinskalDto> { Data = new GGinskalDto() })).Code);
 			}
 		}
 	}

@@ -129,3 +129,8 @@ CREATE TABLE vas.gindssu (ixs_ssu VARCHAR(12) NOT NULL, ixs VARCHAR(12) NOT NULL
 
 -- groups of the items an AI recognizer found in a task's document (029 GAIRecognizedItemGroupService)
 CREATE TABLE vas.gindarg (ixs_ulo VARCHAR(12) NOT NULL, por_cislo_skupina INTEGER NOT NULL, druh_skupiny SMALLINT, PRIMARY KEY (ixs_ulo, por_cislo_skupina));
+
+-- Calendar days (GGinskalService).
+CREATE TABLE vas.ginskal (datum DATE NOT NULL PRIMARY KEY, den_mes SMALLINT, mesic SMALLINT, rok SMALLINT, den_tyd SMALLINT, tyden SMALLINT,
+    typ_dne SMALLINT, svatek VARCHAR(100), prac_por_cislo INTEGER, cas_start TIMESTAMP, cas_stop TIMESTAMP, dat_zmena TIMESTAMP,
+    zmenu_prov VARCHAR(12), prac_por_cislo_tot INTEGER);
