@@ -133,7 +133,7 @@ namespace Telvovio.Pap.Interface
 		Telvovio.Pap.Interface.GVyberPripadDto NactiId(Telvovio.General.ApplicationInterface.GServiceListRequest<Telvovio.Pap.Interface.FilVyhledatDokument> rq);
 	}
 
-	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.GPapMzacdru")]
+	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.OrderKindServer")]
 	public interface IGPapMzacdru : Telvovio.General.ApplicationInterface.IGAppLogic
 	{
 		/// <summary>
@@ -150,7 +150,7 @@ namespace Telvovio.Pap.Interface
 		System.Collections.Generic.List<Telvovio.Pap.Interface.GMzacrosDto> GetData(params Telvovio.General.GFilter<Telvovio.Pap.Interface.FilterMzacros>[] filters);
 	}
 
-	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.GPapMzacsou")]
+	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.RequestKindServer")]
 	public interface IGPapMzacsou : Telvovio.General.ApplicationInterface.IGAppLogic
 	{
 		System.Collections.Generic.List<Telvovio.Pap.Interface.TenderKindDto> GetData(params Telvovio.General.GFilter<Telvovio.Pap.Interface.FilterMzacsou>[] filters);
@@ -162,13 +162,13 @@ namespace Telvovio.Pap.Interface
 		System.Collections.Generic.List<Telvovio.Pap.Interface.PartStateDto> GetData(params Telvovio.General.GFilter<Telvovio.Pap.Interface.FilterMzacstc>[] filters);
 	}
 
-	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.GPapMzacstz")]
+	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.OrderStateServer")]
 	public interface IGPapMzacstz : Telvovio.General.ApplicationInterface.IGAppLogic
 	{
 		System.Collections.Generic.List<Telvovio.Pap.Interface.GMzacstzDto> GetData(params Telvovio.General.GFilter<Telvovio.Pap.Interface.FilterMzacstz>[] filters);
 	}
 
-	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.GPapMzacsys")]
+	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.SystemEzServer")]
 	public interface IGPapMzacsys : Telvovio.General.ApplicationInterface.IGAppLogic
 	{
 		System.Collections.Generic.List<Telvovio.Pap.Interface.GMzacsysDto> GetData(params Telvovio.General.GFilter<Telvovio.Pap.Interface.FilterMzacsys>[] filters);
@@ -198,7 +198,7 @@ namespace Telvovio.Pap.Interface
 		System.Collections.Generic.List<Telvovio.Pap.Interface.GMzactysDto> GetData(params Telvovio.General.GFilter<Telvovio.Pap.Interface.FilterMzactys>[] filters);
 	}
 
-	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.GPapMzactzp")]
+	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.PaymentTypeServer")]
 	public interface IGPapMzactzp : Telvovio.General.ApplicationInterface.IGAppLogic
 	{
 		System.Collections.Generic.List<Telvovio.Pap.Interface.GMzactzpDto> GetData(params Telvovio.General.GFilter<Telvovio.Pap.Interface.FilterMzactzp>[] filters);
@@ -210,19 +210,19 @@ namespace Telvovio.Pap.Interface
 		System.Collections.Generic.List<Telvovio.Pap.Interface.GMzacuveDto> GetData(params Telvovio.General.GFilter<Telvovio.Pap.Interface.FilterMzacuve>[] filters);
 	}
 
-	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.GPapMzaczdv")]
+	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.ManufactureReasonServer")]
 	public interface IGPapMzaczdv : Telvovio.General.ApplicationInterface.IGAppLogic
 	{
 		System.Collections.Generic.List<Telvovio.Pap.Interface.GMzaczdvDto> GetData(params Telvovio.General.GFilter<Telvovio.Pap.Interface.FilterMzaczdv>[] filters);
 	}
 
-	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.GPapMzacztz")]
+	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.UnitTypeServer")]
 	public interface IGPapMzacztz : Telvovio.General.ApplicationInterface.IGAppLogic
 	{
 		System.Collections.Generic.List<Telvovio.Pap.Interface.ProcurementTypeDto> GetData(params Telvovio.General.GFilter<Telvovio.Pap.Interface.FilterMzacztz>[] filters);
 	}
 
-	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.GPapMzaczzz")]
+	[Telvovio.General.ActivatedObjectAttribute("Telvovio.Pap.Server.PaymentMethodServer")]
 	public interface IGPapMzaczzz : Telvovio.General.ApplicationInterface.IGAppLogic
 	{
 		System.Collections.Generic.List<Telvovio.Pap.Interface.ProcedureActionMethodDto> GetData(params Telvovio.General.GFilter<Telvovio.Pap.Interface.FilterMzaczzz>[] filters);

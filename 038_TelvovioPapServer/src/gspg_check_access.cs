@@ -2,8 +2,8 @@ using System;
 using System.Security;
 
 using Telvovio.General;
-using Telvovio.General.Interface;
-using Telvovio.General.Xml;
+//using Telvovio.General.Interface; // no part declares this namespace
+//using Telvovio.General.Xml; // no part declares this namespace
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Support.Database;

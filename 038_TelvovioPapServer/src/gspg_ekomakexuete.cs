@@ -2,7 +2,7 @@ using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Tracing;
+//using Telvovio.General.Tracing; // no part declares this namespace
 using Telvovio.Support.Database;
 
 namespace Telvovio.Pap.Server

@@ -3,6 +3,7 @@ using System.Security;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
+using Telvovio.Support.Database;
 
 namespace Telvovio.Pap.Server
 {
