@@ -42,5 +42,20 @@ namespace Telvovio.Pap.Server.Tests
 				Assert.Equal(21000095, Assert.Throws<GException>(() => roles.GetData(new GFilter<FilterMzacros>(FilterMzacros.role_ez, OperatorEnum.Between, (GInt16)1))).Code);
 			}
 		}
+
+		[Fact]
+		public void ReportKindsComeFromTheServerTheContractNames_NarrowedInTheDatabase()
+		{
+			using (ModuleSession s = new ModuleSession("pap.sql"))
+			{
+				s.Sql("INSERT INTO vas.mzactzp (typ_zpra, typ_zpra_txt, k_xml) VALUES (2, ?, 'ZADANI')", (GString)"Oznameni o zadani");
+				s.Sql("INSERT INTO vas.mzactzp (typ_zpra, typ_zpra_txt, k_xml) VALUES (1, ?, 'ZAHAJENI')", (GString)"Oznameni o zahajeni");
+				IGPapMzactzp kinds = s.Server<IGPapMzactzp>();
+
+				Assert.Equal(new[] { "Oznameni o zadani", "Oznameni o zahajeni" }, kinds.GetData().Select(k => k.typ_zpra_txt.BaseValueTrimmed));
+				Assert.Equal("ZAHAJENI", kinds.GetData(new GFilter<FilterMzactzp>(FilterMzactzp.typ_zpra, OperatorEnum.Equals, (GInt16)1)).Single().k_xml.BaseValueTrimmed);
+				Assert.Empty(kinds.GetData(new GFilter<FilterMzactzp>(FilterMzactzp.k_xml, OperatorEnum.Equals, (GString)"JINY")));
+			}
+		}
 	}
 }
