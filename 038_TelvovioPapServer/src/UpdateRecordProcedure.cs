@@ -1,12 +1,12 @@
 using System;
 using Telvovio.General;
-using Telvovio.General.Interface;
+//using Telvovio.General.Interface; // no part declares this namespace
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Support.Database;
 
-using Telvovio.Support.Database.OraDb.CSharp;
+//using Telvovio.Support.Database.OraDb.CSharp; // no part declares this namespace
 using Telvovio.Pap.Interface;
 using Telvovio.Eko.Server;
 using Telvovio.Eko.Interface;
