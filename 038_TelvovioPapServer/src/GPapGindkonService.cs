@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.Pap.Server
 {
-    public class GPapGindkonService : GAppLogicService<GGindkonDto, FilGindkon>, IGPapZpravyDSG
+    public partial class GPapGindkonService : GAppLogicService<GGindkonDto, FilGindkon>, IGPapZpravyDSG
     {
         public GServiceListResponse<GGindkonDto> Trans_List(GServiceListRequest<FilGindkon> rq)
         {

@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.Pap.Server
 {
-    public class GPapSmlspidService : GAppLogicService<GSmlspidDto, FilSmlspid>, IGPapSmlouvyHl
+    public partial class GPapSmlspidService : GAppLogicService<GSmlspidDto, FilSmlspid>, IGPapSmlouvyHl
     {
         public GServiceListResponse<GSmlspidDto> Trans_List(GServiceListRequest<FilSmlspid> rq)
         {

@@ -5,7 +5,7 @@ using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.Pap.Server
 {
-    public class GPapSmlspolService : GAppLogicService<GSmlspolPapDto, FilXxxvprc>, IGPapSmlouvyPol
+    public partial class GPapSmlspolService : GAppLogicService<GSmlspolPapDto, FilXxxvprc>, IGPapSmlouvyPol
     {
         public GServiceListResponse<GSmlspolPapDto> Trans_List(GServiceListRequest<FilSmlspol> rq)
         {

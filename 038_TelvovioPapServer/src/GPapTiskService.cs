@@ -7,7 +7,7 @@ using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Pap.Server
 {
-    public class GPapTiskService : GAppLogic, IGPapTisk
+    public partial class GPapTiskService : GAppLogic, IGPapTisk
     {
         public GServiceListResponse<GEkosdenDto> Trans_List(GServiceListRequest<FilterEkosden> rq)
         {

@@ -449,7 +449,7 @@ namespace Telvovio.Spi.Server
 
         #region Helper methods
 
-        private GPisemnostNeevidovanaPermissionsDto CreatePermissions(GPisemnostNeevidovanaDto pisemnost, TypZobrazeniEntity typZobrazeni = TypZobrazeniEntity.detail, GBoolean pouzeFyzickaForma = null, GBoolean opravaPoKontroleMetadat = null, IList<GSpitkonDto> vysledekKontrolyMetadat = null)
+        private GPisemnostNeevidovanaPermissionsDto CreatePermissions(GPisemnostNeevidovanaDto pisemnost, TypZobrazeniEntity typZobrazeni = TypZobrazeniEntity.View, GBoolean pouzeFyzickaForma = null, GBoolean opravaPoKontroleMetadat = null, IList<GSpitkonDto> vysledekKontrolyMetadat = null)
         {
             return new GPisemnostNeevidovanaPermissionsDto()
             {
@@ -469,19 +469,19 @@ namespace Telvovio.Spi.Server
             };
 
             // Přidat nový
-            if (typZobrazeni == TypZobrazeniEntity.novy)
+            if (typZobrazeni == TypZobrazeniEntity.New)
             {
                 retVal.CanCreate = GPermission.Permit;
             }
 
             // Rollback změn
-            if (typZobrazeni == TypZobrazeniEntity.oprava)
+            if (typZobrazeni == TypZobrazeniEntity.Edit)
             {
                 retVal.CanDiscardChanges = GPermission.Permit;
             }
 
             // Check way of update
-            if (typZobrazeni == TypZobrazeniEntity.novy || typZobrazeni == TypZobrazeniEntity.oprava)
+            if (typZobrazeni == TypZobrazeniEntity.New || typZobrazeni == TypZobrazeniEntity.Edit)
             {
                 // Direct update
                 retVal.CanUpdate = GPermission.Permit;
@@ -525,7 +525,7 @@ namespace Telvovio.Spi.Server
             if (
                 opravaPoKontroleMetadat != null
                 && (bool)opravaPoKontroleMetadat
-                && typZobrazeni == TypZobrazeniEntity.oprava
+                && typZobrazeni == TypZobrazeniEntity.Edit
                 && vysledekKontrolyMetadat != null
             )
             {
@@ -577,7 +577,7 @@ namespace Telvovio.Spi.Server
 
             if (
                 (opravaPoKontroleMetadat == null || !(bool)opravaPoKontroleMetadat)
-                && (typZobrazeni == TypZobrazeniEntity.novy || typZobrazeni == TypZobrazeniEntity.oprava)
+                && (typZobrazeni == TypZobrazeniEntity.New || typZobrazeni == TypZobrazeniEntity.Edit)
                 )
             {
                 retVal.CanEditVec = GPermission.Permit;
@@ -606,7 +606,7 @@ namespace Telvovio.Spi.Server
                     retVal.CanEditFormaDokumentuKonverzeDigital = GPermission.Permit;
                 }
 
-                if (typZobrazeni == TypZobrazeniEntity.novy)
+                if (typZobrazeni == TypZobrazeniEntity.New)
                 {
                     retVal.CanEditIdentifikatorDokumnetuSpisu = GPermission.Permit;
                     retVal.CanEditPriznakDokumentNeboSpis = GPermission.Permit;
