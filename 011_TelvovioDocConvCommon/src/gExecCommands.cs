@@ -103,7 +103,9 @@ namespace Telvovio.DocConv.Common
             OCR,
             FORMAT_IDENTIFY,
             COMPLETE_LTV,
-            SIGN_FILE
+            SIGN_FILE,
+            ARCHIVE,
+            USER1
         }
         #endregion
 

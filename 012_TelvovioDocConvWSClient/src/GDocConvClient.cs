@@ -18,6 +18,8 @@ namespace Telvovio.DocConv.WSClient
         [Obsolete("Pouzijte konstruktor s predanim prihlasovacich udaju")]
         public GDocConvClient(string url, bool singleRequestProcessing) : this(url, singleRequestProcessing, string.Empty, string.Empty, false) { }
 
+        public GDocConvClient(string url, bool singleRequestProcessing, string user, Telvovio.General.IPasswordSecret password, bool useNtlm) : this(url, singleRequestProcessing, user, password?.Secret, useNtlm) { }
+
         /// <summary>
         /// These fields carry the arguments of ConvertDocumentAsync to the worker thread.
         /// </summary>

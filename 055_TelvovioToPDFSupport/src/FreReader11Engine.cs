@@ -1,7 +1,7 @@
 using Telvovio.DocConv.Common;
-using Telvovio.DocConv.Common.LocaleInfos;
+//using Telvovio.DocConv.Common.LocaleInfos;
 using Telvovio.General;
-using Telvovio.Interop.Abbyy11;
+//using Telvovio.Interop.Abbyy11;
 using Telvovio.Support.Mail;
 using Microsoft.Win32;
 using System;

@@ -711,7 +711,7 @@ namespace Telvovio.ToPDF.Support
                         GTelvovio2PdfServer g2p = new GTelvovio2PdfServer(conParams, m_oLog);
 
                         string l_sDestinationFile = CreateTempFilePath(outputExt, m_oLog);
-                        return g2p.ConvertToPDF(sourceFilePath, l_sDestinationFile, GCommandParameters.TemplateType.None);
+                        return g2p.ConvertToPDF(sourceFilePath, l_sDestinationFile, GCommandParameters.TemplateType.NOT_DEFINED);
 
                     case ConverEngineTypeEnum.S602Server:
                         try
@@ -1357,7 +1357,7 @@ namespace Telvovio.ToPDF.Support
                 {
                     m_oLog.WriteLn(args.LogEntry);
                 };
-                List<OriginalSignedData> signedDatas = GSecServiceCommon.GetSignedData(GIOSupport.FileToBytes(sourceFilePath), SignatureType.CadesP7M, log, null);
+                List<OriginalSignedData> signedDatas = GSecServiceCommon.GetSignedData(GIOSupport.FileToBytes(sourceFilePath), SignatureType.CAdES, log, null);
                 if (signedDatas.Count == 1)
                 {
                     // A single signed payload is unwrapped to a temp file with its own extension
@@ -1437,7 +1437,7 @@ namespace Telvovio.ToPDF.Support
                         m_oLog.WriteLn("Converting attachment {0}", pdfExtension);
 
                         string tempAttach = CreateTempFilePath(Path.GetExtension(attachment.FileName), m_oLog);
-                        BytesToFile(attachment.Data, tempAttach);
+                        GIOSupport.BytesToFile(attachment.Data, tempAttach);
                         try
                         {
                             GConversionResultItem convresultAttach = Conv2Pdf(tempAttach, null, engineType, conParams);
@@ -1926,7 +1926,7 @@ namespace Telvovio.ToPDF.Support
                         }
                         else
                         {
-                            BytesToFile(creatorResult.ResultFile.Content, creatorPdf);
+                            GIOSupport.BytesToFile(creatorResult.ResultFile.Content, creatorPdf);
                         }
                         validation = GPdfValidator.NormalizePdf(creatorPdf, additionalAttachments, destFile, log, pdfType);
                     }

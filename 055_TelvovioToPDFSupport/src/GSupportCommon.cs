@@ -406,7 +406,7 @@ namespace Telvovio.ToPDF.Support
             return false;
         }
 
-        public static PdfType GetOutputPdfType(GConParams conParams, PdfType defaultVal)
+        public static PdfType GetOutputPdfType(GConParams conParams, PdfType defaultVal = PdfType.PDFA_1b)
         {
             try
             {

@@ -41,7 +41,7 @@ namespace Telvovio.ToPDF.Support
         {
             try
             {
-                if (Convert.ToInt32(conParams.GetParam(GConParams.ParametersEnum.convPlugin)) != (int)GConParams.ConvPlugins.Telvovio2PdfServer)
+                if (Convert.ToInt32(conParams.GetParam(GConParams.ParametersEnum.convPlugin)) != (int)GConvertor.ConverEngineTypeEnum.Telvovio2PdfServer)
                 {
                     error = "Incorrect plugin";
                     return false;
@@ -183,7 +183,7 @@ namespace Telvovio.ToPDF.Support
                     pars.Prm_Timeout = timeoutSec;
                     byte[] dks2PdfRes;
                     res = m_Client.ProcessDocumentSync(url,
-                                                       Telvovio.General.StringExtensions.IsNullOrEmpty(pars.Prm_GinisWsUrl) ? GIOSupport.FileToStream(sourcefilename) : null,
+                                                       Telvovio.General.GExtensionMethods.IsNullOrEmpty(pars.Prm_GinisWsUrl) ? GIOSupport.FileToStream(sourcefilename) : null,
                                                        pars,
                                                        out resultPars,
                                                        out dks2PdfRes,
@@ -204,7 +204,7 @@ namespace Telvovio.ToPDF.Support
 
                 if (res)
                 {
-                    result.ConversionPlugins.Add((short)GConParams.ConvPlugins.Telvovio2PdfServer, GConParams.ConvPlugins.Telvovio2PdfServer.ToString());
+                    result.ConversionPlugins.Add((short)GConvertor.ConverEngineTypeEnum.Telvovio2PdfServer, GConvertor.ConverEngineTypeEnum.Telvovio2PdfServer.ToString());
 
                     // resultPars is read without a null check on the success path, so this relies
                     // on the client returning it whenever res is true.

@@ -1,6 +1,6 @@
 using System;
-using GConParams = Telvovio.DocConv.Common.GConnectionParams;
-using GPath = Telvovio.DocConv.Common.GPath;
+//using GConParams = Telvovio.DocConv.Common.GConnectionParams;
+//using GPath = Telvovio.DocConv.Common.GPath;
 using System.Net;
 using System.Net.NetworkInformation;
 using Telvovio.DocConv.Common;

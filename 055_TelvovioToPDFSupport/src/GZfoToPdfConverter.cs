@@ -405,7 +405,7 @@ namespace Telvovio.ToPDF.Support
                 if (oAnoButton != IntPtr.Zero)
                 {
                     log.WriteLn("Pushing Ano button on Security information Win");
-                    Win32.SendMessage(oAnoButton, Win32.BM_CLICK, 0, IntPtr.Zero);
+                    Win32.SendMessage(oAnoButton, Win32.BN_CLICKED, 0, IntPtr.Zero);
                 }
 
                 // The window title is matched exactly against the input file name plus the product
@@ -422,7 +422,7 @@ namespace Telvovio.ToPDF.Support
                 if (oOkButton != IntPtr.Zero)
                 {
                     log.WriteLn("Pushing OK button on Information window");
-                    Win32.SendMessage(oOkButton, Win32.BM_CLICK, 0, IntPtr.Zero);
+                    Win32.SendMessage(oOkButton, Win32.BN_CLICKED, 0, IntPtr.Zero);
                 }
             }
             catch (OutOfMemoryException e)
@@ -656,7 +656,7 @@ namespace Telvovio.ToPDF.Support
             if (oSaveButton == IntPtr.Zero)
                 return false;
 
-            var result = Win32.SendMessage(oSaveButton, Win32.BM_CLICK, 0, IntPtr.Zero);
+            var result = Win32.SendMessage(oSaveButton, Win32.BN_CLICKED, 0, IntPtr.Zero);
             System.Threading.Thread.Sleep(200);
             return result == 0;
         }

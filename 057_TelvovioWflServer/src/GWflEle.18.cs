@@ -60,7 +60,7 @@ using Telvovio.Psr.Interface;
 using Telvovio.DocConv.Common;
 //using Telvovio.DocConv.Engine.NDocConv;
 using Telvovio.DocConv.WSClient;
-using Telvovio.Esu.Server.Model;
+//using Telvovio.Esu.Server.Model;
 //using Telvovio.Gin.Server.Files;
 using NLog;
 using nsoftware.SecureBlackbox;

@@ -14,7 +14,7 @@ using Telvovio.Report.Interface;
 using Telvovio.Support.Database;
 using Telvovio.Support.DataMessage;
 using Telvovio.Tools.eSAT;
-using Telvovio.Tools.DopisOnline;
+//using Telvovio.Tools.DopisOnline;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
 using Telvovio.Esu.Interface;

@@ -1,15 +1,17 @@
 using System;
 using System.Linq;
 using Telvovio.General;
-using Telvovio.General.ApplicationInterface.Shared;
+//using Telvovio.General.ApplicationInterface.Shared;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
 using Telvovio.Support.DataMessage;
 using System.Data.Common;
 using Telvovio.Gin.Interface;
-using Telvovio.Wfl.Interface.Common;
-using Telvovio.Gin.Server.Zasilky;
+//using Telvovio.Wfl.Interface.Common;
+//using Telvovio.Gin.Server.Zasilky;
 using Telvovio.Esu.Interface;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
+using TypOznaceniRadkuSeznamu = Telvovio.Wfl.Interface.TypOznaceniRadkuSeznamu;
 
 namespace Telvovio.Wfl.Server
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using Database;
+//using Database;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;

@@ -192,7 +192,7 @@ WHERE
         /// </summary>
         /// <returns>Tabulka se správními uzly (seznam typu GSeznamSUProRedistribuciDataSet).</returns>
         [Telvovio.General.ApplicationServer.GTransactionException(23900228, 23920005, typeof(Telvovio.General.GException))]
-        private Telvovio.Wfl.Interface.GSeznamSUProRedistribuciDataSet.SeznamDataTable Trans_SeznamSUProPredani(Telvovio.Gin.Interface.IxsType _typIxs, Telvovio.General.GString _ixsSuFun, params Telvovio.General.GFilter<Telvovio.Gin.Interface.FilGinspod>[] filters)
+        private Telvovio.Wfl.Interface.GSeznamSUProRedistribuciDataSet.SeznamDataTable Trans_SeznamSUProPredani(Telvovio.Wfl.Interface.IxsType _typIxs, Telvovio.General.GString _ixsSuFun, params Telvovio.General.GFilter<Telvovio.Gin.Interface.FilGinspod>[] filters)
         {
 
             #region check of not null parameters

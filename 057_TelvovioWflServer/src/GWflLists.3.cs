@@ -5,24 +5,25 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Feature.LimitMisto;
+//using Telvovio.Wfl.Feature.LimitMisto;
 using Telvovio.Documents;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.DataMessage;
 using Telvovio.Esu.Interface;
 using System.Linq;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.Common;
-using Telvovio.Support.Database.Gin;
-using Telvovio.Rss.Interface;
+//using Telvovio.Support.Database.Common;
+//using Telvovio.Support.Database.Gin;
+//using Telvovio.Rss.Interface;
 using Telvovio.Report.Interface;
-using Telvovio.Psr.Enums;
-using Telvovio.Wfl.Interface.DataSets;
+//using Telvovio.Psr.Enums;
+//using Telvovio.Wfl.Interface.DataSets;
 using Telvovio.Wfl.Interface.Lists;
-using static Telvovio.Support.Database.Wfl.PpvCw.Enums;
-using static Telvovio.Support.Database.Wfl.PpvCw.Constants;
-using Telvovio.Support.Database.Common.Models;
-using Telvovio.Documents.CW.LogicalStructure;
+//using static Telvovio.Support.Database.Wfl.PpvCw.Enums;
+//using static Telvovio.Support.Database.Wfl.PpvCw.Constants;
+//using Telvovio.Support.Database.Common.Models;
+//using Telvovio.Documents.CW.LogicalStructure;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
 
 namespace Telvovio.Wfl.Server {
     public partial class GWflLists : GWflCommon, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482, Telvovio.Wfl.Interface.IGWflLists {

@@ -13,10 +13,11 @@ namespace Telvovio.Wfl.Server
     using Telvovio.Wfl.Interface;
     using Telvovio.Wfl.Interface.Lists;
 
-    using gspg_akt_irpg_01 = Telvovio.Wfl.Server.VasPkg.gspg_akt_irpg_01;
-    using gspg_akt_irpf_01 = Telvovio.Wfl.Server.VasPkg.gspg_akt_irpf_01;
-    using gspg_akt_irpfn_01 = Telvovio.Wfl.Server.VasPkg.gspg_akt_irpfn_01;
-    using gspg_akt_irps_01 = Telvovio.Wfl.Server.VasPkg.gspg_akt_irps_01;
+    //using gspg_akt_irpg_01 = Telvovio.Wfl.Server.VasPkg.gspg_akt_irpg_01;
+    //using gspg_akt_irpf_01 = Telvovio.Wfl.Server.VasPkg.gspg_akt_irpf_01;
+    //using gspg_akt_irpfn_01 = Telvovio.Wfl.Server.VasPkg.gspg_akt_irpfn_01;
+    //using gspg_akt_irps_01 = Telvovio.Wfl.Server.VasPkg.gspg_akt_irps_01;
+    using IxsType = Telvovio.Wfl.Interface.IxsType;
 
     public partial class GWflLists : GWflCommon
                            , GeneratedBy.ELDENIAServerGenerator482

@@ -3,13 +3,14 @@ using System.Data;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.Lists;
-using Telvovio.Wfl.Interface.SeznamPredaniDataSet;
-using Telvovio.Wfl.Interface.SeznamPrevzetiDataSet;
+using static Telvovio.Wfl.Interface.SeznamPredaniDataSet;
+using static Telvovio.Wfl.Interface.SeznamPrevzetiDataSet;
 using Telvovio.Wfl.Interface.SeznamPredaneMimoUzelDataSet;
 using Telvovio.Wfl.Interface.SeznamPredaneVRamciUzluDataSet;
 using Telvovio.Gin.Interface;
 using Telvovio.Esu.Interface;
 using Telvovio.General;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
 
 namespace Telvovio.Wfl.Server
 {

@@ -4,12 +4,12 @@ using System.Data;
 
 using Telvovio.Wfl.Interface;
 using Telvovio.General;
-using Telvovio.General.AppSecurity;
+//using Telvovio.General.AppSecurity;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Esu.Interface;
-using Telvovio.Wfl.Interface.Seznamy;
-using Telvovio.Wfl.Interface.Kol;
+//using Telvovio.Wfl.Interface.Seznamy;
+//using Telvovio.Wfl.Interface.Kol;
 
 namespace Telvovio.Wfl.Server
 {

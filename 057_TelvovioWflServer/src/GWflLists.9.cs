@@ -12,12 +12,12 @@ using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface;
 
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.Generics;
-using Telvovio.Support.Database.Common;
-using Telvovio.Gin.Server.Support;
+//using Telvovio.Support.Database.Generics;
+//using Telvovio.Support.Database.Common;
+//using Telvovio.Gin.Server.Support;
 using Telvovio.Support.DataMessage;
 using Telvovio.Ele.Interface;
-using Telvovio.General.Dbase;
+//using Telvovio.General.Dbase;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ToPDF.Support;
 using Telvovio.Psr.Interface;
@@ -30,6 +30,7 @@ using Telvovio.Esu.Interface;
 using Telvovio.Support.Security;
 using GemBox.Email;
 using Telvovio.Gin.Server;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
 
 namespace Telvovio.Wfl.Server
 {

@@ -9,9 +9,9 @@ using System.Net.Mail;
 
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General;
-using Telvovio.General.PrintReportInterface;
+//using Telvovio.General.PrintReportInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.DSBrowserInterface;
+//using Telvovio.General.DSBrowserInterface;
 using Telvovio.Support.DataMessage;
 using Telvovio.Wfl.Interface;
 using Telvovio.Esu.Interface;
@@ -39,12 +39,12 @@ namespace Telvovio.Wfl.Server {
 		[System.Diagnostics.DebuggerNonUserCode]
 		[System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
 		[GTransactionException(23900309, 23920005, typeof(Telvovio.General.GException))]
-		void IGWflLists.RedistribuceZasilkyKPrevzetiPocty(global::Telvovio.General.GString ixs, Telvovio.Gin.Interface.IxsType type, out int _vsechny, out int _kPrevzeti, out int _kZastavene, Telvovio.General.GFilter<Telvovio.Wfl.Interface.ColRedistribuceZasilky>[] filters) { RedistribuceZasilkyKPrevzetiPocty(ixs, type, out _vsechny, out _kPrevzeti, out _kZastavene, filters, true); } 
+		void IGWflLists.RedistribuceZasilkyKPrevzetiPocty(global::Telvovio.General.GString ixs, Telvovio.Wfl.Interface.IxsType type, out int _vsechny, out int _kPrevzeti, out int _kZastavene, Telvovio.General.GFilter<Telvovio.Wfl.Interface.ColRedistribuceZasilky>[] filters) { RedistribuceZasilkyKPrevzetiPocty(ixs, type, out _vsechny, out _kPrevzeti, out _kZastavene, filters, true); } 
 
 		[System.Diagnostics.DebuggerNonUserCode]
 		[System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
 		[GTransactionException(23900309, 23920005, typeof(Telvovio.General.GException))]
-		public void RedistribuceZasilkyKPrevzetiPocty(global::Telvovio.General.GString ixs, Telvovio.Gin.Interface.IxsType type, out int _vsechny, out int _kPrevzeti, out int _kZastavene, Telvovio.General.GFilter<Telvovio.Wfl.Interface.ColRedistribuceZasilky>[] filters, bool newTransaction = false) {
+		public void RedistribuceZasilkyKPrevzetiPocty(global::Telvovio.General.GString ixs, Telvovio.Wfl.Interface.IxsType type, out int _vsechny, out int _kPrevzeti, out int _kZastavene, Telvovio.General.GFilter<Telvovio.Wfl.Interface.ColRedistribuceZasilky>[] filters, bool newTransaction = false) {
 			try {
 				if (newTransaction) { ReinitServerContext(); }
 				Trans_RedistribuceZasilkyKPrevzetiPocty(ixs, type, out _vsechny, out _kPrevzeti, out _kZastavene, filters);
@@ -60,12 +60,12 @@ namespace Telvovio.Wfl.Server {
 		[System.Diagnostics.DebuggerNonUserCode]
 		[System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
 		[GTransactionException(23900542, 23920005, typeof(Telvovio.General.GException))]
-		int IGWflLists.GetPocetZasilek(global::Telvovio.General.GString ixs, Telvovio.Gin.Interface.IxsType type) { return GetPocetZasilek(ixs, type, true); } 
+		int IGWflLists.GetPocetZasilek(global::Telvovio.General.GString ixs, Telvovio.Wfl.Interface.IxsType type) { return GetPocetZasilek(ixs, type, true); } 
 
 		[System.Diagnostics.DebuggerNonUserCode]
 		[System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
 		[GTransactionException(23900542, 23920005, typeof(Telvovio.General.GException))]
-		public int GetPocetZasilek(global::Telvovio.General.GString ixs, Telvovio.Gin.Interface.IxsType type, bool newTransaction = false) {
+		public int GetPocetZasilek(global::Telvovio.General.GString ixs, Telvovio.Wfl.Interface.IxsType type, bool newTransaction = false) {
 			try {
 				if (newTransaction) { ReinitServerContext(); }
 				return Trans_GetPocetZasilek(ixs, type);
@@ -140,12 +140,12 @@ namespace Telvovio.Wfl.Server {
 		[System.Diagnostics.DebuggerNonUserCode]
 		[System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
 		[GTransactionException(23900228, 23920005, typeof(Telvovio.General.GException))]
-		Telvovio.Wfl.Interface.GSeznamSUProRedistribuciDataSet.SeznamDataTable IGWflLists.SeznamSUProPredani(Telvovio.Gin.Interface.IxsType _typIxs, global::Telvovio.General.GString _ixsSuFun, Telvovio.General.GFilter<Telvovio.Gin.Interface.FilGinspod>[] filters) { return SeznamSUProPredani(_typIxs, _ixsSuFun, filters, true); } 
+		Telvovio.Wfl.Interface.GSeznamSUProRedistribuciDataSet.SeznamDataTable IGWflLists.SeznamSUProPredani(Telvovio.Wfl.Interface.IxsType _typIxs, global::Telvovio.General.GString _ixsSuFun, Telvovio.General.GFilter<Telvovio.Gin.Interface.FilGinspod>[] filters) { return SeznamSUProPredani(_typIxs, _ixsSuFun, filters, true); } 
 
 		[System.Diagnostics.DebuggerNonUserCode]
 		[System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
 		[GTransactionException(23900228, 23920005, typeof(Telvovio.General.GException))]
-		public Telvovio.Wfl.Interface.GSeznamSUProRedistribuciDataSet.SeznamDataTable SeznamSUProPredani(Telvovio.Gin.Interface.IxsType _typIxs, global::Telvovio.General.GString _ixsSuFun, Telvovio.General.GFilter<Telvovio.Gin.Interface.FilGinspod>[] filters, bool newTransaction = false) {
+		public Telvovio.Wfl.Interface.GSeznamSUProRedistribuciDataSet.SeznamDataTable SeznamSUProPredani(Telvovio.Wfl.Interface.IxsType _typIxs, global::Telvovio.General.GString _ixsSuFun, Telvovio.General.GFilter<Telvovio.Gin.Interface.FilGinspod>[] filters, bool newTransaction = false) {
 			try {
 				if (newTransaction) { ReinitServerContext(); }
 				return Trans_SeznamSUProPredani(_typIxs, _ixsSuFun, filters);
@@ -373,12 +373,12 @@ namespace Telvovio.Wfl.Server {
 		[System.Diagnostics.DebuggerNonUserCode]
 		[System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
 		[GTransactionException(23900538, 23920005, typeof(Telvovio.General.GException))]
-		Telvovio.Wfl.Interface.DokSpisListDataSet.SeznamDataTable IGWflLists.SeznamVsechDokumentuASpisu(global::Telvovio.General.GString ixsOd, Telvovio.Gin.Interface.IxsType odType, global::Telvovio.General.GDate from, global::Telvovio.General.GDate to, bool zmenaNotPodani, Telvovio.General.GFilter<Telvovio.Wfl.Interface.FilPracovniStul>[] filters) { return SeznamVsechDokumentuASpisu(ixsOd, odType, from, to, zmenaNotPodani, filters, true); } 
+		Telvovio.Wfl.Interface.DokSpisListDataSet.SeznamDataTable IGWflLists.SeznamVsechDokumentuASpisu(global::Telvovio.General.GString ixsOd, Telvovio.Wfl.Interface.IxsType odType, global::Telvovio.General.GDate from, global::Telvovio.General.GDate to, bool zmenaNotPodani, Telvovio.General.GFilter<Telvovio.Wfl.Interface.FilPracovniStul>[] filters) { return SeznamVsechDokumentuASpisu(ixsOd, odType, from, to, zmenaNotPodani, filters, true); } 
 
 		[System.Diagnostics.DebuggerNonUserCode]
 		[System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
 		[GTransactionException(23900538, 23920005, typeof(Telvovio.General.GException))]
-		public Telvovio.Wfl.Interface.DokSpisListDataSet.SeznamDataTable SeznamVsechDokumentuASpisu(global::Telvovio.General.GString ixsOd, Telvovio.Gin.Interface.IxsType odType, global::Telvovio.General.GDate from, global::Telvovio.General.GDate to, bool zmenaNotPodani, Telvovio.General.GFilter<Telvovio.Wfl.Interface.FilPracovniStul>[] filters, bool newTransaction = false) {
+		public Telvovio.Wfl.Interface.DokSpisListDataSet.SeznamDataTable SeznamVsechDokumentuASpisu(global::Telvovio.General.GString ixsOd, Telvovio.Wfl.Interface.IxsType odType, global::Telvovio.General.GDate from, global::Telvovio.General.GDate to, bool zmenaNotPodani, Telvovio.General.GFilter<Telvovio.Wfl.Interface.FilPracovniStul>[] filters, bool newTransaction = false) {
 			try {
 				if (newTransaction) { ReinitServerContext(); }
 				return Trans_SeznamVsechDokumentuASpisu(ixsOd, odType, from, to, zmenaNotPodani, filters);

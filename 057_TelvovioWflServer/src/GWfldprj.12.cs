@@ -8,7 +8,7 @@ namespace Telvovio.Wfl.Server
     using System.Collections.Generic;
     using System.Data;
     using Telvovio.Support.Database;
-    using Telvovio.Support.Math;
+    //using Telvovio.Support.Math;
 
 
     public partial class GWfldprj

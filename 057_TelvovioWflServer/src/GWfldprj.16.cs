@@ -14,23 +14,23 @@ using Telvovio.Gin.Interface;
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
 using Telvovio.Support.SignVerify;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server;
 using GemBox.Email;
 using GemBox.Email.Smtp;
 using System.Security.Cryptography.X509Certificates;
-using Telvovio.Ids2.Server;
+//using Telvovio.Ids2.Server;
 using Telvovio.Support.Database;
 using Telvovio.Ids2.Interface;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.Mail;
-using Telvovio.Esu.Server.DocConv;
+//using Telvovio.Esu.Server.DocConv;
 using Telvovio.DocConv.Common;
 using Telvovio.ControlsLogic.Server;
-using Telvovio.Wfl.Server.Engine;
-using Telvovio.ApplicationServers;
+//using Telvovio.Wfl.Server.Engine;
+//using Telvovio.ApplicationServers;
 using Telvovio.Diagnostics;
-using Telvovio.Esu.Interface.POCO;
-using Telvovio.DocConv.WSClient.DocumentConvertorService;
+//using Telvovio.Esu.Interface.POCO;
+//using Telvovio.DocConv.WSClient.DocumentConvertorService;
 
 namespace Telvovio.Wfl.Server
 {

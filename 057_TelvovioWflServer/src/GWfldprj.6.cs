@@ -5,7 +5,7 @@ using Telvovio.General;
 using Telvovio.Gin.Interface;
 using Telvovio.Ele.Interface;
 using Telvovio.Wfl.Interface;
-using Telvovio.General.Precondition;
+//using Telvovio.General.Precondition;
 
 namespace Telvovio.Wfl.Server
 {

@@ -7,7 +7,7 @@ using Telvovio.Support.Database;
 using Telvovio.Support.DataMessage;
 using Telvovio.Wfl.Interface;
 using Telvovio.ToPDF.Support;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server;
 
 namespace Telvovio.Wfl.Server
 {

@@ -4,7 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
 using Telvovio.Support.Database;
-using Telvovio.Src.Gin.Interface;
+//using Telvovio.Src.Gin.Interface;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Gin.Interface;
 

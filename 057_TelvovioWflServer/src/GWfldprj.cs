@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 using System.Data;
 using System.Diagnostics;
 using Telvovio.General.ApplicationServer;
-using Telvovio.Ginis.Server.GinObject;
+//using Telvovio.Ginis.Server.GinObject;
 using Telvovio.General;
 
 namespace Telvovio.Wfl.Server
