@@ -14,7 +14,7 @@ using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.Lists;
 //using Telvovio.Wfl.Server.Properties; // namespace declared by no part
 using Telvovio.Ele.Interface;
-using Database = Telvovio.Support.Database.Database;
+//using Database = Telvovio.Support.Database.Database; // the inherited GAppLogic.Database is meant
 
 using Telvovio.General.GeneratedBy;
 //using Telvovio.Wfl.Interface.GWflSearchIIS; // namespace declared by no part

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovio.General.ApplicationServer;
-using static Telvovio.Wfl.Interface.IGWflEvents_B7662;
+//using static Telvovio.Wfl.Interface.IGWflEvents_B7662; // type declared by no part
 using static Telvovio.Wfl.Interface.IGWflSearch;
 using Telvovio.General;
 using Telvovio.Support.Database;

@@ -3,7 +3,7 @@ namespace Telvovio.Wfl.Server
   using System;
   using Telvovio.General.ApplicationInterface;
   using Telvovio.Wfl.Interface;
-  using Log = Telvovio.General.GLog;
+  //using Log = Telvovio.General.GLog; // the inherited GAppLogic Log is meant
   using Telvovio.General;
   using Telvovio.General.ApplicationServer;
   using Telvovio.General.GeneratedBy;

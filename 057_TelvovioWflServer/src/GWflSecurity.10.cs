@@ -29,8 +29,8 @@ using System.Linq.Expressions;
 using System.Net;
 using System.Security.Cryptography.X509Certificates;
 //using Telvovio.Psr.Impl.Spisovka; // namespace declared by no part
-using ZatrideniType = Telvovio.Wfl.Interface.ZatrideniType;
-using ElType = Telvovio.Wfl.Interface.ElType;
+//using ZatrideniType = Telvovio.Wfl.Interface.ZatrideniType; // type declared by no part
+//using ElType = Telvovio.Wfl.Interface.ElType; // type declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Esu.Interface;

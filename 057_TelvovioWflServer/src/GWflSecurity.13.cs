@@ -14,7 +14,7 @@ using Telvovio.Esu.Interface;
 using Telvovio.Esu.Server;
 using Telvovio.ControlsLogic.Server;
 using Telvovio.General;
-using GDocConvEng = Telvovio.DocConv.Engine;
+//using GDocConvEng = Telvovio.DocConv.Engine; // type declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
@@ -31,7 +31,7 @@ using Telvovio.Support.SignVerify;
 using Telvovio.Tools.eSAT;
 using Telvovio.Wfl.Interface;
 using Telvovio.Support.Mail;
-using GDocConvEngShared = Telvovio.DocConv.Engine;
+//using GDocConvEngShared = Telvovio.DocConv.Engine; // type declared by no part
 using Telvovio.Ids2.Interface;
 //using Telvovio.Ids2.Server; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
@@ -40,7 +40,7 @@ using Telvovio.Psr.Interface;
 using DobUtils = Telvovio.ToPDF.Support;
 //using GPdfForm = Telvovio.Pdf.GPdfForm; // namespace declared by no part
 using System.Diagnostics;
-using Telvovio.Adm.Server;
+//using Telvovio.Adm.Server; // namespace not referenced by this part
 
 namespace Telvovio.Wfl.Server
 {

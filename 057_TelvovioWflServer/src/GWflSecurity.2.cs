@@ -1,4 +1,4 @@
-using Telvovio.Adm.Server;
+//using Telvovio.Adm.Server; // namespace not referenced by this part
 using Telvovio.DocConv.Common;
 //using Telvovio.DocConv.Engine; // namespace declared by no part
 using Telvovio.DocConv.WSClient;

@@ -56,7 +56,7 @@ using System.ServiceModel;
 using System.Web.Services;
 using System.Diagnostics.CodeAnalysis;
 using Telvovio.Adm.Interface;
-using Dokprace = Telvovio.Wfl.Interface.DokOprace;
+//using Dokprace = Telvovio.Wfl.Interface.DokOprace; // type declared by no part
 
 #pragma warning disable CS0169          // nemazat
 #nullable disable annotations          // nemazat

@@ -33,14 +33,14 @@ using Telvovio.ToPDF.Support;
 using Telvovio.Support.Sign;
 //using Telvovio.Support.Sign.Engine; // namespace declared by no part
 //using Telvovio.ToPDF.Support.Exceptions; // namespace declared by no part
-using ElectronicDeletionOperationFailedException = Telvovio.Wfl.Interface.ElectronicDeletionOperationFailedException;
+//using ElectronicDeletionOperationFailedException = Telvovio.Wfl.Interface.ElectronicDeletionOperationFailedException; // type declared by no part
 //using Telvovio.Zud.BaseProviders.ZudEDokGin; // namespace declared by no part
 //using Telvovio.ControlsLogic.Common.DTO; // namespace declared by no part
 using Telvovio.Tools.eSAT;
 using Telvovio.Documents;
 //using Telvovio.Documents.Extensions; // namespace declared by no part
-using static Telvovio.Tools.eSAT.GWcfTimestampService;
-using static Telvovio.Tools.eSAT.GWcfTsaService;
+//using static Telvovio.Tools.eSAT.GWcfTimestampService; // type declared by no part
+//using static Telvovio.Tools.eSAT.GWcfTsaService; // type declared by no part
 //using Telvovio.Wfl.Server.ElecAttachments; // namespace declared by no part
 //using Telvovio.Support.Message; // namespace declared by no part
 //using Telvovio.Support.PDF; // namespace declared by no part

@@ -11,7 +11,7 @@ using Telvovio.Esu.Interface;
 using Telvovio.Ele.Server;
 using Telvovio.Ele.Interface;
 //using Telvovio.GemBox.Licenser; // namespace declared by no part
-using static Telvovio.Gin.Interface.GinInterface;
+//using static Telvovio.Gin.Interface.GinInterface; // type declared by no part
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Psr.Interface;
 using Telvovio.Adm.Interface;
