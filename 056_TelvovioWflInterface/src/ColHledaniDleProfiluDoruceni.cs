@@ -72,6 +72,16 @@ namespace Telvovio.Wfl.Interface
         /// <summary>
         /// The last member. New entries go after it so that existing values stay unchanged.
         /// </summary>
-        PodanoSu
+        PodanoSu,
+        // filtry, které 057 GWflSearch (hledání dle profilu doručení) rozlišuje
+        MAILBOX, MAILBOX_UID, Prijato_keDoruceni, ELECTRONICALLY_DELIVERED, ECONFIRMED, ECONFIRMED_ALLDELIVERY,
+        PAPER_DELIVERED, Overeno, PRECE_FILTR, SPIS_PRED, SPIS_ZNAK, WFL_CEL_ZNACKA,
+        VLASTNIK_SU, POZNAMKA, ORIGINAL, POSILATEL_SS_ES, EPODATELNA_COP, POSILATEL_FUN,
+        MY_SU, IN_SUBPODS, SPISOVKA, VLASTNIK_SU_NADRIZENE_A_JEHO_PODRIZENE, ESU_ID, POSILATEL_PO_TERMINU1,
+        POSILATEL_PO_TERMINU2, aak, SPIS_ZNAK_ODESL, ZMENA_RIZENI, zpusob_dor, zpusob_dor_platba,
+        STAV, druh_zas_zach_text, druh_zas, FYZICKY_DORUCEN_SIGNO_ANO, PODPISEN_ANO, DATUM_ODESLANI,
+        PORIZENI_JE_OD_VNEJSHIHO_SYSTEMU, PORIZENI_PUVOD, PODEPSAL, DATUM_PODEPSANI, ZPUSOB_PODEPSANI, data_zpoz,
+        DATUM_DORUCENI, RP, DATUM_ZMENY_PROFILU, DATUM_DOPISU1, DATUM_DOPISU2, EMAIL_PRIJEM1,
+        EMAIL_PRIJEM2, EMAIL_PRIJEM3, IXP_ODESL, DIRECTORY, delivered_su, VlastniStredisko,
     }
 }

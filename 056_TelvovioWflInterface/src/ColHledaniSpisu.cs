@@ -67,6 +67,15 @@ namespace Telvovio.Wfl.Interface
         /// <summary>
         /// New columns belong after this member so earlier values keep their numbers.
         /// </summary>
-        IxsEsuAdresata
+        IxsEsuAdresata,
+        // filtry, které 057 GWflSearch (hledání spisů) rozlišuje
+        ExistujeDokPodepsanyT, Klic, OdeslanyPoslanySpis, OriginalIdoSpisuNadrizeny, OriginalniSpis, OriginalniSpisNa,
+        OriginalniSpisNaDo, OriginalniSpisPrir, OriginalniSpisSchvalitel, OriginalniSpisSchvalitelAUcetni, PoleSpis, PoleSpisPlan,
+        RocniVyriz, SekundarniAdresat, SekundarniPredmet, SekundarniPredmetVyriz, SpisUlozny, SpisUzavreny,
+        Predmet, UrovenSpravce, Agenda, UrovenVlastnik, UzivatelVlastnikZiskalDosud, UzivatelVlastnikZiskalDosudProOU,
+        DatVyriz, VlastnikSuJe, DatAktZprac, Vyrizeny, ExistujeSpojene, VyrizeniSpisu,
+        SouborSePeceju, SouborSePecejuDocumenty, UzivatelVysledny, VlastnikVyrizuje, ZachovavatSpisovnyZnak, TypSpisu,
+        ProvedenoPreneseni, PrevodBluryfy, DatZmena, PocitDatVyriz, VlastnikZiskalDosud, ExistujeDokEt,
+        ExistujeDokSpis, ExistujeDokPodepsanyE, VlastniStredisko,
     }
 }

@@ -212,6 +212,34 @@ namespace Telvovio.Wfl.Interface
         /// <summary>
         /// The last member. New entries appended after it keep every existing value stable.
         /// </summary>
-        SkartRezimUzavSpis
+        SkartRezimUzavSpis,
+        // filtry, které 057 GWflSearch (obecné hledání) rozlišuje
+        JeTriTViceSchralky, CsAkcniZnacka, JeTridenSPoznamkou, ProtistranaAdresaPrikaz504, VedouciZastupceVedouciho, VelikostLogickecastiSouboruDokumentu,
+        VraceniSpisu, CjOrig, VyrizeniSpisuUzelVe797, VyrizeniSpisuPriloha, CisloJednaci, CisloZRejstrikuOzn,
+        CisloZRejstrikuInicDok, CisloZSpisoveZnackyShareCode, DatumPrijPrip, CisloZSpisoveZnackyLifetime, CisloZSpisZnakRokSkart, CisloZSpisRokSkart,
+        DatumOdesOutput, VlastislnikSpisu, KonecVlastislnika, Vlastislnik, Konec535, Zpracovatel535,
+        Autor, MaTermin, MaNaKonciDfBiAliasCc, CisloZSpisoveZnaky, PravniVypisZObce, PravniVypisForgBiIco,
+        PravniVypisEspATypyEspID, PravniVypisEspAdresaObec, PravniVypisEspForgBiAliasIco, PravniVypisEspJmenoPrijmeniPlnyNazev, Konec511, VyznamPisemnosti,
+        DatumPrijPripInput, SpisovaZnackaOdesilatele, Odeslano, Pripravenoknevyrizeni, ObsahText, ObsahSpisu,
+        PoradaniSchvalovatelVDistribuciSchvalovani, DatumPrijPripOutput, PuvodInterni, PuvodExterni, PoradoveCisloRozvrzeni, PoradoveCislo,
+        MaxPocetDnuUchovani, Omezeni, PodaciZaznamZaloha, DatumVyrizeniSpisu, PodaciZaznamSpisDokument, ListFyzickeAElektronSpisu,
+        TypAgendyNeOperativa, VecOsobyUzlu, UzelUmisteniDokumentu, DatumTerminuUzavreni, ZpracovanoVOU, PrejicimeSpoluVOU,
+        ZobrazitUzavrene, RKSpis, VlastnostHlavni, ObsahujeHlavickuLogo, ObsahujeZapati, StavSpisuVUkolech,
+        ElOriginalXmlHledani, ElObrazHledani, PrilohaHledani, ElBezOriginalnichSouboru, ElBezOriginalnichSouborupuid, ElBezOriginalnichSouborupuidAlias,
+        PrilohyBezOriginalnichSouboru, VlastnostHledaniTexty, JednaOriglovana, JednaOriglovanaSPrilohyVIloze, ObsahSpisuLowerDiakritika, ObsahSpisuLowerDiakritikaNovy,
+        VecHledaniPodleCarovehoKodu, ElOdeslanoVBalicku, SchvalovaniaDistribuce, VlastnostHledaniTextyHlavni, PispEditZaklStav, PouzeNevyrizMaterialy,
+        VecbezPrilohy, SpisySPrilohami, SpisyBezPrilohy, VecSsl, VlastnostiTisk, PadSpisu,
+        TerminVyrizeni, ZmenaZaznamuDatum, CasVznikuInput, Datum, ExterniSpis, Email,
+        ZdrojMailbxuVstupni, MailboxVstupni, UidlVstupni, PrihlasovaciJmenovstupni, FromMimeMail, ObsahPolozky,
+        ObsahPolozkyIgnLower, PoznamkaOutput, PoznamkaOutputIgnLower, MistoVzniku, NasledujiciUzel, NekompletniSpis,
+        OznaceniCjOCj, ElOdesilani, NahledXml, ElStavDataStringDodChyby, ElStavDatZpravy, ElStavDoruceniDorucena,
+        ElStavDataStringDodFikce, ElStavDoruceniNovaZprava, ElKlicovaSlova, PovazovatZaPrichoziElDokument, ZapujcovaniSSpisu, ProtistranaCislo,
+        SchvalovatelUzel, SchvalovatelUzelRefer, SledujiciUzel, SkupinaSpisu, SpisPlan, SpisPlanClean,
+        SpisZnak, VedouciUzluSpisovky, TypAgendyOmezeni, TypAgendyPis, TypAgendySsl, TypAgendySsl29a,
+        TypAgendyKonkretniSeznam, Tisk, TisknuteSsDoslou, TerminyVyrizeni, VedouciUzluSpisovkySpisu, TypPisemnostiOmezeni,
+        UmisteniSouboru, UloziSeSpis, UzavrenSpisVUplne, VecIgnLower, SpisovkaSpisu, VecIgnLowerDiakritika,
+        SkarSkupLht, Predal, Prevzal, JeVyrizen, MaProtistranuNaKonci, PredalJePredelVSoucasneDobe,
+        JeVyrizenPredelUzelSuspenduje, JeVyrizenPredelVedouciChybaString, JeTrideAsistent, JeVyrizenSkartacniRevize, JePredanoAZnHrom36Odesl, AkcniZnacka,
+        JeTriti, OwnCenter,
     }
 }

@@ -38,11 +38,11 @@ namespace Telvovio.Wfl.Server
 			{
 				switch (filter.FilterId)
 				{
-					case HledaniVlastnostiEnum.ColPro:
+					case HledaniVlastnostiEnum.Profil:
 						//Naplnění hodnot do pole pro:
 						list_pro.Add(filter.Value);
 						break;
-					case HledaniVlastnostiEnum.ColStv:
+					case HledaniVlastnostiEnum.Struktura:
 						//Naplnění hodnot do pole stv:
 						list_stv.Add(filter.Value);
 						break;
@@ -52,7 +52,7 @@ namespace Telvovio.Wfl.Server
 			//Pokud je uživatel kladně vyhledávaně v v pro tak provedeme dataset pro GWhereBuilder:
 			if (list_pro.Count > 0)
 			{
-				GWhere wherePro = new GWhere(new GFilter<HledaniVlastnostiEnum>(HledaniVlastnostiEnum.ColPro, (IGDbType[])list_pro.ToArray(typeof(IGDbType))));
+				GWhere wherePro = new GWhere(new GFilter<HledaniVlastnostiEnum>(HledaniVlastnostiEnum.Profil, (IGDbType[])list_pro.ToArray(typeof(IGDbType))));
 				wherePro.Column = "ginvvla.ixs_pro";
 				// AddFromJoin adds ginvvla only once per from clause, so calling it again for stv
 				// does not duplicate the table or its join condition.
@@ -75,7 +75,7 @@ namespace Telvovio.Wfl.Server
 			//Prověříme zda jsou nějaké záznamy v list_stv
 			if (list_stv.Count > 0)
 			{
-				GWhere whereStv = new GWhere(new GFilter<HledaniVlastnostiEnum>(HledaniVlastnostiEnum.ColStv, (IGDbType[])list_stv.ToArray(typeof(IGDbType))));
+				GWhere whereStv = new GWhere(new GFilter<HledaniVlastnostiEnum>(HledaniVlastnostiEnum.Struktura, (IGDbType[])list_stv.ToArray(typeof(IGDbType))));
 				whereStv.Column = "ginvvla.ixs_stv";
 				this.AddFromJoin("ginvvla", "ixx", ref from, whereBuilder);
 				//Pokud list pro nemá záznamy tak nastavíme pouze vlastnost stv
@@ -124,11 +124,11 @@ namespace Telvovio.Wfl.Server
 				{
 					// ColPro and ColStv were already handled in the first pass, so they are
 					// skipped here and do not reach the default that throws.
-					case HledaniVlastnostiEnum.ColPro:
+					case HledaniVlastnostiEnum.Profil:
 						break;
-					case HledaniVlastnostiEnum.ColStv:
+					case HledaniVlastnostiEnum.Struktura:
 						break;
-                    case HledaniVlastnostiEnum.ColHodn:
+                    case HledaniVlastnostiEnum.Vlastnost:
                         GWhere whereVal = new GWhere(filter);
                         // A ColHodn filter carries three operator values: [0] the property id, [1]
                         // the searched value with its operator, [2] "type|alias" text; fewer than
@@ -628,7 +628,7 @@ namespace Telvovio.Wfl.Server
 
 		private void AddFiltrOblastHledani(Telvovio.Wfl.Interface.TypOblastHledani _oblastHledani, ref string _from, ref GWhereBuilder _where)
 		{
-			if (_oblastHledani == Telvovio.Wfl.Interface.TypOblastHledani.Spisovna)
+			if (_oblastHledani == Telvovio.Wfl.Interface.TypOblastHledani.VeSpisovne)
 			{
 				// The archive area needs the current archive set; if it is empty an exception is
 				// thrown instead of searching every archive.

@@ -118,14 +118,14 @@ namespace Telvovio.Wfl.Server
 						GWhereBuilder wbb = new GWhereBuilder();
 						// For an intersection, the stored criterion is ANDed into the main filter
 						// for this session's log number.
-						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Prunik))
+						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
 						{
 							wb.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
 						}
 
 						// For a union, the stored criterion goes into a separate builder. Its rows
 						// are added by the UNION rather than filtered by wb.
-						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Sjednoceni))
+						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 						{
 							wbb = new GWhereBuilder();
 							wbb.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -138,7 +138,7 @@ namespace Telvovio.Wfl.Server
 						GWflSearchDataSet ds = new GWflSearchDataSet();
 						string psiSelect = HledaciPsiSelect((string)listDto.UserColumnsVlastnosti) + " FROM " + idColumnName + " WHERE ";
 
-						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Sjednoceni))
+						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 						{
 							// WhereValuesUnion supplies the parameter values of wb and then of
 							// wbb. This matches the order of the placeholders in the two WHERE
@@ -298,12 +298,12 @@ namespace Telvovio.Wfl.Server
 						VemOhledNaAgenduHledani(ref wb);
 
 						GWhereBuilder wbb = new GWhereBuilder();
-						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Prunik))
+						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
 						{
 							wb.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
 						}
 
-						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Sjednoceni))
+						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 						{
 							wbb = new GWhereBuilder();
 							wbb.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -314,7 +314,7 @@ namespace Telvovio.Wfl.Server
 						string psiSelect = HledaciPsiSelect((string)listDto.UserColumnsVlastnosti) + " FROM " + idColumnName + " WHERE ";
 						GWflSearchDataSet ds = new GWflSearchDataSet();
 
-						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Sjednoceni))
+						if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 						{
 							FillDataTableValuesDoctypeElBitmap(ref ds, psiSelect + wb.WhereQM + " UNION " + psiSelect + wbb.WhereQM, wb.WhereValuesUnion(wbb));
 						}
@@ -416,18 +416,18 @@ namespace Telvovio.Wfl.Server
 
 				// sslspid is joined only when filtering on the settled state. With All, the table
 				// is left out of the query.
-				if (vyrizeno != VyrizeniEnum.All)
+				if (vyrizeno != VyrizeniEnum.Netestovat)
 				{
 					AddFromJoin("sslspid", "ixp", ref idColumnName, wb);
 					switch (vyrizeno)
 					{
-						case VyrizeniEnum.Yes:
+						case VyrizeniEnum.Vyrizene:
 							{
 								wb.Add("( sslspid.s_vyriz = 1)");
 								break;
 							}
 
-						case VyrizeniEnum.No:
+						case VyrizeniEnum.Nevyrizene:
 							{
 								wb.Add("( sslspid.s_vyriz = 0)");
 								break;
@@ -445,12 +445,12 @@ namespace Telvovio.Wfl.Server
 
 
 				wbb = new GWhereBuilder();
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Prunik))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
 				{
 					wb.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
 				}
 
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Sjednoceni))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					wbb = new GWhereBuilder();
 					wbb.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -508,7 +508,7 @@ namespace Telvovio.Wfl.Server
 				// A UNION is run either when the sender branch was built or when the results are
 				// united. Otherwise only wb is queried.
 				if ((ixsDotcenychSubjektu != null && ixsDotcenychSubjektu.Length != 0 && hledatIDleOdesilatele)
-				    || (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Sjednoceni)))
+				    || (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or)))
 				{
 					FillDataTable(ds.WflDokumenty, psiSelect + wb.WhereQM + " UNION " + psiSelectDotp + wbb.WhereQM, wb.WhereValuesUnion(wbb));
 				}

@@ -138,14 +138,14 @@ namespace Telvovio.Wfl.Server
 				// it.
 				GWhereBuilder filtrB = new GWhereBuilder();
 				// kombinace AND
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
 				{
 					// musí splňovat filtr searchWfl_filter, čili spis i zároveň dok v poznámce
 					filtr.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
 				}
 
 				// kombinace OR
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					// musí splňovat filtr searchWfl_filter  a zároveň umístění
 					filtrB = new GWhereBuilder();
@@ -159,7 +159,7 @@ namespace Telvovio.Wfl.Server
 				// the sql string as extended by the joins above.
 				string selectJoinFilter = HledaciPsiSelect((string)listDto.UserColumnsVlastnosti) + " FROM " + sql + " WHERE ";
 				var ds = new GWflSearchDataSet();
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					// For an OR combination, two selects with the same column list and FROM part
 					// are joined by UNION. The first uses this search's filter and the second uses
@@ -346,13 +346,13 @@ namespace Telvovio.Wfl.Server
 
 				GWhereBuilder filtrB = new GWhereBuilder();
 				// kombinace AND
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
 				{
 					filtr.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
 				}
 
 				// kombinace OR
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					filtrB = new GWhereBuilder();
 					filtrB.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -363,7 +363,7 @@ namespace Telvovio.Wfl.Server
 
 				string selectJoinFilter = HledaciPsiSelect((string)listDto.UserColumnsVlastnosti) + " FROM " + sql + " WHERE ";
 				var ds = new GWflSearchDataSet();
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					FillDataTableValuesDoctypeElBitmap(ref ds, selectJoinFilter + filtr.WhereQM + " UNION " + selectJoinFilter + filtrB.WhereQM, filtr.WhereValuesUnion(filtrB));
 				}
@@ -496,13 +496,13 @@ namespace Telvovio.Wfl.Server
 
 				GWhereBuilder filtrB = new GWhereBuilder();
 				// kombinace AND
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
 				{
 					filtr.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
 				}
 
 				// kombinace OR
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					filtrB = new GWhereBuilder();
 					filtrB.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -513,7 +513,7 @@ namespace Telvovio.Wfl.Server
 
 				string selectJoinFilter = HledaciPsiSelect((string)listDto.UserColumnsVlastnosti) + " FROM " + sql + " WHERE ";
 				var ds = new GWflSearchDataSet();
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					FillDataTableValuesDoctypeElBitmap(ref ds, selectJoinFilter + filtr.WhereQM + " UNION " + selectJoinFilter + filtrB.WhereQM, filtr.WhereValuesUnion(filtrB));
 				}
@@ -623,13 +623,13 @@ namespace Telvovio.Wfl.Server
 
 				GWhereBuilder filtrB = new GWhereBuilder();
 				// kombinace AND
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
 				{
 					filtr.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
 				}
 
 				// kombinace OR
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					filtrB = new GWhereBuilder();
 					filtrB.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -640,7 +640,7 @@ namespace Telvovio.Wfl.Server
 
 				string selectJoinFilter = HledaciPsiSelect((string)listDto.UserColumnsVlastnosti) + " FROM " + sql + " WHERE ";
 				var ds = new GWflSearchDataSet();
-				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					FillDataTableValuesDoctypeElBitmap(ref ds, selectJoinFilter + filtr.WhereQM + " UNION " + selectJoinFilter + filtrB.WhereQM, filtr.WhereValuesUnion(filtrB));
 				}

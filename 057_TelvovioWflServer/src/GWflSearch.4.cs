@@ -72,11 +72,11 @@ namespace Telvovio.Wfl.Server
         // whereOr stays empty unless the combination is OR, and is only read in the OR branch
         // below; for AND the criterion is folded into the main WHERE instead.
         GWhereBuilder whereOr = new GWhereBuilder();
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
         {
           where.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
         }
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
         {
           whereOr = new GWhereBuilder();
           whereOr.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -92,7 +92,7 @@ namespace Telvovio.Wfl.Server
 
         // Vytvoříme typed DataSet
         GWflSearchDataSet searchDataSet = new GWflSearchDataSet();
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
         {
           // OR mode runs two SELECTs joined by UNION: the first carries every filter built so far,
           // the second only the OR criterion for the logged-in user. The values of both builders
@@ -355,11 +355,11 @@ namespace Telvovio.Wfl.Server
         VemOhledNaAgenduHledani(ref whereFiltroveCriteria);
 
         GWhereBuilder whereOr = new GWhereBuilder();
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
         {
           whereFiltroveCriteria.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
         }
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
         {
           whereOr = new GWhereBuilder();
           whereOr.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -375,7 +375,7 @@ namespace Telvovio.Wfl.Server
 
         // Vytvoříme typed DataSet
         GWflSearchDataSet searchDataSet = new GWflSearchDataSet();
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
         {
           // OR mode: the second UNION branch carries only the user's OR criterion and none of the
           // access, organisation or cadastre filters added above. Placeholder values are merged in
@@ -567,17 +567,17 @@ namespace Telvovio.Wfl.Server
             case GWflSearchOperatorFactorEnum.NotContains:
               operatorHledani = OperatorEnum.NotEqual;
               break;
-            case GWflSearchOperatorFactorEnum.ContainsPart:
+            case GWflSearchOperatorFactorEnum.Contains:
               operatorHledani = OperatorEnum.Like;
               // For partial matches the text is wrapped in %, e.g. "abc" becomes "%abc%". Only
               // these cases switch to LIKE; the others compare for equality.
               hledanyText = (GString)"%" + hledanyText + (GString)"%";
               break;
-            case GWflSearchOperatorFactorEnum.NotContainsPart:
+            case GWflSearchOperatorFactorEnum.NotContains:
               operatorHledani = OperatorEnum.NotLike;
               hledanyText = (GString)"%" + hledanyText + (GString)"%";
               break;
-            case GWflSearchOperatorFactorEnum.StartsWith:
+            case GWflSearchOperatorFactorEnum.StartWith:
               operatorHledani = OperatorEnum.Like;
               hledanyText += (GString)"%";
               break;
@@ -618,11 +618,11 @@ namespace Telvovio.Wfl.Server
         VemOhledNaAgenduHledani(ref whereFiltroveCriteria);
 
         GWhereBuilder whereOr = new GWhereBuilder();
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
         {
           whereFiltroveCriteria.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
         }
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
         {
           whereOr = new GWhereBuilder();
           whereOr.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -634,7 +634,7 @@ namespace Telvovio.Wfl.Server
 
         // Vytvoříme typed DataSet
         GWflSearchDataSet searchDataSet = new GWflSearchDataSet();
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
         {
           // OR mode: the second UNION branch has only the OR criterion; the fulltext, date and
           // access filters apply to the first branch alone.

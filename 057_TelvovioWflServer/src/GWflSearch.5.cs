@@ -119,12 +119,12 @@ namespace Telvovio.Wfl.Server
                 // Intersection adds the workplace criterion to the common where. Union instead
                 // builds a second where holding only that criterion, and the two selects are
                 // joined by SQL UNION, which also removes duplicate rows.
-                if (kombinaceVysledkuHledani.Equals(KombinaceVysledkuHledaniEnum.Intersection))
+                if (kombinaceVysledkuHledani.Equals(KombinaceVysledkuHledaniEnum.And))
                 {
                     commonWhere.Add(this.m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
                 }
 
-                if (kombinaceVysledkuHledani.Equals(KombinaceVysledkuHledaniEnum.Union))
+                if (kombinaceVysledkuHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     xantonBuilder2 = new GWhereBuilder();
                     xantonBuilder2.Add(this.m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -135,8 +135,8 @@ namespace Telvovio.Wfl.Server
                 // The same select text is used on both sides of the UNION, so the column lists
                 // always match. The extra file columns are added only for the ElDokumenty result,
                 // which fills WflElSoubory instead of WflDokumenty.
-                string sqlSelect = GetHledaciPsiSelect(typVysledkuHledani == Interface.TypVysledkuHledani.Dokumenty) +
-                                   (typVysledkuHledani == Interface.TypVysledkuHledani.ElDokumenty ? ", " + this.PridavnaCastSelectuProElDokumenty(this.SessionInfo.LogPorCislo) : "") +
+                string sqlSelect = GetHledaciPsiSelect(typVysledkuHledani == Interface.TypVysledkuHledani.DokumentyWfl) +
+                                   (typVysledkuHledani == Interface.TypVysledkuHledani.ElSouboryWfl ? ", " + this.PridavnaCastSelectuProElDokumenty(this.SessionInfo.LogPorCislo) : "") +
                                    " , wfltdsr.oblast oblast " +
                                    " FROM " + sqlSelectFrom + " WHERE ";
 
@@ -144,10 +144,10 @@ namespace Telvovio.Wfl.Server
 
                 switch (typVysledkuHledani)
                 {
-                    case Interface.TypVysledkuHledani.Dokumenty:
+                    case Interface.TypVysledkuHledani.DokumentyWfl:
                         oTable = oWflSearchDataSet.WflDokumenty;
                         break;
-                    case Interface.TypVysledkuHledani.ElDokumenty:
+                    case Interface.TypVysledkuHledani.ElSouboryWfl:
                         oTable = oWflSearchDataSet.WflElSoubory;
                         break;
                     default:
@@ -159,7 +159,7 @@ namespace Telvovio.Wfl.Server
                 // the result query runs.
                 ReinitServerContext();
 
-                if (kombinaceVysledkuHledani == KombinaceVysledkuHledaniEnum.Union)
+                if (kombinaceVysledkuHledani == KombinaceVysledkuHledaniEnum.Or)
                 {
                     FillDataTableValuesDoctypeElBitmap(oTable,
                     sqlSelect + commonWhere.WhereQM + " UNION " + sqlSelect + xantonBuilder2.WhereQM,
@@ -280,9 +280,9 @@ namespace Telvovio.Wfl.Server
                 Log.Debug("Vynechane vyrazy: {0}", string.Join(" ", arrayVynechane));
 
                 return this.HledaniDleObsahuElDokPomociEle(typDb, oblast,
-                    new GSearchExpression(SearchOperatorEnum.OperatorAnd, arrayObsahujici), // obsahuje
-                    new GSearchExpression(SearchOperatorEnum.OperatorAnd),                  // neobsahuje
-                    kombinaceHledani, Interface.TypVysledkuHledani.Dokumenty, TypElpEnumValue, filters, null).WflDokumenty;
+                    new GSearchExpression(SearchOperatorEnum.And, arrayObsahujici), // obsahuje
+                    new GSearchExpression(SearchOperatorEnum.And),                  // neobsahuje
+                    kombinaceHledani, Interface.TypVysledkuHledani.DokumentyWfl, TypElpEnumValue, filters, null).WflDokumenty;
 
             }
             catch (Exception e)
@@ -322,9 +322,9 @@ namespace Telvovio.Wfl.Server
                 // The oblast argument is not passed on; this overload always searches with
                 // SearchType.Uplne.
                 return this.HledaniDleObsahuElDokPomociEle(typDb, Ele.Interface.GELEConst.SearchType.Uplne,
-                    new GSearchExpression(SearchOperatorEnum.OperatorAnd, arrayObsahujici), // obsahuje
-                    new GSearchExpression(SearchOperatorEnum.OperatorAnd),                  // neobsahuje
-                    kombinaceHledani, Interface.TypVysledkuHledani.Dokumenty, TypElpEnumValue, filters, null).WflDokumenty;
+                    new GSearchExpression(SearchOperatorEnum.And, arrayObsahujici), // obsahuje
+                    new GSearchExpression(SearchOperatorEnum.And),                  // neobsahuje
+                    kombinaceHledani, Interface.TypVysledkuHledani.DokumentyWfl, TypElpEnumValue, filters, null).WflDokumenty;
 
             }
             catch (Exception e)
@@ -594,12 +594,12 @@ namespace Telvovio.Wfl.Server
                 // Kriterium na predvolene pracovni misto
                 GWhereBuilder kriteriumOr = new GWhereBuilder();
 
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Intersection))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
                 {
                     commonWhere.Add(this.m_sKriteriumAndWherePart, this.SessionInfo.LogPorCislo);
                 }
 
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Union))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     kriteriumOr = new GWhereBuilder();
                     kriteriumOr.Add(this.m_sKriteriumOrWherePart, this.SessionInfo.LogPorCislo);
@@ -620,7 +620,7 @@ namespace Telvovio.Wfl.Server
 
                 Telvovio.Wfl.Interface.GWflSearchDataSet oWflSearchDataSet = new Telvovio.Wfl.Interface.GWflSearchDataSet();
 
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Union))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     FillDataTableValuesDoctypeElBitmap(ref oWflSearchDataSet,
                         sqlSelect + commonWhere.WhereQM + " UNION " + sqlSelect + kriteriumOr.WhereQM, commonWhere.WhereValuesUnion(kriteriumOr));
@@ -646,7 +646,7 @@ namespace Telvovio.Wfl.Server
                 // defines.
                 DataTable oWflSearchDataSet2 = new DataTable("GWflSearch.HledaniDleExternihoIdentifikatoru");
 
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Union))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     FillDataTableValuesDoctypeElBitmap(ref oWflSearchDataSet2,
                         sqlSelect + commonWhere.WhereQM + " UNION " + sqlSelect + kriteriumOr.WhereQM, commonWhere.WhereValuesUnion(kriteriumOr));

@@ -230,12 +230,12 @@ namespace Telvovio.Wfl.Server {
                 VemOhledNaAgenduHledani(ref l_where); // Typ Agendy
 
                 GWhereBuilder l_wherePriznakKopie = new GWhereBuilder();
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
                 {
                     l_where.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
                 }
 
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     l_wherePriznakKopie = new GWhereBuilder();
                     l_wherePriznakKopie.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -305,7 +305,7 @@ namespace Telvovio.Wfl.Server {
                     Log.Debug("ObecneHledani:ObecneHledani 23900285 Where: {0}", crit);
                 }
 
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     // OR runs the select twice, once with all criteria and once with only the
                     // copy-flag part, and UNION merges them, which also drops duplicate rows; the
@@ -421,12 +421,12 @@ namespace Telvovio.Wfl.Server {
                 VemOhledNaAgenduHledani(ref l_where); // Typ Agendy
 
                 GWhereBuilder l_wherePriznakKopie = new GWhereBuilder();
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
                 {
                     l_where.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
                 }
 
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     l_wherePriznakKopie = new GWhereBuilder();
                     l_wherePriznakKopie.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -438,7 +438,7 @@ namespace Telvovio.Wfl.Server {
                                + " FROM " + sFromJoin + " WHERE ";
 
                 var l_oResult = new GWflSearchDataSet();
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     FillDataTableValuesDoctypeElBitmap(ref l_oResult, sSQLSelect + l_where.WhereQM + " UNION " + sSQLSelect + l_wherePriznakKopie.WhereQM, l_where.WhereValuesUnion(l_wherePriznakKopie));
                 }
@@ -510,12 +510,12 @@ namespace Telvovio.Wfl.Server {
                 VemOhledNaAgenduHledani(ref l_where); // Typ Agendy
                 GWhereBuilder l_wherePriznakKopie = new GWhereBuilder();
 				
-                if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+                if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
 				{
 					l_where.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
 				}
 
-				if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					l_wherePriznakKopie = new GWhereBuilder();
 					l_wherePriznakKopie.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -527,7 +527,7 @@ namespace Telvovio.Wfl.Server {
                                + " FROM " + sFromJoin + " WHERE ";
 
 				var l_oResult = new GWflSearchDataSet();
-				if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					FillDataTableValuesDoctypeElBitmap(ref l_oResult, sSQLSelect + l_where.WhereQM + " UNION " + sSQLSelect + l_wherePriznakKopie.WhereQM, l_where.WhereValuesUnion(l_wherePriznakKopie));
 				}

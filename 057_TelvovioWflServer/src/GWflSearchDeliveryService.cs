@@ -86,7 +86,7 @@ namespace Telvovio.Wfl.Server
 				{
 					filtry.Add(item.Filter);
 				}
-				else if (item.Operator == GWflSearchOperatorEnum.Or)
+				else if (item.Operator == GWflSearchOperatorEnum.OR)
 				{
 					// The pending AND group is evaluated first. Its rows are merged before the OR
 					// item's rows are checked against dt for duplicates.
@@ -111,7 +111,7 @@ namespace Telvovio.Wfl.Server
 					dt.Merge(dtTmp3);
 					filtry = new List<GHledaniDoruceniFilter>();
 				}
-				else if (item.Operator == GWflSearchOperatorEnum.Xor)
+				else if (item.Operator == GWflSearchOperatorEnum.XOR)
 				{
 					GWflSearchDataSet.WflDokumentyDataTable dtTmp4 = new GWflSearchDataSet.WflDokumentyDataTable();
 

@@ -80,7 +80,7 @@ namespace Telvovio.Wfl.Server
 				{
 					filtry.Add(item.Filter);
 				}
-				else if (item.Operator == GWflSearchOperatorEnum.Or)
+				else if (item.Operator == GWflSearchOperatorEnum.OR)
 				{
 					// The pending AND group is merged before the OR rows are checked on ixp, so
 					// duplicates are skipped.
@@ -102,7 +102,7 @@ namespace Telvovio.Wfl.Server
 					dt.Merge(dtTmp3);
 					filtry = new List<GHledaniSpisuFilter>();
 				}
-				else if (item.Operator == GWflSearchOperatorEnum.Xor)
+				else if (item.Operator == GWflSearchOperatorEnum.XOR)
 				{
 					GWflSearchDataSet.WflDokumentyDataTable dtTmp4 = new GWflSearchDataSet.WflDokumentyDataTable();
 

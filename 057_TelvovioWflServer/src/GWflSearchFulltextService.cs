@@ -39,7 +39,7 @@ namespace Telvovio.Wfl.Server
 					GWflSearchDataSet.WflDokumentyDataTable dtTmpInner = EvalData(InputDto, item);
 					dt.Merge(dtTmpInner);
 				}
-				else if (op == GWflSearchOperatorEnum.Or) // jakákoliv položka kromě první s operátorem OR
+				else if (op == GWflSearchOperatorEnum.OR) // jakákoliv položka kromě první s operátorem OR
 				{
 					GWflSearchDataSet.WflDokumentyDataTable dtTmpInner = EvalData(InputDto, item);
 					// If both the current result and the new rows are empty, there is nothing to
@@ -57,7 +57,7 @@ namespace Telvovio.Wfl.Server
 						dt.Merge(dtTmpInner2);
 					}
 				}
-				else if (op == GWflSearchOperatorEnum.Xor) // jakákoliv položka kromě první s operátorem XOR
+				else if (op == GWflSearchOperatorEnum.XOR) // jakákoliv položka kromě první s operátorem XOR
 				{
 					GWflSearchDataSet.WflDokumentyDataTable dtTmpInner3 = new GWflSearchDataSet.WflDokumentyDataTable();
 

@@ -158,10 +158,10 @@ namespace Telvovio.Wfl.Server {
 		/// also drops rows that are identical in both.
 		/// </summary>
 		protected void FillDataTableDoctypeElBitmap(TypDatabazeEnum typDb, ref DataTable _table, string select, GWhereBuilder where) {
-			if (typDb == TypDatabazeEnum.Archiv) {
+			if (typDb == TypDatabazeEnum.Archivni) {
 				select = ToArch(select);
 			}
-			if (typDb == TypDatabazeEnum.Obe) {
+			if (typDb == TypDatabazeEnum.Vsechny) {
 				FillDataTable(_table, select + where.WhereQM + " UNION " + ToArch(select) + where.WhereQM, where.WhereValuesUnion(where));
 			} else {
 				FillDataTable(_table, select, where);
@@ -170,10 +170,10 @@ namespace Telvovio.Wfl.Server {
 		}
 
 		protected void FillDataTableDoctypeElBitmap(TypDatabazeEnum typDb, ref GWflSearchDataSet _table, string select, GWhereBuilder where) {
-			if (typDb == TypDatabazeEnum.Archiv) {
+			if (typDb == TypDatabazeEnum.Archivni) {
 				select = ToArch(select);
 			}
-			if (typDb == TypDatabazeEnum.Obe) {
+			if (typDb == TypDatabazeEnum.Vsechny) {
 				FillDataTable(_table.WflDokumenty, select + where.WhereQM + " UNION " + ToArch(select) + where.WhereQM, where.WhereValuesUnion(where));
 			} else {
 				FillDataTable(_table.WflDokumenty, select, where);
@@ -186,10 +186,10 @@ namespace Telvovio.Wfl.Server {
 		/// database.
 		/// </summary>
 		protected void FillDataTableDoctypeElBitmap(TypDatabazeEnum typDb, ref DataTable _table, string select, GWhereBuilder where, string selectZaWhere) {
-			if (typDb == TypDatabazeEnum.Archiv) {
+			if (typDb == TypDatabazeEnum.Archivni) {
 				select = ToArch(select);
 			}
-			if (typDb == TypDatabazeEnum.Obe) {
+			if (typDb == TypDatabazeEnum.Vsechny) {
 				FillDataTable(_table, select + where.WhereQM + " UNION " + ToArch(select) + where.WhereQM, where.WhereValuesUnion(where));
 			} else {
 				FillDataTable(_table, select, where, selectZaWhere);
@@ -201,10 +201,10 @@ namespace Telvovio.Wfl.Server {
 		}
 
 		protected void FillDataTableDoctypeElBitmap(TypDatabazeEnum typDb, ref GWflSearchDataSet _table, string select, GWhereBuilder where, string selectZaWhere) {
-			if (typDb == TypDatabazeEnum.Archiv) {
+			if (typDb == TypDatabazeEnum.Archivni) {
 				select = ToArch(select);
 			}
-			if (typDb == TypDatabazeEnum.Obe) {
+			if (typDb == TypDatabazeEnum.Vsechny) {
 				FillDataTable(_table.WflDokumenty, select + where.WhereQM + " UNION " + ToArch(select) + where.WhereQM, where.WhereValuesUnion(where));
 			} else {
 				FillDataTable(_table.WflDokumenty, select, where, selectZaWhere);
@@ -233,10 +233,10 @@ namespace Telvovio.Wfl.Server {
 		protected void FillDataTableDoctypeElBitmap(TypDatabazeEnum typDb, DataTable table, string select, GWhereBuilder where) {
 			table.Columns.Add("doctype_bitmap", typeof(PisemnostBitmap));
 			table.Columns.Add("el_bitmap", typeof(PisemnostBitmap));
-			if (typDb == TypDatabazeEnum.Archiv) {
+			if (typDb == TypDatabazeEnum.Archivni) {
 				select = ToArch(select);
 			}
-			if (typDb == TypDatabazeEnum.Obe) {
+			if (typDb == TypDatabazeEnum.Vsechny) {
 				FillDataTable(table, select + where.WhereQM + " UNION " + ToArch(select) + where.WhereQM, where.WhereValuesUnion(where));
 			} else {
 				FillDataTable(table, select, where);

@@ -106,7 +106,7 @@ namespace Telvovio.Wfl.Server {
 					continue;
 				}
 
-				if (filtrDto.Operator == GWflSearchOperatorEnum.or) {
+				if (filtrDto.Operator == GWflSearchOperatorEnum.OR) {
 					// pokud nalezen operator OR
 					// 1) provest hledani dosavadniho locEval filtru
 					// 2) nastavit nove locEval (k hledani)
@@ -129,7 +129,7 @@ namespace Telvovio.Wfl.Server {
 					retTable.Merge(table3);
 					locEvalFilter = new List<GObecneHledaniFilter>();
 
-				} else if (filtrDto.Operator == GWflSearchOperatorEnum.xor) {
+				} else if (filtrDto.Operator == GWflSearchOperatorEnum.XOR) {
 					// pokud nalezen operator XOR
 					// 1) provest hledani dosavadniho locEval filtru
 					// 2) nastavit nove locEval (k hledani)

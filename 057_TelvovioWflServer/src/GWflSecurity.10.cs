@@ -10,6 +10,7 @@ using Telvovio.Security.Service;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.DocumentEngine;
 using Telvovio.Support.Sign;
+using GSgnWebserviceType = Telvovio.Support.Sign.GSgnWebserviceType;
 using Telvovio.Support.SignVerify;
 using Telvovio.Support.Mail;
 using Telvovio.Tools.eSAT;
@@ -234,7 +235,7 @@ namespace Telvovio.Wfl.Server
                 {
                     if (signConfig.CertificateThumbprint.ToUpper().Contains(certInfo.Thumbprint))
                     {
-                        GRemoteSignInfo remoteSignInfo = new GRemoteSignInfo(certInfo.Thumbprint, GSgnWebserviceType.MonetPlus)
+                        GRemoteSignInfo remoteSignInfo = new GRemoteSignInfo(certInfo.Thumbprint, GSgnWebserviceType.Monet_RemoteSeal)
                         {
                             DateFrom = certInfo.ValidFrom,
                             DateTo = certInfo.ValidTo,

@@ -148,7 +148,7 @@ namespace Telvovio.Wfl.Server
 					continue;
                 switch (filter.FilterId)
                 {
-                    case GWflhpisFilter.ZmenaProvedl:
+                    case GWflhpisFilter.zmenu_prov:
                         string gminz1 = "ginszmpfun";
                         GSelectBuilder select1 = new GSelectBuilder()
                             .Add(gminz1 + ".ixs_zmp ")
@@ -159,7 +159,7 @@ namespace Telvovio.Wfl.Server
                         whereBuilder.Add(new GWhere($"{alias}.zmenu_prov IN ({select1})"));
                         joins.Add("ginszmp");
                         break;
-                    case GWflhpisFilter.ZmenaDo:
+                    case GWflhpisFilter.dat_zmena:
                         if (filter.HasMultipleValue)
                         {
                             foreach (GOperatorValue<IGDbType> value in filter.OperatorValueList)
@@ -191,7 +191,7 @@ namespace Telvovio.Wfl.Server
                             whereBuilder.Add(string.Format("{0}.{1}", alias, filter.FilterId), filter);
                         }
                         break;
-                    case GWflhpisFilter.TypAg:
+                    case GWflhpisFilter.typ_ag:
                         {
                             // used in joins of lpc sets -> we must use attribute with the same name (typ_ag in wflspid) instead of ixs_lpc 
                             string wflspidTabAlias = WflspidTableAlias(aliasPrefix);

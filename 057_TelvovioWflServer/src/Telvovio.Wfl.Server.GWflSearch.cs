@@ -59,20 +59,20 @@ namespace Telvovio.Wfl.Server
         this.PridejFiltrNaSkupinuUzlu(opHledaniWhere);
 
         // a podle dalsich vlastnosti (filter) ?
-        if (kombinaceVysledkuHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+        if (kombinaceVysledkuHledani.Equals(KombinaceVysledkuHledaniEnum.And))
         {
           opHledaniWhere.Add(this.m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
         }
 
         GWhereBuilder opHledaniWhere2 = new GWhereBuilder();
-        if (kombinaceVysledkuHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+        if (kombinaceVysledkuHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
         {
           opHledaniWhere2 = new GWhereBuilder();
           opHledaniWhere2.Add(this.m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
         }
         string sSelect = this.HledaciPsiSelect(this.UzivSloupceSeznamu());
 
-        if (kombinaceVysledkuHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+        if (kombinaceVysledkuHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
         {
           sSelect = sSelect + sSqlFrom + opHledaniWhere.WhereQM + " UNION " + sSelect + sSqlFrom2 + opHledaniWhere2.WhereQM;
           this.FillDataTable(results.WflDokumenty, sSelect, opHledaniWhere.WhereValuesUnion(opHledaniWhere2));
@@ -234,18 +234,18 @@ namespace Telvovio.Wfl.Server
         this.PridejFiltrNaSkupinuUzlu(opHledaniWhere);
 
         // a podle dalsich vlastnosti (filter) ?
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
         {
           opHledaniWhere.Add(this.m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
         }
 
         var opHledaniWhere2 = new GWhereBuilder();
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
         {
           opHledaniWhere2 = new GWhereBuilder();
           opHledaniWhere2.Add(this.m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
         }
-        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+        if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
         {
           sSelect = sSelect + sSqlFrom + opHledaniWhere.WhereQM + " UNION " + sSelect + sSqlFrom2 + opHledaniWhere2.WhereQM;
           this.FillDataTable(results, sSelect, opHledaniWhere.WhereValuesUnion(opHledaniWhere2));

@@ -49,5 +49,9 @@ namespace Telvovio.Support.Sign
         /// Remote signature through the signing web service ({EZ} thumbprints, GRemoteSign.CreateRemoteSignature).
         /// </summary>
         ETSOCKS = 10,
+        /// <summary>
+        /// Remote signing through the IDS2 signer (eSignerForIDS2), certificates read from the IDS2 service (GWflSecurity).
+        /// </summary>
+        IDS2 = 11,
     }
 }
