@@ -473,6 +473,9 @@ namespace Telvovio.Wfl.Interface
         Priloha = 1,
         Podpis = 2,
         CasoveRazitko = 3,
+        // druhy, které 057 GWflspri/GWflElObraz předávají (GWflEle)
+        Elektronicky, EPepElp, EPepEpx, BinarniSoubor, OsobaSysEsprIsds, plneZverejnena,
+        Elp, Epx, Hlavni, Oblibeny, Jiny, Redakcni,
     }
 
     public enum TypEntity

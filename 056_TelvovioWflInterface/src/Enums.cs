@@ -171,6 +171,8 @@ namespace Telvovio.Wfl.Interface
         ixb,    // 9 IxDokument
         ktg_typ_pri,    // 10 KtgTyp
         por_cislo_uziv,    // 11 Poradi
+        // sloupce vas.wflspri, které 057 GWflspri/GZverejneniSmluv vybírají
+        st_utaj_id, typ_prilohy, ixs_car, forma_prilohy, stav_epx_zve,
     }
 
     public enum ColWflvpif
@@ -764,6 +766,8 @@ namespace Telvovio.Wfl.Interface
         ixs_zpv,    // 3 PodaniSOdpovedi
         operace,    // 4 Operace
         stav_zadosti,    // 5 PrizStavZadostiInspekceZivotnihopodinky
+        // filtry, které 057 GZverejneniSmluv.VytvorWhere převádí na sloupce
+        ZszpOrig, ZszpZve, ZszpZveZs, ZszpZveZpv,
     }
 
     public enum FilterWflRpp

@@ -232,6 +232,9 @@ namespace Telvovio.Wfl.Interface
         /// the same.
         /// </summary>
         DefinovaneSpisoveZnaky,
+        // filtry, které 057 GWflspidService zpracovává zvlášť
+        RedistribuceSubTask, RedistribuceTxtPol, RedistribuceEnumTyp, RedistribuceCisloJednaci, RedistribuceCisloJednaciPuvodni, RedistribuceIxpIxs,
+        RedistribuceVyhledatJenUkolyUzluNeboSdilHystUzlu, RedistribuceObdobiOd, LazyFulltext, PidZde,
     }
 
     public static class GWflspidStatic

@@ -504,12 +504,12 @@ namespace Telvovio.Wfl.Server
 
         public GString VlozeniElPodpisuKObrazu(GString ixp, string elDokumentFileName, System.IO.Stream elDokument, string elPodpisFileName, System.IO.Stream elPodpis, out GInt16 stavVerif, out GString ixsCer, GPrizSgnGin prizSgnGin)
         {
-            return VlozeniElPodpisuCiCasovehoRazitkaKObrazu(ixp, ElpCasRazitkoEnum.m_EP, elDokumentFileName, elDokument, elPodpisFileName, elPodpis, out stavVerif, out ixsCer, prizSgnGin, true);
+            return VlozeniElPodpisuCiCasovehoRazitkaKObrazu(ixp, ElpCasRazitkoEnum.Podpis, elDokumentFileName, elDokument, elPodpisFileName, elPodpis, out stavVerif, out ixsCer, prizSgnGin, true);
         }
 
         public GString VlozeniCasovehoRazitkaKObrazu(GString ixp, string elDokumentFileName, System.IO.Stream elDokument, string casoveRazitkoFileName, System.IO.Stream casoveRazitko, out GInt16 stavVerif, out GString ixsCer, GPrizSgnGin prizSgnGin)
         {
-            return VlozeniElPodpisuCiCasovehoRazitkaKObrazu(ixp, ElpCasRazitkoEnum.m_CR, elDokumentFileName, elDokument, casoveRazitkoFileName, casoveRazitko, out stavVerif, out ixsCer, prizSgnGin, true);
+            return VlozeniElPodpisuCiCasovehoRazitkaKObrazu(ixp, ElpCasRazitkoEnum.CasoveRazitko, elDokumentFileName, elDokument, casoveRazitkoFileName, casoveRazitko, out stavVerif, out ixsCer, prizSgnGin, true);
         }
 
         public GString VlozeniElPodpisuCiCasovehoRazitkaKObrazu(GString ixp, ElpCasRazitkoEnum typDokumentu, string elDokumentFileName, System.IO.Stream elDokument, string podpisCiRazitkoFileName, System.IO.Stream podpisCiRazitko, out GInt16 stavVerif, out GString ixsCer, GPrizSgnGin prizSgnGin, Boolean newTransaction)
@@ -1207,7 +1207,7 @@ namespace Telvovio.Wfl.Server
                         wflLog.Log(this, "VlozeniCasovehoRazitkaKObrazu");
                         GString ixb = this.GetIxbPisemnosti(ixp, new GInt16(0), false);
                         GString oIxb = new GWflEle().VlozElektronickyPodpisNeboCasoveRazitkoKDokumentu(ixp,
-                            ixb, ElpCasRazitkoEnum.m_CR, oPomostr, oEdi, tstFile, strmTST,
+                            ixb, ElpCasRazitkoEnum.CasoveRazitko, oPomostr, oEdi, tstFile, strmTST,
                             out stavVerif,
                             out ixsCer, GPrizSgnGin.sgnHVS_SMODN, false);
 
@@ -1219,7 +1219,7 @@ namespace Telvovio.Wfl.Server
                         wflLog.Log(this, "OznacZeMaPodepsanyElektronickyObraz ixp " + ixp.ToString());
 
                         // Označit, že e.obraz má připojený e.podpis nebo čas. razítko.
-                        this.OznacZeMaPodepsanyElektronickyObraz(ixp, ElpCasRazitkoEnum.m_CR, false);
+                        this.OznacZeMaPodepsanyElektronickyObraz(ixp, ElpCasRazitkoEnum.CasoveRazitko, false);
 
                         if (newTransaction)
                             Database.Commit();
@@ -1246,12 +1246,12 @@ namespace Telvovio.Wfl.Server
 
         public GString VlozeniElPodpisuKObrazu(GString ixp, string elPodpisFileName, System.IO.Stream elPodpis, GInt16 prizVerif, GInt16 stavVerif, GString ixsCer, GInt16 prizSystem, GPrizSgnGin prizSgnGin)
         {
-            return VlozeniElPodpisuCiCasovehoRazitkaKObrazu(ixp, ElpCasRazitkoEnum.m_EP, elPodpisFileName, elPodpis, prizVerif, stavVerif, ixsCer, prizSystem, prizSgnGin, true);
+            return VlozeniElPodpisuCiCasovehoRazitkaKObrazu(ixp, ElpCasRazitkoEnum.Podpis, elPodpisFileName, elPodpis, prizVerif, stavVerif, ixsCer, prizSystem, prizSgnGin, true);
         }
 
         public GString VlozeniCasovehoRazitkaKObrazu(GString ixp, string casoveRazitkoFileName, System.IO.Stream casoveRazitko, GInt16 prizVerif, GInt16 stavVerif, GString ixsCer, GInt16 prizSystem, GPrizSgnGin prizSgnGin)
         {
-            return VlozeniElPodpisuCiCasovehoRazitkaKObrazu(ixp, ElpCasRazitkoEnum.m_CR, casoveRazitkoFileName, casoveRazitko, prizVerif, stavVerif, ixsCer, prizSystem, prizSgnGin, true);
+            return VlozeniElPodpisuCiCasovehoRazitkaKObrazu(ixp, ElpCasRazitkoEnum.CasoveRazitko, casoveRazitkoFileName, casoveRazitko, prizVerif, stavVerif, ixsCer, prizSystem, prizSgnGin, true);
         }
 
         public GString VlozeniElPodpisuCiCasovehoRazitkaKObrazu(GString ixp, ElpCasRazitkoEnum typDokumentu, string podpisCiRazitkoFileName, System.IO.Stream podpisCiRazitko, GInt16 prizVerif, GInt16 stavVerif, GString ixsCer, GInt16 prizSystem, GPrizSgnGin prizSgnGin, bool newTransaction)
@@ -1796,11 +1796,11 @@ namespace Telvovio.Wfl.Server
             {
                 switch (typPodepsani)
                 {
-                    case ElpCasRazitkoEnum.m_EP:
+                    case ElpCasRazitkoEnum.Podpis:
                         // typ podpisu musí zůstat stejný, protože se mohou zobrazovat data z podpisu i ve ve verzi - pokud se nového podpisu nezúčastní původní podpisová osoba - data ve verzi musí zůstat
                         oTypPodpisu = new GInt16(1);
                         break;
-                    case ElpCasRazitkoEnum.m_CR:
+                    case ElpCasRazitkoEnum.CasoveRazitko:
                         oTypPodpisu = new GInt16(2);
                         break;
                     case ElpCasRazitkoEnum.DD_viz:

@@ -270,7 +270,7 @@ namespace Telvovio.Wfl.Server
                 otisk = otisk.Substring("{EZ}".Length);
             System.Data.DataTable wsEZTable = GetTemplatestWsElZnk();
             string pdfSignType = "PAdES";
-            if (typLTV == (int)Telvovio.Wfl.Interface.PAdESLevel.PADES_T)
+            if (typLTV == (int)Telvovio.Wfl.Interface.PAdESLevel.T)
                 pdfSignType = "Čas.razítko";
 
             ElZnackaInfo selectedRow = null;
@@ -340,7 +340,7 @@ namespace Telvovio.Wfl.Server
         {
             PAdESLevel ltvTyp = lvl;
             if (lvl == PAdESLevel.PADES_LTA_V2 && !ServerContext.TestMinDbVersion(384, 5, 35))
-                ltvTyp = PAdESLevel.PADES_LTA;
+                ltvTyp = PAdESLevel.LTA;
 
             GString comboText = new GString();
             try

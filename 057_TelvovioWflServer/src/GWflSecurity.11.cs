@@ -100,8 +100,8 @@ namespace Telvovio.Wfl.Server
           // The status note is replaced by a resource text only for a fully valid result:
           // signature and certificate valid, and both flag and state OVERENO. The second note part
           // is cleared in that case.
-          if (oii.SigValid && oii.CertValid && oii.PriznakOvereni == PrizVerif.OVERENO &&
-            oii.StavOvereni == StavVerif.OVERENO)
+          if (oii.SigValid && oii.CertValid && oii.PriznakOvereni == PrizVerif.Overeno &&
+            oii.StavOvereni == StavVerif.OK)
           {
             if (oii.TypOvereni == ElpCasRazitkoEnum.TYPE_NONE)
             {
@@ -272,7 +272,7 @@ namespace Telvovio.Wfl.Server
 
           // Older databases lack the code-list row for state 400. It is added once, only if no
           // such row exists yet.
-          if (!ServerContext.TestMinDbVersion(378, 4, 15) && oii.StavOvereni == StavVerif.NEDUVERIHODNOST)
+          if (!ServerContext.TestMinDbVersion(378, 4, 15) && oii.StavOvereni == StavVerif.NeduveryhodnyCertifikat)
           {
             Database.SQL.Execute(@"INSERT INTO vas.wflcsve (stav_verif, stav_verif_txt, k_v, k_s ) SELECT 400, 'Nepodařilo se ověřit důvěryhodnost certifikátu', 400, '' FROM vas.ginscas WHERE NOT EXISTS (SELECT stav_verif FROM vas.wflcsve WHERE stav_verif = 400)");
           }
@@ -325,7 +325,7 @@ namespace Telvovio.Wfl.Server
           // signature, but only if its verification type was OCSP. Otherwise null is used.
           GDateTime pakOcspResponderThisUpdate = ocsp != null ? new GDateTime(ocsp.ThisUpdate) :
             oii.CertifikatValidationInfo != null && oii.CertifikatValidationInfo.IsRevocationInfoEmbedded &&
-            oii.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.TYPE_OCSP ?
+            oii.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.OCSP ?
               new GDateTime(oii.CertifikatValidationInfo.VerifyToOcspDate) : GDateTime.Null;
 
           // The same fallback as for OCSP. The embedded known CRL date is used only when the
@@ -334,12 +334,12 @@ namespace Telvovio.Wfl.Server
             // pokud se overuje pluginem a pouziva se PRGPath a pak potrebujeme znat CRL a crl je null
             // pouzivame KnowCrlDate i pri ucelovych razitkach, ale tam je null
             oii.CertifikatValidationInfo != null && oii.CertifikatValidationInfo.IsRevocationInfoEmbedded &&
-            oii.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.TYPE_CRL ?
+            oii.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.CRL ?
               new GDateTime(oii.CertifikatValidationInfo.KnownCrlDate) : GDateTime.Null;
 
           GString pakCrlId = crl != null ? new GString(crl.Number.ToString()) :
             oii.CertifikatValidationInfo != null && oii.CertifikatValidationInfo.IsRevocationInfoEmbedded &&
-            oii.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.TYPE_CRL ?
+            oii.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.CRL ?
               new GString(oii.CertifikatValidationInfo.CrlId.ToString()) : GString.Null;
 
           // This must run before VerifDateType is read for the insert parameters and for the
@@ -430,7 +430,7 @@ namespace Telvovio.Wfl.Server
 
           // The verification date type is written by a separate update keyed by this item's
           // sequence number, because the stored procedure is not extended for it.
-          if (oii.VerifDateType != GVerifiedToTimeType.UNSPECIFIED)
+          if (oii.VerifDateType != GVerifiedToTimeType.Unspecified)
           {
             //verzovou proceduru upravovat nebudu - jinak by bylo nutne delat v novych verzich obojetne z duvodu kompatibility, kdyby mel nekdo Nessie, a pak verze vrati jen 100 a tyto parametry pak nebylo mozne pomoci pakspg_add_hver7 vkladat
             Database.SQL.Execute("UPDATE vas.wflhver SET dat_over_k_typ = ? WHERE por_cislo_hver = ? ", new IGDbType[] { new GInt32((int)oii.VerifDateType), porCisHver });
@@ -476,22 +476,22 @@ namespace Telvovio.Wfl.Server
     private void CheckVerifiedToTimeType(GWflOverInfoItem oii)
     {
       // Some old info about PadesVerifier - we can't get time of verification data
-      if (oii.Typ_Sgn != (GInt16)(short)0 && oii.VerifDateType == GVerifiedToTimeType.UNSPECIFIED)
+      if (oii.Typ_Sgn != (GInt16)(short)0 && oii.VerifDateType == GVerifiedToTimeType.Unspecified)
       {
         WflLog.Log("Verification date type not specified.");
         if (CompareTimes(oii.VerifiedToTime, oii.SignDate)) // PAdES with ltv or timestamp
         {
-          oii.VerifDateType = GVerifiedToTimeType.SIGNING_TIME;
+          oii.VerifDateType = GVerifiedToTimeType.SignatureSigningTime;
         }
 
         if (CompareTimes(oii.VerifiedToTime, oii.VerificationTime))
         {
-          oii.VerifDateType = GVerifiedToTimeType.SERVER_TIME;
+          oii.VerifDateType = GVerifiedToTimeType.VerificationTime;
         }
 
         if (oii.HasTimestamp() && oii.TimeStamp != null && CompareTimes(oii.VerifiedToTime, oii.TimeStamp.TimeUTC))
         {
-          oii.VerifDateType = GVerifiedToTimeType.TIMESTAMP;
+          oii.VerifDateType = GVerifiedToTimeType.AttachedTimestamp;
         }
 
         if (oii.Ixb != null && !oii.Ixb.IsNullOrEmpty) // PAdES without ltv or timestamp

@@ -123,7 +123,7 @@ namespace Telvovio.Wfl.Server
                         config.SgnHash = (GHashAlgEnum) GetHashAlgForSignature();
                         config.AddTimestamp = false;
                         config.SignatureType = Security.Service.SignatureType.Mixed;
-                        config.LtvAdditionType = GLtvAdditionType.DoNotAdd;
+                        config.LtvAdditionType = GLtvAdditionType.NoLtv;
                         SeznamReferentuDataSet.SeznamReferentuRow currReferentRow =
                             (new GGinsref()).DetailReferenta(SessionInfo.IxsRef, true);
                         config.SgnWebServiceCertificateUser = currReferentRow.login_name;

@@ -151,7 +151,7 @@ namespace Telvovio.Wfl.Server
 				// signature means a TSP timestamp, and the first child supplies the flag, state
 				// and certificate.
 				GWflOverInfoItem unchained = overInfo.GetLastSignature();
-				ElpCasRazitkoEnum floTyp = ElpCasRazitkoEnum.Signature;
+				ElpCasRazitkoEnum floTyp = ElpCasRazitkoEnum.Podpis;
 				GInt16 PriznakOvereniEP = new GInt16((Int16)0);
 				GInt16 StavOvereniEP = new GInt16((Int16)0);
 				GString ixsCer = GString.Null;
@@ -159,14 +159,14 @@ namespace Telvovio.Wfl.Server
 				if (unchained.Child != null && unchained.Child.Count > 0)
 				{
 					GWflOverInfoItem child = unchained.Child[0];
-					floTyp = ElpCasRazitkoEnum.TspTimestamp;
+					floTyp = ElpCasRazitkoEnum.CasoveRazitko;
 					PriznakOvereniEP = new GInt16((Int16)child.PriznakOvereni);
 					StavOvereniEP = new GInt16((Int16)child.StavOvereni);
 					ixsCer = child.IxsCer;
 				}
-				else if (unchained.TypOvereni == ElpCasRazitkoEnum.TspTimestamp)
+				else if (unchained.TypOvereni == ElpCasRazitkoEnum.CasoveRazitko)
 				{
-					floTyp = ElpCasRazitkoEnum.TsTimestamp;
+					floTyp = ElpCasRazitkoEnum.CasoveRazitko;
 				}
 				else
 				{
@@ -185,7 +185,7 @@ namespace Telvovio.Wfl.Server
 								infos[1].Type == SignatureType.XadesSignature))
 					{
 
-						floTyp = ElpCasRazitkoEnum.TspTimestamp;
+						floTyp = ElpCasRazitkoEnum.CasoveRazitko;
 					}
 				}
 
@@ -197,11 +197,11 @@ namespace Telvovio.Wfl.Server
 					foreach (GWflOverInfoItem signature in overInfo.Signatures)
 					{
 
-						ElpCasRazitkoEnum internalTimestamp = ElpCasRazitkoEnum.Signature;
+						ElpCasRazitkoEnum internalTimestamp = ElpCasRazitkoEnum.Podpis;
 
 						if (signature.HasTimestamp())
 						{
-							internalTimestamp = ElpCasRazitkoEnum.TspTimestamp;
+							internalTimestamp = ElpCasRazitkoEnum.CasoveRazitko;
 							GWflOverInfoItem child = signature.Child[0];
 
 							// A child certificate id of "-1" does not replace the certificate
@@ -448,7 +448,7 @@ namespace Telvovio.Wfl.Server
 											crucialTimesForVerif.Add(new GSignatureCrucialTime
 											{
 												CrucialTime = date,
-												CrucialTimeType = GVerifiedToTimeType.InsertTime,
+												CrucialTimeType = GVerifiedToTimeType.InsertedToSystem,
 												SigningTime = item.SignDate.Value
 											});
 										}
@@ -479,7 +479,7 @@ namespace Telvovio.Wfl.Server
 												crucialTimesForVerif.Add(new GSignatureCrucialTime
 												{
 													CrucialTime = date,
-													CrucialTimeType = GVerifiedToTimeType.InsertTime,
+													CrucialTimeType = GVerifiedToTimeType.InsertedToSystem,
 													SigningTime = item.SignDate.Value
 												});
 											}
@@ -750,7 +750,7 @@ namespace Telvovio.Wfl.Server
 						os.Protocols = overInfo.Protocols;
 						// Signatures without their own verification time type take the type from
 						// the request.
-						if (os.VerifDateType == GVerifiedToTimeType.NotSpecified)
+						if (os.VerifDateType == GVerifiedToTimeType.Unspecified)
 						{
 							os.VerifDateType = config.VerifyToTimeType;
 						}

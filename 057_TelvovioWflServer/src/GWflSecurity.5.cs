@@ -54,7 +54,7 @@ namespace Telvovio.Wfl.Server
                 if (handleTransaction ) { ReinitServerContext(); }
                 WflLog.Log(this, "VerifyTime - " + GSecServiceCommon.DateToLocalWithOffset(verifyToTimeDesired));
                 DateTime? verifyToTime = verifyToTimeDesired;
-                GVerifiedToTimeType verifyToTimeSource = GVerifiedToTimeType.DateOfVerification;
+                GVerifiedToTimeType verifyToTimeSource = GVerifiedToTimeType.VerificationTime;
                 // The resolved decisive time replaces the desired one only when the database value
                 // is set and later than the year 1900; otherwise the caller's time is returned
                 // unchanged.
@@ -108,7 +108,7 @@ namespace Telvovio.Wfl.Server
         {
             // The default type is discarded after the call; this overload exists for callers that
             // only need the time.
-            GVerifiedToTimeType verifyTimeType = GVerifiedToTimeType.DateOfVerification;
+            GVerifiedToTimeType verifyTimeType = GVerifiedToTimeType.VerificationTime;
             return GetVerifyToTimeUtc(verifyToTimeDesired, ixb, verze, ref verifyTimeType, handleTransaction);
         }
 
@@ -170,7 +170,7 @@ namespace Telvovio.Wfl.Server
                         // A result that fell back to the verification date but matches the
                         // configured time is relabelled with the configured type, so history
                         // records why that time was used.
-                        if (overeniPomocneItem.VerifDateType == GVerifiedToTimeType.DateOfVerification && CompareTimes(config.VerifyToTimeUtc, overeniPomocneItem.VerifiedToTime))
+                        if (overeniPomocneItem.VerifDateType == GVerifiedToTimeType.VerificationTime && CompareTimes(config.VerifyToTimeUtc, overeniPomocneItem.VerifiedToTime))
                         {
                             overeniPomocneItem.VerifDateType = config.VerifyToTimeType;
                         }
@@ -216,7 +216,7 @@ namespace Telvovio.Wfl.Server
                         // timestamp, later signatures without one are also stored as CasRazitko.
                         if (hasTs)
                         {
-                            typRazitka = ElpCasRazitkoEnum.CasRazitko;
+                            typRazitka = ElpCasRazitkoEnum.CasoveRazitko;
                         }
                         // XAdES-T overrides the timestamp kind, because the timestamp belongs to
                         // the signature itself.
@@ -674,8 +674,8 @@ namespace Telvovio.Wfl.Server
         private GWflOverInfoItem GetNotPerformed(GPdfSign signature, bool newTransaction)
         {
             GWflOverInfoItem result = new GWflOverInfoItem();
-            result.StavOvereni = StavVerif.Neproveden;
-            result.PriznakOvereni = PrizVerif.Neproveden;
+            result.StavOvereni = StavVerif.Neprovedeno;
+            result.PriznakOvereni = PrizVerif.Neprovedeno;
             result.IsSigned = true;
             result.SignDate = signature.SigningTimeUTC;
             result.Status = GResources.GetResourceText(29550405); //Ověření nebylo provedeno
@@ -702,7 +702,7 @@ namespace Telvovio.Wfl.Server
             {
                 result.TimeStamp = signature.TimeStamps != null && signature.TimeStamps.Count > 0 ? signature.TimeStamps.Values.ToArray()[0] : null;
                 result.Typ_Sgn = 5;
-                result.TypOvereni = ElpCasRazitkoEnum.CasRazitko;
+                result.TypOvereni = ElpCasRazitkoEnum.CasoveRazitko;
             }
             else
             {
@@ -722,14 +722,14 @@ namespace Telvovio.Wfl.Server
                         //ziskat certifikaty 
                         GCertificate[] certs = FindSgnCertifikate(timestamp.Certificates);
                         tsItem.Certificate = new GCertificateInfoDTO(certs[0]);
-                        tsItem.StavOvereni = StavVerif.Neproveden;
-                        tsItem.PriznakOvereni = PrizVerif.Neproveden;
+                        tsItem.StavOvereni = StavVerif.Neprovedeno;
+                        tsItem.PriznakOvereni = PrizVerif.Neprovedeno;
                         tsItem.IsSigned = true;
                         tsItem.SignDate = timestamp.TimeUTC;
                         tsItem.Status = "Ověření nebylo provedeno";
                         tsItem.TimeStamp = timestamp;
                         tsItem.Typ_Sgn = 5;
-                        tsItem.TypOvereni = ElpCasRazitkoEnum.CasRazitko;
+                        tsItem.TypOvereni = ElpCasRazitkoEnum.CasoveRazitko;
                         tsItem.VerifiedToTime = null;
                         WflLog.Log(this, "GetIxsCer");
                         GetIxsCer(ref tsItem, newTransaction);

@@ -454,7 +454,7 @@ namespace Telvovio.Wfl.Server
                             // CheckVerifyToTime runs. That method then treats the item as
                             // timestamp-based through its child items.
                             over.VerifiedToTime = oldestValidTimestampTime;
-                            over.VerifDateType = GVerifiedToTimeType.Timestamp;
+                            over.VerifDateType = GVerifiedToTimeType.AttachedTimestamp;
                         }
 					}
 					else
@@ -549,10 +549,10 @@ namespace Telvovio.Wfl.Server
 		/// </summary>
 		private void CheckVerifyToTime(ref GWflOverInfoItem oii, DateTime? signingTime, DateTime currentTime)
         {
-            if (oii.TypOvereni == Interface.ElpCasRazitkoEnum.Signature || oii.TimeStamp != null)
+            if (oii.TypOvereni == Interface.ElpCasRazitkoEnum.Podpis || oii.TimeStamp != null)
             {
                 oii.VerifiedToTime = signingTime;
-                oii.VerifDateType = GVerifiedToTimeType.Timestamp;
+                oii.VerifDateType = GVerifiedToTimeType.AttachedTimestamp;
             }
             else
             {
@@ -563,10 +563,10 @@ namespace Telvovio.Wfl.Server
                     foreach (var item in oii.Child.OrderBy((item) => item.VerifiedToTime))
                     {
                         // pokud je timestamp platny tak je povazovan za rozhodny okamzik a overeni se dele nezjistuje
-                        if (item.TypOvereni == Interface.ElpCasRazitkoEnum.Signature && item.StavOvereni == Telvovio.Wfl.Interface.StavVerif.CorrectLong && item.PriznakOvereni == Telvovio.Wfl.Interface.PrizVerif.Valid)
+                        if (item.TypOvereni == Interface.ElpCasRazitkoEnum.Podpis && item.StavOvereni == Telvovio.Wfl.Interface.StavVerif.CorrectLong && item.PriznakOvereni == Telvovio.Wfl.Interface.PrizVerif.Overeno)
                         {
                             oii.VerifiedToTime = item.VerifiedToTime;
-                            oii.VerifDateType = GVerifiedToTimeType.Timestamp;
+                            oii.VerifDateType = GVerifiedToTimeType.AttachedTimestamp;
                             return;
                         }
                     }
@@ -583,14 +583,14 @@ namespace Telvovio.Wfl.Server
                     if (oii.VerifiedToTime == null || oii.VerifiedToTime.Value.Year < 1990 || oii.VerifiedToTime > oii.Certificate?.ValidTo || oii.VerifiedToTime < signingTime)
                     {
                         oii.VerifiedToTime = signingTime;
-                        oii.VerifDateType = GVerifiedToTimeType.SignTime;
+                        oii.VerifDateType = GVerifiedToTimeType.SignatureSigningTime;
                     }
                 }
                 // prijal zadny timestamp, neni zadano overovani do casu podpisu takze plati overeni k casu serveru
                 else if (oii.VerifiedToTime == null || oii.VerifiedToTime.Value.Year < 1990 || oii.VerifiedToTime < signingTime)
                 {
                     oii.VerifiedToTime = currentTime;
-                    oii.VerifDateType = GVerifiedToTimeType.CurrentTime;
+                    oii.VerifDateType = GVerifiedToTimeType.VerificationTime;
                 }
             }
         }      
@@ -629,8 +629,8 @@ namespace Telvovio.Wfl.Server
 						// A document timestamp proves time by its own signing time, so that time
 						// becomes the verification moment and no embedded timestamps are checked.
 						over.VerifiedToTime = signatureToVerify.SigningTimeUTC;
-						over.VerifDateType = GVerifiedToTimeType.SignTime;
-						over.TypOvereni = Interface.ElpCasRazitkoEnum.Signature;
+						over.VerifDateType = GVerifiedToTimeType.SignatureSigningTime;
+						over.TypOvereni = Interface.ElpCasRazitkoEnum.Podpis;
 						over.SignType = SignatureType.DasS1;
 					}
 					else
@@ -659,7 +659,7 @@ namespace Telvovio.Wfl.Server
                             if (oldestValidTimestampTime != null)
 							{
 								over.VerifiedToTime = oldestValidTimestampTime;
-								over.VerifDateType = GVerifiedToTimeType.Timestamp;
+								over.VerifDateType = GVerifiedToTimeType.AttachedTimestamp;
 							}
 							
 						}

@@ -419,7 +419,7 @@ namespace Telvovio.Wfl.Server {
                         if (timestampTime.HasValue)
                         {
                             verifyToTime = (GDateTime)timestampTime;
-                            verifyToTimeType = GVerifiedToTimeType.Timestamp;
+                            verifyToTimeType = GVerifiedToTimeType.AttachedTimestamp;
                         }
                     }
                     else
@@ -680,8 +680,8 @@ namespace Telvovio.Wfl.Server {
 					URL = dksUrl,
 					RevocationType = SharedLogic.LicencniCertifikatExists(new GString("1100"), new GString("316"))
 									&& Configuration.GetDatabaseParameter("gin_povocsp", true)
-						? GVerifyCertConfig.RevocationCheckTypeEnum.OCSP
-						: GVerifyCertConfig.RevocationCheckTypeEnum.CRL,
+						? GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP
+						: GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL,
 					DksUseSingleRequest = Configuration.GetDatabaseParameter("gin_pdf_dkszpk", 0) == 1,
 					User = Configuration.GetDatabaseParameter("gin_pdf_servu", ""),
 					Password = dksUserSecret,

@@ -124,7 +124,7 @@ namespace Telvovio.Wfl.Server
             catch (Exception e)
             {
                 GWflOverInfoItem errOverInfo = new GWflOverInfoItem();
-                errOverInfo.TypOvereni = ElpCasRazitkoEnum.TimeStampTst;
+                errOverInfo.TypOvereni = ElpCasRazitkoEnum.CasoveRazitko;
                 errOverInfo.SetStatusError(GResources.GetResourceText(29350036)
                     + e.Message, verifyToTime);
                 result = false;

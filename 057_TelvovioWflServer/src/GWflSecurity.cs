@@ -216,7 +216,7 @@ namespace Telvovio.Wfl.Server
             GWflOverInfoItem result;
             bool overeno = this.OverPodpis(soubor, GIOSupport.BytesToStream(elPodpis), new GDateTime(this.GetServerDateTime()),
               //Cas validace dokumentu je cas podepisovani dokumentu
-              GVerifiedToTimeType.DocSigningTime,
+              GVerifiedToTimeType.SignatureSigningTime,
               this.GetRevocationFlag(), this.GetRevocationMode(), out result, false);
 
             bool ulozPodp = Configuration.GetDatabaseParameter("gin_elesgn_ulo", true);
@@ -814,14 +814,14 @@ namespace Telvovio.Wfl.Server
             GString adrPrip2;
             // Only images and attachments receive the timestamp. For any other document type
             // nothing is inserted and prizVerif2 stays 0.
-            if (typDokumentu == TypElpEpxEnum.obraz)
+            if (typDokumentu == TypElpEpxEnum.Obraz)
             {
               GWflElObraz elObraz = new GWflElObraz();
 
               WflLog.Log(this, "VlozeniCasovehoRazitkaKObrazu");
               elObraz.VlozeniCasovehoRazitkaKObrazu(ixp, nazevSouboru, dataElDok, nazevSouboru2, pozadZprStreamTst, out prizVerif2, out adrPrip2, GPrizSgnGin.Orazitkovan);
             }
-            else if (typDokumentu == TypElpEpxEnum.priloha)
+            else if (typDokumentu == TypElpEpxEnum.Priloha)
             {
               GWflspri elPriloha = new GWflspri();
 

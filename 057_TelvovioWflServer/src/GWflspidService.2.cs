@@ -64,7 +64,7 @@ namespace Telvovio.Wfl.Server
             GDtoValidator.Validate(input);
 
             GFilter<GWflspidFilter>[] filters = new GFilter<GWflspidFilter>[] {
-                new GFilter<GWflspidFilter>(GWflspidFilter.Ixp, OperatorEnum.Equal, input.Ixp)
+                new GFilter<GWflspidFilter>(GWflspidFilter.ixp, OperatorEnum.Equal, input.Ixp)
             };
 
             var server = CreateServer<GWflspidService>();
@@ -311,7 +311,7 @@ namespace Telvovio.Wfl.Server
                                   filters = new List<GFilter<GWflspidFilter>>()
                                 {
                                     new GFilter<GWflspidFilter>(
-                                        GWflspidFilter.IxsCj,
+                                        GWflspidFilter.ixs_cj,
                                         OperatorEnum.Equal,
                                         cisloJednaci.ixs_cj)
                                 }

@@ -929,7 +929,7 @@ namespace Telvovio.Wfl.Server
                 // nactu aktualni seznam neelektronickych priloh. 
                 SeznamPrilohPisemnostiDataSet dataset = SeznamPrilohPisemnosti(ixp, false, false, true, false, false, new GFilter<ColWflspri>[]
                 {
-                    new GFilter<ColWflspri>(ColWflspri.Aktivita, OperatorEnum.Rovno, new GInt16(100)),
+                    new GFilter<ColWflspri>(ColWflspri.aktivita, OperatorEnum.Rovno, new GInt16(100)),
                     new GFilter<ColWflspri>(ColWflspri.NastavitPoradi, OperatorEnum.Rovno, GInt16.Null)
                 });
 

@@ -366,7 +366,7 @@ namespace Telvovio.Wfl.Server
                 // server. The ticks are marked as local time even though the property is called
                 // VerifyToTimeUtc.
                 config.VerifyToTimeUtc = new System.DateTime(GDatabaseDateTime.Now.Ticks, System.DateTimeKind.Local);
-                config.VerifyToTimeType = GVerifiedToTimeType.SigningTime;
+                config.VerifyToTimeType = GVerifiedToTimeType.SignatureSigningTime;
 
                 IGWflOverInfo overInfo = security.VerifySignaturesOfFile(config);
 
@@ -600,7 +600,7 @@ namespace Telvovio.Wfl.Server
                                    dgtEncLat, dgtCz, dgtEncCz, typPodpisu,
                                                   prizVerif, stavVerif, prizVerifc, stavVerifc, huSajn, prizSystem, ixsCerC,
                                                   (GDateTime)GDatabaseDateTime.Now,
-                                                  GPrizSgnGin.PrizSgnGin, (GDateTime)overInfoItem.SignDate, GVerifiedToTimeType.Missing, false);
+                                                  GPrizSgnGin.PrizSgnGin, (GDateTime)overInfoItem.SignDate, GVerifiedToTimeType.Unspecified, false);
                 // History rows are collected in hpisContainer and written only here, after the
                 // store and the check record, so a failure earlier leaves no history behind.
                 hpisContainer.WriteHistToDB(false);

@@ -127,7 +127,7 @@ namespace Telvovio.Wfl.Server
                     using (Stream elpStream = new MemoryStream(casRazitko))
                     {
                         Debug("[CasoveOrazitElPrilohu] Vlozeni CasRazitka k priloze");
-                        VlozeniElektronickehoPodpisuCiCasovehoRazitkaKPriloze(ixp, ixb, ElpCasRazitkoEnum.CasRazitko, sDocNum, obsah, casRazFileName, elpStream, out pStavVerif, out verify, (GPrizSgnGin)2, false);
+                        VlozeniElektronickehoPodpisuCiCasovehoRazitkaKPriloze(ixp, ixb, ElpCasRazitkoEnum.CasoveRazitko, sDocNum, obsah, casRazFileName, elpStream, out pStavVerif, out verify, (GPrizSgnGin)2, false);
                         
                         // The second history entry carries only the file name part of the stamp
                         // name, without any directory.
@@ -712,11 +712,11 @@ namespace Telvovio.Wfl.Server
             try
             {
                 GString vysvetlivky = new GString("");
-                if(typ == ElpCasRazitkoEnum.CasRazitko)
+                if(typ == ElpCasRazitkoEnum.CasoveRazitko)
                 {
                     vysvetlivky = new GString(GResources.GetResourceText(29550039)); //V této příloze je uloženo časové razítko.
                 }
-                else if(typ == ElpCasRazitkoEnum.ElPodpis)
+                else if(typ == ElpCasRazitkoEnum.Podpis)
                 {
                     vysvetlivky = new GString(GResources.GetResourceText(23421232)); //V této příloze je uložen elektronický podpis.
                 }
@@ -908,7 +908,7 @@ namespace Telvovio.Wfl.Server
         public GString VlozeniCasovehoRazitkaKPriloze(GString ixp, GString ixb, string casoveRazitkoFileName, Stream casoveRazitko, GInt16 prizVerif, GInt16 stavVerif
                                                      , GString ixsCer, GInt16 prizSystem, GPrizSgnGin prizSgnGin)
         {
-            return VlozeniElektronickehoPodpisuCiCasovehoRazitkaKPriloze(ixp, ixb, ElpCasRazitkoEnum.CasRazitko, casoveRazitkoFileName
+            return VlozeniElektronickehoPodpisuCiCasovehoRazitkaKPriloze(ixp, ixb, ElpCasRazitkoEnum.CasoveRazitko, casoveRazitkoFileName
                                                                             , casoveRazitko, prizVerif, stavVerif, ixsCer, prizSystem, prizSgnGin, true);
         }
 
@@ -929,7 +929,7 @@ namespace Telvovio.Wfl.Server
         public GString VlozeniElPodpisuKPriloze(GString ixp, GString ixb, string elPodpisFileName, Stream elPodpis, GInt16 prizVerif, GInt16 stavVerif
                                                , GString ixsCer, GInt16 prizSystem, GPrizSgnGin prizSgnGin)
         {
-            return VlozeniElektronickehoPodpisuCiCasovehoRazitkaKPriloze(ixp, ixb, ElpCasRazitkoEnum.ElPodpis, elPodpisFileName, elPodpis, prizVerif, stavVerif, ixsCer, prizSystem, prizSgnGin, true);
+            return VlozeniElektronickehoPodpisuCiCasovehoRazitkaKPriloze(ixp, ixb, ElpCasRazitkoEnum.Podpis, elPodpisFileName, elPodpis, prizVerif, stavVerif, ixsCer, prizSystem, prizSgnGin, true);
         }
         #endregion
     }

@@ -327,8 +327,8 @@ namespace Telvovio.Wfl.Server
                     ReinitServerContext();
 
                 List<GFilter<FilterSeznamZs>> filters = new List<GFilter<FilterSeznamZs>>();
-                filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.Ixp_orig, (GDbType)ixp_orig));
-                filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.Ixp_zve, (GDbType)ixp_zve));
+                filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_orig, (GDbType)ixp_orig));
+                filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_zve, (GDbType)ixp_zve));
                 // Each request row found for this original and publication is sent through the
                 // first publication method listed for it; finding no method aborts the whole call
                 // with an exception.
@@ -433,7 +433,7 @@ namespace Telvovio.Wfl.Server
         public void Trans_Commit_UpravZadostZve(GUdaStavZveDataSet.GUdaStavZveRow rowZmen)
         {
             List<GFilter<FilterSeznamZs>> filters = new List<GFilter<FilterSeznamZs>>();
-            filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.Ixp_zve, (GDbType)rowZmen.ixp_zve));
+            filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_zve, (GDbType)rowZmen.ixp_zve));
 
             // The publication must exist, because Rows[0] is read without a check. Its ixs_zve is
             // the key for the wfldzve update below.

@@ -209,8 +209,8 @@ namespace Telvovio.Wfl.Server
 
 
       var l_filter_list = new List<GFilter<FilterSeznamZs>>();
-      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.Ixs, ixs_zpv ) );
-      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.IxpOrig, ixp_orig ) );
+      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.ixs_zpv, ixs_zpv ) );
+      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.ixp_orig, ixp_orig ) );
 
       // nestaveno
       // vycisten
@@ -277,7 +277,7 @@ namespace Telvovio.Wfl.Server
 
         
         var l_filter_list_prehled = new List<GFilter<FilterSeznamZs>>();
-        l_filter_list_prehled.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.IxpZve, ixp_zve ) );
+        l_filter_list_prehled.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.ixp_zve, ixp_zve ) );
         GFilter<FilterSeznamZs>[] prehled_filter = l_filter_list_prehled.ToArray();
 
         // Rows[0] assumes the request just filed appears in the overview; if it does not, an
@@ -368,8 +368,8 @@ namespace Telvovio.Wfl.Server
 
 
       var l_filter_list = new List<GFilter<FilterSeznamZs>>();
-      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.Ixs, ixs_zpv ) );
-      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.IxpOrig, ixp_orig ) );
+      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.ixs_zpv, ixs_zpv ) );
+      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.ixp_orig, ixp_orig ) );
 
       // nestaveno
       // vycisten
@@ -425,7 +425,7 @@ namespace Telvovio.Wfl.Server
         #region vyhledame podany dok na prehledu
        
         var l_filter_list_prehled = new List<GFilter<FilterSeznamZs>>();
-        l_filter_list_prehled.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.IxpZve, ixp_zve ) );
+        l_filter_list_prehled.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.ixp_zve, ixp_zve ) );
         GFilter<FilterSeznamZs>[] prehled_filter = l_filter_list_prehled.ToArray();
 
 

@@ -203,7 +203,7 @@ namespace Telvovio.Wfl.Server
             {
                 if (!base.Database.Connected) { base.ReinitServerContext(); }
                 List<GFilter<FilterSeznamZs>> filterSeznam = new List<GFilter<FilterSeznamZs>>();
-                filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.IXP, ixp_zve));
+                filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_zve, ixp_zve));
                 // Rows[0] throws when no request matches ixp_zve. The outer catch then reports it
                 // with message 23100074.
                 Telvovio.Wfl.Interface.ZverejneniSmluvSeznamDataSet.ZverejneniSmluvSeznamRow l_prehled_row = SeznamZverejneniSmluv(filterSeznam.ToArray(), false).Rows[0];
@@ -337,7 +337,7 @@ namespace Telvovio.Wfl.Server
             {
                 if (!base.Database.Connected) { base.ReinitServerContext(); }
                 List<GFilter<FilterSeznamZs>> filterSeznam = new List<GFilter<FilterSeznamZs>>();
-                filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.IXP, ixp_zve));
+                filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_zve, ixp_zve));
                 // An empty result throws here and is reported through the outer catch with message
                 // 23100074.
                 Telvovio.Wfl.Interface.ZverejneniSmluvSeznamDataSet.ZverejneniSmluvSeznamRow l_prehled_row = SeznamZverejneniSmluv(filterSeznam.ToArray(), false).Rows[0];
@@ -545,7 +545,7 @@ namespace Telvovio.Wfl.Server
                             // not stay attached.
                             ArrayList l_filter = new ArrayList {new GFilter<ColWflspri>(ColWflspri.TYP_POD, OperatorEnum.EQ, GInt16.Parse(1)),
                                                                 new GFilter<ColWflspri>(ColWflspri.TYP_PODP, OperatorEnum.EQ, GInt16.Parse(100)), // příloha
-                                                                new GFilter<ColWflspri>(ColWflspri.IXB, OperatorEnum.EQ, ixb_zve)};
+                                                                new GFilter<ColWflspri>(ColWflspri.ixb, OperatorEnum.EQ, ixb_zve)};
                             if (!base.Database.Connected) { base.ReinitServerContext(); }
                             foreach (SeznamPrilohPisemnostiDataSet.SeznamPrilohPisemnostiRow l_row in l_gwflspri.SeznamPrilohPisemnosti(ixp_zve,
                                                             (GFilter<ColWflspri>[])l_filter.ToArray(typeof(GFilter<ColWflspri>))).SeznamPrilohPisemnosti)
@@ -606,11 +606,11 @@ namespace Telvovio.Wfl.Server
 
             //kontroal že neexistuje žádost ve keré je aktuální pisemnost jako nadřazená
             List<GFilter<FilterSeznamZs>> filterSeznam = new List<GFilter<FilterSeznamZs>>();
-            filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.IXS_ZP, ixs_zpv)); // ok z parametru v BE
-            filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.IXP_ORIG, ixp_orig)); // ok
+            filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zpv, ixs_zpv)); // ok z parametru v BE
+            filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_orig, ixp_orig)); // ok
             // Refuses to continue while another request for the same original and method is in
             // state 0, 5, 10, 20 or 30.
-            filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.STAV_ZADOSTI,
+            filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.stav_zadosti,
                                                                 new GOperatorValue(OperatorEnum.IN, new GInt16(0)), // Nová
                                                                 new GOperatorValue(OperatorEnum.IN, new GInt16(5)), // Připravována
                                                                 new GOperatorValue(OperatorEnum.IN, new GInt16(10)), // Připravena k předání
@@ -659,7 +659,7 @@ namespace Telvovio.Wfl.Server
                 this.SeznamElPrilohy(ixp_orig, ixp_zve, prilohy, out m_tableEPOrig, out m_tableEPVybrane, false);
                 //naplnění prehledek predbezny
                 filterSeznam = new List<GFilter<FilterSeznamZs>>();
-                filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.IXP, ixp_zve));
+                filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_zve, ixp_zve));
                 m_CurrPrehledRow = this.SeznamZverejneniSmluv(filterSeznam.ToArray(), false).Rows[0];
                 // The overview row is given the operation, method and flag before UlozZadost,
                 // which saves from this row. The first returned value is the new request

@@ -94,11 +94,11 @@ namespace Telvovio.Wfl.Server
                 ZverejneniSmluvSeznamDataSet.ZverejneniSmluvSeznamDataTable l_oTbl = null;
 
                 List<GFilter<FilterSeznamZs>> l_filters = new List<GFilter<FilterSeznamZs>>();
-                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.Id_zpusoby, ixs_zpv));
-                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.Id_puvodce, ixp_orig));
+                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zpv, ixs_zpv));
+                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_orig, ixp_orig));
                 // Several values on one filter: a request in state 0, 5, 10, 20 or 30 still counts
                 // as unfinished. Any such request blocks the withdrawal.
-                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.Stav_zadosti, new GOperatorValue<IGDbType>[]
+                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.stav_zadosti, new GOperatorValue<IGDbType>[]
                 {
                     new GOperatorValue(OperatorEnum.OE_EQ, new GInt16(0)),
                     new GOperatorValue(OperatorEnum.OE_EQ, new GInt16(5)),
@@ -119,12 +119,12 @@ namespace Telvovio.Wfl.Server
                 l_oTbl.Clear();
                 l_filters.Clear();
 
-                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.Id_zpusoby, ixs_zpv));
-                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.Id_puvodce, ixp_orig));
+                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zpv, ixs_zpv));
+                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_orig, ixp_orig));
                 // The second lookup finds finished requests (state 40) made without a plan (plan
                 // 0). If one exists, a plan record must exist too and its first row must be in
                 // state 20; otherwise the withdrawal is refused.
-                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.Stav_zadosti, new GInt16(40)));
+                l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.stav_zadosti, new GInt16(40)));
                 l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.planZverejneni, new GInt16(0)));
                 l_oTbl = SeznamZverejneniSmluv(l_filters.ToArray(), false);
                 if (l_oTbl.Rows.Count != 0)
@@ -162,7 +162,7 @@ namespace Telvovio.Wfl.Server
                 ixp_zve = PodaniDokumentuZs(ixp_orig, new GString("000004000356"), ixp_zve_puv, ixs_zve_puv, false);
 
                 List<GFilter<FilterSeznamZs>> l_filtersZve = new List<GFilter<FilterSeznamZs>>();
-                l_filtersZve.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.Id_wflvzve, ixp_zve));
+                l_filtersZve.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_zve, ixp_zve));
                 ZverejneniSmluvSeznamDataSet.ZverejneniSmluvSeznamDataTable l_tablePrehledZve = SeznamZverejneniSmluv(l_filtersZve.ToArray(), false);
                 // Assumes the request just filed is returned at once; an empty result would throw
                 // here and be rolled back by the outer catch.

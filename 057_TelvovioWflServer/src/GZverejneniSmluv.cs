@@ -336,11 +336,11 @@ namespace Telvovio.Wfl.Server
                 GWhere gw = new GWhere(f);
                 switch (f.FilterId)
                 {
-                    case FilterSeznamPlan.ixpOrig:
+                    case FilterSeznamPlan.ixp_orig:
                         gw.Column = "v.ixp_orig";
                         wb.Add(gw);
                         break;
-                    case FilterSeznamPlan.ixsZpv:
+                    case FilterSeznamPlan.ixs_zpv:
                         gw.Column = "v.ixs_zpv";
                         wb.Add(gw);
                         break;
@@ -436,7 +436,7 @@ namespace Telvovio.Wfl.Server
         public ZverejneniSmluvSeznamDataSet.ZverejneniSmluvSeznamDataTable SeznamZverejneniSmluv(GString _ixpZve, bool newTransaction)
         {
             List<GFilter<FilterSeznamZs>> templist = new List<GFilter<FilterSeznamZs>>();
-            templist.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixpZve, _ixpZve));
+            templist.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_zve, _ixpZve));
             List<GFilter<FilterSeznamZs>> filters = templist;
             // This is a shortcut that filters the list by a single ixp_zve.
             return SeznamZverejneniSmluv(filters.ToArray(), newTransaction);

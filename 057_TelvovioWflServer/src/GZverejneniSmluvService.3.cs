@@ -557,8 +557,8 @@ namespace Telvovio.Wfl.Server
 			// Načtení detailu plánu zveřejnění.
 			GZverejneniSmluvPlanDto planDto = SeznamZverejneniSmluvPlan(new GServiceListRequest<FilterSeznamPlan>()
 			{
-				Filters = new[] { GFilterExtensions.FilterEqual( FilterSeznamPlan.Ixp_orig, request.ixp_orig),
-								 GFilterExtensions.FilterEqual( FilterSeznamPlan.Ixs_zpv, request.ixs_zpv), },
+				Filters = new[] { GFilterExtensions.FilterEqual( FilterSeznamPlan.ixp_orig, request.ixp_orig),
+								 GFilterExtensions.FilterEqual( FilterSeznamPlan.ixs_zpv, request.ixs_zpv), },
 				Fragments = new[] { "Permissions" },
 			}, false).Data.ToList().FirstOrDefault();
 
@@ -624,8 +624,8 @@ namespace Telvovio.Wfl.Server
 			// Načtení detailu plánu zveřejnění.
 			GZverejneniSmluvPlanDto planDto = SeznamZverejneniSmluvPlan(new GServiceListRequest<FilterSeznamPlan>()
 			{
-				Filters = new[] { GFilterExtensions.FilterEqual( FilterSeznamPlan.Ixp_orig, request.ixp_orig),
-								 GFilterExtensions.FilterEqual( FilterSeznamPlan.Ixs_zpv, request.ixs_zpv) },
+				Filters = new[] { GFilterExtensions.FilterEqual( FilterSeznamPlan.ixp_orig, request.ixp_orig),
+								 GFilterExtensions.FilterEqual( FilterSeznamPlan.ixs_zpv, request.ixs_zpv) },
 				Fragments = new[] { "Permissions" },
 			}, false).Data.ToList().FirstOrDefault();
 

@@ -44,7 +44,7 @@ namespace Telvovio.Wfl.Server
 			{
 				Filters = new[]
 				{
-					GFilterExtensions.FilterEqual(FilterSeznamZs.mgr_ixp_orig,data.ixp_orig),
+					GFilterExtensions.FilterEqual(FilterSeznamZs.ixp_orig,data.ixp_orig),
 					GFilterExtensions.FilterEqual(FilterSeznamZs.ixs_zpv,data.ixs_zpv)
 				},
 				Fragments = new[]
@@ -91,7 +91,7 @@ namespace Telvovio.Wfl.Server
 			var idZs = zadost.PodaniDokumentuZs(data.ixp_orig , new GString("000004000356"));
 
 			var trData = new List<GFilter<FilterSeznamZs>>();
-			trData.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zs,
+			trData.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zve,
 					idZs));
 			// Rows[0] assumes that PodaniDokumentuZs created exactly the row filtered by idZs; an
 			// empty result throws instead of saving.
@@ -105,7 +105,7 @@ namespace Telvovio.Wfl.Server
 			{
 				Filters = new[]
 				{
-					GFilterExtensions.FilterEqual(FilterSeznamZs.ixs_zs,idZs),
+					GFilterExtensions.FilterEqual(FilterSeznamZs.ixs_zve,idZs),
 				},
 				Fragments = new[]
 				{ // udání nutných fragmentu
@@ -204,7 +204,7 @@ namespace Telvovio.Wfl.Server
 			// with operace 10.
 			zadost.SeznamElPrilohy(zadostiPlanRow.ixp_orig, idZs, data.prilohy, out prilohy, out prilohyPisemnosti);
 			var trData = new List<GFilter<FilterSeznamZs>>();
-			trData.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zs,
+			trData.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zve,
 					idZs));
 			var tr = zadost.SeznamZverejneniSmluv(trData.ToArray()).Rows[0];
 			tr.operace =10;
@@ -214,7 +214,7 @@ namespace Telvovio.Wfl.Server
 			{
 				Filters = new[]
 				{
-					GFilterExtensions.FilterEqual(FilterSeznamZs.ixs_zs,idZs),
+					GFilterExtensions.FilterEqual(FilterSeznamZs.ixs_zve,idZs),
 				},
 				Fragments = new[]
 				{ // udání nutných fragmentu
@@ -251,7 +251,7 @@ namespace Telvovio.Wfl.Server
 			CreateZadostLoadZZ(data.ixp_orig,data.ixs_zpv, 20, zadost, out ixs_zz, out zzData );
 			var idZs = zadost.PodaniDokumentuZs(data.ixp_orig , new GString("000004000356"), zadostiPlanRow.ixp_zve, currentZadost.ixs_zve);
 			var trData = new List<GFilter<FilterSeznamZs>>();
-			trData.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zs,
+			trData.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zve,
 					idZs));
 			var tr = zadost.SeznamZverejneniSmluv(trData.ToArray()).Rows[0];
 			tr.operace =20;
@@ -261,7 +261,7 @@ namespace Telvovio.Wfl.Server
 			{
 				Filters = new[]
 				{
-					GFilterExtensions.FilterEqual(FilterSeznamZs.ixs_zs,idZs),
+					GFilterExtensions.FilterEqual(FilterSeznamZs.ixs_zve,idZs),
 				},
 				Fragments = new[]
 				{ // udání nutných fragmentu
@@ -316,7 +316,7 @@ namespace Telvovio.Wfl.Server
 			}
 			var idZs = zadost.PodaniDokumentuZs(data.ixp_orig , new GString("000004000356"), zadostiPlanRow.ixp_zve, currentZadost.ixs_zve);
 			var trData = new List<GFilter<FilterSeznamZs>>();
-			trData.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zs,
+			trData.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zve,
 					idZs));
 			var tr = zadost.SeznamZverejneniSmluv(trData.ToArray()).Rows[0];
 			tr.operace =50;
@@ -326,7 +326,7 @@ namespace Telvovio.Wfl.Server
 			{
 				Filters = new[]
 				{
-					GFilterExtensions.FilterEqual(FilterSeznamZs.ixs_zs,idZs),
+					GFilterExtensions.FilterEqual(FilterSeznamZs.ixs_zve,idZs),
 				},
 				Fragments = new[]
 				{ // udání nutných fragmentu
@@ -409,7 +409,7 @@ namespace Telvovio.Wfl.Server
 			}
 			var idZs = zadost.PodaniDokumentuZs(data.ixp_orig , new GString("000004000356"), zadostiPlanRow.ixp_zve, currentZadost.ixs_zve);
 			var trData = new List<GFilter<FilterSeznamZs>>();
-			trData.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zs,
+			trData.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zve,
 					idZs));
 			var tr = zadost.SeznamZverejneniSmluv(trData.ToArray()).Rows[0];
 			tr.operace =30;
@@ -419,7 +419,7 @@ namespace Telvovio.Wfl.Server
 			{
 				Filters = new[]
 				{
-					GFilterExtensions.FilterEqual(FilterSeznamZs.ixs_zs,idZs),
+					GFilterExtensions.FilterEqual(FilterSeznamZs.ixs_zve,idZs),
 				},
 				Fragments = new[]
 				{ // udání nutných fragmentu

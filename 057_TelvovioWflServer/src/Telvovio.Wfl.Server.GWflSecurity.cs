@@ -60,7 +60,7 @@ namespace Telvovio.Wfl.Server
                             // chosen.
                             GDateTime dat_mpd = new GWflEle().GetDatMpd(config.Ixb, config.Verze);
                             config.VerifyToTimeUtc = dat_mpd.IsNull ? null : (DateTime?)dat_mpd.BaseOffsetValue.UtcDateTime;
-                            GVerifiedToTimeType verifyToTimeType = GVerifiedToTimeType.LastTimestampTime;
+                            GVerifiedToTimeType verifyToTimeType = GVerifiedToTimeType.AttachedTimestamp;
                             config.VerifyToTimeUtc = GetVerifyToTimeUtc(config.VerifyToTimeUtc, config.Ixb, config.Verze, out verifyToTimeType);
                             config.VerifyToTimeType = verifyToTimeType;
                         }
@@ -550,7 +550,7 @@ namespace Telvovio.Wfl.Server
                     {
                         // Operator precedence: a timestamp-only item counts as timestamped even
                         // when it is not signed.
-                        config.HasTimestamp = item.IsSigned && item.TypOvereni == ElpCasRazitkoEnum.SRazitkem || item.TypOvereni == ElpCasRazitkoEnum.JenRazitko;
+                        config.HasTimestamp = item.IsSigned && item.TypOvereni == ElpCasRazitkoEnum.SRazitkem || item.TypOvereni == ElpCasRazitkoEnum.SamostatneCasoveRazitko;
                         config.HasSignature = item.IsSigned;
                         // A nested call may drop the connection, so it is restored before each
                         // parameter read.
