@@ -29,6 +29,14 @@ namespace Telvovio.General.ApplicationServer
         {
         }
 
+        /// <summary>
+        /// Resource code given as a commit message number.
+        /// </summary>
+        public GTransactionExceptionAttribute(int code, GCommitMessageNos resourceCode, Type exceptionType = null)
+            : this(code, (int)resourceCode, exceptionType)
+        {
+        }
+
         public int Code
         {
             get { return m_nCode; }
@@ -43,5 +51,12 @@ namespace Telvovio.General.ApplicationServer
         {
             get { return m_oExceptionType; }
         }
+    }
+
+    /// <summary>
+    /// Numbers of the messages a failed commit reports (resource codes, named by cast).
+    /// </summary>
+    public enum GCommitMessageNos
+    {
     }
 }

@@ -1,15 +1,28 @@
 using System.Collections.Generic;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
+using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;
 
 namespace Telvovio.Wfl.Server
 {
     // Generovana cast GWflSecurity (v prvnim commitu chybi): volani IGWflSecurity v nove transakci
-    // nad Trans_ metodami.
+    // nad Trans_ metodami; log bezpecnostni sluzby, ktery kusy predavaji 041 (GCertStore, GFileSigner ...).
     public partial class GWflSecurity
     {
+        private GSecServiceLog m_SecServiceLog;
+
+        private GSecServiceLog SecServiceLog
+        {
+            get { return m_SecServiceLog ?? (m_SecServiceLog = new GSecServiceLog("GWflSecurity")); }
+        }
+
+        private Dictionary<GSignaturePositionBindingAllowedIx, IGDbType> GetPossibleBindings(GWflSignCreateConfig config, bool newTransaction)
+        {
+            return InTransaction(newTransaction, () => Trans_GetPossibleBindings(config));
+        }
+
         public bool IsSigningEnabledByLicense()
         {
             return IsSigningEnabledByLicense(true);
