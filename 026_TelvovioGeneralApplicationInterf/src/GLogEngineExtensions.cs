@@ -68,6 +68,17 @@ namespace Telvovio.General.ApplicationInterface
                 log.Write(null, LogLevel.Verbose, false, message, parameters);
         }
 
+        public static void Error(this IGLogEngine log, Exception exception, string message, params object[] parameters)
+        {
+            Error(log, false, exception, message, parameters);
+        }
+
+        public static void Debug(this IGLogEngine log, Func<GLogString> text, params Func<object>[] parameters)
+        {
+            if (log != null)
+                Debug(log, text().Text, Array.ConvertAll(parameters ?? new Func<object>[0], p => p()));
+        }
+
         public static void Error(this IGLogEngine log, Exception exception, string message)
         {
             Write(log, LogLevel.Error, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));

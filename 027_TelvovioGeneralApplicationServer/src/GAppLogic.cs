@@ -84,7 +84,7 @@ namespace Telvovio.General.ApplicationServer
 		/// <summary>
 		/// Vytvoří server aplikační logiky, který pracuje v kontextu a databázi tohoto serveru.
 		/// </summary>
-		protected T CreateServer<T>() where T : GAppLogic, new()
+		public T CreateServer<T>() where T : GAppLogic, new()
 		{
 			return GServerActivator.CreateServer<T>(this);
 		}

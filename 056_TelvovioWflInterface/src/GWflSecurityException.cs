@@ -8,10 +8,10 @@ namespace Telvovio.Wfl.Interface
 	[Serializable]
 	public class GWflSecurityException : GAccessDeniedException
 	{
-		/// <summary>
-		/// Only this protected deserialization constructor is declared, so outside code cannot
-		/// create an instance with new.
-		/// </summary>
+		public GWflSecurityException(int code, int resourceCode, params object[] parameters) : base(code, resourceCode, parameters)
+		{
+		}
+
 		protected GWflSecurityException(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 

@@ -31,6 +31,8 @@ using Telvovio.Report.Interface;
 using Telvovio.Tools.eSAT;
 //using Telvovio.Tools.DopisOnline; // namespace declared by no part
 using Telvovio.Wfl.Interface;
+using Lists = Telvovio.Wfl.Interface.Lists;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
 using Telvovio.Diagnostics;
 using Telvovio.Esu.Interface;
 //using Telvovio.Services.EventProcessor.ServiceInterface; // namespace declared by no part
