@@ -7,6 +7,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;
+using Telvovio.General.ApplicationInterface;
 
 
 namespace Telvovio.Wfl.Server

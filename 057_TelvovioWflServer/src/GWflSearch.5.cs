@@ -6,6 +6,7 @@ using Telvovio.Esu.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

@@ -4,6 +4,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

@@ -1,3 +1,4 @@
+using Telvovio.General.ApplicationInterface;
 #pragma warning disable 1591
 
 namespace Telvovio.Wfl.Server {

@@ -10,6 +10,7 @@ using Telvovio.Support.Database;
 using System.Data;
 using Telvovio.Support.Mail;
 using System.Data.SqlTypes;
+using Telvovio.General.ApplicationInterface;
 using static Telvovio.Wfl.Interface.ControlMessages;
 
 namespace Telvovio.Wfl.Server

@@ -14,6 +14,7 @@ using Telvovio.Security.Service;
 using Telvovio.Support.Database;
 using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

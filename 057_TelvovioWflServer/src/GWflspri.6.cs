@@ -5,6 +5,7 @@ using Telvovio.Ele.Interface;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Wfl.Interface;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

@@ -6,6 +6,7 @@ using System.IO;
 using System.Collections.Generic;
 using Telvovio.Security.Service;
 using Telvovio.Gin.Server;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {

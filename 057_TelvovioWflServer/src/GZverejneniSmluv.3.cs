@@ -28,6 +28,7 @@ using Telvovio.Report.Interface;
 using Newtonsoft.Json;
 //using Telvovio.Rss.Interface; // namespace declared by no part
 using Telvovio.Documents;
+using Telvovio.General.ApplicationInterface;
 
 #pragma warning disable 436
 

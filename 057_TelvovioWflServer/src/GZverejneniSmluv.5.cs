@@ -1,3 +1,4 @@
+using Telvovio.General.ApplicationInterface;
 #pragma warning disable CS1591
 #pragma warning disable RCS1036 // Remove unnecessary blank line.
 #pragma warning disable S1125 // Boolean literals should not be redundant.

@@ -17,6 +17,7 @@ using Telvovio.Support.DataMessage;
 using System.Reflection;
 //using Telvovio.Support.DocumentEngine; // namespace declared by no part
 using Telvovio.DocConv.Common;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {
