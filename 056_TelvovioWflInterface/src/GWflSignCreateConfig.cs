@@ -37,6 +37,9 @@ namespace Telvovio.Wfl.Interface
         /// <summary>Reason of signing (vas.wflsdpo).</summary>
         public GString IxsDpo { get; set; }
 
+        /// <summary>Serial number of the signature-book item (personal signature position bindings).</summary>
+        public GInt32 SerCisloEpk { get; set; }
+
         public TypElpEpxEnum? ElDocumentType { get; set; }
 
         public bool SaveToStorage { get; set; }

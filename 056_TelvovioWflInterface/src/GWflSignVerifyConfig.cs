@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Security.Cryptography.X509Certificates;
 using Telvovio.General;
 using Telvovio.Security.Service;
 
@@ -37,6 +38,11 @@ namespace Telvovio.Wfl.Interface
         public GString Ixb { get; set; }
 
         public GInt32 Verze { get; set; }
+
+        /// <summary>Revocation check of the certificate chains (GWflSecurity.GetRevocationFlag/-Mode).</summary>
+        public X509RevocationFlag RevocationFlag { get; set; }
+
+        public X509RevocationMode RevocationMode { get; set; }
 
         public List<byte[]> ExternalSignatures { get; set; } = new List<byte[]>();
 

@@ -7,6 +7,7 @@ namespace Telvovio.Wfl.Server
   using Telvovio.General;
   using Telvovio.General.ApplicationServer;
   using Telvovio.General.GeneratedBy;
+  using Telvovio.Gin.Server;
   public partial class GWflSearch : GWflCommon, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482 , Telvovio.Wfl.Interface.IGWflSearch
   {
     

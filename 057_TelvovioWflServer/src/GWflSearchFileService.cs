@@ -1,4 +1,5 @@
 using Telvovio.Wfl.Interface;
+using Lists = Telvovio.Wfl.Interface.Lists;
 using Telvovio.General;
 using System;
 using System.Linq;

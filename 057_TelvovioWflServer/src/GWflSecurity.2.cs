@@ -220,7 +220,7 @@ namespace Telvovio.Wfl.Server
             if (config.IxsDpo != null && !config.IxsDpo.IsNull)
             {
                 WflLog.Log($"possible binding for IXS_DPO [{config.IxsDpo}] added");
-                possibles.Add(GSignaturePositionBindingAllowedIx.IxsDpo, config.IxsDpo);
+                possibles.Add(GSignaturePositionBindingAllowedIx.SablonaDuvoduPodpisu, config.IxsDpo);
             }
             if (config.Ixb != null && !config.Ixb.IsNull)
             {
@@ -237,20 +237,20 @@ namespace Telvovio.Wfl.Server
             if (config.Ixp != null && !config.Ixp.IsNull)
             {
                 WflLog.Log($"possible binding for IXP [{config.Ixp}] added");
-                possibles.Add(GSignaturePositionBindingAllowedIx.Ixp, config.Ixp);
+                possibles.Add(GSignaturePositionBindingAllowedIx.Dokument, config.Ixp);
 
                 GDetWflspid detwp = new GDetWflspid();
                 GString ixs_typ = detwp.NactiIxsTypDokumentu(config.Ixp, false);
                 WflLog.Log($"possible binding for IXS_TYP [{ixs_typ}] added");
                 // Each enum key is added at most once per call, so Dictionary.Add cannot throw on
                 // a duplicate.
-                possibles.Add(GSignaturePositionBindingAllowedIx.IxsTyp, ixs_typ);
+                possibles.Add(GSignaturePositionBindingAllowedIx.TypDokumentu, ixs_typ);
 
             }
             if (config.Ixb != null && !config.Ixb.IsNull)
             {
                 WflLog.Log($"possible binding for IXB [{config.Ixb}] added");
-                possibles.Add(GSignaturePositionBindingAllowedIx.Ixb, config.Ixb);
+                possibles.Add(GSignaturePositionBindingAllowedIx.Soubor, config.Ixb);
             }
 
             return possibles;
@@ -279,16 +279,16 @@ namespace Telvovio.Wfl.Server
                 List<GFilter<GSignaturePositionBindingFilterEnum>> pflts = new List<GFilter<GSignaturePositionBindingFilterEnum>>();
                 // Only bindings with priority 100 are considered, in both the personal and the
                 // general queries.
-                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.Priority, OperatorEnum.EqualTo, new GInt16(100)));
-                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ItemIDNumber, OperatorEnum.EqualTo, config.SerCisloEpk));
+                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.EqualTo, new GInt16(100)));
+                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.EqualTo, config.SerCisloEpk));
                 foreach (var idToSearchFor in idsToSearchFor)
                 {
-                    if(idToSearchFor.Key == GSignaturePositionBindingAllowedIx.Ixb)
+                    if(idToSearchFor.Key == GSignaturePositionBindingAllowedIx.Soubor)
                     {
-                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.Ix, OperatorEnum.EqualTo, idToSearchFor.Value));
+                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.EqualTo, idToSearchFor.Value));
                         // The personal query is narrowed to the Ixb binding only. The other
                         // possible bindings are ignored for personal rows.
-                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.Ixs_umi_id, OperatorEnum.EqualTo, (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
+                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ixs_umi, OperatorEnum.EqualTo, (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
                     }
                 }
                 srqPersonalBindings.Filters = pflts.ToArray();
@@ -308,12 +308,12 @@ namespace Telvovio.Wfl.Server
 
                 var srq = new GServiceListRequest<GSignaturePositionBindingFilterEnum>();
                 List<GFilter<GSignaturePositionBindingFilterEnum>> flts = new List<GFilter<GSignaturePositionBindingFilterEnum>>();
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.Priority, OperatorEnum.EqualTo, new GInt16(100)));
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.Ix, OperatorEnum.EqualTo, idToSearchFor.Value));
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.Ixs_umi_id, OperatorEnum.EqualTo,  (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.EqualTo, new GInt16(100)));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.EqualTo, idToSearchFor.Value));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ixs_umi, OperatorEnum.EqualTo,  (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
                 // A null ItemIDNumber restricts this query to general bindings, so personal rows
                 // never appear twice.
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ItemIDNumber, OperatorEnum.EqualTo, GString.Null));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.EqualTo, GString.Null));
                 srq.Filters = flts.ToArray();
 
                 GServiceListResponse<GSignaturePositionBinding> data = service.List(srq,
@@ -373,13 +373,13 @@ namespace Telvovio.Wfl.Server
             {
                 var srqPersonalBindings = new GServiceListRequest<GSignaturePositionBindingFilterEnum>();
                 List<GFilter<GSignaturePositionBindingFilterEnum>> pflts = new List<GFilter<GSignaturePositionBindingFilterEnum>>();
-                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.Priority, OperatorEnum.EqualTo, new GInt16(100)));
-                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ItemIDNumber, OperatorEnum.EqualTo, config.SerCisloEpk));
+                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.EqualTo, new GInt16(100)));
+                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.EqualTo, config.SerCisloEpk));
                 foreach (var idToSearchFor in idsToSearchFor)
                 {
-                    if (idToSearchFor.Key == GSignaturePositionBindingAllowedIx.Ixb)
+                    if (idToSearchFor.Key == GSignaturePositionBindingAllowedIx.Soubor)
                     {
-                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.Ix, OperatorEnum.EqualTo, idToSearchFor.Value));
+                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.EqualTo, idToSearchFor.Value));
                     }
                 }
                 srqPersonalBindings.Filters = pflts.ToArray();
@@ -401,10 +401,10 @@ namespace Telvovio.Wfl.Server
             {
                 var srq = new GServiceListRequest<GSignaturePositionBindingFilterEnum>();
                 List<GFilter<GSignaturePositionBindingFilterEnum>> flts = new List<GFilter<GSignaturePositionBindingFilterEnum>>();
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.Priority, OperatorEnum.EqualTo, new GInt16(100)));
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.Ix, OperatorEnum.EqualTo, idToSearchFor.Value));
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.Ixs_umi_id, OperatorEnum.EqualTo, (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ItemIDNumber, OperatorEnum.EqualTo, GString.Null));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.EqualTo, new GInt16(100)));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.EqualTo, idToSearchFor.Value));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ixs_umi, OperatorEnum.EqualTo, (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.EqualTo, GString.Null));
                 srq.Filters = flts.ToArray();
 
                 GServiceListResponse<GSignaturePositionBinding> data = service.List(srq,

@@ -196,7 +196,7 @@ namespace Telvovio.Wfl.Server
                             CheckVerifiedToTimeType(info);
                             // info.Certificate is dereferenced here without a null check, so an
                             // internally signed info is expected to carry a certificate.
-                            ele.OznacZeJeDokumentPodepsanyUvnitr(ixb, ixcCer, stream, hashSha1, Security.Service.GHash.GetHashOIDStatic(GHashAlgEnum.SHA1), hashSha256, Security.Service.GHash.GetHashOIDStatic(GHashAlgEnum.SHA256), casrazitko, (short)info.PriznakOvereni, (short)info.StavOvereni, priznakOvereni, stavOvereni, Telvovio.Support.SignVerify.SignVerifyMapping.GetZudType(info.Certificate.CertificateProvider), 0,
+                            ele.OznacZeJeDokumentPodepsanyUvnitr(ixb, ixcCer, stream, hashSha1, GHash.GetHashOIDStatic(GHashAlgEnum.SHA1), hashSha256, GHash.GetHashOIDStatic(GHashAlgEnum.SHA256), casrazitko, (short)info.PriznakOvereni, (short)info.StavOvereni, priznakOvereni, stavOvereni, Telvovio.Support.SignVerify.SignVerifyMapping.GetZudType(info.Certificate.CertificateProvider), 0,
                                 ixcFile, info.VerifiedToTime, IsVerifyingAfterSignature ? GPrizSgnGin.EDIT : GPrizSgnGin.PO_UPL, info.SignDate, info.VerifDateType, true);
 
                             TypElpEpxEnum? typElpEpx = null;

@@ -1,6 +1,7 @@
 using Telvovio.DocConv.Common;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
+using Telvovio.Security.Service;
 //using Telvovio.General.CommandCore.Interfaces; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 //using Telvovio.General.Module; // namespace declared by no part

@@ -47,8 +47,8 @@ namespace Telvovio.General {
             : base(code, code, assembly, innerException, parameters) {
         }
 
-        public GArgumentNullException(int code, int resourceCode, Assembly assembly, params object[] parameters)
-            : base(code, resourceCode, assembly, null, parameters) {
+        public GArgumentNullException(int exMessage, int moduleId, Assembly assembly, params object[] parameters)
+            : base(exMessage, moduleId, assembly, null, parameters) {
         }
 
         public GArgumentNullException(int code, int resourceCode, Assembly assembly, Exception innerException, params object[] parameters)
