@@ -210,6 +210,12 @@ namespace Telvovio.General.ApplicationServer
 			return Database.SQL.SelectImmediate(select, values ?? new IGDbType[0], results);
 		}
 
+		/// <summary>Jedna hodnota za otazník, první sloupec prvního řádku do result.</summary>
+		public bool SelectImmediate(string select, IGDbType value, IGDbType result)
+		{
+			return SelectImmediate(select, new[] { value }, new[] { result });
+		}
+
 		/// <summary>Hodnota prvního sloupce prvního řádku SELECTu; bez řádku nebo s null hodnotou def.</summary>
 		public GString SelectImmediateStringDef(string select, GString def, params IGDbType[] values)
 		{
