@@ -999,6 +999,14 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
+        /// Přidá sloupec pojmenovaný členem výčtu sloupců tabulky (ColXxx).
+        /// </summary>
+        public GSelectBuilder Add(Enum column)
+        {
+            return Add(column.ToString());
+        }
+
+        /// <summary>
         /// Konstruktor pro Item.
         /// <code>Add("detail1.id", "id")</code>
         /// <paramref name="v">SQL syntax sloupce.</paramref>

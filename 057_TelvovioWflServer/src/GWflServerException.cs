@@ -19,6 +19,9 @@ namespace Telvovio.Wfl.Server
         public GWflServerException(int code, int resourceCode, Exception innerException, params object[] parameters) : base(code, resourceCode, innerException, parameters) { }
         public GWflServerException(int code, int resourceCode, Assembly assembly, params object[] parameters) : base(code, resourceCode, assembly, parameters) { }
         public GWflServerException(int code, int resourceCode, Assembly assembly, Exception innerException, params object[] parameters) : base(code, resourceCode, assembly, innerException, parameters) { }
+        /// <summary>Codes given as uint error numbers (uint.Parse("…")).</summary>
+        public GWflServerException(uint code, uint resourceCode, params object[] parameters) : this(unchecked((int)code), unchecked((int)resourceCode), parameters) { }
+        public GWflServerException(uint code, uint resourceCode, Exception innerException, params object[] parameters) : this(unchecked((int)code), unchecked((int)resourceCode), innerException, parameters) { }
 
     }
 }

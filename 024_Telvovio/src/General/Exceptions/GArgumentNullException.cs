@@ -29,6 +29,12 @@ namespace Telvovio.General {
             : base(code, code, Assembly.GetCallingAssembly(), null, null) {
         }
 
+        /// <summary>A code given as a uint error number (uint.Parse("…")).</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GArgumentNullException(uint code)
+            : base(unchecked((int)code), unchecked((int)code), Assembly.GetCallingAssembly(), null, null) {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public GArgumentNullException(int code, int resourceCode, params object[] parameters)
             : base(code, resourceCode, Assembly.GetCallingAssembly(), null, parameters) {
