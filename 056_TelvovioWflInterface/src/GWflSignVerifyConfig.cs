@@ -55,7 +55,7 @@ namespace Telvovio.Wfl.Interface
         /// <summary>The moment the signatures are verified to, and what it is.</summary>
         public DateTime? VerifyToTimeUtc { get; set; }
 
-        public GVerifiedToTimeType? VerifyToTimeType { get; set; }
+        public GVerifiedToTimeType VerifyToTimeType { get; set; }
 
         /// <summary>Whether the verified file holds a signature / a time stamp (null: not verified yet).</summary>
         public bool? HasSignature { get; set; }

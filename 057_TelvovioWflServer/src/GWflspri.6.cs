@@ -6,6 +6,7 @@ using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationInterface;
+using Telvovio.Security.Service;
 
 namespace Telvovio.Wfl.Server
 {
