@@ -213,6 +213,11 @@ namespace Telvovio.Wfl.Interface
         public GString ixb_eodpoved;
 
         /// <summary>
+        /// Name of the fragment of the three attachment lists (nameof(el_prilohy) in the service's requests).
+        /// </summary>
+        public const string el_prilohy = "el_prilohy";
+
+        /// <summary>
         /// Seznam elektronickych priloh
         /// </summary>
         [GFragment("el_prilohy")]

@@ -171,7 +171,7 @@ namespace Telvovio.Wfl.Server
             rowZZ = tableZZ.Rows[0];
         }
 
-        private GZverejneniSmluvSeznamDto NactiDetailZverejneni(GString ixp_zve, string[] fragments)
+        private GZverejneniSmluvSeznamDto NactiDetailZverejneni(GString ixp_zve, params string[] fragments)
         {
             GZverejneniSmluvSeznamDto dto = DetailDokumentuZs(new GServiceReadRequest<GZverejneniSmluvDetailReqDto>() { Data = new GZverejneniSmluvDetailReqDto() { ixp_zve = ixp_zve }, Fragments = fragments })
                 .Data;
