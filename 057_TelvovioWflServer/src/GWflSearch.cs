@@ -1,3 +1,4 @@
+using Telvovio.General.ApplicationInterface;
 #pragma warning disable 1591
 
 namespace Telvovio.Wfl.Server {
@@ -230,12 +231,12 @@ namespace Telvovio.Wfl.Server {
                 VemOhledNaAgenduHledani(ref l_where); // Typ Agendy
 
                 GWhereBuilder l_wherePriznakKopie = new GWhereBuilder();
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
                 {
                     l_where.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
                 }
 
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     l_wherePriznakKopie = new GWhereBuilder();
                     l_wherePriznakKopie.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -305,7 +306,7 @@ namespace Telvovio.Wfl.Server {
                     Log.Debug("ObecneHledani:ObecneHledani 23900285 Where: {0}", crit);
                 }
 
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     // OR runs the select twice, once with all criteria and once with only the
                     // copy-flag part, and UNION merges them, which also drops duplicate rows; the
@@ -421,12 +422,12 @@ namespace Telvovio.Wfl.Server {
                 VemOhledNaAgenduHledani(ref l_where); // Typ Agendy
 
                 GWhereBuilder l_wherePriznakKopie = new GWhereBuilder();
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
                 {
                     l_where.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
                 }
 
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     l_wherePriznakKopie = new GWhereBuilder();
                     l_wherePriznakKopie.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -438,7 +439,7 @@ namespace Telvovio.Wfl.Server {
                                + " FROM " + sFromJoin + " WHERE ";
 
                 var l_oResult = new GWflSearchDataSet();
-                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+                if (kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
                 {
                     FillDataTableValuesDoctypeElBitmap(ref l_oResult, sSQLSelect + l_where.WhereQM + " UNION " + sSQLSelect + l_wherePriznakKopie.WhereQM, l_where.WhereValuesUnion(l_wherePriznakKopie));
                 }
@@ -510,12 +511,12 @@ namespace Telvovio.Wfl.Server {
                 VemOhledNaAgenduHledani(ref l_where); // Typ Agendy
                 GWhereBuilder l_wherePriznakKopie = new GWhereBuilder();
 				
-                if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.AND))
+                if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.And))
 				{
 					l_where.Add(m_sKriteriumAndWherePart, SessionInfo.LogPorCislo);
 				}
 
-				if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					l_wherePriznakKopie = new GWhereBuilder();
 					l_wherePriznakKopie.Add(m_sKriteriumOrWherePart, SessionInfo.LogPorCislo);
@@ -527,7 +528,7 @@ namespace Telvovio.Wfl.Server {
                                + " FROM " + sFromJoin + " WHERE ";
 
 				var l_oResult = new GWflSearchDataSet();
-				if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.OR))
+				if(kombinaceHledani.Equals(KombinaceVysledkuHledaniEnum.Or))
 				{
 					FillDataTableValuesDoctypeElBitmap(ref l_oResult, sSQLSelect + l_where.WhereQM + " UNION " + sSQLSelect + l_wherePriznakKopie.WhereQM, l_where.WhereValuesUnion(l_wherePriznakKopie));
 				}

@@ -31,6 +31,8 @@ using Telvovio.Report.Interface;
 using Telvovio.Tools.eSAT;
 //using Telvovio.Tools.DopisOnline; // namespace declared by no part
 using Telvovio.Wfl.Interface;
+using Lists = Telvovio.Wfl.Interface.Lists;
+using IxsType = Telvovio.Gin.Interface.IxsType;
 using Telvovio.Diagnostics;
 using Telvovio.Esu.Interface;
 //using Telvovio.Services.EventProcessor.ServiceInterface; // namespace declared by no part
@@ -56,7 +58,7 @@ using System.ServiceModel;
 using System.Web.Services;
 using System.Diagnostics.CodeAnalysis;
 using Telvovio.Adm.Interface;
-using Dokprace = Telvovio.Wfl.Interface.DokOprace;
+//using Dokprace = Telvovio.Wfl.Interface.DokOprace; // type declared by no part
 
 #pragma warning disable CS0169          // nemazat
 #nullable disable annotations          // nemazat
