@@ -1,6 +1,6 @@
 namespace Telvovio.Adm.Interface {
   /// <summary>
-  /// Filter keys enum. dat_do is last, with value 4.
+  /// Filter keys enum. dat_do has value 4 and dat_od, last, 5.
   /// </summary>
   public enum GReaderFilterWflscer {
     ixs_cer,
@@ -8,5 +8,6 @@ namespace Telvovio.Adm.Interface {
     aktivita,
     pouze_platne,
     dat_do,
+    dat_od,
   }
 }

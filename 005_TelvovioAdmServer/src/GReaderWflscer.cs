@@ -58,8 +58,8 @@ public class GReaderWflscer: GAppLogic, IGReaderWflscer, Telvovio.General.Genera
             }
             var fs = new List<GFilter<GReaderFilterWflscer>>();
             foreach ( var f in filters) {
-                if ( f.FilterId == GReaderFilterWflscer.DatPlatnosti) {
-                    fs.Add( new GFilter<GReaderFilterWflscer>(GReaderFilterWflscer.DatOd, OperatorEnum.LessOrEqual, new GDateTime(DateTime.Now)));
+                if ( f.FilterId == GReaderFilterWflscer.pouze_platne) {
+                    fs.Add( new GFilter<GReaderFilterWflscer>(GReaderFilterWflscer.dat_od, OperatorEnum.LessOrEqual, new GDateTime(DateTime.Now)));
                 } else {
                     fs.Add( f);
                 }

@@ -1006,9 +1006,10 @@ namespace Telvovio.General.ApplicationServer
         /// <paramref name="fragments">Pole fragmentů, pokud sloupec bude přítomen. NULL=všechny. Z není-li nastaveny, považuje se za ekvivalent * </paramref>
         /// <paramref name="required">True pokud se sloupec nepoužívá nikdy s fragmentem končím tečkou.</paramref>
         /// <param name="fragment">Pokud je uveden, použije se místo <paramref name="fragments"/>.</param>
+        /// <param name="ignoreOnPost">Named by readers of another generator version; this builder has no post phase, so it changes nothing.</param>
         /// </summary>
         /// <returns>Builder</returns>
-        public GSelectBuilder Add(string v, string alias = null, string[] fragments = null, bool required = false, string fragment = null)
+        public GSelectBuilder Add(string v, string alias = null, string[] fragments = null, bool required = false, string fragment = null, bool ignoreOnPost = false)
         {
             AddInternal(new Item(v, alias, fragment == null ? fragments : new string[] { fragment }, required, false));
             return this;
