@@ -164,3 +164,29 @@ CREATE TABLE vas.ginccfg (
     uroven_cfg_txt VARCHAR(100),
     aktivita_usr   SMALLINT
 );
+
+-- Saved column and field settings of a page (list or detail) per settings set: 005 GGinsucf, read
+-- by the list and detail engines (GAdmDataListFactory, GAdmDataDetailFactory).
+CREATE TABLE vas.ginducf (
+    ixs_ucf       CHAR(12) NOT NULL,
+    page_id       VARCHAR(120) NOT NULL,
+    varianta_ucf  SMALLINT NOT NULL,
+    field_id      VARCHAR(120) NOT NULL,
+    priz_zobr     VARCHAR(254),
+    priz_pov      VARCHAR(254),
+    por_cislo     SMALLINT,
+    priz_edit     VARCHAR(254),
+    field_label   VARCHAR(254),
+    field_descr   VARCHAR(254),
+    priz_system   SMALLINT,
+    field_eval    VARCHAR(254),
+    field_verif   VARCHAR(254),
+    aktivita      SMALLINT,
+    dat_zmena     DATETIME,
+    zmenu_prov    CHAR(12),
+    priz_disable  VARCHAR(254),
+    field_default VARCHAR(254),
+    priz_new      VARCHAR(254),
+    priz_save     VARCHAR(254),
+    PRIMARY KEY (ixs_ucf, page_id, varianta_ucf, field_id)
+);

@@ -1,0 +1,54 @@
+using System;
+using System.Linq;
+using Telvovio.Adm.Interface;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Xunit;
+
+namespace Telvovio.Adm.Server.Tests
+{
+    /// <summary>
+    /// The list engine (IGAdmDataListFactory activated by the session's server context → 005
+    /// GAdmDataListFactory → its builder for the list name → vas tables): columns, rights and rows.
+    /// </summary>
+    public class DataListFactoryTests : IDisposable
+    {
+        private readonly AdmServerSession m_Session = new AdmServerSession();
+        private readonly IGAdmDataListFactory m_Lists;
+
+        public DataListFactoryTests()
+        {
+            m_Session.Db.Sql("INSERT INTO vas.ginszmp (ixs_zmp, nazev_rf) VALUES (?, ?)", (GString)"0000ZMP00001", (GString)"Novak");
+            m_Session.Db.Sql("INSERT INTO vas.ginskey (acckey, nazev, aktivita, zmenu_prov) VALUES (?, ?, 100, ?)", (GString)"KEY000000001", (GString)"Podatelna", (GString)"0000ZMP00001");
+            m_Session.Db.Sql("INSERT INTO vas.ginskey (acckey, nazev, aktivita, zmenu_prov) VALUES (?, ?, 900, ?)", (GString)"KEY000000002", (GString)"Spisovna", (GString)"0000ZMP00001");
+            m_Session.Db.Db.Commit();
+            m_Lists = (IGAdmDataListFactory)((IGServerContext)m_Session.Context).CreateObject(Guid.NewGuid().ToString("N"), typeof(IGAdmDataListFactory).FullName);
+        }
+
+        public void Dispose() { m_Session.Dispose(); }
+
+        [Fact]
+        public void KeyList_ReturnsItsColumnsRightsAndTheFilteredRows()
+        {
+            var request = new GDataListRequest<GFilterReaderAdmGinskey>
+            {
+                list_name = "seznam_ginskey_full",
+                list_filters = new[] { new GFilter<GFilterReaderAdmGinskey>(GFilterReaderAdmGinskey.aktivita, OperatorEnum.Equal, new GInt16(100)) },
+            };
+            GDataList list = m_Lists.GetDataList(request).data_list;
+
+            Assert.Equal("detail_ginskey_full", list.list_description.detail_name);
+            Assert.True(list.list_description.data_right.Read);
+            Assert.Contains("zmenu_prov_txt", list.list_description.list_fields.Select(f => f.field_name));
+            var row = Assert.Single(list.list_data);
+            Assert.Equal("Podatelna", row["nazev"].ToString().Trim());
+            Assert.Equal("Novak", row["zmenu_prov_txt"].ToString().Trim());
+        }
+
+        [Fact]
+        public void UnknownListName_IsRefused()
+        {
+            Assert.ThrowsAny<GException>(() => m_Lists.GetDataList(new GDataListRequest<GFilterReaderAdmGinskey> { list_name = "seznam_neni_full", list_filters = new GFilter<GFilterReaderAdmGinskey>[0] }));
+        }
+    }
+}
