@@ -332,9 +332,9 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_intsrzp_full(a_pozadavek);
 					break;
 
-				//case "seznam_wflsssk_full":
-					//odpoved.data_list = Make_seznam_wflsssk_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
-					//break;
+				case "seznam_wflsssk_full":
+					odpoved.data_list = Make_seznam_wflsssk_full(a_pozadavek);
+					break;
 
 				//case "seznam_wfldssa_for_wflsssa_full":
 					//odpoved.data_list = Make_seznam_wfldssa_for_wflsssa_full(a_pozadavek); // not built: GAdmDataListFactory.19.cs (see the project file)
@@ -612,15 +612,15 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_wfldtra_full(a_pozadavek);
 					break;
 
-				//case "seznam_wflvtra_full":
-				//case "AdmTrasaProTypDokumentu":
-					//odpoved.data_list = Make_seznam_wflvtra_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
-					//break;
+				case "seznam_wflvtra_full":
+				case "AdmTrasaProTypDokumentu":
+					odpoved.data_list = Make_seznam_wflvtra_full(a_pozadavek);
+					break;
 
-				//case "seznam_spivktg_full":
-				//case "AdmSpisovnaKategorieDokumentu":
-					//odpoved.data_list = Make_seznam_spivktg_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
-					//break;
+				case "seznam_spivktg_full":
+				case "AdmSpisovnaKategorieDokumentu":
+					odpoved.data_list = Make_seznam_spivktg_full(a_pozadavek);
+					break;
 
 				case "seznam_wflssro_full":
 				case "SchvalovaciRoleEpk":
@@ -657,10 +657,10 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_wflsstp_full(a_pozadavek);
 					break;
 
-				//case "seznam_ginvpod_full":
-				//case "AdmSpisovyUzelProPredavani":
-					//odpoved.data_list = Make_seznam_ginvpod_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
-					//break;
+				case "seznam_ginvpod_full":
+				case "AdmSpisovyUzelProPredavani":
+					odpoved.data_list = Make_seznam_ginvpod_full(a_pozadavek);
+					break;
 
 				case "seznam_wflsdpo_full":
 				case "AdmSablonaElektronickychPodpisu":
@@ -726,20 +726,20 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_rakvden_full(a_pozadavek);
 					break;
 
-				//case "seznam_ginsskr_full":
-				//case "AdmSkartacniRezim":
-					//odpoved.data_list = Make_seznam_ginsskr_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
-					//break;
+				case "seznam_ginsskr_full":
+				case "AdmSkartacniRezim":
+					odpoved.data_list = Make_seznam_ginsskr_full(a_pozadavek);
+					break;
 
 				case "seznam_ginsobd_full":
 				case "AdmEvidencniObdobi":
 					odpoved.data_list = Make_seznam_ginsobd_full(a_pozadavek);
 					break;
 
-				//case "seznam_ginsspu_full":
-				//case "AdmSpousteciUdalost":
-					//odpoved.data_list = Make_seznam_ginsspu_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
-					//break;
+				case "seznam_ginsspu_full":
+				case "AdmSpousteciUdalost":
+					odpoved.data_list = Make_seznam_ginsspu_full(a_pozadavek);
+					break;
 
 				case "seznam_ginvadi_full":
 				case "AdmFunkcniMistoPovoleneIco":
@@ -836,15 +836,15 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_ginsvsk_sou_full(a_pozadavek);
 					break;
 
-				//case "seznam_ginsspn_full":
-				//case "AdmSpisovyPlanNS2023":
-					//odpoved.data_list = Make_seznam_ginsspn_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
-					//break;
+				case "seznam_ginsspn_full":
+				case "AdmSpisovyPlanNS2023":
+					odpoved.data_list = Make_seznam_ginsspn_full(a_pozadavek);
+					break;
 
-				//case "seznam_wflsepo_full":
-				//case "AdmTextOdpovedi":
-					//odpoved.data_list = Make_seznam_wflsepo_full(a_pozadavek); // not built: GAdmDataListFactory.7.cs (another generator's piece)
-					//break;
+				case "seznam_wflsepo_full":
+				case "AdmTextOdpovedi":
+					odpoved.data_list = Make_seznam_wflsepo_full(a_pozadavek);
+					break;
 
 				case "seznam_wflstys_full":
 				case "AdmAkceptovanySouborElPodatelnou":

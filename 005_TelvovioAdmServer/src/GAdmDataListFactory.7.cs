@@ -146,8 +146,8 @@ namespace Telvovio.Adm.Server
                 var filterId = filter.FilterId.ToString();
                 var aGWhere = new GWhere(filter);
 
-                if (filterId == GWflsssk.ixs_slo.ToString()
-                 || filterId == GWflsssk.aktivita.ToString()
+                if (filterId == GWflssskField.ixs_slo.ToString()
+                 || filterId == GWflssskField.aktivita.ToString()
                     )
                 {
                     aGWhere.Column = "wflsssk." + filter.FilterId.ToString();
@@ -184,19 +184,19 @@ namespace Telvovio.Adm.Server
             // The text for typ_slo_upvs comes from the GWflctskEnumShort enum, not from a table.
             // The raw code column is then hidden, so only the text is visible.
             AddComputeField(result,
-                            GWflsssk.typ_slo_upvs.ToString(),
-                            GWflsssk.typ_slo_upvs_txt.ToString(),
+                            GWflssskField.typ_slo_upvs.ToString(),
+                            GWflssskField.typ_slo_upvs_txt.ToString(),
                             TypeCode.String,
                             TransformationDbEnumShort,
                             typeof(GWflctskEnumShort));
             // Hiding the code column leaves the data in the row. Filters and keys that use it
             // still work.
-            SetCanVisible(result.list_description.list_fields, GWflsssk.typ_slo_upvs.ToString(), false);
+            SetCanVisible(result.list_description.list_fields, GWflssskField.typ_slo_upvs.ToString(), false);
             // Setting Captions 
             Dictionary<string, string> dataTransformationDictionary = new Dictionary<string, string>
             { };
             result.SetCaptions(dataTransformationDictionary, a_pozadavek.list_name, GTableName.wflsssk);
-            result.list_description.list_pk_fields.Add(GWflsssk.ixs_slo.ToString());
+            result.list_description.list_pk_fields.Add(GWflssskField.ixs_slo.ToString());
             return result;
         }
 
@@ -513,8 +513,8 @@ namespace Telvovio.Adm.Server
 
                 // por_cislo is accepted as a caller filter even though the forced condition below
                 // already fixes it to 1.
-                if (   filterId == GWflsepo.stav_epod.ToString()
-                    || filterId == GWflsepo.por_cislo.ToString()
+                if (   filterId == GWflsepoField.stav_epod.ToString()
+                    || filterId == GWflsepoField.por_cislo.ToString()
                     )
                 {
                     aGWhere.Column = "wflsepo." + filter.FilterId.ToString();
@@ -530,7 +530,7 @@ namespace Telvovio.Adm.Server
             // returned. A caller filter on por_cislo becomes a second condition on the same
             // column. A value other than 1 then combines with this one and, if the builder joins
             // conditions with AND, yields an empty list.
-            whereBuilder.Add(new GWhere("wflsepo." + GWflsepo.por_cislo.ToString(),
+            whereBuilder.Add(new GWhere("wflsepo." + GWflsepoField.por_cislo.ToString(),
                              OperatorEnum.EQUAL,
                              new GInt16(1)
                              ));
@@ -553,7 +553,7 @@ namespace Telvovio.Adm.Server
             // Enumy 
             var dict_wflsepo_stav_epod = MakeDataEnumShortFromSqlSelect(33001110, "SELECT stav_epod, stav_epod_txt FROM vas.wflcsep");
             // The state text comes from vas.wflcsep keyed by the short state code.
-            AddComputeField(result, GWflsepo.stav_epod.ToString(), GWflsepo.stav_epod_txt.ToString(), TypeCode.String, TransformationShortDictionary, dict_wflsepo_stav_epod);
+            AddComputeField(result, GWflsepoField.stav_epod.ToString(), GWflsepoField.stav_epod_txt.ToString(), TypeCode.String, TransformationShortDictionary, dict_wflsepo_stav_epod);
 
 
             // Setting Captions 
@@ -563,8 +563,8 @@ namespace Telvovio.Adm.Server
 
             // The key is the pair stav_epod plus por_cislo. With por_cislo fixed to 1, stav_epod
             // alone separates the returned rows.
-            result.list_description.list_pk_fields.Add(GWflsepo.stav_epod.ToString());
-            result.list_description.list_pk_fields.Add(GWflsepo.por_cislo.ToString());
+            result.list_description.list_pk_fields.Add(GWflsepoField.stav_epod.ToString());
+            result.list_description.list_pk_fields.Add(GWflsepoField.por_cislo.ToString());
             return result;
         }
 
