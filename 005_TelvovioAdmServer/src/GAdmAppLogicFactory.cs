@@ -317,6 +317,12 @@ namespace Telvovio.Adm.Server
         }
 
         /// <summary>The positional values as a where builder gives them (WhereValues).</summary>
+        public GDataList MakeDataListFromSqlSelect(string a_select, IGDbType[] a_in_arguments, GDataListRequestBase a_pozadavek = null)
+        {
+            return MakeDataListFromSqlSelect(a_select, new GDbTypeList(a_in_arguments), a_pozadavek);
+        }
+
+        /// <summary>The positional values as a where builder gives them (WhereValues).</summary>
         public GDataList MakeDataListFromSqlSelect(int a_gor_err, string a_select, IGDbType[] a_in_arguments, GDataListRequestBase a_pozadavek = null)
         {
             return MakeDataListFromSqlSelect(a_gor_err, a_select, new GDbTypeList(a_in_arguments), a_pozadavek);

@@ -36,9 +36,9 @@ namespace Telvovio.Adm.Server
 				case "seznam_sslvspl_full":
 					odpoved.data_list = Make_seznam_sslvspl_full(a_pozadavek);
 					break;
-				//case "seznam_ginsorj_full":
-					//odpoved.data_list = Make_seznam_ginsorj_full(a_pozadavek); // not built: its piece is of another generation (see the project file)
-					//break;
+				case "seznam_ginsorj_full":
+					odpoved.data_list = Make_seznam_ginsorj_full(a_pozadavek);
+					break;
 				case "seznam_ginsref_full":
 					odpoved.data_list = Make_seznam_ginsref_full(a_pozadavek);
 					break;
@@ -320,9 +320,9 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_vyber_ginspod_for_sslsumi(a_pozadavek);
 					break;
 
-				//case "seznam_ginsevn_full":
-					//odpoved.data_list = Make_seznam_ginsevn_full(a_pozadavek); // not built: its piece is of another generation (see the project file)
-					//break;
+				case "seznam_ginsevn_full":
+					odpoved.data_list = Make_seznam_ginsevn_full(a_pozadavek);
+					break;
 
 				case "seznam_gindevn_full":
 					odpoved.data_list = Make_seznam_gindevn_full(a_pozadavek);

@@ -11,6 +11,12 @@ namespace Telvovio.General.ApplicationServer
 			return GResources.GetResourceText(GetType().Assembly, code, args);
 		}
 
+		/// <summary>Text zdroje daného jména z assembly modulu (chybí-li, jméno samo).</summary>
+		protected string GetResourceText(string name)
+		{
+			return GResources.GetResourceText(GetType().Assembly, name);
+		}
+
 		/// <summary>Text zdroje s daným číslem z assembly typu T.</summary>
 		protected string GetResourceText<T>(int code, params object[] args)
 		{

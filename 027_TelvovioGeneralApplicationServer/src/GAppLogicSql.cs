@@ -71,6 +71,12 @@ namespace Telvovio.General.ApplicationServer
 		/// are ignored. Returns an empty dictionary when the select does not open. A repeated key
 		/// makes Dictionary.Add throw ArgumentException.
 		/// </summary>
+		/// <summary>The same for a statement named (not numbered) by its caller; the name is not marked.</summary>
+		public Dictionary<int, string> MakeDataEnumShortFromSqlSelect(string a_sql_name, string a_select, GDbTypeList a_in_arguments = null)
+		{
+			return MakeDataEnumShortFromSqlSelect(0, a_select, a_in_arguments);
+		}
+
 		public Dictionary<int, string> MakeDataEnumShortFromSqlSelect(int a_error_location_code, string a_select, GDbTypeList a_in_arguments = null)
 		{
 			Dictionary<int, string> ret_val = new Dictionary<int, string>();

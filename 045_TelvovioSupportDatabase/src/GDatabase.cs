@@ -4246,6 +4246,12 @@ namespace Telvovio.Support.Database
         /// </summary>
         /// <param name="a_command"></param>
         /// <returns></returns>
+        /// <summary>The same for a statement named (not numbered) by its caller; the name is not marked.</summary>
+        public GString DbSelectGString(string a_sql_name, string a_command, object a_params)
+        {
+            return DbSelectGString(0, a_command, a_params);
+        }
+
         public GString DbSelectGString(int a_error_location_code, string a_command, object a_params)
         {
             GDbTypeDictionary h_params = new GDbTypeDictionary(a_params);

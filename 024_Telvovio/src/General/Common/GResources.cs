@@ -30,7 +30,12 @@ namespace Telvovio.General {
         /// <summary>Text under the name in the resources of the calling assembly; the name itself when they lack it.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetResourceText(string name) {
-            foreach (ResourceManager manager in GetManagers(Assembly.GetCallingAssembly())) {
+            return GetResourceText(Assembly.GetCallingAssembly(), name);
+        }
+
+        /// <summary>Text under the name in the resources of the assembly; the name itself when they lack it.</summary>
+        public static string GetResourceText(Assembly assembly, string name) {
+            foreach (ResourceManager manager in GetManagers(assembly)) {
                 try {
                     string text = manager.GetString(name);
                     if (text != null) {
