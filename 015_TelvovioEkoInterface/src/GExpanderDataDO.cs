@@ -26,7 +26,7 @@ namespace Telvovio.Eko.Interface
         /// </summary>
         private bool importZdActive = true;
 
-        public GExpanderDataDO(List<GUctdrozMoreDataSet.SeznamDataTable> masky, int pocatecniPrikaz, int koncovyPrikaz, int inOutType, bool importZdActive)
+        public GExpanderDataDO(List<GUctdrozMoreDataSet.SeznamDataTable> masky, int pocatecniPrikaz, int koncovyPrikaz, int inOutType = 0, bool importZdActive = true)
         {
             // The list reference is kept as given, so changes made by the caller remain visible
             // through Masky.

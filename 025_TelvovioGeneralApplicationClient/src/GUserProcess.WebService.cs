@@ -54,6 +54,19 @@ namespace Telvovio.General.ApplicationClient
 		}
 
 		/// <summary>
+		/// Whether the database is at least of the given version (asked of the core logic of the server).
+		/// </summary>
+		public bool TestMinDbVersion(int verze, int subVerze, int revize)
+		{
+			return CoreServerLogic.TestMinDbVersion(verze, subVerze, revize);
+		}
+
+		public bool TestMinDbVersion(string nizsiRevize, string vyssiRevize)
+		{
+			return CoreServerLogic.TestMinDbVersion(nizsiRevize, vyssiRevize);
+		}
+
+		/// <summary>
 		/// The ticket of the open session (licence, login number and login time); null without one.
 		/// </summary>
 		public IGTicket Ticket

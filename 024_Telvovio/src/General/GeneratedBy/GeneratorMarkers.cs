@@ -14,6 +14,14 @@ namespace Telvovio.General.GeneratedBy {
     public interface ELDENIAServerGenerator482 {
     }
 
+    /// <summary>The same marker given as an attribute: the generation date and the generator that wrote the class.</summary>
+    [System.AttributeUsage(System.AttributeTargets.Class)]
+    public sealed class ELDENIAServerGenerator482Attribute : System.Attribute {
+        public ELDENIAServerGenerator482Attribute(string datum, string program) { Datum = datum; Program = program; }
+        public string Datum { get; }
+        public string Program { get; }
+    }
+
     /// <summary>Client readers written by the ELDENIA client generator, version 482.</summary>
     public interface ELDENIAClientGenerator482 {
     }
