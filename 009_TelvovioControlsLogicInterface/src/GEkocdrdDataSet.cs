@@ -38,7 +38,13 @@ namespace Telvovio.ControlsLogic.Interface
     [Serializable]
     public class SeznamDataTable : DataTable, IEnumerable, GDataSetGenerator478, IEnumerable<SeznamRow>
     {
-
+      private DataColumn columndrd;
+      private DataColumn columndrd_txt;
+      private DataColumn columnk_v;
+      private DataColumn columnpriz_ur;
+      private DataColumn columnpriz_ur_ses;
+      private DataColumn columnpriz_rpr;
+      private DataColumn columnaktivita;
 
       public SeznamDataTable()
       {
@@ -54,7 +60,13 @@ namespace Telvovio.ControlsLogic.Interface
         InitVars();
       }
 
-
+      public DataColumn drdColumn { get { return columndrd; } }
+      public DataColumn drd_txtColumn { get { return columndrd_txt; } }
+      public DataColumn k_vColumn { get { return columnk_v; } }
+      public DataColumn priz_urColumn { get { return columnpriz_ur; } }
+      public DataColumn priz_ur_sesColumn { get { return columnpriz_ur_ses; } }
+      public DataColumn priz_rprColumn { get { return columnpriz_rpr; } }
+      public DataColumn aktivitaColumn { get { return columnaktivita; } }
 
       public int Count
       {
@@ -115,11 +127,32 @@ namespace Telvovio.ControlsLogic.Interface
 
       internal void InitVars()
       {
+        columndrd = Columns["drd"];
+        columndrd_txt = Columns["drd_txt"];
+        columnk_v = Columns["k_v"];
+        columnpriz_ur = Columns["priz_ur"];
+        columnpriz_ur_ses = Columns["priz_ur_ses"];
+        columnpriz_rpr = Columns["priz_rpr"];
+        columnaktivita = Columns["aktivita"];
 
       }
 
       private void InitClass()
       {
+        columndrd = new DataColumn("drd", typeof(short), null, MappingType.Element);
+        Columns.Add(columndrd);
+        columndrd_txt = new DataColumn("drd_txt", typeof(string), null, MappingType.Element);
+        Columns.Add(columndrd_txt);
+        columnk_v = new DataColumn("k_v", typeof(short), null, MappingType.Element);
+        Columns.Add(columnk_v);
+        columnpriz_ur = new DataColumn("priz_ur", typeof(short), null, MappingType.Element);
+        Columns.Add(columnpriz_ur);
+        columnpriz_ur_ses = new DataColumn("priz_ur_ses", typeof(short), null, MappingType.Element);
+        Columns.Add(columnpriz_ur_ses);
+        columnpriz_rpr = new DataColumn("priz_rpr", typeof(short), null, MappingType.Element);
+        Columns.Add(columnpriz_rpr);
+        columnaktivita = new DataColumn("aktivita", typeof(short), null, MappingType.Element);
+        Columns.Add(columnaktivita);
 
       }
     }
@@ -134,6 +167,47 @@ namespace Telvovio.ControlsLogic.Interface
         tableSeznam = (SeznamDataTable)Table;
       }
 
+      public GInt16 drd
+      {
+        get { return GInt16.Parse(base[tableSeznam.drdColumn]); }
+        set { base[tableSeznam.drdColumn] = value == null ? System.DBNull.Value : value.DbValue; }
+      }
+
+      public GString drd_txt
+      {
+        get { return GString.Parse(base[tableSeznam.drd_txtColumn], 65535, true); }
+        set { base[tableSeznam.drd_txtColumn] = value == null ? System.DBNull.Value : value.DbValue; }
+      }
+
+      public GInt16 k_v
+      {
+        get { return GInt16.Parse(base[tableSeznam.k_vColumn]); }
+        set { base[tableSeznam.k_vColumn] = value == null ? System.DBNull.Value : value.DbValue; }
+      }
+
+      public GInt16 priz_ur
+      {
+        get { return GInt16.Parse(base[tableSeznam.priz_urColumn]); }
+        set { base[tableSeznam.priz_urColumn] = value == null ? System.DBNull.Value : value.DbValue; }
+      }
+
+      public GInt16 priz_ur_ses
+      {
+        get { return GInt16.Parse(base[tableSeznam.priz_ur_sesColumn]); }
+        set { base[tableSeznam.priz_ur_sesColumn] = value == null ? System.DBNull.Value : value.DbValue; }
+      }
+
+      public GInt16 priz_rpr
+      {
+        get { return GInt16.Parse(base[tableSeznam.priz_rprColumn]); }
+        set { base[tableSeznam.priz_rprColumn] = value == null ? System.DBNull.Value : value.DbValue; }
+      }
+
+      public GInt16 aktivita
+      {
+        get { return GInt16.Parse(base[tableSeznam.aktivitaColumn]); }
+        set { base[tableSeznam.aktivitaColumn] = value == null ? System.DBNull.Value : value.DbValue; }
+      }
 
     }
   }

@@ -42,6 +42,7 @@ namespace Telvovio.ControlsLogic.Interface
                 Columns.Add(new DataColumn("drd", typeof(short)));
                 Columns.Add(new DataColumn("ucs", typeof(string)));
                 Columns.Add(new DataColumn("agenda", typeof(short)));
+                Columns.Add(new DataColumn("typ", typeof(short)));
             }
 
             protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
@@ -175,6 +176,12 @@ namespace Telvovio.ControlsLogic.Interface
             {
                 get { return GInt16.Parse(this["agenda"]); }
                 set { SetValue("agenda", value); }
+            }
+
+            public GInt16 typ
+            {
+                get { return GInt16.Parse(this["typ"]); }
+                set { SetValue("typ", value); }
             }
 
             // A null or IsNull value clears the column; otherwise the base value is stored in the

@@ -38,6 +38,7 @@ namespace Telvovio.ControlsLogic.Interface
     [Serializable]
     public class SeznamDataTable : DataTable, IEnumerable, GDataSetGenerator478, IEnumerable<SeznamRow>
     {
+      private DataColumn columnstav_zpv_txt;
       private DataColumn columnstav_zpv;
 
       public SeznamDataTable()
@@ -53,6 +54,8 @@ namespace Telvovio.ControlsLogic.Interface
       {
         InitVars();
       }
+
+      public DataColumn stav_zpv_txtColumn { get { return columnstav_zpv_txt; } }
 
       public DataColumn stav_zpvColumn { get { return columnstav_zpv; } }
 
@@ -115,11 +118,14 @@ namespace Telvovio.ControlsLogic.Interface
 
       internal void InitVars()
       {
+        columnstav_zpv_txt = Columns["stav_zpv_txt"];
         columnstav_zpv = Columns["stav_zpv"];
       }
 
       private void InitClass()
       {
+        columnstav_zpv_txt = new DataColumn("stav_zpv_txt", typeof(string), null, MappingType.Element);
+        Columns.Add(columnstav_zpv_txt);
         columnstav_zpv = new DataColumn("stav_zpv", typeof(short), null, MappingType.Element);
         Columns.Add(columnstav_zpv);
       }
@@ -133,6 +139,12 @@ namespace Telvovio.ControlsLogic.Interface
         : base(rb)
       {
         tableSeznam = (SeznamDataTable)Table;
+      }
+
+      public GString stav_zpv_txt
+      {
+        get { return GString.Parse(base[tableSeznam.stav_zpv_txtColumn], 65535, true); }
+        set { base[tableSeznam.stav_zpv_txtColumn] = value == null ? System.DBNull.Value : value.DbValue; }
       }
 
       public GInt16 stav_zpv

@@ -7,8 +7,8 @@ namespace Telvovio.General {
     /// Conditions on one typed value, as a reader keeps them for one of its columns
     /// (FilterIxsKto …). Empty until a value is set; an empty filter adds no condition.
     /// </summary>
-    [Serializable]
-    public class GBaseFilter<T> : IGBaseFilter where T : IGDbType {
+    [Serializable, JsonObject]
+    public class GBaseFilter<T> : IGBaseFilter, System.Collections.IEnumerable where T : IGDbType {
         private readonly List<GOperatorValue<T>> m_aoValues = new List<GOperatorValue<T>>();
         private bool m_bEnabled = true;
         private bool m_bCaseSensitive = true;
@@ -56,6 +56,15 @@ namespace Telvovio.General {
             m_aoValues.Add(new GOperatorValue<T>(operato, value));
         }
 
+        /// <summary>The value as the reader's filter of the column given, equal to it.</summary>
+        public static GFilter<TFilterId> ToFilter<TFilterId>(T value, TFilterId filterId) {
+            return new GFilter<TFilterId>(filterId, value);
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+            return Values.GetEnumerator();
+        }
+
         public void Clear() {
             m_aoValues.Clear();
         }
@@ -68,6 +77,19 @@ namespace Telvovio.General {
                 m_aoValues.Clear();
                 Add(value);
             }
+        }
+
+        /// <summary>The same as Value: setting replaces all conditions by one equality.</summary>
+        [JsonIgnore]
+        public T EqualsValue {
+            get { return Value; }
+            set { Value = value; }
+        }
+
+        /// <summary>The first condition, null for an empty filter.</summary>
+        [JsonIgnore]
+        public GOperatorValue<T> OperatorValue {
+            get { return m_aoValues.Count == 0 ? null : m_aoValues[0]; }
         }
 
         [JsonIgnore]

@@ -71,6 +71,11 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>A reader's filter column and a key value ("FilterX.col | value"): the filter equal to the value.</summary>
+        public static implicit operator GFilter<TFilterId>(GFilterTerm term) {
+            return new GFilter<TFilterId>((TFilterId)(object)term.FilterId, term.Value);
+        }
+
         /// <summary>The conditions, switch and case sensitivity as an untyped base filter.</summary>
         public static explicit operator GBaseFilter<IGDbType>(GFilter<TFilterId> filter) {
             if (filter == null) {
@@ -333,6 +338,17 @@ namespace Telvovio.General {
     }
 
     /// <summary>Operations on arrays of filters and on filter fields.</summary>
+    /// <summary>A filter column (an enum member of a reader's filter) with one value, as GString's | and &amp; give it.</summary>
+    public sealed class GFilterTerm {
+        public GFilterTerm(Enum filterId, IGDbType value) {
+            FilterId = filterId;
+            Value = value;
+        }
+
+        public Enum FilterId { get; }
+        public IGDbType Value { get; }
+    }
+
     public static class GFilterExtensions {
         /// <summary>The filters that carry a condition (nulls and empty filters left out), of an array or a list.</summary>
         public static GFilter<TFilterId>[] Shrink<TFilterId>(this IEnumerable<GFilter<TFilterId>> filters) {

@@ -261,6 +261,15 @@ namespace Telvovio.General {
             return (object)value == null ? null : value.Value;
         }
 
+        /// <summary>A reader's filter column with this value (GFilter&lt;T&gt; takes it as the filter equal to it).</summary>
+        public static GFilterTerm operator |(Enum filterId, GString value) {
+            return new GFilterTerm(filterId, value);
+        }
+
+        public static GFilterTerm operator &(Enum filterId, GString value) {
+            return new GFilterTerm(filterId, value);
+        }
+
         public static bool operator ==(GString a, GString b) {
             return AreEqual(a, b);
         }
