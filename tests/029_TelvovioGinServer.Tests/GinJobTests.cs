@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
 using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Interface.GeneratorIxsDataSet;
+using Telvovio.Ginis.DbModel;
 using Telvovio.ModuleTests;
 using Xunit;
 
@@ -98,6 +100,43 @@ namespace Telvovio.Gin.Server.Tests
 				Assert.Equal("SPI", spi.zkr_ag.BaseValueTrimmed);
 				// the agenda type is a required key of the request: the server's validation refuses it before any SELECT
 				Assert.Equal(31100009, Assert.Throws<GValidationException>(() => agendy.Read(new GTypAgendyReadRequestDto())).Code);
+			}
+		}
+
+		[Fact]
+		public void ReferentIsFoundByItsSecondLoginAndAFunctionIsDeleted_AnUnknownFunctionIsNotFound()
+		{
+			using (ModuleSession s = new ModuleSession("gin.sql"))
+			{
+				s.Sql("INSERT INTO vas.ginsref (ixs_ref, login_name, login_name2, nazev, aktivita) VALUES (?, 'JNOVAK', 'novak2', ?, 100)", (GString)"0000SR000200", (GString)"Novak Jan");
+				s.Sql("INSERT INTO vas.ginsref (ixs_ref, login_name, nazev, aktivita) VALUES (?, 'JINY', 'Jiny', 100)", (GString)"0000SR000201");
+				s.Sql("INSERT INTO vas.ginsfun (ixs_fun, ixs_ref, nazev, aktivita) VALUES (?, ?, ?, 100)", (GString)"0000SF000200", (GString)"0000SR000200", (GString)"Referent podatelny");
+				IGFunkcniMisto funkce = s.Server<IGFunkcniMisto>();
+
+				GReferentDto novak = s.Server<IGReferent>().List(new GServiceListRequest<GReferentFilter>(new GFilter<GReferentFilter>(GReferentFilter.LoginNameEqual, (GString)"novak2"))).Data.Single();
+				GFunkcniMistoDto smazana = funkce.Delete(new GServiceSaveRequest<GFunkcniMistoDto>(new GFunkcniMistoDto { ixs_fun = (GString)"0000SF000200" })).Data;
+
+				Assert.Equal("Novak Jan", novak.nazev.BaseValueTrimmed);
+				Assert.Equal(900, (short)smazana.aktivita);
+				// the delete marks the row (aktivita 900) and refuses a key that finds none
+				Assert.Throws<GNoDataFoundException>(() => funkce.Delete(new GServiceSaveRequest<GFunkcniMistoDto>(new GFunkcniMistoDto { ixs_fun = (GString)"0000SF000999" })));
+			}
+		}
+
+		[Fact]
+		public void CalendarDayIsReadAndItsHolidayRenamed_ARequestWithoutTheDateIsRefused()
+		{
+			using (ModuleSession s = new ModuleSession("core.sql", "gin.sql"))
+			{
+				s.Sql("INSERT INTO vas.ginskal (datum, den_mes, mesic, rok, typ_dne, svatek) VALUES ('2024-12-24 00:00:00', 24, 12, 2024, 40, ?)", (GString)"Stedry den");
+				IGGinskal kalendar = s.Server<IGGinskal>();
+
+				GGinskalDto den = kalendar.Read(new GServiceReadRequest<GGinskalDto> { Data = new GGinskalDto { datum = new GDate(2024, 12, 24) } }).Data;
+				kalendar.Update(new GServiceSaveRequest<GGinskalDto>(new GGinskalDto { datum = new GDate(2024, 12, 24), svatek = (GString)"Stedry den (volno)" }));
+
+				Assert.Equal(GGinctydEnum.Enum.statni_svatek, (GGinctydEnum.Enum)(short)den.typ_dne.Value);
+				Assert.Equal("Stedry den (volno)", kalendar.Read(new GServiceReadRequest<GGinskalDto> { Data = new GGinskalDto { datum = new GDate(2024, 12, 24) } }).Data.svatek.BaseValueTrimmed);
+				Assert.Equal(31988005, Assert.Throws<GDataInvalidException>(() => kalendar.Read(new GServiceReadRequest<GGinskalDto> { Data = new GGinskalDto() })).Code);
 			}
 		}
 	}
