@@ -5,6 +5,8 @@ using Telvovio.Ele.Interface;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Wfl.Interface;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.Security.Service;
 
 namespace Telvovio.Wfl.Server
 {
