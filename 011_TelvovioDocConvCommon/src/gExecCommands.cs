@@ -103,7 +103,9 @@ namespace Telvovio.DocConv.Common
             OCR,
             FORMAT_IDENTIFY,
             COMPLETE_LTV,
-            SIGN_FILE
+            SIGN_FILE,
+            ARCHIVE, // 055 GTelvovio2PdfServer: conversion to an archival PDF
+            USER1 // 055 GTelvovio2PdfServer: the user's own settings (dkspars.xml)
         }
         #endregion
 

@@ -30,6 +30,9 @@ namespace Telvovio.DocConv.WSClient
 
         public Telvovio.DocConv.Common.GDocConvLog Logger = new Telvovio.DocConv.Common.GDocConvLog("DKS WS client") { WriteTime = true, WriteThread = false, WriteCallingObjectInfo = false };
 
+        /// <summary>The password as a secret (055 GTelvovio2PdfServer).</summary>
+        public GDocConvClient(string url, bool singleRequestProcessing, string user, Telvovio.General.IPasswordSecret password, bool useNtlm) : this(url, singleRequestProcessing, user, password == null ? string.Empty : password.Secret, useNtlm) { }
+
         public GDocConvClient(string url, bool singleRequestProcessing, string user, string password, bool useNtlm)
         {
             // ServicePointManager settings apply to every HTTP connection in the process, not only

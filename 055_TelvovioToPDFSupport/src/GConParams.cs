@@ -20,6 +20,9 @@ namespace Telvovio.ToPDF.Support
   /// </summary>
   public class GConParams
   {
+    /// <summary>The conversion plugins by their number in the convPlugin setting (as GConvertor's ConverEngineTypeEnum).</summary>
+    public enum ConvPlugins { Telvovio2PdfServer = 3 }
+
     public enum ParametersEnum { convPlugin = 0,
       server, server2PDFA,
       user, password, useNtlm,

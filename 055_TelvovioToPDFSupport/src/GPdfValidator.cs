@@ -14,6 +14,7 @@ namespace Telvovio.ToPDF.Support
   using Telvovio.General;
   using Telvovio.DocConv.WSClient;
   using Telvovio.Security.Service;
+  using GLogger = Telvovio.DocConv.Common.GLogger;
 
   /// <summary>
   /// Třída s helper metodama pro validaci PDF
@@ -519,7 +520,7 @@ namespace Telvovio.ToPDF.Support
           throw new GException(29500058, 29550066);
         }
 
-        GLogger.DoLogLine("CESYP configuration is not set!", GLogger.OutputFromEnum.Service, ServiceModuleType.ToPdf, "", false);
+        GLogger.DoLogLine("CESYP configuration is not set!", GLogger.OutputFromEnum.SystemService, ServiceModuleType.ValidationPdfA, "", false);
         return new PdfValidationResult(PdfValidationPlugin.CESYP, false, "Validation not performed - CESYP configuration not set.", pluginReg);
       }
       catch (Exception ex)
@@ -583,7 +584,7 @@ namespace Telvovio.ToPDF.Support
 
     private void L_CesypCertGetLog_LogCallback(object sender, GLogCallbackEventArgs args)
     {
-      GLogger.DoLogLine(args.LogEntry, GLogger.OutputFromEnum.Service, ServiceModuleType.ToPdf, "", false);
+      GLogger.DoLogLine(args.LogEntry, GLogger.OutputFromEnum.SystemService, ServiceModuleType.ValidationPdfA, "", false);
     }
 
     /// <summary>
@@ -860,7 +861,7 @@ namespace Telvovio.ToPDF.Support
             var headerInfo = string.Format("{0}{1}{2}", version, PdfHeaderInfoSeparator, type);
             return new PdfValidationResult(PdfValidationPlugin.PdfHeader, IsValidByHeaderConformation(type), headerInfo, true)
             {
-              Conformance = headerInfo.StringToPdfType(),
+              Conformance = GSupportCommon.StringToPdfType(headerInfo),
             };
           }
         }
@@ -870,7 +871,7 @@ namespace Telvovio.ToPDF.Support
 
         return new PdfValidationResult(PdfValidationPlugin.PdfHeader, false, headerInfoUndefined, true)
         {
-          Conformance = headerInfoUndefined.StringToPdfType()
+          Conformance = GSupportCommon.StringToPdfType(headerInfoUndefined)
         };
       }
       catch (Exception ex)
@@ -1462,7 +1463,7 @@ namespace Telvovio.ToPDF.Support
       var originalPageSize = sourcePdf.PageSize(p);
       // Top-left coordinates are set on both engines, so the extracted text positions line up on
       // the new page.
-      sourcePdf.PageCoordSystem = GPdfEngine.PageCoord.TopLeft;
+      sourcePdf.PageCoordSystem = GPdfEngine.PageCoord.Gdi;
       Telvovio.Report.Implementation.CTM ctm = null;
       using (Bitmap img = sourcePdf.ExportToImage(p, size, 0, out ctm))
       {
@@ -1547,7 +1548,7 @@ namespace Telvovio.ToPDF.Support
           }
         }
 
-        newpdf.PageCoordSystem = GPdfEngine.PageCoord.TopLeft;
+        newpdf.PageCoordSystem = GPdfEngine.PageCoord.Gdi;
         log.WriteLn("InsertImage " + imgFilePath + " " + File.Exists(imgFilePath), LogSeverity.Debug);
         newpdf.SetPageSize(originalPageSize);
         newpdf.InsertImage(imgFilePath, GPdfEngine.ImageEncoding.JP2K, GPdfEngine.ImageCompressionLevel.Max);

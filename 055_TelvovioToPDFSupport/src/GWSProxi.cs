@@ -1,6 +1,6 @@
 using System;
-using GConParams = Telvovio.DocConv.Common.GConnectionParams;
-using GPath = Telvovio.DocConv.Common.GPath;
+// using GConParams = Telvovio.DocConv.Common.GConnectionParams; (no such class: GConParams is this namespace's)
+// using GPath = Telvovio.DocConv.Common.GPath; (no such class; not used)
 using System.Net;
 using System.Net.NetworkInformation;
 using Telvovio.DocConv.Common;

@@ -4,7 +4,11 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Diagnostics;
+using System.Drawing.Imaging;
+using System.Reflection;
 using UglyToad.PdfPig;
+using UglyToad.PdfPig.Core;
 using UglyToad.PdfPig.Content;
 using UglyToad.PdfPig.Writer;
 
@@ -34,16 +38,37 @@ namespace Telvovio.Report.Interface
       public double y2;
     }
 
+    /// <summary>Encoding of an inserted image: PdfPig writes PNG (lossless) and JPEG, JPEG 2000 is written as PNG.</summary>
+    public enum ImageEncoding
+    {
+      Flate,
+      JPEG,
+      JP2K
+    }
+
+    public enum ImageCompressionLevel
+    {
+      Default,
+      Max
+    }
+
+    /// <summary>A page: one of a merged or imported file (Doc, Number, Path), or a new one with an image and invisible text.</summary>
     private class PageRef
     {
       public PdfDocument Doc;
       public int Number;
+      public string Path;
+      public double Width;
+      public double Height;
+      public byte[] Png;
+      public List<TextAndPos> Text;
     }
 
     private readonly List<PdfDocument> m_Sources = new List<PdfDocument>();
     private readonly List<PageRef> m_Pages = new List<PageRef>();
     private string m_Path;
     private PdfAStandard m_Standard;
+    private SizeF? m_NextPageSize;
 
     public PageCoord PageCoordSystem { get; set; }
 
@@ -91,12 +116,123 @@ namespace Telvovio.Report.Interface
       PdfDocument doc = PdfDocument.Open(File.ReadAllBytes(filePath));
       m_Sources.Add(doc);
       for (int i = 1; i <= doc.NumberOfPages; i++)
-        m_Pages.Add(new PageRef { Doc = doc, Number = i });
+        m_Pages.Add(new PageRef { Doc = doc, Number = i, Path = filePath });
+    }
+
+    /// <summary>Appends one page of a PDF file.</summary>
+    public void ImportPage(string filePath, int pageNumber)
+    {
+      PdfDocument doc = PdfDocument.Open(File.ReadAllBytes(filePath));
+      m_Sources.Add(doc);
+      if (pageNumber < 1 || pageNumber > doc.NumberOfPages)
+        throw new ArgumentOutOfRangeException("pageNumber", pageNumber, "The file has " + doc.NumberOfPages + " pages");
+      m_Pages.Add(new PageRef { Doc = doc, Number = pageNumber, Path = filePath });
+    }
+
+    /// <summary>Size (points) of the page the next InsertImage makes.</summary>
+    public void SetPageSize(SizeF size)
+    {
+      m_NextPageSize = size;
+    }
+
+    public void InsertImage(string imagePath)
+    {
+      InsertImage(imagePath, ImageEncoding.Flate, ImageCompressionLevel.Default);
+    }
+
+    /// <summary>
+    /// Appends a page covered by the image: of the size set by SetPageSize, else of the image's size at its resolution.
+    /// </summary>
+    public void InsertImage(string imagePath, ImageEncoding encoding, ImageCompressionLevel level)
+    {
+      using (Bitmap bmp = new Bitmap(imagePath))
+      using (MemoryStream png = new MemoryStream())
+      {
+        bmp.Save(png, ImageFormat.Png);
+        SizeF size = m_NextPageSize ?? new SizeF(bmp.Width * 72f / (bmp.HorizontalResolution > 0 ? bmp.HorizontalResolution : 96f),
+          bmp.Height * 72f / (bmp.VerticalResolution > 0 ? bmp.VerticalResolution : 96f));
+        m_Pages.Add(new PageRef { Width = size.Width, Height = size.Height, Png = png.ToArray(), Text = new List<TextAndPos>() });
+      }
+      m_NextPageSize = null;
+    }
+
+    /// <summary>Puts the characters as invisible text (a text layer) on a page that InsertImage made, at their boxes.</summary>
+    public void InsertInvisibleTextAndPos(int pageNumber, IEnumerable<TextAndPos> text)
+    {
+      PageRef page = m_Pages[pageNumber - 1];
+      if (page.Text == null)
+        throw new InvalidOperationException("Text is put only on a page made by InsertImage");
+      page.Text.AddRange(text);
+    }
+
+    /// <summary>
+    /// An ICC profile for a colour space from a resource of the assembly: PdfPig writes its own sRGB output intent
+    /// into a PDF/A, so the profile is not embedded.
+    /// </summary>
+    public void RegisterIcc(string name, Assembly assembly, string resourceName)
+    {
+    }
+
+    /// <summary>The saved document holds the pages' content without the form (PdfPig carries no fields over).</summary>
+    public void FlattenForm()
+    {
+    }
+
+    /// <summary>Embedding files is not done by this engine (PdfPig writes no embedded files).</summary>
+    public void InsertAttachment(string filePath, string name)
+    {
+      throw new NotSupportedException("The PDF engine embeds no files: " + name);
+    }
+
+    /// <summary>
+    /// The page as an image of the given size (Ghostscript renders it); ctm maps the page's points to the image's pixels.
+    /// </summary>
+    public Bitmap ExportToImage(int pageNumber, Size size, int rotate, out Telvovio.Report.Implementation.CTM ctm)
+    {
+      PageRef p = m_Pages[pageNumber - 1];
+      if (p.Path == null)
+        throw new InvalidOperationException("Only a page of a merged file is rendered");
+      SizeF pageSize = PageSize(pageNumber);
+      string png = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+      try
+      {
+        ProcessStartInfo gs = new ProcessStartInfo("gs", string.Format("-q -dNOPAUSE -dBATCH -dSAFER -sDEVICE=png16m -dFirstPage={0} -dLastPage={0} -g{1}x{2} -dPDFFitPage -sOutputFile=\"{3}\" \"{4}\"",
+          p.Number, size.Width, size.Height, png, p.Path)) { UseShellExecute = false, RedirectStandardError = true, CreateNoWindow = true };
+        using (Process proc = Process.Start(gs))
+        {
+          string err = proc.StandardError.ReadToEnd();
+          proc.WaitForExit();
+          if (proc.ExitCode != 0 || !File.Exists(png))
+            throw new InvalidOperationException("Ghostscript did not render page " + pageNumber + ": " + err);
+        }
+        Bitmap result;
+        using (Bitmap rendered = new Bitmap(png))
+          result = new Bitmap(rendered);
+        if (rotate % 360 == 90) result.RotateFlip(RotateFlipType.Rotate90FlipNone);
+        else if (rotate % 360 == 180) result.RotateFlip(RotateFlipType.Rotate180FlipNone);
+        else if (rotate % 360 == 270) result.RotateFlip(RotateFlipType.Rotate270FlipNone);
+        ctm = new Telvovio.Report.Implementation.CTM(size.Width / pageSize.Width, 0, 0, -size.Height / pageSize.Height, 0, size.Height);
+        return result;
+      }
+      finally
+      {
+        if (File.Exists(png))
+          File.Delete(png);
+      }
+    }
+
+    public Bitmap ExportToImage(int pageNumber, Size size, int rotate)
+    {
+      Telvovio.Report.Implementation.CTM ctm;
+      return ExportToImage(pageNumber, size, rotate, out ctm);
     }
 
     /// <summary>Size of a page in points.</summary>
     public SizeF PageSize(int pageNumber)
     {
+      PageRef p = m_Pages[pageNumber - 1];
+      if (p.Doc == null)
+        return new SizeF((float)p.Width, (float)p.Height);
       Page page = GetPage(pageNumber);
       return new SizeF((float)page.Width, (float)page.Height);
     }
@@ -107,6 +243,13 @@ namespace Telvovio.Report.Interface
       SizeF size = PageSize(pageNumber);
       double scale = Math.Min(maxSize.Width / size.Width, maxSize.Height / size.Height);
       return new Size((int)Math.Round(size.Width * scale), (int)Math.Round(size.Height * scale));
+    }
+
+    /// <summary>As CalcPageSize, of the page turned by rotate degrees (90 and 270 swap its sides).</summary>
+    public Size CalcPageSize(int pageNumber, Size maxSize, int rotate)
+    {
+      Size size = CalcPageSize(pageNumber, rotate % 180 == 0 ? maxSize : new Size(maxSize.Height, maxSize.Width));
+      return rotate % 180 == 0 ? size : new Size(size.Height, size.Width);
     }
 
     public IEnumerable<TextAndPos> ExtractTextAndPos(int pageNumber)
@@ -139,10 +282,42 @@ namespace Telvovio.Report.Interface
     {
       using (PdfDocumentBuilder builder = new PdfDocumentBuilder { ArchiveStandard = m_Standard })
       {
+        PdfDocumentBuilder.AddedFont font = null;
         foreach (PageRef p in m_Pages)
-          builder.AddPage(p.Doc, p.Number);
+        {
+          if (p.Doc != null)
+          {
+            builder.AddPage(p.Doc, p.Number);
+            continue;
+          }
+          PdfPageBuilder page = builder.AddPage(p.Width, p.Height);
+          page.AddPng(p.Png, new PdfRectangle(0, 0, p.Width, p.Height));
+          if (p.Text.Count == 0)
+            continue;
+          font = font ?? builder.AddStandard14Font(UglyToad.PdfPig.Fonts.Standard14Fonts.Standard14Font.TimesRoman);
+          page.SetTextRenderingMode(TextRenderingMode.Neither);
+          foreach (TextAndPos t in p.Text)
+          {
+            double y = PageCoordSystem == PageCoord.Gdi ? p.Height - t.y2 : t.y1;
+            double fontSize = Math.Max(1, Math.Abs(t.y2 - t.y1));
+            try
+            {
+              page.AddText(t.c, fontSize, new PdfPoint(t.x1, y), font);
+            }
+            catch (Exception)
+            {
+              // a character the standard font cannot write stays out of the text layer
+            }
+          }
+        }
         File.WriteAllBytes(m_Path, builder.Build());
       }
+    }
+
+    /// <summary>Save (optimize: the same output).</summary>
+    public void Save(bool optimize)
+    {
+      Save();
     }
 
     public void OptimizedSave()
@@ -202,6 +377,8 @@ namespace Telvovio.Report.Interface
     private Page GetPage(int pageNumber)
     {
       PageRef p = m_Pages[pageNumber - 1];
+      if (p.Doc == null)
+        throw new InvalidOperationException("Page " + pageNumber + " is a new page");
       return p.Doc.GetPage(p.Number);
     }
 
@@ -228,6 +405,86 @@ namespace Telvovio.Report.Interface
     {
       get { return typeof(PdfDocument).Assembly.GetName().Version.Build; }
     }
+
+    /// <summary>The version of the engine that checks (here PdfPig's).</summary>
+    public string DynaPDFVersion
+    {
+      get { return "PdfPig " + typeof(PdfDocument).Assembly.GetName().Version; }
+    }
+
+    /// <summary>The findings of the last check, one a line.</summary>
+    public StringBuilder Console { get; } = new StringBuilder();
+
+    /// <summary>PDF/A-1 (normalize: any part).</summary>
+    public bool Validate(string filePath, bool normalize, string newFile)
+    {
+      return Check(filePath, normalize ? 0 : 1, normalize, newFile, PdfAStandard.A1B);
+    }
+
+    public bool ValidateA2(string filePath, bool normalize, string newFile)
+    {
+      return Check(filePath, 2, normalize, newFile, PdfAStandard.A2B);
+    }
+
+    public bool ValidateA3(string filePath, bool normalize, string newFile)
+    {
+      return Check(filePath, 3, normalize, newFile, PdfAStandard.A3B);
+    }
+
+    /// <summary>
+    /// The file opens as PDF, is not encrypted, its XMP metadata names PDF/A of the part (0: any) and, for PDF/A-1, it
+    /// embeds no files. Normalize writes the pages as a PDF/A of the standard to newFile instead of failing the part.
+    /// </summary>
+    private bool Check(string filePath, int part, bool normalize, string newFile, PdfAStandard standard)
+    {
+      Console.Clear();
+      PdfDocument doc;
+      try
+      {
+        doc = PdfDocument.Open(File.ReadAllBytes(filePath));
+      }
+      catch (Exception ex)
+      {
+        Console.AppendLine("The file is not a readable PDF: " + ex.Message);
+        return false;
+      }
+      using (doc)
+      {
+        if (doc.IsEncrypted)
+          Console.AppendLine("The document is encrypted.");
+        XmpMetadata xmp;
+        string metadata = doc.TryGetXmpMetadata(out xmp) ? Encoding.UTF8.GetString(xmp.GetXmlBytes().ToArray()) : "";
+        string declared = ReadPdfaId(metadata, "part");
+        if (declared == null)
+          Console.AppendLine("The XMP metadata declares no PDF/A part (pdfaid:part).");
+        else if (part != 0 && declared != part.ToString())
+          Console.AppendLine("The XMP metadata declares PDF/A-" + declared + ", not PDF/A-" + part + ".");
+        if (part == 1 && doc.Advanced.TryGetEmbeddedFiles(out IReadOnlyList<EmbeddedFile> files) && files.Count > 0)
+          Console.AppendLine("PDF/A-1 embeds no files; the document embeds " + files.Count + ".");
+        if (Console.Length == 0)
+          return true;
+        if (!normalize || doc.IsEncrypted)
+          return false;
+      }
+      using (GPdfEngine normalized = new GPdfEngine())
+      {
+        if (standard == PdfAStandard.A2B) normalized.NewPdfA2(newFile);
+        else if (standard == PdfAStandard.A3B) normalized.NewPdfA3(newFile);
+        else normalized.NewPdf(newFile);
+        normalized.MergeIn(filePath);
+        normalized.Save();
+      }
+      Console.AppendLine("Normalized to " + standard + ": " + newFile);
+      return true;
+    }
+
+    /// <summary>The value of pdfaid:part or pdfaid:conformance (element or attribute form), else null.</summary>
+    private static string ReadPdfaId(string metadata, string name)
+    {
+      System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(metadata,
+        "pdfaid:" + name + @"(?:\s*=\s*[""']([^""']*)[""']|>\s*([^<\s]*)\s*<)");
+      return m.Success ? (m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value) : null;
+    }
   }
 
   /// <summary>
@@ -235,6 +492,25 @@ namespace Telvovio.Report.Interface
   /// </summary>
   public class FontGlyphChecker : IDisposable
   {
+    private static readonly Encoding s_WinAnsi = Encoding.GetEncoding(1252, EncoderFallback.ExceptionFallback, DecoderFallback.ExceptionFallback);
+
+    /// <summary>
+    /// Whether the font writes the character: the engine writes text in a standard font (Times/Helvetica/Courier by the
+    /// name), whose encoding is WinAnsi.
+    /// </summary>
+    public bool TestGlyph(char chr, string fontName)
+    {
+      try
+      {
+        s_WinAnsi.GetBytes(new[] { chr });
+        return !char.IsControl(chr);
+      }
+      catch (EncoderFallbackException)
+      {
+        return false;
+      }
+    }
+
     public void Dispose()
     {
     }

@@ -1,0 +1,345 @@
+namespace Telvovio.ToPDF.Support.LTDWebService {
+    using System.Xml.Serialization;
+
+    // The enums and the completed-event types of the long-term-docs web reference (LTDWebService.cs) that its other
+    // files name; enum members are those the code names (the service's schema is not in the code).
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum PdfFormat { PDF, PDF_A_1a, PDF_A_1b, PDF_A_2a, PDF_A_2b, PDF_A_2u, PDF_A_3a, PDF_A_3b, PDF_A_3u }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum PageSize { A4 }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum PageOrientation { Portrait }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum PlacementMode { AllPages }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum PlacementLayer { Bottom }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum Barcode_Subtype { Barcode_QR }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum VerticalPosition { Center }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum HorizontalPosition { Center }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum MergeMode { Overwrite }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum EncryptionAlgorithm { PdfEncryption128BitRC4 }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum Coordinates_Format { Points }
+
+    // No caller names a value of these.
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum DocType { }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum SignatureType { }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum AttachmentType { }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum RevocationChecking { }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum Attachments_Settings { }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum ZFO_options { }
+
+    [XmlType(Namespace="http://docservice.example/longtermdocs/")]
+    public enum ConvertPdfResult { }
+
+    public delegate void TestWebServiceCompletedEventHandler(object sender, TestWebServiceCompletedEventArgs e);
+    public partial class TestWebServiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal TestWebServiceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+
+    public delegate void TestLicenceCompletedEventHandler(object sender, TestLicenceCompletedEventArgs e);
+    public partial class TestLicenceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal TestLicenceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+
+    public delegate void ConvertFileCompletedEventHandler(object sender, ConvertFileCompletedEventArgs e);
+    public partial class ConvertFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ConvertFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void ConvertFileExCompletedEventHandler(object sender, ConvertFileExCompletedEventArgs e);
+    public partial class ConvertFileExCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ConvertFileExCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void ConvertFileFromURLCompletedEventHandler(object sender, ConvertFileFromURLCompletedEventArgs e);
+    public partial class ConvertFileFromURLCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ConvertFileFromURLCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+        public string UploadedFileURL { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[1])); } }
+        public string Report { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[2])); } }
+        public string ErrorMessage { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[3])); } }
+    }
+
+    public delegate void CompressPDFCompletedEventHandler(object sender, CompressPDFCompletedEventArgs e);
+    public partial class CompressPDFCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CompressPDFCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void TestConvertFileCompletedEventHandler(object sender, TestConvertFileCompletedEventArgs e);
+    public partial class TestConvertFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal TestConvertFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+
+    public delegate void GetProfileListCompletedEventHandler(object sender, GetProfileListCompletedEventArgs e);
+    public partial class GetProfileListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetProfileListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+        public string Profiles { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[1])); } }
+        public string ErrorMessage { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[2])); } }
+    }
+
+    public delegate void GetTimeStampCompletedEventHandler(object sender, GetTimeStampCompletedEventArgs e);
+    public partial class GetTimeStampCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetTimeStampCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+        public string Error { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[1])); } }
+    }
+
+    public delegate void TestTimeStampServiceCompletedEventHandler(object sender, TestTimeStampServiceCompletedEventArgs e);
+    public partial class TestTimeStampServiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal TestTimeStampServiceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+
+    public delegate void pdfaVerifyCompletedEventHandler(object sender, pdfaVerifyCompletedEventArgs e);
+    public partial class pdfaVerifyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal pdfaVerifyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void pdfaConvertCompletedEventHandler(object sender, pdfaConvertCompletedEventArgs e);
+    public partial class pdfaConvertCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal pdfaConvertCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void pdfaConvertExCompletedEventHandler(object sender, pdfaConvertExCompletedEventArgs e);
+    public partial class pdfaConvertExCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal pdfaConvertExCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void TestPDFACompletedEventHandler(object sender, TestPDFACompletedEventArgs e);
+    public partial class TestPDFACompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal TestPDFACompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+
+    public delegate void ltvAnalyzeCompletedEventHandler(object sender, ltvAnalyzeCompletedEventArgs e);
+    public partial class ltvAnalyzeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ltvAnalyzeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DocInfo Result { get { this.RaiseExceptionIfNecessary(); return ((DocInfo)(this.results[0])); } }
+    }
+
+    public delegate void ltvRegisterCompletedEventHandler(object sender, ltvRegisterCompletedEventArgs e);
+    public partial class ltvRegisterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ltvRegisterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DocEvidence Result { get { this.RaiseExceptionIfNecessary(); return ((DocEvidence)(this.results[0])); } }
+    }
+
+    public delegate void ltvUpdateCompletedEventHandler(object sender, ltvUpdateCompletedEventArgs e);
+    public partial class ltvUpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ltvUpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DocEvidence Result { get { this.RaiseExceptionIfNecessary(); return ((DocEvidence)(this.results[0])); } }
+    }
+
+    public delegate void ltvUnregisterCompletedEventHandler(object sender, ltvUnregisterCompletedEventArgs e);
+    public partial class ltvUnregisterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ltvUnregisterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+        public string StatusMessage { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[1])); } }
+    }
+
+    public delegate void ltvGetInfoCompletedEventHandler(object sender, ltvGetInfoCompletedEventArgs e);
+    public partial class ltvGetInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ltvGetInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DocEvidence Result { get { this.RaiseExceptionIfNecessary(); return ((DocEvidence)(this.results[0])); } }
+        public int StatusCode { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[1])); } }
+        public string StatusMessage { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[2])); } }
+    }
+
+    public delegate void ltvGetForUpdateCompletedEventHandler(object sender, ltvGetForUpdateCompletedEventArgs e);
+    public partial class ltvGetForUpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ltvGetForUpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public string[] Result { get { this.RaiseExceptionIfNecessary(); return ((string[])(this.results[0])); } }
+        public int StatusCode { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[1])); } }
+        public string StatusMessage { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[2])); } }
+    }
+
+    public delegate void ltvSignCompletedEventHandler(object sender, ltvSignCompletedEventArgs e);
+    public partial class ltvSignCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ltvSignCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public byte[] Result { get { this.RaiseExceptionIfNecessary(); return ((byte[])(this.results[0])); } }
+    }
+
+    public delegate void ltvSign2CompletedEventHandler(object sender, ltvSign2CompletedEventArgs e);
+    public partial class ltvSign2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ltvSign2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public byte[] Result { get { this.RaiseExceptionIfNecessary(); return ((byte[])(this.results[0])); } }
+    }
+
+    public delegate void ltvTimestampCompletedEventHandler(object sender, ltvTimestampCompletedEventArgs e);
+    public partial class ltvTimestampCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ltvTimestampCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public byte[] Result { get { this.RaiseExceptionIfNecessary(); return ((byte[])(this.results[0])); } }
+    }
+
+    public delegate void TestLTVCompletedEventHandler(object sender, TestLTVCompletedEventArgs e);
+    public partial class TestLTVCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal TestLTVCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+
+    public delegate void GetVersionInfoCompletedEventHandler(object sender, GetVersionInfoCompletedEventArgs e);
+    public partial class GetVersionInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetVersionInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+
+    public delegate void TestOCRCompletedEventHandler(object sender, TestOCRCompletedEventArgs e);
+    public partial class TestOCRCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal TestOCRCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+
+    public delegate void PdfToTextCompletedEventHandler(object sender, PdfToTextCompletedEventArgs e);
+    public partial class PdfToTextCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal PdfToTextCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void PdfToText2CompletedEventHandler(object sender, PdfToText2CompletedEventArgs e);
+    public partial class PdfToText2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal PdfToText2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void ReadBarcodeCompletedEventHandler(object sender, ReadBarcodeCompletedEventArgs e);
+    public partial class ReadBarcodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ReadBarcodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void ReadBarcodeToStringCompletedEventHandler(object sender, ReadBarcodeToStringCompletedEventArgs e);
+    public partial class ReadBarcodeToStringCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ReadBarcodeToStringCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void GenerateBarcodeToPDFCompletedEventHandler(object sender, GenerateBarcodeToPDFCompletedEventArgs e);
+    public partial class GenerateBarcodeToPDFCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GenerateBarcodeToPDFCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void GenerateBarcodeToImageCompletedEventHandler(object sender, GenerateBarcodeToImageCompletedEventArgs e);
+    public partial class GenerateBarcodeToImageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GenerateBarcodeToImageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void GenerateCBA_QR_ToPDFCompletedEventHandler(object sender, GenerateCBA_QR_ToPDFCompletedEventArgs e);
+    public partial class GenerateCBA_QR_ToPDFCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GenerateCBA_QR_ToPDFCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void GenerateCBA_QR_ToImageCompletedEventHandler(object sender, GenerateCBA_QR_ToImageCompletedEventArgs e);
+    public partial class GenerateCBA_QR_ToImageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GenerateCBA_QR_ToImageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void AddAttachmentCompletedEventHandler(object sender, AddAttachmentCompletedEventArgs e);
+    public partial class AddAttachmentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal AddAttachmentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+
+    public delegate void ConvertWebPageCompletedEventHandler(object sender, ConvertWebPageCompletedEventArgs e);
+    public partial class ConvertWebPageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ConvertWebPageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void GetSignatureReport2CompletedEventHandler(object sender, GetSignatureReport2CompletedEventArgs e);
+    public partial class GetSignatureReport2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetSignatureReport2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+
+    public delegate void GetSignatureReportCompletedEventHandler(object sender, GetSignatureReportCompletedEventArgs e);
+    public partial class GetSignatureReportCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetSignatureReportCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public ConvertPdfResult Result { get { this.RaiseExceptionIfNecessary(); return ((ConvertPdfResult)(this.results[0])); } }
+    }
+
+    public delegate void facRegisterFileCompletedEventHandler(object sender, facRegisterFileCompletedEventArgs e);
+    public partial class facRegisterFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal facRegisterFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+}
