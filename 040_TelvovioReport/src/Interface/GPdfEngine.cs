@@ -294,7 +294,7 @@ namespace Telvovio.Report.Interface
           page.AddPng(p.Png, new PdfRectangle(0, 0, p.Width, p.Height));
           if (p.Text.Count == 0)
             continue;
-          font = font ?? builder.AddStandard14Font(UglyToad.PdfPig.Fonts.Standard14Fonts.Standard14Font.TimesRoman);
+          font = font ?? TextFont(builder);
           page.SetTextRenderingMode(TextRenderingMode.Neither);
           foreach (TextAndPos t in p.Text)
           {
@@ -312,6 +312,25 @@ namespace Telvovio.Report.Interface
         }
         File.WriteAllBytes(m_Path, builder.Build());
       }
+    }
+
+    /// <summary>
+    /// The font of the text layer: Times (standard font) in a plain PDF; a PDF/A embeds its fonts, so there a serif
+    /// TrueType font of the system (Times New Roman, else DejaVu Serif).
+    /// </summary>
+    private PdfDocumentBuilder.AddedFont TextFont(PdfDocumentBuilder builder)
+    {
+      if (m_Standard == PdfAStandard.None)
+        return builder.AddStandard14Font(UglyToad.PdfPig.Fonts.Standard14Fonts.Standard14Font.TimesRoman);
+      string[] candidates =
+      {
+        System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "times.ttf"),
+        "/usr/share/fonts/truetype/dejavu/DejaVuSerif.ttf"
+      };
+      string file = candidates.FirstOrDefault(File.Exists);
+      if (file == null)
+        throw new FileNotFoundException("No TrueType font for the text layer of a PDF/A");
+      return builder.AddTrueTypeFont(File.ReadAllBytes(file));
     }
 
     /// <summary>Save (optimize: the same output).</summary>
