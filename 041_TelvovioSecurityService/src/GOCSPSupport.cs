@@ -458,7 +458,7 @@ namespace Telvovio.Security.Service
 
                     // Basic-style authentication (1) needs both user and password; otherwise NTLM
                     // (3) or none (0) is chosen from the proxy setting.
-                    if (!GExtensionMethods.IsNullOrEmpty(proxy.ProxyUsername) && !GExtensionMethods.IsNullOrEmpty(ocspClient.HTTPClient.HTTPProxyPassword))
+                    if (!StringExtensions.IsNullOrEmpty(proxy.ProxyUsername) && !StringExtensions.IsNullOrEmpty(ocspClient.HTTPClient.HTTPProxyPassword))
                     {
                         ocspClient.HTTPClient.HTTPProxyAuthentication = 1;
                     }

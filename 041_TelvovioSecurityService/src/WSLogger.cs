@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-using Telvovio.Security.Service.RSeCv2;
+// using Telvovio.Security.Service.RSeCv2; (a namespace no part holds; nothing of it is used)
 using Telvovio.Security.Service;
 
 using Telvovio.General;

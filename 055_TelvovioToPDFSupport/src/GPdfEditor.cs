@@ -177,7 +177,7 @@ namespace Telvovio.ToPDF.Support
                                 // stretched back over the original dimensions. The kept text then
                                 // lines up with the image in GDI coordinates.
                                 redactedPdf.SetPageSize(origSize);
-                                redactedPdf.InsertImage(imgPathForText, GPdfEngine.ImageEncoding.JPG);
+                                redactedPdf.InsertImage(imgPathForText, GPdfEngine.ImageEncoding.JPEG);
                                 redactedPdf.InsertInvisibleTextAndPos(pageNumber, targetedText);
                             }
                             else

@@ -183,7 +183,7 @@ namespace Telvovio.ToPDF.Support
                     pars.Prm_Timeout = timeoutSec;
                     byte[] dks2PdfRes;
                     res = m_Client.ProcessDocumentSync(url,
-                                                       Telvovio.General.GExtensionMethods.IsNullOrEmpty(pars.Prm_GinisWsUrl) ? GIOSupport.FileToStream(sourcefilename) : null,
+                                                       Telvovio.General.StringExtensions.IsNullOrEmpty(pars.Prm_GinisWsUrl) ? GIOSupport.FileToStream(sourcefilename) : null,
                                                        pars,
                                                        out resultPars,
                                                        out dks2PdfRes,

@@ -76,11 +76,6 @@ namespace Telvovio.General {
             return a_text.IndexOf(a_value, a_comparison) >= 0;
         }
 
-        /// <summary>Whether the text is null or empty.</summary>
-        public static bool IsNullOrEmpty(this string a_text) {
-            return string.IsNullOrEmpty(a_text);
-        }
-
         /// <summary>A new array with the item added at the end (a null array counts as empty).</summary>
         public static T[] Add<T>(this T[] a_array, T a_item) {
             T[] result = new T[(a_array == null ? 0 : a_array.Length) + 1];

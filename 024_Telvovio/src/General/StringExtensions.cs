@@ -7,6 +7,11 @@ namespace Telvovio.General {
     /// (Written for the database layer; members that other parts call may be added beside.)
     /// </summary>
     public static partial class StringExtensions {
+        /// <summary>Whether the text is null or empty.</summary>
+        public static bool IsNullOrEmpty(this string a_text) {
+            return string.IsNullOrEmpty(a_text);
+        }
+
         /// <summary>The text before the mark (see GStrFce.CutTo).</summary>
         public static string CutTo(string a_text, string a_mark, bool a_include_mark = false) {
             return GStrFce.CutTo(a_text, a_mark, a_include_mark);

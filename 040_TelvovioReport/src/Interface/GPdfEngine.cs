@@ -38,7 +38,7 @@ namespace Telvovio.Report.Interface
       public double y2;
     }
 
-    /// <summary>Encoding of an inserted image: PdfPig writes PNG (lossless) and JPEG, JPEG 2000 is written as PNG.</summary>
+    /// <summary>Encoding of an inserted image: PdfPig writes PNG (Flate, lossless) and JPEG; JPEG 2000 is written as PNG.</summary>
     public enum ImageEncoding
     {
       Flate,
@@ -49,6 +49,7 @@ namespace Telvovio.Report.Interface
     public enum ImageCompressionLevel
     {
       Default,
+      Medium,
       Max
     }
 
@@ -60,7 +61,8 @@ namespace Telvovio.Report.Interface
       public string Path;
       public double Width;
       public double Height;
-      public byte[] Png;
+      public byte[] Image;
+      public bool Jpeg;
       public List<TextAndPos> Text;
     }
 
@@ -135,6 +137,26 @@ namespace Telvovio.Report.Interface
       m_NextPageSize = size;
     }
 
+    /// <summary>Size (points) of a page that InsertImage made (-1: of the page the next InsertImage makes).</summary>
+    public void SetPageSize(int pageNumber, SizeF size)
+    {
+      if (pageNumber == -1)
+      {
+        m_NextPageSize = size;
+        return;
+      }
+      PageRef p = m_Pages[pageNumber - 1];
+      if (p.Doc != null)
+        throw new InvalidOperationException("Page " + pageNumber + " is a page of a merged file");
+      p.Width = size.Width;
+      p.Height = size.Height;
+    }
+
+    public void InsertImage(string imagePath, ImageEncoding encoding)
+    {
+      InsertImage(imagePath, encoding, ImageCompressionLevel.Default);
+    }
+
     public void InsertImage(string imagePath)
     {
       InsertImage(imagePath, ImageEncoding.Flate, ImageCompressionLevel.Default);
@@ -146,12 +168,19 @@ namespace Telvovio.Report.Interface
     public void InsertImage(string imagePath, ImageEncoding encoding, ImageCompressionLevel level)
     {
       using (Bitmap bmp = new Bitmap(imagePath))
-      using (MemoryStream png = new MemoryStream())
+      using (MemoryStream image = new MemoryStream())
       {
-        bmp.Save(png, ImageFormat.Png);
+        if (encoding == ImageEncoding.JPEG)
+        {
+          EncoderParameters quality = new EncoderParameters(1);
+          quality.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, level == ImageCompressionLevel.Max ? 50L : level == ImageCompressionLevel.Medium ? 75L : 90L);
+          bmp.Save(image, ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Jpeg.Guid), quality);
+        }
+        else
+          bmp.Save(image, ImageFormat.Png);
         SizeF size = m_NextPageSize ?? new SizeF(bmp.Width * 72f / (bmp.HorizontalResolution > 0 ? bmp.HorizontalResolution : 96f),
           bmp.Height * 72f / (bmp.VerticalResolution > 0 ? bmp.VerticalResolution : 96f));
-        m_Pages.Add(new PageRef { Width = size.Width, Height = size.Height, Png = png.ToArray(), Text = new List<TextAndPos>() });
+        m_Pages.Add(new PageRef { Width = size.Width, Height = size.Height, Image = image.ToArray(), Jpeg = encoding == ImageEncoding.JPEG, Text = new List<TextAndPos>() });
       }
       m_NextPageSize = null;
     }
@@ -291,7 +320,10 @@ namespace Telvovio.Report.Interface
             continue;
           }
           PdfPageBuilder page = builder.AddPage(p.Width, p.Height);
-          page.AddPng(p.Png, new PdfRectangle(0, 0, p.Width, p.Height));
+          if (p.Jpeg)
+            page.AddJpeg(p.Image, new PdfRectangle(0, 0, p.Width, p.Height));
+          else
+            page.AddPng(p.Image, new PdfRectangle(0, 0, p.Width, p.Height));
           if (p.Text.Count == 0)
             continue;
           font = font ?? TextFont(builder);
