@@ -3,6 +3,13 @@ using System.Security.Cryptography.X509Certificates;
 using System.Web;
 using System.Numerics;
 
+// using Telvovio.General.Log; (a namespace no part holds)
+// using Telvovio.General.Json; (a namespace no part holds)
+// using Telvovio.General.Exceptions; (a namespace no part holds)
+// using Telvovio.General.IO; (a namespace no part holds)
+// using Telvovio.General.Localization; (a namespace no part holds)
+// using Telvovio.General.Xml; (a namespace no part holds)
+// using Telvovio.Security.Gui; (a namespace no part holds)
 using Telvovio.Security.Service;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.DocumentEngine;
@@ -10,7 +17,10 @@ using Telvovio.Support.Mail;
 using Telvovio.Support.SignVerify.S602;
 
 using Telvovio.DocConv.Common;
+// using Telvovio.DocConv.Common.General.IO.Sign_Verify.AiS602; (a namespace no part holds)
+// using Telvovio.DocConv.Common.General.IO.Sign_Verify.AiS602.PDF; (a namespace no part holds)
 
+// using ICA.VerifyClient; (a namespace no part holds)
 
 namespace Telvovio.Support.SignVerify.S602
 {
