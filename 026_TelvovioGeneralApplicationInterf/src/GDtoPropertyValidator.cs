@@ -64,7 +64,8 @@ namespace Telvovio.General.ApplicationInterface
         private static IEnumerable<GValidationResult> ValidateMember(Type dtoType, MemberInfo member, Type memberType, object value, string name, List<object> validatedDtos, string[] groups)
         {
             var required = (GRequiredAttribute)Attribute.GetCustomAttribute(member, typeof(GRequiredAttribute), true);
-            if (required != null && required.Required && IsInGroups(required.Group, groups) && IsEmpty(value))
+            if (required != null && required.Required && IsInGroups(required.Group, groups) && IsEmpty(value)
+                && !(required.AllowDbNull && value is IGDbType dbNull && dbNull.IsNull) && !(required.AllowEmptyStrings && TextOf(value) != null))
             {
                 yield return new GPropertyValidationResult(name, required.ErrorId != 0
                     ? GResources.GetResourceText(dtoType.Assembly, required.ErrorId, true)

@@ -1,7 +1,7 @@
 using Telvovio.General;
 
 using static Telvovio.Wfl.Interface.ParDoporuceneNeboNutneNaKonvertovaniDoPdf;
-using Telvovio.General.ApplicationInterface.TypeScript.TsServiceFactoryModel;
+//using Telvovio.General.ApplicationInterface.TypeScript.TsServiceFactoryModel; // namespace declared by no part
 
 namespace Telvovio.Wfl.Interface {
     public class DoporucenaNeboNutnaKonverzeDoPdfDto : IGDto {

@@ -19,15 +19,15 @@ namespace Telvovio.Wfl.Interface
     /// Each property holds the edit permission for the field of the same name in
     /// GDoruceniZasilkyDto.
     /// </summary>
-    public GPermission LzeEditovatZasilkaStavDoruceni { get; set; } = null;
+    public GPermission LzeEditovatZasilkaStavDoruceni { get; set; } = GPermission.Null;
 
-    public GPermission LzeEditovatZasilkaDatumUlozeni { get; set; } = null;
+    public GPermission LzeEditovatZasilkaDatumUlozeni { get; set; } = GPermission.Null;
 
-    public GPermission LzeEditovatZasilkaDatumDoruceni { get; set; } = null;
+    public GPermission LzeEditovatZasilkaDatumDoruceni { get; set; } = GPermission.Null;
 
-    public GPermission LzeEditovatZasilkaPriznakDoruceniFikci { get; set; } = null;
+    public GPermission LzeEditovatZasilkaPriznakDoruceniFikci { get; set; } = GPermission.Null;
 
-    public GPermission LzeEditovatPoznamka { get; set; } = null;
+    public GPermission LzeEditovatPoznamka { get; set; } = GPermission.Null;
   }
 
   public class GDoruceniZasilkyActionsPermissionDto : IGDto
@@ -35,9 +35,9 @@ namespace Telvovio.Wfl.Interface
     /// <summary>
     /// Permissions for editing, discarding changes, saving, and the storage-date action.
     /// </summary>
-    public GPermission LzeEditovat { get; set; } = null;
-    public GPermission LzeZrusitZmeny { get; set; } = null;
-    public GPermission LzeUlozit { get; set; } = null;
-    public GPermission LzeDatumUlozeni { get; set; } = null;
+    public GPermission LzeEditovat { get; set; } = GPermission.Null;
+    public GPermission LzeZrusitZmeny { get; set; } = GPermission.Null;
+    public GPermission LzeUlozit { get; set; } = GPermission.Null;
+    public GPermission LzeDatumUlozeni { get; set; } = GPermission.Null;
   }
 }

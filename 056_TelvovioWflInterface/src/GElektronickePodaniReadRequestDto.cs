@@ -1,7 +1,7 @@
 namespace Telvovio.Wfl.Interface
 {
     using Telvovio.General;
-    using Telvovio.General.AccessRules;
+    //using Telvovio.General.AccessRules; // namespace declared by no part
     using Telvovio.General.ApplicationInterface;
 
     /// <summary>

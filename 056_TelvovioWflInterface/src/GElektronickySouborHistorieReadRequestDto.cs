@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.AccessRules;
+//using Telvovio.General.AccessRules; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Interface

@@ -1,9 +1,9 @@
 using System;
-using Telvovio.ControlsLogic.Interface.Dto;
+//using Telvovio.ControlsLogic.Interface.Dto; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ele.Interface.Docs;
+//using Telvovio.Ele.Interface.Docs; // namespace declared by no part
 using Telvovio.Ele.Interface;
 using Telvovio.ControlsLogic.Interface;
 

@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.ApplicationInterface.TypeScript.TsServiceFactoryModel;
+//using Telvovio.General.ApplicationInterface.TypeScript.TsServiceFactoryModel; // namespace declared by no part
 
 
 namespace Telvovio.Wfl.Interface {

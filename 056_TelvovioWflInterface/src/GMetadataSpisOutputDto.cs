@@ -1,6 +1,6 @@
 using Telvovio.General;
 using System;
-using Telvovio.General.ApplicationInterface.TypeScript.TsServiceFactoryModel;
+//using Telvovio.General.ApplicationInterface.TypeScript.TsServiceFactoryModel; // namespace declared by no part
 
 namespace Telvovio.Wfl.Interface {
     public class GMetadataSpisOutputDto : IGDto {

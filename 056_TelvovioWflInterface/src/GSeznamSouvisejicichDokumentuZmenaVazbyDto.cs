@@ -1,6 +1,6 @@
 using System.Security.Policy;
 using Telvovio.General;
-using Telvovio.Tools.DopisOnline;
+//using Telvovio.Tools.DopisOnline; // namespace declared by no part
 
 namespace Telvovio.Wfl.Interface
 {

@@ -1,6 +1,7 @@
 namespace Telvovio.Wfl.Interface {
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General;
+    using Telvovio.Ele.Interface;
 
     public class GSoucastReadRequestDto : IGDto {
         /// <summary>

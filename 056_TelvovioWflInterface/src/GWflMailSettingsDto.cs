@@ -67,7 +67,7 @@ namespace Telvovio.Wfl.Interface
 			IxsFsk = row.ixs_fsk;
 			// The raw id_csk value is wrapped in the enum type. No check is made that the code is
 			// one of the known values.
-			IdCsk = new GWflccskEnum(row.id_csk);
+			IdCsk = new GWflccskEnum(GInt16.Parse(row.id_csk));
 			// The body is stored split across four note columns and is joined back in column
 			// order. For example, "Dob" + "rý " + "den" + "" gives "Dobrý den".
 			CustomEmailBody = row.poznamka + row.poznamka_2 + row.poznamka_3 + row.poznamka_4;

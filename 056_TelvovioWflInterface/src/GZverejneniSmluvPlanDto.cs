@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.ControlsLogic.Interface.Dto;
+//using Telvovio.ControlsLogic.Interface.Dto; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.ControlsLogic.Interface;
 

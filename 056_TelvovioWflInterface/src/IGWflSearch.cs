@@ -2,7 +2,7 @@ using Telvovio.Ele.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
-using Telvovio.Gwsk.Interface;
+//using Telvovio.Gwsk.Interface; // namespace declared by no part
 using Telvovio.Wfl.Interface.Lists;
 using System.Collections.Generic;
 using System.Data;

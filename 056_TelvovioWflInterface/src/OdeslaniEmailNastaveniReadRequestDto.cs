@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.ApplicationInterface.AccessRules;
+//using Telvovio.General.ApplicationInterface.AccessRules; // namespace declared by no part
 
 namespace Telvovio.Wfl.Interface
 {

@@ -25,9 +25,23 @@ namespace Telvovio.General {
         public GIxsAttribute(int fieldType) : this(true, fieldType) {
         }
 
+        /// <param name="required">Whether the user must fill it in.</param>
+        /// <param name="group">Validation groups the check belongs to (see Group).</param>
+        public GIxsAttribute(bool required, string group) : this(required) {
+            Group = group;
+        }
+
+        /// <param name="fieldTypes">The kinds of identifier the member may hold; the first is FieldType.</param>
+        public GIxsAttribute(bool isUzivMandatory, params int[] fieldTypes) : this(isUzivMandatory, fieldTypes[0]) {
+            FieldTypes = fieldTypes;
+        }
+
         public bool IsUzivMandatory { get; private set; }
 
         public int FieldType { get; private set; }
+
+        /// <summary>All kinds the member may hold, when more than one is given.</summary>
+        public int[] FieldTypes { get; private set; }
 
         public bool UseCleanUp { get; private set; }
 

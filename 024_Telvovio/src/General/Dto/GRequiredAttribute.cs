@@ -57,6 +57,12 @@ namespace Telvovio.General {
         /// <summary>Validation groups (separated by ',' or ';'); null or empty: always.</summary>
         public string Group { get; set; }
 
+        /// <summary>A database null (a G type holding null) counts as a value.</summary>
+        public bool AllowDbNull { get; set; }
+
+        /// <summary>An empty or blank string counts as a value.</summary>
+        public bool AllowEmptyStrings { get; set; }
+
         /// <summary>Name of the static string property of ErrorMessageResourceType that gives the message for a missing value.</summary>
         public string ErrorMessageResourceName { get; set; }
 

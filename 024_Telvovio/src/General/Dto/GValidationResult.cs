@@ -25,9 +25,9 @@ namespace Telvovio.General {
             Severity = GSeverityLevelEnum.Error;
         }
 
-        public GValidationResult(string member, string message)
+        public GValidationResult(string property, string message)
             : this() {
-            Member = member;
+            Member = property;
             Message = message;
         }
 
