@@ -1,0 +1,17 @@
+using System;
+using Telvovio.General;
+
+namespace Telvovio.Wfl.Interface
+{
+    /// <summary>
+    /// The mails of the POP3 mailbox that GMailList.GetPOP3Mails returns (filled by GMailsLoader.GetMailSet);
+    /// no caller reads its tables by name.
+    /// </summary>
+    [Serializable]
+    public class GDSMailSet : GDataSet
+    {
+        public GDSMailSet() : base("GDSMailSet")
+        {
+        }
+    }
+}
