@@ -13,7 +13,7 @@ namespace Telvovio.Wfl.Interface
 
         public bool PredatNaOsobu { get; set; }
 
-        public Gin.IxsType TypSubjektu { get; set; } = Gin.IxsType.SU;
+        public Gin.IxsType TypSubjektu { get; set; } = Gin.IxsType.IxsSu;
 
         public GSuFunRefDto Prebirajici { get; set; } = new GSuFunRefDto();
 

@@ -14,7 +14,7 @@ namespace Telvovio.Wfl.Interface
 
         public GSuFunRefDto Predavajici { get; set; } = new GSuFunRefDto();
 
-        public Gin.IxsType TypSubjektu { get; set; } = Gin.IxsType.SU;
+        public Gin.IxsType TypSubjektu { get; set; } = Gin.IxsType.IxsSu;
 
         public bool PovolitPrevzetiIAnalogovych { get; set; }
 

@@ -132,187 +132,187 @@ namespace Telvovio.Wfl.Interface
             public GString ixp
             {
                 get { return GString.Parse(this["ixp"], Table.Columns["ixp"].MaxLength, true); }
-                set { SetValue("ixp", value); }
+                set { this["ixp"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GInt16 typ_elp
             {
                 get { return GInt16.Parse(this["typ_elp"]); }
-                set { SetValue("typ_elp", value); }
+                set { this["typ_elp"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString ixb
             {
                 get { return GString.Parse(this["ixb"], Table.Columns["ixb"].MaxLength, true); }
-                set { SetValue("ixb", value); }
+                set { this["ixb"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString ixs_ulo
             {
                 get { return GString.Parse(this["ixs_ulo"], Table.Columns["ixs_ulo"].MaxLength, true); }
-                set { SetValue("ixs_ulo", value); }
+                set { this["ixs_ulo"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GDateTime dat_zmena
             {
                 get { return GDateTime.Parse(this["dat_zmena"]); }
-                set { SetValue("dat_zmena", value); }
+                set { this["dat_zmena"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GDateTime dat_mpd
             {
                 get { return GDateTime.Parse(this["dat_mpd"]); }
-                set { SetValue("dat_mpd", value); }
+                set { this["dat_mpd"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GBoolean sel_row
             {
                 get { return GBoolean.Parse(this["sel_row"]); }
-                set { SetValue("sel_row", value); }
+                set { this["sel_row"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GInt16 stat_code
             {
                 get { return GInt16.Parse(this["stat_code"]); }
-                set { SetValue("stat_code", value); }
+                set { this["stat_code"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString stat_text
             {
                 get { return GString.Parse(this["stat_text"], Table.Columns["stat_text"].MaxLength, true); }
-                set { SetValue("stat_text", value); }
+                set { this["stat_text"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString popis
             {
                 get { return GString.Parse(this["popis"], Table.Columns["popis"].MaxLength, true); }
-                set { SetValue("popis", value); }
+                set { this["popis"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString soubor
             {
                 get { return GString.Parse(this["soubor"], Table.Columns["soubor"].MaxLength, true); }
-                set { SetValue("soubor", value); }
+                set { this["soubor"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString ixs_su_akt
             {
                 get { return GString.Parse(this["ixs_su_akt"], Table.Columns["ixs_su_akt"].MaxLength, true); }
-                set { SetValue("ixs_su_akt", value); }
+                set { this["ixs_su_akt"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString soubor_pri
             {
                 get { return GString.Parse(this["soubor_pri"], Table.Columns["soubor_pri"].MaxLength, true); }
-                set { SetValue("soubor_pri", value); }
+                set { this["soubor_pri"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString kov_typ_soub
             {
                 get { return GString.Parse(this["kov_typ_soub"], Table.Columns["kov_typ_soub"].MaxLength, true); }
-                set { SetValue("kov_typ_soub", value); }
+                set { this["kov_typ_soub"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GInt16 ser_cislo
             {
                 get { return GInt16.Parse(this["ser_cislo"]); }
-                set { SetValue("ser_cislo", value); }
+                set { this["ser_cislo"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString pdf_version
             {
                 get { return GString.Parse(this["pdf_version"], Table.Columns["pdf_version"].MaxLength, true); }
-                set { SetValue("pdf_version", value); }
+                set { this["pdf_version"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString pdf_type
             {
                 get { return GString.Parse(this["pdf_type"], Table.Columns["pdf_type"].MaxLength, true); }
-                set { SetValue("pdf_type", value); }
+                set { this["pdf_type"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GInt16 resultALC
             {
                 get { return GInt16.Parse(this["resultALC"]); }
-                set { SetValue("resultALC", value); }
+                set { this["resultALC"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString stat_ALC
             {
                 get { return GString.Parse(this["stat_ALC"], Table.Columns["stat_ALC"].MaxLength, true); }
-                set { SetValue("stat_ALC", value); }
+                set { this["stat_ALC"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString errALC
             {
                 get { return GString.Parse(this["errALC"], Table.Columns["errALC"].MaxLength, true); }
-                set { SetValue("errALC", value); }
+                set { this["errALC"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GInt16 resultDyna
             {
                 get { return GInt16.Parse(this["resultDyna"]); }
-                set { SetValue("resultDyna", value); }
+                set { this["resultDyna"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString stat_Dyna
             {
                 get { return GString.Parse(this["stat_Dyna"], Table.Columns["stat_Dyna"].MaxLength, true); }
-                set { SetValue("stat_Dyna", value); }
+                set { this["stat_Dyna"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString errDyna
             {
                 get { return GString.Parse(this["errDyna"], Table.Columns["errDyna"].MaxLength, true); }
-                set { SetValue("errDyna", value); }
+                set { this["errDyna"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString chyba
             {
                 get { return GString.Parse(this["chyba"], Table.Columns["chyba"].MaxLength, true); }
-                set { SetValue("chyba", value); }
+                set { this["chyba"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GInt16 resultPdfTools
             {
                 get { return GInt16.Parse(this["resultPdfTools"]); }
-                set { SetValue("resultPdfTools", value); }
+                set { this["resultPdfTools"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString stat_PdfTools
             {
                 get { return GString.Parse(this["stat_PdfTools"], Table.Columns["stat_PdfTools"].MaxLength, true); }
-                set { SetValue("stat_PdfTools", value); }
+                set { this["stat_PdfTools"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString errPdfTools
             {
                 get { return GString.Parse(this["errPdfTools"], Table.Columns["errPdfTools"].MaxLength, true); }
-                set { SetValue("errPdfTools", value); }
+                set { this["errPdfTools"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GInt16 pronom_id
             {
                 get { return GInt16.Parse(this["pronom_id"]); }
-                set { SetValue("pronom_id", value); }
+                set { this["pronom_id"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString nazev_rf_vlozil
             {
                 get { return GString.Parse(this["nazev_rf_vlozil"], Table.Columns["nazev_rf_vlozil"].MaxLength, true); }
-                set { SetValue("nazev_rf_vlozil", value); }
+                set { this["nazev_rf_vlozil"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GDateTime dat_vlozeni
             {
                 get { return GDateTime.Parse(this["dat_vlozeni"]); }
-                set { SetValue("dat_vlozeni", value); }
+                set { this["dat_vlozeni"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GInt16 konv_plugin
             {
                 get { return GInt16.Parse(this["konv_plugin"]); }
-                set { SetValue("konv_plugin", value); }
+                set { this["konv_plugin"] = value == null ? DBNull.Value : value.DbValue; }
             }
         }
 
@@ -400,97 +400,97 @@ namespace Telvovio.Wfl.Interface
             public GString ixp
             {
                 get { return GString.Parse(this["ixp"], Table.Columns["ixp"].MaxLength, true); }
-                set { SetValue("ixp", value); }
+                set { this["ixp"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GInt16 typ_elp
             {
                 get { return GInt16.Parse(this["typ_elp"]); }
-                set { SetValue("typ_elp", value); }
+                set { this["typ_elp"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString ixb
             {
                 get { return GString.Parse(this["ixb"], Table.Columns["ixb"].MaxLength, true); }
-                set { SetValue("ixb", value); }
+                set { this["ixb"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString ixs_ulo
             {
                 get { return GString.Parse(this["ixs_ulo"], Table.Columns["ixs_ulo"].MaxLength, true); }
-                set { SetValue("ixs_ulo", value); }
+                set { this["ixs_ulo"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GDateTime dat_zmena
             {
                 get { return GDateTime.Parse(this["dat_zmena"]); }
-                set { SetValue("dat_zmena", value); }
+                set { this["dat_zmena"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GDateTime dat_mpd
             {
                 get { return GDateTime.Parse(this["dat_mpd"]); }
-                set { SetValue("dat_mpd", value); }
+                set { this["dat_mpd"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GBoolean sel_row
             {
                 get { return GBoolean.Parse(this["sel_row"]); }
-                set { SetValue("sel_row", value); }
+                set { this["sel_row"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GInt16 stat_code
             {
                 get { return GInt16.Parse(this["stat_code"]); }
-                set { SetValue("stat_code", value); }
+                set { this["stat_code"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString stat_text
             {
                 get { return GString.Parse(this["stat_text"], Table.Columns["stat_text"].MaxLength, true); }
-                set { SetValue("stat_text", value); }
+                set { this["stat_text"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString popis
             {
                 get { return GString.Parse(this["popis"], Table.Columns["popis"].MaxLength, true); }
-                set { SetValue("popis", value); }
+                set { this["popis"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString soubor
             {
                 get { return GString.Parse(this["soubor"], Table.Columns["soubor"].MaxLength, true); }
-                set { SetValue("soubor", value); }
+                set { this["soubor"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString ixs_su_akt
             {
                 get { return GString.Parse(this["ixs_su_akt"], Table.Columns["ixs_su_akt"].MaxLength, true); }
-                set { SetValue("ixs_su_akt", value); }
+                set { this["ixs_su_akt"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString soubor_pri
             {
                 get { return GString.Parse(this["soubor_pri"], Table.Columns["soubor_pri"].MaxLength, true); }
-                set { SetValue("soubor_pri", value); }
+                set { this["soubor_pri"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString kov_typ_soub
             {
                 get { return GString.Parse(this["kov_typ_soub"], Table.Columns["kov_typ_soub"].MaxLength, true); }
-                set { SetValue("kov_typ_soub", value); }
+                set { this["kov_typ_soub"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GInt32 ser_cislo
             {
                 get { return GInt32.Parse(this["ser_cislo"]); }
-                set { SetValue("ser_cislo", value); }
+                set { this["ser_cislo"] = value == null ? DBNull.Value : value.DbValue; }
             }
 
             public GString chyba
             {
                 get { return GString.Parse(this["chyba"], Table.Columns["chyba"].MaxLength, true); }
-                set { SetValue("chyba", value); }
+                set { this["chyba"] = value == null ? DBNull.Value : value.DbValue; }
             }
         }
     }

@@ -7,22 +7,19 @@ using Telvovio.General;
 namespace Telvovio.Wfl.Interface
 {
     /// <summary>
-    /// Typed DataSet of the list eznamprilohemailu (table SeznamPrilohEMailu): the columns that GPrilohaEmailuDto reads from its rows and filters on.
+    /// Typed DataSet of the attachments of an e-mail (vas.wfllmab): the columns GWfllmai.SeznamPrilohEMailu selects, which GPrilohaEmailuDto copies.
     /// </summary>
     [Serializable]
     public class SeznamPrilohEMailuDataSet : GDataSet
     {
-        private SeznamPrilohEMailuDataTable tableSeznamPrilohEMailu;
-
         public SeznamPrilohEMailuDataSet() : base("SeznamPrilohEMailuDataSet")
         {
-            tableSeznamPrilohEMailu = new SeznamPrilohEMailuDataTable();
-            Tables.Add(tableSeznamPrilohEMailu);
+            Tables.Add(new SeznamPrilohEMailuDataTable());
         }
 
         public SeznamPrilohEMailuDataTable SeznamPrilohEMailu
         {
-            get { return tableSeznamPrilohEMailu; }
+            get { return (SeznamPrilohEMailuDataTable)Tables["SeznamPrilohEMailu"]; }
         }
 
         [Serializable]
@@ -30,14 +27,12 @@ namespace Telvovio.Wfl.Interface
         {
             public SeznamPrilohEMailuDataTable() : base("SeznamPrilohEMailu")
             {
-                Columns.Add(new DataColumn("Lic", typeof(string)));
-                Columns.Add(new DataColumn("PorCislo", typeof(int)));
-                Columns.Add(new DataColumn("PriCislo", typeof(int)));
-                Columns.Add(new DataColumn("Nazev", typeof(string)));
-                Columns.Add(new DataColumn("Ixb", typeof(string)));
-                Columns.Add(new DataColumn("SSign", typeof(short)));
-                Columns.Add(new DataColumn("SCrypt", typeof(short)));
-                Columns.Add(new DataColumn("IxsUlo", typeof(string)));
+                foreach (KeyValuePair<string, Type> c in new Dictionary<string, Type> {
+                    {"lic", typeof(string)}, {"por_cislo", typeof(int)}, {"pri_cislo", typeof(int)},
+                    {"ixb", typeof(string)}, {"nazev", typeof(string)}, {"s_sign", typeof(short)},
+                    {"s_crypt", typeof(short)}, {"ixs_ulo", typeof(string)}, {"typ_konverze", typeof(short)},
+                    {"typ_tisku", typeof(short)} })
+                    Columns.Add(c.Key, c.Value);
             }
 
             protected SeznamPrilohEMailuDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
@@ -45,25 +40,13 @@ namespace Telvovio.Wfl.Interface
             {
             }
 
-            public SeznamPrilohEMailuRow this[int index]
-            {
-                get { return (SeznamPrilohEMailuRow)Rows[index]; }
-            }
+            public SeznamPrilohEMailuRow this[int index] { get { return (SeznamPrilohEMailuRow)Rows[index]; } }
 
-            public int Count
-            {
-                get { return Rows.Count; }
-            }
+            public int Count { get { return Rows.Count; } }
 
-            public SeznamPrilohEMailuRow NewSeznamPrilohEMailuRow()
-            {
-                return (SeznamPrilohEMailuRow)NewRow();
-            }
+            public SeznamPrilohEMailuRow NewSeznamPrilohEMailuRow() { return (SeznamPrilohEMailuRow)NewRow(); }
 
-            public void AddSeznamPrilohEMailuRow(SeznamPrilohEMailuRow row)
-            {
-                Rows.Add(row);
-            }
+            public void AddSeznamPrilohEMailuRow(SeznamPrilohEMailuRow row) { Rows.Add(row); }
 
             public IEnumerator<SeznamPrilohEMailuRow> GetEnumerator()
             {
@@ -71,25 +54,13 @@ namespace Telvovio.Wfl.Interface
                     yield return (SeznamPrilohEMailuRow)row;
             }
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                return GetEnumerator();
-            }
+            IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 
-            protected override DataTable CreateInstance()
-            {
-                return new SeznamPrilohEMailuDataTable();
-            }
+            protected override DataTable CreateInstance() { return new SeznamPrilohEMailuDataTable(); }
 
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
-            {
-                return new SeznamPrilohEMailuRow(builder);
-            }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SeznamPrilohEMailuRow(builder); }
 
-            protected override Type GetRowType()
-            {
-                return typeof(SeznamPrilohEMailuRow);
-            }
+            protected override Type GetRowType() { return typeof(SeznamPrilohEMailuRow); }
         }
 
         public class SeznamPrilohEMailuRow : GDataRow
@@ -98,65 +69,16 @@ namespace Telvovio.Wfl.Interface
             {
             }
 
-            public GString Lic
-            {
-                get { return GString.Parse(this["Lic"], Table.Columns["Lic"].MaxLength, true); }
-                set { SetValue("Lic", value); }
-            }
-
-            public GInt32 PorCislo
-            {
-                get { return GInt32.Parse(this["PorCislo"]); }
-                set { SetValue("PorCislo", value); }
-            }
-
-            public GInt32 PriCislo
-            {
-                get { return GInt32.Parse(this["PriCislo"]); }
-                set { SetValue("PriCislo", value); }
-            }
-
-            public GString Nazev
-            {
-                get { return GString.Parse(this["Nazev"], Table.Columns["Nazev"].MaxLength, true); }
-                set { SetValue("Nazev", value); }
-            }
-
-            public GString Ixb
-            {
-                get { return GString.Parse(this["Ixb"], Table.Columns["Ixb"].MaxLength, true); }
-                set { SetValue("Ixb", value); }
-            }
-
-            public GInt16 SSign
-            {
-                get { return GInt16.Parse(this["SSign"]); }
-                set { SetValue("SSign", value); }
-            }
-
-            public GInt16 SCrypt
-            {
-                get { return GInt16.Parse(this["SCrypt"]); }
-                set { SetValue("SCrypt", value); }
-            }
-
-            public GString IxsUlo
-            {
-                get { return GString.Parse(this["IxsUlo"], Table.Columns["IxsUlo"].MaxLength, true); }
-                set { SetValue("IxsUlo", value); }
-            }
-
-            // A null or IsNull value clears the column; otherwise the base value is stored in the
-            // column's type.
-            private void SetValue(string column, IGDbType value)
-            {
-                if (value == null || value.IsNull)
-                    this[column] = DBNull.Value;
-                else if (Table.Columns[column].DataType == typeof(byte[]))
-                    this[column] = value.DbValue;
-                else
-                    this[column] = Convert.ChangeType(value.DbValue, Table.Columns[column].DataType);
-            }
+            public GString lic { get { return GString.Parse(this["lic"], Table.Columns["lic"].MaxLength, true); } set { this["lic"] = value == null ? DBNull.Value : value.DbValue; } }
+            public GInt32 por_cislo { get { return GInt32.Parse(this["por_cislo"]); } set { this["por_cislo"] = value == null ? DBNull.Value : value.DbValue; } }
+            public GInt32 pri_cislo { get { return GInt32.Parse(this["pri_cislo"]); } set { this["pri_cislo"] = value == null ? DBNull.Value : value.DbValue; } }
+            public GString ixb { get { return GString.Parse(this["ixb"], Table.Columns["ixb"].MaxLength, true); } set { this["ixb"] = value == null ? DBNull.Value : value.DbValue; } }
+            public GString nazev { get { return GString.Parse(this["nazev"], Table.Columns["nazev"].MaxLength, true); } set { this["nazev"] = value == null ? DBNull.Value : value.DbValue; } }
+            public GInt16 s_sign { get { return GInt16.Parse(this["s_sign"]); } set { this["s_sign"] = value == null ? DBNull.Value : value.DbValue; } }
+            public GInt16 s_crypt { get { return GInt16.Parse(this["s_crypt"]); } set { this["s_crypt"] = value == null ? DBNull.Value : value.DbValue; } }
+            public GString ixs_ulo { get { return GString.Parse(this["ixs_ulo"], Table.Columns["ixs_ulo"].MaxLength, true); } set { this["ixs_ulo"] = value == null ? DBNull.Value : value.DbValue; } }
+            public GInt16 typ_konverze { get { return GInt16.Parse(this["typ_konverze"]); } set { this["typ_konverze"] = value == null ? DBNull.Value : value.DbValue; } }
+            public GInt16 typ_tisku { get { return GInt16.Parse(this["typ_tisku"]); } set { this["typ_tisku"] = value == null ? DBNull.Value : value.DbValue; } }
         }
     }
 }
