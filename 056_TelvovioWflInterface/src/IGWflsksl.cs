@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
+using Telvovio.Adm.Interface;
 
 namespace Telvovio.Wfl.Interface
 {
