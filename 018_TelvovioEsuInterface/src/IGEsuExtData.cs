@@ -26,7 +26,7 @@ namespace Telvovio.Esu.Interface
     /// <summary>
     /// typSluzby selects the kind of lookup for the same ICO.
     /// </summary>
-    EsuEkonomickySubjektDataSet DetailEkoSubjektu(GString ico, int typSluzby);
-    EsuEkonomickySubjektDphDataSet DetailEkoSubjektuDph(GString dic);
+    EkonomickySubjektDataSet DetailEkoSubjektu(GString ico, int typSluzby);
+    EkonomickySubjektDphDataSet DetailEkoSubjektuDph(GString dic);
   }
 }

@@ -17,6 +17,15 @@ namespace Telvovio.Esu.Server
 		}
 
 		/// <summary>
+		/// The database parameter gin_rad_esusap (empty when not set),
+		/// which the lists and searches hand to vas.fn_esu_get_mistov.
+		/// </summary>
+		public string gin_rad_esusap
+		{
+			get { return Configuration.GetDatabaseParameter("gin_rad_esusap", ""); }
+		}
+
+		/// <summary>
 		/// Answers whether the subject ixsEsu is in the register (any activity).
 		/// </summary>
 		public bool ExistEsu(GString ixsEsu, bool newTransaction)
