@@ -8,6 +8,11 @@ namespace Telvovio.General {
             return a_text == null ? string.Empty : a_text.Trim();
         }
 
+        /// <summary>string.Format of the text with the arguments.</summary>
+        public static string FormatStr(this string a_format, params object[] a_args) {
+            return string.Format(a_format, a_args);
+        }
+
         /// <summary>
         /// The value read as T (a stored setting, a context parameter …); a_default when the value
         /// is null, DBNull or does not convert.
