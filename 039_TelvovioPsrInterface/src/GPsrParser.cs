@@ -8,7 +8,6 @@ using Telvovio.Psr.Interface.UPVSRefG2GService;
 using Telvovio.Adm.Interface.UPVSService;
 using System.Xml;
 using System.Xml.Linq;
-using gov.schemas.office.uc.udz._1_0;
 
 namespace Telvovio.Psr.Interface
 {

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using Telvovio.Psr.Interface.UPVSRefG2GService;
-using gov.schemas.office.uc.udz._1_0;
 
 
 

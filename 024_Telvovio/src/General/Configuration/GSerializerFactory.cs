@@ -16,6 +16,11 @@ namespace Telvovio.General {
 
         private static readonly ConcurrentDictionary<Tuple<Type, string, string>, XmlSerializer> s_RootSerializers = new ConcurrentDictionary<Tuple<Type, string, string>, XmlSerializer>();
 
+        /// <summary>The type's serializer under its own root element name in the given namespace.</summary>
+        public static XmlSerializer GetXmlSerializer(Type type, string rootNamespace) {
+            return GetXmlSerializer(type, null, rootNamespace);
+        }
+
         /// <summary>The type's serializer under the given root element name and namespace.</summary>
         public static XmlSerializer GetXmlSerializer(Type type, string rootName, string rootNamespace) {
             return s_RootSerializers.GetOrAdd(Tuple.Create(type, rootName, rootNamespace), k => new XmlSerializer(k.Item1, new XmlRootAttribute(k.Item2) { Namespace = k.Item3 }));
