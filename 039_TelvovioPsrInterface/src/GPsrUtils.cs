@@ -1,8 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Security.Service;
-using Telvovio.Support.DataMessage.Interface;
-using Telvovio.Support.DataMessage.Interface.DataBox;
 using System;
 using System.Collections.Generic;
 using System.IO;
