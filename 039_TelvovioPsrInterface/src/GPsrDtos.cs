@@ -97,6 +97,15 @@ namespace Telvovio.Psr.Interface
 		public GString HtmlString;
 	}
 
+	/// <summary>
+	/// A call of the signature service (CEP) bus: the service class and its request object.
+	/// </summary>
+	public class GPsrCepCallServiceDto : IGDto
+	{
+		public UPVSRefCepService.ServiceClassEnum ServiceClass;
+		public object CepRequest;
+	}
+
 	public class GSKDatasetyUpvsESluzbyZoznamFormularovDto : IGDto
 	{
 	}

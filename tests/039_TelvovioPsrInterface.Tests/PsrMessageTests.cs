@@ -75,5 +75,23 @@ namespace Telvovio.Psr.Interface.Tests
 			Assert.Equal(31962503, wrongRoot.Code);
 			Assert.IsType<InvalidOperationException>(wrongRoot.InnerException);
 		}
+
+		[Fact]
+		public void SandboxScenario_FirstMatchingCaseSetsItsSimulatedResponse_AndTravelsAsMetadataXml()
+		{
+			CudDevSandbox processing = new CudDevSandbox();
+			GPsrCudDevSendBox.SetCUDDevSendboxPodleTestovacihoScenare(ref processing, "CudProcessingError+DeliveryResultNotificationReturner", GString.Null);
+			CudDevSandbox back = GPsrSerializer.FromXmlElement<CudDevSandbox>(GPsrSerializer.ToXmlElement<CudDevSandbox>(processing));
+			Assert.True(back.Overrides.FakeSignatureValidation);
+			Assert.Equal("21000014", Assert.IsType<CudProcessingErrorType>(back.SimulatedResponse.Item).Code);
+
+			CudDevSandbox returned = new CudDevSandbox();
+			GPsrCudDevSendBox.SetCUDDevSendboxPodleTestovacihoScenare(ref returned, "DeliveryResultNotificationReturner", "5");
+			back = GPsrSerializer.FromXmlElement<CudDevSandbox>(GPsrSerializer.ToXmlElement<CudDevSandbox>(returned));
+			PostalNotificationsType notifications = Assert.IsType<PostalNotificationsType>(back.SimulatedResponse.Item);
+			Assert.Equal("RN001", Assert.IsType<DeliveryAcceptedAcceptedType>(notifications.DeliveryAcceptedNotification.Item).Data_ReceptionNumber);
+			Assert.Equal(DeliveryResultGeneralTypeControl_DeliveryAttempt.FIRST, notifications.DeliveryResultNotification.General.Control_DeliveryAttempt);
+			Assert.Equal("5", Assert.IsType<DeliveryResultReturnedType>(notifications.DeliveryResultNotification.Item).Data_Code);
+		}
 	}
 }
