@@ -413,6 +413,11 @@ namespace Telvovio.Gin.Interface {
   }
 
   public enum GFormularFilter {
+    ixp,
+    ixs_frm_gform,
+    ixb,
+    dat_zmena,
+    zmenu_prov,
   }
 
   public enum GFunkcniMistoFilter {
@@ -556,6 +561,9 @@ namespace Telvovio.Gin.Interface {
   }
 
   public enum GPublicUserDelegationFilter {
+    ixs_exu,
+    ixs_exu_zas,
+    por_cis_zas,
   }
 
   public enum GRevizeFilter {

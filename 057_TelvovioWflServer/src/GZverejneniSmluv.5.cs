@@ -1,3 +1,4 @@
+using Telvovio.General.ApplicationInterface;
 #pragma warning disable CS1591
 #pragma warning disable RCS1036 // Remove unnecessary blank line.
 #pragma warning disable S1125 // Boolean literals should not be redundant.
@@ -148,10 +149,10 @@ namespace Telvovio.Wfl.Server {
                         GString esu_txt = GString.Parse(queryForGinsesu.Rows[0]["esu_txt"].ToString());
                         GString priloha = new GString(Telvovio.General.GResources.GetResourceText(23100032));
                         GInt16 carovy_kod = new GInt16(0);
-                        GInt16 ixs_fun12 = SessionInfo.IxsFun;
-                        GInt16 ixs_su = SessionInfo.IxsSu;
-                        GInt16 ixs_fun121 = SessionInfo.IxsFun;
-                        GInt16 ixs_su1 = SessionInfo.IxsSu;
+                        GString ixs_fun12 = SessionInfo.IxsFun;
+                        GString ixs_su = SessionInfo.IxsSu;
+                        GString ixs_fun121 = SessionInfo.IxsFun;
+                        GString ixs_su1 = SessionInfo.IxsSu;
                         bool FoRe_isEsu = false;
                         bool FoRe_estFinal = false;
                         bool tryInternalOnly = true;
@@ -301,10 +302,10 @@ namespace Telvovio.Wfl.Server {
                 GInt16 carovy_kod = new GInt16(0);
                 GString esu_txt = GString.Parse(queryForGinsesu.Rows[0]["esu_txt"].ToString());
                 GString priloha = new GString(Telvovio.General.GResources.GetResourceText(23100032));
-                GInt16 ixs_fun12 = SessionInfo.IxsFun;
-                GInt16 ixs_su = SessionInfo.IxsSu;
-                GInt16 ixs_fun121 = SessionInfo.IxsFun;
-                GInt16 ixs_su1 = SessionInfo.IxsSu;
+                GString ixs_fun12 = SessionInfo.IxsFun;
+                GString ixs_su = SessionInfo.IxsSu;
+                GString ixs_fun121 = SessionInfo.IxsFun;
+                GString ixs_su1 = SessionInfo.IxsSu;
                 bool FoRe_isEsu = flag2;
                 bool FoRe_estFinal = false;
                 bool tryInternalOnly = false;
