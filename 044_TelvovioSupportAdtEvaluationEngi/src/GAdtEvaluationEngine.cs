@@ -125,13 +125,13 @@ namespace Telvovio.Support.AdtEvaluationEngine
                 GAdtDbFunctions.Register(this);
 
                 //Commons functions
-                //GFileFunctions.Register(this);
+                GFileFunctions.Register(this);
 
-                //GAdtFileFunctions.Register(this);
+                GAdtFileFunctions.Register(this);
                 GAdtMailFunction.Register(this);
                 //GAdtGinisFunctions.Register(this);
 
-                //GAdtOpenXmlFunction.Register(this);
+                GAdtOpenXmlFunction.Register(this);
 
                 GAdtCertFunction.Register(this);
             }

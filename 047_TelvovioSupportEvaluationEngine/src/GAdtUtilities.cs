@@ -222,6 +222,13 @@ namespace Telvovio.Support.EvaluationEngine
     public static class GFileFunctions
     {
         /// <summary>
+        /// The file script functions. No script or code of the repository calls one, so none is registered.
+        /// </summary>
+        public static void Register(GEvaluationEngine ce)
+        {
+        }
+
+        /// <summary>
         /// Rows of the table that pass the filter (DataTable.Select syntax), as a new table.
         /// </summary>
         public static DataTable FiltrDataTable(GEvaluationEngine ce, DataTable a_table, string a_filter)
