@@ -104,8 +104,8 @@ namespace Telvovio.DocConv.Common
             FORMAT_IDENTIFY,
             COMPLETE_LTV,
             SIGN_FILE,
-            ARCHIVE, // 055 GTelvovio2PdfServer: conversion to an archival PDF
-            USER1 // 055 GTelvovio2PdfServer: the user's own settings (dkspars.xml)
+            ARCHIVE,
+            USER1
         }
         #endregion
 

@@ -18,6 +18,8 @@ namespace Telvovio.DocConv.WSClient
         [Obsolete("Pouzijte konstruktor s predanim prihlasovacich udaju")]
         public GDocConvClient(string url, bool singleRequestProcessing) : this(url, singleRequestProcessing, string.Empty, string.Empty, false) { }
 
+        public GDocConvClient(string url, bool singleRequestProcessing, string user, Telvovio.General.IPasswordSecret password, bool useNtlm) : this(url, singleRequestProcessing, user, password?.Secret, useNtlm) { }
+
         /// <summary>
         /// These fields carry the arguments of ConvertDocumentAsync to the worker thread.
         /// </summary>
@@ -29,9 +31,6 @@ namespace Telvovio.DocConv.WSClient
         private string msTemplateName = "";
 
         public Telvovio.DocConv.Common.GDocConvLog Logger = new Telvovio.DocConv.Common.GDocConvLog("DKS WS client") { WriteTime = true, WriteThread = false, WriteCallingObjectInfo = false };
-
-        /// <summary>The password as a secret (055 GTelvovio2PdfServer).</summary>
-        public GDocConvClient(string url, bool singleRequestProcessing, string user, Telvovio.General.IPasswordSecret password, bool useNtlm) : this(url, singleRequestProcessing, user, password == null ? string.Empty : password.Secret, useNtlm) { }
 
         public GDocConvClient(string url, bool singleRequestProcessing, string user, string password, bool useNtlm)
         {

@@ -1,4 +1,5 @@
 using Telvovio.Wfl.Interface;
+using Lists = Telvovio.Wfl.Interface.Lists;
 using Telvovio.General;
 using System;
 using System.Linq;
@@ -10,6 +11,7 @@ using Telvovio.Support.Database;
 using System.Data;
 using Telvovio.Support.Mail;
 using System.Data.SqlTypes;
+using Telvovio.General.ApplicationInterface;
 using static Telvovio.Wfl.Interface.ControlMessages;
 
 namespace Telvovio.Wfl.Server
@@ -86,7 +88,7 @@ namespace Telvovio.Wfl.Server
 				{
 					filtry.Add(item.Filter);
 				}
-				else if (item.Operator == GWflSearchOperatorEnum.Or)
+				else if (item.Operator == GWflSearchOperatorEnum.OR)
 				{
 					// The pending AND group is evaluated first. Its rows are merged before the OR
 					// item's rows are checked against dt for duplicates.
@@ -111,7 +113,7 @@ namespace Telvovio.Wfl.Server
 					dt.Merge(dtTmp3);
 					filtry = new List<GHledaniDoruceniFilter>();
 				}
-				else if (item.Operator == GWflSearchOperatorEnum.Xor)
+				else if (item.Operator == GWflSearchOperatorEnum.XOR)
 				{
 					GWflSearchDataSet.WflDokumentyDataTable dtTmp4 = new GWflSearchDataSet.WflDokumentyDataTable();
 

@@ -1,4 +1,5 @@
 using Telvovio.Wfl.Interface;
+using Lists = Telvovio.Wfl.Interface.Lists;
 using Telvovio.General;
 using System;
 using System.Linq;
@@ -7,6 +8,7 @@ using AG = Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
 using System.Data;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {
@@ -80,7 +82,7 @@ namespace Telvovio.Wfl.Server
 				{
 					filtry.Add(item.Filter);
 				}
-				else if (item.Operator == GWflSearchOperatorEnum.Or)
+				else if (item.Operator == GWflSearchOperatorEnum.OR)
 				{
 					// The pending AND group is merged before the OR rows are checked on ixp, so
 					// duplicates are skipped.
@@ -102,7 +104,7 @@ namespace Telvovio.Wfl.Server
 					dt.Merge(dtTmp3);
 					filtry = new List<GHledaniSpisuFilter>();
 				}
-				else if (item.Operator == GWflSearchOperatorEnum.Xor)
+				else if (item.Operator == GWflSearchOperatorEnum.XOR)
 				{
 					GWflSearchDataSet.WflDokumentyDataTable dtTmp4 = new GWflSearchDataSet.WflDokumentyDataTable();
 

@@ -10,6 +10,7 @@ using Telvovio.Security.Service;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.DocumentEngine;
 using Telvovio.Support.Sign;
+using GSgnWebserviceType = Telvovio.Support.Sign.GSgnWebserviceType;
 using Telvovio.Support.SignVerify;
 using Telvovio.Support.Mail;
 using Telvovio.Tools.eSAT;
@@ -29,8 +30,8 @@ using System.Linq.Expressions;
 using System.Net;
 using System.Security.Cryptography.X509Certificates;
 //using Telvovio.Psr.Impl.Spisovka; // namespace declared by no part
-using ZatrideniType = Telvovio.Wfl.Interface.ZatrideniType;
-using ElType = Telvovio.Wfl.Interface.ElType;
+//using ZatrideniType = Telvovio.Wfl.Interface.ZatrideniType; // type declared by no part
+//using ElType = Telvovio.Wfl.Interface.ElType; // type declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Esu.Interface;
@@ -234,7 +235,7 @@ namespace Telvovio.Wfl.Server
                 {
                     if (signConfig.CertificateThumbprint.ToUpper().Contains(certInfo.Thumbprint))
                     {
-                        GRemoteSignInfo remoteSignInfo = new GRemoteSignInfo(certInfo.Thumbprint, GSgnWebserviceType.MonetPlus)
+                        GRemoteSignInfo remoteSignInfo = new GRemoteSignInfo(certInfo.Thumbprint, GSgnWebserviceType.Monet_RemoteSeal)
                         {
                             DateFrom = certInfo.ValidFrom,
                             DateTo = certInfo.ValidTo,
@@ -269,7 +270,7 @@ namespace Telvovio.Wfl.Server
                 otisk = otisk.Substring("{EZ}".Length);
             System.Data.DataTable wsEZTable = GetTemplatestWsElZnk();
             string pdfSignType = "PAdES";
-            if (typLTV == (int)Telvovio.Wfl.Interface.PAdESLevel.PADES_T)
+            if (typLTV == (int)Telvovio.Wfl.Interface.PAdESLevel.T)
                 pdfSignType = "Čas.razítko";
 
             ElZnackaInfo selectedRow = null;
@@ -339,7 +340,7 @@ namespace Telvovio.Wfl.Server
         {
             PAdESLevel ltvTyp = lvl;
             if (lvl == PAdESLevel.PADES_LTA_V2 && !ServerContext.TestMinDbVersion(384, 5, 35))
-                ltvTyp = PAdESLevel.PADES_LTA;
+                ltvTyp = PAdESLevel.LTA;
 
             GString comboText = new GString();
             try
