@@ -1,6 +1,6 @@
 namespace Telvovio.Adm.Interface {
   /// <summary>
-  /// Filter keys enum. pouzePlatne is last, with value 4.
+  /// Filter keys enum. pouzePlatne has value 4 and nazev, last, 5.
   /// </summary>
   public enum GReaderFilterAdmWflsblk {
     ixs_blk,
@@ -8,5 +8,6 @@ namespace Telvovio.Adm.Interface {
     typ,
     aktivita,
     pouzePlatne,
+    nazev,
   }
 }

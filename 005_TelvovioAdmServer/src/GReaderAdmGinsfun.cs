@@ -43,7 +43,7 @@ namespace Telvovio.Adm.Server
             {
                 switch (filter.FilterId)
                 {
-                    case GReaderFilterAdmGinsfun.ixs_orj:
+                    case GReaderFilterAdmGinsfun.IxsOrInEsuIco:
                         IGDbType ico = filter.Value;
                         gWhereBuilder.Add(@"ginsfun.ixs_orj IN 
                                 (SELECT ginsorj.ixs_orj FROM vas.ginsorj ginsorj WHERE ixs_isu IN 
@@ -51,7 +51,7 @@ namespace Telvovio.Adm.Server
                                 UNION SELECT ginsesu.ixs_esu FROM vas.ginsesu ginsesu, vas.ekosico ekosico 
                                 WHERE ekosico.ico = ? AND ekosico.ixs_esu = ginsesu.ixs_nad))", ico, ico);
                         break;
-                    case GReaderFilterAdmGinsfun.analytical:
+                    case GReaderFilterAdmGinsfun.GpcIcoOrSharedIco:
                         if (filter.Value as GBoolean == true)
                         {
                             gWhereBuilder.Add(@"ginsfun.ico IN ( ?, ? )", new GString("00000000"), new GString(GpcIco));

@@ -35,7 +35,7 @@ namespace Telvovio.Adm.Server {
 						gWhereBuilder.Add(tmpWhere);
 					}	
 					break;
-					case GReaderFilterAdmWflsblk.Akt: {
+					case GReaderFilterAdmWflsblk.pouzePlatne: {
 						if (filter.Value is GBoolean && (GBoolean)filter.Value== new GBoolean(true)) {
 							GWhere aktWhere = new GWhere("wflsblk.dat_od", OperatorEnum.lessOrEqualTo, new GDateTime(DateTime.Now));
 							GWhere aktWhereDo = new GWhere("wflsblk.dat_do", OperatorEnum.greatOrEqualTo, new GDateTime(DateTime.Now));
