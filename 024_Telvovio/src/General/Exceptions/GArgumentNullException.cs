@@ -29,6 +29,12 @@ namespace Telvovio.General {
             : base(code, code, Assembly.GetCallingAssembly(), null, null) {
         }
 
+        /// <summary>A code given as a uint error number (uint.Parse("…")).</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GArgumentNullException(uint code)
+            : base(unchecked((int)code), unchecked((int)code), Assembly.GetCallingAssembly(), null, null) {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public GArgumentNullException(int code, int resourceCode, params object[] parameters)
             : base(code, resourceCode, Assembly.GetCallingAssembly(), null, parameters) {
@@ -47,8 +53,8 @@ namespace Telvovio.General {
             : base(code, code, assembly, innerException, parameters) {
         }
 
-        public GArgumentNullException(int code, int resourceCode, Assembly assembly, params object[] parameters)
-            : base(code, resourceCode, assembly, null, parameters) {
+        public GArgumentNullException(int exMessage, int moduleId, Assembly assembly, params object[] parameters)
+            : base(exMessage, moduleId, assembly, null, parameters) {
         }
 
         public GArgumentNullException(int code, int resourceCode, Assembly assembly, Exception innerException, params object[] parameters)
