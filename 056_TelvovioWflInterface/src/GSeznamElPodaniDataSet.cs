@@ -122,6 +122,24 @@ namespace Telvovio.Wfl.Interface {
                     this["stav_inb"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
                 }
             }
+
+            public GDateTime dat_pod {
+                get {
+                    return GDateTime.Parse(this["dat_pod"]);
+                }
+                set {
+                    this["dat_pod"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GDateTime dat_prij {
+                get {
+                    return GDateTime.Parse(this["dat_prij"]);
+                }
+                set {
+                    this["dat_prij"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
         }
     }
 }
