@@ -12,7 +12,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
 using Telvovio.Gin.Server;
-using Database = Telvovio.Support.Database.Database;
+//using Database = Telvovio.Support.Database.Database;
 
 namespace Telvovio.Wfl.Server
 {

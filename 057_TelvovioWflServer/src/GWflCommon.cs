@@ -33,6 +33,9 @@ namespace Telvovio.Wfl.Server
 			Up = 1
 		}
 
+		/// <summary>Base of the Wfl error codes (GWflLists adds 400591 …, 900478 …).</summary>
+		public const int gwfl_allerrors = 23000000;
+
 		protected GInt16 m_oUcelDist = new GInt16(100);
 		protected GInt16 m_oTypAg = new GInt16(10);
 		protected GDateTime m_oActualDate = GDateTime.Null;

@@ -28,7 +28,7 @@ using Telvovio.Security.Service;
 
 using Telvovio.Esu.Interface;
 using Telvovio.Support.Security;
-using GemBox.Email;
+//using GemBox.Email;
 using Telvovio.Gin.Server;
 using IxsType = Telvovio.Wfl.Interface.IxsType;
 

@@ -7,8 +7,8 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.Report;
 using Telvovio.Wfl.Interface;
-using Microsoft.ML;
-using Microsoft.ML.Data;
+//using Microsoft.ML;
+//using Microsoft.ML.Data;
 
 namespace Telvovio.Wfl.Server
 {

@@ -6,8 +6,8 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.Report;
 using Telvovio.Wfl.Interface;
 using System.Linq;
-using Microsoft.ML;
-using Microsoft.ML.Data;
+//using Microsoft.ML;
+//using Microsoft.ML.Data;
 
 namespace Telvovio.Wfl.Server
 {

@@ -18,6 +18,7 @@ using Telvovio.ControlsLogic.Interface;
 using System.Diagnostics;
 using Telvovio.Esu.Server;
 using Telvovio.Gin.Server;
+using GGinspod = Telvovio.Gin.Server.GGinspod;
 
 
 namespace Telvovio.Wfl.Server
