@@ -727,6 +727,8 @@ namespace Telvovio.Wfl.Interface
         
         private string lABELField;
         
+        private string dMDIDField;
+        
         private string tYPEField;
         
         [System.Xml.Serialization.XmlElementAttribute("fptr")]
@@ -786,6 +788,16 @@ namespace Telvovio.Wfl.Interface
             }
             set {
                 this.lABELField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="IDREFS")]
+        public string DMDID {
+            get {
+                return this.dMDIDField;
+            }
+            set {
+                this.dMDIDField = value;
             }
         }
         

@@ -38,7 +38,7 @@ namespace Telvovio.General {
         /// <summary>The bytes as a stream (as BytesToStream).</summary>
         public static Stream GetStream(this byte[] data) => BytesToStream(data);
         /// <summary>A stream over the content of the file (read whole, so the file stays free); the caller disposes it.</summary>
-        public static Stream FileToStream(string path) {
+        public static MemoryStream FileToStream(string path) {
             return new MemoryStream(File.ReadAllBytes(path));
         }
 

@@ -37,6 +37,17 @@ namespace Telvovio.General {
         }
 
         /// <summary>
+        /// Deserializes the element into T under the element's own name and namespace (an inner
+        /// element whose type is no document root, e.g. a METS file element into fileType).
+        /// </summary>
+        public static T DeserializeNode<T>(XmlNode node) {
+            XmlSerializer serializer = new XmlSerializer(typeof(T), new XmlRootAttribute(node.LocalName) { Namespace = node.NamespaceURI });
+            using (XmlNodeReader reader = new XmlNodeReader(node)) {
+                return (T)serializer.Deserialize(reader);
+            }
+        }
+
+        /// <summary>
         /// Deserializes the XML text into T.
         /// </summary>
         public static T DeserializeXml<T>(string xml) {
