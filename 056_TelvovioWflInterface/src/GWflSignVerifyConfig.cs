@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Security.Cryptography.X509Certificates;
 using Telvovio.General;
 using Telvovio.Security.Service;
 
@@ -38,6 +39,11 @@ namespace Telvovio.Wfl.Interface
 
         public GInt32 Verze { get; set; }
 
+        /// <summary>Revocation check of the certificate chains (GWflSecurity.GetRevocationFlag/-Mode).</summary>
+        public X509RevocationFlag RevocationFlag { get; set; }
+
+        public X509RevocationMode RevocationMode { get; set; }
+
         public List<byte[]> ExternalSignatures { get; set; } = new List<byte[]>();
 
         public List<byte[]> ExternalTimestamps { get; set; } = new List<byte[]>();
@@ -49,7 +55,7 @@ namespace Telvovio.Wfl.Interface
         /// <summary>The moment the signatures are verified to, and what it is.</summary>
         public DateTime? VerifyToTimeUtc { get; set; }
 
-        public GVerifiedToTimeType? VerifyToTimeType { get; set; }
+        public GVerifiedToTimeType VerifyToTimeType { get; set; }
 
         /// <summary>Whether the verified file holds a signature / a time stamp (null: not verified yet).</summary>
         public bool? HasSignature { get; set; }
