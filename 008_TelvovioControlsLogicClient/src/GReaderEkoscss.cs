@@ -249,12 +249,12 @@ namespace Telvovio.ControlsLogic.Client
     {
       return new GFilter<Interface.FilterEkoscss>[]{
             new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.bu_ci, FilterBuCi),
-            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ByBu_ciSk_ci, FilterSkCi),
-            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ByBu_ciSk_ciSs, FilterSs),
+            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.sk_ci, FilterSkCi),
+            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ss, FilterSs),
             new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ss, FilterNazev),
-            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ByBu_ciZkratka, FilterZkratka),
+            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.zkratka, FilterZkratka),
             new GFilter<Interface.FilterEkoscss, GInt16>(Interface.FilterEkoscss.aktivita, FilterAktivita),
-            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.StoreIxsEko, FilterIxsEko),
+            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ixs_eko, FilterIxsEko),
             };
     }
 
@@ -390,8 +390,8 @@ namespace Telvovio.ControlsLogic.Client
         return true;
       }
       var table = ReadDbDataFiltered(new GFilter<Interface.FilterEkoscss>(Interface.FilterEkoscss.bu_ci, bu_ci),
-        new GFilter<Interface.FilterEkoscss>(Interface.FilterEkoscss.ByBu_ciSk_ci, sk_ci),
-        new GFilter<Interface.FilterEkoscss>(Interface.FilterEkoscss.ByBu_ciSk_ciSs, ss));
+        new GFilter<Interface.FilterEkoscss>(Interface.FilterEkoscss.sk_ci, sk_ci),
+        new GFilter<Interface.FilterEkoscss>(Interface.FilterEkoscss.ss, ss));
 
       return SetValidData(table);
     }

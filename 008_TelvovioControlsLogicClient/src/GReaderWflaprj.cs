@@ -39,12 +39,12 @@ namespace Telvovio.ControlsLogic.Client
 		#region ====== Imp.: GReaderWflaprj::ReadData ======
 		public virtual GAppLogicData<GReaderWflaprj.Dto> ReadData(GAppLogicDataRequest<GFilter<FilterWflaprj>> c)
 		{
-			if (c != null && c.Filters?.Length > 0 && c.Filters.Contains(FilterWflaprj.CasoveRozliseni) && !c.Filters.Contains(FilterWflaprj.gplus))
+			if (c != null && c.Filters?.Length > 0 && c.Filters.Contains(FilterWflaprj.casove_rozmezi) && !c.Filters.Contains(FilterWflaprj.gplus))
 			{
 	            for (int i = 0; i < c.Filters.Length; i++)
 	            {
 		            GFilter<FilterWflaprj> filter = c.Filters[i];
-		            if (filter?.FilterId == FilterWflaprj.CasoveRozliseni) 
+		            if (filter?.FilterId == FilterWflaprj.casove_rozmezi) 
 		            {
 			            c.Filters[i] = new GPlusWflaprjOdeslani()
 			            {
@@ -368,14 +368,14 @@ namespace Telvovio.ControlsLogic.Client
 		protected virtual GFilter<FilterWflaprj>[] GetFilters()
 		{
 			return new GFilter<FilterWflaprj>[] {
-					new GFilter<FilterWflaprj, GString>(FilterWflaprj.Ixs, FilterIxsFun),
-					new GFilter<FilterWflaprj, GInt16>(FilterWflaprj.Priznak, FilterPrizSpis),
+					new GFilter<FilterWflaprj, GString>(FilterWflaprj.ixs_fun, FilterIxsFun),
+					new GFilter<FilterWflaprj, GInt16>(FilterWflaprj.priz_spis, FilterPrizSpis),
 					new GFilter<FilterWflaprj, GString>(FilterWflaprj.ixs_typ, FilterIxsTyp),
-					new GFilter<FilterWflaprj, GString>(FilterWflaprj.TypAdresata, FilterTypAdr),
-					new GFilter<FilterWflaprj, GInt16>(FilterWflaprj.ZpusobDoruceni, FilterZpusobDor),
-					new GFilter<FilterWflaprj, GInt16>(FilterWflaprj.DruhZasilky, FilterDruhZas),
-					new GFilter<FilterWflaprj, GString>(FilterWflaprj.KombinaceSluzeb, FilterKombSluzeb),
-					new GFilter<FilterWflaprj, GString>(FilterWflaprj.TypAdresataText, FilterDefTxt),
+					new GFilter<FilterWflaprj, GString>(FilterWflaprj.typ_adr, FilterTypAdr),
+					new GFilter<FilterWflaprj, GInt16>(FilterWflaprj.zpusob_dor, FilterZpusobDor),
+					new GFilter<FilterWflaprj, GInt16>(FilterWflaprj.druh_zas, FilterDruhZas),
+					new GFilter<FilterWflaprj, GString>(FilterWflaprj.komb_sluzeb, FilterKombSluzeb),
+					new GFilter<FilterWflaprj, GString>(FilterWflaprj.def_txt, FilterDefTxt),
 					FilterGplus
 			};
 		}
@@ -497,7 +497,7 @@ namespace Telvovio.ControlsLogic.Client
 				return true;
 			}
 			GWflaprjDataSet.SeznamDataTable tbl = ReadDbDataFiltered(
-					new GFilter<FilterWflaprj>(FilterWflaprj.TypAdresata, typ_adr)
+					new GFilter<FilterWflaprj>(FilterWflaprj.typ_adr, typ_adr)
 				);
 			return SetValidData(tbl);
 		}

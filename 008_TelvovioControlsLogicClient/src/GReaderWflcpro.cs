@@ -197,7 +197,7 @@ namespace Telvovio.ControlsLogic.Client
       try
       {
         OnDbReadStart();
-        GReaderFilterWflcpro[] sf_filters = filters.Shrink();
+        var sf_filters = filters.Shrink();
         return Reader.GetData(sf_filters);
       }
       finally

@@ -246,7 +246,7 @@ namespace Telvovio.ControlsLogic.Client
       try
       {
         OnDbReadStart();
-        FilterWflcprt[] sf_filters = filters.Shrink();
+        var sf_filters = filters.Shrink();
         return Reader.GetData(sf_filters);
       }
       finally

@@ -194,7 +194,7 @@ namespace Telvovio.ControlsLogic.Client
       try
       {
         OnDbReadStart();
-        FilterWflcpubReader[] sf_filters = filters.Shrink();
+        var sf_filters = filters.Shrink();
         return Reader.GetData(sf_filters);
       }
       finally

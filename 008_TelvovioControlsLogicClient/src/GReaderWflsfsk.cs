@@ -164,7 +164,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && ixs_fsk.Equals(Data.ixs_fsk))
 				return true;
 			IGWflsfsk r = Reader; // optimalization for Compact Framework
-			GWflsfskDataSet.SeznamDataTable t = ReadDbDataFiltered(FilterWflsfsk.ixs_fsk.Equals(ixs_fsk));
+			GWflsfskDataSet.SeznamDataTable t = ReadDbDataFiltered(FilterWflsfsk.ixs_fsk.FilterEqual(ixs_fsk));
 			return SetValidData(t);
 		}
 

@@ -179,7 +179,7 @@ namespace Telvovio.ControlsLogic.Client
 			if (DataValid && spis_graf.Equals(Data.spis_graf))
 				return true;
 			IGWflsgraReader r = Reader; // optimalization for Compact Framework
-			IEnumerable<GWflsgraReaderDto> t = ReadDbDataFiltered(FilterWflsgraReader.spis_graf.Equals(spis_graf));
+			IEnumerable<GWflsgraReaderDto> t = ReadDbDataFiltered(FilterWflsgraReader.spis_graf.FilterEqual(spis_graf));
 			return base.SetValidData(t.FirstOrDefault());
 		}
 

@@ -66,6 +66,22 @@ namespace Telvovio.ControlsLogic.Interface
                 Rows.Add(row);
             }
 
+            public SeznamRow AddSeznamRow(GInt16 stat, GString psc, GString posta, GInt16 aktivita, GDate dat_zmena, GString zmenu_prov, GDate dat_mpd, GString ixs_lpc, GString stat_txt)
+            {
+                SeznamRow row = NewSeznamRow();
+                row.stat = stat;
+                row.psc = psc;
+                row.posta = posta;
+                row.aktivita = aktivita;
+                row.dat_zmena = dat_zmena;
+                row.zmenu_prov = zmenu_prov;
+                row.dat_mpd = dat_mpd;
+                row.ixs_lpc = ixs_lpc;
+                row.stat_txt = stat_txt;
+                Rows.Add(row);
+                return row;
+            }
+
             public IEnumerator<SeznamRow> GetEnumerator()
             {
                 foreach (DataRow row in Rows)

@@ -9,5 +9,7 @@ namespace Telvovio.ControlsLogic.Interface
 	public interface IGSslsspl : IGAppLogic
 	{
 		GSslssplDataSet.SeznamDataTable GetData(params GFilter<FilterSslsspl>[] filters);
+
+		GSslssplDataSet.SeznamDataTable GetData(GFilter<FilterSslsspl>[] filters, GFilter<FilterSslsspz>[] filtersSpz);
 	}
 }

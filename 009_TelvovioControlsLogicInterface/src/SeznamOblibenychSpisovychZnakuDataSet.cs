@@ -40,6 +40,11 @@ namespace Telvovio.ControlsLogic.Interface
             {
             }
 
+            public new GDataRowCollection<SeznamOblibenychSpisovychZnakuRow> Rows
+            {
+                get { return new GDataRowCollection<SeznamOblibenychSpisovychZnakuRow>(base.Rows); }
+            }
+
             public SeznamOblibenychSpisovychZnakuRow this[int index]
             {
                 get { return (SeznamOblibenychSpisovychZnakuRow)Rows[index]; }

@@ -15,5 +15,9 @@ namespace Telvovio.ControlsLogic.Server {
     public GSslssplDataSet.SeznamDataTable GetData(GFilter<FilterSslsspl>[] filters, bool newTransaction = false) {
       return InTransaction(newTransaction, () => Trans_GetData(filters));
     }
+
+    GSslssplDataSet.SeznamDataTable IGSslsspl.GetData(GFilter<FilterSslsspl>[] filters, GFilter<FilterSslsspz>[] filtersSpz) {
+      return InTransaction(true, () => Trans_GetData(filters, filtersSpz));
+    }
   }
 }

@@ -115,6 +115,22 @@ namespace Telvovio.General {
             set { m_oFilterId = value; }
         }
 
+        /// <summary>The filter column (FilterId), as an object initializer names it.</summary>
+        [JsonIgnore]
+        public TFilterId Column {
+            get { return m_oFilterId; }
+            set { m_oFilterId = value; }
+        }
+
+        /// <summary>Sets the one condition of the filter: equal to the value.</summary>
+        [JsonIgnore]
+        public IGDbType Filter {
+            set {
+                m_aoFilterValues.Clear();
+                AddValue(OperatorEnum.Equals, value);
+            }
+        }
+
         int IGFilter.FilterId {
             get { return Convert.ToInt32(m_oFilterId); }
         }
@@ -413,6 +429,10 @@ namespace Telvovio.General {
         /// <summary>The filter, or an empty one in place of null (for the setters of filter fields).</summary>
         public static GBaseFilter<T> CheckNullFilter<T>(this GBaseFilter<T> filter) where T : IGDbType {
             return filter ?? new GBaseFilter<T>();
+        }
+
+        public static GValueFilter<T> CheckNullFilter<T>(this GValueFilter<T> filter) where T : IGDbType {
+            return filter ?? new GValueFilter<T>();
         }
     }
 }
