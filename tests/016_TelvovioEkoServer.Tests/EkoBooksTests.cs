@@ -187,5 +187,25 @@ namespace Telvovio.Eko.Server.Tests
             GException ex = Assert.ThrowsAny<GException>(() => popis.UlozPopisDokladu(new GPopisDokladuDO { ixp = "", faze = "GINEKO01", por_cislo = (GInt16)(-1), text = text }));
             Assert.Equal(23400149, ex.Code);
         }
+
+        /// <summary>014's GGlobCis stores a value of a global code list item for a month interval through 016's GGlobCis and lists it;
+        /// the same value for an interval overlapping it is refused (2680018).</summary>
+        [Fact]
+        public void GlobalCodeListValueIsStoredAndListedAndAnOverlappingIntervalIsRefused()
+        {
+            m_session.IxsZmp = (GString)"0000SZ00000Z";
+            Client.GGlobCis cis = new Client.GGlobCis(m_client);
+            GEkodrdcDataSet.SeznamRow row = new GEkodrdcDataSet().Seznam.NewSeznamRow();
+            row.sysalix = (GInt16)5; row.kod_sysalix = (GInt32)7; row.hodnota_rdc = "A1"; row.nazev_rdc = "Skola";
+            row.rokmes_od = "202601"; row.rokmes_do = "202612"; row.poznamka = "";
+
+            cis.InsertRdc(row);
+
+            GEkodrdcDataSet.SeznamRow stored = Assert.Single(cis.GEkodrdc((GInt32)5, (GInt32)7));
+            Assert.Equal("A1:Skola:202612:100", stored.hodnota_rdc.Trimmed + ":" + stored.nazev_rdc.Trimmed + ":" + stored.rokmes_do.Trimmed + ":" + stored.aktivita);
+            row.rokmes_od = "202606"; row.rokmes_do = "202706";
+            GException ex = Assert.ThrowsAny<GException>(() => cis.InsertRdc(row));
+            Assert.Equal(2680018, ex.Code);
+        }
     }
 }

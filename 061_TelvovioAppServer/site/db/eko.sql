@@ -203,3 +203,60 @@ CREATE TABLE IF NOT EXISTS vas.wfldpop (
     popis       VARCHAR(254),
     PRIMARY KEY (ixp, por_cislo, radek)
 );
+
+-- Global code lists (016 GGlobCis): the lists (ekosgdc), their levels (ekodgdu), items (ekodgdt), the validity of
+-- the top level (ekovgdu) and the values of an item by month interval (ekodrdc).
+CREATE TABLE vas.ekosgdc (
+    sysalix     SMALLINT NOT NULL PRIMARY KEY,
+    nazev       VARCHAR(50),
+    poznamka    VARCHAR(255),
+    poc_nadur   SMALLINT,
+    aktivita    SMALLINT
+);
+
+CREATE TABLE vas.ekodgdu (
+    sysalix     SMALLINT NOT NULL,
+    naduroven   SMALLINT NOT NULL,
+    nazev       VARCHAR(50),
+    poznamka    VARCHAR(50),
+    aktivita    SMALLINT,
+    PRIMARY KEY (sysalix, naduroven)
+);
+
+CREATE TABLE vas.ekodgdt (
+    sysalix         SMALLINT NOT NULL,
+    kod_sysalix     INTEGER NOT NULL,
+    naduroven       SMALLINT,
+    kod_sysalix_nad INTEGER,
+    zkratka         VARCHAR(16),
+    nazev           VARCHAR(255),
+    poznamka        VARCHAR(255),
+    aktivita        SMALLINT,
+    dat_zmena       DATETIME,
+    zmenu_prov      VARCHAR(12),
+    PRIMARY KEY (sysalix, kod_sysalix)
+);
+
+CREATE TABLE vas.ekovgdu (
+    sysalix     SMALLINT NOT NULL,
+    naduroven   SMALLINT NOT NULL,
+    rokmes_od   VARCHAR(6),
+    rokmes_do   VARCHAR(6),
+    uroven_rzv  VARCHAR(16),
+    aktivita    SMALLINT,
+    xuete_msk   VARCHAR(64)
+);
+
+CREATE TABLE vas.ekodrdc (
+    sysalix     SMALLINT NOT NULL,
+    rokmes_od   VARCHAR(6) NOT NULL,
+    hodnota_rdc VARCHAR(16) NOT NULL,
+    kod_sysalix INTEGER,
+    nazev_rdc   VARCHAR(255),
+    rokmes_do   VARCHAR(6),
+    poznamka    VARCHAR(255),
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    PRIMARY KEY (sysalix, rokmes_od, hodnota_rdc)
+);
