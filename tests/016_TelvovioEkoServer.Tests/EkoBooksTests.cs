@@ -207,5 +207,28 @@ namespace Telvovio.Eko.Server.Tests
             GException ex = Assert.ThrowsAny<GException>(() => cis.InsertRdc(row));
             Assert.Equal(2680018, ex.Code);
         }
+
+        /// <summary>016's GRozCis (through IGRozCis) fills a schedule code list with values, each code aligned to the list's
+        /// length as the list says (1: zeros on the left, cut from the left).</summary>
+        [Fact]
+        public void ScheduleCodeListIsFilledWithCodesAlignedToItsLength()
+        {
+            IGRozCis rozCis = (IGRozCis)m_client.CreateObject(typeof(IGRozCis));
+            GEkosrciDataSet.SeznamRow ciselnik = new GEkosrciDataSet().Seznam.NewSeznamRow();
+            ciselnik.ixs_rci = "RCI000000001"; ciselnik.delka = (GInt16)4; ciselnik.zarovnani = (GInt16)1;
+            GEkodrciDataSet.SeznamDataTable hodnoty = new GEkodrciDataSet().Seznam;
+            foreach (string kod in new[] { "7", "123456" })
+            {
+                GEkodrciDataSet.SeznamRow h = hodnoty.NewSeznamRow();
+                h.ixs_rci = "RCI000000001"; h.rok = (GInt16)2026; h.uete_prc = kod; h.nazev_prc = "Hodnota " + kod; h.aktivita = (GInt16)100;
+                hodnoty.AddSeznamRow(h);
+            }
+
+            rozCis.NaplnCiselnik(hodnoty, ciselnik);
+
+            DataTable rows = new DataTable();
+            m_db.SQL.FillDataTable(rows, "SELECT uete_prc, nazev_prc, s_akt_rzv FROM vas.ekodrci ORDER BY uete_prc");
+            Assert.Equal(new[] { "0007:Hodnota 7:0", "3456:Hodnota 123456:0" }, rows.Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim() + ":" + r[1] + ":" + r[2]));
+        }
     }
 }

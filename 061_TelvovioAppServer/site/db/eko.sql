@@ -260,3 +260,19 @@ CREATE TABLE vas.ekodrdc (
     zmenu_prov  VARCHAR(12),
     PRIMARY KEY (sysalix, rokmes_od, hodnota_rdc)
 );
+
+-- Values of schedule code lists by year (016 GRozCis).
+CREATE TABLE vas.ekodrci (
+    ixs_rci      VARCHAR(12) NOT NULL,
+    uete_prc     VARCHAR(16) NOT NULL,
+    rok          SMALLINT NOT NULL,
+    zkratka_prc  VARCHAR(50),
+    nazev_prc    VARCHAR(250),
+    s_akt_rzv    SMALLINT,
+    dat_akt_rzv  DATETIME,
+    dat_synch_sc DATETIME,
+    aktivita     SMALLINT,
+    dat_zmena    DATETIME,
+    zmenu_prov   VARCHAR(12),
+    PRIMARY KEY (ixs_rci, uete_prc, rok)
+);
