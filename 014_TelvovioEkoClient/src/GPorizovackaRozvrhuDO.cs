@@ -64,7 +64,7 @@ namespace Telvovio.Eko.Client {
 			int porStat;
 			// Rozvrh records use porStat 50 and all other record types use 40. The value is passed
 			// unchanged to TransformovanyRadek.
-			if (typVety == TypVetyEnum.Rozvrh) {
+			if (typVety == TypVetyEnum.Rozpoctova) {
 				porStat = 50;
 			} else {
 				porStat = 40;
@@ -249,7 +249,7 @@ namespace Telvovio.Eko.Client {
 				case GNaleznoVRozvrhuEnum.NalezenoNeaktivni:
 					// Only the activity flag matching the record type is forced to 100. The other
 					// flag keeps the value read from the transformed row.
-					if (typVety == TypVetyEnum.Rozvrh)
+					if (typVety == TypVetyEnum.Rozpoctova)
 						aktivitaR = 100;
 					else
 						aktivitaU = 100;
@@ -313,7 +313,7 @@ namespace Telvovio.Eko.Client {
 			urovenPristupu = GetUrovenPristupu(veta.TypVety);
 
 			int porStat;
-			if (veta.TypVety == TypVetyEnum.Rozvrh) {
+			if (veta.TypVety == TypVetyEnum.Rozpoctova) {
 				porStat = 50;
 			} else {
 				porStat = 40;
@@ -550,7 +550,7 @@ namespace Telvovio.Eko.Client {
 				case GNaleznoVRozvrhuEnum.NalezenoNeaktivni:
 					// Same rule as in the other constructor: Rozvrh records change aktivitaR, all
 					// other types change aktivitaU.
-					if (veta.TypVety == TypVetyEnum.Rozvrh)
+					if (veta.TypVety == TypVetyEnum.Rozpoctova)
 						aktivitaR = 100;
 					else
 						aktivitaU = 100;
@@ -582,7 +582,7 @@ namespace Telvovio.Eko.Client {
 
 		private String GetUrovenPristupu(TypVetyEnum typVetyEnum) {
 			String urovenPristupuParam;
-			if (typVetyEnum == TypVetyEnum.Rozvrh) {
+			if (typVetyEnum == TypVetyEnum.Rozpoctova) {
 				// If the parameter is missing, the default "0" is used for both record types.
 				urovenPristupuParam = UserProcess.Configuration.GetDatabaseParameter("roz_rzv_ins", "0");
 			} else {

@@ -142,7 +142,7 @@ namespace Telvovio.Eko.Server
                                             te5, te6, te7, te8, te9,
                                             c0, c1, m0, m1,
                                             obstr, kontrol_typ,
-                                            typVety == TypVetyEnum.DatovaVeta ? (GInt16)40 : (GInt16)50,
+                                            typVety == TypVetyEnum.Ucetni ? (GInt16)40 : (GInt16)50,
                                             uroven_num, rezim, ekoCfuSet, gplus,
                                             out aktZd, out bupSrr, out prizNekumul, newTransaction);
             }
@@ -154,7 +154,7 @@ namespace Telvovio.Eko.Server
                                             te0, te1, te2, te3, te4,
                                             c0, c1, m0, m1,
                                             obstr, kontrol_typ,
-                                            typVety == TypVetyEnum.DatovaVeta ? (GInt16) 40 : (GInt16) 50,
+                                            typVety == TypVetyEnum.Ucetni ? (GInt16) 40 : (GInt16) 50,
                                             uroven_num, rezim, ekoCfuSet, gplus,
                                             out aktZd, out bupSrr, out prizNekumul, newTransaction);
             }
@@ -209,7 +209,7 @@ namespace Telvovio.Eko.Server
                                             te0, te1, te2, te3, te4,
                                             c0, c1, m0, m1,
                                             obstr, kontrol_typ,
-                                            typVety == TypVetyEnum.DatovaVeta ? (GInt16) 40 : (GInt16) 50,
+                                            typVety == TypVetyEnum.Ucetni ? (GInt16) 40 : (GInt16) 50,
                                             uroven_num, rezim, ekoCfuSet, gplus,
                                             out aktZd, out bupSrr, out prizNekumul, true);
 
@@ -437,7 +437,7 @@ namespace Telvovio.Eko.Server
                                             c0, c1, m0, m1,
                                             (GInt16) 0,
                                             (GInt16) 0,
-                                            typVety == TypVetyEnum.DatovaVeta ? (GInt16) 40 : (GInt16) 50,
+                                            typVety == TypVetyEnum.Ucetni ? (GInt16) 40 : (GInt16) 50,
                                             24,
                                             2
                                             );
@@ -564,7 +564,7 @@ namespace Telvovio.Eko.Server
                                             c0, c1, m0, m1,
                                             (GInt16) 0,
                                             (GInt16) 0,
-                                            typVety == TypVetyEnum.DatovaVeta ? (GInt16) 40 : (GInt16) 50,
+                                            typVety == TypVetyEnum.Ucetni ? (GInt16) 40 : (GInt16) 50,
                                             15,
                                             2
                                             );
