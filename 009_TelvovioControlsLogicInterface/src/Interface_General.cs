@@ -521,15 +521,6 @@ namespace Telvovio.ControlsLogic.Interface
         id_ext_alt = 35,
         ktg_typ_txt = 36,
         ixs_skr = 37,
-        Ixs_typ,
-        GPlusPoradi,
-        GInnerJoinXsl,
-        TypAg,
-        FilterDefault,
-        VazbaNadAgendu,
-        VazbaNadIxsTyp,
-        VazbaPodAgendu,
-        VazbaPodIxsTyp
     }
     public enum FilterSslsumi
     {
@@ -556,7 +547,6 @@ namespace Telvovio.ControlsLogic.Interface
         zp_vyriz_txt = 2,
         priz_cj_only = 3,
         gplus = 4,
-        MaterskyJazyk
     }
     /// <summary>
     /// Same first ten positions as FilterRozsden, plus AktivniVrfu at 10; the two enums are
@@ -1150,9 +1140,7 @@ namespace Telvovio.ControlsLogic.Interface
         def_txt = 13,
         typ_adr = 14,
         gplus = 15,
-        casove_rozmezi = 16,
-        FGplus,
-        FKomplex
+        casove_rozmezi = 16
     }
     public enum FilterWflcbyp
     {
@@ -1181,8 +1169,7 @@ namespace Telvovio.ControlsLogic.Interface
         priz_doruc = 7,
         filtr_format = 8,
         povol_sl = 9,
-        gplus = 10,
-        OdeslaniSpisuTiskGrid
+        gplus = 10
     }
     public enum FilterWflcdzz
     {

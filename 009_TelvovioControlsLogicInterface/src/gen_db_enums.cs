@@ -37,8 +37,7 @@ namespace Telvovio.ControlsLogic.Interface
 		priz_pro_doruc,
 		priz_pro_odes,
 		ixs_su_evyp,
-		ixs_fun_evyp,
-		OrderByPoradiVypraveniPostouMnemonikyUCisloFunkce
+		ixs_fun_evyp
 	}
 	public enum FilterWfldulz
 	{
@@ -214,8 +213,7 @@ namespace Telvovio.ControlsLogic.Interface
 		soubor_obr_m,
 		soubor_obr_v,
 		VcetneNeaktivnich,
-		gplus,
-		OdeslaniSpisuTiskGrid
+		gplus
 	}
 	public enum FilterWflsstpReader
 	{

@@ -219,7 +219,7 @@ using ApplicationInterface = Telvovio.General.ApplicationInterface;
             }
             string orderColumn = "sslstyp.cs_nazev";
             //pro formulář svzar
-            if (filters.Contains(Telvovio.ControlsLogic.Interface.FilterSslstyp.GPlusPoradi))
+            if (filters.Contains(Telvovio.ControlsLogic.Interface.FilterSslstyp.gplus))
             {
                 // přeřadit agendy podle četnosti
                 orderColumn = "gplus_poradi DESC," + orderColumn;
@@ -248,7 +248,7 @@ using ApplicationInterface = Telvovio.General.ApplicationInterface;
                 GWhere where = new GWhere(gFilter);
                 switch (gFilter.FilterId)
                 {
-                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.GInnerJoinXsl:
+                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.Oblibene:
                         if ((!gFilter.IsEmpty) && (gFilter.OperatorValueList.Length == 1) && (gFilter.Value is GInt16) && ((gFilter.Value as GInt16).BaseValue == 1))
                         {
                             filterOblibene = true;
@@ -283,49 +283,49 @@ using ApplicationInterface = Telvovio.General.ApplicationInterface;
                         }
                         where.Enabled = false;
                         break;
-                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.TypAg:
+                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.typ_ag:
                         if ((!gFilter.IsEmpty) && (gFilter.OperatorValueList.Length == 1) && (gFilter.Value is GInt16))
                         {
                             typAg = (GInt16)gFilter.Value;
                         }
                         where.Enabled = false;
                         break;
-                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.FilterDefault:
+                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.Defaultni:
                         if ((!gFilter.IsEmpty) && (gFilter.OperatorValueList.Length == 1) && (gFilter.Value is GInt16) && ((gFilter.Value as GInt16).BaseValue == 1))
                         {
                             filterDefault = true;
                         }
                         where.Enabled = false;
                         break;
-                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.VazbaNadAgendu:
+                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.NadIxp:
                         if ((!gFilter.IsEmpty) && (gFilter.OperatorValueList.Length == 1) && (gFilter.Value is GString))
                         {
                             vazbaIxsNad = Database.DbSelectGStringFs(21000022, $"SELECT ixs_typ FROM vas.wflspid WHERE ixp={gFilter.Value}");
                         }
                         where.Enabled = false;
                         break;
-                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.VazbaNadIxsTyp:
+                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.NadTyp:
                         if ((!gFilter.IsEmpty) && (gFilter.OperatorValueList.Length == 1) && (gFilter.Value is GString))
                         {
                             vazbaIxsNad = (GString)gFilter.Value;
                         }
                         where.Enabled = false;
                         break;
-                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.VazbaPodAgendu:
+                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.PodIxp:
                         if ((!gFilter.IsEmpty) && (gFilter.OperatorValueList.Length == 1) && (gFilter.Value is GString))
                         {
                             vazbaIxsPod = Database.DbSelectGStringFs(21000023, $"SELECT ixs_typ FROM vas.wflspid WHERE ixp={gFilter.Value}");
                         }
                         where.Enabled = false;
                         break;
-                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.VazbaPodIxsTyp:
+                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.PodTyp:
                         if ((!gFilter.IsEmpty) && (gFilter.OperatorValueList.Length == 1) && (gFilter.Value is GString))
                         {                            
                             vazbaIxsPod = (GString)gFilter.Value;
                         }
                         where.Enabled = false;
                         break;
-                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.GPlusPoradi:
+                    case Telvovio.ControlsLogic.Interface.FilterSslstyp.gplus:
                         Telvovio.ControlsLogic.Interface.GPlusSslstyp gPlus = gFilter as Telvovio.ControlsLogic.Interface.GPlusSslstyp;
                         string sqlGPlus = null;
                         GWhereBuilder builderGPlus = new GWhereBuilder();

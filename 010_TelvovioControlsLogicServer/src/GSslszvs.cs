@@ -28,7 +28,7 @@ namespace Telvovio.ControlsLogic.Server
     {
         public GSslszvsDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterSslszvs>[] filters)
         {
-            if (filters.Contains(FilterSslszvs.MaterskyJazyk))
+            if (filters.Contains(FilterSslszvs.gplus))
             {
                 return GetDataNonCached(filters);
             }
@@ -61,7 +61,7 @@ namespace Telvovio.ControlsLogic.Server
             {
                 GWhere where = new GWhere(filter);
 
-                if (filter.FilterId == FilterSslszvs.MaterskyJazyk)
+                if (filter.FilterId == FilterSslszvs.gplus)
                 {
                     where.Enabled = false;
                     GPlusFilter<FilterSslszvs> g = filter as GPlusFilter<FilterSslszvs>;

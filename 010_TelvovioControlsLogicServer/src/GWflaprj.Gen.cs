@@ -26,7 +26,7 @@ namespace Telvovio.ControlsLogic.Server
             GWhereBuilder wb = VytvorFiltry(filters, ref select, ref from);
             String order = "wflaprj.def_txt";
             String group = "";
-            if (filters.Contains(FilterWflaprj.FGplus))
+            if (filters.Contains(FilterWflaprj.gplus))
             {
                 order = "gplus_poradi DESC," + order;
                 group = " GROUP BY wflaprj.zpusob_dor,wflaprj.druh_zas,wflaprj.komb_sluzeb,wflaprj.def_txt";
@@ -43,7 +43,7 @@ namespace Telvovio.ControlsLogic.Server
                 GWhere where = new GWhere(filter);
                 switch (filter.FilterId)
                 {
-                    case FilterWflaprj.FKomplex:
+                    case FilterWflaprj.typ_adr:
                         {
                             GString[] valueData = ((GString)where.Value).Trimmed.Split('#');
                             int count = valueData.Length - 1;
@@ -52,7 +52,7 @@ namespace Telvovio.ControlsLogic.Server
                             if (count >= 4) wb.Add("wflaprj.komb_sluzeb", OperatorEnum.Equal, valueData[4]);
                         }
                         continue;
-                    case FilterWflaprj.FGplus:
+                    case FilterWflaprj.gplus:
                         {
                             GPlusFilter<FilterWflaprj> plusFilter = (object)filter as GPlusFilter<FilterWflaprj>;
                             String order = null;

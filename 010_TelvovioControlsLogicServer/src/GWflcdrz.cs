@@ -57,7 +57,7 @@ namespace Telvovio.ControlsLogic.Server
             string sRSX = "";
             if (ServerContext.GetConfiguration().PrizMultikult == true) sRSX = ",druh_zas_rsx ";
 
-            if (filters.Contains<FilterWflcdrz>(FilterWflcdrz.OdeslaniSpisuTiskGrid))
+            if (filters.Contains<FilterWflcdrz>(FilterWflcdrz.gplus))
             {
 
                 GWflcdrzDataSet.SeznamDataTable sTable = new GWflcdrzDataSet.SeznamDataTable();
@@ -65,7 +65,7 @@ namespace Telvovio.ControlsLogic.Server
                 string from = "FROM vas.wflcdrz wflcdrz";
                 GWhereBuilder sWhere = this.VytvorWhere(filters, ref select, ref from);
                 string sOrder = "wflcdrz.k_v, wflcdrz.druh_zas_txt";
-                if (filters.Contains(FilterWflcdrz.OdeslaniSpisuTiskGrid))
+                if (filters.Contains(FilterWflcdrz.gplus))
                 {
                     sOrder = "gplus_poradi DESC," + sOrder;
                 }
@@ -102,7 +102,7 @@ namespace Telvovio.ControlsLogic.Server
                 switch (f.FilterId)
                 {
                         // explicitní seřazení má tuto hodnotu jako první pokud je vybráno
-                    case FilterWflcdrz.OdeslaniSpisuTiskGrid:
+                    case FilterWflcdrz.gplus:
                         GPlusFilter<FilterWflcdrz> filter = f as GPlusFilter<FilterWflcdrz>;
                         string orderBy = null;
 

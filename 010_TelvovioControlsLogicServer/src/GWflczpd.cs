@@ -22,7 +22,7 @@ namespace Telvovio.ControlsLogic.Server
       string from = "FROM vas.wflczpd wflczpd";
       GWhereBuilder where = VytvorWhere(filters, ref select, ref from);
       string order = "wflczpd.k_v, wflczpd.zpusob_dor_txt";
-			if (filters.Contains(FilterWflczpd.OrderByPoradiVypraveniPostouMnemonikyUCisloFunkce))
+			if (filters.Contains(FilterWflczpd.gplus))
 				order = "gplus_poradi DESC," + order;
 
 			FillDataTable(data, select + " " + from + " WHERE ", where, " ORDER BY " + order);
@@ -37,7 +37,7 @@ namespace Telvovio.ControlsLogic.Server
 			{
 				GWhere whereEl = new GWhere(filter);
 
-				if (filter.FilterId == FilterWflczpd.OrderByPoradiVypraveniPostouMnemonikyUCisloFunkce)
+				if (filter.FilterId == FilterWflczpd.gplus)
 				{
 					var gPlusFilter = filter as GPlusFilter<FilterWflczpd>;
 					string selectExpr = null;

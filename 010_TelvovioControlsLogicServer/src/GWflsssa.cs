@@ -94,7 +94,7 @@ namespace Telvovio.ControlsLogic.Server
 						GInt16 typKtg = typFilter == null
 							? new GSslstyp().GetData(new[]
 								{
-									new GFilter<Telvovio.ControlsLogic.Interface.FilterSslstyp>(Telvovio.ControlsLogic.Interface.FilterSslstyp.Ixs_typ, filter.OperatorValueList)
+									new GFilter<Telvovio.ControlsLogic.Interface.FilterSslstyp>(Telvovio.ControlsLogic.Interface.FilterSslstyp.ixs_typ, filter.OperatorValueList)
 								})[0].ktg_typ
 							: GInt16.Parse(typFilter.Value);
 

@@ -74,7 +74,7 @@ namespace Telvovio.ControlsLogic.Server
             GWhereBuilder sWhere = this.VytvorFiltry(filters, ref selectString, ref fromString);
 
             string sOrder = "wflsssl.nazev"; // vychozi razeni je podle nazev
-            if (filters.Contains(FilterWflsssl.OdeslaniSpisuTiskGrid))
+            if (filters.Contains(FilterWflsssl.gplus))
             {
                 sOrder = "gplus_poradi DESC," + sOrder;
             }
@@ -103,7 +103,7 @@ namespace Telvovio.ControlsLogic.Server
                         gWhere.Enabled = false; // přeskakuje se cyklus
                         break;
 
-                    case FilterWflsssl.OdeslaniSpisuTiskGrid:
+                    case FilterWflsssl.gplus:
                         GPlusFilter<FilterWflsssl> filter = f as GPlusFilter<FilterWflsssl>;
                         string orderBy = null;
 

@@ -216,8 +216,8 @@ namespace Telvovio.General {
         }
 
         /// <summary>The text split at the separators; an empty array for a null value.</summary>
-        public string[] Split(params char[] separator) {
-            return IsNull ? new string[0] : m_Value.Split(separator);
+        public GString[] Split(params char[] separator) {
+            return IsNull ? new GString[0] : Array.ConvertAll(m_Value.Split(separator), s => new GString(s));
         }
 
         /// <summary>Whether the text contains value; false for a null value.</summary>

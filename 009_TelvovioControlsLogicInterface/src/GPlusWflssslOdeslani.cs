@@ -1,0 +1,23 @@
+using System;
+using Telvovio.General;
+
+namespace Telvovio.ControlsLogic.Interface
+{
+	/// <summary>
+	/// Plus filter of FilterWflsssl (kind 0): ranks by what the function sent for the agenda ixs_typ and priz_spis.
+	/// </summary>
+	[Serializable]
+	public class GPlusWflssslOdeslani : GPlusFilter<FilterWflsssl>
+	{
+		public GString ixs_typ { get; set; }
+
+		public GInt16 priz_spis { get; set; }
+
+		public GPlusWflssslOdeslani(GString ixs_typ, GInt16 priz_spis)
+			: base(0)
+		{
+			this.ixs_typ = ixs_typ;
+			this.priz_spis = priz_spis;
+		}
+	}
+}
