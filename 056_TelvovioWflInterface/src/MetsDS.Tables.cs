@@ -1,7 +1,105 @@
 namespace Telvovio.Wfl.Interface {
-    // Tables whose rows, events and handlers MetsDS.3.cs / MetsDS.3.Designer.cs hold but no piece declares;
-    // written like GPpoDataSet.GDokumentyZmeneneDataTable. Plus the enumerators two tables lack.
+    // The data set itself (its tables, constructor, schema) is in no piece; written like DotceneDokumentyDataSet,
+    // with the namespace a designer-made MetsDS.xsd carries.
     public partial class MetsDS {
+        
+        private dtWflhixbDataTable tabledtWflhixb;
+        
+        private dtFyzickePrilohyDataTable tabledtFyzickePrilohy;
+        
+        private dtWflsixbDataTable tabledtWflsixb;
+        
+        private dtSsldspiDataTable tabledtSsldspi;
+        
+        private dtElektronickePrilohyDataTable tabledtElektronickePrilohy;
+        
+        private sipdsisDataTable tablesipdsis;
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        public dtWflhixbDataTable dtWflhixb {
+            get {
+                return this.tabledtWflhixb;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        public dtFyzickePrilohyDataTable dtFyzickePrilohy {
+            get {
+                return this.tabledtFyzickePrilohy;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        public dtWflsixbDataTable dtWflsixb {
+            get {
+                return this.tabledtWflsixb;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        public dtSsldspiDataTable dtSsldspi {
+            get {
+                return this.tabledtSsldspi;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        public dtElektronickePrilohyDataTable dtElektronickePrilohy {
+            get {
+                return this.tabledtElektronickePrilohy;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        public sipdsisDataTable sipdsis {
+            get {
+                return this.tablesipdsis;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public MetsDS() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void InitClass() {
+            this.DataSetName = "MetsDS";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/MetsDS.xsd";
+            this.Locale = new global::System.Globalization.CultureInfo("en-US");
+            this.EnforceConstraints = false;
+            this.tabledtWflhixb = new dtWflhixbDataTable();
+            base.Tables.Add(this.tabledtWflhixb);
+            this.tabledtFyzickePrilohy = new dtFyzickePrilohyDataTable();
+            base.Tables.Add(this.tabledtFyzickePrilohy);
+            this.tabledtWflsixb = new dtWflsixbDataTable();
+            base.Tables.Add(this.tabledtWflsixb);
+            this.tabledtSsldspi = new dtSsldspiDataTable();
+            base.Tables.Add(this.tabledtSsldspi);
+            this.tabledtElektronickePrilohy = new dtElektronickePrilohyDataTable();
+            base.Tables.Add(this.tabledtElektronickePrilohy);
+            this.tablesipdsis = new sipdsisDataTable();
+            base.Tables.Add(this.tablesipdsis);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+                // Tables whose rows, events and handlers MetsDS.3.cs / MetsDS.3.Designer.cs hold but no piece declares;
+        // written like GPpoDataSet.GDokumentyZmeneneDataTable.
         /// <summary>
         /// Represents the strongly named DataTable class.
         ///</summary>
@@ -582,17 +680,563 @@ namespace Telvovio.Wfl.Interface {
         }
         
         
+        // MetsDS.Designer.cs holds the rest of this table.
         public partial class dtSsldspiDataTable {
+            
+            public Telvovio.General.GDataRowCollection<dtSsldspiRow> Rows { get => new Telvovio.General.GDataRowCollection<dtSsldspiRow>(base.Rows); }
+            
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public virtual global::System.Collections.Generic.IEnumerator<dtSsldspiRow> GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.dtSsldspiRowDeleting != null)) {
+                    this.dtSsldspiRowDeleting(this, new dtSsldspiRowChangeEvent(((dtSsldspiRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void RemovedtSsldspiRow(dtSsldspiRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                MetsDS ds = new MetsDS();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "dtSsldspiDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public dtSsldspiRow AdddtSsldspiRow(global::Telvovio.General.GString IXP) {
+                dtSsldspiRow rowdtSsldspiRow = ((dtSsldspiRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        (IXP == default(global::Telvovio.General.GString) ? null : ((Telvovio.General.GDbType)IXP).DbValue)};
+                rowdtSsldspiRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowdtSsldspiRow);
+                return rowdtSsldspiRow;
+            }
         }
         
+        /// <summary>
+        /// Represents the strongly named DataTable class.
+        ///</summary>
+        // MetsDS.cs holds this table's column set-up, events raising, schema and typed add; its
+        // fields, column accessors, events and constructors are in no piece: written like dtWflsixbDataTable (MetsDSl.cs).
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "478.14.0.0")]
         public partial class dtWflhixbDataTable {
+            
+            private global::System.Data.DataColumn columnIXB;
+            
+            private global::System.Data.DataColumn columnSER_CISLO;
+            
+            private global::System.Data.DataColumn columnTYP_SOUB;
+            
+            private global::System.Data.DataColumn columnTYP_ZIP;
+            
+            private global::System.Data.DataColumn columnIXS_ULO;
+            
+            private global::System.Data.DataColumn columnSOUBOR;
+            
+            private global::System.Data.DataColumn columnDAT_ZMENA;
+            
+            private global::System.Data.DataColumn columnZMENU_PROV;
+            
+            private global::System.Data.DataColumn columnSOUBOR_PRI;
+            
+            private global::System.Data.DataColumn columnPOPIS;
+            
+            private global::System.Data.DataColumn columnVELIKOST;
+            
+            private global::System.Data.DataColumn columnTYP_SRV;
+            
+            private global::System.Data.DataColumn columnID_DMS;
+            
+            private global::System.Data.DataColumn columnKATEGORIE_INT;
+            
+            private global::System.Data.DataColumn columnKATEGORIE_EXT;
+            
+            private global::System.Data.DataColumn columnDAT_EXP;
+            
+            private global::System.Data.DataColumn columnPRIZ_MULTI;
+            
+            private global::System.Data.DataColumn columnIXB_NAD;
+            
+            private global::System.Data.DataColumn columnAKTIVITA;
+            
+            private global::System.Data.DataColumn columnPRIZ_ELP;
+            
+            private global::System.Data.DataColumn columnID_MAIL;
+            
+            private global::System.Data.DataColumn columnIXS_CER;
+            
+            private global::System.Data.DataColumn columnHU_SAJN;
+            
+            private global::System.Data.DataColumn columnPRIZ_VERIF;
+            
+            private global::System.Data.DataColumn columnPOPIS_DMS;
+            
+            private global::System.Data.DataColumn columnPRIZ_VERIF_C;
+            
+            private global::System.Data.DataColumn columnSTAV_VERIF_C;
+            
+            private global::System.Data.DataColumn columnIXS_CER_C;
+            
+            private global::System.Data.DataColumn columnHU_SAJN_C;
+            
+            private global::System.Data.DataColumn columnSTAV_VERIF;
+            
+            private global::System.Data.DataColumn columnIXS_FUN_CHECK;
+            
+            private global::System.Data.DataColumn columnDAT_CHECK_IN;
+            
+            private global::System.Data.DataColumn columnDAT_CHECK_OUT;
+            
+            private global::System.Data.DataColumn columnSOUBOR_H;
+            
+            private global::System.Data.DataColumn columnALG_H;
+            
+            private global::System.Data.DataColumn columnKOV_TYP_SOUB;
+            
+            private global::System.Data.DataColumn columnPRIZ_SYSTEM;
+            
+            private global::System.Data.DataColumn columnSOUBOR_H2;
+            
+            private global::System.Data.DataColumn columnALG_H2;
+            
+            private global::System.Data.DataColumn columnDAT_MPD;
+            
+            private global::System.Data.DataColumn columnIXS_ULO_NAD;
+            
+            private global::System.Data.DataColumn columnSUBDIR;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IXBColumn {
+                get {
+                    return this.columnIXB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SER_CISLOColumn {
+                get {
+                    return this.columnSER_CISLO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TYP_SOUBColumn {
+                get {
+                    return this.columnTYP_SOUB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TYP_ZIPColumn {
+                get {
+                    return this.columnTYP_ZIP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IXS_ULOColumn {
+                get {
+                    return this.columnIXS_ULO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SOUBORColumn {
+                get {
+                    return this.columnSOUBOR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DAT_ZMENAColumn {
+                get {
+                    return this.columnDAT_ZMENA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ZMENU_PROVColumn {
+                get {
+                    return this.columnZMENU_PROV;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SOUBOR_PRIColumn {
+                get {
+                    return this.columnSOUBOR_PRI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn POPISColumn {
+                get {
+                    return this.columnPOPIS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VELIKOSTColumn {
+                get {
+                    return this.columnVELIKOST;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TYP_SRVColumn {
+                get {
+                    return this.columnTYP_SRV;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ID_DMSColumn {
+                get {
+                    return this.columnID_DMS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn KATEGORIE_INTColumn {
+                get {
+                    return this.columnKATEGORIE_INT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn KATEGORIE_EXTColumn {
+                get {
+                    return this.columnKATEGORIE_EXT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DAT_EXPColumn {
+                get {
+                    return this.columnDAT_EXP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PRIZ_MULTIColumn {
+                get {
+                    return this.columnPRIZ_MULTI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IXB_NADColumn {
+                get {
+                    return this.columnIXB_NAD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AKTIVITAColumn {
+                get {
+                    return this.columnAKTIVITA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PRIZ_ELPColumn {
+                get {
+                    return this.columnPRIZ_ELP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ID_MAILColumn {
+                get {
+                    return this.columnID_MAIL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IXS_CERColumn {
+                get {
+                    return this.columnIXS_CER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn HU_SAJNColumn {
+                get {
+                    return this.columnHU_SAJN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PRIZ_VERIFColumn {
+                get {
+                    return this.columnPRIZ_VERIF;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn POPIS_DMSColumn {
+                get {
+                    return this.columnPOPIS_DMS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PRIZ_VERIF_CColumn {
+                get {
+                    return this.columnPRIZ_VERIF_C;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn STAV_VERIF_CColumn {
+                get {
+                    return this.columnSTAV_VERIF_C;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IXS_CER_CColumn {
+                get {
+                    return this.columnIXS_CER_C;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn HU_SAJN_CColumn {
+                get {
+                    return this.columnHU_SAJN_C;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn STAV_VERIFColumn {
+                get {
+                    return this.columnSTAV_VERIF;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IXS_FUN_CHECKColumn {
+                get {
+                    return this.columnIXS_FUN_CHECK;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DAT_CHECK_INColumn {
+                get {
+                    return this.columnDAT_CHECK_IN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DAT_CHECK_OUTColumn {
+                get {
+                    return this.columnDAT_CHECK_OUT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SOUBOR_HColumn {
+                get {
+                    return this.columnSOUBOR_H;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ALG_HColumn {
+                get {
+                    return this.columnALG_H;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn KOV_TYP_SOUBColumn {
+                get {
+                    return this.columnKOV_TYP_SOUB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PRIZ_SYSTEMColumn {
+                get {
+                    return this.columnPRIZ_SYSTEM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SOUBOR_H2Column {
+                get {
+                    return this.columnSOUBOR_H2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ALG_H2Column {
+                get {
+                    return this.columnALG_H2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DAT_MPDColumn {
+                get {
+                    return this.columnDAT_MPD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IXS_ULO_NADColumn {
+                get {
+                    return this.columnIXS_ULO_NAD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SUBDIRColumn {
+                get {
+                    return this.columnSUBDIR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public dtWflhixbRow this[int index] {
+                get {
+                    return ((dtWflhixbRow)(this.Rows[index]));
+                }
+            }
+            
+            public event dtWflhixbRowChangeEventHandler dtWflhixbRowChanging;
+            
+            public event dtWflhixbRowChangeEventHandler dtWflhixbRowChanged;
+            
+            public event dtWflhixbRowChangeEventHandler dtWflhixbRowDeleting;
+            
+            public event dtWflhixbRowChangeEventHandler dtWflhixbRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public dtWflhixbDataTable() {
+                this.TableName = "dtWflhixb";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal dtWflhixbDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected dtWflhixbDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void AdddtWflhixbRow(dtWflhixbRow row) {
+                this.Rows.Add(row);
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCode()]
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                dtWflhixbDataTable cln = ((dtWflhixbDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new dtWflhixbDataTable();
             }
         }
         
