@@ -108,13 +108,13 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_sslsspz_full(a_pozadavek);
 					break;
 
-				//case "seznam_ginsvla_full":
-					//odpoved.data_list = Make_seznam_ginsvla_full(a_pozadavek); // no file holds this builder
-					//break;
+				case "seznam_ginsvla_full":
+					odpoved.data_list = Make_seznam_ginsvla_full(a_pozadavek);
+					break;
 
-				//case "seznam_ginshvl_full":
-					//odpoved.data_list = Make_seznam_ginshvl_full(a_pozadavek); // no file holds this builder
-					//break;
+				case "seznam_ginshvl_full":
+					odpoved.data_list = Make_seznam_ginshvl_full(a_pozadavek);
+					break;
 
 				case "seznam_ginspro_full":
 					odpoved.data_list = Make_seznam_ginspro_full(a_pozadavek);
@@ -336,9 +336,9 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_wflsssk_full(a_pozadavek);
 					break;
 
-				//case "seznam_wfldssa_for_wflsssa_full":
-					//odpoved.data_list = Make_seznam_wfldssa_for_wflsssa_full(a_pozadavek); // not built: GAdmDataListFactory.19.cs (see the project file)
-					//break;
+				case "seznam_wfldssa_for_wflsssa_full":
+					odpoved.data_list = Make_seznam_wfldssa_for_wflsssa_full(a_pozadavek);
+					break;
 
 				case "seznam_wflsfsk_full":
 					odpoved.data_list = Make_seznam_wflsfsk_full(a_pozadavek);
@@ -372,9 +372,9 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_gincevn_full(a_pozadavek);
 					break;
 
-				//case "seznam_assembly_shortcuts":
-					//odpoved.data_list = Make_seznam_assembly_shortcuts(a_pozadavek); // not built: GAdmDataListFactory.19.cs (see the project file)
-					//break;
+				case "seznam_assembly_shortcuts":
+					odpoved.data_list = Make_seznam_assembly_shortcuts(a_pozadavek);
+					break;
 
 				case "seznam_ginssfu_full":
 				case "SkupinaFunkci":
@@ -507,20 +507,20 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_ginssag_full(a_pozadavek);
 					break;
 
-				//case "seznam_ginvovp_full":
-				//case "AdmVlastnostTypSubjektu":
-					//odpoved.data_list = Make_seznam_ginvovp_full(a_pozadavek); // no file holds this builder
-					//break;
+				case "seznam_ginvovp_full":
+				case "AdmVlastnostTypSubjektu":
+					odpoved.data_list = Make_seznam_ginvovp_full(a_pozadavek);
+					break;
 
-				//case "seznam_ginvovk_full":
-				//case "AdmVlastnostObecnyObjekt":
-					//odpoved.data_list = Make_seznam_ginvovk_full(a_pozadavek); // no file holds this builder
-					//break;
+				case "seznam_ginvovk_full":
+				case "AdmVlastnostObecnyObjekt":
+					odpoved.data_list = Make_seznam_ginvovk_full(a_pozadavek);
+					break;
 
-				//case "seznam_ginvovl_full":
-				//case "AdmVlastnostTypObjektu":
-					//odpoved.data_list = Make_seznam_ginvovl_full(a_pozadavek); // no file holds this builder
-					//break;
+				case "seznam_ginvovl_full":
+				case "AdmVlastnostTypObjektu":
+					odpoved.data_list = Make_seznam_ginvovl_full(a_pozadavek);
+					break;
 
 				case "seznam_wflsblk_full":
 				case "AdmVyberovaSkupina":
@@ -532,10 +532,10 @@ namespace Telvovio.Adm.Server
 					odpoved.data_list = Make_seznam_wfldblk_full(a_pozadavek);
 					break;
 
-				//case "seznam_ginvtvl_full":
-				//case "AdmVlastnostTypDokumentu":
-					//odpoved.data_list = Make_seznam_ginvtvl_full(a_pozadavek); // no file holds this builder
-					//break;
+				case "seznam_ginvtvl_full":
+				case "AdmVlastnostTypDokumentu":
+					odpoved.data_list = Make_seznam_ginvtvl_full(a_pozadavek);
+					break;
 
 				case "seznam_ginsvau_full":
 				case "AdmVault":
@@ -938,13 +938,13 @@ namespace Telvovio.Adm.Server
 
 				// The "xrg_" names have their own builders and are not aliases of the plain lists
 				// with similar names, so their data and saved settings are independent.
-				//case "xrg_seznam_ginstre_full":
-					//odpoved.data_list = Make_xrg_seznam_ginstre_full(a_pozadavek); // not built: GAdmDataListFactory.19.cs (see the project file)
-					//break;
+				case "xrg_seznam_ginstre_full":
+					odpoved.data_list = Make_xrg_seznam_ginstre_full(a_pozadavek);
+					break;
 
-				//case "xrg_seznam_ginsisu_full":
-					//odpoved.data_list = Make_xrg_seznam_ginsisu_full(a_pozadavek); // not built: GAdmDataListFactory.19.cs (see the project file)
-					//break;
+				case "xrg_seznam_ginsisu_full":
+					odpoved.data_list = Make_xrg_seznam_ginsisu_full(a_pozadavek);
+					break;
 
 				case "xrg_detail_ginsisu_full":
 					odpoved.data_list = Make_xrg_detail_ginsisu_full(a_pozadavek);

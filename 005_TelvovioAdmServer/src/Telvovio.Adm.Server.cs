@@ -1,3 +1,4 @@
+using Telvovio.General.ApplicationServer;
 namespace Telvovio.Adm.Server
 {
     /// <summary>

@@ -2633,6 +2633,14 @@ namespace Telvovio.Support.Database
             DbSelect_internal(a_error_location_code, a_command, h_params, out_param_list.ToArray());
         }
 
+        /// <summary>SELECT ... INTO with one value bound to the command's named argument(s).</summary>
+        public void DbSelect(int a_error_location_code, string a_command, IGDbType a_param, params IGDbType[] a_out_params)
+        {
+            GDbTypeDictionary h_params = new GDbTypeDictionary();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(a_command, @":(\w+)")) h_params[m.Groups[1].Value] = a_param;
+            DbSelect_internal(a_error_location_code, a_command, h_params, a_out_params);
+        }
+
         /// <summary>
         /// Pripravi a provede SQL select prikaz pro DB DATA
         /// </summary>

@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Reflection;
 
 namespace Telvovio.General {
@@ -9,7 +10,14 @@ namespace Telvovio.General {
             Code = code;
             BaseName = baseName;
             Assembly = assembly;
+            if (assembly != null) RealAssemblyShortcuts[AssemblyShortcuts.TryGetValue(assembly.GetName().Name, out string s) ? s : assembly.GetName().Name] = assembly;
         }
+
+        /// <summary>Configured shortcuts: assembly name → shortcut.</summary>
+        public static readonly ConcurrentDictionary<string, string> AssemblyShortcuts = new ConcurrentDictionary<string, string>();
+
+        /// <summary>The assemblies whose resources were asked for, by their shortcut.</summary>
+        public static readonly ConcurrentDictionary<string, Assembly> RealAssemblyShortcuts = new ConcurrentDictionary<string, Assembly>();
 
         public string Code { get; private set; }
 
