@@ -7,6 +7,7 @@ using Telvovio.Eko.Interface;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
+using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Eko.Server
 {

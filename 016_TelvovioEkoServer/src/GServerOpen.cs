@@ -39,7 +39,7 @@ namespace Telvovio.Eko.Server
         /// </summary>
         public void Trans_Commit_RunServerOpen(GServerOpenDO DO)
         {
-            Database.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.Off;
+            Database.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
             GWhereBuilder WB = new GWhereBuilder();
 

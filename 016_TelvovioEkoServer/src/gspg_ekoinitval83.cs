@@ -7,7 +7,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 //using Telvovio.General.Database; // namespace declared by no part
 using Telvovio.Support.Database;
-using GenText = Telvovio.General.Text.IGenerator;
+//using GenText = Telvovio.General.Text.IGenerator; // namespace declared by no part
 
 	/// <summary>
 	/// Stored procedure spg_ekoinitval83 (Vytvoreni hodnot specificitckmych pro EDS) wrapper class implementation.<br />

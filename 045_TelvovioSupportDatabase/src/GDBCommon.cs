@@ -45,6 +45,7 @@ namespace Telvovio.Support.Database
 			DB2NT = -21,
 			OraOLEDB = -22,
 			MariaDB = -23,
+			Db2 = -24,
 			// Other spellings the parts use for the same back ends. The Firebird/FB branch of 027's
 			// SQL builders writes Informix SQL (SELECT FIRST n, CURRENT), the dialect that the other
 			// branches translate from.

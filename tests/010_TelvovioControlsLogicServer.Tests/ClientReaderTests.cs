@@ -95,5 +95,19 @@ namespace Telvovio.ControlsLogic.Server.Tests
             string text, formatted;
             Assert.Equal(VysledekKontrolyBUEnum.Chyba, ucet.TestujCisloUctu((GString)"19-2000145398", new GInt16(0), (GString)"B0800P1", out text, out formatted));
         }
-    }
+            [Fact]
+        public void PlusFilterRanksTheWaysOfSettlingByTheFunctionsUse()
+        {
+            foreach (string sql in new[] {
+                "INSERT INTO vas.sslszvs VALUES ('A', 100, 'Dopisem', 0, 0)", "INSERT INTO vas.sslszvs VALUES ('B', 100, 'Emailem', 0, 0)",
+                "INSERT INTO vas.sslszvs VALUES ('C', 100, 'Vzetim na vedomi', 0, 0)",
+                "INSERT INTO vas.wflazpv VALUES ('FUN1', 0, 'T1', 'C', 5)", "INSERT INTO vas.wflazpv VALUES ('FUN1', 0, 'T1', 'B', 2)",
+                "INSERT INTO vas.wflazpv VALUES ('FUN2', 0, 'T1', 'A', 9)" })
+                m_db.SQL.ExecuteDdl(sql);
+            m_db.Commit();
+            GReaderSslszvs reader = new GReaderSslszvs(m_client) { FilterGplus = new GPlusSslszvs((GString)"FUN1") };
+
+            Assert.Equal(new[] { "C", "B", "A" }, reader.ReadData().Rows.Cast<DataRow>().Select(r => r["zp_vyriz"].ToString().Trim()).ToArray());
+        }
+}
 }

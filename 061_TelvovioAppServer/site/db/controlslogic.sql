@@ -69,3 +69,21 @@ CREATE TABLE vas.ekocmen (
 
 INSERT INTO vas.gincsta (stat, stat_sis_aa, priz_iban) VALUES (42, 'CZ', 1);
 INSERT INTO vas.ekocmen (mena, mena_sis_aa) VALUES (0, 'CZ');
+
+-- Ways of settling a document, 010 GSslszvs (a way with priz_vycet 1 is offered only to the organisation trees in
+-- sslvzvs); wflazpv counts how often a function used a way, by which the plus filter ranks them.
+CREATE TABLE vas.sslszvs (
+    zp_vyriz     VARCHAR(15) NOT NULL PRIMARY KEY,
+    aktivita     SMALLINT,
+    zp_vyriz_txt VARCHAR(50),
+    priz_cj_only SMALLINT,
+    priz_vycet   SMALLINT
+);
+CREATE TABLE vas.sslvzvs (zp_vyriz VARCHAR(15), ixs_tre VARCHAR(12), aktivita SMALLINT);
+CREATE TABLE vas.wflazpv (ixs_fun VARCHAR(12), priz_spis SMALLINT, ixs_typ VARCHAR(12), zp_vyriz VARCHAR(15), cetnost INTEGER);
+
+-- Organisation units (the unit's tree ixs_tre).
+CREATE TABLE IF NOT EXISTS vas.ginspod (
+    ixs_su VARCHAR(12) NOT NULL PRIMARY KEY, aktivita SMALLINT, poznamka VARCHAR(254), zkratka VARCHAR(50),
+    nazev VARCHAR(100), ofic_nazev VARCHAR(254), ixs_tre VARCHAR(12), priz_servis SMALLINT, ico VARCHAR(10)
+);
