@@ -48,6 +48,9 @@ namespace Telvovio.Eko.Interface
                 Columns.Add(new DataColumn("typ_ose_txt", typeof(string)));
                 Columns.Add(new DataColumn("k_s", typeof(string)));
                 Columns.Add(new DataColumn("aktivita_typ", typeof(short)));
+                Columns.Add(new DataColumn("rokmes_od_d", typeof(string)));
+                Columns.Add(new DataColumn("rokmes_do_d", typeof(string)));
+                Columns.Add(new DataColumn("ixs_ose_parent", typeof(string)));
             }
 
             protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
@@ -214,6 +217,13 @@ namespace Telvovio.Eko.Interface
             {
                 get { return GInt16.Parse(this["aktivita_typ"]); }
                 set { SetValue("aktivita_typ", value); }
+            }
+
+            /// <summary>The grouping whose child the row was read as (GObecneSeskupeni.ChildTable).</summary>
+            public GString ixs_ose_parent
+            {
+                get { return GString.Parse(this["ixs_ose_parent"], Table.Columns["ixs_ose_parent"].MaxLength, true); }
+                set { SetValue("ixs_ose_parent", value); }
             }
 
             // A null or IsNull value clears the column; otherwise the base value is stored in the

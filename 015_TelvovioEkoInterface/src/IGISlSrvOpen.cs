@@ -3,6 +3,7 @@ using System.Data.Common;
 using Telvovio.General;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
+using Telvovio.Adm.Interface;
 
 namespace Telvovio.Eko.Interface
 {

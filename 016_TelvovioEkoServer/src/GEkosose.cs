@@ -111,10 +111,10 @@ namespace Telvovio.Eko.Server
         GWhere gwhere1 = new GWhere((IGFilter) filter);
         switch (filter.FilterId)
         {
-          case FilterEkosose.Nazev:
+          case FilterEkosose.nazev:
             gwhere1.Column = "ekosose.nazev";
             break;
-          case FilterEkosose.Aktivita:
+          case FilterEkosose.aktivita:
             gwhere1.Column = "ekosose.aktivita";
             break;
           default:

@@ -1383,12 +1383,12 @@ namespace Telvovio.Eko.Server
 				FilterOseTypy flt = (FilterOseTypy)f.FilterId;
 				switch(flt)
 				{
-					case FilterOseTypy.TypyAg:
+					case FilterOseTypy.FilterTypAg:
 						if(tvg)
 							ww.Column = "ekoctvg.typ_ag";
 						tyg_f = true;
 						break;
-					case FilterOseTypy.Aktivita:
+					case FilterOseTypy.FilterAktivita:
 						if(ose)
 							w.Add(new GWhere("ekosose.aktivita", f));
 						if(tyg)
@@ -1399,7 +1399,7 @@ namespace Telvovio.Eko.Server
 						// continue skips adding ww: the activity filter has already been copied to
 						// each joined table above.
 						continue;
-					case FilterOseTypy.KS:
+					case FilterOseTypy.FilterTypOseKs:
 						if(!f.IsEmpty)
 						{
 							// The whole filter is treated as negative when its first operator is

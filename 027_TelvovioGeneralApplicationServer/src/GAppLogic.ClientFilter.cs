@@ -173,6 +173,18 @@ namespace Telvovio.General.ApplicationServer
 		}
 
 		/// <summary>
+		/// Řádky pohledu (jeho filtr a řazení) jako nová tabulka se sloupci tabulky pohledu.
+		/// </summary>
+		protected TTable ViewToTable<TTable>(DataView view)
+			where TTable : DataTable
+		{
+			TTable result = (TTable)view.Table.Clone();
+			foreach (DataRowView rowView in view)
+				result.ImportRow(rowView.Row);
+			return result;
+		}
+
+		/// <summary>
 		/// Nová tabulka s řádky, které vyhovují podmínkám nad sloupci (VytvorWhere); sloupec tabulky je
 		/// jméno za poslední tečkou, podmínka bez sloupce (text SQL) se v paměti vyhodnotit nedá.
 		/// </summary>

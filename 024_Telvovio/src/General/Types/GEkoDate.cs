@@ -161,7 +161,7 @@ namespace Telvovio.General {
         }
 
         /// <summary>The stored text YYYYMM (null stays null).</summary>
-        public static explicit operator GString(GEkoDate value) {
+        public static implicit operator GString(GEkoDate value) {
             return (object)value == null ? null : value.IsNull ? GString.Null : new GString(value.m_Value);
         }
 
