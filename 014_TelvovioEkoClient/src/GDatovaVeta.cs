@@ -155,7 +155,7 @@ namespace Telvovio.Eko.Client
         /// </summary>
         public GInt16 KontrolTyp { get { return m_gnKontrolTyp; } }
         
-        private TypVetyEnum m_oTypVety = TypVetyEnum.TvDoklad;
+        private TypVetyEnum m_oTypVety = TypVetyEnum.Ucetni;
         public TypVetyEnum TypVety { get { return m_oTypVety; } set { m_oTypVety = value; } }
         
         #endregion
@@ -347,7 +347,7 @@ namespace Telvovio.Eko.Client
 			m_gdM1.DbValue = m1.DbValue;
 			m_gnObstr.DbValue = obstr.DbValue;
 			m_gnKontrolTyp.DbValue = kontrolTyp.DbValue;
-			// TypVety is not touched by SetDefaults. It keeps its last value (initially TvDoklad)
+			// TypVety is not touched by SetDefaults. It keeps its last value (initially Ucetni)
 			// until Reset or the setter changes it.
 			m_oTypVety = typVety;
 			

@@ -115,6 +115,19 @@ namespace Telvovio.Eko.Server.Tests
                 (GInt32)radek, (GString)ixpPok, (GString)vs);
         }
 
+        /// <summary>Eko's init lists the books of the organisation's unit and year in which the function place may work; a
+        /// cancelled book, another year and another organisation are left out.</summary>
+        [Fact]
+        public void EkoInitListsTheFunctionsBooksOfTheOrganisationsYear()
+        {
+            IGEkoInit init = (IGEkoInit)m_client.CreateObject(typeof(IGEkoInit));
+
+            DataTable knihy = init.LoadKniha(new GEkoParams { Ico = (GString)"00012345", Ucs = (GString)"UCS1", Rok = (GInt16)2026 });
+
+            Assert.Equal(new[] { "DEN000000001:Faktury prijate:FP:1" },
+                knihy.Rows.Cast<DataRow>().Select(r => r["ixp_den"].ToString().Trim() + ":" + r["nazev"] + ":" + r["zkratka"] + ":" + r["subrada"]));
+        }
+
         [Fact]
         public void BookReaderListsTheOpenBooksOfTheOrganisationsYearForTheAgenda()
         {
