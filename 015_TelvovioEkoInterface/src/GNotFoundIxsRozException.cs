@@ -8,9 +8,12 @@ namespace Telvovio.Eko.Interface
     public class GNotFoundIxsRozException : GNonFatalException
     {
         /// <summary>
-        /// The only constructor takes serialization data, as used on deserialization.
+        /// Takes serialization data, as used on deserialization.
         /// </summary>
         public GNotFoundIxsRozException(SerializationInfo info, StreamingContext context)
             : base(info, context) { }
+
+        public GNotFoundIxsRozException(int code, int resourceCode, System.Reflection.Assembly assembly, params object[] parameters)
+            : base(code, resourceCode, assembly, parameters) { }
     }
 }

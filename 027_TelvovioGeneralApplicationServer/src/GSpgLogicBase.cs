@@ -134,8 +134,16 @@ namespace Telvovio.Support.Database
         /// error not 0): <see cref="GNonFatalSplException"/> when its text has a part for the user
         /// (after '#'), otherwise <see cref="GFatalSplException"/>.
         /// </summary>
+        /// <summary>
+        /// Raised by <see cref="CheckSpResult"/> after the call: a handler that sets Cancel rejects the result
+        /// (the check then throws as for an error reported in the outputs).
+        /// </summary>
+        public event System.ComponentModel.CancelEventHandler CheckResult;
+
         protected void CheckSpResult()
         {
+            System.ComponentModel.CancelEventArgs rejected = new System.ComponentModel.CancelEventArgs();
+            CheckResult?.Invoke(this, rejected);
             GInt32 errCode = FindOut<GInt32>(m_asErrCodeColumns);
             GInt32 sqlErr = FindOut<GInt32>(m_asSqlErrColumns);
             GInt32 isamErr = FindOut<GInt32>(m_asIsamErrColumns);
@@ -143,7 +151,7 @@ namespace Telvovio.Support.Database
             GString lokErr = FindOut<GString>(m_asLokErrColumns);
 
             GSplError error = new GSplError(errCode ?? new GInt32(), sqlErr ?? new GInt32(), isamErr ?? new GInt32(), txtErr ?? new GString(), lokErr ?? new GString());
-            if (error.ErrCode == 0 && error.SqlErr == 0 && error.IsamErr == 0)
+            if (error.ErrCode == 0 && error.SqlErr == 0 && error.IsamErr == 0 && !rejected.Cancel)
                 return;
 
             if (error.FatalError)

@@ -108,7 +108,7 @@ namespace Telvovio.General {
         /// Sets one column. A null reference marks the column as not set (a null field, unlike a
         /// database NULL); a value of another typed class is converted through its DbValue.
         /// </summary>
-        public static void SetValue(this IGDto dto, string name, IGDbType value, bool truncate) {
+        public static void SetValue(this IGDto dto, string name, IGDbType value, bool truncate = false) {
             Assign(dto, Find(dto, name), value, truncate);
         }
 
