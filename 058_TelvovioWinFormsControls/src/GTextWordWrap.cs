@@ -18,7 +18,7 @@ namespace Telvovio.WinForms.Controls
 		public static readonly GTextWordWrap chars = new GTextWordWrap(1);
 		public static readonly GTextWordWrap words = new GTextWordWrap(2);
 
-		public static explicit operator GTextWordWrap(bool value) { return value ? chars : off; }
+		public static implicit operator GTextWordWrap(bool value) { return value ? chars : off; }
 
 		public static bool operator ==(GTextWordWrap a, GTextWordWrap b) { return a.m_value == b.m_value; }
 		public static bool operator !=(GTextWordWrap a, GTextWordWrap b) { return a.m_value != b.m_value; }

@@ -3,11 +3,12 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Telvovio.Localization;
+//using Telvovio.Localization;
 using Telvovio.Wfl.Interface;
 using Telvovio.Pdu.Interface;
-using Telvovio.Pdu.Interface.Canonic;
-using Telvovio.Pdu.Interface.Canonic.Reference;
+//using Telvovio.Pdu.Interface.Canonic;
+using NsesssV2 = Telvovio.Wfl.Interface.NsesssV2;
+//using Telvovio.Pdu.Interface.Canonic.Reference;
 using Telvovio.WinForms.Controls;
 
 #endregion using
@@ -45,7 +46,7 @@ namespace Telvovio.Archivation.Controls {
 			// A part with no identifier gets a new unique one, so a saved part always carries an
 			// ID.
 			if (String.IsNullOrEmpty(m_oHodnota.ID)) {
-				dil.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.IDMET);
+				dil.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
 			}
 			else {
 				dil.ID = m_oHodnota.ID;
@@ -69,7 +70,7 @@ namespace Telvovio.Archivation.Controls {
 		/// </summary>
 		private void InitControls(NsesssV2.Dil hodnota) {
 			if (hodnota == null) {
-				m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.IDMET);
+				m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
 				dokumentyControl.Hodnota = null;
 				evidencniUdajeDiluControl.Hodnota = null;
 				return;
@@ -77,7 +78,7 @@ namespace Telvovio.Archivation.Controls {
 			// An empty incoming ID is replaced, and a present one is kept so existing references
 			// still match.
 			if (String.IsNullOrEmpty(hodnota.ID)) {
-				m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.IDMET);
+				m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
 			}
 			else {
 				m_oHodnota.ID = hodnota.ID;

@@ -4,11 +4,12 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Telvovio.Localization;
+//using Telvovio.Localization;
 using Telvovio.Wfl.Interface;
 using Telvovio.Pdu.Interface;
-using Telvovio.Pdu.Interface.Canonic;
-using Telvovio.Pdu.Interface.Canonic.Reference;
+//using Telvovio.Pdu.Interface.Canonic;
+using NsesssV2 = Telvovio.Wfl.Interface.NsesssV2;
+//using Telvovio.Pdu.Interface.Canonic.Reference;
 using Telvovio.WinForms.Controls;
 
 #endregion using
@@ -43,7 +44,7 @@ namespace Telvovio.Archivation.Controls {
 			NsesssV2.Dokument dokument = new NsesssV2.Dokument();
 
 			if (String.IsNullOrEmpty(m_oHodnota.ID)) {
-				dokument.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.IDMET);
+				dokument.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
 			}
 			else {
 				dokument.ID = m_oHodnota.ID;
@@ -82,7 +83,7 @@ namespace Telvovio.Archivation.Controls {
 
 		private void InitControls(NsesssV2.Dokument hodnota) {
 			if (hodnota == null) {
-				m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.IDMET);
+				m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
 				evidencniUdajeDokumentuControl.Hodnota = null;
 				komponentyControl.Hodnota = null;
 				souborySeznamControl.Soubory.Clear();
@@ -107,14 +108,14 @@ namespace Telvovio.Archivation.Controls {
 				souborySeznamControl.Soubory = soubory;
 			}
 			else {
-				m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.IDMET);
+				m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
 			}
 		}
 
 		private void NastavitVazbuRodicSoubor(string rodic, SouborFileType soubor) {
 			// The link is added only when none exists for this file, so saving twice adds no
 			// second link.
-			if(!Context.Context.VazbaJizExistuje(TypyVazeb.UrceneProSoubor, rodic, soubor.FileType.ID)) {
+			if(!Context.Context.VazbaJizExistuje(TypyVazeb.VazbyRodicSoubor, rodic, soubor.FileType.ID)) {
 				 Context.Context.VazbyRodicSoubor.Add(new VazbaRodicSoubor(rodic, soubor));
 			}
 		}

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Telvovio;
 using Telvovio.WinForms.Gui;
-using Telvovio.WinForms.Gui.Support;
+//using Telvovio.WinForms.Gui.Support;
 using Telvovio.Wfl.Interface.NsesssV2;
 
 namespace Telvovio.Archivation.Controls

@@ -1,3 +1,5 @@
+using Telvovio.Wfl.Interface;
+
 namespace Telvovio.Archivation.Controls
 {
     /// <summary>
@@ -7,5 +9,8 @@ namespace Telvovio.Archivation.Controls
     {
         /// <summary>Whether the editors check their data before they accept it (OK, save).</summary>
         public bool KontrolaDat { get; set; } = true;
+
+        /// <summary>The METS context of the edited package: its identifiers, files and structural links.</summary>
+        public GMetsContext Context { get; set; } = new GMetsContext();
     }
 }

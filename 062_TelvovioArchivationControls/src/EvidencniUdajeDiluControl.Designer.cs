@@ -42,7 +42,7 @@ namespace Telvovio.Archivation.Controls
             this.tabObecne = new System.Windows.Forms.TabPage();
             this.entitaGroupControl = new Telvovio.Archivation.Controls.EntitaGroupControl();
             this.tabPuvod = new System.Windows.Forms.TabPage();
-            this.gbDatumVytvoreni = new Telvovio.General.RequiredGroupBox(this.components);
+            this.gbDatumVytvoreni = new RequiredGroupBox(this.components);
             this.datumControlDatumVytvoreni = new Telvovio.Archivation.Controls.DatumControl();
             this.tabTrideni = new System.Windows.Forms.TabPage();
             this.trideniDiluControl = new Telvovio.Archivation.Controls.TrideniDiluControl();

@@ -3,11 +3,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Telvovio.WinForms.Controls;
-using Telvovio.Wfl.Interface.Common;
+//using Telvovio.Wfl.Interface.Common;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.NsesssV2;
-using Telvovio.Wfl.Interface.FormData;
-using Telvovio.Pdu.Interface.Nsesss;
+//using Telvovio.Wfl.Interface.FormData;
+//using Telvovio.Pdu.Interface.Nsesss;
 
 namespace Telvovio.Archivation.Controls
 {
@@ -20,16 +20,16 @@ namespace Telvovio.Archivation.Controls
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.TabControl tabControlEvidencniUdaje;
         private System.Windows.Forms.TabPage tabIdentifikace;
-        private Telvovio.Pdu.Interface.Nsesss.IdentifikaceControl identifikaceControl;
+        private IdentifikaceControl identifikaceControl;
         private System.Windows.Forms.TabPage tabPage3;
-        private Telvovio.Pdu.Interface.Nsesss.PopisKomponentyControl popisKomponentyControl;
+        private PopisKomponentyControl popisKomponentyControl;
         private System.Windows.Forms.TabPage tabPage1;
-        private Telvovio.Pdu.Interface.Nsesss.TrideniControl trideniControl;
+        private TrideniControl trideniControl;
         private System.Windows.Forms.TabPage tabManipulace;
         private System.Windows.Forms.TabPage tabPrevod;
-        private Telvovio.Pdu.Interface.Nsesss.OvereniBezpecnostnihoPrvkuSeznamControl overeniBezpecnostnihoPrvkuSeznamControl;
+        private OvereniBezpecnostnihoPrvkuSeznamControl overeniBezpecnostnihoPrvkuSeznamControl;
         private Telvovio.WinForms.Controls.GCheckableGroupBox gbOvereniBezpecnostnihoPrvku;
-        private Telvovio.Pdu.Interface.Nsesss.PrevodKomponentyControl prevodKomponenty;
+        private PrevodKomponentyControl prevodKomponenty;
 
         /// <summary>
         	/// Hlavní uživatelský vstup zastoupený Formuláøovým modelem tabulky "Evidenèní údaje komponenty".
@@ -156,16 +156,16 @@ namespace Telvovio.Archivation.Controls
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EvidencniUdajeKomponentyControl));
             this.tabControlEvidencniUdaje = new System.Windows.Forms.TabControl();
             this.tabIdentifikace = new System.Windows.Forms.TabPage();
-            this.identifikaceControl = new Telvovio.Pdu.Interface.Nsesss.IdentifikaceControl();
+            this.identifikaceControl = new IdentifikaceControl();
             this.tabPage3 = new System.Windows.Forms.TabPage();
-            this.popisKomponentyControl = new Telvovio.Pdu.Interface.Nsesss.PopisKomponentyControl();
+            this.popisKomponentyControl = new PopisKomponentyControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
-            this.trideniControl = new Telvovio.Pdu.Interface.Nsesss.TrideniControl();
+            this.trideniControl = new TrideniControl();
             this.tabManipulace = new System.Windows.Forms.TabPage();
             this.gbOvereniBezpecnostnihoPrvku = new Telvovio.WinForms.Controls.GCheckableGroupBox();
-            this.overeniBezpecnostnihoPrvkuSeznamControl = new Telvovio.Pdu.Interface.Nsesss.OvereniBezpecnostnihoPrvkuSeznamControl();
+            this.overeniBezpecnostnihoPrvkuSeznamControl = new OvereniBezpecnostnihoPrvkuSeznamControl();
             this.tabPrevod = new System.Windows.Forms.TabPage();
-            this.prevodKomponenty = new Telvovio.Pdu.Interface.Nsesss.PrevodKomponentyControl();
+            this.prevodKomponenty = new PrevodKomponentyControl();
             this.tabControlEvidencniUdaje.SuspendLayout();
             this.tabIdentifikace.SuspendLayout();
             this.tabPage3.SuspendLayout();

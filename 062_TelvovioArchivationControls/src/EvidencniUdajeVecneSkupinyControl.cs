@@ -1,9 +1,9 @@
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Telvovio.Wfl.Interface.FormData;
+//using Telvovio.Wfl.Interface.FormData;
 using Telvovio.Wfl.Interface.NsesssV2;
-using Telvovio.Pdu.Interface.Nsesss;
+//using Telvovio.Pdu.Interface.Nsesss;
 
 namespace Telvovio.Archivation.Controls
 {
@@ -17,21 +17,21 @@ namespace Telvovio.Archivation.Controls
         private System.Windows.Forms.TabControl tabControl;
         private System.Windows.Forms.TabPage tabObecne;
         private System.Windows.Forms.TabPage tabPuvod;
-        private Telvovio.Pdu.Interface.Nsesss.EntitaGroupControl entitaGroupControl;
+        private EntitaGroupControl entitaGroupControl;
         private System.Windows.Forms.TabPage tabTrideni;
         private System.Windows.Forms.TabPage tabManipulace;
-        private Telvovio.Pdu.Interface.Nsesss.TrideniVecneSkupinyControl trideniVecneSkupinyControl;
-        private Telvovio.Pdu.Interface.Nsesss.ManipulaceSeskupeniControl manipulaceSeskupeniControl;
+        private TrideniVecneSkupinyControl trideniVecneSkupinyControl;
+        private ManipulaceSeskupeniControl manipulaceSeskupeniControl;
         private System.Windows.Forms.GroupBox gbDatumVytvoreni;
-        private Telvovio.Pdu.Interface.Nsesss.DatumControl datumControlDatumVytvoreni;
+        private DatumControl datumControlDatumVytvoreni;
         private System.Windows.Forms.TabPage tabVyrazovani;
-        private Telvovio.Pdu.Interface.Nsesss.VyrazovaniControl vyrazovaniControl;
+        private VyrazovaniControl vyrazovaniControl;
 
         /// <summary>
         /// Hlavní uživatelský vstup zastoupený Formuláøovým modelem tabulky "Evidenèní údaje veci a úèelové skupiny".
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public tEvidencniUdajeVecneSkupiny Hodnota
+        public tPlanEvidencniUdajeVecneSkupiny Hodnota
         {
             get
             {
@@ -47,13 +47,13 @@ namespace Telvovio.Archivation.Controls
         /// Sestaví formulářový model evidenčních údajů věcné skupiny z hodnot ovládacích prvků.
         /// </summary>
         /// <returns>Formulářový model, nebo null, pokud je ovládací prvek zakázán</returns>
-        private tEvidencniUdajeVecneSkupiny ConstructData()
+        private tPlanEvidencniUdajeVecneSkupiny ConstructData()
         {
             // A disabled panel yields null instead of a model.
             if (!this.Enabled)
                 return null;
 
-            tEvidencniUdajeVecneSkupiny evidencniUdajeVecneSkupiny = new tEvidencniUdajeVecneSkupiny();
+            tPlanEvidencniUdajeVecneSkupiny evidencniUdajeVecneSkupiny = new tPlanEvidencniUdajeVecneSkupiny();
 
             // The general tab's single entity control supplies identification, description,
             // relations and accessibility.
@@ -89,7 +89,7 @@ namespace Telvovio.Archivation.Controls
         /// Rozdìlí formuláøový model (hodnotu) na jednotlivá data a tato data pøiøadí pøíslušným ovládacím prvkùm.
         /// </summary>
         /// <param name="hodnota">formuláøový model (hodnota)</param>
-        private void InitControls(tEvidencniUdajeVecneSkupiny hodnota)
+        private void InitControls(tPlanEvidencniUdajeVecneSkupiny hodnota)
         {
             // Null clears every child control, including the creation date.
             if (hodnota == null)
@@ -148,16 +148,16 @@ namespace Telvovio.Archivation.Controls
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EvidencniUdajeVecneSkupinyControl));
             this.tabControl = new System.Windows.Forms.TabControl();
             this.tabObecne = new System.Windows.Forms.TabPage();
-            this.entitaGroupControl = new Telvovio.Pdu.Interface.Nsesss.EntitaGroupControl();
+            this.entitaGroupControl = new EntitaGroupControl();
             this.tabPuvod = new System.Windows.Forms.TabPage();
             this.gbDatumVytvoreni = new System.Windows.Forms.GroupBox();
-            this.datumControlDatumVytvoreni = new Telvovio.Pdu.Interface.Nsesss.DatumControl();
+            this.datumControlDatumVytvoreni = new DatumControl();
             this.tabTrideni = new System.Windows.Forms.TabPage();
-            this.trideniVecneSkupinyControl = new Telvovio.Pdu.Interface.Nsesss.TrideniVecneSkupinyControl();
+            this.trideniVecneSkupinyControl = new TrideniVecneSkupinyControl();
             this.tabManipulace = new System.Windows.Forms.TabPage();
-            this.manipulaceSeskupeniControl = new Telvovio.Pdu.Interface.Nsesss.ManipulaceSeskupeniControl();
+            this.manipulaceSeskupeniControl = new ManipulaceSeskupeniControl();
             this.tabVyrazovani = new System.Windows.Forms.TabPage();
-            this.vyrazovaniControl = new Telvovio.Pdu.Interface.Nsesss.VyrazovaniControl();
+            this.vyrazovaniControl = new VyrazovaniControl();
             this.tabControl.SuspendLayout();
             this.tabObecne.SuspendLayout();
             this.tabPuvod.SuspendLayout();

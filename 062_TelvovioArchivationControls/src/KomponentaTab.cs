@@ -5,7 +5,7 @@ using Telvovio.Wfl.Interface.NsesssV2;
 using System.Resources;
 using Telvovio.WinForms.Gui;
 using Telvovio.Wfl.Interface;
-using Telvovio.WinForms.Controls.WFLWrappers;
+//using Telvovio.WinForms.Controls.WFLWrappers;
 
 namespace Telvovio.Archivation.Controls
 {
@@ -93,7 +93,7 @@ namespace Telvovio.Archivation.Controls
             // fresh unique ID from the context; an existing ID is always kept.
             if (string.IsNullOrEmpty(m_oHodnota.ID))
             {
-                tk.ID = m_oContext.Context.GenerateUniqueId(TypIdentifikatoru.NsesssKomponenta);
+                tk.ID = m_oContext.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
             }
             else
             {

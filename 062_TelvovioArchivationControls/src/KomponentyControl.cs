@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Telvovio.Wfl.Interface.NsesssV2;
 using Telvovio.WinForms.Gui;
 using System.Resources;
-using Telvovio.WinForms.Controls.WFLWrappers;
+//using Telvovio.WinForms.Controls.WFLWrappers;
 
 namespace Telvovio.Archivation.Controls
 {

@@ -35,7 +35,7 @@ namespace Telvovio.Archivation.Controls
 			this.pnlVstup = new System.Windows.Forms.Panel();
 			this.gbOdkaz = new System.Windows.Forms.GroupBox();
 			this.odkazControl = new Telvovio.Archivation.Controls.OdkazControl();
-			this.cmbAutorizovanaKonverze = new Telvovio.WinForms.Controls.LogickyComboBox();
+			this.cmbAutorizovanaKonverze = new LogickyComboBox();
 			this.txtOduvodneni = new Telvovio.Archivation.Controls.StringTextBox();
 			this.vystupSeznamControl = new Telvovio.Archivation.Controls.VystupSeznamControl();
 			this.pnlTop.SuspendLayout();
@@ -134,7 +134,7 @@ namespace Telvovio.Archivation.Controls
 		private System.Windows.Forms.Panel pnlVstup;
 		private System.Windows.Forms.GroupBox gbOdkaz;
 		private OdkazControl odkazControl;
-		private Telvovio.WinForms.Controls.LogickyComboBox cmbAutorizovanaKonverze;
+		private LogickyComboBox cmbAutorizovanaKonverze;
 		private Telvovio.Archivation.Controls.StringTextBox txtOduvodneni;
 		private VystupSeznamControl vystupSeznamControl;
 	}

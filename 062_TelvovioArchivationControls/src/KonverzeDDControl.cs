@@ -7,7 +7,7 @@ using Telvovio.Wfl.Interface.NsesssV2;
 using Telvovio.Wfl.Interface;
 using Telvovio.WinForms.Gui;
 using System.Resources;
-using Telvovio.WinForms.Controls.WFLWrappers;
+//using Telvovio.WinForms.Controls.WFLWrappers;
 
 namespace Telvovio.Archivation.Controls
 {

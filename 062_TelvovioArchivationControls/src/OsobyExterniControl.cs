@@ -100,9 +100,9 @@ namespace Telvovio.Archivation.Controls
 			// Items[i].
 			for(int i = 0; i < subj.Items.Length; i++)
 			{
-				if (subj.ItemsElementName[i] == ItemsChoiceTypeSubjektExterni.ObchodniFirmaNazevOrganizace)
+				if (subj.ItemsElementName[i] == ItemsChoiceTypeSubjektExterni.NazevOrganizace)
 					return subj.Items[i].ToString();
-				else if (subj.ItemsElementName[i] == ItemsChoiceTypeSubjektExterni.PrijmeniJmenoNazev)
+				else if (subj.ItemsElementName[i] == ItemsChoiceTypeSubjektExterni.NazevFyzickeOsoby)
 					return subj.Items[i].ToString();
 			}
 			return "";
@@ -131,7 +131,7 @@ namespace Telvovio.Archivation.Controls
 
 		private void SubjektExterniTabNovy_Closed(object sender,EventArgs e)
 		{
-			if ((sender as SubjektExterniTab).TabResult == TabResultEnum.OK)
+			if ((sender as SubjektExterniTab).TabResult == TabResultEnum.Ok)
 			{
 				ListViewItem item = new ListViewItem();
 				tSubjektExterni externi = (sender as SubjektExterniTab).Hodnota;
@@ -146,7 +146,7 @@ namespace Telvovio.Archivation.Controls
 
 		private void SubjektExterniTab_Closed(object sender,EventArgs e)
 		{
-			if ((sender as SubjektExterniTab).TabResult == TabResultEnum.OK)
+			if ((sender as SubjektExterniTab).TabResult == TabResultEnum.Ok)
 			{
 				tSubjektExterni externi = (sender as SubjektExterniTab).Hodnota;
 				// Relies on the selection still being the item the detail tab was opened for; the

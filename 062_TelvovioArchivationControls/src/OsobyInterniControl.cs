@@ -106,7 +106,7 @@ namespace Telvovio.Archivation.Controls
         /// </summary>
         private void SubjektInterniTabNovy_Closed(object sender, EventArgs e)
         {
-            if ((sender as SubjektInterniTab).TabResult == TabResultEnum.OK)
+            if ((sender as SubjektInterniTab).TabResult == TabResultEnum.Ok)
             {
                 tSubjektInterni interni = (sender as SubjektInterniTab).Hodnota;
                 ListViewItem item = new ListViewItem();
@@ -121,7 +121,7 @@ namespace Telvovio.Archivation.Controls
 
         private void SubjektInterniTab_Closed(object sender, EventArgs e)
         {
-            if ((sender as SubjektInterniTab).TabResult == TabResultEnum.OK)
+            if ((sender as SubjektInterniTab).TabResult == TabResultEnum.Ok)
             {
                 tSubjektInterni interni = (sender as SubjektInterniTab).Hodnota;
                 // Relies on the selection still being the item the detail tab was opened for; the

@@ -2,7 +2,7 @@
 
 using System.ComponentModel;
 using System.Windows.Forms;
-using Telvovio.Localization;
+//using Telvovio.Localization;
 using Telvovio.WinForms.Controls;
 using Telvovio.Wfl.Interface;
 using Telvovio.WinForms.Gui;

@@ -2,11 +2,11 @@ using System.ComponentModel;
 
 using System.Windows.Forms;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.Help;
+//using Telvovio.General.Help;
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Interface.Dms;
-using Telvovio.Wfl.Interface.ControlInterface;
-using Telvovio.Wfl.Interface.Win;
+//using Telvovio.Wfl.Interface.Dms;
+//using Telvovio.Wfl.Interface.ControlInterface;
+//using Telvovio.Wfl.Interface.Win;
 using Telvovio.Wfl.Interface.NsesssV2;
 using System.Resources;
 

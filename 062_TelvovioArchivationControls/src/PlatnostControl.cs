@@ -2,11 +2,12 @@
 
 using System.ComponentModel;
 using System.Windows.Forms;
-using Telvovio.Localization;
+//using Telvovio.Localization;
 using Telvovio.Wfl.Interface;
 using Telvovio.Pdu.Interface;
-using Telvovio.Pdu.Interface.Canonic;
-using Telvovio.Pdu.Interface.Canonic.Reference;
+//using Telvovio.Pdu.Interface.Canonic;
+using NsesssV2 = Telvovio.Wfl.Interface.NsesssV2;
+//using Telvovio.Pdu.Interface.Canonic.Reference;
 using Telvovio.WinForms.Controls;
 
 #endregion using

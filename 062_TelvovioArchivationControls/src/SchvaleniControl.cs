@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Telvovio.Wfl.Interface.Context.General;
-using Telvovio.Wfl.Interface.Context;
+//using Telvovio.Wfl.Interface.Context.General;
+//using Telvovio.Wfl.Interface.Context;
 
 using Telvovio.Wfl.Interface.NsesssV2;
-using gSpMan = Telvovio.Wfl.Interface.NsesssV2.spravceMetadat;
-using gDatmo = Telvovio.Wfl.Interface.Datamodel;
+//using gSpMan = Telvovio.Wfl.Interface.NsesssV2.spravceMetadat;
+//using gDatmo = Telvovio.Wfl.Interface.Datamodel;
 
 namespace Telvovio.Archivation.Controls
 {

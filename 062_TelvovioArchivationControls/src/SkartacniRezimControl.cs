@@ -1,10 +1,10 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using Telvovio.Wfl.Interface.Context.General;
-using Telvovio.Wfl.Interface.Context;
+//using Telvovio.Wfl.Interface.Context.General;
+//using Telvovio.Wfl.Interface.Context;
 
-using gSpMan = Telvovio.Wfl.Interface.NsesssV1.spravceMetadat;
-using gDatmo = Telvovio.Wfl.Interface.Datamodel;
+//using gSpMan = Telvovio.Wfl.Interface.NsesssV1.spravceMetadat;
+//using gDatmo = Telvovio.Wfl.Interface.Datamodel;
 using Telvovio.Wfl.Interface.NsesssV2;
 
 namespace Telvovio.Archivation.Controls

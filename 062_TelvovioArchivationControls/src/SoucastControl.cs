@@ -58,7 +58,7 @@ namespace Telvovio.Archivation.Controls
             // stored yet.
             if (String.IsNullOrEmpty(m_oHodnota.ID))
             {
-                oSoucast.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.Obousměrný);
+                oSoucast.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
             }
             else
             {
@@ -76,14 +76,14 @@ namespace Telvovio.Archivation.Controls
             {
                 // A null value still receives a fresh ID, so a new part has an identifier before
                 // it is first read.
-                m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.Obousměrný);
+                m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
                 evidencniUdajeSoucastiControl.Hodnota = null;
             }
             else
             {
                 if (String.IsNullOrEmpty(hodnota.ID))
                 {
-                    m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.Obousměrný);
+                    m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
                 }
                 else
                 {

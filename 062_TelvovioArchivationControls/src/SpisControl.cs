@@ -1,5 +1,5 @@
 //using Telvovio.Archivation.Context;
-using Telvovio.Controls;
+//using Telvovio.Controls;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.NsesssV2;
 using System.ComponentModel;
@@ -68,7 +68,7 @@ namespace Telvovio.Archivation.Controls
             // repeated reads return the same ID.
             if (string.IsNullOrEmpty(m_oHodnota.ID))
             {
-                oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.becnyDokument);
+                oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
             }
             else
             {
@@ -91,7 +91,7 @@ namespace Telvovio.Archivation.Controls
             // cleared.
             if (hodnota == null)
             {
-                m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.becnyDokument);
+                m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
                 evidencniUdajeSpisuControl.Hodnota = null;
                 dokumentyControl.Hodnota = null;
                 return;
@@ -99,7 +99,7 @@ namespace Telvovio.Archivation.Controls
 
             if (string.IsNullOrEmpty(hodnota.ID))
             {
-                m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.becnyDokument);
+                m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
             }
             else
             {

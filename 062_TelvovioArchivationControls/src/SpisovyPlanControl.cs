@@ -10,7 +10,7 @@ namespace Telvovio.Archivation.Controls
 
     public class SpisovyPlanControl : NsesssControlBase
     {
-        private tSpisovyPlan m_oHodnota = new tSpisovyPlan();
+        private SpisovyPlan m_oHodnota = new SpisovyPlan();
         private IContainer components;
         private IdentifikatorControl identifikatorControl;
         private GroupBox gbIdentifikator;
@@ -29,7 +29,7 @@ namespace Telvovio.Archivation.Controls
         /// <summary>
         /// A disabled control yields null. A new object is built on every call.
         /// </summary>
-        private tSpisovyPlan ConstructData()
+        private SpisovyPlan ConstructData()
         {
             if (!base.Enabled)
             {
@@ -38,7 +38,7 @@ namespace Telvovio.Archivation.Controls
             // The ID is kept from the last loaded or built value. Only when that ID is null or
             // empty is a new unique ID generated. Vydavatel is wrapped in a new tOsobaExterni
             // around the edited subject.
-            return new tSpisovyPlan { ID = string.IsNullOrEmpty(this.m_oHodnota.ID) ? this.Context.Context.GenerateUniqueId(default(TypIdentifikatoru)) : this.m_oHodnota.ID, Identifikator = this.identifikatorControl.Hodnota, Komentar = this.txtKomentar.Hodnota, Manipulace = this.manipulaceSpisovyPlanControl.Hodnota, Nazev = this.txtNazev.Hodnota, Vydavatel = new tOsobaExterni { Subjekt = this.subjektExterniControlVydavatel.Hodnota } };
+            return new SpisovyPlan { ID = string.IsNullOrEmpty(this.m_oHodnota.ID) ? this.Context.Context.GenerateUniqueId(default(TypIdentifikatoru)) : this.m_oHodnota.ID, Identifikator = this.identifikatorControl.Hodnota, Komentar = this.txtKomentar.Hodnota, Manipulace = this.manipulaceSpisovyPlanControl.Hodnota, Nazev = this.txtNazev.Hodnota, Vydavatel = new tOsobaExterni { Subjekt = this.subjektExterniControlVydavatel.Hodnota } };
         }
 
         protected override void Dispose(bool disposing)
@@ -50,7 +50,7 @@ namespace Telvovio.Archivation.Controls
             base.Dispose(disposing);
         }
 
-        private void InitControls(tSpisovyPlan hodnota)
+        private void InitControls(SpisovyPlan hodnota)
         {
             if (hodnota == null)
             {
@@ -130,7 +130,7 @@ namespace Telvovio.Archivation.Controls
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public tSpisovyPlan Hodnota
+        public SpisovyPlan Hodnota
         {
             get
             {

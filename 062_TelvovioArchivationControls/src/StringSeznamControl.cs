@@ -13,20 +13,12 @@ namespace Telvovio.Archivation.Controls
 	{
 		private readonly Label lblHodnota = new Label { Dock = DockStyle.Left, AutoSize = true };
 		private readonly TextBox txtHodnota = new TextBox { Dock = DockStyle.Fill };
-		private readonly Button btnNovy = new Button { Text = "Nový", Dock = DockStyle.Right };
-		private readonly Button btnSmazat = new Button { Text = "Smazat", Dock = DockStyle.Right };
-		private readonly Button btnDetail = new Button { Text = "Detail", Dock = DockStyle.Right };
-		private readonly Button btnZeSouboru = new Button { Text = "Ze souboru", Dock = DockStyle.Right };
 
 		public StringSeznamControl()
 		{
-			Seznam.Columns.Add("", 200);
 			Seznam.HeaderStyle = ColumnHeaderStyle.None;
-			Panel pnlTop = new Panel { Dock = DockStyle.Top, Height = 24 };
-			pnlTop.Controls.AddRange(new Control[] { txtHodnota, btnNovy, btnSmazat, btnDetail, btnZeSouboru, lblHodnota });
-			Controls.Add(pnlTop);
-			btnNovy.Click += OnNovyClick;
-			btnSmazat.Click += OnSmazatClick;
+			panelTop.Height = 24;
+			panelTop.Controls.AddRange(new Control[] { txtHodnota, lblHodnota });
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -40,7 +32,7 @@ namespace Telvovio.Archivation.Controls
 			{
 				Seznam.Items.Clear();
 				foreach (string s in value ?? new string[0])
-					Seznam.Items.Add(s);
+					Seznam.Items.Add(new ListViewItem(s) { Tag = s });
 			}
 		}
 
@@ -50,26 +42,11 @@ namespace Telvovio.Archivation.Controls
 			set { lblHodnota.Text = value; }
 		}
 
-		/// <summary>Seznam musí mít alespoň jednu hodnotu.</summary>
-		public bool Povinny { get; set; }
-
 		/// <summary>Nejvyšší délka jedné hodnoty.</summary>
 		public uint StringMaxLength
 		{
 			get { return (uint)txtHodnota.MaxLength; }
 			set { txtHodnota.MaxLength = (int)value; }
-		}
-
-		public bool DetailVisible
-		{
-			get { return btnDetail.Visible; }
-			set { btnDetail.Visible = value; }
-		}
-
-		public bool ZeSouboruVisible
-		{
-			get { return btnZeSouboru.Visible; }
-			set { btnZeSouboru.Visible = value; }
 		}
 
 		/// <summary>Přidá text z pole do seznamu (prázdný text ani zápis jen pro čtení nic nepřidá).</summary>
@@ -78,8 +55,9 @@ namespace Telvovio.Archivation.Controls
 			string text = txtHodnota.Text.Trim();
 			if (ReadOnly || text.Length == 0)
 				return;
-			Seznam.Items.Add(text);
+			Seznam.Items.Add(new ListViewItem(text) { Tag = text });
 			txtHodnota.Clear();
+			EnableControls();
 		}
 
 		public override void OnSmazatClick(object sender, EventArgs e)

@@ -88,8 +88,8 @@ namespace Telvovio.Archivation.Controls
 				return;
 			}
 			
-			// The subject type is inferred from its identifiers: an ICO makes it an organisation,
-			// a RodneCislo a natural person. With neither, the type selected before stays, and if
+			// The subject type is inferred from its identifiers: an organisation identifier makes it an organisation,
+			// a person identifier a natural person. With neither, the type selected before stays, and if
 			// both occur the later one in element order wins.
 			foreach (ItemsChoiceTypeSubjektExterni item in hodnota.ItemsElementName)
 			{
@@ -97,17 +97,17 @@ namespace Telvovio.Archivation.Controls
 				{
 					// These elements are common to both types and are loaded by whichever editor
 					// receives the whole subject.
-					case ItemsChoiceTypeSubjektExterni.Adresa:
-					case ItemsChoiceTypeSubjektExterni.DuvernyVztah:
-					case ItemsChoiceTypeSubjektExterni.KontaktniUdaje:
-					case ItemsChoiceTypeSubjektExterni.SpisovaZnacka:
+					case ItemsChoiceTypeSubjektExterni.PostovniAdresa:
+					//case ItemsChoiceTypeSubjektExterni.DuvernyVztah:
+					case ItemsChoiceTypeSubjektExterni.ElektronickyKontakt:
+					//case ItemsChoiceTypeSubjektExterni.SpisovaZnacka:
 						// data se nastavi prislusnym typym subjektu
 						break;
-					case ItemsChoiceTypeSubjektExterni.ICO:
+					case ItemsChoiceTypeSubjektExterni.IdentifikatorOrganizace:
 						this.subjektExterniOrganizaceControl.Hodnota = hodnota;
 						this.rbtnOrganizace.Checked = true;
 						break;
-					case ItemsChoiceTypeSubjektExterni.RodneCislo:
+					case ItemsChoiceTypeSubjektExterni.IdentifikatorFyzickeOsoby:
 						this.subjektExterniFyzickaOsoba.Hodnota = hodnota;
 						this.rbtnFyzickaOsoba.Checked = true;
 						break;

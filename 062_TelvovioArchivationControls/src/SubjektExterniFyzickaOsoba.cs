@@ -38,7 +38,7 @@ namespace Telvovio.Archivation.Controls
             tSubjekt.ItemsElementName =new
                 Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni[4] 
                         { 
-                            ItemsChoiceTypeSubjektExterni.Identifikator,
+                            ItemsChoiceTypeSubjektExterni.IdentifikatorFyzickeOsoby,
                             ItemsChoiceTypeSubjektExterni.NazevFyzickeOsoby,
                             ItemsChoiceTypeSubjektExterni.PostovniAdresa,
                             ItemsChoiceTypeSubjektExterni.ElektronickyKontakt
@@ -66,7 +66,7 @@ namespace Telvovio.Archivation.Controls
             {
                 switch (hodnota.ItemsElementName[i])
                 {
-                    case ItemsChoiceTypeSubjektExterni.Identifikator:
+                    case ItemsChoiceTypeSubjektExterni.IdentifikatorFyzickeOsoby:
                         // An identifier item of any other type is skipped, and the previous
                         // control value is kept.
                         if (((object[])hodnota.Items)[i] is global::Telvovio.Wfl.Interface.NsesssV2.tIdentifikator)

@@ -46,9 +46,9 @@ namespace Telvovio.Archivation.Controls
             // The organisation identifier and name are always added, even when empty or null,
             // because the form marks them as required. All other parts are optional.
             list.Add(this.identifikatorOrganizaceControl.Hodnota);
-            list2.Add(ItemsChoiceTypeSubjektExterni.identifikatorOrganizace);
+            list2.Add(ItemsChoiceTypeSubjektExterni.IdentifikatorOrganizace);
             list.Add(this.txtNazevOrganizace.Hodnota);
-            list2.Add(ItemsChoiceTypeSubjektExterni.nazevOrganizace);
+            list2.Add(ItemsChoiceTypeSubjektExterni.NazevOrganizace);
             // The person identifier is added only when its group box is checked and the control
             // returns a value. An unchecked box drops it even if the identifier fields still hold
             // text.
@@ -58,7 +58,7 @@ namespace Telvovio.Archivation.Controls
                 if (hodnota != null)
                 {
                     list.Add(hodnota);
-                    list2.Add(ItemsChoiceTypeSubjektExterni.identifikatorFyzickeOsoby);
+                    list2.Add(ItemsChoiceTypeSubjektExterni.IdentifikatorFyzickeOsoby);
                 }
             }
             // Empty or null strings are left out, so no empty element is written. The output order
@@ -68,31 +68,31 @@ namespace Telvovio.Archivation.Controls
             if (!string.IsNullOrEmpty(input))
             {
                 list.Add(input);
-                list2.Add(ItemsChoiceTypeSubjektExterni.nazevFyzickeOsoby);
+                list2.Add(ItemsChoiceTypeSubjektExterni.NazevFyzickeOsoby);
             }
             string str2 = this.txtOrganizacniUtvar.Hodnota;
             if (!string.IsNullOrEmpty(str2))
             {
                 list.Add(str2);
-                list2.Add(ItemsChoiceTypeSubjektExterni.organizacniJednotka);
+                list2.Add(ItemsChoiceTypeSubjektExterni.OrganizacniUtvar);
             }
             string str3 = this.txtPracovniPozice.Hodnota;
             if (!string.IsNullOrEmpty(str3))
             {
                 list.Add(str3);
-                list2.Add(ItemsChoiceTypeSubjektExterni.pracovniPozice);
+                list2.Add(ItemsChoiceTypeSubjektExterni.PracovniPozice);
             }
             string str4 = this.txtSidloOrganizace.Hodnota;
             if (!string.IsNullOrEmpty(str4))
             {
                 list.Add(str4);
-                list2.Add(ItemsChoiceTypeSubjektExterni.sidlo);
+                list2.Add(ItemsChoiceTypeSubjektExterni.SidloOrganizace);
             }
             string str5 = this.txtElektronickyKontakt.Hodnota;
             if (!string.IsNullOrEmpty(str5))
             {
                 list.Add(str5);
-                list2.Add(ItemsChoiceTypeSubjektExterni.elektronickyKontakt);
+                list2.Add(ItemsChoiceTypeSubjektExterni.ElektronickyKontakt);
             }
             externi.Items = list.ToArray();
             externi.ItemsElementName = list2.ToArray();
@@ -140,14 +140,14 @@ namespace Telvovio.Archivation.Controls
                 {
                     switch (hodnota.ItemsElementName[i])
                     {
-                        case ItemsChoiceTypeSubjektExterni.identifikatorFyzickeOsoby:
+                        case ItemsChoiceTypeSubjektExterni.IdentifikatorFyzickeOsoby:
                             // Any stored person identifier turns the optional group on, so
                             // ConstructData includes it again.
                             this.gbIdentifikatorFyzickeOsoby.Checked = this.identifikatorFyzickeOsobyControl.Enabled = true;
                             this.identifikatorFyzickeOsobyControl.Hodnota = hodnota.Items[i] as tIdentifikator;
                             break;
 
-                        case ItemsChoiceTypeSubjektExterni.identifikatorOrganizace:
+                        case ItemsChoiceTypeSubjektExterni.IdentifikatorOrganizace:
                             // Only a tIdentifikator is loaded into the organisation identifier; an
                             // item of any other type is skipped.
                             if (hodnota.Items[i] is tIdentifikator)
@@ -156,28 +156,28 @@ namespace Telvovio.Archivation.Controls
                             }
                             break;
 
-                        case ItemsChoiceTypeSubjektExterni.nazevFyzickeOsoby:
+                        case ItemsChoiceTypeSubjektExterni.NazevFyzickeOsoby:
                             // The string parts are loaded through ToString.
                             this.txtNazevFyzickeOsoby.Hodnota = hodnota.Items[i].ToString();
                             break;
 
-                        case ItemsChoiceTypeSubjektExterni.nazevOrganizace:
+                        case ItemsChoiceTypeSubjektExterni.NazevOrganizace:
                             this.txtNazevOrganizace.Hodnota = hodnota.Items[i].ToString();
                             break;
 
-                        case ItemsChoiceTypeSubjektExterni.organizacniJednotka:
+                        case ItemsChoiceTypeSubjektExterni.OrganizacniUtvar:
                             this.txtOrganizacniUtvar.Hodnota = hodnota.Items[i].ToString();
                             break;
 
-                        case ItemsChoiceTypeSubjektExterni.pracovniPozice:
+                        case ItemsChoiceTypeSubjektExterni.PracovniPozice:
                             this.txtPracovniPozice.Hodnota = hodnota.Items[i].ToString();
                             break;
 
-                        case ItemsChoiceTypeSubjektExterni.sidlo:
+                        case ItemsChoiceTypeSubjektExterni.SidloOrganizace:
                             this.txtSidloOrganizace.Hodnota = hodnota.Items[i].ToString();
                             break;
 
-                        case ItemsChoiceTypeSubjektExterni.elektronickyKontakt:
+                        case ItemsChoiceTypeSubjektExterni.ElektronickyKontakt:
                             this.txtElektronickyKontakt.Hodnota = hodnota.Items[i].ToString();
                             break;
                     }

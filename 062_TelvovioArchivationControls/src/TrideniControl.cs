@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Telvovio.Wfl.Interface.Context.General;
-using Telvovio.Wfl.Interface.Context;
+//using Telvovio.Wfl.Interface.Context.General;
+//using Telvovio.Wfl.Interface.Context;
 
 using Telvovio.Wfl.Interface.NsesssV1;
-using gSpMan = Telvovio.Wfl.Interface.NsesssV1.spravceMetadat;
-using gDatmo = Telvovio.Wfl.Interface.Datamodel;
+//using gSpMan = Telvovio.Wfl.Interface.NsesssV1.spravceMetadat;
+//using gDatmo = Telvovio.Wfl.Interface.Datamodel;
 
 namespace Telvovio.Archivation.Controls
 {
@@ -79,7 +79,7 @@ namespace Telvovio.Archivation.Controls
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TrideniControl));
-            this.txtOduvodneni = new Telvovio.Wfl.Interface.StringTextBox();
+            this.txtOduvodneni = new StringTextBox();
             this.txtPlneUrcenySpisovyZnak = new Telvovio.Archivation.Controls.PlneUrcenySpisovyZnakTextBox();
             this.txtSpisovyZnak = new Telvovio.Archivation.Controls.SpisovyZnakTextBox();
             this.SuspendLayout();
@@ -115,7 +115,7 @@ namespace Telvovio.Archivation.Controls
 
         private SpisovyZnakTextBox txtSpisovyZnak;
         private PlneUrcenySpisovyZnakTextBox txtPlneUrcenySpisovyZnak;
-        private Telvovio.Wfl.Interface.StringTextBox txtOduvodneni;
+        private StringTextBox txtOduvodneni;
         #endregion
         #endregion
     }

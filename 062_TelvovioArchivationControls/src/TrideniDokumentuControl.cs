@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Telvovio.Wfl.Interface.Context.General;
-using Telvovio.Wfl.Interface.Context;
+//using Telvovio.Wfl.Interface.Context.General;
+//using Telvovio.Wfl.Interface.Context;
 
 using Telvovio.Wfl.Interface.NsesssV2;
-using gSpMan = Telvovio.Wfl.Interface.NsesssV2.spravceMetadat;
-using gDatmo = Telvovio.Wfl.Interface.Datamodel;
+//using gSpMan = Telvovio.Wfl.Interface.NsesssV2.spravceMetadat;
+//using gDatmo = Telvovio.Wfl.Interface.Datamodel;
 using Telvovio.WinForms.Gui;
 
 namespace Telvovio.Archivation.Controls
@@ -19,7 +19,7 @@ namespace Telvovio.Archivation.Controls
         /// Holds the subject group chosen in the detail tab or loaded by InitControls. It is the
         /// only source for the parent entity that ConstructData builds.
         /// </summary>
-        tVecnaSkupina m_oVecnaSkupina;
+        tPlanVecnaSkupina m_oVecnaSkupina;
 
         #endregion
 
@@ -162,7 +162,7 @@ namespace Telvovio.Archivation.Controls
             this.identifikatorVecnaSkupina = new Telvovio.Archivation.Controls.IdentifikatorControl();
             this.pnlLeftTop = new System.Windows.Forms.Panel();
             this.trideniControl = new Telvovio.Archivation.Controls.TrideniControl();
-            this.gbTypDokumentu = new Telvovio.WinForms.Controls.RequiredGroupBox();
+            this.gbTypDokumentu = new RequiredGroupBox();
             this.typDokumentuControl = new Telvovio.Archivation.Controls.TypDokumentuControl();
             this.pnlFill = new System.Windows.Forms.Panel();
             this.pnlLeft.SuspendLayout();
@@ -277,7 +277,7 @@ namespace Telvovio.Archivation.Controls
         private System.Windows.Forms.Panel pnlLeftFill;
         private System.Windows.Forms.Panel pnlLeftTop;
         private Telvovio.WinForms.Controls.GCheckableGroupBox gbMaterskaEntita;
-        private Telvovio.WinForms.Controls.RequiredGroupBox gbTypDokumentu;
+        private RequiredGroupBox gbTypDokumentu;
         private TypDokumentuControl typDokumentuControl;
         private System.Windows.Forms.Panel pnlFill;
         private System.Windows.Forms.Button btnVecnaSkupina;

@@ -17,7 +17,7 @@ namespace Telvovio.Archivation.Controls
         /// The subject group is held here rather than in a control. The read-only identifier box
         /// only displays its first identification.
         /// </summary>
-        private tVecnaSkupina m_oVecnaSkupina;
+        private tPlanVecnaSkupina m_oVecnaSkupina;
         private IContainer components;
         private GroupBox gbTrideni;
         private TrideniControl trideniControl;

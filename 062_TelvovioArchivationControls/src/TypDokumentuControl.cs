@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Telvovio.Wfl.Interface.Context.General;
-using Telvovio.Wfl.Interface.Context;
+//using Telvovio.Wfl.Interface.Context.General;
+//using Telvovio.Wfl.Interface.Context;
 
 using Telvovio.Wfl.Interface.NsesssV2;
-using gSpMan = Telvovio.Wfl.Interface.NsesssV1.spravceMetadat;
-using gDatmo = Telvovio.Wfl.Interface.Datamodel;
+//using gSpMan = Telvovio.Wfl.Interface.NsesssV1.spravceMetadat;
+//using gDatmo = Telvovio.Wfl.Interface.Datamodel;
 
 namespace Telvovio.Archivation.Controls
 {
@@ -101,7 +101,7 @@ namespace Telvovio.Archivation.Controls
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TypDokumentuControl));
             this.txtNazev = new Telvovio.Archivation.Controls.NazevTextBox();
             this.txtKomentar = new Telvovio.Archivation.Controls.KomentarTextBox();
-            this.gbIdentifikator = new Telvovio.WinForms.Controls.RequiredGroupBox(this.components);
+            this.gbIdentifikator = new RequiredGroupBox(this.components);
             this.identifikatorControl = new Telvovio.Archivation.Controls.IdentifikatorControl();
             this.gbIdentifikator.SuspendLayout();
             this.SuspendLayout();
@@ -155,7 +155,7 @@ namespace Telvovio.Archivation.Controls
 
         private NazevTextBox txtNazev;
         private KomentarTextBox txtKomentar;
-        private Telvovio.WinForms.Controls.RequiredGroupBox gbIdentifikator;
+        private RequiredGroupBox gbIdentifikator;
         private IdentifikatorControl identifikatorControl;
 
         #endregion

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Telvovio;
 using Telvovio.WinForms.Gui;
-using Telvovio.WinForms.Gui.Support;
+//using Telvovio.WinForms.Gui.Support;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.NsesssV2;
 
@@ -69,7 +69,7 @@ namespace Telvovio.Archivation.Controls
             // An empty ID here means neither the caller nor an earlier read supplied one, so a new
             // numeric ID is generated.
             if (string.IsNullOrEmpty(m_oHodnota.ID))
-                data.ID = m_oContext.Context.GenerateUniqueId(TypIdentifikatoru.cislo);
+                data.ID = m_oContext.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
             else
                 data.ID = m_oHodnota.ID;
 
@@ -88,14 +88,14 @@ namespace Telvovio.Archivation.Controls
             {
                 // A null value still gets a fresh ID, so a new standard file type has an
                 // identifier from the start.
-                m_oHodnota.ID = m_oContext.Context.GenerateUniqueId(TypIdentifikatoru.cislo);
+                m_oHodnota.ID = m_oContext.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
 
                 evidencniUdajeTypovehoSpisuControl.Hodnota = null;
                 return;
             }
 
             if (string.IsNullOrEmpty(hodnota.ID))
-                m_oHodnota.ID = m_oContext.Context.GenerateUniqueId(TypIdentifikatoru.cislo);
+                m_oHodnota.ID = m_oContext.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
             else 
                 m_oHodnota.ID = hodnota.ID;
 

@@ -19,10 +19,10 @@ namespace Telvovio.Archivation.Controls
         /// <summary>
         /// Keeps the last assigned group, so its ID survives the rebuild that happens on each read.
         /// </summary>
-        private tVecnaSkupina m_oHodnota = new tVecnaSkupina();
+        private tPlanVecnaSkupina m_oHodnota = new tPlanVecnaSkupina();
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public tVecnaSkupina Hodnota
+        public tPlanVecnaSkupina Hodnota
         {
             get
             {
@@ -36,20 +36,20 @@ namespace Telvovio.Archivation.Controls
         /// Z datoveho kontextu vytvori hodnotu prvku.
         /// </summary>
         /// <returns></returns>
-        private tVecnaSkupina ConstructData()
+        private tPlanVecnaSkupina ConstructData()
         {
             // A disabled control returns null, so no subject group is produced.
             if (Enabled == false)
                 return null;
 
-            tVecnaSkupina oHodnota = new tVecnaSkupina();
+            tPlanVecnaSkupina oHodnota = new tPlanVecnaSkupina();
             oHodnota.EvidencniUdaje = evidencniUdajeVecneSkupinyControl.Hodnota;
 
             // Reuses the stored ID. One is generated only if none is held, so reading twice yields
             // the same ID.
             if (string.IsNullOrEmpty(m_oHodnota.ID))
             {
-                oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.becnyDokument);
+                oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
             }
             else
             {
@@ -63,14 +63,14 @@ namespace Telvovio.Archivation.Controls
         /// Naplni kontroly z hodnoty
         /// </summary>
         /// <param name="hodnota"></param>
-        private void InitControls(tVecnaSkupina hodnota)
+        private void InitControls(tPlanVecnaSkupina hodnota)
         {
             if (hodnota == null)
             {
                 // A new instance is created so that the caller's object is never altered when
                 // starting over.
-                m_oHodnota = new tVecnaSkupina();
-                m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.becnyDokument);
+                m_oHodnota = new tPlanVecnaSkupina();
+                m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
                 evidencniUdajeVecneSkupinyControl.Hodnota = null;
                 return;
             }
@@ -82,7 +82,7 @@ namespace Telvovio.Archivation.Controls
 
             if (string.IsNullOrEmpty(m_oHodnota.ID))
             {
-                m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.becnyDokument);
+                m_oHodnota.ID = Context.Context.GenerateUniqueId(TypIdentifikatoru.dmdid);
             }
             else
             {

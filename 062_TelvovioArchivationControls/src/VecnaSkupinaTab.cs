@@ -40,10 +40,10 @@ namespace Telvovio.Archivation.Controls
       }
     }
 
-    tVecnaSkupina m_oHodnota = new tVecnaSkupina();
+    tPlanVecnaSkupina m_oHodnota = new tPlanVecnaSkupina();
     // property pro datový model
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public tVecnaSkupina Hodnota
+    public tPlanVecnaSkupina Hodnota
     {
       get
       {
@@ -62,9 +62,9 @@ namespace Telvovio.Archivation.Controls
     /// seestaví datový model. ten se pak vrací na tab atributů
     /// </summary>
     /// <returns></returns>
-    private tVecnaSkupina ConstructData()
+    private tPlanVecnaSkupina ConstructData()
     {
-      tVecnaSkupina hodnota = new tVecnaSkupina();
+      tPlanVecnaSkupina hodnota = new tPlanVecnaSkupina();
       hodnota = vecnaSkupinaControl.Hodnota;
 
       return hodnota;
@@ -74,7 +74,7 @@ namespace Telvovio.Archivation.Controls
     /// inicializace tabu podle datového modelu
     /// </summary>
     /// <param name="hodnota"></param>
-    private void InitControls(tVecnaSkupina hodnota)
+    private void InitControls(tPlanVecnaSkupina hodnota)
     {
       // A null value clears the control instead of keeping the previous data.
       if (hodnota == null)
@@ -86,7 +86,7 @@ namespace Telvovio.Archivation.Controls
       vecnaSkupinaControl.Hodnota = hodnota;
     }
 
-    public VecnaSkupinaTab(tVecnaSkupina vecnaSkupina, bool readOnly, EditedMetsContext context)
+    public VecnaSkupinaTab(tPlanVecnaSkupina vecnaSkupina, bool readOnly, EditedMetsContext context)
     {
       m_oContext = context;
       InitializeComponent();

@@ -197,6 +197,8 @@ namespace Telvovio.Wfl.Interface.NsesssV2 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mvcr.cz/nsesss/v2")]
     public class tBezpecnostniKategorie {
         
+        public tIdentifikator Identifikator { get; set; }
+        
         private string nazevField;
         
         private string komentarField;

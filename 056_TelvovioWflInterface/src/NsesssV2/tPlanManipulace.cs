@@ -33,5 +33,10 @@ namespace Telvovio.Wfl.Interface.NsesssV2 {
                 this.datumUzavreniField = value;
             }
         }
+        
+        /// <remarks>The plan's handling has the content of a grouping's handling (dates opened and closed).</remarks>
+        public static implicit operator tPlanManipulace(tManipulaceSeskupeni m) { return m == null ? null : new tPlanManipulace { DatumOtevreni = m.DatumOtevreni, DatumUzavreni = m.DatumUzavreni }; }
+        
+        public static implicit operator tManipulaceSeskupeni(tPlanManipulace m) { return m == null ? null : new tManipulaceSeskupeni { DatumOtevreni = m.DatumOtevreni, DatumUzavreni = m.DatumUzavreni }; }
     }
 }
