@@ -92,14 +92,14 @@ namespace Telvovio.Archivation.Controls
                     // Checking a radio button also raises the CheckedChanged handlers, which set
                     // both sides again. The explicit assignments that follow repeat that state.
                     rbtnEvidence.Checked = true;
-                    txtOduvodneni.Visible = txtOduvodneni.Visible = false;
+                    txtOduvodneni.Visible = txtOduvodneni.Enabled = false;
                     evidenceControl.Visible = evidenceControl.Enabled = true;
                 }
                 else
                 {
                     txtOduvodneni.Hodnota = (hodnota as tNeevidence).Oduvodneni;
                     rbtnNeevidence.Checked = true;
-                    txtOduvodneni.Visible = txtOduvodneni.Visible = true;
+                    txtOduvodneni.Visible = txtOduvodneni.Enabled = true;
                     evidenceControl.Visible = evidenceControl.Enabled = false;
                 }
             }
