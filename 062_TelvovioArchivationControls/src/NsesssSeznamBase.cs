@@ -23,8 +23,7 @@ namespace Telvovio.Archivation.Controls
 
         public NsesssSeznamBase()
         {
-            Seznam = new ListView { Name = "Seznam", Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, HideSelection = false };
-            Seznam.Columns.Add("", 300);
+            Seznam = new ListView { Name = "Seznam", Dock = DockStyle.Fill, View = View.List, FullRowSelect = true, HideSelection = false };
             Seznam.SelectedIndexChanged += (s, e) => OnListSeznam_SelectedIndexChanged(s, e);
             Seznam.MouseDoubleClick += (s, e) => OnListSeznam_MouseDoubleClick(s, e);
             panelTop = new Panel { Name = "panelTop", Dock = DockStyle.Top };

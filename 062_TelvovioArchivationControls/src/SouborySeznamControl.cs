@@ -17,7 +17,8 @@ namespace Telvovio.Archivation.Controls
 
 		public SouborySeznamControl()
 		{
-			Seznam.Columns[0].Text = "Soubor";
+			Seznam.View = View.Details;
+			Seznam.Columns.Add("Soubor", 300);
 			Seznam.Columns.Add("ID", 100);
 			DetailVisible = false;
 			ZeSouboruVisible = false;
