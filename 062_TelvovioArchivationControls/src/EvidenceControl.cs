@@ -33,7 +33,8 @@ namespace Telvovio.Archivation.Controls
 			{
 				txtNazevEvidence.Hodnota = value == null ? null : value.NazevEvidence;
 				txtEvidencniCislo.Hodnota = value == null ? null : value.EvidencniCislo;
-				txtPoradoveCislo.Hodnota = value == null ? null : value.PoradoveCislo;
+				// the serial number box refuses an empty text (a message); without a number it starts at 1 again
+				txtPoradoveCislo.Hodnota = value == null || value.PoradoveCislo == null ? "1" : value.PoradoveCislo;
 				txtRok.Hodnota = value == null ? null : value.Rok;
 			}
 		}
