@@ -12,7 +12,7 @@ using System.Data;
 using Telvovio.Support.Mail;
 using System.Data.SqlTypes;
 using Telvovio.General.ApplicationInterface;
-using static Telvovio.Wfl.Interface.ControlMessages;
+// using static Telvovio.Wfl.Interface.ControlMessages;
 
 namespace Telvovio.Wfl.Server
 {

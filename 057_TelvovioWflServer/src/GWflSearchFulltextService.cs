@@ -8,7 +8,7 @@ using AG = Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
 using System.Data;
-using static Telvovio.Wfl.Interface.ControlMessages;
+// using static Telvovio.Wfl.Interface.ControlMessages;
 
 namespace Telvovio.Wfl.Server
 {

@@ -43,7 +43,7 @@ namespace Telvovio.Wfl.Server {
 			try {
 				bool isFun = true;
 				foreach (GFilter<GWflSearchSoucastFilter> Filter in Rq.Filters) {
-					if (Filter.FilterId == GWflSearchSoucastFilter.IsFun) {
+					if (Filter.FilterId == GWflSearchSoucastFilter.IsIxsFun) {
 						isFun = (Filter.Value.ToString() == "0" ? true : false);
 					}
 				}
