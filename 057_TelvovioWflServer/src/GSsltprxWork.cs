@@ -10,6 +10,7 @@ using Telvovio.Gin.Interface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Wfl.Interface;
+using TypOznaceniRadkuSeznamu = Telvovio.Wfl.Interface.TypOznaceniRadkuSeznamu;
 
 namespace Telvovio.Wfl.Server
 {

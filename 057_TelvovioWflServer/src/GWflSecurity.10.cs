@@ -18,7 +18,7 @@ using Telvovio.Tools.eSAT;
 //using GemBox.Email; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Ids2.Interface;
-//using Telvovio.Ids2.Server; // namespace declared by no part
+using Telvovio.Ids2.Server;
 using Telvovio.Psr.Interface;
 //using Telvovio.Psr.Server; // namespace declared by no part
 using System;

@@ -10,7 +10,7 @@ using Telvovio.Wfl.Interface;
 using System.Collections.Generic;
 using Telvovio.General;
 using System.IO;
-//using Telvovio.Ids2.Server; // namespace declared by no part
+using Telvovio.Ids2.Server;
 using Telvovio.Ids2.Interface;
 using Telvovio.General.ApplicationInterface;
 

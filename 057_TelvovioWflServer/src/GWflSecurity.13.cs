@@ -33,7 +33,7 @@ using Telvovio.Wfl.Interface;
 using Telvovio.Support.Mail;
 //using GDocConvEngShared = Telvovio.DocConv.Engine; // type declared by no part
 using Telvovio.Ids2.Interface;
-//using Telvovio.Ids2.Server; // namespace declared by no part
+using Telvovio.Ids2.Server;
 using Telvovio.General.GeneratedBy;
 //using Telvovio.Security.Service.MLNET; // namespace declared by no part
 using Telvovio.Psr.Interface;

@@ -4,7 +4,7 @@ using Telvovio.DocConv.Common;
 using Telvovio.DocConv.WSClient;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
-//using Telvovio.Ids2.Server; // namespace declared by no part
+using Telvovio.Ids2.Server;
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;

@@ -26,7 +26,7 @@ namespace Telvovio.Wfl.Server
 	/// <summary>
 	/// Třída GZasilkaService
 	/// </summary>
-	public class GZasilkaService : GAppLogicService<GZasilkaDto, GZasilkyFilter>, IGZasilkaService, ELDENIAServerGenerator482
+	public partial class GZasilkaService : GAppLogicService<GZasilkaDto, GZasilkyFilter>, IGZasilkaService, ELDENIAServerGenerator482
 	{
         #region Instance pro ostatní módy, aby se u nich nevyráběly znovu a znovu
 
