@@ -7,8 +7,9 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Security.Service;
 using Telvovio.Support.Mail;
+using GCommon = Telvovio.Support.Mail.GCommon;
 using Telvovio.DocConv.Common;
-using Telvovio.DocConv.Common.Resources;
+//using Telvovio.DocConv.Common.Resources;
 
 namespace Telvovio.ToPDF.Support
 {
@@ -69,7 +70,7 @@ namespace Telvovio.ToPDF.Support
                 {
                     // Text body parts, inline text parts and CONTENT parts without a content type
                     // are treated as body candidates.
-                    if (part.PartType == GCommon.PartType.BODY
+                    if (part.PartType == GCommon.PartType.Text
                         || (part.PartType == GCommon.PartType.INLINE && part.IsText)
                         || (part.PartType == GCommon.PartType.CONTENT && String.IsNullOrEmpty(part.PartHeaders.ContentString)))
 
@@ -116,7 +117,7 @@ namespace Telvovio.ToPDF.Support
                     }
                     // The heading is written once before the first attachment; later names are
                     // prefixed with BR, so names read one per line.
-                    if (part.PartType == GCommon.PartType.ATTACHMENT)
+                    if (part.PartType == GCommon.PartType.Attachment)
                     {
                         if (!attachmentsProcessed)
                         {

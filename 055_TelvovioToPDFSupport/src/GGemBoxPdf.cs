@@ -549,7 +549,7 @@ namespace Telvovio.ToPDF.Support
         public bool ToPdf(string sourceFilePath, out byte[] destdata, out string errText)
         {
             destdata = null;
-            var isSuccess = ToPdf(sourceFilePath, out var outputFilePath, out errText);
+            var isSuccess = ToPdf(sourceFilePath, out string outputFilePath, out errText);
 
             if (isSuccess)
             {

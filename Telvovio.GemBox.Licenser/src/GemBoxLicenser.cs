@@ -4,7 +4,8 @@ namespace Telvovio.GemBox.Licenser
 {
     /// <summary>
     /// Serial keys of the GemBox components, as the installation configures them (appSettings
-    /// "GemBox.Pdf", "GemBox.Email"); null where none is configured.
+    /// "GemBox.Pdf", "GemBox.Email", "GemBox.Document", "GemBox.Spreadsheet", "GemBox.Presentation"); null
+    /// where none is configured.
     /// </summary>
     public class GemBoxLicenser
     {
@@ -16,6 +17,21 @@ namespace Telvovio.GemBox.Licenser
         public string Email
         {
             get { return ConfigurationManager.AppSettings["GemBox.Email"]; }
+        }
+
+        public string Document
+        {
+            get { return ConfigurationManager.AppSettings["GemBox.Document"]; }
+        }
+
+        public string Spreadsheet
+        {
+            get { return ConfigurationManager.AppSettings["GemBox.Spreadsheet"]; }
+        }
+
+        public string Presentation
+        {
+            get { return ConfigurationManager.AppSettings["GemBox.Presentation"]; }
         }
     }
 }

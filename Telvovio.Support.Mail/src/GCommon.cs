@@ -5,11 +5,14 @@ namespace Telvovio.Support.Mail
 	/// </summary>
 	public static class GCommon
 	{
-		/// <summary>Text is the body of the mail, Attachment a named file.</summary>
+		/// <summary>Text is the body of the mail, Attachment a named file; of a mail read back also INLINE
+		/// (disposition inline) and CONTENT (no disposition and not text, e.g. an image the HTML names by cid).</summary>
 		public enum PartType
 		{
 			Text,
-			Attachment
+			Attachment,
+			INLINE,
+			CONTENT
 		}
 
 		public enum ContentTypeEnum

@@ -35,5 +35,9 @@ namespace Telvovio.Support.Mail
 	{
 		public GCommon.ContentTypeEnum ContentType { get; set; }
 		public GCommon.ContentTransferEncodingEnum ContentTransferEncoding { get; set; }
+
+		/// <summary>Of a part read back: the Content-Type value as written and the Content-Disposition file name.</summary>
+		public string ContentString { get; set; } = "";
+		public string ContentDispositionAttachName { get; set; }
 	}
 }

@@ -32,6 +32,19 @@ namespace Telvovio.Support.Mail
 		public string FileName { get; private set; }
 		public GPartHeaders PartHeaders { get; private set; }
 
+		/// <summary>Of a part GMimeDecoder read: the multipart part holding it (null at the top), whether it is
+		/// text, its name (Content-Type name), its header lines, its decoded text (text parts) and data.</summary>
+		public GPart ParentPart { get; internal set; }
+		public bool IsText { get; internal set; }
+		public string PartName { get; internal set; }
+		public string Headers { get; internal set; }
+		public string StringData { get; internal set; }
+
+		public byte[] Data
+		{
+			get { return GetData(); }
+		}
+
 		/// <summary>Name of the text encoding (e.g. "windows-1250"); empty or null for UTF-8.</summary>
 		public string SourceEncoding { get; set; }
 

@@ -64,5 +64,10 @@ namespace Telvovio.Support.Mail
 		{
 			Add(new GSingleAddress(displayName, address, m_eUssage));
 		}
+
+		public GSingleAddress Get(int index)
+		{
+			return this[index];
+		}
 	}
 }

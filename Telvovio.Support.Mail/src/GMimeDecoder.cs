@@ -1,18 +1,20 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.RegularExpressions;
+using MimeKit;
 using Telvovio.Security.Service;
 
-namespace Telvovio.Support.DocumentEngine
+namespace Telvovio.Support.Mail
 {
     /// <summary>
-    /// Reads a MIME mail (.eml) and its S/MIME signature: multipart/signed (a detached CMS signature over the
-    /// first part, the part taken with CRLF line ends) or application/pkcs7-mime signed-data (the CMS carries
-    /// the content). The signature is checked on SignedCms.
+    /// Reads a MIME mail (.eml): its headers and parts (parsed by MimeKit) and its S/MIME signature:
+    /// multipart/signed (a detached CMS signature over the first part, the part taken with CRLF line ends)
+    /// or application/pkcs7-mime signed-data (the CMS carries the content). The signature is checked on SignedCms.
     /// </summary>
     public class GMimeDecoder
     {
@@ -22,6 +24,22 @@ namespace Telvovio.Support.DocumentEngine
         {
             string text = Latin1.GetString(mail);
             SplitPart(text, out Dictionary<string, string> headers, out string body);
+            Match headEnd = Regex.Match(text, "\r?\n\r?\n");
+            SourceHeaders = headEnd.Success ? text.Substring(0, headEnd.Index) : text;
+            MimeMessage message = MimeMessage.Load(new MemoryStream(mail));
+            MailHeaders = new GMailHeaders();
+            foreach (MailboxAddress from in message.From.Mailboxes)
+            {
+                MailHeaders.From.Set(from.Name, from.Address);
+                break;
+            }
+            foreach (MailboxAddress to in message.To.Mailboxes)
+                MailHeaders.To.Add(to.Name, to.Address);
+            foreach (MailboxAddress cc in message.Cc.Mailboxes)
+                MailHeaders.CC.Add(cc.Name, cc.Address);
+            MailHeaders.Subject = message.Subject ?? "";
+            MailHeaders.Date = message.Date.LocalDateTime;
+            AddParts(message.Body, null);
             MailSignature = new GMailSignature();
             headers.TryGetValue("content-type", out string contentType);
             contentType = contentType ?? "text/plain";
@@ -45,6 +63,50 @@ namespace Telvovio.Support.DocumentEngine
 
         /// <summary>The mail's S/MIME signature; IsSignedMail is false for a mail without one.</summary>
         public GMailSignature MailSignature { get; }
+
+        public GMailHeaders MailHeaders { get; }
+
+        /// <summary>The mail's header lines as they stand in the file (up to the first empty line).</summary>
+        public string SourceHeaders { get; }
+
+        /// <summary>The leaf parts in the order of the mail; a multipart container is only their ParentPart.</summary>
+        public List<GPart> MailParts { get; } = new List<GPart>();
+
+        private void AddParts(MimeEntity entity, GPart parent)
+        {
+            if (entity is Multipart multipart)
+            {
+                GPart container = new GPart(GCommon.PartType.CONTENT) { ParentPart = parent };
+                foreach (MimeEntity child in multipart)
+                    AddParts(child, container);
+                return;
+            }
+            if (entity == null)
+                return;
+            ContentDisposition disposition = entity.ContentDisposition;
+            bool text = entity.ContentType.MediaType.Equals("text", StringComparison.OrdinalIgnoreCase);
+            GCommon.PartType type = disposition == null ? (text ? GCommon.PartType.Text : GCommon.PartType.CONTENT)
+                : disposition.IsAttachment ? GCommon.PartType.Attachment : GCommon.PartType.INLINE;
+            GPart part = new GPart(type) { ParentPart = parent, IsText = text, PartName = entity.ContentType.Name };
+            part.PartHeaders.ContentString = entity.Headers[HeaderId.ContentType] ?? "";
+            part.PartHeaders.ContentDispositionAttachName = disposition?.FileName;
+            if (entity.ContentType.IsMimeType("text", "html"))
+                part.PartHeaders.ContentType = GCommon.ContentTypeEnum.Html;
+            StringBuilder headers = new StringBuilder();
+            foreach (Header header in entity.Headers)
+                headers.Append(header.Field).Append(": ").Append(header.Value).Append("\r\n");
+            part.Headers = headers.ToString();
+            using (MemoryStream data = new MemoryStream())
+            {
+                if (entity is MimePart mimePart && mimePart.Content != null)
+                    mimePart.Content.DecodeTo(data);
+                else if (entity is MessagePart messagePart)
+                    messagePart.Message.WriteTo(data);
+                part.AddData(data.ToArray());
+            }
+            part.StringData = entity is TextPart textPart ? textPart.Text : "";
+            MailParts.Add(part);
+        }
 
         private static void SplitPart(string part, out Dictionary<string, string> headers, out string body)
         {
