@@ -109,4 +109,16 @@ namespace Telvovio.Psr.Interface
 	public class GSKDatasetyUpvsESluzbyZoznamFormularovDto : IGDto
 	{
 	}
+
+	/// <summary>
+	/// Which e-form configuration to read (057 GWflUPSR.GetForm): by form id and version, or by its key ixs_fsk;
+	/// StahovatPokudNeni asks to download a form not yet held.
+	/// </summary>
+	public class GetFormRowRequestDto : IGDto
+	{
+		public GString PospID { get; set; }
+		public GString PospVersion { get; set; }
+		public GString ixs_fsk { get; set; }
+		public bool StahovatPokudNeni { get; set; }
+	}
 }

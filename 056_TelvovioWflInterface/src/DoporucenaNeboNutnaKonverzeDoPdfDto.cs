@@ -1,6 +1,6 @@
 using Telvovio.General;
 
-using static Telvovio.Wfl.Interface.ParDoporuceneNeboNutneNaKonvertovaniDoPdf;
+//using static Telvovio.Wfl.Interface.ParDoporuceneNeboNutneNaKonvertovaniDoPdf; // a type declared by no part; nothing here uses its members
 //using Telvovio.General.ApplicationInterface.TypeScript.TsServiceFactoryModel; // namespace declared by no part
 
 namespace Telvovio.Wfl.Interface {

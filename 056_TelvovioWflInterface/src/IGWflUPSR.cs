@@ -11,7 +11,7 @@ namespace Telvovio.Wfl.Interface
     using Telvovio.Psr.Interface.UPVSRefCepService;
     using Telvovio.Psr.Interface.UPVSRefEFormService;
     using Telvovio.Psr.Interface.UPVSRefEKSService;
-    using Telvovio.Psr.Interface.UPVSRefEPCPPService;
+    //using Telvovio.Psr.Interface.UPVSRefEPCPPService; // namespace declared by no part
     using System.Xml.Linq;
 
     /// <summary>
