@@ -190,3 +190,41 @@ CREATE TABLE vas.ginducf (
     priz_save     VARCHAR(254),
     PRIMARY KEY (ixs_ucf, page_id, varianta_ucf, field_id)
 );
+
+-- Properties (values of a document, file ...) and their allowed values: 005 lists seznam_ginsvla_full,
+-- seznam_ginshvl_full (Telvovio.Adm.Server.cs); columns as 004 GGinsvlaDto/GGinshvlDto. (010 reads them too.)
+CREATE TABLE IF NOT EXISTS vas.ginsvla (
+    ixs_vla       VARCHAR(12) NOT NULL PRIMARY KEY,
+    nazev         VARCHAR(50) NOT NULL,
+    zkratka       VARCHAR(16),
+    aktivita      SMALLINT NOT NULL,
+    priz_edit     SMALLINT NOT NULL,
+    priz_add      SMALLINT NOT NULL,
+    typ_vla       SMALLINT NOT NULL,
+    dat_typ       SMALLINT NOT NULL,
+    velikost      SMALLINT,
+    maska         VARCHAR(50),
+    dat_zmena     DATETIME,
+    zmenu_prov    CHAR(12),
+    kod           VARCHAR(6) NOT NULL,
+    ixs_cis       VARCHAR(12),
+    hovla         VARCHAR(50),
+    hovla_txt     VARCHAR(50),
+    priz_del      SMALLINT NOT NULL,
+    kod_form      VARCHAR(254),
+    uroven_vla    SMALLINT NOT NULL,
+    barva         VARCHAR(10),
+    s_view_detail SMALLINT NOT NULL,
+    ixs_rpp       VARCHAR(12),
+    rpp_colname   VARCHAR(18)
+);
+CREATE TABLE IF NOT EXISTS vas.ginshvl (
+    ixs_vla     VARCHAR(12) NOT NULL,
+    hovla       VARCHAR(254) NOT NULL,
+    hovla_txt   VARCHAR(254) NOT NULL,
+    aktivita    SMALLINT NOT NULL,
+    dat_zmena   DATETIME,
+    zmenu_prov  CHAR(12),
+    hovla_txt2  VARCHAR(1000),
+    PRIMARY KEY (ixs_vla, hovla)
+);
