@@ -58,6 +58,66 @@ namespace Telvovio.Install.Server
             get { return _Revize; }
         }
 
+        /// <summary>The revision with the licence it is made for, for a customer 'L' revision (licence_pro=).</summary>
+        public string RevizeFull
+        {
+            get
+            {
+                string v_lic = ReadTstValue("[program]", "licence_pro=").Trim();
+                return new GRevize(_Revize).Zakaznik == 'L' && v_lic != "" ? _Revize + v_lic : _Revize;
+            }
+        }
+
+        /// <summary>The phases the module needs ([required] modules=, comma separated).</summary>
+        public string Required
+        {
+            get { return ReadTstValue("[required]", "modules=").Trim(); }
+        }
+
+        // The lowest database versions the module runs on ([required], named as the Gdt revision columns).
+        public int? VerzeDbMin { get { return ReadTstInt("verze_db_min="); } }
+        public int? SubVerzeDbMin { get { return ReadTstInt("sub_verze_db_min="); } }
+        public int? RevDbMin { get { return ReadTstInt("rev_db_min="); } }
+        public int? VerzeDbMin2 { get { return ReadTstInt("verze_db_min2="); } }
+        public int? SubVerzeDbMin2 { get { return ReadTstInt("sub_verze_db_min2="); } }
+        public int? RevDbMin2 { get { return ReadTstInt("rev_db_min2="); } }
+
+        /// <summary>
+        /// The required phases by name: each is mandatory unless [required] says "&lt;faze&gt;_mandatory=FALSE"
+        /// (as an installed module's .tst), with the lowest subversion "&lt;faze&gt;_sub_verze_min=" (0 when none).
+        /// </summary>
+        public Dictionary<string, RequiredModule> RequiredModules
+        {
+            get
+            {
+                Dictionary<string, RequiredModule> v_modules = new Dictionary<string, RequiredModule>();
+                foreach (string v_faze in Required.Replace(" ", "").Replace("\t", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    if (v_modules.ContainsKey(v_faze)) continue;
+                    string v_mandatory = ReadTstValue("[required]", v_faze + "_mandatory=");
+                    v_modules.Add(v_faze, new RequiredModule
+                    {
+                        Faze = v_faze,
+                        Mandatory = v_mandatory.Trim() == "" || GStrFce.StringToBool(v_mandatory.Trim()),
+                        SubVerzeMin = ReadTstInt(v_faze + "_sub_verze_min=") ?? 0
+                    });
+                }
+                return v_modules;
+            }
+        }
+
+        public class RequiredModule
+        {
+            public string Faze { get; set; }
+            public bool Mandatory { get; set; }
+            public int SubVerzeMin { get; set; }
+        }
+
+        private int? ReadTstInt(string a_key)
+        {
+            return Int32.TryParse(ReadTstValue("[required]", a_key).Trim(), out int v_value) ? v_value : (int?)null;
+        }
+
         public bool ContainsFileInZip(string a_file_name)
         {
             return FindEntry(a_file_name) != null;
