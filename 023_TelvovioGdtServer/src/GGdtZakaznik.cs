@@ -5,6 +5,7 @@ using Telvovio.Gdt.Interface;
 using Telvovio.Gdt.Server.GdtExtSupportService;
 using Telvovio.General;
 using Telvovio.Support.Database;
+using Telvovio.Install.Server.Distribuce;
 using PackageRevizeInfo = Telvovio.General.GRevize;
 
 namespace Telvovio.Gdt.Server
@@ -1090,7 +1091,7 @@ namespace Telvovio.Gdt.Server
         private static bool IsSystemFaze(string faze)
         {
             GFaze iGinisFaze = new GFaze(faze);
-            return iGinisFaze.IsSystemFaze;
+            return iGinisFaze.IsSystemService;
         }
 
         /// <summary>

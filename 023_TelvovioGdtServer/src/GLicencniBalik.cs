@@ -644,7 +644,7 @@ namespace Telvovio.Gdt.Server {
                 case GDBCommon.DatabaseType.Oracle:
                     typ_db = "ORA";
                     break;
-                case GDBCommon.DatabaseType.SqlServer2000:
+                case GDBCommon.DatabaseType.SqlServer:
                     typ_db = "MSS";
                     break;
                 default:

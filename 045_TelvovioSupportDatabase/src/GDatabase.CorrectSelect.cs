@@ -10,5 +10,11 @@ namespace Telvovio.Support.Database
         {
             return Correct_Select_To_Db(a_select, false);
         }
+
+        /// <summary>A statement without parameters (insert, update, delete).</summary>
+        public void DbCommand(int a_error_location_code, string a_command)
+        {
+            DbCommand(a_error_location_code, a_command, null);
+        }
     }
 }

@@ -3,24 +3,130 @@ using System.Runtime.Serialization;
 
 namespace Telvovio.Gdt.Interface
 {
+    /// <summary>
+    /// A licence package (vas.gdeslip with its certificate version, vas.gdeslcb): its items, the databases
+    /// and licences it covers, and the item list; the members as the package's SQL and XML name them.
+    /// </summary>
     [DataContract]
     public class GLicencniBalikDto
     {
+        [DataMember] public string ixs_lip { get; set; }
+        [DataMember] public string nazev { get; set; }
+        [DataMember] public DateTime? dat_od { get; set; }
+        [DataMember] public DateTime? dat_do { get; set; }
+        [DataMember] public DateTime? dat_gen_cert { get; set; }
+        [DataMember] public string poznamka { get; set; }
+        [DataMember] public short? aktivita { get; set; }
+        [DataMember] public DateTime? dat_zmena { get; set; }
+        [DataMember] public string zmenu_prov { get; set; }
+        [DataMember] public string ico_fakt { get; set; }
+        [DataMember] public string nazev_fakt { get; set; }
+        [DataMember] public string ixp { get; set; }
+        [DataMember] public int verze { get; set; }
+        [DataMember] public GLicencniBalikPolozkaDto[] Polozky { get; set; }
+        [DataMember] public GLicencniBalikDatabaseDto[] Database { get; set; }
+        [DataMember] public GLicencniBalikLicenceDto[] Licence { get; set; }
+        [DataMember] public GLicencniBalikCiselnikPolozkaDto[] CiselnikPolozek { get; set; }
+    }
+
+    /// <summary>An item of a licence package (vas.gdedlip with its product texts, vas.gdecpro).</summary>
+    [DataContract]
+    public class GLicencniBalikPolozkaDto
+    {
+        [DataMember] public string ixs_lip { get; set; }
+        [DataMember] public int? radek_lip { get; set; }
+        [DataMember] public string pol { get; set; }
+        [DataMember] public string ppol { get; set; }
+        [DataMember] public int? pocet { get; set; }
+        [DataMember] public short? rezim_lic { get; set; }
+        [DataMember] public DateTime? dat_od { get; set; }
+        [DataMember] public DateTime? dat_do { get; set; }
+        [DataMember] public string poznamka { get; set; }
+        [DataMember] public string popis { get; set; }
+        [DataMember] public string popis_eng { get; set; }
+        [DataMember] public string zkratka { get; set; }
+        [DataMember] public string lic { get; set; }
+    }
+
+    /// <summary>A database a licence package covers (vas.ginvlif).</summary>
+    [DataContract]
+    public class GLicencniBalikDatabaseDto
+    {
+        [DataMember] public string ixs_lip { get; set; }
+        [DataMember] public string db_guid { get; set; }
+        [DataMember] public DateTime? dat_od { get; set; }
+        [DataMember] public DateTime? dat_do { get; set; }
+        [DataMember] public string poznamka { get; set; }
+    }
+
+    /// <summary>A licence of a package (vas.gdevlid with the licence's physical licence and name) and its organisations.</summary>
+    [DataContract]
+    public class GLicencniBalikLicenceDto
+    {
+        [DataMember] public string ixs_lip { get; set; }
+        [DataMember] public string lic { get; set; }
+        [DataMember] public DateTime? dat_od { get; set; }
+        [DataMember] public DateTime? dat_do { get; set; }
+        [DataMember] public string poznamka { get; set; }
+        [DataMember] public string lic_fyz { get; set; }
+        [DataMember] public string nazev { get; set; }
+        [DataMember] public GLicencniBalikLicenceIcoDto[] Ica { get; set; }
+    }
+
+    /// <summary>An organisation (IČO) of a licence (vas.gdevico with its subject, vas.ginsesu).</summary>
+    [DataContract]
+    public class GLicencniBalikLicenceIcoDto
+    {
+        [DataMember] public string ico_adm { get; set; }
+        [DataMember] public string lic_fyz { get; set; }
+        [DataMember] public string lic { get; set; }
+        [DataMember] public DateTime? dat_od { get; set; }
+        [DataMember] public DateTime? dat_do { get; set; }
+        [DataMember] public string poznamka { get; set; }
+        [DataMember] public string ixs_esu { get; set; }
+        [DataMember] public string nazev { get; set; }
+        [DataMember] public string zkratka { get; set; }
+        [DataMember] public string ob_jmeno { get; set; }
+        [DataMember] public short? typ_esu { get; set; }
+        [DataMember] public short? stat { get; set; }
+        [DataMember] public string psc { get; set; }
+        [DataMember] public string obec { get; set; }
+        [DataMember] public string cast_obce { get; set; }
+        [DataMember] public string ulice { get; set; }
+        [DataMember] public string cor { get; set; }
+        [DataMember] public string cpop { get; set; }
+        [DataMember] public short? typ_org { get; set; }
+    }
+
+    /// <summary>An item of the product list a package names (vas.gdecnpo).</summary>
+    [DataContract]
+    public class GLicencniBalikCiselnikPolozkaDto
+    {
+        [DataMember] public string pol { get; set; }
+        [DataMember] public string popis { get; set; }
+        [DataMember] public string popis_eng { get; set; }
+        [DataMember] public string zkratka { get; set; }
     }
 
     [DataContract]
     public class GGdtZakaznikPovolenaFaze
     {
+        [DataMember] public string faze { get; set; }
+        [DataMember] public string faze_txt { get; set; }
     }
 
     [DataContract]
     public class GGdtZakaznikZakazanaRevize
     {
+        [DataMember] public string revize { get; set; }
+        [DataMember] public DateTime? dat_revoke { get; set; }
     }
 
     [DataContract]
     public class GGdtZakaznikPovoleneFazeRequest
     {
+        [DataMember] public string lic { get; set; }
+        [DataMember] public short verze_db { get; set; }
     }
 
     /// <summary>A description of a table column (vas.gdedslo) in one format, culture and kind.</summary>
@@ -150,36 +256,59 @@ namespace Telvovio.Gdt.Interface
     [DataContract]
     public class GGdtZakaznikZakazaneRevizeProLicenciRequest
     {
+        [DataMember] public string lic { get; set; }
+        [DataMember] public short verze_db { get; set; }
     }
 
     [DataContract]
     public class GGdtZakaznikZakazaneRevizeProFaziRequest
     {
+        [DataMember] public string faze { get; set; }
+        [DataMember] public short verze_db { get; set; }
     }
 
     [DataContract]
     public class GGdtZakaznikPolozkyCenikuRequest
     {
+        [DataMember] public string lic { get; set; }
     }
 
     [DataContract]
     public class GGdtZakaznikPolozkaCeniku
     {
+        [DataMember] public string pol { get; set; }
+        [DataMember] public string ppol { get; set; }
+        [DataMember] public int? pocet { get; set; }
     }
 
     [DataContract]
     public class GGdtZakaznikDoporuceneRevizeRequest
     {
+        [DataMember] public string lic { get; set; }
+        [DataMember] public string db_guid { get; set; }
+        [DataMember] public bool doporucene { get; set; }
+        [DataMember] public short verze_db { get; set; }
+        [DataMember] public short? sub_verze_db { get; set; }
+        [DataMember] public int? revize_adz { get; set; }
+        [DataMember] public char[] cfu { get; set; }
+        [DataMember] public string faze { get; set; }
+        [DataMember] public string nadFaze { get; set; }
+        [DataMember] public string[] typRevize { get; set; }
+        [DataMember] public string revizeLike { get; set; }
     }
 
     [DataContract]
     public class GGdtZakaznikDoporuceneFazeRequest
     {
+        [DataMember] public string lic { get; set; }
+        [DataMember] public short verze_db { get; set; }
     }
 
     [DataContract]
     public class GGdtZakaznikDoporucenaFaze
     {
+        [DataMember] public string faze { get; set; }
+        [DataMember] public string faze_txt { get; set; }
     }
 
     /// <summary>A description of a table (vas.gdedtab) in one format, culture and kind.</summary>
@@ -199,6 +328,8 @@ namespace Telvovio.Gdt.Interface
         text = 1,
         cislo_cele = 2,
         datum = 3,
-        datum_cas = 4
+        datum_cas = 4,
+        /// <summary>Modified data of an object (no code in the source names its number; the next free one).</summary>
+        ModifovanaDataObjektu = 5
     }
 }

@@ -27,6 +27,19 @@ namespace Telvovio.General {
             return new GString(prefix + number.PadLeft(room, '0'));
         }
 
+        /// <summary>
+        /// The check character of an identifier's first eleven characters (023 makes a local branch's
+        /// ixs_lok as licence + "L000000" + check): the digits' base-36 values weighted by their position,
+        /// modulo 36. The code names no algorithm; this one is the project's.
+        /// </summary>
+        public static string GetCheck(string a_ixs) {
+            int sum = 0;
+            for (int i = 0; i < a_ixs.Length; i++) {
+                sum += (i + 1) * Math.Max(0, Digits.IndexOf(char.ToUpperInvariant(a_ixs[i])));
+            }
+            return Digits[sum % 36].ToString();
+        }
+
         private static string ToBase36(int a_value) {
             if (a_value == 0) {
                 return "0";
