@@ -18,11 +18,11 @@ namespace Telvovio.Support.Database
     public abstract class GSpgLogicBase : GAppLogic
     {
         // Error outputs are recognised by their procedure parameter names.
-        private static readonly string[] m_asErrCodeColumns = { "o_gor_err", "o_err_code", "v_err_code" };
-        private static readonly string[] m_asSqlErrColumns = { "o_sql_err", "o_v_sql_err", "o_db_err", "v_sql_err" };
-        private static readonly string[] m_asIsamErrColumns = { "o_isam_err", "o_v_isam_err", "v_isam_err" };
-        private static readonly string[] m_asTxtErrColumns = { "o_txt_err", "o_err_txt", "o_err_text", "v_err_txt", "v_txt_err" };
-        private static readonly string[] m_asLokErrColumns = { "o_lok_err", "v_lok_err" };
+        private static readonly string[] m_asErrCodeColumns = { "o_gor_err", "o_err_code", "v_err_code", "err_code" };
+        private static readonly string[] m_asSqlErrColumns = { "o_sql_err", "o_v_sql_err", "o_db_err", "v_sql_err", "sql_err" };
+        private static readonly string[] m_asIsamErrColumns = { "o_isam_err", "o_v_isam_err", "v_isam_err", "isam_err" };
+        private static readonly string[] m_asTxtErrColumns = { "o_txt_err", "o_err_txt", "o_err_text", "v_err_txt", "v_txt_err", "txt_err" };
+        private static readonly string[] m_asLokErrColumns = { "o_lok_err", "v_lok_err", "lok_err" };
 
         protected string csOwnerName = string.Empty;
         protected string csPackageName = string.Empty;

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Security;
 using Telvovio.Support.Database;
 
@@ -24,6 +25,19 @@ namespace Telvovio.General.ApplicationServer
         protected GSpgLogicGinBase(GDatabase db)
             : base(db)
         {
+        }
+
+        /// <summary>
+        /// Runs the procedure with its in- and out-parameters in one list, as the older wrappers pass
+        /// them: the out-parameters are the error code held here (<see cref="GinErrCode"/>) and all
+        /// that follow it.
+        /// </summary>
+        public void DbExecute(int a_error_location_code, string owner, string package, string procedure, params IGDbType[] parameters)
+        {
+            int i = System.Array.FindIndex(parameters, p => ReferenceEquals(p, GinErrCode));
+            if (i < 0)
+                i = parameters.Length;
+            DbExecute(a_error_location_code, owner, package, procedure, parameters.Take(i).ToArray(), parameters.Skip(i).ToArray());
         }
 
         /// <summary>A parameter of the procedure: a null value bound to its column.</summary>

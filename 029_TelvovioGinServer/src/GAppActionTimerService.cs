@@ -23,7 +23,7 @@ namespace Telvovio.Gin.Server
 			CheckPermission();
 			GActionTimerCache.ClearActionTimers();
 
-			var o = new GOperationResult<GAppActionTimerForClearDto>(GOperationResultKind.Ok, "OK")
+			var o = new GOperationResult<GAppActionTimerForClearDto>(GOperationResultKind.Success, "OK")
 			{
 			};
 
@@ -39,7 +39,7 @@ namespace Telvovio.Gin.Server
 			CheckPermission();
 			GActionTimerCache.GetActionTimers();
 
-			var o = new GOperationResult<GAppActionTimerForSaveDto>(GOperationResultKind.Ok, "OK")
+			var o = new GOperationResult<GAppActionTimerForSaveDto>(GOperationResultKind.Success, "OK")
 			{
 			};
 
@@ -61,7 +61,7 @@ namespace Telvovio.Gin.Server
 			{
 				isEnabled = GActionTimerCache.GetActionTimersEnabled();
 			}
-			var o = new GOperationResult<GAppActionTimersEnabledDto>(GOperationResultKind.Ok, "OK")
+			var o = new GOperationResult<GAppActionTimersEnabledDto>(GOperationResultKind.Success, "OK")
 			{
 				Data = new GAppActionTimersEnabledDto
 				{
@@ -81,7 +81,7 @@ namespace Telvovio.Gin.Server
 			var duration = TimeSpan.FromSeconds((double)rq.Data.TotalSeconds.BaseValue);
 			GActionTimerCache.AddToTimer((string)rq.Data.ActionId, (string)rq.Data.ActionName, duration);
 
-			var o = new GOperationResult<GAppActionTimerForAddDto>(GOperationResultKind.Ok, "OK")
+			var o = new GOperationResult<GAppActionTimerForAddDto>(GOperationResultKind.Success, "OK")
 			{
 			};
 
@@ -111,7 +111,7 @@ namespace Telvovio.Gin.Server
 
 				items.Add(r);
 			}
-			var o = new GOperationResult(GOperationResultKind.Ok, "OK");
+			var o = new GOperationResult(GOperationResultKind.Success, "OK");
 			return new GServiceListResponse<GAppActionTimerDto>()
 			{
 				Result = o,

@@ -61,7 +61,7 @@ namespace Telvovio.Gin.Server
 		public GSelectBuilder Select()
 		{
 			return new GSelectBuilder<GBlogKonfigSkupinyDto>()
-				.Add($"{TABLE_NAME_KONFIG_SKUP}.{nameof(GBlogKonfigSkupinyDto.ixs_usr)}", isHidden: true)
+				.Add($"{TABLE_NAME_KONFIG_SKUP}.{nameof(GBlogKonfigSkupinyDto.ixs_usr)}", required: true)
 				.Add($"{TABLE_NAME_KONFIG_SKUP}.{nameof(GBlogKonfigSkupinyDto.ixs_blg)}")
 				.Add($"{TABLE_NAME_KONFIG_SKUP}.{nameof(GBlogKonfigSkupinyDto.aktivita)}")
 				.Add($"{TABLE_NAME_KONFIG_SKUP}.{nameof(GBlogKonfigSkupinyDto.dat_zmena)}")

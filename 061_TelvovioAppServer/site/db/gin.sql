@@ -134,3 +134,13 @@ CREATE TABLE vas.gindarg (ixs_ulo VARCHAR(12) NOT NULL, por_cislo_skupina INTEGE
 CREATE TABLE vas.ginskal (datum DATE NOT NULL PRIMARY KEY, den_mes SMALLINT, mesic SMALLINT, rok SMALLINT, den_tyd SMALLINT, tyden SMALLINT,
     typ_dne SMALLINT, svatek VARCHAR(100), prac_por_cislo INTEGER, cas_start TIMESTAMP, cas_stop TIMESTAMP, dat_zmena TIMESTAMP,
     zmenu_prov VARCHAR(12), prac_por_cislo_tot INTEGER);
+
+-- Blog: the user groups configured for a blog (GBlogKonfigSkupinyService).
+CREATE TABLE vas.ginvblu (
+    ixs_usr     VARCHAR(12) NOT NULL,
+    ixs_blg     VARCHAR(12) NOT NULL,
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    PRIMARY KEY (ixs_usr, ixs_blg)
+);
