@@ -4,7 +4,7 @@ using System;
 using System.Diagnostics;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-//using Telvovio.Spi.Interface.GSpiddavDS;
+using static Telvovio.Spi.Interface.GSpiddavDS;
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Spi.Server

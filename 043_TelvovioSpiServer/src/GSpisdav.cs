@@ -3,7 +3,7 @@ using System;
 using System.Diagnostics;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-//using Telvovio.Spi.Interface.GSpisdavDS;
+using static Telvovio.Spi.Interface.GSpisdavDS;
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Spi.Server
