@@ -26,11 +26,6 @@ namespace Telvovio.General {
             return false;
         }
 
-        /// <summary>Whether the text is null, empty or white space only.</summary>
-        public static bool IsNullOrWhiteSpace(this string text) {
-            return string.IsNullOrWhiteSpace(text);
-        }
-
         /// <summary>Whether the value equals one of the values.</summary>
         public static bool In<T>(this T a_value, params T[] a_values) {
             if (a_values == null) {
