@@ -678,7 +678,7 @@ namespace Telvovio.Adm.Server
       _faze_typ_txt = GString.Null;
       //priradi datove promene popisnym promenym 
       _faze_typ_txt = Database.DbSelectGString(33000313, "SELECT faze_typ_txt FROM vas.gincfat WHERE faze_typ = :faze_typ",
-                                     new fm<GInt16>(faze_typ));
+                                     new { faze_typ });
     }
 
     /// <summary>

@@ -170,8 +170,8 @@ namespace Telvovio.Adm.Server
 			var ginhobj = new GGinhobj();
 			// On update a null in the incoming DTO falls back to the originally loaded value for
 			// the history entry.
-			var c_nazev = _dto.nazev ?? gindpro_orig.nazev;
-			var c_aktivita = _dto.aktivita ?? gindpro_orig.aktivita;
+			var c_nazev = gindpro.nazev ?? gindpro_orig.nazev;
+			var c_aktivita = gindpro.aktivita ?? gindpro_orig.aktivita;
 			base.DbSave_ginhobj(a_insert, c_aktivita, c_nazev);
 		}
 
