@@ -84,9 +84,9 @@ namespace Telvovio.Evz.Server
             {
                 zaznam.dat_od = new GDate();
             }
-            if (zaznam.dat_od is null)
+            if (zaznam.dat_do is null)
             {
-                zaznam.dat_od = new GDate();
+                zaznam.dat_do = new GDate();
             }
             if (zaznam.ixs_ref is null)
             {

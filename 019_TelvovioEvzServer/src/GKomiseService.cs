@@ -3,13 +3,13 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Telvovio.General;
-using Telvovio.General.Validation;
+//using Telvovio.General.Validation; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.Factory;
-using Telvovio.General.Logging;
+//using Telvovio.General.ApplicationServer.Factory; // namespace declared by no part
+//using Telvovio.General.Logging; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Debugger;
+//using Telvovio.General.Debugger; // namespace declared by no part
 using Telvovio.Evz.Interface;
 using Telvovio.Pap.Interface;
 using Telvovio.Pap.Server;

@@ -1,0 +1,36 @@
+-- Evz module (019, contracts in Telvovio.Evz.Interface): tables that its jobs read and write, in the schema "vas"
+-- (on SQLite an attached database named vas). Columns as 019's SQL names them.
+
+-- Committees: the persons (GAddUpdKomiseService; keys from the series evzroko) and the members of a
+-- contract's committee with their role (GKomiseService).
+CREATE TABLE vas.evzsoko (
+    ixs_oko     VARCHAR(12) NOT NULL PRIMARY KEY,
+    zkratka     VARCHAR(20),
+    nazev       VARCHAR(100),
+    jmeno       VARCHAR(50),
+    prijmeni    VARCHAR(50),
+    tit_pred    VARCHAR(30),
+    tit_za      VARCHAR(30),
+    aktivita    SMALLINT,
+    poznamka    VARCHAR(254),
+    dat_od      DATE,
+    dat_do      DATE,
+    ixs_ref     VARCHAR(12),
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12)
+);
+CREATE TABLE vas.evzroko (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
+CREATE TABLE vas.evzvoks (
+    ixs_pri     VARCHAR(12) NOT NULL,
+    ixp         VARCHAR(12) NOT NULL,
+    por_cis     INTEGER NOT NULL,
+    ixs_oko     VARCHAR(12),
+    id_tks      SMALLINT,
+    id_uks      SMALLINT,
+    popis_oks   VARCHAR(254),
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    PRIMARY KEY (ixs_pri, ixp, por_cis)
+);
+CREATE TABLE vas.evzcuks (id_uks SMALLINT NOT NULL PRIMARY KEY, id_uks_txt VARCHAR(100));
