@@ -456,10 +456,7 @@ namespace Telvovio.ControlsLogic.Interface
         sk_num,
         obec,
         esu_txt,
-        VcetnePobocek,
-        Sk,
-        EsuTxt,
-        Obec
+        VcetnePobocek
     }
 
     public enum FilterEkoscss
@@ -671,8 +668,7 @@ namespace Telvovio.ControlsLogic.Interface
         esu_txt,
         priz_uc_fu,
         ode_sp,
-        Aktivita,
-        EsuTxt
+        Aktivita
     }
 
     /// <summary>
@@ -1591,7 +1587,6 @@ namespace Telvovio.ControlsLogic.Interface
          IcoOrSharedIco,
          ico,
          PamIxsPra,
-        Gplus,
         // named by 010's GGinsfun
         UzivateleFaze,
         UzivatelLicence,

@@ -173,9 +173,9 @@ namespace Telvovio.ControlsLogic.Server
 
                 switch (v.FilterId)
                 {
-                    case FilterEkoscsk.Sk: p1.Column = "ekoscsk.sk"; break;
-                    case FilterEkoscsk.EsuTxt:
-                    case FilterEkoscsk.Obec:
+                    case FilterEkoscsk.sk: p1.Column = "ekoscsk.sk"; break;
+                    case FilterEkoscsk.esu_txt:
+                    case FilterEkoscsk.obec:
                         // The enum name itself becomes the column name, so renaming these members
                         // changes the SQL.
                         p1.Column = "ginsesu." + v.FilterId.ToString(); break;

@@ -113,7 +113,7 @@ namespace Telvovio.ControlsLogic.Server
                 switch (v.FilterId)
                 {
                     case FilterEkosuci.Aktivita: where.Add(new GWhere("ginsesu.aktivita", v)); break;
-                    case FilterEkosuci.EsuTxt: where.Add(new GWhere("ginsesu.esu_txt", v)); break;
+                    case FilterEkosuci.esu_txt: where.Add(new GWhere("ginsesu.esu_txt", v)); break;
                     default: where.Add(new GWhere("ekosuci." + v.FilterId.ToString(), v));  break;
                 }
             }

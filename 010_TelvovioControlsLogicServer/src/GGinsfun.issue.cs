@@ -358,7 +358,7 @@ namespace Telvovio.ControlsLogic.Server
                     case FilterGinsfun.XchgPortEpFceReaId:
                         gWhere.Enabled = false;
                         break;
-                    case FilterGinsfun.Gplus:
+                    case FilterGinsfun.gplus:
                         {
                             GPlusFilter<FilterGinsfun> gPlusFilter = filter as GPlusFilter<FilterGinsfun>;
                             string gPlusFilterSQL = null;

@@ -71,7 +71,7 @@ namespace Telvovio.ControlsLogic.Server
             }
             else
                 nazevOrder2 = nazevOrder;
-            if (filters.Contains(FilterGinsfun.Gplus))
+            if (filters.Contains(FilterGinsfun.gplus))
             {
                 nazevOrder2 = "gplus_poradi DESC," + nazevOrder2;
             }

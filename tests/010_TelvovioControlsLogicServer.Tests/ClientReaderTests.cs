@@ -96,6 +96,16 @@ namespace Telvovio.ControlsLogic.Server.Tests
             Assert.Equal(VysledekKontrolyBUEnum.Chyba, ucet.TestujCisloUctu((GString)"19-2000145398", new GInt16(0), (GString)"B0800P1", out text, out formatted));
         }
             [Fact]
+        public void BankCodeReaderFiltersByTheTextOfTheBanksSubject()
+        {
+            GReaderEkoscsk reader = new GReaderEkoscsk(m_client) { FilterEsuTxt = new GBaseFilter<GString>((GString)"Komerční banka, a.s.") };
+
+            DataRow row = Assert.Single(reader.ReadData().Rows.Cast<DataRow>());
+
+            Assert.Equal("0100", row["sk"].ToString().Trim());
+        }
+
+        [Fact]
         public void PlusFilterRanksTheWaysOfSettlingByTheFunctionsUse()
         {
             foreach (string sql in new[] {
