@@ -9,7 +9,7 @@ using Telvovio.Evz.Interface;
 namespace Telvovio.Evz.Server
 {
     [ELDENIAServerGenerator]
-    public class GAddUpdKategorieService : GAppLogicService<GEvzskdnDto, FilEvzvkdn>, IGEvzAddUpdKategorie
+    public partial class GAddUpdKategorieService : GAppLogicService<GEvzskdnDto, FilEvzvkdn>, IGEvzAddUpdKategorie
     {
         public GServiceListResponse<GEvzskdnDto> Trans_List(GServiceListRequest<FilEvzvkdn> rq )
         {

@@ -10,7 +10,7 @@ using Telvovio.Pap.Interface;
 namespace Telvovio.Evz.Server
 {
     [ELDENIAServerGenerator]
-    public class GKategorieService : GAppLogicService<GEvzvkdnDto, FilEvzvkdn>, IGEvzKategorie
+    public partial class GKategorieService : GAppLogicService<GEvzvkdnDto, FilEvzvkdn>, IGEvzKategorie
     {
         public GServiceListResponse<GEvzvkdnDto> Trans_List(GServiceListRequest<FilEvzvkdn> rq )
         {

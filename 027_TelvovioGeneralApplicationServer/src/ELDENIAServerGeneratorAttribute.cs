@@ -8,6 +8,11 @@ namespace Telvovio.General.ApplicationServer
 	[AttributeUsage(AttributeTargets.Class, Inherited = false)]
 	public sealed class ELDENIAServerGeneratorAttribute : Attribute
 	{
+		/// <summary>Bez verze (třídy, jejichž generovanou část generátor teprve doplní).</summary>
+		public ELDENIAServerGeneratorAttribute()
+		{
+		}
+
 		public ELDENIAServerGeneratorAttribute(string version)
 		{
 			Version = version;

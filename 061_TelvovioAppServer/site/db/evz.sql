@@ -34,3 +34,40 @@ CREATE TABLE vas.evzvoks (
     PRIMARY KEY (ixs_pri, ixp, por_cis)
 );
 CREATE TABLE vas.evzcuks (id_uks SMALLINT NOT NULL PRIMARY KEY, id_uks_txt VARCHAR(100));
+
+-- Categories: the categories themselves (GAddUpdKategorieService; keys from the series evzrkdn) and those
+-- assigned to the documents (bids) of a contract (GKategorieService), listed with the bid's order and bidder
+-- (evzspid, the contract's documents; evzskrk, their kinds).
+CREATE TABLE vas.evzskdn (
+    ixs_kdn     VARCHAR(12) NOT NULL PRIMARY KEY,
+    zkratka     VARCHAR(20),
+    nazev       VARCHAR(100),
+    aktivita    SMALLINT,
+    poznamka    VARCHAR(254),
+    dat_od      DATE,
+    dat_do      DATE,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12)
+);
+CREATE TABLE vas.evzrkdn (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
+CREATE TABLE vas.evzvkdn (
+    ixs_pri     VARCHAR(12) NOT NULL,
+    ixp         VARCHAR(12) NOT NULL,
+    por_cis     INTEGER NOT NULL,
+    ixs_kdn     VARCHAR(12),
+    popis_kdn   VARCHAR(254),
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    PRIMARY KEY (ixs_pri, ixp, por_cis)
+);
+CREATE TABLE vas.evzspid (
+    ixp         VARCHAR(12) NOT NULL PRIMARY KEY,
+    ixs_pri     VARCHAR(12),
+    ktg_typ     SMALLINT,
+    ixs_krk     VARCHAR(12),
+    ixs_esu     VARCHAR(12),
+    por_cis_nab SMALLINT,
+    evz_stav    SMALLINT
+);
+CREATE TABLE vas.evzskrk (ixs_krk VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
