@@ -5,15 +5,15 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Support;
+//using Telvovio.General.Support; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using Telvovio.Gin.Interface;
-using Telvovio.General.AppSettings;
+//using Telvovio.General.AppSettings; // namespace declared by no part
 using Telvovio.Ele.Interface;
-using Telvovio.Ssl.Interface;
+//using Telvovio.Ssl.Interface; // namespace declared by no part
 
 using Telvovio.Support.Database;
 using Telvovio.Evz.Server;

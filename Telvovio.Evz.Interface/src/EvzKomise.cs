@@ -68,4 +68,16 @@ namespace Telvovio.Evz.Interface
         Por_Cis,
         Ktg_typ
     }
+
+    /// <summary>The active persons of the committees (vas.evzsoko) for a selection, as 019 GEvzsoko reads them.</summary>
+    [ActivatedObject("Telvovio.Evz.Server.GEvzsoko")]
+    public interface IGEvzsoko : IGAppLogic
+    {
+        System.Collections.Generic.List<GEvzsokoDto> GetData(params GFilter<FilterEvzsoko>[] filters);
+    }
+
+    /// <summary>Filters of the persons of the committees (GEvzsoko reads all active ones; no caller names a filter).</summary>
+    public enum FilterEvzsoko
+    {
+    }
 }

@@ -30,6 +30,8 @@ namespace Telvovio.Evz.Server.Tests
 				Assert.True(osoby.Insert(new GServiceSaveRequest<GEvzsokoDto>(new GEvzsokoDto { zkratka = (GString)"JN", nazev = (GString)"Jan Novy", jmeno = (GString)"Jan", prijmeni = (GString)"Novy" })).Data.ok);
 				GEvzsokoDto osoba = osoby.List(new GServiceListRequest<FilEvzvoks>()).Data.Single();
 				Assert.True(osoba.smazat);
+				// the selection of committee persons offers the active person
+				Assert.Equal("Novy", s.Server<IGEvzsoko>().GetData().Single().prijmeni.BaseValueTrimmed);
 
 				GEvzvoksDto clen = new GEvzvoksDto { ixs_pri = (GString)"0000PR000001", ixp = (GString)"0000PI000001", ixs_oko = osoba.ixs_oko, id_tks = (GInt16)1, id_uks = (GInt16)1 };
 				Assert.True(komise.InsUpd(new GServiceSaveRequest<GEvzvoksDto>(clen)).Data.ok);
