@@ -84,6 +84,11 @@ namespace Telvovio.General.ApplicationInterface
             Write(log, LogLevel.Error, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
         }
 
+        public static void Error(this IGLogEngine log, string message, Exception exception)
+        {
+            Error(log, false, exception, message);
+        }
+
         public static void Trace(this IGLogEngine log, string message, params object[] parameters)
         {
             Debug(log, message, parameters);

@@ -20,6 +20,12 @@ namespace Telvovio.General.ApplicationServer
 			return ELDENIAServerUtils.MakeCs(text);
 		}
 
+		/// <summary>Podmínka na sloupec cs_* (see ELDENIAServerUtils.FilterToCs).</summary>
+		public void FilterToCs(GWhere column)
+		{
+			ELDENIAServerUtils.FilterToCs(column);
+		}
+
 		/// <summary>Text jako SQL literál (see ELDENIAServerUtils.Quote).</summary>
 		public GString Quote(GString text)
 		{

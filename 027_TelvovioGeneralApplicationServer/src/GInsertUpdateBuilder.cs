@@ -36,6 +36,12 @@ namespace Telvovio.General.ApplicationServer
         {
         }
 
+        /// <summary>Number of columns added (keys not counted).</summary>
+        public int Count
+        {
+            get { return m_aoColumns.Count; }
+        }
+
         #region Adding
 
         public GInsertUpdateBuilder Add(string column, IGDbType value)

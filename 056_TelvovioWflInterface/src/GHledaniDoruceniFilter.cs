@@ -15,6 +15,8 @@ namespace Telvovio.Wfl.Interface
     /// construction.
     /// </summary>
     public GHledaniDoruceniFilter() : base() { }
+
+    public GHledaniDoruceniFilter(ColHledaniDleProfiluDoruceni filterId, params IGOperatorValue[] values) : base(filterId, values) { }
   }
 
 

@@ -15,6 +15,8 @@ namespace Telvovio.Wfl.Interface
     /// construction.
     /// </summary>
     public GHledaniSpisuFilter() : base() { }
+
+    public GHledaniSpisuFilter(ColHledaniSpisu filterId, params IGOperatorValue[] values) : base(filterId, values) { }
   }
 
 

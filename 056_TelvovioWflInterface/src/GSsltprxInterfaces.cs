@@ -60,7 +60,7 @@ namespace Telvovio.Wfl.Interface {
       /// </summary>
       Neznamo=99,
       uzamcena, vraceno_lze_editovat, vraceno_nelze_editovat, chyby,
-      Ukazatel, Aktualni,
+      Ukazatel, Aktualni, Vsechny,
   }
   public enum TableSsltprxEnum
   {

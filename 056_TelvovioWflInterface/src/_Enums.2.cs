@@ -629,7 +629,9 @@ namespace Telvovio.Wfl.Interface
     {
         Vsechny = 0,
         KPredani = 1,
-        Zastavene = 2
+        Zastavene = 2,
+        PoZnacenych,
+        PoCenaCelkem
     }
     #endregion
 

@@ -3,6 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface;
+using TypOznaceniRadkuSeznamu = Telvovio.Wfl.Interface.TypOznaceniRadkuSeznamu;
 
 
 
@@ -159,7 +160,7 @@ namespace Telvovio.Wfl.Server
 
             // UnknOrMixed means the marking is not to be touched. Any other value is stored in
             // m_vyber as its numeric enum value.
-            if (_dto.oznaceni != TypOznaceniRadkuSeznamu.UnknOrMixed)
+            if (_dto.oznaceni != TypOznaceniRadkuSeznamu.Neznamo)
             {
                 insertUpdateBuilder.Add("m_vyber", new GInt16((int)_dto.oznaceni));
             }

@@ -1087,7 +1087,7 @@ namespace Telvovio.Wfl.Server
       {
         throw new GArgumentNullException(23900163);
       }
-      if (_tableOperatonEnum == TableOperationEnum.Undefined)
+      if (_tableOperatonEnum == TableOperationEnum.neurceno)
       {
         throw new GArgumentNullException(23900508);
       }
@@ -1096,7 +1096,7 @@ namespace Telvovio.Wfl.Server
 
       // All checked rows of this session are reset to unchecked before the rows of the table are
       // written back, so only the rows in _table keep their mark.
-      ZmenaVyberRadku(_tableOperatonEnum, TypOznaceniRadkuSeznamu.Zaskrtnuty, TypOznaceniRadkuSeznamu.Nezaskrtnuty, false);
+      ZmenaVyberRadku(_tableOperatonEnum, TypOznaceniRadkuSeznamu.Vybrano, TypOznaceniRadkuSeznamu.Neurceno, false);
 
       foreach (DataRow row in _table.Rows)
       {
@@ -1131,14 +1131,14 @@ namespace Telvovio.Wfl.Server
       {
         throw new GArgumentNullException(23900525);
       }
-      if (_tableOperatonEnum == TableOperationEnum.Undefined)
+      if (_tableOperatonEnum == TableOperationEnum.neurceno)
       {
         throw new GArgumentNullException(23900527);
       }
 
       // All checked rows of this session are first reset to unchecked, so rows missing from _data
       // end up unchecked and only the rows sent are marked again.
-      ZmenaVyberRadku(_tableOperatonEnum, TypOznaceniRadkuSeznamu.Zaskrtnuty, TypOznaceniRadkuSeznamu.Nezaskrtnuty, false);
+      ZmenaVyberRadku(_tableOperatonEnum, TypOznaceniRadkuSeznamu.Vybrano, TypOznaceniRadkuSeznamu.Neurceno, false);
 
       string _columnNameOznaceni = IGWflCommon.GetColumnNamePriznakuOznaceni();
       // The sort value runs on from the last explicit poradi: rows without poradi take the
@@ -1308,7 +1308,7 @@ namespace Telvovio.Wfl.Server
     [GTransactionException(23900556, 23920002, typeof(GException))]
     private void Trans_Commit_ZmenVyberRadku(IWflInterface.TableOperationEnum table, GInt16 puvodniMVyber, GInt16 novyMVyber)
     {
-      if (table != TableOperationEnum.Undefined)
+      if (table != TableOperationEnum.neurceno)
       {
         // When no row has the old value the UPDATE is skipped; for an Undefined table nothing
         // happens and no error is raised.
@@ -1325,7 +1325,7 @@ namespace Telvovio.Wfl.Server
     [GTransactionException(23900175, 23920023, typeof(GException))]
     private IWflInterface.SeznamIdZasilekDataSet.SeznamIdZasilekDataTable Trans_Commit_GetSeznamVybranechZasilek(IWflInterface.TableOperationEnum _tableOperatonEnum)
     {
-      if (_tableOperatonEnum == TableOperationEnum.Undefined)
+      if (_tableOperatonEnum == TableOperationEnum.neurceno)
       {
         throw new GArgumentNullException(23900509);
       }
@@ -1348,7 +1348,7 @@ namespace Telvovio.Wfl.Server
     [GTransactionException(23900292, 23920002, typeof(GException))]
     private void Trans_Commit_VymazRadky(IWflInterface.TableOperationEnum _table, TypOznaceniRadkuSeznamu _typOznaceni)
     {
-      if (_table == TableOperationEnum.Undefined)
+      if (_table == TableOperationEnum.neurceno)
       {
         throw new GArgumentNullException(23900506);
       }

@@ -8,6 +8,7 @@ using Telvovio.Wfl.Interface.Lists;
 using Telvovio.DocConv.WSClient;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Server;
 using Telvovio.Ids2.Interface;
 using Telvovio.Report.Interface;

@@ -63,12 +63,12 @@ namespace Telvovio.Wfl.Server
             // For a node, items are matched by their current node plus the function-group filter.
             // For a function, only the current function is matched. Any other odType adds no owner
             // condition.
-            if (odType == IxsType.E_Su)
+            if (odType == IxsType.IxsSu)
             {
                 gWhereBuilder.Add("wflstop.ixs_su_akt", OperatorEnum.Equal, ixsOd);
                 PridejFiltrNaSkupinuFunkci(gWhereBuilder);
             }
-            else if (odType == IxsType.E_Fun)
+            else if (odType == IxsType.IxsFun)
             {
                 gWhereBuilder.Add("wflstop.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
             }
@@ -247,8 +247,8 @@ namespace Telvovio.Wfl.Server
 		/// <summary>
 		/// Metoda vrací data pro výpis zpráv/spisů původně určených k přijmu na určitý uzel, ale nakonec předaných mimo tento (daný) uzel.
 		/// </summary>
-		/// <param name="ixsOd">ixs_su od kterého půjde předat mimo uzel, pokud je odType = IxsType.E_Su; jinak požadujeme předání na konkrétní funkci</param>
-		/// <param name="odType">pokud odType = IxsType.E_Su, pak ixsOd je su_cil a při filtrování se používají předané uzly, jinak se předpokládá, že je předání na nějakou funkci (cíl předání) a ixsOd je tedy ixs_fun_cil</param>
+		/// <param name="ixsOd">ixs_su od kterého půjde předat mimo uzel, pokud je odType = IxsType.IxsSu; jinak požadujeme předání na konkrétní funkci</param>
+		/// <param name="odType">pokud odType = IxsType.IxsSu, pak ixsOd je su_cil a při filtrování se používají předané uzly, jinak se předpokládá, že je předání na nějakou funkci (cíl předání) a ixsOd je tedy ixs_fun_cil</param>
 		/// <param name="cileneNotFyzicky">true znamená, že parametr dat_cil má datovou hodnotu; false parametr dat_zmena</param>
 		/// <param name="ixsSuDo">ixs_su, na které je původně zpráva/spis předána</param>
 		/// <param name="ixsFunDo">ixs_fun, na které je původně zpráva/spis předána</param>
@@ -308,11 +308,11 @@ namespace Telvovio.Wfl.Server
 					gWhereBuilder.Add("wflhtop.stav_top <> 2 ");
 					gWhereBuilder.Add("wflhtop.dat_cil", OperatorEnum.GreaterThan, fromDate);
 					gWhereBuilder.Add("wflhtop.dat_cil", OperatorEnum.LesOrEq, toDateTime);
-					if (odType == IxsType.E_Su)
+					if (odType == IxsType.IxsSu)
 					{
 						gWhereBuilder.Add("wflhtop.ixs_su_start", OperatorEnum.Equal, ixsOd);
 					}
-					else if (odType == IxsType.E_Fun)
+					else if (odType == IxsType.IxsFun)
 					{
 						gWhereBuilder.Add("wflhtop.ixs_fun_start", OperatorEnum.Equal, ixsOd);
 					}
@@ -330,12 +330,12 @@ namespace Telvovio.Wfl.Server
 					gWhereBuilder.Add("wflhupi.dat_zmena",OperatorEnum.LesOrEq , toDateTime);
 					gWhereBuilder.Add("wflhupi.typ_upi = 0");
 					gWhereBuilder.Add("wflhupi.priz_spis <> 2");
-					if (odType == IxsType.E_Su)
+					if (odType == IxsType.IxsSu)
 					{
 						gWhereBuilder.Add("wflhupi.ixs_su_od", OperatorEnum.Equal, ixsOd);
 						PridejFiltrNaSkupinuFunkci(gWhereBuilder);
 					}
-					else if (odType == IxsType.E_Fun)
+					else if (odType == IxsType.IxsFun)
 					{
 						gWhereBuilder.Add("wflhupi.ixs_fun_od", OperatorEnum.Equal, ixsOd);
 					}

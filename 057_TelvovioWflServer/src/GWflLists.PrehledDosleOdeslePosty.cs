@@ -134,7 +134,7 @@ namespace Telvovio.Wfl.Server
 
 				// Every list that is returned is logged as a list view for personal-data auditing;
 				// a failure here is wrapped like a query failure.
-				ZalogujGdpr(dt, EsuZmenaHistorie.ZobrazeniSeznamu, llicZastKey: "lic_zast", lporZastKey: "por_zast");
+				ZalogujGdpr(dt, EsuZmenaHistorie.ZobrazeniSeznamu, sloupecLicZast: "lic_zast", sloupecPorZast: "por_zast");
 
 				return dt;
 			}

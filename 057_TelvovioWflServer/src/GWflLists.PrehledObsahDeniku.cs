@@ -129,7 +129,7 @@ namespace Telvovio.Wfl.Server
 					AddIkonyWflClassic(row);
 				}
 
-				ZalogujGdpr(dt, EsuZmenaHistorie.ZobrazeniSeznamu, llicZastKey: "lic_zast", lporZastKey: "por_zast");
+				ZalogujGdpr(dt, EsuZmenaHistorie.ZobrazeniSeznamu, sloupecLicZast: "lic_zast", sloupecPorZast: "por_zast");
 
 				return dt;
 			}
@@ -268,7 +268,7 @@ namespace Telvovio.Wfl.Server
 					AddIkonyWflClassic(row);
 				}
 
-				ZalogujGdpr(dt, EsuZmenaHistorie.ZobrazeniSeznamu, llicZastKey: "lic_zast", lporZastKey: "por_zast");
+				ZalogujGdpr(dt, EsuZmenaHistorie.ZobrazeniSeznamu, sloupecLicZast: "lic_zast", sloupecPorZast: "por_zast");
 
 				return dt;
 			}
@@ -393,7 +393,7 @@ namespace Telvovio.Wfl.Server
 				// GDPR logging happens inside the try block and the connection is released before
 				// the icon loop, so the loop below runs without a database connection and its
 				// exceptions are not wrapped.
-				ZalogujGdpr(dt, EsuZmenaHistorie.ZobrazeniSeznamu, llicZastKey: "lic_zast", lporZastKey: "por_zast");
+				ZalogujGdpr(dt, EsuZmenaHistorie.ZobrazeniSeznamu, sloupecLicZast: "lic_zast", sloupecPorZast: "por_zast");
 			}
 			catch (GNonFatalException nfex)
 			{

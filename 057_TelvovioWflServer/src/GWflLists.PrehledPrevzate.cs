@@ -172,7 +172,7 @@ namespace Telvovio.Wfl.Server
                     }
 				}
 
-		        ZalogujGdpr(dt, EsuZmenaHistorie.ZobrazeniSeznamu, llicZastKey: "lic_zast", lporZastKey: "por_zast");
+		        ZalogujGdpr(dt, EsuZmenaHistorie.ZobrazeniSeznamu, sloupecLicZast: "lic_zast", sloupecPorZast: "por_zast");
 
 				return dt;
 			}

@@ -561,10 +561,10 @@ namespace Telvovio.Wfl.Server
           OperatorEnum operatorHledani = OperatorEnum.Equal;
           switch (factor)
           {
-            case GWflSearchOperatorFactorEnum.Contains:
+            case GWflSearchOperatorFactorEnum.Equal:
               operatorHledani = OperatorEnum.Equal;
               break;
-            case GWflSearchOperatorFactorEnum.NotContains:
+            case GWflSearchOperatorFactorEnum.NotEqual:
               operatorHledani = OperatorEnum.NotEqual;
               break;
             case GWflSearchOperatorFactorEnum.Contains:
