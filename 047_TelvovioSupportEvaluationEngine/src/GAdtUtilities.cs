@@ -114,6 +114,11 @@ namespace Telvovio.Support.EvaluationEngine
     /// </summary>
     public static class GAdtExtensions
     {
+        public static bool IsNullOrWhiteSpace(this string a_text)
+        {
+            return string.IsNullOrWhiteSpace(a_text);
+        }
+
         public static bool IsAssignableTo<T>(this Type a_type)
         {
             return typeof(T).IsAssignableFrom(a_type);
