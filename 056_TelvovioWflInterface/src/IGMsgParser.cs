@@ -12,11 +12,11 @@ namespace Telvovio.Wfl.Interface
         /// </summary>
         void Test();
 
-        GemBox.Email.MailMessage ReadMessageFromPath(GString filePath, GemBox.Email.MailMessageFormat format);
+        global::GemBox.Email.MailMessage ReadMessageFromPath(GString filePath, global::GemBox.Email.MailMessageFormat format);
         /// <summary>
         /// Converts between GemBox.Email message formats, from one file path to another. It returns
         /// a GString.
         /// </summary>
-        GString KonvertFromPath(GString fromPath, GemBox.Email.MailMessageFormat fromFormat, GString toPath, GemBox.Email.MailMessageFormat toFormat);
+        GString KonvertFromPath(GString fromPath, global::GemBox.Email.MailMessageFormat fromFormat, GString toPath, global::GemBox.Email.MailMessageFormat toFormat);
     }
 }
