@@ -233,7 +233,7 @@ namespace Telvovio.General.ApplicationServer
 		{
 			if (where == null)
 				where = new GWhereBuilder();
-			FillDataTable(table, AddWhereToSelect(select, where) + (suffix ?? string.Empty), where.WhereValues);
+			FillDataTable(table, AddWhereToSelect(select, where) + (string.IsNullOrEmpty(suffix) ? string.Empty : " " + suffix), where.WhereValues);
 		}
 
 		/// <summary>Odřízne mezery na konci textových hodnot všech řádků tabulky (pevná délka sloupců CHAR).</summary>

@@ -24,7 +24,10 @@ CREATE TABLE vas.ekoscsk (
     ixs_esu     VARCHAR(12) NOT NULL PRIMARY KEY,
     sk          VARCHAR(11),
     nazev       VARCHAR(100),
-    aktivita    SMALLINT
+    aktivita    SMALLINT,
+    k_v         SMALLINT,
+    skz         VARCHAR(11),
+    sk_num      VARCHAR(11)
 );
 
 -- BIC of a branch.
