@@ -667,8 +667,7 @@ namespace Telvovio.ControlsLogic.Interface
         iban,
         esu_txt,
         priz_uc_fu,
-        ode_sp,
-        Aktivita
+        ode_sp
     }
 
     /// <summary>

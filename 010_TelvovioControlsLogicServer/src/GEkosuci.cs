@@ -101,7 +101,7 @@ namespace Telvovio.ControlsLogic.Server
         }
 
 		/// <summary>
-		/// Aktivita and EsuTxt refer to the joined unit, not the account row; every other filter
+		/// aktivita_esu and esu_txt refer to the joined unit, not the account row; every other filter
 		/// uses the enum name as an ekosuci column.
 		/// </summary>
 		private GWhereBuilder VytvorWhere(GFilter<FilterEkosuci>[] filters)
@@ -112,7 +112,7 @@ namespace Telvovio.ControlsLogic.Server
             {
                 switch (v.FilterId)
                 {
-                    case FilterEkosuci.Aktivita: where.Add(new GWhere("ginsesu.aktivita", v)); break;
+                    case FilterEkosuci.aktivita_esu: where.Add(new GWhere("ginsesu.aktivita", v)); break;
                     case FilterEkosuci.esu_txt: where.Add(new GWhere("ginsesu.esu_txt", v)); break;
                     default: where.Add(new GWhere("ekosuci." + v.FilterId.ToString(), v));  break;
                 }
