@@ -1714,13 +1714,7 @@ namespace Telvovio.ControlsLogic.Interface
         NullPid,
         GpcIcoOrSharedIco,
          IcoOrSharedIco,
-        ico,
-        povolene_su_uzle,
-        pridruzena_clenska_strediska,
-        cizi_strediska,
-        null_pid,
-        predfiltr_gpc_ico,
-        predfiltr_ico
+        ico
     }
     #endregion GIncFilters
 }

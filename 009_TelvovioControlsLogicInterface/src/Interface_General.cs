@@ -694,13 +694,7 @@ namespace Telvovio.ControlsLogic.Interface
         GpcIcoOrSharedIco = 15,
         IcoOrSharedIco = 16,
         ico = 17,
-        GinvreuStUtajId = 18,
-        login_name_logout,
-        null_pid,
-        pridruzena_strediska,
-        predfiltr_gpc_ico,
-        predfiltr_ico,
-        st_utaj_id
+        GinvreuStUtajId = 18
     }
     public enum FilterGinsstv
     {

@@ -146,7 +146,7 @@ namespace Telvovio.ControlsLogic.Server
 
 				switch (filter.FilterId)
 				{
-					case FilterGinspod.povolene_su_uzle:
+					case FilterGinspod.PovoleneSuUzlu:
 						// The column is set even though the condition is switched off; the actual
 						// ginvpod conditions are added after the loop once the flag is known.
 						sqlWhere.Column = "ginvpod.ixs_su";
@@ -157,7 +157,7 @@ namespace Telvovio.ControlsLogic.Server
 						sqlWhere.Enabled = false;
 						break;
 
-					case FilterGinspod.pridruzena_clenska_strediska:
+					case FilterGinspod.PridruzenaStrediska:
 						if (!sqlWhere.IsEmpty)
 						{
 							filterPridruzenaStrediska = filter.Value as GBoolean;
@@ -165,7 +165,7 @@ namespace Telvovio.ControlsLogic.Server
 						sqlWhere.Enabled = false;
 						break;
 
-					case FilterGinspod.cizi_strediska:
+					case FilterGinspod.CiziStrediska:
 						if (!sqlWhere.IsEmpty)
 						{
 							filterCiziStrediska = filter.Value as GBoolean;
@@ -173,7 +173,7 @@ namespace Telvovio.ControlsLogic.Server
 						sqlWhere.Enabled = false;
 						break;
 
-					case FilterGinspod.null_pid:
+					case FilterGinspod.NullPid:
 						if (!sqlWhere.IsEmpty && sqlWhere.FirstOperatorValue.Value as GBoolean == (GBoolean)true)
 						{
 							filterNullPid = true;
@@ -181,7 +181,7 @@ namespace Telvovio.ControlsLogic.Server
 						sqlWhere.Enabled = false;
 						break;
 
-					case FilterGinspod.predfiltr_gpc_ico:
+					case FilterGinspod.GpcIcoOrSharedIco:
 						if (!sqlWhere.IsEmpty && sqlWhere.FirstOperatorValue.Value as GBoolean == (GBoolean)true)
 						{
 							sqlWhere.Enabled = true;
@@ -193,7 +193,7 @@ namespace Telvovio.ControlsLogic.Server
 						}
 						break;
 
-					case FilterGinspod.predfiltr_ico:
+					case FilterGinspod.IcoOrSharedIco:
 						if (!sqlWhere.IsEmpty)
 						{
 							GString strIco = sqlWhere.FirstOperatorValue.Value as GString;

@@ -123,7 +123,7 @@ namespace Telvovio.ControlsLogic.Server
 				GWhere sqlWhere = new GWhere(filter);
 				switch (filter.FilterId)
 				{
-					case FilterGinsref.login_name_logout:
+					case FilterGinsref.Zastup:
 						// The flag is set only for an explicit true; false, empty or non-boolean
 						// values leave it false.
 						if (!sqlWhere.IsEmpty && sqlWhere.FirstOperatorValue.Value as GBoolean == (GBoolean)true)
@@ -133,7 +133,7 @@ namespace Telvovio.ControlsLogic.Server
 						sqlWhere.Enabled = false;
 						break;
 
-					case FilterGinsref.null_pid:
+					case FilterGinsref.NullPid:
 						if (!sqlWhere.IsEmpty && sqlWhere.FirstOperatorValue.Value as GBoolean == (GBoolean)true)
 						{
 							filterNullPid = true;
@@ -141,7 +141,7 @@ namespace Telvovio.ControlsLogic.Server
 						sqlWhere.Enabled = false;
 						break;
 
-					case FilterGinsref.pridruzena_strediska:
+					case FilterGinsref.PridruzenaStrediska:
 						if (!sqlWhere.IsEmpty)
 						{
 							// The value is cast with "as", so a value that is not a GBoolean gives
@@ -150,7 +150,7 @@ namespace Telvovio.ControlsLogic.Server
 						}
 						sqlWhere.Enabled = false;
 						break;
-					case FilterGinsref.predfiltr_gpc_ico:
+					case FilterGinsref.GpcIcoOrSharedIco:
 						if (!sqlWhere.IsEmpty && sqlWhere.FirstOperatorValue.Value as GBoolean == (GBoolean)true)
 						{
 							sqlWhere.Enabled = true;
@@ -164,7 +164,7 @@ namespace Telvovio.ControlsLogic.Server
 						}
 						break;
 
-					case FilterGinsref.predfiltr_ico:
+					case FilterGinsref.IcoOrSharedIco:
 						if (!sqlWhere.IsEmpty)
 						{
 							GString strIco = sqlWhere.FirstOperatorValue.Value as GString;
@@ -186,7 +186,7 @@ namespace Telvovio.ControlsLogic.Server
 						}
 						break;
 
-					case FilterGinsref.st_utaj_id:
+					case FilterGinsref.GinvreuStUtajId:
 						filterGinvreu = true;
 						sqlWhere.Column = "ginvreu.st_utaj_id";
 						break;

@@ -119,5 +119,20 @@ namespace Telvovio.ControlsLogic.Server.Tests
 
             Assert.Equal(new[] { "C", "B", "A" }, reader.ReadData().Rows.Cast<DataRow>().Select(r => r["zp_vyriz"].ToString().Trim()).ToArray());
         }
+        [Fact]
+        public void UnitReaderLeavesOutTheTwoFixedUnitsWhenAskedAndTheInactiveOnes()
+        {
+            foreach (string sql in new[] {
+                "INSERT INTO vas.ginspod (ixs_su, aktivita, nazev, priz_servis) VALUES ('0000SS00000O', 100, 'Pevny', 0)",
+                "INSERT INTO vas.ginspod (ixs_su, aktivita, nazev, priz_servis) VALUES ('0000SS0000U1', 100, 'Odbor', 0)",
+                "INSERT INTO vas.ginspod (ixs_su, aktivita, nazev, priz_servis) VALUES ('0000SS0000U2', 0, 'Zruseny', 0)" })
+                m_db.SQL.ExecuteDdl(sql);
+            m_db.Commit();
+            GReaderGinspod reader = new GReaderGinspod(m_client) { FilterNullPid = new GValueFilter<GBoolean>(true) };
+
+            DataRow row = Assert.Single(reader.ReadData().Rows.Cast<DataRow>());
+
+            Assert.Equal("0000SS0000U1", row["ixs_su"].ToString().Trim());
+        }
 }
 }
