@@ -7,7 +7,7 @@ using Microsoft.Win32;
 
 using Telvovio.General;
 // using Telvovio.General.DataAccess; (no type of it is used)
-using Telvovio.General.Globalization;
+//using Telvovio.General.Globalization; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 

@@ -2,7 +2,7 @@ using System;
 using Telvovio.Pap.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Evz.Server.SqlEvzOdt;
+//using Telvovio.Evz.Server.SqlEvzOdt; // namespace declared by no part
 using Telvovio.Pap.Interface;
 using Telvovio.Support.Database;
 using Telvovio.General.ApplicationServer;

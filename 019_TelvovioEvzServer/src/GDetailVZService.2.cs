@@ -8,7 +8,7 @@ using Telvovio.General.ApplicationServer;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Telvovio.Ssl.Interface;
+//using Telvovio.Ssl.Interface; // namespace declared by no part
 using Telvovio.Pap.Interface;
 
 namespace Telvovio.Evz.Server

@@ -1,36 +1,36 @@
 using System;
-using Telvovio.General.Generics;
+//using Telvovio.General.Generics; // namespace declared by no part
 using Telvovio.Pap.Interface;
 using Telvovio.Pap.Server;
 using Telvovio.Support.Database;
 using Telvovio.General;
-using Telvovio.General.Entity;
+//using Telvovio.General.Entity; // namespace declared by no part
 using System.Data.Common;
 using Telvovio.Eko.Server;
-using Telvovio.Pap.Interface.ConfigParams;
-using Telvovio.Wfl.Interface.Wfl.Vlast;
-using Telvovio.Wfl.Server.Wfl.Vlast;
+//using Telvovio.Pap.Interface.ConfigParams; // namespace declared by no part
+//using Telvovio.Wfl.Interface.Wfl.Vlast; // namespace declared by no part
+//using Telvovio.Wfl.Server.Wfl.Vlast; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
-using Telvovio.Eko.Server.Table._67010;
-using Telvovio.License;
-using Telvovio.General.Multilang;
-using Telvovio.General.Network;
-using Telvovio.General.Timer;
-using Telvovio.General.Data;
-using Telvovio.Wfl.Interface.Wfl.Workflow;
+//using Telvovio.Eko.Server.Table._67010; // namespace declared by no part
+//using Telvovio.License; // namespace declared by no part
+//using Telvovio.General.Multilang; // namespace declared by no part
+//using Telvovio.General.Network; // namespace declared by no part
+//using Telvovio.General.Timer; // namespace declared by no part
+//using Telvovio.General.Data; // namespace declared by no part
+//using Telvovio.Wfl.Interface.Wfl.Workflow; // namespace declared by no part
 using Telvovio.Evz.Interface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
-using Telvovio.Wfl.Interface.Wfl.Cook;
-using Telvovio.Wfl.Server.Wfl.Formresult;
-using Telvovio.Wfl.Server.Wfl.Task;
-using Telvovio.Pap.Interface.Auxiliary;
-using Telvovio.Pap.Interface.Translate;
-using Telvovio.Pap.Server.Communication;
+//using Telvovio.Wfl.Interface.Wfl.Cook; // namespace declared by no part
+//using Telvovio.Wfl.Server.Wfl.Formresult; // namespace declared by no part
+//using Telvovio.Wfl.Server.Wfl.Task; // namespace declared by no part
+//using Telvovio.Pap.Interface.Auxiliary; // namespace declared by no part
+//using Telvovio.Pap.Interface.Translate; // namespace declared by no part
+//using Telvovio.Pap.Server.Communication; // namespace declared by no part
 using Telvovio.Gin.Interface;
-using Telvovio.Gin.Interface.GinSocket;
+//using Telvovio.Gin.Interface.GinSocket; // namespace declared by no part
 using Telvovio.Gin.Server;
 
 namespace Telvovio.Evz.Server

@@ -8,7 +8,7 @@ using SsaDatovaSchranka = Telvovio.Ssl.Interface.SsaDatovaSchranka;
 using ss = Telvovio.Ssl.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Ssl.Server;
+//using Telvovio.Ssl.Server; // namespace declared by no part
 using Telvovio.Eko.Server;
 using Telvovio.Pap.Server;
 using Telvovio.Wfl.Server;

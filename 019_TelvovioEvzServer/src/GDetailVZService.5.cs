@@ -8,8 +8,8 @@ using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Pap.Interface;
 using Telvovio.Pap.Server;
-using Telvovio.Ssl.Interface;
-using Telvovio.Ssl.Server;
+//using Telvovio.Ssl.Interface; // namespace declared by no part
+//using Telvovio.Ssl.Server; // namespace declared by no part
 using Telvovio.Wfl.Server;
 using System;
 

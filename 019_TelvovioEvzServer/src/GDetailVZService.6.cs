@@ -8,13 +8,13 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Evz.Interface;
 using Telvovio.Pap.Server;
-using Telvovio.General.DbParamInfo;
+//using Telvovio.General.DbParamInfo; // namespace declared by no part
 using Telvovio.Pap.Interface;
-using Telvovio.Ssl.Server;
+//using Telvovio.Ssl.Server; // namespace declared by no part
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.ClassesDatabase;
-using Telvovio.Pap.Interface.exRead;
-using Telvovio.Pap.Interface.exNacti;
+//using Telvovio.Wfl.ClassesDatabase; // namespace declared by no part
+//using Telvovio.Pap.Interface.exRead; // namespace declared by no part
+//using Telvovio.Pap.Interface.exNacti; // namespace declared by no part
 
 namespace Telvovio.Evz.Server
 {

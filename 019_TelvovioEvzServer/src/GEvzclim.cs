@@ -1,6 +1,6 @@
 using Telvovio.Evz.Interface;
 using Telvovio.General;
-using Telvovio.General.Support;
+//using Telvovio.General.Support; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
 using Telvovio.General.GeneratedBy;

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Support;
+//using Telvovio.General.Support; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 using Telvovio.Support.Database;

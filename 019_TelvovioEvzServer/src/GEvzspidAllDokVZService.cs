@@ -14,8 +14,8 @@ using Telvovio.Pap.Server;
 using Telvovio.Wfl.Interface;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
-using Telvovio.Ssl.Interface;
-using Telvovio.Ssl.Server;
+//using Telvovio.Ssl.Interface; // namespace declared by no part
+//using Telvovio.Ssl.Server; // namespace declared by no part
 using Telvovio.Wfl.Server;
 
 namespace Telvovio.Evz.Server

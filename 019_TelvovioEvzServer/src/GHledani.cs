@@ -13,8 +13,8 @@ using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server; 
 using Telvovio.Ele.Interface; 
 using Telvovio.Evz.Interface; 
-using Telvovio.Ssl.Interface; 
-using Telvovio.Ssl.Server; 
+//using Telvovio.Ssl.Interface; // namespace declared by no part
+//using Telvovio.Ssl.Server; // namespace declared by no part
 
 namespace Telvovio.Evz.Server
 {

@@ -4,7 +4,7 @@ using Telvovio.Pap.Server;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Evz.Interface;
-using Telvovio.General.Debugger;
+//using Telvovio.General.Debugger; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 

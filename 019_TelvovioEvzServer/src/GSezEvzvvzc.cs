@@ -1,10 +1,10 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.DatabaseSupport;
+//using Telvovio.General.DatabaseSupport; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.WorkFlow;
-using Telvovio.Ssl.Server;
+//using Telvovio.General.WorkFlow; // namespace declared by no part
+//using Telvovio.Ssl.Server; // namespace declared by no part
 using Telvovio.Evz.Interface;
 using System;
 using System.CodeDom.Compiler;

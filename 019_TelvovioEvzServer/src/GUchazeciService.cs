@@ -7,9 +7,9 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Data;
 using Telvovio.General;
-using Telvovio.General.DevLib;
+//using Telvovio.General.DevLib; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Request;
+//using Telvovio.General.Request; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 

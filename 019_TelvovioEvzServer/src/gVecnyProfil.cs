@@ -5,7 +5,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Evz.Interface;
 using Telvovio.Support.Database;
-using Telvovio.Evz.SQL;
+//using Telvovio.Evz.SQL; // namespace declared by no part
 using Telvovio.Pap.Server;
 using Telvovio.Eko.Server;
 

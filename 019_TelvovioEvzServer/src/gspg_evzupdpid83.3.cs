@@ -3,10 +3,10 @@ namespace Telvovio.Evz.Server
     using System.Data.Common;
     using Telvovio.General;
     using Telvovio.General.ApplicationServer;
-    using Telvovio.General.ExceptionHandler;
+    //using Telvovio.General.ExceptionHandler; // namespace declared by no part
     using Telvovio.General.GeneratedBy;
-    using Telvovio.General.Logging;
-    using Telvovio.Support.Database.Connection;
+    //using Telvovio.General.Logging; // namespace declared by no part
+    //using Telvovio.Support.Database.Connection; // namespace declared by no part
 
     public partial class gspg_evzupdpid83 : GSpgLogicGinBase, GSPGenerator470
     {

@@ -1,5 +1,5 @@
 using Telvovio.General;
-using Telvovio.General.Database;
+//using Telvovio.General.Database; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;

@@ -3,7 +3,7 @@ using Microsoft.Win32;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.ReportModel;
+//using Telvovio.General.ApplicationInterface.ReportModel; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 
 namespace Telvovio.Evz.Server {

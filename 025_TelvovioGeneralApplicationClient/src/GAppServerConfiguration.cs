@@ -48,6 +48,11 @@ namespace Telvovio.General.ApplicationClient
 			get { return Remote.Schema; }
 		}
 
+		public string SYSTEM_DB
+		{
+			get { return Remote.SYSTEM_DB; }
+		}
+
 		public string ApplicationType
 		{
 			get { return Remote.ApplicationType; }

@@ -563,6 +563,10 @@ namespace Telvovio.General.ApplicationInterface
         /// Prefix of the product schema's tables in SQL ("vas.").
         /// </summary>
         string Schema { get; }
+        /// <summary>
+        /// Name of the product schema ("vas"); SQL joins it to a table with a dot.
+        /// </summary>
+        string SYSTEM_DB { get; }
         string ApplicationType { get; }
         string IxsExt { get; }
         string SendErrorsTo { get; }

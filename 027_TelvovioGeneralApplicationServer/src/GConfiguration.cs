@@ -594,6 +594,14 @@ namespace Telvovio.General.ApplicationServer
 			get { return "vas."; }
 		}
 
+		/// <summary>
+		/// Název schématu produktu (bez tečky).
+		/// </summary>
+		public string SYSTEM_DB
+		{
+			get { return "vas"; }
+		}
+
 		string IGConfiguration.DatabaseServerVersion
 		{
 			get

@@ -626,6 +626,10 @@ namespace Telvovio.Gin.Interface
         public GString sxs;
         [GKey(Order = 0)]
         public GInt16 typ_obj;
+
+        /// <summary>The key as one text in its order, "typ_obj#sxs".</summary>
+        [JsonIgnore]
+        public string Value => $"{typ_obj}#{sxs}";
     }
 
     public class GGinVlastnostiExtPropsFilterDto : IGDto, IGFilterDto<FilterOvl>

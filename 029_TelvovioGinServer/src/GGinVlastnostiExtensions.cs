@@ -1,7 +1,7 @@
 #if WEBAPIASPNET
-using Telvovio.WebApi.DataMessage8;
+//using Telvovio.WebApi.DataMessage8; // namespace declared by no part
 #elif WEBAPINET7
-using Telvovio.WebApi.DataMessage7;
+//using Telvovio.WebApi.DataMessage7; // namespace declared by no part
 #else
 using Telvovio.Support.Database;
 using Telvovio.Support.DataMessage;

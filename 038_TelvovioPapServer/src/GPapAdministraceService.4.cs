@@ -4,7 +4,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Pap.Interface;
 //using Telvovio.Pap.Interface.CodeList;
-//using Telvovio.Pap.Interface.Common;
+using Telvovio.Pap.Interface.Common;
 //using Telvovio.Support.Database.Common;
 using System;
 using System.CodeDom.Compiler;

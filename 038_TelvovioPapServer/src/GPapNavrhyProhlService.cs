@@ -1,7 +1,7 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.Service;
+//using Telvovio.General.ApplicationServer.Service; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Pap.Interface;
 using System;

@@ -11,8 +11,8 @@ using Telvovio.Eko.Interface;
 using Telvovio.Wfl.Interface;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using Telvovio.General.ApplicationServer.Actions;
-using Telvovio.General.ApplicationServer.Validation;
+//using Telvovio.General.ApplicationServer.Actions; // namespace declared by no part
+//using Telvovio.General.ApplicationServer.Validation; // namespace declared by no part
 
 namespace Telvovio.Pap.Server
 {

@@ -13,7 +13,7 @@ using Telvovio.Ele.Interface;
 
 namespace Telvovio.Pap.Server
 {
-    public partial class GPapNenService : GAppLogicService<Telvovio.Pap.Interface.PapNenDto, Telvovio.Pap.Interface.FilPapNen>, IGPapNen
+    public partial class GPapNenService : GAppLogicService<Telvovio.Pap.Interface.PapNenDto, Telvovio.Pap.Interface.PapNenFilter>, IGPapNen
     {
         #region IGPapNen Members
 

@@ -7,8 +7,8 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Pap.Interface;
-using Telvovio.Support.Database.Data;
-using Telvovio.Support.Database.Environment;
+//using Telvovio.Support.Database.Data; // namespace declared by no part
+//using Telvovio.Support.Database.Environment; // namespace declared by no part
 
 namespace Telvovio.Pap.Server {
     public partial class GPapNenService : GAppLogicService<PapNenDto, FilPapNen>, IGPapNen, ELDENIAServerGenerator482 {

@@ -1,11 +1,11 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Support.Validation;
+//using Telvovio.General.Support.Validation; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 using System.Data;
 using Telvovio.Pap.Interface;
-using Telvovio.Pap.Server.Properties;
+//using Telvovio.Pap.Server.Properties; // namespace declared by no part
 using NLog;
 #region GeneratedCodeELDENIA
 //	ELDENIAServerGenerator482

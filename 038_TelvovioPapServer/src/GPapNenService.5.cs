@@ -4,12 +4,12 @@ using System.IO;
 using System.ServiceModel;
 using System.Linq;
 using Telvovio.General;
-using Telvovio.General.ApplicationServer.Diagnostics;
+//using Telvovio.General.ApplicationServer.Diagnostics; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Support.Database.ObjectModel;
+//using Telvovio.Support.Database.ObjectModel; // namespace declared by no part
 using Telvovio.Pap.Interface;
-using Telvovio.Pap.Interface.Database;
+//using Telvovio.Pap.Interface.Database; // namespace declared by no part
 using Telvovio.Eko.Server; using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
 

@@ -1,7 +1,7 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.eForms;
-using Telvovio.General.ApplicationServer.eForms.YearSetting;
+//using Telvovio.General.ApplicationServer.eForms; // namespace declared by no part
+//using Telvovio.General.ApplicationServer.eForms.YearSetting; // namespace declared by no part
 using Telvovio.Pap.Interface;
 using System.Collections.Generic;
 using System;
@@ -12,15 +12,15 @@ using Telvovio.Eko.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
 using Telvovio.Report.Interface;
-using Telvovio.General.ApplicationServer.eForms.AutoMailSending;
+//using Telvovio.General.ApplicationServer.eForms.AutoMailSending; // namespace declared by no part
 using Telvovio.Eko.Server;
-using Telvovio.General.MessageHub.Interface;
+//using Telvovio.General.MessageHub.Interface; // namespace declared by no part
 using System.Data;
 using NLog;
 using System.Linq;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Support.Database.Strings;
-using Telvovio.General.ApplicationInterface.ListBuilding;
+//using Telvovio.Support.Database.Strings; // namespace declared by no part
+//using Telvovio.General.ApplicationInterface.ListBuilding; // namespace declared by no part
 using Telvovio.Gin.Interface;
 
 

@@ -2,11 +2,11 @@ using Telvovio.Eko.Interface;
 using Telvovio.Eko.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.Calling;
-using Telvovio.General.ApplicationServer.Logging;
-using Telvovio.General.Data;
+//using Telvovio.General.ApplicationServer.Calling; // namespace declared by no part
+//using Telvovio.General.ApplicationServer.Logging; // namespace declared by no part
+//using Telvovio.General.Data; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.GRFC3339;
+//using Telvovio.General.GRFC3339; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.Pap.Interface;
 using Telvovio.Pap.Server;

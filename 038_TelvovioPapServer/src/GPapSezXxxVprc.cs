@@ -9,7 +9,7 @@ using Telvovio.Eko.Interface;
 using Telvovio.Pap.Interface;
 using System.Collections.Generic;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationInterface.Helpers;
+//using Telvovio.General.ApplicationInterface.Helpers; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using System.Linq;
 

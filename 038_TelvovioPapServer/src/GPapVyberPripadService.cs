@@ -1,6 +1,6 @@
 using System;
 using Telvovio.Eko.Server;
-using Telvovio.Eko.Server.SPL;
+//using Telvovio.Eko.Server.SPL; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;

@@ -85,11 +85,11 @@ namespace Telvovio.Pap.Server
 
                 switch (filter.FilterId)
                 {
-                    case FilterXxxcduz.NAD_TYP_3:
+                    case FilterXxxcduz.nadTyp3:
                         i_nadTyp3.Value = ((GInt16)filter.Value).Value;
                         porovnani.Enabled = false;
                         break;
-                    case FilterXxxcduz.CIS_ZAKON:
+                    case FilterXxxcduz.zakon:
                         i_cis_zakon.Value = ((GInt16)filter.Value).Value;
                         porovnani.Enabled = false;
                         break;

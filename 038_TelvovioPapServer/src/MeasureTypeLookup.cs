@@ -47,7 +47,7 @@ namespace Telvovio.Pap.Server
             foreach (GFilter<FilterXxxcdri> filter in filters)
             {
                 GWhere porovnani = new GWhere(filter);
-                if (filter.FilterId == FilterXxxcdri.CIS_ZAKON)
+                if (filter.FilterId == FilterXxxcdri.zakon)
                 {
                     // CIS_ZAKON is removed from the comparisons because the cdri table has no such
                     // column.

@@ -19,7 +19,7 @@ namespace Telvovio.Pap.Server
 
             foreach (GFilter<FilterXxxcrez> filter in filters)
             {
-                if (filter.FilterId == FilterXxxcrez.REZIM_PRI)
+                if (filter.FilterId == FilterXxxcrez.rezim_pri)
                     l_rezim_pri = GInt16.Parse(filter.Value);
             }
             

@@ -238,23 +238,23 @@ namespace Telvovio.Pap.Server
 				FilterXxxsesu filterId = filter.FilterId;
 				switch (filterId)/*mgroup=enum*/
 				{
-					case FilterXxxsesu.KTG_TYP:
+					case FilterXxxsesu.ktg_typ:
 						i_ktg_typ = GInt16.Parse(filter.Value);
 						where.Enabled = false;
 						break;
-					case FilterXxxsesu.POR_CIS_NAB:
+					case FilterXxxsesu.por_cis_nab:
 						i_por_cis_nab = GInt16.Parse(filter.Value);
 						where.Enabled = false;
 						break;
-					case FilterXxxsesu.CIS_POR:
+					case FilterXxxsesu.cis_por:
 						i_cis_por.Value = ((GInt32)(object)filter.Value).Value;
 						where.Enabled = false;
 						break;
-					case FilterXxxsesu.IXS_PRI:
+					case FilterXxxsesu.ixs_pri:
 						i_ixs_pri.Value = ((GString)(object)filter.Value).Value;
 						where.Enabled = false;
 						break;
-					case FilterXxxsesu.IXS_ESU:
+					case FilterXxxsesu.ixs_esu:
 						i_ixs_esu.Value = ((GString)(object)filter.Value).Value;
 						where.Enabled = false;
 						break;

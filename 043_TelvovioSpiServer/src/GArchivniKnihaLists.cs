@@ -2,7 +2,7 @@ using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Spi.Interface;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 using Telvovio.Report.Interface;
 using Telvovio.Support.Database;
 

@@ -4,20 +4,20 @@ using System.Xml.XPath;
 using System.Collections.Generic;
 
 using Telvovio.Esu.Interface;
-using Telvovio.Ssl.Interface;
+//using Telvovio.Ssl.Interface; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Spi.Interface;
 using Telvovio.Gin.Interface;
 
 using Telvovio.General;
-using Telvovio.General.ServerInterface;
+//using Telvovio.General.ServerInterface; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServerInterface;
-using Telvovio.General.ApplicationConnector.DbModel;
-using Telvovio.General.WebService.ApplicationConnector.DbModel;
+//using Telvovio.General.ApplicationServerInterface; // namespace declared by no part
+//using Telvovio.General.ApplicationConnector.DbModel; // namespace declared by no part
+//using Telvovio.General.WebService.ApplicationConnector.DbModel; // namespace declared by no part
 
-using Telvovio.Ssl.Server;
+//using Telvovio.Ssl.Server; // namespace declared by no part
 using Telvovio.Wfl.Server;
 using Telvovio.Spi.Server;
 

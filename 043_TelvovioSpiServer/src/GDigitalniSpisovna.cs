@@ -7,30 +7,30 @@ using Telvovio.General.WebService;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.ControlsLogic.Server;
-using Telvovio.ControlsLogic.Interface.DataSets;
+//using Telvovio.ControlsLogic.Interface.DataSets; // namespace declared by no part
 using Telvovio.ControlsLogic.Interface;
 using System.Xml.Serialization;
-using Telvovio.Desa.Server.SipSubmissionWebReference;
-using Telvovio.Report.Server;
-using Telvovio.Ssl.Server;
+//using Telvovio.Desa.Server.SipSubmissionWebReference; // namespace declared by no part
+//using Telvovio.Report.Server; // namespace declared by no part
+//using Telvovio.Ssl.Server; // namespace declared by no part
 using Telvovio.Security.Service;
 using System.Collections.Generic;
 using Telvovio.Tools.WsClient;
 using Telvovio.Wfl.Server;
 using Telvovio.Wfl.Interface;
 using Telvovio.Spi.Interface;
-using Telvovio.Spi.Interface.ErrorCodes;
+//using Telvovio.Spi.Interface.ErrorCodes; // namespace declared by no part
 using Telvovio.Gin.Server;
 using Telvovio.Ele.Server;
 using System.Text;
 using Telvovio.Desa.Server;
-using Telvovio.General.ErrorCodes;
-using Telvovio.Wfl.Interface.ErrorCodes;
-using Telvovio.Desa.Server.DEAAdminWebReference;
-using Telvovio.Ssl.Interface.ErrorCodes;
-using Telvovio.ControlsLogic.Interface.ErrorCodes;
-using Telvovio.Security.Service.ErrorCodes;
-using Telvovio.Desa.Server.SipOutputWebReference;
+//using Telvovio.General.ErrorCodes; // namespace declared by no part
+//using Telvovio.Wfl.Interface.ErrorCodes; // namespace declared by no part
+//using Telvovio.Desa.Server.DEAAdminWebReference; // namespace declared by no part
+//using Telvovio.Ssl.Interface.ErrorCodes; // namespace declared by no part
+//using Telvovio.ControlsLogic.Interface.ErrorCodes; // namespace declared by no part
+//using Telvovio.Security.Service.ErrorCodes; // namespace declared by no part
+//using Telvovio.Desa.Server.SipOutputWebReference; // namespace declared by no part
 
 namespace Telvovio.Spi.Server
 {

@@ -5,16 +5,16 @@ using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.IO;
-using Telvovio.Desa.Interface;
+//using Telvovio.Desa.Interface; // namespace declared by no part
 using Telvovio.Desa.Server;
-using Telvovio.Desa.Server.i;
+//using Telvovio.Desa.Server.i; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin;
 using Telvovio.Gin.Interface;
 using Telvovio.Report.Interface;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 using Telvovio.Spi.Interface;
 using Telvovio.Wfl;
 using Telvovio.Wfl.Interface;

@@ -1,9 +1,9 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Database;
-using Telvovio.General.Database.AdoNet;
-using Telvovio.General.Logging.Viewer;
+//using Telvovio.General.Database; // namespace declared by no part
+//using Telvovio.General.Database.AdoNet; // namespace declared by no part
+//using Telvovio.General.Logging.Viewer; // namespace declared by no part
 using System;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
@@ -11,13 +11,13 @@ using Telvovio.General.GeneratedBy;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovio.Spi.Server;
-using Telvovio.Wfl.Interface.Gin;
-using Telvovio.Wfl.Interface.Controls.List;
+//using Telvovio.Wfl.Interface.Gin; // namespace declared by no part
+//using Telvovio.Wfl.Interface.Controls.List; // namespace declared by no part
 using Telvovio.Spi.Interface;
-using Telvovio.General.GUI;
+//using Telvovio.General.GUI; // namespace declared by no part
 using Telvovio.ControlsLogic.Server;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.Ginis.WflApiCore;
+//using Telvovio.Ginis.WflApiCore; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Newtonsoft.Json;
 

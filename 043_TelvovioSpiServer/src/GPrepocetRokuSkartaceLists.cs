@@ -1,7 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
-using Telvovio.Gin.Interface.Objects;
+//using Telvovio.Gin.Interface.Objects; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;

@@ -11,7 +11,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Spi.Interface;
-using Telvovio.Ssl.Service.Server;
+//using Telvovio.Ssl.Service.Server; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
 

@@ -11,8 +11,8 @@ using Newtonsoft.Json;
 using System.Reflection;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Server;
-using Telvovio.Ssl.Server;
-using Telvovio.Ssl.Interface;
+//using Telvovio.Ssl.Server; // namespace declared by no part
+//using Telvovio.Ssl.Interface; // namespace declared by no part
 
 namespace Telvovio.Spi.Server
 {  

@@ -6,7 +6,7 @@ using System.Linq;
 
 using Telvovio;
 using Telvovio.ControlsLogic.Interface;
-using Telvovio.ControlsLogic.Interface.GWfl;
+//using Telvovio.ControlsLogic.Interface.GWfl; // namespace declared by no part
 using Telvovio.ControlsLogic.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
@@ -14,7 +14,7 @@ using Telvovio.Tools;
 using Telvovio.Report;
 using Telvovio.Wfl.Server;
 using Telvovio.Wfl.Interface;
-using Telvovio.ControlsLogic.Interface.GSpi;
+//using Telvovio.ControlsLogic.Interface.GSpi; // namespace declared by no part
 using Telvovio.Spi.Interface;
 
 namespace Telvovio.Spi.Server

@@ -8,10 +8,10 @@ using System.Diagnostics;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Controls;
-using Telvovio.General.DesignByContract;
-using Telvovio.General.Diagnostics;
-using Telvovio.General.Logging;
+//using Telvovio.General.Controls; // namespace declared by no part
+//using Telvovio.General.DesignByContract; // namespace declared by no part
+//using Telvovio.General.Diagnostics; // namespace declared by no part
+//using Telvovio.General.Logging; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.Support.Database;
 using Telvovio.Spi.Interface;
