@@ -36,6 +36,20 @@ namespace Telvovio.General.ApplicationServer
 			return copy;
 		}
 
+		/// <summary>
+		/// SelectImmediate, jehož první řádek se pamatuje pod jménem (tabulky, z nichž čte, jsou tables);
+		/// RemoveDataTableCached(jméno) jej zahodí. Vrací, zda řádek existuje.
+		/// </summary>
+		public bool SelectImmediateCached(string name, string[] tables, string select, params IGDbType[] results)
+		{
+			DataTable row = FillDataTableCached<DataTable>(name, select);
+			if (row.Rows.Count == 0)
+				return false;
+			for (int i = 0; i < results.Length; i++)
+				results[i].DbValue = row.Rows[0][i];
+			return true;
+		}
+
 		partial void OnRemoveCached(string name);
 
 		/// <summary>

@@ -1921,6 +1921,11 @@ namespace Telvovio.Support.Database
             return SelectImmediate(sSelect, GorOutParamsSet.Take(marks).ToArray(), GorOutParamsSet.Skip(marks).ToArray());
         }
 
+        public virtual bool SelectImmediate<T>(String sSelect, ref T GorOutParam, params IGDbType[] GorInParamsSet) where T : IGDbType
+        {
+            return SelectImmediate(sSelect, GorInParamsSet, GorOutParam);
+        }
+
         /// <summary>
         /// With no outputs this only tests that a row exists. With one output it fills that output
         /// from the scalar value. With more outputs a cursor reads the first row into all of them.

@@ -46,3 +46,10 @@ public class GSsldspiDto : IGDto, IGObject
 
     public GString cs_cj_doc { get; set; }
 }
+
+/// <summary>
+/// Filter ids of a list of GSsldspiDto (the callers set none).
+/// </summary>
+public enum GSsldspiFilter
+{
+}

@@ -159,7 +159,7 @@ namespace Telvovio.Wfl.Server
 
 						// Only documents can lose their approval. A file gets a per-item message
 						// and is skipped without touching the database.
-						if (GetTypSpis(item.Ixp, false) == (GInt16)GWflStavyPisemnosti.TypPisemnosti.Dokument) //91000024 test na dokument/spis
+						if (GetTypSpis(item.Ixp, false) == (GInt16)TypPisemnosti.Dokument) //91000024 test na dokument/spis
 						{
 							// Approval can be withdrawn only from the approved state. Any other
 							// state is reported per item and left unchanged.
@@ -229,7 +229,7 @@ namespace Telvovio.Wfl.Server
 					{
 						GInt16 SSchval = GetSSchval(item.Ixp, false);                        //Stav schvaleni dokumentu/spisu
 
-						if (GetTypSpis(item.Ixp, false) == (GInt16)GWflStavyPisemnosti.TypPisemnosti.Dokument) //91000024 test na dokument/spis
+						if (GetTypSpis(item.Ixp, false) == (GInt16)TypPisemnosti.Dokument) //91000024 test na dokument/spis
 						{
 							// Only documents in the standard, not yet approved, state can be
 							// approved. Others get a per-item message.
@@ -744,7 +744,7 @@ namespace Telvovio.Wfl.Server
 					// The historical lookup uses the same prefix rule as the current-number
 					// search, matching every recorded reference that starts with the normalised
 					// input.
-					select.Where("cs_cj_doc LIKE ?", MakeCs(znacka) + (GString)"%");
+					select.Where("cs_cj_doc LIKE ?", (GString)(MakeCs(znacka) + (GString)"%"));
 					select.From("vas.ssldspi");
 
 					var request = new GServiceListRequest<GSsldspiFilter>();

@@ -15,6 +15,8 @@ using Telvovio.Gin.Server;
 using Telvovio.Support.DataMessage;
 using System.ServiceModel;
 using Telvovio.ControlsLogic.Server;
+using GGinspod = Telvovio.Gin.Server.GGinspod;
+using GGinsfun = Telvovio.Gin.Server.GGinsfun;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Diagnostics;
 using Telvovio.Documents;
@@ -1140,7 +1142,7 @@ namespace Telvovio.Wfl.Server {
 
             // Reads the secrecy-level record whose StUtajId equals stUtaj. When none exists,
             // stUtajTxt stays GString.Null.
-            GGincstuDataSet.SeznamDataTable incst =  new GGincstu().GetData(new GFilter<FilterGincstu>[] { new GFilter<FilterGincstu>( FilterGincstu.StUtajId, OperatorEnum.Equal, stUtaj) }, false);
+            GGincstuDataSet.SeznamDataTable incst =  new GGincstu().GetData(new GFilter<FilterGincstu>[] { new GFilter<FilterGincstu>( FilterGincstu.st_utaj_id, OperatorEnum.Equal, stUtaj) }, false);
 
             if (incst.Count > 0   )
             {

@@ -337,7 +337,7 @@ namespace Telvovio.Wfl.Server
 
       // Line breaks in the note are encoded before storage, so the procedure receives them in
       // database form.
-      poznamka = Telvovio.Support.Database.Normalizer.EncodeEOL(poznamka);
+      poznamka = poznamka.EncodeEOL();
 
       Log.Debug("PodaniCiziPisemnostiDoWfl:PodaniCiziPisemnostiDoWfl 23900486 - ixp: {0}, stUtaj: {1}", ixp, stUtaj);
       gspg_wfl_pio_pod_07 spPodWfl = new gspg_wfl_pio_pod_07(this.Database);
@@ -443,7 +443,7 @@ namespace Telvovio.Wfl.Server
       if (newTransaction)
         this.ReinitServerContext();
 
-      poznamka = Telvovio.Support.Database.Normalizer.EncodeEOL(poznamka);
+      poznamka = poznamka.EncodeEOL();
 
       Log.Debug("PodaniCiziPisemnostiDoWfl:PodaniCiziPisemnostiDoWfl 23900486 - ixp: {0}, stUtaj: {1}", ixp, stUtaj);
       // This path uses procedure 06 and otherwise follows PodaniCiziPisemnostiDoWfl7 step for

@@ -36,10 +36,10 @@ namespace Telvovio.Wfl.Server
 
                 // AX checks both the A table and the X table. The two counts are added, and any
                 // positive sum means attachments exist.
-                if (typDb == TypDatabazeEnum.A || typDb == TypDatabazeEnum.AX)
+                if (typDb == TypDatabazeEnum.Aktivni || typDb == TypDatabazeEnum.Vsechny)
                     pocZaznamu += Database.SQL.SelectCount(@"SELECT COUNT(*)  FROM vas.ginscas  WHERE  EXISTS ( SELECT * FROM vas.wflspri WHERE ixp = ? " + filter + ") ", ixp);
 
-                if (typDb == TypDatabazeEnum.X || typDb == TypDatabazeEnum.AX)
+                if (typDb == TypDatabazeEnum.Archivni || typDb == TypDatabazeEnum.Vsechny)
                     pocZaznamu += Database.SQL.SelectCount(@"SELECT COUNT(*)  FROM vas.ginscas  WHERE  EXISTS ( SELECT * FROM vas.wflsprixx WHERE ixp = ? " + filter + ") ", ixp);
             }
             catch (Exception e)
@@ -69,10 +69,10 @@ namespace Telvovio.Wfl.Server
             int pocZaznamu = 0;
             try
             {
-                if (typDb == TypDatabazeEnum.A || typDb == TypDatabazeEnum.AX)
+                if (typDb == TypDatabazeEnum.Aktivni || typDb == TypDatabazeEnum.Vsechny)
                     pocZaznamu += Database.SQL.SelectCount(@"SELECT COUNT(*)  FROM vas.ginscas  WHERE  EXISTS ( SELECT * FROM vas.wfldprj WHERE ixp = ? ) ", ixp);
 
-                if (typDb == TypDatabazeEnum.X || typDb == TypDatabazeEnum.AX)
+                if (typDb == TypDatabazeEnum.Archivni || typDb == TypDatabazeEnum.Vsechny)
                     pocZaznamu += Database.SQL.SelectCount(@"SELECT COUNT(*)  FROM vas.ginscas  WHERE  EXISTS ( SELECT * FROM vas.wfldprjxx WHERE ixp = ? ) ", ixp);
             }
             catch (Exception e)

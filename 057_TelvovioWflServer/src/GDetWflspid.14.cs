@@ -804,7 +804,7 @@ namespace Telvovio.Wfl.Server
             // An empty delivery dataset has no rows, so the called overload skips the delivery
             // update and changes only the document.
             DetailDoruceniDataSet doruc = new DetailDoruceniDataSet();
-            GDateTime result = OpravaDokumentuWflProEko(ixp, datZmena, dok, doruc, newTransaction);
+            GDateTime result = OpravaDokumentuWfl(ixp, datZmena, dok, doruc, newTransaction);
             return result;
         }
 

@@ -203,7 +203,7 @@ namespace Telvovio.Wfl.Server
             {
                 // The settlement mark filter is redirected to cs_akt_znacka and handed to
                 // FilterToCs instead of using the enum name.
-                if ((ColWflspid)where.FilterId == ColWflspid.COLSPID_ZNAC_KVYRZEN)
+                if ((ColWflspid)where.FilterId == ColWflspid.akt_znacka)
                 {
                     where.Column = "cs_akt_znacka";
                     FilterToCs(where);
@@ -227,7 +227,7 @@ namespace Telvovio.Wfl.Server
                 ColWflspid colWflspid = filter.FilterId;
                 switch (colWflspid)
                 {
-                    case ColWflspid.COLSPID_ZNAC_KVYRZEN:
+                    case ColWflspid.akt_znacka:
                         {
                             where.Column = "wflspid.cs_akt_znacka";
                             FilterToCs(where);
@@ -235,7 +235,7 @@ namespace Telvovio.Wfl.Server
                         }
                     // Matches through an EXISTS subquery on vas.vfpspri and vas.vfpsesu, so a
                     // document with several matching rows still appears only once.
-                    case ColWflspid.COLSPID_ZAKLZAL_NAZEV:
+                    case ColWflspid.vfp_naz_prj:
                         {
                             where.Column = "wfpe1.naz_prj";
                             where.SetTextWhereWithQM("EXISTS (SELECT * FROM vas.vfpspri wfp2, vas.vfpsesu wfpe1 WHERE " +
@@ -244,7 +244,7 @@ namespace Telvovio.Wfl.Server
                         }
                     // The recipient name is matched through an EXISTS subquery, so several
                     // recipients do not duplicate the document row.
-                    case ColWflspid.COLSPID_PRIJMAC:
+                    case ColWflspid.vfp_nazev:
                         {
                             where.Column = "wfp1.nazev";
                             where.SetTextWhereWithQM("EXISTS (SELECT * FROM vas.vfpspri wfp1 WHERE " +
@@ -254,7 +254,7 @@ namespace Telvovio.Wfl.Server
 
                     // Matches only external ids for the ZWFLSPID/@ segment whose aktivita is 100
                     // or 500.
-                    case ColWflspid.COLSPID_EID:
+                    case ColWflspid.intddav_id_ext:
                         {
                             where.Column = "int1.id_ext";
                             where.SetTextWhereWithQM("EXISTS (SELECT * FROM vas.intddav int1 WHERE id_seg='ZWFLSPID/@' AND wflspid.ixp = int1.id_int AND " +
@@ -262,21 +262,21 @@ namespace Telvovio.Wfl.Server
                             break;
                         }
                     // This filter uses the barcode column with a plain comparison and no subquery.
-                    case ColWflspid.COLSPID_CKN:
+                    case ColWflspid.barcode:
                         {
                             where.Column = "wflspid.barcode";
                             break;
                         }
                     // The classification level and the next case both join vas.gincstu through
                     // st_utaj_id, each on its own column.
-                    case ColWflspid.COLSPID_STUPEN_UTAJ:
+                    case ColWflspid.stupen_utaj:
                         {
                             where.Column = "stu1.stupen_utaj";
 
                             where.SetTextWhereWithQM("EXISTS (SELECT * FROM vas.gincstu stu1 WHERE wflspid.st_utaj_id= stu1.st_utaj_id AND " + where.WhereQM + ")", where.WhereValues);
                             break;
                         }
-                    case ColWflspid.COLSPID_REZIM_NAKL:
+                    case ColWflspid.rezim_nakl:
                         {
                             where.Column = "stu1.rezim_nakl";
 

@@ -149,5 +149,45 @@ namespace Telvovio.Wfl.Server
 			}
 			return noveDatZmena;
 		}
+
+		/// <summary>
+		/// Písemnosti, jejichž čárový kód (wflspid.barcode) je roven zadanému textu; může jich být více.
+		/// </summary>
+		public System.Data.DataTable Trans_HledejDleBarcode(GString _text)
+		{
+			return Database.SQL.GetDataTable("SELECT wflspid.ixp FROM vas.wflspid wflspid WHERE wflspid.barcode = ?", _text);
+		}
+
+		/// <summary>
+		/// Opraví údaje dokumentu procedurou spg_wfl_pid_opr_03; vrací nové datum a čas změny.
+		/// </summary>
+		public GDateTime OpravaDokumentuSpg(GString ixp, GDateTime datZmena, GString aktZnacka, GString nazev, GString ixsTyp,
+			GString spisPl, GString spisZnak, GDateTime datPrijPod, GInt16 stUtajId, GString umisteni,
+			GString pocListu, GInt32 pocPriloh, GInt32 pocStran, GInt32 pocKop, GString pocLPriloh, bool newTransaction)
+		{
+			if (newTransaction)
+				ReinitServerContext();
+			gspg_wfl_pid_opr_03 spOpr = new gspg_wfl_pid_opr_03(Database);
+			try
+			{
+				spOpr.SetInParams(SessionInfo.LogPorCislo, ComMode(newTransaction), ixp, datZmena, aktZnacka, nazev, ixsTyp,
+					spisPl, spisZnak, datPrijPod, stUtajId, umisteni, pocListu, pocStran, pocKop, pocPriloh, pocLPriloh);
+				spOpr.Execute();
+				if (newTransaction)
+					Database.Commit();
+				return spOpr.o_dat_zmena;
+			}
+			catch
+			{
+				if (newTransaction)
+					Database.Rollback();
+				throw;
+			}
+			finally
+			{
+				if (newTransaction)
+					CondDbDisconnect();
+			}
+		}
 	}
 }

@@ -584,7 +584,7 @@ namespace Telvovio.Wfl.Server
                                 " " + Schema.PLS + ".wflcdrz wflcdrz, " +
                                 " " + Schema.PLS + ".wflcdzz wflcdzz " +
                                 " WHERE " +
-                                " wfldprj.ixp = " + SqlPrm2 + " AND wfldprj.start_ixs_fun = ginsfun.ixs_fun " +
+                                " wfldprj.ixp = " + SqlPrm + " AND wfldprj.start_ixs_fun = ginsfun.ixs_fun " +
                                 " AND wfldprj.s_dor = wflcsdo.s_dor " +
                                 " AND wfldprj.zpusob_dor = wflczpd.zpusob_dor " +
                                 " AND wfldprj.druh_zas = wflcdrz.druh_zas " +
@@ -695,7 +695,7 @@ namespace Telvovio.Wfl.Server
             // listed. Without it, no filter is applied.
             if (jenAktivni)
             {
-                return SeznamElSouboruDokumentu(ixp, newTransaction, new GFilter<ColWflsepx>(ColWflsepx.AKTIVITA, OperatorEnum.Equal, new GInt16((short)GWflSpisovyUzelInfoAktivita.AktualniAktivita)));                
+                return SeznamElSouboruDokumentu(ixp, newTransaction, new GFilter<ColWflsepx>(ColWflsepx.aktivita, OperatorEnum.Equal, new GInt16((short)GWflSpisovyUzelInfoAktivita.AktualniAktivita)));                
             }
             else
             {

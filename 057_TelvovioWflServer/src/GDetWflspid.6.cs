@@ -656,7 +656,7 @@ namespace Telvovio.Wfl.Server
       {
         // The policy check runs before the procedure, so a refusal throws before anything is
         // written, and it is still caught below and followed by a rollback.
-        SharedLogic.PolicyEnforcementPoint("wfl_pep_vlschp", string.Format("ixp={0};ixs_spd={1};", ixp, ixsSpd), false);
+        ((General.ApplicationServer.GSharedLogic)SharedLogic).PolicyEnforcementPoint("wfl_pep_vlschp", string.Format("ixp={0};ixs_spd={1};", ixp, ixsSpd), false);
         spl.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), ixp, ixsSpd, ixb);
         spl.Execute();
         // The prava_spis column is written by a direct UPDATE after the procedure, not by the

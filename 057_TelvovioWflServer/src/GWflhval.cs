@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using Telvovio.General;
 using Telvovio.Ginis.DbModel;
-using Telvovio.General.Interface;
+//using Telvovio.General.Interface; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Utility;
+//using Telvovio.General.Utility; // namespace declared by no part
 using Telvovio.ToPDF.Support;
 using Telvovio.Gin.Server;
 using Telvovio.Ele.Server;
