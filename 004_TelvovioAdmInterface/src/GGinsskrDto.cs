@@ -34,5 +34,28 @@ namespace Telvovio.Adm.Interface
         public GInt16 kontrolni_lhuta;
         public GInt16 rok_vyrazeni;
         [GRequired(0)][GLength(4, 0)] public GString lic;
+        /// <summary>
+        /// The column names, as the table controller's switches name them.
+        /// </summary>
+        public static class CInfo
+        {
+            public const string ixs_skr = "ixs_skr";
+            public const string ixs_spu = "ixs_spu";
+            public const string zkratka = "zkratka";
+            public const string nazev = "nazev";
+            public const string poznamka = "poznamka";
+            public const string komentar = "komentar";
+            public const string oduvodneni = "oduvodneni";
+            public const string skar_znak = "skar_znak";
+            public const string skar_lhuta = "skar_lhuta";
+            public const string dat_od = "dat_od";
+            public const string dat_do = "dat_do";
+            public const string aktivita = "aktivita";
+            public const string dat_zmena = "dat_zmena";
+            public const string zmenu_prov = "zmenu_prov";
+            public const string kontrolni_lhuta = "kontrolni_lhuta";
+            public const string rok_vyrazeni = "rok_vyrazeni";
+            public const string lic = "lic";
+        }
     }
 }

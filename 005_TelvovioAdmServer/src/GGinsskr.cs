@@ -213,23 +213,23 @@ namespace Telvovio.Adm.Server
             GGinscas ginCas = new GGinscas();
 
             // aktivita
-            if (!aktivita.HasValue)
+            if (!aktivita.HasValue())
                 aktivita = (GInt16)GGincaktEnumShort.Aktivni;
 
             // poznamka
-            if (!poznamka.HasValue)
+            if (!poznamka.HasValue())
                 poznamka = " ";
 
             // dat_od
-            if (!dat_od.HasValue)
-                dat_od = ginCas.GetServerDateTime(false);
+            if (!dat_od.HasValue())
+                dat_od = (GDate)ginCas.GetServerDateTime(false);
 
             // dat_do
-            if (!dat_do.HasValue)
+            if (!dat_do.HasValue())
                 dat_do = ginCas.GetServerDateTime(false).BaseValue.AddYears(100);
 
             // zkratka
-            if (!zkratka.HasValue)
+            if (!zkratka.HasValue())
                 zkratka = " ";
         }
 
@@ -325,7 +325,7 @@ namespace Telvovio.Adm.Server
 
             // With parameter gin_n23_adm set to 1, a new record may only have sign "A" or "S", and
             // it is checked after trimming.
-            if (Rezim == GRezimObjEnum.insert && ServerContext.GetConfiguration().GetDatabaseParameter("gin_n23_adm") == 1)
+            if (Rezim == GRezimObjEnum.insert && ServerContext.GetConfiguration().GetDatabaseParameter("gin_n23_adm") == "1")
             {
                 skar_znak = skar_znak.Trim();
                 if (skar_znak != "A" && skar_znak != "S")
@@ -333,7 +333,7 @@ namespace Telvovio.Adm.Server
             }
             // With the same parameter, an update that sets aktivita to anything other than 100 is
             // refused while the regime is still referenced in ginsvsk.
-            if (Rezim == GRezimObjEnum.update && aktivita != 100 && ServerContext.GetConfiguration().GetDatabaseParameter("gin_n23_adm") == 1 &&
+            if (Rezim == GRezimObjEnum.update && aktivita != 100 && ServerContext.GetConfiguration().GetDatabaseParameter("gin_n23_adm") == "1" &&
                 Database.DbSelectCount(33001183, @"SELECT COUNT(*) FROM vas.ginsvsk WHERE ixs_skr = :ixs_skr", new { ixs_skr }) > 0)
                     throw new GNonFatalException(33001184, 33000407);
         }

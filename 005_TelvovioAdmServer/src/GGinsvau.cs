@@ -9,9 +9,9 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 //using Telvovio.General.Data; // namespace declared by no part
 //using Telvovio.General.Http; // namespace declared by no part
-using tvf = Telvovio.General.GArguments;
-using ivf = Telvovio.General.GReturnObjectCollection;
-using GAdmExtendedController = Telvovio.General.ApplicationServer.GAdmDefaultController<Telvovio.Adm.Interface.GGinsvauDto>;
+//using tvf = Telvovio.General.GArguments; // alias of a type no part declares; unused
+//using ivf = Telvovio.General.GReturnObjectCollection; // alias of a type no part declares; unused
+//using GAdmExtendedController = Telvovio.General.ApplicationServer.GAdmDefaultController<Telvovio.Adm.Interface.GGinsvauDto>; // alias of a type no part declares; unused
 //using Telvovio.General.ApplicationInterface.DataMgr; // namespace declared by no part
 using Telvovio.Support.Database;
 //using Telvovio.General.Logger; // namespace declared by no part
@@ -19,9 +19,9 @@ using Telvovio.Support.Database;
 using ass = Telvovio.Adm.Server;
 using ivi = Telvovio.Adm.Interface;
 using c = Telvovio.Ginis.DbModel.GColumn;
-using cc = Telvovio.Ginis.DbModel.GGinsvauConst;
-using ccc = Telvovio.Ginis.DbModel.GGinsvauConst.Column;
-using GSqlSelectCmd = Telvovio.Support.Database.GDbSql.GSqlSelectCmd;
+//using cc = Telvovio.Ginis.DbModel.GGinsvauConst; // alias of a type no part declares; unused
+//using ccc = Telvovio.Ginis.DbModel.GGinsvauConst.Column; // alias of a type no part declares; unused
+//using GSqlSelectCmd = Telvovio.Support.Database.GDbSql.GSqlSelectCmd; // alias of a type no part declares; unused
 //using Telvovio.General.ApplicationServer.Rescriptor; // namespace declared by no part
 //using Telvovio.General.ApplicationServer.CommandBuilder; // namespace declared by no part
 //using Telvovio.Adx.Interface.ibf; // namespace declared by no part

@@ -341,42 +341,42 @@ namespace Telvovio.Adm.Server
 			// when they have no value, so caller input survives.
 			lic = ServerContext.GetSessionInfo().LicAdr;
 
-			if (!aktivita.HasValue) { aktivita = (GInt16)GGincaktEnumShort.Aktivni; }
+			if (!aktivita.HasValue()) { aktivita = (GInt16)GGincaktEnumShort.Aktivni; }
 			arw = (GInt16)(short)111;
 
 			// popis and ofic_nazev copy nazev, so they stay empty if nazev has not been set before
 			// defaults are applied.
-			if (!popis.HasValue) { popis = nazev; }
-			if (!poznamka.HasValue) { poznamka = " "; }
-			if (!dat_od.HasValue) { dat_od = (GDate)(ginscas.GetServerDateTime(false)); }
+			if (!popis.HasValue()) { popis = nazev; }
+			if (!poznamka.HasValue()) { poznamka = " "; }
+			if (!dat_od.HasValue()) { dat_od = (GDate)(ginscas.GetServerDateTime(false)); }
 			// Example: a server date of 2024-03-01 gives dat_od 2024-03-01 and dat_do 2124-03-01.
-			if (!dat_do.HasValue) { dat_do = (GDate)(ginscas.GetServerDateTime(false).BaseValue.AddYears(100)); }
-			if (!aktivita.HasValue) { aktivita = (GInt16)GGincaktEnumShort.Aktivni; }
-			if (!ktg_typ.HasValue) { ktg_typ = (GInt16)(short)10; }
-			if (!st_utaj_id.HasValue) { st_utaj_id = (GInt16)(short)10; }
-			if (!lhuta_vyr.HasValue) { lhuta_vyr = GInt16.Null; }
-			if (!zkratka.HasValue) { zkratka = " "; }
-			if (!ixs_ulz.HasValue) { ixs_ulz = GString.Null; }
+			if (!dat_do.HasValue()) { dat_do = (GDate)(ginscas.GetServerDateTime(false).BaseValue.AddYears(100)); }
+			if (!aktivita.HasValue()) { aktivita = (GInt16)GGincaktEnumShort.Aktivni; }
+			if (!ktg_typ.HasValue()) { ktg_typ = (GInt16)(short)10; }
+			if (!st_utaj_id.HasValue()) { st_utaj_id = (GInt16)(short)10; }
+			if (!lhuta_vyr.HasValue()) { lhuta_vyr = GInt16.Null; }
+			if (!zkratka.HasValue()) { zkratka = " "; }
+			if (!ixs_ulz.HasValue()) { ixs_ulz = GString.Null; }
 			// aktivita_ssl inherits aktivita, which has already been defaulted to active above.
-			if (!aktivita_ssl.HasValue) { aktivita_ssl = aktivita; }
-			if (!spis_pl.HasValue) { spis_pl = GString.Null; }
-			if (!spis_znak.HasValue) { spis_znak = GString.Null; }
-			if (!ofic_nazev.HasValue) { ofic_nazev = nazev; }
-			if (!s_gen_cj.HasValue) { s_gen_cj = (GInt16)(short)0; }
-			if (!ixs_esu.HasValue) { ixs_esu = GString.Null; }
-			if (!z_int.HasValue) { z_int = (GInt16)(short)0; }
-			if (!priz_vycet.HasValue) { priz_vycet = (GInt16)(short)0; }
-			if (!ixs_cin.HasValue) { ixs_cin = GString.Null; }
-			if (!poc_dnu_vyp_dor.HasValue) { poc_dnu_vyp_dor = (GInt16)(short)0; }
-			if (!priz_rsp.HasValue) { priz_rsp = (GInt16)(short)0; }
-			if (!ixs_frm_gform.HasValue) { ixs_frm_gform = GString.Null; }
-			if (!priz_epk.HasValue) { priz_epk = (GInt16)(short)0; }
-			if (!predpl_vec.HasValue) { predpl_vec = " "; }
-			if (!typ_vazby.HasValue) { typ_vazby = GInt16.Null; }
-			if (!ixp_sablony.HasValue) { ixp_sablony = GString.Null; }
-			if (!ixs_frm_gform_spi.HasValue) { ixs_frm_gform_spi = GString.Null; }
-			if (!priz_dupli.HasValue) { priz_dupli = (GInt16)(short)1; }
-			if (!ixs_fsk.HasValue) { ixs_fsk = GString.Null; }
+			if (!aktivita_ssl.HasValue()) { aktivita_ssl = aktivita; }
+			if (!spis_pl.HasValue()) { spis_pl = GString.Null; }
+			if (!spis_znak.HasValue()) { spis_znak = GString.Null; }
+			if (!ofic_nazev.HasValue()) { ofic_nazev = nazev; }
+			if (!s_gen_cj.HasValue()) { s_gen_cj = (GInt16)(short)0; }
+			if (!ixs_esu.HasValue()) { ixs_esu = GString.Null; }
+			if (!z_int.HasValue()) { z_int = (GInt16)(short)0; }
+			if (!priz_vycet.HasValue()) { priz_vycet = (GInt16)(short)0; }
+			if (!ixs_cin.HasValue()) { ixs_cin = GString.Null; }
+			if (!poc_dnu_vyp_dor.HasValue()) { poc_dnu_vyp_dor = (GInt16)(short)0; }
+			if (!priz_rsp.HasValue()) { priz_rsp = (GInt16)(short)0; }
+			if (!ixs_frm_gform.HasValue()) { ixs_frm_gform = GString.Null; }
+			if (!priz_epk.HasValue()) { priz_epk = (GInt16)(short)0; }
+			if (!predpl_vec.HasValue()) { predpl_vec = " "; }
+			if (!typ_vazby.HasValue()) { typ_vazby = GInt16.Null; }
+			if (!ixp_sablony.HasValue()) { ixp_sablony = GString.Null; }
+			if (!ixs_frm_gform_spi.HasValue()) { ixs_frm_gform_spi = GString.Null; }
+			if (!priz_dupli.HasValue()) { priz_dupli = (GInt16)(short)1; }
+			if (!ixs_fsk.HasValue()) { ixs_fsk = GString.Null; }
 		}
 
 		/// <summary>
@@ -411,7 +411,7 @@ namespace Telvovio.Adm.Server
 			GSslstypDto sslstypDto = (GSslstypDto)GetNewDto();
 
 			//kontrola (kdyz je spis plan pak musi byt i spis znak)
-			if (sslstypDto.spis_pl.HasValue && !sslstypDto.spis_znak.HasValue)
+			if (sslstypDto.spis_pl.HasValue() && !sslstypDto.spis_znak.HasValue())
 			{
 				//Pokud je zadán spisový plán, musí být zadán i spisový znak!
 				throw new GAppDataException(21300270, 21300138, "spis_pl", "spis_znak");
@@ -419,7 +419,7 @@ namespace Telvovio.Adm.Server
 
 			// The mark must exist in sslsspz under the same plan. If spis_pl is empty, the lookup
 			// runs with a null plan.
-			if (spis_znak.HasValue && Sql.DbSelectCount(21300402, "SELECT Count(*) FROM vas.sslsspz WHERE spis_pl = :spis_pl AND spis_znak = :spis_znak", sslstypDto) == 0)
+			if (spis_znak.HasValue() && Sql.DbSelectCount(21300402, "SELECT Count(*) FROM vas.sslsspz WHERE spis_pl = :spis_pl AND spis_znak = :spis_znak", sslstypDto) == 0)
 			{
 				//Spisový znak [{0}] neexistuje!
 				throw new GAppDataException(21300271, 21300029, (string)spis_znak, "spis_znak") { field_name = "spis_znak" };
@@ -433,7 +433,7 @@ namespace Telvovio.Adm.Server
 			}
 
 			//kontrola na kategorii typu dokumentu
-			if (!a_insert && !sslstypDto.ktg_typ.IsEquivalent(sslstyp_orig.ktg_typ) && Sql.DbSelectCount(21300715, "SELECT Count(*) FROM vas.wflspid WHERE ixs_typ = :ixs_typ", sslstypDto) != 0)
+			if (!a_insert && !sslstypDto.ktg_typ.IsEquals(sslstyp_orig.ktg_typ) && Sql.DbSelectCount(21300715, "SELECT Count(*) FROM vas.wflspid WHERE ixs_typ = :ixs_typ", sslstypDto) != 0)
 			{
 				//Nelze změnit typ dokumentu [{0}], protože je svázán se šablonami počátečního dokumentu (WorkFlow)!
 				throw new GAppDataException(21300716, 21300276, (string)spis_znak);

@@ -157,11 +157,11 @@ namespace Telvovio.Adm.Server
         #region Implementation GAdmAppLogicDtoGen    
         public override void SetDefaultValue()
         {
-            if (!aktivita.HasValue) aktivita = GGincaktEnumShort.Aktivni;
+            if (!aktivita.HasValue()) aktivita = GGincaktEnumShort.Aktivni;
 
             // A single space rather than an empty value is stored as the default note; TrimValues
             // has already run for this save, so the space is not trimmed away here.
-            if (!poznamka.HasValue) poznamka = " ";
+            if (!poznamka.HasValue()) poznamka = " ";
         }
 
         public override void SetComputeValue(bool a_insert)
@@ -204,7 +204,7 @@ namespace Telvovio.Adm.Server
             return Database.DbSelectGString(33000831,
                     "SELECT nazev " +
                     "  FROM vas.ginstre " +
-                    " WHERE ixs_tre = :ixs_tre", ixs_tre.X());
+                    " WHERE ixs_tre = :ixs_tre", new { ixs_tre });
         }
 
         #endregion   

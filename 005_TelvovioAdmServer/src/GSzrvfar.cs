@@ -277,7 +277,7 @@ namespace Telvovio.Adm.Server
         public override GDbTypeDictionary GetValuesExt(GDbTypeDictionary values)
         {
             // The return value is ignored because ixs_fun_txt is always found by GetValueExt.
-            GetValueExt(nameof(ixs_fun_txt), out var ixs_fun_txt);
+            GetValueExt("ixs_fun_txt", out var ixs_fun_txt);
             values.Set(nameof(ixs_fun_txt), ixs_fun_txt);
 
             return values;
@@ -417,7 +417,7 @@ namespace Telvovio.Adm.Server
                 szrvaro.zmenu_prov = ServerContext.GetSessionInfo().IxsZmp;
                 // New rows take priz_agr from the gin_iszr_funrol database parameter: 1 only when
                 // the parameter equals 1, and 0 otherwise or when it is missing.
-                szrvaro.priz_agr = ServerContext.GetConfiguration().GetDatabaseParameter("gin_iszr_funrol", 0) == 1 ? 1 : 0;
+                szrvaro.priz_agr = (short)(ServerContext.GetConfiguration().GetDatabaseParameter("gin_iszr_funrol", 0) == 1 ? 1 : 0);
                 szrvaro.s_prist_aiseo = 0;
                 szrvaro.s_prist_isep = 0;
                 szrvaro.s_prist_aisc = 0;

@@ -1136,7 +1136,7 @@ namespace Telvovio.Adm.Server
                 // type 5 value intact: GetParametryDisku returns it as "****" with update_value 0,
                 // so if the client sends it back unchanged, the mask is never stored over the real
                 // value.
-                if (parametr.update_value == true)
+                if (parametr.update_value == 1)
                 {
                     // Insert-or-update keyed by server_name, disk_name and parametr, so a
                     // parameter that has no row yet gets one. For typ_prm 5 the value passes
@@ -1183,7 +1183,7 @@ namespace Telvovio.Adm.Server
                 {
                     // Same rule as for the main disk: only flagged parameters are written, so a
                     // masked "****" sent back unchanged never replaces the stored value.
-                    if (parametr.update_value == true)
+                    if (parametr.update_value == 1)
                     {
                         new GInsertUpdateBuilder()
                             .AddKey(nameof(server_name), server_name)

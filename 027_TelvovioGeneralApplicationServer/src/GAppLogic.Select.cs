@@ -23,6 +23,12 @@ namespace Telvovio.General.ApplicationServer
 			return FillDto<TDto>(0, sql);
 		}
 
+		public IList<TDto> FillDto<TDto>(GSelectBuilder<TDto> sql)
+			where TDto : class, IGDto, new()
+		{
+			return FillDto<TDto>(0, sql);
+		}
+
 		/// <summary>
 		/// SELECT doplněný podmínkami (<see cref="AddWhereToSelect"/>).
 		/// </summary>

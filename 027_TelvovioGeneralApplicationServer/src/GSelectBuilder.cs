@@ -2377,7 +2377,7 @@ namespace Telvovio.General.ApplicationServer
             return this;
         }
 
-        public SqlBindedString ToSql(bool formatted)
+        public SqlBindedString ToSql(bool formatted = false)
         {
             var bcx = new BuildContext
             {

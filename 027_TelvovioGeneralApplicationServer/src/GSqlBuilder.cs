@@ -963,6 +963,36 @@ namespace Telvovio.General.ApplicationServer
         public DataTable DbSelect(Int32 a_error_location_code, string a_command, object a_params)
         { return moDatabase.DbSelect(a_error_location_code, a_command, a_params); }
 
+        /// <summary>SELECT ... INTO the value a_out holds (filled in place).</summary>
+        public void DbSelect<T>(Int32 a_error_location_code, string a_command, object a_params, GOutput<T> a_out) where T : IGDbType
+        { moDatabase.DbSelect(a_error_location_code, a_command, a_params, a_out.Value); }
+
+        /// <summary>SELECT ... INTO with the one input value bound to the command's named argument(s).</summary>
+        public void DbSelect<TIn, T>(Int32 a_error_location_code, string a_command, GInput<TIn> a_in, GOutput<T> a_out) where TIn : IGDbType where T : IGDbType
+        { moDatabase.DbSelect(a_error_location_code, a_command, (IGDbType)a_in.Value, a_out.Value); }
+
+        /// <summary>
+        /// Runs the select and hands each row of its result to a_row; no row, no call.
+        /// </summary>
+        public void DbSelect(Int32 a_error_location_code, string a_command, object a_params, Action<GRow> a_row)
+        {
+            foreach (DataRow row in moDatabase.DbSelect(a_error_location_code, a_command, a_params).Rows)
+                a_row(new GRow(row));
+        }
+
+        /// <summary>
+        /// One row of a select: IsNotNull(column) reads a column the row must hold (an unknown
+        /// column throws), As&lt;T&gt;() gives its value typed (DBNull a null value).
+        /// </summary>
+        public sealed class GRow
+        {
+            private readonly DataRow m_row;
+            private object m_value;
+            internal GRow(DataRow row) { m_row = row; }
+            public GRow IsNotNull(string a_column) { m_value = m_row[a_column]; return this; }
+            public T As<T>() where T : IGDbType { return GDbType.Parse<T>(m_value); }
+        }
+
         public string PrepareSqlCommand(Int32 a_error_location_code, string a_command_text, GDbTypeDictionary v_sql_input_named_argument, out GDbTypeList a_bind_arguments_list)
         { return moDatabase.PrepareSqlCommand(a_error_location_code, a_command_text, v_sql_input_named_argument, out a_bind_arguments_list); }
 
@@ -1695,5 +1725,19 @@ namespace Telvovio.General.ApplicationServer
             }
             return ret.ToString();
         }
+    }
+
+    /// <summary>A statement's input value (bound to its named argument), for Sql.DbSelect.</summary>
+    public sealed class GInput<T> where T : IGDbType
+    {
+        public GInput(T a_value) { Value = a_value; }
+        public T Value { get; }
+    }
+
+    /// <summary>A SELECT ... INTO target, filled in place, for Sql.DbSelect.</summary>
+    public sealed class GOutput<T> where T : IGDbType
+    {
+        public GOutput(T a_value) { Value = a_value; }
+        public T Value { get; }
     }
 }
