@@ -548,7 +548,7 @@ namespace Telvovio.Adm.Server
     {
       var val = new GString();
       {
-        Sql.DbSelect(33000226, "SELECT nazev FROM vas.ekosucs WHERE ucs = :ucs AND ico = :ico", ekovfns, new g<GString>(val));
+        Sql.DbSelect(33000226, "SELECT nazev FROM vas.ekosucs WHERE ucs = :ucs AND ico = :ico", ekovfns, new GOutput<GString>(val));
       }
       return val;
     }
@@ -557,7 +557,7 @@ namespace Telvovio.Adm.Server
     {
       var val = new GString();
       {
-        Sql.DbSelect(33000227, "SELECT nazev FROM vas.ginsfun WHERE ixs_fun = :ixs_fun", ekovfns, new g<GString>(val));
+        Sql.DbSelect(33000227, "SELECT nazev FROM vas.ginsfun WHERE ixs_fun = :ixs_fun", ekovfns, new GOutput<GString>(val));
       }
       return val;
     }

@@ -415,7 +415,7 @@ namespace Telvovio.Adm.Server
 		{
 			var nazev = new GString(GGinsgdt.ColumnSize.nazev);
 			Sql.DbSelect(21300547,"select nazev FROM vas.ginsgdt WHERE ixs_gdt = :ixs_gdt",
-										  new gt<GString>(ixs_gdt), new g<GString>(nazev));
+										  new GInput<GString>(ixs_gdt), new GOutput<GString>(nazev));
 			string nazev_popis = String.Format("{0} x {1}", nazev, soubor);
 			DbSave_ginhobj(a_insert, (short)100, nazev_popis,"");
 		}

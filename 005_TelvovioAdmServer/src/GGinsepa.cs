@@ -177,7 +177,7 @@ namespace Telvovio.Adm.Server
             // This runs from GGinsepaInit while the validation rules are being built. The mailbox
             // used is the one known at construction time, and only the constructor with a mailbox
             // argument sets it before this call.
-            a_typMbx = Database.DbSelectGInt16(33000576, "SELECT typ_mbx FROM vas.ginsmbx WHERE mailbox = :mailbox", new at<GString>(mailbox));
+            a_typMbx = Database.DbSelectGInt16(33000576, "SELECT typ_mbx FROM vas.ginsmbx WHERE mailbox = :mailbox", new { mailbox });
 
 
             // Mailbox types 30 and 50 map to GinsmbxDs and every other value maps to GinsmbxMail.

@@ -276,7 +276,7 @@ namespace Telvovio.Adm.Server
 
         public bool ExistObdobiIco(GString currentIco)
         {
-            return Database.DbSelectCount(33000890, "SELECT COUNT(*) FROM vas.ginsobd WHERE ico = :ico", new av<GString>(currentIco)) > 0;
+            return Database.DbSelectCount(33000890, "SELECT COUNT(*) FROM vas.ginsobd WHERE ico = :ico", new { ico = currentIco }) > 0;
         }
 
         /// <summary>

@@ -152,7 +152,7 @@ namespace Telvovio.Adm.Server
             if (ServerContext.TestMinDbVersion(378, 5, 16, 378, 6, 5))
             {
                 Sql.DbCommand(21300500, "UPDATE vas.ginsorj SET dat_sync = :dat_sync WHERE ixs_orj = :ixs_orj",
-                    new gz<GDateTimeCurrent, GString>(new GDateTimeCurrent(), ginsorj.ixs_orj));
+                    new { dat_sync = new GDateTimeCurrent(), ginsorj.ixs_orj });
             }
         }
 
@@ -281,7 +281,7 @@ namespace Telvovio.Adm.Server
             SELECT Count(*) 
 				FROM vas.ginsorj
 				WHERE ixs_nad = :ixs_orj";
-            return new GInt16(Sql.DbSelectCount(21300349, select, new fp<GString>(a_ixs_orj)));
+            return new GInt16(Sql.DbSelectCount(21300349, select, new { ixs_orj = a_ixs_orj }));
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace Telvovio.Adm.Server
                     }
 
                     GInt16 num_pod_old = DbLoad_num_pod(ginsorj_orig.ixs_nad);
-                    Sql.DbCommand(21300350, select, new ha<GString, GInt16>(ginsorj_orig.ixs_nad, num_pod_old));
+                    Sql.DbCommand(21300350, select, new { ixs_orj = ginsorj_orig.ixs_nad, num_pod = num_pod_old });
                 }
 
                 if (need_update)
@@ -317,7 +317,7 @@ namespace Telvovio.Adm.Server
                     // The current parent is recounted after the row was inserted or updated, so
                     // the new child is included.
                     GInt16 num_pod = DbLoad_num_pod(ginsorj.ixs_nad);
-                    Sql.DbCommand(21300351, select, new ha<GString, GInt16>(ginsorj.ixs_nad, num_pod));
+                    Sql.DbCommand(21300351, select, new { ixs_orj = ginsorj.ixs_nad, num_pod });
                 }
             }
         }

@@ -282,7 +282,7 @@ namespace Telvovio.Adm.Server
     private GString GinssuTxt(GString ixs_su)
     {
       GString v_nazev_su = new GString();
-      Sql.DbSelect(33000531, @"SELECT nazev FROM vas.ginspod WHERE ixs_su = :ixs_su", new gbi<GString>(ixs_su), new gbo<GString>(v_nazev_su));
+      Sql.DbSelect(33000531, @"SELECT nazev FROM vas.ginspod WHERE ixs_su = :ixs_su", new GInput<GString>(ixs_su), new GOutput<GString>(v_nazev_su));
       return v_nazev_su;
     }
 

@@ -345,7 +345,7 @@ namespace Telvovio.Adm.Server
          // when no row matches, because the select only fills txt.
          if (!ixs_tip.IsNullOrEmptyOrWhiteSpaceValue())
          {
-            Sql.DbSelect(33000370, "SELECT nazev FROM vas.srvstip WHERE ixs_tip = :ixs_tip", srvvprr, new g<GString>(txt));
+            Sql.DbSelect(33000370, "SELECT nazev FROM vas.srvstip WHERE ixs_tip = :ixs_tip", srvvprr, new GOutput<GString>(txt));
          }
          return txt;
       }
@@ -354,7 +354,7 @@ namespace Telvovio.Adm.Server
          GString txt = new GString("");
          if (!ixs_prr.IsNullOrEmptyOrWhiteSpaceValue())
          {
-            Sql.DbSelect(33000369, "SELECT nazev FROM vas.srvsprr WHERE ixs_prr = :ixs_prr", srvvprr, new g<GString>(txt));
+            Sql.DbSelect(33000369, "SELECT nazev FROM vas.srvsprr WHERE ixs_prr = :ixs_prr", srvvprr, new GOutput<GString>(txt));
          }
          return txt;
       }

@@ -213,7 +213,7 @@ namespace Telvovio.Adm.Server
         {
             GString gstring = new GString("");
             if (!this.ixs_tip.IsNullOrEmptyOrWhiteSpaceValue())
-                this.Sql.DbSelect(33000368, "SELECT nazev FROM vas.srvstip WHERE ixs_tip = :ixs_tip", (object) this.srvvtyp, (object) new g<GString>(gstring));
+                this.Sql.DbSelect(33000368, "SELECT nazev FROM vas.srvstip WHERE ixs_tip = :ixs_tip", (object) this.srvvtyp, new GOutput<GString>(gstring));
             return gstring;
         }
 
@@ -221,7 +221,7 @@ namespace Telvovio.Adm.Server
         {
             GString gstring = new GString("");
             if (!this.ixs_typ.IsNullOrEmptyOrWhiteSpaceValue())
-                this.Sql.DbSelect(33000366, "SELECT nazev FROM vas.sslstyp WHERE ixs_typ = :ixs_typ", (object) this.srvvtyp, (object) new g<GString>(gstring));
+                this.Sql.DbSelect(33000366, "SELECT nazev FROM vas.sslstyp WHERE ixs_typ = :ixs_typ", (object) this.srvvtyp, new GOutput<GString>(gstring));
             return gstring;
         }
 

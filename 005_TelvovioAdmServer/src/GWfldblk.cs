@@ -184,7 +184,7 @@ namespace Telvovio.Adm.Server
 	    // not identify exactly one row, so a GNonFatalException is thrown instead.
 	    if (!wfldblk.ixs_blk.HasValue() || !wfldblk.typ_subj.HasValue() || !wfldblk.sxs_subj.HasValue())
         throw new GNonFatalException(33000185, 33000067);
-	    ii<GString, GInt16, GString> param = new ii<GString, GInt16, GString>(wfldblk.ixs_blk, wfldblk.typ_subj, wfldblk.sxs_subj);
+	    var param = new { wfldblk.ixs_blk, wfldblk.typ_subj, wfldblk.sxs_subj };
 	    // The delete matches on the full three-column primary key, so at most one row is removed.
 	    Sql.DbCommand(33000181, "DELETE FROM vas.wfldblk WHERE ixs_blk = :ixs_blk AND typ_subj = :typ_subj AND sxs_subj = :sxs_subj", param);
     }

@@ -345,9 +345,9 @@ namespace Telvovio.Adm.Server
                 // Runs on insert only. When a record with the same reason category already exists,
                 // a second one is allowed only if pri_multi for that category in wflckdp is
                 // non-zero. Otherwise message 33000145 is raised. Updates never reach this check.
-                if (this.Database.DbSelectCount(33000561, "SELECT COUNT(ixs_dpo) FROM vas.wflsdpo WHERE ktg_duv_podp = :ktg_duv_podp", new cf<GInt16>(this.ktg_duv_podp)) > 0)
+                if (this.Database.DbSelectCount(33000561, "SELECT COUNT(ixs_dpo) FROM vas.wflsdpo WHERE ktg_duv_podp = :ktg_duv_podp", new { this.ktg_duv_podp }) > 0)
                 {
-                    if (this.Database.DbSelectGInt16(33000562, "SELECT pri_multi FROM vas.wflckdp WHERE ktg_duv_podp = :ktg_duv_podp", new cf<GInt16>(this.ktg_duv_podp)) == 0)
+                    if (this.Database.DbSelectGInt16(33000562, "SELECT pri_multi FROM vas.wflckdp WHERE ktg_duv_podp = :ktg_duv_podp", new { this.ktg_duv_podp }) == 0)
                         throw new GNonFatalException(33000563, 33000145);
                 }
             }
@@ -368,7 +368,7 @@ namespace Telvovio.Adm.Server
                 // An unsaved object has no key, so the query is skipped and the text comes out
                 // null.
                 if (!this.ixs_dpo.IsNullOrEmptyOrWhiteSpaceValue())
-                    pozadi = this.Database.DbSelectGBlob(33000558, "SELECT pozadi_viz_podp FROM vas.wflsdpo WHERE ixs_dpo = :ixs_dpo", new cg<GString>(this.ixs_dpo));
+                    pozadi = this.Database.DbSelectGBlob(33000558, "SELECT pozadi_viz_podp FROM vas.wflsdpo WHERE ixs_dpo = :ixs_dpo", new { this.ixs_dpo });
 
                 if (!pozadi.IsNullOrEmptyOrWhiteSpaceValue())
                     return new GString(System.Text.Encoding.Default.GetString(pozadi.Value));
@@ -393,7 +393,7 @@ namespace Telvovio.Adm.Server
             if (TestNewVersion() && !this.ixs_dpo.IsNullOrEmptyOrWhiteSpaceValue())
                 this.Sql.DbCommand(33000559
                     , "UPDATE vas.wflsdpo SET pozadi_viz_podp = :pozadi_viz_podp WHERE ixs_dpo = :ixs_dpo"
-                    , new ch<GString, GBlob>(ixs_dpo, this.pozadi_viz_podp_txt.IsNullOrEmptyOrWhiteSpaceValue() ? GBlob.Null :new GBlob(Encoding.ASCII.GetBytes((string)this.pozadi_viz_podp_txt))));
+                    , new { ixs_dpo, pozadi_viz_podp = this.pozadi_viz_podp_txt.IsNullOrEmptyOrWhiteSpaceValue() ? GBlob.Null :new GBlob(Encoding.ASCII.GetBytes((string)this.pozadi_viz_podp_txt)) });
         }
 
         /// <summary>

@@ -260,7 +260,7 @@ namespace Telvovio.Adm.Server
 
       if (!ixs_tra.IsNullOrEmpty)
       {
-        Sql.DbSelect(33000437, "SELECT nazev FROM vas.wflstra WHERE ixs_tra = :ixs_tra", wflvtra, new g<GString>(xvalue));
+        Sql.DbSelect(33000437, "SELECT nazev FROM vas.wflstra WHERE ixs_tra = :ixs_tra", wflvtra, new GOutput<GString>(xvalue));
       }
 
       return xvalue;
@@ -272,7 +272,7 @@ namespace Telvovio.Adm.Server
 
       if (!ixs_typ.IsNullOrEmpty)
       {
-        Sql.DbSelect(33000443, "SELECT nazev FROM vas.sslstyp WHERE ixs_typ = :ixs_typ", wflvtra, new g<GString>(xvalue));
+        Sql.DbSelect(33000443, "SELECT nazev FROM vas.sslstyp WHERE ixs_typ = :ixs_typ", wflvtra, new GOutput<GString>(xvalue));
       }
 
       return xvalue;

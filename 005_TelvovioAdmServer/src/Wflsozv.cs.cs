@@ -205,7 +205,7 @@ namespace Telvovio.Adm.Server
             // each load.
             if (!ixs_zpv.IsNullOrEmptyOrWhiteSpaceValue())
             {
-                _ktg_zve = Database.DbSelectGInt16(33050031, @$"SELECT ktg_zve FROM vas.wflszpv WHERE ixs_zpv = :ixs_zpv", new dd<GString>(ixs_zpv));
+                _ktg_zve = Database.DbSelectGInt16(33050031, @$"SELECT ktg_zve FROM vas.wflszpv WHERE ixs_zpv = :ixs_zpv", new { ixs_zpv });
 
             }
             // ktg_zve is read through the wflszpv row above, so its text is looked up only after
@@ -481,7 +481,7 @@ namespace Telvovio.Adm.Server
             if (!ixs_zpv.IsNullOrEmptyOrWhiteSpaceValue())
             {
 
-                return Database.DbSelectGInt16(33050032, @$"SELECT ktg_zve FROM vas.wflszpv WHERE ixs_zpv = :ixs_zpv", new dd<GString>(ixs_zpv));
+                return Database.DbSelectGInt16(33050032, @$"SELECT ktg_zve FROM vas.wflszpv WHERE ixs_zpv = :ixs_zpv", new { ixs_zpv });
 
             }
             return (GInt16)0;
