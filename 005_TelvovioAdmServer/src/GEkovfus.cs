@@ -232,21 +232,21 @@ namespace Telvovio.Adm.Server
 			var _result = new GString();
 			// The parameters are bound by name from the current DTO, so the trimmed key values
 			// must already be set.
-			Sql.DbSelect(33000385, "SELECT nazev FROM vas.ekosuus WHERE ucs = :ucs AND ico = :ico AND uus = :uus", ekovfus, new g<GString>(_result));
+			Sql.DbSelect(33000385, "SELECT nazev FROM vas.ekosuus WHERE ucs = :ucs AND ico = :ico AND uus = :uus", ekovfus, new GOutput<GString>(_result));
 			return _result;
 		}
 
 		private GString EkosucsTxt()
 		{
 			var _result = new GString();
-			Sql.DbSelect(33000325, "SELECT nazev FROM vas.ekosucs WHERE ucs = :ucs AND ico = :ico", ekovfus, new g<GString>(_result));
+			Sql.DbSelect(33000325, "SELECT nazev FROM vas.ekosucs WHERE ucs = :ucs AND ico = :ico", ekovfus, new GOutput<GString>(_result));
 			return _result;
 		}
 
 		private GString GinsfunTxt()
 		{
 			var _result = new GString();
-			Sql.DbSelect(33000386, "SELECT nazev FROM vas.ginsfun WHERE ixs_fun = :ixs_fun", ekovfus, new g<GString>(_result));
+			Sql.DbSelect(33000386, "SELECT nazev FROM vas.ginsfun WHERE ixs_fun = :ixs_fun", ekovfus, new GOutput<GString>(_result));
 			return _result;
 		}
 

@@ -385,7 +385,7 @@ namespace Telvovio.Adm.Server
             // The function name comes from nazev_rf of the ginsfun row matching this record's
             // ixs_fun.
             Sql.DbSelect(33000970, 
-            @"SELECT nazev_rf FROM vas.ginsfun WHERE ixs_fun = :ixs_fun", ginvadi, new g<GString>(l_result));
+            @"SELECT nazev_rf FROM vas.ginsfun WHERE ixs_fun = :ixs_fun", ginvadi, new GOutput<GString>(l_result));
 
             return l_result;
         }

@@ -34,7 +34,7 @@ namespace Telvovio.Adm.Server
       // column.
       if (!subrada.HasValue()) subrada = new GInt16(1);
       if (!aktivita.HasValue()) aktivita = GGincaktEnumShort.Aktivni;
-      if (!dat_od.HasValue()) dat_od = tGinsCas.GetServerDateTime();
+      if (!dat_od.HasValue()) dat_od = (GDate)tGinsCas.GetServerDateTime();
       // An empty end date is set 100 years after the current server date.
       if (!dat_do.HasValue()) dat_do = tGinsCas.GetServerDateTime().BaseValue.AddYears(100);
     }

@@ -178,17 +178,17 @@ namespace Telvovio.Adm.Server
       {
         Sql.DbSelect(21300404,
           $@"SELECT nazev FROM vas.ginspod WHERE ixs_su = :ixs_su",
-          new GLoad<GString>(sslvrsu.ixs_su),
-          new GSave<GString>(_ixs_su_txt)
+          new GInput<GString>(sslvrsu.ixs_su),
+          new GOutput<GString>(_ixs_su_txt)
           );
       }
       return _ixs_su_txt;
     }
 
     /// <summary>Záznam tabulky sslvrsu. </summary>
-    private GSslvrsuDto sslvrsu { get { return _dto; } }
+    private GSslvrsuDto sslvrsu { get { return (GSslvrsuDto)_dto; } }
     /// <summary>Původní záznam tabulky sslvrsu. </summary>
-    private GSslvrsuDto sslvrsu_orig { get { return _dto_orig; } }
+    private GSslvrsuDto sslvrsu_orig { get { return (GSslvrsuDto)_dto_orig; } }
 
     /// <summary>
     /// Název tabulky.

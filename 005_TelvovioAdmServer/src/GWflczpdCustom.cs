@@ -133,7 +133,7 @@ namespace Telvovio.Adm.Server
       // (v konec vlož/aktualizuj)
       if (povol_sl != (GString)"" && !povol_sl.IsNull)
       {
-        string[] postSluzby = povol_sl.Split(',');
+        string[] postSluzby = ((string)povol_sl).Split(',');
 
         foreach (GString ixs_ps in postSluzby)
         {

@@ -276,7 +276,7 @@ namespace Telvovio.Adm.Server
         this.Sql.DbSelect(
           21300586,
           "SELECT nazev FROM vas.wflsssa WHERE ixs_ssa = :ixs_ssa",
-          this.wfldssa, new SqlOut<GString>(v_txt));
+          this.wfldssa, new GOutput<GString>(v_txt));
       }
       return v_txt;
     }
@@ -289,8 +289,8 @@ namespace Telvovio.Adm.Server
       string sel = "SELECT Max(radek_sab) por_cislo FROM vas.wfldssa WHERE ixs_ssa = :ixs_ssa";
       this.Sql.DbSelect(21300587,
                                  sel,
-                                 new SqlParam<GString>(this.ixs_ssa),
-                                 new SqlOut<GInt16>(ret));
+                                 new GInput<GString>(this.ixs_ssa),
+                                 new GOutput<GInt16>(ret));
       // When the template has no rows yet, MAX returns null and numbering starts at 10. Otherwise
       // it goes ten past the highest row, e.g. rows 10, 20 and 30 give 40.
       if (!ret.HasValue())
