@@ -263,7 +263,7 @@ namespace Telvovio.Adm.Server
                 return ((Telvovio.General.GString)(""));
             }
             // Returns the format name for the given id from the format table.
-            return this.Database.DbSelectGString(33000821, "SELECT nazev FROM vas.ginsfsp WHERE pronom_id = :pronom_id", pronom_id.ToDbParam());
+            return this.Database.DbSelectGString(33000821, "SELECT nazev FROM vas.ginsfsp WHERE pronom_id = :pronom_id", new { pronom_id });
         }
         private Telvovio.Adm.Interface.GGinvfmsDto ginvfms
         {

@@ -468,7 +468,7 @@ namespace Telvovio.Adm.Server
             // instead of null.
             if (!ixs_ref.IsNullOrEmpty)
             {
-                Sql.DbSelect(33000315, @"SELECT nazev FROM vas.ginsref WHERE ixs_ref = :ixs_ref", ginvreu,new GFillDbTypeFromReader<GString>(res));
+                Sql.DbSelect(33000315, @"SELECT nazev FROM vas.ginsref WHERE ixs_ref = :ixs_ref", ginvreu,new GOutput<GString>(res));
             }
             return res;
         }
@@ -478,7 +478,7 @@ namespace Telvovio.Adm.Server
             // Unlike ixs_ref, this key is only tested for null, since it is numeric.
             if (!(st_utaj_id).IsNull)
             {
-                Sql.DbSelect(33000316, @"SELECT st_utaj_id_txt FROM vas.gincstu WHERE st_utaj_id = :st_utaj_id", ginvreu,new GFillDbTypeFromReader<GString>(res));
+                Sql.DbSelect(33000316, @"SELECT st_utaj_id_txt FROM vas.gincstu WHERE st_utaj_id = :st_utaj_id", ginvreu,new GOutput<GString>(res));
             }
             return res;
         }		

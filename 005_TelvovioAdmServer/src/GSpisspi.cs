@@ -195,7 +195,7 @@ public class GSpisspi : GAdmAppLogicDtoGen<GSpisspiDto>, IGDtoControler
 	public bool IsPovolZmenaSpisUzel()
 	{
 		// Any count above zero blocks the move. A register with no spivzup rows may move freely.
-		var v_pocet = Database.DbSelectCount(33000638, "SELECT COUNT(ixp) FROM vas.spivzup WHERE ixs_spi = :ixs_spi", new gv<GString>(ixs_spi));
+		var v_pocet = Database.DbSelectCount(33000638, "SELECT COUNT(ixp) FROM vas.spivzup WHERE ixs_spi = :ixs_spi", new { ixs_spi });
 		if (v_pocet > 0)
 		{
 			return false;

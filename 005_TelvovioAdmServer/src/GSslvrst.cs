@@ -535,7 +535,7 @@ namespace Telvovio.Adm.Server
             Sql.DbSelect(33000282,
             @"SELECT nazev FROM vas.ginstre WHERE ixs_tre = :ixs_tre"
             , sslvrst,
-            new GExecFetchSelect<GString>(v_toReturn));
+            new GOutput<GString>(v_toReturn));
 
             return v_toReturn;
         }
@@ -546,7 +546,7 @@ namespace Telvovio.Adm.Server
             Sql.DbSelect(33000283,
             @"SELECT nazev FROM vas.sslsden WHERE sslden = :sslden"
             , sslvrst,
-            new GExecFetchSelect<GString>(v_toReturn));
+            new GOutput<GString>(v_toReturn));
 
             return v_toReturn;
         }

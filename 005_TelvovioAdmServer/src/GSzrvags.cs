@@ -302,7 +302,7 @@ namespace Telvovio.Adm.Server
                 return "";
             }
             return this.Database.DbSelectGString(33000402, "SELECT nazev FROM vas.ginstre WHERE ixs_tre = :ixs_tre",
-                new BindArguments<GString>(ixs_tre));
+                new { ixs_tre });
         }
 
         #endregion metody

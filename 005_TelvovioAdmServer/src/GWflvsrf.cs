@@ -277,7 +277,7 @@ namespace Telvovio.Adm.Server
                 string sql = "SELECT nazev_rf FROM vas.ginsfun WHERE ixs_fun = :ixs_fun";
                 // This lookup reads its result through ColumnResult while the other two use
                 // ScalarResult.
-                Sql.DbSelect(33000342, sql, wflvsrf, new ColumnResult<GString>(res));
+                Sql.DbSelect(33000342, sql, wflvsrf, new GOutput<GString>(res));
             }
             return res;
         }
@@ -288,7 +288,7 @@ namespace Telvovio.Adm.Server
             if (!ixs_sro.IsNullOrEmptyOrWhiteSpaceValue())
             {
                 string sql = "SELECT nazev FROM vas.wflssro WHERE ixs_sro = :ixs_sro";
-                Sql.DbSelect(33000516, sql, wflvsrf, new ScalarResult<GString>(result));
+                Sql.DbSelect(33000516, sql, wflvsrf, new GOutput<GString>(result));
             }
             return result;
         }
@@ -299,7 +299,7 @@ namespace Telvovio.Adm.Server
             if (!ixs_ssa.IsNullOrEmptyOrWhiteSpaceValue())
             {
                 string sql = "SELECT nazev FROM vas.wflsssa WHERE ixs_ssa = :ixs_ssa";
-                Sql.DbSelect(33000514, sql, wflvsrf, new ScalarResult<GString>(result));
+                Sql.DbSelect(33000514, sql, wflvsrf, new GOutput<GString>(result));
             }
             return result;
         }

@@ -267,7 +267,7 @@ namespace Telvovio.Adm.Server
             // holds when no row matches.
             if (! ixs_typ.IsNullOrEmptyOrWhiteSpaceValue())
             {
-                Sql.DbSelect(21300585, "SELECT nazev FROM vas.sslstyp WHERE ixs_typ = :ixs_typ", wflvssa, new GSql.Destination<GString>(text));
+                Sql.DbSelect(21300585, "SELECT nazev FROM vas.sslstyp WHERE ixs_typ = :ixs_typ", wflvssa, new GOutput<GString>(text));
             }
 
             return text;
@@ -279,7 +279,7 @@ namespace Telvovio.Adm.Server
             GString text = "";
             if (! ixs_ssa.IsNullOrEmptyOrWhiteSpaceValue())
             {
-                Sql.DbSelect(33000347, "SELECT nazev FROM vas.wflsssa WHERE ixs_ssa = :ixs_ssa", wflvssa, new GSql.Destination<GString>(text));
+                Sql.DbSelect(33000347, "SELECT nazev FROM vas.wflsssa WHERE ixs_ssa = :ixs_ssa", wflvssa, new GOutput<GString>(text));
             }
 
             return text;
