@@ -107,8 +107,7 @@ namespace Telvovio.ControlsLogic.Interface
 		ico,
 		ucs,
 		pro_funkci,
-		nazev_rok,
-		UzivatelPrirazenVBarile
+		nazev_rok
 	}
 
 	public enum FilterDdpsspr
@@ -122,8 +121,7 @@ namespace Telvovio.ControlsLogic.Interface
 		cis_spr_nazev,
 		CisloSeznamu,
 		NazevSeznamu,
-		PoznamkaSeznamu,
-		CisloAPolozkaSeznamu
+		PoznamkaSeznamu
 	}
 
 	/// <summary>
@@ -140,13 +138,7 @@ namespace Telvovio.ControlsLogic.Interface
 		phl_pro_roky,
 		test_kniha_funkce,
 		typ_nazev,
-		poznamka,
-		F_06_PHLTEXTACEVZ,
-		F_08_TYP_NAZEV,
-		F_07_ROKYDEN,
-		F_03_SPAR,
-		F_04_DEN,
-		F_07_SPECSPAR
+		poznamka
 	}
 
     public enum FilterEkocakr
@@ -225,8 +217,7 @@ namespace Telvovio.ControlsLogic.Interface
         s_vydaj,
         zp_txt_v,
         zp_txt_p,
-        Iissp_fp,
-        CekatVzorkuaKonecLec
+        Iissp_fp
     }
 
     public enum FilterEkocktd
@@ -542,11 +533,7 @@ namespace Telvovio.ControlsLogic.Interface
         rokmes_od,
         rokmes_do,
         typ_ose_ks,
-        typ_ag,
-        TypOseTxt,
-        KS,
-        TypAg,
-        Aktivita
+        typ_ag
     }
 
     /// <summary>
@@ -580,15 +567,7 @@ namespace Telvovio.ControlsLogic.Interface
         priz_pam,
         priz_zdrav,
         priz_mise,
-        priz_ped,
-        RezimFin,
-        NksKod,
-        UseKod,
-        UcsKod,
-        RokOd,
-        RokDo,
-        RezimUct,
-        Aktivita
+        priz_ped
     }
 
     public enum FilterEkosplt
@@ -687,9 +666,7 @@ namespace Telvovio.ControlsLogic.Interface
         iban,
         esu_txt,
         priz_uc_fu,
-        ode_sp,
-        F_04_AKTIVITA,
-        F_08_ESUTXT
+        ode_sp
     }
 
     public enum FilterEkosucs
@@ -709,13 +686,7 @@ namespace Telvovio.ControlsLogic.Interface
         akt_prohl,
         vazbaNksNaEkovnks,
         rezim_uct,
-        rezim_fin,
-        CisloNks,
-        Aktivita,
-        RokOd,
-        RokDo,
-        RezimFin,
-        RezimUct
+        rezim_fin
     }
 
     /// <summary>
@@ -747,14 +718,7 @@ namespace Telvovio.ControlsLogic.Interface
         vazbaNksNaEkovnus_rokmes_do,
         vazbaHistorieOdpisu_rokobd,
         vazbaHistorieOdpisu_mesobd,
-        vazbaHistorieOdpisu_pumpovano,
-        ixs_fun,
-        ks,
-        rokmes_od,
-        rokmes_do,
-        hsdh_rokobd_odp,
-        hsdh_mesobd_odp,
-        hsdh_pumpovano
+        vazbaHistorieOdpisu_pumpovano
     }
 
     /// <summary>
@@ -799,8 +763,6 @@ namespace Telvovio.ControlsLogic.Interface
         AKTIVITA_HO,
         UEA,
         UEB,
-        KLASIFIKACE_UKAZATELE,
-        VOLBA_IXP_DEN,
         VOLBA_ROZPOCTU,
         RIDI_SE_STAV_PKBU
     }
@@ -930,9 +892,7 @@ namespace Telvovio.ControlsLogic.Interface
         drd,
         ktg_upr,
         sml_ixp_upr,
-        sml_radek_upo,
-        Ixp_upr,
-        Ktg_upr
+        sml_radek_upo
     }
 
     public enum FilterFuccsza
@@ -957,9 +917,7 @@ namespace Telvovio.ControlsLogic.Interface
         bez_nula_upo,
         uponazev,
         ddp_predp_vrat_opr,
-        Uponazev,
-        PoukazkyKuzeny,
-        PoukazkyVsechny
+        PoukazkyKuzeny
     }
 
     public enum FilterFuccupr
@@ -997,8 +955,7 @@ namespace Telvovio.ControlsLogic.Interface
         prefix,
         suffix,
         uus,
-        subrada_duz,
-        Nazev
+        subrada_duz
     }
 
     public enum FilterFucstup
@@ -1038,8 +995,7 @@ namespace Telvovio.ControlsLogic.Interface
         typ_aku_txt,
         aktivita,
         vyk_kod,
-        licensed_only,
-        PrizSAFeNe
+        licensed_only
     }
 
     public enum FilterGincavo
@@ -1120,8 +1076,7 @@ namespace Telvovio.ControlsLogic.Interface
         k_xml,
         aktivita_isir,
 		PridejVsechnyStavyInsolvence,
-		PridejNeniVInsolvenci,
-        PridejVseUdalostiMimoRizeni
+		PridejNeniVInsolvenci
 	}
 
     /// <summary>
@@ -1150,8 +1105,7 @@ namespace Telvovio.ControlsLogic.Interface
         dat_zmena,
         zmenu_prov,
         priz_aut_vyriz,
-        PouzeFUC,
-        PriznakFunkconal
+        PouzeFUC
     }
 
     public enum FilterGinckon
@@ -1161,8 +1115,7 @@ namespace Telvovio.ControlsLogic.Interface
         ixs_alv,
         typ_aku,
         k_v,
-        existing_alv_only,
-        PrizSAFeNe
+        existing_alv_only
     }
 
     public enum FilterGincktu
@@ -1361,10 +1314,7 @@ namespace Telvovio.ControlsLogic.Interface
         priz_ekovago,
         PouzeVazaneNaFaze,        
         ExistujeVTabulce,
-        NeniExterniSystemNeboNulovyPrizEss,
-        Gincfaz_faze_ins,
-        Ginctem_tema,
-        Gincpar_as_zadosti
+        NeniExterniSystemNeboNulovyPrizEss
     }
 
     public enum FilterGinctav
@@ -1387,10 +1337,7 @@ namespace Telvovio.ControlsLogic.Interface
         faze,
         JenSestavySPrizIpa,
         JenTemataMdf,
-        tema_or_nazev,
-        Ginctag_typ_ag,
-        Gincpar_ipisu,
-        Gincpar_mdis
+        tema_or_nazev
     }
 
     public enum FilterGinctyo
@@ -1426,8 +1373,7 @@ namespace Telvovio.ControlsLogic.Interface
         priz_plan,
         comp_name,
         zmenu_prov,
-        licensed_only,
-        PrizSAFeNe
+        licensed_only
     }
 
     public enum FilterGincums
@@ -1443,8 +1389,7 @@ namespace Telvovio.ControlsLogic.Interface
         nazev,
         typ_blg,
         aktivita,
-        ixs_fun,
-        FUNKCIONAR_ID
+        ixs_fun
     }
 
     /// <summary>
@@ -1458,8 +1403,7 @@ namespace Telvovio.ControlsLogic.Interface
         poznamka,
         budova_druh,
         aktivita,
-        ixs_spi,
-        SpiProOsobu
+        ixs_spi
     }
 
     public enum FilterGinscis
@@ -1475,8 +1419,7 @@ namespace Telvovio.ControlsLogic.Interface
         nazev1,
         nazev2,
         priz_velcis,
-        PouzeProAgendu,
-        onlyCallsINo
+        PouzeProAgendu
     }
 
     /// <summary>
@@ -1486,9 +1429,7 @@ namespace Telvovio.ControlsLogic.Interface
     public enum FilterGinscisCiselnik
     {
         klic = 0,
-        hodnota,
-        sloupecKlic,
-        sloupecHodnota
+        hodnota
     }
 
     /// <summary>
@@ -1507,13 +1448,7 @@ namespace Telvovio.ControlsLogic.Interface
         priz_int,
         GpcIcoOrSharedIco,
 		IcoOrSharedIco,
-        BuCiTxt,
-        BtnHledat,
-        Ico,
-        Nazev,
-        CekatNaVysledVsechna,
-        CekatIco,
-        CekatBuCi
+        BuCiTxt
 	}
 
     /// <summary>
@@ -1591,11 +1526,6 @@ namespace Telvovio.ControlsLogic.Interface
         UzivatelLicence,
         UzivatelJmeno,
         RefFunkce,
-        RefAktivita,
-        TrvaleVyrazena,
-        RefStRoz,
-        RefDen,
-        RefSubrada,
         AktivniFaze,
         ChangeSFE,
         PrijmenPrimar,
@@ -1611,15 +1541,8 @@ namespace Telvovio.ControlsLogic.Interface
         OptionalSrFilterIxsSro,
         ServisniFunkce,
         EnabledUcetCerpLikv,
-        NicOrg,
-        NicRok,
-        NicFu,
-        NicSeg,
-        NicPol,
         XchgPortEpOrgEtapId,
         XchgPortEpFceReaId,
-        FilterByMustillDoctors,
-        OrgIco,
         PercPrac
 	}
 
@@ -1660,8 +1583,7 @@ namespace Telvovio.ControlsLogic.Interface
         mistnost_naz,
         patro,
         aktivita,
-        ixs_spi,
-        PouzeSneuborovanych
+        ixs_spi
     }
 
     /// <summary>
@@ -1673,8 +1595,7 @@ namespace Telvovio.ControlsLogic.Interface
         aktivita,
         typ_cloudu,
         typ_aut_oauth,
-        pouzePlatne,
-        AktivniOdDo
+        pouzePlatne
     }
 
     public enum FilterGinsorj
@@ -1690,9 +1611,7 @@ namespace Telvovio.ControlsLogic.Interface
         GpcIcoOrSharedIco,
         IcoOrSharedIco,
         ico,
-        JenSiZmenu,
-        VsechnyVedouci,
-        IcoOrg
+        JenSiZmenu
     }
 
     /// <summary>

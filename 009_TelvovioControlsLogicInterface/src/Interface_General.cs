@@ -78,8 +78,7 @@ namespace Telvovio.ControlsLogic.Interface
         zmenu_prov = 7,
         priz_vir = 8,
         kod = 9,
-        VtvlIxsTyp = 10,
-        ciselnik_rezie
+        VtvlIxsTyp = 10
     }
     /// <summary>
     /// The trailing comma after okres_txt is allowed by C# and adds no member; the enum still ends
@@ -180,8 +179,6 @@ namespace Telvovio.ControlsLogic.Interface
         VovlTypObj = 18,
         VovkT_sxs = 19,
         VrppIxsTyp = 20,
-        VyhledatStupenOvla,
-        VyhledatRpp,
         ExtFilter,
         NotExtFilter
     }
@@ -220,9 +217,6 @@ namespace Telvovio.ControlsLogic.Interface
         ZodpovednaOsobaDleIxsFun = 30,
         PovolenDleTypuDokumentuVIntvpty = 31,
         PovolenDleTypuDokumentuVIntvaty = 32,
-        FilterFormulare,
-        MemberType,
-        VariabilityType
     }
     /// <summary>
     /// SmlStavDisable has no explicit value, so C# gives it the previous value plus one, 10; moving
@@ -244,11 +238,7 @@ namespace Telvovio.ControlsLogic.Interface
         /// Implicitly 10, one more than spid_ac_sml; keep it last or give it an explicit value
         /// before adding members.
         /// </summary>
-        SmlStavDisable,
-        IxpSmlPri,
-        AcSmlastx,
-        AcSml,
-        FilterSmlStavDisable
+        SmlStavDisable
     }
     public enum FilterSmlsden
     {
@@ -287,10 +277,7 @@ namespace Telvovio.ControlsLogic.Interface
         uea = 11,
         ueb = 12,
         NapovedaColumn = 13,
-        CntKnihyOnly = 14,
-        napovedaID,
-        disableInvalid,
-        filterHledej
+        CntKnihyOnly = 14
     }
     public enum FilterUctsroz
     {
@@ -320,10 +307,8 @@ namespace Telvovio.ControlsLogic.Interface
         rok = 6,
         ico = 7,
         aktivita = 8,
-        filtrTyp,
         filtrCisloOd,
-        filtrCisloDo,
-        filtrHledej
+        filtrCisloDo
     }
     /// <summary>
     /// Members are declared out of numeric order, but only the assigned numbers matter: subrada is
@@ -351,15 +336,7 @@ namespace Telvovio.ControlsLogic.Interface
         ucs = 5,
         agenda = 6,
         gplus = 7,
-        RokKeFiltraci,
-        Drd,
-        Mesic,
-        Nazev,
-        Uzmo,
-        Subrada,
-        ICO,
-        Ucs,
-        Plusdde
+        Uzmo
     }
     public enum FilterRozsden
     {
@@ -406,11 +383,7 @@ namespace Telvovio.ControlsLogic.Interface
         PouzeUzivatelskeDeniky = 27,
         SVazbouNaAgendu = 28,
         IxsTre = 29,
-        StupenUtajeniId = 30,
-        SFilterDenikVse,
-        SFilterTypAgenda,
-        SFilterIxsTre,
-        SFilterStUtaj02
+        StupenUtajeniId = 30
     }
     /// <summary>
     /// A smaller column set of the same table as FilterSslsden, with its own numbering; sslden and
@@ -424,8 +397,7 @@ namespace Telvovio.ControlsLogic.Interface
         zkratka = 2,
         nazev = 3,
         priz_den_cj = 4,
-        StupenUtajeniId = 5,
-        STxtUtaj02
+        StupenUtajeniId = 5
     }
     public enum FilterSslsspl
     {
@@ -441,8 +413,7 @@ namespace Telvovio.ControlsLogic.Interface
         nazev = 9,
         popis = 10,
         ixs_tre = 11,
-        Vsechno,
-        Aktivita
+        Vsechno
     }
     public enum FilterSslsspz
     {
@@ -460,8 +431,6 @@ namespace Telvovio.ControlsLogic.Interface
         typ_spis_z = 11,
         spis_znak_comma = 12,
         aktivita_plan = 13,
-        Aktivita,
-        VcetneNadrazenych
     }
     public enum FilterSslstss
     {
@@ -536,9 +505,6 @@ namespace Telvovio.ControlsLogic.Interface
         ixs_fun_zodp = 9,
         AktualSpisUzel = 10,
         AktualStrediskoSU = 11,
-        sslsumi_ixs_su,
-        tylko_SU,
-        tylko_AktuaSS
     }
     public enum FilterSslszvs
     {
@@ -625,8 +591,7 @@ namespace Telvovio.ControlsLogic.Interface
         spis_znak_short = 6,
         nazev           = 7,
         JenKoncove      = 8,
-        urceni_spis_z   = 9,
-        PouzeKoncoveSkartacniRezimy
+        urceni_spis_z   = 9
     }
     public enum FilterGinssbu
     {
@@ -635,8 +600,7 @@ namespace Telvovio.ControlsLogic.Interface
         segment_kod = 2,
         segment_naz = 3,
         aktivita    = 4,
-        ixs_spi     = 5,
-        WtihIxs_spi
+        ixs_spi     = 5
     }
     public enum FilterGinssfu
     {
@@ -659,9 +623,7 @@ namespace Telvovio.ControlsLogic.Interface
         dat_mpd     = 6,
         ixs_lpc     = 7,
         stat_txt    = 8,
-        PridruzenaStrediska = 9,
-        ginspsc_stat,
-        gincsta_stat_txt
+        PridruzenaStrediska = 9
     }
     public enum FilterGinswgp
     {
@@ -706,8 +668,7 @@ namespace Telvovio.ControlsLogic.Interface
         dat_zmena = 5,
         zmenu_prov = 6,
         priz_vir = 7,
-        VtvlIxsTyp = 8,
-        VyhledatTypStupenOVla
+        VtvlIxsTyp = 8
     }
     public enum FilterGinszmp
     {
@@ -853,8 +814,7 @@ namespace Telvovio.ControlsLogic.Interface
         priz_nah = 10,
         kod_tna = 11,
         TypDok = 12,
-        RokOffset = 13,
-        DruhNemocEV
+        RokOffset = 13
     }
     public enum FilterRobcpru
     {
@@ -1005,12 +965,7 @@ namespace Telvovio.ControlsLogic.Interface
         faze            = 7,
         ixs_typ         = 8,
         ixp_den         = 9,
-        typ_phl         = 10,
-        ixs_fun_podrezim,
-        faze_orezim,
-        ixs_typ_orezim,
-        ixp_den_orezim,
-        typ_phl_orezim
+        typ_phl         = 10
     }
     public enum FilterSzrsagr
     {
@@ -1025,12 +980,6 @@ namespace Telvovio.ControlsLogic.Interface
         typ_phl             = 8,
         ixs_fun_varo        = 9,
         ixs_fun_vfar        = 10,
-        ixs_fun_v_ose,
-        ixs_fun_rol,
-        faze_orezim,
-        ixs_typ_orezim,
-        ixp_den_orezim,
-        typ_phl_orezim
     }
     public enum FilterSzrsobc
     {
@@ -1063,8 +1012,7 @@ namespace Telvovio.ControlsLogic.Interface
         posta_nazev     = 1,
         psc             = 2,
         cas_odpovedi    = 3,
-        aktivita        = 4,
-        PSC
+        aktivita        = 4
     }
     public enum FilterSzrsuli
     {
@@ -1363,8 +1311,7 @@ namespace Telvovio.ControlsLogic.Interface
         typ_archivace = 0,
         typ_archivace_txt = 1,
         k_v = 2,
-        aktivita = 3,
-        FAktivita
+        aktivita = 3
     }
     public enum FilterWflctdo
     {

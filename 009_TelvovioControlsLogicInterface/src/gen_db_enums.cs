@@ -200,10 +200,7 @@ namespace Telvovio.ControlsLogic.Interface
 		ixs_typ,
 		ObsahujeAlgoritmySchvalovacihoProcesu,
 		DleFunSPovolenouRoliNaSablone,
-		SchWflTyp,
-		VazbaIxstyp,
-		ExistPodminkaColor,
-		ExistVypPostoupeni
+		SchWflTyp
 	}
 	public enum FilterWflsssl
 	{

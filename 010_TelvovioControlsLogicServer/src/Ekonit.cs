@@ -433,7 +433,7 @@ namespace Telvovio.ControlsLogic.Server
                 var where = new GWhere(filter);
                 switch (filter.FilterId)
                 {
-                    case FilterRcnstna.DruhNemocEV:
+                    case FilterRcnstna.TypDok:
                         if (!where.IsEmpty && where.FirstOperatorValue.Value is GInt16)
                         {
                             GInt16 filterValue = GDbType.Clone(where.FirstOperatorValue.Value as GInt16);

@@ -68,7 +68,7 @@ namespace Telvovio.ControlsLogic.Server
 			GWhereBuilder whereBuilder = new GWhereBuilder();
 			foreach (GFilter<FilterEkocizp> filter in filters)
 			{
-				if (filter.FilterId == FilterEkocizp.CekatVzorkuaKonecLec)
+				if (filter.FilterId == FilterEkocizp.Iissp_fp)
 				{
 					if (filter.Value as GBoolean == true)
 					{

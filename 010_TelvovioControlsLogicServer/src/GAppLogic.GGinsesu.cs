@@ -40,10 +40,10 @@ namespace Telvovio.ControlsLogic.Server
 
 				switch (filter.FilterId)
 				{
-					case FilterGinsesu.BtnHledat:
-						where = GFastFilterServer.VytvorWhere((GFastFilter<FilterGinsesu>)filter, new GFastFilterServerDef<FilterGinsesu>() { FilterId = FilterGinsesu.Ico, Column = "ginsesu.ico", Method = GFastFilterServerMethod.StartWith }, new GFastFilterServerDef<FilterGinsesu>() { FilterId = FilterGinsesu.Nazev, Column = "ginsesu.nazev" });
+					case FilterGinsesu.fast:
+						where = GFastFilterServer.VytvorWhere((GFastFilter<FilterGinsesu>)filter, new GFastFilterServerDef<FilterGinsesu>() { FilterId = FilterGinsesu.ico, Column = "ginsesu.ico", Method = GFastFilterServerMethod.StartWith }, new GFastFilterServerDef<FilterGinsesu>() { FilterId = FilterGinsesu.nazev, Column = "ginsesu.nazev" });
 						break;
-					case FilterGinsesu.CekatNaVysledVsechna:
+					case FilterGinsesu.GpcIcoOrSharedIco:
 						if (!where.IsEmpty && (where.FirstOperatorValue.Value as GBoolean) == true)
 						{
 							where.Enabled = true;
@@ -54,7 +54,7 @@ namespace Telvovio.ControlsLogic.Server
 							where.Enabled = false;
 						}
 						break;
-					case FilterGinsesu.CekatIco:
+					case FilterGinsesu.IcoOrSharedIco:
 						if (!where.IsEmpty && (where.FirstOperatorValue.Value as GString) != null)
 						{
 							where.Enabled = true;
@@ -65,7 +65,7 @@ namespace Telvovio.ControlsLogic.Server
 							where.Enabled = false;
 						}
 						break;
-					case FilterGinsesu.CekatBuCi:
+					case FilterGinsesu.BuCiTxt:
 						if (!where.IsEmpty && (where.FirstOperatorValue.Value as GString) != null)
 						{
 							string[] buCi = (where.FirstOperatorValue.Value as GString).BaseValueTrimmed.Split(s_csBuCiSeparator);

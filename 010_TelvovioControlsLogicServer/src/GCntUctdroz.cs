@@ -34,13 +34,13 @@ namespace Telvovio.ControlsLogic.Server
             #endregion
 
             GUctdrozDataSet.SeznamDataTable ids = new GUctdrozDataSet.SeznamDataTable();
-            // First throws when no napovedaID filter is present, so callers must always send one.
+            // First throws when no NapovedaColumn filter is present, so callers must always send one.
             // It is disabled because its value names the column rather than filtering rows.
-            GFilter<FilterUctdroz> filter = filters.First(filter => filter.FilterId == FilterUctdroz.napovedaID);
+            GFilter<FilterUctdroz> filter = filters.First(filter => filter.FilterId == FilterUctdroz.NapovedaColumn);
             filter.Enabled = false;
-            // The disableInvalid filter is optional. It is disabled so the where builder does not
+            // The CntKnihyOnly filter is optional. It is disabled so the where builder does not
             // turn it into a plain column condition, and it is applied below as an EXISTS clause.
-            GFilter<FilterUctdroz> filterOnlyValid = filters.FirstOrDefault(filter => filter.FilterId == FilterUctdroz.disableInvalid);
+            GFilter<FilterUctdroz> filterOnlyValid = filters.FirstOrDefault(filter => filter.FilterId == FilterUctdroz.CntKnihyOnly);
             if (filterOnlyValid != null)
             {
                 filterOnlyValid.Enabled = false;
@@ -117,7 +117,7 @@ namespace Telvovio.ControlsLogic.Server
         }
 
         /// <summary>
-        /// filterHledej searches the chosen code column. Every other filter id is used as a uctdroz
+        /// code searches the chosen code column. Every other filter id is used as a uctdroz
         /// column name as it stands.
         /// </summary>
         public GWhereBuilder VytvorWhere(GFilter<FilterUctdroz>[] filters, string napovedaColumn)
@@ -125,7 +125,7 @@ namespace Telvovio.ControlsLogic.Server
             GWhereBuilder whereBuilder = new GWhereBuilder( );
             foreach (GFilter<FilterUctdroz> filter in filters)
             {
-                if (filter.FilterId == FilterUctdroz.filterHledej)
+                if (filter.FilterId == FilterUctdroz.code)
                 {
                     GWhere where = new GWhere(filter);
                     where.Column = "uctdroz." + napovedaColumn;

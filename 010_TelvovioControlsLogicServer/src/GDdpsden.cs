@@ -66,7 +66,7 @@ namespace Telvovio.ControlsLogic.Server
           {
             // This filter's value is a user, so a cached result would be wrong for other users and
             // is never used here.
-            case FilterDdpsden.UzivatelPrirazenVBarile:
+            case FilterDdpsden.pro_funkci:
               {
                 useCache = false;
                 break;
@@ -151,7 +151,7 @@ WHERE ", where,
           // Null entries in the filter array are skipped.
           if (f != null)
           {
-            if (f.FilterId == FilterDdpsden.UzivatelPrirazenVBarile)
+            if (f.FilterId == FilterDdpsden.pro_funkci)
             {
               //Pouze jako ukázka dnamického parametru 
               GString prihlasenyUzivatel = GString.Parse(f.Value);

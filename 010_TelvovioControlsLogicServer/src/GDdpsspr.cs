@@ -104,7 +104,7 @@ FROM vas.ddpsspr DDPSSPR ";
                   break;
                 }
               // Matches against the same "number - name" text as cis_spr_nazev, built in SQL.
-              case FilterDdpsspr.CisloAPolozkaSeznamu:
+              case FilterDdpsspr.cis_spr_nazev:
                 {
                   where.Add(new GWhere(SqlTrim("DDPSSPR.cis_spr ") + SqlConcat + @" ' - ' " + SqlConcat + SqlTrim(" DDPSSPR.nazev"), filter));
                   break;

@@ -78,7 +78,7 @@ namespace Telvovio.ControlsLogic.Server
 			{
 				foreach (GFilter<FilterDdpstpp> filter in filters)
 				{
-					if (filter.FilterId == FilterDdpstpp.F_06_PHLTEXTACEVZ)
+					if (filter.FilterId == FilterDdpstpp.ne_kesovat)
 					{
 						canCached = false;//Nenacitat z dopsaneho vz lze jen cteni
 					}
@@ -174,17 +174,17 @@ namespace Telvovio.ControlsLogic.Server
 
 					switch (filter.FilterId)
 					{
-						case FilterDdpstpp.F_06_PHLTEXTACEVZ:
+						case FilterDdpstpp.ne_kesovat:
 							//odpadne
 							break;
-						case FilterDdpstpp.F_08_TYP_NAZEV:
+						case FilterDdpstpp.typ_nazev:
 							whereS.Add(
 								SqlTrim("ddpstpp.typ_phl") + SqlConcat + " ' - ' " + SqlConcat + SqlTrim("ddpstpp.nazev")
 								, OperatorEnum.CONTAINS
 								, GString.Parse(filter.Value)
 								);
 							break;
-						case FilterDdpstpp.F_07_ROKYDEN:
+						case FilterDdpstpp.phl_pro_roky:
 							whereS.Add($"ddpstpp.typ_phl = ddpdtpp.typ_phl");
 							whereS.Add($"ddpdtpp.ico = ?", EkoParams.Ico);
 							whereS.Add($"ddpdtpp.ucs = ?", EkoParams.Ucs);
@@ -192,7 +192,7 @@ namespace Telvovio.ControlsLogic.Server
 							whereS.Add($"ddpdtpp.aktivita = 100");
 							phlProRoky = true; //Pregenerace
 							break;
-						case FilterDdpstpp.F_03_SPAR:
+						case FilterDdpstpp.povolene_pro_funkci:
 
 							fun = GString.Parse(filter.Value);
 							whereSub = new GWhereBuilder();
@@ -211,7 +211,7 @@ namespace Telvovio.ControlsLogic.Server
 							testDdpvrfu = true;
 
 							break;
-						case FilterDdpstpp.F_04_DEN:
+						case FilterDdpstpp.povolene_pro_knihu:
 							den = GString.Parse(filter.Value);
 							whereSub = new GWhereBuilder();
 							whereSub.Add($"ddpstpp.typ_phl = ddpvtpd.typ_phl");
@@ -230,7 +230,7 @@ namespace Telvovio.ControlsLogic.Server
 							testDdpvtpd = true;
 
 							break;
-						case FilterDdpstpp.F_07_SPECSPAR:
+						case FilterDdpstpp.test_kniha_funkce:
 							testSpecSpar = GBoolean.Parse(filter.Value).Value;
 							break;
 						default:

@@ -92,10 +92,10 @@ namespace Telvovio.ControlsLogic.Server
                 GWhere whr = new GWhere(fil);
                 switch (fil.FilterId)
                 {
-                    case FilterEkoskto.TypOseTxt:
+                    case FilterEkoskto.typ_ose_txt:
                         whr.Column = "ekoctyg.typ_ose_txt";
                         break;
-                    case FilterEkoskto.KS:
+                    case FilterEkoskto.typ_ose_ks:
                         if (!fil.IsEmpty)
                         {
                             if (fil.OperatorValueList[0].Operator == OperatorEnum.eqList)
@@ -138,11 +138,11 @@ namespace Telvovio.ControlsLogic.Server
                         }
                         whr.Enabled = false;
                         break;
-                    case FilterEkoskto.TypAg:
+                    case FilterEkoskto.typ_ag:
                         typAgDosazen = true;
                         whr.Column = "ekoctvg.typ_ag";
                         break;
-                    case FilterEkoskto.Aktivita:
+                    case FilterEkoskto.aktivita:
                         whr.Column = "ekoskto.aktivita";
                         where.Add("ekoctyg.aktivita", OperatorEnum.None, new GInt16((Int16)Aktivita.Hodnota));
                         where.Add("ekoctvg.aktivita", OperatorEnum.None, new GInt16((Int16)Aktivita.Hodnota));

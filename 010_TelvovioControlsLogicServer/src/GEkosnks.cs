@@ -165,7 +165,7 @@ namespace Telvovio.ControlsLogic.Server
 
             string select = "SELECT DISTINCT s.ico, s.nks, s.lic, s.aktivita, s.poznamka, s.dat_od, s.dat_do, s.nazev, s.zkratka, s.dat_zmena, s.zmenu_prov, s.cs_nazev, s.ixs_esu, s.akt_prohl, s.rok_od, s.rok_do";
 
-            if (vazbaEkovnks && filters.Contains(FilterEkosnks.RezimFin))
+            if (vazbaEkovnks && filters.Contains(FilterEkosnks.rezim_fin))
             {
                 select += ",v.rezim_fin";
             }
@@ -224,7 +224,7 @@ namespace Telvovio.ControlsLogic.Server
             vazbaEkovnks = false;
             vazbaEkovfte = false;
 
-            var filFte = filters.FirstOrDefault(fil => fil.FilterId == FilterEkosnks.NksKod && !fil.IsEmpty && !fil.Value.IsNull);
+            var filFte = filters.FirstOrDefault(fil => fil.FilterId == FilterEkosnks.vazbaIcoNaEkovnks && !fil.IsEmpty && !fil.Value.IsNull);
 
             int idxKoncTre = 0;
             int idxKoncUgc = 0;
@@ -233,7 +233,7 @@ namespace Telvovio.ControlsLogic.Server
             {
                 switch (fil.FilterId)
                 {
-                    case FilterEkosnks.UseKod:
+                    case FilterEkosnks.vazbaNksNaFunkci:
                         GString val = fil.Value.ToString();
                         if (string.IsNullOrEmpty(val))
                             continue;
@@ -243,7 +243,7 @@ namespace Telvovio.ControlsLogic.Server
                         where.Add("f.ixs_fun=?", new IGDbType[] { val });
                         idxKoncUgc = where.Add("f.aktivita=100");
                         continue;
-                    case FilterEkosnks.UcsKod:
+                    case FilterEkosnks.vazbaUcsNaEkovnks:
                         GString valVaznaSkk = fil.Value.ToString();
                         if (string.IsNullOrEmpty(valVaznaSkk))
                             continue;
@@ -269,37 +269,37 @@ namespace Telvovio.ControlsLogic.Server
                 GWhere whr = new GWhere(fil);
                 switch (fil.FilterId)
                 {
-                    case FilterEkosnks.UseKod:
+                    case FilterEkosnks.vazbaNksNaFunkci:
                         continue;
 
-                    case FilterEkosnks.UcsKod:
+                    case FilterEkosnks.vazbaUcsNaEkovnks:
                         continue;
 
-                    case FilterEkosnks.RokOd:
+                    case FilterEkosnks.rok_od:
                         if (vazbaEkovnks)
                             where.Add(new GWhere("v.rok_od", fil));
                         where.Add(new GWhere("s.rok_od", fil));
                         continue;
 
-                    case FilterEkosnks.RokDo:
+                    case FilterEkosnks.rok_do:
                         if (vazbaEkovnks)
                             where.Add(new GWhere("v.rok_do", fil));
                         where.Add(new GWhere("s.rok_do", fil));
                         continue;
 
-                    case FilterEkosnks.RezimFin:
+                    case FilterEkosnks.rezim_fin:
                         if (!vazbaEkovnks)
                             throw new GArgumentException(23400346, 23420025);
                         where.Add(new GWhere("v.rezim_fin", fil));
                         continue;
 
-                    case FilterEkosnks.RezimUct:
+                    case FilterEkosnks.rezim_uct:
                         if (!vazbaEkovnks)
                             throw new GArgumentException(23400348, 23420026);
                         where.Add(new GWhere("v.rezim_uct", fil));
                         continue;
 
-                    case FilterEkosnks.Aktivita:
+                    case FilterEkosnks.aktivita:
                         whr.Column = "s.aktivita";
                         where.Add(whr);
                         if (vazbaEkovnks)
@@ -317,8 +317,8 @@ namespace Telvovio.ControlsLogic.Server
 
                         continue;
 
-                    case FilterEkosnks.NksKod:
-                        whr.Column = "s." + fil.FilterId.ToString();
+                    case FilterEkosnks.vazbaIcoNaEkovnks:
+                        whr.Column = "s.ico";
                         where.Add(whr);
                         continue;
                 }

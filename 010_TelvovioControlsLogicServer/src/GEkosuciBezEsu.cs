@@ -93,10 +93,10 @@ namespace Telvovio.ControlsLogic.Server
 			{
 				switch (filter.FilterId)
 				{
-					case FilterEkosuciBezEsu.F_04_AKTIVITA:
+					case FilterEkosuciBezEsu.aktivita_esu:
 						where.Add(new GWhere("ginsesu.aktivita", filter));
 						break;
-					case FilterEkosuciBezEsu.F_08_ESUTXT:
+					case FilterEkosuciBezEsu.esu_txt:
 						where.Add(new GWhere("ginsesu.esu_txt", filter));
 						break;
 					default:

@@ -94,7 +94,7 @@ namespace Telvovio.ControlsLogic.Server
         #region User code
 
         /// <summary>
-        /// The joined vas.ekovnks table and its conditions are added only when a CisloNks filter is
+        /// The joined vas.ekovnks table and its conditions are added only when a vazbaNksNaEkovnks filter is
         /// present; the select string is left as passed.
         /// </summary>
         private GWhereBuilder VytvorWhere(GFilter<FilterEkosucs>[] filters, ref string select, ref string from)
@@ -104,11 +104,11 @@ namespace Telvovio.ControlsLogic.Server
 
 			foreach(var f in filters)
 			{
-				if(f.FilterId == FilterEkosucs.CisloNks)
+				if(f.FilterId == FilterEkosucs.vazbaNksNaEkovnks)
 				{
 					existRezimUct = true;
 
-					// If CisloNks appears twice, the table is joined again under the same alias,
+					// If vazbaNksNaEkovnks appears twice, the table is joined again under the same alias,
 					// which gives invalid SQL.
 					from += ",vas.ekovnks vnks";
 
@@ -117,14 +117,14 @@ namespace Telvovio.ControlsLogic.Server
 
 
 					// pokud neexistuje aktivita, vyhledavam v aktivnich
-					GFilter<FilterEkosucs> p = filters.Find(FilterEkosucs.Aktivita);
+					GFilter<FilterEkosucs> p = filters.Find(FilterEkosucs.aktivita);
 					if(p != null)
 						where.Add(new GWhere("vnks.aktivita", p));
 					else
 						where.Add("vnks.aktivita=100");
 
 					// podminka omezujici ziskani radku na zaklade z roku do
-					GFilter<FilterEkosucs> rokOd = filters.Find(FilterEkosucs.RokOd);
+					GFilter<FilterEkosucs> rokOd = filters.Find(FilterEkosucs.rok_od);
 					// The year bounds apply to vnks, and in the second pass they are also added as
 					// sucs.rok_od and sucs.rok_do conditions.
 					if (rokOd != null)
@@ -132,7 +132,7 @@ namespace Telvovio.ControlsLogic.Server
 						where.Add(new GWhere("vnks.rok_od", rokOd));
 					}
 
-					GFilter<FilterEkosucs> rokDo = filters.Find(FilterEkosucs.RokDo);
+					GFilter<FilterEkosucs> rokDo = filters.Find(FilterEkosucs.rok_do);
 					if (rokDo != null)
 					{
 						where.Add(new GWhere("vnks.rok_do", rokDo));
@@ -141,21 +141,21 @@ namespace Telvovio.ControlsLogic.Server
 
 			}
 
-			// The second pass needs existRezimUct from the first, so RezimFin or RezimUct without
-			// CisloNks are rejected whatever their order.
+			// The second pass needs existRezimUct from the first, so rezim_fin or rezim_uct without
+			// vazbaNksNaEkovnks are rejected whatever their order.
 			foreach (var f in filters)
 			{
 				GWhere g = new GWhere(f);
 
 				switch (f.FilterId)
 				{
-					case FilterEkosucs.CisloNks: g.Column = "vnks.nks"; break;
-					case FilterEkosucs.RezimFin:
+					case FilterEkosucs.vazbaNksNaEkovnks: g.Column = "vnks.nks"; break;
+					case FilterEkosucs.rezim_fin:
 						if (!existRezimUct)
 							throw new GArgumentException(21000020, 23420025); 
 						g.Column = "vnks.rezim_fin"; 
 						break;
-					case FilterEkosucs.RezimUct:
+					case FilterEkosucs.rezim_uct:
 						if (!existRezimUct)
 							throw new GArgumentException(21000019, 23420026);
 						g.Column = "vnks.rezim_uct"; 

@@ -260,7 +260,7 @@ namespace Telvovio.ControlsLogic.Server
                         where_item.Column = "ginsesu.esu_txt";
                         break;
 
-                    case FilterEkosuus.ixs_fun:
+                    case FilterEkosuus.ekovfus_ixs_fun:
 
                         from += ", vas.ekovfus ekovfus";
                         whrEUFus_Rac.Add("ekovfus.aktivita = 100 and ekovfus.ico = ekosuus.ico and ekovfus.ucs = ekosuus.ucs and ekovfus.uus = ekosuus.uus");
@@ -268,7 +268,7 @@ namespace Telvovio.ControlsLogic.Server
 
                         break;
 
-                    case FilterEkosuus.ks:
+                    case FilterEkosuus.vazbaNksNaEkovnus:
 
                         from += ", vas.ekovnus nus";
                         nus_potrebny = true;
@@ -282,13 +282,13 @@ namespace Telvovio.ControlsLogic.Server
 
                         break;
 
-                    case FilterEkosuus.rokmes_od:
+                    case FilterEkosuus.vazbaNksNaEkovnus_rokmes_od:
 
                         where_item.Column = "nus.rokmes_od";
                         whrEUFusNus.Add(new GWhere("rokmes_od", filter));
                         break;
 
-                    case FilterEkosuus.rokmes_do:
+                    case FilterEkosuus.vazbaNksNaEkovnus_rokmes_do:
 
                         where_item.Column = "nus.rokmes_do";
                         whrEUFusNus.Add(new GWhere("rokmes_do", filter));
@@ -317,7 +317,7 @@ namespace Telvovio.ControlsLogic.Server
 
                         break;
 
-                    case FilterEkosuus.hsdh_rokobd_odp:
+                    case FilterEkosuus.vazbaHistorieOdpisu_rokobd:
                         where_item.Enabled = false;
                         if (where_item.HasValue)
                         {
@@ -325,7 +325,7 @@ namespace Telvovio.ControlsLogic.Server
                         }
                         break;
 
-                    case FilterEkosuus.hsdh_mesobd_odp:
+                    case FilterEkosuus.vazbaHistorieOdpisu_mesobd:
                         where_item.Enabled = false;
                         if (where_item.HasValue)
                         {
@@ -333,7 +333,7 @@ namespace Telvovio.ControlsLogic.Server
                         }
                         break;
 
-                    case FilterEkosuus.hsdh_pumpovano:
+                    case FilterEkosuus.vazbaHistorieOdpisu_pumpovano:
                         where_item.Enabled = false;
                         if (where_item.HasValue)
                         {

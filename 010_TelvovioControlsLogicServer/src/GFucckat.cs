@@ -17,7 +17,7 @@ namespace Telvovio.ControlsLogic.Server
 	{
 		private Telvovio.ControlsLogic.Interface.GFucckatDataSet.SeznamDataTable Trans_GetData(params Telvovio.General.GFilter<Telvovio.ControlsLogic.Interface.FilterFucckat>[] filters)
 		{
-			if (filters.Find(FilterFucckat.Ixp_upr) != null)
+			if (filters.Find(FilterFucckat.sml_ixp_upr) != null)
 			{
 				GFucckatDataSet ds = new GFucckatDataSet();
 				FillDataTable(
@@ -53,12 +53,12 @@ namespace Telvovio.ControlsLogic.Server
 					GWhere w = new GWhere(currentFilter);
 					switch (currentFilter.FilterId)
 					{
-						case FilterFucckat.Ixp_upr:
+						case FilterFucckat.sml_ixp_upr:
 							w.Column = "ixp_upr";
 							add = true;
 							gWhereBuilder.Add(w);
 							break;
-						case FilterFucckat.Ktg_upr:
+						case FilterFucckat.sml_radek_upo:
 
 							w.Column = "radek_upo";
 							w.Operator = OperatorEnum.CaseInsensitiveLikeEquals;

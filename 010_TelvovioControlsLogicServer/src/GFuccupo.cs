@@ -53,7 +53,7 @@ ORDER BY ktg_upo "
 					{
 						switch (currentFilter.FilterId)
 						{
-							case FilterFuccupo.Uponazev:
+							case FilterFuccupo.uponazev:
 								where.Add(
 									new GWhere(
 										PretypujNaString("FUCCUPO.ktg_upo") + SqlConcat + " ' - ' " + SqlConcat + SqlTrim(" FUCCUPO.ktg_upo_txt"),
@@ -76,7 +76,7 @@ ORDER BY ktg_upo "
 								}
 
 								break;
-							case FilterFuccupo.PoukazkyVsechny:
+							case FilterFuccupo.bez_nula_upo:
 								if (!currentFilter.IsEmpty) if (currentFilter.OperatorValueList.Length == 1)
 								{
 									if (currentFilter.Value is GBoolean)

@@ -70,7 +70,7 @@ WHERE ", where,
 					{
 						switch (currentFilter.FilterId)
 						{
-							case FilterFucsden.Nazev:
+							case FilterFucsden.nazev:
 							default:
 								where.Add(new GWhere("FUCSDEN." + currentFilter.FilterId.ToString(), currentFilter));
 								break;

@@ -71,7 +71,7 @@ namespace Telvovio.ControlsLogic.Server
 
 			foreach(GFilter<FilterGincaku> filter in filters)
 			{
-				if(filter.FilterId == FilterGincaku.PrizSAFeNe)
+				if(filter.FilterId == FilterGincaku.licensed_only)
 				{
 					if(((GBoolean)filter.Value).BaseValue)
 					{

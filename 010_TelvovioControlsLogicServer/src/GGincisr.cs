@@ -75,7 +75,7 @@ namespace Telvovio.ControlsLogic.Server
 
         switch (flt.FilterId)
         {
-          case FilterGincisr.PridejVseUdalostiMimoRizeni:
+          case FilterGincisr.PridejVsechnyStavyInsolvence:
             if (!w.IsEmpty && w.FirstOperatorValue.Value as GBoolean == true)
               pridejVsechnyStavyInsolvence = true;
 

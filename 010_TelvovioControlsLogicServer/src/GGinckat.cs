@@ -130,7 +130,7 @@ namespace Telvovio.ControlsLogic.Server
             foreach (var f in filters) {
                 GWhere w = new GWhere(f);
                 switch (f.FilterId) {
-                    case FilterGinckat.PriznakFunkconal: {
+                    case FilterGinckat.PouzeFUC: {
                             if (!f.IsEmpty && f.OperatorValueList.Length == 1 && f.Value is GInt16 && (f.Value as GInt16).BaseValue == (Int16)1) {
                                 onlyFuc = true;
                             }

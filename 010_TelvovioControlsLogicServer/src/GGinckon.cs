@@ -32,7 +32,7 @@ namespace Telvovio.ControlsLogic.Server
 
 			foreach(GFilter<FilterGinckon> filter in filters)
 			{
-				if(filter.FilterId == FilterGinckon.PrizSAFeNe)
+				if(filter.FilterId == FilterGinckon.existing_alv_only)
 				{
 					if(((GBoolean)filter.Value).BaseValue)
 					{

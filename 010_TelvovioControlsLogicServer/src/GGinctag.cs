@@ -120,7 +120,7 @@ namespace Telvovio.ControlsLogic.Server
     {
       bool bIsFilterFazeIns = true;
       foreach (var flt in filters)
-        if (flt.FilterId == FilterGinctag.Gincfaz_faze_ins && !flt.IsEmpty)
+        if (flt.FilterId == FilterGinctag.PouzeVazaneNaFaze && !flt.IsEmpty)
           bIsFilterFazeIns = false;
 
       // vytvoření filtrů sloupeců pro ApplyClientFilter
@@ -154,7 +154,7 @@ namespace Telvovio.ControlsLogic.Server
 
         switch (flt.FilterId)
         {
-          case FilterGinctag.Gincfaz_faze_ins:
+          case FilterGinctag.PouzeVazaneNaFaze:
             if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean) == true)
             {
               w = new GWhere(
@@ -170,14 +170,14 @@ namespace Telvovio.ControlsLogic.Server
             }
             break;
 
-          case FilterGinctag.Ginctem_tema:
+          case FilterGinctag.ExistujeVTabulce:
             string tabulka = flt.Value?.ToString();
             if (tabulka != null)
               tabulka = Regex.Replace(tabulka, "[^A-Za-z0-9_]", string.Empty);
             w.SetInSubselect("typ_ag", "SELECT DISTINCT tag.typ_ag FROM vas."+tabulka+" tag");
             break;
 
-          case FilterGinctag.Gincpar_as_zadosti:
+          case FilterGinctag.NeniExterniSystemNeboNulovyPrizEss:
             if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean) == true)
             {
               w = new GWhere(

@@ -111,7 +111,7 @@ namespace Telvovio.ControlsLogic.Server
             if (from == null)
               from = "";
             break;
-          case FilterGinctem.Ginctag_typ_ag:
+          case FilterGinctem.faze:
             w.Column = "gincpaf.faze";
             from = from + ",vas.gincpar gincpar";
             w.SetTextWhereWithQM(
@@ -121,7 +121,7 @@ namespace Telvovio.ControlsLogic.Server
               w.WhereQM + " AND gincpaf.param=ginctem.tema))",
               w.WhereValues);
             break;
-          case FilterGinctem.Gincpar_ipisu:
+          case FilterGinctem.JenSestavySPrizIpa:
             if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean) == true)
             {
               w.SetTextWhere("ginctem.tema IN (SELECT ginsalv.tema FROM vas." +
@@ -135,7 +135,7 @@ namespace Telvovio.ControlsLogic.Server
               w.Enabled = false;
             }
             break;
-          case FilterGinctem.Gincpar_mdis:
+          case FilterGinctem.JenTemataMdf:
             if (!w.IsEmpty && (w.FirstOperatorValue.Value as GBoolean) == true)
             {
               w.SetTextWhere("ginctem.tema IN (SELECT ginsalv.tema FROM vas.ginsalv ginsalv WHERE ginsalv.typ_alv IN ('MDF'))");

@@ -45,7 +45,7 @@ namespace Telvovio.ControlsLogic.Server
 
 			foreach(GFilter<FilterGincuda> filter in filters)
 			{
-				if(filter.FilterId == FilterGincuda.PrizSAFeNe)
+				if(filter.FilterId == FilterGincuda.licensed_only)
 				{
 					if(((GBoolean)filter.Value).BaseValue)
 					{

@@ -19,7 +19,7 @@ namespace Telvovio.ControlsLogic.Server
       foreach (GFilter<FilterGinsblg> filter in filters)
       {
         GWhere where = new GWhere((IGFilter)filter);
-        if (filter.FilterId == FilterGinsblg.FUNKCIONAR_ID)
+        if (filter.FilterId == FilterGinsblg.ixs_fun)
         {
           // Non-negative AND is used, so both sides are always evaluated; the officer filter value
           // is kept only when it is non-blank and the licence exists, otherwise the filter is

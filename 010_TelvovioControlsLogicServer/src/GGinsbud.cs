@@ -96,7 +96,7 @@ namespace Telvovio.ControlsLogic.Server
             {
                 GWhere where1 = new GWhere(filter);
 
-                if(filter.FilterId == FilterGinsbud.SpiProOsobu)
+                if(filter.FilterId == FilterGinsbud.ixs_spi)
                 {
                     if(!filter.IsEmpty && filter.OperatorValueList.Length == 1)
                     {

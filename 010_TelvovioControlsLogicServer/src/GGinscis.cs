@@ -50,7 +50,7 @@ FROM vas.ginscis ginscis";
 			{
 				var where = new GWhere(filter);
 				var filterId = (FilterGinscis) filter.FilterId;
-				if (filterId == FilterGinscis.onlyCallsINo)
+				if (filterId == FilterGinscis.PouzeProAgendu)
 				{
 					if (!where.IsEmpty && !((GString)where.FirstOperatorValue.Value).IsNullOrEmpty)
 					{

@@ -199,10 +199,10 @@ WHERE ";
 				FilterGinscisCiselnik ff = (FilterGinscisCiselnik) filter.FilterId;
 				switch (ff) 
 				{
-				case FilterGinscisCiselnik.sloupecKlic:
+				case FilterGinscisCiselnik.klic:
 					where.Column = sloupecKlic.BaseValueTrimmed;
 					break;
-				case FilterGinscisCiselnik.sloupecHodnota:
+				case FilterGinscisCiselnik.hodnota:
 					where.Column = sloupecHodnota.BaseValueTrimmed;
 					break;
 				}

@@ -90,23 +90,23 @@ namespace Telvovio.ControlsLogic.Server
                         ssl_oblast = filter.Value.ToString();
                         gWhere.Enabled = false;
                         break;
-                    case FilterGinsfun.RefAktivita:
+                    case FilterGinsfun.VrfuAktivita:
                         jeSFE = true;
                         gWhere.Column = "vrfu.aktivita";
                         break;
-                    case FilterGinsfun.TrvaleVyrazena:
+                    case FilterGinsfun.ReferentAktivita:
                         jePredpis = true;
                         gWhere.Column = "ginsref.aktivita";
                         break;
-                    case FilterGinsfun.RefStRoz:
+                    case FilterGinsfun.GinvreuStUtajId:
                         jeInvestici = true;
                         gWhere.Column = "ginvreu.st_utaj_id";
                         break;
-                    case FilterGinsfun.RefDen:
+                    case FilterGinsfun.VrfuIxpDen:
                         jeSFE = true;
                         gWhere.Column = "vrfu.ixp_den";
                         break;
-                    case FilterGinsfun.RefSubrada:
+                    case FilterGinsfun.VrfuSubrada:
                         jeSFE = true;
                         gWhere.Column = "vrfu.subrada";
                         break;
@@ -244,15 +244,15 @@ namespace Telvovio.ControlsLogic.Server
                             gWhere.Enabled = false;
                         }
                         break;
-                    case FilterGinsfun.NicOrg:
+                    case FilterGinsfun.EkoIco:
                         gFilterIco = filter;
                         gWhere.Enabled = false;
                         break;
-                    case FilterGinsfun.NicRok:
+                    case FilterGinsfun.EkoRok:
                         gFilterRok = filter;
                         gWhere.Enabled = false;
                         break;
-                    case FilterGinsfun.NicFu:
+                    case FilterGinsfun.EkoUcs:
                         gFilterNitemLevel2 = filter;
                         from += ", vas.ekovfns ekovfns ";
                         retval.Add("ekovfns.ixs_fun=ginsfun.ixs_fun");
@@ -262,7 +262,7 @@ namespace Telvovio.ControlsLogic.Server
                         // seen.
                         if (gFilterIco == null)
                         {
-                            gFilterIco = filters.Find(FilterGinsfun.NicOrg);
+                            gFilterIco = filters.Find(FilterGinsfun.EkoIco);
                         }
                         if (gFilterIco != null)
                         {
@@ -270,13 +270,13 @@ namespace Telvovio.ControlsLogic.Server
                         }
                         gWhere.Column = "ekovfns.ucs";
                         break;
-                    case FilterGinsfun.NicSeg:
+                    case FilterGinsfun.EkoNks:
                         from += ", vas.ekovfte ekovfte ";
                         retval.Add("ekovfte.ixs_fun=ginsfun.ixs_fun");
                         retval.Add("ekovfte.aktivita=100");
                         if (gFilterIco == null)
                         {
-                            gFilterIco = filters.Find(FilterGinsfun.NicOrg);
+                            gFilterIco = filters.Find(FilterGinsfun.EkoIco);
                         }
                         if (gFilterIco != null)
                         {
@@ -284,13 +284,13 @@ namespace Telvovio.ControlsLogic.Server
                         }
                         gWhere.Column = "ekovfte.nks";
                         break;
-                    case FilterGinsfun.NicPol:
+                    case FilterGinsfun.EkoUus:
                         from += ", vas.ekovfus ekovfus ";
                         retval.Add("ekovfus.ixs_fun=ginsfun.ixs_fun");
                         retval.Add("ekovfus.aktivita=100");
                         if (gFilterIco == null)
                         {
-                            gFilterIco = filters.Find(FilterGinsfun.NicOrg);
+                            gFilterIco = filters.Find(FilterGinsfun.EkoIco);
                         }
                         if (gFilterIco != null)
                         {
@@ -300,7 +300,7 @@ namespace Telvovio.ControlsLogic.Server
                         // Each is searched in the array when it has not yet been met in the loop.
                         if (gFilterNitemLevel2 == null)
                         {
-                            gFilterNitemLevel2 = filters.Find(FilterGinsfun.NicFu);
+                            gFilterNitemLevel2 = filters.Find(FilterGinsfun.EkoUcs);
                         }
                         if (gFilterNitemLevel2 != null)
                         {
@@ -331,9 +331,9 @@ namespace Telvovio.ControlsLogic.Server
                                     ixp1Ieaf);
 
                                 if (gFilterIco == null)
-                                    gFilterIco = filters.Find(FilterGinsfun.NicOrg);
+                                    gFilterIco = filters.Find(FilterGinsfun.EkoIco);
                                 if (gFilterRok == null)
-                                    gFilterRok = filters.Find(FilterGinsfun.NicRok);
+                                    gFilterRok = filters.Find(FilterGinsfun.EkoRok);
 
                                 IGDbType ico = ((object)gFilterIco != null) ? gFilterIco.Value
                                     : SelectImmediateString("SELECT ico FROM " + podSysId + "spid WHERE ixp=?", ixp1Ieaf);
@@ -425,7 +425,7 @@ namespace Telvovio.ControlsLogic.Server
                         }
                         break;
 
-                    case FilterGinsfun.FilterByMustillDoctors:
+                    case FilterGinsfun.GpcIcoOrSharedIco:
                         {
                             if (!gWhere.IsEmpty && ((GBoolean)gWhere.FirstOperatorValue.Value) == true)
                             {
@@ -441,7 +441,7 @@ namespace Telvovio.ControlsLogic.Server
                         }
                         break;
 
-                    case FilterGinsfun.OrgIco:
+                    case FilterGinsfun.IcoOrSharedIco:
                         if (!gWhere.IsEmpty && gWhere.FirstOperatorValue.Value is GString orgIco)
                         {
                             gWhere.Enabled = true;

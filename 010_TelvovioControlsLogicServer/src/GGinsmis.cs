@@ -41,7 +41,7 @@ namespace Telvovio.ControlsLogic.Server
         {
           // Applies only with exactly one value; an empty or null ixs_spi adds no condition, so
           // all rooms are listed.
-          case FilterGinsmis.PouzeSneuborovanych:
+          case FilterGinsmis.ixs_spi:
             if (!filter.IsEmpty && (filter.OperatorValueList.Length == 1))
             {
               GString ixs_spi = (GString)filter.Value;

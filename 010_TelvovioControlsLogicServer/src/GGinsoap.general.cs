@@ -31,7 +31,7 @@ namespace Telvovio.ControlsLogic.Server
 
 				switch (filter.FilterId)
 				{
-					case Interface.FilterGinsoap.AktivniOdDo:
+					case Interface.FilterGinsoap.pouzePlatne:
 						if (filter.Value is GBoolean && filter.Value as GBoolean == new GBoolean(true))
 						{
 							GDateTime now = new GDateTime(System.DateTime.Now);
@@ -41,7 +41,7 @@ namespace Telvovio.ControlsLogic.Server
 						break;
 
 					default:
-						if (filter.FilterId >= 0 && filter.FilterId < Interface.FilterGinsoap.AktivniOdDo)
+						if (filter.FilterId >= 0 && filter.FilterId < Interface.FilterGinsoap.pouzePlatne)
 						{
 							where.Column = string.Format("ginsoap.{0}", filter.FilterId);
 							wheres.Add(where);

@@ -77,7 +77,7 @@ namespace Telvovio.ControlsLogic.Server
 			  // JenSiZmenu is a flag, not a column, so it must not reach the SQL as a condition.
 			  whereItem.Enabled = false; 	
 			break;
-          case FilterGinsorj.VsechnyVedouci:
+          case FilterGinsorj.GpcIcoOrSharedIco:
         if (!whereItem.IsEmpty && (whereItem.FirstOperatorValue.Value as GBoolean) == true)
         {
           whereItem.Enabled = true;
@@ -90,7 +90,7 @@ namespace Telvovio.ControlsLogic.Server
           whereItem.Enabled = false;
         }
         break;
-        case FilterGinsorj.IcoOrg:
+        case FilterGinsorj.IcoOrSharedIco:
         // Only a GString value triggers the ico condition; any other value type disables the
         // filter.
         if (!whereItem.IsEmpty && whereItem.FirstOperatorValue.Value is GString ico)

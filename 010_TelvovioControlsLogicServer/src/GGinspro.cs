@@ -64,10 +64,10 @@ namespace Telvovio.ControlsLogic.Server
 			{
 				GWhere sqlWhere = new GWhere(filter);
 
-				// ciselnik_rezie is never sent as a column condition. With exactly one non-empty
+				// VtvlIxsTyp is never sent as a column condition. With exactly one non-empty
 				// value, it limits products to the active ginvtvl rows of that type; otherwise it
 				// has no effect.
-				if (filter.FilterId == FilterGinspro.ciselnik_rezie)
+				if (filter.FilterId == FilterGinspro.VtvlIxsTyp)
 				{
 					if (!filter.IsEmpty && filter.OperatorValueList.Length == 1)
 					{

@@ -56,17 +56,17 @@ namespace Telvovio.ControlsLogic.Server
                 bool filtrovat = true;
                 switch (filter.FilterId)
                 {
-                    case FilterGinspsc.ginspsc_stat:
+                    case FilterGinspsc.stat:
                         if ((GInt16)filter.Value != GInt16.Null)
                         {
-                            where.Column = $"gincsta.{FilterGinspsc.ginspsc_stat}";
+                            where.Column = $"gincsta.{FilterGinspsc.stat}";
                         }
                         else
                         {
                             filtrovat = false;
                         }
                         break;
-                    case FilterGinspsc.gincsta_stat_txt:
+                    case FilterGinspsc.stat_txt:
                         where.Column = $"gincsta.{filter.FilterId}";
                         break;
                     default:

@@ -35,7 +35,7 @@ namespace Telvovio.ControlsLogic.Server
             {
                 var whCol = new GWhere(filtrInfo);
 
-                if (filtrInfo.FilterId == FilterGinssbu.WtihIxs_spi)
+                if (filtrInfo.FilterId == FilterGinssbu.ixs_spi)
                 {
                     if (!filtrInfo.IsEmpty && filtrInfo.OperatorValueList.Length == 1)
                     {

@@ -55,7 +55,7 @@ namespace Telvovio.ControlsLogic.Server
             {
                 var whCol = new GWhere(filtrInfo);
 
-                if (filtrInfo.FilterId == FilterGinsstv.VyhledatTypStupenOVla)
+                if (filtrInfo.FilterId == FilterGinsstv.VtvlIxsTyp)
                 {
                     if (!filtrInfo.IsEmpty && filtrInfo.OperatorValueList.Length == 1)
                     {

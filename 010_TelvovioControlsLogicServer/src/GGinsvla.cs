@@ -78,7 +78,7 @@ namespace Telvovio.ControlsLogic.Server
 
                 switch (filtrInfo.FilterId)
                 {
-                    case FilterGinsvla.VyhledatStupenOvla:
+                    case FilterGinsvla.VtvlIxsTyp:
                         if (!filtrInfo.IsEmpty)
                         {
                             GWhere wh = new GWhere("g.ixs_typ", filtrInfo);
@@ -87,7 +87,7 @@ namespace Telvovio.ControlsLogic.Server
                         whCol.Enabled = false;
                         break;
 
-                    case FilterGinsvla.VyhledatRpp:
+                    case FilterGinsvla.VrppIxsTyp:
                         if (!filtrInfo.IsEmpty)
                         {
                             GWhere wh = new GWhere("w.ixs_typ", filtrInfo);

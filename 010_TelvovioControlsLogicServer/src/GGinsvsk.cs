@@ -179,7 +179,7 @@ namespace Telvovio.ControlsLogic.Server
             foreach (var f in filters) {
                 GWhere w = new GWhere(f);
                 switch (f.FilterId) {
-                    case FilterGinsvsk.PouzeKoncoveSkartacniRezimy: {
+                    case FilterGinsvsk.JenKoncove: {
                         if (!w.IsEmpty) {
                             jenKoncove = (bool)(f.Value as GBoolean);
                         }

@@ -58,7 +58,7 @@ namespace Telvovio.ControlsLogic.Server
                     // An empty value disables the filter instead of matching empty. A row matches
                     // if it has no responsible function, or if that function shares ixs_su with
                     // the given one.
-                    case FilterIntsext.FilterFormulare:
+                    case FilterIntsext.ZodpovednaOsobaDleIxsFun:
                         value = column.Value.ToString();
                         if (string.IsNullOrEmpty(value))
                             whereColumn.Enabled = false;
@@ -69,7 +69,7 @@ namespace Telvovio.ControlsLogic.Server
                         break;
                     // Only links with aktivita 100 count; the correlated subquery relies on the
                     // intsext alias in the outer FROM.
-                    case FilterIntsext.MemberType:
+                    case FilterIntsext.PovolenDleTypuDokumentuVIntvaty:
                         value = column.Value.ToString();
                         if (string.IsNullOrEmpty(value))
                             whereColumn.Enabled = false;
@@ -78,7 +78,7 @@ namespace Telvovio.ControlsLogic.Server
                                 "( EXISTS (SELECT * FROM " + Configuration.Schema + "intvaty intvaty WHERE intvaty.ixs_ext = intsext.ixs_ext AND intvaty.aktivita=100 AND intvaty.ixs_typ = ?))",
                                 new GString(value));
                         break;
-                    case FilterIntsext.VariabilityType:
+                    case FilterIntsext.PovolenDleTypuDokumentuVIntvpty:
                         value = column.Value.ToString();
                         if (string.IsNullOrEmpty(value))
                             whereColumn.Enabled = false;

@@ -98,23 +98,23 @@ namespace Telvovio.ControlsLogic.Server
                 GWhere w = new GWhere(filter);
                 switch (filter.FilterId)
                 {
-                    case FilterRozddde.RokKeFiltraci:
+                    case FilterRozddde.rok:
                         rokInt = (filter.Value);
                         break;
-                    case FilterRozddde.Drd:
+                    case FilterRozddde.drd:
                         drdInt = filter.Value;
                         break;
-                    case FilterRozddde.Mesic:
+                    case FilterRozddde.mesic:
                         mesic = filter.Value;
                         break;
-                    case FilterRozddde.Nazev:
+                    case FilterRozddde.nazev:
                         nazev = filter.Value;
                         break;
                     case FilterRozddde.Uzmo:
                         uzmo = filter.Value;
                         break;
 
-                    case FilterRozddde.Subrada:
+                    case FilterRozddde.subrada:
                         if (filter.Value.IsNull || filter.Value.ToString() == "")
                             break;
 
@@ -130,13 +130,13 @@ namespace Telvovio.ControlsLogic.Server
                         }
                         break;
 
-                    case FilterRozddde.ICO:
+                    case FilterRozddde.ico:
                         Ico = filter.Value;
                         break;
-                    case FilterRozddde.Ucs:
+                    case FilterRozddde.ucs:
                         ucs = filter.Value;
                         break;
-                    case FilterRozddde.Plusdde:
+                    case FilterRozddde.gplus:
                         GPlusdde GPluds = filter as GPlusdde;
                         string sqlPlusdde = null;
                         GWhereBuilder wherePlusdde = new GWhereBuilder();

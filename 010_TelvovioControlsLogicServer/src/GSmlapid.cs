@@ -60,10 +60,10 @@ namespace Telvovio.ControlsLogic.Server
                 var whe = new GWhere(filter);
                 switch (filter.FilterId)
                 {
-                    case FilterSmlapid.IxpSmlPri:
+                    case FilterSmlapid.ixp_sml_pri:
                         whe.Column = "smlapid.ixp_sml_pri";
                         break;
-                    case FilterSmlapid.AcSmlastx:
+                    case FilterSmlapid.fast:
                         whe = GFastFilterServer.VytvorWhere<FilterSmlapid>((GFastFilter<FilterSmlapid>)filter, new GFastFilterServerDef<FilterSmlapid>()
                         {
                             FilterId = FilterSmlapid.ac_sml,
@@ -72,10 +72,10 @@ namespace Telvovio.ControlsLogic.Server
                             Method = GFastFilterServerMethod.EndsWith,
                         });
                         break;
-                    case FilterSmlapid.AcSml:
+                    case FilterSmlapid.ac_sml:
                         whe.Column = "smlspid.ac_sml";
                         break;
-                    case FilterSmlapid.FilterSmlStavDisable:
+                    case FilterSmlapid.SmlStavDisable:
                         // do zadne where to nejde, protoze se neni co testovat, je to parametrizovana logika, ktera se jen pouzije a vyvola dalsi chovani
                         whe.Enabled = false; // aby se neaplikoval filter na SmlStavem
                         var vFilterSmlStavDisable = (filter)?.Value as GBoolean;

@@ -65,12 +65,12 @@ namespace Telvovio.ControlsLogic.Server
 
 
             // oznacime ty, ktere nemam povolene
-            if (filters == null || filters.Length != 1 || (filters.Length == 1 && !filters.Contains(FilterSslsden.SFilterDenikVse)))
+            if (filters == null || filters.Length != 1 || (filters.Length == 1 && !filters.Contains(FilterSslsden.PouzeUzivatelskeDeniky)))
             // necelý den se používá stejný filtr pro spisovku do deníku a do spisů ale v tomto případě je rozdíl
             // když je nastaven sslden=-1, pak se vrací jen den povolené rolí aktuálního uživatele pro pracem s deníkem
             // proto není nutné testovat povolené/nepovolené.
             {
-                GSslsdenDataSet.SeznamDataTable allowedDays = Trans_GetData(new GFilter<FilterSslsden>(FilterSslsden.SFilterDenikVse,
+                GSslsdenDataSet.SeznamDataTable allowedDays = Trans_GetData(new GFilter<FilterSslsden>(FilterSslsden.PouzeUzivatelskeDeniky,
                    OperatorEnum.Equal, new GBoolean(true)));
                 if (allowedDays != null && allowedDays.Rows.Count > 0)
                 {
@@ -113,7 +113,7 @@ namespace Telvovio.ControlsLogic.Server
                 GWhere where = new GWhere(filter);
                 switch (filter.FilterId)
                 {
-                    case FilterSslsden.SFilterDenikVse:
+                    case FilterSslsden.PouzeUzivatelskeDeniky:
                         if (!where.IsEmpty && where.FirstOperatorValue.Value as GBoolean == true)
                         {
                             where = new GWhere(GetUserAllowed2() + " > 0", SessionInfo.LogPorCislo);
@@ -123,7 +123,7 @@ namespace Telvovio.ControlsLogic.Server
                             where.Enabled = false;
                         }
                         break;
-                    case FilterSslsden.SFilterTypAgenda:
+                    case FilterSslsden.SVazbouNaAgendu:
                         if (!where.IsEmpty)
                         {
                             useSVazbouNaAgendu = true;
@@ -136,7 +136,7 @@ namespace Telvovio.ControlsLogic.Server
                             where.Enabled = false;
                         }
                         break;
-                    case FilterSslsden.SFilterIxsTre:
+                    case FilterSslsden.IxsTre:
                         if (!where.IsEmpty)
                         {
                             useIxsTre = true;
@@ -149,7 +149,7 @@ namespace Telvovio.ControlsLogic.Server
                             where.Enabled = false;
                         }
                         break;
-                    case FilterSslsden.SFilterStUtaj02:
+                    case FilterSslsden.StupenUtajeniId:
                         useStu = true;
                         where.Column = "sslvstu.st_utaj_id";
                         whereBuilder.Add("sslvstu.sslden = sslsden.sslden");

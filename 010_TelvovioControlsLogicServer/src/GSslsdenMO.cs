@@ -62,7 +62,7 @@ namespace Telvovio.ControlsLogic.Server
             foreach (GFilter<FilterSslsdenMO> filter in filters)
             {
                 GWhere where = new GWhere(filter);
-                if (filter.FilterId == FilterSslsdenMO.STxtUtaj02)
+                if (filter.FilterId == FilterSslsdenMO.StupenUtajeniId)
                 {
                     where.Column = "sslvstu.st_utaj_id";
                 }

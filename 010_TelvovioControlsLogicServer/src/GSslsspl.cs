@@ -106,7 +106,7 @@ public partial class GSslsspl : GAppLogic, ELDENIAServerGenerator482, IGSslsspl
     // "Vsechno" with the Equal operator widens activity to 100 and 500; otherwise an explicit
     // Aktivita filter decides, or 100 is used by default.
     bool vsechno = (filters.Find(FilterSslsspl.Vsechno)?.Operator == OperatorEnum.Equal);
-    bool jeAktivita = (filters.Find(FilterSslsspl.Aktivita) is not null);
+    bool jeAktivita = (filters.Find(FilterSslsspl.aktivita) is not null);
     if (vsechno)
       whereSslsspl.Add("sslsspl.aktivita IN (100,500)");
     else if (!jeAktivita)

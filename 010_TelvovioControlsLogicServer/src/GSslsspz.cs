@@ -59,12 +59,12 @@ public partial class GSslsspz : GAppLogic, ELDENIAServerGenerator482, IGSslsspz
       WhereExpression w = new WhereExpression(f);
       switch (f.FilterId)
       {
-        case FilterSslsspz.Aktivita:
+        case FilterSslsspz.aktivita:
           w.Column = "sslsspz.aktivita";
           where.Add(w);
-          // When VcetneNadrazenych is also present, that case adds the plan condition, so skipping
+          // When aktivita_plan is also present, that case adds the plan condition, so skipping
           // it here avoids adding it twice.
-          if (filters.Find(FilterSslsspz.VcetneNadrazenych) is not null)
+          if (filters.Find(FilterSslsspz.aktivita_plan) is not null)
             break;
           where.Add(WhereExpression.Exists(
             "SELECT 1 FROM vas.sslsspl sslsspl",
@@ -74,7 +74,7 @@ public partial class GSslsspz : GAppLogic, ELDENIAServerGenerator482, IGSslsspz
               new WhereExpression("sslsspl.aktivita", f),
             })));
           break;
-        case FilterSslsspz.VcetneNadrazenych:
+        case FilterSslsspz.aktivita_plan:
           where.Add(WhereExpression.Exists(
             "SELECT 1 FROM vas.sslsspl sslsspl",
             new WhereBuilder(new[]

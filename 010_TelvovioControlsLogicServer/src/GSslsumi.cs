@@ -58,7 +58,7 @@ namespace Telvovio.ControlsLogic.Server
                 GWhere where = new GWhere(filter);
                 switch (filter.FilterId)
                 {
-                    case FilterSslsumi.sslsumi_ixs_su:
+                    case FilterSslsumi.ixs_su:
                         if (where.IsEmpty)
                         {
                             where.Column = filter.FilterId.ToString();
@@ -69,7 +69,7 @@ namespace Telvovio.ControlsLogic.Server
                             where.Column = $"sslsumi.{filter.FilterId}";
                         }
                         break;
-                    case FilterSslsumi.tylko_SU:
+                    case FilterSslsumi.AktualSpisUzel:
                         if (filter.Value.Equals(new GBoolean(true)))
                         {
                             where = new GWhere("sslsumi.ixs_su", OperatorEnum.Rovno, SessionInfo.IxsSu);
@@ -80,7 +80,7 @@ namespace Telvovio.ControlsLogic.Server
                             where.Enabled = false;
                         }
                         break;
-                    case FilterSslsumi.tylko_AktuaSS:
+                    case FilterSslsumi.AktualStrediskoSU:
                         if (filter.Value.Equals(new GBoolean(true)))
                         {
 

@@ -32,24 +32,24 @@ namespace Telvovio.ControlsLogic.Server
                 GWhere gw = new GWhere(filter);
                 switch (filter.FilterId)
                 {
-                    case FilterSzrsage.ixs_fun_podrezim:
+                    case FilterSzrsage.ixs_fun:
                         gw.Column = "szrvaro.ixs_fun";
                         gw.SetInSubselect("szrsage.agenda", "SELECT szrvaro.agenda FROM vas.szrvaro szrvaro WHERE szrvaro.aktivita=100 AND ", new GWhereBuilder(gw));
                         where.Add(gw);
                         break;
-                    case FilterSzrsage.faze_orezim:
+                    case FilterSzrsage.faze:
                         gw.Column = "szrvagf.faze";
                         whereOr.Add(GWhere.InSubselect("szrsage.agenda", "SELECT szrvagf.agenda FROM vas.szrvagf szrvagf WHERE szrvagf.aktivita=100 AND ", gw));
                         break;
-                    case FilterSzrsage.ixs_typ_orezim:
+                    case FilterSzrsage.ixs_typ:
                         gw.Column = "szrvagt.ixs_typ";
                         whereOr.Add(GWhere.InSubselect("szrsage.agenda", "SELECT szrvagt.agenda FROM vas.szrvagt szrvagt WHERE szrvagt.aktivita=100 AND ", gw));
                         break;
-                    case FilterSzrsage.ixp_den_orezim:
+                    case FilterSzrsage.ixp_den:
                         gw.Column = "szrvagk.ixp_den";
                         whereOr.Add(GWhere.InSubselect("szrsage.agenda", "SELECT szrvagk.agenda FROM vas.szrvagk szrvagk WHERE szrvagk.aktivita=100 AND ", gw));
                         break;
-                    case FilterSzrsage.typ_phl_orezim:
+                    case FilterSzrsage.typ_phl:
                         gw.Column = "szrvagp.typ_phl";
                         whereOr.Add(GWhere.InSubselect("szrsage.agenda", "SELECT szrvagp.agenda FROM vas.szrvagp szrvagp WHERE szrvagp.aktivita=100 AND ", gw));
                         break;

@@ -40,9 +40,9 @@ namespace Telvovio.ControlsLogic.Server
                 switch (filter.FilterId)
                 {
                     case FilterSzrsagr.ixs_fun:
-                    case FilterSzrsagr.ixs_fun_v_ose:
-                    case FilterSzrsagr.ixs_fun_rol:
-                        if ((filter.FilterId == FilterSzrsagr.ixs_fun) || ((filter.FilterId != FilterSzrsagr.ixs_fun_rol) && (Configuration.GetDatabaseParameter("gin_iszr_funrol", 0) <= 0)))
+                    case FilterSzrsagr.ixs_fun_varo:
+                    case FilterSzrsagr.ixs_fun_vfar:
+                        if ((filter.FilterId == FilterSzrsagr.ixs_fun) || ((filter.FilterId != FilterSzrsagr.ixs_fun_vfar) && (Configuration.GetDatabaseParameter("gin_iszr_funrol", 0) <= 0)))
                         {
                         gw.Column = "szrvaro.ixs_fun";
                         gw.SetInSubselect("szrsagr.agenda", "SELECT szrvaro.agenda FROM vas.szrvaro szrvaro WHERE szrvaro.aktivita=100 AND ", new GWhereBuilder(gw));
@@ -58,19 +58,19 @@ namespace Telvovio.ControlsLogic.Server
                             where.Add("szrvfar.aktivita=100");
                         }
                         break;
-                    case FilterSzrsagr.faze_orezim:
+                    case FilterSzrsagr.faze:
                         gw.Column = "szrvagf.faze";
                         whereOr.Add(GWhere.InSubselect("szrsagr.agenda", "SELECT szrvagf.agenda FROM vas.szrvagf szrvagf WHERE szrvagf.aktivita=100 AND ", gw));
                         break;
-                    case FilterSzrsagr.ixs_typ_orezim:
+                    case FilterSzrsagr.ixs_typ:
                         gw.Column = "szrvagt.ixs_typ";
                         whereOr.Add(GWhere.InSubselect("szrsagr.agenda", "SELECT szrvagt.agenda FROM vas.szrvagt szrvagt WHERE szrvagt.aktivita=100 AND ", gw));
                         break;
-                    case FilterSzrsagr.ixp_den_orezim:
+                    case FilterSzrsagr.ixp_den:
                         gw.Column = "szrvagk.ixp_den";
                         whereOr.Add(GWhere.InSubselect("szrsagr.agenda", "SELECT szrvagk.agenda FROM vas.szrvagk szrvagk WHERE szrvagk.aktivita=100 AND ", gw));
                         break;
-                    case FilterSzrsagr.typ_phl_orezim:
+                    case FilterSzrsagr.typ_phl:
                         gw.Column = "szrvagp.typ_phl";
                         whereOr.Add(GWhere.InSubselect("szrsagr.agenda", "SELECT szrvagp.agenda FROM vas.szrvagp szrvagp WHERE szrvagp.aktivita=100 AND ", gw));
                         break;

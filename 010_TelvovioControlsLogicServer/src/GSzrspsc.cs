@@ -30,14 +30,14 @@ namespace Telvovio.ControlsLogic.Server
     }
 
     /// <summary>
-    /// Maps each filter to a column. The PSC filter goes to psc on newer databases and to the
+    /// Maps each filter to a column. The psc filter goes to psc on newer databases and to the
     /// numeric posta_kod on older ones. All other filters use the enum name as the column name.
     /// </summary>
     private GWhereBuilder VytvorWhere(GFilter<FilterSzrspsc>[] filters) {
       var builder = new GWhereBuilder();
       foreach(GFilter<FilterSzrspsc> filter in filters) {
         var where = new GWhere(filter);
-        if(filter.FilterId == FilterSzrspsc.PSC) {
+        if(filter.FilterId == FilterSzrspsc.psc) {
           if(ServerContext.TestMinDbVersion(368,3,36, 368,4,6)) {
             where.Column = "psc";
             // The psc column is text, so every value that is not already a GString is converted

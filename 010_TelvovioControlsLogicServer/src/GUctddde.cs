@@ -73,7 +73,7 @@ namespace Telvovio.ControlsLogic.Server
             {
                 switch (filter.FilterId)
                 {
-                    case FilterUctddde.filtrTyp:
+                    case FilterUctddde.typ:
                         // The type filter only chooses the source tables and never becomes a where
                         // condition.
                         typ = GInt16.Parse(filter.Value);
@@ -89,7 +89,7 @@ namespace Telvovio.ControlsLogic.Server
                         builder.Add(whereCisloDo);
                         break;
 
-                    case FilterUctddde.filtrHledej:
+                    case FilterUctddde.subrada:
                         //test jestli se nejedná o seznam, pokud je to seznam tak nechceme do wherebuilderu přidat like
                         GWhere w;
 						// An empty search filter adds no condition.

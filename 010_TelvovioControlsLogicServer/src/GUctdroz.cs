@@ -34,13 +34,13 @@ namespace Telvovio.ControlsLogic.Server
             #endregion
 
             GUctdrozDataSet.SeznamDataTable ids = new GUctdrozDataSet.SeznamDataTable();
-            // First throws when no napovedaID filter is present. Its value selects the code
+            // First throws when no NapovedaColumn filter is present. Its value selects the code
             // column, so it must not become a row condition.
-            GFilter<FilterUctdroz> filter = filters.First(filter => filter.FilterId == FilterUctdroz.napovedaID);
+            GFilter<FilterUctdroz> filter = filters.First(filter => filter.FilterId == FilterUctdroz.NapovedaColumn);
             filter.Enabled = false;
-            // The disableInvalid filter is optional. It is disabled here and applied below as an
+            // The CntKnihyOnly filter is optional. It is disabled here and applied below as an
             // EXISTS clause instead of a column match.
-            GFilter<FilterUctdroz> filterOnlyValid = filters.FirstOrDefault(filter => filter.FilterId == FilterUctdroz.disableInvalid);
+            GFilter<FilterUctdroz> filterOnlyValid = filters.FirstOrDefault(filter => filter.FilterId == FilterUctdroz.CntKnihyOnly);
             if (filterOnlyValid != null)
             {
                 filterOnlyValid.Enabled = false;
@@ -122,7 +122,7 @@ namespace Telvovio.ControlsLogic.Server
             GWhereBuilder whereBuilder = new GWhereBuilder( );
             foreach (GFilter<FilterUctdroz> filter in filters)
             {
-                if (filter.FilterId == FilterUctdroz.filterHledej)
+                if (filter.FilterId == FilterUctdroz.code)
                 {
                     GWhere where = new GWhere(filter);
                     where.Column = "uctdroz." + napovedaColumn;

@@ -17,8 +17,8 @@ namespace Telvovio.ControlsLogic.Server
     {
         public GWflctarDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterWflctar>[] filters)
         {
-            if (!CanUseAktivita && filters != null && filters.Contains(FilterWflctar.FAktivita))
-                filters = filters.Where(i => i.FilterId != FilterWflctar.FAktivita).ToArray();
+            if (!CanUseAktivita && filters != null && filters.Contains(FilterWflctar.aktivita))
+                filters = filters.Where(i => i.FilterId != FilterWflctar.aktivita).ToArray();
             return ApplyClientFilter(GetDataCached(), filters);
         }
 

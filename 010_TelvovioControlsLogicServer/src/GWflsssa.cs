@@ -76,7 +76,7 @@ namespace Telvovio.ControlsLogic.Server
 					case Telvovio.ControlsLogic.Interface.FilterWflsssa.SchWflTyp:
 						typFilter = filter;
 						break;
-					case Telvovio.ControlsLogic.Interface.FilterWflsssa.VazbaIxstyp:
+					case Telvovio.ControlsLogic.Interface.FilterWflsssa.ixs_typ:
 						// An empty link filter adds nothing and does not set the join flag.
 						if (gWhere.IsEmpty)
 							continue;
@@ -124,7 +124,7 @@ namespace Telvovio.ControlsLogic.Server
 						rovnySchTyp.Add(notExists);
 						where.AddOr(where1, rovnySchTyp);
 						break;
-					case Telvovio.ControlsLogic.Interface.FilterWflsssa.ExistPodminkaColor:
+					case Telvovio.ControlsLogic.Interface.FilterWflsssa.ObsahujeAlgoritmySchvalovacihoProcesu:
 						if (!gWhere.IsEmpty &&
 							gWhere.FirstOperatorValue.Value as GBoolean == true)
                         {
@@ -133,7 +133,7 @@ namespace Telvovio.ControlsLogic.Server
 						// Disabled so the filter is not also turned into a plain column condition.
 						gWhere.Enabled = false;
 						break;
-					case Telvovio.ControlsLogic.Interface.FilterWflsssa.ExistVypPostoupeni:
+					case Telvovio.ControlsLogic.Interface.FilterWflsssa.DleFunSPovolenouRoliNaSablone:
 						if (!gWhere.IsEmpty)
                         {
 							var postoupit = gWhere.FirstOperatorValue.Value as GString;

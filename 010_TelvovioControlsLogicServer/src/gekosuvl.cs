@@ -230,7 +230,7 @@ namespace Telvovio.ControlsLogic.Server
 							gwFilter.Enabled = false;
 						}
 						break;
-					case FilterEkosuvl.KLASIFIKACE_UKAZATELE:
+					case FilterEkosuvl.typ_akce_uka:
 						if ((GInt16)(filter.Value) > (GInt16)10)
 						{
 							GWhereBuilder subwb = new GWhereBuilder();
@@ -261,7 +261,7 @@ namespace Telvovio.ControlsLogic.Server
 							gwFilter.SetExists("SELECT * FROM vas.ekosuka ekosuka,vas.ekovuka ekovuka,vas.ekovuku ekovuku,vas.ekovukr ekovukr", subwb);
 						}
 						break;
-					case FilterEkosuvl.VOLBA_IXP_DEN:
+					case FilterEkosuvl.ixp_den:
 						from += ",vas.ekovuvl e";
 						wb.Add("v.bu_vl=e.bu_vl");
 						wb.Add("v.sk_vl=e.sk_vl");

@@ -896,12 +896,12 @@ namespace Telvovio.Eko.Server
 			GEkosucs gEkosucs = new GEkosucs();
 			List<GFilter<FilterEkosucs>> list = new List<GFilter<FilterEkosucs>>();
 			list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.Ico, OperatorEnum.Rovno, EkoParams.Ico));
-			list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.Aktivita, OperatorEnum.Rovno, new GInt16(100)));
+			list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.aktivita, OperatorEnum.Rovno, new GInt16(100)));
 			foreach (GFilter<FilterHloubkaRezervaceUcs> filter in rq.Filters)
 			{
 				if (filter.FilterId == FilterHloubkaRezervaceUcs.UlozeneWhERE)
 				{
-					list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.RokOd, OperatorEnum.RovnoRokOd, EkoParams.Rok));
+					list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.rok_od, OperatorEnum.RovnoRokOd, EkoParams.Rok));
 				}
 			}
 			GEkosucsDataSet.SeznamDataTable seznamDataTable = gEkosucs.GetData(list.ToArray(), specProvozniSloupce: false);

@@ -134,5 +134,12 @@ namespace Telvovio.ControlsLogic.Server.Tests
 
             Assert.Equal("0000SS0000U1", row["ixs_su"].ToString().Trim());
         }
+        [Fact]
+        public void SubjectReaderKeepsTheOrganisationsSubjectsUnderTheFilterIdsItSends()
+        {
+            GReaderGinsesu reader = new GReaderGinsesu(m_client) { FilterIcoOrSharedIco = new GValueFilter<GString>((GString)"45244782") };
+
+            Assert.Equal(new[] { "B0800", "B0800P1" }, reader.ReadData().Rows.Cast<DataRow>().Select(r => r["ixs_esu"].ToString().Trim()).OrderBy(s => s).ToArray());
+        }
 }
 }

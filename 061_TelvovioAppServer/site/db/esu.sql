@@ -15,7 +15,7 @@ CREATE TABLE IF NOT EXISTS vas.ginsesu (
     url_upadku VARCHAR(254), gps_sirka VARCHAR(12), gps_delka VARCHAR(12), priz_umrti SMALLINT, dat_umrti DATE,
     pohlavi SMALLINT, rod_stav SMALLINT, typ_adr SMALLINT, rod_prijmeni VARCHAR(36), misto_nar VARCHAR(100),
     prezdivka VARCHAR(100), ixs_esu_zam VARCHAR(12), id_ds VARCHAR(7), id_gex VARCHAR(20), dat_akt_ds DATETIME,
-    aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12)
+    cs_nazev VARCHAR(100), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12)
 );
 
 -- GDPR history of a subject (GGinhesu): who read or passed on the subject's data, of which kind (018 EsuZmenaHistorie).
