@@ -92,6 +92,35 @@ namespace Telvovio.Wfl.Interface
 			SignatureType.PAdES_B_LT_PROFI
 		};
 		private string m_SignStandard;
+		public GWflOverInfoItem()
+		{
+		}
+		/// <summary>
+		/// One stored verification (a row of vas.wflhver), as the verification history lists it.
+		/// </summary>
+		public GWflOverInfoItem(GHistorieOvereniDS.WflhverRow row)
+		{
+			_ixsUloOrig = row.ixs_ulo_orig;
+			_ixsUloOrigSgn = row.ixs_ulo_podp;
+			_ixsCer = row.ixs_cer;
+			_sigDate = row.dat_podpisu.IsNull ? (DateTime?)null : (DateTime)row.dat_podpisu;
+			_verifDateHist = row.dat_over_k;
+			_typSgn = row.typ_sgn;
+			_prizVerifHist = row.priz_verif.IsNull ? (PrizVerif?)null : (PrizVerif)(short)row.priz_verif;
+			_stavVerifHist = row.stav_verif.IsNull ? (StavVerif?)null : (StavVerif)(short)row.stav_verif;
+			_statusHist = row.poznamka;
+			_prizCrlAktHist = row.priz_crl_akt;
+			_changeDate = row.dat_zmena;
+			_user = row.zmenu_prov;
+			_porCisHver = row.por_cislo_hver;
+			_porCisHverNad = row.por_cislo_hver_nad;
+			_sigFileName = (string)row.soubor;
+			_child = new List<GWflOverInfoItem>();
+			Protocols = new List<GSignVerifyProtocol>();
+			foreach (GString ixb in new GString[] { row.ixb_prot, row.ixb_prot_uziv })
+				if (!ixb.IsNullOrEmpty)
+					Protocols.Add(new GSignVerifyProtocol { Ixb = ixb });
+		}
 		public string StatSeparator
 		{
 			get

@@ -5,13 +5,13 @@ using System.Diagnostics;
 using System.IO;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.UserInformation;
+// using Telvovio.General.UserInformation; (a namespace no part holds)
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.Mail;
 using Telvovio.Diagnostics;
 using Telvovio.Support.Database;
-using Telvovio.Report.Server;
+// using Telvovio.Report.Server; (a namespace no part holds)
 using Telvovio.Report.Interface;
 using Telvovio.Tools.DopisOnline.Proxy;
 using Telvovio.Esu.Interface;

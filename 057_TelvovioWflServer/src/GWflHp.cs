@@ -9,8 +9,8 @@ using nsoftware.SecureBlackbox;
 using System.Security.Cryptography.X509Certificates;
 using System.Linq;
 using Telvovio.Security.Service;
-using Telvovio.Security.Model;
-using Telvovio.GConfiguration;
+// using Telvovio.Security.Model; (a namespace no part holds)
+// using Telvovio.GConfiguration; (a namespace no part holds)
 
 namespace Telvovio.Wfl.Server
 {

@@ -53,7 +53,7 @@ WHERE
 
             //Nacteni
 
-            Telvovio.Wfl.Interface.GPoctyZasilekEntity result = SelectImmediateDto<Telvovio.Wfl.Interface.GPoctyZasilekEntity>(query, _ixp);
+            Telvovio.Wfl.Interface.GPoctyZasilekEntity result = SelectImmediateDto<Telvovio.Wfl.Interface.GPoctyZasilekEntity>(query, new IGDbType[] { _ixp });
 
             //Dopočítá se celkový počet
             result.celkem = result.odeslane + result.vypravene + result.dorucene;

@@ -13,23 +13,23 @@ using Telvovio.Ele.Interface;
 using Telvovio.Esu.Server;
 using Telvovio.Ids2.Server;
 using Telvovio.Psr.Interface;
-using Telvovio.Psr.Server;
+// using Telvovio.Psr.Server; (a namespace no part holds)
 using Telvovio.Support.Database;
 using Telvovio.Support.DocumentEngine;
-using Telvovio.Support.DocumentEngine.Parser;
-using Telvovio.Support.DocumentEngine.Storage;
+// using Telvovio.Support.DocumentEngine.Parser; (a namespace no part holds)
+// using Telvovio.Support.DocumentEngine.Storage; (a namespace no part holds)
 using Telvovio.Support.Mail;
 using Telvovio.Support.Sign;
 using Telvovio.ToPDF.Support;
-using Telvovio.Zud.BaseProviders;
+// using Telvovio.Zud.BaseProviders; (a namespace no part holds)
 using Newtonsoft.Json;
-using Telvovio.Documents.Write;
-using Telvovio.Documents.Read;
-using Telvovio.DocConv.Engine;
+// using Telvovio.Documents.Write; (a namespace no part holds)
+// using Telvovio.Documents.Read; (a namespace no part holds)
+// using Telvovio.DocConv.Engine; (a namespace no part holds)
 using Telvovio.DocConv.Common;
 using Telvovio.DocConv.WSClient;
 using Telvovio.GemBox.Licenser;
-using Telvovio.Report.Server.BaseDataSource;
+// using Telvovio.Report.Server.BaseDataSource; (a namespace no part holds)
 
 #endregion
 

@@ -14,7 +14,7 @@ using Telvovio.Psr.Interface;
 using Telvovio.Adm.Interface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Security.Service.UserInterface;
+// using Telvovio.Security.Service.UserInterface; (a namespace no part holds)
 using Telvovio.Gin.Server;
 using Telvovio.ControlsLogic.Server;
 using Telvovio.ControlsLogic.Interface;

@@ -6,7 +6,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Server;
 using Telvovio.Psr.Interface;
 using Telvovio.Psr.Interface.UPVSRefG2GService;
-using Telvovio.Psr.Server;
+// using Telvovio.Psr.Server; (a namespace no part holds)
 using Telvovio.Security.Service;
 using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;

@@ -13,7 +13,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Psr.Interface;
-using Telvovio.Psr.Server;
+// using Telvovio.Psr.Server; (a namespace no part holds)
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;

@@ -8,9 +8,9 @@ using Telvovio.Ele.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Data;
-using Telvovio.General.DataMessage;
-using Telvovio.General.Diagnostics;
+// using Telvovio.General.Data; (a namespace no part holds)
+// using Telvovio.General.DataMessage; (a namespace no part holds)
+// using Telvovio.General.Diagnostics; (a namespace no part holds)
 using Telvovio.General.GeneratedBy;
 using Telvovio.Wfl.Interface;
 using Telvovio.Support.DataMessage;
@@ -18,10 +18,10 @@ using Telvovio.Security.Service;
 using Telvovio_SR_DocConv = Telvovio.DocConv.Common;
 using Newtonsoft.Json;
 using Telvovio.ToPDF.Support;
-using Telvovio.Psr.Server;
+// using Telvovio.Psr.Server; (a namespace no part holds)
 using Telvovio.Psr.Interface;
 using Telvovio.Adm.Interface;
-using Telvovio.General.ApplicationStarter;
+// using Telvovio.General.ApplicationStarter; (a namespace no part holds)
 using System.Diagnostics.CodeAnalysis;
 using System.Xml;
 

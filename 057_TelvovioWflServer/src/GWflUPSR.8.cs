@@ -7,16 +7,16 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
 using Telvovio.Psr.Interface;
-using Telvovio.Wfl.Interface.Extensions;
+// using Telvovio.Wfl.Interface.Extensions; (a namespace no part holds)
 using Telvovio.Esu.Interface;
 using Telvovio.Ele.Interface;
 using Telvovio.Security.Service;
 using Telvovio.Psr.Interface.UPVSRefCepService;
-using Telvovio.Psr.Server;
+// using Telvovio.Psr.Server; (a namespace no part holds)
 using System.Linq;
 using Telvovio.Gin.Interface;
 using Telvovio.Support.Sign;
-using Telvovio.Wfl.Interface.Templates;
+// using Telvovio.Wfl.Interface.Templates; (a namespace no part holds)
 using Telvovio.Adm.Interface;
 using System.IO;
 

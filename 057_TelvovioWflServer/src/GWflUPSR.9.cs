@@ -7,12 +7,12 @@ using Telvovio.General.GeneratedBy;
 // using Telvovio.General.GeneratedBy.PasswordSaver; (no type of it is used)
 // using Telvovio.General.GeneratedBy.SpecialData; (no type of it is used)
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Interface.GeneratedBy;
+// using Telvovio.Wfl.Interface.GeneratedBy; (a namespace no part holds)
 using Telvovio.Gin.Interface;
 using System.Data;
 using Telvovio.Psr.Interface;
 using Telvovio.Gin.Server;
-using Telvovio.Psr.Server;
+// using Telvovio.Psr.Server; (a namespace no part holds)
 using Documents = Telvovio.Gin.Interface.Documents;
 // using GStringUtils = Telvovio.General.GeneratedBy.SpecialData.GStringUtils; (not used)
 using Telvovio.Psr.Interface.UPVSRefG2GService;
@@ -24,22 +24,22 @@ using GemBox.Pdf;
 using System.Drawing;
 using Image = GemBox.Pdf.Content.Image;
 using Telvovio.Report.Interface;
-using Telvovio.DocConv.ToPDF.Support;
+// using Telvovio.DocConv.ToPDF.Support; (a namespace no part holds)
 using System.Linq.Expressions;
-using Telvovio.Support.SignVerify.SignVerifyClasses;
-using Telvovio.Support.DocumentEngine.DocEngClasses;
+// using Telvovio.Support.SignVerify.SignVerifyClasses; (a namespace no part holds)
+// using Telvovio.Support.DocumentEngine.DocEngClasses; (a namespace no part holds)
 using System.Xml;
 using Telvovio.DocConv.WSClient;
 using eSAT = Telvovio.Tools.eSAT;
 using Telvovio.Adm.Interface;
 using Newtonsoft.Json.Linq;
 using Telvovio.Ele.Interface;
-using Telvovio.Psr.Server.ZEPUtils;
-using Telvovio.Psr.Interface.BarCodeFactory;
-using Telvovio.Psr.Interface.CkRadca;
-using Telvovio.Ele.Interface.Zelective;
+// using Telvovio.Psr.Server.ZEPUtils; (a namespace no part holds)
+// using Telvovio.Psr.Interface.BarCodeFactory; (a namespace no part holds)
+// using Telvovio.Psr.Interface.CkRadca; (a namespace no part holds)
+// using Telvovio.Ele.Interface.Zelective; (a namespace no part holds)
 using System.Diagnostics;
-using Telvovio.Adm.Interface.GeneratedBy;
+// using Telvovio.Adm.Interface.GeneratedBy; (a namespace no part holds)
 
 namespace Telvovio.Wfl.Server
 {

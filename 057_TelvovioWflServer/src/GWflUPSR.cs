@@ -12,16 +12,16 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Gin.Interface;
 using Telvovio.Psr.Interface;
-using Telvovio.Rss;
-using Telvovio.Rss.Interface;
+// using Telvovio.Rss; (a namespace no part holds)
+// using Telvovio.Rss.Interface; (a namespace no part holds)
 using Telvovio.Security.Service;
 using Telvovio.Wfl.Interface;
-using Telvovio.Report.Server;
-using Telvovio.Adm.Server;
+// using Telvovio.Report.Server; (a namespace no part holds)
+// using Telvovio.Adm.Server; (a namespace no part holds)
 using Telvovio.Gin.Server;
 using static Telvovio.General.GConsts;
 using Telvovio.Documents;
-using Telvovio.Psr.Server;
+// using Telvovio.Psr.Server; (a namespace no part holds)
 using Telvovio.Psr.Interface.UPVSRefEKSService;
 
 namespace Telvovio.Wfl.Server

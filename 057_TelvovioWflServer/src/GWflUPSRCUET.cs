@@ -13,9 +13,9 @@ using Telvovio.Ele.Interface;
 using System.IO;
 using Telvovio.Support.Database;
 using Telvovio.Gin.Server;
-using Telvovio.Support.Diagnostics;
+// using Telvovio.Support.Diagnostics; (a namespace no part holds)
 using Telvovio.Support.Mail;
-using Telvovio.Psr.Server;
+// using Telvovio.Psr.Server; (a namespace no part holds)
 using Telvovio.Diagnostics;
 
 namespace Telvovio.Wfl.Server

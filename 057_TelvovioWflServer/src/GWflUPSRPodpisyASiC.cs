@@ -1,4 +1,4 @@
-using Telvovio.Core.Support;
+// using Telvovio.Core.Support; (a namespace no part holds)
 using Telvovio.DocConv.Common;
 using Telvovio.Esu.Interface;
 using Telvovio.General;
@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Security.Service;
-using Telvovio.Security.Service.PODPISY;
+// using Telvovio.Security.Service.PODPISY; (a namespace no part holds)
 using Telvovio.Support.Sign;
 using GWF = Telvovio.Gin.Server.WorkFlow;
 using System;
@@ -16,7 +16,7 @@ using System.Xml.Linq;
 using System.Xml;
 using System.IO;
 using Telvovio.Adm.Interface;
-using Telvovio.Psr.Server;
+// using Telvovio.Psr.Server; (a namespace no part holds)
 
 namespace Telvovio.Wfl.Server
 {

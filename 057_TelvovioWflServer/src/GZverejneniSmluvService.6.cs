@@ -454,13 +454,13 @@ namespace Telvovio.Wfl.Server
             // Compares only year, month and day, so times on the same day give 0. Example:
             // 2020-03-05 against 2020-02-28 gives 1, because the month decides before the day is
             // compared.
-            GInt16 vysl = Porovnej(datum1.Year, datum2.Year);
+            GInt16 vysl = Porovnej((short)datum1.Year, (short)datum2.Year);
             if (vysl == GInt16.Parse(0))
             {
-                vysl = vysl = Porovnej(datum1.Month, datum2.Month);
+                vysl = vysl = Porovnej((short)datum1.Month, (short)datum2.Month);
                 if (vysl == GInt16.Parse(0))
                 {
-                    vysl = vysl = Porovnej(datum1.Day, datum2.Day);
+                    vysl = vysl = Porovnej((short)datum1.Day, (short)datum2.Day);
                 }
             }
 

@@ -83,7 +83,7 @@ namespace Telvovio.Wfl.Server
                     DebugWrite(prizDebug, "method: EMAILVypravVse-ZasilkyKVypraveniEMAIL - start");
                     // Any failure to get the list is wrapped and rethrown; the outer catch wraps
                     // it again, and finally still unlocks.
-                    l_table = wfllist.ZasilkyKVypraveni(WflczpdEnum.Email, aPlnitTMP, new GString(ixsSu), aVlastni, ZasilkyFilterRed.Undefined).Seznam;
+                    l_table = wfllist.ZasilkyKVypraveni(WflczpdEnum.EMail, aPlnitTMP, new GString(ixsSu), aVlastni, ZasilkyFilterRed.Undefined).Seznam;
                     DebugWrite(prizDebug, "method: EMAILVypravVse-ZasilkyKVypraveniEMAIL - stop - " + l_table.Count.ToString());
                 }
                 catch (Exception ex)

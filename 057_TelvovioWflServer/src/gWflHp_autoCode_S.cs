@@ -5,16 +5,16 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Handles;
-using Telvovio.General.Pdf;
-using Telvovio.General.ReportXml;
-using Telvovio.General.ReportXml.Handlers;
-using Telvovio.General.Zud;
+// using Telvovio.General.Handles; (a namespace no part holds)
+// using Telvovio.General.Pdf; (a namespace no part holds)
+// using Telvovio.General.ReportXml; (a namespace no part holds)
+// using Telvovio.General.ReportXml.Handlers; (a namespace no part holds)
+// using Telvovio.General.Zud; (a namespace no part holds)
 using Telvovio.Gin.Interface;
 
 using Telvovio.Support.Database;
 using Telvovio.Support.DataMessage;
-using Telvovio.Support.DataMessage.MessageSteering;
+// using Telvovio.Support.DataMessage.MessageSteering; (a namespace no part holds)
 using Telvovio.Ele.Interface;
 
 using Telvovio.Wfl.Interface;

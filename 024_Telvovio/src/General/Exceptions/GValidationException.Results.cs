@@ -21,6 +21,15 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>Exception of the failed validations given one by one.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GValidationException(int code, params GValidationResult[] results)
+            : base(code, code, Assembly.GetCallingAssembly(), null, JoinMessages(results)) {
+            if (results != null) {
+                m_oResults.AddRange(results);
+            }
+        }
+
         /// <summary>The failed validations (empty when the exception names only a field).</summary>
         public List<GValidationResult> Results {
             get { return m_oResults ?? (m_oResults = new List<GValidationResult>()); }
