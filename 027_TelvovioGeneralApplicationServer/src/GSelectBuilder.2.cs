@@ -73,10 +73,11 @@ namespace Telvovio.General.ApplicationServer
 			return this;
 		}
 
+		/// <param name="primaryKey">A column of the primary key: it is selected with every fragment, as required.</param>
 		public new GSelectBuilder<TDto> Add(string v, string alias = null, string[] fragments = null,
-			bool required = false, string fragment = null)
+			bool required = false, string fragment = null, bool primaryKey = false)
 		{
-			return (GSelectBuilder<TDto>)base.Add(v, alias, fragments, required, fragment);
+			return (GSelectBuilder<TDto>)base.Add(v, alias, fragments, required || primaryKey, fragment);
 		}
 
 		public GSelectBuilder<TDto> Add(string v, Action<TDto, object> set, string alias = null,

@@ -36,7 +36,7 @@ namespace Telvovio.Wfl.Server
         {
             try
             {
-                GWflSignConfig sConfig = new GWflSignConfig(setCertContent: true, setSecService: true);
+                GWflSignConfig sConfig = new GWflSignConfig();
                 if (!string.IsNullOrEmpty(sConfig.TsUserCertificateIxsCer) && string.IsNullOrEmpty(sConfig.TsUserCertificateThumbprint))
                     sConfig.TsUserCertificateThumbprint = new GWflscer().NajdiOtisk(sConfig.TsUserCertificateIxsCer);
                 ChangeByIxsDpo(ref signConfig, ref sConfig, checkInDb: true);
@@ -172,7 +172,7 @@ namespace Telvovio.Wfl.Server
                     ReinitServerContext(); //nutne, kdyz se signedEDok sekvenne uklada vickrat
                 if (dbConfig == null)
                 {
-                    dbConfig = new GWflSignConfig(setCertContent: true, setSecService: true);
+                    dbConfig = new GWflSignConfig();
                 }
 
                 // Missing IXP is looked up from IXB; missing document type is set to main when the
@@ -312,7 +312,7 @@ namespace Telvovio.Wfl.Server
                 if (handleConnect)
                     ReinitServerContext(); //nutne, kdyz se elDok sekvenne podepisuje vickrat (>1)
                 Log.Info("Loading signing configuration from database");
-                GWflSignConfig sConfig = new GWflSignConfig(setCertContent: true, setSecService: false);
+                GWflSignConfig sConfig = new GWflSignConfig();
                 if (!string.IsNullOrEmpty(sConfig.TsUserCertificateIxsCer) && string.IsNullOrEmpty(sConfig.TsUserCertificateThumbprint))
                     sConfig.TsUserCertificateThumbprint = new GWflscer().NajdiOtisk(sConfig.TsUserCertificateIxsCer, false);
 
