@@ -418,6 +418,9 @@ namespace Telvovio.Support.Database
     /// <param name="GorOutParamsSet">Pole parametru do kterych se nactou hodnoty z db - parametr muze byt i NULL</param>
     bool SelectImmediate(string sSelect, IGDbType[] GorInParamsSet, params IGDbType[] GorOutParamsSet);
 
+    /// <summary>Jako SelectImmediate(sSelect, GorInParamsSet, GorOutParam): jeden výstup, za ním hodnoty otazníků.</summary>
+    bool SelectImmediate<T>(string sSelect, ref T GorOutParam, params IGDbType[] GorInParamsSet) where T : IGDbType;
+
     /// <summary>
     /// Provede prikaz, ktery vraci integer jako pocet nalezenych zaznamu
     /// </summary>

@@ -98,7 +98,7 @@ namespace Telvovio.Wfl.Server
                 // When the request asks for a form, the main document is converted and merged with
                 // the filled form, and the result is queued for signing under the original file
                 // name with a .pdf extension.
-                if (config.ZpusVyriz != GWflczpvEnum.Zpracovana && config.Request.akce_epk == GEpkWflcsaeEnum.Forma && config.FilledForm != null)
+                if (config.ZpusVyriz != GWflczpvEnum.Zpracovana && config.Request.akce_epk == GEpkWflcsaeEnum.KonverzeFormulareSpojeniSObrazem && config.FilledForm != null)
                 {
                     //spojeni pdf prilohy s formularem
                     GString pisemnostIxb = new GWflElObraz().GetIxbPisemnosti(config.Ixp);
@@ -150,7 +150,7 @@ namespace Telvovio.Wfl.Server
                             GString pisemnostIxb = new GWflElObraz().GetIxbPisemnosti(config.Ixp);
                             if (pisemnostIxb != null && !pisemnostIxb.IsNullOrEmpty)
                             {
-                                AddFileToConfig(pisemnostIxb.Trimmed, true, config.PredPodepsanimKonvertovat || config.Request.akce_epk == GEpkWflcsaeEnum.Konverze, ref config);
+                                AddFileToConfig(pisemnostIxb.Trimmed, true, config.PredPodepsanimKonvertovat || config.Request.akce_epk == GEpkWflcsaeEnum.KonverzeObrazuDoPDF, ref config);
                             }
                             else if (!config.PodepsatPrilohy)
                             {
@@ -161,7 +161,7 @@ namespace Telvovio.Wfl.Server
                     else //(config.JeZadostNaSoubor)
                     {
                         AddFileToConfig(config.VyrizovaneIxb, true,
-                            config.PredPodepsanimKonvertovat || config.Request.akce_epk == GEpkWflcsaeEnum.Konverze, ref config);
+                            config.PredPodepsanimKonvertovat || config.Request.akce_epk == GEpkWflcsaeEnum.KonverzeObrazuDoPDF, ref config);
                     }
                 }
             }
@@ -517,7 +517,7 @@ namespace Telvovio.Wfl.Server
 
                 //Otestovat podpis
                 GWflSignVerifyConfig overConfig = new GWflSignVerifyConfig(GIOSupport.StreamToBytes(souborStream), Path.GetFileName(nazevSouboru))
-                { VerifyToTimeUtc = GDatabaseDateTime.Now, VerifyOnlyLastAdded = true, VerifyToTimeType = GVerifiedToTimeType.CurrentDateTime };
+                { VerifyToTimeUtc = GDatabaseDateTime.Now, VerifyOnlyLastAdded = true, VerifyToTimeType = Telvovio.Security.Service.GVerifiedToTimeType.VerificationTime };
                 // The thumbprint of the signing certificate must match the one the request was
                 // issued for, so a file signed with another certificate is rejected before any
                 // database work starts.
@@ -536,8 +536,8 @@ namespace Telvovio.Wfl.Server
                             throw new GException(21900341, 21900054, otiskCertifikatu, overInfo.Certificate.Thumbprint.ToString().Trim());
 
                         //zpracovani prispevku k celkovemu overeni
-                        GInt16 priznakOvereni = (GInt16)overInfo.PriznakOvereni.ToInt32();
-                        GInt16 stavOvereni = (GInt16)overInfo.StavOvereni.ToInt32();
+                        GInt16 priznakOvereni = (GInt16)overInfo.PriznakOvereni;
+                        GInt16 stavOvereni = (GInt16)overInfo.StavOvereni;
                         GString ixsCerPripadneJineOvereni = (GString)overInfo.IxsCer;
 
 
@@ -548,8 +548,8 @@ namespace Telvovio.Wfl.Server
                         if (podepsanoVcetneCasRazitka && overInfo.ExpandedStructure.Count > 1)
                         {
                             GWflOverInfoItem overInfoRazitka = overInfo.ExpandedStructure[1];
-                            GInt16 priznakOvereniRazitka = (GInt16)overInfoRazitka.PriznakOvereni.ToInt32();
-                            GInt16 stavOvereniRazitka = (GInt16)overInfoRazitka.StavOvereni.ToInt32();
+                            GInt16 priznakOvereniRazitka = (GInt16)overInfoRazitka.PriznakOvereni;
+                            GInt16 stavOvereniRazitka = (GInt16)overInfoRazitka.StavOvereni;
                         }
                     }
                     else
