@@ -248,7 +248,7 @@ namespace Telvovio.Wfl.Server
 
                 // Electronic image details are loaded only when s_ele says the document has an
                 // image. Otherwise the ele_* fields stay as filled by the query.
-                if (returnDataSet.DetailWflDokumentu[0].s_ele.Value != (int)GWflPisemnostObraz.BezObrazu && returnDataSet.DetailWflDokumentu[0].s_ele.Value != (int)GWflPisemnostObraz.Bezpredmetny)
+                if (returnDataSet.DetailWflDokumentu[0].s_ele.Value != (int)WflceleEnum.PisemnostNemaElektronickouPodobu && returnDataSet.DetailWflDokumentu[0].s_ele.Value != (int)WflceleEnum.HybridniSpis)
                 {
                     GWflElObraz cjWflElObraz = new GWflElObraz();
                     GFileIXBGorDatasetDataSet.WFL_IXBRow foElDok = cjWflElObraz.NactiInfoOElektronickemObrazu(ixp, GInt32.Null, false);
