@@ -1,10 +1,13 @@
 using System;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 
-namespace Telvovio.General.ApplicationInterface
+namespace Telvovio
 {
     /// <summary>
     /// Zkrácený zápis do logovacího stroje kontextu (IGAppLogic.Log) po úrovních: Info a Error
-    /// zapisují zprávu, s výjimkou i výjimku, bez identifikace logu.
+    /// zapisují zprávu, s výjimkou i výjimku, bez identifikace logu. Jmenný prostor Telvovio: volající
+    /// v Telvovio.* je najdou bez dalšího using (jako 005 GDbTslLoader, 057 GWfldprj).
     /// </summary>
     public static class GLogEngineExtensions
     {

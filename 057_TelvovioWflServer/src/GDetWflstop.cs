@@ -9,7 +9,7 @@ using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;
 using Telvovio.Ids2.Server;
 using Telvovio.ControlsLogic.Server;
-//using Telvovio.Adm.Server; // namespace declared by no part
+//using Telvovio.Adm.Server; // 005, not referenced by 057
 
 namespace Telvovio.Wfl.Server
 {

@@ -17,7 +17,7 @@ using System.ServiceModel;
 using Telvovio.Support.DataMessage;
 using Telvovio.Gin.Interface;
 using Telvovio.Adm.Interface;
-//using Telvovio.Adm.Server; // namespace declared by no part
+//using Telvovio.Adm.Server; // 005, not referenced by 057
 
 namespace Telvovio.Wfl.Server
 {

@@ -8,7 +8,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
 using Telvovio.Support.Database;
 using System.Collections.Generic;
-//using Telvovio.Adm.Server; // namespace declared by no part
+//using Telvovio.Adm.Server; // 005, not referenced by 057
 using Telvovio.Adm.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Ginis.DbModel;

@@ -13,23 +13,23 @@ namespace Telvovio.Wfl.Server
     using Telvovio.Ele.Interface;
     // 17.06.2021 - ID: 907830880 - úprava chyby [P.209]
     using Telvovio.General.GeneratedBy;
-    using Telvovio.General.Enumerations;
+    //using Telvovio.General.Enumerations; // namespace declared by no part
     using Telvovio.ControlsLogic.Interface;
-    using Telvovio.Application.Enumerations;
-    using Telvovio.Tools.Client;
+    //using Telvovio.Application.Enumerations; // namespace declared by no part
+    //using Telvovio.Tools.Client; // namespace declared by no part
     using Tools;
     using System.ComponentModel.Design;
-    using Telvovio.Support.Sign.Enumerations;
+    //using Telvovio.Support.Sign.Enumerations; // namespace declared by no part
     using Support.Sign.Enumerations;
     using Support.Sign.Classes;
     using Support.SignVerify.Enumerations;
-    using Telvovio.Support.DataMessage.Enums;
+    //using Telvovio.Support.DataMessage.Enums; // namespace declared by no part
     using General.Enumerations;
     using Support.Sign;
     // 14.7.2021 - IDS2 - ID: 904591178 - implementace FO certifikátu
     using System.ServiceModel;
     using Telvovio.Esu.Server;
-    using Telvovio.DocConv.Common.Models;
+    //using Telvovio.DocConv.Common.Models; // namespace declared by no part
     using Telvovio.Ids2.Interface;
     using Rss.Interface;
     using Services.EventProcessorInterface;

@@ -19,15 +19,15 @@ using Telvovio.Ids2.Interface;
 using Telvovio.Psr.Interface;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Report.Interface;
-using Telvovio.Rss.Interface;
+//using Telvovio.Rss.Interface; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Gin.Interface;
-using Telvovio.Psr.Server;
+//using Telvovio.Psr.Server; // namespace declared by no part
 using Telvovio.Adm.Interface;
 using Telvovio.Tools.eSAT;
 using Telvovio.DocConv.Common;
-using Telvovio.Report.Server;
-using Telvovio.Zud.BaseProviders;
+//using Telvovio.Report.Server; // namespace declared by no part
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
 using Telvovio.Ids2.Server;
 using Telvovio.Gin.Server;
 

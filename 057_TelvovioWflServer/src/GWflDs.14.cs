@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 using System.Threading;
 
-using Telvovio.Diagnostics.Tracer;
+//using Telvovio.Diagnostics.Tracer; // namespace declared by no part
 
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
@@ -12,7 +12,7 @@ using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Ids2.Server;
 using Telvovio.Support.Database;
-using Telvovio.Support.Database.Query;
+//using Telvovio.Support.Database.Query; // namespace declared by no part
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;

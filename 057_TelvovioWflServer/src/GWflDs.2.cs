@@ -10,31 +10,31 @@ using Telvovio.Gin.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ids2.Interface.v3xsd_vodz;
-using Telvovio.General.EldeniaServer;
+//using Telvovio.General.EldeniaServer; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Ids2.Interface;
 using Telvovio.Ids2.Server;
 using Telvovio.Psr.Interface;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.Database;
-using Telvovio.Support.Licence;
+//using Telvovio.Support.Licence; // namespace declared by no part
 using Telvovio.Support.Sign;
 using Telvovio.Support.SignVerify;
 using Telvovio.ToPDF.Support;
 using Telvovio.Tools.DopisOnline;
 using Telvovio.Tools.eSAT;
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Server.Properties;
+//using Telvovio.Wfl.Server.Properties; // namespace declared by no part
 using nsoftware.SecureBlackbox;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telvovio.Documents;
-using Telvovio.Esu.Interface.v3;
+//using Telvovio.Esu.Interface.v3; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.Database;
 using Telvovio.Support.DataMessage;
-using Telvovio.Support.Licence;
+//using Telvovio.Support.Licence; // namespace declared by no part
 using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;
 using GDocument = Telvovio.Documents.GDocument;
@@ -51,7 +51,7 @@ using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.EldeniaServer;
+//using Telvovio.General.EldeniaServer; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Ids2.Interface;
 using Telvovio.Psr.Interface;
@@ -62,7 +62,7 @@ using Telvovio.ToPDF.Support;
 using Telvovio.Tools.DopisOnline;
 using Telvovio.Tools.eSAT;
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Server.Properties;
+//using Telvovio.Wfl.Server.Properties; // namespace declared by no part
 using nsoftware.SecureBlackbox;
 
 namespace Telvovio.Wfl.Server

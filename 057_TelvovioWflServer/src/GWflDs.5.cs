@@ -6,7 +6,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.Additional;
+//using Telvovio.General.ApplicationServer.Additional; // namespace declared by no part
 using Telvovio.Support.Database;
 using System.IO;
 using Telvovio.Report.Interface;
@@ -14,7 +14,7 @@ using System.Diagnostics;
 using System.IO.Compression;
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.DocumentEngine;
-using Telvovio.Zud.BaseProviders;
+//using Telvovio.Zud.BaseProviders; // namespace declared by no part
 using Telvovio.Ele.Interface;
 using Telvovio.Esu.Server;
 using Telvovio.Support.Mail;

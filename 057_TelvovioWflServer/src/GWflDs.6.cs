@@ -5,48 +5,48 @@ namespace Telvovio.Wfl.Server
 	using Telvovio.Wfl.Interface;
 	using Telvovio.Security.Service;
     using Telvovio.Support.Database;
-    using Telvovio.DocConv.Common.Types;
+    //using Telvovio.DocConv.Common.Types; // namespace declared by no part
     using sbzip = nsoftware.SecureBlackbox.Zip;
     using Telvovio.Support.DataMessage;
     using Telvovio.General.GeneratedBy;
     using Telvovio.Gin.Server;
     using Telvovio.Ginis.DbModel;
     using Telvovio.Support.Sign;
-    using Telvovio.Wfl.Interface.Server;
+    //using Telvovio.Wfl.Interface.Server; // namespace declared by no part
     using System.Data.Common;
     using Telvovio.ControlsLogic.Server;
     using Telvovio.Support.DocumentEngine;
-    using Telvovio.Wfl.Interface.Province;
-    using Telvovio.General.Configuration;
+    //using Telvovio.Wfl.Interface.Province; // namespace declared by no part
+    //using Telvovio.General.Configuration; // namespace declared by no part
     using System.Linq;
     using Telvovio.Esu.Server;
-    using Telvovio.Wfl.Server.Support;
-    using Telvovio.Wfl.Server.Support.WflCommon.eDoklady;
-    using Telvovio.Wfl.Interface.eDoklady;
+    //using Telvovio.Wfl.Server.Support; // namespace declared by no part
+    //using Telvovio.Wfl.Server.Support.WflCommon.eDoklady; // namespace declared by no part
+    //using Telvovio.Wfl.Interface.eDoklady; // namespace declared by no part
     using Telvovio.Gin.Interface;
-    using Telvovio.Wfl.Server.Support.WflCommon;
-    using Telvovio.WorkFlow;
-    using Telvovio.Support.ISDS.Document;
+    //using Telvovio.Wfl.Server.Support.WflCommon; // namespace declared by no part
+    //using Telvovio.WorkFlow; // namespace declared by no part
+    //using Telvovio.Support.ISDS.Document; // namespace declared by no part
 	using Telvovio.Ele.Server;
-	using Telvovio.InputHandler;
+	//using Telvovio.InputHandler; // namespace declared by no part
 	using Telvovio.Support.Mail;
-	using Telvovio.Documents.DataTypes;
-	using Telvovio.Rss.Interface;
-	using Telvovio.Zud.BaseProviders;
-	using Telvovio.Esu.Server.Subset;
-	using Telvovio.Wfl.Interface.Server.Support;
+	//using Telvovio.Documents.DataTypes; // namespace declared by no part
+	//using Telvovio.Rss.Interface; // namespace declared by no part
+	//using Telvovio.Zud.BaseProviders; // namespace declared by no part
+	//using Telvovio.Esu.Server.Subset; // namespace declared by no part
+	//using Telvovio.Wfl.Interface.Server.Support; // namespace declared by no part
 	using System.ComponentModel.DataAnnotations;
-	using Telvovio.Documents.Support;
-	using Telvovio.Diagnostics.Support;
-	using Telvovio.Common.Support;
-	using Telvovio.Documents.Module.Documents;
-	using Telvovio.Report.Server;
+	//using Telvovio.Documents.Support; // namespace declared by no part
+	//using Telvovio.Diagnostics.Support; // namespace declared by no part
+	//using Telvovio.Common.Support; // namespace declared by no part
+	//using Telvovio.Documents.Module.Documents; // namespace declared by no part
+	//using Telvovio.Report.Server; // namespace declared by no part
 	using Telvovio.Ele.Interface;
 	using System.Security.Cryptography;
-    using Telvovio.General.Untrusted;
+    //using Telvovio.General.Untrusted; // namespace declared by no part
     using GemBox.Email.Security;
     using DocSigner = Telvovio.Security.Service.DocSigner;
-    using Telvovio.Support.Codes;
+    //using Telvovio.Support.Codes; // namespace declared by no part
     // [GALDERIVS[("IGAppLoaderBase","IGWflDs"),("GEclServerBase","GWflServerBase")]]
     public partial class GWflDs : Telvovio.Wfl.Server.GWflServerBase, ELDENIAServerGenerator482, Telvovio.General.ApplicationInterface.IGExternalLogicConfigProvider, Telvovio.Wfl.Interface.IGWflDs
     {

@@ -1,7 +1,7 @@
 namespace Telvovio.Wfl.Server
 {
     using Telvovio.Ids2.Interface;
-    using Telvovio.Ids2.Interface.v3;
+    //using Telvovio.Ids2.Interface.v3; // namespace declared by no part
     using Telvovio.Ids2.Interface.v3xsd_vodz;
     using Telvovio.General;
     using Telvovio.General.ApplicationServer;

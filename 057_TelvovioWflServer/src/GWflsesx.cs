@@ -1,6 +1,6 @@
 #undef localTest
 using Telvovio.Ele.Interface;
-using Telvovio.Ele.Interface.Security;
+//using Telvovio.Ele.Interface.Security; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using GEleCommon = Telvovio.Ele.Interface.Common;
 using Telvovio.Ele.Server;
@@ -10,29 +10,29 @@ using Telvovio.Gin.Interface;
 using Telvovio.Support.DocumentEngine;
 using Telvovio.Support.Database;
 using Telvovio.Support.Sign;
-using Telvovio.Support.Sign.Security;
+//using Telvovio.Support.Sign.Security; // namespace declared by no part
 using Telvovio.Support.SignVerify;
-using Telvovio.Support.SignVerify.sss2023;
-using Telvovio.Ele.Server.sss2023;
+//using Telvovio.Support.SignVerify.sss2023; // namespace declared by no part
+//using Telvovio.Ele.Server.sss2023; // namespace declared by no part
 using Telvovio.General;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 using Telvovio.Report.Interface;
-using Telvovio.Psr.Server;
+//using Telvovio.Psr.Server; // namespace declared by no part
 using Telvovio.Psr.Interface;
-using Telvovio.Rss.Interface;
+//using Telvovio.Rss.Interface; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
-using Telvovio.Tools.DopisOnline.Client;
+//using Telvovio.Tools.DopisOnline.Client; // namespace declared by no part
 using Telvovio.Esu.Interface;
 using Telvovio.Esu.Server;
-using Telvovio.Esu.Datove;
-using Telvovio.Ids2.Interface.Data;
-using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Esu.Datove; // namespace declared by no part
+//using Telvovio.Ids2.Interface.Data; // namespace declared by no part
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
 using Telvovio.Support.Mail;
 using Telvovio.Diagnostics;
 using System.Linq.Expressions;
 using static Telvovio.Wfl.Interface.IGWflsesx;
-using Telvovio.Security.Service.eSsom;
-using Telvovio.Security.Service.gCommands;
+//using Telvovio.Security.Service.eSsom; // namespace declared by no part
+//using Telvovio.Security.Service.gCommands; // namespace declared by no part
  
 namespace Telvovio.Wfl.Server
 {

@@ -8,16 +8,16 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Handles;
-using Telvovio.General.Pdf;
-using Telvovio.General.ReportXml;
-using Telvovio.General.ReportXml.Handlers;
-using Telvovio.General.Zud;
+//using Telvovio.General.Handles; // namespace declared by no part
+//using Telvovio.General.Pdf; // namespace declared by no part
+//using Telvovio.General.ReportXml; // namespace declared by no part
+//using Telvovio.General.ReportXml.Handlers; // namespace declared by no part
+//using Telvovio.General.Zud; // namespace declared by no part
 using Telvovio.Gin.Interface;
 
 using Telvovio.Support.Database;
 using Telvovio.Support.DataMessage;
-using Telvovio.Support.DataMessage.MessageSteering;
+//using Telvovio.Support.DataMessage.MessageSteering; // namespace declared by no part
 
 using Telvovio.Wfl.Interface;
 

@@ -5,7 +5,7 @@ using Telvovio.Support.Database;
 using Telvovio.Esu.Server;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 
 

@@ -1,11 +1,11 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Types;
+//using Telvovio.General.Types; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.Support.Database;
-using Telvovio.Ginis.Support.Database.Models;
-using Telvovio.Ginis.Support.Database.QueryLogic;
+//using Telvovio.Ginis.Support.Database; // namespace declared by no part
+//using Telvovio.Ginis.Support.Database.Models; // namespace declared by no part
+//using Telvovio.Ginis.Support.Database.QueryLogic; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 
 namespace Telvovio.Wfl.Server

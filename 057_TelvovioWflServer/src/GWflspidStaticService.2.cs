@@ -1,8 +1,8 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.Database.Filters;
+//using Telvovio.General.ApplicationInterface.Database.Filters; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.Database;
+//using Telvovio.General.ApplicationServer.Database; // namespace declared by no part
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Ginis.DbModel;

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using Telvovio.Adm.Interface;
-using Telvovio.Adm.Server;
+//using Telvovio.Adm.Server; // 005, not referenced by 057
 using Telvovio.Documents;
 using Telvovio.Ele.Interface;
 using Telvovio.General;

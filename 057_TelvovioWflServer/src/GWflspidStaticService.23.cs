@@ -3,7 +3,7 @@ using Telvovio.Esu.Interface;
 using Telvovio.Esu.Server;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.DataMessage;
-using Telvovio.Support.DataMessage.GwsUtils;
+//using Telvovio.Support.DataMessage.GwsUtils; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;

@@ -6,7 +6,7 @@ using Telvovio.Support.Database;
 
 using Telvovio.Wfl.Interface;
 
-using Telvovio.Rss.Interface;
+//using Telvovio.Rss.Interface; // namespace declared by no part
 using Telvovio.Adm.Interface;
 using Telvovio.Ginis.DbModel;
 

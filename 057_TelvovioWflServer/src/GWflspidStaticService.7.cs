@@ -3,7 +3,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Server.Template;
+//using Telvovio.Wfl.Server.Template; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 

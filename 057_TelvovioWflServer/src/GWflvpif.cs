@@ -1,6 +1,8 @@
 using System;
 using Telvovio.ControlsLogic.Server;
 using Telvovio.Gin.Server;
+using GGinsfun = Telvovio.Gin.Server.GGinsfun;
+using GGinspod = Telvovio.Gin.Server.GGinspod;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;

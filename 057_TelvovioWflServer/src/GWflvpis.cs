@@ -3,7 +3,7 @@ using Telvovio.Ele.Interface;
 using Telvovio.Esu.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.GBasicTypes;
+//using Telvovio.General.GBasicTypes; // namespace declared by no part
 using Telvovio.Ginis.DbModel;
 using Telvovio.Wfl.Interface;
 using System;

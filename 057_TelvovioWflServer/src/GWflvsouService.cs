@@ -4,13 +4,13 @@ using System;
 using System.Collections.Generic;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Wfl.Interface;
-using Telvovio.General.ApplicationInterface.FilterCommand;
+//using Telvovio.General.ApplicationInterface.FilterCommand; // namespace declared by no part
 namespace Telvovio.Wfl.Server
 {
   /// <summary>
   /// Wflvsou service.
   /// </summary>
-  public class GWflvsouService : GAppLogicService<GWflvsouDto , FilterWflvsou>, IGWflvsouService
+  public partial class GWflvsouService : GAppLogicService<GWflvsouDto , FilterWflvsou>, IGWflvsouService
   {
     /// <summary>
     /// Table alias used as the column prefix; must match the alias in TableFrom.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Telvovio.Adm.Server;
+//using Telvovio.Adm.Server; // 005, not referenced by 057
 using Telvovio.ControlsLogic.Server;
 using Telvovio.Ele.Server;
 using Telvovio.Gin.Interface;
@@ -11,8 +11,8 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ids2.Interface;
 using Telvovio.Ids2.Server;
-using Telvovio.Psr.Server;
-using Telvovio.Services.EventProcessorInterface;
+//using Telvovio.Psr.Server; // namespace declared by no part
+//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Tools.DopisOnline;
 using Telvovio.Wfl.Interface;

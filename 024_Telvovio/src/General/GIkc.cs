@@ -4,23 +4,13 @@ using System.Threading;
 namespace Telvovio.General {
     /// <summary>
     /// Key of one run's rows in the work tables (ekotucl, wfltpre …): each new instance is a number not given
-    /// before in this process (time-based start, then counting up), used as a GInt64 column value.
+    /// before in this process (time-based start, then counting up), a GInt64 column value (callers test IsNull and pass it among IGDbType parameters).
     /// </summary>
     [Serializable]
-    public sealed class GIkc {
+    public sealed class GIkc : GInt64 {
         private static long s_last = DateTime.UtcNow.Ticks;
-        private readonly long m_value;
 
-        public GIkc() {
-            m_value = Interlocked.Increment(ref s_last);
-        }
-
-        public long Value {
-            get { return m_value; }
-        }
-
-        public static implicit operator GInt64(GIkc ikc) {
-            return ikc == null ? new GInt64() : new GInt64(ikc.m_value);
+        public GIkc() : base(Interlocked.Increment(ref s_last)) {
         }
     }
 }

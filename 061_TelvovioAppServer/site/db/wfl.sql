@@ -8,6 +8,14 @@ CREATE TABLE IF NOT EXISTS vas.wfltprd (
     poradi           INTEGER
 );
 
+-- Documents of one run kept per login number and run key ikc (057 GWfltpre, read in insertion order).
+CREATE TABLE IF NOT EXISTS vas.wfltpre (
+    poradi           INTEGER PRIMARY KEY,
+    log_por_cislo    INTEGER NOT NULL,
+    ixp              VARCHAR(12) NOT NULL,
+    ikc              BIGINT
+);
+
 -- Electronic submissions (057 GWflsinb: the columns SeznamElPodani selects, types as 056's GWflsinbDto).
 CREATE TABLE IF NOT EXISTS vas.wflsinb (
     ixb VARCHAR(12) NOT NULL PRIMARY KEY, mailbox VARCHAR(254), uidl VARCHAR(254), message_id VARCHAR(254),
