@@ -199,6 +199,11 @@ namespace Telvovio.General.ApplicationClient
       return UserProcess.SharedLogic.LicencniCertifikatExists(pol, ppol);
     }
 
+    public bool LicencniCertifikatExists(GString pol, GString ppol, bool newTransaction)
+    {
+      return UserProcess.SharedLogic.LicencniCertifikatExists(pol, ppol, newTransaction);
+    }
+
     /// <summary>
     /// Ověří, zda je k dispozici licence IAS.
     /// </summary>

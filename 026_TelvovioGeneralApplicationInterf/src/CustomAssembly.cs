@@ -216,6 +216,7 @@ namespace Telvovio.General.ApplicationInterface
         void LoadIszrDefaults();
         void SaveIszrDefaults();
         bool LicencniCertifikatExists(GString pol, GString ppol);
+        bool LicencniCertifikatExists(GString pol, GString ppol, bool newTransaction);
         bool LicencniCertifikatIASExists();
 
         bool LicencniCertifikatExists(string pol);

@@ -356,6 +356,14 @@ namespace Telvovio.Wfl.Server
             return PosledniVerzeEDokumentu(ixb, false/*pouze aktivní*/, newTransaction);
         }
         /// <summary>
+        /// The latest active version, read in its own transaction.
+        /// </summary>
+        public GInt32 GetPosledniVerzeEDokumentu(GString ixb)
+        {
+            return PosledniVerzeEDokumentu(ixb, true, true);
+        }
+
+        /// <summary>
         /// Vrací poslední verzi daného el. dpokumentu
         /// </summary>
         /// <param name="ixb"></param>

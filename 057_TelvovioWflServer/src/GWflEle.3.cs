@@ -9,6 +9,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Interface;
+using ColGinsfsp = Telvovio.Gin.Interface.GGinsfspDataSet.ColGinsfsp;
 using Telvovio.Gin.Server;
 using Telvovio.Security.Service;
 using Telvovio.ToPDF.Support;

@@ -2,6 +2,7 @@ using Telvovio.DocConv.Common;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
+using ColGinsfsp = Telvovio.Gin.Interface.GGinsfspDataSet.ColGinsfsp;
 using Telvovio.Gin.Server;
 using Telvovio.ToPDF.Support;
 using Telvovio.Wfl.Interface;

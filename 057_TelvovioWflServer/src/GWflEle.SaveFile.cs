@@ -2,6 +2,7 @@ using Telvovio.DocConv.Common;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
+using Telvovio.Security.Service;
 using System;
 using System.IO;
 using Telvovio.General.ApplicationInterface;

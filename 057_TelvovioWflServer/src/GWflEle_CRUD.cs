@@ -916,6 +916,14 @@ namespace Telvovio.Wfl.Server
         }
 
         /// <summary>
+        /// Id ulo of the active document (below) in its own transaction; without a version the latest active one.
+        /// </summary>
+        public GString IxsUloEDokumentuJenAktivni(GString ixb, GInt32 verze = null)
+        {
+            return IxsUloEDokumentuJenAktivni(ixb, verze ?? GInt32.Null, true);
+        }
+
+        /// <summary>
         /// vrati id ulo ze zadaneho ixb a verze dokumentu bez TRIMu v InfoDatasetu pokud je dokument aktivni jen aktivni
         /// </summary>
         /// <param name="ixb">identifikator elektronickeho dokumentu</param>

@@ -16,6 +16,7 @@ using Telvovio.Report.Interface;
 using Telvovio.Tools.DopisOnline.Proxy;
 using Telvovio.Esu.Interface;
 using Telvovio.Wfl.Interface;
+using Telvovio.Ele.Interface;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.DocConv.Common;
 using Telvovio.Support.Sign;

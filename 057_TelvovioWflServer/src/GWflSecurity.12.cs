@@ -491,16 +491,16 @@ namespace Telvovio.Wfl.Server
             switch (Configuration.GetDatabaseParameter("gin_elets_alg", 0))
             {
                 case 0:
-                    hash = GSecServiceCommon.HashAlgEnum.Sha1;
+                    hash = GSecServiceCommon.HashAlgEnum.SHA1;
                     break;
                 case 1:
-                    hash = GSecServiceCommon.HashAlgEnum.Sha256;
+                    hash = GSecServiceCommon.HashAlgEnum.SHA256;
                     break;
                 case 2:
-                    hash = GSecServiceCommon.HashAlgEnum.Sha512;
+                    hash = GSecServiceCommon.HashAlgEnum.SHA512;
                     break;
                 default:
-                    hash = GSecServiceCommon.HashAlgEnum.Sha256;
+                    hash = GSecServiceCommon.HashAlgEnum.SHA256;
                     break;
             }
             return hash;
@@ -512,16 +512,16 @@ namespace Telvovio.Wfl.Server
             switch (Configuration.GetDatabaseParameter("gin_elesgn_alg", 0))
             {
                 case 0:
-                    hash = GSecServiceCommon.HashAlgEnum.Sha1;
+                    hash = GSecServiceCommon.HashAlgEnum.SHA1;
                     break;
                 case 1:
-                    hash = GSecServiceCommon.HashAlgEnum.Sha256;
+                    hash = GSecServiceCommon.HashAlgEnum.SHA256;
                     break;
                 case 2:
-                    hash = GSecServiceCommon.HashAlgEnum.Sha512;
+                    hash = GSecServiceCommon.HashAlgEnum.SHA512;
                     break;
                 default:
-                    hash = GSecServiceCommon.HashAlgEnum.Sha256;
+                    hash = GSecServiceCommon.HashAlgEnum.SHA256;
                     break;
             }
             return hash;

@@ -18,6 +18,7 @@ using Telvovio.Support.Sign;
 using Telvovio.Support.Database;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Security.Service;
+using Telvovio.DocConv.Common;
 using Telvovio.Support.DataMessage;
 using Telvovio.Report.Interface;
 using Telvovio.General.ApplicationInterface;

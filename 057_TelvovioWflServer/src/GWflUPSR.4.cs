@@ -7,6 +7,7 @@ using System.Xml;
 
 using Telvovio.General;
 using Telvovio.Wfl.Interface;
+using Telvovio.Ids2.Client;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Esu.Interface;
 using Telvovio.Esu.Server;

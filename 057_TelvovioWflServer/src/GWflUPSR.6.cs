@@ -568,7 +568,7 @@ namespace Telvovio.Wfl.Server
                 DistributedSignature = false,
                 SignatureType = SignatureType.eZepKeyEnd,
                 SigningCertChain = GCertificateChain.LoadByThumbprint(thumbprint),
-                SgnHash = GHashAlgEnum.sha256,                
+                SgnHash = GHashAlgEnum.SHA256,                
                 SignaturePolicy = new GSignaturePolicy()
                 {
                     OID = "urn:oid:1.3.158.36061701.1.2.2",
@@ -578,7 +578,7 @@ namespace Telvovio.Wfl.Server
                 AddTimestamp = true,
                 TimestampConfig = new GTimeStampInfo()
                 {
-                    HashAlg = GHashAlgEnum.sha256
+                    HashAlg = GHashAlgEnum.SHA256
                 }
             };
 

@@ -270,11 +270,11 @@ namespace Telvovio.Wfl.Server
 			// leaves both at 0.
 			GInt16 signVar = new GInt16(0);
 			GInt16 cryptVar = new GInt16(0);
-			if ((signCrypt == MailSignCryptEnum.Sign) || (signCrypt == MailSignCryptEnum.SignCrypt))
+			if ((signCrypt == MailSignCryptEnum.Signed) || (signCrypt == MailSignCryptEnum.SignedAndCrypted))
 			{
 				signVar = 1;
 			}
-			if (signCrypt == MailSignCryptEnum.SignCrypt)
+			if (signCrypt == MailSignCryptEnum.SignedAndCrypted)
 			{
 				cryptVar = 1;
 			}

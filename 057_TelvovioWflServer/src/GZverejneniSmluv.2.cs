@@ -476,11 +476,11 @@ namespace Telvovio.Wfl.Server
             List<GFilter<FilterSeznamZZ>> filters = new List<GFilter<FilterSeznamZZ>>();
             if (!operace.IsNull)
             {
-                filters.Add(new GFilter<FilterSeznamZZ>(FilterSeznamZZ.FZZOperace, operace));
+                filters.Add(new GFilter<FilterSeznamZZ>(FilterSeznamZZ.operace, operace));
             }
             if (!ixsZpv.IsNull)
             {
-                filters.Add(new GFilter<FilterSeznamZZ>(FilterSeznamZZ.FZZIxsZpv, ixsZpv));
+                filters.Add(new GFilter<FilterSeznamZZ>(FilterSeznamZZ.ixs_zpv, ixsZpv));
             }
 
             GWhereBuilder wBuilder = new GWhereBuilder();
@@ -490,11 +490,11 @@ namespace Telvovio.Wfl.Server
 
                 switch (filter.FilterId)
                 {
-                    case FilterSeznamZZ.FZZIxsZpv:
+                    case FilterSeznamZZ.ixs_zpv:
                         where.Column = "s.ixs_zpv";
                         wBuilder.Add(where);
                         break;
-                    case FilterSeznamZZ.FZZOperace:
+                    case FilterSeznamZZ.operace:
                         where.Column = "o.operace";
                         wBuilder.Add(where);
                         break;
