@@ -228,3 +228,34 @@ CREATE TABLE IF NOT EXISTS vas.ginshvl (
     hovla_txt2  VARCHAR(1000),
     PRIMARY KEY (ixs_vla, hovla)
 );
+
+-- Shredding regimes: 005 GGinsskr (table controller; its name is "sign / period / plan item"), their key
+-- generator (ix "AW9" of GGincobjEnumShort.Ginsskr; a site adds its licence's row), the plan items and the
+-- shredding signs its rules check, the event categories of the transaction log (none: nothing is logged).
+CREATE TABLE vas.ginsskr (
+    ixs_skr         CHAR(12) NOT NULL PRIMARY KEY,
+    ixs_spu         CHAR(12) NOT NULL,
+    zkratka         VARCHAR(16),
+    nazev           VARCHAR(254) NOT NULL,
+    poznamka        VARCHAR(254),
+    komentar        VARCHAR(254),
+    oduvodneni      VARCHAR(254),
+    skar_znak       VARCHAR(2) NOT NULL,
+    skar_lhuta      SMALLINT NOT NULL,
+    dat_od          DATE NOT NULL,
+    dat_do          DATE NOT NULL,
+    aktivita        SMALLINT NOT NULL,
+    dat_zmena       DATETIME NOT NULL,
+    zmenu_prov      CHAR(12) NOT NULL,
+    kontrolni_lhuta SMALLINT,
+    rok_vyrazeni    SMALLINT,
+    lic             VARCHAR(4)
+);
+CREATE TABLE vas.ginrskr (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
+CREATE TABLE IF NOT EXISTS vas.ginsspu (
+    ixs_spu     CHAR(12) NOT NULL PRIMARY KEY,
+    nazev       VARCHAR(254),
+    ktg_spu     SMALLINT
+);
+CREATE TABLE IF NOT EXISTS vas.sslcskz (skar_znak VARCHAR(2) NOT NULL PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS vas.gincevn (ktg_evn INTEGER NOT NULL PRIMARY KEY);
