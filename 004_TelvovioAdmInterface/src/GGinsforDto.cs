@@ -29,5 +29,20 @@ namespace Telvovio.Adm.Interface {
     [GLength(254)] public GString kod_form;
     [GLength(254)] public GString nazev;
     [GLength(254)] public GString popis;
+    /// <summary>
+    /// The column names, as the table controller names them.
+    /// </summary>
+    public static class Columns
+    {
+        public const string aktivita = "aktivita";
+        public const string dat_zmena = "dat_zmena";
+        public const string form_id = "form_id";
+        public const string form_ver = "form_ver";
+        public const string ixs_for = "ixs_for";
+        public const string ixs_typ = "ixs_typ";
+        public const string nazev = "nazev";
+        public const string typ_form = "typ_form";
+        public const string zmenu_prov = "zmenu_prov";
+    }
   }
 }

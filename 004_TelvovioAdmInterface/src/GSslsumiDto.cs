@@ -47,5 +47,21 @@ namespace Telvovio.Adm.Interface
 
         [GLength(12)]
         public GString ixs_fun_zodp;
+        /// <summary>
+        /// The columns numbered in field order, as the table controller numbers them.
+        /// </summary>
+        public static class Column
+        {
+            public const int ixs_su = 0;
+            public const int umisteni = 1;
+            public const int umisteni_nad = 2;
+            public const int aktivita = 3;
+            public const int poznamka = 4;
+            public const int dat_zmena = 5;
+            public const int zmenu_prov = 6;
+            public const int umisteni_txt = 7;
+            public const int priz_oper = 8;
+            public const int ixs_fun_zodp = 9;
+        }
     }
 }

@@ -18,5 +18,18 @@ namespace Telvovio.Adm.Interface
                                                       public GDate   dat_do;      // datum do
         [GRequired                                  ] public GDateTime dat_zmena; // datum zmeny zaznamu
         [GRequired,GLength(12)                      ] public GString zmenu_prov;  // provedeno (zmenu zapsal uzivatel: XXXXXXXXXXXX)
+        /// <summary>
+        /// The column names, as the table controller names them.
+        /// </summary>
+        public static class Column
+        {
+            public const string aktivita = "aktivita";
+            public const string dat_do = "dat_do";
+            public const string dat_od = "dat_od";
+            public const string dat_zmena = "dat_zmena";
+            public const string ixs_orj = "ixs_orj";
+            public const string sslden = "sslden";
+            public const string zmenu_prov = "zmenu_prov";
+        }
     }
 }

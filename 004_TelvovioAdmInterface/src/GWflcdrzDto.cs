@@ -99,6 +99,27 @@ namespace Telvovio.Adm.Interface
       /// User tabulka One: MRSZ/PEF
       /// </summary>
       public GInt32 druh_zas_rsx;
+      /// <summary>
+      /// The column names, as the table controller names them.
+      /// </summary>
+      public static class Column
+      {
+          public const string aktivita = "aktivita";
+          public const string dat_zmena = "dat_zmena";
+          public const string druh_zas = "druh_zas";
+          public const string druh_zas_rsx = "druh_zas_rsx";
+          public const string druh_zas_txt = "druh_zas_txt";
+          public const string druh_zas_zkr = "druh_zas_zkr";
+          public const string filtr_format = "filtr_format";
+          public const string ixs_lpc = "ixs_lpc";
+          public const string k_s = "k_s";
+          public const string k_v = "k_v";
+          public const string k_xml = "k_xml";
+          public const string povol_sl = "povol_sl";
+          public const string priz_doruc = "priz_doruc";
+          public const string priz_zahr = "priz_zahr";
+          public const string zmenu_prov = "zmenu_prov";
+      }
    } // GWflcdrzDto
 
 

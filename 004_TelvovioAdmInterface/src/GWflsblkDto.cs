@@ -78,5 +78,24 @@ namespace Telvovio.Adm.Interface
       /// Typ subjektu
       /// </summary>
       public GInt16 typ_subj;
+      /// <summary>
+      /// The column names, as the table controller names them.
+      /// </summary>
+      public static class Columns
+      {
+          public const string aktivita = "aktivita";
+          public const string dat_do = "dat_do";
+          public const string dat_od = "dat_od";
+          public const string dat_zmena = "dat_zmena";
+          public const string ixs_blk = "ixs_blk";
+          public const string ixs_fun = "ixs_fun";
+          public const string ixs_zmp = "ixs_zmp";
+          public const string lic = "lic";
+          public const string nazev = "nazev";
+          public const string poznamka = "poznamka";
+          public const string typ = "typ";
+          public const string typ_subj = "typ_subj";
+          public const string zmenu_prov = "zmenu_prov";
+      }
    } // GWflsblkDto
 }

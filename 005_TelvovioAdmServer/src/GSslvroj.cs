@@ -161,7 +161,7 @@ namespace Telvovio.Adm.Server
             // Only fields without a value are filled, so values supplied by the client are kept.
             GGinscas scas = new GGinscas();
 
-            if (!this.sslvroj.dat_od.HasValue()) this.sslvroj.dat_od = scas.GetServerDateTime(false);
+            if (!this.sslvroj.dat_od.HasValue()) this.sslvroj.dat_od = (GDate)scas.GetServerDateTime(false);
             // The open-ended validity runs 100 years from today's server date. For example, a
             // record created on 2024-03-01 gets dat_do 2124-03-01.
             if (!this.sslvroj.dat_do.HasValue()) this.sslvroj.dat_do = scas.GetServerDateTime(false).BaseValue.AddYears(100);
@@ -218,7 +218,7 @@ namespace Telvovio.Adm.Server
             // must be set before this runs.
             string sql = "SELECT nazev FROM vas.ginsorj WHERE ixs_orj = :ixs_orj";
             GString v_result = new GString();
-            Sql.DbSelect(21300748, sql, this.sslvroj, new Con1<GString>(v_result));
+            Sql.DbSelect(21300748, sql, this.sslvroj, new GOutput<GString>(v_result));
             return v_result;
         }
         /// <summary> otevře cursor v databázi a načte a vrací jednohodnotový SxO parametr sslsden nazev </summary>
@@ -227,7 +227,7 @@ namespace Telvovio.Adm.Server
             // :sslden is bound from the DTO, in the same way as in DbLoad_ginsorj.
             string sql = "SELECT nazev FROM vas.sslsden WHERE sslden = :sslden";
             GString v_result = new GString();
-            Sql.DbSelect(21300749, sql, this.sslvroj, new Con1<GString>(v_result));
+            Sql.DbSelect(21300749, sql, this.sslvroj, new GOutput<GString>(v_result));
             return v_result;
         }
         #endregion

@@ -233,7 +233,7 @@ namespace Telvovio.Adm.Server
                 poznamka = " ";
 
             if(!dat_od.HasValue())
-                dat_od = v_ginscas.GetServerDateTime(false);
+                dat_od = (GDate)v_ginscas.GetServerDateTime(false);
 
             // Default validity runs for 100 years from today, e.g. a record created on 1.3.2024 is
             // valid until 1.3.2124.
