@@ -1,6 +1,7 @@
 namespace Telvovio.Adm.Server
   {
   //using static Telvovio.General.GDataTypeHelper; // type declared by no part
+  using System;
   using Telvovio.Adm.Interface;
   using Telvovio.General;
   using Telvovio.General.ApplicationInterface;
