@@ -315,20 +315,20 @@ namespace Telvovio.Adm.Server
             GString wflscerJmeno = new GString();
             Sql.DbSelect(21300481,
                 "select jmeno FROM vas.wflscer WHERE ixs_cer = :ixs_cer",
-                bind(wflvcer.ixs_cer), into(wflscerJmeno));
+                new GInput<GString>(wflvcer.ixs_cer), new GOutput<GString>(wflscerJmeno));
 
             GString jmenoObjektu = new GString();
             if (wflvcer.ixs == "0000AIE00006")
             {
                 Sql.DbSelect(33000236,
                     "select nazev FROM vas.intsext WHERE ixs_ext = :ixs_ext",
-                    bind(wflvcer.ixs), into(jmenoObjektu));
+                    new GInput<GString>(wflvcer.ixs), new GOutput<GString>(jmenoObjektu));
             }
             else
             {
                 Sql.DbSelect(21300482,
                     "select nazev FROM vas.ginsref WHERE ixs_ref = :ixs_ref",
-                    bind(wflvcer.ixs), into(jmenoObjektu));
+                    new GInput<GString>(wflvcer.ixs), new GOutput<GString>(jmenoObjektu));
             }
             string ginhobj_data = $"{jmenoObjektu} x {wflscerJmeno}";
             // A null aktivita on the current values falls back to the value loaded by DbLoadOrig.
@@ -360,7 +360,7 @@ namespace Telvovio.Adm.Server
                 Database.DbCommand(
                     33000775,
                     "UPDATE vas.wflscer SET priz_wsl = :priz_wsl, dat_zmena = :dat_zmena, zmenu_prov = :zmenu_prov WHERE ixs_cer = :ixs_cer",
-                     bind(priz_wsl, ixs_cer, new GDateTimeCurrent(), SessionInfo.IxsZmp)
+                     new { priz_wsl, ixs_cer, dat_zmena = new GDateTimeCurrent(), zmenu_prov = SessionInfo.IxsZmp }
                 );
             }
         }
