@@ -36,5 +36,15 @@ namespace Telvovio.Adm.Interface
         [GRequired]
         [GLength(12)]
         public GString zmenu_prov;
+
+        /// <summary>
+        /// The column names, as the table controller's rules name them; the key column is ixs_sro.
+        /// </summary>
+        public const string COL_IXS_SRO = "ixs_sro";
+        public const string COL_ICO = "ico";
+        public const string COL_NAZEV = "nazev";
+        public const string COL_KTG_SCH_ROLE = "ktg_sch_role";
+
+        public string GetIxsColumnName() { return COL_IXS_SRO; }
     }
 }
