@@ -36,4 +36,39 @@ namespace Telvovio.Esu.Interface
   {
     TELVOVIO_NEURCENO
   }
+
+  /// <summary>Filters of the VAT-number register list (IGEkosdic.Seznam).</summary>
+  public enum FilterEkosdic
+  {
+  }
+
+  /// <summary>Filters of the published-account list (IGEkosduc.Seznam).</summary>
+  public enum FilterEkosduc
+  {
+  }
+
+  /// <summary>Filters of the subject-search log (IGGinlhes.Seznam).</summary>
+  public enum FilterGinlhes
+  {
+  }
+
+  /// <summary>Filters of the subject relationships (IGGinvoso.Seznam).</summary>
+  public enum FilterGinvoso
+  {
+  }
+
+  /// <summary>Filters of the personal documents (IGOsobniDoklady.SeznamDokladu).</summary>
+  public enum FilterOsobniDoklady
+  {
+  }
+
+  /// <summary>Filters of the unused and removed subjects (IGGinsesu.SeznamNepouzitychEsu, SeznamOdstranenych).</summary>
+  public enum ColGinsesuNepouzite
+  {
+  }
+
+  /// <summary>Filters of the subject history by worker (IGGinsesu.SeznamHistorieZaPracovniky).</summary>
+  public enum ColGinhesu
+  {
+  }
 }

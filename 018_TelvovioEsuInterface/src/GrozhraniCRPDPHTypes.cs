@@ -8,6 +8,10 @@ namespace Telvovio.Esu.Interface.GrozhraniCRPDPHTypes
     {
         [System.Xml.Serialization.XmlAttribute]
         public int statusCode { get; set; }
+
+        /// <summary>The status's other attributes (the register's texts and times), passed on as they come.</summary>
+        [System.Xml.Serialization.XmlAnyAttribute]
+        public System.Xml.XmlAttribute[] AnyAttr;
     }
 
     /// <summary>
@@ -16,5 +20,11 @@ namespace Telvovio.Esu.Interface.GrozhraniCRPDPHTypes
     [System.Xml.Serialization.XmlType(Namespace = "http://adis.mfcr.cz/rozhraniCRPDPH/")]
     public partial class InformaceOPlatciType
     {
+        // The schema of the payer's data is not in the code: the attributes and elements are passed on as they come.
+        [System.Xml.Serialization.XmlAnyAttribute]
+        public System.Xml.XmlAttribute[] AnyAttr;
+
+        [System.Xml.Serialization.XmlAnyElement]
+        public System.Xml.XmlElement[] Any;
     }
 }

@@ -16,6 +16,11 @@ namespace Telvovio.General {
         private GHttpClientFactory() {
         }
 
+        /// <summary>Makes GHttpClientCertificateValidator the process's certificate callback.</summary>
+        internal static void UseServerCertValidation() {
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => GHttpClientCertificateValidator.Validate(sender, certificate, chain, errors);
+        }
+
         /// <summary>What an OAuth HTTP client does after a response, as its service's retry policy decides.</summary>
         public enum OAuthClientDecisions {
             /// <summary>Return the response to the caller.</summary>
