@@ -18,6 +18,12 @@ namespace Telvovio.Adm.Interface
     public GInt16 k_v;
     [GLength(15)]
     public GString k_s;
+
+    /// <summary>The column names, as the table controllers name them.</summary>
+    public const string k_sColumnName = "k_s";
+    public const string k_vColumnName = "k_v";
+    public const string operaceColumnName = "operace";
+    public const string operace_txtColumnName = "operace_txt";
   }
 
 }

@@ -13,5 +13,9 @@ namespace Telvovio.Adm.Interface
     /// </summary>
     [GKey(Order = 1)]
     public GInt16 operace;
+
+    /// <summary>The column names, as the table controllers name them.</summary>
+    public const string ktg_zveColumnName = "ktg_zve";
+    public const string operaceColumnName = "operace";
   }
 }

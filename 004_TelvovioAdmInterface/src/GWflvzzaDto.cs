@@ -23,5 +23,12 @@ namespace Telvovio.Adm.Interface
     [GRequired]
     [GLength(12)]
     public GString zmenu_prov;
+
+    /// <summary>The column names, as the table controllers name them.</summary>
+    public const string aktivitaColumnName = "aktivita";
+    public const string dat_zmenaColumnName = "dat_zmena";
+    public const string ixs_zpvColumnName = "ixs_zpv";
+    public const string typ_agColumnName = "typ_ag";
+    public const string zmenu_provColumnName = "zmenu_prov";
   }
 }

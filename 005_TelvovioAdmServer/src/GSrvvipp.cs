@@ -7,6 +7,7 @@ using Telvovio.General;
 using Telvovio.Support.Database;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Adm.Interface;
+using static Telvovio.General.ApplicationServer.GAdmDataValidationRule;
 
 // ######################################################################################################################
 // class handling:
@@ -266,7 +267,7 @@ namespace Telvovio.Adm.Server
 		{
 			GString _result = new GString("");
 			if (!ixs_tip.IsNullOrEmptyOrWhiteSpaceValue())
-				Sql.DbSelect(33000546, "SELECT nazev FROM vas.srvstip WHERE ixs_tip = :ixs_tip", srvvipp, new g<GString>(_result));
+				Sql.DbSelect(33000546, "SELECT nazev FROM vas.srvstip WHERE ixs_tip = :ixs_tip", srvvipp, new GOutput<GString>(_result));
 			return _result; 
 		}
 		
@@ -274,7 +275,7 @@ namespace Telvovio.Adm.Server
 		{
 			GString _result = new GString("");
 			if (!ixs_pla.IsNullOrEmptyOrWhiteSpaceValue())
-				Sql.DbSelect(33000547, "SELECT nazev FROM vas.srvspla WHERE ixs_pla = :ixs_pla", srvvipp, new g<GString>(_result));
+				Sql.DbSelect(33000547, "SELECT nazev FROM vas.srvspla WHERE ixs_pla = :ixs_pla", srvvipp, new GOutput<GString>(_result));
 			return _result; 
 		}
 		
@@ -286,7 +287,7 @@ namespace Telvovio.Adm.Server
 		{
 			GString _result = new GString("");
 			if (!ixs_fun.IsNullOrEmptyOrWhiteSpaceValue())
-				Sql.DbSelect(33000548, "SELECT nazev_rf FROM vas.ginsfun WHERE ixs_fun = :ixs_fun", srvvipp, new gsl<GString>(_result));
+				Sql.DbSelect(33000548, "SELECT nazev_rf FROM vas.ginsfun WHERE ixs_fun = :ixs_fun", srvvipp, new GOutput<GString>(_result));
 			return _result; 
 		}
 		#endregion
