@@ -10,7 +10,7 @@ namespace Telvovio.Esu.Interface.GrozhraniCRPDPHTypes
         public int statusCode { get; set; }
 
         /// <summary>The status's other attributes (the register's texts and times), passed on as they come.</summary>
-        [System.Xml.Serialization.XmlAnyAttribute]
+        [System.Xml.Serialization.XmlAnyAttribute, System.Xml.Serialization.SoapIgnore]
         public System.Xml.XmlAttribute[] AnyAttr;
     }
 
@@ -20,11 +20,12 @@ namespace Telvovio.Esu.Interface.GrozhraniCRPDPHTypes
     [System.Xml.Serialization.XmlType(Namespace = "http://adis.mfcr.cz/rozhraniCRPDPH/")]
     public partial class InformaceOPlatciType
     {
-        // The schema of the payer's data is not in the code: the attributes and elements are passed on as they come.
-        [System.Xml.Serialization.XmlAnyAttribute]
+        // The schema of the payer's data is not in the code: the attributes and elements are passed on as they come
+        // (literal XML only: SOAP encoding, which 031's RPC service answers in, cannot carry them).
+        [System.Xml.Serialization.XmlAnyAttribute, System.Xml.Serialization.SoapIgnore]
         public System.Xml.XmlAttribute[] AnyAttr;
 
-        [System.Xml.Serialization.XmlAnyElement]
+        [System.Xml.Serialization.XmlAnyElement, System.Xml.Serialization.SoapIgnore]
         public System.Xml.XmlElement[] Any;
     }
 }
