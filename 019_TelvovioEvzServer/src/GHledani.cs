@@ -21,7 +21,7 @@ namespace Telvovio.Evz.Server
 	/// <summary>
 	/// Implementace hledání pro Elektronické veřejné zakázky
 	/// </summary>
-	public class GHledani : GAppLogicService<GWflspidDto, GWflspidFilter>, IGEvzHledani, IGHledaniIdentifikatoru
+	public class GHledani : GAppLogicService<Wfl.Interface.GWflspidDto, GWflspidFilter>, IGEvzHledani, IGHledaniIdentifikatoru
 	{
 		#region Private Action impl.
 

@@ -63,6 +63,7 @@ CREATE TABLE vas.evzvkdn (
 );
 CREATE TABLE vas.evzspid (
     ixp         VARCHAR(12) NOT NULL PRIMARY KEY,
+    nazev       VARCHAR(254),
     ixs_pri     VARCHAR(12),
     ktg_typ     SMALLINT,
     ixs_krk     VARCHAR(12),

@@ -23,6 +23,10 @@ namespace Telvovio.General {
             m_MaxLength = v;
         }
 
+        /// <summary>A null value of the column width v (the generated wrappers give it as uint).</summary>
+        public GString(uint v) : this((int)v) {
+        }
+
         /// <summary>A value of the column width size; null when isNull, otherwise empty.</summary>
         public GString(int size, bool isNull) {
             m_MaxLength = size;
