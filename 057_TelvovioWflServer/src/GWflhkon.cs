@@ -1,7 +1,8 @@
+using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
-using Telvovio.General.Interface;
+//using Telvovio.General.Interface; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Support.Database;
 using System.Linq;

@@ -32,3 +32,14 @@ CREATE TABLE IF NOT EXISTS vas.wflsinb (
     sp_zn_odes VARCHAR(254), znacka_nase VARCHAR(254), sp_zn_nase VARCHAR(254), dat_mpd0 DATETIME,
     duvod_chyby VARCHAR(254), typ_duv_del SMALLINT, dat_podpisu DATETIME, dat_over_k DATETIME
 );
+
+-- Conversion history: one row per conversion of a stored file into its result (057 GWflhkon).
+CREATE TABLE IF NOT EXISTS vas.wflhkon (
+    ixs_ulo_vysl     VARCHAR(12) NOT NULL,
+    ixs_ulo          VARCHAR(12) NOT NULL,
+    dat_konv         DATETIME NOT NULL,
+    konv_plugin      SMALLINT NOT NULL,
+    konv_plugin_pozn VARCHAR(254),
+    dat_zmena        DATETIME,
+    zmenu_prov       VARCHAR(12)
+);
