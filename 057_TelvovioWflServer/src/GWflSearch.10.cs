@@ -645,15 +645,15 @@ namespace Telvovio.Wfl.Server
 					// refers to it.
 					switch (Database.Setup.ActiveDatabase)
 					{
-						case Database.GDBCommon.DatabaseType.Informix:
+						case Support.Database.GDBCommon.DatabaseType.Informix:
 							joinTypZup = ",vas.spivzup spivzup, OUTER vas.spiszup spiszup ";
 							_where.Add("wflspid.ixp = spivzup.ixp AND spivzup.ixs_zup = spiszup.ixs_zup");
 							break;
-						case Database.GDBCommon.DatabaseType.Mssql:
+						case Support.Database.GDBCommon.DatabaseType.Mssql:
 							joinTypZup = ",vas.spivzup spivzup LEFT OUTER JOIN vas.spiszup spiszup ON (spivzup.ixs_zup = spiszup.ixs_zup)";
 							_where.Add("wflspid.ixp = spivzup.ixp");
 							break;
-						case Database.GDBCommon.DatabaseType.Oracle:
+						case Support.Database.GDBCommon.DatabaseType.Oracle:
 							joinTypZup = ",vas.spivzup spivzup, vas.spiszup spiszup ";
 							_where.Add("wflspid.ixp = spivzup.ixp AND spivzup.ixs_zup = spiszup.ixs_zup(+)");
 							break;

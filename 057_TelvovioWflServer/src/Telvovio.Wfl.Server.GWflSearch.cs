@@ -583,7 +583,7 @@ namespace Telvovio.Wfl.Server
 
       if (!l_sJmeno.IsNullOrEmpty || !l_sUlice.IsNullOrEmpty || !l_sMistnost.IsNullOrEmpty)
       {
-        this.AddFiltrBudovaSegmentMistnost(l_sJmeno, l_sUlice, l_sMistnost, hledatIVeVnorenychULM, ref result);
+        AddFiltrBudovaSegmentMistnost(l_sJmeno, l_sUlice, l_sMistnost, hledatIVeVnorenychULM, ref result);
       }
 
       if (!filters.Contains(ColHledaniBaliku.BezVyrazenych))
