@@ -64,6 +64,20 @@ namespace Telvovio.ControlsLogic.Interface
                 Rows.Add(row);
             }
 
+            public SeznamRow AddSeznamRow(GString faze, GString ip_adr, GString nazev, GString poznamka, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov)
+            {
+                SeznamRow row = NewSeznamRow();
+                row.faze = faze;
+                row.ip_adr = ip_adr;
+                row.nazev = nazev;
+                row.poznamka = poznamka;
+                row.aktivita = aktivita;
+                row.dat_zmena = dat_zmena;
+                row.zmenu_prov = zmenu_prov;
+                Rows.Add(row);
+                return row;
+            }
+
             public IEnumerator<SeznamRow> GetEnumerator()
             {
                 foreach (DataRow row in Rows)

@@ -78,6 +78,15 @@ namespace Telvovio.ControlsLogic.Interface
         base.Rows.Add(row);
       }
 
+      public SeznamRow AddSeznamRow(GInt16 upr, GString upr_txt)
+      {
+        SeznamRow row = NewSeznamRow();
+        row.upr = upr;
+        row.upr_txt = upr_txt;
+        base.Rows.Add(row);
+        return row;
+      }
+
       public SeznamRow NewSeznamRow()
       {
         return (SeznamRow)NewRow();

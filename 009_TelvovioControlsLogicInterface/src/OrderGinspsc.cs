@@ -8,6 +8,5 @@ namespace Telvovio.ControlsLogic.Interface
     {
         psc,
         stat,
-        ginspsc_psc
     }
 }

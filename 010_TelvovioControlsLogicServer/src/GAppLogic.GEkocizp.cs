@@ -56,7 +56,7 @@ namespace Telvovio.ControlsLogic.Server
 		public SeznamDataTable Trans_GetData(params GFilter<FilterEkocizp>[] filters)
 		{
 			DataTable table = GetDataCached();
-			return this.ApplyClientFilter<SeznamDataTable>(table, this.VytvorFiltry(filters));
+			return this.ApplyClientFilter<SeznamDataTable>((SeznamDataTable)table, this.VytvorFiltry(filters));
 		}
 
 		#endregion Metody zajišťující čtení dat

@@ -26,8 +26,7 @@ namespace Telvovio.ControlsLogic.Server
   typ_upo_txt
 FROM
   vas.fucctup ",
-				cacheDependentTables: null,
-				parameters: null);
+				values: null);
 		}
 
 		#region Implementace IGFucctup

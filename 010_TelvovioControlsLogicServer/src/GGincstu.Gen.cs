@@ -14,5 +14,9 @@ namespace Telvovio.ControlsLogic.Server {
     public GGincstuDataSet.SeznamDataTable GetData(GFilter<FilterGincstu>[] filters, bool newTransaction = false) {
       return InTransaction(newTransaction, () => Trans_GetData(filters));
     }
+
+    public GGincstuDataSet.SeznamDataTable GetDataFilterGintreu(GFilter<FilterGincstu>[] filters, bool newTransaction = false) {
+      return InTransaction(newTransaction, () => Trans_GetDataFilterGintreu(filters));
+    }
   }
 }

@@ -13,7 +13,7 @@ namespace Telvovio.ControlsLogic.Server
       List<GGinsblgDto> itemList = new List<GGinsblgDto>();
       // When this licence is absent, the officer filter is ignored and no officer restriction is
       // added.
-      bool priLicCert = Telvovio.ControlsLogic.Server.SharedLogic.LicencniCertifikatExists((GString)"1110", (GString)"305", false);
+      bool priLicCert = SharedLogic.LicencniCertifikatExists((GString)"1110", (GString)"305", false);
       IGDbType whereVal = (IGDbType)null;
       GWhereBuilder whereBuilder = new GWhereBuilder();
       foreach (GFilter<FilterGinsblg> filter in filters)

@@ -34,7 +34,7 @@ namespace Telvovio.ControlsLogic.Server
             GWhereBuilder whereStatement = VytvorFiltry(filters);
             if (orderBy == null || orderBy.Length == 0)
             {
-                orderBy = new GOrderBy<OrderGinspsc>[] { new GOrderBy<OrderGinspsc>(OrderGinspsc.ginspsc_psc) };
+                orderBy = new GOrderBy<OrderGinspsc>[] { new GOrderBy<OrderGinspsc>(OrderGinspsc.psc) };
             }
             whereStatement.Add("gincsta.stat = ginspsc.stat");
             FillDataTableWithOrder(

@@ -99,19 +99,19 @@ namespace Telvovio.ControlsLogic.Server
                 switch (filter.FilterId)
                 {
                     case FilterRozddde.rok:
-                        rokInt = (filter.Value);
+                        rokInt = (GInt16)(filter.Value);
                         break;
                     case FilterRozddde.drd:
-                        drdInt = filter.Value;
+                        drdInt = (GInt16)filter.Value;
                         break;
                     case FilterRozddde.mesic:
-                        mesic = filter.Value;
+                        mesic = (GInt16)filter.Value;
                         break;
                     case FilterRozddde.nazev:
-                        nazev = filter.Value;
+                        nazev = (GString)filter.Value;
                         break;
                     case FilterRozddde.Uzmo:
-                        uzmo = filter.Value;
+                        uzmo = (GInt16)filter.Value;
                         break;
 
                     case FilterRozddde.subrada:
@@ -131,10 +131,10 @@ namespace Telvovio.ControlsLogic.Server
                         break;
 
                     case FilterRozddde.ico:
-                        Ico = filter.Value;
+                        Ico = (GString)filter.Value;
                         break;
                     case FilterRozddde.ucs:
-                        ucs = filter.Value;
+                        ucs = (GString)filter.Value;
                         break;
                     case FilterRozddde.gplus:
                         GPlusdde GPluds = filter as GPlusdde;
@@ -267,7 +267,7 @@ namespace Telvovio.ControlsLogic.Server
             where.Add(ag + "ddde.aktivita = "+100); 
             
             if (nazev != "")
-                where.Add(ag + "ddde.nazev LIKE ?", (GString)"%" + nazev + (GString)"%");
+                where.Add(ag + "ddde.nazev LIKE ?", (GString)("%" + nazev + "%"));
             
             if (subradaAsInt != null)
                 where.Add(ag + "ddde.subrada = ?", subradaAsInt); 

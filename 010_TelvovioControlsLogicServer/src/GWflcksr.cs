@@ -29,7 +29,7 @@ namespace Telvovio.ControlsLogic.Server
 			// anything appended later.
 			return FillDataTableCached<Telvovio.ControlsLogic.Interface.GWflcksrDataSet.SeznamDataTable>(
 				"wflcksr", "SELECT ktg_sch_role, ktg_sch_role_txt, " +
-					(Telvovio.ControlsLogic.Server.Configuration.PrizMultikult && ServerContext.TestMinDbVersion(382, 5, 37, 384, 1, 49) ? "ktg_sch_role_rsx, " : "") +
+					(Configuration.PrizMultikult && ServerContext.TestMinDbVersion(382, 5, 37, 384, 1, 49) ? "ktg_sch_role_rsx, " : "") +
 					"ktg_sch_role_popis, sch_role_char, priz_opak_role, k_v, aktivita FROM vas.wflcksr ");
 		}
 

@@ -42,7 +42,7 @@ namespace Telvovio.ControlsLogic.Server
 		{
 			return FillDataTableCached<Telvovio.ControlsLogic.Interface.GWflcktpDataSet.SeznamDataTable>(
 				"wflcktp", "SELECT ktg_typ_pri, ktg_typ_pri_txt, " +
-					(Telvovio.ControlsLogic.Server.Configuration.PrizMultikult && ServerContext.TestMinDbVersion(382, 5, 37, 384, 1, 49) ? "ktg_typ_pri_rsx, " : "") +
+					(Configuration.PrizMultikult && ServerContext.TestMinDbVersion(382, 5, 37, 384, 1, 49) ? "ktg_typ_pri_rsx, " : "") +
 					"aktivita,k_v FROM vas.wflcktp ");
 		}
 

@@ -28,6 +28,10 @@ namespace Telvovio.Eko.Interface
             Exception innerException, params object[] parameters)
             : base(code, resourceCode, assembly, innerException, parameters) { }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public GQuestionException(int code, int resourceCode, params object[] parameters)
+            : base(code, resourceCode, Assembly.GetCallingAssembly(), parameters) { }
+
         protected override ExceptionCategory OnGetCategory()
         {
             // Same category as GErrorException; subclasses keep it unless overridden.

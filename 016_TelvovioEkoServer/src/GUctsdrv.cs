@@ -358,12 +358,12 @@ namespace Telvovio.Eko.Server
             if (ib.RunSelectExistsKey(Database, "uctsdrv", true))
             {
                 ib.RunUpdate(Database, "uctsdrv", true, false);
-                insertUpdate = InsertUpdate.Update;
+                insertUpdate = InsertUpdate.update;
             }
             else
             {
                 ib.RunInsert(Database, "uctsdrv", true);
-                insertUpdate = InsertUpdate.Insert;
+                insertUpdate = InsertUpdate.insert;
             }
 
             // If ueb_reg is blank, the attributes are looked up by the record's own ueb.
@@ -403,7 +403,7 @@ namespace Telvovio.Eko.Server
                 // was not fully cancelled before the save and the new value differs from that
                 // earlier minimum. The count runs after the save, so a result of 1 means the saved
                 // record is now the only non-cancelled one in its register group.
-                if ((minakt != 900) && (minakt != datarow.aktivita) && (insertUpdate == InsertUpdate.Update))
+                if ((minakt != 900) && (minakt != datarow.aktivita) && (insertUpdate == InsertUpdate.update))
                 {
                     // mozna aktivita ukolu je zmenena na hodnotu ruzni od 900
                     // a zaroven na tomtu ukolu se jedna o jediny neaktivni ukol v 
@@ -530,7 +530,7 @@ namespace Telvovio.Eko.Server
             ib.RunInsertOrUpdate(Database, "uctddrv", true);
 
             // Insert is returned whether the row was inserted or updated.
-            return InsertUpdate.Insert; // proste tam to nechame, neresi se
+            return InsertUpdate.insert; // proste tam to nechame, neresi se
         }
 
         public DataTable Trans_Uctcsut()

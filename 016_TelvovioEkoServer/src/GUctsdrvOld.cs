@@ -152,13 +152,13 @@ namespace Telvovio.Eko.Server
                 Database.SQL.Execute("UPDATE vas.uctsdrv SET " + insertupdatebuilder.UpdateSet +
                     " WHERE uea = ? and ueb =?"
                     , insertupdatebuilder.InParamsExtended(datarow.uea, datarow.ueb));
-                typ_operace = InsertUpdate.Update;
+                typ_operace = InsertUpdate.update;
             }
             else
             {
                 Database.SQL.Execute("INSERT INTO vas.uctsdrv " + insertupdatebuilder.Insert + " VALUES " + insertupdatebuilder.Values
                     , insertupdatebuilder.InParams);
-                typ_operace = InsertUpdate.Insert;
+                typ_operace = InsertUpdate.insert;
             }
 
             List<GFilter<FilterUctddrvOld>> filters = new List<GFilter<FilterUctddrvOld>>();
@@ -188,7 +188,7 @@ namespace Telvovio.Eko.Server
             //2 - pokud aktivita neodpovídá minimální aktivitě fakturačních účtů se stejnou předčíslím
             //2.5 - pokud (case defect) zatím neexistuje/není zpracován fakturační účtů se stejným předčíslím
             //pak mám smazat všechny úč. sudy pro nezrušené reg účty a nastavit stejnou aktivitu DŠ jako má trigger na uctsdrv
-            else if (min_aktivita != 900 && min_aktivita != datarow.aktivita && typ_operace == InsertUpdate.Update
+            else if (min_aktivita != 900 && min_aktivita != datarow.aktivita && typ_operace == InsertUpdate.update
                 && PocetNezrusenychZaznamu(datarow.uea_reg, datarow.ueb_reg) == 1)
             {
                 foreach (var s in source)
@@ -344,12 +344,12 @@ $"  {(ServerContext.TestMinDbVersion(364, 7, 32, 364, 8, 9) ? " a.typ_default," 
                 Database.SQL.Execute("UPDATE vas.uctddrv SET " + insertupdatebuilder.UpdateSet +
                     " WHERE uea = ? and ueb =? and ixs_sud = ?"
                     , insertupdatebuilder.InParamsExtended(datarow.uea, datarow.ueb, datarow.ixs_sud));
-                return InsertUpdate.Update;
+                return InsertUpdate.update;
             }
 
             Database.SQL.Execute("INSERT INTO vas.uctddrv " + insertupdatebuilder.Insert + " VALUES " + insertupdatebuilder.Values
                 , insertupdatebuilder.InParams);
-            return InsertUpdate.Insert;
+            return InsertUpdate.insert;
         }
 
         private bool ExistenceRadkuUctddrv(GUctddrvDataSet.SeznamRow datarow)

@@ -199,6 +199,12 @@ namespace Telvovio.General.ApplicationClient
       return UserProcess.SharedLogic.LicencniCertifikatExists(pol, ppol);
     }
 
+    /// <summary>Klient transakci serveru neřídí: jako LicencniCertifikatExists(pol, ppol).</summary>
+    public bool LicencniCertifikatExists(GString pol, GString ppol, bool newTransaction)
+    {
+      return UserProcess.SharedLogic.LicencniCertifikatExists(pol, ppol);
+    }
+
     /// <summary>
     /// Ověří, zda je k dispozici licence IAS.
     /// </summary>
@@ -275,6 +281,12 @@ namespace Telvovio.General.ApplicationClient
     /// <param name="typAg"></param>
     /// <returns></returns>
     public GString GetZkrAg(GInt16 typAg)
+    {
+      return UserProcess.SharedLogic.GetZkrAg(typAg);
+    }
+
+    /// <summary>Klient transakci serveru neřídí: jako GetZkrAg(typAg).</summary>
+    public GString GetZkrAg(GInt16 typAg, bool newTransaction)
     {
       return UserProcess.SharedLogic.GetZkrAg(typAg);
     }

@@ -216,6 +216,7 @@ namespace Telvovio.General.ApplicationInterface
         void LoadIszrDefaults();
         void SaveIszrDefaults();
         bool LicencniCertifikatExists(GString pol, GString ppol);
+        bool LicencniCertifikatExists(GString pol, GString ppol, bool newTransaction);
         bool LicencniCertifikatIASExists();
 
         bool LicencniCertifikatExists(string pol);
@@ -241,6 +242,7 @@ namespace Telvovio.General.ApplicationInterface
         /// <param name="typAg"></param>
         /// <returns></returns>
         GString GetZkrAg(GInt16 typAg);
+        GString GetZkrAg(GInt16 typAg, bool newTransaction);
 
         bool StoredProcedureExists(string name);
         bool ViewExists(string name);

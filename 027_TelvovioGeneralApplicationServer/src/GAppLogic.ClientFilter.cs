@@ -46,7 +46,7 @@ namespace Telvovio.General.ApplicationServer
 		/// <summary>
 		/// Nový seznam DTO, které vyhovují všem filtrům (zdrojový seznam se nemění).
 		/// </summary>
-		protected List<TDto> ApplyClientFilter<TFilterId, TDto>(List<TDto> list, params GFilter<TFilterId>[] filters)
+		protected List<TDto> ApplyClientFilter<TFilterId, TDto>(IList<TDto> list, params GFilter<TFilterId>[] filters)
 		{
 			GDtoAccessor accessor = GDtoAccessor.Get(typeof(TDto));
 			Dictionary<string, Func<object, object>> getters = new Dictionary<string, Func<object, object>>(StringComparer.OrdinalIgnoreCase);

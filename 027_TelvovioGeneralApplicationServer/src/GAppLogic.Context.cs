@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Security;
 using Telvovio.General.ApplicationInterface;
@@ -234,6 +235,16 @@ namespace Telvovio.General.ApplicationServer
 			if (where == null)
 				where = new GWhereBuilder();
 			FillDataTable(table, AddWhereToSelect(select, where) + (string.IsNullOrEmpty(suffix) ? string.Empty : " " + suffix), where.WhereValues);
+		}
+
+		/// <summary>
+		/// FillDataTable seřazená podle sloupců orderBy (Column, u Descending DESC); bez nich neřadí.
+		/// </summary>
+		public void FillDataTableWithOrder<TColumnId>(DataTable table, string lSelect, GWhereBuilder lWhere, GOrderBy<TColumnId>[] orderBy)
+		{
+			string order = string.Join(", ", (orderBy ?? new GOrderBy<TColumnId>[0]).Where(o => o != null && !string.IsNullOrEmpty(o.Column))
+				.Select(o => o.Column + (o.Direction == OrderDirection.Descending ? " DESC" : string.Empty)));
+			FillDataTable(table, lSelect, lWhere, order.Length == 0 ? null : "ORDER BY " + order);
 		}
 
 		/// <summary>Odřízne mezery na konci textových hodnot všech řádků tabulky (pevná délka sloupců CHAR).</summary>

@@ -240,6 +240,12 @@ namespace Telvovio.General.ApplicationServer
 			return SelectImmediateValue(new GDecimal(), select, values);
 		}
 
+		/// <summary>Sloupce prvního řádku SELECTu s podmínkami where do hodnot results; false bez řádku.</summary>
+		public bool SelectImmediate(string select, GWhereBuilder where, params IGDbType[] results)
+		{
+			return SelectImmediate(AddWhereToSelect(select, where), where.WhereValues, results);
+		}
+
 		public GInt16 SelectImmediateInt16(string select, GWhereBuilder where)
 		{
 			return SelectImmediateInt16(AddWhereToSelect(select, where), where.WhereValues);

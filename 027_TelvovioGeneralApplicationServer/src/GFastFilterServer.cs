@@ -35,6 +35,9 @@ namespace Telvovio.General.ApplicationServer {
                         case GFastFilterServerMethod.Equal:
                             or[i++] = new GWhere(def.Column, OperatorEnum.Equal, new GString(value), def.CaseSensitive);
                             break;
+                        case GFastFilterServerMethod.EndsWith:
+                            or[i++] = new GWhere(def.Column, OperatorEnum.Like, new GString("%" + value), def.CaseSensitive);
+                            break;
                     }
                 }
                 builder.AddOr(or);

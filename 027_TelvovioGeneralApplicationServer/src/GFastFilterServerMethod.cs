@@ -7,6 +7,7 @@ namespace Telvovio.General.ApplicationServer
     {
         Contains = 0,
         StartWith = 1,
-        Equal = 2
+        Equal = 2,
+        EndsWith = 3
     }
 }

@@ -60,23 +60,25 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
-        /// Condition as plain SQL text.
+        /// Condition as plain SQL text; gives its index (for RemoveAt).
         /// </summary>
-        public GWhereBuilder Add(string where)
+        public int Add(string where)
         {
             GWhere w = new GWhere();
             w.SetTextWhere(where);
-            return Add(w);
+            Add(w);
+            return m_aoWheres.Count - 1;
         }
 
         /// <summary>
-        /// Condition as SQL text with '?' marks and one value for each mark.
+        /// Condition as SQL text with '?' marks and one value for each mark; gives its index.
         /// </summary>
-        public GWhereBuilder Add(string whereWithQM, params IGDbType[] values)
+        public int Add(string whereWithQM, params IGDbType[] values)
         {
             GWhere w = new GWhere();
             w.SetTextWhereWithQM(whereWithQM, values ?? new IGDbType[0]);
-            return Add(w);
+            Add(w);
+            return m_aoWheres.Count - 1;
         }
 
         public GWhereBuilder Add(string column, OperatorEnum operato, IGDbType value)
@@ -106,7 +108,8 @@ namespace Telvovio.General.ApplicationServer
             string cs = ELDENIAServerUtils.MakeCs(new GString(text ?? string.Empty)).BaseValueTrimmed.Replace('*', '%');
             if (cs.IndexOf('%') < 0)
                 cs += "%";
-            return Add(column + " LIKE ?", new GString(cs));
+            Add(column + " LIKE ?", new GString(cs));
+            return this;
         }
 
         /// <summary>
@@ -137,7 +140,8 @@ namespace Telvovio.General.ApplicationServer
         /// </summary>
         public GWhereBuilder AddIn(string where)
         {
-            return Add(where);
+            Add(where);
+            return this;
         }
 
         /// <summary>
@@ -184,7 +188,8 @@ namespace Telvovio.General.ApplicationServer
             {
                 return this;
             }
-            return Add("(" + string.Join(" OR ", parts) + ")", values.ToArray());
+            Add("(" + string.Join(" OR ", parts) + ")", values.ToArray());
+            return this;
         }
 
         /// <summary>
@@ -196,7 +201,8 @@ namespace Telvovio.General.ApplicationServer
             {
                 return this;
             }
-            return Add(whereWithQM, values);
+            Add(whereWithQM, values);
+            return this;
         }
 
         /// <summary>
@@ -209,7 +215,8 @@ namespace Telvovio.General.ApplicationServer
             {
                 return this;
             }
-            return Add(whereWithQM, values);
+            Add(whereWithQM, values);
+            return this;
         }
 
         private static bool IsBlank(IGDbType value)

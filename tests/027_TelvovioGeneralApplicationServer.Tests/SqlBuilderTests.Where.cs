@@ -86,7 +86,9 @@ namespace Telvovio.ApplicationServer.Tests
             Assert.Equal(new[] { "W1", "W2", "W3", "W4" }, Keys(new GWhereBuilder().AddIn("stav", new IGDbType[0])));
 
             GWhere sub = GWhere.InSubselect("ixs_ref", "SELECT ixs_ref FROM ginsref WHERE ", new GWhereBuilder().Add("stav", OperatorEnum.GreaterThan, new GInt32(1)));
-            Assert.Equal(new[] { "W2" }, Keys(new GWhereBuilder(sub).Add("stav < ?", new GInt32(3))));
+            GWhereBuilder subAnd = new GWhereBuilder(sub);
+            subAnd.Add("stav < ?", new GInt32(3));
+            Assert.Equal(new[] { "W2" }, Keys(subAnd));
             GWhere none = GWhere.NotExists("SELECT 1 FROM ginsref x WHERE x.stav = ginsref.stav + ?", new GInt32(1));
             Assert.Equal(new[] { "W4" }, Keys(new GWhereBuilder(none)));
         }

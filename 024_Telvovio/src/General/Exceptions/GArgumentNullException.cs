@@ -35,6 +35,12 @@ namespace Telvovio.General {
             : base(unchecked((int)code), unchecked((int)code), Assembly.GetCallingAssembly(), null, null) {
         }
 
+        /// <summary>A code given as a long ((long)23400297), with the message's parameters.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GArgumentNullException(long code, params object[] parameters)
+            : base(unchecked((int)code), unchecked((int)code), Assembly.GetCallingAssembly(), null, parameters) {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public GArgumentNullException(int code, int resourceCode, params object[] parameters)
             : base(code, resourceCode, Assembly.GetCallingAssembly(), null, parameters) {

@@ -156,10 +156,18 @@ namespace Telvovio.General {
             }
         }
 
-        /// <summary>Value of the first condition, null for an empty filter.</summary>
+        /// <summary>Value of the first condition, null for an empty filter; setting it keeps the first
+        /// condition's operator (an empty filter gets Equals).</summary>
         [JsonIgnore]
         public IGDbType Value {
             get { return m_aoFilterValues.Count == 0 ? null : m_aoFilterValues[0].Value; }
+            set {
+                if (m_aoFilterValues.Count == 0) {
+                    AddValue(OperatorEnum.Equals, value);
+                } else {
+                    m_aoFilterValues[0] = new GOperatorValue(m_aoFilterValues[0].Operator, value);
+                }
+            }
         }
 
         [JsonIgnore]

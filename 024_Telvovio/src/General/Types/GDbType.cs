@@ -227,6 +227,13 @@ namespace Telvovio.General {
             return result;
         }
 
+        /// <summary>A new null value of the given GDbType type.</summary>
+        public static GDbType GetNull(Type type) {
+            GDbType result = (GDbType)Activator.CreateInstance(type);
+            result.IsNull = true;
+            return result;
+        }
+
         /// <summary>A copy of the value, or null for a null reference.</summary>
         public static T Clone<T>(T value) where T : IGDbType {
             return value == null ? default(T) : (T)value.Clone();
