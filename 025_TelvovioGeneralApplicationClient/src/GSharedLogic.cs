@@ -199,10 +199,9 @@ namespace Telvovio.General.ApplicationClient
       return UserProcess.SharedLogic.LicencniCertifikatExists(pol, ppol);
     }
 
-    /// <summary>Klient transakci serveru neřídí: jako LicencniCertifikatExists(pol, ppol).</summary>
     public bool LicencniCertifikatExists(GString pol, GString ppol, bool newTransaction)
     {
-      return UserProcess.SharedLogic.LicencniCertifikatExists(pol, ppol);
+      return UserProcess.SharedLogic.LicencniCertifikatExists(pol, ppol, newTransaction);
     }
 
     /// <summary>
@@ -285,10 +284,9 @@ namespace Telvovio.General.ApplicationClient
       return UserProcess.SharedLogic.GetZkrAg(typAg);
     }
 
-    /// <summary>Klient transakci serveru neřídí: jako GetZkrAg(typAg).</summary>
     public GString GetZkrAg(GInt16 typAg, bool newTransaction)
     {
-      return UserProcess.SharedLogic.GetZkrAg(typAg);
+      return UserProcess.SharedLogic.GetZkrAg(typAg, newTransaction);
     }
 
 

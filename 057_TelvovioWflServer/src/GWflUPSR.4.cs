@@ -7,6 +7,7 @@ using System.Xml;
 
 using Telvovio.General;
 using Telvovio.Wfl.Interface;
+using Telvovio.Ids2.Client;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Esu.Interface;
 using Telvovio.Esu.Server;
@@ -14,7 +15,7 @@ using Telvovio.Psr.Interface;
 using Telvovio.Adm.Interface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Security.Service.UserInterface;
+// using Telvovio.Security.Service.UserInterface; (a namespace no part holds)
 using Telvovio.Gin.Server;
 using Telvovio.ControlsLogic.Server;
 using Telvovio.ControlsLogic.Interface;
