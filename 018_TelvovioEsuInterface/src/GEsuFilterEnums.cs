@@ -71,4 +71,26 @@ namespace Telvovio.Esu.Interface
   public enum ColGinhesu
   {
   }
+
+  /// <summary>Filters of the subject lists (IGDetGinsesu.SeznamExternichSubjektu …); 057's GWflHp filters by the key.</summary>
+  public enum ColGinsesu
+  {
+    IXS_ESU
+  }
+
+  /// <summary>Filters of a subject's foreign accounts (IGEkosuci.SeznamCizichUctu).</summary>
+  public enum ColEkosuci
+  {
+  }
+
+  /// <summary>Filters of the external-register checks (IGDetGinsesu.ExtRegOverSeznam).</summary>
+  public enum ColGintore
+  {
+  }
+
+  /// <summary>Whose favourite subjects a list or mark concerns (IGDetGinsesu); 057's GWflHp lists the external ones.</summary>
+  public enum FavouriteCriteria
+  {
+    External
+  }
 }

@@ -49,6 +49,51 @@ namespace Telvovio.Esu.Interface
     public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow> { }
   }
 
+  /// <summary>The detail of a foreign account (IGEkosuci.NactiDetailCizihoUctu), table DetailCizihoUctu.</summary>
+  public class DetailCizihoUctuDataSet : System.Data.DataSet
+  {
+    private readonly DetailCizihoUctuDataTable m_oDetail = new DetailCizihoUctuDataTable();
+
+    public DetailCizihoUctuDataSet()
+    {
+      DataSetName = "DetailCizihoUctuDataSet";
+      Tables.Add(m_oDetail);
+    }
+
+    public DetailCizihoUctuDataTable DetailCizihoUctu
+    {
+      get { return m_oDetail; }
+    }
+
+    public class DetailCizihoUctuDataTable : GEsuSeznamDataTable<DetailCizihoUctuRow>
+    {
+      public DetailCizihoUctuDataTable() : base("DetailCizihoUctu") { }
+    }
+
+    public class DetailCizihoUctuRow : GEsuSeznamRow
+    {
+      internal DetailCizihoUctuRow(System.Data.DataRowBuilder rb) : base(rb) { }
+    }
+  }
+
+  /// <summary>The possible addresses of an external subject (IGDetGinsesu.SeznamMozAdrExtSubjektu).</summary>
+  public class SeznamMozAdrExtSubjektuDataSet : GEsuSeznamDataSet<SeznamMozAdrExtSubjektuDataSet.SeznamDataTable>
+  {
+    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow> { }
+  }
+
+  /// <summary>The subjects linked to an external subject (IGDetGinsesu.SeznamNapojExtSubjektu).</summary>
+  public class SeznamNapojExtSubjektuDataSet : GEsuSeznamDataSet<SeznamNapojExtSubjektuDataSet.SeznamDataTable>
+  {
+    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow> { }
+  }
+
+  /// <summary>The history of an external subject (IGDetGinsesu.SeznamHistorieExtSubjektu).</summary>
+  public class SeznamHistorieExtSubjektuDataSet : GEsuSeznamDataSet<SeznamHistorieExtSubjektuDataSet.SeznamDataTable>
+  {
+    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow> { }
+  }
+
   /// <summary>A data set of one table Seznam.</summary>
   public abstract class GEsuSeznamDataSet<T> : System.Data.DataSet where T : System.Data.DataTable, new()
   {
@@ -69,7 +114,7 @@ namespace Telvovio.Esu.Interface
   /// <summary>The table Seznam whose rows are of type R.</summary>
   public abstract class GEsuSeznamDataTable<R> : System.Data.DataTable where R : System.Data.DataRow
   {
-    protected GEsuSeznamDataTable() : base("Seznam") { }
+    protected GEsuSeznamDataTable(string name = "Seznam") : base(name) { }
 
     protected override System.Type GetRowType()
     {
