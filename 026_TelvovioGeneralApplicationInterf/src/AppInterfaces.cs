@@ -663,7 +663,7 @@ namespace Telvovio.General.ApplicationInterface
         void SetDatabaseParameter(string parameterName, decimal parameterValue);
         void SetDatabaseParameter(string parameterName, DateTime parameterValue);
         void SetDatabaseParameter(string parameterName, string parameterValue);
-        Dictionary<string, string> GetDatabaseParameters(string[] parameterNames);
+        Dictionary<string, string> GetDatabaseParameters(params string[] parameterNames);
         /// <summary>
         /// Each dictionary value is the default returned for its key when the parameter is missing.
         /// </summary>

@@ -33,6 +33,7 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("trid_vyp", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("k_v", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("s_dor", typeof(short), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("sxs", typeof(string), null, MappingType.Element));
             }
 
             protected override Type GetRowType() {
@@ -118,6 +119,15 @@ namespace Telvovio.Wfl.Interface {
                 }
                 set {
                     this["s_dor"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GString sxs {
+                get {
+                    return GString.Parse(this["sxs"]);
+                }
+                set {
+                    this["sxs"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
                 }
             }
 

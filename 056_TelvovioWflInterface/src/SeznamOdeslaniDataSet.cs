@@ -85,6 +85,7 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("ico", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("stupen_ver", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ixs_esu_prev", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ixs_esu_puv", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ixb_seznam", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ixp_new", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ixs_hpz", typeof(string), null, MappingType.Element));
@@ -100,6 +101,8 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("adresat_jmeno", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("adresat_posta", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("dat_nar", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("dat_akt_rob", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("dat_akt_ros", typeof(DateTime), null, MappingType.Element));
             }
 
             protected override Type GetRowType() {
@@ -116,6 +119,14 @@ namespace Telvovio.Wfl.Interface {
 
             public void AddSeznamOdeslaniRow(SeznamOdeslaniRow row) {
                 this.Rows.Add(row);
+            }
+
+            public SeznamOdeslaniRow this[int index] {
+                get { return (SeznamOdeslaniRow)this.Rows[index]; }
+            }
+
+            public void RemoveSeznamOdeslaniRow(SeznamOdeslaniRow row) {
+                this.Rows.Remove(row);
             }
 
             public System.Collections.Generic.IEnumerator<SeznamOdeslaniRow> GetEnumerator() {
@@ -476,6 +487,24 @@ namespace Telvovio.Wfl.Interface {
                 }
             }
 
+            public GDateTime dat_akt_rob {
+                get {
+                    return GDateTime.Parse(this["dat_akt_rob"]);
+                }
+                set {
+                    this["dat_akt_rob"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GDateTime dat_akt_ros {
+                get {
+                    return GDateTime.Parse(this["dat_akt_ros"]);
+                }
+                set {
+                    this["dat_akt_ros"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
             public GInt16 typ_obs_ob {
                 get {
                     return GInt16.Parse(this["typ_obs_ob"]);
@@ -653,6 +682,15 @@ namespace Telvovio.Wfl.Interface {
                 }
                 set {
                     this["ixs_esu_prev"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GString ixs_esu_puv {
+                get {
+                    return GString.Parse(this["ixs_esu_puv"]);
+                }
+                set {
+                    this["ixs_esu_puv"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
                 }
             }
 

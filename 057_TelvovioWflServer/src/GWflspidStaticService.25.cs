@@ -29,10 +29,10 @@ namespace Telvovio.Wfl.Server
 		public static GSelectBuilder GetColumnsSelect(GWflspidService pri_service)
 		{
 			GWflspidService wflspidService = null;
-			GAppLogic parentService = pri_service.ParentService;
+			GAppLogic parentService = pri_service.ParentServer;
 			GWflElObraz wflElObrazService = null;
 			Telvovio.Gin.Server.GAIRecognizeRequestService recognizeRequestService = null;
-			string tableAlias = pri_service.TableAlias;
+			string tableAlias = TableAlias(GWflspidService.TABLE_PREFIX_DEFAULT);
 
 			// Creates the service on first call and reuses it for the rest of this builder's life,
 			// so a computed column costs one server instance rather than one per row.

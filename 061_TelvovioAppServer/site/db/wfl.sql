@@ -16,6 +16,13 @@ CREATE TABLE IF NOT EXISTS vas.wfltpre (
     ikc              BIGINT
 );
 
+-- Links between two stored files of one storage (057 GWflvsouService; key ixs_ulo + both hashes).
+CREATE TABLE IF NOT EXISTS vas.wflvsou (
+    ixs_ulo VARCHAR(12) NOT NULL, soubor_hash512_1 VARCHAR(128) NOT NULL, soubor_hash512_2 VARCHAR(128) NOT NULL,
+    typ_vazby_soub SMALLINT, aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12),
+    PRIMARY KEY (ixs_ulo, soubor_hash512_1, soubor_hash512_2)
+);
+
 -- Electronic submissions (057 GWflsinb: the columns SeznamElPodani selects, types as 056's GWflsinbDto).
 CREATE TABLE IF NOT EXISTS vas.wflsinb (
     ixb VARCHAR(12) NOT NULL PRIMARY KEY, mailbox VARCHAR(254), uidl VARCHAR(254), message_id VARCHAR(254),

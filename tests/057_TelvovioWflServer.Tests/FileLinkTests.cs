@@ -1,0 +1,29 @@
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.ModuleTests;
+using Telvovio.Wfl.Interface;
+using Xunit;
+
+namespace Telvovio.Wfl.Server.Tests
+{
+	public class FileLinkTests
+	{
+		[Fact]
+		public void AFileLinkIsReadByItsStorage_AMissingStorageIsRefused()
+		{
+			using (ModuleSession session = new ModuleSession("wfl.sql"))
+			{
+				session.Sql("INSERT INTO vas.wflvsou (ixs_ulo, soubor_hash512_1, soubor_hash512_2, typ_vazby_soub, aktivita) VALUES (?, ?, ?, ?, ?)", (GString)"0000ULO00001", (GString)"A1", (GString)"A2", new GInt16(1), new GInt16(1));
+				session.Sql("INSERT INTO vas.wflvsou (ixs_ulo, soubor_hash512_1, soubor_hash512_2, typ_vazby_soub, aktivita) VALUES (?, ?, ?, ?, ?)", (GString)"0000ULO00002", (GString)"B1", (GString)"B2", new GInt16(2), new GInt16(1));
+				IGWflvsouService vsou = session.Server<IGWflvsouService>();
+
+				GWflvsouDto link = vsou.Read(new GServiceReadRequest<GWflvsouReadListRequestDto>(new GWflvsouReadListRequestDto { ixs_ulo = (GString)"0000ULO00002" })).Data;
+				Assert.Equal("B1", link.soubor_hash512_1.ToString().Trim());
+				Assert.Equal((short)2, link.typ_vazby_soub.Value);
+
+				GException refused = Assert.ThrowsAny<GException>(() => vsou.Read(new GServiceReadRequest<GWflvsouReadListRequestDto>(new GWflvsouReadListRequestDto())));
+				Assert.Equal(23900681, refused.Code);
+			}
+		}
+	}
+}
