@@ -6,7 +6,7 @@ using System.Xml;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
-//using Telvovio.Wfl.Interface.MetsDS; // namespace declared by no part
+using static Telvovio.Wfl.Interface.MetsDS; // MetsDS is a class here: its nested tables
 
 namespace Telvovio.Wfl.Server
 {

@@ -97,6 +97,15 @@ namespace Telvovio.General {
         /// breaks a schema; the reason lists every error found.
         /// </summary>
         public bool ValidateXml(string xmlPath, List<string> schemaResources, Assembly assembly, out string error) {
+            return ValidateXml(settings => XmlReader.Create(xmlPath, settings), schemaResources, assembly, out error);
+        }
+
+        /// <summary>The same check over a document in memory.</summary>
+        public bool ValidateXml(XmlDocument xmlDoc, List<string> schemaResources, Assembly assembly, out string error) {
+            return ValidateXml(settings => XmlReader.Create(new XmlNodeReader(xmlDoc), settings), schemaResources, assembly, out error);
+        }
+
+        private static bool ValidateXml(Func<XmlReaderSettings, XmlReader> open, List<string> schemaResources, Assembly assembly, out string error) {
             error = "";
             XmlSchemaSet schemas = new XmlSchemaSet();
             schemas.XmlResolver = null;
@@ -120,7 +129,7 @@ namespace Telvovio.General {
                 }
             };
             try {
-                using (XmlReader reader = XmlReader.Create(xmlPath, settings)) {
+                using (XmlReader reader = open(settings)) {
                     while (reader.Read()) {
                     }
                 }
