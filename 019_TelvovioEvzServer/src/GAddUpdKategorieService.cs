@@ -13,7 +13,7 @@ namespace Telvovio.Evz.Server
     {
         public GServiceListResponse<GEvzskdnDto> Trans_List(GServiceListRequest<FilEvzvkdn> rq )
         {
-            GWhereBuilder wb = new GWhereBuilder().Add("evzskdn.zmenu_prov = ginszmp.ixs_zmp");
+            GWhereBuilder wb = new GWhereBuilder(new GWhere("evzskdn.zmenu_prov = ginszmp.ixs_zmp"));
             GServiceListResponse<GEvzskdnDto> rp = Select(rq).Where(wb).ExecuteRequest<GEvzskdnDto>(this, rq);
 
             foreach (GEvzskdnDto zaznam in rp.Data)

@@ -71,14 +71,16 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
-        /// Condition as SQL text with '?' marks and one value for each mark; gives its index.
+        /// Condition as SQL text with '?' marks and one value for each mark; a bare column with one
+        /// value (as 005 controllers call it) is column = value.
         /// </summary>
-        public int Add(string whereWithQM, params IGDbType[] values)
+        public GWhereBuilder Add(string whereWithQM, params IGDbType[] values)
         {
+            if (values != null && values.Length == 1 && whereWithQM != null && whereWithQM.IndexOf('?') < 0)
+                return Add(whereWithQM, OperatorEnum.Equals, values[0]);
             GWhere w = new GWhere();
             w.SetTextWhereWithQM(whereWithQM, values ?? new IGDbType[0]);
-            Add(w);
-            return m_aoWheres.Count - 1;
+            return Add(w);
         }
 
         public GWhereBuilder Add(string column, OperatorEnum operato, IGDbType value)
@@ -108,8 +110,7 @@ namespace Telvovio.General.ApplicationServer
             string cs = ELDENIAServerUtils.MakeCs(new GString(text ?? string.Empty)).BaseValueTrimmed.Replace('*', '%');
             if (cs.IndexOf('%') < 0)
                 cs += "%";
-            Add(column + " LIKE ?", new GString(cs));
-            return this;
+            return Add(column + " LIKE ?", new GString(cs));
         }
 
         /// <summary>
