@@ -284,6 +284,11 @@ namespace Telvovio.General.ApplicationClient
       return UserProcess.SharedLogic.GetZkrAg(typAg);
     }
 
+    public GString GetZkrAg(GInt16 typAg, bool newTransaction)
+    {
+      return UserProcess.SharedLogic.GetZkrAg(typAg, newTransaction);
+    }
+
 
     /// <summary>
     /// Vrátí true, pokud existuje dané uložená procedura

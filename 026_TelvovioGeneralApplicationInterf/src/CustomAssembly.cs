@@ -242,6 +242,7 @@ namespace Telvovio.General.ApplicationInterface
         /// <param name="typAg"></param>
         /// <returns></returns>
         GString GetZkrAg(GInt16 typAg);
+        GString GetZkrAg(GInt16 typAg, bool newTransaction);
 
         bool StoredProcedureExists(string name);
         bool ViewExists(string name);

@@ -60,20 +60,24 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
-        /// Condition as plain SQL text.
+        /// Condition as plain SQL text; gives its index (for RemoveAt).
         /// </summary>
-        public GWhereBuilder Add(string where)
+        public int Add(string where)
         {
             GWhere w = new GWhere();
             w.SetTextWhere(where);
-            return Add(w);
+            Add(w);
+            return m_aoWheres.Count - 1;
         }
 
         /// <summary>
-        /// Condition as SQL text with '?' marks and one value for each mark.
+        /// Condition as SQL text with '?' marks and one value for each mark; a bare column with one
+        /// value (as 005 controllers call it) is column = value.
         /// </summary>
         public GWhereBuilder Add(string whereWithQM, params IGDbType[] values)
         {
+            if (values != null && values.Length == 1 && whereWithQM != null && whereWithQM.IndexOf('?') < 0)
+                return Add(whereWithQM, OperatorEnum.Equals, values[0]);
             GWhere w = new GWhere();
             w.SetTextWhereWithQM(whereWithQM, values ?? new IGDbType[0]);
             return Add(w);
@@ -137,7 +141,8 @@ namespace Telvovio.General.ApplicationServer
         /// </summary>
         public GWhereBuilder AddIn(string where)
         {
-            return Add(where);
+            Add(where);
+            return this;
         }
 
         /// <summary>
@@ -184,7 +189,8 @@ namespace Telvovio.General.ApplicationServer
             {
                 return this;
             }
-            return Add("(" + string.Join(" OR ", parts) + ")", values.ToArray());
+            Add("(" + string.Join(" OR ", parts) + ")", values.ToArray());
+            return this;
         }
 
         /// <summary>
@@ -196,7 +202,8 @@ namespace Telvovio.General.ApplicationServer
             {
                 return this;
             }
-            return Add(whereWithQM, values);
+            Add(whereWithQM, values);
+            return this;
         }
 
         /// <summary>
@@ -209,7 +216,8 @@ namespace Telvovio.General.ApplicationServer
             {
                 return this;
             }
-            return Add(whereWithQM, values);
+            Add(whereWithQM, values);
+            return this;
         }
 
         private static bool IsBlank(IGDbType value)
