@@ -28,6 +28,10 @@ namespace Telvovio.Eko.Interface
             Exception innerException, params object[] parameters)
             : base(code, resourceCode, assembly, innerException, parameters) { }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public GErrorException(int code, int resourceCode, params object[] parameters)
+            : base(code, resourceCode, Assembly.GetCallingAssembly(), parameters) { }
+
         protected override ExceptionCategory OnGetCategory()
         {
             // Subclasses inherit gecNoErrorMessage unless they override this.

@@ -7,7 +7,7 @@ namespace Telvovio.Eko.Interface
     /// All methods are exposed as internal service methods by the include setting.
     /// </summary>
     [ActivatedObject("Telvovio.Eko.Server.GEkoDashboard")]
-    [GInternalService(GInternalServiceMethodIncludeEnum.All, Domain = "EkoDashboard", BusinessObject = "EkoDashboard", Name = "EkoDashboard")]
+    [GInternalService(GInternalServiceMethodIncludeEnum.OptOut, Domain = "EkoDashboard", BusinessObject = "EkoDashboard", Name = "EkoDashboard")]
     public interface IGEkoDashboard : IGAppLogic
     {
         /// <summary>

@@ -66,9 +66,9 @@ namespace Telvovio.Eko.Server
             {
                 Filters = new GFilter<FilterWflvdfk>[]
                 {
-                    FilterWflvdfk.Ixp.FilterEqual(rq.Data.ixp),
-                    FilterWflvdfk.IxpZdroj.FilterEqual(rq.Data.ixp_zdroj),
-                    FilterWflvdfk.RadekDfk.FilterEqual(rq.Data.radek_dfk)
+                    FilterWflvdfk.ixp.FilterEqual(rq.Data.ixp),
+                    FilterWflvdfk.ixp_zdroj.FilterEqual(rq.Data.ixp_zdroj),
+                    FilterWflvdfk.radek_dfk.FilterEqual(rq.Data.radek_dfk)
                 }
             };
 
@@ -104,7 +104,7 @@ namespace Telvovio.Eko.Server
             if (passive)
             {
                 GSelectBuilder passiveSelect = Select(true);
-                passiveSelect.Where(WFLSPID_TABLE_NAME + "." + WflspidTable.Ixp, OperatorEnum.Equal, rq.Filters.Find(FilterWflvdfk.IxpZdroj).Value);
+                passiveSelect.Where(WFLSPID_TABLE_NAME + "." + WflspidTable.Ixp, OperatorEnum.Equal, rq.Filters.Find(FilterWflvdfk.ixp_zdroj).Value);
                 select.UnionDistinct(passiveSelect);
             }
 
@@ -173,11 +173,11 @@ namespace Telvovio.Eko.Server
                 {
                     GWflsssaDataSet.SeznamDataTable seznam = wflsssaServer.GetData(new GFilter<FilterWflsssa>[]
                     {
-                        FilterWflsssa.Ico.FilterEqual(EkoParams.Ico),
-                        FilterWflsssa.IxsTyp.FilterEqual(wfl.ixs_typ),
-                        FilterWflsssa.KtgTyp.FilterEqual(wfl.ktg_typ),
+                        FilterWflsssa.ico.FilterEqual(EkoParams.Ico),
+                        FilterWflsssa.ixs_typ.FilterEqual(wfl.ixs_typ),
+                        FilterWflsssa.ktg_typ.FilterEqual(wfl.ktg_typ),
                         FilterWflsssa.IxsFun.FilterEqual(wfl.ixs_fun),
-                        FilterWflsssa.KrgRsp.FilterEqual(wfl.krg_rsp)
+                        FilterWflsssa.krg_rsp.FilterEqual(wfl.krg_rsp)
                     }, false);
                     if (seznam.Count == 1)
                     {
@@ -233,12 +233,12 @@ namespace Telvovio.Eko.Server
                 {
                     var filtersSsaGet = new GFilter<FilterWflsssa>[]
                     {
-                        FilterWflsssa.IxsSsa.FilterEqual(rq.Data.ixs_ssa),
-                        FilterWflsssa.IxsTyp.FilterEqual(proces.ixs_typ),        
-                        FilterWflsssa.KtgTyp.FilterEqual(proces.ktg_typ),
-                        FilterWflsssa.Ico.FilterEqual(EkoParams.Ico),
+                        FilterWflsssa.ixs_ssa.FilterEqual(rq.Data.ixs_ssa),
+                        FilterWflsssa.ixs_typ.FilterEqual(proces.ixs_typ),        
+                        FilterWflsssa.ktg_typ.FilterEqual(proces.ktg_typ),
+                        FilterWflsssa.ico.FilterEqual(EkoParams.Ico),
                         FilterWflsssa.IxsFun.FilterEqual(SessionInfo.IxsFun),
-                        FilterWflsssa.KrgRsp.FilterEqual(proces.krg_rsp)
+                        FilterWflsssa.krg_rsp.FilterEqual(proces.krg_rsp)
                     };
                     var wflsssaDt = CreateServer<GWflsssa>().GetData(filtersSsaGet, false);
                     if (wflsssaDt.Count != 1)
@@ -301,7 +301,7 @@ namespace Telvovio.Eko.Server
                         if (ukony[i].ixs_fun_komu != "0000SF00000Z")
                         {
                             var filters = new List<GFilter<FilterGinsfun>>();
-                            filters.Add(FilterGinsfun.IxsFun.FilterEqual(ukony[i].ixs_fun_komu));
+                            filters.Add(FilterGinsfun.ixs_fun.FilterEqual(ukony[i].ixs_fun_komu));
                             filters.Add(FilterGinsfun.IxsSsa.FilterEqual(rq.Data.ixs_ssa));
                             filters.Add(FilterGinsfun.IxsSro.FilterEqual(ukonHistory.ixs_sro));
                             filters.Add(FilterGinsfun.IxsSro2.FilterEqual(ukonHistory.ixs_sro));

@@ -350,7 +350,7 @@ namespace Telvovio.Eko.Server
 				bool flag = true;
 				foreach (GFilter<FilterHloubkaRezervace> filter in rq.Filters)
 				{
-					if (filter.FilterId == FilterHloubkaRezervace.Ucs)
+					if (filter.FilterId == FilterHloubkaRezervace.ucs)
 					{
 						gWhereBuilder.Add("ekosmsr.ucs", OperatorEnum.Rovno, filter.Value);
 						flag = false;
@@ -415,10 +415,10 @@ namespace Telvovio.Eko.Server
 			}
 			GServiceListRequest<FilterHloubkaRezervace> gServiceListRequest = new GServiceListRequest<FilterHloubkaRezervace>();
 			List<GFilter<FilterHloubkaRezervace>> list = new List<GFilter<FilterHloubkaRezervace>>();
-			list.Add(new GFilter<FilterHloubkaRezervace>(FilterHloubkaRezervace.Ico, rq.Data.ico));
-			list.Add(new GFilter<FilterHloubkaRezervace>(FilterHloubkaRezervace.Ucs, rq.Data.ucs));
-			list.Add(new GFilter<FilterHloubkaRezervace>(FilterHloubkaRezervace.Rok, rq.Data.rok));
-			list.Add(new GFilter<FilterHloubkaRezervace>(FilterHloubkaRezervace.Aktivita, new GInt16(100)));
+			list.Add(new GFilter<FilterHloubkaRezervace>(FilterHloubkaRezervace.ico, rq.Data.ico));
+			list.Add(new GFilter<FilterHloubkaRezervace>(FilterHloubkaRezervace.ucs, rq.Data.ucs));
+			list.Add(new GFilter<FilterHloubkaRezervace>(FilterHloubkaRezervace.rok, rq.Data.rok));
+			list.Add(new GFilter<FilterHloubkaRezervace>(FilterHloubkaRezervace.aktivita, new GInt16(100)));
 			gServiceListRequest.Filters = list.ToArray();
 			IList<GEkosmsrDto> data2 = Trans_List(gServiceListRequest).Data;
 			switch (OvereniIntervalu2((string)rq.Data.uetex_od, (string)rq.Data.uetex_do, (string)rq.Data.uetex2_od, (string)rq.Data.uetex2_do, data2, (string)rq.Data.uetex_od_old, (string)rq.Data.uetex_do_old, (string)rq.Data.uetex2_od_old, (string)rq.Data.uetex2_do_old))
@@ -895,7 +895,7 @@ namespace Telvovio.Eko.Server
 		{
 			GEkosucs gEkosucs = new GEkosucs();
 			List<GFilter<FilterEkosucs>> list = new List<GFilter<FilterEkosucs>>();
-			list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.Ico, OperatorEnum.Rovno, EkoParams.Ico));
+			list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.ico, OperatorEnum.Rovno, EkoParams.Ico));
 			list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.aktivita, OperatorEnum.Rovno, new GInt16(100)));
 			foreach (GFilter<FilterHloubkaRezervaceUcs> filter in rq.Filters)
 			{
@@ -970,9 +970,9 @@ namespace Telvovio.Eko.Server
 		{
 			GSmlData gSmlData = new GSmlData();
 			List<GFilter<FilterSmlPolSeznam>> list = new List<GFilter<FilterSmlPolSeznam>>();
-			list.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.Ixp, ixp_sml));
-			list.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.Rok, rok_sml));
-			list.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.Cislo, cislo_sml));
+			list.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.ixp, ixp_sml));
+			list.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.rok, rok_sml));
+			list.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.cislo, cislo_sml));
 			GSmlspolDataSet.SeznamRow gSmlspolDataSet_SeznamRow = gSmlData.VratPolozkySmlouvy(list.ToArray(), EkoParams.Ico, EkoParams.Ucs, EkoParams.Nks, 0, false)[0];
 			GEkosdsrDataSet.SeznamRow seznamRow = EkosdsrRow((GInt32)gSmlspolDataSet_SeznamRow.rok, gSmlspolDataSet_SeznamRow.ico, gSmlspolDataSet_SeznamRow.ucs);
 			if (seznamRow == null)

@@ -55,7 +55,7 @@ namespace Telvovio.Eko.Server
         // projdi filtry
         foreach (GFilter<FilterOmezeniPristupu> filter in rq.Filters)
         {
-          if (filter.FilterId == FilterOmezeniPristupu.Ucs)
+          if (filter.FilterId == FilterOmezeniPristupu.ucs)
             where.Add("ekosdrr.ucs", OperatorEnum.Equal, filter.Value);
         }
 
@@ -473,7 +473,7 @@ namespace Telvovio.Eko.Server
     {
       GEkosucs ekosucs = new GEkosucs();
       List<GFilter<FilterEkosucs>> filtry = new List<GFilter<FilterEkosucs>>();
-      filtry.Add(new GFilter<FilterEkosucs>(FilterEkosucs.Ico, OperatorEnum.Equal, EkoParams.Ico));
+      filtry.Add(new GFilter<FilterEkosucs>(FilterEkosucs.ico, OperatorEnum.Equal, EkoParams.Ico));
       filtry.Add(new GFilter<FilterEkosucs>(FilterEkosucs.IcoAktivita, OperatorEnum.Equal, (GInt16)100));
 
       //CONTROLSLOGICFIX: nemám spuštěnou transakci -> GetData bez transakce

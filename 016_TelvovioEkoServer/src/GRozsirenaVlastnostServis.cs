@@ -40,10 +40,10 @@ namespace Telvovio.Eko.Server
                     {
                         switch (filter.FilterId)
                         {
-                            case FilterKombinaceSuAuEnum.Uea:
+                            case FilterKombinaceSuAuEnum.uea:
                                 wb.Add("s.uea", OperatorEnum.Equal, filter.Value);
                                 break;
-                            case FilterKombinaceSuAuEnum.Ueb:
+                            case FilterKombinaceSuAuEnum.ueb:
                                 wb.Add("s.ueb", OperatorEnum.Equal, filter.Value);
                                 break;
                             case FilterKombinaceSuAuEnum.RokOd:
@@ -164,10 +164,10 @@ namespace Telvovio.Eko.Server
             }
 
             List<GFilter<FilterRozsirenaVlastnostEnum>> filters = new List<GFilter<FilterRozsirenaVlastnostEnum>>();
-            filters.Add(new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.UeaReg, datarow.uea_reg));
+            filters.Add(new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.uea_reg, datarow.uea_reg));
 
             GString regueb = datarow.ueb_reg.ToString().Trim().Length > 0 ? datarow.ueb_reg : datarow.ueb;
-            filters.Add(new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.UebReg, regueb));
+            filters.Add(new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.ueb_reg, regueb));
 
             filters.Add(new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.NezobrazitNespravna, new GInt16(1)));
 
@@ -243,10 +243,10 @@ namespace Telvovio.Eko.Server
                 {
                     switch (filter.FilterId)
                     {
-                        case FilterRozsirenaVlastnostEnum.UeaReg:
+                        case FilterRozsirenaVlastnostEnum.uea_reg:
                             wb.Add("a.uea_reg", filter);
                             break;
-                        case FilterRozsirenaVlastnostEnum.UebReg:
+                        case FilterRozsirenaVlastnostEnum.ueb_reg:
                             wb.Add("a.ueb_reg", filter);
                             break;
                         case FilterRozsirenaVlastnostEnum.DruhSoudu:
@@ -372,7 +372,7 @@ namespace Telvovio.Eko.Server
                     GWhere whr = new GWhere(filter);
                     switch (filter.FilterId)
                     {
-                        case FilterDoplnkovyUdajEnum.Aktivita:
+                        case FilterDoplnkovyUdajEnum.aktivita:
                             whr.Column = "uctssud.aktivita";
                             akt = true;
                             wb.Add(whr);
@@ -450,7 +450,7 @@ namespace Telvovio.Eko.Server
                 GWhere whr = new GWhere(filter);
                 switch (filter.FilterId)
                 {
-                    case FilterUctssud.Aktivita:
+                    case FilterUctssud.aktivita:
                         whr.Column = "uctssud.aktivita";
                         akt = true; 
                         wb.Add(whr); 

@@ -38,7 +38,7 @@ namespace Telvovio.Eko.Server
 						continue;
 					switch (filter.FilterId)
 					{
-						case FilterRozvrhovyCiselnikHodnotaEnum.Ixs_rci:
+						case FilterRozvrhovyCiselnikHodnotaEnum.ixs_rci:
 							where.Add("e.ixs_rci", OperatorEnum.Equal, filter.Value);
 							break;
 						case FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot:
@@ -157,7 +157,7 @@ namespace Telvovio.Eko.Server
             //načtu aktivní hodnoty číselníku
 			GS2 fini = GProfileCollector.Start("GRozvrhovyCiselnikHodnotaServis.Trans_Commit_SynchronizujCiselnik");
 			List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>> filterList = new List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>>();
-            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.Ixs_rci, ciselnik.ixs_rci));
+            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.ixs_rci, ciselnik.ixs_rci));
             filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot, OperatorEnum.Equal, new GBoolean(false)));
 
             GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum> x = new GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum>(filterList.ToArray());
@@ -180,7 +180,7 @@ namespace Telvovio.Eko.Server
             {
                 GRozvrhovyCiselnikVazbaServis service = new GRozvrhovyCiselnikVazbaServis();
                 List<GFilter<FilterRozvrhovyCiselnikVazbaEnum>> filters = new List<GFilter<FilterRozvrhovyCiselnikVazbaEnum>>();
-                filters.Add(new GFilter<FilterRozvrhovyCiselnikVazbaEnum>(FilterRozvrhovyCiselnikVazbaEnum.Ixs_rci, ciselnik.ixs_rci));
+                filters.Add(new GFilter<FilterRozvrhovyCiselnikVazbaEnum>(FilterRozvrhovyCiselnikVazbaEnum.ixs_rci, ciselnik.ixs_rci));
                 GServiceListRequest<FilterRozvrhovyCiselnikVazbaEnum> request = new GServiceListRequest<FilterRozvrhovyCiselnikVazbaEnum>(filters.ToArray());
                 IList<GEkovrccDto> vazby = service.List(request).Data;
 
@@ -189,7 +189,7 @@ namespace Telvovio.Eko.Server
                 {
                     //vyhledám potřebný záznam z tabulky ekocrcc
                     var filtersCiselnik = new List<GFilter<FilterEkocrcc>>();
-                    filtersCiselnik.Add(new GFilter<FilterEkocrcc>(FilterEkocrcc.Id_sci, vazba.id_sci));
+                    filtersCiselnik.Add(new GFilter<FilterEkocrcc>(FilterEkocrcc.id_sci, vazba.id_sci));
 
                     GEkocrccDataSet.SeznamRow synchCiselnik = null;
                     var synch = ekocrccServer.GetData(filtersCiselnik.ToArray());
@@ -220,7 +220,7 @@ namespace Telvovio.Eko.Server
         {
             //načtení dat pro promazání
             List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>> filterList = new List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>>();
-            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.Ixs_rci, ciselnik.ixs_rci));
+            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.ixs_rci, ciselnik.ixs_rci));
             filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot, OperatorEnum.Equal, new GBoolean(false)));
 
             GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum> x = new GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum>(filterList.ToArray());
@@ -467,7 +467,7 @@ namespace Telvovio.Eko.Server
         {
             //načtu aktivní hodnoty číselníku
             List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>> filterList = new List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>>();
-            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.Ixs_rci, ciselnik.ixs_rci));
+            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.ixs_rci, ciselnik.ixs_rci));
             filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot, OperatorEnum.Equal, new GBoolean(false)));
 
             GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum> x = new GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum>(filterList.ToArray());

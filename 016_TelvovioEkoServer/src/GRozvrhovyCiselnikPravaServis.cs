@@ -36,7 +36,7 @@ namespace Telvovio.Eko.Server
                         continue;
                     switch (f.FilterId)
                     {
-                        case FilterRozvrhovyCiselnikPravaEnum.IxsRci:
+                        case FilterRozvrhovyCiselnikPravaEnum.ixs_rci:
                             //FilterBy: ixs_rci
                             where.Add("e.ixs_rci", OperatorEnum.Equal, f.Value);
                             break;

@@ -38,7 +38,7 @@ namespace Telvovio.Eko.Server
 						continue;
 					switch (f.FilterId)
 					{
-						case FilterRozvrhovyCiselnikVazbaEnum.IxsRci:
+						case FilterRozvrhovyCiselnikVazbaEnum.ixs_rci:
 							where.Add("v.ixs_rci", OperatorEnum.Equal, f.Value);
 							break;
 					}	

@@ -225,7 +225,7 @@ return Trans_GetKtgTyp(ixp); }
             bool bKtgTyp1692 = true;
             foreach (GFilter<FilterSmlSeznam> filter in filters)
             {
-                if ((filter.FilterId == FilterSmlSeznam.KTG_TYP) && 
+                if ((filter.FilterId == FilterSmlSeznam.ktg_typ) && 
                     (filter.ContainsValue((GInt16)(-1))) )
                 {
                     bKtgTyp1692 = false;
@@ -271,17 +271,17 @@ return Trans_GetKtgTyp(ixp); }
                     {
                         string ico = "";
                         string ucs = "";
-                        if (filters.Contains(FilterSmlSeznam.ICO))
+                        if (filters.Contains(FilterSmlSeznam.ico))
                         {
-                            ico = filters.Find(FilterSmlSeznam.ICO).Value.ToString();
+                            ico = filters.Find(FilterSmlSeznam.ico).Value.ToString();
                         }
                         else
                         {
                             ico = (string)EkoParams.Ico;
                         }
-                        if (filters.Contains(FilterSmlSeznam.UCS))
+                        if (filters.Contains(FilterSmlSeznam.ucs))
                         {
-                            ucs = filters.Find(FilterSmlSeznam.UCS).Value.ToString();
+                            ucs = filters.Find(FilterSmlSeznam.ucs).Value.ToString();
                         }
                         else
                         {
@@ -371,7 +371,7 @@ return Trans_GetKtgTyp(ixp); }
             GString nks = null;
             foreach (var filter in filters)
             {
-                if (filter.FilterId == FilterSmlSeznam.NKS)
+                if (filter.FilterId == FilterSmlSeznam.nks)
                     nks = (GString)filter.Value;
             }
             if (nks == null || nks.IsNullOrWhiteSpace)
@@ -429,18 +429,18 @@ return Trans_GetKtgTyp(ixp); }
                 switch (filter.FilterId)
                 {
                     case FilterSmlSeznam.USER_EKO:
-                    case FilterSmlSeznam.NKS:
+                    case FilterSmlSeznam.nks:
                     case FilterSmlSeznam.IXS_ESU:
                     case FilterSmlSeznam.NAIL_PLATNE_POLOZKY:
                     case FilterSmlSeznam.PLATNE_POLOZKY:
                     case FilterSmlSeznam.NAIL_PLATNOST_NETERMINOVANA_LPR:
                         break;
 
-                    case FilterSmlSeznam.NUM_OBJ:
+                    case FilterSmlSeznam.num_obj:
                         sqlWhere.Add(new GWhere("smlspid.num_obj", filter));
                         break;
 
-                    case FilterSmlSeznam.KTG_TYP:
+                    case FilterSmlSeznam.ktg_typ:
                         if (sqlWhereJinak.Count > 0)
                         {
                             if (filter.ContainsValue((GInt16)1690) || filter.ContainsValue((GInt16)1684))
@@ -519,15 +519,15 @@ return Trans_GetKtgTyp(ixp); }
                         sqlWhere.Add(new GWhere("smlapid.ixp_sml_pri", filter));                        
                         break;
                     
-                    case FilterSmlSeznam.ICO:
+                    case FilterSmlSeznam.ico:
                         sqlWhere.Add(new GWhere("smlapid.ico", filter));
                         break;
                     
-                    case FilterSmlSeznam.UCS:
+                    case FilterSmlSeznam.ucs:
                         sqlWhere.Add(new GWhere("smlapid.ucs", filter));
                         break;
                     
-                    case FilterSmlSeznam.ROK:
+                    case FilterSmlSeznam.rok:
                         sqlWhere.Add(new GWhere("smlspid.rok", filter));
                         break;
                     
@@ -547,7 +547,7 @@ return Trans_GetKtgTyp(ixp); }
                         sqlWhere.Add(GWhere.Exists("SELECT 1 from vas.smlvavk smlvavk WHERE smlvavk.cis_real = ? and smlapid.ixp_sml_pri = smlvavk.ixs_sml_pri and smlvavk.aktivita = 100", filter.Value));
                         break;
                     
-                    case FilterSmlSeznam.SML_STAV:
+                    case FilterSmlSeznam.sml_stav:
                         sqlWhere.Add(new GWhere("smlapid.sml_stav", filter));
                         break;
                     
@@ -577,8 +577,8 @@ return Trans_GetKtgTyp(ixp); }
             if (filters.Contains(FilterSmlSeznam.PLATNE_POLOZKY))
             {
                 string[] words = filters.Find(FilterSmlSeznam.PLATNE_POLOZKY).Value.ToString().Split('|');
-                GString ico = filters.Find(FilterSmlSeznam.ICO).Value as GString;
-                GString ucs = filters.Find(FilterSmlSeznam.UCS).Value as GString;
+                GString ico = filters.Find(FilterSmlSeznam.ico).Value as GString;
+                GString ucs = filters.Find(FilterSmlSeznam.ucs).Value as GString;
 
                 var wherePole = VytvorWhereNaPouzitelnePolozky(words, ico, ucs, GetNks(filters), true);
                 sqlWhere.Add("EXISTS (SELECT 1 FROM vas.smlspol smlspol WHERE smlapid.ixp_sml_pri = smlspol.ixp AND " + wherePole.WhereQM + ")", wherePole.WhereValues);
@@ -586,8 +586,8 @@ return Trans_GetKtgTyp(ixp); }
             else if (filters.Contains(FilterSmlSeznam.NAIL_PLATNE_POLOZKY))
             {
                 string[] words = filters.Find(FilterSmlSeznam.NAIL_PLATNE_POLOZKY).Value.ToString().Split('|');
-                GString ico = filters.Find(FilterSmlSeznam.ICO).Value as GString;
-                GString ucs = filters.Find(FilterSmlSeznam.UCS).Value as GString;
+                GString ico = filters.Find(FilterSmlSeznam.ico).Value as GString;
+                GString ucs = filters.Find(FilterSmlSeznam.ucs).Value as GString;
 
                 var wherePole = VytvorWhereNaPouzitelnePolozky(words, ico, ucs, GetNks(filters), false);
                 sqlWhere.Add("EXISTS (SELECT 1 FROM vas.smlspol WHERE smlapid.ixp_sml_pri = ixp AND " + wherePole.WhereQM + ")", wherePole.WhereValues);
@@ -829,7 +829,7 @@ return Trans_GetKtgTyp(ixp); }
             {
                 if (filter.FilterId != FilterSmlPolSeznam.PLATNE_POLOZKY &&
                         filter.FilterId != FilterSmlPolSeznam.PLATNE_POLOZKY_VE_SMLOUVE_RYCLY &&
-                        filter.FilterId != FilterSmlPolSeznam.ICO &&
+                        filter.FilterId != FilterSmlPolSeznam.ico &&
                     filter.FilterId != FilterSmlPolSeznam.UCS)
 
                     sqlWhere.Add(new GWhere("s." + filter.FilterId.ToString(), filter));             

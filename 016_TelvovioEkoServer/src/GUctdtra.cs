@@ -19,7 +19,7 @@ namespace Telvovio.Eko.Server {
             GUctdtraDataSet.SeznamDataTable dataTable = ds.Seznam;
 
             foreach (GFilter<FilterUctdtra> aFilter in filters) {
-                if (aFilter.FilterId == FilterUctdtra.Ico) {
+                if (aFilter.FilterId == FilterUctdtra.ico) {
                     whereBuilder.Add("ico", OperatorEnum.Equal, aFilter.Value);
                 }
 

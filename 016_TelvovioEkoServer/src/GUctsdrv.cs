@@ -466,7 +466,7 @@ namespace Telvovio.Eko.Server
                     case FilterUctddrv.UebReg:
                         cond.Add(new GWhere("a.ueb_reg", filter));
                         break;
-                    case FilterUctddrv.Druh_sud:
+                    case FilterUctddrv.druh_sud:
                         GWhereBuilder cond3 = new GWhereBuilder();
                         cond3.Add(new GWhere("druh_sud", filter));
                         // Filtering by druh_sud goes through a subquery on uctdsud. The subquery's

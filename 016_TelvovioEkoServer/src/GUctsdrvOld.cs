@@ -162,8 +162,8 @@ namespace Telvovio.Eko.Server
             }
 
             List<GFilter<FilterUctddrvOld>> filters = new List<GFilter<FilterUctddrvOld>>();
-            filters.Add(new GFilter<FilterUctddrvOld>(FilterUctddrvOld.Uea, datarow.uea_reg));
-            filters.Add(new GFilter<FilterUctddrvOld>(FilterUctddrvOld.Ueb, (datarow.ueb_reg.ToString().Trim().Length == 0) ? datarow.ueb : datarow.ueb_reg));
+            filters.Add(new GFilter<FilterUctddrvOld>(FilterUctddrvOld.uea, datarow.uea_reg));
+            filters.Add(new GFilter<FilterUctddrvOld>(FilterUctddrvOld.ueb, (datarow.ueb_reg.ToString().Trim().Length == 0) ? datarow.ueb : datarow.ueb_reg));
             filters.Add(new GFilter<FilterUctddrvOld>(FilterUctddrvOld.Aktivita, new GInt16(1)));
 
             GUctddrvDataSet.SeznamDataTable source = UctddrvSeznam(filters.ToArray(), false);
@@ -258,13 +258,13 @@ namespace Telvovio.Eko.Server
             {
                 switch (filter.FilterId)
                 {
-                    case FilterUctddrvOld.Uea:
+                    case FilterUctddrvOld.uea:
                         wherebuilder.Add(new GWhere("a.uea", filter));
                         break;
-                    case FilterUctddrvOld.Ueb:
+                    case FilterUctddrvOld.ueb:
                         wherebuilder.Add(new GWhere("a.ueb", filter));
                         break;
-                    case FilterUctddrvOld.DruhSud:
+                    case FilterUctddrvOld.druh_sud:
                         GWhereBuilder druhsudwherebuilder = new GWhereBuilder();
                         druhsudwherebuilder.Add( new GWhere( "druh_sud", filter) );
                         wherebuilder.Add("a.ixs_sud in ( select ixs_sud from vas.uctdsud where " + druhsudwherebuilder.WhereQM + ")" ,druhsudwherebuilder.WhereValues );

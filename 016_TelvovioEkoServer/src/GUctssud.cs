@@ -27,7 +27,7 @@ namespace Telvovio.Eko.Server
                 GWhere w = new GWhere(filter);
                 switch (filter.FilterId)
                 {
-                    case FilterUctssud.Aktivita:
+                    case FilterUctssud.aktivita:
                         w.Column = "uctssud.aktivita";
                         containAktivita = true;
                         where.Add (w);
