@@ -118,6 +118,20 @@ namespace Telvovio.Eko.Server.Tests
         /// <summary>Eko's init lists the books of the organisation's unit and year in which the function place may work; a
         /// cancelled book, another year and another organisation are left out.</summary>
         [Fact]
+        public void VatRatesValidInAMonthAreReadThroughTheClient()
+        {
+            foreach (string values in new[] { "10, '202401', '209912', 21, 'Zakladni'", "20, '202401', '209912', 12, 'Snizena'",
+                "10, '201301', '202312', 21, 'Zakladni 2013'", "20, '201301', '202312', 15, 'Prvni snizena'", "30, '201501', '202312', 10, 'Druha snizena'" })
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.ekocdap (dan_typ, rokmes_od, rokmes_do, dan_proc, dan_typ_txt) VALUES (" + values + ")");
+            m_db.Commit();
+
+            DPHDataSet.DPHRow row = Assert.Single(new Telvovio.Eko.Client.GEkoSazbyDPH(m_client).VratDPH(new GDateTime(new DateTime(2024, 3, 1))));
+
+            Assert.Equal(new[] { 21m, 12m, 0m }, new[] { row.Z_DPH.BaseValue, row.S_DPH.BaseValue, row.S2_DPH.BaseValue });
+            Assert.Equal("Snizena", row.S_DPH_txt.BaseValueTrimmed);
+        }
+
+        [Fact]
         public void EkoInitListsTheFunctionsBooksOfTheOrganisationsYear()
         {
             IGEkoInit init = (IGEkoInit)m_client.CreateObject(typeof(IGEkoInit));

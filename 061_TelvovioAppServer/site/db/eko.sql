@@ -276,3 +276,13 @@ CREATE TABLE vas.ekodrci (
     zmenu_prov   VARCHAR(12),
     PRIMARY KEY (ixs_rci, uete_prc, rok)
 );
+
+-- VAT rates by months (yyyyMM from/to), 016 GEkoSazbyDPH: basic (dan_typ 10), first (20) and second (30) reduced rate.
+CREATE TABLE vas.ekocdap (
+    dan_typ      SMALLINT NOT NULL,
+    rokmes_od    VARCHAR(6) NOT NULL,
+    rokmes_do    VARCHAR(6),
+    dan_proc     DECIMAL(5,2),
+    dan_typ_txt  VARCHAR(50),
+    PRIMARY KEY (dan_typ, rokmes_od)
+);
