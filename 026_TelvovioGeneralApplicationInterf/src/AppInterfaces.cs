@@ -563,6 +563,10 @@ namespace Telvovio.General.ApplicationInterface
         /// Prefix of the product schema's tables in SQL ("vas.").
         /// </summary>
         string Schema { get; }
+        /// <summary>
+        /// Name of the product schema ("vas"); SQL joins it to a table with a dot.
+        /// </summary>
+        string SYSTEM_DB { get; }
         string ApplicationType { get; }
         string IxsExt { get; }
         string SendErrorsTo { get; }
@@ -663,7 +667,7 @@ namespace Telvovio.General.ApplicationInterface
         void SetDatabaseParameter(string parameterName, decimal parameterValue);
         void SetDatabaseParameter(string parameterName, DateTime parameterValue);
         void SetDatabaseParameter(string parameterName, string parameterValue);
-        Dictionary<string, string> GetDatabaseParameters(string[] parameterNames);
+        Dictionary<string, string> GetDatabaseParameters(params string[] parameterNames);
         /// <summary>
         /// Each dictionary value is the default returned for its key when the parameter is missing.
         /// </summary>

@@ -16,6 +16,13 @@ CREATE TABLE IF NOT EXISTS vas.wfltpre (
     ikc              BIGINT
 );
 
+-- Links between two stored files of one storage (057 GWflvsouService; key ixs_ulo + both hashes).
+CREATE TABLE IF NOT EXISTS vas.wflvsou (
+    ixs_ulo VARCHAR(12) NOT NULL, soubor_hash512_1 VARCHAR(128) NOT NULL, soubor_hash512_2 VARCHAR(128) NOT NULL,
+    typ_vazby_soub SMALLINT, aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12),
+    PRIMARY KEY (ixs_ulo, soubor_hash512_1, soubor_hash512_2)
+);
+
 -- Electronic submissions (057 GWflsinb: the columns SeznamElPodani selects, types as 056's GWflsinbDto).
 CREATE TABLE IF NOT EXISTS vas.wflsinb (
     ixb VARCHAR(12) NOT NULL PRIMARY KEY, mailbox VARCHAR(254), uidl VARCHAR(254), message_id VARCHAR(254),
@@ -31,4 +38,15 @@ CREATE TABLE IF NOT EXISTS vas.wflsinb (
     zakon_rok SMALLINT, zakon_cislo INTEGER, paragraf VARCHAR(254), odstavec VARCHAR(254), pismeno VARCHAR(254),
     sp_zn_odes VARCHAR(254), znacka_nase VARCHAR(254), sp_zn_nase VARCHAR(254), dat_mpd0 DATETIME,
     duvod_chyby VARCHAR(254), typ_duv_del SMALLINT, dat_podpisu DATETIME, dat_over_k DATETIME
+);
+
+-- Conversion history: one row per conversion of a stored file into its result (057 GWflhkon).
+CREATE TABLE IF NOT EXISTS vas.wflhkon (
+    ixs_ulo_vysl     VARCHAR(12) NOT NULL,
+    ixs_ulo          VARCHAR(12) NOT NULL,
+    dat_konv         DATETIME NOT NULL,
+    konv_plugin      SMALLINT NOT NULL,
+    konv_plugin_pozn VARCHAR(254),
+    dat_zmena        DATETIME,
+    zmenu_prov       VARCHAR(12)
 );
