@@ -13,15 +13,15 @@ using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server; 
 using Telvovio.Ele.Interface; 
 using Telvovio.Evz.Interface; 
-using Telvovio.Ssl.Interface; 
-using Telvovio.Ssl.Server; 
+//using Telvovio.Ssl.Interface; // namespace declared by no part
+//using Telvovio.Ssl.Server; // namespace declared by no part
 
 namespace Telvovio.Evz.Server
 {
 	/// <summary>
 	/// Implementace hledání pro Elektronické veřejné zakázky
 	/// </summary>
-	public class GHledani : GAppLogicService<GWflspidDto, GWflspidFilter>, IGEvzHledani, IGHledaniIdentifikatoru
+	public class GHledani : GAppLogicService<Wfl.Interface.GWflspidDto, GWflspidFilter>, IGEvzHledani, IGHledaniIdentifikatoru
 	{
 		#region Private Action impl.
 
