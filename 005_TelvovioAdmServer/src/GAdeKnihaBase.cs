@@ -294,8 +294,8 @@ namespace Telvovio.Adm.Server
                 .Add(string.Format("{0}.zmenu_prov", tablename), (string)null)
                 .Add(string.Format("{0}.ixs_su", tablename), (string)null)
                 .From(string.Format("vas.{0} {1}", tablename, tablename))
-                .Where(string.Format("{0}.ixp_den", tablename), OperatorEnum.Equal, ixp_den)
-                .Where(string.Format("{0}.subrada", tablename), OperatorEnum.Equal, (GInt32)1);
+                .Where(string.Format("{0}.ixp_den", tablename), OperatorEnum.Equals, ixp_den)
+                .Where(string.Format("{0}.subrada", tablename), OperatorEnum.Equals, (GInt32)1);
 
         var xxxrdac = FillDto<TDtoSubrada>(select);
 

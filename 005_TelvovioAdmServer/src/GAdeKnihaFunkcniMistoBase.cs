@@ -220,15 +220,15 @@ namespace Telvovio.Adm.Server
           .LeftJoin("vas.ginsusr ginsusr", "ginvusr.ixs_usr = ginsusr.ixs_usr")
           .LeftJoin("vas.ginvinu ginvinu", "ginsusr.ixs_usr = ginvinu.ixs_usr")
           .LeftJoin("vas.ginsins ginsins", "ginvinu.ixs_ins = ginsins.ixs_ins")
-          .Where(new GWhere("ginsfun.aktivita", OperatorEnum.Equal, (GInt16)100))
-          .Where(new GWhere("ginvusr.aktivita", OperatorEnum.Equal, (GInt16)100))
-          .Where(new GWhere("ginsusr.aktivita", OperatorEnum.Equal, (GInt16)100))
-          .Where(new GWhere("ginvinu.aktivita", OperatorEnum.Equal, (GInt16)100))
-          .Where(new GWhere("ginsins.aktivita", OperatorEnum.Equal, (GInt16)100))
-          .Where(new GWhere("ekovfns.ico", OperatorEnum.Equal, ico))
-          .Where(new GWhere("ekovfns.ucs", OperatorEnum.Equal, ucs))
+          .Where(new GWhere("ginsfun.aktivita", OperatorEnum.Equals, (GInt16)100))
+          .Where(new GWhere("ginvusr.aktivita", OperatorEnum.Equals, (GInt16)100))
+          .Where(new GWhere("ginsusr.aktivita", OperatorEnum.Equals, (GInt16)100))
+          .Where(new GWhere("ginvinu.aktivita", OperatorEnum.Equals, (GInt16)100))
+          .Where(new GWhere("ginsins.aktivita", OperatorEnum.Equals, (GInt16)100))
+          .Where(new GWhere("ekovfns.ico", OperatorEnum.Equals, ico))
+          .Where(new GWhere("ekovfns.ucs", OperatorEnum.Equals, ucs))
           .Where(GWhere.In("ginsins.faze", faze))
-          .Where(new GWhere("ginsfun.ixs_fun", OperatorEnum.Equal, ixs_fun));
+          .Where(new GWhere("ginsfun.ixs_fun", OperatorEnum.Equals, ixs_fun));
 
 
       if (Database.DbSelectIntQm(33000479, select.ToSql().Sql, select.WhereValues) == 0)

@@ -381,17 +381,17 @@ namespace Telvovio.Adm.Server
                 throw new GNonFatalException(33000899, 33000278);
 
             GWhereBuilder whereBuilder = new GWhereBuilder(
-                new GWhere("intddav.id_int", OperatorEnum.Equal, ixs_int),
-                new GWhere("intddav.id_seg", OperatorEnum.Equal, new GString(typ_obj.IdSeg)),
-                new GWhere("intddav.aktivita", OperatorEnum.NotEqual, new GInt16(900))
+                new GWhere("intddav.id_int", OperatorEnum.Equals, ixs_int),
+                new GWhere("intddav.id_seg", OperatorEnum.Equals, new GString(typ_obj.IdSeg)),
+                new GWhere("intddav.aktivita", OperatorEnum.Different, new GInt16(900))
                 );
 
             // For object type 130, two fixed external systems are hidden from the list.
             // SetExterniIdentifikace also treats one of them separately.
             if (typ_obj.Value == 130)
             {
-                whereBuilder.Add(new GWhere("intddav.ixs_ext", OperatorEnum.NotEqual, new GString("0000AIE000BN")));
-                whereBuilder.Add(new GWhere("intddav.ixs_ext", OperatorEnum.NotEqual, new GString("0000AIE000AS")));
+                whereBuilder.Add(new GWhere("intddav.ixs_ext", OperatorEnum.Different, new GString("0000AIE000BN")));
+                whereBuilder.Add(new GWhere("intddav.ixs_ext", OperatorEnum.Different, new GString("0000AIE000AS")));
             }
 
             GSelectBuilder selectBuilder = new GSelectBuilder()
@@ -463,9 +463,9 @@ namespace Telvovio.Adm.Server
                             .From("vas.intddav")
                             .Where(
                                 new GWhereBuilder(
-                                            new GWhere("intddav.id_int", OperatorEnum.Equal, ixs_int),
-                                            new GWhere("intddav.id_seg", OperatorEnum.Equal, new GString(typ_obj.IdSeg)),
-                                            new GWhere("intddav.ixs_ext", OperatorEnum.Equal, externiIdentifikator.ixs_ext)
+                                            new GWhere("intddav.id_int", OperatorEnum.Equals, ixs_int),
+                                            new GWhere("intddav.id_seg", OperatorEnum.Equals, new GString(typ_obj.IdSeg)),
+                                            new GWhere("intddav.ixs_ext", OperatorEnum.Equals, externiIdentifikator.ixs_ext)
                                             )
                                     )
                          );

@@ -368,7 +368,7 @@ ginspro.ixs_pro,
 
             // This restriction is added after the request filters and always applies. That means
             // the WHERE branch below is always taken for this list.
-            where_build.Add("ginspro.priz_vir", OperatorEnum.equal, new GInt16(0));
+            where_build.Add("ginspro.priz_vir", OperatorEnum.Equals, new GInt16(0));
 
             /* pridat podminky */
             if (where_build.Count > 0)
@@ -473,7 +473,7 @@ ginspro.ixs_pro,
             // Unless kodNull was requested, only rows with priz_vir = 0 are listed.
             if (b_priz_vir)
             {
-                where_build.Add("gindpro.priz_vir", OperatorEnum.equal, new GInt16(0));
+                where_build.Add("gindpro.priz_vir", OperatorEnum.Equals, new GInt16(0));
             }
 
             /* pridat podminky */

@@ -638,7 +638,7 @@ ginsstv.ixs_stv,
                 }
             }
             //odstrani systemove subjektu
-            v_where.Add("ginsstv.priz_vir", OperatorEnum.Equal, new GInt16(0));
+            v_where.Add("ginsstv.priz_vir", OperatorEnum.Equals, new GInt16(0));
             if (v_where.Count > 0)
             {
                 // This count is never zero at this point, because the priz_vir condition was just

@@ -73,10 +73,10 @@ namespace Telvovio.Adm.Server
             // The licence condition is always added after the request filters, so every query here
             // carries a WHERE clause and the list only shows blocks of the session's licence,
             // whatever the client sends.
-            l_where_builder.Add(new GWhere("wflsblk.lic", OperatorEnum.EQ, ServerContext.GetSessionInfo().LicAdr));
+            l_where_builder.Add(new GWhere("wflsblk.lic", OperatorEnum.Equals, ServerContext.GetSessionInfo().LicAdr));
             // Rows with typ 30 are always left out, so no request filter can bring them into this
             // list.
-            l_where_builder.Add(new GWhere("wflsblk.typ", OperatorEnum.NE, new GInt16(30)));
+            l_where_builder.Add(new GWhere("wflsblk.typ", OperatorEnum.Different, new GInt16(30)));
 
             // The count is never zero here because of the two fixed conditions above, so ORDER BY
             // nazev is always appended. It sits inside this branch, so moving the fixed conditions

@@ -425,8 +425,8 @@ SELECT
                     {
                         // Both conditions go in together, so a row must match the segment of the
                         // object type and the given internal id.
-                        whereBuilder.Add("intddav.id_seg", OperatorEnum.Equal, new GString(idSegGiven));
-                        whereBuilder.Add("intddav.id_int", OperatorEnum.Equal, new GString(sxs));
+                        whereBuilder.Add("intddav.id_seg", OperatorEnum.Equals, new GString(idSegGiven));
+                        whereBuilder.Add("intddav.id_int", OperatorEnum.Equals, new GString(sxs));
                     }
                 }
             }

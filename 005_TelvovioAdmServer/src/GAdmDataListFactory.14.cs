@@ -57,7 +57,7 @@ namespace Telvovio.Adm.Server
             }
             // This condition is added whatever the request holds, so the list never shows
             // institutions with another priz_aws value.
-            l_where.Add("intsext.priz_aws", OperatorEnum.Rovno, new GInt16(10));
+            l_where.Add("intsext.priz_aws", OperatorEnum.Equals, new GInt16(10));
             // Adds the current user's ico restriction on intsext.ico. It comes after the request
             // filters, so the caller cannot widen it.
             this.AddMyIcoConditionToWhere(ref l_where, "intsext.ico");

@@ -63,7 +63,7 @@ namespace Telvovio.Adm.Server
             }
 
             // Pridame informace do where podminky
-            _where.Add( new GWhere( "gincsmo.aktivita", OperatorEnum.Equal, new GInt16( 100 ) ) );
+            _where.Add( new GWhere( "gincsmo.aktivita", OperatorEnum.Equals, new GInt16( 100 ) ) );
 
             // Prepiseme select podle where, pokud je nejake nastaveno
             if ( _where.Count > 0 )

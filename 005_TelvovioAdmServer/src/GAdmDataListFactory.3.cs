@@ -146,8 +146,8 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
         // The current organisation and the urceni_spis_z condition are always added after the
         // request filters. Because of that, the WHERE clause is never empty here, and the Count
         // test below always passes.
-        gWhereBuilder.Add(new GWhere("ginsvsk.ico", OperatorEnum.equal, this.GetCurrentIco()));
-        gWhereBuilder.Add(new GWhere("ginsvsk.urceni_spis_z", OperatorEnum.dateGreaterEqual, new GInt16(6)));
+        gWhereBuilder.Add(new GWhere("ginsvsk.ico", OperatorEnum.Equals, this.GetCurrentIco()));
+        gWhereBuilder.Add(new GWhere("ginsvsk.urceni_spis_z", OperatorEnum.GreaterThanOrEquals, new GInt16(6)));
         if (gWhereBuilder.Count > 0)
         {
             text3 = text3 + " WHERE " + gWhereBuilder.WhereQM;
@@ -278,7 +278,7 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
             {
                 gSelectBuilder.LeftJoin("vas.gincvsk gincvsk", "ginsvsk.obd_vsk = gincvsk.obd_vsk");
             }
-            gSelectBuilder.Where(new GWhereBuilder { new GWhere("ginsvsk.ixs_vsk_nad", OperatorEnum.equal, new GString(id.ToString())) });
+            gSelectBuilder.Where(new GWhereBuilder { new GWhere("ginsvsk.ixs_vsk_nad", OperatorEnum.Equals, new GString(id.ToString())) });
             IList<GAdmSoucastSablonyTypovehoSpisuDto> list = FillDto<GAdmSoucastSablonyTypovehoSpisuDto>(gSelectBuilder);
             if (list.Count > 0)
             {
@@ -343,8 +343,8 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
                 // The datum filter selects templates valid on the given date: dat_od <= date and
                 // dat_do >= date. The same filter value is bound twice.
                 case "datum":
-                    gWhereBuilder.Add("ginsvsk.dat_od", OperatorEnum.dateLessEqual, ((GBaseFilter<IGDbType>)list_filter).Value);
-                    gWhereBuilder.Add("ginsvsk.dat_do", OperatorEnum.dateGreaterEqual, ((GBaseFilter<IGDbType>)list_filter).Value);
+                    gWhereBuilder.Add("ginsvsk.dat_od", OperatorEnum.EqualsOrLessThan, ((GBaseFilter<IGDbType>)list_filter).Value);
+                    gWhereBuilder.Add("ginsvsk.dat_do", OperatorEnum.GreaterThanOrEquals, ((GBaseFilter<IGDbType>)list_filter).Value);
                     break;
                 // ixs_spn matches a range whose upper bound may be open. A null ixs_spn_do counts
                 // as unlimited. Both placeholders take the same value, for example 40 matches a
@@ -356,8 +356,8 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
                     throw new GNotImplementedException(33001145, 21300104, filterName);
             }
         }
-        gWhereBuilder.Add(new GWhere("ginsvsk.ico", OperatorEnum.equal, this.GetCurrentIco()));
-        gWhereBuilder.Add(new GWhere("ginsvsk.urceni_spis_z", OperatorEnum.equal, new GInt16(5)));
+        gWhereBuilder.Add(new GWhere("ginsvsk.ico", OperatorEnum.Equals, this.GetCurrentIco()));
+        gWhereBuilder.Add(new GWhere("ginsvsk.urceni_spis_z", OperatorEnum.Equals, new GInt16(5)));
         if (gWhereBuilder.Count > 0)
         {
             text = text + " WHERE " + gWhereBuilder.WhereQM;

@@ -72,7 +72,7 @@ private GDataList Make_seznam_szrvaro_full<TFilterId>(GDataListRequest<TFilterId
 	// Rows are kept only when the joined agenda has aktivita 100. Because the comparison is on a
 	// LEFT JOIN column, a row with no matching szrsage row has a null aktivita and is dropped, so
 	// the join acts as an inner join.
-	GWhere WhereInsertdokum = new GWhere("szrsage.aktivita", OperatorEnum.Equal, new GInt16(100));
+	GWhere WhereInsertdokum = new GWhere("szrsage.aktivita", OperatorEnum.Equals, new GInt16(100));
 	lo_where.Add(WhereInsertdokum);
 
 	// The builder always holds the szrsage.aktivita condition added just above, so this branch is
@@ -169,7 +169,7 @@ private GDataList Make_seznam_szrvfar_full<TFilterId>(GDataListRequest<TFilterId
 
 	// Same fixed agenda filter as in the szrvaro list. A row whose agenda has no szrsage match is
 	// excluded, and this condition is always ANDed with the caller's filters.
-	GWhere WhereInsertdokum = new GWhere("szrsage.aktivita", OperatorEnum.Equal, new GInt16(100));
+	GWhere WhereInsertdokum = new GWhere("szrsage.aktivita", OperatorEnum.Equals, new GInt16(100));
 	lo_where.Add(WhereInsertdokum);
 
 	if (lo_where.Count > 0)

@@ -314,7 +314,7 @@ namespace Telvovio.Adm.Server
             // at least one and the WHERE clause below is always appended. A caller filter on ico
             // is not accepted; only aktivita and ixs_spn pass the loop.
             whereBuilder.Add(new GWhere("ginsspn." + GGinsspnField.ico.ToString(),
-                                        OperatorEnum.EQUAL,
+                                        OperatorEnum.Equals,
                                         this.GetCurrentIco()
                                         ));
 
@@ -531,7 +531,7 @@ namespace Telvovio.Adm.Server
             // column. A value other than 1 then combines with this one and, if the builder joins
             // conditions with AND, yields an empty list.
             whereBuilder.Add(new GWhere("wflsepo." + GWflsepoField.por_cislo.ToString(),
-                             OperatorEnum.EQUAL,
+                             OperatorEnum.Equals,
                              new GInt16(1)
                              ));
 

@@ -433,8 +433,8 @@ namespace Telvovio.Adm.Server
                         // The single "datum" value expands into two bound conditions, dat_od <=
                         // value and dat_do >= value. Together they select entries valid on that
                         // date. A row with a null dat_do fails the second condition.
-                        l_view_where.Add("ginsvsk.dat_od", OperatorEnum.OperatorMenoRovno, l_filtr.Value);
-                        l_view_where.Add("ginsvsk.dat_do", OperatorEnum.OperatorVetsiRovno, l_filtr.Value);
+                        l_view_where.Add("ginsvsk.dat_od", OperatorEnum.EqualsOrLessThan, l_filtr.Value);
+                        l_view_where.Add("ginsvsk.dat_do", OperatorEnum.GreaterThanOrEquals, l_filtr.Value);
                         break;
                     case "ixs_spn":
                         // The ixs_spn value is bound twice, once for each "?". A null ixs_spn_do
@@ -449,8 +449,8 @@ namespace Telvovio.Adm.Server
             // These two conditions are added after the request filters and apply on every call, so
             // the WHERE clause is never empty. Rows are restricted to the current organisation's
             // ico and to urceni_spis_z less than or equal to 5.
-            l_view_where.Add(new GWhere("ginsvsk.ico", OperatorEnum.OperatorRovnoBezOrezani, this.GetCurrentIco()));
-            l_view_where.Add(new GWhere("ginsvsk.urceni_spis_z", OperatorEnum.OperatorMenoRovno, new GInt16(5)));
+            l_view_where.Add(new GWhere("ginsvsk.ico", OperatorEnum.Equals, this.GetCurrentIco()));
+            l_view_where.Add(new GWhere("ginsvsk.urceni_spis_z", OperatorEnum.EqualsOrLessThan, new GInt16(5)));
             // The Count check always passes here because of the two mandatory conditions above. It
             // is kept in the same form as the other builders.
             if (l_view_where.Count > 0)

@@ -531,13 +531,13 @@ namespace Telvovio.Adm.Server
             // Debug mode shows all of them.
             if (!ServerContext.DebugMode)
             {
-                where_builder.Add("gincpar.priz_zobr_adm", OperatorEnum.Eq, new GInt16(1));
+                where_builder.Add("gincpar.priz_zobr_adm", OperatorEnum.Equals, new GInt16(1));
             }
 
             // Only parameters whose level entry has aktivita_usr equal to 100 are listed. Because
             // this condition is on the left-joined gincpau table, rows with no match there are
             // dropped as well.
-            where_builder.Add("gincpau.aktivita_usr", OperatorEnum.Eq, new GInt16(100));
+            where_builder.Add("gincpau.aktivita_usr", OperatorEnum.Equals, new GInt16(100));
             // At level 20 the subject is restricted to the caller's own organisation through its
             // ico column.
             if (uroven_cfg == 20)

@@ -468,13 +468,13 @@ SELECT
                             // The dat_od filter keeps rows starting strictly after the given date,
                             // and dat_do keeps rows ending on or before it, whatever operator the
                             // filter carried.
-                            v_whereFilter.Operator = OperatorEnum.Greater;
+                            v_whereFilter.Operator = OperatorEnum.GreaterThan;
                             break;
                         case "dat_do":
                             v_datum_do = GDate.Parse(r_filter.Value);
                             v_whereFilter.Column = "ginvreu.dat_do";
                             v_whereFilter.Value = v_datum_do;
-                            v_whereFilter.Operator = OperatorEnum.LowOrEqual;
+                            v_whereFilter.Operator = OperatorEnum.EqualsOrLessThan;
                             break;
                         default:
                             throw new GNotImplementedException(21300881,

@@ -435,7 +435,7 @@ wflcdrz.druh_zas,
 			// The office condition is added after the request filters and always applies, so
 			// l_where is never empty here and the " AND " prefix in the concatenation below is
 			// always followed by a condition.
-			l_where.Add(new GWhere("ginsesu.ico", OperatorEnum.EQ, this.GetCurrentIco()));
+			l_where.Add(new GWhere("ginsesu.ico", OperatorEnum.Equals, this.GetCurrentIco()));
 
 			// The same WHERE text is appended to each of the three UNION branches, so every
 			// placeholder appears three times; the value list below must repeat the filter values

@@ -92,14 +92,14 @@ namespace Telvovio.Adm.Server
                     // points included.
                     case "dat_evn_from":
                         where.Column = "ginsevn.dat_evn";
-                        where.Operator = OperatorEnum.GreaterOrEquals;
+                        where.Operator = OperatorEnum.GreaterThanOrEquals;
                         where.Value = m_filter.Value;
                         m_sql_where.Add(where);
                         break;
 
                     case "dat_evn_to":
                         where.Column = "ginsevn.dat_evn";
-                        where.Operator = OperatorEnum.LessOrEquals;
+                        where.Operator = OperatorEnum.EqualsOrLessThan;
                         where.Value = m_filter.Value;
                         m_sql_where.Add(where);
                         break;

@@ -311,8 +311,8 @@ srvspla.nazev as ixp_den_txt,
                         .Where(
                             new GWhereBuilder
                             {
-                                        { "uroven_kon", OperatorEnum.Equal, new GInt16(0) },
-                                        { "te0", OperatorEnum.NotEqual, new GString(" ") },
+                                        { "uroven_kon", OperatorEnum.Equals, new GInt16(0) },
+                                        { "te0", OperatorEnum.Different, new GString(" ") },
                             }
                         )
                 )

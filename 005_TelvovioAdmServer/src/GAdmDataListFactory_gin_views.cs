@@ -65,7 +65,7 @@ gindstv.ixs_stv,
             // This condition is always added, so only rows with priz_vir = 0 are listed. It also
             // means wb.Count is never zero, so the WHERE and ORDER BY k_v below are always
             // appended.
-            wb.Add("gindstv.priz_vir", OperatorEnum.Equal, new GInt16(0));
+            wb.Add("gindstv.priz_vir", OperatorEnum.Equals, new GInt16(0));
 
             if (wb.Count > 0) sqlSelect = $"{sqlSelect} WHERE {wb.WhereQM} ORDER BY k_v ASC";
 

@@ -106,7 +106,7 @@ namespace Telvovio.Adm.Server
             GWhereBuilder whereBuilder = new GWhereBuilder();
 
             //Pouze licence s priz_zobr_lic = 1
-            whereBuilder.Add(new GWhere("priz_zobr_lic", OperatorEnum.Equal, new GInt16(1)));
+            whereBuilder.Add(new GWhere("priz_zobr_lic", OperatorEnum.Equals, new GInt16(1)));
 
             //Nastaveni filtramil
             foreach (GFilter<TFilterId> filter in a_pozadavek.list_filters)

@@ -67,7 +67,7 @@ namespace Telvovio.Adm.Server
             // ixs_su; in that phase all mailboxes are shown.
             if (!GAdmUtils.IsAdmFaze(ServerContext))
             {
-                whereBuilder.Add(new GWhere("ginsmbx.ixs_su", OperatorEnum.Equal, SessionInfo.IxsSu));
+                whereBuilder.Add(new GWhere("ginsmbx.ixs_su", OperatorEnum.Equals, SessionInfo.IxsSu));
             }
 
             //Pokud se vytvoril where cast podminky, tak pridam where k sql dotazu

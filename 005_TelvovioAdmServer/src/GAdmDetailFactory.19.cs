@@ -38,7 +38,7 @@ namespace Telvovio.Adm.Server {
                     var rd = new GWhereBuilder();
                     // The filter value goes into the WHERE text built by GWhereBuilder, so the
                     // query depends on how that builder renders log_por_cislo.
-                    rd.Add("ginllog.log_por_cislo", OperatorEnum.Equal, dtoReadData.log_por_cislo);
+                    rd.Add("ginllog.log_por_cislo", OperatorEnum.Equals, dtoReadData.log_por_cislo);
 
                     // Only the first row is used; when no login-log row matches log_por_cislo,
                     // none of the linked fields are filled, added or retyped.

@@ -393,8 +393,8 @@ namespace Telvovio.Adm.Server
                     GDataListRequest<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum> qListData = new GDataListRequest<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>();
                     qListData.list_name = "seznam_sslstyp_one_sslvtys_full";
                     qListData.list_filters = new GFilter<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>[]
-                                                  {   new GFilter<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>(GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum.FilterTypDokumentu, OperatorEnum.EQ, orgReadDtoAll.ixs_typ),
-                                                      new GFilter<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>(GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum.FilterAktivita, OperatorEnum.EQ, GGincaktEnum.Aktivni)
+                                                  {   new GFilter<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>(GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum.FilterTypDokumentu, OperatorEnum.Equals, orgReadDtoAll.ixs_typ),
+                                                      new GFilter<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>(GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum.FilterAktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni)
                                                   };
 
 
@@ -488,8 +488,8 @@ namespace Telvovio.Adm.Server
                     // Only active department links for this document type are loaded, so inactive
                     // links are never compared and a reactivated department is written again as a
                     // new active row.
-                    List<GSslvtysDto> qList = base.DbLoad<GSslvtysDto>(new GWhereBuilder(new GWhere("ixs_typ", OperatorEnum.EQ, dbDetail.ixs_typ),
-                                                                new GWhere("aktivita", OperatorEnum.EQ, GGincaktEnum.Aktivni)));
+                    List<GSslvtysDto> qList = base.DbLoad<GSslvtysDto>(new GWhereBuilder(new GWhere("ixs_typ", OperatorEnum.Equals, dbDetail.ixs_typ),
+                                                                new GWhere("aktivita", OperatorEnum.Equals, GGincaktEnum.Aktivni)));
 
                     //prov??m porovn?n? p?vodn?ho a nov?ho seznamu st?edisek
                     //sestav?m si dictionary p?vodn?ch sv?zan?ch ??zen?

@@ -52,11 +52,11 @@ namespace Telvovio.Adm.Server
                         {
                             new GFilter<GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum>(
                                                                                             name: GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum.ZpVyriz,
-                                                                                            oper: OperatorEnum.Equal,
+                                                                                            oper: OperatorEnum.Equals,
                                                                                             value: l_dto.zp_vyriz),
                             new GFilter<GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum>(
                                                                                             name: GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum.PriznakAktivity,
-                                                                                            oper: OperatorEnum.Equal,
+                                                                                            oper: OperatorEnum.Equals,
                                                                                             value: GGincaktEnum.Aktivni)
                         };
 
@@ -123,7 +123,7 @@ namespace Telvovio.Adm.Server
             if (l_dto != null && l_dto.strediska != null)
             {
                 List<GSslvzvsDto> l_povolena_strediska_serverove = base.DbLoad<GSslvzvsDto>(new GWhereBuilder(
-                    new GWhere(GSslvzvsDto.MD_ZP_VYRIZ, OperatorEnum.Equal, l_detail.zp_vyriz), new GWhere(GSslvzvsDto.MD_AKTIVITA, OperatorEnum.Equal, GGincaktEnum.Aktivni)));
+                    new GWhere(GSslvzvsDto.MD_ZP_VYRIZ, OperatorEnum.Equals, l_detail.zp_vyriz), new GWhere(GSslvzvsDto.MD_AKTIVITA, OperatorEnum.Equals, GGincaktEnum.Aktivni)));
 
                 // Both maps start with the same active rows keyed by ixs_tre; a duplicate ixs_tre
                 // among them makes Add throw.

@@ -119,7 +119,7 @@ namespace Telvovio.Adm.Server
                 }
                 else
                 {
-                    where_builder.Add(ico_column, OperatorEnum.Equal, ico);
+                    where_builder.Add(ico_column, OperatorEnum.Equals, ico);
                 }
             }
         }

@@ -118,7 +118,7 @@ namespace Telvovio.Adm.Server
                 var agendy = new GAgendyIszr();
                 // The agenda check reuses the agenda overview with novaTransakce false so it
                 // shares this connection and transaction instead of opening and closing its own.
-                var res = agendy.PrehledAgend(false, new GFilter<FilterSzrsage>(FilterSzrsage.agenda, OperatorEnum.Equal, agenda));
+                var res = agendy.PrehledAgend(false, new GFilter<FilterSzrsage>(FilterSzrsage.agenda, OperatorEnum.Equals, agenda));
                 if (res.Seznam.Rows.Count == 0)
                 {
                     throw new GException(ErrorCodes.ERR_ZAL_ROLI_AG_NEEXIST, ErrorCodes.MSG_ZAL_ROLI_AG_NEEXIST);

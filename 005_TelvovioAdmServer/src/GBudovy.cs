@@ -246,8 +246,8 @@ namespace Telvovio.Adm.Server
             GGinsbudDataSet ds = new GGinsbudDataSet();
 
             GWhereBuilder where = new GWhereBuilder();
-            where.Add(DBGinsbud.Seznam.ico, OperatorEnum.EQ, _ico);
-            where.Add(DBGinsbud.Seznam.budova_kod, OperatorEnum.EQ, _budova_kod);
+            where.Add(DBGinsbud.Seznam.ico, OperatorEnum.Equals, _ico);
+            where.Add(DBGinsbud.Seznam.budova_kod, OperatorEnum.Equals, _budova_kod);
 
             // If no building matches, ds.Seznam stays empty and no exception is raised.
             this.FillDataTable(ds.Seznam,
@@ -384,8 +384,8 @@ namespace Telvovio.Adm.Server
                 // The key columns appear only in WHERE, never in SET, so an update cannot change
                 // ico or budova_kod.
                 GWhereBuilder where = new GWhereBuilder();
-                where.Add("ico", OperatorEnum.EQ, dataRow.ico);
-                where.Add("budova_kod", OperatorEnum.EQ, dataRow.budova_kod);
+                where.Add("ico", OperatorEnum.Equals, dataRow.ico);
+                where.Add("budova_kod", OperatorEnum.Equals, dataRow.budova_kod);
 
                 // An update that matches no row raises nothing here.
                 SQL.Execute("UPDATE vas.ginsbud SET " + l_oUpdate.UpdateSet +

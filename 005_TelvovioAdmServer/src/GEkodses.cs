@@ -150,7 +150,7 @@ namespace Telvovio.Adm.Server {
                                 .Add("ginsorj.nazev")
                                 .Add("ginsorj.ico")
                                 .From("vas.ginsorj ginsorj")
-                                .Where(new GWhereBuilder { { "ixs_orj", OperatorEnum.Equal, element_ose } })).ToList();
+                                .Where(new GWhereBuilder { { "ixs_orj", OperatorEnum.Equals, element_ose } })).ToList();
                             if (orj.Count > 0)
                             {
                                 this._ico = orj[0].ico;
@@ -166,7 +166,7 @@ namespace Telvovio.Adm.Server {
                                 .Add("ekosnks.ico")
                                 .Add("ekosnks.nazev")
                                 .From("vas.ekosnks ekosnks")
-                                .Where(new GWhereBuilder { { "nks", OperatorEnum.Equal, element_ose } }));
+                                .Where(new GWhereBuilder { { "nks", OperatorEnum.Equals, element_ose } }));
                             if (nks.Count > 0)
                             {
                                 this._ico = nks[0].ico;

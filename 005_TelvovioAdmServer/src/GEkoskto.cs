@@ -241,7 +241,7 @@ namespace Telvovio.Adm.Server
                     {
                         { "k_s", OperatorEnum.BeginWith, new GString(sVerze + "%") },
                         { "k_s", OperatorEnum.Like, k_s_ekodef },// pouze polozky, ktere budou syntaxi odpovidat formatu prislusne danemu c_pol
-                        { "aktivita", OperatorEnum.Equal, new GInt16(100) } // hledni u aktivnich "d"=> 100
+                        { "aktivita", OperatorEnum.Equals, new GInt16(100) } // hledni u aktivnich "d"=> 100
                     };
 
                     var _typ_ose_populace = FillDto<GEkoctygDto>(

@@ -196,8 +196,8 @@ namespace Telvovio.Adm.Server {
 				.From("vas.ekodrea ekodrea")
 				.LeftJoin("vas.ekosnks ekosnks", "ekodrea.ico = ekosnks.ico AND ekodrea.nks_vl = ekosnks.nks")
 				.Where(new GWhereBuilder {
-					{ "ekodrea.ico", OperatorEnum.Equal, ico },
-					{ "ekodrea.cis_real", OperatorEnum.Equal, cis_real }
+					{ "ekodrea.ico", OperatorEnum.Equals, ico },
+					{ "ekodrea.cis_real", OperatorEnum.Equals, cis_real }
 				}).OrderBy("rok ASC")).ToArray();
 		}
 

@@ -239,7 +239,7 @@ namespace Telvovio.Adm.Server
             // The audit list is filtered on ktg_evn only, so it returns the rows of this single
             // category.
             ptr_dlr.list_filters = new GFilter<Column>[] {
-                new GFilter<Column>(Column.ktg_evn, OperatorEnum.Equal, this.ktg_evn )
+                new GFilter<Column>(Column.ktg_evn, OperatorEnum.Equals, this.ktg_evn )
             };
             ptr_dlr.list_name = "make_seznam_ginsevn_trapro";
             return adm_datalist_factory.GetDataListInternal<Column>(ptr_dlr).data_list;

@@ -177,7 +177,7 @@ namespace Telvovio.Adm.Server
             // itself, whose presence DbSave has already required.
             if (insert)
             {
-                var where = new GWhereBuilder(new GWhere("gincsta.stat", OperatorEnum.Equal, stat));
+                var where = new GWhereBuilder(new GWhere("gincsta.stat", OperatorEnum.Equals, stat));
 
                 if (Sql.DbSelect<GGincstaDto>(@"gincsta", where).Count > 0)
                 {
@@ -196,7 +196,7 @@ namespace Telvovio.Adm.Server
 		{
 			if (stat_csu != 0)
 			{
-				var where = new GWhereBuilder(new GWhere("ginccsu.stat_csu", OperatorEnum.Equal, stat_csu));
+				var where = new GWhereBuilder(new GWhere("ginccsu.stat_csu", OperatorEnum.Equals, stat_csu));
 				var ginccsu = Sql.DbSelect<GGinccsuDto>(@"ginccsu", where);
 
 				// Only the first matching mapping row is compared, so the check assumes one row

@@ -180,7 +180,7 @@ namespace Telvovio.Adm.Server
 			if (!ixs_pro.IsNullOrEmpty)
 			{
 				var cmdWhere = new GWhereBuilder();
-				cmdWhere.Add("ginspro.ixs_pro", OperatorEnum.Equal, ixs_pro);
+				cmdWhere.Add("ginspro.ixs_pro", OperatorEnum.Equals, ixs_pro);
 
 				string sqlAll = "SELECT ginspro.* FROM vas.ginspro ginspro WHERE ";
 
@@ -196,7 +196,7 @@ namespace Telvovio.Adm.Server
 			if (!ixs_stv.IsNullOrEmpty)
 			{
 				var cmdWhere = new GWhereBuilder();
-				cmdWhere.Add("ginsstv.ixs_stv", OperatorEnum.Equal, ixs_stv);
+				cmdWhere.Add("ginsstv.ixs_stv", OperatorEnum.Equals, ixs_stv);
 
 				string sqlAll = "SELECT ginsstv.* FROM vas.ginsstv ginsstv WHERE ";
 

@@ -191,7 +191,7 @@ namespace Telvovio.Adm.Server
             if (ixs_vla.IsNullOrEmpty) return null;
             // select * from VAS.ginsvla where ginsvla.ixs_vla=' '
             GWhereBuilder where = new GWhereBuilder();
-            where.Add("ginsvla.ixs_vla", OperatorEnum.Equal, ixs_vla);
+            where.Add("ginsvla.ixs_vla", OperatorEnum.Equals, ixs_vla);
 
             var obj = FillDto<GGinsvlaDto>("SELECT ginsvla.* FROM vas.ginsvla ginsvla WHERE ", where);
             // Only the first row of the result is used. ixs_vla alone identifies a ginsvla row by
@@ -205,7 +205,7 @@ namespace Telvovio.Adm.Server
             if (ixs_stv.IsNullOrEmpty) return null;
             // select * from VAS.ginsstv where ginsstv.ixs_stv=' '
             GWhereBuilder where = new GWhereBuilder();
-            where.Add("ginsstv.ixs_stv", OperatorEnum.Equal, ixs_stv);
+            where.Add("ginsstv.ixs_stv", OperatorEnum.Equals, ixs_stv);
 
             var obj = FillDto<GGinsstvDto>("SELECT ginsstv.* FROM vas.ginsstv ginsstv WHERE ", where);
             return obj[0];

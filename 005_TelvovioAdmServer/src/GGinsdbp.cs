@@ -325,7 +325,7 @@ namespace Telvovio.Adm.Server
                     .Add("ginddbp.dbp_hodnota")
                     .From("vas.ginddbp")
                     .Where(new GWhereBuilder()
-                                 .Add(new GWhere("ginddbp.dbprofil", OperatorEnum.equal, this.dbprofil))
+                                 .Add(new GWhere("ginddbp.dbprofil", OperatorEnum.Equals, this.dbprofil))
                            )
                     .OrderBy("dbp_klic")).ToList();
 
@@ -372,7 +372,7 @@ namespace Telvovio.Adm.Server
                 .Add("ginddbp.dbp_klic")
                 .From("vas.ginddbp ginddbp")
                 .Where(new GWhereBuilder()
-                             .Add(new GWhere("dbprofil", OperatorEnum.equal, p_dbprofil))
+                             .Add(new GWhere("dbprofil", OperatorEnum.Equals, p_dbprofil))
                        ));
 
             // Stored keys that are missing from the incoming list are deleted. Keys are compared
@@ -433,7 +433,7 @@ namespace Telvovio.Adm.Server
                 .LeftJoin("vas.gincfaz gincfaz", "ginvdbp.faze = gincfaz.faze")
                 .LeftJoin("vas.gincakt gincakt", "ginvdbp.aktivita = gincakt.aktivita")
                 .Where(new GWhereBuilder()
-                             .Add(new GWhere("ginvdbp.dbprofil", OperatorEnum.equal, p_dbprofil))
+                             .Add(new GWhere("ginvdbp.dbprofil", OperatorEnum.Equals, p_dbprofil))
                        )).ToList();
         }
 

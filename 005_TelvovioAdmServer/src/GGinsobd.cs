@@ -288,7 +288,7 @@ namespace Telvovio.Adm.Server
             {
                 GWhereBuilder whereBuilder = new GWhereBuilder()
                 {
-                    new GWhere("ico", OperatorEnum.Pouzit, ico)
+                    new GWhere("ico", OperatorEnum.Equals, ico)
                 };
 
                 // Pokud se jedná o update, musím ignorovat přiřazování sebe sama
@@ -367,7 +367,7 @@ namespace Telvovio.Adm.Server
                     .From("vas.ginsobd ginsobd")
                     .Where(new GWhereBuilder()
                 {
-                    new GWhere("ico", OperatorEnum.Pouzit, ico)
+                    new GWhere("ico", OperatorEnum.Equals, ico)
                 })
                     .OrderBy("dat_od ASC");
                 IList<GGinsobdDto> obdobiIco = FillDto<GGinsobdDto>(select);
@@ -398,7 +398,7 @@ namespace Telvovio.Adm.Server
                 .Add("por_cislo_obd_max")
                 .From("vas.ginsobd ginsobd");
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add(new GWhere("ico", OperatorEnum.Pouzit, ico));
+            whereBuilder.Add(new GWhere("ico", OperatorEnum.Equals, ico));
             selectBuilder.Where(whereBuilder);
 
 

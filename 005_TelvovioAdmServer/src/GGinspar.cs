@@ -1377,7 +1377,7 @@ namespace Telvovio.Adm.Server
             string sql = string.Format("SELECT {0}.nazev as nazev FROM vas.{1} {2} ", tabname, tabname, tabname);
 
             GWhereBuilder whereGin = new GWhereBuilder();
-            whereGin.Add(string.Format("{0}.ixp_den", tabname), OperatorEnum.Equal, this.subj_cfg);
+            whereGin.Add(string.Format("{0}.ixp_den", tabname), OperatorEnum.Equals, this.subj_cfg);
 
             List<GDenikBase> denikList = FillDto<GDenikBase>(sql + " WHERE ", whereGin);
 
@@ -1397,7 +1397,7 @@ namespace Telvovio.Adm.Server
                string sql = "SELECT " + kvp.Key + ".nazev as nazev FROM vas." + kvp.Key + " " + kvp.Key + " ";
 
                GWhereBuilder whereGin = new GWhereBuilder();
-               whereGin.Add(kvp.Key + "." + kvp.Value, OperatorEnum.Equal, this.subj_cfg);
+               whereGin.Add(kvp.Key + "." + kvp.Value, OperatorEnum.Equals, this.subj_cfg);
 
                List<GDenikBase> denikList = FillDto<GDenikBase>(sql + " WHERE ", whereGin);
 
@@ -1509,8 +1509,8 @@ namespace Telvovio.Adm.Server
                // číselník
                case 10:
                   GWhereBuilder whereGinchop = new GWhereBuilder();
-                  whereGinchop.Add("ginchop.param", OperatorEnum.Equal, paramInfo.param);
-                  whereGinchop.Add("ginchop.aktivita", OperatorEnum.Equal, new GInt16(100));
+                  whereGinchop.Add("ginchop.param", OperatorEnum.Equals, paramInfo.param);
+                  whereGinchop.Add("ginchop.aktivita", OperatorEnum.Equals, new GInt16(100));
 
                   GSelectBuilder selectBuilderCiselnik = new GSelectBuilder()
                      .Add("ginchop.param")
@@ -1643,7 +1643,7 @@ namespace Telvovio.Adm.Server
       private GGincpauExtDto[] LoadPovoleneUrovne(GString paramName)
       {
          var whereGincpau = new GWhereBuilder();
-         whereGincpau.Add("gincpau.param", OperatorEnum.Equal, paramName);
+         whereGincpau.Add("gincpau.param", OperatorEnum.Equals, paramName);
 
          var selectBuilderGincpau = new GSelectBuilder()
             .Add("gincpau.uroven_cfg")
@@ -1704,11 +1704,11 @@ namespace Telvovio.Adm.Server
                   ";
 
          var whereBuilder = new GWhereBuilder();
-         whereBuilder.Add("ginspar.param", OperatorEnum.Equal, paramName);
+         whereBuilder.Add("ginspar.param", OperatorEnum.Equals, paramName);
          // Levels 999 and 9906 are never listed.
          whereBuilder.Add("ginspar.uroven_cfg NOT IN (?, ?)", new GInt16(999), new GInt16(9906));
-         whereBuilder.Add("ginccfg.aktivita_usr", OperatorEnum.Equal, new GInt16(100));
-         whereBuilder.Add("gincpau.aktivita_usr", OperatorEnum.Equal, new GInt16(100));
+         whereBuilder.Add("ginccfg.aktivita_usr", OperatorEnum.Equals, new GInt16(100));
+         whereBuilder.Add("gincpau.aktivita_usr", OperatorEnum.Equals, new GInt16(100));
 
          sql += " WHERE ";
 
@@ -1746,7 +1746,7 @@ namespace Telvovio.Adm.Server
                         string sql2 = string.Format("SELECT {0}.nazev as nazev FROM vas.{1} {2} ", tabname, tabname, tabname);
 
                         GWhereBuilder whereGin = new GWhereBuilder();
-                        whereGin.Add(string.Format("{0}.ixp_den", tabname), OperatorEnum.Equal, paramItem.subj_cfg);
+                        whereGin.Add(string.Format("{0}.ixp_den", tabname), OperatorEnum.Equals, paramItem.subj_cfg);
 
                         List<GDenikBase> denikList = FillDto<GDenikBase>(sql2 + " WHERE ", whereGin);
 
@@ -1767,7 +1767,7 @@ namespace Telvovio.Adm.Server
                            string sql2 = "SELECT " + kvp.Key + ".nazev as nazev FROM vas." + kvp.Key + " " + kvp.Key + " ";
 
                            GWhereBuilder whereGin = new GWhereBuilder();
-                           whereGin.Add(kvp.Key + "." + kvp.Value, OperatorEnum.Equal, paramItem.subj_cfg);
+                           whereGin.Add(kvp.Key + "." + kvp.Value, OperatorEnum.Equals, paramItem.subj_cfg);
 
                            List<GDenikBase> denikList = FillDto<GDenikBase>(sql2 + " WHERE ", whereGin);
 
@@ -1897,9 +1897,9 @@ namespace Telvovio.Adm.Server
             .From("vas.ginsparhh ginsparhh")
             .LeftJoin("vas.ginszmp ginszmp", "ginsparhh.zmenu_prov = ginszmp.ixs_zmp").Where(new GWhereBuilder
                {
-                  { "ginsparhh.param", OperatorEnum.Equal, param },
-                  { "ginsparhh.uroven_cfg", OperatorEnum.Equal, uroven_cfg },
-                  { "ginsparhh.subj_cfg", OperatorEnum.Equal, subj_cfg }
+                  { "ginsparhh.param", OperatorEnum.Equals, param },
+                  { "ginsparhh.uroven_cfg", OperatorEnum.Equals, uroven_cfg },
+                  { "ginsparhh.subj_cfg", OperatorEnum.Equals, subj_cfg }
                }).OrderBy("dat_zmena DESC");
 
          return FillDto<GAdmParametrHistDto>(selectBuilder);
@@ -1948,8 +1948,8 @@ namespace Telvovio.Adm.Server
             .From("vas.ginspar ginspar")
             .Where(new GWhereBuilder
             {
-               new GWhere("ginspar.uroven_cfg", OperatorEnum.Equal, new GInt16(50)),
-               new GWhere("ginspar.subj_cfg", OperatorEnum.Equal, knihaFrom)
+               new GWhere("ginspar.uroven_cfg", OperatorEnum.Equals, new GInt16(50)),
+               new GWhere("ginspar.subj_cfg", OperatorEnum.Equals, knihaFrom)
             })).ToList();
 
          foreach(var newParametr in parametry)

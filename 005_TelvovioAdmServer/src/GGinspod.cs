@@ -1072,8 +1072,8 @@ namespace Telvovio.Adm.Server
                 .From("vas.ginvpsu")
                 .Where(new GWhereBuilder
                 {
-                    new GWhere(nameof(ixs_su), OperatorEnum.Rovna_se, ixs_su),
-                    new GWhere(nameof(Adm.Interface.GGinvpsuDto.aktivita), OperatorEnum.Rovna_se, new GInt16(100))//Vybrat pouze aktivní položky
+                    new GWhere(nameof(ixs_su), OperatorEnum.Equals, ixs_su),
+                    new GWhere(nameof(Adm.Interface.GGinvpsuDto.aktivita), OperatorEnum.Equals, new GInt16(100))//Vybrat pouze aktivní položky
                 })).ToArray();
         }
 

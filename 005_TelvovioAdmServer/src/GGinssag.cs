@@ -597,9 +597,9 @@ namespace Telvovio.Adm.Server
 					.Add("ginvsag.zmenu_prov")
 					.From("vas.ginvsag ginvsag")
 					.Where(new GWhereBuilder()
-						.Add("ginvsag.aktivita", OperatorEnum.Equal, new GInt16(100))
-						.Add("ginvsag.soubor", OperatorEnum.Equal, this.soubor)
-						.Add("ginvsag.cesta", OperatorEnum.Equal, this.cesta)
+						.Add("ginvsag.aktivita", OperatorEnum.Equals, new GInt16(100))
+						.Add("ginvsag.soubor", OperatorEnum.Equals, this.soubor)
+						.Add("ginvsag.cesta", OperatorEnum.Equals, this.cesta)
 					));
 
 				return v_strediska.Select(item => item.ixs_tre).ToArray();

@@ -146,11 +146,11 @@ namespace Telvovio.Adm.Server
 
       // kontrola jedinečnosti názvu
       WB where = new WB();
-      where.Add(new GWhere("ginsspu.aktivita", operatorEnum.Equal, new GInt16(100)));
+      where.Add(new GWhere("ginsspu.aktivita", operatorEnum.Equals, new GInt16(100)));
       // On update the record itself is excluded, otherwise saving it unchanged would clash with
       // its own name.
       if (Rezim == GRezimObjEnum.update)
-        where.Add(new GWhere("ginsspu.ixs_spu", operatorEnum.NotEqual, ixs_spu));
+        where.Add(new GWhere("ginsspu.ixs_spu", operatorEnum.Different, ixs_spu));
       // Names are compared trimmed and case-insensitively, and only against records whose aktivita
       // is 100, so inactive records may share a name.
       IEnumerable<GGinsspuDto> stejnyNazev = FillDto<GGinsspuDto>(new SB().Add("ginsspu.nazev").From("vas.ginsspu ginsspu").Where(where))
@@ -214,7 +214,7 @@ namespace Telvovio.Adm.Server
           .Add("ginsskr.skar_znak")
           .Add("ginsskr.skar_lhuta")
           .From("vas.ginsskr ginsskr"))
-          .Where(new WB { new GWhere("ixs_spu", operatorEnum.Equal, ixs_spu) });
+          .Where(new WB { new GWhere("ixs_spu", operatorEnum.Equals, ixs_spu) });
         foreach (GGinsskrDto skr in FillDto<GGinsskrDto>(select))
         {
           // The dependent name is composed as "mark / period / event name", e.g. "A / 10 / Birth"

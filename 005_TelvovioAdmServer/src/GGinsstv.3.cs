@@ -304,7 +304,7 @@ namespace Telvovio.Adm.Server
             if (ixs_stv.IsNull == false)
             {
                 var whereBuilder = new GWhereBuilder();
-                whereBuilder.Add("gindpro.ixs_pro", OperatorEnum.Equal, ixs_stv);
+                whereBuilder.Add("gindpro.ixs_pro", OperatorEnum.Equals, ixs_stv);
                 // Takes the first row without checking, so a key with no gindpro row throws here
                 // instead of returning 0.
                 var dto = FillDto<GGindproDto>("SELECT gindpro.* FROM vas.gindpro gindpro WHERE ", whereBuilder)[0];

@@ -30,8 +30,8 @@ namespace Telvovio.Adm.Server
 
             // ixs_ucf must be loaded before these queries. Both loaders filter by this record's
             // key and the given page.
-            g_where.Add("ixs_ucf", OperatorEnum.Equal, this.ixs_ucf);
-            g_where.Add("page_id", OperatorEnum.Equal, new GString(a_page_id));
+            g_where.Add("ixs_ucf", OperatorEnum.Equals, this.ixs_ucf);
+            g_where.Add("page_id", OperatorEnum.Equals, new GString(a_page_id));
 
             foreach (GGinvucpDto dto in Sql.DbSelect<GGinvucpDto>(g_where))
             {
@@ -48,10 +48,10 @@ namespace Telvovio.Adm.Server
             Dictionary<string, GGinducfDto> ginducf_dtos = new Dictionary<string, GGinducfDto>();
 
             GWhereBuilder g_where = new GWhereBuilder();
-            g_where.Add("ixs_ucf", OperatorEnum.Equal, this.ixs_ucf);
-            g_where.Add("page_id", OperatorEnum.Equal, new GString(a_page_id));
+            g_where.Add("ixs_ucf", OperatorEnum.Equals, this.ixs_ucf);
+            g_where.Add("page_id", OperatorEnum.Equals, new GString(a_page_id));
             // The variant filter narrows the field settings to a single page variant.
-            g_where.Add("varianta_ucf", OperatorEnum.Equal, new GInt16(varianta_ucf));
+            g_where.Add("varianta_ucf", OperatorEnum.Equals, new GInt16(varianta_ucf));
 
             foreach (GGinducfDto dto in Sql.DbSelect<GGinducfDto>(g_where))
             {

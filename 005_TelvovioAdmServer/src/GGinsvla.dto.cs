@@ -484,7 +484,7 @@ public partial class GGinsvla : GAdmAppLogicDtoGen<Telvovio.Adm.Interface.GGinsv
         
         Telvovio.General.ApplicationServer.GWhereBuilder v_builder = new Telvovio.General.ApplicationServer.GWhereBuilder();
         
-        v_builder.Add("gindpro.ixs_pro", Telvovio.General.OperatorEnum.Equal, ixs_vla);
+        v_builder.Add("gindpro.ixs_pro", Telvovio.General.OperatorEnum.Equals, ixs_vla);
         var v_fce  = FillDto<Telvovio.Adm.Interface.GGindproDto>("SELECT gindpro.* FROM vas.gindpro gindpro WHERE ", v_builder);
         // This assumes the query returns at least one gindpro row for the key; an empty result
         // fails at index 0.

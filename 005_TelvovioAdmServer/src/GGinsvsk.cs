@@ -619,7 +619,7 @@ namespace Telvovio.Adm.Server
                             .Add("urceni_spis_z")
                             .Add("aktivita")
                             .From("vas.ginsvsk")
-                            .Where(new GWhereBuilder { new GWhere("ixs_vsk", OperatorEnum.Equal, ixsNad) })).ToList();
+                            .Where(new GWhereBuilder { new GWhere("ixs_vsk", OperatorEnum.Equals, ixsNad) })).ToList();
                         if (list.Count == 0)
                         {
                             throw new GNonFatalException(33001180, 33000402);

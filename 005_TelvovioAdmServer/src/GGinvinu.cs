@@ -212,7 +212,7 @@ namespace Telvovio.Adm.Server
       // Není-li odpovídající konfigurační skupina, vytvoří se a propojí s funkčním místem
       if(this.Database.DbSelectCount(33000262, "SELECT COUNT(ixs_usr) FROM vas.ginsusr WHERE ixs_usr = :ixs_usr", new { ixs_usr }) == 0)
       {
-        GWhereBuilder whereBuilder = new GWhereBuilder(new GWhere("ginsfun.ixs_fun", OperatorEnum.Equal, this.ixs_usr));
+        GWhereBuilder whereBuilder = new GWhereBuilder(new GWhere("ginsfun.ixs_fun", OperatorEnum.Equals, this.ixs_usr));
         List<GGinsfunDto> funMista = FillDto<GGinsfunDto>("SELECT ginsfun.* FROM vas.ginsfun ginsfun WHERE ", whereBuilder);
 
         // funMista[0] cannot be out of range here, because CheckValue calls this only after

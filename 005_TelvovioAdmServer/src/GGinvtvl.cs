@@ -267,7 +267,7 @@ namespace Telvovio.Adm.Server
       {
         //Vytvorim where
         GWhereBuilder v_where = new GWhereBuilder();
-        v_where.Add("sslstyp.ixs_typ", OperatorEnum.Equal, ixs_typ);
+        v_where.Add("sslstyp.ixs_typ", OperatorEnum.Equals, ixs_typ);
         //Nactu a vratim
         return this.FillDto<GSslstypDto>("SELECT sslstyp.* FROM vas.sslstyp sslstyp WHERE ", v_where)[0];
       }

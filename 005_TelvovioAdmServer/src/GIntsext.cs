@@ -155,7 +155,7 @@ namespace Telvovio.Adm.Server
 				.From("vas.ginctag ginctag")
 				.Where(new GWhereBuilder()
 				{
-					{"ginctag.ixs_ext", OperatorEnum.Equal, ixs_ext }
+					{"ginctag.ixs_ext", OperatorEnum.Equals, ixs_ext }
 				}));
 
 			// When several ginctag rows match, the first one returned supplies zkratka.
@@ -714,9 +714,9 @@ namespace Telvovio.Adm.Server
 			// Returns only active links whose certificate row is also active. The condition on
 			// wflscer.aktivita in WHERE drops rows for which the left join found no certificate.
 			GWhereBuilder wPar = new GWhereBuilder();
-			wPar.Add(new GWhere("wflvcex.ixs_ext", OperatorEnum.Equal, this.ixs_ext));
-			wPar.Add(new GWhere("wflvcex.aktivita", OperatorEnum.Equal, new GInt16(100)));
-			wPar.Add(new GWhere("wflscer.aktivita", OperatorEnum.Equal, new GInt16(100)));
+			wPar.Add(new GWhere("wflvcex.ixs_ext", OperatorEnum.Equals, this.ixs_ext));
+			wPar.Add(new GWhere("wflvcex.aktivita", OperatorEnum.Equals, new GInt16(100)));
+			wPar.Add(new GWhere("wflscer.aktivita", OperatorEnum.Equals, new GInt16(100)));
 
 			string sqlCommand = $"SELECT wflvcex.*, wflscer.jmeno as nazev_cer " +
 								$"FROM vas.wflvcex wflvcex " +
@@ -776,8 +776,8 @@ namespace Telvovio.Adm.Server
 			// Returns the phase, agenda type and name of the active instances linked to this
 			// system.
 			var wPar = new GWhereBuilder();
-			wPar.Add(new GWhere("ginsins.ixs_ext", OperatorEnum.Equal, this.ixs_ext));
-			wPar.Add(new GWhere("ginsins.aktivita", OperatorEnum.Equal, new GInt16(100)));
+			wPar.Add(new GWhere("ginsins.ixs_ext", OperatorEnum.Equals, this.ixs_ext));
+			wPar.Add(new GWhere("ginsins.aktivita", OperatorEnum.Equals, new GInt16(100)));
 
 			string sqlCommand = "SELECT ginsins.faze, ginsins.typ_ag_ext, ginsins.nazev " +
 								"FROM vas.ginsins ginsins WHERE " + wPar.WhereQM;
@@ -796,7 +796,7 @@ namespace Telvovio.Adm.Server
 			if (priz_ess != 0)
 			{
 				var wPar = new GWhereBuilder();
-				wPar.Add(new GWhere("rssvtyp.ixs_ext", OperatorEnum.Equal, this.ixs_ext));
+				wPar.Add(new GWhere("rssvtyp.ixs_ext", OperatorEnum.Equals, this.ixs_ext));
 
 				var sqlCommand =
 					$"SELECT rssvtyp.*, sslstyp.nazev, gincakt.aktivita_txt " +
@@ -861,7 +861,7 @@ namespace Telvovio.Adm.Server
 			if (priz_ess != 0)
 			{
 				var wPar = new GWhereBuilder();
-				wPar.Add(new GWhere("intvaty.ixs_ext", OperatorEnum.Equal, this.ixs_ext));
+				wPar.Add(new GWhere("intvaty.ixs_ext", OperatorEnum.Equals, this.ixs_ext));
 
 				var sqlCommand =
 					$"SELECT intvaty.*, sslstyp.nazev, gincakt.aktivita_txt " +
@@ -925,7 +925,7 @@ namespace Telvovio.Adm.Server
 			if (priz_ess != 0)
 			{
 				var wPar = new GWhereBuilder();
-				wPar.Add(new GWhere("intvpty.ixs_ext", OperatorEnum.Equal, this.ixs_ext));
+				wPar.Add(new GWhere("intvpty.ixs_ext", OperatorEnum.Equals, this.ixs_ext));
 
 				var sqlCommand =
 					$"SELECT intvpty.*, sslstyp.nazev, gincakt.aktivita_txt " +
@@ -985,13 +985,13 @@ namespace Telvovio.Adm.Server
 		private IEnumerable<GGinsppwExtDto> GetAllAllowUsers()
 		{
 			var wPar = new GWhereBuilder();
-			wPar.Add(new GWhere("intsext.ixs_ext", OperatorEnum.Equal, this.ixs_ext));
-			wPar.Add(new GWhere("ginvusr.aktivita", OperatorEnum.Equal, new GInt16(100)));
-			wPar.Add(new GWhere("ginvinu.aktivita", OperatorEnum.Equal, new GInt16(100)));
-			wPar.Add(new GWhere("ginsfun.aktivita", OperatorEnum.Equal, new GInt16(100)));
-			wPar.Add(new GWhere("ginsref.aktivita", OperatorEnum.Equal, new GInt16(100)));
-			wPar.Add(new GWhere("ginsins.aktivita", OperatorEnum.Equal, new GInt16(100)));
-			wPar.Add(new GWhere("ginsref.priz_ext", OperatorEnum.Equal, new GInt16(1)));
+			wPar.Add(new GWhere("intsext.ixs_ext", OperatorEnum.Equals, this.ixs_ext));
+			wPar.Add(new GWhere("ginvusr.aktivita", OperatorEnum.Equals, new GInt16(100)));
+			wPar.Add(new GWhere("ginvinu.aktivita", OperatorEnum.Equals, new GInt16(100)));
+			wPar.Add(new GWhere("ginsfun.aktivita", OperatorEnum.Equals, new GInt16(100)));
+			wPar.Add(new GWhere("ginsref.aktivita", OperatorEnum.Equals, new GInt16(100)));
+			wPar.Add(new GWhere("ginsins.aktivita", OperatorEnum.Equals, new GInt16(100)));
+			wPar.Add(new GWhere("ginsref.priz_ext", OperatorEnum.Equals, new GInt16(1)));
 
 			var sqlCommand =
 				"SELECT DISTINCT ginsref.ixs_ref, ginsref.login_name_ext AS login_ext, ginsref.nazev AS ixs_ref_txt " +
@@ -1011,7 +1011,7 @@ namespace Telvovio.Adm.Server
 		private IEnumerable<GGinsppwExtDto> GetUsersWithPasswd()
 		{
 			var wPar = new GWhereBuilder();
-			wPar.Add(new GWhere("ginsppw.ixs_ext", OperatorEnum.Equal, this.ixs_ext));
+			wPar.Add(new GWhere("ginsppw.ixs_ext", OperatorEnum.Equals, this.ixs_ext));
 
 			var sqlCommand =
 				"SELECT ginsppw.*, ginsref.nazev, ginsref.login_name_ext, gincakt.aktivita_txt " +

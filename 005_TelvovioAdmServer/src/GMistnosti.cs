@@ -263,10 +263,10 @@ namespace Telvovio.Adm.Server
             GGinsmisDataSet ds = new GGinsmisDataSet();
 
             GWhereBuilder where = new GWhereBuilder();
-            where.Add(DBGinsmis.Seznam.ico, OperatorEnum.EQ, _ico);
-            where.Add(DBGinsmis.Seznam.budova_kod, OperatorEnum.EQ, _budova_kod);
-            where.Add(DBGinsmis.Seznam.segment_kod, OperatorEnum.EQ, _segment_kod);
-            where.Add(DBGinsmis.Seznam.mistnost_kod, OperatorEnum.EQ, _mistnost_kod);
+            where.Add(DBGinsmis.Seznam.ico, OperatorEnum.Equals, _ico);
+            where.Add(DBGinsmis.Seznam.budova_kod, OperatorEnum.Equals, _budova_kod);
+            where.Add(DBGinsmis.Seznam.segment_kod, OperatorEnum.Equals, _segment_kod);
+            where.Add(DBGinsmis.Seznam.mistnost_kod, OperatorEnum.Equals, _mistnost_kod);
 
             // No matching room leaves ds.Seznam empty rather than raising an error.
             this.FillDataTable(ds.Seznam,
@@ -413,10 +413,10 @@ namespace Telvovio.Adm.Server
                 // All four key parts are trimmed here, so a key stored with surrounding spaces
                 // would not be matched.
                 GWhereBuilder where = new GWhereBuilder();
-                where.Add("ico", OperatorEnum.EQ, dataRow.ico.Trimmed);
-                where.Add("budova_kod", OperatorEnum.EQ, dataRow.budova_kod.Trimmed);
-                where.Add("segment_kod", OperatorEnum.EQ, dataRow.segment_kod.Trimmed);
-                where.Add("mistnost_kod", OperatorEnum.EQ, dataRow.mistnost_kod.Trimmed);
+                where.Add("ico", OperatorEnum.Equals, dataRow.ico.Trimmed);
+                where.Add("budova_kod", OperatorEnum.Equals, dataRow.budova_kod.Trimmed);
+                where.Add("segment_kod", OperatorEnum.Equals, dataRow.segment_kod.Trimmed);
+                where.Add("mistnost_kod", OperatorEnum.Equals, dataRow.mistnost_kod.Trimmed);
 
                 // The key columns are not in SET, so an update never moves a room to another key.
                 // A missing row is not reported.

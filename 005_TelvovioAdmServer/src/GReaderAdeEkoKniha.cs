@@ -91,7 +91,7 @@ namespace Telvovio.Adm.Server
 					case GFilterReaderAdeEkoKniha.ODDO:
 					case GFilterReaderAdeEkoKniha.CISLO_GENERALIZOVANE:
 					case GFilterReaderAdeEkoKniha.ROK_OD:
-						builder.Add(new GWhere(table + "." + filter.FilterId, OperatorEnum.EQUALS, filter.Value));
+						builder.Add(new GWhere(table + "." + filter.FilterId, OperatorEnum.Equals, filter.Value));
 						break;
 
 					case GFilterReaderAdeEkoKniha.CHECK_CURR_COMPANY:

@@ -60,13 +60,13 @@ namespace Telvovio.Adm.Server
             {
                 if (filter.FilterId == FilterGAdeEkosnks.FilterEkosnksIxs)
                 {
-                    whereBuilder.Add(new GWhere("ekovfns.ixs_fun", OperatorEnum.Equal, filter.Value));
-                    whereBuilder.Add(new GWhere("ekovfns.aktivita", OperatorEnum.Equal, new GInt16(100)));
-                    whereBuilder.Add(new GWhere("ekovnks.aktivita", OperatorEnum.Equal, new GInt16(100)));
+                    whereBuilder.Add(new GWhere("ekovfns.ixs_fun", OperatorEnum.Equals, filter.Value));
+                    whereBuilder.Add(new GWhere("ekovfns.aktivita", OperatorEnum.Equals, new GInt16(100)));
+                    whereBuilder.Add(new GWhere("ekovnks.aktivita", OperatorEnum.Equals, new GInt16(100)));
                 }
                 else
                 {
-                    whereBuilder.Add(new GWhere($"ekosnks.{filter.FilterId}", OperatorEnum.Equal, filter.Value));
+                    whereBuilder.Add(new GWhere($"ekosnks.{filter.FilterId}", OperatorEnum.Equals, filter.Value));
                 }
             }
 

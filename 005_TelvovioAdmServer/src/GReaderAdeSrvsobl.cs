@@ -65,7 +65,7 @@ namespace Telvovio.Adm.Server
                 switch (filter.FilterId)
                 {
                     default:
-                        whereBuilder.Add(new GWhere($"srvsobl.{filter.FilterId}", OperatorEnum.Equal, filter.Value));
+                        whereBuilder.Add(new GWhere($"srvsobl.{filter.FilterId}", OperatorEnum.Equals, filter.Value));
                         break;
                 }
             }

@@ -46,8 +46,8 @@ namespace Telvovio.Adm.Server
             {
                 if (filter.FilterId == FilterGAdeSrvsvyb.rok)
                 {
-                    whereBuilder.Add(new GWhere("srvsvyb.rok_od", OperatorEnum.LessEqual, filter.Value));
-                    whereBuilder.Add(new GWhere("srvsvyb.rok_do", OperatorEnum.GreaterEqual, filter.Value));
+                    whereBuilder.Add(new GWhere("srvsvyb.rok_od", OperatorEnum.EqualsOrLessThan, filter.Value));
+                    whereBuilder.Add(new GWhere("srvsvyb.rok_do", OperatorEnum.GreaterThanOrEquals, filter.Value));
                 }
                 else
                 {

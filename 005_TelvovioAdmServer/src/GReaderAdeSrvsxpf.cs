@@ -47,8 +47,8 @@ namespace Telvovio.Adm.Server
             {
                 if (filter.FilterId == FilterGAdeSrvsxpf.rok)
                 {
-                    whereBuilder.Add(new GWhere("srvsxpf.rok_od", OperatorEnum.LessEqual, filter.Value));
-                    whereBuilder.Add(new GWhere("srvsxpf.rok_do", OperatorEnum.GreaterEqual, filter.Value));
+                    whereBuilder.Add(new GWhere("srvsxpf.rok_od", OperatorEnum.EqualsOrLessThan, filter.Value));
+                    whereBuilder.Add(new GWhere("srvsxpf.rok_do", OperatorEnum.GreaterThanOrEquals, filter.Value));
                 }
                 else
                 {

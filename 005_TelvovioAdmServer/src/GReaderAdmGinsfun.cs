@@ -64,7 +64,7 @@ namespace Telvovio.Adm.Server
                             gWhereBuilder.Add(@"ginsfun.ico IN ( ?, ? )", new GString("00000000"), newIco);
                         }
                         break;
-                    default: gWhereBuilder.Add(new GWhere("ginsfun." + filter.FilterId, OperatorEnum.Eq, filter.Value)); break;
+                    default: gWhereBuilder.Add(new GWhere("ginsfun." + filter.FilterId, OperatorEnum.Equals, filter.Value)); break;
                 }
 
             }

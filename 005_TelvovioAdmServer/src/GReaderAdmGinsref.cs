@@ -55,8 +55,8 @@ namespace Telvovio.Adm.Server
 
 			if ((filters.Length == 0) ||
 				(filters[0].FilterId != GReaderFilterAdmGinsref.GREADER_ADM_GINSREF_CHECK_SUBJEKT) ||
-				!((filters[0].Operator == OperatorEnum.EQUALS) ||
-				  (filters[0].Operator == OperatorEnum.ISNULL)))
+				!((filters[0].Operator == OperatorEnum.Equals) ||
+				  (filters[0].Operator == OperatorEnum.Equals)))
 			{
 				if (filterZastup && (Configuration.GetDatabaseParameter("gin_zastguest", false) != true))
 				{

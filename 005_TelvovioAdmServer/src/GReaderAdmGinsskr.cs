@@ -50,13 +50,13 @@ namespace Telvovio.Adm.Server
         {
           if(filter.Value is GBoolean && (GBoolean)filter.Value == new GBoolean(true))
           {
-            whereBuilder.Add(new GWhere("ginsspu.ktg_spu", OperatorEnum.IsEquals, new GInt16(3)));
-            whereBuilder.Add(new GWhere("ginsspu.ktg_spu", OperatorEnum.IsEquals, new GInt16(2)));
+            whereBuilder.Add(new GWhere("ginsspu.ktg_spu", OperatorEnum.Equals, new GInt16(3)));
+            whereBuilder.Add(new GWhere("ginsspu.ktg_spu", OperatorEnum.Equals, new GInt16(2)));
           }
         }
         else
         {
-          whereBuilder.Add(new GWhere($"ginsskr.{filter.FilterId}", OperatorEnum.IsEqualsString, filter.Value));
+          whereBuilder.Add(new GWhere($"ginsskr.{filter.FilterId}", OperatorEnum.Equals, filter.Value));
         }
       }
 

@@ -60,8 +60,8 @@ namespace Telvovio.Adm.Server
 
                             var select1 = GetSelectBuilder().Where(new GWhereBuilder
                             {
-                                new GWhere("ixs_vsk", OperatorEnum.Equal, spisZnak),
-                                new GWhere("ico", OperatorEnum.Equal, new GString(GpcIco))
+                                new GWhere("ixs_vsk", OperatorEnum.Equals, spisZnak),
+                                new GWhere("ico", OperatorEnum.Equals, new GString(GpcIco))
                             });
                             var ginsvskExtDtos = FillDto<GGinsvskDto>(select1).ToList().First();
 
@@ -124,7 +124,7 @@ namespace Telvovio.Adm.Server
                         }
                         else
                         {
-                            where.Add($"ginsvsk.{filter.FilterId}", OperatorEnum.Equal, filter.Value);
+                            where.Add($"ginsvsk.{filter.FilterId}", OperatorEnum.Equals, filter.Value);
                         }
                         break;
                     case GReaderFilterAdmGinsvsk filterUrceni when filterUrceni == GReaderFilterAdmGinsvsk.Filter_UrceniSpisPotrK:
@@ -149,7 +149,7 @@ namespace Telvovio.Adm.Server
                 }
             }
 
-            where.Add("ico", OperatorEnum.Equal, new GString(GpcIco));
+            where.Add("ico", OperatorEnum.Equals, new GString(GpcIco));
 
             return where;
         }
@@ -162,9 +162,9 @@ namespace Telvovio.Adm.Server
             var select = GetSelectBuilder();
 
             var where = new GWhereBuilder();
-            where.Add("ginsvsk.spis_znak", OperatorEnum.StartLike, spisZnak);
-            where.Add("ginsvsk.ico", OperatorEnum.Equal, new GString(GpcIco));
-            where.Add("ginsvsk.aktivita", OperatorEnum.Equal, new GInt16(100));
+            where.Add("ginsvsk.spis_znak", OperatorEnum.BeginWith, spisZnak);
+            where.Add("ginsvsk.ico", OperatorEnum.Equals, new GString(GpcIco));
+            where.Add("ginsvsk.aktivita", OperatorEnum.Equals, new GInt16(100));
             where.Add(GWhere.In("ginsvsk.urceni_spis_z",
                 new GInt16(6),
                 new GInt16(7)));

@@ -18,7 +18,7 @@ namespace Telvovio.Adm.Server
             List<GRakcdenDto> retval = new List<GRakcdenDto>();
 
             var wheres = VytvorWhere("rakcden", filters);
-            wheres.Add(new GWhere("rakcden.typ_dk", OperatorEnum.equalTo, new GInt16(0)));
+            wheres.Add(new GWhere("rakcden.typ_dk", OperatorEnum.Equals, new GInt16(0)));
 
             var select = new GSelectBuilder()
                 .Add("typ_dk")

@@ -18,7 +18,7 @@ public class GReaderAdmWflcupr : GAppLogic, IGReaderAdmWflcupr, General.Generate
   private List<GWflcuprDto> Trans_GetData(params GFilter<GFilterReaderAdmWflcupr>[] filters)
   {
     var where = this.VytvorWhere("wflcupr", filters);
-    where.Add("uroven_prist", OperatorEnum.NotEqualTo, new GInt16(0));
+    where.Add("uroven_prist", OperatorEnum.Different, new GInt16(0));
     var select = new GSelectBuilder()
           .Add("wflcupr.uroven_prist")
           .AddRsx("wflcupr.uroven_prist_txt", "uroven_prist_rsx")

@@ -37,8 +37,8 @@ namespace Telvovio.Adm.Server {
 					break;
 					case GReaderFilterAdmWflsblk.pouzePlatne: {
 						if (filter.Value is GBoolean && (GBoolean)filter.Value== new GBoolean(true)) {
-							GWhere aktWhere = new GWhere("wflsblk.dat_od", OperatorEnum.lessOrEqualTo, new GDateTime(DateTime.Now));
-							GWhere aktWhereDo = new GWhere("wflsblk.dat_do", OperatorEnum.greatOrEqualTo, new GDateTime(DateTime.Now));
+							GWhere aktWhere = new GWhere("wflsblk.dat_od", OperatorEnum.EqualsOrLessThan, new GDateTime(DateTime.Now));
+							GWhere aktWhereDo = new GWhere("wflsblk.dat_do", OperatorEnum.GreaterThanOrEquals, new GDateTime(DateTime.Now));
 							gWhereBuilder.Add(aktWhere);
 							gWhereBuilder.Add(aktWhereDo);
 						}

@@ -134,11 +134,11 @@ namespace Telvovio.Adm.Server
       {
         if (ServerContext.TestMinDbVersion(388, 2, 69))
         {
-          wb.Add("gincpar.priz_zobr_adm", OperatorEnum.EQUAL, new GInt16(1));
+          wb.Add("gincpar.priz_zobr_adm", OperatorEnum.Equals, new GInt16(1));
         }
         else
         {
-          wb.Add("gincpar.priz_zobr", OperatorEnum.EQUAL, new GInt16(1));
+          wb.Add("gincpar.priz_zobr", OperatorEnum.Equals, new GInt16(1));
         }
       }
       builder.Where(wb);

@@ -19,14 +19,14 @@ namespace Telvovio.Adm.Server
                 switch (filter.FilterId.ToString())
                 {
                     case "rok":
-                        whereBuilder.Add("srvsprr.rok_od", OperatorEnum.MensiRovno, (IGDbType) filter.Value);
-                        whereBuilder.Add("srvsprr.rok_do", OperatorEnum.VetsiRovno, (IGDbType) filter.Value);
+                        whereBuilder.Add("srvsprr.rok_od", OperatorEnum.EqualsOrLessThan, (IGDbType) filter.Value);
+                        whereBuilder.Add("srvsprr.rok_do", OperatorEnum.GreaterThanOrEquals, (IGDbType) filter.Value);
                         continue;
                     case "ixs_pla":
-                        whereBuilder.Add("srvvprk.ixs_pla", OperatorEnum.Rovno, (IGDbType) filter.Value);
+                        whereBuilder.Add("srvvprk.ixs_pla", OperatorEnum.Equals, (IGDbType) filter.Value);
                         continue;
                     default:
-                        whereBuilder.Add("srvsprr." + filter.FilterId.ToString(), OperatorEnum.Rovno, (IGDbType) filter.Value);
+                        whereBuilder.Add("srvsprr." + filter.FilterId.ToString(), OperatorEnum.Equals, (IGDbType) filter.Value);
                         continue;
                 }
             }

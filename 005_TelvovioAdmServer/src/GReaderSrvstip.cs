@@ -26,7 +26,7 @@ namespace Telvovio.Adm.Server
                 if (f.FilterId == FilterGSrvstip.ixs_tip || f.FilterId == FilterGSrvstip.aktivita ) field = "srvstip." + f.FilterId;
                 else if (f.FilterId == FilterGSrvstip.ixs_pla) field = "srvspla." + f.FilterId;
                 else if (f.FilterId == FilterGSrvstip.ixs_prr) field = "srvsprr." + f.FilterId;
-                gWhereBuilder.Add(new GWhere(field, OperatorEnum.Eq, f.Value));
+                gWhereBuilder.Add(new GWhere(field, OperatorEnum.Equals, f.Value));
             }
 
             string query = "SELECT srvstip.ixs_tip, srvstip.nazev, srvstip.aktivita FROM vas.srvstip srvstip";
@@ -35,14 +35,14 @@ namespace Telvovio.Adm.Server
             {
                 query += " LEFT JOIN vas.srvvtip srvvtip ON srvstip.ixs_tip = srvvtip.ixs_tip ";
                 query += " LEFT JOIN vas.srvspla srvspla ON srvvtip.ixs_pla = srvspla.ixs_pla ";
-                gWhereBuilder.Add(new GWhere("srvvtip.aktivita", OperatorEnum.Eq, new GInt16(100)));
+                gWhereBuilder.Add(new GWhere("srvvtip.aktivita", OperatorEnum.Equals, new GInt16(100)));
             }
 
             if (filters.Contains(FilterGSrvstip.ixs_prr))
             {
                 query += " LEFT JOIN vas.srvvprr srvvprr ON srvstip.ixs_tip = srvvprr.ixs_tip ";
                 query += " LEFT JOIN vas.srvsprr srvsprr ON srvvprr.ixs_prr = srvsprr.ixs_prr ";
-                gWhereBuilder.Add(new GWhere("srvvprr.aktivita", OperatorEnum.Eq, new GInt16(100)));
+                gWhereBuilder.Add(new GWhere("srvvprr.aktivita", OperatorEnum.Equals, new GInt16(100)));
             }
 
             query += " WHERE ";

@@ -59,7 +59,7 @@ public class GReaderWflscer: GAppLogic, IGReaderWflscer, Telvovio.General.Genera
             var fs = new List<GFilter<GReaderFilterWflscer>>();
             foreach ( var f in filters) {
                 if ( f.FilterId == GReaderFilterWflscer.pouze_platne) {
-                    fs.Add( new GFilter<GReaderFilterWflscer>(GReaderFilterWflscer.dat_od, OperatorEnum.LessOrEqual, new GDateTime(DateTime.Now)));
+                    fs.Add( new GFilter<GReaderFilterWflscer>(GReaderFilterWflscer.dat_od, OperatorEnum.EqualsOrLessThan, new GDateTime(DateTime.Now)));
                 } else {
                     fs.Add( f);
                 }

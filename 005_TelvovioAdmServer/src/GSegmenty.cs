@@ -172,9 +172,9 @@ namespace Telvovio.Adm.Server
 
             GGinssbuDataSet ggs = new GGinssbuDataSet();
             GWhereBuilder wGinssbu = new GWhereBuilder();
-            wGinssbu.Add("ginssbu.ico", OperatorEnum.Equal, _ico);
-            wGinssbu.Add("ginssbu.budova_kod", OperatorEnum.Equal, _budova_kod);
-            wGinssbu.Add("ginssbu.segment_kod", OperatorEnum.Equal, _segment_kod);
+            wGinssbu.Add("ginssbu.ico", OperatorEnum.Equals, _ico);
+            wGinssbu.Add("ginssbu.budova_kod", OperatorEnum.Equals, _budova_kod);
+            wGinssbu.Add("ginssbu.segment_kod", OperatorEnum.Equals, _segment_kod);
 
             string l_sSql = @"SELECT ginssbu.ico,
                                      ginssbu.budova_kod,
@@ -266,9 +266,9 @@ namespace Telvovio.Adm.Server
                 AddPoleInsertUpdate(dataRow, update);
 
                 GWhereBuilder wGinssbu = new GWhereBuilder();
-                wGinssbu.Add("ico", OperatorEnum.Equal, dataRow.ico);
-                wGinssbu.Add("budova_kod", OperatorEnum.Equal, dataRow.budova_kod);
-                wGinssbu.Add("segment_kod", OperatorEnum.Equal, dataRow.segment_kod);
+                wGinssbu.Add("ico", OperatorEnum.Equals, dataRow.ico);
+                wGinssbu.Add("budova_kod", OperatorEnum.Equals, dataRow.budova_kod);
+                wGinssbu.Add("segment_kod", OperatorEnum.Equals, dataRow.segment_kod);
 
                 SQL.Execute("UPDATE vas.ginssbu SET " + update.UpdateSet +
                             " WHERE " + wGinssbu.Where,

@@ -380,7 +380,7 @@ namespace Telvovio.Adm.Server
                      .Add("srvsxpf.nazev")
                      .Add("srvsxpf.ico")
                      .From("vas.srvsxpf srvsxpf")
-                     .Where(new GWhere("srvsxpf.xpf_pf", OperatorEnum.Equal, id_eds)));
+                     .Where(new GWhere("srvsxpf.xpf_pf", OperatorEnum.Equals, id_eds)));
             // Only the first matching row is used if the query returns several.
             if (ltto.Count() > 0)
                return ltto[0];
@@ -404,8 +404,8 @@ namespace Telvovio.Adm.Server
                      .Add("srvsvyb.nazev")
                      .From("vas.srvsvyb srvsvyb")
                      .Where(new GWhereBuilder(
-                                new GWhere("srvsvyb.id_vyb", OperatorEnum.Equal, id_vyb),
-                                new GWhere("srvsvyb.ico", OperatorEnum.Equal, ico))
+                                new GWhere("srvsvyb.id_vyb", OperatorEnum.Equals, id_vyb),
+                                new GWhere("srvsvyb.ico", OperatorEnum.Equals, ico))
                            ));
             if (ltto.Count() > 0)
                return ltto[0];
@@ -428,7 +428,7 @@ namespace Telvovio.Adm.Server
                      .Add("srvstzd.nazev")
                      .From("vas.srvstzd srvstzd")
                      .Where(new GWhereBuilder(
-                                new GWhere("srvstzd.id_tzd", OperatorEnum.Equal, id_tzd)
+                                new GWhere("srvstzd.id_tzd", OperatorEnum.Equals, id_tzd)
                                 )
                            ));
             if (ltto.Count() > 0)

@@ -535,7 +535,7 @@ namespace Telvovio.Adm.Server
                     .Add("srvsxpf.nazev")
                     .Add("srvsxpf.ico")
                     .From("vas.srvsxpf srvsxpf")
-                    .Where(new GWhere("srvsxpf.xpf_pf", OperatorEnum.Eq, id_eds))
+                    .Where(new GWhere("srvsxpf.xpf_pf", OperatorEnum.Equals, id_eds))
                     );
                 // Only the first matching row is used if the query returns several.
                 if (query.Count(s => true) > 0)
@@ -560,8 +560,8 @@ namespace Telvovio.Adm.Server
                      .From("vas.srvsvyb srvsvyb")
                      .Where(new GWhereBuilder()
                      {
-                         new GWhere("srvsvyb.id_vyb", OperatorEnum.Eq, id_vyb),
-                         new GWhere("srvsvyb.ico", OperatorEnum.Eq, ico)
+                         new GWhere("srvsvyb.id_vyb", OperatorEnum.Equals, id_vyb),
+                         new GWhere("srvsvyb.ico", OperatorEnum.Equals, ico)
                      })
                     );
                 if (query.Count(s => true) > 0)
@@ -585,7 +585,7 @@ namespace Telvovio.Adm.Server
                     .From("vas.srvstzd srvstzd")
                     .Where(new GWhereBuilder()
                     {
-                        new GWhere("srvstzd.id_tzd", OperatorEnum.Eq, id_tzd)
+                        new GWhere("srvstzd.id_tzd", OperatorEnum.Equals, id_tzd)
                     })
                     );
                 if (query.Count(s => true) > 0)

@@ -418,9 +418,9 @@ namespace Telvovio.Adm.Server
         .From("vas.sslrdcj sslrdcj");
 
       sqlBuilder
-        .Where("sslrdcj.sslden", OperatorEnum.Equal, sslden)
-        .Where("sslrdcj.rok", OperatorEnum.Equal, rok)
-        .Where("sslrdcj.subrada", OperatorEnum.Equal, new GInt16(1))
+        .Where("sslrdcj.sslden", OperatorEnum.Equals, sslden)
+        .Where("sslrdcj.rok", OperatorEnum.Equals, rok)
+        .Where("sslrdcj.subrada", OperatorEnum.Equals, new GInt16(1))
       ;
 
       return FillDto<GSslrdcjDto>(sqlBuilder).ToList();

@@ -595,7 +595,7 @@ namespace Telvovio.Adm.Server
                         .Add("odtsctv.dat_zmena")
                         .Add("odtsctv.zmenu_prov")
                         .From("vas.odtsctv odtsctv")
-                        .Where(new GWhereBuilder().Add(new GWhere("odtsctv.ico", OperatorEnum.Equal, _ico)))
+                        .Where(new GWhereBuilder().Add(new GWhere("odtsctv.ico", OperatorEnum.Equals, _ico)))
             );
             // With no matching row, a DTO with all-null values is returned instead of null, so
             // DbLoad can copy the fields without a null check. With several matches, only the

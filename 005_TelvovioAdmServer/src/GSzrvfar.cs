@@ -391,8 +391,8 @@ namespace Telvovio.Adm.Server
             }
 
             sb.From("vas.szrvaro szrvaro")
-                .Where("szrvaro.ixs_fun", OperatorEnum.Eq, ixs_fun)
-                .Where("szrvaro.agenda", OperatorEnum.Eq, agenda);
+                .Where("szrvaro.ixs_fun", OperatorEnum.Equals, ixs_fun)
+                .Where("szrvaro.agenda", OperatorEnum.Equals, agenda);
 
             // Only the first matching row is used. The lookup goes by ixs_fun and agenda alone,
             // without agendova_role, so one szrvaro row is shared by all roles.

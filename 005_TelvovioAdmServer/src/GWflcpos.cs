@@ -195,10 +195,10 @@ namespace Telvovio.Adm.Server
 		public IEnumerable<GWflvzslDto> ListPovoleneZpusobyDoruceni(bool checkAktivita = true)
 		{
 			var filter = new List<GFilter<GFilterGWflvzsl>>();
-			filter.Add(new GFilter<GFilterGWflvzsl>(GFilterGWflvzsl.post_sluzba, OperatorEnum.Equal, this.post_sluzba));
+			filter.Add(new GFilter<GFilterGWflvzsl>(GFilterGWflvzsl.post_sluzba, OperatorEnum.Equals, this.post_sluzba));
 			if (checkAktivita)
 			{
-				filter.Add(new GFilter<GFilterGWflvzsl>(GFilterGWflvzsl.aktivita, OperatorEnum.Equal, new GInt16(100)));
+				filter.Add(new GFilter<GFilterGWflvzsl>(GFilterGWflvzsl.aktivita, OperatorEnum.Equals, new GInt16(100)));
 			}
 			var where = this.VytvorWhere<GFilterGWflvzsl>("wflvzsl", filter.ToArray());
 			return this.FillDto<GWflvzslDto>( 
@@ -211,10 +211,10 @@ namespace Telvovio.Adm.Server
 		public IEnumerable<GWflvdzsDto> ListPovoleneDruhyZasilek(bool checkAktivita = true)
 		{
 			var filter = new List<GFilter<GFilterWflvdzs>>();
-			filter.Add(new GFilter<GFilterWflvdzs>(GFilterWflvdzs.post_sluzba, OperatorEnum.Equal, this.post_sluzba));
+			filter.Add(new GFilter<GFilterWflvdzs>(GFilterWflvdzs.post_sluzba, OperatorEnum.Equals, this.post_sluzba));
 			if (checkAktivita)
 			{
-				filter.Add(new GFilter<GFilterWflvdzs>(GFilterWflvdzs.aktivita, OperatorEnum.Equal, new GInt16(100)));
+				filter.Add(new GFilter<GFilterWflvdzs>(GFilterWflvdzs.aktivita, OperatorEnum.Equals, new GInt16(100)));
 			}
 			var where = this.VytvorWhere<GFilterWflvdzs>("wflvdzs", filter.ToArray());
 			return this.FillDto<GWflvdzsDto>(

@@ -169,8 +169,8 @@ namespace Telvovio.Adm.Server
     private IEnumerable<GWflvzslDto> ListPovolenePostSluzby()
     {
       GWhereBuilder where = VytvorWhere<GFilterGWflvzsl>("wflvzsl",
-                                                         new GFilter<GFilterGWflvzsl>(GFilterGWflvzsl.zpusob_dor, OperatorEnum.Equal, wflczpd.zpusob_dor),
-                                                         new GFilter<GFilterGWflvzsl>(GFilterGWflvzsl.aktivita, OperatorEnum.Equal, new GInt16(100)));
+                                                         new GFilter<GFilterGWflvzsl>(GFilterGWflvzsl.zpusob_dor, OperatorEnum.Equals, wflczpd.zpusob_dor),
+                                                         new GFilter<GFilterGWflvzsl>(GFilterGWflvzsl.aktivita, OperatorEnum.Equals, new GInt16(100)));
 
       string selectQuery = $"SELECT zpusob_dor, post_sluzba, aktivita, dat_zmena, zmenu_prov FROM vas.wflvzsl WHERE {where.WhereQM}";
 

@@ -1079,9 +1079,9 @@ namespace Telvovio.Adm.Server
                 .Add("wfldcft.zmenu_prov")
                 .Add("wfldcft.param_tra_index")
                 .From("vas.wfldcft wfldcft")
-                .Where("wfldcft.ixs_tra", OperatorEnum.Equal, wfldtra.ixs_tra)
-                .Where("wfldcft.por_cislo", OperatorEnum.Equal, wfldtra.por_cislo)
-                .Where("wfldcft.aktivita", OperatorEnum.Equal, new GInt16(100));
+                .Where("wfldcft.ixs_tra", OperatorEnum.Equals, wfldtra.ixs_tra)
+                .Where("wfldcft.por_cislo", OperatorEnum.Equals, wfldtra.por_cislo)
+                .Where("wfldcft.aktivita", OperatorEnum.Equals, new GInt16(100));
             // Rows come back in param_tra_index order, the same index that is part of the key used
             // when saving them.
             sql.OrderBy("param_tra_index");
@@ -1095,7 +1095,7 @@ namespace Telvovio.Adm.Server
                 .Add("ginsfun.nazev_rf")
                 .Add("ginsfun.ixs_su")
                 .From("vas.ginsfun ginsfun")
-                .Where("ginsfun.ixs_fun", OperatorEnum.Equal, ixs_fun);
+                .Where("ginsfun.ixs_fun", OperatorEnum.Equals, ixs_fun);
             var out_list = FillDto<GGinsfunDto>(sql).ToList();
 
             // ixs_fun is used as the only filter, so at most the first match is returned. Null

@@ -879,8 +879,8 @@ namespace Telvovio.Adm.Server
                 .From("vas.wflsdiz")
                 .Where(new GWhereBuilder()
                 {
-                    { nameof(server_name), OperatorEnum.Equal, server_name },
-                    { nameof(disk_name), OperatorEnum.Equal, disk_name }
+                    { nameof(server_name), OperatorEnum.Equals, server_name },
+                    { nameof(disk_name), OperatorEnum.Equals, disk_name }
                 }));
             if (wflsdiz.Count > 0)
             {
@@ -971,7 +971,7 @@ namespace Telvovio.Adm.Server
                 .From("vas.wflcpul wflcpul")
                 .Where(new GWhereBuilder()
                 {
-                    { nameof(GWflcpulDto.typ_srv), OperatorEnum.Equal, typ_srv }
+                    { nameof(GWflcpulDto.typ_srv), OperatorEnum.Equals, typ_srv }
                 });
             List<GWflcpulDto> allowParameters = FillDto<GWflcpulDto>(select).ToList();   
             List <GWflsdipDto> usedParameters = new List<GWflsdipDto>();
@@ -987,9 +987,9 @@ namespace Telvovio.Adm.Server
                     .From("vas.wflsdip wflsdip")
                     .Where(new GWhereBuilder()
                     {
-                        { nameof(GWflsdipDto.server_name), OperatorEnum.Equal, server_name },
-                        { nameof(GWflsdipDto.disk_name), OperatorEnum.Equal, disk_name },
-                        { "aktivita", OperatorEnum.Equal, new GInt16(100) }
+                        { nameof(GWflsdipDto.server_name), OperatorEnum.Equals, server_name },
+                        { nameof(GWflsdipDto.disk_name), OperatorEnum.Equals, disk_name },
+                        { "aktivita", OperatorEnum.Equals, new GInt16(100) }
                     });
                 usedParameters = FillDto<GWflsdipDto>(select).ToList();
             }
@@ -1053,7 +1053,7 @@ namespace Telvovio.Adm.Server
                     .From("vas.wflcpul wflcpul")
                     .Where(new GWhereBuilder()
                     {
-                        { nameof(GWflcpulDto.typ_srv), OperatorEnum.Equal, mirror_typ_srv }
+                        { nameof(GWflcpulDto.typ_srv), OperatorEnum.Equals, mirror_typ_srv }
                     });
                 List<GWflcpulDto> allowParameters = FillDto<GWflcpulDto>(select).ToList();
                 List<GWflsdipDto> usedParameters = new List<GWflsdipDto>();
@@ -1067,9 +1067,9 @@ namespace Telvovio.Adm.Server
                         .From("vas.wflsdap wflsdap")
                         .Where(new GWhereBuilder()
                         {
-                            { nameof(GWflsdipDto.server_name), OperatorEnum.Equal, server_name },
-                            { nameof(GWflsdipDto.disk_name), OperatorEnum.Equal, disk_name },
-                            { "aktivita", OperatorEnum.Equal, new GInt16(100) }
+                            { nameof(GWflsdipDto.server_name), OperatorEnum.Equals, server_name },
+                            { nameof(GWflsdipDto.disk_name), OperatorEnum.Equals, disk_name },
+                            { "aktivita", OperatorEnum.Equals, new GInt16(100) }
                         });
                     usedParameters = FillDto<GWflsdipDto>(select).ToList();
                 }

@@ -275,7 +275,7 @@ namespace Telvovio.Adm.Server
                       .Add("ginsvla.ixs_vla")
                       .Add("ginsvla.nazev")
                       .Add("ginsvla.kod_form")
-                      .From("vas.ginsvla").Where(new GWhere("ixs_vla", OperatorEnum.Equal, polozka.ixs_vla)));
+                      .From("vas.ginsvla").Where(new GWhere("ixs_vla", OperatorEnum.Equals, polozka.ixs_vla)));
                     // A mapping whose ixs_vla has no ginsvla record is skipped without an error
                     // and so stays marked 900.
                     if (ginsvlaS.Count > 0)
@@ -345,8 +345,8 @@ namespace Telvovio.Adm.Server
                 .Add("ginsvla.nazev", "ixs_vla_txt")
                 .Add("ginsvla.kod")
                 .From("vas.ssldfor ssldfor").LeftJoin("vas.ginsvla ginsvla", "ssldfor.ixs_vla = ginsvla.ixs_vla")
-                .Where(new GWhere("ssldfor.ixs_for", OperatorEnum.Equal, ixs_fsk))
-                .Where(new GWhere("ssldfor.aktivita", OperatorEnum.Equal, new GInt16(100)))
+                .Where(new GWhere("ssldfor.ixs_for", OperatorEnum.Equals, ixs_fsk))
+                .Where(new GWhere("ssldfor.aktivita", OperatorEnum.Equals, new GInt16(100)))
                 .OrderBy("ixs_vla_txt ASC");
 
             return FillDto<GFormularMapovanaPolozka>(builder).ToArray();
@@ -382,7 +382,7 @@ namespace Telvovio.Adm.Server
                 .LeftJoin("vas.gincdpo gincdpo", "gindfor.druh_pole = gincdpo.druh_pole")
                 .LeftJoin("vas.gincpol gincpol", "gindfor.priz_pole = gincpol.priz_pole")
                 .LeftJoin("vas.gincdat gincdat", "gindfor.dat_typ = gincdat.dat_typ")
-                .Where(new GWhere("gindfor.ixs_for", OperatorEnum.Equal, ixs_fsk));
+                .Where(new GWhere("gindfor.ixs_for", OperatorEnum.Equals, ixs_fsk));
             return FillDto<GFormularPolozkaDto>(builder).ToArray();
         }
 

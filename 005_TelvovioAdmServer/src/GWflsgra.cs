@@ -439,9 +439,9 @@ namespace Telvovio.Adm.Server
 			   .LeftJoin("vas.ginspod ginspod", "wfldgra.ixs_su = ginspod.ixs_su")
 			   .Where(new GWhereBuilder
 			   {
-				   { "ginspod.aktivita", OperatorEnum.NotEqual, new GInt16(900) },
-				   { "wfldgra.aktivita", OperatorEnum.NotEqual, new GInt16(900) },
-				   { "wfldgra.spis_graf", OperatorEnum.Equal, spis_graf }
+				   { "ginspod.aktivita", OperatorEnum.Different, new GInt16(900) },
+				   { "wfldgra.aktivita", OperatorEnum.Different, new GInt16(900) },
+				   { "wfldgra.spis_graf", OperatorEnum.Equals, spis_graf }
 			   }));
 			// Children are counted by comparing every pair, which is O(n²) in the number of tree
 			// rows. Example: rows A(nad U), B(nad A), C(nad A) give A num_pod 2 and B and C 0.

@@ -154,9 +154,9 @@ namespace Telvovio.Adm.Server
         private IEnumerable<GWflvkslDtoExt> GetPovoleneVazby(GString typ)
         {
             GWhereBuilder where = new GWhereBuilder();
-            where.Add(new GWhere("wflvksl.ix", OperatorEnum.Equal, typ));
-            where.Add(new GWhere("wflvksl.komb_sluzeb", OperatorEnum.Equal, komb_sluzeb));
-            where.Add(new GWhere("wflvksl.ixs", OperatorEnum.NotEqual, new GString("0000SS00000O")));
+            where.Add(new GWhere("wflvksl.ix", OperatorEnum.Equals, typ));
+            where.Add(new GWhere("wflvksl.komb_sluzeb", OperatorEnum.Equals, komb_sluzeb));
+            where.Add(new GWhere("wflvksl.ixs", OperatorEnum.Different, new GString("0000SS00000O")));
 
             string nazev = " ginspod.nazev AS nazev ";
             string join = " LEFT JOIN vas.ginspod ginspod ON wflvksl.ixs = ginspod.ixs_su ";
@@ -183,9 +183,9 @@ namespace Telvovio.Adm.Server
         private IEnumerable<GWflvkslDto> GetAllSpisUzlyFunkce()
         {
             GWhereBuilder where = VytvorWhere<GFilterWflvksl>("wflvksl",
-                new GFilter<GFilterWflvksl>(GFilterWflvksl.komb_sluzeb, OperatorEnum.Equal, komb_sluzeb),
-                new GFilter<GFilterWflvksl>(GFilterWflvksl.ixs, OperatorEnum.Equal, new GString("0000SS00000O")),
-                new GFilter<GFilterWflvksl>(GFilterWflvksl.Aktivita, OperatorEnum.Equal, new GInt16(100)));
+                new GFilter<GFilterWflvksl>(GFilterWflvksl.komb_sluzeb, OperatorEnum.Equals, komb_sluzeb),
+                new GFilter<GFilterWflvksl>(GFilterWflvksl.ixs, OperatorEnum.Equals, new GString("0000SS00000O")),
+                new GFilter<GFilterWflvksl>(GFilterWflvksl.Aktivita, OperatorEnum.Equals, new GInt16(100)));
             return FillDto<GWflvkslDto>("SELECT komb_sluzeb, ixs, ix, aktivita, dat_zmena, zmenu_prov FROM vas.wflvksl WHERE " + where.WhereQM, where.WhereValues);
         }
         //@param vycet_post_sluzeb 0 - všechny, 1 - vybrané níže

@@ -703,7 +703,7 @@ namespace Telvovio.Adm.Server
                     .Add("server_name_fyz")
                     .From("vas.wflssez")
                     .Where(new GWhereBuilder()
-                        .Add(@"server_name", OperatorEnum.Equal, server_name)));
+                        .Add(@"server_name", OperatorEnum.Equals, server_name)));
 
             if (records.Count > 0)
             {

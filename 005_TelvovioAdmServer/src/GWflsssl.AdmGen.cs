@@ -188,12 +188,12 @@ WHERE
 		private IEnumerable<GWflvsslDtoExt> GetPovoleneVazby(GString typ)
 		{
 			var wb = new GWhereBuilder();
-			wb.Add(new GWhere("wflvssl.ix", OperatorEnum.Equal, typ)); // typ: SF = Funkce, SS = Spisovy uzel
-			wb.Add(new GWhere("wflvssl.druh_zas", OperatorEnum.Equal, wflsssl.druh_zas));
-			wb.Add(new GWhere("wflvssl.sablona_sluzeb", OperatorEnum.Equal, wflsssl.sablona_sluzeb));
+			wb.Add(new GWhere("wflvssl.ix", OperatorEnum.Equals, typ)); // typ: SF = Funkce, SS = Spisovy uzel
+			wb.Add(new GWhere("wflvssl.druh_zas", OperatorEnum.Equals, wflsssl.druh_zas));
+			wb.Add(new GWhere("wflvssl.sablona_sluzeb", OperatorEnum.Equals, wflsssl.sablona_sluzeb));
 			// The blanket ixs value "0000SS00000O" is left out, so only the explicitly listed
 			// nodes or functions are returned.
-			wb.Add(new GWhere("wflvssl.ixs", OperatorEnum.NotEqual, (GString)"0000SS00000O"));
+			wb.Add(new GWhere("wflvssl.ixs", OperatorEnum.Different, (GString)"0000SS00000O"));
 
 			string nazev = " ginspod.nazev AS nazev ";
 			string join = " LEFT JOIN vas.ginspod ginspod ON wflvssl.ixs = ginspod.ixs_su ";
@@ -223,10 +223,10 @@ WHERE " + wb.WhereQM, wb.WhereValues);
 
 		private IEnumerable<GWflvsslDto> GetNeurcenoSpisUzel()
 		{
-			var wb = VytvorWhere<GFilterWflvssl>("wflvssl", new GFilter<GFilterWflvssl>(GFilterWflvssl.druh_zas, OperatorEnum.Equal, wflsssl.druh_zas),
-				new GFilter<GFilterWflvssl>(GFilterWflvssl.sablona_sluzeb, OperatorEnum.Equal, wflsssl.sablona_sluzeb),
-				new GFilter<GFilterWflvssl>(GFilterWflvssl.aktivita, OperatorEnum.Equal, (GInt16)(Int16)100),
-				new GFilter<GFilterWflvssl>(GFilterWflvssl.ixs, OperatorEnum.Equal, (GString)"0000SS00000O"));
+			var wb = VytvorWhere<GFilterWflvssl>("wflvssl", new GFilter<GFilterWflvssl>(GFilterWflvssl.druh_zas, OperatorEnum.Equals, wflsssl.druh_zas),
+				new GFilter<GFilterWflvssl>(GFilterWflvssl.sablona_sluzeb, OperatorEnum.Equals, wflsssl.sablona_sluzeb),
+				new GFilter<GFilterWflvssl>(GFilterWflvssl.aktivita, OperatorEnum.Equals, (GInt16)(Int16)100),
+				new GFilter<GFilterWflvssl>(GFilterWflvssl.ixs, OperatorEnum.Equals, (GString)"0000SS00000O"));
 
 			return FillDto<GWflvsslDto>(@"
 SELECT 

@@ -109,7 +109,7 @@ namespace Telvovio.ControlsLogic.Client
 				new GFilter<FilterBarctyk, GInt16>(FilterBarctyk.TypKomp, FilterTypKomp),
 				new GFilter<FilterBarctyk, GString>(FilterBarctyk.TypKompTxt, FilterTypKompTxt),
 				new GFilter<FilterBarctyk, GInt16>(FilterBarctyk.KV, FilterKV),
-				FilterNeurceno ? new GFilter<FilterBarctyk, GInt16>(FilterBarctyk.TypKomp, OperatorEnum.NotEqual, new GInt16(0)) : new GFilter<FilterBarctyk, GInt16>(FilterBarctyk.TypKomp)
+				FilterNeurceno ? new GFilter<FilterBarctyk, GInt16>(FilterBarctyk.TypKomp, OperatorEnum.Different, new GInt16(0)) : new GFilter<FilterBarctyk, GInt16>(FilterBarctyk.TypKomp)
 			};
 		}
 		

@@ -143,7 +143,7 @@ public class GReaderEkocdch : GDataReader, ELDENIAClientGenerator482
     new GFilter<FilterEkocdch, GString>(FilterEkocdch.druh_char_txt, FilterDruhCharTxt),
     new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.k_v, FilterKV),
     FilterNeurceno
-      ? new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.druh_char, OperatorEnum.NotEqual, new GInt16(0))
+      ? new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.druh_char, OperatorEnum.Different, new GInt16(0))
       : new GFilter<FilterEkocdch, GInt16>(FilterEkocdch.druh_char)
   };
 

@@ -126,7 +126,7 @@ namespace Telvovio.ControlsLogic.Client
                 new GBL.GFilter<ControlsLogicI.FilterEkocdrd,GBL.GInt16>(ControlsLogicI.FilterEkocdrd.priz_ur_ses, FilterPrizUrSes),
                 new GBL.GFilter<ControlsLogicI.FilterEkocdrd,GBL.GInt16>(ControlsLogicI.FilterEkocdrd.priz_rpr, FilterPrizRpr),
                 new GBL.GFilter<ControlsLogicI.FilterEkocdrd,GBL.GInt16>(ControlsLogicI.FilterEkocdrd.aktivita, FilterAktivita),
-                FilterNeurceno ? new GBL.GFilter<ControlsLogicI.FilterEkocdrd,GBL.GInt16>(ControlsLogicI.FilterEkocdrd.drd, GBL.OperatorEnum.NotEqual, new GBL.GInt16(0)) : new GBL.GFilter<ControlsLogicI.FilterEkocdrd, GBL.GInt16>(ControlsLogicI.FilterEkocdrd.drd),
+                FilterNeurceno ? new GBL.GFilter<ControlsLogicI.FilterEkocdrd,GBL.GInt16>(ControlsLogicI.FilterEkocdrd.drd, GBL.OperatorEnum.Different, new GBL.GInt16(0)) : new GBL.GFilter<ControlsLogicI.FilterEkocdrd, GBL.GInt16>(ControlsLogicI.FilterEkocdrd.drd),
             };
         }
 

@@ -252,7 +252,7 @@ namespace Telvovio.ControlsLogic.Client {
         new GFilter<FilterEkocizp, GString>(FilterEkocizp.zp_txt_v, FilterZpTxtV),
         new GFilter<FilterEkocizp, GString>(FilterEkocizp.zp_txt_p, FilterZpTxtP),
         new GFilter<FilterEkocizp, GBoolean>(FilterEkocizp.Iissp_fp, FilterIisspFp),
-        FilterNeurceno?new GFilter<FilterEkocizp, GInt16>(FilterEkocizp.zp, OperatorEnum.NotEqual, new GInt16(0)):new GFilter<FilterEkocizp, GInt16>(FilterEkocizp.zp),
+        FilterNeurceno?new GFilter<FilterEkocizp, GInt16>(FilterEkocizp.zp, OperatorEnum.Different, new GInt16(0)):new GFilter<FilterEkocizp, GInt16>(FilterEkocizp.zp),
       };
     }
 

@@ -281,7 +281,7 @@ namespace Telvovio.ControlsLogic.Client
 		      new GFilter<FilterEkocmen,GString>(FilterEkocmen.zmenu_prov, FilterZmenuProv), 
 		      new GFilter<FilterEkocmen,GDecimal>(FilterEkocmen.cmp, FilterCmp), 
 		//begin additional code !
-    FilterNeurceno ? new GFilter<FilterEkocmen, GInt16>(FilterEkocmen.mena, OperatorEnum.Greater, new GInt16(0)) : new GFilter<FilterEkocmen, GInt16>(FilterEkocmen.mena)
+    FilterNeurceno ? new GFilter<FilterEkocmen, GInt16>(FilterEkocmen.mena, OperatorEnum.GreaterThan, new GInt16(0)) : new GFilter<FilterEkocmen, GInt16>(FilterEkocmen.mena)
       //end additional code 
       };
     }

@@ -167,7 +167,7 @@ public class GReaderEkocpch : GDataReader, ELDENIAClientGenerator482
     new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.k_v, FilterKV),
     new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.druh_char, FilterDruhChar),
     FilterNeurceno
-      ? new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.priz_char, OperatorEnum.NotEqual, new GInt16(0))
+      ? new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.priz_char, OperatorEnum.Different, new GInt16(0))
       : new GFilter<FilterEkocpch, GInt16>(FilterEkocpch.priz_char)
   };
 

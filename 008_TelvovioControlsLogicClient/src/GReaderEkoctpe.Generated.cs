@@ -102,7 +102,7 @@ namespace Telvovio.ControlsLogic.Client
                     ? 
                         new GFilter<FilterEkoctpe, GInt16>(
                                 FilterEkoctpe.typ_pen, 
-                                OperatorEnum.LargerOrEqual, 
+                                OperatorEnum.GreaterThanOrEquals, 
                                 new GInt16(0)
                         )
                     :

@@ -128,7 +128,7 @@ namespace Telvovio.ControlsLogic.Client
                     ? 
                         new GFilter<FilterEkoczak, GInt16>(
                                 FilterEkoczak.zak_upr, 
-                                OperatorEnum.LargerOrEqual, 
+                                OperatorEnum.GreaterThanOrEquals, 
                                 new GInt16(0)
                         )
                     :

@@ -168,7 +168,7 @@ namespace Telvovio.ControlsLogic.Client
                 new GFilter<FilterEkoskos, GString>(FilterEkoskos.ks_txt, FilterKsTxt),
                 new GFilter<FilterEkoskos, GInt16>(FilterEkoskos.aktivita, FilterAktivita),
                 FilterNeurceno?
-                    new GFilter<FilterEkoskos, GString>(FilterEkoskos.ks, OperatorEnum.NotEqual, " ")
+                    new GFilter<FilterEkoskos, GString>(FilterEkoskos.ks, OperatorEnum.Different, " ")
                     :
                     new GFilter<FilterEkoskos, GString>(FilterEkoskos.ks) 
                 };

@@ -144,7 +144,7 @@ namespace Telvovio.ControlsLogic.Client
 				new GFilter<FilterEvscalg, GInt16>(FilterEvscalg.algoritmus, FilterAlgoritmus)
 				,new GFilter<FilterEvscalg, GString>(FilterEvscalg.algoritmus_txt, FilterAlgoritmusTxt)
 				,FilterNeurceno
-					? new GFilter<FilterEvscalg, GInt16>(FilterEvscalg.algoritmus, OperatorEnum.Equ, new GInt16(0))
+					? new GFilter<FilterEvscalg, GInt16>(FilterEvscalg.algoritmus, OperatorEnum.Equals, new GInt16(0))
 					: new GFilter<FilterEvscalg, GInt16>(FilterEvscalg.algoritmus)
 			};
 		}

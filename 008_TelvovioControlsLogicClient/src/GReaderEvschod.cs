@@ -144,7 +144,7 @@ namespace Telvovio.ControlsLogic.Client
 				new GFilter<FilterEvschod, GInt16>(FilterEvschod.hodnoceni, FilterHodnoceni)
 				,new GFilter<FilterEvschod, GString>(FilterEvschod.hodnoceni_txt, FilterHodnoceniTxt)
 				,FilterNeurceno
-					? new GFilter<FilterEvschod, GInt16>(FilterEvschod.hodnoceni, OperatorEnum.Equ, new GInt16(0))
+					? new GFilter<FilterEvschod, GInt16>(FilterEvschod.hodnoceni, OperatorEnum.Equals, new GInt16(0))
 					: new GFilter<FilterEvschod, GInt16>(FilterEvschod.hodnoceni)
 			};
 		}

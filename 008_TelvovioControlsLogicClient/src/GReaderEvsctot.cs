@@ -144,7 +144,7 @@ namespace Telvovio.ControlsLogic.Client
 				new GFilter<FilterEvsctot, GInt16>(FilterEvsctot.typ_otazky, FilterTypOtazky)
 				,new GFilter<FilterEvsctot, GString>(FilterEvsctot.typ_otazky_txt, FilterTypOtazkyTxt)
 				,FilterNeurceno
-					? new GFilter<FilterEvsctot, GInt16>(FilterEvsctot.typ_otazky, OperatorEnum.Equ, new GInt16(0))
+					? new GFilter<FilterEvsctot, GInt16>(FilterEvsctot.typ_otazky, OperatorEnum.Equals, new GInt16(0))
 					: new GFilter<FilterEvsctot, GInt16>(FilterEvsctot.typ_otazky)
 			};
 		}

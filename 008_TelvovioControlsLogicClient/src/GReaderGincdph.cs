@@ -123,7 +123,7 @@ namespace Telvovio.ControlsLogic.Client
                 new GFilter<FilterGincdph, GInt16>(FilterGincdph.priz_dph, FilterPrizDph),
                 new GFilter<FilterGincdph, GString>(FilterGincdph.priz_dph_txt, FilterPrizDphTxt),
                 new GFilter<FilterGincdph, GInt16>(FilterGincdph.k_v, FilterKV),
-                FilterNeurceno?new GFilter<FilterGincdph, GInt16>(FilterGincdph.priz_dph, OperatorEnum.BiggerThan, new GInt16(0)):new GFilter<FilterGincdph, GInt16>(FilterGincdph.priz_dph)
+                FilterNeurceno?new GFilter<FilterGincdph, GInt16>(FilterGincdph.priz_dph, OperatorEnum.GreaterThan, new GInt16(0)):new GFilter<FilterGincdph, GInt16>(FilterGincdph.priz_dph)
          };
         }
 

@@ -117,7 +117,7 @@ namespace Telvovio.ControlsLogic.Client
 				new GFilter<FilterGincesu, GInt16 >(FilterGincesu.typ_esu, FilterTypEsu) ,
 				new GFilter<FilterGincesu, GString >(FilterGincesu.typ_esu_txt, FilterTypEsuTxt) ,
 				new GFilter<FilterGincesu, GInt16 >(FilterGincesu.k_v, FilterKV) ,
-				FilterNeurceno ? new GFilter<FilterGincesu, GInt16>(FilterGincesu.typ_esu, OperatorEnum.NotEqual, new GInt16(0)) : new GFilter<FilterGincesu, GInt16>(FilterGincesu.typ_esu)			};
+				FilterNeurceno ? new GFilter<FilterGincesu, GInt16>(FilterGincesu.typ_esu, OperatorEnum.Different, new GInt16(0)) : new GFilter<FilterGincesu, GInt16>(FilterGincesu.typ_esu)			};
 		}
 		
 		public override IGAppLogicDataRequest CreateRequest()

@@ -139,7 +139,7 @@ namespace Telvovio.ControlsLogic.Client
 									new GFilter<FilterGincses  , GString >(FilterGincses.stav_ver_txt, FilterStavVerTxt),
 									new GFilter<FilterGincses  , GInt16 >(FilterGincses.k_v, FilterKV),
 									FilterNeurceno ?
-										new GFilter<FilterGincses  , GInt16 >(FilterGincses.stupen_ver, OperatorEnum.Ne , new GInt16(0)) :
+										new GFilter<FilterGincses  , GInt16 >(FilterGincses.stupen_ver, OperatorEnum.Different , new GInt16(0)) :
 										new GFilter<FilterGincses  , GInt16 >(FilterGincses.stupen_ver)
 								};
 			return filters;

@@ -481,7 +481,7 @@ namespace Telvovio.ControlsLogic.Client {
                     new GFilter<FilterGincsta, GString>(FilterGincsta.ixs_lpc, this.FilterIxsLpc),
                     new GFilter<FilterGincsta, GInt16>(FilterGincsta.priz_sepa, this.FilterPrizSepa),
                         FilterNeurceno ?
-                            new GFilter<FilterGincsta, GInt16>(FilterGincsta.stat, OperatorEnum.NotEqual, new GInt16(0)) :
+                            new GFilter<FilterGincsta, GInt16>(FilterGincsta.stat, OperatorEnum.Different, new GInt16(0)) :
                             new GFilter<FilterGincsta, GInt16>(FilterGincsta.stat),
         };
         }

@@ -154,7 +154,7 @@ namespace Telvovio.ControlsLogic.Client
             new GFilter<FilterGinctyo, GString>(FilterGinctyo.pr_forma, FilterPrForma),
             new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.priz_banka, FilterPrizBanka),
             new GFilter<FilterGinctyo, GString>(FilterGinctyo.typ_isds, FilterTypIsds),
-                FilterNeurceno ? new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.typ_org, OperatorEnum.IsNe, new GInt16(0)) : new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.typ_org) };
+                FilterNeurceno ? new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.typ_org, OperatorEnum.Different, new GInt16(0)) : new GFilter<FilterGinctyo, GInt16>(FilterGinctyo.typ_org) };
         }
         public override IGAppLogicDataRequest CreateRequest()
         {

@@ -165,7 +165,7 @@ namespace Telvovio.ControlsLogic.Client
             new GFilter<Interface.FilterPamctys, GString>(Interface.FilterPamctys.typ_slozky_txt, FilterTypSlozkyTxt),
             new GFilter<Interface.FilterPamctys, GInt16>(Interface.FilterPamctys.k_v, FilterKV),
             FilterNeurceno
-               ? new GFilter<Interface.FilterPamctys, GInt16>(Interface.FilterPamctys.typ_slozky, OperatorEnum.Equal,
+               ? new GFilter<Interface.FilterPamctys, GInt16>(Interface.FilterPamctys.typ_slozky, OperatorEnum.Equals,
                   new GInt16(0))
                : new GFilter<Interface.FilterPamctys, GInt16>(Interface.FilterPamctys.typ_slozky)
          };

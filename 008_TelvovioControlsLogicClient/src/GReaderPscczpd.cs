@@ -170,7 +170,7 @@ namespace Telvovio.ControlsLogic.Client {
 				new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.k_v, FilterKV), 
 				
 			    FilterNeurceno ? 
-				new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.zp_dopr, OperatorEnum.IsNotNull, new GInt16(0))
+				new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.zp_dopr, OperatorEnum.Different, new GInt16(0))
                 : new GFilter<FilterPscczpd, GInt16>(FilterPscczpd.zp_dopr)
 			};
 		}

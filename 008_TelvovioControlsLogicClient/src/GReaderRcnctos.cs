@@ -192,7 +192,7 @@ namespace Telvovio.ControlsLogic.Client
 					new GFilter<FilterRcnctos,GString>(FilterRcnctos.typ_dos_txt, FilterTypDosTxt),
 					new GFilter<FilterRcnctos,GInt16>(FilterRcnctos.k_v, FilterKV),
 					FilterNeurceno ? 
-						new GFilter<FilterRcnctos,GInt16>(FilterRcnctos.typ_dos, OperatorEnum.More, new GInt16(0))
+						new GFilter<FilterRcnctos,GInt16>(FilterRcnctos.typ_dos, OperatorEnum.GreaterThan, new GInt16(0))
 						: new GFilter<FilterRcnctos,GInt16>(FilterRcnctos.typ_dos) };
 		}
 

@@ -196,7 +196,7 @@ namespace Telvovio.ControlsLogic.Client {
 				new GFilter<FilterRcnczpd, GString>(FilterRcnczpd.k_s, FilterKS), 
 				
 			    FilterNeurceno ? 
-				new GFilter<FilterRcnczpd, GInt16>(FilterRcnczpd.zp_dopr, OperatorEnum.IsNotNull, new GInt16(0))
+				new GFilter<FilterRcnczpd, GInt16>(FilterRcnczpd.zp_dopr, OperatorEnum.Different, new GInt16(0))
                 : new GFilter<FilterRcnczpd, GInt16>(FilterRcnczpd.zp_dopr)
 			};
 		}

@@ -142,7 +142,7 @@ namespace Telvovio.ControlsLogic.Client
                 new GFilter<FilterRobcpru, GString>(FilterRobcpru.typ_pruk_txt, this.FilterTypPrukTxt),
                 new GFilter<FilterRobcpru, GInt16>(FilterRobcpru.k_v, this.FilterKV),
                 new GFilter<FilterRobcpru, GInt16>(FilterRobcpru.aktivita_esu, this.FilterAktivitaEsu),
-                FilterNeurceno ? new GFilter<FilterRobcpru, GInt16>(FilterRobcpru.typ_pruk, OperatorEnum.NotEqual, new GInt16(0)) : new GFilter<FilterRobcpru, GInt16>(FilterRobcpru.typ_pruk)            };
+                FilterNeurceno ? new GFilter<FilterRobcpru, GInt16>(FilterRobcpru.typ_pruk, OperatorEnum.Different, new GInt16(0)) : new GFilter<FilterRobcpru, GInt16>(FilterRobcpru.typ_pruk)            };
         }
 
         public override IGAppLogicDataRequest CreateRequest()

@@ -178,7 +178,7 @@ namespace Telvovio.ControlsLogic.Client
                 new GFilter<FilterRobcrst, GString>(FilterRobcrst.rod_stav_txt_m, this.FilterRodStavTxtM),
                 new GFilter<FilterRobcrst, GString>(FilterRobcrst.rod_stav_txt_z, this.FilterRodStavTxtZ),
                 new GFilter<FilterRobcrst, GString>(FilterRobcrst.k_xml, this.FilterKXml),
-                FilterNeurceno ? new GFilter<FilterRobcrst, GInt16>(FilterRobcrst.rod_stav, OperatorEnum.NotEqual, new GInt16(0)) : new GFilter<FilterRobcrst, GInt16>(FilterRobcrst.rod_stav)            };
+                FilterNeurceno ? new GFilter<FilterRobcrst, GInt16>(FilterRobcrst.rod_stav, OperatorEnum.Different, new GInt16(0)) : new GFilter<FilterRobcrst, GInt16>(FilterRobcrst.rod_stav)            };
         }
 
         public override IGAppLogicDataRequest CreateRequest()

@@ -150,7 +150,7 @@ namespace Telvovio.ControlsLogic.Client {
                     new Telvovio.General.GFilter<FilterSpictyu, Telvovio.General.GInt16>(FilterSpictyu.kod_tyu, this.FilterKodTyu),
                     new Telvovio.General.GFilter<FilterSpictyu, Telvovio.General.GString>(FilterSpictyu.kod_tyu_txt, this.FilterKodTyuTxt),
                     new Telvovio.General.GFilter<FilterSpictyu, Telvovio.General.GInt16>(FilterSpictyu.k_v, this.FilterKV),
-                    (this.FilterNeurceno ? new Telvovio.General.GFilter<FilterSpictyu, Telvovio.General.GInt16>(FilterSpictyu.kod_tyu, Telvovio.General.OperatorEnum.NotEqual, new Telvovio.General.GInt16(0)) : new Telvovio.General.GFilter<FilterSpictyu, Telvovio.General.GInt16>(FilterSpictyu.kod_tyu))};
+                    (this.FilterNeurceno ? new Telvovio.General.GFilter<FilterSpictyu, Telvovio.General.GInt16>(FilterSpictyu.kod_tyu, Telvovio.General.OperatorEnum.Different, new Telvovio.General.GInt16(0)) : new Telvovio.General.GFilter<FilterSpictyu, Telvovio.General.GInt16>(FilterSpictyu.kod_tyu))};
         }
         
         public override Telvovio.General.ApplicationInterface.IGAppLogicDataRequest CreateRequest() {

@@ -179,7 +179,7 @@ namespace Telvovio.ControlsLogic.Client {
                     new Telvovio.General.GFilter<FilterSpictyz, Telvovio.General.GString>(FilterSpictyz.kod_tyz_txt, this.FilterKodTyzTxt),
                     new Telvovio.General.GFilter<FilterSpictyz, Telvovio.General.GInt16>(FilterSpictyz.k_v, this.FilterKV),
                     new Telvovio.General.GFilter<FilterSpictyz, Telvovio.General.GInt16>(FilterSpictyz.aktivita, this.FilterAktivita),
-                    (this.FilterNeurceno ? new Telvovio.General.GFilter<FilterSpictyz, Telvovio.General.GInt16>(FilterSpictyz.kod_tyz, Telvovio.General.OperatorEnum.NotEqual, new Telvovio.General.GInt16(0)) : new Telvovio.General.GFilter<FilterSpictyz, Telvovio.General.GInt16>(FilterSpictyz.kod_tyz))};
+                    (this.FilterNeurceno ? new Telvovio.General.GFilter<FilterSpictyz, Telvovio.General.GInt16>(FilterSpictyz.kod_tyz, Telvovio.General.OperatorEnum.Different, new Telvovio.General.GInt16(0)) : new Telvovio.General.GFilter<FilterSpictyz, Telvovio.General.GInt16>(FilterSpictyz.kod_tyz))};
         }
         
         public override Telvovio.General.ApplicationInterface.IGAppLogicDataRequest CreateRequest() {

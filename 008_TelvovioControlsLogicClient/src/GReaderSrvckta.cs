@@ -105,7 +105,7 @@ namespace Telvovio.ControlsLogic.Client {
              new GFilter<FilterSrvckta,GString>(FilterSrvckta.ktg_akce_txt,FilterKtgAkceTxt),
              new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.k_v,FilterKV),
              FilterNeurceno
-                ? new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.ktg_akce,Telvovio.General.OperatorEnum.NotEqual,new GInt16(0))
+                ? new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.ktg_akce,Telvovio.General.OperatorEnum.Different,new GInt16(0))
                 : new GFilter<FilterSrvckta,GInt16>(FilterSrvckta.ktg_akce)
              };
         }

@@ -139,7 +139,7 @@ namespace Telvovio.ControlsLogic.Client
 				new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.typ_akce, this.FilterTypAkce),
 				new GFilter<FilterSrvctya, GString>(FilterSrvctya.typ_akce_txt, this.FilterTypAkceTxt),
 				new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.k_v, this.FilterKV),
-				this.FilterNeurceno ? new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.typ_akce, OperatorEnum.NotOperand, new GInt16(0)) : new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.typ_akce)
+				this.FilterNeurceno ? new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.typ_akce, OperatorEnum.Different, new GInt16(0)) : new GFilter<FilterSrvctya, GInt16>(FilterSrvctya.typ_akce)
 			};
 		}
 

@@ -173,7 +173,7 @@ namespace Telvovio.ControlsLogic.Client
 				new GFilter<FilterWflcbyp,GString>(FilterWflcbyp.byvaly_policista_t,FilterByvalyPolicistaT),
 				new GFilter<FilterWflcbyp,GInt16>(FilterWflcbyp.k_v,FilterKV),
 				new GFilter<FilterWflcbyp,GString>(FilterWflcbyp.k_s,FilterKS),
-			 FilterNeurceno ? new GFilter<FilterWflcbyp,GInt16>(FilterWflcbyp.byvaly_policista,OperatorEnum.Equal,new GInt16(0)) : new GFilter<FilterWflcbyp,GInt16>(FilterWflcbyp.byvaly_policista)
+			 FilterNeurceno ? new GFilter<FilterWflcbyp,GInt16>(FilterWflcbyp.byvaly_policista,OperatorEnum.Equals,new GInt16(0)) : new GFilter<FilterWflcbyp,GInt16>(FilterWflcbyp.byvaly_policista)
 			};
 		}
 			#endregion -- endof CZ filter getter pro Data readery ----

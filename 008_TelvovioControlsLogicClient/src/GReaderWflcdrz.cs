@@ -214,7 +214,7 @@ namespace Telvovio.ControlsLogic.Client {
               new GFilter<FilterWflcdrz, GString>(FilterWflcdrz.povol_sl, FilterPovolSl),
               FilterGplus,
               FilterNeurceno ? 
-                new GFilter<FilterWflcdrz, GInt16>(FilterWflcdrz.druh_zas, OperatorEnum.G, new GInt16(0)) :
+                new GFilter<FilterWflcdrz, GInt16>(FilterWflcdrz.druh_zas, OperatorEnum.GreaterThan, new GInt16(0)) :
                 new GFilter<FilterWflcdrz, GInt16>(FilterWflcdrz.druh_zas)
           };
       }

@@ -95,7 +95,7 @@ namespace Telvovio.ControlsLogic.Client
 				new GFilter<FilterWflcdzz, GString>(FilterWflcdzz.druh_zas_zach_txt, this.FilterDruhZasZachTxt),
 				new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.k_v, this.FilterKV),
 				new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.aktivita, this.FilterAktivita),
-				(FilterNeurceno ? new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.druh_zas_zach, OperatorEnum.Neq, new GInt16(0)) :
+				(FilterNeurceno ? new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.druh_zas_zach, OperatorEnum.Different, new GInt16(0)) :
 					new GFilter<FilterWflcdzz, GInt16>(FilterWflcdzz.druh_zas_zach))			};
 		}
 		#endregion

@@ -172,7 +172,7 @@ namespace Telvovio.ControlsLogic.Client
 				new GFilter<FilterWflchod,GString>(FilterWflchod.hodnost_txt, FilterHodnostTxt),
 				new GFilter<FilterWflchod,GInt16>(FilterWflchod.k_v, FilterKV),
 				new GFilter<FilterWflchod,GString>(FilterWflchod.k_s, FilterKS),
-				m_FilterNeurceno ? new GFilter<FilterWflchod, GInt16>(FilterWflchod.hodnost, OperatorEnum.Equal, new GInt16(0)) : new GFilter<FilterWflchod, GInt16>(FilterWflchod.hodnost)
+				m_FilterNeurceno ? new GFilter<FilterWflchod, GInt16>(FilterWflchod.hodnost, OperatorEnum.Equals, new GInt16(0)) : new GFilter<FilterWflchod, GInt16>(FilterWflchod.hodnost)
 			};
 		}
 		// ---------------------------------------------------------------------------

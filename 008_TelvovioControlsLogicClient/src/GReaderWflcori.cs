@@ -107,7 +107,7 @@ public class GReaderWflcori : GDataReader, ELDENIAClientGenerator482
 		new GFilter<FilterWflcori, GInt16>(FilterWflcori.s_orig, FilterSOrig),
 		new GFilter<FilterWflcori, GString>(FilterWflcori.s_orig_txt, FilterSOrigTxt),
 		new GFilter<FilterWflcori, GInt16>(FilterWflcori.k_v, FilterKV),
-		FilterNeurceno ? new GFilter<FilterWflcori, GInt16>(FilterWflcori.s_orig, OperatorEnum.neq, new GInt16(0)) : new GFilter<FilterWflcori, GInt16>(FilterWflcori.s_orig),
+		FilterNeurceno ? new GFilter<FilterWflcori, GInt16>(FilterWflcori.s_orig, OperatorEnum.Different, new GInt16(0)) : new GFilter<FilterWflcori, GInt16>(FilterWflcori.s_orig),
 			};
 	}
 

@@ -177,7 +177,7 @@ namespace Telvovio.ControlsLogic.Client {
               FilterNeurceno ?
                       new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflcsza, global::Telvovio.General.GInt16>(
                               global::Telvovio.ControlsLogic.Interface.FilterWflcsza.sluzebne_zarazeni,
-                              global::Telvovio.General.OperatorEnum.OP_NULL_NOT,
+                              global::Telvovio.General.OperatorEnum.Different,
                               new global::Telvovio.General.GInt16(0)) :
                       new global::Telvovio.General.GFilter<global::Telvovio.ControlsLogic.Interface.FilterWflcsza, global::Telvovio.General.GInt16>(
                       global::Telvovio.ControlsLogic.Interface.FilterWflcsza.sluzebne_zarazeni),

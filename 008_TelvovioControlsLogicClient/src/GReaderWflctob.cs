@@ -200,7 +200,7 @@ namespace Telvovio.ControlsLogic.Client
 				(new GFilter<FilterWflctob, GInt16>(FilterWflctob.typ_obs_ob, FilterTypObsOb)),
 				(new GFilter<FilterWflctob, GString>(FilterWflctob.typ_obs_ob_txt, FilterTypObsObTxt)),
 				(new GFilter<FilterWflctob, GInt16>(FilterWflctob.k_v, FilterKV)),
-				(FilterNeurceno ? new GFilter<FilterWflctob, GInt16>(FilterWflctob.typ_obs_ob, OperatorEnum.NonZero, new Telvovio.General.GInt16((short)0)) : new GFilter<FilterWflctob, GInt16>(FilterWflctob.typ_obs_ob))
+				(FilterNeurceno ? new GFilter<FilterWflctob, GInt16>(FilterWflctob.typ_obs_ob, OperatorEnum.Different, new Telvovio.General.GInt16((short)0)) : new GFilter<FilterWflctob, GInt16>(FilterWflctob.typ_obs_ob))
 			};
 		}
 

@@ -372,7 +372,7 @@ namespace Telvovio.ControlsLogic.Client
                     new global::Telvovio.General.GFilter<tables.FilterWflczpd, global::Telvovio.General.GInt16>(tables.FilterWflczpd.aktivita, this.FilterAktivita),
                     new global::Telvovio.General.GFilter<tables.FilterWflczpd, global::Telvovio.General.GString>(tables.FilterWflczpd.povol_sl, this.FilterPovolSl),
                     this.FilterGplus,
-                    this.FilterNeurceno ? new global::Telvovio.General.GFilter<tables.FilterWflczpd, global::Telvovio.General.GInt16>(tables.FilterWflczpd.zpusob_dor, global::Telvovio.General.OperatorEnum.NotEqual, new global::Telvovio.General.GInt16(0)) : new global::Telvovio.General.GFilter<tables.FilterWflczpd, global::Telvovio.General.GInt16>(tables.FilterWflczpd.zpusob_dor),
+                    this.FilterNeurceno ? new global::Telvovio.General.GFilter<tables.FilterWflczpd, global::Telvovio.General.GInt16>(tables.FilterWflczpd.zpusob_dor, global::Telvovio.General.OperatorEnum.Different, new global::Telvovio.General.GInt16(0)) : new global::Telvovio.General.GFilter<tables.FilterWflczpd, global::Telvovio.General.GInt16>(tables.FilterWflczpd.zpusob_dor),
                     new global::Telvovio.General.GFilter<tables.FilterWflczpd, global::Telvovio.General.GInt16>(tables.FilterWflczpd.ktg_zp_dor, this.FilterKtgZpDor),
                     new global::Telvovio.General.GFilter<tables.FilterWflczpd, global::Telvovio.General.GInt16>(tables.FilterWflczpd.priz_pro_doruc, this.FilterPrizProDoruc),
                     new global::Telvovio.General.GFilter<tables.FilterWflczpd, global::Telvovio.General.GInt16>(tables.FilterWflczpd.priz_pro_odes, this.FilterPrizProOdes),

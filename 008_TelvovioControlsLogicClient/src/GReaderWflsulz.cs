@@ -370,7 +370,7 @@ namespace Telvovio.ControlsLogic.Client
         new GFilter<FilterWflcver, GInt16>(FilterWflcver.priz_verif, FilterPrizVerif),
         new GFilter<FilterWflcver, GString>(FilterWflcver.priz_verif_txt, FilterPrizVerifTxt),
         new GFilter<FilterWflcver, GInt16>(FilterWflcver.k_v, FilterKV),
-        FilterNeurceno ? new GFilter<FilterWflcver, GInt16>(FilterWflcver.priz_verif, OperatorEnum.OP_NE, new GInt16(0)) : new GFilter<FilterWflcver, GInt16>(FilterWflcver.priz_verif)
+        FilterNeurceno ? new GFilter<FilterWflcver, GInt16>(FilterWflcver.priz_verif, OperatorEnum.Different, new GInt16(0)) : new GFilter<FilterWflcver, GInt16>(FilterWflcver.priz_verif)
       };
     }
     #endregion

@@ -180,7 +180,7 @@ namespace Telvovio.ControlsLogic.Server
 						case FilterDdpstpp.typ_nazev:
 							whereS.Add(
 								SqlTrim("ddpstpp.typ_phl") + SqlConcat + " ' - ' " + SqlConcat + SqlTrim("ddpstpp.nazev")
-								, OperatorEnum.CONTAINS
+								, OperatorEnum.Contains
 								, GString.Parse(filter.Value)
 								);
 							break;

@@ -98,7 +98,7 @@ namespace Telvovio.ControlsLogic.Server
                     case FilterEkoskto.typ_ose_ks:
                         if (!fil.IsEmpty)
                         {
-                            if (fil.OperatorValueList[0].Operator == OperatorEnum.eqList)
+                            if (fil.OperatorValueList[0].Operator == OperatorEnum.In)
                             {
                                 foreach (GOperatorValue<IGDbType> ooks in fil.OperatorValueList)
                                 {
@@ -109,7 +109,7 @@ namespace Telvovio.ControlsLogic.Server
                                     }
                                     else
                                     {
-                                        where.Add("ekoctyg.k_s",OperatorEnum.LikeLeft, new GString(val+"$%"));
+                                        where.Add("ekoctyg.k_s",OperatorEnum.BeginWith, new GString(val+"$%"));
                                     }
                                 }
                             }
@@ -144,8 +144,8 @@ namespace Telvovio.ControlsLogic.Server
                         break;
                     case FilterEkoskto.aktivita:
                         whr.Column = "ekoskto.aktivita";
-                        where.Add("ekoctyg.aktivita", OperatorEnum.None, new GInt16((Int16)Aktivita.Hodnota));
-                        where.Add("ekoctvg.aktivita", OperatorEnum.None, new GInt16((Int16)Aktivita.Hodnota));
+                        where.Add("ekoctyg.aktivita", OperatorEnum.Equals, new GInt16((Int16)Aktivita.Hodnota));
+                        where.Add("ekoctvg.aktivita", OperatorEnum.Equals, new GInt16((Int16)Aktivita.Hodnota));
                         break;
                     default:
                         whr.Column = "ekoskto." + fil.FilterId.ToString();
@@ -156,7 +156,7 @@ namespace Telvovio.ControlsLogic.Server
 
             if (!typAgDosazen)
             {
-                where.Add("ekoctvg.typ_ag", OperatorEnum.None, SessionInfo.TypAg);
+                where.Add("ekoctvg.typ_ag", OperatorEnum.Equals, SessionInfo.TypAg);
             }
 
             return where;

@@ -209,11 +209,11 @@ namespace Telvovio.ControlsLogic.Server
 
             GWhereBuilder where = new GWhereBuilder();
 
-            where.Add("ico",OperatorEnum.None, ico);
-            where.Add("ucs", OperatorEnum.None, ucs);
-            where.Add("nks", OperatorEnum.None, nks);
-            where.Add("rok_od", OperatorEnum.lessEqual, rok);
-            where.Add("rok_do", OperatorEnum.greaterEqual, rok);
+            where.Add("ico",OperatorEnum.Equals, ico);
+            where.Add("ucs", OperatorEnum.Equals, ucs);
+            where.Add("nks", OperatorEnum.Equals, nks);
+            where.Add("rok_od", OperatorEnum.EqualsOrLessThan, rok);
+            where.Add("rok_do", OperatorEnum.GreaterThanOrEquals, rok);
 
             return SelectImmediateInt16(select, where);
         }

@@ -61,7 +61,7 @@ namespace Telvovio.ControlsLogic.Server
 						case FilterFucckat.sml_radek_upo:
 
 							w.Column = "radek_upo";
-							w.Operator = OperatorEnum.CaseInsensitiveLikeEquals;
+							w.Operator = OperatorEnum.LikeCaseInsensitive;
 							gWhereBuilder.Add(w);
 							break;
 						default:

@@ -226,7 +226,7 @@ namespace Telvovio.ControlsLogic.Server
                         if (gWhere.IsEmpty || ((GBoolean)gWhere.FirstOperatorValue.Value) != true)
                         {
                             gWhere.Enabled = true;
-                            gWhere = new GWhere("ginsfun.ixs_fun", OperatorEnum.NotEquals, new GString("0000SF00000Z"));
+                            gWhere = new GWhere("ginsfun.ixs_fun", OperatorEnum.Different, new GString("0000SF00000Z"));
                         }
                         else
                         {

@@ -35,8 +35,8 @@ namespace Telvovio.ControlsLogic.Server
 						if (filter.Value is GBoolean && filter.Value as GBoolean == new GBoolean(true))
 						{
 							GDateTime now = new GDateTime(System.DateTime.Now);
-							wheres.Add("ginsoap.dat_od", OperatorEnum.LogicalLE, now);
-							wheres.Add("ginsoap.dat_do", OperatorEnum.LogicalGE, now);
+							wheres.Add("ginsoap.dat_od", OperatorEnum.EqualsOrLessThan, now);
+							wheres.Add("ginsoap.dat_do", OperatorEnum.GreaterThanOrEquals, now);
 						}
 						break;
 

@@ -22,7 +22,7 @@ namespace Telvovio.ControlsLogic.Server
 				.Add("ginspso.okres_txt")
 			.From("vas.ginspso ginspso")
 			.Join("vas.szrsobe szrsobe", "ginspso.obec=szrsobe.obec_nazev AND ginspso.id_okres=szrsobe.okres_kod")
-			.Where(new GWhere("szrsobe.aktivita", OperatorEnum.Equal, new GInt16(100)));
+			.Where(new GWhere("szrsobe.aktivita", OperatorEnum.Equals, new GInt16(100)));
 		}
 
 		public GServiceListResponse<Interface.GGinspsoDto> Trans_List(GServiceListRequest<Interface.FilterGinspso> rq)
@@ -53,7 +53,7 @@ namespace Telvovio.ControlsLogic.Server
 		public IList<Interface.GGinspsoDto> Trans_GetData(params GFilter<Telvovio.ControlsLogic.Interface.FilterGinspso>[] filters)
 		{
 			GWhereBuilder where = VytvorWhere("ginspso", filters);
-			where.Add(new GWhere("szrsobe.aktivita", OperatorEnum.Equal, new GInt16(100)));
+			where.Add(new GWhere("szrsobe.aktivita", OperatorEnum.Equals, new GInt16(100)));
 			where.Add(new GWhere("ginspso.obec = szrsobe.obec_nazev"));
 			where.Add(new GWhere("ginspso.id_okres = szrsobe.okres_kod"));
 

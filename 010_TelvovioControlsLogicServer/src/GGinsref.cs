@@ -36,8 +36,8 @@ namespace Telvovio.ControlsLogic.Server
 			// direct key lookup still finds rows that those rules would hide.
 			if (filters.Length == 0 ||
 						 filters[0].FilterId != FilterGinsref.ixs_ref ||
-						 !(filters[0].Operator == OperatorEnum.Equal ||
-						 filters[0].Operator == OperatorEnum.NotEqual))
+						 !(filters[0].Operator == OperatorEnum.Equals ||
+						 filters[0].Operator == OperatorEnum.Different))
 			{
 
 				// Applies only when the gin_zastguest database parameter is false: keeps active

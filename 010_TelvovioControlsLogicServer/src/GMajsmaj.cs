@@ -24,7 +24,7 @@ namespace Telvovio.ControlsLogic.Server
             // Vytvoreni where
             GWhereBuilder where = VytvorWhere<Telvovio.ControlsLogic.Interface.FilterMajsmaj>(filters);
             where.AddIn("mat_akt", new GString("18"), new GString("20"));
-            where.Add("tev", OperatorEnum.Eq, new GInt16(10));
+            where.Add("tev", OperatorEnum.Equals, new GInt16(10));
             where.Add("skupina_id in (select skupina_id from vas.majcskm s where s.skupina_typ in (1,4))");
 
             if (SessionInfo.TypInst == new GInt32(10))

@@ -71,7 +71,7 @@ namespace Telvovio.ControlsLogic.Server
             // proto není nutné testovat povolené/nepovolené.
             {
                 GSslsdenDataSet.SeznamDataTable allowedDays = Trans_GetData(new GFilter<FilterSslsden>(FilterSslsden.PouzeUzivatelskeDeniky,
-                   OperatorEnum.Equal, new GBoolean(true)));
+                   OperatorEnum.Equals, new GBoolean(true)));
                 if (allowedDays != null && allowedDays.Rows.Count > 0)
                 {
                     foreach (GSslsdenDataSet.SeznamRow rf in myTable)

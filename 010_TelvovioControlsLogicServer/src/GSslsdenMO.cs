@@ -48,7 +48,7 @@ namespace Telvovio.ControlsLogic.Server
             GWhereBuilder builder = new GWhereBuilder();
             builder.Add("sslvstu.sslden = sslsden.sslden");
             builder.Add("sslvrfu.sslden = sslvstu.sslden");
-            builder.Add("sslvrfu.ixs_fun", OperatorEnum.Equal, SessionInfo.IxsFun);
+            builder.Add("sslvrfu.ixs_fun", OperatorEnum.Equals, SessionInfo.IxsFun);
             builder.Add("sslvrfu.aktivita = 100");
             builder.UnionWithBuilder(VytvorFiltry(filters));
 

@@ -105,7 +105,7 @@ public partial class GSslsspl : GAppLogic, ELDENIAServerGenerator482, IGSslsspl
 
     // "Vsechno" with the Equal operator widens activity to 100 and 500; otherwise an explicit
     // Aktivita filter decides, or 100 is used by default.
-    bool vsechno = (filters.Find(FilterSslsspl.Vsechno)?.Operator == OperatorEnum.Equal);
+    bool vsechno = (filters.Find(FilterSslsspl.Vsechno)?.Operator == OperatorEnum.Equals);
     bool jeAktivita = (filters.Find(FilterSslsspl.aktivita) is not null);
     if (vsechno)
       whereSslsspl.Add("sslsspl.aktivita IN (100,500)");

@@ -100,7 +100,7 @@ using ApplicationInterface = Telvovio.General.ApplicationInterface;
             if (filterOblibene) // přidat join pro vybrání jen oblíbených agend funkce
             {
                 builder.Add("sslstyp.ixs_typ=sslvtyp.ixs_typ");
-                builder.Add("sslvtyp.ixs_fun", OperatorEnum.Equal, SessionInfo.IxsFun);
+                builder.Add("sslvtyp.ixs_fun", OperatorEnum.Equals, SessionInfo.IxsFun);
                 
             }
             if (!vazbaNaKnihu.IsNullOrEmpty)
@@ -109,7 +109,7 @@ using ApplicationInterface = Telvovio.General.ApplicationInterface;
                 if (vazby.BaseValue > 0)
                 {
                     builder.Add("ginvtyk.ixs_typ=sslstyp.ixs_typ");
-                    builder.Add("ginvtyk.ixp_den", OperatorEnum.Equal, vazbaNaKnihu);
+                    builder.Add("ginvtyk.ixp_den", OperatorEnum.Equals, vazbaNaKnihu);
                     builder.Add("ginvtyk.aktivita=100");
                 }
                 else
@@ -203,7 +203,7 @@ using ApplicationInterface = Telvovio.General.ApplicationInterface;
             if (!typAg.IsNull)
             {
                 builder.Add("sslstyp.ktg_typ = ginckat.ktg_typ");
-                builder.Add("ginckat.typ_ag", OperatorEnum.Equal, typAg);
+                builder.Add("ginckat.typ_ag", OperatorEnum.Equals, typAg);
             }
             if (filterDefault)
             {

@@ -72,7 +72,7 @@ namespace Telvovio.ControlsLogic.Server
                     case FilterSslsumi.AktualSpisUzel:
                         if (filter.Value.Equals(new GBoolean(true)))
                         {
-                            where = new GWhere("sslsumi.ixs_su", OperatorEnum.Rovno, SessionInfo.IxsSu);
+                            where = new GWhere("sslsumi.ixs_su", OperatorEnum.Equals, SessionInfo.IxsSu);
                             filterIxsSu = true;
                         }
                         else

@@ -52,7 +52,7 @@ namespace Telvovio.ControlsLogic.Server
             foreach(var operatorValue in where.OperatorValueList) {
               // The MultiualColon operator is turned into Equal when the filter targets posta_kod.
               if(operatorValue.Operator == OperatorEnum.MultiualColon)
-                operatorValue.Operator = OperatorEnum.Equal;
+                operatorValue.Operator = OperatorEnum.Equals;
               // posta_kod is numeric, so text input must parse as an integer. For example, " 11000
               // " becomes 11000.
               if(operatorValue.Value is GString gString) { // list neva, je az do v 6

@@ -120,7 +120,7 @@ namespace Telvovio.ControlsLogic.Server
 						rovnySchTyp.Clear();
 						// Fallback branch: the schema type equals the requested one and the schema
 						// has no active link at all.
-						rovnySchTyp.Add("ktg_typ", OperatorEnum.EQUAL, typKtg);
+						rovnySchTyp.Add("ktg_typ", OperatorEnum.Equals, typKtg);
 						rovnySchTyp.Add(notExists);
 						where.AddOr(where1, rovnySchTyp);
 						break;

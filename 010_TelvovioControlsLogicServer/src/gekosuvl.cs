@@ -281,18 +281,18 @@ namespace Telvovio.ControlsLogic.Server
 
 							if (rozpPar == (GString)"0" || rozpPar == (GString)"2")
 							{
-								wb.Add("v.rok", OperatorEnum.Equal, EkoParams.Rok);
-								wb.Add("v.ico", OperatorEnum.Equal, EkoParams.Ico);
-								wb.Add("v.ucs", OperatorEnum.Equal, EkoParams.Ucs);
+								wb.Add("v.rok", OperatorEnum.Equals, EkoParams.Rok);
+								wb.Add("v.ico", OperatorEnum.Equals, EkoParams.Ico);
+								wb.Add("v.ucs", OperatorEnum.Equals, EkoParams.Ucs);
 							}
 							else if (rozpPar == (GString)"1")
 							{
 								if (!hasVolbaZaokr)
 								{
-									wb.Add("v.rok", OperatorEnum.Equal, EkoParams.Rok);
-									wb.Add("v.ico", OperatorEnum.Equal, EkoParams.Ico);
-									wb.Add("v.ucs", OperatorEnum.Equal, EkoParams.Ucs);
-									wb.Add("e.ixp_den", OperatorEnum.Equal, EkoParams.IxpDen);
+									wb.Add("v.rok", OperatorEnum.Equals, EkoParams.Rok);
+									wb.Add("v.ico", OperatorEnum.Equals, EkoParams.Ico);
+									wb.Add("v.ucs", OperatorEnum.Equals, EkoParams.Ucs);
+									wb.Add("e.ixp_den", OperatorEnum.Equals, EkoParams.IxpDen);
 
 									wb.Add("v.bu_vl=e.bu_vl");
 									wb.Add("v.sk_vl=e.sk_vl");
@@ -303,15 +303,15 @@ namespace Telvovio.ControlsLogic.Server
 								}
 								else
 								{
-									wb.Add("v.rok", OperatorEnum.Equal, EkoParams.Rok);
-									wb.Add("v.ico", OperatorEnum.Equal, EkoParams.Ico);
-									wb.Add("v.ucs", OperatorEnum.Equal, EkoParams.Ucs);
+									wb.Add("v.rok", OperatorEnum.Equals, EkoParams.Rok);
+									wb.Add("v.ico", OperatorEnum.Equals, EkoParams.Ico);
+									wb.Add("v.ucs", OperatorEnum.Equals, EkoParams.Ucs);
 									wb.Add("v.bu_vl=e.bu_vl");
 									wb.Add("v.sk_vl=e.sk_vl");
 									wb.Add("v.rok=e.rok");
 									wb.Add("e.aktivita=100");
 
-									wb.Add("b.ixs_fun", OperatorEnum.Equal, SessionInfo.IxsFun);
+									wb.Add("b.ixs_fun", OperatorEnum.Equals, SessionInfo.IxsFun);
 									wb.Add("b.aktivita=100");
 
 									wb.Add("c.ixp_den=b.ixp_den");
@@ -323,10 +323,10 @@ namespace Telvovio.ControlsLogic.Server
 							}
 							else
 							{
-								wb.Add("v.rok", OperatorEnum.Equal, EkoParams.Rok);
-								wb.Add("v.ico", OperatorEnum.Equal, EkoParams.Ico);
-								wb.Add("v.ucs", OperatorEnum.Equal, EkoParams.Ucs);
-								wb.Add("v.uus", OperatorEnum.Equal, EkoParams.Uus);
+								wb.Add("v.rok", OperatorEnum.Equals, EkoParams.Rok);
+								wb.Add("v.ico", OperatorEnum.Equals, EkoParams.Ico);
+								wb.Add("v.ucs", OperatorEnum.Equals, EkoParams.Ucs);
+								wb.Add("v.uus", OperatorEnum.Equals, EkoParams.Uus);
 							}
 
 						}
@@ -347,7 +347,7 @@ namespace Telvovio.ControlsLogic.Server
 
 							if (pkbuRad != (GString)"")
 							{
-								wb.Add("v.ur_prist_bu", OperatorEnum.IN, pkbuRad);
+								wb.Add("v.ur_prist_bu", OperatorEnum.In, pkbuRad);
 							}
 						}
 						else

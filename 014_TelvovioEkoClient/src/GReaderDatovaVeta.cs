@@ -73,7 +73,7 @@ namespace Telvovio.Eko.Client
             // Compares object references, not the text. A different object holding the same code
             // still triggers a server read.
             if (m_sKod == kod) { return true; }
-            return base.SetValidData(ReadData(new GFilter<FilterDatovaVeta>(FilterDatovaVeta.kod, Telvovio.General.OperatorEnum.Equal, kod)));
+            return base.SetValidData(ReadData(new GFilter<FilterDatovaVeta>(FilterDatovaVeta.kod, Telvovio.General.OperatorEnum.Equals, kod)));
         }
 
         protected override void InternalSetData(DataRow row)

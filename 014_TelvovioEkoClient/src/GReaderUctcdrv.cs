@@ -132,7 +132,7 @@ namespace Telvovio.Eko.Client
             {
         new GFilter<FilterUctcdrv,GInt16>(FilterUctcdrv.ktg_ueab, this.FilterKtgUeab),
         new GFilter<FilterUctcdrv,GString>(FilterUctcdrv.ktg_ueab_txt, this.FilterKtgUeabTxt),
-        FilterNeurceno ? new GFilter<FilterUctcdrv,GInt16>(FilterUctcdrv.ktg_ueab,OperatorEnum.GreaterAnd,new GInt16(0))  : new GFilter<FilterUctcdrv, GInt16> (FilterUctcdrv.ktg_ueab)
+        FilterNeurceno ? new GFilter<FilterUctcdrv,GInt16>(FilterUctcdrv.ktg_ueab,OperatorEnum.GreaterThan,new GInt16(0))  : new GFilter<FilterUctcdrv, GInt16> (FilterUctcdrv.ktg_ueab)
             };
         }
 

@@ -280,11 +280,11 @@ namespace Telvovio.Eko.Client
             switch (BplSmlRezim)
             {
                 case "ref":
-                    ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXS_FUN_PRA, OperatorEnum.Rovno, inputDto.IxsFunVyriz));
+                    ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXS_FUN_PRA, OperatorEnum.Equals, inputDto.IxsFunVyriz));
                     break;
 
                 case "uzi":
-                    ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.ixs_fun_akt, OperatorEnum.Rovno, ixsFun));
+                    ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.ixs_fun_akt, OperatorEnum.Equals, ixsFun));
                     break;
 
                 case "komp":
@@ -292,12 +292,12 @@ namespace Telvovio.Eko.Client
                     // IxsFunVyriz is null; the other modes add it unconditionally.
                     if (inputDto.IxsFunVyriz != null)
                     {
-                        ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.ixs_fun_vyriz, OperatorEnum.Rovno, inputDto.IxsFunVyriz));
+                        ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.ixs_fun_vyriz, OperatorEnum.Equals, inputDto.IxsFunVyriz));
                     }
                     break;
 
                 case "uus":
-                    ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXS_FUN_UZI, OperatorEnum.Rovno, inputDto.IxsFunVyriz));
+                    ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXS_FUN_UZI, OperatorEnum.Equals, inputDto.IxsFunVyriz));
                     break;
             }            
             ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXS_ICO, ico));
@@ -307,7 +307,7 @@ namespace Telvovio.Eko.Client
             // when none is given and the linked-to-primary case is checked.
             if (filters?.Ixp_sml_pri != null && !filters.Ixp_sml_pri.IsNullOrWhiteSpace)
             {
-                ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXP, OperatorEnum.Rovno, filters.Ixp_sml_pri));
+                ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXP, OperatorEnum.Equals, filters.Ixp_sml_pri));
             }
             else
             {
@@ -460,7 +460,7 @@ namespace Telvovio.Eko.Client
             
             // Added unconditionally as the last filter, so every result from this method carries
             // it.
-            ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.CIS_AG_ESOP, OperatorEnum.Rovno, new GInt16(30)));
+            ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.CIS_AG_ESOP, OperatorEnum.Equals, new GInt16(30)));
             return ret;
         }
 

@@ -103,10 +103,10 @@ namespace Telvovio.Eko.Server
 		private GInt16 Trans_ZjistiPriznakPoz(GString idEb, GString skCi, GString buCi, GString ixp, out GInt16 pozAkti)
 		{
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("EKOSAEB.id_eb", OperatorEnum.Equal, idEb);
-			where.Add("EKOSAEB.sk_ci", OperatorEnum.Equal, skCi);
-			where.Add("EKOSAEB.bu_ci", OperatorEnum.Equal, buCi);
-			where.Add("EKOSAEB.ixp", OperatorEnum.Equal, ixp);
+			where.Add("EKOSAEB.id_eb", OperatorEnum.Equals, idEb);
+			where.Add("EKOSAEB.sk_ci", OperatorEnum.Equals, skCi);
+			where.Add("EKOSAEB.bu_ci", OperatorEnum.Equals, buCi);
+			where.Add("EKOSAEB.ixp", OperatorEnum.Equals, ixp);
 			GInt16 priznakPoz = new GInt16();
 			GInt16 pozAiktivace = new GInt16();
 
@@ -143,10 +143,10 @@ FROM vas.ekosaeb EKOSAEB
 WHERE ";
 			GWhereBuilder where = new GWhereBuilder();
 
-			where.Add("id_eb", OperatorEnum.Equal, idEb);
-			where.Add("sk_ci", OperatorEnum.Equal, skCi);
-			where.Add("bu_ci", OperatorEnum.Equal, buCi);
-			where.Add("ixp", OperatorEnum.Equal, ixp);
+			where.Add("id_eb", OperatorEnum.Equals, idEb);
+			where.Add("sk_ci", OperatorEnum.Equals, skCi);
+			where.Add("bu_ci", OperatorEnum.Equals, buCi);
+			where.Add("ixp", OperatorEnum.Equals, ixp);
 
 			GEkosaebDataSet.EkosaebDataTable tabulka = new GEkosaebDataSet().Ekosaeb;
 			FillDataTable(tabulka, from, where);
@@ -259,7 +259,7 @@ FROM vas.ekohaeb EKOHAEB
 		#region EKOSPEB
 		private GEkospebDataSet.EkospebRow Trans_NactiDetailHlavickyDavky(GInt32 cisDav)
 		{
-			GEkospebDataSet.EkospebDataTable tabulka = NactiDavkaHlavicky(new GFilter<FiltrCBADavkaHlavicka>[] { new GFilter<FiltrCBADavkaHlavicka>(FiltrCBADavkaHlavicka.cisDav, OperatorEnum.Equal, cisDav) }, false);
+			GEkospebDataSet.EkospebDataTable tabulka = NactiDavkaHlavicky(new GFilter<FiltrCBADavkaHlavicka>[] { new GFilter<FiltrCBADavkaHlavicka>(FiltrCBADavkaHlavicka.cisDav, OperatorEnum.Equals, cisDav) }, false);
 			if (tabulka.Count != 1)
 			{
 				throw new GException(27906025, 27906025);
@@ -466,12 +466,12 @@ FROM vas.ekodpeb EKODPEB, vas.ddpspid DDPSPID
 WHERE ";
 			GWhereBuilder where = new GWhereBuilder();
 
-			where.Add("EKODPEB.cis_dav", OperatorEnum.Equal, cisDav);
+			where.Add("EKODPEB.cis_dav", OperatorEnum.Equals, cisDav);
 			where.Add("DDPSPID.ixp = EKODPEB.ixp");
 
 			if (!GExtensionMethods.IsBlank(ixp))
 			{
-				where.Add("EKODPEB.ixp", OperatorEnum.Equal, ixp);
+				where.Add("EKODPEB.ixp", OperatorEnum.Equals, ixp);
 			}
 			GEkodpebDataSet.EkodpebDataTable tabulka = new GEkodpebDataSet().Ekodpeb;
 
@@ -487,12 +487,12 @@ FROM vas.ekodpeb EKODPEB, vas.ddpspid DDPSPID
 WHERE ";
 			GWhereBuilder where = new GWhereBuilder();
 
-			where.Add("EKODPEB.cis_dav", OperatorEnum.Equal, cisDav);
+			where.Add("EKODPEB.cis_dav", OperatorEnum.Equals, cisDav);
 			where.Add("DDPSPID.ixp = EKODPEB.ixp");
 
 			if (!GExtensionMethods.IsBlank(ixp))
 			{
-				where.Add("EKODPEB.ixp", OperatorEnum.Equal, ixp);
+				where.Add("EKODPEB.ixp", OperatorEnum.Equals, ixp);
 			}
 			GEkodpebDataSet.EkodpebVystDataTable tabulka = new GEkodpebDataSet().EkodpebVyst;
 
@@ -525,16 +525,16 @@ WHERE ";
 			GWhereBuilder where = new GWhereBuilder();
 			if (!cisZad.IsBlank())
 			{
-				where.Add("EKOSZSB.cis_zad", OperatorEnum.Equal, cisZad);
+				where.Add("EKOSZSB.cis_zad", OperatorEnum.Equals, cisZad);
 			}
 			if (!skCi.IsBlank())
 			{
-				where.Add("EKOSZSB.sk_ci", OperatorEnum.Equal, skCi);
+				where.Add("EKOSZSB.sk_ci", OperatorEnum.Equals, skCi);
 			}
 
 			if (zobrazPouzeNenulove)
 			{
-				where.Add("EKOSZSB.poc_pre", OperatorEnum.NotEqual, new GInt16(0));
+				where.Add("EKOSZSB.poc_pre", OperatorEnum.Different, new GInt16(0));
 			}
 			FillDataTable(tabulka, from, where);
 			return tabulka;
@@ -615,8 +615,8 @@ WHERE ";
 			{
 				predvFiltry = new List<GFilter<FiltrCBAEkodzsb>>(filtry);
 			}
-			predvFiltry.Add(new GFilter<FiltrCBAEkodzsb>(FiltrCBAEkodzsb.cisZad, OperatorEnum.Equal, cisZad));
-			predvFiltry.Add(new GFilter<FiltrCBAEkodzsb>(FiltrCBAEkodzsb.skCi, OperatorEnum.Equal, skCi));
+			predvFiltry.Add(new GFilter<FiltrCBAEkodzsb>(FiltrCBAEkodzsb.cisZad, OperatorEnum.Equals, cisZad));
+			predvFiltry.Add(new GFilter<FiltrCBAEkodzsb>(FiltrCBAEkodzsb.skCi, OperatorEnum.Equals, skCi));
 
 			GEkodzsbDataSet.EkodzsbDataTable tabulka = new GEkodzsbDataSet().Ekodzsb;
 
@@ -683,10 +683,10 @@ WHERE ";
 		private GDateTime Trans_DatumPozEkodzsb(GInt32 cisZad, GString skCi, GString buCi, GString idEb)
 		{
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("EKODZSB.cis_zad", OperatorEnum.Equal, cisZad);
-			where.Add("EKODZSB.sk_ci", OperatorEnum.Equal, skCi);
-			where.Add("EKODZSB.bu_ci", OperatorEnum.Equal, buCi);
-			where.Add("EKODZSB.id_eb", OperatorEnum.Equal, idEb);
+			where.Add("EKODZSB.cis_zad", OperatorEnum.Equals, cisZad);
+			where.Add("EKODZSB.sk_ci", OperatorEnum.Equals, skCi);
+			where.Add("EKODZSB.bu_ci", OperatorEnum.Equals, buCi);
+			where.Add("EKODZSB.id_eb", OperatorEnum.Equals, idEb);
 
 			GDateTime datum = new GDateTime();
 
@@ -726,9 +726,9 @@ WHERE ";
 		private GInt32 Trans_StavEkodzsb(GInt32 cisZad, GString skCi, GInt16 prizPoz)
 		{
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("cis_zad", OperatorEnum.Equal, cisZad);
-			where.Add("sk_ci", OperatorEnum.Equal, skCi);
-			where.Add("priz_poz", OperatorEnum.Equal, prizPoz);
+			where.Add("cis_zad", OperatorEnum.Equals, cisZad);
+			where.Add("sk_ci", OperatorEnum.Equals, skCi);
+			where.Add("priz_poz", OperatorEnum.Equals, prizPoz);
 
 			GInt32 vystup = new GInt32(0);
 
@@ -840,7 +840,7 @@ WHERE ";
 			GWhereBuilder where = new GWhereBuilder();
 			if (!skCi.IsBlank())
 			{
-				where.Add("sk_ci", OperatorEnum.Equal, skCi);
+				where.Add("sk_ci", OperatorEnum.Equals, skCi);
 			}
 			GCbaInitDataSet.EkosbebDataTable tabulka = new GCbaInitDataSet().Ekosbeb;
 			FillDataTable(tabulka, from, where);
@@ -909,11 +909,11 @@ WHERE ";
 			string from = @"SELECT   EKOSVYS.sk_ci,   EKOSVYS.id_vystavce,   EKOSVYS.ver_dav,   EKOSVYS.ver_isdoc,   EKOSVYS.dat_zmena,   EKOSVYS.zmenu_prov FROM vas.ekosvys EKOSVYS WHERE ";
 			if (!GExtensionMethods.IsBlank(skCi))
 			{
-				where.Add("EKOSVYS.sk_ci", OperatorEnum.Equal, skCi);
+				where.Add("EKOSVYS.sk_ci", OperatorEnum.Equals, skCi);
 			}
 			if (!GExtensionMethods.IsBlank(idVystavce))
 			{
-				where.Add("EKOSVYS.id_vystavce", OperatorEnum.Equal, idVystavce);
+				where.Add("EKOSVYS.id_vystavce", OperatorEnum.Equals, idVystavce);
 			}
 
 			GCbaInitDataSet.EkosvysDataTable tabulka = new GCbaInitDataSet().Ekosvys;
@@ -972,14 +972,14 @@ WHERE ";
 FROM vas.ddpttdp TTDP, vas.ddpspid SPID, vas.ddpastc ASTC
 WHERE ";
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("TTDP.log_por_cislo", OperatorEnum.Equal, this.SessionInfo.LogPorCislo);
+			where.Add("TTDP.log_por_cislo", OperatorEnum.Equals, this.SessionInfo.LogPorCislo);
 			where.Add("TTDP.ixp = SPID.ixp");
 			where.Add("SPID.ixp = ASTC.ixp");
 			where.Add("SPID.zp = 72");
 			if (!vsechynPredpisy)
 			{
-				where.Add("ASTC.dat_spl", OperatorEnum.GreaterOrEqual, datumOd);
-				where.Add("ASTC.dat_spl", OperatorEnum.LessOrEqual, datumDo);
+				where.Add("ASTC.dat_spl", OperatorEnum.GreaterThanOrEquals, datumOd);
+				where.Add("ASTC.dat_spl", OperatorEnum.EqualsOrLessThan, datumDo);
 			}
 
 			ZalozEkospeb(cisDav, skCi, idVystavce, vkladatRC, vkladatDatNar, vkladatPocet, vkladatJmPrij, popis, false);
@@ -1039,19 +1039,19 @@ WHERE ";
 
 			if (!vs.IsBlank())
 			{
-				where.Add(TrimStart("PID.vs", '0'), OperatorEnum.Equal, TrimStartString(vs));
+				where.Add(TrimStart("PID.vs", '0'), OperatorEnum.Equals, TrimStartString(vs));
 			}
 			if (!skCi.IsBlank())
 			{
-				where.Add("PID.sk_ci", OperatorEnum.Equal, skCi);
+				where.Add("PID.sk_ci", OperatorEnum.Equals, skCi);
 			}
 			if (!buCi.IsBlank())
 			{
-				where.Add("PID.bu_ci", OperatorEnum.Equal, buCi);
+				where.Add("PID.bu_ci", OperatorEnum.Equals, buCi);
 			}
 			if (!ixp.IsBlank())
 			{
-				where.Add("PID.ixp", OperatorEnum.Equal, ixp);
+				where.Add("PID.ixp", OperatorEnum.Equals, ixp);
 			}
 			string from = @"SELECT   PID.ixp  ,PID.vs  ,PID.sk_ci  ,PID.bu_ci " + (logovatGdpr ? " ,ESU.ixs_esu , ESU.typ_esu " : "") + " ,ESU.jmeno  ,ESU.prijmeni  ,ESU.dat_nar  ,PID.typ_phl  ,PID.zp FROM vas.ddpspid PID, vas.ginsesu ESU " + (usesUzelEs ? " ,vas.ginsesu ESUA " : " ") + "WHERE ";
 			GCbaPripady.PripadyDataTable tabulka = new GCbaPripady().Pripady;
@@ -1096,7 +1096,7 @@ WHERE ";
 		{
 			string from = @"SELECT   VPPL.ixp_pl  ,VPPL.ixp_pop  ,ESU2.ixs_esu  ,ESU2.jmeno  ,ESU2.prijmeni  ,ESU2.rc  ,ESU2.dat_nar FROM vas.ekodpeb DPEB, vas.ddpvppl VPPL, vas.ddpspid SPID, vas.ginsesu ESU1, vas.ginsesu ESU2 WHERE ";
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("DPEB.cis_dav", OperatorEnum.Equal, cisDav);
+			where.Add("DPEB.cis_dav", OperatorEnum.Equals, cisDav);
 			where.Add("DPEB.ixp = VPPL.ixp_pl");
 			where.Add("VPPL.ixp_pop = SPID.ixp");
 			where.Add("SPID.ixs_esu = ESU1.ixs_esu");

@@ -412,7 +412,7 @@ namespace Telvovio.Eko.Server {
             GEkocktsDataSet.SeznamDataTable seznamEkockts = new GEkocktsDataSet.SeznamDataTable();
             GWhereBuilder whereBuilder = new GWhereBuilder();
             // An empty cfu adds no condition, so all tax offices' rows are returned.
-            if (cfu != "") whereBuilder.Add(@"CFU", OperatorEnum.Equal, new GString((string)cfu));
+            if (cfu != "") whereBuilder.Add(@"CFU", OperatorEnum.Equals, new GString((string)cfu));
             FillDataTable(seznamEkockts, "SELECT ekockts.KTG_SAX ,ekockts.KTG_SAX_TXT ,ekockts.CFU ,ekockts.VERZE_KTG_SAX FROM vas.ekockts ekockts WHERE ", whereBuilder, " ORDER BY ekockts.ktg_sax ASC");
             return seznamEkockts;
         }
@@ -432,7 +432,7 @@ namespace Telvovio.Eko.Server {
         public GEkossgxDataSet.SeznamDataTable Trans_SeznamEkossgx(GString ktg_sax) {
             GEkossgxDataSet.SeznamDataTable seznamEkossgx = new GEkossgxDataSet.SeznamDataTable();
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add(@"KTG_SAX", OperatorEnum.Equal, ktg_sax);
+            whereBuilder.Add(@"KTG_SAX", OperatorEnum.Equals, ktg_sax);
             FillDataTable(seznamEkossgx, "SELECT ekossgx.KTG_SAX ,ekossgx.VERZE_KTG_SAX ,ekossgx.IXS_SGX ,ekossgx.aktivita ,ekossgx.dat_zmena ,ekossgx.zmenu_prov ,ekossgx.nazev ,ekossgx.zkratka ,ekossgx.poznamka FROM vas.ekossgx ekossgx WHERE ", whereBuilder, " ORDER BY ekossgx.verze_ktg_sax ASC");
             return seznamEkossgx;
         }
@@ -443,7 +443,7 @@ namespace Telvovio.Eko.Server {
         public GEkossgxDataSet.SeznamRow Trans_EkossgxRow(GString ixsSax) {
             GEkossgxDataSet.SeznamDataTable seznamEkossgx = new GEkossgxDataSet.SeznamDataTable();
             GWhereBuilder whereBuilder = new GWhereBuilder ();
-            whereBuilder.Add(@"ixs_sgx", OperatorEnum.Equal, ixsSax);
+            whereBuilder.Add(@"ixs_sgx", OperatorEnum.Equals, ixsSax);
             FillDataTable(seznamEkossgx, "SELECT ekossgx.KTG_SAX ,ekossgx.VERZE_KTG_SAX ,ekossgx.IXS_SGX ,ekossgx.aktivita ,ekossgx.dat_zmena ,ekossgx.zmenu_prov ,ekossgx.nazev ,ekossgx.zkratka ,ekossgx.poznamka FROM vas.ekossgx ekossgx WHERE ", whereBuilder, " ORDER BY ekossgx.verze_ktg_sax ASC");
             // If no version matches, a new detached empty row is returned instead of null. Callers
             // must check its values rather than test for null.
@@ -457,7 +457,7 @@ namespace Telvovio.Eko.Server {
         public GString Vrat_ixs_sgx(GString verze_ktg_sax) {
             System.Data.DataTable dataTableVerze = new DataTable ();
             GWhereBuilder whereBuilderVerze = new GWhereBuilder();
-            whereBuilderVerze.Add("VERZE_KTG_SAX", OperatorEnum.Equal, verze_ktg_sax);
+            whereBuilderVerze.Add("VERZE_KTG_SAX", OperatorEnum.Equals, verze_ktg_sax);
             FillDataTable(dataTableVerze, "SELECT ekossgx.IXS_SGX FROM vas.ekossgx ekossgx WHERE ", whereBuilderVerze);
             
             string ixsSgx = "";
@@ -474,8 +474,8 @@ namespace Telvovio.Eko.Server {
             GWhereBuilder whereBuilderVerze = new GWhereBuilder();
             // A null ktg_sax drops that condition, so the lookup is then done by ixs_sgx alone. If
             // no row matches, the result is an empty string.
-            if (ktg_sax != null) whereBuilderVerze.Add("ktg_sax", OperatorEnum.Equal, ktg_sax);
-            whereBuilderVerze.Add("ixs_sgx", OperatorEnum.Equal, ixsSgx);
+            if (ktg_sax != null) whereBuilderVerze.Add("ktg_sax", OperatorEnum.Equals, ktg_sax);
+            whereBuilderVerze.Add("ixs_sgx", OperatorEnum.Equals, ixsSgx);
             FillDataTable(dataTableVerze, "SELECT ekossgx.verze_ktg_sax FROM vas.ekossgx ekossgx WHERE ", whereBuilderVerze);
             string verzeKtgSax = "";
             if (dataTableVerze.Rows.Count > 0) {
@@ -492,11 +492,11 @@ namespace Telvovio.Eko.Server {
             System.Data.DataTable dataTable = new System.Data.DataTable ();
             List<string> listStr = new List<string>();
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("VERZE_KTG_SAX", OperatorEnum.Equal, verze_ktg_sax);
+            whereBuilder.Add("VERZE_KTG_SAX", OperatorEnum.Equals, verze_ktg_sax);
             if (bSOR) {
-                whereBuilder.Add("aktivita", OperatorEnum.Equal, new GInt16(300));
+                whereBuilder.Add("aktivita", OperatorEnum.Equals, new GInt16(300));
             } else {
-                whereBuilder.Add("aktivita", OperatorEnum.Equal, new GInt16(100));
+                whereBuilder.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
             }
             FillDataTable(dataTable, "SELECT hodnota FROM vas.ekoshcf WHERE ", whereBuilder, " ORDER BY por_cislo");
             for (int i = 0; i < dataTable.Rows.Count; i++) {
@@ -519,8 +519,8 @@ namespace Telvovio.Eko.Server {
         public GString Vrat_ixs_sax(GString ico, GInt32 rok) {
             System.Data.DataTable dataTable = new System.Data.DataTable ();
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("ico", OperatorEnum.Equal, ico);
-            whereBuilder.Add("rok", OperatorEnum.Equal, new GInt16((int)rok));
+            whereBuilder.Add("ico", OperatorEnum.Equals, ico);
+            whereBuilder.Add("rok", OperatorEnum.Equals, new GInt16((int)rok));
             FillDataTable(dataTable, "SELECT ekodico.IXS_SAX FROM vas.ekodico ekodico WHERE ", whereBuilder);
             string ixsSax = "";
             if (dataTable.Rows.Count > 0) {
@@ -539,7 +539,7 @@ namespace Telvovio.Eko.Server {
         public GString Vrat_ktg_sax(GString ixs_sax) {
             System.Data.DataTable dataTable = new System.Data.DataTable ();
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            whereBuilder.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             FillDataTable(dataTable, "SELECT ekossax.ktg_sax FROM vas.ekossax ekossax WHERE ", whereBuilder);
             string ktgSax = "";
             if (dataTable.Rows.Count > 0) {
@@ -554,7 +554,7 @@ namespace Telvovio.Eko.Server {
         public GString Vrat_verze_ktg_sax(GString ktg_sax) {
             System.Data.DataTable dataTable = new System.Data.DataTable ();
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("KTG_SAX", OperatorEnum.Equal, ktg_sax);
+            whereBuilder.Add("KTG_SAX", OperatorEnum.Equals, ktg_sax);
             FillDataTable(dataTable, "SELECT ekockts.verze_ktg_sax FROM vas.ekockts ekockts WHERE ", whereBuilder);
             string verzeKtgSax = "";
             if (dataTable.Rows.Count > 0) {
@@ -569,7 +569,7 @@ namespace Telvovio.Eko.Server {
         public GInt16 Vrat_rok(GString ixs_sax) {
             System.Data.DataTable dataTable = new System.Data.DataTable ();
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            whereBuilder.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             FillDataTable(dataTable, "SELECT ekossax.ROK FROM vas.ekossax ekossax WHERE ", whereBuilder);
             // Stays 0 when IXS_SAX is unknown, so 0 means "no year".
             GInt16 rok = (GInt16) 0;
@@ -581,7 +581,7 @@ namespace Telvovio.Eko.Server {
 
         public GInt32[] VratRokyCFU(GString cfu) {
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("CFU", OperatorEnum.Equal, cfu);
+            whereBuilder.Add("CFU", OperatorEnum.Equals, cfu);
             System.Data.DataTable dataTable = new System.Data.DataTable ();
             // GROUP BY makes each year appear once, in ascending order. An unknown cfu gives an
             // empty array.
@@ -629,14 +629,14 @@ namespace Telvovio.Eko.Server {
 
         IList<GEkodsaxDto> GetEkodsaxDto(GString ixs_sax) {
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            whereBuilder.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             return FillDto<GEkodsaxDto>("SELECT ekodsax.ucet ,ekodsax.vyjimka ,ekodsax.druh_uctu FROM vas.ekodsax ekodsax WHERE ", whereBuilder, " ORDER BY vyjimka ASC, ucet ASC");
         }
 
         IList<GEkosvaxDto> GetEkosvaxDto(GString ixs_sax)
         {
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            whereBuilder.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             // The DTO select omits ixs_sax, while the dataset select includes it. Both depend on
             // rozsirenaUcetniVeta for the extended columns.
             return FillDto<GEkosvaxDto>(CreateSelectString(false), whereBuilder, " ORDER BY vyjimka ASC, uroven ASC");
@@ -645,14 +645,14 @@ namespace Telvovio.Eko.Server {
         void DoplnEkovsax(GString ixs_sax, GCfsDataSet cfsdataset)
         {
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            whereBuilder.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             FillDataTable(cfsdataset.Ekovsax, "SELECT ekovsax.ixs_sax ,ekovsax.vyjimka ,ekovsax.popis FROM vas.ekovsax ekovsax WHERE ", whereBuilder, " ORDER BY ekovsax.vyjimka  ASC");
         }
 
         void DoplnEkodsax(GString ixs_sax, GCfsDataSet cfsdataset)
         {
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            whereBuilder.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             FillDataTable(cfsdataset.Ekodsax, "SELECT ekodsax.ixs_sax ,ekodsax.ucet ,ekodsax.vyjimka ,ekodsax.druh_uctu FROM vas.ekodsax ekodsax WHERE ", whereBuilder, " ORDER BY vyjimka ASC, ucet ASC");
         }
 
@@ -677,7 +677,7 @@ namespace Telvovio.Eko.Server {
         void DoplnEkosvax(GString ixs_sax, GCfsDataSet cfsdataset)
         {
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            whereBuilder.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             FillDataTable(cfsdataset.Ekosvax, CreateSelectString(true), whereBuilder, " ORDER BY vyjimka ASC, uroven ASC");
         }
 

@@ -102,9 +102,9 @@ namespace Telvovio.Eko.Server {
 
             DataTable dt = new DataTable();
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("ico", OperatorEnum.Equal, ico);
+            wb.Add("ico", OperatorEnum.Equals, ico);
             // The year is narrowed to 16 bits to match the type used for the rok condition.
-            wb.Add("rok", OperatorEnum.Equal, new GInt16((int)rok));
+            wb.Add("rok", OperatorEnum.Equals, new GInt16((int)rok));
             FillDataTable(dt, "SELECT ekodico.IXS_SAX FROM vas.ekodico ekodico WHERE ", wb);
             string ixs_sax = "";
             if (dt.Rows.Count > 0) {
@@ -122,21 +122,21 @@ namespace Telvovio.Eko.Server {
         private void DoplnEkovsax(GString ixs_sax, Telvovio.Eko.Interface.GCfsDataSet cfsdataset) {
 
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            wb.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             FillDataTable(cfsdataset.Ekovsax, "SELECT ekovsax.ixs_sax ,ekovsax.vyjimka ,ekovsax.popis FROM vas.ekovsax ekovsax WHERE ", wb, " ORDER BY ekovsax.vyjimka  ASC");
         }
 
         private void DoplnEkodsax(GString ixs_sax, Telvovio.Eko.Interface.GCfsDataSet cfsdataset) {
 
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            wb.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             FillDataTable(cfsdataset.Ekodsax, "SELECT ekodsax.ixs_sax ,ekodsax.ucet ,ekodsax.vyjimka ,ekodsax.druh_uctu FROM vas.ekodsax ekodsax WHERE ", wb, " ORDER BY vyjimka ASC, ucet ASC");
         }
 
         private void DoplnEkosvax(GString ixs_sax, Telvovio.Eko.Interface.GCfsDataSet cfsdataset) {
 
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            wb.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             // The column list depends on RozsirenaUcetniVeta. The extended set adds uek to uen and
             // te5 to te9 between te4 and uroven_poriz. Any target table must have the matching
             // columns.
@@ -183,7 +183,7 @@ namespace Telvovio.Eko.Server {
 
             DataTable dt = new DataTable();
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            wb.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             // Only the first row counts. If no row matches, an empty string is returned rather
             // than null.
             FillDataTable(dt, "SELECT ekossax.ktg_sax FROM vas.ekossax ekossax WHERE ", wb);
@@ -232,7 +232,7 @@ namespace Telvovio.Eko.Server {
 
             DataTable dt = new DataTable();
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("KTG_SAX", OperatorEnum.Equal, ktg_sax);
+            wb.Add("KTG_SAX", OperatorEnum.Equals, ktg_sax);
             // Only the first row counts. If the category is unknown, an empty string is returned.
             FillDataTable(dt, "SELECT ekockts.verze_ktg_sax FROM vas.ekockts ekockts WHERE ", wb);
             string verze_ktg_sax = "";
@@ -294,12 +294,12 @@ namespace Telvovio.Eko.Server {
 
         private IList<Telvovio.Eko.Interface.GEkodsaxDto> GetEkodsaxDto(GString ixs_sax) {
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            wb.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             return FillDto<Telvovio.Eko.Interface.GEkodsaxDto>("SELECT ekodsax.ucet ,ekodsax.vyjimka ,ekodsax.druh_uctu FROM vas.ekodsax ekodsax WHERE ", wb, " ORDER BY vyjimka ASC, ucet ASC");
         }
         private IList<Telvovio.Eko.Interface.GEkosvaxDto> GetEkosvaxDto(GString ixs_sax) {
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("IXS_SAX", OperatorEnum.Equal, ixs_sax);
+            wb.Add("IXS_SAX", OperatorEnum.Equals, ixs_sax);
             // The columns depend on RozsirenaUcetniVeta, as in DoplnEkosvax. GEkosvaxDto is filled
             // from whichever columns the query returns.
             return FillDto<Telvovio.Eko.Interface.GEkosvaxDto>("SELECT ekosvax.vyjimka ,ekosvax.uroven ,ekosvax.uea ,ekosvax.ueb ,ekosvax.uec ,ekosvax.ued ,ekosvax.uee ,ekosvax.uef ,ekosvax.ueg ,ekosvax.ueh ,ekosvax.uei ,ekosvax.uej ,ekosvax.te0 ,ekosvax.te1 ,ekosvax.te2 ,ekosvax.te3 ,ekosvax.te4" + (AdrGlobals.RozsirenaUcetniVeta ? " ,ekosvax.uek ,ekosvax.uel ,ekosvax.uem ,ekosvax.uen ,ekosvax.te5 ,ekosvax.te6 ,ekosvax.te7 ,ekosvax.te8 ,ekosvax.te9" : "") + " ,ekosvax.uroven_poriz ,ekosvax.kontrola_poriz ,ekosvax.kontrola_kch ,ekosvax.kontrola_ext ,ekosvax.uroven_opr FROM vas.ekosvax ekosvax WHERE ", wb, " ORDER BY vyjimka ASC, uroven ASC");

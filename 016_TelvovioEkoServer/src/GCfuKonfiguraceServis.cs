@@ -89,16 +89,16 @@ namespace Telvovio.Eko.Server
 			{
 				if ((filter != null) && (filter.FilterId == FilterCfuKonfigurace.cfu))
 				{
-					vlowList_filters.Add("cfu", OperatorEnum.Equal, filter.Value);
+					vlowList_filters.Add("cfu", OperatorEnum.Equals, filter.Value);
 					filter_cfu = true;
 				}
 			}
 			// přidej jak cfu, tak i rok do filtru
 			if (!filter_cfu)
 			{
-				vlowList_filters.Add("cfu", OperatorEnum.Equal, this.EkoParams.Cfu);
+				vlowList_filters.Add("cfu", OperatorEnum.Equals, this.EkoParams.Cfu);
 			}
-			vlowList_filters.Add("rok", OperatorEnum.Equal, this.EkoParams.Rok);
+			vlowList_filters.Add("rok", OperatorEnum.Equals, this.EkoParams.Rok);
 			vlowList_filters.Add("pouziti = 1");
 
 			return vlowList_filters;
@@ -172,24 +172,24 @@ namespace Telvovio.Eko.Server
 				{
 					if (filter.FilterId == FilterDcfuKonfigurace.cfu)
 					{
-						vlowList_dcfu_filters.Add("cfu", OperatorEnum.Equal, filter.Value);
+						vlowList_dcfu_filters.Add("cfu", OperatorEnum.Equals, filter.Value);
 						filter_cfu = true;
 					}
 
 					else if (filter.FilterId == FilterDcfuKonfigurace.rok)
 					{
-						vlowList_dcfu_filters.Add("rok", OperatorEnum.Equal, filter.Value);
+						vlowList_dcfu_filters.Add("rok", OperatorEnum.Equals, filter.Value);
 						filter_rok = true;
 					}
 
 					else if (filter.FilterId == FilterDcfuKonfigurace.uroven_num)
 					{
-						vlowList_dcfu_filters.Add("uroven_num", OperatorEnum.Equal, filter.Value);
+						vlowList_dcfu_filters.Add("uroven_num", OperatorEnum.Equals, filter.Value);
 					}
 
 					else if (filter.FilterId == FilterDcfuKonfigurace.typ_ag)
 					{
-						vlowList_dcfu_filters.Add("d.typ_ag", OperatorEnum.Equal, filter.Value);
+						vlowList_dcfu_filters.Add("d.typ_ag", OperatorEnum.Equals, filter.Value);
 					}
 
 				}
@@ -197,11 +197,11 @@ namespace Telvovio.Eko.Server
 			// přidej jak cfu, tak i rok do filtru
 			if (!filter_cfu)
 			{
-				vlowList_dcfu_filters.Add("cfu", OperatorEnum.Equal, this.EkoParams.Cfu);
+				vlowList_dcfu_filters.Add("cfu", OperatorEnum.Equals, this.EkoParams.Cfu);
 			}
 			if (!filter_rok)
 			{
-				vlowList_dcfu_filters.Add("rok", OperatorEnum.Equal, this.EkoParams.Rok);
+				vlowList_dcfu_filters.Add("rok", OperatorEnum.Equals, this.EkoParams.Rok);
 			}
 
 			vlowList_dcfu_filters.Add("d.typ_ag = a.typ_ag");

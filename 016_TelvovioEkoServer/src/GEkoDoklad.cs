@@ -49,7 +49,7 @@ namespace Telvovio.Eko.Server
 
             select.From( $"{zkratkaHelper}spid", "spid");
 
-            select.Where("spid.ixp", OperatorEnum.Equal, ixp);
+            select.Where("spid.ixp", OperatorEnum.Equals, ixp);
             GEkoKnihaHelpers.AddValidBooksCheck(select.GetWhereBuilder(), "spid.ixp_den", zkratkaHelper, SessionInfo.IxsFun, EkoParams.Ico, EkoParams.Ucs);
 
             // Vykonat a pripadne vratit vystup

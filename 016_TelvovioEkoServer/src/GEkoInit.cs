@@ -658,9 +658,9 @@ namespace Telvovio.Eko.Server
                 .Add("ekosuus.nazev", "uus_nazev")
                 .From("vas.ekovnus ekovnus")
                 .Join("vas.ekosuus ekosuus", "ekosuus.ico=ekovnus.ico AND ekosuus.ucs=ekovnus.ucs AND ekosuus.uus=ekovnus.uus")
-                .Where("ekovnus.ico", OperatorEnum.Equal, ekoParams.Ico)
-                .Where("ekovnus.nks", OperatorEnum.Equal, nks)
-                .Where("ekovnus.ucs", OperatorEnum.Equal, ekoParams.Ucs)
+                .Where("ekovnus.ico", OperatorEnum.Equals, ekoParams.Ico)
+                .Where("ekovnus.nks", OperatorEnum.Equals, nks)
+                .Where("ekovnus.ucs", OperatorEnum.Equals, ekoParams.Ucs)
                 .Where("rokmes_od<=?", dateObd)
                 .Where("rokmes_do>=?", dateObd)
                 .Where("ekosuus.aktivita=100")
@@ -818,14 +818,14 @@ namespace Telvovio.Eko.Server
             GWhereBuilder where = new GWhereBuilder();
             where.Add("ekovfns.ico=ekosucs.ico");
             where.Add("ekovfns.ucs=ekosucs.ucs");
-            where.Add("ekovfns.ixs_fun", OperatorEnum.Equal, SessionInfo.IxsFun);
+            where.Add("ekovfns.ixs_fun", OperatorEnum.Equals, SessionInfo.IxsFun);
             where.Add("ekovfns.aktivita=100");
 
             if (ServerContext.TestMinDbVersion(382, 1, 1))
             {
                 if (this.Configuration.GetDatabaseParameter("ssl_filtr_dokic", false) || this.Configuration.GetDatabaseParameter("eko_rad_icofun", false))
                 {
-                    where.Add("ekosucs.ico", OperatorEnum.Equal, SessionInfo.Ico);
+                    where.Add("ekosucs.ico", OperatorEnum.Equals, SessionInfo.Ico);
                 }
             }
 
@@ -847,8 +847,8 @@ namespace Telvovio.Eko.Server
         {
             string strSql = "SELECT DISTINCT uctsdde.rok,uctvude.s_uzo FROM vas.uctsdde uctsdde, vas.uctvude uctvude WHERE ";
             GWhereBuilder where = new GWhereBuilder();
-            where.Add("uctsdde.ico", OperatorEnum.Equal, ekoParams.Ico);
-            where.Add("uctvude.lic", OperatorEnum.Equal, SessionInfo.LicAdr);
+            where.Add("uctsdde.ico", OperatorEnum.Equals, ekoParams.Ico);
+            where.Add("uctvude.lic", OperatorEnum.Equals, SessionInfo.LicAdr);
             where.Add("uctvude.aktivita=100");
             where.Add("uctvude.rok=uctsdde.rok");
             where.Add("uctvude.ico=uctsdde.ico");
@@ -873,8 +873,8 @@ namespace Telvovio.Eko.Server
             string strSql = "SELECT DISTINCT ekosucs.ucs,ekosucs.nazev,uctvude.s_uzo FROM vas.ekovfns ekovfns, vas.ekosucs ekosucs, vas.uctvude uctvude WHERE ";
             GWhereBuilder where = new GWhereBuilder();
 
-            where.Add("ekovfns.ico", OperatorEnum.Equal, ekoParams.Ico);
-            where.Add("ekovfns.ixs_fun", OperatorEnum.Equal, SessionInfo.IxsFun);
+            where.Add("ekovfns.ico", OperatorEnum.Equals, ekoParams.Ico);
+            where.Add("ekovfns.ixs_fun", OperatorEnum.Equals, SessionInfo.IxsFun);
             where.Add("ekovfns.aktivita=100");
 
             where.Add("ekovfns.ico=ekosucs.ico");
@@ -882,9 +882,9 @@ namespace Telvovio.Eko.Server
 
             where.Add("ekosucs.aktivita=100");
 
-            where.Add("uctvude.rok", OperatorEnum.Equal, ekoParams.Rok);
-            where.Add("uctvude.lic", OperatorEnum.Equal, SessionInfo.LicAdr);
-            where.Add("uctvude.ico", OperatorEnum.Equal, ekoParams.Ico);
+            where.Add("uctvude.rok", OperatorEnum.Equals, ekoParams.Rok);
+            where.Add("uctvude.lic", OperatorEnum.Equals, SessionInfo.LicAdr);
+            where.Add("uctvude.ico", OperatorEnum.Equals, ekoParams.Ico);
             where.Add("uctvude.ucs=ekosucs.ucs");
             where.Add("uctvude.aktivita=100");
             where.Add("ekosucs.rok_od<=?", ekoParams.Rok);
@@ -916,28 +916,28 @@ namespace Telvovio.Eko.Server
             string orderBy = "ORDER BY ekosnks.ico, ekosnks.nks, ekosnks.aktivita";
             GWhereBuilder where = new GWhereBuilder();
             where.Add("ekosnks.aktivita", filterAktivita);
-            where.Add("ekosnks.rok_od", OperatorEnum.LowerOrEqual, ekoParams.Rok);
-            where.Add("ekosnks.rok_do", OperatorEnum.GreaterOrEqual, ekoParams.Rok);
+            where.Add("ekosnks.rok_od", OperatorEnum.EqualsOrLessThan, ekoParams.Rok);
+            where.Add("ekosnks.rok_do", OperatorEnum.GreaterThanOrEquals, ekoParams.Rok);
             where.Add("ekosnks.nks IS NOT NULL");
             switch (ginis_rad_fcens)
             {
                 case 0:
-                    where.Add("ekosnks.ico", OperatorEnum.Equal, ekoParams.Ico);
+                    where.Add("ekosnks.ico", OperatorEnum.Equals, ekoParams.Ico);
                     break;
                 case 1:
                     from += ",vas.ekovfte ekovfte,vas.ekovnks ekovnks";
 
-                    where.Add("ekovnks.ico", OperatorEnum.Equal, ekoParams.Ico);
-                    where.Add("ekovnks.ucs", OperatorEnum.Equal, ekoParams.Ucs);
+                    where.Add("ekovnks.ico", OperatorEnum.Equals, ekoParams.Ico);
+                    where.Add("ekovnks.ucs", OperatorEnum.Equals, ekoParams.Ucs);
 
-                    where.Add("ekovnks.rok_od", OperatorEnum.LowerOrEqual, ekoParams.Rok);
-                    where.Add("ekovnks.rok_do", OperatorEnum.GreaterOrEqual, ekoParams.Rok);
+                    where.Add("ekovnks.rok_od", OperatorEnum.EqualsOrLessThan, ekoParams.Rok);
+                    where.Add("ekovnks.rok_do", OperatorEnum.GreaterThanOrEquals, ekoParams.Rok);
                     where.Add("ekovnks.aktivita", filterAktivita);
 
                     where.Add("ekovnks.ico=ekovfte.ico");
                     where.Add("ekovnks.nks=ekovfte.nks");
 
-                    where.Add("ekovfte.ixs_fun", OperatorEnum.Equal, SessionInfo.IxsFun);
+                    where.Add("ekovfte.ixs_fun", OperatorEnum.Equals, SessionInfo.IxsFun);
                     where.Add("ekovfte.aktivita", filterAktivita);
                     where.Add("ekovfte.ico=ekosnks.ico");
                     where.Add("ekovfte.nks=ekosnks.nks");
@@ -959,10 +959,10 @@ namespace Telvovio.Eko.Server
         {
             string strSql = "SELECT DISTINCT uctsobd.mesic,uctsobd.akt_obd FROM vas.uctsobd uctsobd WHERE ";
             GWhereBuilder where = new GWhereBuilder();
-            where.Add("uctsobd.ico", OperatorEnum.Equal, ekoParams.Ico);
-            where.Add("uctsobd.ucs", OperatorEnum.Equal, ekoParams.Ucs);
-            where.Add("uctsobd.lic", OperatorEnum.Equal, SessionInfo.LicAdr);
-            where.Add("uctsobd.rok", OperatorEnum.Equal, ekoParams.Rok);
+            where.Add("uctsobd.ico", OperatorEnum.Equals, ekoParams.Ico);
+            where.Add("uctsobd.ucs", OperatorEnum.Equals, ekoParams.Ucs);
+            where.Add("uctsobd.lic", OperatorEnum.Equals, SessionInfo.LicAdr);
+            where.Add("uctsobd.rok", OperatorEnum.Equals, ekoParams.Rok);
 
             DataTable dt = new DataTable();
             FillDataTable(dt, strSql, where, "ORDER BY uctsobd.mesic DESC");

@@ -133,11 +133,11 @@ namespace Telvovio.Eko.Server
         public virtual GServiceReadResponse<GEkosdenDto> Trans_Read(GServiceReadRequest<GEkosdenDto> rq)
         {
             var filters = new List<GFilter<FilterEkosden>>();
-            filters.Add(new GFilter<FilterEkosden>(Telvovio.Eko.Interface.FilterEkosden.ixp_den, OperatorEnum.Equal, rq.Data.ixp_den));
+            filters.Add(new GFilter<FilterEkosden>(Telvovio.Eko.Interface.FilterEkosden.ixp_den, OperatorEnum.Equals, rq.Data.ixp_den));
 
             if (rq.Data.typ_ag is object && !rq.Data.typ_ag.IsNull)
             {
-                filters.Add(new GFilter<FilterEkosden>(Telvovio.Eko.Interface.FilterEkosden.typ_ag, OperatorEnum.Equal, rq.Data.typ_ag));
+                filters.Add(new GFilter<FilterEkosden>(Telvovio.Eko.Interface.FilterEkosden.typ_ag, OperatorEnum.Equals, rq.Data.typ_ag));
             }
 
             return Trans_List(new GServiceListRequest<FilterEkosden>()
@@ -178,7 +178,7 @@ namespace Telvovio.Eko.Server
             var wheres = new GWhereBuilder();
             if (ixs_fun != null)
             {
-                wheres.Add("vrfu.ixs_fun", OperatorEnum.Equal, ixs_fun);
+                wheres.Add("vrfu.ixs_fun", OperatorEnum.Equals, ixs_fun);
                 wheres.Add("vrfu.aktivita=100");
                 wheres.Add("vrfu.ixp_den=sden.ixp_den");
                 wheres.Add("vrfu.subrada=rdac.subrada");
@@ -186,7 +186,7 @@ namespace Telvovio.Eko.Server
 
             wheres.Add("sden.ixp_den=rdac.ixp_den");
             wheres.Add("sden.aktivita in (100,300,400,500)");
-            wheres.Add(new GWhere("sden.ico", OperatorEnum.Equal, ico));
+            wheres.Add(new GWhere("sden.ico", OperatorEnum.Equals, ico));
             return wheres;
         }
 
@@ -200,7 +200,7 @@ namespace Telvovio.Eko.Server
         public static string GetValidBooksWhereString(string ixpDenColumnName, string zkratkaAg, GString ixs_fun, GString ico, GString ucs, IGBaseFilter ixpDen = null, IGBaseFilter rokDen = null, IGBaseFilter ktgDen = null, IGBaseFilter typDen = null)
         {
             var wheres = GetWhere(ixs_fun, ico);
-            wheres.Add("sden.ucs", OperatorEnum.Equal, ucs);
+            wheres.Add("sden.ucs", OperatorEnum.Equals, ucs);
 
             if (rokDen is object)
             {
@@ -233,7 +233,7 @@ namespace Telvovio.Eko.Server
             GSelectBuilder select = GetSelect(zkratkaAg, SessionInfo.IxsFun, EkoParams.Ico);
 
             GEkosden.VytvorWhere(rq.Filters, select, EkoParams.Rok);
-            select.Where("sden.ucs", OperatorEnum.Equal, EkoParams.Ucs);
+            select.Where("sden.ucs", OperatorEnum.Equals, EkoParams.Ucs);
 
             return new GServiceListResponse<GEkosdenDto>()
             {

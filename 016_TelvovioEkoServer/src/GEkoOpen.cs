@@ -571,7 +571,7 @@ namespace Telvovio.Eko.Server
             {
                 gwb.Add("CFU", OperatorEnum.Equals, new GString(cfu));
             }
-            gwb.Add("ktg_sax", OperatorEnum.NotEquals, new GString("0000000"));
+            gwb.Add("ktg_sax", OperatorEnum.Different, new GString("0000000"));
             // Excludes ktg_sax values with '9' as the sixth of seven characters, by LIKE
             // single-character wildcards.
             gwb.Add("ktg_sax", OperatorEnum.NotLike, new GString("_____9_"));
@@ -751,7 +751,7 @@ namespace Telvovio.Eko.Server
             {
                 // The template branch filters only by rok_od; the requested year is written into
                 // the rok column by the select itself.
-                gwb.Add("rok_od", OperatorEnum.LessEquals, r.rok);
+                gwb.Add("rok_od", OperatorEnum.EqualsOrLessThan, r.rok);
                 gwb.Add("d.typ_ag = a.typ_ag");
                 FillDataTable(SeznamTable, "SELECT " + r.rok + " rok, d.cfu, d.uroven_num, d.typ_ag, d.priz_kry, d.priz_lik" +
                                                                    " FROM vas.ekocdcf d, vas.ginctag a WHERE ", gwb, " ORDER BY d.cfu, d.uroven_num, a.zkr_ag");
@@ -788,8 +788,8 @@ namespace Telvovio.Eko.Server
             GEkoscfuDataSet.SeznamDataTable SeznamTable = new GEkoscfuDataSet().Seznam;
             if (standard)
             {
-                gwb.Add("rok_od", OperatorEnum.LessEquals, rok);
-                gwb.Add("rok_do", OperatorEnum.GreatEquals, rok);
+                gwb.Add("rok_od", OperatorEnum.EqualsOrLessThan, rok);
+                gwb.Add("rok_do", OperatorEnum.GreaterThanOrEquals, rok);
                 // The template select writes the requested year into the rok column, so rows look
                 // the same in both branches.
                 FillDataTable(SeznamTable, "SELECT " + rok + " rok, cfu, uroven_num, uroven, db_nazev, nazev, zkratka, poradi, pouziti, uroven_dos, prazdny, zobrazovany, predkontace, delka, delka_db, uroven_ginis, atribut, priz_lik FROM vas.ekocscf WHERE ", gwb, " ORDER BY cfu, poradi");
@@ -824,8 +824,8 @@ namespace Telvovio.Eko.Server
             {
                 // Unlike CfuDataset, this one has no pouziti filter and is ordered by uroven_num
                 // instead of poradi.
-                gwb.Add("rok_od", OperatorEnum.LessEquals, rok);
-                gwb.Add("rok_do", OperatorEnum.GreatEquals, rok);
+                gwb.Add("rok_od", OperatorEnum.EqualsOrLessThan, rok);
+                gwb.Add("rok_do", OperatorEnum.GreaterThanOrEquals, rok);
                 FillDataTable(SeznamTable, "SELECT " + rok + " rok, cfu, uroven_num, uroven, db_nazev, nazev, zkratka, poradi, pouziti, uroven_dos, prazdny, zobrazovany, predkontace, delka, delka_db, uroven_ginis, atribut, priz_lik FROM vas.ekocscf WHERE ", gwb, " ORDER BY cfu, uroven_num");
             }
             else

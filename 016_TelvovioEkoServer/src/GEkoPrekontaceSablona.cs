@@ -328,7 +328,7 @@ namespace Telvovio.Eko.Server
 			select
 				.AddSubselect("nazev", "vas.ginsfun fun", "fun.ixs_fun = s.ixs_fun", "vlastnik")
 				.From(TableNameHead + " s")
-				.Where("ixs_kon", OperatorEnum.Equal, ixs_kon)
+				.Where("ixs_kon", OperatorEnum.Equals, ixs_kon)
 				.OrderBy("ixs_kon DESC");
 
       IList<GUctRozskonDto> retVal = select.Execute<GUctRozskonDto>(Database);

@@ -104,7 +104,7 @@ namespace Telvovio.Eko.Server
             if (passive)
             {
                 GSelectBuilder passiveSelect = Select(true);
-                passiveSelect.Where(WFLSPID_TABLE_NAME + "." + WflspidTable.Ixp, OperatorEnum.Equal, rq.Filters.Find(FilterWflvdfk.ixp_zdroj).Value);
+                passiveSelect.Where(WFLSPID_TABLE_NAME + "." + WflspidTable.Ixp, OperatorEnum.Equals, rq.Filters.Find(FilterWflvdfk.ixp_zdroj).Value);
                 select.UnionDistinct(passiveSelect);
             }
 
@@ -477,7 +477,7 @@ namespace Telvovio.Eko.Server
             GSelectBuilder select = new GSelectBuilder()
                 .Add(FK_TABLE_NAME + "." + WflvdfkTable.Ixp)
                 .From($"vas.{FK_TABLE_NAME} {FK_TABLE_NAME}")
-                .Where(FK_TABLE_NAME + "." + WflvdfkTable.IxpZdroj, OperatorEnum.Equal, ixp);
+                .Where(FK_TABLE_NAME + "." + WflvdfkTable.IxpZdroj, OperatorEnum.Equals, ixp);
 
             if (KtgTypFilter != null)
             {

@@ -45,9 +45,9 @@ namespace Telvovio.Eko.Server
             q.Add("ekosuus.fm_iissp");
             q.From("vas.ekosuus ekosuus");
             var where = new GWhereBuilder();
-            where.Add("ico", OperatorEnum.Equal, dto.ico);
-            where.Add("ucs", OperatorEnum.Equal, dto.ucs);
-            where.Add("uus", OperatorEnum.Equal, dto.uus);
+            where.Add("ico", OperatorEnum.Equals, dto.ico);
+            where.Add("ucs", OperatorEnum.Equals, dto.ucs);
+            where.Add("uus", OperatorEnum.Equals, dto.uus);
             // Passing true asks for the single-record form of the request, which looks up by the
             // three key parts above.
             return q.Where(where).ExecuteRequest<GekosuusDto>(this, rq, true);

@@ -48,7 +48,7 @@ namespace Telvovio.Eko.Server
                         GWhereBuilder wbSpol = new GWhereBuilder();
                         where.Column = "p.ixp";
                         wbSpol.Add(where);
-                        wbSpol.Add("p.rok", OperatorEnum.Equal, EkoParams.Rok);
+                        wbSpol.Add("p.rok", OperatorEnum.Equals, EkoParams.Rok);
                         wbSpol.Add("p.up_stav < 90");
 
                         GWhere whereBuVl = new GWhere();
@@ -66,8 +66,8 @@ namespace Telvovio.Eko.Server
             {
                 wbKon.Add("kk.ixs_kon = k.ixs_kon_kry");
                 wbKon.Add("kk.aktivita = 100");
-                wbKon.Add("k.ixs_vpk", OperatorEnum.Equal, EkoParams.IxsVpk);
-                wbKon.Add("k.ktg_den", OperatorEnum.Equal, EkoParams.KtgDen);
+                wbKon.Add("k.ixs_vpk", OperatorEnum.Equals, EkoParams.IxsVpk);
+                wbKon.Add("k.ktg_den", OperatorEnum.Equals, EkoParams.KtgDen);
                 GWhere whereKon = new GWhere();
                 whereKon.SetExists(@"SELECT 1 FROM vas." + SharedLogic.GetZkrAg(SessionInfo.TypAg, false).ToString().ToLower() + @"vkon k, vas." + SharedLogic.GetZkrAg(SessionInfo.TypAg, false).ToString().ToLower() + @"skon kk", wbKon);
                 wb.Add(whereKon);

@@ -314,9 +314,9 @@ void IGHR.DeleteEkosmsr(GEkosmsrDataSet.SeznamRow maska)
 public int Trans_PocetVDxma(GString ico, GInt16 rok, GString ucs)
         {
             GWhereBuilder builderRParTable = new GWhereBuilder();
-            builderRParTable.Add("ico"  , OperatorEnum.Rovno, ico);
-builderRParTable.Add("rok" , OperatorEnum.Rovno, rok);
-builderRParTable.Add("ucs" , OperatorEnum.Rovno, ucs);
+            builderRParTable.Add("ico"  , OperatorEnum.Equals, ico);
+builderRParTable.Add("rok" , OperatorEnum.Equals, rok);
+builderRParTable.Add("ucs" , OperatorEnum.Equals, ucs);
 
 int pocetUCT = (int)this.SelectImmediateInt32("Select count(*) from vas.uctdxma ", builderRParTable);
 int pocetROZ = (int)this.SelectImmediateInt32("Select count(*) from vas.rozdxma ", builderRParTable);
@@ -334,11 +334,11 @@ public GEkosdsrDataSet.SeznamRow Trans_EkosdsrRow(GInt32 rok, GString ico, GStri
     GEkosdsrDataSet.SeznamDataTable data = new GEkosdsrDataSet.SeznamDataTable();
 
     GWhereBuilder builder = new GWhereBuilder();
-    builder.Add("ROK", OperatorEnum.Rovno, rok);
-    builder.Add("ICO", OperatorEnum.Rovno, ico);
-    builder.Add("UCS", OperatorEnum.Rovno, ucs);
+    builder.Add("ROK", OperatorEnum.Equals, rok);
+    builder.Add("ICO", OperatorEnum.Equals, ico);
+    builder.Add("UCS", OperatorEnum.Equals, ucs);
     // Only rows with Aktivita 100 count as live. Soft-deleted rows have 900.
-    builder.Add("AKTIVITA",Telvovio.General.OperatorEnum.Rovno,new GInt16(100));
+    builder.Add("AKTIVITA",Telvovio.General.OperatorEnum.Equals,new GInt16(100));
 
     this.FillDataTable(data, "SELECT ekosdsr.ROK, ekosdsr.ICO, ekosdsr.UCS, ekosdsr.UROVEN, ekosdsr.DAT_ZMENA, ekosdsr.ZMENU_PROV, ekosdsr.AKTIVITA, ekosdsr.UROVEN2 FROM vas.ekosdsr ekosdsr WHERE ", builder, " ORDER BY ekosdsr.UROVEN");
 
@@ -359,10 +359,10 @@ public GEkosdsrDataSet.SeznamRow Trans_EkosdsrRow(GInt32 rok, GString ico, GStri
 
             GWhereBuilder builder = new GWhereBuilder();
 
-            builder.Add("ROK",Telvovio.General.OperatorEnum.Rovno,rok);
-            builder.Add("ICO",Telvovio.General.OperatorEnum.Rovno,ico);
-            builder.Add("UCS",Telvovio.General.OperatorEnum.Rovno,ucs);
-            builder.Add("AKTIVITA",Telvovio.General.OperatorEnum.Rovno,new GInt16(100));
+            builder.Add("ROK",Telvovio.General.OperatorEnum.Equals,rok);
+            builder.Add("ICO",Telvovio.General.OperatorEnum.Equals,ico);
+            builder.Add("UCS",Telvovio.General.OperatorEnum.Equals,ucs);
+            builder.Add("AKTIVITA",Telvovio.General.OperatorEnum.Equals,new GInt16(100));
 
             string str = "SELECT ekosmsr.ROK, ekosmsr.ICO, ekosmsr.UCS, ekosmsr.UETEX_OD, ekosmsr.UETEX_DO, ekosmsr.TE0_MSK, ekosmsr.TE1_MSK, ekosmsr.TE2_MSK, ekosmsr.TE3_MSK, ekosmsr.TE4_MSK, ekosmsr.UEA_MSK, ekosmsr.UEB_MSK, ekosmsr.UEC_MSK, ekosmsr.UED_MSK, ekosmsr.UEE_MSK, ekosmsr.UEF_MSK, ekosmsr.UEG_MSK, ekosmsr.UEH_MSK, ekosmsr.UEI_MSK, ekosmsr.UEJ_MSK,";
 
@@ -664,13 +664,13 @@ public void Trans_Commit_DeleteEkosmsr(GEkosmsrDataSet.SeznamRow maska)
 
             GWhereBuilder builder = new GWhereBuilder();
 
-            builder.Add("ROK",          OperatorEnum.Rovno,     rok);
-            builder.Add("ICO",          OperatorEnum.Rovno,     ico);
-            builder.Add("UCS",          OperatorEnum.Rovno,     ucs);
-            builder.Add("UETEX_OD",     OperatorEnum.Rovno,     int_od);
-            builder.Add("UETEX_DO",     OperatorEnum.Rovno,     int_do);
-            builder.Add("UETEX2_OD",    OperatorEnum.Rovno,     int_od2);
-            builder.Add("UETEX2_DO",    OperatorEnum.Rovno,     int_do2);
+            builder.Add("ROK",          OperatorEnum.Equals,     rok);
+            builder.Add("ICO",          OperatorEnum.Equals,     ico);
+            builder.Add("UCS",          OperatorEnum.Equals,     ucs);
+            builder.Add("UETEX_OD",     OperatorEnum.Equals,     int_od);
+            builder.Add("UETEX_DO",     OperatorEnum.Equals,     int_do);
+            builder.Add("UETEX2_OD",    OperatorEnum.Equals,     int_od2);
+            builder.Add("UETEX2_DO",    OperatorEnum.Equals,     int_do2);
 
             string str = "SELECT ekosmsr.ROK, ekosmsr.ICO, ekosmsr.UCS, ekosmsr.UETEX_OD, ekosmsr.UETEX_DO, ekosmsr.TE0_MSK, ekosmsr.TE1_MSK, ekosmsr.TE2_MSK, ekosmsr.TE3_MSK, ekosmsr.TE4_MSK, ekosmsr.UEA_MSK, ekosmsr.UEB_MSK, ekosmsr.UEC_MSK, ekosmsr.UED_MSK, ekosmsr.UEE_MSK, ekosmsr.UEF_MSK, ekosmsr.UEG_MSK, ekosmsr.UEH_MSK, ekosmsr.UEI_MSK, ekosmsr.UEJ_MSK,";
 
@@ -701,9 +701,9 @@ public void Trans_Commit_DeleteEkosmsr(GEkosmsrDataSet.SeznamRow maska)
 
             GWhereBuilder builder = new GWhereBuilder();
 
-            builder.Add("ROK",      OperatorEnum.Rovno,     rok);
-            builder.Add("ICO",      OperatorEnum.Rovno,     ico);
-            builder.Add("UCS",      OperatorEnum.Rovno,     ucs);
+            builder.Add("ROK",      OperatorEnum.Equals,     rok);
+            builder.Add("ICO",      OperatorEnum.Equals,     ico);
+            builder.Add("UCS",      OperatorEnum.Equals,     ucs);
 
             this.FillDataTable(data, "SELECT ekosdsr.ROK, ekosdsr.ICO, ekosdsr.UCS, ekosdsr.UROVEN, ekosdsr.DAT_ZMENA, ekosdsr.ZMENU_PROV, ekosdsr.AKTIVITA FROM vas.ekosdsr ekosdsr WHERE ", builder, " ORDER BY ekosdsr.UROVEN");
 

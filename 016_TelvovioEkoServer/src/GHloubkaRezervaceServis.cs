@@ -344,21 +344,21 @@ namespace Telvovio.Eko.Server
 				GString ico = EkoParams.Ico;
 				GSelectBuilder gSelectBuilder = new GSelectBuilder<GEkosmsrDto>().Distinct();
 				GWhereBuilder gWhereBuilder = new GWhereBuilder();
-				gWhereBuilder.Add("ROK", OperatorEnum.Rovno, rok);
-				gWhereBuilder.Add("ICO", OperatorEnum.Rovno, ico);
-				gWhereBuilder.Add("AKTIVITA", OperatorEnum.Rovno, new GInt16(100));
+				gWhereBuilder.Add("ROK", OperatorEnum.Equals, rok);
+				gWhereBuilder.Add("ICO", OperatorEnum.Equals, ico);
+				gWhereBuilder.Add("AKTIVITA", OperatorEnum.Equals, new GInt16(100));
 				bool flag = true;
 				foreach (GFilter<FilterHloubkaRezervace> filter in rq.Filters)
 				{
 					if (filter.FilterId == FilterHloubkaRezervace.ucs)
 					{
-						gWhereBuilder.Add("ekosmsr.ucs", OperatorEnum.Rovno, filter.Value);
+						gWhereBuilder.Add("ekosmsr.ucs", OperatorEnum.Equals, filter.Value);
 						flag = false;
 					}
 				}
 				if (flag)
 				{
-					gWhereBuilder.Add("ekosmsr.ucs", OperatorEnum.Rovno, EkoParams.Ucs);
+					gWhereBuilder.Add("ekosmsr.ucs", OperatorEnum.Equals, EkoParams.Ucs);
 				}
 				gSelectBuilder.Add("ekosmsr.ROK").Add("ekosmsr.ICO").Add("ekosmsr.UCS")
 					.Add("ekosmsr.UETEX_OD")
@@ -670,13 +670,13 @@ namespace Telvovio.Eko.Server
 		{
 			GEkosmsrDataSet.SeznamDataTable seznamDataTable = new GEkosmsrDataSet.SeznamDataTable();
 			GWhereBuilder gWhereBuilder = new GWhereBuilder();
-			gWhereBuilder.Add("ROK", OperatorEnum.Rovno, rok);
-			gWhereBuilder.Add("ICO", OperatorEnum.Rovno, ico);
-			gWhereBuilder.Add("UCS", OperatorEnum.Rovno, ucs);
-			gWhereBuilder.Add("UETEX_OD", OperatorEnum.Rovno, int_od);
-			gWhereBuilder.Add("UETEX_DO", OperatorEnum.Rovno, int_do);
-			gWhereBuilder.Add("UETEX2_OD", OperatorEnum.Rovno, int_od2);
-			gWhereBuilder.Add("UETEX2_DO", OperatorEnum.Rovno, int_do2);
+			gWhereBuilder.Add("ROK", OperatorEnum.Equals, rok);
+			gWhereBuilder.Add("ICO", OperatorEnum.Equals, ico);
+			gWhereBuilder.Add("UCS", OperatorEnum.Equals, ucs);
+			gWhereBuilder.Add("UETEX_OD", OperatorEnum.Equals, int_od);
+			gWhereBuilder.Add("UETEX_DO", OperatorEnum.Equals, int_do);
+			gWhereBuilder.Add("UETEX2_OD", OperatorEnum.Equals, int_od2);
+			gWhereBuilder.Add("UETEX2_DO", OperatorEnum.Equals, int_do2);
 			FillDataTable(seznamDataTable, "SELECT ekosmsr.ROK, ekosmsr.ICO, ekosmsr.UCS, ekosmsr.UETEX_OD, ekosmsr.UETEX_DO, ekosmsr.TE0_MSK, ekosmsr.TE1_MSK, ekosmsr.TE2_MSK, ekosmsr.TE3_MSK, ekosmsr.TE4_MSK, ekosmsr.UEA_MSK, ekosmsr.UEB_MSK, ekosmsr.UEC_MSK, ekosmsr.UED_MSK, ekosmsr.UEE_MSK, ekosmsr.UEF_MSK, ekosmsr.UEG_MSK, ekosmsr.UEH_MSK, ekosmsr.UEI_MSK, ekosmsr.UEJ_MSK," + (AdrGlobals.RozsirenaUcetniVeta ? " ekosmsr.UEK_MSK, ekosmsr.UEL_MSK, ekosmsr.UEM_MSK, ekosmsr.UEN_MSK, ekosmsr.TE5_MSK, ekosmsr.TE6_MSK, ekosmsr.TE7_MSK, ekosmsr.TE8_MSK, ekosmsr.TE9_MSK," : "") + " ekosmsr.DAT_ZMENA, ekosmsr.ZMENU_PROV, ekosmsr.AKTIVITA, ekosmsr.NKS_MSK, ekosmsr.UETEX2_OD, ekosmsr.UETEX2_DO FROM vas.ekosmsr ekosmsr WHERE ", gWhereBuilder, " ORDER BY ekosmsr.UETEX_OD");
 			bool result = false;
 			if (seznamDataTable.Count > 0)
@@ -895,13 +895,13 @@ namespace Telvovio.Eko.Server
 		{
 			GEkosucs gEkosucs = new GEkosucs();
 			List<GFilter<FilterEkosucs>> list = new List<GFilter<FilterEkosucs>>();
-			list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.ico, OperatorEnum.Rovno, EkoParams.Ico));
-			list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.aktivita, OperatorEnum.Rovno, new GInt16(100)));
+			list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.ico, OperatorEnum.Equals, EkoParams.Ico));
+			list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.aktivita, OperatorEnum.Equals, new GInt16(100)));
 			foreach (GFilter<FilterHloubkaRezervaceUcs> filter in rq.Filters)
 			{
 				if (filter.FilterId == FilterHloubkaRezervaceUcs.UlozeneWhERE)
 				{
-					list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.rok_od, OperatorEnum.RovnoRokOd, EkoParams.Rok));
+					list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.rok_od, OperatorEnum.Equals, EkoParams.Rok));
 				}
 			}
 			GEkosucsDataSet.SeznamDataTable seznamDataTable = gEkosucs.GetData(list.ToArray(), specProvozniSloupce: false);
@@ -954,10 +954,10 @@ namespace Telvovio.Eko.Server
 		{
 			GEkosdsrDataSet.SeznamDataTable seznamDataTable = new GEkosdsrDataSet.SeznamDataTable();
 			GWhereBuilder gWhereBuilder = new GWhereBuilder();
-			gWhereBuilder.Add("ROK", OperatorEnum.Rovno, rok);
-			gWhereBuilder.Add("ICO", OperatorEnum.Rovno, ico);
-			gWhereBuilder.Add("UCS", OperatorEnum.Rovno, ucs);
-			gWhereBuilder.Add("AKTIVITA", OperatorEnum.Rovno, new GInt16(100));
+			gWhereBuilder.Add("ROK", OperatorEnum.Equals, rok);
+			gWhereBuilder.Add("ICO", OperatorEnum.Equals, ico);
+			gWhereBuilder.Add("UCS", OperatorEnum.Equals, ucs);
+			gWhereBuilder.Add("AKTIVITA", OperatorEnum.Equals, new GInt16(100));
 			FillDataTable(seznamDataTable, "SELECT ekosdsr.ROK, ekosdsr.ICO, ekosdsr.UCS, ekosdsr.UROVEN, ekosdsr.DAT_ZMENA, ekosdsr.ZMENU_PROV, ekosdsr.AKTIVITA, ekosdsr.UROVEN2 FROM vas.ekosdsr ekosdsr WHERE ", gWhereBuilder, " ORDER BY ekosdsr.UROVEN");
 			if (seznamDataTable.Count > 0)
 			{
@@ -1001,10 +1001,10 @@ namespace Telvovio.Eko.Server
 			}
 			GEkosmsrDataSet.SeznamDataTable seznamDataTable = new GEkosmsrDataSet.SeznamDataTable();
 			GWhereBuilder gWhereBuilder = new GWhereBuilder();
-			gWhereBuilder.Add("ROK", OperatorEnum.Rovno, gSmlspolDataSet_SeznamRow.rok);
-			gWhereBuilder.Add("ICO", OperatorEnum.Rovno, gSmlspolDataSet_SeznamRow.ico);
-			gWhereBuilder.Add("UCS", OperatorEnum.Rovno, gSmlspolDataSet_SeznamRow.ucs);
-			gWhereBuilder.Add("AKTIVITA", OperatorEnum.Rovno, new GInt16(100));
+			gWhereBuilder.Add("ROK", OperatorEnum.Equals, gSmlspolDataSet_SeznamRow.rok);
+			gWhereBuilder.Add("ICO", OperatorEnum.Equals, gSmlspolDataSet_SeznamRow.ico);
+			gWhereBuilder.Add("UCS", OperatorEnum.Equals, gSmlspolDataSet_SeznamRow.ucs);
+			gWhereBuilder.Add("AKTIVITA", OperatorEnum.Equals, new GInt16(100));
 			FillDataTable(seznamDataTable, "SELECT ekosmsr.ROK, ekosmsr.ICO, ekosmsr.UCS, ekosmsr.UETEX_OD, ekosmsr.UETEX_DO, ekosmsr.TE0_MSK, ekosmsr.TE1_MSK, ekosmsr.TE2_MSK, ekosmsr.TE3_MSK, ekosmsr.TE4_MSK, ekosmsr.UEA_MSK, ekosmsr.UEB_MSK, ekosmsr.UEC_MSK, ekosmsr.UED_MSK, ekosmsr.UEE_MSK, ekosmsr.UEF_MSK, ekosmsr.UEG_MSK, ekosmsr.UEH_MSK, ekosmsr.UEI_MSK, ekosmsr.UEJ_MSK," + (AdrGlobals.RozsirenaUcetniVeta ? " ekosmsr.UEK_MSK, ekosmsr.UEL_MSK, ekosmsr.UEM_MSK, ekosmsr.UEN_MSK, ekosmsr.TE5_MSK, ekosmsr.TE6_MSK, ekosmsr.TE7_MSK, ekosmsr.TE8_MSK, ekosmsr.TE9_MSK," : "") + " ekosmsr.DAT_ZMENA, ekosmsr.ZMENU_PROV, ekosmsr.AKTIVITA, ekosmsr.NKS_MSK, ekosmsr.UETEX2_OD, ekosmsr.UETEX2_DO FROM vas.ekosmsr ekosmsr WHERE ", gWhereBuilder);
 			if (seznamDataTable.Count > 0)
 			{

@@ -18,7 +18,7 @@ namespace Telvovio.Eko.Server
         public IList<GKofspolDto> GetData(GString ico, params GFilter<FilterKofspol>[] filters)
         {
             var where = VytvorWhere(filters);
-            where.Add(new GWhere("kofspol.ico", new GWhereOperatorValue[] { new GWhereOperatorValue(OperatorEnum.Equal, ico), new GWhereOperatorValue(OperatorEnum.Equal, new GString("00000000")) }));
+            where.Add(new GWhere("kofspol.ico", new GWhereOperatorValue[] { new GWhereOperatorValue(OperatorEnum.Equals, ico), new GWhereOperatorValue(OperatorEnum.Equals, new GString("00000000")) }));
             return new GSelectBuilder<GKofspolDto>()
                 .Add("kofspol.kod_pol", "kod_pol")
                 .AddAndLookup("kofspol.typ_pol", "kofctpo.typ_pol_txt")
@@ -99,7 +99,7 @@ namespace Telvovio.Eko.Server
 
         public void RemoveItem(GString kod_pol, GString ico)
         {
-            var rows = GetData(ico, new GFilter<FilterKofspol>(FilterKofspol.kod_pol, OperatorEnum.Equal, kod_pol));
+            var rows = GetData(ico, new GFilter<FilterKofspol>(FilterKofspol.kod_pol, OperatorEnum.Equals, kod_pol));
             if (rows != null && rows.Count == 1)
             {
                 if (rows[0].typ_pol == new GInt16(40))

@@ -43,7 +43,7 @@ namespace Telvovio.Eko.Server {
             //Vycistici podminky
             if (filters.Length > 0 &&  filters[0].FilterId != FilterMajsmajEko.NemajItItemsKtereNemajiMaterialAktivaVSapu)
             {
-                selectBuilder.Where("majsmaj.nks", OperatorEnum.Equal, EkoParams.Nks);
+                selectBuilder.Where("majsmaj.nks", OperatorEnum.Equals, EkoParams.Nks);
             }
 
             selectBuilder.Where(VytvorWhere("majsmaj", filters));

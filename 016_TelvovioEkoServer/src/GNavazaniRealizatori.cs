@@ -65,7 +65,7 @@ namespace Telvovio.Eko.Server
 
             sqlString += "FROM vas.ekoskom k, vas.ginsfun f WHERE ";
             whereBuilder.Add("k.ixs_fun = f.ixs_fun");
-            whereBuilder.Add("k.ico", OperatorEnum.Equal, EkoParams.Ico);
+            whereBuilder.Add("k.ico", OperatorEnum.Equals, EkoParams.Ico);
             // Only active combinations (aktivita 100, priz_kom 10) of active functions that are
             // not service functions (priz_servis 0) are offered.
             whereBuilder.Add("k.aktivita = 100");
@@ -114,7 +114,7 @@ namespace Telvovio.Eko.Server
                 sqlString += "FROM vas.smlvavk v, vas.ekosrea r, vas.ekoskom k, vas.ginsfun f WHERE ";
 
                 whereBuilder.Add("v.cis_real = k.cis_real");
-                whereBuilder.Add("v.ixs_sml_pri", OperatorEnum.Equal, Ixp);
+                whereBuilder.Add("v.ixs_sml_pri", OperatorEnum.Equals, Ixp);
                 whereBuilder.Add("v.ixs_fun_vyriz = k.ixs_fun");
                 whereBuilder.Add("v.ico = r.ico");
                 whereBuilder.Add("r.cis_real = k.cis_real");
@@ -130,7 +130,7 @@ namespace Telvovio.Eko.Server
                 sqlString += "FROM vas.evzvavk v, vas.ekosrea r, vas.ekoskom k, vas.ginsfun f WHERE ";
 
                 whereBuilder.Add("v.cis_real = k.cis_real");
-                whereBuilder.Add("v.ixs_pri", OperatorEnum.Equal, Ixp);
+                whereBuilder.Add("v.ixs_pri", OperatorEnum.Equals, Ixp);
                 whereBuilder.Add("v.ixs_fun_komp = k.ixs_fun");
                 whereBuilder.Add("v.ico = r.ico");
                 whereBuilder.Add("r.cis_real = k.cis_real");
@@ -150,9 +150,9 @@ namespace Telvovio.Eko.Server
                 sqlString += "FROM vas.srvdroz v, vas.ekosrea r, vas.ekoskom k, vas.ginsfun f WHERE ";
 
                 whereBuilder.Add("v.cis_real = k.cis_real");
-                whereBuilder.Add("v.rok", OperatorEnum.Equal, GInt16.Parse(identif[0]));
-                whereBuilder.Add("v.ico", OperatorEnum.Equal, (GString)identif[1]);
-                whereBuilder.Add("v.cislo", OperatorEnum.Equal, (GString)identif[2]);
+                whereBuilder.Add("v.rok", OperatorEnum.Equals, GInt16.Parse(identif[0]));
+                whereBuilder.Add("v.ico", OperatorEnum.Equals, (GString)identif[1]);
+                whereBuilder.Add("v.cislo", OperatorEnum.Equals, (GString)identif[2]);
                 whereBuilder.Add("v.ixs_fun = k.ixs_fun");
                 whereBuilder.Add("v.ico = r.ico");
                 whereBuilder.Add("r.cis_real = k.cis_real");
@@ -399,10 +399,10 @@ namespace Telvovio.Eko.Server
                 {
                     string[] identif = ((string)Ixp).ToString().Split(new char[] { '#' });
                     GWhereBuilder whereBuilder = new GWhereBuilder();
-                    whereBuilder.Add("rok", OperatorEnum.Equal, GInt16.Parse(identif[0]));
-                    whereBuilder.Add("ico", OperatorEnum.Equal, (GString)identif[1]);
-                    whereBuilder.Add("cislo", OperatorEnum.Equal, (GString)identif[2]);
-                    whereBuilder.Add("ixs_fun", OperatorEnum.Equal, realizators.ixs_fun);
+                    whereBuilder.Add("rok", OperatorEnum.Equals, GInt16.Parse(identif[0]));
+                    whereBuilder.Add("ico", OperatorEnum.Equals, (GString)identif[1]);
+                    whereBuilder.Add("cislo", OperatorEnum.Equals, (GString)identif[2]);
+                    whereBuilder.Add("ixs_fun", OperatorEnum.Equals, realizators.ixs_fun);
 
                     // The delete key omits cis_real, so every ADA row for that function on the
                     // record is removed.

@@ -165,10 +165,10 @@ namespace Telvovio.Eko.Server
 				// This is an interval overlap test, not containment: a row matches when its start
 				// is no later than the window end and its end is no earlier than the window start.
 				// It is applied to both the node and its membership link.
-				l_oWhere.Add("ekosose.rokmes_od", OperatorEnum.LessOrEqual, rokMesPlatnostiDo);
-				l_oWhere.Add("ekosose.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesPlatnostiOd);
-				l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.LessOrEqual, rokMesPlatnostiDo);
-				l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesPlatnostiOd);
+				l_oWhere.Add("ekosose.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesPlatnostiDo);
+				l_oWhere.Add("ekosose.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesPlatnostiOd);
+				l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesPlatnostiDo);
+				l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesPlatnostiOd);
 			}
             
 			//vyhledani synovskych uzlu
@@ -240,10 +240,10 @@ namespace Telvovio.Eko.Server
 			{
 				rokMesPlatnostiOd = new GEkoDate((short)rokMesPlatnostiOd.GYear, (short)rokMesPlatnostiOd.GMonth);
 				rokMesPlatnostiDo = new GEkoDate((short)rokMesPlatnostiDo.GYear, (short)rokMesPlatnostiDo.GMonth);
-				l_oWhere.Add("ekosose.rokmes_od", OperatorEnum.LessOrEqual, rokMesPlatnostiDo);
-				l_oWhere.Add("ekosose.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesPlatnostiOd);
-				l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.LessOrEqual, rokMesPlatnostiDo);
-				l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesPlatnostiOd);
+				l_oWhere.Add("ekosose.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesPlatnostiDo);
+				l_oWhere.Add("ekosose.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesPlatnostiOd);
+				l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesPlatnostiDo);
+				l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesPlatnostiOd);
 			}
             
 			//vyhledani synovskych uzlu
@@ -651,13 +651,13 @@ namespace Telvovio.Eko.Server
 			// builder has to join the fragments in order with AND, so nothing may be inserted
 			// outside this sequence.
 			l_oWhere.Add(" EXISTS (SELECT 1 FROM ekovnus,ekosnks WHERE  ekovnus.nks = ekodses.element_ose ");
-			l_oWhere.Add("ekovnus.rokmes_od", OperatorEnum.LessOrEqual, rokMesDo);
-			l_oWhere.Add("ekovnus.rokmes_do", OperatorEnum.GreaterOrEqual, lastmonth);
+			l_oWhere.Add("ekovnus.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesDo);
+			l_oWhere.Add("ekovnus.rokmes_do", OperatorEnum.GreaterThanOrEquals, lastmonth);
 			// The value 699 is excluded on purpose.
-			l_oWhere.Add("ekovnus.uus", OperatorEnum.NotEquals, new GString("699"));
+			l_oWhere.Add("ekovnus.uus", OperatorEnum.Different, new GString("699"));
 			l_oWhere.Add("ekosnks.nks = ekovnus.nks");
-			l_oWhere.Add("ekosnks.rok_od", OperatorEnum.LessOrEqual, new GInt16(rokMesDo.Year));
-			l_oWhere.Add("ekosnks.rok_do", OperatorEnum.GreaterOrEqual, new GInt16(rokMesDo.Year));
+			l_oWhere.Add("ekosnks.rok_od", OperatorEnum.EqualsOrLessThan, new GInt16(rokMesDo.Year));
+			l_oWhere.Add("ekosnks.rok_do", OperatorEnum.GreaterThanOrEquals, new GInt16(rokMesDo.Year));
 			// Only ekosnks rows with priz_pam 10 that are valid in the year of rokMesDo qualify.
 			l_oWhere.Add("ekosnks.priz_pam", OperatorEnum.Equals, new GInt16(10));
 			l_oWhere.Add("ekovnus.aktivita = 100) ");
@@ -686,8 +686,8 @@ namespace Telvovio.Eko.Server
 			{
 				rokMesOd = new GEkoDate((short)rokMesOd.GYear, (short)rokMesOd.GMonth);
 				rokMesDo = new GEkoDate((short)rokMesDo.GYear, (short)rokMesDo.GMonth);
-				l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.LessOrEqual, rokMesDo);
-				l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesOd);
+				l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesDo);
+				l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesOd);
 				// Non-short-circuit OR. The ekovnus restriction applies when either the instance
 				// flag or the caller asks for it. It is added only when both dates are given,
 				// because it needs rokMesDo.
@@ -761,8 +761,8 @@ namespace Telvovio.Eko.Server
 				if(rokMesPlatnosti != null && !rokMesPlatnosti.IsNull)
 				{
 					rokMesPlatnosti = new GEkoDate((short)rokMesPlatnosti.GYear, (short)rokMesPlatnosti.GMonth);
-					l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.LessOrEqual, rokMesPlatnosti);
-					l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesPlatnosti);
+					l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesPlatnosti);
+					l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesPlatnosti);
 				}
 
 				FillDataTable(table, " SELECT "
@@ -788,10 +788,10 @@ namespace Telvovio.Eko.Server
 				if (rokMesPlatnosti != null && !rokMesPlatnosti.IsNull)
 				{
 					rokMesPlatnosti = new GEkoDate((short)rokMesPlatnosti.GYear, (short)rokMesPlatnosti.GMonth);
-					l_oWhere.Add("ekosose.rokmes_od", OperatorEnum.LessOrEqual, rokMesPlatnosti);
-					l_oWhere.Add("ekosose.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesPlatnosti);
-					l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.LessOrEqual, rokMesPlatnosti);
-					l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesPlatnosti);
+					l_oWhere.Add("ekosose.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesPlatnosti);
+					l_oWhere.Add("ekosose.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesPlatnosti);
+					l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesPlatnosti);
+					l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesPlatnosti);
 				}
 
 				FillDataTable(table, "SELECT "
@@ -962,7 +962,7 @@ namespace Telvovio.Eko.Server
 						if(typ_elem == 10)
 							w.Add(column, OperatorEnum.Equals, vals[0]);
 						else
-							w.Add(column, OperatorEnum.NotEquals, vals[0]);
+							w.Add(column, OperatorEnum.Different, vals[0]);
 					}
 					else if(typ_elem == 10)
 						w.AddIn(column, vals);
@@ -1022,10 +1022,10 @@ namespace Telvovio.Eko.Server
 			if(rokMesPlatnosti != null && !rokMesPlatnosti.IsNull)
 			{
 				rokMesPlatnosti = new GEkoDate((short)rokMesPlatnosti.GYear, (short)rokMesPlatnosti.GMonth);
-				l_oWhere.Add("ekosose.rokmes_od", OperatorEnum.LessOrEqual, rokMesPlatnosti);
-				l_oWhere.Add("ekosose.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesPlatnosti);
-				l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.LessOrEqual, rokMesPlatnosti);
-				l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesPlatnosti);
+				l_oWhere.Add("ekosose.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesPlatnosti);
+				l_oWhere.Add("ekosose.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesPlatnosti);
+				l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesPlatnosti);
+				l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesPlatnosti);
 			}
 			l_oWhere.Add("ekosose.typ_ose = ekoctyg.typ_ose");
 			l_oWhere.Add("ekoctyg.aktivita", global::Telvovio.General.OperatorEnum.Equals, new GInt16(100));
@@ -1194,8 +1194,8 @@ namespace Telvovio.Eko.Server
 			{
 				rokMesOd = new GEkoDate((short)rokMesOd.GYear, (short)rokMesOd.GMonth);
 				rokMesDo = new GEkoDate((short)rokMesDo.GYear, (short)rokMesDo.GMonth);
-				l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.LessOrEqual, rokMesDo);
-				l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesOd);
+				l_oWhere.Add("ekodses.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesDo);
+				l_oWhere.Add("ekodses.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesOd);
 				if (m_bEKOVNUStest | UUSexists)
 				{
 					AddEkovnusWhere(l_oWhere, rokMesDo);
@@ -1411,7 +1411,7 @@ namespace Telvovio.Eko.Server
 								{
 									string ks = val.Value.ToString();
 									if(ks.Contains("$"))
-										w.Add("ekoctyg.k_s", OperatorEnum.NotEquals, new GString(ks));
+										w.Add("ekoctyg.k_s", OperatorEnum.Different, new GString(ks));
 									else
 										w.Add("ekoctyg.k_s", OperatorEnum.Contains, new GString(ks + "$%"));
 
@@ -1643,8 +1643,8 @@ namespace Telvovio.Eko.Server
 			if(rokMesPlatnosti != null && !rokMesPlatnosti.IsNull)
 			{
 				rokMesPlatnosti = new GEkoDate((short)rokMesPlatnosti.GYear, (short)rokMesPlatnosti.GMonth);
-				w.Add("ekosose.rokmes_od", OperatorEnum.LessOrEqual, rokMesPlatnosti);
-				w.Add("ekosose.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesPlatnosti);
+				w.Add("ekosose.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesPlatnosti);
+				w.Add("ekosose.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesPlatnosti);
 			}
 
 			GUzlySeskupeniDataSet.SeznamDataTable table = new GUzlySeskupeniDataSet.SeznamDataTable();
@@ -1718,8 +1718,8 @@ namespace Telvovio.Eko.Server
 			if(rokMesPlatnosti != null && !rokMesPlatnosti.IsNull)
 			{
 				rokMesPlatnosti = new GEkoDate((short)rokMesPlatnosti.GYear, (short)rokMesPlatnosti.GMonth);
-				w.Add("ekosose.rokmes_od", OperatorEnum.LessOrEqual, rokMesPlatnosti);
-				w.Add("ekosose.rokmes_do", OperatorEnum.GreaterOrEqual, rokMesPlatnosti);
+				w.Add("ekosose.rokmes_od", OperatorEnum.EqualsOrLessThan, rokMesPlatnosti);
+				w.Add("ekosose.rokmes_do", OperatorEnum.GreaterThanOrEquals, rokMesPlatnosti);
 			}
 
 			GUzlySeskupeniDataSet.SeznamDataTable table = new GUzlySeskupeniDataSet.SeznamDataTable();

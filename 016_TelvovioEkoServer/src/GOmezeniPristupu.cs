@@ -19,18 +19,18 @@ namespace Telvovio.Eko.Server
       var tab = new GEkosdrrDataSet().Seznam;
 
       var wb = new GWhereBuilder();
-      wb.Add("ROK", OperatorEnum.Rovno, rok);
+      wb.Add("ROK", OperatorEnum.Equals, rok);
 
       if (ico != "" && ucs != "")
       {
-        wb.Add("ekosdrr.ICO", OperatorEnum.Rovno, ico);
-        wb.Add("ekosdrr.UCS", OperatorEnum.Rovno, ucs);
+        wb.Add("ekosdrr.ICO", OperatorEnum.Equals, ico);
+        wb.Add("ekosdrr.UCS", OperatorEnum.Equals, ucs);
         //#19658: zobrazují se jen aktivní vazby DRD
-        wb.Add("ekosdrr.AKTIVITA", OperatorEnum.Rovno, new GInt16(100));
+        wb.Add("ekosdrr.AKTIVITA", OperatorEnum.Equals, new GInt16(100));
       }
 
       if (drd != null)
-        wb.Add("ekosdrr.drd", OperatorEnum.Rovno, drd);
+        wb.Add("ekosdrr.drd", OperatorEnum.Equals, drd);
 
       string sel = "SELECT ekosdrr.drd," + (textDrd ? " ekocdrd.drd_txt drd_txt," : "")+" ekosdrr.uea_0, ekosdrr.uea_1, ekosdrr.ueb_0, ekosdrr.ueb_1, ekosdrr.uec_0, ekosdrr.uec_1, ekosdrr.ued_0, ekosdrr.ued_1, ekosdrr.uee_0, ekosdrr.uee_1, ekosdrr.uef_0, ekosdrr.uef_1, ekosdrr.ueg_0, ekosdrr.ueg_1, ekosdrr.ueh_0, ekosdrr.ueh_1, ekosdrr.uei_0, ekosdrr.uei_1, ekosdrr.uej_0, ekosdrr.uej_1, ekosdrr.te0_0, ekosdrr.te0_1, ekosdrr.te1_0, ekosdrr.te1_1, ekosdrr.te2_0, ekosdrr.te2_1, ekosdrr.te3_0, ekosdrr.te3_1, ekosdrr.te4_0, ekosdrr.te4_1 ";
       if (RozsirenaUcetniVeta)
@@ -46,11 +46,11 @@ namespace Telvovio.Eko.Server
     {
       var tab = new System.Data.DataTable();
       var wb = new GWhereBuilder();
-      wb.Add("ekosdrr.ROK", OperatorEnum.Rovno, rok);
-      wb.Add("ekosdrr.ICO", OperatorEnum.Rovno, ico);
-      wb.Add("ekosdrr.UCS", OperatorEnum.Rovno, ucs);
+      wb.Add("ekosdrr.ROK", OperatorEnum.Equals, rok);
+      wb.Add("ekosdrr.ICO", OperatorEnum.Equals, ico);
+      wb.Add("ekosdrr.UCS", OperatorEnum.Equals, ucs);
       //#19658
-      wb.Add("ekosdrr.AKTIVITA", OperatorEnum.Rovno, new GInt16(100));
+      wb.Add("ekosdrr.AKTIVITA", OperatorEnum.Equals, new GInt16(100));
 
       //#27543 - v agendě Eko Vazby jsou dvakrát uvedené stejné druhy dokladu
       // vytahuju všechny druhy dokladu, které nejsou v ekosdrr pro daný rok, ičo a ucs
@@ -216,10 +216,10 @@ namespace Telvovio.Eko.Server
       var tab = new System.Data.DataTable();
 
       var wb = new GWhereBuilder();
-      wb.Add("ROK", OperatorEnum.Rovno, rok);
-      wb.Add("ICO", OperatorEnum.Rovno, ico);
-      wb.Add("UCS", OperatorEnum.Rovno, ucs);
-      wb.Add("DRD", OperatorEnum.Rovno, drd);
+      wb.Add("ROK", OperatorEnum.Equals, rok);
+      wb.Add("ICO", OperatorEnum.Equals, ico);
+      wb.Add("UCS", OperatorEnum.Equals, ucs);
+      wb.Add("DRD", OperatorEnum.Equals, drd);
       FillDataTable(tab, "SELECT ekosdrr.drd FROM vas.ekosdrr ekosdrr WHERE ", wb, " ORDER BY ekosdrr.drd");
 
       bool returnOut = false;
@@ -234,9 +234,9 @@ namespace Telvovio.Eko.Server
       var tab = new GEkosdsrDataSet.SeznamDataTable();
 
       var wb = new GWhereBuilder();
-      wb.Add("ROK", OperatorEnum.Rovno, rok);
-      wb.Add("ICO", OperatorEnum.Rovno, ico);
-      wb.Add("UCS", OperatorEnum.Rovno, ucs);
+      wb.Add("ROK", OperatorEnum.Equals, rok);
+      wb.Add("ICO", OperatorEnum.Equals, ico);
+      wb.Add("UCS", OperatorEnum.Equals, ucs);
       FillDataTable(tab, "SELECT ekosdsr.ROK, ekosdsr.ICO, ekosdsr.UCS, ekosdsr.UROVEN, ekosdsr.DAT_ZMENA, ekosdsr.ZMENU_PROV, ekosdsr.AKTIVITA FROM vas.ekosdsr ekosdsr WHERE ", wb, " ORDER BY ekosdsr.UROVEN");
 
       bool returnOut = false;

@@ -48,15 +48,15 @@ namespace Telvovio.Eko.Server
         GSelectBuilder builder = new GSelectBuilder<GEkosdrrDto>().Distinct();
 
         GWhereBuilder where = new GWhereBuilder();
-        where.Add("ekosdrr.ROK", OperatorEnum.Equal, rok);
-        where.Add("ekosdrr.ICO", OperatorEnum.Equal, ico);
-        where.Add("ekosdrr.AKTIVITA", OperatorEnum.Equal, (GInt16)100);
+        where.Add("ekosdrr.ROK", OperatorEnum.Equals, rok);
+        where.Add("ekosdrr.ICO", OperatorEnum.Equals, ico);
+        where.Add("ekosdrr.AKTIVITA", OperatorEnum.Equals, (GInt16)100);
 
         // projdi filtry
         foreach (GFilter<FilterOmezeniPristupu> filter in rq.Filters)
         {
           if (filter.FilterId == FilterOmezeniPristupu.ucs)
-            where.Add("ekosdrr.ucs", OperatorEnum.Equal, filter.Value);
+            where.Add("ekosdrr.ucs", OperatorEnum.Equals, filter.Value);
         }
 
         //Aby se nacetlo i drd_txt z ekocdrd
@@ -473,8 +473,8 @@ namespace Telvovio.Eko.Server
     {
       GEkosucs ekosucs = new GEkosucs();
       List<GFilter<FilterEkosucs>> filtry = new List<GFilter<FilterEkosucs>>();
-      filtry.Add(new GFilter<FilterEkosucs>(FilterEkosucs.ico, OperatorEnum.Equal, EkoParams.Ico));
-      filtry.Add(new GFilter<FilterEkosucs>(FilterEkosucs.IcoAktivita, OperatorEnum.Equal, (GInt16)100));
+      filtry.Add(new GFilter<FilterEkosucs>(FilterEkosucs.ico, OperatorEnum.Equals, EkoParams.Ico));
+      filtry.Add(new GFilter<FilterEkosucs>(FilterEkosucs.IcoAktivita, OperatorEnum.Equals, (GInt16)100));
 
       //CONTROLSLOGICFIX: nemám spuštěnou transakci -> GetData bez transakce
       GEkosucsDataSet.SeznamDataTable dt = ekosucs.GetData(filtry.ToArray(), false);

@@ -75,7 +75,7 @@ namespace Telvovio.Eko.Server
                     .From("vas.uctdroz")
                     .OrderBy($"{nameof(PKontrolaDto.datZmena)} DESC")
                     .Where(new GWhereBuilder(
-                        new GWhere("ixs_roz", OperatorEnum.EqualTo, id)
+                        new GWhere("ixs_roz", OperatorEnum.Equals, id)
                     ))
                     .Execute<PKontrolaDto>(cache.RawDatabase).First()
                     .datZmena;
@@ -116,7 +116,7 @@ namespace Telvovio.Eko.Server
                     .Add("uctdroz.uroven_kon", nameof(PKontrolaDataDto.u))
                     .From("vas.uctdroz uctdroz")
                     .Where(new GWhereBuilder(
-                        new GWhere("uctdroz.ixs_roz", OperatorEnum.EqualTo, id)
+                        new GWhere("uctdroz.ixs_roz", OperatorEnum.Equals, id)
                     ));
                 // Runs the version check once per call here. GetData and LoadSettings run it
                 // again, so all three read the same database state.
@@ -196,7 +196,7 @@ namespace Telvovio.Eko.Server
                     .Add("ekodsax.vyjimka", nameof(GEkodsaxDto.vyjimka))
                     .From("vas.ekodsax ekodsax")
                     .Where(new GWhereBuilder(
-                        new GWhere("ekodsax.ixs_sax", OperatorEnum.EqualTo, cfuId)
+                        new GWhere("ekodsax.ixs_sax", OperatorEnum.Equals, cfuId)
                     ));
                 // Account numbers are trimmed before use as keys. If two rows trim to the same
                 // account, the later row's exception wins.
@@ -228,7 +228,7 @@ namespace Telvovio.Eko.Server
                     .Add("ekosvax.kontrola_ext", nameof(GEkosvaxDto.kontrola_ext))
                     .From("vas.ekosvax ekosvax")
                     .Where(new GWhereBuilder(
-                        new GWhere("ekosvax.ixs_sax", OperatorEnum.EqualTo, cfuId)
+                        new GWhere("ekosvax.ixs_sax", OperatorEnum.Equals, cfuId)
                     ));
                 if (IsExtendedDataSentence)
                 {
@@ -319,7 +319,7 @@ namespace Telvovio.Eko.Server
                     .Add("ekodico.cfu", nameof(POrgSettingsLoadDto.c))
                     .From("vas.ekodico ekodico")
                     .Where(new GWhereBuilder(
-                        new GWhere("ekodico.ixs_sax", OperatorEnum.EqualTo, cfuId)
+                        new GWhere("ekodico.ixs_sax", OperatorEnum.Equals, cfuId)
                     ));
                 var orgSettingsRaw = selectBuilder.Execute<POrgSettingsLoadDto>(cache.RawDatabase).ToList();
                 result.orgSettings = new Dictionary<GString, Dictionary<GInt16, POrgSettings>>();

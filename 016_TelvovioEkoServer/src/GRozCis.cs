@@ -32,7 +32,7 @@ namespace Telvovio.Eko.Server
 
             if (maxDelka != null && !maxDelka.IsNull)
             {
-                whereAnd.Add("e.delka", OperatorEnum.LessOrEqual, maxDelka);
+                whereAnd.Add("e.delka", OperatorEnum.EqualsOrLessThan, maxDelka);
             }
 
             string sqlSelect = "";
@@ -497,7 +497,7 @@ namespace Telvovio.Eko.Server
 
             whereBuilder.Add("ixs_rci", OperatorEnum.Equals, ixsRci);
             whereBuilder.Add("aktivita", OperatorEnum.LessThan, (GInt16)900);
-            whereBuilder.Add("rok", OperatorEnum.NotEquals, EkoParams.Rok);
+            whereBuilder.Add("rok", OperatorEnum.Different, EkoParams.Rok);
             string sqlSelect = " SELECT DISTINCT rok from vas.ekodrci";
 
             FillDataTable(dt, sqlSelect, whereBuilder, " ORDER BY rok DESC");
@@ -668,8 +668,8 @@ namespace Telvovio.Eko.Server
             whereAnd.Add("v.ixs_rci", OperatorEnum.Equals, ixs_rci);
             whereAnd.Add("v.aktivita", OperatorEnum.Equals, (GInt16)GEkovrcc.RecordStatus.Povolena);
             whereAnd.Add("v.id_sci = c.id_sci");
-            whereAnd.Add("v.rok_od", OperatorEnum.LessOrEqual, EkoParams.Rok);
-            whereAnd.Add("v.rok_do", OperatorEnum.GreaterOrEqual, EkoParams.Rok);
+            whereAnd.Add("v.rok_od", OperatorEnum.EqualsOrLessThan, EkoParams.Rok);
+            whereAnd.Add("v.rok_do", OperatorEnum.GreaterThanOrEquals, EkoParams.Rok);
             FillDataTable(dt, sqlSelect, whereAnd, " ORDER BY nazev_sci");
 
             return dt;

@@ -31,8 +31,8 @@ namespace Telvovio.Eko.Server
                 wb.Add(" s.ueb_reg = a.ueb_reg");
                 wb.Add("s.ktg_ueab = c.ktg_ueab");
                 wb.Add(" s.aktivita < 900 ");
-                wb.Add("s.ico", OperatorEnum.Equal, EkoParams.Ico);
-                wb.Add("s.ucs", OperatorEnum.Equal, EkoParams.Ucs);
+                wb.Add("s.ico", OperatorEnum.Equals, EkoParams.Ico);
+                wb.Add("s.ucs", OperatorEnum.Equals, EkoParams.Ucs);
         
                 foreach (var filter in rq.Filters)
                 {
@@ -41,16 +41,16 @@ namespace Telvovio.Eko.Server
                         switch (filter.FilterId)
                         {
                             case FilterKombinaceSuAuEnum.uea:
-                                wb.Add("s.uea", OperatorEnum.Equal, filter.Value);
+                                wb.Add("s.uea", OperatorEnum.Equals, filter.Value);
                                 break;
                             case FilterKombinaceSuAuEnum.ueb:
-                                wb.Add("s.ueb", OperatorEnum.Equal, filter.Value);
+                                wb.Add("s.ueb", OperatorEnum.Equals, filter.Value);
                                 break;
                             case FilterKombinaceSuAuEnum.RokOd:
-                                wb.Add("s.rok_od", OperatorEnum.GtE, filter.Value);
+                                wb.Add("s.rok_od", OperatorEnum.GreaterThanOrEquals, filter.Value);
                                 break;
                             case FilterKombinaceSuAuEnum.RokDo:
-                                wb.Add("s.rok_do", OperatorEnum.LtE, filter.Value);
+                                wb.Add("s.rok_do", OperatorEnum.EqualsOrLessThan, filter.Value);
                                 break;
                         }
 
@@ -236,8 +236,8 @@ namespace Telvovio.Eko.Server
             try
             {
                 GWhereBuilder wb = new GWhereBuilder();
-                wb.Add("a.ico", OperatorEnum.Equal, EkoParams.Ico);
-                wb.Add("a.ucs", OperatorEnum.Equal, EkoParams.Ucs);
+                wb.Add("a.ico", OperatorEnum.Equals, EkoParams.Ico);
+                wb.Add("a.ucs", OperatorEnum.Equals, EkoParams.Ucs);
 
                 foreach (var filter in rq.Filters)
                 {
@@ -536,9 +536,9 @@ namespace Telvovio.Eko.Server
             try
             {
                 GWhereBuilder wb = new GWhereBuilder();
-                wb.Add("ico", OperatorEnum.Equal, EkoParams.Ico);
-                wb.Add("ucs", OperatorEnum.Equal, EkoParams.Ucs);
-                wb.Add("aktivita", OperatorEnum.Equal, new GInt16(100));
+                wb.Add("ico", OperatorEnum.Equals, EkoParams.Ico);
+                wb.Add("ucs", OperatorEnum.Equals, EkoParams.Ucs);
+                wb.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
 
                 string select = "SELECT uea_reg, ueb_reg, popis, aktivita FROM vas.uctdtra";
                 List<GUctdtraDto> data = FillDto<GUctdtraDto>(select, wb, " ORDER BY uea_reg, ueb_reg");
@@ -616,8 +616,8 @@ namespace Telvovio.Eko.Server
         {
 
             GWhereBuilder bld = new GWhereBuilder();
-            bld.Add("ico", OperatorEnum.Equal, EkoParams.Ico);
-            bld.Add("rok", OperatorEnum.Equal, EkoParams.Rok);
+            bld.Add("ico", OperatorEnum.Equals, EkoParams.Ico);
+            bld.Add("rok", OperatorEnum.Equals, EkoParams.Rok);
             bld.AddIn("s_uzo", new GInt16(330), new GInt16(500));
 
             return SelectImmediateInt32("SELECT count(*) from vas.uctvude", bld) > 0;
@@ -627,9 +627,9 @@ namespace Telvovio.Eko.Server
         public bool Trans_ExistujiPocatecniStavyUctdxma()
         {
             GWhereBuilder bld = new GWhereBuilder();
-            bld.Add("ico", OperatorEnum.Equal, EkoParams.Ico);
-            bld.Add("rok", OperatorEnum.Equal, EkoParams.Rok);
-            bld.Add("drd", OperatorEnum.Equal, new GInt16(1));
+            bld.Add("ico", OperatorEnum.Equals, EkoParams.Ico);
+            bld.Add("rok", OperatorEnum.Equals, EkoParams.Rok);
+            bld.Add("drd", OperatorEnum.Equals, new GInt16(1));
 
             return SelectImmediateInt32("SELECT count(*) from vas.uctdxma", bld) > 0;
         }

@@ -80,21 +80,21 @@ namespace Telvovio.Eko.Server
         {
             GWhereBuilder whereBldr = new GWhereBuilder();
             if (filterNaRok)
-                whereBldr.Add("ROK", OperatorEnum.AT, rok);
+                whereBldr.Add("ROK", OperatorEnum.Equals, rok);
 
             bool ucs = UcsCleneni(ico);
             string table = "";
             if(ucs)
             {
                 if (ucsNks != null)
-                    whereBldr.Add("ucs", OperatorEnum.AT, ucsNks);
+                    whereBldr.Add("ucs", OperatorEnum.Equals, ucsNks);
 
                 table = "uctvroz";
             }
             else
             {
                 if (ucsNks != null)
-                    whereBldr.Add("nks", OperatorEnum.AT, ucsNks);
+                    whereBldr.Add("nks", OperatorEnum.Equals, ucsNks);
 
                 table = "uctvrns";
             }
@@ -230,7 +230,7 @@ namespace Telvovio.Eko.Server
             DataTable table = new DataTable();
 
             GWhereBuilder whereBldr = new GWhereBuilder();
-            whereBldr.Add("ICO", OperatorEnum.AT, ico);
+            whereBldr.Add("ICO", OperatorEnum.Equals, ico);
             FillDataTable(table, "SELECT ekosico.priz_roz FROM vas.ekosico ekosico WHERE ", whereBldr);
 
             return table.Rows[0][0].ToString() == "0";
@@ -246,11 +246,11 @@ namespace Telvovio.Eko.Server
             GUctvrozDataSet.SeznamDataTable result = new GUctvrozDataSet().Seznam;
 
             GWhereBuilder whereBldr = new GWhereBuilder();
-            whereBldr.Add("uctvroz.ICO", OperatorEnum.AT, ico);
-            whereBldr.Add("uctvroz.ROK", OperatorEnum.AT, rok);
+            whereBldr.Add("uctvroz.ICO", OperatorEnum.Equals, ico);
+            whereBldr.Add("uctvroz.ROK", OperatorEnum.Equals, rok);
             if (ixs_roz != "")
             {
-                whereBldr.Add("uctvroz.IXS_ROZ", OperatorEnum.AT, ixs_roz);
+                whereBldr.Add("uctvroz.IXS_ROZ", OperatorEnum.Equals, ixs_roz);
             }
 
             FillDataTable(result, "SELECT uctvroz.ixs_roz ixs_roz, uctvroz.ico ico, uctvroz.ucs ucs, " +
@@ -271,11 +271,11 @@ namespace Telvovio.Eko.Server
             GUctvrozDataSet.SeznamDataTable result = new GUctvrozDataSet().Seznam;
 
             GWhereBuilder whereBldr = new GWhereBuilder();
-            whereBldr.Add("uctvrns.ICO", OperatorEnum.AT, ico);
-            whereBldr.Add("uctvrns.ROK", OperatorEnum.AT, rok);
+            whereBldr.Add("uctvrns.ICO", OperatorEnum.Equals, ico);
+            whereBldr.Add("uctvrns.ROK", OperatorEnum.Equals, rok);
             if (ixs_roz != "")
             {
-                whereBldr.Add("uctvrns.IXS_ROZ", OperatorEnum.AT, ixs_roz);
+                whereBldr.Add("uctvrns.IXS_ROZ", OperatorEnum.Equals, ixs_roz);
             }
 
             FillDataTable(result, "SELECT uctvrns.ixs_roz ixs_roz, uctvrns.ico ico, uctvrns.nks ucs, " +
@@ -304,9 +304,9 @@ namespace Telvovio.Eko.Server
 
 
             GWhereBuilder whereBldr = new GWhereBuilder();
-            whereBldr.Add("ICO", OperatorEnum.AT, vlastnickaVazba.ico);
-            whereBldr.Add("UCS", OperatorEnum.AT, vlastnickaVazba.ucs);
-            whereBldr.Add("ROK", OperatorEnum.AT, vlastnickaVazba.rok);
+            whereBldr.Add("ICO", OperatorEnum.Equals, vlastnickaVazba.ico);
+            whereBldr.Add("UCS", OperatorEnum.Equals, vlastnickaVazba.ucs);
+            whereBldr.Add("ROK", OperatorEnum.Equals, vlastnickaVazba.rok);
 
             if (ExistenceVlastnickeVazbyUcs(vlastnickaVazba))
             {
@@ -334,9 +334,9 @@ namespace Telvovio.Eko.Server
 
 
             GWhereBuilder whereBldr = new GWhereBuilder();
-            whereBldr.Add("ICO", OperatorEnum.AT, vlastnickaVazba.ico);
-            whereBldr.Add("NKS", OperatorEnum.AT, vlastnickaVazba.ucs);
-            whereBldr.Add("ROK", OperatorEnum.AT, vlastnickaVazba.rok);
+            whereBldr.Add("ICO", OperatorEnum.Equals, vlastnickaVazba.ico);
+            whereBldr.Add("NKS", OperatorEnum.Equals, vlastnickaVazba.ucs);
+            whereBldr.Add("ROK", OperatorEnum.Equals, vlastnickaVazba.rok);
 
             if (ExistenceVlastnickeVazbyNks(vlastnickaVazba))
             {
@@ -370,9 +370,9 @@ namespace Telvovio.Eko.Server
             GWhereBuilder whereBldr = new GWhereBuilder();
             DataTable result = new DataTable();
 
-            whereBldr.Add("ICO", OperatorEnum.AT, vlastnickaVazba.ico);
-            whereBldr.Add("UCS", OperatorEnum.AT, vlastnickaVazba.ucs);
-            whereBldr.Add("ROK", OperatorEnum.AT, vlastnickaVazba.rok);
+            whereBldr.Add("ICO", OperatorEnum.Equals, vlastnickaVazba.ico);
+            whereBldr.Add("UCS", OperatorEnum.Equals, vlastnickaVazba.ucs);
+            whereBldr.Add("ROK", OperatorEnum.Equals, vlastnickaVazba.rok);
 
             FillDataTable(result, "SELECT uctvroz.ixs_roz FROM vas.uctvroz uctvroz WHERE ", whereBldr);
 
@@ -394,9 +394,9 @@ namespace Telvovio.Eko.Server
             GWhereBuilder whereBldr = new GWhereBuilder();
             DataTable result = new DataTable();
 
-            whereBldr.Add("ICO", OperatorEnum.AT, vlastnickaVazba.ico);
-            whereBldr.Add("NKS", OperatorEnum.AT, vlastnickaVazba.ucs);
-            whereBldr.Add("ROK", OperatorEnum.AT, vlastnickaVazba.rok);
+            whereBldr.Add("ICO", OperatorEnum.Equals, vlastnickaVazba.ico);
+            whereBldr.Add("NKS", OperatorEnum.Equals, vlastnickaVazba.ucs);
+            whereBldr.Add("ROK", OperatorEnum.Equals, vlastnickaVazba.rok);
 
             FillDataTable(result, "SELECT uctvrns.ixs_roz FROM vas.uctvrns uctvrns WHERE ", whereBldr);
 
@@ -483,7 +483,7 @@ namespace Telvovio.Eko.Server
                                 {
                                     if (dr.poradi > 1)
                                     {
-                                        where.Add("ekoscfu." + s, OperatorEnum.EQ, dr.poradi);
+                                        where.Add("ekoscfu." + s, OperatorEnum.Equals, dr.poradi);
                                     }
                                 }
                                 break;
@@ -492,11 +492,11 @@ namespace Telvovio.Eko.Server
                                 {
                                     if (dr.aktivita_uct == 1)
                                     {
-                                        where.Add($"uctdroz.{s}", OperatorEnum.LT, new GInt16(900));
+                                        where.Add($"uctdroz.{s}", OperatorEnum.LessThan, new GInt16(900));
                                     }
                                     else
                                     {
-                                        where.Add($"uctdroz.{s}", OperatorEnum.EQ, dr.aktivita_uct);
+                                        where.Add($"uctdroz.{s}", OperatorEnum.Equals, dr.aktivita_uct);
                                     }
                                 }
                                 break;
@@ -505,24 +505,24 @@ namespace Telvovio.Eko.Server
                                 {
                                     if (dr.aktivita_roz == 1)
                                     {
-                                        where.Add($"uctdroz.{s}", OperatorEnum.LT, new GInt16(900));
+                                        where.Add($"uctdroz.{s}", OperatorEnum.LessThan, new GInt16(900));
                                     }
                                     else
                                     {
-                                        where.Add($"uctdroz.{s}", OperatorEnum.EQ, dr.aktivita_roz);
+                                        where.Add($"uctdroz.{s}", OperatorEnum.Equals, dr.aktivita_roz);
                                     }
                                 }
                                 break;
                             case "priz_nekumul":
                                 if (!dr.priz_nekumul.IsNull)
                                 {
-                                    where.Add("uctdroz." + s, OperatorEnum.EQ, dr.priz_nekumul);
+                                    where.Add("uctdroz." + s, OperatorEnum.Equals, dr.priz_nekumul);
                                 }
                                 break;
                             default:
                                 if (s1.ToString().Trim().Length > 0)
                                 {
-                                    where.Add("uctdroz." + s, OperatorEnum.EQ, new GString(s1));
+                                    where.Add("uctdroz." + s, OperatorEnum.Equals, new GString(s1));
                                 }
                                 break;
                         }
@@ -546,32 +546,32 @@ namespace Telvovio.Eko.Server
                                 {
                                     if (drmin.poradi > 1)
                                     {
-                                        where.Add("ekoscfu." + s, OperatorEnum.GE, drmin.poradi);
+                                        where.Add("ekoscfu." + s, OperatorEnum.GreaterThanOrEquals, drmin.poradi);
                                     }
                                     if (drmax.poradi > 0)
                                     {
-                                        where.Add("ekoscfu." + s, OperatorEnum.LE, drmax.poradi);
+                                        where.Add("ekoscfu." + s, OperatorEnum.EqualsOrLessThan, drmax.poradi);
                                     }
                                 }
                                 break;
                             case Udaje.nazev:
                                 if (!drmin.nazev.IsNull)
                                 {
-                                    where.Add("lower (uctdroz.nazev)", OperatorEnum.LIKE, drmin.nazev);
+                                    where.Add("lower (uctdroz.nazev)", OperatorEnum.Like, drmin.nazev);
                                     where[where.Count - 1].SetTextWhere(where[where.Count - 1].Where.Replace($"LIKE '", $"LIKE '%").ToLower());
                                 }
                                 break;
                             case "popis":
                                 if (!drmin.popis.IsNull)
                                 {
-                                    where.Add("lower (uctdroz.popis)", OperatorEnum.LIKE, drmin.popis);
+                                    where.Add("lower (uctdroz.popis)", OperatorEnum.Like, drmin.popis);
                                     where[where.Count - 1].SetTextWhere(where[where.Count - 1].Where.Replace($"LIKE '", $"LIKE '%").ToLower());
                                 }
                                 break;
                             case Udaje.aktivita_uct:
                                 if (!drmin.aktivita_uct.IsNull)
                                 {
-                                    where.Add("uctdroz." + s, OperatorEnum.EQ, drmin.aktivita_uct);
+                                    where.Add("uctdroz." + s, OperatorEnum.Equals, drmin.aktivita_uct);
                                 }
                                 else
                                 {
@@ -581,7 +581,7 @@ namespace Telvovio.Eko.Server
                             case Udaje.aktivita_roz:
                                 if (!drmin.aktivita_roz.IsNull)
                                 {
-                                    where.Add("uctdroz." + s, OperatorEnum.EQ, drmin.aktivita_roz);
+                                    where.Add("uctdroz." + s, OperatorEnum.Equals, drmin.aktivita_roz);
                                 }
                                 else
                                 {
@@ -591,19 +591,19 @@ namespace Telvovio.Eko.Server
                             case "priz_nekumul":
                                 if (!drmin.priz_nekumul.IsNull)
                                 {
-                                    where.Add("uctdroz." + s, OperatorEnum.EQ, drmin.priz_nekumul);
+                                    where.Add("uctdroz." + s, OperatorEnum.Equals, drmin.priz_nekumul);
                                 }
                                 break;
                             case Udaje.dat_zmena:
                                 if (!drmin.dat_zmena.IsNull)
                                 {
-                                    where.Add("uctdroz." + s, OperatorEnum.GE, GDateTime.Parse(drmin.dat_zmena));
+                                    where.Add("uctdroz." + s, OperatorEnum.GreaterThanOrEquals, GDateTime.Parse(drmin.dat_zmena));
                                 }
                                 if (!drmax.dat_zmena.IsNull)
                                 {
                                     DateTime today = (DateTime)drmax.dat_zmena;
                                     drmax.dat_zmena = new GDateTime(new DateTime(today.Year, today.Month, today.Day, 23, 59, 59));
-                                    where.Add("uctdroz." + s, OperatorEnum.LE, GDateTime.Parse(drmax.dat_zmena));
+                                    where.Add("uctdroz." + s, OperatorEnum.EqualsOrLessThan, GDateTime.Parse(drmax.dat_zmena));
                                 }
                                 break;
                             case Udaje.zmenu_prov:
@@ -622,11 +622,11 @@ namespace Telvovio.Eko.Server
                                 {
                                     if (s1.ToString().Trim().Length > 0)
                                     {
-                                        where.Add("uctdroz." + s, OperatorEnum.GE, new GString(s1));
+                                        where.Add("uctdroz." + s, OperatorEnum.GreaterThanOrEquals, new GString(s1));
                                     }
                                     if (s2.ToString().Trim().Length > 0)
                                     {
-                                        where.Add("uctdroz." + s, OperatorEnum.LE, new GString(s2));
+                                        where.Add("uctdroz." + s, OperatorEnum.EqualsOrLessThan, new GString(s2));
                                     }
                                 }
                                 break;
@@ -635,8 +635,8 @@ namespace Telvovio.Eko.Server
                 }
             }
 
-            where.Add("uctdroz.ixs_roz", OperatorEnum.EQ, ixsRoz);
-            where.Add("ekoscfu.cfu", OperatorEnum.EQ, cfu);
+            where.Add("uctdroz.ixs_roz", OperatorEnum.Equals, ixsRoz);
+            where.Add("ekoscfu.cfu", OperatorEnum.Equals, cfu);
 
             var filterWhere = " " + where +
                 " and" +
@@ -787,9 +787,9 @@ namespace Telvovio.Eko.Server
             GWhereBuilder whereBldr = new GWhereBuilder();
             DataTable result = new DataTable();
 
-            whereBldr.Add("xuete", OperatorEnum.AT, datarow.xuete);
-            whereBldr.Add("ixs_roz", OperatorEnum.AT, datarow.ixs_roz);
-            whereBldr.Add("uroven_kon", OperatorEnum.AT, datarow.uroven_kon);
+            whereBldr.Add("xuete", OperatorEnum.Equals, datarow.xuete);
+            whereBldr.Add("ixs_roz", OperatorEnum.Equals, datarow.ixs_roz);
+            whereBldr.Add("uroven_kon", OperatorEnum.Equals, datarow.uroven_kon);
 
             FillDataTable(result, "SELECT uctdroz.ixs_roz FROM vas.uctdroz uctdroz WHERE ", whereBldr);
 
@@ -812,9 +812,9 @@ namespace Telvovio.Eko.Server
         {
             GWhereBuilder whereBldr = new GWhereBuilder();
             GUctdrozMoreDataSet.SeznamDataTable result = new GUctdrozMoreDataSet().Seznam;
-            whereBldr.Add("xuete", OperatorEnum.AT, xuete);
-            whereBldr.Add("ixs_roz", OperatorEnum.AT, ixsRoz);
-            whereBldr.Add("uroven_kon", OperatorEnum.AT, urovenKon);
+            whereBldr.Add("xuete", OperatorEnum.Equals, xuete);
+            whereBldr.Add("ixs_roz", OperatorEnum.Equals, ixsRoz);
+            whereBldr.Add("uroven_kon", OperatorEnum.Equals, urovenKon);
 
             FillDataTable(result, UctdrozSelectString() + ", uctdroz.popis FROM vas.uctdroz uctdroz WHERE ", whereBldr);
             return result;
@@ -832,9 +832,9 @@ namespace Telvovio.Eko.Server
             GWhereBuilder whereBldr = new GWhereBuilder();
             GUctdrozMoreDataSet.SeznamDataTable result = new GUctdrozMoreDataSet().Seznam;
             whereBldr.AddIn("uea", ueaIn.Split(','));
-            whereBldr.Add("ixs_roz", OperatorEnum.AT, ixsRoz);
-            whereBldr.Add("uroven_kon", OperatorEnum.AT, urovenKon);
-            whereBldr.Add("ueb", OperatorEnum.LIKEEXACT, new GString("%X%"));
+            whereBldr.Add("ixs_roz", OperatorEnum.Equals, ixsRoz);
+            whereBldr.Add("uroven_kon", OperatorEnum.Equals, urovenKon);
+            whereBldr.Add("ueb", OperatorEnum.Like, new GString("%X%"));
 
             FillDataTable(result, UctdrozSelectString() + ", uctdroz.popis FROM vas.uctdroz uctdroz WHERE ", whereBldr, " ORDER BY uctdroz.uea, uctdroz.ueb");
             return result;
@@ -870,10 +870,10 @@ namespace Telvovio.Eko.Server
         public DataTable Trans_NapovedaProItem(GString ixsRoz, GEkoCfuItem item, params GFilter<FilterNapovedaRozvrhu>[] filters)
         {
             GWhereBuilder where = new GWhereBuilder();
-            where.Add(Udaje.ixs_roz, OperatorEnum.EQ, ixsRoz);
-            where.Add(Udaje.uroven_kon, OperatorEnum.EQ, item.Uroven);
+            where.Add(Udaje.ixs_roz, OperatorEnum.Equals, ixsRoz);
+            where.Add(Udaje.uroven_kon, OperatorEnum.Equals, item.Uroven);
             where.Add(DbFunctions.IsNotNullOrSpace(item.DbNazev));
-            where.Add(item.DbNazev, OperatorEnum.LIKEEXACT, new GString("%X%"));
+            where.Add(item.DbNazev, OperatorEnum.Like, new GString("%X%"));
             foreach (var filter in filters)
             {
                 if (filter.FilterId == FilterNapovedaRozvrhu.Aktivita)
@@ -928,14 +928,14 @@ namespace Telvovio.Eko.Server
                                 {
                                     if (dr.poradi > 1)
                                     {
-                                        where.Add("ekoscfu." + s, OperatorEnum.EQ, dr.poradi);
+                                        where.Add("ekoscfu." + s, OperatorEnum.Equals, dr.poradi);
                                     }
                                 }
                                 break;
                             default:
                                 if (s1.ToString().Trim().Length > 0)
                                 {
-                                    where.Add("h." + s, OperatorEnum.EQ, new GString(s1));
+                                    where.Add("h." + s, OperatorEnum.Equals, new GString(s1));
                                 }
                                 break;
                         }
@@ -969,56 +969,56 @@ namespace Telvovio.Eko.Server
                                 {
                                     if (drmin.poradi > 1)
                                     {
-                                        where.Add("ekoscfu." + s, OperatorEnum.GE, drmin.poradi);
+                                        where.Add("ekoscfu." + s, OperatorEnum.GreaterThanOrEquals, drmin.poradi);
                                     }
                                     if (drmax.poradi > 0)
                                     {
-                                        where.Add("ekoscfu." + s, OperatorEnum.LE, drmax.poradi);
+                                        where.Add("ekoscfu." + s, OperatorEnum.EqualsOrLessThan, drmax.poradi);
                                     }
                                 }
                                 break;
                             case Udaj.bupsrr:
                                 if (s1.ToString().Trim().Length > 0)
                                 {
-                                    where.Add(@"h.bupsrr_n", OperatorEnum.EQ, drmin.bupsrr);
+                                    where.Add(@"h.bupsrr_n", OperatorEnum.Equals, drmin.bupsrr);
                                 }
                                 if (s2.ToString().Trim().Length > 0)
                                 {
-                                    where.Add(@"h.bupsrr_o", OperatorEnum.EQ, drmax.bupsrr);
+                                    where.Add(@"h.bupsrr_o", OperatorEnum.Equals, drmax.bupsrr);
                                 }
                                 break;
                             case Udaj.nazev:
                                 if (!drmin.nazev.IsNull)
                                 {
-                                    where.Add(@"lower (h.nazev_n)", OperatorEnum.LIKE, drmin.nazev);
+                                    where.Add(@"lower (h.nazev_n)", OperatorEnum.Like, drmin.nazev);
                                     where[where.Count - 1].SetTextWhere(where[where.Count - 1].Where.Replace($"LIKE '", $"LIKE '%").ToLower());
                                 }
                                 if (!drmax.nazev.IsNull)
                                 {
-                                    where.Add(@"lower (h.nazev_o)", OperatorEnum.LIKE, drmax.nazev);
+                                    where.Add(@"lower (h.nazev_o)", OperatorEnum.Like, drmax.nazev);
                                     where[where.Count - 1].SetTextWhere(where[where.Count - 1].Where.Replace($"LIKE '", $"LIKE '%").ToLower());
                                 }
                                 break;
                             case Udaj.popis:
                                 if (!drmin.popis.IsNullOrWhiteSpace)
                                 {
-                                    where.Add(@"lower (h.popis_n)", OperatorEnum.LIKE, drmin.popis);
+                                    where.Add(@"lower (h.popis_n)", OperatorEnum.Like, drmin.popis);
                                     where[where.Count - 1].SetTextWhere(where[where.Count - 1].Where.Replace($"LIKE '", $"LIKE '%").ToLower());
                                 }
                                 if (!drmax.popis.IsNullOrWhiteSpace)
                                 {
-                                    where.Add(@"lower (h.popis_o)", OperatorEnum.LIKE, drmax.popis);
+                                    where.Add(@"lower (h.popis_o)", OperatorEnum.Like, drmax.popis);
                                     where[where.Count - 1].SetTextWhere(where[where.Count - 1].Where.Replace($"LIKE '", $"LIKE '%").ToLower());
                                 }
                                 break;
                             case Udaj.zd:
                                 if (s1.ToString().Trim().Length > 0)
                                 {
-                                    where.Add(@"h.zd_n", OperatorEnum.EQ, drmin.zd);
+                                    where.Add(@"h.zd_n", OperatorEnum.Equals, drmin.zd);
                                 }
                                 if (s2.ToString().Trim().Length > 0)
                                 {
-                                    where.Add(@"h.zd_o", OperatorEnum.EQ, drmax.zd);
+                                    where.Add(@"h.zd_o", OperatorEnum.Equals, drmax.zd);
                                 }
                                 break;
                             case Udaj.aktivita_uct:
@@ -1030,7 +1030,7 @@ namespace Telvovio.Eko.Server
                                     }
                                     else
                                     {
-                                        where.Add(@"h.aktivita_uct_n", OperatorEnum.EQ, drmin.aktivita_uct);
+                                        where.Add(@"h.aktivita_uct_n", OperatorEnum.Equals, drmin.aktivita_uct);
                                     }
                                 }
                                 if (s2.ToString().Trim().Length > 0)
@@ -1041,7 +1041,7 @@ namespace Telvovio.Eko.Server
                                     }
                                     else
                                     {
-                                        where.Add(@"h.aktivita_uct_o", OperatorEnum.EQ, drmax.aktivita_uct);
+                                        where.Add(@"h.aktivita_uct_o", OperatorEnum.Equals, drmax.aktivita_uct);
                                     }
                                 }
                                 break;
@@ -1054,7 +1054,7 @@ namespace Telvovio.Eko.Server
                                     }
                                     else
                                     {
-                                        where.Add(@"h.aktivita_roz_n", OperatorEnum.EQ, drmin.aktivita_roz);
+                                        where.Add(@"h.aktivita_roz_n", OperatorEnum.Equals, drmin.aktivita_roz);
                                     }
                                 }
                                 if (s2.ToString().Trim().Length > 0)
@@ -1065,30 +1065,30 @@ namespace Telvovio.Eko.Server
                                     }
                                     else
                                     {
-                                        where.Add(@"h.aktivita_roz_o", OperatorEnum.EQ, drmax.aktivita_roz);
+                                        where.Add(@"h.aktivita_roz_o", OperatorEnum.Equals, drmax.aktivita_roz);
                                     }
                                 }
                                 break;
                             case Udaj.priz_nekumul:
                                 if (!drmin.priz_nekumul.IsNull)
                                 {
-                                    where.Add(@"h.priz_nekumul_n", OperatorEnum.EQ, drmin.priz_nekumul);
+                                    where.Add(@"h.priz_nekumul_n", OperatorEnum.Equals, drmin.priz_nekumul);
                                 }
                                 if (!drmax.priz_nekumul.IsNull)
                                 {
-                                    where.Add(@"h.priz_nekumul_o", OperatorEnum.EQ, drmax.priz_nekumul);
+                                    where.Add(@"h.priz_nekumul_o", OperatorEnum.Equals, drmax.priz_nekumul);
                                 }
                                 break;
                             case Udaj.dat_zmena:
                                 if (!drmin.dat_zmena.IsNull)
                                 {
-                                    where.Add(@"h.dat_zmena_n", OperatorEnum.GE, GDateTime.Parse(drmin.dat_zmena));
+                                    where.Add(@"h.dat_zmena_n", OperatorEnum.GreaterThanOrEquals, GDateTime.Parse(drmin.dat_zmena));
                                 }
                                 if (!drmax.dat_zmena.IsNull)
                                 {
                                     DateTime today = (DateTime)drmax.dat_zmena;
                                     drmax.dat_zmena = new GDateTime(new DateTime(today.Year, today.Month, today.Day, 23, 59, 59));
-                                    where.Add(@"h.dat_zmena_n", OperatorEnum.LE, GDateTime.Parse(drmax.dat_zmena));
+                                    where.Add(@"h.dat_zmena_n", OperatorEnum.EqualsOrLessThan, GDateTime.Parse(drmax.dat_zmena));
                                 }
                                 break;
                             case Udaj.zmenu_prov:
@@ -1100,17 +1100,17 @@ namespace Telvovio.Eko.Server
                             case Udaj.ixs_indir:
                                 if (!drmin.ixs_indir.IsNullOrEmpty)
                                 {
-                                    where.Add(@"h.ixs_indir_n", OperatorEnum.EQ, drmin.ixs_indir);
+                                    where.Add(@"h.ixs_indir_n", OperatorEnum.Equals, drmin.ixs_indir);
                                 }
                                 break;
                             default:
                                 if (s1.ToString().Trim().Length > 0)
                                 {
-                                    where.Add("h." + s, OperatorEnum.GE, new GString(s1));
+                                    where.Add("h." + s, OperatorEnum.GreaterThanOrEquals, new GString(s1));
                                 }
                                 if (s2.ToString().Trim().Length > 0)
                                 {
-                                    where.Add("h." + s, OperatorEnum.LE, new GString(s2));
+                                    where.Add("h." + s, OperatorEnum.EqualsOrLessThan, new GString(s2));
                                 }
                                 break;
                         }
@@ -1118,8 +1118,8 @@ namespace Telvovio.Eko.Server
                 }
             }
 
-            where.Add("h.ixs_roz", OperatorEnum.EQ, ixsRoz);
-            where.Add("ekoscfu.cfu", OperatorEnum.EQ, cfu);
+            where.Add("h.ixs_roz", OperatorEnum.Equals, ixsRoz);
+            where.Add("ekoscfu.cfu", OperatorEnum.Equals, cfu);
 
             var filterWhere = " " + where +
                 " and" +
@@ -1199,10 +1199,10 @@ namespace Telvovio.Eko.Server
         {
             DataTable result = new DataTable();
             GWhereBuilder where = new GWhereBuilder();
-            where.Add(@"ixs_roz", OperatorEnum.AT, ixsRoz);
+            where.Add(@"ixs_roz", OperatorEnum.Equals, ixsRoz);
             if (soubor != null)
             {
-                where.Add(@"soubor", OperatorEnum.AT, soubor);
+                where.Add(@"soubor", OperatorEnum.Equals, soubor);
             }
 
             where.Add(@"ind.zmenu_prov = z.ixs_zmp");
@@ -1376,7 +1376,7 @@ namespace Telvovio.Eko.Server
                         if (kontace.Contains("Y"))
                         {
                             GWhereBuilder where = new GWhereBuilder();
-                            where.Add(item.DbNazev, OperatorEnum.EQ, kontace);
+                            where.Add(item.DbNazev, OperatorEnum.Equals, kontace);
                             wheres.Add(where);
                         }
                     }
@@ -1390,14 +1390,14 @@ namespace Telvovio.Eko.Server
                         foreach (var rowroz in roz)
                         {
                             GWhereBuilder wr = new GWhereBuilder();
-                            wr.Add(Udaj.ixs_roz, OperatorEnum.EQ, ixsRoz);
-                            wr.Add(Udaj.xuete, OperatorEnum.EQ, rowroz.xuete);
-                            wr.Add(Udaj.uroven_kon, OperatorEnum.EQ, rowroz.uroven_kon);
+                            wr.Add(Udaj.ixs_roz, OperatorEnum.Equals, ixsRoz);
+                            wr.Add(Udaj.xuete, OperatorEnum.Equals, rowroz.xuete);
+                            wr.Add(Udaj.uroven_kon, OperatorEnum.Equals, rowroz.uroven_kon);
                             GString xueteUpd = new GString(rowroz.xuete.ToString().Replace('Y', ' '));
                             GWhereBuilder wu = new GWhereBuilder();
-                            wu.Add(Udaj.ixs_roz, OperatorEnum.EQ, ixsRoz);
-                            wu.Add(Udaj.xuete, OperatorEnum.EQ, xueteUpd);
-                            wu.Add(Udaj.uroven_kon, OperatorEnum.EQ, rowroz.uroven_kon);
+                            wu.Add(Udaj.ixs_roz, OperatorEnum.Equals, ixsRoz);
+                            wu.Add(Udaj.xuete, OperatorEnum.Equals, xueteUpd);
+                            wu.Add(Udaj.uroven_kon, OperatorEnum.Equals, rowroz.uroven_kon);
 
                             GUctdrozMoreDataSet.SeznamDataTable result = new GUctdrozMoreDataSet.SeznamDataTable();
                             FillDataTable(result, "SELECT * FROM vas.uctdroz", wu);
@@ -1723,7 +1723,7 @@ namespace Telvovio.Eko.Server
             GWhereBuilder whereBldr = new GWhereBuilder();
             DataTable result = new DataTable();
 
-            whereBldr.Add("ixs_roz", OperatorEnum.AT, ixs_roz);
+            whereBldr.Add("ixs_roz", OperatorEnum.Equals, ixs_roz);
 
             FillDataTable(result, "SELECT uctsroz.ixs_roz FROM vas.uctsroz uctsroz WHERE ", whereBldr);
 
@@ -1745,7 +1745,7 @@ namespace Telvovio.Eko.Server
             GWhereBuilder whereBldr = new GWhereBuilder();
             DataTable result = new DataTable();
 
-            whereBldr.Add("ixs_roz", OperatorEnum.AT, ixs_roz);
+            whereBldr.Add("ixs_roz", OperatorEnum.Equals, ixs_roz);
 
             FillDataTable(result, "SELECT vykvroz.ixs_roz FROM vas.vykvroz vykvroz WHERE ", whereBldr);
 

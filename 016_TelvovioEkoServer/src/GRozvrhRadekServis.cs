@@ -144,8 +144,8 @@ namespace Telvovio.Eko.Server
       {
         if (!(values.End.ToString().IsNullOrWhiteSpace()))
         {
-          wb.Add(sloupec, OperatorEnum.VetsiNeboRovno, values.Start);
-          wb.Add(sloupec, OperatorEnum.MensiNeboRovno, values.End);
+          wb.Add(sloupec, OperatorEnum.GreaterThanOrEquals, values.Start);
+          wb.Add(sloupec, OperatorEnum.EqualsOrLessThan, values.End);
         }
         else
         {

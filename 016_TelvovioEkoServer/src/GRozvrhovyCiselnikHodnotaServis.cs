@@ -29,7 +29,7 @@ namespace Telvovio.Eko.Server
 				GWhereBuilder where = new GWhereBuilder();
 				bool bVcetPrazdnychHodnot = false;
 
-				where.Add("e.rok", OperatorEnum.Equal, rok);
+				where.Add("e.rok", OperatorEnum.Equals, rok);
 				where.Add("e.zmenu_prov = g.ixs_zmp");
 
 				foreach (GFilter<FilterRozvrhovyCiselnikHodnotaEnum> filter in rq.Filters)
@@ -39,7 +39,7 @@ namespace Telvovio.Eko.Server
 					switch (filter.FilterId)
 					{
 						case FilterRozvrhovyCiselnikHodnotaEnum.ixs_rci:
-							where.Add("e.ixs_rci", OperatorEnum.Equal, filter.Value);
+							where.Add("e.ixs_rci", OperatorEnum.Equals, filter.Value);
 							break;
 						case FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot:
 							bVcetPrazdnychHodnot = filter.Value as GBoolean;
@@ -158,7 +158,7 @@ namespace Telvovio.Eko.Server
 			GS2 fini = GProfileCollector.Start("GRozvrhovyCiselnikHodnotaServis.Trans_Commit_SynchronizujCiselnik");
 			List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>> filterList = new List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>>();
             filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.ixs_rci, ciselnik.ixs_rci));
-            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot, OperatorEnum.Equal, new GBoolean(false)));
+            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot, OperatorEnum.Equals, new GBoolean(false)));
 
             GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum> x = new GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum>(filterList.ToArray());
             IList<GEkodrciDto> puvodniCiselnik = List(x).Data;
@@ -221,7 +221,7 @@ namespace Telvovio.Eko.Server
             //načtení dat pro promazání
             List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>> filterList = new List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>>();
             filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.ixs_rci, ciselnik.ixs_rci));
-            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot, OperatorEnum.Equal, new GBoolean(false)));
+            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot, OperatorEnum.Equals, new GBoolean(false)));
 
             GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum> x = new GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum>(filterList.ToArray());
             IList<GEkodrciDto> noveHodnotyV_CiselnikuSNezmnenouPlatnosti = List(x).Data;
@@ -468,7 +468,7 @@ namespace Telvovio.Eko.Server
             //načtu aktivní hodnoty číselníku
             List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>> filterList = new List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>>();
             filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.ixs_rci, ciselnik.ixs_rci));
-            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot, OperatorEnum.Equal, new GBoolean(false)));
+            filterList.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot, OperatorEnum.Equals, new GBoolean(false)));
 
             GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum> x = new GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum>(filterList.ToArray());
             IList<GEkodrciDto> hodnoty = ListProRok(x, rok_old).Data;

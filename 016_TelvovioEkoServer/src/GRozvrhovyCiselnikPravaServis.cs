@@ -38,7 +38,7 @@ namespace Telvovio.Eko.Server
                     {
                         case FilterRozvrhovyCiselnikPravaEnum.ixs_rci:
                             //FilterBy: ixs_rci
-                            where.Add("e.ixs_rci", OperatorEnum.Equal, f.Value);
+                            where.Add("e.ixs_rci", OperatorEnum.Equals, f.Value);
                             break;
                     }
                 }

@@ -40,7 +40,7 @@ public partial class GRozvrhovyCiselnikServis
                 switch (filter.FilterId)
                 {
                     case FilterRozvrhovyCiselnikEnum.Delka:
-                        whereBuilder.Add("e.delka", OperatorEnum.LessOrEqualThan, filter.Value);
+                        whereBuilder.Add("e.delka", OperatorEnum.EqualsOrLessThan, filter.Value);
                         break;
                 }
             }

@@ -26,11 +26,11 @@ namespace Telvovio.Eko.Server
 			{
 				GWhereBuilder where = new GWhereBuilder();
 
-				where.Add("v.aktivita", OperatorEnum.Equal, new GInt16(ApplicationServerEntityAktivita.AP_ACT_OK));
+				where.Add("v.aktivita", OperatorEnum.Equals, new GInt16(ApplicationServerEntityAktivita.AP_ACT_OK));
 				where.Add("v.id_sci = c.id_sci");
 
-				where.Add("v.rok_od", OperatorEnum.LessThanOrEqual, EkoParams.Rok);
-				where.Add("v.rok_do", OperatorEnum.GreaterThanOrEqual, EkoParams.Rok);
+				where.Add("v.rok_od", OperatorEnum.EqualsOrLessThan, EkoParams.Rok);
+				where.Add("v.rok_do", OperatorEnum.GreaterThanOrEquals, EkoParams.Rok);
 
 				foreach (GFilter<FilterRozvrhovyCiselnikVazbaEnum> f in rq.Filters)
 				{
@@ -39,7 +39,7 @@ namespace Telvovio.Eko.Server
 					switch (f.FilterId)
 					{
 						case FilterRozvrhovyCiselnikVazbaEnum.ixs_rci:
-							where.Add("v.ixs_rci", OperatorEnum.Equal, f.Value);
+							where.Add("v.ixs_rci", OperatorEnum.Equals, f.Value);
 							break;
 					}	
 				}

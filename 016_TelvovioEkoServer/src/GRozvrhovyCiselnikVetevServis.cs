@@ -38,9 +38,9 @@ public class GRozvrhovyCiselnikVetevServis : GAppLogicService<GEkovrcrDto, GFilt
 		try
 		{
 		GWhereBuilder whereBuilder = new GWhereBuilder();
-		whereBuilder.Add("ekoscfu.cfu",OperatorEnum.Equal,EkoParams.Cfu);
-		whereBuilder.Add("ekoscfu.rok",OperatorEnum.Equal,EkoParams.Rok);
-		whereBuilder.Add("v.aktivita", OperatorEnum.NotEqual, new GInt16(900));
+		whereBuilder.Add("ekoscfu.cfu",OperatorEnum.Equals,EkoParams.Cfu);
+		whereBuilder.Add("ekoscfu.rok",OperatorEnum.Equals,EkoParams.Rok);
+		whereBuilder.Add("v.aktivita", OperatorEnum.Different, new GInt16(900));
 		whereBuilder.Add("ginszmp.ixs_zmp = v.zmenu_prov");
 		whereBuilder.Add("ekoscfu.uroven = v.uroven_kon");
 		whereBuilder.Add("v.zd = ekocczd.zd");
@@ -55,12 +55,12 @@ public class GRozvrhovyCiselnikVetevServis : GAppLogicService<GEkovrcrDto, GFilt
 				{
 					case FilterRozvrhovyCiselnikVetevEnum.Rci:
 					{
-						whereBuilder.Add("v.ixs_rci",OperatorEnum.Equal,filter.Value);
+						whereBuilder.Add("v.ixs_rci",OperatorEnum.Equals,filter.Value);
 						break;
 					}
 					case FilterRozvrhovyCiselnikVetevEnum.Roz:
 					{
-						whereBuilder.Add("v.ixs_roz",OperatorEnum.Equal,filter.Value);
+						whereBuilder.Add("v.ixs_roz",OperatorEnum.Equals,filter.Value);
 						break;
 					}
 				}

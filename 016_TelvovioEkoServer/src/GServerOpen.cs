@@ -27,7 +27,7 @@ namespace Telvovio.Eko.Server
             DataTable DT = new DataTable();
             GWhereBuilder WB = new GWhereBuilder();
 
-            WB.Add("ROK", OperatorEnum.Equal, rok);
+            WB.Add("ROK", OperatorEnum.Equals, rok);
             // Fill
             FillDataTable(DT, "SELECT count(*) FROM vas.srvsobd WHERE ", WB);
 
@@ -43,16 +43,16 @@ namespace Telvovio.Eko.Server
 
             GWhereBuilder WB = new GWhereBuilder();
 
-            WB.Add("ico", OperatorEnum.Equal, DO.Ico);
-            WB.Add("rok", OperatorEnum.Equal, DO.Rok);
+            WB.Add("ico", OperatorEnum.Equals, DO.Ico);
+            WB.Add("rok", OperatorEnum.Equals, DO.Rok);
 
             // LOCALS
             DO.Pocetscfu = base.SelectImmediateInt16("Select count(*) from vas.srvscfu", WB);
 
             WB = new GWhereBuilder();
 
-            WB.Add("ico", OperatorEnum.Equal, DO.Ico);
-            WB.Add("rok", OperatorEnum.Equal, new GInt16((int)DO.Rok - 1));
+            WB.Add("ico", OperatorEnum.Equals, DO.Ico);
+            WB.Add("rok", OperatorEnum.Equals, new GInt16((int)DO.Rok - 1));
 
             DO.PocetscfuPrev = base.SelectImmediateInt16("Select count(*) from vas.srvscfu", WB);
 
@@ -376,8 +376,8 @@ namespace Telvovio.Eko.Server
 
             SB11.From("vas.srvssfu s");
 
-            SB11.Where("s.rok", OperatorEnum.Equal, Rokm11);
-            SB11.Where("s.ico", OperatorEnum.Equal, DO.Ico);
+            SB11.Where("s.rok", OperatorEnum.Equals, Rokm11);
+            SB11.Where("s.ico", OperatorEnum.Equals, DO.Ico);
 
             FillDataTable(DT11, SB11);
 
@@ -459,9 +459,9 @@ namespace Telvovio.Eko.Server
         {
             GWhereBuilder OWB = new GWhereBuilder();
 
-            OWB.Add("ico", OperatorEnum.Equal, DO.Ico);
-            OWB.Add("rok_od", OperatorEnum.LessOrEqual, DO.Rok);
-            OWB.Add("rok_do", OperatorEnum.GreaterOrEqual, DO.Rok);
+            OWB.Add("ico", OperatorEnum.Equals, DO.Ico);
+            OWB.Add("rok_od", OperatorEnum.EqualsOrLessThan, DO.Rok);
+            OWB.Add("rok_do", OperatorEnum.GreaterThanOrEquals, DO.Rok);
 
             return base.SelectImmediateInt32("Select count(*) from vas.srvsmsa", OWB);
         }
@@ -864,8 +864,8 @@ namespace Telvovio.Eko.Server
 
             GWhereBuilder OWB = new GWhereBuilder();
 
-            OWB.Add("rok", OperatorEnum.Equal, rok);
-            OWB.Add("aktivita", OperatorEnum.Equal, new GInt16(100));
+            OWB.Add("rok", OperatorEnum.Equals, rok);
+            OWB.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
 
             // naplnim zwdrojovou tabulku
             base.FillDataTable(Seznam, Sql, OWB);
@@ -1152,8 +1152,8 @@ namespace Telvovio.Eko.Server
             System.Data.DataTable DT = new System.Data.DataTable();
             GWhereBuilder WB = new GWhereBuilder();
 
-            WB.Add("ico", OperatorEnum.Equal, DO.Ico);
-            WB.Add("rok", OperatorEnum.Equal, DO.Rok);
+            WB.Add("ico", OperatorEnum.Equals, DO.Ico);
+            WB.Add("rok", OperatorEnum.Equals, DO.Rok);
             WB.Add("komp_dec = '00'");
             // Fill
             if (base.SelectImmediateInt16("Select count(*) from vas." + prefix + "sver", WB) == 0)

@@ -53,10 +53,10 @@ namespace Telvovio.Eko.Server
         private bool Trans_OtevreneObdobiBUC(GInt16 rok, GString ico, GString ucs)
         {
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("DOBD.rok", OperatorEnum.Eq, rok);
-            whereBuilder.Add("DOBD.ico", OperatorEnum.Eq, ico);
-            whereBuilder.Add("DOBD.ucs", OperatorEnum.Eq, ucs);
-            whereBuilder.Add("DOBD.lic", OperatorEnum.Eq, SessionInfo.LicAdr);
+            whereBuilder.Add("DOBD.rok", OperatorEnum.Equals, rok);
+            whereBuilder.Add("DOBD.ico", OperatorEnum.Equals, ico);
+            whereBuilder.Add("DOBD.ucs", OperatorEnum.Equals, ucs);
+            whereBuilder.Add("DOBD.lic", OperatorEnum.Equals, SessionInfo.LicAdr);
             whereBuilder.Add("DOBD.typ_ag = 100");
             // Counts closed period records (s_uzav 500) for the year, organisation and licence.
             whereBuilder.Add("DOBD.s_uzav = 500 ");

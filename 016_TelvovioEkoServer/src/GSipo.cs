@@ -155,7 +155,7 @@ namespace Telvovio.Eko.Server
             // Only active rows with a non-negative amount c are moved to state 20; rows with
             // negative c keep their state, so a batch can end up partly approved. The returned
             // count covers only updated rows.
-            whereBuilder.Add("c", OperatorEnum.GreaterThanOrEq, new GDecimal(Decimal.Zero));
+            whereBuilder.Add("c", OperatorEnum.GreaterThanOrEquals, new GDecimal(Decimal.Zero));
             GInt32 result = new GInt32();
             result = Database.SQL.ExecuteGetRowsA("UPDATE  vas.bucskps  SET " + builder.UpdateSet + " WHERE " + whereBuilder.WhereQM, builder.InParamsExtended(whereBuilder.WhereValues));
             return result;

@@ -616,17 +616,17 @@ return Trans_GetKtgTyp(ixp); }
             GWhereBuilder sqlWherePolozky = new GWhereBuilder();
             if (values[1] != null && !string.IsNullOrWhiteSpace(values[1]))
             {
-                sqlWherePolozky.Add(new GWhere("rok", OperatorEnum.Equal, GInt16.Parse(values[1])));
+                sqlWherePolozky.Add(new GWhere("rok", OperatorEnum.Equals, GInt16.Parse(values[1])));
             }
             
             if (values[2] != null && !string.IsNullOrWhiteSpace(values[2]))
             {
-                sqlWherePolozky.Add(new GWhere("uea_rr", OperatorEnum.Equal, GString.Parse(values[2])));
+                sqlWherePolozky.Add(new GWhere("uea_rr", OperatorEnum.Equals, GString.Parse(values[2])));
             }
             
             if (values[3] != null && !string.IsNullOrWhiteSpace(values[3]))
             {
-                sqlWherePolozky.Add(new GWhere("ueb_rr", OperatorEnum.Equal, GString.Parse(values[3])));
+                sqlWherePolozky.Add(new GWhere("ueb_rr", OperatorEnum.Equals, GString.Parse(values[3])));
             }
             
             if (celaVeta)
@@ -738,7 +738,7 @@ return Trans_GetKtgTyp(ixp); }
                     GEkoCfuItem tmp = EkoParams.EkoCfuSet[i];
                     string val = values[i + 5].Trim();
                     if (val.Length > 0)
-                        sqlWherePolozky.Add(new GWhere((string)tmp.DbNazev, OperatorEnum.Equal, GString.Parse(val)));
+                        sqlWherePolozky.Add(new GWhere((string)tmp.DbNazev, OperatorEnum.Equals, GString.Parse(val)));
                 }
             }
 
@@ -746,16 +746,16 @@ return Trans_GetKtgTyp(ixp); }
             {
                 GDecimal tmp = GDecimal.Parse(values[6]);
                 if (tmp >= 0)
-                    sqlWherePolozky.Add("(c - c_fak)", OperatorEnum.Greater, tmp);
+                    sqlWherePolozky.Add("(c - c_fak)", OperatorEnum.GreaterThan, tmp);
                 else
-                    sqlWherePolozky.Add("(c_fak)", OperatorEnum.Greater, GDecimal.Parse(-1 * (decimal)tmp));
+                    sqlWherePolozky.Add("(c_fak)", OperatorEnum.GreaterThan, GDecimal.Parse(-1 * (decimal)tmp));
             }
 
             int cisloPos = 20;
             if (RozsirenaUcetniVeta)
                 cisloPos = 29;
             if (values.Length > cisloPos && values[cisloPos] != "")
-                sqlWherePolozky.Add("cislo", OperatorEnum.Equal, GInt32.Parse(values[cisloPos]));
+                sqlWherePolozky.Add("cislo", OperatorEnum.Equals, GInt32.Parse(values[cisloPos]));
             
             sqlWherePolozky.Add("up_stav < 90");
             if (values[0] == "10")

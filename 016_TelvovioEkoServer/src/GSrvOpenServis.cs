@@ -54,8 +54,8 @@ namespace Telvovio.Eko.Server
             string cmd;
             GWhereBuilder wb = new GWhereBuilder();
             cmd = @"SELECT nazev, zkratka, ixs_pla FROM vas.srvspla";
-            wb.Add("rok", OperatorEnum.Equal, rok);
-            wb.Add("aktivita", OperatorEnum.Equal, new GInt16(100));
+            wb.Add("rok", OperatorEnum.Equals, rok);
+            wb.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
             FillDataTable(dt, cmd, wb);
             return GDtoConverter.ToDtoList<GSrvsplaDto>(dt);
         }
@@ -67,9 +67,9 @@ namespace Telvovio.Eko.Server
         public GInt32 Trans_PocetSmsa(GString ico, GInt32 rok)
         {
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("ico", OperatorEnum.Equal, ico);
-            wb.Add("rok_od", OperatorEnum.SmallerOrEqual, rok);
-            wb.Add("rok_do", OperatorEnum.GreaterOrEqual, rok);
+            wb.Add("ico", OperatorEnum.Equals, ico);
+            wb.Add("rok_od", OperatorEnum.EqualsOrLessThan, rok);
+            wb.Add("rok_do", OperatorEnum.GreaterThanOrEquals, rok);
             return SelectImmediateInt32("Select count(*) from vas.srvsmsa", wb);
         }
         /// <summary>
@@ -79,7 +79,7 @@ namespace Telvovio.Eko.Server
         public int Trans_Pocetsobd(GInt16 rok)
         {
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("ROK", OperatorEnum.Equal, rok);
+            wb.Add("ROK", OperatorEnum.Equals, rok);
             return GConvert.ToInt32(SelectImmediateInt32("SELECT count(*) FROM vas.srvsobd WHERE ", wb));
         }
 
@@ -95,15 +95,15 @@ namespace Telvovio.Eko.Server
 
             Database.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.Off;
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("ico", OperatorEnum.Equal, DO.Ico);
-            wb.Add("rok", OperatorEnum.Equal, DO.Rok);
+            wb.Add("ico", OperatorEnum.Equals, DO.Ico);
+            wb.Add("rok", OperatorEnum.Equals, DO.Rok);
             DO.Pocetscfu = SelectImmediateInt16("Select count(*) from vas.srvscfu", wb);
 
             wb = new GWhereBuilder();
-            wb.Add("ico", OperatorEnum.Equal, DO.Ico);
+            wb.Add("ico", OperatorEnum.Equals, DO.Ico);
             // The previous year is always Rok - 1 here. The copy years in the Copy methods come
             // from separate DTO fields and may differ.
-            wb.Add("rok", OperatorEnum.Equal, new GInt16(DO.Rok - 1));
+            wb.Add("rok", OperatorEnum.Equals, new GInt16(DO.Rok - 1));
             DO.PocetscfuPrev = SelectImmediateInt16("Select count(*) from vas.srvscfu", wb);
             // kontroly existence
             DO.PocetSmsa = PocetSmsa(DO.Ico, DO.Rok, false);
@@ -352,8 +352,8 @@ namespace Telvovio.Eko.Server
                 .Add("s.dat_zmena")
                 .Add("s.zmenu_prov")
                 .From("vas.srvssfu s")
-                .Where("s.rok", OperatorEnum.Equal, rokEko)
-                .Where("s.ico", OperatorEnum.Equal, DO.Ico);
+                .Where("s.rok", OperatorEnum.Equals, rokEko)
+                .Where("s.ico", OperatorEnum.Equals, DO.Ico);
             // Reads srvssfu of the source year rokEko and writes each row under the new year,
             // keeping the other values.
             FillDataTable(dtssfu, sBssfu);
@@ -861,8 +861,8 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
         private void Insertxxx(string prefix, GSrvOpenDto DO)
         {
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("ico", OperatorEnum.Equal, DO.Ico);
-            wb.Add("rok", OperatorEnum.Equal, DO.Rok);
+            wb.Add("ico", OperatorEnum.Equals, DO.Ico);
+            wb.Add("rok", OperatorEnum.Equals, DO.Rok);
             wb.Add("komp_dec = '00'");
             // Testing sver alone also decides about skom and vkom. If a version already exists,
             // none of the four rows is inserted, even when some are missing.

@@ -22,7 +22,7 @@ namespace Telvovio.Eko.Server
                                    VsechnySlovaVety("", "", "_0", false, false) + VsechnySlovaVety("", "", "_1", false, false) +
                                 @",den_0,den_1,mesic_0,mesic_1,rok_0,rok_1,popis,typ_ag, ico_esu esu_ico, rc_esu esu_rc,ico_0,ucs_0,uus_0,nks_0,ico_1,ucs_1,uus_1,nks_1 FROM    vas.ucreixu ucreixu WHERE ";
             GWhereBuilder where = new GWhereBuilder();
-            where.Add(@"ucreixu.ixs_msk", OperatorEnum.Equal, ixs_msk);
+            where.Add(@"ucreixu.ixs_msk", OperatorEnum.Equals, ixs_msk);
 
             FillDataTable(rtn, sel, where);
 
@@ -111,7 +111,7 @@ namespace Telvovio.Eko.Server
             }
             if (!el.typ_ag.IsNull)
             {
-                where2.Add(@"uctdxma.typ_ag", OperatorEnum.Equal, el.typ_ag);
+                where2.Add(@"uctdxma.typ_ag", OperatorEnum.Equals, el.typ_ag);
             }
 
             if (!el.rok_0.IsNull || !el.mesic_0.IsNull || !el.den_0.IsNull)

@@ -21,7 +21,7 @@ namespace Telvovio.Eko.Server
 		/// </summary>
 		internal GUctWhereBuilder Zap_GetWhere(GUctSeznamZapisuStavuDataSet maska, GElementDataSet.ElementDataTable elementy, GUctGrafickyPopisDataSet.GrafickyPopisDataTable spf,string tname)	{
 			GUctWhereBuilder w = new GUctWhereBuilder();
-			w.Add(tname + ".rok",OperatorEnum.Equal,EkoParams.Rok);
+			w.Add(tname + ".rok",OperatorEnum.Equals,EkoParams.Rok);
 
 			Topologie_Where(tname, w);
 			PevnaMaska_Where(tname,w);
@@ -40,7 +40,7 @@ namespace Telvovio.Eko.Server
 			// included, e.g. 0..5 gives mesic <= 5 instead of an interval.
 			if (!ozn.mesic.IsNull && !dln.mesic.IsNull && ozn.mesic.Value ==0)//kumulativni seznamy
 			{
-				w.Add(tname + ".mesic",OperatorEnum.LessThenEqual,dln.mesic);
+				w.Add(tname + ".mesic",OperatorEnum.EqualsOrLessThan,dln.mesic);
 			}
 			else
 			{
@@ -100,12 +100,12 @@ namespace Telvovio.Eko.Server
 			{
 				// Only the presence of a value in the mask matters here; the value itself is never
 				// compared.
-				w.Add("s_prep",OperatorEnum.IsNotNull,new GInt32(0));
+				w.Add("s_prep",OperatorEnum.Different,new GInt32(0));
 			}
 
 			if (!ozn.popis.IsNull)
 			{
-				w.Add(tname + ".popis", OperatorEnum.Containing, ozn.popis);
+				w.Add(tname + ".popis", OperatorEnum.Contains, ozn.popis);
 			}
 
 			if (!ozn.ixp.IsNull)
@@ -120,7 +120,7 @@ namespace Telvovio.Eko.Server
 				}
 				else
 				{
-					w.Add(tname + ".ixp", OperatorEnum.Equal, ozn.ixp);
+					w.Add(tname + ".ixp", OperatorEnum.Equals, ozn.ixp);
 				}
 			}
 
@@ -184,7 +184,7 @@ namespace Telvovio.Eko.Server
 				{
 					GWhere gt=new GWhere();
 					GUctWhereBuilder w3=new GUctWhereBuilder();
-					w3.Add("ixs_typ",OperatorEnum.Equal,ozn.ixs_typ);
+					w3.Add("ixs_typ",OperatorEnum.Equals,ozn.ixs_typ);
 					gt.SetInSubselect("ixp", "SELECT ixp from vas.wflspid WHERE",w3);
 					w.Add(gt);
 				}
@@ -212,7 +212,7 @@ namespace Telvovio.Eko.Server
 		internal GUctWhereBuilder Stav_GetWhere(GUctSeznamZapisuStavuDataSet maska, GElementDataSet.ElementDataTable elementy, string tname)
 		{
 			GUctWhereBuilder w = new GUctWhereBuilder();
-			w.Add(tname + ".rok",OperatorEnum.Equal,EkoParams.Rok);
+			w.Add(tname + ".rok",OperatorEnum.Equals,EkoParams.Rok);
 
 			Topologie_Where(tname, w);
 			PevnaMaska_Where(tname,w);
@@ -295,7 +295,7 @@ namespace Telvovio.Eko.Server
 		/// </summary>
 		protected virtual void Topologie_Where(string tname, GUctWhereBuilder w)
 		{
-			w.Add(tname + ".ico",OperatorEnum.Equal,EkoParams.Ico);
+			w.Add(tname + ".ico",OperatorEnum.Equals,EkoParams.Ico);
 		}
 
 		/// <summary>

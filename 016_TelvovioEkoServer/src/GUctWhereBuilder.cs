@@ -24,16 +24,16 @@ namespace Telvovio.Eko.Server
             if (v0.IsNullOrEmpty)
             {
                 if (!v1.IsNullOrEmpty)
-                    this.Add(col, OperatorEnum.LessOrEqual, v1);
+                    this.Add(col, OperatorEnum.EqualsOrLessThan, v1);
             }
             else if (v1.IsNullOrEmpty)
-                this.Add(col, OperatorEnum.GreaterOrEqual, v0);
+                this.Add(col, OperatorEnum.GreaterThanOrEquals, v0);
             else if (v0.Equals(v1))
-                this.Add(col, OperatorEnum.Equal, v0);
+                this.Add(col, OperatorEnum.Equals, v0);
             else
             {
-                this.Add(col, OperatorEnum.GreaterOrEqual, v0);
-                this.Add(col, OperatorEnum.LessOrEqual, v1);
+                this.Add(col, OperatorEnum.GreaterThanOrEquals, v0);
+                this.Add(col, OperatorEnum.EqualsOrLessThan, v1);
             }
 
         }
@@ -44,16 +44,16 @@ namespace Telvovio.Eko.Server
             if (v0.IsNull)
             {
                 if (!v1.IsNull)
-                    this.Add(col, OperatorEnum.LessOrEqual, v1);
+                    this.Add(col, OperatorEnum.EqualsOrLessThan, v1);
             }
             else if (v1.IsNull)
-                this.Add(col, OperatorEnum.GreaterOrEqual, v0);
+                this.Add(col, OperatorEnum.GreaterThanOrEquals, v0);
             else if (v0.Equals(v1))
-                this.Add(col, OperatorEnum.Equal, v0);
+                this.Add(col, OperatorEnum.Equals, v0);
             else
             {
-                this.Add(col, OperatorEnum.GreaterOrEqual, v0);
-                this.Add(col, OperatorEnum.LessOrEqual, v1);
+                this.Add(col, OperatorEnum.GreaterThanOrEquals, v0);
+                this.Add(col, OperatorEnum.EqualsOrLessThan, v1);
             }
 
         }
@@ -63,7 +63,7 @@ namespace Telvovio.Eko.Server
             if (vycet.IsNullOrEmpty)
                 return;
 
-            this.Add(col, OperatorEnum.StringSetIn, vycet);
+            this.Add(col, OperatorEnum.In, vycet);
         }
 
         public void AddLikeValue(string col, GString v)
@@ -101,7 +101,7 @@ namespace Telvovio.Eko.Server
 
             if (v1_0.Equals(v1_1))
             {
-                this.Add(col1, OperatorEnum.Equal, v1_0);
+                this.Add(col1, OperatorEnum.Equals, v1_0);
                 this.AddInterval(col2, v2_0, v2_1);
                 return;
             }
@@ -134,7 +134,7 @@ namespace Telvovio.Eko.Server
 
             if (v1_0.Equals(v1_1))
             {
-                this.Add(col1, OperatorEnum.Equal, v1_0);
+                this.Add(col1, OperatorEnum.Equals, v1_0);
                 this.AddInterval2(col2, col3, v2_0, v2_1, v3_0, v3_1);
                 return;
             }

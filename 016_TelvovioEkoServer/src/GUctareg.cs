@@ -39,14 +39,14 @@ namespace Telvovio.Eko.Server {
     internal void AddInterval(GWhereBuilder wb, String col, GString v0, GString v1) {
       if (v0.IsNullOrEmpty) {
         if (!v1.IsNullOrEmpty)
-          wb.Add(col, OperatorEnum.LessEqual, v1);
+          wb.Add(col, OperatorEnum.EqualsOrLessThan, v1);
       } else if (v1.IsNullOrEmpty) {
-        wb.Add(col, OperatorEnum.GreaterEqual, v0);
+        wb.Add(col, OperatorEnum.GreaterThanOrEquals, v0);
       } else if (v0.Equals(v1)) {
-        wb.Add(col, OperatorEnum.Equal, v0);
+        wb.Add(col, OperatorEnum.Equals, v0);
       } else {
-        wb.Add(col, OperatorEnum.GreaterEqual, v0);
-        wb.Add(col, OperatorEnum.LessEqual, v1);
+        wb.Add(col, OperatorEnum.GreaterThanOrEquals, v0);
+        wb.Add(col, OperatorEnum.EqualsOrLessThan, v1);
       }
     }
     internal void AddIntervalOrLikeX(GWhereBuilder wb, String col, GString v0, GString v1) {

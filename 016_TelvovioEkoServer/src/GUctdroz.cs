@@ -22,16 +22,16 @@ namespace Telvovio.Eko.Server {
                     whereBuilder.AddIn("uea", new GString(aFilter.Value.ToString()).Split(','));
                 }
                 if (aFilter.FilterId == FilterUctdroz.ixs_roz) {
-                    whereBuilder.Add("ixs_roz", OperatorEnum.Equal, aFilter.Value);
+                    whereBuilder.Add("ixs_roz", OperatorEnum.Equals, aFilter.Value);
                 }
                 if (aFilter.FilterId == FilterUctdroz.uroven_kon) {
-                    whereBuilder.Add("uroven_kon", OperatorEnum.Equal, aFilter.Value);
+                    whereBuilder.Add("uroven_kon", OperatorEnum.Equals, aFilter.Value);
                 }
                 if (aFilter.FilterId == FilterUctdroz.nazev) {
                     whereBuilder.Add("nazev", OperatorEnum.Like, aFilter.Value);
                 }
             }
-            whereBuilder.Add("ueb", OperatorEnum.LikeRight, new GString("%X%"));
+            whereBuilder.Add("ueb", OperatorEnum.Like, new GString("%X%"));
 
             FillDataTable(
                 dataTable,

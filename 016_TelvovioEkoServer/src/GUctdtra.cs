@@ -20,22 +20,22 @@ namespace Telvovio.Eko.Server {
 
             foreach (GFilter<FilterUctdtra> aFilter in filters) {
                 if (aFilter.FilterId == FilterUctdtra.ico) {
-                    whereBuilder.Add("ico", OperatorEnum.Equal, aFilter.Value);
+                    whereBuilder.Add("ico", OperatorEnum.Equals, aFilter.Value);
                 }
 
                 if (aFilter.FilterId == FilterUctdtra.IxsOrg) {
-                    whereBuilder.Add("ucs", OperatorEnum.Equal, aFilter.Value);
+                    whereBuilder.Add("ucs", OperatorEnum.Equals, aFilter.Value);
                 }
 
                 if (aFilter.FilterId == FilterUctdtra.UcetniJednotka) {
-                    whereBuilder.Add("uea_reg", OperatorEnum.Equal, aFilter.Value);
+                    whereBuilder.Add("uea_reg", OperatorEnum.Equals, aFilter.Value);
                 }
 
                 if (aFilter.FilterId == FilterUctdtra.UcetniOrganizace) {
-                    whereBuilder.Add("ueb_reg", OperatorEnum.Equal, aFilter.Value);
+                    whereBuilder.Add("ueb_reg", OperatorEnum.Equals, aFilter.Value);
                 }
             }
-            whereBuilder.Add("aktivita", OperatorEnum.Equal, new GInt16(100));
+            whereBuilder.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
             FillDataTable(
                 dataTable,
                 @"SELECT ico, ucs, uea_reg, ueb_reg, popis FROM vas.uctdtra WHERE ",

@@ -285,9 +285,9 @@ namespace Telvovio.Eko.Server
             cond.Add("s.ico", EkoParams.Ico);
             cond.Add("s.ucs", EkoParams.Ucs);
             if (!rokOdMax.IsNull)
-                cond.Add("s.rok_od", OperatorEnum.LessOrEqual, rokOdMax);
+                cond.Add("s.rok_od", OperatorEnum.EqualsOrLessThan, rokOdMax);
             if (!rokDoMin.IsNull)
-                cond.Add("s.rok_do", OperatorEnum.GreaterOrEqual, rokDoMin);
+                cond.Add("s.rok_do", OperatorEnum.GreaterThanOrEquals, rokDoMin);
             // Blank uea or ueb is ignored rather than matched.
             if (!uea.IsNullOrWhiteSpace)
                 cond.Add("s.uea", uea);

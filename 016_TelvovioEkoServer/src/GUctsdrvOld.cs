@@ -57,9 +57,9 @@ namespace Telvovio.Eko.Server
         {
             string query = "SELECT ico, ucs, uea_reg, ueb_reg, popis, aktivita FROM vas.uctdtra";
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("ico", Telvovio.General.OperatorEnum.isEqual, EkoParams.Ico);
-            whereBuilder.Add("ucs", Telvovio.General.OperatorEnum.isEqual, EkoParams.Ucs);
-            whereBuilder.Add("aktivita", Telvovio.General.OperatorEnum.isEqual, new GInt16(100));
+            whereBuilder.Add("ico", Telvovio.General.OperatorEnum.Equals, EkoParams.Ico);
+            whereBuilder.Add("ucs", Telvovio.General.OperatorEnum.Equals, EkoParams.Ucs);
+            whereBuilder.Add("aktivita", Telvovio.General.OperatorEnum.Equals, new GInt16(100));
 
             GUctdtraDataSet.SeznamDataTable table = new GUctdtraDataSet().Seznam;
             FillDataTable(table, query, whereBuilder);
@@ -426,8 +426,8 @@ $"  {(ServerContext.TestMinDbVersion(364, 7, 32, 364, 8, 9) ? " a.typ_default," 
         public bool ExistujeUzavreneUcsVObdobi(GEkoParams ep)
         {
             GWhereBuilder wherebuilder = new GWhereBuilder();
-            wherebuilder.Add("ico", OperatorEnum.isEqual, ep.Ico);
-            wherebuilder.Add("rok", OperatorEnum.isEqual, ep.Rok);
+            wherebuilder.Add("ico", OperatorEnum.Equals, ep.Ico);
+            wherebuilder.Add("rok", OperatorEnum.Equals, ep.Rok);
             wherebuilder.AddIn("s_uzo", new GInt16(330), new GInt16(500));
             return SelectImmediateInt32("SELECT count(*) from vas.uctvude", wherebuilder) > 0;
         }
@@ -435,9 +435,9 @@ $"  {(ServerContext.TestMinDbVersion(364, 7, 32, 364, 8, 9) ? " a.typ_default," 
         public bool Trans_ExistujiPocatecniStavyUctdxma(GEkoParams ep)
         {
             GWhereBuilder wherebuilder = new GWhereBuilder();
-            wherebuilder.Add("ico", OperatorEnum.isEqual, ep.Ico);
-            wherebuilder.Add("rok", OperatorEnum.isEqual, ep.Rok);
-            wherebuilder.Add("drd", OperatorEnum.isEqual, new GInt16(1));
+            wherebuilder.Add("ico", OperatorEnum.Equals, ep.Ico);
+            wherebuilder.Add("rok", OperatorEnum.Equals, ep.Rok);
+            wherebuilder.Add("drd", OperatorEnum.Equals, new GInt16(1));
             return SelectImmediateInt32("SELECT count(*) from vas.uctdxma", wherebuilder) > 0;
         }
         

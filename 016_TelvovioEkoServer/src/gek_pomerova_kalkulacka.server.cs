@@ -12,9 +12,9 @@ namespace Telvovio.Eko.Server {
 
             // Only active rows, aktivita 100, for the given year and organisation are returned.
             var builder = new GWhereBuilder();
-            builder.Add("ROK", OperatorEnum.Equal, rok);
-            builder.Add("ICO", OperatorEnum.Equal, ico);
-            builder.Add("AKTIVITA", OperatorEnum.Equal, new GInt16((Int16)100));
+            builder.Add("ROK", OperatorEnum.Equals, rok);
+            builder.Add("ICO", OperatorEnum.Equals, ico);
+            builder.Add("AKTIVITA", OperatorEnum.Equals, new GInt16((Int16)100));
 
             FillDataTable(dt,
                           @"SELECT nazev, ixs_rsf, proc_pomer_celk FROM vas.ekosrsf ekosrsf",
@@ -29,8 +29,8 @@ namespace Telvovio.Eko.Server {
 
             // Items of one split key, limited to active rows.
             var builder = new GWhereBuilder();
-            builder.Add("ixs_rsf", OperatorEnum.Equal, ixs_rsf);
-            builder.Add("aktivita", OperatorEnum.Equal, new GInt16((Int16)100));
+            builder.Add("ixs_rsf", OperatorEnum.Equals, ixs_rsf);
+            builder.Add("aktivita", OperatorEnum.Equals, new GInt16((Int16)100));
 
             FillDataTable(dt,
                           @"SELECT cislo, nazev, ueg_msk, proc_pomer, priz_doro, ixs_rsf FROM vas.ekodrsf ekodrsf",
@@ -48,10 +48,10 @@ namespace Telvovio.Eko.Server {
             DataTable table = new DataTable();
 
             var builder = new GWhereBuilder();
-            builder.Add("ekosdrr.ROK", OperatorEnum.Equal, rok);
-            builder.Add("ekosdrr.ICO", OperatorEnum.Equal, ico);
-            builder.Add("ekosdrr.UCS", OperatorEnum.Equal, ucs);
-            builder.Add("ekosdrr.AKTIVITA", OperatorEnum.Equal, new GInt16((Int16)100));
+            builder.Add("ekosdrr.ROK", OperatorEnum.Equals, rok);
+            builder.Add("ekosdrr.ICO", OperatorEnum.Equals, ico);
+            builder.Add("ekosdrr.UCS", OperatorEnum.Equals, ucs);
+            builder.Add("ekosdrr.AKTIVITA", OperatorEnum.Equals, new GInt16((Int16)100));
 
             // The builder is turned into text inside the subquery, so its conditions restrict only
             // the already used ekosdrr rows, not the ekocdrd list.

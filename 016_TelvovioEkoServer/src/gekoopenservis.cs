@@ -1222,9 +1222,9 @@ namespace Telvovio.Eko.Server
 			{
 				if (cfu != "")
 				{
-					where.Add("CFU", OperatorEnum.Equal, new GString(cfu));
+					where.Add("CFU", OperatorEnum.Equals, new GString(cfu));
 				}
-				where.Add("ktg_sax", OperatorEnum.NotEqual, new GString("0000000"));
+				where.Add("ktg_sax", OperatorEnum.Different, new GString("0000000"));
 				where.Add("ktg_sax", OperatorEnum.NotLike, new GString("_____9_"));
 				// přidáme přechodné KTG_SAX
 				if (cfu == "C")
@@ -1248,8 +1248,8 @@ namespace Telvovio.Eko.Server
 		{
 			GWhereBuilder where = new GWhereBuilder();
 			{
-				where.Add("ekodico.rok", OperatorEnum.Equal, rok);
-				where.Add("ekodico.ico", OperatorEnum.Equal, ico);
+				where.Add("ekodico.rok", OperatorEnum.Equals, rok);
+				where.Add("ekodico.ico", OperatorEnum.Equals, ico);
 				return FillDto<GEkocktsDto>("SELECT ekockts.KTG_SAX_TXT ,ekockts.KTG_SAX " +
 					"FROM vas.ekockts ekockts, vas.ekossax ekossax, vas.ekodico ekodico " +
 					"WHERE ekockts.ktg_sax = ekossax.ktg_sax AND ekossax.ixs_sax = ekodico.ixs_sax AND ",
@@ -1347,15 +1347,15 @@ namespace Telvovio.Eko.Server
 			GWhereBuilder where = new GWhereBuilder();
 			if (!r.cfu.IsNullOrEmpty)
 			{
-				where.Add("d.cfu", OperatorEnum.Equal, r.cfu);
+				where.Add("d.cfu", OperatorEnum.Equals, r.cfu);
 			}
 			if (!r.uroven_num.IsNull)
 			{
-				where.Add("d.uroven_num", OperatorEnum.Equal, r.uroven_num);
+				where.Add("d.uroven_num", OperatorEnum.Equals, r.uroven_num);
 			}
 			if (standard)
 			{
-				where.Add("rok_od", OperatorEnum.LessOrEqual, r.rok);
+				where.Add("rok_od", OperatorEnum.EqualsOrLessThan, r.rok);
 				GSelectBuilder select = new GSelectBuilder()
 				.Add(r.rok.ToString(), "rok")
 				.Add("d.cfu")
@@ -1373,7 +1373,7 @@ namespace Telvovio.Eko.Server
 			else
 			{
 				where.Add("d.typ_ag = a.typ_ag");
-				where.Add("d.rok", OperatorEnum.Equal, r.rok);
+				where.Add("d.rok", OperatorEnum.Equals, r.rok);
 				rows = FillDto<GEkodcfuDto>("SELECT d.rok, d.cfu, d.uroven_num, " +
 					"d.typ_ag, d.priz_kry, d.priz_lik " +
 					"FROM vas.ekodcfu d, vas.ginctag a WHERE ", where, " ORDER BY d.cfu, d.uroven_num, a.zkr_ag");
@@ -1386,14 +1386,14 @@ namespace Telvovio.Eko.Server
 			GWhereBuilder where = new GWhereBuilder();
 			if (cfu != null && !cfu.IsNullOrEmpty)
 			{
-				where.Add("cfu", OperatorEnum.Equal, cfu);
+				where.Add("cfu", OperatorEnum.Equals, cfu);
 			}
-			where.Add("pouziti", OperatorEnum.Equal, new GInt16(1));
+			where.Add("pouziti", OperatorEnum.Equals, new GInt16(1));
 			IEnumerable<GEkoscfuDto> rows;
 			if (standard)
 			{
-				where.Add("rok_od", OperatorEnum.LessOrEqual, rok);
-				where.Add("rok_do", OperatorEnum.GreaterOrEqual, rok);
+				where.Add("rok_od", OperatorEnum.EqualsOrLessThan, rok);
+				where.Add("rok_do", OperatorEnum.GreaterThanOrEquals, rok);
 				rows = FillDto<GEkoscfuDto>("SELECT " + rok + " rok, cfu, uroven_num, uroven, " +
 					"db_nazev, nazev, zkratka, poradi, pouziti, uroven_dos, prazdny, " +
 					"zobrazovany, predkontace, delka, delka_db, uroven_ginis, atribut, priz_lik " +
@@ -1401,7 +1401,7 @@ namespace Telvovio.Eko.Server
 			}
 			else
 			{
-				where.Add("rok", OperatorEnum.Equal, rok);
+				where.Add("rok", OperatorEnum.Equals, rok);
 				rows = FillDto<GEkoscfuDto>("SELECT rok, cfu, uroven_num, uroven, " +
 					"db_nazev, nazev, zkratka, poradi, pouziti, uroven_dos, prazdny, " +
 					"zobrazovany, predkontace, delka, delka_db, uroven_ginis, atribut, priz_lik " +
@@ -1415,13 +1415,13 @@ namespace Telvovio.Eko.Server
 			GWhereBuilder where = new GWhereBuilder();
 			if (cfu != null && !cfu.IsNullOrEmpty)
 			{
-				where.Add("cfu", OperatorEnum.Equal, cfu);
+				where.Add("cfu", OperatorEnum.Equals, cfu);
 			}
 			IEnumerable<GEkoscfuDto> rows;
 			if (standard)
 			{
-				where.Add("rok_od", OperatorEnum.LessOrEqual, rok);
-				where.Add("rok_do", OperatorEnum.GreaterOrEqual, rok);
+				where.Add("rok_od", OperatorEnum.EqualsOrLessThan, rok);
+				where.Add("rok_do", OperatorEnum.GreaterThanOrEquals, rok);
 				rows = FillDto<GEkoscfuDto>("SELECT " + rok + " rok, cfu, uroven_num, uroven, " +
 					"db_nazev, nazev, zkratka, poradi, pouziti, uroven_dos, prazdny, " +
 					"zobrazovany, predkontace, delka, delka_db, uroven_ginis, atribut, priz_lik " +
@@ -1429,7 +1429,7 @@ namespace Telvovio.Eko.Server
 			}
 			else
 			{
-				where.Add("rok", OperatorEnum.Equal, rok);
+				where.Add("rok", OperatorEnum.Equals, rok);
 				rows = FillDto<GEkoscfuDto>("SELECT rok, cfu, uroven_num, uroven, " +
 					"db_nazev, nazev, zkratka, poradi, pouziti, uroven_dos, prazdny, " +
 					"zobrazovany, predkontace, delka, delka_db, uroven_ginis, atribut, priz_lik " +
@@ -1442,7 +1442,7 @@ namespace Telvovio.Eko.Server
 		{
 			DataTable dt = new DataTable();
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ROK", OperatorEnum.Equal, rok);
+			where.Add("ROK", OperatorEnum.Equals, rok);
 			FillDataTable(dt, "SELECT count(*) FROM vas.ekoscfu WHERE ", where);
 			return Int32.Parse(dt.Rows[0][0].ToString());
 		}
@@ -1450,7 +1450,7 @@ namespace Telvovio.Eko.Server
 		{
 			DataTable dt = new DataTable();
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ROK", OperatorEnum.Equal, rok);
+			where.Add("ROK", OperatorEnum.Equals, rok);
 			FillDataTable(dt, "SELECT count(*) FROM vas.ekodcfu WHERE ", where);
 			return Int32.Parse(dt.Rows[0][0].ToString());
 
@@ -1646,7 +1646,7 @@ namespace Telvovio.Eko.Server
 		{
 			DataTable dt = new DataTable();
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ROK", OperatorEnum.Equal, rok);
+			where.Add("ROK", OperatorEnum.Equals, rok);
 			FillDataTable(dt, "SELECT count(*) FROM vas.bplvtza WHERE ", where);
 			return Int32.Parse(dt.Rows[0][0].ToString());
 		}
@@ -1655,8 +1655,8 @@ namespace Telvovio.Eko.Server
 		{
 			GWhereBuilder where = new GWhereBuilder();
 			IEnumerable<GBplvtzaDto> rows;
-			where.Add("ROK", OperatorEnum.Equal, rok);
-			where.Add("ixp_den", OperatorEnum.Equal, new GString("0000P000000N"));
+			where.Add("ROK", OperatorEnum.Equals, rok);
+			where.Add("ixp_den", OperatorEnum.Equals, new GString("0000P000000N"));
 			if (standard)
 			{
 				rows = FillDto<GBplvtzaDto>("SELECT bplcvtz.ktg_typ , ginckat.ktg_typ_txt " +
@@ -1717,9 +1717,9 @@ namespace Telvovio.Eko.Server
 		public IEnumerable<GEkosdrrDto> SeznamEkosdrr(GInt16 rok, GString ico)
 		{
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ROK", OperatorEnum.Equal, rok);
-			where.Add("ICO", OperatorEnum.Equal, ico);
-			where.Add("aktivita", OperatorEnum.Equal, new GInt16(100));
+			where.Add("ROK", OperatorEnum.Equals, rok);
+			where.Add("ICO", OperatorEnum.Equals, ico);
+			where.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
 			return FillDto<GEkosdrrDto>("SELECT" +
 				" ekosdrr.rok, ekosdrr.ico" +
 				", ekosdrr.ucs, ekosdrr.drd" +
@@ -1759,8 +1759,8 @@ namespace Telvovio.Eko.Server
 		{
 			DataTable dt = new DataTable();
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ROK", OperatorEnum.Equal, rok);
-			where.Add("ICO", OperatorEnum.Equal, ico);
+			where.Add("ROK", OperatorEnum.Equals, rok);
+			where.Add("ICO", OperatorEnum.Equals, ico);
 			FillDataTable(dt, "SELECT count(*) FROM vas.ekosdrr WHERE ", where);
 			return Int32.Parse(dt.Rows[0][0].ToString());
 		}
@@ -1905,7 +1905,7 @@ namespace Telvovio.Eko.Server
 		{
 			DataTable dt = new DataTable();
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ROK", OperatorEnum.Equal, rok);
+			where.Add("ROK", OperatorEnum.Equals, rok);
 			FillDataTable(dt, "SELECT count(*) FROM vas.ekosobd WHERE ", where);
 			return Int32.Parse(dt.Rows[0][0].ToString());
 		}
@@ -1919,8 +1919,8 @@ namespace Telvovio.Eko.Server
 		{
 			DataTable dt = new DataTable();
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ROK", OperatorEnum.Equal, rok);
-			where.Add("ico", OperatorEnum.Equal, ico);
+			where.Add("ROK", OperatorEnum.Equals, rok);
+			where.Add("ico", OperatorEnum.Equals, ico);
 			FillDataTable(dt, "SELECT count(*) FROM vas.ekodico WHERE ", where);
 			return Int32.Parse(dt.Rows[0][0].ToString());
 		}
@@ -1929,8 +1929,8 @@ namespace Telvovio.Eko.Server
 		{
 			DataTable dt = new DataTable();
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ico", OperatorEnum.Equal, ico);
-			where.Add("rok", OperatorEnum.Equal, new GInt16((int)rok));
+			where.Add("ico", OperatorEnum.Equals, ico);
+			where.Add("rok", OperatorEnum.Equals, new GInt16((int)rok));
 			FillDataTable(dt, "SELECT ekodico.cfu FROM vas.ekodico ekodico WHERE ", where);
 			string vratek = "";
 			if (dt.Rows.Count > 0)
@@ -1944,8 +1944,8 @@ namespace Telvovio.Eko.Server
 		{
 			DataTable dt = new DataTable();
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ico", OperatorEnum.Equal, ico);
-			where.Add("rok", OperatorEnum.Equal, new GInt16((int)rok));
+			where.Add("ico", OperatorEnum.Equals, ico);
+			where.Add("rok", OperatorEnum.Equals, new GInt16((int)rok));
 			FillDataTable(dt, "SELECT ekodico.priz_npv FROM vas.ekodico ekodico WHERE ", where);
 			GInt16 vratek = -1;
 			if (dt.Rows.Count > 0)
@@ -1959,8 +1959,8 @@ namespace Telvovio.Eko.Server
 		{
 			GEkodicoDataSet.SeznamDataTable dt = new GEkodicoDataSet().Seznam;
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ico", OperatorEnum.Equal, ico);
-			where.Add("rok", OperatorEnum.Equal, new GInt16((int)rok));
+			where.Add("ico", OperatorEnum.Equals, ico);
+			where.Add("rok", OperatorEnum.Equals, new GInt16((int)rok));
 			FillDataTable(dt, "SELECT ekodico.rok" +
 				", ekodico.ico" +
 				", ekodico.ixs_sax" +
@@ -2064,7 +2064,7 @@ namespace Telvovio.Eko.Server
 			DataTable dt = new DataTable();
 
 			GWhereBuilder srcWhereAll = new GWhereBuilder();
-			srcWhereAll.Add("ixs_sax", OperatorEnum.Equal, ixsSax);
+			srcWhereAll.Add("ixs_sax", OperatorEnum.Equals, ixsSax);
 
 			FillDataTable(dt, "SELECT count(*) FROM vas.ekovsax WHERE ", srcWhereAll);
 			poceticsa = Int32.Parse(dt.Rows[0][0].ToString());
@@ -2214,9 +2214,9 @@ namespace Telvovio.Eko.Server
 		{
 			DataTable dt = new DataTable();
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ROK", OperatorEnum.Equal, rok);
-			where.Add("ico", OperatorEnum.Equal, ico);
-			where.Add("lic", OperatorEnum.Equal, SessionInfo.LicAdr);
+			where.Add("ROK", OperatorEnum.Equals, rok);
+			where.Add("ico", OperatorEnum.Equals, ico);
+			where.Add("lic", OperatorEnum.Equals, SessionInfo.LicAdr);
 			FillDataTable(dt, "SELECT count(*) FROM vas.ekovago WHERE ", where,
 				" AND ucs IN (SELECT ucs FROM vas.ekosucs WHERE ico = vas.ekovago.ico AND lic = vas.ekovago.lic" +
 				" AND rok_od <= " + rok.ToString() + " AND rok_do >= " + rok.ToString() + ")");
@@ -2250,8 +2250,8 @@ namespace Telvovio.Eko.Server
 		{
 			DataTable dt = new DataTable();
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ROK", OperatorEnum.Equal, rok);
-			where.Add("ico", OperatorEnum.Equal, ico);
+			where.Add("ROK", OperatorEnum.Equals, rok);
+			where.Add("ico", OperatorEnum.Equals, ico);
 			FillDataTable(dt, "SELECT count(*) FROM vas.ekosdsr WHERE ", where);
 			return Int32.Parse(dt.Rows[0][0].ToString());
 		}
@@ -2259,8 +2259,8 @@ namespace Telvovio.Eko.Server
 		{
 			DataTable dt = new DataTable();
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ROK", OperatorEnum.Equal, rok);
-			where.Add("ico", OperatorEnum.Equal, ico);
+			where.Add("ROK", OperatorEnum.Equals, rok);
+			where.Add("ico", OperatorEnum.Equals, ico);
 			FillDataTable(dt, "SELECT count(*) FROM vas.ekosmsr WHERE ", where);
 			return Int32.Parse(dt.Rows[0][0].ToString());
 		}

@@ -61,8 +61,8 @@ namespace Telvovio.Evz.Server
                 var list = new GServiceListRequest<FilEvzvoks>();
                 list.Filters = new List<GFilter<FilEvzvoks>>
                 {
-                        new GFilter<FilEvzvoks>(FilEvzvoks.IXS_PRI, OperatorEnum.Equal, l_pid.ixs_pri),
-                        new GFilter<FilEvzvoks>(FilEvzvoks.IXP, OperatorEnum.Equal, vst_ixp)
+                        new GFilter<FilEvzvoks>(FilEvzvoks.IXS_PRI, OperatorEnum.Equals, l_pid.ixs_pri),
+                        new GFilter<FilEvzvoks>(FilEvzvoks.IXP, OperatorEnum.Equals, vst_ixp)
                 }.ToArray();
 
                 GEvzvoksDto[] pole = komiseService.List(list).Data;
@@ -233,7 +233,7 @@ namespace Telvovio.Evz.Server
                 var docp = new GServiceListRequest<FilDoporuceni>();
                 docp.Filters = new List<GFilter<FilDoporuceni>>()
                 {
-                    new GFilter<FilDoporuceni>(FilDoporuceni.IXS_PRI, OperatorEnum.Equal, priDto.ixs_pri_nad)
+                    new GFilter<FilDoporuceni>(FilDoporuceni.IXS_PRI, OperatorEnum.Equals, priDto.ixs_pri_nad)
                 }.ToArray();
                 foreach (GSelEsuDto esu in ListEsu(docp, false).Data.ToList())
                 {

@@ -167,7 +167,7 @@ namespace Telvovio.Evz.Server
       GServiceListRequest<FilVyhledatDokument> serviceListRequest = new GServiceListRequest<FilVyhledatDokument>();
       List<GFilter<FilVyhledatDokument>> gfilterList = new List<GFilter<FilVyhledatDokument>>()
       {
-        new GFilter<FilVyhledatDokument>(FilVyhledatDokument.Ixp, OperatorEnum.Equal, (IGDbType) ixp)
+        new GFilter<FilVyhledatDokument>(FilVyhledatDokument.Ixp, OperatorEnum.Equals, (IGDbType) ixp)
       };
       serviceListRequest.Filters = gfilterList.ToArray();
       GVyberPripadDto gvyberPripadDto = new GPapMenuService().NactiId(serviceListRequest);
@@ -178,15 +178,15 @@ namespace Telvovio.Evz.Server
       GServiceListRequest<FilDetailVZ> rq = new GServiceListRequest<FilDetailVZ>();
       List<GFilter<FilDetailVZ>> detailFilters = new List<GFilter<FilDetailVZ>>()
       {
-        new GFilter<FilDetailVZ>(FilDetailVZ.KtgTyp, OperatorEnum.Equal, (IGDbType) ktgTyp),
-        new GFilter<FilDetailVZ>(FilDetailVZ.Akce, OperatorEnum.Equal, (IGDbType) akce)
+        new GFilter<FilDetailVZ>(FilDetailVZ.KtgTyp, OperatorEnum.Equals, (IGDbType) ktgTyp),
+        new GFilter<FilDetailVZ>(FilDetailVZ.Akce, OperatorEnum.Equals, (IGDbType) akce)
       };
       if (!ixsPri.IsNullOrEmpty)
-        detailFilters.Add(new GFilter<FilDetailVZ>(FilDetailVZ.IxsPri, OperatorEnum.Equal, (IGDbType) ixsPri));
+        detailFilters.Add(new GFilter<FilDetailVZ>(FilDetailVZ.IxsPri, OperatorEnum.Equals, (IGDbType) ixsPri));
       if (!ixp.IsNullOrEmpty)
-        detailFilters.Add(new GFilter<FilDetailVZ>(FilDetailVZ.Ixp, OperatorEnum.Equal, (IGDbType) ixp));
+        detailFilters.Add(new GFilter<FilDetailVZ>(FilDetailVZ.Ixp, OperatorEnum.Equals, (IGDbType) ixp));
       if (!ixsKrk.IsNullOrEmpty)
-        detailFilters.Add(new GFilter<FilDetailVZ>(FilDetailVZ.IxsKrk, OperatorEnum.Equal, (IGDbType) ixsKrk));
+        detailFilters.Add(new GFilter<FilDetailVZ>(FilDetailVZ.IxsKrk, OperatorEnum.Equals, (IGDbType) ixsKrk));
       rq.Filters = detailFilters.ToArray();
       GParamDetailDto data = this.NaplnParam(rq).Data;
       data.parametry.duvodStorno = paramIxsPri;

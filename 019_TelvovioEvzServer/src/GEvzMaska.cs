@@ -53,12 +53,12 @@ namespace Telvovio.Evz.Server
                 case 1:
                     switch ((OperatorEnum)(int)filter.Operator)
                     {
-                        case OperatorEnum.gr_eq:
-                        case OperatorEnum.gr:
+                        case OperatorEnum.GreaterThanOrEquals:
+                        case OperatorEnum.GreaterThan:
                             datum_od = (Telvovio.General.GDateTime)Telvovio.General.GDate.Parse(filter.Value);
                             break;
-                        case OperatorEnum.less_eq:
-                        case OperatorEnum.less:
+                        case OperatorEnum.EqualsOrLessThan:
+                        case OperatorEnum.LessThan:
                         case OperatorEnum.days_less_ago:
                         case OperatorEnum.days_gr_ago:
                             datum_do = (Telvovio.General.GDateTime)Telvovio.General.GDate.Parse(filter.Value);
@@ -88,12 +88,12 @@ namespace Telvovio.Evz.Server
                 case 1:
                     switch ((OperatorEnum)(int)filter.Operator)
                     {
-                        case OperatorEnum.gr_eq:
-                        case OperatorEnum.gr:
+                        case OperatorEnum.GreaterThanOrEquals:
+                        case OperatorEnum.GreaterThan:
                             datum_od = GDate.Parse(filter.Value);
                             break;
-                        case OperatorEnum.less_eq:
-                        case OperatorEnum.less:
+                        case OperatorEnum.EqualsOrLessThan:
+                        case OperatorEnum.LessThan:
                         case OperatorEnum.days_less_ago:
                         case OperatorEnum.days_gr_ago:
                             datum_do = GDate.Parse(filter.Value);
@@ -122,12 +122,12 @@ namespace Telvovio.Evz.Server
 				case 1:
 					switch ((OperatorEnum)(int)filter.Operator)
 					{
-						case OperatorEnum.gr_eq:
-						case OperatorEnum.gr:
+						case OperatorEnum.GreaterThanOrEquals:
+						case OperatorEnum.GreaterThan:
 							datum_od = (Telvovio.General.GDateTime)Telvovio.General.GDate.Parse(filter.Value);
 							break;
-						case OperatorEnum.less_eq:
-						case OperatorEnum.less:
+						case OperatorEnum.EqualsOrLessThan:
+						case OperatorEnum.LessThan:
 						case OperatorEnum.days_less_ago:
 						case OperatorEnum.days_gr_ago:
 							datum_do = (Telvovio.General.GDateTime)Telvovio.General.GDate.Parse(filter.Value);
@@ -157,12 +157,12 @@ namespace Telvovio.Evz.Server
                 case 1:
                     switch ((OperatorEnum)(int)filter.Operator)
                     {
-                        case OperatorEnum.gr_eq:
-                        case OperatorEnum.gr:
+                        case OperatorEnum.GreaterThanOrEquals:
+                        case OperatorEnum.GreaterThan:
                             datum_od = GDate.Parse(filter.Value);
                             break;
-                        case OperatorEnum.less_eq:
-                        case OperatorEnum.less:
+                        case OperatorEnum.EqualsOrLessThan:
+                        case OperatorEnum.LessThan:
                         case OperatorEnum.days_less_ago:
                         case OperatorEnum.days_gr_ago:
                             datum_do = GDate.Parse(filter.Value);
@@ -192,12 +192,12 @@ namespace Telvovio.Evz.Server
                 case 1:
                     switch ((OperatorEnum)(int)filter.Operator)
                     {
-                        case OperatorEnum.gr_eq:
-                        case OperatorEnum.gr:
+                        case OperatorEnum.GreaterThanOrEquals:
+                        case OperatorEnum.GreaterThan:
                             str_od = GString.Parse(filter.Value);
                             break;
-                        case OperatorEnum.less_eq:
-                        case OperatorEnum.less:
+                        case OperatorEnum.EqualsOrLessThan:
+                        case OperatorEnum.LessThan:
                         case OperatorEnum.days_less_ago:
                         case OperatorEnum.days_gr_ago:
                             str_do = GString.Parse(filter.Value);
@@ -233,12 +233,12 @@ namespace Telvovio.Evz.Server
                 case 1:
                     switch ((OperatorEnum)(int)filter.Operator)
                     {
-                        case OperatorEnum.gr_eq:
-                        case OperatorEnum.gr:
+                        case OperatorEnum.GreaterThanOrEquals:
+                        case OperatorEnum.GreaterThan:
                             dec_od = GDecimal.Parse(filter.Value);
                             break;
-                        case OperatorEnum.less_eq:
-                        case OperatorEnum.less:
+                        case OperatorEnum.EqualsOrLessThan:
+                        case OperatorEnum.LessThan:
                         case OperatorEnum.days_less_ago:
                         case OperatorEnum.days_gr_ago:
                             dec_do = GDecimal.Parse(filter.Value);
@@ -268,12 +268,12 @@ namespace Telvovio.Evz.Server
 				case 1:
 					switch ((OperatorEnum)(int)filter.Operator)
 					{
-						case OperatorEnum.gr_eq:
-						case OperatorEnum.gr:
+						case OperatorEnum.GreaterThanOrEquals:
+						case OperatorEnum.GreaterThan:
 							int_od = GInt16.Parse(filter.Value);
 							break;
-						case OperatorEnum.less_eq:
-						case OperatorEnum.less:
+						case OperatorEnum.EqualsOrLessThan:
+						case OperatorEnum.LessThan:
 							int_do = GInt16.Parse(filter.Value);
 							break;
 					}
@@ -433,11 +433,11 @@ namespace Telvovio.Evz.Server
 							NaplnOdDo(filter, ref fin_od, ref fin_do);
 							if (fin_od != null)
 							{
-								wb.Add("evzspri.fin_od", OperatorEnum.gr, fin_od);
+								wb.Add("evzspri.fin_od", OperatorEnum.GreaterThan, fin_od);
 							}
 							if (fin_do != null)
 							{
-								wb.Add("evzspri.fin_do", OperatorEnum.less, fin_do);
+								wb.Add("evzspri.fin_do", OperatorEnum.LessThan, fin_do);
 							}
 							where.Enabled = false;
 							break;
@@ -1137,11 +1137,11 @@ namespace Telvovio.Evz.Server
 							NaplnOdDo(filter, ref fin_od, ref fin_do);
 							if (fin_od != null)
 							{
-								wb.Add("evzspid.fin_od", OperatorEnum.gr, fin_od);
+								wb.Add("evzspid.fin_od", OperatorEnum.GreaterThan, fin_od);
 							}
 							if (fin_do != null)
 							{
-								wb.Add("evzspid.fin_do", OperatorEnum.less, fin_do);
+								wb.Add("evzspid.fin_do", OperatorEnum.LessThan, fin_do);
 							}
 							where.Enabled = false;
 							break;
@@ -1565,12 +1565,12 @@ namespace Telvovio.Evz.Server
                 case 1:
                     switch ((OperatorEnum)(int)filter.Operator)
                     {
-                        case OperatorEnum.gr_eq:
-                        case OperatorEnum.gr:
+                        case OperatorEnum.GreaterThanOrEquals:
+                        case OperatorEnum.GreaterThan:
                             datum_od = GDate.Parse(filter.Value);
                             break;
-                        case OperatorEnum.less_eq:
-                        case OperatorEnum.less:
+                        case OperatorEnum.EqualsOrLessThan:
+                        case OperatorEnum.LessThan:
                         case OperatorEnum.days_less_ago:
                         case OperatorEnum.days_gr_ago:
                             datum_do = GDate.Parse(filter.Value);
@@ -1600,12 +1600,12 @@ namespace Telvovio.Evz.Server
 				case 1:
 					switch ((OperatorEnum)(int)filter.Operator)
 					{
-						case OperatorEnum.gr_eq:
-						case OperatorEnum.gr:
+						case OperatorEnum.GreaterThanOrEquals:
+						case OperatorEnum.GreaterThan:
 							datum_od = (Telvovio.General.GDateTime)Telvovio.General.GDate.Parse(filter.Value);
 							break;
-						case OperatorEnum.less_eq:
-						case OperatorEnum.less:
+						case OperatorEnum.EqualsOrLessThan:
+						case OperatorEnum.LessThan:
 						case OperatorEnum.days_less_ago:
 						case OperatorEnum.days_gr_ago:
 							datum_do = (Telvovio.General.GDateTime)Telvovio.General.GDate.Parse(filter.Value);
@@ -1635,12 +1635,12 @@ namespace Telvovio.Evz.Server
 				case 1:
 					switch ((OperatorEnum)(int)filter.Operator)
 					{
-						case OperatorEnum.gr_eq:
-						case OperatorEnum.gr:
+						case OperatorEnum.GreaterThanOrEquals:
+						case OperatorEnum.GreaterThan:
 							dec_od = GDecimal.Parse(filter.Value);
 							break;
-						case OperatorEnum.less_eq:
-						case OperatorEnum.less:
+						case OperatorEnum.EqualsOrLessThan:
+						case OperatorEnum.LessThan:
 						case OperatorEnum.days_less_ago:
 						case OperatorEnum.days_gr_ago:
 							dec_do = GDecimal.Parse(filter.Value);

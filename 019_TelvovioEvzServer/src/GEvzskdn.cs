@@ -20,8 +20,8 @@ namespace Telvovio.Evz.Server
 			GWhereBuilder gWhereBuilder = VytvorWhere(filters, out dat_pri, out ixs_pri, out ixp);
 			if (dat_pri != null && !dat_pri.IsNull)
 			{
-				gWhereBuilder.Add("skdn.dat_od", OperatorEnum.LE, dat_pri);
-				gWhereBuilder.Add("skdn.dat_do", OperatorEnum.GE, dat_pri);
+				gWhereBuilder.Add("skdn.dat_od", OperatorEnum.EqualsOrLessThan, dat_pri);
+				gWhereBuilder.Add("skdn.dat_do", OperatorEnum.GreaterThanOrEquals, dat_pri);
 			}
 			gWhereBuilder.Add("aktivita = 100");
 			if (ixs_pri != ixp)

@@ -220,7 +220,7 @@ namespace Telvovio.Evz.Server {
 		}
 
 		public GServiceReadResponse< EvzspidDto > Trans_Read( GServiceReadRequest< EvzspidDto > rq ) {
-			return SelectDet( rq ).Where( "ixs_pri", OperatorEnum.Equal, rq.Data.ixs_pri ).ExecuteRequest<EvzspidDto>( this, rq );
+			return SelectDet( rq ).Where( "ixs_pri", OperatorEnum.Equals, rq.Data.ixs_pri ).ExecuteRequest<EvzspidDto>( this, rq );
 		}
 
 		private GSelectBuilder SelectDet( IGAppLogicDataRequest rq ) {

@@ -64,7 +64,7 @@ namespace Telvovio.Evz.Server
         {
             PapCommonObj.KontrolaIxpDen(rq.Data.ixs_pri);
             rq.Fragments = new[] { "common", "detail", "minimum", "foreach" };
-            GServiceReadResponse<EvzspriDto> h = SelectDet(rq).Where("ixs_pri", OperatorEnum.Equal, rq.Data.ixs_pri).Where("evzspri.ixs_pri = wflspid.ixp").ExecuteRequest<EvzspriDto>(this, rq, true);
+            GServiceReadResponse<EvzspriDto> h = SelectDet(rq).Where("ixs_pri", OperatorEnum.Equals, rq.Data.ixs_pri).Where("evzspri.ixs_pri = wflspid.ixp").ExecuteRequest<EvzspriDto>(this, rq, true);
 
             h.Data.soutez = h.Data.soutez.Trim();
             h.Data.evzsesuCount = PapCommonObj.VratEsuCountAtrSel(h.Data.ixs_pri);

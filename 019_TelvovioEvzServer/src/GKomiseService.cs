@@ -239,9 +239,9 @@ namespace Telvovio.Evz.Server
                 {
                     GServiceListRequest<FilEvzvoks> request = new GServiceListRequest<FilEvzvoks>();
                     List<GFilter<FilEvzvoks>> filtry = new List<GFilter<FilEvzvoks>>();
-                    filtry.Add(new GFilter<FilEvzvoks>(FilEvzvoks.IdSpi, OperatorEnum.Equal, ixs_pri));
-                    filtry.Add(new GFilter<FilEvzvoks>(FilEvzvoks.IProvadeni, OperatorEnum.Equal, comp));
-                    filtry.Add(new GFilter<FilEvzvoks>(FilEvzvoks.Por_Cis, OperatorEnum.Equal, GInt32.Parse(i)));
+                    filtry.Add(new GFilter<FilEvzvoks>(FilEvzvoks.IdSpi, OperatorEnum.Equals, ixs_pri));
+                    filtry.Add(new GFilter<FilEvzvoks>(FilEvzvoks.IProvadeni, OperatorEnum.Equals, comp));
+                    filtry.Add(new GFilter<FilEvzvoks>(FilEvzvoks.Por_Cis, OperatorEnum.Equals, GInt32.Parse(i)));
                     request.Filters = filtry.ToArray();
                     GServiceListResponse<GEvzvoksDto> response = List(request, false);
 

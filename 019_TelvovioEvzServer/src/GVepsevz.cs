@@ -91,7 +91,7 @@ namespace Telvovio.Evz.Server
 
 			try
 			{
-				GServiceReadResponse<GVepsevzDto> rs = this.Select(rq).Where("ixs_pri", OperatorEnum.Equal, dto.ixs_pri).Where("cis_vz", OperatorEnum.Equal, dto.cis_vz)
+				GServiceReadResponse<GVepsevzDto> rs = this.Select(rq).Where("ixs_pri", OperatorEnum.Equals, dto.ixs_pri).Where("cis_vz", OperatorEnum.Equals, dto.cis_vz)
 				.ExecuteRequest<GVepsevzDto>(this, rq);
 				rs.Data.TrimValues();
 				rs.Data.Permissions = Permissions(rs.Data, false);

@@ -100,7 +100,7 @@ namespace Telvovio.General.ApplicationClient
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IxsFun, UserProcess.SessionInfo.IxsFun),
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.TaskType, new GInt16[]{ (GInt16)GAsyncTaskType.AppServer }),
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.PersistenceType, (GInt16)GAsyncTaskPersistenceType.None),
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.State, new GOperatorValue<GInt16>(OperatorEnum.diff, (GInt16)GAsyncState.RanToCompletion))
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.State, new GOperatorValue<GInt16>(OperatorEnum.Different, (GInt16)GAsyncState.RanToCompletion))
             }));
 
             resp.AddRange(AppLogic.GetStates(currVersions, new GFilter<GAsyncTaskFilter>[]
@@ -108,7 +108,7 @@ namespace Telvovio.General.ApplicationClient
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.Progress, (GInt16)100),
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IxsFun, UserProcess.SessionInfo.IxsFun),
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.TaskType, new GInt16[]{ (GInt16)GAsyncTaskType.Server }),
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.State, new GOperatorValue<GInt16>(OperatorEnum.diff, (GInt16)GAsyncState.RanToCompletion)),
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.State, new GOperatorValue<GInt16>(OperatorEnum.Different, (GInt16)GAsyncState.RanToCompletion)),
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.RelationId, (GString)relationId),
                 new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.PersistenceType, (GInt16)GAsyncTaskPersistenceType.Persistent)
             }));

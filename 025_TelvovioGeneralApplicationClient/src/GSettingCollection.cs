@@ -319,7 +319,7 @@ namespace Telvovio.General.ApplicationClient
         {
             GSettingCollectionsAL logic = new GSettingCollectionsAL(GUserProcess.Current);
             GSettingCollectionDataSet.KolekceDataTable table = logic.NactiProfily(
-                sxs, new GFilter<FiltrSettingCollection>(FiltrSettingCollection.nazev, OperatorEnum.Eq, GString.Parse(name)));
+                sxs, new GFilter<FiltrSettingCollection>(FiltrSettingCollection.nazev, OperatorEnum.Equals, GString.Parse(name)));
 
             if (table.Count == 0)
             {

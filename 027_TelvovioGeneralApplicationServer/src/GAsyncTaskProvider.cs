@@ -448,8 +448,8 @@ namespace Telvovio.General.ApplicationServer
         {
             //ktere ukoly neskoncily, ale jsou persistentni
             filters = filters.Concat(new GFilter<GAsyncTaskFilter>[]{
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IsPersistent, OperatorEnum.O_EQ, new GInt16(1)),
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.Aktivita, OperatorEnum.O_EQ, new GInt16(100))
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IsPersistent, OperatorEnum.Equals, new GInt16(1)),
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.Aktivita, OperatorEnum.Equals, new GInt16(100))
             }).ToArray();
             List<GAsyncResponseDto> result = new List<GAsyncResponseDto>();
             GAsyncAppServerTaskDto[] fromDb = Store.Read(new GAsyncRequestLoadingOptionsDto() { LoadWithAppInfo = true }, filters);
@@ -683,8 +683,8 @@ namespace Telvovio.General.ApplicationServer
         {
             //nemame v pameti, nechytame se
             GString[] inAppServerMemory = this.SelectInMemoryTasks(new GFilter<GAsyncTaskFilter>[] {
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IsPersistent, OperatorEnum.O_EQ, new GInt16(1)),
-                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.Profile, OperatorEnum.O_EQ, profile)
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.IsPersistent, OperatorEnum.Equals, new GInt16(1)),
+                new GFilter<GAsyncTaskFilter>(GAsyncTaskFilter.Profile, OperatorEnum.Equals, profile)
             })
                 .Where(t => t.IsPersistent)
                 .Select(t => new GString(t.Id))

@@ -30,10 +30,10 @@ namespace Telvovio.General.ApplicationServer {
                             or[i++] = new GWhere(def.Column, OperatorEnum.Like, new GString(value), def.CaseSensitive);
                             break;
                         case GFastFilterServerMethod.StartWith:
-                            or[i++] = new GWhere(def.Column, OperatorEnum.Like4, new GString(value), def.CaseSensitive);
+                            or[i++] = new GWhere(def.Column, OperatorEnum.Like, new GString(value), def.CaseSensitive);
                             break;
                         case GFastFilterServerMethod.Equal:
-                            or[i++] = new GWhere(def.Column, OperatorEnum.Equal, new GString(value), def.CaseSensitive);
+                            or[i++] = new GWhere(def.Column, OperatorEnum.Equals, new GString(value), def.CaseSensitive);
                             break;
                         case GFastFilterServerMethod.EndsWith:
                             or[i++] = new GWhere(def.Column, OperatorEnum.Like, new GString("%" + value), def.CaseSensitive);

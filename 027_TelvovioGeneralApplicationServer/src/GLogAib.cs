@@ -47,11 +47,11 @@ namespace Telvovio.General.ApplicationServer
                 var where = new GWhereBuilder();
                 if (rq.Data.ser_cislo.IsNullOrEmptyOrWhiteSpaceValue())
                 {
-                    where.Add(new GWhere("ginlaib.request_id", OperatorEnum.Equal, rq.Data.request_id));
+                    where.Add(new GWhere("ginlaib.request_id", OperatorEnum.Equals, rq.Data.request_id));
                 }
                 else
                 {
-                    where.Add(new GWhere("ginlaib.ser_cislo", OperatorEnum.Equal, rq.Data.ser_cislo));
+                    where.Add(new GWhere("ginlaib.ser_cislo", OperatorEnum.Equals, rq.Data.ser_cislo));
                 }
 
                 var select = new GSelectBuilder<GAibLogDto>()

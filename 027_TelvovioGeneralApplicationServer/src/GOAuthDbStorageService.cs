@@ -80,7 +80,7 @@ namespace Telvovio.General.ApplicationServer
 
                 GServiceSaveResponse<GOAuthTokenDto> rs = new GServiceSaveResponse<GOAuthTokenDto>();
                 rs.Data = Trans_Commit_List(new GServiceListRequest<GOAuthTokenFilter>(
-                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_token, OperatorEnum.Equal, key)
+                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_token, OperatorEnum.Equals, key)
                 )).Data[0];
                 
                 return rs;
@@ -139,10 +139,10 @@ namespace Telvovio.General.ApplicationServer
                                     gWhereBuilder.Add("gindoat.service_scope", OperatorEnum.Like, filter.Value);
                                 break;
                             case GOAuthTokenFilter.flow:
-                                gWhereBuilder.Add("ginsoap.typ_aut_oauth", OperatorEnum.Equal, filter.Value);
+                                gWhereBuilder.Add("ginsoap.typ_aut_oauth", OperatorEnum.Equals, filter.Value);
                                 break;
                             default:
-                                gWhereBuilder.Add($"ginsoat.{filter.FilterId}", OperatorEnum.Equal, filter.Value);
+                                gWhereBuilder.Add($"ginsoat.{filter.FilterId}", OperatorEnum.Equals, filter.Value);
                                 break;
                         }
                     }
@@ -162,10 +162,10 @@ namespace Telvovio.General.ApplicationServer
 
                     if (!rq.Filters.Contains(GOAuthTokenFilter.oauth_token))
                     {
-                        gWhereBuilder.Add("ginsoat.aktivita", OperatorEnum.Equal, new GInt16((short) 100));
-                        gWhereBuilder.Add("ginsoat.dat_exp", OperatorEnum.GreatherOrEqual, new GDateTime(DateTime.Now));
+                        gWhereBuilder.Add("ginsoat.aktivita", OperatorEnum.Equals, new GInt16((short) 100));
+                        gWhereBuilder.Add("ginsoat.dat_exp", OperatorEnum.GreaterThanOrEquals, new GDateTime(DateTime.Now));
 						if (gen107)
-							gWhereBuilder.Add("ginsoat.ixs_ref", OperatorEnum.Equal, SessionInfo.IxsRef);
+							gWhereBuilder.Add("ginsoat.ixs_ref", OperatorEnum.Equals, SessionInfo.IxsRef);
                     }
                 }
                 string joinTyp_aut_oauth = "";
@@ -194,7 +194,7 @@ namespace Telvovio.General.ApplicationServer
                         tokensList[i].obsah = list2[0].obsah;
 
                         var gParamsBuilder = new GWhereBuilder();
-                        gParamsBuilder.Add("oauth_token", OperatorEnum.Equal, tokensList[i].oauth_token);
+                        gParamsBuilder.Add("oauth_token", OperatorEnum.Equals, tokensList[i].oauth_token);
                         List<GOAuthServiceScopeDto> listScopes = FillDto<GOAuthServiceScopeDto>(command2 + " " +
                             gParamsBuilder.WhereQM + " ORDER BY por_cislo", gParamsBuilder.WhereValues);
 
@@ -249,7 +249,7 @@ namespace Telvovio.General.ApplicationServer
                 throw new GArgumentException(33000003, 33000001);
             GServiceListResponse<GOAuthTokenDto> tokensList = Trans_Commit_List(
                 new GServiceListRequest<GOAuthTokenFilter>(
-                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_token, OperatorEnum.Equal, rq.Data.oauth_token)));
+                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_token, OperatorEnum.Equals, rq.Data.oauth_token)));
             if (tokensList.Data.Count == 0)
                 throw new GNonFatalException(33000005, 33000003);
             GServiceReadResponse<GOAuthTokenDto> rs = new GServiceReadResponse<GOAuthTokenDto>();
@@ -274,7 +274,7 @@ namespace Telvovio.General.ApplicationServer
 
             GServiceListResponse<GOAuthTokenDto> tokensList = Trans_Commit_List(
                 new GServiceListRequest<GOAuthTokenFilter>(
-                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_token, OperatorEnum.Equal, rq.Data.oauth_token)));
+                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_token, OperatorEnum.Equals, rq.Data.oauth_token)));
             if (tokensList.Data.Count == 0)
                 throw new GNonFatalException(33000009, 33000006);
 
@@ -314,7 +314,7 @@ namespace Telvovio.General.ApplicationServer
 
                 GWhereBuilder whereBuilder = new GWhereBuilder();
 				whereBuilder.Add(GWhere.In("ginsoat.oa_token_typ", typTokenuPretypovanioToGInt16));
-					whereBuilder.Add(new GWhere("ginsoat.dat_exp", OperatorEnum.LessOrEqual, deleteBefore));
+					whereBuilder.Add(new GWhere("ginsoat.dat_exp", OperatorEnum.EqualsOrLessThan, deleteBefore));
 
 				Database.DbCommandQm(33050001, "DELETE FROM vas.gindoat WHERE oauth_token IN (SELECT oauth_token FROM vas.ginsoat WHERE " + whereBuilder.WhereQM + ")", whereBuilder.WhereValues);
 				Database.DbCommandQm(33050002, "DELETE FROM vas.ginsoat WHERE " + whereBuilder.WhereQM, whereBuilder.WhereValues);
@@ -336,9 +336,9 @@ namespace Telvovio.General.ApplicationServer
 				.From("vas.ginsoat")
 				.Where(
 					new GWhereBuilder {
-						{ "ginsoat.oa_token_typ", OperatorEnum.Equal, new GInt16(70) },
-						{ "ginsoat.aktivita", OperatorEnum.Equal, new GInt16(100) },
-						{ "ginsoat.ixs_oap", OperatorEnum.Equal, ixs_oap },
+						{ "ginsoat.oa_token_typ", OperatorEnum.Equals, new GInt16(70) },
+						{ "ginsoat.aktivita", OperatorEnum.Equals, new GInt16(100) },
+						{ "ginsoat.ixs_oap", OperatorEnum.Equals, ixs_oap },
 				}).OrderBy("ginsoat.dat_zmena DESC");
 
 			IList<GOAuthTokenDto> oauthtokens = FillDto<GOAuthTokenDto>(builder);

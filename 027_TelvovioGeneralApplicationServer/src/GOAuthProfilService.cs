@@ -72,7 +72,7 @@ namespace Telvovio.General.ApplicationServer
 			builder.From("vas.ginsoap ginsoap");
             builder.Where(
                 new GWhereBuilder {
-                    {"ixs_oap", OperatorEnum.Equal, rq.Data.ixs_oap }
+                    {"ixs_oap", OperatorEnum.Equals, rq.Data.ixs_oap }
                 });
 
             GServiceReadResponse<GOAuthProfilDto> rs = new GServiceReadResponse<GOAuthProfilDto>();

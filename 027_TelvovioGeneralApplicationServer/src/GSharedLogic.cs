@@ -2808,7 +2808,7 @@ namespace Telvovio.General.ApplicationServer
 
                 var builder = VytvorWhere("ginslic", filters);
                 // Only the licence of this installation is read.
-                builder.Add("ginslic.lic", OperatorEnum.Equal, SessionInfo.LicAdr);
+                builder.Add("ginslic.lic", OperatorEnum.Equals, SessionInfo.LicAdr);
                 return FillDto<GGinslicDto>(select, builder);
             }
             catch (GException)

@@ -129,10 +129,10 @@ namespace Telvovio.General.ApplicationServer
         {
             return new GFilter<GOAuthTokenFilter>[]
             {
-                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.ixs_oap,OperatorEnum.oeqEqual,profile),
-                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oa_token_typ,OperatorEnum.oeqEqual,new GInt16((int)tokenType)),
-                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_service,OperatorEnum.oeqEqual,new GInt16((int)service)),
-                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.secret_scope,OperatorEnum.oeqEqual,new GInt16((int)secretScope)),
+                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.ixs_oap,OperatorEnum.Equals,profile),
+                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oa_token_typ,OperatorEnum.Equals,new GInt16((int)tokenType)),
+                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oauth_service,OperatorEnum.Equals,new GInt16((int)service)),
+                    new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.secret_scope,OperatorEnum.Equals,new GInt16((int)secretScope)),
                     new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.service_scope, serviceScopes.Select(scope => new GString(scope)).ToArray())
             };
         }
@@ -163,7 +163,7 @@ namespace Telvovio.General.ApplicationServer
         {
             return new GFilter<GOAuthTokenFilter>[]
             {
-                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oa_token_typ,OperatorEnum.oeqEqual,new GInt16((int)tokenType)),
+                new GFilter<GOAuthTokenFilter>(GOAuthTokenFilter.oa_token_typ,OperatorEnum.Equals,new GInt16((int)tokenType)),
             };
         }
 

@@ -100,7 +100,7 @@ namespace Telvovio.Gin.Interface
             this.FilterId = filterId;
             // The short constructor always compares for equality and leaves case sensitivity at
             // its default of true.
-            this.Operator = OperatorEnum.eQ;
+            this.Operator = OperatorEnum.Equals;
             this.Value = val;
         }
 

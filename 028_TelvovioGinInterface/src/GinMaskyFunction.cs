@@ -30,43 +30,43 @@ namespace Telvovio.Gin.Interface
                 // value written here must decode to the same operator.
                 switch (filter.Operator)
                 {
-                    case OperatorEnum.eQ:
+                    case OperatorEnum.Equals:
                         result.Value = 20;
                         break;
-                    case OperatorEnum.eNE:
+                    case OperatorEnum.Different:
                         result.Value = 30;
                         break;
-                    case OperatorEnum.eGT:
+                    case OperatorEnum.GreaterThan:
                         result.Value = 50;
                         break;
-                    case OperatorEnum.eGE:
+                    case OperatorEnum.GreaterThanOrEquals:
                         result.Value = 40;
                         break;
-                    case OperatorEnum.eLT:
+                    case OperatorEnum.LessThan:
                         result.Value = 60;
                         break;
-                    case OperatorEnum.eLE:
+                    case OperatorEnum.EqualsOrLessThan:
                         result.Value = 70;
                         break;
-                    case OperatorEnum.eOR:
+                    case OperatorEnum.Or:
                         result.Value = 10;
                         break;
-                    case OperatorEnum.eLIKE:
+                    case OperatorEnum.Like:
                         result.Value = 110;
                         break;
-                    case OperatorEnum.eAND:
+                    case OperatorEnum.And:
                         result.Value = 120;
                         break;
-                    case OperatorEnum.eNOTLIKE:
+                    case OperatorEnum.NotLike:
                         result.Value = 170;
                         break;
-                    case OperatorEnum.eBETWEENI:
+                    case OperatorEnum.Between:
                         result.Value = 80;
                         break;
-                    case OperatorEnum.eNOTBETWEENI:
+                    case OperatorEnum.NotBetween:
                         result.Value = 90;
                         break;
-                    case OperatorEnum.eLIKEI:
+                    case OperatorEnum.LikeCaseInsensitive:
                         result.Value = 100;
                         break;
                     // Any operator added to the enum without a code here fails on save rather than
@@ -85,49 +85,49 @@ namespace Telvovio.Gin.Interface
             /// <returns></returns>
             public static OperatorEnum OperatorZDatabaze(GInt16 cisOperator)
             {
-                OperatorEnum eOperator = OperatorEnum.eQ;
+                OperatorEnum eOperator = OperatorEnum.Equals;
                 // Codes absent from this table, such as 80 in the value-type column, throw instead
                 // of defaulting to eQ.
                 switch (cisOperator.BaseValue)
                 {
                     case 10:
-                        eOperator = OperatorEnum.eOR;
+                        eOperator = OperatorEnum.Or;
                         break;
                     case 20:
-                        eOperator = OperatorEnum.eQ;
+                        eOperator = OperatorEnum.Equals;
                         break;
                     case 30:
-                        eOperator = OperatorEnum.eNE;
+                        eOperator = OperatorEnum.Different;
                         break;
                     case 40:
-                        eOperator = OperatorEnum.eGE;
+                        eOperator = OperatorEnum.GreaterThanOrEquals;
                         break;
                     case 50:
-                        eOperator = OperatorEnum.eGT;
+                        eOperator = OperatorEnum.GreaterThan;
                         break;
                     case 60:
-                        eOperator = OperatorEnum.eLT;
+                        eOperator = OperatorEnum.LessThan;
                         break;
                     case 70:
-                        eOperator = OperatorEnum.eLE;
+                        eOperator = OperatorEnum.EqualsOrLessThan;
                         break;
                     case 80:
-                        eOperator = OperatorEnum.eBETWEENI;
+                        eOperator = OperatorEnum.Between;
                         break;
                     case 90:
-                        eOperator = OperatorEnum.eNOTBETWEENI;
+                        eOperator = OperatorEnum.NotBetween;
                         break;
                     case 100:
-                        eOperator = OperatorEnum.eLIKEI;
+                        eOperator = OperatorEnum.LikeCaseInsensitive;
                         break;
                     case 110:
-                        eOperator = OperatorEnum.eLIKE;
+                        eOperator = OperatorEnum.Like;
                         break;
                     case 120:
-                        eOperator = OperatorEnum.eAND;
+                        eOperator = OperatorEnum.And;
                         break;
                     case 170:
-                        eOperator = OperatorEnum.eNOTLIKE;
+                        eOperator = OperatorEnum.NotLike;
                         break;
                     default:
                         throw new GException(21900016);

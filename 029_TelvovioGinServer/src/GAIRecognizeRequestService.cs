@@ -137,7 +137,7 @@ namespace Telvovio.Gin.Server
 						alias,
 						new GFilter<GAIRecognizeRequestFilter>(
 							GAIRecognizeRequestFilter.ixs_ulo,
-							OperatorEnum.EQ, 
+							OperatorEnum.Equals, 
 							ixs_ulo
 						)
 					));
@@ -173,7 +173,7 @@ namespace Telvovio.Gin.Server
 
 			var maxRqCount = rqData.MaxRequestsCount;
 			var items = List(new GServiceListRequest<GAIRecognizeRequestFilter>(
-					new GFilter<GAIRecognizeRequestFilter>(GAIRecognizeRequestFilter.stav_vytez, OperatorEnum.EQ, GGincsvyEnum.Kvytezeni)
+					new GFilter<GAIRecognizeRequestFilter>(GAIRecognizeRequestFilter.stav_vytez, OperatorEnum.Equals, GGincsvyEnum.Kvytezeni)
 				)
 			)?.Data?
 			.OrderBy(i => i.dat_zmena)

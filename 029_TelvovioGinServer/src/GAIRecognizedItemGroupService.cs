@@ -61,8 +61,8 @@ namespace Telvovio.Gin.Server
             string tableSchemaMain = TABLE_NAME;
             return Select(tableSchemaMain)
                 .Where(VytvorWhere(tableSchemaMain, new GFilter<GAIRecognizedItemGroupFilter>[] {
-                    new GFilter<GAIRecognizedItemGroupFilter>(GAIRecognizedItemGroupFilter.ixs_ulo, OperatorEnum.Eq, data.ixs_ulo),
-                    new GFilter<GAIRecognizedItemGroupFilter>(GAIRecognizedItemGroupFilter.por_cislo_skupina, OperatorEnum.Eq, data.por_cislo_skupina) }))
+                    new GFilter<GAIRecognizedItemGroupFilter>(GAIRecognizedItemGroupFilter.ixs_ulo, OperatorEnum.Equals, data.ixs_ulo),
+                    new GFilter<GAIRecognizedItemGroupFilter>(GAIRecognizedItemGroupFilter.por_cislo_skupina, OperatorEnum.Equals, data.por_cislo_skupina) }))
                 .ExecuteRequest<GAIRecognizedItemGroupDto>(this, request, true);
         }
 
@@ -144,12 +144,12 @@ namespace Telvovio.Gin.Server
             GDtoValidator.Validate((IGDto)data);
             // The task key is always part of the WHERE, so a delete is never unfiltered. Without a
             // group number, every group of that task is removed.
-            var whereBuilder = new GWhereBuilder(new GWhere("ixs_ulo", OperatorEnum.Eq, data.ixs_ulo));
+            var whereBuilder = new GWhereBuilder(new GWhere("ixs_ulo", OperatorEnum.Equals, data.ixs_ulo));
             // An absent group number and a null-valued one are treated alike. Either widens the
             // delete to the whole task.
             if (data.por_cislo_skupina != null && !data.por_cislo_skupina.IsNull)
             {
-                whereBuilder.Add(new GWhere("por_cislo_skupina", OperatorEnum.Eq, data.por_cislo_skupina));
+                whereBuilder.Add(new GWhere("por_cislo_skupina", OperatorEnum.Equals, data.por_cislo_skupina));
             }
             // Values go through WhereValues as parameters, and only the fixed table name is put
             // into the SQL text.

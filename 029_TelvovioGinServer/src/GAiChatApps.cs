@@ -106,7 +106,7 @@ namespace Telvovio.Gin.Server
 
         public List<GAiChatAppDto> Trans_GetChatAppsDtoList(GGinclgcEnum content)
         {
-            var poco = GServiceCatalog.Mediate<IGLAiChatAppsRepo>().List(new GServiceListRequest<GLAiChatAppRepoFilter>(new GFilter<GLAiChatAppRepoFilter>(GLAiChatAppRepoFilter.Content, OperatorEnum.Equal, content))).Data;
+            var poco = GServiceCatalog.Mediate<IGLAiChatAppsRepo>().List(new GServiceListRequest<GLAiChatAppRepoFilter>(new GFilter<GLAiChatAppRepoFilter>(GLAiChatAppRepoFilter.Content, OperatorEnum.Equals, content))).Data;
 
             return poco.Select((dto) => dto.ToGAiChatAppPOCO().ToGAiChatAppDto()).ToList();
         }
@@ -114,9 +114,9 @@ namespace Telvovio.Gin.Server
         public List<GAiChatScenarioDto> Trans_GetChatScenarioDtoList(GString ixs_lap)
         {
             var pocos = GServiceCatalog.Mediate<IGLAiChatSceneriosRepo>().List(new GServiceListRequest<GLAiChatScenarioRepoFilter>(
-                new GFilter<GLAiChatScenarioRepoFilter>(GLAiChatScenarioRepoFilter.Lap, OperatorEnum.Equal, ixs_lap),
-                new GFilter<GLAiChatScenarioRepoFilter>(GLAiChatScenarioRepoFilter.Activity, OperatorEnum.Equal, GGincaktEnum.Aktivni),
-                new GFilter<GLAiChatScenarioRepoFilter>(GLAiChatScenarioRepoFilter.ScenarioActivity, OperatorEnum.Equal, GGincaktEnum.Aktivni))
+                new GFilter<GLAiChatScenarioRepoFilter>(GLAiChatScenarioRepoFilter.Lap, OperatorEnum.Equals, ixs_lap),
+                new GFilter<GLAiChatScenarioRepoFilter>(GLAiChatScenarioRepoFilter.Activity, OperatorEnum.Equals, GGincaktEnum.Aktivni),
+                new GFilter<GLAiChatScenarioRepoFilter>(GLAiChatScenarioRepoFilter.ScenarioActivity, OperatorEnum.Equals, GGincaktEnum.Aktivni))
              ).Data;
 
             return pocos.Select((sc) => sc.ToGAiChatScenarioDto()).ToList();

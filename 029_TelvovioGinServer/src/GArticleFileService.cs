@@ -318,8 +318,8 @@ namespace Telvovio.Gin.Server
             try
             {
                 var br = Select(TABLE_NAME)
-                    .Where(GINSBLE.Columns.ixs_ble, OperatorEnum.Equal, rq.Data.ixs_ble)
-                    .Where(GINSBLE.Columns.aktivita, OperatorEnum.Equal, GGincaktEnum.Aktivni);
+                    .Where(GINSBLE.Columns.ixs_ble, OperatorEnum.Equals, rq.Data.ixs_ble)
+                    .Where(GINSBLE.Columns.aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni);
 
                 return br.ExecuteRequest<GArticleFileDto>(this, rq, true);
             }
@@ -332,7 +332,7 @@ namespace Telvovio.Gin.Server
         public GServiceReadResponse<GArticleFileDto> Trans_Read_Preview(GServiceReadRequest<GArticleFileDto> rq)
         {
             var br = SelectPreview(TABLE_NAME)
-                .Where(GINSBLE.Columns.ixs_ble, OperatorEnum.Equal, rq.Data.ixs_ble);
+                .Where(GINSBLE.Columns.ixs_ble, OperatorEnum.Equals, rq.Data.ixs_ble);
 
             return br.ExecuteRequest<GArticleFileDto>(this, rq, true);
         }
@@ -349,8 +349,8 @@ namespace Telvovio.Gin.Server
         {
             var br = SelectGrid(TABLE_NAME)
                 .Join("vas.ginszmp", $"vas.{TABLE_NAME}.{GINSBLE.Columns.zmenu_prov} = vas.ginszmp.{GINSZMP.Columns.ixs_zmp}")
-                .Where($"vas.ginszmp.{GINSZMP.Columns.ixs_ref}", OperatorEnum.Equal, SessionInfo.IxsRef)
-                .Where($"vas.{TABLE_NAME}.{GINSBLE.Columns.aktivita}", OperatorEnum.Equal, new GInt16(100));
+                .Where($"vas.ginszmp.{GINSZMP.Columns.ixs_ref}", OperatorEnum.Equals, SessionInfo.IxsRef)
+                .Where($"vas.{TABLE_NAME}.{GINSBLE.Columns.aktivita}", OperatorEnum.Equals, new GInt16(100));
 
             return br.ExecuteRequest<GArticleFileDto>(this, rq);
         }
@@ -361,8 +361,8 @@ namespace Telvovio.Gin.Server
                 .Add($"SUM({TABLE_NAME}.{GINSBLE.Columns.velikost}) as velikost")
                 .From($"vas.{TABLE_NAME}")
                 .Join("vas.ginszmp", $"vas.{TABLE_NAME}.{GINSBLE.Columns.zmenu_prov} = vas.ginszmp.{GINSZMP.Columns.ixs_zmp}")
-                .Where($"vas.ginszmp.{GINSZMP.Columns.ixs_ref}", OperatorEnum.Equal, SessionInfo.IxsRef)
-                .Where($"vas.{TABLE_NAME}.{GINSBLE.Columns.aktivita}", OperatorEnum.Equal, new GInt16(100));
+                .Where($"vas.ginszmp.{GINSZMP.Columns.ixs_ref}", OperatorEnum.Equals, SessionInfo.IxsRef)
+                .Where($"vas.{TABLE_NAME}.{GINSBLE.Columns.aktivita}", OperatorEnum.Equals, new GInt16(100));
 
             return br.ExecuteRequest<GArticleFileDto>(this, rq);
         }
@@ -373,8 +373,8 @@ namespace Telvovio.Gin.Server
                     .Add($"SUM({TABLE_NAME}.{GINSBLE.Columns.velikost}) as velikost")
                     .From($"vas.{TABLE_NAME}")
                     .Join("vas.ginszmp", $"vas.{TABLE_NAME}.{GINSBLE.Columns.zmenu_prov} = vas.ginszmp.{GINSZMP.Columns.ixs_zmp}")
-                    .Where($"vas.ginszmp.{GINSZMP.Columns.ixs_ref}", OperatorEnum.Equal, SessionInfo.IxsRef)
-                    .Where($"vas.{TABLE_NAME}.{GINSBLE.Columns.aktivita}", OperatorEnum.Equal, new GInt16(100));
+                    .Where($"vas.ginszmp.{GINSZMP.Columns.ixs_ref}", OperatorEnum.Equals, SessionInfo.IxsRef)
+                    .Where($"vas.{TABLE_NAME}.{GINSBLE.Columns.aktivita}", OperatorEnum.Equals, new GInt16(100));
 
             var rs=br.ExecuteRequest<GArticleFileDto>(this, new GServiceListRequest<GFilterGArticleFile>());
             return rs.Data[0].velikost;

@@ -94,7 +94,7 @@ namespace Telvovio.Gin.Server
             GDtoValidator.Validate(rq.Data);
 
             return Select()
-                .Where("ixs_clb", OperatorEnum.Equal, rq.Data.ixs_clb)
+                .Where("ixs_clb", OperatorEnum.Equals, rq.Data.ixs_clb)
                 .ExecuteRequest<GBlogClanekPredchoziDto>(this, rq, true);
         }
 

@@ -46,10 +46,10 @@ namespace Telvovio.Gin.Server
 				// Every one of the four filters must match, including the acting user and the
 				// activity flag.
 				return Select()
-                .Where("ixs_clb", OperatorEnum.Equal, rq.Data.ixs_clb)
-                .Where("zmenu_prov", OperatorEnum.Equal, rq.Data.zmenu_prov)
-                .Where("zmena_clb", OperatorEnum.Equal, rq.Data.zmena_clb)
-                .Where("aktivita", OperatorEnum.Equal, rq.Data.aktivita)
+                .Where("ixs_clb", OperatorEnum.Equals, rq.Data.ixs_clb)
+                .Where("zmenu_prov", OperatorEnum.Equals, rq.Data.zmenu_prov)
+                .Where("zmena_clb", OperatorEnum.Equals, rq.Data.zmena_clb)
+                .Where("aktivita", OperatorEnum.Equals, rq.Data.aktivita)
 			    .ExecuteRequest<GBlogClanekUdalostiDto>(this, rq);
 			}
 			catch (Exception)

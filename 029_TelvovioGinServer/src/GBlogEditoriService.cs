@@ -60,8 +60,8 @@ namespace Telvovio.Gin.Server
             // Filters on both parts of the key, staff function and blog, so at most one editor row
             // is expected.
             return Select()
-                                .Where("ixs_fun", OperatorEnum.Equal, rq.Data.ixs_fun)
-                                .Where("ixs_blg", OperatorEnum.Equal, rq.Data.ixs_blg)
+                                .Where("ixs_fun", OperatorEnum.Equals, rq.Data.ixs_fun)
+                                .Where("ixs_blg", OperatorEnum.Equals, rq.Data.ixs_blg)
 			                    .ExecuteRequest<GBlogEditoriDto>(this, rq);
 		}
         #endregion

@@ -46,7 +46,7 @@ namespace Telvovio.Gin.Server
 			GDtoValidator.Validate(rq.Data);
 
 			return this.Select().
-				Where(nameof(rq.Data.ixs_usr), OperatorEnum.Equal, rq.Data.ixs_usr).Where(nameof(rq.Data.ixs_blg), OperatorEnum.Equal, rq.Data.ixs_blg).
+				Where(nameof(rq.Data.ixs_usr), OperatorEnum.Equals, rq.Data.ixs_usr).Where(nameof(rq.Data.ixs_blg), OperatorEnum.Equals, rq.Data.ixs_blg).
 				ExecuteRequest<GBlogKonfigSkupinyDto>(this, rq);
 		}
 

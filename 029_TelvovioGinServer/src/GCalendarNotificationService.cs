@@ -116,7 +116,7 @@ namespace Telvovio.Gin.Server
                     string hledejOd = filter.Value.ToString();
                     filtry.Add(new GFilter<GCalendarNotificationFilter>(
                         GCalendarNotificationFilter.nazev_udal,
-                        OperatorEnum.Equal,
+                        OperatorEnum.Equals,
                         new GString(hledejOd)));
                 }
                 else if(filter.FilterId == GCalendarNotificationFilter.ixs_fun)
@@ -124,7 +124,7 @@ namespace Telvovio.Gin.Server
                     string hledejOd = filter.Value.ToString();
                     filtry.Add(new GFilter<GCalendarNotificationFilter>(
                         GCalendarNotificationFilter.ixs_fun,
-                        OperatorEnum.Equal,
+                        OperatorEnum.Equals,
                         new GString(hledejOd)));
                 }
                 else if(filter.FilterId == GCalendarNotificationFilter.dat_avizace)
@@ -137,11 +137,11 @@ namespace Telvovio.Gin.Server
                 
                     filtry.Add(new GFilter<GCalendarNotificationFilter>(
                                 GCalendarNotificationFilter.dat_avizace,
-                                OperatorEnum.LowerOrEqual,
+                                OperatorEnum.EqualsOrLessThan,
                                 dat_avizace));
                     filtry.Add(new GFilter<GCalendarNotificationFilter>(
                                 GCalendarNotificationFilter.dat_avizace,
-                                OperatorEnum.GreaterOrEqual,
+                                OperatorEnum.GreaterThanOrEquals,
                                 duvod_avizace));
                 }
             }
@@ -161,7 +161,7 @@ namespace Telvovio.Gin.Server
             try
             {
                 GSelectBuilder sb = Select();
-                sb.Where("ixs_oka", OperatorEnum.Equal, rq.Data.ixs_oka);
+                sb.Where("ixs_oka", OperatorEnum.Equals, rq.Data.ixs_oka);
 
                 return sb.ExecuteRequest<GGinvokaDto>(this, rq, true);
             }

@@ -104,7 +104,7 @@ namespace Telvovio.Gin.Server
             try
             {
                 GSelectBuilder selectBuilder = Select("", "");
-                selectBuilder.Where("ixs_oka", OperatorEnum.Equal, rq.Data.ixs_oka);
+                selectBuilder.Where("ixs_oka", OperatorEnum.Equals, rq.Data.ixs_oka);
 
                 var response = selectBuilder.ExecuteRequest<GGinsokaExtendDto>(this, rq);
 
@@ -365,7 +365,7 @@ namespace Telvovio.Gin.Server
             GServiceListRequest<GCalendarNotificationFilter> rq = new();
 
             rq.Filters = new List<GFilter<GCalendarNotificationFilter>> {
-                new GFilter<GCalendarNotificationFilter>(GCalendarNotificationFilter.ixs_oka, OperatorEnum.Equal,ixs_oka)}.ToArray();
+                new GFilter<GCalendarNotificationFilter>(GCalendarNotificationFilter.ixs_oka, OperatorEnum.Equals,ixs_oka)}.ToArray();
 
             var service = new GCalendarNotificationService();
 
@@ -610,7 +610,7 @@ namespace Telvovio.Gin.Server
 
             List<GFilter<GCalendarFilter>> filtry = new()
             {
-                new GFilter<GCalendarFilter>(GCalendarFilter.por_cislo, OperatorEnum.Equal, PorCislo)
+                new GFilter<GCalendarFilter>(GCalendarFilter.por_cislo, OperatorEnum.Equals, PorCislo)
             };
 
             wherebuilders = TreatmentColumns(filtry, wherebuilders);
@@ -703,7 +703,7 @@ namespace Telvovio.Gin.Server
 
             List<GFilter<GCalendarFilter>> filtry = new()
             {
-                new GFilter<GCalendarFilter>(GCalendarFilter.ixs_oka, OperatorEnum.Equal, rq.Data.ixs_oka)
+                new GFilter<GCalendarFilter>(GCalendarFilter.ixs_oka, OperatorEnum.Equals, rq.Data.ixs_oka)
             };
 
             wherebuilder = TreatmentColumnsGGinvoka(filtry, wherebuilder);

@@ -22,9 +22,9 @@ namespace Telvovio.Gin.Server
                     // A missing key selector filters that key as equal to null rather than
                     // dropping the filter.
                     var dsgCol = CreateServer<GControlsSystemService>().List(new GServiceListRequest<GControlsSystemCommon.GControlsResultsFilter>(new[] {
-                        new GFilter<GControlsSystemCommon.GControlsResultsFilter>(GControlsSystemCommon.GControlsResultsFilter.J_CID_PLATNOST, OperatorEnum.Equal, cidPlatnost != null ? cidPlatnost((TParentDto)parentDto) : GString.Null),
-                        new GFilter<GControlsSystemCommon.GControlsResultsFilter>(GControlsSystemCommon.GControlsResultsFilter.J_CID_UKON, OperatorEnum.Equal, cidUkon != null ? cidUkon((TParentDto)parentDto) : GString.Null),
-                        new GFilter<GControlsSystemCommon.GControlsResultsFilter>(GControlsSystemCommon.GControlsResultsFilter.J_CID_AGENDA, OperatorEnum.Equal, cidAgenda != null ? cidAgenda((TParentDto)parentDto) : GString.Null),
+                        new GFilter<GControlsSystemCommon.GControlsResultsFilter>(GControlsSystemCommon.GControlsResultsFilter.J_CID_PLATNOST, OperatorEnum.Equals, cidPlatnost != null ? cidPlatnost((TParentDto)parentDto) : GString.Null),
+                        new GFilter<GControlsSystemCommon.GControlsResultsFilter>(GControlsSystemCommon.GControlsResultsFilter.J_CID_UKON, OperatorEnum.Equals, cidUkon != null ? cidUkon((TParentDto)parentDto) : GString.Null),
+                        new GFilter<GControlsSystemCommon.GControlsResultsFilter>(GControlsSystemCommon.GControlsResultsFilter.J_CID_AGENDA, OperatorEnum.Equals, cidAgenda != null ? cidAgenda((TParentDto)parentDto) : GString.Null),
                     }), false).Data;
 
                     // Always yields an array, never null, so the computes below can read

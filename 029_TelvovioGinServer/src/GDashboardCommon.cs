@@ -173,25 +173,25 @@ namespace Telvovio.Gin.Server
       {
         if (filter.FilterId == GDashboardZoneFilter.IdZapz)
         {
-          filters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.idZapz, OperatorEnum.Equal, filter.Value));
+          filters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.idZapz, OperatorEnum.Equals, filter.Value));
         }
         if (filter.FilterId == GDashboardZoneFilter.ShowZona)
         {
           // A true value becomes stav 100 and any other value, including false or null, becomes
           // 900.
-          filters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.stavZona, OperatorEnum.Equal, filter.Value.DbValue.Equals(true) ? (GInt16)100 : (GInt16)900));
+          filters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.stavZona, OperatorEnum.Equals, filter.Value.DbValue.Equals(true) ? (GInt16)100 : (GInt16)900));
         }
         if (filter.FilterId == GDashboardZoneFilter.IdZona)
         {
-          filters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ixsUlo, OperatorEnum.Equal, filter.Value));
+          filters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ixsUlo, OperatorEnum.Equals, filter.Value));
         }
         if (filter.FilterId == GDashboardZoneFilter.IdZonaOrder)
         {
-          filters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.idZonyPoradi, OperatorEnum.Equal, filter.Value));
+          filters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.idZonyPoradi, OperatorEnum.Equals, filter.Value));
         }
         if (filter.FilterId == GDashboardZoneFilter.ProviderZonaOption)
         {
-          filters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.idProvider, OperatorEnum.Equal, filter.Value));
+          filters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.idProvider, OperatorEnum.Equals, filter.Value));
         }
       }
 

@@ -70,7 +70,7 @@ namespace Telvovio.Gin.Server
 		/// <param name="functionList">List of function id's</param>
 		private void GetRelatedPhases(GString panelId, out List<GString> phaseList, out List<GString> functionList)
 		{
-			var filterList = new[] { new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panel, OperatorEnum.Equal, panelId), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Activity, OperatorEnum.Equal, new GInt16(100)) };
+			var filterList = new[] { new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panel, OperatorEnum.Equals, panelId), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Activity, OperatorEnum.Equals, new GInt16(100)) };
 			var filters = TransformIpadzfuFilters(filterList);
 			var gins = SelectIpadzfu()
 			.Where(GWhereBuilder.VytvorWhere<GIpadzfuFilter>(filters))
@@ -90,7 +90,7 @@ namespace Telvovio.Gin.Server
 		{
 			if (ServerContext.TestMinDbVersion(386, 5, 23, 388, 0, 7))
 			{
-				var filterList = new[] { new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panelphase, OperatorEnum.Equal, phase), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Activity, OperatorEnum.Equal, new GBoolean(true)), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.PanelOwnerId, OperatorEnum.Equal, ixsFun) };
+				var filterList = new[] { new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panelphase, OperatorEnum.Equals, phase), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Activity, OperatorEnum.Equals, new GBoolean(true)), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.PanelOwnerId, OperatorEnum.Equals, ixsFun) };
 				var filters = TransformFilters(filterList);
 				var gins = SelectIpasnas()
 				.Where(GWhereBuilder.VytvorWhere<GIpasnasFilter>(filters))
@@ -98,7 +98,7 @@ namespace Telvovio.Gin.Server
 				return gins.FirstOrDefault();
 			}
 
-			var filterList2 = new[] { new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panelphase, OperatorEnum.Equal, phase), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Activity, OperatorEnum.Equal, new GBoolean(true)), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.PanelOwnerId, OperatorEnum.Equal, ixsFun) };
+			var filterList2 = new[] { new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panelphase, OperatorEnum.Equals, phase), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Activity, OperatorEnum.Equals, new GBoolean(true)), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.PanelOwnerId, OperatorEnum.Equals, ixsFun) };
 			var filters2 = TransformIpadzfuFilters(filterList2);
 			var gins2 = SelectIpadzfu()
 			.Where(GWhereBuilder.VytvorWhere<GIpadzfuFilter>(filters2))
@@ -125,14 +125,14 @@ namespace Telvovio.Gin.Server
 		{
 			if (ServerContext.TestMinDbVersion(386, 5, 23, 388, 0, 7))
 			{
-				var filterList = new[] { new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panelphase, OperatorEnum.Equal, phase), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Activity, OperatorEnum.Equal, new GBoolean(true)) };
+				var filterList = new[] { new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panelphase, OperatorEnum.Equals, phase), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Activity, OperatorEnum.Equals, new GBoolean(true)) };
 				var filters = TransformFilters(filterList);
 				var gins = SelectIpasnas()
 				.Where(GWhereBuilder.VytvorWhere<GIpasnasFilter>(filters))
 				.Execute<GIpasnasDto>(this);
 				return gins.FirstOrDefault();
 			}
-			var filterList2 = new[] { new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panelphase, OperatorEnum.Equal, phase), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Activity, OperatorEnum.Equal, new GBoolean(true)) };
+			var filterList2 = new[] { new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panelphase, OperatorEnum.Equals, phase), new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Activity, OperatorEnum.Equals, new GBoolean(true)) };
 			var filters2 = TransformIpadzfuFilters(filterList2);
 
 			var gins2 = SelectIpadzfu()
@@ -262,16 +262,16 @@ namespace Telvovio.Gin.Server
 			var panelFilterList = new List<GFilter<GDashboardPanelFilter>>();
 			if (!string.IsNullOrEmpty(panelId))
 			{
-				panelFilterList.Add(new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panel, OperatorEnum.Equal, panelId));
+				panelFilterList.Add(new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panel, OperatorEnum.Equals, panelId));
 			}
 			else
 			{
-				panelFilterList.Add(new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panelphase, OperatorEnum.Equal, ApplicationInfo.Faze));
-				panelFilterList.Add(new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.PanelOwnerId, OperatorEnum.Equal, SessionInfo.IxsFun));
+				panelFilterList.Add(new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.Panelphase, OperatorEnum.Equals, ApplicationInfo.Faze));
+				panelFilterList.Add(new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.PanelOwnerId, OperatorEnum.Equals, SessionInfo.IxsFun));
 			}
 			if (!rq.Data.activity.IsBlank())
 			{
-				panelFilterList.Add(new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.ActivityValue, OperatorEnum.Equal, new GInt16(rq.Data.activity.Value)));
+				panelFilterList.Add(new GFilter<GDashboardPanelFilter>(GDashboardPanelFilter.ActivityValue, OperatorEnum.Equals, new GInt16(rq.Data.activity.Value)));
 			}
 			var panelObject = SelectIpasnas().Where(GWhereBuilder.VytvorWhere<GIpasnasFilter>("ipasnas", TransformFilters(panelFilterList.ToArray()))).Execute<GIpasnasDto>(this).FirstOrDefault();
 			if (panelObject == null) return new GServiceReadResponse<GDashboardPanelDto>(null); //panel not found
@@ -332,9 +332,9 @@ namespace Telvovio.Gin.Server
 		private List<GString> GetUsersSharingPanels(GString ixs_nas, GString phase)
 		{
 			var panelPermission = CreateServer<GDashboardSharedPanelService>().List(new GServiceListRequest<GDashboardSharedPanelFilter>(
-				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.Panel_Rel, OperatorEnum.Equal, ixs_nas),
-				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.Panelphase, OperatorEnum.Equal, phase),
-				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.Source, OperatorEnum.Equal, new GBoolean(true))
+				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.Panel_Rel, OperatorEnum.Equals, ixs_nas),
+				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.Panelphase, OperatorEnum.Equals, phase),
+				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.Source, OperatorEnum.Equals, new GBoolean(true))
 			));
 			if (panelPermission != null && panelPermission.Data != null && panelPermission.Data.Count > 0)
 			{
@@ -349,9 +349,9 @@ namespace Telvovio.Gin.Server
 		{
 			var ret = new List<GDashboardPanelDto>();
 			var sharedPanels = CreateServer<GDashboardSharedPanelService>().List(new GServiceListRequest<GDashboardSharedPanelFilter>(
-				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.PanelOwnerId, OperatorEnum.Equal, ixs_fun),
-				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.Panelphase, OperatorEnum.Equal, phase),
-				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.Source, OperatorEnum.Equal, new GBoolean(true))
+				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.PanelOwnerId, OperatorEnum.Equals, ixs_fun),
+				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.Panelphase, OperatorEnum.Equals, phase),
+				new GFilter<GDashboardSharedPanelFilter>(GDashboardSharedPanelFilter.Source, OperatorEnum.Equals, new GBoolean(true))
 			));
 
 			if (sharedPanels != null && sharedPanels.Data != null && sharedPanels.Data.Count > 0)
@@ -440,9 +440,9 @@ namespace Telvovio.Gin.Server
 				if (!isMinimal)
 				{
 					var zoneFilterList = new List<GFilter<GDashboardZoneFilter>>();
-					zoneFilterList.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.IxsPanel, OperatorEnum.Equal, panelObject.ixs_nas));
-					zoneFilterList.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.IxsFun, OperatorEnum.Equal, panelObject.ixs_fun_akt == null || panelObject.ixs_fun_akt.IsNull ? this.ixs_fun_null : panelObject.ixs_fun_akt));
-					zoneFilterList.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.Active, OperatorEnum.Equal, new GBoolean(true)));
+					zoneFilterList.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.IxsPanel, OperatorEnum.Equals, panelObject.ixs_nas));
+					zoneFilterList.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.IxsFun, OperatorEnum.Equals, panelObject.ixs_fun_akt == null || panelObject.ixs_fun_akt.IsNull ? this.ixs_fun_null : panelObject.ixs_fun_akt));
+					zoneFilterList.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.Active, OperatorEnum.Equals, new GBoolean(true)));
 					panel.zones = CreateServer<GDashboardZoneService>().List(zoneFilterList.ToArray()).Data.ToList();
 					if (this.ServerContext.TestMinDbVersion(386, 5, 23, 388, 0, 7))
 					{
@@ -503,19 +503,19 @@ namespace Telvovio.Gin.Server
 			{
 				if (f.FilterId == GDashboardPanelFilter.Panel)
 				{
-					gIpasnasFilters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.Panel, OperatorEnum.Equal, f.Value));
+					gIpasnasFilters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.Panel, OperatorEnum.Equals, f.Value));
 				}
 				if (f.FilterId == GDashboardPanelFilter.Activity)
 				{
-					gIpasnasFilters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.Activity, OperatorEnum.Equal, f.Value.DbValue.Equals(true) ? new GInt16(100) : new GInt16(900)));
+					gIpasnasFilters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.Activity, OperatorEnum.Equals, f.Value.DbValue.Equals(true) ? new GInt16(100) : new GInt16(900)));
 				}
 				if (f.FilterId == GDashboardPanelFilter.PanelOwnerId)
 				{
-					gIpasnasFilters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.FunctionID, OperatorEnum.Equal, f.Value != null && !f.Value.IsNull ? f.Value : ixs_fun_null));
+					gIpasnasFilters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.FunctionID, OperatorEnum.Equals, f.Value != null && !f.Value.IsNull ? f.Value : ixs_fun_null));
 				}
 				if (f.FilterId == GDashboardPanelFilter.Panelphase)
 				{
-					gIpasnasFilters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.Panelphase, OperatorEnum.Equal, f.Value != null && !f.Value.IsNull ? f.Value : ApplicationInfo.Faze));
+					gIpasnasFilters.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.Panelphase, OperatorEnum.Equals, f.Value != null && !f.Value.IsNull ? f.Value : ApplicationInfo.Faze));
 				}
 			}
 			return gIpasnasFilters.ToArray();
@@ -529,23 +529,23 @@ namespace Telvovio.Gin.Server
 			{
 				if (f.FilterId == GDashboardPanelFilter.Panel)
 				{
-					gIpasnasFilters.Add(new GFilter<GIpasnasFilter>(GIpasnasFilter.Panel, OperatorEnum.Equal, f.Value));
+					gIpasnasFilters.Add(new GFilter<GIpasnasFilter>(GIpasnasFilter.Panel, OperatorEnum.Equals, f.Value));
 				}
 				if (f.FilterId == GDashboardPanelFilter.Activity)
 				{
-					gIpasnasFilters.Add(new GFilter<GIpasnasFilter>(GIpasnasFilter.Activity, OperatorEnum.Equal, f.Value.DbValue.Equals(true) ? new GInt16(100) : new GInt16(900)));
+					gIpasnasFilters.Add(new GFilter<GIpasnasFilter>(GIpasnasFilter.Activity, OperatorEnum.Equals, f.Value.DbValue.Equals(true) ? new GInt16(100) : new GInt16(900)));
 				}
 				if (f.FilterId == GDashboardPanelFilter.ActivityValue)
 				{
-					gIpasnasFilters.Add(new GFilter<GIpasnasFilter>(GIpasnasFilter.Activity, OperatorEnum.Equal, f.Value));
+					gIpasnasFilters.Add(new GFilter<GIpasnasFilter>(GIpasnasFilter.Activity, OperatorEnum.Equals, f.Value));
 				}
 				if (f.FilterId == GDashboardPanelFilter.PanelOwnerId)
 				{
-					gIpasnasFilters.Add(new GFilter<GIpasnasFilter>(GIpasnasFilter.PanelOwnerId, OperatorEnum.Equal, f.Value != null && !f.Value.IsNull ? f.Value : ixs_fun_null));
+					gIpasnasFilters.Add(new GFilter<GIpasnasFilter>(GIpasnasFilter.PanelOwnerId, OperatorEnum.Equals, f.Value != null && !f.Value.IsNull ? f.Value : ixs_fun_null));
 				}
 				if (f.FilterId == GDashboardPanelFilter.Panelphase)
 				{
-					gIpasnasFilters.Add(new GFilter<GIpasnasFilter>(GIpasnasFilter.Panelphase, OperatorEnum.Equal, f.Value != null && !f.Value.IsNull ? f.Value : ApplicationInfo.Faze));
+					gIpasnasFilters.Add(new GFilter<GIpasnasFilter>(GIpasnasFilter.Panelphase, OperatorEnum.Equals, f.Value != null && !f.Value.IsNull ? f.Value : ApplicationInfo.Faze));
 				}
 			}
 			return gIpasnasFilters.ToArray();
@@ -755,7 +755,7 @@ namespace Telvovio.Gin.Server
 					this.Database,
 					"ipasnas",
 					new GWhereBuilder(
-						new GWhere("ixs_nas", new GWhereOperatorValue(OperatorEnum.Equal, panelId))
+						new GWhere("ixs_nas", new GWhereOperatorValue(OperatorEnum.Equals, panelId))
 					),
 					true,
 					false

@@ -46,9 +46,9 @@ namespace  Telvovio.Gin.Server
 						List<GFilter<GDashboardViewTemplateFilter>> filters = new List<GFilter<GDashboardViewTemplateFilter>>();
 
 						if(ipasupaDto.ixs_upa != null)
-							filters.Add(new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.TaskId, OperatorEnum.Equal, ipasupaDto.ixs_upa));
+							filters.Add(new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.TaskId, OperatorEnum.Equals, ipasupaDto.ixs_upa));
 
-						filters.Add(new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.ObjectType, OperatorEnum.Equal, new GInt16(100)));
+						filters.Add(new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.ObjectType, OperatorEnum.Equals, new GInt16(100)));
 
 						var dashboardViewTemplateRequest = new GServiceListRequest<GDashboardViewTemplateFilter>();
 						dashboardViewTemplateRequest.Filters = filters.ToArray();
@@ -88,7 +88,7 @@ namespace  Telvovio.Gin.Server
 				var dashboardViewTemplateService = CreateServer<GDashboardViewTemplateService>();
 
 				var filter = rq.Filters.SingleOrDefault(f => f.FilterId == GDashboardTaskFilter.PrevZobrazit);
-				var dashboardViewTemplateFilter = new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.ObjectType, OperatorEnum.Equal, filter?.Value ?? new GInt16(100));
+				var dashboardViewTemplateFilter = new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.ObjectType, OperatorEnum.Equals, filter?.Value ?? new GInt16(100));
 
 				foreach (var ipasupaDto in taskList)
 				{
@@ -98,7 +98,7 @@ namespace  Telvovio.Gin.Server
 						var dashboardViewTemplateRequest = new GServiceListRequest<GDashboardViewTemplateFilter>();
 						dashboardViewTemplateRequest.Filters = new []
 						{
-							new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.TaskId, OperatorEnum.Equal, ipasupaDto.ixs_upa),
+							new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.TaskId, OperatorEnum.Equals, ipasupaDto.ixs_upa),
 							dashboardViewTemplateFilter
 						};
 
@@ -129,11 +129,11 @@ namespace  Telvovio.Gin.Server
 			{
 				if (filter.FilterId == GDashboardTaskFilter.IxsUpa)
 				{
-					filters.Add(new GFilter<GIpasupaDtoFilter>(GIpasupaDtoFilter.Cislo, OperatorEnum.Equal, filter.Value));
+					filters.Add(new GFilter<GIpasupaDtoFilter>(GIpasupaDtoFilter.Cislo, OperatorEnum.Equals, filter.Value));
 				}
 				if(filter.FilterId == GDashboardTaskFilter.Aktivita)
 				{
-					filters.Add(new GFilter<GIpasupaDtoFilter>(GIpasupaDtoFilter.AktivityCiselnik, OperatorEnum.Equal, filter.Value));
+					filters.Add(new GFilter<GIpasupaDtoFilter>(GIpasupaDtoFilter.AktivityCiselnik, OperatorEnum.Equals, filter.Value));
 				}
 			}
 			return filters.ToArray();

@@ -310,7 +310,7 @@ namespace Telvovio.Gin.Server
                 throw new GAccessDeniedException();
             
             //Where klausule
-            var where = new GWhereBuilder(new GWhere("ixs_upo", new GWhereOperatorValue(OperatorEnum.Equal, ixsUpo))
+            var where = new GWhereBuilder(new GWhere("ixs_upo", new GWhereOperatorValue(OperatorEnum.Equals, ixsUpo))
                                          );
 
             //vytvoreni update

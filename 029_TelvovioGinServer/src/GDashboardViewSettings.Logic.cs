@@ -443,7 +443,7 @@ internal partial class GDashboardViewSettings
         // Soft delete: rows stay and receive code 900, where Create used 100.
         new GInsertUpdateBuilder()
             .AddDZ((GInt16)900)
-            .RunUpdateWhere(Database, "ipaswpa", new GWhereBuilder(new GWhere("webpart", new GWhereOperatorValue(OperatorEnum.Equal, new GInt32((int)GSvar_webpart__)))), true, false);
+            .RunUpdateWhere(Database, "ipaswpa", new GWhereBuilder(new GWhere("webpart", new GWhereOperatorValue(OperatorEnum.Equals, new GInt32((int)GSvar_webpart__)))), true, false);
 
         // Update the settings JSON if provided
         new GInsertUpdateBuilder()

@@ -75,10 +75,10 @@ namespace Telvovio.Gin.Server
         GServiceReadResponse<GDashboardViewTemplateDto> Trans_Read(GServiceReadRequest<GDashboardViewTemplateDto> rq)
         {
 
-            List<GFilter<GDashboardViewTemplateFilter>> Filters = new List<GFilter<GDashboardViewTemplateFilter>>() { new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.TemplateId, OperatorEnum.Equal, rq.Data.templateId) };
+            List<GFilter<GDashboardViewTemplateFilter>> Filters = new List<GFilter<GDashboardViewTemplateFilter>>() { new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.TemplateId, OperatorEnum.Equals, rq.Data.templateId) };
             if(rq.Data.activity.HasValue())
             {
-                Filters.Add(new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.Activity, OperatorEnum.Equal, rq.Data.activity));
+                Filters.Add(new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.Activity, OperatorEnum.Equals, rq.Data.activity));
             }
 
             return new GServiceReadResponse<GDashboardViewTemplateDto>(SelectViewTemplates(Filters.ToArray()).FirstOrDefault());
@@ -88,7 +88,7 @@ namespace Telvovio.Gin.Server
         {
             var filters = new GFilter<GDashboardViewTemplateFilter>[]
            {
-               new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.TemplateId, OperatorEnum.Equal, templateId)
+               new GFilter<GDashboardViewTemplateFilter>(GDashboardViewTemplateFilter.TemplateId, OperatorEnum.Equals, templateId)
            };
 
             return SelectViewTemplates(filters);
@@ -200,22 +200,22 @@ namespace Telvovio.Gin.Server
 
                 if (filter.FilterId == GDashboardViewTemplateFilter.Activity)
                 {
-                    userFilters.Add(new GFilter<GIpasupoDtoFilter>(GIpasupoDtoFilter.FilterActivity, OperatorEnum.Equal, filter.Value));
+                    userFilters.Add(new GFilter<GIpasupoDtoFilter>(GIpasupoDtoFilter.FilterActivity, OperatorEnum.Equals, filter.Value));
                 }
 
                 if (filter.FilterId == GDashboardViewTemplateFilter.IxsLong)
                 {
-                    userFilters.Add(new GFilter<GIpasupoDtoFilter>(GIpasupoDtoFilter.FilterIxsLong, OperatorEnum.Equal, filter.Value));
+                    userFilters.Add(new GFilter<GIpasupoDtoFilter>(GIpasupoDtoFilter.FilterIxsLong, OperatorEnum.Equals, filter.Value));
                 }
 
                 if (filter.FilterId == GDashboardViewTemplateFilter.TemplateId)
                 {
-                    userFilters.Add(new GFilter<GIpasupoDtoFilter>(GIpasupoDtoFilter.FilterTemplatId, OperatorEnum.Equal, filter.Value));
+                    userFilters.Add(new GFilter<GIpasupoDtoFilter>(GIpasupoDtoFilter.FilterTemplatId, OperatorEnum.Equals, filter.Value));
                 }
 
                 if (filter.FilterId == GDashboardViewTemplateFilter.Modified)
                 {
-                    userFilters.Add(new GFilter<GIpasupoDtoFilter>(GIpasupoDtoFilter.FilterModified, OperatorEnum.Equal, filter.Value));
+                    userFilters.Add(new GFilter<GIpasupoDtoFilter>(GIpasupoDtoFilter.FilterModified, OperatorEnum.Equals, filter.Value));
                 }
             }
 
@@ -231,12 +231,12 @@ namespace Telvovio.Gin.Server
 
                 if (filter.FilterId == GDashboardViewTemplateFilter.Activity)
                 {
-                    userFilters.Add(new GFilter<GIpaspohDtoFilter>(GIpaspohDtoFilter.FilterActivity, OperatorEnum.Equal, filter.Value));
+                    userFilters.Add(new GFilter<GIpaspohDtoFilter>(GIpaspohDtoFilter.FilterActivity, OperatorEnum.Equals, filter.Value));
                 }
 
                 if (filter.FilterId == GDashboardViewTemplateFilter.IxsLong)
                 {
-                    userFilters.Add(new GFilter<GIpaspohDtoFilter>(GIpaspohDtoFilter.FilterIxsLong, OperatorEnum.Equal, filter.Value));
+                    userFilters.Add(new GFilter<GIpaspohDtoFilter>(GIpaspohDtoFilter.FilterIxsLong, OperatorEnum.Equals, filter.Value));
                 }
 
                 if (filter.FilterId == GDashboardViewTemplateFilter.TemplateId)
@@ -249,13 +249,13 @@ namespace Telvovio.Gin.Server
                     }
                     else
                     {
-                        userFilters.Add(new GFilter<GIpaspohDtoFilter>(GIpaspohDtoFilter.FilterTemplatId, OperatorEnum.Equal, filter.Value));
+                        userFilters.Add(new GFilter<GIpaspohDtoFilter>(GIpaspohDtoFilter.FilterTemplatId, OperatorEnum.Equals, filter.Value));
                     }
                 }
 
                 if (filter.FilterId == GDashboardViewTemplateFilter.Modified)
                 {
-                    userFilters.Add(new GFilter<GIpaspohDtoFilter>(GIpaspohDtoFilter.FilterModified, OperatorEnum.Equal, filter.Value));
+                    userFilters.Add(new GFilter<GIpaspohDtoFilter>(GIpaspohDtoFilter.FilterModified, OperatorEnum.Equals, filter.Value));
                 }
             }
 
@@ -414,7 +414,7 @@ namespace Telvovio.Gin.Server
                 .RunUpdateWhere(Database,
                 "ipaspoh",
                 new GWhereBuilder(
-                new GWhere("ixs_poh", new GWhereOperatorValue(OperatorEnum.Equal, viewTemplateObject.templateId))),
+                new GWhere("ixs_poh", new GWhereOperatorValue(OperatorEnum.Equals, viewTemplateObject.templateId))),
                 true
             );
 
@@ -514,7 +514,7 @@ namespace Telvovio.Gin.Server
 
             if (rq.Data.templateId != GString.Null)
             {
-                filters.Add(new GFilter<GIpaspohDtoFilter>(GIpaspohDtoFilter.FilterTemplatId, OperatorEnum.Equal, rq.Data.templateId));
+                filters.Add(new GFilter<GIpaspohDtoFilter>(GIpaspohDtoFilter.FilterTemplatId, OperatorEnum.Equals, rq.Data.templateId));
             }
 
             var websides = SelectIpasupo().Where(GWhereBuilder.VytvorWhere("ipaspoh", filters.ToArray())).Execute<GIpaspohDto>(this);

@@ -111,8 +111,8 @@ namespace Telvovio.Gin.Server
 
             if (!ixs_upo.IsNull)
             {
-                filter.Add(new GFilter<GDashboardViewFilter>(GDashboardViewFilter.ZoneViewId, OperatorEnum.Equal, ixs_upo));
-                filter.Add(new GFilter<GDashboardViewFilter>(GDashboardViewFilter.ZoneViewActive, OperatorEnum.Equal, new GBoolean(true)));
+                filter.Add(new GFilter<GDashboardViewFilter>(GDashboardViewFilter.ZoneViewId, OperatorEnum.Equals, ixs_upo));
+                filter.Add(new GFilter<GDashboardViewFilter>(GDashboardViewFilter.ZoneViewActive, OperatorEnum.Equals, new GBoolean(true)));
 
                 var rq = new GServiceListRequest<GDashboardViewFilter>();
                 rq.Filters = filter.ToArray();
@@ -131,19 +131,19 @@ namespace Telvovio.Gin.Server
             foreach (var item in zoneFilters)
             {                
                 if (item.FilterId == GDashboardZoneFilter.PanelId)
-                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.PanelId, OperatorEnum.Equal, item.Value));
+                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.PanelId, OperatorEnum.Equals, item.Value));
                 if (item.FilterId == GDashboardZoneFilter.ZoneActive)
-                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZoneActive, OperatorEnum.Equal, item.Value.DbValue.Equals(true) ? new GInt16(100) : new GInt16(900)));
+                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZoneActive, OperatorEnum.Equals, item.Value.DbValue.Equals(true) ? new GInt16(100) : new GInt16(900)));
                 if (item.FilterId == GDashboardZoneFilter.ZoneFun)
-                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZoneFun, OperatorEnum.Equal, item.Value));
+                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZoneFun, OperatorEnum.Equals, item.Value));
                 if (item.FilterId == GDashboardZoneFilter.ZonePocet)
-                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZonPocet, OperatorEnum.Equal, item.Value));
+                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZonPocet, OperatorEnum.Equals, item.Value));
                 if (item.FilterId == GDashboardZoneFilter.ZoneId)
-                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZoneId, OperatorEnum.Equal, item.Value));
+                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZoneId, OperatorEnum.Equals, item.Value));
                 if (item.FilterId == GDashboardZoneFilter.ZoneUpo)
-                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZoneUpo, OperatorEnum.Equal, item.Value));
+                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZoneUpo, OperatorEnum.Equals, item.Value));
                 if (item.FilterId == GDashboardZoneFilter.ZonePhase)
-                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZonePhase, OperatorEnum.Equal, item.Value));
+                    toReturn.Add(new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZonePhase, OperatorEnum.Equals, item.Value));
             }
             return toReturn.ToArray();
         }
@@ -156,18 +156,18 @@ namespace Telvovio.Gin.Server
             var toReturn = new List<GFilter<GDashboardZoneFilter>>();
 
             if (rqData.panelId != null)
-                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.PanelId, OperatorEnum.Equal, rqData.panelId));
+                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.PanelId, OperatorEnum.Equals, rqData.panelId));
             if (rqData.zoneId != null)
-                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZoneId, OperatorEnum.Equal, rqData.zoneId));
+                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZoneId, OperatorEnum.Equals, rqData.zoneId));
             if (rqData.porCislo != null)
-                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZonePocet, OperatorEnum.Equal, rqData.porCislo));
+                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZonePocet, OperatorEnum.Equals, rqData.porCislo));
             if (rqData.phase != null)
-                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZonePhase, OperatorEnum.Equal, rqData.phase == null || rqData.phase.IsNull ? this.ApplicationInfo.Faze : rqData.phase));
+                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZonePhase, OperatorEnum.Equals, rqData.phase == null || rqData.phase.IsNull ? this.ApplicationInfo.Faze : rqData.phase));
             if (rqData.ixs_upo != null)
-                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZoneUpo, OperatorEnum.Equal, rqData.ixs_upo));
-            toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZoneFun, OperatorEnum.Equal, rqData.ixsFun == null || rqData.ixsFun.IsNull ? ixs_fun_null : rqData.ixsFun));
+                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZoneUpo, OperatorEnum.Equals, rqData.ixs_upo));
+            toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZoneFun, OperatorEnum.Equals, rqData.ixsFun == null || rqData.ixsFun.IsNull ? ixs_fun_null : rqData.ixsFun));
             if (rqData.active != null)
-                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZoneActive, OperatorEnum.Equal, rqData.active));
+                toReturn.Add(new GFilter<GDashboardZoneFilter>(GDashboardZoneFilter.ZoneActive, OperatorEnum.Equals, rqData.active));
 
             return toReturn;
         }
@@ -290,10 +290,10 @@ namespace Telvovio.Gin.Server
                     this.Database,
                     "ipadzfu",
                     new GWhereBuilder(
-                        new GWhere("ixs_nas", new GWhereOperatorValue(OperatorEnum.Equal, zone.panelId)),
-                        new GWhere("ixs_fun", new GWhereOperatorValue(OperatorEnum.Equal, zone.ixsFun)),
-                        new GWhere("zona", new GWhereOperatorValue(OperatorEnum.Equal, zone.zoneId)),
-                        new GWhere("por_cislo", new GWhereOperatorValue(OperatorEnum.Equal, zone.porCislo))
+                        new GWhere("ixs_nas", new GWhereOperatorValue(OperatorEnum.Equals, zone.panelId)),
+                        new GWhere("ixs_fun", new GWhereOperatorValue(OperatorEnum.Equals, zone.ixsFun)),
+                        new GWhere("zona", new GWhereOperatorValue(OperatorEnum.Equals, zone.zoneId)),
+                        new GWhere("por_cislo", new GWhereOperatorValue(OperatorEnum.Equals, zone.porCislo))
                     ));
         }
         private GServiceSaveResponse<GDashboardViewDto> Trans_Commit_RemoveView(GServiceSaveRequest<GDashboardViewDto> rq)
@@ -356,9 +356,9 @@ namespace Telvovio.Gin.Server
         private void ReindexViews(GDashboardMoveDto data)
         {
             var filters = new List<GFilter<GIpadzfuFilter>>() {
-                new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZonePhase, OperatorEnum.Equal, data.phase != null ? data.phase : this.ApplicationInfo.Faze),
-                new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZoneFun, OperatorEnum.Equal, data.ixsFun == null || data.ixsFun.IsNull ? ixs_fun_null : data.ixsFun),
-                new GFilter<GIpadzfuFilter>(GIpadzfuFilter.PanelId, OperatorEnum.Equal, data.panelId)
+                new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZonePhase, OperatorEnum.Equals, data.phase != null ? data.phase : this.ApplicationInfo.Faze),
+                new GFilter<GIpadzfuFilter>(GIpadzfuFilter.ZoneFun, OperatorEnum.Equals, data.ixsFun == null || data.ixsFun.IsNull ? ixs_fun_null : data.ixsFun),
+                new GFilter<GIpadzfuFilter>(GIpadzfuFilter.PanelId, OperatorEnum.Equals, data.panelId)
             };
 
             var wb = GWhereBuilder.VytvorWhere(filters.ToArray());

@@ -15,7 +15,7 @@ namespace Telvovio.Gin.Server
 			var data = new GGrafyDS.GindgrtDataTable();
 
 			var where = VytvorWhere("gindgrt", filtry);
-			where.Add(new GWhere("ixs_grt", OperatorEnum.Rovno, ixsGrt));
+			where.Add(new GWhere("ixs_grt", OperatorEnum.Equals, ixsGrt));
 
 			const string QUERY =
 					@"SELECT ixs_grt,  grt_por_cislo,  dat_od,  dat_do,  rok,  mesic,  tyden,  den,  den_tydne,  hodina,  rokmes,  rokmesden  FROM vas.gindgrt gindgrt WHERE ";

@@ -727,8 +727,8 @@ namespace Telvovio.Gin.Server
 			wherePrex2.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
 			// The current time comes from the application server here, not from the database as
 			// elsewhere.
-			wherePrex2.Add("dat_od", OperatorEnum.LessEquals, new GDateTime(DateTime.Now));
-			wherePrex2.Add("dat_do", OperatorEnum.GreatEquals, new GDateTime(DateTime.Now));            
+			wherePrex2.Add("dat_od", OperatorEnum.EqualsOrLessThan, new GDateTime(DateTime.Now));
+			wherePrex2.Add("dat_do", OperatorEnum.GreaterThanOrEquals, new GDateTime(DateTime.Now));            
             
 			GWhere whereEsoUctyExists = new GWhere();
 			whereEsoUctyExists.SetExists("SELECT 1 FROM vas.ginvexu", wherePrex2);

@@ -124,7 +124,7 @@ namespace Telvovio.Gin.Server
           VytvorJObjcetZcestyAHodnoty(maskFilter, JsonConvert.SerializeObject(datumCas), Final);
           break;
         case 20: // text
-          if (maskFilter.Operator == OperatorEnum.InList)
+          if (maskFilter.Operator == OperatorEnum.In)
           {
             var text3 = JsonConvert.SerializeObject(JArray.Parse(maskFilter.Value.ToString()));
             VytvorJObjcetZcestyAHodnoty(maskFilter, text3, Final);
@@ -158,7 +158,7 @@ namespace Telvovio.Gin.Server
       else
       {
         // Pokud je operator Rovno, Inlist nebo ceska, pak to neni Operator, ale hodnota
-        if (operandFilter == OperatorEnum.Equal || operandFilter == OperatorEnum.InList || operandFilter == OperatorEnum.Czech)
+        if (operandFilter == OperatorEnum.Equals || operandFilter == OperatorEnum.In || operandFilter == OperatorEnum.Equals)
         {
           jVal = JToken.Parse(Value);
         }
@@ -265,18 +265,18 @@ namespace Telvovio.Gin.Server
     {
       var l_oSI = ServerContext.GetSessionInfo();
       var filters = new List<GFilter<ColGinsmas>>  {
-                                              new GFilter<ColGinsmas>(ColGinsmas.tema, OperatorEnum.Equal, new GString(tema)),
-                                              new GFilter<ColGinsmas>(ColGinsmas.gfilterpanel_aktivita, OperatorEnum.Equal,
+                                              new GFilter<ColGinsmas>(ColGinsmas.tema, OperatorEnum.Equals, new GString(tema)),
+                                              new GFilter<ColGinsmas>(ColGinsmas.gfilterpanel_aktivita, OperatorEnum.Equals,
                                                                       (GEnum)aktivita != null && !aktivita.IsNull ? new GGincaktEnum(aktivita) : GGincaktEnum.Aktivni),
-                                              new GFilter<ColGinsmas>(ColGinsmas.typ_masky, OperatorEnum.Equal, new GInt16((int)typMasky))
+                                              new GFilter<ColGinsmas>(ColGinsmas.typ_masky, OperatorEnum.Equals, new GInt16((int)typMasky))
                                             };
       switch (typMasky)
       {
         case TypMaskyEnum.Su:
-          filters.Add(new GFilter<ColGinsmas>(ColGinsmas.ixs_su, OperatorEnum.Equal, new GString(l_oSI.IxsSu)));
+          filters.Add(new GFilter<ColGinsmas>(ColGinsmas.ixs_su, OperatorEnum.Equals, new GString(l_oSI.IxsSu)));
           break;
         case TypMaskyEnum.Funkce:
-          filters.Add(new GFilter<ColGinsmas>(ColGinsmas.ixs_fun, OperatorEnum.Equal, new GString(l_oSI.IxsFun)));
+          filters.Add(new GFilter<ColGinsmas>(ColGinsmas.ixs_fun, OperatorEnum.Equals, new GString(l_oSI.IxsFun)));
           break;
         case TypMaskyEnum.Aktivni:
           break;

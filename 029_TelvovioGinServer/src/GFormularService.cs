@@ -56,8 +56,8 @@ namespace Telvovio.Gin.Server
 
 			return Select()
 				.Where(this.VytvorWhere<GFormularFilter>(this.TABLE_NAME, new[] {
-					new GFilter<GFormularFilter>(GFormularParameters.ixp, OperatorEnum.Equal, requestDto.Ixp),
-					new GFilter<GFormularFilter>(GFormularParameters.ixs_frm_gform, OperatorEnum.Equal, requestDto.IxsFrmGform),
+					new GFilter<GFormularFilter>(GFormularParameters.ixp, OperatorEnum.Equals, requestDto.Ixp),
+					new GFilter<GFormularFilter>(GFormularParameters.ixs_frm_gform, OperatorEnum.Equals, requestDto.IxsFrmGform),
 				}))
 				.ExecuteRequest<GFormularDto>(this, request, true);
 		}

@@ -263,7 +263,7 @@ namespace Telvovio.Gin.Server
                     " WHERE ";
 
                 GWhereBuilder where = new GWhereBuilder();
-                where.Add("gindrzd.ixs_rzd", OperatorEnum.EQ, ixsRzd);
+                where.Add("gindrzd.ixs_rzd", OperatorEnum.Equals, ixsRzd);
                 where.Add("ginsesu.ixs_esu = gindrzd.ixs_esu");
                 // A null or empty activity list applies no activity filter, so rows of every
                 // activity are returned.

@@ -58,7 +58,7 @@ namespace Telvovio.Gin.Server
             try
             {
                 var where = new GWhereBuilder();
-                where.Add("aktivita", OperatorEnum.Equal, new GInt16(100));
+                where.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
                 // A null list means no name filter at all, so every active tip is returned.
                 if (udatip != null)
                 {

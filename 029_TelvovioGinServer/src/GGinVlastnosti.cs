@@ -402,7 +402,7 @@ namespace Telvovio.Gin.Server
 									"ginvvla.radek = 1 " +
 					" AND ";
 
-				where.Add("ginvvla.ixx", OperatorEnum.Equal, ixx);
+				where.Add("ginvvla.ixx", OperatorEnum.Equals, ixx);
 				where.Add("ginvvla.ixs_vla = ginsvla.ixs_vla");
 
 				if (!ixsVla.IsBlank(true))
@@ -1345,8 +1345,8 @@ namespace Telvovio.Gin.Server
 			var gvtvl = base.CreateServer<GGinvtvl>();
 			var filtres = new ArrayList()
 			{
-				new GFilter<FilGinvtvl>(FilGinvtvl.Ixx, OperatorEnum.Equal, ixsTyp),
-				new GFilter<FilGinvtvl>(FilGinvtvl.Priznak, OperatorEnum.Equal, new GInt16(100)),
+				new GFilter<FilGinvtvl>(FilGinvtvl.Ixx, OperatorEnum.Equals, ixsTyp),
+				new GFilter<FilGinvtvl>(FilGinvtvl.Priznak, OperatorEnum.Equals, new GInt16(100)),
 			};
 
 			var filtresArr = (GFilter<FilGinvtvl>[])filtres.ToArray(typeof(GFilter<FilGinvtvl>));
@@ -2074,28 +2074,28 @@ namespace Telvovio.Gin.Server
 
 			switch (Operator)
 			{
-				case OperatorEnum.Equal: //0
+				case OperatorEnum.Equals: //0
 					sqlAndValue = Tuple.Create(filterColumn, " = ?", HoVla);
 					break;
-				case OperatorEnum.StringBegins: //2
+				case OperatorEnum.BeginWith: //2
 					sqlAndValue = Tuple.Create(filterColumn, " LIKE ?", HoVla + "%");
 					break;
-				case OperatorEnum.StringContains: //10
+				case OperatorEnum.Contains: //10
 					sqlAndValue = Tuple.Create(filterColumn, " LIKE ?", "%" + HoVla + "%");
 					break;
-				case OperatorEnum.LowerThan: //6
+				case OperatorEnum.LessThan: //6
 					sqlAndValue = Tuple.Create(filterColumn, " < ?", HoVla);
 					break;
-				case OperatorEnum.BiggerThan: //5
+				case OperatorEnum.GreaterThan: //5
 					sqlAndValue = Tuple.Create(filterColumn, " > ?", HoVla);
 					break;
-				case OperatorEnum.LowerThanOrEqual: //8
+				case OperatorEnum.EqualsOrLessThan: //8
 					sqlAndValue = Tuple.Create(filterColumn, " <= ?", HoVla);
 					break;
-				case OperatorEnum.BiggerThanOrEqual: //7
+				case OperatorEnum.GreaterThanOrEquals: //7
 					sqlAndValue = Tuple.Create(filterColumn, " >= ?", HoVla);
 					break;
-				case OperatorEnum.NotEqual: //1
+				case OperatorEnum.Different: //1
 					sqlAndValue = Tuple.Create(filterColumn, " != ?", HoVla);
 					break;
 

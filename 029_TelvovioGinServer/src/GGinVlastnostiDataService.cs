@@ -430,12 +430,12 @@ namespace Telvovio.Gin.Server
     {
       if (ixx != null && !ixx.IsNullOrWhiteSpace)
       {
-        wb.Add("ginvvla.ixx", OperatorEnum.Equal, ixx);
+        wb.Add("ginvvla.ixx", OperatorEnum.Equals, ixx);
       }
       else
       {
-        wb.Add("ginvvla.sxs", OperatorEnum.Equal, sxs);
-        wb.Add("ginvvla.typ_obj", OperatorEnum.Equal, typ_obj);
+        wb.Add("ginvvla.sxs", OperatorEnum.Equals, sxs);
+        wb.Add("ginvvla.typ_obj", OperatorEnum.Equals, typ_obj);
       }
     }
 
@@ -448,12 +448,12 @@ namespace Telvovio.Gin.Server
       List<GFilter<FilterGinVlastnosti>> gfilterList = new List<GFilter<FilterGinVlastnosti>>();
       if (isIxx.HasValue && isIxx.Value || ixx != null && !ixx.IsNullOrEmpty)
       {
-        gfilterList.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.Ixx, OperatorEnum.Equal, ixx));
+        gfilterList.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.Ixx, OperatorEnum.Equals, ixx));
       }
       else
       {
-        gfilterList.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.Sxs, OperatorEnum.Equal, sxs));
-        gfilterList.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.TypObj, OperatorEnum.Equal, typ_obj));
+        gfilterList.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.Sxs, OperatorEnum.Equals, sxs));
+        gfilterList.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.TypObj, OperatorEnum.Equals, typ_obj));
       }
       return gfilterList;
     }
@@ -493,7 +493,7 @@ namespace Telvovio.Gin.Server
             gwhereBuilder.Add("ginvvla.por_cislo", (IGFilter) filter);
             break;
           case FilterGinVlastnosti.Aktivita:
-            if (filter.HasMultipleValue && (filter.OperatorValueList.FirstOrDefault().Operator == OperatorEnum.GreaterEqual || filter.OperatorValueList.FirstOrDefault().Operator == OperatorEnum.Less) || !filter.HasMultipleValue && (filter.Operator == OperatorEnum.Less || filter.Operator == OperatorEnum.GreaterEqual))
+            if (filter.HasMultipleValue && (filter.OperatorValueList.FirstOrDefault().Operator == OperatorEnum.GreaterThanOrEquals || filter.OperatorValueList.FirstOrDefault().Operator == OperatorEnum.LessThan) || !filter.HasMultipleValue && (filter.Operator == OperatorEnum.LessThan || filter.Operator == OperatorEnum.GreaterThanOrEquals))
             {
               gwhereBuilder.AddOr(new GWhere("ginvvla.aktivita", (IGFilter) filter), new GWhere("ginsvla.aktivita", (IGFilter) filter), new GWhere("ginsstv.aktivita", (IGFilter) filter), new GWhere("gindstv.aktivita", (IGFilter) filter), new GWhere("ginspro.aktivita", (IGFilter) filter), new GWhere("gindpro.aktivita", (IGFilter) filter));
               break;

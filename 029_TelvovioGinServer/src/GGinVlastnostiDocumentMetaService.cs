@@ -513,12 +513,12 @@ namespace Telvovio.Gin.Server
                         [
                             new GWhere("k.ico",
                             [
-                                new GWhereOperatorValue(OperatorEnum.Equal, this.SessionInfo.Ico)
+                                new GWhereOperatorValue(OperatorEnum.Equals, this.SessionInfo.Ico)
                             ]),
 
                             new GWhere("k.ico",
                             [
-                                new GWhereOperatorValue(OperatorEnum.Equal, new GString("00000000"))
+                                new GWhereOperatorValue(OperatorEnum.Equals, new GString("00000000"))
                             ])
                         ]);
                 }
@@ -558,12 +558,12 @@ namespace Telvovio.Gin.Server
                         [
                             new GWhere("k.ico",
                             [
-                                new GWhereOperatorValue(OperatorEnum.Equal, this.SessionInfo.Ico)
+                                new GWhereOperatorValue(OperatorEnum.Equals, this.SessionInfo.Ico)
                             ]),
 
                             new GWhere("k.ico",
                             [
-                                new GWhereOperatorValue(OperatorEnum.Equal, new GString("00000000"))
+                                new GWhereOperatorValue(OperatorEnum.Equals, new GString("00000000"))
                             ])
                         ]);
                 }
@@ -749,12 +749,12 @@ namespace Telvovio.Gin.Server
                         [
                             new GWhere("k.ico",
                             [
-                                new GWhereOperatorValue(OperatorEnum.Equal, this.SessionInfo.Ico)
+                                new GWhereOperatorValue(OperatorEnum.Equals, this.SessionInfo.Ico)
                             ]),
 
                             new GWhere("k.ico",
                             [
-                                new GWhereOperatorValue(OperatorEnum.Equal, new GString("00000000"))
+                                new GWhereOperatorValue(OperatorEnum.Equals, new GString("00000000"))
                             ])
                         ]);
                 }
@@ -795,12 +795,12 @@ namespace Telvovio.Gin.Server
                         [
                             new GWhere("k.ico",
                             [
-                                new GWhereOperatorValue(OperatorEnum.Equal, this.SessionInfo.Ico)
+                                new GWhereOperatorValue(OperatorEnum.Equals, this.SessionInfo.Ico)
                             ]),
 
                             new GWhere("k.ico",
                             [
-                                new GWhereOperatorValue(OperatorEnum.Equal, new GString("00000000"))
+                                new GWhereOperatorValue(OperatorEnum.Equals, new GString("00000000"))
                             ])
                         ]);
                 }
@@ -1021,8 +1021,8 @@ namespace Telvovio.Gin.Server
 
             var filter = new System.Collections.ArrayList
             {
-                new GFilter<FilGinvtvl>(FilGinvtvl.ixs_typ, OperatorEnum.Equal, rq.Data.ixs_typ),
-                new GFilter<FilGinvtvl>(FilGinvtvl.aktivita, OperatorEnum.Equal, new GInt16(100)),
+                new GFilter<FilGinvtvl>(FilGinvtvl.ixs_typ, OperatorEnum.Equals, rq.Data.ixs_typ),
+                new GFilter<FilGinvtvl>(FilGinvtvl.aktivita, OperatorEnum.Equals, new GInt16(100)),
             };
 
             // Only active bindings of the type, with aktivita 100, are read. If the lookup returns
@@ -1228,8 +1228,8 @@ namespace Telvovio.Gin.Server
             if (rq.Data.returnVlaData)
             {
                 var filter = GGinVlastnostiDataService.GetIxxFilter(rq.Data.ixx, rq.Data.sxs, rq.Data.typ_obj, isIxx);
-                filter.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.ixs_pro, OperatorEnum.Equal, meta.ixs_pro));
-                filter.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.por_cislo, OperatorEnum.Equal, meta.por_cislo));
+                filter.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.ixs_pro, OperatorEnum.Equals, meta.ixs_pro));
+                filter.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.por_cislo, OperatorEnum.Equals, meta.por_cislo));
 
                 ret.Data.vla_data = vlaiService.List(new GServiceListRequest<FilterGinVlastnosti>([.. filter]), false).Data.ToList();
             }
@@ -1298,8 +1298,8 @@ namespace Telvovio.Gin.Server
             if (rq.Data.returnVlaData)
             {
                 var filter = GGinVlastnostiDataService.GetIxxFilter(rq.Data.ixx, rq.Data.sxs, rq.Data.typ_obj, isIxx);
-                filter.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.ixs_stv, OperatorEnum.Equal, meta.ixs_stv));
-                filter.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.por_cislo, OperatorEnum.Equal, meta.por_cislo));
+                filter.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.ixs_stv, OperatorEnum.Equals, meta.ixs_stv));
+                filter.Add(new GFilter<FilterGinVlastnosti>(FilterGinVlastnosti.por_cislo, OperatorEnum.Equals, meta.por_cislo));
 
                 ret.Data.vla_data = CreateServer<GGinVlastnostiDataService>().List(new GServiceListRequest<FilterGinVlastnosti>([.. filter]), false).Data.ToList();
             }

@@ -44,7 +44,7 @@ namespace Telvovio.Gin.Server
 					"vas.gindpro", //gen# 0x26#
 					"gindpro.ixs_pro=ginsstv.ixs_stv", //gen# 0x27#
 					"priz_pov"); //gen# 0x28#
-				select.Where("ginsstv.ixs_stv", OperatorEnum.Equal, ixs_stv); //gen# 0x29#
+				select.Where("ginsstv.ixs_stv", OperatorEnum.Equals, ixs_stv); //gen# 0x29#
 			} //gen# 0x2B#
 			if (ServerContext.TestMinDbVersion(386, 4, 21, 386, 5, 8)) //gen# 0x2D#
 			{
@@ -95,7 +95,7 @@ namespace Telvovio.Gin.Server
 					"vas.gindpro", //gen# 0x73#
 					"gindpro.ixs_pro=ginsvla.ixs_vla", //gen# 0x74#
 					"priz_pov"); //gen# 0x75#
-				select.Where("ginsvla.ixs_vla", OperatorEnum.Equal, ixs_vla); //gen# 0x76#
+				select.Where("ginsvla.ixs_vla", OperatorEnum.Equals, ixs_vla); //gen# 0x76#
 			} //gen# 0x78#
 			if (ServerContext.TestMinDbVersion(386, 4, 21, 386, 5, 8)) //gen# 0x7A#
 			{
@@ -125,7 +125,7 @@ namespace Telvovio.Gin.Server
 				.From("vas.ginspro ginspro"); //gen# 0xA1#
 			if (ixs_pro != null)//gen# 0xA2#
 			{
-				select.Where("ginspro.ixs_pro", OperatorEnum.Equal, ixs_pro); //gen# 0xA7#
+				select.Where("ginspro.ixs_pro", OperatorEnum.Equals, ixs_pro); //gen# 0xA7#
 			} //gen# 0xA9#
 
 			if (ServerContext.TestMinDbVersion(386, 4, 21, 386, 5, 8)) //gen# 0xAB#
@@ -190,7 +190,7 @@ namespace Telvovio.Gin.Server
 
 			if (ixs_vla != null)
 			{
-				select.Where("ginsvla.ixs_vla", OperatorEnum.Equal, ixs_vla);
+				select.Where("ginsvla.ixs_vla", OperatorEnum.Equals, ixs_vla);
 			}//gen# 0x102#
 
 			if (ServerContext.TestMinDbVersion(386, 4, 21, 386, 5, 8)) //gen# 0x108#
@@ -694,8 +694,8 @@ namespace Telvovio.Gin.Server
 			} //gen# 0x297#
 			if (ServerContext.TestMinDbVersion(386, 2, 28, 386, 3, 4)) //gen# 0x29F#
 			{
-				filter.AddOr(new GWhere("ginvtvl.ico", new[] { new GWhereOperatorValue(OperatorEnum.Equal, SessionInfo.Ico) }),
-					new GWhere("ginvtvl.ico", new[] { new GWhereOperatorValue(OperatorEnum.Equal,
+				filter.AddOr(new GWhere("ginvtvl.ico", new[] { new GWhereOperatorValue(OperatorEnum.Equals, SessionInfo.Ico) }),
+					new GWhere("ginvtvl.ico", new[] { new GWhereOperatorValue(OperatorEnum.Equals,
 						new GString("00000000")) })); //gen# 0x2A1#
 			} //gen# 0x2C2#
 			select.Where(filter);

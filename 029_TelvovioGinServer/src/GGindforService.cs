@@ -31,7 +31,7 @@ namespace Telvovio.Gin.Server
             // Reads one form definition by its ixs_for key, without any activity condition.
             return
                 Select()
-                    .Where("ixs_for", OperatorEnum.equal, rq.Data.ixs_for)
+                    .Where("ixs_for", OperatorEnum.Equals, rq.Data.ixs_for)
                     .ExecuteRequest<GGindforDto>(this, rq);
         }
 

@@ -11,7 +11,7 @@ namespace Telvovio.Gin.Server {
             GGrafyDS.GindgrfDataTable tabulka = new GGrafyDS.GindgrfDataTable();
             // The caller's filters are combined with the required chart key ixs_grf.
             GWhereBuilder where = VytvorWhere("gindgrf", filtry);
-            where.Add(new GWhere("ixs_grf", OperatorEnum.Equal, ixsGrf));
+            where.Add(new GWhere("ixs_grf", OperatorEnum.Equals, ixsGrf));
             string sql = @"SELECT  gindgrf.ixs_grf,  gindgrf.ixs_grt,  gindgrf.grt_por_cislo,  gindgrf.grf_count,  gindgrf.grf_sum,  gindgrf.dat_zmena  FROM vas.gindgrf gindgrf WHERE ";
             FillDataTable(tabulka, sql, where, " ORDER BY gindgrf.grt_por_cislo");
             return tabulka;
@@ -24,7 +24,7 @@ namespace Telvovio.Gin.Server {
             // Filters are built against the gindgrt columns, because rows are grouped by the
             // period fields of the joined table.
             GWhereBuilder where = VytvorWhere("gindgrt", filtry);
-            where.Add(new GWhere("ixs_grf", OperatorEnum.Equal, ixsGrf));
+            where.Add(new GWhere("ixs_grf", OperatorEnum.Equals, ixsGrf));
 
             // Without a grouping column the data is summed per year (rok).
             if (!groupByCol.HasValue) {

@@ -33,10 +33,10 @@ namespace Telvovio.Gin.Server
             try
             {
                 var s = Select();
-                s.Where("mailbox", OperatorEnum.equal, rq.Data.mailbox);
+                s.Where("mailbox", OperatorEnum.Equals, rq.Data.mailbox);
                 // Read returns a mailbox only when aktivita equals 100, so a mailbox with any
                 // other activity value comes back as not found rather than being read.
-                s.Where("aktivita", OperatorEnum.equal, new GInt16(100));
+                s.Where("aktivita", OperatorEnum.Equals, new GInt16(100));
 
                 return
                     s.ExecuteRequest<GGindmbxDto>(this, rq);

@@ -47,8 +47,8 @@ namespace Telvovio.Gin.Server
 			// are dropped, so callers can pass a conditional filter as null.
 			return new List<GFilter<FilterGindpoz>>
 			{
-				new GFilter<FilterGindpoz>(FilterGindpoz.sxs, OperatorEnum.Equal, sxs),
-				new GFilter<FilterGindpoz>(FilterGindpoz.typ_obj, OperatorEnum.Equal, typObj)
+				new GFilter<FilterGindpoz>(FilterGindpoz.sxs, OperatorEnum.Equals, sxs),
+				new GFilter<FilterGindpoz>(FilterGindpoz.typ_obj, OperatorEnum.Equals, typObj)
 			}.Concat(filters.Where(f => f != null)).ToArray();
 		}
 
@@ -61,7 +61,7 @@ namespace Telvovio.Gin.Server
 		/// <returns></returns>
 		protected GFilter<FilterGindpoz>[] GetFilters(GString sxs, GInt16 typObj, bool activeOnly)
 			=> GetFilters(sxs, typObj,
-				activeOnly ? new GFilter<FilterGindpoz>(FilterGindpoz.aktivita, OperatorEnum.Equal, GGincaktEnum.Aktivni) : null
+				activeOnly ? new GFilter<FilterGindpoz>(FilterGindpoz.aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni) : null
 			);
 
 		/// <summary>
@@ -141,7 +141,7 @@ namespace Telvovio.Gin.Server
 		/// Returns null when no visible note has that number.
 		/// </summary>
 		public GGindpozDto Trans_One(GString sxs, GInt16 typObj, GInt32 porCislo)
-			=> Select(GetFilters(sxs, typObj, new GFilter<FilterGindpoz>(FilterGindpoz.por_cislo, OperatorEnum.Equal, porCislo))).FirstOrDefault();
+			=> Select(GetFilters(sxs, typObj, new GFilter<FilterGindpoz>(FilterGindpoz.por_cislo, OperatorEnum.Equals, porCislo))).FirstOrDefault();
 
 		public GInt32 Trans_LastPorCislo(GString sxs, GInt16 typObj, bool activeOnly = true)
 		{
@@ -193,7 +193,7 @@ namespace Telvovio.Gin.Server
 					["zmenu_prov"] = SessionInfo.IxsZmp,
 					["dat_zmena"] = (GDateTime)DateTime.Now
 				},
-				GetFilters(sxs, typObj, new GFilter<FilterGindpoz>(FilterGindpoz.por_cislo, OperatorEnum.Equal, porCislo))
+				GetFilters(sxs, typObj, new GFilter<FilterGindpoz>(FilterGindpoz.por_cislo, OperatorEnum.Equals, porCislo))
 			);
 		}
 
@@ -209,7 +209,7 @@ namespace Telvovio.Gin.Server
 					["zmenu_prov"] = SessionInfo.IxsZmp,
 					["dat_zmena"] = (GDateTime)DateTime.Now
 				},
-				GetFilters(sxs, typObj, new GFilter<FilterGindpoz>(FilterGindpoz.por_cislo, OperatorEnum.Equal, porCislo))
+				GetFilters(sxs, typObj, new GFilter<FilterGindpoz>(FilterGindpoz.por_cislo, OperatorEnum.Equals, porCislo))
 			);
 		}
 

@@ -268,7 +268,7 @@ namespace Telvovio.Gin.Server
                 + " (SELECT ginszmp.nazev_rf FROM vas.ginszmp ginszmp WHERE ginszmp.ixs_zmp = gindads.zmenu_prov) as zmenu_prov_rf FROM vas.gindads gindads WHERE ";
 
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("id_ds", OperatorEnum.Equal, idDs);
+            wb.Add("id_ds", OperatorEnum.Equals, idDs);
             FillDataTable(seznamDataTable, sqlStr, wb);
             try
             {

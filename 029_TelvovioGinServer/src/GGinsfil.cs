@@ -268,18 +268,18 @@ namespace Telvovio.Gin.Server
 			{
 				GWhereBuilder wb = new GWhereBuilder();
 				// Names are stored upper-case, so lookups must upper-case too.
-				wb.Add("s.soubor", OperatorEnum.Equal, (GString) fileName.ToUpper()); //jmeno souboru normalizovane z duvodu kompile html
+				wb.Add("s.soubor", OperatorEnum.Equals, (GString) fileName.ToUpper()); //jmeno souboru normalizovane z duvodu kompile html
 
 				if (faze != null)
-					wb.Add("s.faze", OperatorEnum.Equal, (GString) faze.ToUpper());
+					wb.Add("s.faze", OperatorEnum.Equals, (GString) faze.ToUpper());
 
 				if (cesta != null)
-					wb.Add("s.cesta", OperatorEnum.Equal, (GString) cesta.ToUpper());
+					wb.Add("s.cesta", OperatorEnum.Equals, (GString) cesta.ToUpper());
 
 				// Sizes -1 and -2 are excluded, so rows with those sizes are never returned as
 				// content.
 				wb.AddNotIn("s.velikost", (GInt32) (-1), (GInt32) (-2));
-				wb.Add("s.aktivita", OperatorEnum.Equal, (GInt16) 100);
+				wb.Add("s.aktivita", OperatorEnum.Equals, (GInt16) 100);
 
 				// Sorted newest first; the returned blob comes from the most recently changed
 				// matching row.

@@ -102,7 +102,7 @@ namespace Telvovio.Gin.Server
         //==================================================
         GServiceReadResponse<GFunkcniMistoDto> Trans_Read(GServiceReadRequest<GFunkcniMistoDto> rq)
         {
-            return Select().Where("ixs_fun", OperatorEnum.Equal, rq.Data.ixs_fun)
+            return Select().Where("ixs_fun", OperatorEnum.Equals, rq.Data.ixs_fun)
                 .ExecuteRequest(this, rq, true);
         }//Trans_Read
         #endregion [Read]

@@ -95,7 +95,7 @@ namespace Telvovio.Gin.Server
 			else
 			{
 				var updWhere = new GWhereBuilder();
-				updWhere.Add("ixs_grf", OperatorEnum.Rovno, zaznam.ixs_grf);
+				updWhere.Add("ixs_grf", OperatorEnum.Equals, zaznam.ixs_grf);
 
 				Database.SQL.Execute("UPDATE vas.ginsgrf SET " + builder.UpdateSet + " WHERE " + updWhere.Where, builder.InParams);
 			}

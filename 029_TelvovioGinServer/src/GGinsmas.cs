@@ -478,14 +478,14 @@ namespace Telvovio.Gin.Server
 							whereItem.Column = "ginvmas.ixs";
 							from = ", vas.ginvmas ginvmas";
 							where.Add("ginsmas.ixs_mas = ginvmas.ixs_mas");
-							where.Add("ginvmas.aktivita", OperatorEnum.Equal, new GInt16(100));
+							where.Add("ginvmas.aktivita", OperatorEnum.Equals, new GInt16(100));
 							break;
 
 						case ColGinsmas.filtrMasky: // Parametr pouzite_masky
 							whereItem.Column = "ginvmas.ixs";
 							from = ", vas.ginvmas ginvmas";
 							where.Add("ginsmas.ixs_mas = ginvmas.ixs_mas");
-							where.Add("ginvmas.aktivita", OperatorEnum.Equal, new GInt16(100));
+							where.Add("ginvmas.aktivita", OperatorEnum.Equals, new GInt16(100));
 							break;
 
 						default:
@@ -508,9 +508,9 @@ namespace Telvovio.Gin.Server
 			string tableAlias = TABLE_NAME;
 			var sb = new GSelectBuilder().From("vas." + TABLE_NAME + " " + tableAlias);
 			return sb.Where(VytvorWhere<ColGinsmas>(tableAlias,
-				new GFilter<ColGinsmas>(ColGinsmas.ixs_mas, OperatorEnum.Equal, ixsMas),
-				new GFilter<ColGinsmas>(ColGinsmas.ixs_tre, OperatorEnum.Equal, IxsTreeEmptyValue),
-				new GFilter<ColGinsmas>(ColGinsmas.zmenu_prov, OperatorEnum.Equal, ixsZmp))).ExecuteCount(Database) == 1;
+				new GFilter<ColGinsmas>(ColGinsmas.ixs_mas, OperatorEnum.Equals, ixsMas),
+				new GFilter<ColGinsmas>(ColGinsmas.ixs_tre, OperatorEnum.Equals, IxsTreeEmptyValue),
+				new GFilter<ColGinsmas>(ColGinsmas.zmenu_prov, OperatorEnum.Equals, ixsZmp))).ExecuteCount(Database) == 1;
 		}
 
 		#endregion

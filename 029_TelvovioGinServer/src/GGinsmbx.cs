@@ -183,14 +183,14 @@ namespace Telvovio.Gin.Server
 
 			Log.Debug("Gin.S.GGinsmbx:NajdiMailboxUzlu {0} typ: {1}", ixs_su, typ_mbx);
 			GWhereBuilder builder = new GWhereBuilder();
-			builder.Add("ginsmbx.ixs_su", OperatorEnum.EQUAL, ixs_su);
+			builder.Add("ginsmbx.ixs_su", OperatorEnum.Equals, ixs_su);
 			if (typ_mbx != TypMailboxu.NEURCENO)
 			{
-				builder.Add("ginsmbx.typ_mbx", OperatorEnum.EQUAL, new GInt16((int) typ_mbx));
+				builder.Add("ginsmbx.typ_mbx", OperatorEnum.Equals, new GInt16((int) typ_mbx));
 			}
 			if (typ_autent != TypAutentifikaceMailboxu.VSECHNY)
 			{
-				builder.Add("ginsmbx.typ_aute", OperatorEnum.EQUAL, new GInt16((int) typ_autent));
+				builder.Add("ginsmbx.typ_aute", OperatorEnum.Equals, new GInt16((int) typ_autent));
 			}
 			
 			try
@@ -333,7 +333,7 @@ namespace Telvovio.Gin.Server
 					set.Add("dat_exp_warn2", datExpirace_warn2);	// data varovani 2
 
 					GWhereBuilder builder = new GWhereBuilder();
-					builder.Add("mailbox", OperatorEnum.EQUAL, mailbox);
+					builder.Add("mailbox", OperatorEnum.Equals, mailbox);
 
 					//update sluzby
 					Database.SQL.Execute("UPDATE vas.ginsmbx SET " + set.UpdateSet +
@@ -343,9 +343,9 @@ namespace Telvovio.Gin.Server
 				else
                 {
                     GWhereBuilder builderLdb = new GWhereBuilder();
-                    builderLdb.Add("gindmbr.mailbox", OperatorEnum.EQUAL, mailbox);
-                    builderLdb.Add("gindmbr.ixs_ref", OperatorEnum.EQUAL, SessionInfo.IxsRef);
-                    builderLdb.Add("gindmbr.aktivita", OperatorEnum.EQUAL, new GInt16(100));
+                    builderLdb.Add("gindmbr.mailbox", OperatorEnum.Equals, mailbox);
+                    builderLdb.Add("gindmbr.ixs_ref", OperatorEnum.Equals, SessionInfo.IxsRef);
+                    builderLdb.Add("gindmbr.aktivita", OperatorEnum.Equals, new GInt16(100));
                     if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
                     {
                         builderLdb.Add("NOT (gindmbr.ldb is Null or gindmbr.ldb = ' ')");
@@ -377,10 +377,10 @@ namespace Telvovio.Gin.Server
                     set.Add("dat_exp_warn2", datExpirace_warn2);	// data varovani 2
 
                     GWhereBuilder builder = new GWhereBuilder();
-                    builder.Add("mailbox", OperatorEnum.EQUAL, mailbox);
-                    builder.Add("ixs_ref", OperatorEnum.EQUAL, SessionInfo.IxsRef);
-                    builder.Add("aktivita", OperatorEnum.EQUAL, new GInt16(100));
-                    builder.Add("ldb", OperatorEnum.EQUAL, jmenoDB);
+                    builder.Add("mailbox", OperatorEnum.Equals, mailbox);
+                    builder.Add("ixs_ref", OperatorEnum.Equals, SessionInfo.IxsRef);
+                    builder.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
+                    builder.Add("ldb", OperatorEnum.Equals, jmenoDB);
 
                     //update sluzby
                     Database.SQL.Execute("UPDATE vas.gindmbr SET " + set.UpdateSet +
@@ -587,9 +587,9 @@ namespace Telvovio.Gin.Server
 
 					bool DMBR_bExists = false;
 					GWhereBuilder builderDmbr = new GWhereBuilder();
-					builderDmbr.Add("gindmbr.mailbox", OperatorEnum.EQUAL, mailbox);
-					builderDmbr.Add("gindmbr.ixs_ref", OperatorEnum.EQUAL, SessionInfo.IxsRef);
-					builderDmbr.Add("gindmbr.aktivita", OperatorEnum.EQUAL, new GInt16(100));
+					builderDmbr.Add("gindmbr.mailbox", OperatorEnum.Equals, mailbox);
+					builderDmbr.Add("gindmbr.ixs_ref", OperatorEnum.Equals, SessionInfo.IxsRef);
+					builderDmbr.Add("gindmbr.aktivita", OperatorEnum.Equals, new GInt16(100));
 					if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
 					{
 						builderDmbr.Add("NOT (gindmbr.ldb is Null or gindmbr.ldb = ' ')");
@@ -622,9 +622,9 @@ namespace Telvovio.Gin.Server
 						Log.Debug("Gin.S.GGinsmbx:NactiAutorizacniUdaje - [006]");
 						
 						builderDmbr = new GWhereBuilder();
-						builderDmbr.Add("gindmbr.mailbox", OperatorEnum.EQUAL, mailbox);
-						builderDmbr.Add("gindmbr.aktivita", OperatorEnum.EQUAL, new GInt16(100));
-						builderDmbr.Add("gindmbr.priz_findbx", OperatorEnum.EQUAL, new GInt16(1));
+						builderDmbr.Add("gindmbr.mailbox", OperatorEnum.Equals, mailbox);
+						builderDmbr.Add("gindmbr.aktivita", OperatorEnum.Equals, new GInt16(100));
+						builderDmbr.Add("gindmbr.priz_findbx", OperatorEnum.Equals, new GInt16(1));
 						if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
 						{
 							builderDmbr.Add("NOT (gindmbr.ldb is Null or gindmbr.ldb = ' ')");
@@ -716,11 +716,11 @@ namespace Telvovio.Gin.Server
 
                 String From = " FROM vas.ginsmbx ginsmbx";
 				GWhereBuilder builder = new GWhereBuilder();
-                builder.Add("ginsmbx.aktivita", OperatorEnum.EQUAL, new GInt16(100));
+                builder.Add("ginsmbx.aktivita", OperatorEnum.Equals, new GInt16(100));
 				if(TypSchranky == TypMailboxu.SPOJENI)
-					builder.Add("ginsmbx.typ_mbx", OperatorEnum.IN, GString.Parse("30,40"));
+					builder.Add("ginsmbx.typ_mbx", OperatorEnum.In, GString.Parse("30,40"));
 				else if(TypSchranky != TypMailboxu.VSECHNY)
-					builder.Add("ginsmbx.typ_mbx", OperatorEnum.EQUAL, new GInt16((int) TypSchranky));
+					builder.Add("ginsmbx.typ_mbx", OperatorEnum.Equals, new GInt16((int) TypSchranky));
 				if (!Condition.Equals(""))
 				{
 					builder.Add("ginsmbx.ixs_su IN (" + Condition + ")");
@@ -729,7 +729,7 @@ namespace Telvovio.Gin.Server
 				{
 					From += ", vas.ginspod ginspod";
 					builder.Add("ginsmbx.ixs_su = ginspod.ixs_su ");					
-					builder.Add("ginspod.ixs_tre", OperatorEnum.EQUAL, IxsTre);
+					builder.Add("ginspod.ixs_tre", OperatorEnum.Equals, IxsTre);
 				}
 
                 String Sql = "SELECT ginsmbx.mailbox, ginsmbx.nazev, (SELECT nazev FROM vas.ginspod ginspod WHERE ginspod.ixs_su = ginsmbx.ixs_su) AS nazev_su, ginsmbx.ixs_su, 0" + " as prvni " + From + " WHERE";
@@ -766,7 +766,7 @@ namespace Telvovio.Gin.Server
                 String Sql = "SELECT * " +
                     " FROM vas.ginsmbx ginsmbx WHERE";
 				GWhereBuilder builder = new GWhereBuilder();
-                builder.Add("ginsmbx.mailbox", OperatorEnum.EQUAL, mailbox); 
+                builder.Add("ginsmbx.mailbox", OperatorEnum.Equals, mailbox); 
 				FillDataTable(retVal.Seznam, Sql, builder);
 			}
 			catch (System.Exception e)
@@ -822,9 +822,9 @@ namespace Telvovio.Gin.Server
 				else
 				{
 					GWhereBuilder builder = new GWhereBuilder();
-					builder.Add("gindmbr.mailbox", OperatorEnum.EQUAL, mailbox);
-					builder.Add("gindmbr.ixs_ref", OperatorEnum.EQUAL, SessionInfo.IxsRef);
-                    builder.Add("gindmbr.aktivita", OperatorEnum.EQUAL, new GInt16(100));
+					builder.Add("gindmbr.mailbox", OperatorEnum.Equals, mailbox);
+					builder.Add("gindmbr.ixs_ref", OperatorEnum.Equals, SessionInfo.IxsRef);
+                    builder.Add("gindmbr.aktivita", OperatorEnum.Equals, new GInt16(100));
 					if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
 					{
 						builder.Add("NOT (gindmbr.ldb is Null or gindmbr.ldb = ' ')");
@@ -884,9 +884,9 @@ namespace Telvovio.Gin.Server
 			else
 			{
 				GWhereBuilder builder = new GWhereBuilder();
-				builder.Add("gindmbr.mailbox", OperatorEnum.EQUAL, mailbox);
-				builder.Add("gindmbr.ixs_ref", OperatorEnum.EQUAL, SessionInfo.IxsRef);
-                builder.Add("gindmbr.aktivita", OperatorEnum.EQUAL, new GInt16(100));
+				builder.Add("gindmbr.mailbox", OperatorEnum.Equals, mailbox);
+				builder.Add("gindmbr.ixs_ref", OperatorEnum.Equals, SessionInfo.IxsRef);
+                builder.Add("gindmbr.aktivita", OperatorEnum.Equals, new GInt16(100));
 				if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
 				{
 					builder.Add("NOT (gindmbr.ldb is Null or gindmbr.ldb = ' ')");

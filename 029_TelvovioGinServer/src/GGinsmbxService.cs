@@ -48,7 +48,7 @@ namespace Telvovio.Gin.Server
             select.AddSubselect("wflscer.dat_od", "vas.wflscer wflscer", $"wflscer.ixs_cer = {tableName}.ixs_cer");
             select.AddSubselect("wflscer.dat_do", "vas.wflscer wflscer", $"wflscer.ixs_cer = {tableName}.ixs_cer");
             GWhereBuilder where = new GWhereBuilder();
-            where.Add($"{tableName}.mailbox", OperatorEnum.equal, rq.Data.mailbox);
+            where.Add($"{tableName}.mailbox", OperatorEnum.Equals, rq.Data.mailbox);
 
             select.From($"vas.{tableName} {tableName}");
             select.Where(where);
@@ -76,7 +76,7 @@ namespace Telvovio.Gin.Server
             select.AddSubselect("wflscer.dat_od", "vas.wflscer wflscer", $"wflscer.ixs_cer = {tableName}.ixs_cer");
             select.AddSubselect("wflscer.dat_do", "vas.wflscer wflscer", $"wflscer.ixs_cer = {tableName}.ixs_cer");
             GWhereBuilder where = new GWhereBuilder();
-            where.Add($"{tableName}.mailbox", OperatorEnum.equal, rq.Data.mailbox);
+            where.Add($"{tableName}.mailbox", OperatorEnum.Equals, rq.Data.mailbox);
 
             select.From($"vas.{tableName} {tableName}");
             select.Where(where);

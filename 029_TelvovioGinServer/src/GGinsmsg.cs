@@ -130,7 +130,7 @@ namespace Telvovio.Gin.Server
                     sSql += ",(SELECT MAX(ginlmsr.dat_zmena) " +
                             "FROM vas.ginlmsr ginlmsr " +
                             "WHERE ginlmsr.id_msg = ginsmsg.id_msg AND "
-                        + new GWhere("ginlmsr.ixs_ref", new GWhereOperatorValue(OperatorEnum.Equal, ixs_ref)).Where + ") dat_potvrzeni";
+                        + new GWhere("ginlmsr.ixs_ref", new GWhereOperatorValue(OperatorEnum.Equals, ixs_ref)).Where + ") dat_potvrzeni";
 
 				// The statement ends with WHERE. VytvorFiltrySeznamuZprav always adds the
 				// activity, dat_od and dat_do conditions unless those filters are supplied, so the
@@ -349,7 +349,7 @@ namespace Telvovio.Gin.Server
                     // added filter uses PosledniKontrola after ZkontrolujZmenuDB has replaced it
                     // with the newest dat_zmena.
                     List<GFilter<FilGinsmsg>> lstFilters = new List<GFilter<FilGinsmsg>>(filters);
-                    lstFilters.Add(new GFilter<FilGinsmsg>(FilGinsmsg.PosledniKontrola, new GOperatorValue(OperatorEnum.Greater, PosledniKontrola)));
+                    lstFilters.Add(new GFilter<FilGinsmsg>(FilGinsmsg.PosledniKontrola, new GOperatorValue(OperatorEnum.GreaterThan, PosledniKontrola)));
 
                     // The same transaction is reused because it was opened above when
                     // newTransaction is true.
@@ -521,7 +521,7 @@ namespace Telvovio.Gin.Server
 
                 // v tomto seznam dle faze může být i filter GINISALL
                 if (filter.FilterId == FilGinsmsg.faze)
-                    filter.AddFilterValue(new GOperatorValue(OperatorEnum.Equal, new GString("GINISALL")));
+                    filter.AddFilterValue(new GOperatorValue(OperatorEnum.Equals, new GString("GINISALL")));
 
                 where.Column = "ginsmsg." + filter.FilterId.ToString();
                 whereBuilder.Add(where);

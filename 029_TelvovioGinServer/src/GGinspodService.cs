@@ -83,7 +83,7 @@ namespace Telvovio.Gin.Server
     public GServiceReadResponse<GGinspodDto> Trans_Read(GServiceReadRequest<GGinspodDto> request)
     {
       var response = Select()
-        .Where("ixs_su", OperatorEnum.EQ, request.Data.ixs_su)
+        .Where("ixs_su", OperatorEnum.Equals, request.Data.ixs_su)
         .ExecuteRequest<GGinspodDto>(this, request, true);
         
       return response;

@@ -398,7 +398,7 @@ namespace Telvovio.Gin.Server
                 }
 
                 // Nacteni dat
-                SeznamReferentuDataSet seznamReferentu = SeznamReferentu(false, new GFilter<FilGinsref>(FilGinsref.ixs_ref, OperatorEnum.Equal, ixsRef));
+                SeznamReferentuDataSet seznamReferentu = SeznamReferentu(false, new GFilter<FilGinsref>(FilGinsref.ixs_ref, OperatorEnum.Equals, ixsRef));
 
                 // A missing user gets its own error. The GException catch below passes it through
                 // instead of wrapping it.

@@ -85,7 +85,7 @@ namespace Telvovio.Gin.Server
 		}
 		private GServiceReadResponse<GReferentDto> Trans_Read( GServiceReadRequest<GReferentDto> rq )
 		{
-			return Select( "", "" ).Where( nameof(GReferentDto.ixs_ref), OperatorEnum.Equal, rq.Data.ixs_ref )
+			return Select( "", "" ).Where( nameof(GReferentDto.ixs_ref), OperatorEnum.Equals, rq.Data.ixs_ref )
 				.ExecuteRequest<GReferentDto>( this, rq, true );
 		}
 		private GServiceListResponse<GReferentDto> Trans_List( GServiceListRequest<GReferentFilter> rq )

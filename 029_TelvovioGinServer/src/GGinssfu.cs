@@ -129,17 +129,17 @@ namespace Telvovio.Gin.Server
         GWhereBuilder dbWhBu = new GWhereBuilder();
 
         dbWhBu.Add("ginvsfu.ixs_fun",
-            OperatorEnum.EQUAL,
+            OperatorEnum.Equals,
             ixsFun);
 
         dbWhBu.Add("ginsfun.ixs_ref = ginsref.ixs_ref");
 
         dbWhBu.Add("ginsfun.aktivita",
-            OperatorEnum.EQUAL,
+            OperatorEnum.Equals,
             new GInt16(100));
 
         dbWhBu.Add("ginvsfu.typ_prist_sfu",
-            OperatorEnum.NONEQUAL,
+            OperatorEnum.Different,
             new GInt16(10));
 
         dbWhBu.Add("ginvsfu.ixs_sfu = gindsfu.ixs_sfu");
@@ -147,17 +147,17 @@ namespace Telvovio.Gin.Server
         dbWhBu.Add("ginsfun.ixs_fun = gindsfu.ixs_fun");
 
         dbWhBu.Add("ginvsfu.aktivita",
-            OperatorEnum.EQUAL,
+            OperatorEnum.Equals,
             new GInt16(100));
 
         dbWhBu.Add("gindsfu.aktivita",
-            OperatorEnum.EQUAL,
+            OperatorEnum.Equals,
             new GInt16(100));
 
         dbWhBu.Add("ginvsfu.ixs_sfu = ginssfu.ixs_sfu");
 
         dbWhBu.Add("ginssfu.aktivita",
-            OperatorEnum.EQUAL,
+            OperatorEnum.Equals,
             new GInt16(100));
 
         DataTable dbTa = new("FunkceVPovolenychSkupinach");
@@ -305,17 +305,17 @@ namespace Telvovio.Gin.Server
         GWhereBuilder dbWhBu = new GWhereBuilder();
 
         dbWhBu.Add("ginvsfu.ixs_fun",
-            OperatorEnum.EQUAL,
+            OperatorEnum.Equals,
             ixsFun);
 
         dbWhBu.Add("ginsfun.ixs_ref = ginsref.ixs_ref");
 
         dbWhBu.Add("ginsfun.aktivita",
-            OperatorEnum.EQUAL,
+            OperatorEnum.Equals,
             new GInt16(100));
 
         dbWhBu.Add("ginvsfu.typ_prist_sfu",
-            OperatorEnum.NONEQUAL,
+            OperatorEnum.Different,
             new GInt16(10));
 
         dbWhBu.Add("ginvsfu.ixs_sfu = gindsfu.ixs_sfu");
@@ -323,17 +323,17 @@ namespace Telvovio.Gin.Server
         dbWhBu.Add("ginsfun.ixs_fun = gindsfu.ixs_fun");
 
         dbWhBu.Add("ginvsfu.aktivita",
-            OperatorEnum.EQUAL,
+            OperatorEnum.Equals,
             new GInt16(100));
 
         dbWhBu.Add("gindsfu.aktivita",
-            OperatorEnum.EQUAL,
+            OperatorEnum.Equals,
             new GInt16(100));
 
         dbWhBu.Add("ginvsfu.ixs_sfu = ginssfu.ixs_sfu");
 
         dbWhBu.Add("ginssfu.aktivita",
-            OperatorEnum.EQUAL,
+            OperatorEnum.Equals,
             new GInt16(100));
 
         DataTable dbTa = new("FunkceVPovolenychSkupinach");

@@ -381,7 +381,7 @@ namespace Telvovio.Gin.Server
           from = ", vas.ginvssu ginvssu";
           wb.Add("ginvssu.ixs_ssu = ginsssu.ixs_ssu");
           // Only active memberships, those with aktivita 100, count as occupied.
-          wb.Add("ginvssu.aktivita" , OperatorEnum.Eq , new GInt16(100)); // aktivni
+          wb.Add("ginvssu.aktivita" , OperatorEnum.Equals , new GInt16(100)); // aktivni
         }
         else
         {

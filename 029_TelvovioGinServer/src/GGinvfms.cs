@@ -137,8 +137,8 @@ namespace Telvovio.Gin.Server
 				// A rule is identified by its source and target pronom id pair. Every row matching
 				// that pair is updated. The key columns are also written in SET, with the same
 				// values.
-				whereBuilder.Add("pronom_id_puv", OperatorEnum.Equal, pronom_id_puv);
-				whereBuilder.Add("pronom_id_konc", OperatorEnum.Equal, pronom_id_konc);
+				whereBuilder.Add("pronom_id_puv", OperatorEnum.Equals, pronom_id_puv);
+				whereBuilder.Add("pronom_id_konc", OperatorEnum.Equals, pronom_id_konc);
 				Database.SQL.Execute("UPDATE vas.ginvfms SET " + builder.UpdateSet + " WHERE " + whereBuilder.Where, builder.InParams);
 				
 				if (newTransaction) Commit();
@@ -186,7 +186,7 @@ namespace Telvovio.Gin.Server
 					List<GFilter<ColGinsfsp>> toFilters = filtersTo;
 					
 					foreach (GinsfspRow toFormat in new GGinsfsp().SeznamFormatu(toFilters.ToArray())) {
-						toValues.Add(new GOperatorValue(OperatorEnum.NotEqual, toFormat.pronom_id));
+						toValues.Add(new GOperatorValue(OperatorEnum.Different, toFormat.pronom_id));
 					}
 					// If no format matches extTo, no filter on PRONOM_ID_PUV is added and the
 					// target side places no limit on the result.
@@ -195,7 +195,7 @@ namespace Telvovio.Gin.Server
 					}
 				}
 				foreach (GinsfspRow fromFormat in new GGinsfsp().SeznamFormatu(fromFilters.ToArray())) {
-					fromValues.Add(new GOperatorValue(OperatorEnum.NotEqual, fromFormat.pronom_id));
+					fromValues.Add(new GOperatorValue(OperatorEnum.Different, fromFormat.pronom_id));
 				}
 				// The source-side filter is always added, even when no format matched extFrom,
 				// unlike the target-side filter above.

@@ -84,8 +84,8 @@ namespace Telvovio.Gin.Server
             // row must match the session's ico or the shared value "00000000".
             if (this.ServerContext.TestMinDbVersion(386, 2, 28, 386, 3, 4))
             {
-                where.AddOr(new GWhere("ginvtvl.ico", new GWhereOperatorValue(OperatorEnum.Equal, SessionInfo.Ico)),
-                            new GWhere("ginvtvl.ico", new GWhereOperatorValue(OperatorEnum.Equal, new GString("00000000"))));
+                where.AddOr(new GWhere("ginvtvl.ico", new GWhereOperatorValue(OperatorEnum.Equals, SessionInfo.Ico)),
+                            new GWhere("ginvtvl.ico", new GWhereOperatorValue(OperatorEnum.Equals, new GString("00000000"))));
             }
 
             return where;

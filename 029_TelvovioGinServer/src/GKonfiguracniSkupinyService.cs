@@ -63,7 +63,7 @@ namespace Telvovio.Gin.Server
 				throw new GArgumentNullException(33500042, 33500002);
 			}
 
-			return this.Select().Where(nameof(rq.Data.ixs_usr), OperatorEnum.Equal, rq.Data.ixs_usr).ExecuteRequest<GGinsusrDto>(this, rq);
+			return this.Select().Where(nameof(rq.Data.ixs_usr), OperatorEnum.Equals, rq.Data.ixs_usr).ExecuteRequest<GGinsusrDto>(this, rq);
 		}
 
         [DebuggerNonUserCode]

@@ -66,7 +66,7 @@ namespace Telvovio.Gin.Server
         public GServiceReadResponse<GLAiChatAppRepoDto> Read(GServiceReadRequest<GLAiChatAppRepoDto> rq)
         {
             var builder = GetSelectBuilder();
-            builder.Where(new GWhere("lap.ixs_lap", OperatorEnum.Equal, rq.Data.lap_ixs_lap));
+            builder.Where(new GWhere("lap.ixs_lap", OperatorEnum.Equals, rq.Data.lap_ixs_lap));
             var data = builder.Execute<GLAiChatAppRepoDto>(this).FirstOrDefault();
 
             var response = new GServiceReadResponse<GLAiChatAppRepoDto>(data);

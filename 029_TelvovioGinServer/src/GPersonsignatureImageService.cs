@@ -61,7 +61,7 @@ namespace Telvovio.Gin.Server
         {
             // sestavení Where
             return this.Select()
-                .Where("ixs_ref", OperatorEnum.Equal, request.Data.IxsRef)
+                .Where("ixs_ref", OperatorEnum.Equals, request.Data.IxsRef)
                 .ExecuteRequest<GPersonSignatureImageDto>(this, request, false);
         }
     }

@@ -383,11 +383,11 @@ namespace Telvovio.Gin.Server
             string sql = this.GetSqlCommandSelectPopisu();            
             GWhereBuilder l_w = new GWhereBuilder();
                         
-            l_w.Add(Database.DBConst.Substr + "popis, 1, 254)", OperatorEnum.GOperatorEqual, popisVcetne0);
+            l_w.Add(Database.DBConst.Substr + "popis, 1, 254)", OperatorEnum.Equals, popisVcetne0);
 
             if(ixp_den != (GString)null && !ixp_den.IsNullOrEmpty)
             {
-                l_w.Add("ixp_den", OperatorEnum.GOperatorEqual, ixp_den);
+                l_w.Add("ixp_den", OperatorEnum.Equals, ixp_den);
             }
             else
             {
@@ -403,7 +403,7 @@ namespace Telvovio.Gin.Server
 
             if (ixs_fun != (GString)null && !ixs_fun.IsNullOrEmpty)
             {
-                l_w.Add("ixs_fun", OperatorEnum.GOperatorEqual, ixs_fun);
+                l_w.Add("ixs_fun", OperatorEnum.Equals, ixs_fun);
             }
             else
             {
@@ -419,7 +419,7 @@ namespace Telvovio.Gin.Server
 
             if (DlouhePopisy)
             {
-                l_w.Add("usek", OperatorEnum.GOperatorEqual, new GInt16(1));
+                l_w.Add("usek", OperatorEnum.Equals, new GInt16(1));
             }
 
             PopisyDataSet l_DataSet = new PopisyDataSet();
@@ -432,7 +432,7 @@ namespace Telvovio.Gin.Server
 
             foreach (PopisyDataSet.PopisyRow l_row in l_DataSet.Popisy)
             {
-                PopisyDataSet l_DataSet2 = this.SeznamPopisu(new GFilter<FilterPopisy>[] { new GFilter<FilterPopisy>(FilterPopisy.Radek, OperatorEnum.GOperatorEqual, l_row.radek) });
+                PopisyDataSet l_DataSet2 = this.SeznamPopisu(new GFilter<FilterPopisy>[] { new GFilter<FilterPopisy>(FilterPopisy.Radek, OperatorEnum.Equals, l_row.radek) });
                 
                 if (l_DataSet2.Popisy.Rows.Count != 0)
                 {
@@ -535,15 +535,15 @@ namespace Telvovio.Gin.Server
         {
             List<GWhereOperatorValue> list = new List<GWhereOperatorValue>();
 
-            list.Add(new GWhereOperatorValue(OperatorEnum.GOperatorEqual, text));
+            list.Add(new GWhereOperatorValue(OperatorEnum.Equals, text));
 
             if (!podminka)
             {
-                list.Add(new GWhereOperatorValue(OperatorEnum.GOperatorEqual, GString.Null));
+                list.Add(new GWhereOperatorValue(OperatorEnum.Equals, GString.Null));
 
                 if (LoginInfo.DatabaseType != Telvovio.General.GCommon.DatabaseType.MSSql)
                 {
-                    list.Add(new GWhereOperatorValue(OperatorEnum.GOperatorEqual, new GString("")));
+                    list.Add(new GWhereOperatorValue(OperatorEnum.Equals, new GString("")));
                 }
             }
             return new GWhere(sloupec, list.ToArray());
@@ -606,7 +606,7 @@ namespace Telvovio.Gin.Server
                                 popis.Value = popis.Value.Substring(0, m_cnDlouhyPopisMinZnaku);
                             }
 
-                            whereBuilder.Add(new GWhere("SZPD.popis", OperatorEnum.GOperatorLike, popis, true));
+                            whereBuilder.Add(new GWhere("SZPD.popis", OperatorEnum.Like, popis, true));
                             break;
 
                         case FilterPopisy.Radek:

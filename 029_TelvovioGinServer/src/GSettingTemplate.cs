@@ -56,8 +56,8 @@ public class GSettingTemplate : GAppLogicService<GSettingTemplateDto, GSettingTe
 			return new GString((s.Length > 0 && s[0] == '{') ? s : "{}");
 		}).From("vas.ginsunw ginsunw")
 			.Join("vas.gindunw gindunw", "ginsunw.ixs_unw=gindunw.ixs_unw")
-			.Where("gindunw.faze", OperatorEnum.Equal, Faze)
-			.Where("gindunw.aktivita", OperatorEnum.Equal, new GInt16(100));
+			.Where("gindunw.faze", OperatorEnum.Equals, Faze)
+			.Where("gindunw.aktivita", OperatorEnum.Equals, new GInt16(100));
 		return gSelectBuilder;
 	}
 
@@ -73,7 +73,7 @@ public class GSettingTemplate : GAppLogicService<GSettingTemplateDto, GSettingTe
 	private GString EnsureUserTemplate(GString nazev, GString poznamka)
 	{
 		GString gString = "{}";
-		if (List(new GServiceListRequest<GSettingTemplateFilter>(new GFilter<GSettingTemplateFilter>(GSettingTemplateFilter.nazev, OperatorEnum.Equal, nazev)), false).Data.Count != 0)
+		if (List(new GServiceListRequest<GSettingTemplateFilter>(new GFilter<GSettingTemplateFilter>(GSettingTemplateFilter.nazev, OperatorEnum.Equals, nazev)), false).Data.Count != 0)
 		{
 			throw new GDataInvalidException(33050001, "DuplicateName", 33050001, null);
 		}
@@ -147,7 +147,7 @@ public class GSettingTemplate : GAppLogicService<GSettingTemplateDto, GSettingTe
 			throw new GDataInvalidException(33050012, "ixs_unw");
 		}
 		Commit();
-		return SelectAllActive().Where("ginsunw.ixs_unw", OperatorEnum.Equal, rq.Data.ixs_unw).ExecuteRequest<GSettingTemplateDto>(this, rq, true);
+		return SelectAllActive().Where("ginsunw.ixs_unw", OperatorEnum.Equals, rq.Data.ixs_unw).ExecuteRequest<GSettingTemplateDto>(this, rq, true);
 	}
 
 	private GServiceListResponse<GSettingTemplateDto> Trans_List(GServiceListRequest<GSettingTemplateFilter> rq)

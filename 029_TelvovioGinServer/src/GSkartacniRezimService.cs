@@ -72,7 +72,7 @@ namespace Telvovio.Gin.Server
             GDtoValidator.Validate(PartnerRequest);
 
             string tableAlias = CreateTableAliasOrDefault();
-            GFilter<GSkartacniRezimFilter>[] filters = new[] { new GFilter<GSkartacniRezimFilter>(GSkartacniRezimFilter.ixs_skr, OperatorEnum.Eq, PartnerRequest.ixs_skr) };
+            GFilter<GSkartacniRezimFilter>[] filters = new[] { new GFilter<GSkartacniRezimFilter>(GSkartacniRezimFilter.ixs_skr, OperatorEnum.Equals, PartnerRequest.ixs_skr) };
             GSelectBuilder builder = Select(tableAlias).Where(
                 VytvorWhere(tableAlias, filters)
             );
@@ -87,7 +87,7 @@ namespace Telvovio.Gin.Server
 
             if (!filters.Any(i => i.FilterId == GSkartacniRezimFilter.aktivita))
             {
-                filters = filters.Add(new GFilter<GSkartacniRezimFilter>(GSkartacniRezimFilter.aktivita, OperatorEnum.Eq, GGincaktEnum.Aktivni));
+                filters = filters.Add(new GFilter<GSkartacniRezimFilter>(GSkartacniRezimFilter.aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni));
             }
 
             string tableAlias = CreateTableAliasOrDefault();

@@ -61,7 +61,7 @@ namespace Telvovio.Gin.Server
 		{
 			var filters = request?.Filters ?? new GFilter<GTypSpousteciUdalostiFilter>[0];
 			if (!filters.Any(i => i.FilterId == aktivita))
-				filters = filters.Add(new GFilter<GTypSpousteciUdalostiFilter>(aktivita, OperatorEnum.Equal, GGincaktEnum.Aktivni));
+				filters = filters.Add(new GFilter<GTypSpousteciUdalostiFilter>(aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni));
 			var tableAlias = this.TABLE_NAME;
 			return Select(tableAlias)
 				.Where(this.VytvorWhere<GTypSpousteciUdalostiFilter>(tableAlias, filters))
@@ -77,7 +77,7 @@ namespace Telvovio.Gin.Server
 			var tableAlias = this.TABLE_NAME;
 			return Select(tableAlias)
 				.Where(this.VytvorWhere<GTypSpousteciUdalostiFilter>(tableAlias, new[] {
-					new GFilter<GTypSpousteciUdalostiFilter>(ixs_spu, OperatorEnum.Equal, requestDto.IxsSpu),
+					new GFilter<GTypSpousteciUdalostiFilter>(ixs_spu, OperatorEnum.Equals, requestDto.IxsSpu),
 				}))
 				.ExecuteRequest<GTypSpousteciUdalostiDto>(this, request, true);
 		}

@@ -119,7 +119,7 @@ namespace Telvovio.Gin.Server
             string tableAlias = TABLE_PREFIX_DEFAULT;
 
             return Select(tableAlias, TABLE_PREFIX_DEFAULT)
-                .Where(tableAlias + ".ixs_vsk", OperatorEnum.Equal, request.Data.ixs_vsk)
+                .Where(tableAlias + ".ixs_vsk", OperatorEnum.Equals, request.Data.ixs_vsk)
                 .ExecuteRequest(this, request);
         }
 

@@ -596,10 +596,10 @@ namespace Telvovio.Gin.Server
 				GWhereBuilder where = new GWhereBuilder();
 				if (!string.IsNullOrEmpty(serialNumber))
 				{
-					where.Add("wflscer.id_cert", OperatorEnum.Equal, new GString(serialNumber.Trim()));
+					where.Add("wflscer.id_cert", OperatorEnum.Equals, new GString(serialNumber.Trim()));
 				}
-				where.Add("wflscer.otisk", OperatorEnum.Equal, new GString(thumbprint.Trim()));
-				where.Add("wflscer.aktivita", OperatorEnum.Equal, new GInt16(100));
+				where.Add("wflscer.otisk", OperatorEnum.Equals, new GString(thumbprint.Trim()));
+				where.Add("wflscer.aktivita", OperatorEnum.Equals, new GInt16(100));
 
 				string sql = "SELECT wflscer.ixs_cer FROM vas.wflscer wflscer WHERE ";
 
@@ -609,16 +609,16 @@ namespace Telvovio.Gin.Server
 					{// akreditovany certifikat
 						sql = "SELECT wflscer.ixs_cer FROM vas.wflscau wflscau, vas.wflscer wflscer, vas.wflvcer wflvcer WHERE ";
 
-						where.Add("wflscau.priz_akr", OperatorEnum.Equal, new GInt16(10)); //akreditovany certifikat
+						where.Add("wflscau.priz_akr", OperatorEnum.Equals, new GInt16(10)); //akreditovany certifikat
 						where.Add("wflscer.ixs_cau = wflscau.ixs_cau");
 						where.Add("wflscer.ixs_cer = wflvcer.ixs_cer");
 
-						where.Add("wflscau.aktivita", OperatorEnum.Equal, new GInt16(100));
-						where.Add("wflvcer.aktivita", OperatorEnum.Equal, new GInt16(100));
+						where.Add("wflscau.aktivita", OperatorEnum.Equals, new GInt16(100));
+						where.Add("wflvcer.aktivita", OperatorEnum.Equals, new GInt16(100));
 
 						if (naReferenta)
 						{
-							where.Add("wflvcer.ixs", OperatorEnum.Equal, SessionInfo.IxsRef);
+							where.Add("wflvcer.ixs", OperatorEnum.Equals, SessionInfo.IxsRef);
 						}
 
 
@@ -627,12 +627,12 @@ namespace Telvovio.Gin.Server
 					{
 						sql = "SELECT wflscer.ixs_cer FROM vas.wflscer wflscer, vas.wflvcer wflvcer WHERE ";
 
-						where.Add("wflvcer.aktivita", OperatorEnum.Equal, new GInt16(100));
+						where.Add("wflvcer.aktivita", OperatorEnum.Equals, new GInt16(100));
 						where.Add("wflscer.ixs_cer = wflvcer.ixs_cer");
 
 						if (naReferenta)
 						{
-							where.Add("wflvcer.ixs", OperatorEnum.Equal, SessionInfo.IxsRef);
+							where.Add("wflvcer.ixs", OperatorEnum.Equals, SessionInfo.IxsRef);
 						}
 					}
 				}
@@ -640,9 +640,9 @@ namespace Telvovio.Gin.Server
 				{
 					sql = "SELECT wflscer.ixs_cer FROM vas.wflscau wflscau, vas.wflscer wflscer WHERE ";
 
-					where.Add("wflscau.priz_akr", OperatorEnum.Equal, new GInt16(10)); //akreditovany certifikat
+					where.Add("wflscau.priz_akr", OperatorEnum.Equals, new GInt16(10)); //akreditovany certifikat
 					where.Add("wflscer.ixs_cau = wflscau.ixs_cau");
-					where.Add("wflscau.aktivita", OperatorEnum.Equal, new GInt16(100));
+					where.Add("wflscau.aktivita", OperatorEnum.Equals, new GInt16(100));
 			}
 
 				GString ixsCer = new GString();
@@ -861,8 +861,8 @@ namespace Telvovio.Gin.Server
 				if (this.Database.SQL.SelectCount("SELECT COUNT(*)  FROM vas.wfldasp wfldasp WHERE wfldasp.ixs_cer = ? AND wfldasp.aktivita = ?", ixsCer, new GInt16(100)) > 0)
 				{
 					GWhereBuilder where = new GWhereBuilder();
-					where.Add("ixs_cer", OperatorEnum.Equal, ixsCer);
-					where.Add("aktivita", OperatorEnum.Equal, new GInt16( 100));
+					where.Add("ixs_cer", OperatorEnum.Equals, ixsCer);
+					where.Add("aktivita", OperatorEnum.Equals, new GInt16( 100));
 
 					Database.SQL.Execute("UPDATE vas.wfldasp SET " + gsql.UpdateSet + " WHERE " + where.Where, gsql.InParams );
 							
@@ -1300,7 +1300,7 @@ namespace Telvovio.Gin.Server
 			Telvovio.Gin.Interface.GWflscerDataSet set = new Telvovio.Gin.Interface.GWflscerDataSet();
 
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ixs_cer", OperatorEnum.Equal, _ixsCer);
+			where.Add("ixs_cer", OperatorEnum.Equals, _ixsCer);
 
 			StringBuilder sql = new StringBuilder (
 			"SELECT ixs_cer,jmeno,stat,ulice,obec,firma, utvar, email, id_cert, otisk, ixs_cau, poznamka, dat_od, dat_do, aktivita, dat_zmena, zmenu_prov, adresa, tel, bio, typ_cer, alg_h, stav_revok, dat_revok, dat_mpd, ixs_cer_next " +

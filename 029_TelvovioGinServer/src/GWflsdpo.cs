@@ -1142,7 +1142,7 @@ namespace Telvovio.Gin.Server
 					{
 						Log.Info("Found: {0} [{1}]", label.ixs_cer, label.otisk);
 
-						var ubCert = new GWflvcer().ExistujeNavazanyCertifikat(SessionInfo.IxsRef, out var usCert, new GFilter<FilterWflvcer>(FilterWflvcer.ixs_cer, OperatorEnum.Equal, label.ixs_cer));
+						var ubCert = new GWflvcer().ExistujeNavazanyCertifikat(SessionInfo.IxsRef, out var usCert, new GFilter<FilterWflvcer>(FilterWflvcer.ixs_cer, OperatorEnum.Equals, label.ixs_cer));
 
 						// User binding takes precedence, and a certificate other than the one
 						// fixed by the reason is skipped.
@@ -1282,7 +1282,7 @@ namespace Telvovio.Gin.Server
 						{
 							Log.Info("Found: {0} [{1}]", label.ixs_cer, label.otisk);
 
-							var linkedCert = new GWflvcer().ExistujeNavazanyCertifikat(SessionInfo.IxsRef, out var linkedCertDataTable, new GFilter<FilterWflvcer>(FilterWflvcer.ixs_cer, OperatorEnum.Equal, label.ixs_cer));
+							var linkedCert = new GWflvcer().ExistujeNavazanyCertifikat(SessionInfo.IxsRef, out var linkedCertDataTable, new GFilter<FilterWflvcer>(FilterWflvcer.ixs_cer, OperatorEnum.Equals, label.ixs_cer));
 
 							if (showOnlyCertsBoundToUser && !linkedCert)
 							{

@@ -241,10 +241,10 @@ namespace Telvovio.Gin.Server
 				{
 					// UPDATE
 					GWhereBuilder whereBuilder = new GWhereBuilder();
-					whereBuilder.Add("ixs_cer", OperatorEnum.EQUALS, ixsCer);
-					whereBuilder.Add("ixs", OperatorEnum.EQUALS, ixs);
-					whereBuilder.Add("lic", OperatorEnum.EQUALS, SessionInfo.LicAdr);
-					whereBuilder.Add("por_zast", OperatorEnum.EQUALS, new GInt16((short)0));
+					whereBuilder.Add("ixs_cer", OperatorEnum.Equals, ixsCer);
+					whereBuilder.Add("ixs", OperatorEnum.Equals, ixs);
+					whereBuilder.Add("lic", OperatorEnum.Equals, SessionInfo.LicAdr);
+					whereBuilder.Add("por_zast", OperatorEnum.Equals, new GInt16((short)0));
 					// The same builder feeds the UPDATE, so on an existing link every column is
 					// overwritten, including ixs_cer, ixs, lic and por_zast with the values
 					// already matched in the WHERE, and dat_zadost is reset to the current time.
@@ -338,8 +338,8 @@ namespace Telvovio.Gin.Server
 
 				// UPDATE
 				GWhereBuilder whereBuilder = new GWhereBuilder();
-				whereBuilder.Add("ixs_cer", OperatorEnum.EQUALS, ixsCer);
-				whereBuilder.Add("ixs", OperatorEnum.EQUALS, ixs);
+				whereBuilder.Add("ixs_cer", OperatorEnum.Equals, ixsCer);
+				whereBuilder.Add("ixs", OperatorEnum.Equals, ixs);
 				Database.SQL.Execute("UPDATE vas.wflvcer SET " + insertUpdateBuilder.UpdateSet + " WHERE " + whereBuilder.Where,
 						insertUpdateBuilder.InParams);
 
@@ -531,7 +531,7 @@ WHERE ";
 				// never returns rows for other people, and the SQL ending in "WHERE " always gets
 				// at least one condition.
 				GWhereBuilder whereBuilder = VytvorWhere(filters);
-				whereBuilder.Add("ixs", OperatorEnum.EQUALS, ixs);
+				whereBuilder.Add("ixs", OperatorEnum.Equals, ixs);
 				FillDataTable(navazaneCertifikaty, sqlQuery, whereBuilder);
 
 				return navazaneCertifikaty;

@@ -128,8 +128,8 @@ namespace Telvovio.Gin.Server
          return this.Select(tableAlias)
             .Where (this.VytvorWhere(tableAlias, new GFilter<GAIRecognizedItemFilter>[]
             {
-               new GFilter<GAIRecognizedItemFilter>(GAIRecognizedItemFilter.Ixs_ulo, OperatorEnum.Eq, requestData.ixs_ulo),
-               new GFilter<GAIRecognizedItemFilter>(GAIRecognizedItemFilter.Por_cislo, OperatorEnum.Eq, requestData.por_cislo),
+               new GFilter<GAIRecognizedItemFilter>(GAIRecognizedItemFilter.Ixs_ulo, OperatorEnum.Equals, requestData.ixs_ulo),
+               new GFilter<GAIRecognizedItemFilter>(GAIRecognizedItemFilter.Por_cislo, OperatorEnum.Equals, requestData.por_cislo),
             }))
             .ExecuteRequest<GAIRecognizedItemDto>(this, request, true);
       }
@@ -207,12 +207,12 @@ namespace Telvovio.Gin.Server
          var requestData = request.Data ?? throw new GArgumentNullException(32125045, 32125002, GThisAssembly.Assembly);
          GDtoValidator.Validate(requestData);
          GWhereBuilder wb = new GWhereBuilder(new GWhere[]{
-              new GWhere("ixs_ulo", OperatorEnum.Eq, requestData.ixs_ulo)
+              new GWhere("ixs_ulo", OperatorEnum.Equals, requestData.ixs_ulo)
          });
          GInt32 por_cislo = requestData.por_cislo;
          if (por_cislo != null && !por_cislo.IsNull)
          {
-            wb.Add(new GWhere("por_cislo", OperatorEnum.Eq, por_cislo));
+            wb.Add(new GWhere("por_cislo", OperatorEnum.Equals, por_cislo));
          }
          this.Database.DbCommandQm(32125046, String.Concat("DELETE FROM vas." + TABLE_NAME + " WHERE ", wb.WhereQM), wb.WhereValues);
          return new GServiceSaveResponse<GAIRecognizedItemDeleteResponseDto>(new GAIRecognizedItemDeleteResponseDto());

@@ -188,8 +188,8 @@ namespace Telvovio.Pap.Server
                 .Add("vleg.zmenu_prov")
                 .AddSubselect("ginszmp.nazev_rf", Const.Vas + "ginszmp" + " ginszmp", "vleg.zmenu_prov = ginszmp.ixs_zmp", "nazev_rf")
                 .From(Const.Vas + "rzasden sden, " + Const.Vas + "rzavlek vleg")
-                .Where("sden.ico", OperatorEnum.Equal, EkoParams.Ico)
-                .Where("sden.ucs", OperatorEnum.Equal, EkoParams.Ucs)
+                .Where("sden.ico", OperatorEnum.Equals, EkoParams.Ico)
+                .Where("sden.ucs", OperatorEnum.Equals, EkoParams.Ucs)
                 .Where("vleg.aktivita = " + Const.Aktivita_Ano)
                 .Where("sden.ixp_den = vleg.ixp_den")
                 .Where("vleg.leg_usm_par = " + leg_usm_par)
@@ -211,8 +211,8 @@ namespace Telvovio.Pap.Server
                 .Add("sden.rok")
                 .From(Const.Vas + agenda + "sden" + " sden")
 
-                .Where("sden.ico", OperatorEnum.Equal, EkoParams.Ico)
-                .Where("sden.ucs", OperatorEnum.Equal, EkoParams.Ucs)
+                .Where("sden.ico", OperatorEnum.Equals, EkoParams.Ico)
+                .Where("sden.ucs", OperatorEnum.Equals, EkoParams.Ucs)
                 .Where("sden.aktivita = " + Const.Aktivita_Ano)
                 ;
 

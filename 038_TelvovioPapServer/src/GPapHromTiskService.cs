@@ -61,8 +61,8 @@ namespace Telvovio.Pap.Server
             GString sql = "DELETE FROM vas.wfltpre WHERE ";
 
             GWhereBuilder where = new GWhereBuilder();
-            where.Add("log_por_cislo", OperatorEnum.Equal, SessionInfo.LogPorCislo);
-            where.Add("ikc", OperatorEnum.Equal, ikc);
+            where.Add("log_por_cislo", OperatorEnum.Equals, SessionInfo.LogPorCislo);
+            where.Add("ikc", OperatorEnum.Equals, ikc);
 
             sql = sql + where.Where;
             Database.SQL.Execute(sql);

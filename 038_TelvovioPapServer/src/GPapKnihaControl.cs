@@ -49,10 +49,10 @@ namespace Telvovio.Pap.Server
         public GServiceReadResponse<GEkosdenDto> Trans_Read(GServiceReadRequest<GEkosdenDto> rq)
         {
             List<GFilter<FilterEkosden>> l_filtry = new List<GFilter<FilterEkosden>>();
-            l_filtry.Add(new GFilter<FilterEkosden>(FilterEkosden.ixp_den, OperatorEnum.Equal, rq.Data.ixp_den));
+            l_filtry.Add(new GFilter<FilterEkosden>(FilterEkosden.ixp_den, OperatorEnum.Equals, rq.Data.ixp_den));
             if (rq.Data.typ_ag != null && ((GDbType)rq.Data.typ_ag).IsNull == false)
             {
-                l_filtry.Add(new GFilter<FilterEkosden>(FilterEkosden.typ_ag, OperatorEnum.Equal, rq.Data.typ_ag));
+                l_filtry.Add(new GFilter<FilterEkosden>(FilterEkosden.typ_ag, OperatorEnum.Equals, rq.Data.typ_ag));
             }
             return Trans_List(new GServiceListRequest<FilterEkosden>()
             {
@@ -68,11 +68,11 @@ namespace Telvovio.Pap.Server
                 .From($"vas.{ agenda }vrfu vrfu, vas.{ agenda }rdac rdac, vas.{ agenda }sden sden")
                 .Where("vrfu.ixp_den = rdac.ixp_den")
                 .Where("vrfu.subrada = rdac.subrada")
-                .Where("vrfu.ixs_fun", OperatorEnum.Equal, SessionInfo.IxsFun)
+                .Where("vrfu.ixs_fun", OperatorEnum.Equals, SessionInfo.IxsFun)
                 .Where("vrfu.aktivita = 100")
                 .Where("vrfu.ixp_den = sden.ixp_den")
-                .Where("sden.ico", OperatorEnum.Equal, EkoParams.Ico)
-                .Where("sden.ucs", OperatorEnum.Equal, EkoParams.Ucs)
+                .Where("sden.ico", OperatorEnum.Equals, EkoParams.Ico)
+                .Where("sden.ucs", OperatorEnum.Equals, EkoParams.Ucs)
                 .Where("sden.aktivita in (100,300,400,500)")
                 .Where(FiltrList(rq.Filters))
                 .ExecuteRequest<GEkosdenDto>(this, rq);

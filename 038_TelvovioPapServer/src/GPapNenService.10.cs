@@ -210,7 +210,7 @@ namespace Telvovio.Pap.Server
 			{
 				gMzatdonDto.typ_doza_txt = l_zaznam.TypDokumentu.Value;
 				List<GFilter<FilterMzactyd>> list = new List<GFilter<FilterMzactyd>>();
-				list.Add(new GFilter<FilterMzactyd>(FilterMzactyd.poz_pol_hod, OperatorEnum.equal, new GString(l_zaznam.TypDokumentu.Value)));
+				list.Add(new GFilter<FilterMzactyd>(FilterMzactyd.poz_pol_hod, OperatorEnum.Equals, new GString(l_zaznam.TypDokumentu.Value)));
 				List<GMzactydDto> list2 = new GPapMzactyd().GetData(list.ToArray(), false);
 				// The document type code is resolved only when exactly one mzactyd row matches; no
 				// match or several matches both give type 0, while the raw text is still kept in

@@ -68,7 +68,7 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.stav_zak_txt = l_zaznam.StavVZ.Value;
         List<GFilter<FilterMzacstz>> parstaz = new List<GFilter<FilterMzacstz>>();
-        parstaz.Add(new GFilter<FilterMzacstz>(FilterMzacstz._KOD, OperatorEnum.Equal, new GString(l_zaznam.StavVZ.Value)));
+        parstaz.Add(new GFilter<FilterMzacstz>(FilterMzacstz._KOD, OperatorEnum.Equals, new GString(l_zaznam.StavVZ.Value)));
         List<OrderStateDto> dtoMzacstz = new OrderStateServer().GetData(parstaz.ToArray(), false);
         mzatzakRec.stav_zak = (dtoMzacstz.Count == 1) ? dtoMzacstz[0].stav_zak : 0;
       }
@@ -83,7 +83,7 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.druh_zad_riz_txt = l_zaznam.DruhZadavaciRizeni.Value;
         List<GFilter<FilterMzacsou>> pardru = new List<GFilter<FilterMzacsou>>();
-        pardru.Add(new GFilter<FilterMzacsou>(FilterMzacsou._KOD, OperatorEnum.Equal, new GString(l_zaznam.DruhZadavaciRizeni.Value)));
+        pardru.Add(new GFilter<FilterMzacsou>(FilterMzacsou._KOD, OperatorEnum.Equals, new GString(l_zaznam.DruhZadavaciRizeni.Value)));
         List<TenderKindDto> dtMzacsou = new RequestKindServer().GetData(pardru.ToArray(), false);
         mzatzakRec.druh_zad_riz = (dtMzacsou.Count == 1) ? dtMzacsou[0].druh_zad_riz : 0;
       }
@@ -111,7 +111,7 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.typ_ez_txt = l_zaznam.TypVZ.Value;
         List<GFilter<FilterMzacztz>> patyp = new List<GFilter<FilterMzacztz>>();
-        patyp.Add(new GFilter<FilterMzacztz>(FilterMzacztz._KOD, OperatorEnum.Equal, new GString(l_zaznam.TypVZ.Value)));
+        patyp.Add(new GFilter<FilterMzacztz>(FilterMzacztz._KOD, OperatorEnum.Equals, new GString(l_zaznam.TypVZ.Value)));
         List<UnitTypeDto> dtoMzactz = new UnitTypeServer().GetData(patyp.ToArray(), false);
         mzatzakRec.typ_ez = (dtoMzactz.Count == 1) ? dtoMzactz[0].typ_ez : 0;
       }
@@ -125,7 +125,7 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.typ_sml_txt = l_zaznam.VysledekVZ.Value;
         List<GFilter<FilterMzactys>> paobt = new List<GFilter<FilterMzactys>>();
-        paobt.Add(new GFilter<FilterMzactys>(FilterMzactys._KOD, OperatorEnum.Equal, new GString(l_zaznam.VysledekVZ.Value)));
+        paobt.Add(new GFilter<FilterMzactys>(FilterMzactys._KOD, OperatorEnum.Equals, new GString(l_zaznam.VysledekVZ.Value)));
         List<GMzactysDto> dtoMzactys = new GPapMzactys().GetData(paobt.ToArray(), false);
         mzatzakRec.typ_sml = (dtoMzactys.Count == 1) ? dtoMzactys[0].typ_sml : 0;
       }
@@ -140,7 +140,7 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.typ_ram_sml_txt = l_zaznam.TypRamcoveSmlouvy.Value;
         List<GFilter<FilterMzactra>> parrs = new List<GFilter<FilterMzactra>>();
-        parrs.Add(new GFilter<FilterMzactra>(FilterMzactra._KOD, OperatorEnum.Equal, new GString(l_zaznam.TypRamcoveSmlouvy.Value)));
+        parrs.Add(new GFilter<FilterMzactra>(FilterMzactra._KOD, OperatorEnum.Equals, new GString(l_zaznam.TypRamcoveSmlouvy.Value)));
         List<GMzactraDto> dtoMzactra = new GPapMzactra().GetData(parrs.ToArray(), false);
         mzatzakRec.typ_ram_sml = (dtoMzactra.Count == 1) ? dtoMzactra[0].typ_ram_sml : 0;
       }
@@ -156,7 +156,7 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.druh_zak_txt = l_zaznam.DruhVZ.Value;
         List<GFilter<FilterMzacdru>> paczakz = new List<GFilter<FilterMzacdru>>();
-        paczakz.Add(new GFilter<FilterMzacdru>(FilterMzacdru._KOD, OperatorEnum.Equal, new GString(l_zaznam.DruhVZ.Value)));
+        paczakz.Add(new GFilter<FilterMzacdru>(FilterMzacdru._KOD, OperatorEnum.Equals, new GString(l_zaznam.DruhVZ.Value)));
         List<OrderKindDto> dtoZakazz = new OrderKindServer().GetData(paczakz.ToArray(), false);
         mzatzakRec.druh_zak = (dtoZakazz.Count == 1) ? dtoZakazz[0].druh_zak : 0;
       }
@@ -170,7 +170,7 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.typ_poza_txt = l_zaznam.PrvniTypPodani.Value;
         List<GFilter<FilterMzactpo>> patypo = new List<GFilter<FilterMzactpo>>();
-        patypo.Add(new GFilter<FilterMzactpo>(FilterMzactpo._KOD, OperatorEnum.Equal, new GString(l_zaznam.PrvniTypPodani.Value)));
+        patypo.Add(new GFilter<FilterMzactpo>(FilterMzactpo._KOD, OperatorEnum.Equals, new GString(l_zaznam.PrvniTypPodani.Value)));
         List<GMzactpoDto> dtoMzactpo = new GPapMzactpo().GetData(patypo.ToArray(), false);
         mzatzakRec.typ_poza = (dtoMzactpo.Count == 1) ? dtoMzactpo[0].typ_poza : 0;
       }
@@ -185,7 +185,7 @@ namespace Telvovio.Pap.Server
         mzatzakRec.zpus_zah_txt = l_zaznam.ZpusobZahajeni.Value;
         List<GFilter<FilterMzaczzz>> parpaz = new List<GFilter<FilterMzaczzz>>();
         // Unlike the other lookups, this one filters on the _DRUH column and not on _KOD.
-        parpaz.Add(new GFilter<FilterMzaczzz>(FilterMzaczzz._DRUH, OperatorEnum.Equal, new GString(l_zaznam.ZpusobZahajeni.Value)));
+        parpaz.Add(new GFilter<FilterMzaczzz>(FilterMzaczzz._DRUH, OperatorEnum.Equals, new GString(l_zaznam.ZpusobZahajeni.Value)));
         List<PaymentMethodDto> dtoMzaczzz = new PaymentMethodServer().GetData(parpaz.ToArray(), false);
         mzatzakRec.zpus_zah = (dtoMzaczzz.Count == 1) ? dtoMzaczzz[0].zpus_zah : 0;
       }

@@ -196,7 +196,7 @@ namespace Telvovio.Pap.Server
                             mzaskoz.typ_zpra_txt = zprava.TypZpravy.Value;
                             var filter = new List<GFilter<FilterMzactzp>>();
 
-                            filter.Add(new GFilter<FilterMzactzp>(FilterMzactzp.identifikator, OperatorEnum.Equal, new GString(zprava.TypZpravy.Value)));
+                            filter.Add(new GFilter<FilterMzactzp>(FilterMzactzp.identifikator, OperatorEnum.Equals, new GString(zprava.TypZpravy.Value)));
                             List<PaymentTypeDto> mzactzp = new PaymentTypeServer().GetData(filter.ToArray(), false);
                             mzaskoz.typ_zpra = mzactzp.Count == 1 ? mzactzp[0].typ_zpra : 0;
                         }

@@ -467,7 +467,7 @@ namespace Telvovio.Pap.Server
                 GString ixs_out = new GString("");
                 GString id_osb_go = new GString("");
                 List<GFilter<FilterMzacros>> DataFil = new List<GFilter<FilterMzacros>>();
-                DataFil.Add(new GFilter<FilterMzacros>(FilterMzacros.role_ror, OperatorEnum.Equal, new GString((string)l_zaznam.role_txt)));
+                DataFil.Add(new GFilter<FilterMzacros>(FilterMzacros.role_ror, OperatorEnum.Equals, new GString((string)l_zaznam.role_txt)));
                 List<GMzacrosDto> rola = new GPapMzacros().GetData(DataFil.ToArray());
                 // The role is identified by role_ez, which comes from a role_ror lookup on the
                 // role text. If the text matches no role, or more than one, role_ez falls back to

@@ -68,7 +68,7 @@ namespace Telvovio.Pap.Server
                     {
                         mzatzuc.typ_poza_txt = (GString)l_zaznam.Uchazec[i].TypPodani.Value;
                         List<GFilter<FilterMzactpo>> filter = new List<GFilter<FilterMzactpo>>();
-                        filter.Add(new GFilter<FilterMzactpo>(FilterMzactpo.k_xml, OperatorEnum.Equal, new GString(l_zaznam.Uchazec[i].TypPodani.Value)));
+                        filter.Add(new GFilter<FilterMzactpo>(FilterMzactpo.k_xml, OperatorEnum.Equals, new GString(l_zaznam.Uchazec[i].TypPodani.Value)));
                         GPapMzactpo mzactpo = new GPapMzactpo();
                         List<GMzactpoDto> ldmzactpo = mzactpo.GetData(filter.ToArray());
                         // The code is resolved only when exactly one code-list row has this XML
@@ -111,7 +111,7 @@ namespace Telvovio.Pap.Server
                     {
                         mzatzuc.duv_vyra_txt = (GString)l_zaznam.Uchazec[i].DuvodVyrazeni.Value;
                         List<GFilter<FilterMzaczdv>> filter = new List<GFilter<FilterMzaczdv>>();
-                        filter.Add(new GFilter<FilterMzaczdv>(FilterMzaczdv.k_xml, OperatorEnum.Equal, new GString(l_zaznam.Uchazec[i].DuvodVyrazeni.Value)));
+                        filter.Add(new GFilter<FilterMzaczdv>(FilterMzaczdv.k_xml, OperatorEnum.Equals, new GString(l_zaznam.Uchazec[i].DuvodVyrazeni.Value)));
                         ManufactureReasonServer mzaczdv = new ManufactureReasonServer();
                         List<ManufactureReasonDto> ldmzaczdv = mzaczdv.GetData(filter.ToArray());
                         // This uses the same rule as the submission type: exactly one match,
@@ -158,7 +158,7 @@ namespace Telvovio.Pap.Server
                     GSeznamPodaniZpInp seznamPodaniInp = new GSeznamPodaniZpInp();
                     seznamPodaniInp.id_nen = id_nen_tsez;
                     List<GFilter<FilterMzactpo>> filter = new List<GFilter<FilterMzactpo>>();
-                    filter.Add(new GFilter<FilterMzactpo>(FilterMzactpo.typ_poza, OperatorEnum.Equal, l_sezPoza[poz]));
+                    filter.Add(new GFilter<FilterMzactpo>(FilterMzactpo.typ_poza, OperatorEnum.Equals, l_sezPoza[poz]));
                     GPapMzactpo mzactpo = new GPapMzactpo();
                     var ldoMzactpo = mzactpo.GetData(filter.ToArray());
                     // The numeric type is turned back into its XML key for the portal request.

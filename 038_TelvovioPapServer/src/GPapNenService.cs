@@ -737,7 +737,7 @@ namespace Telvovio.Pap.Server
 
                             // Typ podání z MZA  na typ podání XML
                             List<GFilter<FilterMzactpo>> filterMzactpo = new List<GFilter<FilterMzactpo>>();
-                            filterMzactpo.Add(new GFilter<FilterMzactpo>(FilterMzactpo.typ_poza, OperatorEnum.Equal, skupinyTyPoz[j]));
+                            filterMzactpo.Add(new GFilter<FilterMzactpo>(FilterMzactpo.typ_poza, OperatorEnum.Equals, skupinyTyPoz[j]));
                             List<GMzactpoDto> mzactpo = new GPapMzactpo().GetData(filterMzactpo.ToArray(), false);
 
                             // A local submission type maps to an XML type only when exactly one

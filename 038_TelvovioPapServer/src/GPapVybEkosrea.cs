@@ -19,7 +19,7 @@ namespace Telvovio.Pap.Server
                 string filtr = Configuration.GetDatabaseParameter("sez_filtr_ico", "");
                 if (GString.Parse(filtr).IsNullOrEmpty == false)
                 {
-                    where.Add("ekosrea.ico", OperatorEnum.Equal, GString.Parse(filtr));
+                    where.Add("ekosrea.ico", OperatorEnum.Equals, GString.Parse(filtr));
                 }
             }
             where.Add("ekosrea.aktivita = 100");

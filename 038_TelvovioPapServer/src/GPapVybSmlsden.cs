@@ -13,8 +13,8 @@ namespace Telvovio.Pap.Server
         public List<GSmlsdenDto> Trans_GetData(params GFilter<FilterSmlsden>[] filters)
         {
             var where = VytvorWhere(filters);
-            where.Add("s.ico", OperatorEnum.Equal, EkoParams.Ico);
-            where.Add("s.ucs", OperatorEnum.Equal, EkoParams.Ucs);
+            where.Add("s.ico", OperatorEnum.Equals, EkoParams.Ico);
+            where.Add("s.ucs", OperatorEnum.Equals, EkoParams.Ucs);
             where.Add("s.ixp_den = r.ixp_den");
             where.Add("s.aktivita = 100");
             where.Add("r.akt_subrady = 100");

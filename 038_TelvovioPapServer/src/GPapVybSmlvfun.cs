@@ -14,7 +14,7 @@ namespace Telvovio.Pap.Server
             where.Add("ginsfun.ixs_fun = ekoskom.ixs_fun");
             where.Add("ginsfun.aktivita = 100");
             where.Add("ekoskom.aktivita = 100");
-            where.Add("ekoskom.ico", OperatorEnum.Equal, EkoParams.Ico);
+            where.Add("ekoskom.ico", OperatorEnum.Equals, EkoParams.Ico);
             // With no filters at all, only rows flagged priz_kom are shown; any filter lifts that
             // limit.
             if (filters.Length == 0)

@@ -414,8 +414,8 @@ namespace Telvovio.Pap.Server
                 GServiceListRequest<FilXxxspol> rq = new GServiceListRequest<FilXxxspol>();
                 rq.Filters = new GFilter<FilXxxspol>[]
                 {
-                    new GFilter<FilXxxspol>(FilXxxspol.IXS_PRI, OperatorEnum.Equal, k.zaznam.ixs_pri),
-                    new GFilter<FilXxxspol>(FilXxxspol.POR_CIS, OperatorEnum.Equal, k.zaznam.por_cis)
+                    new GFilter<FilXxxspol>(FilXxxspol.IXS_PRI, OperatorEnum.Equals, k.zaznam.ixs_pri),
+                    new GFilter<FilXxxspol>(FilXxxspol.POR_CIS, OperatorEnum.Equals, k.zaznam.por_cis)
                 };
                 GServiceListResponse<GXxxspolDto> gServiceListResponse = this.List(rq, false);
                 if (gServiceListResponse.Data.Count == 1)
@@ -614,7 +614,7 @@ namespace Telvovio.Pap.Server
             GCommonReturnDto yyy = new GCommonReturnDto();
             GServiceListRequest<FilXxxspol> rq = new GServiceListRequest<FilXxxspol>();
             List<GFilter<FilXxxspol>> filters = new List<GFilter<FilXxxspol>>();
-            filters.Add(new GFilter<FilXxxspol>(FilXxxspol.IXS_PRI, OperatorEnum.Equal, row.identifikator));
+            filters.Add(new GFilter<FilXxxspol>(FilXxxspol.IXS_PRI, OperatorEnum.Equals, row.identifikator));
             rq.Filters = filters.ToArray();
             // The items are read before the checks, so this query runs even when the request is
             // refused.

@@ -48,7 +48,7 @@ namespace Telvovio.Spi.Interface
 		{
 			return new GServiceListRequest<GBalikFilter>(
 					new GFilter<GBalikFilter>[] { 
-						new GFilter<GBalikFilter>(GBalikFilter.ixs_zup, OperatorEnum.Equal, _ixsZup),
+						new GFilter<GBalikFilter>(GBalikFilter.ixs_zup, OperatorEnum.Equals, _ixsZup),
 					}
 			);
 		}
@@ -58,7 +58,7 @@ namespace Telvovio.Spi.Interface
 			List<GFilter<FilSpitmaz>> listFilter = new List<GFilter<FilSpitmaz>>();
 			if (_ixsSpi != null && !_ixsSpi.IsNullOrEmpty)
 			{
-				listFilter.Add(FilSpitmaz.ixs_spi, OperatorEnum.Equal, _ixsSpi);
+				listFilter.Add(FilSpitmaz.ixs_spi, OperatorEnum.Equals, _ixsSpi);
 			}
 			return new GServiceListRequest<FilSpitmaz>(listFilter.ToArray());
 		}
@@ -198,8 +198,8 @@ namespace Telvovio.Spi.Interface
 		public static GServiceListRequest<KeSmazaniPoSkartRizeniFilter> GetKeSmazaniPoSkartRizeniRequest(GString _ixsSkar, GString _skarZnak)
 		{
 			List<GFilter<KeSmazaniPoSkartRizeniFilter>> listFilter = new List<GFilter<KeSmazaniPoSkartRizeniFilter>>();
-			listFilter.Add(KeSmazaniPoSkartRizeniFilter.ixs_ska, OperatorEnum.Equal, _ixsSkar);
-			listFilter.Add(KeSmazaniPoSkartRizeniFilter.skar_znak, OperatorEnum.Equal, _skarZnak);
+			listFilter.Add(KeSmazaniPoSkartRizeniFilter.ixs_ska, OperatorEnum.Equals, _ixsSkar);
+			listFilter.Add(KeSmazaniPoSkartRizeniFilter.skar_znak, OperatorEnum.Equals, _skarZnak);
 			return new GServiceListRequest<KeSmazaniPoSkartRizeniFilter>(
 					listFilter.ToArray()
 			);

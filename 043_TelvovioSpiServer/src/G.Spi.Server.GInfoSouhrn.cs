@@ -746,7 +746,7 @@ namespace Telvovio.Spi.Server
       // The builder keeps its values separate from the SQL text, and WhereQM pairs with
       // WhereValues. They must be used together so the placeholders and values stay aligned.
       GWhereBuilder l_oWhereBuilder = new GWhereBuilder();
-      l_oWhereBuilder.Add("spiszup.ixs_spi_akt", OperatorEnum.Equal, AktualniSpisovna);
+      l_oWhereBuilder.Add("spiszup.ixs_spi_akt", OperatorEnum.Equals, AktualniSpisovna);
       l_oWhereBuilder.Add("spiszup.stav_sul in (0,10,20)");
       l_oWhereBuilder.Add("spiszup.priz_skn = 0");
       // Requires rok_skartace = 0 exactly, whereas the document queries below also accept NULL.
@@ -821,7 +821,7 @@ namespace Telvovio.Spi.Server
       if (!filters.Contains(Telvovio.Spi.Interface.FilSpiszup.Full))
       {
         GString ixs_spi_akt = AktualniSpisovna;
-        if (!ixs_spi_akt.IsNullOrEmpty) l_oWhereBuilder.Add("spiszup.ixs_spi_akt", OperatorEnum.Equal, ixs_spi_akt);
+        if (!ixs_spi_akt.IsNullOrEmpty) l_oWhereBuilder.Add("spiszup.ixs_spi_akt", OperatorEnum.Equals, ixs_spi_akt);
       }
 
       try

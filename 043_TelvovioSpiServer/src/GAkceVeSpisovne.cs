@@ -2088,7 +2088,7 @@ namespace Telvovio.Spi.Server
 		private GServiceListResponse<GDeleteFileDto> Trans_GetDataKeSmazani()
 		{
 			var l_oFilters = new List<GFilter<FilSpitdel>>();
-			l_oFilters.Add(FilSpitdel.PrizDelUlo, OperatorEnum.NotEquals, new GInt16(2));
+			l_oFilters.Add(FilSpitdel.PrizDelUlo, OperatorEnum.Different, new GInt16(2));
 			return GetSpitdelData((GServiceListRequest<FilSpitdel>)l_oFilters.ToArray(), false);
 		}
 
@@ -2131,7 +2131,7 @@ namespace Telvovio.Spi.Server
 		{
 			var l_oFilters = new List<GFilter<FilSpitdel>>();
 			l_oFilters.Add(FilSpitdel.LogPorCislo, OperatorEnum.Equals, SessionInfo.LogPorCislo);
-			l_oFilters.Add(FilSpitdel.PrizDelUlo, OperatorEnum.NotEquals, new GInt16(2));
+			l_oFilters.Add(FilSpitdel.PrizDelUlo, OperatorEnum.Different, new GInt16(2));
 			return GetSpitdelData((GServiceListRequest<FilSpitdel>)l_oFilters.ToArray(), false);
 		}
 
@@ -2174,7 +2174,7 @@ namespace Telvovio.Spi.Server
 		{
 			var l_oFilters = new List<GFilter<FilSpitdel>>();
 			l_oFilters.Add(FilSpitdel.DatZmena, OperatorEnum.LessThan, new GDateTime(GetServerDateTime().AddDays(-2d)));
-			l_oFilters.Add(FilSpitdel.PrizDelUlo, OperatorEnum.NotEquals, new GInt16(2));
+			l_oFilters.Add(FilSpitdel.PrizDelUlo, OperatorEnum.Different, new GInt16(2));
 			return GetSpitdelData((GServiceListRequest<FilSpitdel>)l_oFilters.ToArray(), false);
 		}
 

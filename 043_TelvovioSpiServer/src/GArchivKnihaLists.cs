@@ -118,7 +118,7 @@ namespace Telvovio.Spi.Server
             // returned.
             if (!spisovna.IsNullOrEmpty)
             {
-                where.Add("spivbal.ixs_spi", OperatorEnum.Equal, spisovna);
+                where.Add("spivbal.ixs_spi", OperatorEnum.Equals, spisovna);
             }
 
             var selectBuilder = this.SpiBaseInst.GetSelectBuilderBalikuBase();
@@ -220,7 +220,7 @@ namespace Telvovio.Spi.Server
                         if (item.Value.ToString() != "1") continue;
                         // Limits the list to records whose current function matches the session
                         // user's function.
-                        builder.Add("spiszup.ixs_fun_akt ", OperatorEnum.Equal, SessionInfo.IxsFun);
+                        builder.Add("spiszup.ixs_fun_akt ", OperatorEnum.Equals, SessionInfo.IxsFun);
                         break;
                 
                     case FilSpiszup.Ixs_sr:
@@ -253,7 +253,7 @@ namespace Telvovio.Spi.Server
                 GString spisovna = SpiBaseInst.AktualniSpisovna;
                 if (!spisovna.IsNullOrEmpty)
                 {
-                    _whereBuilder.Add(TABLE_NAME + ".ixs_spi_akt", OperatorEnum.Equal, spisovna);
+                    _whereBuilder.Add(TABLE_NAME + ".ixs_spi_akt", OperatorEnum.Equals, spisovna);
                 }
             }
         }

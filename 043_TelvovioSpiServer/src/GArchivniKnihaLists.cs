@@ -127,16 +127,16 @@ namespace Telvovio.Spi.Server
       // datum od
       if (!datVznikuOd.IsNull)
       {
-        l_oWhereBuilder.Add("spivbal.dat_zmena ", OperatorEnum.GreaterEqual, datVznikuOd);
+        l_oWhereBuilder.Add("spivbal.dat_zmena ", OperatorEnum.GreaterThanOrEquals, datVznikuOd);
       }
       // datum do
       if (!datVznikuDo.IsNull)
       {
-        l_oWhereBuilder.Add("spivbal.dat_zmena ", OperatorEnum.LessEqual, datVznikuDo);
+        l_oWhereBuilder.Add("spivbal.dat_zmena ", OperatorEnum.EqualsOrLessThan, datVznikuDo);
       }
       if (vlastni)
       {
-        l_oWhereBuilder.Add("spiszup.ixs_fun_akt ", OperatorEnum.Equal, SessionInfo.IxsFun);
+        l_oWhereBuilder.Add("spiszup.ixs_fun_akt ", OperatorEnum.Equals, SessionInfo.IxsFun);
       }
       // The join text already ends in a WHERE clause, so the extra conditions are appended with
       // AND.

@@ -99,14 +99,14 @@ namespace Telvovio.Spi.Server
       // This joins each package to its spihpob rows. A package with several matching rows for the
       // same ixs_spi_od can appear more than once.
       whereBalik.Add(TABLE_NAME + ".ixs_zup = " + "spihpob.ixs_zup");
-      whereBalik.Add("spihpob.ixs_spi_od", OperatorEnum.Equal, predPredavajici);
+      whereBalik.Add("spihpob.ixs_spi_od", OperatorEnum.Equals, predPredavajici);
 
       AddFilterSpisovna(rq.Filters, ref whereBalik);
 
       if (!rq.Filters.Contains(FilSpiszup.IncludeUlozeneBaliky))
       {
         // Packages in state 900 are left out unless the request includes IncludeUlozeneBaliky.
-        whereBalik.Add("stav_sul", OperatorEnum.NotEqual, new GInt16(900));
+        whereBalik.Add("stav_sul", OperatorEnum.Different, new GInt16(900));
       }
 
       var selectBuilder = GetSelectBuilderBaliku();
@@ -298,12 +298,12 @@ namespace Telvovio.Spi.Server
         case TypSeznamuSpisovny.SpisovnaPredavajiciSU:
           if (!_filters.Contains(FilSpiszup.IncludeUlozeneBaliky))
           {
-            wh.Add("stav_sul", OperatorEnum.NotEqual, new GInt16(900));
+            wh.Add("stav_sul", OperatorEnum.Different, new GInt16(900));
           }
           break;
         case TypSeznamuSpisovny.Ztracene:
           // Only packages in state 30 are listed.
-          wh.Add("stav_sul", OperatorEnum.Equal, new GInt16(30));
+          wh.Add("stav_sul", OperatorEnum.Equals, new GInt16(30));
           break;
         case TypSeznamuSpisovny.Ulozene:
           // States 90 and 900 are excluded, and so are the kod_tyz codes 200, 210 and 220.
@@ -311,10 +311,10 @@ namespace Telvovio.Spi.Server
           wh.Add(TABLE_NAME + ".kod_tyz not in (200,210,220) ");
           break;
         case TypSeznamuSpisovny.KPrevzeti:
-          wh.Add("stav_sul", OperatorEnum.Equal, new GInt16(75));
+          wh.Add("stav_sul", OperatorEnum.Equals, new GInt16(75));
           // This list is bound to the current archive through ixs_spi_do. For that reason
           // AddFilterSpisovna is skipped below.
-          wh.Add("ixs_spi_do", OperatorEnum.Equal, SpiBaseInst.AktualniSpisovna);
+          wh.Add("ixs_spi_do", OperatorEnum.Equals, SpiBaseInst.AktualniSpisovna);
           break;
         case TypSeznamuSpisovny.BalikBezSpustUkolu:
         case TypSeznamuSpisovny.BaliciSpisovna:
@@ -372,7 +372,7 @@ namespace Telvovio.Spi.Server
       {
         if (!_filters.Contains(FilSpiszup.IxsSpi))
         {
-          wh.Add("spiszup.ixs_spi_akt", OperatorEnum.Equal, SessionInfo.IxsSu);
+          wh.Add("spiszup.ixs_spi_akt", OperatorEnum.Equals, SessionInfo.IxsSu);
         }
       }
 
@@ -433,7 +433,7 @@ namespace Telvovio.Spi.Server
       // RegNum filter is present.
       if (!_filters.Contains(FilSpiszup.RegNum) & filtrUlozeneMTX)
       {
-        wh.Add("spiszup.ixs_fun_akt", OperatorEnum.Equal, SessionInfo.IxsFun);
+        wh.Add("spiszup.ixs_fun_akt", OperatorEnum.Equals, SessionInfo.IxsFun);
       }
 
       return wh;
@@ -463,38 +463,38 @@ namespace Telvovio.Spi.Server
           if (model.IsPredavajiciSU)
           {
             if (!model.Datum.start.IsNull)
-              filters.Add(FilSpiszup.DatPredaniOd, OperatorEnum.GreaterEqual, model.Datum.start);
+              filters.Add(FilSpiszup.DatPredaniOd, OperatorEnum.GreaterThanOrEquals, model.Datum.start);
             if (!model.Datum.start.IsNull)
-              filters.Add(FilSpiszup.DatPredaniOd, OperatorEnum.SmallerEqual,
+              filters.Add(FilSpiszup.DatPredaniOd, OperatorEnum.EqualsOrLessThan,
                 IGWflCommon.ResolveDateTimeDo(model.Datum.end));
 
             if (!model.Referent.ixs_su.IsNullOrEmpty)
-              filters.Add(FilSpiszup.IxsSU, OperatorEnum.Equal, model.Referent.ixs_su);
+              filters.Add(FilSpiszup.IxsSU, OperatorEnum.Equals, model.Referent.ixs_su);
             if (model.Vlastni && !model.Referent.ixs_fun.IsNullOrEmpty)
-              filters.Add(FilSpiszup.IxsFun, OperatorEnum.Equal, model.Referent.ixs_fun);
+              filters.Add(FilSpiszup.IxsFun, OperatorEnum.Equals, model.Referent.ixs_fun);
           }
           else
           {
             if (!model.Datum.start.IsNull)
-              filters.Add(FilSpiszup.DatVzniku, OperatorEnum.GreaterEqual, model.Datum.start);
+              filters.Add(FilSpiszup.DatVzniku, OperatorEnum.GreaterThanOrEquals, model.Datum.start);
             if (!model.Datum.start.IsNull)
-              filters.Add(FilSpiszup.DatVzniku, OperatorEnum.SmallerEqual,
+              filters.Add(FilSpiszup.DatVzniku, OperatorEnum.EqualsOrLessThan,
                 IGWflCommon.ResolveDateTimeDo(model.Datum.end));
-            filters.Add(FilSpiszup.IxsSpiPredavajici, OperatorEnum.Equal, model.IxsSpiPredavajici);
+            filters.Add(FilSpiszup.IxsSpiPredavajici, OperatorEnum.Equals, model.IxsSpiPredavajici);
           }
 
           break;
         case TypSeznamuSpisovny.Nedohledatelne:
           if (!model.Datum.start.IsNull)
-            filters.Add(FilSpiszup.DatZtraty, OperatorEnum.GreaterEqual, new GDateTime((DateTime) model.Datum.start));
+            filters.Add(FilSpiszup.DatZtraty, OperatorEnum.GreaterThanOrEquals, new GDateTime((DateTime) model.Datum.start));
           if (!model.Datum.start.IsNull)
-            filters.Add(FilSpiszup.DatZtraty, OperatorEnum.SmallerEqual,
+            filters.Add(FilSpiszup.DatZtraty, OperatorEnum.EqualsOrLessThan,
               IGWflCommon.ResolveDateTimeDo(model.Datum.end));
           if (model.Vlastni)
-            filters.Add(FilSpiszup.Nedohledatelne, OperatorEnum.Equal, new GInt16(1));
+            filters.Add(FilSpiszup.Nedohledatelne, OperatorEnum.Equals, new GInt16(1));
 
           if (!model.IxsSpi.IsNullOrEmpty)
-            filters.Add(FilSpiszup.IxsSpi, OperatorEnum.Equal, model.IxsSpi);
+            filters.Add(FilSpiszup.IxsSpi, OperatorEnum.Equals, model.IxsSpi);
           break;
         case TypSeznamuSpisovny.Ulozene:
           break;
@@ -514,7 +514,7 @@ namespace Telvovio.Spi.Server
         var aktSpisovna = SpiBaseInst.AktualniSpisovna;
         if (!aktSpisovna.IsNullOrEmpty)
         {
-          _whereBuilder.Add(TABLE_NAME + ".ixs_spi_akt", OperatorEnum.Equal, aktSpisovna);
+          _whereBuilder.Add(TABLE_NAME + ".ixs_spi_akt", OperatorEnum.Equals, aktSpisovna);
         }
       }
     }

@@ -104,7 +104,7 @@ namespace Telvovio.Spi.Server
 			_GSpivzupDataSet.EnforceConstraints = true; 
 
 			GWhereBuilder whereBuilder = new GWhereBuilder();
-			whereBuilder.Add("spivzup.ixp", OperatorEnum.Equal, _ixp);
+			whereBuilder.Add("spivzup.ixp", OperatorEnum.Equals, _ixp);
 
 			Log.Debug("Trans_GetDetailSpivzup 23900636/1 ixp: {0}", _ixp);
 

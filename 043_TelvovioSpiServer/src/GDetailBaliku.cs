@@ -217,7 +217,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23900304);
 
             GWhereBuilder whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("ixs_zup", OperatorEnum.Equal, _ixsZup);
+            whereBuilder.Add("ixs_zup", OperatorEnum.Equals, _ixsZup);
             whereBuilder.Add("priz_zup = 1");
 
             // For content of type Pisemnosti only rows with priz_spis 0 or 1 are counted. Other
@@ -269,8 +269,8 @@ namespace Telvovio.Spi.Server
             iub.Add("k_v", _poradi);
 
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("ixs_zup", OperatorEnum.Equal, _ixsZup);
-            wb.Add("ixp", OperatorEnum.Equal, _ixp);
+            wb.Add("ixs_zup", OperatorEnum.Equals, _ixsZup);
+            wb.Add("ixp", OperatorEnum.Equals, _ixp);
 
             string del = "UPDATE vas.spivzup " +
                         "SET " + iub.UpdateSet +

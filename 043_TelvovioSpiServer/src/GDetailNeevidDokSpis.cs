@@ -199,7 +199,7 @@ namespace Telvovio.Spi.Server
       updateBuilder.Add("ixb_neevid ", _ixbElPrilohy);
       GWhereBuilder whereBuilder;
       whereBuilder = new GWhereBuilder();
-      whereBuilder.Add("ixp", OperatorEnum.Equal, _ixp);
+      whereBuilder.Add("ixp", OperatorEnum.Equals, _ixp);
       Database.SQL.Execute("UPDATE vas.spivzup SET " + updateBuilder.UpdateSet + " WHERE " + whereBuilder.Where, updateBuilder.InParams);
     }
     [GTransactionException(23900039, 23420069, typeof (GException))]

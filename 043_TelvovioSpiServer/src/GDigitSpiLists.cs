@@ -75,7 +75,7 @@ namespace Telvovio.Spi.Server
             * 2. kontroluj stavy balika na principu, pokud ma priznak transakcniho logu == 1 a pokud se zmenil zaznam v hlavicce balka
             */
             sqlSelect=PripravSelectBaliku(filters,out _where);
-            _where.Add("priz_trans_log",OperatorEnum.Greater,new Telvovio.General.GInt16(0));
+            _where.Add("priz_trans_log",OperatorEnum.GreaterThan,new Telvovio.General.GInt16(0));
             _where.Add("spiszup.dat_zmena > (Select Max(h.dat_zmena) FROM vas.spiszup b, vas.spihbal h WHERE b.ixs_zup_nad = spiszup.ixs_zup AND b.ixs_zup = h.ixs_zup)");			
             AppendDataBaliku(ref ds,sqlSelect,_where);
             /*
@@ -83,7 +83,7 @@ namespace Telvovio.Spi.Server
             * ve vnitrnim baliku
             */
             sqlSelect=PripravSelectBaliku(filters,out _where);
-            _where.Add("priz_trans_log",OperatorEnum.Greater,new Telvovio.General.GInt16(0));
+            _where.Add("priz_trans_log",OperatorEnum.GreaterThan,new Telvovio.General.GInt16(0));
             _where.Add("EXISTS (SELECT * FROM vas.spihbal d where spiszup.ixs_zup = d.ixs_zup AND d.dat_zmena > (Select Max(h.dat_zmena) FROM vas.spiszup b, vas.spihbal h WHERE b.ixs_zup_nad = spiszup.ixs_zup AND b.ixs_zup = h.ixs_zup))");			
             AppendDataBaliku(ref ds,sqlSelect,_where);
             /*
@@ -91,7 +91,7 @@ namespace Telvovio.Spi.Server
             * v zapise do balika
             */
             sqlSelect=PripravSelectBaliku(filters,out _where);
-            _where.Add("priz_trans_log",OperatorEnum.Greater,new Telvovio.General.GInt16(0));
+            _where.Add("priz_trans_log",OperatorEnum.GreaterThan,new Telvovio.General.GInt16(0));
             _where.Add("EXISTS (SELECT * FROM vas.spivzup d where spiszup.ixs_zup = d.ixs_zup AND d.dat_zmena > (Select Max(h.dat_zmena) FROM vas.spiszup b, vas.spihbal h WHERE b.ixs_zup_nad = spiszup.ixs_zup AND b.ixs_zup = h.ixs_zup))");
             AppendDataBaliku(ref ds,sqlSelect,_where);
             /*
@@ -99,7 +99,7 @@ namespace Telvovio.Spi.Server
             * v protokolu do ktereho je balik zapisou (nepovinna zalezitost)
             */
             sqlSelect=PripravSelectBaliku(filters,out _where);
-            _where.Add("priz_trans_log",OperatorEnum.Greater,new Telvovio.General.GInt16(0));
+            _where.Add("priz_trans_log",OperatorEnum.GreaterThan,new Telvovio.General.GInt16(0));
             _where.Add("EXISTS (SELECT * FROM vas.spivzup d, vas.wflhpis h where spiszup.ixs_zup = d.ixs_zup AND d.ixp = h.ixp AND h.dat_zmena > (Select Max(h.dat_zmena) FROM vas.spiszup b, vas.spihbal h WHERE b.ixs_zup_nad = spiszup.ixs_zup AND b.ixs_zup = h.ixs_zup))");
             AppendDataBaliku(ref ds,sqlSelect,_where);
             /*
@@ -107,7 +107,7 @@ namespace Telvovio.Spi.Server
             * v bloku v protokolu, ktery je zapisou predan do balika
             */
             sqlSelect=PripravSelectBaliku(filters,out _where);
-            _where.Add("priz_trans_log",OperatorEnum.Greater,new Telvovio.General.GInt16(0));
+            _where.Add("priz_trans_log",OperatorEnum.GreaterThan,new Telvovio.General.GInt16(0));
             _where.Add("EXISTS (SELECT * FROM vas.spivzup d, vas.wflsepx h, vas.wflhixb w where spiszup.ixs_zup = d.ixs_zup AND d.ixp = h.ixp AND h.aktivita = 100 AND h.ixb = w.ixb AND w.dat_zmena > (Select Max(h.dat_zmena) FROM vas.spiszup b, vas.spihbal h WHERE b.ixs_zup_nad = spiszup.ixs_zup AND b.ixs_zup = h.ixs_zup))");
             AppendDataBaliku(ref ds,sqlSelect,_where);
 

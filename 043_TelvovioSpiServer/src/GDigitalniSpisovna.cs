@@ -1667,11 +1667,11 @@ namespace Telvovio.Spi.Server
 			// value is read as either key, so callers must pass the matching kind.
 			if (_extertniID)
 			{
-				l_oWhereBuilder.Add("id_ext_spi", OperatorEnum.Equal, _id);
+				l_oWhereBuilder.Add("id_ext_spi", OperatorEnum.Equals, _id);
 			}
 			else
 			{
-				l_oWhereBuilder.Add("ixp", OperatorEnum.Equal, _id);
+				l_oWhereBuilder.Add("ixp", OperatorEnum.Equals, _id);
 			}
 
 			// Only stav_ext_spi is always set; stav_sul is written just for VArchivu (40) and
@@ -2184,7 +2184,7 @@ namespace Telvovio.Spi.Server
 			l_oUpdate.Add("zmenu_prov", SessionInfo.IxsZmp);
 
 			GWhereBuilder l_oWhereBuilder = new GWhereBuilder();
-			l_oWhereBuilder.Add("ixs_zup", OperatorEnum.Equal, _ixsZupTransLog);
+			l_oWhereBuilder.Add("ixs_zup", OperatorEnum.Equals, _ixsZupTransLog);
 
 			Database.SQL.Execute("UPDATE vas.spiszup SET " + l_oUpdate.UpdateSet + " WHERE " + l_oWhereBuilder.Where, l_oUpdate.InParams);
 
@@ -2333,7 +2333,7 @@ namespace Telvovio.Spi.Server
 			l_oUpdate.Add("ixs_zup_nad ", _ixsZupNad);
 
 			GWhereBuilder l_oWhereBuilder = new GWhereBuilder();
-			l_oWhereBuilder.Add("ixs_zup", OperatorEnum.Equal, _ixsZup);
+			l_oWhereBuilder.Add("ixs_zup", OperatorEnum.Equals, _ixsZup);
 
 			Database.SQL.Execute("UPDATE vas.spiszup SET " + l_oUpdate.UpdateSet + " WHERE " + l_oWhereBuilder.Where, l_oUpdate.InParams);
 		}
@@ -2355,7 +2355,7 @@ namespace Telvovio.Spi.Server
 			l_oUpdate.Add("priz_trans_log ", _prizTransLog);
 
 			GWhereBuilder l_oWhereBuilder = new GWhereBuilder();
-			l_oWhereBuilder.Add("ixs_zup", OperatorEnum.Equal, _ixsZup);
+			l_oWhereBuilder.Add("ixs_zup", OperatorEnum.Equals, _ixsZup);
 
 			Database.SQL.Execute("UPDATE vas.spiszup SET " + l_oUpdate.UpdateSet + " WHERE " + l_oWhereBuilder.Where, l_oUpdate.InParams);
 		}
@@ -2378,7 +2378,7 @@ namespace Telvovio.Spi.Server
 			if (IGSpiCommon.IsIxsZupNadVyplnen(_ixsZupNad))
 			{
 				GWhereBuilder l_oWhereBuilder = new GWhereBuilder();
-				l_oWhereBuilder.Add("ixs_zup_nad", OperatorEnum.Equal, _ixsZupNad);
+				l_oWhereBuilder.Add("ixs_zup_nad", OperatorEnum.Equals, _ixsZupNad);
 
 				// The count covers every child of _ixsZupNad, so a package is expected to have at
 				// most one child; two or more throw.
@@ -2415,9 +2415,9 @@ namespace Telvovio.Spi.Server
 			if (IGSpiCommon.IsIxsZupNadVyplnen(_ixsZupNad))
 			{
 				GWhereBuilder l_oWhereBuilder = new GWhereBuilder();
-				l_oWhereBuilder.Add("ixs_zup_nad", OperatorEnum.Equal, _ixsZupNad);
-				l_oWhereBuilder.Add("kod_tyz", OperatorEnum.Equal, new GInt16(200));
-				l_oWhereBuilder.Add("priz_trans_log", OperatorEnum.Equal, new GInt16(0));
+				l_oWhereBuilder.Add("ixs_zup_nad", OperatorEnum.Equals, _ixsZupNad);
+				l_oWhereBuilder.Add("kod_tyz", OperatorEnum.Equals, new GInt16(200));
+				l_oWhereBuilder.Add("priz_trans_log", OperatorEnum.Equals, new GInt16(0));
 
 				// The filter keeps only child packages with kod_tyz 200 and priz_trans_log 0; more
 				// than one such child is an error, and none returns an empty 12-character string.
@@ -2481,7 +2481,7 @@ namespace Telvovio.Spi.Server
 
 			GInt32 l_Count = new GInt32(0);
 			GWhereBuilder l_oWhereBuilder = new GWhereBuilder();
-			l_oWhereBuilder.Add("id_akce", OperatorEnum.Equal, l_IdAkce);
+			l_oWhereBuilder.Add("id_akce", OperatorEnum.Equals, l_IdAkce);
 			Database.SQL.SelectImmediate("SELECT Count(*) FROM vas.ginlser"
 				+ " WHERE " + l_oWhereBuilder.Where, l_Count);
 
@@ -2526,7 +2526,7 @@ namespace Telvovio.Spi.Server
 
 			GInt32 l_Count = new GInt32(0);
 			GWhereBuilder l_oWhereBuilder = new GWhereBuilder();
-			l_oWhereBuilder.Add("id_akce", OperatorEnum.Equal, l_IdAkce);
+			l_oWhereBuilder.Add("id_akce", OperatorEnum.Equals, l_IdAkce);
 			Database.SQL.SelectImmediate("SELECT Count(*) FROM vas.ginlser"
 				+ " WHERE " + l_oWhereBuilder.Where, l_Count);
 

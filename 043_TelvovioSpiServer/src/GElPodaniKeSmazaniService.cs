@@ -61,7 +61,7 @@ namespace Telvovio.Spi.Server
 			}
 
 			var where = VytvorWhere(TABLE_NAME, rq.Filters);
-			where.Add(TABLE_NAME + ".typ_duv_del", OperatorEnum.EQUALS, new GInt16(0));
+			where.Add(TABLE_NAME + ".typ_duv_del", OperatorEnum.Equals, new GInt16(0));
 			// Restricts rows to the filing units the current user may see; it takes the clause by
 			// ref, so it can extend or replace the accumulated conditions.
 			SpiServerBaseInst.PridejFiltrNaStredidkoSpisovychUzlu(TABLE_NAME + ".ixs_su", ref where);
@@ -128,8 +128,8 @@ namespace Telvovio.Spi.Server
 					// as an IN list.
 					var filter = new ArrayList()
 							{
-								new GOperatorValue(OperatorEnum.EQUALS, new GInt16((int) GWflsin.TypDuvodu.ZDodac)),
-								new GOperatorValue(OperatorEnum.EQUALS, new GInt16((int) GWflsin.TypDuvodu.Smazat)),
+								new GOperatorValue(OperatorEnum.Equals, new GInt16((int) GWflsin.TypDuvodu.ZDodac)),
+								new GOperatorValue(OperatorEnum.Equals, new GInt16((int) GWflsin.TypDuvodu.Smazat)),
 							};
 					filters.Add(GWflsinbFilterFactory.WflsInb.typ_duv_del.GIn(filter.ToArray(typeof(GOperatorValue)) as GOperatorValue[]));
 					break;

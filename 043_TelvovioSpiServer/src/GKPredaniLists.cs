@@ -144,7 +144,7 @@ namespace Telvovio.Spi.Server
             string Select = GetSelectBaliku(ref _where, true, true);
             Select += " FROM vas.spiszup spiszup";
             // položky s rokem předání do spisovny nižším než zadaný
-            _where.Add("spiszup.rok_predani_spra", OperatorEnum.LowerThan, rokPredaniSpra);
+            _where.Add("spiszup.rok_predani_spra", OperatorEnum.LessThan, rokPredaniSpra);
             // ve stavu Připraven k převzetí i ve stavu Uložen
             _where.Add("spiszup.stav_sul IN (0, 10)");
             // se nesmí jednat o služební dokument

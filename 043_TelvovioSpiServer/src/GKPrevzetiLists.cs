@@ -1552,8 +1552,8 @@ namespace Telvovio.Spi.Server
 
             string selectItem = GetSelectBaliku(ref eitherWhereBuilder, false);
             selectCommand = selectItem + " FROM vas.spiszup spiszup";
-            eitherWhereBuilder.Add("ixs_spi_do", OperatorEnum.Equal, AktualniSpisovna);
-            eitherWhereBuilder.Add("stav_sul", OperatorEnum.Equal, new GInt16(75));
+            eitherWhereBuilder.Add("ixs_spi_do", OperatorEnum.Equals, AktualniSpisovna);
+            eitherWhereBuilder.Add("stav_sul", OperatorEnum.Equals, new GInt16(75));
 
             selectCommand = selectCommand + " WHERE " + eitherWhereBuilder.WhereQM;
             selectCommand += " ORDER BY spiszup.spis_pl ASC, spiszup.spis_znak ASC ";

@@ -131,7 +131,7 @@ namespace Telvovio.Spi.Server
             GWhereBuilder whereBuilder = new GWhereBuilder(new GWhere[] { });
 
             //vlastní spisy aktuálního referenta
-            whereBuilder.Add(TABLE_NAME + ".log_por_cislo", OperatorEnum.Equal, SessionInfo.LogPorCislo);
+            whereBuilder.Add(TABLE_NAME + ".log_por_cislo", OperatorEnum.Equals, SessionInfo.LogPorCislo);
 
             sql.Where(whereBuilder);
 

@@ -97,7 +97,7 @@ namespace Telvovio.Spi.Server
             GWhereBuilder whereBuilder = new GWhereBuilder(new GWhere[] { });
 
             whereBuilder.Add(TABLE_NAME + ".priz_spis IN (0, 1)");
-            whereBuilder.Add(TABLE_NAME + ".typ_duv_del", OperatorEnum.Equal, new GInt16(0));
+            whereBuilder.Add(TABLE_NAME + ".typ_duv_del", OperatorEnum.Equals, new GInt16(0));
 
             foreach (var filter in filters)
             {
@@ -108,13 +108,13 @@ namespace Telvovio.Spi.Server
                         if (this.Typ == TypSkartacnihoRizeni.Delimitace) //se spisy to nepujde přes spivska, ale je potřeba spivdel
                         {
                             //FROM: spivzup JOIN spivdel
-                            whereBuilder.Add("spivdel.ixs_del", OperatorEnum.Equal, (GString)filter.Value);
+                            whereBuilder.Add("spivdel.ixs_del", OperatorEnum.Equals, (GString)filter.Value);
                             whereBuilder.Add(TABLE_NAME + ".ixp = spivdel.ixp"); //a spojení
                         }
                         else
                         {
                             //FROM: spivzup JOIN spivska
-                            whereBuilder.Add("spivska.ixs_ska", OperatorEnum.Equal, (GString)filter.Value);
+                            whereBuilder.Add("spivska.ixs_ska", OperatorEnum.Equals, (GString)filter.Value);
                             whereBuilder.Add(TABLE_NAME + @".ixs_zup = spivska.ixs_zup"); //podmínka JOIN
                         }
 

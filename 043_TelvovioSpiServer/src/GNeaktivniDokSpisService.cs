@@ -146,7 +146,7 @@ namespace Telvovio.Spi.Server
                 case TypEntityDokSpis.Vsechny: wb.Add(sTable + ".priz_spis", OperatorEnum.In, GString.Parse("0,2")); break;
                 case TypEntityDokSpis.OdlozeneSpisy:
                 case TypEntityDokSpis.Spisy:
-                case TypEntityDokSpis.Dokumenty: wb.Add(sTable + ".priz_spis", OperatorEnum.Equal, new GInt16(dokProcData)); break;
+                case TypEntityDokSpis.Dokumenty: wb.Add(sTable + ".priz_spis", OperatorEnum.Equals, new GInt16(dokProcData)); break;
             }
 
             foreach (GFilter<FilterDokSpis> l_filter in filters)
@@ -207,16 +207,16 @@ namespace Telvovio.Spi.Server
                 case TypSeznamuNeaktivni.Dokumenty:
                 // For these list types the enum's numeric value is also the stav_pis value in the
                 // database. Renumbering the enum would change the query.
-                case TypSeznamuNeaktivni.Spisy: wb.Add(sTable + ".stav_pis", OperatorEnum.Equal, new GInt16((int)_filterDto.TypSeznamu)); break;
-                case TypSeznamuNeaktivni.SoucastiSpisuSNalezitymVyrizenim: wb.Add(sTable + ".stav_pis", OperatorEnum.Equal, new GInt16(200)); break;
-                case TypSeznamuNeaktivni.CizineSpisy: wb.Add(sTable + ".typ_spis", OperatorEnum.Equal, new GInt16(2)); break;
-                case TypSeznamuNeaktivni.CizineDokumenty: wb.Add(sTable + ".typ_spis", OperatorEnum.Equal, new GInt16(3)); break;
+                case TypSeznamuNeaktivni.Spisy: wb.Add(sTable + ".stav_pis", OperatorEnum.Equals, new GInt16((int)_filterDto.TypSeznamu)); break;
+                case TypSeznamuNeaktivni.SoucastiSpisuSNalezitymVyrizenim: wb.Add(sTable + ".stav_pis", OperatorEnum.Equals, new GInt16(200)); break;
+                case TypSeznamuNeaktivni.CizineSpisy: wb.Add(sTable + ".typ_spis", OperatorEnum.Equals, new GInt16(2)); break;
+                case TypSeznamuNeaktivni.CizineDokumenty: wb.Add(sTable + ".typ_spis", OperatorEnum.Equals, new GInt16(3)); break;
                 case TypSeznamuNeaktivni.ZneplatneneDokSpisyFyzicke: wb.Add(sTableWflsixpAlias + ".typ_duv_del IN (5, 15, 25, 35, 45, 55, 65, 85)"); break;
                 case TypSeznamuNeaktivni.ZneplatneneDokSpisy: wb.Add(sTableWflsixpAlias + ".typ_duv_del IN (10, 20, 30, 40, 50, 60, 70, 75, 90, 100, 110)"); break;
                 case TypSeznamuNeaktivni.ZrusenaPrilohaPapirova:
-                    wb.Add(sTable + ".typ_ag", OperatorEnum.Equal, new GInt16(140));
-                    wb.Add(sTable + ".stav_pis", OperatorEnum.Equal, new GInt16(30));
-                    wb.Add(sTable + ".ktg_typ", OperatorEnum.Equal, new GInt16(3000));
+                    wb.Add(sTable + ".typ_ag", OperatorEnum.Equals, new GInt16(140));
+                    wb.Add(sTable + ".stav_pis", OperatorEnum.Equals, new GInt16(30));
+                    wb.Add(sTable + ".ktg_typ", OperatorEnum.Equals, new GInt16(3000));
                     wb.Add("Exists(SELECT 1 FROM vas.ukospid u WHERE u.ktg_typ = 3000 AND u.stav_uko = 50 AND u.ixp_uko = " + sTable + ".ixp)");
                     break;
             }
@@ -231,7 +231,7 @@ namespace Telvovio.Spi.Server
                 case TypSeznamuNeaktivni.VyrizeneBezOdeslaniMimoSpisovouSluzbu:
                 case TypSeznamuNeaktivni.NevyrizenePodanePoRozlouskovani:
                 case TypSeznamuNeaktivni.ZrusenaPrilohaPapirova:
-                    wb.Add(sTableWflsixpAlias + ".typ_duv_del", OperatorEnum.Equal, new GInt16(0));
+                    wb.Add(sTableWflsixpAlias + ".typ_duv_del", OperatorEnum.Equals, new GInt16(0));
                     break;
             }
 

@@ -647,7 +647,7 @@ namespace Telvovio.Spi.Server
         {
             var andFilters = filters.Where(i => i.FilterId != GPisemnostNeevidovanaFilter.FulltextGlobal && i.FilterId != GPisemnostNeevidovanaFilter.Neevidovana)
                                     .ToList();
-            andFilters.Add(new GFilter<GPisemnostNeevidovanaFilter>(GPisemnostNeevidovanaFilter.Neevidovana, OperatorEnum.Equal, new GInt16(1)));
+            andFilters.Add(new GFilter<GPisemnostNeevidovanaFilter>(GPisemnostNeevidovanaFilter.Neevidovana, OperatorEnum.Equals, new GInt16(1)));
 
             var retVal = VytvorWhere(andFilters.ToArray());
 

@@ -23,7 +23,7 @@ namespace Telvovio.Spi.Server
 
             if (filtersSpiszup == null || filtersSpiszup.IsEmpty)
             {
-                wb.Add("stav_sul", OperatorEnum.NotEqual, new GInt16(900));
+                wb.Add("stav_sul", OperatorEnum.Different, new GInt16(900));
             }
 
             var select = GetSelectBaliku(ref wb, true, true) + " FROM vas.spiszup spiszup";
@@ -32,7 +32,7 @@ namespace Telvovio.Spi.Server
                 wb = VytvorWhere("spiszup", filters);
 
             if (!filters.Contains(FilSpiszup.FILTER_nabidka_skartace))
-                wb.Add("ixs_spi_akt", OperatorEnum.Equal, AktualniSpisovna);
+                wb.Add("ixs_spi_akt", OperatorEnum.Equals, AktualniSpisovna);
 
             select += " WHERE " + wb.WhereQM;
             select += " ORDER BY spiszup.ixs_zmp_od ASC, spiszup.rok_skartace ASC ";

@@ -2092,7 +2092,7 @@ namespace Telvovio.Spi.Server
             // vytvoření where
             //=================================
             var wb = new GWhereBuilder();
-            wb.Add("spitska.log_por_cislo", OperatorEnum.Equal, SessionInfo.LogPorCislo);
+            wb.Add("spitska.log_por_cislo", OperatorEnum.Equals, SessionInfo.LogPorCislo);
             wb.Add("spitska.ixs_spi_akt = spivbal.ixs_spi");
 
             string ixsUlmIn = string.Empty;
@@ -2429,7 +2429,7 @@ namespace Telvovio.Spi.Server
             var wb = new GWhereBuilder();
             if (_isBalik)
             {
-                wb.Add("spivska.ixs_zup", OperatorEnum.Equal, _ixs);
+                wb.Add("spivska.ixs_zup", OperatorEnum.Equals, _ixs);
                 wb.Add("spivska.ixs_ska = spisska.ixs_ska");
             }
 
@@ -2445,7 +2445,7 @@ namespace Telvovio.Spi.Server
                 }
                 else // IS DOKUMENT
                 {
-                    wb.Add("spivske.ixp", OperatorEnum.Equal, _ixs);
+                    wb.Add("spivske.ixp", OperatorEnum.Equals, _ixs);
                     wb.Add("spivske.ixs_ska = spisska.ixs_ska");
                     if (!Database.SQL.SelectImmediate("SELECT spisska.ixs_ska, spisska.ixs_spi, spisska.priz_ske FROM vas.spivske spivske, vas.spisska spisska "
                         + " WHERE " + wb.Where, _rtnVal, _ixsSpi, _prizSke))
@@ -3010,8 +3010,8 @@ namespace Telvovio.Spi.Server
             m_data.EnforceConstraints = true;
             var wb = new GWhereBuilder
             {
-                { "spivzup.ixp_spis", OperatorEnum.Equal, _ixp },
-                { "spivzup.priz_spis", OperatorEnum.Equal, new GInt16(2) }
+                { "spivzup.ixp_spis", OperatorEnum.Equals, _ixp },
+                { "spivzup.priz_spis", OperatorEnum.Equals, new GInt16(2) }
             };
             string sql =
                 "SELECT spivzup.ixs_zup, spivzup.ixp, spivzup.nazev, spivzup.stav_sul, spivzup.spis_pl, spivzup.spis_znak, spivzup.skar_znak, spivzup.priz_spis, " +
@@ -3254,9 +3254,9 @@ namespace Telvovio.Spi.Server
 
             GWhereBuilder WBLD = new GWhereBuilder()
             {
-                { "spisskr.id_seznamu", OperatorEnum.Equal, _row.id_seznamu },
-                { "spisskr.id_archivu", OperatorEnum.Equal, _row.id_archivu },
-                { "spisskr.id_puvodce", OperatorEnum.Equal, _row.id_puvodce }
+                { "spisskr.id_seznamu", OperatorEnum.Equals, _row.id_seznamu },
+                { "spisskr.id_archivu", OperatorEnum.Equals, _row.id_archivu },
+                { "spisskr.id_puvodce", OperatorEnum.Equals, _row.id_puvodce }
             };
 
             switch (_typDavky)
@@ -3264,13 +3264,13 @@ namespace Telvovio.Spi.Server
                 case Interface.TypDavkyZNDA.Skartace:
                     if (!_row.id_skart_riz.IsNullOrEmpty)
                     {
-                        WBLD.Add("spisskr.id_skart_riz", OperatorEnum.Equal, _row.id_skart_riz);
+                        WBLD.Add("spisskr.id_skart_riz", OperatorEnum.Equals, _row.id_skart_riz);
                     }
                     break;
                 case Interface.TypDavkyZNDA.Prevzeti:
                     if (!_row.id_prejimky.IsNullOrEmpty)
                     {
-                        WBLD.Add("spisskr.id_prejimky", OperatorEnum.Equal, _row.id_prejimky);
+                        WBLD.Add("spisskr.id_prejimky", OperatorEnum.Equals, _row.id_prejimky);
                     }
                     break;
             }

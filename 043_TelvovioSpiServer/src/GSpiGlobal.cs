@@ -188,10 +188,10 @@ namespace Telvovio.Spi.Server
         GSpisspi l_spisspi = new GSpisspi();
         List<GFilter<FilterSpisspi>> filters = new List<GFilter<FilterSpisspi>>();
         if (_sPristupemFunkce)
-          filters.Add(FilterSpisspi.ixs_fun, OperatorEnum.EQ, SessionInfo.IxsFun);
+          filters.Add(FilterSpisspi.ixs_fun, OperatorEnum.Equals, SessionInfo.IxsFun);
         // Only rooms of type 100 are counted. When _sPristupemFunkce is true, the rooms are also
         // limited to the session's function code.
-        filters.Add(FilterSpisspi.typ_spi, OperatorEnum.EQ, new GInt16(100));
+        filters.Add(FilterSpisspi.typ_spi, OperatorEnum.Equals, new GInt16(100));
         GSpisspiDataSet.SeznamDataTable l_spisovny = l_spisspi.GetData(filters.ToArray(), false);
         Log.Debug("IsPouzeJednaSpisovna 23900628/1 l_spisovny.Rows.Count:", 
           l_spisovny.Rows.Count.ToString() +", _sPristupemFunkce: " +_sPristupemFunkce.ToString());

@@ -36,9 +36,9 @@ namespace Telvovio.Spi.Server
             }
 
             GWhereBuilder where = new GWhereBuilder();
-            where.Add("spivbal.por_cislo", OperatorEnum.Equal, _porCislo);
-            where.Add("spivbal.rok", OperatorEnum.Equal, _rok);
-            where.Add("spivbal.ixs_spi", OperatorEnum.Equal, _ixsSpi);
+            where.Add("spivbal.por_cislo", OperatorEnum.Equals, _porCislo);
+            where.Add("spivbal.rok", OperatorEnum.Equals, _rok);
+            where.Add("spivbal.ixs_spi", OperatorEnum.Equals, _ixsSpi);
             
             string query = "SELECT spivbal.ixs_zup " +
                 " FROM vas.spivbal spivbal" +

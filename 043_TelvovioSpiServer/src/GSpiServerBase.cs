@@ -243,10 +243,10 @@ namespace Telvovio.Spi.Server
 				Log.Debug("GetAktualniSpisovny 23900658/1: PouzePristupneFunkci: " + PouzePristupneFunkci.ToString() + ", SessionInfo.IxsFun: " + SessionInfo.IxsFun.ToString());
 				if (PouzePristupneFunkci)
 				{
-					sqlwhere.Add(FilterSpisspi.IxsFun, OperatorEnum.Eq, SessionInfo.IxsFun);
+					sqlwhere.Add(FilterSpisspi.IxsFun, OperatorEnum.Equals, SessionInfo.IxsFun);
 				}
 				// filtr - jen aktualni a stara spisovna
-				sqlwhere.Add(FilterSpisspi.ServerType, OperatorEnum.Eq, new GInt16(100));
+				sqlwhere.Add(FilterSpisspi.ServerType, OperatorEnum.Equals, new GInt16(100));
 				// select + zavolani businesslogic
 				var inst = CreateServer<GSpisspi>();
 				GSpisspiDataSet.SeznamDataTable _ret = inst.GetData(sqlwhere.ToArray(), false);
@@ -347,7 +347,7 @@ spiszup.poznamka, spiszup.poc_krabic, spiszup.s_fyz, spiszup.s_ele, spiszup.rok_
 				// When no current archive is set, no archive condition is added and packages from
 				// all archives are returned.
 				if (!AktSpisVna.IsNullOrEmpty)
-					_where.Add($"{sqlPrefix}.ixs_spi_akt", OperatorEnum.Eq, AktSpisVna);
+					_where.Add($"{sqlPrefix}.ixs_spi_akt", OperatorEnum.Equals, AktSpisVna);
 			}
 			// select
 			string ix_spi = _jsouJizVeSpisovne ? "ixs_spi_akt" : "ixs_spi_do";
@@ -562,7 +562,7 @@ spiszup.poznamka, spiszup.poc_krabic, spiszup.s_fyz, spiszup.s_ele, spiszup.rok_
 				{
 					// Without subordinates the filter is a plain equality on spiszup.ixs_ulm,
 					// passed as a parameter rather than spliced into the text.
-					_where.Add("spiszup.ixs_ulm", OperatorEnum.Eq, _ixsUlm);
+					_where.Add("spiszup.ixs_ulm", OperatorEnum.Equals, _ixsUlm);
 				}
 			}
 		}//#END#

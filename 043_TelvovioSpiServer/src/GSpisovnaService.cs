@@ -78,7 +78,7 @@ namespace Telvovio.Spi.Server
 			GSpisspi serverSpi = CreateServer<GSpisspi>();
 			GSpisspiDataSet.SeznamDataTable dt = serverSpi.GetData(new List<GFilter<FilterSpisspi>>
 			{
-				new GFilter<FilterSpisspi>(FilterSpisspi.Ixs, OperatorEnum.Equal, ixs_spi)
+				new GFilter<FilterSpisspi>(FilterSpisspi.Ixs, OperatorEnum.Equals, ixs_spi)
 			}.ToArray());
 
 			// Zero matches and more than one match both give a null result rather than an

@@ -245,10 +245,10 @@ namespace Telvovio.Spi.Server
 				switch (filter.FilterId)
 				{
 					case FilterSpisska.DatZmena:
-						l_oWhere.Add("spisska.dat_zmena", OperatorEnum.GtoE, filter.Value);
+						l_oWhere.Add("spisska.dat_zmena", OperatorEnum.GreaterThanOrEquals, filter.Value);
 						// The upper bound is widened by ResolveDateTimeDo from the same filter
 						// value, so a single date selects a whole range starting at that date.
-						l_oWhere.Add("spisska.dat_zmena", OperatorEnum.LtoE, (IGDbType)IGWflCommon.ResolveDateTimeDo(new GDateTime(((GDateTime)filter.Value).BaseValue)));
+						l_oWhere.Add("spisska.dat_zmena", OperatorEnum.EqualsOrLessThan, (IGDbType)IGWflCommon.ResolveDateTimeDo(new GDateTime(((GDateTime)filter.Value).BaseValue)));
 						continue;
 					case FilterSpisska.UZivatelPrava:
 						// A false rights flag adds no condition at all. It does not exclude
@@ -285,24 +285,24 @@ namespace Telvovio.Spi.Server
 				switch (filter.FilterId)
 				{
 				case FilterSpisska.DatZmena:
-					l_oWhere.Add(tablenname + ".dat_zmena", OperatorEnum.GtoE, filter.Value);
-					l_oWhere.Add(tablenname + ".dat_zmena", OperatorEnum.LtoE, (IGDbType)IGWflCommon.ResolveDateTimeDo(new GDateTime(((GDateTime)filter.Value).BaseValue)));
+					l_oWhere.Add(tablenname + ".dat_zmena", OperatorEnum.GreaterThanOrEquals, filter.Value);
+					l_oWhere.Add(tablenname + ".dat_zmena", OperatorEnum.EqualsOrLessThan, (IGDbType)IGWflCommon.ResolveDateTimeDo(new GDateTime(((GDateTime)filter.Value).BaseValue)));
 					continue;
 				case FilterSpisska.PrizDelim:
 					// If the filter contains 0 among its values, only rows with priz_delim 0 are
 					// kept, and the other values are ignored.
 					if (filter.ContainsValue((GInt16)0))
 					{
-						l_oWhere.Add(tablenname + ".priz_delim", OperatorEnum.EqualTo, ((GInt16)0));
+						l_oWhere.Add(tablenname + ".priz_delim", OperatorEnum.Equals, ((GInt16)0));
 					}
 					else
 					{
-						l_oWhere.Add(tablenname + ".priz_delim", OperatorEnum.EqualTo, filter.Value);
+						l_oWhere.Add(tablenname + ".priz_delim", OperatorEnum.Equals, filter.Value);
 					}
 					continue;
 				case FilterSpisska.IxsSka:
 
-					l_oWhere.Add(tablenname + ".ixs_del", OperatorEnum.EqualTo, filter.Value);
+					l_oWhere.Add(tablenname + ".ixs_del", OperatorEnum.Equals, filter.Value);
 					continue;
 
                 case FilterSpisska.SkarZnak:
@@ -310,7 +310,7 @@ namespace Telvovio.Spi.Server
                     // condition on a key value that cannot match, so this half returns nothing.
                     if ((filter.Value).ToString().ToUpper() != "D")
 					{
-						l_oWhere.Add(tablenname + ".ixs_del", OperatorEnum.EqualTo, (GString)"NEEXISTUJICI");
+						l_oWhere.Add(tablenname + ".ixs_del", OperatorEnum.Equals, (GString)"NEEXISTUJICI");
 					}
 					continue;
 				case FilterSpisska.UZivatelPrava:

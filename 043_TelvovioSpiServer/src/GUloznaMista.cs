@@ -932,9 +932,9 @@ namespace Telvovio.Spi.Server
 
                 Telvovio.General.ApplicationServer.GWhereBuilder builder = new Telvovio.General.ApplicationServer.GWhereBuilder();
                 builder.Add(new Telvovio.General.ApplicationServer.GWhere(
-                    "ginsmis.budova_kod", Telvovio.General.OperatorEnum.Rovno, budovaKod));
+                    "ginsmis.budova_kod", Telvovio.General.OperatorEnum.Equals, budovaKod));
                 builder.Add(new Telvovio.General.ApplicationServer.GWhere(
-                    "ginsmis.segment_kod", Telvovio.General.OperatorEnum.Rovno, segmentKod));
+                    "ginsmis.segment_kod", Telvovio.General.OperatorEnum.Equals, segmentKod));
                 builder.Add(String.Format("ginsmis.mistnost_kod IN " +
                     " (SELECT Distinct spisulm.mistnost_kod " +
                     " FROM vas.spisulm spisulm  " +
@@ -1012,10 +1012,10 @@ namespace Telvovio.Spi.Server
             string sql = "SELECT spisulm.ixs_ulm, spisulm.ixs_ulm_nad_2, spisulm.ixs_ulm_nad_3, spisulm.ixs_ulm_nad_4, spisulm.ixs_ulm_nad_5, spisulm.budova_kod, spisulm.segment_kod, " +
                         "spisulm.mistnost_kod, spisulm.popis, spisulm.uroven, spisulm.uroven_pod, spisulm.aktivita  FROM vas.spisulm spisulm";
             GWhereBuilder where = new GWhereBuilder();
-            where.Add(new GWhere("spisulm.budova_kod", OperatorEnum.Rovno, budovaKod));
-            where.Add(new GWhere("spisulm.segment_kod", OperatorEnum.Rovno, segmentKod));
-            where.Add(new GWhere("spisulm.mistnost_kod", OperatorEnum.Rovno, mistnostKod));
-            where.Add(new GWhere("spisulm.ixs_spi", OperatorEnum.Rovno, AktualniSpisovna));
+            where.Add(new GWhere("spisulm.budova_kod", OperatorEnum.Equals, budovaKod));
+            where.Add(new GWhere("spisulm.segment_kod", OperatorEnum.Equals, segmentKod));
+            where.Add(new GWhere("spisulm.mistnost_kod", OperatorEnum.Equals, mistnostKod));
+            where.Add(new GWhere("spisulm.ixs_spi", OperatorEnum.Equals, AktualniSpisovna));
             where.Add("spisulm.aktivita " + l_sAktivitaFiltr);
 
             FillDataTable(dataTable, sql, where, "ORDER BY spisulm.popis ASC");
@@ -1075,22 +1075,22 @@ namespace Telvovio.Spi.Server
 
             if (budovaKod != null && !budovaKod.IsNull)
             {
-                where.Add(new GWhere("spisulm.budova_kod", OperatorEnum.Rovno, budovaKod));
+                where.Add(new GWhere("spisulm.budova_kod", OperatorEnum.Equals, budovaKod));
             }
 
             if (segmentKod != null && !segmentKod.IsNull)
             {
-                where.Add(new GWhere("spisulm.segment_kod", OperatorEnum.Rovno, segmentKod));
+                where.Add(new GWhere("spisulm.segment_kod", OperatorEnum.Equals, segmentKod));
             }
 
             if (mistnostKod != null && !mistnostKod.IsNull)
             {
-                where.Add(new GWhere("spisulm.mistnost_kod", OperatorEnum.Rovno, mistnostKod));
+                where.Add(new GWhere("spisulm.mistnost_kod", OperatorEnum.Equals, mistnostKod));
             }
 
             if (ixsUlm != null && !ixsUlm.IsNull)
             {
-                where.Add(new GWhere("spisulm.ixs_ulm", OperatorEnum.Rovno, ixsUlm));
+                where.Add(new GWhere("spisulm.ixs_ulm", OperatorEnum.Equals, ixsUlm));
             }
             else
             {
@@ -1098,10 +1098,10 @@ namespace Telvovio.Spi.Server
             }
             if (FiltrULMIco)
             {
-                where.Add(new GWhere("spisulm.ico", OperatorEnum.Rovno, AktualniIco));
+                where.Add(new GWhere("spisulm.ico", OperatorEnum.Equals, AktualniIco));
             }
 
-            where.Add(new GWhere("spisulm.ixs_spi", OperatorEnum.Rovno, AktualniSpisovna));
+            where.Add(new GWhere("spisulm.ixs_spi", OperatorEnum.Equals, AktualniSpisovna));
             where.Add("spisulm.aktivita " + l_sAktivitaFiltr);
 
             FillDataTable(dataSet.Seznam, sql, where, " ORDER BY popis");
@@ -1160,7 +1160,7 @@ namespace Telvovio.Spi.Server
             uroven++;
             if (uroven >= 2 && uroven <= 5)
             {
-                where.Add(new GWhere("spisulm.ixs_ulm_nad_" + uroven.ToString(), OperatorEnum.Rovno, ixsUlmNad));
+                where.Add(new GWhere("spisulm.ixs_ulm_nad_" + uroven.ToString(), OperatorEnum.Equals, ixsUlmNad));
                 FillDataTable(dataSet.Seznam, l_sSelect, where);
                 foreach (GSpisulmDataSet.SeznamRow row in dataSet.Seznam.Rows)
                 {
@@ -1199,7 +1199,7 @@ namespace Telvovio.Spi.Server
             string sql = "SELECT spisulm.ixs_ulm, spisulm.ixs_ulm_nad_2, spisulm.ixs_ulm_nad_3, spisulm.ixs_ulm_nad_4, spisulm.ixs_ulm_nad_5, " +
                          "spisulm.popis, spisulm.uroven, spisulm.uroven_pod, spisulm.aktivita  FROM vas.spisulm spisulm";
             GWhereBuilder where = new GWhereBuilder();
-            where.Add(new GWhere("spisulm.ixs_ulm", OperatorEnum.Rovno, ixsUlm));
+            where.Add(new GWhere("spisulm.ixs_ulm", OperatorEnum.Equals, ixsUlm));
             where.Add("spisulm.aktivita " + l_sAktivitaFiltr);
 
             Log.Debug("DetailUmisteni:DetailUmisteni 23400638 ixs_ulm: {0}", ixsUlm);
@@ -1448,8 +1448,8 @@ namespace Telvovio.Spi.Server
             }
 
             GWhereBuilder where = new GWhereBuilder();
-            where.Add("ginsbud.budova_kod", OperatorEnum.Rovno, budova_kod);
-            where.Add("ginsbud.aktivita", OperatorEnum.Rovno, new GInt16(100));
+            where.Add("ginsbud.budova_kod", OperatorEnum.Equals, budova_kod);
+            where.Add("ginsbud.aktivita", OperatorEnum.Equals, new GInt16(100));
 
             string sql = "SELECT ginsbud.ico " +
                          " FROM vas.ginsbud ginsbud";

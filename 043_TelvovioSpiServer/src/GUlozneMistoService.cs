@@ -99,7 +99,7 @@ namespace Telvovio.Spi.Server
 				sql.From("vas.spisulm spisulm");
 
 				GWhereBuilder wear = new GWhereBuilder();
-				wear.Add("spisulm.ixs_ulm", OperatorEnum.EqualTo, rq.Data.ixs_ulm);
+				wear.Add("spisulm.ixs_ulm", OperatorEnum.Equals, rq.Data.ixs_ulm);
 				sql.Where(wear);
 				rsp = sql.ExecuteRequest(this, rq);
 

@@ -125,7 +125,7 @@ namespace Telvovio.Spi.Server
             if (!ixsSpisovny.IsNullOrEmpty && !rq.Filters.Contains(FilSpisvyl.Pz_ar))
             {
                 // The column is unqualified. It is not prefixed with the table alias.
-                whereBuilder.Add("ixs_spi_od", OperatorEnum.Equal, ixsSpisovny);
+                whereBuilder.Add("ixs_spi_od", OperatorEnum.Equals, ixsSpisovny);
             }
 
             // Sorted by year, then by serial number within the year.

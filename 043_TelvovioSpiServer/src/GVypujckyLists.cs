@@ -43,7 +43,7 @@ namespace Telvovio.Spi.Server
                 "(SELECT " + this.SqlTrim("ginszmp.nazev_ref ") + this.SqlConcat + " ', ' " + this.SqlConcat + this.SqlTrim("ginszmp.nazev_fun ") + this.SqlConcat + " ', ' " + this.SqlConcat + this.SqlTrim("ginszmp.nazev_su") + 
                     " FROM vas.ginszmp ginszmp WHERE ginszmp.ixs_zmp = wflhpis.zmenu_prov) AS nazev_zmenu_prov, wflhpis.dat_zmena ";
             // Only documents held in the current registry are listed.
-            wheresWflhpis.Add("a.ixs_spi", OperatorEnum.Equal, this.AktualniSpisovna);
+            wheresWflhpis.Add("a.ixs_spi", OperatorEnum.Equals, this.AktualniSpisovna);
             //uvažujme jen relevantní pokyny k uložení 
             // 320=K uložení do spisovny
             // 322=K uložení - přepis do vyřízené pošty externě

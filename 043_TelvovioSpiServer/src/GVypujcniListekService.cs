@@ -93,7 +93,7 @@ namespace Telvovio.Spi.Server
 
 				GWhereBuilder oWhereBuilder = new GWhereBuilder();
 
-				oWhereBuilder.Add("spisvyl.ixs_vyl", OperatorEnum.Equal, rq.Data.ixs_vyl);
+				oWhereBuilder.Add("spisvyl.ixs_vyl", OperatorEnum.Equals, rq.Data.ixs_vyl);
 				oSelBuilder.Where(oWhereBuilder);
 
 				response = oSelBuilder.ExecuteRequest<GVypujcniListekDto>(this, rq, true);
@@ -246,8 +246,8 @@ namespace Telvovio.Spi.Server
 		public GVypujckyDto Trans_Commit_GetVypujcniListek(GString ixs)
 		{
 			List<GFilter<FilSpisvyl>> lst = new List<GFilter<FilSpisvyl>>();
-			lst.Add(FilSpisvyl.ixs, OperatorEnum.Equal, ixs);
-			lst.Add(FilSpisvyl.priz_vyp, OperatorEnum.NotEqual, new GInt16(0));
+			lst.Add(FilSpisvyl.ixs, OperatorEnum.Equals, ixs);
+			lst.Add(FilSpisvyl.priz_vyp, OperatorEnum.Different, new GInt16(0));
 
 			var listKnih = CreateServer<GVypujckyListService>().List(new GServiceListRequest<FilSpisvyl>(lst.ToArray()), false).Data;
 
@@ -288,8 +288,8 @@ namespace Telvovio.Spi.Server
 			// sada filtru pro seznam dohledavany prostrednictvim kterych se pro cislo baliku vypujckaList udela filtr, ze kterych se pak vypujck. listek nacte
 			GServiceListRequest<FilSpisvyl> oListRequest = new GServiceListRequest<FilSpisvyl>(new List<GFilter<FilSpisvyl>>
 			{
-				new GFilter<FilSpisvyl>(FilSpisvyl.ixs, OperatorEnum.Equal, rq.Data.IxsZup)
-				, new GFilter<FilSpisvyl>(FilSpisvyl.priz_vyp, OperatorEnum.NotEqual, new GInt16(0))
+				new GFilter<FilSpisvyl>(FilSpisvyl.ixs, OperatorEnum.Equals, rq.Data.IxsZup)
+				, new GFilter<FilSpisvyl>(FilSpisvyl.priz_vyp, OperatorEnum.Different, new GInt16(0))
 			}.ToArray());
 			
 			// nacteni logickeho id vypujceni
@@ -329,7 +329,7 @@ namespace Telvovio.Spi.Server
 			switch (l_oDto.priz_obj.Value)
 			{
 				case 0: //spis
-					oSpivzupSelect.Where(new GWhereBuilder(new GWhere("spivzup.ixp", OperatorEnum.Equal, l_oDto.ixs)));
+					oSpivzupSelect.Where(new GWhereBuilder(new GWhere("spivzup.ixp", OperatorEnum.Equals, l_oDto.ixs)));
 					oSpivzupSelect.Add("spivzup.spis_pl");
 					oSpivzupSelect.Add("spivzup.spis_znak");
 					oSpivzupSelect.Add("spivzup.ixs_zup");
@@ -348,7 +348,7 @@ namespace Telvovio.Spi.Server
 					l_oDto.ixp_spis = l_oDto.ixs;
 					l_oDto.nazev_spis = l_oDto.nazev;
 					oSpivzupSelect.Where(
-						new GWhereBuilder(new GWhere("spivzup.ixp", OperatorEnum.Equal, l_oDto.ixp_spis)));
+						new GWhereBuilder(new GWhere("spivzup.ixp", OperatorEnum.Equals, l_oDto.ixp_spis)));
 					oSpivzupSelect.Add("spivzup.akt_znacka");
 					oSpivzupSelect.Add("spivzup.spis_pl");
 					oSpivzupSelect.Add("spivzup.spis_znak");
@@ -366,7 +366,7 @@ namespace Telvovio.Spi.Server
 					break;
 
 				case 2: //dil
-					oSpivzupSelect.Where(new GWhereBuilder(new GWhere("spivzup.ixp", OperatorEnum.Equal, l_oDto.ixs)));
+					oSpivzupSelect.Where(new GWhereBuilder(new GWhere("spivzup.ixp", OperatorEnum.Equals, l_oDto.ixs)));
 					oSpivzupSelect.Add("spivzup.ixp_spis");
 					oSpivzupSelect.Add("spivzup.akt_znacka");
 					oSpivzupSelect.Add("spivzup.spis_pl");
@@ -378,7 +378,7 @@ namespace Telvovio.Spi.Server
 					{
 						l_oDto.ixp_spis = o2[0].ixp_spis;
 						var oSpivzupSelect2 = new GSelectBuilder<GSpivzupDto>();
-						oSpivzupSelect2.Where(new GWhereBuilder(new GWhere("spivzup.ixp", OperatorEnum.Equal, l_oDto.ixp_spis)));
+						oSpivzupSelect2.Where(new GWhereBuilder(new GWhere("spivzup.ixp", OperatorEnum.Equals, l_oDto.ixp_spis)));
 						oSpivzupSelect2.Add("spivzup.nazev");
 						oSpivzupSelect2.Add("spivzup.akt_znacka");
 						oSpivzupSelect2.Add("spivzup.spis_pl");
@@ -408,7 +408,7 @@ namespace Telvovio.Spi.Server
 		{
 			var oSpiszupSelect = new GSelectBuilder<GSpiszupDto>();
 			var where = new GWhereBuilder();
-			where.Add("a.ixs_zup", OperatorEnum.Equal, l_oDto.ixs_zup);
+			where.Add("a.ixs_zup", OperatorEnum.Equals, l_oDto.ixs_zup);
 			where.Add("a.ixs_zup = b.ixs_zup");
 			where.Add("b.ixs_spi = c.ixs_spi");
 
@@ -444,7 +444,7 @@ namespace Telvovio.Spi.Server
 		{
 			var oSpisulmSelect = new GSelectBuilder<GSpisulmDto>();
 			var where = new GWhereBuilder();
-			where.Add("spisulm.ixs_ulm", OperatorEnum.Equal, l_oDto.ixs_ulm);
+			where.Add("spisulm.ixs_ulm", OperatorEnum.Equals, l_oDto.ixs_ulm);
 
 			oSpisulmSelect.Add("spisulm.mistnost_kod");
 			oSpisulmSelect.Add("spisulm.segment_kod");
@@ -482,7 +482,7 @@ namespace Telvovio.Spi.Server
 				if(!l_oDto.kod_tyu.IsNull)
 				{
 					var filter = new List<GFilter<FilterSpictyu>>();
-					filter.Add(FilterSpictyu.ixsKodTyu, OperatorEnum.Equal, l_oDto.kod_tyu);
+					filter.Add(FilterSpictyu.ixsKodTyu, OperatorEnum.Equals, l_oDto.kod_tyu);
 					var oSpictyu = new GSpictyu();
 					var oData = oSpictyu.GetData(filter.ToArray());
 					if(oData.Count == 1)

@@ -117,31 +117,31 @@ namespace Telvovio.Spi.Server
             if (!model.Datum.start.IsNull)
             {
                 filters.Add(FilSpivzup.dat_vyriz,
-                    OperatorEnum.GreaterThanEq,
+                    OperatorEnum.GreaterThanOrEquals,
                     model.Datum.start);
             }
             if (!model.Datum.end.IsNull)
             {
                 filters.Add(FilSpivzup.dat_vyriz,
-                    OperatorEnum.LessThanEq,
+                    OperatorEnum.EqualsOrLessThan,
                     model.Datum.end.ResolveDateTimeDo());
             }
             if (!model.IxsSpi.IsNullOrEmpty)
             {
                 filters.Add(FilSpivzup.ixs_spi,
-                    OperatorEnum.Equal,
+                    OperatorEnum.Equals,
                     model.IxsSpi);
             }
 
             filters.Add(
                 FilSpivzup.ixs_su,
-                OperatorEnum.Equal,
+                OperatorEnum.Equals,
                 SessionInfo.IxsSu);
             if (model.Vlastni)
             {
                 filters.Add(
                     FilSpivzup.ixs_fun,
-                    OperatorEnum.Equal,
+                    OperatorEnum.Equals,
                     SessionInfo.IxsZmp);
             }
 
@@ -217,10 +217,10 @@ namespace Telvovio.Spi.Server
 
             var columns = new GWhereBuilder();
             columns.Add(TABLE_NAME + "." + nameof(GSpivzupInformace.ixp_spis),
-                OperatorEnum.Equal,
+                OperatorEnum.Equals,
                 filterSpis.Value);
             columns.Add(TABLE_NAME + "." + nameof(GSpivzupInformace.ixp),
-                OperatorEnum.NotEqual,
+                OperatorEnum.Different,
                 filterSpis.Value);
 
             string fromClause = string.Format("vas.{0} {1}", TABLE_NAME, TABLE_NAME);
@@ -339,7 +339,7 @@ namespace Telvovio.Spi.Server
 
             if (_addWhereNaAktualniSpisovnu && !SpiServerBaseInst.AktualniSpisovna.IsNullOrEmpty)
             {
-                _whereBuilder.Add("spivzup.ixs_spi", OperatorEnum.Equal, SpiServerBaseInst.AktualniSpisovna);
+                _whereBuilder.Add("spivzup.ixs_spi", OperatorEnum.Equals, SpiServerBaseInst.AktualniSpisovna);
             }
 
             var selectBuilder = new GSelectBuilder<GSpiUniversalListDto>();
@@ -513,7 +513,7 @@ namespace Telvovio.Spi.Server
                     case FilSpivzup.ixs_arch: // filtr platí jen v případě pokud je nastavena hodnota "1", tedy se mají uvažovat 'mé spisovny'. 
                         if (filter.Value.ToString() == "1")
                         {
-                            readFilter.Add(TABLE_NAME + "." + nameof(FilSpivzup.ixs_fun), OperatorEnum.Equal, SessionInfo.IxsFun);
+                            readFilter.Add(TABLE_NAME + "." + nameof(FilSpivzup.ixs_fun), OperatorEnum.Equals, SessionInfo.IxsFun);
                         }
                         continue;
                     case FilSpivzup.ixs_ulm:
@@ -531,10 +531,10 @@ namespace Telvovio.Spi.Server
                         break;
                     case FilSpivzup.ixp_spis:
                         readFilter.Add(TABLE_NAME + "." + nameof(FilSpivzup.ixp_spis),
-                            OperatorEnum.Equal,
+                            OperatorEnum.Equals,
                             filter.Value);
                         readFilter.Add(TABLE_NAME + ".ixp",
-                            OperatorEnum.NotEqual,
+                            OperatorEnum.Different,
                             filter.Value);
                         break;
                     default:
@@ -648,13 +648,13 @@ namespace Telvovio.Spi.Server
                     if (!model.Datum.start.IsNull)
                     {
                         filters.Add(FilSpivzup.dat_vyriz,
-                                    OperatorEnum.GreaterThanEq,
+                                    OperatorEnum.GreaterThanOrEquals,
                                     model.Datum.start);
                     }
                     if (!model.Datum.end.IsNull)
                     {
                         filters.Add(FilSpivzup.dat_vyriz,
-                                    OperatorEnum.LessThanEq,
+                                    OperatorEnum.EqualsOrLessThan,
                                     model.Datum.end.ResolveDateTimeDo());
                     }
                     if (model.IsPredavajiciSU)
@@ -662,13 +662,13 @@ namespace Telvovio.Spi.Server
                         if (!model.Referent.ixs_su.IsNullOrEmpty)
                         {
                             filters.Add(FilSpivzup.ixs_su,
-                                        OperatorEnum.Equal,
+                                        OperatorEnum.Equals,
                                         model.Referent.ixs_su);
                         }
                         if (model.Vlastni && !model.Referent.ixs_fun.IsNullOrEmpty)
                         {
                             filters.Add(FilSpivzup.ixs_zmp_od,
-                                        OperatorEnum.Equal,
+                                        OperatorEnum.Equals,
                                         model.Referent.ixs_fun);
                         }
                     }

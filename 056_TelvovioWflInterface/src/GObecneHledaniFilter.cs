@@ -31,7 +31,7 @@ namespace Telvovio.Wfl.Interface
     /// Předdefinovaný filter pro určení rozsahu filtru
     /// </summary>
     /// <param name="skupina">Požadovaná skupina - viz enum HledaniSkupinaEnum</param>
-    public GObecneHledaniFilter(HledaniSkupinaEnum skupina) : base(ColObecneHledani.Skupina, OperatorEnum.Equal, new GInt16((short)skupina))
+    public GObecneHledaniFilter(HledaniSkupinaEnum skupina) : base(ColObecneHledani.Skupina, OperatorEnum.Equals, new GInt16((short)skupina))
     {
     }
 

@@ -948,7 +948,7 @@ namespace Telvovio.Wfl.Interface {
 
         public static GServiceListRequest<GDokSpisFilter> GetGDokSpisFilterRequest(GString _ixp) {
             return new GServiceListRequest<GDokSpisFilter>(
-                new GFilter<GDokSpisFilter>(GDokSpisFilter.ixp, OperatorEnum.Equal, _ixp)
+                new GFilter<GDokSpisFilter>(GDokSpisFilter.ixp, OperatorEnum.Equals, _ixp)
             );
         }
 

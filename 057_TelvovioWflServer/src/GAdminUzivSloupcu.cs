@@ -56,7 +56,7 @@ namespace Telvovio.Wfl.Server
             UzivSloupceSeznamuDataSet l_oUzivSloupceSeznamuDataSet = new UzivSloupceSeznamuDataSet();//typed...   
             GWhereBuilder wb = new GWhereBuilder();
             // Only columns with aktivita 100 are listed.
-            wb.Add("ginsvla.aktivita", OperatorEnum.Equal, new GInt16(100));
+            wb.Add("ginsvla.aktivita", OperatorEnum.Equals, new GInt16(100));
             // Database columns get typ 0. The virtual column added below gets typ 1.
             string query = "SELECT ginsvla.nazev,ginsvla.ixs_vla AS ixs, 0 typ " +
                                  " FROM vas.ginsvla ginsvla " +

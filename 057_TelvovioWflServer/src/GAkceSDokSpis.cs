@@ -474,7 +474,7 @@ namespace Telvovio.Wfl.Server
 			{
 				this.Log.Debug("GetDataDleZnackyOdeslilatele( 23900767/2");
 				List<GFilter<HledaniDleZnackyOdesilateleFilters>> _oFilters = GetBaseFilterDohledaniDleZnackaOdes(_filtrDto);
-				_oFilters.Add(HledaniDleZnackyOdesilateleFilters.znacka_odes, OperatorEnum.Equal, _filtrDto.znacka_odes.Trimmed);
+				_oFilters.Add(HledaniDleZnackyOdesilateleFilters.znacka_odes, OperatorEnum.Equals, _filtrDto.znacka_odes.Trimmed);
 				IList<GDokSpisListDto> _oData = GetDataDleZnackyOdeslilatele(_oFilters);
 				this.Log.Debug("ShowInfoODohledaniDleZnackaOdes 23900767/21");
 				AddDataToList(_oData, ref l_oResult, ref l_idList);
@@ -484,7 +484,7 @@ namespace Telvovio.Wfl.Server
 			{
 				this.Log.Debug("GetDataDleZnackyOdeslilatele 23900767/4");
 				List<GFilter<HledaniDleZnackyOdesilateleFilters>> _oFilters = GetBaseFilterDohledaniDleZnackaOdes(_filtrDto);
-				_oFilters.Add(HledaniDleZnackyOdesilateleFilters.sp_zn_odes, OperatorEnum.Equal, _filtrDto.sp_zn_odes.Trimmed);
+				_oFilters.Add(HledaniDleZnackyOdesilateleFilters.sp_zn_odes, OperatorEnum.Equals, _filtrDto.sp_zn_odes.Trimmed);
 				IList<GDokSpisListDto> _oData = GetDataDleZnackyOdeslilatele(_oFilters);
 				this.Log.Debug("GetDataDleZnackyOdeslilatele 23900767/5");
 				AddDataToList(_oData, ref l_oResult, ref l_idList);
@@ -562,13 +562,13 @@ namespace Telvovio.Wfl.Server
 			List<GFilter<HledaniDleZnackyOdesilateleFilters>> _oFilters = new List<GFilter<HledaniDleZnackyOdesilateleFilters>>();
 			if (!_filtrDto.ixs_esu.IsNullOrEmpty)
 			{
-				_oFilters.Add(HledaniDleZnackyOdesilateleFilters.ixs_esu, OperatorEnum.Equal, _filtrDto.ixs_esu);
+				_oFilters.Add(HledaniDleZnackyOdesilateleFilters.ixs_esu, OperatorEnum.Equals, _filtrDto.ixs_esu);
 			}
-			_oFilters.Add(HledaniDleZnackyOdesilateleFilters.stav_pis, OperatorEnum.NotEqual, new GInt16(60));
+			_oFilters.Add(HledaniDleZnackyOdesilateleFilters.stav_pis, OperatorEnum.Different, new GInt16(60));
 
 			if ((_filtrDto.ixp != null) && !_filtrDto.ixp.IsNullOrEmpty)
 			{
-				_oFilters.Add(HledaniDleZnackyOdesilateleFilters.ixp, OperatorEnum.NotEqual, _filtrDto.ixp);
+				_oFilters.Add(HledaniDleZnackyOdesilateleFilters.ixp, OperatorEnum.Different, _filtrDto.ixp);
 			}
 
 			return _oFilters;
@@ -799,7 +799,7 @@ namespace Telvovio.Wfl.Server
         private string GetInfoElPrilohy(GString _ixp)
         {
             string s_info = string.Empty;
-            GServiceListRequest<GElSouboryFilter> _request = new GServiceListRequest<GElSouboryFilter>(new List<GFilter<GElSouboryFilter>>() { new GFilter<GElSouboryFilter>(GElSouboryFilter.ixp, OperatorEnum.Equal, _ixp) }.ToArray());
+            GServiceListRequest<GElSouboryFilter> _request = new GServiceListRequest<GElSouboryFilter>(new List<GFilter<GElSouboryFilter>>() { new GFilter<GElSouboryFilter>(GElSouboryFilter.ixp, OperatorEnum.Equals, _ixp) }.ToArray());
 			IList<ElSouboryExtendedListDto> _data = CreateServer<GElSouboryService>().List(_request).Data;
             s_info += "pocet: " + _data.Count.ToString() + " - ";
 			foreach (var _row in _data)

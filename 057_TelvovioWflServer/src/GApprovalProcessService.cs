@@ -771,7 +771,7 @@ namespace Telvovio.Wfl.Server
             Sb.AddSubselect("wflcrsp.rezim_sch_txt", "vas.wflcrsp wflcrsp, vas.wflsssa wflsssa", "wflcrsp.rezim_sch = wflsssa.rezim_sch AND wflsssa.ixs_ssa = wflsspd.ixs_ssa", "rezim_sch_txt");
 
             Sb.From("vas.wflsspd wflsspd");
-            Sb.Where("wflsspd.ixs_spd", OperatorEnum.IsEqual, IxsSpd);
+            Sb.Where("wflsspd.ixs_spd", OperatorEnum.Equals, IxsSpd);
 
             return Sb.ExecuteRequest<GApprovalProcessDto>(this, Rq);
         }
@@ -808,8 +808,8 @@ namespace Telvovio.Wfl.Server
             Sb.AddSubselect("wflsstp.zkratka", "vas.wflsstp wflsstp", "wflsstp.stav_schvproc = wfldssa.stav_schvproc", "stav_schvproc_txt");
             Sb.AddSubselect("wflcrsp.rezim_sch_txt", "vas.wflcrsp wflcrsp, vas.wflsssa wflsssa", "wflcrsp.rezim_sch = wflsssa.rezim_sch AND wflsssa.ixs_ssa = wfldssa.ixs_ssa", "rezim_sch_txt");
 
-            Wb.Add("wfldssa.ixs_ssa", OperatorEnum.IsEqual, IxsSsa);
-            Wb.Add("wfldssa.aktivita", OperatorEnum.IsEqual, new GInt16(100));
+            Wb.Add("wfldssa.ixs_ssa", OperatorEnum.Equals, IxsSsa);
+            Wb.Add("wfldssa.aktivita", OperatorEnum.Equals, new GInt16(100));
             Sb.Where(Wb);
             Sb.From("vas.wfldssa wfldssa");
             Sb.OrderBy("sch_uroven, radek_sab");         
@@ -1195,7 +1195,7 @@ namespace Telvovio.Wfl.Server
                 whereClause.Add($"wflspid.ixp = { Table }.ixp");
 
             
-            whereClause.Add("wflspid.ixp", OperatorEnum.IsEqual, Ixp);
+            whereClause.Add("wflspid.ixp", OperatorEnum.Equals, Ixp);
 
             /// pokud zadano OnlyEpk a tabulka je WFLHZPS, tak jsou zobrazeny pouzte ukony s typem pozadavku
             if (OnlyEpk == true && Table == WFLHZPS)

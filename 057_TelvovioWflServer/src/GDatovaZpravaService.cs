@@ -119,7 +119,7 @@ namespace Telvovio.Wfl.Server
                     result.IxbDorucenky = new GWflDs().GetIXBZFODoruc((GString)result.IdDatoveZpravy,out _);
                 }
 
-                DataTable dt = new GWflcsdo().GetData(new GFilter<FilterWflcsdo>[] { new GFilter<FilterWflcsdo>(FilterWflcsdo.PageId, OperatorEnum.Eq, info.s_dor) });
+                DataTable dt = new GWflcsdo().GetData(new GFilter<FilterWflcsdo>[] { new GFilter<FilterWflcsdo>(FilterWflcsdo.PageId, OperatorEnum.Equals, info.s_dor) });
                 if (dt != null)
                 {
                     foreach (DataRow row in dt.Rows)

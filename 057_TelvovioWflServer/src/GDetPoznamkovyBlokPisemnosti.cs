@@ -90,7 +90,7 @@ namespace Telvovio.Wfl.Server
 			// The block-type filter is added only when TestTypBlokuDbVersion returns true.
 			// Otherwise blocks of every type are listed and _typBloku is ignored.
 			if(TestTypBlokuDbVersion())
-				strFilters.Add("wflsblp.typ_blp", OperatorEnum.Equal, new GInt16((int)_typBloku));
+				strFilters.Add("wflsblp.typ_blp", OperatorEnum.Equals, new GInt16((int)_typBloku));
 
 			// The statement ends with "WHERE " so FillDataTable can append the conditions from
 			// strFilters. The filters therefore must yield at least one condition, or the SQL
@@ -352,7 +352,7 @@ namespace Telvovio.Wfl.Server
 				GWhereBuilder filterStr = PripravFiltrySeznamuDokumentuVBloku(filters);
 				// The block key and the join condition are always added after the caller's
 				// filters, so the WHERE clause is never empty.
-				filterStr.Add("wfldblp.ixs_blp", OperatorEnum.Equal, ixsBlp);
+				filterStr.Add("wfldblp.ixs_blp", OperatorEnum.Equals, ixsBlp);
 				filterStr.Add("wflspid.ixp = wfldblp.ixp");
 
 				DataTable retDataTable = new DataTable("SeznamDokumentuVBloku");
@@ -418,7 +418,7 @@ namespace Telvovio.Wfl.Server
 							" WHERE ";
 
           GWhereBuilder filterStr = PripravFiltrySeznamuDokumentuVBloku(filters);
-			  filterStr.Add("wfldblp.ixs_blp", OperatorEnum.Equal, ixsBlp);
+			  filterStr.Add("wfldblp.ixs_blp", OperatorEnum.Equals, ixsBlp);
 
 			  DataTable dt = new DataTable();
               base.FillDataTable(dt, sql, filterStr);

@@ -1142,7 +1142,7 @@ namespace Telvovio.Wfl.Server {
 
             // Reads the secrecy-level record whose StUtajId equals stUtaj. When none exists,
             // stUtajTxt stays GString.Null.
-            GGincstuDataSet.SeznamDataTable incst =  new GGincstu().GetData(new GFilter<FilterGincstu>[] { new GFilter<FilterGincstu>( FilterGincstu.st_utaj_id, OperatorEnum.Equal, stUtaj) }, false);
+            GGincstuDataSet.SeznamDataTable incst =  new GGincstu().GetData(new GFilter<FilterGincstu>[] { new GFilter<FilterGincstu>( FilterGincstu.st_utaj_id, OperatorEnum.Equals, stUtaj) }, false);
 
             if (incst.Count > 0   )
             {

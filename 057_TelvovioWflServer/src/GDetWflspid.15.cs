@@ -70,7 +70,7 @@ namespace Telvovio.Wfl.Server
 				insertUpdateBuilder.Add("dat_vyriz", datumVyrizeni);
 
 				GWhereBuilder whereBuilder = new GWhereBuilder();
-				whereBuilder.Add("ixp", OperatorEnum.opEqual, ixp);
+				whereBuilder.Add("ixp", OperatorEnum.Equals, ixp);
 				
 				Database.SQL.Execute("UPDATE vas.wflspid SET " + insertUpdateBuilder.UpdateSet + " WHERE " + whereBuilder.Where, insertUpdateBuilder.InParams);
 
@@ -112,7 +112,7 @@ namespace Telvovio.Wfl.Server
 				insertUpdateBuilder.Add("typ_ag", typAgendy);
 				
 				GWhereBuilder whereBuilder = new GWhereBuilder();
-				whereBuilder.Add("ixp", OperatorEnum.opEqual, ixp);
+				whereBuilder.Add("ixp", OperatorEnum.Equals, ixp);
 				
 				Database.SQL.Execute("UPDATE vas.wflspid SET " + insertUpdateBuilder.UpdateSet + " WHERE " + whereBuilder.Where, insertUpdateBuilder.InParams);
 
@@ -544,7 +544,7 @@ namespace Telvovio.Wfl.Server
 				"FROM vas.wfldtom wfldtom " +
 				"WHERE ";
 
-			whereBuilder.Add("wfldtom.typ_mailu", OperatorEnum.opEqual, typMailu);
+			whereBuilder.Add("wfldtom.typ_mailu", OperatorEnum.Equals, typMailu);
 
 			try
 			{
@@ -975,7 +975,7 @@ namespace Telvovio.Wfl.Server
 				throw new GArgumentNullException(23900270);
 
 			GWhereBuilder whereBuilder = new GWhereBuilder();
-			whereBuilder.Add("ixp", OperatorEnum.opEqual, _ixp);
+			whereBuilder.Add("ixp", OperatorEnum.Equals, _ixp);
 
 			Database.SQL.Execute("UPDATE vas.wflspid SET nazev = ? WHERE " + whereBuilder.Where, _vec);
 
@@ -1001,8 +1001,8 @@ namespace Telvovio.Wfl.Server
 				_poznamka = GString.Left(_poznamka, 254);
 
 			GWhereBuilder whereBuilder = new GWhereBuilder();
-			whereBuilder.Add("ixp", OperatorEnum.opEqual, _ixp);
-			whereBuilder.Add("ixs", OperatorEnum.opEqual, _ixsSu);
+			whereBuilder.Add("ixp", OperatorEnum.Equals, _ixp);
+			whereBuilder.Add("ixs", OperatorEnum.Equals, _ixsSu);
 
 			if (Database.SQL.SelectCount(@"SELECT COUNT(*) 
 										FROM 

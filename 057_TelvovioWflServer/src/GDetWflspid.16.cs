@@ -362,7 +362,7 @@ namespace Telvovio.Wfl.Server
                             .Add("s.s_vychozi")
                             .AddSubselect("Count(v.ixp) as pocet", "vas.sslvfrp v", "v.ixs_frm_gform=s.ixs_frm_gform")
                             .From("vas.sslvfrm s")
-                            .Where(new GWhere("s.ixs_typ", OperatorEnum.EQ, ixsTyp))
+                            .Where(new GWhere("s.ixs_typ", OperatorEnum.Equals, ixsTyp))
                             .Execute<GSslvfrmDto>(Database);
         }
 
@@ -376,7 +376,7 @@ namespace Telvovio.Wfl.Server
            .Add("ixb")
            .AddSubselect("f.nazev", "vas.ginsfrm f", "s.ixs_frm_gform=f.ixs_frm")
            .From("vas.sslvfrp s")
-           .Where(new GWhere("ixp", OperatorEnum.EQ, ixp))
+           .Where(new GWhere("ixp", OperatorEnum.Equals, ixp))
            .Execute<GSslvfrpDto>(Database);
         }
 

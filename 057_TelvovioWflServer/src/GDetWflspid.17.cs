@@ -123,9 +123,9 @@ namespace Telvovio.Wfl.Server
 				qb.Add("zmenu_prov", SessionInfo.IxsZmp);
 
 				GWhereBuilder where = new GWhereBuilder();
-				where.Add("ixp", OperatorEnum.opEqual, ixp);
+				where.Add("ixp", OperatorEnum.Equals, ixp);
 				if (!datZmena.IsNull)
-					where.Add("dat_zmena", OperatorEnum.opEqual, datZmena);
+					where.Add("dat_zmena", OperatorEnum.Equals, datZmena);
 
 				if (qb.RunUpdateWhere(Database, "vas.wflspid", where) == 0)
 					throw new GNonFatalException(errNum, 33600004 /* Dokument byl již změněn jiným uživatelem, načtěte si ho znovu */);

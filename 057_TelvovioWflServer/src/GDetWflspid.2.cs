@@ -695,7 +695,7 @@ namespace Telvovio.Wfl.Server
             // listed. Without it, no filter is applied.
             if (jenAktivni)
             {
-                return SeznamElSouboruDokumentu(ixp, newTransaction, new GFilter<ColWflsepx>(ColWflsepx.aktivita, OperatorEnum.Equal, new GInt16((short)GWflSpisovyUzelInfoAktivita.AktualniAktivita)));                
+                return SeznamElSouboruDokumentu(ixp, newTransaction, new GFilter<ColWflsepx>(ColWflsepx.aktivita, OperatorEnum.Equals, new GInt16((short)GWflSpisovyUzelInfoAktivita.AktualniAktivita)));                
             }
             else
             {

@@ -52,7 +52,7 @@ namespace Telvovio.Wfl.Server
 
                     if (pisemnostRow.SOUBOR_PRI.BaseValueTrimmed.ToUpper() == "PDF" && !pisemnostRow.PRONOM_ID.IsNull)
                     {
-                        foreach (Telvovio.Gin.Interface.GGinsfspDataSet.GinsfspRow xml in new GGinsfsp().SeznamFormatu(new GFilter<Telvovio.Gin.Interface.ColGinsfsp>(Telvovio.Gin.Interface.ColGinsfsp.PronomId, OperatorEnum.Equal, pisemnostRow.PRONOM_ID)))
+                        foreach (Telvovio.Gin.Interface.GGinsfspDataSet.GinsfspRow xml in new GGinsfsp().SeznamFormatu(new GFilter<Telvovio.Gin.Interface.ColGinsfsp>(Telvovio.Gin.Interface.ColGinsfsp.PronomId, OperatorEnum.Equals, pisemnostRow.PRONOM_ID)))
                         {
                             // A format the table marks as allowed or archival needs no conversion;
                             // one matching row is enough.
@@ -129,7 +129,7 @@ namespace Telvovio.Wfl.Server
                             foreach (Telvovio.Wfl.Interface.SeznamPrilohPisemnostiDataSet.SeznamPrilohPisemnostiRow prilohaRow
                                 in new GWflspri().SeznamPrilohPisemnosti(config.Ixp, true,
                                 new GFilter<Telvovio.Wfl.Interface.ColWflspri>(Telvovio.Wfl.Interface.ColWflspri.PriznakPriloha,
-                                Telvovio.General.OperatorEnum.Equal, new GInt16(100))).SeznamPrilohPisemnosti)
+                                Telvovio.General.OperatorEnum.Equals, new GInt16(100))).SeznamPrilohPisemnosti)
                             {
 
                                 if (!prilohaRow.ixb.IsNullOrEmpty)
@@ -282,7 +282,7 @@ namespace Telvovio.Wfl.Server
                         {
                             foreach (Telvovio.Wfl.Interface.SeznamPrilohPisemnostiDataSet.SeznamPrilohPisemnostiRow prilohaRow
                                 in new GWflspri().SeznamPrilohPisemnosti(config.Ixp, true, new GFilter<Telvovio.Wfl.Interface.ColWflspri>(Telvovio.Wfl.Interface.ColWflspri.PriznakPriloha,
-                                Telvovio.General.OperatorEnum.Equal, new GInt16(100))).SeznamPrilohPisemnosti)
+                                Telvovio.General.OperatorEnum.Equals, new GInt16(100))).SeznamPrilohPisemnosti)
                             {
                                 if (!prilohaRow.ixb.HasValue)
                                 {

@@ -368,12 +368,12 @@ namespace Telvovio.Wfl.Server
                             "wflhupi.por_cislo " +
                             " FROM " + "vas.wflhupi wflhupi " +
                             " WHERE ";
-                sqlWhere.Add("wflhupi.ixp", OperatorEnum.EQUAL, ixp);
+                sqlWhere.Add("wflhupi.ixp", OperatorEnum.Equals, ixp);
                 // Without a start date the whole history of the document is returned. With one,
                 // the bound is inclusive (>=).
                 if (datZmenaOd != null && !datZmenaOd.IsNull)
                 {
-                    sqlWhere.Add("wflhupi.dat_zmena", OperatorEnum.GREATEOREQUAL, datZmenaOd);
+                    sqlWhere.Add("wflhupi.dat_zmena", OperatorEnum.GreaterThanOrEquals, datZmenaOd);
                 }                
             }
             else 
@@ -388,10 +388,10 @@ namespace Telvovio.Wfl.Server
                             "vas.ginszmp " + " od_zmp," +
                             "vas.ginszmp " + " do_zmp " +
                             " WHERE ";
-                sqlWhere.Add("wflhupi.ixp", OperatorEnum.EQUAL, ixp);
+                sqlWhere.Add("wflhupi.ixp", OperatorEnum.Equals, ixp);
                 if (datZmenaOd != null && !datZmenaOd.IsNull)
                 {
-                    sqlWhere.Add("wflhupi.dat_zmena", OperatorEnum.GREATEOREQUAL, datZmenaOd);
+                    sqlWhere.Add("wflhupi.dat_zmena", OperatorEnum.GreaterThanOrEquals, datZmenaOd);
                 }
                 // These join conditions are added as raw text without parameters, so they are not
                 // bound values.

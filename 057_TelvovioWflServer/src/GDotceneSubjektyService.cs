@@ -142,7 +142,7 @@ namespace Telvovio.Wfl.Server
             const GDotceneSubjektyFilter filterAktivita = GDotceneSubjektyFilter.aktivita;
             GFilter<GDotceneSubjektyFilter>[] requestFilters = request?.Filters ?? Array.Empty<GFilter<GDotceneSubjektyFilter>>();
             if (!requestFilters.Any(i => i.FilterId == filterAktivita))
-                requestFilters = requestFilters.Add(new GFilter<GDotceneSubjektyFilter>(filterAktivita, OperatorEnum.NotEquals, GGincaktEnum.Zrusen));
+                requestFilters = requestFilters.Add(new GFilter<GDotceneSubjektyFilter>(filterAktivita, OperatorEnum.Different, GGincaktEnum.Zrusen));
 
             const string tableAlias = TABLE_NAME;
             return Select(tableAlias)

@@ -18,7 +18,7 @@ namespace Telvovio.Wfl.Server
         {
             // Selects every column of vas.sslsekl for one ixp_doc value.
             GSelectBuilder query = new GSelectBuilder<GNactiIxbSberPripoDto>().AddAll().From("vas.sslsekl sslsekl");
-            query.Where("ixp_doc", OperatorEnum.EQ, ixp_doc);
+            query.Where("ixp_doc", OperatorEnum.Equals, ixp_doc);
             
             // The result is copied into a new list, so the caller can modify it without touching
             // the query result.

@@ -66,7 +66,7 @@ namespace Telvovio.Wfl.Server
             }
             string tableAlias = TABLE_NAME;
             GWhereBuilder where = new GWhereBuilder();
-            where.Add(tableAlias + ".ixb", OperatorEnum.equal, rq.Data.ixb);
+            where.Add(tableAlias + ".ixb", OperatorEnum.Equals, rq.Data.ixb);
 
             GSelectBuilder select = this.Select();
             select.Where(where);
@@ -244,8 +244,8 @@ namespace Telvovio.Wfl.Server
             select.From("vas.wflvixb wflvixb");
 
             GWhereBuilder where = new GWhereBuilder();
-            where.Add("ixb_orig", OperatorEnum.equal, _ixb);
-            where.Add("aktivita", OperatorEnum.equal, new GInt16(100));
+            where.Add("ixb_orig", OperatorEnum.Equals, _ixb);
+            where.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
 
             select.Where(where);
 

@@ -40,9 +40,9 @@ namespace Telvovio.Wfl.Server
                     // covers the whole last day: 2024-03-01..2024-03-05 becomes >= 03-01 00:00 and
                     // < 03-06 00:00.
                     GDateTime Date2 = new GDateTime((DateTime)new GDate(DateTime.Parse(SelectFilter.Values[1].ToString())).AddDays(1)); // kvůli porovnání GDateTime i do druhého datumu dámě dny jako kdyby dotaz byl :  dat>= datum 1, dat<datum2 +1        
-                    GFilter<GPodpisovaKnihaFilter> f1 = new GFilter<GPodpisovaKnihaFilter>(SelectFilter.FilterId, OperatorEnum.EqualOrHigherThen, Date1);
+                    GFilter<GPodpisovaKnihaFilter> f1 = new GFilter<GPodpisovaKnihaFilter>(SelectFilter.FilterId, OperatorEnum.GreaterThanOrEquals, Date1);
                     ResultFilters.Add(f1);
-                    GFilter<GPodpisovaKnihaFilter> f2 = new GFilter<GPodpisovaKnihaFilter>(SelectFilter.FilterId, OperatorEnum.Less, Date2);
+                    GFilter<GPodpisovaKnihaFilter> f2 = new GFilter<GPodpisovaKnihaFilter>(SelectFilter.FilterId, OperatorEnum.LessThan, Date2);
                     ResultFilters.Add(f2);
                 }
             }
@@ -177,7 +177,7 @@ namespace Telvovio.Wfl.Server
                     if (FiltersDto.EpkTermin == 1) //VcasneTermin
                     {
                         // On time means planned settlement from tomorrow on.
-                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.EqualOrHigherThen, time.AddDays(1)));
+                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.GreaterThanOrEquals, time.AddDays(1)));
                     }
                     else if (FiltersDto.EpkTermin == 2) //BlizkyTermin
                     {
@@ -187,13 +187,13 @@ namespace Telvovio.Wfl.Server
                         int updaynDeadlineSpan = Configuration.GetDatabaseParameter("gin_epk_updoter", 0);
                         // With a span of 3 the window is tomorrow through today + 3, both ends
                         // inclusive.
-                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.LessOrEqual, time.AddDays(updaynDeadlineSpan)));
-                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.EqualOrHigherThen, time.AddDays(1)));
+                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.EqualsOrLessThan, time.AddDays(updaynDeadlineSpan)));
+                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.GreaterThanOrEquals, time.AddDays(1)));
                     }
                     else if (FiltersDto.EpkTermin == 3) //PoTerminu
                     {
                         // Overdue means planned settlement strictly before today.
-                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.Less, time));
+                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.LessThan, time));
                     }
                 }
             }
@@ -439,7 +439,7 @@ namespace Telvovio.Wfl.Server
             select.Add("ixs_spd");
             select.Add("zpus_vyriz");
             select.Add("typ_pozad_pod");
-            GWhereBuilder whereBuilder = new GWhereBuilder(new GWhere("wflszps.ixp", OperatorEnum.Equal, Ixp), new GWhere("wflszps.aktivita", OperatorEnum.Equal, new GInt16((Int16)GPodpsaneDokumentyProceseActivity.KVyrizeni)));
+            GWhereBuilder whereBuilder = new GWhereBuilder(new GWhere("wflszps.ixp", OperatorEnum.Equals, Ixp), new GWhere("wflszps.aktivita", OperatorEnum.Equals, new GInt16((Int16)GPodpsaneDokumentyProceseActivity.KVyrizeni)));
 
             select.Where(whereBuilder);
             select.From("vas.wflszps wflszps");
@@ -501,9 +501,9 @@ namespace Telvovio.Wfl.Server
                 selectH.Add("ixs_spd");
                 selectH.Add("zpus_vyriz");
                 selectH.Add("typ_pozad_pod");
-                selectH.Where(new GWhereBuilder(new GWhere("wflhzps.ixp", OperatorEnum.Equal, Ixp), new GWhere("wflhzps.aktivita", OperatorEnum.Equal, new GInt16((Int16)GPodpsaneDokumentyProceseActivity.KVyrizeni))));
+                selectH.Where(new GWhereBuilder(new GWhere("wflhzps.ixp", OperatorEnum.Equals, Ixp), new GWhere("wflhzps.aktivita", OperatorEnum.Equals, new GInt16((Int16)GPodpsaneDokumentyProceseActivity.KVyrizeni))));
                 // Only history rows with a serial number above zero count as settled.
-                selectH.Where(new GWhereBuilder(new GWhere("wflhzps.ser_cislo", OperatorEnum.BiggerThan, new GInt16(0))));
+                selectH.Where(new GWhereBuilder(new GWhere("wflhzps.ser_cislo", OperatorEnum.GreaterThan, new GInt16(0))));
                 selectH.From("vas.wflhzps wflhzps");
 
                 GServiceListResponse<GPodpisovaKnihaDto> wflszpsListH = selectH.ExecuteRequest<GPodpisovaKnihaDto>(this, request);

@@ -37,11 +37,11 @@ namespace Telvovio.Wfl.Server
       List<GFilter<GPodpisovaKnihaFilter>> filters = new List<GFilter<GPodpisovaKnihaFilter>>();
       if (rq.Data.ixp != (GString)null)
       {
-        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Ixp, OperatorEnum.Equal, rq.Data.ixp));
+        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Ixp, OperatorEnum.Equals, rq.Data.ixp));
       }
       if (rq.Data.ser_cislo != (GInt32)null)
       {
-        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.SerCislo, OperatorEnum.Equal, rq.Data.ser_cislo));
+        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.SerCislo, OperatorEnum.Equals, rq.Data.ser_cislo));
       }
 
       // param is passed to SelectInDetail as "0" on every call.

@@ -184,7 +184,7 @@ namespace Telvovio.Wfl.Server
 
             // This applies to every list type and is added before the request-type filter, so rows
             // with Ssc 0 never appear.
-            filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Ssc, OperatorEnum.NotEqual, new GInt16(0)));
+            filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Ssc, OperatorEnum.Different, new GInt16(0)));
 
             var config = ServerContext.GetConfiguration();
             var ssl_epk_plus = config.GetDatabaseParameter<int>("ssl_epk_plus", 1);

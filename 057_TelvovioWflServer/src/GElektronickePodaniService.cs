@@ -159,7 +159,7 @@ namespace Telvovio.Wfl.Server
 			string tableAlias = TABLE_PREFIX_DEFAULT;
 
 			return Select(tableAlias).
-				Where($"{tableAlias}.ixb", OperatorEnum.ob, request.Data.ixb).
+				Where($"{tableAlias}.ixb", OperatorEnum.Equals, request.Data.ixb).
 				ExecuteRequest<GElektronickePodaniDto>(this, request, true);
 		}
 

@@ -139,7 +139,7 @@ namespace Telvovio.Wfl.Server
 			var data = request?.Data ?? throw new GArgumentNullException(32150405, 32150001, GThisAssembly.Assembly);
 			data.Validate();
 			// Read is a List narrowed to a single ixb equality filter.
-			var filters = new[] { new GFilter<GElektronickySouborFilter>(GElektronickySouborFilter.IXB, OperatorEnum.Equal, data.ixb) };
+			var filters = new[] { new GFilter<GElektronickySouborFilter>(GElektronickySouborFilter.IXB, OperatorEnum.Equals, data.ixb) };
 			string tableAlias = TABLE_NAME;
 			return CreateSelectBuilder(tableAlias)
 				.Where(VytvorWhere(tableAlias, filters))

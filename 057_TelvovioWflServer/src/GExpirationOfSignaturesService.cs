@@ -256,8 +256,8 @@ namespace Telvovio.Wfl.Server {
 
 		private void WhereCerts(GSelectBuilder v_select, GString Ixb, GString IxsUlo)
 		{
-			v_select.Where("vixb.ixb_orig", OperatorEnum.EQ, Ixb);
-			v_select.Where("vixb.ixs_ulo_orig", OperatorEnum.EQ, IxsUlo);
+			v_select.Where("vixb.ixb_orig", OperatorEnum.Equals, Ixb);
+			v_select.Where("vixb.ixs_ulo_orig", OperatorEnum.Equals, IxsUlo);
 			v_select.Where("vixb.aktivita = 100");
 			v_select.Where("vixb.ixs_cer = scer.ixs_cer");
 			v_select.Where("scer.ixs_cau = scau.ixs_cau");

@@ -445,7 +445,7 @@ namespace Telvovio.Wfl.Server
             if (cfg.DestExt.IsNullOrEmpty())
                 if (cfg.DestPronomId.IsNull == false)
                 {
-                    var ginsfsp = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PRONOM_ID, OperatorEnum.EQUAL, cfg.DestPronomId));
+                    var ginsfsp = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PRONOM_ID, OperatorEnum.Equals, cfg.DestPronomId));
                     if (ginsfsp.Rows.Count > 0)
                         cfg.DestExt = this.GetDestFileExtension((string)ginsfsp.Rows[0].koncovky);
                 }
@@ -678,7 +678,7 @@ namespace Telvovio.Wfl.Server
                     {
                         var lFilters = new List<GFilter<ColGinsfsp>>()
                         {
-                            new GFilter<ColGinsfsp>(ColGinsfsp.PUID,OperatorEnum.EQUAL, (GString)inputPuid)
+                            new GFilter<ColGinsfsp>(ColGinsfsp.PUID,OperatorEnum.Equals, (GString)inputPuid)
                         };
                         var formats = new Telvovio.Gin.Server.GGinsfsp().SeznamFormatu(false, lFilters.ToArray());
                         // The format must match exactly one row. If a PUID or extension matches
@@ -691,7 +691,7 @@ namespace Telvovio.Wfl.Server
                     {
                         var lFilters = new List<GFilter<ColGinsfsp>>()
                         {
-                            new GFilter<ColGinsfsp>(ColGinsfsp.KONCOVKA,OperatorEnum.LIKE, (GString)Path.GetExtension(inputFileName).TrimStart('.'))
+                            new GFilter<ColGinsfsp>(ColGinsfsp.KONCOVKA,OperatorEnum.Like, (GString)Path.GetExtension(inputFileName).TrimStart('.'))
                         };
 
                         Log.Info("Loading file formats");
@@ -998,7 +998,7 @@ namespace Telvovio.Wfl.Server
                 if (!destExt.IsNullOrEmpty())
                 {
                     var whereGINSFSP = new List<GFilter<ColGinsfsp>>();
-                    whereGINSFSP.Add(new GFilter<ColGinsfsp>(ColGinsfsp.KONCOVKA, OperatorEnum.LIKE, (GString)destExt.TrimStart('.')));
+                    whereGINSFSP.Add(new GFilter<ColGinsfsp>(ColGinsfsp.KONCOVKA, OperatorEnum.Like, (GString)destExt.TrimStart('.')));
 
                     oWflLog.Log(this, "SeznamFormatu");
                     var ginsfsp = new Gin.Server.GGinsfsp().SeznamFormatu(whereGINSFSP.ToArray());
@@ -1010,11 +1010,11 @@ namespace Telvovio.Wfl.Server
 
                     var puidList = new List<GOperatorValue>();
                     foreach (Telvovio.Gin.Interface.GGinsfspDataSet.GinsfspRow r in ginsfsp)
-                        puidList.Add(new GOperatorValue(OperatorEnum.EQUAL, r.pronom_id));
+                        puidList.Add(new GOperatorValue(OperatorEnum.Equals, r.pronom_id));
                     where.Add(new GFilter<GColGinvfms>(GColGinvfms.PRONOM_ID_KONC, puidList.ToArray()));
                 }
 
-                where.Add(new GFilter<GColGinvfms>(GColGinvfms.PRONOM_ID_PUV, OperatorEnum.EQUAL, originalPronomId));
+                where.Add(new GFilter<GColGinvfms>(GColGinvfms.PRONOM_ID_PUV, OperatorEnum.Equals, originalPronomId));
                 Log.Info("Loading migration templates");
                 var predpisy = new Gin.Server.GGinvfms().SeznamPredpisuMigraci(where.ToArray());
                 if (predpisy.Rows.Count == 0)
@@ -1214,7 +1214,7 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         internal GInt16 PuidToPronomId(GString puid)
         {
-            var formaty = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PUID, OperatorEnum.EQUAL, puid));
+            var formaty = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PUID, OperatorEnum.Equals, puid));
             if (formaty.Rows.Count == 0)
                 throw new GException(29500848, 29550351, puid.BaseValueTrimmed);
 
@@ -1224,7 +1224,7 @@ namespace Telvovio.Wfl.Server
         public bool LzeSouborKonvertovatDoPdf(GInt16 pronomId)
         {
             Log.Info("Reading file formats");
-            var formaty = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PRONOM_ID, OperatorEnum.EQUAL, pronomId));
+            var formaty = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PRONOM_ID, OperatorEnum.Equals, pronomId));
             // This assumes the PRONOM id exists; an unknown id fails on Rows[0]. The type is
             // convertible if any of its extensions is.
             foreach (GString koncovka in formaty.Rows[0].koncovky.Split(','))

@@ -366,7 +366,7 @@ namespace Telvovio.Wfl.Server
             if (response.Data.Count == 1)
             {
                 GFilter<FilterWflvdfk> filterIxp = rq.Filters.Find(FilterWflvdfk.ixp);
-                if (filterIxp != null && filterIxp.Operator == OperatorEnum.Equal)
+                if (filterIxp != null && filterIxp.Operator == OperatorEnum.Equals)
                 {
                     GWflvdfkDto doc = response.Data[0];
                     var ixs_fun_current = GString.Parse(doc.ixs_fun, true);

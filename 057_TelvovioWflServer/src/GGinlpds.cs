@@ -43,7 +43,7 @@ namespace Telvovio.Wfl.Server
                 // to this change, so the result never covers other changes.
                 GWhereBuilder whereBuilder = VytvorFiltrySeznamAkci(filters);
                 whereBuilder.Add("ginlpds.zmenu_prov = ginszmp.ixs_zmp");
-                whereBuilder.Add("ginlpds.zmenu_prov", OperatorEnum.opEq, ixsZmp);
+                whereBuilder.Add("ginlpds.zmenu_prov", OperatorEnum.Equals, ixsZmp);
 
                 // Constraints are off so rows from the joined query can be loaded even if they do
                 // not fit the typed table's keys or non-null columns.

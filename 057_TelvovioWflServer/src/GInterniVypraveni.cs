@@ -114,7 +114,7 @@ namespace Telvovio.Wfl.Server
       GZasilkaService l_zasilkaService = new GZasilkaService();
 
       // Získání odpovídajících zásilek pro elektronický dokument
-      GServiceListResponse<GZasilkaIdSXSDto> l_vysledekFiltraceZasilek = new GZasilkaService().List(new GServiceListRequest<GZasilkyFilter>(new GFilter<GZasilkyFilter>(GZasilkyFilter.Ixp, OperatorEnum.Rovna, _ixp)));
+      GServiceListResponse<GZasilkaIdSXSDto> l_vysledekFiltraceZasilek = new GZasilkaService().List(new GServiceListRequest<GZasilkyFilter>(new GFilter<GZasilkyFilter>(GZasilkyFilter.Ixp, OperatorEnum.Equals, _ixp)));
       List<GZasilkaDto> l_vysledneZasilky = new List<GZasilkaDto>();
       // Every consignment whose ixp equals the given document is read and tested individually.
       foreach (GZasilkaIdSXSDto itemZas in l_vysledekFiltraceZasilek.Data)
@@ -299,9 +299,9 @@ namespace Telvovio.Wfl.Server
       SeznamPrilohEMailuDataSet l_aSeznamPrilohySCCWfl = new SeznamPrilohEMailuDataSet { EnforceConstraints = false };
 
       GWhereBuilder l_where = new GWhereBuilder();
-      l_where.Add("wfldprj.ixp", OperatorEnum.Rovna, _sxs.Ixp);
-      l_where.Add("wfldprj.lic", OperatorEnum.Rovna, _sxs.Lic);
-      l_where.Add("wfldprj.por_cislo", OperatorEnum.Rovna, _sxs.PorCislo);
+      l_where.Add("wfldprj.ixp", OperatorEnum.Equals, _sxs.Ixp);
+      l_where.Add("wfldprj.lic", OperatorEnum.Equals, _sxs.Lic);
+      l_where.Add("wfldprj.por_cislo", OperatorEnum.Equals, _sxs.PorCislo);
       // These two conditions join the delivery record to the attachments of its mail by lic and
       // por_cislo.
       l_where.Add("wfldprj.lic_mail = wfllmab.lic");
@@ -333,7 +333,7 @@ namespace Telvovio.Wfl.Server
       // A null or empty ISU is rejected before any lookup takes place.
       if (_ixsIsu == null || _ixsIsu.IsNullOrEmpty) { throw new GArgumentNullException(23900618); }
 
-      SeznamOrjDataSet l_seznamOrj = (new GGinsorj()).SeznamOrj(new GFilter<FilGinsorj>(FilGinsorj.IxsIsu, OperatorEnum.Rovna, _ixsIsu));
+      SeznamOrjDataSet l_seznamOrj = (new GGinsorj()).SeznamOrj(new GFilter<FilGinsorj>(FilGinsorj.IxsIsu, OperatorEnum.Equals, _ixsIsu));
       // The first ORJ row with a non-empty unit wins, and its person is returned with it. Later
       // rows are ignored.
       foreach (SeznamOrjDataSet.SeznamRow l_radka in l_seznamOrj.Seznam.Rows)
@@ -361,7 +361,7 @@ namespace Telvovio.Wfl.Server
       // A null or empty unit is rejected before any lookup takes place.
       if (_ixsSu == null || _ixsSu.IsNullOrEmpty) { throw new GArgumentNullException(23900740); }
 
-      SeznamOrjDataSet l_seznamOrj = (new GGinsorj()).SeznamOrj(new GFilter<FilGinsorj>(FilGinsorj.IxsSu, OperatorEnum.Rovna, _ixsSu));
+      SeznamOrjDataSet l_seznamOrj = (new GGinsorj()).SeznamOrj(new GFilter<FilGinsorj>(FilGinsorj.IxsSu, OperatorEnum.Equals, _ixsSu));
       // The first row with a non-empty ISU wins. If no such row exists, Null is returned.
       foreach (SeznamOrjDataSet.SeznamRow l_radka in l_seznamOrj.Seznam.Rows)
       {
@@ -384,7 +384,7 @@ namespace Telvovio.Wfl.Server
       // A null or empty unit is rejected before any lookup takes place.
       if (_ixsSu == null || _ixsSu.IsNullOrEmpty) { throw new GArgumentNullException(23900620); }
 
-      SeznamSpisovychUzluDataSet ta = (new GGinspod()).SeznamSpisovychUzlu(new GFilter<FilGinspod>(FilGinspod.IxsSu, OperatorEnum.Rovna, _ixsSu));
+      SeznamSpisovychUzluDataSet ta = (new GGinspod()).SeznamSpisovychUzlu(new GFilter<FilGinspod>(FilGinspod.IxsSu, OperatorEnum.Equals, _ixsSu));
       // The first record of the unit with a non-empty person wins. If none has one, Null is
       // returned, and callers compare the result against the placeholder value.
       foreach (SeznamSpisovychUzluDataSet.SeznamSuRow r in ta.SeznamSu)

@@ -90,11 +90,11 @@ namespace Telvovio.Wfl.Server
             where.Add("spivzup.ixp = sepx.ixp");
             where.Add("sepx.ixb = hixb.ixb");
             where.Add("spivzup.stav_sul IN (0,10,20,60,65,70,75)");
-            where.Add("spivzup.priz_vyp", OperatorEnum.NotEqual, new GInt16(4));
+            where.Add("spivzup.priz_vyp", OperatorEnum.Different, new GInt16(4));
             where.Add("spivzup.priz_spis IN (0,1)");
             if (!rok_skartace.IsNull)
             {
-                where.Add("spiszup.rok_skartace ", OperatorEnum.Equal, rok_skartace);
+                where.Add("spiszup.rok_skartace ", OperatorEnum.Equals, rok_skartace);
             }
             if (skartacni_znaci != string.Empty)
             {

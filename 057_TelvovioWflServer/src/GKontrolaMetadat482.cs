@@ -686,14 +686,14 @@ namespace Telvovio.Wfl.Server
 
       if (jePouzitaSpisovna) // pouzivat jen ve spisovne - jinak se z Nevyhovujicich da vypravna, cizi existence, ..
       {
-        WNF.Add("spivzup.ixs_spi", OperatorEnum.Equal, _ixsSpisovny);
+        WNF.Add("spivzup.ixs_spi", OperatorEnum.Equals, _ixsSpisovny);
         WNF.Add("spivzup.ixp = wflspid.ixp");
         WNF.Add("wflspid.s_uloz = 1");
         WNF.Add("spivzup.stav_sul IN (0,10,20,45,60,65,70,75)"); // nalezat do sul
       }
       if (!ixp.IsNullOrEmpty)
       {
-        WNF.Add("a.ixp", OperatorEnum.Equal, ixp);
+        WNF.Add("a.ixp", OperatorEnum.Equals, ixp);
       }
       WNF.Add("a.aktivita = 100"); // neodebrano z wflsixp
       WNF.Add("a.typ_elp IN (0, 10, 20, 40)"); // typ_elp  
@@ -703,8 +703,8 @@ namespace Telvovio.Wfl.Server
       // exclusive.
       if (!datZmenaOd.IsNull && !datZmenaDo.IsNull)
       {
-        WNF.Add("b.dat_zmena", OperatorEnum.Greater, datZmenaOd);
-        WNF.Add("b.dat_zmena", OperatorEnum.Lower, datZmenaDo);
+        WNF.Add("b.dat_zmena", OperatorEnum.GreaterThan, datZmenaOd);
+        WNF.Add("b.dat_zmena", OperatorEnum.LessThan, datZmenaDo);
       }
 
       WNF.Add("b.aktivita = 100");

@@ -1344,8 +1344,8 @@ namespace Telvovio.Wfl.Server
 
 				SchvalovaciProcesUkonySablonyDataSet retval = new SchvalovaciProcesUkonySablonyDataSet();
 				GWhereBuilder Sb = new GWhereBuilder();
-				Sb.Add("wfldssa.ixs_ssa" ,OperatorEnum.Equal, ixsSsa);
-				Sb.Add("wfldssa.aktivita" ,OperatorEnum.Equal, new GInt16(100));
+				Sb.Add("wfldssa.ixs_ssa" ,OperatorEnum.Equals, ixsSsa);
+				Sb.Add("wfldssa.aktivita" ,OperatorEnum.Equals, new GInt16(100));
 				((DataSet)retval).EnforceConstraints = false;
                 string fillSql = "SELECT ixs_ssa, wfldssa.radek_sab, wfldssa.ixs_sro, "
 								+ "(SELECT wflssro.nazev "
@@ -1639,7 +1639,7 @@ namespace Telvovio.Wfl.Server
 
 				GWhereBuilder Sb = this.VytvorWhere("wflszps", filters.ToArray());
 				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.LessThan, new GDateTime(DateTime.Now));
-				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.NotEqual, GDateTime.Null);
+				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.Different, GDateTime.Null);
 				if (Configuration.GetDatabaseParameter<int>("epk_schpznav", 0) == 1)
 				{
 					Sb.Add("wflszps.aktivita IN (?, ?)", new GInt16(100), new GInt16(300));
@@ -1648,16 +1648,16 @@ namespace Telvovio.Wfl.Server
 				{
 					Sb.Add("wflszps.aktivita IN (?)", new GInt16(100));
 				}
-				Sb.Add("wflszps.zpus_vyriz", OperatorEnum.Equal, new GInt16(0));
+				Sb.Add("wflszps.zpus_vyriz", OperatorEnum.Equals, new GInt16(0));
 				if (!supervizor)
 				{
-					Sb.Add("wflszps.ixs_fun_komu", OperatorEnum.Equal, ixsFun);
+					Sb.Add("wflszps.ixs_fun_komu", OperatorEnum.Equals, ixsFun);
 				}
 				columns += ", (SELECT COUNT(*) FROM vas.wflszps wflszps WHERE " + Sb.Where + ") nevyrizeno_po";
 
 				Sb = this.VytvorWhere("wflszps", filters.ToArray());
-				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.GreaterThanEq, new GDateTime(DateTime.Now));
-				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.NotEqual, GDateTime.Null);
+				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.GreaterThanOrEquals, new GDateTime(DateTime.Now));
+				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.Different, GDateTime.Null);
 				if (Configuration.GetDatabaseParameter<int>("epk_schpznav", 0) == 1)
 				{
 					Sb.Add("wflszps.aktivita IN (?, ?)", new GInt16(100), new GInt16(300));
@@ -1666,10 +1666,10 @@ namespace Telvovio.Wfl.Server
 				{
 					Sb.Add("wflszps.aktivita IN (?)", new GInt16(100));
 				}
-				Sb.Add("wflszps.zpus_vyriz", OperatorEnum.Equal, new GInt16(0));
+				Sb.Add("wflszps.zpus_vyriz", OperatorEnum.Equals, new GInt16(0));
 				if (!supervizor)
 				{
-					Sb.Add("wflszps.ixs_fun_komu", OperatorEnum.Equal, ixsFun);
+					Sb.Add("wflszps.ixs_fun_komu", OperatorEnum.Equals, ixsFun);
 				}
 				columns += ", (SELECT COUNT(*) FROM vas.wflszps wflszps WHERE " + Sb.Where + ") nevyrizeno_pred";
 
@@ -1679,9 +1679,9 @@ namespace Telvovio.Wfl.Server
 				{
 					epkAktivniOdDnu = 1;
 				}
-				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.LessThanEq, new GDateTime(DateTime.Now.AddDays(epkAktivniOdDnu)));
-				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.NotEqual, GDateTime.Null);
-				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.GreaterThanEq, new GDateTime(DateTime.Now));
+				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.EqualsOrLessThan, new GDateTime(DateTime.Now.AddDays(epkAktivniOdDnu)));
+				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.Different, GDateTime.Null);
+				Sb.Add("wflszps.dat_vyriz_plan", OperatorEnum.GreaterThanOrEquals, new GDateTime(DateTime.Now));
 				if (Configuration.GetDatabaseParameter<int>("epk_schpznav", 0) == 1)
 				{
 					Sb.Add("wflszps.aktivita IN (?, ?)", new GInt16(100), new GInt16(300));
@@ -1690,10 +1690,10 @@ namespace Telvovio.Wfl.Server
 				{
 					Sb.Add("wflszps.aktivita IN (?)", new GInt16(100));
 				}
-				Sb.Add("wflszps.zpus_vyriz", OperatorEnum.Equal, new GInt16(0));
+				Sb.Add("wflszps.zpus_vyriz", OperatorEnum.Equals, new GInt16(0));
 				if (!supervizor)
 				{
-					Sb.Add("wflszps.ixs_fun_komu", OperatorEnum.Equal, ixsFun);
+					Sb.Add("wflszps.ixs_fun_komu", OperatorEnum.Equals, ixsFun);
 				}
 				columns += ", (SELECT COUNT(*) FROM vas.wflszps wflszps WHERE " + Sb.Where + ") nevyrizeno_tesne_pred";
 
@@ -1726,18 +1726,18 @@ namespace Telvovio.Wfl.Server
 		{
 			GWhereBuilder Sb = new GWhereBuilder();
 			Sb.Add("wflszps.aktivita IN (?,?)", new GInt16(100), new GInt16(300));
-			Sb.Add("wflszps.ixs_fun_od", OperatorEnum.Equal, ixsFun);
-			Sb.Add("wflszps.zpus_vyriz", OperatorEnum.NotEqual, new GInt16(2));
+			Sb.Add("wflszps.ixs_fun_od", OperatorEnum.Equals, ixsFun);
+			Sb.Add("wflszps.zpus_vyriz", OperatorEnum.Different, new GInt16(2));
 
 			GWhereBuilder Sb2 = new GWhereBuilder();
 			Sb2.Add("wflszps.aktivita IN (?,?)", new GInt16(100), new GInt16(300));
-			Sb2.Add("wflszps.ixs_fun_od", OperatorEnum.Equal, ixsFun);
+			Sb2.Add("wflszps.ixs_fun_od", OperatorEnum.Equals, ixsFun);
 			Sb2.Add("wflszps.dat_vyriz_plan", OperatorEnum.LessThan, new GDateTime(DateTime.Now));
-			Sb2.Add("wflszps.zpus_vyriz", OperatorEnum.NotEqual, new GInt16(2));
+			Sb2.Add("wflszps.zpus_vyriz", OperatorEnum.Different, new GInt16(2));
 
 			GWhereBuilder Sb3 = new GWhereBuilder();
-			Sb3.Add("wflhzps.ixs_fun_od", OperatorEnum.Equal, ixsFun);
-			Sb3.Add("wflhzps.zpus_vyriz", OperatorEnum.NotEqual, new GInt16(0));
+			Sb3.Add("wflhzps.ixs_fun_od", OperatorEnum.Equals, ixsFun);
+			Sb3.Add("wflhzps.zpus_vyriz", OperatorEnum.Different, new GInt16(0));
 
 			string subselects = " (SELECT COUNT(*) FROM vas.wflszps wflszps WHERE " + Sb.Where + ") aktivni_od_fce, "
 					+ " (SELECT COUNT(*) FROM vas.wflszps wflszps WHERE " + Sb2.Where + ") aktivni_od_fce_po_terminu, "
@@ -1761,18 +1761,18 @@ namespace Telvovio.Wfl.Server
 			
 			if (zpusVyriz == 0)
 			{
-				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.DatPozad, OperatorEnum.GreaterThanEq, new GDateTime(zadostOd.Date)));
+				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.DatPozad, OperatorEnum.GreaterThanOrEquals, new GDateTime(zadostOd.Date)));
 				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.DatPozad, OperatorEnum.LessThan, new GDateTime(zadostDo.Date.AddDays(1))));
 			}
 			else
 			{
-				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.DatVyrizeni, OperatorEnum.GreaterThanEq, new GDateTime(zadostOd.Date)));
+				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.DatVyrizeni, OperatorEnum.GreaterThanOrEquals, new GDateTime(zadostOd.Date)));
 				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.DatVyrizeni, OperatorEnum.LessThan, new GDateTime(zadostDo.Date.AddDays(1))));
 			}
 			
 			if (!supervizor)
 			{
-				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.IxsFunOd, OperatorEnum.Equal, ixsFun));
+				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.IxsFunOd, OperatorEnum.Equals, ixsFun));
 			}
 
 			return filters;
@@ -1804,7 +1804,7 @@ namespace Telvovio.Wfl.Server
 
 			if (!aktivni)
 			{
-				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.PrizSpis, OperatorEnum.NotEqual, new GInt16(0)));
+				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.PrizSpis, OperatorEnum.Different, new GInt16(0)));
 			}
 			
 			GWhereBuilder wb = this.VytvorWhere(tb, filters.ToArray());
@@ -2270,13 +2270,13 @@ namespace Telvovio.Wfl.Server
 				var retval = new SchvalovaciProcesDataSet();
 				var wflszpsWhere = VytvorFiltrySchvalovani(true, filters);
 				wflszpsWhere.Add("wflspid.ixp = wflszps.ixp");
-				wflszpsWhere.Add("wflspid.ixp", OperatorEnum.Equal, ixp);
+				wflszpsWhere.Add("wflspid.ixp", OperatorEnum.Equals, ixp);
 
 				var wflhzpsWhere = VytvorFiltrySchvalovani(false, filters);
 				wflhzpsWhere.Add("wflspid.ixp = wflhzps.ixp");
 				if (jenEpk)
 					wflhzpsWhere.Add("wflhzps.typ_pozad_pod<>0");
-				wflhzpsWhere.Add("wflspid.ixp", OperatorEnum.Equal, ixp);
+				wflhzpsWhere.Add("wflspid.ixp", OperatorEnum.Equals, ixp);
 
 
 				((DataSet)retval).EnforceConstraints = false;
@@ -2485,7 +2485,7 @@ namespace Telvovio.Wfl.Server
 		public SchvalovaciProcesDataSet SchvalovaciProcesHistorieSchvalovani(GString ixp)
 		{
 			var data =  SchvalovaciProces(ixp, false, true, 
-				new GFilter<ColWflhzps>(ColWflhzps.EpkPriznakTypu, OperatorEnum.Equal, new GInt16(1)));
+				new GFilter<ColWflhzps>(ColWflhzps.EpkPriznakTypu, OperatorEnum.Equals, new GInt16(1)));
 			foreach (SchvalovaciProcesDataSet.SchvalovaciProcesRow row in data.SchvalovaciProces)
 			{
 				if (row.typ_pozad_pod == 40)

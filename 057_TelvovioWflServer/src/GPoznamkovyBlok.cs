@@ -58,7 +58,7 @@ namespace Telvovio.Wfl.Server
 			
 			//vyberu wflsblp
 			GWhereBuilder where = PripravFiltrySeznamuPoznamkovychBloku(out from, filters);
-			where.Add("wflsblp.typ_blp", OperatorEnum.EQ, new GInt16((int)_typBloku));
+			where.Add("wflsblp.typ_blp", OperatorEnum.Equals, new GInt16((int)_typBloku));
 
 
 			string select =
@@ -396,7 +396,7 @@ namespace Telvovio.Wfl.Server
 
 			// k dispozici je filtr
 			GWhereBuilder where = PripravFiltrySeznamuDokumentuVBloku(filters);
-			where.Add("wfldblp.ixs_blp", OperatorEnum.EQ, ixsBlp);
+			where.Add("wfldblp.ixs_blp", OperatorEnum.Equals, ixsBlp);
 			where.Add("wflspid.ixp = wfldblp.ixp");
 
 			PridejFiltrNaPristup(where, "wflspid");
@@ -495,7 +495,7 @@ namespace Telvovio.Wfl.Server
 				" WHERE ";
 
 			GWhereBuilder where = this.PripravFiltrySeznamuDokumentuVBloku(filters);
-			where.Add("wfldblp.ixs_blp", OperatorEnum.EQ, ixsBlp);
+			where.Add("wfldblp.ixs_blp", OperatorEnum.Equals, ixsBlp);
 			where.Add("spiszup.ixs_zup = wfldblp.ixp");
 
 			GSeznamBalikuDataSet.SeznamDataTable result = new GSeznamBalikuDataSet.SeznamDataTable();
@@ -541,7 +541,7 @@ namespace Telvovio.Wfl.Server
 
 			// k dispozici je filtr
 			GWhereBuilder where = this.PripravFiltrySeznamuDokumentuVBloku(filters);
-			where.Add("wfldblp.ixs_blp", OperatorEnum.EQ, ixsBlp);
+			where.Add("wfldblp.ixs_blp", OperatorEnum.Equals, ixsBlp);
 
 			DataTable resultDt = new DataTable();
 			this.FillDataTable(resultDt, select, where);
@@ -832,10 +832,10 @@ namespace Telvovio.Wfl.Server
 
 			// k dispozici je filtr
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("wflvblp.ixs", OperatorEnum.EQ, ixsFun);
-			where.Add("wflvblp.aktivita", OperatorEnum.EQ, new GInt16(100));
+			where.Add("wflvblp.ixs", OperatorEnum.Equals, ixsFun);
+			where.Add("wflvblp.aktivita", OperatorEnum.Equals, new GInt16(100));
 			where.Add("wflsblp.ixs_blp = wflvblp.ixs_blp");
-			where.Add("wflsblp.typ_blp", OperatorEnum.EQ, new GInt16((int) _typBloku));
+			where.Add("wflsblp.typ_blp", OperatorEnum.Equals, new GInt16((int) _typBloku));
 
 			List<GString> ixsList = new List<GString>();
 

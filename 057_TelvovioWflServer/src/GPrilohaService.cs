@@ -218,7 +218,7 @@ namespace Telvovio.Wfl.Server
       var filters = request?.Filters ?? Array.Empty<GFilter<GPrilohaFilter>>();
       if (!filters.Any(i => i.FilterId == GPrilohaFilter.Aktivita))
       {
-        filters = filters.Add(new GFilter<GPrilohaFilter>(GPrilohaFilter.Aktivita, OperatorEnum.Equal,
+        filters = filters.Add(new GFilter<GPrilohaFilter>(GPrilohaFilter.Aktivita, OperatorEnum.Equals,
           GGincaktEnum.Aktivni));
       }
 
@@ -239,8 +239,8 @@ namespace Telvovio.Wfl.Server
       var tableAlias = TABLE_NAME;
       return CreateSelectBuilder(request.Fragments, tableAlias, data.ElektronickySouborSerCislo)
         .Where(VytvorWhere(tableAlias,
-          new GFilter<GPrilohaFilter>(GPrilohaFilter.ixp, OperatorEnum.Equal, data.ixp),
-          new GFilter<GPrilohaFilter>(GPrilohaFilter.por_cislo, OperatorEnum.Equal, data.por_cislo)))
+          new GFilter<GPrilohaFilter>(GPrilohaFilter.ixp, OperatorEnum.Equals, data.ixp),
+          new GFilter<GPrilohaFilter>(GPrilohaFilter.por_cislo, OperatorEnum.Equals, data.por_cislo)))
         .ExecuteRequest<GPrilohaDto>(this, request, true);
     }
 
@@ -260,9 +260,9 @@ namespace Telvovio.Wfl.Server
       {
         GServiceListRequest<GPrilohaFilter> listRequest = new GServiceListRequest<GPrilohaFilter>(new GFilter<GPrilohaFilter>[]
         {
-          new GFilter<GPrilohaFilter>(GPrilohaFilter.ixp, OperatorEnum.Equal, ixp),
-          new GFilter<GPrilohaFilter>(GPrilohaFilter.ixb, OperatorEnum.Equal, data.ixb),
-          new GFilter<GPrilohaFilter>(GPrilohaFilter.Aktivita, OperatorEnum.Equal, GGincaktEnum.Aktivni)
+          new GFilter<GPrilohaFilter>(GPrilohaFilter.ixp, OperatorEnum.Equals, ixp),
+          new GFilter<GPrilohaFilter>(GPrilohaFilter.ixb, OperatorEnum.Equals, data.ixb),
+          new GFilter<GPrilohaFilter>(GPrilohaFilter.Aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni)
         })
         {
           Fragments = Array.Empty<string>()
@@ -316,7 +316,7 @@ namespace Telvovio.Wfl.Server
         if (data.por_cislo.Value == 0)
         {
           // Nebylo zadáno ani pořadové číslo elektronické přílohy, takže vezmeme dle iXp prvního elektronického originálu dané přílohy například při vytěžování
-          elektronickyIxb = CreateServer<GPrilohaElektronickaService>().List(new GServiceListRequest<GPrilohaElektronickaFilter>(new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.ixp, OperatorEnum.Equal, data.ixp), new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.typ_elp, OperatorEnum.Equal, GWflctelEnum.Original))
+          elektronickyIxb = CreateServer<GPrilohaElektronickaService>().List(new GServiceListRequest<GPrilohaElektronickaFilter>(new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.ixp, OperatorEnum.Equals, data.ixp), new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.typ_elp, OperatorEnum.Equals, GWflctelEnum.Original))
           {
             Fragments = Array.Empty<string>()
           })?.Data?.Select(i => i?.ixb).Where(i => i != null && !i.IsNullOrWhiteSpace).FirstOrDefault();

@@ -143,7 +143,7 @@ namespace Telvovio.Wfl.Server
 			string tableAlias = TABLE_PREFIX_DEFAULT;
 
 			return Select(tableAlias).
-				Where($"{tableAlias}.ixp", OperatorEnum.ob, request.Data.ixp).
+				Where($"{tableAlias}.ixp", OperatorEnum.Equals, request.Data.ixp).
 				ExecuteRequest<GProfilDoruceniDto>(this, request, true);
 		}
 

@@ -69,8 +69,8 @@ namespace Telvovio.Wfl.Server
                 // Rows whose pocet_chyb_pok is not 0 are not picked up.
                 builder.Add("rakspid.pocet_chyb_pok = 0");
                 // Only requests bound to the calling session's IxsSu and IxsFun are read.
-                builder.Add("rakspid.ixs_su_akt", OperatorEnum.Equal, this.SessionInfo.IxsSu);
-                builder.Add("rakspid.ixs_fun_akt", OperatorEnum.Equal, this.SessionInfo.IxsFun);
+                builder.Add("rakspid.ixs_su_akt", OperatorEnum.Equals, this.SessionInfo.IxsSu);
+                builder.Add("rakspid.ixs_fun_akt", OperatorEnum.Equals, this.SessionInfo.IxsFun);
 
                 // Newest change comes first, so when maxPocetZadosti cuts the list, the most
                 // recently changed requests are handled.

@@ -52,7 +52,7 @@ namespace Telvovio.Wfl.Server
       string str6 = str5 + " WHERE ";
       if (!ServerContext.TestMinDbVersion(376, 0U))
         whereBuilder.Add("rakspid.ixp_rak=wflspid.ixp");
-      whereBuilder.Add("rakspid.ixp_vstup", OperatorEnum.Equal, (IGDbType) ixpVstup);
+      whereBuilder.Add("rakspid.ixp_vstup", OperatorEnum.Equals, (IGDbType) ixpVstup);
       if (!ServerContext.TestMinDbVersion(376, 0U))
         whereBuilder.Add("wflspid.stav_dist = 0");
       if (ServerContext.TestMinDbVersion(376, 0U))
@@ -60,17 +60,17 @@ namespace Telvovio.Wfl.Server
         if (!ixsSuFun.IsNullOrEmpty)
         {
           if (ixsType == IxsTypeEnum.IxsSu)
-            whereBuilder.Add("rakspid.ixs_su_akt", OperatorEnum.Equal, (IGDbType) ixsSuFun);
+            whereBuilder.Add("rakspid.ixs_su_akt", OperatorEnum.Equals, (IGDbType) ixsSuFun);
           else if (ixsType == IxsTypeEnum.IxsFun)
-            whereBuilder.Add("rakspid.ixs_fun_zad", OperatorEnum.Equal, (IGDbType) ixsSuFun);
+            whereBuilder.Add("rakspid.ixs_fun_zad", OperatorEnum.Equals, (IGDbType) ixsSuFun);
         }
       }
       else if (!ixsSuFun.IsNullOrEmpty)
       {
         if (ixsType == IxsTypeEnum.IxsSu)
-          whereBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, (IGDbType) ixsSuFun);
+          whereBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, (IGDbType) ixsSuFun);
         else if (ixsType == IxsTypeEnum.IxsFun)
-          whereBuilder.Add("rakspid.ixs_fun_zad", OperatorEnum.Equal, (IGDbType) ixsSuFun);
+          whereBuilder.Add("rakspid.ixs_fun_zad", OperatorEnum.Equals, (IGDbType) ixsSuFun);
       }
       if ((int) stavZadosti == 10)
       {

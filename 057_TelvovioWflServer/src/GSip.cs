@@ -2032,7 +2032,7 @@ namespace Telvovio.Wfl.Server
           var detail = new GWflEle().DetailEDokumentu3(ixb, verze);
           if (detail != null && detail.PRONOM_ID != null && !detail.PRONOM_ID.IsNull)
           {
-            dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.ID, OperatorEnum.Equal, detail.PRONOM_ID));
+            dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.ID, OperatorEnum.Equals, detail.PRONOM_ID));
             if (dt != null)
             {
               foreach (GGinsfspDataSet.GinsfspRow row in dt)
@@ -2065,7 +2065,7 @@ namespace Telvovio.Wfl.Server
         }
       
         //zkus format podle koncovky
-        dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.KONCOVKY, OperatorEnum.Equal, new GString(ext.TrimStart(new[] { '.' }).ToLower())));
+        dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.KONCOVKY, OperatorEnum.Equals, new GString(ext.TrimStart(new[] { '.' }).ToLower())));
         // Used only when exactly one format matches. Ambiguous extensions fall through to content
         // detection.
         if (dt != null && dt.Rows.Count == 1)
@@ -2082,7 +2082,7 @@ namespace Telvovio.Wfl.Server
         if (!string.IsNullOrEmpty(puid))
         {
           //hleda se v databazi podle dohledaneho puid
-          dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PUID, OperatorEnum.Equal, new GString(puid.ToLower())));
+          dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PUID, OperatorEnum.Equals, new GString(puid.ToLower())));
           // The PUID result is likewise used only when it is unique.
           if (dt != null && dt.Rows.Count == 1 && !dt[0].mimetype_arch.IsNullOrEmpty)
           {
@@ -3556,7 +3556,7 @@ namespace Telvovio.Wfl.Server
                                   "WHERE ";
 
         // Only active links (aktivita 100) between the file and its documents are read.
-        GWhereBuilder where = new GWhereBuilder { { "ssldspi.ixp_spis", OperatorEnum.Equal, ixpSpis }
+        GWhereBuilder where = new GWhereBuilder { { "ssldspi.ixp_spis", OperatorEnum.Equals, ixpSpis }
                                                 , "ssldspi.aktivita = 100"};
         //vrati tabulku
         m_oSipLog.Write("Volání metody GAppLogic.FillDataTable().");
@@ -3607,7 +3607,7 @@ namespace Telvovio.Wfl.Server
 
         m_oSeznamPrilohPisemnostiDataSet = obecne.SeznamPrilohPisemnosti(
           ixp, false, false, false, false,
-          new GFilter<ColWflspri>(ColWflspri.AKTIVITA, OperatorEnum.Equal, new GInt16(100)));
+          new GFilter<ColWflspri>(ColWflspri.AKTIVITA, OperatorEnum.Equals, new GInt16(100)));
 
         m_oMetsDataSet.dtSsldspi.Clear();
         // The root entity is added first. Its own attachments are already loaded, so the merge
@@ -3625,7 +3625,7 @@ namespace Telvovio.Wfl.Server
               m_oSeznamPrilohPisemnostiDataSet.Merge(
                 obecne.SeznamPrilohPisemnosti(
                   row2.IXP, false, false, false, false,
-                  new GFilter<ColWflspri>(ColWflspri.AKTIVITA, OperatorEnum.Equal, new GInt16(100))));
+                  new GFilter<ColWflspri>(ColWflspri.AKTIVITA, OperatorEnum.Equals, new GInt16(100))));
           }
         }
         return;
@@ -3670,7 +3670,7 @@ namespace Telvovio.Wfl.Server
 
         GWhereBuilder where = new GWhereBuilder { {
           "spivzup.ixp",
-          OperatorEnum.Equal,
+          OperatorEnum.Equals,
           ixp
         } };
 

@@ -97,7 +97,7 @@ namespace Telvovio.Wfl.Server
                     {
                         new GFilter<GSkartacniZnakFilter>(
                             GSkartacniZnakFilter.skar_znak,
-                            OperatorEnum.Equal,
+                            OperatorEnum.Equals,
                             request.Data.skar_znak)
                     })).
                 Data.FirstOrDefault();

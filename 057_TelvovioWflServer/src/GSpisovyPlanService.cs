@@ -83,7 +83,7 @@ namespace Telvovio.Wfl.Server
             string tableAlias = TABLE_PREFIX_DEFAULT;
 
             return Select(tableAlias, TABLE_PREFIX_DEFAULT)
-                .Where(tableAlias + ".spis_pl", OperatorEnum.Equal, request.Data.spis_pl)
+                .Where(tableAlias + ".spis_pl", OperatorEnum.Equals, request.Data.spis_pl)
                 .ExecuteRequest<GSpisovyPlanDto>(this, request);
         }
 

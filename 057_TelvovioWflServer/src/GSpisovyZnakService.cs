@@ -109,8 +109,8 @@ namespace Telvovio.Wfl.Server
 
             string tableAlias = TABLE_PREFIX_DEFAULT;
             return Select(tableAlias)
-                .Where(tableAlias + ".spis_pl", OperatorEnum.Equal, request.Data.spis_pl)
-                .Where(tableAlias + ".spis_znak", OperatorEnum.Equal, request.Data.spis_znak)
+                .Where(tableAlias + ".spis_pl", OperatorEnum.Equals, request.Data.spis_pl)
+                .Where(tableAlias + ".spis_znak", OperatorEnum.Equals, request.Data.spis_znak)
                 .ExecuteRequest<GSpisovyZnakDto>(this, request, true);
         }
 

@@ -244,7 +244,7 @@ namespace Telvovio.Wfl.Server
                 // to Execute below.
                 GWhereBuilder kaWhere = new GWhereBuilder();
                 // Matches on the internal storage ID only.
-                kaWhere.Add("ixs_ulo", OperatorEnum.Equal, ixs_ulo);
+                kaWhere.Add("ixs_ulo", OperatorEnum.Equals, ixs_ulo);
 
                 // If no row matches nothing changes and no error is raised; the new ID is still
                 // returned.

@@ -67,8 +67,8 @@ namespace Telvovio.Wfl.Server {
                 GSslsTypDto retDto = null;
                 Telvovio.ControlsLogic.Server.GSslstyp sslsTypControl = new Telvovio.ControlsLogic.Server.GSslstyp();
                 List<GFilter<FilterSslstyp>> filters = new List<GFilter<FilterSslstyp>>();
-                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.IXS_FSK, OperatorEnum.EQUAL, ixs_fsk));    //"sslstyp.ixs_fsk = ?",ixs_fsk
-                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.AKTIVITA, OperatorEnum.EQUAL, new GInt32(100)));
+                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.IXS_FSK, OperatorEnum.Equals, ixs_fsk));    //"sslstyp.ixs_fsk = ?",ixs_fsk
+                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.AKTIVITA, OperatorEnum.Equals, new GInt32(100)));
                 GSslstypDataSet.SeznamDataTable dt = sslsTypControl.GetData(filters.ToArray(), false);
                 if (dt.Rows.Count > 0) {
                     retDto = new GSslsTypDto();
@@ -90,7 +90,7 @@ namespace Telvovio.Wfl.Server {
                 GSslsTypDto retDto = null;
                 Telvovio.ControlsLogic.Server.GSslstyp sslsTypControl = new Telvovio.ControlsLogic.Server.GSslstyp();
                 List<GFilter<FilterSslstyp>> filters = new List<GFilter<FilterSslstyp>>();
-                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.IXS_TYP, OperatorEnum.EQUAL, ixs_typ));    //"sslstyp.ixs_typ = ?",ixs_typ
+                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.IXS_TYP, OperatorEnum.Equals, ixs_typ));    //"sslstyp.ixs_typ = ?",ixs_typ
                 GSslstypDataSet.SeznamDataTable dt = sslsTypControl.GetData(filters.ToArray(), newTransaction);
                 if (dt.Rows.Count > 0) {
                     retDto = new GSslsTypDto();

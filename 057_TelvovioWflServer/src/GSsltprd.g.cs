@@ -491,7 +491,7 @@ namespace Telvovio.Wfl.Server
             GWhereBuilder lc_WhereBuilder = new GWhereBuilder();
 
             lc_WhereBuilder.Add("ssltprd.log_por_cislo",
-            OperatorEnum.Equal, SessionInfo.LogPorCislo);
+            OperatorEnum.Equals, SessionInfo.LogPorCislo);
             
             System.Data.DataTable l_oSeznam = new System.Data.DataTable();
 

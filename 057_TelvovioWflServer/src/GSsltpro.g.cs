@@ -132,7 +132,7 @@ namespace Telvovio.Wfl.Server
                 + " FROM vas.ssltpro ssltpro WHERE ";
 
             lc_WhereBuilder.Add("ssltpro.log_por_cislo",
-            OperatorEnum.Equal, SessionInfo.LogPorCislo);
+            OperatorEnum.Equals, SessionInfo.LogPorCislo);
 
             GSeznamZasilekDataSet.SeznamDataTable l_oSeznam = new GSeznamZasilekDataSet()
             {

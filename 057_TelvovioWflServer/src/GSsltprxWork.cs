@@ -1016,10 +1016,10 @@ namespace Telvovio.Wfl.Server
         // Every condition is limited to the current session first, then the row key ixp, lic,
         // por_cislo.
         _whereBuilder.Add(LogPorCisloWhere());
-        _whereBuilder.Add("ixp", OperatorEnum.Equal, new GString(_row["ixp"].ToString()));
-        _whereBuilder.Add("lic", OperatorEnum.Equal, new GString(_row["lic"].ToString()));
+        _whereBuilder.Add("ixp", OperatorEnum.Equals, new GString(_row["ixp"].ToString()));
+        _whereBuilder.Add("lic", OperatorEnum.Equals, new GString(_row["lic"].ToString()));
         // por_cislo must parse as GInt32; a bad value is wrapped in GWflServerException.
-        _whereBuilder.Add("por_cislo", OperatorEnum.Equal, GInt32.Parse(_row["por_cislo"].ToString()));
+        _whereBuilder.Add("por_cislo", OperatorEnum.Equals, GInt32.Parse(_row["por_cislo"].ToString()));
       }
       catch (Exception e)
       {
@@ -1049,9 +1049,9 @@ namespace Telvovio.Wfl.Server
         }
 
         _whereBuilder.Add(LogPorCisloWhere());
-        _whereBuilder.Add("ixp", OperatorEnum.Equal, sxs.Ixp);
-        _whereBuilder.Add("lic", OperatorEnum.Equal, sxs.Lic);
-        _whereBuilder.Add("por_cislo", OperatorEnum.Equal, sxs.PorCislo);
+        _whereBuilder.Add("ixp", OperatorEnum.Equals, sxs.Ixp);
+        _whereBuilder.Add("lic", OperatorEnum.Equals, sxs.Lic);
+        _whereBuilder.Add("por_cislo", OperatorEnum.Equals, sxs.PorCislo);
       }
       catch (Exception e)
       {
@@ -1431,7 +1431,7 @@ namespace Telvovio.Wfl.Server
       }
 
       GWhereBuilder where = new GWhereBuilder();
-      where.Add(nazevID, OperatorEnum.Equal, _ID);
+      where.Add(nazevID, OperatorEnum.Equals, _ID);
 
       base.Database.SQL.Execute("UPDATE vas." + _table.ToString() + " SET " + insertUpdateBuilder.UpdateSet + " WHERE " + where.Where, insertUpdateBuilder.InParams);
     }
@@ -1505,9 +1505,9 @@ namespace Telvovio.Wfl.Server
         throw new GArgumentNullException(23100216);
       }
       GWhereBuilder where = new GWhereBuilder();
-      where.Add("log_por_cislo", OperatorEnum.Equal, aLogPorCislo);
-      where.Add("par_gr", OperatorEnum.Equal, aParGr);
-      where.Add("par_name", OperatorEnum.Equal, aParName);
+      where.Add("log_por_cislo", OperatorEnum.Equals, aLogPorCislo);
+      where.Add("par_gr", OperatorEnum.Equals, aParGr);
+      where.Add("par_name", OperatorEnum.Equals, aParName);
       base.Database.SQL.Execute("DELETE FROM vas.wfltprm WHERE " + where.Where);
     }
     #endregion
@@ -1524,8 +1524,8 @@ namespace Telvovio.Wfl.Server
         throw new GArgumentNullException(23100221);
       }
       GWhereBuilder where = new GWhereBuilder();
-      where.Add("par_gr", OperatorEnum.Equal, aParGr);
-      where.Add("par_name", OperatorEnum.Equal, aParName);
+      where.Add("par_gr", OperatorEnum.Equals, aParGr);
+      where.Add("par_name", OperatorEnum.Equals, aParName);
       base.Database.SQL.Execute("DELETE FROM vas.wfltprm WHERE " + where.Where);
     }
     #endregion

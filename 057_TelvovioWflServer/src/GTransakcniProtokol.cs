@@ -544,7 +544,7 @@ namespace Telvovio.Wfl.Server
                 apWhere.Add("wflltpo.typ_tp IN (0,1,2)");
             }
             // Only records with aktivita 100 are returned.
-            apWhere.Add("aktivita", OperatorEnum.Equal, new GInt16(100));
+            apWhere.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
 
             string llSqlText = "SELECT " + llSchTablePref + ".ixp," + llSchTablePref + ".ixb," + llSchTablePref + ".dat_od," + llSchTablePref + ".dat_do," + llSchTablePref + ".poznamka, " +
                     " (SELECT wflsixb.soubor FROM " + "vas." + "wflsixb wflsixb WHERE wflsixb.ixb = wflltpo.ixb) AS soubor," +
@@ -561,7 +561,7 @@ namespace Telvovio.Wfl.Server
                 // 10.
                 if (!lsIxsStrediska.IsNullOrEmpty && Configuration.GetDatabaseParameter("adm_ginstre_typ", 0) == 10)
                 {
-                    apWhere.Add("wflltpo.ixs_tre", OperatorEnum.Equal, lsIxsStrediska);
+                    apWhere.Add("wflltpo.ixs_tre", OperatorEnum.Equals, lsIxsStrediska);
                 }
             }
 
@@ -812,9 +812,9 @@ namespace Telvovio.Wfl.Server
             if (typTP.IsNull)
                 whereValues.Add("wflltpo.typ_tp IN (0,1,2)");
             else
-                whereValues.Add("wflltpo.typ_tp", OperatorEnum.Equal, typTP);
+                whereValues.Add("wflltpo.typ_tp", OperatorEnum.Equals, typTP);
 
-            whereValues.Add("wflltpo.aktivita", OperatorEnum.Less, new GInt16(900));
+            whereValues.Add("wflltpo.aktivita", OperatorEnum.LessThan, new GInt16(900));
 
             GString lsIxsStrediska;
             if (GWflCommon.IfStrediskoSpisovychUzluSamostatne(Configuration, SessionInfo, out lsIxsStrediska))
@@ -823,7 +823,7 @@ namespace Telvovio.Wfl.Server
                 // a centre id is known.
                 if (!lsIxsStrediska.IsNullOrEmpty)
                 {
-                    whereValues.Add("wflltpo.ixs_tre", OperatorEnum.Equal, lsIxsStrediska);
+                    whereValues.Add("wflltpo.ixs_tre", OperatorEnum.Equals, lsIxsStrediska);
                 }
             }
 
@@ -853,16 +853,16 @@ namespace Telvovio.Wfl.Server
             if (typTP.IsNull)
                 whereValues.Add("wflltpo.typ_tp IN (0,1,2)");
             else
-                whereValues.Add("wflltpo.typ_tp", OperatorEnum.Equal, typTP);
+                whereValues.Add("wflltpo.typ_tp", OperatorEnum.Equals, typTP);
 
-            whereValues.Add("wflltpo.aktivita", OperatorEnum.Less, new GInt16(900));
+            whereValues.Add("wflltpo.aktivita", OperatorEnum.LessThan, new GInt16(900));
 
             GString lsIxsStrediska;
             if (GWflCommon.IfStrediskoSpisovychUzluSamostatne(Configuration, SessionInfo, out lsIxsStrediska))
             {
                 if (!lsIxsStrediska.IsNullOrEmpty)
                 {
-                    whereValues.Add("wflltpo.ixs_tre", OperatorEnum.Equal, lsIxsStrediska);
+                    whereValues.Add("wflltpo.ixs_tre", OperatorEnum.Equals, lsIxsStrediska);
                 }
             }
 

@@ -46,9 +46,9 @@ namespace Telvovio.Wfl.Server {
                     // If both org-unit filters are given, the equality filter wins and the other
                     // is ignored.
                     if (ginszmpOrj != null)
-                        gWhereBuilder.Add("ginszmp.ixs_orj", OperatorEnum.EQUAL, ginszmpOrj);
+                        gWhereBuilder.Add("ginszmp.ixs_orj", OperatorEnum.Equals, ginszmpOrj);
                     else
-                        gWhereBuilder.Add("ginszmp.ixs_orj", OperatorEnum.LESS, ginszmpOrgOrj);
+                        gWhereBuilder.Add("ginszmp.ixs_orj", OperatorEnum.LessThan, ginszmpOrgOrj);
                 }
 
                 string pocetCol = "";

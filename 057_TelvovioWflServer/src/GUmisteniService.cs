@@ -97,8 +97,8 @@ namespace Telvovio.Wfl.Server
 
             string tableAlias = TABLE_PREFIX_DEFAULT;
             return Select(tableAlias)
-                .Where($"{tableAlias}.ixs_su", OperatorEnum.Equal, request.Data.ixs_su)
-                .Where($"{tableAlias}.umisteni", OperatorEnum.Equal, request.Data.umisteni)
+                .Where($"{tableAlias}.ixs_su", OperatorEnum.Equals, request.Data.ixs_su)
+                .Where($"{tableAlias}.umisteni", OperatorEnum.Equals, request.Data.umisteni)
                 .ExecuteRequest<GUmisteniDto>(this, request);
         }
 

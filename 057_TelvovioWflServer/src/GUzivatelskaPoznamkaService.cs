@@ -71,7 +71,7 @@ namespace Telvovio.Wfl.Server
                 new GWhereBuilder
                 {
                     tableAlias + ".ixp = " + ixpCol,
-                    new GWhere(tableAlias + ".ixs", OperatorEnum.Equal, ServerContext.GetSessionInfo().IxsSu)
+                    new GWhere(tableAlias + ".ixs", OperatorEnum.Equals, ServerContext.GetSessionInfo().IxsSu)
                 }.ToString()
             );
         }
@@ -91,8 +91,8 @@ namespace Telvovio.Wfl.Server
             string tableAlias = TABLE_NAME;
 
             return Select(tableAlias)
-                .Where(tableAlias + ".ixp", OperatorEnum.Equal, request.Data.ixp)
-                .Where(tableAlias + ".ixs", OperatorEnum.Equal, ixs)
+                .Where(tableAlias + ".ixp", OperatorEnum.Equals, request.Data.ixp)
+                .Where(tableAlias + ".ixs", OperatorEnum.Equals, ixs)
                 .ExecuteRequest<GUzivatelskaPoznamkaDto>(this, request);
         }
 

@@ -1556,7 +1556,7 @@ namespace Telvovio.Wfl.Server
 				default:
 					// Every database type gets the same treatment: the column and the value are
 					// both lowered before comparing.
-					_whereBuilder.Add($"Lower({_tableName}.{_filterId})", OperatorEnum.Identical, new GString(_value.ToLower()));
+					_whereBuilder.Add($"Lower({_tableName}.{_filterId})", OperatorEnum.Equals, new GString(_value.ToLower()));
 					break;
 			}
 		}
@@ -1752,7 +1752,7 @@ namespace Telvovio.Wfl.Server
 
 			string b = _field + "_txt";
 
-			wbFiltr.Add(_table + "." + _field, OperatorEnum.Equal, _value);
+			wbFiltr.Add(_table + "." + _field, OperatorEnum.Equals, _value);
 
 			FillDataTable(dtbl, "SELECT " + b + (PrizMultikult ? ", " + _field + "_rsx" : "") + " FROM vas." + _table + " " + _table + " WHERE ", wbFiltr);
 

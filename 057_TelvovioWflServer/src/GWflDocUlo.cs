@@ -385,11 +385,11 @@ namespace Telvovio.Wfl.Server
                   // empty lists every active temporary place.
                   if (ixsFunZodp != null && !ixsFunZodp.IsNullOrEmpty)
                   {
-                      whereBuilder.Add(new GWhere("sumi.ixs_fun_zodp", OperatorEnum.Equal, ixsFunZodp));
+                      whereBuilder.Add(new GWhere("sumi.ixs_fun_zodp", OperatorEnum.Equals, ixsFunZodp));
                   }
                   if (ixsSu != null && !ixsSu.IsNullOrEmpty)
                   {
-                      whereBuilder.Add(new GWhere("sumi.ixs_su", OperatorEnum.Equal, ixsSu));
+                      whereBuilder.Add(new GWhere("sumi.ixs_su", OperatorEnum.Equals, ixsSu));
                   }
                   // The builder is filled before the context is reinitialised because it only
                   // builds text and does not touch the database.

@@ -426,20 +426,20 @@ namespace Telvovio.Wfl.Server
 
             GWhereBuilder Where = new GWhereBuilder();
 
-            Where.Add("wflszps.ixs_fun_komu", OperatorEnum.adEqual, SessionInfo.IxsFun);
-            Where.Add("wflszps.zpus_vyriz", OperatorEnum.adEqual, new GInt16(0));
+            Where.Add("wflszps.ixs_fun_komu", OperatorEnum.Equals, SessionInfo.IxsFun);
+            Where.Add("wflszps.zpus_vyriz", OperatorEnum.Equals, new GInt16(0));
             dokKVyrizeni.Value = (int)Database.SQL.SelectCount(SelectEpkPocetDokumentu + Where.WhereQM, Where.WhereValues);
 
             GWhereBuilder Where2 = new GWhereBuilder();
 
-            Where2.Add("wflszps.ixs_fun_komu", OperatorEnum.adEqual, SessionInfo.IxsFun);
-            Where2.Add("wflszps.zpus_vyriz", OperatorEnum.adEqual, new GInt16(2));
+            Where2.Add("wflszps.ixs_fun_komu", OperatorEnum.Equals, SessionInfo.IxsFun);
+            Where2.Add("wflszps.zpus_vyriz", OperatorEnum.Equals, new GInt16(2));
             dokVracene.Value = (int)Database.SQL.SelectCount(SelectEpkPocetDokumentu + Where2.WhereQM, Where2.WhereValues);
 
             // - 05.01.2012 - zde neresit Agendu - od 2.7.2012 se tato nerespektuje
             GWhereBuilder Where3 = new GWhereBuilder();
 
-            Where3.Add("wflhzps.ixs_fun_komu", OperatorEnum.adEqual, SessionInfo.IxsFun);
+            Where3.Add("wflhzps.ixs_fun_komu", OperatorEnum.Equals, SessionInfo.IxsFun);
             dokVyrizene.Value = (int)Database.SQL.SelectCount(SelectEpkHistPocetDokumentu + Where3.WhereQM, Where3.WhereValues);
 
             try
@@ -616,7 +616,7 @@ namespace Telvovio.Wfl.Server
             }
             else
             {
-                Where.Add("wflspid.uzo", OperatorEnum.adEqual, new GString(uzo));
+                Where.Add("wflspid.uzo", OperatorEnum.Equals, new GString(uzo));
             }
             FiltrNaVlastnika(proFunkciNeUzel, ref Where);
             if (ohledNaAgendu)
@@ -646,8 +646,8 @@ namespace Telvovio.Wfl.Server
             DateTime Datum2_bez_Casu = new DateTime(Datum_pred_Termin.Year, Datum_pred_Termin.Month, Datum_pred_Termin.Day, 0, 0, 0);
 
             Where.Add("wflspid.ixp = sslsdcj.ixp_spis AND sslsdcj.priz_akt = 1 ");
-            Where.Add("sslsdcj.dat_vyriz_do", OperatorEnum.adMoreEqual, (IGDbType)new GDateTime(Datum_bez_Casu));
-            Where.Add("sslsdcj.dat_vyriz_do", OperatorEnum.adLess, (IGDbType)new GDateTime(Datum2_bez_Casu));
+            Where.Add("sslsdcj.dat_vyriz_do", OperatorEnum.GreaterThanOrEquals, (IGDbType)new GDateTime(Datum_bez_Casu));
+            Where.Add("sslsdcj.dat_vyriz_do", OperatorEnum.LessThan, (IGDbType)new GDateTime(Datum2_bez_Casu));
             Where.Add("wflspid.priz_spis = 1");
             Where.Add("wflspid.stav_pis = 10");
 
@@ -680,7 +680,7 @@ namespace Telvovio.Wfl.Server
             DateTime Datum_bez_Casu = new DateTime(datum.Year, datum.Month, datum.Day, 0, 0, 0);
 
             Where.Add("wflspid.ixp = sslsdcj.ixp_spis AND sslsdcj.priz_akt = 1 ");
-            Where.Add("sslsdcj.dat_vyriz_do", OperatorEnum.adLess, (IGDbType)new GDateTime(Datum_bez_Casu));
+            Where.Add("sslsdcj.dat_vyriz_do", OperatorEnum.LessThan, (IGDbType)new GDateTime(Datum_bez_Casu));
             Where.Add("wflspid.priz_spis = 1");
             Where.Add("wflspid.stav_pis = 10");
 
@@ -774,7 +774,7 @@ namespace Telvovio.Wfl.Server
 
             Datum_bez_Casu = new DateTime(Datum_bez_Casu.Year, Datum_bez_Casu.Month, Datum_bez_Casu.Day, 23, 59, 59);
 
-            Where.Add("wflspid.dat_pod", OperatorEnum.adLess, (IGDbType)new GDateTime(Datum_bez_Casu));
+            Where.Add("wflspid.dat_pod", OperatorEnum.LessThan, (IGDbType)new GDateTime(Datum_bez_Casu));
             Where.Add("wflspid.priz_spis = 0");
             Where.Add("wflspid.stav_pis = 10");
             Where.Add("wflspid.priz_cj = 0");
@@ -792,8 +792,8 @@ namespace Telvovio.Wfl.Server
 
             Datum_bez_Casu = new DateTime(Datum_bez_Casu.Year, Datum_bez_Casu.Month, Datum_bez_Casu.Day, 23, 59, 59);
 
-            l_oWhere.Add("wflspid.dat_pod", OperatorEnum.adLess, (IGDbType)new GDateTime(Datum_bez_Casu.AddDays(7)));
-            l_oWhere.Add("wflspid.dat_pod", OperatorEnum.adGreater, (IGDbType)new GDateTime(Datum_bez_Casu));
+            l_oWhere.Add("wflspid.dat_pod", OperatorEnum.LessThan, (IGDbType)new GDateTime(Datum_bez_Casu.AddDays(7)));
+            l_oWhere.Add("wflspid.dat_pod", OperatorEnum.GreaterThan, (IGDbType)new GDateTime(Datum_bez_Casu));
             l_oWhere.Add("wflspid.priz_spis = 0");
             l_oWhere.Add("wflspid.stav_pis = 10");
             l_oWhere.Add("wflspid.priz_cj = 0");
@@ -816,7 +816,7 @@ namespace Telvovio.Wfl.Server
 
             DateTime Datum_bez_Casu = new DateTime(datum.Year, datum.Month, datum.Day, 0, 0, 0);
 
-            l_oWhere.Add("wflsdcj.dat_vyriz_do", OperatorEnum.adLess, (IGDbType)new GDateTime(Datum_bez_Casu));
+            l_oWhere.Add("wflsdcj.dat_vyriz_do", OperatorEnum.LessThan, (IGDbType)new GDateTime(Datum_bez_Casu));
             l_oWhere.Add("wflspid.priz_spis = 0");
             l_oWhere.Add("wflspid.stav_pis = 10");
             l_oWhere.Add("wflsdcj.stav_cj = 10");
@@ -836,8 +836,8 @@ namespace Telvovio.Wfl.Server
 
             DateTime Datum_bez_Casu = new DateTime(datum.Year, datum.Month, datum.Day, 0, 0, 0);
 
-            l_oWhere.Add("wflsdcj.dat_vyriz_do", OperatorEnum.adLess, (IGDbType)new GDateTime(Datum_bez_Casu.AddDays(7)));
-            l_oWhere.Add("wflsdcj.dat_vyriz_do", OperatorEnum.adGreater, (IGDbType)new GDateTime(Datum_bez_Casu));
+            l_oWhere.Add("wflsdcj.dat_vyriz_do", OperatorEnum.LessThan, (IGDbType)new GDateTime(Datum_bez_Casu.AddDays(7)));
+            l_oWhere.Add("wflsdcj.dat_vyriz_do", OperatorEnum.GreaterThan, (IGDbType)new GDateTime(Datum_bez_Casu));
             l_oWhere.Add("wflspid.priz_spis = 0");
             l_oWhere.Add("wflspid.stav_pis = 10");
             l_oWhere.Add("wflsdcj.stav_cj = 10");
@@ -873,8 +873,8 @@ namespace Telvovio.Wfl.Server
             Where.Add("wflspid.ixp = wflster.ixp");
 
 
-            Where.Add("wflster.dat_termin", OperatorEnum.adMoreEqual, (IGDbType)new GDateTime(Datum_bez_Casu));
-            Where.Add("wflster.dat_termin", OperatorEnum.adLess, (IGDbType)new GDateTime(Datum2_bez_Casu));
+            Where.Add("wflster.dat_termin", OperatorEnum.GreaterThanOrEquals, (IGDbType)new GDateTime(Datum_bez_Casu));
+            Where.Add("wflster.dat_termin", OperatorEnum.LessThan, (IGDbType)new GDateTime(Datum2_bez_Casu));
             Where.Add("wflspid.priz_spis = 1");
             Where.Add("wflspid.stav_pis = 10");
             FiltrNaVlastnika(proFunkciNeUzel, ref Where);
@@ -904,7 +904,7 @@ namespace Telvovio.Wfl.Server
             DateTime Datum_bez_Casu = new DateTime(datum.Year, datum.Month, datum.Day, 0, 0, 0);
 
             Where.Add("wflspid.ixp = wflster.ixp");
-            Where.Add("wflster.dat_termin", OperatorEnum.adLess, (IGDbType)new GDateTime(Datum_bez_Casu));
+            Where.Add("wflster.dat_termin", OperatorEnum.LessThan, (IGDbType)new GDateTime(Datum_bez_Casu));
             Where.Add("wflspid.priz_spis = 1");
             Where.Add("wflspid.stav_pis = 10");
             FiltrNaVlastnika(proFunkciNeUzel, ref Where);
@@ -930,7 +930,7 @@ namespace Telvovio.Wfl.Server
             DateTime Datum_bez_Casu = new DateTime(datum.Year, datum.Month, datum.Day, 0, 0, 0);
 
             Where.Add("wflspid.ixp = wflster.ixp");
-            Where.Add("wflster.dat_termin", OperatorEnum.adLess, (IGDbType)new GDateTime(Datum_bez_Casu));
+            Where.Add("wflster.dat_termin", OperatorEnum.LessThan, (IGDbType)new GDateTime(Datum_bez_Casu));
             Where.Add("wflspid.priz_spis = 0");
             Where.Add("wflspid.stav_pis = 10");
             FiltrNaVlastnika(proFunkciNeUzel, ref Where);
@@ -955,8 +955,8 @@ namespace Telvovio.Wfl.Server
             DateTime Datum2_bez_Casu = Datum_bez_Casu.AddDays(7);
 
             Where.Add("wflspid.ixp = wflster.ixp");
-            Where.Add("wflster.dat_termin", OperatorEnum.adGreater, (IGDbType)new GDateTime(Datum_bez_Casu));
-            Where.Add("wflster.dat_termin", OperatorEnum.adLess, (IGDbType)new GDateTime(Datum2_bez_Casu));
+            Where.Add("wflster.dat_termin", OperatorEnum.GreaterThan, (IGDbType)new GDateTime(Datum_bez_Casu));
+            Where.Add("wflster.dat_termin", OperatorEnum.LessThan, (IGDbType)new GDateTime(Datum2_bez_Casu));
             Where.Add("wflspid.priz_spis = 0");
             Where.Add("wflspid.stav_pis = 10");
             FiltrNaVlastnika(proFunkciNeUzel, ref Where);
@@ -980,9 +980,9 @@ namespace Telvovio.Wfl.Server
             Where.Add("wflspid.ixp = wflstop.ixp");
             Where.Add("wflspid.stav_dist <> 30");											// != Precteny
             if (proFunkciNeUzel)
-                Where.Add("wflstop.ixs_fun_akt", OperatorEnum.adEqual, SessionInfo.IxsFun);
+                Where.Add("wflstop.ixs_fun_akt", OperatorEnum.Equals, SessionInfo.IxsFun);
             else
-                Where.Add("wflstop.ixs_su_akt", OperatorEnum.adEqual, SessionInfo.IxsSu);
+                Where.Add("wflstop.ixs_su_akt", OperatorEnum.Equals, SessionInfo.IxsSu);
 
             if (ohledNaAgendu)
             {
@@ -1014,9 +1014,9 @@ namespace Telvovio.Wfl.Server
             Where.Add("wflspid.stav_dist <> 30");											// != Precteny
 
             if (proFunkciNeUzel)
-                Where.Add("wflstop.ixs_fun_cil", OperatorEnum.adEqual, SessionInfo.IxsFun);
+                Where.Add("wflstop.ixs_fun_cil", OperatorEnum.Equals, SessionInfo.IxsFun);
             else
-                Where.Add("wflstop.ixs_su_do", OperatorEnum.adEqual, SessionInfo.IxsSu);
+                Where.Add("wflstop.ixs_su_do", OperatorEnum.Equals, SessionInfo.IxsSu);
 
             if (ohledNaAgendu)
             {
@@ -1082,7 +1082,7 @@ namespace Telvovio.Wfl.Server
             Where.Add("wfldprj.lic_mail = wfllmai.lic");
             Where.Add("wfldprj.por_cislo_mail = wfllmai.por_cislo");
             Where.Add("(wfllmai.id_dz is null OR wfllmai.id_dz = '')");
-            Where.Add("wfldprj.start_ixs_su", OperatorEnum.adEqual, SessionInfo.IxsSu);
+            Where.Add("wfldprj.start_ixs_su", OperatorEnum.Equals, SessionInfo.IxsSu);
 
             return Where;
         }
@@ -1112,7 +1112,7 @@ namespace Telvovio.Wfl.Server
             Where.Add("wfldprj.lic_mail = wfllmai.lic");
             Where.Add("wfldprj.por_cislo_mail = wfllmai.por_cislo");
             Where.Add("(wfllmai.stav_dz = 3)");
-            Where.Add("wfldprj.start_ixs_su", OperatorEnum.adEqual, SessionInfo.IxsSu);
+            Where.Add("wfldprj.start_ixs_su", OperatorEnum.Equals, SessionInfo.IxsSu);
 
             return Where;
         }
@@ -1144,11 +1144,11 @@ namespace Telvovio.Wfl.Server
         {
             if (proFunkciNeUzel)
             {
-                l_oWhere.Add("wflspid.ixs_fun_akt", OperatorEnum.adEqual, SessionInfo.IxsFun);
+                l_oWhere.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, SessionInfo.IxsFun);
             }
             else
             {
-                l_oWhere.Add("wflspid.ixs_su_akt", OperatorEnum.adEqual, SessionInfo.IxsSu);
+                l_oWhere.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, SessionInfo.IxsSu);
             }
         }
 
@@ -1156,11 +1156,11 @@ namespace Telvovio.Wfl.Server
         {
             if (proFunkciNeUzel)
             {
-                l_oWhere.Add("wfldprj.start_ixs_fun", OperatorEnum.adEqual, SessionInfo.IxsFun);
+                l_oWhere.Add("wfldprj.start_ixs_fun", OperatorEnum.Equals, SessionInfo.IxsFun);
             }
             else
             {
-                l_oWhere.Add("wfldprj.start_ixs_su", OperatorEnum.adEqual, SessionInfo.IxsSu);
+                l_oWhere.Add("wfldprj.start_ixs_su", OperatorEnum.Equals, SessionInfo.IxsSu);
             }
 
         }

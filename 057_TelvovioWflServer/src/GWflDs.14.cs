@@ -676,7 +676,7 @@ namespace Telvovio.Wfl.Server {
       // The message is selected by id_dz and joined to its file and to the recipient unit through
       // ixs_esu.
       GWhereBuilder wb = new GWhereBuilder();
-      wb.Add(aliasWfllmai + ".id_dz", OperatorEnum.Equal, _IdDZ);
+      wb.Add(aliasWfllmai + ".id_dz", OperatorEnum.Equals, _IdDZ);
       wb.Add(aliasWfldprj + ".por_cislo_mail = " + aliasWfllmai + ".por_cislo ");
       wb.Add(aliasWfldprj + ".lic_mail = " + aliasWfllmai + ".lic ");
       wb.Add(aliasGinsesu + ".ixs_esu = " + aliasWfldprj + ".ixs_esu ");

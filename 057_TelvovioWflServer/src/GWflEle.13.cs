@@ -46,15 +46,15 @@ namespace Telvovio.Wfl.Server
                 // join.
                 GWhereBuilder where = VytvorWhereSeznamuNavazanychDokumentu(filters);
                 where.Add("wflvixb.ixb_elp=wflsixb.ixb");
-                where.Add("wflvixb.ixb_orig", OperatorEnum.Equal, ixbOrig);
-                where.Add("wflvixb.aktivita", OperatorEnum.Equal, new GInt16(100));
+                where.Add("wflvixb.ixb_orig", OperatorEnum.Equals, ixbOrig);
+                where.Add("wflvixb.aktivita", OperatorEnum.Equals, new GInt16(100));
                 // With no storage given, only links to the newest storage of the original (the
                 // highest ixs_ulo in wflsixb) are listed; otherwise only links to the given
                 // storage.
                 if (ixsUloOrig.IsNullOrEmpty)
                     where.Add("(wflvixb.ixs_ulo_orig = (SELECT Max(wflsixb1.ixs_ulo) FROM vas.wflsixb wflsixb1 WHERE wflsixb1.ixb = wflvixb.ixb_orig ) ) ");
                 else
-                    where.Add("wflvixb.ixs_ulo_orig", OperatorEnum.Equal, ixsUloOrig);
+                    where.Add("wflvixb.ixs_ulo_orig", OperatorEnum.Equals, ixsUloOrig);
 
 
                 // Rows come ordered by change date, oldest first.

@@ -562,7 +562,7 @@ namespace Telvovio.Wfl.Server
                      .Add($"{table}.soubor")
                      .Add($"{table}.aktivita")
                      .From($"vas.{table} {table}")
-                     .Where("ixb", OperatorEnum.Equal, _ixb);
+                     .Where("ixb", OperatorEnum.Equals, _ixb);
             // vzestupne true sorts versions oldest first (ASC), false newest first.
             sqlBuilder.OrderBy(string.Format("ser_cislo {0}", (vzestupne ? "ASC" : "DESC")));
 

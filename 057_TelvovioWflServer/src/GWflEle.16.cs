@@ -137,8 +137,8 @@ namespace Telvovio.Wfl.Server
 
             GServiceListRequest<Wfl.Interface.FilterWflvsou> req = new GServiceListRequest<Wfl.Interface.FilterWflvsou>(
                 new List<GFilter<Wfl.Interface.FilterWflvsou>>() {
-                        new GFilter<Wfl.Interface.FilterWflvsou>(Wfl.Interface.FilterWflvsou.ixs_ulo,  OperatorEnum.Equal, _ixsUlo ),
-                        new GFilter<Wfl.Interface.FilterWflvsou>(Wfl.Interface.FilterWflvsou.soubor_hash512,  OperatorEnum.Equal, _soubor_hash512 )
+                        new GFilter<Wfl.Interface.FilterWflvsou>(Wfl.Interface.FilterWflvsou.ixs_ulo,  OperatorEnum.Equals, _ixsUlo ),
+                        new GFilter<Wfl.Interface.FilterWflvsou>(Wfl.Interface.FilterWflvsou.soubor_hash512,  OperatorEnum.Equals, _soubor_hash512 )
                 }.ToArray()
             );
 
@@ -155,8 +155,8 @@ namespace Telvovio.Wfl.Server
 
             GServiceListRequest<Wfl.Interface.FilterWflvsou> req = new GServiceListRequest<Wfl.Interface.FilterWflvsou>(
                 new List<GFilter<Wfl.Interface.FilterWflvsou>>() {
-                        new GFilter<Wfl.Interface.FilterWflvsou>(Wfl.Interface.FilterWflvsou.ixs_ulo,  OperatorEnum.Equal, _ixsUlo ),
-                        new GFilter<Wfl.Interface.FilterWflvsou>(Wfl.Interface.FilterWflvsou.soubor_hash512_2,  OperatorEnum.Equal, _soubor_hash512 )
+                        new GFilter<Wfl.Interface.FilterWflvsou>(Wfl.Interface.FilterWflvsou.ixs_ulo,  OperatorEnum.Equals, _ixsUlo ),
+                        new GFilter<Wfl.Interface.FilterWflvsou>(Wfl.Interface.FilterWflvsou.soubor_hash512_2,  OperatorEnum.Equals, _soubor_hash512 )
                 }.ToArray()
             );
             var fileVazby = dao.ListWflvsou(req, false).Data;
@@ -172,12 +172,12 @@ namespace Telvovio.Wfl.Server
             GWflssouService dao = CreateServer<GWflssouService>();
             List<GFilter<Wfl.Interface.FilterWflssou>> filters = new List<GFilter<Wfl.Interface.FilterWflssou>>();
 
-            filters.Add(new GFilter<Wfl.Interface.FilterWflssou>(Wfl.Interface.FilterWflssou.ixs_ulo, OperatorEnum.Equal, _ixsUlo));
+            filters.Add(new GFilter<Wfl.Interface.FilterWflssou>(Wfl.Interface.FilterWflssou.ixs_ulo, OperatorEnum.Equals, _ixsUlo));
             // A null hash drops the hash filter, so the lookup then succeeds only when the
             // container holds exactly one file.
             if (!_soubor_hash512.IsNull)
             {
-                filters.Add(new GFilter<Wfl.Interface.FilterWflssou>(Wfl.Interface.FilterWflssou.soubor_hash512, OperatorEnum.Equal, _soubor_hash512));
+                filters.Add(new GFilter<Wfl.Interface.FilterWflssou>(Wfl.Interface.FilterWflssou.soubor_hash512, OperatorEnum.Equals, _soubor_hash512));
             }
 
             GServiceListRequest<Wfl.Interface.FilterWflssou> req = new GServiceListRequest<Wfl.Interface.FilterWflssou>(
@@ -206,10 +206,10 @@ namespace Telvovio.Wfl.Server
             GWflssouService dao = CreateServer<GWflssouService>();
             List<GFilter<Wfl.Interface.FilterWflssou>> filters = new List<GFilter<Wfl.Interface.FilterWflssou>>();
 
-            filters.Add(new GFilter<Wfl.Interface.FilterWflssou>(Wfl.Interface.FilterWflssou.ixs_ulo, OperatorEnum.Equal, _ixsUlo));
+            filters.Add(new GFilter<Wfl.Interface.FilterWflssou>(Wfl.Interface.FilterWflssou.ixs_ulo, OperatorEnum.Equals, _ixsUlo));
             if (soubor_hash512 != null && soubor_hash512 != "")
             {
-                filters.Add(new GFilter<Wfl.Interface.FilterWflssou>(Wfl.Interface.FilterWflssou.soubor_hash512, OperatorEnum.Equal, (GString)soubor_hash512));
+                filters.Add(new GFilter<Wfl.Interface.FilterWflssou>(Wfl.Interface.FilterWflssou.soubor_hash512, OperatorEnum.Equals, (GString)soubor_hash512));
             }
 
             GServiceListRequest<Wfl.Interface.FilterWflssou> req = new GServiceListRequest<Wfl.Interface.FilterWflssou>(
@@ -307,10 +307,10 @@ namespace Telvovio.Wfl.Server
 
             GWflhsopService dao = CreateServer<GWflhsopService>();
             List<GFilter<Wfl.Interface.FilterWflhsop>> filters = new List<GFilter<Wfl.Interface.FilterWflhsop>>();
-            filters.Add(new GFilter<Wfl.Interface.FilterWflhsop>(Wfl.Interface.FilterWflhsop.ixs_ulo, OperatorEnum.Equal, _ixsUlo));
+            filters.Add(new GFilter<Wfl.Interface.FilterWflhsop>(Wfl.Interface.FilterWflhsop.ixs_ulo, OperatorEnum.Equals, _ixsUlo));
             // The signature rows are keyed by file hash through the ixs_jedn column, so a file's
             // signatures are found by its hash within the container, not by its name.
-            filters.Add(new GFilter<Wfl.Interface.FilterWflhsop>(Wfl.Interface.FilterWflhsop.ixs_jedn, OperatorEnum.Equal, _souborHash512));
+            filters.Add(new GFilter<Wfl.Interface.FilterWflhsop>(Wfl.Interface.FilterWflhsop.ixs_jedn, OperatorEnum.Equals, _souborHash512));
 
             GServiceListResponse<Telvovio.Wfl.Interface.GWflhsopDto> responseData = dao.ListWflhsop(new GServiceListRequest<Wfl.Interface.FilterWflhsop>(
                 filters.ToArray()

@@ -681,7 +681,7 @@ namespace Telvovio.Wfl.Server
                     var rowXb = new GWflEle().DetailEDokumentu3(ixb, verze);
                     if (rowXb != null && rowXb.PRONOM_ID != null && !rowXb.PRONOM_ID.IsNull)
                     {
-                        dtMime = oGinsfsp.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PRONOM_ID, OperatorEnum.Equal, rowXb.PRONOM_ID));
+                        dtMime = oGinsfsp.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PRONOM_ID, OperatorEnum.Equals, rowXb.PRONOM_ID));
                         if (dtMime != null)
                         {
                             foreach (GGinsfspDataSet.GinsfspRow r in dtMime)
@@ -716,7 +716,7 @@ namespace Telvovio.Wfl.Server
                 }
 
                 dtMime = oGinsfsp.SeznamFormatu(
-                    new GFilter<ColGinsfsp>(ColGinsfsp.KOPIE2, OperatorEnum.Equal, new GString(ext.TrimStart(new char[] { '.' }).ToLower())));
+                    new GFilter<ColGinsfsp>(ColGinsfsp.KOPIE2, OperatorEnum.Equals, new GString(ext.TrimStart(new char[] { '.' }).ToLower())));
 
                 // A KOPIE2 or PUID match is used only when exactly one format row is found, so
                 // ambiguous matches fall through to the next step.
@@ -731,7 +731,7 @@ namespace Telvovio.Wfl.Server
                 if (!string.IsNullOrEmpty(puid))
                 {
                     dtMime = oGinsfsp.SeznamFormatu(
-                        new GFilter<ColGinsfsp>(ColGinsfsp.PUID, OperatorEnum.Equal, new GString(puid.ToLower())));
+                        new GFilter<ColGinsfsp>(ColGinsfsp.PUID, OperatorEnum.Equals, new GString(puid.ToLower())));
                     if (dtMime != null && dtMime.Rows.Count == 1 && !dtMime.Rows[0].mimetype.IsNullOrEmpty)
                         return CheckMimeTypeForMulti(dtMime.Rows[0].mimetype);
                 }

@@ -287,7 +287,7 @@ namespace Telvovio.Wfl.Server
 					// and with the dot removed. For example, "A.PDF" becomes "pdf". An ID is taken
 					// only when exactly one format row matches; no match or several matches leave
 					// it Null.
-					var ggsfsp = new GGinsfsp().SeznamFormatu(newTransaction, new GFilter<ColGinsfsp>(ColGinsfsp.koncovky, OperatorEnum.Equal, new GString(System.IO.Path.GetExtension(fileName).TrimStart(new char[] { '.' }).ToLower())));
+					var ggsfsp = new GGinsfsp().SeznamFormatu(newTransaction, new GFilter<ColGinsfsp>(ColGinsfsp.koncovky, OperatorEnum.Equals, new GString(System.IO.Path.GetExtension(fileName).TrimStart(new char[] { '.' }).ToLower())));
 					
 					if (ggsfsp.Rows.Count == 1)
 						pronomId = ggsfsp.Rows[0].pronom_id;
@@ -296,7 +296,7 @@ namespace Telvovio.Wfl.Server
 				{
 					wflLog.Log("PUID: " + puid);
 
-					var ggsfsp = new GGinsfsp().SeznamFormatu(newTransaction, new GFilter<ColGinsfsp>(ColGinsfsp.puid, OperatorEnum.Equal, puid));
+					var ggsfsp = new GGinsfsp().SeznamFormatu(newTransaction, new GFilter<ColGinsfsp>(ColGinsfsp.puid, OperatorEnum.Equals, puid));
 
 					if (ggsfsp.Rows.Count == 1)
 						pronomId = ggsfsp.Rows[0].pronom_id;
@@ -694,7 +694,7 @@ namespace Telvovio.Wfl.Server
 			{
 				if (!OdpovidaPriponaPronomId(System.IO.Path.GetExtension(fileName), pronomId, false))
 				{
-                    var ggsfsp = new GGinsfsp().SeznamFormatu(false, new GFilter<ColGinsfsp>(ColGinsfsp.puid, OperatorEnum.Equal, puid));
+                    var ggsfsp = new GGinsfsp().SeznamFormatu(false, new GFilter<ColGinsfsp>(ColGinsfsp.puid, OperatorEnum.Equals, puid));
 					string koncovky = "";
 					if (ggsfsp != null && ggsfsp.Rows.Count > 0)
 					{
@@ -735,8 +735,8 @@ namespace Telvovio.Wfl.Server
             // ale tady je třeba mít správně uvedenou verzi z důvodu dalšího ověřovaní a zpracování.
             GInt16 pId = GInt16.Null;
             List < GFilter < ColGinsfsp >> ggsfspFilter = new List<GFilter<ColGinsfsp>>();
-            ggsfspFilter.Add(new GFilter<ColGinsfsp>(ColGinsfsp.pdfver, OperatorEnum.Equal, new GString(pdfVersion)));
-            ggsfspFilter.Add(new GFilter<ColGinsfsp>(ColGinsfsp.mime_type, OperatorEnum.Equal, new GString("application/pdf")));
+            ggsfspFilter.Add(new GFilter<ColGinsfsp>(ColGinsfsp.pdfver, OperatorEnum.Equals, new GString(pdfVersion)));
+            ggsfspFilter.Add(new GFilter<ColGinsfsp>(ColGinsfsp.mime_type, OperatorEnum.Equals, new GString("application/pdf")));
 
             var ggsfsp = new GGinsfsp().SeznamFormatu(newTransaction, ggsfspFilter.ToArray());
 

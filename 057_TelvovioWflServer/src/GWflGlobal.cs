@@ -552,8 +552,8 @@ namespace Telvovio.Wfl.Server
                 .Add("ssltden.priz_den_cj")
                 .From("vas.ssltden ssltden")
                 .Where(VytvorWhere<SsltdenFilter>(
-                   new General.GFilter<SsltdenFilter>(SsltdenFilter.log_por_cislo,General.OperatorEnum.EQUAL,logPorCislo),
-                    new General.GFilter<SsltdenFilter>(SsltdenFilter.priz_den_cj,General.OperatorEnum.IN, General.GString.Parse(denikyDokumentu ? "1,2" : "0,2,3") )
+                   new General.GFilter<SsltdenFilter>(SsltdenFilter.log_por_cislo,General.OperatorEnum.Equals,logPorCislo),
+                    new General.GFilter<SsltdenFilter>(SsltdenFilter.priz_den_cj,General.OperatorEnum.In, General.GString.Parse(denikyDokumentu ? "1,2" : "0,2,3") )
                 )
                 );
 

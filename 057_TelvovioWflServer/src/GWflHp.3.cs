@@ -561,7 +561,7 @@ public partial class GWflHp : GWflServerBase, IGWflHp
                 throw new GArgumentNullException(23100427); // Paramtr "porCislo" nemůže mít hodnotu NULL.
             }
 
-            GServiceListRequest<FilterWflvshp> rq1 = new GServiceListRequest<FilterWflvshp>(new GFilter<FilterWflvshp>(FilterWflvshp.ixp, OperatorEnum.EQ, _ixp), new GFilter<FilterWflvshp>(FilterWflvshp.lic, OperatorEnum.EQ, _lic), new GFilter<FilterWflvshp>(FilterWflvshp.por_cislo, OperatorEnum.EQ, _porCislo));
+            GServiceListRequest<FilterWflvshp> rq1 = new GServiceListRequest<FilterWflvshp>(new GFilter<FilterWflvshp>(FilterWflvshp.ixp, OperatorEnum.Equals, _ixp), new GFilter<FilterWflvshp>(FilterWflvshp.lic, OperatorEnum.Equals, _lic), new GFilter<FilterWflvshp>(FilterWflvshp.por_cislo, OperatorEnum.Equals, _porCislo));
 
             GWflvshpDto[] gws = this.ListWflvshp(rq1,false).Data.ToArray();
             bool jeDZ = false;

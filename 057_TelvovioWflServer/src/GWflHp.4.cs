@@ -330,7 +330,7 @@ namespace Telvovio.Wfl.Server
                                 try
                                 {
                                     GGinsorj ggo = new GGinsorj();
-                                    SeznamOrjDataSet lSeznamOrjDataSet = ggo.SeznamOrj(new GFilter<FilGinsorj>[] { new GFilter<FilGinsorj>(FilGinsorj.IXS_ORJ, OperatorEnum.Equal, l_DetailFunkceRow.ixs_orj) });
+                                    SeznamOrjDataSet lSeznamOrjDataSet = ggo.SeznamOrj(new GFilter<FilGinsorj>[] { new GFilter<FilGinsorj>(FilGinsorj.IXS_ORJ, OperatorEnum.Equals, l_DetailFunkceRow.ixs_orj) });
 
                                     // Only the first matching organisational unit is used for the
                                     // sender person name.
@@ -459,7 +459,7 @@ namespace Telvovio.Wfl.Server
 
                     // The sender is the internal subject whose id equals the session's IxsIsu. It
                     // is looked up the same way as an external subject.
-                    GFilter<ColGinsesu> filterActualDatabase = new GFilter<ColGinsesu>(ColGinsesu.IXS_ESU, OperatorEnum.Equal, SessionInfo.IxsIsu);
+                    GFilter<ColGinsesu> filterActualDatabase = new GFilter<ColGinsesu>(ColGinsesu.IXS_ESU, OperatorEnum.Equals, SessionInfo.IxsIsu);
                     ext_criteria.Add(filterActualDatabase);
 
                     // This result is discarded. The array actually passed to the search is built
@@ -585,7 +585,7 @@ namespace Telvovio.Wfl.Server
                     GInt16 _l_typEsu = new GInt16();
 
                     ext_criteria = new List<GFilter<ColGinsesu>>(5);
-                    GFilter<ColGinsesu> filterExtSubjekt = new GFilter<ColGinsesu>(ColGinsesu.IXS_ESU, OperatorEnum.Equal, lDetailZasilkyRow.ixs_esu);
+                    GFilter<ColGinsesu> filterExtSubjekt = new GFilter<ColGinsesu>(ColGinsesu.IXS_ESU, OperatorEnum.Equals, lDetailZasilkyRow.ixs_esu);
                     ext_criteria.Add(filterExtSubjekt);
                     tab = lGDetGinsesu.SeznamExternichSubjektu(
                         bKompletni: true,

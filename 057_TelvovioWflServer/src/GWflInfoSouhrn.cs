@@ -59,11 +59,11 @@ namespace Telvovio.Wfl.Server
 
 			if (vlastnikFun)
 			{
-				where.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, SessionInfo.IxsFun);
+				where.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, SessionInfo.IxsFun);
 			}
 			else
 			{
-				where.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, SessionInfo.IxsSu);
+				where.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, SessionInfo.IxsSu);
 			}
 
 			if (stav == StavDokumentuPocty.Rozepsany)
@@ -300,11 +300,11 @@ namespace Telvovio.Wfl.Server
 		{
 			GWhereBuilder where = new GWhereBuilder();
 
-			where.Add("wflstop.ixs_su_do", OperatorEnum.Equal, SessionInfo.IxsSu);
+			where.Add("wflstop.ixs_su_do", OperatorEnum.Equals, SessionInfo.IxsSu);
             where.Add("wflspid.ixp = wflstop.ixp");
             where.Add("wflspid.stav_dist IN (10,20)");
 			where.Add("wflspid.priz_spis IN (0,1)");
-			where.Add("wflspid.s_uloz", OperatorEnum.Equal, new GInt16(0));
+			where.Add("wflspid.s_uloz", OperatorEnum.Equals, new GInt16(0));
 			string sqlCommand = "SELECT Count(*) FROM vas.wflspid wflspid, vas.wflstop wflstop WHERE " + where.Where;
 
 			return Database.SQL.SelectCount(sqlCommand);
@@ -350,12 +350,12 @@ namespace Telvovio.Wfl.Server
 		{
 			GWhereBuilder where = new GWhereBuilder();
 
-			where.Add("ixs_su", OperatorEnum.Equal, SessionInfo.IxsSu);
+			where.Add("ixs_su", OperatorEnum.Equals, SessionInfo.IxsSu);
             where.Add("wflsinb.stav_inb IN (0,10,20,30) ");
-			where.Add("epod_s_odp", OperatorEnum.Equal, new GInt16(0));
-			where.Add("aktivita", OperatorEnum.Equal, new GInt16(100));
-			where.Add("priz_automat", OperatorEnum.Equal, new GInt16(0));
-			where.Add("priz_rozl", OperatorEnum.NotEqual, new GInt16(4));
+			where.Add("epod_s_odp", OperatorEnum.Equals, new GInt16(0));
+			where.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
+			where.Add("priz_automat", OperatorEnum.Equals, new GInt16(0));
+			where.Add("priz_rozl", OperatorEnum.Different, new GInt16(4));
 			string sqlCommand = "SELECT Count(*) FROM vas.wflsinb wflsinb WHERE " + where.Where;
 
 			return Database.SQL.SelectCount(sqlCommand);
@@ -401,10 +401,10 @@ namespace Telvovio.Wfl.Server
 		{
 			GWhereBuilder where = new GWhereBuilder();
 
-			where.Add("wflstop.ixs_su_do", OperatorEnum.Equal, SessionInfo.IxsSu);
+			where.Add("wflstop.ixs_su_do", OperatorEnum.Equals, SessionInfo.IxsSu);
             where.Add("wflspid.ixp = wflstop.ixp");
-            where.Add("wflspid.stav_dist", OperatorEnum.NotEqual, new GInt16(30));
-			where.Add("wflspid.s_uloz", OperatorEnum.Equal, new GInt16(0));
+            where.Add("wflspid.stav_dist", OperatorEnum.Different, new GInt16(30));
+			where.Add("wflspid.s_uloz", OperatorEnum.Equals, new GInt16(0));
 			string sqlCommand = "SELECT Count(*) FROM vas.wflspid wflspid, vas.wflstop wflstop WHERE " + where.Where;
 
 			return Database.SQL.SelectCount(sqlCommand);
@@ -438,10 +438,10 @@ namespace Telvovio.Wfl.Server
         {
             GWhereBuilder where = new GWhereBuilder();
 
-            where.Add("wflstop.ixs_su_do", OperatorEnum.Equal, SessionInfo.IxsSu);
+            where.Add("wflstop.ixs_su_do", OperatorEnum.Equals, SessionInfo.IxsSu);
             where.Add("wflspid.ixp = wflstop.ixp");
-            where.Add("wflspid.stav_dist", OperatorEnum.NotEqual, new GInt16(30));
-            where.Add("wflspid.s_uloz", OperatorEnum.Equal, new GInt16(0));
+            where.Add("wflspid.stav_dist", OperatorEnum.Different, new GInt16(30));
+            where.Add("wflspid.s_uloz", OperatorEnum.Equals, new GInt16(0));
 			string sqlCommand = "SELECT Count(*) FROM vas.wflspid wflspid, vas.wflstop wflstop WHERE " + where.Where;
 
             return Database.SQL.SelectCount(sqlCommand);
@@ -476,10 +476,10 @@ namespace Telvovio.Wfl.Server
         {
             GWhereBuilder where = new GWhereBuilder();
 
-            where.Add("wflstop.ixs_su_do", OperatorEnum.Equal, SessionInfo.IxsSu);
+            where.Add("wflstop.ixs_su_do", OperatorEnum.Equals, SessionInfo.IxsSu);
             where.Add("wflspid.ixp = wflstop.ixp");
-            where.Add("wflspid.stav_dist", OperatorEnum.NotEqual, new GInt16(30));
-            where.Add("wflspid.s_uloz", OperatorEnum.Equal, new GInt16(0));
+            where.Add("wflspid.stav_dist", OperatorEnum.Different, new GInt16(30));
+            where.Add("wflspid.s_uloz", OperatorEnum.Equals, new GInt16(0));
             string sqlCommand = "SELECT Count(*) FROM vas.wflspid wflspid, vas.wflstop wflstop WHERE " + where.Where;
 
             return Database.SQL.SelectCount(sqlCommand);
@@ -532,7 +532,7 @@ namespace Telvovio.Wfl.Server
 			}
 
 			GWhereBuilder whereGinstre = new GWhereBuilder();
-			whereGinstre.Add("b.ixs_su", OperatorEnum.Equal, SessionInfo.IxsSu);
+			whereGinstre.Add("b.ixs_su", OperatorEnum.Equals, SessionInfo.IxsSu);
             whereGinstre.Add("b.ixs_tre = a.ixs_tre");
 			ResultSQL = "SELECT a.ixs_isu FROM vas.ginstre a, vas.ginspod b WHERE " + whereGinstre.Where;
 			if (!Database.SQL.SelectImmediate(ResultSQL, ixs_esu) || ixs_esu.IsNullOrEmpty)
@@ -541,17 +541,17 @@ namespace Telvovio.Wfl.Server
 			}
 
 			GWhereBuilder where = new GWhereBuilder();
-            where.Add("wfldprj.ixs_esu", OperatorEnum.Equal, ixs_esu);
-            where.Add("wfldprj.s_orig", OperatorEnum.Equal, new GInt16(1));
-            where.Add("wfldprj.s_dor", OperatorEnum.Equal, new GInt16(20));
+            where.Add("wfldprj.ixs_esu", OperatorEnum.Equals, ixs_esu);
+            where.Add("wfldprj.s_orig", OperatorEnum.Equals, new GInt16(1));
+            where.Add("wfldprj.s_dor", OperatorEnum.Equals, new GInt16(20));
             where.Add("wfldprj.ixp = wflspid.ixp");
 
 			GWhereBuilder where2 = new GWhereBuilder();
-            where2.Add("wfldprj.ixs_esu", OperatorEnum.Equal, ixs_esu);
-            where2.Add("wfldprj.s_orig", OperatorEnum.Equal, new GInt16(1));
-            where2.Add("wfldprj.s_dor", OperatorEnum.Equal, new GInt16(30));
+            where2.Add("wfldprj.ixs_esu", OperatorEnum.Equals, ixs_esu);
+            where2.Add("wfldprj.s_orig", OperatorEnum.Equals, new GInt16(1));
+            where2.Add("wfldprj.s_dor", OperatorEnum.Equals, new GInt16(30));
             where2.Add("wfldprj.ixp = wflspid.ixp");
-            where2.Add("wfldprj.priz_obal", OperatorEnum.Equal, new GInt16(20));
+            where2.Add("wfldprj.priz_obal", OperatorEnum.Equals, new GInt16(20));
             where2.Add(NormalizujSelectDleDB("wfldprj.sxs_obal in (SELECT (a.ixp) || (a.lic) || vas.fn_int_to_string(a.por_cislo) FROM vas.wfldprj a WHERE a.ixs_esu = '") + ixs_esu.ToString().Replace("'", "''") + "' AND a.s_orig = 1 AND (a.s_dor = 20 or ( a.s_dor = 30 AND  (SELECT Count(*) FROM vas.wfldprj b WHERE b.sxs_obal = wfldprj.sxs_obal AND b.priz_obal = 20 AND b.s_dor = 20 ) > 0))) ");
 			string sqlCommand = "SELECT Count(*) FROM vas.wfldprj wfldprj, vas.wflspid wflspid WHERE " + where.Where + " UNION SELECT Count(*) FROM vas.wfldprj wfldprj, vas.wflspid wflspid WHERE " + where2.Where;
 			return Database.SQL.SelectCount(sqlCommand);

@@ -125,7 +125,7 @@ namespace Telvovio.Wfl.Server
                 // activity values are listed.
                 if (typ_ssu != GInt16.Null)
                 {
-                    where.Add("typ_ssu", OperatorEnum.Equal, typ_ssu);
+                    where.Add("typ_ssu", OperatorEnum.Equals, typ_ssu);
                 }
                 if (aktivita != null && aktivita.Length != 0)
                 {
@@ -263,9 +263,9 @@ namespace Telvovio.Wfl.Server
                              "FROM vas.ginsssu ginsssu RIGHT JOIN vas.ginvssu ginvssu" +
                              " ON ginvssu.ixs_ssu = ginsssu.ixs_ssu";
                 GWhereBuilder where = new GWhereBuilder();
-                where.Add("ginvssu.ixs", OperatorEnum.Equal, SessionInfo.IxsFun);
-                where.Add("ginsssu.aktivita", OperatorEnum.Equal, new GInt16(100));
-                where.Add("ginvssu.aktivita", OperatorEnum.Equal, new GInt16(100));
+                where.Add("ginvssu.ixs", OperatorEnum.Equals, SessionInfo.IxsFun);
+                where.Add("ginsssu.aktivita", OperatorEnum.Equals, new GInt16(100));
+                where.Add("ginvssu.aktivita", OperatorEnum.Equals, new GInt16(100));
                 FillDataTable(theDT, sql, where);
                 return theDT;
             }

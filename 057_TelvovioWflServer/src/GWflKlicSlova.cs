@@ -41,7 +41,7 @@ namespace Telvovio.Wfl.Server {
             // Counts only links whose catalogue keyword is active (100); links to deactivated
             // keywords are excluded.
             oWhere.Add("wflkixp.aktivita = 100");
-            oWhere.Add("wfliixp.ixp", OperatorEnum.Equal, ixp);
+            oWhere.Add("wfliixp.ixp", OperatorEnum.Equals, ixp);
 
             GInt32 oCount = new GInt32();
             string sSelectCount = "SELECT count(wfliixp.ixp) FROM vas.wfliixp wfliixp, vas.wflkixp wflkixp WHERE ";
@@ -277,7 +277,7 @@ namespace Telvovio.Wfl.Server {
             GGroupResult vysledekOdstraneni = null;
             // Reads the current links without reinitialising, so it shares the caller's connection
             // and transaction.
-            SeznamKlSlovDataSet DataSynchronu = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.IXP, OperatorEnum.Equal, ixp));
+            SeznamKlSlovDataSet DataSynchronu = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.IXP, OperatorEnum.Equals, ixp));
             //Odstranění nadbytečné vazby
             vysledekOdstraneni = OdstranVazbuKlicovychSlovNaDokument(ixp, false, KlicovaSlovaKOdstraneni(DataSynchronu.SeznamKlSlov, klicovaSlova));
             //Přidání nové vazby
@@ -516,7 +516,7 @@ namespace Telvovio.Wfl.Server {
             // With no explicit AKTIVITA filter only active keywords (aktivita 100) are listed; a
             // caller wanting deactivated ones must pass an AKTIVITA filter.
             if(!filters.Contains(FilKlicSlov.AKTIVITA))
-                oWhere.Add("wflkixp.aktivita", OperatorEnum.Equal, new GInt16(100));
+                oWhere.Add("wflkixp.aktivita", OperatorEnum.Equals, new GInt16(100));
             
             SeznamKlSlovDataSet dataSet = new SeznamKlSlovDataSet();
 
@@ -848,7 +848,7 @@ namespace Telvovio.Wfl.Server {
             if (jeSpis) {
                 // Only active keyword links are counted, because SeznamKlicovychSlov filters on
                 // aktivita 100 by default.
-                pocetExistujicichKSPi = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.IXP, OperatorEnum.Equal, ixp)).SeznamKlSlov.Rows.Count;
+                pocetExistujicichKSPi = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.IXP, OperatorEnum.Equals, ixp)).SeznamKlSlov.Rows.Count;
             }
 
             GGroupResult chybnaKlicovaSlova = new GGroupResult();
@@ -1069,7 +1069,7 @@ namespace Telvovio.Wfl.Server {
                     if (zp_nemut_jine_spr_ks_funkrem == 1 && (GDetWflspid.IsSpis(ixp) == 1)) { //ověř pokud funkci může mazat, jen pokud je spis pisemnost
                         muze = false;
 
-                        var filter = new GFilter<FilKlicSlov>(FilKlicSlov.IXP, OperatorEnum.Equal, new GString(ixp));
+                        var filter = new GFilter<FilKlicSlov>(FilKlicSlov.IXP, OperatorEnum.Equals, new GString(ixp));
                         var dataClSlova = SeznamKlicovychSlov(false, filter);
                         GString Login = GString.Null;
 
@@ -1260,7 +1260,7 @@ namespace Telvovio.Wfl.Server {
             GGroupResult neplatnaSlovaPridana = null;
             GGroupResult nedodrzeneOdstraneni = null;
             try {
-                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.TYP_AGENDY, OperatorEnum.Equal, typAg));
+                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.TYP_AGENDY, OperatorEnum.Equals, typAg));
                 //Přidání vazeb klíčových slov
                 neplatnaSlovaPridana = PridejVazbuKlicovychSlovNaAgendu(typAg, false, klicovaSlova);
                 //Odstranění vazeb klíčových slov
@@ -1296,7 +1296,7 @@ namespace Telvovio.Wfl.Server {
             GGroupResult neplatnaSlovaPridana = null;
             GGroupResult nedodrzeneOdstraneni = null;
             try {
-                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.TYP_AGENDY, OperatorEnum.Equal, typAg));
+                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.TYP_AGENDY, OperatorEnum.Equals, typAg));
                 // Only changed or new rows are passed on for adding; removals are computed from
                 // the same stored snapshot.
                 GString[] pridat = KlicovaSlovaKPridani(zDatabaze.SeznamKlSlov, klicovaSlova);
@@ -1345,7 +1345,7 @@ namespace Telvovio.Wfl.Server {
             GGroupResult neplatnaSlovaPridana = null;
             GGroupResult nedodrzeneOdstraneni = null;
             try {
-                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.IXS_SU, OperatorEnum.Equal, ixsSu));
+                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.IXS_SU, OperatorEnum.Equals, ixsSu));
                 //Přidání vazeb klíčových slov
                 neplatnaSlovaPridana = PridejVazbuKlicovychSlovNaUzel(ixsSu, false, klicovaSlova);
                 //Odstranění vazeb klíčových slov

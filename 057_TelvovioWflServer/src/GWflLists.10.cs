@@ -81,12 +81,12 @@ namespace Telvovio.Wfl.Server
 							"FROM vas.spiszup spiszup " +
 							"WHERE ";
 
-				where.Add("spiszup.ixs_spi_akt", OperatorEnum.Equal, SessionInfo.IxsSu);
+				where.Add("spiszup.ixs_spi_akt", OperatorEnum.Equals, SessionInfo.IxsSu);
 				// Parcels are always limited to the session's unit; vlastni additionally limits
 				// them to the session's function.
 				if (vlastni)
 				{
-					where.Add("spiszup.ixs_fun_akt", OperatorEnum.Equal, SessionInfo.IxsFun);
+					where.Add("spiszup.ixs_fun_akt", OperatorEnum.Equals, SessionInfo.IxsFun);
 				}
 				FillDataTable(dataTable, sql, where);
 				// kod_tyz, pocet_pis and pocet_j must be non-null numbers; e.g. pocet_pis 3 and
@@ -143,7 +143,7 @@ namespace Telvovio.Wfl.Server
 						"FROM vas.spivzup spivzup WHERE ";
 
 			//where
-			w.Add("spivzup.ixs_zup", OperatorEnum.Equal, ixsZup);
+			w.Add("spivzup.ixs_zup", OperatorEnum.Equals, ixsZup);
 			// Only items currently marked as inside the parcel, and only documents (0) and files
 			// (1), are listed.
 			w.Add("spivzup.priz_zup = 1");
@@ -271,11 +271,11 @@ namespace Telvovio.Wfl.Server
 			// passes and simply leaves that side of the range open.
 			if (!fromDate.IsNull)
 			{
-				wh.Add("wflhpis.dat_zmena", OperatorEnum.GreaterEqualThan, fromDate);
+				wh.Add("wflhpis.dat_zmena", OperatorEnum.GreaterThanOrEquals, fromDate);
 			}
 			if (!toDate.IsNull)
 			{
-				wh.Add("wflhpis.dat_zmena", OperatorEnum.LessEqualThan, toDateDo);
+				wh.Add("wflhpis.dat_zmena", OperatorEnum.EqualsOrLessThan, toDateDo);
 			}
 			// FilterDok is appended as raw SQL text prefixed with the wflspid alias, so it must
 			// hold a condition on a wflspid column.
@@ -446,7 +446,7 @@ namespace Telvovio.Wfl.Server
 						// Exact match compares against the trimmed entries joined by commas, e.g.
 						// {"1 ","4"} gives "1,4", so the stored komb_sluzeb must use the same
 						// format.
-						w.Add("wfldprj.komb_sluzeb", OperatorEnum.Equal, (GString)kombSluzebTxt);
+						w.Add("wfldprj.komb_sluzeb", OperatorEnum.Equals, (GString)kombSluzebTxt);
 					}
 					else
 					{
@@ -483,7 +483,7 @@ namespace Telvovio.Wfl.Server
 					}
 					else
 					{
-						w.Add("wfldprj.ixp", OperatorEnum.Equal, ixp);
+						w.Add("wfldprj.ixp", OperatorEnum.Equals, ixp);
 					}
 				}
 				if (ixsEsu.Length > 0)
@@ -513,53 +513,53 @@ namespace Telvovio.Wfl.Server
 				}
 				if (!dorSluzba.IsNullOrEmpty)
 				{
-					w.Add("wfldprj.dor_sluzba", OperatorEnum.Equal, dorSluzba);
+					w.Add("wfldprj.dor_sluzba", OperatorEnum.Equals, dorSluzba);
 				}
 				if (!datVypOd.IsNull)
 				{
-					w.Add("wfldprj.dat_odes", OperatorEnum.GreaterEqualThan, datVypOd);
+					w.Add("wfldprj.dat_odes", OperatorEnum.GreaterThanOrEquals, datVypOd);
 				}
 				if (!datVypDo.IsNull)
 				{
-					w.Add("wfldprj.dat_odes", OperatorEnum.LessEqualThan, IGWflCommon.ResolveDateTimeDo(datVypDo));
+					w.Add("wfldprj.dat_odes", OperatorEnum.EqualsOrLessThan, IGWflCommon.ResolveDateTimeDo(datVypDo));
 				}
 				if (!datOdesOd.IsNull)
 				{
-					w.Add("wfldprj.dat_pod", OperatorEnum.GreaterEqualThan, datOdesOd);
+					w.Add("wfldprj.dat_pod", OperatorEnum.GreaterThanOrEquals, datOdesOd);
 				}
 				if (!datOdesDo.IsNull)
 				{
-					w.Add("wfldprj.dat_pod", OperatorEnum.LessEqualThan, IGWflCommon.ResolveDateTimeDo(datOdesDo));
+					w.Add("wfldprj.dat_pod", OperatorEnum.EqualsOrLessThan, IGWflCommon.ResolveDateTimeDo(datOdesDo));
 				}
 				if (!datDorOd.IsNull)
 				{
-					w.Add("wfldprj.dat_potvrz", OperatorEnum.GreaterEqualThan, datDorOd);
+					w.Add("wfldprj.dat_potvrz", OperatorEnum.GreaterThanOrEquals, datDorOd);
 				}
 				if (!datDorDo.IsNull)
 				{
-					w.Add("wfldprj.dat_potvrz", OperatorEnum.LessEqualThan, IGWflCommon.ResolveDateTimeDo(datDorDo));
+					w.Add("wfldprj.dat_potvrz", OperatorEnum.EqualsOrLessThan, IGWflCommon.ResolveDateTimeDo(datDorDo));
 				}
 				if (!ixsSuStart.IsNullOrEmpty)
 				{
-					w.Add("wfldprj.start_ixs_su", OperatorEnum.Equal, ixsSuStart);
+					w.Add("wfldprj.start_ixs_su", OperatorEnum.Equals, ixsSuStart);
 					// Naming a specific sending unit or function turns off the subordinate-unit
 					// filter below, since the caller has already narrowed the origin explicitly.
 					hledatVPodrizenych = false;
 				}
 				if (!ixsFunStart.IsNullOrEmpty)
 				{
-					w.Add("wfldprj.start_ixs_fun", OperatorEnum.Equal, ixsFunStart);
+					w.Add("wfldprj.start_ixs_fun", OperatorEnum.Equals, ixsFunStart);
 					// Same as for the sending unit: an explicit sending function replaces the
 					// subordinate-unit restriction.
 					hledatVPodrizenych = false;
 				}
 				if (!ixsSuAkt.IsNullOrEmpty)
 				{
-					w.Add("wfldprj.akt_ixs_su", OperatorEnum.Equal, ixsSuAkt);
+					w.Add("wfldprj.akt_ixs_su", OperatorEnum.Equals, ixsSuAkt);
 				}
 				if (!ixsFunAkt.IsNullOrEmpty)
 				{
-					w.Add("wfldprj.akt_ixs_fun", OperatorEnum.Equal, ixsFunAkt);
+					w.Add("wfldprj.akt_ixs_fun", OperatorEnum.Equals, ixsFunAkt);
 				}
 				// Outside the combined mode only priz_obal 0 and 10 are returned; combined
 				// receipts use 20 and are listed only through NavratDodejekSdruzene.
@@ -569,7 +569,7 @@ namespace Telvovio.Wfl.Server
 			{
 				//Sdružené dodejky
 				w.Add("wfldprj.priz_obal = 20");
-				w.Add("wfldprj.sxs_obal", OperatorEnum.Equal, sxs);
+				w.Add("wfldprj.sxs_obal", OperatorEnum.Equals, sxs);
 			}
 
 			// zda se výsledek filtruje na základě podřízenosti

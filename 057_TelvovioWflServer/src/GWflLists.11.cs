@@ -90,20 +90,20 @@ namespace Telvovio.Wfl.Server
 				sqlSelect = sqlSelect + " FROM vas.wflspid wflspid "
 					+ " WHERE ";
 				GWhereBuilder where = PrepareVecnaSkupinaFilters(filters);
-				where.Add("wflspid.spis_znak", OperatorEnum.Equal, spisZnak);
-				where.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsFun);
+				where.Add("wflspid.spis_znak", OperatorEnum.Equals, spisZnak);
+				where.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsFun);
 				PridejFiltrNaPristup(where, "wflspid");
 				PridejFiltrNaIco(where, false);
 
 				if (zmenaNotPodani)
 				{
-					where.Add("wflspid.dat_zmena", OperatorEnum.GreaterOrEqual, from);
-					where.Add("wflspid.dat_zmena", OperatorEnum.LessOrEqual, endDateTime);
+					where.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+					where.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, endDateTime);
 				}
 				else
 				{
-					where.Add("wflspid.dat_pod", OperatorEnum.GreaterOrEqual, from);
-					where.Add("wflspid.dat_pod", OperatorEnum.LessOrEqual, endDateTime);
+					where.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, from);
+					where.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, endDateTime);
 				}
 
 				if (FilterDok != string.Empty)
@@ -429,24 +429,24 @@ namespace Telvovio.Wfl.Server
 				+ " (SELECT  wflsssl.soubor_obr_m FROM vas.wflsssl wflsssl WHERE wflsssl.druh_zas = ssltpro.druh_zas AND wflsssl.sablona_sluzeb = ssltpro.komb_sluzeb) as soubor_obr_m "
 															+ " FROM vas.ssltpro ssltpro WHERE ";
 				
-			ssltproWhere.Add("ssltpro.log_por_cislo", OperatorEnum.Equal, SessionInfo.LogPorCislo);
+			ssltproWhere.Add("ssltpro.log_por_cislo", OperatorEnum.Equals, SessionInfo.LogPorCislo);
 
 			if (filterSdr == ZasilkyFilterSdr.PosleOdesilaniOnlySDR)
 			{
-				ssltproWhere.Add("ssltpro.priz_hro_sdr", OperatorEnum.Equal, new GInt16(1));
+				ssltproWhere.Add("ssltpro.priz_hro_sdr", OperatorEnum.Equals, new GInt16(1));
 			}
 			else if (filterSdr == ZasilkyFilterSdr.PosleOdesilaniNotSDR)
 			{
-				ssltproWhere.Add("ssltpro.priz_hro_sdr", OperatorEnum.Equal, new GInt16(0));
+				ssltproWhere.Add("ssltpro.priz_hro_sdr", OperatorEnum.Equals, new GInt16(0));
 			}
 
 			if (filterRed == ZasilkyFilterRed.PosleOdesilaniOnlyRED)
 			{
-				ssltproWhere.Add("ssltpro.priz_red", OperatorEnum.Equal, new GInt16(10));
+				ssltproWhere.Add("ssltpro.priz_red", OperatorEnum.Equals, new GInt16(10));
 			}
 			else if (filterRed == ZasilkyFilterRed.PosleOdesilaniNotRED)
 			{
-				ssltproWhere.Add("ssltpro.priz_red", OperatorEnum.Equal, new GInt16(0));
+				ssltproWhere.Add("ssltpro.priz_red", OperatorEnum.Equals, new GInt16(0));
 			}
 
 			ssltproWhere.AddIn("ssltpro.priz_obal", new GInt16(0), new GInt16(10));
@@ -500,15 +500,15 @@ namespace Telvovio.Wfl.Server
 		{
 			GWhereBuilder ssltproWhere = PrepareSsltproFilters(filters);
 
-			ssltproWhere.Add("ssltpro.log_por_cislo", OperatorEnum.Equal, SessionInfo.LogPorCislo);
+			ssltproWhere.Add("ssltpro.log_por_cislo", OperatorEnum.Equals, SessionInfo.LogPorCislo);
 
 			if (filterRed == ZasilkyFilterRed.PosleOdesilaniOnlyRED)
 			{
-				ssltproWhere.Add("ssltpro.priz_red", OperatorEnum.Equal, new GInt16(10));
+				ssltproWhere.Add("ssltpro.priz_red", OperatorEnum.Equals, new GInt16(10));
 			}
 			else if (filterRed == ZasilkyFilterRed.PosleOdesilaniNotRED)
 			{
-				ssltproWhere.Add("ssltpro.priz_red", OperatorEnum.Equal, new GInt16(0));
+				ssltproWhere.Add("ssltpro.priz_red", OperatorEnum.Equals, new GInt16(0));
 			}
 
 			ssltproWhere.AddIn("ssltpro.priz_obal", new GInt16(0), new GInt16(10));

@@ -56,7 +56,7 @@ vas.ssltpro ssltpro
 WHERE ";
 			// Only rows of the current session's log number are returned, so one session never
 			// lists rows prepared by another.
-			wb.Add("ssltpro.log_por_cislo", OperatorEnum.EQUALT, SessionInfo.LogPorCislo);
+			wb.Add("ssltpro.log_por_cislo", OperatorEnum.Equals, SessionInfo.LogPorCislo);
 
 			if (filterSdr == ZasilkyFilterSdr.PouzeSDR)
 			{
@@ -173,7 +173,7 @@ WHERE ";
 
 
 			sqlSeznVyp += @"  FROM  vas.ssltprv ssltprv  WHERE ";
-			wb.Add("ssltprv.log_por_cislo", OperatorEnum.EQUALT, SessionInfo.LogPorCislo);
+			wb.Add("ssltprv.log_por_cislo", OperatorEnum.Equals, SessionInfo.LogPorCislo);
 
 			PosledniWhereSeznamuVyp = wb;
 
@@ -421,7 +421,7 @@ AND wllmai.por_cislo = wfldprj.por_cislo_mail) AS mail_to,
 				GetSelectFieldPrizDorucTxt(alias) + GetErrorTextSelect(alias) +
 				@"ssltprv.priz_doruc, (SELECT  wflsssl.soubor_obr_m  FROM vas.wflsssl wflsssl WHERE wflsssl.druh_zas = ssltprv.druh_zas AND wflsssl.sablona_sluzeb = ssltprv.komb_sluzeb) as soubor_obr_m ";
 			sqlSeznVyp += "  FROM  vas.ssltprv ssltprv   WHERE ";
-			wb.Add("ssltprv.log_por_cislo", OperatorEnum.EQUALT, SessionInfo.LogPorCislo);
+			wb.Add("ssltprv.log_por_cislo", OperatorEnum.Equals, SessionInfo.LogPorCislo);
 			PosledniWhereSeznamuVyp = wb;
 
 			GSeznamZasilekDataSet ds = new GSeznamZasilekDataSet();

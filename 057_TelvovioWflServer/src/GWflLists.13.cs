@@ -50,13 +50,13 @@ public partial class GWflLists : GWflCommon, IGWflLists
 										$" FROM {wflspio} {tblPrefix}, {wflspid} wflspid, {ginsfun} ginsfun " +
 										$" WHERE ";
 
-		gWhereBuilder.Add(tblPrefix + ".ixs_su_pod", OperatorEnum.Equal, ixsSuPod);
+		gWhereBuilder.Add(tblPrefix + ".ixs_su_pod", OperatorEnum.Equals, ixsSuPod);
 		gWhereBuilder.Add(tblPrefix + ".ixp = wflspid.ixp");
 		// Rows whose ixp appears as ixp_kop in wflvkop are excluded, so a document recorded there
 		// as a copy is not listed a second time.
 		gWhereBuilder.Add(@$"not exists (select ixp_kop from {wflvkop} where ixp_kop = {tblPrefix}.ixp )");
-		gWhereBuilder.Add(tblPrefix + ".dat_prij_pod", OperatorEnum.GreaterOrEqualThan, localDatPodOd);
-		gWhereBuilder.Add(tblPrefix + ".dat_prij_pod", OperatorEnum.LessOrEqualThan, localDatPodDo);
+		gWhereBuilder.Add(tblPrefix + ".dat_prij_pod", OperatorEnum.GreaterThanOrEquals, localDatPodOd);
+		gWhereBuilder.Add(tblPrefix + ".dat_prij_pod", OperatorEnum.EqualsOrLessThan, localDatPodDo);
 		gWhereBuilder.Add("wflspid.ixs_fun_akt = ginsfun.ixs_fun");
 		query += gWhereBuilder.Where; // tady je tvoreni where podminky
 
@@ -124,9 +124,9 @@ public partial class GWflLists : GWflCommon, IGWflLists
 			$" WHERE ";
 
 		// tady je tvoreni where podminky
-		gWhereBuilder.Add("wflspio.ixs_su_pod", OperatorEnum.Equal, ixsSuPod);
+		gWhereBuilder.Add("wflspio.ixs_su_pod", OperatorEnum.Equals, ixsSuPod);
 		if (!ixsSuDo.IsNullOrEmpty)
-			gWhereBuilder.Add("wflspio.ixs_su_do", OperatorEnum.Equal, ixsSuDo);
+			gWhereBuilder.Add("wflspio.ixs_su_do", OperatorEnum.Equals, ixsSuDo);
 		else
 			gWhereBuilder.Add("wflspio.ixs_su_do <> wflspio.ixs_su_pod");
 		gWhereBuilder.Add("wflspio.s_pio = 10");
@@ -134,8 +134,8 @@ public partial class GWflLists : GWflCommon, IGWflLists
 		gWhereBuilder.Add(@$"not exists (select ixp_kop from {wflvkop} where ixp_kop = wflspio.ixp )");
 		// Unlike the incoming-mail list, the raw date bounds are passed here without conversion to
 		// day start and day end, and the filter is on dat_predani rather than the receipt date.
-		gWhereBuilder.Add("wflspio.dat_predani", OperatorEnum.GreaterOrEqualThan, datumOd);
-		gWhereBuilder.Add("wflspio.dat_predani", OperatorEnum.LessOrEqualThan, datumDo);
+		gWhereBuilder.Add("wflspio.dat_predani", OperatorEnum.GreaterThanOrEquals, datumOd);
+		gWhereBuilder.Add("wflspio.dat_predani", OperatorEnum.EqualsOrLessThan, datumDo);
 
 		PridejFiltrNaIco(gWhereBuilder, false);
 
@@ -226,7 +226,7 @@ public partial class GWflLists : GWflCommon, IGWflLists
 			// unit are listed.
 			if (!(ixsSu == null || ixsSu.IsNullOrEmpty))
 			{
-				gWhereBuilder.Add(tblName + ".start_ixs_su", OperatorEnum.Equal, ixsSu);
+				gWhereBuilder.Add(tblName + ".start_ixs_su", OperatorEnum.Equals, ixsSu);
 			}
 
 			gWhereBuilder.Add(tblName + ".priz_obal in (0,10)");
@@ -245,8 +245,8 @@ public partial class GWflLists : GWflCommon, IGWflLists
 				gWhereBuilder.Add("(" + tblName + ".priz_doruc = 2" +
 					" OR (" + tblName + ".priz_doruc in (0,1) and " + tblName + ".zpusob_dor in (100,110,200,210)))");
 
-			gWhereBuilder.Add(tblName + ".dat_zmena", OperatorEnum.GreaterOrEqualThan, datumOdDateTime);
-			gWhereBuilder.Add(tblName + ".dat_zmena", OperatorEnum.LessOrEqualThan, datumDoDateTime);
+			gWhereBuilder.Add(tblName + ".dat_zmena", OperatorEnum.GreaterThanOrEquals, datumOdDateTime);
+			gWhereBuilder.Add(tblName + ".dat_zmena", OperatorEnum.EqualsOrLessThan, datumDoDateTime);
 
 			query += gWhereBuilder.Where; // tady je tvoreni where podminky
 													
@@ -294,15 +294,15 @@ public partial class GWflLists : GWflCommon, IGWflLists
 		GWhereBuilder whereBuilder = PrepareElPodaniFilters(filters); // tady je tvoreni where podminky - skutecny filtr pro nezpracovana
 
 		whereBuilder.Add("wflsinb.stav_inb in (0,10,20,30)");
-		whereBuilder.Add("wflsinb.epod_s_odp", OperatorEnum.Equal, new GInt16(0));
-		whereBuilder.Add("wflsinb.aktivita", OperatorEnum.Equal, new GInt16(100));
+		whereBuilder.Add("wflsinb.epod_s_odp", OperatorEnum.Equals, new GInt16(0));
+		whereBuilder.Add("wflsinb.aktivita", OperatorEnum.Equals, new GInt16(100));
 		// The session unit is always applied, so a caller cannot widen the list to another unit
 		// through the filters.
-		whereBuilder.Add("wflsinb.ixs_su", OperatorEnum.Equal, SessionInfo.IxsSu);//priznak, ze elektronicke podani patri danemu uzivateli neni specialni filtr, ale vstupujici podminka a je vzdy pouzit
+		whereBuilder.Add("wflsinb.ixs_su", OperatorEnum.Equals, SessionInfo.IxsSu);//priznak, ze elektronicke podani patri danemu uzivateli neni specialni filtr, ale vstupujici podminka a je vzdy pouzit
 		whereBuilder.Add("wflsinb.priz_rozl", OperatorEnum.LessThan, new GInt16(4));
 		//nastavivani filtru dle vlastnictvi		
 		if (vlastnictvi == FiltrDleVlastnictviEnum.Moje)
-			whereBuilder.Add("wflsinb.ixs_fun", OperatorEnum.Equal, SessionInfo.IxsFun);
+			whereBuilder.Add("wflsinb.ixs_fun", OperatorEnum.Equals, SessionInfo.IxsFun);
 		// "Unprocessed" means no processor is assigned; the empty string and NULL are both treated
 		// as unassigned.
 		if (vlastnictvi == FiltrDleVlastnictviEnum.Nezpracovane)
@@ -441,9 +441,9 @@ public partial class GWflLists : GWflCommon, IGWflLists
 		// The inner join with wfllmai means an inbox item with no delivery-confirmation messages
 		// produces no row; an item with several messages produces one row per message.
 		whereBuilder.Add("wflsinb.ixb = wfllmai.ixb");
-		whereBuilder.Add("wflsinb.dat_pod", OperatorEnum.GreaterOrEqualThan, datPodOd);
-		whereBuilder.Add("wflsinb.dat_pod", OperatorEnum.LessOrEqualThan, datPodDo);
-		whereBuilder.Add("wflsinb.ixs_su", OperatorEnum.Equal, ixsSuPod);
+		whereBuilder.Add("wflsinb.dat_pod", OperatorEnum.GreaterThanOrEquals, datPodOd);
+		whereBuilder.Add("wflsinb.dat_pod", OperatorEnum.EqualsOrLessThan, datPodDo);
+		whereBuilder.Add("wflsinb.ixs_su", OperatorEnum.Equals, ixsSuPod);
 		SeznamElPodaniPrehledPotvrzeniDoruceniDataSet retSet = new SeznamElPodaniPrehledPotvrzeniDoruceniDataSet();
 		// Constraints are switched off because the join can repeat the same inbox item, which
 		// would violate the table's keys.

@@ -54,7 +54,7 @@ namespace Telvovio.Wfl.Server
                     @"wflspid.typ_ag,wflspio.por_cislo,wflspio.dat_prij_pod,(SELECT gdpr_ginsesu.esu_txt FROM vas.ginsesu" +
                     @" gdpr_ginsesu where wflspio.ixs_esu=gdpr_ginsesu.ixs_esu) as esu_txt,wflspio.druh_zas_zach,wflspio.poznamka,wflspio.s_pio,0 m_vyber FROM vas.wflspid wflspid,vas.wflspio wflspio WHERE ";
                 GWhereBuilder filtrWhere = this.PripravSeznamNeprideleneFiltry(filters);
-                filtrWhere.Add("wflspid.ixs_su_akt", OperatorEnum.RowsEqual, ixsSu);
+                filtrWhere.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsSu);
 
                 // Without the PopisZasilkySeVseObsahuAOdeslany filter only stav_pis 0, 10, 20 and
                 // 30 are listed; with it the state is not limited in the received branch.
@@ -101,7 +101,7 @@ namespace Telvovio.Wfl.Server
                     // and its values are appended after those of the first, so parameter order
                     // follows the order of the two WHERE parts in the SQL text.
                     GWhereBuilder filtrWhere2 = PripravSeznamNeprideleneFiltry2(filters);
-                    filtrWhere2.Add("wflspid.ixs_su_akt", OperatorEnum.RowsEqual, ixsSu);
+                    filtrWhere2.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsSu);
 
                     filtrWhere2.Add("wflspid.stav_pis in (0,10,20,30)");
                     filtrWhere2.Add("wflspid.stav_dist in (0,30)");
@@ -228,26 +228,26 @@ namespace Telvovio.Wfl.Server
 
             if (odType == IxsType.FUN)
             {
-                filtrWhere.Add("wflspid.ixs_su_akt", OperatorEnum.RowsEqual, ixsOd);
+                filtrWhere.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                 // For a unit the rows are further limited by its group of functions.
                 PridejFiltrNaSkupinuFunkci(filtrWhere);
             }
             else if (odType == IxsType.DEV)
             {
-                filtrWhere.Add("wflspid.ixs_fun_akt", OperatorEnum.RowsEqual, ixsOd);
+                filtrWhere.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
             }
 
             // zmenaNotPodani picks which date the period applies to: date of change when true,
             // date of submission otherwise.
             if (zmenaNotPodani)
             {
-                filtrWhere.Add("wflspid.dat_zmena", OperatorEnum.MoreOrEqual, from);
-                filtrWhere.Add("wflspid.dat_zmena", OperatorEnum.Less, to2);
+                filtrWhere.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+                filtrWhere.Add("wflspid.dat_zmena", OperatorEnum.LessThan, to2);
             }
             else
             {
-                filtrWhere.Add("wflspid.dat_pod", OperatorEnum.MoreOrEqual, from);
-                filtrWhere.Add("wflspid.dat_pod", OperatorEnum.Less, to2);
+                filtrWhere.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, from);
+                filtrWhere.Add("wflspid.dat_pod", OperatorEnum.LessThan, to2);
             }
 
             if (FilterDok != String.Empty)
@@ -655,7 +655,7 @@ namespace Telvovio.Wfl.Server
 
                             GWhereBuilder odeslaneKeSkartaci = new GWhereBuilder();
                             odeslaneKeSkartaci.AddIn("wflspid.stav_pis", new GInt16[] { new GInt16(20) });
-                            odeslaneKeSkartaci.Add("wflspid.s_odes", OperatorEnum.RowsEqual, new GInt16(1));
+                            odeslaneKeSkartaci.Add("wflspid.s_odes", OperatorEnum.Equals, new GInt16(1));
 
                             filtrWhere.AddOr(new GWhereBuilder[] { stavySkartace, odeslaneKeSkartaci });
                         }

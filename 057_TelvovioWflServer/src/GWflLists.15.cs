@@ -626,8 +626,8 @@ namespace Telvovio.Wfl.Server
 						// so no condition is built for it.
 						switch (wbi.Operator)
 						{
-							case OperatorEnum.Equal: sm = " = "; break;
-							case OperatorEnum.Unequal: sm = " <> "; break;
+							case OperatorEnum.Equals: sm = " = "; break;
+							case OperatorEnum.Different: sm = " <> "; break;
 							default: throw new GNonFatalException(23402039, 23100226, f.FilterId.ToString());
 						}
 						// Unlike the inlined filters, the state value is bound as a parameter.

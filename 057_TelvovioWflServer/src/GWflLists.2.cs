@@ -216,10 +216,10 @@ WHERE
                 whereBuilder = VytvorWhere<Telvovio.Gin.Interface.FilGinspod>(filters);
             }
 
-            whereBuilder.Add("ginspod.aktivita", OperatorEnum.Equal, new GInt16(100));
+            whereBuilder.Add("ginspod.aktivita", OperatorEnum.Equals, new GInt16(100));
             whereBuilder.Add("ginspod.ixs_fun = ginsfun.ixs_fun");
             // The null node of the filing system is never offered as a target.
-            whereBuilder.Add("ginspod.ixs_su", OperatorEnum.NotEqual, Telvovio.Wfl.Interface.IGWflCommon.GetNulakSpisovehoUzlu());
+            whereBuilder.Add("ginspod.ixs_su", OperatorEnum.Different, Telvovio.Wfl.Interface.IGWflCommon.GetNulakSpisovehoUzlu());
 
             string select = @"SELECT " +
                 "ginspod.nazev," +
@@ -566,9 +566,9 @@ WHERE
 
             // The consignment is identified by ixp, lic and por_cislo together; all three are
             // bound as parameters.
-            dprojWhere.Add("ixp", OperatorEnum.Equal, _ixp);
-            dprojWhere.Add("lic", OperatorEnum.Equal, _lic);
-            dprojWhere.Add("por_cislo", OperatorEnum.Equal, _por_cislo);
+            dprojWhere.Add("ixp", OperatorEnum.Equals, _ixp);
+            dprojWhere.Add("lic", OperatorEnum.Equals, _lic);
+            dprojWhere.Add("por_cislo", OperatorEnum.Equals, _por_cislo);
 
             concat += " FROM vas.wfldprj wfldprj " +
                 " WHERE " + dprojWhere.WhereQM;

@@ -92,7 +92,7 @@ namespace Telvovio.Wfl.Server {
                 // not already constrain priz_spis. A caller filter on priz_spis therefore replaces
                 // this default and does not add to it.
                 if (wb.Where.IndexOf(".priz_spis") == -1) {
-                    wb.Add($"wflspid.{Col.PrizSpis}", OperatorEnum.Eq, new GInt16(0));//task 23411411
+                    wb.Add($"wflspid.{Col.PrizSpis}", OperatorEnum.Equals, new GInt16(0));//task 23411411
                 }
 
                 //task 23466368
@@ -103,20 +103,20 @@ namespace Telvovio.Wfl.Server {
                 }
 
                 if (odType == IxsType.Su) {
-                    wb.Add("wflspid.ixs_su_akt", OperatorEnum.Eq, ixsOd);
+                    wb.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                     PridejFiltrNaSkupinuFunkci(wb);
                     PridejFiltrNaPristup(wb, "wflspid");
                 } else if (odType == IxsType.Fun) {
-                    wb.Add("wflspid.ixs_fun_akt", OperatorEnum.Eq, ixsOd);
+                    wb.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
                 }
                 // The date range applies either to the last change (dat_zmena) or to the
                 // settlement date (dat_vyriz), never both.
                 if (zmenaNotVyrizeni) {
-                    wb.Add($"wflspid.{Col.DatZmena}", OperatorEnum.GreaterOrEqual, from);
-                    wb.Add($"wflspid.{Col.DatZmena}", OperatorEnum.LessOrEqual, toGDateTime);
+                    wb.Add($"wflspid.{Col.DatZmena}", OperatorEnum.GreaterThanOrEquals, from);
+                    wb.Add($"wflspid.{Col.DatZmena}", OperatorEnum.EqualsOrLessThan, toGDateTime);
                 } else {
-                    wb.Add("wflspid.dat_vyriz", OperatorEnum.GreaterOrEqual, from);
-                    wb.Add("wflspid.dat_vyriz", OperatorEnum.LessOrEqual, toGDateTime);
+                    wb.Add("wflspid.dat_vyriz", OperatorEnum.GreaterThanOrEquals, from);
+                    wb.Add("wflspid.dat_vyriz", OperatorEnum.EqualsOrLessThan, toGDateTime);
                 }
 
                 // FilterDok is appended as raw SQL after the "wflspid." prefix, so it must start
@@ -266,7 +266,7 @@ namespace Telvovio.Wfl.Server {
                 wb.AddIn("wflspid.stav_pis", new GInt16(20), new GInt16(30));
                 // The case-file flag is always forced to 1 here. Unlike the document list, caller
                 // filters cannot replace it.
-                wb.Add($"wflspid.{Col.PrizSpis}", OperatorEnum.Eq, new GInt16(1)); //task 2311411
+                wb.Add($"wflspid.{Col.PrizSpis}", OperatorEnum.Equals, new GInt16(1)); //task 2311411
 
                 //task 23466368
                 if (Configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0) {
@@ -276,20 +276,20 @@ namespace Telvovio.Wfl.Server {
 
                 #region Filtrace ixsOd
                 if (odType == IxsType.Su) {
-                    wb.Add("wflspid.ixs_su_akt", OperatorEnum.Eq, ixsOd);
+                    wb.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                     PridejFiltrNaSkupinuFunkci(wb);
                     PridejFiltrNaPristup(wb, "wflspid");
                 } else if (odType == IxsType.Fun) {
-                    wb.Add("wflspid.ixs_fun_akt", OperatorEnum.Eq, ixsOd);
+                    wb.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
                 }
                 #endregion
 
                 if (zmenaNotVyrizeni) {
-                    wb.Add($"wflspid.{Col.DatZmena}", OperatorEnum.GreaterOrEqual, from);
-                    wb.Add($"wflspid.{Col.DatZmena}", OperatorEnum.LessOrEqual, toGDateTime);
+                    wb.Add($"wflspid.{Col.DatZmena}", OperatorEnum.GreaterThanOrEquals, from);
+                    wb.Add($"wflspid.{Col.DatZmena}", OperatorEnum.EqualsOrLessThan, toGDateTime);
                 } else {
-                    wb.Add("wflspid.dat_vyriz", OperatorEnum.GreaterOrEqual, from);
-                    wb.Add("wflspid.dat_vyriz", OperatorEnum.LessOrEqual, toGDateTime);
+                    wb.Add("wflspid.dat_vyriz", OperatorEnum.GreaterThanOrEquals, from);
+                    wb.Add("wflspid.dat_vyriz", OperatorEnum.EqualsOrLessThan, toGDateTime);
                 }
 
                 if (FilterDok != string.Empty) {

@@ -145,26 +145,26 @@ namespace Telvovio.Wfl.Server
                 // owner restriction.
                 if (odType == IxsType.IxsSu)
                 {
-                    whereBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
+                    whereBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                     PridejFiltrNaSkupinuFunkci(whereBuilder);
                     PridejFiltrNaPristup(whereBuilder, c_VirtTableWflspid);
                 }
                 else if (odType == IxsType.IxsFun)
                 {
-                    whereBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
+                    whereBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
                 }
 
                 // zmenaNotPodani selects which date column the from/to range applies to: last
                 // change when true, filing date otherwise.
                 if (zmenaNotPodani)
                 {
-                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterEqual, from);
-                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.LessEqual, toBedna);
+                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, toBedna);
                 }
                 else
                 {
-                    whereBuilder.Add("wflspid.dat_pod", OperatorEnum.GreaterEqual, from);
-                    whereBuilder.Add("wflspid.dat_pod", OperatorEnum.LessEqual, toBedna);
+                    whereBuilder.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, from);
+                    whereBuilder.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, toBedna);
                 }
 
                 // FilterDok is a configured condition fragment written after the "wflspid."
@@ -473,8 +473,8 @@ namespace Telvovio.Wfl.Server
                 // applied in this list.
                 if (zmenaNotPodani)
                 {
-                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterEqual, from);
-                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.LessEqual, toBedna);
+                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, toBedna);
                 }
 
                 if (FilterDok != string.Empty)
@@ -690,17 +690,17 @@ namespace Telvovio.Wfl.Server
                 GWhereBuilder whereBuilder = PrepareSeznamDokIrpFilters(filters);
                 whereBuilder.Add(c_VirtTableWflspid + ".ixp = " + c_VirtTableSsltirp + ".ixp");
                 // Rows of ssltirp are limited to the current session's log_por_cislo.
-                whereBuilder.Add(c_VirtTableSsltirp + ".log_por_cislo", OperatorEnum.Equal, ServerContext.GetSessionInfo().LogPorCislo);
+                whereBuilder.Add(c_VirtTableSsltirp + ".log_por_cislo", OperatorEnum.Equals, ServerContext.GetSessionInfo().LogPorCislo);
 
                 if (zmenaNotPodani)
                 {
-                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterEqual, from);
-                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.LessEqual, toBedna);
+                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+                    whereBuilder.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, toBedna);
                 }
                 else
                 {
-                    whereBuilder.Add("wflspid.dat_pod", OperatorEnum.GreaterEqual, from);
-                    whereBuilder.Add("wflspid.dat_pod", OperatorEnum.LessEqual, toBedna);
+                    whereBuilder.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, from);
+                    whereBuilder.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, toBedna);
                 }
 
                 if (FilterDok != string.Empty)

@@ -176,18 +176,18 @@ namespace Telvovio.Wfl.Server
 
                 // Only ssltirp rows tagged with the current session's LogPorCislo are listed. Two
                 // sessions of the same user therefore see only their own prepared rows.
-                wb.Add("ssltirp.log_por_cislo", OperatorEnum.Equal, ServerContext.GetSessionInfo().LogPorCislo);
+                wb.Add("ssltirp.log_por_cislo", OperatorEnum.Equals, ServerContext.GetSessionInfo().LogPorCislo);
                 // Both bounds are inclusive. zmenaNotPodani picks the column: true filters on
                 // last-change date, false on submission date.
                 if (zmenaNotPodani)
                 {
-                    wb.Add("wflspid.dat_zmena", OperatorEnum.GreaterEqual, from);
-                    wb.Add("wflspid.dat_zmena", OperatorEnum.LessEqual, dod);
+                    wb.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+                    wb.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, dod);
                 }
                 else
                 {
-                    wb.Add("wflspid.dat_pod", OperatorEnum.GreaterEqual, from);
-                    wb.Add("wflspid.dat_pod", OperatorEnum.LessEqual, dod);
+                    wb.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, from);
+                    wb.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, dod);
                 }
 
                 // FilterDok is appended after the "wflspid." prefix, so it must begin with a
@@ -388,13 +388,13 @@ namespace Telvovio.Wfl.Server
 
                 if (zmenaNotPodani)
                 {
-                    wb.Add("wflspid.dat_zmena", OperatorEnum.GreaterEqual, from);
-                    wb.Add("wflspid.dat_zmena", OperatorEnum.LessEqual, dod);
+                    wb.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+                    wb.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, dod);
                 }
                 else
                 {
-                    wb.Add("wflspid.dat_pod", OperatorEnum.GreaterEqual, from);
-                    wb.Add("wflspid.dat_pod", OperatorEnum.LessEqual, dod);
+                    wb.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, from);
+                    wb.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, dod);
                 }
 
                 if (this.FilterDok != string.Empty)
@@ -613,24 +613,24 @@ namespace Telvovio.Wfl.Server
                 // no owner condition, leaving only the date and general filters.
                 if (odType == IxsType.ENUM_FUN)
                 {
-                    wb.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
+                    wb.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                     this.PridejFiltrNaSkupinuFunkci(wb);
                 }
                 else if (odType == IxsType.ENUM_SU)
                 {
-                    wb.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
+                    wb.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
                 }
                 
 
                 if (zmenaNotPodani)
                 {
-                    wb.Add("wflspid.dat_zmena", OperatorEnum.GreaterEqual, from);
-                    wb.Add("wflspid.dat_zmena", OperatorEnum.LessEqual, dod);
+                    wb.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+                    wb.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, dod);
                 }
                 else
                 {
-                    wb.Add("wflspid.dat_pod", OperatorEnum.GreaterEqual, from);
-                    wb.Add("wflspid.dat_pod", OperatorEnum.LessEqual, dod);
+                    wb.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, from);
+                    wb.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, dod);
                 }
 
                 if (this.FilterDok != string.Empty)

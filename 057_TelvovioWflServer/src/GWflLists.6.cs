@@ -103,11 +103,11 @@ namespace Telvovio.Wfl.Server
 
 				if (ztraceneNotStornovane)
 				{
-					l_oBuilder.Add("wflspid.stav_pis", OperatorEnum.Equal, new GInt16(ConstStav.ZtrSpis));
+					l_oBuilder.Add("wflspid.stav_pis", OperatorEnum.Equals, new GInt16(ConstStav.ZtrSpis));
 				}
 				else
 				{
-					l_oBuilder.Add("wflspid.stav_pis", OperatorEnum.Equal, new GInt16(ConstStav.StorSpis));
+					l_oBuilder.Add("wflspid.stav_pis", OperatorEnum.Equals, new GInt16(ConstStav.StorSpis));
 				}
 				// When wfl_typspisy is set, only rows with typ_spis 0 or 1 are listed.
 				if (Configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0)
@@ -120,16 +120,16 @@ namespace Telvovio.Wfl.Server
 				// condition, so the list is then limited only by state, dates and filters.
 				if (odType == IxsType.IxsSu)
 				{
-					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
+					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
 					PridejFiltrNaSkupinuFunkci(l_oBuilder);
 				}
 				else if (odType == IxsType.IxsFun)
 				{
-					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
+					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
 				}
 
-				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterEqual, from);
-				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.LessEqual, l_oDoDialogOrStornoFilters);
+				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, l_oDoDialogOrStornoFilters);
 
 				// FilterDok is raw SQL text appended after the "wflspid." prefix. It must
 				// therefore start with a wflspid column name.
@@ -261,7 +261,7 @@ namespace Telvovio.Wfl.Server
 
 				// This list differs from NeaktivniStornovaneZtracene only in the fixed stav_pis
 				// value and in having no cancellation-reason column.
-				l_oBuilder.Add("wflspid.stav_pis", OperatorEnum.Equal, new GInt16(200));
+				l_oBuilder.Add("wflspid.stav_pis", OperatorEnum.Equals, new GInt16(200));
 				if (Configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0)
 				{
 					l_oBuilder.AddIn("wflspid.typ_spis IN ( 0, 1 )");
@@ -269,16 +269,16 @@ namespace Telvovio.Wfl.Server
 
 				if (odType == IxsType.IxsSu)
 				{
-					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
+					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
 					PridejFiltrNaSkupinuFunkci(l_oBuilder);
 				}
 				else if (odType == IxsType.IxsFun)
 				{
-					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
+					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
 				}
 
-				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterEqual, from);
-				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.LessEqual, l_oDoDialogOrStornoFilters);
+				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, l_oDoDialogOrStornoFilters);
 
 				if (this.FilterDok != string.Empty)
 				{
@@ -429,7 +429,7 @@ namespace Telvovio.Wfl.Server
 				GWhereBuilder l_oBuilder = this.PrepareNeaktivniPreruseneFilters(filters);
 				//Podminky spojeni
 				l_oBuilder.Add("wflspid.ixs_fun_akt = ginsfun.ixs_fun");
-				l_oBuilder.Add("wflspid.stav_pis", OperatorEnum.Equal, new GInt16(80));
+				l_oBuilder.Add("wflspid.stav_pis", OperatorEnum.Equals, new GInt16(80));
 				if (Configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0)
 				{
 					l_oBuilder.AddIn("wflspid.typ_spis IN ( 0, 1 )");
@@ -437,16 +437,16 @@ namespace Telvovio.Wfl.Server
 
 				if (odType == IxsType.IxsSu)
 				{
-					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
+					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
 					PridejFiltrNaSkupinuFunkci(l_oBuilder);
 				}
 				else if (odType == IxsType.IxsFun)
 				{
-					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
+					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
 				}
 
-				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterEqual, from);
-				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.LessEqual, l_oDoDialogOrStornoFilters);
+				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, l_oDoDialogOrStornoFilters);
 
 				if (this.FilterDok != string.Empty)
 				{
@@ -579,7 +579,7 @@ namespace Telvovio.Wfl.Server
 				//Podminky spojeni
 				l_oBuilder.Add("wflspid.ixs_fun_akt = ginsfun.ixs_fun");
 				//Pouze vydane spisy:
-				l_oBuilder.Add("wflspid.s_odes", OperatorEnum.Equal, new GInt16(1));
+				l_oBuilder.Add("wflspid.s_odes", OperatorEnum.Equals, new GInt16(1));
 				if (Configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0)
 				{
 					l_oBuilder.AddIn("wflspid.typ_spis IN ( 0, 1 )");
@@ -587,16 +587,16 @@ namespace Telvovio.Wfl.Server
 
 				if (odType == IxsType.IxsSu)
 				{
-					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
+					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
 					PridejFiltrNaSkupinuFunkci(l_oBuilder);
 				}
 				else if (odType == IxsType.IxsFun)
 				{
-					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
+					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
 				}
 
-				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterEqual, from);
-				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.LessEqual, l_oDoDialogOrStornoFilters);
+				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+				l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, l_oDoDialogOrStornoFilters);
 
 				if (this.FilterDok != string.Empty)
 				{
@@ -732,9 +732,9 @@ namespace Telvovio.Wfl.Server
 				// appear once for each of its sslsdcj rows.
 				l_oBuilder.Add("sslsdcj.priz_akt = 1");
 
-				l_oBuilder.Add("wflspid.stav_pis", OperatorEnum.Equal, new GInt16(90));
+				l_oBuilder.Add("wflspid.stav_pis", OperatorEnum.Equals, new GInt16(90));
 				//Pouze externi nebo send with
-				l_oBuilder.Add("wflspid.priz_spis", OperatorEnum.Equal, new GInt16(1));
+				l_oBuilder.Add("wflspid.priz_spis", OperatorEnum.Equals, new GInt16(1));
 				// Unlike the other lists, this one keeps only typ_spis 1 when wfl_typspisy is set.
 				if (Configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0)
 				{
@@ -743,25 +743,25 @@ namespace Telvovio.Wfl.Server
 
 				if (odType == IxsType.IxsSu)
 				{
-					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
+					l_oBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
 					PridejFiltrNaSkupinuFunkci(l_oBuilder);
 				}
 				else if (odType == IxsType.IxsFun)
 				{
-					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
+					l_oBuilder.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
 				}
 
 				// The caller chooses which date column the range applies to: dat_zmena when
 				// zmenaNotVyrizeni is true, otherwise dat_vyriz.
 				if (zmenaNotVyrizeni)
 				{
-					l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterEqual, from);
-					l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.LessEqual, l_oDoDialogOrStornoFilters);
+					l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+					l_oBuilder.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, l_oDoDialogOrStornoFilters);
 				}
 				else
 				{
-					l_oBuilder.Add("wflspid.dat_vyriz", OperatorEnum.GreaterEqual, from);
-					l_oBuilder.Add("wflspid.dat_vyriz", OperatorEnum.LessEqual, l_oDoDialogOrStornoFilters);
+					l_oBuilder.Add("wflspid.dat_vyriz", OperatorEnum.GreaterThanOrEquals, from);
+					l_oBuilder.Add("wflspid.dat_vyriz", OperatorEnum.EqualsOrLessThan, l_oDoDialogOrStornoFilters);
 				}
 
 				if (this.FilterDok != string.Empty)

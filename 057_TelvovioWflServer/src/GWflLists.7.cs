@@ -58,19 +58,19 @@ namespace Telvovio.Wfl.Server
 
             gWhereBuilder.Add("wflspid.ixp = wflstop.ixp");
             // Rows with stav_dist 30 are never listed.
-            gWhereBuilder.Add("wflspid.stav_dist", OperatorEnum.NotEq, new GInt16(30));
+            gWhereBuilder.Add("wflspid.stav_dist", OperatorEnum.Different, new GInt16(30));
 
             // For a node, items are matched by their current node plus the function-group filter.
             // For a function, only the current function is matched. Any other odType adds no owner
             // condition.
             if (odType == IxsType.IxsSu)
             {
-                gWhereBuilder.Add("wflstop.ixs_su_akt", OperatorEnum.Equal, ixsOd);
+                gWhereBuilder.Add("wflstop.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                 PridejFiltrNaSkupinuFunkci(gWhereBuilder);
             }
             else if (odType == IxsType.IxsFun)
             {
-                gWhereBuilder.Add("wflstop.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
+                gWhereBuilder.Add("wflstop.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
             }
             // FilterDok is appended as raw SQL prefixed with the wflspid alias. Its text must
             // therefore begin with a wflspid column name.
@@ -191,17 +191,17 @@ namespace Telvovio.Wfl.Server
 				" WHERE ";
 
 			gWhereBuilder.Add("wflspid.ixp = wflstop.ixp");
-			gWhereBuilder.Add("wflspid.stav_dist", OperatorEnum.NotEq, new GInt16(30));
+			gWhereBuilder.Add("wflspid.stav_dist", OperatorEnum.Different, new GInt16(30));
 			// The destination node is dropped only when both zaFunkci and iNaCeste are true. For
 			// that one case, items sent to the function are listed wherever they are headed. In
 			// every other case, the node always limits the list.
 			if (iNaCeste == false || zaFunkci == false)
 			{
-				gWhereBuilder.Add("wflstop.ixs_su_do", OperatorEnum.Equal, ixsSuDo);
+				gWhereBuilder.Add("wflstop.ixs_su_do", OperatorEnum.Equals, ixsSuDo);
 			}
 			if (zaFunkci == true)
 			{
-				gWhereBuilder.Add("wflstop.ixs_fun_cil", OperatorEnum.Equal, ixsFunDo);
+				gWhereBuilder.Add("wflstop.ixs_fun_cil", OperatorEnum.Equals, ixsFunDo);
 			}
 			if (FilterDok != String.Empty)
 			{
@@ -307,14 +307,14 @@ namespace Telvovio.Wfl.Server
 					gWhereBuilder.Add("wflhtop.ixs_fun_cil = ginsfun.ixs_fun");
 					gWhereBuilder.Add("wflhtop.stav_top <> 2 ");
 					gWhereBuilder.Add("wflhtop.dat_cil", OperatorEnum.GreaterThan, fromDate);
-					gWhereBuilder.Add("wflhtop.dat_cil", OperatorEnum.LesOrEq, toDateTime);
+					gWhereBuilder.Add("wflhtop.dat_cil", OperatorEnum.EqualsOrLessThan, toDateTime);
 					if (odType == IxsType.IxsSu)
 					{
-						gWhereBuilder.Add("wflhtop.ixs_su_start", OperatorEnum.Equal, ixsOd);
+						gWhereBuilder.Add("wflhtop.ixs_su_start", OperatorEnum.Equals, ixsOd);
 					}
 					else if (odType == IxsType.IxsFun)
 					{
-						gWhereBuilder.Add("wflhtop.ixs_fun_start", OperatorEnum.Equal, ixsOd);
+						gWhereBuilder.Add("wflhtop.ixs_fun_start", OperatorEnum.Equals, ixsOd);
 					}
 				}
 				else
@@ -327,24 +327,24 @@ namespace Telvovio.Wfl.Server
 					gWhereBuilder.Add("wflhupi.ixp = wflspid.ixp");
 					gWhereBuilder.Add("wflhupi.ixs_fun_do = ginsfun.ixs_fun");
 					gWhereBuilder.Add("wflhupi.dat_zmena", OperatorEnum.GreaterThan, fromDate);
-					gWhereBuilder.Add("wflhupi.dat_zmena",OperatorEnum.LesOrEq , toDateTime);
+					gWhereBuilder.Add("wflhupi.dat_zmena",OperatorEnum.EqualsOrLessThan , toDateTime);
 					gWhereBuilder.Add("wflhupi.typ_upi = 0");
 					gWhereBuilder.Add("wflhupi.priz_spis <> 2");
 					if (odType == IxsType.IxsSu)
 					{
-						gWhereBuilder.Add("wflhupi.ixs_su_od", OperatorEnum.Equal, ixsOd);
+						gWhereBuilder.Add("wflhupi.ixs_su_od", OperatorEnum.Equals, ixsOd);
 						PridejFiltrNaSkupinuFunkci(gWhereBuilder);
 					}
 					else if (odType == IxsType.IxsFun)
 					{
-						gWhereBuilder.Add("wflhupi.ixs_fun_od", OperatorEnum.Equal, ixsOd);
+						gWhereBuilder.Add("wflhupi.ixs_fun_od", OperatorEnum.Equals, ixsOd);
 					}
 				}
 
 				// An empty destination node or function adds no condition, so all destinations are
 				// listed. The column name follows the source table chosen above.
-				if (ixsSuDo.IsNullOrEmpty == false) gWhereBuilder.Add((cileneNotFyzicky ? "wflhtop.ixs_su_cil" : "wflhupi.ixs_su_do"), OperatorEnum.Equal, ixsSuDo);
-				if (ixsFunDo.IsNullOrEmpty == false) gWhereBuilder.Add((cileneNotFyzicky ? "wflhtop.ixs_fun_cil" : "wflhupi.ixs_fun_do"), OperatorEnum.Equal, ixsFunDo);
+				if (ixsSuDo.IsNullOrEmpty == false) gWhereBuilder.Add((cileneNotFyzicky ? "wflhtop.ixs_su_cil" : "wflhupi.ixs_su_do"), OperatorEnum.Equals, ixsSuDo);
+				if (ixsFunDo.IsNullOrEmpty == false) gWhereBuilder.Add((cileneNotFyzicky ? "wflhtop.ixs_fun_cil" : "wflhupi.ixs_fun_do"), OperatorEnum.Equals, ixsFunDo);
 
 				if (FilterDok != String.Empty)
 				{
@@ -474,7 +474,7 @@ namespace Telvovio.Wfl.Server
 				gWhereBuilder.Add("wflhupi.ixs_fun_do =  cil.ixs_fun");
 				// Handovers from a person to themselves are excluded.
 				gWhereBuilder.Add("wflhupi.ixs_fun_od <> wflhupi.ixs_fun_do");
-				gWhereBuilder.Add("wflhupi.priz_spis",OperatorEnum.NotEq,new GInt16(2));
+				gWhereBuilder.Add("wflhupi.priz_spis",OperatorEnum.Different,new GInt16(2));
 
 				if (FilterDok != String.Empty)
 				{
@@ -483,15 +483,15 @@ namespace Telvovio.Wfl.Server
 
 				PridejFiltrNaIco(gWhereBuilder, false);
 
-				gWhereBuilder.Add("wflhupi.ixs_su_od", OperatorEnum.Equal, ixsSu);
-				gWhereBuilder.Add("wflhupi.ixs_su_do", OperatorEnum.Equal, ixsSu);
+				gWhereBuilder.Add("wflhupi.ixs_su_od", OperatorEnum.Equals, ixsSu);
+				gWhereBuilder.Add("wflhupi.ixs_su_do", OperatorEnum.Equals, ixsSu);
 
-				if (ixsFunOd.IsNullOrEmpty == false) gWhereBuilder.Add("wflhupi.ixs_fun_od", OperatorEnum.Equal, ixsFunOd);
-				if (ixsFunDo.IsNullOrEmpty == false) gWhereBuilder.Add("wflhupi.ixs_fun_do", OperatorEnum.Equal, ixsFunDo);
+				if (ixsFunOd.IsNullOrEmpty == false) gWhereBuilder.Add("wflhupi.ixs_fun_od", OperatorEnum.Equals, ixsFunOd);
+				if (ixsFunDo.IsNullOrEmpty == false) gWhereBuilder.Add("wflhupi.ixs_fun_do", OperatorEnum.Equals, ixsFunDo);
 				// fromDate and toDate were already checked for null references, but a GDate whose
 				// IsNull is true is allowed here. It simply leaves that end of the range open.
 				if (fromDate.IsNull == false) gWhereBuilder.Add("wflhupi.dat_zmena", OperatorEnum.GreaterThan, fromDate);
-				if (toDate.IsNull == false) gWhereBuilder.Add("wflhupi.dat_zmena", OperatorEnum.LesOrEq, toDateTime);
+				if (toDate.IsNull == false) gWhereBuilder.Add("wflhupi.dat_zmena", OperatorEnum.EqualsOrLessThan, toDateTime);
 
 				AddColumnDoctypeBitmap(dt);
 				AddColumnElBitmap(dt);

@@ -67,14 +67,14 @@ namespace Telvovio.Wfl.Server
 			// priz_spis values 0 and 2 are taken here, while the case file lists below take only
 			// 1.
 			whereBuilder.Add("wflspid.priz_spis in (0,2)");
-			whereBuilder.Add("wflhtop.ixs_su_cil", OperatorEnum.EqualTo, SessionInfo.IxsSu);
+			whereBuilder.Add("wflhtop.ixs_su_cil", OperatorEnum.Equals, SessionInfo.IxsSu);
 			if(!odDatumu.IsNull)
 			{
-				whereBuilder.Add("wflhtop.dat_cil",OperatorEnum.GreaterOrEqualThan , odDatumu);
+				whereBuilder.Add("wflhtop.dat_cil",OperatorEnum.GreaterThanOrEquals , odDatumu);
 			}
 			if(!doDatumu.IsNull)
 			{
-				whereBuilder.Add("wflhtop.dat_cil",OperatorEnum.SmallerOrEqualThan , dD);
+				whereBuilder.Add("wflhtop.dat_cil",OperatorEnum.EqualsOrLessThan , dD);
 			}
 
 			// FilterDok is appended as a raw condition prefixed with the wflspid alias, so it must
@@ -159,21 +159,21 @@ namespace Telvovio.Wfl.Server
 				+ " FROM vas.wflspid wflspid, vas.sslspid sslspid, vas.sslsdcj sslsdcj WHERE ";
 			// The three case file lists share the same base conditions: active handling record,
 			// not resolved, not stored, not lost and not sent.
-			whereBuilder.Add("wflspid.priz_spis", OperatorEnum.EqualTo , new GInt16(1));
+			whereBuilder.Add("wflspid.priz_spis", OperatorEnum.Equals , new GInt16(1));
 			whereBuilder.Add("sslspid.ixp = wflspid.ixp");
 			whereBuilder.Add("sslsdcj.ixp_spis = wflspid.ixp");
 			whereBuilder.Add("sslsdcj.priz_akt = 1");
-			whereBuilder.Add("sslspid.s_vyriz", OperatorEnum.EqualTo, new GInt16(0));
-			whereBuilder.Add("sslspid.s_stor", OperatorEnum.EqualTo, new GInt16(0));
-			whereBuilder.Add("sslspid.s_ztrat", OperatorEnum.EqualTo, new GInt16(0));
-			whereBuilder.Add("wflspid.s_odes", OperatorEnum.EqualTo, new GInt16(0));
+			whereBuilder.Add("sslspid.s_vyriz", OperatorEnum.Equals, new GInt16(0));
+			whereBuilder.Add("sslspid.s_stor", OperatorEnum.Equals, new GInt16(0));
+			whereBuilder.Add("sslspid.s_ztrat", OperatorEnum.Equals, new GInt16(0));
+			whereBuilder.Add("wflspid.s_odes", OperatorEnum.Equals, new GInt16(0));
 			if(!odDatumu.IsNull)
 			{
-				whereBuilder.Add("sslsdcj.dat_vyriz_do",OperatorEnum.GreaterOrEqualThan , odDatumu);
+				whereBuilder.Add("sslsdcj.dat_vyriz_do",OperatorEnum.GreaterThanOrEquals , odDatumu);
 			}
 			if(!doDatumu.IsNull)
 			{
-				whereBuilder.Add("sslsdcj.dat_vyriz_do",OperatorEnum.SmallerOrEqualThan , dD);
+				whereBuilder.Add("sslsdcj.dat_vyriz_do",OperatorEnum.EqualsOrLessThan , dD);
 			}
 
 			if(FilterDok != string.Empty)
@@ -275,19 +275,19 @@ namespace Telvovio.Wfl.Server
 				+ "wflspid.typ_spis, "
 				+ "wflspid.s_fyz "
 				+ " FROM vas.wflspid wflspid, vas.sslspid sslspid, vas.sslsdcj sslsdcj WHERE ";
-			whereBuilder.Add("wflspid.priz_spis", OperatorEnum.EqualTo , new GInt16(1));
+			whereBuilder.Add("wflspid.priz_spis", OperatorEnum.Equals , new GInt16(1));
 			whereBuilder.Add("sslspid.ixp = wflspid.ixp");
 			whereBuilder.Add("sslsdcj.ixp_spis = wflspid.ixp");
 			whereBuilder.Add("sslsdcj.priz_akt = 1");
-			whereBuilder.Add("sslspid.s_vyriz", OperatorEnum.EqualTo, new GInt16(0));
-			whereBuilder.Add("sslspid.s_stor", OperatorEnum.EqualTo, new GInt16(0));
-			whereBuilder.Add("sslspid.s_ztrat", OperatorEnum.EqualTo, new GInt16(0));
-			whereBuilder.Add("wflspid.s_odes", OperatorEnum.EqualTo, new GInt16(0));
+			whereBuilder.Add("sslspid.s_vyriz", OperatorEnum.Equals, new GInt16(0));
+			whereBuilder.Add("sslspid.s_stor", OperatorEnum.Equals, new GInt16(0));
+			whereBuilder.Add("sslspid.s_ztrat", OperatorEnum.Equals, new GInt16(0));
+			whereBuilder.Add("wflspid.s_odes", OperatorEnum.Equals, new GInt16(0));
 
 			// Only files created at least dniExistenceSpisu days before now are listed; with 30
 			// days on 10 April at 14:00 the cutoff is 11 March 14:00.
 			GDate doData = new GDate(DateTime.Now - new TimeSpan(dniExistenceSpisu.Value, 0,0,0));
-			whereBuilder.Add("wflspid.dat_pod",OperatorEnum.SmallerOrEqualThan , doData);
+			whereBuilder.Add("wflspid.dat_pod",OperatorEnum.EqualsOrLessThan , doData);
 
 			// #103234  výběr podle úrovně uzlu, v grigu se zobrazí a pak vybere aktuelni uzel
 			if (typ == TypFiltruNevyrizeneSpisyDleLhutyVyrizeniEnum.Vlastni)
@@ -295,7 +295,7 @@ namespace Telvovio.Wfl.Server
 				// Vlastni restricts to files currently at the user's own node; PodrizenychUzlu
 				// uses the nodes returned for that node instead; any other value adds no node
 				// condition.
-				whereBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.EqualTo, SessionInfo.IxsSu);
+				whereBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, SessionInfo.IxsSu);
 			}
 			else if (typ == TypFiltruNevyrizeneSpisyDleLhutyVyrizeniEnum.PodrizenychUzlu)
 			{
@@ -390,22 +390,22 @@ namespace Telvovio.Wfl.Server
 				+ "wflspid.s_sgn, "
 				+ "wflspid.s_fyz "
 				+ " FROM vas.wflspid wflspid, vas.sslspid sslspid, vas.sslsdcj sslsdcj WHERE ";
-			whereBuilder.Add("wflspid.priz_spis", OperatorEnum.EqualTo , new GInt16(1));
+			whereBuilder.Add("wflspid.priz_spis", OperatorEnum.Equals , new GInt16(1));
 			whereBuilder.Add("sslspid.ixp = wflspid.ixp");
 			whereBuilder.Add("sslsdcj.ixp_spis = wflspid.ixp");
 			whereBuilder.Add("sslsdcj.priz_akt = 1");
-			whereBuilder.Add("sslspid.s_vyriz", OperatorEnum.EqualTo, new GInt16(0));
-			whereBuilder.Add("sslspid.s_stor", OperatorEnum.EqualTo, new GInt16(0));
-			whereBuilder.Add("sslspid.s_ztrat", OperatorEnum.EqualTo, new GInt16(0));
-			whereBuilder.Add("wflspid.s_odes", OperatorEnum.EqualTo, new GInt16(0));
+			whereBuilder.Add("sslspid.s_vyriz", OperatorEnum.Equals, new GInt16(0));
+			whereBuilder.Add("sslspid.s_stor", OperatorEnum.Equals, new GInt16(0));
+			whereBuilder.Add("sslspid.s_ztrat", OperatorEnum.Equals, new GInt16(0));
+			whereBuilder.Add("wflspid.s_odes", OperatorEnum.Equals, new GInt16(0));
 			// Keeps only files that have at least one row in ssldlhu, the table the extension
 			// requests come from.
 			whereBuilder.Add("sslsdcj.ixp_spis IN ( SELECT ssldlhu.ixp FROM vas.ssldlhu ssldlhu WHERE ssldlhu.ixp = sslsdcj.ixp_spis )");
 
 			GDate doData = new GDate(DateTime.Now - new TimeSpan(dniExistenceSpisu.Value, 0,0,0));
-			whereBuilder.Add("wflspid.dat_pod",OperatorEnum.SmallerOrEqualThan , doData);
+			whereBuilder.Add("wflspid.dat_pod",OperatorEnum.EqualsOrLessThan , doData);
 			// This list is always limited to the user's own node, whatever typ is passed.
-			whereBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.EqualTo, SessionInfo.IxsSu);
+			whereBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, SessionInfo.IxsSu);
 
 			DataTable table = new DataTable("GWflLists.PrehledNevyrizeneSpisySPozNaProdlouzeni");
 

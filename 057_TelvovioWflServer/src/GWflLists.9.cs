@@ -131,9 +131,9 @@ namespace Telvovio.Wfl.Server
                                 if (vlozene)
                                 {
                                         // priznak obalkovaneho
-                                        whereBuilder.Add(prefix + ".priz_obal", OperatorEnum.IsEqualsTo, new GInt16(20));
+                                        whereBuilder.Add(prefix + ".priz_obal", OperatorEnum.Equals, new GInt16(20));
                                         // spisovka pro obalky
-                                        whereBuilder.Add(prefix + ".sxs_obal", OperatorEnum.IsEqualsTo, sxsObal);
+                                        whereBuilder.Add(prefix + ".sxs_obal", OperatorEnum.Equals, sxsObal);
                                 }
                                 else
                                 {
@@ -152,32 +152,32 @@ namespace Telvovio.Wfl.Server
                                                                                 SessionInfo.IxsSu
                                                                                 );
                                         // ne zpracovana
-                                        whereBuilder.Add(prefix + ".s_dor", OperatorEnum.IsEqualsTo, new GInt16(10));
+                                        whereBuilder.Add(prefix + ".s_dor", OperatorEnum.Equals, new GInt16(10));
                                         // nejsou obálkované
-                                        whereBuilder.Add(prefix + ".priz_obal", OperatorEnum.IsNotEqualsTo, new GInt16(20));
+                                        whereBuilder.Add(prefix + ".priz_obal", OperatorEnum.Different, new GInt16(20));
 
                                         // filtrovani SDR
                                         if (filterSdr == ZasilkyFilterSdr.VracetJenSdr)
                                         {
                                                 // ano
-                                                whereBuilder.Add(prefix + ".priz_hro_sdr", OperatorEnum.IsEqualsTo, new GInt16(1));
+                                                whereBuilder.Add(prefix + ".priz_hro_sdr", OperatorEnum.Equals, new GInt16(1));
                                         }
                                         else if (filterSdr == ZasilkyFilterSdr.VracetJenNeSdr)
                                         {
                                                 // ne
-                                                whereBuilder.Add(prefix + ".priz_hro_sdr", OperatorEnum.IsEqualsTo, new GInt16(0));
+                                                whereBuilder.Add(prefix + ".priz_hro_sdr", OperatorEnum.Equals, new GInt16(0));
                                         }
 
                                         // filtrovani redundantnich
                                         if (filterRed == ZasilkyFilterRed.VracetJenRedundantni)
                                         {
                                                 // ano
-                                                whereBuilder.Add(prefix + ".priz_red", OperatorEnum.IsEqualsTo, new GInt16(10));
+                                                whereBuilder.Add(prefix + ".priz_red", OperatorEnum.Equals, new GInt16(10));
                                         }
                                         else if (filterRed == ZasilkyFilterRed.VracetJenNeRedundantni)
                                         {
                                                 // ne
-                                                whereBuilder.Add(prefix + ".priz_red", OperatorEnum.IsEqualsTo, new GInt16(0));
+                                                whereBuilder.Add(prefix + ".priz_red", OperatorEnum.Equals, new GInt16(0));
                                         }
 
                                         // Sorting is set only for the undelivered list; the
@@ -302,14 +302,14 @@ namespace Telvovio.Wfl.Server
 
                                 if (vlozene)
                                 {
-                                        whereBuilder.Add("priz_obal", OperatorEnum.IsEqualsTo, new GInt16(20));
-                                        whereBuilder.Add("sxs_obal", OperatorEnum.IsEqualsTo, sxsObal);
+                                        whereBuilder.Add("priz_obal", OperatorEnum.Equals, new GInt16(20));
+                                        whereBuilder.Add("sxs_obal", OperatorEnum.Equals, sxsObal);
                                 }
                                 else
                                 {
                                         // Only items whose delivery state is 0 are listed as
                                         // waiting to be sent.
-                                        whereBuilder.Add("s_dor", OperatorEnum.IsEqualsTo, new GInt16(0));
+                                        whereBuilder.Add("s_dor", OperatorEnum.Equals, new GInt16(0));
 
                                         // An empty sender identifier falls back to the session's
                                         // function or node; any other odType adds no sender filter
@@ -321,7 +321,7 @@ namespace Telvovio.Wfl.Server
                                                         {
                                                                 ixsFunOrSU = SessionInfo.IxsFun;
                                                         }
-                                                        whereBuilder.Add(prefix + ".start_ixs_fun", OperatorEnum.IsEqualsTo, ixsFunOrSU);
+                                                        whereBuilder.Add(prefix + ".start_ixs_fun", OperatorEnum.Equals, ixsFunOrSU);
                                                         break;
 
                                                 case IxsType.SPISOVA_UZLINA:
@@ -329,7 +329,7 @@ namespace Telvovio.Wfl.Server
                                                         {
                                                                 ixsFunOrSU = SessionInfo.IxsSu;
                                                         }
-                                                        whereBuilder.Add(prefix + ".start_ixs_su", OperatorEnum.IsEqualsTo, ixsFunOrSU);
+                                                        whereBuilder.Add(prefix + ".start_ixs_su", OperatorEnum.Equals, ixsFunOrSU);
                                                         break;
                                         }
                                 }
@@ -498,20 +498,20 @@ namespace Telvovio.Wfl.Server
                                 if ((typ == ZasilkyFilter.OdeslaneVse))
                                 {
                                         // stav v obalu
-                                        whereBuilder.Add("wflhpob.ixs_su_od", OperatorEnum.IsEqualsTo, SessionInfo.IxsSu);
+                                        whereBuilder.Add("wflhpob.ixs_su_od", OperatorEnum.Equals, SessionInfo.IxsSu);
                                         
                                         if (!predanoSu.IsNullOrEmpty)
                                         {
-                                                whereBuilder.Add("wflhpob.ixs_su_do", OperatorEnum.IsEqualsTo, predanoSu);
+                                                whereBuilder.Add("wflhpob.ixs_su_do", OperatorEnum.Equals, predanoSu);
                                         }
                                 }
                                 else if (typ == ZasilkyFilter.PrijateVse)
                                 {
-                                        whereBuilder.Add("wflhpob.ixs_su_do", OperatorEnum.IsEqualsTo, SessionInfo.IxsSu);
+                                        whereBuilder.Add("wflhpob.ixs_su_do", OperatorEnum.Equals, SessionInfo.IxsSu);
 
                                         if (!predanoSu.IsNullOrEmpty)
                                         {
-                                                whereBuilder.Add("wflhpob.ixs_su_od", OperatorEnum.IsEqualsTo, predanoSu);
+                                                whereBuilder.Add("wflhpob.ixs_su_od", OperatorEnum.Equals, predanoSu);
                                         }
                                 }
                                 else
@@ -526,7 +526,7 @@ namespace Telvovio.Wfl.Server
                                                         {
                                                                 ixsFunOrSU = SessionInfo.IxsFun;
                                                         }
-                                                        whereBuilder.Add(prefix + ".start_ixs_fun", OperatorEnum.IsEqualsTo, ixsFunOrSU);
+                                                        whereBuilder.Add(prefix + ".start_ixs_fun", OperatorEnum.Equals, ixsFunOrSU);
                                                         break;
 
                                                 case IxsType.SPISOVA_UZLINA:
@@ -534,7 +534,7 @@ namespace Telvovio.Wfl.Server
                                                         {
                                                                 ixsFunOrSU = SessionInfo.IxsSu;
                                                         }
-                                                        whereBuilder.Add(prefix + ".start_ixs_su", OperatorEnum.IsEqualsTo, ixsFunOrSU);
+                                                        whereBuilder.Add(prefix + ".start_ixs_su", OperatorEnum.Equals, ixsFunOrSU);
                                                         break;
                                         }
                                 }
@@ -543,32 +543,32 @@ namespace Telvovio.Wfl.Server
                                         {
                                         case ZasilkyFilter.OdeslaneNedorucene:
                                                 // neprevzata
-                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.IsEqualsTo, new GInt16(0));
+                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.Equals, new GInt16(0));
                                                 break;
                                         case ZasilkyFilter.OdeslaneDorucene:
-                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.IsGreaterThan, new GInt16(0));
+                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.GreaterThan, new GInt16(0));
                                                 break;
                                         case ZasilkyFilter.OdeslaneNaPostu:
-                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.IsEqualsTo, new GInt16(10));
+                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.Equals, new GInt16(10));
                                                 //predane postovne
                                                 break;
                                         case ZasilkyFilter.PrijateDorucene:
-                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.IsEqualsTo, new GInt16(20));
+                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.Equals, new GInt16(20));
                                                 break;
                                         case ZasilkyFilter.PrijateNaPostu:
-                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.IsGreaterOrEqual, new GInt16(200));
+                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.GreaterThanOrEquals, new GInt16(200));
                                                 break;
                                         case ZasilkyFilter.NeodpCaka:
-                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.IsEqualsTo, new GInt16(30));
+                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.Equals, new GInt16(30));
                                                 break;
                                         case ZasilkyFilter.NeodpVyzvednute:
-                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.IsEqualsTo, new GInt16(190));
+                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.Equals, new GInt16(190));
                                                 break;
                                         case ZasilkyFilter.OdeslaneVracene:
                                                 whereBuilder.Add(prefix + ".s_dor in (40,41,50,51,60,61,70,80,100)");
                                                 break;
                                         case ZasilkyFilter.OdeslaneZrusene:
-                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.IsEqualsTo, new GInt16(90));
+                                                whereBuilder.Add(prefix + ".s_dor", OperatorEnum.Equals, new GInt16(90));
                                                 break;
                                         case ZasilkyFilter.OdeslaneVse:
                                                 break;
@@ -599,13 +599,13 @@ namespace Telvovio.Wfl.Server
                                 // to the resolved end date-time.
                                 if (typ == ZasilkyFilter.OdeslaneVse || typ == ZasilkyFilter.PrijateVse)
                                 {
-                                        whereBuilder.Add("wflhpob.dat_zmena", OperatorEnum.IsGreaterOrEqual, odDatumu);
-                                        whereBuilder.Add("wflhpob.dat_zmena", OperatorEnum.IsLessOrEqual, doDateTime);
+                                        whereBuilder.Add("wflhpob.dat_zmena", OperatorEnum.GreaterThanOrEquals, odDatumu);
+                                        whereBuilder.Add("wflhpob.dat_zmena", OperatorEnum.EqualsOrLessThan, doDateTime);
                                 }
                                 else
                                 {
-                                        whereBuilder.Add("wfldprj.dat_pod", OperatorEnum.IsGreaterOrEqual, odDatumu);
-                                        whereBuilder.Add("wfldprj.dat_pod", OperatorEnum.IsLessOrEqual, doDateTime);
+                                        whereBuilder.Add("wfldprj.dat_pod", OperatorEnum.GreaterThanOrEquals, odDatumu);
+                                        whereBuilder.Add("wfldprj.dat_pod", OperatorEnum.EqualsOrLessThan, doDateTime);
                                 }
 
                         // The merged SQL and parameter list are built below and passed to

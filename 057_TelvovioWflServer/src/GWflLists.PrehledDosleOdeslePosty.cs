@@ -81,9 +81,9 @@ namespace Telvovio.Wfl.Server
 				// wflhtop, wflspid and ginsfun listed in the FROM clause.
 				filter.Add("wflhtop.ixp = wflspid.ixp");
 				filter.Add("wflhtop.ixs_fun_cil =  ginsfun.ixs_fun");
-				filter.Add("wflhtop.dat_cil", OperatorEnum.GreaterOrEqual, fromDate);
-				filter.Add("wflhtop.dat_cil", OperatorEnum.LessOrEqual, doToDateTime);
-				filter.Add("wflhtop.ixs_su_cil", OperatorEnum.Equal, ixsSuCil);
+				filter.Add("wflhtop.dat_cil", OperatorEnum.GreaterThanOrEquals, fromDate);
+				filter.Add("wflhtop.dat_cil", OperatorEnum.EqualsOrLessThan, doToDateTime);
+				filter.Add("wflhtop.ixs_su_cil", OperatorEnum.Equals, ixsSuCil);
 
 				// nejde smazat, i kdyz by se neměli posílat, protože nejsou schválěny
 				string where = "wflspid.ixp not in ";

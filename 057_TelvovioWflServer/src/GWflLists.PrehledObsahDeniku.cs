@@ -100,7 +100,7 @@ namespace Telvovio.Wfl.Server
 			{
 				// When set, this limits the list to entries submitted by the caller's own session
 				// node.
-				filter.Add("sslspid.ixs_su_pod", OperatorEnum.Equal, SessionInfo.IxsSu);
+				filter.Add("sslspid.ixs_su_pod", OperatorEnum.Equals, SessionInfo.IxsSu);
 			}
 
 			PridejFiltrNaSkupinuFunkci(filter);
@@ -229,18 +229,18 @@ namespace Telvovio.Wfl.Server
 			}
 			else if (typ == TypObsahuDenikuDleCJEnum.PrehledObsahDenikuNeodeslane)
 			{
-				filter.Add("sslspid.ixs_su_pod", OperatorEnum.Equal, ixsSu);
+				filter.Add("sslspid.ixs_su_pod", OperatorEnum.Equals, ixsSu);
 			}
 
 			filter.Add("sslspid.ixp = wflspid.ixp");
 			filter.Add("sslspid.ixp = sslsdcj.ixp_spis");
 			filter.Add("sslsdcj.priz_akt = 1");
-			filter.Add("sslsdcj.sslden", OperatorEnum.Equal, denik);
-			filter.Add("sslsdcj.rok", OperatorEnum.Equal, rok);
+			filter.Add("sslsdcj.sslden", OperatorEnum.Equals, denik);
+			filter.Add("sslsdcj.rok", OperatorEnum.Equals, rok);
 			// The inclusive por_cislo range within one register and year, for example odCJ 10 and
 			// doCJ 20, gives entries 10 through 20. If odCJ > doCJ the result is empty.
-			filter.Add("sslsdcj.por_cislo", OperatorEnum.GreaterOrEqual, odCJ);
-			filter.Add("sslsdcj.por_cislo", OperatorEnum.LessOrEqual, doCJ);
+			filter.Add("sslsdcj.por_cislo", OperatorEnum.GreaterThanOrEquals, odCJ);
+			filter.Add("sslsdcj.por_cislo", OperatorEnum.EqualsOrLessThan, doCJ);
 
 			string swhere = " ORDER BY sslsdcj.ixp_spis, sslsdcj.por_cislo ";
 
@@ -362,15 +362,15 @@ namespace Telvovio.Wfl.Server
 			}
 			else if (typ == TypObsahuDenikuDleCJEnum.PrehledObsahDenikuNeodeslane)
 			{
-				filter.Add("sslspid.ixs_su_pod", OperatorEnum.Equal, ixsSu);
+				filter.Add("sslspid.ixs_su_pod", OperatorEnum.Equals, ixsSu);
 			}
 			filter.Add("sslspid.ixp = wflspid.ixp");
 			filter.Add("wflspid.ixs_cj = wflsdcj.ixs_cj");
 			filter.Add("wflsdcj.priz_akt_init = 1");
-			filter.Add("wflsdcj.sslden", OperatorEnum.Equal, denik);
-			filter.Add("wflsdcj.rok", OperatorEnum.Equal, rok);
-			filter.Add("wflsdcj.por_cislo", OperatorEnum.GreaterOrEqual, odCJ);
-			filter.Add("wflsdcj.por_cislo", OperatorEnum.LessOrEqual, doCJ);
+			filter.Add("wflsdcj.sslden", OperatorEnum.Equals, denik);
+			filter.Add("wflsdcj.rok", OperatorEnum.Equals, rok);
+			filter.Add("wflsdcj.por_cislo", OperatorEnum.GreaterThanOrEquals, odCJ);
+			filter.Add("wflsdcj.por_cislo", OperatorEnum.EqualsOrLessThan, doCJ);
 
 			// Ordering is by ixs_cj here, whereas the sibling methods order by ixp_spis.
 			string swhere = " ORDER BY wflsdcj.ixs_cj, wflsdcj.por_cislo ";

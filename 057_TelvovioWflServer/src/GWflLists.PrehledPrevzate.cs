@@ -70,31 +70,31 @@ namespace Telvovio.Wfl.Server
 					sql += $" FROM vas.wflhtop wflhtop,vas.wflspid wflspid,vas.ginsfun ginsfun WHERE ";
 					filter.Add("wflhtop.ixp = wflspid.ixp");
 					filter.Add("wflhtop.ixs_fun_cil =  ginsfun.ixs_fun");
-					filter.Add("wflhtop.stav_top", OperatorEnum.NotEqual, (GInt16)2);
-					filter.Add("wflhtop.dat_cil", OperatorEnum.GreaterOrEqual, fromDate);
-					filter.Add("wflhtop.dat_cil", OperatorEnum.LessOrEqual, doToDateTime);
+					filter.Add("wflhtop.stav_top", OperatorEnum.Different, (GInt16)2);
+					filter.Add("wflhtop.dat_cil", OperatorEnum.GreaterThanOrEquals, fromDate);
+					filter.Add("wflhtop.dat_cil", OperatorEnum.EqualsOrLessThan, doToDateTime);
 
 					// With any doType other than Scr or Gin, ixsDo is not applied and targets of
 					// every kind are listed.
 					if (doType == IxsType.IxsSu)
 					{
                         /* target = Dist. Area */
-						filter.Add("wflhtop.ixs_su_cil", OperatorEnum.Equal, ixsDo);
+						filter.Add("wflhtop.ixs_su_cil", OperatorEnum.Equals, ixsDo);
 					}
                     else if (doType == IxsType.IxsFun)
 					{
 						/* target = persona */
-						filter.Add("wflhtop.ixs_fun_cil", OperatorEnum.Equal, ixsDo);
+						filter.Add("wflhtop.ixs_fun_cil", OperatorEnum.Equals, ixsDo);
 					}
 
 					// od
 					if (!ixsSuOd.IsNullOrEmpty)
 					{
-						filter.Add("wflhtop.ixs_su_start", OperatorEnum.Equal, ixsSuOd);
+						filter.Add("wflhtop.ixs_su_start", OperatorEnum.Equals, ixsSuOd);
 					}
 					if (!ixsFunOd.IsNullOrEmpty)
 					{
-						filter.Add("wflhtop.ixs_fun_start", OperatorEnum.Equal, ixsFunOd);
+						filter.Add("wflhtop.ixs_fun_start", OperatorEnum.Equals, ixsFunOd);
 					}
 				}
 				else
@@ -104,30 +104,30 @@ namespace Telvovio.Wfl.Server
 					filter.Add("wflhupi.ixs_fun_do = ginsfun.ixs_fun");
 					filter.Add("wflhupi.ixp = wflspid.ixp");
 					filter.Add("wflhupi.typ_upi = 0");
-					filter.Add("wflhupi.priz_spis", OperatorEnum.NotEqual, (GInt16)2);
-					filter.Add("wflhupi.dat_zmena", OperatorEnum.GreaterOrEqual, fromDate);
-					filter.Add("wflhupi.dat_zmena", OperatorEnum.LessOrEqual, doToDateTime);
+					filter.Add("wflhupi.priz_spis", OperatorEnum.Different, (GInt16)2);
+					filter.Add("wflhupi.dat_zmena", OperatorEnum.GreaterThanOrEquals, fromDate);
+					filter.Add("wflhupi.dat_zmena", OperatorEnum.EqualsOrLessThan, doToDateTime);
 
 
                     if (doType == IxsType.IxsSu)
 					{
 						/* target = Dist. Area */
-						filter.Add("wflhupi.ixs_su_do", OperatorEnum.Equal, ixsDo);
+						filter.Add("wflhupi.ixs_su_do", OperatorEnum.Equals, ixsDo);
 					}
                     else if (doType == IxsType.IxsFun)
 					{
 						/* target = persona */
-						filter.Add("wflhupi.ixs_fun_do", OperatorEnum.Equal, ixsDo);
+						filter.Add("wflhupi.ixs_fun_do", OperatorEnum.Equals, ixsDo);
 					}
 
 					// od
 					if (!ixsSuOd.IsNullOrEmpty)
 					{
-						filter.Add("wflhupi.ixs_su_od", OperatorEnum.Equal, ixsSuOd);
+						filter.Add("wflhupi.ixs_su_od", OperatorEnum.Equals, ixsSuOd);
 					}
 					if (!ixsFunOd.IsNullOrEmpty)
 					{
-						filter.Add("wflhupi.ixs_fun_od", OperatorEnum.Equal, ixsFunOd);
+						filter.Add("wflhupi.ixs_fun_od", OperatorEnum.Equals, ixsFunOd);
 					}
 
 				}

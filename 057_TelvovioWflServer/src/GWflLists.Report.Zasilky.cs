@@ -92,16 +92,16 @@ namespace Telvovio.Wfl.Server
                              (vlastni ? " and b.akt_ixs_fun = '" + SessionInfo.IxsFun.ToString().Replace("'", "''") + "' " : "") +
                              " AND Not (b.k_v is null) AND b.priz_obal in (0,10) AND b.s_dor > 10 AND wfldprj.trid_vyp = b.trid_vyp AND wfldprj.zpusob_dor = b.zpusob_dor)");
 
-            whereBuilder.Add($"{wfldprj}.akt_ixs_su", OperatorEnum.Equal, ixsSu);
+            whereBuilder.Add($"{wfldprj}.akt_ixs_su", OperatorEnum.Equals, ixsSu);
             whereBuilder.Add($"{wfldprj}.s_dor > 10");
             if (vlastni)
             {
-                whereBuilder.Add($"{wfldprj}.akt_ixs_fun", OperatorEnum.Equal, SessionInfo.IxsFun);
+                whereBuilder.Add($"{wfldprj}.akt_ixs_fun", OperatorEnum.Equals, SessionInfo.IxsFun);
             }
 
             whereBuilder.Add($"{wfldprj}.priz_obal in (0, 10)");
-            whereBuilder.Add($"{wfldprj}.dat_odes", OperatorEnum.GreaterThanOrEqual, datumOd);
-            whereBuilder.Add($"{wfldprj}.dat_odes", OperatorEnum.LessThanOrEqual, datumDoLocal);
+            whereBuilder.Add($"{wfldprj}.dat_odes", OperatorEnum.GreaterThanOrEquals, datumOd);
+            whereBuilder.Add($"{wfldprj}.dat_odes", OperatorEnum.EqualsOrLessThan, datumDoLocal);
 
             // trikem s unionem obcházím výkonnostní chyby v DB engine
             string localQuery = string.Empty;
@@ -229,17 +229,17 @@ namespace Telvovio.Wfl.Server
                     // priz_obal 20 marks a row stored inside an envelope; the outer list takes
                     // only 0 and 10, so enclosed items never appear in it.
                     whereBuilder.Add("wfldprj.priz_obal = 20");
-                    whereBuilder.Add($"wfldprj.sxs_obal", OperatorEnum.Equal, sxsObal);
+                    whereBuilder.Add($"wfldprj.sxs_obal", OperatorEnum.Equals, sxsObal);
                 }
                 else
                 {
-                    whereBuilder.Add($"wfldprj.akt_ixs_su", OperatorEnum.Equal, ixsSu);
+                    whereBuilder.Add($"wfldprj.akt_ixs_su", OperatorEnum.Equals, ixsSu);
                     // Only these delivery states count as dispatched; a new state value must be
                     // added here to show up in the list.
                     whereBuilder.Add($"wfldprj.s_dor in (20,30,40,41,50,51,60,61,70,80,100)");
                     whereBuilder.Add($"wfldprj.priz_obal in (0, 10)");
-                    whereBuilder.Add($"wfldprj.dat_odes", OperatorEnum.GreaterThanOrEqual, datumOd);
-                    whereBuilder.Add($"wfldprj.dat_odes", OperatorEnum.LessThanOrEqual, datumDoLocal);
+                    whereBuilder.Add($"wfldprj.dat_odes", OperatorEnum.GreaterThanOrEquals, datumOd);
+                    whereBuilder.Add($"wfldprj.dat_odes", OperatorEnum.EqualsOrLessThan, datumDoLocal);
                 }
 
                 // trikem s unionem obcházím výkonnostní chyby v DB engine

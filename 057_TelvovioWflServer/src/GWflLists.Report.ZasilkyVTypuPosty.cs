@@ -86,7 +86,7 @@ namespace Telvovio.Wfl.Server
                            " WHERE ";
 
             whereBuilder.Add("wflapsu.ixp = wflspid.ixp");
-            whereBuilder.Add("wflapsu.ixs_su", OperatorEnum.Equal, ixsSu);
+            whereBuilder.Add("wflapsu.ixs_su", OperatorEnum.Equals, ixsSu);
             // Only documents with stav_dist 0 or 30 and priz_spis 0 or 2 are listed.
             whereBuilder.AddIn("wflspid.stav_dist",
                 new GInt16(0),
@@ -95,8 +95,8 @@ namespace Telvovio.Wfl.Server
             whereBuilder.AddIn("wflspid.priz_spis",
                     new GInt16(0),
                     new GInt16(2));
-            whereBuilder.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEqual, datumZmenyOd);
-            whereBuilder.Add("wflspid.dat_pod", OperatorEnum.LessThanOrEqual, datumZmenyDoPlus);
+            whereBuilder.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, datumZmenyOd);
+            whereBuilder.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, datumZmenyDoPlus);
             // FilterDok is appended after a "wflspid." prefix, so it must begin with a column of
             // wflspid.
             if (FilterDok != string.Empty)
@@ -201,17 +201,17 @@ namespace Telvovio.Wfl.Server
             // s_pio 20 lists returned mail, 30 cancelled mail.
             if (vraceneNotStornovane)
             {
-                whereBuilder.Add("wflspio.s_pio", OperatorEnum.Equal, new GInt16(20));
+                whereBuilder.Add("wflspio.s_pio", OperatorEnum.Equals, new GInt16(20));
             }
             else
             {
-                whereBuilder.Add("wflspio.s_pio", OperatorEnum.Equal, new GInt16(30));
+                whereBuilder.Add("wflspio.s_pio", OperatorEnum.Equals, new GInt16(30));
             }
 
-            whereBuilder.Add("wflspio.ixs_su_pod", OperatorEnum.Equal, ixsSuPod);
+            whereBuilder.Add("wflspio.ixs_su_pod", OperatorEnum.Equals, ixsSuPod);
             whereBuilder.Add("wflspid.ixp = wflspio.ixp");
-            whereBuilder.Add("wflspio.dat_zmena", OperatorEnum.GreaterThanOrEqual, datumZmenyOd);
-            whereBuilder.Add("wflspio.dat_zmena", OperatorEnum.LessThanOrEqual, datumZmenyDoLocal);
+            whereBuilder.Add("wflspio.dat_zmena", OperatorEnum.GreaterThanOrEquals, datumZmenyOd);
+            whereBuilder.Add("wflspio.dat_zmena", OperatorEnum.EqualsOrLessThan, datumZmenyDoLocal);
 
             DokSpisListDataSet.SeznamDataTable dataTable = new DokSpisListDataSet.SeznamDataTable();
             try
@@ -295,7 +295,7 @@ namespace Telvovio.Wfl.Server
             // two must be used together.
             AddOuterJoinWflspioWhere(whereBuilder);
 
-            whereBuilder.Add("wflstop.ixs_su_do", OperatorEnum.Equal, ixsSu);
+            whereBuilder.Add("wflstop.ixs_su_do", OperatorEnum.Equals, ixsSu);
             // Documents in stav_dist 10 or 20 that are waiting to be taken over by the target
             // node.
             whereBuilder.Add("wflspid.stav_dist in (10,20)");
@@ -381,7 +381,7 @@ namespace Telvovio.Wfl.Server
 
             whereBuilder.Add("wflspid.stav_dist in (10,20)");
 
-            whereBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsSu);
+            whereBuilder.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsSu);
 
             // VlastniDokumenty keeps ucel_dist 10 only, VPredavanychDokumentech all others; any
             // other type applies no ucel_dist filter.

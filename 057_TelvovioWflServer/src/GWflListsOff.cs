@@ -101,19 +101,19 @@ namespace Telvovio.Wfl.Server
                 lWhere.Add("wflstop.ixp = wflspid.ixp");
 
                 if (ixsFunCil != null && !ixsFunCil.IsNullOrEmpty)
-                    lWhere.Add("wflstop.ixs_fun_cil", OperatorEnum.Equal, ixsFunCil);
+                    lWhere.Add("wflstop.ixs_fun_cil", OperatorEnum.Equals, ixsFunCil);
 
                 if (ixsSuDo != null && !ixsSuDo.IsNullOrEmpty)
-                    lWhere.Add("wflstop.ixs_su_do", OperatorEnum.Equal, ixsSuDo);
+                    lWhere.Add("wflstop.ixs_su_do", OperatorEnum.Equals, ixsSuDo);
                 else if (ixsFunCil == null || ixsFunCil.IsNullOrEmpty)
                     lWhere.Add("wflspid.stav_dist <> 30"); // kdyz je nastaven cil na funkci pak je koncovy uzivatel urciteli a ten vidi vse
 
                 // An odType other than SpravniJednotka or Funkce adds no owner condition, so the
                 // list is not restricted to ixsOd even though ixsOd is required.
                 if (odType == IxsType.IxsSu)
-                    lWhere.Add("wflstop.ixs_su_akt", OperatorEnum.Equal, ixsOd);
+                    lWhere.Add("wflstop.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                 else if (odType == IxsType.IxsFun)
-                    lWhere.Add("wflstop.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
+                    lWhere.Add("wflstop.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
 
                 //FILTR dokumentu
                 if (FilterDok != string.Empty)
@@ -271,14 +271,14 @@ namespace Telvovio.Wfl.Server
 
                 whereB.Add("wflstop.ixp = wflspid.ixp");
 
-                whereB.Add("wflstop.ixs_su_do", OperatorEnum.Equal, ixsSuDo);
+                whereB.Add("wflstop.ixs_su_do", OperatorEnum.Equals, ixsSuDo);
 
                 // The length of ixsFunCil selects the mode. With 12 characters the filter matches
                 // that one target function exactly. With 13 characters the first 12 name a
                 // function, and the filter widens to every function sharing its ixs_ref. Any other
                 // length adds no target-function condition at all.
                 if (ixsFunCil != null && !ixsFunCil.IsNullOrEmpty && ixsFunCil.ToString().Length == 12)
-                    whereB.Add("wflstop.ixs_fun_cil", OperatorEnum.Equal, ixsFunCil);
+                    whereB.Add("wflstop.ixs_fun_cil", OperatorEnum.Equals, ixsFunCil);
                 else if (ixsFunCil != null && !ixsFunCil.IsNullOrEmpty && ixsFunCil.ToString().Length == 13)
                 {
                     System.Data.DataTable dt = new DataTable();
@@ -303,10 +303,10 @@ namespace Telvovio.Wfl.Server
                 }
 
                 if (ixsFunOd != null && !ixsFunOd.IsNullOrEmpty)
-                    whereB.Add("wflstop.ixs_fun_akt", OperatorEnum.Equal, ixsFunOd);
+                    whereB.Add("wflstop.ixs_fun_akt", OperatorEnum.Equals, ixsFunOd);
 
                 if (ixsSuOd != null && !ixsSuOd.IsNullOrEmpty)
-                    whereB.Add("wflstop.ixs_su_akt", OperatorEnum.Equal, ixsSuOd);
+                    whereB.Add("wflstop.ixs_su_akt", OperatorEnum.Equals, ixsSuOd);
                 else if (ixsFunOd == null || ixsFunOd.IsNullOrEmpty)
                 {
                     // The stav_dist <> 30 exclusion applies only when database parameter
@@ -535,7 +535,7 @@ namespace Telvovio.Wfl.Server
                     // priz_obal = 20 marks items placed inside a grouping envelope. The other
                     // branch excludes exactly these and keeps only s_dor = 10.
                     whereB.Add("wfldprj.priz_obal = 20");
-                    whereB.Add("wfldprj.sxs_obal", OperatorEnum.Equal, sxsObal);
+                    whereB.Add("wfldprj.sxs_obal", OperatorEnum.Equals, sxsObal);
                 }
                 else
                 {
@@ -543,9 +543,9 @@ namespace Telvovio.Wfl.Server
                     whereB.Add("wfldprj.priz_obal <> 20");
 
                     if (type == IxsType.IxsSu)
-                        whereB.Add("wfldprj.akt_ixs_su", OperatorEnum.Equal, ixs);
+                        whereB.Add("wfldprj.akt_ixs_su", OperatorEnum.Equals, ixs);
                     else if (type == IxsType.IxsFun)
-                        whereB.Add("wfldprj.akt_ixs_fun", OperatorEnum.Equal, ixs);
+                        whereB.Add("wfldprj.akt_ixs_fun", OperatorEnum.Equals, ixs);
 
                     // The ZasilkyFilterSdr and ZasilkyFilterRed values not listed here
                     // (VsechnyZasilky and FiltrovaniVypnuto) add no condition.
@@ -615,7 +615,7 @@ namespace Telvovio.Wfl.Server
             if (vlozene)
             {
                 whereB.Add("wfldprj.priz_obal = 20");
-                whereB.Add("wfldprj.sxs_obal", OperatorEnum.Equal, sxsObal);
+                whereB.Add("wfldprj.sxs_obal", OperatorEnum.Equals, sxsObal);
             }
             else
             {
@@ -623,9 +623,9 @@ namespace Telvovio.Wfl.Server
                 whereB.Add("wfldprj.priz_obal <> 20");
 
                 if (type == IxsType.IxsSu)
-                    whereB.Add("wfldprj.akt_ixs_su", OperatorEnum.Equal, ixs);
+                    whereB.Add("wfldprj.akt_ixs_su", OperatorEnum.Equals, ixs);
                 else if (type == IxsType.IxsFun)
-                    whereB.Add("wfldprj.akt_ixs_fun", OperatorEnum.Equal, ixs);
+                    whereB.Add("wfldprj.akt_ixs_fun", OperatorEnum.Equals, ixs);
 
                 if (filterSdr == ZasilkyFilterSdr.ZasilkyVeSdruzujicichObalkach)
                     whereB.Add("wfldprj.priz_hro_sdr = 1 ");
@@ -657,9 +657,9 @@ namespace Telvovio.Wfl.Server
             // Counts by the starting unit or function, not the current one. Any other type leaves
             // the builder empty.
             if (type == IxsType.IxsSu)
-                whereB.Add("wfldprj.start_ixs_su", OperatorEnum.Equal, ixs);
+                whereB.Add("wfldprj.start_ixs_su", OperatorEnum.Equals, ixs);
             else if (type == IxsType.IxsFun)
-                whereB.Add("wfldprj.start_ixs_fun", OperatorEnum.Equal, ixs);
+                whereB.Add("wfldprj.start_ixs_fun", OperatorEnum.Equals, ixs);
 
             return Database.SQL.SelectCount("SELECT COUNT(*) FROM vas.wfldprj wfldprj WHERE " + whereB.WhereQM, whereB.WhereValues);
         }
@@ -682,9 +682,9 @@ namespace Telvovio.Wfl.Server
 
             // The state enum is stored as a 16-bit value. Items inside grouping envelopes
             // (priz_obal 20) are never counted.
-            whereB.Add("wfldprj.s_dor", OperatorEnum.Equal, new GInt16((short)_stav));
-            whereB.Add("wfldprj.priz_obal", OperatorEnum.NotEqual, new GInt16(20));
-            whereB.Add("wfldprj.ixp", OperatorEnum.Equal, _ixp);
+            whereB.Add("wfldprj.s_dor", OperatorEnum.Equals, new GInt16((short)_stav));
+            whereB.Add("wfldprj.priz_obal", OperatorEnum.Different, new GInt16(20));
+            whereB.Add("wfldprj.ixp", OperatorEnum.Equals, _ixp);
 
             return Database.SQL.SelectCount("SELECT COUNT(*) FROM vas.wfldprj wfldprj WHERE " + whereB.WhereQM, whereB.WhereValues);
         }

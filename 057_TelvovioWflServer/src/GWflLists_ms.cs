@@ -58,8 +58,8 @@ public partial class GWflLists
             var whereBuilder = PrepareNevyrizeneNerozdeleneFilters(filters);
             whereBuilder.Add("wflstop.ixp = wflspid.ixp");
             // Rows must be addressed to and currently held by the session's organisational unit.
-            whereBuilder.Add("wflstop.ixs_su_do", OperatorEnum.Equal, SessionInfo.IxsSu);
-            whereBuilder.Add("wflstop.ixs_su_akt", OperatorEnum.Equal, SessionInfo.IxsSu);
+            whereBuilder.Add("wflstop.ixs_su_do", OperatorEnum.Equals, SessionInfo.IxsSu);
+            whereBuilder.Add("wflstop.ixs_su_akt", OperatorEnum.Equals, SessionInfo.IxsSu);
             // FilterDok is appended as raw SQL prefixed with the wflspid alias, so it must begin
             // with a column name of that table.
             if (FilterDok != string.Empty)
@@ -246,26 +246,26 @@ public partial class GWflLists
             // IxsType adds no owner condition.
             if (odType == IxsType.IxsSu)
             {
-                where.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
+                where.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                 PridejFiltrNaSkupinuFunkci(where);
                 PridejFiltrNaPristup(where, "wflspid");
             }
             else if (odType == IxsType.IxsFun)
             {
-                where.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
+                where.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
             }
 
             // The flag selects which date column the inclusive range applies to: dat_zmena (last
             // change) when true, dat_pod (submission) when false.
             if (zmenaNotPodani)
             {
-                where.Add("wflspid.dat_zmena", OperatorEnum.MoreThanOrEqual, from);
-                where.Add("wflspid.dat_zmena", OperatorEnum.LessThanOrEqual, td);
+                where.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+                where.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, td);
             }
             else
             {
-                where.Add("wflspid.dat_pod", OperatorEnum.MoreThanOrEqual, from);
-                where.Add("wflspid.dat_pod", OperatorEnum.LessThanOrEqual, td);
+                where.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, from);
+                where.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, td);
             }
 
             if (FilterDok != string.Empty)
@@ -485,24 +485,24 @@ public partial class GWflLists
             // Node and function filtering follow the same rules as in NevyrizeneSpisyKeZpracovani.
             if (odType == IxsType.IxsSu)
             {
-                where.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsOd);
+                where.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                 PridejFiltrNaSkupinuFunkci(where);
                 PridejFiltrNaPristup(where, "wflspid");
             }
             else if (odType == IxsType.IxsFun)
             {
-                where.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsOd);
+                where.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
             }
 
             if (zmenaNotPodani)
             {
-                where.Add("wflspid.dat_zmena", OperatorEnum.MoreThanOrEqual, from);
-                where.Add("wflspid.dat_zmena", OperatorEnum.LessThanOrEqual, td);
+                where.Add("wflspid.dat_zmena", OperatorEnum.GreaterThanOrEquals, from);
+                where.Add("wflspid.dat_zmena", OperatorEnum.EqualsOrLessThan, td);
             }
             else
             {
-                where.Add("wflspid.dat_pod", OperatorEnum.MoreThanOrEqual, from);
-                where.Add("wflspid.dat_pod", OperatorEnum.LessThanOrEqual, td);
+                where.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, from);
+                where.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, td);
             }
 
             if (FilterDok != string.Empty)

@@ -26,7 +26,7 @@ namespace Telvovio.Wfl.Server
             var gReaderWflcupr = new GReaderWflcupr();
             var kvRowsVpidCmp = gReaderWflcupr.GetData(
                 new GFilter<GReaderFilterWflcupr>[] { new GFilter<GReaderFilterWflcupr>(
-                GReaderFilterWflcupr.UrovenPrist, OperatorEnum.Eq, urovenPristupu) },
+                GReaderFilterWflcupr.UrovenPrist, OperatorEnum.Equals, urovenPristupu) },
                 false // tady je explicitně volám tuto metodu bez tranzakce v GReaderWflcupr - jako původně, i když tahle bude v transakci
                 );
             if (kvRowsVpidCmp.Count > 0) //pokud na dotaz index nevrátil žádná data, nastavíme null
@@ -189,7 +189,7 @@ namespace Telvovio.Wfl.Server
         public GString GetDuvodPristupuTxt(GInt16 duvodPristupu)
         {
             var gReaderWflctdu = new GReaderWflctdu();
-            var kvRows = gReaderWflctdu.GetData( new GFilter<GReaderFilterWflctdu>[] { new GFilter<GReaderFilterWflctdu>(GReaderFilterWflctdu.DuvodPrist, OperatorEnum.Eq, duvodPristupu )},false);
+            var kvRows = gReaderWflctdu.GetData( new GFilter<GReaderFilterWflctdu>[] { new GFilter<GReaderFilterWflctdu>(GReaderFilterWflctdu.DuvodPrist, OperatorEnum.Equals, duvodPristupu )},false);
             if (kvRows.Count > 0) //pokud na dotaz index nevrátil žádná data, nastavíme null
             {
                 GReaderWflctduDto row = kvRows.First();

@@ -285,10 +285,10 @@ namespace Telvovio.Wfl.Server
 			// column name.
 			switch (Operator)
 			{
-				case OperatorEnum.Equal:
+				case OperatorEnum.Equals:
 					ret = " = '" + HoVla + "'";
 					break;
-				case OperatorEnum.NotEqual:
+				case OperatorEnum.Different:
 					break;
 				case OperatorEnum.Contains:
 					ret = " LIKE '" + HoVla + "%'";
@@ -296,15 +296,15 @@ namespace Telvovio.Wfl.Server
 				case OperatorEnum.ContainsEx:
 					ret = " LIKE '%" + HoVla + "%'";
 					break;
-				case OperatorEnum.Less:
+				case OperatorEnum.LessThan:
 					ret = " < '" + HoVla + "'";
 					break;
-				case OperatorEnum.LessOrEqual:
+				case OperatorEnum.EqualsOrLessThan:
 					break;
-				case OperatorEnum.More:
+				case OperatorEnum.GreaterThan:
 					ret = " > '" + HoVla + "'";
 					break;
-				case OperatorEnum.MoreOrEqual:
+				case OperatorEnum.GreaterThanOrEquals:
 					break;
 			}
 
@@ -605,9 +605,9 @@ namespace Telvovio.Wfl.Server
 			else
 			{
 				if (!ixsSu.IsNullOrEmpty)
-					l_oWhere.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsSu);
+					l_oWhere.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsSu);
 				if (!ixsFun.IsNullOrEmpty)
-					l_oWhere.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsFun);
+					l_oWhere.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsFun);
 
 			}
 
@@ -660,7 +660,7 @@ namespace Telvovio.Wfl.Server
 					}
 
 					_from += joinTypZup;
-					_where.Add("spivzup.ixs_spi", OperatorEnum.Equal, ssl_hled_azp);
+					_where.Add("spivzup.ixs_spi", OperatorEnum.Equals, ssl_hled_azp);
 				}
 			}
 

@@ -104,11 +104,11 @@ namespace Telvovio.Wfl.Server
 						PridejFiltrNaPristup(wb, "wflspid");
 						PridejFiltrNaIco(wb, false);
 						// The lower date bound is strictly greater than the given date.
-						if (!datumPodaniOd.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.Gr, datumPodaniOd);
+						if (!datumPodaniOd.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.GreaterThan, datumPodaniOd);
 						// The upper bound is pushed to the last second of the given day, so that
 						// documents filed during that day are still included. For example, a "to"
 						// date of the 10th becomes the 10th at 23:59:59.
-						if (!datumPodaniDo.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.Le, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
+						if (!datumPodaniDo.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
 						AddWhereVlastnik(ref wb, ixsSu, ixsFun, vlastnikIHistoricky);
 						AddFiltrOblastHledani(oblastHledani, ref idColumnName, ref wb);
 						VemOhledNaAgenduHledani(ref wb);
@@ -256,10 +256,10 @@ namespace Telvovio.Wfl.Server
 
 				PridejFiltrNaIco(wb, false);
 
-				if (!datumPodaniOd.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.Gr, datumPodaniOd);
-				if (!datumPodaniDo.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.Le, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
+				if (!datumPodaniOd.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.GreaterThan, datumPodaniOd);
+				if (!datumPodaniDo.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
 				// Unless cancelled documents are requested, rows with stav_pis 60 are excluded.
-				if (!vcetneStornovanych) wb.Add("wflspid.stav_pis", OperatorEnum.NotEqual, new GInt16(60));
+				if (!vcetneStornovanych) wb.Add("wflspid.stav_pis", OperatorEnum.Different, new GInt16(60));
 
 				AddWhereVlastnik(ref wb, ixsSuVlastnika, ixsFunVlastnika, vlastnikIHistoricky);
 
@@ -389,7 +389,7 @@ namespace Telvovio.Wfl.Server
 				GWhereBuilder wb = VytvorHledaniFilters(filters);
 
 				// The processor filter compares exactly against the current function id.
-				if (!ixsFunZpracovatele.IsNullOrEmpty) wb.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsFunZpracovatele);
+				if (!ixsFunZpracovatele.IsNullOrEmpty) wb.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsFunZpracovatele);
 				if (!vec.IsNullOrEmpty)
 				{
 					GWhere where = new GWhere("wflspid.nazev", OperatorEnum.Like, vec);
@@ -409,8 +409,8 @@ namespace Telvovio.Wfl.Server
 				PridejFiltrNaPristup(wb, "wflspid");
 				PridejFiltrNaIco(wb, false);
 
-				if (!datumPodaniOd.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.Gr, datumPodaniOd);
-				if (!datumPodaniDo.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.Le, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
+				if (!datumPodaniOd.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.GreaterThan, datumPodaniOd);
+				if (!datumPodaniDo.IsNull) wb.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
 
 				AddWhereVlastnik(ref wb, ixsSuVlastnika, ixsFunVlastnika, vlastnikIHistoricky);
 

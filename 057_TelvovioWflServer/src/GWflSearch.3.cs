@@ -98,9 +98,9 @@ namespace Telvovio.Wfl.Server
 				if (!poznamka.IsNullOrEmpty)
 				{
 					if (caseSensitive)
-						filtr.Add("sslspid.poznamka", OperatorEnum.ContainLike, poznamka);
+						filtr.Add("sslspid.poznamka", OperatorEnum.Contains, poznamka);
 					else
-						filtr.Add("Upper(sslspid.poznamka)", OperatorEnum.ContainLike, new GString(poznamka.Value.ToUpper()));
+						filtr.Add("Upper(sslspid.poznamka)", OperatorEnum.Contains, new GString(poznamka.Value.ToUpper()));
 
 					AddFromJoin("sslspid", "ixp", ref sql, filtr);
 				}
@@ -114,7 +114,7 @@ namespace Telvovio.Wfl.Server
 
 				if (!datumPodaniOd.IsNull)
 				{
-					filtr.Add("wflspid.dat_pod", OperatorEnum.MoreOrEqualThan, datumPodaniOd);
+					filtr.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, datumPodaniOd);
 				}
 
 				if (!datumPodaniDo.IsNull)
@@ -123,7 +123,7 @@ namespace Telvovio.Wfl.Server
 					// filed at any time during that day are still included. A value of that day at
 					// 10:30 passes, while anything after 23:59:59 (even a fraction of a second)
 					// falls to the next day and is excluded.
-					filtr.Add("wflspid.dat_pod", OperatorEnum.LessOrEqualThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
+					filtr.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
 				}
 
 				// v poznamce je jen doklad
@@ -312,19 +312,19 @@ namespace Telvovio.Wfl.Server
 
 				if (!datumPodaniOd.IsNull)
 				{
-					filtr.Add("wflspid.dat_pod", OperatorEnum.MoreOrEqualThan, datumPodaniOd);
+					filtr.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, datumPodaniOd);
 				}
 
 				if (!datumPodaniDo.IsNull)
 				{
-					filtr.Add("wflspid.dat_pod", OperatorEnum.LessOrEqualThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
+					filtr.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
 				}
 
 				AddWhereVlastnik(ref filtr, ixsSu, ixsFun, vlastnikIHistoricky);
 
 			    if (!denikCj.IsNullOrEmpty)
 			    {
-                    filtr.Add("wflsdcj.sslden", OperatorEnum.Equal, denikCj);
+                    filtr.Add("wflsdcj.sslden", OperatorEnum.Equals, denikCj);
 				    // wflsdcj is added to the FROM list only once. The join condition accepts a
 				    // journal row linked either as the initiating or as the settling document.
 				    if (sql.IndexOf("wflsdcj") < 0)
@@ -336,7 +336,7 @@ namespace Telvovio.Wfl.Server
 
 			    if (!denikSpis.IsNullOrEmpty)
 			    {
-                    filtr.Add("sslsdcj.sslden", OperatorEnum.Equal, denikSpis);
+                    filtr.Add("sslsdcj.sslden", OperatorEnum.Equals, denikSpis);
 				    AddFromJoin("sslsdcj", "ixp_spis", ref sql, filtr);
 			    }
 
@@ -459,7 +459,7 @@ namespace Telvovio.Wfl.Server
 
 				if (!ixs_umisteni.IsNullOrEmpty)
 				{
-					filtr.Add("wflspid.umisteni", OperatorEnum.Equal, ixs_umisteni);
+					filtr.Add("wflspid.umisteni", OperatorEnum.Equals, ixs_umisteni);
 				}
 				else
 				{
@@ -475,12 +475,12 @@ namespace Telvovio.Wfl.Server
 
 				if (!datumPodaniOd.IsNull)
 				{
-					filtr.Add("wflspid.dat_pod", OperatorEnum.MoreOrEqualThan, datumPodaniOd);
+					filtr.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, datumPodaniOd);
 				}
 
 				if (!datumPodaniDo.IsNull)
 				{
-					filtr.Add("wflspid.dat_pod", OperatorEnum.LessOrEqualThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
+					filtr.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
 				}
 
 				AddWhereVlastnik(ref filtr, ixsSu, ixsFun, vlastnikIHistoricky);
@@ -605,12 +605,12 @@ namespace Telvovio.Wfl.Server
 
 				if (!datumPodaniOd.IsNull)
 				{
-					filtr.Add("wflspid.dat_pod", OperatorEnum.MoreOrEqualThan, datumPodaniOd);
+					filtr.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, datumPodaniOd);
 				}
 
 				if (!datumPodaniDo.IsNull)
 				{
-					filtr.Add("wflspid.dat_pod", OperatorEnum.LessOrEqualThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
+					filtr.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
 				}
 
 				// Property search never applies the historical-owner option, so ownership is

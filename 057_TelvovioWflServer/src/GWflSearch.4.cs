@@ -59,12 +59,12 @@ namespace Telvovio.Wfl.Server
         PridejFiltrNaPristup(where, "wflspid");
         PridejFiltrNaIco(where, false);
         if (!datumPodaniOd.IsNull)
-          where.Add("wflspid.dat_pod", OperatorEnum.GreaterOrEqual, datumPodaniOd);
+          where.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, datumPodaniOd);
         // The upper bound is inclusive to the end of the day: a date of 2024-03-05 becomes
         // 2024-03-05 23:59:59, so documents filed during that day still match a LessOrEqual
         // comparison on dat_pod. Seconds after 23:59:59 are not covered.
         if (!datumPodaniDo.IsNull)
-          where.Add("wflspid.dat_pod", OperatorEnum.LessOrEqual, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
+          where.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
         AddWhereVlastnik(ref where, ixsSu, ixsFun, false);
         AddFiltrOblastHledani(oblastHledani, ref sqlFrom, ref where);
         VemOhledNaAgenduHledani(ref where);
@@ -252,46 +252,46 @@ namespace Telvovio.Wfl.Server
         // condition.
         if (!ixsEsuVlastnika.IsNullOrEmpty)
         {
-          whereKatastr.Add("agpdkat.ixs_esu", OperatorEnum.Equal, ixsEsuVlastnika);
+          whereKatastr.Add("agpdkat.ixs_esu", OperatorEnum.Equals, ixsEsuVlastnika);
           bKritVlastnostech = true;
         }
         if (!katastr.IsNull)
         {
-          whereKatastr.Add("agpskat.cis_katastr", OperatorEnum.Equal, katastr);
+          whereKatastr.Add("agpskat.cis_katastr", OperatorEnum.Equals, katastr);
           bKritVKatastru = true;
         }
         if (!cisloParcely1.IsNull)
         {
-          whereKatastr.Add("agpskat.cis_par1", OperatorEnum.Equal, cisloParcely1);
+          whereKatastr.Add("agpskat.cis_par1", OperatorEnum.Equals, cisloParcely1);
           bKritVKatastru = true;
         }
         if (!cisloParcely2.IsNull)
         {
-          whereKatastr.Add("agpskat.cis_par2", OperatorEnum.Equal, cisloParcely2);
+          whereKatastr.Add("agpskat.cis_par2", OperatorEnum.Equals, cisloParcely2);
           bKritVKatastru = true;
         }
         if (!ixsFunAkt.IsNullOrEmpty)
         {
-          whereFiltroveCriteria.Add("wflspid.ixs_fun_akt", OperatorEnum.Equal, ixsFunAkt);
+          whereFiltroveCriteria.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsFunAkt);
         }
         if (!ixsSuAkt.IsNullOrEmpty)
         {
-          whereFiltroveCriteria.Add("wflspid.ixs_su_akt", OperatorEnum.Equal, ixsSuAkt);
+          whereFiltroveCriteria.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsSuAkt);
         }
         if (!datPodOd.IsNull)
         {
-          whereFiltroveCriteria.Add("wflspid.dat_pod", OperatorEnum.GreaterOrEqual, datPodOd);
+          whereFiltroveCriteria.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, datPodOd);
         }
         if (!datPodDo.IsNull)
         {
           // Unlike the other two searches, the upper date bound here is a strict Less on the value
           // passed in, with no end-of-day extension, so a caller passing midnight excludes that
           // whole day.
-          whereFiltroveCriteria.Add("wflspid.dat_pod", OperatorEnum.Less, datPodDo);
+          whereFiltroveCriteria.Add("wflspid.dat_pod", OperatorEnum.LessThan, datPodDo);
         }
         if (!cisloPopisne.IsNull)
         {
-          whereKatastr.Add("agpskat.cis_pop", OperatorEnum.Equal, cisloPopisne);
+          whereKatastr.Add("agpskat.cis_pop", OperatorEnum.Equals, cisloPopisne);
           bKritVKatastru = true;
         }
         // The note is passed to LIKE as given; any wildcards must come from the caller.
@@ -309,12 +309,12 @@ namespace Telvovio.Wfl.Server
         }
         if (!mestskaCast.IsNull)
         {
-          whereKatastr.Add("agpskat.cis_mc", OperatorEnum.Equal, mestskaCast);
+          whereKatastr.Add("agpskat.cis_mc", OperatorEnum.Equals, mestskaCast);
           bKritVKatastru = true;
         }
         if (!castMesta.IsNull)
         {
-          whereKatastr.Add("agpskat.cis_cam", OperatorEnum.Equal, castMesta);
+          whereKatastr.Add("agpskat.cis_cam", OperatorEnum.Equals, castMesta);
           bKritVKatastru = true;
         }
         PridejFiltrNaPristup(whereFiltroveCriteria, "wflspid");
@@ -558,14 +558,14 @@ namespace Telvovio.Wfl.Server
           // below survive.
           hledanyText = OdstranNezadouciZnakyFtxHledani(hledanyText);
 
-          OperatorEnum operatorHledani = OperatorEnum.Equal;
+          OperatorEnum operatorHledani = OperatorEnum.Equals;
           switch (factor)
           {
             case GWflSearchOperatorFactorEnum.Equal:
-              operatorHledani = OperatorEnum.Equal;
+              operatorHledani = OperatorEnum.Equals;
               break;
             case GWflSearchOperatorFactorEnum.NotEqual:
-              operatorHledani = OperatorEnum.NotEqual;
+              operatorHledani = OperatorEnum.Different;
               break;
             case GWflSearchOperatorFactorEnum.Contains:
               operatorHledani = OperatorEnum.Like;
@@ -603,9 +603,9 @@ namespace Telvovio.Wfl.Server
         PridejFiltrNaIco(whereFiltroveCriteria, false);
 
         if (!datumPodaniOd.IsNull)
-          whereFiltroveCriteria.Add("wflspid.dat_pod", OperatorEnum.GreaterOrEqual, datumPodaniOd);
+          whereFiltroveCriteria.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, datumPodaniOd);
         if (!datumPodaniDo.IsNull)
-          whereFiltroveCriteria.Add("wflspid.dat_pod", OperatorEnum.LessOrEqual, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
+          whereFiltroveCriteria.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, new GDateTime(datumPodaniDo.Value + new TimeSpan(23, 59, 59)));
 
         AddWhereVlastnik(ref whereFiltroveCriteria, ixsSu, ixsFun, vlastnikIHistoricky);
 

@@ -607,7 +607,7 @@ namespace Telvovio.Wfl.Server
                 }
 
                 // Kriterium na externi identifikator spisoveho uzlu
-                GWhere gWhere = new GWhere("spivdok.id_ext", OperatorEnum.OperatorEqual, id_ext);
+                GWhere gWhere = new GWhere("spivdok.id_ext", OperatorEnum.Equals, id_ext);
 
                 // The first pass matches id_ext on the record-level table spivdok. The same
                 // builder is reused for the document pass.
@@ -636,7 +636,7 @@ namespace Telvovio.Wfl.Server
                 // Only the id condition is swapped. The access, company number, function-group,
                 // node-group and criterion filters carry over to the document pass on spivsps
                 // unchanged.
-                gWhere = new GWhere("spivsps.id_ext", OperatorEnum.OperatorEqual, id_ext);
+                gWhere = new GWhere("spivsps.id_ext", OperatorEnum.Equals, id_ext);
 
                 commonWhere.Add(gWhere);
 

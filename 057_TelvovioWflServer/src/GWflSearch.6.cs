@@ -19,16 +19,16 @@ namespace Telvovio.Wfl.Server
 		{
 			GWhereBuilder ulm = new GWhereBuilder();
 			if (!_budovaKod.IsNullOrEmpty)
-				ulm.Add(new GWhere("ulm.budova_kod", OperatorEnum.Rovno, _budovaKod));
+				ulm.Add(new GWhere("ulm.budova_kod", OperatorEnum.Equals, _budovaKod));
 			if (!_segmentKod.IsNullOrEmpty)
-				ulm.Add(new GWhere("ulm.segment_kod", OperatorEnum.Rovno, _segmentKod));
+				ulm.Add(new GWhere("ulm.segment_kod", OperatorEnum.Equals, _segmentKod));
 			if (!_mistnostKod.IsNullOrEmpty)
-				ulm.Add(new GWhere("ulm.mistnost_kod", OperatorEnum.Rovno, _mistnostKod));
+				ulm.Add(new GWhere("ulm.mistnost_kod", OperatorEnum.Equals, _mistnostKod));
 			// The current organisation's ico is added to the same subquery, so locations from
 			// other organisations are excluded.
 			GString ico = new GWflServerBase().AktualniIco;
 			if (!ico.IsNullOrEmpty)
-				ulm.Add(new GWhere("ulm.ico", OperatorEnum.Rovno, ico));
+				ulm.Add(new GWhere("ulm.ico", OperatorEnum.Equals, ico));
 
 			// ulm is never null here; if every code and ico is empty, ulm.Where has no conditions.
 			if (ulm != null)

@@ -230,7 +230,7 @@ namespace Telvovio.Wfl.Server
                         string Sdpoj = "LIKE";
                         // For email, both IsNot and IsNotLike turn the LIKE into NOT LIKE. The
                         // UIDL and item cases below react only to IsNot.
-                        if (w.Operator == OperatorEnum.IsNot || w.Operator == OperatorEnum.IsNotLike)
+                        if (w.Operator == OperatorEnum.Different || w.Operator == OperatorEnum.NotLike)
                         {
                             Sdpoj = "NOT LIKE";
                         }
@@ -255,7 +255,7 @@ namespace Telvovio.Wfl.Server
                         w.Column = "wflsinb.uidl";
                         cond = w.Where;
                         string Suidl = "LIKE";
-                        if (w.Operator.Equals(OperatorEnum.IsNot))
+                        if (w.Operator.Equals(OperatorEnum.Different))
                         {
                             Suidl = "NOT LIKE";
                         }
@@ -276,7 +276,7 @@ namespace Telvovio.Wfl.Server
                             w.Column = "wflspri.obsah_text";
                             cond = w.Where;
                             string sn = "LIKE";
-                            if (w.Operator.Equals(OperatorEnum.IsNot))
+                            if (w.Operator.Equals(OperatorEnum.Different))
                             {
                                 sn = "NOT LIKE";
                             }
@@ -292,7 +292,7 @@ namespace Telvovio.Wfl.Server
 
                             cond = w.Where;
                             string sm = "LIKE";
-                            if (w.Operator.Equals(OperatorEnum.IsNot))
+                            if (w.Operator.Equals(OperatorEnum.Different))
                             {
                                 sm = "NOT LIKE";
                             }
@@ -304,7 +304,7 @@ namespace Telvovio.Wfl.Server
                             w.Column = "wflspri.poznamka";
                             cond = w.Where;
                             string sp = "LIKE";
-                            if (w.Operator.Equals(OperatorEnum.IsNot))
+                            if (w.Operator.Equals(OperatorEnum.Different))
                             {
                                 sp = "NOT LIKE";
                             }
@@ -318,7 +318,7 @@ namespace Telvovio.Wfl.Server
 
                             cond = w.Where;
                             string sq = "LIKE";
-                            if (w.Operator.Equals(OperatorEnum.IsNot))
+                            if (w.Operator.Equals(OperatorEnum.Different))
                             {
                                 sq = "NOT LIKE";
                             }
@@ -385,7 +385,7 @@ namespace Telvovio.Wfl.Server
                             // value is passed through Quote and written into the SQL text, not
                             // bound as a parameter. For example, IsNot with abc gives "!= "
                             // followed by the quoted abc.
-                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.IsNot) ? "!=" : "=", value);
+                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.Different) ? "!=" : "=", value);
                             w.SetTextWhere("EXISTS (SELECT * FROM vas.wflvixb vixb1, vas.wflsepx vepx1 WHERE vixb1.ixs_cer " + switchVar + " AND vixb1.ixb_orig = vepx1.ixb AND vepx1.ixp = wflspid.ixp AND vixb1.aktivita <> 900 AND vepx1.typ_elp = " + GInt16.From(GWflEpTypPrilohyEnum.CiziPotvrzeni) + " AND vepx1.aktivita = " + GInt16.From(GWflEpAktivitaEnum.NedodaneEl) + ")");
                             break;
                         }
@@ -417,7 +417,7 @@ namespace Telvovio.Wfl.Server
                             }
                             GString value = Quote((GString)filter.OperatorValueList[0].Value);
                             OperatorEnum op = ((GOperatorValueBase)filter.OperatorValueList[0]).Operator;
-                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.IsNot) ? "!=" : "=", value);
+                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.Different) ? "!=" : "=", value);
                             w.SetTextWhere("EXISTS (SELECT * FROM vas.wflvixb vixb, vas.wflsepx vepx WHERE vixb.ixs_cer " + switchVar + " AND vixb.ixb_orig = vepx.ixb AND vepx.ixp = wflspid.ixp AND vixb.aktivita <> 900 AND vepx.typ_elp = " + GInt16.From(GWflEpTypPrilohyEnum.DokumentVypraveny) + " AND vepx.aktivita = " + GInt16.From(GWflEpAktivitaEnum.NedodaneEl) + ")");
                             break;
                         }
@@ -580,7 +580,7 @@ namespace Telvovio.Wfl.Server
                     case ColObecneHledani.TypAgendyKonkretniSeznam:
                         {
                             OperatorEnum op = ((GOperatorValueBase)filter.OperatorValueList[0]).Operator;
-                            string switchVar = string.Format("vlo_pis.typ_ag {0} {1}", op.Equals(OperatorEnum.IsNot) ? "!=" : "=", Quote((GString)((GString)w.OperatorValueList[0].Value).ToString()));
+                            string switchVar = string.Format("vlo_pis.typ_ag {0} {1}", op.Equals(OperatorEnum.Different) ? "!=" : "=", Quote((GString)((GString)w.OperatorValueList[0].Value).ToString()));
                             w.SetTextWhere(" EXISTS ( SELECT ssldspi.ixp FROM vas.ssldspi ssldspi, vas.wflspid vlo_pis WHERE wflspid.ixp = ssldspi.ixp_spis AND ssldspi.ixp = vlo_pis.ixp AND ssldspi.aktivita=100 AND " + switchVar + " )");
                             break;
                         }
@@ -776,7 +776,7 @@ namespace Telvovio.Wfl.Server
                             // without a condition.
                             string smer = (((GString)filter.Value as GString).BaseValueTrimmed).Substring(4, 2);
                             OperatorEnum op = ((GOperatorValueBase)filter.OperatorValueList[0]).Operator;
-                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.IsNot) ? "!=" : "=", value);
+                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.Different) ? "!=" : "=", value);
                             switch (smer)
                             {
                                 case "SS":
@@ -798,7 +798,7 @@ namespace Telvovio.Wfl.Server
                             GString value = Quote((GString)filter.OperatorValueList[0].Value);
                             string smer = (((GString)filter.Value as GString).BaseValueTrimmed).Substring(4, 2);
                             OperatorEnum op = ((GOperatorValueBase)filter.OperatorValueList[0]).Operator;
-                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.IsNot) ? "!=" : "=", value);
+                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.Different) ? "!=" : "=", value);
                             switch (smer)
                             {
                                 case "SS":
@@ -902,7 +902,7 @@ namespace Telvovio.Wfl.Server
                             OperatorEnum op = ((GOperatorValueBase)filter.OperatorValueList[0]).Operator;
 
                             string query = "";
-                            if (op.Equals(OperatorEnum.IsNot))
+                            if (op.Equals(OperatorEnum.Different))
                             {
                                 query = string.Format("(wflhupi.ixs_su_do = {0} OR wflhupi.ixs_su_od = {0})", value);
                             }
@@ -924,7 +924,7 @@ namespace Telvovio.Wfl.Server
                             GString value = Quote((GString)filter.OperatorValueList[0].Value);
                             string smer2 = (((GString)filter.Value as GString).BaseValueTrimmed).Substring(4, 2);
                             OperatorEnum op = ((GOperatorValueBase)filter.OperatorValueList[0]).Operator;
-                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.IsNot) ? "!=" : "=", value);
+                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.Different) ? "!=" : "=", value);
 
                             switch (smer2)
                             {
@@ -989,7 +989,7 @@ namespace Telvovio.Wfl.Server
                             // The GInt16 value is written straight into the comparison. If it is
                             // not a GInt16, "as" gives null, and the SQL ends in an empty
                             // right-hand side.
-                            string switchVar = string.Format("wflspid.stav_pis {0} {1}", op.Equals(OperatorEnum.IsNot) ? "!=" : "=", jeAsistent);
+                            string switchVar = string.Format("wflspid.stav_pis {0} {1}", op.Equals(OperatorEnum.Different) ? "!=" : "=", jeAsistent);
 
                             w.SetTextWhere(switchVar);
                             break;
@@ -1045,7 +1045,7 @@ namespace Telvovio.Wfl.Server
                         {
                             GInt16 stav = w.OperatorValueList[0].Value as GInt16;
                             var op = ((GOperatorValueBase)filter.OperatorValueList[0]).Operator;
-                            string switchVar = string.Format("wflspid.stav_pis {0} {1}", op.Equals(OperatorEnum.IsNot) ? "!=" : "=", stav);
+                            string switchVar = string.Format("wflspid.stav_pis {0} {1}", op.Equals(OperatorEnum.Different) ? "!=" : "=", stav);
 
                             w.SetTextWhere(switchVar);
 
@@ -1060,7 +1060,7 @@ namespace Telvovio.Wfl.Server
                             }
                             GString value = (GString)filter.OperatorValueList[0].Value;
                             OperatorEnum op = ((GOperatorValueBase)filter.OperatorValueList[0]).Operator;
-                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.IsNot) ? "!=" : "=", Quote(value));
+                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.Different) ? "!=" : "=", Quote(value));
 
                             w.SetTextWhere("EXISTS ( SELECT wflspid2.ixp " + " FROM vas.wflspid wflspid2, vas.ssldspi ssldspi " + "WHERE wflspid.ixp_spis = ssldspi.ixp_spis AND ssldspi.ixp = wflspid2.ixp AND ssldspi.aktivita = " + GInt16.From(GSslDspiAktivitaEnum.Aktivni) + " " + "AND wflspid2.ixs_typ " + switchVar + " )");
                             break;
@@ -1499,7 +1499,7 @@ namespace Telvovio.Wfl.Server
                             OperatorEnum op = ((GOperatorValueBase)filter.OperatorValueList[0]).Operator;
                             // The state number is written into the SQL as text. Only IsNot gives
                             // "!=", and every other operator compares with "=".
-                            string switchVar = string.Format("wflsspd.stav_vyriz {0} {1}", op.Equals(OperatorEnum.IsNot) ? "!=" : "=", ((GInt16)w.OperatorValueList[0].Value).Value.ToString());
+                            string switchVar = string.Format("wflsspd.stav_vyriz {0} {1}", op.Equals(OperatorEnum.Different) ? "!=" : "=", ((GInt16)w.OperatorValueList[0].Value).Value.ToString());
 
                             w.SetTextWhere(" EXISTS (SELECT * FROM vas.wflsspd wflsspd WHERE wflsspd.ixp= wflspid.ixp AND " + switchVar + " )");
                         }
@@ -1622,11 +1622,11 @@ namespace Telvovio.Wfl.Server
                         // signs added below are kept.
                         hledaneSlovo = OdstranNezadouciZnakyFtxHledani(hledaneSlovo);
 
-                        if (filter.Operator.Equals(OperatorEnum.Like) || filter.Operator.Equals(OperatorEnum.IsNotLike))
+                        if (filter.Operator.Equals(OperatorEnum.Like) || filter.Operator.Equals(OperatorEnum.NotLike))
                         {
                             hledaneSlovo = (GString)string.Format("%{0}%", hledaneSlovo);
                         }
-                        else if (filter.Operator.Equals(OperatorEnum.RelBeginWith) || filter.Operator.Equals(OperatorEnum.RelNotBeginWith))
+                        else if (filter.Operator.Equals(OperatorEnum.BeginWith) || filter.Operator.Equals(OperatorEnum.NotBeginWith))
                         {
                             hledaneSlovo = hledaneSlovo + (GString)"%";
                         }
@@ -1745,7 +1745,7 @@ namespace Telvovio.Wfl.Server
                             }
                             GString value = (GString)filter.OperatorValueList[0].Value;
                             OperatorEnum op = ((GOperatorValueBase)filter.OperatorValueList[0]).Operator;
-                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.IsNot) ? "!=" : "=", Quote(value));
+                            string switchVar = string.Format("{0} {1}", op.Equals(OperatorEnum.Different) ? "!=" : "=", Quote(value));
                             w.SetTextWhere("EXISTS ( SELECT wflspid2.ixp " + " FROM vas.wflspid wflspid2, vas.ssldspi ssldspi " + "WHERE wflspid.ixp_spis = ssldspi.ixp_spis AND ssldspi.ixp = wflspid2.ixp AND ssldspi.aktivita = " + GInt16.From(GSslDspiAktivitaEnum.Aktivni) + " " + "AND wflspid2.ixs_typ " + switchVar + " )");
                             break;
                         }

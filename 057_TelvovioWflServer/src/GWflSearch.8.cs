@@ -74,7 +74,7 @@ namespace Telvovio.Wfl.Server
             break;
           case ColHledaniDleProfiluDoruceni.EMAIL_PRIJEM1:
             w.Column = "ginsesu_h.mail";
-            string like = w.Operator.Equals(OperatorEnum.NE_LIKE) ? "NOT LIKE" : "LIKE";
+            string like = w.Operator.Equals(OperatorEnum.NotLike) ? "NOT LIKE" : "LIKE";
             // The e-mail condition runs against ginsesu in a subselect on wflspio.ixs_esu; only
             // the first operator value is used, and NE_LIKE turns the test into NOT LIKE inside
             // the subselect.
@@ -103,7 +103,7 @@ namespace Telvovio.Wfl.Server
             break;
           case ColHledaniDleProfiluDoruceni.MAILBOX:
             w.Column = "wflsinb.mailbox";
-            string like2 = w.Operator.Equals(OperatorEnum.NE_LIKE) ? "NOT LIKE" : "LIKE";
+            string like2 = w.Operator.Equals(OperatorEnum.NotLike) ? "NOT LIKE" : "LIKE";
             // Mailbox names are resolved to their ixb in a subselect and matched against
             // wflspio.ixb_epod; only the first value is used.
             w.SetInSubselect("wflspio.ixb_epod", "SELECT wflsinb.ixb FROM vas.wflsinb wflsinb WHERE wflsinb.mailbox " + like2 + " ?", w.OperatorValueList[0].Value);
@@ -111,7 +111,7 @@ namespace Telvovio.Wfl.Server
             break;
           case ColHledaniDleProfiluDoruceni.MAILBOX_UID:
             w.Column = "wflsinb.uidl";
-            string like3 = w.Operator.Equals(OperatorEnum.NE_LIKE) ? "NOT LIKE" : "LIKE";
+            string like3 = w.Operator.Equals(OperatorEnum.NotLike) ? "NOT LIKE" : "LIKE";
             w.SetInSubselect("wflspio.ixb_epod", "SELECT wflsinb.ixb FROM vas.wflsinb wflsinb WHERE wflsinb.uidl " + like3 + " ?", w.OperatorValueList[0].Value);
             AddFromJoin("wflspio", "ixp", ref from, wb);
             break;
@@ -235,7 +235,7 @@ namespace Telvovio.Wfl.Server
             OperatorEnum vlastnik_su_operator = w.OperatorValueList[0].Operator;
             // NE_LIKE becomes "!=", and every other operator becomes "="; no LIKE pattern is
             // applied to the unit id.
-            string vlastnikSuWhere = string.Format("{0} {1}", vlastnik_su_operator.Equals(OperatorEnum.NE_LIKE) ? "!=" : "=", vlastnikSUHodnota);
+            string vlastnikSuWhere = string.Format("{0} {1}", vlastnik_su_operator.Equals(OperatorEnum.NotLike) ? "!=" : "=", vlastnikSUHodnota);
             w.SetTextWhere("wflspio.ixs_esu IN (SELECT ixs_esu FROM vas.ginsesu WHERE ixs_prev " + vlastnikSuWhere + " )");
             AddFromJoin("wflspio", "ixp", ref from, wb);
             break;
@@ -265,7 +265,7 @@ namespace Telvovio.Wfl.Server
             if (!(w.OperatorValueList.Length == 1 && w.OperatorValueList[0].Value is GString)) throw new GWflServerException(23400185, 23400038);
             GString posilatelFunHodnota = Quote((GString)w.OperatorValueList[0].Value);
             OperatorEnum posilatel_fun_operator = w.OperatorValueList[0].Operator;
-            string posilatelFunWhere = string.Format("{0} {1}", posilatel_fun_operator.Equals(OperatorEnum.NE_LIKE) ? "!=" : "=", posilatelFunHodnota);
+            string posilatelFunWhere = string.Format("{0} {1}", posilatel_fun_operator.Equals(OperatorEnum.NotLike) ? "!=" : "=", posilatelFunHodnota);
             // The first comparison on the current function always uses "=", while the history
             // check in wflhupi follows the chosen operator on both its from and to functions.
             w.SetTextWhere("(wflspid.ixs_fun_akt = " + posilatelFunHodnota +
@@ -479,7 +479,7 @@ namespace Telvovio.Wfl.Server
           l_sSpis_Zn = str.Substring(5).Trim();
         }
         (operatorValue.Value as GString).Value = l_sSpis_Zn;
-        l_oPlanFilter.AddFilterValue(new GWhereOperatorValue(OperatorEnum.EQUAL, new GString(l_sSpis_Pl)));
+        l_oPlanFilter.AddFilterValue(new GWhereOperatorValue(OperatorEnum.Equals, new GString(l_sSpis_Pl)));
       }
     }
     #endregion GC4_PIC_STOP_FuncPomocna_WhereOdstranSpisPlan

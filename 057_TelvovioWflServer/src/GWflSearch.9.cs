@@ -186,7 +186,7 @@ namespace Telvovio.Wfl.Server
                         // Only NotEqual maps to "!="; every other operator, including Like or
                         // Greater, becomes "=".
                         string where2 = string.Format("wflspid.ixs_typ {0} {1}",
-                            oper.Equals(OperatorEnum.NotEqual) ? "!=" : "=", Quote(subject));
+                            oper.Equals(OperatorEnum.Different) ? "!=" : "=", Quote(subject));
 
                         where.SetTextWhere("EXISTS ( SELECT ixp FROM vas.wflspid wflspid WHERE sslsdcj.ixp_init = wflspid.ixp and " +
                             where2 + " )");
@@ -202,7 +202,7 @@ namespace Telvovio.Wfl.Server
                         GString subject2 = (GString)item.OperatorValueList[0].Value;
                         OperatorEnum oper2 = item.OperatorValueList[0].Operator;
                         string where3 = string.Format("wflspid.ixs_typ {0} {1}",
-                            oper2.Equals(OperatorEnum.NotEqual) ? "!=" : "=", Quote(subject2));
+                            oper2.Equals(OperatorEnum.Different) ? "!=" : "=", Quote(subject2));
 
                         where.SetTextWhere("EXISTS ( SELECT wflspid.ixp FROM vas.wflspid wflspid, vas.ssldspi ssldspi WHERE sslsdcj.ixp_spis = ssldspi.ixp_spis AND ssldspi.ixp = wflspid.ixp AND ssldspi.aktivita = 100 AND " +
                             where3 + " )");
@@ -218,7 +218,7 @@ namespace Telvovio.Wfl.Server
                         GString subject3 = (GString)item.OperatorValueList[0].Value;
                         OperatorEnum oper3 = item.OperatorValueList[0].Operator;
                         string where4 = string.Format("wflspid.ixs_typ {0} {1}",
-                            oper3.Equals(OperatorEnum.NotEqual) ? "!=" : "=", Quote(subject3));
+                            oper3.Equals(OperatorEnum.Different) ? "!=" : "=", Quote(subject3));
 
                         where.SetTextWhere("EXISTS ( SELECT ixp FROM vas.wflspid wflspid WHERE sslsdcj.ixp_vyriz = wflspid.ixp AND " +
                                            where4 + " )");
@@ -277,7 +277,7 @@ namespace Telvovio.Wfl.Server
                         GString respo2 = Quote((GString)item.OperatorValueList[0].Value);
                         OperatorEnum oper2a = item.OperatorValueList[0].Operator;
                         string where2a = string.Format("{0} {1}",
-                            oper2a.Equals(OperatorEnum.NotEqual) ? "!=" : "=", respo2);
+                            oper2a.Equals(OperatorEnum.Different) ? "!=" : "=", respo2);
 
                         where.SetTextWhere("(wflspid.ixs_fun_akt = " + respo2 + " OR ( EXISTS (SELECT wflhupi.ixs_fun_od " +
                                            " FROM vas.wflhupi wflhupi WHERE wflhupi.ixp = wflspid.ixp AND (wflhupi.ixs_fun_do " +
@@ -296,7 +296,7 @@ namespace Telvovio.Wfl.Server
                         GString respo23 = Quote((GString)item.OperatorValueList[0].Value);
                         OperatorEnum oper2aq3 = item.OperatorValueList[0].Operator;
                         string where2a23 = string.Format("{0} {1}",
-                            oper2aq3.Equals(OperatorEnum.NotEqual) ? "!=" : "=", respo23);
+                            oper2aq3.Equals(OperatorEnum.Different) ? "!=" : "=", respo23);
 
                         where.SetTextWhere("(wflspid.ixs_su_akt = " + respo23 + " OR ( EXISTS (SELECT wflhupi.ixs_su_od " +
                                            " FROM vas.wflhupi wflhupi WHERE wflhupi.ixp = wflspid.ixp AND (wflhupi.ixs_su_do " +

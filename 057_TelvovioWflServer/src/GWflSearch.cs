@@ -223,9 +223,9 @@ namespace Telvovio.Wfl.Server {
                 PridejFiltrNaPristup(l_where, "wflspid");
                 PridejFiltrNaIco(l_where, false);
 
-                l_where.Add("wflspid.dat_pod", OperatorEnum.vetsi_rovno, from);
+                l_where.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, from);
                 // dat_pod is bounded on both ends inclusively.
-                l_where.Add("wflspid.dat_pod", OperatorEnum.mensi_rovno, toWithTime);
+                l_where.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, toWithTime);
 
                 AddFiltrOblastHledani(oblastHledani, ref sFromJoin, ref l_where); //Vrcholovy vs registraturni
                 VemOhledNaAgenduHledani(ref l_where); // Typ Agendy
@@ -245,7 +245,7 @@ namespace Telvovio.Wfl.Server {
                 string sSprava_x = String.Empty;
                 if (ginsvlaUroven > -1)
                 {
-                    GFilter<FilterGinsvla> fltr = new GFilter<FilterGinsvla>(FilterGinsvla.uroven_vla, OperatorEnum.rovno, new GInt16(ginsvlaUroven));
+                    GFilter<FilterGinsvla> fltr = new GFilter<FilterGinsvla>(FilterGinsvla.uroven_vla, OperatorEnum.Equals, new GInt16(ginsvlaUroven));
                     GGinsvlaDataSet.SeznamDataTable seznam = new GGinsvla().GetData(new GFilter<FilterGinsvla>[] { fltr }, true);
                     int pocetvla = 1;
                     int pocetVlaMax = 10;
@@ -413,10 +413,10 @@ namespace Telvovio.Wfl.Server {
                 PridejFiltrNaIco(l_where, false);
 
                 // Necháme pouze příchozí 1
-                l_where.Add("wflspid.s_prij", OperatorEnum.rovno, new GInt16(1));
+                l_where.Add("wflspid.s_prij", OperatorEnum.Equals, new GInt16(1));
 
-                l_where.Add("wflspid.dat_pod", OperatorEnum.vetsi_rovno, from);
-                l_where.Add("wflspid.dat_pod", OperatorEnum.mensi_rovno, toWithTime);
+                l_where.Add("wflspid.dat_pod", OperatorEnum.GreaterThanOrEquals, from);
+                l_where.Add("wflspid.dat_pod", OperatorEnum.EqualsOrLessThan, toWithTime);
 
                 AddFiltrOblastHledani(oblastHledani, ref sFromJoin, ref l_where); //Vrcholovy vs registraturni
                 VemOhledNaAgenduHledani(ref l_where); // Typ Agendy
@@ -498,9 +498,9 @@ namespace Telvovio.Wfl.Server {
                 // The sslsdcj join is added before the journal and year filters that name it.
                 AddFromJoin("sslsdcj", "ixp_spis", ref sFromJoin, l_where);
                 if (isEmmSpvVersion)
-                    l_where.Add("sslsdcj.sslden", OperatorEnum.rovno, denik);
+                    l_where.Add("sslsdcj.sslden", OperatorEnum.Equals, denik);
 				
-				l_where.Add("sslsdcj.rok", OperatorEnum.rovno, rok);
+				l_where.Add("sslsdcj.rok", OperatorEnum.Equals, rok);
 
 				PridejFiltrNaSkupinuFunkci(l_where);
 				PridejFiltrNaSkupinuUzlu(l_where);
@@ -568,7 +568,7 @@ namespace Telvovio.Wfl.Server {
             // Date of filing is searched with the between operator on both given dates.
             return HledaniDleVeci( typDb,  vec,  hledatVeVeciPodrobne,
                                                   caseSensitive,  ixsSu,  ixsFun,  vlastnikIHistoricky,
-                                                  OperatorEnum.mezi,  datumPodaniOd,  datumPodaniDo,  kombinaceHledani,  oblastHledani,  listDto,  filters);
+                                                  OperatorEnum.Between,  datumPodaniOd,  datumPodaniDo,  kombinaceHledani,  oblastHledani,  listDto,  filters);
         }
 		#endregion
 	}

@@ -43,7 +43,7 @@ namespace Telvovio.Wfl.Server
 					{
 						// The department filter is appended to the caller's list, so the list
 						// passed in is changed by this call.
-						GHledaniDoruceniFilter hdf = new GHledaniDoruceniFilter(ColHledaniDleProfiluDoruceni.VlastniStredisko,	new GOperatorValue(OperatorEnum.Rovno, Dto.OwnCenterChecked));
+						GHledaniDoruceniFilter hdf = new GHledaniDoruceniFilter(ColHledaniDleProfiluDoruceni.VlastniStredisko,	new GOperatorValue(OperatorEnum.Equals, Dto.OwnCenterChecked));
 						Filters.Add(hdf);
 					}
 					else

@@ -39,7 +39,7 @@ namespace Telvovio.Wfl.Server
 					{
 						// The department value is cast to a 16-bit integer for this filter, unlike
 						// the delivery search, which passes the value through unchanged.
-						GHledaniSpisuFilter hdf = new GHledaniSpisuFilter(ColHledaniSpisu.VlastniStredisko,	new GOperatorValue(OperatorEnum.Rovno, new GInt16((short)Dto.OwnCenterChecked)));
+						GHledaniSpisuFilter hdf = new GHledaniSpisuFilter(ColHledaniSpisu.VlastniStredisko,	new GOperatorValue(OperatorEnum.Equals, new GInt16((short)Dto.OwnCenterChecked)));
 						// The department filter is added to the caller's list, so that list is
 						// changed by this call.
 						Filters.Add(hdf);

@@ -298,7 +298,7 @@ namespace Telvovio.Wfl.Server {
 								  " WHERE wflsixb.ixs_ulo = wfltdsr.ixs_ulo))");
 						break;
 					case GHledaniFulltextFilterEnum.E12Dokumenty:
-						where.Add("wflspri.s_ele", OperatorEnum.Eq, new GInt16(1));
+						where.Add("wflspri.s_ele", OperatorEnum.Equals, new GInt16(1));
 						break;
 				}
 			}

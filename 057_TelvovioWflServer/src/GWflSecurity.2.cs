@@ -279,16 +279,16 @@ namespace Telvovio.Wfl.Server
                 List<GFilter<GSignaturePositionBindingFilterEnum>> pflts = new List<GFilter<GSignaturePositionBindingFilterEnum>>();
                 // Only bindings with priority 100 are considered, in both the personal and the
                 // general queries.
-                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.EqualTo, new GInt16(100)));
-                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.EqualTo, config.SerCisloEpk));
+                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.Equals, new GInt16(100)));
+                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.Equals, config.SerCisloEpk));
                 foreach (var idToSearchFor in idsToSearchFor)
                 {
                     if(idToSearchFor.Key == GSignaturePositionBindingAllowedIx.Soubor)
                     {
-                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.EqualTo, idToSearchFor.Value));
+                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.Equals, idToSearchFor.Value));
                         // The personal query is narrowed to the Ixb binding only. The other
                         // possible bindings are ignored for personal rows.
-                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ixs_umi, OperatorEnum.EqualTo, (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
+                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ixs_umi, OperatorEnum.Equals, (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
                     }
                 }
                 srqPersonalBindings.Filters = pflts.ToArray();
@@ -308,12 +308,12 @@ namespace Telvovio.Wfl.Server
 
                 var srq = new GServiceListRequest<GSignaturePositionBindingFilterEnum>();
                 List<GFilter<GSignaturePositionBindingFilterEnum>> flts = new List<GFilter<GSignaturePositionBindingFilterEnum>>();
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.EqualTo, new GInt16(100)));
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.EqualTo, idToSearchFor.Value));
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ixs_umi, OperatorEnum.EqualTo,  (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.Equals, new GInt16(100)));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.Equals, idToSearchFor.Value));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ixs_umi, OperatorEnum.Equals,  (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
                 // A null ItemIDNumber restricts this query to general bindings, so personal rows
                 // never appear twice.
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.EqualTo, GString.Null));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.Equals, GString.Null));
                 srq.Filters = flts.ToArray();
 
                 GServiceListResponse<GSignaturePositionBinding> data = service.List(srq,
@@ -373,13 +373,13 @@ namespace Telvovio.Wfl.Server
             {
                 var srqPersonalBindings = new GServiceListRequest<GSignaturePositionBindingFilterEnum>();
                 List<GFilter<GSignaturePositionBindingFilterEnum>> pflts = new List<GFilter<GSignaturePositionBindingFilterEnum>>();
-                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.EqualTo, new GInt16(100)));
-                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.EqualTo, config.SerCisloEpk));
+                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.Equals, new GInt16(100)));
+                pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.Equals, config.SerCisloEpk));
                 foreach (var idToSearchFor in idsToSearchFor)
                 {
                     if (idToSearchFor.Key == GSignaturePositionBindingAllowedIx.Soubor)
                     {
-                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.EqualTo, idToSearchFor.Value));
+                        pflts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.Equals, idToSearchFor.Value));
                     }
                 }
                 srqPersonalBindings.Filters = pflts.ToArray();
@@ -401,10 +401,10 @@ namespace Telvovio.Wfl.Server
             {
                 var srq = new GServiceListRequest<GSignaturePositionBindingFilterEnum>();
                 List<GFilter<GSignaturePositionBindingFilterEnum>> flts = new List<GFilter<GSignaturePositionBindingFilterEnum>>();
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.EqualTo, new GInt16(100)));
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.EqualTo, idToSearchFor.Value));
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ixs_umi, OperatorEnum.EqualTo, (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
-                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.EqualTo, GString.Null));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.aktivita, OperatorEnum.Equals, new GInt16(100)));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ix, OperatorEnum.Equals, idToSearchFor.Value));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ixs_umi, OperatorEnum.Equals, (GString)GSignaturePositionBinding.GetIxId(idToSearchFor.Key)));
+                flts.Add(new GFilter<GSignaturePositionBindingFilterEnum>(GSignaturePositionBindingFilterEnum.ser_cislo_szps, OperatorEnum.Equals, GString.Null));
                 srq.Filters = flts.ToArray();
 
                 GServiceListResponse<GSignaturePositionBinding> data = service.List(srq,

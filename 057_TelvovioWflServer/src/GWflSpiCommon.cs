@@ -585,7 +585,7 @@ namespace Telvovio.Wfl.Server
 			sb.Add(tableAlias  + ".ixs_spi_akt");
 
 			GWhereBuilder wb = new GWhereBuilder();
-			wb.Add(tableAlias  + ".ixs_zup", OperatorEnum.EQUAL, rq.Data.Id);
+			wb.Add(tableAlias  + ".ixs_zup", OperatorEnum.Equals, rq.Data.Id);
 
 			// The same alias is used in FROM and in every selected column, so changing one without
 			// the others breaks the query.
@@ -626,7 +626,7 @@ namespace Telvovio.Wfl.Server
 			sb.Add(tableAlias  + ".ixs_spi");
 
 			GWhereBuilder wb = new GWhereBuilder();
-			wb.Add(tableAlias  + ".ixp", OperatorEnum.EQUAL, rq.Data.Id);
+			wb.Add(tableAlias  + ".ixp", OperatorEnum.Equals, rq.Data.Id);
 
 			string from = "vas." + tableAlias + " " + tableAlias;
 

@@ -273,7 +273,7 @@ namespace Telvovio.Wfl.Server
 					{
 						GWflccsk svrCsk = new GWflccsk();
 						List<GFilter<FilterWflccsk>> filters = new List<GFilter<FilterWflccsk>>();
-						GFilter<FilterWflccsk> filter1 = new GFilter<FilterWflccsk>(FilterWflccsk.id_csk, OperatorEnum.EQUAL, l_rDetailOdeslaniEMailu.id_csk);
+						GFilter<FilterWflccsk> filter1 = new GFilter<FilterWflccsk>(FilterWflccsk.id_csk, OperatorEnum.Equals, l_rDetailOdeslaniEMailu.id_csk);
 						filters.Add(filter1);
 
 						var data = svrCsk.GetData(filters.ToArray(), false);

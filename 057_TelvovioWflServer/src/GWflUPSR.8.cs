@@ -433,7 +433,7 @@ namespace Telvovio.Wfl.Server {
 
          if (dto.IxbEpod != null && !dto.IxbEpod.IsNullOrEmpty) {
             GWflsinbService WflsinbService = CreateServer<GWflsinbService>();
-            IList<GWflsinbDto> dtoSoubor = WflsinbService.List_SK(new GServiceListRequest<GWflsinbFilter>(new GFilter<GWflsinbFilter>(GWflsinbFilter.Ixb_, OperatorEnum.EQ, dto.IxbEpod)) { Fragments = new string[] { "SkColumns", "*" } }).Data;
+            IList<GWflsinbDto> dtoSoubor = WflsinbService.List_SK(new GServiceListRequest<GWflsinbFilter>(new GFilter<GWflsinbFilter>(GWflsinbFilter.Ixb_, OperatorEnum.Equals, dto.IxbEpod)) { Fragments = new string[] { "SkColumns", "*" } }).Data;
             if (dtoSoubor != null && dtoSoubor.Count == 1) {
                ret.CorrelationId = dtoSoubor[0].correlation_id;
                ret.MessageId = dtoSoubor[0].message_id;

@@ -267,10 +267,10 @@ namespace Telvovio.Wfl.Server
         private List<GWflssskDto> Trans_NactiZDBRadkyZWflsssk(GString mailbox)
         {
             var query2 = new GSelectBuilder<GWflssskDto>().AddAll().FromDtoTable();
-            query2.Where("mailbox", OperatorEnum.Equal, mailbox);
+            query2.Where("mailbox", OperatorEnum.Equals, mailbox);
             // Only rows with activity 100 are treated as configured; rows with any other value are
             // ignored everywhere in this class.
-            query2.Where("aktivita", OperatorEnum.Equal, new GInt16(100));
+            query2.Where("aktivita", OperatorEnum.Equals, new GInt16(100));
             return new List<GWflssskDto>(query2.Execute<GWflssskDto>(this));
         }
 

@@ -135,7 +135,7 @@ namespace Telvovio.Wfl.Server
 
                 if (filter != null && value != null)
                 {
-                    var loadData = Trans_List(new GServiceListRequest<GFilterUPSRZpravy>(new GFilter<GFilterUPSRZpravy>(filter.Value, OperatorEnum.EqualsToA, value)));
+                    var loadData = Trans_List(new GServiceListRequest<GFilterUPSRZpravy>(new GFilter<GFilterUPSRZpravy>(filter.Value, OperatorEnum.Equals, value)));
 
                     // A zadost_id can match several rows, and the attachment join can repeat one
                     // record per attachment, so only the first row returned is used.

@@ -29,7 +29,7 @@ namespace Telvovio.Wfl.Server
                 .Add("wflcktp.ktg_typ_pri", "ktg_typ_pri")
                 .Add("wflcktp.ktg_typ_pri_txt", "ktg_typ_pri_txt")
                 .From("vas." + GWflcktp.TABLE_NAME + " " + GWflcktp.TABLE_NAME)
-                .Where("wflcktp.aktivita", OperatorEnum.Equal,
+                .Where("wflcktp.aktivita", OperatorEnum.Equals,
                     new GInt16(100));
 
             if (wfl_include_prf_diagram == 2 ||

@@ -39,7 +39,7 @@ namespace Telvovio.Wfl.Server
 
             var tableName = TABLE_NAME;
             var where = new GWhereBuilder();
-            where.Add(tableName + ".ktg_zp_dor", OperatorEnum.Equal, rq.Data.ktg_zp_dor);
+            where.Add(tableName + ".ktg_zp_dor", OperatorEnum.Equals, rq.Data.ktg_zp_dor);
             var select = Select();
             select.Where(where);
             return (GServiceReadResponse<GWflckzdDto>)select.ExecuteRequest<GWflckzdDto>(this, rq, true).Data;

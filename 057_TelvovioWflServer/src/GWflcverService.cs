@@ -49,7 +49,7 @@ namespace Telvovio.Wfl.Server
 			GDtoValidator.Validate(reqData);
 
 			// Looks the row up through List with one equality filter on priz_verif.
-			var list = List(new GServiceListRequest<GWflcverFilter>(new[] { new GFilter<GWflcverFilter>(GWflcverFilter.PRIZ_VERIF, OperatorEnum.Rovno, reqData.priz_verif) }));
+			var list = List(new GServiceListRequest<GWflcverFilter>(new[] { new GFilter<GWflcverFilter>(GWflcverFilter.PRIZ_VERIF, OperatorEnum.Equals, reqData.priz_verif) }));
 			// When nothing matches, the result is null rather than an exception; if several rows
 			// match, the first one is returned.
 			var item = list?.Data?.FirstOrDefault();

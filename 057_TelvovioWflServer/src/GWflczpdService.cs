@@ -39,7 +39,7 @@ namespace Telvovio.Wfl.Server
 
             var tableName = TABLE_NAME;
             var where = new GWhereBuilder();
-            where.Add(tableName + ".zpusob_dor", OperatorEnum.Equal, rq.Data.zpusob_dor);
+            where.Add(tableName + ".zpusob_dor", OperatorEnum.Equals, rq.Data.zpusob_dor);
             var select = Select();
             select.Where(where);
             return (GServiceReadResponse<GWflczpdDto>)select.ExecuteRequest<GWflczpdDto>(this, rq, true).Data;

@@ -19,7 +19,7 @@ namespace Telvovio.Wfl.Server
                 var wb = new GWhereBuilder();
 
                 // Only active rows (aktivita 100) of the requested graph are loaded.
-                wb.Add("spis_graf", OperatorEnum.OpEq, spisGraf);
+                wb.Add("spis_graf", OperatorEnum.Equals, spisGraf);
                 wb.Add("wfldgra.aktivita IN (100)");
                 wb.Add("EXISTS (SELECT ixs_su FROM vas.ginspod WHERE ginspod.aktivita IN (100,500))");
 

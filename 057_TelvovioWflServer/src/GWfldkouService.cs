@@ -54,7 +54,7 @@ namespace Telvovio.Wfl.Server
             }
             string tableAlias = TABLE_NAME;
             GWhereBuilder where = new GWhereBuilder();
-            where.Add(tableAlias + ".ixb", OperatorEnum.equal, rq.Data.ixb);
+            where.Add(tableAlias + ".ixb", OperatorEnum.Equals, rq.Data.ixb);
 
             GSelectBuilder select = Select();
             select.Where(where);

@@ -368,7 +368,7 @@ namespace Telvovio.Wfl.Server
         private void Trans_Commit_UpdateCisloStrankyPodacihoArchuProSU()
         {
             GWhereBuilder wb = new GWhereBuilder();
-            wb.Add("ixs_su", OperatorEnum.Equal, SessionInfo.IxsSu);
+            wb.Add("ixs_su", OperatorEnum.Equals, SessionInfo.IxsSu);
             // Increments only an existing office row. With no row, nothing changes and the
             // subsequent read returns null.
             Database.SQL.Execute(@"UPDATE vas.wflrstr SET max_int = max_int+1 WHERE " + wb.Where);

@@ -99,11 +99,11 @@ namespace Telvovio.Wfl.Server {
 
 			// All three key parts are required, so the update targets the single shipment
 			// identified by project, licence and sequence number.
-			wb.Add("ixp", OperatorEnum.Egual, _ixp);
+			wb.Add("ixp", OperatorEnum.Equals, _ixp);
 
-			wb.Add("lic", OperatorEnum.Egual, _lic);
+			wb.Add("lic", OperatorEnum.Equals, _lic);
 
-			wb.Add("por_cislo", OperatorEnum.Egual, _porCislo);
+			wb.Add("por_cislo", OperatorEnum.Equals, _porCislo);
 
 			string sqlExec =
 "UPDATE vas.wfldprj SET " + iub.UpdateSet +

@@ -209,9 +209,9 @@ namespace Telvovio.Wfl.Server
             }
             sSql = sSql + " WHERE ";
             GWhereBuilder where = new GWhereBuilder();
-            where.Add("wfldprj.ixp", OperatorEnum.Equal, ixp);
-            where.Add("wfldprj.lic", OperatorEnum.Equal, lic);
-            where.Add("wfldprj.por_cislo", OperatorEnum.Equal, porCislo);
+            where.Add("wfldprj.ixp", OperatorEnum.Equals, ixp);
+            where.Add("wfldprj.lic", OperatorEnum.Equals, lic);
+            where.Add("wfldprj.por_cislo", OperatorEnum.Equals, porCislo);
             bool bFlag;
             try
             {
@@ -356,9 +356,9 @@ namespace Telvovio.Wfl.Server
             }
             sSql = sSql + " WHERE ";
             GWhereBuilder where = new GWhereBuilder();
-            where.Add("wfldprj.ixp", OperatorEnum.Equal, ixp);
-            where.Add("wfldprj.lic", OperatorEnum.Equal, lic);
-            where.Add("wfldprj.por_cislo", OperatorEnum.Equal, porCislo);
+            where.Add("wfldprj.ixp", OperatorEnum.Equals, ixp);
+            where.Add("wfldprj.lic", OperatorEnum.Equals, lic);
+            where.Add("wfldprj.por_cislo", OperatorEnum.Equals, porCislo);
             bool bFlag;
             try
             {

@@ -134,9 +134,9 @@ namespace Telvovio.Wfl.Server
             sqlSelectText += " WHERE ";
 
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("wfldprj.ixp", OperatorEnum.EQ, ixp);
-			where.Add("wfldprj.lic", OperatorEnum.EQ, lic);
-			where.Add("wfldprj.por_cislo", OperatorEnum.EQ, porCislo);
+			where.Add("wfldprj.ixp", OperatorEnum.Equals, ixp);
+			where.Add("wfldprj.lic", OperatorEnum.Equals, lic);
+			where.Add("wfldprj.por_cislo", OperatorEnum.Equals, porCislo);
 
             //log, Mnohokrat proveden dotaz aniz by to vratilo chybu nebo aspon zobrazilo ze to skonci tou a pod
             Log.Debug("ReadWfldprjDetail:ReadWfldprjDetail 23900632/3");
@@ -267,9 +267,9 @@ namespace Telvovio.Wfl.Server
                 select += $" FROM vas.{jmenoTabulky} wfldprj WHERE ";
 
 				var where = new GWhereBuilder();
-				where.Add("wfldprj.ixp", OperatorEnum.EQ, sxs.Ixp);
-				where.Add("wfldprj.lic", OperatorEnum.EQ, sxs.Lic);
-				where.Add("wfldprj.por_cislo", OperatorEnum.EQ, sxs.PorCislo);
+				where.Add("wfldprj.ixp", OperatorEnum.Equals, sxs.Ixp);
+				where.Add("wfldprj.lic", OperatorEnum.Equals, sxs.Lic);
+				where.Add("wfldprj.por_cislo", OperatorEnum.Equals, sxs.PorCislo);
 
 				FillDataTable(dsDetailZasilky.DetailZasilky, @select, where);
 			}
@@ -381,7 +381,7 @@ namespace Telvovio.Wfl.Server
 				.Add($"{jmenoTabulky}.ixs_su_akt")
 				.AddSubselect("nazev", "vas.ginspod ginspod", "ginspod.ixs_su = " + jmenoTabulky + ".ixs_su_akt", "nazev_su_akt")
 				.From($"vas.{jmenoTabulky} wflspid")
-				.Where("ixp", OperatorEnum.EQ, _sxs.Ixp);
+				.Where("ixp", OperatorEnum.Equals, _sxs.Ixp);
 
 			// Provedeme select a vratime vysledek z databaze.
 			var resultList = selectBuilder.Execute<GZasilkaDokSpisDto>(this);
@@ -542,9 +542,9 @@ namespace Telvovio.Wfl.Server
 				sel += " WHERE ";
 
 				GWhereBuilder where = new GWhereBuilder();
-				where.Add("wfldprj.ixp", OperatorEnum.EQ, ixp);
-				where.Add("wfldprj.lic", OperatorEnum.EQ, lic);
-				where.Add("wfldprj.por_cislo", OperatorEnum.EQ, porCislo);
+				where.Add("wfldprj.ixp", OperatorEnum.Equals, ixp);
+				where.Add("wfldprj.lic", OperatorEnum.Equals, lic);
+				where.Add("wfldprj.por_cislo", OperatorEnum.Equals, porCislo);
 
 				// The poznamka_dor column is read into the poznamka output, so this method returns
 				// the delivery note, not the consignment note read by ReadWfldprjDetail.
@@ -559,7 +559,7 @@ namespace Telvovio.Wfl.Server
 				// wfldprjxx variant.
 				sel = "SELECT akt_znacka , ixs_typ , ixs_su_akt , ixs_fun_akt  FROM vas.wflspid wflspid  WHERE ";
 				where = new GWhereBuilder();
-				where.Add("wflspid.ixp", OperatorEnum.EQ, ixp);
+				where.Add("wflspid.ixp", OperatorEnum.Equals, ixp);
 
 				if (!Database.SQL.SelectImmediate(sel + where.Where, aktZnacka, ixsTyp, ixsSuAkt, ixsFunAkt))
 				{
@@ -570,14 +570,14 @@ namespace Telvovio.Wfl.Server
 				#region Select do WFLSU
 				sel = "SELECT nazev FROM vas.ginspod ginspod WHERE ";
 				where = new GWhereBuilder();
-				where.Add("ginspod.ixs_su", OperatorEnum.EQ, ixsSuAkt);
+				where.Add("ginspod.ixs_su", OperatorEnum.Equals, ixsSuAkt);
 				// The result of the name lookups is not checked, so an unknown unit does not abort
 				// the read and leaves the name as it came in.
 				Database.SQL.SelectImmediate(sel + where.Where, nazevSuAkt);
 
 				sel = "SELECT nazev FROM vas.ginspod ginspod WHERE ";
 				where = new GWhereBuilder();
-				where.Add("ginspod.ixs_su", OperatorEnum.EQ, ixsSuStart);
+				where.Add("ginspod.ixs_su", OperatorEnum.Equals, ixsSuStart);
 				Database.SQL.SelectImmediate(sel + where.Where, nazevSuStart);
 				#endregion Select do WFLSU
 

@@ -46,9 +46,9 @@ namespace Telvovio.Wfl.Server
                 }
                 select += " WHERE ";
                 GWhereBuilder where = new GWhereBuilder(Array.Empty<GWhere>());
-                where.Add("wfldprj.ixp", OperatorEnum.Equal, ixp);
-                where.Add("wfldprj.lic", OperatorEnum.Equal, lic);
-                where.Add("wfldprj.por_cislo", OperatorEnum.Equal, porCislo);
+                where.Add("wfldprj.ixp", OperatorEnum.Equals, ixp);
+                where.Add("wfldprj.lic", OperatorEnum.Equals, lic);
+                where.Add("wfldprj.por_cislo", OperatorEnum.Equals, porCislo);
                 // The output order must match the SELECT column order, not the order of the ref
                 // parameters. Missing delivery details are an error.
                 if (!Database.SQL.SelectImmediate(select + where.Where, new IGDbType[] { idDorucenky, esuTxt, sDor, podCislo, datPotvrz, datUloz, ixsSuStart, ixsFunStart, datZmena, poznamka, prizObal }))
@@ -58,7 +58,7 @@ namespace Telvovio.Wfl.Server
 
                 select = "SELECT akt_znacka , ixs_typ , ixs_su_akt , ixs_fun_akt  FROM vas.wflspid wflspid  WHERE ";
                 where = new GWhereBuilder(Array.Empty<GWhere>());
-                where.Add("wflspid.ixp", OperatorEnum.Equal, ixp);
+                where.Add("wflspid.ixp", OperatorEnum.Equals, ixp);
                 if (!Database.SQL.SelectImmediate(select + where.Where, new IGDbType[] { aktZnacka, ixsTyp, ixsSuAkt, ixsFunAkt }))
                 {
                     throw new GWflServerException(23401923, 23410003, Array.Empty<string>());
@@ -66,14 +66,14 @@ namespace Telvovio.Wfl.Server
 
                 select = "SELECT nazev FROM vas.ginspod ginspod WHERE ";
                 where = new GWhereBuilder(Array.Empty<GWhere>());
-                where.Add("ginspod.ixs_su", OperatorEnum.Equal, ixsSuAkt);
+                where.Add("ginspod.ixs_su", OperatorEnum.Equals, ixsSuAkt);
                 // The office names are optional lookups. If no row is found, the name is left
                 // unfilled and no error is raised.
                 Database.SQL.SelectImmediate(select + where.Where, new IGDbType[] { nazevSuAkt });
 
                 select = "SELECT nazev FROM vas.ginspod ginspod WHERE ";
                 where = new GWhereBuilder(Array.Empty<GWhere>());
-                where.Add("ginspod.ixs_su", OperatorEnum.Equal, ixsSuStart);
+                where.Add("ginspod.ixs_su", OperatorEnum.Equals, ixsSuStart);
                 Database.SQL.SelectImmediate(select + where.Where, new IGDbType[] { nazevSuStart });
             }
             catch (Exception ex)
@@ -138,9 +138,9 @@ namespace Telvovio.Wfl.Server
                 // and office, separated by ", ".
                 string select = "SELECT zmena_txt,dat_zmena,(SELECT " + SqlTrim("ginszmp.nazev_ref ") + SqlConcat + " ', ' " + SqlConcat + SqlTrim("ginszmp.nazev_fun ") + SqlConcat + " ', ' " + SqlConcat + SqlTrim("ginszmp.nazev_su") + " FROM vas.ginszmp ginszmp WHERE ginszmp.ixs_zmp = wflhprj.zmenu_prov) AS nazev_zmenu_prov  FROM vas.wflhprj wflhprj WHERE ";
                 GWhereBuilder where = new GWhereBuilder(Array.Empty<GWhere>());
-                where.Add("wflhprj.ixp", OperatorEnum.Equal, ixp);
-                where.Add("wflhprj.lic", OperatorEnum.Equal, lic);
-                where.Add("wflhprj.por_cislo", OperatorEnum.Equal, porCislo);
+                where.Add("wflhprj.ixp", OperatorEnum.Equals, ixp);
+                where.Add("wflhprj.lic", OperatorEnum.Equals, lic);
+                where.Add("wflhprj.por_cislo", OperatorEnum.Equals, porCislo);
                 FillDataTable(hwResult, select, where, " ORDER BY wflhprj.dat_zmena ");
             }
             catch (Exception ex)

@@ -30,7 +30,7 @@ namespace Telvovio.Wfl.Server
         public GServiceActionResponse<GWfldtomVratTextSablonyResponseDto> Trans_VratTextSablony(GServiceActionRequest<GWfldtomVratTextSablonyRequestDto> request)
         {
             var result = new GWfldtomVratTextSablonyResponseDto();
-            var sablony = Trans_List(new GServiceListRequest<GWfldtomFilter>(new GFilter<GWfldtomFilter>(GWfldtomFilter.typ_mailu, OperatorEnum.Equal, request.Data.typ_mailu)));
+            var sablony = Trans_List(new GServiceListRequest<GWfldtomFilter>(new GFilter<GWfldtomFilter>(GWfldtomFilter.typ_mailu, OperatorEnum.Equals, request.Data.typ_mailu)));
             if (sablony.Data.Count <= 0)
             {
                 result.textSablony = GString.Null;

@@ -349,7 +349,7 @@ namespace Telvovio.Wfl.Server
                 GWhereBuilder where = VytvorFiltryHistorieZmen(filters);
                 // doplnění pevných filtrů a klíčů JOINů
                 where.Add("wflhpis.zmenu_prov = ginszmp.ixs_zmp");
-                where.Add("wflhpis.ixp", OperatorEnum.EqualTo, ixp);
+                where.Add("wflhpis.ixp", OperatorEnum.Equals, ixp);
 
                 GWhereBuilder whereXx = (GWhereBuilder)where.Clone();
                 whereXx.Replace("wflhpis", "wflhpisxx"); // klíče WhereValues kolekce by se neměly měnit
@@ -481,9 +481,9 @@ namespace Telvovio.Wfl.Server
             insertUpdateBuilder.Add("zmena", new GInt16(35));
             insertUpdateBuilder.Add("zmena_ktg", new GInt16(35));
             whereBuilder = new GWhereBuilder();
-            whereBuilder.Add("ixp", OperatorEnum.EqualTo, _ixp);
-            whereBuilder.Add("zmena", OperatorEnum.EqualTo, new GInt16(30));
-            whereBuilder.Add("zmena_ktg", OperatorEnum.EqualTo, new GInt16(1070));
+            whereBuilder.Add("ixp", OperatorEnum.Equals, _ixp);
+            whereBuilder.Add("zmena", OperatorEnum.Equals, new GInt16(30));
+            whereBuilder.Add("zmena_ktg", OperatorEnum.Equals, new GInt16(1070));
             this.Database.SQL.Execute("UPDATE vas.wflhpis SET " + insertUpdateBuilder.UpdateSet +
                                  " WHERE " + whereBuilder.Where, insertUpdateBuilder.InParams);
 

@@ -154,7 +154,7 @@ namespace Telvovio.Wfl.Server
                             .Add(gminz1 + ".ixs_zmp ")
                             .From(" vas.ginszmp " + gminz1 + " ")
                             .Where(new GWhereBuilder()
-                            .Add(gminz1 + ".ixs_fun", OperatorEnum.EQU, filter.Value)
+                            .Add(gminz1 + ".ixs_fun", OperatorEnum.Equals, filter.Value)
                             );
                         whereBuilder.Add(new GWhere($"{alias}.zmenu_prov IN ({select1})"));
                         joins.Add("ginszmp");
@@ -168,16 +168,16 @@ namespace Telvovio.Wfl.Server
                                 GDateTime valueToUse = GDateTime.Parse(value.Value);
                                 switch (value.Operator)
                                 {
-                                    case OperatorEnum.GTE:
+                                    case OperatorEnum.GreaterThanOrEquals:
                                         {
                                             date = IGWflCommon.ResolveDateTimeOd(valueToUse);
-                                            whereBuilder.Add(string.Format("{0}.{1}", alias, filter.FilterId), new GFilter<GWflhpisFilter>(filter.FilterId, new GOperatorValue(OperatorEnum.GTE, date)));
+                                            whereBuilder.Add(string.Format("{0}.{1}", alias, filter.FilterId), new GFilter<GWflhpisFilter>(filter.FilterId, new GOperatorValue(OperatorEnum.GreaterThanOrEquals, date)));
                                         }
                                         break;
-                                    case OperatorEnum.LSE:
+                                    case OperatorEnum.EqualsOrLessThan:
                                         {
                                             date = IGWflCommon.ResolveDateTimeDo(valueToUse);
-                                            whereBuilder.Add(string.Format("{0}.{1}", alias, filter.FilterId), new GFilter<GWflhpisFilter>(filter.FilterId, new GOperatorValue(OperatorEnum.LSS, date)));
+                                            whereBuilder.Add(string.Format("{0}.{1}", alias, filter.FilterId), new GFilter<GWflhpisFilter>(filter.FilterId, new GOperatorValue(OperatorEnum.LessThan, date)));
                                         }
                                         break;
                                     default:

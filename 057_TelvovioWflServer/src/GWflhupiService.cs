@@ -60,8 +60,8 @@ public partial class GWflhupiService
 
 		return List(
 			new GServiceListRequest<GWflhupiFilter>(
-				new GFilter<GWflhupiFilter>(GWflhupiFilter.ixp, OperatorEnum.Equal, d.ixp),
-				new GFilter<GWflhupiFilter>(GWflhupiFilter.por_cislo, OperatorEnum.Equal, d.por_cislo)
+				new GFilter<GWflhupiFilter>(GWflhupiFilter.ixp, OperatorEnum.Equals, d.ixp),
+				new GFilter<GWflhupiFilter>(GWflhupiFilter.por_cislo, OperatorEnum.Equals, d.por_cislo)
 				)
 			)?.Data?.FirstOrDefault();		
     }

@@ -59,7 +59,7 @@ namespace Telvovio.Wfl.Server
                 // appended to the same builder, so all values stay in placeholder order.
                 GWhereBuilder where = VytvorFiltryHistorieSchvalovani(filters);
                 where.Add("wflspid.ixp = wflhzps.ixp");
-                where.Add("wflspid.ixp", OperatorEnum.Equal, ixp);
+                where.Add("wflspid.ixp", OperatorEnum.Equals, ixp);
 
                 // Constraints are turned off because the result mixes joined columns and subselect
                 // texts that may not satisfy the dataset's keys.

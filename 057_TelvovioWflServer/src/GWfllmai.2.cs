@@ -826,8 +826,8 @@ namespace Telvovio.Wfl.Server
                 sql += " FROM vas.wfllmab wfllmab  WHERE ";
                 
                 GWhereBuilder wb = VytvorWhere(filters);
-                wb.Add("wfllmab.lic", OperatorEnum.Equal, licMail);
-                wb.Add("wfllmab.por_cislo", OperatorEnum.Equal, porCisloMail);
+                wb.Add("wfllmab.lic", OperatorEnum.Equals, licMail);
+                wb.Add("wfllmab.por_cislo", OperatorEnum.Equals, porCisloMail);
 
                 // Rows come back ordered by pri_cislo, which matches the order the attachments had
                 // when they were saved.

@@ -279,7 +279,7 @@ namespace Telvovio.Wfl.Server
 				" FROM vas.wfldtom wfldtom " +
 				" WHERE "
 				;
-			wb.Add("wfldtom.typ_mailu", Telvovio.General.OperatorEnum.Equal, typMailu);
+			wb.Add("wfldtom.typ_mailu", Telvovio.General.OperatorEnum.Equals, typMailu);
 
 
 			try

@@ -100,7 +100,7 @@ namespace Telvovio.Wfl.Server
 				DebugWrite(prizDebug, "Wfl.Server.GWllmai.NaplnEle - NaplnEle start");
 
 				GGinsorj ginsorj = new GGinsorj();
-				Gin.Interface.SeznamOrjDataSet ds_orj = ginsorj.SeznamOrj(new GFilter<Gin.Interface.FilGinsorj>(Gin.Interface.FilGinsorj.ixs, OperatorEnum.EQU, SessionInfo.IxsOrj));
+				Gin.Interface.SeznamOrjDataSet ds_orj = ginsorj.SeznamOrj(new GFilter<Gin.Interface.FilGinsorj>(Gin.Interface.FilGinsorj.ixs, OperatorEnum.Equals, SessionInfo.IxsOrj));
 
 				// The unit names are added only when a row for the session unit is found.
 				// Otherwise the orj_ keys are not added at all.

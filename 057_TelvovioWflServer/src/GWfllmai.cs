@@ -260,8 +260,8 @@ namespace Telvovio.Wfl.Server
                         + "WHERE ";
 
                 GWhereBuilder whereBuilder = new GWhereBuilder();
-                whereBuilder.Add("wfllmai.lic", OperatorEnum.EQUALS, lic);
-                whereBuilder.Add("wfllmai.por_cislo", OperatorEnum.EQUALS, porCislo);
+                whereBuilder.Add("wfllmai.lic", OperatorEnum.Equals, lic);
+                whereBuilder.Add("wfllmai.por_cislo", OperatorEnum.Equals, porCislo);
 
                 Log.Debug("Wfl.S.GWflmai:DetailOdeslaniEMailu {0}", CmdText);
                 Log.Debug("Wfl.S.GWflmai:DetailOdeslaniEMailu {0}", whereBuilder);

@@ -105,12 +105,12 @@ namespace Telvovio.Wfl.Server
 			// ixp together.
 			if (rq.Data.ixb != null && !rq.Data.ixb.IsNullOrEmpty)
 			{
-				whereBuilder.Add(tableAlias + ".ixb", OperatorEnum.Rovno, rq.Data.ixb);
+				whereBuilder.Add(tableAlias + ".ixb", OperatorEnum.Equals, rq.Data.ixb);
 			}
 			
 			if (rq.Data.ixp != null && !rq.Data.ixp.IsNullOrEmpty)
 			{
-				whereBuilder.Add(tableAlias + ".ixp", OperatorEnum.Rovno, rq.Data.ixp);
+				whereBuilder.Add(tableAlias + ".ixp", OperatorEnum.Equals, rq.Data.ixp);
 			}
 
 			// The caller's Typ decides which columns are read; no alias is passed, so the default

@@ -308,7 +308,7 @@ namespace Telvovio.Wfl.Server
 
                 GWhereBuilder where = new GWhereBuilder();
 
-                where.Add("ixp", OperatorEnum.Equal, ixp);
+                where.Add("ixp", OperatorEnum.Equals, ixp);
 
                 this.Database.SQL.Execute("UPDATE vas.wflsixp" +
                                           " SET " + update.UpdateSet + " WHERE " + where.Where,
@@ -338,7 +338,7 @@ namespace Telvovio.Wfl.Server
         {
             GWhereBuilder where = new GWhereBuilder();
 
-            where.Add("ixp", OperatorEnum.Equal, _ixp);
+            where.Add("ixp", OperatorEnum.Equals, _ixp);
 
             GInt16 typDuvDel = new GInt16(0);
 

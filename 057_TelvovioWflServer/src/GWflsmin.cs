@@ -62,7 +62,7 @@ namespace Telvovio.Wfl.Server
                     " FROM vas.wflsmin wflsmin WHERE wflsmin.ixb = ?", new IGDbType[] { ixb }) > 0)
                 {
                     GWhereBuilder whereBuilder = new GWhereBuilder();
-                    whereBuilder.Add("ixb", OperatorEnum.Equal, ixb);
+                    whereBuilder.Add("ixb", OperatorEnum.Equals, ixb);
                     this.Database.SQL.Execute("UPDATE vas.wflsmin SET " + insertBuilder.UpdateSet +
                         " WHERE " + whereBuilder.Where, insertBuilder.InParams);
                 }

@@ -64,7 +64,7 @@ namespace Telvovio.Wfl.Server
             GDtoValidator.Validate(input);
 
             GFilter<GWflspidFilter>[] filters = new GFilter<GWflspidFilter>[] {
-                new GFilter<GWflspidFilter>(GWflspidFilter.ixp, OperatorEnum.Equal, input.Ixp)
+                new GFilter<GWflspidFilter>(GWflspidFilter.ixp, OperatorEnum.Equals, input.Ixp)
             };
 
             var server = CreateServer<GWflspidService>();
@@ -150,7 +150,7 @@ namespace Telvovio.Wfl.Server
             {
                 // Limits the hits to records whose ZmenilDispo is either Pisemnost or
                 // Pisemnost_ve_spisu, i.e. documents, whether filed in a case file or not.
-                item.filters.Add(new GFilter<GWflspidFilter>(GWflspidFilter.ZmenilDispo, new GOperatorValue(OperatorEnum.OrEqual, GWflcpriEnum.Pisemnost), new GOperatorValue(OperatorEnum.OrEqual, GWflcpriEnum.Pisemnost_ve_spisu)));
+                item.filters.Add(new GFilter<GWflspidFilter>(GWflspidFilter.ZmenilDispo, new GOperatorValue(OperatorEnum.Equals, GWflcpriEnum.Pisemnost), new GOperatorValue(OperatorEnum.Equals, GWflcpriEnum.Pisemnost_ve_spisu)));
                 var serviceListRequest = new GServiceListRequest<GWflspidFilter>(item.filters.ToArray());
                 serviceListRequest.Fragments = new string[]
                 {
@@ -181,7 +181,7 @@ namespace Telvovio.Wfl.Server
             {
                 // Limits the hits to records whose ZmenilDispo equals Spis, so only case files are
                 // returned for a file mark.
-                item.filters.Add(new GFilter<GWflspidFilter>(GWflspidFilter.ZmenilDispo, OperatorEnum.Equal, GWflcpriEnum.Spis));
+                item.filters.Add(new GFilter<GWflspidFilter>(GWflspidFilter.ZmenilDispo, OperatorEnum.Equals, GWflcpriEnum.Spis));
                 var serviceListRequest = new GServiceListRequest<GWflspidFilter>(item.filters.ToArray());
                 serviceListRequest.Fragments = new string[]
                 {
@@ -237,7 +237,7 @@ namespace Telvovio.Wfl.Server
                 //WFLBD_DENIK_DOKUMENTU/WFLBD_DENIK_SPISU prisel v dlouhem tvaru!!!!
                 denik = input.Denik;
                 var controlsBll = new GSslsden();
-                var seznamDeniku = controlsBll.GetData(new GFilter<FilterSslsden>[] { new GFilter<FilterSslsden>(FilterSslsden.Sslden, OperatorEnum.Equal, denik) });
+                var seznamDeniku = controlsBll.GetData(new GFilter<FilterSslsden>[] { new GFilter<FilterSslsden>(FilterSslsden.Sslden, OperatorEnum.Equals, denik) });
                 // If no journal row matches, the value from the request is kept unchanged and used
                 // as the journal code.
                 if (seznamDeniku.Rows.Count > 0)
@@ -257,9 +257,9 @@ namespace Telvovio.Wfl.Server
                         .Add("sslsdcj.ixp_spis")
                         .From("vas.sslsdcj sslsdcj")
                         .Where(VytvorWhere(
-                            new GFilter<sslsdcjFilter>(sslsdcjFilter.sslden, OperatorEnum.Equal, iterDenik),
-                            new GFilter<sslsdcjFilter>(sslsdcjFilter.rok, OperatorEnum.Equal, input.Rok),
-                            new GFilter<sslsdcjFilter>(sslsdcjFilter.por_cislo, OperatorEnum.Equal, input.PoradoveCislo)))
+                            new GFilter<sslsdcjFilter>(sslsdcjFilter.sslden, OperatorEnum.Equals, iterDenik),
+                            new GFilter<sslsdcjFilter>(sslsdcjFilter.rok, OperatorEnum.Equals, input.Rok),
+                            new GFilter<sslsdcjFilter>(sslsdcjFilter.por_cislo, OperatorEnum.Equals, input.PoradoveCislo)))
                         .ExecuteRequest<sslsdcjDto>(this, new GServiceListRequest<sslsdcjFilter>())?.Data;
 
                     if (seznamCisloJednaci?.Count > 0)
@@ -312,7 +312,7 @@ namespace Telvovio.Wfl.Server
                                 {
                                     new GFilter<GWflspidFilter>(
                                         GWflspidFilter.ixs_cj,
-                                        OperatorEnum.Equal,
+                                        OperatorEnum.Equals,
                                         cisloJednaci.ixs_cj)
                                 }
                                 });

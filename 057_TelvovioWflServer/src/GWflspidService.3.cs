@@ -231,7 +231,7 @@ namespace Telvovio.Wfl.Server
             var hleda = new GSelectBuilder<GHistorickeCJDto>()
                 .Add(table + ".cj_doc")
                 .From("vas.ssldspi", table)
-                .Where(new GWhere(table + ".ixp", OperatorEnum.Equal, ixp))
+                .Where(new GWhere(table + ".ixp", OperatorEnum.Equals, ixp))
                 .Execute<GHistorickeCJDto>(this);
             // Null rows and blank numbers are dropped; a null result from the query yields an
             // empty array, never null.

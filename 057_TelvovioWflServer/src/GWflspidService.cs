@@ -319,7 +319,7 @@ namespace Telvovio.Wfl.Server {
 				var fulltextText = getFulltextValue(request);
 				if(GValidation.ValidatePid(fulltextText)) {
 					var tmpFiltersWithoutLazyFulltext = request.Filters.Where(i => i.FilterId != GWflspidFilter.LazyFulltext).ToList();
-					tmpFiltersWithoutLazyFulltext.Add(new GFilter<GWflspidFilter>(GWflspidFilter.PidZde, OperatorEnum.None, new GString(fulltextText)));
+					tmpFiltersWithoutLazyFulltext.Add(new GFilter<GWflspidFilter>(GWflspidFilter.PidZde, OperatorEnum.Equals, new GString(fulltextText)));
 					request.Filters = tmpFiltersWithoutLazyFulltext.ToArray();
 					items = FilterByPermission(ListInternal(request, false)?.Data);
 				} else {

@@ -36,7 +36,7 @@ namespace Telvovio.Wfl.Server
         var seznamOrjService = new GGinsorj();
         SeznamOrjDataSet seznam_orj = seznamOrjService.SeznamOrj(new GFilter<FilGinsorj>[]
         {
-          new GFilter<FilGinsorj>(FilGinsorj.IxsOrj, OperatorEnum.Equal, appLogic.ServerContext.GetSessionInfo().IxsOrj)
+          new GFilter<FilGinsorj>(FilGinsorj.IxsOrj, OperatorEnum.Equals, appLogic.ServerContext.GetSessionInfo().IxsOrj)
         });
 
         // Organisation unit names are added only when the session's unit is found. These keys

@@ -346,7 +346,7 @@ namespace Telvovio.Wfl.Server
 								new GServiceListRequestWithData<ColWflvpis, GWflvpisInputDto>
 								{
 									Fragments = fragmentsForO,
-									Filters = new GFilter<ColWflvpis>[] {new GFilter<ColWflvpis>(ColWflvpis.Ixp, OperatorEnum.Equal, ixp)},
+									Filters = new GFilter<ColWflvpis>[] {new GFilter<ColWflvpis>(ColWflvpis.Ixp, OperatorEnum.Equals, ixp)},
 									Data = new GWflvpisInputDto {ixp = ixp }
 								});
 							// A null response or null Data gives null, not an empty array.

@@ -132,8 +132,8 @@ namespace Telvovio.Wfl.Server
             .LeftJoin("vas.wflsixb wflsixb", "wflsixb.ixb = wflspri.ixb")
             .LeftJoin("vas.wflsepx wflsepx", "wflsepx.ixb = wflspri.ixb AND wflsepx.ixp = wflspri.ixp")
             .LeftJoin("vas.wflcktp wflcktp", "wflcktp.ktg_typ_pri = wflspri.ktg_typ_pri")
-            .Where(ColWflspri.ixp, OperatorEnum.EqualTo, ixp)
-            .Where(ColWflspri.aktivita, OperatorEnum.NotEqualTo, new GInt16(900));
+            .Where(ColWflspri.ixp, OperatorEnum.Equals, ixp)
+            .Where(ColWflspri.aktivita, OperatorEnum.Different, new GInt16(900));
             return selectBuilder;
         }
         /// <summary>

@@ -218,8 +218,8 @@ namespace Telvovio.Wfl.Server
 			try
 			{
 				//vazby musi byt stejne jako ve wflMethods.SeznamIxbPisemnostiProHromadneOdeslani
-				var where = new GWhereBuilder().Add("wflsepx.ixp", OperatorEnum.Rovno, ixp).Add("wflsepx.aktivita", OperatorEnum.Rovno, GGincaktEnum.Aktivni);
-				where.AddOr(new GWhere("wflcktp.priz_ode_pri", new GWhereOperatorValue(OperatorEnum.Rovno, GString.Null)), new GWhere("wflcktp.priz_ode_pri", new GWhereOperatorValue(OperatorEnum.Rovno, new GInt16(1))));
+				var where = new GWhereBuilder().Add("wflsepx.ixp", OperatorEnum.Equals, ixp).Add("wflsepx.aktivita", OperatorEnum.Equals, GGincaktEnum.Aktivni);
+				where.AddOr(new GWhere("wflcktp.priz_ode_pri", new GWhereOperatorValue(OperatorEnum.Equals, GString.Null)), new GWhere("wflcktp.priz_ode_pri", new GWhereOperatorValue(OperatorEnum.Equals, new GInt16(1))));
 
 				return new GSelectBuilder<Interface.GSeznamIxbPisemnostiDto>()
 						.Add("wflsepx.ixb")
@@ -929,8 +929,8 @@ namespace Telvovio.Wfl.Server
                 // nactu aktualni seznam neelektronickych priloh. 
                 SeznamPrilohPisemnostiDataSet dataset = SeznamPrilohPisemnosti(ixp, false, false, true, false, false, new GFilter<ColWflspri>[]
                 {
-                    new GFilter<ColWflspri>(ColWflspri.aktivita, OperatorEnum.Rovno, new GInt16(100)),
-                    new GFilter<ColWflspri>(ColWflspri.NastavitPoradi, OperatorEnum.Rovno, GInt16.Null)
+                    new GFilter<ColWflspri>(ColWflspri.aktivita, OperatorEnum.Equals, new GInt16(100)),
+                    new GFilter<ColWflspri>(ColWflspri.NastavitPoradi, OperatorEnum.Equals, GInt16.Null)
                 });
 
                 // pokud mam nejake neelektronicke prilohy, jejich por_cislo_uziv obsahuje NULL, jej treba inicializovat

@@ -308,10 +308,10 @@ private GSelectBuilder SeznamPrilohGetSelectPuvodni(GString ixp, bool vcetneInfo
 
     builder.From("vas.wflspri wflspri");
     // The filter names the column without the table alias, as "ixp".
-    builder.Where("ixp", OperatorEnum.Equal, ixp);
+    builder.Where("ixp", OperatorEnum.Equals, ixp);
     // Rows whose aktivita is exactly 900 are left out. Rows with every other aktivita value,
     // including null, are still listed.
-    builder.Where("wflspri.aktivita", OperatorEnum.NotEqual, new GInt16(900));
+    builder.Where("wflspri.aktivita", OperatorEnum.Different, new GInt16(900));
     
     return builder;
 }

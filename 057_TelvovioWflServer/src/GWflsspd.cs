@@ -191,7 +191,7 @@ namespace Telvovio.Wfl.Server
                 Wfl.Interface.SchvalovaciProcesPredpisDataSet res = new Wfl.Interface.SchvalovaciProcesPredpisDataSet();
                 GWhereBuilder builderEPK = new GWhereBuilder();
                 
-                builderEPK.Add("wflsspd.ixs_spd", OperatorEnum.Equal, ixsSpd);
+                builderEPK.Add("wflsspd.ixs_spd", OperatorEnum.Equals, ixsSpd);
                 
                 res.EnforceConstraints = false;
                 

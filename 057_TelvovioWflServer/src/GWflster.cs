@@ -45,7 +45,7 @@ namespace Telvovio.Wfl.Server
                 WflsterDataSet dt = new WflsterDataSet();
                 GWhereBuilder where = new GWhereBuilder();
 
-                where.Add("wflster.ixp", OperatorEnum.Equal,ixp);
+                where.Add("wflster.ixp", OperatorEnum.Equals,ixp);
 
                 // Constraints are turned off so that a partial column list can fill the typed
                 // table.

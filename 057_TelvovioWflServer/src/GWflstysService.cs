@@ -39,7 +39,7 @@ namespace Telvovio.Wfl.Server
 
             var tableName = TABLE_NAME;
             var where = new GWhereBuilder();
-            where.Add(tableName + ".ixb", OperatorEnum.Equal, rq.Data.typ_soub);
+            where.Add(tableName + ".ixb", OperatorEnum.Equals, rq.Data.typ_soub);
             var select = Select();
             select.Where(where);
             return (GServiceReadResponse<GWflstysDto>)select.ExecuteRequest<GWflstysDto>(this, rq, true).Data;

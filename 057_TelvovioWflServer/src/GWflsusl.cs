@@ -223,7 +223,7 @@ namespace Telvovio.Wfl.Server
 
             var wb = new GWhereBuilder();
 
-            wb.Add("ixs_usl", OperatorEnum.Equal, ixsUsl);
+            wb.Add("ixs_usl", OperatorEnum.Equals, ixsUsl);
 
             Database.SQL.Execute("UPDATE vas.wflsusl SET " + sb.UpdateSet + " WHERE " + wb.Where, sb.InParams);
         }
@@ -309,7 +309,7 @@ namespace Telvovio.Wfl.Server
 
             var wb = new GWhereBuilder();
 
-            wb.Add("ixs_usl", OperatorEnum.Equal, ixsUsl);
+            wb.Add("ixs_usl", OperatorEnum.Equals, ixsUsl);
 
             Database.SQL.Execute("UPDATE vas.wflsusl SET " + sb.UpdateSet + " WHERE " + wb.Where, sb.InParams);
         }
@@ -569,8 +569,8 @@ namespace Telvovio.Wfl.Server
             }
 
             var wb = new GWhereBuilder();
-            wb.Add("ixs_usl", OperatorEnum.Equal, ixsUsl);
-            wb.Add("ixp", OperatorEnum.Equal, ixp);
+            wb.Add("ixs_usl", OperatorEnum.Equals, ixsUsl);
+            wb.Add("ixp", OperatorEnum.Equals, ixp);
 
             // If nothing is linked, the delete affects no rows and no error is raised.
             Database.SQL.Execute("DELETE vas.wfldusl  WHERE " + wb.Where);
@@ -730,8 +730,8 @@ namespace Telvovio.Wfl.Server
                 if (DokSpisExistujeVeSlozce(ixsUsl, ixp, false))
                 {
                     var wb = new GWhereBuilder();
-                    wb.Add("ixs_usl", OperatorEnum.Equal, ixsUsl);
-                    wb.Add("ixp", OperatorEnum.Equal, ixp);
+                    wb.Add("ixs_usl", OperatorEnum.Equals, ixsUsl);
+                    wb.Add("ixp", OperatorEnum.Equals, ixp);
                     Database.SQL.Execute("UPDATE vas.wfldusl SET " + sb.UpdateSet + " WHERE " + wb.Where, sb.InParams);
                 }
                 else

@@ -26,8 +26,8 @@ namespace Telvovio.Wfl.Server
 					ReinitServerContext();
 				SeznamVeciDataSet result = new SeznamVeciDataSet();
 				GWhereBuilder where = new GWhereBuilder();
-				where.Add("wflsvec.ixs_fun", OperatorEnum.Cumpare, ixsFun);
-				where.Add("wflsvec.aktivita", OperatorEnum.Cumpare, new GInt16((Int16)100));
+				where.Add("wflsvec.ixs_fun", OperatorEnum.Equals, ixsFun);
+				where.Add("wflsvec.aktivita", OperatorEnum.Equals, new GInt16((Int16)100));
 				result.EnforceConstraints = false;
 				base.FillDataTable(result.SeznamVeci, "SELECT wflsvec.ixs_fun,wflsvec.por_cislo,wflsvec.vec,wflsvec.dat_zmena,wflsvec.zmenu_prov " + 
 					" FROM vas.wflsvec wflsvec " +

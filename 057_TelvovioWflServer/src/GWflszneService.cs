@@ -76,7 +76,7 @@ namespace Telvovio.Wfl.Server
             // Here the prefix itself is the alias, so the table is "zne", not "zne_wflszne", and
             // the where clause must use the same name.
             return this.Select(prefix, prefix)
-                .Where(prefix + ".ixp", OperatorEnum.equal, request.Data.ixp)
+                .Where(prefix + ".ixp", OperatorEnum.Equals, request.Data.ixp)
                 .ExecuteRequest<GWflszneDto>(this, request, true);
         }
 

@@ -85,8 +85,8 @@ namespace Telvovio.Wfl.Server
         sel += " FROM vas.wflvesp wflvesp WHERE ";
 
         GWhereBuilder where = new GWhereBuilder();
-        where.Add("wflvesp.ixp", OperatorEnum.Equal, ixp);
-        where.Add("wflvesp.ixs_esu", OperatorEnum.Equal, ixsEsu);
+        where.Add("wflvesp.ixp", OperatorEnum.Equals, ixp);
+        where.Add("wflvesp.ixs_esu", OperatorEnum.Equals, ixsEsu);
 
         ServerContext.Log.Write("Wfl.S.wflvesp",
                                 "DetailPostaveniSubjektuKeSpisu " + sel);

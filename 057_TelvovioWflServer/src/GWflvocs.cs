@@ -34,8 +34,8 @@ namespace Telvovio.Wfl.Server
 
             GWhereBuilder builderWhere = new GWhereBuilder();
             // Only rows with aktivita 100 are returned; other activity values are filtered out.
-            builderWhere.Add("aktivita", OperatorEnum.EQUAL, new GInt16(100));
-            builderWhere.Add("ixs_cau", OperatorEnum.EQUAL, ixsCau);
+            builderWhere.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
+            builderWhere.Add("ixs_cau", OperatorEnum.Equals, ixsCau);
 
             try
             {

@@ -165,7 +165,7 @@ namespace Telvovio.Wfl.Server
                 // Caller filters come first and the ixp condition is always added, so the list is
                 // always limited to one document.
                 var whereBuilder = this.PripravFilrtySeznamuOpravneni(filters);
-                whereBuilder.Add("ixp", OperatorEnum.Equal, ixp);
+                whereBuilder.Add("ixp", OperatorEnum.Equals, ixp);
 
                 SeznamOpravneniDataSet dataSet = new SeznamOpravneniDataSet();                
                 // Constraints are off because nazev_subjektu and typ_subjektu are selected as

@@ -98,7 +98,7 @@ namespace Telvovio.Wfl.Server
             // jenAktivni true keeps only links with aktivita 100. False passes an empty filter
             // array, so no extra condition is added.
             if (jenAktivni)
-                filter = new GFilter<ColWflvpis>(ColWflvpis.Aktivita, OperatorEnum.Equal, new GInt16(100));
+                filter = new GFilter<ColWflvpis>(ColWflvpis.Aktivita, OperatorEnum.Equals, new GInt16(100));
 
             if (filter == null)
                 return PocetSouvisejicichDokumentu(ixp, true, new GFilter<ColWflvpis>[0]);
@@ -496,7 +496,7 @@ namespace Telvovio.Wfl.Server
                 GWhereBuilder where = new GWhereBuilder();
 
                 where.Add("sslsdcj.ixp_spis = ssldspi.ixp_spis");
-                where.Add("ssldspi.ixp", OperatorEnum.Equal, ixp);
+                where.Add("ssldspi.ixp", OperatorEnum.Equals, ixp);
                 where.Add("sslsdcj.ixp_spis = wflspid.ixp");
 
                 FillDataTable(tbl,
@@ -561,7 +561,7 @@ namespace Telvovio.Wfl.Server
                 GWhereBuilder where = new GWhereBuilder();
 
                 where.Add("ssltprd.ixp = wflspid.ixp");
-                where.Add("ssltprd.log_por_cislo", OperatorEnum.Equal, SessionInfo.LogPorCislo);
+                where.Add("ssltprd.log_por_cislo", OperatorEnum.Equals, SessionInfo.LogPorCislo);
 
                 FillDataTable(tbl,
                               sql,

@@ -485,7 +485,7 @@ namespace Telvovio.Wfl.Server {
                 }
             }
 
-            whereBuilder.Add("wflvspe1.ixp", OperatorEnum.Equal, ixp);
+            whereBuilder.Add("wflvspe1.ixp", OperatorEnum.Equals, ixp);
             whereBuilder.Add("wflvspe2.ixp <> wflvspe1.ixp");
             whereBuilder.Add("wflvspe1.ixs_esu = wflvspe2.ixs_esu");
             whereBuilder.Add("wflspid.ixp = wflvspe2.ixp");

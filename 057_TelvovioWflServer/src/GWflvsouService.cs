@@ -38,7 +38,7 @@ namespace Telvovio.Wfl.Server
       
       var select = GetSelectBuilder();
       var where = new GWhereBuilder();
-      where.Add(Tabulka + ".ixs_ulo", OperatorEnum.equal, rq.Data.ixs_ulo);
+      where.Add(Tabulka + ".ixs_ulo", OperatorEnum.Equals, rq.Data.ixs_ulo);
       
       select.From(TableFrom);
 

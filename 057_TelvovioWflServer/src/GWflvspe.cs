@@ -471,18 +471,18 @@ namespace Telvovio.Wfl.Server
             // Filtr na Ixp.
             if (bFilClenSpis)
             {
-                orFilter = new GFilter<ColWflvspe>(ColWflvspe.Ixp, OperatorEnum.EQ, Ixp);
-                GFilter<ColWflvspe> orFilter1 = new GFilter<ColWflvspe>(ColWflvspe.Txt, OperatorEnum.EQ, Ixp);
+                orFilter = new GFilter<ColWflvspe>(ColWflvspe.Ixp, OperatorEnum.Equals, Ixp);
+                GFilter<ColWflvspe> orFilter1 = new GFilter<ColWflvspe>(ColWflvspe.Txt, OperatorEnum.Equals, Ixp);
                 filClenSpisuList.Add(orFilter1);
             }
             else
             {
-                orFilter = new GFilter<ColWflvspe>(ColWflvspe.Ixp, OperatorEnum.EQ, Ixp);
+                orFilter = new GFilter<ColWflvspe>(ColWflvspe.Ixp, OperatorEnum.Equals, Ixp);
             }
             // Filtr na neaktivni.
             if (!INeaktivni)
             {
-                GFilter<ColWflvspe> aktivitaFilter = new GFilter<ColWflvspe>(ColWflvspe.Aktivita, OperatorEnum.NEQ, new GInt16(500));
+                GFilter<ColWflvspe> aktivitaFilter = new GFilter<ColWflvspe>(ColWflvspe.Aktivita, OperatorEnum.Different, new GInt16(500));
                 list.Add(aktivitaFilter);
             }
             //filter na IXP
@@ -899,10 +899,10 @@ namespace Telvovio.Wfl.Server
 		public DotceneDokumentyDataSet.DotceneDokumentyDataTable Trans_SeznamDotcenychDokumentu(GString ixsEsu, bool iNeakt, bool iOdesilatele)
 		{
 			List<GFilter<ColWflvspe>> filters = new List<GFilter<ColWflvspe>>();
-			filters.Add(new GFilter<ColWflvspe>(ColWflvspe.Ixs_Esu, OperatorEnum.EQ, ixsEsu));
+			filters.Add(new GFilter<ColWflvspe>(ColWflvspe.Ixs_Esu, OperatorEnum.Equals, ixsEsu));
 			if(!iNeakt)
 			{
-				filters.Add(new GFilter<ColWflvspe>(ColWflvspe.Aktivita, OperatorEnum.EQ, new GInt16(100)));
+				filters.Add(new GFilter<ColWflvspe>(ColWflvspe.Aktivita, OperatorEnum.Equals, new GInt16(100)));
 			}
 			return SeznamDotcenychDokumentuInternal(iOdesilatele, filters.ToArray(), false);
 		}

@@ -58,9 +58,9 @@ namespace Telvovio.Wfl.Server
 
                     GWflvzepDataSet.GWflvzepDataTable tabulkaVyhl = new GWflvzepDataSet.GWflvzepDataTable();
                     GWhereBuilder qb = new GWhereBuilder();
-                    qb.Add("ixs_fun", OperatorEnum.ro, SessionInfo.IxsFun);
-                    qb.Add("ixs_ref", OperatorEnum.ro, SessionInfo.IxsRef);
-                    qb.Add("aktivita", OperatorEnum.ro, new GInt16(100));
+                    qb.Add("ixs_fun", OperatorEnum.Equals, SessionInfo.IxsFun);
+                    qb.Add("ixs_ref", OperatorEnum.Equals, SessionInfo.IxsRef);
+                    qb.Add("aktivita", OperatorEnum.Equals, new GInt16(100));
 
                     // Načte záznam z tab.wflvzep 
                     this.FillDataTable(tabulkaVyhl, "SELECT ixs_fun, ixs_ref, typ_ag_prim, aktivita, dat_zmena, zmenu_prov FROM vas.wflvzep WHERE ", qb);

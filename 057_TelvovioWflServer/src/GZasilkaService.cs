@@ -240,9 +240,9 @@ namespace Telvovio.Wfl.Server
 			// single row.
 			GWhereBuilder where = new GWhereBuilder();
 
-			where.Add(tabulka + ".ixp", OperatorEnum.Eq, sxs.Ixp);
-			where.Add(tabulka + ".lic", OperatorEnum.Eq, sxs.Lic);
-			where.Add(tabulka + ".por_cislo", OperatorEnum.Eq, sxs.PorCislo);
+			where.Add(tabulka + ".ixp", OperatorEnum.Equals, sxs.Ixp);
+			where.Add(tabulka + ".lic", OperatorEnum.Equals, sxs.Lic);
+			where.Add(tabulka + ".por_cislo", OperatorEnum.Equals, sxs.PorCislo);
 			
 			string from = "vas." + tabulka + " " + tabulka;
 			select.From(from);
@@ -289,9 +289,9 @@ namespace Telvovio.Wfl.Server
 						sxs.PorCislo != GInt32.Null && sxs.PorCislo != 0 && sxs.PorCislo != -1)
 					{
 						GServiceListRequest<FilterWflvdor> listRq = new GServiceListRequest<FilterWflvdor>(
-							new GFilter<FilterWflvdor>(FilterWflvdor.Ixp, OperatorEnum.Eq, sxs.Ixp),
-							new GFilter<FilterWflvdor>(FilterWflvdor.Lic, OperatorEnum.Eq, sxs.Lic),
-							new GFilter<FilterWflvdor>(FilterWflvdor.PorCislo, OperatorEnum.Eq, sxs.PorCislo)
+							new GFilter<FilterWflvdor>(FilterWflvdor.Ixp, OperatorEnum.Equals, sxs.Ixp),
+							new GFilter<FilterWflvdor>(FilterWflvdor.Lic, OperatorEnum.Equals, sxs.Lic),
+							new GFilter<FilterWflvdor>(FilterWflvdor.PorCislo, OperatorEnum.Equals, sxs.PorCislo)
 							);
 						var rsp = ListWflvdor(listRq);
 						result.Data.Wflvdor = rsp.Data.ToArray();
@@ -403,21 +403,21 @@ namespace Telvovio.Wfl.Server
 					case ZasilkyFilter.ZpracovanoGinisemUnikatni:
 						if (!datumOd.IsNull)
 						{
-							where.Add("wflhpob.dat_zmena", OperatorEnum.Ge, datumOd);
+							where.Add("wflhpob.dat_zmena", OperatorEnum.GreaterThanOrEquals, datumOd);
 						}
 						if (!datumDo.IsNull)
 						{
-							where.Add("wflhpob.dat_zmena", OperatorEnum.Le, datumDo);
+							where.Add("wflhpob.dat_zmena", OperatorEnum.EqualsOrLessThan, datumDo);
 						}
 						break;
 					default:
 						if (!datumOd.IsNull)
 						{
-							where.Add("wfldprj.dat_pod", OperatorEnum.Ge, datumOd);
+							where.Add("wfldprj.dat_pod", OperatorEnum.GreaterThanOrEquals, datumOd);
 						}
 						if (!datumDo.IsNull)
 						{
-							where.Add("wfldprj.dat_pod", OperatorEnum.Le, datumDo);
+							where.Add("wfldprj.dat_pod", OperatorEnum.EqualsOrLessThan, datumDo);
 						}
 						break;
 				}
@@ -433,31 +433,31 @@ namespace Telvovio.Wfl.Server
 				case ZasilkyFilter.Nezadan:
 					break;
 				case ZasilkyFilter.EPodatelnaPrijate:
-					where.Add("wfldprj.s_dor", OperatorEnum.Eq, (GInt16)0);
+					where.Add("wfldprj.s_dor", OperatorEnum.Equals, (GInt16)0);
 					break;
 				case ZasilkyFilter.EPodatelnaOdeslane:
 					where.Add("wfldprj.s_dor", OperatorEnum.NotIn, (GInt16)0);
 					break;
 				case ZasilkyFilter.EPodatelnaPrevzate:
-					where.Add("wfldprj.s_dor", OperatorEnum.Eq, (GInt16)10);
+					where.Add("wfldprj.s_dor", OperatorEnum.Equals, (GInt16)10);
 					break;
 				case ZasilkyFilter.EPodatelnaVypravene:
 					where.Add("wfldprj.s_dor in (20)");
 					break;
 				case ZasilkyFilter.EPodatelnaUlozene:
-					where.Add("wfldprj.s_dor", OperatorEnum.Ge, (GInt16)200);
+					where.Add("wfldprj.s_dor", OperatorEnum.GreaterThanOrEquals, (GInt16)200);
 					break;
 				case ZasilkyFilter.VypravaJendou:
-					where.Add("wfldprj.s_dor", OperatorEnum.Eq, (GInt16)30);
+					where.Add("wfldprj.s_dor", OperatorEnum.Equals, (GInt16)30);
 					break;
 				case ZasilkyFilter.EPodatelnaEPccNove:
-					where.Add("wfldprj.s_dor", OperatorEnum.Eq, (GInt16)190); //190 - odeslane EPcc zaznamy
+					where.Add("wfldprj.s_dor", OperatorEnum.Equals, (GInt16)190); //190 - odeslane EPcc zaznamy
 					break;
 				case ZasilkyFilter.DoruceneEPccNove:
 					where.Add("wfldprj.s_dor in (40,41,50,51,60,61,70,80,100)");
 					break;
 				case ZasilkyFilter.VypravaJendou_StornoGINIS:
-					where.Add("wfldprj.s_dor", OperatorEnum.Eq, (GInt16)90);
+					where.Add("wfldprj.s_dor", OperatorEnum.Equals, (GInt16)90);
 					break;
 				case ZasilkyFilter.StejnopisyVypravitJendou:
 					where.Add("wfldprj.zpusob_dor in (select wflczpd.zpusob_dor from vas.wflczpd wflczpd WHERE wflczpd.ktg_zp_dor in(100,110,130,200,210,500,510)) AND wfldprj.s_dor in (20,30) AND wfldprj.lic_mail = b.lic AND wfldprj.por_cislo_mail = b.por_cislo AND (b.id_dz is null or b.id_dz = '')");
@@ -604,18 +604,18 @@ namespace Telvovio.Wfl.Server
 					switch (filtrSXOd)
 					{
 						case ZasilkyFilter.ZpracovanoGinisem:
-							where.Add("wflhpob.ixs_su_od", OperatorEnum.Eq, SessionInfo.IxsSu);
+							where.Add("wflhpob.ixs_su_od", OperatorEnum.Equals, SessionInfo.IxsSu);
 							if (!sxOdDo.IsNullOrEmpty)
 							{
-								where.Add("wflhpob.ixs_su_do", OperatorEnum.Eq, sxOdDo);
+								where.Add("wflhpob.ixs_su_do", OperatorEnum.Equals, sxOdDo);
 							}
 							break;
 
 						case ZasilkyFilter.StejnopisyVypravitJendou:
-							where.Add("wflhpob.ixs_su_do", OperatorEnum.Eq, SessionInfo.IxsSu);
+							where.Add("wflhpob.ixs_su_do", OperatorEnum.Equals, SessionInfo.IxsSu);
 							if (!sxOdDo.IsNullOrEmpty)
 							{
-								where.Add("wflhpob.ixs_su_od", OperatorEnum.Eq, sxOdDo);
+								where.Add("wflhpob.ixs_su_od", OperatorEnum.Equals, sxOdDo);
 							}
 							break;
 					}
@@ -699,8 +699,8 @@ namespace Telvovio.Wfl.Server
 			string from = "vas." + tabulka + " " + tabulka;
 			GWhereBuilder where = new GWhereBuilder();
 
-			where.Add(tabulka + ".lic", OperatorEnum.Eq, rq.Data.lic_mail);
-			where.Add(tabulka + ".por_cislo", OperatorEnum.Eq, rq.Data.por_cislo_mail);
+			where.Add(tabulka + ".lic", OperatorEnum.Equals, rq.Data.lic_mail);
+			where.Add(tabulka + ".por_cislo", OperatorEnum.Equals, rq.Data.por_cislo_mail);
 
 			//zjistím, jestli existuje předpis s touto WHERE část, aby nenasleovalo čtení
 			GInt32 pocetZaznamu = new GInt32(0);
@@ -728,7 +728,7 @@ namespace Telvovio.Wfl.Server
 						if (result.Data.id_dz != null && !result.Data.id_dz.IsNullOrEmpty)
 						{
 							GServiceListRequest<FilterWfllevn> listRq = new GServiceListRequest<FilterWfllevn>(
-								new GFilter<FilterWfllevn>(FilterWfllevn.IdDz, OperatorEnum.Eq, result.Data.id_dz));
+								new GFilter<FilterWfllevn>(FilterWfllevn.IdDz, OperatorEnum.Equals, result.Data.id_dz));
 
 							GServiceListResponse<GWfllevnDto> listRsp = this.ListWfllevn(listRq);
 							result.Data.Wfllevn = listRsp.Data.ToArray();
@@ -741,8 +741,8 @@ namespace Telvovio.Wfl.Server
 							// Files are filtered by the message key from the request, not by
 							// id_dz, which only gates the read.
 							var filters = new List<GFilter<FilterWfllmab>>();
-							filters.Add(new GFilter<FilterWfllmab>(FilterWfllmab.Lic, OperatorEnum.Eq, rq.Data.lic_mail));
-							filters.Add(new GFilter<FilterWfllmab>(FilterWfllmab.PorCislo, OperatorEnum.Eq, rq.Data.por_cislo_mail));
+							filters.Add(new GFilter<FilterWfllmab>(FilterWfllmab.Lic, OperatorEnum.Equals, rq.Data.lic_mail));
+							filters.Add(new GFilter<FilterWfllmab>(FilterWfllmab.PorCislo, OperatorEnum.Equals, rq.Data.por_cislo_mail));
 							GServiceListRequest<FilterWfllmab> listRq = new GServiceListRequest<FilterWfllmab>(filters.ToArray());
 
 							GServiceListResponse<GWfllmabDto> listRsp = this.ListWfllmab(listRq);
@@ -1037,12 +1037,12 @@ namespace Telvovio.Wfl.Server
 				{
 					throw new GArgumentNullException(23900612, "id_dorucenky");
 				}
-				where.Add(tabulka + ".id_dorucenky", OperatorEnum.Eq, rq.Data.id_dorucenky);
+				where.Add(tabulka + ".id_dorucenky", OperatorEnum.Equals, rq.Data.id_dorucenky);
 
 				// This List call always searches wfldprj, so receipt ids stored only in the "xx"
 				// table are not found by this branch.
 				GServiceListResponse<GZasilkaIdSXSDto> response = this.List(new GServiceListRequest<GZasilkyFilter>(
-					new GFilter<GZasilkyFilter>(GZasilkyFilter.IdDorucenky, OperatorEnum.Eq, rq.Data.id_dorucenky)));
+					new GFilter<GZasilkyFilter>(GZasilkyFilter.IdDorucenky, OperatorEnum.Equals, rq.Data.id_dorucenky)));
 				foreach (var dto in response.Data)
 				{
 					dto.sxs = new GSxs(dto.ixp, dto.lic, dto.por_cislo);
@@ -1069,9 +1069,9 @@ namespace Telvovio.Wfl.Server
 				}
 				#endregion
 
-				where.Add(tabulka + ".ixp", OperatorEnum.Eq, sxs.Ixp);
-				where.Add(tabulka + ".lic", OperatorEnum.Eq, sxs.Lic);
-				where.Add(tabulka + ".por_cislo", OperatorEnum.Eq, sxs.PorCislo);
+				where.Add(tabulka + ".ixp", OperatorEnum.Equals, sxs.Ixp);
+				where.Add(tabulka + ".lic", OperatorEnum.Equals, sxs.Lic);
+				where.Add(tabulka + ".por_cislo", OperatorEnum.Equals, sxs.PorCislo);
 
 				GSelectBuilder<GZasilkaIdSXSDto> select = new GSelectBuilder<GZasilkaIdSXSDto>();
 				select.Add(tabulka + ".ixp", primaryKey: true);
@@ -1220,9 +1220,9 @@ namespace Telvovio.Wfl.Server
 			#endregion
 
 			GServiceListRequest<FilterWflvdor> rq = new GServiceListRequest<FilterWflvdor>(
-				new GFilter<FilterWflvdor>(FilterWflvdor.Ixp, OperatorEnum.Eq, _sxs.Ixp),
-				new GFilter<FilterWflvdor>(FilterWflvdor.Lic, OperatorEnum.Eq, _sxs.Lic),
-				new GFilter<FilterWflvdor>(FilterWflvdor.PorCislo, OperatorEnum.Eq, _sxs.PorCislo)
+				new GFilter<FilterWflvdor>(FilterWflvdor.Ixp, OperatorEnum.Equals, _sxs.Ixp),
+				new GFilter<FilterWflvdor>(FilterWflvdor.Lic, OperatorEnum.Equals, _sxs.Lic),
+				new GFilter<FilterWflvdor>(FilterWflvdor.PorCislo, OperatorEnum.Equals, _sxs.PorCislo)
 				);
 
 			return ListWflvdor(rq).Data.ToArray();
@@ -1344,8 +1344,8 @@ namespace Telvovio.Wfl.Server
 					GDateTime dnes = new GDateTime(GetServerDateTime());
 
 					GWhereBuilder predpisWhere = new GWhereBuilder();
-					predpisWhere.Add("zpusob_dor", OperatorEnum.Eq, _zpusobDor);
-					predpisWhere.Add("druh_zas", OperatorEnum.Eq, _druhZas);
+					predpisWhere.Add("zpusob_dor", OperatorEnum.Equals, _zpusobDor);
+					predpisWhere.Add("druh_zas", OperatorEnum.Equals, _druhZas);
 					// An unset service combination matches rules stored with null, empty or a
 					// single space.
 					if (_kombSluzeb == null || _kombSluzeb.IsNull || _kombSluzeb.IsNullOrEmpty)
@@ -1354,13 +1354,13 @@ namespace Telvovio.Wfl.Server
 					}
 					else
 					{
-						predpisWhere.Add("komb_sluzeb", OperatorEnum.Eq, _kombSluzeb);
+						predpisWhere.Add("komb_sluzeb", OperatorEnum.Equals, _kombSluzeb);
 					}
 					// Only rules with activity 100 whose validity range contains the server's
 					// current time qualify. Both bounds are inclusive.
-					predpisWhere.Add("aktivita", OperatorEnum.Eq, (GInt16)100);
-					predpisWhere.Add("platnost_od", OperatorEnum.LessEq, dnes);
-					predpisWhere.Add("platnost_do", OperatorEnum.GreaterEq, dnes);
+					predpisWhere.Add("aktivita", OperatorEnum.Equals, (GInt16)100);
+					predpisWhere.Add("platnost_od", OperatorEnum.EqualsOrLessThan, dnes);
+					predpisWhere.Add("platnost_do", OperatorEnum.GreaterThanOrEquals, dnes);
 
 					#region Hledame vhodny predpis
 
@@ -1373,14 +1373,14 @@ namespace Telvovio.Wfl.Server
 					{
 						// The index of this condition is kept so the fallback below can replace
 						// just this condition.
-						indexPriznaku = predpisWhere.Add("priz_uredni", OperatorEnum.Eq, (GInt16)1);
+						indexPriznaku = predpisWhere.Add("priz_uredni", OperatorEnum.Equals, (GInt16)1);
 					}
 					else
 					{
-						indexPriznaku = predpisWhere.Add("priz_uredni", OperatorEnum.Eq, (GInt16)0);
+						indexPriznaku = predpisWhere.Add("priz_uredni", OperatorEnum.Equals, (GInt16)0);
 					}
-					predpisWhere.Add("priz_eu", OperatorEnum.Eq, l_prizEU);
-					predpisWhere.Add("svetadil", OperatorEnum.Eq, l_svetadil);
+					predpisWhere.Add("priz_eu", OperatorEnum.Equals, l_prizEU);
+					predpisWhere.Add("svetadil", OperatorEnum.Equals, l_svetadil);
 
 					Log.Debug("Trans_KontrolaZasilekHP:KontrolaZasilekHP - WHERE 2");
 					string query = "SELECT Count(*) " +
@@ -1395,7 +1395,7 @@ namespace Telvovio.Wfl.Server
 					{
 						//jak předpis nebyl nalezen s kontrolou - uřední psaní ano, tak dohledáme předpis i bez tohoto kriteria, tj. který funguje pro vše
 						predpisWhere.RemoveAt(indexPriznaku);
-						predpisWhere.Add("priz_uredni", OperatorEnum.Eq, (GInt16)0);
+						predpisWhere.Add("priz_uredni", OperatorEnum.Equals, (GInt16)0);
 
 						query = "SELECT Count(*) " +
 							"FROM vas.wflsshp " +
@@ -1600,13 +1600,13 @@ namespace Telvovio.Wfl.Server
 			{
 				if(_param.id_dorucenky == null || _param.id_dorucenky.IsNullOrEmpty)
 					throw new GArgumentNullException(23900607, "id_dorucenky");
-				where.Add(tabulka + ".id_dorucenky", OperatorEnum.Eq, _param.id_dorucenky);
+				where.Add(tabulka + ".id_dorucenky", OperatorEnum.Equals, _param.id_dorucenky);
 			}else
 			{
 				GSxs sxs = _param.sxs;
-				where.Add(tabulka + ".ixp", OperatorEnum.Eq, sxs.Ixp);
-				where.Add(tabulka + ".lic", OperatorEnum.Eq, sxs.Lic);
-				where.Add(tabulka + ".por_cislo", OperatorEnum.Eq, sxs.PorCislo);
+				where.Add(tabulka + ".ixp", OperatorEnum.Equals, sxs.Ixp);
+				where.Add(tabulka + ".lic", OperatorEnum.Equals, sxs.Lic);
+				where.Add(tabulka + ".por_cislo", OperatorEnum.Equals, sxs.PorCislo);
 			}
 
 			var result = Database.SQL.SelectImmediate("SELECT zpusob_dor " +
@@ -2259,7 +2259,7 @@ namespace Telvovio.Wfl.Server
 				row.lic = lic;
 				row.s_dor = l_s_dor;
 				// An unknown state code leaves an empty state text rather than null.
-				row.s_dor_txt = CreateServer<GWflcsdo>().GetData(new GFilter<FilterWflcsdo>(FilterWflcsdo.s_dor, OperatorEnum.Eq, row.s_dor)).FirstOrDefault()?.s_dor_txt ?? ((GString)"");
+				row.s_dor_txt = CreateServer<GWflcsdo>().GetData(new GFilter<FilterWflcsdo>(FilterWflcsdo.s_dor, OperatorEnum.Equals, row.s_dor)).FirstOrDefault()?.s_dor_txt ?? ((GString)"");
 				try
 				{
 					// Errors from AcceptChanges are ignored, so the sent row stays valid even if
@@ -2353,7 +2353,7 @@ namespace Telvovio.Wfl.Server
 						break;
 				}
 
-				GFilter<ColWflvspe> filter = new GFilter<ColWflvspe>(ColWflvspe.Ixp, OperatorEnum.Eq, Ixp);
+				GFilter<ColWflvspe> filter = new GFilter<ColWflvspe>(ColWflvspe.Ixp, OperatorEnum.Equals, Ixp);
 				DotceneSubjektyDataSet.DotceneSubjektyDataTable dotceneSubjektyTab =
 					wflvspeInstance.SeznamDotcenychDokumentu(false, newTransaction, false, filter);
 
@@ -2438,14 +2438,14 @@ namespace Telvovio.Wfl.Server
 			GWhereBuilder where = new GWhereBuilder();
 
 			where.Add(tabulka + ".s_dor", OperatorEnum.In, GString.Parse("20,30,35,40,41,50,51,60,61,70,80"));
-			where.Add(tabulka + ".zpusob_dor", OperatorEnum.Eq, zpusob_dor);
+			where.Add(tabulka + ".zpusob_dor", OperatorEnum.Equals, zpusob_dor);
 			// The window is the current clock minute: at 10:15:42 it runs from 10:15:00 to
 			// 10:15:59.999.
 			DateTime currentTimeMinuteRounded = GWflCommon.RoundDateTime(DateTime.Now, 60, GWflCommon.RoundDirection.Down);
 			DateTime currentTimeMinuteRoundedToUp = GWflCommon.RoundDateTime(DateTime.Now, 60, GWflCommon.RoundDirection.Up).AddMilliseconds(-1);
 
-			where.Add(tabulka + ".dat_odes", OperatorEnum.Ge, new GDateTime(currentTimeMinuteRounded));
-			where.Add(tabulka + ".dat_odes", OperatorEnum.Le, new GDateTime(currentTimeMinuteRoundedToUp));
+			where.Add(tabulka + ".dat_odes", OperatorEnum.GreaterThanOrEquals, new GDateTime(currentTimeMinuteRounded));
+			where.Add(tabulka + ".dat_odes", OperatorEnum.EqualsOrLessThan, new GDateTime(currentTimeMinuteRoundedToUp));
 
 			GSelectBuilder select = new GSelectBuilder();
 			select.Where(where);

@@ -544,9 +544,9 @@ namespace Telvovio.Wfl.Server
         switch (filter.FilterId)
         {
           case FilZasilky.KombSluzeb:
-            if (filter.Operator == OperatorEnum.Equal)
+            if (filter.Operator == OperatorEnum.Equals)
             {
-              w = new GWhere("wfldprj.komb_sluzeb", OperatorEnum.Equal, filter.Value);
+              w = new GWhere("wfldprj.komb_sluzeb", OperatorEnum.Equals, filter.Value);
             }
             else
             {
@@ -617,8 +617,8 @@ namespace Telvovio.Wfl.Server
             // subquery.
             switch (w.Operator)
             {
-              case OperatorEnum.Equal: sEsuStatOp = " = "; break;
-              case OperatorEnum.NotEqual: sEsuStatOp = " <> "; break;
+              case OperatorEnum.Equals: sEsuStatOp = " = "; break;
+              case OperatorEnum.Different: sEsuStatOp = " <> "; break;
               default: throw new GNonFatalException(23900497, ResEnum.FILTER_STAT_ESU, filter.FilterId.ToString());
             }
             w = new GWhere("EXISTS( SELECT * "
@@ -713,8 +713,8 @@ namespace Telvovio.Wfl.Server
       // Only the wfldprj half gets the caller's filters. The wfldprjxx half below is limited only
       // by envelope sxs and priz_obal.
       var where = VytvorWhere(tableName, filters);
-      where.Add(tableName + ".sxs_obal", OperatorEnum.Equal, _sxs.Sxs);
-      where.Add(tableName + ".priz_obal", OperatorEnum.Equal, new GInt16(20));
+      where.Add(tableName + ".sxs_obal", OperatorEnum.Equals, _sxs.Sxs);
+      where.Add(tableName + ".priz_obal", OperatorEnum.Equals, new GInt16(20));
 
       var sqlCmd = GetSelectZasilku(tableName) 
                  + " FROM " + SchemaSeznOdes + tableName + " " + tableName + " WHERE " + where.WhereQM;
@@ -727,8 +727,8 @@ namespace Telvovio.Wfl.Server
       // expect them to refer to wfldprj.
       tableName = "wfldprjxx";
       where = new GWhereBuilder();
-      where.Add(tableName + ".sxs_obal", OperatorEnum.Equal, _sxs.Sxs);
-      where.Add(tableName + ".priz_obal", OperatorEnum.Equal, new GInt16(20));
+      where.Add(tableName + ".sxs_obal", OperatorEnum.Equals, _sxs.Sxs);
+      where.Add(tableName + ".priz_obal", OperatorEnum.Equals, new GInt16(20));
 
       var sqlCmdXX = GetSelectZasilku(tableName) 
                    + " FROM " + SchemaSeznOdes + tableName + " " + tableName + " WHERE " + where.WhereQM;
@@ -1011,8 +1011,8 @@ namespace Telvovio.Wfl.Server
       update.Add("kontrola_r", GInt16.Parse((int)_stav));
 
       var where = new GWhereBuilder();
-      where.Add("ixb", OperatorEnum.Equal, _ixb);
-      where.Add("pod_cislo", OperatorEnum.Equal, _podCislo);
+      where.Add("ixb", OperatorEnum.Equals, _ixb);
+      where.Add("pod_cislo", OperatorEnum.Equals, _podCislo);
 
       // Zero affected rows means no row matched ixb and pod_cislo, and the error causes rollback
       // in an owned transaction.
@@ -1037,8 +1037,8 @@ namespace Telvovio.Wfl.Server
         update.Add("ixp", _ixp);
 
       var where = new GWhereBuilder();
-      where.Add("ixb", OperatorEnum.Equal, _ixb);
-      where.Add("pod_cislo", OperatorEnum.Equal, _podCislo);
+      where.Add("ixb", OperatorEnum.Equals, _ixb);
+      where.Add("pod_cislo", OperatorEnum.Equals, _podCislo);
 
       // As with the check state, an update that matches nothing raises an error.
       if (SQL.Execute("UPDATE " + SchemaSysalix + "wflvpda SET " + update.UpdateSet + " WHERE " + where.WhereQM, update.InParams.Concat(where.WhereValues).ToArray()) == 0)

@@ -475,7 +475,7 @@ namespace Telvovio.Wfl.Server
 
                 string sql = @"SELECT  ssldspi.ixp ixp FROM vas.ssldspi ssldspi WHERE ";
                 GWhereBuilder where = new GWhereBuilder();
-                where.Add("ssldspi.ixp_spis", OperatorEnum.Equal, ixpSpis);
+                where.Add("ssldspi.ixp_spis", OperatorEnum.Equals, ixpSpis);
                 where.Add("ssldspi.aktivita = 100");
                 string order = @" ORDER BY ssldspi.dat_od ";
                 DataTable result = new DataTable();
@@ -529,7 +529,7 @@ namespace Telvovio.Wfl.Server
                                " wflspid.ixp = ssldspi.ixp AND " +
                                 " ssldspi.ixp_spis = sslsdcj.ixp_spis AND ";
                 GWhereBuilder where = new GWhereBuilder();
-                where.Add("sslsdcj.ixp_nad", OperatorEnum.Equal, ixpSpis);
+                where.Add("sslsdcj.ixp_nad", OperatorEnum.Equals, ixpSpis);
                 where.Add("ssldspi.aktivita = 100");
                 string order = @" ORDER BY ssldspi.dat_od ";
                 DataTable result = new DataTable();

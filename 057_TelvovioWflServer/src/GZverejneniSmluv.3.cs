@@ -563,8 +563,8 @@ namespace Telvovio.Wfl.Server
                 GWflspri objWspri = new GWflspri();
                 ArrayList filtry = new ArrayList
                 {
-                    new GFilter<ColWflspri>(ColWflspri.stav_epx_zve, OperatorEnum.Equal, new GInt16(1)),
-                    new GFilter<ColWflspri>(ColWflspri.prg, OperatorEnum.Equal, new GInt16(100))
+                    new GFilter<ColWflspri>(ColWflspri.stav_epx_zve, OperatorEnum.Equals, new GInt16(1)),
+                    new GFilter<ColWflspri>(ColWflspri.prg, OperatorEnum.Equals, new GInt16(100))
                 };
 
                 // Only attachments with stav_epx_zve 1 and prg 100 are listed.

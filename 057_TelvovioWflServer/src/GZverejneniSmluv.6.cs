@@ -218,11 +218,11 @@ namespace Telvovio.Wfl.Server
       // upravovan
       // obsolete
       l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.StavDok, new GOperatorValue[]
-                                                  { new GOperatorValue( OperatorEnum.Eq, new GInt16(0) )
-                                                  , new GOperatorValue( OperatorEnum.Eq, new GInt16(5) )
-                                                  , new GOperatorValue( OperatorEnum.Eq, new GInt16(10) )
-                                                  , new GOperatorValue( OperatorEnum.Eq, new GInt16(20) )
-                                                  , new GOperatorValue( OperatorEnum.Eq, new GInt16(30) )
+                                                  { new GOperatorValue( OperatorEnum.Equals, new GInt16(0) )
+                                                  , new GOperatorValue( OperatorEnum.Equals, new GInt16(5) )
+                                                  , new GOperatorValue( OperatorEnum.Equals, new GInt16(10) )
+                                                  , new GOperatorValue( OperatorEnum.Equals, new GInt16(20) )
+                                                  , new GOperatorValue( OperatorEnum.Equals, new GInt16(30) )
                                                   } ) );
 
 
@@ -377,11 +377,11 @@ namespace Telvovio.Wfl.Server
       // upravovan
       // obsolete
       l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.StavDok, new GOperatorValue[]
-                                                  { new GOperatorValue( OperatorEnum.Eq, new GInt16(0) )
-                                                  , new GOperatorValue( OperatorEnum.Eq, new GInt16(5) )
-                                                  , new GOperatorValue( OperatorEnum.Eq, new GInt16(10) )
-                                                  , new GOperatorValue( OperatorEnum.Eq, new GInt16(20) )
-                                                  , new GOperatorValue( OperatorEnum.Eq, new GInt16(30) )
+                                                  { new GOperatorValue( OperatorEnum.Equals, new GInt16(0) )
+                                                  , new GOperatorValue( OperatorEnum.Equals, new GInt16(5) )
+                                                  , new GOperatorValue( OperatorEnum.Equals, new GInt16(10) )
+                                                  , new GOperatorValue( OperatorEnum.Equals, new GInt16(20) )
+                                                  , new GOperatorValue( OperatorEnum.Equals, new GInt16(30) )
                                                   } ) );
 
 

@@ -544,9 +544,9 @@ namespace Telvovio.Wfl.Server
                             // Selects the attachment links of ixp_zve with TYP_POD 1, TYP_PODP 100
                             // and the new IXB. Each one found is deactivated so the data file does
                             // not stay attached.
-                            ArrayList l_filter = new ArrayList {new GFilter<ColWflspri>(ColWflspri.TYP_POD, OperatorEnum.EQ, GInt16.Parse(1)),
-                                                                new GFilter<ColWflspri>(ColWflspri.TYP_PODP, OperatorEnum.EQ, GInt16.Parse(100)), // příloha
-                                                                new GFilter<ColWflspri>(ColWflspri.ixb, OperatorEnum.EQ, ixb_zve)};
+                            ArrayList l_filter = new ArrayList {new GFilter<ColWflspri>(ColWflspri.TYP_POD, OperatorEnum.Equals, GInt16.Parse(1)),
+                                                                new GFilter<ColWflspri>(ColWflspri.TYP_PODP, OperatorEnum.Equals, GInt16.Parse(100)), // příloha
+                                                                new GFilter<ColWflspri>(ColWflspri.ixb, OperatorEnum.Equals, ixb_zve)};
                             if (!base.Database.Connected) { base.ReinitServerContext(); }
                             foreach (SeznamPrilohPisemnostiDataSet.SeznamPrilohPisemnostiRow l_row in l_gwflspri.SeznamPrilohPisemnosti(ixp_zve,
                                                             (GFilter<ColWflspri>[])l_filter.ToArray(typeof(GFilter<ColWflspri>))).SeznamPrilohPisemnosti)
@@ -612,11 +612,11 @@ namespace Telvovio.Wfl.Server
             // Refuses to continue while another request for the same original and method is in
             // state 0, 5, 10, 20 or 30.
             filterSeznam.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.stav_zadosti,
-                                                                new GOperatorValue(OperatorEnum.IN, new GInt16(0)), // Nová
-                                                                new GOperatorValue(OperatorEnum.IN, new GInt16(5)), // Připravována
-                                                                new GOperatorValue(OperatorEnum.IN, new GInt16(10)), // Připravena k předání
-                                                                new GOperatorValue(OperatorEnum.IN, new GInt16(20)), // Podána
-                                                                new GOperatorValue(OperatorEnum.IN, new GInt16(30))));// Rozšířována
+                                                                new GOperatorValue(OperatorEnum.In, new GInt16(0)), // Nová
+                                                                new GOperatorValue(OperatorEnum.In, new GInt16(5)), // Připravována
+                                                                new GOperatorValue(OperatorEnum.In, new GInt16(10)), // Připravena k předání
+                                                                new GOperatorValue(OperatorEnum.In, new GInt16(20)), // Podána
+                                                                new GOperatorValue(OperatorEnum.In, new GInt16(30))));// Rozšířována
 
             // The licence check throws a GNonFatalException instead of returning false, before any
             // database work.

@@ -100,11 +100,11 @@ namespace Telvovio.Wfl.Server
                 // as unfinished. Any such request blocks the withdrawal.
                 l_filters.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.stav_zadosti, new GOperatorValue<IGDbType>[]
                 {
-                    new GOperatorValue(OperatorEnum.OE_EQ, new GInt16(0)),
-                    new GOperatorValue(OperatorEnum.OE_EQ, new GInt16(5)),
-                    new GOperatorValue(OperatorEnum.OE_EQ, new GInt16(10)),
-                    new GOperatorValue(OperatorEnum.OE_EQ, new GInt16(20)),
-                    new GOperatorValue(OperatorEnum.OE_EQ, new GInt16(30))
+                    new GOperatorValue(OperatorEnum.Equals, new GInt16(0)),
+                    new GOperatorValue(OperatorEnum.Equals, new GInt16(5)),
+                    new GOperatorValue(OperatorEnum.Equals, new GInt16(10)),
+                    new GOperatorValue(OperatorEnum.Equals, new GInt16(20)),
+                    new GOperatorValue(OperatorEnum.Equals, new GInt16(30))
                 }));
                 l_oTbl = SeznamZverejneniSmluv(l_filters.ToArray(), false);
                 if (l_oTbl.Rows.Count != 0)

@@ -365,7 +365,7 @@ namespace Telvovio.Wfl.Server
         if (_oblastHledani == TypOblastHledani.Clasic)
         {
           var sSpisovna = new GWflServerBase().AktualniSpisovna;
-          dbWhere.Add("spiszup.ixs_spi_akt", OperatorEnum.Equal, sSpisovna);
+          dbWhere.Add("spiszup.ixs_spi_akt", OperatorEnum.Equals, sSpisovna);
           sStavSul = "(20,30,40,50,80,90)";
         }
         else
@@ -403,15 +403,15 @@ namespace Telvovio.Wfl.Server
           break;
 
         case 2:
-          dbWhere.Add("spiszup.ixs_spi_akt", OperatorEnum.Equal, SessionInfo.IxsSu);
-          dbWhere.Add("spiszup.ixs_fun_akt", OperatorEnum.Equal, SessionInfo.IxsFun);
+          dbWhere.Add("spiszup.ixs_spi_akt", OperatorEnum.Equals, SessionInfo.IxsSu);
+          dbWhere.Add("spiszup.ixs_fun_akt", OperatorEnum.Equals, SessionInfo.IxsFun);
           break;
 
         case 3:
           break;
 
         default: // vychozi je 0 - muj uzel
-          dbWhere.Add("spiszup.ixs_spi_akt", OperatorEnum.Equal, SessionInfo.IxsSu);
+          dbWhere.Add("spiszup.ixs_spi_akt", OperatorEnum.Equals, SessionInfo.IxsSu);
           break;
       }
 
@@ -450,7 +450,7 @@ namespace Telvovio.Wfl.Server
       {
         if (oblastHledani == TypOblastHledani.Clasic)
         {
-          dbWhere.Add("spiszup.ixs_spi_akt", OperatorEnum.Equal, ixsSpiAkt);
+          dbWhere.Add("spiszup.ixs_spi_akt", OperatorEnum.Equals, ixsSpiAkt);
         }
         else
         {
@@ -588,7 +588,7 @@ namespace Telvovio.Wfl.Server
 
       if (!filters.Contains(ColHledaniBaliku.BezVyrazenych))
       {
-        result.Add(l_oTableName + ".stav_sul", OperatorEnum.NotEqual, new GInt16(900)); // vyrazeny s 4okem by se nemel zobrazovat
+        result.Add(l_oTableName + ".stav_sul", OperatorEnum.Different, new GInt16(900)); // vyrazeny s 4okem by se nemel zobrazovat
       }
 
       return result;
@@ -608,7 +608,7 @@ namespace Telvovio.Wfl.Server
         }
         else
         {
-          l_oWhere.Add("spiszup.ixs_ulm", OperatorEnum.Equal, ixsUlm);
+          l_oWhere.Add("spiszup.ixs_ulm", OperatorEnum.Equals, ixsUlm);
         }
       }
     }

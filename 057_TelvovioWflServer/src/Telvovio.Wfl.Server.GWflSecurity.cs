@@ -170,8 +170,8 @@ namespace Telvovio.Wfl.Server
                 var startNow = new DateTime(now.Year, now.Month, now.Day, 0, 0, 0);
                 var endNow = new DateTime(now.Year, now.Month, now.Day, 23, 59, 59);
                 GWhereBuilder where = new GWhereBuilder();
-                where.Add(new GWhere("dat_login", OperatorEnum.GreaterThanEqual, new GDateTime(startNow)));
-                where.Add(new GWhere("dat_login", OperatorEnum.LessThanEqual, new GDateTime(endNow)));
+                where.Add(new GWhere("dat_login", OperatorEnum.GreaterThanOrEquals, new GDateTime(startNow)));
+                where.Add(new GWhere("dat_login", OperatorEnum.EqualsOrLessThan, new GDateTime(endNow)));
                 string nazvyFazi = "";
                 for (int i = 0; i < faze.Length; i++)
                 {

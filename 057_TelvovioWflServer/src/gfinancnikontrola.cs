@@ -557,7 +557,7 @@ namespace Telvovio.Wfl.Server
 			}
 
 			// automaticky nastav Na finančnú kontrolu na OÚ
-			if (data.Rows.Count == 1 && filters.Find(FilterWflvdfk.IXP)?.Operator == OperatorEnum.Equal)
+			if (data.Rows.Count == 1 && filters.Find(FilterWflvdfk.IXP)?.Operator == OperatorEnum.Equals)
 			// pokud se nalezne root finanční kontroly
 			{
 				var fkRoot = data[0];
@@ -646,7 +646,7 @@ namespace Telvovio.Wfl.Server
 				wb.AddIn("ixp_zdroj", ixpsZdroj);
 				wb.Add("ktg_typ>=110");
 				wb.Add("ktg_typ<=159");
-				wb.Add("rok", OperatorEnum.Equal, rok);
+				wb.Add("rok", OperatorEnum.Equals, rok);
 				wb.Add("aktivita<500");
 				var existuje = Optimized_1_SelectImmediateInt32("SELECT 1 FROM vas.wflvdfk JOIN vas.wflspid wflspid ON wflvdfk.ixp=wflspid.ixp WHERE ", wb, ixpsZdroj);
 				if (existuje != null && existuje.BaseValue > 0)
@@ -667,7 +667,7 @@ namespace Telvovio.Wfl.Server
 				var wb = new GWhereBuilder();
 				wb.AddIn("ixp_zdroj", ixpsZdroj);
 				wb.Add("ktg_typ=160");
-				wb.Add("rok", OperatorEnum.Equal, rok);
+				wb.Add("rok", OperatorEnum.Equals, rok);
 				wb.Add("aktivita<500");
 				var existuje = Optimized_1_SelectImmediateInt32("SELECT 1 FROM vas.wflvdfk JOIN vas.wflspid wflspid ON wflvdfk.ixp=wflspid.ixp WHERE ", wb, ixpsZdroj);
 				if (existuje != null && existuje.BaseValue > 0)

@@ -634,7 +634,7 @@ namespace Telvovio.Wfl.Server
                     var ginszmp_row = ginszmp.NactiDetailGinszmp(new GString((item.ZMENU_PROV).ToString()), false);
                     item.zmenu_prov_nazev_rf = ginszmp_row.nazev_rf;
 
-                    var fspTable = ginsfsp.SeznamFormatu(false, new GFilter<Telvovio.Gin.Interface.ColGinsfsp>(Telvovio.Gin.Interface.ColGinsfsp.prnm_id, OperatorEnum.Equal, row.PRONOM_ID));
+                    var fspTable = ginsfsp.SeznamFormatu(false, new GFilter<Telvovio.Gin.Interface.ColGinsfsp>(Telvovio.Gin.Interface.ColGinsfsp.prnm_id, OperatorEnum.Equals, row.PRONOM_ID));
                     // Format name and archive flag are taken only when exactly one format row
                     // matches the pronom id.
                     if (fspTable.Rows.Count == 1)

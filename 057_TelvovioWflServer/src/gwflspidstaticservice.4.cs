@@ -316,8 +316,8 @@ namespace Telvovio.Wfl.Server
                             // example the start and end of the day.
                             var dateOd = IGWflCommon.ResolveDateTimeOd((GDateTime)filter.Values[0]);
                             var dateDo = IGWflCommon.ResolveDateTimeDo((GDateTime)filter.Values[1]);
-                            AddPrechoziOhledFilter(ref whereBuilder, new GFilter<GWflspidFilter>(subjFun, new GOperatorValue(OperatorEnum.GreaterEqualsThan, dateOd)));
-                            AddPrechoziOhledFilter(ref whereBuilder, new GFilter<GWflspidFilter>(subjFun, new GOperatorValue(OperatorEnum.LessEqualsThan, dateDo)));
+                            AddPrechoziOhledFilter(ref whereBuilder, new GFilter<GWflspidFilter>(subjFun, new GOperatorValue(OperatorEnum.GreaterThanOrEquals, dateOd)));
+                            AddPrechoziOhledFilter(ref whereBuilder, new GFilter<GWflspidFilter>(subjFun, new GOperatorValue(OperatorEnum.EqualsOrLessThan, dateDo)));
                         }
 
                         break;
@@ -470,11 +470,11 @@ namespace Telvovio.Wfl.Server
                                 GDateTime d = GDateTime.Null;
                                 switch (op.Operator)
                                 {
-                                    case OperatorEnum.GreaterEqualsThan:
+                                    case OperatorEnum.GreaterThanOrEquals:
                                         d = IGWflCommon.ResolveDateTimeOd((GDateTime)op.Value);
                                         AddPrechoziOhledFilter(ref whereBuilder, new GFilter<GWflspidFilter>(filter.FilterId, new GOperatorValue(op.Operator, d)));
                                         break;
-                                    case OperatorEnum.LessEqualsThan:
+                                    case OperatorEnum.EqualsOrLessThan:
                                         d = IGWflCommon.ResolveDateTimeDo((GDateTime)op.Value);
                                         AddPrechoziOhledFilter(ref whereBuilder, new GFilter<GWflspidFilter>(filter.FilterId, new GOperatorValue(op.Operator, d)));
                                         break;

@@ -233,8 +233,8 @@ namespace Telvovio.Pdu.Server
 							{
 								//	TELVOVIOInformace::pdu_isu_chyba_soubor | Soubor '%s' nemá typ podporovaný archivem.
 								GGinsfspDataSet.GinsfspDataTable ginsfspTable = new GGinsfsp().SeznamFormatu(
-									new GFilter<ColGinsfsp>(ColGinsfsp.Aktivni, OperatorEnum.Equal, new GInt16((short) 1))
-									, new GFilter<ColGinsfsp>(ColGinsfsp.Mimetyp, OperatorEnum.Equal, new GString(mimeTypeStr))
+									new GFilter<ColGinsfsp>(ColGinsfsp.Aktivni, OperatorEnum.Equals, new GInt16((short) 1))
+									, new GFilter<ColGinsfsp>(ColGinsfsp.Mimetyp, OperatorEnum.Equals, new GString(mimeTypeStr))
 								);
 								if (ginsfspTable.Rows.Count == 0)
 								{
@@ -481,8 +481,8 @@ namespace Telvovio.Pdu.Server
 					{
 						//	TELVOVIOInformace::pdu_isu_chyba_soubor | Soubor '%s' nemá typ podporovaný archivem.
 						GGinsfspDataSet.GinsfspDataTable ginsfspTable = new GGinsfsp().SeznamFormatu(
-							new GFilter<ColGinsfsp>(ColGinsfsp.Aktivni, OperatorEnum.Equal, new GInt16((short) 1))
-							, new GFilter<ColGinsfsp>(ColGinsfsp.Mimetyp, OperatorEnum.Equal, new GString(mimeTypeStr))
+							new GFilter<ColGinsfsp>(ColGinsfsp.Aktivni, OperatorEnum.Equals, new GInt16((short) 1))
+							, new GFilter<ColGinsfsp>(ColGinsfsp.Mimetyp, OperatorEnum.Equals, new GString(mimeTypeStr))
 						);
 
 						if (ginsfspTable.Rows.Count == 0)
@@ -557,8 +557,8 @@ namespace Telvovio.Pdu.Server
 
 					//	TELVOVIOInformace::pdu_isu_chyba_soubor | Soubor '%s' nemá typ podporovaný archivem.
 					GGinsfspDataSet.GinsfspDataTable ginsfspTable = new GGinsfsp().SeznamFormatu(
-						new GFilter<ColGinsfsp>(ColGinsfsp.Aktivni, OperatorEnum.Equal, new GInt16((short) 1))
-						, new GFilter<ColGinsfsp>(ColGinsfsp.Mimetyp, OperatorEnum.Equal, row.MIME_TYPE)
+						new GFilter<ColGinsfsp>(ColGinsfsp.Aktivni, OperatorEnum.Equals, new GInt16((short) 1))
+						, new GFilter<ColGinsfsp>(ColGinsfsp.Mimetyp, OperatorEnum.Equals, row.MIME_TYPE)
 					);
 
 					if (ginsfspTable.Rows.Count == 0)
@@ -584,7 +584,7 @@ namespace Telvovio.Pdu.Server
 			Log.WriteLn("Čtení informací o souborech.", false);
 
 			GGinsfspDataSet.GinsfspDataTable ginsfspTable = new GGinsfsp().SeznamFormatu(
-						new GFilter<ColGinsfsp>(ColGinsfsp.Archivni, OperatorEnum.Equal, new GInt16((short) 1))
+						new GFilter<ColGinsfsp>(ColGinsfsp.Archivni, OperatorEnum.Equals, new GInt16((short) 1))
 			);
 
 			if (ginsfspTable.Rows.Count == 0)
@@ -662,8 +662,8 @@ namespace Telvovio.Pdu.Server
 					{
 						//	TELVOVIOInformace::pdu_isu_chyba_soubor | Soubor '%s' nemá typ podporovaný archivem.
 						ginsfspTable = new GGinsfsp().SeznamFormatu(
-							new GFilter<ColGinsfsp> (ColGinsfsp.Aktivni, OperatorEnum.Equal, new GInt16((short) 1))
-							,new GFilter<ColGinsfsp> (ColGinsfsp.Mimetyp, OperatorEnum.Equal, row.MIME_TYPE)
+							new GFilter<ColGinsfsp> (ColGinsfsp.Aktivni, OperatorEnum.Equals, new GInt16((short) 1))
+							,new GFilter<ColGinsfsp> (ColGinsfsp.Mimetyp, OperatorEnum.Equals, row.MIME_TYPE)
 						);
 
 						if (ginsfspTable.Rows.Count == 0)

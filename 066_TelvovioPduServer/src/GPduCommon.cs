@@ -265,8 +265,8 @@ namespace Telvovio.Pdu.Server
                             if (!string.IsNullOrEmpty(mimetype))
                             {
                                 GGinsfspDataSet.GinsfspDataTable dt = new GGinsfsp().SeznamFormatu(
-                                    new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Eq, new GInt16(1)),
-                                    new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Match, new GString(mimetype)));
+                                    new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Equals, new GInt16(1)),
+                                    new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Like, new GString(mimetype)));
                                 // The match requires an allowed-list row with Akce = 1 whose MIME
                                 // type matches. An empty MIMETYPE attribute skips this test.
                                 if (dt.Rows.Count == 0)
@@ -497,8 +497,8 @@ namespace Telvovio.Pdu.Server
                     if (!string.IsNullOrEmpty(mimetype))
                     {
                         GGinsfspDataSet.GinsfspDataTable dt = new GGinsfsp().SeznamFormatu(
-                            new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Eq, new GInt16(1)),
-                            new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Match, new GString(mimetype)));
+                            new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Equals, new GInt16(1)),
+                            new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Like, new GString(mimetype)));
                         if (dt.Rows.Count == 0)
                         {
                             dilchyba += String.Format("Soubor {0} (MIME TYPE {1}) není v povoleném formátu.", Path.GetFileName(souborPath), mimetype) + Environment.NewLine;
@@ -561,8 +561,8 @@ namespace Telvovio.Pdu.Server
                 else
                 {
                     GGinsfspDataSet.GinsfspDataTable dt = new GGinsfsp().SeznamFormatu(
-                        new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Eq, new GInt16(1)),
-                        new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Match, row.MIME_TYPE));
+                        new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Equals, new GInt16(1)),
+                        new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Like, row.MIME_TYPE));
                     if (dt.Rows.Count == 0)
                     {
                         chyba += String.Format("Soubor {0} (MIME TYPE {1}) není v povoleném formátu.", row.NAME, row.MIME_TYPE) + Environment.NewLine;
@@ -586,7 +586,7 @@ namespace Telvovio.Pdu.Server
             // The archival list is the set of rows with Vychozi = 1. An empty list fails the check
             // before any file is read.
             GGinsfspDataSet.GinsfspDataTable dtArch = new GGinsfsp().SeznamFormatu(
-                    new GFilter<ColGinsfsp>(ColGinsfsp.Vychozi, OperatorEnum.Eq, new GInt16(1)));
+                    new GFilter<ColGinsfsp>(ColGinsfsp.Vychozi, OperatorEnum.Equals, new GInt16(1)));
             if (dtArch.Rows.Count == 0)
             {
                 chyba += "Není vyplněn seznam archivních formátů" + Environment.NewLine;
@@ -658,8 +658,8 @@ namespace Telvovio.Pdu.Server
                         if (!row.PUID.IsNullOrEmpty)
                         {
                             dtArch = new GGinsfsp().SeznamFormatu(
-                                new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Eq, new GInt16(1)),
-                                new GFilter<ColGinsfsp>(ColGinsfsp.Puid, OperatorEnum.Match, row.PUID));
+                                new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Equals, new GInt16(1)),
+                                new GFilter<ColGinsfsp>(ColGinsfsp.Puid, OperatorEnum.Like, row.PUID));
                             if (dtArch.Rows.Count > 0)
                             {
                                 // A single flagged file whose Droid PUID is on the allowed list
@@ -677,8 +677,8 @@ namespace Telvovio.Pdu.Server
                         else
                         {
                             dtArch = new GGinsfsp().SeznamFormatu(
-                                new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Eq, new GInt16(1)),
-                                new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Match, row.MIME_TYPE));
+                                new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Equals, new GInt16(1)),
+                                new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Like, row.MIME_TYPE));
                             if (dtArch.Rows.Count == 0)
                             {
                                 chyba += String.Format("Soubor {0} (MIME TYPE {1}) není v povoleném formátu.", row.NAME, row.MIME_TYPE) + Environment.NewLine;

@@ -163,7 +163,7 @@ namespace Telvovio.Pdu.Server
         {
             string text = "";
             GSpihinbDataSet.SpihinbDataTable dt = this.HistorieBalicku(ixbSip, newTransaction,
-                new GFilter<ColSpihinb>(ColSpihinb.typ_operace, OperatorEnum.Equal, new GInt16((int)SpictopEnum.Odmitnuti)));
+                new GFilter<ColSpihinb>(ColSpihinb.typ_operace, OperatorEnum.Equals, new GInt16((int)SpictopEnum.Odmitnuti)));
             // A package with no rejection records gets an empty string, not null.
             if (dt == null || dt.Rows.Count == 0)
                 return "";
@@ -228,7 +228,7 @@ namespace Telvovio.Pdu.Server
                 // The package id condition is added after the caller's filters, so the result is
                 // always limited to this package.
                 GWhereBuilder where = VytvorWhere(SpihinbEnum.TABLENAME, filters);
-                where.Add("ixb_sip", OperatorEnum.Equal, ixbSip);
+                where.Add("ixb_sip", OperatorEnum.Equals, ixbSip);
 
                 string select =
                 " SELECT " +

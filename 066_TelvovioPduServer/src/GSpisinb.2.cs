@@ -699,7 +699,7 @@ namespace Telvovio.Pdu.Server
         public void OveritBalickyVKarantene()
         {
             List<GFilter<ColSpisinb>> filters = new List<GFilter<ColSpisinb>>();
-            filters.Add(new GFilter<ColSpisinb>(ColSpisinb.stav_sip_inb, OperatorEnum.otEQ, new GInt16(0)));
+            filters.Add(new GFilter<ColSpisinb>(ColSpisinb.stav_sip_inb, OperatorEnum.Equals, new GInt16(0)));
 
             DataTable sipyVKarantene = SeznamKarantenyBezSU(true, true,filters.ToArray());
             foreach (GSpisinbDataSet.spisinbRow sipRadek in sipyVKarantene.Rows)

@@ -370,12 +370,12 @@ namespace Telvovio.Pdu.Server
         internal void RozebratBalickyVKarantene()
         {
             List<GFilter<ColSpisinb>> typy = new List<GFilter<ColSpisinb>>();            
-            typy.Add(new GFilter<ColSpisinb>(ColSpisinb.ix_sss, OperatorEnum.IsEqual,new GInt16((short)Telvovio.Pdu.Interface.StavSipBalicku.Balicek)));
+            typy.Add(new GFilter<ColSpisinb>(ColSpisinb.ix_sss, OperatorEnum.Equals,new GInt16((short)Telvovio.Pdu.Interface.StavSipBalicku.Balicek)));
             // The database parameter gdu_karant_dnu sets the window and defaults to 21 days.
             int l_iGduKarantDnu = Configuration.GetDatabaseParameter("gdu_karant_dnu", 21);
             // With 21, only packages whose ix_o_cas is strictly later than now minus 21 days are
             // selected.
-            typy.Add(new GFilter<ColSpisinb>(ColSpisinb.ix_o_cas, OperatorEnum.IsGreater, new GDateTime(GDatabaseDateTime.Now.AddDays(-l_iGduKarantDnu))));
+            typy.Add(new GFilter<ColSpisinb>(ColSpisinb.ix_o_cas, OperatorEnum.GreaterThan, new GDateTime(GDatabaseDateTime.Now.AddDays(-l_iGduKarantDnu))));
             Telvovio.Pdu.Interface.GSpisinbDataSet.spisinbDataTable l_oTable = SeznamKarantenyBezSU(true, true, typy.ToArray());
             m_oLog.WriteLn(string.Format("Počet zpracovávaných balíčků: {0}", l_oTable.Count));
             foreach (Telvovio.Pdu.Interface.GSpisinbDataSet.spisinbRow l_spis in l_oTable.Rows)

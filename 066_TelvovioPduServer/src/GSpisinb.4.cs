@@ -560,7 +560,7 @@ namespace Telvovio.Pdu.Server
 		private void NastavitStavBaliku(GString ixsZup, GInt16 stav)
 		{
 			GWhereBuilder where = new GWhereBuilder();
-			where.Add("ixs_zup", OperatorEnum.Equal, ixsZup);
+			where.Add("ixs_zup", OperatorEnum.Equals, ixsZup);
 
 			GInsertUpdateBuilder iubuilder = new GInsertUpdateBuilder();
 			iubuilder.Add("stav_sul", stav);
@@ -724,7 +724,7 @@ namespace Telvovio.Pdu.Server
 				iubuilder.Add("zmenu_prov", SessionInfo.IxsZmp);
 
 				GWhereBuilder where = new GWhereBuilder();
-				where.Add("ixb_sip", OperatorEnum.Equal, ixbSip);
+				where.Add("ixb_sip", OperatorEnum.Equals, ixbSip);
 
 				Database.SQL.Execute("UPDATE vas.spisinb SET " + iubuilder.UpdateSet + " WHERE " + where.Where,
 					iubuilder.InParams);
@@ -794,7 +794,7 @@ namespace Telvovio.Pdu.Server
 				iubuilder.Add("zmenu_prov", SessionInfo.IxsZmp);
 
 				GWhereBuilder where = new GWhereBuilder();
-				where.Add("ixb_sip", OperatorEnum.Equal, ixbSip);
+				where.Add("ixb_sip", OperatorEnum.Equals, ixbSip);
 
 				Database.SQL.Execute("UPDATE vas.spisinb SET " + iubuilder.UpdateSet + " WHERE " + where.Where,
 					iubuilder.InParams);
@@ -863,7 +863,7 @@ namespace Telvovio.Pdu.Server
 				iubuilder.Add("zmenu_prov", SessionInfo.IxsZmp);
 
 			  GWhereBuilder where = new GWhereBuilder();
-				where.Add("ixb_sip", OperatorEnum.Equal, ixbSip);
+				where.Add("ixb_sip", OperatorEnum.Equals, ixbSip);
 
 				Database.SQL.Execute("UPDATE vas.spisinb SET " + iubuilder.UpdateSet + " WHERE " + where.Where,
           iubuilder.InParams);

@@ -398,9 +398,9 @@ namespace Telvovio.Pdu.Server
                     "datum od - do");
             }
             GSpisinbDataSet.spisinbDataTable dtKarantena = SeznamKarantenyBezSU(true, true,
-                new GFilter<ColSpisinb>(ColSpisinb.SpisSlDenik, OperatorEnum.IsNull, GString.Null),
-                new GFilter<ColSpisinb>(ColSpisinb.FilterToOrderByColumn, OperatorEnum.Greater, datumOd),
-                new GFilter<ColSpisinb>(ColSpisinb.FilterToOrderByColumn, OperatorEnum.Less, datumDo));
+                new GFilter<ColSpisinb>(ColSpisinb.SpisSlDenik, OperatorEnum.Equals, GString.Null),
+                new GFilter<ColSpisinb>(ColSpisinb.FilterToOrderByColumn, OperatorEnum.GreaterThan, datumOd),
+                new GFilter<ColSpisinb>(ColSpisinb.FilterToOrderByColumn, OperatorEnum.LessThan, datumDo));
             List<GString> updateSoubory = new List<GString>();
             foreach (GSpisinbDataSet.spisinbRow row in dtKarantena)
             {
@@ -491,7 +491,7 @@ namespace Telvovio.Pdu.Server
                         upBuilder.Add("zmenu_prov", SessionInfo.IxsZmp);
                         upBuilder.Add("priz_system", new GInt16(70));
                         GWhereBuilder whereBuilder = new GWhereBuilder();
-                        whereBuilder.Add("ixs_ulo", OperatorEnum.Equal, ixsUlo);
+                        whereBuilder.Add("ixs_ulo", OperatorEnum.Equals, ixsUlo);
                         // The same set of values is written to both the wflsixb and wflhixb
                         // tables, keyed by ixs_ulo, so the two stay in step. The update does not
                         // depend on the serverDateTime read above.

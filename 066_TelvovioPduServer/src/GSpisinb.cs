@@ -61,7 +61,7 @@ namespace Telvovio.Pdu.Server
 
                 // Rows are always limited to the session's organisational unit, in addition to the
                 // caller's filters; SeznamKarantenyBezSU is the variant without this restriction.
-                WhereBuilder.Add("ixs_su_isu", OperatorEnum.equal, SessionInfo.IxsSu);
+                WhereBuilder.Add("ixs_su_isu", OperatorEnum.Equals, SessionInfo.IxsSu);
 
                 string SelectCmd =
                 " SELECT " +

@@ -338,7 +338,7 @@ namespace Telvovio.Pdu.Server
 		/// <param name="chybaMetadat">out: Zpráva s chybou vzniklou při kontrole</param>
 		private void RozebratTypPisemnosti(string nazevTypu, ref GString ixsTyp, bool pouzeKontrola, ref string chybaMetadat)
         {
-			SeznamTypuPisemnostiDataSet dataset = new GSslstyp().SeznamTypuPisemnosti(pouzeKontrola, new GFilter<ColSslstyp>(ColSslstyp.NazTyp, OperatorEnum.Equal, new GString(nazevTypu)));
+			SeznamTypuPisemnostiDataSet dataset = new GSslstyp().SeznamTypuPisemnosti(pouzeKontrola, new GFilter<ColSslstyp>(ColSslstyp.NazTyp, OperatorEnum.Equals, new GString(nazevTypu)));
 			// With no matching type, a new one is created unless only checking. In check mode
 			// ixsTyp is left as the caller passed it.
 			if (dataset.SeznamTypuPisemnosti.Rows.Count < 1)

@@ -50,7 +50,7 @@ namespace Telvovio.Pdu.Server
 				//najdeme strediska, ktere maji nastavenou SIPku 
 				GGinstre l_Ginstre = new GGinstre();
 				// Only centres with typ_tre 100 are processed.
-				GFilter<FilGinstre> l_Filter = new GFilter<FilGinstre>(FilGinstre.typ_tre,OperatorEnum.Equal,new GInt16(100));
+				GFilter<FilGinstre> l_Filter = new GFilter<FilGinstre>(FilGinstre.typ_tre,OperatorEnum.Equals,new GInt16(100));
 				SeznamStredisekDataSet l_Strediska = l_Ginstre.SeznamStredisek(l_Filter);
 				
 				foreach(SeznamStredisekDataSet.SeznamStredisekRow l_Stredisko in l_Strediska.SeznamStredisek)
@@ -547,7 +547,7 @@ namespace Telvovio.Pdu.Server
 					try
 					{
 						// podivame se zda je to SIP++ na SIP++
-						GSpisinbDataSet.spisinbDataTable l_Sip =  new GSpisinb().SeznamKarantenyBezSU(true,true,new GFilter<ColSpisinb>(ColSpisinb.ixb_aip,OperatorEnum.Equal,l_SipZup.ixb_aip));
+						GSpisinbDataSet.spisinbDataTable l_Sip =  new GSpisinb().SeznamKarantenyBezSU(true,true,new GFilter<ColSpisinb>(ColSpisinb.ixb_aip,OperatorEnum.Equals,l_SipZup.ixb_aip));
 						
 						// Exactly one quarantine record per AIP is required. Zero or several
 						// records log an error for this AIP and move on.
@@ -746,7 +746,7 @@ namespace Telvovio.Pdu.Server
 				
 				GGinstre l_Ginstre = new GGinstre();
 					
-				GFilter<FilGinstre> l_Filter = new GFilter<FilGinstre>(FilGinstre.typ_tre,OperatorEnum.Equal,new GInt16(100));
+				GFilter<FilGinstre> l_Filter = new GFilter<FilGinstre>(FilGinstre.typ_tre,OperatorEnum.Equals,new GInt16(100));
 					
 				SeznamStredisekDataSet l_Strediska = l_Ginstre.SeznamStredisek(l_Filter);
 					

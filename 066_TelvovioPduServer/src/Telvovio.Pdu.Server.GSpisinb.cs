@@ -266,8 +266,8 @@ namespace Telvovio.Pdu.Server
 
                 // The file code must exist under the resolved filing plan; both filters must
                 // match.
-                if (sz.SeznamSpisovychZnaku(new GFilter<ColSslsspz>[] { new GFilter<ColSslsspz>(ColSslsspz.ksl_splzn, OperatorEnum.Eq, novaPisemnostInfo.SpisPl),
-                                            new GFilter<ColSslsspz>(ColSslsspz.szn, OperatorEnum.Eq, novaPisemnostInfo.SpisZnak) }, false).SeznamSpisovychZnaku.Rows.Count == 0)
+                if (sz.SeznamSpisovychZnaku(new GFilter<ColSslsspz>[] { new GFilter<ColSslsspz>(ColSslsspz.ksl_splzn, OperatorEnum.Equals, novaPisemnostInfo.SpisPl),
+                                            new GFilter<ColSslsspz>(ColSslsspz.szn, OperatorEnum.Equals, novaPisemnostInfo.SpisZnak) }, false).SeznamSpisovychZnaku.Rows.Count == 0)
                 {
                     GPduCommon.PripsatChybu(ref chybaMetadat, "Neexistující spisový znak " + novaPisemnostInfo.SpisZnak);
                 }

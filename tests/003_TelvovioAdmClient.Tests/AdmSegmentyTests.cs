@@ -37,7 +37,7 @@ namespace Telvovio.Adm.Client.Tests {
             m_Client.CreateModifySegment(Segment("S2", "Sklep", 0));
             m_Client.CreateModifySegment(Segment("S2", "Suteren", 100));
 
-            DataTable list = m_Client.SeznamSegmentu(new GFilter<FilGinssbu>(FilGinssbu.ico, OperatorEnum.Equal, (GString)"00000001"));
+            DataTable list = m_Client.SeznamSegmentu(new GFilter<FilGinssbu>(FilGinssbu.ico, OperatorEnum.Equals, (GString)"00000001"));
             Assert.Equal(new[] { "Prizemi", "Suteren" }, list.Rows.Cast<DataRow>().Select(r => r["segment_naz"].ToString().Trim()));
             Assert.Equal(2L, (long)m_Session.Db.Db.DbSelectCount(1, "SELECT COUNT(*) FROM vas.ginssbu WHERE aktivita = 100 AND zmenu_prov = '0000ZMP00001'"));
         }

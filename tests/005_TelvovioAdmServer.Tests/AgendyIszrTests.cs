@@ -32,7 +32,7 @@ namespace Telvovio.Adm.Server.Tests
             m_Agendy.ZalozAgendu((GString)"A121", (GString)"Evidence obyvatel", null, null, new GInt16(1), null);
             m_Agendy.ZalozAgendu((GString)"A343", (GString)"Matriky", null, null, new GInt16(1), null);
 
-            var row = m_Agendy.PrehledAgend(new GFilter<FilterSzrsage>(FilterSzrsage.agenda, OperatorEnum.Equal, (GString)"A121")).Seznam.Rows.Cast<System.Data.DataRow>().Single();
+            var row = m_Agendy.PrehledAgend(new GFilter<FilterSzrsage>(FilterSzrsage.agenda, OperatorEnum.Equals, (GString)"A121")).Seznam.Rows.Cast<System.Data.DataRow>().Single();
             Assert.Equal("Evidence obyvatel", row["nazev"].ToString());
             Assert.Equal(100, Convert.ToInt32(row["aktivita"]));
             Assert.Equal("0000ZMP00001", row["zmenu_prov"].ToString().Trim());

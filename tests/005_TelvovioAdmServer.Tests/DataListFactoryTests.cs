@@ -33,7 +33,7 @@ namespace Telvovio.Adm.Server.Tests
             var request = new GDataListRequest<GFilterReaderAdmGinskey>
             {
                 list_name = "seznam_ginskey_full",
-                list_filters = new[] { new GFilter<GFilterReaderAdmGinskey>(GFilterReaderAdmGinskey.aktivita, OperatorEnum.Equal, new GInt16(100)) },
+                list_filters = new[] { new GFilter<GFilterReaderAdmGinskey>(GFilterReaderAdmGinskey.aktivita, OperatorEnum.Equals, new GInt16(100)) },
             };
             GDataList list = m_Lists.GetDataList(request).data_list;
 

@@ -29,7 +29,7 @@ namespace Telvovio.Adm.Server.Tests
             GDataList list = lists.GetDataList(new GDataListRequest<GFilterGinshvl>
             {
                 list_name = "seznam_ginshvl_full",
-                list_filters = new[] { new GFilter<GFilterGinshvl>(GFilterGinshvl.ixs_vla, OperatorEnum.Equal, new GString("VLA000000001")) },
+                list_filters = new[] { new GFilter<GFilterGinshvl>(GFilterGinshvl.ixs_vla, OperatorEnum.Equals, new GString("VLA000000001")) },
             }).data_list;
 
             Assert.Equal("detail_ginshvl_full", list.list_description.detail_name);

@@ -34,7 +34,7 @@ namespace Telvovio.Evz.Server.Tests
 				GEvzvkdnDto prirazeni = new GEvzvkdnDto { ixs_pri = (GString)"0000PR000001", ixp = (GString)"0000PI000002", ixs_kdn = kategorieMS.ixs_kdn };
 
 				Assert.True(prirazene.Insert(new GServiceSaveRequest<GEvzvkdnDto>(prirazeni)).Data.ok);
-				GEvzvkdnDto radek = prirazene.List(new GServiceListRequest<FilEvzvkdn>(new GFilter<FilEvzvkdn>(FilEvzvkdn.ixs_pri, OperatorEnum.Equal, (GString)"0000PR000001"))).Data.Single();
+				GEvzvkdnDto radek = prirazene.List(new GServiceListRequest<FilEvzvkdn>(new GFilter<FilEvzvkdn>(FilEvzvkdn.ixs_pri, OperatorEnum.Equals, (GString)"0000PR000001"))).Data.Single();
 				Assert.Equal(1, radek.por_cis.Value);
 				Assert.Equal("Mala stavba", radek.nazev_kdn.BaseValueTrimmed);
 				Assert.Equal("Stavby s.r.o.", radek.nazev_esu.BaseValueTrimmed);

@@ -36,8 +36,8 @@ namespace Telvovio.Evz.Server.Tests
 				GEvzvoksDto clen = new GEvzvoksDto { ixs_pri = (GString)"0000PR000001", ixp = (GString)"0000PI000001", ixs_oko = osoba.ixs_oko, id_tks = (GInt16)1, id_uks = (GInt16)1 };
 				Assert.True(komise.InsUpd(new GServiceSaveRequest<GEvzvoksDto>(clen)).Data.ok);
 				GEvzvoksDto ulozeny = komise.List(new GServiceListRequest<FilEvzvoks>(
-					new GFilter<FilEvzvoks>(FilEvzvoks.IdSpi, OperatorEnum.Equal, (GString)"0000PR000001"),
-					new GFilter<FilEvzvoks>(FilEvzvoks.IProvadeni, OperatorEnum.Equal, (GString)"0000PI000001"))).Data.Single();
+					new GFilter<FilEvzvoks>(FilEvzvoks.IdSpi, OperatorEnum.Equals, (GString)"0000PR000001"),
+					new GFilter<FilEvzvoks>(FilEvzvoks.IProvadeni, OperatorEnum.Equals, (GString)"0000PI000001"))).Data.Single();
 
 				Assert.Equal(1, ulozeny.por_cis.Value);
 				Assert.Equal("Novy", ulozeny.prijmeni.BaseValueTrimmed);

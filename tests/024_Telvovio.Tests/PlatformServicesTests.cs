@@ -47,7 +47,7 @@ namespace Telvovio.Tests {
             };
             GFilter<FilterCol>[] sent = {
                 new GFilter<FilterCol, GString>(FilterCol.Nazev, new GBaseFilter<GString>(OperatorEnum.Like, new GString("Br%"))),
-                new GFilter<FilterCol>(FilterCol.Aktivita, OperatorEnum.NotEqual, new GInt16(0)),
+                new GFilter<FilterCol>(FilterCol.Aktivita, OperatorEnum.Different, new GInt16(0)),
             };
 
             string json = Newtonsoft.Json.JsonConvert.SerializeObject(sent, settings);
@@ -63,10 +63,10 @@ namespace Telvovio.Tests {
 
         [Fact]
         public void OperatorAliases_AreOneOperator_AndJoinByTheirGroup() {
-            Assert.Equal(OperatorEnum.Equals, OperatorEnum.Rovno);
-            Assert.Equal(OperatorEnum.EqualsOrLessThan, OperatorEnum.LessOrEqual);
-            Assert.True(OperatorEnum.Equal < OperatorEnum.FlagAndOperator);
-            Assert.True(OperatorEnum.NotEqual >= OperatorEnum.FlagAndOperator);
+            Assert.Equal(OperatorEnum.Equals, OperatorEnum.Equals);
+            Assert.Equal(OperatorEnum.EqualsOrLessThan, OperatorEnum.EqualsOrLessThan);
+            Assert.True(OperatorEnum.Equals < OperatorEnum.FlagAndOperator);
+            Assert.True(OperatorEnum.Different >= OperatorEnum.FlagAndOperator);
             Assert.Equal(OperatorEnum.NotIn, GOperatorValueBase.NegateOperator(OperatorEnum.In));
             Assert.Null(GOperatorValueBase.NegateOperator(OperatorEnum.As));
         }

@@ -52,13 +52,7 @@ namespace Telvovio.General {
                 case OperatorEnum.NotIn:
                     return "not in";
                 default:
-                    // The enum has many alias names per value; the first declared one is its own name.
-                    foreach (FieldInfo field in typeof(OperatorEnum).GetFields(BindingFlags.Public | BindingFlags.Static)) {
-                        if ((OperatorEnum)field.GetValue(null) == operato) {
-                            return field.Name;
-                        }
-                    }
-                    return ((int)operato).ToString();
+                    return operato.ToString();
             }
         }
     }

@@ -21,10 +21,10 @@ internal sealed class ZudParamsSubModule : AbstractSelectorSubmodule {
     protected override GSecretDefinition LoadSecretDefinition(string path, string[] splitPath) {
         return Execute(database => {
             var queryString = new GWhereBuilder {
-                { "id_uda", OperatorEnum.Equal, GString.Parse(splitPath[1]) },
-                { "typ_aku", OperatorEnum.Equal, GString.Parse(splitPath[2]) },
-                { "por_aku", OperatorEnum.Equal, GInt32.Parse(splitPath[3]) },
-                { "param_uda", OperatorEnum.Equal, GString.Parse(splitPath[4]) }
+                { "id_uda", OperatorEnum.Equals, GString.Parse(splitPath[1]) },
+                { "typ_aku", OperatorEnum.Equals, GString.Parse(splitPath[2]) },
+                { "por_aku", OperatorEnum.Equals, GInt32.Parse(splitPath[3]) },
+                { "param_uda", OperatorEnum.Equals, GString.Parse(splitPath[4]) }
             };
             var table = new GDataTable();
             // The value may span several rows; ordering by por_cislo joins the pieces in sequence.

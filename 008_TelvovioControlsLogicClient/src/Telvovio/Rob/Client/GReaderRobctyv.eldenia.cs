@@ -112,7 +112,7 @@ namespace Telvovio.Rob.Client
                 new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.typ_vztahu, FilterTypVztahu),
                 new GFilter<FilterRobctyv, GString>(FilterRobctyv.typ_vztahu_txt, FilterTypVztahuTxt),
                 new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.k_v, FilterKV),
-                FilterNeurceno ? new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.typ_vztahu, OperatorEnum.Unequal, new GInt16(0)): new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.typ_vztahu),
+                FilterNeurceno ? new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.typ_vztahu, OperatorEnum.Different, new GInt16(0)): new GFilter<FilterRobctyv, GInt16>(FilterRobctyv.typ_vztahu),
             };
         }
 
