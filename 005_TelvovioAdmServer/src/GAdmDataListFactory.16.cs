@@ -88,7 +88,7 @@ namespace Telvovio.Adm.Server {
             // becomes 'O''Neil'; a null default is put in as ''.
             defaultValue = defaultValue?.Replace("'", "''");
             switch (Database.Setup.ActiveDatabase) {
-                case GDBCommon.DatabaseType.MsSql:
+                case GDBCommon.DatabaseType.MSSQL:
                     return $"IsNull({columnName}, '{defaultValue}')";
                 case GDBCommon.DatabaseType.Oracle:
                     return $"NVL({columnName}, '{defaultValue}')";

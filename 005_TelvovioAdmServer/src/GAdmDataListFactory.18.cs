@@ -616,7 +616,7 @@ WHERE gindpoz.aktivita = 100
       // SQL Server has no NVL, so the text is rewritten to ISNULL after parameter preparation.
       // Only the exact spelling "NVL(" with no space before the bracket is replaced, so any NVL
       // added to the query must be written that way.
-      if( this.Database.Setup.ActiveDatabase == Telvovio.Support.Database.GDBCommon.DatabaseType.Mssql ) l_prepared_sql = l_prepared_sql.Replace( "NVL(", "ISNULL(" );
+      if( this.Database.Setup.ActiveDatabase == Telvovio.Support.Database.GDBCommon.DatabaseType.MSSQL ) l_prepared_sql = l_prepared_sql.Replace( "NVL(", "ISNULL(" );
       //---
 
       l_oseznam = MakeDataListFromSqlSelect( 21300316, l_prepared_sql, l_param_values, a_pozadavek );

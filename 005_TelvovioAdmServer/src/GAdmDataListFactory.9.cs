@@ -464,7 +464,7 @@ namespace Telvovio.Adm.Server
 
             // When only metadata is requested on MSSql, TOP 1 limits the result to one row because
             // only the column layout is needed. Other databases get no row limit here.
-            string select = $@"SELECT {(a_pozadavek.onlyMetadata ? (Database.Setup.ActiveDatabase == DatabaseType.MSSql ? " TOP 1 " : "") : "")} 
+            string select = $@"SELECT {(a_pozadavek.onlyMetadata ? (Database.Setup.ActiveDatabase == DatabaseType.MSSQL ? " TOP 1 " : "") : "")} 
                          ginspar.uroven_cfg         uroven_cfg,
 		                 ginspar.subj_cfg           subj_cfg,
                          {subj_text}

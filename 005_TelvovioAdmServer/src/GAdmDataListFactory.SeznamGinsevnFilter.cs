@@ -148,7 +148,7 @@ namespace Telvovio.Adm.Server
 
             // The Oracle row limit is added as an ordinary condition, so it also makes the WHERE
             // clause non-empty.
-            if (a_pozadavek.onlyMetadata && this.Database.Setup.ActiveDatabase == DatabaseType.ORACLE)
+            if (a_pozadavek.onlyMetadata && this.Database.Setup.ActiveDatabase == DatabaseType.Oracle)
             {
                 m_sql_where.Add(new GWhere("ROWNUM", OperatorEnum.Equals, new GInt16(1)));
             }
@@ -165,7 +165,7 @@ namespace Telvovio.Adm.Server
                 m_sql_select += " ORDER BY dat_evn DESC ";
             }
 
-            m_sql_select += a_pozadavek.onlyMetadata ? (this.Database.Setup.ActiveDatabase == DatabaseType.MYSQL ? " LIMIT 1 " : "") : "";
+            m_sql_select += a_pozadavek.onlyMetadata ? (this.Database.Setup.ActiveDatabase == DatabaseType.MySql ? " LIMIT 1 " : "") : "";
 
             GDataList m_dl;
 

@@ -715,13 +715,13 @@ namespace Telvovio.Adm.Server
             {
                 string typDB = "";
                 switch(Database.Setup.ActiveDatabase) {
-                    case GDBCommon.DatabaseType.Ms:
+                    case GDBCommon.DatabaseType.MSSQL:
                         typDB = "MSS";
                         break;
-                    case GDBCommon.DatabaseType.Inf:
+                    case GDBCommon.DatabaseType.Informix:
                         typDB = "INF";
                         break;
-                    case GDBCommon.DatabaseType.Ora:
+                    case GDBCommon.DatabaseType.Oracle:
                         typDB = "ORA";
                         break;
                 }

@@ -613,7 +613,7 @@ namespace Telvovio.Adm.Server
             string typ_db = "";
             switch (Database.Setup.ActiveDatabase)
             {
-                case GDBCommon.DatabaseType.MSSql:
+                case GDBCommon.DatabaseType.MSSQL:
                     typ_db = "MSS";
                     break;
                 case GDBCommon.DatabaseType.Informix:

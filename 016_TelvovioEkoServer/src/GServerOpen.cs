@@ -609,7 +609,7 @@ namespace Telvovio.Eko.Server
 
                 Database.SQL.Execute("DELETE FROM vastmp." + destination);
             }
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 // 1. select into temp table
                 Database.SQL.Execute(select +
@@ -676,7 +676,7 @@ namespace Telvovio.Eko.Server
                 Database.SQL.Execute("DELETE FROM vastmp." + destination);
             }
 
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 // 1. select into temp table
                 Database.SQL.Execute(select2 +
@@ -843,7 +843,7 @@ namespace Telvovio.Eko.Server
             }
 
             // MSSQL
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 Database.SQL.Execute(
                   "SELECT * INTO #tmpsrvscia FROM vas.srvscia WHERE rok = ? AND fin_od <= ? AND fin_do >= ?;" +
@@ -941,7 +941,7 @@ namespace Telvovio.Eko.Server
 
             #region MSSQL
 
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 // incializace
                 Database.SQL.Execute("SELECT * INTO #" + destination + " FROM vas." + tableOrig + " WHERE rok_srv = ?;" +
@@ -1020,7 +1020,7 @@ namespace Telvovio.Eko.Server
 
             #region MSSQL
 
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 Database.SQL.Execute(
                     "SELECT * INTO #" + destination + " FROM vas." + tableOrig + " WHERE rok = ? AND ico = ? " + kompPodminka + ";" +
@@ -1129,7 +1129,7 @@ namespace Telvovio.Eko.Server
 
             #region MSSQL
 
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 Database.SQL.Execute(
                     "SELECT * INTO #" + destination + " FROM vas." + tableOrig + " WHERE rok = ? AND ico = ?;" +

@@ -588,7 +588,7 @@ namespace Telvovio.Eko.Server
                 return "NULL";
 
             // datumy pro postgres
-            if (val is GDateTime && ServerContext.IsAuthorized && ServerContext.GetDatabase().Setup.ActiveDatabase == GDBCommon.DatabaseType.postgres)
+            if (val is GDateTime && ServerContext.IsAuthorized && ServerContext.GetDatabase().Setup.ActiveDatabase == GDBCommon.DatabaseType.Postgres)
                 return ((GDateTime)val).ToString("yyyy-MM-dd HH:mm:ss");
 
             // Invariant culture keeps a decimal point regardless of server locale, e.g. 1.5 rather

@@ -278,7 +278,7 @@ namespace Telvovio.Ele.Server
 
                     // Each database has its own row-limit syntax. On Oracle the limit is appended
                     // to the WHERE clause instead of the SELECT.
-                    if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Firebird)
+                    if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Informix)
                         SQL += string.Format("SELECT FIRST {0} ", nBatchLen);
                     else if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
                         SQL += string.Format("SELECT TOP ({0}) ", nBatchLen);

@@ -28,7 +28,7 @@ namespace Telvovio.Ele.Server
 
 			if (database.Connected)
 			{
-				if ((GDBCommon.DatabaseType.DT_Informix == database.Setup.ActiveDatabase) || (GDBCommon.DatabaseType.DT_MSSQL == database.Setup.ActiveDatabase))
+				if ((GDBCommon.DatabaseType.Informix == database.Setup.ActiveDatabase) || (GDBCommon.DatabaseType.MSSQL == database.Setup.ActiveDatabase))
 				{
 				}
 			}

@@ -644,7 +644,7 @@ namespace Telvovio.Gdt.Server {
                 case GDBCommon.DatabaseType.Oracle:
                     typ_db = "ORA";
                     break;
-                case GDBCommon.DatabaseType.SqlServer:
+                case GDBCommon.DatabaseType.MSSQL:
                     typ_db = "MSS";
                     break;
                 default:

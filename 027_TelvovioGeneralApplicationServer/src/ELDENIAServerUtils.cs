@@ -246,7 +246,7 @@ namespace Telvovio.General.ApplicationServer
             if (val is GDateTime)
             {
                 serverContext = serverContext ?? new GServerContext();
-                if (serverContext.IsAuthorized && (serverContext.GetDatabase(ensureConnect: false).Setup.ActiveDatabase == GDBCommon.DatabaseType.INFORMIX))
+                if (serverContext.IsAuthorized && (serverContext.GetDatabase(ensureConnect: false).Setup.ActiveDatabase == GDBCommon.DatabaseType.Informix))
                 {
                     return ((GDateTime)val).ToString("yyyy-MM-dd HH:mm:ss");
                 }
@@ -321,11 +321,11 @@ namespace Telvovio.General.ApplicationServer
             {
                 switch (database.Setup.ActiveDatabase)
                 {
-                    case GDBCommon.DatabaseType.ORACLE:
+                    case GDBCommon.DatabaseType.Oracle:
                         database.SQL.Execute(("lock table " + tableName + " in exclusive mode"));
                         break;
 
-                    case GDBCommon.DatabaseType.INFORMIX:
+                    case GDBCommon.DatabaseType.Informix:
                         try
                         {
                             // Informix first waits up to 15 s. On failure it makes up to five

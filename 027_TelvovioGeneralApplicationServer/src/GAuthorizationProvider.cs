@@ -513,11 +513,11 @@ namespace Telvovio.General.ApplicationServer
       switch (databaseType)
       {
         case GCommon.DatabaseType.INFORMIX:
-          return GDBCommon.DatabaseType.INFORMIX;
+          return GDBCommon.DatabaseType.Informix;
         case GCommon.DatabaseType.ORACLE:
-          return GDBCommon.DatabaseType.ORACLE;
+          return GDBCommon.DatabaseType.Oracle;
         case GCommon.DatabaseType.SQL_SERVER:
-          return GDBCommon.DatabaseType.SQL_SERVER;
+          return GDBCommon.DatabaseType.MSSQL;
         case GCommon.DatabaseType.SQLite:
           return GDBCommon.DatabaseType.SQLite;
         default:
@@ -868,17 +868,17 @@ namespace Telvovio.General.ApplicationServer
         GDBException ex2 = new(21300195, 21300097, ex, ex.Message);
         if (GDBException.TryRecognizeSqlError(ex2, database.Setup.ActiveDatabase))
         {
-          if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.INFORMIX && ex2.SqlErrNumbers.Contains(-111))
+          if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Informix && ex2.SqlErrNumbers.Contains(-111))
           {
             base10 = true;
           }
           else
-          if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE && ex2.SqlErrNumbers.Contains(942))
+          if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle && ex2.SqlErrNumbers.Contains(942))
           {
             base10 = true;
           }
           else
-          if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.SQL_SERVER && ex2.SqlErrNumbers.Contains(208))
+          if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL && ex2.SqlErrNumbers.Contains(208))
           {
             base10 = true;
           }
@@ -887,17 +887,17 @@ namespace Telvovio.General.ApplicationServer
 
       if (base10)
       {
-        if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.INFORMIX)
+        if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Informix)
         {
           dbOperationResult = database.SQL.SelectImmediate("SELECT (6543 + 21/100)::DECIMAL(10,2) " + database.DBConst.FromDummy, tmpDecimalInputArg);
         }
         else
-        if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
+        if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
         {
           dbOperationResult = database.SQL.SelectImmediate("SELECT CAST((6543.0 + 21.0/100.0) AS NUMBER(10,2))  " + database.DBConst.FromDummy, tmpDecimalInputArg);
         }
         else
-        if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.SQL_SERVER)
+        if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
         {
           dbOperationResult = database.SQL.SelectImmediate("SELECT CONVERT( DECIMAL(10,2), (6543.0 + 21.0/100.0) ) " + database.DBConst.FromDummy, tmpDecimalInputArg);
         }
@@ -913,7 +913,7 @@ namespace Telvovio.General.ApplicationServer
         throw new GException(21300275, 23200427, ThisAssembly);
       }
 
-      if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
+      if (database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
       {
         string charset = database.DbSelectStringFs(21300259, $"select max(value) from nls_database_parameters where parameter= 'NLS_CHARACTERSET'");
         if (string.IsNullOrWhiteSpace(charset))
@@ -2363,10 +2363,10 @@ namespace Telvovio.General.ApplicationServer
       string osUser = user is null ? string.Empty : user.Trim();
       switch (database.Setup.ActiveDatabase)
       {
-        case GDBCommon.DatabaseType.INFORMIX:
+        case GDBCommon.DatabaseType.Informix:
           osUser = osUser.ToLower();
           break;
-        case GDBCommon.DatabaseType.ORACLE:
+        case GDBCommon.DatabaseType.Oracle:
           osUser = osUser.ToLower();
           if (authenticationType == GCommon.AuthenticationType.Windows)
           {
@@ -2382,7 +2382,7 @@ namespace Telvovio.General.ApplicationServer
             catch { }
           }
           break;
-        case GDBCommon.DatabaseType.SQL_SERVER:
+        case GDBCommon.DatabaseType.MSSQL:
           osUser = osUser.ToLower();
           break;
         default:

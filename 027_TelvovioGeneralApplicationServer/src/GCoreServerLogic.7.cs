@@ -193,7 +193,7 @@ namespace Telvovio.General.ApplicationServer
             {
                 // Only PostgreSQL databases record the action; on other database types this call
                 // does nothing. A null actionId sends nulls for all three parameters.
-                if (Database.Setup.ActiveDatabase == DatabaseType.PostgreSql)
+                if (Database.Setup.ActiveDatabase == DatabaseType.Postgres)
                 {
                     Database.SQL.SpPrepare(m_csVas, m_csPkgGin, m_csSpWebserviceInfo);
                     Database.SQL.SpDefineInParams(actionId == null ? GString.Null : SessionInfo.LicAdr,

@@ -47,7 +47,7 @@ namespace Telvovio.General.ApplicationServer
         public string Trim(string what)
         {
             //sql 2017+
-            if (DatabaseType == DatabaseType.SQLSERVER && string.CompareOrdinal(DatabaseServerVersion, "2017") >= 0)
+            if (DatabaseType == DatabaseType.MSSQL && string.CompareOrdinal(DatabaseServerVersion, "2017") >= 0)
                 return "TRIM(" + what + ")";
             return Database.DBConst.TrimFrom + what + Database.DBConst.TrimTo;
         }
@@ -74,7 +74,7 @@ namespace Telvovio.General.ApplicationServer
         /// </summary>
         public string Nvl(string what, string replace)
         {
-            if (DatabaseType == DatabaseType.SQLSERVER)
+            if (DatabaseType == DatabaseType.MSSQL)
                 return "isnull(" + what + "," + replace + ")";
             else
                 return "NVL(" + what + "," + replace + ")";
@@ -87,9 +87,9 @@ namespace Telvovio.General.ApplicationServer
         {
             switch (DatabaseType)
             {
-                case DatabaseType.INFORMIX:
+                case DatabaseType.Informix:
                     return $"CHAR_LENGTH({what})";
-                case DatabaseType.SQLSERVER:
+                case DatabaseType.MSSQL:
                     // LEN ignores trailing spaces, so one character is appended and then
                     // subtracted to count them. Example: 'ab ' becomes 'ab x', so LEN is 4 and the
                     // result is 3. The N prefix keeps the appended literal Unicode when the setup
@@ -107,9 +107,9 @@ namespace Telvovio.General.ApplicationServer
         {
             switch (DatabaseType)
             {
-                case DatabaseType.INFORMIX:
+                case DatabaseType.Informix:
                     return $"CHAR_LENGTH(RTRIM({what}))";
-                case DatabaseType.SQLSERVER:
+                case DatabaseType.MSSQL:
                     // LEN already drops trailing spaces, so no RTRIM is needed here.
                     return "LEN(" + what + ")";
                 default:
@@ -124,7 +124,7 @@ namespace Telvovio.General.ApplicationServer
         {
             switch (DatabaseType)
             {
-                case DatabaseType.SQLSERVER:
+                case DatabaseType.MSSQL:
                     // REPLICATE builds `length` pad characters and LEFT cuts the trimmed value to
                     // at most `length`, so RIGHT keeps exactly `length` characters. Example: '42',
                     // 5, '0' gives '00000' + '42' = '0000042', and RIGHT keeps '00042'.
@@ -144,7 +144,7 @@ namespace Telvovio.General.ApplicationServer
         {
             // Oracle stores an empty string as NULL, so comparing with '' cannot match. Text made
             // only of spaces is found by LIKE ' %' together with RTRIM returning NULL.
-            if (DatabaseType == DatabaseType.ORACLE)
+            if (DatabaseType == DatabaseType.Oracle)
                 return "( " + what + " IS NULL  OR  ( " + what + " LIKE ' %'  AND  RTRIM( " + what + " ) IS NULL ) )";
 
             else return "( " + what + " IS NULL  OR  " + what + " = '' )";
@@ -155,7 +155,7 @@ namespace Telvovio.General.ApplicationServer
         /// </summary>
         public string IsNotNullOrSpace(string what)
         {
-            if (DatabaseType == DatabaseType.ORACLE)
+            if (DatabaseType == DatabaseType.Oracle)
                 return "( " + what + " != ' '  AND  RTRIM( " + what + " ) IS NOT NULL )";
 
             else return what + " != ''";
@@ -164,7 +164,7 @@ namespace Telvovio.General.ApplicationServer
         public string IsNullOrEmpty(string what)
         {
             // On Oracle the empty case is tested as a single space rather than ''.
-            if (DatabaseType == DatabaseType.ORACLE)
+            if (DatabaseType == DatabaseType.Oracle)
                 return "( " + what + " IS NULL  OR  " + what + " = ' ' )";
 
             else return "( " + what + " IS NULL  OR  " + what + " = '' )";
@@ -172,7 +172,7 @@ namespace Telvovio.General.ApplicationServer
 
         public string IsNotNullOrEmpty(string what)
         {
-            if (DatabaseType == DatabaseType.ORACLE)
+            if (DatabaseType == DatabaseType.Oracle)
                 return what + " != ' '";
 
             else return what + " != ''";
@@ -184,13 +184,13 @@ namespace Telvovio.General.ApplicationServer
         {
             switch (DatabaseType)
             {
-                case DatabaseType.INFORMIX:
+                case DatabaseType.Informix:
                     return string.Format("(DATETIME ({0}-{1}-{2}) YEAR TO DAY)", year, month, day);
-                case DatabaseType.ORACLE:
+                case DatabaseType.Oracle:
                     // D4 and D2 zero-pad the parts into an ISO literal. Example: 2024, 3, 5 gives
                     // '2024-03-05'.
                     return string.Format("(DATE '{0:D4}-{1:D2}-{2:D2}')", year, month, day);
-                case DatabaseType.SQLSERVER:
+                case DatabaseType.MSSQL:
                     return string.Format("DATEFROMPARTS({0}, {1}, {2})", year, month, day);
                 default:
                     return string.Format("'{0:D4}-{1:D2}-{2:D2}'", year, month, day);

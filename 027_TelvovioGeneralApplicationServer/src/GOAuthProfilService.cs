@@ -59,7 +59,7 @@ namespace Telvovio.General.ApplicationServer
 			{
 				switch (Database.Setup.ActiveDatabase)
                 {
-					case Telvovio.Support.Database.GDBCommon.DatabaseType.ORACLE:
+					case Telvovio.Support.Database.GDBCommon.DatabaseType.Oracle:
 					case Telvovio.Support.Database.GDBCommon.DatabaseType.DB2NT:
 						builder.Add("NVL(csas_type, 10)", "csas_type");
 						break;

@@ -2762,7 +2762,7 @@ namespace Telvovio.General.ApplicationServer
                 // query is unlimited and only SelectRowLimit bounds the read.
                 switch (DatabaseType)
                 {
-                    case DatabaseType.FB:
+                    case DatabaseType.Informix:
                         {
                             startSb[10] = String.Format("FIRST {0} ", limit);
                             break;
@@ -2772,7 +2772,7 @@ namespace Telvovio.General.ApplicationServer
                             startSb[30] = String.Format("TOP ({0}) ", limit);
                             break;
                         }
-                    case DatabaseType.ORA:
+                    case DatabaseType.Oracle:
                         {
                             // For Oracle the whole query becomes an inner SELECT: the prefix
                             // becomes "SELECT * FROM (SELECT ..." and the end string closes it
@@ -2820,7 +2820,7 @@ namespace Telvovio.General.ApplicationServer
         protected bool? PrizMultikult;
 
         [System.Security.SecurityCritical]
-        protected DatabaseType DatabaseType = DatabaseType.FB;
+        protected DatabaseType DatabaseType = DatabaseType.Informix;
 
         /// <summary>
         /// Nastaví cílový databázový server pro budoucí dotazy.

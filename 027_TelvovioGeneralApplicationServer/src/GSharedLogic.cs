@@ -1293,7 +1293,7 @@ namespace Telvovio.General.ApplicationServer
                             from = ",sys.V_$SESSION v_session";
                             where = "ginllog.ixs_lpc = SUBSTR(v_session.client_identifier,1,12) AND v_session.sid > 0 AND TYPE = 'USER' AND ";
                             break;
-                        case GDBCommon.DatabaseType.MsSqlServer:
+                        case GDBCommon.DatabaseType.MSSQL:
                             where = "ginllog.sessid IN (SELECT sysprocesses.spid FROM sys.sysprocesses sysprocesses WHERE sysprocesses.dbid = DB_ID() AND sysprocesses.program_name LIKE 'GSSZUD01%') AND ";
                             onlyLastService = " AND NOT EXISTS (SELECT 1 FROM vas.ginllog c WHERE c.ixs_lpc = c.ixs_lpc_nad AND c.sessid = ginllog.sessid AND c.log_por_cislo > ginllog.log_por_cislo)";
                             break;
@@ -2953,7 +2953,7 @@ namespace Telvovio.General.ApplicationServer
                                 builder.Add("procedure_name = ?", pname);
                             }
                             break;
-                        case GDBCommon.DatabaseType.MsSqlServer:
+                        case GDBCommon.DatabaseType.MSSQL:
                             query = "SELECT 1 FROM sys.objects WHERE ";
                             builder.Add("type = 'P'");
                             builder.Add("name = ?", pname);
@@ -3023,7 +3023,7 @@ namespace Telvovio.General.ApplicationServer
                             if (schema != null) builder.Add("owner = ?", schema);
                             builder.Add("view_name = ?", vname);
                             break;
-                        case GDBCommon.DatabaseType.MsSqlServer:
+                        case GDBCommon.DatabaseType.MSSQL:
                             query = "SELECT 1 FROM sys.objects";
                             builder.Add("type = 'V'");
                             builder.Add("name = ?", vname);
@@ -3084,7 +3084,7 @@ namespace Telvovio.General.ApplicationServer
                             if (schema != null) builder.Add("owner = ?", schema);
                             builder.Add("table_name = ?", tname);
                             break;
-                        case GDBCommon.DatabaseType.MsSqlServer:
+                        case GDBCommon.DatabaseType.MSSQL:
                             query = "SELECT 1 FROM sys.objects";
                             builder.Add("type = 'U'");
                             builder.Add("name = ?", tname);
@@ -3152,7 +3152,7 @@ namespace Telvovio.General.ApplicationServer
                             builder.Add("table_name = ?", tname);
                             builder.Add("column_name = ?", cname);
                             break;
-                        case GDBCommon.DatabaseType.MsSqlServer:
+                        case GDBCommon.DatabaseType.MSSQL:
                             query = "SELECT 1 FROM sys.columns";
                             // On SQL Server the table name goes through OBJECT_ID, and any schema
                             // part has already been split off by the parser.

@@ -1127,7 +1127,7 @@ namespace Telvovio.General.ApplicationServer
 
             // The field/table split and aliasing only run when the original statement starts with
             // SELECT and the active database is MsSqlServer.
-            if (GStrFce.TestZacatek(GStrFce.CaseSensitiveEnum.CSNo, sx, "SELECT") && (moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSqlServer))
+            if (GStrFce.TestZacatek(GStrFce.CaseSensitiveEnum.CSNo, sx, "SELECT") && (moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL))
             {
                 a = GStrFce.SubsSubstr(ret);
                 a = a.ToUpper();
@@ -1245,7 +1245,7 @@ namespace Telvovio.General.ApplicationServer
             // Oracle or MsSqlServer throws.
             switch (moDatabase.Setup.ActiveDatabase)
             {
-                case GDBCommon.DatabaseType.Firebird:
+                case GDBCommon.DatabaseType.Informix:
                     ret = remove_fn_int_to_string(s);
                     break;
                 case GDBCommon.DatabaseType.Oracle:
@@ -1258,7 +1258,7 @@ namespace Telvovio.General.ApplicationServer
                     ret = GStrFce.ReplaceText(ret, " current\n", " " + moDatabase.DBConst.Sysdate + " \n");
                     ret = GStrFce.ReplaceText(ret, " current ", " " + moDatabase.DBConst.Sysdate + " ");
                     break;
-                case GDBCommon.DatabaseType.MsSqlServer:
+                case GDBCommon.DatabaseType.MSSQL:
                     a = GStrFce.SubsSubstr(s);
                     a = a.ToUpper();
                     a = GStrFce.SubsSubstr(a, "(", ")");
@@ -1318,7 +1318,7 @@ namespace Telvovio.General.ApplicationServer
             // On Firebird and MsSqlServer, package-qualified names lose their package part.
             // Example: "vas.pkg_x.f(" becomes "vas.f(". The search copy is rebuilt after each cut
             // because the text has got shorter.
-            if ((moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.Firebird) || (moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSqlServer))
+            if ((moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.Informix) || (moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL))
             {
                 a = GStrFce.SubsSubstr(ret);
                 a = GStrFce.SubsSubstr(a, "(", ")");

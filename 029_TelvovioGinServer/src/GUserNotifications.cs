@@ -657,7 +657,7 @@ namespace Telvovio.Gin.Server
                     tables = "vas.gincaku gincaku,vas.ginsubl ginsubl";
                     condition = "gincaku.typ_aku(+)=ginsubl.typ_aku AND ginsubl.mail=? AND ";
                     break;
-                case GDBCommon.DatabaseType.MsSQL:
+                case GDBCommon.DatabaseType.MSSQL:
                     // MsSQL puts the mail test in the ON clause, so the condition stays empty and
                     // the WHERE keeps only the gincaku filters.
                     tables = "vas.gincaku gincaku LEFT OUTER JOIN vas.ginsubl ginsubl ON gincaku.typ_aku=ginsubl.typ_aku AND ginsubl.mail=?";

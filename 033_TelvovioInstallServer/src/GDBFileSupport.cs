@@ -701,7 +701,7 @@ SELECT ginsfil.faze,
                 {
                     zjisti_ip = "SELECT machine FROM sys.v_$session WHERE audsid = USERENV ('SESSIONID')";
                 }
-                else if (this.moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.SQLServer)
+                else if (this.moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
                 {
                     zjisti_ip = "SELECT hostname FROM master.dbo.sysprocesses WHERE spid > 0 AND spid =  @@SPID";
                 }

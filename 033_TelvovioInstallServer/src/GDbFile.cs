@@ -804,7 +804,7 @@ namespace Telvovio.Install.Server
             {
                 moDatabase = new Telvovio.Support.Database.GDatabase();
                 moDatabase.Setup.ReadParamsFromRegistry(msProfile, msUser, msPassword, false, 70, 30, 3600, false);
-                if (moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.DB_ODBC)
+                if (moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.Odbc)
                 {
                     lTransactionMode = false;
                 }
@@ -898,7 +898,7 @@ namespace Telvovio.Install.Server
         else
         {
             // pokud je Oracle azure musim uz tady ulozit datum a cas bez ms
-            if (moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.DB_Azure)
+            if (moDatabase.Setup.ActiveDatabase == GDBCommon.DatabaseType.AzureSQL)
             {
                 str = a_datume.Value.ToString("yyyy-MM-dd HH:mm:ss");
             }

@@ -1844,7 +1844,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
 
       if (ce.Database.Connected)
       {
-        if (ce.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
+        if (ce.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
         {
           try
           {

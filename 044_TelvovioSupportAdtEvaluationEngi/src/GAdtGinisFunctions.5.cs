@@ -460,7 +460,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
 				throw new GAdtCommandException(21360447, 21367215, null, param);
 			StringBuilder sb = new StringBuilder();
 			sb.AppendLine("-- založení/aktualizace parametru: " + param);
-			const GDBCommon.DatabaseType databaseType = GDBCommon.DatabaseType.Undefined;
+			const GDBCommon.DatabaseType databaseType = GDBCommon.DatabaseType.NoDefine;
 			const int MAX_ROW_COUNT = 10000;
 			DataTable tbl = ce.Database.DbSelectFs(21360448, $"SELECT param,param_txt,k_v,priz_num,priz_zobr,popis,aktivita,priz_cen,priz_tem,k_s,submodel,login_uziv,priz_rp,typ_par,ixs_cis,priz_glob,form_pop,param_sgrp,spl_1,spl_2,spl_3,priz_hrom,config,config_txt,priz_multi,priz_passwd,povol_null,priz_crypt,priz_hash,param_rsx,priz_long,priz_zobr_adm FROM vas.gincpar WHERE param = {param}");
 			sb.Append(GDatabase.DateTableToSqlUpser(tbl, tableName: "vas.gincpar", new string[] { "param" }, databaseType, commitAfter: MAX_ROW_COUNT));
@@ -513,7 +513,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
 			//v_tabulka je povinný parametr protože bez ní to vůbec nedává smysl
 			string l_parse_result = "";
 			const int MAX_ROW_COUNT = 10000;
-			GDBCommon.DatabaseType databaseType = GDBCommon.DatabaseType.Undefined;
+			GDBCommon.DatabaseType databaseType = GDBCommon.DatabaseType.NoDefine;
 			//zjistíme typ DB
 			if (databaseTypeTxt == "INF")
 			{
@@ -525,11 +525,11 @@ namespace Telvovio.Support.AdtEvaluationEngine
 			}
 			else if (databaseTypeTxt == "MSS")
 			{
-				databaseType = GDBCommon.DatabaseType.MsSQL;
+				databaseType = GDBCommon.DatabaseType.MSSQL;
 			}
 			else
 			{
-				databaseType = GDBCommon.DatabaseType.Undefined;
+				databaseType = GDBCommon.DatabaseType.NoDefine;
 			}
 			
 			//Pokud je zadaný INSERT operace

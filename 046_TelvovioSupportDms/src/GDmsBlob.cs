@@ -81,7 +81,7 @@ namespace Telvovio.Support.Dms
                             }
                             else if (t[1].Trim().ToUpper() == "MSSQL")
                             {
-                                DBType = GDBCommon.DatabaseType.MSsql;
+                                DBType = GDBCommon.DatabaseType.MSSQL;
                             }
                             else if (t[1].Trim().ToUpper() == "INFORMIX")
                             {

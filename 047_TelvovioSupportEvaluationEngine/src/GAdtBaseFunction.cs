@@ -3036,7 +3036,7 @@ namespace Telvovio.Support.EvaluationEngine
             }
             else if (unl_config.TypServer.ToUpper().Trim() == "MSS")
             {
-                v_database_type = GDBCommon.DatabaseType.MSSql;
+                v_database_type = GDBCommon.DatabaseType.MSSQL;
             }
 
             List<VTYPE> vtypes_list = new List<VTYPE>();

@@ -317,7 +317,7 @@ namespace Telvovio.Support.EvaluationEngine
                 suppressComments = _AdtEvalEng.remove_comments;
             }
 
-            if (_database.Setup.ActiveProvider == GDBCommon.ProviderType.Odbc && _database.Setup.ActiveDatabase == GDBCommon.DatabaseType.PostgreSql)
+            if (_database.Setup.ActiveProvider == GDBCommon.ProviderType.Odbc && _database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Postgres)
             {   //ODBC driver u PostgrSQL nechape \r\n a proto je tehy vytvorime vlastni metodou
                 // Every line break is first folded to a bare CR and then expanded to CRLF. The
                 // result is that CRLF, lone CR and lone LF all end up as CRLF. For example
@@ -400,7 +400,7 @@ namespace Telvovio.Support.EvaluationEngine
                     string s = a_symbol[actual_symbol_name];
                     s = _AdtEvalEng.Subst_Vars(s, true);
                     s = CorrectSqlConstantTextToDb(_database, s);
-                    if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.PostgreSql)
+                    if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Postgres)
                     {
                         s = GStrFce.ReplaceText(s, "''", "'");       //SQL escape sekvence (If you what to write one single quote:'  You have to write two single quotation marks '')
                         s = GStrFce.ReplaceText(s, "'", "''");       //SQL escape sekvence (If you what to write one single quote:'  You have to write two single quotation marks '')

@@ -625,7 +625,7 @@ namespace Telvovio.Support.EvaluationEngine
             // Oracle and MsSql never report DATE here. Oracle DATE is matched by IsDbTypeDateTime
             // instead. An MsSql "DATE" matches neither and maps to ANY.
             if (   a_DatabaseType == Database.GDBCommon.DatabaseType.Oracle
-                || a_DatabaseType == Database.GDBCommon.DatabaseType.MsSql)
+                || a_DatabaseType == Database.GDBCommon.DatabaseType.MSSQL)
             {
                 return (false);
             }
@@ -640,7 +640,7 @@ namespace Telvovio.Support.EvaluationEngine
             vsDataTypeName = StringExtensions.CutTo((vsDataTypeName + "("), "(", false);
             vsDataTypeName = vsDataTypeName.Trim();
             //
-            if (a_DatabaseType == Database.GDBCommon.DatabaseType.MsSql || a_DatabaseType == Database.GDBCommon.DatabaseType.Hxso)
+            if (a_DatabaseType == Database.GDBCommon.DatabaseType.MSSQL || a_DatabaseType == Database.GDBCommon.DatabaseType.Hxso)
             {
                 nameList = new List<string> { "DATETIME" };
             }
@@ -682,7 +682,7 @@ namespace Telvovio.Support.EvaluationEngine
             //
             string vsPrikaz = sql_command_text;
             //
-            if ((   database.Setup.ActiveDatabase == Telvovio.Support.Database.GDBCommon.DatabaseType.MsSql
+            if ((   database.Setup.ActiveDatabase == Telvovio.Support.Database.GDBCommon.DatabaseType.MSSQL
                  && database.Setup.UseUnicode == true)
                )
             {
@@ -708,7 +708,7 @@ namespace Telvovio.Support.EvaluationEngine
 
             //  na Azure pro cloud testy nebude fungovat default datum
 
-            if((    database.Setup.ActiveDatabase == Telvovio.Support.Database.GDBCommon.DatabaseType.MsSql
+            if((    database.Setup.ActiveDatabase == Telvovio.Support.Database.GDBCommon.DatabaseType.MSSQL
                  && database.Setup.IsAzure == true)
                 )
             {
@@ -773,7 +773,7 @@ namespace Telvovio.Support.EvaluationEngine
             //
             string vsDefaultValue = sql_constant_text;
             //
-            if ((   database.Setup.ActiveDatabase == Telvovio.Support.Database.GDBCommon.DatabaseType.MsSql
+            if ((   database.Setup.ActiveDatabase == Telvovio.Support.Database.GDBCommon.DatabaseType.MSSQL
                  && database.Setup.UseUnicode == true)
                )
             {
@@ -799,7 +799,7 @@ namespace Telvovio.Support.EvaluationEngine
 
             //  na Azure pro cloud testy nebude fungovat default datum
 
-            if((    database.Setup.ActiveDatabase == Telvovio.Support.Database.GDBCommon.DatabaseType.MsSql
+            if((    database.Setup.ActiveDatabase == Telvovio.Support.Database.GDBCommon.DatabaseType.MSSQL
                  && database.Setup.IsAzure == true)
                 )
             {

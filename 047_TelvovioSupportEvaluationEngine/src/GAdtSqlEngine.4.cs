@@ -47,7 +47,7 @@ namespace Telvovio.Support.EvaluationEngine
                             FROM ""SYS"".""ALL_TABLES""
                             WHERE ""OWNER"" = ?  AND ""TABLE_NAME"" LIKE ?  ";
             }
-            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Mssql)
+            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 // COLLATE Czech_BIN makes each comparison and LIKE binary and case-sensitive,
                 // whatever collation the database uses. The TABLE_TYPE filter keeps base tables
@@ -420,7 +420,7 @@ namespace Telvovio.Support.EvaluationEngine
                     ThrowSqlCommandError(21360351, lExc);
                 }
             }
-            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Mssql)
+            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 lc_sql = @"
                         SELECT   TABLE_CATALOG, 
@@ -739,7 +739,7 @@ namespace Telvovio.Support.EvaluationEngine
                     ThrowSqlCommandError(21360351, lExc);
                 }
             }
-            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Mssql)
+            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 //using built in procedure will do
                 lc_sql = @"EXECUTE sp_pkeys ?, ? ";
@@ -837,7 +837,7 @@ namespace Telvovio.Support.EvaluationEngine
                                      ind.table_name
                             ";
             }
-            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Mssql)
+            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 // is_ms_shipped leaves out system objects, and index_id > 0 leaves out heaps.
                 // Types that are not listed give a null index_type.

@@ -151,7 +151,7 @@ namespace Telvovio.Support.EvaluationEngine
                         ThrowSqlCommandError(21360351, ex);
                 }
             }
-            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSqlServer)
+            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
 
                 // SQL Server compares names under the database collation, so the name is passed
@@ -250,7 +250,7 @@ namespace Telvovio.Support.EvaluationEngine
                                      ind.table_name
                             ";
             }
-            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSqlServer)
+            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 o_pattern = @"  select schema_name(t.schema_id)   as owner,
                                    t.name                   as tabname,
@@ -429,7 +429,7 @@ namespace Telvovio.Support.EvaluationEngine
                         ThrowSqlCommandError(21360474, ex);
                 }
             }
-            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSqlServer)
+            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 GString l_indName = new GString(a_uindex_name);
 
@@ -534,7 +534,7 @@ and cons.owner = ?
 and cons.table_name LIKE ?
                             ";
             }
-            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSqlServer)
+            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 o_pattern = @"  
 
@@ -804,7 +804,7 @@ and fk_tab.name LIKE ?
                         ThrowSqlCommandError(21360487, ex);
                 }
             }
-            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSqlServer)
+            else if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 GString l_fk_name = new GString(a_fkey_name);
 

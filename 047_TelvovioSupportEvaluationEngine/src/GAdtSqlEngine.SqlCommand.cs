@@ -663,7 +663,7 @@ namespace Telvovio.Support.EvaluationEngine
                 }
             }
 
-            if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.SqlServer)
+            if (_database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 if (a_command.StartsWith("MERGE", StringComparison.InvariantCultureIgnoreCase))
                 {
@@ -891,7 +891,7 @@ namespace Telvovio.Support.EvaluationEngine
                                 if (value.StartsWith("-")) value = "0000-01-01 00:00:00.000";
 
                                 GDateTime a = GDateTime.Parse(value);
-                                if (a_database_type == GDBCommon.DatabaseType.SqlServer)
+                                if (a_database_type == GDBCommon.DatabaseType.MSSQL)
                                 {
                                     // SQL Server datetime cannot store dates before 1753-01-01, so
                                     // earlier values are raised to 1753-01-02.
@@ -910,7 +910,7 @@ namespace Telvovio.Support.EvaluationEngine
                                 value = value.Trim();
                                 if (value.StartsWith("-")) value = "0000-01-01 00:00:00.000";
                                 GDate a = GDate.Parse(value);
-                                if (a_database_type == GDBCommon.DatabaseType.SqlServer)
+                                if (a_database_type == GDBCommon.DatabaseType.MSSQL)
                                 {
                                     // The same lower bound applies to DATE values on SQL Server.
                                     if (a < GDate.Parse("1753-01-02")) a = GDate.Parse("1753-01-02 00:00:00.000");

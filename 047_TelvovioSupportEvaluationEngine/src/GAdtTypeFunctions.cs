@@ -654,7 +654,7 @@ namespace Telvovio.Support.EvaluationEngine
 		private static object Type_From_DbType(GEvaluationEngine ce, List<Expression> p)
         {
             string a_db_type = (string)p[0];
-            GDBCommon.DatabaseType a_database_type = GDBCommon.DatabaseType.INFORMIX;
+            GDBCommon.DatabaseType a_database_type = GDBCommon.DatabaseType.Informix;
             VTYPE r_adt_typ;
 
             // Typ databáze.  Pokud není ve druhém parametru předáno, tak se vezme podle aktivní databáze v Setup.
@@ -665,11 +665,11 @@ namespace Telvovio.Support.EvaluationEngine
                 // M selects Informix, Oracle or MSSQL; anything else throws.
                 if (a_db_type_txt.StartsWith("I", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    a_database_type = GDBCommon.DatabaseType.INFORMIX;
+                    a_database_type = GDBCommon.DatabaseType.Informix;
                 }
                 else if (a_db_type_txt.StartsWith("O", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    a_database_type = GDBCommon.DatabaseType.ORACLE;
+                    a_database_type = GDBCommon.DatabaseType.Oracle;
                 }
                 else if (a_db_type_txt.StartsWith("M", StringComparison.InvariantCultureIgnoreCase))
                 {
@@ -688,7 +688,7 @@ namespace Telvovio.Support.EvaluationEngine
             {
                 // Without the second argument, the database type comes from the active setup, and
                 // falls back to INFORMIX when the database or its setup is null.
-                a_database_type = ce.Database?.Setup?.ActiveDatabase ?? GDBCommon.DatabaseType.INFORMIX;
+                a_database_type = ce.Database?.Setup?.ActiveDatabase ?? GDBCommon.DatabaseType.Informix;
             }
 
             r_adt_typ = GAdtSqlEngine.GetAdtTypeFromDbType(a_database_type, a_db_type, null, null, null);

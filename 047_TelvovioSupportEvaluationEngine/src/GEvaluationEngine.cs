@@ -2015,7 +2015,7 @@ namespace Telvovio.Support.EvaluationEngine
             dbms = "Native";
          }
 
-         GDBCommon.DatabaseType db_type = GDBCommon.DatabaseType.MSSQLServer;
+         GDBCommon.DatabaseType db_type = GDBCommon.DatabaseType.MSSQL;
          string db_database = "";
          string db_server = "";
          if (typ_db == "3" || typ_db == "53") {
@@ -2039,7 +2039,7 @@ namespace Telvovio.Support.EvaluationEngine
             }
          }
          else if (typ_db == "5" || typ_db == "55") {
-            db_type = GDBCommon.DatabaseType.MSSQLServer;
+            db_type = GDBCommon.DatabaseType.MSSQL;
             db_database = database;
             db_server = server;
             database_type = "MSS";
@@ -3729,7 +3729,7 @@ namespace Telvovio.Support.EvaluationEngine
                      typ_db = "ORA";
                   }
                   break;
-               case GDBCommon.DatabaseType.MSSQLServer:
+               case GDBCommon.DatabaseType.MSSQL:
                   if ( database.Setup.UseUnicode ) {
                      typ_db = "MSSU";
                   }
@@ -3801,7 +3801,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                current = "sysdate";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                if (database.Setup.IsAzure ) {
                   current = "vas.fn_getdbdate2(getdate())";
                }
@@ -3829,7 +3829,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                concat = " || ";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                concat = " + ";
                break;
             case GDBCommon.DatabaseType.SQLite:
@@ -3857,7 +3857,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                nvl = " Nvl";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                nvl = " IsNull";
                break;
             case GDBCommon.DatabaseType.SQLite:
@@ -3878,7 +3878,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                substr = " substr";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                substr = " substring";
                break;
             case GDBCommon.DatabaseType.SQLite:
@@ -3899,7 +3899,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                trim = " trim";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                trim = " vas.trim";
                break;
             case GDBCommon.DatabaseType.SQLite:
@@ -3920,7 +3920,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                len = " LENGTH";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                len = " LEN";
                break;
             case GDBCommon.DatabaseType.SQLite:
@@ -3941,7 +3941,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                mdy = " MDY";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                mdy = " vas.mdy";
                break;
             case GDBCommon.DatabaseType.SQLite:
@@ -3962,7 +3962,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                varchar = "VARCHAR2";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                if (database.Setup.UseUnicode) {
                   varchar = "NVARCHAR";
                } else {
@@ -3987,7 +3987,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                number = "DEC";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                number = "NUMERIC";
                break;
             case GDBCommon.DatabaseType.SQLite:
@@ -4008,7 +4008,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                ftrim = "TRIM";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                ftrim = "vas.ftrim";
                break;
             case GDBCommon.DatabaseType.SQLite:
@@ -4033,7 +4033,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                vstert = @" NVL(LPAD(TRIM(BOTH ' ' FROM ";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                vstert = @" ISNULL(vas.lpad(vas.ftrim('BOTH', ' ', ";
                break;
             case GDBCommon.DatabaseType.SQLite:
@@ -4054,7 +4054,7 @@ namespace Telvovio.Support.EvaluationEngine
             case GDBCommon.DatabaseType.Oracle:
                vsend = @" ),10,'0'),' ') ";
                break;
-            case GDBCommon.DatabaseType.MSSQLServer:
+            case GDBCommon.DatabaseType.MSSQL:
                vsend = @" ),10,'0'),' ') ";
                break;
             case GDBCommon.DatabaseType.SQLite:

@@ -719,7 +719,7 @@ namespace Telvovio.Wfl.Server
 
             if (vsechnyVyrizeneZadostiRak)
             {
-                if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.SQLServer)
+                if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
                 {
                     Where.Add("wflspid.ixp IN ( " +
                         " select d.ixp_spis  " +

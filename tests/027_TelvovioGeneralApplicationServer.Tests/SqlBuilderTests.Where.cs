@@ -98,9 +98,9 @@ namespace Telvovio.ApplicationServer.Tests
         {
             GSelectBuilder select = new GSelectBuilder().Add("ixs_ref").From("ginsref").OrderBy("ixs_ref").LimitRows(20, 10);
 
-            Assert.Contains("FIRST 30 ", select.ForDatabase(GDBCommon.DatabaseType.FB).ToSql(false).Sql);
+            Assert.Contains("FIRST 30 ", select.ForDatabase(GDBCommon.DatabaseType.Informix).ToSql(false).Sql);
             Assert.Contains("TOP (30) ", select.ForDatabase(GDBCommon.DatabaseType.MSSQL).ToSql(false).Sql);
-            string oracle = select.ForDatabase(GDBCommon.DatabaseType.ORA).ToSql(false).Sql;
+            string oracle = select.ForDatabase(GDBCommon.DatabaseType.Oracle).ToSql(false).Sql;
             Assert.StartsWith("SELECT * FROM (SELECT ", oracle);
             Assert.EndsWith(") WHERE rownum<=30", oracle.TrimEnd());
         }

@@ -249,7 +249,7 @@ namespace Telvovio.Isoss.Server
                     case Telvovio.Support.Database.GDBCommon.DatabaseType.Oracle:
                         Database.SQL.Execute("lock table " + tab + " in exclusive mode");
                         break;
-                    case Telvovio.Support.Database.GDBCommon.DatabaseType.PostgreSQL:
+                    case Telvovio.Support.Database.GDBCommon.DatabaseType.Postgres:
                         // Pokud se podaří ihned uzamknout databazi bez čekání
                         try
                         {
@@ -276,7 +276,7 @@ namespace Telvovio.Isoss.Server
                             Database.SQL.Execute("lock table " + tab + " in exclusive mode nowait");
                         }
                         break;
-                    case Telvovio.Support.Database.GDBCommon.DatabaseType.MsSql:
+                    case Telvovio.Support.Database.GDBCommon.DatabaseType.MSSQL:
                         // A query that returns no rows, used only for the tablockx hint: it takes
                         // an exclusive table lock that SQL Server keeps until the transaction
                         // ends.

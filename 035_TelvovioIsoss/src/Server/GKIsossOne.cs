@@ -48,7 +48,7 @@ internal class GInsUpdBuilderEnv : GInsertUpdateBuilder
     {
         if (m_sEmptyString == null)
         {
-            if (db.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSqlServer)
+            if (db.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
                 m_sEmptyString = new GString(" ");
             else
                 m_sEmptyString = new GString("");
