@@ -76,7 +76,7 @@ namespace Telvovio.ControlsLogic.Server
         /// </summary>
         private string PretypujNaString(string text)
         {
-            if (LoginInfo.DatabaseType == GCommon.DatabaseType.DBMsPostgre)
+            if (LoginInfo.DatabaseType == GCommon.DatabaseType.PostgreSql)
                 return string.Format(" CAST({0} AS VARCHAR) ", text);
             else
                 return text;

@@ -43,7 +43,7 @@ namespace Telvovio.ControlsLogic.Server
         
         private string PretypujNaString(string text)
         {
-            if (LoginInfo.DatabaseType == GCommon.DatabaseType.Postgre)
+            if (LoginInfo.DatabaseType == GCommon.DatabaseType.PostgreSql)
             {
                 return string.Format(" CAST({0} AS VARCHAR) ", text);
             }

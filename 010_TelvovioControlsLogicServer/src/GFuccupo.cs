@@ -38,7 +38,7 @@ ORDER BY ktg_upo "
 		/// </summary>
 		private string PretypujNaString(string text)
 		{
-			if (LoginInfo.DatabaseType == Telvovio.General.GCommon.DatabaseType.MsSql) return string.Format(" CAST({0} AS VARCHAR) ", text);
+			if (LoginInfo.DatabaseType == Telvovio.General.GCommon.DatabaseType.SqlServer) return string.Format(" CAST({0} AS VARCHAR) ", text);
 			else return text;
 		}
 

@@ -1868,12 +1868,12 @@ namespace Telvovio.General.ApplicationInterface
         }
 
       // informace z prihlaseni jsou dostupne pouze pokud uzivatel zkousel nebo byl prihlaseny
-      WhenAuthorizationAttempt = loginInfo != null && loginInfo.DatabaseType != GCommon.DatabaseType.Unknown && configuration != null && exception != null && exception.ContainsInnerException(typeof(GAuthorizationException));
+      WhenAuthorizationAttempt = loginInfo != null && loginInfo.DatabaseType != GCommon.DatabaseType.Undefined && configuration != null && exception != null && exception.ContainsInnerException(typeof(GAuthorizationException));
       // WhenAuthorizationAttempt is set only if login data with a known database type and a
       // configuration are present and a GAuthorizationException is in the chain. WhenAuthorized
       // also requires a session with LogPorCislo above zero. The blocks below dereference
       // loginInfo, sessionInfo and configuration without null checks and rely on these conditions.
-      WhenAuthorized = sessionInfo != null && sessionInfo.LogPorCislo.BaseValue > 0 && loginInfo != null && loginInfo.DatabaseType != GCommon.DatabaseType.Unknown && configuration != null;
+      WhenAuthorized = sessionInfo != null && sessionInfo.LogPorCislo.BaseValue > 0 && loginInfo != null && loginInfo.DatabaseType != GCommon.DatabaseType.Undefined && configuration != null;
 
       // Either flag implies loginInfo is not null, so its members can be read here.
       if (WhenAuthorizationAttempt.BaseValue || WhenAuthorized.BaseValue)

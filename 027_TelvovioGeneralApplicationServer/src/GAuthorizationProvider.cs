@@ -404,7 +404,7 @@ namespace Telvovio.General.ApplicationServer
       {
         if (loginInfo.AuthenticationType == GCommon.AuthenticationType.Windows)
         {
-          if (loginInfo.DatabaseType == GCommon.DatabaseType.INFORMIX)
+          if (loginInfo.DatabaseType == GCommon.DatabaseType.Informix)
           {
             throw new GException(23200107, ThisAssembly);
           }
@@ -445,7 +445,7 @@ namespace Telvovio.General.ApplicationServer
           throw new GException(23200006, ThisAssembly);
         }
 
-        if (databaseType == GCommon.DatabaseType.INFORMIX || databaseType == GCommon.DatabaseType.SQL_SERVER)
+        if (databaseType == GCommon.DatabaseType.Informix || databaseType == GCommon.DatabaseType.SqlServer)
         {
           if (database == string.Empty)
           {
@@ -455,7 +455,7 @@ namespace Telvovio.General.ApplicationServer
 
         CheckDatabaseSettings(databaseType);
         useConnectPool &= GDatabase.DbPoolExpiration < 1;
-        if (databaseType == GCommon.DatabaseType.SQL_SERVER && providerType == GCommon.ProviderType.OLE_DB && string.Compare(providerName, "MSOLEDBSQL", true) == 0 && !GServicePointManager48.SecurityProtocol.HasFlag(SecurityProtocolType.Tls13))
+        if (databaseType == GCommon.DatabaseType.SqlServer && providerType == GCommon.ProviderType.OLE_DB && string.Compare(providerName, "MSOLEDBSQL", true) == 0 && !GServicePointManager48.SecurityProtocol.HasFlag(SecurityProtocolType.Tls13))
         {
           GServicePointManager48.SecurityProtocol |= SecurityProtocolType.Tls |
             SecurityProtocolType.Tls11 |
@@ -483,7 +483,7 @@ namespace Telvovio.General.ApplicationServer
     {
       switch (databaseType)
       {
-        case GCommon.DatabaseType.INFORMIX:
+        case GCommon.DatabaseType.Informix:
           if (!m_bInformixSettingsChecked)
           {
             CoreServerLogic.CheckOledbProvider(databaseType);
@@ -491,14 +491,14 @@ namespace Telvovio.General.ApplicationServer
             m_bInformixSettingsChecked = true;
           }
           break;
-        case GCommon.DatabaseType.ORACLE:
+        case GCommon.DatabaseType.Oracle:
           if (!m_bOracleSettingsChecked)
           {
             CoreServerLogic.CheckOledbProvider(databaseType);
             m_bOracleSettingsChecked = true;
           }
           break;
-        case GCommon.DatabaseType.SQL_SERVER:
+        case GCommon.DatabaseType.SqlServer:
           if (!m_bSqlServerSettingsChecked)
           {
             CoreServerLogic.CheckOledbProvider(databaseType);
@@ -512,11 +512,11 @@ namespace Telvovio.General.ApplicationServer
     {
       switch (databaseType)
       {
-        case GCommon.DatabaseType.INFORMIX:
+        case GCommon.DatabaseType.Informix:
           return GDBCommon.DatabaseType.Informix;
-        case GCommon.DatabaseType.ORACLE:
+        case GCommon.DatabaseType.Oracle:
           return GDBCommon.DatabaseType.Oracle;
-        case GCommon.DatabaseType.SQL_SERVER:
+        case GCommon.DatabaseType.SqlServer:
           return GDBCommon.DatabaseType.MSSQL;
         case GCommon.DatabaseType.SQLite:
           return GDBCommon.DatabaseType.SQLite;
@@ -1708,7 +1708,7 @@ namespace Telvovio.General.ApplicationServer
       try
       {
         bool result = false;
-        databaseType = GCommon.DatabaseType.Unknown;
+        databaseType = GCommon.DatabaseType.Undefined;
         database = string.Empty;
         dataSource = string.Empty;
         description = string.Empty;
@@ -1725,7 +1725,7 @@ namespace Telvovio.General.ApplicationServer
             if (document.DocumentElement.SelectSingleNode($@"Profile[@name='{profileName.Trim()}']") is XmlElement profile)
             {
               databaseType = GCommon.GetDatabaseType(GetProfileElementValue(profile, "Database-type"));
-              if (databaseType == GCommon.DatabaseType.INFORMIX || databaseType == GCommon.DatabaseType.SQL_SERVER)
+              if (databaseType == GCommon.DatabaseType.Informix || databaseType == GCommon.DatabaseType.SqlServer)
               {
                 database = GetProfileElementValue(profile, "Database");
               }
@@ -1735,7 +1735,7 @@ namespace Telvovio.General.ApplicationServer
               providerType = GCommon.GetProviderType(GetProfileElementValue(profile, "Provider-type"), GCommon.ProviderType.OLE_DB);
               providerName = GetProfileElementValue(profile, "Provider-name");
               useUnicode = GCommon.Parse(GetProfileElementValue(profile, "Unicode"), false);
-              if (databaseType == GCommon.DatabaseType.SQL_SERVER)
+              if (databaseType == GCommon.DatabaseType.SqlServer)
               {
                 isAzure = GCommon.Parse(GetProfileElementValue(profile, "Azure"), false);
               }
@@ -1765,7 +1765,7 @@ namespace Telvovio.General.ApplicationServer
       try
       {
         bool result = false;
-        databaseType = GCommon.DatabaseType.Unknown;
+        databaseType = GCommon.DatabaseType.Undefined;
         database = string.Empty;
         dataSource = string.Empty;
         description = string.Empty;
@@ -1782,7 +1782,7 @@ namespace Telvovio.General.ApplicationServer
             {
               string typDb = GetProfileRegistryValue(registryKey, m_csTypDb);
               databaseType = GCommon.GetDatabaseType(typDb);
-              if (databaseType == GCommon.DatabaseType.INFORMIX || databaseType == GCommon.DatabaseType.SQL_SERVER)
+              if (databaseType == GCommon.DatabaseType.Informix || databaseType == GCommon.DatabaseType.SqlServer)
               {
                 database = GetProfileRegistryValue(registryKey, m_csDatabase);
               }
@@ -1790,8 +1790,8 @@ namespace Telvovio.General.ApplicationServer
               description = GetProfileRegistryValue(registryKey, m_csPoznamka);
               authenticationMode = GCommon.GetAuthenticationMode(GetProfileRegistryValue(registryKey, m_csAuthenticationMode), GCommon.AuthenticationMode.Normal);
               providerType = GCommon.GetProviderType(GetProfileRegistryValue(registryKey, m_csProviderType), GCommon.ProviderType.OLE_DB);
-              useUnicode = databaseType != GCommon.DatabaseType.Unknown && typDb.Length == 2 && typDb[0] == '5';
-              if (databaseType == GCommon.DatabaseType.SQL_SERVER)
+              useUnicode = databaseType != GCommon.DatabaseType.Undefined && typDb.Length == 2 && typDb[0] == '5';
+              if (databaseType == GCommon.DatabaseType.SqlServer)
               {
                 isAzure = GCommon.Parse(GetProfileRegistryValue(registryKey, m_csIsAzure), false);
               }

@@ -391,7 +391,7 @@ namespace Telvovio.Gin.Server
             }
             else
             {
-                if (LoginInfo.DatabaseType == Telvovio.General.GCommon.DatabaseType.MSSql)
+                if (LoginInfo.DatabaseType == Telvovio.General.GCommon.DatabaseType.SqlServer)
                 {
                     l_w.Add("ixp_den IS NULL");
                 }
@@ -407,7 +407,7 @@ namespace Telvovio.Gin.Server
             }
             else
             {
-                if (LoginInfo.DatabaseType == Telvovio.General.GCommon.DatabaseType.MSSql)
+                if (LoginInfo.DatabaseType == Telvovio.General.GCommon.DatabaseType.SqlServer)
                 {
                     l_w.Add("ixs_fun IS NULL");
                 }
@@ -541,7 +541,7 @@ namespace Telvovio.Gin.Server
             {
                 list.Add(new GWhereOperatorValue(OperatorEnum.Equals, GString.Null));
 
-                if (LoginInfo.DatabaseType != Telvovio.General.GCommon.DatabaseType.MSSql)
+                if (LoginInfo.DatabaseType != Telvovio.General.GCommon.DatabaseType.SqlServer)
                 {
                     list.Add(new GWhereOperatorValue(OperatorEnum.Equals, new GString("")));
                 }
