@@ -67,7 +67,7 @@ namespace Telvovio.Ids2.WsProxy
             {AibModules.PRONOM     , BasePronomWebService.FillConfiguration       }
         };
 
-        public GProxyType systemProxyType = GProxyType.NO_PROXY;
+        public GProxyType systemProxyType = GProxyType.None;
         public List<ISDS_Configuration.TimestampLoginCert> timestampLoginCerts = new List<ISDS_Configuration.TimestampLoginCert>();
         public List<IsepLogin> isepLogins = new List<IsepLogin>();
         public List<IisspLogin> iisspLogins = new List<IisspLogin>();

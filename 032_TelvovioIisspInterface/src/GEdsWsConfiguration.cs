@@ -26,7 +26,7 @@ namespace Telvovio.Iissp.Interface
     /// <summary>
     /// Manual is the default proxy behaviour when no value is set.
     /// </summary>
-    private GProxyType m_proxyType = GProxyType.Manual;
+    private GProxyType m_proxyType = GProxyType.Explicit;
 
 
 

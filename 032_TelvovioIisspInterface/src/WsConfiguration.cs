@@ -16,7 +16,7 @@ namespace Telvovio.Iissp.Interface
         int m_wsTimeout = 1800000;
         int m_wsReadWriteTimeout = 600000;
         string l_wsUrl;
-        private GProxyType m_proxyType = GProxyType.UseCurrentUser;
+        private GProxyType m_proxyType = GProxyType.System;
         private string m_propKryptOtiskCertifTechUziv;
 
         #region SigningCertificateHash

@@ -16,7 +16,7 @@ namespace Telvovio.Isoss.Interface
         /// </summary>
         int m_wsTimeout = 1800000;
         int m_wsReadWriteTimeout = 600000;
-        private GProxyType m_proxyType = GProxyType.Annonymous;
+        private GProxyType m_proxyType = GProxyType.None;
         private string m_propKryptOtiskCertifTechUziv;
 
         public string WsUrl { get; set; }

@@ -42,7 +42,7 @@ namespace Telvovio.Isep.Client
 				service.Url = m_oConfig.WS_UrlBase;
 				if (!string.IsNullOrEmpty(m_oConfig.WS_CertHash))
 					service.ClientCertificates.Add(FindCertificate(m_oConfig.WS_CertHash));
-				if (!string.IsNullOrEmpty(m_oConfig.HTTP_ProxyUrl) && m_oConfig.HTTP_ProxyAuthType != GProxyType.NO_PROXY)
+				if (!string.IsNullOrEmpty(m_oConfig.HTTP_ProxyUrl) && m_oConfig.HTTP_ProxyAuthType != GProxyType.None)
 					service.Proxy = CreateProxy();
 				TResponse response;
 				try

@@ -95,9 +95,9 @@ namespace Telvovio.Ids2.WsProxy.Tests
             m_oSettings.Values["SystemProxyType"] = "ntlm";
             Assert.Equal(GProxyType.System, AibConfig.SystemProxyType);
             m_oSettings.Values["SystemProxyType"] = "42";
-            Assert.Equal(GProxyType.NO_PROXY, AibConfig.SystemProxyType);
+            Assert.Equal(GProxyType.None, AibConfig.SystemProxyType);
             m_oSettings.Values.Remove("SystemProxyType");
-            Assert.Equal(GProxyType.NO_PROXY, AibConfig.SystemProxyType);
+            Assert.Equal(GProxyType.None, AibConfig.SystemProxyType);
         }
     }
 }

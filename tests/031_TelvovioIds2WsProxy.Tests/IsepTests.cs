@@ -125,7 +125,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         private T Client<T>(Func<Telvovio.General.ApplicationClient.GUserProcess, T> create) where T : Telvovio.Isep.Client.GIsepClient
         {
             T client = create(new MikesWS().UserProcess);
-            client.SetConfig(new ISEPConfiguration { WS_UrlBase = "http://127.0.0.1:" + m_Port + "/isep", HTTP_ProxyAuthType = GProxyType.NO_PROXY });
+            client.SetConfig(new ISEPConfiguration { WS_UrlBase = "http://127.0.0.1:" + m_Port + "/isep", HTTP_ProxyAuthType = GProxyType.None });
             return client;
         }
 

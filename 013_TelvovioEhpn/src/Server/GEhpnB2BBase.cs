@@ -498,7 +498,7 @@ namespace Telvovio.Ehpn.Server
 
                 proxyProperty = new WebProxy(proxyUrl.Split(':')[0], int.Parse(proxyUrl.Split(':')[1]));
 
-                if (proxyType == GProxyType.UseSpecified)
+                if (proxyType == GProxyType.Explicit)
                 {
                     if (string.IsNullOrWhiteSpace(domain))
                     {
@@ -509,7 +509,7 @@ namespace Telvovio.Ehpn.Server
                         proxyProperty.Credentials = new NetworkCredential(user, pwd, domain);
                     }
                 }
-                else if (proxyType == GProxyType.UseDefault)
+                else if (proxyType == GProxyType.System)
                 {
                     proxyProperty.Credentials = CredentialCache.DefaultCredentials;
                 }

@@ -1,9 +1,7 @@
 namespace Telvovio.General {
     /// <summary>
     /// How a connection goes through the HTTP proxy and which credentials it gives the proxy.
-    /// The parts name the same four kinds in their own words, so each kind has several names of
-    /// one value: a value stored by one part (a system parameter, an AIB setting) reads right in
-    /// another. The codes 0 to 3 are those of the proxy system parameters.
+    /// The codes 0 to 3 are those of the proxy system parameters.
     /// </summary>
     public enum GProxyType {
         /// <summary>The proxy of the system settings is found by itself, no credentials are given.</summary>
@@ -14,20 +12,5 @@ namespace Telvovio.General {
         System = 2,
         /// <summary>No credentials for the proxy (or no proxy, where no address is given).</summary>
         None = 3,
-
-        NO_PROXY = None,
-        GProxyType_None = None,
-        GProxyType_Direct = None,
-        Annonymous = None,
-
-        Basic = Explicit,
-        GProxyType_Login = Explicit,
-        UseSpecified = Explicit,
-        Manual = Explicit,
-
-        Ntlm = System,
-        GProxyType_IEProxy = System,
-        UseDefault = System,
-        UseCurrentUser = System,
     }
 }

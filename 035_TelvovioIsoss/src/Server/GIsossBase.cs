@@ -490,14 +490,14 @@ namespace Telvovio.Isoss.Server
                 // Split or Parse.
                 wp = new WebProxy(proxyUrl.Split(':')[0], int.Parse(proxyUrl.Split(':')[1]));
 
-                if (proxyType == GProxyType.Basic)
+                if (proxyType == GProxyType.Explicit)
                 {
                     if (string.IsNullOrWhiteSpace(v_sProxyUserDomain))
                         wp.Credentials = new NetworkCredential(user, pwd);
                     else
                         wp.Credentials = new NetworkCredential(user, pwd, v_sProxyUserDomain);
                 }
-                else if (proxyType == GProxyType.Ntlm)
+                else if (proxyType == GProxyType.System)
                 {
                     // NTLM uses the process's default credentials, and user and pwd are ignored.
                     // Other proxy types get no credentials.

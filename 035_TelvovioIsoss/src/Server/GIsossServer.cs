@@ -669,12 +669,12 @@ where
 
             ret.Address = new Uri(l_config.ProxyUrl);
             IsossLog("proxy.Address = {0}", l_config.ProxyUrl);
-            if (l_config.ProxyType == GProxyType.Annonymous)
+            if (l_config.ProxyType == GProxyType.None)
             {
                 IsossLog("ProxyType = ProxyType.annonymous");
                 ret.Credentials = null;
             }
-            else if (l_config.ProxyType == GProxyType.Basic)
+            else if (l_config.ProxyType == GProxyType.Explicit)
             {
                 // Basic proxy authentication requires a user name; the password may be empty and
                 // is logged only as masked.
@@ -687,7 +687,7 @@ where
                 IsossLog("ProxyPassword = {0}", string.IsNullOrEmpty(l_config.ProxyPassword) ? "" : "***");
                 ret.Credentials = new NetworkCredential(l_config.ProxyUserName, l_config.ProxyPassword);
             }
-            else if (l_config.ProxyType == GProxyType.Ntlm)
+            else if (l_config.ProxyType == GProxyType.System)
             {
                 IsossLog("ProxyType = ProxyType.ntlm");
                 ret.Credentials = System.Net.CredentialCache.DefaultCredentials;
@@ -799,11 +799,11 @@ where
                 // ProxyUrl must have the form "host:port", for example "proxy:8080". A scheme or a
                 // missing port breaks the split or the integer parse.
                 var hd = new WebProxy(l_config.ProxyUrl.Split(':')[0], int.Parse(l_config.ProxyUrl.Split(':')[1]));
-                if (l_config.ProxyType == GProxyType.Annonymous)
+                if (l_config.ProxyType == GProxyType.None)
                 {
                     hd.Credentials = null;
                 }
-                else if (l_config.ProxyType == GProxyType.Basic)
+                else if (l_config.ProxyType == GProxyType.Explicit)
                 {
                     if (string.IsNullOrEmpty(l_config.ProxyUserName))
                     {
@@ -812,7 +812,7 @@ where
                     string kkk = new GWin32().F15(l_config.ProxyPassword);
                     hd.Credentials = new NetworkCredential(l_config.ProxyUserName, l_config.ProxyPassword);
                 }
-                else if (l_config.ProxyType == GProxyType.Ntlm)
+                else if (l_config.ProxyType == GProxyType.System)
                 {
                     hd.Credentials = System.Net.CredentialCache.DefaultCredentials;
                 }

@@ -58,7 +58,7 @@ public class AibConfig
             string value = GetConfigString("SystemProxyType", null)?.Trim();
             if (int.TryParse(value, out int code) && Enum.IsDefined(typeof(GProxyType), code))
                 return (GProxyType)code;
-            return Enum.TryParse(value, true, out GProxyType type) && !int.TryParse(value, out _) ? type : GProxyType.NO_PROXY;
+            return Enum.TryParse(value, true, out GProxyType type) && !int.TryParse(value, out _) ? type : GProxyType.None;
         }
     }
 
