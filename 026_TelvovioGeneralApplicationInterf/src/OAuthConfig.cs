@@ -31,7 +31,7 @@ namespace Telvovio.General.ApplicationInterface
                 switch (flow)
                 {
                 case 0: return OAuthFlow.Default; // Zadny
-                case 1: return OAuthFlow.AuthCodeGrant; // OAuth 2.0 Authorization Code Grant
+                case 1: return OAuthFlow.AuthorizationCode; // OAuth 2.0 Authorization Code Grant
                 case 2: return OAuthFlow.ResourceOwnerPasswordCredentials; // OAuth 2.0 Resource Owner Password Credentials
                 // Any value outside 0 to 2 only logs a warning and falls back to
                 // OAuthFlow.Default, so a bad setting never throws here.
@@ -49,7 +49,7 @@ namespace Telvovio.General.ApplicationInterface
             {
                 // The provider is fixed to Microsoft 365 and is not read from configuration,
                 // unlike the other settings.
-                return OAuthServiceProvider.Microsoft_365;
+                return OAuthServiceProvider.Microsoft365;
             }
         }
 

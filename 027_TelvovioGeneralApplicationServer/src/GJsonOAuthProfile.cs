@@ -24,7 +24,7 @@ namespace Telvovio.General.ApplicationServer
             switch (flow)
             {
                 case "ClientCredentials": return OAuthFlow.ClientCredentials;
-                case "Device": return OAuthFlow.Device;
+                case "Device": return OAuthFlow.DeviceFlow;
                 case "Default": return OAuthFlow.Default;
                 // Unknown or missing flow names make profile construction fail.
                 default: throw new NotImplementedException("Unknown JSON flow type: " + flow);

@@ -20,7 +20,7 @@ namespace Telvovio.Support.Auth
 
                 switch (profile.ServiceProvider)
                 {
-                    case OAuthServiceProvider.MicrosoftEntraId:
+                    case OAuthServiceProvider.Microsoft365:
                     {
                         // Microsoft, AADSTS7000215
                         if (errorResponse.Error == "invalid_client" && errorResponse.ErrorDescription.StartsWith("AADSTS7000215:"))

@@ -91,7 +91,7 @@ namespace Telvovio.Support.Auth
         /// </summary>
         protected int GetRefreshTokenExpiresIn()
         {
-            if (Profile.ServiceProvider == OAuthServiceProvider.MicrosoftEntraId)
+            if (Profile.ServiceProvider == OAuthServiceProvider.Microsoft365)
             {
                 return (int)TimeSpan.FromDays(14).TotalSeconds;
             }
@@ -111,7 +111,7 @@ namespace Telvovio.Support.Auth
         {
             get
             {
-                if(Profile.ServiceProvider == OAuthServiceProvider.MicrosoftEntraId)
+                if(Profile.ServiceProvider == OAuthServiceProvider.Microsoft365)
                 {
                     switch (Service)
                     {
@@ -126,7 +126,7 @@ namespace Telvovio.Support.Auth
                             };
                         }
                         // https://learn.microsoft.com/en-us/exchange/client-developer/legacy-protocols/how-to-authenticate-an-imap-pop-smtp-application-by-using-oauth
-                        case OAuthService.Pop3:
+                        case OAuthService.ExchangePop:
                         {
                             return new[]
                             {
@@ -136,7 +136,7 @@ namespace Telvovio.Support.Auth
                                 "https://outlook.office365.com/POP.AccessAsUser.All",
                             };
                         }
-                        case OAuthService.AzureKeyVault:
+                        case OAuthService.KeyVault:
                         {
                             return new[]
                             {
@@ -197,7 +197,7 @@ namespace Telvovio.Support.Auth
         {
             get
             {
-                if (Profile.ServiceProvider == OAuthServiceProvider.MicrosoftEntraId)
+                if (Profile.ServiceProvider == OAuthServiceProvider.Microsoft365)
                 {
                     return $"https://login.microsoftonline.com/{Profile.MS_TenantId}/oauth2/v2.0/token";
                 }
@@ -212,7 +212,7 @@ namespace Telvovio.Support.Auth
         {
             get
             {
-                if (Profile.ServiceProvider == OAuthServiceProvider.MicrosoftEntraId)
+                if (Profile.ServiceProvider == OAuthServiceProvider.Microsoft365)
                 {
                     return $"https://login.microsoftonline.com/{Profile.MS_TenantId}/oauth2/v2.0/authorize";
                 }

@@ -38,7 +38,7 @@ namespace Telvovio.Support.Auth
                 // Receive response for extracting relevant information
                 createDto: (HttpListenerContext ctx) => new AdminConsentDTO
                 {
-                    MS_Tenant = Profile.ServiceProvider == OAuthServiceProvider.MicrosoftAzure ? ctx.Request.QueryString.Get("tenant") : string.Empty,
+                    MS_Tenant = Profile.ServiceProvider == OAuthServiceProvider.Microsoft365 ? ctx.Request.QueryString.Get("tenant") : string.Empty,
                     AdminConsent = ctx.Request.QueryString.Get("admin_consent"),
                     State = ctx.Request.QueryString.Get("state"),
                 },
@@ -72,7 +72,7 @@ namespace Telvovio.Support.Auth
         }
 
         private bool IsResponseValid(AdminConsentDTO result) =>
-            Profile.ServiceProvider == OAuthServiceProvider.MicrosoftAzure
+            Profile.ServiceProvider == OAuthServiceProvider.Microsoft365
             && result.MS_Tenant == Profile.MS_TenantId
             && IsValidConsent(result.AdminConsent);
     }

@@ -21,7 +21,7 @@ namespace Telvovio.Support.Auth
         {
             get
             {
-                if(Profile.ServiceProvider == OAuthServiceProvider.MicrosoftEntraId)
+                if(Profile.ServiceProvider == OAuthServiceProvider.Microsoft365)
                 {
                     return $"https://login.microsoftonline.com/{Profile.MS_TenantId}/oauth2/v2.0/devicecode";
                 }

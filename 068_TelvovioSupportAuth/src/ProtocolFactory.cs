@@ -19,7 +19,7 @@ namespace Telvovio.Support.Auth
 
 			switch (profile.ServiceProvider)
 			{
-				case OAuthServiceProvider.Microsoft:
+				case OAuthServiceProvider.Microsoft365:
 					factory = new MicrosoftAzureProtocolFactory();
 					break;
 

@@ -98,7 +98,7 @@ namespace Telvovio.Support.Auth.Tests
     {
         public string Id { get; set; } = "P1";
         public string Name { get; set; } = "Key vault";
-        public OAuthServiceProvider ServiceProvider { get; set; } = OAuthServiceProvider.MicrosoftEntraId;
+        public OAuthServiceProvider ServiceProvider { get; set; } = OAuthServiceProvider.Microsoft365;
         public OAuthFlow Flow { get; set; } = OAuthFlow.ClientCredentials;
         public string MS_TenantId { get; set; } = "tenant-1";
         public string RedirectUrl { get; set; } = "https://app.example/oauth";

@@ -30,7 +30,7 @@ internal class MicrosoftAzureProtocolFactory : ProtocolFactory
 				return new AuthorizationCode(profile, service);
 			case OAuthFlow.ClientCredentials:
 				return new ClientCredentials(profile, service);
-			case OAuthFlow.DeviceAuthorizationGrant:
+			case OAuthFlow.DeviceFlow:
 				return new DeviceAutorizationGrant(profile, service);
 			case OAuthFlow.ManagedIdentity:
 				return new MSI(profile, service);

@@ -10,14 +10,9 @@ namespace Telvovio.General {
     /// </summary>
     public enum OAuthServiceProvider {
         Microsoft365 = 1,
-        MicrosoftEntraId = Microsoft365,
         Google = 3,
         CSAS = 4,
         Telvovio = 5,
-
-        Microsoft_365 = Microsoft365,
-        Microsoft = MicrosoftEntraId,
-        MicrosoftAzure = MicrosoftEntraId,
     }
 
     /// <summary>OAuth 2.0 grant used to obtain a token.</summary>
@@ -28,10 +23,6 @@ namespace Telvovio.General {
         ClientCredentials = 3,
         DeviceFlow = 4,
         ManagedIdentity = 5,
-
-        AuthCodeGrant = AuthorizationCode,
-        Device = DeviceFlow,
-        DeviceAuthorizationGrant = DeviceFlow,
     }
 
     /// <summary>Service a token is for.</summary>
@@ -53,9 +44,6 @@ namespace Telvovio.General {
         ČSAS_SandboxTesting = 14,
         /// <summary>Access of an outside application to this one (the application server issues the tokens).</summary>
         ExternalAccess = 15,
-
-        Pop3 = ExchangePop,
-        AzureKeyVault = KeyVault,
     }
 
     /// <summary>Kind of a stored token.</summary>

@@ -35,7 +35,7 @@ internal static class GAzureVaultClient {
         var    baseUrl = BuildBaseUrl(vault);
         // Each call builds a new OAuth client for the vault's IxsOap profile, with the base
         // address set to the resolved vault URL.
-        var    client  = HttpClientFactory.CreateOAuthHttpClient(OAuthService.AzureKeyVault, (GString)vault.Config.IxsOap);
+        var    client  = HttpClientFactory.CreateOAuthHttpClient(OAuthService.KeyVault, (GString)vault.Config.IxsOap);
         client.BaseAddress = new Uri(baseUrl);
         return client;
     }
