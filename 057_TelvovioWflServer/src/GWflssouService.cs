@@ -40,6 +40,7 @@ namespace Telvovio.Wfl.Server
 
             GSelectBuilder<GWflssouDto> builder = GetSelectBuilder();
             GWhereBuilder where = new GWhereBuilder();
+            where.Add(Tabulka + ".ixs_ulo", OperatorEnum.Equals, rq.Data.ixs_ulo);
             builder.From(TableFrom);
             ((GSelectBuilder)builder).Where(where);
 
