@@ -2769,8 +2769,8 @@ namespace Telvovio.General.ApplicationServer
 
         internal void OnConfigurationLoaded()
         {
-            GComponentCatalog.RaiseToStage(RuntimeStages.ConfigurationLoaded);
-            Stage = RuntimeStages.ConfigurationLoaded;
+            GComponentCatalog.RaiseToStage(RuntimeStages.Stage1);
+            Stage = RuntimeStages.Stage1;
         }
 
         internal RuntimeStages Stage
@@ -2781,9 +2781,9 @@ namespace Telvovio.General.ApplicationServer
 
         internal void OnDbConfigurationLoaded()
         {
-            GComponentCatalog.RaiseToStage(RuntimeStages.DbConfigurationLoaded);
+            GComponentCatalog.RaiseToStage(RuntimeStages.Stage2);
 
-            Stage = RuntimeStages.DbConfigurationLoaded;
+            Stage = RuntimeStages.Stage2;
 
             CheckSslValidations();
         }

@@ -28,10 +28,6 @@ namespace Telvovio.Security.Service
             W3c_20010315_C14nWithoutComments = 1,
             /// <summary>Exclusive canonicalization without comments (http://www.w3.org/2001/10/xml-exc-c14n#).</summary>
             ExcC14n = 2,
-            Exclusive = ExcC14n,
-            ExclusiveCanonicalization = ExcC14n,
-            XmlDsigExcC14NTransform = ExcC14n,
-            W3c_XmlCanonicalizationMethod__2006_12_Exclusive_C14nMethod = ExcC14n,
             /// <summary>The remote seal's own canonicalization of METS without attributes (GIcaRemoteSeal); not for local signing.</summary>
             CaMetsNoAttributes = 3
         }
@@ -40,7 +36,6 @@ namespace Telvovio.Security.Service
         {
             /// <summary>The signature lies inside the signed node and is left out of the digest.</summary>
             Enveloped = 0,
-            envelopedAttached = Enveloped,
             /// <summary>The signature is left out of the digest by an XPath filter instead of the enveloped transform.</summary>
             XpathFilter = 1
         }
@@ -48,7 +43,6 @@ namespace Telvovio.Security.Service
         public enum SignatureMethodEnum
         {
             RSAwithSHA256 = 0,
-            RSASHA256 = RSAwithSHA256,
             RSAwithSHA1,
             RSAwithSHA384,
             RSAwithSHA512,

@@ -187,9 +187,9 @@ namespace Telvovio.Wfl.Interface
 					new GXmlRef(string.Format("//{0}:{1}", rootNameSpacePrefix, doc.DocumentElement.LocalName), ns.ToArray()),
 					null,
 					cert,
-					GXmlSignature.CanonMethodEnum.Exclusive,
+					GXmlSignature.CanonMethodEnum.ExcC14n,
 					GXmlSignature.SignatureTypeEnum.Enveloped,
-					GXmlSignature.SignatureMethodEnum.RSASHA256,
+					GXmlSignature.SignatureMethodEnum.RSAwithSHA256,
 					GXmlSignature.DigestMethodEnum.SHA256, true, true, false, referenceAttributeName, referenceAttributeValue);
 			}
 			else
@@ -200,9 +200,9 @@ namespace Telvovio.Wfl.Interface
 					null,
 					cert,
 					false, out ltvDoc, null,
-					GXmlSignature.CanonMethodEnum.Exclusive,
+					GXmlSignature.CanonMethodEnum.ExcC14n,
 					GXmlSignature.SignatureTypeEnum.Enveloped,
-					GXmlSignature.SignatureMethodEnum.RSASHA256,
+					GXmlSignature.SignatureMethodEnum.RSAwithSHA256,
 					GXmlSignature.DigestMethodEnum.SHA256, true, true, false, referenceAttributeName, referenceAttributeValue,
 					true, true, new GXAdESDescriptor { AddProductionPlace = false, TimeStampInfo = addTs ? timeStampInfo : null, XAdESVersion = GXAdESDescriptor.XAdESVersionEnum.XAdES_v1_4_1 },
 					"ds", true, true);

@@ -12,10 +12,5 @@ namespace Telvovio.General {
         Stage2 = 3,
         Development = 10,
 
-        ApplicationStart = Stage0,
-        ConfigurationLoaded = Stage1,
-        ServerLoad = Stage1,
-        DbConfigurationLoaded = Stage2,
-        ServerInit = Stage2,
     }
 }

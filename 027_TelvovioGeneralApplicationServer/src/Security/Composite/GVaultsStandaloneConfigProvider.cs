@@ -90,13 +90,13 @@ namespace Telvovio.General.ApplicationServer.Security.Composite
             // Config first; later stages start with File.
             switch (stage)
             {
-                case RuntimeStages.ApplicationStart:
+                case RuntimeStages.Stage0:
                     return "WindowsCertStore";
 
-                case RuntimeStages.ServerLoad:
+                case RuntimeStages.Stage1:
                     return "Config;File;WindowsCertStore";
 
-                case RuntimeStages.ServerInit:
+                case RuntimeStages.Stage2:
                     return "File;WindowsCertStore";
 
                 default:
