@@ -92,7 +92,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         {
             m_oSettings.Values["SystemProxyType"] = "1";
             Assert.Equal(GProxyType.Explicit, AibConfig.SystemProxyType);
-            m_oSettings.Values["SystemProxyType"] = "ntlm";
+            m_oSettings.Values["SystemProxyType"] = "system";
             Assert.Equal(GProxyType.System, AibConfig.SystemProxyType);
             m_oSettings.Values["SystemProxyType"] = "42";
             Assert.Equal(GProxyType.None, AibConfig.SystemProxyType);

@@ -49,7 +49,7 @@ public class AibConfig
 
     /// <summary>
     /// Which credentials the proxy gets: the SystemProxyType setting as the number or the name of
-    /// a GProxyType; anything else means no proxy credentials (NO_PROXY).
+    /// a GProxyType; anything else means no proxy credentials (None).
     /// </summary>
     public static GProxyType SystemProxyType
     {
