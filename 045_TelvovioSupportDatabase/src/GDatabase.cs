@@ -2252,25 +2252,25 @@ namespace Telvovio.Support.Database
                         // unsupported column type stops the copy before any row is inserted.
                         switch (tVstup)
                         {
-                            case GDbTypeEnum.GCHAR:
+                            case GDbTypeEnum.gstring_vtype:
                                 bind_arguments_list.Add(new GString(new string(' ', (int)colSize), true, columnName));
                                 break;
-                            case GDbTypeEnum.GDECIMAL:
+                            case GDbTypeEnum.gdecimal_vtype:
                                 bind_arguments_list.Add(new GDecimal(0.00M, true, columnName) { MaxPrecision = prec, MaxNumbers = nums });
                                 break;
-                            case GDbTypeEnum.GDATETIME:
+                            case GDbTypeEnum.gdatetime_vtype:
                                 bind_arguments_list.Add(new GDateTime(DateTime.Now, true, columnName));
                                 break;
-                            case GDbTypeEnum.GDATE:
+                            case GDbTypeEnum.gdate_vtype:
                                 bind_arguments_list.Add(new GDate(DateTime.Now, true, columnName));
                                 break;
-                            case GDbTypeEnum.GINT64:
+                            case GDbTypeEnum.gint64_vtype:
                                 bind_arguments_list.Add(new GInt64(0, true, columnName));
                                 break;
-                            case GDbTypeEnum.GINT32:
+                            case GDbTypeEnum.gint32_vtype:
                                 bind_arguments_list.Add(new GInt32(0, true, columnName));
                                 break;
-                            case GDbTypeEnum.GINT16:
+                            case GDbTypeEnum.gint16_vtype:
                                 bind_arguments_list.Add(new GInt16(0, true, columnName));
                                 break;
                             default:
@@ -5383,43 +5383,43 @@ namespace Telvovio.Support.Database
             // Order matters: char first, then datetime, then date. On Oracle "DATE" is a datetime
             // and never a date, while on Informix "DATE" is a date. Unknown names give UNKNOWN.
             // a_db_type must not be null.
-            GDbTypeEnum result = GDbTypeEnum.UNKNOWN;
+            GDbTypeEnum result = GDbTypeEnum.NotDefined;
 
             if (IsDbTypeChar(a_DatabaseType, a_db_type))
             {
-                result = GDbTypeEnum.GCHAR;
+                result = GDbTypeEnum.gstring_vtype;
             }
             else if (IsDbTypeDateTime(a_DatabaseType, a_db_type))
             {
-                result = GDbTypeEnum.GDATETIME;
+                result = GDbTypeEnum.gdatetime_vtype;
             }
             else if (IsDbTypeDate(a_DatabaseType, a_db_type))
             {
-                result = GDbTypeEnum.GDATE;
+                result = GDbTypeEnum.gdate_vtype;
             }
             else if (IsDbTypeDecimal(a_DatabaseType, a_db_type))
             {
-                result = GDbTypeEnum.GDECIMAL;
+                result = GDbTypeEnum.gdecimal_vtype;
             }
             else if (IsDbTypeSmallint(a_DatabaseType, a_db_type))
             {
-                result = GDbTypeEnum.GINT16;
+                result = GDbTypeEnum.gint16_vtype;
             }
             else if (IsDbTypeInteger(a_DatabaseType, a_db_type))
             {
-                result = GDbTypeEnum.GINT32;
+                result = GDbTypeEnum.gint32_vtype;
             }
             else if (IsDbTypeBigInt(a_DatabaseType, a_db_type))
             {
-                result = GDbTypeEnum.GINT64;
+                result = GDbTypeEnum.gint64_vtype;
             }
             else if (IsDbTypeBlob(a_DatabaseType, a_db_type))
             {
-                result = Telvovio.General.GDbTypeEnum.GBLOB;
+                result = Telvovio.General.GDbTypeEnum.gblob_vtype;
             }
             else
             {
-                result = GDbTypeEnum.UNKNOWN;
+                result = GDbTypeEnum.NotDefined;
             }
 
             return result;

@@ -329,10 +329,10 @@ namespace Telvovio.Tests
         [Fact]
         public void GDbTypeEnum_MapsClrTypesBothWays()
         {
-            Assert.Equal(GDbTypeEnum.GINT16, GDbType.GetGDbTypeEnumFromType(typeof(short)));
+            Assert.Equal(GDbTypeEnum.gint16_vtype, GDbType.GetGDbTypeEnumFromType(typeof(short)));
             Assert.Equal(GDbTypeEnum.gstring_vtype, GDbType.GetGDbTypeEnumFromType(typeof(GString)));
             Assert.IsType<GTable>(GDbType.GetGDbTypeEnumFromType(typeof(DataTable)).GetNewGDbType());
-            Assert.Equal(typeof(DateTime), GDbType.GetBaseType(GDbTypeEnum.GDATE.GetGDbTypeType()));
+            Assert.Equal(typeof(DateTime), GDbType.GetBaseType(GDbTypeEnum.gdate_vtype.GetGDbTypeType()));
             Assert.True(new GDateTimeCurrent().IsCurrent);
         }
         #endregion

@@ -3,30 +3,21 @@ using System.Data;
 
 namespace Telvovio.General {
     /// <summary>
-    /// Kinds of typed values. The upper-case names are the column kinds of the database layer,
-    /// the *_vtype names the variable kinds of the evaluation engine; both name the same kinds.
+    /// Kinds of typed values (the variable kinds of the evaluation engine; the database layer's
+    /// column kinds are the same values).
     /// </summary>
     public enum GDbTypeEnum {
         NotDefined = 0,
-        UNKNOWN = NotDefined,
         gany_vtype = 1,
         gstring_vtype = 2,
-        GCHAR = gstring_vtype,
         gint16_vtype = 3,
-        GINT16 = gint16_vtype,
         gint32_vtype = 4,
-        GINT32 = gint32_vtype,
         gint64_vtype = 5,
-        GINT64 = gint64_vtype,
         gdecimal_vtype = 6,
-        GDECIMAL = gdecimal_vtype,
         gdate_vtype = 7,
-        GDATE = gdate_vtype,
         gdatetime_vtype = 8,
-        GDATETIME = gdatetime_vtype,
         gboolean_vtype = 9,
         gblob_vtype = 10,
-        GBLOB = gblob_vtype,
         gobject_vtype = 11,
         gtable_vtype = 12,
     }
