@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Reflection;
 
 namespace Telvovio.General {
     /// <summary>
