@@ -42,5 +42,7 @@ namespace Telvovio.Eko.Interface
         public GString nks_msk;
         public GString uetex2_od;
         public GString uetex2_do;
+        /// <summary>Klíč řádku před opravou (016 podle něj ruší původní interval).</summary>
+        public GString uetex_od_old, uetex_do_old, uetex2_od_old, uetex2_do_old;
     }
 }

@@ -15,7 +15,7 @@ namespace Telvovio.Eko.Server
     /// <summary>
     /// Servis pro rozšířenou vlastnost
     /// </summary>
-    public class GRozsirenaVlastnostServis : GAppLogicService<GUctsdrvDto, GFilter<FilterKombinaceSuAuEnum>>, IGISLRozsirenaVlastnost
+    public partial class GRozsirenaVlastnostServis : GAppLogicService<GUctsdrvDto, GFilter<FilterKombinaceSuAuEnum>>, IGISLRozsirenaVlastnost
     {
         #region ListSuAu  -------------------------------------------------------------
 
@@ -46,10 +46,10 @@ namespace Telvovio.Eko.Server
                             case FilterKombinaceSuAuEnum.ueb:
                                 wb.Add("s.ueb", OperatorEnum.Equals, filter.Value);
                                 break;
-                            case FilterKombinaceSuAuEnum.RokOd:
+                            case FilterKombinaceSuAuEnum.rokOd:
                                 wb.Add("s.rok_od", OperatorEnum.GreaterThanOrEquals, filter.Value);
                                 break;
-                            case FilterKombinaceSuAuEnum.RokDo:
+                            case FilterKombinaceSuAuEnum.rokDo:
                                 wb.Add("s.rok_do", OperatorEnum.EqualsOrLessThan, filter.Value);
                                 break;
                         }
@@ -65,7 +65,7 @@ namespace Telvovio.Eko.Server
                 return new GServiceListResponse<GUctsdrvDto>
                 {
                     Data = data,
-                    Result = new GOperationResult(GOperationResultKind.Ok, "Seznam kombinací SU AU byl úspěšně načten.")
+                    Result = new GOperationResult(GOperationResultKind.Success, "Seznam kombinací SU AU byl úspěšně načten.")
                 };
             }
             catch (Exception e)
@@ -155,12 +155,12 @@ namespace Telvovio.Eko.Server
             if (kv.RunSelectExistsKey(Database, "uctsdrv"))
             {
                 kv.RunUpdate(Database, "uctsdrv");
-                iu = InsertUpdate.Update;
+                iu = InsertUpdate.update;
             }
             else
             {
                 kv.RunInsert(Database, "uctsdrv");
-                iu = InsertUpdate.Insert;
+                iu = InsertUpdate.insert;
             }
 
             List<GFilter<FilterRozsirenaVlastnostEnum>> filters = new List<GFilter<FilterRozsirenaVlastnostEnum>>();
@@ -169,7 +169,7 @@ namespace Telvovio.Eko.Server
             GString regueb = datarow.ueb_reg.ToString().Trim().Length > 0 ? datarow.ueb_reg : datarow.ueb;
             filters.Add(new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.ueb_reg, regueb));
 
-            filters.Add(new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.NezobrazitNespravna, new GInt16(1)));
+            filters.Add(new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.iZrusene, new GInt16(1)));
 
             GServiceListRequest<FilterRozsirenaVlastnostEnum> req = new GServiceListRequest<FilterRozsirenaVlastnostEnum>(filters.ToArray());
 
@@ -189,7 +189,7 @@ namespace Telvovio.Eko.Server
                 }
             }
             else {
-                if(minAktivita != 900 && minAktivita != datarow.aktivita && iu == InsertUpdate.Update
+                if(minAktivita != 900 && minAktivita != datarow.aktivita && iu == InsertUpdate.update
                                       && PocetNezrusenychZaznamu(datarow.ico, datarow.ucs, datarow.uea_reg, datarow.ueb_reg, datarow.rok_od) == 1)
                 {
                     foreach (GUctddrvDto radekPravidel in data)
@@ -249,16 +249,16 @@ namespace Telvovio.Eko.Server
                         case FilterRozsirenaVlastnostEnum.ueb_reg:
                             wb.Add("a.ueb_reg", filter);
                             break;
-                        case FilterRozsirenaVlastnostEnum.DruhSoudu:
+                        case FilterRozsirenaVlastnostEnum.druh_sud:
                             GWhereBuilder wb2 = new GWhereBuilder();
                             wb2.Add(new GWhere("druh_sud", filter)); 
                             wb.Add("a.ixs_sud in ( select ixs_sud from vas.uctdsud where " + wb2.WhereQM + ")", wb2.WhereValues);
                             break;
-                        case FilterRozsirenaVlastnostEnum.ObsahujeVyplneneUdaje:
+                        case FilterRozsirenaVlastnostEnum.ma_default:
                             if ((bool)filter.Value.DbValue)
                                   wb.Add("a.typ_default>0 AND (a.sud_num IS NOT NULL OR a.sud_text IS NOT NULL OR a.sud_date IS NOT NULL OR a.sud_dec IS NOT NULL)");
                             break;
-                        case FilterRozsirenaVlastnostEnum.NezobrazitNespravna:
+                        case FilterRozsirenaVlastnostEnum.iZrusene:
                             if ((filter.Value as GBoolean) == false)
                                 wb.Add(" a.aktivita < 900 ");
                             break;
@@ -278,7 +278,7 @@ namespace Telvovio.Eko.Server
                 return new GServiceListResponse<GUctddrvDto> 
                 { 
                     Data = data,
-                    Result = new GOperationResult(GOperationResultKind.Ok, "Seznam strukturovaných vlastností byl úspěšně načten.") 
+                    Result = new GOperationResult(GOperationResultKind.Success, "Seznam strukturovaných vlastností byl úspěšně načten.") 
                 };
             }
             catch (Exception e)
@@ -353,7 +353,7 @@ namespace Telvovio.Eko.Server
 
             kv.RunInsertOrUpdate(Database, "uctddrv");
 
-            return InsertUpdate.Insert; // neřeší se
+            return InsertUpdate.insert; // neřeší se
         }
         #endregion
 
@@ -377,7 +377,7 @@ namespace Telvovio.Eko.Server
                             akt = true;
                             wb.Add(whr);
                             break;
-                        case FilterDoplnkovyUdajEnum.UeaReg:
+                        case FilterDoplnkovyUdajEnum.pridruzene_ueaReg:
                             if (!from.Contains("uctddrv"))
                             {
                                 from += ",vas.uctddrv uctddrv";
@@ -389,7 +389,7 @@ namespace Telvovio.Eko.Server
                             whr.Column = "uctddrv.uea_reg";
                             wb.Add(whr);
                             break;
-                        case FilterDoplnkovyUdajEnum.UebReg:
+                        case FilterDoplnkovyUdajEnum.pridruzene_uebReg:
                             if (!from.Contains("uctddrv"))
                             {
                                 from += ",vas.uctddrv uctddrv";
@@ -401,7 +401,7 @@ namespace Telvovio.Eko.Server
                             whr.Column = "uctddrv.ueb_reg";
                             wb.Add(whr);
                             break;
-                        case FilterDoplnkovyUdajEnum.DruhSoudu:
+                        case FilterDoplnkovyUdajEnum.druh_sud:
                             GWhereBuilder wb2 = new GWhereBuilder();
                             wb2.Add(new GWhere("druh_sud", filter));
                             wb.Add("uctssud.ixs_sud in (select ixs_sud from vas.uctdsud where " + wb2.WhereQM + ")", wb2.WhereValues);
@@ -423,7 +423,7 @@ namespace Telvovio.Eko.Server
                 return new GServiceListResponse<GUctssudDto> 
                 { 
                     Data = data,
-                    Result = new GOperationResult(GOperationResultKind.Ok, "Seznam doplňkových údajů byl úspěšně načten.") 
+                    Result = new GOperationResult(GOperationResultKind.Success, "Seznam doplňkových údajů byl úspěšně načten.") 
                 };
             }
             catch (Exception e)
@@ -455,7 +455,7 @@ namespace Telvovio.Eko.Server
                         akt = true; 
                         wb.Add(whr); 
                         break;
-                    case FilterUctssud.UeaReg:
+                    case FilterUctssud.pridruzene_ueaReg:
                         if (!from.Contains("uctddrv"))
                         {
                             from += ",vas.uctddrv uctddrv";
@@ -467,7 +467,7 @@ namespace Telvovio.Eko.Server
                         whr.Column = "uctddrv.uea_reg";
                         wb.Add(whr);
                         break;
-                    case FilterUctssud.UebReg:
+                    case FilterUctssud.pridruzene_uebReg:
                         if (!from.Contains("uctddrv"))
                         {
                             from += ",vas.uctddrv uctddrv";
@@ -479,7 +479,7 @@ namespace Telvovio.Eko.Server
                         whr.Column = "uctddrv.ueb_reg";
                         wb.Add(whr);
                         break;
-                    case FilterUctssud.DruhSoudu:
+                    case FilterUctssud.druh_sud:
                         GWhereBuilder wb2 = new GWhereBuilder();
                         wb2.Add(new GWhere("druh_sud", filter));
                         wb.Add("uctssud.ixs_sud in (select ixs_sud from vas.uctdsud where " + wb2.WhereQM + ")", wb2.WhereValues);
@@ -545,7 +545,7 @@ namespace Telvovio.Eko.Server
                 return new GServiceListResponse<GUctdtraDto>
                 {
                     Data = data,
-                    Result = new GOperationResult(GOperationResultKind.Ok, "Seznam kombinací SU AU reg byl úspěšně načten.")
+                    Result = new GOperationResult(GOperationResultKind.Success, "Seznam kombinací SU AU reg byl úspěšně načten.")
                 };
             }
             catch (Exception e)

@@ -18,7 +18,7 @@ namespace Telvovio.Eko.Server
         {
             // MSSql needs ISNULL, other databases use NVL. The value is inserted unquoted, so
             // callers pass SQL expressions or literals.
-            string nvl = LoginInfo.DatabaseType == GCommon.DatabaseType.MSSql ? "ISNULL" : "NVL";
+            string nvl = LoginInfo.DatabaseType == GCommon.DatabaseType.SqlServer ? "ISNULL" : "NVL";
             return string.Format(" {0}({1}, {2}) ", nvl, val, replaceVal);
         }
 

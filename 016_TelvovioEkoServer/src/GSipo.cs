@@ -216,7 +216,7 @@ namespace Telvovio.Eko.Server
             // Treats a null or blank trimmed spoj_cislo as missing, so only claim types with a
             // filled connection number for the current session count.
             whereBuilder.Add(string.Format("{0}( {1}DDPSPID.spoj_cislo{2}, ' ' ) > ' '",
-                Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSql ? "ISNULL" : "NVL",
+                Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL ? "ISNULL" : "NVL",
                 Database.DBConst.TrimFrom,
                 Database.DBConst.TrimTo));
 

@@ -8,6 +8,7 @@ using Telvovio.Eko.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Support.Database;
+using Telvovio.WinForms.Controls; // GVirtualArray
 
 namespace Telvovio.Eko.Server
 {
@@ -19,7 +20,7 @@ namespace Telvovio.Eko.Server
         {
             GW.ElementDataTable rtn = new Telvovio.Eko.Interface.GElementDataSet.ElementDataTable();
             string sel = "SELECT radek, nazev,ac_0,ac_1,drd_msk,dat_zmena_0,dat_zmena_1,sc0_0,sc0_1,sc1_0,sc1_1,sc2_0,sc2_1,kc0_0,kc0_1,kc1_0,kc1_1,kc2_0,kc2_1,c0_0,c0_1,c1_0,c1_1" +
-                                   VsechnySlovaVety("", "", "_0", false, false) + VsechnySlovaVety("", "", "_1", false, false) +
+                                   VsechnySlovaVety("", "", "_0", false, true) + VsechnySlovaVety("", "", "_1", false, true) +
                                 @",den_0,den_1,mesic_0,mesic_1,rok_0,rok_1,popis,typ_ag, ico_esu esu_ico, rc_esu esu_rc,ico_0,ucs_0,uus_0,nks_0,ico_1,ucs_1,uus_1,nks_1 FROM    vas.ucreixu ucreixu WHERE ";
             GWhereBuilder where = new GWhereBuilder();
             where.Add(@"ucreixu.ixs_msk", OperatorEnum.Equals, ixs_msk);

@@ -7,7 +7,7 @@ namespace Telvovio.Eko.Server
     /// <summary>
     /// Aplikační logika načítající typy zadávané držky
     /// </summary>
-    public class GUctcdrv : GAppLogic, IGUctcdrv
+    public partial class GUctcdrv : GAppLogic, IGUctcdrv
     {
         public GUctcdrvDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterUctcdrv>[] filters)
         {

@@ -8,7 +8,7 @@ namespace Telvovio.Eko.Server
     /// <summary>
     /// Aplikacni logika nacitani a editace registru vydrzky
     /// </summary>
-    public class GUctsreg : GAppLogic, IGUctsreg
+    public partial class GUctsreg : GAppLogic, IGUctsreg
     {
         private GUctsregDataSet Trans_Load(GString ico, GString ucs, GString ueaReg, GString uebReg, GString uexReg)
         {
@@ -50,7 +50,7 @@ namespace Telvovio.Eko.Server
             ub.Add("uex_reg", r.uex_reg);
             ub.Add("ixp", r.ixp);
             // A null typ_ag is written as 0.
-            ub.Add("typ_ag", ((GDbType)r.typ_ag).IsNull ? 0 : r.typ_ag);
+            ub.Add("typ_ag", ((GDbType)r.typ_ag).IsNull ? (GInt16)0 : r.typ_ag);
             ub.Add("ktg_ueab", r.ktg_ueab);
             ub.Add("aktivita", r.aktivita);
             ub.AddDirect("dat_zmena", DBConst.Sysdate);

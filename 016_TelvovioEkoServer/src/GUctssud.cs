@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace Telvovio.Eko.Server
 {
-    public class GUctssud : GAppLogic, IGUctssud
+    public partial class GUctssud : GAppLogic, IGUctssud
     {
         /// <summary>
         /// Lists tracking-dimension definitions matching all given filters, ordered by nazev; with
@@ -33,7 +33,7 @@ namespace Telvovio.Eko.Server
                         where.Add (w);
                         break;
 
-                    case FilterUctssud.UctDdrFiltrEa1:
+                    case FilterUctssud.pridruzene_ueaReg:
                         // Both uctddrv filters share one join; the check keeps the table and its
                         // join conditions from being added twice when both filters are given.
                         if (!selectFrom.Contains ("uctddrv"))
@@ -49,7 +49,7 @@ namespace Telvovio.Eko.Server
                         where.Add (w);
                         break;
 
-                    case FilterUctssud.UctDdrFiltrEb1:
+                    case FilterUctssud.pridruzene_uebReg:
                         if (!selectFrom.Contains ("uctddrv"))
                         {
                             selectFrom += ",vas.uctddrv uctddrv";
@@ -64,7 +64,7 @@ namespace Telvovio.Eko.Server
 
                     // Filters through uctdsud by druh_sud in a subquery, so no extra join row can
                     // duplicate a uctssud row.
-                    case FilterUctssud.ZdrojSud:
+                    case FilterUctssud.druh_sud:
                         GWhereBuilder wb = new GWhereBuilder();
                         wb.Add (new GWhere("druh_sud", filter));
 
