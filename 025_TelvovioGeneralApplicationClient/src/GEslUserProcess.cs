@@ -121,7 +121,7 @@ namespace Telvovio.General.ApplicationClient
 
         private void CheckAuthorizationResult(GCommon.AuthorizationResult authorizationResult, IGSessionInfo[] availableSessions)
         {
-            if (authorizationResult != GCommon.AuthorizationResult.Ok)
+            if (authorizationResult != GCommon.AuthorizationResult.Authorized)
             {
                 IGSessionInfo sessionInfo = null;
                 // Only the first session, if any, is passed to the exception helper along with the

@@ -388,9 +388,9 @@ namespace Telvovio.General.ApplicationInterface
 		private static string m_sInformixOledbProviderVersion = null;
 		private static string m_sOracleOledbProviderVersion = null;
 		private static string m_sSqlServerOledbProviderVersion = null;
-		private static OledbProviderVersionStatus m_eInformixOledbProviderVersionStatus = OledbProviderVersionStatus.Default;
-		private static OledbProviderVersionStatus m_eOracleOledbProviderVersionStatus = OledbProviderVersionStatus.Default;
-		private static OledbProviderVersionStatus m_eSqlServerOledbProviderVersionStatus = OledbProviderVersionStatus.Default;
+		private static OledbProviderVersionStatus m_eInformixOledbProviderVersionStatus = OledbProviderVersionStatus.Outdated;
+		private static OledbProviderVersionStatus m_eOracleOledbProviderVersionStatus = OledbProviderVersionStatus.Outdated;
+		private static OledbProviderVersionStatus m_eSqlServerOledbProviderVersionStatus = OledbProviderVersionStatus.Outdated;
 
 		#endregion
 
@@ -1279,7 +1279,7 @@ namespace Telvovio.General.ApplicationInterface
 			string      version					= String.Empty;
 			RegistryKey key							= null;
 
-			versionStatus = OledbProviderVersionStatus.Unsupported;
+			versionStatus = OledbProviderVersionStatus.Minimum;
 			try
 			{
 				switch(databaseType)
@@ -1418,7 +1418,7 @@ namespace Telvovio.General.ApplicationInterface
 		/// </exception>
 		public static OledbProviderVersionStatus ObtainOledbProviderVersionStatus(DatabaseType databaseType, string providerVersion)
 		{
-			OledbProviderVersionStatus	all						= OledbProviderVersionStatus.Default;
+			OledbProviderVersionStatus	all						= OledbProviderVersionStatus.Outdated;
 			string[]					asUnsupportedVersions	= null;
 			string[]					asRecommendedVersions	= null;
 
@@ -1426,7 +1426,7 @@ namespace Telvovio.General.ApplicationInterface
 			{
 				if((databaseType == DatabaseType.Undefined) || (providerVersion == null) || ((providerVersion = providerVersion.Trim()) == String.Empty))
 				{
-					all = OledbProviderVersionStatus.Unsupported;
+					all = OledbProviderVersionStatus.Minimum;
 				}
 				else if(databaseType == DatabaseType.SqlServer)
 				{
@@ -1443,18 +1443,18 @@ namespace Telvovio.General.ApplicationInterface
                     asRecommendedVersions = m_casRecommendedOracleOledbProviderVersions;
                 }
 
-                if ((all == OledbProviderVersionStatus.Default) && (asUnsupportedVersions != null))
+                if ((all == OledbProviderVersionStatus.Outdated) && (asUnsupportedVersions != null))
 				{
 					foreach(string sVersion in asUnsupportedVersions)
 					{
 						if((providerVersion.Length >= sVersion.Length) && (providerVersion.Substring(0, sVersion.Length) == sVersion))
 						{
-							all = OledbProviderVersionStatus.Unsupported;
+							all = OledbProviderVersionStatus.Minimum;
 							break;
 						}
 					}
 				}
-				if((all == OledbProviderVersionStatus.Default) && (asRecommendedVersions != null))
+				if((all == OledbProviderVersionStatus.Outdated) && (asRecommendedVersions != null))
 				{
 					foreach(string sVersion in asRecommendedVersions)
 					{
@@ -1790,7 +1790,7 @@ namespace Telvovio.General.ApplicationInterface
 			string ixsSessionErrorText						= String.Empty;
 			string ixsSessionWarningText					= String.Empty;
 			
-			if((authorizationResult == AuthorizationResult.Undefined) || (authorizationResult == AuthorizationResult.Ok))
+			if((authorizationResult == AuthorizationResult.Undefined) || (authorizationResult == AuthorizationResult.Authorized))
 				throw new GException(23200029, ThisAssembly);
 
 			if(includeMessagePrefix)

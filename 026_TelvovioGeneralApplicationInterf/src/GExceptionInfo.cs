@@ -1888,7 +1888,7 @@ namespace Telvovio.General.ApplicationInterface
 
         // OLE DB provider details are collected only for OLE DB connections. For other providers
         // both OLE DB fields stay empty, and the info texts then leave out the OLE DB part.
-        if (loginInfo.ProviderType == GCommon.ProviderType.OleDb)
+        if (loginInfo.ProviderType == GCommon.ProviderType.OLE_DB)
           {
           GCommon.OledbProviderVersionStatus oOledbProviderVersionStatus = GCommon.OledbProviderVersionStatus.NotOleDb;
           OledbProviderVersion = GApplicationCommon.GetOledbProviderVersion(loginInfo.DatabaseType, out oOledbProviderVersionStatus, false);

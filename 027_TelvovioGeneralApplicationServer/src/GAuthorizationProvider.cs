@@ -527,10 +527,10 @@ namespace Telvovio.General.ApplicationServer
 
     private GDBCommon.ProviderType GetProviderType(GCommon.ProviderType providerType, GCommon.DatabaseType databaseType)
     {
-      GDBCommon.ProviderType provider = GDBCommon.ProviderType.OLE_DB;
+      GDBCommon.ProviderType provider = GDBCommon.ProviderType.OleDb;
       if (providerType == GCommon.ProviderType.ADO_NET)
       {
-        provider = GDBCommon.ProviderType.ADO_NET;
+        provider = GDBCommon.ProviderType.Native;
       }
       if (databaseType == GCommon.DatabaseType.SQLite)
       {
@@ -541,7 +541,7 @@ namespace Telvovio.General.ApplicationServer
 
     protected GCommon.AuthorizationResult GetAuthorizationResult(IGSessionInfo sessionInfo, IGApplicationInfo applicationInfo)
     {
-      GCommon.AuthorizationResult returnValue = GCommon.AuthorizationResult.Unknown;
+      GCommon.AuthorizationResult returnValue = GCommon.AuthorizationResult.Undefined;
       if (sessionInfo.ErrCode.Value ==  0)
       {
         switch ((GSpLogin10VysledekEnum)sessionInfo.Vysledek.Value)
@@ -566,12 +566,12 @@ namespace Telvovio.General.ApplicationServer
               }
               else
               {
-                returnValue = GCommon.AuthorizationResult.Ok;
+                returnValue = GCommon.AuthorizationResult.Authorized;
               }
             }
             else
             {
-              returnValue = GCommon.AuthorizationResult.Ok;
+              returnValue = GCommon.AuthorizationResult.Authorized;
             }
             break;
           case GSpLogin10VysledekEnum.AlternativePasswordExpired:
@@ -692,7 +692,7 @@ namespace Telvovio.General.ApplicationServer
 
     private GCommon.AuthorizationResult Connect(GDatabase database)
     {
-      GCommon.AuthorizationResult result = GCommon.AuthorizationResult.Unknown;
+      GCommon.AuthorizationResult result = GCommon.AuthorizationResult.Undefined;
       try
       {
         Disconnect(database);
@@ -1946,7 +1946,7 @@ namespace Telvovio.General.ApplicationServer
 
     protected GCommon.AuthorizationResult Authorize(GDatabase database, IGApplicationInfo applicationInfo, IGLoginInfo loginInfo, out IGSessionInfo[] sessionInfo)
     {
-      GCommon.AuthorizationResult result = GCommon.AuthorizationResult.Unknown;
+      GCommon.AuthorizationResult result = GCommon.AuthorizationResult.Undefined;
       GDatabase db = null;
       ArrayList sessions = null;
       string profile = string.Empty;
@@ -1985,7 +1985,7 @@ namespace Telvovio.General.ApplicationServer
           db = GetDatabase(applicationInfo, loginInfo);
         }
 
-        if ((result = Connect(db)) == GCommon.AuthorizationResult.Unknown)
+        if ((result = Connect(db)) == GCommon.AuthorizationResult.Undefined)
         {
           CheckDatabaseSettings(db, loginInfo);
           CheckUnicodeSettings(db, loginInfo);
@@ -1993,7 +1993,7 @@ namespace Telvovio.General.ApplicationServer
           if (applicationInfo.Faze.Value == GApplicationInfo.DefaultFaze || loginInfo.LoginAsDBA && (!applicationInfo.Faze.BaseValue.In(m_casFazeMpd) || loginInfo.User.BaseValue.ToLower() != m_csVas))
           {
             sessionInfo = GetDbaSessionInfo(db);
-            result = GCommon.AuthorizationResult.Ok;
+            result = GCommon.AuthorizationResult.Authorized;
           }
           else
           {

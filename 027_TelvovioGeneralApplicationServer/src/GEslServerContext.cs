@@ -495,7 +495,7 @@ namespace Telvovio.General.ApplicationServer
 
             var authProvider = new GEslAuthorizationProvider();
             var authResult = authProvider.Login(m_oDatabase, m_oApplicationInfo, m_oLoginInfo, out IGSessionInfo[] sessionInfoList);
-            if (authResult != GCommon.AuthorizationResult.AuthorizationSuccess)
+            if (authResult != GCommon.AuthorizationResult.Authorized)
             {
                 IGSessionInfo availableSessionInfo = null;
                 if (sessionInfoList != null && sessionInfoList.Length > 0)
@@ -594,7 +594,7 @@ namespace Telvovio.General.ApplicationServer
             var authProvider = new GEslAuthorizationProvider();
             IGSessionInfo[] sessionInfoList;
             var authResult = authProvider.Login(m_oDatabase, m_oApplicationInfo, m_oLoginInfo, out sessionInfoList);
-            if (authResult != GCommon.AuthorizationResult.AuthorizationSuccess)
+            if (authResult != GCommon.AuthorizationResult.Authorized)
             {
                 IGSessionInfo availableSessionInfo = null;
                 if (sessionInfoList != null && sessionInfoList.Length > 0)

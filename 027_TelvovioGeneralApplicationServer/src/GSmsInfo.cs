@@ -154,7 +154,7 @@ namespace Telvovio.General.ApplicationServer
                 {
                     // Detection only fills a type that is still None and never overrides one
                     // already set. The URL is trimmed first and compared ignoring case.
-                    m_eGatewayType = GCommon.SmsGatewayType.InfoKanal;
+                    m_eGatewayType = GCommon.SmsGatewayType.SmsInfokanal;
                 }
             }
         }
@@ -323,7 +323,7 @@ namespace Telvovio.General.ApplicationServer
             This.Url = Configuration.GetParameter(GApplicationCommon.SmsGatewayUrl);
             if (m_eGatewayType == GCommon.SmsGatewayType.None && string.Compare(m_sUrl, m_csSmsInfokanalUrl, true) == 0)
             {
-                m_eGatewayType = GCommon.SmsGatewayType.InfoKanal;
+                m_eGatewayType = GCommon.SmsGatewayType.SmsInfokanal;
             }
 
             // Assigned through the interface so the setters trim the values and turn null into an

@@ -58,11 +58,6 @@ namespace Telvovio.Support.Database
 			// Providers that no back end here uses (a setup never has them).
 			Access = -3,
 			Odbc = -5,
-			// Other spellings the parts use.
-			OLEDB = OleDb,
-			OLE_DB = OleDb,
-			NATIVE = Native,
-			ADO_NET = Native
 		}
 
 		/// <summary>

@@ -69,7 +69,7 @@ namespace Telvovio.Support.Database
                     // Date-time parameters are wrapped in a cast on Azure, or with
                     // MSOLEDBSQL/MSOLEDBSQL19 over OLE DB. There "?" stays, giving "cast( ? as
                     // datetime )". Markers beyond the parameter count get no cast.
-                    if (isAzureDb || (providerType == GDBCommon.ProviderType.OLEDB &&
+                    if (isAzureDb || (providerType == GDBCommon.ProviderType.OleDb &&
                                       (databaseType == GDBCommon.DatabaseType.MSSQL) &&
                                       (providerName.Equals("MSOLEDBSQL", StringComparison.InvariantCultureIgnoreCase) ||
                                        providerName.Equals("MSOLEDBSQL19", StringComparison.InvariantCultureIgnoreCase))

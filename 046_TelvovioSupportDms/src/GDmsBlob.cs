@@ -48,7 +48,7 @@ namespace Telvovio.Support.Dms
             // Defaults apply when a key is absent, so "DB_SERVER=s;DB_NAME=d" yields Oracle over
             // OLEDB with server s and database d.
             DBType = GDBCommon.DatabaseType.Oracle;
-            Provider = GDBCommon.ProviderType.OLEDB;
+            Provider = GDBCommon.ProviderType.OleDb;
             aDatabase = "";
             aServer = "";
 
@@ -96,11 +96,11 @@ namespace Telvovio.Support.Dms
                         {
                             if (t[1].Trim().ToUpper() == "OLEDB")
                             {
-                                Provider = GDBCommon.ProviderType.OLEDB;
+                                Provider = GDBCommon.ProviderType.OleDb;
                             }
                             else if (t[1].Trim().ToUpper() == "NATIVE")
                             {
-                                Provider = GDBCommon.ProviderType.NATIVE;
+                                Provider = GDBCommon.ProviderType.Native;
                             }
                             else
                             {

@@ -231,7 +231,7 @@ namespace Telvovio.General.WebService
       if (oAuthorizeItems == null)
       {
         dwResult = AuthorizationProvider.Authorize(out sessionInfo);
-        if (dwResult == GCommon.AuthorizationResult.Ok && sessionInfo != null && sessionInfo.Length != 0)
+        if (dwResult == GCommon.AuthorizationResult.Authorized && sessionInfo != null && sessionInfo.Length != 0)
         {
           // With AlwaysEndSession true, a successful login is never cached, so each request
           // authorizes again.
@@ -250,7 +250,7 @@ namespace Telvovio.General.WebService
       }
       else
       {
-        dwResult = GCommon.AuthorizationResult.Ok;
+        dwResult = GCommon.AuthorizationResult.Authorized;
         sessionInfo = new IGSessionInfo[1] { oAuthorizeItems.SessionInfo };
         // The cached user name wins over the one typed at login. The two can differ for the same
         // cache key.

@@ -1274,7 +1274,7 @@ namespace Telvovio.General.WebService
     }
     private void CheckAuthorizationResult(GCommon.AuthorizationResult authorizationResult, IGSessionInfo[] availableSessions)
     {
-      if (authorizationResult != GCommon.AuthorizationResult.Granted)
+      if (authorizationResult != GCommon.AuthorizationResult.Authorized)
       {
         IGSessionInfo oAvailableSession = null;
 
