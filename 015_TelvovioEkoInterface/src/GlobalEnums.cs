@@ -220,6 +220,7 @@ namespace Telvovio.Eko.Interface {
     dan_typ = 11,
     ico = 12,
     agenda = 13,
+    BezServisnichKategorii = 14,
   }
 
   // Filter of the SU/AU register combinations and of the global code lists (GKombinaceSuAuRegFilterDto,
@@ -254,6 +255,7 @@ namespace Telvovio.Eko.Interface {
     mat_cis = 13,
     sarze = 14,
     zev = 15,
+    NemajItItemsKtereNemajiMaterialAktivaVSapu = 16,
   }
 
   public enum FilterNapovedaRozvrhu {

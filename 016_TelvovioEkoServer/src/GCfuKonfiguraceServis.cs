@@ -60,7 +60,7 @@ namespace Telvovio.Eko.Server
 		{
 			try
 			{
-				int ico = this.EkoParams.Ico;
+				var ico = this.EkoParams.Ico;
 
 				// sestav filtry pro dotaz List
 				GWhereBuilder vpList_filters = this.VytvorFiltryList(rq.Filters);
@@ -182,12 +182,12 @@ namespace Telvovio.Eko.Server
 						filter_rok = true;
 					}
 
-					else if (filter.FilterId == FilterDcfuKonfigurace.uroven_num)
+					else if (filter.FilterId == FilterDcfuKonfigurace.urovenNum)
 					{
 						vlowList_dcfu_filters.Add("uroven_num", OperatorEnum.Equals, filter.Value);
 					}
 
-					else if (filter.FilterId == FilterDcfuKonfigurace.typ_ag)
+					else if (filter.FilterId == FilterDcfuKonfigurace.agenda)
 					{
 						vlowList_dcfu_filters.Add("d.typ_ag", OperatorEnum.Equals, filter.Value);
 					}

@@ -14,9 +14,9 @@ namespace Telvovio.Eko.Server {
 		/// Selectuje seznam sumaru doplatku podle paramertu pro vybrany uctovy okruh
 		/// </summary>
 		private GUctsregDataSet.SeznamDataTable Trans_Seznam(DataRow r, params GFilter<FilterDdpastd>[] filters) {
-			GFilter<FilterDdpastd> filterixp = filters.Find(FilterDdpastd.filter_ixp);
-			GFilter<FilterDdpastd> filterdatod = filters.Find(FilterDdpastd.filter_datod);
-			GFilter<FilterDdpastd> filterdatdo = filters.Find(FilterDdpastd.filter_datdo);
+			GFilter<FilterDdpastd> filterixp = filters.Find(FilterDdpastd.ixp);
+			GFilter<FilterDdpastd> filterdatod = filters.Find(FilterDdpastd.rok);
+			GFilter<FilterDdpastd> filterdatdo = filters.Find(FilterDdpastd.mesic);
 			int rok = ToCislo(filterdatod.Value);
 			int mesic = ToCislo(filterdatdo.Value);
 

@@ -32,19 +32,19 @@ namespace Telvovio.Eko.Server
                 GWhere where = new GWhere(selectedFilter);
                 switch (selectedFilter.FilterId)
                 {
-                    case FilterEkosuvlKon.VlPaKontaktInt:
+                    case FilterEkosuvlKon.ExistujeKontaceVl:
                         wbKon.Add("v.ktg_bu = k.ktg_bu_vl");
                         vlozitKon = true;
                         break;
-                    case FilterEkosuvlKon.CiPaKontaktInt:
+                    case FilterEkosuvlKon.ExistujeKontaceCi:
                         wbKon.Add("v.ktg_bu = k.ktg_bu_ci");
                         vlozitKon = true;
                         break;
-                    case FilterEkosuvlKon.VlPaKtgBu:
+                    case FilterEkosuvlKon.KtgTyp:
                         where.Column = "k.ktg_typ";
                         wbKon.Add(where);
                         break;
-                    case FilterEkosuvlKon.SpolId:
+                    case FilterEkosuvlKon.IxpSml:
                         GWhereBuilder wbSpol = new GWhereBuilder();
                         where.Column = "p.ixp";
                         wbSpol.Add(where);

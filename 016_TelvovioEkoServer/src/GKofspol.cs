@@ -87,12 +87,12 @@ namespace Telvovio.Eko.Server
             GInsertUpdateBuilder ins = new GInsertUpdateBuilder();
             ins.AddKey("kod_pol", row.kod_pol);
             ins.AddKey("ico", (string.IsNullOrWhiteSpace(row.ico) ? ServerContext.GetSessionInfo().Ico : row.ico));
-            ins.Add("mj", GDbTypeInterfaceExtensions.HasNullValue(row.mj) ? new GString("0") : row.mj);
-            ins.Add("cmj", GDbTypeInterfaceExtensions.HasNullValue(row.cmj) ? new GDecimal(decimal.Zero) : row.cmj);
-            ins.Add("dan_proc", GDbTypeInterfaceExtensions.HasNullValue(row.dan_proc) ? new GDecimal(decimal.Zero) : row.dan_proc);
-            ins.Add("obch_pri", GDbTypeInterfaceExtensions.HasNullValue(row.obch_pri) ? new GDecimal(decimal.Zero) : row.obch_pri);
-            ins.Add("typ_pol", GDbTypeInterfaceExtensions.HasNullValue(row.typ_pol) ? new GInt16(0) : row.typ_pol);
-            ins.Add("nazev", GDbTypeInterfaceExtensions.HasNullValue(row.nazev) ? new GString(string.Empty) : row.nazev);
+            ins.Add("mj", GDbTypeInterfaceExtensions.IsNullOrNullValue(row.mj) ? new GString("0") : row.mj);
+            ins.Add("cmj", GDbTypeInterfaceExtensions.IsNullOrNullValue(row.cmj) ? new GDecimal(decimal.Zero) : row.cmj);
+            ins.Add("dan_proc", GDbTypeInterfaceExtensions.IsNullOrNullValue(row.dan_proc) ? new GDecimal(decimal.Zero) : row.dan_proc);
+            ins.Add("obch_pri", GDbTypeInterfaceExtensions.IsNullOrNullValue(row.obch_pri) ? new GDecimal(decimal.Zero) : row.obch_pri);
+            ins.Add("typ_pol", GDbTypeInterfaceExtensions.IsNullOrNullValue(row.typ_pol) ? new GInt16(0) : row.typ_pol);
+            ins.Add("nazev", GDbTypeInterfaceExtensions.IsNullOrNullValue(row.nazev) ? new GString(string.Empty) : row.nazev);
             ins.AddDZ(row.aktivita ?? new GInt16(100));
             ins.RunInsertOrUpdate(Database, "vas.kofspol", true);
         }

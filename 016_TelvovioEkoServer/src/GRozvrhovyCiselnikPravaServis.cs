@@ -86,7 +86,7 @@ namespace Telvovio.Eko.Server
                 };
 
                 resultList.Result = new GOperationResult(
-                    GOperationResultKind.Ok,
+                    GOperationResultKind.Success,
                     "Seznam oprávnění byl úspěšně načten");
 
                 return resultList;

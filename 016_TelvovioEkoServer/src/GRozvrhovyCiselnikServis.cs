@@ -39,7 +39,7 @@ public partial class GRozvrhovyCiselnikServis
                 }
                 switch (filter.FilterId)
                 {
-                    case FilterRozvrhovyCiselnikEnum.Delka:
+                    case FilterRozvrhovyCiselnikEnum.maxDelka:
                         whereBuilder.Add("e.delka", OperatorEnum.EqualsOrLessThan, filter.Value);
                         break;
                 }

@@ -23,15 +23,15 @@ namespace Telvovio.Eko.Server {
                     whereBuilder.Add("ico", OperatorEnum.Equals, aFilter.Value);
                 }
 
-                if (aFilter.FilterId == FilterUctdtra.IxsOrg) {
+                if (aFilter.FilterId == FilterUctdtra.ucs) {
                     whereBuilder.Add("ucs", OperatorEnum.Equals, aFilter.Value);
                 }
 
-                if (aFilter.FilterId == FilterUctdtra.UcetniJednotka) {
+                if (aFilter.FilterId == FilterUctdtra.uea_reg) {
                     whereBuilder.Add("uea_reg", OperatorEnum.Equals, aFilter.Value);
                 }
 
-                if (aFilter.FilterId == FilterUctdtra.UcetniOrganizace) {
+                if (aFilter.FilterId == FilterUctdtra.ueb_reg) {
                     whereBuilder.Add("ueb_reg", OperatorEnum.Equals, aFilter.Value);
                 }
             }

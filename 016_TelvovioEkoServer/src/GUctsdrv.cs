@@ -370,9 +370,9 @@ namespace Telvovio.Eko.Server
             // AktivitaZFiltru removes the default aktivita < 900 condition, so cancelled
             // attributes are returned as well.
             GFilter<FilterUctddrv>[] filters = new[] { 
-                new GFilter<FilterUctddrv>(FilterUctddrv.UeaReg, datarow.uea_reg),
-                new GFilter<FilterUctddrv>(FilterUctddrv.UebReg, (((datarow.ueb_reg.ToString().Trim().Length == 0) ? datarow.ueb : datarow.ueb_reg)) ),
-                new GFilter<FilterUctddrv>(FilterUctddrv.AktivitaZFiltru, (GInt16)1)
+                new GFilter<FilterUctddrv>(FilterUctddrv.uea, datarow.uea_reg),
+                new GFilter<FilterUctddrv>(FilterUctddrv.ueb, (((datarow.ueb_reg.ToString().Trim().Length == 0) ? datarow.ueb : datarow.ueb_reg)) ),
+                new GFilter<FilterUctddrv>(FilterUctddrv.iZrusene, (GInt16)1)
             };
 
             // This is called without a new transaction, so it reads inside the current one and
@@ -460,10 +460,10 @@ namespace Telvovio.Eko.Server
             {
                 switch (filter.FilterId)
                 {
-                    case FilterUctddrv.UeaReg:
+                    case FilterUctddrv.uea:
                         cond.Add(new GWhere("a.uea_reg", filter));
                         break;
-                    case FilterUctddrv.UebReg:
+                    case FilterUctddrv.ueb:
                         cond.Add(new GWhere("a.ueb_reg", filter));
                         break;
                     case FilterUctddrv.druh_sud:
@@ -473,12 +473,12 @@ namespace Telvovio.Eko.Server
                         // placeholders and values come from the inner builder, in the same order.
                         cond.Add("a.ixs_sud in ( select ixs_sud from vas.uctdsud where " + cond3.WhereQM + ")", cond3.WhereValues);
                         break;
-                    case FilterUctddrv.VyplneneSudskaUroven:
+                    case FilterUctddrv.ma_default:
                         // This keeps only attributes with typ_default above 0 and at least one of
                         // the four value columns filled.
                         cond.Add("a.typ_default>0 AND (a.sud_num IS NOT NULL OR a.sud_text IS NOT NULL OR a.sud_date IS NOT NULL OR a.sud_dec IS NOT NULL)");
                         break;
-                    case FilterUctddrv.AktivitaZFiltru:
+                    case FilterUctddrv.iZrusene:
                         aktivita_z_filtru = true; // neni treba dat default 900 upozorneni
                         break;
                 }
