@@ -256,7 +256,7 @@ namespace Telvovio.Eko.Client
             {
                 // The old filter is cleared before a new one is set, so the previous row's ico
                 // never carries over.
-                nks.FilterIco.ClearValues();
+                nks.FilterIco.Clear();
                 if (icoFromUserProcess)
                 {
                     nks.FilterIco = new GBaseFilter<GString>(ekoParams.Ico);
@@ -274,7 +274,7 @@ namespace Telvovio.Eko.Client
             }
             else if (useUcs && columnName.ToLowerInvariant() == "ucs")
             {
-                ucs.FilterIco.ClearValues();
+                ucs.FilterIco.Clear();
                 if (icoFromUserProcess)
                 {
                     ucs.FilterIco = new GBaseFilter<GString>(ekoParams.Ico);
@@ -294,8 +294,8 @@ namespace Telvovio.Eko.Client
             {
                 // uus filters on both ico and ucs; each is taken from the user process or from the
                 // current row.
-                uus.FilterUcs.ClearValues();
-                uus.FilterIco.ClearValues();
+                uus.FilterUcs.Clear();
+                uus.FilterIco.Clear();
                 if (icoFromUserProcess)
                 {
                     uus.FilterIco = new GBaseFilter<GString>(ekoParams.Ico);
@@ -351,7 +351,7 @@ namespace Telvovio.Eko.Client
             }
             else if (useNks && columnName.ToLowerInvariant() == "nks")
             {
-                nks.FilterIco.ClearValues();
+                nks.FilterIco.Clear();
                 if (icoFromUserProcess)
                 {
                     nks.FilterIco = new GBaseFilter<GString>(ekoParams.Ico);
@@ -367,7 +367,7 @@ namespace Telvovio.Eko.Client
             }
             else if (useUcs && columnName.ToLowerInvariant() == "ucs")
             {
-                ucs.FilterIco.ClearValues();
+                ucs.FilterIco.Clear();
                 if (icoFromUserProcess)
                 {
                     ucs.FilterIco = new GBaseFilter<GString>(ekoParams.Ico);
@@ -383,8 +383,8 @@ namespace Telvovio.Eko.Client
             }
             else if (useUus && columnName.ToLowerInvariant() == "uus")
             {
-                uus.FilterUcs.ClearValues();
-                uus.FilterIco.ClearValues();
+                uus.FilterUcs.Clear();
+                uus.FilterIco.Clear();
                 if (icoFromUserProcess)
                 {
                     uus.FilterIco = new GBaseFilter<GString>(ekoParams.Ico);

@@ -500,6 +500,7 @@ namespace Telvovio.Eko.Interface {
     zobrazitTabulku = 0,
     kontrolaNapovedy = 1,
     neniNapoveda = 2,
+    vzoceptextFunction = 3,
   }
 
   public enum GDeficeRozvrhuFilter {

@@ -3,7 +3,7 @@ using Telvovio.General;
 //using Telvovio.Kis.Standard.General.Filter; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using System.Data;
-using Telvovio.Wfl.Interface.Print;
+//using Telvovio.Wfl.Interface.Print; // namespace declared by no part
 
 namespace Telvovio.Eko.Interface
 {

@@ -2,7 +2,7 @@ using System.Data;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 //using Telvovio.General.Data; // namespace declared by no part
-using Telvovio.General.Reporting;
+//using Telvovio.General.Reporting; // namespace declared by no part
 
 namespace Telvovio.Eko.Interface
 {

@@ -27,8 +27,8 @@ namespace Telvovio.General {
     /// </summary>
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
     public class GFragmentAttribute : Attribute {
-        public GFragmentAttribute(string name) {
-            Name = name;
+        public GFragmentAttribute(string fragment) {
+            Name = fragment;
         }
 
         /// <summary>One of the common fragments, named by its enum name.</summary>

@@ -92,6 +92,10 @@ namespace Telvovio.General {
             get { return Value.Day; }
         }
 
+        /// <summary>Rok a měsíc jako GInt16 (jako GDate.GYear/GMonth); prázdné datum dává prázdnou hodnotu.</summary>
+        public GInt16 GYear => IsNull ? new GInt16() : new GInt16((short)Year);
+        public GInt16 GMonth => IsNull ? new GInt16() : new GInt16((short)Month);
+
         /// <summary>The value with its offset from UTC (local time).</summary>
         public DateTimeOffset BaseOffsetValue {
             get { return new DateTimeOffset(DateTime.SpecifyKind(Value, DateTimeKind.Local)); }
