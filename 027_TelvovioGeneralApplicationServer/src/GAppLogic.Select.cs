@@ -37,7 +37,7 @@ namespace Telvovio.General.ApplicationServer
 		{
 			if (where == null)
 				where = new GWhereBuilder();
-			return FillDto<TDto>(AddWhereToSelect(select, where) + (suffix ?? string.Empty), where.WhereValues);
+			return FillDto<TDto>(AddWhereToSelect(select, where) + (string.IsNullOrEmpty(suffix) ? string.Empty : " " + suffix), where.WhereValues);
 		}
 
 		/// <summary>

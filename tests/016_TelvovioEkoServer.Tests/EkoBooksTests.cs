@@ -257,5 +257,53 @@ namespace Telvovio.Eko.Server.Tests
             m_db.SQL.FillDataTable(rows, "SELECT uete_prc, nazev_prc, s_akt_rzv FROM vas.ekodrci ORDER BY uete_prc");
             Assert.Equal(new[] { "0007:Hodnota 7:0", "3456:Hodnota 123456:0" }, rows.Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim() + ":" + r[1] + ":" + r[2]));
         }
+
+        /// <summary>014's GUctssud lists through 016 the tracking dimensions that a rule of the organisation's unit attaches
+        /// to the account (without accumulation under ueb "0000") and that are of the kind; one of another account, of another
+        /// kind or cancelled is left out.</summary>
+        [Fact]
+        public void TrackingDimensionsOfAnAccountAndKindAreListedThroughTheClient()
+        {
+            TrackingDimension("SUD000000001", "Zakazka", 100, 1, "A1", 100);
+            TrackingDimension("SUD000000002", "Stredisko", 100, 1, "A2", 100);
+            TrackingDimension("SUD000000003", "Akce", 100, 2, "A1", 100);
+            TrackingDimension("SUD000000004", "Zruseny", 900, 1, "A1", 100);
+            m_db.Commit();
+
+            GUctssudDataSet.SeznamDataTable rows = new Client.GUctssud(m_client).SeznamKSuAu((GString)"A1", (GString)"B1", (GInt16)1, false);
+
+            Assert.Equal(new[] { "SUD000000001:Zakazka" }, rows.Rows.Cast<DataRow>().Select(r => r["ixs_sud"].ToString().Trim() + ":" + r["nazev"].ToString().Trim()));
+        }
+
+        /// <summary>016's RozsirenaVlastnost service lists the rules of the account pair of the kind; without "also cancelled"
+        /// (iZrusene false) a cancelled rule is left out, with it listed.</summary>
+        [Fact]
+        public void AccountRulesOfAKindAreListedAndCancelledOnesOnlyOnRequest()
+        {
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.uctcsut (typ_sud, typ_sud_txt) VALUES (10, 'Cislo')");
+            TrackingDimension("SUD000000001", "Zakazka", 100, 1, "A1", 100);
+            TrackingDimension("SUD000000002", "Akce", 100, 2, "A1", 100);
+            TrackingDimension("SUD000000003", "Stredisko", 100, 1, "A1", 900);
+            m_db.Commit();
+            IGISLRozsirenaVlastnost service = (IGISLRozsirenaVlastnost)m_client.CreateObject(typeof(IGISLRozsirenaVlastnost));
+            Func<bool, string[]> list = zrusene => service.List(new GServiceListRequest<FilterRozsirenaVlastnostEnum> { Filters = new[] {
+                new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.uea_reg, (GString)"A1"),
+                new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.ueb_reg, (GString)"0000"),
+                new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.druh_sud, (GInt16)1),
+                new GFilter<FilterRozsirenaVlastnostEnum>(FilterRozsirenaVlastnostEnum.iZrusene, (GBoolean)zrusene) } })
+                .Data.Select(d => d.ixs_sud.BaseValue.Trim() + ":" + d.nazev.BaseValue.Trim() + ":" + d.typ_sud_txt.BaseValue.Trim()).ToArray();
+
+            Assert.Equal(new[] { "SUD000000001:Zakazka:Cislo" }, list(false));
+            Assert.Equal(new[] { "SUD000000003:Stredisko:Cislo", "SUD000000001:Zakazka:Cislo" }, list(true));
+        }
+
+        private void TrackingDimension(string ixsSud, string nazev, int aktivita, int druh, string uea, int aktivitaPravidla)
+        {
+            m_db.SQL.Execute("INSERT INTO vas.uctssud (ixs_sud, nazev, zkratka, typ_sud, pov_sud, aktivita) VALUES (?, ?, 'Z', 10, 0, ?)",
+                (GString)ixsSud, (GString)nazev, (GInt16)aktivita);
+            m_db.SQL.Execute("INSERT INTO vas.uctdsud (ixs_sud, druh_sud) VALUES (?, ?)", (GString)ixsSud, (GInt16)druh);
+            m_db.SQL.Execute("INSERT INTO vas.uctddrv (ico, ucs, uea_reg, ueb_reg, ixs_sud, pov_sud, typ_default, aktivita) VALUES ('00012345', 'UCS1', ?, '0000', ?, 1, 0, ?)",
+                (GString)uea, (GString)ixsSud, (GInt16)aktivitaPravidla);
+        }
     }
 }

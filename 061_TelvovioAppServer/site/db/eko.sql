@@ -286,3 +286,47 @@ CREATE TABLE vas.ekocdap (
     dan_typ_txt  VARCHAR(50),
     PRIMARY KEY (dan_typ, rokmes_od)
 );
+
+-- Tracking dimensions (doplnkove udaje) and their kinds, and their rules per organisation, unit and account pair
+-- (uea_reg/ueb_reg): 016 GUctssud, GRozsirenaVlastnostServis, GUctsdrv.
+CREATE TABLE vas.uctssud (
+    ixs_sud     VARCHAR(12) NOT NULL PRIMARY KEY,
+    nazev       VARCHAR(50),
+    zkratka     VARCHAR(10),
+    sud_rep     VARCHAR(30),
+    aut_sud     SMALLINT,
+    typ_sud     SMALLINT,
+    pov_sud     SMALLINT,
+    text_min    SMALLINT,
+    text_max    SMALLINT,
+    ktg_sud     SMALLINT,
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12)
+);
+CREATE TABLE vas.uctdsud (
+    ixs_sud     VARCHAR(12) NOT NULL,
+    druh_sud    SMALLINT NOT NULL,
+    PRIMARY KEY (ixs_sud, druh_sud)
+);
+CREATE TABLE vas.uctcsut (
+    typ_sud     SMALLINT NOT NULL PRIMARY KEY,
+    typ_sud_txt VARCHAR(50)
+);
+CREATE TABLE vas.uctddrv (
+    ico         VARCHAR(10) NOT NULL,
+    ucs         VARCHAR(12) NOT NULL,
+    uea_reg     VARCHAR(16) NOT NULL,
+    ueb_reg     VARCHAR(16) NOT NULL,
+    ixs_sud     VARCHAR(12) NOT NULL,
+    pov_sud     SMALLINT,
+    typ_default SMALLINT,
+    sud_num     INTEGER,
+    sud_text    VARCHAR(254),
+    sud_date    DATETIME,
+    sud_dec     DECIMAL(16,2),
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    PRIMARY KEY (ico, ucs, uea_reg, ueb_reg, ixs_sud)
+);
