@@ -42,7 +42,7 @@ namespace Telvovio.ControlsLogic.Server
 
                 // The null-replacement function differs by database; without it a null typ_isds
                 // would make the whole concatenation null on databases that propagate nulls.
-                if (Setup.ActiveDatabase == GDBCommon.DatabaseType.Mssql)
+                if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
                     sqlIsdsFormat = "ISNULL";
                 else
                     sqlIsdsFormat = "NVL";
