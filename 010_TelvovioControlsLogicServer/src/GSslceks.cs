@@ -25,6 +25,6 @@ public partial class GSslceks : GAppLogic, IGSslceks, ELDENIAServerGenerator482
       .AddAll(tableAlias)
       .FromDtoTable(tableAlias)
       .Where(VytvorWhere(tableAlias, filters))
-      .Execute(Database);
+      .Execute<GSslceksDto>(Database);
   }
 }

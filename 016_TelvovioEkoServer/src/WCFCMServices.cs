@@ -151,14 +151,14 @@ namespace Telvovio.Eko.Server
 			{
 				foreach (GFilter<FilterEkoPokMajsmaj> filter in filters)
 				{
-					if (filter.FilterId == FilterEkoPokMajsmaj.CarovyKod)
+					if (filter.FilterId == FilterEkoPokMajsmaj.ean)
 					{
 						if (!filter.Value.IsBlank(true))
 							whereBuilder.Add("majmaj.ean", filter.Operator, filter.Value);
 						else
 							whereBuilder.Add(NeniPrazdnaHodnota("majmaj.ean"));
 					}
-					else if (filter.FilterId == FilterEkoPokMajsmaj.Polozka)
+					else if (filter.FilterId == FilterEkoPokMajsmaj.mat_cis)
 					{
 						if (!filter.Value.IsBlank(true))
 							whereBuilder.Add("majmaj.mat_cis", filter.Operator, filter.Value);
@@ -192,7 +192,7 @@ namespace Telvovio.Eko.Server
 				filterWS = Configuration.GetDatabaseParameter("pok_rad_pswhere");
 
 			FillDataTable(returnDs.Majsmaj, GetSelect(), GetFiltrMajsmaj(vydej, filters), filterWS);
-			TrimEndDataTable(returnDs.Majsmaj);
+			TrimDataTable(returnDs.Majsmaj);
 
 			return returnDs;
 		}
@@ -247,7 +247,7 @@ namespace Telvovio.Eko.Server
 							ixsesu,
 							popis,
 							GString.Null,
-							ServerDateTime,
+							(GDate)ServerDateTime,
 							GString.Parse(dr["ixs_maj"]),
 							GDecimal.Parse(dr["m"]),
 							GDecimal.Parse(dr["c_celkem"])
@@ -279,7 +279,7 @@ namespace Telvovio.Eko.Server
 							popis,
 							GInt32.Null,
 							GInt16.Null,
-							ServerDateTime,
+							(GDate)ServerDateTime,
 							GString.Parse(dr["ixs_maj"]),
 							GDecimal.Parse(dr["m"]),
 							GDecimal.Parse(dr["c_celkem"])

@@ -143,8 +143,8 @@ namespace Telvovio.General.ApplicationServer
 			Database.SQL.FillDataTableX(dataTable, stm, values ?? new IGDbType[0]);
 		}
 
-		/// <summary>Režim potvrzení procedury: 1 potvrdí sama (vlastní transakce), 0 nechá volajícímu.</summary>
-		public GInt16 ComMode(bool commit)
+		/// <summary>Režim potvrzení procedury: 1 potvrdí sama (vlastní transakce), 0 (i bez udání) nechá volajícímu.</summary>
+		public GInt16 ComMode(bool commit = false)
 		{
 			return new GInt16((short)(commit ? 1 : 0));
 		}

@@ -108,11 +108,6 @@ namespace Telvovio.General.ApplicationServer
 			return (GSelectBuilder<TDto>)base.OrderBy(order);
 		}
 
-		public new GSelectBuilder<TDto> Where(GWhereBuilder wb)
-		{
-			return (GSelectBuilder<TDto>)base.Where(wb);
-		}
-
 
 		public GSelectBuilder<TDto> WithPermissions(Func<TDto, GPermissionSet> permissionsCompute)
 		{

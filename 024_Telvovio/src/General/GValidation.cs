@@ -46,6 +46,21 @@ namespace Telvovio.General {
         }
 
         /// <summary>
+        /// Variable symbol of a payment (VS) as 016 pads it: exactly 10 digits.
+        /// </summary>
+        public static bool ValidateVS(string vs) {
+            if (vs == null || vs.Length != 10) {
+                return false;
+            }
+            foreach (char c in vs) {
+                if (c < '0' || c > '9') {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Czech company number (IČO): 8 digits, the last one the check digit of the first seven
         /// weighted 8…2: (11 - sum mod 11) mod 10. A null or empty value fails.
         /// </summary>
