@@ -305,5 +305,19 @@ namespace Telvovio.Eko.Server.Tests
             m_db.SQL.Execute("INSERT INTO vas.uctddrv (ico, ucs, uea_reg, ueb_reg, ixs_sud, pov_sud, typ_default, aktivita) VALUES ('00012345', 'UCS1', ?, '0000', ?, 1, 0, ?)",
                 (GString)uea, (GString)ixsSud, (GInt16)aktivitaPravidla);
         }
+
+        /// <summary>016's GUcrElement reads a mask's elements with the record words of both sides (uea_0 ... uej_1, before the
+        /// extended record of database 524.3.1 only uea-uej); an element of another mask is left out.</summary>
+        [Fact]
+        public void MaskElementsAreReadWithTheRecordWordsOfBothSides()
+        {
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ucreixu (ixs_msk, radek, nazev, typ_ag, uea_0, uej_0, uea_1, uej_1) VALUES ('MSK000000001', 1, 'Prijmy', 40, '311', 'J0', '602', 'J1')");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ucreixu (ixs_msk, radek, nazev, typ_ag, uea_0) VALUES ('MSK000000002', 1, 'Cizi', 40, '999')");
+            m_db.Commit();
+
+            GElementDataSet.ElementRow row = Assert.Single(new GUcrElement().ReadElementyMasky((GString)"MSK000000001", true).Cast<GElementDataSet.ElementRow>());
+
+            Assert.Equal("Prijmy:311:J0:602:J1", string.Join(":", new[] { "nazev", "uea_0", "uej_0", "uea_1", "uej_1" }.Select(c => row[c].ToString().Trim())));
+        }
     }
 }

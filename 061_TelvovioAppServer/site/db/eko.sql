@@ -330,3 +330,18 @@ CREATE TABLE vas.uctddrv (
     zmenu_prov  VARCHAR(12),
     PRIMARY KEY (ico, ucs, uea_reg, ueb_reg, ixs_sud)
 );
+
+-- Elements (rows) of an account mask, each with both sides' record (suffix _0 and _1): 016 GUcrElement.
+CREATE TABLE vas.ucreixu (
+    ixs_msk VARCHAR(12) NOT NULL, radek INTEGER NOT NULL, nazev VARCHAR(50), popis VARCHAR(254), typ_ag SMALLINT,
+    drd_msk VARCHAR(10), ico_esu VARCHAR(10), rc_esu VARCHAR(10),
+    ac_0 VARCHAR(20), ac_1 VARCHAR(20), dat_zmena_0 DATETIME, dat_zmena_1 DATETIME,
+    sc0_0 DECIMAL(16,2), sc0_1 DECIMAL(16,2), sc1_0 DECIMAL(16,2), sc1_1 DECIMAL(16,2), sc2_0 DECIMAL(16,2), sc2_1 DECIMAL(16,2),
+    kc0_0 DECIMAL(16,2), kc0_1 DECIMAL(16,2), kc1_0 DECIMAL(16,2), kc1_1 DECIMAL(16,2), kc2_0 DECIMAL(16,2), kc2_1 DECIMAL(16,2),
+    c0_0 DECIMAL(16,2), c0_1 DECIMAL(16,2), c1_0 DECIMAL(16,2), c1_1 DECIMAL(16,2),
+    den_0 SMALLINT, den_1 SMALLINT, mesic_0 SMALLINT, mesic_1 SMALLINT, rok_0 SMALLINT, rok_1 SMALLINT,
+    ico_0 VARCHAR(10), ucs_0 VARCHAR(12), uus_0 VARCHAR(12), nks_0 VARCHAR(12), ico_1 VARCHAR(10), ucs_1 VARCHAR(12), uus_1 VARCHAR(12), nks_1 VARCHAR(12),
+    uea_0 VARCHAR(16), ueb_0 VARCHAR(16), uec_0 VARCHAR(16), ued_0 VARCHAR(16), uee_0 VARCHAR(16), uef_0 VARCHAR(16), ueg_0 VARCHAR(16), ueh_0 VARCHAR(16), uei_0 VARCHAR(16), uej_0 VARCHAR(16), uek_0 VARCHAR(16), uel_0 VARCHAR(16), uem_0 VARCHAR(16), uen_0 VARCHAR(16), te0_0 VARCHAR(16), te1_0 VARCHAR(16), te2_0 VARCHAR(16), te3_0 VARCHAR(16), te4_0 VARCHAR(16), te5_0 VARCHAR(16), te6_0 VARCHAR(16), te7_0 VARCHAR(16), te8_0 VARCHAR(16), te9_0 VARCHAR(16),
+    uea_1 VARCHAR(16), ueb_1 VARCHAR(16), uec_1 VARCHAR(16), ued_1 VARCHAR(16), uee_1 VARCHAR(16), uef_1 VARCHAR(16), ueg_1 VARCHAR(16), ueh_1 VARCHAR(16), uei_1 VARCHAR(16), uej_1 VARCHAR(16), uek_1 VARCHAR(16), uel_1 VARCHAR(16), uem_1 VARCHAR(16), uen_1 VARCHAR(16), te0_1 VARCHAR(16), te1_1 VARCHAR(16), te2_1 VARCHAR(16), te3_1 VARCHAR(16), te4_1 VARCHAR(16), te5_1 VARCHAR(16), te6_1 VARCHAR(16), te7_1 VARCHAR(16), te8_1 VARCHAR(16), te9_1 VARCHAR(16),
+    PRIMARY KEY (ixs_msk, radek)
+);
