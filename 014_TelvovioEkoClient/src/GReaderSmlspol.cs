@@ -970,9 +970,9 @@ namespace Telvovio.Eko.Client
       }
 
       var table = ReadDbDataFiltered(
-        GFilter.F(FilterSmlPolSeznam.ixp, ixp),
-        GFilter.F(FilterSmlPolSeznam.rok, rok),
-        GFilter.F(FilterSmlPolSeznam.cislo, cislo));
+        new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.ixp, ixp),
+        new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.rok, rok),
+        new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.cislo, cislo));
       
       return SetValidData(table);
     }
