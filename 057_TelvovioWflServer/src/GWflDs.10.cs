@@ -24,7 +24,7 @@ namespace Telvovio.Wfl.Server
     using Support.Sign.Classes;
     using Support.SignVerify.Enumerations;
     //using Telvovio.Support.DataMessage.Enums; // namespace declared by no part
-    using General.Enumerations;
+    //using General.Enumerations; // namespace declared by no part
     using Support.Sign;
     // 14.7.2021 - IDS2 - ID: 904591178 - implementace FO certifikátu
     using System.ServiceModel;
@@ -45,7 +45,7 @@ namespace Telvovio.Wfl.Server
     using Support.Common;
     using Window.Server;
     using NLog;
-    using ExecutionMode = Telvovio.General.Enumerations.ExecutionMode;
+    //using ExecutionMode = Telvovio.General.Enumerations.ExecutionMode; // namespace declared by no part
 
     /// <summary>
     /// Logický objekt se serverovými verzemi funkcí modulu WFL.

@@ -19,7 +19,7 @@ using Telvovio.Wfl.Interface;
 // using Telvovio.Report.Server; (a namespace no part holds)
 // using Telvovio.Adm.Server; (a namespace no part holds)
 using Telvovio.Gin.Server;
-using static Telvovio.General.GConsts;
+//using static Telvovio.General.GConsts; // namespace declared by no part
 using Telvovio.Documents;
 // using Telvovio.Psr.Server; (a namespace no part holds)
 using Telvovio.Psr.Interface.UPVSRefEKSService;

@@ -6,7 +6,7 @@ using System;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ele.Server;
-using Telvovio.General.Security.AclControl;
+//using Telvovio.General.Security.AclControl; // namespace declared by no part
 using Telvovio.Ele.Interface;
 using Telvovio.Support.Sign;
 

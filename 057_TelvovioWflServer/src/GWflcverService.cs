@@ -3,7 +3,7 @@ namespace Telvovio.Wfl.Server
 	using System.Collections.Generic;
 	using System.Linq;
 	using Telvovio.General;
-	using Telvovio.General.Contract;
+	//using Telvovio.General.Contract; // namespace declared by no part
 	using Telvovio.General.ApplicationServer;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.Wfl.Interface;

@@ -1,7 +1,7 @@
 using Telvovio.General;
-using Telvovio.General.Configuration;
+//using Telvovio.General.Configuration; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Tables;
+//using Telvovio.General.Tables; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Server;

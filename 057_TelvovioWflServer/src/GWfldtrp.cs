@@ -3,10 +3,10 @@ using System.Data.SqlTypes;
 using System.Reflection;
 
 using Telvovio.General;
-using Telvovio.General.SQL;
+//using Telvovio.General.SQL; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.Diagnostics;
+//using Telvovio.General.Diagnostics; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
 using Telvovio.Wfl.Interface;
 

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Wfl.Interface;
-using Telvovio.General.ApplicationInterface.FilterCommand;
+//using Telvovio.General.ApplicationInterface.FilterCommand; // namespace declared by no part
 namespace Telvovio.Wfl.Server
 {
   /// <summary>

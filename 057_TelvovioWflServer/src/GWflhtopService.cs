@@ -3,7 +3,7 @@ namespace Telvovio.Wfl.Server
 	using Telvovio.General;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.General.ApplicationServer;
-	using Telvovio.General.Contract;
+	//using Telvovio.General.Contract; // namespace declared by no part
 	using Telvovio.General.GeneratedBy;
 	using Telvovio.Wfl.Interface;
 

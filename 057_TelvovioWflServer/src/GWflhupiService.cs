@@ -1,10 +1,10 @@
 using Telvovio.Gin.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.Transaction;
+//using Telvovio.General.ApplicationInterface.Transaction; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.GSelectBuilder;
-using Telvovio.General.QualityAssurance;
+using static Telvovio.General.ApplicationServer.GSelectBuilder;
+//using Telvovio.General.QualityAssurance; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using System;
 using System.Collections.Generic;
