@@ -1015,9 +1015,10 @@ namespace Telvovio.General.ApplicationServer
         /// <paramref name="required">True pokud se sloupec nepoužívá nikdy s fragmentem končím tečkou.</paramref>
         /// <param name="fragment">Pokud je uveden, použije se místo <paramref name="fragments"/>.</param>
         /// <param name="ignoreOnPost">Named by readers of another generator version; this builder has no post phase, so it changes nothing.</param>
+        /// <param name="return_element_attribute_name">Named by services of another generator version (key columns); this builder returns no XML elements, so it changes nothing.</param>
         /// </summary>
         /// <returns>Builder</returns>
-        public GSelectBuilder Add(string v, string alias = null, string[] fragments = null, bool required = false, string fragment = null, bool ignoreOnPost = false)
+        public GSelectBuilder Add(string v, string alias = null, string[] fragments = null, bool required = false, string fragment = null, bool ignoreOnPost = false, bool return_element_attribute_name = false)
         {
             AddInternal(new Item(v, alias, fragment == null ? fragments : new string[] { fragment }, required, false));
             return this;
@@ -2042,6 +2043,16 @@ namespace Telvovio.General.ApplicationServer
         public GSelectBuilder Where(string column, OperatorEnum operato, IGDbType val)
         {
             return Where(new GWhere(column, operato, val));
+        }
+
+        /// <summary>
+        /// Přidá další WHERE klauzuli na sloupec pojmenovaný členem výčtu sloupců tabulky (ColXxx): sloupec
+        /// se kvalifikuje tabulkou, kterou výčet jmenuje (ColWflspri.ixp => wflspri.ixp).
+        /// </summary>
+        public GSelectBuilder Where(Enum column, OperatorEnum operato, IGDbType val)
+        {
+            string table = column.GetType().Name;
+            return Where((table.StartsWith("Col") ? table.Substring(3).ToLowerInvariant() + "." : "") + column, operato, val);
         }
 
         /// <summary>

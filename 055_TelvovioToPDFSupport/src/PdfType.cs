@@ -38,6 +38,8 @@ namespace Telvovio.ToPDF.Support
         LTD,
         CESYP,
         veraPDF,
-        OFFICE2PDFHEADER
+        OFFICE2PDFHEADER,
+        // validators whose results 057 GDetWflspid reads from wflhval.val_plugin; no file gives their numbers (chosen: next free)
+        ComPluPDFAS, ComPluPDFAX, ComPluPDFEX, MaxImProCom, MaxImPro
     }
 }

@@ -267,7 +267,9 @@ namespace Telvovio.Wfl.Interface
         konverzeTelaElPodani = 230,
         konverzeKontejneruPrilohyElPodani = 235,
 
-        pripravenoVEpk = 300
+        pripravenoVEpk = 300,
+
+        Eventlog = 301
     }
 
     public enum PrizVerif

@@ -476,6 +476,8 @@ namespace Telvovio.Wfl.Interface
         // druhy, které 057 GWflspri/GWflElObraz předávají (GWflEle)
         Elektronicky, EPepElp, EPepEpx, BinarniSoubor, OsobaSysEsprIsds, plneZverejnena,
         Elp, Epx, Hlavni, Oblibeny, Jiny, Redakcni,
+        // druhy, které 057 GDetWflspid předává (GEpkVyrizConfig čte typ_elp 20 jako Priloha: 20 vynechána)
+        Original = 16, KopieOrigPorizena, ScannedOriginalSignature, ScannedOriginalTimestamp, Pisemnost = 21, Nedefinovano,
     }
 
     public enum TypEntity
@@ -1104,6 +1106,7 @@ namespace Telvovio.Wfl.Interface
         Prideleni = 0x438,
         Predani = 0x442,
         SchvalitVyrizeniSpisu = 0x41a,
+        Ses = 1091,
     }
 
     public enum TypPozadavkuProdlouzeniEnum

@@ -306,7 +306,9 @@ namespace Telvovio.Wfl.Interface
     {
         Podpis,
         CasoveRazitko,
-        SamostatneCasoveRazitko
+        SamostatneCasoveRazitko,
+        // druhy, které 057 GWflspri předává (jen v procesu)
+        CurrentTime, UserTime, Undefined, Yes,
     }
 
     /// <summary>
@@ -1493,6 +1495,7 @@ namespace Telvovio.Wfl.Interface
         /// Aktivita představující přerušený proces epk.
         /// </summary>
         Interruption = 99,
+        Async = 100,
     }
 
     public enum GExpirationOfSignaturesFilter

@@ -25,6 +25,11 @@ namespace Telvovio.Wfl.Interface
     /// <summary>
     /// Ginis automaticky
     /// </summary>
-    Ginis_automaticky = 3
+    Ginis_automaticky = 3,
+
+    /// <summary>
+    /// Podepsaný PDF vložený jako příloha (057 GWflspri); kód neuvádí žádný soubor: zvolen další volný
+    /// </summary>
+    PrizSgnGin = 4
   }
 }

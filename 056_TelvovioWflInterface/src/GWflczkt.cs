@@ -230,6 +230,8 @@ namespace Telvovio.Wfl.Interface
     /// Highest code in the list; nothing may be added above it without checking the users of the
     /// type.
     /// </summary>
-    UzivatelskyZaznamHistorie = 5000
+    UzivatelskyZaznamHistorie = 5000,
+    PodepsanoOperatorem = 5001,
+    PoznamkaKDokumentu = 5002
   }
 }

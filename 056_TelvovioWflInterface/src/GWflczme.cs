@@ -55,5 +55,7 @@ namespace Telvovio.Wfl.Interface
     VlozeniElPrilohyDoSlouceneElPrilObrazu = GWflczkt.VlozeniElPrilohyDoSlouceneElPrilObrazu,
     VlozeniElObrazuDoSlouceneElPrilObrazu = GWflczkt.VlozeniElObrazuDoSlouceneElPrilObrazu,
     ZneaktivneniElObrazuPrilohyPoSlouceni = GWflczkt.ZneaktivneniElObrazuPrilohyPoSlouceni,
+    PodepsanoOperatorem = GWflczkt.PodepsanoOperatorem,
+    PoznamkaKDokumentu = GWflczkt.PoznamkaKDokumentu,
   }
 }

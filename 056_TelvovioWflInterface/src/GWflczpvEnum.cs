@@ -28,6 +28,8 @@ namespace Telvovio.Wfl.Interface
     /// <summary>
     /// Neurčeno
     /// </summary>
-    Neurceno = 99
+    Neurceno = 99,
+
+    Zpracovana = 100
   }// GWflczpvEnum
 }

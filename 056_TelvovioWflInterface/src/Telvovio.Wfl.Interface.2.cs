@@ -454,6 +454,8 @@ namespace Telvovio.Wfl.Interface
         /// Algoritmus SHA 256
         /// </summary>
         SHA256,
+        // digesty, které 057 GWflspri počítá k podepsanému PDF (jen v procesu)
+        LAT, CZ,
     }
 
     /// <summary>

@@ -308,7 +308,7 @@ namespace Telvovio.Wfl.Server
                 // is not archived.
                 loRow.stav_sul = 0;
                 loRow.priz_skn = 0;
-                loRow.stav_ext_arch = (int)GWflStavPEA.Nenavazana;
+                loRow.stav_ext_arch = (int)SpicsexEnum.Neurceno;
                 loRow.ixp_tss = GString.Null;
 
                 // Package state and the skn flag are read only for documents in a package whose

@@ -38,7 +38,7 @@ namespace Telvovio.Wfl.Server
                 if (!config.JeZadostNaSoubor && config.PodepsatObraz && epk_kontpdfa > 0 &&
                     config.ZpusVyriz != GWflczpvEnum.Zpracovana)
                 {
-                    GString pisemnostIxb = new GWflElObraz().GetIxbPisemnosti(config.Ixp);
+                    GString pisemnostIxb = new GWflElObraz().GetIxbPisemnosti(config.Ixp, 0);
                     GInt32 pisemnostIx = new GWflEle().GetPosledniVerzeEDokumentu(pisemnostIxb);
 
                     GFileIXBGorDatasetDataSet.WFL_IXBRow pisemnostRow = new GWflEle().DetailEDokumentu2(pisemnostIxb, pisemnostIx);
@@ -52,7 +52,7 @@ namespace Telvovio.Wfl.Server
 
                     if (pisemnostRow.SOUBOR_PRI.BaseValueTrimmed.ToUpper() == "PDF" && !pisemnostRow.PRONOM_ID.IsNull)
                     {
-                        foreach (Telvovio.Gin.Interface.GGinsfspDataSet.GinsfspRow xml in new GGinsfsp().SeznamFormatu(new GFilter<Telvovio.Gin.Interface.ColGinsfsp>(Telvovio.Gin.Interface.ColGinsfsp.PronomId, OperatorEnum.Equals, pisemnostRow.PRONOM_ID)))
+                        foreach (Telvovio.Gin.Interface.GGinsfspDataSet.GinsfspRow xml in new GGinsfsp().SeznamFormatu(new GFilter<Telvovio.Gin.Interface.GGinsfspDataSet.ColGinsfsp>(Telvovio.Gin.Interface.GGinsfspDataSet.ColGinsfsp.pronom_id, OperatorEnum.Equals, pisemnostRow.PRONOM_ID)))
                         {
                             // A format the table marks as allowed or archival needs no conversion;
                             // one matching row is enough.
@@ -92,7 +92,7 @@ namespace Telvovio.Wfl.Server
                 //kontrola podminek
                 TestUspesnostiVyrizeniZadostiOPodpis(config.Ixp, config.SerCislo, config.IxsFunVyriz, new GInt16((int)config.ZpusVyriz), config.VyrizeniTxt, new GDateTime(DateTime.Now), new GInt16((int)config.TypPozadPodV), config.IxbVyrizEpk, true);
 
-                bool podepisovat = config.TypPozadPodV == TypPozadavkuEpk.Epk || config.TypPozadPodV == TypPozadavkuEpk.EpkS ||
+                bool podepisovat = config.TypPozadPodV == TypPozadavkuEpk.Podepsat || config.TypPozadPodV == TypPozadavkuEpk.PodepsatASchvalit ||
                     (Configuration.GetDatabaseParameter("epk_povpodppri", false) && config.PodepsatPrilohy);
 
                 // When the request asks for a form, the main document is converted and merged with
@@ -101,13 +101,13 @@ namespace Telvovio.Wfl.Server
                 if (config.ZpusVyriz != GWflczpvEnum.Zpracovana && config.Request.akce_epk == GEpkWflcsaeEnum.KonverzeFormulareSpojeniSObrazem && config.FilledForm != null)
                 {
                     //spojeni pdf prilohy s formularem
-                    GString pisemnostIxb = new GWflElObraz().GetIxbPisemnosti(config.Ixp);
+                    GString pisemnostIxb = new GWflElObraz().GetIxbPisemnosti(config.Ixp, 0);
                     string filledFormFilePath = GetConvertedAndMergedFile(pisemnostIxb, config.FilledForm.Content);
 
                     GFileIXBGorDatasetDataSet.WFL_IXBRow pisemnostRow = new GWflEle().DetailEDokumentu3(pisemnostIxb, GInt32.Null);
 
                     GString ixsUlo = pisemnostRow.IXS_ULO.Trimmed;
-                    GString signingReason = new GWflEle().GetIxsDpoForIxb(pisemnostIxb);
+                    GString signingReason = new GWflEle().GetIxsDpoForIxb(pisemnostIxb, true);
 
                     config.FilesToSign.Add(new GWflEleFile(
                          GIOSupport.FileToBytes(filledFormFilePath),
@@ -128,7 +128,7 @@ namespace Telvovio.Wfl.Server
                         {                            
                             foreach (Telvovio.Wfl.Interface.SeznamPrilohPisemnostiDataSet.SeznamPrilohPisemnostiRow prilohaRow
                                 in new GWflspri().SeznamPrilohPisemnosti(config.Ixp, true,
-                                new GFilter<Telvovio.Wfl.Interface.ColWflspri>(Telvovio.Wfl.Interface.ColWflspri.PriznakPriloha,
+                                new GFilter<Telvovio.Wfl.Interface.ColWflspri>(Telvovio.Wfl.Interface.ColWflspri.aktivita,
                                 Telvovio.General.OperatorEnum.Equals, new GInt16(100))).SeznamPrilohPisemnosti)
                             {
 
@@ -147,7 +147,7 @@ namespace Telvovio.Wfl.Server
                         //zpracovani hlavni pisemnosti
                         if (config.PodepsatObraz)
                         {
-                            GString pisemnostIxb = new GWflElObraz().GetIxbPisemnosti(config.Ixp);
+                            GString pisemnostIxb = new GWflElObraz().GetIxbPisemnosti(config.Ixp, 0);
                             if (pisemnostIxb != null && !pisemnostIxb.IsNullOrEmpty)
                             {
                                 AddFileToConfig(pisemnostIxb.Trimmed, true, config.PredPodepsanimKonvertovat || config.Request.akce_epk == GEpkWflcsaeEnum.KonverzeObrazuDoPDF, ref config);
@@ -259,9 +259,9 @@ namespace Telvovio.Wfl.Server
                 GWflElObraz wflElObraz = new GWflElObraz();
                 // Types S and Ses are excluded first, so for them nothing is signed here even when
                 // attachments are requested; the request is still settled below.
-                bool podepisovat = config.TypPozadPodV != TypPozadavkuEpk.S &&
+                bool podepisovat = config.TypPozadPodV != TypPozadavkuEpk.Schvalit &&
                                    config.TypPozadPodV != TypPozadavkuEpk.Ses &&
-                    (config.TypPozadPodV == TypPozadavkuEpk.Epk || config.TypPozadPodV == TypPozadavkuEpk.EpkS ||
+                    (config.TypPozadPodV == TypPozadavkuEpk.Podepsat || config.TypPozadPodV == TypPozadavkuEpk.PodepsatASchvalit ||
                     (Configuration.GetDatabaseParameter("epk_povpodppri", false) && config.PodepsatPrilohy));
 
                 if (podepisovat && config.ZpusVyriz != GWflczpvEnum.Zpracovana)
@@ -281,10 +281,10 @@ namespace Telvovio.Wfl.Server
                         if (config.PodepsatPrilohy || config.Request.s_pri > 0)
                         {
                             foreach (Telvovio.Wfl.Interface.SeznamPrilohPisemnostiDataSet.SeznamPrilohPisemnostiRow prilohaRow
-                                in new GWflspri().SeznamPrilohPisemnosti(config.Ixp, true, new GFilter<Telvovio.Wfl.Interface.ColWflspri>(Telvovio.Wfl.Interface.ColWflspri.PriznakPriloha,
+                                in new GWflspri().SeznamPrilohPisemnosti(config.Ixp, true, new GFilter<Telvovio.Wfl.Interface.ColWflspri>(Telvovio.Wfl.Interface.ColWflspri.aktivita,
                                 Telvovio.General.OperatorEnum.Equals, new GInt16(100))).SeznamPrilohPisemnosti)
                             {
-                                if (!prilohaRow.ixb.HasValue)
+                                if (!prilohaRow.ixb.HasValue())
                                 {
                                     Log.Debug("Priloha {0} neni elektronicka", prilohaRow.por_cislo);
                                     continue;
@@ -358,7 +358,7 @@ namespace Telvovio.Wfl.Server
                         //zpracovani podpisu hlavni pisemnosti
                         if (config.PodepsatObraz)
                         {
-                            GString pisemnostIxb = new GWflElObraz().GetIxbPisemnosti(config.Ixp, 0, includeEpxBin: true, limitTypIxb: false);
+                            GString pisemnostIxb = new GWflElObraz().GetIxbPisemnosti(config.Ixp, 0);
 
                             if (pisemnostIxb != null && !pisemnostIxb.IsNullOrEmpty)
                             {

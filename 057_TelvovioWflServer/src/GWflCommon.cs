@@ -1457,7 +1457,7 @@ namespace Telvovio.Wfl.Server
 			// NOLOCK is added only when the parameter is on and the database is SQL Server 2008.
 			if (Configuration.GetDatabaseParameter("gin_net_sqlnloc", 0) == 1)
 			{
-				if (LoginInfo.DatabaseType == GCommon.DatabaseType.SQL2008)
+				if (LoginInfo.DatabaseType == GCommon.DatabaseType.SqlServer)
 				{
 					nolockLimitation = " with (nolock) ";
 				}
@@ -1499,8 +1499,8 @@ namespace Telvovio.Wfl.Server
 						_select = _select.Replace("||", "+");
 						break;
 					}
-				case GDBCommon.DatabaseType.POSTGRES:
-				case GDBCommon.DatabaseType.MYSQL:
+				case GDBCommon.DatabaseType.Postgres:
+				case GDBCommon.DatabaseType.MySql:
 				default:
 					break;
 			}
@@ -1551,8 +1551,8 @@ namespace Telvovio.Wfl.Server
 			switch (databaseType)
 			{
 				case GDBCommon.DatabaseType.MSSQL:
-				case GDBCommon.DatabaseType.POSTGRES:
-				case GDBCommon.DatabaseType.MYSQL:
+				case GDBCommon.DatabaseType.Postgres:
+				case GDBCommon.DatabaseType.MySql:
 				default:
 					// Every database type gets the same treatment: the column and the value are
 					// both lowered before comparing.

@@ -14,4 +14,32 @@ namespace Telvovio.Wfl.Server
 			Schvalenyo = 1,
 		}
 	}
+
+	/// <summary>
+	/// Stav písemnosti (wflspid.stav_pis), s nímž GDetWflspid porovnává; žádný soubor kód neuvádí: zvolen další
+	/// volný po nejvyšším kódu stav_pis (WflcstpEnum.Vybrane 1000).
+	/// </summary>
+	public enum GWflStavPisemnosti : short
+	{
+		PrivodniVydany = 1001,
+	}
+
+	/// <summary>
+	/// Stav elektronické podoby (wflspid.s_ele), s nímž GWflspri porovnává; kód neuvádí žádný soubor: zvolen další
+	/// volný po WflceleEnum (HybridniSpis 3).
+	/// </summary>
+	public enum TypStavuElekDokumentu : short
+	{
+		Plati = 4,
+	}
+
+	/// <summary>
+	/// Druh navázaného el. dokumentu (priz_elp), jak jej GWflspri kopíruje; kódy neuvádí žádný soubor: zvoleny další
+	/// volné po PrizElpIxbEnum (CasoveRazitko 3).
+	/// </summary>
+	public enum TypNavazanehoElDokumentuEnum : short
+	{
+		Jiny = 4,
+		Redakcni = 5,
+	}
 }

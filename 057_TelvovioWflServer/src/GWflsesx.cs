@@ -2,7 +2,7 @@
 using Telvovio.Ele.Interface;
 //using Telvovio.Ele.Interface.Security; // namespace declared by no part
 using Telvovio.Wfl.Interface;
-using GEleCommon = Telvovio.Ele.Interface.Common;
+//using GEleCommon = Telvovio.Ele.Interface.Common; // namespace declared by no part
 using Telvovio.Ele.Server;
 using Telvovio.Security.Service;
 using Telvovio.Gin.Server;

@@ -687,11 +687,11 @@ namespace Telvovio.Wfl.Server
         /// Wraps a single filter as a one-element list, so both paths add the tables used in the
         /// same way.
         /// </summary>
-        private static void ApplyWhereFilter(ref GWhereBuilder whereBuilderInner, GFilter<GWflspidFilter> filterInner, ref ee input)
+        private static void ApplyWhereFilter(ref GWhereBuilder whereBuilderInner, GFilter<GWflspidFilter> filterInner, ref dynamic input)
         {
             ApplyWhereFilters(ref whereBuilderInner, new GFilter<GWflspidFilter>[] { filterInner }, ref input);
         }
-        private static void ApplyWhereFilters(ref GWhereBuilder whereBuilderInner, IEnumerable<GFilter<GWflspidFilter>> filtersInner, ref ee input)
+        private static void ApplyWhereFilters(ref GWhereBuilder whereBuilderInner, IEnumerable<GFilter<GWflspidFilter>> filtersInner, ref dynamic input)
         {
             // The tables the WHERE clause needs are appended to input.usedTables for the caller's
             // joins.

@@ -930,7 +930,7 @@ namespace Telvovio.Wfl.Server
                 SeznamPrilohPisemnostiDataSet dataset = SeznamPrilohPisemnosti(ixp, false, false, true, false, false, new GFilter<ColWflspri>[]
                 {
                     new GFilter<ColWflspri>(ColWflspri.aktivita, OperatorEnum.Equals, new GInt16(100)),
-                    new GFilter<ColWflspri>(ColWflspri.NastavitPoradi, OperatorEnum.Equals, GInt16.Null)
+                    new GFilter<ColWflspri>(ColWflspri.por_cislo_uziv, OperatorEnum.Equals, GInt16.Null)
                 });
 
                 // pokud mam nejake neelektronicke prilohy, jejich por_cislo_uziv obsahuje NULL, jej treba inicializovat

@@ -127,12 +127,12 @@ namespace Telvovio.Wfl.Server
             // back or wrapped as GWflServerException, and when newTransaction is true the finally
             // block that calls CondDbDisconnect has not been entered yet.
             GString ixsCar = GString.Null;
-            if (ServerContext.TestMinDbVersion(388, 3, 69) && Configuration.GetDatabaseParameter("gin_ele_prifc") != 0)
+            if (ServerContext.TestMinDbVersion(388, 3, 69) && Configuration.GetDatabaseParameter("gin_ele_prifc", 0) != 0)
             {
                 // Only the first generated identifier is used; it is written to ixs_car further
                 // down under the same version and gin_ele_prifc condition, and stays GString.Null
                 // otherwise.
-                ixsCar = this.GenerateIxx("vas.wflrpri")[0];
+                ixsCar = this.GenerateIxx("vas.wflrpri", 1)[0];
             }
 
             // V priloze muzou byt apostrofy, budou se cist jeste z clienta
@@ -163,7 +163,7 @@ namespace Telvovio.Wfl.Server
                 // The typ_prilohy column is written only when the database version passes the
                 // check, gin_ele_prifp is on, and typPrilohy is not null. Otherwise the shorter
                 // INSERT leaves the column at its default.
-                if (ServerContext.TestMinDbVersion("388XXX003x48", "388XXX004T04") && Configuration.GetDatabaseParameter("gin_ele_prifp") != 0 && !typPrilohy.IsNull)
+                if (ServerContext.TestMinDbVersion("388XXX003x48", "388XXX004T04") && Configuration.GetDatabaseParameter("gin_ele_prifp", 0) != 0 && !typPrilohy.IsNull)
                 {
                     // s_ele is fixed at 0 and aktivita at 100 for every new attachment. The
                     // editing methods refuse to change rows whose aktivita is 900.
@@ -178,7 +178,7 @@ namespace Telvovio.Wfl.Server
                         obsahText, poznamka, SessionInfo.IxsZmp, pocet, ktgTypPri, porCisloUziv);
                 }
 
-              if (ServerContext.TestMinDbVersion(388, 3, 69) && Configuration.GetDatabaseParameter("gin_ele_prifp") != 0)
+              if (ServerContext.TestMinDbVersion(388, 3, 69) && Configuration.GetDatabaseParameter("gin_ele_prifp", 0) != 0)
               {
                 string queryForFormaPrilohy = "UPDATE vas.wflspri SET "
                   + " forma_prilohy=?"
@@ -188,7 +188,7 @@ namespace Telvovio.Wfl.Server
                 Database.SQL.Execute(queryForFormaPrilohy, formaPrilohy, ixp, new GInt16((short)porcis));
               }
 
-              if (ServerContext.TestMinDbVersion(388, 3, 69) && Configuration.GetDatabaseParameter("gin_ele_prifc") != 0)
+              if (ServerContext.TestMinDbVersion(388, 3, 69) && Configuration.GetDatabaseParameter("gin_ele_prifc", 0) != 0)
               {
                 string queryForIxsCar = "UPDATE vas.wflspri SET "
                   + " ixs_car = ?, st_utaj_id=? "
@@ -198,7 +198,7 @@ namespace Telvovio.Wfl.Server
                 Database.SQL.Execute(queryForIxsCar, ixsCar, stUtajId, ixp, new GInt16((short)porcis));
               }
 
-              if (ServerContext.TestMinDbVersion(388, 4, 54, 390, 2, 19) && Configuration.GetDatabaseParameter("gin_ele_prifc") != 0)
+              if (ServerContext.TestMinDbVersion(388, 4, 54, 390, 2, 19) && Configuration.GetDatabaseParameter("gin_ele_prifc", 0) != 0)
               {
                 string queryForIxsCarPuv = "UPDATE vas.wflspri SET "
                   + " st_utaj_id_puv=? "
@@ -826,7 +826,7 @@ namespace Telvovio.Wfl.Server
             duvod = new GString("", 254);
             try
             {
-                if (ServerContext.TestMinDbVersion("388XXX003x48", "388XXX004T04") && Configuration.GetDatabaseParameter("gin_ele_prifp") != 0)
+                if (ServerContext.TestMinDbVersion("388XXX003x48", "388XXX004T04") && Configuration.GetDatabaseParameter("gin_ele_prifp", 0) != 0)
                 {
                     string queryTyp = "SELECT obsah_text,poznamka, s_ele, pocet, aktivita, ixb, zmenu_prov, dat_zmena, ktg_typ_pri, typ_prilohy, ";
                     // On older versions an empty literal takes the place of the reason column, so
@@ -867,7 +867,7 @@ namespace Telvovio.Wfl.Server
                 // The version check here uses a single "388XXX003x69" version string, while
                 // NovaPriloha uses the numeric form. Form, level and ixs_car are read only under
                 // gin_ele_prifp, even though NovaPriloha writes ixs_car under gin_ele_prifc.
-                if (ServerContext.TestMinDbVersion("388XXX003x69") && Configuration.GetDatabaseParameter("gin_ele_prifp") != 0)
+                if (ServerContext.TestMinDbVersion("388XXX003x69") && Configuration.GetDatabaseParameter("gin_ele_prifp", 0) != 0)
                 {
                     string query2 = "SELECT forma_prilohy, st_utaj_id, ixs_car " +
                         " FROM vas.wflspri " +

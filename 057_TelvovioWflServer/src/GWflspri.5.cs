@@ -312,7 +312,7 @@ namespace Telvovio.Wfl.Server
 		public GString VlozeniElPodpisuKPriloze(GString ixp, GString ixb, string elDokumentFileName, Stream elDokument, string elPodpisFileName, Stream elPodpis, out GInt16 stavVerif, out GString ixsCer
 		  , GPrizSgnGin prizSgnGin)
 		{
-			return VlozeniElektronickehoPodpisuCiCasovehoRazitkaKPriloze(ixp, ixb, ElpCasRazitkoEnum.podpis, elDokumentFileName, elDokument, elPodpisFileName, elPodpis, out stavVerif, out ixsCer, prizSgnGin, true);
+			return VlozeniElektronickehoPodpisuCiCasovehoRazitkaKPriloze(ixp, ixb, ElpCasRazitkoEnum.Podpis, elDokumentFileName, elDokument, elPodpisFileName, elPodpis, out stavVerif, out ixsCer, prizSgnGin, true);
 		}
 
 		/// <summary>
@@ -321,7 +321,7 @@ namespace Telvovio.Wfl.Server
 		public GString VlozeniCasovehoRazitkaKPriloze(GString ixp, GString ixb, string elDokumentFileName, Stream elDokument, string casoveRazitkoFileName, Stream casoveRazitko, out GInt16 stavVerif, out GString ixsCer
 		  , GPrizSgnGin prizSgnGin)
 		{
-			return VlozeniElektronickehoPodpisuCiCasovehoRazitkaKPriloze(ixp, ixb, ElpCasRazitkoEnum.casoveRazitko, elDokumentFileName, elDokument, casoveRazitkoFileName, casoveRazitko, out stavVerif, out ixsCer
+			return VlozeniElektronickehoPodpisuCiCasovehoRazitkaKPriloze(ixp, ixb, ElpCasRazitkoEnum.CasoveRazitko, elDokumentFileName, elDokument, casoveRazitkoFileName, casoveRazitko, out stavVerif, out ixsCer
 			  , prizSgnGin, true);
 		}
 

@@ -200,6 +200,11 @@ namespace Telvovio.Wfl.Server
         /// It only swaps the linked document, so the attachment's own descriptions stay as they
         /// are.
         /// </summary>
+        public GString ZnovuulozeniElektronickePrilohyCommit(GString ixp, GInt32 porCis, GString ixb, string cestaKSouboru, Stream soubor, GString kovTypSoub)
+        {
+            return ZnovuulozeniElektronickePrilohyCommit(ixp, porCis, ixb, cestaKSouboru, soubor, kovTypSoub, new GString(""), false, true);
+        }
+
         public GString ZnovuulozeniElektronickePrilohyCommit(GString ixp, GInt32 porCis,
            GString ixb, string cestaKSouboru, Stream soubor, GString kovTypSoub,
            GString poznHist, bool logovatHist, bool endTransaction)
@@ -399,7 +404,7 @@ namespace Telvovio.Wfl.Server
                     this.Rollback();
                 }
 
-                throw new GException(uint.Parse("26230058"), uint.Parse("23421192"), exc, ixpOrig.BaseValueTrimmed, ixpKopie.BaseValueTrimmed);
+                throw new GException(int.Parse("26230058"), int.Parse("23421192"), exc, ixpOrig.BaseValueTrimmed, ixpKopie.BaseValueTrimmed);
             }
             finally
             {
@@ -472,7 +477,7 @@ namespace Telvovio.Wfl.Server
                     this.Rollback();
                 }
 
-                throw new GException(uint.Parse("23401598"), uint.Parse("23421192"), exc, ixpOrig.BaseValueTrimmed, ixpKopie.BaseValueTrimmed);
+                throw new GException(int.Parse("23401598"), int.Parse("23421192"), exc, ixpOrig.BaseValueTrimmed, ixpKopie.BaseValueTrimmed);
             }
             finally
             {

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using Telvovio.Security.Service;
 using Telvovio.Gin.Server;
 using Telvovio.General.ApplicationInterface;
+using CBLib;
 
 namespace Telvovio.Wfl.Server
 {
@@ -239,7 +240,7 @@ namespace Telvovio.Wfl.Server
                     konvResult.IxsUloKonv = gWflEle.IxsUloEDokumentuJenAktivni(ixb, GInt32.Null);
                 }
                 GString ixbNew = ZnovuulozeniElektronickePrilohyCommit(cislPriloha, poradovyIndex, ixb, cestaKSouboru, soubor, new GString("PDF-A"));
-                GString ixsUlo = gWflEle.IxsUloEDokumentu(ixbNew, GInt32.Null);
+                GString ixsUlo = gWflEle.IxsUloEDokumentu(ixbNew, GInt32.Null, true);
 
                 GWflhpis gWflhpis = new GWflhpis();
                 // File names go into history cut to 50 characters.
@@ -511,7 +512,7 @@ namespace Telvovio.Wfl.Server
                     string ctypePri = "";
                     if (isKonverted)
                         ctypePri = "PDF-A";
-                    ZnovuulozeniElektronickePrilohy(ixp, porCislo, ixbRetVal, jmenoSouboruProUlozeniDoUloziste, souborStream, new GString(ctypePri), saveHistText);
+                    ZnovuulozeniElektronickePrilohy(ixp, porCislo, ixbRetVal, jmenoSouboruProUlozeniDoUloziste, souborStream, new GString(ctypePri), saveHistText, false);
                     if (isKonverted)
                     {
                         hpisContainer.AddHistItem(

@@ -548,7 +548,7 @@ namespace Telvovio.Wfl.Server
                                 GInt32 porCisPrilohy = new GWflspri().GetPorCisloPrilohy(ixp, ixb, false);
                                 if (!porCisPrilohy.IsNull)
                                 {
-                                    new GWflspri().NastavitPocet(ixp, porCisPrilohy, new GInt16(pocet), false);
+                                    new GWflspri().NastavitPocet(ixp, porCisPrilohy, new GInt16((short)pocet), false);
                                 }
                             }
                         }
@@ -865,10 +865,10 @@ namespace Telvovio.Wfl.Server
                 // The column name is built into the statement only from this fixed switch.
                 switch (priznak)
                 {
-                    case TypPriznakuVerzeElDokumentu.Archivni:
+                    case TypPriznakuVerzeElDokumentu.VerzeProArchivaci:
                         pole = "priz_arch_ver";
                         break;
-                    case TypPriznakuVerzeElDokumentu.Platna:
+                    case TypPriznakuVerzeElDokumentu.PlatnaVerze:
                         pole = "priz_plat_ver";
                         break;
                 }

@@ -14,9 +14,10 @@ namespace Telvovio.General {
     public static class GFilterDtoExtensions {
         /// <summary>
         /// The filters of the members marked [GFilter] that hold a value: a GBaseFilter as it is,
-        /// a typed value as an Equals filter; members without a value give none.
+        /// a typed value as an Equals filter; members without a value give none. With a group, only
+        /// the members of that group (GFilterAttribute.Group).
         /// </summary>
-        public static List<GFilter<TFilterId>> GetFilters<TFilterId>(this IGFilterDto<TFilterId> dto) {
+        public static List<GFilter<TFilterId>> GetFilters<TFilterId>(this IGFilterDto<TFilterId> dto, string group = null) {
             List<GFilter<TFilterId>> filters = new List<GFilter<TFilterId>>();
             if (dto == null) {
                 return filters;
@@ -24,7 +25,7 @@ namespace Telvovio.General {
             foreach (MemberInfo member in dto.GetType().GetMembers(BindingFlags.Public | BindingFlags.Instance)) {
                 GFilterAttribute attribute = member.GetCustomAttribute<GFilterAttribute>();
                 object value = member is FieldInfo ? ((FieldInfo)member).GetValue(dto) : member is PropertyInfo ? ((PropertyInfo)member).GetValue(dto) : null;
-                if (attribute == null || value == null) {
+                if (attribute == null || value == null || (group != null && attribute.Group != group)) {
                     continue;
                 }
                 TFilterId id = (TFilterId)Enum.Parse(typeof(TFilterId), attribute.FilterEnumVal ?? member.Name);
