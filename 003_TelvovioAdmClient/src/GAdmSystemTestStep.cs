@@ -81,7 +81,7 @@ namespace Telvovio.Adm.Client
             dataTable.Rows.Add(row2);
             GInitialSequenceOutputData1OfN outputData = new GInitialSequenceOutputData1OfN(GetName(),
                 (object)dataTable, (GGridFormat)gridFormat, new[] { "databaseIndex" });
-            return new GInitialSequenceResult(InitialSequenceResult.RequiresUser,
+            return new GInitialSequenceResult(InitialSequenceResult.NeedMoreInfo,
                 string.Format("GAdmSystemTestStep"), contextParameters, (GInitialSequenceOutputData)outputData);
         }
 

@@ -124,7 +124,7 @@ namespace Telvovio.Adm.Client
 
             // The result key combines the step type name and the parameter key, and the chosen
             // row's "ico" column is returned under that same key.
-            return new GInitialSequenceResult(InitialSequenceResult.WaitForUserDecision,
+            return new GInitialSequenceResult(InitialSequenceResult.NeedMoreInfo,
                 $"{GetType().Name}-{icoKey}",
                 parameters, 
                 new GInitialSequenceOutputData1OfN(GResources.GetResourceText(ThisAssembly, 23920022, true), 
@@ -188,7 +188,7 @@ namespace Telvovio.Adm.Client
                 string sText = GResources.GetResourceText(23920014);
 
                 var message = new GInitialSequenceOutputDataNotice(sTitle, sText) { AllowNext = false };
-                return new GInitialSequenceResult(InitialSequenceResult.Stop, $"{GetType().Name}", context.Parameters, message);
+                return new GInitialSequenceResult(InitialSequenceResult.ProcessEnded, $"{GetType().Name}", context.Parameters, message);
             }
             return GInitialSequenceCommon.ExecuteNextStep(this, context);
         }

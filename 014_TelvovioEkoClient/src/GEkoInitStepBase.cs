@@ -33,7 +33,7 @@ namespace Telvovio.Eko.Client
                 if (!AutoLoad(l_UserProcess, l_EkoInit, l_UserSettingsStorage, context.Parameters))
                 {
                     GInitialSequenceResult l_Result = MainLoop(l_UserProcess, l_EkoInit, l_UserSettingsStorage, context, out l_NeedFinish);
-                    if (l_Result.Code != InitialSequenceResult.NoError)
+                    if (l_Result.Code != InitialSequenceResult.Success)
                         return l_Result;
                 }
                 else
@@ -42,7 +42,7 @@ namespace Telvovio.Eko.Client
                 if (l_NeedFinish)
                 {
                     GInitialSequenceResult l_Result = FinishEkoInit(l_UserProcess, l_EkoInit, l_UserSettingsStorage, l_OnlyMenu);
-                    if (l_Result.Code != InitialSequenceResult.NoError)
+                    if (l_Result.Code != InitialSequenceResult.Success)
                         return l_Result;
                 }
 
@@ -264,7 +264,7 @@ namespace Telvovio.Eko.Client
             if (ekoInit.DisableEkoinit)
             {
                 ekoInit.CreateEmptyParameters();
-                return new GInitialSequenceResult(InitialSequenceResult.NoError);
+                return new GInitialSequenceResult(InitialSequenceResult.Success);
             }
 
             GEkoParams l_SaveParameters = userProcess.EkoParamsOrNull;
@@ -382,7 +382,7 @@ namespace Telvovio.Eko.Client
                         GInitialSequenceOutputData1OfN l_OutputData = new GInitialSequenceOutputData1OfN(ekoInit.TextPrefix(l_ItemType), l_DataTable, ekoInit.GetViewSet(l_ItemType), new string[] { l_DataKey });
                         // Returns to ask the user. The step runs again with the answer in the
                         // parameters, and earlier items are re-checked from those parameters.
-                        return new GInitialSequenceResult(InitialSequenceResult.InsertUserInput, String.Format("EkoInit-{0}", l_DataKey), context.Parameters, l_OutputData);
+                        return new GInitialSequenceResult(InitialSequenceResult.NeedMoreInfo, String.Format("EkoInit-{0}", l_DataKey), context.Parameters, l_OutputData);
                     }
                     else
                     {
@@ -420,7 +420,7 @@ namespace Telvovio.Eko.Client
             }
             // Removed so the one-time menu flag does not force a save on later runs.
             context.Parameters.Remove("ekomain");
-            return new GInitialSequenceResult(InitialSequenceResult.NoError);
+            return new GInitialSequenceResult(InitialSequenceResult.Success);
         }
 
         private static void AddUserMenu(GInitialSequenceUserProcess userProcess, GEkoInit ekoInit, GEkoInit.GItemType item, string keyname = null)
@@ -455,7 +455,7 @@ namespace Telvovio.Eko.Client
             // User choices are stored only after the params are set successfully.
             userSettingsStorage?.SaveStorageContext(userProcess);
 
-            return new GInitialSequenceResult(InitialSequenceResult.NoError);
+            return new GInitialSequenceResult(InitialSequenceResult.Success);
         }
 
         public static void SetKniha(GString ixp_den, GString nazev = null, GInt16 akt_den = null, GString zkratka_den = null, GInt16 subrada = null, GInt16 akt_subrady = null, GInt32 rok = null, GString ixs_vpk = null, GInt16 ktg_den = null, GInt16 typ_den = null)

@@ -1905,14 +1905,14 @@ namespace Telvovio.Ele.Server
 
             if (ProcRes.DownloadedFromPrimar)
             {
-                if (ProcRes.HashCompareError == ProcessDocResult.HashCompareStatus.NoErrord)
+                if (ProcRes.HashCompareError == ProcessDocResult.HashCompareStatus.None)
                 {
                 }
             }
 
             if (ProcRes.DownloadedFromAltern)
             {
-                if (ProcRes.HashCompareError == ProcessDocResult.HashCompareStatus.NoErrord)
+                if (ProcRes.HashCompareError == ProcessDocResult.HashCompareStatus.None)
                 {
                 }
             }

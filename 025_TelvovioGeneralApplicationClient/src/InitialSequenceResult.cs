@@ -15,16 +15,7 @@ namespace Telvovio.General.ApplicationClient
         Error,
         NeedMoreInfo,
         Notice,
-        /// <summary>
-        /// Names the callers use: a step that went through (NoError), one that asks the user
-        /// (RequiresUser, InsertUserInput, WaitForUserDecision) and one that ends the sequence
-        /// and the process (ProcessEnded, Stop).
-        /// </summary>
-        NoError = Success,
-        RequiresUser = NeedMoreInfo,
-        InsertUserInput = NeedMoreInfo,
-        WaitForUserDecision = NeedMoreInfo,
+        /// <summary>A step that ends the sequence and the process.</summary>
         ProcessEnded = Notice + 1,
-        Stop = ProcessEnded
     }
 }

@@ -733,12 +733,12 @@ namespace Telvovio.General.ApplicationServer
             {
                 // ORDER BY falls back to the alias; BuildOrderItem normally uses the column
                 // position instead.
-                if (Direction == OrderDirection.ASC)
+                if (Direction == OrderDirection.Ascending)
                     return Item.Alias;
                 return Item.Alias + " DESC";
             }
 
-            internal OrderItem(Item item, OrderDirection dir = OrderDirection.ASC)
+            internal OrderItem(Item item, OrderDirection dir = OrderDirection.Ascending)
             {
                 Item = item;
                 Direction = dir;
@@ -2136,7 +2136,7 @@ namespace Telvovio.General.ApplicationServer
             int idx = bcx.ItemsUsed.IndexOf(o.Item);
             if (idx < 0)
                 return o.ToString();
-            if (o.Direction == OrderDirection.ASC)
+            if (o.Direction == OrderDirection.Ascending)
                 return (idx + 1).ToString();
             return String.Format("{0} DESC", idx + 1);
         }

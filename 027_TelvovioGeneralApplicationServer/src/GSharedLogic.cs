@@ -1494,7 +1494,7 @@ namespace Telvovio.General.ApplicationServer
                     Log.Info(a_request.adt_command.Error, $"GMZ ERROR");
                     // Script errors are always answered with Cancel, because no user is there to
                     // choose an answer.
-                    a_request.adt_command.ErrorUserResponse = GErrorUserResponseEnum.Cancel;
+                    a_request.adt_command.ErrorUserResponse = GErrorUserResponseEnum.Stop;
                     return new GAdtDisplayResponse(a_request.adt_command.ErrorUserResponse);
                 case GRequrementEnum.Interaction:
                     // Interaction requests get a null response, since there is no user to ask.

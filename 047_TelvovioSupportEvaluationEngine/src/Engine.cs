@@ -256,7 +256,6 @@ namespace Telvovio.Support.EvaluationEngine
     Terminate,
     Ignore,
     IgnoreAll,
-    Cancel = Stop
   }
 
 

@@ -60,8 +60,6 @@ namespace Telvovio.Pdu.Interface
         Ok = 10,
         // GSpihinb.GetDetailedError reads the last failed operation as vysl_operace = 20.
         Chyba = 20,
-        // the older name of Chyba (GPduServerCommon)
-        Error = Chyba
     }
 
     /// <summary>

@@ -236,9 +236,6 @@ namespace Telvovio.Ele.Interface
         public enum HashCompareStatus
         {
             None = 0,
-            ErrorNone = None,
-            NoErrord = None,
-            ZadnaChyba = None,
             ErrorBetweenDBandPrimar,
             ErrorBetweenDBandAltern,
             ErrorBetweenAlternAndPrimar,

@@ -75,8 +75,6 @@ namespace Telvovio.Ele.Interface
             WFLRx,
             /// <summary>vas.wflsepx, links of a document (ixp).</summary>
             WFLPx,
-            PID = WFLPx,
-            SPIS = WFLRx
         }
 
         /// <summary>

@@ -89,7 +89,7 @@ namespace Telvovio.Adm.Client.Tests {
 
             GInitialSequenceResult choice = Login(process, new Dictionary<string, string>());
 
-            Assert.Equal(InitialSequenceResult.WaitForUserDecision, choice.Code);
+            Assert.Equal(InitialSequenceResult.NeedMoreInfo, choice.Code);
             var offer = Assert.IsType<GInitialSequenceOutputData1OfN>(choice.OutputData);
             Assert.Equal(new[] { "Mesto A", "Mesto B" }, ((IEnumerable<GInterniSubjektDto>)offer.Table).Select(s => (string)s.nazev));
             Assert.Equal(new[] { "ico" }, offer.ReturnColumns);

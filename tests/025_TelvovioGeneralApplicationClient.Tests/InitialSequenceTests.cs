@@ -69,7 +69,7 @@ namespace Telvovio.General.ApplicationClient.Tests {
             // no database chosen yet (PrizD -1): the system-test step asks which one
             GInitialSequenceResult result = Run(-1, new Dictionary<string, string>());
 
-            Assert.Equal(InitialSequenceResult.RequiresUser, result.Code);
+            Assert.Equal(InitialSequenceResult.NeedMoreInfo, result.Code);
             Assert.Equal(InitialSequenceResult.NeedMoreInfo, result.Code);
             Assert.Equal("GAdmSystemTestStep", result.Sender);
             Assert.Empty(m_Process.Steps);

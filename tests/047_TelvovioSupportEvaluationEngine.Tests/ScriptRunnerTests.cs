@@ -81,7 +81,7 @@ namespace Telvovio.Support.EvaluationEngine.Tests
 			GAdtScriptSourceManagerDb manager;
 			using (GScriptEngine engine = Start("GDZ2", null, out manager))
 			{
-				engine.OnDisplayRequred += r => { requests.Add(r); return new GAdtDisplayResponse(GErrorUserResponseEnum.Cancel); };
+				engine.OnDisplayRequred += r => { requests.Add(r); return new GAdtDisplayResponse(GErrorUserResponseEnum.Stop); };
 				Assert.ThrowsAny<GAdtSqlCommandException>(() => engine.Run());
 			}
 			Assert.Equal(GRequrementEnum.Error, requests[0].type);

@@ -2,15 +2,12 @@ using System;
 
 namespace Telvovio.General {
     /// <summary>
-    /// Direction of one ordering column; Ascending is the default. ASC and Desc are the short names
-    /// some callers use for the same two directions.
+    /// Direction of one ordering column; Ascending is the default.
     /// </summary>
     [Serializable]
     public enum OrderDirection {
         Ascending = 0,
         Descending = 1,
-        ASC = Ascending,
-        Desc = Descending
     }
 
     /// <summary>
