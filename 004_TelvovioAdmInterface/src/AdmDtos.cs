@@ -594,6 +594,13 @@ namespace Telvovio.Adm.Interface
     [GTable("ginvsfu", DbRefresh = false, DbFromVersion = "384.02.21.")]
     public class GGinvsfuDto : IGDtoWithCompositeKey
     {
+        public const string MD_IXS_FUN = "ixs_fun";
+        public const string MD_IXS_FUN_TXT = "ixs_fun_txt";
+        public const string MD_IXS_SFU = "ixs_sfu";
+        public const string MD_IXS_SFU_TXT = "ixs_sfu_txt";
+        public const string MD_TYP_PRIST_SFU = "typ_prist_sfu";
+        public const string MD_TYP_PRIST_SFU_TXT = "typ_prist_sfu_txt";
+
         [GKey, GRequired, GLength(12)]
         public GString ixs_fun = new GString();
         [GKey(Order = 1), GRequired, GLength(12)]

@@ -8,6 +8,16 @@ namespace Telvovio.Adm.Interface
     [GTable("gincevn", DbRefresh = false, DbFromVersion = "384.02.12.")]
     public class GGincevnDto : IGDto
     {
+        public const string MD_DAT_DO = "dat_do";
+        public const string MD_DAT_DO_EVN = "dat_do_evn";
+        public const string MD_DAT_DO_EXP = "dat_do_exp";
+        public const string MD_DAT_DO_PRN = "dat_do_prn";
+        public const string MD_DAT_DO_XML = "dat_do_xml";
+        public const string MD_DAT_ZMENA = "dat_zmena";
+        public const string MD_KTG_EVN = "ktg_evn";
+        public const string MD_KTG_EVN_TXT = "ktg_evn_txt";
+        public const string MD_ZMENU_PROV = "zmenu_prov";
+
         [GKey, GRequired]
         public GInt32 ktg_evn;
 

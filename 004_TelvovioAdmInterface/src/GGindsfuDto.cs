@@ -9,6 +9,13 @@ namespace Telvovio.Adm.Interface
   [GTable("gindsfu", DbRefresh = false, DbFromVersion = "384.02.21.")]
   public class GGindsfuDto : IGDtoWithCompositeKey
   {
+    public const string MD_DAT_ZMENA = "dat_zmena";
+    public const string MD_IXS_FUN = "ixs_fun";
+    public const string MD_IXS_FUN_TXT = "ixs_fun_txt";
+    public const string MD_IXS_SFU = "ixs_sfu";
+    public const string MD_IXS_SFU_TXT = "ixs_sfu_txt";
+    public const string MD_ZMENU_PROV = "zmenu_prov";
+
     /// <summary>
     /// Идентификатор службы (12)
     /// </summary>

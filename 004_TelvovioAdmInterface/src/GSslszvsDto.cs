@@ -8,6 +8,8 @@ namespace Telvovio.Adm.Interface
     [GTable("sslszvs", DbRefresh=false, DbFromVersion="386.02.30.")]
     public class GSslszvsDto : IGDto
     {
+        public const string MD_ZP_VYRIZ_TXT = "zp_vyriz_txt";
+
         #region KEY
         [GKey, GRequired, GLength(15)               ] public GString zp_vyriz;       //KEY zpusob vyrizeni
         #endregion

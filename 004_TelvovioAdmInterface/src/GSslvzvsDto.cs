@@ -9,6 +9,9 @@ namespace Telvovio.Adm.Interface
     [GTable("sslvzvs")]
     public class GSslvzvsDto : IGDto
     {
+        public const string MD_AKTIVITA = "aktivita";
+        public const string MD_ZP_VYRIZ = "zp_vyriz";
+
         [GKey]
         [GRequired]
         [GLength(12)]

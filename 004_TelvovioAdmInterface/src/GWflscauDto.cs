@@ -9,6 +9,8 @@ namespace Telvovio.Adm.Interface
     [GTable("wflscau", DbRefresh = false, DbFromVersion = "386.02.47.")]
     public class GWflscauDto : IGDto
     {
+        public const string MD_JMENO = "jmeno";
+
         [GKey]
         [GRequired]
         [GLength(12)]

@@ -9,6 +9,10 @@ namespace Telvovio.Adm.Interface
     [GTable("wflsstp", DbRefresh = false, DbFromVersion = "382.0.0")]
     public class GWflsstpDto : IGDto
     {
+        public const string MD_DAT_ZMENA = "dat_zmena";
+        public const string MD_STAV_SCHVPROC = "stav_schvproc";
+        public const string MD_ZMENU_PROV = "zmenu_prov";
+
         [GKey]
         [GRequired]
         public GInt16 stav_schvproc;

@@ -75,7 +75,7 @@ namespace Telvovio.Adm.Server
 		internal GDetailResponse<TDtoResp, TDtoReq> Make_detail_ginsins_full(GDetailRequest<TDtoReq> a_pozadavek)
 		{
 			GGinsins ginsins = new GGinsins();
-			GDetailResponse<TDtoResp, TDtoReq> detail = base.MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek, ginsins);
+			GDetailResponse<TDtoResp, TDtoReq> detail = MakeDetailResponse(a_pozadavek, ginsins);
 			
 			if (detail.detail_full_data is GProgramovaInstanceReadDto instRespDto
 				&& a_pozadavek.priz_new)
@@ -134,7 +134,7 @@ namespace Telvovio.Adm.Server
 		internal GDetailResponse<TDtoResp, TDtoReq> Make_detail_ginssbu_full(GDetailRequest<TDtoReq> a_pozadavek)
 		{
 			GGinssbu ginssbu = new GGinssbu();
-			GDetailResponse<TDtoResp, TDtoReq> detail = base.MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek, ginssbu, new List<string>() { "segment_naz" });
+			GDetailResponse<TDtoResp, TDtoReq> detail = MakeDetailResponse(a_pozadavek, ginssbu, new List<string>() { "segment_naz" });
 
 			if (detail.detail_full_data is GAdmSegmentBudovyReadDto respSegDto
 				&& a_pozadavek.priz_new)
@@ -225,7 +225,7 @@ namespace Telvovio.Adm.Server
 		internal GDetailResponse<TDtoResp, TDtoReq> Make_detail_spisspi_full(GDetailRequest<TDtoReq> a_pozadavek)
 		{
 			GSpisspi spisspi = new GSpisspi();
-			GDetailResponse<TDtoResp, TDtoReq> detail = base.MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek, spisspi);
+			GDetailResponse<TDtoResp, TDtoReq> detail = MakeDetailResponse(a_pozadavek, spisspi);
 			
 			if (detail.detail_full_data is GAdmSpisovnaReadDto respSpiDto
 				&& a_pozadavek.priz_new)
@@ -305,7 +305,7 @@ namespace Telvovio.Adm.Server
 		internal GDetailResponse<TDtoResp, TDtoReq> Make_detail_spivmis_full(GDetailRequest<TDtoReq> a_pozadavek)
 		{
 			GSpivmis spivmis = new GSpivmis();
-			GDetailResponse<TDtoResp, TDtoReq> detail = base.MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek, spivmis,
+			GDetailResponse<TDtoResp, TDtoReq> detail = MakeDetailResponse(a_pozadavek, spivmis,
 				new List<string>() { "ixs_spi", "ico", "budova_kod", "segment_kod", "mistnost_kod" });
 
 			detail.SetFieldsMandatory(false, "dat_zmena,zmenu_prov,aktivita");
@@ -382,7 +382,7 @@ namespace Telvovio.Adm.Server
 		private GDetailResponse<TDtoResp, TDtoReq> Make_detail_ginstre_full(GDetailRequest<TDtoReq> a_pozadavek)
 		{
 			GGinstre ginstre = new GGinstre();
-			GDetailResponse<TDtoResp, TDtoReq> detail = base.MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek, ginstre);
+			GDetailResponse<TDtoResp, TDtoReq> detail = MakeDetailResponse(a_pozadavek, ginstre);
 
 			// New records default to individual configuration on (1); existing records overwrite
 			// this from the stored columns below.

@@ -1,4 +1,5 @@
 using Telvovio.AdmIsl.Interface;
+using Telvovio.Adm.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
@@ -34,7 +35,7 @@ namespace Telvovio.Adm.Server
     private GDetailResponse<TDtoResp, TDtoReq> Make_detail_srvsvyb_full(GDetailRequest<TDtoReq> a_pozadavek)
     {
       var mainDto = new GSrvsvyb();
-      var response = MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek, mainDto);
+      var response = MakeDetailResponse(a_pozadavek, mainDto);
 
       // nastavit defaultní hodnoty
       if (response.detail_full_data is GAdeVydajovyBlokDto fullData && a_pozadavek.priz_new)
@@ -119,7 +120,7 @@ namespace Telvovio.Adm.Server
     private GDetailResponse<TDtoResp, TDtoReq> Make_detail_ginsref_login2(GDetailRequest<TDtoReq> a_pozadavek)
     {
       var mainDto = new GGinsref();
-      var detailResponse = MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek, mainDto);
+      var detailResponse = MakeDetailResponse(a_pozadavek, mainDto);
 
       if (!a_pozadavek.priz_new)
       {
@@ -267,7 +268,7 @@ namespace Telvovio.Adm.Server
     private GDetailResponse<TDtoResp, TDtoReq> Make_detail_srvstip_full(GDetailRequest<TDtoReq> a_pozadavek)
     {
       var mainDto = new GSrvstip();
-      var response = MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek, mainDto);
+      var response = MakeDetailResponse(a_pozadavek, mainDto);
 
       // A new prerequisite starts active at 100, and its option fields start at 0.
       if (response.detail_full_data is GAdeInstitucionalniPredpokladReadDto fullData && a_pozadavek.priz_new)
@@ -315,7 +316,7 @@ namespace Telvovio.Adm.Server
       var mainDto = new GSrvvtyp();
       // The extra names are the text companions of the two keys, and they are passed on to
       // MakeDetailResponse along with the entity's own fields.
-      var response = MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek, mainDto, new List<string>() { nameof(GAdeInstitucionalniPredpokladPovolenyTypDokumentuReadDto.ixs_typ_txt), nameof(GAdeInstitucionalniPredpokladPovolenyTypDokumentuReadDto.ixs_tip_txt), });
+      var response = MakeDetailResponse(a_pozadavek, mainDto, new List<string>() { nameof(GAdeInstitucionalniPredpokladPovolenyTypDokumentuReadDto.ixs_typ_txt), nameof(GAdeInstitucionalniPredpokladPovolenyTypDokumentuReadDto.ixs_tip_txt), });
 
       // nastavit defaultní hodnoty
       if (response.detail_full_data is GAdeInstitucionalniPredpokladPovolenyTypDokumentuReadDto fullData && a_pozadavek.priz_new)
@@ -388,7 +389,7 @@ namespace Telvovio.Adm.Server
       var mainDto = new GSrvvtip();
       // As with document types, the text companions of ixs_pla and ixs_tip are added to the
       // response fields.
-      var response = MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek, mainDto, new List<string>() { nameof(GAdeInstitutPredpokladPlanReadDto.ixs_pla_txt), nameof(GAdeInstitutPredpokladPlanReadDto.ixs_tip_txt), });
+      var response = MakeDetailResponse(a_pozadavek, mainDto, new List<string>() { nameof(GAdeInstitutPredpokladPlanReadDto.ixs_pla_txt), nameof(GAdeInstitutPredpokladPlanReadDto.ixs_tip_txt), });
 
       // A new plan link starts active at 100. All approval and blocking flags start at 0.
       if (response.detail_full_data is GAdeInstitutPredpokladPlanReadDto fullData && a_pozadavek.priz_new)
@@ -466,7 +467,7 @@ namespace Telvovio.Adm.Server
     {
       var mainDto = new GSrvvprr();
       // The text companions of ixs_prr and ixs_tip are added to the response fields.
-      var response = MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek, mainDto, new List<string>() { nameof(GAdeInstitutPredpokladProcesRealizaceReadDto.ixs_prr_txt), nameof(GAdeInstitutPredpokladProcesRealizaceReadDto.ixs_tip_txt), });
+      var response = MakeDetailResponse(a_pozadavek, mainDto, new List<string>() { nameof(GAdeInstitutPredpokladProcesRealizaceReadDto.ixs_prr_txt), nameof(GAdeInstitutPredpokladProcesRealizaceReadDto.ixs_tip_txt), });
 
       // A new implementation process link starts active at 100. All approval and blocking flags
       // start at 0.

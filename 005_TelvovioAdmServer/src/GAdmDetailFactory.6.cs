@@ -6,6 +6,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.AdmIsl.Interface;
+using Telvovio.Adm.Interface;
 
 namespace Telvovio.Adm.Server
 {

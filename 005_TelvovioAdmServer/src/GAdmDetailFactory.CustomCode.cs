@@ -32,7 +32,7 @@ namespace Telvovio.Adm.Server
 
             // ixs_tre_txt and spis_pl are loaded as foreign-table values so the detail can show
             // them beside the keys.
-            GDetailResponse<TDtoResp, TDtoReq> response = this.MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek,dbDetail, loadForeignTablesList: new List<string>() { "ixs_tre_txt", "spis_pl" });
+            GDetailResponse<TDtoResp, TDtoReq> response = this.MakeDetailResponse(a_pozadavek,dbDetail, new List<string>() { "ixs_tre_txt", "spis_pl" });
 
             if (response.detail_full_data is GAdmSpisovyPlanStrediskoSpisovychUzluReadDto)
             {
@@ -118,7 +118,7 @@ namespace Telvovio.Adm.Server
         {
             GGinspod dbDetail = new GGinspod();
 
-            GDetailResponse<TDtoResp, TDtoReq> response = this.MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek,dbDetail);
+            GDetailResponse<TDtoResp, TDtoReq> response = this.MakeDetailResponse(a_pozadavek,dbDetail);
 
             GAdmSpisovyUzelDto orgReadDtoAll = response.detail_full_data as GAdmSpisovyUzelDto;
             if (orgReadDtoAll != null)
@@ -208,7 +208,7 @@ namespace Telvovio.Adm.Server
             // Set??n? manu?ln?ch p?edvyplnit?ch hodnot
             GSslsspz dbDetail = new GSslsspz();
 
-            GDetailResponse<TDtoResp, TDtoReq> response = this.MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek,dbDetail);
+            GDetailResponse<TDtoResp, TDtoReq> response = this.MakeDetailResponse(a_pozadavek,dbDetail);
 
             if (response.detail_full_data is GAdmSpisovyZnakDto)
             {
@@ -377,7 +377,7 @@ namespace Telvovio.Adm.Server
             // Set??n? manu?ln?ch p?edvyplnit?ch hodnot
             GSslstyp dbDetail = new GSslstyp();
 
-            GDetailResponse<TDtoResp, TDtoReq> response = this.MakeDetailResponse<TDtoResp, TDtoReq>(a_pozadavek,dbDetail);
+            GDetailResponse<TDtoResp, TDtoReq> response = this.MakeDetailResponse(a_pozadavek,dbDetail);
 
             // Assigned departments are filled only for existing records, through the same list
             // query that the asynchronous list uses, and only for active links.

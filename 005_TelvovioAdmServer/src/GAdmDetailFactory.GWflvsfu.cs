@@ -1,5 +1,6 @@
 using Telvovio.General;
 using Telvovio.AdmIsl.Interface;
+using Telvovio.Adm.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using System.Collections.Generic;

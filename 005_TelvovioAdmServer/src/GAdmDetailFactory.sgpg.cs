@@ -7,6 +7,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
 //using Telvovio.Ginis.Server; // namespace declared by no part
 using Telvovio.AdmIsl.Interface;
+using Telvovio.Adm.Interface;
 //using Telvovio.Int.Server; // namespace declared by no part
 //using Telvovio.Support.Intf.Data.Database; // namespace declared by no part
 using Telvovio.Support.Database;

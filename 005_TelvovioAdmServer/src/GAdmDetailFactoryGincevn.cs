@@ -27,8 +27,8 @@ namespace Telvovio.Adm.Server
         {
             GGincevn l_detail = new GGincevn();
 
-            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_request: a_pozadavek, o: l_detail,
-                a_no_format_fields: new System.Collections.Generic.List<string> { GGincevnDto.MD_KTG_EVN_TXT }, a_list_of_fields: null);
+            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_pozadavek, l_detail,
+                new System.Collections.Generic.List<string> { GGincevnDto.MD_KTG_EVN_TXT }, null);
 
             // Event categories cannot be created from this form, so a new-record request fails
             // after the response is built and before any field rules are set.

@@ -28,8 +28,8 @@ namespace Telvovio.Adm.Server
             // Its key fields are read below to decide whether they lock on a new record.
             GGindsfu l_detail = new GGindsfu();
 
-            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_request: a_pozadavek, o: l_detail,
-                a_no_format_fields: new System.Collections.Generic.List<string> { GGindsfuDto.MD_IXS_SFU_TXT, GGindsfuDto.MD_IXS_FUN_TXT }, a_list_of_fields: null);
+            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_pozadavek, l_detail,
+                new System.Collections.Generic.List<string> { GGindsfuDto.MD_IXS_SFU_TXT, GGindsfuDto.MD_IXS_FUN_TXT }, null);
 
             // Rights come from the function-group object and replace those built by
             // MakeDetailResponse.

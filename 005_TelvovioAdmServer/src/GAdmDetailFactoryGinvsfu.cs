@@ -28,8 +28,8 @@ namespace Telvovio.Adm.Server
             // Its key fields decide below which parts of the composite key lock on a new record.
             GGinvsfu l_detail = new GGinvsfu();
 
-            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_request: a_pozadavek, o: l_detail,
-                a_no_format_fields: new System.Collections.Generic.List<string> { GGinvsfuDto.MD_IXS_FUN_TXT, GGinvsfuDto.MD_IXS_SFU_TXT,GGinvsfuDto.MD_TYP_PRIST_SFU_TXT }, a_list_of_fields: null);
+            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_pozadavek, l_detail,
+                new System.Collections.Generic.List<string> { GGinvsfuDto.MD_IXS_FUN_TXT, GGinvsfuDto.MD_IXS_SFU_TXT,GGinvsfuDto.MD_TYP_PRIST_SFU_TXT }, null);
 
             // Uses the same function-group rights object as the member detail and replaces the
             // default rights.

@@ -32,8 +32,8 @@ namespace Telvovio.Adm.Server
             // request, and later steps read its key and ico from it.
             GSslszvs l_detail = new GSslszvs();
 
-            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_request: a_pozadavek, o: l_detail,
-                a_no_format_fields: new List<string> { GSslszvsDto.MD_ZP_VYRIZ_TXT }, a_list_of_fields: null);
+            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_pozadavek, l_detail,
+                new List<string> { GSslszvsDto.MD_ZP_VYRIZ_TXT }, null);
 
             // Unit rows only exist for a saved record, so a new record skips loading them and
             // keeps whatever the response already holds.

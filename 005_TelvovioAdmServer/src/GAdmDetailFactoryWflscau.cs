@@ -28,8 +28,8 @@ namespace Telvovio.Adm.Server
             // Filled by MakeDetailResponse; the priz_eu_tsl and ixs_cau checks below read from it.
             GWflscau l_detail = new GWflscau();
 
-            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_request: a_pozadavek, o: l_detail,
-                a_no_format_fields: new System.Collections.Generic.List<string> { GWflscauDto.MD_JMENO}, a_list_of_fields: null);
+            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_pozadavek, l_detail,
+                new System.Collections.Generic.List<string> { GWflscauDto.MD_JMENO}, null);
 
             if (!a_pozadavek.priz_new)
             {

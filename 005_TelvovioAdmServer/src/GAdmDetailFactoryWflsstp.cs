@@ -28,8 +28,8 @@ namespace Telvovio.Adm.Server
             GWflsstp l_detail = new GWflsstp();
 
             // No field is excluded from formatting for this entity.
-            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_request: a_pozadavek, o: l_detail,
-                a_no_format_fields: null, a_list_of_fields: null);
+            GDetailResponse<TDtoResp, TDtoReq> l_response = MakeDetailResponse(a_pozadavek, l_detail,
+                null, null);
 
             // Aktivita 100 is the value these forms use for a new active record.
             GStupenSchvaleniEpkReadDto l_dto = l_response.detail_full_data as GStupenSchvaleniEpkReadDto;

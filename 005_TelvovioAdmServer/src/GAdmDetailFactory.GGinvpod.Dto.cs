@@ -1,0 +1,20 @@
+// DTOs of the detail pieces in GAdmDetailFactory.GGinvpod.cs: the types its Make_/Save_ methods name (TDtoResp/TDtoReq, the
+// full data they test), with the members those methods read and set.
+
+using System.Collections.Generic;
+using Telvovio.Adm.Interface;
+using Telvovio.General;
+
+namespace Telvovio.Adm.Server
+{
+    public class GAdmSpisovyUzelProPredavaniReadDto : IGDto
+    {
+        public GInt16 aktivita;
+    }
+
+    public class GAdmSpisovyUzelProPredavaniSaveDto : IGDtoForSave
+    {
+        public GBoolean NewRecord { get; set; }
+    }
+
+}

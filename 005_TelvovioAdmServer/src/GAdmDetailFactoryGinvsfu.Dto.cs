@@ -1,0 +1,15 @@
+// DTOs of the detail pieces in GAdmDetailFactoryGinvsfu.cs: the types its Make_/Save_ methods name (TDtoResp/TDtoReq, the
+// full data they test), with the members those methods read and set.
+
+using System.Collections.Generic;
+using Telvovio.Adm.Interface;
+using Telvovio.General;
+
+namespace Telvovio.Adm.Server
+{
+    public class GSkupinaFunkciOpravneniDto : IGDto
+    {
+        public GInt16 aktivita;
+    }
+
+}
