@@ -520,7 +520,7 @@ namespace Telvovio.Adm.Server
         // Zjistim IČO z aktuální záložky, nebo první množiny, nebo z i_ginscon
         if (!ico.HasValue())
         {
-          ico = GetCurrentIco();
+          ico = this.GetCurrentIco();
         }
       }
 
@@ -1037,7 +1037,7 @@ namespace Telvovio.Adm.Server
           .Where(new GWhereBuilder()
           {
             new GWhere("ginvstf.ixs_fun", this.ixs_fun),
-            new GWhere("ginvstf.aktivita", new GInt16(GEnum.Ginvstf.Aktivni))
+            new GWhere("ginvstf.aktivita", (GInt16)GGincaktEnumShort.Aktivni)
           });
 
         stanice = FillDto<GGinvstfExtDto>(builder).ToList();

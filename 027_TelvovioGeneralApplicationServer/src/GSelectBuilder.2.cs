@@ -22,6 +22,8 @@ namespace Telvovio.General.ApplicationServer
 		/// The items are added after the parameterless constructor has bound the TDto accessor.
 		/// </summary>
 		public GSelectBuilder(params Item[] items) : this() { AddRange(items); }
+		/// <summary>All columns of TDto, read from the table alias and named with the alias prefix (AddAll).</summary>
+		public GSelectBuilder(GPrefixString tableAlias, string aliasPrefix) : this() { AddAll(tableAlias, aliasPrefix); }
 
 		public override GSelectBuilder Clone()
 		{
