@@ -9,6 +9,20 @@ namespace Telvovio.Adm.Interface
     public class GGinsstvDto : IGDto
     {
         /// <summary>
+        /// Column names of the table (the property names).
+        /// </summary>
+        public static class CmpPropNames
+        {
+            public const string aktivita = "aktivita";
+            public const string dat_zmena = "dat_zmena";
+            public const string ixs_stv = "ixs_stv";
+            public const string kod = "kod";
+            public const string nazev = "nazev";
+            public const string priz_vir = "priz_vir";
+            public const string zmenu_prov = "zmenu_prov";
+        }
+
+        /// <summary>
         /// interni systemovy identifikator
         /// </summary>
         [GKey]

@@ -1022,7 +1022,7 @@ namespace Telvovio.Adm.Server
         private void DbSave_ginsobd()
         {
             var n23Type = ServerContext.GetConfiguration().GetDatabaseParameter("gin_n23_adm");
-            if (n23Type == 1 && Database.DbSelectCount(33000922, "SELECT COUNT(ixs_obd) FROM vas.ginsobd WHERE ico = :ico", new { ico }) == 0)
+            if (n23Type == "1" && Database.DbSelectCount(33000922, "SELECT COUNT(ixs_obd) FROM vas.ginsobd WHERE ico = :ico", new { ico }) == 0)
             {
                 var data = new GGinsobdDto() 
                 {
@@ -1109,7 +1109,7 @@ namespace Telvovio.Adm.Server
         /// </summary>
         public bool IsPovolOddelovacSpisovyPlan()
         {
-            return (SessionInfo.VerzeDb >= 525 ? ServerContext.TestMinDbVersion(525, 1, 37, 525, 2, 4) : ServerContext.TestMinDbVersion(524, 3, 93)) && Configuration.GetDatabaseParameter("gin_n23_adm") == 1;
+            return (SessionInfo.VerzeDb >= 525 ? ServerContext.TestMinDbVersion(525, 1, 37, 525, 2, 4) : ServerContext.TestMinDbVersion(524, 3, 93)) && Configuration.GetDatabaseParameter("gin_n23_adm") == "1";
         }
 
         /// <summary>
@@ -1118,12 +1118,12 @@ namespace Telvovio.Adm.Server
         /// </summary>
         public bool IsPovolZpusobPrideleniCjFormatCj()
         {
-            return Configuration.GetDatabaseParameter("gin_n23_adm") == 1 && ServerContext.TestMinDbVersion(525,1,71);
+            return Configuration.GetDatabaseParameter("gin_n23_adm") == "1" && ServerContext.TestMinDbVersion(525,1,71);
         }
 
         public bool IsPovolZpusobPrideleniCjFormatCj20()
         {
-            return Configuration.GetDatabaseParameter("gin_n23_adm") == 1 && ServerContext.TestMinDbVersion(525,2,42);
+            return Configuration.GetDatabaseParameter("gin_n23_adm") == "1" && ServerContext.TestMinDbVersion(525,2,42);
         }
 
         public bool IsExistVecnaSkupina()

@@ -783,30 +783,30 @@ namespace Telvovio.Adm.Server
 			}
 			// The agenda code is checked for action access against this object's type, so typ_obj
 			// must be assigned before this line.
-			ValidationRules.Add(Column.agenda.DtoPropName(), ValidatorActionAccess, typ_obj);
-			ValidationRules.Add(Column.aktivita.DtoPropName(), ValidatorIsInIGDbEnumShort, typeof(GGincaktEnumShort));
+			ValidationRules.Add(Column.agenda.ToString(), ValidatorActionAccess, typ_obj);
+			ValidationRules.Add(Column.aktivita.ToString(), ValidatorIsInIGDbEnumShort, typeof(GGincaktEnumShort));
 			// kontrola datumu
-			ValidationRules.Add(Column.dat_od.DtoPropName(), ValidatorNotNull);
-			ValidationRules.Add(Column.dat_do.DtoPropName(), ValidatorNotNull);
+			ValidationRules.Add(Column.dat_od.ToString(), ValidatorNotNull);
+			ValidationRules.Add(Column.dat_do.ToString(), ValidatorNotNull);
 			// dat_od and dat_do are compared as a lower and upper bound; both also carry not-null
 			// rules, so a record without either date fails validation.
-			ValidationRules.Add(Column.dat_od.DtoPropName(), Column.dat_do.DtoPropName(), ValidatorLowerHigher);
+			ValidationRules.Add(Column.dat_od.ToString(), Column.dat_do.ToString(), ValidatorLowerHigher);
 			// The name gets both a not-empty rule and a not-null rule.
-			ValidationRules.Add(Column.nazev.DtoPropName(), ValidatorNotNullOrEmpty);
-			ValidationRules.Add(Column.nazev.DtoPropName(), ValidatorNotNull);
-			ValidationRules.Add(Column.aktivita.DtoPropName(), ValidatorNotNull);
-			ValidationRules.Add(Column.ixs_lpc.DtoPropName(), ValidatorNotNull);
-			ValidationRules.Add(Column.dat_zmena.DtoPropName(), ValidatorNotNull);
-			ValidationRules.Add(Column.zmenu_prov.DtoPropName(), ValidatorNotNull);
-			ValidationRules.Add(Column.ur_pri.DtoPropName(), ValidatorNotNull);
-			ValidationRules.Add(Column.priz_agr.DtoPropName(), ValidatorNotNull);
-			ValidationRules.Add(Column.s_prist_rob.DtoPropName(), ValidatorNotNull);
+			ValidationRules.Add(Column.nazev.ToString(), ValidatorNotNullOrEmpty);
+			ValidationRules.Add(Column.nazev.ToString(), ValidatorNotNull);
+			ValidationRules.Add(Column.aktivita.ToString(), ValidatorNotNull);
+			ValidationRules.Add(Column.ixs_lpc.ToString(), ValidatorNotNull);
+			ValidationRules.Add(Column.dat_zmena.ToString(), ValidatorNotNull);
+			ValidationRules.Add(Column.zmenu_prov.ToString(), ValidatorNotNull);
+			ValidationRules.Add(Column.ur_pri.ToString(), ValidatorNotNull);
+			ValidationRules.Add(Column.priz_agr.ToString(), ValidatorNotNull);
+			ValidationRules.Add(Column.s_prist_rob.ToString(), ValidatorNotNull);
 			// Activity, the change author and the ixs_lpc value must exist in their lookup tables;
 			// the audit fields come from the session in SetComputeValue, so these checks apply to
 			// session values.
-			ValidationRules.Add(Column.aktivita.DtoPropName(), ValidatorIsInDb, "gincakt", Column.aktivita.ToString());
-			ValidationRules.Add(Column.zmenu_prov.DtoPropName(), ValidatorIsInDb, "ginszmp", "ixs_zmp");
-			ValidationRules.Add(Column.ixs_lpc.DtoPropName(), ValidatorIsInDb, "ginllog", "ixs_lpc");
+			ValidationRules.Add(Column.aktivita.ToString(), ValidatorIsInDb, "gincakt", Column.aktivita.ToString());
+			ValidationRules.Add(Column.zmenu_prov.ToString(), ValidatorIsInDb, "ginszmp", "ixs_zmp");
+			ValidationRules.Add(Column.ixs_lpc.ToString(), ValidatorIsInDb, "ginllog", "ixs_lpc");
 			
 		}
 		#region Zapsání agendy

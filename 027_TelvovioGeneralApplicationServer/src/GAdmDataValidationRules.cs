@@ -309,6 +309,30 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
+        /// Typed form of Add (T is the type of the value; the validator reads the value as it is).
+        /// </summary>
+        public void Add<T>(String a_value_name, GAdmDataValidationRule.ValidacniFunkce a_validator, params object[] a_Params)
+        {
+            Add(a_value_name, a_validator, a_Params);
+        }
+
+        /// <summary>
+        /// Typed form of the multi value Add (T is the type of the values).
+        /// </summary>
+        public void Add<T>(String a_value_names, GAdmDataValidationRule.ValidacniFunkceMulti a_validator, params object[] a_Params)
+        {
+            Add(a_value_names, a_validator, a_Params);
+        }
+
+        /// <summary>
+        /// Typed form of the dual value Add (T1, T2 are the types of the two values).
+        /// </summary>
+        public void Add<T1, T2>(String a_value_name, String a_value_name2, GAdmDataValidationRule.ValidacniFunkce2 a_validator, params object[] a_Params)
+        {
+            Add(a_value_name, a_value_name2, a_validator, a_Params);
+        }
+
+        /// <summary>
         /// Adds GAdmDataValidationRule with Validator function (dual value validator)
         /// </summary>
         /// <param name="a_value_name">Value name for validation</param>
