@@ -27,6 +27,10 @@ namespace Telvovio.Ginis.DbModel
         public static readonly GGincaktEnumShort Inactive = new GGincaktEnumShort(500, "neaktivní", "neaktivni");
         public static readonly GGincaktEnumShort Draft = new GGincaktEnumShort(600, "návrh", "navrh");
         public static readonly GGincaktEnumShort Zrusen = new GGincaktEnumShort(900, "zrušen", "zrusen");
+        // An accounting period's state beside Active (GGinsobd): no source gives their codes, so they
+        // take the next free ones after 900.
+        public static readonly GGincaktEnumShort Budouci = new GGincaktEnumShort(901, "budoucí", "budouci");
+        public static readonly GGincaktEnumShort Predesle = new GGincaktEnumShort(902, "předešlé", "predesle");
 
         protected GGincaktEnumShort(short a_value, String a_value_txt, String a_k_xml)
         {

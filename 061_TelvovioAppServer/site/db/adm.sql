@@ -32,6 +32,8 @@ INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (300, 'neaktivní');
 INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (500, 'archivní');
 INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (600, 'skrytý');
 INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (900, 'zrušený');
+INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (901, 'budoucí');
+INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (902, 'předešlé');
 
 -- Who made a change (zmenu_prov of every table): validation "ginszmp", 027 zmenu_prov_txt.
 CREATE TABLE IF NOT EXISTS vas.ginszmp (
