@@ -50,7 +50,7 @@ namespace Telvovio.Adm.Server
 
         private bool ExistVazbaFunkcniMistoUcs(GFilter<FilterGAdeEkosnks>[] filters)
         {
-            return filters.Contains(FilterGAdeEkosnks.FilterEkosnksIxs);
+            return filters.Contains(FilterGAdeEkosnks.funkcniMistoUcs);
         }
 
         private GWhereBuilder CreateWhere(GFilter<FilterGAdeEkosnks>[] filters)
@@ -58,7 +58,7 @@ namespace Telvovio.Adm.Server
             GWhereBuilder whereBuilder = new GWhereBuilder();
             foreach (var filter in filters)
             {
-                if (filter.FilterId == FilterGAdeEkosnks.FilterEkosnksIxs)
+                if (filter.FilterId == FilterGAdeEkosnks.funkcniMistoUcs)
                 {
                     whereBuilder.Add(new GWhere("ekovfns.ixs_fun", OperatorEnum.Equals, filter.Value));
                     whereBuilder.Add(new GWhere("ekovfns.aktivita", OperatorEnum.Equals, new GInt16(100)));

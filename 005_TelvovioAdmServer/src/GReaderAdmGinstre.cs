@@ -37,7 +37,7 @@ namespace Telvovio.Adm.Server
 
         switch (item.FilterId)
         {
-          case GFilterReaderAdmGinstre.gcki_ico:
+          case GFilterReaderAdmGinstre.GpcIcoOrSharedIco:
             {
               if (!gWhere.IsEmpty && (gWhere.FirstOperatorValue.Value as GBoolean) == true)
               {

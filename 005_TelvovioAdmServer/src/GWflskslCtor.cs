@@ -185,7 +185,7 @@ namespace Telvovio.Adm.Server
             GWhereBuilder where = VytvorWhere<GFilterWflvksl>("wflvksl",
                 new GFilter<GFilterWflvksl>(GFilterWflvksl.komb_sluzeb, OperatorEnum.Equals, komb_sluzeb),
                 new GFilter<GFilterWflvksl>(GFilterWflvksl.ixs, OperatorEnum.Equals, new GString("0000SS00000O")),
-                new GFilter<GFilterWflvksl>(GFilterWflvksl.Aktivita, OperatorEnum.Equals, new GInt16(100)));
+                new GFilter<GFilterWflvksl>(GFilterWflvksl.aktivita, OperatorEnum.Equals, new GInt16(100)));
             return FillDto<GWflvkslDto>("SELECT komb_sluzeb, ixs, ix, aktivita, dat_zmena, zmenu_prov FROM vas.wflvksl WHERE " + where.WhereQM, where.WhereValues);
         }
         //@param vycet_post_sluzeb 0 - všechny, 1 - vybrané níže
