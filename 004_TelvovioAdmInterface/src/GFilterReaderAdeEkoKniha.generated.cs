@@ -10,5 +10,11 @@ namespace Telvovio.Adm.Interface {
     ucs,
     GpcIcoOrSharedIco,
     IcoOrSharedIco,
+    // Added after the last (GReaderAdeEkoKniha): the context record id and the book columns it
+    // filters by.
+    GINID_REQUIRED_CONTEXT_DATA,
+    ODDO,
+    CISLO_GENERALIZOVANE,
+    ROK_OD,
   }
 }

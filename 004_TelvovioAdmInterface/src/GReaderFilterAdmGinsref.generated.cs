@@ -24,5 +24,7 @@ namespace Telvovio.Adm.Interface {
     IcoOrSharedIco,
     ico,
     GinvreuStUtajId,
+    // Added after the last (GReaderAdmGinsref): the first filter that marks a subject lookup.
+    GREADER_ADM_GINSREF_CHECK_SUBJEKT,
   }
 }

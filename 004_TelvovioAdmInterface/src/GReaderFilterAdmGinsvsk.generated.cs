@@ -7,5 +7,9 @@ namespace Telvovio.Adm.Interface {
     aktivita,
     typ,
     ixs_vsk_nad,
+    // Added after the last (GReaderAdmGinsvsk): the previous item's key (a column, as the reader
+    // names it) and the file mark a web lookup gives.
+    ixs_vsk_prev,
+    Filter_SpisZnakWeb,
   }
 }

@@ -87,21 +87,21 @@ namespace Telvovio.Adm.Server
 				switch (filter.FilterId)
 				{
 					case GFilterReaderAdeEkoKniha.GINID_REQUIRED_CONTEXT_DATA:
-					case GFilterReaderAdeEkoKniha.ROK:
+					case GFilterReaderAdeEkoKniha.rok:
 					case GFilterReaderAdeEkoKniha.ODDO:
 					case GFilterReaderAdeEkoKniha.CISLO_GENERALIZOVANE:
 					case GFilterReaderAdeEkoKniha.ROK_OD:
 						builder.Add(new GWhere(table + "." + filter.FilterId, OperatorEnum.Equals, filter.Value));
 						break;
 
-					case GFilterReaderAdeEkoKniha.CHECK_CURR_COMPANY:
+					case GFilterReaderAdeEkoKniha.GpcIcoOrSharedIco:
 						if (filter.Value as GBoolean == true)
 						{
 							builder.Add(GWhere.In(table + ".ico", new GString("00000000"), new GString(this.GpcIco)));
 						}
 						break;
 
-					case GFilterReaderAdeEkoKniha.CURR_COMPANY_TXT:
+					case GFilterReaderAdeEkoKniha.IcoOrSharedIco:
 						GString txt = filter.Value as GString;
 						if (!ReferenceEquals(txt, null))
 						{

@@ -65,7 +65,7 @@ namespace Telvovio.Adm.Server
 
 				if (filterPridruzenaStrediska)
 				{
-					GString ixsTre = new GGinspod().GetIxsStrediska(this.SessionInfo.IxsSu, false);
+					GString ixsTre = new Telvovio.Gin.Server.GGinspod().GetIxsStrediska(this.SessionInfo.IxsSu, false);
 					if (!ixsTre.IsNullOrEmpty)
 					{
 						whereBuilder.Add(@"ginsref.ixs_su IN (SELECT ixs_su FROM vas.ginspod WHERE ixs_tre = ? AND aktivita = 100) ", ixsTre);
@@ -127,7 +127,7 @@ namespace Telvovio.Adm.Server
 
 				switch (filter.FilterId)
 				{
-					case GReaderFilterAdmGinsref.GREADER_ADM_GINSREF_CHECK_ZASTUP:
+					case GReaderFilterAdmGinsref.Zastup:
 						if ((!where.IsEmpty) && (where.FirstOperatorValue.Value as GBoolean == true))
 						{
 							filterZastup = true;
@@ -135,7 +135,7 @@ namespace Telvovio.Adm.Server
 						where.Enabled = false;
 						break;
 
-					case GReaderFilterAdmGinsref.GREADER_ADM_GINSREF_CHECK_NULLPID:
+					case GReaderFilterAdmGinsref.NullPid:
 						if ((!where.IsEmpty) && (where.FirstOperatorValue.Value as GBoolean == true))
 						{
 							filterNullPid = true;
@@ -143,7 +143,7 @@ namespace Telvovio.Adm.Server
 						where.Enabled = false;
 						break;
 
-					case GReaderFilterAdmGinsref.GREADER_ADM_GINSREF_CHECK_BEZ_PRIDRUZENYCH:
+					case GReaderFilterAdmGinsref.PridruzenaStrediska:
 						if ((!where.IsEmpty))
 						{
 							filterPridruzenaStrediska = (bool)(filter.Value as GBoolean);
@@ -151,7 +151,7 @@ namespace Telvovio.Adm.Server
 						where.Enabled = false;
 						break;
 
-					case GReaderFilterAdmGinsref.GREADER_ADM_GINSREF_CHECK_CURR_COMPANY:
+					case GReaderFilterAdmGinsref.GpcIcoOrSharedIco:
 						if ((!where.IsEmpty) && (where.FirstOperatorValue.Value as GBoolean == true))
 						{
 							where.Enabled = true;
@@ -161,7 +161,7 @@ namespace Telvovio.Adm.Server
 							where.Enabled = false;
 						break;
 
-					case GReaderFilterAdmGinsref.GREADER_ADM_GINSREF_CURR_COMPANY_TXT:
+					case GReaderFilterAdmGinsref.IcoOrSharedIco:
 						if (!where.IsEmpty && where.FirstOperatorValue.Value is GString)
 						{
 							where.Enabled = true;
@@ -171,7 +171,7 @@ namespace Telvovio.Adm.Server
 							where.Enabled = false;
 						break;
 
-					case GReaderFilterAdmGinsref.GREADER_ADM_GINSREF_CHECK_JEN_KOMU_UTAJ_VYMAZ:
+					case GReaderFilterAdmGinsref.GinvreuStUtajId:
 						filterGinvreu = true;
 						where.Column = @"ginvreu.st_utaj_id";
 						break;

@@ -32,13 +32,13 @@ namespace Telvovio.Adm.Server
             {
                 var select = GetSelectBuilder();
 
-                if (filters.Contains(GReaderFilterAdmGinsvsk.Filter_IxsVsk))
+                if (filters.Contains(GReaderFilterAdmGinsvsk.ixs_vsk))
                 {
                     result = FillDto<GGinsvskExtDto>(select.Where(VytvorWhere(filters)).OrderBy("ginsvsk.spis_znak")).ToList();
                 }
                 else
                 {
-                    int filterUrceniSpisPotrKIndex = filters.ToList().FindIndex(x => x.FilterId == GReaderFilterAdmGinsvsk.Filter_UrceniSpisPotrK);
+                    int filterUrceniSpisPotrKIndex = filters.ToList().FindIndex(x => x.FilterId == GReaderFilterAdmGinsvsk.typ);
 
                     if (filterUrceniSpisPotrKIndex == -1)
                     {
@@ -117,7 +117,7 @@ namespace Telvovio.Adm.Server
             {
                 switch (filter.FilterId)
                 {
-                    case GReaderFilterAdmGinsvsk filterMultiple when filterMultiple == GReaderFilterAdmGinsvsk.Filter_IxsVsk || filterMultiple == GReaderFilterAdmGinsvsk.Filter_IxsVskPrev:
+                    case GReaderFilterAdmGinsvsk filterMultiple when filterMultiple == GReaderFilterAdmGinsvsk.ixs_vsk || filterMultiple == GReaderFilterAdmGinsvsk.ixs_vsk_prev:
                         if (filter.Values.Count() > 1)
                         {
                             where.Add(GWhere.In($"ginsvsk.{filter.FilterId}", filter.Values));
@@ -127,7 +127,7 @@ namespace Telvovio.Adm.Server
                             where.Add($"ginsvsk.{filter.FilterId}", OperatorEnum.Equals, filter.Value);
                         }
                         break;
-                    case GReaderFilterAdmGinsvsk filterUrceni when filterUrceni == GReaderFilterAdmGinsvsk.Filter_UrceniSpisPotrK:
+                    case GReaderFilterAdmGinsvsk filterUrceni when filterUrceni == GReaderFilterAdmGinsvsk.typ:
                         {
                             if (filter.Value is GInt16 urceniSpis)
                             {
