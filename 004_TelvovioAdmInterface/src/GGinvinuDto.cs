@@ -8,6 +8,14 @@ namespace Telvovio.Adm.Interface
     [GTable("ginvinu", DbRefresh = false, DbFromVersion = "386.02.46.")]
     public class GGinvinuDto : IGDtoWithCompositeKey
     {
+        public const string CONST_IXS_USR = "ixs_usr";
+        public const string CONST_IXS_INS = "ixs_ins";
+        public const string CONST_AKTIVITA = "aktivita";
+        public const string CONST_DAT_ZMENA = "dat_zmena";
+        public const string CONST_ZMENU_PROV = "zmenu_prov";
+        public const string CONST_LIC = "lic";
+        public const string CONST_IXS_LPC = "ixs_lpc";
+
         /// <summary>
         /// interni systemovy identifikator
         /// </summary>

@@ -62,9 +62,9 @@ namespace Telvovio.Adm.Server
       ValidationRules.Add(nameof(GGinvinuDto.ixs_lpc), ValidatorNotNull);
 
       // Validace na druhou
-      ValidationRules.Add(nameof(GGinvinuDto.ixs_ins), ValidatorIsInDb, GGinsinsEnumShort.STabName, nameof(GGinvinuDto.ixs_ins));
-      ValidationRules.Add(nameof(GGinvinuDto.aktivita), ValidatorIsInDb, GGincaktEnumShort.STabName, nameof(GGinvinuDto.aktivita));
-      ValidationRules.Add(nameof(GGinvinuDto.zmenu_prov), ValidatorIsInDb, GGinszmpEnumShort.STabName, nameof(GGinvinuDto.ixs_zmp));
+      ValidationRules.Add(nameof(GGinvinuDto.ixs_ins), ValidatorIsInDb, GGincobjEnumShort.Ginsins.STabName, nameof(GGinvinuDto.ixs_ins));
+      ValidationRules.Add(nameof(GGinvinuDto.aktivita), ValidatorIsInDb, "gincakt", nameof(GGinvinuDto.aktivita));
+      ValidationRules.Add(nameof(GGinvinuDto.zmenu_prov), ValidatorIsInDb, "ginszmp", "ixs_zmp");
 
       ValidationRules.Add(nameof(GGinvinuDto.ixs_usr), ValidatorActionAccess, typ_obj);
       ValidationRules.Add(nameof(GGinvinuDto.ixs_ins), ValidatorIxsIsInDb, GGincobjEnumShort.Ginsins.STabName, nameof(GGinvinuDto.ixs_ins));
