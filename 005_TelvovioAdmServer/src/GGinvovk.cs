@@ -142,7 +142,7 @@ namespace Telvovio.Adm.Server
             GString gincobj_typ_obj_txt = new GString("");
             if (!ginvovk.typ_obj.IsNull)
             {
-                Sql.DbSelect(33000159, "SELECT typ_obj_txt FROM vas.gincobj WHERE typ_obj = :typ_obj", ginvovk, new Exp<GString>(gincobj_typ_obj_txt));
+                Sql.DbSelect(33000159, "SELECT typ_obj_txt FROM vas.gincobj WHERE typ_obj = :typ_obj", ginvovk, new GOutput<GString>(gincobj_typ_obj_txt));
             }
             return gincobj_typ_obj_txt;
         }
@@ -172,7 +172,7 @@ namespace Telvovio.Adm.Server
                             break;
                         }
                 }
-                Sql.DbSelect(33000160, query, ginvovk, new Ext<GString>(vlastnost));
+                Sql.DbSelect(33000160, query, ginvovk, new GOutput<GString>(vlastnost));
             }
             return vlastnost;
         }
@@ -181,7 +181,7 @@ namespace Telvovio.Adm.Server
             GString res = new GString("");
             if (!ginvovk.ico.IsNull)
             {
-                Sql.DbSelect(33000376, "SELECT nazev FROM vas.ekosico WHERE ico = :ico", ginvovk, new Fetch<GString>(res));
+                Sql.DbSelect(33000376, "SELECT nazev FROM vas.ekosico WHERE ico = :ico", ginvovk, new GOutput<GString>(res));
             }
             return res;
         }
