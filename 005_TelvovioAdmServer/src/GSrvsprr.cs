@@ -229,8 +229,8 @@ namespace Telvovio.Adm.Server
 
 		#region Access
 
-		private GSrvsprrDto srvsprr { get => _dto; }
-		private GSrvsprrDto srvsprr_orig { get => _dto_orig; }
+		private GSrvsprrDto srvsprr { get => (GSrvsprrDto)_dto; }
+		private GSrvsprrDto srvsprr_orig { get => (GSrvsprrDto)_dto_orig; }
 
 		public String TableName { get => _TableName; }
 		public String[] PkColumns { get => _PkColumn; }
