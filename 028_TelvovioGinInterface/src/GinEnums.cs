@@ -76,6 +76,39 @@ namespace Telvovio.Gin.Interface {
     Yellow = 5,
   }
 
+  /// <summary>Widget kind of a dashboard view (column typ_vystup). Grid 10 (the default typ_vystup) and Article 50
+  /// (the widget of an article view) come from 029's callers; the others no source gives and follow the highest.</summary>
+  public enum GDashboardZoneViewTypeEnum {
+    Grid = 10,
+    Article = 50,
+    Table = 51,
+    Chart = 52,
+    Panel = 53,
+    Custom = 54,
+    Map = 55,
+    Blog = 56,
+    Calendar = 57,
+  }
+
+  /// <summary>Data provider of a dashboard view (column typ_pohled). DbGrid 10 (the default typ_pohled) and Article 50
+  /// come from 029's callers; the others no source gives and follow the highest.</summary>
+  public enum GIntDashboardProvider {
+    DbGrid = 10,
+    Article = 50,
+    DbTable = 51,
+    File = 52,
+    DataReport = 53,
+    Blog = 54,
+    Rest = 55,
+    XRG = 56,
+    Rss = 57,
+    Calendar = 58,
+    UserSettings = 59,
+    Custom = 60,
+    Iframe = 61,
+    Ssrs = 62,
+  }
+
   public enum GDashboardSqlTypVystupu {
   }
 

@@ -9,6 +9,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.WcfInterface;
 using Telvovio.Gin.Interface;
+using Telvovio.ControlsLogic.Interface;
 
 namespace Telvovio.Gin.Server
 {
@@ -983,7 +984,7 @@ namespace Telvovio.Gin.Server
 
 			return new GServiceActionResponse<GDashboardPanelDto>()
 			{
-				Result = new GOperationResult<GDashboardPanelDto>(GOperationResultKind.Ok, "", rq.Data)
+				Result = new GOperationResult<GDashboardPanelDto>(GOperationResultKind.Success, "", rq.Data)
 			};
 		}
 

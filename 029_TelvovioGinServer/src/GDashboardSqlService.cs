@@ -72,7 +72,7 @@ namespace Telvovio.Gin.Server
             {
                 var enumerations = new Dictionary<string, List<GDashboardEnumDto>>();
 
-                foreach (var p in q.Where("aktivita='100' AND ixs_poh=?", ixs_poh).Execute<GIpadpohDto>(this))
+                foreach (var p in q.Where("aktivita='100' AND ixs_poh=?", (GString)ixs_poh).Execute<GIpadpohDto>(this))
                 {
                     if (p.aktivita.BaseValue == 100)
                     {
@@ -328,7 +328,7 @@ namespace Telvovio.Gin.Server
                 var column = new GSelectBuilder<GIpadupaDto>()
                 .AddAll()
                 .From("ipadupa")
-                .Where("ixs_upo=? AND aktivita=?", ixs_upo, (GInt16)100)
+                .Where("ixs_upo=? AND aktivita=?", (GString)ixs_upo, (GInt16)100)
                 .OrderBy("klic, por_cislo")
                 .Execute<GIpadupaDto>(this);
 
@@ -440,7 +440,7 @@ namespace Telvovio.Gin.Server
             var detailPohledu = new GSelectBuilder<GIpasupoDto>()
                 .AddAll()
                 .From("ipasupo")
-                .Where("ixs_upo=?", ixs_upo)
+                .Where("ixs_upo=?", (GString)ixs_upo)
                 .Execute<GIpasupoDto>(this)
                 .FirstOrDefault();
             return detailPohledu;
@@ -451,7 +451,7 @@ namespace Telvovio.Gin.Server
             var q = new GSelectBuilder<GIpadcfsDto>()
                 .AddAll()
                 .From("ipadcfs")
-                .Where("ixs_poh = ? AND por_cislo > 0 AND aktivita=100", ixs_poh)
+                .Where("ixs_poh = ? AND por_cislo > 0 AND aktivita=100", (GString)ixs_poh)
                 .OrderBy("por_cislo");
 
             var configurationDtos = q.Execute<GIpadcfsDto>(this).ToArray();
@@ -464,7 +464,7 @@ namespace Telvovio.Gin.Server
             var configurationDtos = new GSelectBuilder<GIpadcfpDto>()
                 .AddAll()
                 .From("ipadcfp")
-                .Where("ixs_upo = ? AND por_cislo > 0 AND aktivita=100", ixs_upo)
+                .Where("ixs_upo = ? AND por_cislo > 0 AND aktivita=100", (GString)ixs_upo)
                 .OrderBy("por_cislo")
                 .Execute<GIpadcfpDto>(this)
                 .ToArray();
@@ -478,7 +478,7 @@ namespace Telvovio.Gin.Server
                 var klicequal = new GSelectBuilder<GIpadupaDto>()
                 .AddAll()
                 .From("ipadupa")
-                .Where("ixs_upo = ? AND aktivita = 100", ixs_upo)
+                .Where("ixs_upo = ? AND aktivita = 100", (GString)ixs_upo)
                 .OrderBy("klic, por_cislo")
                 .Execute<GIpadupaDto>(this);
 
@@ -758,7 +758,7 @@ namespace Telvovio.Gin.Server
         private GIpaConfiguration GetNastaveniPohleduLegacy(string ixsUpo)
         {
             IList<GIpadupaDto> column =
-                new GSelectBuilder<GIpadupaDto>().AddAll().From("ipadupa").Where("ixs_upo=? AND aktivita=?", ixsUpo, (GInt16)100).
+                new GSelectBuilder<GIpadupaDto>().AddAll().From("ipadupa").Where("ixs_upo=? AND aktivita=?", (GString)ixsUpo, (GInt16)100).
                     OrderBy("klic, por_cislo").Execute<GIpadupaDto>(this);
 
             StringBuilder constr = new StringBuilder();
