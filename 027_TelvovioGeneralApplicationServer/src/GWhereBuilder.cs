@@ -226,8 +226,9 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
-        /// Conditions from the client's filters: each filter on the column named by its FilterId,
-        /// prefixed by the table (alias) when one is given. Null filters are skipped.
+        /// Conditions from the client's filters: each filter on the column named by its FilterId (or by the
+        /// FilterColumn of a [GFilter] on that enum member), prefixed by the table (alias) when one is given.
+        /// Null filters are skipped.
         /// </summary>
         public static GWhereBuilder VytvorWhere<T>(string tableName, params GFilter<T>[] filters)
         {
@@ -243,7 +244,8 @@ namespace Telvovio.General.ApplicationServer
                     continue;
                 }
                 GWhere w = new GWhere(filter);
-                w.Column = (string.IsNullOrEmpty(tableName) ? "" : tableName + ".") + filter.FilterId.ToString();
+                string column = typeof(T).IsEnum ? (typeof(T).GetField(filter.FilterId.ToString())?.GetCustomAttributes(typeof(GFilterAttribute), false).FirstOrDefault() as GFilterAttribute)?.FilterColumn : null;
+                w.Column = (string.IsNullOrEmpty(tableName) ? "" : tableName + ".") + (column ?? filter.FilterId.ToString());
                 where.Add(w);
             }
             return where;

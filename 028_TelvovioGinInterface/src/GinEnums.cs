@@ -109,6 +109,16 @@ namespace Telvovio.Gin.Interface {
     Ssrs = 62,
   }
 
+  /// <summary>Kind of a registered certificate (column typ_cer, code list ginccer). 057 counts the qualified kinds as
+  /// typ_cer 50, 60, 70, 80 (not which is which); the order here and Common (after the highest) are chosen.</summary>
+  public enum GGinccerEnum {
+    Qc = 50,
+    QcQs = 60,
+    QcEseal = 70,
+    QcEsealQs = 80,
+    Common = 81,
+  }
+
   public enum GDashboardSqlTypVystupu {
   }
 

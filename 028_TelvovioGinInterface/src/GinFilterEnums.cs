@@ -510,11 +510,12 @@ namespace Telvovio.Gin.Interface {
     Panelphase = 3,
   }
 
+  /// <summary>Filters of 029's view templates; VytvorWhere applies them to the columns named here.</summary>
   public enum GIpaspohDtoFilter {
-    FilterActivity = 0,
+    [Telvovio.General.GFilter(FilterColumn = "aktivita")] FilterActivity = 0,
     FilterIxsLong = 1,
-    FilterTemplatId = 2,
-    FilterModified = 3,
+    [Telvovio.General.GFilter(FilterColumn = "ixs_poh")] FilterTemplatId = 2,
+    [Telvovio.General.GFilter(FilterColumn = "dat_zmena")] FilterModified = 3,
   }
 
   public enum GIpasupaDtoFilter {
@@ -522,11 +523,12 @@ namespace Telvovio.Gin.Interface {
     AktivityCiselnik = 1,
   }
 
+  /// <summary>Filters of 029's view templates; VytvorWhere applies them to the columns named here.</summary>
   public enum GIpasupoDtoFilter {
-    FilterActivity = 0,
+    [Telvovio.General.GFilter(FilterColumn = "aktivita")] FilterActivity = 0,
     FilterIxsLong = 1,
-    FilterTemplatId = 2,
-    FilterModified = 3,
+    [Telvovio.General.GFilter(FilterColumn = "ixs_poh")] FilterTemplatId = 2,
+    [Telvovio.General.GFilter(FilterColumn = "dat_zmena")] FilterModified = 3,
   }
 
   public enum GIpavfnaFilter {

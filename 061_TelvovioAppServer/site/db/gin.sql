@@ -144,3 +144,19 @@ CREATE TABLE vas.ginvblu (
     zmenu_prov  VARCHAR(12),
     PRIMARY KEY (ixs_usr, ixs_blg)
 );
+
+-- Dashboards: the view templates (GDashboardViewTemplateService); typ_pohled/typ_vystup are 028's
+-- GIntDashboardProvider/GDashboardZoneViewTypeEnum codes.
+CREATE TABLE vas.ipaspoh (
+    ixs_poh     VARCHAR(12) NOT NULL PRIMARY KEY,
+    nazev       VARCHAR(100),
+    typ_ag      SMALLINT,
+    typ_prist_poh SMALLINT,
+    poznamka    VARCHAR(254),
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  VARCHAR(12),
+    typ_pohled  SMALLINT,
+    typ_vystup  SMALLINT,
+    obsah_json  BLOB
+);
