@@ -119,6 +119,14 @@ namespace Telvovio.Gin.Interface {
     Common = 81,
   }
 
+  /// <summary>Change of a blog article recorded in ginlclb.zmena_clb (029 GBlogClanekUdalostService). No source gives
+  /// the codes; they follow the highest code of that column's list (030 GGinccluEnum, 50).</summary>
+  public enum GBlogZmenaEnum {
+    ZVEREJNEN = 51,
+    ODVERSENA = 52,
+    SMAZANA = 53,
+  }
+
   public enum GDashboardSqlTypVystupu {
   }
 

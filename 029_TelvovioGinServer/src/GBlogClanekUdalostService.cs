@@ -117,7 +117,7 @@ namespace Telvovio.Gin.Server
             GInt32 serCislo =  GInt32.Null;           
             // On SqlAzure no sequence number is computed here and the insert goes without
             // ser_cislo.
-            if (Database.Setup.ActiveDatabase!= GDBCommon.DatabaseType.SqlAzure) { 
+            if (Database.Setup.ActiveDatabase!= GDBCommon.DatabaseType.AzureSQL) { 
             // Next number per article is MAX + 1; an article with no events yet gets 0. For
             // example, existing 0, 1 and 2 give 3.
             serCislo = SelectImmediateInt32("SELECT MAX(" + "ser_cislo" + ") FROM vas." + TABLE_NAME_UDALOST + " WHERE " + "ixs_clb" + " = ?", data.ixs_clb);
