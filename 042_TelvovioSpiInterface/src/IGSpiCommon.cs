@@ -76,7 +76,7 @@ namespace Telvovio.Spi.Interface
 
 			if (_pocetOK > 0)
 			{
-				_resultType = TypVysledkuOperace.Ok;
+				_resultType = TypVysledkuOperace.Provedeno;
 				if (_pocetFailed > 0)
 				{
 					result = GResources.GetResourceText(ThisAssembly, 23120035, true) +
@@ -84,7 +84,7 @@ namespace Telvovio.Spi.Interface
 							 pocetCelkem.ToString().Trim() + "/" + _pocetOK.ToString().Trim() + "/" +
 							 _pocetFailed.ToString().Trim() + "]" + _report;
 						// Overrides the Ok set above, so a mixed result is reported as a warning.
-						_resultType = TypVysledkuOperace.Warning;
+						_resultType = TypVysledkuOperace.ProvedenoSUpozornenim;
 				}
 				else
 				{
@@ -107,7 +107,7 @@ namespace Telvovio.Spi.Interface
 				}
 				// Set on both inner branches, so the out parameter is always assigned before
 				// return.
-				_resultType = TypVysledkuOperace.Failed;
+				_resultType = TypVysledkuOperace.Neprovedeno;
 			}
 			return result;
 		}
@@ -342,7 +342,7 @@ namespace Telvovio.Spi.Interface
 				{
 					result = result + _fileName;
 				}
-				result = GIOSupport.GetValidFileName(result) + ".ZIP";
+				result = IGWflCommon.GetValidFileName(result) + ".ZIP";
 				// On a clash the first free numeric suffix is taken, e.g. SIPS_x.ZIP exists,
 				// SIPS_x_1.ZIP exists, so SIPS_x_2.ZIP is returned. _tempPath is joined by plain
 				// concatenation, so it must already end with a directory separator.
@@ -799,10 +799,10 @@ namespace Telvovio.Spi.Interface
 					return SpicsexEnum.prijato;
 
 				case SpicinbEnum.odmitnuto:
-					return SpicsexEnum.odmitnuto;
+					return SpicsexEnum.Odmitnuto;
 
 				case SpicinbEnum.ulozenoDoAIP:
-					return SpicsexEnum.ulozeno;
+					return SpicsexEnum.Ulozeno;
 
 				case SpicinbEnum.archivovano:
 					return SpicsexEnum.archivovano;
@@ -812,10 +812,10 @@ namespace Telvovio.Spi.Interface
 
 				case SpicinbEnum.stazenoPredZpracovanim:
 				case SpicinbEnum.stornovanoPredZpracováním: 
-					return SpicsexEnum.neurceno;
+					return SpicsexEnum.Neurceno;
 
 				default:
-					return SpicsexEnum.neurceno;
+					return SpicsexEnum.Neurceno;
 			}
 		}
 
@@ -926,14 +926,14 @@ namespace Telvovio.Spi.Interface
 					return SpicsexEnum.prijato;
 
 				case "AI_ACC_OK":
-					return SpicsexEnum.ulozeno;
+					return SpicsexEnum.Ulozeno;
 
 				case "AI_INVALID":
 				case "AI_INFECTED":
 				case "AI_ERROR":
 				case "AI_QA_ERR":
 				case "AI_REJECT":
-					return SpicsexEnum.odmitnuto;
+					return SpicsexEnum.Odmitnuto;
 
 				case "RD_DISCARDED":
 					return SpicsexEnum.skartovano;
@@ -942,7 +942,7 @@ namespace Telvovio.Spi.Interface
 					return SpicsexEnum.archivovano;
 
 				default:
-					return SpicsexEnum.neurceno;
+					return SpicsexEnum.Neurceno;
 			}
 		}
 
@@ -1004,7 +1004,7 @@ namespace Telvovio.Spi.Interface
 
 				case GDipStatusEnum.Error:
 				case GDipStatusEnum.Discarded:
-					return SpicsexEnum.odmitnuto;
+					return SpicsexEnum.Odmitnuto;
 
 				case GDipStatusEnum.Accessioned:
 					return SpicsexEnum.odeslano;

@@ -177,7 +177,12 @@ namespace Telvovio.Spi.Interface
         /// <summary>Hledání dle identifikátoru</summary>
         hledaniDleIdentifikatoru,
         /// <summary>Hledání pro pøidání do skartaèního návrhu</summary>
-        proPridaniDoSkartNavrhu
+        proPridaniDoSkartNavrhu,
+        // Search kinds 042's IGSpiCommon names (another generation), in process only.
+        nic,
+        proVlozeniBaliku,
+        proVlozeniDokumentu,
+        proVlozeniSpisu
     }
     /// <summary>
     /// Typ skartaèního dokladu

@@ -26,7 +26,10 @@ namespace Telvovio.Wfl.Interface
         Ulozeno = 30,
         Odmitnuto = 40,
         archivovano=45,
-        skartovano = 50
+        skartovano = 50,
+        // States of a SIP export to the archive (042 IGSpiCommon); no source gives their codes: after the highest.
+        odeslano = 51,
+        prijato = 52
     }
 
     public enum StavPredaniEnum

@@ -227,7 +227,8 @@ namespace Telvovio.Wfl.Interface
         zmena,
         odmitnuti,
         vraceni,
-        nespecifikovana
+        nespecifikovana,
+        KVyberu
     }
 
     public enum TypAkceOpravyMetadat

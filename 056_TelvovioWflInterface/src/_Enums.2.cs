@@ -479,7 +479,11 @@ namespace Telvovio.Wfl.Interface
         PripravenokeSmazaniPredanoDoExterniAgendy = 95,
         SmazanoPredanoDoExterniAgendy = 100,
         PripravenokeSmazaniPoPreevidovani = 105,
-        SmazanoPoPreevidovani = 110
+        SmazanoPoPreevidovani = 110,
+        // Reasons by the disposal mark (042 IGSpiCommon); no source gives their codes: after the highest (999).
+        VyraditzeSpisovnyKSkartaci = 1000,
+        VyraditZeSpisovnyKArchivaci = 1001,
+        Delimitace = 1002
     }
     #endregion
 

@@ -379,6 +379,11 @@ namespace Telvovio.General {
     }
 
     public static class GFilterExtensions {
+        /// <summary>Adds the filter of the column with the operator and the value.</summary>
+        public static void Add<TFilterId>(this List<GFilter<TFilterId>> filters, TFilterId filterId, OperatorEnum operato, IGDbType value) {
+            filters.Add(new GFilter<TFilterId>(filterId, operato, value));
+        }
+
         /// <summary>The filters that carry a condition (nulls and empty filters left out), of an array or a list.</summary>
         public static GFilter<TFilterId>[] Shrink<TFilterId>(this IEnumerable<GFilter<TFilterId>> filters) {
             List<GFilter<TFilterId>> shrunk = new List<GFilter<TFilterId>>();
