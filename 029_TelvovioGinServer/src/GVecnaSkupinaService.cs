@@ -167,7 +167,7 @@ namespace Telvovio.Gin.Server
 
             // The log call runs after the update and takes the old flag from currentItem, so a
             // Modify entry appears only when the flag really changed.
-            LogSkartacniRezimTransakcniProtokol(GRezimObjEnum.Modify, ikeefaTableKeyValue, data.priz_poz_skar, currentItem.priz_poz_skar, data.duvod_poz_skar, ixsZmpSpravce, currentItem.urceni_spis_z, currentItem.nazev, currentItem.spis_znak);
+            LogSkartacniRezimTransakcniProtokol(GRezimObjEnum.update, ikeefaTableKeyValue, data.priz_poz_skar, currentItem.priz_poz_skar, data.duvod_poz_skar, ixsZmpSpravce, currentItem.urceni_spis_z, currentItem.nazev, currentItem.spis_znak);
 
             return new GServiceSaveResponse<GVecnaSkupinaUpdatePozastaveniSkartaceRequestDto>(data);
         }
@@ -182,8 +182,8 @@ namespace Telvovio.Gin.Server
             // A Copy is logged only when it arrives with shredding suspended (flag 1); a Modify is
             // logged only when the flag differs from the stored one. Everything else leaves no
             // entry.
-            if (!(rezim == GRezimObjEnum.Copy && priz_poz_skar == (GInt16)1) &&
-                !(rezim == GRezimObjEnum.Modify && priz_poz_skar != priz_poz_skar_orig))
+            if (!(rezim == GRezimObjEnum.insert && priz_poz_skar == (GInt16)1) &&
+                !(rezim == GRezimObjEnum.update && priz_poz_skar != priz_poz_skar_orig))
                 return;
 
             // Both event categories 13514 and 13515 must exist in the event catalogue, otherwise
