@@ -759,4 +759,24 @@ namespace Telvovio.General.ApplicationInterface
     {
         string Id { get; set; }
     }
+
+    /// <summary>
+    /// The typed form callers name as GetDatabaseParameter&lt;T&gt;(name, default): it reads through the
+    /// interface's overload for T (bool, short, int, decimal, DateTime, string).
+    /// </summary>
+    public static class GConfigurationExtensions
+    {
+        public static T GetDatabaseParameter<T>(this IGConfiguration configuration, string parameterName, T defaultValue)
+        {
+            switch (defaultValue)
+            {
+                case bool b: return (T)(object)configuration.GetDatabaseParameter(parameterName, b);
+                case short n: return (T)(object)configuration.GetDatabaseParameter(parameterName, n);
+                case int n: return (T)(object)configuration.GetDatabaseParameter(parameterName, n);
+                case decimal n: return (T)(object)configuration.GetDatabaseParameter(parameterName, n);
+                case DateTime d: return (T)(object)configuration.GetDatabaseParameter(parameterName, d);
+                default: return (T)(object)configuration.GetDatabaseParameter(parameterName, defaultValue as string);
+            }
+        }
+    }
 }

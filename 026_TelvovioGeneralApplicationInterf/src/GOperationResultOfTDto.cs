@@ -15,6 +15,11 @@ namespace Telvovio.General.ApplicationInterface
         {
         }
 
+        public GOperationResult(GOperationResultKind kind)
+            : base(kind, (GString)null)
+        {
+        }
+
         public GOperationResult(GOperationResultKind kind, GString text, TDto data = null)
             : base(kind, text, data)
         {

@@ -2,6 +2,7 @@ using Telvovio.ControlsLogic.Server;
 using Telvovio.Diagnostics;
 using Telvovio.Ele.Server;
 using Telvovio.Ginis.DbModel;
+using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface;
 using System;
 using System.CodeDom.Compiler;

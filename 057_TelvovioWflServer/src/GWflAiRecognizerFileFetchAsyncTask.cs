@@ -15,7 +15,7 @@ namespace Telvovio.Wfl.Server
             // The base task fetches the preview; AI items are only attached when that succeeds.
             var result = base.RunAsync(d, lastProgress);
 
-            if (result.Kind == GOperationResultKind.Ok) // fetched ok
+            if (result.Kind == GOperationResultKind.Success) // fetched ok
             {
                 try
                 {

@@ -85,7 +85,7 @@ namespace Telvovio.Wfl.Server
             // The service tries the info load first, then the file load. Access is recorded on
             // every exit path, success or failure.
             GDetWflspid wflspid = new GDetWflspid();
-            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.OK);
+            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.Success);
 			result.Data = new TResult();
 			try
 			{
@@ -124,19 +124,19 @@ namespace Telvovio.Wfl.Server
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.NoAccess, GResources.GetResourceText(31750018)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
 			catch (GNoDataFoundException ex)
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.NotFound, GResources.GetResourceText(31750017)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
 			catch (GAppDataException ex) when (ex.Code == 31700015)
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.TooBig, GResources.GetResourceText(31750033)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
 			catch (GNonFatalException ex)
 			{
@@ -144,19 +144,19 @@ namespace Telvovio.Wfl.Server
 				// Non-fatal exceptions pass their own ShortMessage to the caller. Other exceptions
 				// get only the generic resource text.
 				result.Add(new GValidationResult(GPreviewValidationError.Exception, ex.ShortMessage));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
 			catch (GException ex)
 			{
 				logger.Error(ex, ex.Message);
 				result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
 			catch (Exception ex)
 			{
 				logger.Error(ex, ex.Message);
 				result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
 			// Reached after success and after every caught exception, so each finished ElDoc fetch
 			// is recorded once.
@@ -197,13 +197,13 @@ namespace Telvovio.Wfl.Server
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.ReasonNeeded, GResources.GetResourceText(31750031)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
 			catch (GWflSecurityException ex)
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.NoAccess, GResources.GetResourceText(31750018)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
             // A null return means the error is already in result. Callers must check for null.
             return null;
@@ -219,7 +219,7 @@ namespace Telvovio.Wfl.Server
         /// <returns></returns>
         protected virtual GOperationResult<TResult> LoadAttachmentFile(GString ixp, GInt32 porCislo, GString ixb, GInt32 verze, T options)
         {
-            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.OK);
+            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.Success);
             result.Data = new TResult();
             try
             {
@@ -246,37 +246,37 @@ namespace Telvovio.Wfl.Server
             {
                 logger.Error(ex, ex.ShortMessage);
                 result.Add(new GValidationResult(GPreviewValidationError.NoAccess, GResources.GetResourceText(31750004)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (GNoDataFoundException ex)
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.NotFound, GResources.GetResourceText(31750002)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
             catch (GAppDataException ex) when (ex.Code == 31700015)
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.TooBig, GResources.GetResourceText(31750033)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
             catch (GNonFatalException ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, ex.ShortMessage));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (GException ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (Exception ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }			
 			// Reached after success and after every caught exception.
 			MarkAttachmentLoad(ixp, result, options);
@@ -320,19 +320,19 @@ namespace Telvovio.Wfl.Server
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.ReasonNeeded, GResources.GetResourceText(31750031)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
 			catch (GWflSecurityException ex)
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.NoAccess, GResources.GetResourceText(31750004)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
             catch (GNoDataFoundException ex) when (ex.Data.Contains("notElectronic"))
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.NotFound, GResources.GetResourceText(31750007)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
 			return null;
         }
@@ -347,7 +347,7 @@ namespace Telvovio.Wfl.Server
         protected virtual GOperationResult<TResult> LoadIxsUloFile(GString ixp, GString ixsUlo, T d)
         {
             GWflEle wflEle = new GWflEle();
-            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.OK);
+            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.Success);
             // The storage item is resolved to its document and version. The element type then
             // picks which loader to reuse.
             GString ixb = wflEle.GetIxbDleIxsUlo(ixsUlo, ixp, out GInt16 _, out GString _, false);
@@ -371,13 +371,13 @@ namespace Telvovio.Wfl.Server
                     // Any other type is reported as NotFound. Result.Data stays unset in this
                     // case.
                     result.Add(new GValidationResult(GPreviewValidationError.NotFound, GResources.GetResourceText(31956106)));
-                    result.Kind = GOperationResultKind.BadRequest;
+                    result.Kind = GOperationResultKind.Error;
                 }
             }
             else
             {
                 result.Add(new GValidationResult(GPreviewValidationError.NotFound, GResources.GetResourceText(31956106)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             return result;
         }
@@ -393,7 +393,7 @@ namespace Telvovio.Wfl.Server
         {
             // Access is checked against the stored ElDoc, but the content comes from the temporary
             // upload identified by guid.
-            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.OK)
+            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.Success)
             {
                 Data = new TResult()
             };
@@ -431,37 +431,37 @@ namespace Telvovio.Wfl.Server
             {
                 logger.Error(ex, ex.ShortMessage);
                 result.Add(new GValidationResult(GPreviewValidationError.NoAccess, GResources.GetResourceText(31750018)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (GNoDataFoundException ex)
             {
                 logger.Error(ex, ex.ShortMessage);
                 result.Add(new GValidationResult(GPreviewValidationError.NotFound, GResources.GetResourceText(31750039)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (GAppDataException ex) when (ex.Code == 31700015)
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.TooBig, GResources.GetResourceText(31750033)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
             catch (GNonFatalException ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, ex.ShortMessage));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (GException ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (Exception ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
 			// Recorded after success and after every caught exception, as in LoadElDocFile.
 			MarkElDocLoad(ixp, result, options);
@@ -482,7 +482,7 @@ namespace Telvovio.Wfl.Server
         {
             // Attachment counterpart of LoadElDocTempFile. Here the early return also records the
             // access.
-            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.OK)
+            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.Success)
             {
                 Data = new TResult()
             };
@@ -517,37 +517,37 @@ namespace Telvovio.Wfl.Server
             {
                 logger.Error(ex, ex.ShortMessage);
                 result.Add(new GValidationResult(GPreviewValidationError.NoAccess, GResources.GetResourceText(31750004)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (GNoDataFoundException ex)
             {
                 logger.Error(ex, ex.ShortMessage);
                 result.Add(new GValidationResult(GPreviewValidationError.NotFound, GResources.GetResourceText(31750037)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (GAppDataException ex) when (ex.Code == 31700015)
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.TooBig, GResources.GetResourceText(31750033)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
             catch (GNonFatalException ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, ex.ShortMessage));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (GException ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (Exception ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
 			MarkAttachmentLoad(ixp, result, options);
 			return result;
@@ -582,25 +582,25 @@ namespace Telvovio.Wfl.Server
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.NoAccess, GResources.GetResourceText(31750004)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
             catch (GNonFatalException ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, ex.ShortMessage));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (GException ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (Exception ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
 		}
         /// <summary>
@@ -613,7 +613,7 @@ namespace Telvovio.Wfl.Server
         protected virtual GOperationResult<TResult> LoadDorucenkaFile(GString ixp, GString sxs, GString ixb, T options)
         {
             // Loads a delivery receipt. No version is passed, and no reason is checked here.
-            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.OK);
+            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.Success);
             result.Data = new TResult();
             try
             {
@@ -637,31 +637,31 @@ namespace Telvovio.Wfl.Server
             {
                 logger.Error(ex, ex.ShortMessage);
                 result.Add(new GValidationResult(GPreviewValidationError.NotFound, GResources.GetResourceText(31750002)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (GAppDataException ex) when (ex.Code == 31700015)
 			{
 				logger.Error(ex, ex.ShortMessage);
 				result.Add(new GValidationResult(GPreviewValidationError.TooBig, GResources.GetResourceText(31750033)));
-				result.Kind = GOperationResultKind.BadRequest;
+				result.Kind = GOperationResultKind.Error;
 			}
             catch (GNonFatalException ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, ex.ShortMessage));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (GException ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
             catch (Exception ex)
             {
                 logger.Error(ex, ex.Message);
                 result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750059)));
-                result.Kind = GOperationResultKind.BadRequest;
+                result.Kind = GOperationResultKind.Error;
             }
 			MarkAttachmentLoad(ixp, result, options);
 			return result;
