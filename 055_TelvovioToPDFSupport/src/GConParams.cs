@@ -45,6 +45,7 @@ namespace Telvovio.ToPDF.Support
       dksSingleRequest,
       forceDynaConvertible,
       gin_pdf_alcamos,
+      P_KONVERZE_EP, P_LIC_ADR_FLAG, P_NALEZITOSTI_POUZITI_PDFA3, gconSouZdroj,
     };
 
     public const string PrmSeparator = "|";

@@ -20,4 +20,27 @@ namespace Telvovio.Wfl.Server
 	internal static class GApplication23420 { internal static class GResCode { internal const int i23421305_SPLErrorCode = 23421305; } }
 
 	internal static class GApplication29550 { internal static class GResCode { internal const int i29550213_SPLErrorCode = 29550213; } }
+
+	/// <summary>
+	/// Resource codes GWflEle names by message name; no file gives their numbers: UNDEFINED is 0 (no
+	/// message text), the others are chosen from 21950001 in the order GWflEle.6 names them.
+	/// </summary>
+	internal static class ResourceId
+	{
+		internal const int UNDEFINED = 0;
+		internal const int GINWFL_ELE_OP_NE_EDOUAZ = 21950001;
+		internal const int GINWFL_ELE_GENERAL_ERROR = 21950002;
+		internal const int GINWFL_ELE_ELO_FYZ_VYMAZ_INFO3 = 21950003;
+		internal const int GINWFL_ELE_ELO_NELZE_FYZ_VYMAZ = 21950004;
+		internal const int GINWFL_RAK_VYMNELZE_RAKZADBLOKUJ = 21950005;
+		internal const int GINWFL_ELE_ELO_FYZ_VYMAZ = 21950006;
+		internal const int GINWFL_ELE_ELO_VYMAZ = 21950007;
+		internal const int GINWFL_ELE_SMAZ_PROBLEM = 21950008;
+		internal const int GINWFL_ELE_ELO_POSLEDNI_FYZ_VYMAZ_INFO1 = 21950009;
+		internal const int GINWFL_GENERAL = 21950010;
+		internal const int GINWFL_ELE_NE_SETOT = 21950011;
+		internal const int GINWFL_ELE_NE_SETOT2 = 21950012;
+		internal const int GINWFL_ELE_CHKKON = 21950013;
+		internal const int GINWFL_ELE_EDOC_KOP = 21950014;
+	}
 }

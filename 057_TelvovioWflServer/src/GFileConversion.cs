@@ -403,11 +403,11 @@ namespace Telvovio.Wfl.Server
                     GConParams tmpParams = (attempt == 0) ? GetPrimaryParams() : GetSecondaryParams();
                     // P_KONVERZE defaults to 4 when it is unset. The value 100 means the engine is
                     // switched off.
-                    if (tmpParams.GetParamNum(GConParams.ParametersEnum.P_KONVERZE, 4) == 100) //secondary params cann be disabled
+                    if (tmpParams.GetParamNum(GConParams.ParametersEnum.convPlugin, 4) == 100) //secondary params cann be disabled
                         continue;
 
                     conversionCfg.Params = tmpParams;
-                    this.CheckPluginAvailable((GConvertor.ConverEngineTypeEnum)tmpParams.GetParamNum(GConParams.ParametersEnum.P_KONVERZE, 4), true);
+                    this.CheckPluginAvailable((GConvertor.ConverEngineTypeEnum)tmpParams.GetParamNum(GConParams.ParametersEnum.convPlugin, 4), true);
                     Log.Info($"Convert attempt {attempt}");
                     var tmpResult = this.Convert(conversionCfg);
                     convertResults.Add(tmpResult);
@@ -468,9 +468,9 @@ namespace Telvovio.Wfl.Server
         private GWflConversionResultItem Convert(GFileConversionServerConfig config)
         {
             GWflConversionResultItem result = new GWflConversionResultItem();
-            GConvertor.ConverEngineTypeEnum conType = (GConvertor.ConverEngineTypeEnum)Enum.ToObject(typeof(GConvertor.ConverEngineTypeEnum), config.Params.GetParamNum(GConParams.ParametersEnum.P_KONVERZE, 4));
+            GConvertor.ConverEngineTypeEnum conType = (GConvertor.ConverEngineTypeEnum)Enum.ToObject(typeof(GConvertor.ConverEngineTypeEnum), config.Params.GetParamNum(GConParams.ParametersEnum.convPlugin, 4));
             if (!string.IsNullOrEmpty(config.TemplateName))
-                config.Params.SetParam(GConParams.ParametersEnum.P_SABLONAZ, config.TemplateName); //pokud je uvedena sablona z klienta, prepisu tim vse
+                config.Params.SetParam(GConParams.ParametersEnum.template, config.TemplateName); //pokud je uvedena sablona z klienta, prepisu tim vse
 
             GDocConvLog localGDocConvLog = new GDocConvLog("");
             localGDocConvLog.LogCallback += LogCallback;
@@ -478,7 +478,7 @@ namespace Telvovio.Wfl.Server
             // Blanking the GINIS WS URL pushes the request onto the local engine path below. That
             // path is the one that keeps a result file the caller can use.
             if (config.KeepConvertedFile == true)//nemaze se, pouze se nenastavi
-                config.Params.SetParam(GConParams.ParametersEnum.P_DOCASNY_SOUBOR_KONV_DOC, "");
+                config.Params.SetParam(GConParams.ParametersEnum.gin_dks_ginsurl, "");
 
 
             GString subIxs = GString.Null;
@@ -486,16 +486,16 @@ namespace Telvovio.Wfl.Server
             // whenever Ixb is present.
             if (config.Ixb != null && !config.Ixb.IsNullOrEmpty && (result.IxsUloKonv == null || result.IxsUloKonv.IsNullOrEmpty))
             {
-                config.Params.SetParam(GConParams.ParametersEnum.P_IXB, config.Ixb);
+                config.Params.SetParam(GConParams.ParametersEnum.ixb, config.Ixb);
                 subIxs = new GWflEle().IxsUloEDokumentuJenAktivni(config.Ixb, GInt32.Null, true);
-                config.Params.SetParam(GConParams.ParametersEnum.P_IXS_ULO, subIxs);
+                config.Params.SetParam(GConParams.ParametersEnum.ixs_ulo, subIxs);
             }
 
             // The local engine path is taken in any of these cases: the GINUSU01 phase, any engine
             // other than gws, no GINIS WS URL in P_DOCASNY_SOUBOR_KONV_DOC, or KeepConvertedFile.
             // The GINIS WS path does not return the converted file, so it is used only when none
             // of these holds.
-            if (ApplicationInfo.Faze.BaseValueTrimmed.ToUpper() == "GINUSU01" || conType != GConvertor.ConverEngineTypeEnum.gws || string.IsNullOrEmpty(config.Params.GetParam(GConParams.ParametersEnum.P_DOCASNY_SOUBOR_KONV_DOC))
+            if (ApplicationInfo.Faze.BaseValueTrimmed.ToUpper() == "GINUSU01" || conType != GConvertor.ConverEngineTypeEnum.gws || string.IsNullOrEmpty(config.Params.GetParam(GConParams.ParametersEnum.gin_dks_ginsurl))
                 || config.KeepConvertedFile) //z GINIS WS se nevrati vysledna konvertovana pdf, tuto konverzi pustime na engine
             {
                 string vstupniSoubor = "";
@@ -645,12 +645,12 @@ namespace Telvovio.Wfl.Server
                 // The GINIS WS path converts the latest stored version in place. It sends
                 // identifiers, not file content, and gets back a result for the .pdf name.
                 var naz = this.m_oWflEle.DetailEDokumentu2(config.Ixb, verze);
-                config.Params.SetParam(GConParams.ParametersEnum.P_IX, config.Ix);
-                config.Params.SetParam(GConParams.ParametersEnum.P_IXB, config.Ixb);
-                config.Params.SetParam(GConParams.ParametersEnum.P_IXS_ULO, naz.IXS_ULO);
-                config.Params.SetParam(GConParams.ParametersEnum.P_IXS_FUN, this.SessionInfo.IxsFun);
-                config.Params.SetParam(GConParams.ParametersEnum.P_IXS_ZMP, this.SessionInfo.IxsZmp);
-                config.Params.SetParam(GConParams.ParametersEnum.P_TYP_ELP, config.TypElp.ToString());
+                config.Params.SetParam(GConParams.ParametersEnum.ix, config.Ix);
+                config.Params.SetParam(GConParams.ParametersEnum.ixb, config.Ixb);
+                config.Params.SetParam(GConParams.ParametersEnum.ixs_ulo, naz.IXS_ULO);
+                config.Params.SetParam(GConParams.ParametersEnum.ixs_fun, this.SessionInfo.IxsFun);
+                config.Params.SetParam(GConParams.ParametersEnum.ixs_zmp, this.SessionInfo.IxsZmp);
+                config.Params.SetParam(GConParams.ParametersEnum.typ_elp, config.TypElp.ToString());
 
                 GTelvovio2PdfServer conv = new GTelvovio2PdfServer(config.Params, localGDocConvLog);
 
@@ -673,7 +673,7 @@ namespace Telvovio.Wfl.Server
             {
                 if (SharedLogic.LicencniCertifikatExists("1723", "305", false) || SessionInfo.LicAdr == (GString)"DEMO") //pokud mame certifikat 305 Vystupy v PDF/A3 nebo je GINIS v demo rezimu, snazime se o PDF/A3, pokud je formát umožňuje
                 {
-                    string inputPuid = conParams.GetParam(GConParams.ParametersEnum.P_PUID_PUV);
+                    string inputPuid = conParams.GetParam(GConParams.ParametersEnum.inputPuid);
                     if (string.IsNullOrEmpty(inputPuid) == false)
                     {
                         var lFilters = new List<GFilter<ColGinsfsp>>()
@@ -699,7 +699,7 @@ namespace Telvovio.Wfl.Server
                         if (formats.Rows.Count == 1 && formats.Rows[0].konv_pdf_s_pri == 1)
                         {
                             conParams.SetParam(GConParams.ParametersEnum.P_NALEZITOSTI_POUZITI_PDFA3, true);
-                            conParams.SetParam(GConParams.ParametersEnum.P_PUID_PUV, formats.Rows[0].puid);
+                            conParams.SetParam(GConParams.ParametersEnum.inputPuid, formats.Rows[0].puid);
                         }
                     }
                 }
@@ -707,7 +707,7 @@ namespace Telvovio.Wfl.Server
 
             if (!string.IsNullOrEmpty(outputPuid)) // pokud je v procesu nastaven PUID formatu, do ktereho se ma soubor konvertovat, tak se upravi orientační extenze
             {
-                conParams.SetParam(GConParams.ParametersEnum.P_PUID_KONC, outputPuid);
+                conParams.SetParam(GConParams.ParametersEnum.outputPuid, outputPuid);
 
                 if (string.IsNullOrEmpty(destExt))
                 {
@@ -715,7 +715,7 @@ namespace Telvovio.Wfl.Server
                     if (fileExtensionsForPuid.IsNullOrEmpty() == false)
                     {
                         var tmpSplit = fileExtensionsForPuid.Split(',');
-                        conParams.SetParam(GConParams.ParametersEnum.P_TARGETEXTENSION, tmpSplit[0]);
+                        conParams.SetParam(GConParams.ParametersEnum.desired_format, tmpSplit[0]);
                     }
 
                 }
@@ -725,7 +725,7 @@ namespace Telvovio.Wfl.Server
             // above.
             if (!string.IsNullOrEmpty(destExt)) //prepisu extenzi suffixem ciloveho souboru
             {
-                conParams.SetParam(GConParams.ParametersEnum.P_TARGETEXTENSION, destExt);
+                conParams.SetParam(GConParams.ParametersEnum.desired_format, destExt);
             }
         }
 
@@ -735,17 +735,17 @@ namespace Telvovio.Wfl.Server
             GWflConversionResultItem result = new GWflConversionResultItem();
             // The disabled engine (100) returns null and not a failed item. ConvertFile relies on
             // this for its null check.
-            if (conParams.GetParamNum(GConParams.ParametersEnum.P_KONVERZE, 4) == 100)
+            if (conParams.GetParamNum(GConParams.ParametersEnum.convPlugin, 4) == 100)
                 return null;
 
-            int pluginType = conParams.GetParamNum(GConParams.ParametersEnum.P_KONVERZE, 4);
+            int pluginType = conParams.GetParamNum(GConParams.ParametersEnum.convPlugin, 4);
 
             // The template engine goes through the migration rules for the first extension of the
             // target PUID. A target PUID with no extensions throws.
             if ((GConvertor.ConverEngineTypeEnum)(pluginType) == GConvertor.ConverEngineTypeEnum.template)
             {
                 Log.Info("Converting using template");
-                string templateExt = (string)new Gin.Server.GGinsfsp().GetExtensionsForPuid((GString)conParams.GetParam(GConParams.ParametersEnum.P_PUID_KONC));
+                string templateExt = (string)new Gin.Server.GGinsfsp().GetExtensionsForPuid((GString)conParams.GetParam(GConParams.ParametersEnum.outputPuid));
                 if (templateExt.IsNullOrEmpty() == false)
                 {
                     var template = templateExt.Split(',');
@@ -759,7 +759,7 @@ namespace Telvovio.Wfl.Server
             else
             {
                 if (ForceDynaConvertible != null)
-                    conParams.SetParam(GConParams.ParametersEnum.P_ALC_VKL_IMTFX, ForceDynaConvertible);//parametr pro DMS konverzi
+                    conParams.SetParam(GConParams.ParametersEnum.forceDynaConvertible, ForceDynaConvertible);//parametr pro DMS konverzi
             }
 
             Log.Debug($"Parameters read: {conParams}");
@@ -819,7 +819,7 @@ namespace Telvovio.Wfl.Server
             string overrideDestExt = destExt;
             if (overrideDestExt.IsNullOrEmpty() && conParams != null)
             {
-                var puidKonc = conParams.GetParam(GConParams.ParametersEnum.P_PUID_KONC);
+                var puidKonc = conParams.GetParam(GConParams.ParametersEnum.outputPuid);
                 if (string.IsNullOrEmpty(puidKonc) == false)
                 {
                     var extensionsForPuid = new Gin.Server.GGinsfsp().GetExtensionsForPuid((GString)puidKonc);
@@ -851,7 +851,7 @@ namespace Telvovio.Wfl.Server
 
             if (followConParams)
             {
-                if (conParams.GetParamNum(GConParams.ParametersEnum.P_KONVERZE, 4) == 100)
+                if (conParams.GetParamNum(GConParams.ParametersEnum.convPlugin, 4) == 100)
                 {
                     //konverze je nastavena jako vypnuta 
                     throw new GNonFatalException(29500709, 29550248);
@@ -876,12 +876,12 @@ namespace Telvovio.Wfl.Server
 
                     // Parameters that carry neither an IXB nor a storage IXS have no record to
                     // point GINIS WS at. Blanking the URL keeps them on a local engine.
-                    if (conParams.GetParam(GConParams.ParametersEnum.P_IXB) == "" && conParams.GetParam(GConParams.ParametersEnum.P_IXS_ULO) == "")
+                    if (conParams.GetParam(GConParams.ParametersEnum.ixb) == "" && conParams.GetParam(GConParams.ParametersEnum.ixs_ulo) == "")
                     {
-                        conParams.SetParam(GConParams.ParametersEnum.P_DOCASNY_SOUBOR_KONV_DOC, "");
+                        conParams.SetParam(GConParams.ParametersEnum.gin_dks_ginsurl, "");
                     }
 
-                    if (conParams.GetParamNum(GConParams.ParametersEnum.P_KONVERZE, 4) == 100)
+                    if (conParams.GetParamNum(GConParams.ParametersEnum.convPlugin, 4) == 100)
                     {
                         //konverze je nastavena jako vypnuta 
                         continue;
@@ -1400,9 +1400,9 @@ namespace Telvovio.Wfl.Server
             string alternateConversionServiceUrl = (string)(attempt == 2 ? migracniPredpis.url_migr_sl_alt_2 : attempt == 1 ? migracniPredpis.url_migr_sl_alt_1 : migracniPredpis.url_migr_sl_alt_3);
 
             GConParams conParams = new GFileConversion().GetConverterParams();
-            conParams.SetParam(GConParams.ParametersEnum.P_MIGRACE_URL_SLUZBA, conversionServiceUrl);
-            conParams.SetParam(GConParams.ParametersEnum.P_PUID_PUV, migracniPredpis.puid_puv);
-            conParams.SetParam(GConParams.ParametersEnum.P_PUID_KONC, migracniPredpis.puid_konc);//pro WOFIO, db plugin
+            conParams.SetParam(GConParams.ParametersEnum.uri, conversionServiceUrl);
+            conParams.SetParam(GConParams.ParametersEnum.inputPuid, migracniPredpis.puid_puv);
+            conParams.SetParam(GConParams.ParametersEnum.outputPuid, migracniPredpis.puid_konc);//pro WOFIO, db plugin
             GWflConversionResultItem conversionResult = new GWflConversionResultItem();
 
             // The engine type is taken from whichever configured server URL matches. Matching is
@@ -1425,7 +1425,7 @@ namespace Telvovio.Wfl.Server
                     conversionResult.ConversionPlugins.Add((short)conEngType2, conEngType2.ToString());
 
                     conParams = new GFileConversion().GetConverterParams();
-                    conParams.SetParam(GConParams.ParametersEnum.P_MIGRACE_URL_SLUZBA, alternateConversionServiceUrl);
+                    conParams.SetParam(GConParams.ParametersEnum.uri, alternateConversionServiceUrl);
                     conversionResult = new GWflConversionResultItem(this.m_Convertor.ConvertFile(vstupniSoubor, conEngType2, conParams));
                 }
 
@@ -1684,57 +1684,57 @@ namespace Telvovio.Wfl.Server
                 if (checkAvailibility)
                     this.CheckPluginAvailable((GConvertor.ConverEngineTypeEnum)pluginType, false);
 
-                conParams.SetParam(GConParams.ParametersEnum.P_KONVERZE, pluginType.ToString());
+                conParams.SetParam(GConParams.ParametersEnum.convPlugin, pluginType.ToString());
                 string serverUrl = Configuration.GetDatabaseParameter("gin_pdf_servs", "");
                 if (!serverUrl.IsNullOrEmpty())
                 {
-                    conParams.SetParam(GConParams.ParametersEnum.P_SERVER_URL, serverUrl);
+                    conParams.SetParam(GConParams.ParametersEnum.server, serverUrl);
                     IPasswordSecret serverPassword = base.Vault.GetPasswordSecret("gin_pdf_servp");
                     if (serverPassword != null && serverPassword.Exists)
-                        conParams.SetParam(GConParams.ParametersEnum.P_SERVER_PASSWORD, serverPassword.Secret);
+                        conParams.SetParam(GConParams.ParametersEnum.password, serverPassword.Secret);
                     else
-                        conParams.SetParam(GConParams.ParametersEnum.P_SERVER_PASSWORD, "");
+                        conParams.SetParam(GConParams.ParametersEnum.password, "");
                 }
-                conParams.SetParam(GConParams.ParametersEnum.P_SERVER_USER, Configuration.GetDatabaseParameter("gin_pdf_servu", ""));
-                conParams.SetParam(GConParams.ParametersEnum.P_SERVER_TA, Configuration.GetDatabaseParameter("gin_pdf_servta", 0) == 1);
-                conParams.SetParam(GConParams.ParametersEnum.P_SERVER_SP, Configuration.GetDatabaseParameter("gin_pdf_servsp", ""));
+                conParams.SetParam(GConParams.ParametersEnum.user, Configuration.GetDatabaseParameter("gin_pdf_servu", ""));
+                conParams.SetParam(GConParams.ParametersEnum.useNtlm, Configuration.GetDatabaseParameter("gin_pdf_servta", 0) == 1);
+                conParams.SetParam(GConParams.ParametersEnum.server2PDFA, Configuration.GetDatabaseParameter("gin_pdf_servsp", ""));
                 conParams.SetParam(GConParams.ParametersEnum.P_KONVERZE_EP, Configuration.GetDatabaseParameter("gin_pdf_konep", ""));
-                conParams.SetParam(GConParams.ParametersEnum.P_VALIDACE_PDFA, Configuration.GetDatabaseParameter("gin_ele_pvnpdfa", ""));
-                conParams.SetParam(GConParams.ParametersEnum.P_ALC_TIME, Configuration.GetDatabaseParameter("gin_pdf_alctime", ""));
-                conParams.SetParam(GConParams.ParametersEnum.P_POPOKOV, Configuration.GetDatabaseParameter("gin_pdf_popokov", ""));
-                conParams.SetParam(GConParams.ParametersEnum.P_TIMEOUT, Configuration.GetDatabaseParameter("gin_pdf_timeout", ""));
-                conParams.SetParam(GConParams.ParametersEnum.P_DKS_TIMEOUT, Configuration.GetDatabaseParameter("gin_dks_timeout", "30"));
-                conParams.SetParam(GConParams.ParametersEnum.P_TSNNPK, Configuration.GetDatabaseParameter("gin_pdf_tsnnpk", ""));
+                conParams.SetParam(GConParams.ParametersEnum.gin_ele_pvnpdfa, Configuration.GetDatabaseParameter("gin_ele_pvnpdfa", ""));
+                conParams.SetParam(GConParams.ParametersEnum.gin_pdf_alctime, Configuration.GetDatabaseParameter("gin_pdf_alctime", ""));
+                conParams.SetParam(GConParams.ParametersEnum.gin_pdf_popokov, Configuration.GetDatabaseParameter("gin_pdf_popokov", ""));
+                conParams.SetParam(GConParams.ParametersEnum.gin_pdf_timeout, Configuration.GetDatabaseParameter("gin_pdf_timeout", ""));
+                conParams.SetParam(GConParams.ParametersEnum.gin_dks_timeout, Configuration.GetDatabaseParameter("gin_dks_timeout", "30"));
+                conParams.SetParam(GConParams.ParametersEnum.gin_pdf_tsnnpk, Configuration.GetDatabaseParameter("gin_pdf_tsnnpk", ""));
                 string ginisWsUrl = Configuration.GetDatabaseParameter("gin_dks_ginsurl", "");
                 if (!ginisWsUrl.IsNullOrEmpty())
                 {
-                    conParams.SetParam(GConParams.ParametersEnum.P_DOCASNY_SOUBOR_KONV_DOC, ginisWsUrl);
-                    conParams.SetParam(GConParams.ParametersEnum.P_GINIS_WS_USER, Configuration.GetDatabaseParameter("gin_dks_ginsusr", ""));
+                    conParams.SetParam(GConParams.ParametersEnum.gin_dks_ginsurl, ginisWsUrl);
+                    conParams.SetParam(GConParams.ParametersEnum.gin_dks_ginsusr, Configuration.GetDatabaseParameter("gin_dks_ginsusr", ""));
                     IPasswordSecret ginisWsPassword = base.Vault.GetPasswordSecret("gin_dks_ginshes");
                     if (ginisWsPassword != null && ginisWsPassword.Exists)
-                        conParams.SetParam(GConParams.ParametersEnum.P_GINIS_WS_PASSWORD, ginisWsPassword.Secret);
+                        conParams.SetParam(GConParams.ParametersEnum.gin_dks_ginshes, ginisWsPassword.Secret);
                     else
-                        conParams.SetParam(GConParams.ParametersEnum.P_GINIS_WS_PASSWORD, "");
-                    conParams.SetParam(GConParams.ParametersEnum.P_GINIS_WS_ID_EXT, Configuration.GetDatabaseParameter("gin_dks_gwsidex", ""));
+                        conParams.SetParam(GConParams.ParametersEnum.gin_dks_ginshes, "");
+                    conParams.SetParam(GConParams.ParametersEnum.gin_dks_gwsidex, Configuration.GetDatabaseParameter("gin_dks_gwsidex", ""));
                 }
-                conParams.SetParam(GConParams.ParametersEnum.P_VPKDKS, Configuration.GetDatabaseParameter("gin_pdf_vpkdks", false).ToString());
-                conParams.SetParam(GConParams.ParametersEnum.P_ALC_IUR, Configuration.GetDatabaseParameter("gin_pdf_alciur", true).ToString());
-                conParams.SetParam(GConParams.ParametersEnum.P_VERZE_PDF, Configuration.GetDatabaseParameter("gin_pdf_verpdf", 0).ToString());
-                conParams.SetParam(GConParams.ParametersEnum.P_AEM_GEN, Configuration.GetDatabaseParameter("gin_conv_aemgen", 1).ToString());
-                conParams.SetParam(GConParams.ParametersEnum.P_OCR, (Configuration.GetDatabaseParameter("gin_pdf_konvocr", 0) > 0).ToString());
-                conParams.SetParam(GConParams.ParametersEnum.P_DKS_ZPK, Configuration.GetDatabaseParameter("gin_pdf_dkszpk", 0).ToString());
-                conParams.SetParam(GConParams.ParametersEnum.P_ALC_AMOS, Configuration.GetDatabaseParameter("gin_pdf_alcamos", false).ToString());
-                conParams.SetParam(GConParams.ParametersEnum.P_NAZEV_REF, SessionInfo.NazevRef);
-                conParams.SetParam(GConParams.ParametersEnum.P_APLIKACE, string.Format("{0} ({1})", ServerContext.GetApplicationInfo().Faze.Value.ToUpper(), SessionInfo.LicAdr));
-                conParams.SetParam(GConParams.ParametersEnum.P_MACHINE_NAME, Environment.MachineName);
+                conParams.SetParam(GConParams.ParametersEnum.gin_pdf_vpkdks, Configuration.GetDatabaseParameter("gin_pdf_vpkdks", false).ToString());
+                conParams.SetParam(GConParams.ParametersEnum.gin_pdf_alciur, Configuration.GetDatabaseParameter("gin_pdf_alciur", true).ToString());
+                conParams.SetParam(GConParams.ParametersEnum.gin_pdf_verpdf, Configuration.GetDatabaseParameter("gin_pdf_verpdf", 0).ToString());
+                conParams.SetParam(GConParams.ParametersEnum.gin_conv_aemgen, Configuration.GetDatabaseParameter("gin_conv_aemgen", 1).ToString());
+                conParams.SetParam(GConParams.ParametersEnum.do_ocr, (Configuration.GetDatabaseParameter("gin_pdf_konvocr", 0) > 0).ToString());
+                conParams.SetParam(GConParams.ParametersEnum.dksSingleRequest, Configuration.GetDatabaseParameter("gin_pdf_dkszpk", 0).ToString());
+                conParams.SetParam(GConParams.ParametersEnum.gin_pdf_alcamos, Configuration.GetDatabaseParameter("gin_pdf_alcamos", false).ToString());
+                conParams.SetParam(GConParams.ParametersEnum.applicantName, SessionInfo.NazevRef);
+                conParams.SetParam(GConParams.ParametersEnum.applicationName, string.Format("{0} ({1})", ServerContext.GetApplicationInfo().Faze.Value.ToUpper(), SessionInfo.LicAdr));
+                conParams.SetParam(GConParams.ParametersEnum.applicantMachineName, Environment.MachineName);
                 // These two application phases always enable P_ALC_VKL_IMTFX.
                 if (ApplicationInfo.Faze.ToString().ToUpper() == "GSARAK01" || ApplicationInfo.Faze.ToString().ToUpper() == "GWARAK05")
-                    conParams.SetParam(GConParams.ParametersEnum.P_ALC_VKL_IMTFX, true);
+                    conParams.SetParam(GConParams.ParametersEnum.forceDynaConvertible, true);
                 conParams.SetParam(GConParams.ParametersEnum.P_LIC_ADR_FLAG, (SessionInfo.LicAdr.BaseValueTrimmed.ToUpper() == "TORSAZA").ToString());
                 // OCR is forced off without certificate "1723"/"003" or "005", unless the licence
                 // address is DEMO. This overrides gin_pdf_konvocr.
                 if (!SharedLogic.LicencniCertifikatExists("1723", "003", false) && !SharedLogic.LicencniCertifikatExists("1723", "005", false) && SessionInfo.LicAdr.BaseValueTrimmed.ToUpper() != "DEMO")
-                    conParams.SetParam(GConParams.ParametersEnum.P_OCR, false);
+                    conParams.SetParam(GConParams.ParametersEnum.do_ocr, false);
 
                 return conParams;
             }
@@ -1747,55 +1747,55 @@ namespace Telvovio.Wfl.Server
             if (checkAvailibility)
                 this.CheckPluginAvailable((GConvertor.ConverEngineTypeEnum)secondaryPluginType, false);
 
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_KONVERZE, secondaryPluginType.ToString());
+            secondaryParams.SetParam(GConParams.ParametersEnum.convPlugin, secondaryPluginType.ToString());
             string secondaryServerUrl = Configuration.GetDatabaseParameter("gin_pdf_servs_2", "");
             if (!secondaryServerUrl.IsNullOrEmpty())
             {
-                secondaryParams.SetParam(GConParams.ParametersEnum.P_SERVER_URL, secondaryServerUrl);
+                secondaryParams.SetParam(GConParams.ParametersEnum.server, secondaryServerUrl);
                 IPasswordSecret secondaryServerPassword = base.Vault.GetPasswordSecret("gin_pdf_servp_2");
                 if (secondaryServerPassword != null && secondaryServerPassword.Exists)
-                    secondaryParams.SetParam(GConParams.ParametersEnum.P_SERVER_PASSWORD, secondaryServerPassword.Secret);
+                    secondaryParams.SetParam(GConParams.ParametersEnum.password, secondaryServerPassword.Secret);
                 else
-                    secondaryParams.SetParam(GConParams.ParametersEnum.P_SERVER_PASSWORD, "");
+                    secondaryParams.SetParam(GConParams.ParametersEnum.password, "");
             }
             // The secondary set shares server SP, timeouts, validation and the GINIS WS settings
             // with the primary. Only the engine, URL, user, password and endpoint have "_2"
             // parameters.
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_SERVER_SP, Configuration.GetDatabaseParameter("gin_pdf_servsp", ""));
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_SERVER_USER, Configuration.GetDatabaseParameter("gin_pdf_servu_2", ""));
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_SERVER_TA, Configuration.GetDatabaseParameter("gin_pdf_servta", 0) == 1);
+            secondaryParams.SetParam(GConParams.ParametersEnum.server2PDFA, Configuration.GetDatabaseParameter("gin_pdf_servsp", ""));
+            secondaryParams.SetParam(GConParams.ParametersEnum.user, Configuration.GetDatabaseParameter("gin_pdf_servu_2", ""));
+            secondaryParams.SetParam(GConParams.ParametersEnum.useNtlm, Configuration.GetDatabaseParameter("gin_pdf_servta", 0) == 1);
             secondaryParams.SetParam(GConParams.ParametersEnum.P_KONVERZE_EP, Configuration.GetDatabaseParameter("gin_pdf_konep_2", ""));
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_VALIDACE_PDFA, Configuration.GetDatabaseParameter("gin_ele_pvnpdfa", ""));
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_ALC_TIME, Configuration.GetDatabaseParameter("gin_pdf_alctime", ""));
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_POPOKOV, Configuration.GetDatabaseParameter("gin_pdf_popokov", ""));
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_TIMEOUT, Configuration.GetDatabaseParameter("gin_pdf_timeout", ""));
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_DKS_TIMEOUT, Configuration.GetDatabaseParameter("gin_dks_timeout", "30"));
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_TSNNPK, Configuration.GetDatabaseParameter("gin_pdf_tsnnpk", ""));
+            secondaryParams.SetParam(GConParams.ParametersEnum.gin_ele_pvnpdfa, Configuration.GetDatabaseParameter("gin_ele_pvnpdfa", ""));
+            secondaryParams.SetParam(GConParams.ParametersEnum.gin_pdf_alctime, Configuration.GetDatabaseParameter("gin_pdf_alctime", ""));
+            secondaryParams.SetParam(GConParams.ParametersEnum.gin_pdf_popokov, Configuration.GetDatabaseParameter("gin_pdf_popokov", ""));
+            secondaryParams.SetParam(GConParams.ParametersEnum.gin_pdf_timeout, Configuration.GetDatabaseParameter("gin_pdf_timeout", ""));
+            secondaryParams.SetParam(GConParams.ParametersEnum.gin_dks_timeout, Configuration.GetDatabaseParameter("gin_dks_timeout", "30"));
+            secondaryParams.SetParam(GConParams.ParametersEnum.gin_pdf_tsnnpk, Configuration.GetDatabaseParameter("gin_pdf_tsnnpk", ""));
             string secondaryGinisWsUrl = Configuration.GetDatabaseParameter("gin_dks_ginsurl", "");
             if (!secondaryGinisWsUrl.IsNullOrEmpty())
             {
-                secondaryParams.SetParam(GConParams.ParametersEnum.P_DOCASNY_SOUBOR_KONV_DOC, secondaryGinisWsUrl);
-                secondaryParams.SetParam(GConParams.ParametersEnum.P_GINIS_WS_USER, Configuration.GetDatabaseParameter("gin_dks_ginsusr", ""));
+                secondaryParams.SetParam(GConParams.ParametersEnum.gin_dks_ginsurl, secondaryGinisWsUrl);
+                secondaryParams.SetParam(GConParams.ParametersEnum.gin_dks_ginsusr, Configuration.GetDatabaseParameter("gin_dks_ginsusr", ""));
                 IPasswordSecret secondaryGinisWsPassword = base.Vault.GetPasswordSecret("gin_dks_ginshes");
                 if (secondaryGinisWsPassword != null && secondaryGinisWsPassword.Exists)
-                    secondaryParams.SetParam(GConParams.ParametersEnum.P_GINIS_WS_PASSWORD, secondaryGinisWsPassword.Secret);
+                    secondaryParams.SetParam(GConParams.ParametersEnum.gin_dks_ginshes, secondaryGinisWsPassword.Secret);
                 else
-                    secondaryParams.SetParam(GConParams.ParametersEnum.P_GINIS_WS_PASSWORD, "");
-                secondaryParams.SetParam(GConParams.ParametersEnum.P_GINIS_WS_ID_EXT, Configuration.GetDatabaseParameter("gin_dks_gwsidex", ""));
+                    secondaryParams.SetParam(GConParams.ParametersEnum.gin_dks_ginshes, "");
+                secondaryParams.SetParam(GConParams.ParametersEnum.gin_dks_gwsidex, Configuration.GetDatabaseParameter("gin_dks_gwsidex", ""));
             }
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_AEM_GEN, Configuration.GetDatabaseParameter("gin_conv_aemgen", 1).ToString());
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_VPKDKS, Configuration.GetDatabaseParameter("gin_pdf_vpkdks", false).ToString());
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_ALC_IUR, Configuration.GetDatabaseParameter("gin_pdf_alciur", true).ToString());
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_VERZE_PDF, Configuration.GetDatabaseParameter("gin_pdf_verpdf", 0).ToString());
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_OCR, (Configuration.GetDatabaseParameter("gin_pdf_konvocr", 0) > 0).ToString());
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_DKS_ZPK, Configuration.GetDatabaseParameter("gin_pdf_dkszpk", 0).ToString());
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_NAZEV_REF, SessionInfo.NazevRef);
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_APLIKACE, string.Format("{0} ({1})", ServerContext.GetApplicationInfo().Faze.Value.ToUpper(), SessionInfo.LicAdr));
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_MACHINE_NAME, Environment.MachineName);
-            secondaryParams.SetParam(GConParams.ParametersEnum.P_ALC_AMOS, Configuration.GetDatabaseParameter("gin_pdf_alcamos", false).ToString());
+            secondaryParams.SetParam(GConParams.ParametersEnum.gin_conv_aemgen, Configuration.GetDatabaseParameter("gin_conv_aemgen", 1).ToString());
+            secondaryParams.SetParam(GConParams.ParametersEnum.gin_pdf_vpkdks, Configuration.GetDatabaseParameter("gin_pdf_vpkdks", false).ToString());
+            secondaryParams.SetParam(GConParams.ParametersEnum.gin_pdf_alciur, Configuration.GetDatabaseParameter("gin_pdf_alciur", true).ToString());
+            secondaryParams.SetParam(GConParams.ParametersEnum.gin_pdf_verpdf, Configuration.GetDatabaseParameter("gin_pdf_verpdf", 0).ToString());
+            secondaryParams.SetParam(GConParams.ParametersEnum.do_ocr, (Configuration.GetDatabaseParameter("gin_pdf_konvocr", 0) > 0).ToString());
+            secondaryParams.SetParam(GConParams.ParametersEnum.dksSingleRequest, Configuration.GetDatabaseParameter("gin_pdf_dkszpk", 0).ToString());
+            secondaryParams.SetParam(GConParams.ParametersEnum.applicantName, SessionInfo.NazevRef);
+            secondaryParams.SetParam(GConParams.ParametersEnum.applicationName, string.Format("{0} ({1})", ServerContext.GetApplicationInfo().Faze.Value.ToUpper(), SessionInfo.LicAdr));
+            secondaryParams.SetParam(GConParams.ParametersEnum.applicantMachineName, Environment.MachineName);
+            secondaryParams.SetParam(GConParams.ParametersEnum.gin_pdf_alcamos, Configuration.GetDatabaseParameter("gin_pdf_alcamos", false).ToString());
             secondaryParams.SetParam(GConParams.ParametersEnum.P_LIC_ADR_FLAG, (SessionInfo.LicAdr.BaseValueTrimmed.ToUpper() == "TORSAZA").ToString());
             if (!SharedLogic.LicencniCertifikatExists("1723", "003", false) && !SharedLogic.LicencniCertifikatExists("1723", "005", false) && SessionInfo.LicAdr.BaseValueTrimmed.ToUpper() != "DEMO")
-                secondaryParams.SetParam(GConParams.ParametersEnum.P_OCR, false);
+                secondaryParams.SetParam(GConParams.ParametersEnum.do_ocr, false);
 
             return secondaryParams;
         }

@@ -183,7 +183,7 @@ namespace Telvovio.Wfl.Server
                 GFileConversion wflConv = new GFileConversion();
                 // The metadata flag is set in every parameter set so it applies whichever
                 // converter is chosen.
-                wflConv.SetParamInAllParamSets(GConParams.ParametersEnum.gconEmlMetadata, addEmlMetadata);
+                wflConv.SetParamInAllParamSets(GConParams.ParametersEnum.addEmlMetadata, addEmlMetadata);
 
                 // konverze do pdf
                 return wflConv.ConvertFile(emlFilePath, "PDF", null, false);
@@ -747,12 +747,12 @@ namespace Telvovio.Wfl.Server
             {
                 #region Nactení z databáze parametry pro DKSPluginu
                 GConParams gcp = new GConParams();
-                gcp.SetParam(GConParams.ParametersEnum.gconDksUrl, dksUrl);
+                gcp.SetParam(GConParams.ParametersEnum.server, dksUrl);
                 gcp.SetParam(GConParams.ParametersEnum.gconSouZdroj, ((int)GDksAccordType.Pdf).ToString());
 
                 // uzivatel pro server (ALC)
                 string dksUserPdf = Configuration.GetDatabaseParameter("gin_pdf_servu", "");
-                gcp.SetParam(GConParams.ParametersEnum.gconUsrName, dksUserPdf);
+                gcp.SetParam(GConParams.ParametersEnum.user, dksUserPdf);
                 // The password is read from the vault only when a user is configured; a missing
                 // secret leaves an empty password.
                 if (!dksUserPdf.IsNullOrEmpty())
@@ -760,11 +760,11 @@ namespace Telvovio.Wfl.Server
                     IPasswordSecret psout = base.Vault.GetPasswordSecret("gin_pdf_servp");
                     if (psout != null && psout.Exists)
                     {
-                        gcp.SetParam(GConParams.ParametersEnum.gconHsl, psout.Secret);
+                        gcp.SetParam(GConParams.ParametersEnum.password, psout.Secret);
                     }
                     else
                     {
-                        gcp.SetParam(GConParams.ParametersEnum.gconHsl, "");
+                        gcp.SetParam(GConParams.ParametersEnum.password, "");
                     }
                 }
                 #endregion
@@ -833,12 +833,12 @@ namespace Telvovio.Wfl.Server
 
             var gcp = new GFileConversion().GetConverterParams(false, true, false);
 
-            gcp.SetParam(GConParams.ParametersEnum.gconDksUrl, Configuration.GetDatabaseParameter("gin_dks_url"));
+            gcp.SetParam(GConParams.ParametersEnum.server, Configuration.GetDatabaseParameter("gin_dks_url"));
             gcp.SetParam(GConParams.ParametersEnum.gconSouZdroj, ((int)GDksAccordType.Pdf).ToString());
 
-            gcp.SetParam(GConParams.ParametersEnum.gconAppName, SessionInfo.NazevRef);
-            gcp.SetParam(GConParams.ParametersEnum.gconAppVersion, $"{ServerContext.GetApplicationInfo().Faze.Value.ToUpper()} ({SessionInfo.LicAdr})");
-            gcp.SetParam(GConParams.ParametersEnum.gconAppHostname, Environment.MachineName);
+            gcp.SetParam(GConParams.ParametersEnum.applicantName, SessionInfo.NazevRef);
+            gcp.SetParam(GConParams.ParametersEnum.applicationName, $"{ServerContext.GetApplicationInfo().Faze.Value.ToUpper()} ({SessionInfo.LicAdr})");
+            gcp.SetParam(GConParams.ParametersEnum.applicantMachineName, Environment.MachineName);
 
             // přihlašovací údaje pro DKS v režimu GinSaml
             string dksGinsUrl = Configuration.GetDatabaseParameter("gin_dks_ginsurl", "");
@@ -846,23 +846,23 @@ namespace Telvovio.Wfl.Server
             // is still set below.
             if (!dksGinsUrl.IsNullOrEmpty())
             {
-                gcp.SetParam(GConParams.ParametersEnum.gconGinsUrl, dksGinsUrl);
+                gcp.SetParam(GConParams.ParametersEnum.gin_dks_ginsurl, dksGinsUrl);
                 IPasswordSecret psout = base.Vault.GetPasswordSecret("gin_dks_ginshes");
                 if (psout != null && psout.Exists)
                 {
-                    gcp.SetParam(GConParams.ParametersEnum.gconGinsHeslo, psout.Secret);
+                    gcp.SetParam(GConParams.ParametersEnum.gin_dks_ginshes, psout.Secret);
                 }
                 else
                 {
-                    gcp.SetParam(GConParams.ParametersEnum.gconGinsHeslo, "");
+                    gcp.SetParam(GConParams.ParametersEnum.gin_dks_ginshes, "");
                 }
 
-                gcp.SetParam(GConParams.ParametersEnum.gconNazevCentra, Configuration.GetDatabaseParameter("gin_dks_gwsidex", ""));
+                gcp.SetParam(GConParams.ParametersEnum.gin_dks_gwsidex, Configuration.GetDatabaseParameter("gin_dks_gwsidex", ""));
             }
 
             // přihlašovací údaje pro DKS v ostatních režimech
-            gcp.SetParam(GConParams.ParametersEnum.gconGinsUzivatel, Configuration.GetDatabaseParameter("gin_dks_ginsusr", ""));
-            gcp.SetParam(GConParams.ParametersEnum.gconNazevCentra, Configuration.GetDatabaseParameter("gin_dks_gwsidex", ""));
+            gcp.SetParam(GConParams.ParametersEnum.gin_dks_ginsusr, Configuration.GetDatabaseParameter("gin_dks_ginsusr", ""));
+            gcp.SetParam(GConParams.ParametersEnum.gin_dks_gwsidex, Configuration.GetDatabaseParameter("gin_dks_gwsidex", ""));
 
             // konfigurace ALC
             var gcpAlc = new GFileConversion().GetConverterParams(false, true, false);
