@@ -759,14 +759,18 @@ namespace Telvovio.General.ApplicationInterface
     {
         string Id { get; set; }
     }
+}
 
+// In namespace Telvovio (as GLogEngineExtensions): callers in Telvovio.* find it without importing the interface namespace.
+namespace Telvovio
+{
     /// <summary>
     /// The typed form callers name as GetDatabaseParameter&lt;T&gt;(name, default): it reads through the
     /// interface's overload for T (bool, short, int, decimal, DateTime, string).
     /// </summary>
     public static class GConfigurationExtensions
     {
-        public static T GetDatabaseParameter<T>(this IGConfiguration configuration, string parameterName, T defaultValue)
+        public static T GetDatabaseParameter<T>(this Telvovio.General.ApplicationInterface.IGConfiguration configuration, string parameterName, T defaultValue)
         {
             switch (defaultValue)
             {
@@ -774,7 +778,7 @@ namespace Telvovio.General.ApplicationInterface
                 case short n: return (T)(object)configuration.GetDatabaseParameter(parameterName, n);
                 case int n: return (T)(object)configuration.GetDatabaseParameter(parameterName, n);
                 case decimal n: return (T)(object)configuration.GetDatabaseParameter(parameterName, n);
-                case DateTime d: return (T)(object)configuration.GetDatabaseParameter(parameterName, d);
+                case System.DateTime d: return (T)(object)configuration.GetDatabaseParameter(parameterName, d);
                 default: return (T)(object)configuration.GetDatabaseParameter(parameterName, defaultValue as string);
             }
         }

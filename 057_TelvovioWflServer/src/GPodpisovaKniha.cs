@@ -1757,22 +1757,22 @@ namespace Telvovio.Wfl.Server
 		/// <returns></returns>
 		private List<GFilter<ColPodpisovaKniha>> EnhanceFilters(List<GFilter<ColPodpisovaKniha>> filters, GInt16 zpusVyriz, DateTime zadostOd, DateTime zadostDo, GString ixsFun, bool supervizor)
 		{
-			filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.ZpusVyriz, zpusVyriz));
+			filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.zpus_vyriz, zpusVyriz));
 			
 			if (zpusVyriz == 0)
 			{
-				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.DatPozad, OperatorEnum.GreaterThanOrEquals, new GDateTime(zadostOd.Date)));
-				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.DatPozad, OperatorEnum.LessThan, new GDateTime(zadostDo.Date.AddDays(1))));
+				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.dat_pozad, OperatorEnum.GreaterThanOrEquals, new GDateTime(zadostOd.Date)));
+				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.dat_pozad, OperatorEnum.LessThan, new GDateTime(zadostDo.Date.AddDays(1))));
 			}
 			else
 			{
-				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.DatVyrizeni, OperatorEnum.GreaterThanOrEquals, new GDateTime(zadostOd.Date)));
-				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.DatVyrizeni, OperatorEnum.LessThan, new GDateTime(zadostDo.Date.AddDays(1))));
+				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.dat_vyrizeni, OperatorEnum.GreaterThanOrEquals, new GDateTime(zadostOd.Date)));
+				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.dat_vyrizeni, OperatorEnum.LessThan, new GDateTime(zadostDo.Date.AddDays(1))));
 			}
 			
 			if (!supervizor)
 			{
-				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.IxsFunOd, OperatorEnum.Equals, ixsFun));
+				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.ixs_fun_od, OperatorEnum.Equals, ixsFun));
 			}
 
 			return filters;
@@ -1804,7 +1804,7 @@ namespace Telvovio.Wfl.Server
 
 			if (!aktivni)
 			{
-				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.PrizSpis, OperatorEnum.Different, new GInt16(0)));
+				filters.Add(new GFilter<ColPodpisovaKniha>(ColPodpisovaKniha.priz_spis, OperatorEnum.Different, new GInt16(0)));
 			}
 			
 			GWhereBuilder wb = this.VytvorWhere(tb, filters.ToArray());

@@ -35,27 +35,27 @@ namespace Telvovio.Wfl.Server
       GWhereBuilder whereBuilder = this.PripravSeznamZadostiOKonverziFiltry(out stavZadosti, filters);
       string str1 = string.Empty;
       string str2 = "SELECT rakspid.ixp_rak,rakspid.typ_ak,(SELECT " + this.SqlTrim("rakctra.typ_ak_txt ") + " FROM vas.rakctra rakctra WHERE rakctra.typ_ak = rakspid.typ_ak) AS typ_ak_txt, rakspid.por_cislo,rakspid.aktivita,rakspid.dat_zmena,rakspid.zmenu_prov,(SELECT " + this.SqlTrim("ginszmp.nazev_ref ") + this.SqlConcat + " ', ' " + this.SqlConcat + this.SqlTrim("ginszmp.nazev_fun ") + this.SqlConcat + " ', ' " + this.SqlConcat + this.SqlTrim("ginszmp.nazev_su") + " FROM vas.ginszmp ginszmp WHERE ginszmp.ixs_zmp = rakspid.zmenu_prov) AS nazev_zmenu_prov, rakspid.ixs_fun_zad,(SELECT " + this.SqlTrim("ginsfun.nazev_ref ") + this.SqlConcat + " ', ' " + this.SqlConcat + this.SqlTrim("ginsfun.nazev") + " FROM vas.ginsfun ginsfun WHERE ginsfun.ixs_fun = rakspid.ixs_fun_zad) AS nazev_rf_zad, ";
-      if (ServerContext.TestMinDbVersion(376, 0U))
+      if (ServerContext.TestMinDbVersion(376, 0))
         str2 += "rakspid.ixs_fun_akt,";
       else
         str2 += "wflspid.ixs_fun_akt,";
-      string str3 = str2 + "(SELECT " + this.SqlTrim("ginsfun.nazev_ref ") + this.SqlConcat + " ', ' " + this.SqlConcat + this.SqlTrim("ginsfun.nazev") + " FROM vas.ginsfun ginsfun WHERE ginsfun.ixs_fun = " + (ServerContext.TestMinDbVersion(376, 0U) ? "rakspid" : "wflspid") + ".ixs_fun_akt) AS nazev_rf_akt, ";
+      string str3 = str2 + "(SELECT " + this.SqlTrim("ginsfun.nazev_ref ") + this.SqlConcat + " ', ' " + this.SqlConcat + this.SqlTrim("ginsfun.nazev") + " FROM vas.ginsfun ginsfun WHERE ginsfun.ixs_fun = " + (ServerContext.TestMinDbVersion(376, 0) ? "rakspid" : "wflspid") + ".ixs_fun_akt) AS nazev_rf_akt, ";
       if ((int) stavZadosti == 30)
       {
-        if (ServerContext.TestMinDbVersion(376, 0U))
+        if (ServerContext.TestMinDbVersion(376, 0))
           str3 += "(SELECT wflhpis.poznamka from vas.wflhpis wflhpis WHERE wflhpis.ixp=rakspid.ixp_vstup AND wflhpis.por_cislo=(SELECT MAX(por_cislo) FROM vas.wflhpis WHERE ixp=rakspid.ixp_vstup)) AS duvod_storna_zad, ";
         else
           str3 += "(SELECT wflhpis.poznamka from vas.wflhpis WHERE wflhpis.ixp=wflspid.ixp AND por_cislo=(SELECT MAX(por_cislo) FROM vas.wflhpis WHERE ixp=wflspid.ixp)) AS duvod_storna_zad, ";
       }
       string str4 = str3 + "rakspid.ixp_vstup,(SELECT wflvstup.nazev FROM vas.wflspid wflvstup WHERE wflvstup.ixp=rakspid.ixp_vstup) AS nazev_vstup,(SELECT wflvstup.akt_znacka FROM vas.wflspid wflvstup WHERE wflvstup.ixp=rakspid.ixp_vstup) AS akt_znacka_vstup,(SELECT wflvstup.s_ele FROM vas.wflspid wflvstup WHERE wflvstup.ixp=rakspid.ixp_vstup) AS s_ele,rakspid.ixb,rakspid.aktivita,rakspid.dat_zmena,rakspid.zmenu_prov,rakspid.ixs_ulo,rakspid.s_npj_na_vstup,rakspid.s_priloha,rakspid.por_cislo_pri FROM ";
-      string str5 = !ServerContext.TestMinDbVersion(376, 0U) ? str4 + "vas.rakspid rakspid, vas.wflspid wflspid" + str1 : str4 + "vas.rakspid rakspid " + str1;
+      string str5 = !ServerContext.TestMinDbVersion(376, 0) ? str4 + "vas.rakspid rakspid, vas.wflspid wflspid" + str1 : str4 + "vas.rakspid rakspid " + str1;
       string str6 = str5 + " WHERE ";
-      if (!ServerContext.TestMinDbVersion(376, 0U))
+      if (!ServerContext.TestMinDbVersion(376, 0))
         whereBuilder.Add("rakspid.ixp_rak=wflspid.ixp");
       whereBuilder.Add("rakspid.ixp_vstup", OperatorEnum.Equals, (IGDbType) ixpVstup);
-      if (!ServerContext.TestMinDbVersion(376, 0U))
+      if (!ServerContext.TestMinDbVersion(376, 0))
         whereBuilder.Add("wflspid.stav_dist = 0");
-      if (ServerContext.TestMinDbVersion(376, 0U))
+      if (ServerContext.TestMinDbVersion(376, 0))
       {
         if (!ixsSuFun.IsNullOrEmpty)
         {
@@ -107,15 +107,15 @@ namespace Telvovio.Wfl.Server
         GWhere gwhere = new GWhere((IGFilter) filter);
         switch (filter.FilterId)
         {
-          case FiltrSeznamAutKonverzi.filterStav:
-            if (ServerContext.TestMinDbVersion(376, 0U))
+          case FiltrSeznamAutKonverzi.ixs_fun_akt:
+            if (ServerContext.TestMinDbVersion(376, 0))
             {
               gwhere.Column = "rakspid." + filter.FilterId.ToString();
               break;
             }
             gwhere.Column = "wflspid." + filter.FilterId.ToString();
             break;
-          case FiltrSeznamAutKonverzi.filterStavZadosti:
+          case FiltrSeznamAutKonverzi.stav_zadosti:
             stavZadosti = (GInt16) ((GBaseFilter<IGDbType>) filter).Value;
             gwhere.Enabled = false;
             break;

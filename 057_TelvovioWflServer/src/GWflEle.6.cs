@@ -52,9 +52,9 @@ namespace Telvovio.Wfl.Server
                 // be stored.
                 GString ixsUloAkt = IxsUloEDokumentuJenAktivni(ixb, GInt32.Null, false);
                 StavUzamceniEnum stavUz = StavUzamceniEDokumentu(ixb, ixsUloAkt, false);
-                if (stavUz == StavUzamceniEnum.NeoriginalniUzamceni)
+                if (stavUz == StavUzamceniEnum.UzamcenCiziFunkci)
                     throw new GNonFatalException(29500449, ResourceId.GINWFL_ELE_OP_NE_EDOUAZ, true);
-                else if (stavUz == StavUzamceniEnum.OriginalniUzamceni)
+                else if (stavUz == StavUzamceniEnum.UzamcenAktualniFunkci)
                 {
                     wflLog.Log(this, "Odemykání dokumentu");
                     OdemkniEDokumentDleIxb(ixb, false);
@@ -167,9 +167,9 @@ namespace Telvovio.Wfl.Server
                 GString IxsUloNovy;
                 GString ixsUloAkt = IxsUloEDokumentuJenAktivni(ixb, GInt32.Null, false);
                 StavUzamceniEnum stavUz = StavUzamceniEDokumentu(ixb, ixsUloAkt, false);
-                if (stavUz == StavUzamceniEnum.NeoriginalniUzamceni)
+                if (stavUz == StavUzamceniEnum.UzamcenCiziFunkci)
                     throw new GNonFatalException(23402238, ResourceId.GINWFL_ELE_OP_NE_EDOUAZ, true);
-                else if (stavUz == StavUzamceniEnum.OriginalniUzamceni)
+                else if (stavUz == StavUzamceniEnum.UzamcenAktualniFunkci)
                     OdemkniEDokumentDleIxb(ixb, false);
 
                 this.VlozeniSouboruDoEle(GString.Null, ref ixb, GInt16.Null, true, GString.Null, ixs, titulek,

@@ -252,9 +252,9 @@ namespace Telvovio.Wfl.Server
                 StavUzamceniEnum zamknuto = StavUzamceniEDokumentu(config.IxbPuv, ixsUlo1);
                 // A lock held by another system stops the insert. A lock held by this system is
                 // released, so the old file can be replaced.
-                if (zamknuto == StavUzamceniEnum.UzamcenProtejsiSystemem)
+                if (zamknuto == StavUzamceniEnum.UzamcenCiziFunkci)
                     throw new GNonFatalException(29500669, 23421207); //zamknuto jiným systémem
-                if (zamknuto == StavUzamceniEnum.UzamcenMnou)
+                if (zamknuto == StavUzamceniEnum.UzamcenAktualniFunkci)
                 {
                     wflLog.Log(this, "Odemykání dokumentu");
                     OdemkniEDokumentDleIxb(config.IxbPuv);

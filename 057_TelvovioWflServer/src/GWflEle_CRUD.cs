@@ -56,17 +56,17 @@ namespace Telvovio.Wfl.Server
 
                 // A zero flag means unlocked, regardless of who is stored as the last holder.
                 if (prizCheck.BaseValue == 0)
-                    return StavUzamceniEnum.NEUZAMCEN;
+                    return StavUzamceniEnum.Odemcen;
 
                 // Both sides are trimmed before they are compared, because the account column is
                 // fixed width (12).
                 if (ixsFunZamecnika.BaseValueTrimmed == SessionInfo.IxsFun.BaseValueTrimmed)
                 {
-                    return StavUzamceniEnum.UZAMCEN_VE_WFLSE;
+                    return StavUzamceniEnum.UzamcenAktualniFunkci;
                 }
                 else
                 {
-                    return StavUzamceniEnum.UZAMCEN_JINYM_UZIVATELEM;
+                    return StavUzamceniEnum.UzamcenCiziFunkci;
                 }
             }
             catch (GNonFatalException)
@@ -160,11 +160,11 @@ namespace Telvovio.Wfl.Server
                 // ixsFunZamecnika is filled before the flag is checked, so an unlocked document
                 // may still report its last holder.
                 if (prizCheck.BaseValue == 0)
-                    return StavUzamceniEnum.NEUZAMCEN;
+                    return StavUzamceniEnum.Odemcen;
                 else if (ixsFunCheck.BaseValueTrimmed == SessionInfo.IxsFun.BaseValueTrimmed)
-                    return StavUzamceniEnum.UZAMCEN_VE_WFLSE;
+                    return StavUzamceniEnum.UzamcenAktualniFunkci;
                 else
-                    return StavUzamceniEnum.UZAMCEN_JINYM_UZIVATELEM;
+                    return StavUzamceniEnum.UzamcenCiziFunkci;
             }
             catch (GNonFatalException)
             {
@@ -192,14 +192,14 @@ namespace Telvovio.Wfl.Server
             // A missing or null flag counts as unlocked; ixsFunCheck is read only when the flag is
             // nonzero.
             if (prizCheck == null || prizCheck.IsNull)
-                return StavUzamceniEnum.NEUZAMCEN;
+                return StavUzamceniEnum.Odemcen;
 
             if (prizCheck.BaseValue == 0)
-                return StavUzamceniEnum.NEUZAMCEN;
+                return StavUzamceniEnum.Odemcen;
             else if (ixsFunCheck.BaseValueTrimmed == SessionInfo.IxsFun.BaseValueTrimmed)
-                return StavUzamceniEnum.UZAMCEN_VE_WFLSE;
+                return StavUzamceniEnum.UzamcenAktualniFunkci;
             else
-                return StavUzamceniEnum.UZAMCEN_JINYM_UZIVATELEM;
+                return StavUzamceniEnum.UzamcenCiziFunkci;
         } 
         #endregion
 

@@ -18,42 +18,42 @@ namespace Telvovio.Wfl.Server
     protected TypKonverzeBitmap IkonaTypKonverze(General.GInt16 typAk)
     {
       if (typAk.IsNull)
-        return TypKonverzeBitmap.nedefinovano;
-      TypKonverzeBitmap typKonverzeBitmap = TypKonverzeBitmap.nedefinovano;
+        return TypKonverzeBitmap.NoBitmap;
+      TypKonverzeBitmap typKonverzeBitmap = TypKonverzeBitmap.NoBitmap;
       switch (typAk.Value)
       {
         case 10:
-          typKonverzeBitmap = TypKonverzeBitmap.autorizace_konverze_dokumentu;
+          typKonverzeBitmap = TypKonverzeBitmap.KonverzeDoPdf;
           break;
         case 20:
-          typKonverzeBitmap = TypKonverzeBitmap.zruseni_autorizace_konverze_dokumentu;
+          typKonverzeBitmap = TypKonverzeBitmap.KonverzeDoLis;
           break;
         case 30:
-          typKonverzeBitmap = TypKonverzeBitmap.autorizace_konverze_komunikace;
+          typKonverzeBitmap = TypKonverzeBitmap.PrevodDoElelktronickePodoby;
           break;
         case 40:
-          typKonverzeBitmap = TypKonverzeBitmap.zruseni_autorizace_konverze_komunikace;
+          typKonverzeBitmap = TypKonverzeBitmap.PrevodDoAnalogovePodoby;
           break;
         case 50:
-          typKonverzeBitmap = TypKonverzeBitmap.zruseni_autorizace_konverze_vse;
+          typKonverzeBitmap = TypKonverzeBitmap.ZmenaDatovehoFormatu;
           break;
         case 60:
-          typKonverzeBitmap = TypKonverzeBitmap.poskytnuti_konverze_dokumentu;
+          typKonverzeBitmap = TypKonverzeBitmap.ZadostOKonverziDoPdf;
           break;
         case 70:
-          typKonverzeBitmap = TypKonverzeBitmap.poskytnuti_konverze_komunikace;
+          typKonverzeBitmap = TypKonverzeBitmap.ZadostOKonverziDoLis;
           break;
         case 80:
-          typKonverzeBitmap = TypKonverzeBitmap.poskytnuti_konverze_podani;
+          typKonverzeBitmap = TypKonverzeBitmap.ZadostOPrevodDoElelktronickePodoby;
           break;
         case 90:
-          typKonverzeBitmap = TypKonverzeBitmap.opetovne_poskytnuti_konverze_dokumentu;
+          typKonverzeBitmap = TypKonverzeBitmap.ZadostOPrevodDoAnalogovePodoby;
           break;
         case 100:
-          typKonverzeBitmap = TypKonverzeBitmap.opetovne_poskytnuti_konverze_komunikace;
+          typKonverzeBitmap = TypKonverzeBitmap.ZadostOZmenuDatovehoFormatu;
           break;
         default:
-          typKonverzeBitmap = TypKonverzeBitmap.nedefinovano;
+          typKonverzeBitmap = TypKonverzeBitmap.NoBitmap;
           break;
       }
       return typKonverzeBitmap;
@@ -64,8 +64,8 @@ namespace Telvovio.Wfl.Server
       General.GInt16 sPriloha)
     {
       if (typAk.IsNull || sPriloha.IsNull)
-        return TypVstupuKonverzeBitmap.nedefinovano;
-      TypVstupuKonverzeBitmap konverzeBitmap = TypVstupuKonverzeBitmap.nedefinovano;
+        return TypVstupuKonverzeBitmap.NoBitmap;
+      TypVstupuKonverzeBitmap konverzeBitmap = TypVstupuKonverzeBitmap.NoBitmap;
       // Codes 10, 30, 60 and 80 convert only the document header; 20, 40, 50, 70, 90 and 100
       // convert the complete document. A code in neither set stays nedefinovano.
       bool hlavicka = typAk.Value == 10 || typAk.Value == 30 || typAk.Value == 60 || typAk.Value == 80;
@@ -73,13 +73,13 @@ namespace Telvovio.Wfl.Server
       // sPriloha is read as a 0/1 flag for attachments; any other value, like a null, falls
       // through to nedefinovano.
       if (hlavicka && sPriloha.Value == 0)
-        konverzeBitmap = TypVstupuKonverzeBitmap.hlavicka_dokumentu_bez_priloh;
+        konverzeBitmap = TypVstupuKonverzeBitmap.ListinnyOriginal;
       else if (hlavicka && sPriloha.Value == 1)
-        konverzeBitmap = TypVstupuKonverzeBitmap.hlavicka_dokumentu_s_prilohami;
+        konverzeBitmap = TypVstupuKonverzeBitmap.ListinnaPriloha;
       else if (kompletni && sPriloha.Value == 0)
-        konverzeBitmap = TypVstupuKonverzeBitmap.kompletni_dokument_bez_priloh;
+        konverzeBitmap = TypVstupuKonverzeBitmap.ElektronickyOriginal;
       else if (kompletni && sPriloha.Value == 1)
-        konverzeBitmap = TypVstupuKonverzeBitmap.kompletni_dokument_s_prilohami;
+        konverzeBitmap = TypVstupuKonverzeBitmap.ElektronickaPriloha;
       return konverzeBitmap;
     }
   }
