@@ -50,3 +50,15 @@ CREATE TABLE IF NOT EXISTS vas.wflhkon (
     dat_zmena        DATETIME,
     zmenu_prov       VARCHAR(12)
 );
+
+-- Conversion requests and conversions of a document (057 GSeznamZadostiOKonverzi): typ_ak 10-100 (056
+-- TypAutorizovaneKonverzeEnum), aktivita 100 active / 900 cancelled; rakctra names each typ_ak.
+CREATE TABLE IF NOT EXISTS vas.rakspid (
+    ixp_rak VARCHAR(12) NOT NULL PRIMARY KEY, typ_ak SMALLINT, por_cislo BIGINT, aktivita SMALLINT, dat_zmena DATETIME,
+    zmenu_prov VARCHAR(12), ixs_fun_zad VARCHAR(12), ixs_su_akt VARCHAR(12), ixs_fun_akt VARCHAR(12), ixp_vstup VARCHAR(12),
+    ixb VARCHAR(12), ixs_ulo VARCHAR(12), s_npj_na_vstup SMALLINT, s_priloha SMALLINT, por_cislo_pri BIGINT
+);
+CREATE TABLE IF NOT EXISTS vas.rakctra (typ_ak SMALLINT NOT NULL PRIMARY KEY, typ_ak_txt VARCHAR(100));
+
+-- Documents (wflspid): the columns the conversion-request list reads of its input document.
+CREATE TABLE IF NOT EXISTS vas.wflspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(254), akt_znacka VARCHAR(50), s_ele SMALLINT);
