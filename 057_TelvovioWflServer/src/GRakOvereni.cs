@@ -602,7 +602,7 @@ namespace Telvovio.Wfl.Server
 						// Mám připojené razítko
 						Log.Debug("[HlavniTextOvereniExternihoPodpisu] JeCasoveRazitkoInterni.");
 						GDateTime l_dCasElRaz = new GDateTime();
-						if (wflOverInfoItem.Child[0].TypOvereni == ElpCasRazitkoEnum.RAZITKO || wflOverInfoItem.Child[0].TypOvereni == ElpCasRazitkoEnum.RAZITKO_SAMOSTATNE)
+						if (wflOverInfoItem.Child[0].TypOvereni == ElpCasRazitkoEnum.CasoveRazitko || wflOverInfoItem.Child[0].TypOvereni == ElpCasRazitkoEnum.SamostatneCasoveRazitko)
 						{
 							Log.Debug("[HlavniTextOvereniExternihoPodpisu] Jedna se o razitko");
 							l_dCasElRaz = (GDateTime)wflOverInfoItem.Child[0].SignDate;
@@ -680,8 +680,8 @@ namespace Telvovio.Wfl.Server
 			{
 				if (overInfoItem.IsSigned)
 				{
-					if (overInfoItem.TypOvereni == ElpCasRazitkoEnum.RAZITKO
-						|| overInfoItem.TypOvereni == ElpCasRazitkoEnum.RAZITKO_SAMOSTATNE)
+					if (overInfoItem.TypOvereni == ElpCasRazitkoEnum.CasoveRazitko
+						|| overInfoItem.TypOvereni == ElpCasRazitkoEnum.SamostatneCasoveRazitko)
 					{
 						Log.Debug("[TextOvereniExternihoTsa] Jedná se o razítko.");
 						jeCasoveRazitko = true;
@@ -1019,7 +1019,7 @@ namespace Telvovio.Wfl.Server
 						Log.Debug("wflOverInfoItem.Child.Count: {0}", wflOverInfoItem.Child.Count);
 						GDateTime l_dCasElektronRaz = null;
 						string casRaziSerialNumber = "";
-						if ((wflOverInfoItem.Child[0].TypOvereni == ElpCasRazitkoEnum.RAZITKO || wflOverInfoItem.Child[0].TypOvereni == ElpCasRazitkoEnum.RAZITKO_SAMOSTATNE))
+						if ((wflOverInfoItem.Child[0].TypOvereni == ElpCasRazitkoEnum.CasoveRazitko || wflOverInfoItem.Child[0].TypOvereni == ElpCasRazitkoEnum.SamostatneCasoveRazitko))
 						{
 							Log.Debug("[HlavniTextOvereniPodpisuPdf] Jedna se o razitko");
 							l_dCasElektronRaz = (GDateTime)wflOverInfoItem.Child[0].SignDate;
@@ -1435,7 +1435,7 @@ namespace Telvovio.Wfl.Server
 					if (l_oOverInfo.Child != null && l_oOverInfo.Child.Count >= 1 && l_oOverInfo.Child[0] != null)
 					{
 						Log.Debug("l_oOverInfo.Child.Count: {0}", l_oOverInfo.Child.Count);
-						if (l_oOverInfo.Child[0].TypOvereni == ElpCasRazitkoEnum.RAZITKO || l_oOverInfo.Child[0].TypOvereni == ElpCasRazitkoEnum.RAZITKO_SAMOSTATNE)
+						if (l_oOverInfo.Child[0].TypOvereni == ElpCasRazitkoEnum.CasoveRazitko || l_oOverInfo.Child[0].TypOvereni == ElpCasRazitkoEnum.SamostatneCasoveRazitko)
 						{
 							Log.Debug("[OverPodpisATsaEML] Jedna se o razitko");
 							detailAutKonverze.DetailAutKonverze.dat_kv_raz = (GDateTime)l_oOverInfo.Child[0].SignDate;
@@ -1602,8 +1602,8 @@ namespace Telvovio.Wfl.Server
 					result = TypPodpisuDleeIDAS.ElektronickyPodpis;
 				}
 			}
-			else if (wflOverInfoItem.TypOvereni == ElpCasRazitkoEnum.RAZITKO
-						  || wflOverInfoItem.TypOvereni == ElpCasRazitkoEnum.RAZITKO_SAMOSTATNE)
+			else if (wflOverInfoItem.TypOvereni == ElpCasRazitkoEnum.CasoveRazitko
+						  || wflOverInfoItem.TypOvereni == ElpCasRazitkoEnum.SamostatneCasoveRazitko)
 			{
 				if (wflOverInfoItem.Certificate.HasQualifiedCertificateFlag == true)
 				{

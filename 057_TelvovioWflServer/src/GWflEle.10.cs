@@ -424,14 +424,14 @@ namespace Telvovio.Wfl.Server
           // Otevre a inicializuje novou transakci
           ReinitServerContext();
         }
-        if (typDokumentu == TypElpEpxEnum.ElObraz)
+        if (typDokumentu == TypElpEpxEnum.Obraz)
         {
           GString ixp = GetIxpDleIxb(ixb);
           // The inner calls get false so that they do not open or commit their own transaction.
           // The commit happens here, only when this call owns the transaction.
           new GWflElObraz().CasoveOrazitElObraz(ixp, false);
         }
-        else if (typDokumentu == TypElpEpxEnum.ElPriloha)
+        else if (typDokumentu == TypElpEpxEnum.Priloha)
         {
           new GWflspri().CasoveOrazitElPrilohu(ixb, false);
         }
@@ -481,7 +481,7 @@ namespace Telvovio.Wfl.Server
       GString ixbCasovehoRaz = GString.Null;
       try
       {
-        if (typDok == TypElpEpxEnum.ElObraz)
+        if (typDok == TypElpEpxEnum.Obraz)
         {
           GWflElObraz wflElObr = new GWflElObraz();
 
@@ -496,7 +496,7 @@ namespace Telvovio.Wfl.Server
             wflElObr.VlozeniCasovehoRazitkaKObrazu(ixp, elDokumentFileName, elDokumentStream, casoveRazitkoFileName, casoveRazitkoStream, out stavOvereni, out ixbCasovehoRaz, prizSgnGin);
           }
         }
-        else if (typDok == TypElpEpxEnum.ElPriloha)
+        else if (typDok == TypElpEpxEnum.Priloha)
         {
           GWflspri wflSPr = new GWflspri();
 

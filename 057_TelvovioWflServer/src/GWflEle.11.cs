@@ -49,7 +49,7 @@ namespace Telvovio.Wfl.Server
         if (newTransaction)
           this.ReinitServerContext();
         TypElpEpxEnum typ = TypElpEpxEnum.Podpis;
-        if (typDokumentu == ElpCasRazitkoEnum.Razitko)
+        if (typDokumentu == ElpCasRazitkoEnum.CasoveRazitko)
           typ = TypElpEpxEnum.CasoveRazitko;
         GString ixsEDok = GString.Null;
         GString File_Type = GString.Null;
@@ -96,7 +96,7 @@ namespace Telvovio.Wfl.Server
         // Content type 2 marks a signature and 3 a timestamp, the same mapping as in
         // VlozElPodpisCiCasoveRazitkoKDokumentuPod.
         GInt16 typObsah = new GInt16(2);
-        if (typDokumentu == ElpCasRazitkoEnum.Razitko)
+        if (typDokumentu == ElpCasRazitkoEnum.CasoveRazitko)
           typObsah = new GInt16(3);
         // Both the title and the description of the stored item are the enum name, such as
         // "Podpis" or "Razitko".
@@ -188,7 +188,7 @@ namespace Telvovio.Wfl.Server
           this.ReinitServerContext();
         GString File_Type;
         TypElpEpxEnum typ = TypElpEpxEnum.Podpis;
-        if (typDokumentu == ElpCasRazitkoEnum.Razitko)
+        if (typDokumentu == ElpCasRazitkoEnum.CasoveRazitko)
           typ = TypElpEpxEnum.CasoveRazitko;
         GWflOverInfo overInfo = new GWflOverInfo();
         GWflSecurity gwflSecurity = new GWflSecurity();
@@ -222,7 +222,7 @@ namespace Telvovio.Wfl.Server
         GString hashSent384 = this.ComputeHash(elDokument, HashAlgEnum.SHA384, out hashAlgSha384);
         this.wflLog.Log((object) this, string.Format("{0} ({1}, {2}) {3} {4}", (object) "UlozPodpisAVazbu", (object) "ixb", (object) "ixsCer", (object) ixb, (object) ixsCer));
         GInt16 num1 = new GInt16(2);
-        if (typDokumentu == ElpCasRazitkoEnum.Razitko)
+        if (typDokumentu == ElpCasRazitkoEnum.CasoveRazitko)
           num1 = new GInt16(3);
         GDateTime kDatum1 = new GDateTime(this.GetServerDateTime());
         // The link stores the verification flags and states passed in by the caller, not the ones
@@ -271,7 +271,7 @@ namespace Telvovio.Wfl.Server
       {
         switch (source.GetValueOrDefault())
         {
-          case GWflFilePreviewSource.EDocument:
+          case GWflFilePreviewSource.ElDoc:
             Tuple<GPrilohaDto, GWflPristupInfo> tuple1 = GWflFilePreviewHelpers.LoadElDoc(((GWflFileFetchAsyncDataDto) redactDto).ixp, null, null, null);
             // When the request carries no ixb, the key of the loaded electronic document is used.
             GString ixb = ((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).ixb)?.IsNull ?? true ? tuple1.Item1.ixb : ((GWflFileFetchAsyncDataDto) redactDto).ixb;
@@ -356,7 +356,7 @@ namespace Telvovio.Wfl.Server
     {
       if (((GWflFileFetchAsyncDataDto) redactDto).source.HasValue)
         return;
-      ((GWflFileFetchAsyncDataDto) redactDto).source = new GWflFilePreviewSource?((((GWflFileFetchAsyncDataDto) redactDto).ixb?.IsNullOrEmpty ?? true) && (((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).porCislo)?.IsNull ?? true) ? GWflFilePreviewSource.EDocument : GWflFilePreviewSource.Attachment);
+      ((GWflFileFetchAsyncDataDto) redactDto).source = new GWflFilePreviewSource?((((GWflFileFetchAsyncDataDto) redactDto).ixb?.IsNullOrEmpty ?? true) && (((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).porCislo)?.IsNull ?? true) ? GWflFilePreviewSource.ElDoc : GWflFilePreviewSource.Attachment);
     }
 
     /// <summary>
@@ -383,7 +383,7 @@ namespace Telvovio.Wfl.Server
       {
         switch (source.GetValueOrDefault())
         {
-          case GWflFilePreviewSource.EDocument:
+          case GWflFilePreviewSource.ElDoc:
             Tuple<GPrilohaDto, GWflPristupInfo> tuple1 = GWflFilePreviewHelpers.LoadElDoc(((GWflFileFetchAsyncDataDto) redactDto).ixp, null, null, null);
             GInt32 posledniVerze = gwflEle.GetPosledniVerzeEDokumentu(tuple1.Item1.ixb, true, false);
             // A preview file found by guid takes precedence. Only a file exported here is deleted

@@ -76,7 +76,7 @@ namespace Telvovio.Wfl.Server
                         // The verification kind is SRazitkem for signed with a timestamp,
                         // SPodpisem for signed only, and PouzeRazitko for a timestamp only.
                         oEleO.OznacZeMaPodepsanyElektronickyObraz(config.Ixp,
-                            config.IsSigned ? (config.HasTimestamp ? ElpCasRazitkoEnum.SRazitkem : ElpCasRazitkoEnum.SPodpisem) : ElpCasRazitkoEnum.PouzeRazitko,
+                            config.IsSigned ? (config.HasTimestamp ? ElpCasRazitkoEnum.CasoveRazitko : ElpCasRazitkoEnum.Podpis) : ElpCasRazitkoEnum.SamostatneCasoveRazitko,
                             handleConnection);
                     }
                 }
@@ -213,7 +213,7 @@ namespace Telvovio.Wfl.Server
                             Telvovio.Security.Service.GHash.GetHashOIDStatic(GHashAlgEnum.SHA1),
                             (GString)config.HashSha256,
                             Telvovio.Security.Service.GHash.GetHashOIDStatic(GHashAlgEnum.SHA256),
-                            ElpCasRazitkoEnum.SPodpisem,
+                            ElpCasRazitkoEnum.Podpis,
                             new GInt16((short)signMarkInfo.PrizVerif),
                             new GInt16((short)signMarkInfo.StavVerif),
                             new GInt16((short)(signMarkInfo.PrizVerifTs.HasValue ? (short)signMarkInfo.PrizVerifTs : 0)),
@@ -240,14 +240,14 @@ namespace Telvovio.Wfl.Server
                             GString tsixsCertificate = new GString(string.Empty);
                             GInt16 tsPrizVerif = new GInt16(0);
                             GInt16 tsStavVerif = new GInt16(0);
-                            ElpCasRazitkoEnum typOvereni = ElpCasRazitkoEnum.SPodpisem;
+                            ElpCasRazitkoEnum typOvereni = ElpCasRazitkoEnum.Podpis;
 
                             // For a signature that has a timestamp, only the first child is used
                             // as the timestamp. An IxsCer of "-1" on that child leaves the
                             // certificate key empty.
                             if (sig.HasTimestamp())
                             {
-                                typOvereni = ElpCasRazitkoEnum.SRazitkem;
+                                typOvereni = ElpCasRazitkoEnum.CasoveRazitko;
                                 GWflOverInfoItem ts = sig.Child[0];
                                 if(!ts.IxsCer.Equals("-1"))
                                     tsixsCertificate = (GString)ts.IxsCer;
@@ -342,8 +342,8 @@ namespace Telvovio.Wfl.Server
                         {
                             foreach (GFileInsertConfig nvstr in config.NavazaneSoubory)
                             {
-                                if ((nvstr.Typ == TypElpEpxEnum.Razitko && si.TypOvereni == ElpCasRazitkoEnum.SRazitkem)
-                                    || (nvstr.Typ == TypElpEpxEnum.Zaruceny_soubor && si.TypOvereni == ElpCasRazitkoEnum.SPodpisem))
+                                if ((nvstr.Typ == TypElpEpxEnum.Razitko && si.TypOvereni == ElpCasRazitkoEnum.CasoveRazitko)
+                                    || (nvstr.Typ == TypElpEpxEnum.Zaruceny_soubor && si.TypOvereni == ElpCasRazitkoEnum.Podpis))
                                 {
                                     si.Ixb = config.IxbNew;
                                     si.IxbSgn = nvstr.IxbNew;

@@ -36,7 +36,7 @@ namespace Telvovio.Wfl.Server
             // A CAdES entry verified as a timestamp is stored with the timestamp sign type, and
             // the parent-fallback for CRL and OCSP below depends on this reclassification, so it
             // must run first.
-            if (item.Typ_Sgn == (int)ESignType.Cades && item.TypOvereni == ElpCasRazitkoEnum.Timestamp)
+            if (item.Typ_Sgn == (int)ESignType.Cades && item.TypOvereni == ElpCasRazitkoEnum.CasoveRazitko)
               item.Typ_Sgn = (int)ESignType.Timestamp;
 
             // Missing dates and years before 1900 are clamped to 1 January 1900, so the row always

@@ -93,7 +93,7 @@ namespace Telvovio.Wfl.Server
                         }
                         break;
 
-                    case TypElpEpxEnum.ElPriloha:
+                    case TypElpEpxEnum.Priloha:
                         if (config.IsAnonymized)
                             hpis.PridejZmenuDoHistorie(config.Ixp, 468, 1250, GString.Left((GString)config.FileName, 50), (GString)config.IxsUloNew);
 
@@ -139,10 +139,10 @@ namespace Telvovio.Wfl.Server
 
                         break;
 
-                    case TypElpEpxEnum.ElPodpis:
+                    case TypElpEpxEnum.Podpis:
                         break;
 
-                    case TypElpEpxEnum.ElCasoveRazitko:
+                    case TypElpEpxEnum.CasoveRazitko:
                         break;
                 }
                 return;
@@ -203,7 +203,7 @@ namespace Telvovio.Wfl.Server
                 NastavTypKonvertovanehoSouboru(config.Ixp, config.IxbNew, config.KovTypSoub, false);
 
                 #region //---------- napojeni prilohy
-                if (config.Typ == TypElpEpxEnum.ElPriloha)
+                if (config.Typ == TypElpEpxEnum.Priloha)
                 {
                     using (GMemoryFileStreamer fileStreamer = new GMemoryFileStreamer(config.File, null, config.FilePath))
                     {
@@ -273,7 +273,7 @@ namespace Telvovio.Wfl.Server
             // By default the new record becomes an attachment and ixb is cleared. Only an
             // anonymized type (category 35), or a source with state 10 and PrizRo 0, keeps the
             // original type and the old file id.
-            TypElpEpxEnum typNovehoZaznamu = TypElpEpxEnum.ElPriloha;
+            TypElpEpxEnum typNovehoZaznamu = TypElpEpxEnum.Priloha;
             ixb = GString.Null;
 
             if (ktgTypElektronickehoZaznamu == 35)
@@ -327,8 +327,8 @@ namespace Telvovio.Wfl.Server
                 {
                     if (navazany.SaveToStorage)
                     {
-                        maCasoveRazitko = maCasoveRazitko || navazany.Typ == TypElpEpxEnum.ElCasoveRazitko;
-                        maPodpis = maPodpis || navazany.Typ == TypElpEpxEnum.ElPodpis;
+                        maCasoveRazitko = maCasoveRazitko || navazany.Typ == TypElpEpxEnum.CasoveRazitko;
+                        maPodpis = maPodpis || navazany.Typ == TypElpEpxEnum.Podpis;
 
                         // A configuration without a signature mark stores the signature or
                         // timestamp against the document itself. Otherwise the linked file is
@@ -365,7 +365,7 @@ namespace Telvovio.Wfl.Server
                             navazany.IxbNew = VlozElektronickyPodpisNeboCasoveRazitkoKDokumentu(
                                 config.Ixp,      //pIxp,
                                 ixb,             //pIxb,
-                                (navazany.Typ == TypElpEpxEnum.ElPodpis) ? ElpCasRazitkoEnum.BezRazitka : ElpCasRazitkoEnum.SRazitkem, //pCasoveRazitko,
+                                (navazany.Typ == TypElpEpxEnum.Podpis) ? ElpCasRazitkoEnum.Podpis : ElpCasRazitkoEnum.CasoveRazitko, //pCasoveRazitko,
                                 config.FileName, //pPorSoubor,
                                 GIOSupport.BytesToStream(config.File), //pElSoubor,
                                 navazany.FileName, //pPorSouborZam,
@@ -389,21 +389,21 @@ namespace Telvovio.Wfl.Server
                                 // timestamp gives BezRazitka, then SRazitkem.
                                 ElpCasRazitkoEnum zasilkovyCasRazitko = maPodpis ?
                                         (maCasoveRazitko ?
-                                            ElpCasRazitkoEnum.SRazitkem :
-                                            ElpCasRazitkoEnum.BezRazitka) :
+                                            ElpCasRazitkoEnum.CasoveRazitko :
+                                            ElpCasRazitkoEnum.Podpis) :
                                         (maCasoveRazitko ?
-                                            ElpCasRazitkoEnum.JenRazitko :
-                                            ElpCasRazitkoEnum.BezRazitka);
+                                            ElpCasRazitkoEnum.SamostatneCasoveRazitko :
+                                            ElpCasRazitkoEnum.Podpis);
 
                                 new GWflElObraz().OznacZeMaPodepsanyElektronickyObraz(config.Ixp, zasilkovyCasRazitko);
 
-                                if (navazany.Typ == TypElpEpxEnum.ElPodpis)
+                                if (navazany.Typ == TypElpEpxEnum.Podpis)
                                 {
                                     new GWflhpis().PridejZmenuDoHistorie(config.Ixp, 350, 1250, GString.Left((GString)Path.GetFileName(navazany.FileName), 254), (GString)navazany.IxsUloNew);
                                     if (navazany.CreatedBySystem == true)
                                         new GWflhpis().PridejZmenuDoHistorie(config.Ixp, 340, 1250, GString.Left((GString)navazany.FileName, 50), (GString)navazany.IxsUloNew);
                                 }
-                                if (navazany.Typ == TypElpEpxEnum.ElCasoveRazitko)
+                                if (navazany.Typ == TypElpEpxEnum.CasoveRazitko)
                                 {
                                     new GWflhpis().PridejZmenuDoHistorie(config.Ixp, 352, 1250, GString.Left((GString)Path.GetFileName(navazany.FileName), 254), (GString)navazany.IxsUloNew);
                                     if (navazany.CreatedBySystem == true)
@@ -412,9 +412,9 @@ namespace Telvovio.Wfl.Server
                             }
                             else
                             {
-                                if (navazany.Typ == TypElpEpxEnum.ElPodpis)
+                                if (navazany.Typ == TypElpEpxEnum.Podpis)
                                     new GWflhpis().PridejZmenuDoHistorie(config.Ixp, 356, 1250, GString.Left((GString)Path.GetFileName(navazany.FileName), 254), (GString)navazany.IxsUloNew);
-                                if (navazany.Typ == TypElpEpxEnum.ElCasoveRazitko)
+                                if (navazany.Typ == TypElpEpxEnum.CasoveRazitko)
                                     new GWflhpis().PridejZmenuDoHistorie(config.Ixp, 358, 1250, GString.Left((GString)Path.GetFileName(navazany.FileName), 254), (GString)navazany.IxsUloNew);
                             }
                             // Each stored signature or timestamp is committed on its own, so

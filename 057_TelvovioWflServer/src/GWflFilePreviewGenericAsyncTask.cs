@@ -45,7 +45,7 @@ namespace Telvovio.Wfl.Server
                 case GWflFilePreviewSource.AttachmentTemp:
                     result = LoadAttachmentTempFile(d.ixp, d.porCislo, d.ixb, d.verze, (string)d.guid, d);
                     break;
-                case GWflFilePreviewSource.DorucenkaFile:
+                case GWflFilePreviewSource.Dorucenka:
                     result = LoadDorucenkaFile(d.ixp, d.sxs, d.ixb, d);
                     break;
                 case GWflFilePreviewSource.IxsUlo:
@@ -180,11 +180,11 @@ namespace Telvovio.Wfl.Server
         {
             try
             {
-				(GPrilohaDto prilohaDto, GWflPristupInfo pristupInfo) info = GWflFilePreviewHelpers.LoadElDoc(ixp, verze?.ToInt16(), options?.reason, Report);
+				(GPrilohaDto prilohaDto, GWflPristupInfo pristupInfo) info = GWflFilePreviewHelpers.LoadElDoc(ixp, verze?.ToInt16(), options?.reason, Report).ToValueTuple();
 				ValidateInfo(info.prilohaDto, info.pristupInfo, ref result, options);
 				var edocInfo = info.prilohaDto;
                 return new GAttachmentInfo() {
-                    verze = verze ?? new GWflEle().GetPosledniVerzeEDokumentu(edocInfo.ixb, withFile: true),
+                    verze = verze ?? new GWflEle().GetPosledniVerzeEDokumentu(edocInfo.ixb, pouzeAktivni: true),
                     filename = edocInfo.ElektronickySoubor.soubor.BaseValueTrimmed,
                     extension = edocInfo.ElektronickySoubor.soubor_pri.BaseValueTrimmed.TrimStart('.'),
                     ixb = edocInfo.ixb,
@@ -298,7 +298,7 @@ namespace Telvovio.Wfl.Server
                 logger.Debug("AttachmentInfoLoading");
                 // options.reason is read without a null check here. A null options throws, and the
                 // caller's general catch reports it.
-                var info = GWflFilePreviewHelpers.LoadAttachment(ixp, porCislo, ixb, verze, options.reason, Report);
+                (GPrilohaDto attachment, GWflPristupInfo pristupInfo) info = GWflFilePreviewHelpers.LoadAttachment(ixp, porCislo, ixb, verze, options.reason, Report).ToValueTuple();
 				var attachment = info.attachment;
 				ValidateInfo(info.attachment, info.pristupInfo, ref result, options);
 				// FileName and Extension are written here already. This means the fallbacks in the
@@ -624,7 +624,7 @@ namespace Telvovio.Wfl.Server
                 {
                     throw new GNonFatalException(GResources.GetResourceText(26235051));
                 }
-                GFileIXBGorDatasetDataSet.WFL_IXBRow dorucenkaDetail = new GWflEle().DetailEDokumentu3(ixb);
+                GFileIXBGorDatasetDataSet.WFL_IXBRow dorucenkaDetail = new GWflEle().DetailEDokumentu3(ixb, GInt32.Null);
                 logger.Debug("DorucenkaFileLoading");
                 // The extension comes from the document detail row, and an empty GInt16 is passed
                 // as the version.

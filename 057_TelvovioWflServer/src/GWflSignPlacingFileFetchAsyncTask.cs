@@ -23,7 +23,7 @@ namespace Telvovio.Wfl.Server
             // With neither porCislo nor ixb given the file is taken by ixp; otherwise from within
             // the system. A source set by the caller is kept.
             if (d.source == null)
-                d.source = (d.porCislo?.IsNull ?? true) && (d.ixb?.IsNull ?? true) ? GWflFilePreviewSource.FromIxp : GWflFilePreviewSource.InSystem;
+                d.source = (d.porCislo?.IsNull ?? true) && (d.ixb?.IsNull ?? true) ? GWflFilePreviewSource.ElDoc : GWflFilePreviewSource.Attachment;
             
             GOperationResult<GWflSignPlacingFileFetchAsyncResultDto> result = base.RunAsync(d, lastProgress);
             // Only a successful fetch is extended; other results are returned as they are.
@@ -39,7 +39,7 @@ namespace Telvovio.Wfl.Server
                     if (visualSignConfig == null)
                     {
                         result.Add(new GValidationResult(GPreviewValidationError.Exception, GResources.GetResourceText(31750029)));
-                        result.Kind = GOperationResultKind.ValidationError;
+                        result.Kind = GOperationResultKind.Error;
                     }
                     else
                     {

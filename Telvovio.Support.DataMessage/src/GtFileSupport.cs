@@ -7,6 +7,12 @@ namespace Telvovio.Support.DataMessage
     /// <summary>Work with the files (tFilesArrayDmFile) of a data message.</summary>
     public static class GtFileSupport
     {
+        /// <summary>The MIME type of the file by its extension (application/octet-stream for an unknown one).</summary>
+        public static string GetMimeType(FileInfo file)
+        {
+            return System.Web.MimeMapping.GetMimeMapping(file.Name);
+        }
+
         /// <summary>Whether the file carries content that can be saved: encoded bytes or XML.</summary>
         public static bool CanSaveToBinaryFile(tFilesArrayDmFile file)
         {

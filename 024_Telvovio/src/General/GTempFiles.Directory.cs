@@ -21,6 +21,12 @@ namespace Telvovio.General {
             return path;
         }
 
+        /// <summary>Creates the given folder (with its parents) when it is missing and returns its path.</summary>
+        public static string CreateTempDirectory(string path) {
+            Directory.CreateDirectory(path);
+            return path;
+        }
+
         /// <summary>Deletes the temporary folder with its content when it exists.</summary>
         public static void DeleteTempDirectory(string path) {
             if (!string.IsNullOrEmpty(path) && Directory.Exists(path)) {

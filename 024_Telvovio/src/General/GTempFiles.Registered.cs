@@ -49,6 +49,30 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>
+        /// Deletes at most maxCount registered files of the folder last written longer than olderThan ago
+        /// (and drops them from the registered files); a file that cannot be deleted stays registered.
+        /// </summary>
+        public static void DeleteRegisteredTempFiles(TimeSpan olderThan, int maxCount, string directory) {
+            string folder = Path.GetFullPath(directory).TrimEnd(Path.DirectorySeparatorChar);
+            List<string> old = new List<string>();
+            lock (s_registeredLock) {
+                foreach (string path in s_registered) {
+                    if (old.Count < maxCount && string.Equals(Path.GetDirectoryName(Path.GetFullPath(path)), folder, StringComparison.OrdinalIgnoreCase)
+                        && (!File.Exists(path) || DateTime.Now - File.GetLastWriteTime(path) > olderThan)) {
+                        old.Add(path);
+                    }
+                }
+            }
+            foreach (string path in old) {
+                try {
+                    DeleteRegisteredTempFile(path);
+                } catch (IOException) {
+                } catch (UnauthorizedAccessException) {
+                }
+            }
+        }
+
         /// <summary>Deletes the file (when it exists) and drops it from the registered files.</summary>
         public static void DeleteRegisteredTempFile(string path) {
             if (string.IsNullOrEmpty(path)) {
