@@ -92,7 +92,7 @@ namespace Telvovio.Wfl.Server
 				.From("vas." + TABLE_NAME + " " + tableAlias)
 				.AddSubselect("MAX(wflhixb.ser_cislo)",
 					"vas.wflhixb wflhixb",
-					$"wflhixb.ixb = {firstColumnName} AND wflhixb.aktivita = {100}", rename: "ser_cislo")
+					$"wflhixb.ixb = {firstColumnName} AND wflhixb.aktivita = {100}", alias: "ser_cislo")
 				.Compute("StavUzamceni", dto =>
 				{
 					// Lock state is derived only from priz_check and ixs_fun_check, the two
@@ -113,9 +113,9 @@ namespace Telvovio.Wfl.Server
 					if (dto is GElektronickySouborDto item && item.pronom_id != null && item.priz_arch_ver != null && !item.priz_arch_ver.IsNull)
 					{
 						if (item.pronom_id.IsNull)
-							pozadovany = ElektronickySouborFormatKArchivaci.NeniSouborPRONOMID;
+							pozadovany = ElektronickySouborFormatKArchivaci.NebylRozpoznan;
 						else
-							pozadovany = item.priz_arch_ver.Value == 1 ? ElektronickySouborFormatKArchivaci.PozadovanyFormat : ElektronickySouborFormatKArchivaci.LzePozadovat;
+							pozadovany = item.priz_arch_ver.Value == 1 ? ElektronickySouborFormatKArchivaci.FormatVhodnyKArchivaci : ElektronickySouborFormatKArchivaci.FormatNeniVhodnyKArchivaci;
 					}
 					return pozadovany;
 				}, new[] { "FORMAT_K_ARCHIVACI" });
@@ -139,7 +139,7 @@ namespace Telvovio.Wfl.Server
 			var data = request?.Data ?? throw new GArgumentNullException(32150405, 32150001, GThisAssembly.Assembly);
 			data.Validate();
 			// Read is a List narrowed to a single ixb equality filter.
-			var filters = new[] { new GFilter<GElektronickySouborFilter>(GElektronickySouborFilter.IXB, OperatorEnum.Equals, data.ixb) };
+			var filters = new[] { new GFilter<GElektronickySouborFilter>(GElektronickySouborFilter.ixb, OperatorEnum.Equals, data.ixb) };
 			string tableAlias = TABLE_NAME;
 			return CreateSelectBuilder(tableAlias)
 				.Where(VytvorWhere(tableAlias, filters))
