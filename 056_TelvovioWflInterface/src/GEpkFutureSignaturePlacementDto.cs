@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Telvovio.General;
 
 namespace Telvovio.Wfl.Interface
@@ -18,5 +19,8 @@ namespace Telvovio.Wfl.Interface
         public GInt32 SerCisloEpk { get; set; }
 
         public GString IxsFun { get; set; }
+
+        /// <summary>Ids of the visual signatures placed before; those no new position keeps are removed.</summary>
+        public List<GString> VisualSignID { get; set; } = new List<GString>();
     }
 }

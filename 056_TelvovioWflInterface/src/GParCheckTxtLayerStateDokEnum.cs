@@ -13,6 +13,8 @@ namespace Telvovio.Wfl.Interface
     KonvertovaneVGINIS = 10,
     VlozeneMAS = 20,
     Zverejnene = 30,
-    Ostatni = 40
+    Ostatni = 40,
+    OdeslanEmailem = 41,
+    ZverejnenVRegistruSmluv = 42
   }// GParCheckTxtLayerStateDokEnum
 }

@@ -36,5 +36,70 @@ namespace Telvovio.Wfl.Interface
     public enum TypZvoleneKonverze
     {
     }
+    /// <summary>The list GParListService reads (typ_seznam filter).</summary>
+    public enum TypList
+    {
+      ElektronickaPodatelna,
+      RozpracovaneElektronickeDokumenty,
+      OdeslaneElektronickeDokumenty,
+      NepodporovaneDokumenty
+    }
+
+    /// <summary>State of the document (vyrizeni filter; codes as GParVerificationOfDocumentsService reads them).</summary>
+    public enum StavDokumentu
+    {
+      DokumentPripravenKeZpracovani = 10,
+      DokumentJizPodepsan = 20
+    }
+
+    /// <summary>Kind of the document (typ_doc filter; codes as GParVerificationOfDocumentsService reads them).</summary>
+    public enum ElektronickaPodatelna
+    {
+      DokumentyPrijate = 10,
+      DokumentyNepridavaneDoSpisu = 20,
+      DokumentyElektronickePodepsane = 30
+    }
+
+    /// <summary>State of the file (vyrizeni filter of the RAK requests).</summary>
+    public enum ePodanoAVyrizeno
+    {
+      Rozpracovano = 10,
+      Podano = 20
+    }
+
+    /// <summary>Inserted/sent documents (typ_doc filter of the RAK requests).</summary>
+    public enum eOdeslaneVlozene
+    {
+      Vlozena = 10,
+      Odeslana = 20,
+      VcetnePriloh = 30
+    }
+
+    /// <summary>Form of the agenda (forma_dokumentu filter of the RAK requests).</summary>
+    public enum eFormaAgendy
+    {
+      AgendaLHUTa,
+      Elektronicka
+    }
+  }
+
+  /// <summary>gin_pdf_konpdf: what the conversion does with PDF files.</summary>
+  public enum GParDocumnetConvertPdfValues
+  {
+    DontConvert = 0,
+    ConvertPdfToArchivalForm = 1,
+    ConvertPdfToPdfA = 2
+  }
+
+  /// <summary>gin_pdf_typ: the set of file types the conversion takes.</summary>
+  public enum GParDocumnetConvertTypValues
+  {
+    Basic = 0,
+    BasicWithEmail = 1,
+    BasicWithEmailAndTiff = 2,
+    None = 3,
+    BasicWithEmailAndTiffAndZfo = 4,
+    AllWithEmail = 5,
+    AllWithoutEmail = 6
   }
 }

@@ -11,7 +11,7 @@ namespace Telvovio.Wfl.Server
 	public class GIncorrectlyAssignedCertificatesAsyncTask : GAsyncTaskServer<GAsyncUniversalReguestDto, GAsyncProgressDto, GResponseDictionaryDto>
 	{
 		public GIncorrectlyAssignedCertificatesAsyncTask()
-			: base(persistent: true, "generovaniSIP")
+			: base(isPersistent: true, "generovaniSIP")
 		{
 		}
 
@@ -30,7 +30,7 @@ namespace Telvovio.Wfl.Server
 				}
 
 				string text = string.Empty;
-				TypVysledkuOperace vysledek = TypVysledkuOperace.Success;
+				TypVysledkuOperace vysledek = TypVysledkuOperace.Provedeno;
 				// Only documents of these three fixed codes are checked.
 				dto.Result = (new GWflSecurity().GetFilesWithIncorrectlyAssignedCertificates(new string[3] { "GSAPOD01", "GWAPOD01", "GWAPOD05" }));
 				
@@ -46,7 +46,7 @@ namespace Telvovio.Wfl.Server
 			{
 				// Every failure is turned into a returned result, so callers must check Vysledek
 				// instead of catching.
-				dto.ResultInfo.Vysledek = TypVysledkuOperace.SystemError;
+				dto.ResultInfo.Vysledek = TypVysledkuOperace.Neprovedeno;
 				dto.ResultInfo.Info = ex.Message;
 			}
 			return dto;

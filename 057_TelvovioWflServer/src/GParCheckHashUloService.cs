@@ -47,11 +47,11 @@ namespace Telvovio.Wfl.Server
 
             foreach (var filter in rq.Filters)
             {
-                if (filter.FilterId == GCheckHashUloFilter.SmerOteviraky)
+                if (filter.FilterId == GCheckHashUloFilter.type_date)
                 {
                     if (int.Parse(filter.Value.ToString()) == 40) filSpravo = true;
                 }
-                else if (filter.FilterId == GCheckHashUloFilter.DatumOd)
+                else if (filter.FilterId == GCheckHashUloFilter.date)
                 {
                     var zuj = filter.Values;
                     if (zuj != null && zuj.Length == 2)
@@ -60,7 +60,7 @@ namespace Telvovio.Wfl.Server
                         datMax = GDateTime.Parse(zuj[1]);
                     }
                 }
-                else if (filter.FilterId == GCheckHashUloFilter.SlouzeKZobrazeni)
+                else if (filter.FilterId == GCheckHashUloFilter.doc_type)
                 {
                     foreach (var value in filter.Values)
                     {
@@ -69,7 +69,7 @@ namespace Telvovio.Wfl.Server
                         if (int.Parse(value.ToString()) == 2) filNeuspesne = true;
                     }
                 }
-                else if (filter.FilterId == GCheckHashUloFilter.Stav)
+                else if (filter.FilterId == GCheckHashUloFilter.another)
                 {
                     foreach (var value in filter.Values)
                     {
@@ -138,7 +138,7 @@ namespace Telvovio.Wfl.Server
 
                 if (filNeplatne)
                 {
-                    if (LoginInfo.DatabaseType == GCommon.DatabaseType.eSqlServer)
+                    if (LoginInfo.DatabaseType == GCommon.DatabaseType.SqlServer)
                     {
                         listChybejici.Add("((len(sulo.soubor_h)=0) OR (sulo.soubor_h IS NULL))");
                         listChybejici.Add("((len(sulo.soubor_h2)=0) OR (sulo.soubor_h2 IS NULL))");

@@ -26,7 +26,7 @@ namespace Telvovio.Wfl.Server
             {
                 foreach (var i in Rq.Filters)
                 {
-                    if (i.FilterId == GParCheckTxtLayerFilter.DatumMPDOR)
+                    if (i.FilterId == GParCheckTxtLayerFilter.date)
                     {
                         var Values = i.Values;
                         if (Values != null && Values.Length == 2)
@@ -38,7 +38,7 @@ namespace Telvovio.Wfl.Server
                             Where.Add("hixb.dat_mpd >= ? AND hixb.dat_mpd < ?", d1, d2);
                         }
                     }
-                    else if (i.FilterId == GParCheckTxtLayerFilter.TypDok)
+                    else if (i.FilterId == GParCheckTxtLayerFilter.type_dok)
                     {
                         Boolean PruvodOut = false;
                         Boolean ObalkaOut = false;
@@ -46,9 +46,9 @@ namespace Telvovio.Wfl.Server
                         {
                             var val = i.Values[j];
                             GParCheckTxtLayerTypDokEnum Enum = (GParCheckTxtLayerTypDokEnum)System.Enum.Parse(typeof(GParCheckTxtLayerTypDokEnum), val.ToString());
-                            if (Enum == GParCheckTxtLayerTypDokEnum.PruvodkaVydavatele)
+                            if (Enum == GParCheckTxtLayerTypDokEnum.Vlastni)
                                 PruvodOut = true;
-                            if (Enum == GParCheckTxtLayerTypDokEnum.ObalkaDokumentu)
+                            if (Enum == GParCheckTxtLayerTypDokEnum.Cizi)
                                 ObalkaOut = true;
                         }
                         if (PruvodOut && ObalkaOut)
@@ -63,10 +63,10 @@ namespace Telvovio.Wfl.Server
                             Where.Add("(SELECT spid.s_prij FROM vas.wflspid spid WHERE spid.ixp = (SELECT Max(epx.ixp) FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb)) IN (1)");
                         }
                     }
-                    else if (i.FilterId == GParCheckTxtLayerFilter.StavDok)
+                    else if (i.FilterId == GParCheckTxtLayerFilter.state_dok)
                     {
                         GParCheckTxtLayerStateDokEnum Enum = (GParCheckTxtLayerStateDokEnum)System.Enum.Parse(typeof(GParCheckTxtLayerStateDokEnum), i.Value.ToString());
-                        if (Enum == GParCheckTxtLayerStateDokEnum.ZverejnenVeVZ)
+                        if (Enum == GParCheckTxtLayerStateDokEnum.Zverejnene)
                         {
                             Where.Add("(hixb.priz_system = 30)");
                         }
@@ -74,7 +74,7 @@ namespace Telvovio.Wfl.Server
                         {
                             Where.Add("(hixb.priz_system = 20)");
                         }
-                        else if (Enum == GParCheckTxtLayerStateDokEnum.Neodeslano)
+                        else if (Enum == GParCheckTxtLayerStateDokEnum.Ostatni)
                         {
                             Where.Add("(hixb.priz_system NOT IN (20, 30))");
                         }

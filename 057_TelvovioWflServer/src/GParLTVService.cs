@@ -88,13 +88,13 @@ namespace Telvovio.Wfl.Server
 
                 foreach (GFilter<GParLTVFilter> v_filter in Rq.Filters)
                 {
-                    if(v_filter.FilterId == GParLTVFilter.StavLTV)
+                    if(v_filter.FilterId == GParLTVFilter.state)
                     {
                         v_stavLTV = (GString)v_filter.Value.ToString();
                         continue;
                     }
 
-                    if (v_filter.FilterId == GParLTVFilter.DatumOd_Do)
+                    if (v_filter.FilterId == GParLTVFilter.date)
                     {
                         IGDbType[] v_values = v_filter.Values;
                         if (v_values != null && v_values.Length == 2)
@@ -106,7 +106,7 @@ namespace Telvovio.Wfl.Server
                         continue;
                     }
 
-                    if (v_filter.FilterId == GParLTVFilter.DatumOd_Typ)
+                    if (v_filter.FilterId == GParLTVFilter.type_date)
                     {
                         v_datumOd_Typ = (GString)v_filter.Value.ToString();
                     }

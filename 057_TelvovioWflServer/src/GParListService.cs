@@ -10,6 +10,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
+using GParListEnum = Telvovio.Wfl.Interface.GParListEnums;
 using Telvovio.Wfl.Interface;
 
 //using Telvovio.General.Threading; // namespace declared by no part
@@ -184,21 +185,21 @@ namespace Telvovio.Wfl.Server
             foreach (GFilter<GParListFilter> v_filter in rq.Filters)
             {
                 //  Typ seznamu
-                if (v_filter.FilterId == GParListFilter.TypList)
+                if (v_filter.FilterId == GParListFilter.typ_seznam)
                 {
                     typ_seznam = (GInt32.Parse(v_filter.Value.ToString()));
                     continue;
                 }
 
                 //  Typ datumu               
-                if (v_filter.FilterId == GParListFilter.DatumOd_Typ)
+                if (v_filter.FilterId == GParListFilter.type_date)
                 {
                     v_datumOd_Typ = GInt32.Parse(v_filter.Value.ToString());
                     continue;
                 }
 
                 //  DatumOd a DatumDo
-                if (v_filter.FilterId == GParListFilter.DatumOd_Do)
+                if (v_filter.FilterId == GParListFilter.date)
                 {
                     IGDbType[] v_values = v_filter.Values.ToArray();
                     v_datum_Od = GDateTime.Parse(v_values[0]);
@@ -206,7 +207,7 @@ namespace Telvovio.Wfl.Server
                 }
 
                 //  sSPZ
-                if (v_filter.FilterId == GParListFilter.SkartacniZnak)
+                if (v_filter.FilterId == GParListFilter.skar_znak)
                 {
                     GString s_ssz = (GString)v_filter.Value.ToString();
                     v_select.Where("(SELECT sspz.skar_znak FROM vas.sslsspz sspz WHERE sspz.spis_pl = pid.spis_pl AND sspz.spis_znak=pid.spis_znak) = ?", s_ssz);
@@ -214,7 +215,7 @@ namespace Telvovio.Wfl.Server
                 }
 
                 //  Znacka 
-                if (v_filter.FilterId == GParListFilter.Znacka)
+                if (v_filter.FilterId == GParListFilter.spis_uzel)
                 {
                     GString s_znacka = (GString)v_filter.Value.ToString();
                     v_select.Where("pid.ixs_su_akt = ?", s_znacka);
@@ -222,7 +223,7 @@ namespace Telvovio.Wfl.Server
                 }
 
                 //  Stav dokumentu                        
-                if (v_filter.FilterId == GParListFilter.StavDokumentu)
+                if (v_filter.FilterId == GParListFilter.vyrizeni)
                 {
                     foreach (GInt32 stavDokumentu in v_filter.Values)
                     {
@@ -239,7 +240,7 @@ namespace Telvovio.Wfl.Server
                 }
 
                 //  Elektronická podatelna  
-                if (v_filter.FilterId == GParListFilter.ElektronickaPodatelna)
+                if (v_filter.FilterId == GParListFilter.typ_doc)
                 {
                     foreach (GInt32 tEp in v_filter.Values)
                     {

@@ -74,11 +74,11 @@ namespace Telvovio.Wfl.Server
             foreach (GFilter<GParRequestToRAKFilter> filter in rq.Filters)
             {
                 // id_evid
-                if (filter.FilterId == GParRequestToRAKFilter.Id_evid)
+                if (filter.FilterId == GParRequestToRAKFilter.type_date)
                 {
                     id_evid = GInt32.Parse(filter.Value.ToString());
                 }
-                else if (filter.FilterId == GParRequestToRAKFilter.Date)
+                else if (filter.FilterId == GParRequestToRAKFilter.date)
                 {
                     IGDbType[] values = filter.Values.ToArray();
                     // The Date filter must carry at least two values, start then end; fewer values
@@ -86,64 +86,64 @@ namespace Telvovio.Wfl.Server
                     date_od = GDateTime.Parse(values[0]);
                     date_do = GDateTime.Parse(values[1]);
                 }
-                else if (filter.FilterId == GParRequestToRAKFilter.Sj)
+                else if (filter.FilterId == GParRequestToRAKFilter.skar_znak)
                 {
                     GString znak = filter.Value.ToString();
                     v_select.Where("(SELECT sspz.skar_znak FROM vas.sslsspz sspz WHERE sspz.spis_pl = pid.spis_pl AND sspz.spis_znak=pid.spis_znak) = ?", znak);
                 }
-                else if (filter.FilterId == GParRequestToRAKFilter.Su_akt)
+                else if (filter.FilterId == GParRequestToRAKFilter.spis_uzel)
                 {
                     GString ixs_su_akt = filter.Value.ToString();
                     v_select.Where("pid.ixs_su_akt = ?", ixs_su_akt);
                 }
-                else if (filter.FilterId == GParRequestToRAKFilter.StavSpisu)
+                else if (filter.FilterId == GParRequestToRAKFilter.vyrizeni)
                 {
                     // Each selected state adds its own WHERE condition, so several states narrow
                     // the result together rather than widening it.
                     foreach (GInt32 stat in filter.Values.ToArray())
                     {
-                        if (stat == (int)GParRequestToRAKFilter.ePodanoAVyrizeno.Podano)
+                        if (stat == (int)GParListEnums.ePodanoAVyrizeno.Podano)
                         {
                             v_select.Where("pid.stav_pis IN (20, 30, 40)");
                         }
-                        else if (stat == (int)GParRequestToRAKFilter.ePodanoAVyrizeno.Rozpracovano)
+                        else if (stat == (int)GParListEnums.ePodanoAVyrizeno.Rozpracovano)
                         {
                             v_select.Where("pid.s_uloz = 1");
                         }
                     }
                 }
-                else if (filter.FilterId == GParRequestToRAKFilter.OdeslaneAVlozene)
+                else if (filter.FilterId == GParRequestToRAKFilter.typ_doc)
                 {
                     foreach (GInt32 stat in filter.Values.ToArray())
                     {
-                        if (stat == (int)GParRequestToRAKFilter.eOdeslaneVlozene.Vlozena)
+                        if (stat == (int)GParListEnums.eOdeslaneVlozene.Vlozena)
                         {
                             jeVlozena = true;
                         }
-                        else if (stat == (int)GParRequestToRAKFilter.eOdeslaneVlozene.Odeslana)
+                        else if (stat == (int)GParListEnums.eOdeslaneVlozene.Odeslana)
                         {
                             jeOdeslana = true;
                         }
-                        else if (stat == (int)GParRequestToRAKFilter.eOdeslaneVlozene.VcetnePriloh)
+                        else if (stat == (int)GParListEnums.eOdeslaneVlozene.VcetnePriloh)
                         {
                             zahrnoutPrilohy = true;
                         }
                     }
                 }
-                else if (filter.FilterId == GParRequestToRAKFilter.FormaAgendy)
+                else if (filter.FilterId == GParRequestToRAKFilter.forma_dokumentu)
                 {
                     // A form value that is not a number is ignored, and no condition is added.
                     IGDbTypeNumber number = filter.Value as IGDbTypeNumber;
                     if (number != null)
                     {
                         GInt32 forma_al;
-                        if (number.TryParse(out forma_al) && forma_al == (long)GParRequestToRAKFilter.eFormaAgendy.AgendaLHUTa)
+                        if (number.TryParse(out forma_al) && forma_al == (long)GParListEnums.eFormaAgendy.AgendaLHUTa)
                         {
                             v_select.Where("pid.s_fyz = 2");
                         }
 
                         GInt32 elektronicka;
-                        if (number.TryParse(out elektronicka) && elektronicka == (long)GParRequestToRAKFilter.eFormaAgendy.Elektronicka)
+                        if (number.TryParse(out elektronicka) && elektronicka == (long)GParListEnums.eFormaAgendy.Elektronicka)
                         {
                             v_select.Where("pid.s_ele = 2");
                         }

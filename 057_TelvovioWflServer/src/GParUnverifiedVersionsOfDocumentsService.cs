@@ -34,21 +34,21 @@ namespace Telvovio.Wfl.Server
 
 			foreach (var fl in rq.Filters)
 			{
-				if (fl.FilterId == GParUnverifiedVersionsOfDocumentsFilter.KIND_OF_DATE)
+				if (fl.FilterId == GParUnverifiedVersionsOfDocumentsFilter.type_date)
 				{
 					v_kind_of_date = GInt32.Parse(fl.Value.ToString());
 				}
-				else if (fl.FilterId == GParUnverifiedVersionsOfDocumentsFilter.DATE_RANGE)
+				else if (fl.FilterId == GParUnverifiedVersionsOfDocumentsFilter.date)
 				{
 					IGDbType[] d = fl.Values.ToArray();
 					v_e_date_from = GDateTime.Parse(d[0]);
 					v_e_date_to = GDateTime.Parse(d[1]);
 				}
-				else if (fl.FilterId == GParUnverifiedVersionsOfDocumentsFilter.CHANGE_COURSE_OF_FILE)
+				else if (fl.FilterId == GParUnverifiedVersionsOfDocumentsFilter.vlozeno_funkci_ixs_fun)
 				{
 					v_part = new GString(fl.Value.ToString());
 				}
-				else if (fl.FilterId == GParUnverifiedVersionsOfDocumentsFilter.WORKFLOW_PHASE)
+				else if (fl.FilterId == GParUnverifiedVersionsOfDocumentsFilter.vlastnik_ixs_fun)
 				{
 					v_cislo_jednaci = new GString(fl.Value.ToString());
 				}

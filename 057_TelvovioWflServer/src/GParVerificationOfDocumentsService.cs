@@ -40,27 +40,27 @@ namespace Telvovio.Wfl.Server
 
 			foreach (var fl in rq.Filters)
 			{
-				if (fl.FilterId == GParListFilter.KIND_OF_DATE)
+				if (fl.FilterId == GParListFilter.type_date)
 				{
 					v_kind_of_date = GInt32.Parse(fl.Value.ToString());
 				}
-				else if (fl.FilterId == GParListFilter.DATE_RANGE)
+				else if (fl.FilterId == GParListFilter.date)
 				{
 					IGDbType[] d = fl.Values.ToArray();
 					v_e_date_from = GDateTime.Parse(d[0]);
 					v_e_date_to = GDateTime.Parse(d[1]);
 				}
-				else if (fl.FilterId == GParListFilter.BUSINESS_REFERENCE)
+				else if (fl.FilterId == GParListFilter.skar_znak)
 				{
 					GString skr = fl.Value.ToString();
 					v_select.Where(@"(SELECT sspz.skar_znak FROM vas.sslsspz sspz WHERE sspz.spis_pl = pid.spis_pl AND sspz.spis_znak=pid.spis_znak) = ?", skr);
 				}
-				else if (fl.FilterId == GParListFilter.WORKFLOW_PHASE)
+				else if (fl.FilterId == GParListFilter.spis_uzel)
 				{
 					GString ixs_fun = fl.Value.ToString();
 					v_select.Where(@"pid.ixs_su_akt = ?", ixs_fun);
 				}
-				else if (fl.FilterId == GParListFilter.FILE_PROGRESSION)
+				else if (fl.FilterId == GParListFilter.vyrizeni)
 				{
 					foreach (GInt32 d in fl.Values.ToArray())
 					{
@@ -74,7 +74,7 @@ namespace Telvovio.Wfl.Server
 						}
 					}
 				}
-				else if (fl.FilterId == GParListFilter.SU)
+				else if (fl.FilterId == GParListFilter.typ_doc)
 				{
 					foreach (GInt32 d in fl.Values.ToArray())
 					{

@@ -57,7 +57,7 @@ namespace Telvovio.Wfl.Server
             string sqlCofim = "";
             if (porusene)
             {
-                if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+                if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
                 {
                     sqlCofim = " (len(soubor_h)<>40 OR (len(soubor_h2)>0 AND len(soubor_h2)<>64)) AND ";
                 }
@@ -200,13 +200,13 @@ namespace Telvovio.Wfl.Server
                         //Vypocet hash SHA1
                         hash = new GString(proveritHash.ComputeToHexa(bytaDokumentu, GHashAlgEnum.SHA1));
                         row.correct_hash_Sha1 = hash;
-                        alg_h = new GString(proveritHash.GetHashOID(GHashAlgEnum.SHA1));
+                        alg_h = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA1));
                         row.correct_alg_h = alg_h;
 
                         //Vypocet hash SHA256
                         hash2 = new GString(proveritHash.ComputeToHexa(bytaDokumentu, GHashAlgEnum.SHA256));
                         row.correct_hash_Sha256 = hash2;
-                        alg_h2 = new GString(proveritHash.GetHashOID(GHashAlgEnum.SHA256));
+                        alg_h2 = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA256));
                         row.correct_alg_h2 = alg_h2;
                     }
                 }
@@ -225,7 +225,7 @@ namespace Telvovio.Wfl.Server
 
                 switch (checkHashConfig.CheckHashType)
                 {
-                    case GCheckHashTypeEnum.Sha1:
+                    case GCheckHashTypeEnum.Sha1Only:
                         if (row.is_in_sixb > 0)
                         {
                             row.valid_sixb1 = CheckHashString(row.soubor_sixb_h, hash, checkHashConfig.EmptyHashSha1Error, out chyba);
@@ -240,7 +240,7 @@ namespace Telvovio.Wfl.Server
                             msgChyby += GResources.GetResourceText(29350059) + chyba + ", \n";
                         }
                         break;
-                    case GCheckHashTypeEnum.Sha256:
+                    case GCheckHashTypeEnum.Sha256Only:
                         if (row.is_in_sixb > 0)
                         {
                             row.valid_sixb256 = CheckHashString(row.soubor_sixb_h2, hash2, checkHashConfig.EmptyHashSha256Error, out chyba);
@@ -255,7 +255,7 @@ namespace Telvovio.Wfl.Server
                             msgChyby += GResources.GetResourceText(29350061) + chyba + ", \n";
                         }
                         break;
-                    case GCheckHashTypeEnum.SixSha:
+                    case GCheckHashTypeEnum.CheckAll:
                         if (row.is_in_sixb > 0)
                         {
                             row.valid_sixb1 = CheckHashString(row.soubor_sixb_h, hash, checkHashConfig.EmptyHashSha1Error, out chyba);
@@ -431,7 +431,7 @@ namespace Telvovio.Wfl.Server
                         if ((row.soubor_h.IsNullOrEmpty || row.soubor_sixb_h.IsNullOrEmpty) && doplnSha1)
                         {
                             hash = new GString(proveritHash.ComputeToHexa(bytaDokumentu, GHashAlgEnum.SHA1));
-                            alg_h = new GString(proveritHash.GetHashOID(GHashAlgEnum.SHA1));
+                            alg_h = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA1));
                             row.soubor_h = hash;
                             row.soubor_sixb_h = hash;
                             row.alg_h = alg_h;
@@ -442,7 +442,7 @@ namespace Telvovio.Wfl.Server
                         if ((row.soubor_h2.IsNullOrEmpty || row.soubor_sixb_h2.IsNullOrEmpty) && doplnSha256)
                         {
                             hash2 = new GString(proveritHash.ComputeToHexa(bytaDokumentu, GHashAlgEnum.SHA256));
-                            alg_h2 = new GString(proveritHash.GetHashOID(GHashAlgEnum.SHA256));
+                            alg_h2 = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA256));
                             row.soubor_h2 = hash2;
                             row.soubor_sixb_h2 = hash2;
                             row.alg_h2 = alg_h2;

@@ -11,7 +11,7 @@ namespace Telvovio.Wfl.Server
 		public override bool IsCancellable => true;
 
 		public GSignaturesOfFileVerificationAsyncTaskServer()
-			: base(isCancellable: false)
+			: base(isPersistent: false)
 		{
 		}
 

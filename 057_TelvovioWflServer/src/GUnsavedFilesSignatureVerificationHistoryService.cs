@@ -98,7 +98,7 @@ namespace Telvovio.Wfl.Server
                     sb.Add("wflhsop." + pol.Name, pol.Name, new[] { "seznam", "" });
             }
 
-            sb.AddSubselect("aktivita_txt", "vas.gincakt gincakt", "gincakt.aktivita = wflhsop.aktivita", "aktivita_txt", "seznam");
+            sb.AddSubselect("aktivita_txt", "vas.gincakt gincakt", "gincakt.aktivita = wflhsop.aktivita", "aktivita_txt", new[] { "seznam" });
             
             sb.From("vas.wflhsop wflhsop");
 

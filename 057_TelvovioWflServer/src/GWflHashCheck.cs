@@ -7,7 +7,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Interface.GDokumentyProOvereniHash;
+using static Telvovio.Wfl.Interface.GDokumentyProOvereniHash;
 using Telvovio.Security.Service;
 
 
@@ -19,6 +19,9 @@ namespace Telvovio.Wfl.Server
     /// </summary>
     public class GWflHashCheck : GAppLogic, ELDENIAServerGenerator482, IGWflHashCheck
     {
+        /// <summary>Výsledek kontroly (check_result): 0 neplatný hash, 1 v pořádku, 2 chyba kontroly.</summary>
+        public enum EResult : short { Invalid = 0, Ok = 1, Error = 2 }
+
         /// <summary>Metoda rozhraní <c>IGWflHashCheck</c></summary>
         /// <param name="dateOd"> </param>
         /// <param name="dateDo"> </param>
@@ -138,13 +141,13 @@ namespace Telvovio.Wfl.Server
                         hash1 = new GString(ghash.ComputeToHexa(bytes, GHashAlgEnum.SHA1));
                         row.correct_hash_Sha1 = hash1;
 
-                        alg1 = new GString(ghash.GetHashOID(GHashAlgEnum.SHA1));
+                        alg1 = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA1));
                         row.correct_alg_h = alg1;
                        
                         hash256 = new GString(ghash.ComputeToHexa(bytes, GHashAlgEnum.SHA256));
                         row.correct_hash_Sha256 = hash256;
                         
-                        alg256 = new GString(ghash.GetHashOID(GHashAlgEnum.SHA256));
+                        alg256 = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA256));
                         row.correct_alg_h2 = alg256;
                     }
                 }
@@ -161,21 +164,21 @@ namespace Telvovio.Wfl.Server
 
                 switch (checkHashConfig.CheckHashType)
                 {
-                    case GCheckHashTypeEnum.Sha1:
+                    case GCheckHashTypeEnum.Sha1Only:
 
                         row.valid_sulo1 = CheckHashString(row.hash1_sulo, hash1, checkHashConfig.EmptyHashSha1Error, out chybaMsg);
                         if (chybaMsg.Trim().Length > 0)
                             chybyHashe += GResources.GetResourceText(29350101) + " " + chybaMsg + ", \n";
 
                         break;
-                    case GCheckHashTypeEnum.Sha256:
+                    case GCheckHashTypeEnum.Sha256Only:
 
                         row.valid_sulo256 = CheckHashString(row.hash256_sulo, hash256, checkHashConfig.EmptyHashSha256Error, out chybaMsg);
                         if (chybaMsg.Trim().Length > 0)
                             chybyHashe += GResources.GetResourceText(29350102) + " " + chybaMsg + ", \n";
 
                         break;
-                    case GCheckHashTypeEnum.Sha1Sha256:
+                    case GCheckHashTypeEnum.CheckAll:
 
                         row.valid_sulo1 = CheckHashString(row.hash1_sulo, hash1, checkHashConfig.EmptyHashSha1Error, out chybaMsg);
                         if (chybaMsg.Trim().Length > 0)
@@ -313,7 +316,7 @@ namespace Telvovio.Wfl.Server
                         if (((row.hash1_hixb.IsNullOrEmpty || row.hash1_sulo.IsNullOrEmpty)) & doplnSha1)
                         {
                             hash1 = new GString(ghash.ComputeToHexa(bytes, GHashAlgEnum.SHA1));
-                            alg1 = new GString(ghash.GetHashOID(GHashAlgEnum.SHA1));
+                            alg1 = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA1));
                             row.hash1_hixb = hash1;
                             row.hash1_sulo = hash1;
                             row.algh1_hixb = alg1;
@@ -322,7 +325,7 @@ namespace Telvovio.Wfl.Server
                         if (((row.hash256_hixb.IsNullOrEmpty || row.hash256_sulo.IsNullOrEmpty)) & doplnSha256)
                         {
                             hash256 = new GString(ghash.ComputeToHexa(bytes, GHashAlgEnum.SHA256));
-                            alg256 = new GString(ghash.GetHashOID(GHashAlgEnum.SHA256));
+                            alg256 = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA256));
                             row.hash256_hixb = hash256;
                             row.hash256_sulo = hash256;
                             row.algh256_hixb = alg256;
@@ -399,7 +402,7 @@ namespace Telvovio.Wfl.Server
                         if (doplnSha1)
                         {
                             hash1 = new GString(ghash.ComputeToHexa(bytes, GHashAlgEnum.SHA1));
-                            alg1 = new GString(ghash.GetHashOID(GHashAlgEnum.SHA1));
+                            alg1 = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA1));
                             row.hash1_hixb = hash1;
                             row.hash1_sulo = hash1;
                             row.algh1_hixb = alg1;
@@ -408,7 +411,7 @@ namespace Telvovio.Wfl.Server
                         if (doplnSha256)
                         {
                             hash256 = new GString(ghash.ComputeToHexa(bytes, GHashAlgEnum.SHA256));
-                            alg256 = new GString(ghash.GetHashOID(GHashAlgEnum.SHA256));
+                            alg256 = new GString(GHash.GetHashOIDStatic(GHashAlgEnum.SHA256));
                             row.hash256_hixb = hash256;
                             row.hash256_sulo = hash256;
                             row.algh256_hixb = alg256;
