@@ -50,3 +50,16 @@ CREATE TABLE IF NOT EXISTS vas.wflhkon (
     dat_zmena        DATETIME,
     zmenu_prov       VARCHAR(12)
 );
+
+-- Signature verification history of files not stored in the records (057 GUnsavedFilesSignatureVerificationHistoryService).
+CREATE TABLE IF NOT EXISTS vas.wflhsop (
+    por_cislo_hver INTEGER NOT NULL PRIMARY KEY, por_cislo_hver_nad INTEGER,
+    ixs_ulo VARCHAR(12) NOT NULL, dat_zmena DATETIME NOT NULL, zmenu_prov VARCHAR(12) NOT NULL,
+    soubor_orig_hash VARCHAR(254) NOT NULL, soubor_podp_hash VARCHAR(254) NOT NULL, ixs_cer VARCHAR(12) NOT NULL,
+    dat_podpisu DATETIME NOT NULL, dat_over_k DATETIME, dat_over_k_typ SMALLINT NOT NULL, typ_sgn SMALLINT NOT NULL,
+    priz_verif SMALLINT NOT NULL, stav_verif SMALLINT NOT NULL, hu_sajn SMALLINT NOT NULL, poznamka VARCHAR(254),
+    poznamka2 VARCHAR(254), priz_crl_akt SMALLINT NOT NULL, ixb_crl VARCHAR(12), id_crl VARCHAR(100), dat_crl DATETIME,
+    id_crl_in VARCHAR(100), dat_crl_in DATETIME, dat_ocsp DATETIME, dat_ocsp_in DATETIME, zpus_over SMALLINT NOT NULL,
+    over_plugin SMALLINT NOT NULL, ixb_prot VARCHAR(12), stav_ltv SMALLINT NOT NULL, typ_ltv SMALLINT NOT NULL,
+    podp_standard VARCHAR(50), ixb_prot_uziv VARCHAR(12), prot_id VARCHAR(60), aktivita SMALLINT NOT NULL
+);
