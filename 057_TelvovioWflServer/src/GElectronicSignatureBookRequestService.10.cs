@@ -720,6 +720,7 @@ namespace Telvovio.Wfl.Server
         }
         #endregion
 
+#if false // repeat of the current generation's Trans_ methods in .4/.8/.9
         #region ExistCancelPendingRq
         /// <summary>
         /// Vrátí existenci černé žádosti o stornování podle IXP a SER_CISLO
@@ -740,6 +741,7 @@ namespace Telvovio.Wfl.Server
             }
         }
         #endregion
+#endif
 
         #region PocetZadostiPoTerminu
         protected GServiceReadResponse<GPodpisovaKnihaPocetZadostiPoTerminuDto> Trans_PocetZadostiPoTerminu(GServiceListRequest<GPodpisovaKnihaFilter> rq)
@@ -1067,6 +1069,7 @@ namespace Telvovio.Wfl.Server
 
         #endregion
 
+#if false // repeat of the current generation's Trans_ methods in .4/.8/.9
         #region GetLoginFunCount
         /// <summary>
         /// Vrací seznam funkcí pouze v případě super loginfun uživatel
@@ -1078,6 +1081,7 @@ namespace Telvovio.Wfl.Server
             return GetLoginFunCount(IxsRef);
         }
         #endregion
+#endif
 
         #region ChangeDbParam
         /// <summary>
@@ -1111,6 +1115,7 @@ namespace Telvovio.Wfl.Server
         }
         #endregion
 
+#if false // repeat of the current generation's Trans_ methods in .4/.8/.9
         #region HledejIdentifikator
         /// <summary>
         /// Na konci obálky
@@ -1516,6 +1521,7 @@ AND wflk.aktivita = 100;";
 
         }
         #endregion
+#endif
 
         #endregion
     }

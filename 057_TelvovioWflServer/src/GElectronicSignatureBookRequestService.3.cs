@@ -310,7 +310,7 @@ namespace Telvovio.Wfl.Server
                     ixp = ixsp.ixp,
                     ser_cislo = ixsp.ser_cislo,
                 };
-                GServiceReadResponse<GPodpisovaKnihaDto> dpo = Read(request, GPodpisovaKnihaTableEnum.WflszpsVykonavaUkony, false);
+                GServiceReadResponse<GPodpisovaKnihaDto> dpo = Read(request, GPodpisovaKnihaTableEnum.WFLSZPS, false);
                 GPodpisovaKnihaDto wflsdpoDto = dpo.Data;
                 WflsdpoDtos.Add(wflsdpoDto);
             }
@@ -383,7 +383,7 @@ namespace Telvovio.Wfl.Server
             return epkCountSignForDocDto;
         }
 
-        public GString Trans_GetVec(GString Ixp, GInt32 SerCislo, GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.WflszpsVykonavaUkony, GInt32 [] Activity = null)
+        public GString Trans_GetVec(GString Ixp, GInt32 SerCislo, GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.WFLSZPS, GInt32 [] Activity = null)
         {
             GString vec = new GString("");
             // Without both keys an empty string is returned and no query runs.
@@ -393,7 +393,7 @@ namespace Telvovio.Wfl.Server
 
             // The table name is chosen from two constants, so only those names go into the SQL
             // text.
-            string table = (string)((Table == GPodpisovaKnihaTableEnum.WflszpsVykonavaUkony) ? new GString(GElectronicSignatureBookRequestService.WFLSZPS) : new GString(GElectronicSignatureBookRequestService.WFLHZPS));
+            string table = (string)((Table == GPodpisovaKnihaTableEnum.WFLSZPS) ? new GString(GElectronicSignatureBookRequestService.WFLSZPS) : new GString(GElectronicSignatureBookRequestService.WFLHZPS));
 
             string queryVec = string.Format("SELECT nazev FROM vas.{0} {0}, vas.wflspid wflspid WHERE {0}.ixp = ? AND {0}.ser_cislo = ? AND {0}.ixp = wflspid.ixp ", table);
             

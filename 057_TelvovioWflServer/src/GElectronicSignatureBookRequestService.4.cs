@@ -35,9 +35,9 @@ namespace Telvovio.Wfl.Server
         public GInt32 Trans_GetSerCislo(
             GString Ixp,
             GString IxsFunKomu = null,
-            GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.ZADOST,
+            GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.WFLSZPS,
             GInt32[] Activity = null,
-            GEPkSerCisloMaxEnum SerCisloMax = GEPkSerCisloMaxEnum.MAXSERCISLO)
+            GEPkSerCisloMaxEnum SerCisloMax = GEPkSerCisloMaxEnum.Max)
         {
             if (!Ixp.HasValue())
             {
@@ -45,10 +45,10 @@ namespace Telvovio.Wfl.Server
             }
             GInt32 v_ser_cislo = new GInt32();
             // ZADOST reads the active request table; any other value reads the history table.
-            string main_table = Table == GPodpisovaKnihaTableEnum.ZADOST? WFLSZPS : WFLHZPS;
+            string main_table = Table == GPodpisovaKnihaTableEnum.WFLSZPS? WFLSZPS : WFLHZPS;
             string sql = "";
             IGDbType[] values = new IGDbType[0];
-            if (SerCisloMax == GEPkSerCisloMaxEnum.MAXSERCISLO)
+            if (SerCisloMax == GEPkSerCisloMaxEnum.Max)
             {
                 sql = String.Format("SELECT Max({0}.ser_cislo) FROM vas.{0} {0} WHERE {0}.ixp = ? ", main_table);
                 values = values.Add(Ixp);

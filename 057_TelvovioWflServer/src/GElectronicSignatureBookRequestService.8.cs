@@ -293,18 +293,18 @@ namespace Telvovio.Wfl.Server
       Telvovio.General.GString ixp = Rq.Data.Ixp;
       Telvovio.Wfl.Interface.GHledejIdentifikatorResponseDto response = new Telvovio.Wfl.Interface.GHledejIdentifikatorResponseDto();
       // The first lookup is limited to the current session function and to states 100 and 300.
-      Telvovio.General.GInt32 serCislo1 = this.GetSerCislo(ixp, this.SessionInfo.IxsFun, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.Podpis, new Telvovio.General.GInt32[2]
+      Telvovio.General.GInt32 serCislo1 = this.GetSerCislo(ixp, this.SessionInfo.IxsFun, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.WFLSZPS, new Telvovio.General.GInt32[2]
       {
         (Telvovio.General.GInt32) 100,
         (Telvovio.General.GInt32) 300
-      }, Telvovio.Wfl.Interface.GEPkSerCisloMaxEnum.ZIxsFun, false);
+      }, Telvovio.Wfl.Interface.GEPkSerCisloMaxEnum.Max, false);
       if (serCislo1.HasValue())
       {
         response.Ixx1 = ixp;
         response.Ixx2 = (Telvovio.General.GString) ((object) serCislo1).ToString();
         // Ixx3 is always the constant 400 for every kind of hit.
         response.Ixx3 = (Telvovio.General.GString) 400.ToString();
-        response.Nazev = this.GetVec(ixp, serCislo1, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.Podpis, new Telvovio.General.GInt32[2]
+        response.Nazev = this.GetVec(ixp, serCislo1, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.WFLSZPS, new Telvovio.General.GInt32[2]
         {
           (Telvovio.General.GInt32) 100,
           (Telvovio.General.GInt32) 300
@@ -315,17 +315,17 @@ namespace Telvovio.Wfl.Server
       else
       {
         // The second lookup uses the same states but does not restrict the function.
-        Telvovio.General.GInt32 serCislo2 = this.GetSerCislo(ixp, null, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.Podpis, new Telvovio.General.GInt32[2]
+        Telvovio.General.GInt32 serCislo2 = this.GetSerCislo(ixp, null, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.WFLSZPS, new Telvovio.General.GInt32[2]
         {
           (Telvovio.General.GInt32) 100,
           (Telvovio.General.GInt32) 300
-        }, Telvovio.Wfl.Interface.GEPkSerCisloMaxEnum.ZIxsFun, false);
+        }, Telvovio.Wfl.Interface.GEPkSerCisloMaxEnum.Max, false);
         if (serCislo2.HasValue())
         {
           response.Ixx1 = ixp;
           response.Ixx2 = (Telvovio.General.GString) ((object) serCislo2).ToString();
           response.Ixx3 = (Telvovio.General.GString) 400.ToString();
-          response.Nazev = this.GetVec(ixp, serCislo2, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.Podpis, new Telvovio.General.GInt32[2]
+          response.Nazev = this.GetVec(ixp, serCislo2, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.WFLSZPS, new Telvovio.General.GInt32[2]
           {
             (Telvovio.General.GInt32) 100,
             (Telvovio.General.GInt32) 300
@@ -337,17 +337,17 @@ namespace Telvovio.Wfl.Server
         {
           // The last lookup reads the notification table and takes the maximum via ZGoparm instead
           // of ZIxsFun.
-          Telvovio.General.GInt32 serCislo3 = this.GetSerCislo(ixp, null, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.Upozorneni, new Telvovio.General.GInt32[2]
+          Telvovio.General.GInt32 serCislo3 = this.GetSerCislo(ixp, null, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.WFLHZPS, new Telvovio.General.GInt32[2]
           {
             (Telvovio.General.GInt32) 100,
             (Telvovio.General.GInt32) 300
-          }, Telvovio.Wfl.Interface.GEPkSerCisloMaxEnum.ZGoparm, false);
+          }, Telvovio.Wfl.Interface.GEPkSerCisloMaxEnum.Max, false);
           if (serCislo3.HasValue())
           {
             response.Ixx1 = ixp;
             response.Ixx2 = (Telvovio.General.GString) ((object) serCislo3).ToString();
             response.Ixx3 = (Telvovio.General.GString) 400.ToString();
-            this.GetVec(ixp, serCislo3, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.Upozorneni, new Telvovio.General.GInt32[2]
+            this.GetVec(ixp, serCislo3, Telvovio.Wfl.Interface.GPodpisovaKnihaTableEnum.WFLHZPS, new Telvovio.General.GInt32[2]
             {
               (Telvovio.General.GInt32) 100,
               (Telvovio.General.GInt32) 300

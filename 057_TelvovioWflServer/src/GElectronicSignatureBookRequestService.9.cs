@@ -16,7 +16,7 @@ namespace Telvovio.Wfl.Server
     /// The default table is the pending-request table; passing any other value of the enum reads
     /// the finished-request table.
     /// </summary>
-    public GServiceReadResponse<GPodpisovaKnihaDto> Trans_Read(GServiceReadRequest<GPodpisovaKnihaDto> rq, GPodpisovaKnihaTableEnum table = GPodpisovaKnihaTableEnum.WflSzps)
+    public GServiceReadResponse<GPodpisovaKnihaDto> Trans_Read(GServiceReadRequest<GPodpisovaKnihaDto> rq, GPodpisovaKnihaTableEnum table = GPodpisovaKnihaTableEnum.WFLSZPS)
     {
       // Fragments are cleared so the request reads only the data chosen below.
       rq.Fragments = null;
@@ -29,7 +29,7 @@ namespace Telvovio.Wfl.Server
         throw new GInternalDataException(32000001, 32000002, new object[] { "Trans_Read" });
       }
 
-      GString tableName = table == GPodpisovaKnihaTableEnum.WflSzps ? new GString(WFLSZPS) : new GString(WFLHZPS);
+      GString tableName = table == GPodpisovaKnihaTableEnum.WFLSZPS ? new GString(WFLSZPS) : new GString(WFLHZPS);
       // The history flag on every returned DTO comes from this, so it has to follow the table
       // choice above.
       bool aktivni = tableName == new GString(WFLSZPS);
@@ -403,7 +403,7 @@ namespace Telvovio.Wfl.Server
       return GetVec(Ixp, SerCislo, Table, Activity, true);
     }
 
-    public GString GetVec(GString Ixp, GInt32 SerCislo, GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.WflSzps, GInt32[] Activity = null, bool newTransaction = false)
+    public GString GetVec(GString Ixp, GInt32 SerCislo, GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.WFLSZPS, GInt32[] Activity = null, bool newTransaction = false)
     {
       GString retVal;
       try
@@ -471,7 +471,7 @@ namespace Telvovio.Wfl.Server
       return GetSerCislo(Ixp, IxsFunKomu, Table, Activity, SerCisloMax, true);
     }
 
-    public GInt32 GetSerCislo(GString Ixp, GString IxsFunKomu = null, GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.WflSzps, GInt32[] Activity = null, GEPkSerCisloMaxEnum SerCisloMax = GEPkSerCisloMaxEnum.Max, bool newTransaction = false)
+    public GInt32 GetSerCislo(GString Ixp, GString IxsFunKomu = null, GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.WFLSZPS, GInt32[] Activity = null, GEPkSerCisloMaxEnum SerCisloMax = GEPkSerCisloMaxEnum.Max, bool newTransaction = false)
     {
       GInt32 retVal;
       try

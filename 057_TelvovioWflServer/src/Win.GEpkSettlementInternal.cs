@@ -441,7 +441,7 @@ namespace Telvovio.Wfl.Server
             };
             // Reads the signature book row by ixp and serial number. Its fields drive the
             // settlement checks and the config.
-            var response = Service.Read(request, GPodpisovaKnihaTableEnum.None, false);
+            var response = Service.Read(request, GPodpisovaKnihaTableEnum.WFLSZPS, false);
             var Row = response.Data;
             logger.Info("Provádím kontrolní načtení žádosti {0}", Row.ixp);
             return Row;
