@@ -26,6 +26,11 @@ namespace Telvovio
             log?.Write(null, LogLevel.Warning, message);
         }
 
+        public static void Warn(this IGLogEngine log, Exception exception, string message)
+        {
+            Write(log, LogLevel.Warning, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
+        }
+
         public static void Debug(this IGLogEngine log, string message)
         {
             log?.Write(null, LogLevel.Verbose, message);

@@ -877,6 +877,8 @@ namespace Telvovio.Wfl.Interface
     {
         Neurceno = 0,
         VeSpisovne = 1,
+        Clasic = 2,
+        Vsude = 3,
     }
 
     public enum TypObsahuDenikuDleCJEnum

@@ -15,6 +15,10 @@ namespace Telvovio.Wfl.Interface
     /// <summary>
     /// Prohledávat jen elektronické verze
     /// </summary>
-    pouzeElektronicke
+    pouzeElektronicke,
+
+    SasDokumenty,
+
+    E12Dokumenty
   }
 }

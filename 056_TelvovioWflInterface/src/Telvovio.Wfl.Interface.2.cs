@@ -547,7 +547,19 @@ namespace Telvovio.Wfl.Interface
         PisemnostVlastni = 3,
         PisemnostJeVeSpisu = 4,
         PisemnostNeniVeSpisu = 5,
-        Spis = 6
+        Spis = 6,
+        Doruceno = 7,
+        CoIsemDostloNepodepsal = 8,
+        CoMiDostaliNepodepsal = 9,
+        Spisovna = 10,
+        Rozpracovano = 11,
+        Odeslano = 12,
+        VlastniSoubory = 13,
+        PrichoziAVlastniSoubory = 14,
+        OdchoziAVlastniSoubory = 15,
+        Spisy = 16,
+        Odchozi = 17,
+        Prichozi = 18
     }
 
     #endregion

@@ -504,7 +504,8 @@ namespace Telvovio.Wfl.Interface
         ElPodpis = 30,
         TiskDokladu = 40,
         CasoveRazitko = 50,
-        OriginalNeboPriloha = 200
+        OriginalNeboPriloha = 200,
+        elektronicky = 201
     }
     #endregion
 

@@ -9,8 +9,8 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 //using Telvovio.General.Ids2Helpers; // namespace declared by no part
 using Telvovio.Ids2.Interface;
-//using Telvovio.GemBox.Licenser; // namespace declared by no part
-//using GemBox.Email; // namespace declared by no part
+using Telvovio.GemBox.Licenser;
+using GemBox.Email;
 
 namespace Telvovio.Wfl.Server
 {
@@ -24,7 +24,7 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         /// <param name="filePath"></param>
         /// <returns></returns>
-        public GemBox.Email.MailMessage ReadMessageFromPath(GString filePath)
+        public global::GemBox.Email.MailMessage ReadMessageFromPath(GString filePath)
         {
             // GemBox.Email must be licensed before any MailMessage call, so every public entry
             // point sets the licence itself and callers need no set-up order.
@@ -38,7 +38,7 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         /// <param name="filePath"></param>
         /// <returns></returns>
-        public GemBox.Email.MailMessage ReadMessageFromPath(GString filePath, MailMessageFormat format)
+        public global::GemBox.Email.MailMessage ReadMessageFromPath(GString filePath, MailMessageFormat format)
         {
             SetLicense();
 
@@ -51,7 +51,7 @@ namespace Telvovio.Wfl.Server
         /// <param name="stream"></param>
         /// <param name="format"></param>
         /// <returns></returns>
-        public GemBox.Email.MailMessage ReadMessageFromStram(System.IO.Stream stream, MailMessageFormat format)
+        public global::GemBox.Email.MailMessage ReadMessageFromStram(System.IO.Stream stream, MailMessageFormat format)
         {
             SetLicense();
 

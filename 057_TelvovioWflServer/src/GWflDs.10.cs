@@ -20,11 +20,11 @@ namespace Telvovio.Wfl.Server
     using Tools;
     using System.ComponentModel.Design;
     //using Telvovio.Support.Sign.Enumerations; // namespace declared by no part
-    using Support.Sign.Enumerations;
-    using Support.Sign.Classes;
-    using Support.SignVerify.Enumerations;
+    //using Support.Sign.Enumerations; // namespace declared by no part
+    //using Support.Sign.Classes; // namespace declared by no part
+    //using Support.SignVerify.Enumerations; // namespace declared by no part
     //using Telvovio.Support.DataMessage.Enums; // namespace declared by no part
-    using General.Enumerations;
+    //using General.Enumerations; // namespace declared by no part
     using Support.Sign;
     // 14.7.2021 - IDS2 - ID: 904591178 - implementace FO certifikátu
     using System.ServiceModel;
@@ -32,25 +32,25 @@ namespace Telvovio.Wfl.Server
     //using Telvovio.DocConv.Common.Models; // namespace declared by no part
     using Telvovio.Ids2.Interface;
     using Rss.Interface;
-    using Services.EventProcessorInterface;
+    //using Services.EventProcessorInterface; // nothing of it is used here
     using Documents;
     using Diagnostics;
-    using ExternalCommunication.Mail;
+    //using ExternalCommunication.Mail; // namespace declared by no part
 
     using Esu;
 
-    using Assert = Telvovio.Wfl.Interface.Assert;
-    using Gin.Interface.Enumerations;
-    using MSS = Telvovio.Support.MSS;
-    using Support.Common;
-    using Window.Server;
+    //using Assert = Telvovio.Wfl.Interface.Assert; // namespace declared by no part
+    //using Gin.Interface.Enumerations; // namespace declared by no part
+    //using MSS = Telvovio.Support.MSS; // namespace declared by no part
+    //using Support.Common; // namespace declared by no part
+    //using Window.Server; // namespace declared by no part
     using NLog;
-    using ExecutionMode = Telvovio.General.Enumerations.ExecutionMode;
+    //using ExecutionMode = Telvovio.General.Enumerations.ExecutionMode; // namespace declared by no part
 
     /// <summary>
     /// Logický objekt se serverovými verzemi funkcí modulu WFL.
     /// </summary>
-    public partial class GWflDs:GWflServerBase, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482, IGWflDs, IGExternalLogicConfigProvider
+    public partial class GWflDs:GWflServerBase, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482, IGWflDs, IGConfigProvider
     {
         /// <summary>
         /// Stažení datových zpráv a uložení datumů doručení do plyvaku

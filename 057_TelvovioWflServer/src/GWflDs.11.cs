@@ -6,7 +6,7 @@ using Telvovio.Gin.Server;
 
 namespace Telvovio.Wfl.Server
 {
-	public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs, IGAppLogic, IGObject, IGExternalLogicConfigProvider
+	public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs, IGAppLogic, IGObject, IGConfigProvider
 	{
         /// <summary>
         /// Returns true when the overload at line 54 completes, false when it throws

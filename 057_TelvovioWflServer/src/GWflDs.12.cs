@@ -10,8 +10,8 @@ using Telvovio.Security.Service;
 using Telvovio.Support.Database;
 using Telvovio.Support.DataMessage;
 using Telvovio.Ele.Server;
-using Microsoft.ML;
-using Microsoft.ML.Data;
+//using Microsoft.ML; // nothing of it is used here
+//using Microsoft.ML.Data; // nothing of it is used here
 using System.Security.Policy;
 
 /// <summary>

@@ -18,7 +18,7 @@ using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Configuration = Telvovio.Documents.Configuration;
+//using Configuration = Telvovio.Documents.Configuration; // a type no part holds; Configuration here is the logic's own
 
 namespace Telvovio.Wfl.Server {
   public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs {

@@ -6,6 +6,7 @@ using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Ids2.Interface;
 using Telvovio.Ids2.Server;
+using Telvovio.Ids2.Client;
 using Telvovio.Wfl.Interface;
 
 

@@ -37,10 +37,10 @@ using Telvovio.Support.DataMessage;
 //using Telvovio.Support.Licence; // namespace declared by no part
 using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;
-using GDocument = Telvovio.Documents.GDocument;
-using GMainComponentInfo = Telvovio.Documents.GMainComponentInfo;
+//using GDocument = Telvovio.Documents.GDocument;  // a type no part holds; not used here
+//using GMainComponentInfo = Telvovio.Documents.GMainComponentInfo;  // a type no part holds; not used here
 using tRecordsArray = Telvovio.Support.DataMessage.tRecordsArray;
-using GVerifier = Telvovio.Support.SignVerify.GVerifier;
+//using GVerifier = Telvovio.Support.SignVerify.GVerifier;  // a type no part holds; not used here
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -6,7 +6,7 @@ namespace Telvovio.Wfl.Server
 	using Telvovio.Security.Service;
     using Telvovio.Support.Database;
     //using Telvovio.DocConv.Common.Types; // namespace declared by no part
-    using sbzip = nsoftware.SecureBlackbox.Zip;
+    //using sbzip = nsoftware.SecureBlackbox.Zip; // not used here
     using Telvovio.Support.DataMessage;
     using Telvovio.General.GeneratedBy;
     using Telvovio.Gin.Server;
@@ -44,11 +44,11 @@ namespace Telvovio.Wfl.Server
 	using Telvovio.Ele.Interface;
 	using System.Security.Cryptography;
     //using Telvovio.General.Untrusted; // namespace declared by no part
-    using GemBox.Email.Security;
-    using DocSigner = Telvovio.Security.Service.DocSigner;
+    //using GemBox.Email.Security; // GemBox.Email here names Telvovio.GemBox; nothing of it is used
+    //using DocSigner = Telvovio.Security.Service.DocSigner; // a type no part holds; not used here
     //using Telvovio.Support.Codes; // namespace declared by no part
     // [GALDERIVS[("IGAppLoaderBase","IGWflDs"),("GEclServerBase","GWflServerBase")]]
-    public partial class GWflDs : Telvovio.Wfl.Server.GWflServerBase, ELDENIAServerGenerator482, Telvovio.General.ApplicationInterface.IGExternalLogicConfigProvider, Telvovio.Wfl.Interface.IGWflDs
+    public partial class GWflDs : Telvovio.Wfl.Server.GWflServerBase, ELDENIAServerGenerator482, Telvovio.General.ApplicationInterface.IGConfigProvider, Telvovio.Wfl.Interface.IGWflDs
     {
         /// <summary>
         /// Returns one row per item returned by the service. je_OK = -1 marks a failed item, and

@@ -23,7 +23,7 @@ namespace Telvovio.Wfl.Server {
 		/// does code "9005" get its own GException, and any other code the general one.
 		/// </summary>
 		private void ZpracujInfoONepodarenemVypravení(tStatus status) {
-			Telvovio.General.GLoggerExtensions.Debug(this.Log, (Telvovio.General.GLogString)"23900258:status.dmStatusCode.Trim() {0}, status.dmStatusMessage.Trim() {1}", new object[2]
+			Telvovio.GLogEngineExtensions.Debug(this.Log, (Telvovio.General.GLogString)"23900258:status.dmStatusCode.Trim() {0}, status.dmStatusMessage.Trim() {1}", new object[2]
 			{
 				status.dmStatusCode.Trim(),
 				status.dmStatusMessage.Trim()
@@ -42,7 +42,7 @@ namespace Telvovio.Wfl.Server {
 		/// with its own message numbers.
 		/// </summary>
 		private void ZpracujInfoONepodarenemVODZVypravení(v3xsd_vodz.tStatus status) {
-			Telvovio.General.GLoggerExtensions.Debug(this.Log, (Telvovio.General.GLogString)"23900258:status.dmStatusCode.Trim() {0}, status.dmStatusMessage.Trim() {1}", new object[2]
+			Telvovio.GLogEngineExtensions.Debug(this.Log, (Telvovio.General.GLogString)"23900258:status.dmStatusCode.Trim() {0}, status.dmStatusMessage.Trim() {1}", new object[2]
 			{
 				status.dmStatusCode.Trim(),
 				status.dmStatusMessage.Trim()
@@ -151,7 +151,7 @@ namespace Telvovio.Wfl.Server {
 			bool obrazPridan = false;
 
 			try {
-				GLoggerExtensions.Debug(this.Log, (GLogString)"[DSPridejElPrilohy] DSPridejElPrilohy-start");
+				GLogEngineExtensions.Debug(this.Log, (GLogString)"[DSPridejElPrilohy] DSPridejElPrilohy-start");
 				SeznamPrilohEMailuDataSet.SeznamPrilohEMailuDataTable priloha_emailu = l_oWfllmai.SeznamPrilohEMailu(licMail, porCisloMail).SeznamPrilohEMailu;
 				// Snapshot of the attachment list, used only to check whether a linked signature
 				// is itself among the mail's attachments.
@@ -182,7 +182,7 @@ namespace Telvovio.Wfl.Server {
 				// nacteni
 				foreach (SeznamPrilohEMailuDataSet.SeznamPrilohEMailuRow zaznam2 in priloha_emailu.Rows) {
 					obraz_ixb = zaznam2["ixb"].ToString();
-					GLoggerExtensions.Debug(this.Log, (GLogString)"DSPridejElPrilohy-ixb:{0}", obraz_ixb == null ? "" : obraz_ixb);
+					GLogEngineExtensions.Debug(this.Log, (GLogString)"DSPridejElPrilohy-ixb:{0}", obraz_ixb == null ? "" : obraz_ixb);
 					GFileIXBGorDatasetDataSet.WFL_IXBRow ixb = l_oEle.DetailEDokumentu2(obraz_ixb, GInt32.Null, true);
 					// Forwarded mail treats every attachment as type 0, so all of them are sent.
 					if (jePostoupeni) {
@@ -199,24 +199,24 @@ namespace Telvovio.Wfl.Server {
 						}
 					}
 					zaznam = "";
-					GLoggerExtensions.Debug(this.Log, (GLogString)"DSPridejElPrilohy-priz_elp, typ_elp:{0},{1}", ixb.PRIZ_ELP == null || ixb.PRIZ_ELP.IsNull ? "" : ixb.PRIZ_ELP.ToString(), typ_elp == null || typ_elp.IsNull ? "" : typ_elp.ToString());
+					GLogEngineExtensions.Debug(this.Log, (GLogString)"DSPridejElPrilohy-priz_elp, typ_elp:{0},{1}", ixb.PRIZ_ELP == null || ixb.PRIZ_ELP.IsNull ? "" : ixb.PRIZ_ELP.ToString(), typ_elp == null || typ_elp.IsNull ? "" : typ_elp.ToString());
 					if (ixb.PRIZ_ELP == 0 || ixb.PRIZ_ELP == 1 || typ_elp == 0 || typ_elp == 20 || jePostoupeni) {
-						GLoggerExtensions.Debug(this.Log, (GLogString)"[DSPridejElPrilohy] DSPridejElPrilohy - po if");
+						GLogEngineExtensions.Debug(this.Log, (GLogString)"[DSPridejElPrilohy] DSPridejElPrilohy - po if");
 						Stream l_oStreamObraz = Stream.Null;
 						try {
 							obraz_ixs_ulo = zaznam2["ixs_ulo"].ToString();
 							// With no storage version on the row, the linked document is opened;
 							// otherwise the exact version stored for the mail is opened.
 							if (obraz_ixs_ulo == null || obraz_ixs_ulo == "") {
-								GLoggerExtensions.Debug(this.Log, (GLogString)"[DSPridejElPrilohy] DSPridejElPrilohy- l_oWflspri.OtevreniNavazanehoEDokumentu-start");
+								GLogEngineExtensions.Debug(this.Log, (GLogString)"[DSPridejElPrilohy] DSPridejElPrilohy- l_oWflspri.OtevreniNavazanehoEDokumentu-start");
 								l_oStreamObraz = l_oWflspri.OtevreniNavazanehoEDokumentu(obraz_ixb, out l_sNazev);
-								GLoggerExtensions.Debug(this.Log, (GLogString)"[DSPridejElPrilohy] DSPridejElPrilohy- l_oWflspri.OtevreniNavazanehoEDokumentu-stop");
+								GLogEngineExtensions.Debug(this.Log, (GLogString)"[DSPridejElPrilohy] DSPridejElPrilohy- l_oWflspri.OtevreniNavazanehoEDokumentu-stop");
 							} else {
 								zIxs_Ver = l_oEle.GetVerzeDleIxsUlo(obraz_ixb, obraz_ixs_ulo);
-								GLoggerExtensions.Debug(this.Log, (GLogString)"DSPridejElPrilohy-ixb, verze:{0} {1}", obraz_ixb, zIxs_Ver);
+								GLogEngineExtensions.Debug(this.Log, (GLogString)"DSPridejElPrilohy-ixb, verze:{0} {1}", obraz_ixb, zIxs_Ver);
 								l_oStreamObraz = l_oEle.OtevriEDokument(obraz_ixb, zIxs_Ver, out l_sNazev);
 							}
-							GLoggerExtensions.Debug(this.Log, (GLogString)"DSPridejElPrilohy-l_oStreamSoubor.Length: {0}", l_oStreamObraz != null ? l_oStreamObraz.Length.ToString() : "");
+							GLogEngineExtensions.Debug(this.Log, (GLogString)"DSPridejElPrilohy-l_oStreamSoubor.Length: {0}", l_oStreamObraz != null ? l_oStreamObraz.Length.ToString() : "");
 							localTypDokumentu = tFilesArrayDmFileDmFileMetaType.Item0;
 							if (typ_elp != 0 & pridejSamostatne) {
 								localTypDokumentu = tFilesArrayDmFileDmFileMetaType.Item1;
@@ -323,7 +323,7 @@ namespace Telvovio.Wfl.Server {
 			GString ifleElektronicka = new GString((ushort)12);
 			GString fName = new GString((ushort)254, true);
 			try {
-				GLoggerExtensions.Debug(this.Log, (GLogString)"[VODZPridejElPrilohy] VODZPridejElPrilohy-start");
+				GLogEngineExtensions.Debug(this.Log, (GLogString)"[VODZPridejElPrilohy] VODZPridejElPrilohy-start");
 				SeznamPrilohEMailuDataSet.SeznamPrilohEMailuDataTable priloha_emailu = l_oWfllmai.SeznamPrilohEMailu(licMail, porCisloMail).SeznamPrilohEMailu;
 				SeznamPrilohEMailuDataSet.SeznamPrilohEMailuDataTable kontrolPriloh_emailu = (SeznamPrilohEMailuDataSet.SeznamPrilohEMailuDataTable)priloha_emailu.Copy();
 
@@ -350,7 +350,7 @@ namespace Telvovio.Wfl.Server {
 
 				foreach (SeznamPrilohEMailuDataSet.SeznamPrilohEMailuRow zaznam in priloha_emailu.Rows) {
 					obraz_ixb.Value = zaznam["ixb"].ToString();
-					GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-ixb:{0}", obraz_ixb.IsNullOrEmpty ? "" : obraz_ixb.ToString());
+					GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-ixb:{0}", obraz_ixb.IsNullOrEmpty ? "" : obraz_ixb.ToString());
 					GFileIXBGorDatasetDataSet.WFL_IXBRow ixb = l_oEle.DetailEDokumentu2(obraz_ixb, GInt32.Null, true);
 					if (jePostoupeni) {
 						typ_elp = 0;
@@ -365,11 +365,11 @@ namespace Telvovio.Wfl.Server {
 							typ_elp = 20;
 						}
 					}
-					GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-priz_elp, typ_elp:{0},{1}", ixb.PRIZ_ELP == null || ixb.PRIZ_ELP.IsNull ? "" : ixb.PRIZ_ELP.ToString(), typ_elp == null || typ_elp.IsNull ? "" : typ_elp.ToString());
+					GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-priz_elp, typ_elp:{0},{1}", ixb.PRIZ_ELP == null || ixb.PRIZ_ELP.IsNull ? "" : ixb.PRIZ_ELP.ToString(), typ_elp == null || typ_elp.IsNull ? "" : typ_elp.ToString());
 					// Reset per row, so linked signatures refer only to the main file uploaded
 					// from this same row.
 					idObrazu = "";
-					GLoggerExtensions.Debug(this.Log, (GLogString)"DSPridejElPrilohy-priz_elp, typ_elp:{0},{1}", ixb.PRIZ_ELP == null || ixb.PRIZ_ELP.IsNull ? "" : ixb.PRIZ_ELP.ToString(), typ_elp == null || typ_elp.IsNull ? "" : typ_elp.ToString());
+					GLogEngineExtensions.Debug(this.Log, (GLogString)"DSPridejElPrilohy-priz_elp, typ_elp:{0},{1}", ixb.PRIZ_ELP == null || ixb.PRIZ_ELP.IsNull ? "" : ixb.PRIZ_ELP.ToString(), typ_elp == null || typ_elp.IsNull ? "" : typ_elp.ToString());
 					if (ixb.PRIZ_ELP == 0 || ixb.PRIZ_ELP == 1 || typ_elp == 0 || typ_elp == 20 || jePostoupeni) {
 						try {
 							obraz_ixs_ulo.Value = zaznam["ixs_ulo"].ToString();
@@ -379,9 +379,9 @@ namespace Telvovio.Wfl.Server {
 							} else {
 								zIxs_Ver = l_oEle.GetVerzeDleIxsUlo(obraz_ixb, obraz_ixs_ulo, true);
 							}
-							GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-ixb, verze:{0} {1}", obraz_ixb, zIxs_Ver);
+							GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-ixb, verze:{0} {1}", obraz_ixb, zIxs_Ver);
 							cesta = l_oEle.OtevriEDokumentDoSouboru(obraz_ixb, zIxs_Ver, out l_sNazev, out luloObraz, out iarcObraz, out ilanObraz);
-							GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-l_sFile: {0}", cesta == null ? "" : cesta.ToString());
+							GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-l_sFile: {0}", cesta == null ? "" : cesta.ToString());
 							localTypDokumentu = v3xsd_vodz.tFilesArrayDmFileDmFileMetaType.Item0;
 							if (typ_elp != 0 & pridejSamostatne) {
 								localTypDokumentu = v3xsd_vodz.tFilesArrayDmFileDmFileMetaType.Item1;
@@ -418,7 +418,7 @@ namespace Telvovio.Wfl.Server {
 									obrazPridan = true;
 								}
 								v3xsd_vodz.tBigMessageInputDmFilesDmExtFile l_extFile = new v3xsd_vodz.tBigMessageInputDmFilesDmExtFile();
-								GLoggerExtensions.Debug(this.Log, (GLogString)("VODZPridejElPrilohy-DSPridejSouborVODZ start - " + l_sNazev.ToString()));
+								GLogEngineExtensions.Debug(this.Log, (GLogString)("VODZPridejElPrilohy-DSPridejSouborVODZ start - " + l_sNazev.ToString()));
 								l_extFile = DSPridejSouborVODZ(a_mailbox, _sUrl, _sJmeno, _oHeslo, certHash, a_typAut, cesta, (string)l_sNazev,
 																					localTypDokumentu, idObrazu);
 								// The file GUID of the uploaded file is read here, before the null
@@ -426,17 +426,17 @@ namespace Telvovio.Wfl.Server {
 								// rather than the intended GException; either way it is wrapped by
 								// the catch.
 								idObrazu = l_extFile.dmFileGuid;
-								GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-DSPridejSouborVODZ stop");
+								GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-DSPridejSouborVODZ stop");
 								if (l_extFile == null) {
-									GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-l_extFile == null");
+									GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-l_extFile == null");
 									throw new GException(23100403, 23100249);
 								}
-								GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-AddExtFile-start");
+								GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-AddExtFile-start");
 								l_oFile.dmExtFile = AddExtFile(l_oFile.dmExtFile, l_extFile);
-								GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-AddExtFile-stop");
+								GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-AddExtFile-stop");
 							}
 						} catch (Exception e) {
-							GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-EXC001");
+							GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-EXC001");
 							throw new GException(23100404, 23100158, e);
 						}
 					}
@@ -455,20 +455,20 @@ namespace Telvovio.Wfl.Server {
 										// Overwrites ifleElektronicka, which the next matching row
 										// reuses as the storage version.
 										cesta = l_oEle.OtevriEDokumentDoSouboru(ilanElektronicka, zIxs_Ver, out fName, out luloElektronicka, out iarcElektronicka, out ifleElektronicka);
-										GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-l_sFile: {0}", cesta == null ? "" : cesta.ToString());
+										GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-l_sFile: {0}", cesta == null ? "" : cesta.ToString());
 										localTypDokumentu = v3xsd_vodz.tFilesArrayDmFileDmFileMetaType.Item2;
 										v3xsd_vodz.tBigMessageInputDmFilesDmExtFile l_extFile = new v3xsd_vodz.tBigMessageInputDmFilesDmExtFile();
-										GLoggerExtensions.Debug(this.Log, (GLogString)("VODZPridejElPrilohy-DSPridejSouborVODZ start - " + fName.ToString()));
+										GLogEngineExtensions.Debug(this.Log, (GLogString)("VODZPridejElPrilohy-DSPridejSouborVODZ start - " + fName.ToString()));
 										l_extFile = DSPridejSouborVODZ(a_mailbox, _sUrl, _sJmeno, _oHeslo, certHash, a_typAut, cesta, (string)fName,
 																			localTypDokumentu, idObrazu);
-										GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-DSPridejSouborVODZ stop");
+										GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-DSPridejSouborVODZ stop");
 										if (l_extFile == null) {
-											GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-l_extFile == null");
+											GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-l_extFile == null");
 											throw new GException(23100412, 23100249);
 										} else {
-											GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-AddExtFile-start");
+											GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-AddExtFile-start");
 											l_oFile.dmExtFile = AddExtFile(l_oFile.dmExtFile, l_extFile);
-											GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-AddExtFile-stop");
+											GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-AddExtFile-stop");
 										}
 									}
 								}
@@ -477,7 +477,7 @@ namespace Telvovio.Wfl.Server {
 					}
 				}
 			} catch (Exception exc) {
-				GLoggerExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-EXC002");
+				GLogEngineExtensions.Debug(this.Log, (GLogString)"VODZPridejElPrilohy-EXC002");
 				throw new GWflServerException(23100405, 23421368, exc, (string)ixp);
 			}
 		}

@@ -9,14 +9,14 @@ namespace Telvovio.Wfl.Server
     using Telvovio.General.GeneratedBy;
     using Telvovio.Support.DataMessage;
     using Telvovio.Wfl.Interface;
-    using GemBox.Email;
+    //using GemBox.Email; // GemBox.Email here names Telvovio.GemBox; nothing of it is used
     using System;
     using System.Data;
     using System.Diagnostics;
     using System.IO;
     using System.Xml.Serialization;
 
-    public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs, IGAppLogic, IGExternalLogicConfigProvider
+    public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs, IGAppLogic, IGConfigProvider
     {
         /// <summary>
         /// Uploads one local file as a big-message attachment and returns its description for the
@@ -24,7 +24,7 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         internal Telvovio.Ids2.Interface.v3xsd_vodz.tBigMessageInputDmFilesDmExtFile DSPridejSouborVODZ(string a_mailbox, GString _sUrl, GString _sJmeno, IPasswordSecret _oHeslo, string certHash, int a_typAut,  string _sFile, string _sFileName, Telvovio.Ids2.Interface.v3xsd_vodz.tFilesArrayDmFileDmFileMetaType _typ, string ParentID)
         {
-            GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-START");
+            GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-START");
          
             #region start
             GTransportStreams streams = null;
@@ -32,7 +32,7 @@ namespace Telvovio.Wfl.Server
 
             try
             {
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-001");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-001");
                 // The stream is opened for reading before the connector is resolved, so an
                 // unreadable file fails before any request is built.
                 streams = GTransportStreams.Create("ttag", "id", GTransportStream.OpenRead(_sFile, false));
@@ -40,49 +40,49 @@ namespace Telvovio.Wfl.Server
                 IGKonektorISDS_v3vodz ds = GServiceCatalog.Mediate<IGKonektorISDS_v3vodz>(this, default(GAibRequestSecrets));
                 UploadAttachmentRequest uarequest = new UploadAttachmentRequest();
 
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-002");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-002");
                 ISDSRequestConfiguration uaconfig;
                 // 0 selects name and password, 20 selects the mailbox certificate alone, and any
                 // other value selects the certificate together with name and password.
                 if (a_typAut == 0)
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-003");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-003");
                     uaconfig = ISDSRequestConfiguration.CreateFromSecret(_sUrl.Value, _sJmeno.Value, _oHeslo);
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-004");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-004");
                 }
                 else if (a_typAut == 20)
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-005");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-005");
                     uaconfig = ISDSRequestConfiguration.CreateFromCertificate(_sUrl.Value, GSecretNameBuilder.Mailbox.Certificate(a_mailbox, certHash));
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-006");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-006");
                 }
                 else
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-007");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-007");
                     uaconfig = ISDSRequestConfiguration.CreateFromCertificateAndPassword(_sUrl.Value, _sJmeno.Value, GSecretNameBuilder.Mailbox.Certificate(a_mailbox, certHash), _oHeslo);
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-008");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-008");
                 }
 
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-009");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-009");
                 uarequest.Configuration = uaconfig;
 
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-010");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-010");
                 UploadAttachmentDmFile input = new UploadAttachmentDmFile();
                 input.dmFileDescr = _sFileName;
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-011");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-011");
 
                 // The MIME type comes from the file name's extension, not from the temporary path,
                 // so _sFileName must keep the real extension.
                 input.dmMimeType = this.mimeTypeDz.GetMimeTypeDz(System.IO.Path.GetExtension(_sFileName));
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-012");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-012");
                 uarequest.Input = new UploadAttachment();
                 uarequest.Input.dmFile = input;
 
                 uarequest.Streams = streams;
 
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-013");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-013");
                 UploadAttachmentResponse aibResponse = ds.UploadAttachment(uarequest);
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-014");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-014");
 
                 Telvovio.Ids2.Interface.v3xsd_vodz.tStatus stat = new Telvovio.Ids2.Interface.v3xsd_vodz.tStatus();
                 stat.dmStatusCode = aibResponse.Output.dmStatus.dmStatusCode;
@@ -95,11 +95,11 @@ namespace Telvovio.Wfl.Server
                if (!IsVODZVypravOK(ref str, stat))
                {
                     // Logování chybové odpovědi isds-vodz
-                    GLoggerExtensions.Debug(base.Log, "VODZ tStatus: {0}  {1}", stat.dmStatusCode, stat.dmStatusMessage);
+                    GLogEngineExtensions.Debug(base.Log, "VODZ tStatus: {0}  {1}", stat.dmStatusCode, stat.dmStatusMessage);
                     ZpracujInfoONepodarenemVODZVypravení(stat);
                }
 
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-015");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-015");
                 if (aibResponse == null)
                 {
                     new GNonFatalException("AibResponse == null - nemělo by nastat - přenos souboru ukončen.");
@@ -112,78 +112,78 @@ namespace Telvovio.Wfl.Server
                 // message, so this is the one response field whose absence stops the method.
                 if (aibResponse.Output.dmAttID == null)
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-016a");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-016a");
                     throw new GNonFatalException(23100410, 23100251);
                 }
                 else
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-016b");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-016b");
                     dmFile.dmAttID = aibResponse.Output.dmAttID;
                 }
                 // Missing hashes and algorithms become empty strings rather than null, so the
                 // returned file description always carries all four hash fields.
                 if (aibResponse.Output.dmAttHash1 == null)
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-017a");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-017a");
                     dmFile.dmAttHash1 = "";
                 }
                 else
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-017b");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-017b");
                     dmFile.dmAttHash1 = aibResponse.Output.dmAttHash1.Value;
                 }
 
                 if (aibResponse.Output.dmAttHash1 == null)
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-018a");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-018a");
                     dmFile.dmAttHash1Alg = "";
                 }
                 else
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-018b");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-018b");
                     dmFile.dmAttHash1Alg = aibResponse.Output.dmAttHash1.AttHashAlg;
                 }
 
                 if (aibResponse.Output.dmAttHash2 == null)
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-019a");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-019a");
                     dmFile.dmAttHash2 = "";
                 }
                 else
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-019b");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-019b");
                     dmFile.dmAttHash2 = aibResponse.Output.dmAttHash2.Value;
                 }
 
                 if (aibResponse.Output.dmAttHash2 == null)
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-020a");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-020a");
                     dmFile.dmAttHash2Alg = "";
                 }
                 else
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-020b");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-020b");
                     dmFile.dmAttHash2Alg = aibResponse.Output.dmAttHash2.AttHashAlg;
                 }
 
 
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-020");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-020");
                 dmFile.dmFileMetaType = _typ.ToString();
                 // Each call gets a fresh GUID, and ParentID ties this file to its parent entry in
                 // the same message.
                 dmFile.dmFileGuid = Guid.NewGuid().ToString();
                 dmFile.dmUpFileGuid = ParentID;
 
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-Dispose-001");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-Dispose-001");
                 streams.Dispose();
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-Dispose-002");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-Dispose-002");
 
-                GLoggerExtensions.Debug(base.Log, dmFile.ToString());
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-OK");
+                GLogEngineExtensions.Debug(base.Log, dmFile.ToString());
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-OK");
             }
             catch (Exception exc)
             {
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-EXC001");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-EXC001");
                 throw exc;
             }
             finally
@@ -192,20 +192,20 @@ namespace Telvovio.Wfl.Server
                 // stream is released before the file under it is deleted.
                 if (streams != null)
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-Dispose-003");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-Dispose-003");
                     streams.Dispose() ;
-                    GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-Dispose-004");
+                    GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-Dispose-004");
                 }
 
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-Delete-001");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-Delete-001");
                 // The source file is deleted in every outcome, on success or on failure, so
                 // callers must treat _sFile as consumed and must not read it after this call.
                 System.IO.File.Delete(_sFile);
-                GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-Delete-002");
+                GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-Delete-002");
             }
             #endregion
 
-            GLoggerExtensions.Debug(base.Log, "DSPridejSouborVODZ-STOP");
+            GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-STOP");
             return dmFile;
         }
 
@@ -222,7 +222,7 @@ namespace Telvovio.Wfl.Server
                 this.mimeTypeDz.GetMimeTypeDz(System.IO.Path.GetExtension(l_sFileName)), GetBytes(l_oStream));
 
             l_oFileArray = GtFileSupport.AddFile(l_oFileArray, nFile);
-            GLoggerExtensions.Debug(base.Log, l_sFileName + " " + typ.ToString() + " ID: " + nFile.dmFileGuid + " ParentID:" + dmFileParentGuid);
+            GLogEngineExtensions.Debug(base.Log, l_sFileName + " " + typ.ToString() + " ID: " + nFile.dmFileGuid + " ParentID:" + dmFileParentGuid);
             return nFile.dmFileGuid;
         }
 
@@ -268,15 +268,15 @@ namespace Telvovio.Wfl.Server
             GString ixb = new GString("", 12);
             try
             {
-                GLoggerExtensions.Debug(base.Log, "start dmId: {0}", dmId == null ? "" : dmId.Trim());
+                GLogEngineExtensions.Debug(base.Log, "start dmId: {0}", dmId == null ? "" : dmId.Trim());
 
                 using (Stream stream = DSStahniPodepsanouOdeslanouZpravu(dmId, jeGex))
                 {
-                    GLoggerExtensions.Debug(base.Log, "DSNovaPrilohaZeStreamu stream.length: {0}", stream == null ? "" : stream.Length.ToString().Trim());
+                    GLogEngineExtensions.Debug(base.Log, "DSNovaPrilohaZeStreamu stream.length: {0}", stream == null ? "" : stream.Length.ToString().Trim());
                     // The file name is "odessign." plus the database parameter gin_isds_fext,
                     // which defaults to "isds". With the default, the name is "odessign.isds".
                     ixb = this.DSNovaPrilohaZeStreamu(ixp, stream, "DZ", "odeslaná dat. zpráva", "odessign." + Configuration.GetDatabaseParameter("gin_isds_fext", "isds"));
-                    GLoggerExtensions.Debug(base.Log, "DSNovaPrilohaZeStreamu stop ixb: {0}", ixb.IsNullOrEmpty ? "" : ixb.ToString());
+                    GLogEngineExtensions.Debug(base.Log, "DSNovaPrilohaZeStreamu stop ixb: {0}", ixb.IsNullOrEmpty ? "" : ixb.ToString());
                 }
             }
             catch (Exception ex)
@@ -302,13 +302,13 @@ namespace Telvovio.Wfl.Server
             GString ixb = new GString("", 12);
             try
             {
-                GLoggerExtensions.Debug(base.Log, "start dmId: {0}", ((dmId == null) ? "" : dmId.Trim()));
+                GLogEngineExtensions.Debug(base.Log, "start dmId: {0}", ((dmId == null) ? "" : dmId.Trim()));
 
                 // gts belongs to the download, and it is released together with the stream once
                 // the document has been stored.
                 using (Stream stream = DSStahniPodepsanouOdeslanouVODZ(mailbox, dmId, jeGex, out var gts))
                 {
-                    GLoggerExtensions.Debug(base.Log, "VlozEDokument stream.length: {0}", ((stream == null) ? "" : stream.Length.ToString().Trim()));
+                    GLogEngineExtensions.Debug(base.Log, "VlozEDokument stream.length: {0}", ((stream == null) ? "" : stream.Length.ToString().Trim()));
                     try
                     {
                         ixb = new GWflEle().VlozEDokument("DZ", "odeslaná dat. zpráva", "odessign." + Configuration.GetDatabaseParameter("gin_isds_fext", "isds"), stream, out var _);
@@ -337,7 +337,7 @@ namespace Telvovio.Wfl.Server
 
                     // ixb is checked for null as well as empty, because a failed store leaves the
                     // initial value in place.
-                    GLoggerExtensions.Debug(base.Log, "DSNovaPrilohaZeStreamu stop ixb: {0}", ((ixb == null || ixb.IsNullOrEmpty) ? "" : ((object)ixb).ToString()));
+                    GLogEngineExtensions.Debug(base.Log, "DSNovaPrilohaZeStreamu stop ixb: {0}", ((ixb == null || ixb.IsNullOrEmpty) ? "" : ((object)ixb).ToString()));
                 }
             }
             catch (Exception innerException)

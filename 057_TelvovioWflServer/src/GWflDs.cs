@@ -20,7 +20,7 @@ using System.Security;
 using SeznamDataTable = Telvovio.Wfl.Interface.GDorucenkyDatovychZpravDataSet.SeznamDataTable;
 namespace Telvovio.Wfl.Server;
 
-public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs, IGAppLogic, IGObject, IGExternalLogicConfigProvider
+public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs, IGAppLogic, IGObject, IGConfigProvider
 {
 	[GTransactionException(23900806, 23920002, typeof(GException))]
 	[GeneratedCode("ELDENIAServerGenerator482", "524.30.0.0")]
@@ -131,7 +131,7 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 		}
 	}
 	[SecuritySafeCritical]
-	GAppLogicExternalConfiguration IGExternalLogicConfigProvider.CreateConfig()
+	GAppLogicExternalConfiguration IGConfigProvider.CreateConfig()
 	{
 		string databaseParameter = Configuration.GetDatabaseParameter("gin_isds_proxs").Trim();
 		IPasswordSecret value = base.Vault.GetPasswordSecret("gin_isds_proxp");

@@ -11,7 +11,7 @@ using Telvovio.Support.Database;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
-using Telvovio.Rss.Interface;
+//using Telvovio.Rss.Interface; // nothing of it is used here
 
 namespace Telvovio.Wfl.Server
 {

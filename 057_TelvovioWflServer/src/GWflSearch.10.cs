@@ -649,7 +649,7 @@ namespace Telvovio.Wfl.Server
 							joinTypZup = ",vas.spivzup spivzup, OUTER vas.spiszup spiszup ";
 							_where.Add("wflspid.ixp = spivzup.ixp AND spivzup.ixs_zup = spiszup.ixs_zup");
 							break;
-						case Support.Database.GDBCommon.DatabaseType.Mssql:
+						case Support.Database.GDBCommon.DatabaseType.MSSQL:
 							joinTypZup = ",vas.spivzup spivzup LEFT OUTER JOIN vas.spiszup spiszup ON (spivzup.ixs_zup = spiszup.ixs_zup)";
 							_where.Add("wflspid.ixp = spivzup.ixp");
 							break;

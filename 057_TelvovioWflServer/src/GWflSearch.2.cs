@@ -75,7 +75,7 @@ namespace Telvovio.Wfl.Server
 										"NVL(sslspid.obsah_text_2,'')" + Database.DBConst.StrConcat +
 										"NVL(sslspid.obsah_text_3,'')" + Database.DBConst.StrConcat +
 										"NVL(sslspid.obsah_text_4,'')";
-								if (Database.Setup.ActiveDatabase == GDatabaseType.SQLServer)
+								if (Database.Setup.ActiveDatabase == GDatabaseType.MSSQL)
 									sqlWherePart = "sslspid.obsah_text" + Database.DBConst.StrConcat +
 										"ISNULL(sslspid.obsah_text_2,'')" + Database.DBConst.StrConcat +
 										"ISNULL(sslspid.obsah_text_3,'')" + Database.DBConst.StrConcat +
@@ -276,7 +276,7 @@ namespace Telvovio.Wfl.Server
 						goto case HledaniSkupinaEnum.Vse;
 
 					case HledaniSkupinaEnum.CoMiDostaliNepodepsal:
-						wb.Add("(Add wflspid.priz_spis = 1 AND wflspid.s_prij = 0)");
+						wb.Add("(NOT wflspid.priz_spis = 1 AND wflspid.s_prij = 0)");
 						goto case HledaniSkupinaEnum.Vse;
 
 					case HledaniSkupinaEnum.Spisovna:

@@ -76,13 +76,13 @@ namespace Telvovio.Wfl.Server
                 // subquery below.
                 switch (TypElpEnumValue)
                 {
-                    case Telvovio.Wfl.Interface.WflctelEnum.ElDok:
+                    case Telvovio.Wfl.Interface.WflctelEnum.Original:
                         typElp = " AND wflsepx.typ_elp = 0";
                         break;
-                    case Telvovio.Wfl.Interface.WflctelEnum.ElPodaniOffice:
+                    case Telvovio.Wfl.Interface.WflctelEnum.Priloha:
                         typElp = " AND wflsepx.typ_elp = 20";
                         break;
-                    case Telvovio.Wfl.Interface.WflctelEnum.ElDokAel:
+                    case Telvovio.Wfl.Interface.WflctelEnum.OriginalNeboPriloha:
                         typElp = " AND (wflsepx.typ_elp = 0 OR wflsepx.typ_elp = 20)";
                         break;
                 }

@@ -677,7 +677,7 @@ namespace Telvovio.Wfl.Server
                             // and each branch treats both the column and the value so they can be
                             // compared. MSSQL uses an accent-insensitive collation with the value
                             // quoted inline. For example, "Smlouva" becomes '%smlouva%'.
-                            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Mssql)
+                            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
                             {
                                 s = @"lower(nazev) collate Latin1_General_CI_AI like %% collate Latin1_General_CI_AI";
                                 s = s.Replace("%%", Quote((GString)("%" + w.OperatorValueList[0].Value.ToString().ToLower() + "%")).ToString());
@@ -702,7 +702,7 @@ namespace Telvovio.Wfl.Server
                                 // fn_make_cs on the column and MakeCs on the value. Here the
                                 // leading % is added outside MakeCs and the trailing one inside
                                 // it.
-                                w.OperatorValueList[0].Value = ((GString)"%" + MakeCs((GString)(w.OperatorValueList[0].Value.ToString() + "%")));
+                                w.OperatorValueList[0].Value = (GString)((GString)"%" + MakeCs((GString)(w.OperatorValueList[0].Value.ToString() + "%")));
                                 w.Column = "vas.fn_make_cs( wflspid.nazev) ";
                                 andGin = (string)w.Where;
                                 w.SetTextWhere(" (" + andGin + " )");
@@ -1312,7 +1312,7 @@ namespace Telvovio.Wfl.Server
                                     // a record with only obsah_text filled can still match.
                                     w.Column = "sslspid.obsah_text" + Database.DBConst.StrConcat + "NVL(sslspid.obsah_text_2,'')" + Database.DBConst.StrConcat + "NVL(sslspid.obsah_text_3,'')" + Database.DBConst.StrConcat + "NVL(sslspid.obsah_text_4,'')";
                                 }
-                                if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Mssql)
+                                if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
                                 {
                                     w.Column = "sslspid.obsah_text" + Database.DBConst.StrConcat + "ISNULL(sslspid.obsah_text_2,'')" + Database.DBConst.StrConcat + "ISNULL(sslspid.obsah_text_3,'')" + Database.DBConst.StrConcat + "ISNULL(sslspid.obsah_text_4,'')";
                                 }

@@ -267,8 +267,8 @@ namespace Telvovio.Wfl.Server
             }
             catch (GException ex)
             {
-                GLoggerExtensions.Debug(Log, (GLogString)"Nedopadlo stažení formuláře 42156424_eud.sk 1.31");
-                GLoggerExtensions.Error(Log, ex, (GLogString)"Stažení formuláře 42156424_eud.sk 1.31");
+                GLogEngineExtensions.Debug(Log, (GLogString)"Nedopadlo stažení formuláře 42156424_eud.sk 1.31");
+                GLogEngineExtensions.Error(Log, ex, (GLogString)"Stažení formuláře 42156424_eud.sk 1.31");
             }
 
             try
@@ -278,8 +278,8 @@ namespace Telvovio.Wfl.Server
             }
             catch (GException ex)
             {
-                GLoggerExtensions.Debug(Log, (GLogString)"Nedopadlo stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnosti.sk 1.4");
-                GLoggerExtensions.Error(Log, ex, (GLogString)"Stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnosti.sk 1.4");
+                GLogEngineExtensions.Debug(Log, (GLogString)"Nedopadlo stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnosti.sk 1.4");
+                GLogEngineExtensions.Error(Log, ex, (GLogString)"Stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnosti.sk 1.4");
             }
 
             try
@@ -289,8 +289,8 @@ namespace Telvovio.Wfl.Server
             }
             catch (GException ex)
             {
-                GLoggerExtensions.Debug(Log, (GLogString)"Nedopadlo stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnostiDoVlastnychRuk.sk 1.4");
-                GLoggerExtensions.Error(Log, ex, (GLogString)"Stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnostiDoVlastnychRuk.sk 1.4");
+                GLogEngineExtensions.Debug(Log, (GLogString)"Nedopadlo stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnostiDoVlastnychRuk.sk 1.4");
+                GLogEngineExtensions.Error(Log, ex, (GLogString)"Stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnostiDoVlastnychRuk.sk 1.4");
             }
 
             try
@@ -300,8 +300,8 @@ namespace Telvovio.Wfl.Server
             }
             catch (GException ex)
             {
-                GLoggerExtensions.Debug(Log, (GLogString)"Nedopadlo stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnostiDoVlastnychRukSFikciouDorucenia.sk 1.4");
-                GLoggerExtensions.Error(Log, ex, (GLogString)"Stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnostiDoVlastnychRukSFikciouDorucenia.sk 1.4");
+                GLogEngineExtensions.Debug(Log, (GLogString)"Nedopadlo stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnostiDoVlastnychRukSFikciouDorucenia.sk 1.4");
+                GLogEngineExtensions.Error(Log, ex, (GLogString)"Stažení formuláře 50349287.DolozkaPravoplatnostiAVykonatelnostiDoVlastnychRukSFikciouDorucenia.sk 1.4");
             }
 
             return formulare;

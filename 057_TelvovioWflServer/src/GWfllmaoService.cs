@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Telvovio.General;
-using Telvovio.General.QualityAssurance;
+//using Telvovio.General.QualityAssurance; // namespace declared by no part
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.Transaction;
+//using Telvovio.General.ApplicationInterface.Transaction; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
-using Telvovio.General.ApplicationServer.GSelectBuilder;
+//using Telvovio.General.ApplicationServer.GSelectBuilder; // a type, not a namespace; nothing is taken from it
 
 using Telvovio.Documents;
 using Telvovio.Gin.Server;

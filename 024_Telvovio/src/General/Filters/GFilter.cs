@@ -107,6 +107,12 @@ namespace Telvovio.General {
             m_aoFilterValues.Add(value);
         }
 
+        /// <summary>Replaces the conditions by the one given.</summary>
+        public void Set(IGOperatorValue value) {
+            m_aoFilterValues.Clear();
+            m_aoFilterValues.Add(value);
+        }
+
         /// <summary>
         /// Whether the filter stands for a condition over several columns (a quick filter over
         /// the text columns of a list) rather than one column.
