@@ -1262,7 +1262,8 @@ namespace Telvovio.ControlsLogic.Interface
     {
         s_dor = 0,
         s_dor_txt = 1,
-        k_v = 2
+        k_v = 2,
+        PageId = 3
     }
     public enum FilterWflcspuReader
     {

@@ -179,6 +179,9 @@ namespace Telvovio.General.ApplicationServer
 		public string SqlCas_COUNT { get { return "AS"; } }
 		public string DatabaseLns { get { return ""; } }
 		protected string schemaNameSql { get { return DatabaseLns + Schema.PLS + "."; } }
+		/// <summary>Schema of the sent-items lists and of the system tables (057 GZasilkyLists): the product schema.</summary>
+		protected string SchemaSeznOdes { get { return schemaNameSql; } }
+		protected string SchemaSysalix { get { return schemaNameSql; } }
 		public static class Schema { public const string PLS = "vas"; }
 
 		/// <summary>

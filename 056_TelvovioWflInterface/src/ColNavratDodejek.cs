@@ -28,6 +28,14 @@ namespace Telvovio.Wfl.Interface
         esu_cs_obec,
         id_datove_zpravy,
         priz_doruc,
-        akt_znacka
+        akt_znacka,
+        adr_jm,
+        cs_adr_jm,
+        cs_cj,
+        id_dz_filtr,
+        k_pobocce_filtr,
+        spis_znacka_a_oodo,
+        spis_znacka_a_oodo_cs,
+        stat_filtr
     }
 }

@@ -6,6 +6,8 @@ namespace Telvovio.Wfl.Interface
         /// The members are declared on one line but still numbered from zero left to right, from
         /// ixp at 0 to priz_cj at 8.
         /// </summary>
-        ixp, nazev, akt_znacka, stav_dist, stav_pis, nazev_fun, dat_zmena, priz_spis, priz_cj
+        ixp, nazev, akt_znacka, stav_dist, stav_pis, nazev_fun, dat_zmena, priz_spis, priz_cj,
+        cs_akt_znacka,
+        cs_nazev
     }
 }

@@ -7,6 +7,8 @@ namespace Telvovio.Wfl.Interface
         /// values. It is still a distinct type, and converting between the two needs an explicit
         /// cast.
         /// </summary>
-        ixp, nazev, akt_znacka, stav_dist, stav_pis, nazev_fun, dat_zmena, priz_spis, priz_cj
+        ixp, nazev, akt_znacka, stav_dist, stav_pis, nazev_fun, dat_zmena, priz_spis, priz_cj,
+        cs_akt_znacka,
+        cs_nazev
     }
 }

@@ -6,6 +6,9 @@ namespace Telvovio.Wfl.Interface
         /// Same members and order as ColNevyrizeneNerozdelene and ColRedistribuceKPrevzeti, so
         /// equal names carry equal values.
         /// </summary>
-        ixp, dat_zmena, nazev, akt_znacka, misto_vzniku, ucel_dist, stav_dist, priz_spis, stav_pis, typ_ag, ixs_fun_akt, ixs_fun_cil, s_ele, s_sgn, priz_view_ssl, uzo, dat_pod
+        ixp, dat_zmena, nazev, akt_znacka, misto_vzniku, ucel_dist, stav_dist, priz_spis, stav_pis, typ_ag, ixs_fun_akt, ixs_fun_cil, s_ele, s_sgn, priz_view_ssl, uzo, dat_pod,
+        CsAktZnacka,
+        ExistujIxs,
+        ExistujPisNebSpisDruhy
     }
 }

@@ -64,7 +64,10 @@ namespace Telvovio.Wfl.Interface
         /// </summary>
         NoBitmap = 1000,
         NovaPostaZPodatelny = 1001,
-        Redistribuce = 1002
+        Redistribuce = 1002,
+        ColorRed = 1003,
+        ColorWhite = 1004,
+        Unknown = 1005
     }
 
     public enum StavOdpovediBitmap
@@ -73,13 +76,20 @@ namespace Telvovio.Wfl.Interface
         Odeslano = 1001,
         Neodeslano = 1002,
         NeodeslanoUzivatel = 1003,
-        OdeslanoBezPodpisu = 1004
+        OdeslanoBezPodpisu = 1004,
+        ColorBlue = 1005,
+        ColorGreen = 1006,
+        ColorGrey = 1007,
+        ColorRed = 1008,
+        Unknown = 1009
     }
 
     public enum StavDistDokumentPocty
     {
         bezRedistribuce = 0,
-        Nerozdelene = 1
+        Nerozdelene = 1,
+        Dodavky = 2,
+        FM = 3
     }
 
     public enum StavDokumentuPocty
@@ -87,7 +97,10 @@ namespace Telvovio.Wfl.Interface
         vse = 0,        
         nevyrizene = 1,
         vyrizene = 2,
-        neuzavrene = 3
+        neuzavrene = 3,
+        Rozepsany = 4,
+        RozepsanyZkontrolovany = 5,
+        Zkontrolovany = 6
     }
 
     /// <summary>
@@ -106,14 +119,17 @@ namespace Telvovio.Wfl.Interface
         IdDorucenky = 0,
         Cj=1,
         SpZn=2,
-        PodCislo=3
+        PodCislo=3,
+        id_dorucenky2 = 4
     }
 
     public enum KriteriumPoctuZasilekEnum
     {
         Vsechny = 0,
         Pripravene = 1,
-        Vybrane = 2
+        Vybrane = 2,
+        Aktualni = 3,
+        Srovnavaci = 4
     }
 
     /// <summary>
@@ -319,7 +335,8 @@ namespace Telvovio.Wfl.Interface
     {
         Normal = 0,
         Signed = 1,
-        SignedAndCrypted = 2
+        SignedAndCrypted = 2,
+        ZadnaZasilka = 3
     }
 
     public enum SortDirection
@@ -393,6 +410,9 @@ namespace Telvovio.Wfl.Interface
         VznikleRozlozenim = 2,
         SdruzeneOriginal = 3,
         SdruzenePodrizene = 4,
-        provedenRozborVlozene = 10
+        provedenRozborVlozene = 10,
+        ColorGreen = 1001,
+        ColorGrey = 1002,
+        Unknown = 1003
     }
 }

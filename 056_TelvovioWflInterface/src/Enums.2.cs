@@ -160,6 +160,11 @@ namespace Telvovio.Wfl.Interface
         spitulo = 11,
         spitmaz = 12,
         SSLSZR, SSLSZV, SSLSZZ,
+        List = 16,
+        LogAkce = 17,
+        NazevZasilkyTabled = 18,
+        Select = 19,
+        Update = 20
     }
 
     public enum TechnickeVlastnostiIco
@@ -177,6 +182,9 @@ namespace Telvovio.Wfl.Interface
         NoBitmap = 0,
         TesnePredTerminem = 1,
         PoTerminu = 2,
+        DueSoon = 3,
+        None = 4,
+        Overdue = 5
     }
 
     public enum TerminIco
@@ -400,6 +408,16 @@ namespace Telvovio.Wfl.Interface
         predpisDigitZasilky = 8,
         predpisDigitZasilkyKompletni = 9,
         HPdoruceni = 10,
+        DigitalniZasilka = 11,
+        DigitalniZasilkaKompletem = 12,
+        DigitalniZasilkaObal = 13,
+        ESU = 14,
+        GINIS = 15,
+        KAT = 16,
+        PracSoubory = 17,
+        Vse = 18,
+        Vypraveni = 19,
+        WFL = 20
     }
 
     public enum TypDatabazeEnum
@@ -418,6 +436,12 @@ namespace Telvovio.Wfl.Interface
         a_pidem_vse = 4,
         a_pidem_dopor = 5,
         neurceno = 6,
+        Maximalne_1_120 = 7,
+        NaVsechnyObaly250 = 8,
+        Na_1_obal_artikl_180 = 9,
+        Na_1_obal_zasilka_170 = 10,
+        NaVsechnyObaly_260 = 11,
+        NepovinneId_0 = 12,
     }
 
     public enum TypDokSpisSimpleEnum
@@ -436,6 +460,11 @@ namespace Telvovio.Wfl.Interface
         spis = 2,
         elDokument = 3,
         elDokumentZaznam = 4,
+        Elektronicke = 5,
+        Fyzicke = 6,
+        Pridelene = 7,
+        Vlastni = 8,
+        VlastniNeboPridelene = 9
     }
 
     public enum TypDokumentuProOvereni
@@ -476,6 +505,8 @@ namespace Telvovio.Wfl.Interface
         // druhy, které 057 GWflspri/GWflElObraz předávají (GWflEle)
         Elektronicky, EPepElp, EPepEpx, BinarniSoubor, OsobaSysEsprIsds, plneZverejnena,
         Elp, Epx, Hlavni, Oblibeny, Jiny, Redakcni,
+        ElpTypeDoruceni = 16,
+        VysledekZpracovani = 17
     }
 
     public enum TypEntity
@@ -591,6 +622,8 @@ namespace Telvovio.Wfl.Interface
         ZaSpisovyUzel = 0,
         ZaUzelIPodrizeneSpisoveUzly = 1,
         ZaCelouOrganizaci = 2,
+        PodrizenychUzlu = 3,
+        Vlastni = 4
     }
 
     public enum TypFormyDokumentu
@@ -823,6 +856,10 @@ namespace Telvovio.Wfl.Interface
         ds_vypravna = 20,
         gex_vypravna = 30,
         es_vypravna = 40,
+        OdeslaniDatSchranka = 41,
+        OdeslaniESVypranvanou = 42,
+        OdeslaniGEX = 43,
+        OdeslaniMail = 44
     }
 
     public enum TypKonverzeBitmap
@@ -886,6 +923,8 @@ namespace Telvovio.Wfl.Interface
         PodaneUzlem = 0,
         DenikSu = 1,
         CelyUrad = 2,
+        PrehledObsahDenikuNeodeslane = 3,
+        PrehledObsahDenikuOdeslane = 4
     }
 
     public enum TypOdesilanehoEmailuEnum

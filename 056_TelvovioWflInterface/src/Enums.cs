@@ -243,6 +243,7 @@ namespace Telvovio.Wfl.Interface
         ixs_cj,
         ixp_vyriz,
         ixp_init,
+        ixs
     }
 
     /// <summary>
@@ -256,6 +257,9 @@ namespace Telvovio.Wfl.Interface
         MeneJak15PredTerminem,
         MeneJak5PredTerminem,
         PoTerminu,
+        Bez,
+        StavNemaTermin,
+        TERM_NENI
     }
 
     /// <summary>
@@ -290,6 +294,12 @@ namespace Telvovio.Wfl.Interface
         Dodejka,
         DoVlRukou,
         DoVlRukouAZastup,
+        Dorucovaci,
+        OtevrenaRockadaSIECK,
+        PodatelnaProZachazeni,
+        Pozadovane,
+        VlastniRockade,
+        Vypraveci
     }
 
     /// <summary>
@@ -387,7 +397,10 @@ namespace Telvovio.Wfl.Interface
         dat_pod,    // 2 DAT_PODPISU
         dat_zmena,    // 3 DATUM
         s_odes,    // 4 SIGNAT_VYPRAVNA
-        stav_pis,    // 5 STAV_PISEMNOSTI
+        stav_pis,    // 5 STAV_PISEMNOSTI,
+        None,
+        PopisZasilkySeVseObsahuAOdeslany,
+        PriznSpisuError
     }
 
     public enum FilPracovniStul
@@ -416,7 +429,10 @@ namespace Telvovio.Wfl.Interface
         dat_vyriz,    // 21 DAT_VYRIZENI
         filtrNeaktivni,    // 22 FILTR_NEAKTIVNI
         spis_znak,    // 23 SPIS_ZNAK
-        st_utaj_id,    // 24 IXS_STP
+        st_utaj_id,    // 24 IXS_STP,
+        CsAktZnacka,
+        PredmetTextu,
+        SkartacniRizeni
     }
 
     public enum FilPrilohyEMailu
@@ -450,7 +466,9 @@ namespace Telvovio.Wfl.Interface
         uzo,    // 15 UZO_CISLO
         dat_pod,    // 16 DAT_PODPISU
         priz_cj,    // 17 PRIZ_RYCHLE_ZAZNAMENANI
-        ixs_typ,    // 18 IXSTYP
+        ixs_typ,    // 18 IXSTYP,
+        CsAktZnacka,
+        PredmetTextu
     }
 
     public enum FilSeznamNavazanychEDokumentu
@@ -518,7 +536,8 @@ namespace Telvovio.Wfl.Interface
         uzo,    // 15 UZO_CISLO
         dat_pod,    // 16 DAT_PODPISU
         priz_cj,    // 17 PRIZ_RYCHLE_ZAZNAMENANI
-        spis_pl,    // 18 SPIS_PL
+        spis_pl,    // 18 SPIS_PL,
+        cs_akt_znacka
     }
 
     public enum FilWflcdpr
@@ -615,7 +634,8 @@ namespace Telvovio.Wfl.Interface
         stav_pis,    // 6 STAV_PISEMNOSTI
         ixs_typ,    // 7 IXSTYP
         ixs_su_akt,    // 8 IXSFO
-        ixs_fun_akt,    // 9 IXSFO
+        ixs_fun_akt,    // 9 IXSFO,
+        MojeAgendaZalozeny
     }
 
     public enum FilWflsulo
@@ -672,7 +692,17 @@ namespace Telvovio.Wfl.Interface
         start_ixs_su,    // 33 IXSFO
         start_ixs_fun,    // 34 IXSFO
         akt_ixs_su,    // 35 IXSFO
-        akt_ixs_fun,    // 36 IXSFO
+        akt_ixs_fun,    // 36 IXSFO,
+        Adresat,
+        CisloJednaci,
+        FunkceEsu,
+        KompletID,
+        ObecEsu,
+        PodaciOperator,
+        RozvrhovanoDo,
+        RozvrhovanoOd,
+        StatEsu,
+        Zn
     }
 
     /// <summary>
@@ -878,7 +908,13 @@ namespace Telvovio.Wfl.Interface
         IxsTyp,    // 18 IXSTYP
         TypSeznamuZasilek,    // 19 TypSeznamuZasilek
         lic_mail,    // 20 LIC
-        por_cislo_mail,    // 21 POR_CISLO
+        por_cislo_mail,    // 21 POR_CISLO,
+        DatumDoruceni_Do,
+        DatumDoruceni_Od,
+        FltrSxOd,
+        SXSOdDo,
+        TypSeznamu,
+        TypSeznamuPodtyp
     }
 
     public enum FilterZasilkyList
@@ -913,7 +949,9 @@ namespace Telvovio.Wfl.Interface
     {
         Vsechny = 0,
         Vlastni = 10,
-        Nerozdelene = 20
+        Nerozdelene = 20,
+        Moje = 21,
+        Nezpracovane = 22
     }
 
     /// <summary>

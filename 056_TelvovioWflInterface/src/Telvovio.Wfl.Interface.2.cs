@@ -428,6 +428,7 @@ namespace Telvovio.Wfl.Interface
         stahovaniDorucenek = 50,
         stahovaniZpravOdesilaniZprav = 400,
         stahovaniZpravStahovaniDorucenek = 500,
+        cr_doruc = 501
     }
 
     /// <summary>

@@ -580,7 +580,13 @@ namespace Telvovio.Wfl.Interface
         REPZasilka = 1050,
         Info_kanal = 1060,
         EPodatelna_RAP = 1070,
-        EPodatelna_Portal = 1080
+        EPodatelna_Portal = 1080,
+        Datovka = 1081,
+        DoSchranky = 1082,
+        EPodatelna = 1083,
+        ObcanuStavu = 1084,
+        OstatniniFyz = 1085,
+        PravnickeOsoby = 1086
     }
     #endregion
 
@@ -621,7 +627,34 @@ namespace Telvovio.Wfl.Interface
         NevypraveneVracenoChyba = 11,
         NevypraveneZnovuodeslano = 12,
         Chybne = 13,
-        DleID = 14
+        DleID = 14,
+        DoruceneEPccNove = 15,
+        EPodatelnaEPccNove = 16,
+        EPodatelnaODesky = 17,
+        EPodatelnaOdeslane = 18,
+        EPodatelnaPrevzate = 19,
+        EPodatelnaPrijate = 20,
+        EPodatelnaUlozene = 21,
+        EPodatelnaVypravene = 22,
+        NeodpCaka = 23,
+        NeodpVyzvednute = 24,
+        Nezadan = 25,
+        OdeslaneDorucene = 26,
+        OdeslaneNaPostu = 27,
+        OdeslaneNedorucene = 28,
+        OdeslaneVracene = 29,
+        OdeslaneVse = 30,
+        OdeslaneZrusene = 31,
+        PrevzateSeSchranky = 32,
+        PrijateDorucene = 33,
+        PrijateNaPostu = 34,
+        PrijateVse = 35,
+        StejnopisyVypravitJendou = 36,
+        VseK10 = 37,
+        VypravaJendou = 38,
+        VypravaJendou_StornoGINIS = 39,
+        ZpracovanoGinisem = 40,
+        ZpracovanoGinisemUnikatni = 41
     }
     #endregion
 
@@ -632,7 +665,17 @@ namespace Telvovio.Wfl.Interface
         KPredani = 1,
         Zastavene = 2,
         PoZnacenych,
-        PoCenaCelkem
+        PoCenaCelkem,
+        BezRedistribuce = 5,
+        FiltrovaniVypnuto = 6,
+        PosleOdesilaniAll = 7,
+        PosleOdesilaniNotRED = 8,
+        PosleOdesilaniOnlyRED = 9,
+        Red = 10,
+        SRedistribuci = 11,
+        Undefined = 12,
+        VracetJenNeRedundantni = 13,
+        VracetJenRedundantni = 14
     }
     #endregion
 
@@ -641,7 +684,9 @@ namespace Telvovio.Wfl.Interface
     {
         Vsechny = 0,
         KPrevzeti = 1,
-        Zastavene = 2
+        Zastavene = 2,
+        BezRed = 3,
+        Red = 4
     }
     #endregion
 
@@ -650,7 +695,16 @@ namespace Telvovio.Wfl.Interface
     {
         Vsechny = 0,
         ProHromSdr = 1,
-        Ostatni = 2
+        Ostatni = 2,
+        BezSDR = 3,
+        BezZasilekVeSdruzujicichObalkach = 4,
+        PosleOdesilaniNotSDR = 5,
+        PosleOdesilaniOnlySDR = 6,
+        PouzeSDR = 7,
+        Sdr = 8,
+        VracetJenNeSdr = 9,
+        VracetJenSdr = 10,
+        ZasilkyVeSdruzujicichObalkach = 11
     }
     #endregion
 
@@ -679,7 +733,8 @@ namespace Telvovio.Wfl.Interface
     {
         Neurceno = 0,
         Databaze = 1,
-        Isds = 2
+        Isds = 2,
+        NotSet = 3
     }
     #endregion
 

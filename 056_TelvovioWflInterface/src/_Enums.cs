@@ -212,7 +212,8 @@ namespace Telvovio.Wfl.Interface
         /// choices.
         /// </summary>
         PravaIrpPridelenaMemuSu = 1,
-        PravaIrpPridelenaMeSkupineFun = 2
+        PravaIrpPridelenaMeSkupineFun = 2,
+        TspmSuSpolecne = 3
     }
     #endregion
 
@@ -250,7 +251,9 @@ namespace Telvovio.Wfl.Interface
     {
         Neurceno = 0,
         NovaPosta = 1,
-        Redistribuce = 2
+        Redistribuce = 2,
+        VPredavanychDokumentech = 3,
+        VlastniDokumenty = 4
     }
     #endregion
 
@@ -276,7 +279,10 @@ namespace Telvovio.Wfl.Interface
         dorucene = 16,
         multiTask = 17,
         vyberZasilky = 18,
-        dleID = 19
+        dleID = 19,
+        OdstranitAV = 20,
+        PosledniZasilkyPrijateneVybranymSPSU = 21,
+        Vse = 22
     }
     #endregion
 

@@ -368,12 +368,12 @@ namespace Telvovio.Wfl.Server
                 }
                 lc_ssltprxColumnNamesDescSufix += gss.ToString();
 
-                if (gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.TRID_VYP &&
-                    gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.K_V &&
-                    gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.ZPUSOB_DOR &&
-                    gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.S_ORIG &&
-                    gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.M_VYBER &&
-                    gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.PRIZ_RED 
+                if (gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.trid_vyp &&
+                    gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.k_v &&
+                    gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.zpusob_dor &&
+                    gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.s_orig &&
+                    gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.m_vyber &&
+                    gss.OrderBy != Telvovio.Wfl.Interface.ColSsltpro.priz_red 
                     )
                 {
                     lc_ssltprxColumnNamesNoNamesCz += ", " + gss.OrderBy.ToString();

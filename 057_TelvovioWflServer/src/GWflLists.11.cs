@@ -228,7 +228,7 @@ namespace Telvovio.Wfl.Server
 			{
 				GInt16 priznakFulltext = new GInt16();
 				Database.SQL.SelectImmediate("SELECT priz_ftx FROM vas.ginscfd", priznakFulltext);
-				if ((Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.SqlServer) && (priznakFulltext.Value == 2))
+				if ((Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL) && (priznakFulltext.Value == 2))
 				{
 					Log.Debug("[NajdiElektronickeObrazyObsahujici] GWflLists.NajdiElektronickeObrazyObsahujici volani index service...");
 					String typ = (search.Operator == SearchOperatorEnum.And) ? "FREETEXT" : "CONTAINS";

@@ -226,13 +226,13 @@ namespace Telvovio.Wfl.Server
 
             GWhereBuilder filtrWhere = PreparePracovniStulFilters(filters);
 
-            if (odType == IxsType.FUN)
+            if (odType == IxsType.IxsFun)
             {
                 filtrWhere.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                 // For a unit the rows are further limited by its group of functions.
                 PridejFiltrNaSkupinuFunkci(filtrWhere);
             }
-            else if (odType == IxsType.DEV)
+            else if (odType == IxsType.IxsSu)
             {
                 filtrWhere.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
             }
@@ -356,7 +356,7 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         private string TabulkaRedistribuceKPredani(ColRedistribuceKPredani columnId)
         {
-            if (columnId == ColRedistribuceKPredani.StavDist || columnId == ColRedistribuceKPredani.ExistujIxs || columnId == ColRedistribuceKPredani.ExistujPisNebSpisDruhy)
+            if (columnId == ColRedistribuceKPredani.stav_dist || columnId == ColRedistribuceKPredani.ExistujIxs || columnId == ColRedistribuceKPredani.ExistujPisNebSpisDruhy)
             {
                 return "wflstop";
             }
@@ -387,19 +387,19 @@ namespace Telvovio.Wfl.Server
                         }
                         break;
 
-                    case ColRedistribuceKPrevzeti.StavDist:
+                    case ColRedistribuceKPrevzeti.stav_dist:
                         {
                             p.Column = "wflstop.stav_dist";
                         }
                         break;
 
-                    case ColRedistribuceKPrevzeti.IxsFunAkt:
+                    case ColRedistribuceKPrevzeti.ixs_fun_akt:
                         {
                             p.Column = "wflstop.ixs_fun_akt";
                         }
                         break;
 
-                    case ColRedistribuceKPrevzeti.IxsFunCil:
+                    case ColRedistribuceKPrevzeti.ixs_fun_cil:
                         {
                             p.Column = "wflstop.ixs_fun_cil";
                         }
@@ -493,7 +493,7 @@ namespace Telvovio.Wfl.Server
                         }
                         break;
 
-                    case ColVyrizeneSpisy.ZpVyriz:
+                    case ColVyrizeneSpisy.zp_vyriz:
                         {
                             p.Column = "sslsdcj.zp_vyriz";
                         }
@@ -578,7 +578,7 @@ namespace Telvovio.Wfl.Server
                         break;
 
 
-                    case ColNevyrizenePisemnostiKeZpracovani.TypAg:
+                    case ColNevyrizenePisemnostiKeZpracovani.typ_ag:
                         pridatFiltrNeVyrizene = false;
                         // The value is put in the SQL text with single quotes doubled, so a quote
                         // in the value cannot end the literal.
@@ -590,7 +590,7 @@ namespace Telvovio.Wfl.Server
                         filtrWhere.Add(new GWhere("wflspid.ktg_typ in ( select ktg_typ from vas.ginckat tg where tg.typ_ag =  '" + p.Value.ToString().Replace("'", "''") + "' ) "));
                         break;
 
-                    case ColNevyrizenePisemnostiKeZpracovani.Ixp:
+                    case ColNevyrizenePisemnostiKeZpracovani.ixp:
                         p.Column = "wflspid." + f.FilterId.ToString();
                         jeIxp = true;
                         break;

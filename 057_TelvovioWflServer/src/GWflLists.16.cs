@@ -279,7 +279,7 @@ namespace Telvovio.Wfl.Server
                     case GDBCommon.DatabaseType.Informix:
                         outerJoin = ",OUTER vas.wflspio wflspio";
                         break;
-                    case GDBCommon.DatabaseType.SQLServer:
+                    case GDBCommon.DatabaseType.MSSQL:
                         outerJoin = " LEFT OUTER JOIN vas.wflspio wflspio ON ( wflspid.ixp = wflspio.ixp )";
                         break;
                     case GDBCommon.DatabaseType.Oracle:

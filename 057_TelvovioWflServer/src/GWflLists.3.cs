@@ -12,7 +12,7 @@ using Telvovio.Support.DataMessage;
 using Telvovio.Esu.Interface;
 using System.Linq;
 using Telvovio.Support.Database;
-//using Telvovio.Support.Database.Common;
+using Telvovio.Support.Database.Common;
 //using Telvovio.Support.Database.Gin;
 //using Telvovio.Rss.Interface;
 using Telvovio.Report.Interface;
@@ -31,8 +31,8 @@ namespace Telvovio.Wfl.Server {
         #region VyrizenePisemnosti
 
         /// <summary>
-        /// Lists settled documents for an organisational unit (IxsType.Su) or an officer
-        /// (IxsType.Fun) over a date range. Any other odType adds no owner condition. Missing dates
+        /// Lists settled documents for an organisational unit (IxsType.IxsSu) or an officer
+        /// (IxsType.IxsFun) over a date range. Any other odType adds no owner condition. Missing dates
         /// are widened to an open range here, while VyrizeneSpisy rejects them.
         /// </summary>
         public SeznamVyrizeneDokumentyDataSet.SeznamVyrizeneDokumentyDataTable VyrizenePisemnosti(GString ixsOd, IxsType odType, GDate from, GDate to, bool zmenaNotVyrizeni, WflListDto listDto, bool newTransaction, params GFilter<ColVyrizenePisemnosti>[] filters) {
@@ -102,11 +102,11 @@ namespace Telvovio.Wfl.Server {
                     wb.Add("wflspid.typ_spis = 0");
                 }
 
-                if (odType == IxsType.Su) {
+                if (odType == IxsType.IxsSu) {
                     wb.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                     PridejFiltrNaSkupinuFunkci(wb);
                     PridejFiltrNaPristup(wb, "wflspid");
-                } else if (odType == IxsType.Fun) {
+                } else if (odType == IxsType.IxsFun) {
                     wb.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
                 }
                 // The date range applies either to the last change (dat_zmena) or to the
@@ -275,11 +275,11 @@ namespace Telvovio.Wfl.Server {
                 }
 
                 #region Filtrace ixsOd
-                if (odType == IxsType.Su) {
+                if (odType == IxsType.IxsSu) {
                     wb.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                     PridejFiltrNaSkupinuFunkci(wb);
                     PridejFiltrNaPristup(wb, "wflspid");
-                } else if (odType == IxsType.Fun) {
+                } else if (odType == IxsType.IxsFun) {
                     wb.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
                 }
                 #endregion

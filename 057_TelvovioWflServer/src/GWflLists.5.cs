@@ -611,12 +611,12 @@ namespace Telvovio.Wfl.Server
                 // With ENUM_FUN, ixsOd is matched against ixs_su_akt and the function-group filter
                 // is added. With ENUM_SU, it is matched against ixs_fun_akt. Any other odType adds
                 // no owner condition, leaving only the date and general filters.
-                if (odType == IxsType.ENUM_FUN)
+                if (odType == IxsType.IxsFun)
                 {
                     wb.Add("wflspid.ixs_su_akt", OperatorEnum.Equals, ixsOd);
                     this.PridejFiltrNaSkupinuFunkci(wb);
                 }
-                else if (odType == IxsType.ENUM_SU)
+                else if (odType == IxsType.IxsSu)
                 {
                     wb.Add("wflspid.ixs_fun_akt", OperatorEnum.Equals, ixsOd);
                 }

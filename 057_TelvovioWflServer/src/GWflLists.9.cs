@@ -316,7 +316,7 @@ namespace Telvovio.Wfl.Server
                                         // at all.
                                         switch (odType)
                                         {
-                                                case IxsType.FUNKCE:
+                                                case IxsType.IxsFun:
                                                         if (ixsFunOrSU.IsNullOrEmpty)
                                                         {
                                                                 ixsFunOrSU = SessionInfo.IxsFun;
@@ -324,7 +324,7 @@ namespace Telvovio.Wfl.Server
                                                         whereBuilder.Add(prefix + ".start_ixs_fun", OperatorEnum.Equals, ixsFunOrSU);
                                                         break;
 
-                                                case IxsType.SPISOVA_UZLINA:
+                                                case IxsType.IxsSu:
                                                         if (ixsFunOrSU.IsNullOrEmpty)
                                                         {
                                                                 ixsFunOrSU = SessionInfo.IxsSu;
@@ -521,7 +521,7 @@ namespace Telvovio.Wfl.Server
                                         // or node; any other odType adds no sender condition.
                                         switch (odType)
                                         {
-                                                case IxsType.FUNKCE:
+                                                case IxsType.IxsFun:
                                                         if (ixsFunOrSU.IsNullOrEmpty)
                                                         {
                                                                 ixsFunOrSU = SessionInfo.IxsFun;
@@ -529,7 +529,7 @@ namespace Telvovio.Wfl.Server
                                                         whereBuilder.Add(prefix + ".start_ixs_fun", OperatorEnum.Equals, ixsFunOrSU);
                                                         break;
 
-                                                case IxsType.SPISOVA_UZLINA:
+                                                case IxsType.IxsSu:
                                                         if (ixsFunOrSU.IsNullOrEmpty)
                                                         {
                                                                 ixsFunOrSU = SessionInfo.IxsSu;

@@ -435,9 +435,9 @@ namespace Telvovio.Wfl.Server
             // has no priz_red condition, "to take over" requires priz_red = 10, and "stopped"
             // requires priz_red = 0. Because the attribute runs them as one transaction, the three
             // numbers are read consistently.
-            _vsechny = RedistribuceZasilkyPocet(false, ixs, type, new GString(12, true), ZasilkyFilterSdr.VsechnyZasilky, ZasilkyFilterRed.FiltrovaniVypnuto, filters);
-            _kPrevzeti = RedistribuceZasilkyPocet(false, ixs, type, new GString(12, true), ZasilkyFilterSdr.VsechnyZasilky, ZasilkyFilterRed.SRedistribuci, filters);
-            _kZastavene = RedistribuceZasilkyPocet(false, ixs, type, new GString(12, true), ZasilkyFilterSdr.VsechnyZasilky, ZasilkyFilterRed.BezRedistribuce, filters);
+            _vsechny = RedistribuceZasilkyPocet(false, ixs, type, new GString(12, true), ZasilkyFilterSdr.Vsechny, ZasilkyFilterRed.FiltrovaniVypnuto, filters);
+            _kPrevzeti = RedistribuceZasilkyPocet(false, ixs, type, new GString(12, true), ZasilkyFilterSdr.Vsechny, ZasilkyFilterRed.SRedistribuci, filters);
+            _kZastavene = RedistribuceZasilkyPocet(false, ixs, type, new GString(12, true), ZasilkyFilterSdr.Vsechny, ZasilkyFilterRed.BezRedistribuce, filters);
         }
 
         /// <summary>
@@ -452,7 +452,7 @@ namespace Telvovio.Wfl.Server
             // Members of a grouping envelope are selected by sxs_obal alone. The owner identifier
             // is empty and unused because vlozene is true.
             return RedistribuceZasilkyInternal(true, new GString(12, true), IxsType.IxsSu, sxsSdruzujiciObalky, 
-                ZasilkyFilterSdr.VsechnyZasilky, ZasilkyFilterRed.FiltrovaniVypnuto, filters);
+                ZasilkyFilterSdr.Vsechny, ZasilkyFilterRed.FiltrovaniVypnuto, filters);
         }
 
         /// <summary>

@@ -34,20 +34,20 @@ namespace Telvovio.Wfl.Server
 
          switch (kriterium)
          {
-            case KriteriumPoctuDorucenekEnum.cj:
+            case KriteriumPoctuDorucenekEnum.Cj:
                // A prefix match on the case reference, or on the file mark, using the normalized
                // value built from the input plus "%".
                GString h = MakeCs(Hodnota) + (GString)"%";
                GWhere where = new GWhere("wfldprj.cs_cj like ? OR wfldprj.cs_spis_zn like ?", h, h);
                filterBuilder.Add(where);
                break;
-            case KriteriumPoctuDorucenekEnum.idDorucenky:
+            case KriteriumPoctuDorucenekEnum.IdDorucenky:
                filterBuilder.Add("id_dorucenky", OperatorEnum.Equals, Hodnota);
                break;
             case KriteriumPoctuDorucenekEnum.id_dorucenky2:
                filterBuilder.Add("pod_cislo", OperatorEnum.Equals, Hodnota);
                break;
-            case KriteriumPoctuDorucenekEnum.spisZn:
+            case KriteriumPoctuDorucenekEnum.SpZn:
                GString h2 = MakeCs(Hodnota) + (GString)"%";
                GWhere where2 = new GWhere("wfldprj.cs_spis_zn like ?", h2);
                filterBuilder.Add(where2);

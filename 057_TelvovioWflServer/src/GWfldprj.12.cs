@@ -37,7 +37,7 @@ namespace Telvovio.Wfl.Server
                 // GSsltode without ixp. Any other value returns 0.
                 switch (typZasilek)
                 {
-                    case KriteriumPoctuZasilekEnum.Vse:
+                    case KriteriumPoctuZasilekEnum.Vsechny:
                         if (ixp == null || ixp.IsNullOrEmpty)
                         {
                             //-- Nesta spustit kriterium poctu zasilek bez poctu odesilani
@@ -320,7 +320,7 @@ namespace Telvovio.Wfl.Server
                     // A domestic-only type fails when the state differs from the primary one. A
                     // foreign-only type fails when the state equals it. Any other flag value
                     // allows both.
-                    case WflcpzaEnum.Tuzemska:
+                    case WflcpzaEnum.Vnitrostatni:
                         if (Configuration.PrimaryDbState != l_statEsu.Value)
                         {
                             _hlaska = GResources.GetResourceText(23421295);
@@ -646,7 +646,7 @@ namespace Telvovio.Wfl.Server
             {
                 switch (typZasilek)
                 {
-                    case KriteriumPoctuZasilekEnum.Vse:
+                    case KriteriumPoctuZasilekEnum.Vsechny:
                         // Null mail type and null combination mean that all physical dispatches
                         // are counted, not one combination.
                         returnValue = this.PocetZasilekFyz(ixp, GInt16.Null, GString.Null);

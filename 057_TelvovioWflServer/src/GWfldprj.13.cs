@@ -199,7 +199,7 @@ namespace Telvovio.Wfl.Server
 
 			// When LzeVymazatElDok refuses, the method returns without error and nothing is
 			// deleted or marked.
-			if (_akceSDokSpis.LzeVymazatElDok(_sxs.Sxs, TypWflObjektu.Dokument, _verze.ixb, _verze.ixs_ulo, false))
+			if (_akceSDokSpis.LzeVymazatElDok(_sxs.Sxs, TypWflObjektu.dokument, _verze.ixb, _verze.ixs_ulo, false))
 			{
 				GInt16 _typ = new GInt16((int)_duvod);
 

@@ -258,12 +258,12 @@ public partial class GWfldprj : GWflCommon, ELDENIAServerGenerator482, IGWfldprj
             string text4 = "";
             text4 = " (wfldprj.sxs_obal_nad is null or wfldprj.sxs_obal_nad = '') and ";
             obj = obj + " FROM vas.wfldprj wfldprj, vas.ginsfun ginsfun, vas.ginsfun ginsfunb, vas.ginsesu ginsesu  WHERE wfldprj.ixp = ? and " + text + text4 + "wfldprj.akt_ixs_fun = ginsfun.ixs_fun and " + "wfldprj.start_ixs_fun = ginsfunb.ixs_fun AND ginsesu.ixs_esu = wfldprj.ixs_esu";
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.InformixSe)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Informix)
             {
                 obj = obj.Replace("||", "+");
             }
 
-            if (Database.Setup.ActiveDatabase != GDBCommon.DatabaseType.Postgre)
+            if (Database.Setup.ActiveDatabase != GDBCommon.DatabaseType.Postgres)
             {
                 obj = obj.Replace("TRIM", "");
             }

@@ -289,9 +289,9 @@ namespace Telvovio.Wfl.Server
 						sxs.PorCislo != GInt32.Null && sxs.PorCislo != 0 && sxs.PorCislo != -1)
 					{
 						GServiceListRequest<FilterWflvdor> listRq = new GServiceListRequest<FilterWflvdor>(
-							new GFilter<FilterWflvdor>(FilterWflvdor.Ixp, OperatorEnum.Equals, sxs.Ixp),
-							new GFilter<FilterWflvdor>(FilterWflvdor.Lic, OperatorEnum.Equals, sxs.Lic),
-							new GFilter<FilterWflvdor>(FilterWflvdor.PorCislo, OperatorEnum.Equals, sxs.PorCislo)
+							new GFilter<FilterWflvdor>(FilterWflvdor.ixp, OperatorEnum.Equals, sxs.Ixp),
+							new GFilter<FilterWflvdor>(FilterWflvdor.lic, OperatorEnum.Equals, sxs.Lic),
+							new GFilter<FilterWflvdor>(FilterWflvdor.por_cislo, OperatorEnum.Equals, sxs.PorCislo)
 							);
 						var rsp = ListWflvdor(listRq);
 						result.Data.Wflvdor = rsp.Data.ToArray();
@@ -728,7 +728,7 @@ namespace Telvovio.Wfl.Server
 						if (result.Data.id_dz != null && !result.Data.id_dz.IsNullOrEmpty)
 						{
 							GServiceListRequest<FilterWfllevn> listRq = new GServiceListRequest<FilterWfllevn>(
-								new GFilter<FilterWfllevn>(FilterWfllevn.IdDz, OperatorEnum.Equals, result.Data.id_dz));
+								new GFilter<FilterWfllevn>(FilterWfllevn.id_dz, OperatorEnum.Equals, result.Data.id_dz));
 
 							GServiceListResponse<GWfllevnDto> listRsp = this.ListWfllevn(listRq);
 							result.Data.Wfllevn = listRsp.Data.ToArray();
@@ -741,8 +741,8 @@ namespace Telvovio.Wfl.Server
 							// Files are filtered by the message key from the request, not by
 							// id_dz, which only gates the read.
 							var filters = new List<GFilter<FilterWfllmab>>();
-							filters.Add(new GFilter<FilterWfllmab>(FilterWfllmab.Lic, OperatorEnum.Equals, rq.Data.lic_mail));
-							filters.Add(new GFilter<FilterWfllmab>(FilterWfllmab.PorCislo, OperatorEnum.Equals, rq.Data.por_cislo_mail));
+							filters.Add(new GFilter<FilterWfllmab>(FilterWfllmab.lic, OperatorEnum.Equals, rq.Data.lic_mail));
+							filters.Add(new GFilter<FilterWfllmab>(FilterWfllmab.por_cislo, OperatorEnum.Equals, rq.Data.por_cislo_mail));
 							GServiceListRequest<FilterWfllmab> listRq = new GServiceListRequest<FilterWfllmab>(filters.ToArray());
 
 							GServiceListResponse<GWfllmabDto> listRsp = this.ListWfllmab(listRq);
@@ -1042,7 +1042,7 @@ namespace Telvovio.Wfl.Server
 				// This List call always searches wfldprj, so receipt ids stored only in the "xx"
 				// table are not found by this branch.
 				GServiceListResponse<GZasilkaIdSXSDto> response = this.List(new GServiceListRequest<GZasilkyFilter>(
-					new GFilter<GZasilkyFilter>(GZasilkyFilter.IdDorucenky, OperatorEnum.Equals, rq.Data.id_dorucenky)));
+					new GFilter<GZasilkyFilter>(GZasilkyFilter.id_dorucenky, OperatorEnum.Equals, rq.Data.id_dorucenky)));
 				foreach (var dto in response.Data)
 				{
 					dto.sxs = new GSxs(dto.ixp, dto.lic, dto.por_cislo);
@@ -1181,7 +1181,7 @@ namespace Telvovio.Wfl.Server
 				case TypDatZasilky.DigitalniZasilkaKompletem:
 					l_typyDat.Add("FRAGMENT_DETAIL_ZASILKY_DIGITALNI_ZASILKA_KOMPLET");
 					break;
-				case TypDatZasilky.HpDoruceni:
+				case TypDatZasilky.HPdoruceni:
 					l_typyDat.Add("FRAGMENT_DETAIL_ZASILKY_HP_DORUCENI");
 					break;
 				case TypDatZasilky.PracSoubory:
@@ -1220,9 +1220,9 @@ namespace Telvovio.Wfl.Server
 			#endregion
 
 			GServiceListRequest<FilterWflvdor> rq = new GServiceListRequest<FilterWflvdor>(
-				new GFilter<FilterWflvdor>(FilterWflvdor.Ixp, OperatorEnum.Equals, _sxs.Ixp),
-				new GFilter<FilterWflvdor>(FilterWflvdor.Lic, OperatorEnum.Equals, _sxs.Lic),
-				new GFilter<FilterWflvdor>(FilterWflvdor.PorCislo, OperatorEnum.Equals, _sxs.PorCislo)
+				new GFilter<FilterWflvdor>(FilterWflvdor.ixp, OperatorEnum.Equals, _sxs.Ixp),
+				new GFilter<FilterWflvdor>(FilterWflvdor.lic, OperatorEnum.Equals, _sxs.Lic),
+				new GFilter<FilterWflvdor>(FilterWflvdor.por_cislo, OperatorEnum.Equals, _sxs.PorCislo)
 				);
 
 			return ListWflvdor(rq).Data.ToArray();
@@ -2353,7 +2353,7 @@ namespace Telvovio.Wfl.Server
 						break;
 				}
 
-				GFilter<ColWflvspe> filter = new GFilter<ColWflvspe>(ColWflvspe.Ixp, OperatorEnum.Equals, Ixp);
+				GFilter<ColWflvspe> filter = new GFilter<ColWflvspe>(ColWflvspe.ixp, OperatorEnum.Equals, Ixp);
 				DotceneSubjektyDataSet.DotceneSubjektyDataTable dotceneSubjektyTab =
 					wflvspeInstance.SeznamDotcenychDokumentu(false, newTransaction, false, filter);
 

@@ -543,7 +543,7 @@ namespace Telvovio.Wfl.Server
 
         switch (filter.FilterId)
         {
-          case FilZasilky.KombSluzeb:
+          case FilZasilky.komb_sluzeb:
             if (filter.Operator == OperatorEnum.Equals)
             {
               w = new GWhere("wfldprj.komb_sluzeb", OperatorEnum.Equals, filter.Value);
