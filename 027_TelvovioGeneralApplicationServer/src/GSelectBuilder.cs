@@ -1140,6 +1140,12 @@ namespace Telvovio.General.ApplicationServer
             return this;
         }
 
+        /// <summary>Přidá sloupec-subselect přítomný v jediném fragmentu.</summary>
+        public GSelectBuilder AddSubselect(string v, string from, string where, string alias, string fragment)
+        {
+            return AddSubselect(v, from, where, alias, fragment == null ? null : new[] { fragment });
+        }
+
         /// <summary>
         /// Přidá sloupec ve tvaru <code>(SELECT [select] FROM [from] WHERE [where])</code> s parametrizovanou WHERE klauzulí.
         /// </summary>

@@ -1126,6 +1126,7 @@ namespace Telvovio.Wfl.Interface
         osobni = 20,
         uzlu = 10,
         verejna = 0,
+        SledovaniPohybuDokumentu = 21,
     }
 
     public enum TypPraceSeSouborem

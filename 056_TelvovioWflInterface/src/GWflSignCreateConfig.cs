@@ -12,7 +12,7 @@ namespace Telvovio.Wfl.Interface
     /// 069's GSignCreateConfig.
     /// </summary>
     [Serializable]
-    public class GWflSignCreateConfig : GSignCreateConfig
+    public class GWflSignCreateConfig : GSignCreateConfig, IGDto
     {
         public GWflSignCreateConfig()
         {

@@ -119,8 +119,8 @@ namespace Telvovio.Wfl.Server
 
             return CreateSelectBuilder(tableAlias)
                 .Where(VytvorWhere(tableAlias,
-                                   new GFilter<GElektronickySouborHistorieFilter>(GElektronickySouborHistorieFilter.IXB, OperatorEnum.Equals, compositePk.ixb),
-                                   new GFilter<GElektronickySouborHistorieFilter>(GElektronickySouborHistorieFilter.SerCislo, OperatorEnum.Equals, compositePk.ser_cislo)
+                                   new GFilter<GElektronickySouborHistorieFilter>(GElektronickySouborHistorieFilter.ixb, OperatorEnum.Equals, compositePk.ixb),
+                                   new GFilter<GElektronickySouborHistorieFilter>(GElektronickySouborHistorieFilter.ser_cislo, OperatorEnum.Equals, compositePk.ser_cislo)
                                    ))
                 .ExecuteRequest<GElektronickySouborHistorieDto>(this, request, true);
         }

@@ -16,7 +16,7 @@ namespace Telvovio.Wfl.Server {
         {
             get 
             {
-                return new GDate(GetServerDateTime().BaseValue);
+                return new GDate(GetServerDateTime());
             }
         }
         
@@ -96,17 +96,17 @@ namespace Telvovio.Wfl.Server {
 			// projdu všechny filtry
 			foreach (GFilter<GExpirationOfSignaturesFilter> v_filter in rq.Filters) 
 			{
-				if (v_filter.FilterId == GExpirationOfSignaturesFilter.CJ_VLZ) 
+				if (v_filter.FilterId == GExpirationOfSignaturesFilter.skar_znak) 
 				{
 					string cjVlz = v_filter.Value.ToString();
 					v_where.Add("(SELECT sspz.skar_znak FROM vas.sslsspz sspz WHERE sspz.spis_pl = pid.spis_pl AND sspz.spis_znak=pid.spis_znak) = ?", new GString(cjVlz));
 				}
-				else if (v_filter.FilterId == GExpirationOfSignaturesFilter.STR_ZPO) 
+				else if (v_filter.FilterId == GExpirationOfSignaturesFilter.spis_uzel) 
 				{
 					string strZpo = v_filter.Value.ToString();
 					v_where.Add("pid.ixs_su_akt = ?", new GString(strZpo));
 				}
-				else if (v_filter.FilterId == GExpirationOfSignaturesFilter.S_UL_OBO)
+				else if (v_filter.FilterId == GExpirationOfSignaturesFilter.vyrizeni)
 				{
 					foreach (IGDbType s_ul_obo_value in v_filter.Values)
 					{
@@ -121,7 +121,7 @@ namespace Telvovio.Wfl.Server {
 						}
 					}
 				}
-				else if (v_filter.FilterId == GExpirationOfSignaturesFilter.S_PRIJ) 
+				else if (v_filter.FilterId == GExpirationOfSignaturesFilter.typ_doc) 
 				{
 					foreach (IGDbType s_prij_value in v_filter.Values) 
 					{
@@ -162,7 +162,7 @@ namespace Telvovio.Wfl.Server {
 						v_where.Add("epx.typ_elp IN (0, 20)");
 					}
 				}
-				else if (v_filter.FilterId == GExpirationOfSignaturesFilter.EXPIRACE)
+				else if (v_filter.FilterId == GExpirationOfSignaturesFilter.expirace)
 				{
 					this.ExpiraceIndex = GInt32.Parse(v_filter.Value.ToString());
 				}
@@ -199,11 +199,11 @@ namespace Telvovio.Wfl.Server {
 				// Vstupní filtry
 				foreach (GFilter<GParCertsFilter> v_filter in rq.Filters) 
 				{
-					if (v_filter.FilterId == GParCertsFilter.IXB) 
+					if (v_filter.FilterId == GParCertsFilter.ixb) 
 					{
 						v_ixb = v_filter.Value.ToString();
 					}
-					else if (v_filter.FilterId== GParCertsFilter.IXS_ULO) 
+					else if (v_filter.FilterId== GParCertsFilter.ixs_ulo) 
 					{
 						v_ixs_ulo = v_filter.Value.ToString();
 					}

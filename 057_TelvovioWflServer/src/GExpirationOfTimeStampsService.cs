@@ -34,25 +34,25 @@ namespace Telvovio.Wfl.Server
             // projdu všechny filtry
             foreach (GFilter<GExpirationOfTimeStampsFilter> v_filter in rq.Filters)
             {
-                if (v_filter.FilterId == GExpirationOfTimeStampsFilter.EXPIRACE)
+                if (v_filter.FilterId == GExpirationOfTimeStampsFilter.date_expirace)
                 {
                     IGDbType ExpiracniDatum = v_filter.Value;
                     v_where.Add(" wflscer.dat_do < ? ", ExpiracniDatum);
                 }
 
-                if (v_filter.FilterId == GExpirationOfTimeStampsFilter.CJ_VLZ)
+                if (v_filter.FilterId == GExpirationOfTimeStampsFilter.skar_znak)
                 {
                     string cjVlz = v_filter.Value.ToString();
                     v_where.Add("(SELECT sspz.skar_znak FROM vas.sslsspz sspz WHERE sspz.spis_pl = pid.spis_pl AND sspz.spis_znak=pid.spis_znak) = ?", new GString(cjVlz));
                 }
 
-                if (v_filter.FilterId == GExpirationOfTimeStampsFilter.STR_ZPO)
+                if (v_filter.FilterId == GExpirationOfTimeStampsFilter.spis_uzel)
                 {
                     string strZpo = v_filter.Value.ToString();
                     v_where.Add("pid.ixs_su_akt = ?", new GString(strZpo));
                 }
 
-                if (v_filter.FilterId == GExpirationOfTimeStampsFilter.S_UL_OBO)
+                if (v_filter.FilterId == GExpirationOfTimeStampsFilter.vyrizeni)
                 {
                     foreach (IGDbType s_ul_obo_value in v_filter.Values)
                     {
@@ -68,7 +68,7 @@ namespace Telvovio.Wfl.Server
                     }
                 }
 
-                if (v_filter.FilterId == GExpirationOfTimeStampsFilter.S_PRIJ)
+                if (v_filter.FilterId == GExpirationOfTimeStampsFilter.typ_doc)
                 {
                     foreach (IGDbType s_prij_value in v_filter.Values)
                     {

@@ -9,6 +9,7 @@ using Telvovio.ControlsLogic.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
+using static Telvovio.General.ApplicationServer.GSelectBuilder;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;

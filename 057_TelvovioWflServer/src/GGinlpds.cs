@@ -6,6 +6,7 @@ using Telvovio.Security.Service;
 using Telvovio.Support.Database;
 using Telvovio.General;
 using Telvovio.Ids2.Interface.Common;
+using static Telvovio.Iissp.Interface.GIisspCommon;
 
 namespace Telvovio.Wfl.Server
 {

@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
-//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
+using Telvovio.Services.EventProcessorInterface;
 using Telvovio.Wfl.Interface;
 //using Telvovio.Zud.BaseProviders; // namespace declared by no part
 using System;

@@ -11,6 +11,7 @@ using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
+using Telvovio.Gin.Interface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Security.Service;
 

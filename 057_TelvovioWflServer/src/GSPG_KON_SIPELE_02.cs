@@ -11,7 +11,7 @@ namespace Telvovio.Wfl.Server
    /// Each instance wraps one call to VAS.SPG_KON_SIPELE_02: set the inputs, call Execute, then
    /// read the outputs and error values from the properties.
    /// </summary>
-   [global::SecurityCritical()]
+   [SecurityCritical()]
    public class gspg_kon_sipele_02 : GSpgLogicGinBase, GSPGenerator470
    {
       private GInt32    m_oa_log_por_cislo   = new GInt32()    {SourceColumn = "a_log_por_cislo"};

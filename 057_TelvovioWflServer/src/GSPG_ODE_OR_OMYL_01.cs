@@ -11,7 +11,7 @@ namespace Telvovio.Wfl.Server
    /// Wraps one call to VAS.SPG_ODE_OR_OMYL_01, which records a message sent by mistake together
    /// with a reason and a date.
    /// </summary>
-   [global::SecurityCritical()]
+   [SecurityCritical()]
    public class gspg_ode_or_omyl_01 : GSpgLogicGinBase, GSPGenerator470
    {
       private GInt32     m_oa_log_por_cislo = new GInt32()     { SourceColumn = "a_log_por_cislo" };

@@ -30,7 +30,7 @@ namespace Telvovio.Wfl.Server
             // renamed DTO member renames the selected column too.
             return new GSelectBuilder<GSkartacniZnakDto>().
                 AddMemberDynamicAlias(tableAlias, nameof(GSkartacniZnakDto.skar_znak),
-                pk: true).
+                required: true).
                 AddMemberDynamicAlias(tableAlias, nameof(GSkartacniZnakDto.skar_znak_txt)).
                 AddMemberDynamicAlias(tableAlias, nameof(GSkartacniZnakDto.k_v)).
                 AddMemberDynamicAlias(tableAlias, nameof(GSkartacniZnakDto.k_s)).

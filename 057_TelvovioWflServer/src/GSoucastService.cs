@@ -3,7 +3,7 @@ using Telvovio.Diagnostics;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.GSelectBuilder;
+using static Telvovio.General.ApplicationServer.GSelectBuilder;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Ginis.DbModel;
 using Telvovio.ToPDF.Support;

@@ -39,8 +39,8 @@ namespace Telvovio.Wfl.Server
             // The key columns are marked requiredSelect so the code stays identifiable even when a
             // request selects only some columns.
             return new GSelectBuilder<GSpisovyZnakDto>()
-                .Add(tableAlias + ".spis_pl", requiredSelect: true)
-                .Add(tableAlias + ".spis_znak", requiredSelect: true)
+                .Add(tableAlias + ".spis_pl", required: true)
+                .Add(tableAlias + ".spis_znak", required: true)
                 .Add(tableAlias + ".lic")
                 .Add(tableAlias + ".aktivita")
                 .Add(tableAlias + ".arw")

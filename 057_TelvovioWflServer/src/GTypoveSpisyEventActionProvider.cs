@@ -6,7 +6,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 //using Telvovio.Zud.BaseProviders; // namespace declared by no part
-//using Telvovio.Services.EventProcessorInterface; // namespace declared by no part
+using Telvovio.Services.EventProcessorInterface;
 
 namespace Telvovio.Wfl.Server
 {

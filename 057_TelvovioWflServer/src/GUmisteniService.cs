@@ -35,8 +35,8 @@ namespace Telvovio.Wfl.Server
             }
 
             GSelectBuilder select = new GSelectBuilder<GUmisteniDto>().
-                Add($"{tableAlias}.ixs_su", pk: true).
-                Add($"{tableAlias}.umisteni", pk: true).
+                Add($"{tableAlias}.ixs_su", required: true).
+                Add($"{tableAlias}.umisteni", required: true).
                 Add($"{tableAlias}.umisteni_nad").
                 Add($"{tableAlias}.aktivita").
                 Add($"{tableAlias}.poznamka").

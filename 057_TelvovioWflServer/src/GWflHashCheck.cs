@@ -7,7 +7,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Interface.GDokumentyProOvereniHash;
+using static Telvovio.Wfl.Interface.GDokumentyProOvereniHash;
 using Telvovio.Security.Service;
 
 

@@ -103,7 +103,7 @@ namespace Telvovio.Wfl.Server
                 GWhere l_oWhere = new GWhere(filter);
                 // The Aktivita filter also requires the definition and the type to share the same
                 // aktivita value as wflvrpp.
-                if (filter.FilterId == FilterWflRpp.Aktivita)
+                if (filter.FilterId == FilterWflRpp.aktivita)
                 {
                     // Aktivita se filtruje nad wflvrpp a musí souhlasit i v navázaných tabulkách
                     l_oWhere.Column = "wflvrpp.aktivita";

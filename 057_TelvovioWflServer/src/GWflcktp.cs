@@ -81,7 +81,7 @@ namespace Telvovio.Wfl.Server
             }
 
             GSelectBuilder builder = new GSelectBuilder<GWflcktpDto>()
-                .Add(tableAlias + ".ktg_typ_pri", onlyKey: true)
+                .Add(tableAlias + ".ktg_typ_pri", required: true)
                 .Add(tableAlias + ".ktg_typ_pri_txt")
                 .Add(tableAlias + ".ktg_typ_pri_rsx")
                 .Add(tableAlias + ".k_v")

@@ -33,14 +33,14 @@ namespace Telvovio.Wfl.Server
 
                 foreach (GFilter<GWfldpozFilter> x in rq.Filters)
                 {
-                    if (x.FilterId == GWfldpozFilter.OnlyActive)
+                    if (x.FilterId == GWfldpozFilter.activeOnly)
                     {
                         string OnlyActive_Text = x.Value.ToString();
                         // Only the exact text "True" keeps the filter on; "true", an empty value
                         // or any other text turns it off.
                         OnlyActive = OnlyActive_Text == "True" ? true : false;
                     }
-                    else if (x.FilterId == GWfldpozFilter.Ixp)
+                    else if (x.FilterId == GWfldpozFilter.ixp)
                     {
                         string Ixp = x.Value.ToString();
                         // An empty process id adds no condition, so notes of all processes are

@@ -40,8 +40,8 @@ namespace Telvovio.Wfl.Server
             }
 
             GSelectBuilder select = new GSelectBuilder<GWfldpozIslDto>().
-                Add(GetDatabaseColumnName("ixp", tableAlias), pk: true).
-                Add(GetDatabaseColumnName("por_cislo", tableAlias), pk: true).
+                Add(GetDatabaseColumnName("ixp", tableAlias), required: true).
+                Add(GetDatabaseColumnName("por_cislo", tableAlias), required: true).
                 Add(GetDatabaseColumnName("typ_ag", tableAlias)).
                 Add(GetDatabaseColumnName("poznamka", tableAlias)).
                 Add(GetDatabaseColumnName("dat_zmena", tableAlias)).

@@ -1,6 +1,6 @@
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.GSelectBuilder;
+using static Telvovio.General.ApplicationServer.GSelectBuilder;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Wfl.Interface;
 

@@ -3,7 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationInterface.Transaction;
 using Telvovio.General.ApplicationServer;
-using Telvovio.General.ApplicationServer.GSelectBuilder;
+using static Telvovio.General.ApplicationServer.GSelectBuilder;
 using Telvovio.General.QualityAssurance;
 using Telvovio.Wfl.Interface;
 using System;

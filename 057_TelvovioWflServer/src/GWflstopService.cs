@@ -48,7 +48,7 @@ namespace Telvovio.Wfl.Server
             var data = request?.Data ?? throw new GArgumentNullException(32150308, 32150001, GThisAssembly.Assembly);
             // Validation runs before any query is built.
             GDtoValidator.Validate(data);
-            return List(new GServiceListRequest<GWflstopFilter>(new GFilter<GWflstopFilter>(GWflstopFilter.IXP, OperatorEnum.Equals, data.ixp), new GFilter<GWflstopFilter>(GWflstopFilter.TypVlast, OperatorEnum.Equals, data.typ_vlast)))?.Data?.FirstOrDefault();
+            return List(new GServiceListRequest<GWflstopFilter>(new GFilter<GWflstopFilter>(GWflstopFilter.ixp, OperatorEnum.Equals, data.ixp), new GFilter<GWflstopFilter>(GWflstopFilter.typ_vlast, OperatorEnum.Equals, data.typ_vlast)))?.Data?.FirstOrDefault();
         }
 
         public GServiceListResponse<GWflstopDto> List(GServiceListRequest<GWflstopFilter> request)
