@@ -144,3 +144,6 @@ CREATE TABLE vas.ginvblu (
     zmenu_prov  VARCHAR(12),
     PRIMARY KEY (ixs_usr, ixs_blg)
 );
+
+-- Log of sign-ins (the dashboard's last sign-in of the account by someone else, 057 GDashboardService).
+CREATE TABLE IF NOT EXISTS vas.ginllog (log_por_cislo INTEGER NOT NULL PRIMARY KEY, ixs_fun CHAR(12), ixs_ref CHAR(12), dat_login DATETIME, dat_logout DATETIME);
