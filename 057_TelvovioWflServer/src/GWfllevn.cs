@@ -24,7 +24,7 @@ using Telvovio.Diagnostics;
 using Telvovio.ControlsLogic.Server;
 using Telvovio.Ele.Server;
 using Telvovio.Gin.Server;
-using Telvovio.Report.Server;
+//using Telvovio.Report.Server; // namespace declared by no part
 using Telvovio.Esu.Server;
 using Telvovio.Wfl.Server;
 using Telvovio.Ginis.DbModel;

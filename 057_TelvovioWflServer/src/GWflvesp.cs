@@ -251,9 +251,9 @@ namespace Telvovio.Wfl.Server
                                                   sOznamovatel, sSvedek, sOmezNaSvob, omezeniDuvod, datOmezeniOd,
                                                   datOmezeniDo, sCela, sPoskozeny, 
                                                   sMrtvola, sPohresovany, sOstatni, sPodezrely, sPolicista, sStezovatel,
-                                                  datUPcrOd, datUPcrDo, 
+                                                  (GDate)datUPcrOd, (GDate)datUPcrDo, 
                                                   hodnost, osobniEvCislo, sluzebneZaraz, sVedouciFunkce, utvar, mvokr, aktivita, poznamka, sZamPolicie, byvalyPolicista,
-                                                  datZkusOd, datZkusDo, sCinVeSluzbe, datZmena, SessionInfo.IxsZmp);
+                                                  (GDate)datZkusOd, (GDate)datZkusDo, sCinVeSluzbe, datZmena, SessionInfo.IxsZmp);
         editWflVESp.Execute();
         if (newTransaction)
         {

@@ -7,7 +7,7 @@ using Telvovio.Support.Database;
 using Telvovio.ToPDF.Support;
 
 using Telvovio.General.ApplicationServer;
-using Telvovio.Documents.Info;
+//using Telvovio.Documents.Info; // namespace declared by no part; the file uses nothing from it
 //using Telvovio.Doc.Common; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server

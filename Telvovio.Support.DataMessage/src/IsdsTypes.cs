@@ -77,6 +77,22 @@ namespace Telvovio.Support.DataMessage
 		public DateTime? dmDeliveryTime;
 		public DateTime? dmAcceptanceTime;
 		public string dmMessageStatus;
+		public tEventsArray dmEvents;
+	}
+
+	/// <summary>One event in the life of a message (delivery, acceptance ...).</summary>
+	[Serializable]
+	public partial class tEvent
+	{
+		public DateTime? dmEventTime;
+		public string dmEventDescr;
+	}
+
+	/// <summary>The events of a message.</summary>
+	[Serializable]
+	public partial class tEventsArray
+	{
+		[XmlElement("dmEvent")] public tEvent[] dmEvent;
 	}
 
 	/// <summary>One message of a list of received or sent messages.</summary>
