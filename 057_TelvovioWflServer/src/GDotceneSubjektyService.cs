@@ -29,9 +29,9 @@ namespace Telvovio.Wfl.Server
             string tableAliasWflspid = tableAlias + "_wpd";
 
             return new GSelectBuilder<GDotcenySubjektDto>()
-                .AddMemberDynamicAlias(tableAlias, "ixp", nonSelectable: true)
-                .AddMemberDynamicAlias(tableAlias, "ixs_esu", nonSelectable: true)
-                .AddMemberDynamicAlias(tableAlias, "typ_vazby", nonSelectable: true)
+                .AddMemberDynamicAlias(tableAlias, "ixp", required: true)
+                .AddMemberDynamicAlias(tableAlias, "ixs_esu", required: true)
+                .AddMemberDynamicAlias(tableAlias, "typ_vazby", required: true)
                 .AddMemberDynamicAlias(tableAlias, "s_init_esu")
                 .AddMemberDynamicAlias(tableAlias, "s_vyriz_esu")
                 .AddMemberDynamicAlias(tableAlias, "poznamka")
@@ -39,8 +39,8 @@ namespace Telvovio.Wfl.Server
                 .AddMemberDynamicAlias(tableAlias, "zmenu_prov")
                 .AddMemberDynamicAlias(tableAlias, "aktivita")
                 .AddMemberDynamicAlias(tableAlias, "por_cislo")
-                .AddMemberDynamicAlias(tableAlias, "lic_zast", nonSelectable: true)
-                .AddMemberDynamicAlias(tableAlias, "por_zast", nonSelectable: true)
+                .AddMemberDynamicAlias(tableAlias, "lic_zast", required: true)
+                .AddMemberDynamicAlias(tableAlias, "por_zast", required: true)
                 .AddMemberDynamicAlias(tableAlias, "ixs_dva")
                 .AddMemberDynamicAlias(tableAlias, "ixs_lpc")
                 .AddMemberDynamicAlias(tableAlias, "mvi") // MVI atribut pro SZR

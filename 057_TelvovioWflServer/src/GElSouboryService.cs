@@ -12,7 +12,7 @@ namespace Telvovio.Wfl.Server
 {
     [GThisGType(GThisType.GTServer, DataType = GThisGType.DType.GTDCommon)]
 	[GResourcesProvider("Telvovio.Wfl.resources.WflResourceProvider")]
-    public class GElSouboryService : GAppLogicService<ElSouboryExtendedListDto, GElSouboryFilter>, IGElSoubory
+    public partial class GElSouboryService : GAppLogicService<ElSouboryExtendedListDto, GElSouboryFilter>, IGElSoubory
     {
         private readonly string TABLE_NAME = "wflhixb";
         protected TypSeznamuElSouboru TypSeznamu;
@@ -42,8 +42,8 @@ namespace Telvovio.Wfl.Server
             // this request only if that call runs first.
             switch (TypSeznamu)
             {
-                case TypSeznamuElSouboru.Do:
-                case TypSeznamuElSouboru.Ze:
+                case TypSeznamuElSouboru.skartacniNavrh:
+                case TypSeznamuElSouboru.elPodani:
                     // The list query returns first; signature links are then fetched with one
                     // extra query per returned row, only for the Do and Ze list types.
                     foreach (ElSouboryExtendedListDto _dto in response.Data)
@@ -86,7 +86,7 @@ namespace Telvovio.Wfl.Server
                 tableAlias = TABLE_NAME;
             }
             GSelectBuilder<ElSouboryExtendedListDto> select = new GSelectBuilder<ElSouboryExtendedListDto>();
-            select.Add(GetDatabaseColumnName("ixb", tableAlias), isKeyField: true);
+            select.Add(GetDatabaseColumnName("ixb", tableAlias), required: true);
             select.Add(GetDatabaseColumnName("ixs_ulo", tableAlias));
             select.Add(GetDatabaseColumnName("dat_zmena", tableAlias));
             select.Add(GetDatabaseColumnName("soubor", tableAlias));
@@ -103,8 +103,8 @@ namespace Telvovio.Wfl.Server
 
             switch (TypSeznamu)
             {
-                case TypSeznamuElSouboru.Ze:
-                case TypSeznamuElSouboru.Listinna:
+                case TypSeznamuElSouboru.elPodani:
+                case TypSeznamuElSouboru.dokument:
                     select.Add(GetDatabaseColumnName("priz_verif", tableAlias));
                     select.Add(GetDatabaseColumnName("stav_verif", tableAlias));
                     select.Add(GetDatabaseColumnName("ixs_cer", tableAlias));
@@ -120,15 +120,15 @@ namespace Telvovio.Wfl.Server
             }
 
             select.AddSubselect(
-                subquerySql: base.SqlTrim("ginszmp.nazev_rf "),
-                subqueryFrom: "vas.ginszmp ginszmp",
-                subqueryWhere: "ginszmp.ixs_zmp = " + tableAlias + ".zmenu_prov ", 
+                v: base.SqlTrim("ginszmp.nazev_rf "),
+                from: "vas.ginszmp ginszmp",
+                where: "ginszmp.ixs_zmp = " + tableAlias + ".zmenu_prov ", 
                 alias: "zmenu_prov_txt");
 
              select.AddSubselect(
-                subquerySql: base.SqlTrim("ginszmp.nazev_rf "),
-                subqueryFrom: "vas.ginszmp ginszmp",
-                subqueryWhere: "ginszmp.ixs_zmp = (SELECT zmenu_prov FROM vas.wflsulo wflsulo WHERE wflsulo.ixs_ulo = wflhixb.ixs_ulo)",
+                v: base.SqlTrim("ginszmp.nazev_rf "),
+                from: "vas.ginszmp ginszmp",
+                where: "ginszmp.ixs_zmp = (SELECT zmenu_prov FROM vas.wflsulo wflsulo WHERE wflsulo.ixs_ulo = wflhixb.ixs_ulo)",
                 alias: "vlozil_txt");
 
             #region From
@@ -137,11 +137,11 @@ namespace Telvovio.Wfl.Server
             tables += ", vas.wflsepx wflsepx";
             switch (TypSeznamu)
             {
-                case TypSeznamuElSouboru.Do:
+                case TypSeznamuElSouboru.skartacniNavrh:
                     tables += ", vas.spivska spivska, vas.spiszup spiszup, vas.spivzup spivzup";
                 break;
 
-                case TypSeznamuElSouboru.Listinna:
+                case TypSeznamuElSouboru.dokument:
                     tables += ", vas.wflsixb wflsixb";
                 break;
             }
@@ -161,21 +161,21 @@ namespace Telvovio.Wfl.Server
 
                 switch (f.FilterId)
                 {
-                    case GElSouboryFilter.Ixp:
+                    case GElSouboryFilter.ixp:
                         result.Add("wflsepx.ixp", f.Operator, f.Value);
                         // Filtering by ixp switches the list to Listinna, which adds wflsixb to
                         // FROM and the verification columns to SELECT.
-                        TypSeznamu = TypSeznamuElSouboru.Listinna;
+                        TypSeznamu = TypSeznamuElSouboru.dokument;
                         break;
 
-                    case GElSouboryFilter.Ixs_Sku:
+                    case GElSouboryFilter.ixs_ska:
                         result.Add("spivska.ixs_ska", f.Operator, f.Value);
                         // Filtering by ixs_sku switches to Do, which adds the spivska, spiszup and
                         // spivzup tables to FROM and their join conditions below.
-                        TypSeznamu = TypSeznamuElSouboru.Do;
+                        TypSeznamu = TypSeznamuElSouboru.skartacniNavrh;
                         break;
 
-                    case GElSouboryFilter.TypSeznamu:
+                    case GElSouboryFilter.bezPronomId:
                         if (f.Value.ToString() == "1")
                         {
 							result.Add("wflhixb.pronom_id IS NULL");
@@ -202,7 +202,7 @@ namespace Telvovio.Wfl.Server
             // or the query references tables not in FROM.
             switch (TypSeznamu)
             {
-                case TypSeznamuElSouboru.Do:
+                case TypSeznamuElSouboru.skartacniNavrh:
                     result.Add("wflsepx.typ_elp not in (30,50)");
                     result.Add("wflhixb.ixb = wflsepx.ixb");
                     // The Do list only includes files whose archive check flag equals 1.
@@ -212,8 +212,8 @@ namespace Telvovio.Wfl.Server
                     result.Add("spivzup.ixp = wflsepx.ixp");
                     break;
 
-                case TypSeznamuElSouboru.Ze:
-                case TypSeznamuElSouboru.Listinna:
+                case TypSeznamuElSouboru.elPodani:
+                case TypSeznamuElSouboru.dokument:
                     // Ze also joins wflsixb here, but Select adds that table to FROM only for
                     // Listinna.
                     result.Add("wflsixb.ixb = wflsepx.ixb");

@@ -1,12 +1,13 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
+using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;
 using System.IO;
 
 namespace Telvovio.Wfl.Server
 {
-    public class GSpisovyPlanService : GAppLogicService<GSpisovyPlanDto, GSpisovyPlanFilter>, IGSpisovyPlan
+    public partial class GSpisovyPlanService : GAppLogicService<GSpisovyPlanDto, GSpisovyPlanFilter>, IGSpisovyPlan
     {
         public const string TABLE_NAME = "sslsspl";
         public const string TABLE_PREFIX_DEFAULT = "splan";
@@ -24,7 +25,7 @@ namespace Telvovio.Wfl.Server
             }
 
             return new GSelectBuilder<GSpisovyPlanDto>()
-                .Add(tableAlias + ".spis_pl", isPk: true)
+                .Add(tableAlias + ".spis_pl", required: true)
                 .Add(tableAlias + ".lic")
                 .Add(tableAlias + ".aktivita")
                 .Add(tableAlias + ".arw")

@@ -74,7 +74,7 @@ namespace Telvovio.Wfl.Server
                 .Add(tableAlias + ".dat_poz_skar")
                 .From("vas." + TABLE_NAME + " " + tableAlias)
                 .Link(nameof(GSpisovyZnakDto.ZmenuProvedl), l =>
-                    new GGinszmpService().LinkTo(l, spis_zmp: tableAlias + ".zmenu_prov", tableAlias: tableAlias + "zp")
+                    new GGinszmpService().LinkTo(l, ixsZmpCol: tableAlias + ".zmenu_prov", tableAlias: tableAlias + "zp")
                 );
         }
 

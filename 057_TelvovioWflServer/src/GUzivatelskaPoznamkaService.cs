@@ -1,11 +1,12 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
+using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;
 
 namespace Telvovio.Wfl.Server
 {
-    public class GUzivatelskaPoznamkaService : GAppLogicService<GUzivatelskaPoznamkaDto, GUzivatelskaPoznamkaFilter>, IGUzivatelskaPoznamka
+    public partial class GUzivatelskaPoznamkaService : GAppLogicService<GUzivatelskaPoznamkaDto, GUzivatelskaPoznamkaFilter>, IGUzivatelskaPoznamka
     {
         public const string TABLE_NAME = "wfldpzn";
 
@@ -17,8 +18,8 @@ namespace Telvovio.Wfl.Server
             }
 
             return new GSelectBuilder<GUzivatelskaPoznamkaDto>()
-                .AddMemberDynamicAlias(tableAlias, "ixp", isPk: true)
-                .AddMemberDynamicAlias(tableAlias, "ixs", isPk: true)
+                .AddMemberDynamicAlias(tableAlias, "ixp", required: true)
+                .AddMemberDynamicAlias(tableAlias, "ixs", required: true)
                 .AddMemberDynamicAlias(tableAlias, "poznamka")
                 .AddMemberDynamicAlias(tableAlias, "dat_zmena")
                 .AddMemberDynamicAlias(tableAlias, "zmenu_prov")

@@ -8,7 +8,7 @@ using Telvovio.Wfl.Interface;
 namespace Telvovio.Wfl.Server
 {
     [GThisGType(GThisType.GTServer, DataType = GThisGType.DType.GTDCommon)]
-    public class GWfldkouService : GAppLogicService<GWfldkouDto, GWfldkouFilter>, IGWfldkou
+    public partial class GWfldkouService : GAppLogicService<GWfldkouDto, GWfldkouFilter>, IGWfldkou
     {
         private readonly string TABLE_NAME = "Wfldkou";
 

@@ -10,7 +10,7 @@ namespace Telvovio.Wfl.Server
 {
     [GThisGType(GThisType.GTServer, DataType = GThisGType.DType.GTDCommon)]
     [GResourcesProvider("Telvovio.Wfl.resources.WflResourceProvider")]
-    public class GWflszneService : GAppLogicService<GWflszneDto, GWflszneFilter>, IGWflszne
+    public partial class GWflszneService : GAppLogicService<GWflszneDto, GWflszneFilter>, IGWflszne
     {
         public const string TABLE_NAME = "wflszne";
         public const string TABLE_PREFIX_DEFAULT = "zne";
@@ -33,7 +33,7 @@ namespace Telvovio.Wfl.Server
                 tableAlias = TableAlias(aliasPrefix);
             }
             return new GSelectBuilder<GWflszneDto>()
-                .Add(tableAlias + ".ixp", isKeyField: true)
+                .Add(tableAlias + ".ixp", required: true)
                 .Add(tableAlias + ".duvod")
                 .Add(tableAlias + ".dat_znepristupneni")
                 .Add(tableAlias + ".ixs_zmp")
@@ -57,7 +57,7 @@ namespace Telvovio.Wfl.Server
             // be a qualified column expression.
             GWhereBuilder where = new GWhereBuilder() { $"{tableAlias}.ixp = {ixpCol}"};
             link.SimpleLink(
-                query: this.Select(tableAlias, prefix),
+                linkWith: this.Select(tableAlias, prefix),
                 where: where.ToString()
                 );
 
