@@ -1168,6 +1168,7 @@ namespace Telvovio.Wfl.Interface
         osobni = 20,
         uzlu = 10,
         verejna = 0,
+        SledovaniPohybuDokumentu = 21,
     }
 
     public enum TypPraceSeSouborem

@@ -39,8 +39,8 @@ namespace Telvovio.Wfl.Server
             // The key columns are marked requiredSelect so the code stays identifiable even when a
             // request selects only some columns.
             return new GSelectBuilder<GSpisovyZnakDto>()
-                .Add(tableAlias + ".spis_pl", requiredSelect: true)
-                .Add(tableAlias + ".spis_znak", requiredSelect: true)
+                .Add(tableAlias + ".spis_pl", required: true)
+                .Add(tableAlias + ".spis_znak", required: true)
                 .Add(tableAlias + ".lic")
                 .Add(tableAlias + ".aktivita")
                 .Add(tableAlias + ".arw")
@@ -74,7 +74,7 @@ namespace Telvovio.Wfl.Server
                 .Add(tableAlias + ".dat_poz_skar")
                 .From("vas." + TABLE_NAME + " " + tableAlias)
                 .Link(nameof(GSpisovyZnakDto.ZmenuProvedl), l =>
-                    new GGinszmpService().LinkTo(l, spis_zmp: tableAlias + ".zmenu_prov", tableAlias: tableAlias + "zp")
+                    new GGinszmpService().LinkTo(l, ixsZmpCol: tableAlias + ".zmenu_prov", tableAlias: tableAlias + "zp")
                 );
         }
 
