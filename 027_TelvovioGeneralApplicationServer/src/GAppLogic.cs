@@ -93,7 +93,7 @@ namespace Telvovio.General.ApplicationServer
 		/// Vytvoří server aplikační logiky v kontextu tohoto serveru s požadovanými parametry
 		/// kontextu.
 		/// </summary>
-		protected T CreateServer<T>(IDictionary<string, string> gpc) where T : GAppLogic, new()
+		public T CreateServer<T>(IDictionary<string, string> gpc) where T : GAppLogic, new()
 		{
 			return GServerActivator.CreateServer<T>(this, gpc);
 		}

@@ -100,6 +100,13 @@ namespace Telvovio.General {
             logger.LogFull(GLogLevel.Warn, secret, exception, text.Text, args);
         }
 
+        /// <summary>Warning whose text and arguments are worked out only when warnings are on.</summary>
+        public static void Warn(this IGLogger logger, Func<string> text, params Func<object>[] args) {
+            if (logger.IsWarnEnabled) {
+                logger.LogFull(GLogLevel.Warn, false, null, text(), Array.ConvertAll(args, a => a()));
+            }
+        }
+
         /// <summary>An error with its exception and a message formatted as an interpolated string is.</summary>
         public static void Error(this IGLogger logger, Exception exception, FormattableString text) {
             logger.Log(GLogLevel.Error, exception, text.Format, text.GetArguments());
