@@ -87,6 +87,17 @@ namespace Telvovio
             Write(log, LogLevel.Error, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
         }
 
+        public static void Error(this IGLogEngine log, string message)
+        {
+            log?.Write(null, LogLevel.Error, false, message);
+        }
+
+        public static void Debug(this IGLogEngine log, Exception exception, string message)
+        {
+            Debug(log, message);
+            log?.Write(null, LogLevel.Verbose, false, exception);
+        }
+
         public static void Error(this IGLogEngine log, string message, Exception exception)
         {
             Error(log, false, exception, message);

@@ -655,6 +655,7 @@ namespace Telvovio.Wfl.Server
 
         #endregion
 
+#if false // an older generation of the Trans_ methods: the generated methods above call the current ones of .2-.9
         #region TRANSAKCNI METODY
 
         #region SetRowOwnRequestRead
@@ -720,7 +721,6 @@ namespace Telvovio.Wfl.Server
         }
         #endregion
 
-#if false // repeat of the current generation's Trans_ methods in .4/.8/.9
         #region ExistCancelPendingRq
         /// <summary>
         /// Vrátí existenci černé žádosti o stornování podle IXP a SER_CISLO
@@ -741,7 +741,6 @@ namespace Telvovio.Wfl.Server
             }
         }
         #endregion
-#endif
 
         #region PocetZadostiPoTerminu
         protected GServiceReadResponse<GPodpisovaKnihaPocetZadostiPoTerminuDto> Trans_PocetZadostiPoTerminu(GServiceListRequest<GPodpisovaKnihaFilter> rq)
@@ -1069,7 +1068,6 @@ namespace Telvovio.Wfl.Server
 
         #endregion
 
-#if false // repeat of the current generation's Trans_ methods in .4/.8/.9
         #region GetLoginFunCount
         /// <summary>
         /// Vrací seznam funkcí pouze v případě super loginfun uživatel
@@ -1081,7 +1079,6 @@ namespace Telvovio.Wfl.Server
             return GetLoginFunCount(IxsRef);
         }
         #endregion
-#endif
 
         #region ChangeDbParam
         /// <summary>
@@ -1115,7 +1112,6 @@ namespace Telvovio.Wfl.Server
         }
         #endregion
 
-#if false // repeat of the current generation's Trans_ methods in .4/.8/.9
         #region HledejIdentifikator
         /// <summary>
         /// Na konci obálky
@@ -1521,8 +1517,8 @@ AND wflk.aktivita = 100;";
 
         }
         #endregion
-#endif
 
         #endregion
+#endif
     }
 }

@@ -52,50 +52,50 @@ namespace Telvovio.Wfl.Server
                 // planned-settlement date as in use in OptDate.
                 OptDate.DatPlanVyriz = true;
             }
-            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.TypPodepisovani)
+            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.sign_type)
             {
                 // Parsing throws on a null or non-numeric Value; no check is made on these
                 // branches.
                 Dto.SignType = (GEpkSignType)int.Parse(SelectFilter.Value.ToString());
             }
-            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.Statistika)
+            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.statistics)
             {
                 Dto.Statistics = int.Parse(SelectFilter.Value.ToString());
             }
-            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.TypPodepsani)
+            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.ssl_epk_plus)
             {
                 Dto.SslEpkPlus = int.Parse(SelectFilter.Value.ToString());
             }
-            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.Zavisle)
+            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.zavisle)
             {
                 Dto.Zavisle = SelectFilter.Value.ToString();
             }
-            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.TypSeznamu)
+            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.typ_seznamu)
             {
                 Dto.TypSeznamu = (TypSeznamuEpk)int.Parse(SelectFilter.Value.ToString());
             }
-            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.Supervisor)
+            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.supervisor)
             {
                 // The parsed value passes through ValidateSupervisor before it is stored.
                 Dto.Supervisor = ValidateSupervisor((EpkSupervisorEnum)int.Parse(SelectFilter.Value.ToString()));
             }
-            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.Termin)
+            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.epk_termin)
             {
                 Dto.EpkTermin = (GInt32)int.Parse(SelectFilter.Value.ToString());
             }
-            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.DatPozad || SelectFilter.FilterId == GPodpisovaKnihaFilter.DatPlanVyriz || SelectFilter.FilterId == GPodpisovaKnihaFilter.DatVyriz)
+            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.dat_pozad || SelectFilter.FilterId == GPodpisovaKnihaFilter.dat_vyriz_plan || SelectFilter.FilterId == GPodpisovaKnihaFilter.dat_vyrizeni)
             {
                 //Toto všechno řeší operátor na straně databáze nastaveý v controlu
             }
-            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.ZpusobVyrizeni)
+            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.zpusob_vyrizeni)
             {
                 Dto.ZpusobVyrizeni = (EpkZpusobVyrizeniEnum)int.Parse(SelectFilter.Value.ToString());
             }
-            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.TypPozadavku)
+            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.typ_pozadavku)
             {
                 Dto.TypPozadavku = int.Parse(SelectFilter.Value.ToString());
             }
-            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.StavZadosti)
+            else if (SelectFilter.FilterId == GPodpisovaKnihaFilter.stav_zadosti)
             {
                 // The four values are checked independently; any other value leaves StavZadosti
                 // and Aktivni unchanged.
@@ -177,7 +177,7 @@ namespace Telvovio.Wfl.Server
                     if (FiltersDto.EpkTermin == 1) //VcasneTermin
                     {
                         // On time means planned settlement from tomorrow on.
-                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.GreaterThanOrEquals, time.AddDays(1)));
+                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.dat_vyriz_plan, OperatorEnum.GreaterThanOrEquals, time.AddDays(1)));
                     }
                     else if (FiltersDto.EpkTermin == 2) //BlizkyTermin
                     {
@@ -187,13 +187,13 @@ namespace Telvovio.Wfl.Server
                         int updaynDeadlineSpan = Configuration.GetDatabaseParameter("gin_epk_updoter", 0);
                         // With a span of 3 the window is tomorrow through today + 3, both ends
                         // inclusive.
-                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.EqualsOrLessThan, time.AddDays(updaynDeadlineSpan)));
-                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.GreaterThanOrEquals, time.AddDays(1)));
+                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.dat_vyriz_plan, OperatorEnum.EqualsOrLessThan, time.AddDays(updaynDeadlineSpan)));
+                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.dat_vyriz_plan, OperatorEnum.GreaterThanOrEquals, time.AddDays(1)));
                     }
                     else if (FiltersDto.EpkTermin == 3) //PoTerminu
                     {
                         // Overdue means planned settlement strictly before today.
-                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DatPlanVyriz, OperatorEnum.LessThan, time));
+                        Filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.dat_vyriz_plan, OperatorEnum.LessThan, time));
                     }
                 }
             }

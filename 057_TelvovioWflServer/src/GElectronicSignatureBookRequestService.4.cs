@@ -355,7 +355,7 @@ namespace Telvovio.Wfl.Server
             // Date part only, so a request due earlier today is not yet counted as overdue.
             GDateTime dateNow = new GDateTime(new GDate(DateTime.Now));
             var allFilter = new List<GFilter<GPodpisovaKnihaFilter>>();
-            allFilter.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.DAT_VYRIZ, OperatorEnum.LessThan, dateNow));
+            allFilter.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.dat_vyrizeni, OperatorEnum.LessThan, dateNow));
             string where2 = " AND aktivita = 100";
             var filters = GetFilters(dt, false, false);  
             foreach (var filter in allFilter)

@@ -37,11 +37,11 @@ namespace Telvovio.Wfl.Server
       List<GFilter<GPodpisovaKnihaFilter>> filters = new List<GFilter<GPodpisovaKnihaFilter>>();
       if (rq.Data.ixp != (GString)null)
       {
-        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Ixp, OperatorEnum.Equals, rq.Data.ixp));
+        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.ixp, OperatorEnum.Equals, rq.Data.ixp));
       }
       if (rq.Data.ser_cislo != (GInt32)null)
       {
-        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.SerCislo, OperatorEnum.Equals, rq.Data.ser_cislo));
+        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.ser_cislo, OperatorEnum.Equals, rq.Data.ser_cislo));
       }
 
       // param is passed to SelectInDetail as "0" on every call.
@@ -52,11 +52,11 @@ namespace Telvovio.Wfl.Server
       if (rq.Data.aktivita != (GInt16)null)
       {
         aktivita = rq.Data.aktivita;
-        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Aktivita, new IGDbType[] { new GInt16((short)aktivita) }));
+        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.aktivita, new IGDbType[] { new GInt16((short)aktivita) }));
       }
       else
       {
-        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Aktivita, new IGDbType[] { new GInt16(100), new GInt16(300) }));
+        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.aktivita, new IGDbType[] { new GInt16(100), new GInt16(300) }));
       }
 
       // The requested activity, or null, is also passed to the select, so the detail columns can

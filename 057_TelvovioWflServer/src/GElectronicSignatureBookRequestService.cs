@@ -123,7 +123,7 @@ namespace Telvovio.Wfl.Server
                 // and 10.
                 if (UnreadRequests)
                 {
-                    filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Aktivita, new IGDbType[] { new GInt32(0), new GInt32(10) }));
+                    filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.aktivita, new IGDbType[] { new GInt32(0), new GInt32(10) }));
                 }
 
                 filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.UzlaGlobAkt, new IGDbType[] { new GInt16(2) }));
@@ -434,9 +434,9 @@ namespace Telvovio.Wfl.Server
         private GInt32 VratPocetZadostiVyrizene(GString Ixp)
         {
             var filters = new List<GFilter<GPodpisovaKnihaFilter>>();
-            filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Ixp, OperatorEnum.Equals, Ixp));
+            filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.ixp, OperatorEnum.Equals, Ixp));
             // Counts only requests for the given Ixp whose ZpusobVyr equals 3.
-            filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.ZpusobVyr, OperatorEnum.Equals, new GInt32(3)));
+            filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.zpus_vyriz, OperatorEnum.Equals, new GInt32(3)));
             var request = new GServiceListRequest<GPodpisovaKnihaFilter>();
             request.Filters = filters.ToArray();
 
@@ -450,7 +450,7 @@ namespace Telvovio.Wfl.Server
         private GInt32 VratPocetZadostiNevyrizene(GString Ixp)
         {
             var filters = new List<GFilter<GPodpisovaKnihaFilter>>();
-            filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Ixp, OperatorEnum.Equals, Ixp));
+            filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.ixp, OperatorEnum.Equals, Ixp));
             var request = new GServiceListRequest<GPodpisovaKnihaFilter>();
             request.Filters = filters.ToArray();
 

@@ -65,6 +65,20 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>True while another handle holds the file so that it cannot be opened with the given access; a missing file is not locked.</summary>
+        public static bool IsFileLocked(string path, FileAccess access) {
+            if (!File.Exists(path)) {
+                return false;
+            }
+            try {
+                using (new FileStream(path, FileMode.Open, access, FileShare.None)) {
+                    return false;
+                }
+            } catch (IOException) {
+                return true;
+            }
+        }
+
         /// <summary>
         /// The whole content of the stream: a seekable stream is read from its start (callers pass streams
         /// they have just written), another one from its position.
