@@ -19,6 +19,8 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
+using GWflscer = Telvovio.Gin.Server.GWflscer;
+using GGinsref = Telvovio.Gin.Server.GGinsref;
 //using Telvovio.Pdf; // namespace declared by no part
 using Telvovio.Report.Interface;
 using Telvovio.Security.Service;
