@@ -31,6 +31,12 @@ namespace Telvovio
             Write(log, LogLevel.Warning, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
         }
 
+        /// <summary>Ladicí zpráva s úrovní podrobnosti volajícího (057 GWflHp píše 0); stroj ji zapíše jako každou ladicí.</summary>
+        public static void Debug(this IGLogEngine log, int level, string message)
+        {
+            Debug(log, message);
+        }
+
         public static void Debug(this IGLogEngine log, string message)
         {
             log?.Write(null, LogLevel.Verbose, message);

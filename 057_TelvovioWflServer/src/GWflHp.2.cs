@@ -769,7 +769,7 @@ public partial class GWflHp : GWflServerBase, IGWflHp
                                                                     // never used for matching.
                                                                     if (_ms.Length > 2)
                                                                     {
-                                                                        pdfhash = GIOSupport.GetHash(GIOSupport.HashType.SHA1, _soub.Data);
+                                                                        pdfhash = GIOSupport.GetHash(GIOSupport.HashType.Sha1, _soub.Data);
                                                                     }
                                                                 }
                                                                 catch { }

@@ -362,7 +362,7 @@ public partial class GWflHp : GWflServerBase, IGWflHp
                                                             // its hash stays empty and it is always written.
                                                             if (memstr.Length > 2)
                                                             {
-                                                                hash = GIOSupport.GetHash(GIOSupport.HashType.SHA1,prsoubor.DataSoubor);
+                                                                hash = GIOSupport.GetHash(GIOSupport.HashType.Sha1,prsoubor.DataSoubor);
                                                             }
 
                                                         }

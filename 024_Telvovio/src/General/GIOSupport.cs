@@ -97,5 +97,18 @@ namespace Telvovio.General {
             stream.Position = position;
             return read == 4 && header[0] == 0x50 && header[1] == 0x4B && header[2] == 3 && header[3] == 4;
         }
+
+        /// <summary>The hash of the data in hexadecimal digits (upper case).</summary>
+        public static string GetHash(HashType type, byte[] data) {
+            using (System.Security.Cryptography.HashAlgorithm algorithm =
+                type == HashType.Sha256 ? System.Security.Cryptography.SHA256.Create() :
+                type == HashType.Sha384 ? System.Security.Cryptography.SHA384.Create() :
+                type == HashType.Sha512 ? System.Security.Cryptography.SHA512.Create() :
+                type == HashType.Md5 ? System.Security.Cryptography.MD5.Create() :
+                type == HashType.Ripemd160 ? (System.Security.Cryptography.HashAlgorithm)System.Security.Cryptography.RIPEMD160.Create() :
+                System.Security.Cryptography.SHA1.Create()) {
+                return System.BitConverter.ToString(algorithm.ComputeHash(data)).Replace("-", "");
+            }
+        }
     }
 }
