@@ -8,7 +8,7 @@ using Telvovio.General.ApplicationInterface;
 //using Telvovio.General.ApplicationInterface.Transaction; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
-//using Telvovio.General.ApplicationServer.GSelectBuilder; // a type, not a namespace; nothing is taken from it
+using static Telvovio.General.ApplicationServer.GSelectBuilder;
 
 using Telvovio.Documents;
 using Telvovio.Gin.Server;
