@@ -3,7 +3,7 @@ using Telvovio.General.ApplicationServer;
 namespace Telvovio.Wfl.Server;
 
 /// <summary>
-/// The tables the lists of GWflLists.13 name in their SELECTs: the table with its schema, for the GDPR columns
+/// The tables the lists of GWflLists.13 (and .4) name in their SELECTs: the table with its schema, for the GDPR columns
 /// (gdpr_ginsesu, gdpr_gindesu) the table with the alias the SELECT reads it under.
 /// </summary>
 public partial class GWflLists
@@ -24,6 +24,12 @@ public partial class GWflLists
 	private string wflspid => schemaNameSql + "wflspid";
 	private string wflspio => schemaNameSql + "wflspio";
 	private string wflvkop => schemaNameSql + "wflvkop";
+	// The aliases GWflLists.4's SELECTs give the tables (FROM vas.wflspid wflspid, vas.wflvpid wflvpid, vas.ssltirp ssltirp).
+	private const string c_VirtTableWflspid = "wflspid";
+	private const string c_VirtTableWflvpid = "wflvpid";
+	private const string c_VirtTableSsltirp = "ssltirp";
+	// The database parameter of the notes column of the lists.
+	private const string c_DatabaseParameter_ssl_sez_pozn = "ssl_sez_pozn";
 	private string gdpr_ginsesu => schemaNameSql + "ginsesu gdpr_ginsesu";
 	private string gdpr_gindesu => schemaNameSql + "gindesu gdpr_gindesu";
 }

@@ -530,7 +530,7 @@ namespace Telvovio.Wfl.Server
 
                 // Whether the document is archived decides which pair of tables is queried. This
                 // check runs with newTransaction false, inside the current context.
-                bool bArchiv = (new GWflsixp().GetStatusPisemnosti(ixp, false) == (GInt16)PisemnostStavEnum.psArchiv);
+                bool bArchiv = (new GWflsixp().GetStatusPisemnosti(ixp, false) == (GInt16)Telvovio.Ginis.DbModel.GWflcumpEnum.Enum.Presunuty_do_xx_tabulek);
 
                 // Nacte vazbu cj (priz_vazba_cj : vypadá, že typ INT = chybný název)
                 GInt16 priznakVazby = new GInt16();
@@ -549,7 +549,7 @@ namespace Telvovio.Wfl.Server
                 // Which side of the link the document sits on decides the lookup. An initiating
                 // document returns the settling one, and a settling document returns the
                 // initiating one.
-                if (priznakVazby == (GInt16)VazbaPisemnostiCjEnum.Init)
+                if (priznakVazby == (GInt16)WflcpcjEnum.DokumentJePrimarnim)
                 {
                     // For the initiating side, only the active row, priz_akt_init = 1, is used,
                     // because one document can have several rows.
@@ -560,7 +560,7 @@ namespace Telvovio.Wfl.Server
                     }
                     this.Database.SQL.SelectImmediate(strSql, new GDbType[] { ixp }, new IGDbType[] { ixpDoc });
                 }
-                else if (priznakVazby == (GInt16)VazbaPisemnostiCjEnum.Vyriz)
+                else if (priznakVazby == (GInt16)WflcpcjEnum.DokumentJeSecundarnim)
                 {
                     strSql = "SELECT ixp_init  FROM vas.wflsdcj  WHERE ixp_vyriz = ?";
                     if (bArchiv)
@@ -810,7 +810,7 @@ namespace Telvovio.Wfl.Server
             gspg_wflcj_vyri_02 splVyricj = new gspg_wflcj_vyri_02(this.Database);
             try
             {
-                splVyricj.SetInParams(SessionInfo.LogPorCislo, this.ComMode(newTransaction), ixpInit, datZmena, zpVyriz, datVyriz, vyrizPozn,
+                splVyricj.SetInParams(SessionInfo.LogPorCislo, this.ComMode(newTransaction), ixpInit, datZmena, zpVyriz, (GDate)datVyriz, vyrizPozn,
                     ixsFunSchval, ixsFunResitel, spisPl, spisZnak);
                 splVyricj.Execute();
             }
@@ -934,7 +934,7 @@ namespace Telvovio.Wfl.Server
             gspg_wflcj_vyri_03 splVyricj = new gspg_wflcj_vyri_03(this.Database);
             try
             {
-                splVyricj.SetInParams(SessionInfo.LogPorCislo, this.ComMode(newTransaction), ixpInit, datZmena, zpVyriz, datVyriz, vyrizPozn,
+                splVyricj.SetInParams(SessionInfo.LogPorCislo, this.ComMode(newTransaction), ixpInit, datZmena, zpVyriz, (GDate)datVyriz, vyrizPozn,
                     ixsFunSchval, ixsFunResitel, spisPl, spisZnak, skartZnak, skartLhuta, rokSpoUda, popisSpoUda);
                 splVyricj.Execute();
             }
@@ -1073,7 +1073,7 @@ namespace Telvovio.Wfl.Server
             gspg_wflcj_vyri_04 splVyricj = new gspg_wflcj_vyri_04(this.Database);
             try
             {
-                splVyricj.SetInParams(SessionInfo.LogPorCislo, this.ComMode(newTransaction), ixpInit, datZmena, zpVyriz, datVyriz, vyrizPozn,
+                splVyricj.SetInParams(SessionInfo.LogPorCislo, this.ComMode(newTransaction), ixpInit, datZmena, zpVyriz, (GDate)datVyriz, vyrizPozn,
                     ixsFunSchval, ixsFunResitel, spisPl, spisZnak, skartZnak, skartLhuta, rokSpoUda, popisSpoUda, ulozenoListu, ulozenoNlPriloh);
                 splVyricj.Execute();
             }
@@ -1147,7 +1147,7 @@ namespace Telvovio.Wfl.Server
                         // When the item is the settling document, the file is settled through its
                         // initiating document. The change date is then re-read for that document,
                         // and any date the caller supplied is discarded.
-                        if (wflspid.GetPrizCj(igdz.Ixp) == (GInt16)VazbaPisemnostiCjEnum.Vyriz)
+                        if (wflspid.GetPrizCj(igdz.Ixp) == (GInt16)WflcpcjEnum.DokumentJeSecundarnim)
                         {
                             GString notUsed = GString.Null;
                             spisIxp = wflsdcj.GetIxpInit(wflspid.GetIxsCj(igdz.Ixp), out notUsed);
