@@ -18,5 +18,8 @@ namespace Telvovio.Wfl.Interface
         public GInt32 SerCisloEpk { get; set; }
 
         public GString IxsFun { get; set; }
+
+        /// <summary>Identifikátory vizuálních podpisů, které umístění nahrazuje (nepoužité se odstraní).</summary>
+        public System.Collections.Generic.List<GString> VisualSignID { get; set; }
     }
 }
