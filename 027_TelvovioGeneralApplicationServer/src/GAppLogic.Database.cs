@@ -143,8 +143,8 @@ namespace Telvovio.General.ApplicationServer
 			Database.SQL.FillDataTableX(dataTable, stm, values ?? new IGDbType[0]);
 		}
 
-		/// <summary>Režim potvrzení procedury: 1 potvrdí sama (vlastní transakce), 0 nechá volajícímu.</summary>
-		public GInt16 ComMode(bool commit)
+		/// <summary>Režim potvrzení procedury: 1 potvrdí sama (vlastní transakce), 0 (i bez udání) nechá volajícímu.</summary>
+		public GInt16 ComMode(bool commit = false)
 		{
 			return new GInt16((short)(commit ? 1 : 0));
 		}
@@ -179,6 +179,9 @@ namespace Telvovio.General.ApplicationServer
 		public string SqlCas_COUNT { get { return "AS"; } }
 		public string DatabaseLns { get { return ""; } }
 		protected string schemaNameSql { get { return DatabaseLns + Schema.PLS + "."; } }
+		/// <summary>Schema of the sent-items lists and of the system tables (057 GZasilkyLists): the product schema.</summary>
+		protected string SchemaSeznOdes { get { return schemaNameSql; } }
+		protected string SchemaSysalix { get { return schemaNameSql; } }
 		public static class Schema { public const string PLS = "vas"; }
 
 		/// <summary>

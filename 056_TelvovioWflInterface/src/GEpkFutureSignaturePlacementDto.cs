@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Telvovio.General;
 
 namespace Telvovio.Wfl.Interface
@@ -19,7 +20,7 @@ namespace Telvovio.Wfl.Interface
 
         public GString IxsFun { get; set; }
 
-        /// <summary>Identifikátory vizuálních podpisů, které umístění nahrazuje (nepoužité se odstraní).</summary>
-        public System.Collections.Generic.List<GString> VisualSignID { get; set; }
+        /// <summary>Ids of the visual signatures placed before; those no new position keeps are removed.</summary>
+        public List<GString> VisualSignID { get; set; } = new List<GString>();
     }
 }
