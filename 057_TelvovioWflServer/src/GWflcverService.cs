@@ -49,7 +49,7 @@ namespace Telvovio.Wfl.Server
 			GDtoValidator.Validate(reqData);
 
 			// Looks the row up through List with one equality filter on priz_verif.
-			var list = List(new GServiceListRequest<GWflcverFilter>(new[] { new GFilter<GWflcverFilter>(GWflcverFilter.PRIZ_VERIF, OperatorEnum.Equals, reqData.priz_verif) }));
+			var list = List(new GServiceListRequest<GWflcverFilter>(new[] { new GFilter<GWflcverFilter>(GWflcverFilter.priz_verif, OperatorEnum.Equals, reqData.priz_verif) }));
 			// When nothing matches, the result is null rather than an exception; if several rows
 			// match, the first one is returned.
 			var item = list?.Data?.FirstOrDefault();
@@ -87,7 +87,7 @@ namespace Telvovio.Wfl.Server
 			var sb = new GSelectBuilder<GWflcverDto>();
 
 			// DTO data:
-			sb.Add(tableAlias + ".priz_verif", isId: true);
+			sb.Add(tableAlias + ".priz_verif", required: true);
 			// Columns are qualified with the alias, so the alias given here must match the one
 			// used in the WHERE clause.
 			sb.Add(tableAlias + ".priz_verif_txt");

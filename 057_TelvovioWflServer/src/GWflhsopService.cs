@@ -10,7 +10,7 @@ namespace Telvovio.Wfl.Server
   /// <summary>
   /// Wflhsop service.
   /// </summary>
-  public class GWflhsopService : GAppLogicService<GWflhsopDto , FilterWflhsop>, IGWflhsopService
+  public partial class GWflhsopService : GAppLogicService<GWflhsopDto , FilterWflhsop>, IGWflhsopService
   {
 
     /// <summary>
@@ -39,6 +39,7 @@ namespace Telvovio.Wfl.Server
       
       var select = GetSelectBuilder();
       var where = new GWhereBuilder();
+      where.Add(Tabulka + ".ixs_ulo", OperatorEnum.Equals, rq.Data.ixs_ulo);
       
       select.From(TableFrom);
 

@@ -8,7 +8,7 @@ namespace Telvovio.Wfl.Server
 	using Telvovio.Wfl.Interface;
 
 	 /// service pro práci s hromadnými operacemi s dtbflphtop
-	public class GWflhtopService : GAppLogicService<GWflstopDto, GWflstopFilter>, IGWflhtop
+	public partial class GWflhtopService : GAppLogicService<GWflstopDto, GWflstopFilter>, IGWflhtop
 	{
 		/// <summary>
 		/// Rows are read from this table with the column layout of the GWflstop service.
