@@ -3,7 +3,7 @@ using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General;
 using System.Data;
-using Database;
+//using Database; // namespace declared by no part; Database here is GAppLogic.Database
 
 namespace Telvovio.Wfl.Server
 {
