@@ -261,3 +261,12 @@ CREATE TABLE IF NOT EXISTS vas.ginsspu (
 );
 CREATE TABLE IF NOT EXISTS vas.sslcskz (skar_znak VARCHAR(2) NOT NULL PRIMARY KEY);
 CREATE TABLE IF NOT EXISTS vas.gincevn (ktg_evn INTEGER NOT NULL PRIMARY KEY);
+
+-- Centres of file nodes (005 GReaderAdmGinstre lists them: ixs_tre, nazev, ico; a shared centre has ico 00000000).
+CREATE TABLE IF NOT EXISTS vas.ginstre (
+    ixs_tre     CHAR(12) NOT NULL PRIMARY KEY,
+    zkratka     VARCHAR(25),
+    nazev       VARCHAR(254),
+    aktivita    SMALLINT,
+    ico         VARCHAR(10)
+);
