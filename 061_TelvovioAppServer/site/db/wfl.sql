@@ -50,3 +50,27 @@ CREATE TABLE IF NOT EXISTS vas.wflhkon (
     dat_zmena        DATETIME,
     zmenu_prov       VARCHAR(12)
 );
+
+-- Conversion requests and conversions of a document (057 GSeznamZadostiOKonverzi): typ_ak 10-100 (056
+-- TypAutorizovaneKonverzeEnum), aktivita 100 active / 900 cancelled; rakctra names each typ_ak.
+CREATE TABLE IF NOT EXISTS vas.rakspid (
+    ixp_rak VARCHAR(12) NOT NULL PRIMARY KEY, typ_ak SMALLINT, por_cislo BIGINT, aktivita SMALLINT, dat_zmena DATETIME,
+    zmenu_prov VARCHAR(12), ixs_fun_zad VARCHAR(12), ixs_su_akt VARCHAR(12), ixs_fun_akt VARCHAR(12), ixp_vstup VARCHAR(12),
+    ixb VARCHAR(12), ixs_ulo VARCHAR(12), s_npj_na_vstup SMALLINT, s_priloha SMALLINT, por_cislo_pri BIGINT
+);
+CREATE TABLE IF NOT EXISTS vas.rakctra (typ_ak SMALLINT NOT NULL PRIMARY KEY, typ_ak_txt VARCHAR(100));
+
+-- Documents (wflspid): the columns the conversion-request list reads of its input document.
+CREATE TABLE IF NOT EXISTS vas.wflspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(254), akt_znacka VARCHAR(50), s_ele SMALLINT);
+-- Signature verification history of files not stored in the records (057 GUnsavedFilesSignatureVerificationHistoryService).
+CREATE TABLE IF NOT EXISTS vas.wflhsop (
+    por_cislo_hver INTEGER NOT NULL PRIMARY KEY, por_cislo_hver_nad INTEGER,
+    ixs_ulo VARCHAR(12) NOT NULL, dat_zmena DATETIME NOT NULL, zmenu_prov VARCHAR(12) NOT NULL,
+    soubor_orig_hash VARCHAR(254) NOT NULL, soubor_podp_hash VARCHAR(254) NOT NULL, ixs_cer VARCHAR(12) NOT NULL,
+    dat_podpisu DATETIME NOT NULL, dat_over_k DATETIME, dat_over_k_typ SMALLINT NOT NULL, typ_sgn SMALLINT NOT NULL,
+    priz_verif SMALLINT NOT NULL, stav_verif SMALLINT NOT NULL, hu_sajn SMALLINT NOT NULL, poznamka VARCHAR(254),
+    poznamka2 VARCHAR(254), priz_crl_akt SMALLINT NOT NULL, ixb_crl VARCHAR(12), id_crl VARCHAR(100), dat_crl DATETIME,
+    id_crl_in VARCHAR(100), dat_crl_in DATETIME, dat_ocsp DATETIME, dat_ocsp_in DATETIME, zpus_over SMALLINT NOT NULL,
+    over_plugin SMALLINT NOT NULL, ixb_prot VARCHAR(12), stav_ltv SMALLINT NOT NULL, typ_ltv SMALLINT NOT NULL,
+    podp_standard VARCHAR(50), ixb_prot_uziv VARCHAR(12), prot_id VARCHAR(60), aktivita SMALLINT NOT NULL
+);
