@@ -160,3 +160,5 @@ CREATE TABLE vas.ipaspoh (
     typ_vystup  SMALLINT,
     obsah_json  BLOB
 );
+-- Log of sign-ins (the dashboard's last sign-in of the account by someone else, 057 GDashboardService).
+CREATE TABLE IF NOT EXISTS vas.ginllog (log_por_cislo INTEGER NOT NULL PRIMARY KEY, ixs_fun CHAR(12), ixs_ref CHAR(12), dat_login DATETIME, dat_logout DATETIME);
