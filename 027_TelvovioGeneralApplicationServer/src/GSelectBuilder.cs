@@ -733,12 +733,12 @@ namespace Telvovio.General.ApplicationServer
             {
                 // ORDER BY falls back to the alias; BuildOrderItem normally uses the column
                 // position instead.
-                if (Direction == OrderDirection.ASC)
+                if (Direction == OrderDirection.Ascending)
                     return Item.Alias;
                 return Item.Alias + " DESC";
             }
 
-            internal OrderItem(Item item, OrderDirection dir = OrderDirection.ASC)
+            internal OrderItem(Item item, OrderDirection dir = OrderDirection.Ascending)
             {
                 Item = item;
                 Direction = dir;
@@ -1015,9 +1015,10 @@ namespace Telvovio.General.ApplicationServer
         /// <paramref name="required">True pokud se sloupec nepoužívá nikdy s fragmentem končím tečkou.</paramref>
         /// <param name="fragment">Pokud je uveden, použije se místo <paramref name="fragments"/>.</param>
         /// <param name="ignoreOnPost">Named by readers of another generator version; this builder has no post phase, so it changes nothing.</param>
+        /// <param name="return_element_attribute_name">Named by services of another generator version (key columns); this builder returns no XML elements, so it changes nothing.</param>
         /// </summary>
         /// <returns>Builder</returns>
-        public GSelectBuilder Add(string v, string alias = null, string[] fragments = null, bool required = false, string fragment = null, bool ignoreOnPost = false)
+        public GSelectBuilder Add(string v, string alias = null, string[] fragments = null, bool required = false, string fragment = null, bool ignoreOnPost = false, bool return_element_attribute_name = false)
         {
             AddInternal(new Item(v, alias, fragment == null ? fragments : new string[] { fragment }, required, false));
             return this;
@@ -1138,6 +1139,12 @@ namespace Telvovio.General.ApplicationServer
         {
             AddInternal(new Item("(SELECT " + v + " FROM " + from + " WHERE " + where + ")", alias ?? ReadAlias(v), fragments, required, false));
             return this;
+        }
+
+        /// <summary>Přidá sloupec-subselect přítomný v jediném fragmentu.</summary>
+        public GSelectBuilder AddSubselect(string v, string from, string where, string alias, string fragment)
+        {
+            return AddSubselect(v, from, where, alias, fragment == null ? null : new[] { fragment });
         }
 
         /// <summary>
@@ -2045,6 +2052,16 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
+        /// Přidá další WHERE klauzuli na sloupec pojmenovaný členem výčtu sloupců tabulky (ColXxx): sloupec
+        /// se kvalifikuje tabulkou, kterou výčet jmenuje (ColWflspri.ixp => wflspri.ixp).
+        /// </summary>
+        public GSelectBuilder Where(Enum column, OperatorEnum operato, IGDbType val)
+        {
+            string table = column.GetType().Name;
+            return Where((table.StartsWith("Col") ? table.Substring(3).ToLowerInvariant() + "." : "") + column, operato, val);
+        }
+
+        /// <summary>
         /// Přidá další WHERE klauzuli.
         /// </summary>
         public GSelectBuilder Where(string column, OperatorEnum operato, IGDbType val, bool caseSensitive)
@@ -2136,7 +2153,7 @@ namespace Telvovio.General.ApplicationServer
             int idx = bcx.ItemsUsed.IndexOf(o.Item);
             if (idx < 0)
                 return o.ToString();
-            if (o.Direction == OrderDirection.ASC)
+            if (o.Direction == OrderDirection.Ascending)
                 return (idx + 1).ToString();
             return String.Format("{0} DESC", idx + 1);
         }

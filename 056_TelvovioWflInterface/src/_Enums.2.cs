@@ -479,7 +479,11 @@ namespace Telvovio.Wfl.Interface
         PripravenokeSmazaniPredanoDoExterniAgendy = 95,
         SmazanoPredanoDoExterniAgendy = 100,
         PripravenokeSmazaniPoPreevidovani = 105,
-        SmazanoPoPreevidovani = 110
+        SmazanoPoPreevidovani = 110,
+        // Reasons by the disposal mark (042 IGSpiCommon); no source gives their codes: after the highest (999).
+        VyraditzeSpisovnyKSkartaci = 1000,
+        VyraditZeSpisovnyKArchivaci = 1001,
+        Delimitace = 1002
     }
     #endregion
 
@@ -504,7 +508,8 @@ namespace Telvovio.Wfl.Interface
         ElPodpis = 30,
         TiskDokladu = 40,
         CasoveRazitko = 50,
-        OriginalNeboPriloha = 200
+        OriginalNeboPriloha = 200,
+        elektronicky = 201
     }
     #endregion
 
@@ -579,7 +584,13 @@ namespace Telvovio.Wfl.Interface
         REPZasilka = 1050,
         Info_kanal = 1060,
         EPodatelna_RAP = 1070,
-        EPodatelna_Portal = 1080
+        EPodatelna_Portal = 1080,
+        Datovka = 1081,
+        DoSchranky = 1082,
+        EPodatelna = 1083,
+        ObcanuStavu = 1084,
+        OstatniniFyz = 1085,
+        PravnickeOsoby = 1086
     }
     #endregion
 
@@ -620,7 +631,34 @@ namespace Telvovio.Wfl.Interface
         NevypraveneVracenoChyba = 11,
         NevypraveneZnovuodeslano = 12,
         Chybne = 13,
-        DleID = 14
+        DleID = 14,
+        DoruceneEPccNove = 15,
+        EPodatelnaEPccNove = 16,
+        EPodatelnaODesky = 17,
+        EPodatelnaOdeslane = 18,
+        EPodatelnaPrevzate = 19,
+        EPodatelnaPrijate = 20,
+        EPodatelnaUlozene = 21,
+        EPodatelnaVypravene = 22,
+        NeodpCaka = 23,
+        NeodpVyzvednute = 24,
+        Nezadan = 25,
+        OdeslaneDorucene = 26,
+        OdeslaneNaPostu = 27,
+        OdeslaneNedorucene = 28,
+        OdeslaneVracene = 29,
+        OdeslaneVse = 30,
+        OdeslaneZrusene = 31,
+        PrevzateSeSchranky = 32,
+        PrijateDorucene = 33,
+        PrijateNaPostu = 34,
+        PrijateVse = 35,
+        StejnopisyVypravitJendou = 36,
+        VseK10 = 37,
+        VypravaJendou = 38,
+        VypravaJendou_StornoGINIS = 39,
+        ZpracovanoGinisem = 40,
+        ZpracovanoGinisemUnikatni = 41
     }
     #endregion
 
@@ -631,7 +669,17 @@ namespace Telvovio.Wfl.Interface
         KPredani = 1,
         Zastavene = 2,
         PoZnacenych,
-        PoCenaCelkem
+        PoCenaCelkem,
+        BezRedistribuce = 5,
+        FiltrovaniVypnuto = 6,
+        PosleOdesilaniAll = 7,
+        PosleOdesilaniNotRED = 8,
+        PosleOdesilaniOnlyRED = 9,
+        Red = 10,
+        SRedistribuci = 11,
+        Undefined = 12,
+        VracetJenNeRedundantni = 13,
+        VracetJenRedundantni = 14
     }
     #endregion
 
@@ -640,7 +688,9 @@ namespace Telvovio.Wfl.Interface
     {
         Vsechny = 0,
         KPrevzeti = 1,
-        Zastavene = 2
+        Zastavene = 2,
+        BezRed = 3,
+        Red = 4
     }
     #endregion
 
@@ -649,7 +699,16 @@ namespace Telvovio.Wfl.Interface
     {
         Vsechny = 0,
         ProHromSdr = 1,
-        Ostatni = 2
+        Ostatni = 2,
+        BezSDR = 3,
+        BezZasilekVeSdruzujicichObalkach = 4,
+        PosleOdesilaniNotSDR = 5,
+        PosleOdesilaniOnlySDR = 6,
+        PouzeSDR = 7,
+        Sdr = 8,
+        VracetJenNeSdr = 9,
+        VracetJenSdr = 10,
+        ZasilkyVeSdruzujicichObalkach = 11
     }
     #endregion
 
@@ -678,7 +737,8 @@ namespace Telvovio.Wfl.Interface
     {
         Neurceno = 0,
         Databaze = 1,
-        Isds = 2
+        Isds = 2,
+        NotSet = 3
     }
     #endregion
 

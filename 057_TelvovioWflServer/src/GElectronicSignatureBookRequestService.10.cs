@@ -655,6 +655,7 @@ namespace Telvovio.Wfl.Server
 
         #endregion
 
+#if false // an older generation of the Trans_ methods: the generated methods above call the current ones of .2-.9
         #region TRANSAKCNI METODY
 
         #region SetRowOwnRequestRead
@@ -1518,5 +1519,6 @@ AND wflk.aktivita = 100;";
         #endregion
 
         #endregion
+#endif
     }
 }

@@ -16,7 +16,7 @@ namespace Telvovio.Wfl.Server
     /// The default table is the pending-request table; passing any other value of the enum reads
     /// the finished-request table.
     /// </summary>
-    public GServiceReadResponse<GPodpisovaKnihaDto> Trans_Read(GServiceReadRequest<GPodpisovaKnihaDto> rq, GPodpisovaKnihaTableEnum table = GPodpisovaKnihaTableEnum.WflSzps)
+    public GServiceReadResponse<GPodpisovaKnihaDto> Trans_Read(GServiceReadRequest<GPodpisovaKnihaDto> rq, GPodpisovaKnihaTableEnum table = GPodpisovaKnihaTableEnum.WFLSZPS)
     {
       // Fragments are cleared so the request reads only the data chosen below.
       rq.Fragments = null;
@@ -29,7 +29,7 @@ namespace Telvovio.Wfl.Server
         throw new GInternalDataException(32000001, 32000002, new object[] { "Trans_Read" });
       }
 
-      GString tableName = table == GPodpisovaKnihaTableEnum.WflSzps ? new GString(WFLSZPS) : new GString(WFLHZPS);
+      GString tableName = table == GPodpisovaKnihaTableEnum.WFLSZPS ? new GString(WFLSZPS) : new GString(WFLHZPS);
       // The history flag on every returned DTO comes from this, so it has to follow the table
       // choice above.
       bool aktivni = tableName == new GString(WFLSZPS);
@@ -37,11 +37,11 @@ namespace Telvovio.Wfl.Server
       List<GFilter<GPodpisovaKnihaFilter>> filters = new List<GFilter<GPodpisovaKnihaFilter>>();
       if (rq.Data.ixp != (GString)null)
       {
-        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Ixp, OperatorEnum.Equals, rq.Data.ixp));
+        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.ixp, OperatorEnum.Equals, rq.Data.ixp));
       }
       if (rq.Data.ser_cislo != (GInt32)null)
       {
-        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.SerCislo, OperatorEnum.Equals, rq.Data.ser_cislo));
+        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.ser_cislo, OperatorEnum.Equals, rq.Data.ser_cislo));
       }
 
       // param is passed to SelectInDetail as "0" on every call.
@@ -52,11 +52,11 @@ namespace Telvovio.Wfl.Server
       if (rq.Data.aktivita != (GInt16)null)
       {
         aktivita = rq.Data.aktivita;
-        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Aktivita, new IGDbType[] { new GInt16((short)aktivita) }));
+        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.aktivita, new IGDbType[] { new GInt16((short)aktivita) }));
       }
       else
       {
-        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Aktivita, new IGDbType[] { new GInt16(100), new GInt16(300) }));
+        filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.aktivita, new IGDbType[] { new GInt16(100), new GInt16(300) }));
       }
 
       // The requested activity, or null, is also passed to the select, so the detail columns can
@@ -403,7 +403,7 @@ namespace Telvovio.Wfl.Server
       return GetVec(Ixp, SerCislo, Table, Activity, true);
     }
 
-    public GString GetVec(GString Ixp, GInt32 SerCislo, GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.WflSzps, GInt32[] Activity = null, bool newTransaction = false)
+    public GString GetVec(GString Ixp, GInt32 SerCislo, GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.WFLSZPS, GInt32[] Activity = null, bool newTransaction = false)
     {
       GString retVal;
       try
@@ -471,7 +471,7 @@ namespace Telvovio.Wfl.Server
       return GetSerCislo(Ixp, IxsFunKomu, Table, Activity, SerCisloMax, true);
     }
 
-    public GInt32 GetSerCislo(GString Ixp, GString IxsFunKomu = null, GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.WflSzps, GInt32[] Activity = null, GEPkSerCisloMaxEnum SerCisloMax = GEPkSerCisloMaxEnum.Max, bool newTransaction = false)
+    public GInt32 GetSerCislo(GString Ixp, GString IxsFunKomu = null, GPodpisovaKnihaTableEnum Table = GPodpisovaKnihaTableEnum.WFLSZPS, GInt32[] Activity = null, GEPkSerCisloMaxEnum SerCisloMax = GEPkSerCisloMaxEnum.Max, bool newTransaction = false)
     {
       GInt32 retVal;
       try

@@ -1,7 +1,7 @@
 using Telvovio.General;
-using Telvovio.General.Configuration;
+//using Telvovio.General.Configuration; // namespace declared by no part
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.Tables;
+//using Telvovio.General.Tables; // namespace declared by no part
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Server;
@@ -40,8 +40,8 @@ namespace Telvovio.Wfl.Server
             }
 
             GSelectBuilder select = new GSelectBuilder<GWfldpozIslDto>().
-                Add(GetDatabaseColumnName("ixp", tableAlias), pk: true).
-                Add(GetDatabaseColumnName("por_cislo", tableAlias), pk: true).
+                Add(GetDatabaseColumnName("ixp", tableAlias), required: true).
+                Add(GetDatabaseColumnName("por_cislo", tableAlias), required: true).
                 Add(GetDatabaseColumnName("typ_ag", tableAlias)).
                 Add(GetDatabaseColumnName("poznamka", tableAlias)).
                 Add(GetDatabaseColumnName("dat_zmena", tableAlias)).

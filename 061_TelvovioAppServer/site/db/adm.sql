@@ -32,6 +32,8 @@ INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (300, 'neaktivní');
 INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (500, 'archivní');
 INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (600, 'skrytý');
 INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (900, 'zrušený');
+INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (901, 'budoucí');
+INSERT OR IGNORE INTO vas.gincakt (aktivita, nazev) VALUES (902, 'předešlé');
 
 -- Who made a change (zmenu_prov of every table): validation "ginszmp", 027 zmenu_prov_txt.
 CREATE TABLE IF NOT EXISTS vas.ginszmp (
@@ -259,3 +261,12 @@ CREATE TABLE IF NOT EXISTS vas.ginsspu (
 );
 CREATE TABLE IF NOT EXISTS vas.sslcskz (skar_znak VARCHAR(2) NOT NULL PRIMARY KEY);
 CREATE TABLE IF NOT EXISTS vas.gincevn (ktg_evn INTEGER NOT NULL PRIMARY KEY);
+
+-- Centres of file nodes (005 GReaderAdmGinstre lists them: ixs_tre, nazev, ico; a shared centre has ico 00000000).
+CREATE TABLE IF NOT EXISTS vas.ginstre (
+    ixs_tre     CHAR(12) NOT NULL PRIMARY KEY,
+    zkratka     VARCHAR(25),
+    nazev       VARCHAR(254),
+    aktivita    SMALLINT,
+    ico         VARCHAR(10)
+);

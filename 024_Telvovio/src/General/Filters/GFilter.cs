@@ -107,6 +107,12 @@ namespace Telvovio.General {
             m_aoFilterValues.Add(value);
         }
 
+        /// <summary>Replaces the conditions by the one given.</summary>
+        public void Set(IGOperatorValue value) {
+            m_aoFilterValues.Clear();
+            m_aoFilterValues.Add(value);
+        }
+
         /// <summary>
         /// Whether the filter stands for a condition over several columns (a quick filter over
         /// the text columns of a list) rather than one column.
@@ -379,6 +385,11 @@ namespace Telvovio.General {
     }
 
     public static class GFilterExtensions {
+        /// <summary>Adds the filter of the column with the operator and the value.</summary>
+        public static void Add<TFilterId>(this List<GFilter<TFilterId>> filters, TFilterId filterId, OperatorEnum operato, IGDbType value) {
+            filters.Add(new GFilter<TFilterId>(filterId, operato, value));
+        }
+
         /// <summary>The filters that carry a condition (nulls and empty filters left out), of an array or a list.</summary>
         public static GFilter<TFilterId>[] Shrink<TFilterId>(this IEnumerable<GFilter<TFilterId>> filters) {
             List<GFilter<TFilterId>> shrunk = new List<GFilter<TFilterId>>();
