@@ -92,6 +92,16 @@ namespace Telvovio
             Write(log, LogLevel.Error, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
         }
 
+        public static void Error(this IGLogEngine log, string message)
+        {
+            log?.Write(null, LogLevel.Error, message);
+        }
+
+        public static void Debug(this IGLogEngine log, Exception exception, string message)
+        {
+            Write(log, LogLevel.Verbose, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
+        }
+
         public static void Error(this IGLogEngine log, string message, Exception exception)
         {
             Error(log, false, exception, message);

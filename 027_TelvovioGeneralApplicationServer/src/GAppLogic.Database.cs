@@ -213,10 +213,10 @@ namespace Telvovio.General.ApplicationServer
 			return Database.SQL.SelectImmediate(select, values ?? new IGDbType[0], results);
 		}
 
-		/// <summary>Jedna hodnota za otazník, první sloupec prvního řádku do result.</summary>
-		public bool SelectImmediate(string select, IGDbType value, IGDbType result)
+		/// <summary>Jedna hodnota za otazník, sloupce prvního řádku do results.</summary>
+		public bool SelectImmediate(string select, IGDbType value, params IGDbType[] results)
 		{
-			return SelectImmediate(select, new[] { value }, new[] { result });
+			return SelectImmediate(select, new[] { value }, results);
 		}
 
 		/// <summary>Hodnota prvního sloupce prvního řádku SELECTu; bez řádku nebo s null hodnotou def.</summary>
