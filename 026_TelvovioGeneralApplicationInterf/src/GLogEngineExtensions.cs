@@ -31,6 +31,12 @@ namespace Telvovio
             Write(log, LogLevel.Warning, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
         }
 
+        /// <summary>Ladicí zpráva s úrovní podrobnosti volajícího (057 GWflHp píše 0); stroj ji zapíše jako každou ladicí.</summary>
+        public static void Debug(this IGLogEngine log, int level, string message)
+        {
+            Debug(log, message);
+        }
+
         public static void Debug(this IGLogEngine log, string message)
         {
             log?.Write(null, LogLevel.Verbose, message);
@@ -94,12 +100,13 @@ namespace Telvovio
 
         public static void Error(this IGLogEngine log, string message)
         {
-            log?.Write(null, LogLevel.Error, message);
+            log?.Write(null, LogLevel.Error, false, message);
         }
 
         public static void Debug(this IGLogEngine log, Exception exception, string message)
         {
-            Write(log, LogLevel.Verbose, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
+            Debug(log, message);
+            log?.Write(null, LogLevel.Verbose, false, exception);
         }
 
         public static void Error(this IGLogEngine log, string message, Exception exception)

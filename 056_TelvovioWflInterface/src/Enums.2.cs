@@ -507,7 +507,9 @@ namespace Telvovio.Wfl.Interface
         Elektronicky, EPepElp, EPepEpx, BinarniSoubor, OsobaSysEsprIsds, plneZverejnena,
         Elp, Epx, Hlavni, Oblibeny, Jiny, Redakcni,
         ElpTypeDoruceni = 16,
-        VysledekZpracovani = 17
+        VysledekZpracovani = 17,
+        // druhy, které 057 GDetWflspid předává (GEpkVyrizConfig čte typ_elp 20 jako Priloha: 20 vynechána)
+        Original = 18, KopieOrigPorizena, ScannedOriginalSignature = 21, ScannedOriginalTimestamp, Pisemnost, Nedefinovano,
     }
 
     public enum TypEntity
@@ -1146,6 +1148,7 @@ namespace Telvovio.Wfl.Interface
         Prideleni = 0x438,
         Predani = 0x442,
         SchvalitVyrizeniSpisu = 0x41a,
+        Ses = 1091,
     }
 
     public enum TypPozadavkuProdlouzeniEnum
