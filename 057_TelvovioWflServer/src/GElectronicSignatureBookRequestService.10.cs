@@ -655,7 +655,6 @@ namespace Telvovio.Wfl.Server
 
         #endregion
 
-#if false // an older generation of the Trans_ methods: the generated methods above call the current ones of .2-.9
         #region TRANSAKCNI METODY
 
         #region SetRowOwnRequestRead
@@ -721,6 +720,7 @@ namespace Telvovio.Wfl.Server
         }
         #endregion
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region ExistCancelPendingRq
         /// <summary>
         /// Vrátí existenci černé žádosti o stornování podle IXP a SER_CISLO
@@ -741,6 +741,7 @@ namespace Telvovio.Wfl.Server
             }
         }
         #endregion
+#endif
 
         #region PocetZadostiPoTerminu
         protected GServiceReadResponse<GPodpisovaKnihaPocetZadostiPoTerminuDto> Trans_PocetZadostiPoTerminu(GServiceListRequest<GPodpisovaKnihaFilter> rq)
@@ -1068,6 +1069,7 @@ namespace Telvovio.Wfl.Server
 
         #endregion
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region GetLoginFunCount
         /// <summary>
         /// Vrací seznam funkcí pouze v případě super loginfun uživatel
@@ -1079,6 +1081,7 @@ namespace Telvovio.Wfl.Server
             return GetLoginFunCount(IxsRef);
         }
         #endregion
+#endif
 
         #region ChangeDbParam
         /// <summary>
@@ -1112,6 +1115,7 @@ namespace Telvovio.Wfl.Server
         }
         #endregion
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region HledejIdentifikator
         /// <summary>
         /// Na konci obálky
@@ -1359,7 +1363,9 @@ namespace Telvovio.Wfl.Server
             return response;
         }
         #endregion
+#endif
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region ReadLinkedTemplate
         protected GServiceReadResponse<GEpkLinkedTemplateDto> Trans_ReadLinkedTemplate(GString IxsSsa, GString IxsSro)
         {
@@ -1436,7 +1442,9 @@ AND wflk.aktivita = 100;";
             return response;
         }
         #endregion
+#endif
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region Read
         protected GServiceReadResponse<GPodpisovaKnihaDto> Trans_Read(GServiceReadRequest<GPodpisovaKnihaDto> rq, GPodpisovaKnihaTableEnum table)
         {
@@ -1451,7 +1459,9 @@ AND wflk.aktivita = 100;";
             }
         }
         #endregion
+#endif
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region List
 
         protected GServiceListResponse<GPodpisovaKnihaDto> Trans_List(GServiceListRequest<GPodpisovaKnihaFilter> rq)
@@ -1517,8 +1527,8 @@ AND wflk.aktivita = 100;";
 
         }
         #endregion
+#endif
 
         #endregion
-#endif
     }
 }
