@@ -26,6 +26,17 @@ namespace Telvovio
             log?.Write(null, LogLevel.Warning, message);
         }
 
+        public static void Warn(this IGLogEngine log, Exception exception, string message)
+        {
+            Write(log, LogLevel.Warning, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
+        }
+
+        /// <summary>Ladicí zpráva s úrovní podrobnosti volajícího (057 GWflHp píše 0); stroj ji zapíše jako každou ladicí.</summary>
+        public static void Debug(this IGLogEngine log, int level, string message)
+        {
+            Debug(log, message);
+        }
+
         public static void Debug(this IGLogEngine log, string message)
         {
             log?.Write(null, LogLevel.Verbose, message);
@@ -85,6 +96,17 @@ namespace Telvovio
         public static void Error(this IGLogEngine log, Exception exception, string message)
         {
             Write(log, LogLevel.Error, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));
+        }
+
+        public static void Error(this IGLogEngine log, string message)
+        {
+            log?.Write(null, LogLevel.Error, false, message);
+        }
+
+        public static void Debug(this IGLogEngine log, Exception exception, string message)
+        {
+            Debug(log, message);
+            log?.Write(null, LogLevel.Verbose, false, exception);
         }
 
         public static void Error(this IGLogEngine log, string message, Exception exception)

@@ -428,6 +428,7 @@ namespace Telvovio.Wfl.Interface
         stahovaniDorucenek = 50,
         stahovaniZpravOdesilaniZprav = 400,
         stahovaniZpravStahovaniDorucenek = 500,
+        cr_doruc = 501
     }
 
     /// <summary>
@@ -454,6 +455,8 @@ namespace Telvovio.Wfl.Interface
         /// Algoritmus SHA 256
         /// </summary>
         SHA256,
+        // digesty, které 057 GWflspri počítá k podepsanému PDF (jen v procesu)
+        LAT, CZ,
     }
 
     /// <summary>
@@ -547,7 +550,19 @@ namespace Telvovio.Wfl.Interface
         PisemnostVlastni = 3,
         PisemnostJeVeSpisu = 4,
         PisemnostNeniVeSpisu = 5,
-        Spis = 6
+        Spis = 6,
+        Doruceno = 7,
+        CoIsemDostloNepodepsal = 8,
+        CoMiDostaliNepodepsal = 9,
+        Spisovna = 10,
+        Rozpracovano = 11,
+        Odeslano = 12,
+        VlastniSoubory = 13,
+        PrichoziAVlastniSoubory = 14,
+        OdchoziAVlastniSoubory = 15,
+        Spisy = 16,
+        Odchozi = 17,
+        Prichozi = 18
     }
 
     #endregion

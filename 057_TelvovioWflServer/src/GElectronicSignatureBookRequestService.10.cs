@@ -720,6 +720,7 @@ namespace Telvovio.Wfl.Server
         }
         #endregion
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region ExistCancelPendingRq
         /// <summary>
         /// Vrátí existenci černé žádosti o stornování podle IXP a SER_CISLO
@@ -740,6 +741,7 @@ namespace Telvovio.Wfl.Server
             }
         }
         #endregion
+#endif
 
         #region PocetZadostiPoTerminu
         protected GServiceReadResponse<GPodpisovaKnihaPocetZadostiPoTerminuDto> Trans_PocetZadostiPoTerminu(GServiceListRequest<GPodpisovaKnihaFilter> rq)
@@ -1067,6 +1069,7 @@ namespace Telvovio.Wfl.Server
 
         #endregion
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region GetLoginFunCount
         /// <summary>
         /// Vrací seznam funkcí pouze v případě super loginfun uživatel
@@ -1078,6 +1081,7 @@ namespace Telvovio.Wfl.Server
             return GetLoginFunCount(IxsRef);
         }
         #endregion
+#endif
 
         #region ChangeDbParam
         /// <summary>
@@ -1111,6 +1115,7 @@ namespace Telvovio.Wfl.Server
         }
         #endregion
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region HledejIdentifikator
         /// <summary>
         /// Na konci obálky
@@ -1358,7 +1363,9 @@ namespace Telvovio.Wfl.Server
             return response;
         }
         #endregion
+#endif
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region ReadLinkedTemplate
         protected GServiceReadResponse<GEpkLinkedTemplateDto> Trans_ReadLinkedTemplate(GString IxsSsa, GString IxsSro)
         {
@@ -1435,7 +1442,9 @@ AND wflk.aktivita = 100;";
             return response;
         }
         #endregion
+#endif
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region Read
         protected GServiceReadResponse<GPodpisovaKnihaDto> Trans_Read(GServiceReadRequest<GPodpisovaKnihaDto> rq, GPodpisovaKnihaTableEnum table)
         {
@@ -1450,7 +1459,9 @@ AND wflk.aktivita = 100;";
             }
         }
         #endregion
+#endif
 
+#if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region List
 
         protected GServiceListResponse<GPodpisovaKnihaDto> Trans_List(GServiceListRequest<GPodpisovaKnihaFilter> rq)
@@ -1516,6 +1527,7 @@ AND wflk.aktivita = 100;";
 
         }
         #endregion
+#endif
 
         #endregion
     }

@@ -2,6 +2,7 @@ using Telvovio.ControlsLogic.Server;
 using Telvovio.Diagnostics;
 using Telvovio.Ele.Server;
 using Telvovio.Ginis.DbModel;
+using Telvovio.Gin.Interface;
 using Telvovio.Wfl.Interface;
 using System;
 using System.CodeDom.Compiler;
@@ -11,6 +12,7 @@ using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
+using Telvovio.Gin.Interface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Security.Service;
 

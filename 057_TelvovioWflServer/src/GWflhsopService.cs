@@ -4,13 +4,13 @@ using System;
 using System.Collections.Generic;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Wfl.Interface;
-using Telvovio.General.ApplicationInterface.FilterCommand;
+//using Telvovio.General.ApplicationInterface.FilterCommand; // namespace declared by no part
 namespace Telvovio.Wfl.Server
 {
   /// <summary>
   /// Wflhsop service.
   /// </summary>
-  public class GWflhsopService : GAppLogicService<GWflhsopDto , FilterWflhsop>, IGWflhsopService
+  public partial class GWflhsopService : GAppLogicService<GWflhsopDto , FilterWflhsop>, IGWflhsopService
   {
 
     /// <summary>
@@ -39,6 +39,7 @@ namespace Telvovio.Wfl.Server
       
       var select = GetSelectBuilder();
       var where = new GWhereBuilder();
+      where.Add(Tabulka + ".ixs_ulo", OperatorEnum.Equals, rq.Data.ixs_ulo);
       
       select.From(TableFrom);
 

@@ -3,12 +3,12 @@ namespace Telvovio.Wfl.Server
 	using Telvovio.General;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.General.ApplicationServer;
-	using Telvovio.General.Contract;
+	//using Telvovio.General.Contract; // namespace declared by no part
 	using Telvovio.General.GeneratedBy;
 	using Telvovio.Wfl.Interface;
 
 	 /// service pro práci s hromadnými operacemi s dtbflphtop
-	public class GWflhtopService : GAppLogicService<GWflstopDto, GWflstopFilter>, IGWflhtop
+	public partial class GWflhtopService : GAppLogicService<GWflstopDto, GWflstopFilter>, IGWflhtop
 	{
 		/// <summary>
 		/// Rows are read from this table with the column layout of the GWflstop service.
