@@ -727,8 +727,8 @@ namespace Telvovio.Gin.Server
 				if (ServerContext.TestMinDbVersion(370, 7, 22, 372, 1, 50))
 				{
 					SelectImmediate("SELECT ixs_cer_next, otisk, dat_od, dat_do FROM vas.wflscer wflscer WHERE ixs_cer = ?"
-						, new IGDbType[] { ixsCer }
-						, new IGDbType[] { ixsCerNext, output, dateFrom, dateTo } /* aktivni certifikat */);
+						, ixsCer
+						, ixsCerNext, output, dateFrom, dateTo /* aktivni certifikat */);
 				}
 
 				//otisk nasledujiciho certifikatu je vracen pouze pokud
