@@ -2,6 +2,7 @@
 
 namespace Telvovio.Support.SignVerify.EtsiVerification {
     using System.Xml.Serialization;
+    using WeltaRo.Response;
     
     
     /// <remarks/>
