@@ -1,4 +1,4 @@
-using WeltaRo.Request;
+//using WeltaRo.Request;
 using WeltaRo.Response;
 using System;
 using System.Net.Http;
