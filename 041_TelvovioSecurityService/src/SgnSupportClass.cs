@@ -175,7 +175,7 @@ namespace Telvovio.Security.Service
                     {
                         GPdfSignSupport PSigner = new GPdfSignSupport();
                         PSigner.FinishDistributedSignature(FiStrmSignature, FiStrmPdf,
-                          makePAdES, GHashAlgEnum.sha256, null, 1, 2000);
+                          makePAdES, GHashAlgEnum.SHA256, null, 1, 2000);
                     }
                 }
                 retStatus = true;
@@ -824,7 +824,7 @@ namespace Telvovio.Security.Service
                     // For example, two self-issued certificates give keys 0 and 1.
                     if (RootCertificates != null && cert.Issuer == cert.Subject)
                         RootCertificates.Add(RootCertificates.Count, cert);
-                    CertVerifyInfo certInf = new CertVerifyInfo();
+                    CertVerifyInfo certInf = new CertVerifyInfo(false);
                     GVerifyCertResult verifCrtInf = certValidator.VerifyByPKI(new GCertificateInfoDTO(cert), ValidityTime, VerCrtCfg);
                     // The trace accumulates across every certificate in the array, with a
                     // separator line after each one.
@@ -836,8 +836,8 @@ namespace Telvovio.Security.Service
                         VerifTypeName = "OCSP";
                     else
                         VerifTypeName = "?";
-                    // The validator reports a valid certificate as VerifyResultEnum.Add.
-                    if (verifCrtInf.Validity == GVerifyCertResult.VerifyResultEnum.Add) //valid
+                    // The validator reports a valid certificate as GCertificateValidity.Valid.
+                    if (verifCrtInf.Validity == GCertificateValidity.Valid) //valid
                     {
                         certInf.IsValid = true;
                         if (isRootCrt)
@@ -884,7 +884,7 @@ namespace Telvovio.Security.Service
             {
                 foreach (GCRL crl in CRLSet.Values)
                 {
-                    CRLInfo acrlInf = new CRLInfo();
+                    CRLInfo acrlInf = new CRLInfo(false);
                     int ErrNum;
                     string ErrText;
                     if (ValidateCRL(crl, RootCertSet, out ErrNum, out ErrText))
@@ -1100,7 +1100,7 @@ namespace Telvovio.Security.Service
             var certStore = new GCertStore(Logger);
             // The chain is built from a new store on every call. The signature and PDF operations
             // pass the whole chain, not just the end certificate.
-            return certStore.GetCertChain(cert, true);
+            return certStore.GetCertChain(cert, true).ToArray();
         }
 
         /// <summary>

@@ -217,7 +217,7 @@ namespace Telvovio.Security.Service
             cert = CertConfigClass.LoadCert("signingcert", ref cfgitem, out ErrorText);
 
             TSInfo = GetTimeStampInfo(cfgitem);
-            Hash = (GHashAlgEnum)Enum.Parse(typeof(GHashAlgEnum), cfgitem.GetValue("signature", "hashalg", GHashAlgEnum.SHA2_256.ToString()));
+            Hash = (GHashAlgEnum)Enum.Parse(typeof(GHashAlgEnum), cfgitem.GetValue("signature", "hashalg", GHashAlgEnum.SHA256.ToString()));
             VisSgnConfig = GetVisualFcgConfig(cfgitem);
 
             // Any non-empty ICA remote seal access file path selects the remote seal service.
@@ -355,7 +355,7 @@ namespace Telvovio.Security.Service
 
             // With no hashalg entry, SHA2_256 is used. A name that is not a GHashAlgEnum member
             // makes Enum.Parse throw ArgumentException.
-            Hash = (GHashAlgEnum)Enum.Parse(typeof(GHashAlgEnum), cfgitem.GetValue("signature", "hashalg", GHashAlgEnum.SHA2_256.ToString()));
+            Hash = (GHashAlgEnum)Enum.Parse(typeof(GHashAlgEnum), cfgitem.GetValue("signature", "hashalg", GHashAlgEnum.SHA256.ToString()));
 
             TSInfo = GetTimeStampInfo(cfgitem);
 
@@ -402,7 +402,7 @@ namespace Telvovio.Security.Service
             if (DestSign == null || DestSign.Trim().Length == 0)
                 DestSign = cfgitem.GetValue("dataandsign", "sign", "");
 
-            Hash = (GHashAlgEnum)Enum.Parse(typeof(GHashAlgEnum), cfgitem.GetValue("signature", "hashalg", GHashAlgEnum.SHA2_256.ToString()));
+            Hash = (GHashAlgEnum)Enum.Parse(typeof(GHashAlgEnum), cfgitem.GetValue("signature", "hashalg", GHashAlgEnum.SHA256.ToString()));
 
             TSInfo = GetTimeStampInfo(cfgitem);
 
@@ -461,7 +461,7 @@ namespace Telvovio.Security.Service
             }
             if (!Certificate.HasPrivateKey && needPrivateKey) Certificate = new GCertStore().GetMyCertByTPrint(Certificate.Thumbprint);
 
-            HashAlgorithm = (GHashAlgEnum)Enum.Parse(typeof(GHashAlgEnum), cfgitem.GetValue("signature", "hashalg", GHashAlgEnum.SHA2_256.ToString()));
+            HashAlgorithm = (GHashAlgEnum)Enum.Parse(typeof(GHashAlgEnum), cfgitem.GetValue("signature", "hashalg", GHashAlgEnum.SHA256.ToString()));
 
             SgnDate = DateTime.Now;
             TSInfo = GetTimeStampInfo(cfgitem);
@@ -511,7 +511,7 @@ namespace Telvovio.Security.Service
             if (DestSign == null || DestSign.Trim().Length == 0)
                 DestSign = cfgitem.GetValue("dataandsign", "sign", "");
 
-            HashAlgorithm = (GHashAlgEnum)Enum.Parse(typeof(GHashAlgEnum), cfgitem.GetValue("signature", "hashalg", GHashAlgEnum.SHA2_256.ToString()));
+            HashAlgorithm = (GHashAlgEnum)Enum.Parse(typeof(GHashAlgEnum), cfgitem.GetValue("signature", "hashalg", GHashAlgEnum.SHA256.ToString()));
 
             TSInfo = GetTimeStampInfo(cfgitem);
 
