@@ -353,7 +353,7 @@ namespace Telvovio.Security.Service
             // signature.
             MakeEnvelope = (sEnvelope.Trim().ToUpper() != "TRUE");
 
-            // With no hashalg entry, SHA2_256 is used. A name that is not a GHashAlgEnum member
+            // With no hashalg entry, SHA256 is used. A name that is not a GHashAlgEnum member
             // makes Enum.Parse throw ArgumentException.
             Hash = (GHashAlgEnum)Enum.Parse(typeof(GHashAlgEnum), cfgitem.GetValue("signature", "hashalg", GHashAlgEnum.SHA256.ToString()));
 
