@@ -31,6 +31,12 @@ namespace Telvovio.Ginis.DbModel
             skartovano = 110,
             preevidovano_do_samostatne_evidence = 200,
             preneseno = 210,
+            // 056 GISLUtilsWfl: states of another value set; no file gives their codes (chosen after preneseno)
+            _stav_po_vse = 211,
+            _stav_po_zal = 212,
+            _stav_po_uvz = 213,
+            _stav_po_vod = 214,
+            _stav_po_uvg = 215,
         }
 
         public GWflcstpEnum()

@@ -57,14 +57,14 @@ namespace Telvovio.Wfl.Interface
 		}
 
 		/// <summary>
-		/// Any deletion reason other than _LzeNesmazat counts as deleted; a null value throws
+		/// Any deletion reason other than Nesmazano counts as deleted; a null value throws
 		/// instead of returning false.
 		/// </summary>
 		public static bool JeSmazany(GWflctddEnum typDuvDel)
 		{
 			if (typDuvDel == null || typDuvDel.IsNull)
 				throw new GArgumentNullException(32175003, 32175104, GThisAssembly.Assembly);
-			return typDuvDel.Value != GWflctddEnum.Enum._LzeNesmazat;
+			return typDuvDel.Value != GWflctddEnum.Enum.Nesmazano;
 		}
 
 		public static bool JePovolenaAktivniPraceParametrem(IGConfiguration configuration)
@@ -104,9 +104,9 @@ namespace Telvovio.Wfl.Interface
 			if (JePovolenaAktivniPraceParametrem(configuration)
 				&& !JeSmazany(typDuvDel)
 				&& prizVBaliku.Value == 0
-				&& (stavPis.Value == GWflcstpEnum._stav_po_vse
-				|| stavPis.Value == GWflcstpEnum._stav_po_zal
-				|| stavPis.Value == GWflcstpEnum._stav_po_uvz))
+				&& (stavPis.Value == GWflcstpEnum.Enum._stav_po_vse
+				|| stavPis.Value == GWflcstpEnum.Enum._stav_po_zal
+				|| stavPis.Value == GWflcstpEnum.Enum._stav_po_uvz))
 			{
 				// Aktivní práce s úkolem "Uzavření úkolu (Aktivity)" je povolena jenom pro AW
 				if (ixsSpu == "0000AW800019"
@@ -340,11 +340,11 @@ namespace Telvovio.Wfl.Interface
 			bool ixbEpodNull = false;
 			// Sent documents always count as having no electronic submission; other kinds stay
 			// false unless _prij_epod with an empty ixb_epod.
-			if (s_prij.Value == GWflcsprEnum._prij_send)
+			if (s_prij.Value == GWflcsprEnum.Enum.interni)
 			{
 				ixbEpodNull = true;
 			}
-			if (s_prij.Value == GWflcsprEnum._prij_epod)
+			if (s_prij.Value == GWflcsprEnum.Enum.doruceny)
 			{
 				ixbEpodNull = ixb_epod == null || ixb_epod.IsNullOrEmpty;
 			}
@@ -355,8 +355,8 @@ namespace Telvovio.Wfl.Interface
 				&& (pdfSoucast ? konPdf == 2 : true)
 				&& elEditace
 				&& prizRo != 3
-				&& stav_pis.Value != GWflcstpEnum._stav_po_vod
-				&& stav_pis.Value != GWflcstpEnum._stav_po_uvg
+				&& stav_pis.Value != GWflcstpEnum.Enum._stav_po_vod
+				&& stav_pis.Value != GWflcstpEnum.Enum._stav_po_uvg
 				&& aktivitaWflspri == 100
 				&& (gin_pdf_povolen == 1
 				|| (gin_pdf_povolen == 2 && ixbEpodNull));
@@ -413,18 +413,18 @@ namespace Telvovio.Wfl.Interface
 			if (s_prij == null || s_prij.IsNull || stav_pis == null || stav_pis.IsNull)
 				return false;
 			bool ixbEpodNull = false;
-			if (s_prij.Value == GWflcsprEnum._prij_send)
+			if (s_prij.Value == GWflcsprEnum.Enum.interni)
 			{
 				ixbEpodNull = true;
 			}
-			else if (s_prij.Value == GWflcsprEnum._prij_epod)
+			else if (s_prij.Value == GWflcsprEnum.Enum.doruceny)
 			{
 				ixbEpodNull = ixb_epod == null || ixb_epod.IsNullOrEmpty;
 			}
 			var v = JeShodnyExterniSystemAJePovolenaAktivniPrace(ixsExt, gin_rad_konvv, modulIxsExt)
 				&& LzeElEditaceBezKontrolyStavuUzavreno(pristup)
-				&& stav_pis.Value != GWflcstpEnum._stav_po_vod
-				&& stav_pis.Value != GWflcstpEnum._stav_po_uvg
+				&& stav_pis.Value != GWflcstpEnum.Enum._stav_po_vod
+				&& stav_pis.Value != GWflcstpEnum.Enum._stav_po_uvg
 				&& (gin_pdf_povolen == 1
 				|| (gin_pdf_povolen == 2 && ixbEpodNull));
 			return v;
