@@ -510,6 +510,8 @@ namespace Telvovio.Wfl.Interface
         VysledekZpracovani = 17,
         // druhy, které 057 GDetWflspid předává (GEpkVyrizConfig čte typ_elp 20 jako Priloha: 20 vynechána)
         Original = 18, KopieOrigPorizena, ScannedOriginalSignature = 21, ScannedOriginalTimestamp, Pisemnost, Nedefinovano,
+        // druhy, které 057 GWflEle předává (typ_elp 20 externí/podepsaný el. dokument, e-faktura, el. podání, uložení)
+        Externi = 25, EFakturaElp, ElPodani, Ulo,
     }
 
     public enum TypEntity

@@ -43,4 +43,17 @@ namespace Telvovio.Wfl.Server
 		internal const int GINWFL_ELE_CHKKON = 21950013;
 		internal const int GINWFL_ELE_EDOC_KOP = 21950014;
 	}
+
+	// GWflEle_CRUD's message names (no file gives their codes: chosen after ResourceId's)
+	internal static class GMessages
+	{
+		internal const int INVOKING_METHOD_FAILED = 21950015;
+		internal const int REINITIALIZING_FAILED = 21950016;
+		internal const int EDOC_FAILED = 21950017;
+		internal const int EDOC_INFO_FAILED = 21950018;
+		internal const int ELE_FILE_INFO_NOT_FOUND = 21950019;
+		internal const int ELE_OPEN_DOC_FAILED = 21950020;
+		internal const int WFL_CANNOT_DOWNLOAD_EDOC = 21950021;
+		internal const int WFL_CANNOT_GET_EDOC_DETAIL = 21950022;
+	}
 }

@@ -2531,6 +2531,24 @@ namespace Telvovio.Wfl.Server
 			Log.Debug("[SignWithTS] Podepsání dokumentu a přidání časového razítka - END.");
 		}
 
+		// The conversion service's two-step timestamp exchange (GHTTPTSPClient) is not here: the file is
+		// signed with a timestamp as SignWithTS does; no second response comes back.
+		public bool SignPdfWithTSA(string pdfFile, GDetailAutKonverze detailAutKonverze, System.Xml.XmlDocument baseResponse, out System.Xml.XmlDocument secondResponse, out string ErrorText)
+		{
+			secondResponse = null;
+			ErrorText = null;
+			try
+			{
+				SignWithTS(pdfFile, detailAutKonverze.TypAutorizovaneKonverze);
+				return true;
+			}
+			catch (Exception ex)
+			{
+				ErrorText = ex.Message;
+				return false;
+			}
+		}
+
 		
 		#region toGINT16
 

@@ -2,6 +2,7 @@ using Telvovio.DocConv.Common;
 using Telvovio.Ele.Interface;
 using Telvovio.General;
 using Telvovio.Gin.Interface;
+using ColGinsfsp = Telvovio.Gin.Interface.GGinsfspDataSet.ColGinsfsp;
 using Telvovio.Report.Interface;
 using Telvovio.ToPDF.Support;
 using Telvovio.Wfl.Interface;
@@ -445,7 +446,7 @@ namespace Telvovio.Wfl.Server
             if (cfg.DestExt.IsNullOrEmpty())
                 if (cfg.DestPronomId.IsNull == false)
                 {
-                    var ginsfsp = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PRONOM_ID, OperatorEnum.Equals, cfg.DestPronomId));
+                    var ginsfsp = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.pronom_id, OperatorEnum.Equals, cfg.DestPronomId));
                     if (ginsfsp.Rows.Count > 0)
                         cfg.DestExt = this.GetDestFileExtension((string)ginsfsp.Rows[0].koncovky);
                 }
@@ -613,7 +614,7 @@ namespace Telvovio.Wfl.Server
                     var ixbDetail = new GWflEle().DetailEDokumentu2(config.Ixb, GInt32.Null, true);
                     var m_WflEle = new GWflEle();
                     var conversionResult = new GFileInsertConfig(config.Ix, config.Ixb,
-                        (config.TypElp == (GInt16)(short)0) ? TypElpEpxEnum.EPIS : TypElpEpxEnum.EPXD,
+                        (config.TypElp == (GInt16)(short)0) ? TypElpEpxEnum.Obraz : TypElpEpxEnum.Priloha,
                         Path.GetFileNameWithoutExtension((string)nazevSoubor) + (Path.GetExtension(result.ResultFile.FilePath.IsNullOrEmpty() ? result.ResultFile.FileName : result.ResultFile.FilePath)),
                         result.ResultFile.Content)
                     {
@@ -678,7 +679,7 @@ namespace Telvovio.Wfl.Server
                     {
                         var lFilters = new List<GFilter<ColGinsfsp>>()
                         {
-                            new GFilter<ColGinsfsp>(ColGinsfsp.PUID,OperatorEnum.Equals, (GString)inputPuid)
+                            new GFilter<ColGinsfsp>(ColGinsfsp.puid,OperatorEnum.Equals, (GString)inputPuid)
                         };
                         var formats = new Telvovio.Gin.Server.GGinsfsp().SeznamFormatu(false, lFilters.ToArray());
                         // The format must match exactly one row. If a PUID or extension matches
@@ -691,7 +692,7 @@ namespace Telvovio.Wfl.Server
                     {
                         var lFilters = new List<GFilter<ColGinsfsp>>()
                         {
-                            new GFilter<ColGinsfsp>(ColGinsfsp.KONCOVKA,OperatorEnum.Like, (GString)Path.GetExtension(inputFileName).TrimStart('.'))
+                            new GFilter<ColGinsfsp>(ColGinsfsp.koncovky,OperatorEnum.Like, (GString)Path.GetExtension(inputFileName).TrimStart('.'))
                         };
 
                         Log.Info("Loading file formats");
@@ -998,7 +999,7 @@ namespace Telvovio.Wfl.Server
                 if (!destExt.IsNullOrEmpty())
                 {
                     var whereGINSFSP = new List<GFilter<ColGinsfsp>>();
-                    whereGINSFSP.Add(new GFilter<ColGinsfsp>(ColGinsfsp.KONCOVKA, OperatorEnum.Like, (GString)destExt.TrimStart('.')));
+                    whereGINSFSP.Add(new GFilter<ColGinsfsp>(ColGinsfsp.koncovky, OperatorEnum.Like, (GString)destExt.TrimStart('.')));
 
                     oWflLog.Log(this, "SeznamFormatu");
                     var ginsfsp = new Gin.Server.GGinsfsp().SeznamFormatu(whereGINSFSP.ToArray());
@@ -1214,7 +1215,7 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         internal GInt16 PuidToPronomId(GString puid)
         {
-            var formaty = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PUID, OperatorEnum.Equals, puid));
+            var formaty = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.puid, OperatorEnum.Equals, puid));
             if (formaty.Rows.Count == 0)
                 throw new GException(29500848, 29550351, puid.BaseValueTrimmed);
 
@@ -1224,7 +1225,7 @@ namespace Telvovio.Wfl.Server
         public bool LzeSouborKonvertovatDoPdf(GInt16 pronomId)
         {
             Log.Info("Reading file formats");
-            var formaty = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PRONOM_ID, OperatorEnum.Equals, pronomId));
+            var formaty = new Gin.Server.GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.pronom_id, OperatorEnum.Equals, pronomId));
             // This assumes the PRONOM id exists; an unknown id fails on Rows[0]. The type is
             // convertible if any of its extensions is.
             foreach (GString koncovka in formaty.Rows[0].koncovky.Split(','))

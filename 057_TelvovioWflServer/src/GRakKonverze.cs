@@ -535,7 +535,7 @@ namespace Telvovio.Wfl.Server
                             GFileInsertConfig fileConfig = new GFileInsertConfig(
                                     detailAutKonverze.IxpVstup,
                                     GString.Null,
-                                    TypElpEpxEnum.kElektronString,
+                                    TypElpEpxEnum.Priloha,
                                     pdfFileName,
                                     pdfFileBytes);
                             //vazba na pisemnost v rámci konvertovaného kontejneru
@@ -572,7 +572,7 @@ namespace Telvovio.Wfl.Server
                             GFileInsertConfig fileConfig = new GFileInsertConfig(
                                     detailAutKonverze.IxpVstup,
                                     detailAutKonverze.IxbVstupPrilohyScan,
-                                    TypElpEpxEnum.kElektronString,
+                                    TypElpEpxEnum.Priloha,
                                     pdfFileName,
                                     pdfFileBytes);
                             {
@@ -626,7 +626,7 @@ namespace Telvovio.Wfl.Server
                         GFileInsertConfig fileConfig = new GFileInsertConfig(
                                 ixpKamPriloha,
                                 ix_original,
-                                TypElpEpxEnum.kElektronObraz,
+                                TypElpEpxEnum.Obraz,
                                 pdfFileName,
                                 pdfFileBytes);
                         {

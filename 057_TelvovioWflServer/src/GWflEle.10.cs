@@ -14,6 +14,7 @@ using Telvovio.DocConv.Common;
 using Telvovio.Gin.Server;
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
+using GSgnWebserviceType = Telvovio.Support.Sign.GSgnWebserviceType;
 
 namespace Telvovio.Wfl.Server
 {
@@ -254,7 +255,7 @@ namespace Telvovio.Wfl.Server
 
           Log.Info("Signing certificate info for [{0}] is not set.", cfg.CertificateThumbprint);
           if (cfg.SgnWebServiceType == GSgnWebserviceType.Barv || cfg.CertificateThumbprint.StartsWith("{S602}") ||
-              cfg.SgnWebServiceType == GSgnWebserviceType.SecuSign || cfg.CertificateThumbprint.StartsWith("{S602NET}"))
+              cfg.SgnWebServiceType == GSgnWebserviceType.S602 || cfg.CertificateThumbprint.StartsWith("{S602NET}"))
           {
             Log.Info("Loading info for SecuSign");
             bool loadLocalInOnlyGin = Configuration.GetDatabaseParameter("gin_sgn_vzdpec", false);
@@ -629,10 +630,10 @@ namespace Telvovio.Wfl.Server
         }
 
 
-        TypElpEpxEnum docTyp = TypElpEpxEnum.Sgn;
+        TypElpEpxEnum docTyp = TypElpEpxEnum.Podpis;
         if (typDokumentu == ElpCasRazitkoEnum.Caszaz)
         {
-          docTyp = TypElpEpxEnum.Tsr;
+          docTyp = TypElpEpxEnum.CasoveRazitko;
         }
 
         wflLog.Log(this, "VlozElektronickyDokument");

@@ -276,7 +276,7 @@ namespace Telvovio.Wfl.Server
             // When the request carries no ixb, the key of the loaded electronic document is used.
             GString ixb = ((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).ixb)?.IsNull ?? true ? tuple1.Item1.ixb : ((GWflFileFetchAsyncDataDto) redactDto).ixb;
             // When no version is given, the latest version of the document is redacted.
-            return this.RedactAndSaveFile(((GWflFileFetchAsyncDataDto) redactDto).ixp, ixb, ((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).verze)?.IsNull ?? true ? new GWflEle().GetPosledniVerzeEDokumentu(ixb, true, false) : ((GWflFileFetchAsyncDataDto) redactDto).verze, TypElpEpxEnum.Dokument, array, (string) ((GWflFileFetchAsyncDataDto) redactDto).guid, (GString) null);
+            return this.RedactAndSaveFile(((GWflFileFetchAsyncDataDto) redactDto).ixp, ixb, ((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).verze)?.IsNull ?? true ? new GWflEle().GetPosledniVerzeEDokumentu(ixb, true, false) : ((GWflFileFetchAsyncDataDto) redactDto).verze, TypElpEpxEnum.Obraz, array, (string) ((GWflFileFetchAsyncDataDto) redactDto).guid, (GString) null);
           case GWflFilePreviewSource.Attachment:
             Tuple<GPrilohaDto, GWflPristupInfo> tuple2 = GWflFilePreviewHelpers.LoadAttachment(((GWflFileFetchAsyncDataDto) redactDto).ixp, ((GWflFileFetchAsyncDataDto) redactDto).porCislo, ((GWflFileFetchAsyncDataDto) redactDto).ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze, null, null);
             return this.RedactAndSaveFile(((GWflFileFetchAsyncDataDto) redactDto).ixp, tuple2.Item1.ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze ?? GInt32.Null, TypElpEpxEnum.Priloha, array, (string) ((GWflFileFetchAsyncDataDto) redactDto).guid);

@@ -288,9 +288,9 @@ namespace Telvovio.Wfl.Server
                     return new GInt16(20);
                 case TypElpEpxEnum.Elektronicky:
                     return new GInt16(0);
-                case TypElpEpxEnum.Podepsany:
+                case TypElpEpxEnum.Podpis:
                     return new GInt16(30);
-                case TypElpEpxEnum.Razitkovany:
+                case TypElpEpxEnum.CasoveRazitko:
                     return new GInt16(50);
                 default:
                     return new GInt16(30);

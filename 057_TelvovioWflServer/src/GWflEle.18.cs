@@ -198,8 +198,8 @@ namespace Telvovio.Wfl.Server
                         stav_overeni = (GInt16)(int)result.StavOvereni;
 
                         GString ixbObrazu = VlozEDokument(
-                            TypElpEpxEnum.CasovyZaznam.ToString(),
-                            TypElpEpxEnum.CasovyZaznam.ToString(),
+                            TypElpEpxEnum.CasoveRazitko.ToString(),
+                            TypElpEpxEnum.CasoveRazitko.ToString(),
                             cas_raz_soubor, sourceStream);
 
                         wflLog.Log(this, "ixb uloženého cas. raz. " + ixbObrazu);
@@ -327,15 +327,15 @@ namespace Telvovio.Wfl.Server
 
             // PKCS7 signature is the default. Enum values other than Podpis and CasovySignal keep
             // it.
-            GInt16 typ_obr = new GInt16((short)TypElpEpxEnum.DigitalniPodpisAlgPKCS7);
+            GInt16 typ_obr = new GInt16((short)TypElpEpxEnum.Podpis);
 
             switch (typPodpisu)
             {
                 case ElpCasRazitkoEnum.Podpis:
-                    typ_obr = new GInt16((short)TypElpEpxEnum.DigitalniPodpisAlgPKCS7);
+                    typ_obr = new GInt16((short)TypElpEpxEnum.Podpis);
                     break;
                 case ElpCasRazitkoEnum.CasovySignal:
-                    typ_obr = new GInt16((short)TypElpEpxEnum.CasovyZaznam);
+                    typ_obr = new GInt16((short)TypElpEpxEnum.CasoveRazitko);
                     break;
             }
 

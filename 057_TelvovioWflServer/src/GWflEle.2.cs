@@ -66,7 +66,7 @@ namespace Telvovio.Wfl.Server {
                 GString ixbActual = config.IxbPuv;
                 // For electronic documents without a known ixb, the ixb is found through the
                 // generic subject or the registry record.
-                if (ixbActual.IsNullOrEmpty && config.Typ == TypElpEpxEnum.eELP) {
+                if (ixbActual.IsNullOrEmpty && config.Typ == TypElpEpxEnum.Obraz) {
                     wflLog.Log(this, "GetIxbPisemnosti");
                     if (config.VazbaNaObecnySubjekt) {
                         ixbActual = GetIxbElObrazuProIxs(config.Ixs, true);
@@ -117,7 +117,7 @@ namespace Telvovio.Wfl.Server {
                 }
 
                 bool novaPrilohaZalozena = false;
-                if (!config.VazbaNaObecnySubjekt && config.Typ == TypElpEpxEnum.eEPX) {
+                if (!config.VazbaNaObecnySubjekt && config.Typ == TypElpEpxEnum.Priloha) {
                     //zaloupnutí přílohy
                     if (config.PorCisloPrilohy == null || config.PorCisloPrilohy.IsNull) {
                         //v ixbActual takovy soubor neexistuje
@@ -141,7 +141,7 @@ namespace Telvovio.Wfl.Server {
                 }
                 // When the file belongs to an existing attachment, its number is looked up from
                 // the ixp and the current ixb.
-                if (!novaPrilohaZalozena && !config.VazbaNaObecnySubjekt && config.Typ == TypElpEpxEnum.eEPX) {
+                if (!novaPrilohaZalozena && !config.VazbaNaObecnySubjekt && config.Typ == TypElpEpxEnum.Priloha) {
                     //vkladame soubor k existující prilohe, pokud tento prilohu nemame, zjistime jeji porcislo
                     if (config.PorCisloPrilohy == null || config.PorCisloPrilohy.IsNull) {
                         wflLog.Log("PorCisloPrilohy");
@@ -215,9 +215,9 @@ namespace Telvovio.Wfl.Server {
 
                             if (config.NavazaneSoubory != null && config.NavazaneSoubory.Count > 0) {
                                 foreach (GFileInsertConfig navazanySoubor in config.NavazaneSoubory) {
-                                    if (navazanySoubor.Typ == TypElpEpxEnum.eEPT) {
+                                    if (navazanySoubor.Typ == TypElpEpxEnum.CasoveRazitko) {
                                         config.SignVerifyConfig.ExternalTimestamps.Add(navazanySoubor.File);
-                                    } else if (navazanySoubor.Typ == TypElpEpxEnum.eEPP) {
+                                    } else if (navazanySoubor.Typ == TypElpEpxEnum.Podpis) {
                                         config.SignVerifyConfig.ExternalSignatures.Add(navazanySoubor.File);
                                     }
                                 }
@@ -292,7 +292,7 @@ namespace Telvovio.Wfl.Server {
                 }
 
                 //naklikani prilohy
-                if (!config.Ixp.IsNullOrEmpty && config.PorCisloPrilohy != null && !config.PorCisloPrilohy.IsNull && config.Typ == TypElpEpxEnum.eEPX) {
+                if (!config.Ixp.IsNullOrEmpty && config.PorCisloPrilohy != null && !config.PorCisloPrilohy.IsNull && config.Typ == TypElpEpxEnum.Priloha) {
                     wflLog.Log("UpdateWflspri");
                     Database.SQL.Execute("UPDATE vas.wflspri SET zmenu_prov = ?, dat_zmena = " + Database.DBConst.Sysdate + " WHERE ixp = ? AND por_cislo = ?", SessionInfo.IxsZmp, config.Ixp, config.PorCisloPrilohy);
                 }
@@ -303,7 +303,7 @@ namespace Telvovio.Wfl.Server {
                     // gets anonymization state 10.
                     Database.SQL.Execute("UPDATE vas.wflsepx SET ixb_nad_ann = ?, ixs_ulo_nad_ann = ?, stav_ann = ? WHERE ixp = ? AND ixb = ? ", config.IxbPuv, config.IxsUloPuv, new GInt16(10), config.Ixp, config.IxbNew);
                     //pokud nad jde o anonymizovanou verzi, a anonymizovaná verze je stále uložena jako v qested stav, pak ji vratit do normalu
-                    if (config.Typ == TypElpEpxEnum.eEPX && config.IxbPuv != config.IxbNew) {
+                    if (config.Typ == TypElpEpxEnum.Priloha && config.IxbPuv != config.IxbNew) {
                         GInt16 stavAktualni = new GInt16();
                         Database.SQL.SelectImmediate("SELECT stav_epx_zve FROM vas.wflsepx WHERE ixp = ? AND ixb = ? ", new object[] { config.Ixp, config.IxbPuv }, new object[] { stavAktualni});
 
@@ -351,9 +351,9 @@ namespace Telvovio.Wfl.Server {
 
                         if (config.NavazaneSoubory != null && config.NavazaneSoubory.Count > 0) {
                             foreach (GFileInsertConfig navazanySoubor in config.NavazaneSoubory) {
-                                if (navazanySoubor.Typ == TypElpEpxEnum.eEPT) {
+                                if (navazanySoubor.Typ == TypElpEpxEnum.CasoveRazitko) {
                                     config.SignVerifyConfig.ExternalTimestamps.Add(navazanySoubor.File);
-                                } else if (navazanySoubor.Typ == TypElpEpxEnum.eEPP) {
+                                } else if (navazanySoubor.Typ == TypElpEpxEnum.Podpis) {
                                     config.SignVerifyConfig.ExternalSignatures.Add(navazanySoubor.File);
                                 }
                             }
@@ -391,7 +391,7 @@ namespace Telvovio.Wfl.Server {
                 // number. It removes the attachment record that may have been created above, so a
                 // failed insert leaves no empty attachment. Errors in the cleanup are swallowed so
                 // the original exception still surfaces.
-                if (config != null && config.Typ == TypElpEpxEnum.eEPX && config.PorCisloPrilohy != null && !config.PorCisloPrilohy.IsNull && config.IxbPuv.IsNull) {
+                if (config != null && config.Typ == TypElpEpxEnum.Priloha && config.PorCisloPrilohy != null && !config.PorCisloPrilohy.IsNull && config.IxbPuv.IsNull) {
                     wflLog.Log("NastavAktivituPrilohy");
                     try {
                         new GWflspri().OdstranitNeelektronickouPrilohu(config.Ixp, config.PorCisloPrilohy);
@@ -405,7 +405,7 @@ namespace Telvovio.Wfl.Server {
                 if (newTransaction && Database.Connected) {
                     Rollback();
                 }
-                if (config != null && config.Typ == TypElpEpxEnum.eEPX && config.PorCisloPrilohy != null && !config.PorCisloPrilohy.IsNull && config.IxbPuv.IsNull) {
+                if (config != null && config.Typ == TypElpEpxEnum.Priloha && config.PorCisloPrilohy != null && !config.PorCisloPrilohy.IsNull && config.IxbPuv.IsNull) {
                     wflLog.Log("NastavAktivituPrilohy");
                     try {
                         new GWflspri().OdstranitNeelektronickouPrilohu(config.Ixp, config.PorCisloPrilohy);

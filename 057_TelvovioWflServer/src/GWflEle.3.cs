@@ -68,7 +68,7 @@ namespace Telvovio.Wfl.Server
              if (signMarkInfo == null)
              {
                 wflLog.Log("SignMarkConfig not set");
-                if (!config.VazbaNaObecnySubjekt && config.Typ == TypElpEpxEnum.Dokument)
+                if (!config.VazbaNaObecnySubjekt && config.Typ == TypElpEpxEnum.Obraz)
                 {
                     if (config.IsSigned || config.HasTimestamp)
                     {
@@ -113,7 +113,7 @@ namespace Telvovio.Wfl.Server
                            // For a timestamp file, an empty certificate key or the marker
                            // "0000AWC0000A" makes the code use the timestamp certificate key
                            // IxsCerTs instead.
-                           if(navazanySoubor.Typ == TypElpEpxEnum.Razitko)
+                           if(navazanySoubor.Typ == TypElpEpxEnum.CasoveRazitko)
                            {
                                if(navazanySoubor.SignMarkConfig.IxsCer.IsNullOrEmpty || navazanySoubor.SignMarkConfig.IxsCer == "0000AWC0000A")
                                {
@@ -141,10 +141,10 @@ namespace Telvovio.Wfl.Server
                        else
                        {
                           ixsCertificate = signMarkInfo.IxsCer;
-                          verifTsResult = new GInt16(navazanySoubor.Typ != TypElpEpxEnum.Zaruceny_soubor
+                          verifTsResult = new GInt16(navazanySoubor.Typ != TypElpEpxEnum.Podpis
                               ? (short)(signMarkInfo.PrizVerifTs.HasValue ? (short)signMarkInfo.PrizVerifTs : 0)
                               : (short)signMarkInfo.PrizVerif);
-                          statVerifTs = new GInt16(navazanySoubor.Typ != TypElpEpxEnum.Zaruceny_soubor
+                          statVerifTs = new GInt16(navazanySoubor.Typ != TypElpEpxEnum.Podpis
                               ? (short)(signMarkInfo.StavVerifTs.HasValue ? (short)signMarkInfo.StavVerifTs : 0)
                               : (short)signMarkInfo.StavVerif);
                           prizsystemova = new GInt16((short)signMarkInfo.PrizSystem);
@@ -163,7 +163,7 @@ namespace Telvovio.Wfl.Server
                        wflLog.Log("UlozPodpisNeboRazitkoAVazbu");
                        // The link type is 2 for a Zaruceny_soubor and 3 for any other linked file.
                        UlozPodpisNeboRazitkoAVazbu(
-                           config.IxbNew, ixsCertificate, navazanySoubor.IxbNew, sha1Hash, sha1Alg, sha256Hash, sha256Alg, navazanySoubor.Typ == TypElpEpxEnum.Zaruceny_soubor ? new GInt16(2) : new GInt16(3), verifTsResult, statVerifTs,
+                           config.IxbNew, ixsCertificate, navazanySoubor.IxbNew, sha1Hash, sha1Alg, sha256Hash, sha256Alg, navazanySoubor.Typ == TypElpEpxEnum.Podpis ? new GInt16(2) : new GInt16(3), verifTsResult, statVerifTs,
                            0, 0, huSajn, prizsystemova, GString.Null, verifToTime, config.SignedOnInsert ? GPrizSgnGin.TypID : GPrizSgnGin.Ulozeno, lastSigningTime, verifToTimeType);
                     }
                  }
@@ -342,8 +342,8 @@ namespace Telvovio.Wfl.Server
                         {
                             foreach (GFileInsertConfig nvstr in config.NavazaneSoubory)
                             {
-                                if ((nvstr.Typ == TypElpEpxEnum.Razitko && si.TypOvereni == ElpCasRazitkoEnum.CasoveRazitko)
-                                    || (nvstr.Typ == TypElpEpxEnum.Zaruceny_soubor && si.TypOvereni == ElpCasRazitkoEnum.Podpis))
+                                if ((nvstr.Typ == TypElpEpxEnum.CasoveRazitko && si.TypOvereni == ElpCasRazitkoEnum.CasoveRazitko)
+                                    || (nvstr.Typ == TypElpEpxEnum.Podpis && si.TypOvereni == ElpCasRazitkoEnum.Podpis))
                                 {
                                     si.Ixb = config.IxbNew;
                                     si.IxbSgn = nvstr.IxbNew;
@@ -358,7 +358,7 @@ namespace Telvovio.Wfl.Server
                     }
                 }
 
-                if (config.Typ == TypElpEpxEnum.Dokument)
+                if (config.Typ == TypElpEpxEnum.Obraz)
                 {
                     GWflElObraz oEle = new GWflElObraz();
                     ElpCasRazitkoEnum? sgn = SsgnToTypElpCasRaz(this.GetSSgn(config));
@@ -417,13 +417,13 @@ namespace Telvovio.Wfl.Server
         {
             switch (typ)
             {
-                case TypElpEpxEnum.Dokument:
+                case TypElpEpxEnum.Obraz:
                     return new GInt16(0);
-                case TypElpEpxEnum.Razitko:
+                case TypElpEpxEnum.CasoveRazitko:
                     return new GInt16(50);
-                case TypElpEpxEnum.Zaruceny_soubor:
+                case TypElpEpxEnum.Podpis:
                     return new GInt16(30);
-                case TypElpEpxEnum.Podepsany_elektronicky_dokument:
+                case TypElpEpxEnum.Externi:
                     return new GInt16(20);
                 default:
                     throw new GNotImplementedException(29500691, 29550236);
@@ -681,7 +681,7 @@ namespace Telvovio.Wfl.Server
                     var rowXb = new GWflEle().DetailEDokumentu3(ixb, verze);
                     if (rowXb != null && rowXb.PRONOM_ID != null && !rowXb.PRONOM_ID.IsNull)
                     {
-                        dtMime = oGinsfsp.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PRONOM_ID, OperatorEnum.Equals, rowXb.PRONOM_ID));
+                        dtMime = oGinsfsp.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.pronom_id, OperatorEnum.Equals, rowXb.PRONOM_ID));
                         if (dtMime != null)
                         {
                             foreach (GGinsfspDataSet.GinsfspRow r in dtMime)
@@ -716,7 +716,7 @@ namespace Telvovio.Wfl.Server
                 }
 
                 dtMime = oGinsfsp.SeznamFormatu(
-                    new GFilter<ColGinsfsp>(ColGinsfsp.KOPIE2, OperatorEnum.Equals, new GString(ext.TrimStart(new char[] { '.' }).ToLower())));
+                    new GFilter<ColGinsfsp>(ColGinsfsp.koncovky, OperatorEnum.Equals, new GString(ext.TrimStart(new char[] { '.' }).ToLower())));
 
                 // A KOPIE2 or PUID match is used only when exactly one format row is found, so
                 // ambiguous matches fall through to the next step.
@@ -731,7 +731,7 @@ namespace Telvovio.Wfl.Server
                 if (!string.IsNullOrEmpty(puid))
                 {
                     dtMime = oGinsfsp.SeznamFormatu(
-                        new GFilter<ColGinsfsp>(ColGinsfsp.PUID, OperatorEnum.Equals, new GString(puid.ToLower())));
+                        new GFilter<ColGinsfsp>(ColGinsfsp.puid, OperatorEnum.Equals, new GString(puid.ToLower())));
                     if (dtMime != null && dtMime.Rows.Count == 1 && !dtMime.Rows[0].mimetype.IsNullOrEmpty)
                         return CheckMimeTypeForMulti(dtMime.Rows[0].mimetype);
                 }

@@ -179,12 +179,12 @@ namespace Telvovio.Wfl.Server
 				//podle její hodnoty voláme metodu
 				switch (typElpEnum)
 				{
-					case TypElpEpxEnum.Elpdok: //Obraz elektronického dokumentu
+					case TypElpEpxEnum.Obraz: //Obraz elektronického dokumentu
 						Telvovio.General.GString ixb = GetIxpDleIxb(ixp, false);
 						
 						new GWflElObraz().VlozeniZkonvertovanehoObrazu(ixb, zkonvertovanySoubor, soubor.Trimmed, filePath, vysledek);
 						break;
-                    case TypElpEpxEnum.Elpspr: // Vkládá se pouze ixp, soubor a informace o vysledku konverze nove vkladaneho souboru.                       
+                    case TypElpEpxEnum.Priloha: // Vkládá se pouze ixp, soubor a informace o vysledku konverze nove vkladaneho souboru.                       
 						new GWflspri().VlozeniZkonvertovanePrilohy(ixp.Trimmed, zkonvertovanySoubor, soubor.Trimmed, soubAdept, filePath, vysledek);
 						break;
 					default:
@@ -225,7 +225,7 @@ namespace Telvovio.Wfl.Server
 				// This stores the PDF as a new version of the same ixb. Elpdok is used when typElp
 				// is 0 and Elpspr for any other value. l_IxsUlo receives the new version's key,
 				// which the history update below depends on.
-				OpravEDokument(ixp, ixb, refWFL_IXBRow.POPIS.BaseValueTrimmed, refWFL_IXBRow.POPIS_DMS, typElp == 0 ? TypElpEpxEnum.Elpdok : TypElpEpxEnum.Elpspr, 0, true, refWFL_IXBRow.SOUBOR, soubor, string.Empty, false, out l_IxsUlo);
+				OpravEDokument(ixp, ixb, refWFL_IXBRow.POPIS.BaseValueTrimmed, refWFL_IXBRow.POPIS_DMS, typElp == 0 ? TypElpEpxEnum.Obraz : TypElpEpxEnum.Priloha, 0, true, refWFL_IXBRow.SOUBOR, soubor, string.Empty, false, out l_IxsUlo);
 				
 				GInt16 prizVerifC = new GInt16(0);
 				GInt16 stavVerifC = new GInt16(0);
@@ -735,8 +735,8 @@ namespace Telvovio.Wfl.Server
             // ale tady je třeba mít správně uvedenou verzi z důvodu dalšího ověřovaní a zpracování.
             GInt16 pId = GInt16.Null;
             List < GFilter < ColGinsfsp >> ggsfspFilter = new List<GFilter<ColGinsfsp>>();
-            ggsfspFilter.Add(new GFilter<ColGinsfsp>(ColGinsfsp.pdfver, OperatorEnum.Equals, new GString(pdfVersion)));
-            ggsfspFilter.Add(new GFilter<ColGinsfsp>(ColGinsfsp.mime_type, OperatorEnum.Equals, new GString("application/pdf")));
+            ggsfspFilter.Add(new GFilter<ColGinsfsp>(ColGinsfsp.verze, OperatorEnum.Equals, new GString(pdfVersion)));
+            ggsfspFilter.Add(new GFilter<ColGinsfsp>(ColGinsfsp.mimetype, OperatorEnum.Equals, new GString("application/pdf")));
 
             var ggsfsp = new GGinsfsp().SeznamFormatu(newTransaction, ggsfspFilter.ToArray());
 

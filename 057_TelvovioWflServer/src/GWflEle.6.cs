@@ -129,13 +129,13 @@ namespace Telvovio.Wfl.Server
             // row read below.
             GString popis = "";
             GString titulek = "";
-            TypElpEpxEnum typ = TypElpEpxEnum.tTypeOriginal;
+            TypElpEpxEnum typ = TypElpEpxEnum.Obraz;
             int prizRo = 0;
             bool signed = false;
 
             // Any type other than original is treated as an appendix.
-            if (GetTypElpDleIxbProIxs(ixs, ixb) != TypElpEpxEnum.tTypeOriginal)
-                typ = TypElpEpxEnum.tTypeAppendix;
+            if (GetTypElpDleIxbProIxs(ixs, ixb) != TypElpEpxEnum.Obraz)
+                typ = TypElpEpxEnum.Priloha;
 
             Ele.Interface.GFileIXBGorDatasetDataSet.WFL_IXBRow detElp = this.DetailEDokumentu2(ixb, GInt32.Null, true);
             return OpravEDokumentSVazbouNaIxs(ixs, ixb, detElp.POPIS, detElp.POPIS_DMS, typ, prizRo, signed,

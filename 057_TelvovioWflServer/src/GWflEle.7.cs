@@ -40,6 +40,8 @@ using System.Drawing.Imaging;
 //using Telvovio.Tools.DopisOnline;
 using Telvovio.Adm.Interface;
 using Telvovio.Psr.Interface;
+using GSgnWebserviceType = Telvovio.Support.Sign.GSgnWebserviceType;
+using GWflscer = Telvovio.Gin.Server.GWflscer;
 
 namespace Telvovio.Wfl.Server{
   public partial class GWflEle {
@@ -183,13 +185,13 @@ namespace Telvovio.Wfl.Server{
               DataTable dt;
               switch(certType)
               {
-                case GSgnWebserviceType.Gts:
+                case GSgnWebserviceType.Gts01:
                   Log.Info("Checking certificates on GTS");
                   dt = new GGinSecurity().GetTemplatestWsElZnk();
                   if(dt!=null){
                     foreach(DataRow row in dt.Rows)
                     {
-                      GRemoteSignInfo remoteSignInfo = new GRemoteSignInfo(row,GSgnWebserviceType.Gts);
+                      GRemoteSignInfo remoteSignInfo = new GRemoteSignInfo(row,GSgnWebserviceType.Gts01);
                       // Thumbprints are compared case-insensitively. Info that is already set is
                       // never replaced, but the service type is set on every match.
                       if(remoteSignInfo.CertThumb.ToUpper()==searchThumbprint.ToUpper()){
@@ -197,13 +199,13 @@ namespace Telvovio.Wfl.Server{
                         if(signConfig.SigningCertificateInfo==null){
                           signConfig.SigningCertificateInfo=remoteSignInfo.CertificateInfo;
                         }
-                        signConfig.SgnWebServiceType=GSgnWebserviceType.Gts;
+                        signConfig.SgnWebServiceType=GSgnWebserviceType.Gts01;
                       }
                     }
                   }
                   break;
 
-                case GSgnWebserviceType.Dks:
+                case GSgnWebserviceType.DKS:
                   Log.Info("Checking certificates on DKS");
                   cInfos = new GGinSecurity().GetAvailableCertificatesDks(false);
                   if(cInfos!=null){
@@ -216,7 +218,7 @@ namespace Telvovio.Wfl.Server{
                         if(signConfig.SigningCertificateInfo==null){
                           signConfig.SigningCertificateInfo = cInfo;
                         }
-                        signConfig.SgnWebServiceType = GSgnWebserviceType.Dks;
+                        signConfig.SgnWebServiceType = GSgnWebserviceType.DKS;
                       }
                     }
                   }
@@ -234,7 +236,7 @@ namespace Telvovio.Wfl.Server{
                 if(itm.otisk.BaseValueTrimmed.ToUpper()==searchThumbprint.ToUpper())
                 {
                   Log.Info("Certificates found on Monet+");
-                  signConfig.SgnWebServiceType = GSgnWebserviceType.MonetPlus;
+                  signConfig.SgnWebServiceType = GSgnWebserviceType.Monet_RemoteSeal;
                 }
               }
             }
@@ -265,9 +267,9 @@ namespace Telvovio.Wfl.Server{
       // DKS, Madisa or SecuSign is involved either in the configuration or in the certificate
       // info.
       if(!string.IsNullOrEmpty(wflConfig.S602SecuSignUrl) ||
-         (wflConfig.WsSgnType == GSgnWebserviceType.Dks || signConfig.SgnWebServiceType == GSgnWebserviceType.Dks || signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.Dks ||
+         (wflConfig.WsSgnType == GSgnWebserviceType.DKS || signConfig.SgnWebServiceType == GSgnWebserviceType.DKS || signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.DKS ||
           signConfig.SgnWebServiceType == GSgnWebserviceType.Madisa || signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.Madisa ||
-          signConfig.SgnWebServiceType == GSgnWebserviceType.SecuSign || signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.SecuSign)) {
+          signConfig.SgnWebServiceType == GSgnWebserviceType.S602 || signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.S602)) {
         var accountSecuSign = new GWflsdpo().Get602AccountForSecuSign(false);
         if(accountSecuSign != null)
         {
@@ -327,7 +329,7 @@ namespace Telvovio.Wfl.Server{
       signConfig.SgnWebServiceProxy = wflConfig.WsSgnProxy;
       // The configured service type applies only when no certificate info was given. MonetPlus,
       // once chosen, is never overwritten here.
-      if(signConfig.SgnWebServiceType != GSgnWebserviceType.MonetPlus && signConfig.SigningCertificateInfo==null) {
+      if(signConfig.SgnWebServiceType != GSgnWebserviceType.Monet_RemoteSeal && signConfig.SigningCertificateInfo==null) {
         Log.Info("Setting signing web service from database configuration ({0})",wflConfig.WsSgnType==null ? "NULL" : wflConfig.WsSgnType.ToString());
         signConfig.SgnWebServiceType = wflConfig.WsSgnType;
       }
@@ -341,9 +343,9 @@ namespace Telvovio.Wfl.Server{
       // Routing a remote seal through DKS does not override GTS or a certificate with its own
       // info.
       if(wflConfig.RemoteSealCreationType == RemoteSealCreationType.CreateViaDks && signConfig.SigningCertificateInfo==null
-         && signConfig.SgnWebServiceType != GSgnWebserviceType.Gts){
+         && signConfig.SgnWebServiceType != GSgnWebserviceType.Gts01){
         Log.Info("Setting signing web service to DKS.");
-        signConfig.SgnWebServiceType = GSgnWebserviceType.Dks;
+        signConfig.SgnWebServiceType = GSgnWebserviceType.DKS;
       }
 
       signConfig.MaxTimestampAttempts = wflConfig.MaxCallsTs;
@@ -366,7 +368,7 @@ namespace Telvovio.Wfl.Server{
               // failed lookup is logged and signing configuration continues.
               if(signConfig.SgnWebServiceType == null) {
                 Log.Info("Setting signing web service to I.CA RemoteSeal.");
-                signConfig.SgnWebServiceType=GSgnWebserviceType.IcaRemoteSeal;
+                signConfig.SgnWebServiceType=GSgnWebserviceType.Ica_RemoteSeal;
               } 
             }
           }
@@ -383,7 +385,7 @@ namespace Telvovio.Wfl.Server{
 
       // For SecuSign, the authentication certificate thumbprint is resolved to its successor's
       // thumbprint. If the lookup fails, an empty thumbprint is set.
-      if(signConfig.SgnWebServiceType == GSgnWebserviceType.SecuSign || signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.SecuSign) {
+      if(signConfig.SgnWebServiceType == GSgnWebserviceType.S602 || signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.S602) {
         string certEnc = Configuration.GetDatabaseParameter("gin_ele_scs_cer", "");
         string pubCert = "";
         if(!string.IsNullOrEmpty(certEnc)) {

@@ -39,6 +39,7 @@ using Telvovio.Psr.Interface;
 //using Telvovio.Licenser;
 using Telvovio.Adm.Interface;
 using Newtonsoft.Json;
+using GWflscer = Telvovio.Gin.Server.GWflscer;
 
 
 namespace Telvovio.Wfl.Server

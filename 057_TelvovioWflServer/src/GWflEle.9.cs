@@ -184,7 +184,7 @@ namespace Telvovio.Wfl.Server
                     if (GetTypElpDleIxb(signConfig.Ixp, signConfig.Ixb, false) == 0)
                         signConfig.ElDocumentType = TypElpEpxEnum.Hlavni;
                     else
-                        signConfig.ElDocumentType = TypElpEpxEnum.Prilohy;
+                        signConfig.ElDocumentType = TypElpEpxEnum.Priloha;
                 }
 
 
@@ -265,7 +265,7 @@ namespace Telvovio.Wfl.Server
                         signConfig.FileToSign.FileName, signConfig.FileToSign.GetFileData());
                     if (signConfig.ExternalSignatureData != null)
                     {
-                        config.NavazaneSoubory.Add(new GFileInsertConfig(signConfig.Ixp, GString.Null, TypElpEpxEnum.Podpisova, Path.GetFileNameWithoutExtension(signConfig.FileToSign.FileName) + ".p7s", signConfig.ExternalSignatureData){CreatedBySystem = true});
+                        config.NavazaneSoubory.Add(new GFileInsertConfig(signConfig.Ixp, GString.Null, TypElpEpxEnum.Podpis, Path.GetFileNameWithoutExtension(signConfig.FileToSign.FileName) + ".p7s", signConfig.ExternalSignatureData){CreatedBySystem = true});
                     }
                     if (signConfig.ExternalTimestampData != null)
                     {

@@ -8,6 +8,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.DocConv.Common;
 using Telvovio.Gin.Interface;
+using ColGinsfsp = Telvovio.Gin.Interface.GGinsfspDataSet.ColGinsfsp;
 using Telvovio.Gin.Server;
 using Telvovio.Ele.Interface;
 using Telvovio.Ele.Server;
@@ -108,7 +109,7 @@ namespace Telvovio.Wfl.Server
                         // results. After this loop the caller receives the results of the last
                         // attachment checked, not those of the main file.
                         GInt16 prIDAtt = KontrolaTypuSouboru(item.FileName, item.Data.BytesToStream(), ref kovTypSoubAtt, out valResults);
-                        GGinsfspDataSet.GinsfspDataTable povol_att = new GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.pronomID, OperatorEnum.Equals, prIDAtt));
+                        GGinsfspDataSet.GinsfspDataTable povol_att = new GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.pronom_id, OperatorEnum.Equals, prIDAtt));
                         //U vložení se trochu neví, jak se to chová pokud by se vložilo třeba docx a k tomu by se přiložilo další pdf
                         if (povol_att.Count == 1)
                         {
@@ -196,7 +197,7 @@ namespace Telvovio.Wfl.Server
                 {
                     if (!ixbRow.PRONOM_ID.IsNull)
                     {
-                        dtFormats = new GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.pronomID, OperatorEnum.Equals, ixbRow.PRONOM_ID));
+                        dtFormats = new GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.pronom_id, OperatorEnum.Equals, ixbRow.PRONOM_ID));
                         foreach (GGinsfspDataSet.GinsfspRow rFormat in dtFormats)
                         {
                             // One format row that allows the file or marks it as archival is
@@ -386,7 +387,7 @@ namespace Telvovio.Wfl.Server
                 {
                     // An ID that has no row in the format list is treated as unknown. This covers
                     // ORP files.
-                    if (new GGinsfsp().SeznamFormatu(false, new GFilter<ColGinsfsp>(ColGinsfsp.pronomID, OperatorEnum.Equals, prId)).Rows.Count == 0)
+                    if (new GGinsfsp().SeznamFormatu(false, new GFilter<ColGinsfsp>(ColGinsfsp.pronom_id, OperatorEnum.Equals, prId)).Rows.Count == 0)
                         prId = GInt16.Null;
                 }
                 else
@@ -698,7 +699,7 @@ namespace Telvovio.Wfl.Server
             {
                 // A leading dot is removed, so ".pdf" and "pdf" give the same result.
                 string popripone = pripona.StartsWith(".") ? pripona.Substring(1, pripona.Length - 1) : pripona;
-                GGinsfspDataSet.GinsfspDataTable prIds = new GGinsfsp().SeznamFormatu(newTransaction, new GFilter<ColGinsfsp>(ColGinsfsp.pronomID, OperatorEnum.Equals, pronomId));
+                GGinsfspDataSet.GinsfspDataTable prIds = new GGinsfsp().SeznamFormatu(newTransaction, new GFilter<ColGinsfsp>(ColGinsfsp.pronom_id, OperatorEnum.Equals, pronomId));
 
                 // An ID must match exactly one format row. The extension is compared, ignoring
                 // letter case, with that row's comma-separated koncovky.

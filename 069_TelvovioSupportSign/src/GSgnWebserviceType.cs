@@ -53,5 +53,14 @@ namespace Telvovio.Support.Sign
         /// Remote signing through the IDS2 signer (eSignerForIDS2), certificates read from the IDS2 service (GWflSecurity).
         /// </summary>
         IDS2 = 11,
+        /// <summary>
+        /// Kinds of 057 GWflEle (gin_wssgn_type) that no other file gives a code for (codes chosen: after the last).
+        /// </summary>
+        Madisa = 12,
+        Icas = 13,
+        Iczeu = 14,
+        NullType = 15,
+        Upvs = 16,
+        Barv = 17,
     }
 }
