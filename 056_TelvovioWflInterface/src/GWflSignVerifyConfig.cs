@@ -11,7 +11,7 @@ namespace Telvovio.Wfl.Interface
     /// electronic file (ixb, version) of a document (ixp), with detached signatures and time stamps.
     /// </summary>
     [Serializable]
-    public class GWflSignVerifyConfig
+    public class GWflSignVerifyConfig : Telvovio.Support.SignVerify.GFileSignaturesVerificationConfig
     {
         public GWflSignVerifyConfig()
         {
@@ -29,37 +29,23 @@ namespace Telvovio.Wfl.Interface
             Ixb = ixb;
         }
 
-        public byte[] File { get; set; }
-
-        public string Filename { get; set; }
-
         public GString Ixp { get; set; }
 
         public GString Ixb { get; set; }
 
         public GInt32 Verze { get; set; }
 
-        /// <summary>Revocation check of the certificate chains (GWflSecurity.GetRevocationFlag/-Mode).</summary>
-        public X509RevocationFlag RevocationFlag { get; set; }
-
-        public X509RevocationMode RevocationMode { get; set; }
-
-        public List<byte[]> ExternalSignatures { get; set; } = new List<byte[]>();
-
-        public List<byte[]> ExternalTimestamps { get; set; } = new List<byte[]>();
-
         public bool IsVerifyingAfterSigning { get; set; }
-
-        public bool VerifyOnlyLastAdded { get; set; }
-
-        /// <summary>The moment the signatures are verified to, and what it is.</summary>
-        public DateTime? VerifyToTimeUtc { get; set; }
-
-        public GVerifiedToTimeType VerifyToTimeType { get; set; }
 
         /// <summary>Whether the verified file holds a signature / a time stamp (null: not verified yet).</summary>
         public bool? HasSignature { get; set; }
 
         public bool? HasTimestamp { get; set; }
+
+        /// <summary>Trusted (qualified) verification demanded of the verifying service.</summary>
+        public bool? QualifiedVerification { get; set; }
+
+        /// <summary>CRLs handed with the file (DER), stored before its verification.</summary>
+        public List<byte[]> CRLs { get; set; }
     }
 }

@@ -1,8 +1,12 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography.X509Certificates;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
+using Telvovio.Support.SignVerify;
 using Telvovio.Wfl.Interface;
 
 namespace Telvovio.Wfl.Server
@@ -96,6 +100,93 @@ namespace Telvovio.Wfl.Server
         GString IGWflSecurity.GetIxsCertFromCertificateFile(string certFileName, string password, out string errorMsg)
         {
             return GetIxsCertFromCertificateFile(certFileName, password, out errorMsg, true);
+        }
+
+        public void CheckSigningEnabledByLicense(bool addingTimestamp, bool newTransaction)
+        {
+            InTransaction<object>(newTransaction, () => { Trans_CheckSigningEnabledByLicense(addingTimestamp); return null; });
+        }
+
+        public GVerifyCertConfig GetVerifyConfig(X509RevocationFlag revFlag, X509RevocationMode revMode, GCRL crlToVerif, bool newTransaction)
+        {
+            return InTransaction(newTransaction, () => Trans_GetVerifyConfig(revFlag, revMode, crlToVerif));
+        }
+
+        // Nastaveni overeni souboru z databaze: duveryhodnost autorit (ADM), pouziti aktualni CRL, OCSP a overeni kvalifikovanym servisem.
+        internal void FillConfigFromDatabase(GFileSignaturesVerificationConfig config, bool newTransaction = false)
+        {
+            InTransaction<object>(newTransaction, () =>
+            {
+                GWflSignVerifyConfig wflConfig = config as GWflSignVerifyConfig;
+                config.IsAuthorityTrustedDel = IsAuthorityTrusted;
+                config.CanVerifyUsingLastCrl = CurrentCrlUsageEnabled(wflConfig != null && wflConfig.IsVerifyingAfterSigning);
+                config.OcspEnabled = Configuration.GetDatabaseParameter("gin_povocsp", true);
+                bool allways;
+                config.DemandTrustedVerification = Trans_IsTrustedVerificationEnabled(out allways) && (allways || wflConfig?.QualifiedVerification == true);
+                return null;
+            });
+        }
+
+        // Vysledek overeni (podpisy s jejich razitky) ve forme GWflOverInfo.
+        public GWflOverInfo GetOverInfo(List<GSignatureVerificationInfo> infos)
+        {
+            GWflOverInfo overInfo = new GWflOverInfo();
+            foreach (GSignatureVerificationInfo info in infos)
+                overInfo.Signatures.Add(GetOverInfoItem(info));
+            return overInfo;
+        }
+
+        internal IGWflOverInfo GetOverInfo(GFileSignaturesVerificationConfig config)
+        {
+            return GetOverInfo(config.SignatureVerifications.Select(v => v.Result).ToList());
+        }
+
+        private GWflOverInfoItem GetOverInfoItem(GSignatureVerificationInfo info)
+        {
+            GCertificateValidationInfo certInfo = info.SigningCertificateInfo;
+            GWflOverInfoItem item = new GWflOverInfoItem();
+            item.Certificate = info.GetSigningCertificate();
+            item.SignDate = info.SigningTimeUtc;
+            item.VerifiedToTime = info.VerifiedTo;
+            item.VerifDateType = info.VerifiedToDateType;
+            item.SignType = info.Type;
+            item.Plugin = info.VerificationPlugin;
+            item.SigValid = info.SignatureValid == true;
+            item.CertValid = certInfo != null && certInfo.Result;
+            item.Valid = item.SigValid && item.CertValid;
+            item.Status = info.VerificationError;
+            foreach (GSignatureVerificationInfo ts in info.GetAssociatedTimestampsInfo())
+            {
+                GWflOverInfoItem tsItem = GetOverInfoItem(ts);
+                tsItem.Parent = item;
+                item.Child.Add(tsItem);
+            }
+            return item;
+        }
+
+        // Overeni retezce certifikatu podpisu (certs) k okamziku overeni polozky (jinak k casu podpisu, jinak k aktualnimu casu)
+        // podle konfigurace overovani z databaze; vysledek se zapise do polozky oii.
+        public bool OverCertifikaty2(GCertificate[] certs, GDateTime currentTime, GDateTime signingTime, X509RevocationFlag revFlag, X509RevocationMode revMode, ref GWflOverInfoItem oii, bool newTransaction)
+        {
+            GWflOverInfoItem item = oii ?? new GWflOverInfoItem();
+            bool valid = InTransaction(newTransaction, () =>
+            {
+                GCertificateInfoDTO[] all = GSignatureVerificationInfo.ToInfoArray(certs);
+                GCertificateInfoDTO sgnCert = GSignatureVerificationInfo.FindSigningCertificate(all) ?? all[0];
+                DateTime verifyTo = item.VerifiedToTime ?? (signingTime == null || signingTime.IsNull ? currentTime : signingTime).BaseValue;
+                using (GVerifyCertConfig cfg = Trans_GetVerifyConfig(revFlag, revMode, null))
+                {
+                    GVerifyCertResult res = new GCertificateValidator().VerifyByPKI(sgnCert, all.Where(c => c.Thumbprint != sgnCert.Thumbprint).ToArray(), verifyTo, cfg);
+                    item.Certificate = sgnCert;
+                    item.CertValid = res.Validity == GCertificateValidity.Valid;
+                    item.Status = res.CertValidityText;
+                    if (!item.VerifiedToTime.HasValue)
+                        item.VerifiedToTime = verifyTo;
+                    return item.CertValid;
+                }
+            });
+            oii = item;
+            return valid;
         }
     }
 }
