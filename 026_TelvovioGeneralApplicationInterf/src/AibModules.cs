@@ -118,6 +118,11 @@ namespace Telvovio.General.ApplicationInterface
         VzdelavaciSluzby = 41,
 
         /// <summary>
+        /// Moduly spisové služby (AIB konektory 056, např. IGKonektorKZMU)
+        /// </summary>
+        Ginis = 42,
+
+        /// <summary>
         /// Names the web services of the AIB gateway (031) use for the modules above.
         /// </summary>
         TimeStamp = TIME_STAMP,

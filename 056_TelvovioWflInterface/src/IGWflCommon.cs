@@ -29,6 +29,8 @@ namespace Telvovio.Wfl.Interface {
         /// </summary>
         private static Assembly ThisAssembly { get { return typeof(IGWflCommon).Assembly; } }
 
+        public const string c_DatabaseParameter_wfl_pristnadfuf = "wfl_pristnadfuf";
+
         public static void LogWrite(string l_text) {
           GLogManager.CurrentClassLogger().Debug(l_text);
         }

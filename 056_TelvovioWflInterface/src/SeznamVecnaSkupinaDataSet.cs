@@ -82,6 +82,96 @@ namespace Telvovio.Wfl.Interface
             internal SeznamVecnaSkupinaRow(DataRowBuilder rb) : base(rb)
             {
             }
+
+            public GInt16 priz_spis {
+                get {
+                    return GInt16.Parse(this["priz_spis"]);
+                }
+                set {
+                    this["priz_spis"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GInt16 typ_ag {
+                get {
+                    return GInt16.Parse(this["typ_ag"]);
+                }
+                set {
+                    this["typ_ag"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GInt16 s_fyz {
+                get {
+                    return GInt16.Parse(this["s_fyz"]);
+                }
+                set {
+                    this["s_fyz"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GInt16 s_ele {
+                get {
+                    return GInt16.Parse(this["s_ele"]);
+                }
+                set {
+                    this["s_ele"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GInt16 s_prij {
+                get {
+                    return GInt16.Parse(this["s_prij"]);
+                }
+                set {
+                    this["s_prij"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GInt16 puvod {
+                get {
+                    return GInt16.Parse(this["puvod"]);
+                }
+                set {
+                    this["puvod"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GInt16 typ_spis {
+                get {
+                    return GInt16.Parse(this["typ_spis"]);
+                }
+                set {
+                    this["typ_spis"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GInt16 s_sgn {
+                get {
+                    return GInt16.Parse(this["s_sgn"]);
+                }
+                set {
+                    this["s_sgn"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GInt16 skar_lhuta {
+                get {
+                    return GInt16.Parse(this["skar_lhuta"]);
+                }
+                set {
+                    this["skar_lhuta"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
+
+            public GString skar_znak {
+                get {
+                    return GString.Parse(this["skar_znak"]);
+                }
+                set {
+                    this["skar_znak"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;
+                }
+            }
         }
     }
 }

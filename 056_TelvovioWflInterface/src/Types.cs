@@ -80,7 +80,8 @@ namespace Telvovio.Wfl.Interface
     public enum RequiredFormatType
     {
         PDF = 0,
-        HTML = 1
+        HTML = 1,
+        XAdES = 2
     }
 
     [XmlType(Namespace = "http://tempuri.org/")]

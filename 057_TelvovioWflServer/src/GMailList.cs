@@ -81,7 +81,7 @@ namespace Telvovio.Wfl.Server {
 				// The format stays "1" unless a text/html part is found, which switches it to "2".
 				dto.BodyFormat = "1";
 				dto.HtmlBody = "";
-				dto.SenderName = OneMail.MailHeaders.From.Name;
+				dto.SenderName = OneMail.MailHeaders.From.DisplayName;
 
 				string strTo = "";
 				dto.Cc = OneMail.MailHeaders.CC.GetAddressWithSeparator(",");
@@ -91,8 +91,8 @@ namespace Telvovio.Wfl.Server {
 				Log.Debug("[GetPOP3Mail] Evidence mailu - zjistim telo a format mailu ...");
 				for (int i = 0; i < OneMail.MailParts.Count; i++) {
 					var mp = OneMail.MailParts[i];
-					if (mp.PartType.Equals(GCommon.PartType.PartTypeMailPart)) {
-						if (mp.PartHeaders.ContentType.Equals(GCommon.ContentTypeEnum.ContentTypeTextBase)) {
+					if (mp.PartType.Equals(GCommon.PartType.Text)) {
+						if (mp.PartHeaders.ContentType.Equals(GCommon.ContentTypeEnum.Plain)) {
 							// The plain body is the concatenation of every base text part, in part
 							// order.
 							dto.Body += mp.StringData;

@@ -9,7 +9,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using Telvovio.DocConv.Common;
-using Telvovio.DocConv.Common.GDroidDS;
+using static Telvovio.DocConv.Common.GDroidDS;
 using Telvovio.Ele.Interface;
 using Telvovio.Esu.Server;
 using Telvovio.Gin.Interface;
@@ -19,6 +19,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Security.Service;
 using Telvovio.Wfl.Interface;
+using NsesssTrp = Telvovio.Wfl.Interface.NsesssTrp;
 
 namespace Telvovio.Wfl.Server
 {

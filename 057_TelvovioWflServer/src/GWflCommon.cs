@@ -35,6 +35,10 @@ namespace Telvovio.Wfl.Server
 
 		/// <summary>Base of the Wfl error codes (GWflLists adds 400591 …, 900478 …).</summary>
 		public const int gwfl_allerrors = 23000000;
+		/// <summary>Base of the Wfl database-error resource codes (GWflLists adds 1).</summary>
+		public const int gwfl_dberrors = 23990000;
+		public const string c_DatabaseParameter_wfl_typspisy = "wfl_typspisy";
+		public const string c_DatabaseParameter_ssl_term_pouz = "ssl_term_pouz";
 
 		protected GInt16 m_oUcelDist = new GInt16(100);
 		protected GInt16 m_oTypAg = new GInt16(10);

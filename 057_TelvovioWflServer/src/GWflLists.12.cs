@@ -96,7 +96,7 @@ WHERE ";
 			{
 				// The icon is derived from both the red flag and the envelope flag. The other
 				// lists use the envelope flag only.
-				r.doctype_bitmap = IkonaZasilky(r.priz_red, r.priz_obal);
+				r.doctype_bitmap = (int)IkonaZasilky(r.priz_red, r.priz_obal);
 			}
 
 			// Access to personal data is logged for every row loaded. The representative columns
@@ -188,7 +188,7 @@ WHERE ";
 
 				foreach (GSeznamZasilekDataSet.SeznamRow sr in ds.Seznam)
 				{
-					sr.doctype_bitmap = IkonaZasilky(sr.priz_obal);
+					sr.doctype_bitmap = (int)IkonaZasilky(sr.priz_obal);
 					SetAdresatJmeno(sr);
 					SetAdresatPosta(sr);
 
@@ -435,7 +435,7 @@ AND wllmai.por_cislo = wfldprj.por_cislo_mail) AS mail_to,
 
 				foreach (GSeznamZasilekDataSet.SeznamRow sr in ds.Seznam)
 				{
-					sr.doctype_bitmap = IkonaZasilky(sr.priz_obal);
+					sr.doctype_bitmap = (int)IkonaZasilky(sr.priz_obal);
 				}
 				// Commit only when this call opened its own transaction. When the caller's
 				// transaction is used, committing is left to that caller.

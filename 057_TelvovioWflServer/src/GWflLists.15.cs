@@ -596,7 +596,7 @@ namespace Telvovio.Wfl.Server
 						// through MakeCs, then "%" is appended, so "12/3 " becomes the bound
 						// parameter MakeCs("12/3") + "%". The operator the user picked is not
 						// used.
-						wbi = new WhereBuilderItem("(wfldprj.cs_cj like ?)", new IGDbType[] { MakeCs((GString)wbi.Value.ToString().Trim()) + (GString)"%" });
+						wbi = new WhereBuilderItem("(wfldprj.cs_cj like ?)", new IGDbType[] { (GString)(MakeCs((GString)wbi.Value.ToString().Trim()) + (GString)"%") });
 						wbi.CaseSensitive = !_nonCaseSensitive;
 						break;
 					case ColNavratDodejek.k_pobocce_filtr:

@@ -274,7 +274,7 @@ namespace Telvovio.Wfl.Server
             get
             {
                 string outerJoin = null;
-                switch (Setup.ActiveDatabase)
+                switch (Database.Setup.ActiveDatabase)
                 {
                     case GDBCommon.DatabaseType.Informix:
                         outerJoin = ",OUTER vas.wflspio wflspio";
@@ -294,11 +294,11 @@ namespace Telvovio.Wfl.Server
         {
             // SQL Server is left out on purpose because its condition is already in the ON clause
             // of OuterJoinWflspio. Adding it here too would repeat the join condition.
-            if (Setup.ActiveDatabase == GDBCommon.DatabaseType.Informix)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Informix)
             {
                 where.Add("wflspid.ixp = wflspio.ixp");
             }
-            else if (Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
+            else if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
             {
                 where.Add("wflspio.ixp (+) = wflspid.ixp");
             }

@@ -399,7 +399,7 @@ WHERE
             }
             catch (Exception ex)
             {
-                if (Telvovio.Wfl.Interface.IGWflCommon.IsSindelkaMachine())
+                if (Telvovio.Wfl.Interface.IGWflCommon.IsRalvatixMachine())
                 {
                     throw;
                 }
@@ -413,7 +413,7 @@ WHERE
             }
             catch (Exception ex)
             {
-                if (Telvovio.Wfl.Interface.IGWflCommon.IsSindelkaMachine())
+                if (Telvovio.Wfl.Interface.IGWflCommon.IsRalvatixMachine())
                 {
                     throw;
                 }
@@ -440,7 +440,7 @@ WHERE
             }
             catch (Exception ex)
             {
-                if (Telvovio.Wfl.Interface.IGWflCommon.IsSindelkaMachine())
+                if (Telvovio.Wfl.Interface.IGWflCommon.IsRalvatixMachine())
                 {
                     throw;
                 }

@@ -144,7 +144,7 @@ namespace Telvovio.Wfl.Server
                     }
                     else
                     {
-                        PisemnostBitmap DocType = IkonaTypPisemnosti(lRow.priz_spis, lRow.ucel_dist, lRow.typ_ag, lRow.s_fyz, lRow.s_ele, lRow.s_prij, lRow.puvod, lRow.typ_spis, lRow.ixp_spis_prir);
+                        PisemnostBitmap DocType = IkonaTypPisemnosti(lRow.priz_spis, (GInt16)lRow.ucel_dist, lRow.typ_ag, lRow.s_fyz, lRow.s_ele, lRow.s_prij, lRow.puvod, lRow.typ_spis, lRow.ixp_spis_prir);
                         lRow.doctype_bitmap = (int)DocType;
                         lRow[IGWflCommon.ColumnNameTypEntityOrder] = IGWflCommon.GetOrder(DocType);
 

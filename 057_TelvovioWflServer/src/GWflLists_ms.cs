@@ -169,7 +169,7 @@ public partial class GWflLists
             // The upper bound of the date range is resolved through ResolveDateTimeDo, and the
             // LessThanOrEqual conditions compare against the resolved value rather than the raw
             // date.
-            var td = ResolveDateTimeDo(to);
+            var td = IGWflCommon.ResolveDateTimeDo(to);
 
             var data = new SeznamNevyrizeneSpisyDataSet.SeznamNevyrizeneSpisyDataTable();
             AddColumnDoctypeBitmap(data);
@@ -446,7 +446,7 @@ public partial class GWflLists
             }
 
             // The upper bound is resolved here the same way as in NevyrizeneSpisyKeZpracovani.
-            var td = ResolveDateTimeDo(to);
+            var td = IGWflCommon.ResolveDateTimeDo(to);
 
             var data = new SeznamNevyrizeneSpisyDataSet.SeznamNevyrizeneSpisyDataTable();
             AddColumnDoctypeBitmap(data);

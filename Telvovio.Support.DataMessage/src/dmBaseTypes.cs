@@ -57,6 +57,20 @@ namespace Telvovio.Support.DataMessage
         public string dmXMLContent;
     }
 
+    /// <summary>The kind of a file of a data message (dmFileMetaType) under the schema's values main, enclosure, signature, meta.</summary>
+    [Serializable]
+    public enum tFilesArrayDmFileDmFileMetaType
+    {
+        [System.Xml.Serialization.XmlEnum("main")]
+        Item0,
+        [System.Xml.Serialization.XmlEnum("enclosure")]
+        Item1,
+        [System.Xml.Serialization.XmlEnum("signature")]
+        Item2,
+        [System.Xml.Serialization.XmlEnum("meta")]
+        Item3,
+    }
+
     /// <summary>The hash of a data message and its algorithm.</summary>
     [Serializable]
     public partial class tHash

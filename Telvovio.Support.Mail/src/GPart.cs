@@ -39,6 +39,10 @@ namespace Telvovio.Support.Mail
 		public string PartName { get; internal set; }
 		public string Headers { get; internal set; }
 		public string StringData { get; internal set; }
+		public bool IsAttachment
+		{
+			get { return PartType == GCommon.PartType.Attachment; }
+		}
 
 		public byte[] Data
 		{

@@ -69,5 +69,11 @@ namespace Telvovio.Support.Mail
 		{
 			return this[index];
 		}
+
+		/// <summary>The addresses joined by the separator ("a@x,b@y").</summary>
+		public string GetAddressWithSeparator(string separator)
+		{
+			return string.Join(separator, ConvertAll(a => a.Address));
+		}
 	}
 }

@@ -1,7 +1,7 @@
 using System;
 using Telvovio.General;
 
-namespace Telvovio.Wfl.Interface
+namespace Telvovio.Support.Mail
 {
     /// <summary>
     /// The mails of the POP3 mailbox that GMailList.GetPOP3Mails returns (filled by GMailsLoader.GetMailSet);
