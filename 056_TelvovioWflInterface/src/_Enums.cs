@@ -556,7 +556,11 @@ namespace Telvovio.Wfl.Interface
         komplet = 1,
         prehled = 2,
         elPodani = 3,
-        minimal = 4
+        minimal = 4,
+        Klik = 5,
+        Add_SK = 6,
+        RozlisitSinb = 7,
+        WflspidKompletni = 8
     }
     #endregion
 

@@ -18,6 +18,7 @@ using Telvovio.Support.SignVerify;
 using Telvovio.Wfl.Interface;
 using static Telvovio.Wfl.Interface.GPpoDataSet;
 using Telvovio.Report.Interface;
+using GGDIPrintFormat = Telvovio.Report.Interface.GUnsafeRepWrapper.IPrintFormat; // the report engine's print format (GDI: IPrintFormatGDI)
 
 namespace Telvovio.Wfl.Server
 {

@@ -2,33 +2,33 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Extensions;
+//using Telvovio.Ginis.DbModel.Extensions; // namespace declared by no part
 using Telvovio.Ids2.Interface;
 using Telvovio.Ids2.Server;
-using Telvovio.Support.DataMessage.GSupport;
+//using Telvovio.Support.DataMessage.GSupport; // namespace declared by no part
 using Telvovio.Ele.Server;
-using Telvovio.Ginis.DbModel.Dto;
-using Telvovio.Ginis.DbModel.Extensions.Gwflplro;
+//using Telvovio.Ginis.DbModel.Dto; // namespace declared by no part
+//using Telvovio.Ginis.DbModel.Extensions.Gwflplro; // namespace declared by no part
 using Telvovio.Psr.Interface;
-using Telvovio.Psr.Server;
+//using Telvovio.Psr.Server; // namespace declared by no part
 using Telvovio.Report.Interface;
-using Telvovio.Report.Server.Core.Processes.Legacy;
+//using Telvovio.Report.Server.Core.Processes.Legacy; // namespace declared by no part
 using Telvovio.Support.DataMessage;
 using Telvovio.ToPDF.Support;
-using Telvovio.ToPDF.Support.Converting;
-using Telvovio.ToPDF.Support.Converting.ImageData;
-using Telvovio.ToPDF.Support.Extensions;
-using Telvovio.ToPDF.Support.OutputSettings.Redactor;
+//using Telvovio.ToPDF.Support.Converting; // namespace declared by no part
+//using Telvovio.ToPDF.Support.Converting.ImageData; // namespace declared by no part
+//using Telvovio.ToPDF.Support.Extensions; // namespace declared by no part
+//using Telvovio.ToPDF.Support.OutputSettings.Redactor; // namespace declared by no part
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Interface.CommandLine;
-using Microsoft.ML.Data;
+//using Telvovio.Wfl.Interface.CommandLine; // namespace declared by no part
+//using Microsoft.ML.Data; // namespace declared by no part
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Telvovio.DocConv.Common;
 using Telvovio.Gin.Interface;
-using Telvovio.Gin.Interface.Files;
+//using Telvovio.Gin.Interface.Files; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

@@ -1,26 +1,26 @@
-using Telvovio.Adm.General.Interface;
+//using Telvovio.Adm.General.Interface; // namespace declared by no part
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Ginis.DbModel;
-using Telvovio.Ginis.DbModel.Extensions;
-using Telvovio.Ginis.DbModel.Extensions.Gwflplro;
+//using Telvovio.Ginis.DbModel.Extensions; // namespace declared by no part
+//using Telvovio.Ginis.DbModel.Extensions.Gwflplro; // namespace declared by no part
 using Telvovio.Psr.Interface;
-using Telvovio.Psr.Server;
+//using Telvovio.Psr.Server; // namespace declared by no part
 using Telvovio.Report.Interface;
-using Telvovio.Report.Server.Core.Processes.Legacy;
+//using Telvovio.Report.Server.Core.Processes.Legacy; // namespace declared by no part
 using Telvovio.Support.DataMessage;
 using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;
-using Telvovio.Wfl.Interface.CommandLine;
+//using Telvovio.Wfl.Interface.CommandLine; // namespace declared by no part
 using Telvovio.Ele.Server;
 using Telvovio.ToPDF.Support;
-using Telvovio.ToPDF.Support.Converting;
-using Telvovio.ToPDF.Support.Converting.ImageData;
-using Telvovio.ToPDF.Support.Extensions;
-using Telvovio.ToPDF.Support.OutputSettings.Redactor;
-using Telvovio.Ginis.Merger;
+//using Telvovio.ToPDF.Support.Converting; // namespace declared by no part
+//using Telvovio.ToPDF.Support.Converting.ImageData; // namespace declared by no part
+//using Telvovio.ToPDF.Support.Extensions; // namespace declared by no part
+//using Telvovio.ToPDF.Support.OutputSettings.Redactor; // namespace declared by no part
+//using Telvovio.Ginis.Merger; // namespace declared by no part
 
 namespace Telvovio.Wfl.Server
 {

@@ -10,7 +10,7 @@ namespace Telvovio.Wfl.Server
 	using Telvovio.Wfl.Interface;
 
 	/// Služba pro načítání seznamu id záznamu z tabulky WflSinb
-	public class GWflsinbService : GAppLogicService<GWflsinbDto, GWflsinbFilter>, IGWflsinbService
+	public partial class GWflsinbService : GAppLogicService<GWflsinbDto, GWflsinbFilter>, IGWflsinbService
 	{
 		/// <summary>
 		/// Unqualified table name; it is also the default alias, so columns read as

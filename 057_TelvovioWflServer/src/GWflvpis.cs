@@ -10,7 +10,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Linq;
-using static Telvovio.Wfl.Interface.SeznamElementuDruhuDoruceniDataSet;
+//using static Telvovio.Wfl.Interface.SeznamElementuDruhuDoruceniDataSet; // type declared by no part, nothing used
 using static Telvovio.Wfl.Interface.SeznamSouvisejicichDokumentuDataSet;
 
 namespace Telvovio.Wfl.Server

@@ -22,7 +22,7 @@ using static GemBox.Email.MailMessage;
 //using Telvovio.Wfl.Interface.Structures; // namespace declared by no part
 //using eSbirkaService.Client; // namespace declared by no part
 //using Telvovio.Support.BaseProviders.Helper; // namespace declared by no part
-using static Telvovio.Wfl.Interface.GZverejneniSmluvConsts;
+//using static Telvovio.Wfl.Interface.GZverejneniSmluvConsts; // type declared by no part
 
 namespace Telvovio.Wfl.Server
 {

@@ -22,6 +22,14 @@ namespace Telvovio.General.GeneratedBy {
         public string Program { get; }
     }
 
+    /// <summary>The generation a class was written by: its generation mark and the generator version.</summary>
+    [System.AttributeUsage(System.AttributeTargets.Class)]
+    public sealed class GeneratedByAttribute : System.Attribute {
+        public GeneratedByAttribute(string generace, int verze) { Generace = generace; Verze = verze; }
+        public string Generace { get; }
+        public int Verze { get; }
+    }
+
     /// <summary>Client readers written by the ELDENIA client generator, version 482.</summary>
     public interface ELDENIAClientGenerator482 {
     }
