@@ -93,6 +93,12 @@ namespace Telvovio
                 Debug(log, text().Text, Array.ConvertAll(parameters ?? new Func<object>[0], p => p()));
         }
 
+        public static void Debug(this IGLogEngine log, Func<string> text, params Func<object>[] parameters)
+        {
+            if (log != null)
+                Debug(log, text(), Array.ConvertAll(parameters ?? new Func<object>[0], p => p()));
+        }
+
         public static void Error(this IGLogEngine log, Exception exception, string message)
         {
             Write(log, LogLevel.Error, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));

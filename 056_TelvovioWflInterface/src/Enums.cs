@@ -1112,6 +1112,10 @@ namespace Telvovio.Wfl.Interface
         Schvalit = 0x80000000000,
         // vypnout možnost zveřejnění schémat 1.2 a 2.0 elektronických diplomů do Blockchain databáze
         PublishBchDiplomaChain = 0x100000000000,
+        // seznam verzí přílohy (GWflsesxService)
+        ListVersions = 0x200000000000,
+        // odstranění verzí přílohy (GWflsesxService)
+        DeleteVersions = 0x400000000000,
     }
 
     /// <summary>

@@ -22,5 +22,7 @@ namespace Telvovio.Wfl.Interface
         public GString description;
 
         public GString title;
+
+        public GBoolean isFavorite;
     }
 }

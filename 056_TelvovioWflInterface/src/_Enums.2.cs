@@ -531,7 +531,8 @@ namespace Telvovio.Wfl.Interface
     {
         PocetStran = 0,
         Sifrovany = 1,
-        BudouciUmisteniPodpisu = 2
+        BudouciUmisteniPodpisu = 2,
+        InfoIdentity = 3
     }
     #endregion
 

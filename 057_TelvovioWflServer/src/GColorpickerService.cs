@@ -117,7 +117,7 @@ namespace Telvovio.Wfl.Server
             request.Data.ixp = Opt.Ixp;
             request.Data.ser_cislo = Opt.SerCislo;
 
-            GPodpisovaKnihaDto epk = EpkService.Read(request, GPodpisovaKnihaTableEnum.First).Data;
+            GPodpisovaKnihaDto epk = EpkService.Read(request, GPodpisovaKnihaTableEnum.WFLSZPS).Data;
 
             // The recipient is checked first, so a user who is both recipient and sender is
             // recorded with the recipient text.

@@ -61,7 +61,7 @@ namespace Telvovio.Wfl.Server
             int DestFileSize = Input.DestFileSize;
             // DestFileSize starts from the input value and is passed by ref, but the updated value
             // is not returned.
-            bool WSConvertedStatus = GDocConvProcessor.WSConvertedStatus(Input.ID, ref DestFileSize, out CommandParamsOutStr, out ErrorDetected, out ErrText);
+            bool WSConvertedStatus = GDocConvProcessor.WSConvertedStatus(Input.ID, out DestFileSize, out CommandParamsOutStr, out ErrorDetected, out ErrText);
             result.CommandParamsOutStr = CommandParamsOutStr;
             result.ErrText = ErrText;
             result.ErrorDetected = ErrorDetected;

@@ -14,6 +14,7 @@ using Telvovio.Ginis.DbModel;
 //using Telvovio.Ginis.DbModel.Impl; // namespace declared by no part
 using System.IO;
 using Telvovio.Support.Mail;
+using GCommon = Telvovio.Support.Mail.GCommon; // GCommon of the mail parts (PartType, ContentTypeEnum)
 using Telvovio.Ele.Server;
 
 namespace Telvovio.Wfl.Server

@@ -43,8 +43,8 @@ namespace Telvovio.Wfl.Server
       string typ_prilohyColumn = tableAlias + ".typ_prilohy";
       string forma_prilohyColumn = tableAlias + ".forma_prilohy";
       return new GSelectBuilder<GPrilohaDto>()
-          .Add(ixpColumn, key: true)
-          .Add(por_cisloColumn, key: true)
+          .Add(ixpColumn, primaryKey: true)
+          .Add(por_cisloColumn, primaryKey: true)
           .Add(tableAlias + ".obsah_text")
           .Add(tableAlias + ".poznamka")
           .Add(tableAlias + ".dat_zmena")

@@ -116,7 +116,7 @@ namespace Telvovio.Wfl.Server
 
             GDtoValidator.Validate(request.Data);
             GString ixs = (request.Data.ixs != null && !request.Data.ixs.IsNullOrWhiteSpace) ? request.Data.ixs : ServerContext.GetSessionInfo().IxsSu;
-            CreateServer<GDetWflspid>().UpdatePoznamkaWfldpzn(request.Data.ixp, ixs, request.Data.poznamka, reinitMainTransaction: false);
+            CreateServer<GDetWflspid>().UpdatePoznamkaWfldpzn(request.Data.ixp, ixs, request.Data.poznamka, newTransaction: false);
             return new GServiceSaveResponse<GUzivatelskaPoznamkaDto>(Read(new GServiceReadRequest<GUzivatelskaPoznamkaReadRequestDto>(new GUzivatelskaPoznamkaReadRequestDto(request.Data.ixp, ixs)), false)?.Data);
         }
     }

@@ -16,6 +16,7 @@ using Telvovio.Gin.Server;
 using Telvovio.Gin.Interface;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Server;
+using GGinsfun = Telvovio.Gin.Server.GGinsfun; // 029's server class (010 has a reader of the same name)
 
 namespace Telvovio.Wfl.Server
 {	// -------------------------------------------------------------------------------------------------

@@ -135,7 +135,7 @@ namespace Telvovio.Wfl.Server
 			// Columns up to message_type are selected for every Typ.
 			var sb = new GSelectBuilder<GWflsinbDto>();
 			// data pouzivana vzdy
-			sb.Add(GetDatabaseColumnName("ixb", tableAlias), isId: true);
+			sb.Add(GetDatabaseColumnName("ixb", tableAlias), required: true);
 			sb.Add(GetDatabaseColumnName("mailbox", tableAlias));
 			sb.Add(GetDatabaseColumnName("ixp", tableAlias));
 			sb.Add(GetDatabaseColumnName("message_id", tableAlias));

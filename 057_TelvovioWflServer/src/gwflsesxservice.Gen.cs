@@ -35,7 +35,12 @@ namespace Telvovio.Wfl.Server
 
         public GServiceListResponse<GAttachmentVersionDto> ListVersions(GServiceListRequest<GWflsesxFilter> request)
         {
-            return InTransaction(true, () => { var result = Trans_Commit_ListVersions(request); Commit(); return result; });
+            return ListVersions(request, true);
+        }
+
+        public GServiceListResponse<GAttachmentVersionDto> ListVersions(GServiceListRequest<GWflsesxFilter> request, bool newTransaction)
+        {
+            return InTransaction(newTransaction, () => { var result = Trans_Commit_ListVersions(request); if (newTransaction) Commit(); return result; });
         }
 
         public GServiceGroupResponse<GAttachmentVersionDto> RemoveVersions(GServiceGroupRequest<GIxsAttachmentVersionRequestDto> request)

@@ -86,7 +86,7 @@ namespace Telvovio.Wfl.Server
                 GFileInsertConfig config = new GFileInsertConfig(
                     request.Data.ixs,
                     (request.Data.ixb ?? GString.Null),
-                    (bool)(request.Data?.isFavorite ?? (GBoolean)false) ? TypElpEpxEnum.Original : TypElpEpxEnum.Other,
+                    (bool)(request.Data?.isFavorite ?? (GBoolean)false) ? TypElpEpxEnum.Original : TypElpEpxEnum.Jiny,
                     (string)request.Data.filename,
                     GIOSupport.StreamToBytes(file))
                 {
@@ -128,23 +128,23 @@ namespace Telvovio.Wfl.Server
             {
                 switch (f.FilterId)
                 {
-                    case GWflsesxFilter.IXS:
+                    case GWflsesxFilter.ixs:
                         wb.Add(new GWhere($"{mainTable}.ixs", f));
                         break;
-                    case GWflsesxFilter.IXB:
+                    case GWflsesxFilter.ixb:
                         wb.Add(new GWhere($"{mainTable}.ixb", f));
                         break;
-                    case GWflsesxFilter.SerCislo:
+                    case GWflsesxFilter.ser_cislo:
                         serCisloFilter = (GBaseFilter<IGDbType>)f;
                         break;
-                    case GWflsesxFilter.TypElp:
+                    case GWflsesxFilter.typ_elp:
                         if (!((GBaseFilter<IGDbType>)f).HasMultipleValue)
                         {
                             GELEConst.TypElpEnum TypElp = (GELEConst.TypElpEnum)Enum.Parse(typeof(GELEConst.TypElpEnum), ((GBaseFilter<IGDbType>)f).Value.ToString());
                         }
                         wb.Add(new GWhere($"{mainTable}.typ_elp", f));
                         break;
-                    case GWflsesxFilter.Aktivita:
+                    case GWflsesxFilter.aktivita:
                         wb.Add(new GWhere($"{mainTable}.aktivita", f));
                         filterAktivitaUsed = true;
                         break;
@@ -153,7 +153,7 @@ namespace Telvovio.Wfl.Server
 
             // Without an explicit activity filter, only rows with aktivita 100 are returned.
             if (!filterAktivitaUsed)
-                wb.Add(new GWhere($"{mainTable}.aktivita", GFilterExtensions.FilterEqual(GWflsesxFilter.Aktivita, new GInt16(100))));
+                wb.Add(new GWhere($"{mainTable}.aktivita", GFilterExtensions.FilterEqual(GWflsesxFilter.aktivita, new GInt16(100))));
 
             Log.Debug((GLogString)"Start New");
 
@@ -171,7 +171,7 @@ namespace Telvovio.Wfl.Server
                 .Add($"{mainTable}.st_utaj_id")
                 .From("vas.wflsesx", mainTable)
                 .Link("ElektronickySoubor", l => CreateServer<GElektronickySouborService>().LinkTo(l, ixbColumn, elDokTableAlias))
-                .LinkChildrenWithList<GElektronickySouborHistorieFilter, GElektronickySouborHistorieDto>("ElektronickySouborHistorie", GElektronickySouborHistorieFilter.IXB, "ixb", "ixb", (pri_rq) =>
+                .LinkChildrenWithList<GElektronickySouborHistorieFilter, GElektronickySouborHistorieDto>("ElektronickySouborHistorie", GElektronickySouborHistorieFilter.ixb, "ixb", "ixb", (pri_rq) =>
                 {
                     if (!pri_rq.Filters.Contains(GElektronickySouborHistorieFilter.VazbaNaSupHis))
                     {
@@ -197,7 +197,7 @@ namespace Telvovio.Wfl.Server
 
             // With a SerCislo filter, the revision's history rows are loaded instead of the
             // current file columns. RowToDto then falls back to the first history row.
-            if (request.Filters.FirstOrDefault(f => f.FilterId == GWflsesxFilter.SerCislo) != null)
+            if (request.Filters.FirstOrDefault(f => f.FilterId == GWflsesxFilter.ser_cislo) != null)
             {
                 columns.Add("ElektronickySouborHistorie.*");
             }
@@ -245,24 +245,24 @@ namespace Telvovio.Wfl.Server
         public GServiceReadResponse<GAttachmentDto> Trans_Commit_Read(GServiceReadRequest<GIxsAttachmentReadRequestDto> request)
         {
             List<GFilter<GWflsesxFilter>> filter = new List<GFilter<GWflsesxFilter>>{
-                GFilterExtensions.FilterEqual(GWflsesxFilter.IXS, request.Data.ixs)
+                GFilterExtensions.FilterEqual(GWflsesxFilter.ixs, request.Data.ixs)
             };
 
             if ((request.Data.isFavorite != null) && (bool)request.Data.isFavorite)
             {
-                filter.Add(GFilterExtensions.FilterEqual(GWflsesxFilter.TypElp, new GInt16((short)0)));
+                filter.Add(GFilterExtensions.FilterEqual(GWflsesxFilter.typ_elp, new GInt16((short)0)));
             }
             if (!request.Data.ixb.IsNullOrEmptyValue())
             {
-                filter.Add(GFilterExtensions.FilterEqual(GWflsesxFilter.IXB, request.Data.ixb));
+                filter.Add(GFilterExtensions.FilterEqual(GWflsesxFilter.ixb, request.Data.ixb));
             }
             if (!request.Data.serCislo.IsNullOrEmptyValue())
             {
-                filter.Add(GFilterExtensions.FilterEqual(GWflsesxFilter.SerCislo, request.Data.serCislo));
+                filter.Add(GFilterExtensions.FilterEqual(GWflsesxFilter.ser_cislo, request.Data.serCislo));
             }
             if (!request.Data.aktivita.IsNullOrEmptyValue())
             {
-                filter.Add(GFilterExtensions.FilterEqual(GWflsesxFilter.Aktivita, request.Data.aktivita));
+                filter.Add(GFilterExtensions.FilterEqual(GWflsesxFilter.aktivita, request.Data.aktivita));
             }
 
             return (GServiceReadResponse<GAttachmentDto>)Trans_List(new GServiceListRequest<GWflsesxFilter>(filter.ToArray()) { Fragments = request.Fragments }).Data.FirstOrDefault();
@@ -285,7 +285,7 @@ namespace Telvovio.Wfl.Server
                 throw new GNoDataFoundException(31700084, 31750069); //Požadovaná příloha nelze nalézt.
             }
 
-            if ((attachment.Data.Permissions & (long)(GAttachmentPermissionsEnum.Delete)) == (long)GAttachmentPermissionsEnum.Delete)
+            if ((attachment.Data.Permissions & (long)(GAttachmentPermissionsEnum.Remove)) == (long)GAttachmentPermissionsEnum.Remove)
             {
                 // After removal the row no longer passes the default activity filter, so it is
                 // read again with the Zrusen activity.
@@ -379,7 +379,7 @@ namespace Telvovio.Wfl.Server
                 Ixs = (string)dto.ixs,
                 Name = (string)(dto.popis?.IsNullOrWhiteSpace ?? true ? esx?.popis : dto.popis),
                 Permissions = GetRowPermissions(dto),
-                Activity = (int)dto.aktivita.KeyValue,
+                Activity = (int)dto.aktivita.ValueInstance,
                 Description = (string)esx?.popis_dms,
                 IsFavorite = dto.typ_elp == GWflctelEnum.Original,
                 LastChangeUser = (string)prov_name,
@@ -391,8 +391,8 @@ namespace Telvovio.Wfl.Server
                     IsAnonymized = false,
                     IsArchived = esx?.priz_arch_ver == 1,
                     IsFavorite = dto.typ_elp == GWflctelEnum.Original,
-                    IsSigned = (dto.s_sgn.KeyValue == (short)1) || (dto.s_sgn.KeyValue == (short)2),
-                    IsTimestamped = (dto.s_sgn.KeyValue == (short)2) || (dto.s_sgn.KeyValue == (short)3),
+                    IsSigned = (dto.s_sgn.ValueInstance == (short)1) || (dto.s_sgn.ValueInstance == (short)2),
+                    IsTimestamped = (dto.s_sgn.ValueInstance == (short)2) || (dto.s_sgn.ValueInstance == (short)3),
                     IsVerified = esx?.priz_plat_ver == 1,
                     Ixb = (string)dto.ixb,
                     SerCislo = esx?.ser_cislo,
@@ -418,13 +418,13 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         protected long GetRowPermissions(GFileIXPSGorDto esxRow, WFL_IXBRow row)
         {
-            var result = GAttachmentPermissionsEnum.Undefined;
+            var result = GAttachmentPermissionsEnum.None;
 
             var isMainVersion = row.AKTIVITA == (short)600; //hardcoded dle DB tabulky vas.gin
 
             if (IsPrilohaDead(esxRow, row))
             {
-                result |= GAttachmentPermissionsEnum.Delete;
+                result |= GAttachmentPermissionsEnum.Remove;
 
                 return (long)result;
             }
@@ -434,7 +434,7 @@ namespace Telvovio.Wfl.Server
                 result |= GAttachmentPermissionsEnum.Deactivate;
 
             if (IsPrilohaRemovePermit(esxRow))
-                result |= GAttachmentPermissionsEnum.Delete;
+                result |= GAttachmentPermissionsEnum.Remove;
 
             if (!isMainVersion)
             {
@@ -449,13 +449,13 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         protected long GetRowPermissions(GWflsesxDto row)
         {
-            var result = GAttachmentPermissionsEnum.Undefined;
+            var result = GAttachmentPermissionsEnum.None;
 
             var isMainVersion = row.aktivita == GGincaktEnum.Navrh;
 
             if (IsPrilohaDead(row))
             {
-                result |= GAttachmentPermissionsEnum.Delete;
+                result |= GAttachmentPermissionsEnum.Remove;
 
                 return (long)result;
             }
@@ -465,7 +465,7 @@ namespace Telvovio.Wfl.Server
                 result |= GAttachmentPermissionsEnum.Deactivate;
 
             if (IsPrilohaRemovePermit(row))
-                result |= GAttachmentPermissionsEnum.Delete;
+                result |= GAttachmentPermissionsEnum.Remove;
 
             if (!isMainVersion)
             {
@@ -577,9 +577,9 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         public GServiceListResponse<GAttachmentVersionDto> Trans_Commit_ListVersions(GServiceListRequest<GWflsesxFilter> request)
         {
-            GString ixs = (GString)request.Filters.Where(f => f.FilterId == GWflsesxFilter.IXS).FirstOrDefault()?.Value;
-            GInt16 typ_elp = (GInt16)request.Filters.Where(f => f.FilterId == GWflsesxFilter.TypElp).FirstOrDefault()?.Value;
-            var filterIxb = request.Filters.Where(f => f.FilterId == GWflsesxFilter.IXB).FirstOrDefault();
+            GString ixs = (GString)request.Filters.Where(f => f.FilterId == GWflsesxFilter.ixs).FirstOrDefault()?.Value;
+            GInt16 typ_elp = (GInt16)request.Filters.Where(f => f.FilterId == GWflsesxFilter.typ_elp).FirstOrDefault()?.Value;
+            var filterIxb = request.Filters.Where(f => f.FilterId == GWflsesxFilter.ixb).FirstOrDefault();
 
             if (ixs?.IsNullOrEmpty ?? true)
                 throw new GArgumentNullException(31700026, "GWflsesxFilter.ixs");
@@ -591,7 +591,7 @@ namespace Telvovio.Wfl.Server
                 throw new GArgumentNullException(31700028, "GWflsesxFilter.ixb");
 
             var where = new GWhereBuilder();
-            var ixsUloFilter = request.Filters.Where(f => f.FilterId == GWflsesxFilter.IXSULO).FirstOrDefault();
+            var ixsUloFilter = request.Filters.Where(f => f.FilterId == GWflsesxFilter.ixs_ulo).FirstOrDefault();
             if (ixsUloFilter != null)
             {
                 where.Add(new GWhere("ixs_ulo", ixsUloFilter));
@@ -634,7 +634,7 @@ namespace Telvovio.Wfl.Server
                     var ginszmp_row = ginszmp.NactiDetailGinszmp(new GString((item.ZMENU_PROV).ToString()), false);
                     item.zmenu_prov_nazev_rf = ginszmp_row.nazev_rf;
 
-                    var fspTable = ginsfsp.SeznamFormatu(false, new GFilter<Telvovio.Gin.Interface.ColGinsfsp>(Telvovio.Gin.Interface.ColGinsfsp.prnm_id, OperatorEnum.Equals, row.PRONOM_ID));
+                    var fspTable = ginsfsp.SeznamFormatu(false, new GFilter<Telvovio.Gin.Interface.GGinsfspDataSet.ColGinsfsp>(Telvovio.Gin.Interface.GGinsfspDataSet.ColGinsfsp.pronom_id, OperatorEnum.Equals, row.PRONOM_ID));
                     // Format name and archive flag are taken only when exactly one format row
                     // matches the pronom id.
                     if (fspTable.Rows.Count == 1)
@@ -673,16 +673,16 @@ namespace Telvovio.Wfl.Server
             var listRequest = new GServiceListRequest<GWflsesxFilter>()
             {
                 Filters = new[] {
-                    GFilterExtensions.FilterEqual(GWflsesxFilter.IXS, data.ixs),
-                    GFilterExtensions.FilterEqual(GWflsesxFilter.IXB, data.ixb),
-                    GFilterExtensions.FilterEqual(GWflsesxFilter.TypElp, new GInt16((int)data.typ_elp)),
-                    GFilterExtensions.FilterIn(GWflsesxFilter.IXSULO, data.ixsUlos)
+                    GFilterExtensions.FilterEqual(GWflsesxFilter.ixs, data.ixs),
+                    GFilterExtensions.FilterEqual(GWflsesxFilter.ixb, data.ixb),
+                    GFilterExtensions.FilterEqual(GWflsesxFilter.typ_elp, new GInt16((int)data.typ_elp)),
+                    GFilterExtensions.FilterIn(GWflsesxFilter.ixs_ulo, data.ixsUlos)
                 }
             };
 
             var toDelete = ListVersions(listRequest, false).Data;
 
-            var cannotRemove = toDelete.Where(i => !((i.Permissions & (long)(GAttachmentPermissionsEnum.Delete)) == (long)GAttachmentPermissionsEnum.Delete));
+            var cannotRemove = toDelete.Where(i => !((i.Permissions & (long)(GAttachmentPermissionsEnum.Remove)) == (long)GAttachmentPermissionsEnum.Remove));
 
             if (cannotRemove.Count() > 0)
             {
@@ -711,10 +711,10 @@ namespace Telvovio.Wfl.Server
             var listRequest = new GServiceListRequest<GWflsesxFilter>()
             {
                 Filters = new[] {
-                    GFilterExtensions.FilterEqual(GWflsesxFilter.IXS, data.ixs),
-                    GFilterExtensions.FilterEqual(GWflsesxFilter.IXB, data.ixb),
-                    GFilterExtensions.FilterEqual(GWflsesxFilter.TypElp, new GInt16((int)data.typ_elp)),
-                    GFilterExtensions.FilterIn(GWflsesxFilter.IXSULO, data.ixsUlos)
+                    GFilterExtensions.FilterEqual(GWflsesxFilter.ixs, data.ixs),
+                    GFilterExtensions.FilterEqual(GWflsesxFilter.ixb, data.ixb),
+                    GFilterExtensions.FilterEqual(GWflsesxFilter.typ_elp, new GInt16((int)data.typ_elp)),
+                    GFilterExtensions.FilterIn(GWflsesxFilter.ixs_ulo, data.ixsUlos)
                 }
             };
 
@@ -748,7 +748,7 @@ namespace Telvovio.Wfl.Server
         {
             string containerFolder = Path.Combine(IGWflCommon.GetEleTempPath(), Guid.NewGuid().ToString());
             var select = CreateSelectBuilder(new GFilter<GWflsesxFilter>[]{
-                GFilterExtensions.FilterEqual(GWflsesxFilter.IXS, rq.Data.ixs)
+                GFilterExtensions.FilterEqual(GWflsesxFilter.ixs, rq.Data.ixs)
             });
             select.ExtendColumns(new[] { "BASE", "ElektronickySoubor.BASE" });
 
