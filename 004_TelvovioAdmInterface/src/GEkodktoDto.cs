@@ -8,6 +8,15 @@ namespace Telvovio.Adm.Interface
     [GTable(DbRefresh = false, DbFromVersion = "390.04.41.", Name = "ekodkto")]
     public class GEkodktoDto : IGDtoWithCompositeKey
     {
+        /// <summary>Column names of the table, as the detail pieces name the fields.</summary>
+        public static class Fc
+        {
+            public const string Aktivita = "aktivita";
+            public const string DatZmena = "dat_zmena";
+            public const string IxsKto = "ixs_kto";
+            public const string TypOse = "typ_ose";
+            public const string ZmenuProv = "zmenu_prov";
+        }
         [GKey]
         [GRequired]
         [GLength(12)]

@@ -9,6 +9,17 @@ namespace Telvovio.Adm.Interface
     [GTable("ekodses", DbFromVersion = "390.04.41.")]
     public class GEkodsesDto : IGDtoWithCompositeKey
     {
+        /// <summary>Column names of the table, as the detail pieces name the fields.</summary>
+        public static class Fc
+        {
+            public const string Aktivita = "aktivita";
+            public const string DatZmena = "dat_zmena";
+            public const string ElementOse = "element_ose";
+            public const string IxpOse = "ixp_ose";
+            public const string IxsOse = "ixs_ose";
+            public const string RokmesOd = "rokmes_od";
+            public const string ZmenuProv = "zmenu_prov";
+        }
         [GKey]
         [GRequired]
         [GLength(12)]

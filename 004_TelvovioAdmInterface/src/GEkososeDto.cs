@@ -8,6 +8,18 @@ namespace Telvovio.Adm.Interface
     [GTable(DbRefresh = false, DbFromVersion = "388.03.70.", Name = "ekosose")]
     public class GEkososeDto : IGDto
     {
+        /// <summary>Column names of the table, as the detail pieces name the fields.</summary>
+        public static class Fc
+        {
+            public const string Aktivita = "aktivita";
+            public const string DatZmena = "dat_zmena";
+            public const string IxsOse = "ixs_ose";
+            public const string Nazev = "nazev";
+            public const string RokmesDo = "rokmes_do";
+            public const string RokmesOd = "rokmes_od";
+            public const string TypOse = "typ_ose";
+            public const string ZmenuProv = "zmenu_prov";
+        }
         [GKey]
         [GRequired]
         [GLength(12)]

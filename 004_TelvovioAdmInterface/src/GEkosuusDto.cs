@@ -8,6 +8,16 @@ namespace Telvovio.Adm.Interface
     [GTable(DbRefresh = false, DbFromVersion = "388.03.70.", Name = "ekosuus")]
     public class GEkosuusDto : IGDtoWithCompositeKey
     {
+        /// <summary>Column names of the table, as the detail pieces name the fields.</summary>
+        public static class Fc
+        {
+            public const string Aktivita = "aktivita";
+            public const string DatZmena = "dat_zmena";
+            public const string Ico = "ico";
+            public const string Ucs = "ucs";
+            public const string Uus = "uus";
+            public const string ZmenuProv = "zmenu_prov";
+        }
         [GKey]
         [GRequired]
         [GLength(10)]

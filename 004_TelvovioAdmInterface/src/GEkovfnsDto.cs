@@ -12,6 +12,18 @@ namespace Telvovio.Adm.Interface
 	[GTable("ekovfns", DbRefresh = false, DbFromVersion = "388.04.31.")]
 	public class GEkovfnsDto : IGDtoWithCompositeKey
 	{
+			/// <summary>Column names of the table, as the detail pieces name the fields.</summary>
+			public static class Fc
+			{
+				public const string Aktivita = "aktivita";
+				public const string DatZmena = "dat_zmena";
+				public const string Ico = "ico";
+				public const string IxsFun = "ixs_fun";
+				public const string IxsFunTxt = "ixs_fun_txt";
+				public const string Ucs = "ucs";
+				public const string UcsTxt = "ucs_txt";
+				public const string ZmenuProv = "zmenu_prov";
+			}
 
 			[GKey, GRequired, GLength(10)] public GString ico;
 			[GKey(Order = 1), GRequired, GLength(10)] public GString ucs;

@@ -10,6 +10,65 @@ namespace Telvovio.Adm.Interface;
 [GTable("ginsref", DbRefresh = false, DbFromVersion = "388.02.74.")]
 public class GGinsrefDto : IGDto
 {
+	// Column names, as the detail pieces name the fields.
+	public const string s_aktivita = "aktivita";
+	public const string s_arw = "arw";
+	public const string s_cs_nazev = "cs_nazev";
+	public const string s_dat_do = "dat_do";
+	public const string s_dat_exp = "dat_exp";
+	public const string s_dat_exp2 = "dat_exp2";
+	public const string s_dat_mpd = "dat_mpd";
+	public const string s_dat_od = "dat_od";
+	public const string s_dat_sync = "dat_sync";
+	public const string s_dat_zmena = "dat_zmena";
+	public const string s_fax = "fax";
+	public const string s_ico = "ico";
+	public const string s_ixs_esu = "ixs_esu";
+	public const string s_ixs_esu_pam = "ixs_esu_pam";
+	public const string s_ixs_lpc = "ixs_lpc";
+	public const string s_ixs_ref = "ixs_ref";
+	public const string s_ixs_su = "ixs_su";
+	public const string s_ixs_zap = "ixs_zap";
+	public const string s_jmeno = "jmeno";
+	public const string s_lic = "lic";
+	public const string s_login_name = "login_name";
+	public const string s_login_name2 = "login_name2";
+	public const string s_login_name_ext = "login_name_ext";
+	public const string s_login_name_grant = "login_name_grant";
+	public const string s_login_name_grant2 = "login_name_grant2";
+	public const string s_login_passwdh = "login_passwdh";
+	public const string s_login_passwdh2 = "login_passwdh2";
+	public const string s_login_salt = "login_salt";
+	public const string s_login_salt2 = "login_salt2";
+	public const string s_login_sid = "login_sid";
+	public const string s_login_sid2 = "login_sid2";
+	public const string s_mail = "mail";
+	public const string s_mail_public = "mail_public";
+	public const string s_nazev = "nazev";
+	public const string s_oc = "oc";
+	public const string s_passwd = "passwd";
+	public const string s_poc_dni_exp = "poc_dni_exp";
+	public const string s_poznamka = "poznamka";
+	public const string s_prijmeni = "prijmeni";
+	public const string s_pritomnost = "pritomnost";
+	public const string s_priz_ext = "priz_ext";
+	public const string s_priz_f = "priz_f";
+	public const string s_priz_int = "priz_int";
+	public const string s_priz_msmsesu = "priz_msmsesu";
+	public const string s_priz_totp = "priz_totp";
+	public const string s_rc = "rc";
+	public const string s_rod_prijmeni = "rod_prijmeni";
+	public const string s_tel = "tel";
+	public const string s_tel_mobil = "tel_mobil";
+	public const string s_tel_privat = "tel_privat";
+	public const string s_tit_pred = "tit_pred";
+	public const string s_tit_za = "tit_za";
+	public const string s_totp_key = "totp_key";
+	public const string s_typ_aut = "typ_aut";
+	public const string s_typ_aut2 = "typ_aut2";
+	public const string s_z_int = "z_int";
+	public const string s_zkratka = "zkratka";
+	public const string s_zmenu_prov = "zmenu_prov";
 
 	/// <summary>
 	/// Primary key of up to 12 characters. The other tables here use the same 12-character width

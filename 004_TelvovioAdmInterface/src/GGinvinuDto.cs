@@ -8,6 +8,13 @@ namespace Telvovio.Adm.Interface
     [GTable("ginvinu", DbRefresh = false, DbFromVersion = "386.02.46.")]
     public class GGinvinuDto : IGDtoWithCompositeKey
     {
+        // Column names, as the detail pieces name the fields.
+        public const string s_aktivita = "aktivita";
+        public const string s_dat_zmena = "dat_zmena";
+        public const string s_ixs_ins = "ixs_ins";
+        public const string s_ixs_usr = "ixs_usr";
+        public const string s_lic = "lic";
+        public const string s_zmenu_prov = "zmenu_prov";
         public const string CONST_IXS_USR = "ixs_usr";
         public const string CONST_IXS_INS = "ixs_ins";
         public const string CONST_AKTIVITA = "aktivita";

@@ -8,6 +8,13 @@ namespace Telvovio.Adm.Interface
     [GTable("ginvusr", DbRefresh = false, DbFromVersion = "386.02.32.")]
     public class GGinvusrDto : IGDtoWithCompositeKey
     {
+        // Column names, as the detail pieces name the fields.
+        public const string s_aktivita = "aktivita";
+        public const string s_dat_zmena = "dat_zmena";
+        public const string s_ico = "ico";
+        public const string s_ixs_fun = "ixs_fun";
+        public const string s_ixs_usr = "ixs_usr";
+        public const string s_zmenu_prov = "zmenu_prov";
         /// <summary>
         /// FunctionName
         /// </summary>

@@ -8,6 +8,15 @@ namespace Telvovio.Adm.Interface
     [GTable("sslsspl", DbRefresh=false, DbFromVersion="386.02.46.")]
     public class GSslssplDto : IGDto
     {
+        // Column names, as the detail pieces name the fields.
+        public const string s_aktivita = "aktivita";
+        public const string s_dat_do = "dat_do";
+        public const string s_dat_od = "dat_od";
+        public const string s_dat_zmena = "dat_zmena";
+        public const string s_ixs_typ = "ixs_typ";
+        public const string s_nazev = "nazev";
+        public const string s_spis_pl = "spis_pl";
+        public const string s_zmenu_prov = "zmenu_prov";
         #region KEY
         [GKey, GRequired, GLength(5)                ] public GString spis_pl;           //KEY spisovy plan
         #endregion

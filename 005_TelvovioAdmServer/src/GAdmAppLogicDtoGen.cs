@@ -17,6 +17,9 @@ namespace Telvovio.Adm.Server
     /// </summary>
     public class GAdmAppLogicDtoGen<TDto> : GAdmAppLogicDto where TDto: class, IGDto, new()
     {
+        /// <summary>The enum types of a column's values, by column (GGinvadi names aktivita's).</summary>
+        protected readonly Dictionary<string, Type[]> _Enums = new Dictionary<string, Type[]>();
+
         /// <summary>
         /// Prazdny konstruktor kvuli kodu generovanemu T4,
         /// </summary>

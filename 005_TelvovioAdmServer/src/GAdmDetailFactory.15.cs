@@ -256,7 +256,7 @@ namespace Telvovio.Adm.Server
                         throw new GNonFatalException(33000054, 33000014, ls_Text);
                     }
                 }
-                else if (lo_GInsrefDto.typ_aut == GGinctauEnum.AdWindows)
+                else if (lo_GInsrefDto.typ_aut == GGinctauEnum.Windows)
                 {
                     if ((!Database.Setup.IsAzure) && (!lo_GInsrefDto.login_name_grant.ToString().Contains('\\')))
                     {

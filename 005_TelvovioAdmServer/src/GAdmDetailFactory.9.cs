@@ -61,7 +61,7 @@ namespace Telvovio.Adm.Server
                     {
                         case GDBCommon.DatabaseType.Informix: l_adm_mail_schranka.typ_db = "INF"; break;
                         case GDBCommon.DatabaseType.Oracle: l_adm_mail_schranka.typ_db = "ORA"; break;
-                        case GDBCommon.DatabaseType.SqlServer: l_adm_mail_schranka.typ_db = "MSS"; break;
+                        case GDBCommon.DatabaseType.MSSQL: l_adm_mail_schranka.typ_db = "MSS"; break;
                     }
                 }
                 else

@@ -393,8 +393,8 @@ namespace Telvovio.Adm.Server
                     GDataListRequest<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum> qListData = new GDataListRequest<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>();
                     qListData.list_name = "seznam_sslstyp_one_sslvtys_full";
                     qListData.list_filters = new GFilter<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>[]
-                                                  {   new GFilter<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>(GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum.FilterTypDokumentu, OperatorEnum.Equals, orgReadDtoAll.ixs_typ),
-                                                      new GFilter<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>(GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum.FilterAktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni)
+                                                  {   new GFilter<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>(GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum.ixs_typ, OperatorEnum.Equals, orgReadDtoAll.ixs_typ),
+                                                      new GFilter<GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum>(GAdmTypDokumentuStrediskoSpisovychUzluFilterEnum.aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni)
                                                   };
 
 

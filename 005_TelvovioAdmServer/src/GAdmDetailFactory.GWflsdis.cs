@@ -45,7 +45,7 @@ namespace Telvovio.Adm.Server
                switch (Database.Setup.ActiveDatabase)
                {
                   case (DatabaseType.MSSQL): typ_db = "MSS"; break;
-                  case (DatabaseType.INFORMIX): typ_db = "INF"; break;
+                  case (DatabaseType.Informix): typ_db = "INF"; break;
                   case (DatabaseType.Oracle): typ_db = "ORA"; break;
                }
 

@@ -51,11 +51,11 @@ namespace Telvovio.Adm.Server
                     l_request.list_filters = new GFilter<GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum>[]
                         {
                             new GFilter<GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum>(
-                                                                                            name: GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum.ZpVyriz,
+                                                                                            name: GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum.zp_vyriz,
                                                                                             oper: OperatorEnum.Equals,
                                                                                             value: l_dto.zp_vyriz),
                             new GFilter<GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum>(
-                                                                                            name: GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum.PriznakAktivity,
+                                                                                            name: GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum.aktivita,
                                                                                             oper: OperatorEnum.Equals,
                                                                                             value: GGincaktEnum.Aktivni)
                         };

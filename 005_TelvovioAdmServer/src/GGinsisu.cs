@@ -20,6 +20,21 @@ namespace Telvovio.Adm.Server
     /// </summary>
     public class GGinsisu : GAdmAppLogicDtoGen<GGinsesuDto>, IGDtoControler
     {
+        // Column names, as the detail pieces name the fields.
+        public const string JmAktivita = "aktivita";
+        public const string JmDatZmena = "dat_zmena";
+        public const string JmFormatCj = "format_cj";
+        public const string JmFormatCj20 = "format_cj_20";
+        public const string JmIco = "ico";
+        public const string JmIdDs = "id_ds";
+        public const string JmIxsEsu = "ixs_esu";
+        public const string JmIxsNad = "ixs_nad";
+        public const string JmIxsSpn = "ixs_spn";
+        public const string JmObec = "obec";
+        public const string JmOddelovac = "oddelovac";
+        public const string JmPsc = "psc";
+        public const string JmZmenuProv = "zmenu_prov";
+        public const string JmZpusPridCj = "zpus_prid_cj";
         # region table column Name & Size
         /// <summary>
         /// Column lengths by name. They mirror _ColumnSize, so a length changed here must also

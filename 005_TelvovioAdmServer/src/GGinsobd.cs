@@ -22,6 +22,15 @@ namespace Telvovio.Adm.Server
 	/// <link type="aplspec">GGinsobd.cs</link>
 	public class GGinsobd: GAdmAppLogicDtoGen<GGinsobdDto>, IGDtoControler
 	{
+        // Column names, as the detail pieces name the fields.
+        public const string rectkey_aktivita = "aktivita";
+        public const string rectkey_dat_od = "dat_od";
+        public const string rectkey_dat_zmena = "dat_zmena";
+        public const string rectkey_ico = "ico";
+        public const string rectkey_ixs_obd = "ixs_obd";
+        public const string rectkey_nazev = "nazev";
+        public const string rectkey_zkratka = "zkratka";
+        public const string rectkey_zmenu_prov = "zmenu_prov";
 
         /// <summary>
         /// Nazvy sloupcu tabulky a pocet

@@ -7,6 +7,20 @@ namespace Telvovio.Adm.Server
 {
     public partial class GGinsorj : GAdmAppLogicDtoGen<GGinsorjDto>, IGDtoControler
     {
+        // Column names, as the detail pieces name the fields.
+        public const string JmAktivita = "aktivita";
+        public const string JmArw = "arw";
+        public const string JmDatDo = "dat_do";
+        public const string JmDatMpd = "dat_mpd";
+        public const string JmDatOd = "dat_od";
+        public const string JmDatZmena = "dat_zmena";
+        public const string JmIco = "ico";
+        public const string JmIxsLpc = "ixs_lpc";
+        public const string JmIxsOrj = "ixs_orj";
+        public const string JmLic = "lic";
+        public const string JmNazev = "nazev";
+        public const string JmOficNazev = "ofic_nazev";
+        public const string JmZmenuProv = "zmenu_prov";
 
 
         /// <summary>

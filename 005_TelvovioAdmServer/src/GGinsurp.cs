@@ -17,6 +17,12 @@ namespace Telvovio.Adm.Server
 	/// </summary>
 	public class GGinsurp : GAdmAppLogicDtoGen<GGinsurpDto>, IGDtoControler
 	{
+		// Column names, as the detail pieces name the fields.
+		public const string rectkey_aktivita = "aktivita";
+		public const string rectkey_dat_zmena = "dat_zmena";
+		public const string rectkey_ur_pri = "ur_pri";
+		public const string rectkey_ur_pri_txt = "ur_pri_txt";
+		public const string rectkey_zmenu_prov = "zmenu_prov";
 		#region constructor
 
 		public GGinsurp()

@@ -16,6 +16,13 @@ namespace Telvovio.Adm.Server
     /// -----------------------------------------------------------------------------------------
     public class GGinvadi : GAdmAppLogicDtoGen<GGinvadiDto> , IGDtoControler
     {
+        // Column names, as the detail pieces name the fields.
+        public const string rectkey_aktivita = "aktivita";
+        public const string rectkey_dat_zmena = "dat_zmena";
+        public const string rectkey_ico = "ico";
+        public const string rectkey_ixs_fun = "ixs_fun";
+        public const string rectkey_ixs_fun_txt = "ixs_fun_txt";
+        public const string rectkey_zmenu_prov = "zmenu_prov";
 
         /// <summary>
         /// Holds the function name read from ginsfun. It is not in Columns, so it is never written

@@ -17,6 +17,26 @@ namespace Telvovio.Adm.Server
 	/// </summary>
 	public class GIntsext: GAdmAppLogicDtoGen<GIntsextDto>, IGDtoControler
 	{
+		// Column names, as the detail pieces name the fields.
+		public const string JmAktivita = "aktivita";
+		public const string JmDatZmena = "dat_zmena";
+		public const string JmIco = "ico";
+		public const string JmIdNss = "id_nss";
+		public const string JmIdNssThis = "id_nss_this";
+		public const string JmIxsExt = "ixs_ext";
+		public const string JmJeSedList = "je_sed_list";
+		public const string JmMutaceEss = "mutace_ess";
+		public const string JmPrizCreateAg = "priz_create_ag";
+		public const string JmPrizEss = "priz_ess";
+		public const string JmPrizNoIs = "priz_no_is";
+		public const string JmPrizRucPreDoEa = "priz_ruc_pre_do_ea";
+		public const string JmTypAgExt = "typ_ag_ext";
+		public const string JmTypEss = "typ_ess";
+		public const string JmUriPri = "ur_pri";
+		public const string JmUrlWs1 = "url_ws1";
+		public const string JmVerzeEss = "verze_ess";
+		public const string JmZkratka = "zkratka";
+		public const string JmZmenuProv = "zmenu_prov";
 		/// <summary>
 		/// Not stored in intsext. DbLoad fills it from the zkr_ag of the linked ginctag row, and on
 		/// insert it supplies the k_s and zkr_ag of a newly created agenda type.

@@ -16,6 +16,16 @@ namespace Telvovio.Adm.Server
     /// </summary>
     public class GRakvden : GAdmAppLogicDtoGen<GRakvdenDto>, IGDtoControler
     {
+        // Column names, as the detail pieces name the fields.
+        public const string rectkey_aktivita = "aktivita";
+        public const string rectkey_dat_do = "dat_do";
+        public const string rectkey_dat_od = "dat_od";
+        public const string rectkey_dat_zmena = "dat_zmena";
+        public const string rectkey_ixp_den = "ixp_den";
+        public const string rectkey_ixp_den_txt = "ixp_den_txt";
+        public const string rectkey_ixs_fun = "ixs_fun";
+        public const string rectkey_ixs_fun_txt = "ixs_fun_txt";
+        public const string rectkey_zmenu_prov = "zmenu_prov";
         public GString ixp_den
         {
             get => rakvden.ixp_den;

@@ -17,6 +17,14 @@ namespace Telvovio.Adm.Server
     /// </summary>
     public class GSslvroj : GAdmAppLogicDtoGen<GSslvrojDto>, IGDtoControler
     {
+        // Column names, as the detail pieces name the fields.
+        public const string JmAktivita = "aktivita";
+        public const string JmDatDo = "dat_do";
+        public const string JmDatOd = "dat_od";
+        public const string JmDatZmena = "dat_zmena";
+        public const string JmRefOrj = "ixs_orj";
+        public const string JmSpisDen = "sslden";
+        public const string JmZmenuProv = "zmenu_prov";
         #region TableInfo
         private static readonly string _TableName = "sslvroj";
         /// <summary>

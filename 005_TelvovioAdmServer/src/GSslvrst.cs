@@ -14,6 +14,13 @@ namespace Telvovio.Adm.Server
     /// </summary>
     public class GSslvrst : GAdmAppLogicDtoGen<GSslvrstDto>, IGDtoControler
     {
+        // Column names, as the detail pieces name the fields.
+        public const string JmAktivita = "aktivita";
+        public const string JmDatZmena = "dat_zmena";
+        public const string JmSpisDen = "sslden";
+        public const string JmStrukturaTreDs = "ixs_tre";
+        public const string JmSubrada = "subrada";
+        public const string JmZmenuProv = "zmenu_prov";
         #region Properties and Variables
 
         /// <summary>

@@ -15,6 +15,27 @@ namespace Telvovio.Adm.Server
     /// </summary>
 	public class GSzrsisu : GAdmAppLogicDtoGen<GSzrsisuDto>, IGDtoControler
 	{
+        // Column names, as the detail pieces name the fields.
+        public const string rectkey_ais = "ais";
+        public const string rectkey_ctv_mail = "ctv_mail";
+        public const string rectkey_ctv_token = "ctv_token";
+        public const string rectkey_ctv_url = "ctv_url";
+        public const string rectkey_duvod_crv = "duvod_crv";
+        public const string rectkey_iszr_ais = "iszr_ais";
+        public const string rectkey_ixs_cer = "ixs_cer";
+        public const string rectkey_ixs_cer_crv_cli = "ixs_cer_crv_cli";
+        public const string rectkey_ixs_cer_crv_srv = "ixs_cer_crv_srv";
+        public const string rectkey_ixs_cer_iissp = "ixs_cer_iissp";
+        public const string rectkey_ixs_cer_isep = "ixs_cer_isep";
+        public const string rectkey_ixs_isu = "ixs_isu";
+        public const string rectkey_kod_orp_crv = "kod_orp_crv";
+        public const string rectkey_kod_pracoviste_crv = "kod_pracoviste_crv";
+        public const string rectkey_ldb_crv = "ldb_crv";
+        public const string rectkey_ovm = "ovm";
+        public const string rectkey_pdb_crv = "pdb_crv";
+        public const string rectkey_subjekt = "subjekt";
+        public const string rectkey_update_password = "update_password";
+        public const string rectkey_zkratka = "zkratka";
         #region Read,Write Properties
         /// <summary>
         /// Deklarace atributu: ixs_isu_txt

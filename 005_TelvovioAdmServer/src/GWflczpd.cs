@@ -814,13 +814,13 @@ namespace Telvovio.Adm.Server
 
       ValidationRules.Add("ess_xml", ValidatorNotNull);
 
-      ValidationRules.Add("zpusob_dor_rsx", ValidatorIsInDb, GGincobjEnumShort.Ginsrsx, "rsx");
+      ValidationRules.Add("zpusob_dor_rsx", ValidatorIsInDb, GGincobjEnumShort.Ginsrsx.STabName, "rsx");
 
-      ValidationRules.Add("aktivita", ValidatorIsInDb, GGincobjEnumShort.Gincakt, "aktivita");
+      ValidationRules.Add("aktivita", ValidatorIsInDb, GGincobjEnumShort.Gincakt.STabName, "aktivita");
 
-      ValidationRules.Add("zmenu_prov", ValidatorIsInDb, GGincobjEnumShort.Ginszmp, "ixs_zmp");
+      ValidationRules.Add("zmenu_prov", ValidatorIsInDb, GGincobjEnumShort.Ginszmp.STabName, "ixs_zmp");
 
-      ValidationRules.Add("ixs_lpc", ValidatorIsInDb, GGincobjEnumShort.Ginllog, "ixs_lpc");
+      ValidationRules.Add("ixs_lpc", ValidatorIsInDb, GGincobjEnumShort.Ginllog.STabName, "ixs_lpc");
 
       #endregion
     }

@@ -435,6 +435,11 @@ namespace Telvovio.Ginis.DbModel
 		/// </summary>
 		public static readonly GGincobjEnumShort Ginsoka = new GGincobjEnumShort(32000,"Událost kalendáře", "ginsoka", "ginroka", "05");
 		public static readonly GGincobjEnumShort Ginvoka = new GGincobjEnumShort(32001,"Vazba události do kalendáře", "ginvoka");
+		public static readonly GGincobjEnumShort Sslcpco = new GGincobjEnumShort(32002, "Příznak pouze č.j.", "sslcpco");
+		public static readonly GGincobjEnumShort Wflcprv = new GGincobjEnumShort(32003, "Příznak výčtu", "wflcprv");
+		public static readonly GGincobjEnumShort Ginsrsx = new GGincobjEnumShort(32004, "Způsob doručení RSX", "ginsrsx");
+		public static readonly GGincobjEnumShort Gincakt = new GGincobjEnumShort(32005, "Aktivita", "gincakt");
+		public static readonly GGincobjEnumShort Ginszmp = new GGincobjEnumShort(32006, "Změnu provedl", "ginszmp");
 		public static readonly GGincobjEnumShort Sslvspl = new GGincobjEnumShort(6050,"Spisové plány pro střediska", "sslvspl") { _url_part = "AdmSpisovyPlanStrediskoSpisovychUzlu" };
 		public static readonly GGincobjEnumShort Ginsfor = new GGincobjEnumShort(8450,"Formuláře", "ginsfor", "ginrfor", "00W") { _url_part = "AdmFormular" };
 		public static readonly GGincobjEnumShort Wflsssk = new GGincobjEnumShort(8850,"Složky přijatých zpráv (SK)", "wflsssk", "wflrssk", "B71") { _url_part = "SlozkySk" };

@@ -33,5 +33,33 @@ namespace Telvovio.Ginis.DbModel
         /// Uživatelská složka
         /// </summary>
         uzivatelske = 60,
+        /// <summary>
+        /// KP
+        /// </summary>
+        KP = 61,
+        /// <summary>
+        /// Pris
+        /// </summary>
+        Pris = 62,
+        /// <summary>
+        /// NO
+        /// </summary>
+        NO = 63,
+        /// <summary>
+        /// Komins
+        /// </summary>
+        Komins = 64,
+        /// <summary>
+        /// InvoiceOK
+        /// </summary>
+        InvoiceOK = 65,
+        /// <summary>
+        /// Neurčeno
+        /// </summary>
+        Neurceno = 66,
+        /// <summary>
+        /// Spis
+        /// </summary>
+        Spis = 67,
     }
 }
