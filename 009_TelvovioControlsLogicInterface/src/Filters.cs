@@ -758,13 +758,7 @@ namespace Telvovio.ControlsLogic.Interface
         pristupKBU,
         urovenPristupuKBU,
         rezimVyberuDleKnihy,
-        IFERROR,
-        JIZ_EKOVUVL,
-        AKTIVITA_HO,
-        UEA,
-        UEB,
-        VOLBA_ROZPOCTU,
-        RIDI_SE_STAV_PKBU
+        AKTIVITA_HO
     }
 
     public enum FilterEkosvut

@@ -68,7 +68,7 @@ namespace Telvovio.ControlsLogic.Server
 			bool filterIferror = false;
 			foreach (GFilter<FilterEkosuvl> filter in filters)
 			{
-				if (filter.FilterId == FilterEkosuvl.IFERROR && (short)filter.Value.DbValue == 2)
+				if (filter.FilterId == FilterEkosuvl.aktivniRozpoctovyReprezentant && (short)filter.Value.DbValue == 2)
 				{
 					filterIferror = true;
 					filter.Value = new Telvovio.General.GInt16(1);
@@ -85,7 +85,7 @@ namespace Telvovio.ControlsLogic.Server
 			{
 				foreach (GFilter<FilterEkosuvl> filter in filters)
 				{
-					if (filter.FilterId == FilterEkosuvl.IFERROR)
+					if (filter.FilterId == FilterEkosuvl.aktivniRozpoctovyReprezentant)
 					{
 						filter.Value = new Telvovio.General.GInt16(0);
 						break;
@@ -107,7 +107,7 @@ namespace Telvovio.ControlsLogic.Server
 
 				foreach (GFilter<FilterEkosuvl> filter in filters)
 				{
-					if (filter.FilterId == FilterEkosuvl.IFERROR)
+					if (filter.FilterId == FilterEkosuvl.aktivniRozpoctovyReprezentant)
 					{
 						filter.Value = new Telvovio.General.GInt16(2);
 						break;
@@ -167,12 +167,12 @@ namespace Telvovio.ControlsLogic.Server
 
 			foreach (GFilter<Telvovio.ControlsLogic.Interface.FilterEkosuvl> filter in filters)
 			{
-				if (filter.FilterId == FilterEkosuvl.IFERROR && (short)filter.Value.DbValue != 0)
+				if (filter.FilterId == FilterEkosuvl.aktivniRozpoctovyReprezentant && (short)filter.Value.DbValue != 0)
 				{
 					hasRRColumnSel = true;
 					selRR = (short)filter.Value.DbValue;
 				}
-				if (filter.FilterId == FilterEkosuvl.JIZ_EKOVUVL && (short)filter.Value.DbValue != 0)
+				if (filter.FilterId == FilterEkosuvl.pristupKBU && (short)filter.Value.DbValue != 0)
 				{
 					hasVolbaZaokr = true;
 				}
@@ -194,13 +194,13 @@ namespace Telvovio.ControlsLogic.Server
 							gwFilter.SetTextWhere("v.dat_od < " + Database.DBConst.Sysdate + " AND v.dat_do > " + Database.DBConst.Sysdate);
 						}
 						break;
-					case FilterEkosuvl.UEA:
+					case FilterEkosuvl.uea_rr:
 						gwFilter.Column = (selRR == 1) ? "a.uea" : "v.uea_uc";
 						break;
-					case FilterEkosuvl.UEB:
+					case FilterEkosuvl.ueb_rr:
 						gwFilter.Column = (selRR == 1) ? "a.ueb" : "v.ueb_uc";
 						break;
-					case FilterEkosuvl.IFERROR:
+					case FilterEkosuvl.aktivniRozpoctovyReprezentant:
 						if (selRR == 1)
 						{
 							gwFilter.Enabled = false;
@@ -269,7 +269,7 @@ namespace Telvovio.ControlsLogic.Server
 						wb.Add("e.aktivita=100");
 						gwFilter.Column = "e.ixp_den";
 						break;
-					case FilterEkosuvl.VOLBA_ROZPOCTU:
+					case FilterEkosuvl.rezimVyberuDleKnihy:
 						if (!filter.IsEmpty &&
 							filter.OperatorValueList.Length == 1 &&
 							filter.Value is GInt16 &&
@@ -335,7 +335,7 @@ namespace Telvovio.ControlsLogic.Server
 							gwFilter.Enabled = false;
 						}
 						break;
-					case FilterEkosuvl.RIDI_SE_STAV_PKBU:
+					case FilterEkosuvl.urovenPristupuKBU:
 						if (!filter.IsEmpty &&
 							filter.OperatorValueList.Length == 1 &&
 							filter.Value is GInt16 &&
@@ -355,7 +355,7 @@ namespace Telvovio.ControlsLogic.Server
 							gwFilter.Enabled = false;
 						}
 						break;
-					case FilterEkosuvl.JIZ_EKOVUVL:
+					case FilterEkosuvl.pristupKBU:
 						// vytizeno pro jine ucely
 						gwFilter.Enabled = false;
 						break;

@@ -141,5 +141,22 @@ namespace Telvovio.ControlsLogic.Server.Tests
 
             Assert.Equal(new[] { "B0800", "B0800P1" }, reader.ReadData().Rows.Cast<DataRow>().Select(r => r["ixs_esu"].ToString().Trim()).OrderBy(s => s).ToArray());
         }
+        [Fact]
+        public void AccountReaderJoinsTheActiveBudgetRepresentativeUnderTheFlagItSends()
+        {
+            foreach (string sql in new[] {
+                "INSERT INTO vas.ekosuvl (rok, bu_vl, sk_vl, aktivita, typ_bu, mena, uea_uc, ueb_uc, ico, ucs) VALUES (2026, '19-2000145399', '0800', 100, 10, 0, '231', '0010', '45244782', 'U1')",
+                "INSERT INTO vas.ekosuvl (rok, bu_vl, sk_vl, aktivita, typ_bu, mena, uea_uc, ueb_uc, ico, ucs) VALUES (2026, '7788', '0100', 100, 20, 0, '236', '0020', '45244782', 'U1')",
+                "INSERT INTO vas.ekovabu VALUES (2026, '45244782', 'U1', '231', '0010', '241', '0100', 100)" })
+                m_db.SQL.ExecuteDdl(sql);
+            m_db.Commit();
+            m_context.SetObject(GApplicationCommon.EkoParamsSerializationName, new GEkoParams());
+            GReaderEkosuvl reader = new GReaderEkosuvl(m_client) { FilterRok = new GBaseFilter<GInt16>(new GInt16(2026)), FilterAktivniRozpoctovyReprezentant = new GValueFilter<GInt16>(1) };
+
+            DataRow row = Assert.Single(reader.ReadData().Rows.Cast<DataRow>());
+
+            Assert.Equal("19-2000145399", row["bu_vl"].ToString().Trim());
+            Assert.Equal("241", row["uea_rr"].ToString().Trim());
+        }
 }
 }

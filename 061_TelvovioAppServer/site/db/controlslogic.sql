@@ -67,11 +67,12 @@ CREATE TABLE vas.gincsta (
 -- code's domestic currency is 0).
 CREATE TABLE vas.ekocmen (
     mena        SMALLINT NOT NULL PRIMARY KEY,
-    mena_sis_aa CHAR(2)
+    mena_sis_aa CHAR(2),
+    mena_sis_aaa CHAR(3)
 );
 
 INSERT INTO vas.gincsta (stat, stat_sis_aa, priz_iban) VALUES (42, 'CZ', 1);
-INSERT INTO vas.ekocmen (mena, mena_sis_aa) VALUES (0, 'CZ');
+INSERT INTO vas.ekocmen (mena, mena_sis_aa, mena_sis_aaa) VALUES (0, 'CZ', 'CZK');
 
 -- Ways of settling a document, 010 GSslszvs (a way with priz_vycet 1 is offered only to the organisation trees in
 -- sslvzvs); wflazpv counts how often a function used a way, by which the plus filter ranks them.
@@ -89,4 +90,20 @@ CREATE TABLE vas.wflazpv (ixs_fun VARCHAR(12), priz_spis SMALLINT, ixs_typ VARCH
 CREATE TABLE IF NOT EXISTS vas.ginspod (
     ixs_su VARCHAR(12) NOT NULL PRIMARY KEY, aktivita SMALLINT, poznamka VARCHAR(254), zkratka VARCHAR(50),
     nazev VARCHAR(100), ofic_nazev VARCHAR(254), cs_nazev VARCHAR(100), ixs_tre VARCHAR(12), priz_servis SMALLINT, ico VARCHAR(10)
+);
+
+-- Bank accounts of the budget (010 GEkosuvl, 008 GReaderEkosuvl), their categories, and the budget representatives'
+-- accounts (ekovabu) that the reader's aktivniRozpoctovyReprezentant flag joins as uea_rr/ueb_rr.
+CREATE TABLE vas.ekosuvl (
+    rok SMALLINT, bu_vl VARCHAR(17), sk_vl CHAR(4), ktg_bu SMALLINT, uus CHAR(6), bu_txt VARCHAR(30), aktivita SMALLINT,
+    ixs_esu_ban CHAR(12), typ_bu SMALLINT, nazev VARCHAR(60), zkratka VARCHAR(10), mena SMALLINT, uea_uc CHAR(3),
+    ueb_uc CHAR(4), druh_bu SMALLINT, priz_isprofin SMALLINT, kon_maxlim SMALLINT, iban VARCHAR(34), uea_lim CHAR(3),
+    ueb_lim CHAR(4), ico CHAR(8), ucs CHAR(6), dat_od DATE, dat_do DATE, ur_prist_bu SMALLINT, priz_sr SMALLINT
+);
+CREATE TABLE vas.ekockbu (
+    ktg_bu SMALLINT NOT NULL PRIMARY KEY,
+    ktg_bu_txt VARCHAR(30)
+);
+CREATE TABLE vas.ekovabu (
+    rok SMALLINT, ico CHAR(8), ucs CHAR(6), uea_uc CHAR(3), ueb_uc CHAR(4), uea CHAR(3), ueb CHAR(4), aktivita SMALLINT
 );
