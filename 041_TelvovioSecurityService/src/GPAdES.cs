@@ -1,4 +1,4 @@
-using Telvovio.Security.AIB;
+//using Telvovio.Security.AIB;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General;
 using System;
@@ -17,7 +17,7 @@ namespace Telvovio.Security.Service
     public class GPAdES : GSBBObject
     {
         #region Constructors and destructors
-        public GPAdES(Telvovio.General.ApplicationInterface.IGSecServiceLog logger = null)
+        public GPAdES(IGSecServiceLog logger = null)
             : base(logger)
         { }
         #endregion

@@ -379,7 +379,7 @@ namespace SBPDFSecurity
 
 namespace SBPAdES
 {
-	public enum TSBPAdESSignatureType { pastBasic, pastEnhanced, pastDocumentTimestamp, stBasic = pastBasic, stEnhanced = pastEnhanced, stTimestamp = pastDocumentTimestamp }
+	public enum TSBPAdESSignatureType { pastBasic, pastEnhanced, pastDocumentTimestamp, stBasic = pastBasic, stEnhanced = pastEnhanced, stTimestamp = pastDocumentTimestamp, bpsEPESAdvanced = pastEnhanced, bpsESLongTerm = 3 }
 
 	public delegate void TSBPDFRemoteSignEvent(object Sender, byte[] Hash, ref byte[] SignedHash);
 
