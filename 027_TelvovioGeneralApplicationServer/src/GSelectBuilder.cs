@@ -1147,6 +1147,12 @@ namespace Telvovio.General.ApplicationServer
             return AddSubselect(v, from, where, alias, fragment == null ? null : new[] { fragment });
         }
 
+        /// <summary>Přidá sloupec-subselect přítomný ve vyjmenovaných fragmentech.</summary>
+        public GSelectBuilder AddSubselect(string v, string from, string where, string alias, params string[] fragments)
+        {
+            return AddSubselect(v, from, where, alias, fragments, false);
+        }
+
         /// <summary>
         /// Přidá sloupec ve tvaru <code>(SELECT [select] FROM [from] WHERE [where])</code> s parametrizovanou WHERE klauzulí.
         /// </summary>
@@ -3031,6 +3037,12 @@ namespace Telvovio.General.ApplicationServer
             // alias, so it runs only when that fragment is requested.
             AddInternal(new Item(alias, compute, null, fragments ?? (new string[] { alias }), false, set));
             return this;
+        }
+
+        /// <summary>Přídá Compute přítomný ve vyjmenovaných fragmentech.</summary>
+        public GSelectBuilder Compute(string alias, Func<object, object> compute, params string[] fragments)
+        {
+            return Compute(alias, compute, fragments, null);
         }
 
         /// <summary>

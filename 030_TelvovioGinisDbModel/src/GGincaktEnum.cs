@@ -136,6 +136,9 @@ namespace Telvovio.Ginis.DbModel
             Inactive = (500),
             Draft = (600),
             zrusen = (900),
+            // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+            EvidovaniSluzby = 901,
+            Vypraveni = 902,
         }
     }
 }

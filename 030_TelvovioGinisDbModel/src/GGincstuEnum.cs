@@ -106,6 +106,8 @@ namespace Telvovio.Ginis.DbModel
 			duverne = 1020,
 			tajne = 1030,
 			prisne_tajne = 1040,
+			// 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+			VypravnaPrevzataPres40 = 1041,
 		}
 	}
     #endregion

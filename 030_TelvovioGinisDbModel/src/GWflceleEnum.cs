@@ -21,6 +21,12 @@ namespace Telvovio.Ginis.DbModel
             /// each other value for value.
             /// </summary>
             hybridni_spis = 3,
+            // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+            Bez_el_prilohy = 4,
+            NemaElektronickouCast = 5,
+            NemaElektronickouCastAleJeUrcenaKUpl = 6,
+            Nezverejnen = 7,
+            obycejny = 8,
         }
 
         public GWflceleEnum()

@@ -28,7 +28,17 @@ public class GWflcpcjEnum : GEnum<GWflcpcjEnum, GInt16, GWflcpcjEnum.Enum>
     {
         neni_cj	= 0,
         iniciacni_k_cj	= 1,
-        vyrizujici_k_cj	= 2
+        vyrizujici_k_cj	= 2,
+        // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+        JePriraditVyriz = 3,
+        NepotrebujiVyrizeni = 4,
+        Nepoužívají = 5,
+        PriznakZERO = 6,
+        VnejsiCislo = 7,
+        VyrizeniNeni = 8,
+        VyrizeniPrirazen = 9,
+        ZnackaARok = 10,
+        WflcpcjNeprijat = 11,
 }
     public GWflcpcjDto Meta;
 

@@ -110,7 +110,22 @@ namespace Telvovio.Ginis.DbModel
         {
             pisemnost = 0,
             spis = 1,
-            pisemnost_ve_spisu = 2
+            pisemnost_ve_spisu = 2,
+            // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+            Analogový = 3,
+            Odevzdany = 4,
+            Plati = 5,
+            SpisNeni = 6,
+            Spisova = 7,
+            True = 8,
+            VicSpisoveZnacky = 9,
+            WFLProbiha = 10,
+            ovm = 11,
+            A = 12,
+            Prvni = 13,
+            SpisovyZnakUzavren = 14,
+            WflcpriNeprevzat = 15,
+            WflcpriPrevzat = 16,
         }
     }
 }

@@ -14,6 +14,9 @@ namespace Telvovio.Ginis.DbModel
         {
             interni = 0,
             doruceny = 1,
+            // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+            NE = 2,
+            Nepodepsana = 3,
         }
 
         public GWflcsprEnum()

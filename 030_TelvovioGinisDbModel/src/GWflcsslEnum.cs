@@ -14,6 +14,10 @@ namespace Telvovio.Ginis.DbModel
         {
             ssl_neevidovan = 0,
             ssl_evidovan = 1,
+            // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+            EuSLzaEv = 2,
+            Meni_se = 3,
+            Nemeni_se = 4,
         }
 
         public GWflcsslEnum()

@@ -19,6 +19,10 @@ namespace Telvovio.Ginis.DbModel
             pridelen = 10,
             na_ceste = 20,
             predan = 30,
+            // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+            Neprijatelne = 31,
+            NeprovedRedistribuceCilSpecifikova = 32,
+            WflcstaNova = 33,
         }
 
         public GWflcstaEnum()

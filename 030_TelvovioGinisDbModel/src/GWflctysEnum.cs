@@ -91,7 +91,20 @@ namespace Telvovio.Ginis.DbModel
             typovy_spis = 2,
             soucast_koncova = 3,
             dil = 4,
-            soucast = 5
+            soucast = 5,
+            // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+            JakoJediny = 6,
+            Novy = 7,
+            PRISL = 8,
+            Prijata = 9,
+            Registrovana = 10,
+            VolneZaznamy = 11,
+            VypisDokumentu = 12,
+            ZakladniDokument = 13,
+            NeregistrovanySubSpis = 14,
+            NevyzadovanyTypovy = 15,
+            VyzadovanyTypovy = 16,
+            Zadny = 17,
         }
     }
 }

@@ -35,6 +35,17 @@ public GWflcuprDto Meta;
 		/// data.
 		/// </summary>
 		PlnyPristup = 70,
+		// 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+		AdminTotal = 71,
+		ExekurorPlusSW = 72,
+		HlasatAdmins = 73,
+		NemaCprCenyDoh = 74,
+		NemaCprRetenceBan = 75,
+		PlneOprav = 76,
+		PlneOpravNew = 77,
+		PravoPlusSekce = 78,
+		SWAdmins = 79,
+		Zamitnute = 80,
 	};
 	public GWflcuprEnum() : base() { }
 	public GWflcuprEnum(GInt16 value) : base(value) { }

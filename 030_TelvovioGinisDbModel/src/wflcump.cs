@@ -66,7 +66,13 @@ namespace Telvovio.Ginis.DbModel
         {
             Aktivni = 0,
             Presunuty_do_xx_tabulek = 100,
-            Presunuty_do_offline_databaze = 500
+            Presunuty_do_offline_databaze = 500,
+            // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+            Cerny = 501,
+            DoPodatelny = 502,
+            GWFL_STAV_UMPIS = 503,
+            Odstranen = 504,
+            Vyrizeno = 505,
         }
     }
 }

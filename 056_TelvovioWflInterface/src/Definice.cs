@@ -44,7 +44,10 @@ namespace Telvovio.Wfl.Interface
     {
         Odemcen = 0,
         UzamcenAktualniFunkci = 1,
-        UzamcenCiziFunkci = 2
+        UzamcenCiziFunkci = 2,
+        // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+        Nezjistujet = 3,
+        Uzamknut = 4,
     }
 
     public enum StavOdeslaniZasilkyEnum
@@ -158,7 +161,9 @@ namespace Telvovio.Wfl.Interface
         SpisVSoucasti = 40,
         DilVSoucasti = 50,
         SoucastVSoucasti = 60,
-        SoucastVTypovemSpisu = 70
+        SoucastVTypovemSpisu = 70,
+        // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+        Bottom = 1001,
     }
 
     public enum PisemnostBitmap

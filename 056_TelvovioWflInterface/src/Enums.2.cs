@@ -131,6 +131,8 @@ namespace Telvovio.Wfl.Interface
         SchvalenoUzavreno = 220,
         NevyrizeneSOdeslanymVystupem, NevyrizeneSAVystupemOdeslanymCastecne, NevyrizeneBezOdeslanehoVystupu, NevyrizeneBezOdeslanehoAVystupuCastecne,
         VyrizeneOdeslanoCastecne, ZarazenaKSourceniSpisu, OdevzdanaKOdreseni, PodanKOdreseni, OdreseniRegistrovane, OdreseniProcesu, Ukoncena, VedlejsiProcesyUkonceny,
+        // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+        Bottom = 2001,
     }
 
     /// <summary>
@@ -198,6 +200,8 @@ namespace Telvovio.Wfl.Interface
         NevyrizenoPoTerminu = 30,
         VyrizenoPredTerminem = 40,
         VyrizenoPoTerminu = 50,
+        // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+        Final = 1001,
     }
 
     public enum TypAgendy

@@ -39,7 +39,20 @@ namespace Telvovio.Wfl.Interface
       LzePovolitPouzeSpisZnak = 1,
       NelzePovolit = 2,
       LzePovolitSDotazemNaPreuruseniRedistribuce = 3,
-      LzePovolitPouzeKlSlova = 4
+      LzePovolitPouzeKlSlova = 4,
+      // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+      Aktivni = 5,
+      EditaceVeci = 6,
+      Editovat = 7,
+      EditovatSpecRezim = 8,
+      PodrobnyPodnikId = 9,
+      Uplny = 10,
+      UplnyRedistribuce = 11,
+      Zahajeni = 12,
+      LeVse = 13,
+      None = 14,
+      OmezenyRezim_FunkceJakoVeSpisove = 15,
+      PlneMoznostiUprav = 16,
     }
     public GLzeEditacniRezimEnum() : base() { }
     public GLzeEditacniRezimEnum(GInt16 value) : base(value)

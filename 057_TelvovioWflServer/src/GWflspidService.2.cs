@@ -237,7 +237,7 @@ namespace Telvovio.Wfl.Server
                 //WFLBD_DENIK_DOKUMENTU/WFLBD_DENIK_SPISU prisel v dlouhem tvaru!!!!
                 denik = input.Denik;
                 var controlsBll = new GSslsden();
-                var seznamDeniku = controlsBll.GetData(new GFilter<FilterSslsden>[] { new GFilter<FilterSslsden>(FilterSslsden.Sslden, OperatorEnum.Equals, denik) });
+                var seznamDeniku = controlsBll.GetData(new GFilter<FilterSslsden>[] { new GFilter<FilterSslsden>(FilterSslsden.sslden, OperatorEnum.Equals, denik) });
                 // If no journal row matches, the value from the request is kept unchanged and used
                 // as the journal code.
                 if (seznamDeniku.Rows.Count > 0)
@@ -275,7 +275,7 @@ namespace Telvovio.Wfl.Server
                                 filters = new List<GFilter<GWflspidFilter>>()
                                 {
                                     new GFilter<GWflspidFilter>(
-                                        GWflspidFilter.Cj,
+                                        GWflspidFilter.cj,
                                         OperatorEnum.Like,
                                         cisloJednaci.cj)
                                 }

@@ -105,11 +105,11 @@ namespace Telvovio.Wfl.Server
             // GINCSTU_40, the owning node applies while owner checking by function is off and the
             // owning function applies while it is on; a GINCSTU_40 document instead needs the
             // KartaEditace access flag.
-            bool utajHraje = (dokumentSt_utaj_id_orig.Value != GGincstuEnum.Enum.GINCSTU_40 && ((GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo) && !GISLUtilsWfl.KontrolovatVlastnikaFunkci(dokument, configuration)) || (GISLUtilsWfl.VlastniDokumentFunkce(dokument, sessionInfo) && GISLUtilsWfl.KontrolovatVlastnikaFunkci(dokument, configuration))) || (pristup.KartaEditace && dokumentSt_utaj_id_orig.Value == GGincstuEnum.Enum.GINCSTU_40));
+            bool utajHraje = (dokumentSt_utaj_id_orig.Value != GGincstuEnum.Enum.rizeny && ((GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo) && !GISLUtilsWfl.KontrolovatVlastnikaFunkci(dokument, configuration)) || (GISLUtilsWfl.VlastniDokumentFunkce(dokument, sessionInfo) && GISLUtilsWfl.KontrolovatVlastnikaFunkci(dokument, configuration))) || (pristup.KartaEditace && dokumentSt_utaj_id_orig.Value == GGincstuEnum.Enum.rizeny));
 
             int sslRadEdiSchval = configuration.GetDatabaseParameter("ssl_rad_edischv", 1);
 
-            bool jePovoleneEditaceMetadatUzavrenych = dokumentStav_pis.Value == GWflcstpEnum.Enum.UZAV_30
+            bool jePovoleneEditaceMetadatUzavrenych = dokumentStav_pis.Value == GWflcstpEnum.Enum.uzavren
                                                       &&
                                                       (JePovolenaEditaceMetadatUzavrenych(dokument, configuration,
                                                            sessionInfo)
@@ -129,21 +129,21 @@ namespace Telvovio.Wfl.Server
                                   && utajHraje && (dokumentS_schval.Value == 0 || (dokumentS_schval.Value == 1 && sslRadEdiSchval == 1));
             // SPIS_10 always counts here. UZAV_20 counts while the document is not sent, or also
             // when sent if ssl_editodes is 1. Closed-metadata editing overrides both.
-            bool wUzavreny = (dokumentStav_pis.Value == GWflcstpEnum.Enum.SPIS_10 || ((dokumentStav_pis.Value == GWflcstpEnum.Enum.UZAV_20)
+            bool wUzavreny = (dokumentStav_pis.Value == GWflcstpEnum.Enum.nevyrizen || ((dokumentStav_pis.Value == GWflcstpEnum.Enum.vyrizen)
                     && (dokumentS_odes.Value == 0 || (dokumentS_odes.Value == 1 && configuration.GetDatabaseParameter("ssl_editodes", 1) == 1)))
                     || jePovoleneEditaceMetadatUzavrenych);
 
 
             // SPIS_0 widens the rule above and is the only extra state that lets the
             // reference-sign path through.
-            bool wUzavrenySKl = (dokumentStav_pis.Value == GWflcstpEnum.Enum.SPIS_0 || wUzavreny);
+            bool wUzavrenySKl = (dokumentStav_pis.Value == GWflcstpEnum.Enum.podano || wUzavreny);
 
             bool fromWUzavrenySKl = (wPracovni && wUzavrenySKl);
 
 
             // Grants keyword-only editing. Beyond the states above it also admits UZAV_30 when
             // gin_rad_edkluz is non-zero, but still only together with wPracovni.
-            bool fromVlastnikUzlu = wPracovni && (wUzavrenySKl || (wUzavreny || (dokumentStav_pis.Value == GWflcstpEnum.Enum.UZAV_30
+            bool fromVlastnikUzlu = wPracovni && (wUzavrenySKl || (wUzavreny || (dokumentStav_pis.Value == GWflcstpEnum.Enum.uzavren
                                        && configuration.GetDatabaseParameter("gin_rad_edkluz", 0) != 0)));
 
 
@@ -154,7 +154,7 @@ namespace Telvovio.Wfl.Server
             // fromWUzavrenySKl is false, so anything that call does still happens.
             bool lzeEditovat = JePovolenaPraceVAgende(dokument, configuration, sessionInfo) & fromWUzavrenySKl;
             lzeEditovat = pristup.KartaCteni & lzeEditovat;
-            bool jeTyp = (dokumentTyp_spis.Value == GWflctysEnum.Enum.SPIS_2 || dokumentTyp_spis.Value == GWflctysEnum.Enum.SPIS_5 || dokumentTyp_spis.Value == GWflctysEnum.Enum.SPIS_4);
+            bool jeTyp = (dokumentTyp_spis.Value == GWflctysEnum.Enum.typovy_spis || dokumentTyp_spis.Value == GWflctysEnum.Enum.soucast || dokumentTyp_spis.Value == GWflctysEnum.Enum.dil);
 
             // Document types SPIS_2, SPIS_4 and SPIS_5 also require the caller's own function to
             // own the document. Other types need no extra check.
@@ -183,7 +183,7 @@ namespace Telvovio.Wfl.Server
             // Full editing is granted right away when distribution is at DIST_0 or DIST_30. In any
             // other distribution state, editing is only possible by breaking off the
             // redistribution, and only if ssl_rad_editred is 1.
-            if (dokumentStav_dist.Value == GWflcstaEnum.Enum.DIST_0 || dokumentStav_dist.Value == GWflcstaEnum.Enum.DIST_30)
+            if (dokumentStav_dist.Value == GWflcstaEnum.Enum.neni_v_distribuci || dokumentStav_dist.Value == GWflcstaEnum.Enum.predan)
             {
                 return GLzeEditacniRezimEnum.Lze_povolit;
             }
@@ -280,7 +280,7 @@ namespace Telvovio.Wfl.Server
 
             // Only state UZAV_40 can pass, and only in the two listed phases. The callers in this
             // file reach this method only on the UZAV_30 path, where this flag cannot be true.
-            bool GES_umoznenaEditace = dokumentStav_pis.Value == GWflcstpEnum.Enum.UZAV_40 &&
+            bool GES_umoznenaEditace = dokumentStav_pis.Value == GWflcstpEnum.Enum.ulozen &&
                                        JePovolenaEditaceMetadatUzavrenych(dokument, configuration, sessionInfo) &&
                                        (faze == "GSASUD01" || faze == "GSASPI01");
 
@@ -422,13 +422,13 @@ namespace Telvovio.Wfl.Server
             // allows it for any document, and 2 allows it only when s_prij is NE. Assignment mode
             // 40 of ssl_cj_pridel blocks it in every case.
             bool ret = GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration)
-                     && dokumentTyp_duv_del.Value == GWflctddEnum.Enum.DUV_0
+                     && dokumentTyp_duv_del.Value == GWflctddEnum.Enum.Nesmazano
                      && GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo)
 
-                     && dokumentStav_pis.Value != GWflcstpEnum.Enum.UZALOZ_60
-                     && dokumentStav_pis.Value != GWflcstpEnum.Enum.UZTRZ_80
+                     && dokumentStav_pis.Value != GWflcstpEnum.Enum.stornovan
+                     && dokumentStav_pis.Value != GWflcstpEnum.Enum.zastaven
 
-                     && dokumentPriz_cj.Value == GWflcpcjEnum.Enum.NE
+                     && dokumentPriz_cj.Value == GWflcpcjEnum.Enum.neni_cj
                      && configuration.GetDatabaseParameter("ssl_cj_pridel", 0) != 40
                      && configuration.GetDatabaseParameter("ssl_rad_cj_vytv", 0) != 0
                      && (configuration.GetDatabaseParameter("ssl_rad_cj_vytv", 0) == 1 ||
@@ -470,15 +470,15 @@ namespace Telvovio.Wfl.Server
             // With ssl_cj_tvyrinsp set to 1, only documents whose priz_spis is SPIS_2 may get a
             // resolving document. With any other value this check does not restrict anything.
             bool lzeInspDokUmoznitVyr = true;
-            if (sslCjtvyrinsp == 1 && dokumentPriz_spis.Value != GWflcpriEnum.Enum.SPIS_2)
+            if (sslCjtvyrinsp == 1 && dokumentPriz_spis.Value != GWflcpriEnum.Enum.pisemnost_ve_spisu)
             {
                 lzeInspDokUmoznitVyr = false;
             }
             var ret = GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration)
-                      && dokumentTyp_duv_del.Value == GWflctddEnum.Enum.DUV_0
+                      && dokumentTyp_duv_del.Value == GWflctddEnum.Enum.Nesmazano
 
                       && sslLegMozparu == 1
-                      && dokumentPriz_cj.Value != GWflcpcjEnum.Enum.NE
+                      && dokumentPriz_cj.Value != GWflcpcjEnum.Enum.neni_cj
                       && dokumentCisloJednaci.ixp_vyriz != null && dokumentCisloJednaci.ixp_vyriz.IsNullOrEmpty
 
                       && lzeInspDokUmoznitVyr;
@@ -505,7 +505,7 @@ namespace Telvovio.Wfl.Server
             // Only the node the document is assigned to, as given by Redistribuce.ixs_su_do, may
             // cancel its own assignment, and only while the document is in distribution and
             // ssl_pridel_zru is 1.
-            if (dokumentStav_dist.Value != GWflcstaEnum.Enum.DIST_0 && dokument.Redistribuce.ixs_su_do.Value == sessionInfo.IxsSu.Value)
+            if (dokumentStav_dist.Value != GWflcstaEnum.Enum.neni_v_distribuci && dokument.Redistribuce.ixs_su_do.Value == sessionInfo.IxsSu.Value)
             {
                 lzeZrusitPrideleni = configuration.GetDatabaseParameter("ssl_pridel_zru", 0) == 1;
             }

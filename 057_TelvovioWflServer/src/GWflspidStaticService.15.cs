@@ -149,7 +149,7 @@ namespace Telvovio.Wfl.Server
             return
                 GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration) &&
                 (configuration.GetDatabaseParameter("ssl_rp_schval", 0) == 1 ||
-                    (configuration.GetDatabaseParameter("ssl_rp_schval", 0) == 2 && LzeOtevritElObraz(pristup) && dokumentS_ele.Value != GWflceleEnum.Enum.Neexistuje));
+                    (configuration.GetDatabaseParameter("ssl_rp_schval", 0) == 2 && LzeOtevritElObraz(pristup) && dokumentS_ele.Value != GWflceleEnum.Enum.neexistuje));
         }
 
         /// <summary>Zjistí, zda je možné přidat požádání o podpis na dokumentu.</summary>
@@ -194,7 +194,7 @@ namespace Telvovio.Wfl.Server
                 && dokumentPrizVBaliku == 0
 
                 && (configuration.GetDatabaseParameter("gin_epk_peldok", 1) == 1
-                || (configuration.GetDatabaseParameter("gin_epk_peldok", 1) == 0 && dokumentS_ele.Value != GWflceleEnum.Enum.Neexistuje))
+                || (configuration.GetDatabaseParameter("gin_epk_peldok", 1) == 0 && dokumentS_ele.Value != GWflceleEnum.Enum.neexistuje))
 
                 && ((configuration.GetDatabaseParameter("gin_rad_epkpri", 0) == 1)
                     || ((configuration.GetDatabaseParameter("gin_rad_epkpri", 0) == 2) && GISLUtilsWfl.VlastniDokumentFunkce(dokument, sessionInfo)));
@@ -272,7 +272,7 @@ namespace Telvovio.Wfl.Server
                 && dokumentStav_pis.Value != GWflcstpEnum.Enum.Prilozeno
 
                 && dokumentPrizVBaliku.Value == 0
-                && dokumentTyp_spis.Value == GWflctysEnum.Enum.Spis
+                && dokumentTyp_spis.Value == GWflctysEnum.Enum.spis
 
                 && (configuration.GetDatabaseParameter("gin_rad_epkprs", 0) == 1
                     || (configuration.GetDatabaseParameter("gin_rad_epkprs", 0) == 2 &&
@@ -360,8 +360,8 @@ namespace Telvovio.Wfl.Server
 
             // A document always qualifies by its type. A file qualifies only under the
             // gin_rad_epkprs rule. Any other type never qualifies.
-            var schvalovaciProcesDokument = dokumentTyp_spis.Value == GWflctysEnum.Enum.Dokument;
-            var schvalovaciProcesSpis = dokumentTyp_spis.Value == GWflctysEnum.Enum.Spis &&
+            var schvalovaciProcesDokument = dokumentTyp_spis.Value == GWflctysEnum.Enum.dokument;
+            var schvalovaciProcesSpis = dokumentTyp_spis.Value == GWflctysEnum.Enum.spis &&
                                         (configuration.GetDatabaseParameter("gin_rad_epkprs", 0) == 1
                                         || (configuration.GetDatabaseParameter("gin_rad_epkprs", 0) == 2 && GISLUtilsWfl.VlastniDokumentFunkce(dokument, sessionInfo)));
             // An approval process needs active work enabled, read access to the document card, a

@@ -134,7 +134,7 @@ namespace Telvovio.Wfl.Server
           // Saved, in-progress and dispatched documents never allow resolving a signing request.
           // All other states still need ssl_epk_vyrid set to exactly 1. A missing parameter
           // defaults to 0, which denies.
-          if (dokumentStav_pis.Value != GWflcstpEnum.Enum.Ulozen && dokumentStav_pis.Value != GWflcstpEnum.Enum.Rozpracovan && dokumentStav_pis.Value != GWflcstpEnum.Enum.Expedovan)
+          if (dokumentStav_pis.Value != GWflcstpEnum.Enum.ulozen && dokumentStav_pis.Value != GWflcstpEnum.Enum.Rozpracovan && dokumentStav_pis.Value != GWflcstpEnum.Enum.Expedovan)
             return configuration.GetDatabaseParameter("ssl_epk_vyrid", (Int32)0) == 1;
         }
       }
@@ -216,7 +216,7 @@ namespace Telvovio.Wfl.Server
       return GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration) &&
         LzeKartuCist(pristup) &&
         GISLUtilsWfl.VlastniDokumentFunkce(dokument, sessionInfo) &&
-        dokumentStav_pis.Value != GWflcstpEnum.Enum.Ulozen &&
+        dokumentStav_pis.Value != GWflcstpEnum.Enum.ulozen &&
         dokumentStav_pis.Value != GWflcstpEnum.Enum.Rozpracovan &&
         dokumentStav_pis.Value != GWflcstpEnum.Enum.Expedovan;
     }
@@ -247,7 +247,7 @@ namespace Telvovio.Wfl.Server
       return GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration) &&
         LzeKartuCist(pristup) &&
         GISLUtilsWfl.VlastniDokumentFunkce(dokument, sessionInfo) &&
-        dokumentStav_pis.Value != GWflcstpEnum.Enum.Ulozen &&
+        dokumentStav_pis.Value != GWflcstpEnum.Enum.ulozen &&
         dokumentStav_pis.Value != GWflcstpEnum.Enum.Rozpracovan &&
         dokumentStav_pis.Value != GWflcstpEnum.Enum.Expedovan;
     }
@@ -278,7 +278,7 @@ namespace Telvovio.Wfl.Server
       // non-zero ssl_epk_plus, which defaults to 0 and then denies.
       return GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration) &&
         GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo) &&
-        dokumentStav_pis.Value != GWflcstpEnum.Enum.Ulozen &&
+        dokumentStav_pis.Value != GWflcstpEnum.Enum.ulozen &&
         dokumentStav_pis.Value != GWflcstpEnum.Enum.Rozpracovan &&
         dokumentStav_pis.Value != GWflcstpEnum.Enum.Expedovan &&
         configuration.GetDatabaseParameter("ssl_epk_plus", (Int32)0) != 0;
@@ -317,7 +317,7 @@ namespace Telvovio.Wfl.Server
         GISLUtilsWfl.JeShodnyExterniSystemAJePovolenaAktivniPrace(dokument, configuration) &
         isSigningEnabledByLicense &&
         (priponaPrilohy.ToUpper().TrimStart('.') != "PDF") &&
-        dokumentStav_pis.Value != GWflcstpEnum.Enum.Ulozen &&
+        dokumentStav_pis.Value != GWflcstpEnum.Enum.ulozen &&
         dokumentStav_pis.Value != GWflcstpEnum.Enum.Rozpracovan &&
         dokumentStav_pis.Value != GWflcstpEnum.Enum.Expedovan &&
       (configuration.GetDatabaseParameter("gin_rad_elesgn", (Int32)0) == 1) &&
@@ -354,7 +354,7 @@ namespace Telvovio.Wfl.Server
       return
         GISLUtilsWfl.JeShodnyExterniSystemAJePovolenaAktivniPrace(dokument, configuration) &
         isSigningEnabledByLicense &&
-        dokumentStav_pis.Value != GWflcstpEnum.Enum.Ulozen &&
+        dokumentStav_pis.Value != GWflcstpEnum.Enum.ulozen &&
         dokumentStav_pis.Value != GWflcstpEnum.Enum.Rozpracovan &&
         dokumentStav_pis.Value != GWflcstpEnum.Enum.Expedovan &&
         (configuration.GetDatabaseParameter("gin_rad_elesgn", (Int32)0) == 1) &&
@@ -404,7 +404,7 @@ namespace Telvovio.Wfl.Server
       if (GISLUtilsWfl.JeShodnyExterniSystemAJePovolenaAktivniPrace(dokument, configuration) &
           isSigningEnabledByLicense &&
           (priponaPrilohy.ToUpper().TrimStart('.') == "PDF") &&
-          dokumentStav_pis.Value != GWflcstpEnum.Enum.Ulozen &&
+          dokumentStav_pis.Value != GWflcstpEnum.Enum.ulozen &&
           dokumentStav_pis.Value != GWflcstpEnum.Enum.Rozpracovan &&
           dokumentStav_pis.Value != GWflcstpEnum.Enum.Expedovan)
       {
@@ -452,7 +452,7 @@ namespace Telvovio.Wfl.Server
       if (GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration)
           & isSigningEnabledByLicense
           && priponaObrazu.Trim().ToUpper().TrimStart('.') == "PDF"
-          && dokumentStav_pis.Value != GWflcstpEnum.Enum.Ulozen
+          && dokumentStav_pis.Value != GWflcstpEnum.Enum.ulozen
           && dokumentStav_pis.Value != GWflcstpEnum.Enum.Rozpracovan
           && dokumentStav_pis.Value != GWflcstpEnum.Enum.Expedovan
         )

@@ -131,7 +131,7 @@ namespace Telvovio.Wfl.Server
                 // unlocked; any other state, including states other than Uzamknut, is treated as
                 // locked. When the parameter is not 1 the image stays counted as locked, so the
                 // result is always false.
-                elObrazUzamceni = elObrazStavUzamceni != StavUzamceniEnum.Nezamknut;
+                elObrazUzamceni = elObrazStavUzamceni != StavUzamceniEnum.Odemcen;
             }
 
             return GISLUtilsWfl.JeShodnyExterniSystemAJePovolenaAktivniPrace(dokument, configuration) &&
@@ -430,12 +430,12 @@ namespace Telvovio.Wfl.Server
             // For internal documents the second PDF mode is always open; for external ones only
             // when the delivery has no electronic submission identifier. Other origins leave the
             // flag false, so they pass only in mode 1.
-            if (dokumentS_prij.Value == GWflcsprEnum.Enum.Vnitrni)
+            if (dokumentS_prij.Value == GWflcsprEnum.Enum.interni)
             {
                 gin_pdf_nalis = true;
             }
 
-            if (dokumentS_prij.Value == GWflcsprEnum.Enum.Externi)
+            if (dokumentS_prij.Value == GWflcsprEnum.Enum.doruceny)
             {
                 // Doruceni is dereferenced without a null check, so an external document is
                 // expected to always carry delivery data.

@@ -193,7 +193,7 @@ namespace Telvovio.Wfl.Server
                    && dokumentPriz_spis.Value != GWflcpriEnum.Enum.Odevzdany
                    && (dokumentStav_pis.Value == GWflcstpEnum.Enum.SojezdovyBod && configuration.GetDatabaseParameter("gin_spi_uzav", 0) == 1
                        || dokumentStav_pis.Value == GWflcstpEnum.Enum.Spravni
-                       || dokumentStav_pis.Value == GWflcstpEnum.Enum.Archivovana);
+                       || dokumentStav_pis.Value == GWflcstpEnum.Enum.archivovano);
         }
 
         public static Boolean LzeVyjmoutZBaliku(IGWflspidDto dokument, IGConfiguration configuration, Boolean isGDUInstalace)

@@ -64,7 +64,7 @@ namespace Telvovio.Wfl.Server
             GServiceReadRequest<GDokumentWflReadRequestDto> request
                 = new GServiceReadRequest<GDokumentWflReadRequestDto>(new GDokumentWflReadRequestDto(ixp))
                 {
-                   Fragments = new string[] { GWflEnumIxpFragment.WFLSIXP, GWflEnumIxpFragment.WFLSPID, GWflEnumIxpFragment.PERMISSIONS_ACTIONS }
+                   Fragments = new string[] { GWflspidStatic.FRAGMENT_WFLSIXP, GWflspidStatic.FRAGMENT_WFLSPID, GWflspidStatic.FRAGMENT_PERMISSIONS_ACTIONS }
                 };
 
             GServiceReadResponse <GWflspidDto> readResponse = service.Read(request);

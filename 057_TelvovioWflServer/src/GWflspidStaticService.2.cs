@@ -468,7 +468,7 @@ namespace Telvovio.Wfl.Server
             #region ÚDAJE O UMÍSTĚNÍ V SPISOVNĚ
             .When(serverContext.TestMinDbVersion(524, 2, 72, 524, 3, 58), x => x
                 .AddSubselect("sslsdcj_dvd.dat_vyriz_do", "vas.sslsdcj sslsdcj_dvd", $"sslsdcj_dvd.ixp_spis = {tableAlias}.ixp AND sslsdcj_dvd.priz_akt = 1", "dat_vyriz_do_sslsdcj", "DATUM_VYRIZENI", "TERMIN_ICON")
-                .Compute("TerminVyrizeni", x => x is IGWflspidDto dto && dto.priz_spis != null && !dto.priz_spis.IsNull ? (dto.priz_spis == GWflcpriEnum.A ? dto.dat_vyriz_do_sslsdcj : dto.dat_vyriz_do) : null, new[] { "DATUM_VYRIZENI", "TERMIN_ICON" }))
+                .Compute("TerminVyrizeni", x => x is IGWflspidDto dto && dto.priz_spis != null && !dto.priz_spis.IsNull ? (dto.priz_spis == GWflcpriEnum.Enum.A ? dto.dat_vyriz_do_sslsdcj : dto.dat_vyriz_do) : null, new[] { "DATUM_VYRIZENI", "TERMIN_ICON" }))
 
             //ikona terminu
             .Compute("termin_ico", x => (x as IGWflspidDto)?.GetTermin_ico(serverContext), "TERMIN_ICON")

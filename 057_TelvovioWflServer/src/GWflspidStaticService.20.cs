@@ -44,7 +44,7 @@ namespace Telvovio.Wfl.Server
 			// Mode "2" only allows the takeover when the document is past the new distribution
 			// state and its redistribution target ixs_su_do is the current session's IxsSu. Any
 			// value other than "1" or "2" leaves the flag false.
-			if (str == "2" && dokument.stav_dist.Value != GWflcstaEnum.WflcstaNova && dokument.Redistribuce.ixs_su_do.Value == sessionInfo.IxsSu.Value)
+			if (str == "2" && dokument.stav_dist.Value != GWflcstaEnum.Enum.WflcstaNova && dokument.Redistribuce.ixs_su_do.Value == sessionInfo.IxsSu.Value)
 				flag = true;
 			// When ssl_prev_supri is "1", this block replaces the result of the rule above instead
 			// of adding to it. The flag is reset, and only a match on ixs_su_cil can grant the
@@ -52,14 +52,14 @@ namespace Telvovio.Wfl.Server
 			if (configuration.GetDatabaseParameter("ssl_prev_supri", "0").Trim() == "1")
 			{
 				flag = false;
-				if (dokument.stav_dist.Value != GWflcstaEnum.WflcstaNova && dokument.Redistribuce.ixs_su_cil.Value == sessionInfo.IxsSu.Value)
+				if (dokument.stav_dist.Value != GWflcstaEnum.Enum.WflcstaNova && dokument.Redistribuce.ixs_su_cil.Value == sessionInfo.IxsSu.Value)
 					flag = true;
 			}
 			// This check runs last, so it overrides every rule above, including the ssl_prev_supri
 			// reset. For an original level of StuVyhrazen, a KartaOpravneni of 70 or more always
 			// grants the takeover; for example, 70 grants and 69 falls through to the earlier
 			// result.
-			if (dokument.st_utaj_id_orig.Value == GGincstuEnum.StuVyhrazen && pristup.KartaOpravneni >= 70)
+			if (dokument.st_utaj_id_orig.Value == GGincstuEnum.Enum.vyhrazene && pristup.KartaOpravneni >= 70)
 				flag = true;
 			return flag;
 		}
@@ -95,7 +95,7 @@ namespace Telvovio.Wfl.Server
 
 			// The && chain short-circuits: a document that is already taken over is rejected
 			// before the activity check and the configuration reads run.
-			return dokument.priz_spis.Value != GWflcpriEnum.WflcpriPrevzat && JeAktivni(dokument, configuration) && PovolenoPrevzetiNaParametr(dokument, configuration, sessionInfo, pristup);
+			return dokument.priz_spis.Value != GWflcpriEnum.Enum.WflcpriPrevzat && JeAktivni(dokument, configuration) && PovolenoPrevzetiNaParametr(dokument, configuration, sessionInfo, pristup);
 		}
 		/// <summary>
 		/// Determines whether the specified route node can be removed from the route based on workflow permissions and
@@ -179,7 +179,7 @@ namespace Telvovio.Wfl.Server
 			GLzeEditacniRezimEnum.Enum index = LzeEditovat(dokument, configuration, sessionInfo, pristup, applicationInfo).Value;
 			// Editing is allowed only when the resolved edit mode is None or LeVse; every other
 			// mode denies.
-			return index == GLzeEditacniRezimEnum.None || index == GLzeEditacniRezimEnum.LeVse;
+			return index == GLzeEditacniRezimEnum.Enum.None || index == GLzeEditacniRezimEnum.Enum.LeVse;
 		}
 		/// <summary>
 		/// Determines whether a new version of the internal form for the specified document can be saved, based on the
@@ -202,7 +202,7 @@ namespace Telvovio.Wfl.Server
 				throw new GArgumentNullException(32150206, 32150001, GThisAssembly.Assembly, Array.Empty<object>());
 			GLzeEditacniRezimEnum.Enum index = LzeEditovat(dokument, configuration, sessionInfo, pristup, applicationInfo).Value;
 			// Saving a new version follows the same edit-mode rule as editing the internal form.
-			return index == GLzeEditacniRezimEnum.None || index == GLzeEditacniRezimEnum.LeVse;
+			return index == GLzeEditacniRezimEnum.Enum.None || index == GLzeEditacniRezimEnum.Enum.LeVse;
 		}
 		/// <summary>
 		/// Determines whether the specified document's internal form can be converted and saved as a PDF.
@@ -409,11 +409,11 @@ namespace Telvovio.Wfl.Server
 			bool flag = configuration.GetDatabaseParameter("ssl_typd_neurpo", 1) == 1;
 			// Without a document the edit mode is not consulted; with one, it must be None or
 			// LeVse. The agenda type must pass PratelskaAgendaWflTest in both cases.
-			bool flag2 = IGWflCommon.PratelskaAgendaWflTest(dokumentTyp_ag.Value) && (!flag1 || flag1 && (index == GLzeEditacniRezimEnum.None || index == GLzeEditacniRezimEnum.LeVse));
-			bool flag3 = dokumentStav_pis.Value == GWflcstpEnum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.WflcstpVyrizovana;
+			bool flag2 = IGWflCommon.PratelskaAgendaWflTest(dokumentTyp_ag.Value) && (!flag1 || flag1 && (index == GLzeEditacniRezimEnum.Enum.None || index == GLzeEditacniRezimEnum.Enum.LeVse));
+			bool flag3 = dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpVyrizovana;
 			// && binds tighter than ||: a finished document needs closed-metadata editing enabled,
 			// while an active document that is not in draft qualifies on its own.
-			bool flag4 = dokumentStav_pis.Value == GWflcstpEnum.WflcstpHotova && JePovolenaEditaceMetadatUzavrenych(dokument, configuration, sessionInfo) || JeAktivniVeSpiANeniVNavrhu(dokument, configuration, sessionInfo, applicationInfo);
+			bool flag4 = dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpHotova && JePovolenaEditaceMetadatUzavrenych(dokument, configuration, sessionInfo) || JeAktivniVeSpiANeniVNavrhu(dokument, configuration, sessionInfo, applicationInfo);
 			// With a document, the type is editable either in the Nova, Schvalovana or Vyrizovana
 			// states, or on the path above when the type is still TypPisNeurceno and
 			// ssl_typd_neurpo is not 1. The default of 1 closes that second path.
@@ -458,11 +458,11 @@ namespace Telvovio.Wfl.Server
 		    int databaseParameter = configuration.GetDatabaseParameter("gin_pod_zmedatp", 1);
 		    // Not taken over is enough on its own. A taken-over document must be in an active
 		    // state with StavPisSpis equal to 10.
-		    bool flag1 = dokumentPriz_spis.Value == GWflcpriEnum.WflcpriNeprevzat;
-		    bool flag2 = dokumentPriz_spis.Value == GWflcpriEnum.WflcpriPrevzat && (dokumentStav_pis.Value == GWflcstpEnum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.WflcstpVyrizovana) && dokumentStavPisSpis.Value == 10;
+		    bool flag1 = dokumentPriz_spis.Value == GWflcpriEnum.Enum.WflcpriNeprevzat;
+		    bool flag2 = dokumentPriz_spis.Value == GWflcpriEnum.Enum.WflcpriPrevzat && (dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpVyrizovana) && dokumentStavPisSpis.Value == 10;
 			// Only gin_pod_zmedatp == 2 with edit mode None allows the edit, so the default value
 			// of 1 denies.
-			return databaseParameter == 2 && index == GLzeEditacniRezimEnum.None && (flag1 | flag2);
+			return databaseParameter == 2 && index == GLzeEditacniRezimEnum.Enum.None && (flag1 | flag2);
 		}
 
 		/// <summary>
@@ -485,7 +485,7 @@ namespace Telvovio.Wfl.Server
             }
             // Here any nonzero gin_pod_zmedatp, including the default 1, allows the change;
             // LzeEditovatDatumPodani requires exactly 2.
-            return configuration.GetDatabaseParameter("gin_pod_zmedatp", 1) != 0 && dokument.priz_cj.Value == GWflcpcjEnum.WflcpcjNeprijat;
+            return configuration.GetDatabaseParameter("gin_pod_zmedatp", 1) != 0 && dokument.priz_cj.Value == GWflcpcjEnum.Enum.WflcpcjNeprijat;
 		}
 		/// <summary>
 		/// Determines whether the planned SPIS and planned SPIS sign fields of a document can be edited, based on the
@@ -519,12 +519,12 @@ namespace Telvovio.Wfl.Server
             }
 		    GLzeEditacniRezimEnum.Enum index = LzeEditovat(dokument, configuration, sessionInfo, pristup, applicationInfo).Value;
 			int databaseParameter = configuration.GetDatabaseParameter("ssl_editspzndvs", 0);
-			bool flag1 = dokumentStav_pis.Value == GWflcstpEnum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.WflcstpVyrizovana;
+			bool flag1 = dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpVyrizovana;
 			bool flag2;
 			// & binds tighter than ||: edit mode None requires an active state, while LeVse passes
 			// regardless of state.
-			if (index == GLzeEditacniRezimEnum.None & flag1 || index == GLzeEditacniRezimEnum.LeVse)
-				flag2 = databaseParameter != 0 || dokumentPriz_spis.Value != GWflcpriEnum.WflcpriNeprevzat;
+			if (index == GLzeEditacniRezimEnum.Enum.None & flag1 || index == GLzeEditacniRezimEnum.Enum.LeVse)
+				flag2 = databaseParameter != 0 || dokumentPriz_spis.Value != GWflcpriEnum.Enum.WflcpriNeprevzat;
 			else
 				flag2 = false;
 			return flag2;

@@ -42,8 +42,8 @@ namespace Telvovio.Wfl.Server
          // package (PrizVBaliku 0). Any failure falls through to false.
          if (GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration) && !GISLUtilsWfl.JeSmazany(dokument) && dokumentPrizVBaliku.Value == 0)
          {
-            if ((dokumentStav_pis.Value == GWflcstpEnum.ZalozenyNevyrizeny) ||
-               (dokumentStav_pis.Value == GWflcstpEnum.KNahlednutiOdeslany)
+            if ((dokumentStav_pis.Value == GWflcstpEnum.Enum.ZalozenyNevyrizeny) ||
+               (dokumentStav_pis.Value == GWflcstpEnum.Enum.KNahlednutiOdeslany)
                )
             {
                // When the document has no ixs_spu, the value from the file plan sign decides, and
@@ -91,10 +91,10 @@ namespace Telvovio.Wfl.Server
          if (GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration) && !GISLUtilsWfl.JeSmazany(dokument) && dokumentPrizVBaliku.Value == 0)
          {
             if (
-               dokumentStav_pis.Value == GWflcstpEnum.ZalozenyNevyrizeny ||
-               dokumentStav_pis.Value == GWflcstpEnum.KNahlednutiOdeslany ||
-               dokumentStav_pis.Value == GWflcstpEnum.AktivovanoK_DoplneniUdaju ||
-               dokumentStav_pis.Value == GWflcstpEnum.SkartacniRizeniPublikovano
+               dokumentStav_pis.Value == GWflcstpEnum.Enum.ZalozenyNevyrizeny ||
+               dokumentStav_pis.Value == GWflcstpEnum.Enum.KNahlednutiOdeslany ||
+               dokumentStav_pis.Value == GWflcstpEnum.Enum.AktivovanoK_DoplneniUdaju ||
+               dokumentStav_pis.Value == GWflcstpEnum.Enum.SkartacniRizeniPublikovano
             )
             {
                if ((GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo) && !GISLUtilsWfl.KontrolovatVlastnikaFunkci(dokument, configuration))
@@ -132,17 +132,17 @@ namespace Telvovio.Wfl.Server
          // Only this method forwards pristup and applicationInfo. configuration and sessionInfo
          // are not checked for null here and reach LzeEditovat as given.
          GLzeEditacniRezimEnum.Enum lzeEditovatEditacniRezim = LzeEditovat(dokument, configuration, sessionInfo, pristup, applicationInfo).Value;
-         bool correctStavPis = dokumentStav_pis.Value == GWflcstpEnum.ZalozenyNevyrizeny ||
-         dokumentStav_pis.Value == GWflcstpEnum.KNahlednutiOdeslany ||
-         dokumentStav_pis.Value == GWflcstpEnum.AktivovanoK_DoplneniUdaju ||
-         dokumentStav_pis.Value == GWflcstpEnum.SkartacniRizeniPublikovano;
+         bool correctStavPis = dokumentStav_pis.Value == GWflcstpEnum.Enum.ZalozenyNevyrizeny ||
+         dokumentStav_pis.Value == GWflcstpEnum.Enum.KNahlednutiOdeslany ||
+         dokumentStav_pis.Value == GWflcstpEnum.Enum.AktivovanoK_DoplneniUdaju ||
+         dokumentStav_pis.Value == GWflcstpEnum.Enum.SkartacniRizeniPublikovano;
 
          // The restricted mode that works like the filing office grants editing in any record
          // state. Full editing also needs one of the four open states.
-         if ((lzeEditovatEditacniRezim == GLzeEditacniRezimEnum.PlneMoznostiUprav && correctStavPis) ||
-             (lzeEditovatEditacniRezim == GLzeEditacniRezimEnum.OmezenyRezim_FunkceJakoVeSpisove))
+         if ((lzeEditovatEditacniRezim == GLzeEditacniRezimEnum.Enum.PlneMoznostiUprav && correctStavPis) ||
+             (lzeEditovatEditacniRezim == GLzeEditacniRezimEnum.Enum.OmezenyRezim_FunkceJakoVeSpisove))
          {
-            if (dokumentPriz_spis.Value != GWflcpriEnum.SpisovyZnakUzavren)  //! cz-66125-02yj29
+            if (dokumentPriz_spis.Value != GWflcpriEnum.Enum.SpisovyZnakUzavren)  //! cz-66125-02yj29
             {
                // A document inside a package is never editable here, even when the mode and the
                // state allow it.
@@ -178,9 +178,9 @@ namespace Telvovio.Wfl.Server
          {
             // Editing after closing applies to settled or later states, and never to the open
             // states accepted above.
-            if ((dokumentStav_pis.Value == GWflcstpEnum.Vyrizeny) ||
-                (dokumentStav_pis.Value == GWflcstpEnum.AktivovanoK_DoplneniUdaju) ||
-                (dokumentStav_pis.Value == GWflcstpEnum.SkartacniRizeniPublikovano))
+            if ((dokumentStav_pis.Value == GWflcstpEnum.Enum.vyrizen) ||
+                (dokumentStav_pis.Value == GWflcstpEnum.Enum.AktivovanoK_DoplneniUdaju) ||
+                (dokumentStav_pis.Value == GWflcstpEnum.Enum.SkartacniRizeniPublikovano))
             {
                if ((GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo) && !GISLUtilsWfl.KontrolovatVlastnikaFunkci(dokument, configuration))
                   || (GISLUtilsWfl.VlastniDokumentFunkce(dokument, sessionInfo) && GISLUtilsWfl.KontrolovatVlastnikaFunkci(dokument, configuration)))
@@ -211,7 +211,7 @@ namespace Telvovio.Wfl.Server
 
          bool result = false;
          // Any other distribution state always gives false.
-         if (dokument.stav_dist.Value == GWflcstaEnum.NeprovedRedistribuceCilSpecifikova)
+         if (dokument.stav_dist.Value == GWflcstaEnum.Enum.NeprovedRedistribuceCilSpecifikova)
          {
             // An empty target function counts as the user's own, so an unspecified target can be
             // taken by anyone who holds the current function.
@@ -244,7 +244,7 @@ namespace Telvovio.Wfl.Server
          // Inserting is allowed only for the top record of the hierarchy (ixp equals ixp_top), and
          // only when the parameter is exactly 1. Other nonzero values turn it off, while the
          // display checks accept any nonzero value.
-         return configuration.GetDatabaseParameter("wfl_typspisy", 0) == 1 && dokumentIxp.Value == dokumentIxp_top && (dokumentTyp_spis.Value == GWflctysEnum.VyzadovanyTypovy || dokumentTyp_spis.Value == GWflctysEnum.NevyzadovanyTypovy);
+         return configuration.GetDatabaseParameter("wfl_typspisy", 0) == 1 && dokumentIxp.Value == dokumentIxp_top && (dokumentTyp_spis.Value == GWflctysEnum.Enum.VyzadovanyTypovy || dokumentTyp_spis.Value == GWflctysEnum.Enum.NevyzadovanyTypovy);
       }
 
       public static bool LzeTSpisVyjmout(IGWflspidDto? dokument, IGConfiguration? configuration)
@@ -267,7 +267,7 @@ namespace Telvovio.Wfl.Server
 
          // Removing mirrors inserting: it is allowed only for a typed record below the top (ixp
          // differs from ixp_top).
-         return configuration.GetDatabaseParameter("wfl_typspisy", 0) == 1 && (dokumentIxp.Value != dokumentIxp_top.Value) && (dokumentTyp_spis.Value == GWflctysEnum.VyzadovanyTypovy || dokumentTyp_spis.Value == GWflctysEnum.NevyzadovanyTypovy);
+         return configuration.GetDatabaseParameter("wfl_typspisy", 0) == 1 && (dokumentIxp.Value != dokumentIxp_top.Value) && (dokumentTyp_spis.Value == GWflctysEnum.Enum.VyzadovanyTypovy || dokumentTyp_spis.Value == GWflctysEnum.Enum.NevyzadovanyTypovy);
       }
 
       public static bool LzeZobrazitSoucast(IGWflspidDto? dokument, IGConfiguration? configuration)
@@ -290,7 +290,7 @@ namespace Telvovio.Wfl.Server
 
          // A component is shown only for a record that is not its own file (ixp differs from
          // ixp_spis). Unregistered subfiles and required typed files are excluded.
-         return configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0 && dokumentIxp.Value != dokumentIxp_spis.Value && dokumentTyp_spis.Value != GWflctysEnum.NeregistrovanySubSpis && dokumentTyp_spis.Value != GWflctysEnum.VyzadovanyTypovy;
+         return configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0 && dokumentIxp.Value != dokumentIxp_spis.Value && dokumentTyp_spis.Value != GWflctysEnum.Enum.NeregistrovanySubSpis && dokumentTyp_spis.Value != GWflctysEnum.Enum.VyzadovanyTypovy;
       }
 
       public static bool LzeZobrazitDil(IGWflspidDto? dokument, IGConfiguration? configuration)
@@ -312,7 +312,7 @@ namespace Telvovio.Wfl.Server
          }
 
          // A part is shown only for a record below its file that has no typed-file kind at all.
-         return configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0 && dokumentIxp.Value != dokumentIxp_spis.Value && dokumentTyp_spis.Value == GWflctysEnum.Zadny;
+         return configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0 && dokumentIxp.Value != dokumentIxp_spis.Value && dokumentTyp_spis.Value == GWflctysEnum.Enum.Zadny;
       }
 
       public static bool LzeZobrazitTypovySpis(IGWflspidDto? dokument, IGConfiguration? configuration)
@@ -337,7 +337,7 @@ namespace Telvovio.Wfl.Server
 
          // Here an empty ixp_top also denies. The check above lets through a non-null ixp_top that
          // is empty.
-         return configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0 && dokumentIxp.Value != dokumentIxp_spis.Value && dokumentTyp_spis.Value != GWflctysEnum.NeregistrovanySubSpis && !dokumentIxp_top.IsNullOrEmpty;
+         return configuration.GetDatabaseParameter("wfl_typspisy", 0) != 0 && dokumentIxp.Value != dokumentIxp_spis.Value && dokumentTyp_spis.Value != GWflctysEnum.Enum.NeregistrovanySubSpis && !dokumentIxp_top.IsNullOrEmpty;
       }
 
       //! typové spisy stránka Vytvoření typového spisu
@@ -358,7 +358,7 @@ namespace Telvovio.Wfl.Server
 
          // A typed file can be created only from a plain record (Zadny) that the user's function
          // owns, and only with the parameter exactly 1.
-         return configuration.GetDatabaseParameter("wfl_typspisy", 0) == 1 && GISLUtilsWfl.VlastniDokumentFunkce(dokument, sessionInfo) && (dokumentTyp_spis.Value == GWflctysEnum.Zadny);
+         return configuration.GetDatabaseParameter("wfl_typspisy", 0) == 1 && GISLUtilsWfl.VlastniDokumentFunkce(dokument, sessionInfo) && (dokumentTyp_spis.Value == GWflctysEnum.Enum.Zadny);
       }
    }
 }

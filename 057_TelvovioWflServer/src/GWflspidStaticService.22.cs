@@ -123,7 +123,7 @@ namespace Telvovio.Wfl.Server
                     if ((dokumentStUtajIdOrig.Value != GGincstuEnum.Enum.VypravnaPrevzataPres40 || ((int)pristup.KartaOpravneni) >= 70)
                         && JePovolenaPraceVAgende(dokument, configuration, sessionInfo)
                         && !JeVDistribuci(dokument)
-                        && dokumentStav_pis.Value == GWflcstpEnum.Enum.WFLVyrizeno
+                        && dokumentStav_pis.Value == GWflcstpEnum.Enum.vyrizen
                         )
                     {
                         // Even when every condition holds, the answer still depends on
@@ -145,7 +145,7 @@ namespace Telvovio.Wfl.Server
                 {
                     if (JePovolenaPraceVAgende(dokument, configuration, sessionInfo)
                         && !JeVDistribuci(dokument)
-                        && dokumentStav_pis.Value == GWflcstpEnum.Enum.WFLVyrizeno
+                        && dokumentStav_pis.Value == GWflcstpEnum.Enum.vyrizen
                         && ((sslRpOdstorno == 1 && dokumentPriz_spis.Value != GWflcpriEnum.Enum.WFLProbiha)
                             || sslRpOdstorno == 2 || sslRpOdstorno == 3)
                     )
@@ -258,7 +258,7 @@ namespace Telvovio.Wfl.Server
             var vedd = configuration.GetDatabaseParameter("gin_n23_vedd", 0);
             // In the new state mode a completed document refuses the check while gin_n23_poso is
             // 0; any other state keeps the user's right.
-            if (vedd != 0 && stav_pis.Value == GWflcstpEnum.Enum.WFLVyrizeno)
+            if (vedd != 0 && stav_pis.Value == GWflcstpEnum.Enum.vyrizen)
             {
                 //gin_n23_poso = 0
                 var passo = configuration.GetDatabaseParameter("gin_n23_poso", 0);
@@ -301,7 +301,7 @@ namespace Telvovio.Wfl.Server
             bool ret = true;
 
             var vedd = configuration.GetDatabaseParameter("gin_n23_vedd", 0);
-            if (vedd != 0 && stav_pis.Value == GWflcstpEnum.Enum.WFLVyrizeno)
+            if (vedd != 0 && stav_pis.Value == GWflcstpEnum.Enum.vyrizen)
             {
                 var passo = configuration.GetDatabaseParameter("gin_n23_poso", 0);
                 if (passo == 0)

@@ -385,7 +385,7 @@ namespace Telvovio.Wfl.Server
 
         // Subordinate data is filled only when the document is not marked Prvni and the caller
         // allowed it. A nested call always has podrizene false, so it never reaches this block.
-        if ((DetailWflDto.priz_spis != GWflcpriEnum.Prvni) && podrizene)
+        if ((DetailWflDto.priz_spis != GWflcpriEnum.Enum.Prvni) && podrizene)
         {
           GString sIxpProSpisi = DetailWflDto.ixp;
 

@@ -39,7 +39,7 @@ namespace Telvovio.Wfl.Server
             return GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration)
                 && GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo)
                 && dokument.stav_pis.Value != GWflcstpEnum.Enum.Odeslaná
-                && dokument.stav_pis.Value != GWflcstpEnum.Enum.Vyřízená
+                && dokument.stav_pis.Value != GWflcstpEnum.Enum.vyrizen
                 && dokument.priz_cj.Value == GWflcpcjEnum.Enum.JePriraditVyriz
                 && configuration.GetParameter(GCNFParameter.g_vice_den_cj, 0) == 1;
         }
@@ -172,7 +172,7 @@ namespace Telvovio.Wfl.Server
             return GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration)
                 && GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo)
                 && dokument.stav_pis.Value != GWflcstpEnum.Enum.Odeslaná
-                && dokument.stav_pis.Value != GWflcstpEnum.Enum.Vyřízená
+                && dokument.stav_pis.Value != GWflcstpEnum.Enum.vyrizen
                 && dokument.priz_cj.Value == GWflcpcjEnum.Enum.Nepoužívají
                 && configuration.GetDatabaseParameter("ssl_leg_mozparu", 1) == 1;
         }
@@ -203,7 +203,7 @@ namespace Telvovio.Wfl.Server
             return GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration)
                 && GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo)
                 && dokument.stav_pis.Value != GWflcstpEnum.Enum.Odeslaná
-                && dokument.stav_pis.Value != GWflcstpEnum.Enum.Vyřízená
+                && dokument.stav_pis.Value != GWflcstpEnum.Enum.vyrizen
                 && dokument.priz_cj.Value != GWflcpcjEnum.Enum.Nepoužívají
                 && dokument.CisloJednaci.ixp_vyriz != null
                 && !dokument.CisloJednaci.ixp_vyriz.IsNullOrEmpty
@@ -242,7 +242,7 @@ namespace Telvovio.Wfl.Server
                 && GISLUtilsWfl.JeShodnyExterniSystemAJePovolenaAktivniPrace(dokument, configuration)
                 && (GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo) || pristup.KartaOpravneni >= GConstants.OpravneniStupen70)
                 && dokument.stav_pis.Value != GWflcstpEnum.Enum.Odeslaná
-                && dokument.stav_pis.Value != GWflcstpEnum.Enum.Vyřízená
+                && dokument.stav_pis.Value != GWflcstpEnum.Enum.vyrizen
                 && dokument.priz_cj.Value != GWflcpcjEnum.Enum.Nepoužívají
                 && (dokument.priz_spis.Value != GWflcpriEnum.Enum.Analogový || (dokument.priz_spis.Value == GWflcpriEnum.Enum.Analogový && sslVyrMistoSpisu == 1))
                 && dokument.CisloJednaci.stav_cj != null
@@ -276,7 +276,7 @@ namespace Telvovio.Wfl.Server
                 && GISLUtilsWfl.JeShodnyExterniSystemAJePovolenaAktivniPrace(dokument, configuration)
                 && GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo)
                 && dokument.stav_pis.Value != GWflcstpEnum.Enum.Odeslaná
-                && dokument.stav_pis.Value != GWflcstpEnum.Enum.Vyřízená
+                && dokument.stav_pis.Value != GWflcstpEnum.Enum.vyrizen
                 && dokument.priz_cj.Value != GWflcpcjEnum.Enum.Nepoužívají
                 && configuration.GetDatabaseParameter("ssl_rp_cj_odvy", 0) != 0
                 && dokument.CisloJednaci.stav_cj != null

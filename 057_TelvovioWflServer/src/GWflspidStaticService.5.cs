@@ -137,13 +137,13 @@ namespace Telvovio.Wfl.Server
                 // lze vyhledat ixp
                 if (System.Text.RegularExpressions.Regex.IsMatch(filterValue.Value, "^[a-zA-Z0-9]+$"))
                 {
-                    searchedFilters.Add(GWflspidFilter.Ixp);
+                    searchedFilters.Add(GWflspidFilter.ixp);
                 }
             }
             if (valueLength > 10)
             {
                 // do nazev spisu
-                searchedFilters.Add(GWflspidFilter.Nazev);
+                searchedFilters.Add(GWflspidFilter.nazev);
             }
             // Needs 11 to 12 characters and a prefix made of the session LicAdr followed by "0C".
             // For example, with LicAdr "AB" the value "AB0C1234567" qualifies.
@@ -227,7 +227,7 @@ namespace Telvovio.Wfl.Server
                             // already added its own conditions. Using break here would add one
                             // more plain condition with the raw, non-cs value.
                             continue;
-                        case GWflspidFilter.Ixp:
+                        case GWflspidFilter.ixp:
                             // Ixp is only searched for values that are alphanumeric and at least
                             // 10 characters long, and the value is compared in upper case.
                             tmpFilterValue = new GString(filterValue.Value.ToUpper());
@@ -256,7 +256,7 @@ namespace Telvovio.Wfl.Server
                         // These two filters fall through to the generic condition on
                         // tableAlias.{filter} with the unchanged value.
                         case GWflspidFilter.SeriovaCisla:
-                        case GWflspidFilter.Nazev:
+                        case GWflspidFilter.nazev:
                             break;
                     }
 

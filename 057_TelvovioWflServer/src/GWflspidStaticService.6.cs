@@ -25,30 +25,30 @@ namespace Telvovio.Wfl.Server
         private static GIdentifikatorCoJsemZac GetCoJsemZac(GWflctysEnum typSpis)
         {
             if (typSpis == null || typSpis.IsNull)
-                return GIdentifikatorCoJsemZac._0_NEURCENO;
+                return GIdentifikatorCoJsemZac.Neurceno;
 
             switch (typSpis.Value)
             {
-                case GWflctysEnum.Enum._1_AJETSKUTECNOSTIKORESPONDENCE:
-                    return GIdentifikatorCoJsemZac._101_AJETSKUTECNOSTI;
+                case GWflctysEnum.Enum.spis:
+                    return GIdentifikatorCoJsemZac.Spis;
 
-                case GWflctysEnum.Enum._2_PREDKORESPONDENCE:
-                    return GIdentifikatorCoJsemZac._102_PREDKORESPONDENCE;
+                case GWflctysEnum.Enum.typovy_spis:
+                    return GIdentifikatorCoJsemZac.SpisTypovy;
 
-                case GWflctysEnum.Enum._5_PISEMNHORKORESPONDENCE:
-                    return GIdentifikatorCoJsemZac._103_PISEMNKOREPRAVA;
+                case GWflctysEnum.Enum.soucast:
+                    return GIdentifikatorCoJsemZac.Soucast;
 
-                case GWflctysEnum.Enum._4_PODTYMIAKORESPONDENCE:
-                    return GIdentifikatorCoJsemZac._104_PODAVATEL;
+                case GWflctysEnum.Enum.dil:
+                    return GIdentifikatorCoJsemZac.Dil;
 
-                case GWflctysEnum.Enum._3_MEMONOTAKORESPONDENCE:
-                    return GIdentifikatorCoJsemZac._105_MEMOPOZNAMKA;
+                case GWflctysEnum.Enum.soucast_koncova:
+                    return GIdentifikatorCoJsemZac.SoucastKoncova;
 
                 // The internal type shares the default branch, so any enum value without its own
                 // case is categorised as an internal file.
-                case GWflctysEnum.Enum._0_INTERNIHOSPISKORESPONDENCE:
+                case GWflctysEnum.Enum.dokument:
                 default:
-                    return GIdentifikatorCoJsemZac._100_VNITRNISPIS;
+                    return GIdentifikatorCoJsemZac.Dokument;
             }
         }
 
@@ -68,18 +68,18 @@ namespace Telvovio.Wfl.Server
             // fallback of 0. It is 1000 when the parameter equals 10 and 10 otherwise, so a
             // missing parameter gives 10.
             dto.st_utaj_id = (appLogic.Configuration.GetDatabaseParameter("ssl_typ_inst", 0) == 10) ? GInt32.Save(1000) : GInt32.Save(10);
-            dto.st_utaj_id_orig = GGincstuEnum.Save(GGincstuEnum.Enum._10_NEUTAJOVANO);
+            dto.st_utaj_id_orig = GGincstuEnum.Save(GGincstuEnum.Enum.Ordinary);
             // The licence and both role indexes come from the current session, so the record
             // belongs to the calling user.
             dto.lic = session.LicAdr;
             dto.priz_spis = GWflcpriEnum.Save(false);
-            dto.typ_spis = GWflctysEnum.Save(GWflctysEnum.Enum._0_INTERNIHOSPISKORESPONDENCE);
+            dto.typ_spis = GWflctysEnum.Save(GWflctysEnum.Enum.dokument);
 
             dto.ixs_fun_akt = session.IxsFun;
             dto.ixs_su_akt = session.IxsSu;
 
-            dto.stav_dist = GWflcstaEnum.Save(GWflcstaEnum.Enum._0_NEROZDELANA);
-            dto.stav_pis = GWflcstpEnum.Save(GWflcstpEnum.Enum._10_PRACUJESE);
+            dto.stav_dist = GWflcstaEnum.Save(GWflcstaEnum.Enum.neni_v_distribuci);
+            dto.stav_pis = GWflcstpEnum.Save(GWflcstpEnum.Enum.nevyrizen);
 
             dto.typ_ag = session.TypAg;
 

@@ -79,7 +79,7 @@ namespace Telvovio.Wfl.Server
             // allowed, so a settled document may still be stored or archived.
             return !GISLUtilsWfl.JeSmazany(dokument) && dokument_s_odes.Value == 0 &&
                 (dokument_stav_pis.Value != GWflcstpEnum.Enum.ulozen && dokument_stav_pis.Value != GWflcstpEnum.Enum.archivovano && dokument_stav_pis.Value != GWflcstpEnum.Enum.skartovano) &&
-                dokument_status_pis.Value == GWflcumpEnum.Enum.aktivni;
+                dokument_status_pis.Value == GWflcumpEnum.Enum.Aktivni;
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace Telvovio.Wfl.Server
             // is friendly, it matches the session agenda, or it is 35. The second limits agenda
             // types of 30000 and above. For example, typ_ag 30001 with priz_spis ovm passes only
             // while ssl_rp_vyrsca is 1.
-            return (dokument_s_ssl.Value == GWflcsslEnum.Enum.ne ||
+            return (dokument_s_ssl.Value == GWflcsslEnum.Enum.ssl_neevidovan ||
                             IGWflCommon.PratelskaAgendaWflTest(dokument_typ_ag) ||
                             dokument_typ_ag.Value == sessionInfo.TypAg.Value ||
                             dokument_typ_ag.Value == 35) &&
@@ -188,7 +188,7 @@ namespace Telvovio.Wfl.Server
                 dokument_stav_pis.Value != GWflcstpEnum.Enum.vyrizen &&
                 dokument_stav_pis.Value != GWflcstpEnum.Enum.vyrizen_s_dvl &&
                 dokument_stav_pis.Value != GWflcstpEnum.Enum.skartovano &&
-                dokument_status_pis.Value == GWflcumpEnum.Enum.aktivni;
+                dokument_status_pis.Value == GWflcumpEnum.Enum.Aktivni;
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace Telvovio.Wfl.Server
 
             // Only the value nedistr counts as outside distribution; every other value means in
             // distribution. stav_dist is read without a null check.
-            return dokument.stav_dist.Value != GWflcstaEnum.Enum.nedistr;
+            return dokument.stav_dist.Value != GWflcstaEnum.Enum.neni_v_distribuci;
         }
 
         /// <summary>
@@ -282,7 +282,7 @@ namespace Telvovio.Wfl.Server
 
             // Here s_ssl must be ano, the opposite of JePovolenaPraceVAgende. Neither the
             // agenda-number limit nor any configuration parameter applies.
-            return (dokument_s_ssl.Value == GWflcsslEnum.Enum.ano ||
+            return (dokument_s_ssl.Value == GWflcsslEnum.Enum.ssl_evidovan ||
                             IGWflCommon.PratelskaAgendaWflEditaceProfiluSslTest(dokument_typ_ag) ||
                             dokument_typ_ag.Value == sessionInfo.TypAg.Value);
         }
@@ -316,7 +316,7 @@ namespace Telvovio.Wfl.Server
 
             // Unlike JePovolenaPraceVAgende, the first alternative here passes when s_ssl is ano,
             // and agenda type 30 is accepted besides 35.
-            return (dokument_s_ssl.Value == GWflcsslEnum.Enum.ano ||
+            return (dokument_s_ssl.Value == GWflcsslEnum.Enum.ssl_evidovan ||
                             IGWflCommon.PratelskaAgendaWflEditaceProfiluSslTest(dokument_typ_ag) ||
                             dokument_typ_ag == sessionInfo.TypAg ||
                             dokument_typ_ag == 30 ||

@@ -58,7 +58,7 @@ namespace Telvovio.Wfl.Server
 
                 switch (filter.FilterId)
                 {
-                    case GWflspidFilter.Nazev:
+                    case GWflspidFilter.nazev:
                         GString nazev = filter.Value as GString;
                         if (nazev == null || nazev.IsNull)
                         {
@@ -276,7 +276,7 @@ namespace Telvovio.Wfl.Server
                         break;
                     case GWflspidFilter.JenFunkce:
                         break;
-                    case GWflspidFilter.IxbWflsepx:
+                    case GWflspidFilter.ixb_wflsepx:
                         whereBuilder.Add(CreateWhereIxbWflsepx(whereAlias, filter.Operator, filter.Value));
                         usedTables.Add("wflsepx");
                         break;

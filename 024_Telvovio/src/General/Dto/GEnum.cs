@@ -227,6 +227,23 @@ namespace Telvovio.General {
             return (TSelf)FindByValue(typeof(TSelf), value);
         }
 
+        /// <summary>The value with the code of a TEnum member, as a record stores it (the static instance when there is one).</summary>
+        public static TSelf Save(TEnum value) {
+            object code = Convert.ChangeType(value, Enum.GetUnderlyingType(typeof(TEnum)));
+            TSelf found = FindByValue(code);
+            if ((object)found != null) {
+                return found;
+            }
+            TSelf result = (TSelf)Activator.CreateInstance(typeof(TSelf), true);
+            result.DbValue = code;
+            return result;
+        }
+
+        /// <summary>The value of a yes/no code list as a record stores the flag: code 1 for true, 0 for false.</summary>
+        public static TSelf Save(bool value) {
+            return Save((TEnum)Enum.ToObject(typeof(TEnum), value ? 1 : 0));
+        }
+
         public static implicit operator TValue(GEnum<TSelf, TValue, TEnum> value) {
             return (object)value == null ? null : (TValue)value.m_ValueInstance.Clone();
         }

@@ -95,6 +95,11 @@ namespace Telvovio.General {
         #endregion
 
         #region Operators
+        /// <summary>The value as a record stores it (as the implicit conversion).</summary>
+        public static GInt16 Save(short value) {
+            return value;
+        }
+
         public static implicit operator GInt16(short value) {
             return new GInt16(value);
         }

@@ -87,6 +87,11 @@ namespace Telvovio.General {
         #endregion
 
         #region Operators
+        /// <summary>The value as a record stores it (as the implicit conversion).</summary>
+        public static GInt32 Save(int value) {
+            return value;
+        }
+
         public static implicit operator GInt32(int value) {
             return new GInt32(value);
         }

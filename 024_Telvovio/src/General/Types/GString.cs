@@ -257,6 +257,11 @@ namespace Telvovio.General {
         #endregion
 
         #region Operators
+        /// <summary>The value as a record stores it (as the implicit conversion).</summary>
+        public static GString Save(string value) {
+            return value;
+        }
+
         public static implicit operator GString(string value) {
             return new GString(value);
         }
