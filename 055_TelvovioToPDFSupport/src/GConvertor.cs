@@ -149,7 +149,20 @@ namespace Telvovio.ToPDF.Support
             /// <summary>
             /// DynaPdf pokud format vstupního souboru je Image. Vygeneruje se čistě nové PDF, bez povodní kontroly existujících stránek
             /// </summary>
-            DynaPdfImagePdfCompletelyNew = 100 + 18
+            DynaPdfImagePdfCompletelyNew = 100 + 18,
+
+            /// <summary>
+            /// Engines of 057 GFileConversion (gin_pdf_typ) no file gives a code for (codes chosen: after the last)
+            /// </summary>
+            dms = 100 + 19,
+            wofio = 100 + 20,
+            gws = 100 + 21,
+            openoffice = 100 + 22,
+            libreoffice = 100 + 23,
+            engine = 100 + 24,
+            word = 100 + 25,
+            template = 100 + 26,
+            migration = 100 + 27
         }
         /// <summary>
         /// Vrátí pole instalovaných plugins

@@ -29,6 +29,11 @@ namespace Telvovio.Wfl.Interface {
         {
         }
 
+        public GTypSgnException(int code, int resourceCode, Assembly assembly, params object[] parameters) :
+                base(code, resourceCode, assembly, parameters)
+        {
+        }
+
         /// <summary>
         /// Every instance reports the Session category, whichever constructor created it.
         /// </summary>

@@ -1250,7 +1250,7 @@ namespace Telvovio.Wfl.Server
 			GDetailAutKonverze detailAutKonverze = this.DetailAutKonverze(GString.Null); //zde se nedela commit, do db se uz bude zapisovat v klientske metode
 
 			GWflEle be = new GWflEle();
-			detailAutKonverze.DetailAutKonverze.typ_ak = (Int16) TypAutorizovaneKonverzeEnum.DmsChangeDataFormatOut;
+			detailAutKonverze.DetailAutKonverze.typ_ak = (Int16) TypAutorizovaneKonverzeEnum.ZadostOZmenuDatovehoFormatu;
 			detailAutKonverze.DetailAutKonverze.ixp_vstup = ixp;
             detailAutKonverze.DetailAutKonverze.ixb = ixb;
             if (ixs_ulo == null || ixs_ulo.IsNullOrEmpty)
@@ -1372,7 +1372,7 @@ namespace Telvovio.Wfl.Server
 				detailAutKonverze = this.DetailAutKonverze(ixpRak, false);
 				detailAutKonverze.IxsUloVstup = detailAutKonverze.DetailAutKonverze.ixs_ulo; //muze byt uplne kdykoliv treba i B
 			}
-			detailAutKonverze.DetailAutKonverze.typ_ak = (Int16) TypAutorizovaneKonverzeEnum.DmsChangeDataFormatOut;
+			detailAutKonverze.DetailAutKonverze.typ_ak = (Int16) TypAutorizovaneKonverzeEnum.ZadostOZmenuDatovehoFormatu;
 			detailAutKonverze.IxpVstup = detailAutKonverze.DetailAutKonverze.ixp_vstup;
 
 			if (be.GetTypElpDleIxb(ixp, ixb) == (Int16)20)
@@ -1506,7 +1506,7 @@ namespace Telvovio.Wfl.Server
 				detailAutKonverze.DetailAutKonverze.oznaceni_vstupu = nzv;
 				detailAutKonverze.IxsUloVstup = detailAutKonverze.DetailAutKonverze.ixs_ulo;
 			}
-			detailAutKonverze.DetailAutKonverze.typ_ak = (Int16)TypAutorizovaneKonverzeEnum.DmsChangeDataFormatOut;
+			detailAutKonverze.DetailAutKonverze.typ_ak = (Int16)TypAutorizovaneKonverzeEnum.ZadostOZmenuDatovehoFormatu;
 			detailAutKonverze.IxpVstup = detailAutKonverze.DetailAutKonverze.ixp_vstup;
 
 			detailAutKonverze.DolozkaJakoPriloha = dolozkaJakoPriloha;
@@ -1651,7 +1651,7 @@ namespace Telvovio.Wfl.Server
 
 			GWflEle be = new GWflEle();
 
-			detailAutKonverze.DetailAutKonverze.typ_ak = (Int16) TypAutorizovaneKonverzeEnum.DmsChangeDataFormatOut;
+			detailAutKonverze.DetailAutKonverze.typ_ak = (Int16) TypAutorizovaneKonverzeEnum.ZadostOZmenuDatovehoFormatu;
 			detailAutKonverze.DetailAutKonverze.dat_kon = GetServerDateTime();
 			detailAutKonverze.DetailAutKonverze.ixs_zmp_kon = SessionInfo.IxsZmp;
 			detailAutKonverze.KonverziProvedl = (string)SessionInfo.NazevRf;
@@ -1723,7 +1723,7 @@ namespace Telvovio.Wfl.Server
                 // that was actually opened.
                 if (detailAutKonverze.DetailAutKonverze.ixs_ulo.IsNullOrEmpty)
                 {
-                    detailAutKonverze.IxsUloVstup = be.IxsUloEDokumentu(detailAutKonverze.DetailAutKonverze.ixb, cisloVerze);
+                    detailAutKonverze.IxsUloVstup = be.IxsUloEDokumentu(detailAutKonverze.DetailAutKonverze.ixb, cisloVerze, false);
                 }
                 else
                 {
@@ -1765,7 +1765,7 @@ namespace Telvovio.Wfl.Server
 					detailAutKonverze.NazevVstupnihoSouboru = skutecnyTypVstupu;
                     if (detailAutKonverze.DetailAutKonverze.ixs_ulo.IsNullOrEmpty)
                     {
-                        detailAutKonverze.IxsUloVstup = be.IxsUloEDokumentu(this.m_oIxbVstup, cisloVerze);
+                        detailAutKonverze.IxsUloVstup = be.IxsUloEDokumentu(this.m_oIxbVstup, cisloVerze, false);
                     }
                     else
                     {
@@ -2077,7 +2077,7 @@ namespace Telvovio.Wfl.Server
 				GRakDolozka wfls = this.CreateServer<GRakDolozka>();
 				// The clause is added before signing so that the signature and timestamp cover the
 				// clause; reversing these steps would leave the clause outside the signed content.
-				wfls.DoplnitKonverzniDolozku(detailAutKonverze, vystupniSoubor, Telvovio.Wfl.Interface.TypAutorizovaneKonverzeEnum.DmsChangeDataFormatOut, false);
+				wfls.DoplnitKonverzniDolozku(detailAutKonverze, vystupniSoubor, Telvovio.Wfl.Interface.TypAutorizovaneKonverzeEnum.ZadostOZmenuDatovehoFormatu, false);
                
                 
                 // With a separate clause the output keeps its own extension; otherwise it is
@@ -2097,7 +2097,7 @@ namespace Telvovio.Wfl.Server
                     if (!detailAutKonverze.DolozkaJakoPriloha)
                     {
                         Log.Debug("[ZmenaDatovehoFormatu] Výsledkem je PDF a bude podepsán.");
-                        this.SignWithTS(vystupniSoubor, TypAutorizovaneKonverzeEnum.DmsChangeDataFormatOut);
+                        this.SignWithTS(vystupniSoubor, TypAutorizovaneKonverzeEnum.ZadostOZmenuDatovehoFormatu);
                     }
                     else
                     {
@@ -2109,7 +2109,7 @@ namespace Telvovio.Wfl.Server
                         // DolozkaPDFFileBytes then holds the signed clause.
                         string sourcePathFName = GTempFiles.CreateTempFile(GTempFiles.GetTempDirectory(), ".pdf");
                         GIOSupport.BytesToFile(detailAutKonverze.DolozkaPDFFileBytes, sourcePathFName);
-                        SignWithTS(sourcePathFName, TypAutorizovaneKonverzeEnum.DmsChangeDataFormatOut);
+                        SignWithTS(sourcePathFName, TypAutorizovaneKonverzeEnum.ZadostOZmenuDatovehoFormatu);
                         detailAutKonverze.DolozkaPDFFileBytes = (Byte[])GIOSupport.FileToBytes(sourcePathFName);
                         Telvovio.Wfl.Interface.IGWflCommon.TryDeleteFile(sourcePathFName);
                     }
@@ -2405,7 +2405,7 @@ namespace Telvovio.Wfl.Server
 		private Telvovio.Security.Service.GCertificate VyhledejCertifikat()
 		{
 			Log.Debug("[VyhledejCertifikat] Vyhledání certifikátu - START.");
-			string otisk_certifikatu = VyhledejOtiskCertifikatu(Telvovio.Wfl.Interface.TypAutorizovaneKonverzeEnum.EDocConvert);
+			string otisk_certifikatu = VyhledejOtiskCertifikatu(Telvovio.Wfl.Interface.TypAutorizovaneKonverzeEnum.KonverzeDoDZ);
 
 			Log.Debug("Vyhledaný otisk certifikátu v nastavení: {0}", otisk_certifikatu);
 
@@ -2445,11 +2445,11 @@ namespace Telvovio.Wfl.Server
 		{
 			Log.Debug("[VyhledejOtiskCertifikatu] Vyhledání otisku certifikátu - START.");
 			string otisk_certifikatu = string.Empty;
-			if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.DmsChangeFormatOut)
+			if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.ZadostOPrevodDoDigitalniPodoby)
 			{
 				otisk_certifikatu = UserSettings.GetUserSetting("000000N0C76C", "PrevodQCA");
 			}
-			else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.DmsChangeDataFormatOut)
+			else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.ZadostOZmenuDatovehoFormatu)
 			{
 				if (ApplicationInfo.Faze.ToString().ToUpper() == "GSARAK01")
 				{
@@ -2466,7 +2466,7 @@ namespace Telvovio.Wfl.Server
 					otisk_certifikatu = ServerContext.GetUserSettings().GetUserSetting("GDEV00N0BMRD", "OtiskCerRAK");
 				}
 			}
-			else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.EDocConvert)
+			else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.KonverzeDoDZ)
 			{
 				otisk_certifikatu = UserSettings.GetUserSetting("000000N0C76C", "AKQCA");
 			}

@@ -264,7 +264,7 @@ namespace Telvovio.Wfl.Server
             if (!config.ObecnySubjekt.HasValue)
             {
                 oWflLog.Log(this, "PatriIxbObecnemuSubjektu");
-                config.ObecnySubjekt = m_oWflEle.PatriIxbObecnemuSubjektu(config.Ixb);
+                config.ObecnySubjekt = m_oWflEle.PatriIxbObecnemuSubjektu(config.Ixb, false);
             }
             if (config.ObecnySubjekt.GetValueOrDefault())
             {

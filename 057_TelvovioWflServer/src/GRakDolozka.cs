@@ -38,11 +38,11 @@ namespace Telvovio.Wfl.Server
         Log.Debug("[GenerujDolozkuPdfFile] Generování doložky - START.");
         // The report code depends on the conversion type. An unlisted type keeps the default code
         // and an empty X0003.
-        if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.eAutorizovanaKonverze_AutorizovanaKonverze) 
+        if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.KonverzeDoDZ) 
         {
           codeDolozkaPdf = "0000ALF0205B";
         }
-        else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.eAutorizovanaKonverze_PrevedeniIdentity)
+        else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.ZadostOPrevodDoDigitalniPodoby)
         {
           codeDolozkaPdf = "0000ALF024XN";
           // For identity transfer and format change, the clause names the session user as the
@@ -50,7 +50,7 @@ namespace Telvovio.Wfl.Server
           makeUserIxs = SessionInfo.IxsIsu.Value;
           detailKonverze.KonverziProvedl = (string)SessionInfo.NazevRef;
         }
-        else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.eAutorizovanaKonverze_ChangeForm)
+        else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.ZadostOZmenuDatovehoFormatu)
         {
           codeDolozkaPdf = "0000ALF024YI";
           makeUserIxs = SessionInfo.IxsIsu.Value;
@@ -245,7 +245,7 @@ namespace Telvovio.Wfl.Server
 
           int siloPdfAOutput = this.Configuration.GetDatabaseParameter("gin_pdf_verpdf", 0);
 
-          if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.eAutorizovanaKonverze_AutorizovanaKonverze)
+          if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.KonverzeDoDZ)
           {
             Log.Debug("[Trans_PrilozPdfDolozkuKPdfSouboru] Složení PDF pro AK");
 
@@ -253,13 +253,13 @@ namespace Telvovio.Wfl.Server
             // transfer and format change pass false.
             pdf.NewPdfAdZdf(konverzePdfFile, siloPdfAOutput, true);
           }
-          else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.eAutorizovanaKonverze_PrevedeniIdentity)
+          else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.ZadostOPrevodDoDigitalniPodoby)
           {
             Log.Debug("[Trans_PrilozPdfDolozkuKPdfSouboru] Složení PDF/A pro převod");
 
             pdf.NewPdfAdZdf(konverzePdfFile, siloPdfAOutput, false);
           }
-          else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.eAutorizovanaKonverze_ChangeForm)
+          else if (typAutorizovaneKonverze == TypAutorizovaneKonverzeEnum.ZadostOZmenuDatovehoFormatu)
           {
             Log.Debug("[Trans_PrilozPdfDolozkuKPdfSouboru] Složení PDF/A pro změnu datového formátu");
 

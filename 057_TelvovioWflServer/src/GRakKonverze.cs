@@ -803,7 +803,7 @@ namespace Telvovio.Wfl.Server
             CreateServer<GRakDolozka>().PrilozPdfDolozkuKPdfSouboru(
                 soubor_k_podepsani_s_dolozkou,
                 tempDolozkyFile,
-                TypAutorizovaneKonverzeEnum.kAutorizovanaKonverze,
+                TypAutorizovaneKonverzeEnum.KonverzeDoDZ,
                 false);
 
             // Only the clause temp file is deleted here. The source copy is kept because it is
@@ -901,7 +901,7 @@ namespace Telvovio.Wfl.Server
             CreateServer<GRakDolozka>().DoplnitKonverzniDolozku(
                 detailAutKonverze,
                 soubor_k_podepsani_s_dolozkou,
-                TypAutorizovaneKonverzeEnum.kPrevodDoDigitalniPodoby,
+                TypAutorizovaneKonverzeEnum.ZadostOPrevodDoDigitalniPodoby,
                 false);
 
 

@@ -79,7 +79,7 @@ namespace Telvovio.Wfl.Server
         // The UPVS sealing path is chosen by the resolved certificate info, the {UPVS} thumbprint
         // prefix or the service type. Certificate info is therefore resolved first, although
         // CheckCertificateInfo itself skips UPVS.
-        if (internalSignConfig.SigningCertificateInfo != null && internalSignConfig.SigningCertificateInfo.SgnWebServiceType == GSgnWebserviceType.Upvs
+        if (internalSignConfig.SigningCertificateInfo != null && (GSgnWebserviceType?)internalSignConfig.SigningCertificateInfo.SgnWebServiceType == GSgnWebserviceType.Upvs
           || internalSignConfig.CertificateThumbprint.StartsWith("{UPVS}")
           || internalSignConfig.SgnWebServiceType == GSgnWebserviceType.Upvs
            )
@@ -278,7 +278,7 @@ namespace Telvovio.Wfl.Server
           {
             Log.Info("Loading info for remote sign");
             // Prozatím je možnost načíst informaci o certifikátu jen pro síťové podepisování.
-            GRemoteSignInfo rsi = new GWflSecurity().GetRemoteSignInfo(cfg);
+            GRemoteSignInfo rsi = new GWflSecurity().GetRemoteSignInfo(cfg, newTransaction);
             remoteChecked = true;
             if (rsi != null && rsi.CertificateInfo != null)
             {
@@ -329,7 +329,7 @@ namespace Telvovio.Wfl.Server
               {
                 wflLog.Log("Loading info for remote sign");
                 // Prozatím je možnost načíst informaci o certifikátu jen pro síťové podepisování.
-                GRemoteSignInfo rsi = new GWflSecurity().GetRemoteSignInfo(cfg);
+                GRemoteSignInfo rsi = new GWflSecurity().GetRemoteSignInfo(cfg, newTransaction);
                 remoteChecked = true;
                 if (rsi != null)
                 {

@@ -280,7 +280,7 @@ namespace Telvovio.Wfl.Server {
                         NastavitPrizSystem(config.PrizSystem.Value, ixbActual, vlozityIxs);
                     }
 
-                    new GWflsmin().VytvoritAVlozitMiniaturu(config.IxbNew, config.IxsUloNew, stream, config.FilePath);
+                    new GWflsmin().VytvoritAVlozitMiniaturu(config.IxbNew, config.IxsUloNew, stream, config.FilePath, false);
                 }
 
                 wflLog.Log("VytvorVazbyVlozenehoSouboru");
@@ -370,12 +370,12 @@ namespace Telvovio.Wfl.Server {
                 }
 
                 if (AkceMAS) {
-                    OznacZeJeDokumentVlozenMASem(ixbActual, config.IxsUloNew);
+                    OznacZeJeDokumentVlozenMASem(ixbActual, config.IxsUloNew, false);
                 }
 
                 if (config.LogovatHistorii != false) {
                     wflLog.Log("ZapisHistoriiVkladanehoSouboru");
-                    ZapisHistoriiVkladanehoSouboru(config, typElpEpx);
+                    ZapisHistoriiVkladanehoSouboru(config, typElpEpx, false);
                 }
 
                 if (newTransaction) {

@@ -210,9 +210,9 @@ namespace Telvovio.Wfl.Server
                             signMarkInfo.IxsCer,
                             strmSign,
                             (GString)config.HashSha1,
-                            Telvovio.Security.Service.GHash.GetHashOIDStatic(GHashAlgEnum.SHA1),
+                            Telvovio.General.GHash.GetHashOIDStatic(GHashAlgEnum.SHA1),
                             (GString)config.HashSha256,
-                            Telvovio.Security.Service.GHash.GetHashOIDStatic(GHashAlgEnum.SHA256),
+                            Telvovio.General.GHash.GetHashOIDStatic(GHashAlgEnum.SHA256),
                             ElpCasRazitkoEnum.Podpis,
                             new GInt16((short)signMarkInfo.PrizVerif),
                             new GInt16((short)signMarkInfo.StavVerif),
@@ -260,9 +260,9 @@ namespace Telvovio.Wfl.Server
                                 sig.IxsCer,
                                 strmSign,
                                 config.HashSha1,
-                                Telvovio.Security.Service.GHash.GetHashOIDStatic(GHashAlgEnum.SHA1),
+                                Telvovio.General.GHash.GetHashOIDStatic(GHashAlgEnum.SHA1),
                                 config.HashSha256,
-                                Telvovio.Security.Service.GHash.GetHashOIDStatic(GHashAlgEnum.SHA256),
+                                Telvovio.General.GHash.GetHashOIDStatic(GHashAlgEnum.SHA256),
                                 typOvereni,
                                 (GInt16)(short)sig.PriznakOvereni,
                                 (GInt16)(short)sig.StavOvereni,
@@ -382,7 +382,7 @@ namespace Telvovio.Wfl.Server
                         // 1, timestamp only 3, and nothing 0.
                         ssgn = config.IsSigned ? (config.HasTimestamp ? new GInt16(2) : new GInt16(1)) : (config.HasTimestamp ? new GInt16(3) : new GInt16(0));
                     }
-                    NastavSSgnWflsepx(config.Ixp, config.IxbNew, ssgn);
+                    NastavSSgnWflsepx(config.Ixp, config.IxbNew, ssgn, false);
                 }
                 if (handleConnection)
                 {
@@ -501,12 +501,12 @@ namespace Telvovio.Wfl.Server
             if (typAlg == HashAlgEnum.SHA1)
             {
                 hashCode = (GString)hash.ComputeToHexa(elDokument, GHashAlgEnum.SHA1);
-                algName = (GString)hash.GetHashOID(GHashAlgEnum.SHA1);
+                algName = (GString)GHash.GetHashOIDStatic(GHashAlgEnum.SHA1);
             }
             else
             {
                 hashCode = (GString)hash.ComputeToHexa(elDokument, GHashAlgEnum.SHA256);
-                algName = (GString)hash.GetHashOID(GHashAlgEnum.SHA256);
+                algName = (GString)GHash.GetHashOIDStatic(GHashAlgEnum.SHA256);
             }
 
             return hashCode;

@@ -289,9 +289,9 @@ namespace Telvovio.Wfl.Server
                     // The file name is cut to 50 characters before the suffix is added, so the
                     // suffix is always kept whole.
                     if (smazFyzicky)
-                        hpis.PridejZmenuDoHistorie(ixp, GResources.GetResourceText(ResourceId.GINWFL_ELE_ELO_FYZ_VYMAZ), new GInt16((int)TextovaKonstanta.tWflStavPohybuPosilanaSLA), new GInt16((int)TextovaKonstanta.tWflStavPohybuPosilanaSLA), new GInt16(0), new GString(GString.Left(elDocRow.SOUBOR, 50)) + zapisHistPpl, ixsUlo, true);
+                        hpis.PridejZmenuDoHistorie(ixp, GResources.GetResourceText(ResourceId.GINWFL_ELE_ELO_FYZ_VYMAZ), new GInt16((int)GWflczkt.OdstraneniElObrazuPrilohyDokladuDokumentu), new GInt16((int)GWflczkt.OdstraneniElObrazuPrilohyDokladuDokumentu), new GInt16(0), new GString(GString.Left(elDocRow.SOUBOR, 50)) + zapisHistPpl, ixsUlo, true);
                     else
-                        hpis.PridejZmenuDoHistorie(ixp, GResources.GetResourceText(ResourceId.GINWFL_ELE_ELO_VYMAZ), new GInt16((int)TextovaKonstanta.tWflStavPohybuVymazElDoc), new GInt16((int)TextovaKonstanta.tWflStavPohybuVymazElDoc), new GInt16(0), new GString(GString.Left(elDocRow.SOUBOR, 50)) + zapisHistPpl, ixsUlo, true);
+                        hpis.PridejZmenuDoHistorie(ixp, GResources.GetResourceText(ResourceId.GINWFL_ELE_ELO_VYMAZ), new GInt16((int)GWflczkt.ZneaktivneniElObrazuPrilohyDokladuDokumentu), new GInt16((int)GWflczkt.ZneaktivneniElObrazuPrilohyDokladuDokumentu), new GInt16(0), new GString(GString.Left(elDocRow.SOUBOR, 50)) + zapisHistPpl, ixsUlo, true);
                 }
                 return neni;
             }
@@ -384,9 +384,9 @@ namespace Telvovio.Wfl.Server
 
                 GWflhpis hpis = new GWflhpis();
                 if (smazFyzicky)
-                    hpis.PridejZmenuDoHistorie(ixp, GResources.GetResourceText(ResourceId.GINWFL_ELE_ELO_FYZ_VYMAZ), new GInt16((int)TextovaKonstanta.tWflStavPohybuPosilanaSLA), new GInt16((int)TextovaKonstanta.tWflStavPohybuPosilanaSLA), new GInt16(0), new GString(GString.Left(detElp.SOUBOR, 50)) + zapisHistPpl, detElp.IXS_ULO, true);
+                    hpis.PridejZmenuDoHistorie(ixp, GResources.GetResourceText(ResourceId.GINWFL_ELE_ELO_FYZ_VYMAZ), new GInt16((int)GWflczkt.OdstraneniElObrazuPrilohyDokladuDokumentu), new GInt16((int)GWflczkt.OdstraneniElObrazuPrilohyDokladuDokumentu), new GInt16(0), new GString(GString.Left(detElp.SOUBOR, 50)) + zapisHistPpl, detElp.IXS_ULO, true);
                 else
-                    hpis.PridejZmenuDoHistorie(ixp, GResources.GetResourceText(ResourceId.GINWFL_ELE_ELO_VYMAZ), new GInt16((int)TextovaKonstanta.tWflStavPohybuVymazElDoc), new GInt16((int)TextovaKonstanta.tWflStavPohybuVymazElDoc), new GInt16(0), new GString(GString.Left(detElp.SOUBOR, 50)) + zapisHistPpl, detElp.IXS_ULO, true);
+                    hpis.PridejZmenuDoHistorie(ixp, GResources.GetResourceText(ResourceId.GINWFL_ELE_ELO_VYMAZ), new GInt16((int)GWflczkt.ZneaktivneniElObrazuPrilohyDokladuDokumentu), new GInt16((int)GWflczkt.ZneaktivneniElObrazuPrilohyDokladuDokumentu), new GInt16(0), new GString(GString.Left(detElp.SOUBOR, 50)) + zapisHistPpl, detElp.IXS_ULO, true);
             }
             return neni;
         }

@@ -254,7 +254,7 @@ namespace Telvovio.Wfl.Server{
       // anything else.
       if(signConfig.SigningCertificateInfo!=null && signConfig.SigningCertificateInfo.SgnWebServiceType!=null){
         Log.Info("Signing web service type ({0}) set from certificate info",signConfig.SigningCertificateInfo.SgnWebServiceType);
-        signConfig.SgnWebServiceType = signConfig.SigningCertificateInfo.SgnWebServiceType;
+        signConfig.SgnWebServiceType = (GSgnWebserviceType?)signConfig.SigningCertificateInfo.SgnWebServiceType;
       }
       if(signConfig.DistributedSignature==null) {
         signConfig.DistributedSignature=Configuration.RunningOnApplicationServer;
@@ -267,9 +267,9 @@ namespace Telvovio.Wfl.Server{
       // DKS, Madisa or SecuSign is involved either in the configuration or in the certificate
       // info.
       if(!string.IsNullOrEmpty(wflConfig.S602SecuSignUrl) ||
-         (wflConfig.WsSgnType == GSgnWebserviceType.DKS || signConfig.SgnWebServiceType == GSgnWebserviceType.DKS || signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.DKS ||
-          signConfig.SgnWebServiceType == GSgnWebserviceType.Madisa || signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.Madisa ||
-          signConfig.SgnWebServiceType == GSgnWebserviceType.S602 || signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.S602)) {
+         (wflConfig.WsSgnType == GSgnWebserviceType.DKS || signConfig.SgnWebServiceType == GSgnWebserviceType.DKS || (GSgnWebserviceType?)signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.DKS ||
+          signConfig.SgnWebServiceType == GSgnWebserviceType.Madisa || (GSgnWebserviceType?)signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.Madisa ||
+          signConfig.SgnWebServiceType == GSgnWebserviceType.S602 || (GSgnWebserviceType?)signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.S602)) {
         var accountSecuSign = new GWflsdpo().Get602AccountForSecuSign(false);
         if(accountSecuSign != null)
         {
@@ -278,7 +278,7 @@ namespace Telvovio.Wfl.Server{
         }
       }
 
-      CheckSignatureType(signConfig, wflConfig);
+      CheckSignatureType(signConfig, wflConfig, false);
 
       if(signConfig.VisualSignConfig==null && wflConfig.PdfVisualSigCfg!=null){
         Log.Info("Visual sign config not set, setting from DB config");
@@ -363,7 +363,7 @@ namespace Telvovio.Wfl.Server{
             GString ixsCis = new GWflscer().NajdiCertifikat(srch,false);
             if(!ixsCis.IsNullOrEmpty) {
               Log.Info("Searching for I.CA License file stored in database");
-              signConfig.RemoteSealActivationFile = wflConfig.GetIcaActivationFile(ixsCis);
+              signConfig.RemoteSealActivationFile = wflConfig.GetIcaActivationFile(ixsCis, false);
               // The remote seal service is chosen only when nothing earlier set a service type. A
               // failed lookup is logged and signing configuration continues.
               if(signConfig.SgnWebServiceType == null) {
@@ -381,11 +381,11 @@ namespace Telvovio.Wfl.Server{
       // acts only while SgnWebServiceType is still null, so it fills in the type just for
       // certificates nothing else claimed.
       CheckCertificateOrigin(signConfig);
-      CheckCertificateInfo(signConfig);
+      CheckCertificateInfo(signConfig, false);
 
       // For SecuSign, the authentication certificate thumbprint is resolved to its successor's
       // thumbprint. If the lookup fails, an empty thumbprint is set.
-      if(signConfig.SgnWebServiceType == GSgnWebserviceType.S602 || signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.S602) {
+      if(signConfig.SgnWebServiceType == GSgnWebserviceType.S602 || (GSgnWebserviceType?)signConfig.SigningCertificateInfo?.SgnWebServiceType == GSgnWebserviceType.S602) {
         string certEnc = Configuration.GetDatabaseParameter("gin_ele_scs_cer", "");
         string pubCert = "";
         if(!string.IsNullOrEmpty(certEnc)) {
@@ -472,7 +472,7 @@ namespace Telvovio.Wfl.Server{
       // Property type 2 on the file holds all future positions as one string, with entries
       // separated by '|'. When it already exists, the write becomes an update instead of an
       // insert.
-      if(new GWflvulo().ExistujeVlastnost(ixsUlo,new GInt16(2), out oldFuturePositions)) {
+      if(new GWflvulo().ExistujeVlastnost(ixsUlo,new GInt16(2), out oldFuturePositions, true)) {
         update = true;
         // Old entries are merged only when an owner (function, referent or role) is given. Without
         // an owner, the new position replaces the whole stored value.
@@ -494,7 +494,7 @@ namespace Telvovio.Wfl.Server{
           newFuturePosition = positions.Count > 1 ? string.Join("|",positions) : positions[0].BaseValueTrimmed;
         }
       }
-      new GWflvulo().ZapsatVlastnostSouboru(ixsUlo,new GInt16(2),newFuturePosition,update);
+      new GWflvulo().ZapsatVlastnostSouboru(ixsUlo,new GInt16(2),newFuturePosition,update, true);
     }
 
     /// <summary>

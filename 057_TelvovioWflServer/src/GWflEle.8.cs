@@ -271,7 +271,7 @@ namespace Telvovio.Wfl.Server
                 // The service type is kept only when it is set on both the config and the
                 // certificate info and the two match. In every other case it is re-derived from
                 // the thumbprint prefix.
-                if (signConfig.SgnWebServiceType != null && signConfig.SigningCertificateInfo != null && signConfig.SigningCertificateInfo.SgnWebServiceType != null && signConfig.SgnWebServiceType == signConfig.SigningCertificateInfo.SgnWebServiceType)
+                if (signConfig.SgnWebServiceType != null && signConfig.SigningCertificateInfo != null && signConfig.SigningCertificateInfo.SgnWebServiceType != null && signConfig.SgnWebServiceType == (Telvovio.Support.Sign.GSgnWebserviceType?)signConfig.SigningCertificateInfo.SgnWebServiceType)
                     Log.Info($"Signing web service set to {signConfig.SgnWebServiceType}");
                 else
                 {

@@ -129,7 +129,7 @@ namespace Telvovio.Wfl.Server
                     }
                 }
 
-                SeznamReferentuDataSet.SeznamReferentuRow user = new GGinsref().DetailReferenta(SessionInfo.IxsRef);
+                SeznamReferentuDataSet.SeznamReferentuRow user = new GGinsref().DetailReferenta(SessionInfo.IxsRef, true);
                 signConfig.SgnWebServiceCertificateUser = user.login_name;
                 signConfig.SgnWebServiceCertificateUserGroup = SessionInfo.LicAdr;
 
@@ -400,7 +400,7 @@ namespace Telvovio.Wfl.Server
                 // same object; a different object comes back only if SignFile replaced the
                 // reference, and then its results are copied into signConfig.
                 GSignCreateConfig signConfigNew = signConfig;
-                SignFile(ref signConfigNew, sConfig); //tady se do objektu signConfigNew nastavi i meta informace jako datum, ixsref1 a 2
+                SignFile(ref signConfigNew, sConfig, false); //tady se do objektu signConfigNew nastavi i meta informace jako datum, ixsref1 a 2
                 // A replacement that is itself a GWflSignCreateConfig is not copied back, only a
                 // plain GSignCreateConfig is.
                 if (signConfig != signConfigNew && !(signConfigNew is GWflSignCreateConfig)) //pokud se jedna o klasickou signConfig a ne status (pripadne jinou implementaci) a je to jiny objekt -> copy 

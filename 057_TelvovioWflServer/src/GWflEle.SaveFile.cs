@@ -191,12 +191,12 @@ namespace Telvovio.Wfl.Server
             {
                 wflLog.Log(this, "VytvorVazbuIxsIxb");
                 // A null PrizRo is stored as 0.
-                VytvorVazbuIxsIxb(config.Ixp, TypEleInt(config.Typ), config.IxbNew, config.PrizRo == null ? 0 : (short)config.PrizRo, SSgn);
+                VytvorVazbuIxsIxb(config.Ixp, TypEleInt(config.Typ), config.IxbNew, config.PrizRo == null ? 0 : (short)config.PrizRo, SSgn, false);
             }
             else
             {
                 wflLog.Log(this, "VytvorVazbuPidIxb");
-                VytvorVazbuPidIxb(config.Ixp, TypEleInt(config.Typ), config.IxbNew, config.PrizRo == null ? 0 : (short)config.PrizRo, SSgn);
+                VytvorVazbuPidIxb(config.Ixp, TypEleInt(config.Typ), config.IxbNew, config.PrizRo == null ? 0 : (short)config.PrizRo, SSgn, false);
 
                 // The converted file type is set right after the link exists, because it is keyed
                 // by Ixp and the new file id.
@@ -208,7 +208,7 @@ namespace Telvovio.Wfl.Server
                     using (GMemoryFileStreamer fileStreamer = new GMemoryFileStreamer(config.File, null, config.FilePath))
                     {
                         wflLog.Log(this, "NastavVazbuPrilohyNaElektronickyDokument");
-                        new GWflspri().NastavVazbuPrilohyNaElektronickyDokument(config.Ixp, config.PorCisloPrilohy, config.IxbNew, config.FileName, fileStreamer, config.KtgTypPri != null ? config.KtgTypPri : GInt16.Null);
+                        new GWflspri().NastavVazbuPrilohyNaElektronickyDokument(config.Ixp, config.PorCisloPrilohy, config.IxbNew, config.FileName, fileStreamer, config.KtgTypPri != null ? config.KtgTypPri : GInt16.Null, false);
                     }
                 }
                 #endregion
@@ -217,25 +217,25 @@ namespace Telvovio.Wfl.Server
                 if (config.Typ == TypElpEpxEnum.ElPodani)
                 {
                     wflLog.Log(this, "OznacZeNemaPodepsanyElektronickyObraz");
-                    new GWflElObraz().OznacZeNemaPodepsanyElektronickyObraz(config.Ixp);
+                    new GWflElObraz().OznacZeNemaPodepsanyElektronickyObraz(config.Ixp, false);
                     wflLog.Log(this, "GetSEle");
-                    GInt16 sEle = new GWflElObraz().GetSEle(config.Ixp);
+                    GInt16 sEle = new GWflElObraz().GetSEle(config.Ixp, false);
 
                     //jestlize je SEle = 0 nebo = 3 (nema podepsany elOriginal) a vkladany soubor je podepsan
                     if (sEle == 0 || sEle == 3)
                     {//pokud je priznak uz Signed nastaven pak nemenit
                         wflLog.Log(this, "OznacZeMaElektronickyObrazPokudToJizNeniNastaveno");
-                        new GWflElObraz().OznacZeMaElektronickyObrazPokudToJizNeniNastaveno(config.Ixp);
+                        new GWflElObraz().OznacZeMaElektronickyObrazPokudToJizNeniNastaveno(config.Ixp, false);
 
                         //...a do vazby ePodani/ElPriloha zapsat priznak ElOriginal a stav kontroly (do ISEXE se vkladaji originaly)
-                        new GWflElObraz().OznacZeJeElOriginialPokudToJizNeniNastaveno(config.Ixp);
+                        new GWflElObraz().OznacZeJeElOriginialPokudToJizNeniNastaveno(config.Ixp, false);
                     }
                     else
                     {//VB: HotFixElOriginal - updatne se datum_zmeny v wflsepx a tez se index zmeni pri dalsim touch
                         // The document already has a signed original, so only its change date is
                         // updated.
                         wflLog.Log(this, "UpdateDatZmeny");
-                        new GDetWflspid().UpdateDatZmeny(config.Ixp);
+                        new GDetWflspid().UpdateDatZmeny(config.Ixp, false);
                     }
                 }
                 #endregion
@@ -257,7 +257,7 @@ namespace Telvovio.Wfl.Server
                 if (zamknuto == StavUzamceniEnum.UzamcenAktualniFunkci)
                 {
                     wflLog.Log(this, "Odemykání dokumentu");
-                    OdemkniEDokumentDleIxb(config.IxbPuv);
+                    OdemkniEDokumentDleIxb(config.IxbPuv, false);
                 }
             }
         }
@@ -376,7 +376,7 @@ namespace Telvovio.Wfl.Server
                                 prizSgnGin
                                 );
 
-                            navazany.IxsUloNew = IxsUloEDokumentu(navazany.IxbNew);
+                            navazany.IxsUloNew = IxsUloEDokumentu(navazany.IxbNew, GInt32.Null, false);
                             NastavitPopisSouboru(navazany.IxbNew, GInt32.Null, navazany.Popis);
                             if (navazany.PrizSystem != null)
                                 NastavitPrizSystem(navazany.PrizSystem.Value, navazany.IxbNew, navazany.IxsUloNew);
