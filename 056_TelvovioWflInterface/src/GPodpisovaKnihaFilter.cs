@@ -51,6 +51,31 @@ namespace Telvovio.Wfl.Interface
     aktivita,
     priz_view_epk_od,
     uzo,
-    ixsRefKomuState
+    ixsRefKomuState,
+        // the filter ids the service's own lists set and read (another generation's names, in process only)
+        Ssc,
+        UzlaGlobAkt,
+        WrkAkt,
+        ExpTrno,
+        IxsFun,
+        IxsRefKomu,
+        OD,
+        ODat,
+        DoDat,
+        QueryDatVyriz,
+        QueryDatPozad,
+        QueryDatPlanVyriz,
+        CisloSo,
+        DatumKdy,
+        DokumentRoztridit,
+        EpkSeznam,
+        IxpDuplSpr,
+        IxpReorgSpr,
+        NoverovaciDolozka,
+        PouzeMNeVykonevaji,
+        Priloha,
+        PrizDupl,
+        PrizReorg,
+        TypKomu
   }// GPodpisovaKnihaFilter
 }

@@ -86,12 +86,12 @@ namespace Telvovio.Wfl.Server
 				{
 					gstring_2 = gfilter_.Value.ToString();
 				}
-				bool flag9 = gfilter_.FilterId == GPodpisovaKnihaFilter.TypSeznamuEpk;
+				bool flag9 = gfilter_.FilterId == GPodpisovaKnihaFilter.typ_seznamu;
 				if (flag9)
 				{
 					typSeznamuEpk_ = (TypSeznamuEpk)int.Parse(gfilter_.Value.ToString());
 				}
-				bool flag10 = gfilter_.FilterId == GPodpisovaKnihaFilter.GWflczpvEnum;
+				bool flag10 = gfilter_.FilterId == GPodpisovaKnihaFilter.zpus_vyriz;
 				if (flag10)
 				{
 					gwflczpvEnum = (GWflczpvEnum)int.Parse(gfilter_.Value.ToString());
@@ -101,7 +101,7 @@ namespace Telvovio.Wfl.Server
 				{
 					gint = int.Parse(gfilter_.Value.ToString());
 				}
-				bool flag12 = gfilter_.FilterId == GPodpisovaKnihaFilter.EpkZpusobVyrizeniEnum;
+				bool flag12 = gfilter_.FilterId == GPodpisovaKnihaFilter.zpusob_vyrizeni;
 				if (flag12)
 				{
 					epkZpusobVyrizeniEnum = (EpkZpusobVyrizeniEnum)int.Parse(gfilter_.Value.ToString());
@@ -113,7 +113,7 @@ namespace Telvovio.Wfl.Server
 					// throws a FormatException here.
 					int.Parse(gfilter_.Value.ToString());
 				}
-				bool flag15 = gfilter_.FilterId == GPodpisovaKnihaFilter.TypPozadavkuEpk;
+				bool flag15 = gfilter_.FilterId == GPodpisovaKnihaFilter.typ_pozadavku;
 				if (flag15)
 				{
 					typPozadavkuEpk = (TypPozadavkuEpk)int.Parse(gfilter_.Value.ToString());

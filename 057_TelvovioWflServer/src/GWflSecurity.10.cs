@@ -68,13 +68,13 @@ namespace Telvovio.Wfl.Server
                     {
                         if (cert.Value.Signing)
                         {
-                            ixsCerSig = ixsCer.NajdiCertifikat(cert.Value.Thumbprint);
+                            ixsCerSig = ixsCer.NajdiCertifikat(cert.Value.Thumbprint, false);
                             break;
                         }
                         // pokud je certifikat pouze jeden, pouzije se bez ohledu na to, zda je pro podepisovani
                         else if (xmlResult.Certificates.Count == 1)
                         {
-                            ixsCerSig = ixsCer.NajdiCertifikat(cert.Value.Thumbprint);
+                            ixsCerSig = ixsCer.NajdiCertifikat(cert.Value.Thumbprint, false);
                             break;
                         }
                     }
@@ -110,7 +110,7 @@ namespace Telvovio.Wfl.Server
                         // pokud se certifikat nenasel v databazi, je potreba ho zaevidovat
                         if (maxCert != null)
                         {
-                            ixsCerTs = ixsCer.NajdiCertifikat(maxCert.Thumbprint);
+                            ixsCerTs = ixsCer.NajdiCertifikat(maxCert.Thumbprint, false);
                             if (ixsCerTs == null || ixsCerTs.IsNullOrEmpty)
                                 ixsCerTs = ZaevidujCertifikat(new GCertificate[] { maxCert });
                         }
@@ -566,7 +566,7 @@ namespace Telvovio.Wfl.Server
                 foreach (GWflOverInfoItem pOverInfo in overInfo.Signatures)
                     this.PridejDoHistorieOverovani(pOverInfo, false);
 
-                UpdateIxsCer(overInfo);
+                UpdateIxsCer(overInfo, false);
 
                 if (newTransaction)
                     Database.Commit();

@@ -148,13 +148,13 @@ namespace Telvovio.Wfl.Server
 
 											CheckVerifiedToTimeType(vysledek);
 
-											GInt16 prizSgn = new GWflvixb().GetPrizSgnGin(vysledek.IxsUloOrig, config.Ixb, vysledek.IxsCer);
+											GInt16 prizSgn = new GWflvixb().GetPrizSgnGin(vysledek.IxsUloOrig, config.Ixb, vysledek.IxsCer, true);
 											weleDb.OznacZeJeDokumentPodepsanyUvnitr(config.Ixb, ixsPodpis, docStream, GString.Null, GString.Null, GString.Null,
 												GString.Null, priznakPodepsaniCasovymRazitkem, (GInt16)(short)vysledek.PriznakOvereni, (GInt16)(short)vysledek.StavOvereni,
 												priznakOverenyTimeStamp, stavOvereniTimeStamp, new GInt16(20), new GInt16(0), timeStampIxb, vysledek.VerifiedToTime,
 													prizSgn.IsNull ? 0 : (GPrizSgnGin)prizSgn.BaseValue, vysledek.SignDate, vysledek.VerifDateType, true);
 
-											if (new GWflEle().GetTypElpDleIxb(config.Ixb) == (GInt16)(short)GTyp_Dle.Priloha)
+											if (new GWflEle().GetTypElpDleIxb(config.Ixb, true) == (GInt16)(short)TypElpEpxEnum.Priloha)
 											{
 												GWflElObraz elp = new GWflElObraz();
 												elp.OznacZeMaPodepsanyElektronickyObraz(config.Ixp, priznakPodepsaniCasovymRazitkem, true);
@@ -252,7 +252,7 @@ namespace Telvovio.Wfl.Server
 								if (!config.VerifyToTimeUtc.HasValue)
 								{
 									config.VerifyToTimeUtc = weleDb.GetDatMpd(config.Ixb, config.Verze, false);
-									config.VerifyToTimeUtc = GetVerifyToTimeUtc(config.VerifyToTimeUtc, config.Ixb, config.Verze);
+									config.VerifyToTimeUtc = GetVerifyToTimeUtc(config.VerifyToTimeUtc, config.Ixb, config.Verze, false);
 								}
 
 								if (suffix.Equals("PDF"))
@@ -496,7 +496,7 @@ namespace Telvovio.Wfl.Server
 									}
 									finally
 									{
-										IGWflCommon.TryDeleteDirectory(docTmpDir);
+										IGWflCommon.TryDeleteDirectory(docTmpDir, true);
 									}
 								}
 								else

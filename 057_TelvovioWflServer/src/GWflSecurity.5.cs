@@ -188,7 +188,7 @@ namespace Telvovio.Wfl.Server
                         // Only items that are both flagged as error and in the verification-error
                         // state contribute to the error text; each status is followed by a comma,
                         // so the text ends with one.
-                        if (overeniPomocneItem.PriznakOvereni == PrizVerif.Chyba && overeniPomocneItem.StavOvereni == StavVerif.Chyba_Overeni)
+                        if (overeniPomocneItem.PriznakOvereni == PrizVerif.NepodariloSeOverit && overeniPomocneItem.StavOvereni == StavVerif.InterniChyba)
                         {
                             chyba = chyba + overeniPomocneItem.Status + ",";
                         }
@@ -420,7 +420,7 @@ namespace Telvovio.Wfl.Server
             // completion time is set only when LTV is complete.
             new GWflvixb().NastavLtvSigInfo(oii.Ixb, oii.Ixb /*pokud se jedná o ltv prodloužení, pak je zpracované */, oii.IxsCer,
                 ltvRozsireni,
-               isProhlizeceValid ? (ltv ? 50 : 20) : (oznnezk ? 60 : 30),
+               (short)(isProhlizeceValid ? (ltv ? 50 : 20) : (oznnezk ? 60 : 30)),
                ltvDatumPlatnost, 
                 false, ltv ? new GDateTime(serverTime) : null);
         }
@@ -645,7 +645,7 @@ namespace Telvovio.Wfl.Server
                 if (ex.InnerException != null && ex.InnerException.GetType() == typeof(SBPDFCore.EElPDFParseError))
                 {
                     if (ex.GetType() == typeof(GException)) result.Status = ((GException)ex).ShortMessage;
-                    result.StavOvereni = StavVerif.Chyba_Integrity_PDF;
+                    result.StavOvereni = StavVerif.ChybaDat;
                 }
                 overInfo.Signatures.Add(result);
                 isFileOveren = false;
@@ -708,7 +708,7 @@ namespace Telvovio.Wfl.Server
             else
             {
                 result.TimeStamp = null;
-                result.Typ_Sgn = signature.TimeStamps != null && signature.TimeStamps.Count > 0 ? 4 : 2; //Sign Type 4 nebo 2
+                result.Typ_Sgn = signature.TimeStamps != null && signature.TimeStamps.Count > 0 ? (short)4 : (short)2; //Sign Type 4 nebo 2
                 result.TypOvereni = ElpCasRazitkoEnum.Podpis;
                 if (signature.TimeStamps != null && signature.TimeStamps.Count > 0)
                 {

@@ -247,7 +247,7 @@ namespace Telvovio.Wfl.Server
 					{
 						signInfo.Status = ((GException)oE).ShortMessage;
 					}
-					signInfo.StavOvereni = Telvovio.Wfl.Interface.StavVerif.CorruptedFile;
+					signInfo.StavOvereni = Telvovio.Wfl.Interface.StavVerif.ChybaDat;
 				}
 				retValue.Signatures.Add(signInfo);
 				returnValue = false;
@@ -563,7 +563,7 @@ namespace Telvovio.Wfl.Server
                     foreach (var item in oii.Child.OrderBy((item) => item.VerifiedToTime))
                     {
                         // pokud je timestamp platny tak je povazovan za rozhodny okamzik a overeni se dele nezjistuje
-                        if (item.TypOvereni == Interface.ElpCasRazitkoEnum.Podpis && item.StavOvereni == Telvovio.Wfl.Interface.StavVerif.CorrectLong && item.PriznakOvereni == Telvovio.Wfl.Interface.PrizVerif.Overeno)
+                        if (item.TypOvereni == Interface.ElpCasRazitkoEnum.Podpis && item.StavOvereni == Telvovio.Wfl.Interface.StavVerif.OK && item.PriznakOvereni == Telvovio.Wfl.Interface.PrizVerif.Overeno)
                         {
                             oii.VerifiedToTime = item.VerifiedToTime;
                             oii.VerifDateType = GVerifiedToTimeType.AttachedTimestamp;

@@ -864,7 +864,7 @@ namespace Telvovio.Wfl.Server {
                     ReinitServerContext();
 
                 GWflscer wflscer = new GWflscer();
-                GString cauSer = wflscer.GetIxsCauFromThumbprint(issuerThumbprint);
+                GString cauSer = wflscer.GetIxsCauFromThumbprint(issuerThumbprint, false);
 
                 GWflscrl wflscrl = new GWflscrl();
                 // The CRL is chosen by issuer, verification time and the certificate's expiry
@@ -908,7 +908,7 @@ namespace Telvovio.Wfl.Server {
                     if (!Database.Connected)
                         ReinitServerContext();
 
-                    return new GWflvocs().GetUrlOcspForAuthorityThumbprint(issuerThumbprint);
+                    return new GWflvocs().GetUrlOcspForAuthorityThumbprint(issuerThumbprint, false);
                 }
             }
             catch (Exception ex)

@@ -294,8 +294,8 @@ namespace Telvovio.Wfl.Server
             if (oii.Plugin.GetValueOrDefault() != SignatureVerifyPluginType.Mica && oii.CertValid)
             {
                 oii.CertValid = false;
-                oii.PriznakOvereni = PrizVerif.PorusenyCertetifikat;
-                oii.StavOvereni = StavVerif.CiselnyCertNedohledatelnyVAdm;
+                oii.PriznakOvereni = PrizVerif.NepodariloSeOverit;
+                oii.StavOvereni = StavVerif.CertifikatNenalezen;
                 oii.Status = GResources.GetResourceText(29550261, oii.IssuerName);
             }
         }
@@ -384,7 +384,7 @@ namespace Telvovio.Wfl.Server
                 if (newTransaction) Commit();
 
                 oii.CertValid = false;
-                oii.PriznakOvereni = PrizVerif.PorusenyCertetifikat;
+                oii.PriznakOvereni = PrizVerif.NepodariloSeOverit;
                 // The status value carried by the exception is copied into the item as a
                 // StavVerif.
                 oii.StavOvereni = (StavVerif)(int)ex.StavVerif.BaseValue;
@@ -398,8 +398,8 @@ namespace Telvovio.Wfl.Server
                 if (newTransaction) Commit();
 
                 oii.CertValid = false;
-                oii.PriznakOvereni = PrizVerif.PorusenyCertetifikat;
-                oii.StavOvereni = StavVerif.ProhledaniAdmProblem;
+                oii.PriznakOvereni = PrizVerif.NepodariloSeOverit;
+                oii.StavOvereni = StavVerif.InterniChybaDB;
                 oii.IxsCer = "-1";
                 oii.Status = GResources.GetResourceText(29350032) + GetErrorMessage(ex);
                 return;
@@ -411,8 +411,8 @@ namespace Telvovio.Wfl.Server
                 if (newTransaction) Database.Rollback();
 
                 oii.CertValid = false;
-                oii.PriznakOvereni = PrizVerif.PorusenyCertetifikat;
-                oii.StavOvereni = StavVerif.ProhledaniAdmProblem;
+                oii.PriznakOvereni = PrizVerif.NepodariloSeOverit;
+                oii.StavOvereni = StavVerif.InterniChybaDB;
                 oii.IxsCer = "-1";
                 oii.Status = GResources.GetResourceText(29350032) + GetErrorMessage(ex);
                 return;
@@ -648,7 +648,7 @@ namespace Telvovio.Wfl.Server
             try
             {                
                 tsOverInfoItem.SetStartUpValues(ElpCasRazitkoEnum.Bsap, tsInfo.TimeUTC, SignatureType.DocumentTimeStamp);
-                tsOverInfoItem.VerifDateType = GVerifiedToTimeType.BsapIncluded;
+                tsOverInfoItem.VerifDateType = GVerifiedToTimeType.AttachedTimestamp;
                 WflLog.Log(this, "Overuji TsInfo casove razitko, pozadovany cas overeni: " + GSecServiceCommon.DateToLocalWithOffset(tsOverInfoItem.VerifiedToTime));
                 tsOverInfoItem.TimeStamp = tsInfo;
                 tsOverInfoItem.IsSigned = true;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
+using Telvovio.Gin.Server;
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
 using Telvovio.Support.SignVerify;
@@ -187,6 +188,33 @@ namespace Telvovio.Wfl.Server
             });
             oii = item;
             return valid;
+        }
+
+        // Certifikat z registru certifikatu (wflscer) podle ixs_cer: otisk, nazev, vydavatel, platnost; duveryhodnost = akreditovana autorita.
+        public GCertificateInfoDTO GetCertificateInfo(GString ixsCer, out string thumbprint, out bool? isTrusted, out bool? isEuTrusted)
+        {
+            GWflscer wflscer = new GWflscer();
+            Telvovio.Gin.Interface.GWflscerDataSet.SeznamRow row = wflscer.DetailWflscer(ixsCer, true);
+            thumbprint = row.otisk.BaseValueTrimmed;
+            isTrusted = wflscer.JeCertifikatSAkreditovanouAutoritou(ixsCer, true);
+            isEuTrusted = null;
+            GCertificateInfoDTO info = new GCertificateInfoDTO();
+            info.Thumbprint = thumbprint;
+            info.SubjectSimpleName = row.jmeno.BaseValueTrimmed;
+            info.Subject = row.jmeno.BaseValueTrimmed;
+            info.Email = row.email.BaseValueTrimmed;
+            info.Organization = row.firma.BaseValueTrimmed;
+            info.SerialNumber = row.id_cert.BaseValueTrimmed;
+            info.Issuer = row.autorita_jmeno.BaseValueTrimmed;
+            if (!row.dat_od.IsNull) info.ValidFrom = row.dat_od.BaseValue;
+            if (!row.dat_do.IsNull) info.ValidTo = row.dat_do.BaseValue;
+            return info;
+        }
+
+        // Konfigurace viditelneho podpisu v PDF: umisteni a posuny vychozi (041 GPdfVisualSignConfig), zadny parametr je nemeni.
+        public GPdfVisualSignConfig GetPdfVisualSignConfig(bool visible, bool newTransaction)
+        {
+            return new GPdfVisualSignConfig();
         }
     }
 }

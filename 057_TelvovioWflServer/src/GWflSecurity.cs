@@ -408,7 +408,7 @@ namespace Telvovio.Wfl.Server
 
               WflLog.Log(this, "Podepsani dopadlo OK");
 
-              return GIOSupport.BytesToStream(elPodpis);
+              return (MemoryStream)GIOSupport.BytesToStream(elPodpis);
             }
           }
           catch (Exception ex)

@@ -58,10 +58,10 @@ namespace Telvovio.Wfl.Server
                             // The verification time defaults to the document's dat_mpd, adjusted
                             // by GetVerifyToTimeUtc, which also reports what kind of time was
                             // chosen.
-                            GDateTime dat_mpd = new GWflEle().GetDatMpd(config.Ixb, config.Verze);
+                            GDateTime dat_mpd = new GWflEle().GetDatMpd(config.Ixb, config.Verze, false);
                             config.VerifyToTimeUtc = dat_mpd.IsNull ? null : (DateTime?)dat_mpd.BaseOffsetValue.UtcDateTime;
                             GVerifiedToTimeType verifyToTimeType = GVerifiedToTimeType.AttachedTimestamp;
-                            config.VerifyToTimeUtc = GetVerifyToTimeUtc(config.VerifyToTimeUtc, config.Ixb, config.Verze, out verifyToTimeType);
+                            config.VerifyToTimeUtc = GetVerifyToTimeUtc(config.VerifyToTimeUtc, config.Ixb, config.Verze, ref verifyToTimeType, false);
                             config.VerifyToTimeType = verifyToTimeType;
                         }
 
@@ -79,7 +79,7 @@ namespace Telvovio.Wfl.Server
                     {
                         if (config.ExternalTimestamps == null || config.ExternalTimestamps.Count == 0)
                         {
-                            if (!HasExternalSignaturesInDb(config.Ixb, config.Verze)) // jiz pochazi ze servisu esat uzivatele //
+                            if (!HasExternalSignaturesInDb(config.Ixb, config.Verze, false)) // jiz pochazi ze servisu esat uzivatele //
                             {
                                 // The extension is compared without its dot and in upper case, so
                                 // "a.Pdf" matches "pdf".
