@@ -111,6 +111,13 @@ namespace Telvovio.Security.Service
         InsertedToSystem = 60,
         VerificationTime = 70,
         ArchiveTimestampTime = 80,
+        // 057 GOveritPodpis/GWflSecurity: the times of revocation info and content timestamps, the document change time and the time the context gives
+        CrlOrOcspResponse = 81,
+        OcspResponse = 82,
+        Crl = 83,
+        ContentTimeStamp = 84,
+        DOC_CHANGE_TIME = 85,
+        AvailableContext = 86,
     }
 
     /// <summary>

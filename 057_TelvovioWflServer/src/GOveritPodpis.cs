@@ -120,16 +120,16 @@ namespace Telvovio.Wfl.Server
         case GVerifiedToTimeType.Crl:
           verifDateTypeText = GResources.GetResourceText(32000035);
           break;
-        case GVerifiedToTimeType.SignatureTimeStamp:
+        case GVerifiedToTimeType.AttachedTimestamp:
           verifDateTypeText = GResources.GetResourceText(32000036);
           break;
         case GVerifiedToTimeType.ContentTimeStamp:
           verifDateTypeText = GResources.GetResourceText(32000037);
           break;
-        case GVerifiedToTimeType.Signing:
+        case GVerifiedToTimeType.SignatureSigningTime:
           verifDateTypeText = GResources.GetResourceText(32000038);
           break;
-        case GVerifiedToTimeType.ArchiveTimeStamp:
+        case GVerifiedToTimeType.ArchiveTimestampTime:
           verifDateTypeText = GResources.GetResourceText(32000039);
           break;
       }
@@ -151,20 +151,20 @@ namespace Telvovio.Wfl.Server
           // items that carry it.
           if ((item.IsCompletelyValid.GetValueOrDefault(false)) && item.CertifikatValidationInfo.Result)
           {
-            return GValidityCertOrTimestamp.ESEAL_VALID;
+            return GValidityCertOrTimestamp.CertEtsiQctEsealValid;
           }
 
-          return GValidityCertOrTimestamp.ESEAL_INVALID;
+          return GValidityCertOrTimestamp.CertEtsiQctEsealInvalid;
         }
         else
         {
           if ((item.IsCompletelyValid.GetValueOrDefault(false)) && item.CertifikatValidationInfo.Result)
           {
-            return GValidityCertOrTimestamp.VALID;
+            return GValidityCertOrTimestamp.CertValid;
           }
           else
           {
-            return GValidityCertOrTimestamp.INVALID;
+            return GValidityCertOrTimestamp.CertInvalid;
           }
         }
       }
@@ -172,11 +172,11 @@ namespace Telvovio.Wfl.Server
       {
         if ((item.IsCompletelyValid.GetValueOrDefault(false)) && item.CertifikatValidationInfo.Result)
         {
-          return GValidityCertOrTimestamp.TIMESTAMP_VALID;
+          return GValidityCertOrTimestamp.TimestampValid;
         }
         else
         {
-          return GValidityCertOrTimestamp.TIMESTAMP_INVALID;
+          return GValidityCertOrTimestamp.TimestampInvalid;
         }
       }
     }
@@ -201,12 +201,12 @@ namespace Telvovio.Wfl.Server
         (item.CertifikatValidationInfo.Validity == GValidityEnum.Unknown) || ((!item.CertifikatValidationInfo.Result) && (!item.CertifikatValidationInfo.InvalidityReason.HasValue)))
       {
         certUzelItem.Text = GResources.GetResourceText(32000022, item.CertifikatValidationInfo.CertValidityText, item.CertifikatValidationInfo.ReasonText);
-        certUzelItem.Icon = GSignatureVerifyValidityEnum.QUESTION;
+        certUzelItem.Icon = GSignatureVerifyValidityEnum.Warning;
       }
       else
       {
         certUzelItem.Text = GResources.GetResourceText(32000023, item.CertifikatValidationInfo.CertValidityText, item.CertifikatValidationInfo.ReasonText);
-        certUzelItem.Icon = GSignatureVerifyValidityEnum.ERROR;
+        certUzelItem.Icon = GSignatureVerifyValidityEnum.Error;
       }
 
       //ISSUER
@@ -306,12 +306,12 @@ namespace Telvovio.Wfl.Server
       if ((timeStamp.IsCompletelyValid.GetValueOrDefault()) && timeStamp.CertifikatValidationInfo.Result)
       {
         timestampItem.Validity = GResources.GetResourceText(29350037);
-        timestampItem.ValidityIcon = GSignatureVerifyValidityEnum.CHECK;
+        timestampItem.ValidityIcon = GSignatureVerifyValidityEnum.Valid;
       }
       else if (timeStamp.IsCompletelyValid.GetValueOrDefault())
       {
         timestampItem.Validity = GResources.GetResourceText(32000017, timeStamp.CertifikatValidationInfo.CertValidityText, timeStamp.Status);
-        timestampItem.ValidityIcon = GSignatureVerifyValidityEnum.ERROR;
+        timestampItem.ValidityIcon = GSignatureVerifyValidityEnum.Error;
       }
       else if (timeStamp.IsCompletelyValid == null)
       {
@@ -322,12 +322,12 @@ namespace Telvovio.Wfl.Server
         {
           timestampItem.Validity = GResources.GetResourceText(32000019, timeStamp.CertifikatValidationInfo.CertValidityText, timeStamp.CertifikatValidationInfo.ReasonText);
         }
-        timestampItem.ValidityIcon = GSignatureVerifyValidityEnum.QUESTION;
+        timestampItem.ValidityIcon = GSignatureVerifyValidityEnum.Warning;
       }
       else
       {
         timestampItem.Validity = GResources.GetResourceText(32000020, timeStamp.Status);
-        timestampItem.ValidityIcon = GSignatureVerifyValidityEnum.ERROR;
+        timestampItem.ValidityIcon = GSignatureVerifyValidityEnum.Error;
       }
 
       if (timeStamp.CertifikatValidationInfo != null)
@@ -449,7 +449,7 @@ namespace Telvovio.Wfl.Server
         if ((item.IsCompletelyValid.GetValueOrDefault()) && item.CertifikatValidationInfo.Result)
         {
           ItemDto.ValidationSign.State = true;
-          ItemDto.ValidationSign.Icon = GSignatureVerifyValidityEnum.CHECK;
+          ItemDto.ValidationSign.Icon = GSignatureVerifyValidityEnum.Valid;
           ItemDto.ValidationSign.Text = item.GetSignatureTypeText(true);
         }
         else
@@ -458,7 +458,7 @@ namespace Telvovio.Wfl.Server
           item.GetNotValidText(out isError);
           ItemDto.ValidationSign.State = false;
           ItemDto.ValidationSign.Text = item.GetSignatureTypeText(true);
-          ItemDto.ValidationSign.Icon = isError ? GSignatureVerifyValidityEnum.ERROR : GSignatureVerifyValidityEnum.QUESTION;
+          ItemDto.ValidationSign.Icon = isError ? GSignatureVerifyValidityEnum.Error : GSignatureVerifyValidityEnum.Warning;
         }
 
         // A missing verification time is filled with the server's current time as Local kind,
@@ -483,7 +483,7 @@ namespace Telvovio.Wfl.Server
 
             ItemDto.DecisiveMoment.Text = GResources.GetResourceText(32000011, verifToTime);
 
-            if (item.VerifDateType != GVerifiedToTimeType.Unknown)
+            if (item.VerifDateType != GVerifiedToTimeType.Unspecified)
             {
               ItemDto.DecisiveMoment.Type = GetVerifDateTypeText(item.VerifDateType);
             }
@@ -494,7 +494,7 @@ namespace Telvovio.Wfl.Server
         ItemDto.SignDate = GResources.GetResourceText(32000059, GSecServiceCommon.DateToLocalWithOffset(item.SignDate));
         ItemDto.SignatureDetail.Text = item.SigValid ? GResources.GetResourceText(32000012) : GResources.GetResourceText(32000013);
 
-        if (!item.SigValid) ItemDto.SignatureDetail.Icon = GSignatureVerifyValidityEnum.QUESTION;
+        if (!item.SigValid) ItemDto.SignatureDetail.Icon = GSignatureVerifyValidityEnum.Warning;
 
         // Children that are not timestamps are ignored. A top-level timestamp without children
         // gets a placeholder node marked Child false.
@@ -502,13 +502,13 @@ namespace Telvovio.Wfl.Server
         {
           foreach (GWflOverInfoItem timeStamp in item.Child)
           {
-            if (timeStamp.TypOvereni == ElpCasRazitkoEnum.Razitko)
+            if (timeStamp.TypOvereni == ElpCasRazitkoEnum.CasoveRazitko)
             {
               CreateTimestampNode(timeStamp, true, ItemDto);
             }
           }
         }
-        else if (item.TypOvereni == ElpCasRazitkoEnum.Razitko)
+        else if (item.TypOvereni == ElpCasRazitkoEnum.CasoveRazitko)
         {
           ItemDto.SignedTimeStamp = new GSignedTimeStampDto();
           ItemDto.SignedTimeStamp.Child = false;

@@ -980,11 +980,11 @@ namespace Telvovio.Wfl.Server
             m_GoIfNotValid = Configuration.GetDatabaseParameter("gin_elesgn_ulo", true);
 
             // Kompletace LTV
-            m_ZpusobKompletaceLtv = (GLtvAdditionType)Configuration.GetDatabaseParameter("gin_ltvkomi", (int)GLtvAdditionType.None);
+            m_ZpusobKompletaceLtv = (GLtvAdditionType)Configuration.GetDatabaseParameter("gin_ltvkomi", (int)GLtvAdditionType.NoLtv);
 
             // With completion turned on, client completion also needs the OCSP licence and the
             // OCSP parameter. If either is missing, completion falls back to AddShortestCertPath.
-            if (m_ZpusobKompletaceLtv != GLtvAdditionType.None)
+            if (m_ZpusobKompletaceLtv != GLtvAdditionType.NoLtv)
             {
                 //Aby bylo možné používat kompletaci na klientu, nutnou podmínkou je, aby na klientu byla povolena práce s OCSP. Pokud tomu tak není, přepneme se zpět ne kompletaci na serveru. Ale jen pokud není povolená kompletace DKS.
                 if (!(SharedLogic.LicencniCertifikatExists("1100", "316") && Configuration.GetDatabaseParameter("gin_povocsp", true)) )

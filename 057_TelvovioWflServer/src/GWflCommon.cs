@@ -48,6 +48,12 @@ namespace Telvovio.Wfl.Server
 
 		private GSecServiceLog m_SecServiceLog;
 
+		/// <summary>Log of the security service the signing and verifying classes hand on (041 GCertStore, GFileSigner ...).</summary>
+		protected GSecServiceLog SecServiceLog
+		{
+			get { return m_SecServiceLog ?? (m_SecServiceLog = new GSecServiceLog(GetType().Name)); }
+		}
+
 		/// <summary>
 		/// Pomocná metoda pro logování aktivit enginu.
 		/// </summary>

@@ -66,7 +66,7 @@ namespace Telvovio.Wfl.Server
                     // When the decisive time comes from the creation date, the dispatch date is
                     // read separately and the type is reported as MPDDate rather than the source
                     // returned by the lookup.
-                    if (verifyToTimeSource == GVerifiedToTimeType.MPDCreationDate)
+                    if (verifyToTimeSource == GVerifiedToTimeType.InsertedToSystem)
                     {
                         //rozhodny okamzik vychazi z data vypraveni               
                         GWflEle wflEle = new GWflEle();
@@ -75,7 +75,7 @@ namespace Telvovio.Wfl.Server
                         // The dispatch date is converted to UTC through its offset value, so
                         // callers always receive a UTC instant regardless of the stored offset.
                         verifyToTime = (DateTime)mpdDate.BaseOffsetValue.UtcDateTime;
-                        verifyTimeType = GVerifiedToTimeType.MPDDate;
+                        verifyTimeType = GVerifiedToTimeType.InsertedToSystem;
                     }
                     else
                     {
@@ -153,7 +153,7 @@ namespace Telvovio.Wfl.Server
                     GDateTime rozhodnyOkamzik;
                     GWflEle gWfl = new GWflEle();
                     rozhodnyOkamzik = gWfl.GetDatMpd(config.Ixb, config.Verze, true);
-                    var verifyTimeType = GVerifiedToTimeType.MPDDate;
+                    var verifyTimeType = GVerifiedToTimeType.InsertedToSystem;
                     rozhodnyOkamzik = GetVerifyToTimeUtc(rozhodnyOkamzik, config.Ixb, config.Verze, ref verifyTimeType, true);
 
                     config.VerifyToTimeUtc = rozhodnyOkamzik;

@@ -13,15 +13,9 @@ using Telvovio.Wfl.Interface;
 namespace Telvovio.Wfl.Server
 {
     // Generovana cast GWflSecurity (v prvnim commitu chybi): volani IGWflSecurity v nove transakci
-    // nad Trans_ metodami; log bezpecnostni sluzby, ktery kusy predavaji 041 (GCertStore, GFileSigner ...).
+    // nad Trans_ metodami.
     public partial class GWflSecurity
     {
-        private GSecServiceLog m_SecServiceLog;
-
-        private GSecServiceLog SecServiceLog
-        {
-            get { return m_SecServiceLog ?? (m_SecServiceLog = new GSecServiceLog("GWflSecurity")); }
-        }
 
         private Dictionary<GSignaturePositionBindingAllowedIx, IGDbType> GetPossibleBindings(GWflSignCreateConfig config, bool newTransaction)
         {

@@ -72,7 +72,7 @@ namespace Telvovio.Wfl.Server
             if (string.IsNullOrEmpty(Path.GetExtension(fileName)))
                 throw new GArgumentException((GInt32)29500719, nameof(fileName));
 
-            SignTypeEnum signType = SignTypeEnum.Unknown;
+            SignTypeEnum signType = SignTypeEnum.Neurceno;
 
             // "{EZ}" expands a stored template into an electronic seal definition. "{EZT}" passes
             // the text after its prefix as the template itself. "{ICARS}" hands off to GWflEle and
@@ -80,11 +80,11 @@ namespace Telvovio.Wfl.Server
             if (otisk.StartsWith("{EZ}")) //pouzijeme sablonu elektronicke znacky
             {
                 otisk = new GWflSecurity().GetElZnackaTemplate(false, otisk, Path.GetExtension(fileName).ToUpper() == ".PDF", addTimeStamp, 10);
-                signType = SignTypeEnum.EZnackaWS;
+                signType = SignTypeEnum.ElektronickaZnacka;
             }
             else if (otisk.StartsWith("{EZT}"))
             {
-                signType = SignTypeEnum.EZnackaWS;
+                signType = SignTypeEnum.ElektronickaZnacka;
                 otisk = otisk.Substring("{EZT}".Length);
             }
             else if (otisk.StartsWith("{ICARS}"))
@@ -122,17 +122,17 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         void SignElDokument(SignTypeEnum sgnType, Stream soubor, string fileName, string otisk, string reason)
         {
-            if (sgnType == SignTypeEnum.Unknown) throw new GArgumentException("Nebyl zadán typ podpisu");
+            if (sgnType == SignTypeEnum.Neurceno) throw new GArgumentException("Nebyl zadán typ podpisu");
 
             if (sgnType == SignTypeEnum.PDFCosTImeStamp || sgnType == SignTypeEnum.PdfCos)
             {
               SignPdf(soubor, fileName, otisk, sgnType == SignTypeEnum.PDFCosTImeStamp , reason, true);
             }
-            else if (sgnType == SignTypeEnum.Pdf || sgnType == SignTypeEnum.PdfTimeStamp)
+            else if (sgnType == SignTypeEnum.PDF_VnitrniPodpis || sgnType == SignTypeEnum.PDF_TS_VnitrniPodpis)
             {
-                SignPdf(soubor, fileName, otisk, sgnType == SignTypeEnum.PdfTimeStamp, reason, false);
+                SignPdf(soubor, fileName, otisk, sgnType == SignTypeEnum.PDF_TS_VnitrniPodpis, reason, false);
             }
-            else if (sgnType == SignTypeEnum.EZnackaWS)
+            else if (sgnType == SignTypeEnum.ElektronickaZnacka)
             {
                 SignWS_ElZn(soubor, fileName, otisk, reason);
             }
@@ -288,7 +288,7 @@ namespace Telvovio.Wfl.Server
                 DateTime casKompletace = GetServerDateTime();
 
                 // LTV completion runs only when a completion mode above None is configured.
-                if (SgnConfig.ZpusobKompletaceLtv > GLtvAdditionType.None)
+                if (SgnConfig.ZpusobKompletaceLtv > GLtvAdditionType.NoLtv)
                 {
                     try
                     {
@@ -332,7 +332,7 @@ namespace Telvovio.Wfl.Server
                                     {
                                         VerifyToTimeUtc = GDatabaseDateTime.Now,
                                         VerifyOnlyLastAdded = true,
-                                        VerifyToTimeType = GVerifiedToTimeType.SignatureDate
+                                        VerifyToTimeType = GVerifiedToTimeType.SignatureSigningTime
                                     }
                                 );
                         SgnOutput.OverInfoItem = ovresult.Signatures?.ToArray();
@@ -494,7 +494,7 @@ namespace Telvovio.Wfl.Server
                                 bool povolOCSP = SharedLogic.LicencniCertifikatExists(new GString("1100"), new GString("316")) && Configuration.GetDatabaseParameter("gin_povocsp", true);
                                 wflLog.Log(this, "OCSP povoleno: " + povolOCSP);
 
-                                GPAdESNT.RevocInfoDownloadMethodEnum downloadMethod = GPAdESNT.RevocInfoDownloadMethodEnum.CRLOnly;
+                                GPAdESNT.RevocInfoDownloadMethodEnum downloadMethod = GPAdESNT.RevocInfoDownloadMethodEnum.useCRL;
                                 //Chceme nacitat OCSP
                                 if (povolOCSP)
                                 {
@@ -507,7 +507,7 @@ namespace Telvovio.Wfl.Server
                                         ocspAdr = new GWflvocs().GetUrlOcspForAuthorityThumbprint(iss.Thumbprint, true);
                                     }
 
-                                    downloadMethod = GPAdESNT.RevocInfoDownloadMethodEnum.CRLAndOcsp;
+                                    downloadMethod = GPAdESNT.RevocInfoDownloadMethodEnum.useBOTH;
                                 }
 
                                 //Pokud chceme OCSP a zaroven kompletace bez SBB

@@ -550,7 +550,7 @@ namespace Telvovio.Wfl.Server
                     {
                         // Operator precedence: a timestamp-only item counts as timestamped even
                         // when it is not signed.
-                        config.HasTimestamp = item.IsSigned && item.TypOvereni == ElpCasRazitkoEnum.SRazitkem || item.TypOvereni == ElpCasRazitkoEnum.SamostatneCasoveRazitko;
+                        config.HasTimestamp = item.IsSigned && item.TypOvereni == ElpCasRazitkoEnum.CasoveRazitko || item.TypOvereni == ElpCasRazitkoEnum.SamostatneCasoveRazitko;
                         config.HasSignature = item.IsSigned;
                         // A nested call may drop the connection, so it is restored before each
                         // parameter read.
@@ -624,7 +624,7 @@ namespace Telvovio.Wfl.Server
                             GInt16 priznakOvereniRazitka = new GInt16(0);
                             GInt16 stavOvereniRazitka = new GInt16(0);
                             bool maRazitko = false;
-                            if (polozka.Child != null && polozka.Child.Count > 0 && polozka.Child[0].TypOvereni == ElpCasRazitkoEnum.SRazitkem)
+                            if (polozka.Child != null && polozka.Child.Count > 0 && polozka.Child[0].TypOvereni == ElpCasRazitkoEnum.CasoveRazitko)
                             {
                                 GWflOverInfoItem razitko = polozka.Child[0];
                                 maRazitko = true;
@@ -635,9 +635,9 @@ namespace Telvovio.Wfl.Server
                                 priznakOvereniRazitka = new GInt16((short)razitko.PriznakOvereni);
                                 stavOvereniRazitka = new GInt16((short)razitko.StavOvereni);
                             }
-                            ElpCasRazitkoEnum typRazitka = ElpCasRazitkoEnum.BezRazitka;
+                            ElpCasRazitkoEnum typRazitka = ElpCasRazitkoEnum.Podpis;
                             if (maRazitko)
-                                typRazitka = ElpCasRazitkoEnum.SRazitkem;
+                                typRazitka = ElpCasRazitkoEnum.CasoveRazitko;
                             GString ixsCer = new GString(string.Empty);
                             if (!polozka.IxsCer.Equals("-1"))
                                 ixsCer = polozka.IxsCer;
