@@ -32,9 +32,9 @@ namespace Telvovio
         }
 
         /// <summary>Ladicí zpráva s úrovní podrobnosti volajícího (057 GWflHp píše 0); stroj ji zapíše jako každou ladicí.</summary>
-        public static void Debug(this IGLogEngine log, int level, string message)
+        public static void Debug(this IGLogEngine log, int level, string message, params object[] parameters)
         {
-            Debug(log, message);
+            Debug(log, message, parameters);
         }
 
         public static void Debug(this IGLogEngine log, string message)

@@ -676,6 +676,8 @@ namespace Telvovio.Wfl.Interface
         SIP = 0,
         AIP = 1,
         DIP = 2,
+        /// <summary>Standardní balíček (GAip: balíček pro AIP s metadaty souborů).</summary>
+        Standardni = 3,
     }
 
     public enum TypGenerovanehoBalickuDlePrijemce
@@ -692,6 +694,8 @@ namespace Telvovio.Wfl.Interface
         NeceMne = 51,
         archivovaneSpisy = 52,
         skartovaneSpisy = 53,
+        /// <summary>Balíček pro archivaci (GAip).</summary>
+        AIP = 54,
     }
 
     public enum TypGenerovaniSablonyEnum

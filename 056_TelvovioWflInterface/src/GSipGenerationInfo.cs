@@ -18,6 +18,8 @@ namespace Telvovio.Wfl.Interface
 
         public string Error { get; set; } = string.Empty;
 
+        public Exception Exception { get; set; }
+
         public string OutputDirectory { get; set; }
 
         public List<GString> Roots { get; set; }

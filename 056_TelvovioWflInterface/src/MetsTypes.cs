@@ -228,6 +228,12 @@ namespace Telvovio.Wfl.Interface
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.loc.gov/METS/")]
     public class mdSecTypeMdWrap {
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string LABEL { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string MDTYPEVERSION { get; set; }
+        
         private object itemField;
         
         private string mIMETYPEField;
@@ -284,6 +290,10 @@ namespace Telvovio.Wfl.Interface
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.loc.gov/METS/")]
     public class mdSecTypeMdWrapXmlData {
+        
+        /// <summary>The transaction log of an object (Nsesss TrP) that GSip puts in a TP section.</summary>
+        [System.Xml.Serialization.XmlElementAttribute("TransakcniLogObjektu", Namespace="http://nsess.public.cz/erms_trans/v_01_01")]
+        public NsesssTrp.TransakcniLogObjektu Trp { get; set; }
         
         private System.Xml.XmlElement[] anyField;
         
@@ -487,6 +497,28 @@ namespace Telvovio.Wfl.Interface
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.loc.gov/METS/")]
     public class fileType {
+        
+        // The METS attributes and nested files GSip writes and reads (fileType of the METS schema)
+        [System.Xml.Serialization.XmlElementAttribute("file")]
+        public fileType[] file { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public long SIZE { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SIZESpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="IDREFS")]
+        public string ADMID { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="IDREFS")]
+        public string DMDID { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string USE { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string OWNERID { get; set; }
         
         private fileTypeFLocat[] fLocatField;
         
@@ -714,6 +746,9 @@ namespace Telvovio.Wfl.Interface
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.loc.gov/METS/")]
     public class divType {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="IDREFS")]
+        public string ADMID { get; set; }
         
         private divTypeFptr[] fptrField;
         

@@ -296,7 +296,9 @@ namespace Telvovio.Wfl.Interface
         /// </summary>
         TelvovioZip2101 = 10,
         TelvovioXml = 20,
-        KdrSip = 30
+        KdrSip = 30,
+        /// <summary>SIP balíček vypravený spisovou službou (GSip)</summary>
+        SipVypravny = 31
     }
     #endregion
 

@@ -169,13 +169,13 @@ public class GCzechPOINTKZMUAPI : Telvovio.General.ApplicationServer.GAppLogicSe
 
         GFileSigner gzep = new GFileSigner(null, null);
 
-        var sgnCfg = this.GetTestSignCfg(SignatureType.XmlSignature, rq.Data.thumbprint, Encoding.UTF8.GetBytes(xmlDocument.OuterXml.ToString()), false, false);
+        var sgnCfg = this.GetTestSignCfg(SignatureType.XML_Simple, rq.Data.thumbprint, Encoding.UTF8.GetBytes(xmlDocument.OuterXml.ToString()), false, false);
 
         // Priprava parametru pro XML podpis.
         sgnCfg.XmlSignProperties = new GXmlSignProperties {
             AddAttributeToReferencedNode = false,
             AddXadesSchemaLocation = false,
-            CanonicalizationMethod = GXmlSignature.CanonMethodEnum.ExclusiveCanonicalization,
+            CanonicalizationMethod = GXmlSignature.CanonMethodEnum.ExcC14n,
             TransformMethod = GXmlSignature.SignatureTypeEnum.XpathFilter,
             NodeToPlaceSignature = new GXmlRef("/root/referent", nsDefs.ToArray()),
             NodeToSign = new GXmlRef("/root/referent", nsDefs.ToArray()),
@@ -552,7 +552,7 @@ public class GCzechPOINTKZMUAPI : Telvovio.General.ApplicationServer.GAppLogicSe
             base.Log.Debug("Trans_AutKonAktivaceDolozky - START");
 
             Telvovio.Wfl.Interface.GConfirmAutomatedConversionLERequest request = new Telvovio.Wfl.Interface.GConfirmAutomatedConversionLERequest();
-            Telvovio.Security.Service.GHash fingerprintHasher = new Telvovio.Security.Service.GHash(null);
+            GHash fingerprintHasher = new GHash(null);
             detailAutKonverze.HashFileDataFinalVystupSDolozkouPodpisPecetATSA = fingerprintHasher.ComputeToHexa(detailAutKonverze.FileDataFinalVystupSDolozkouPodpisPecetATSA, GHashAlgEnum.SHA256);
 
             base.Log.Debug("Číslo doložky - cis_kon: " + detailAutKonverze.DetailAutKonverze.cis_kon.BaseValue);

@@ -13,6 +13,7 @@ using static Telvovio.DocConv.Common.GDroidDS;
 using Telvovio.Ele.Interface;
 using Telvovio.Esu.Server;
 using Telvovio.Gin.Interface;
+using static Telvovio.Gin.Interface.GGinsfspDataSet;
 using Telvovio.Gin.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
@@ -261,7 +262,7 @@ namespace Telvovio.Wfl.Server
 
         // For Desa, an existing external id is reused as the sip id, so the test package and the
         // live package carry the same identifier.
-        if (TypDlePrijemce == TypGenerovanehoBalickuDlePrijemce.Desa && ExistujeIdExtSpiVSpivzup( ixp, out var IdExtSpi, true))
+        if (TypDlePrijemce == TypGenerovanehoBalickuDlePrijemce.DSA && ExistujeIdExtSpiVSpivzup( ixp, out var IdExtSpi, true))
           sipId = IdExtSpi.BaseValue; //SIP UID musi byt shodny u testovaciho i ostreho SIP balicku.
         else
         {
@@ -280,13 +281,13 @@ namespace Telvovio.Wfl.Server
         metsInstance.ID = metsInstance.OBJID = sipId;
         switch (TypBalicku)
         {
-          case TypGenerovanehoBalicku.SipVypravny:
+          case TypGenerovanehoBalicku.SIP:
             metsInstance.LABEL = "Datový balíček pro předávání dokumentů a jejich metadat do archivu";
             break;
-          case TypGenerovanehoBalicku.AipArchivacni:
+          case TypGenerovanehoBalicku.AIP:
             metsInstance.LABEL = "Datový balíček pro archivaci – Archival Information Package (AIP)";
             break;
-          case TypGenerovanehoBalicku.DipBadatelsky:
+          case TypGenerovanehoBalicku.DIP:
             metsInstance.LABEL = "Datový balíček pro badatelskou činnost – Dissemination Information Package (DIP)";
             break;
         }
@@ -316,10 +317,10 @@ namespace Telvovio.Wfl.Server
         List<amdSecType> amdSecs = new List<amdSecType>(); //amdSecs obsahuji tp a techmd. Neplatne tp+techMd su odstraneny.
         switch (TypDlePrijemce)
         {
-          case TypGenerovanehoBalickuDlePrijemce.KdsSsl:
+          case TypGenerovanehoBalickuDlePrijemce.NaseKDS:
             metsInstance.structMap = GenerateElementStructMapNaseKds(docasnySipAdresar, ixp, ixsSu, sipMD, metsInstance, ref amdSecs, mngr);
             break;
-          case TypGenerovanehoBalickuDlePrijemce.Desa:
+          case TypGenerovanehoBalickuDlePrijemce.DSA:
             metsInstance.structMap = GenerateElementStructMapNaseKds(docasnySipAdresar, ixp, ixsSu, sipMD, metsInstance, ref amdSecs, mngr);
             break;
           default:
@@ -330,13 +331,13 @@ namespace Telvovio.Wfl.Server
         var techMdErr  = "";
         switch (TypDlePrijemce)
         {
-          case TypGenerovanehoBalickuDlePrijemce.KdsSsl:
+          case TypGenerovanehoBalickuDlePrijemce.NaseKDS:
             // Must run after the struct map is built, because it only describes files that
             // struct-map generation has recorded in m_oElektronickeSoubory.
             amdSecs.Add(CreateTechMd(docasnySipAdresar, out techMdErr));
             metsInstance.amdSec = amdSecs.ToArray(); //tmd je vzdy posledni
             break;
-          case TypGenerovanehoBalickuDlePrijemce.Desa:
+          case TypGenerovanehoBalickuDlePrijemce.DSA:
             amdSecs.Add(CreateTechMd(docasnySipAdresar, out techMdErr));
             metsInstance.amdSec = amdSecs.ToArray();
             break;
@@ -767,7 +768,7 @@ namespace Telvovio.Wfl.Server
         //vytvoření enveloped podpisu
         switch (TypDlePrijemce)
         {
-          case TypGenerovanehoBalickuDlePrijemce.KdsSsl:
+          case TypGenerovanehoBalickuDlePrijemce.NaseKDS:
             // The signature reference uses the ID attribute of the source package XML, not of the
             // generated METS.
             PodepsatXmlDokument(doc, Path.Combine(sipTempDir, sipFileName), otiskCert, "ID", balicek.Xml.DocumentElement.Attributes["ID"].Value, false);
@@ -1075,7 +1076,7 @@ namespace Telvovio.Wfl.Server
         //vytvoření enveloped podpisu
         switch (TypDlePrijemce)
         {
-          case TypGenerovanehoBalickuDlePrijemce.KdsSsl:
+          case TypGenerovanehoBalickuDlePrijemce.NaseKDS:
             // Signing works on the saved file and overwrites it. Validation below reads the file,
             // so it checks the signed version.
             PodepsatXmlDokument(doc, Path.Combine(sipTempDirMetsDir, metsName), otiskCert, "ID", doc.DocumentElement.Attributes["ID"].Value, false);
@@ -1238,7 +1239,7 @@ namespace Telvovio.Wfl.Server
     public bool SipBalicekSePodepisuje()
     {
       // Only Desa packages are unsigned. Every other recipient type signs.
-      return (TypDlePrijemce != TypGenerovanehoBalickuDlePrijemce.Desa);
+      return (TypDlePrijemce != TypGenerovanehoBalickuDlePrijemce.DSA);
     }
 
     public bool KontrolaPodpisuBalicku(string sipPath, GString ixsTre, GInt16 verze, out string chyba)
@@ -1311,10 +1312,10 @@ namespace Telvovio.Wfl.Server
         {
           // An existing XAdES signature only gets a new SHA-256 timestamp. In every other case the
           // document is signed again with a timestamp and LTV data.
-          if ((new GXmlSignature()).VerifyXmlDoc(xmlPath, GXmlWorker.FindXPath(sign[0], mngr), defs.ToArray(), false).IsXAdES)
+          if ((new GXmlSignature()).VerifyXmlDoc(xmlPath, sign[0].FindXPath(mngr), defs.ToArray(), false).IsXAdES)
           {
-            GTimeStampInfo timestampInfo = new GWflSecurity().GetTimeStampInfo((GSecServiceCommon.HashAlgEnum)GHashAlgEnum.Sha256, true);
-            (new GXmlSignature()).AddTStampToXAdES(xmlPath, GXmlWorker.FindXPath(sign[0], mngr), defs.ToArray(), timestampInfo);
+            GTimeStampInfo timestampInfo = new GWflSecurity().GetTimeStampInfo((GSecServiceCommon.HashAlgEnum)GHashAlgEnum.SHA256, true);
+            (new GXmlSignature()).AddTStampToXAdES(xmlPath, sign[0].FindXPath(mngr), defs.ToArray(), timestampInfo);
           }
           else //není to xades, můžeme rozbít
           {
@@ -1368,14 +1369,14 @@ namespace Telvovio.Wfl.Server
           foreach (XmlNode signode in sign)
           {
             GVerifyXmlResult validator = new GVerifyXmlResult();
-            validator = (new GXmlSignature()).VerifyXmlDoc(xmlPath, GXmlWorker.FindXPath(signode, mngr), defs.ToArray(), false);
+            validator = (new GXmlSignature()).VerifyXmlDoc(xmlPath, signode.FindXPath(mngr), defs.ToArray(), false);
             if (!validator.ValidationSignatureStatus)
             {
               chyba += "Nevalidní podpis.";
               m_oSipLog.Write(chyba);
               retOk = false;
             }
-            else if (!(new GXmlSignature()).VerifyXmlDoc(xmlPath, GXmlWorker.FindXPath(signode, mngr), defs.ToArray(), true).ValidationStatus)
+            else if (!(new GXmlSignature()).VerifyXmlDoc(xmlPath, signode.FindXPath(mngr), defs.ToArray(), true).ValidationStatus)
             {
               m_oSipLog.Write("Nevalidní podpis dle referencí.");
             }
@@ -1865,7 +1866,7 @@ namespace Telvovio.Wfl.Server
           soubor.FileType.SIZE = soubor.File.Length;
           soubor.FileType.SIZESpecified = true;
           GHash hash = new GHash(null);
-          soubor.FileType.CHECKSUM = hash.ComputeToHexa(soubor.File, GHashAlgEnum.Sha512);
+          soubor.FileType.CHECKSUM = hash.ComputeToHexa(soubor.File, GHashAlgEnum.SHA512);
           soubor.FileType.CHECKSUMTYPE = mdSecTypeMdRefCHECKSUMTYPE.SHA512;
           soubor.FileType.CHECKSUMTYPESpecified = true;
           soubor.FileType.MIMETYPE = GetMimeType(GIOSupport.FileToStream(soubor.CestaKSouboru),
@@ -2033,7 +2034,7 @@ namespace Telvovio.Wfl.Server
           var detail = new GWflEle().DetailEDokumentu3(ixb, verze);
           if (detail != null && detail.PRONOM_ID != null && !detail.PRONOM_ID.IsNull)
           {
-            dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.ID, OperatorEnum.Equals, detail.PRONOM_ID));
+            dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.pronom_id, OperatorEnum.Equals, detail.PRONOM_ID));
             if (dt != null)
             {
               foreach (GGinsfspDataSet.GinsfspRow row in dt)
@@ -2066,7 +2067,7 @@ namespace Telvovio.Wfl.Server
         }
       
         //zkus format podle koncovky
-        dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.KONCOVKY, OperatorEnum.Equals, new GString(ext.TrimStart(new[] { '.' }).ToLower())));
+        dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.koncovky, OperatorEnum.Equals, new GString(ext.TrimStart(new[] { '.' }).ToLower())));
         // Used only when exactly one format matches. Ambiguous extensions fall through to content
         // detection.
         if (dt != null && dt.Rows.Count == 1)
@@ -2083,7 +2084,7 @@ namespace Telvovio.Wfl.Server
         if (!string.IsNullOrEmpty(puid))
         {
           //hleda se v databazi podle dohledaneho puid
-          dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.PUID, OperatorEnum.Equals, new GString(puid.ToLower())));
+          dt = fileInfo.SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.puid, OperatorEnum.Equals, new GString(puid.ToLower())));
           // The PUID result is likewise used only when it is unique.
           if (dt != null && dt.Rows.Count == 1 && !dt[0].mimetype_arch.IsNullOrEmpty)
           {
@@ -2811,7 +2812,7 @@ namespace Telvovio.Wfl.Server
           file.SIZESpecified = true;
 
           GHash hash = new GHash(null);
-          file.CHECKSUM = hash.ComputeToHexa(filestream, GHashAlgEnum.Sha512);
+          file.CHECKSUM = hash.ComputeToHexa(filestream, GHashAlgEnum.SHA512);
           file.CHECKSUMTYPE = mdSecTypeMdRefCHECKSUMTYPE.SHA512;
           file.CHECKSUMTYPESpecified = true;
 
@@ -2836,8 +2837,8 @@ namespace Telvovio.Wfl.Server
 
           switch (TypDlePrijemce)
           {
-            case TypGenerovanehoBalickuDlePrijemce.KdsSsl:
-            case TypGenerovanehoBalickuDlePrijemce.Desa:
+            case TypGenerovanehoBalickuDlePrijemce.NaseKDS:
+            case TypGenerovanehoBalickuDlePrijemce.DSA:
               // FLocat stays relative to the package root. Recipient types other than these two
               // get no href.
               flocat.href = m_KomponentyAdrName + "\\" + fileId + Path.GetExtension((string)objFile);  //relativni cesta k souboru
@@ -2893,7 +2894,7 @@ namespace Telvovio.Wfl.Server
       // AIP packages always translate both ids to external ones. Otherwise only installation types
       // 1 and 3 translate, in this order: document, then file, then barcode, then the unchanged
       // ixp.
-      if (TypBalicku == TypGenerovanehoBalicku.AipArchivacni)
+      if (TypBalicku == TypGenerovanehoBalicku.AIP)
       {
         idn = new GSpivulo().InterniIdNaExterniId(id, out ixsObjeVer, false);
         ixpn = new GSpivdok().InterniIdNaExterniId(ixp, out ixsObjeVer, false);
@@ -3493,7 +3494,7 @@ namespace Telvovio.Wfl.Server
                 if (row.MD5_HASH.IsNullOrEmpty)
                 {
                   GHash ghash = new GHash(null);
-                  fixity.messageDigest = ghash.ComputeToHexa(GIOSupport.FileToStream(gns.Value), GHashAlgEnum.Md5);
+                  fixity.messageDigest = ghash.ComputeToHexa(GIOSupport.FileToStream(gns.Value), GHashAlgEnum.MD5);
                 }
                 else
                 {
@@ -3608,7 +3609,7 @@ namespace Telvovio.Wfl.Server
 
         m_oSeznamPrilohPisemnostiDataSet = obecne.SeznamPrilohPisemnosti(
           ixp, false, false, false, false,
-          new GFilter<ColWflspri>(ColWflspri.AKTIVITA, OperatorEnum.Equals, new GInt16(100)));
+          new GFilter<ColWflspri>(ColWflspri.aktivita, OperatorEnum.Equals, new GInt16(100)));
 
         m_oMetsDataSet.dtSsldspi.Clear();
         // The root entity is added first. Its own attachments are already loaded, so the merge
@@ -3626,7 +3627,7 @@ namespace Telvovio.Wfl.Server
               m_oSeznamPrilohPisemnostiDataSet.Merge(
                 obecne.SeznamPrilohPisemnosti(
                   row2.IXP, false, false, false, false,
-                  new GFilter<ColWflspri>(ColWflspri.AKTIVITA, OperatorEnum.Equals, new GInt16(100))));
+                  new GFilter<ColWflspri>(ColWflspri.aktivita, OperatorEnum.Equals, new GInt16(100))));
           }
         }
         return;
@@ -3838,7 +3839,7 @@ namespace Telvovio.Wfl.Server
         string sslSipPodcert = "";
         // Outgoing SIP packages use the SIP certificate. AIP and DIP use the AIP certificate and
         // fall back to the SIP one.
-        if (typ == TypGenerovanehoBalicku.SipVypravny)
+        if (typ == TypGenerovanehoBalicku.SIP)
         {
           sslSipPodcert = Configuration.GetDatabaseParameter("ssl_sip_podcert", "");
         }
@@ -3862,7 +3863,7 @@ namespace Telvovio.Wfl.Server
           if (string.IsNullOrEmpty(otiskCert))
           {
             // An unresolved thumbprint is an error only for KdsSsl. Other recipients only log it.
-            if (typDlePrijemce == TypGenerovanehoBalickuDlePrijemce.KdsSsl && string.IsNullOrEmpty(otiskCert))
+            if (typDlePrijemce == TypGenerovanehoBalickuDlePrijemce.NaseKDS && string.IsNullOrEmpty(otiskCert))
             {
               error = "Nepodařilo se dohledat otisk certifikátu pro podepsání balíčku.";
             }
@@ -3872,11 +3873,11 @@ namespace Telvovio.Wfl.Server
         else
         {
           // A missing certificate is an error when signing is on, or always for an AIP.
-          if (Configuration.GetDatabaseParameter("gin_sip_podpis", true) || typ==TypGenerovanehoBalicku.AipArchivacni)
+          if (Configuration.GetDatabaseParameter("gin_sip_podpis", true) || typ==TypGenerovanehoBalicku.AIP)
           {
-            error = $"Certifikát pro podpis {(typ == TypGenerovanehoBalicku.SipVypravny ? "SIP" : "AIP")} balíčku nebyl zadán.";
+            error = $"Certifikát pro podpis {(typ == TypGenerovanehoBalicku.SIP ? "SIP" : "AIP")} balíčku nebyl zadán.";
           }
-          m_oSipLog.Write($"Certifikát pro podpis {(typ == TypGenerovanehoBalicku.SipVypravny ? "SIP" : "AIP")} balíčku nebyl zadán.");
+          m_oSipLog.Write($"Certifikát pro podpis {(typ == TypGenerovanehoBalicku.SIP ? "SIP" : "AIP")} balíčku nebyl zadán.");
         }
 
         return string.IsNullOrEmpty(error);
@@ -3900,7 +3901,7 @@ namespace Telvovio.Wfl.Server
         if (String.IsNullOrEmpty(otiskCert))
         {
           string sslSipPodcert = "";
-          if (TypBalicku == TypGenerovanehoBalicku.SipVypravny)
+          if (TypBalicku == TypGenerovanehoBalicku.SIP)
           {
             sslSipPodcert = Configuration.GetDatabaseParameter("ssl_sip_podcert", "");
           }
@@ -3924,7 +3925,7 @@ namespace Telvovio.Wfl.Server
             {
               // KdsSsl requires a signature, so a certificate that cannot be found stops
               // generation. Other recipients continue unsigned.
-              if (TypDlePrijemce == TypGenerovanehoBalickuDlePrijemce.KdsSsl && string.IsNullOrEmpty(otiskCert))
+              if (TypDlePrijemce == TypGenerovanehoBalickuDlePrijemce.NaseKDS && string.IsNullOrEmpty(otiskCert))
               {
                 throw new GSipException(29500569, 29550178);//Podepisování zapnuto, ale nepodařilo se dohledat SIP certifikát - chybný název certifikátu
               }
@@ -3933,7 +3934,7 @@ namespace Telvovio.Wfl.Server
           }
           else
           {
-            if (TypDlePrijemce == TypGenerovanehoBalickuDlePrijemce.KdsSsl && string.IsNullOrEmpty(otiskCert))
+            if (TypDlePrijemce == TypGenerovanehoBalickuDlePrijemce.NaseKDS && string.IsNullOrEmpty(otiskCert))
             {
               //Certifikát pro podpis nebyl zadán (zadat v nastaveni systému).
               throw new GSipException(29500570, 29550179);
@@ -3989,18 +3990,18 @@ namespace Telvovio.Wfl.Server
           GWflSignCreateConfig conf = new GWflSignCreateConfig(GString.Null, GDatabaseDateTime.Now, addTs, otiskCert)
           {
             SigningCertificateInfo = certInfo,
-            SignatureType = SignatureType.XadesEnveloped
+            SignatureType = SignatureType.XAdESenveloped
           };
           conf.FileToSign.FilePath = xmlFilePath;
           conf.FileToSign.FileName = Path.GetFileName(xmlFilePath);
           conf.AddTimestamp = addTs;
           conf.XmlSignProperties = new GXmlSignProperties()
                                      {
-                                       CanonicalizationMethod = certInfo.IcaRestEsel == true ? GXmlSignature.CanonMethodEnum.W3c_20010315_C14nWithoutComments : GXmlSignature.CanonMethodEnum.W3c_XmlCanonicalizationMethod__2006_12_Exclusive_C14nMethod, 
+                                       CanonicalizationMethod = certInfo.IcaRestEsel == true ? GXmlSignature.CanonMethodEnum.W3c_20010315_C14nWithoutComments : GXmlSignature.CanonMethodEnum.ExcC14n, 
                                        ReferenceAttributeName = referenceAttributeName,
                                        ReferenceAttributeValue = referenceAttributeValue,
                                        AddAttributeToReferencedNode = true,
-                                       TransformMethod = GXmlSignature.SignatureTypeEnum.envelopedAttached,
+                                       TransformMethod = GXmlSignature.SignatureTypeEnum.Enveloped,
                                        NodeToSign = new GXmlRef(string.Format("//{0}:{1}", prefNs, doc.DocumentElement.LocalName), defs.ToArray()),
                                        AddQualifyingProperties = true
                                      };

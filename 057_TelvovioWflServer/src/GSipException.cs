@@ -18,6 +18,10 @@ namespace Telvovio.Wfl.Server
 		internal GSipException(int code, int resourceCode, Exception	innerException, params object[] parameters) : base(code,resourceCode,Assembly.GetExecutingAssembly(),innerException,parameters) 
 		{}
 
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal GSipException(int code, int resourceCode, params object[] parameters) : base(code,resourceCode,Assembly.GetExecutingAssembly(),null,parameters)
+		{}
+
 		// Serialisation constructor.
 		protected GSipException(SerializationInfo info, StreamingContext context) : base(info,context) 
 		{}

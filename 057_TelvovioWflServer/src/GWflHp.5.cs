@@ -16,6 +16,7 @@ using Telvovio.Report.Interface;
 using Telvovio.Tools.DopisOnline.Proxy;
 using Telvovio.Esu.Interface;
 using Telvovio.Wfl.Interface;
+using NsesssTrp = Telvovio.Wfl.Interface.NsesssTrp;
 using Telvovio.Ele.Interface;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.DocConv.Common;
@@ -123,7 +124,7 @@ namespace Telvovio.Wfl.Server
           ixb = l_oRow["ixb"].ToString();
           base.Log.Debug("HPPridejElPrilohy-ixb:{0}", ixb);
 
-          GFileIXBGorDatasetDataSet.WFL_IXBRow dataszaznam = l_oWflele.DetailEDokumentu2(ixb);
+          GFileIXBGorDatasetDataSet.WFL_IXBRow dataszaznam = l_oWflele.DetailEDokumentu2(ixb, GInt32.Null);
 
           prizelp = l_oWflele.GetTypElpDleIxb(ixp, ixb, false);
 
@@ -199,7 +200,7 @@ namespace Telvovio.Wfl.Server
               // attachment. Meta 0 means the row is a candidate for the main file.
               if ((prizelp != 0) && blMainElementPresent)
               {
-                meta = NsesssTrp.tFilesArrayDmFileDmFileMetaType.attachment;
+                meta = NsesssTrp.tFilesArrayDmFileDmFileMetaType.enclosure;
               }
 
               // Types 30 and 50 abort the whole collection. The inner catch wraps this exception
@@ -219,7 +220,7 @@ namespace Telvovio.Wfl.Server
                   // attachment.
                   if (mainElPrilohaPridana)
                   {
-                    meta = NsesssTrp.tFilesArrayDmFileDmFileMetaType.attachment;
+                    meta = NsesssTrp.tFilesArrayDmFileDmFileMetaType.enclosure;
                   }
                   else
                   {
@@ -230,7 +231,7 @@ namespace Telvovio.Wfl.Server
                     {
                       if ((l_orow["ixb"].ToString() == ixb) && (l_orow["ixs_ulo"].ToString() != ixs_ulo) && Convert.ToInt32(l_orow["pri_cislo"]) < Convert.ToInt32(l_oRow["pri_cislo"]))
                       {
-                        meta = NsesssTrp.tFilesArrayDmFileDmFileMetaType.attachment;
+                        meta = NsesssTrp.tFilesArrayDmFileDmFileMetaType.enclosure;
                       }
                     }
                   }

@@ -89,7 +89,7 @@ namespace Telvovio.Wfl.Server
       [GTransactionException(23401242, 23421067, typeof(GException))]
       private SeznamIdZasilekDataSet Trans_SeznamIdZasilekDleIdDorucenky(GString idDorucenky)
       {
-         if (GString.IsNull(idDorucenky)) throw new GArgumentNullException(23401247, "idDorucenky");
+         if (GString.IsNotSet(idDorucenky)) throw new GArgumentNullException(23401247, "idDorucenky");
 
          SeznamIdZasilekDataSet seznamSXS = new SeznamIdZasilekDataSet();
          Database.SQL.FillDataTable(seznamSXS.SeznamIdZasilek, "SELECT ixp,lic, por_cislo, trid_vyp, k_v, s_dor FROM vas.wfldprj WHERE id_dorucenky = ?", idDorucenky);
@@ -125,9 +125,9 @@ namespace Telvovio.Wfl.Server
       [GTransactionException(23401246, 23421068, typeof(GException))]
       SeznamIdZasilekDataSet Trans_SeznamIdZasilekDleCj(GString denik, GInt16 cislo, GInt16 rok)
       {
-         if (GString.IsNull(denik)) throw new GArgumentNullException(23401243, "denik");
-         if (GInt16.IsNull(cislo)) throw new GArgumentNullException(23401244, "cislo");
-         if (GInt16.IsNull(rok)) throw new GArgumentNullException(23401245, "rok");
+         if (GString.IsNotSet(denik)) throw new GArgumentNullException(23401243, "denik");
+         if (GInt16.IsNotSet(cislo)) throw new GArgumentNullException(23401244, "cislo");
+         if (GInt16.IsNotSet(rok)) throw new GArgumentNullException(23401245, "rok");
 
          SeznamIdZasilekDataSet seznamSXS = new SeznamIdZasilekDataSet();
 
@@ -255,7 +255,7 @@ namespace Telvovio.Wfl.Server
          // Both parts of the mail key are required. The update overwrites any link the shipment
          // already has.
          if (licMail == null || licMail.IsNullOrEmpty) throw new GArgumentNullException(23401708, "licMail");
-         if (porCisloMail == null || GInt32.IsNull(porCisloMail)) throw new GArgumentNullException(23401709, "porCisloMail");
+         if (porCisloMail == null || GInt32.IsNotSet(porCisloMail)) throw new GArgumentNullException(23401709, "porCisloMail");
 
          Database.SQL.Execute(
                                  "UPDATE vas.wfldprj " +
@@ -332,7 +332,7 @@ namespace Telvovio.Wfl.Server
       {
          if (ixp == null || ixp.IsNullOrEmpty) throw new GArgumentNullException(23402080, "ixp");
          if (lic == null || lic.IsNullOrEmpty) throw new GArgumentNullException(23402081, "lic");
-         if (porCislo == null || GInt32.IsNull(porCislo)) throw new GArgumentNullException(23402082, "porCislo");
+         if (porCislo == null || GInt32.IsNotSet(porCislo)) throw new GArgumentNullException(23402082, "porCislo");
          if (ixsEsu == null || ixsEsu.IsNullOrEmpty) throw new GArgumentNullException(23402083, "ixsEsu");
          gspg_opresu_zas_01 gspg_opere_zas_01 = new gspg_opresu_zas_01(Database);
          gspg_opere_zas_01.SetInParams(SessionInfo.LogPorCislo, ComMode(false), ixp, lic, porCislo, ixsEsu);
@@ -366,7 +366,7 @@ namespace Telvovio.Wfl.Server
          if (aIxp.IsNullOrEmpty) throw new GArgumentNullException(23100020);
          if (aLic.IsNullOrEmpty) throw new GArgumentNullException(23100021);
          // Zero and -1 count as missing, the same as a null por_cislo.
-         if (GInt32.IsNull(aPorCislo) || aPorCislo == 0 || aPorCislo == (GInt32)(-1)) throw new GArgumentNullException(23100019);
+         if (GInt32.IsNotSet(aPorCislo) || aPorCislo == 0 || aPorCislo == (GInt32)(-1)) throw new GArgumentNullException(23100019);
          if (aIxbDorucenka.IsNullOrEmpty) throw new GArgumentNullException(23100022);
 
          Database.SQL.Execute(

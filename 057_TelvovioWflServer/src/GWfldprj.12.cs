@@ -649,7 +649,7 @@ namespace Telvovio.Wfl.Server
                     case KriteriumPoctuZasilekEnum.Vsechny:
                         // Null mail type and null combination mean that all physical dispatches
                         // are counted, not one combination.
-                        returnValue = this.PocetZasilekFyz(ixp, GInt16.Null, GString.Null);
+                        returnValue = this.PocetZasilekFyz(ixp, GInt16.Null, GString.Null, false, false);
                         break;
                     case KriteriumPoctuZasilekEnum.Aktualni:
                         returnValue = this.PocetZasilekFyz(ixp, GInt16.Null, GString.Null, true, true);

@@ -3,7 +3,7 @@ namespace Telvovio.Wfl.Server
     using Telvovio.Esu.Server;
     using Telvovio.Gin.Interface;
     using Telvovio.Gin.Server;
-    //using Telvovio.Tools.DopisOnline.Proxy;
+    using Telvovio.Tools.DopisOnline.Proxy;
     using Telvovio.Wfl.Interface;
     using System;
     using System.Collections.Generic;

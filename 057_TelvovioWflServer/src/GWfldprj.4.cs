@@ -164,7 +164,7 @@ public partial class GWfldprj : GWflCommon, ELDENIAServerGenerator482, IGWfldprj
     private GString Trans_Commit_DalsiSpisUzelNaCesteKVypravne()
     {
         gspg_get_step_vyp gspgGetStepVyp = new gspg_get_step_vyp(Database);
-        gspgGetStepVyp.SetInParams(SessionInfo.LogPorCislo, ComMode(changeOnly: false));
+        gspgGetStepVyp.SetInParams(SessionInfo.LogPorCislo, ComMode(commit: false));
         gspgGetStepVyp.Execute();
         return gspgGetStepVyp.o_ixs_su;
     }
@@ -510,9 +510,9 @@ public partial class GWfldprj : GWflCommon, ELDENIAServerGenerator482, IGWfldprj
     {
         try
         {
-            GString ixsEsu = new GString(12, req: true);
+            GString ixsEsu = new GString(12, true);
             GInt16 porZast = new GInt16();
-            GString licZast = new GString(4, req: true);
+            GString licZast = new GString(4, true);
             string text = "SELECT wflspio.ixs_esu,wflspio.por_zast,wflspio.lic_zast " +
                           " FROM vas.wflspio wflspio " +
                           " WHERE wflspio.ixp = ? " +

@@ -124,7 +124,7 @@ namespace Telvovio.Wfl.Server
                 // Signing over plain SMTP is refused unless the configured dialog is on. The check
                 // runs after certOtisk has turned Sign on, so a thumbprint combined with SMTP and
                 // no dialog always throws here.
-                if (sendMailInfo.Sign && sendMailInfo.Method == GCommon.SendMailMethod.Smtp && !sendMailInfo.UseDialog)
+                if (sendMailInfo.Sign && sendMailInfo.Method == GCommon.SendMailMethod.SMTP && !sendMailInfo.UseDialog)
                 {
                     throw new GNonFatalException(23100064, 23100042);
                 }
@@ -183,7 +183,7 @@ namespace Telvovio.Wfl.Server
                     if (body.Substring(0, 6).ToLower() == "<html>" || body.StartsWith("###GINIS_HTML###"))
                     {
                         body = body.Replace("###GINIS_HTML###", "");
-                        sendMailInfo.Format = GCommon.MailFormat.Html;
+                        sendMailInfo.Format = GCommon.MailFormat.HTML;
                     }
                 }
 

@@ -245,11 +245,11 @@ namespace Telvovio.Wfl.Server
 			GString vratit = GString.Null;
 			GWfllmaoService gwfllmaoservice = new GWfllmaoService();
 			GWfllmaoDto gginsknDto = new GWfllmaoDto();
-			GServiceSaveRequest<GWfllmaoDto> gwfllmaoSaveRequest = new GServiceSaveRequest<GWfllmaoDto>();
+			GServiceReadRequest<GWfllmaoDto> gwfllmaoSaveRequest = new GServiceReadRequest<GWfllmaoDto>();
 			GServiceReadResponse<GWfllmaoDto> gwfllmaoReadResponse = new GServiceReadResponse<GWfllmaoDto>();
 			gginsknDto.por_cislo = PorCisloMail;
 			gginsknDto.lic = licMail;
-			gwfllmaoSaveRequest.ObjectToSave = gginsknDto;
+			gwfllmaoSaveRequest.Data = gginsknDto;
 			gwfllmaoReadResponse = gwfllmaoservice.Read(gwfllmaoSaveRequest, false);
 			if (gwfllmaoReadResponse != null && gwfllmaoReadResponse.Data != null)
 			{

@@ -307,7 +307,7 @@ namespace Telvovio.Wfl.Server
                                                                             string pPracovnik = "";
                                                                             if (!l_row.zmenu_prov.IsNullOrEmpty)
                                                                             {
-                                                                                pPracovnik = new Telvovio.Gin.Server.GGinszmp().NactiDetailGinszmp((GInt32)l_row.zmenu_prov).nazev_rf.Value;
+                                                                                pPracovnik = new Telvovio.Gin.Server.GGinszmp().NactiDetailGinszmp(l_row.zmenu_prov).nazev_rf.Value;
                                                                             }
                                                                             else
                                                                             {
@@ -449,15 +449,15 @@ namespace Telvovio.Wfl.Server
                                                                                 // empty, or changed by the default case or the 203
                                                                                 // path.
                                                                                 wfldprj.ZapisDoruceniZasilky(
-                                                                                                    sxs_ixp: l_table[i].ixp,
-                                                                                                    sxs_lic: l_table[i].lic,
-                                                                                                    sxs_por_cislo: l_table[i].por_cislo,
-                                                                                                    prevzem: returnCode,
-                                                                                                    dat_prev: new GDateTime(),
-                                                                                                    dat_cas_doruc: new GDateTime(),
-                                                                                                    komentar: returnMessage,
-                                                                                                    priz_obal: l_table[i].priz_obal,
-                                                                                                    dat_zmena: l_table[i].dat_zmena,
+                                                                                                    ixp: l_table[i].ixp,
+                                                                                                    lic: l_table[i].lic,
+                                                                                                    porCislo: l_table[i].por_cislo,
+                                                                                                    sDor: returnCode,
+                                                                                                    datPotvrz: new GDateTime(),
+                                                                                                    datUloz: new GDateTime(),
+                                                                                                    poznamkaDor: returnMessage,
+                                                                                                    prizObal: l_table[i].priz_obal,
+                                                                                                    datZmena: l_table[i].dat_zmena,
                                                                                                     newTransaction: true);
                                                                                 DebugWrite(prizDebug, "method: EMAILVypravVse-JIZ NEPROSLO - již neprošlo - pouze označeno za nevypravené - " + (returnCode == null ? "" : returnCode.ToString()));
                                                                             }
@@ -563,15 +563,15 @@ namespace Telvovio.Wfl.Server
                                                             {
                                                                 DebugWrite(prizDebug, "method: EMAILVypravVse-ZapisDoruceniZasilky - start - " + l_table[i].ixp + "/" + l_table[i].lic + "/" + l_table[i].por_cislo + "-" + (returnCode == null ? "" : returnCode.ToString()));
                                                                 wfldprj.ZapisDoruceniZasilky(
-                                                                                    sxs_ixp: l_table[i].ixp,
-                                                                                    sxs_lic: l_table[i].lic,
-                                                                                    sxs_por_cislo: l_table[i].por_cislo,
-                                                                                    prevzem: returnCode,
-                                                                                    dat_prev: new GDateTime(),
-                                                                                    dat_cas_doruc: new GDateTime(),
-                                                                                    komentar: returnMessage,
-                                                                                    priz_obal: l_table[i].priz_obal,
-                                                                                    dat_zmena: l_table[i].dat_zmena,
+                                                                                    ixp: l_table[i].ixp,
+                                                                                    lic: l_table[i].lic,
+                                                                                    porCislo: l_table[i].por_cislo,
+                                                                                    sDor: returnCode,
+                                                                                    datPotvrz: new GDateTime(),
+                                                                                    datUloz: new GDateTime(),
+                                                                                    poznamkaDor: returnMessage,
+                                                                                    prizObal: l_table[i].priz_obal,
+                                                                                    datZmena: l_table[i].dat_zmena,
                                                                                     newTransaction: true);
                                                                 DebugWrite(prizDebug, "method: EMAILVypravVse-ZapisDoruceniZasilky - neprošlo - " + (returnCode == null ? "" : returnCode.ToString()));
                                                             }

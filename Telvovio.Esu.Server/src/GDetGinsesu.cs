@@ -130,6 +130,12 @@ namespace Telvovio.Esu.Server
 			return GString.Parse(NactiRadek(ixsEsu, "ico", newTransaction)[0]);
 		}
 
+		/// <summary>The subject's display text (ginsesu.esu_txt).</summary>
+		public GString GetEsuTxt(GString ixsEsu, bool newTransaction = false)
+		{
+			return GString.Parse(NactiRadek(ixsEsu, "esu_txt", newTransaction)[0]);
+		}
+
 		public GString GetIdDs(GString ixsEsu, bool newTransaction)
 		{
 			return GString.Parse(NactiRadek(ixsEsu, "id_ds", newTransaction)[0]);

@@ -27,6 +27,13 @@ namespace Telvovio.General {
             return path;
         }
 
+        /// <summary>Creates a new empty folder under the given one, named prefix + a random name + suffix, and returns its path.</summary>
+        public static string CreateTempDirectory(string parent, string prefix, string suffix) {
+            string path = Path.Combine(parent, prefix + Path.GetFileNameWithoutExtension(Path.GetRandomFileName()) + suffix);
+            Directory.CreateDirectory(path);
+            return path;
+        }
+
         /// <summary>Deletes the temporary folder with its content when it exists.</summary>
         public static void DeleteTempDirectory(string path) {
             if (!string.IsNullOrEmpty(path) && Directory.Exists(path)) {

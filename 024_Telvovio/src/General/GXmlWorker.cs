@@ -16,11 +16,18 @@ namespace Telvovio.General {
         /// Serializes the object with XmlSerializer into UTF-8 bytes (no byte order mark).
         /// </summary>
         public static byte[] SerializeToXmlUTF8(object value) {
+            return SerializeToXmlUTF8(value, null);
+        }
+
+        /// <summary>
+        /// The same with the given namespace prefixes (null: the serializer's own).
+        /// </summary>
+        public static byte[] SerializeToXmlUTF8(object value, XmlSerializerNamespaces namespaces) {
             XmlSerializer serializer = new XmlSerializer(value.GetType());
             using (MemoryStream ms = new MemoryStream()) {
                 XmlWriterSettings settings = new XmlWriterSettings { Encoding = new UTF8Encoding(false), Indent = true };
                 using (XmlWriter writer = XmlWriter.Create(ms, settings)) {
-                    serializer.Serialize(writer, value);
+                    serializer.Serialize(writer, value, namespaces);
                 }
                 return ms.ToArray();
             }
@@ -103,6 +110,36 @@ namespace Telvovio.General {
         /// <summary>The same check over a document in memory.</summary>
         public bool ValidateXml(XmlDocument xmlDoc, List<string> schemaResources, Assembly assembly, out string error) {
             return ValidateXml(settings => XmlReader.Create(new XmlNodeReader(xmlDoc), settings), schemaResources, assembly, out error);
+        }
+
+        /// <summary>
+        /// Validates the XML file against the schemas stored as manifest resources of the assembly and
+        /// returns every message of the validation (errors and warnings); a missing schema resource or a
+        /// file that does not load throws.
+        /// </summary>
+        public List<ValidationEventArgs> ValidateXml(string xmlPath, List<string> schemaResources, Assembly assembly) {
+            XmlSchemaSet schemas = new XmlSchemaSet();
+            schemas.XmlResolver = null;
+            foreach (string name in schemaResources) {
+                Stream stream = assembly.GetManifestResourceStream(name);
+                if (stream == null) {
+                    throw new FileNotFoundException(String.Format("Schéma {0} nebylo v sestavení {1} nalezeno.", name, assembly.GetName().Name), name);
+                }
+                using (stream) {
+                    using (XmlReader schemaReader = XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null })) {
+                        schemas.Add(null, schemaReader);
+                    }
+                }
+            }
+            List<ValidationEventArgs> messages = new List<ValidationEventArgs>();
+            XmlReaderSettings settings = new XmlReaderSettings { ValidationType = ValidationType.Schema, Schemas = schemas, XmlResolver = null };
+            settings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
+            settings.ValidationEventHandler += (sender, e) => messages.Add(e);
+            using (XmlReader reader = XmlReader.Create(xmlPath, settings)) {
+                while (reader.Read()) {
+                }
+            }
+            return messages;
         }
 
         private static bool ValidateXml(Func<XmlReaderSettings, XmlReader> open, List<string> schemaResources, Assembly assembly, out string error) {

@@ -41,6 +41,8 @@ namespace Telvovio.Report.Interface
     None = 0,
     LocalOnly = 1,
     DatabaseOnly = 2,
+    /// <summary>The report definition from its XML file (057 GWfllmai's mail reports)</summary>
+    xml = 3,
   }
 
   public enum DataType
