@@ -13,7 +13,7 @@ using System.Data;
 using Telvovio.Psr.Interface;
 using Telvovio.Gin.Server;
 // using Telvovio.Psr.Server; (a namespace no part holds)
-using Documents = Telvovio.Gin.Interface.Documents;
+// using Documents = Telvovio.Gin.Interface.Documents; (a namespace no part holds; not used)
 // using GStringUtils = Telvovio.General.GeneratedBy.SpecialData.GStringUtils; (not used)
 using Telvovio.Psr.Interface.UPVSRefG2GService;
 using Telvovio.Esu.Server;
@@ -22,7 +22,7 @@ using System.IO.Compression;
 using System.Web;
 using GemBox.Pdf;
 using System.Drawing;
-using Image = GemBox.Pdf.Content.Image;
+// using Image = GemBox.Pdf.Content.Image; (a namespace no part holds; not used)
 using Telvovio.Report.Interface;
 // using Telvovio.DocConv.ToPDF.Support; (a namespace no part holds)
 using System.Linq.Expressions;

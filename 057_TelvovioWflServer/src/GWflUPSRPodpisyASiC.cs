@@ -8,7 +8,7 @@ using Telvovio.Gin.Server;
 using Telvovio.Security.Service;
 // using Telvovio.Security.Service.PODPISY; (a namespace no part holds)
 using Telvovio.Support.Sign;
-using GWF = Telvovio.Gin.Server.WorkFlow;
+// using GWF = Telvovio.Gin.Server.WorkFlow; (a namespace no part holds; not used)
 using System;
 using System.Security;
 using System.Text;
