@@ -182,6 +182,7 @@ namespace Telvovio.General.ApplicationServer
 		/// <summary>Schema of the sent-items lists and of the system tables (057 GZasilkyLists): the product schema.</summary>
 		protected string SchemaSeznOdes { get { return schemaNameSql; } }
 		protected string SchemaSysalix { get { return schemaNameSql; } }
+		protected string Vas { get { return schemaNameSql; } }
 		public static class Schema { public const string PLS = "vas"; }
 
 		/// <summary>

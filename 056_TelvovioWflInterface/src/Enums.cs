@@ -299,7 +299,9 @@ namespace Telvovio.Wfl.Interface
         PodatelnaProZachazeni,
         Pozadovane,
         VlastniRockade,
-        Vypraveci
+        Vypraveci,
+        // druhy zacházení, které čte GSsltode (druh_zas_zach)
+        Fyzicke, DopisOnline, DopisAsistance, Elektronicke, EGovernmentGINIS, Archivace
     }
 
     /// <summary>

@@ -134,5 +134,25 @@ namespace Telvovio.Wfl.Interface
         /// </summary>
         [GFragment(FRAGMENT_WFLSPID)]
         public GWflspidDto Wflspid { get; set; }
+
+        // Názvy sloupců (vas.wflsepx), jak je GPrilohaElektronickaService skládá do SELECTu
+        public const string IXP_COL = nameof(ixp);
+        public const string IXB_COL = nameof(ixb);
+        public const string IXS_DPO_COL = nameof(ixs_dpo);
+        public const string TYP_ELP_COL = nameof(typ_elp);
+        public const string PRIZ_RO_COL = nameof(priz_ro);
+        public const string DAT_ZMENA_COL = nameof(dat_zmena);
+        public const string ZMENU_PROV_COL = nameof(zmenu_prov);
+        public const string AKTIVITA_COL = nameof(aktivita);
+        public const string POPIS_COL = nameof(popis);
+        public const string S_SGN_COL = nameof(s_sgn);
+        public const string KOV_TYP_SOUB_COL = nameof(kov_typ_soub);
+        public const string STAV_EPX_ZVE_COL = nameof(stav_epx_zve);
+        public const string STAV_ANN_COL = nameof(stav_ann);
+        public const string IXB_NAD_ANN_COL = nameof(ixb_nad_ann);
+        public const string IXS_ULO_NAD_ANN_COL = nameof(ixs_ulo_nad_ann);
+        public const string PRIZ_EPK_COL = nameof(priz_epk);
+        public const string PRIZ_ZVER_BCH_COL = nameof(priz_zver_bch);
+        public const string S_SCHVAL_COL = nameof(s_schval);
     }
 }

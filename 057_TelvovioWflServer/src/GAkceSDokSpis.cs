@@ -669,7 +669,7 @@ namespace Telvovio.Wfl.Server
 
 			gspg_skr_add_ixp_01 gspg_skr_add_ixp_01 = new gspg_skr_add_ixp_01(Database);
 
-			if (IGWflCommon.IsSindelkaMachine())
+			if (IGWflCommon.IsRalvatixMachine())
 			{
 				return;
 			}

@@ -827,10 +827,10 @@ namespace Telvovio.Wfl.Server
             GServiceListResponse<GWflSchvalovaciProcesDto> Rs;
             
             /// filtr podle aktivity wflhzps.aktivita = 1
-            if(Rq.Filters.Contains(ColWflhzps.Aktivita))
+            if(Rq.Filters.Contains(ColWflhzps.aktivita))
             {
 
-                if (Rq.Filters.Find(ColWflhzps.Aktivita).Value.DbValue.ToString() == "1")
+                if (Rq.Filters.Find(ColWflhzps.aktivita).Value.DbValue.ToString() == "1")
                     Rs = SbWFLHZPS.ExecuteRequest<GWflSchvalovaciProcesDto>(this, Rq);
                 else
                     Rs = SbWFLSZPS.ExecuteRequest<GWflSchvalovaciProcesDto>(this, Rq);
@@ -1384,7 +1384,7 @@ namespace Telvovio.Wfl.Server
                 else
                     prefix = WFLHZPS + ".";
 
-                if (Filter.FilterId != ColWflhzps.Aktivita)
+                if (Filter.FilterId != ColWflhzps.aktivita)
                 {
                     Where.Column = prefix + Filter.FilterId.ToString();
                     rez.Add(Where);

@@ -22,7 +22,7 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         private bool TestTypBlokuDbVersion()
         {
-            return (IGWflCommon.IsSindelkaMachine());
+            return (IGWflCommon.IsRalvatixMachine());
         }
 
     	public void NactiDetailBloku(GString ixsBlp, ref GString nazev, ref GString poznamka, ref GInt16 aktivita, ref GDateTime datZmena, ref GString zmenuProv)

@@ -145,7 +145,7 @@ namespace Telvovio.Wfl.Server
             }
             string tableAlias = TABLE_NAME_WFLSZPS;
             var response = SelectWflEpkPriznakyWflszps(tableAlias)
-                .Where(this.VytvorWhere(tableAlias, new GFilter<GDokumentEpkFilter>(GDokumentEpkFilter.Ixp, OperatorEnum.Equals, ixp)))
+                .Where(this.VytvorWhere(tableAlias, new GFilter<GDokumentEpkFilter>(GDokumentEpkFilter.ixp, OperatorEnum.Equals, ixp)))
                 .ExecuteRequest<GDokumentWflEpkPriznakyDto>(this, request);
             
             if (response?.Data != null)
@@ -153,9 +153,9 @@ namespace Telvovio.Wfl.Server
                 string tableAliasWflsspd = TABLE_NAME_WFLSSPD;
                 response.Data.StavVyriz = SelectWflEpkPriznakyWflsspd(tableAliasWflsspd)
                     .Where(this.VytvorWhere(tableAliasWflsspd, 
-                    new GFilter<GDokumentEpkFilter>(GDokumentEpkFilter.Ixp, OperatorEnum.Equals, ixp),
+                    new GFilter<GDokumentEpkFilter>(GDokumentEpkFilter.ixp, OperatorEnum.Equals, ixp),
                     new GFilter<GDokumentEpkFilter>(GDokumentEpkFilter.Por_Cislo, OperatorEnum.Equals, new GInt16(1)),
-                    new GFilter<GDokumentEpkFilter>(GDokumentEpkFilter.Aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni))).ExecuteRequest<GDokumentWflEpkPriznakyDto>(this, request)?.Data?.StavVyriz;
+                    new GFilter<GDokumentEpkFilter>(GDokumentEpkFilter.aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni))).ExecuteRequest<GDokumentWflEpkPriznakyDto>(this, request)?.Data?.StavVyriz;
             }
             return response;
         }

@@ -69,11 +69,11 @@ namespace Telvovio.Wfl.Server
                         && g.ixb != null && !g.ixb.IsNullOrWhiteSpace && g.ixp != null && !g.ixp.IsNullOrWhiteSpace ?
                             (wflSecurity ??= CreateServer<GWflSecurity>()).GetSignaturePositionBindings(g.ixb, g.ixp)?.ToArray() :
                             null,
-                        new[] { GPrilohaElektronickaDto.SIGNATURE_POSITION_BINDINGS_COL, GPrilohaElektronickaDto.SIGNATURE_POSITION_BINDINGS_TXT_COL })
+                        new[] { GPrilohaElektronickaDto.FRAGMENT_SIGNATURE_POSITION_BINDINGS, GPrilohaElektronickaDto.FRAGMENT_SIGNATURE_POSITION_BINDINGS_TXT })
                 .Compute(nameof(GPrilohaElektronickaDto.SignaturePositionBindingsTxt), dto => dto is GPrilohaElektronickaDto g ?
                             (GString)string.Join(", ", (g.SignaturePositionBindings?.Select(i => GetSignaturePositionBindingTxtDleIx((string)i?.ix)) ?? Array.Empty<string>()).Where(i => !string.IsNullOrWhiteSpace(i))) :
                             null,
-                        new[] { GPrilohaElektronickaDto.SIGNATURE_POSITION_BINDINGS_TXT_COL })
+                        new[] { GPrilohaElektronickaDto.FRAGMENT_SIGNATURE_POSITION_BINDINGS_TXT })
 				.Compute(nameof(GPrilohaElektronickaDto.Wflspid), dto => dto is GPrilohaElektronickaDto g && g.ixp != null && !g.ixp.IsNullOrWhiteSpace
                         && GWflspidStaticService.FilterFragmentsForSubentity(nameof(GPrilohaElektronickaDto.Wflspid), fragments) is var wflspidFragments && wflspidFragments != null && wflspidFragments.Length > 0 ?
 						(wflspidService ??= CreateServer<GWflspidService>()).Read(new GServiceReadRequest<GDokumentWflReadRequestDto>(new GDokumentWflReadRequestDto(g.ixp))
@@ -81,15 +81,15 @@ namespace Telvovio.Wfl.Server
 							Fragments = wflspidFragments
 						})?.Data :
 						null,
-					new[] { GPrilohaElektronickaDto.WFLSPID_COL });
+					new[] { GPrilohaElektronickaDto.FRAGMENT_WFLSPID });
 		}
 
 		public GServiceListResponse<GPrilohaElektronickaDto> Trans_List(GServiceListRequest<GPrilohaElektronickaFilter> request)
 		{
 			GFilter<GPrilohaElektronickaFilter>[] filters = request?.Filters ?? Array.Empty<GFilter<GPrilohaElektronickaFilter>>();
-			if (!filters.Any(i => i.FilterId == GPrilohaElektronickaFilter.Aktivita))
+			if (!filters.Any(i => i.FilterId == GPrilohaElektronickaFilter.aktivita))
 			{
-				filters = filters.Add(new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.Aktivita, default, GGincaktEnum.Aktivni));
+				filters = filters.Add(new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.aktivita, default, GGincaktEnum.Aktivni));
 			}
 			string tableAlias = TABLE_NAME;
 			return CreateSelectBuilder(request.Fragments, tableAlias)
@@ -103,9 +103,9 @@ namespace Telvovio.Wfl.Server
 			data.Validate();
 			string tableAlias = TABLE_NAME;
 			return CreateSelectBuilder(request.Fragments, tableAlias)
-				.Where(VytvorWhere(tableAlias, new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.Aktivita, default, GGincaktEnum.Aktivni),
-						new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.Ixp, default, data.Ixp),
-						new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.Ixb, default, data.Ixb)))
+				.Where(VytvorWhere(tableAlias, new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.aktivita, default, GGincaktEnum.Aktivni),
+						new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.ixp, default, data.Ixp),
+						new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.ixb, default, data.Ixb)))
 				.ExecuteRequest(this, request, true);
 		}
 

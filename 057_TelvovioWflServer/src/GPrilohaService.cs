@@ -218,9 +218,9 @@ namespace Telvovio.Wfl.Server
     {
       //Filter pouze aktivní přílohy (pokud filtr neexistuje).
       var filters = request?.Filters ?? Array.Empty<GFilter<GPrilohaFilter>>();
-      if (!filters.Any(i => i.FilterId == GPrilohaFilter.Aktivita))
+      if (!filters.Any(i => i.FilterId == GPrilohaFilter.aktivita))
       {
-        filters = filters.Add(new GFilter<GPrilohaFilter>(GPrilohaFilter.Aktivita, OperatorEnum.Equals,
+        filters = filters.Add(new GFilter<GPrilohaFilter>(GPrilohaFilter.aktivita, OperatorEnum.Equals,
           GGincaktEnum.Aktivni));
       }
 
@@ -264,7 +264,7 @@ namespace Telvovio.Wfl.Server
         {
           new GFilter<GPrilohaFilter>(GPrilohaFilter.ixp, OperatorEnum.Equals, ixp),
           new GFilter<GPrilohaFilter>(GPrilohaFilter.ixb, OperatorEnum.Equals, data.ixb),
-          new GFilter<GPrilohaFilter>(GPrilohaFilter.Aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni)
+          new GFilter<GPrilohaFilter>(GPrilohaFilter.aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni)
         })
         {
           Fragments = Array.Empty<string>()

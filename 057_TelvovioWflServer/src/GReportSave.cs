@@ -659,9 +659,9 @@ namespace Telvovio.Wfl.Server
 					{
 						var vpis = CreateServer<GWflvpis>();
 						Log.Trace($"NovaVazba primarni");
-						vpis.NovaVazba(TypVazby.Primarni, processLock, rep.NewIxp, GString.Null, 0, false);// vytvoření nové vazby.
+						vpis.NovaVazba(TypVazby.primarni, processLock, rep.NewIxp, GString.Null, 0, false);// vytvoření nové vazby.
 						Log.Trace($"NovaVazba sekundarni");
-						vpis.NovaVazba(TypVazby.Sekundarni, rep.NewIxp, processLock, GString.Null, 0, false);// vytvoření nové vazby.
+						vpis.NovaVazba(TypVazby.sekundarni, rep.NewIxp, processLock, GString.Null, 0, false);// vytvoření nové vazby.
 						Log.Debug($"Vazba nového dokumentu {rep.NewIxp} k {processLock}.");
 					}
 

@@ -277,7 +277,7 @@ namespace Telvovio.Wfl.Server {
             GGroupResult vysledekOdstraneni = null;
             // Reads the current links without reinitialising, so it shares the caller's connection
             // and transaction.
-            SeznamKlSlovDataSet DataSynchronu = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.IXP, OperatorEnum.Equals, ixp));
+            SeznamKlSlovDataSet DataSynchronu = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.ixp, OperatorEnum.Equals, ixp));
             //Odstranění nadbytečné vazby
             vysledekOdstraneni = OdstranVazbuKlicovychSlovNaDokument(ixp, false, KlicovaSlovaKOdstraneni(DataSynchronu.SeznamKlSlov, klicovaSlova));
             //Přidání nové vazby
@@ -515,7 +515,7 @@ namespace Telvovio.Wfl.Server {
 
             // With no explicit AKTIVITA filter only active keywords (aktivita 100) are listed; a
             // caller wanting deactivated ones must pass an AKTIVITA filter.
-            if(!filters.Contains(FilKlicSlov.AKTIVITA))
+            if(!filters.Contains(FilKlicSlov.aktivita))
                 oWhere.Add("wflkixp.aktivita", OperatorEnum.Equals, new GInt16(100));
             
             SeznamKlSlovDataSet dataSet = new SeznamKlSlovDataSet();
@@ -527,7 +527,7 @@ namespace Telvovio.Wfl.Server {
 
                 // The edit flag is computed only for a per-document query, because only the IXP
                 // branch selects ixs_fun; for other filters the flag keeps its default.
-                if (filters.Contains(FilKlicSlov.IXP)) {
+                if (filters.Contains(FilKlicSlov.ixp)) {
                     // When gin_ks_spfunrem is non-zero, a keyword is editable only by the
                     // functional place that assigned it; when it is 0 (the default passed here)
                     // every row stays editable.
@@ -567,7 +567,7 @@ namespace Telvovio.Wfl.Server {
                 GWhere w = new GWhere(filter);
 
                 switch (filter.FilterId) {
-                    case FilKlicSlov.IXP:
+                    case FilKlicSlov.ixp:
                         bJoinWflipis = true; //potřebujeme provázat s wfliixp
                         // IXP, TYP_AGENDY and IXS_SU replace selectExtended instead of appending,
                         // so the last of them in the filter list decides the extra columns and
@@ -585,7 +585,7 @@ namespace Telvovio.Wfl.Server {
                         from += ", vas.wfliixp wfliixp";
                         selectExtended += ",  (SELECT Count( DISTINCT l.ixp ) FROM vas.wfllpre l WHERE l.ixp = wfliixp.ixp ) as pocet_wfllpre ";
                         break;
-                    case FilKlicSlov.TYP_AGENDY:
+                    case FilKlicSlov.typ_ag:
                         bJoinWflitag = true; //potřebujeme provázat s wflitag
                         from += ", vas.wflitag wflitag";
                         selectExtended = ", wflitag.zmenu_prov, wflitag.dat_zmena";
@@ -596,7 +596,7 @@ namespace Telvovio.Wfl.Server {
                     case FilKlicSlov.AKTIVITA_AGENDY:
                         w.Column = "wflitag.aktivita";
                         break;
-                    case FilKlicSlov.IXS_SU:
+                    case FilKlicSlov.ixs_su:
                         bJoinWflipsu = true; //potřebujeme provázat s wflipsu
                         from += ", vas.wflipsu wflipsu";
                         selectExtended = ", wflipsu.zmenu_prov, wflipsu.dat_zmena";
@@ -848,7 +848,7 @@ namespace Telvovio.Wfl.Server {
             if (jeSpis) {
                 // Only active keyword links are counted, because SeznamKlicovychSlov filters on
                 // aktivita 100 by default.
-                pocetExistujicichKSPi = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.IXP, OperatorEnum.Equals, ixp)).SeznamKlSlov.Rows.Count;
+                pocetExistujicichKSPi = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.ixp, OperatorEnum.Equals, ixp)).SeznamKlSlov.Rows.Count;
             }
 
             GGroupResult chybnaKlicovaSlova = new GGroupResult();
@@ -1069,7 +1069,7 @@ namespace Telvovio.Wfl.Server {
                     if (zp_nemut_jine_spr_ks_funkrem == 1 && (GDetWflspid.IsSpis(ixp) == 1)) { //ověř pokud funkci může mazat, jen pokud je spis pisemnost
                         muze = false;
 
-                        var filter = new GFilter<FilKlicSlov>(FilKlicSlov.IXP, OperatorEnum.Equals, new GString(ixp));
+                        var filter = new GFilter<FilKlicSlov>(FilKlicSlov.ixp, OperatorEnum.Equals, new GString(ixp));
                         var dataClSlova = SeznamKlicovychSlov(false, filter);
                         GString Login = GString.Null;
 
@@ -1260,7 +1260,7 @@ namespace Telvovio.Wfl.Server {
             GGroupResult neplatnaSlovaPridana = null;
             GGroupResult nedodrzeneOdstraneni = null;
             try {
-                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.TYP_AGENDY, OperatorEnum.Equals, typAg));
+                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.typ_ag, OperatorEnum.Equals, typAg));
                 //Přidání vazeb klíčových slov
                 neplatnaSlovaPridana = PridejVazbuKlicovychSlovNaAgendu(typAg, false, klicovaSlova);
                 //Odstranění vazeb klíčových slov
@@ -1296,7 +1296,7 @@ namespace Telvovio.Wfl.Server {
             GGroupResult neplatnaSlovaPridana = null;
             GGroupResult nedodrzeneOdstraneni = null;
             try {
-                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.TYP_AGENDY, OperatorEnum.Equals, typAg));
+                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.typ_ag, OperatorEnum.Equals, typAg));
                 // Only changed or new rows are passed on for adding; removals are computed from
                 // the same stored snapshot.
                 GString[] pridat = KlicovaSlovaKPridani(zDatabaze.SeznamKlSlov, klicovaSlova);
@@ -1345,7 +1345,7 @@ namespace Telvovio.Wfl.Server {
             GGroupResult neplatnaSlovaPridana = null;
             GGroupResult nedodrzeneOdstraneni = null;
             try {
-                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.IXS_SU, OperatorEnum.Equals, ixsSu));
+                SeznamKlSlovDataSet zDatabaze = SeznamKlicovychSlov(false, new GFilter<FilKlicSlov>(FilKlicSlov.ixs_su, OperatorEnum.Equals, ixsSu));
                 //Přidání vazeb klíčových slov
                 neplatnaSlovaPridana = PridejVazbuKlicovychSlovNaUzel(ixsSu, false, klicovaSlova);
                 //Odstranění vazeb klíčových slov

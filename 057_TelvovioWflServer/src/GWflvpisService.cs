@@ -776,9 +776,9 @@ namespace Telvovio.Wfl.Server {
                         ixp = rq.Data.ixp
                     },
                     Filters = new[] {
-                        ColWflvpis.IxpVazba1.FilterEqual(rq.Data.ixp),
-                        ColWflvpis.IxpVazba2.FilterEqual(ixpVazba),
-                        ColWflvpis.TypVpp.FilterEqual((GInt16)10),
+                        ColWflvpis.ixp_1.FilterEqual(rq.Data.ixp),
+                        ColWflvpis.ixp_2.FilterEqual(ixpVazba),
+                        ColWflvpis.typ_vpp.FilterEqual((GInt16)10),
                     },
                 };
 
@@ -996,9 +996,9 @@ namespace Telvovio.Wfl.Server {
                     ixp = row.ixp_vis
                 },
                 Filters = new[] {
-                        ColWflvpis.IxpVazba1.FilterEqual(row.ixp_1),
-                        ColWflvpis.IxpVazba2.FilterEqual(row.ixp_2),
-                        ColWflvpis.TypVpp.FilterEqual(typVppNew)
+                        ColWflvpis.ixp_1.FilterEqual(row.ixp_1),
+                        ColWflvpis.ixp_2.FilterEqual(row.ixp_2),
+                        ColWflvpis.typ_vpp.FilterEqual(typVppNew)
                     }
             };
             var result = this.Trans_List(predmetni).Data.FirstOrDefault();

@@ -3,6 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.ToPDF.Support;
 using Telvovio.Wfl.Interface;
+using static Telvovio.Wfl.Interface.IGWflCommon;
 using System;
 using System.Collections;
 using System.Collections.Generic;

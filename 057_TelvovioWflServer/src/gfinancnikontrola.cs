@@ -784,10 +784,10 @@ namespace Telvovio.Wfl.Server
 				if (existuje != null && existuje.BaseValue > 0)
 				{
 					GFilter<FilterWflvdfk>[] filters = {
-							new GFilter<FilterWflvdfk>(FilterWflvdfk.IXPZdroj,ixpZdroj),
+							new GFilter<FilterWflvdfk>(FilterWflvdfk.ixp_zdroj,ixpZdroj),
 							new GFilter<FilterWflvdfk>(FilterWflvdfk.Rok,rok),
-							new GFilter<FilterWflvdfk>(FilterWflvdfk.Aktivita, OperatorEnum.LessThan, new GInt16(500)),
-							new GFilter<FilterWflvdfk>(FilterWflvdfk.KtgTyp,GBaseFilter<IGDbType>.Interval(new GInt16(110),new GInt16(159))),
+							new GFilter<FilterWflvdfk>(FilterWflvdfk.aktivita, OperatorEnum.LessThan, new GInt16(500)),
+							new GFilter<FilterWflvdfk>(FilterWflvdfk.ktg_typ,GBaseFilter<IGDbType>.Interval(new GInt16(110),new GInt16(159))),
 						};
 					var vyhl = SeznamDokumentuFk(filters);
 
@@ -814,10 +814,10 @@ namespace Telvovio.Wfl.Server
 				if (existuje != null && existuje.BaseValue > 0)
 				{
 					GFilter<FilterWflvdfk>[] filters = {
-							new GFilter<FilterWflvdfk>(FilterWflvdfk.IXPZdroj,ixpZdroj),
+							new GFilter<FilterWflvdfk>(FilterWflvdfk.ixp_zdroj,ixpZdroj),
 							new GFilter<FilterWflvdfk>(FilterWflvdfk.Rok,rok),
-							new GFilter<FilterWflvdfk>(FilterWflvdfk.Aktivita, OperatorEnum.LessThan, new GInt16(500)),
-							new GFilter<FilterWflvdfk>(FilterWflvdfk.KtgTyp,new GInt16(160))
+							new GFilter<FilterWflvdfk>(FilterWflvdfk.aktivita, OperatorEnum.LessThan, new GInt16(500)),
+							new GFilter<FilterWflvdfk>(FilterWflvdfk.ktg_typ,new GInt16(160))
 						};
 					var vyhl = SeznamDokumentuFk(filters);
 
@@ -1386,9 +1386,9 @@ namespace Telvovio.Wfl.Server
 			GWflvdfkDataSet.SeznamDataTable dokumenty =
 				Trans_SeznamDokumentuFk(new GFilter<FilterWflvdfk>[3]
 					{
-						new GFilter<FilterWflvdfk>(FilterWflvdfk.IXPZdroj, ixpZdroj),
-						new GFilter<FilterWflvdfk>(FilterWflvdfk.Aktivita, new GInt16(100)),
-						new GFilter<FilterWflvdfk>(FilterWflvdfk.KtgTyp, ktgTyp)
+						new GFilter<FilterWflvdfk>(FilterWflvdfk.ixp_zdroj, ixpZdroj),
+						new GFilter<FilterWflvdfk>(FilterWflvdfk.aktivita, new GInt16(100)),
+						new GFilter<FilterWflvdfk>(FilterWflvdfk.ktg_typ, ktgTyp)
 					});
 			if (dokumenty.Rows.Count == 0)
 				return null;
@@ -1401,9 +1401,9 @@ namespace Telvovio.Wfl.Server
 			GWflvdfkDataSet.SeznamDataTable dokumenty =
 				Trans_SeznamDokumentuFk(new GFilter<FilterWflvdfk>[3]
 					{
-						new GFilter<FilterWflvdfk>(FilterWflvdfk.IXPZdroj, ixpZdroj),
-						new GFilter<FilterWflvdfk>(FilterWflvdfk.Aktivita, new GInt16(100)),
-						new GFilter<FilterWflvdfk>(FilterWflvdfk.KtgTyp, ktgTyp)
+						new GFilter<FilterWflvdfk>(FilterWflvdfk.ixp_zdroj, ixpZdroj),
+						new GFilter<FilterWflvdfk>(FilterWflvdfk.aktivita, new GInt16(100)),
+						new GFilter<FilterWflvdfk>(FilterWflvdfk.ktg_typ, ktgTyp)
 					});
 			if (dokumenty.Rows.Count == 0)
 				return null;
