@@ -869,7 +869,7 @@ namespace Telvovio.Adm.Server
                     else if (e is GOperationAccessDeniedException op)
                     {
                         string chybaText = GDataFieldResx.TranslateTextPart(op.ShortMessage, _captions, _detail_name, MainDto?.typ_obj?.STabName ?? "");
-                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.Member);
+                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.field_name);
                     }
                     // The error response is stored under the index of the failed record. Records
                     // saved before it keep their success responses in the list, but none of their
@@ -960,7 +960,7 @@ namespace Telvovio.Adm.Server
                 catch (GOperationAccessDeniedException op)
                 {
                     string chybaText = GDataFieldResx.TranslateTextPart(op.ShortMessage, _captions, a_pozadavek.detail_name, MainDto?.typ_obj?.STabName ?? "");
-                    response.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.Member);
+                    response.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.field_name);
                 }
                 catch (GArgumentException) { throw; }
                 catch (GException e) { throw new GException(21300174, 21300303, e, e.Message); }
@@ -1037,11 +1037,11 @@ namespace Telvovio.Adm.Server
                 else if (objekt.typ_aut == (short)GGinctauEnum.Virtualni) // virtualni
                     vire = (string)objekt.login_name_grant;
 
-                res.AddField("db_login", vale, 21300237, priz_vividitelne: true, priz_cteni_zapis: true);
+                res.AddField("db_login", vale, 21300237, a_field_visible: true, a_field_readonly: false);
                 // Only the database login is editable. The Windows and virtual logins are shown
                 // read-only.
-                res.AddField("win_login", wale, 21300238, priz_vividitelne: true, priz_pouze_cteni: true);
-                res.AddField("vir_login", vire, 21300239, priz_vividitelne: true, priz_pouze_cteni: true);
+                res.AddField("win_login", wale, 21300238, a_field_visible: true, a_field_readonly: true);
+                res.AddField("vir_login", vire, 21300239, a_field_visible: true, a_field_readonly: true);
             }
             else
                 res.detail_data.Set("typ_aut", (short)(-10));
@@ -1092,7 +1092,7 @@ namespace Telvovio.Adm.Server
             var res = MakeDataDetailResponse(a_pozadavek, objekt);
 
             bool priz_is_main = (objekt.ixs_nad == objekt.ixs_esu || objekt.ixs_nad == GGincobjEnumShort.Ginsisu.IxsNeurceno); // instituce je sama nadrizena (soucasna nebo neurcena)
-            res.AddField("priz_main", priz_is_main, 21300230, priz_vividitelne: true, priz_pouze_cteni: false);
+            res.AddField("priz_main", priz_is_main, 21300230, a_field_visible: true, a_field_readonly: false);
 
             res.SetFieldsMandatory(false, "dat_zmena,zmenu_prov,aktivita,dat_od,dat_do,ixs_esu");
             res.SetFieldsMandatory(true, "nazev,ob_jmeno");
@@ -1121,7 +1121,7 @@ namespace Telvovio.Adm.Server
             // priz_spisovna shows spisspi_exists == 1 as a boolean for the form. The raw column is
             // hidden.
             bool priz_spisovna = (objekt.spisspi_exists == 1);
-            res.AddField("priz_spisovna", priz_spisovna, 21300266, priz_vividitelne: true, priz_pouze_cteni: false);
+            res.AddField("priz_spisovna", priz_spisovna, 21300266, a_field_visible: true, a_field_readonly: false);
 
             res.SetFieldsReadOnly(true, "dat_zmena,zmenu_prov,ixs_su,ico");
 

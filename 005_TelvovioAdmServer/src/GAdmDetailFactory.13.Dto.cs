@@ -14,7 +14,7 @@ namespace Telvovio.Adm.Server
 
     public class GAdmInterniSubjektDto : IGDto
     {
-        public GString JmPrizMain;
+        public const string JmPrizMain = "priz_main";
         public GInt16 priz_main;
     }
 
@@ -53,4 +53,30 @@ namespace Telvovio.Adm.Server
         public GString ixs_orj_txt;
     }
 
+    /// <summary>Column names of the ginsorj detail that a piece removes from the response.</summary>
+    public static class GInincobj
+    {
+        public const string JmZint = "z_int";
+        public const string JmNumPod = "num_pod";
+        public const string JmCsNazev = "cs_nazev";
+    }
+
+    /// <summary>Caption codes of the pieces (our own block: no source gives their numbers or texts).</summary>
+    public enum GResourcesTextsEnumUniverzal
+    {
+        ExternyIntOj = 33009501,
+        NovaAgenda = 33009502,
+        Zkratka = 33009503,
+    }
+
+    /// <summary>Caption codes of the pieces (our own block: no source gives their numbers or texts).</summary>
+    public enum GResourcesTextsEnumAdministrace
+    {
+        PriznakHlavniPobocky = 33009601,
+        Oddelovac = 33009602,
+        ZpusobPrideleniCj = 33009603,
+        FormatCj = 33009604,
+        FormatCj20 = 33009605,
+        SpisovyPlan = 33009606,
+    }
 }

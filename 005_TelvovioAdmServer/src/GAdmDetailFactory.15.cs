@@ -47,7 +47,7 @@ namespace Telvovio.Adm.Server
                 }
                 else
                 {
-                    lo_GInvUsrDto.aktivita = GGinaktiEnum.Aktivni;
+                    lo_GInvUsrDto.aktivita = GGincaktEnumShort.Aktivni;
                 }
             }
 
@@ -302,7 +302,7 @@ namespace Telvovio.Adm.Server
                 }
                 else
                 {
-                    lo_GInvInuDto.aktivita = GGinaktiEnum.Aktivni;
+                    lo_GInvInuDto.aktivita = GGincaktEnumShort.Aktivni;
                 }
             }
 
@@ -465,7 +465,7 @@ namespace Telvovio.Adm.Server
             // Login fields are shown only for persons whose priz_int is Ginisovska. Without an
             // authentication type the whole login is hidden. Expiry is shown only for database
             // logins. The second login follows the same rule.
-            if (lo_Ginsref.priz_int == GGinsrefGinaNeguEnum.Ginisovska)
+            if (lo_Ginsref.priz_int == GGincpanEnumShort.Ano)
             {
                 if(lo_Ginsref.typ_aut == GGinctauEnum.None)
                 {
@@ -523,7 +523,7 @@ namespace Telvovio.Adm.Server
 
             // The external login name becomes editable again only when priz_ext is Ginisovska.
             // This must follow the blanket read-only call above, or it would be locked again.
-            if (lo_Ginsref.priz_ext == GGinsrefGinaNeguEnum.Ginisovska)
+            if (lo_Ginsref.priz_ext == GGincpanEnumShort.Ano)
             {
                 lo_Res.SetFieldsReadOnly(false, new[]
                 {
@@ -532,7 +532,7 @@ namespace Telvovio.Adm.Server
             }
 
             // Expiry fields become editable only where the matching login name is filled.
-            if (lo_Ginsref.priz_int == GGinsrefGinaNeguEnum.Ginisovska)
+            if (lo_Ginsref.priz_int == GGincpanEnumShort.Ano)
             {
                 if (lo_Ginsref.login_name_grant.HasValue())
                 {
@@ -636,7 +636,7 @@ namespace Telvovio.Adm.Server
                 // years: created today, it runs until the same date a century later.
                 if (a_pozadavek.priz_new)
                 {
-                    lo_GSslssplDto.aktivita = GGinaktiEnum.Aktivni;
+                    lo_GSslssplDto.aktivita = GGincaktEnumShort.Aktivni;
                     lo_GSslssplDto.dat_od = new GDate(System.DateTime.Now);
                     lo_GSslssplDto.dat_do = new GDate(System.DateTime.Now.AddYears(100));
                     lo_GSslssplDto.priz_vycet = GGinpv0nEnum.Bez_vycetky;

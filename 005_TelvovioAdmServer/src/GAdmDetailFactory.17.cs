@@ -827,13 +827,13 @@ namespace Telvovio.Adm.Server
         {
             this.Database.DbCommand(33001130,
             "INSERT INTO vas.ginhadm (sxs, typ_obj, dat_view, ixs_lpc, nazev) VALUES (:sxs, :typ_obj, :dat_view, :ixs_lpc, :nazev)",
-                new dt<GString, GInt16, GDateTimeCurrent, GString, GString>(
+                new {
                     sxs,
-                    typObj,
-                    new GDateTimeCurrent(),
-                    this.SessionInfo.IxsLpc,
-                    new GString(nazev.BaseValue.Length > 254 ? nazev.BaseValue.Substring(0, 254) : nazev.BaseValue)
-                ));
+                    typ_obj = typObj,
+                    dat_view = new GDateTimeCurrent(),
+                    ixs_lpc = this.SessionInfo.IxsLpc,
+                    nazev = new GString(nazev.BaseValue.Length > 254 ? nazev.BaseValue.Substring(0, 254) : nazev.BaseValue)
+                });
         }
 
 

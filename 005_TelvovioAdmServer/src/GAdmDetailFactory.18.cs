@@ -167,17 +167,17 @@ namespace Telvovio.Adm.Server
 				// the loaded DTO is locked so a preset parent key cannot be changed.
 				detail.SetFieldsReadOnly(false, "ico,budova_kod,segment_kod");
 
-				if (ginssbu.ico.HasValue)
+				if (ginssbu.ico.HasValue())
 				{
 					detail.SetFieldsReadOnly(true, "ico");
 				}
 
-				if (ginssbu.budova_kod.HasValue)
+				if (ginssbu.budova_kod.HasValue())
 				{
 					detail.SetFieldsReadOnly(true, "budova_kod");
 				}
 
-				if (ginssbu.segment_kod.HasValue)
+				if (ginssbu.segment_kod.HasValue())
 				{
 					detail.SetFieldsReadOnly(true, "segment_kod");
 				}
@@ -207,7 +207,7 @@ namespace Telvovio.Adm.Server
 
                 // A new building segment whose key already exists is refused with a non-fatal
                 // error before anything is written; edits skip this check.
-                if (saveDto.NewRecord.HasValue && saveDto.NewRecord == true && ginssbu.DbTestExists())
+                if (saveDto.NewRecord.HasValue() && saveDto.NewRecord == true && ginssbu.DbTestExists())
                 {
                     throw new GNonFatalException(33000674, 33000004);
                 }
@@ -274,7 +274,7 @@ namespace Telvovio.Adm.Server
 			{
 				detail.SetFieldsReadOnly(false, "ixs_spi");
 
-				if (spisspi.ixs_spi.HasValue)
+				if (spisspi.ixs_spi.HasValue())
 				{
 					detail.SetFieldsReadOnly(true, "ixs_spi");
 				}
@@ -328,27 +328,27 @@ namespace Telvovio.Adm.Server
 				// key preset by the loaded data is locked again.
 				detail.SetFieldsReadOnly(false, "ixs_spi,ico,budova_kod,segment_kod,mistnost_kod");
 
-				if (spivmis.ixs_spi.HasValue)
+				if (spivmis.ixs_spi.HasValue())
 				{
 					detail.SetFieldsReadOnly(true, "ixs_spi");
 				}
 
-				if (spivmis.ico.HasValue)
+				if (spivmis.ico.HasValue())
 				{
 					detail.SetFieldsReadOnly(true, "ico");
 				}
 
-				if (spivmis.budova_kod.HasValue)
+				if (spivmis.budova_kod.HasValue())
 				{
 					detail.SetFieldsReadOnly(true, "budova_kod");
 				}
 
-				if (spivmis.segment_kod.HasValue)
+				if (spivmis.segment_kod.HasValue())
 				{
 					detail.SetFieldsReadOnly(true, "segment_kod");
 				}
 
-				if (spivmis.mistnost_kod.HasValue)
+				if (spivmis.mistnost_kod.HasValue())
 				{
 					detail.SetFieldsReadOnly(true, "mistnost_kod");
 				}

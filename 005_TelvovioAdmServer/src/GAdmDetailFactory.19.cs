@@ -74,16 +74,16 @@ namespace Telvovio.Adm.Server {
                             new { res_evn = dtoReadData.res_evn });
 
                         // Cizí tabulka, připojení dat
-                        detail_response.AddField("ixs_fun", dtoReadData.ixs_fun, msg_code: 21300147);
-                        detail_response.AddField("ixs_ref", dtoReadData.ixs_ref, msg_code: 21300148);
+                        detail_response.AddField("ixs_fun", dtoReadData.ixs_fun, 21300147);
+                        detail_response.AddField("ixs_ref", dtoReadData.ixs_ref, 21300148);
 
-                        detail_response.AddField("dat_login", dtoReadData.dat_login, msg_code: 33000005);
-                        detail_response.AddField("dat_logout", dtoReadData.dat_logout, msg_code: 33000006);
-                        detail_response.AddField("ip_adr", dtoReadData.ip_adr, msg_code: 33000007);
-                        detail_response.AddField("login_uziv", dtoReadData.login_uziv, msg_code: 21300237);
-                        detail_response.AddField("login_win", dtoReadData.login_win, msg_code: 21300238);
-                        detail_response.AddField("revize", dtoReadData.revize, msg_code: 33000009);
-                        detail_response.AddField("faze", dtoReadData.faze, msg_code: 33000008);
+                        detail_response.AddField("dat_login", dtoReadData.dat_login, 33000005);
+                        detail_response.AddField("dat_logout", dtoReadData.dat_logout, 33000006);
+                        detail_response.AddField("ip_adr", dtoReadData.ip_adr, 33000007);
+                        detail_response.AddField("login_uziv", dtoReadData.login_uziv, 21300237);
+                        detail_response.AddField("login_win", dtoReadData.login_win, 21300238);
+                        detail_response.AddField("revize", dtoReadData.revize, 33000009);
+                        detail_response.AddField("faze", dtoReadData.faze, 33000008);
 
                         // nastavení datových typů
                         string[] typeFieldsString = { "ixs_fun", "ixs_ref", "ip_adr", "login_uziv", "login_win", "revize", "faze" };

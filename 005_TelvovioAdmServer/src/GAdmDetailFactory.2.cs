@@ -230,7 +230,7 @@ namespace Telvovio.Adm.Server
       {
         // Only Databazova logins have their password strength checked. Other authentication types
         // pass through without it.
-        if (detail.typ_aut2 == GLoginTypAut.Databazova)
+        if (detail.typ_aut2 == GGinctauEnum.Databazova)
         {
           var passwordManager = new GPassword();
           string message = "";
@@ -243,7 +243,7 @@ namespace Telvovio.Adm.Server
             throw new GNonFatalException((int)EAdS_GINSREF.NOVE_HESLO_NESPLNUJE_POZADAVEK_SILY, (int)EAdS_SESLOVO.NOVE_HESLO, message);
           }
         }
-        else if (detail.typ_aut2 == GLoginTypAut.ActiveDirectory)
+        else if (detail.typ_aut2 == GGinctauEnum.Windows)
         {
           // Off Azure, an Active Directory login must contain a backslash, as in the domain\name
           // form. On Azure the check is skipped.

@@ -38,7 +38,7 @@ namespace Telvovio.Adm.Server
             var l_model = new GWflcktp();
             var l_desc = MakeDetailResponse(a_pozadavek, l_model, new List<string>() { nameof(GAdmKategorieTypuPrilohyDto.ktg_typ_pri_txt) }, null);
             if (l_desc.detail_full_data is GAdmKategorieTypuPrilohyDto l_dto &&
-                a_pozadavek.priz_new.Value)
+                a_pozadavek.priz_new)
             {
                 l_dto.aktivita = 100; // aktivni
                 l_dto.priz_plat_ver = 0;
@@ -56,14 +56,14 @@ namespace Telvovio.Adm.Server
                 field_base_type = GFieldBaseTypeEnum.Cis,
                 field_caption = GResources.GetResourceText(33000346),
                 field_name = nameof(l_dto.priz_gener),
-                field_visible = a_pozadavek.priz_new.Value,
+                field_visible = a_pozadavek.priz_new,
                 field_readonly = false,
                 field_mandatory = true
             });
             // The audit fields and the activity flag are filled by the system, so they must not
             // block saving.
             l_desc.SetFieldsMandatory(false, nameof(l_dto.dat_zmena), nameof(l_dto.zmenu_prov), nameof(l_dto.aktivita));
-            if (a_pozadavek.priz_new.Value)
+            if (a_pozadavek.priz_new)
             {
                 // A new record has no change date or author yet, so those fields are hidden rather
                 // than left empty.
@@ -81,7 +81,7 @@ namespace Telvovio.Adm.Server
             {
                 // The duplicate check runs only when NewRecord is explicitly true. A null flag
                 // counts as an existing record and goes straight to DbSave.
-                if (dto.NewRecord.HasValue && dto.NewRecord == true)
+                if (dto.NewRecord.HasValue() && dto.NewRecord == true)
                 {
                     // A new record whose key already exists is refused with a non-fatal message
                     // before anything is written, so an insert never overwrites a stored row.
@@ -103,7 +103,7 @@ namespace Telvovio.Adm.Server
             var l_model = new GWflsozv();
             var l_desc = MakeDetailResponse(a_pozadavek, l_model);
             if (l_desc.detail_full_data is GAdmOperaceZpusobuZverejneniDto l_dto &&
-                a_pozadavek.priz_new.Value)
+                a_pozadavek.priz_new)
             {
                 l_dto.aktivita = 100;
                 // On a new record the category comes from the model and is not asked for.
@@ -147,7 +147,7 @@ namespace Telvovio.Adm.Server
             });
 
             l_desc.SetFieldsMandatory(false, nameof(GAdmOperaceZpusobuZverejneniDto.dat_zmena), nameof(GAdmOperaceZpusobuZverejneniDto.zmenu_prov), nameof(GAdmOperaceZpusobuZverejneniDto.aktivita));
-            if (a_pozadavek.priz_new.Value)
+            if (a_pozadavek.priz_new)
             {
                 l_desc.SetFieldsVisible(false, nameof(GAdmOperaceZpusobuZverejneniDto.dat_zmena), nameof(GAdmOperaceZpusobuZverejneniDto.zmenu_prov));
             }
@@ -157,7 +157,7 @@ namespace Telvovio.Adm.Server
                 nameof(GAdmOperaceZpusobuZverejneniDto.dat_zmena), nameof(GAdmOperaceZpusobuZverejneniDto.zmenu_prov));
             // Key fields are locked once a record exists, because changing them would point the
             // save at another row.
-            if(!a_pozadavek.priz_new.Value)
+            if(!a_pozadavek.priz_new)
             {
                 l_desc.SetFieldsReadOnly(true, nameof(GAdmOperaceZpusobuZverejneniDto.ixs_zpv), nameof(GAdmOperaceZpusobuZverejneniDto.operace));
             }
@@ -182,7 +182,7 @@ namespace Telvovio.Adm.Server
             // DTO of another type is ignored rather than saved into the wrong table.
             if (a_pozadavek.detail_full_data is IGDtoForSave dto && a_pozadavek.detail_full_data is GAdmOperaceZpusobuZverejneniDto)
             {
-                if (dto.NewRecord.HasValue && dto.NewRecord == true)
+                if (dto.NewRecord.HasValue() && dto.NewRecord == true)
                 {
                     if (((GWflsozv)MainDto).DbTestExists())
                     {
@@ -202,7 +202,7 @@ namespace Telvovio.Adm.Server
                 nameof(GAdmPisemnostProOperaciZpusobuZverejneniDto.ixs_typ_txt),nameof(GAdmPisemnostProOperaciZpusobuZverejneniDto.operace_txt)
             }, null);
             if (l_desc.detail_full_data is GAdmPisemnostProOperaciZpusobuZverejneniDto l_dto &&
-                a_pozadavek.priz_new.Value)
+                a_pozadavek.priz_new)
             {
                 l_dto.aktivita = 100;
             }
@@ -210,13 +210,13 @@ namespace Telvovio.Adm.Server
             // publication-method operation, and not from a right of its own.
             l_desc.data_right = Make_DataAccessRight(GGincobjEnumShort.Wflsozv.Value);
             l_desc.SetFieldsMandatory(false, nameof(GAdmPisemnostProOperaciZpusobuZverejneniDto.dat_zmena), nameof(GAdmPisemnostProOperaciZpusobuZverejneniDto.zmenu_prov), nameof(GAdmPisemnostProOperaciZpusobuZverejneniDto.aktivita));
-            if (a_pozadavek.priz_new.Value)
+            if (a_pozadavek.priz_new)
             {
                 l_desc.SetFieldsVisible(false, nameof(GAdmPisemnostProOperaciZpusobuZverejneniDto.dat_zmena), nameof(GAdmPisemnostProOperaciZpusobuZverejneniDto.zmenu_prov));
             }
             l_desc.SetFieldsReadOnly(true,
                 nameof(GAdmPisemnostProOperaciZpusobuZverejneniDto.dat_zmena), nameof(GAdmPisemnostProOperaciZpusobuZverejneniDto.zmenu_prov));
-            if (!a_pozadavek.priz_new.Value)
+            if (!a_pozadavek.priz_new)
             {
                 // The method, the document type and the operation together identify the record, so
                 // all three are locked on an existing one.
@@ -242,7 +242,7 @@ namespace Telvovio.Adm.Server
             MainDto.SetValues(a_pozadavek.detail_data);
             if (a_pozadavek.detail_full_data is IGDtoForSave dto && a_pozadavek.detail_full_data is GAdmPisemnostProOperaciZpusobuZverejneniDto)
             {
-                if (dto.NewRecord.HasValue && dto.NewRecord == true)
+                if (dto.NewRecord.HasValue() && dto.NewRecord == true)
                 {
                     if (((GWflvzpv)MainDto).DbTestExists())
                     {
@@ -259,7 +259,7 @@ namespace Telvovio.Adm.Server
             var l_model = new GGinssta();
             var l_desc = MakeDetailResponse(a_pozadavek, l_model);
             if (l_desc.detail_full_data is GAdmPracovniStaniceDto l_dto &&
-                a_pozadavek.priz_new.Value)
+                a_pozadavek.priz_new)
             {
                 l_dto.aktivita = 100; // aktivni
                 // A new workstation becomes valid from the current server time.
@@ -272,16 +272,16 @@ namespace Telvovio.Adm.Server
             l_desc.SetFieldsMandatory(false, nameof(GAdmPracovniStaniceDto.dat_zmena), nameof(GAdmPracovniStaniceDto.zmenu_prov), nameof(GAdmPracovniStaniceDto.aktivita));
             // The restriction flag is shown only when the model allows it and the licence
             // certificate exists. Both conditions must hold.
-            l_desc.SetFieldsVisible((l_model.IsPovolPrizRestrict() && (this.ServerContext.GetSharedLogic().LicencniCertifikatExists(new GString("1110"), new GString("323"))).Value),
+            l_desc.SetFieldsVisible((l_model.IsPovolPrizRestrict() && (this.ServerContext.GetSharedLogic().LicencniCertifikatExists(new GString("1110"), new GString("323")))),
                 nameof(GAdmPracovniStaniceDto.priz_restrict));
 
 
-            if (a_pozadavek.priz_new.Value)
+            if (a_pozadavek.priz_new)
             {
                 l_desc.SetFieldsVisible(false, nameof(GAdmPracovniStaniceDto.dat_zmena), nameof(GAdmPracovniStaniceDto.zmenu_prov));
             }
             l_desc.SetFieldsReadOnly(true, nameof(GAdmPracovniStaniceDto.dat_zmena), nameof(GAdmPracovniStaniceDto.zmenu_prov));
-            if (!a_pozadavek.priz_new.Value)
+            if (!a_pozadavek.priz_new)
             {
                 // The IP address acts as the workstation's identity and is locked once the record
                 // exists.
@@ -305,7 +305,7 @@ namespace Telvovio.Adm.Server
             MainDto.SetValues(a_pozadavek.detail_data);
             if (a_pozadavek.detail_full_data is IGDtoForSave dto)
             {
-                if (dto.NewRecord.HasValue && dto.NewRecord == true)
+                if (dto.NewRecord.HasValue() && dto.NewRecord == true)
                 {
                     if (((GGinssta)MainDto).DbTestExists())
                     {
@@ -322,7 +322,7 @@ namespace Telvovio.Adm.Server
             var l_model = new GSzrsprf();
             var l_desc = MakeDetailResponse(a_pozadavek, l_model, new List<string>(){ nameof(GAdmPravniFormaISZRDto.nazev_prav_formy) }, null);
             if (l_desc.detail_full_data is GAdmPravniFormaISZRDto l_dto &&
-                a_pozadavek.priz_new.Value)
+                a_pozadavek.priz_new)
             {
                 l_dto.aktivita = 100; // aktivni
             }
@@ -330,12 +330,12 @@ namespace Telvovio.Adm.Server
             l_desc.SetFieldsMandatory(false, nameof(GAdmPravniFormaISZRDto.dat_zmena), nameof(GAdmPravniFormaISZRDto.zmenu_prov), nameof(GAdmPravniFormaISZRDto.aktivita));
 
 
-            if (a_pozadavek.priz_new.Value)
+            if (a_pozadavek.priz_new)
             {
                 l_desc.SetFieldsVisible(false, nameof(GAdmPravniFormaISZRDto.dat_zmena), nameof(GAdmPravniFormaISZRDto.zmenu_prov));
             }
             l_desc.SetFieldsReadOnly(true, nameof(GAdmPravniFormaISZRDto.dat_zmena), nameof(GAdmPravniFormaISZRDto.zmenu_prov));
-            if (!a_pozadavek.priz_new.Value)
+            if (!a_pozadavek.priz_new)
             {
                 // On an existing legal form, both the code and the name are locked.
                 l_desc.SetFieldsReadOnly(true, nameof(GAdmPravniFormaISZRDto.kod_pravni_formy), nameof(GAdmPravniFormaISZRDto.nazev_prav_formy));
@@ -358,7 +358,7 @@ namespace Telvovio.Adm.Server
             MainDto.SetValues(a_pozadavek.detail_data);
             if (a_pozadavek.detail_full_data is IGDtoForSave dto && a_pozadavek.detail_full_data is GAdmPravniFormaISZRDto)
             {
-                if (dto.NewRecord.HasValue && dto.NewRecord == true)
+                if (dto.NewRecord.HasValue() && dto.NewRecord == true)
                 {
                     if (((GSzrsprf)MainDto).DbTestExists())
                     {
@@ -377,7 +377,7 @@ namespace Telvovio.Adm.Server
                 nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.operace_txt),nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.typ_ag_txt)
             }, null);
             if (l_desc.detail_full_data is GAdmSestavaProOperaciZpusobuZverejneniDto l_dto &&
-                a_pozadavek.priz_new.Value)
+                a_pozadavek.priz_new)
             {
                 l_dto.aktivita = 100;
             }
@@ -385,14 +385,14 @@ namespace Telvovio.Adm.Server
             // the publication-method operation.
             l_desc.data_right = Make_DataAccessRight(GGincobjEnumShort.Wflsozv.Value);
             l_desc.SetFieldsMandatory(false, nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.dat_zmena), nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.zmenu_prov), nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.aktivita));
-            if (a_pozadavek.priz_new.Value)
+            if (a_pozadavek.priz_new)
             {
                 l_desc.SetFieldsVisible(false, nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.dat_zmena), nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.zmenu_prov));
             }
             // Unlike on the document detail, the activity flag is read-only here, so a report
             // keeps the active state set for a new record.
             l_desc.SetFieldsReadOnly(true, nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.aktivita), nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.dat_zmena), nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.zmenu_prov));
-            if (!a_pozadavek.priz_new.Value)
+            if (!a_pozadavek.priz_new)
             {
                 // The method, the operation and the report type are locked on an existing record.
                 l_desc.SetFieldsReadOnly(true, nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.ixs_zpv), nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.operace), nameof(GAdmSestavaProOperaciZpusobuZverejneniDto.typ_ag));
@@ -417,7 +417,7 @@ namespace Telvovio.Adm.Server
             MainDto.SetValues(a_pozadavek.detail_data);
             if (a_pozadavek.detail_full_data is IGDtoForSave dto && a_pozadavek.detail_full_data is GAdmSestavaProOperaciZpusobuZverejneniDto)
             {
-                if (dto.NewRecord.HasValue && dto.NewRecord == true)
+                if (dto.NewRecord.HasValue() && dto.NewRecord == true)
                 {
                     if (((GWflvszv)MainDto).DbTestExists())
                     {

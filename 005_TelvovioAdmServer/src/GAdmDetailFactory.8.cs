@@ -148,8 +148,8 @@ namespace Telvovio.Adm.Server
 				// Exactly one of povol_sl_komb and povol_sl_multi is editable. With favorite_komb
 				// 1 the combination field is open and the multi field is locked, and with 0 it is
 				// the other way round.
-				resp.AddField ("povol_sl_komb", 1, GResources.GetResourceText (33000024), true, readonlyfield: AdmDruhZasilkyReadDto.favorite_komb== 0);
-				resp.AddField ("povol_sl_multi", 1, GResources.GetResourceText (33000025), true, readonlyfield: AdmDruhZasilkyReadDto.favorite_komb== 1);
+				resp.AddField ("povol_sl_komb", 1, GResources.GetResourceText (33000024), true, a_field_readonly: AdmDruhZasilkyReadDto.favorite_komb== 0);
+				resp.AddField ("povol_sl_multi", 1, GResources.GetResourceText (33000025), true, a_field_readonly: AdmDruhZasilkyReadDto.favorite_komb== 1);
 			}
 			// post_sluzba joins the fields that are not mandatory on this form.
 			resp.SetFieldsMandatory (false, "post_sluzba,dat_zmena,zmenu_prov,aktivita"); 

@@ -38,7 +38,7 @@ namespace Telvovio.Adm.Server
             {
                 if (a_pozadavek.priz_new)
                 {
-                    ((GAdmSpisovyPlanStrediskoSpisovychUzluReadDto)response.detail_full_data).aktivita = (GInt16)GGincaktEnum.Aktivni;
+                    ((GAdmSpisovyPlanStrediskoSpisovychUzluReadDto)(object)response.detail_full_data).aktivita = (GInt16)GGincaktEnum.Aktivni;
                 }
                 
             }

@@ -58,20 +58,31 @@ namespace Telvovio.Adm.Server
         public GBoolean NewRecord { get; set; }
     }
 
-    public class GFormularPolozkaDto : IGDto
+    /// <summary>An item of a form (gindfor) with the texts of its code values, as GWflsfsk loads it.</summary>
+    public class GFormularPolozkaDto : GGindforDto
     {
+        public GString druh_pole_txt;
+        public GString priz_pole_txt;
+        public GString dat_typ_txt;
+    }
+
+    /// <summary>A mapped item of a form (ssldfor) with its property's name and code, as GWflsfsk loads it.</summary>
+    public class GFormularMapovanaPolozka : GSsldforDto
+    {
+        public GString ixs_vla_txt;
+        public GString kod;
     }
 
     public class GFormularSkDto : IGDto
     {
-        public GString mapovanePolozkyFormulare;
+        public GFormularMapovanaPolozka[] mapovanePolozkyFormulare;
         public GFormularPolozkaDto[] polozkyFormulare;
     }
 
     public class GFormularSkReadDto : IGDto
     {
         public GInt16 aktivita;
-        public GString mapovanePolozkyFormulare;
+        public GFormularMapovanaPolozka[] mapovanePolozkyFormulare;
         public GFormularPolozkaDto[] polozkyFormulare;
         public GInt16 priz_xml_pril_pod;
         public GInt16 typ_zarazeni;

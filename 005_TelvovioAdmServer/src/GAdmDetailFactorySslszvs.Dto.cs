@@ -10,7 +10,7 @@ namespace Telvovio.Adm.Server
     public class GAdmZpusobVyrizeniDto : IGDto
     {
         public GExterniIdentifikaceDto[] externi_identifikace;
-        public GString[] strediska;
+        public GZpusobVyrizeniStrediskoSpisovychUzluListDto[] strediska;
         public GString zp_vyriz;
     }
 

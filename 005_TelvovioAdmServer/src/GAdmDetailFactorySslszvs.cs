@@ -51,21 +51,21 @@ namespace Telvovio.Adm.Server
                     l_request.list_filters = new GFilter<GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum>[]
                         {
                             new GFilter<GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum>(
-                                                                                            name: GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum.zp_vyriz,
-                                                                                            oper: OperatorEnum.Equals,
+                                                                                            filterId: GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum.zp_vyriz,
+                                                                                            operato: OperatorEnum.Equals,
                                                                                             value: l_dto.zp_vyriz),
                             new GFilter<GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum>(
-                                                                                            name: GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum.aktivita,
-                                                                                            oper: OperatorEnum.Equals,
+                                                                                            filterId: GZpusobVyrizeniStrediskoSpisovychUzluFilterEnum.aktivita,
+                                                                                            operato: OperatorEnum.Equals,
                                                                                             value: GGincaktEnum.Aktivni)
                         };
 
                     l_request.list_name = "seznam_sslszvs_one_sslvzvs_full";
-                    GDataListResponse l_response_temp = l_adm_factory.GetDataListInternal(a_first_request: l_request);
+                    GDataListResponse l_response_temp = l_adm_factory.GetDataListInternal(a_pozadavek: l_request);
 
                     // The unit list replaces strediska wholesale; the save method treats this
                     // array as the full wanted set.
-                    l_dto.strediska = GAdmAppLogicFactory.ConvertFromListDataToDto<GZpusobVyrizeniStrediskoSpisovychUzluListDto>(a_list: l_response_temp.data_list.list_data).ToArray();
+                    l_dto.strediska = GAdmAppLogicFactory.ConvertFromListDataToDto<GZpusobVyrizeniStrediskoSpisovychUzluListDto>(list_data: l_response_temp.data_list.list_data).ToArray();
 
                     #endregion  Načtu strediska a vložím do Dto 
 
@@ -169,7 +169,7 @@ namespace Telvovio.Adm.Server
                         // the array compare against it instead of saving again.
                         if (!l_poc_ulozenych.ContainsKey(l_strediska.ixs_tre))
                         {
-                            l_poc_ulozenych.Add(l_strediska.ixs_tre, l_ulozit.Dto);
+                            l_poc_ulozenych.Add(l_strediska.ixs_tre, (GSslvzvsDto)l_ulozit.Dto);
                         }
                     }
 

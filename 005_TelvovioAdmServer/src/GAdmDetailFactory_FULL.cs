@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Telvovio.Adm.Interface;
 using Telvovio.AdmIsl.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;

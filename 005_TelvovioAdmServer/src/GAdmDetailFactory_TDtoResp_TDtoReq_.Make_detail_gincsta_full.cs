@@ -21,7 +21,7 @@ namespace Telvovio.Adm.Server
 			//nastavíme položky které ručně nastavuje uživatel jako povinné
 			if (full_response.detail_full_data is GAdmStatReadDto)
 			{
-				GAdmStatReadDto data = (GAdmStatReadDto)full_response.detail_full_data;
+				GAdmStatReadDto data = (GAdmStatReadDto)(object)full_response.detail_full_data;
 				if (a_pozadavek.priz_new)
 				{
 					//plnime obsah podle toho, jestli jde o novy radek nebo o opravu vybraneho radku
@@ -60,7 +60,7 @@ namespace Telvovio.Adm.Server
 			MainDto.SetValues(a_pozadavek.detail_data);
 			if (a_pozadavek.detail_full_data is GAdmStatSaveDto)
 			{
-				GAdmStatSaveDto save_dto = (GAdmStatSaveDto)a_pozadavek.detail_full_data;
+				GAdmStatSaveDto save_dto = (GAdmStatSaveDto)(object)a_pozadavek.detail_full_data;
 				// Unlike the other saves, this one does not check NewRecord.HasValue before
 				// comparing it with True.
 				if (save_dto.NewRecord == GBoolean.True && dto.DbTestExists())

@@ -21,7 +21,7 @@ namespace Telvovio.Adm.Server
 			//nastavíme položky které ručně nastavuje uživatel jako povinné
 			if (full_response.detail_full_data is GAdmStrukturaVlastnostiReadDto)
 			{
-				GAdmStrukturaVlastnostiReadDto data = (GAdmStrukturaVlastnostiReadDto)full_response.detail_full_data;
+				GAdmStrukturaVlastnostiReadDto data = (GAdmStrukturaVlastnostiReadDto)(object)full_response.detail_full_data;
 				if (!a_pozadavek.priz_new)
 				{
 					data.priz_pov = dto.GindproPrizPov();

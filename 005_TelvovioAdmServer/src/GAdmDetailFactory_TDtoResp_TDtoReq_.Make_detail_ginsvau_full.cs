@@ -18,7 +18,7 @@ namespace Telvovio.Adm.Server
 			//nastavíme položky které ručně nastavuje uživatel jako povinné
 			if (full_response.detail_full_data is GAdmVaultDto)
 			{
-				var data = (GAdmVaultDto)full_response.detail_full_data;
+				var data = (GAdmVaultDto)(object)full_response.detail_full_data;
 				//plnime obsah podle toho, jestli jde o novy radek nebo o opravu vybraneho radku
 				if (a_pozadavek.priz_new)
 				{

@@ -233,7 +233,7 @@ namespace Telvovio.Adm.Server
                     polozka.dat_zmena = new GDateTimeCurrent();
                     // typ_mapovani is derived from pevna_hodnota: 0 when the fixed value is null,
                     // empty or whitespace, otherwise 10.
-                    polozka.typ_mapovani = polozka.pevna_hodnota.IsNullOrEmptyOrWhiteSpaceValue() ? 0 : 10;
+                    polozka.typ_mapovani = (GInt16)(polozka.pevna_hodnota.IsNullOrEmptyOrWhiteSpaceValue() ? 0 : 10);
                     // ukaz_hodnota longer than 254 characters is cut to its first 250 plus "...",
                     // giving 253 characters; e.g. a 300-character value is stored as 250
                     // characters followed by "...". Values of 254 or fewer characters are kept

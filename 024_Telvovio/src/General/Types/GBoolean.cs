@@ -13,6 +13,13 @@ namespace Telvovio.General {
         public GBoolean(bool value) : base(value) {
         }
 
+        /// <summary>The value of another typed value (flag, text or boolean): its DbValue, parsed.</summary>
+        public GBoolean(IGDbType value) {
+            if (value != null) {
+                DbValue = value.DbValue;
+            }
+        }
+
         /// <summary>The value, or a null value when isNull.</summary>
         public GBoolean(bool value, bool isNull) {
             if (!isNull) {
