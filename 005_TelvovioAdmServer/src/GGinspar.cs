@@ -796,7 +796,7 @@ namespace Telvovio.Adm.Server
             }
             else
             {
-               Sql.DbSelect(gincpar, ignoreColumns: nameof(Telvovio.Adm.Interface.GGincparDto.priz_zobr_adm));
+               Sql.DbSelect(gincpar, a_not_use_columns: nameof(Telvovio.Adm.Interface.GGincparDto.priz_zobr_adm));
             }
          }
          catch (GDbNoDataFoundException x)
@@ -1054,7 +1054,7 @@ namespace Telvovio.Adm.Server
          var procedura = new Telvovio.Adm.Server.gsp_param_splx(Database, command);
          procedura.SetInParams(ginspar.param, ginspar.uroven_cfg, ginspar.subj_cfg, ginspar.config, ginspar.aktivita, v_config_old, v_aktivita_old, v_ins_upd_del, v_prvni);
          procedura.Execute();
-         GString o_default = procedura.o_default;
+         GInt32 o_default = procedura.o_default;
          bool v_err = false;
          bool v_dotaz = false;
 
@@ -1157,7 +1157,7 @@ namespace Telvovio.Adm.Server
          var procedura = new Telvovio.Adm.Server.gsp_param_splx(Database, command);
          procedura.SetInParams(ginspar.param, ginspar.uroven_cfg, ginspar.subj_cfg, ginspar.config, ginspar.aktivita, v_config_old, v_aktivita_old, v_ins_upd_del, v_prvni);
          procedura.Execute();
-         GString o_default = procedura.o_default;
+         GInt32 o_default = procedura.o_default;
          bool v_err = false;
          bool v_dotaz = false;
 
@@ -1258,7 +1258,7 @@ namespace Telvovio.Adm.Server
          var procedura = new Telvovio.Adm.Server.gsp_param_splx(Database, command);
          procedura.SetInParams(ginspar.param, ginspar.uroven_cfg, ginspar.subj_cfg, ginspar.config, ginspar.aktivita, v_config_old, v_aktivita_old, v_ins_upd_del, v_prvni);
          procedura.Execute();
-         GString o_default = procedura.o_default;
+         GInt32 o_default = procedura.o_default;
 
          bool v_err = false;
 
@@ -1300,7 +1300,7 @@ namespace Telvovio.Adm.Server
          GInt16 v_obj_aktivita;
          // If aktivita was not sent, the history record takes the original value.
          v_obj_aktivita = ginspar.aktivita ?? ginspar_orig.aktivita;
-         DbSave_ginhobj(a_insert: a_insert, aktivita: (short)v_obj_aktivita, code_key: v_code_key);
+         DbSave_ginhobj(a_insert, (short)v_obj_aktivita, v_code_key);
       }
 
       public override string GetSxs()
@@ -1617,7 +1617,7 @@ namespace Telvovio.Adm.Server
          }
          else
          {
-            Sql.DbSelect(paramInfo, ignoreColumns: nameof(Telvovio.Adm.Interface.GGincparDto.priz_zobr_adm));
+            Sql.DbSelect(paramInfo, a_not_use_columns: nameof(Telvovio.Adm.Interface.GGincparDto.priz_zobr_adm));
          }
 
          return paramInfo;
@@ -2292,7 +2292,7 @@ namespace Telvovio.Adm.Server
                   case "uroven_cfg":
                      if (a_value is GDbTypeNull)
                      {
-                        gtmp.uroven_cfg = GGinsparDto.GetNull<GInt16>();
+                        gtmp.uroven_cfg = GDbType.GetNull<GInt16>();
                      }
                      else if (a_value is GInt32)
                      {
@@ -2307,7 +2307,7 @@ namespace Telvovio.Adm.Server
                   case "subj_cfg":
                      if (a_value is GDbTypeNull)
                      {
-                        gtmp.subj_cfg = GGinsparDto.GetNull<GString>();
+                        gtmp.subj_cfg = GDbType.GetNull<GString>();
                      }
                      else
                      {
@@ -2317,7 +2317,7 @@ namespace Telvovio.Adm.Server
                   case "param":
                      if (a_value is GDbTypeNull)
                      {
-                        gtmp.param = GGinsparDto.GetNull<GString>();
+                        gtmp.param = GDbType.GetNull<GString>();
                      }
                      else
                      {
@@ -2327,7 +2327,7 @@ namespace Telvovio.Adm.Server
                   case "config":
                      if (a_value is GDbTypeNull)
                      {
-                        gtmp.config = GGinsparDto.GetNull<GString>();
+                        gtmp.config = GDbType.GetNull<GString>();
                      }
                      else
                      {
@@ -2337,7 +2337,7 @@ namespace Telvovio.Adm.Server
                   case "config_txt":
                      if (a_value is GDbTypeNull)
                      {
-                        gtmp.config_txt = GGinsparDto.GetNull<GString>();
+                        gtmp.config_txt = GDbType.GetNull<GString>();
                      }
                      else
                      {
@@ -2347,7 +2347,7 @@ namespace Telvovio.Adm.Server
                   case "aktivita":
                      if (a_value is GDbTypeNull)
                      {
-                        gtmp.aktivita = GGinsparDto.GetNull<GInt16>();
+                        gtmp.aktivita = GDbType.GetNull<GInt16>();
                      }
                      else if (a_value is GInt32)
                      {
@@ -2361,7 +2361,7 @@ namespace Telvovio.Adm.Server
                   case "dat_zmena":
                      if (a_value is GDbTypeNull)
                      {
-                        gtmp.dat_zmena = GGinsparDto.GetNull<GDateTime>();
+                        gtmp.dat_zmena = GDbType.GetNull<GDateTime>();
                      }
                      else if (a_value is GDate)
                      {
@@ -2375,7 +2375,7 @@ namespace Telvovio.Adm.Server
                   case "zmenu_prov":
                      if (a_value is GDbTypeNull)
                      {
-                        gtmp.zmenu_prov = GGinsparDto.GetNull<GString>();
+                        gtmp.zmenu_prov = GDbType.GetNull<GString>();
                      }
                      else
                      {
@@ -2385,7 +2385,7 @@ namespace Telvovio.Adm.Server
                   case "ixs_lpc":
                      if (a_value is GDbTypeNull)
                      {
-                        gtmp.ixs_lpc = GGinsparDto.GetNull<GString>();
+                        gtmp.ixs_lpc = GDbType.GetNull<GString>();
                      }
                      else
                      {

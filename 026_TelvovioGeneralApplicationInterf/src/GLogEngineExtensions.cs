@@ -139,6 +139,11 @@ namespace Telvovio
             Write(log, LogLevel.Error, false, exception, message);
         }
 
+        public static void Error(this IGLogEngine log, bool secret, FormattableString message)
+        {
+            Write(log, LogLevel.Error, secret, null, message);
+        }
+
         /// <summary>Chyba s příznakem tajného obsahu: zpráva (formát s parametry) a pak výjimka.</summary>
         public static void Error(this IGLogEngine log, bool secret, Exception exception, string message, params object[] parameters)
         {

@@ -30,5 +30,19 @@ namespace Telvovio.Ginis.DbModel
         public static readonly GWflctskEnumShort zpracovane_ostatni = new GWflctskEnumShort((short)WflctskEnum.zpracovane_ostatni);
         [Description("Uživatelská složka")]
         public static readonly GWflctskEnumShort uzivatelske = new GWflctskEnumShort((short)WflctskEnum.uzivatelske);
+        [Description("KP")]
+        public static readonly GWflctskEnumShort KP = new GWflctskEnumShort((short)WflctskEnum.KP);
+        [Description("Pris")]
+        public static readonly GWflctskEnumShort Pris = new GWflctskEnumShort((short)WflctskEnum.Pris);
+        [Description("NO")]
+        public static readonly GWflctskEnumShort NO = new GWflctskEnumShort((short)WflctskEnum.NO);
+        [Description("Komins")]
+        public static readonly GWflctskEnumShort Komins = new GWflctskEnumShort((short)WflctskEnum.Komins);
+        [Description("InvoiceOK")]
+        public static readonly GWflctskEnumShort InvoiceOK = new GWflctskEnumShort((short)WflctskEnum.InvoiceOK);
+        [Description("Neurčeno")]
+        public static readonly GWflctskEnumShort Neurceno = new GWflctskEnumShort((short)WflctskEnum.Neurceno);
+        [Description("Spis")]
+        public static readonly GWflctskEnumShort Spis = new GWflctskEnumShort((short)WflctskEnum.Spis);
     }
 }

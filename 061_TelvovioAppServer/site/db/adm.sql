@@ -270,3 +270,24 @@ CREATE TABLE IF NOT EXISTS vas.ginstre (
     aktivita    SMALLINT,
     ico         VARCHAR(10)
 );
+CREATE TABLE IF NOT EXISTS vas.ginsmbx (
+    mailbox     VARCHAR(100) NOT NULL PRIMARY KEY,
+    ixs_su      CHAR(12),
+    typ_mbx     SMALLINT,
+    nazev       VARCHAR(254),
+    aktivita    SMALLINT,
+    dat_zmena   DATETIME,
+    zmenu_prov  CHAR(12)
+);
+CREATE TABLE IF NOT EXISTS vas.wflsssk (
+    ixs_slo         CHAR(12) NOT NULL PRIMARY KEY,
+    mailbox         VARCHAR(100) NOT NULL,
+    nazev           VARCHAR(50),
+    typ_slo_upvs    SMALLINT NOT NULL,
+    id_upvs         INTEGER,
+    poznamka        VARCHAR(254),
+    aktivita        SMALLINT NOT NULL,
+    dat_zmena       DATETIME NOT NULL,
+    zmenu_prov      CHAR(12) NOT NULL
+);
+CREATE TABLE IF NOT EXISTS vas.wflrssk (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));

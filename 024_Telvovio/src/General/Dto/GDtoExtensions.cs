@@ -23,5 +23,18 @@ namespace Telvovio.General {
         public static T[] ConvertToDtoArrayByPropertyName<T>(this DataTable table) where T : new() {
             return GDtoConverter.ToDtoList<T>(table).ToArray();
         }
+
+        /// <summary>The rows as dictionaries of column name to cell, in the table's column order.</summary>
+        public static List<Dictionary<string, object>> ToListDictionary(this DataTable table) {
+            var list = new List<Dictionary<string, object>>();
+            foreach (DataRow row in table.Rows) {
+                var values = new Dictionary<string, object>();
+                foreach (DataColumn column in table.Columns) {
+                    values[column.ColumnName] = row[column];
+                }
+                list.Add(values);
+            }
+            return list;
+        }
     }
 }
