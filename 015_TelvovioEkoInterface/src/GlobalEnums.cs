@@ -926,7 +926,9 @@ namespace Telvovio.Eko.Interface {
     CiziAVerejne = 32,
     Vsechny = 40,
     Zadne = 41,
-    Nevybrano = 42
+    Nevybrano = 42,
+    VsechnyNeuzivatelske = 43,
+    VsechnyUzivatelske = 44
   }
 
   public enum GEkoAgendaFiltrEnum {

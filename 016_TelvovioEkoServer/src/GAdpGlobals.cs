@@ -103,42 +103,42 @@ namespace Telvovio.Eko.Server
         var prNastaveni1 = Configuration.GetDatabaseParameter("eko_pr_uzi", 0);
         GEPovoleniUzivatelskePredkontace prUzivPrekontace;
         // Database value 2 allows, 1 forbids, and any other value, including the default 0, maps
-        // to NulaNeIdle.
+        // to VlastniAVerejne.
         switch (prNastaveni1)
         {
           case 2:
-            prUzivPrekontace = GEPovoleniUzivatelskePredkontace.JeByPovolena;
+            prUzivPrekontace = GEPovoleniUzivatelskePredkontace.Vsechny;
             break;
           case 1:
-            prUzivPrekontace = GEPovoleniUzivatelskePredkontace.JeNePovolena;
+            prUzivPrekontace = GEPovoleniUzivatelskePredkontace.Nepovoleno;
             break;
           default:
-            prUzivPrekontace = GEPovoleniUzivatelskePredkontace.NulaNeIdle;
+            prUzivPrekontace = GEPovoleniUzivatelskePredkontace.VlastniAVerejne;
             break;
         }
         adpParams.Params.JePovolenaUzivatelskaPrekontace = (GEPovoleniUzivatelskePredkontace)prUzivPrekontace;
         // Type 280 keeps the configured permission regardless of licence; types 40 and 50 are
-        // downgraded to JeNePovolena when the matching certificate is missing.
+        // downgraded to Nepovoleno when the matching certificate is missing.
         if (SessionInfo.TypAg != 280)
         {
           if (SessionInfo.TypAg == 40) // UCT
           {
             if (!adpParams.Params.JeCertifikatProUzivUCT)
-              adpParams.Params.JePovolenaUzivatelskaPrekontace = GEPovoleniUzivatelskePredkontace.JeNePovolena;
+              adpParams.Params.JePovolenaUzivatelskaPrekontace = GEPovoleniUzivatelskePredkontace.Nepovoleno;
           }
           else if (SessionInfo.TypAg == 50) // ROZ
           {
             if (!adpParams.Params.JeCertifikatProUzivROZ)
-              adpParams.Params.JePovolenaUzivatelskaPrekontace = GEPovoleniUzivatelskePredkontace.JeNePovolena;
+              adpParams.Params.JePovolenaUzivatelskaPrekontace = GEPovoleniUzivatelskePredkontace.Nepovoleno;
           }
         }
 
         prNastaveni1 = Configuration.GetDatabaseParameter("eko_pr_tr", 0);
         adpParams.Params.JePovolenoZverejniUzivPredkontaci = prNastaveni1 switch
         {
-          2 => GEPovoleniPrevoduPredkontace.JeByPovolen,
-          1 => GEPovoleniPrevoduPredkontace.JeNePovolen,
-          _ => GEPovoleniPrevoduPredkontace.NulaNeIdle
+          2 => GEPovoleniPrevoduPredkontace.VlastniACizi,
+          1 => GEPovoleniPrevoduPredkontace.Nepovoleno,
+          _ => GEPovoleniPrevoduPredkontace.PouzeVlastni
         };
 
         prNastaveni1 = Configuration.GetDatabaseParameter("adp_rad_uctzpz", 0);
@@ -146,17 +146,17 @@ namespace Telvovio.Eko.Server
         // the ROZ mode below uses the same mapping.
         adpParams.Params.RezimPristupuUCT = prNastaveni1 switch
         {
-          2 => GEPredkotaceUrovewPristupu.Editace,
-          1 => GEPredkotaceUrovewPristupu.Cteni,
-          _ => GEPredkotaceUrovewPristupu.OsobniNastaveni
+          2 => GEPredkotaceUrovewPristupu.PorizovaniAOprava,
+          1 => GEPredkotaceUrovewPristupu.Prohlizeni,
+          _ => GEPredkotaceUrovewPristupu.Oprava
         };
 
         prNastaveni1 = Configuration.GetDatabaseParameter("adp_rad_rozzpz", 0);
         adpParams.Params.RezimPristupuROZ = prNastaveni1 switch
         {
-          2 => GEPredkotaceUrovewPristupu.Editace,
-          1 => GEPredkotaceUrovewPristupu.Cteni,
-          _ => GEPredkotaceUrovewPristupu.OsobniNastaveni
+          2 => GEPredkotaceUrovewPristupu.PorizovaniAOprava,
+          1 => GEPredkotaceUrovewPristupu.Prohlizeni,
+          _ => GEPredkotaceUrovewPristupu.Oprava
         };
 
         adpParams.Params.PovoleniUkladaniHistorie = Configuration.GetDatabaseParameter("adp_rad_hist", "");

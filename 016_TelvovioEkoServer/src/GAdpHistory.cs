@@ -6,6 +6,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Eko.Interface;
 using Telvovio.Esu.Interface;
+using Telvovio.Support.Dms;
 
 namespace Telvovio.Eko.Server
 {
@@ -81,7 +82,7 @@ namespace Telvovio.Eko.Server
 
 			// The history permission is checked only for manual and import sources; entries from
 			// any other source are always written.
-			if ((zdrojZmeny == GEAdpHistoreZdroj.GEAdpHistoreZdrojManualni) || (zdrojZmeny == GEAdpHistoreZdroj.GEAdpHistoreZdrojImport))
+			if ((zdrojZmeny == GEAdpHistoreZdroj.RUCNE) || (zdrojZmeny == GEAdpHistoreZdroj.IMPORT))
 			{
 				// An empty or missing setting turns history off for these sources: the call
 				// returns quietly and nothing is written.
@@ -140,21 +141,21 @@ namespace Telvovio.Eko.Server
 			switch ((string)tableName)
 			{
 				case "fucstup":
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250153);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250154);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250155);
 					break;
 				case "fucvtup":
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250200);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250199);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250198);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZauctovana)
+					else if (akce == GEAdpHistoriAkce.SPECIALNI_ZMENA)
 						popis = GResources.GetResourceText(30250197);
 					break;
 				case "fucvktr":
@@ -162,11 +163,11 @@ namespace Telvovio.Eko.Server
 					break;
 				case "majspoh":
 				case "matspoh":
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250195);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250193);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250194);
 					break;
 				case "majdpoh":
@@ -179,11 +180,11 @@ namespace Telvovio.Eko.Server
 				case "pokskon":
 				case "uctskon":
 				case "rozskon":
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = "Založení hlavičky předkontací";
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = "Změna hlavičky předkontací";
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250191);
 					break;
 				case "kdfvkon":	// Detaily Předkontací
@@ -210,13 +211,13 @@ namespace Telvovio.Eko.Server
 				case "pokszpz":
 				case "fucszpz":
 				case "pscszpz":
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250188);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250187);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250186);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZauctovana)
+					else if (akce == GEAdpHistoriAkce.SPECIALNI_ZMENA)
 						popis = GResources.GetResourceText(30250185);
 					break;
 				case "majdzpz":	// Detaily zúčtovacích položek
@@ -231,67 +232,67 @@ namespace Telvovio.Eko.Server
 					popis = GResources.GetResourceText(30250184);
 					break;
 				case "fucvint": // Interní doklady
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250183);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250182);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250181);
 					break;
 				case "fucvmon": // Mzdové doklady
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250180);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250179);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250178);
 					break;
 				case "fucvms2": // Doklady SPOH
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250177);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250176);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250175);
 					break;
 				case "fuccmo1": // Doklady nákladů
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250174);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250173);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250172);
 					break;
 				case "fucvokk": // Doklad obchodní korespondence - hlavička
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250171);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250170);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250169);
 					break;
 				case "fucvokc": // Dokument obchodní korespondence - detail
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250168);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250167);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250166);
 					break;
 				case "fuccmpr": // Skladové pohyby
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250165);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250164);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250163);
 					break;
 				case "fucvnug": // Nabídka zakázce
-					if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVlozeny)
+					if (akce == GEAdpHistoriAkce.INSERT)
 						popis = GResources.GetResourceText(30250162);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceZmenny)
+					else if (akce == GEAdpHistoriAkce.UPDATE)
 						popis = GResources.GetResourceText(30250161);
-					else if (akce == GEAdpHistoriAkce.GEAdpHistoriAkceVymazany)
+					else if (akce == GEAdpHistoriAkce.DELETE)
 						popis = GResources.GetResourceText(30250160);
 					break;
 				case "fucdzsd": // Vystavení zálohové faktury - vazba na UCT
@@ -387,7 +388,7 @@ namespace Telvovio.Eko.Server
 				.Where(where)
 				
 				.OrderBy(
-					   new GOrderBy<GEkohkonFilter>(GEkohkonFilter.GEkohkonDatZmena, OrderDirection.Desc));
+					   new GOrderBy<GEkohkonFilter>(GEkohkonFilter.dat_zmena, OrderDirection.Descending));
 		}
 
 		void IGAdpHistory.Create(GString tableName, GString id, GEAdpHistoriAkce akce, GString dalsiPopis, GEAdpHistoreZdroj zdrojZmeny)

@@ -335,7 +335,7 @@ namespace Telvovio.Eko.Server
       Log.Debug("ISL:GEkoPrekontaceSablona.Read", "Konec");
 
       if (retVal.Count > 0) {
-        retVal[0].TrimValues(GTrimTypeEnum.TrimEnd);
+        retVal[0].TrimValues(GTrimTypeEnum.Right);
         return retVal[0];
       }
 
@@ -437,7 +437,7 @@ namespace Telvovio.Eko.Server
       GServiceReadResponse<GUctRozskonDto> uct = Read(new GServiceReadRequest<GUctRozskonDto>() { Data = new GUctRozskonDto() { ixs_kon = rq.Data.Identifikator } });
       if (!IsPovolenPrevod(uct.Data.ixs_fun, rq.Data.IsEditace, rq.Data.IsDataChanged, ref errMsg))
       {
-        throw new GMessageException(new GTransferMessage("prevodv_verejna-error", errMsg, GETypeTransferMessage.MWarning));
+        throw new GMessageException(new GTransferMessage("prevodv_verejna-error", errMsg, GETypeTransferMessage.WarningMessage));
       }
       GString ixs_var = rq.Data.IDVarianty;
       if (IsUseVariant() && ixs_var.IsNullOrWhiteSpace)
@@ -446,9 +446,9 @@ namespace Telvovio.Eko.Server
         if (countVar.Result.Data.Count > 1)
         {
           if ((ServerContext.GetApplicationInfo().Faze == "GWAUCT05") || (ServerContext.GetApplicationInfo().Faze == "GWAROZ05"))
-            throw new GValidationException(30200130, new GTransferMessage("prevodv_verejna-form", "", GETypeTransferMessage.MError));
+            throw new GValidationException(30200130, new GTransferMessage("prevodv_verejna-form", "", GETypeTransferMessage.ErrorMessage));
           else
-            throw new GMessageException(new GTransferMessage("prevodv_verejna-form", "", GETypeTransferMessage.MError));
+            throw new GMessageException(new GTransferMessage("prevodv_verejna-form", "", GETypeTransferMessage.ErrorMessage));
         }
         else if (countVar.Result.Data.Count == 1)
         {
@@ -456,7 +456,7 @@ namespace Telvovio.Eko.Server
         }
         else if (countVar.Result.Data.Count == 0)
         {
-          GTransferMessage errMessage = new GTransferMessage("err-notvarianta", GResources.GetResourceText(30250127), GETypeTransferMessage.MTerminating);
+          GTransferMessage errMessage = new GTransferMessage("err-notvarianta", GResources.GetResourceText(30250127), GETypeTransferMessage.ExceptionMessage);
           throw new GValidationException(30200146, errMessage);
         }
       }
@@ -473,12 +473,12 @@ namespace Telvovio.Eko.Server
         {
           if (ixs_var == null || ixs_var.IsNull)
           {
-            GTransferMessage errMessage = new GTransferMessage("err-notvarianta", GResources.GetResourceText(30250126), GETypeTransferMessage.MTerminating);
+            GTransferMessage errMessage = new GTransferMessage("err-notvarianta", GResources.GetResourceText(30250126), GETypeTransferMessage.ExceptionMessage);
             throw new GValidationException(30200126, errMessage);
           }
           else if(ixs_var == "0000ADV0000E")
           {
-            GTransferMessage errMessage = new GTransferMessage("err-notvarianta", GResources.GetResourceText(30250127), GETypeTransferMessage.MTerminating);
+            GTransferMessage errMessage = new GTransferMessage("err-notvarianta", GResources.GetResourceText(30250127), GETypeTransferMessage.ExceptionMessage);
             throw new GValidationException(30200144, errMessage);
           }
           DbVarianta.VlozPredkontaciDoVarianty(rq.Data.Identifikator, ixs_var, TypAgendy);
@@ -523,7 +523,7 @@ namespace Telvovio.Eko.Server
         errMsg = GResources.GetResourceText(30250061);
         return false;
       }
-      if (this.TypPredkontace(ixs_fun) == GETypPredkontace.Soukroma && AdpParams.JePovolenoZverejniUzivPredkontaci !=  GEPovoleniPrevoduPredkontace.PovolenVeVsechFunkcich)
+      if (this.TypPredkontace(ixs_fun) == GETypPredkontace.Cizi && AdpParams.JePovolenoZverejniUzivPredkontaci !=  GEPovoleniPrevoduPredkontace.VlastniACizi)
       {
         errMsg = GResources.GetResourceText(30250062);
         return false;
@@ -558,13 +558,13 @@ namespace Telvovio.Eko.Server
       }
       else
       {
-        return GETypPredkontace.Soukroma;
+        return GETypPredkontace.Cizi;
       }
     }
 
     public GETypPredkontace TypPredkontace(GString ixs_fun)
     {
-      if (mTypPredkontace == GETypPredkontace.Undefined)
+      if (mTypPredkontace == GETypPredkontace.Neurceno)
       {
         mTypPredkontace = UrceniTypuKontace(ixs_fun);
       }
@@ -572,7 +572,7 @@ namespace Telvovio.Eko.Server
       return mTypPredkontace;
     }
 
-    private GETypPredkontace mTypPredkontace = GETypPredkontace.Undefined;
+    private GETypPredkontace mTypPredkontace = GETypPredkontace.Neurceno;
     
 
 

@@ -1284,12 +1284,12 @@ namespace Telvovio.Eko.Server
                 {
                     iub.RunInsert(Database, TableNameHead, true);
                     // History is logged under the table name without its schema prefix.
-                    AddHist(TableNameHead.Replace("vas.", ""), hlavicka.ixs_kon, GEAdpHistoriAkce.Pridani, GEAdpHistoreZdroj.Dialog, "");
+                    AddHist(TableNameHead.Replace("vas.", ""), hlavicka.ixs_kon, GEAdpHistoriAkce.INSERT, GEAdpHistoreZdroj.RUCNE, "");
                 }
                 else
                 {
                     iub.RunUpdate(Database, TableNameHead, true);
-                    AddHist(TableNameHead.Replace("vas.", ""), hlavicka.ixs_kon, GEAdpHistoriAkce.Aktualizace, GEAdpHistoreZdroj.Dialog, "");
+                    AddHist(TableNameHead.Replace("vas.", ""), hlavicka.ixs_kon, GEAdpHistoriAkce.UPDATE, GEAdpHistoreZdroj.RUCNE, "");
                 }
             }
             catch (GException)
@@ -1344,12 +1344,12 @@ namespace Telvovio.Eko.Server
                 if (insert)
                 {
                     iub.RunInsert(Database, TableNameHead, true);
-                    AddHist(TableNameHead.Replace("vas.", ""), hlavicka.ixs_kon, GEAdpHistoriAkce.Pridani, GEAdpHistoreZdroj.Dialog, "");
+                    AddHist(TableNameHead.Replace("vas.", ""), hlavicka.ixs_kon, GEAdpHistoriAkce.INSERT, GEAdpHistoreZdroj.RUCNE, "");
                 }
                 else
                 {
                     iub.RunUpdate(Database, TableNameHead, true);
-                    AddHist(TableNameHead.Replace("vas.", ""), hlavicka.ixs_kon, GEAdpHistoriAkce.Aktualizace, GEAdpHistoreZdroj.Dialog, "");
+                    AddHist(TableNameHead.Replace("vas.", ""), hlavicka.ixs_kon, GEAdpHistoriAkce.UPDATE, GEAdpHistoreZdroj.RUCNE, "");
                 }
             }
             catch (GException)
@@ -1413,7 +1413,7 @@ namespace Telvovio.Eko.Server
                 UlozeniRadku(ixsKon, zapis);
             }
 
-            AddHist(TableNameDetail.Replace("vas.", ""), ixsKon, GEAdpHistoriAkce.Pridani, GEAdpHistoreZdroj.Dialog, "");
+            AddHist(TableNameDetail.Replace("vas.", ""), ixsKon, GEAdpHistoriAkce.INSERT, GEAdpHistoreZdroj.RUCNE, "");
         }
 
         private void UlozeniRadku(GString ixsKon, GUctRozdkonDto radek)
@@ -1445,7 +1445,7 @@ namespace Telvovio.Eko.Server
             if (!radek.nks_t.IsNullOrWhiteSpace)
                 iub.Add("nks_t", radek.nks_t);
             // The sml_t column is written only for the UCT agenda.
-            if (SessionInfo.TypAg == Database.AgrTypy.UCT)
+            if (SessionInfo.TypAg == 40)
                 if (!radek.sml_t.IsNullOrWhiteSpace)
                     iub.Add("sml_t", radek.sml_t);
             try
@@ -1490,7 +1490,7 @@ namespace Telvovio.Eko.Server
                 iub.Add("naz_t", radek.naz_t);
             if (!radek.nks_t.IsNullOrWhiteSpace)
                 iub.Add("nks_t", radek.nks_t);
-            if (SessionInfo.TypAg == Database.AgrTypy.UCT)
+            if (SessionInfo.TypAg == 40)
                 if(!radek.sml_t.IsNullOrWhiteSpace)
                     iub.Add("sml_t", radek.sml_t);
             try
@@ -1521,7 +1521,7 @@ namespace Telvovio.Eko.Server
                 // place.
                 ub.AddDZ(900);
                 ub.RunUpdate(Database, TableNameHead, true);
-                AddHist(TableNameHead.Replace("vas.", ""), ixsKon, GEAdpHistoriAkce.Zruseni, GEAdpHistoreZdroj.Dialog, "");
+                AddHist(TableNameHead.Replace("vas.", ""), ixsKon, GEAdpHistoriAkce.DELETE, GEAdpHistoreZdroj.RUCNE, "");
             }
             catch (GException)
             {
@@ -1541,16 +1541,16 @@ namespace Telvovio.Eko.Server
             // existing one is refused in read-only mode.
             if (this.IsPublic(hlavicka.ixs_fun))
             {
-                if (SessionInfo.TypAg != Database.AgrTypy.ESU)
+                if (SessionInfo.TypAg != 280)
                 {
                     //nelze z neverejne kontace tvorit verejnou
                     throw new GNonFatalException(30200176, 30250044);
                 }
-                GEPredkotaceUrovewPristupu rezim = hlavicka.typAg == Database.AgrTypy.UCT ? AdpParams.RezimPristupuUCT :
+                GEPredkotaceUrovewPristupu rezim = hlavicka.typAg == 40 ? AdpParams.RezimPristupuUCT :
                     AdpParams.RezimPristupuROZ;
                 bool isHlavickaNew = hlavicka.ixs_kon.IsNullOrEmptyOrWhiteSpaceValue();
-                if ((rezim != GEPredkotaceUrovewPristupu.CtenimEditaci && isHlavickaNew) ||
-                    (rezim == GEPredkotaceUrovewPristupu.Ctenim && !isHlavickaNew))
+                if ((rezim != GEPredkotaceUrovewPristupu.PorizovaniAOprava && isHlavickaNew) ||
+                    (rezim == GEPredkotaceUrovewPristupu.Prohlizeni && !isHlavickaNew))
                 {
                     //nelze verejnou predkontaci upravovat
                     throw new GNonFatalException(30200177, 30250205);
@@ -1700,7 +1700,7 @@ namespace Telvovio.Eko.Server
                         pair.Key == "prevod_id")
                         continue;
 
-                    if (TypAgendy != Database.AgrTypy.UCT && pair.Key == "sml_t")
+                    if (TypAgendy != 40 && pair.Key == "sml_t")
                         continue;
 
                     // Blank values are normalised to an empty string on the row itself, so the
@@ -1807,20 +1807,20 @@ namespace Telvovio.Eko.Server
             }
 
             List<GString> platneAkce = new List<GString> { "0", "m" };
-            if(typPolicka == GETypPolickaPredkontace.Cenova)
+            if(typPolicka == GETypPolickaPredkontace.NS)
             {
                 platneAkce.Add("n");
                 platneAkce.Add("N");
                 platneAkce.Add("c");
                 platneAkce.Add("v");
             }
-            else if (typPolicka == GETypPolickaPredkontace.Nakladova)
+            else if (typPolicka == GETypPolickaPredkontace.EKO)
             {
                 platneAkce.Add("h");
                 platneAkce.Add("c");
                 platneAkce.Add("v");
             }
-            else if (typPolicka == GETypPolickaPredkontace.Nakladova_spus)
+            else if (typPolicka == GETypPolickaPredkontace.Au)
             {
                 platneAkce.Add("h");
                 platneAkce.Add("c");
@@ -1828,7 +1828,7 @@ namespace Telvovio.Eko.Server
                 platneAkce.Add("p");
                 platneAkce.Add("e");
             }
-            else if (typPolicka == GETypPolickaPredkontace.Duch)
+            else if (typPolicka == GETypPolickaPredkontace.Castka)
             {
                 platneAkce.Add("b");
                 platneAkce.Add("c");
@@ -1842,12 +1842,12 @@ namespace Telvovio.Eko.Server
                 platneAkce.Add("D");
                 platneAkce.Add("W");
             }
-            else if (typPolicka == GETypPolickaPredkontace.Nastroje_Zbytky)
+            else if (typPolicka == GETypPolickaPredkontace.Smlouva)
             {
                 platneAkce.Add("c");
                 platneAkce.Add("v");
             }
-            else if (typPolicka == GETypPolickaPredkontace.Stav)
+            else if (typPolicka == GETypPolickaPredkontace.Popis)
             {
                 platneAkce.Add("c");
                 platneAkce.Add("v");
@@ -1879,7 +1879,7 @@ namespace Telvovio.Eko.Server
                 }
             }
             // For this column type, "m" with a parameter needs a decimal multiplier.
-            if (typPolicka == GETypPolickaPredkontace.Duch && hodnoty[0] == "m" && hodnoty.Length > 2)
+            if (typPolicka == GETypPolickaPredkontace.Castka && hodnoty[0] == "m" && hodnoty.Length > 2)
             {
                 // kontrola multiplikační konstanty
                 decimal pomDecimal;
@@ -1891,7 +1891,7 @@ namespace Telvovio.Eko.Server
             }
             // For the state type, "m" with a parameter needs a '#' followed by an integer in the
             // part after it.
-            if (typPolicka == GETypPolickaPredkontace.Stav && hodnoty[0] == "m" && hodnoty.Length > 2)
+            if (typPolicka == GETypPolickaPredkontace.Popis && hodnoty[0] == "m" && hodnoty.Length > 2)
             {
                 // kontrola hashe
                 if (!hodnoty[2].Contains("#"))
@@ -1973,8 +1973,8 @@ namespace Telvovio.Eko.Server
                 // Deletion is allowed for the function's own templates, or for public ones in the
                 // ESU agenda when the access mode is not read-only; a missing template raises its
                 // own error.
-                if ((SessionInfo.TypAg == Database.AgrTypy.ESU && this.IsPublic(ixs_fun) &&
-                    this.RezimPristupu != GEPredkotaceUrovewPristupu.Ctenim) || this.IsPrivate(ixs_fun))
+                if ((SessionInfo.TypAg == 280 && this.IsPublic(ixs_fun) &&
+                    this.RezimPristupu != GEPredkotaceUrovewPristupu.Prohlizeni) || this.IsPrivate(ixs_fun))
                 {
                     return;//OK
                 }
@@ -2019,7 +2019,7 @@ namespace Telvovio.Eko.Server
         public bool IsPovolenPrevod(GString ixs_fun, bool isEditace, bool isDataChanged, ref GString errMsg)
         {
             // Publishing checks run in a fixed order and the first failing rule sets the message.
-            if(AdpParams.JePovolenoZverejniUzivPredkontaci == GEPovoleniPrevoduPredkontace.NePovoleno)
+            if(AdpParams.JePovolenoZverejniUzivPredkontaci == GEPovoleniPrevoduPredkontace.Nepovoleno)
             {
                 if (this.IsExistsZaplacenyCertifikat == false)
                     errMsg = GResources.GetResourceText(30250059);
@@ -2033,7 +2033,7 @@ namespace Telvovio.Eko.Server
                 return false;
             }
             if (TypPredkontace(ixs_fun) == GEPredkontaceTyp.NeniPeriodickaAVyberJeNulovaFunkce &&
-                AdpParams.JePovolenoZverejniUzivPredkontaci != GEPovoleniPrevoduPredkontace.JePovoleno)
+                AdpParams.JePovolenoZverejniUzivPredkontaci != GEPovoleniPrevoduPredkontace.VlastniACizi)
             {
                 errMsg = GResources.GetResourceText(30250062);
                 return false;
@@ -2102,9 +2102,9 @@ namespace Telvovio.Eko.Server
                 {
                     // With a ledger, the variant join is added except for the filters covering own
                     // or managed-area templates, which are not restricted by variant.
-                    if(filtrDat != GEVyberPredkontaci.VlastniNeuzivatelskePouzeAktivni && filtrDat != GEVyberPredkontaci.VsechnyUzivatelske &&
-                        filtrDat != GEVyberPredkontaci.VsechnyNeuzivatelske_uzivatelSpravceOblast &&
-                            filtrDat != GEVyberPredkontaci.VsechnyUzivatelske_uzivatelSpravceOblast)
+                    if(filtrDat != GEVyberPredkontaci.PouzeVlastni && filtrDat != GEVyberPredkontaci.VsechnyUzivatelske &&
+                        filtrDat != GEVyberPredkontaci.Cizi &&
+                            filtrDat != GEVyberPredkontaci.Vsechny)
                     {
                         // Predkontace budem filtrovat nad tabulkou Predkontace pres kterou vazba
                         GString idVarianta = GetIdVarinaty(ixp_den);
@@ -2238,7 +2238,7 @@ namespace Telvovio.Eko.Server
         private void FiltrDleTypuSablon(GEVyberPredkontaci filtrDat, GWhereBuilder wb)
         {
             // pouzij predkontace firmy
-            if (filtrDat == GEVyberPredkontaci.VlastniNeuzivatelskePouzeAktivni)
+            if (filtrDat == GEVyberPredkontaci.PouzeVlastni)
             {
                 wb.Add("d.ixs_fun=?", new IGDbType[] {SessionInfo.IxsFun});
             }
@@ -2247,16 +2247,16 @@ namespace Telvovio.Eko.Server
             {
                 wb.Add("d.ixs_fun=?", new IGDbType[] {VerejnaFunkce});
             }
-            else if (filtrDat == GEVyberPredkontaci.UzivNeuzivVerejneIProprietarni)
+            else if (filtrDat == GEVyberPredkontaci.VlastniAVerejne)
             {
                 wb.Add("d.ixs_fun IN(?,?)", new IGDbType[] {VerejnaFunkce, SessionInfo.IxsFun});
             }
-            else if (filtrDat == GEVyberPredkontaci.VsechnyUzivatelske_uzivatelSpravceOblast)
+            else if (filtrDat == GEVyberPredkontaci.Vsechny)
             {
                 wb.Add("(d.ixs_fun=? OR d.ixs_fun=? OR EXISTS (SELECT 1 FROM vas.ginsfun fun " +
                     "WHERE (fun.ixs_fun = d.ixs_fun AND fun.aktivita=100 AND fun.ico=?)))", new IGDbType[] { VerejnaFunkce, SessionInfo.IxsFun, EkoParams.Ico});
             }
-            else if (filtrDat == GEVyberPredkontaci.VsechnyNeuzivatelske_uzivatelSpravceOblast)
+            else if (filtrDat == GEVyberPredkontaci.Cizi)
             {
                 wb.Add("d.ixs_fun NOT IN(?,?)", new IGDbType[] { VerejnaFunkce, SessionInfo.IxsFun });
                 wb.Add("EXISTS (SELECT 1 FROM vas.ginsfun fun " +
@@ -2290,16 +2290,16 @@ namespace Telvovio.Eko.Server
             if (IsExistsZaplacenyCertifikat)
             {
                 // z editace uživatelsky povolena
-                if (AdpParams.JePovolenaUzivatelskaPrekontace == GEPovoleniUzivatelskePredkontace.Nepovolena)
+                if (AdpParams.JePovolenaUzivatelskaPrekontace == GEPovoleniUzivatelskePredkontace.Nepovoleno)
                 {
                     // nelze zobrazit uživatelké předkontace
-                    if (filtrDat == GEVyberPredkontaci.VlastniNeuzivatelskePouzeAktivni)
+                    if (filtrDat == GEVyberPredkontaci.PouzeVlastni)
                         throw new GNonFatalException(30200184, 30250208);
                     filtrDat = GEVyberPredkontaci.VsechnyVerejne;
                 }
-                else if (AdpParams.JePovolenaUzivatelskaPrekontace == GEPovoleniUzivatelskePredkontace.PouzitPravidlaPoVynuceniVyberuTypuPredkontaci)
+                else if (AdpParams.JePovolenaUzivatelskaPrekontace == GEPovoleniUzivatelskePredkontace.VlastniAVerejne)
                 {
-                    if (filtrDat == GEVyberPredkontaci.VsechnyNeuzivatelske_uzivatelSpravceOblast)
+                    if (filtrDat == GEVyberPredkontaci.Cizi)
                         filtrDat = GEVyberPredkontaci.VsechnyNeuzivatelske; // vse co muzu videt
                 }
             }
@@ -2317,7 +2317,7 @@ namespace Telvovio.Eko.Server
                 if (itm.ixs_fun == SessionInfo.IxsFun)
                     itm.vlastnictvi = GEVlastnikPredkontaci.Vlastni;
                 else if (itm.ixs_fun == VerejnaFunkce)
-                    itm.vlastnictvi = GEVlastnikPredkontaci.VerejnaOChuBot;
+                    itm.vlastnictvi = GEVlastnikPredkontaci.Verejne;
                 else
                     itm.vlastnictvi = GEVlastnikPredkontaci.Cizi;
 
@@ -2449,7 +2449,7 @@ namespace Telvovio.Eko.Server
         {
             string sql = "SELECT ixs_kon, radek, uea_t, ueb_t, uec_t, ued_t, uee_t, uef_t, ueg_t, ueh_t, uei_t, uej_t, "+
                 "te0_t, te1_t, te2_t, te3_t, te4_t, c0_t, c1_t, naz_t, nks_t" + 
-                (SessionInfo.TypAg == Database.AgrTypy.UCT ? ",sml_t " : "");
+                (SessionInfo.TypAg == 40 ? ",sml_t " : "");
             sql += " FROM " + TableNameDetail + " d";
             wb = new GWhereBuilder();
             wb.Add("ixs_kon = ?", new IGDbType[] { ixs_kon });

@@ -249,6 +249,13 @@ namespace Telvovio.General.ApplicationServer
 			return SelectImmediate(AddWhereToSelect(select, where), where.WhereValues, results);
 		}
 
+		/// <summary>Sloupce prvního řádku SELECTu z builderu (s jeho parametry) do hodnot results; false bez řádku.</summary>
+		public bool SelectImmediate(GSelectBuilder select, params IGDbType[] results)
+		{
+			GSelectBuilder.SqlBindedString sql = select.ToSql();
+			return SelectImmediate(sql.Sql, sql.Binds, results);
+		}
+
 		public GInt16 SelectImmediateInt16(string select, GWhereBuilder where)
 		{
 			return SelectImmediateInt16(AddWhereToSelect(select, where), where.WhereValues);

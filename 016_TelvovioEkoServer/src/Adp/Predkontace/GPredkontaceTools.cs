@@ -16,18 +16,18 @@ namespace Telvovio.Eko.Server.Adp.Predkontace
 			if (polickoNazev.EndsWith("_t"))
 				polickoNazev = polickoNazev.Replace("_t", "");
 
-            Telvovio.Eko.Interface.GETypPolickaPredkontace retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.Text;
+            Telvovio.Eko.Interface.GETypPolickaPredkontace retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.EKO;
 
             if (polickoNazev == "ueb")
-                retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.Ueb;
+                retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.Au;
             else if (polickoNazev == "sml")
-                retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.SubjektPrijemce;
+                retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.Smlouva;
             else if (polickoNazev == "nks")
-                retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.KodKlienta;
+                retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.NS;
             else if (polickoNazev == "naz")
-                retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.Naz;
+                retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.Popis;
             else if (polickoNazev.Substring(0, 1) == "c")
-                retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.DatCas;
+                retVal = Telvovio.Eko.Interface.GETypPolickaPredkontace.Castka;
 
             return retVal;
 		}
@@ -80,24 +80,24 @@ namespace Telvovio.Eko.Server.Adp.Predkontace
 			mSeznamAkci.Clear();
 
 			// Keys are case-sensitive, so "n" and "N" are different actions.
-			mSeznamAkci.Add("0", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.NaHlavni);
-			mSeznamAkci.Add("n", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.NaNadrizenou);
-			mSeznamAkci.Add("N", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.NaNadrizenouHlavni);
-			mSeznamAkci.Add("h", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.NovyKrok);
-			mSeznamAkci.Add("b", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.PredchoziKrok);
-			mSeznamAkci.Add("c", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.Kopie);
-			mSeznamAkci.Add("v", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.Vypln);
-			mSeznamAkci.Add("C", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.VyplnKopieDoNadrizene);
-			mSeznamAkci.Add("V", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.VyplnDoNadrizene);
-			mSeznamAkci.Add("X", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.KonecKopie);
-			mSeznamAkci.Add("x", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.KonecVypln);
-			mSeznamAkci.Add("m", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.Makro);
-			mSeznamAkci.Add("d", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.Dopln);
-			mSeznamAkci.Add("w", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.DoplnNeprazdne);
-			mSeznamAkci.Add("D", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.DoplnDoNadrizene);
-			mSeznamAkci.Add("W", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.DoplnNeprazdneDoNadrizene);
-			mSeznamAkci.Add("p", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.Pohyb);
-			mSeznamAkci.Add("e", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.VyplnKopiiNeprazdneDoNadrizene);
+			mSeznamAkci.Add("0", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.nic);
+			mSeznamAkci.Add("n", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.prednastaveneNs);
+			mSeznamAkci.Add("N", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.vlastniNs);
+			mSeznamAkci.Add("h", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.hodnota);
+			mSeznamAkci.Add("b", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.vyrovnaniCastek);
+			mSeznamAkci.Add("c", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieZPredchoziho);
+			mSeznamAkci.Add("v", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieZNteho);
+			mSeznamAkci.Add("C", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieZPredchozihoMinus);
+			mSeznamAkci.Add("V", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieZNtehoMinus);
+			mSeznamAkci.Add("X", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieZHlavickyMinus);
+			mSeznamAkci.Add("x", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieZHlavicky);
+			mSeznamAkci.Add("m", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.napoveda);
+			mSeznamAkci.Add("d", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieZPredchozihoZOpacneStrany);
+			mSeznamAkci.Add("w", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieZNtehoZOpacneStrany);
+			mSeznamAkci.Add("D", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieZPredchozihoZOpacneStranyMinus);
+			mSeznamAkci.Add("W", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieZNtehoZOpacneStranyMinus);
+			mSeznamAkci.Add("p", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieSuDoAuPAPZPredchoziho);
+			mSeznamAkci.Add("e", Telvovio.Eko.Interface.GEPredkontaceAkceBunka.kopieSuDoAuPAPZNteho);
 		}
 
 		#endregion
