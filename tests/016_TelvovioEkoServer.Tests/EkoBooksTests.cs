@@ -319,5 +319,16 @@ namespace Telvovio.Eko.Server.Tests
 
             Assert.Equal("Prijmy:311:J0:602:J1", string.Join(":", new[] { "nazev", "uea_0", "uej_0", "uea_1", "uej_1" }.Select(c => row[c].ToString().Trim())));
         }
+
+        /// <summary>016's GPredkontaceData checks a pre-accounting template's rows by each column's kind (GPredkontaceTools):
+        /// balancing ("x") is an action of an amount column, the comment column refuses it (30200083).</summary>
+        [Fact]
+        public void TemplateRowFormulasAreCheckedByTheKindOfTheirColumn()
+        {
+            GPredkontaceData data = (GPredkontaceData)((IGServerContext)m_context).CreateObject(Guid.NewGuid().ToString("N"), typeof(IGPredkontaceData).FullName);
+
+            data.RowsValidate(new[] { new GUctRozdkonDto { c1_t = (GString)"x;0" } });
+            Assert.Equal(30200083, Assert.Throws<GNonFatalException>(() => data.RowsValidate(new[] { new GUctRozdkonDto { naz_t = (GString)"x;0" } })).Code);
+        }
     }
 }
