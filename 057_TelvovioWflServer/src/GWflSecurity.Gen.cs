@@ -4,6 +4,7 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
+using Telvovio.Gin.Server;
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
 using Telvovio.Support.SignVerify;
@@ -12,15 +13,9 @@ using Telvovio.Wfl.Interface;
 namespace Telvovio.Wfl.Server
 {
     // Generovana cast GWflSecurity (v prvnim commitu chybi): volani IGWflSecurity v nove transakci
-    // nad Trans_ metodami; log bezpecnostni sluzby, ktery kusy predavaji 041 (GCertStore, GFileSigner ...).
+    // nad Trans_ metodami.
     public partial class GWflSecurity
     {
-        private GSecServiceLog m_SecServiceLog;
-
-        private GSecServiceLog SecServiceLog
-        {
-            get { return m_SecServiceLog ?? (m_SecServiceLog = new GSecServiceLog("GWflSecurity")); }
-        }
 
         private Dictionary<GSignaturePositionBindingAllowedIx, IGDbType> GetPossibleBindings(GWflSignCreateConfig config, bool newTransaction)
         {
@@ -187,6 +182,33 @@ namespace Telvovio.Wfl.Server
             });
             oii = item;
             return valid;
+        }
+
+        // Certifikat z registru certifikatu (wflscer) podle ixs_cer: otisk, nazev, vydavatel, platnost; duveryhodnost = akreditovana autorita.
+        public GCertificateInfoDTO GetCertificateInfo(GString ixsCer, out string thumbprint, out bool? isTrusted, out bool? isEuTrusted)
+        {
+            GWflscer wflscer = new GWflscer();
+            Telvovio.Gin.Interface.GWflscerDataSet.SeznamRow row = wflscer.DetailWflscer(ixsCer, true);
+            thumbprint = row.otisk.BaseValueTrimmed;
+            isTrusted = wflscer.JeCertifikatSAkreditovanouAutoritou(ixsCer, true);
+            isEuTrusted = null;
+            GCertificateInfoDTO info = new GCertificateInfoDTO();
+            info.Thumbprint = thumbprint;
+            info.SubjectSimpleName = row.jmeno.BaseValueTrimmed;
+            info.Subject = row.jmeno.BaseValueTrimmed;
+            info.Email = row.email.BaseValueTrimmed;
+            info.Organization = row.firma.BaseValueTrimmed;
+            info.SerialNumber = row.id_cert.BaseValueTrimmed;
+            info.Issuer = row.autorita_jmeno.BaseValueTrimmed;
+            if (!row.dat_od.IsNull) info.ValidFrom = row.dat_od.BaseValue;
+            if (!row.dat_do.IsNull) info.ValidTo = row.dat_do.BaseValue;
+            return info;
+        }
+
+        // Konfigurace viditelneho podpisu v PDF: umisteni a posuny vychozi (041 GPdfVisualSignConfig), zadny parametr je nemeni.
+        public GPdfVisualSignConfig GetPdfVisualSignConfig(bool visible, bool newTransaction)
+        {
+            return new GPdfVisualSignConfig();
         }
     }
 }
