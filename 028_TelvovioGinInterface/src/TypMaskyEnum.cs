@@ -10,7 +10,11 @@ namespace Telvovio.Gin.Interface
         Verejna = 0,
         Soukroma = 10,
         Pevna = 20,
-        ZaSu = 5
+        ZaSu = 5,
+        // Kinds the filter storage (029 GFilterStorageService) lists; no source gives their codes (chosen: after the last).
+        Aktivni = 21,
+        Funkce = 22,
+        ArchivIS = 23
     }
 
 }

@@ -40,7 +40,7 @@ namespace Telvovio.Gin.Server
 
         var seznamMasek = new List<GSeznamMasekDto>();
         seznamMasek.AddRange(PrevedNaDto(maskaService.SeznamMasek(false, VytvorFiltry(sTema, aktivita, TypMaskyEnum.Aktivni)).SeznamMasek));
-        seznamMasek.AddRange(PrevedNaDto(maskaService.SeznamMasek(false, VytvorFiltry(sTema, aktivita, TypMaskyEnum.Su)).SeznamMasek));
+        seznamMasek.AddRange(PrevedNaDto(maskaService.SeznamMasek(false, VytvorFiltry(sTema, aktivita, TypMaskyEnum.ZaSu)).SeznamMasek));
         seznamMasek.AddRange(PrevedNaDto(maskaService.SeznamMasek(false, VytvorFiltry(sTema, aktivita, TypMaskyEnum.Funkce)).SeznamMasek));
 
         return seznamMasek.Select(i => NactiMaskFiltryApridej(i, maskaService)).ToArray();
@@ -272,7 +272,7 @@ namespace Telvovio.Gin.Server
                                             };
       switch (typMasky)
       {
-        case TypMaskyEnum.Su:
+        case TypMaskyEnum.ZaSu:
           filters.Add(new GFilter<ColGinsmas>(ColGinsmas.ixs_su, OperatorEnum.Equals, new GString(l_oSI.IxsSu)));
           break;
         case TypMaskyEnum.Funkce:

@@ -184,11 +184,11 @@ namespace Telvovio.Gin.Server
 			Log.Debug("Gin.S.GGinsmbx:NajdiMailboxUzlu {0} typ: {1}", ixs_su, typ_mbx);
 			GWhereBuilder builder = new GWhereBuilder();
 			builder.Add("ginsmbx.ixs_su", OperatorEnum.Equals, ixs_su);
-			if (typ_mbx != TypMailboxu.NEURCENO)
+			if (typ_mbx != TypMailboxu.neurceno)
 			{
 				builder.Add("ginsmbx.typ_mbx", OperatorEnum.Equals, new GInt16((int) typ_mbx));
 			}
-			if (typ_autent != TypAutentifikaceMailboxu.VSECHNY)
+			if (typ_autent != TypAutentifikaceMailboxu.neurceno)
 			{
 				builder.Add("ginsmbx.typ_aute", OperatorEnum.Equals, new GInt16((int) typ_autent));
 			}
@@ -346,7 +346,7 @@ namespace Telvovio.Gin.Server
                     builderLdb.Add("gindmbr.mailbox", OperatorEnum.Equals, mailbox);
                     builderLdb.Add("gindmbr.ixs_ref", OperatorEnum.Equals, SessionInfo.IxsRef);
                     builderLdb.Add("gindmbr.aktivita", OperatorEnum.Equals, new GInt16(100));
-                    if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
+                    if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
                     {
                         builderLdb.Add("NOT (gindmbr.ldb is Null or gindmbr.ldb = ' ')");
                     }
@@ -590,7 +590,7 @@ namespace Telvovio.Gin.Server
 					builderDmbr.Add("gindmbr.mailbox", OperatorEnum.Equals, mailbox);
 					builderDmbr.Add("gindmbr.ixs_ref", OperatorEnum.Equals, SessionInfo.IxsRef);
 					builderDmbr.Add("gindmbr.aktivita", OperatorEnum.Equals, new GInt16(100));
-					if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
+					if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
 					{
 						builderDmbr.Add("NOT (gindmbr.ldb is Null or gindmbr.ldb = ' ')");
                         builderDmbr.Add("NOT (gindmbr.pdb is Null or gindmbr.pdb = ' ')");
@@ -625,7 +625,7 @@ namespace Telvovio.Gin.Server
 						builderDmbr.Add("gindmbr.mailbox", OperatorEnum.Equals, mailbox);
 						builderDmbr.Add("gindmbr.aktivita", OperatorEnum.Equals, new GInt16(100));
 						builderDmbr.Add("gindmbr.priz_findbx", OperatorEnum.Equals, new GInt16(1));
-						if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
+						if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
 						{
 							builderDmbr.Add("NOT (gindmbr.ldb is Null or gindmbr.ldb = ' ')");
 						}
@@ -665,7 +665,7 @@ namespace Telvovio.Gin.Server
 
 				//vysledky podle typu autentizace
 				if (pdb != null && !pdb.IsNullOrEmpty
-					&& (typAut == (GInt16)(short)TypAutentifikaceMailboxu.AUTENT_JM_H_VP || typAut == (GInt16)(short)TypAutentifikaceMailboxu.SERT_VP || typAut == (GInt16)(short)TypAutentifikaceMailboxu.AUTENT_JM_A_VP))
+					&& (typAut == (GInt16)(short)TypAutentifikaceMailboxu.systemovymCertifikatemSJmenemAHeslem || typAut == (GInt16)(short)TypAutentifikaceMailboxu.systemovymCertifikatem || typAut == (GInt16)(short)TypAutentifikaceMailboxu.osobnimCertifikatem))
 				{
 					otisk = wflscer.NajdiOtisk(pdb, false);
 				}
@@ -717,9 +717,9 @@ namespace Telvovio.Gin.Server
                 String From = " FROM vas.ginsmbx ginsmbx";
 				GWhereBuilder builder = new GWhereBuilder();
                 builder.Add("ginsmbx.aktivita", OperatorEnum.Equals, new GInt16(100));
-				if(TypSchranky == TypMailboxu.SPOJENI)
+				if(TypSchranky == TypMailboxu.datovaSchrankaNeboTelvovioExchange)
 					builder.Add("ginsmbx.typ_mbx", OperatorEnum.In, GString.Parse("30,40"));
-				else if(TypSchranky != TypMailboxu.VSECHNY)
+				else if(TypSchranky != TypMailboxu.vsechny)
 					builder.Add("ginsmbx.typ_mbx", OperatorEnum.Equals, new GInt16((int) TypSchranky));
 				if (!Condition.Equals(""))
 				{
@@ -825,7 +825,7 @@ namespace Telvovio.Gin.Server
 					builder.Add("gindmbr.mailbox", OperatorEnum.Equals, mailbox);
 					builder.Add("gindmbr.ixs_ref", OperatorEnum.Equals, SessionInfo.IxsRef);
                     builder.Add("gindmbr.aktivita", OperatorEnum.Equals, new GInt16(100));
-					if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
+					if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
 					{
 						builder.Add("NOT (gindmbr.ldb is Null or gindmbr.ldb = ' ')");
                         builder.Add("NOT (gindmbr.pdb is Null or gindmbr.pdb = ' ')");
@@ -887,7 +887,7 @@ namespace Telvovio.Gin.Server
 				builder.Add("gindmbr.mailbox", OperatorEnum.Equals, mailbox);
 				builder.Add("gindmbr.ixs_ref", OperatorEnum.Equals, SessionInfo.IxsRef);
                 builder.Add("gindmbr.aktivita", OperatorEnum.Equals, new GInt16(100));
-				if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.ORACLE)
+				if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Oracle)
 				{
 					builder.Add("NOT (gindmbr.ldb is Null or gindmbr.ldb = ' ')");
                     builder.Add("NOT (gindmbr.pdb is Null or gindmbr.pdb = ' ')");

@@ -174,7 +174,7 @@ namespace Telvovio.Gin.Server
 				// Both extensions have any leading dots trimmed, so ".pdf" and "pdf" match the
 				// same KONCOVKY value. extFrom must not be null: TrimStart would throw, and the
 				// outer catch wraps that as error 29500073.
-				filtersFrom.Add(new GFilter<ColGinsfsp>(ColGinsfsp.KONCOVKY, OperatorEnum.In, new GString(extFrom.TrimStart('.'))));
+				filtersFrom.Add(new GFilter<ColGinsfsp>(ColGinsfsp.koncovky, OperatorEnum.In, new GString(extFrom.TrimStart('.'))));
 				List<GFilter<ColGinsfsp>> fromFilters = filtersFrom;
 				
 				List<GFilter<GColGinvfms>> migrationFilters = new List<GFilter<GColGinvfms>>();
@@ -182,7 +182,7 @@ namespace Telvovio.Gin.Server
 				// source side constrains the result.
 				if (!extTo.IsNullOrEmpty()) {
 					List<GFilter<ColGinsfsp>> filtersTo = new List<GFilter<ColGinsfsp>>();
-					filtersTo.Add(new GFilter<ColGinsfsp>(ColGinsfsp.KONCOVKY, OperatorEnum.In, new GString(extTo.TrimStart('.'))));
+					filtersTo.Add(new GFilter<ColGinsfsp>(ColGinsfsp.koncovky, OperatorEnum.In, new GString(extTo.TrimStart('.'))));
 					List<GFilter<ColGinsfsp>> toFilters = filtersTo;
 					
 					foreach (GinsfspRow toFormat in new GGinsfsp().SeznamFormatu(toFilters.ToArray())) {
