@@ -51,7 +51,7 @@ namespace Telvovio.Wfl.Interface
 			return ixsExt.Value == modulIxsExt;
 		}
 
-		public static bool JeSmazany(IGWflspidDto dokument)
+		public static bool JeSmazany(this IGWflspidDto dokument)
 		{
 			return JeSmazany(dokument?.typ_duv_del);
 		}

@@ -68,5 +68,7 @@ namespace Telvovio.Wfl.Server
         public const int Wfl_Ele_ErrorInsertSignTS = 26235084;
         public const int Wfl_ParameterIsNull = 26235085;
         public const int Wfl_ElSgn_Chyba_RequestErrorOccured = 26235086;
+        public const int Gpfl_nenaplnenyDokumentNeznamZdroj = 26235087;
+        public const int Glib_zachytitObecnouVyjimku = 26235088;
     }
 }

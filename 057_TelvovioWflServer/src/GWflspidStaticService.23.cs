@@ -14,6 +14,7 @@ using Telvovio.Gin.Server;
 using Telvovio.Report.Interface;
 using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;
+using GGinsorj = Telvovio.Gin.Server.GGinsorj;
 using Telvovio.ControlsLogic.Interface;
 using GGinhesu = Telvovio.Esu.Server.GGinhesu;
 using AppLogic = Telvovio.General.ApplicationServer.GAppLogic;
@@ -429,8 +430,8 @@ namespace Telvovio.Wfl.Server
       }
       catch (Exception e)
       {
-        throw new GException(GExceptionEnum.Gpfl_nenaplnenyDokumentNeznamZdroj,
-          GExceptionEnum.Glib_zachytitObecnouVyjimku, e);
+        throw new GException(GExceptionsEnum.Gpfl_nenaplnenyDokumentNeznamZdroj,
+          GExceptionsEnum.Glib_zachytitObecnouVyjimku, e);
       }
     }
 

@@ -16,6 +16,8 @@ using Telvovio.Ids2.Server;
 using Telvovio.Support.Database;
 using Telvovio.Tools.DopisOnline;
 using Telvovio.Wfl.Interface;
+using IxsType = Telvovio.Gin.Interface.IxsType;
+using GGinsfun = Telvovio.Gin.Server.GGinsfun;
 
 namespace Telvovio.Wfl.Server
 {
@@ -222,7 +224,7 @@ namespace Telvovio.Wfl.Server
                             // For a function, the function itself is matched first. The subject is
                             // then looked up from the function's detail, so both the function and
                             // its owning subject are required.
-                            if (subjektDo.TypeIxs == IxsType.Funkcni)
+                            if (subjektDo.TypeIxs == IxsType.IxsFun)
                             {
                                 AddPrechoziOhledFilter(ref whereBuilder, new GFilter<GWflspidFilter>(GWflspidFilter.OhledFunkceOd, OperatorEnum.Like, subjektDo.Ixs));
                                 foundSubjIxs = new GGinsfun().GetDetailFunkce(subjektDo.Ixs).ixs_su;
@@ -252,7 +254,7 @@ namespace Telvovio.Wfl.Server
                                 }
                             }
 
-                            if (subjektDoA.TypeIxs == IxsType.Funkcni)
+                            if (subjektDoA.TypeIxs == IxsType.IxsFun)
                             {
                                 AddPrechoziOhledFilter(ref whereBuilder, new GFilter<GWflspidFilter>(GWflspidFilter.OhledFunkceDo, OperatorEnum.Like, subjektDoA.Ixs));
                                 subjektDoWasFunction = true;

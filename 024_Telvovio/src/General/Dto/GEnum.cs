@@ -248,6 +248,15 @@ namespace Telvovio.General {
             return (object)value == null ? null : (TValue)value.m_ValueInstance.Clone();
         }
 
+        /// <summary>True when value holds the code of member e (a null reference or null value holds none).</summary>
+        public static bool operator ==(GEnum<TSelf, TValue, TEnum> value, TEnum e) {
+            return (object)value != null && !value.IsNull && value.Value.Equals(e);
+        }
+
+        public static bool operator !=(GEnum<TSelf, TValue, TEnum> value, TEnum e) {
+            return !(value == e);
+        }
+
         public static explicit operator TEnum(GEnum<TSelf, TValue, TEnum> value) {
             return value.Value;
         }

@@ -48,6 +48,11 @@ namespace Telvovio.General {
             set { m_Nullable = value; }
         }
 
+        /// <summary>True when the value is not null.</summary>
+        public bool IsNotNull {
+            get { return !IsNull; }
+        }
+
         /// <summary>Same as Nullable.</summary>
         public bool IsNullable {
             get { return m_Nullable; }
