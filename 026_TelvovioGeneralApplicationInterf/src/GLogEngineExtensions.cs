@@ -32,9 +32,9 @@ namespace Telvovio
         }
 
         /// <summary>Ladicí zpráva s úrovní podrobnosti volajícího (057 GWflHp píše 0); stroj ji zapíše jako každou ladicí.</summary>
-        public static void Debug(this IGLogEngine log, int level, string message)
+        public static void Debug(this IGLogEngine log, int level, string message, params object[] parameters)
         {
-            Debug(log, message);
+            Debug(log, message, parameters);
         }
 
         public static void Debug(this IGLogEngine log, string message)
@@ -143,6 +143,11 @@ namespace Telvovio
         public static void Error(this IGLogEngine log, Exception exception, FormattableString message)
         {
             Write(log, LogLevel.Error, false, exception, message);
+        }
+
+        public static void Error(this IGLogEngine log, bool secret, FormattableString message)
+        {
+            Write(log, LogLevel.Error, secret, null, message);
         }
 
         /// <summary>Chyba s příznakem tajného obsahu: zpráva (formát s parametry) a pak výjimka.</summary>

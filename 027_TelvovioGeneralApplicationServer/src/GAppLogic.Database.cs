@@ -182,6 +182,7 @@ namespace Telvovio.General.ApplicationServer
 		/// <summary>Schema of the sent-items lists and of the system tables (057 GZasilkyLists): the product schema.</summary>
 		protected string SchemaSeznOdes { get { return schemaNameSql; } }
 		protected string SchemaSysalix { get { return schemaNameSql; } }
+		protected string Vas { get { return schemaNameSql; } }
 		public static class Schema { public const string PLS = "vas"; }
 
 		/// <summary>
@@ -247,6 +248,13 @@ namespace Telvovio.General.ApplicationServer
 		public bool SelectImmediate(string select, GWhereBuilder where, params IGDbType[] results)
 		{
 			return SelectImmediate(AddWhereToSelect(select, where), where.WhereValues, results);
+		}
+
+		/// <summary>Sloupce prvního řádku SELECTu z builderu (s jeho parametry) do hodnot results; false bez řádku.</summary>
+		public bool SelectImmediate(GSelectBuilder select, params IGDbType[] results)
+		{
+			GSelectBuilder.SqlBindedString sql = select.ToSql();
+			return SelectImmediate(sql.Sql, sql.Binds, results);
 		}
 
 		public GInt16 SelectImmediateInt16(string select, GWhereBuilder where)
