@@ -163,7 +163,7 @@ namespace Telvovio.Wfl.Server
 		/// </summary>
 		public GDateTime OpravaDokumentuSpg(GString ixp, GDateTime datZmena, GString aktZnacka, GString nazev, GString ixsTyp,
 			GString spisPl, GString spisZnak, GDateTime datPrijPod, GInt16 stUtajId, GString umisteni,
-			GString pocListu, GInt32 pocPriloh, GInt32 pocStran, GInt32 pocKop, GString pocLPriloh, bool newTransaction)
+			GString pocListu, GInt32 pocPriloh, GInt32 pocStran, GInt32 pocKop, GString pocLPriloh, bool newTransaction = true)
 		{
 			if (newTransaction)
 				ReinitServerContext();

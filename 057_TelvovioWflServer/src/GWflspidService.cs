@@ -123,7 +123,7 @@ namespace Telvovio.Wfl.Server {
 			// Práva na detail spisu
 			GWflPristupInfo wflPristupInfo=null;
 			if(checkPermissions) {
-				GWflspidStaticService.CheckDetailReadPermission(ServerContext, ixp, out wflPristupInfo);
+				GWflspidStaticService.CheckDetailReadPermission(ServerContext, ixp, out wflPristupInfo, false);
 			}
 			var wflsixpService=CreateServer<GWflsixpService>();
 			bool isArchived=wflsixpService.IsArchivedBool(ixp);
@@ -131,7 +131,7 @@ namespace Telvovio.Wfl.Server {
 
 			var t=CreateWhere(new GServiceListRequest<GWflspidFilter>() {
 				FilterDto=new GWflspidFilterDto() {
-					ixp=ixp,
+					ixp=(GBaseFilter<GString>)ixp,
 				},
 			}, TABLE_PREFIX_DEFAULT, isArchived, false);
 			var s=CreateSelect(TABLE_PREFIX_DEFAULT, request.Fragments, t.Item2, isArchived).Where(t.Item1).ExecuteRequest<GWflspidDto>(this, request);
@@ -398,7 +398,7 @@ namespace Telvovio.Wfl.Server {
 				}
 				catch (GNonFatalException ex)
 				{
-					GLoggerExtensions.Warn(this.Log, ex, "FilterByPermission - NonFatalException.");
+					GLogEngineExtensions.Warn(this.Log, ex, "FilterByPermission - NonFatalException.");
 					continue;
 				}
 
