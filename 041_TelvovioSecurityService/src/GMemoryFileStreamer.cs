@@ -44,6 +44,18 @@ namespace Telvovio.Security.Service
             m_DataMem = data;
         }
 
+        /// <summary>
+        /// ctor: the bytes when given, else the stream, else the file on disk (opened for reading, not deleted)
+        /// </summary>
+        public GMemoryFileStreamer(byte[] data, Stream dataStream, string filePath)
+            : this(data)
+        {
+            if (data == null && dataStream != null)
+                m_DataMem = dataStream;
+            else if (data == null && !string.IsNullOrEmpty(filePath))
+                m_Stream = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read);
+        }
+
 		/// <summary>
 		/// Opens a file stream
 		/// </summary>

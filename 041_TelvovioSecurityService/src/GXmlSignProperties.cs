@@ -30,6 +30,9 @@ namespace Telvovio.Security.Service
         NoLtv,
         PreferOCSP,
         OnlyOCSP,
+        // 057 GWflEle's kinds (gin_ltvkomi); no file gives their codes (chosen: next free)
+        PADES_LTV,
+        CAdES_ARCHIVE,
     }
 
     /// <summary>States a remote signing reports on its progress.</summary>

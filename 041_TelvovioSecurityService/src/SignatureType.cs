@@ -56,6 +56,9 @@ namespace Telvovio.Security.Service
         // 050 GSignatureVerifier: a data message's signature, one version of a 602 form
         MessageDM, ZFOVersionSignature,
         // 050 SecuSignValidate: an office document's (or 602 form's) own signature
-        Office2007
+        Office2007,
+        // 057 GWflEle's signing kinds that no member above means (in process)
+        PADES_LTV, PADES_LTV_TIMESTAMP, XAdEST_ENVELOPED, PKCS7_SDOC_ASIC, InternalKepCms, CadesAfat, InternalCms, EmbXadesSignature,
+        ExternalKepCades, ExternalXadesSignature
     }
 }

@@ -40,6 +40,9 @@ namespace Telvovio.ToPDF.Support
         veraPDF,
         OFFICE2PDFHEADER,
         // validators whose results 057 GDetWflspid reads from wflhval.val_plugin; no file gives their numbers (chosen: next free)
-        ComPluPDFAS, ComPluPDFAX, ComPluPDFEX, MaxImProCom, MaxImPro
+        ComPluPDFAS, ComPluPDFAX, ComPluPDFEX, MaxImProCom, MaxImPro,
+        // validators and their sub-checks that 057 GWflEle stores (val_plugin / plugin version); no file gives their numbers (chosen: next free)
+        SecureBlackbox, PdfValidation, PdfAValidation, PdfA2Validation, PdfA2PreservationValidation, ValtValidation, SecureBlackboxValtOnly,
+        PDFTronDotNet, QPDF, UOEG, EXIFTOOL, iText7
     }
 }

@@ -288,7 +288,9 @@ namespace Telvovio.Wfl.Interface
 
         pripravenoVEpk = 300,
 
-        Eventlog = 301
+        Eventlog = 301,
+        // 057 GDetRakspid: the receipt's new version after signing (no file gives its code: chosen next free)
+        ExekucePoPodepsani = 302
     }
 
     public enum PrizVerif

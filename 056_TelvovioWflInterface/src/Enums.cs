@@ -319,6 +319,8 @@ namespace Telvovio.Wfl.Interface
         SamostatneCasoveRazitko,
         // druhy, které 057 GWflspri předává (jen v procesu)
         CurrentTime, UserTime, Undefined, Yes,
+        // viditelnost razítka, kterou 057 GWflEle předává (jen v procesu)
+        Bez, Visible, Hidden,
     }
 
     /// <summary>

@@ -30,6 +30,11 @@ namespace Telvovio.Wfl.Interface
     /// <summary>
     /// Podepsaný PDF vložený jako příloha (057 GWflspri); kód neuvádí žádný soubor: zvolen další volný
     /// </summary>
-    PrizSgnGin = 4
+    PrizSgnGin = 4,
+
+    /// <summary>
+    /// Hybrid addressee's signature (057 GWflEle; no file gives its code: chosen next free)
+    /// </summary>
+    HybridniAdresat = 5
   }
 }

@@ -232,6 +232,11 @@ namespace Telvovio.Wfl.Interface
     /// </summary>
     UzivatelskyZaznamHistorie = 5000,
     PodepsanoOperatorem = 5001,
-    PoznamkaKDokumentu = 5002
+    PoznamkaKDokumentu = 5002,
+    // změny, které 057 GWflEle zapisuje a jejichž kód žádný soubor neuvádí (zvoleno: další volné)
+    SpisoveZnackyAKlicoveSlova = 5003,
+    Prilohy = 5004,
+    OriginalEFakturaSAP = 5005,
+    OriginalEFakturaSAP_s_provedenymi_kontrolami = 5006
   }
 }

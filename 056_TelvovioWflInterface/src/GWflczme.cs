@@ -57,5 +57,10 @@ namespace Telvovio.Wfl.Interface
     ZneaktivneniElObrazuPrilohyPoSlouceni = GWflczkt.ZneaktivneniElObrazuPrilohyPoSlouceni,
     PodepsanoOperatorem = GWflczkt.PodepsanoOperatorem,
     PoznamkaKDokumentu = GWflczkt.PoznamkaKDokumentu,
+    ExportElDokumentuZDokumentuDokladu = GWflczkt.ExportElDokumentuZDokumentuDokladu,
+    SpisoveZnackyAKlicoveSlova = GWflczkt.SpisoveZnackyAKlicoveSlova,
+    Prilohy = GWflczkt.Prilohy,
+    OriginalEFakturaSAP = GWflczkt.OriginalEFakturaSAP,
+    OriginalEFakturaSAP_s_provedenymi_kontrolami = GWflczkt.OriginalEFakturaSAP_s_provedenymi_kontrolami,
   }
 }

@@ -457,6 +457,8 @@ namespace Telvovio.Wfl.Interface
         SHA256,
         // digesty, které 057 GWflspri počítá k podepsanému PDF (jen v procesu)
         LAT, CZ,
+        // digesty, které 057 GWflEle počítá k podpisu a vazbě (jen v procesu)
+        SHA384, SHA512,
     }
 
     /// <summary>

@@ -940,10 +940,10 @@ namespace Telvovio.Wfl.Server
 							   PdfType pdftype;
 							   switch (pdfver)
 							   {
-								   case 0: pdftype = PdfType.Pdfa1b; break;
-								   case 1: pdftype = PdfType.Pdfa2u; break;
-								   case 2: pdftype = PdfType.Pdfa3u; break;
-								   default: pdftype = PdfType.Pdfa2u; break;
+								   case 0: pdftype = PdfType.PDFA_1b; break;
+								   case 1: pdftype = PdfType.PDFA_2u; break;
+								   case 2: pdftype = PdfType.PDFA_3u; break;
+								   default: pdftype = PdfType.PDFA_2u; break;
 							   }
 							   Log.Debug("[KonverzeDoPDF] Volání normalizace GPdfValidator.NormalizePdf - START");
 							   string kopirovanyVystupniSoubor = GTempFiles.CreateTempFile();

@@ -670,7 +670,7 @@ namespace Telvovio.Wfl.Server
             // already decided. It also needs certificate "1723"/"305" or DEMO, and a single
             // matching format row with konv_pdf_s_pri set to 1.
             PdfType outputPdfFormat = GSupportCommon.GetOutputPdfTypeFromParams(conParams, PdfType.PDF_DEF_A).Value;
-            if (conParams.GetParam(GConParams.ParametersEnum.P_NALEZITOSTI_POUZITI_PDFA3, false) == false && outputPdfFormat == PdfType.PDF_A3)
+            if (conParams.GetParam(GConParams.ParametersEnum.P_NALEZITOSTI_POUZITI_PDFA3, false) == false && outputPdfFormat == PdfType.PDFA_3b)
             {
                 if (SharedLogic.LicencniCertifikatExists("1723", "305", false) || SessionInfo.LicAdr == (GString)"DEMO") //pokud mame certifikat 305 Vystupy v PDF/A3 nebo je GINIS v demo rezimu, snazime se o PDF/A3, pokud je formát umožňuje
                 {
@@ -1533,13 +1533,13 @@ namespace Telvovio.Wfl.Server
                 case PdfType.PDF_1100:
                 case PdfType.PDF_CLASSIC:
                     return "PDF";
-                case PdfType.PDF_A2b:
-                case PdfType.PDF_A1b:
+                case PdfType.PDFA_2b:
+                case PdfType.PDFA_1b:
                 case PdfType.PDF_DEF_A:
                     return "PDF$A2";
-                case PdfType.PDF_A3:
-                case PdfType.PDF_A3a:
-                case PdfType.PDF_A3u:
+                case PdfType.PDFA_3b:
+                case PdfType.PDFA_3a:
+                case PdfType.PDFA_3u:
                     return "PDF$A3";
                 default:
                     return "PDF";

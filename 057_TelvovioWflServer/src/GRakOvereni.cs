@@ -1185,7 +1185,7 @@ namespace Telvovio.Wfl.Server
 								DateTime casOvereniPodpisuEml = GetServerDateTime();
 								detailAutKonverze.CasElPodpisuVstupu = (GDateTime)_decoder.MailSignature.SignatureDate;
 
-								result = OverPodpisATsaEML(_pathToEml, _decoder.MailSignature.Certificates, casOvereniPodpisuEml, GVerifiedToTimeType.LatestTime_or_manual, _decoder.MailSignature.SignatureDate, detailAutKonverze, out jePodpis);
+								result = OverPodpisATsaEML(_pathToEml, _decoder.MailSignature.Certificates, casOvereniPodpisuEml, GVerifiedToTimeType.VerificationTime, _decoder.MailSignature.SignatureDate, detailAutKonverze, out jePodpis);
 								_detailEmlDataSet.EmlTable[0].emlPodpisOveren = true;
 							}
 							else
@@ -1299,7 +1299,7 @@ namespace Telvovio.Wfl.Server
 				catch (Exception e)
 				{
 					l_oOverInfo = new GWflOverInfoItem();
-					l_oOverInfo.SetStartUpValues(ElpCasRazitkoEnum.NONE, GDateTime.Null, Security.Service.SignatureType.Unknown);
+					l_oOverInfo.SetStartUpValues(ElpCasRazitkoEnum.Undefined, GDateTime.Null, Security.Service.SignatureType.Unknown);
 					l_oOverInfo.VerifDateType = verifyToTimeType;
 					l_oOverInfo.SetStatusError(e.Message, GDateTime.Null);
 				}
@@ -1565,7 +1565,7 @@ namespace Telvovio.Wfl.Server
 		{
 			TypPodpisuDleeIDAS result = TypPodpisuDleeIDAS.Neuvedeno;
 
-			if (wflOverInfoItem.TypOvereni == ElpCasRazitkoEnum.NONE)
+			if (wflOverInfoItem.TypOvereni == ElpCasRazitkoEnum.Undefined)
 			{
 				bool jeElektronickaZnacka = JeElektronickaZnacka(wflOverInfoItem.Certificate);
 				bool jeElektronickaPecet = JeElektronickaPecet(wflOverInfoItem.Certificate);
@@ -1773,7 +1773,7 @@ namespace Telvovio.Wfl.Server
 			string resultTypPodpisu = "";
 			string result = "";
 			string resultZmena = "";
-			if (overInfoItem.StavOvereni == StavVerif.PLATNA_REF)
+			if (overInfoItem.StavOvereni == StavVerif.OK)
 			{
 				resultTypPodpisu = GetTextTypuPodpisuDleeIDAS(typPodpisuDleeIDAS, 1);
 				result = resultTypPodpisu + " " + GetTextPlatnyPodleTypuPodpisuDleeIDAS(typPodpisuDleeIDAS);
@@ -1839,7 +1839,7 @@ namespace Telvovio.Wfl.Server
 			textOvereniCertifikatu = GetStavDokumentuAPlatnostPodpisuATsa(overInfoItem, typPodpisuDleeIDAS);
 
 			Log.Debug("[TextOvereniCertifikatuPodpisuATsa] StavOvereni?");
-			if (overInfoItem.StavOvereni == StavVerif.PLATNA_REF)
+			if (overInfoItem.StavOvereni == StavVerif.OK)
 			{
 				Log.Debug("[TextOvereniCertifikatuPodpisuATsa] StavOvereni=OK");
 				GDateTime l_dValidUntil = new GDateTime();
@@ -1897,7 +1897,7 @@ namespace Telvovio.Wfl.Server
 			else
 			{
 				Log.Debug("[TextOvereniCertifikatuPodpisuATsa] VyprselaDobaPlatnostiCertifikatu?");
-				if (overInfoItem.StavOvereni == StavVerif.CERTIFIKAT_VYPRSEL)
+				if (overInfoItem.StavOvereni == StavVerif.VyprselaDobaPlatnostiCertifikatu)
 				{
 					Log.Debug("[TextOvereniCertifikatuPodpisuATsa] VyprselaDobaPlatnostiCertifikatu");
 

@@ -1209,7 +1209,7 @@ namespace Telvovio.Wfl.Server
                         GString oIxb = new GWflEle().VlozElektronickyPodpisNeboCasoveRazitkoKDokumentu(ixp,
                             ixb, ElpCasRazitkoEnum.CasoveRazitko, oPomostr, oEdi, tstFile, strmTST,
                             out stavVerif,
-                            out ixsCer, GPrizSgnGin.sgnHVS_SMODN, false);
+                            out ixsCer, GPrizSgnGin.Ginis_automaticky, false);
 
                         wflLog.Log(this, "ixb uloženého el. podpisu/cas. raz. " + oIxb.ToString());
 
@@ -1721,7 +1721,7 @@ namespace Telvovio.Wfl.Server
                 };
 
                 flParent = GTempFiles.CreateRegisteredTempFile(GTempFiles.GetTempDirectory(), ".pdf");
-                GPdfCommon.MergePdf(oTempFiles, flParent, PdfType.PDF_A2b);
+                GPdfCommon.MergePdf(oTempFiles, flParent, PdfType.PDFA_2b);
 
                 using (Stream strmPdfToSave = GIOSupport.FileToStream(flParent))
                     gWflElObraz.VlozeniElektronickehoObrazu(ixpSpis, ixpSpis, ixpSpis, ixpSpis + ".pdf", strmPdfToSave);
@@ -1803,7 +1803,7 @@ namespace Telvovio.Wfl.Server
                     case ElpCasRazitkoEnum.CasoveRazitko:
                         oTypPodpisu = new GInt16(2);
                         break;
-                    case ElpCasRazitkoEnum.DD_viz:
+                    case ElpCasRazitkoEnum.SamostatneCasoveRazitko:
                         oTypPodpisu = new GInt16(3);
                         break;
                 }

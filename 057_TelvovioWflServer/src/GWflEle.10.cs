@@ -608,7 +608,7 @@ namespace Telvovio.Wfl.Server
         // The verification is expected to return at least one signature entry, and only the first
         // one is used.
         GWflOverInfoItem overInfoSignatureItem = overInfoItem.Signatures[0];
-        l_bPodpisOK = overInfoItem.Signatures[0].StavOvereni == StavVerif.UspesneOverenoInterMod;
+        l_bPodpisOK = overInfoItem.Signatures[0].StavOvereni == StavVerif.OK;
 
         if (!saveAllways)
         {
@@ -631,7 +631,7 @@ namespace Telvovio.Wfl.Server
 
 
         TypElpEpxEnum docTyp = TypElpEpxEnum.Podpis;
-        if (typDokumentu == ElpCasRazitkoEnum.Caszaz)
+        if (typDokumentu == ElpCasRazitkoEnum.CasoveRazitko)
         {
           docTyp = TypElpEpxEnum.CasoveRazitko;
         }
@@ -664,11 +664,11 @@ namespace Telvovio.Wfl.Server
         wflSecurity.PridejDoHistorieOverovani(overInfoStructure);
 
         // Both SHA-256 and SHA-512 hashes of the signed document are stored with the link.
-        GString spisovaZnackaObsah = ComputeHash(elDokument, HashAlgEnum.Sha256, out GString algoritmus);
-        GString spisovaZnackaObsahShaX = ComputeHash(elDokument, HashAlgEnum.Sha512, out GString algoritmusShaX);
+        GString spisovaZnackaObsah = ComputeHash(elDokument, HashAlgEnum.SHA256, out GString algoritmus);
+        GString spisovaZnackaObsahShaX = ComputeHash(elDokument, HashAlgEnum.SHA512, out GString algoritmusShaX);
 
         wflLog.Log(this, "UlozPodpisAVazbu (ixb, ixsCer) " + ixb + " " + ixsCer);
-        GInt16 typ_Sgn_Cr = typDokumentu == ElpCasRazitkoEnum.Caszaz ? new GInt16(3) : new GInt16(2);
+        GInt16 typ_Sgn_Cr = typDokumentu == ElpCasRazitkoEnum.CasoveRazitko ? new GInt16(3) : new GInt16(2);
 
         wflLog.Log(this, "UlozPodpisNeboRazitkoAVazbu");
         UlozPodpisNeboRazitkoAVazbu(ixb, ixsCer, ixbPodpisuCiRazitka,

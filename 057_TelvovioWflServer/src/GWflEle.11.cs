@@ -72,7 +72,7 @@ namespace Telvovio.Wfl.Server
           // Only the first verification result is used. An empty Signatures list throws here and
           // ends in the generic catch.
           overInfoItem = ((IGWflOverInfo) new GWflSecurity().VerifySignaturesOfFile(ref config)).Signatures[0];
-          flag = overInfoItem.StavOvereni == StavVerif.PodpisUspesneOvereny;
+          flag = overInfoItem.StavOvereni == StavVerif.OK;
         }
         // An unverified signature is still accepted when the database parameter gin_elesgn_ulo is
         // true (true is also the default if the parameter is missing). Otherwise a non-fatal error
@@ -111,7 +111,7 @@ namespace Telvovio.Wfl.Server
         // The verification flag and state stored here come from the verifier, not from prizVerif
         // and stavVerif, which are only checked for null. The three certificate-related values are
         // stored as 0.
-        this.UlozPodpisNeboRazitkoAVazbu(ixb, ixsCer, ixsEDokCasVl, hashSent, hashAlg256, hashSent384, hashAlgSha384, typObsah, (GInt16) (short) (int) overInfoItem.PriznakOvereni, (GInt16) (short) (int) overInfoItem.StavOvereni, new GInt16(0), new GInt16(0), new GInt16(0), prizSystem, GString.Null, kDatum, prizSgnGin, (GDateTime) overInfoItem.SignDate, GVerifiedToTimeType.Plugin, false);
+        this.UlozPodpisNeboRazitkoAVazbu(ixb, ixsCer, ixsEDokCasVl, hashSent, hashAlg256, hashSent384, hashAlgSha384, typObsah, (GInt16) (short) (int) overInfoItem.PriznakOvereni, (GInt16) (short) (int) overInfoItem.StavOvereni, new GInt16(0), new GInt16(0), new GInt16(0), prizSystem, GString.Null, kDatum, prizSgnGin, (GDateTime) overInfoItem.SignDate, GVerifiedToTimeType.VerificationTime, false);
         this.wflLog.Log((object) this, "UlozPodpisAVazbu - konec");
         if (newTransaction)
           this.Database.Commit();
@@ -227,7 +227,7 @@ namespace Telvovio.Wfl.Server
         GDateTime kDatum1 = new GDateTime(this.GetServerDateTime());
         // The link stores the verification flags and states passed in by the caller, not the ones
         // the verifier just computed.
-        this.UlozPodpisNeboRazitkoAVazbu(ixb, ixsCer, ixsEDokCasVl, hashSent, hashAlg256, hashSent384, hashAlgSha384, num1, prizVerif, stavVerif, prizVerifc, stavVerifc, huSajn, prizSystem, ixsCerC, kDatum1, prizSgnGin, (GDateTime) signature.SignDate, GVerifiedToTimeType.Plugin, false);
+        this.UlozPodpisNeboRazitkoAVazbu(ixb, ixsCer, ixsEDokCasVl, hashSent, hashAlg256, hashSent384, hashAlgSha384, num1, prizVerif, stavVerif, prizVerifc, stavVerifc, huSajn, prizSystem, ixsCerC, kDatum1, prizSgnGin, (GDateTime) signature.SignDate, GVerifiedToTimeType.VerificationTime, false);
         this.wflLog.Log((object) this, "UlozPodpisAVazbu - konec");
         if (newTransaction)
           this.Database.Commit();

@@ -626,7 +626,7 @@ namespace Telvovio.Wfl.Server
 		public void OznacZeJeDokumentVlozenMASem(GString ixb, GString ixsulo, bool newTransaction)
 		{
 			// The mark is set only if the file has no system mark yet; see NastavitPrizSystem.
-			NastavitPrizSystem(PrizSystem.DoVytvorenehoMAS, ixb, ixsulo, newTransaction);
+			NastavitPrizSystem(PrizSystem.vlozenoMAS, ixb, ixsulo, newTransaction);
 		}
 		#endregion
 
@@ -640,7 +640,7 @@ namespace Telvovio.Wfl.Server
 		/// <param name="newTransaction">True ve výchozím stavu.</param>
 		public void OznacZeJePodpisOverenyZUD(GString ixb, GString ixsUlo, bool newTransaction)
 		{
-			NastavitPrizSystem(PrizSystem.PodpisOverenyZUD, ixb, ixsUlo, newTransaction);
+			NastavitPrizSystem(PrizSystem.overenPodpisZud, ixb, ixsUlo, newTransaction);
 		}
 		#endregion
 

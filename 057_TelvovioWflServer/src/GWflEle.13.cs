@@ -813,12 +813,12 @@ vlaValue });
             // for the second.
             if (hash1.IsNullOrEmpty)
             {
-                hash1 = ComputeHash(elSoubor, HashAlgEnum.InvernalHashAlg1, out hash1AlgOid);
+                hash1 = ComputeHash(elSoubor, HashAlgEnum.SHA1, out hash1AlgOid);
             }
 
             if (hash2.IsNullOrEmpty)
             {
-                hash2 = ComputeHash(elSoubor, HashAlgEnum.InvernalHashAlg2, out hash2AlgOid);
+                hash2 = ComputeHash(elSoubor, HashAlgEnum.SHA256, out hash2AlgOid);
             }
 
             // Type 2 is the default and is kept for Bez and for any enum value not listed in the

@@ -629,12 +629,12 @@ namespace Telvovio.Wfl.Server
 
                 // Only the newest version row in wflhixb is renamed, and older history rows keep
                 // their former name. The version number is read before the updates run.
-                GInt32 psv = PosledniVerzeEDokumentu(ixb:ixb);
+                GInt32 psv = PosledniVerzeEDokumentu(ixb:ixb, newTransaction: false);
                 string sql = "UPDATE vas.wflsixb SET soubor = ? WHERE ixb = ?";
-                Telvovio.Support.Database.Database.SQL.Execute(sql, name, ixb);
+                Database.SQL.Execute(sql, name, ixb);
 
                 string sql2 = "UPDATE vas.wflhixb SET soubor = ? WHERE ixb = ? AND ser_cislo = ?";
-                Telvovio.Support.Database.Database.SQL.Execute(sql2, name, ixb, psv);
+                Database.SQL.Execute(sql2, name, ixb, psv);
 
                 // Only types 0 and 20 write a history entry. A file of any other type is renamed
                 // without one.

@@ -722,9 +722,9 @@ namespace Telvovio.Wfl.Server
             {
                 // The header plugin is added together with local ALC so header checks also run in
                 // that mode.
-                plugins.Add(PdfValidationPlugin.Header);
+                plugins.Add(PdfValidationPlugin.PdfHeader);
                 wflLog.Log("Header validation plugin added.");
-                plugins.Add(PdfValidationPlugin.AlcLocal);
+                plugins.Add(PdfValidationPlugin.AdobeLiveCycle);
                 wflLog.Log("ALC validation plugin added.");
             }
 
@@ -773,7 +773,7 @@ namespace Telvovio.Wfl.Server
                 string errMsg;
                 if (GTelvovio2PdfServer.IsConfiguredCorrectly(gcp,out errMsg))
                 {
-                    plugins.Add(PdfValidationPlugin.Dks);
+                    plugins.Add(PdfValidationPlugin.DKS);
                     wflLog.Log("DKS plugin added.");
                 }
                 else
@@ -792,17 +792,17 @@ namespace Telvovio.Wfl.Server
             // configuration.
             if(ServerContext.TestMinDbVersion(378, 4, 16) && GLtdWebServiceClient.IsConfiguredCorrectly(new GFileConversion().GetConverterParams(false, true, false),out errMsgLtd))
             {
-                plugins.Add(PdfValidationPlugin.Ltd);
+                plugins.Add(PdfValidationPlugin.LTD);
                 wflLog.Log("LTD plugin added.");
             }
 
             // Fallback plugins are added only when DKS is not in use and the mode is not 2; mode 3
             // adds the header check but not DynaPdf.
-            if (gin_ele_pdfvalt != 2 && !plugins.Contains(PdfValidationPlugin.Dks)) //pokud je zadano striktni pouziti DKS pluginu a nebylo mozne nastavit DKS pluginu, nebudou se pridavat dalsi validacni pluginy.
+            if (gin_ele_pdfvalt != 2 && !plugins.Contains(PdfValidationPlugin.DKS)) //pokud je zadano striktni pouziti DKS pluginu a nebylo mozne nastavit DKS pluginu, nebudou se pridavat dalsi validacni pluginy.
             {
-                if (!plugins.Contains(PdfValidationPlugin.Header))
+                if (!plugins.Contains(PdfValidationPlugin.PdfHeader))
                 {
-                    plugins.Add(PdfValidationPlugin.Header);
+                    plugins.Add(PdfValidationPlugin.PdfHeader);
                     wflLog.Log("Header validation plugin added.");
                 }
 
@@ -872,9 +872,9 @@ namespace Telvovio.Wfl.Server
             // consumers can treat null as the plugin being off.
             var gvc = new PdfValidationConfig
             {
-                AlcPluginParams = gv.Contains(PdfValidationPlugin.AlcLocal) ? gcpAlc : null,
+                AlcPluginParams = gv.Contains(PdfValidationPlugin.AdobeLiveCycle) ? gcpAlc : null,
                 Plugins = gv,
-                DksParams = gv.Contains(PdfValidationPlugin.Dks) ? gcp : null,
+                DksParams = gv.Contains(PdfValidationPlugin.DKS) ? gcp : null,
                 GinElePdfvalt = Configuration.GetDatabaseParameter("gin_ele_pdfvalt", 0),
             };
 

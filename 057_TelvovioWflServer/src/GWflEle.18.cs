@@ -215,9 +215,9 @@ namespace Telvovio.Wfl.Server
                             ixb, ixsCert, ixbObrazu, skrotSHA1, skrotSHA1Key, skrotSHA256, skrotSHA256Key,
                             new GInt16(3), new GInt16(0), new GInt16(0),
                             new GInt16(0), stav_overeni, new GInt16(0), new GInt16(0),
-                            GString.Null, pridano, GPrizSgnGin.CasovyZaznam,
+                            GString.Null, pridano, GPrizSgnGin.Ginis_automaticky,
                             (GDateTime)result.SignDate,
-                            GVerifiedToTimeType.QReadyTimestamping, false);
+                            GVerifiedToTimeType.AttachedTimestamp, false);
 
                         wflLog.Log(this, "UlozPodpisAVazbu - konec");
                     }
@@ -334,7 +334,7 @@ namespace Telvovio.Wfl.Server
                 case ElpCasRazitkoEnum.Podpis:
                     typ_obr = new GInt16((short)TypElpEpxEnum.Podpis);
                     break;
-                case ElpCasRazitkoEnum.CasovySignal:
+                case ElpCasRazitkoEnum.CasoveRazitko:
                     typ_obr = new GInt16((short)TypElpEpxEnum.CasoveRazitko);
                     break;
             }

@@ -90,7 +90,7 @@ namespace Telvovio.Wfl.Server {
                     wflLog.Log(this, "Dotazeni pole Titulek Popis");
 
                     if (!ixbActual.IsNullOrEmpty) {
-                        GInt32 verze = PosledniVerzeEDokumentu(ixbActual);
+                        GInt32 verze = PosledniVerzeEDokumentu(ixbActual, false);
 
                         // A document with no versions leaves Titulek and Popis unchanged, so they
                         // may stay null.
@@ -165,7 +165,7 @@ namespace Telvovio.Wfl.Server {
                     GSignCreateConfig signCreateConfig = new GSignCreateConfig();
                     signCreateConfig.SignedFile.Set(fileInPath ? GIOSupport.FileToBytes(config.FilePath) : config.File, Path.GetExtension(config.FileName));
                     signCreateConfig.FileToSign.FileName = signCreateConfig.SignedFile.FileName = config.FileName;
-                    signCreateConfig.SignatureType = SignatureType.ePAdES;
+                    signCreateConfig.SignatureType = SignatureType.PAdES;
                     ConfigCompletition(ref signCreateConfig);
 
                     GFileSigner signer = new GFileSigner(null, SecServiceLog);
@@ -203,7 +203,7 @@ namespace Telvovio.Wfl.Server {
                         config.SignVerifyConfig.Ixb = GString.Null;
 
                         if (config.SignVerifyConfig.File == null) {
-                            config.SignVerifyConfig.VerifyToTimeType = GVerifiedToTimeType.eUDCT;
+                            config.SignVerifyConfig.VerifyToTimeType = GVerifiedToTimeType.UserDefined;
 
                             if (config.File == null && !string.IsNullOrEmpty(config.FilePath)) {
                                 config.SignVerifyConfig.File = GIOSupport.FileToBytes(config.FilePath);
@@ -263,10 +263,10 @@ namespace Telvovio.Wfl.Server {
 
                     // Výpočet hashů souboru pro potřeby prbslsgn
                     if (config.SignMarkConfig != null && config.HashSha1.IsNullOrEmpty()) {
-                        config.HashSha1 = (string)ComputeHash(stream, HashAlgEnum.eSHA1, out _);
+                        config.HashSha1 = (string)ComputeHash(stream, HashAlgEnum.SHA1, out _);
                     }
                     if (config.SignMarkConfig != null && config.HashSha256.IsNullOrEmpty()) {
-                        config.HashSha256 = (string)ComputeHash(stream, HashAlgEnum.eSHA256, out _);
+                        config.HashSha256 = (string)ComputeHash(stream, HashAlgEnum.SHA256, out _);
                     }
 
                     VlozeniSouboruDoEle(config.Ixp, ref ixbActual, TypElpNaInt(config.Typ), config.VazbaNaObecnySubjekt, config.IxsTyp, (GString)(config.Ix ?? GString.Null),
@@ -305,7 +305,7 @@ namespace Telvovio.Wfl.Server {
                     //pokud nad jde o anonymizovanou verzi, a anonymizovaná verze je stále uložena jako v qested stav, pak ji vratit do normalu
                     if (config.Typ == TypElpEpxEnum.Priloha && config.IxbPuv != config.IxbNew) {
                         GInt16 stavAktualni = new GInt16();
-                        Database.SQL.SelectImmediate("SELECT stav_epx_zve FROM vas.wflsepx WHERE ixp = ? AND ixb = ? ", new object[] { config.Ixp, config.IxbPuv }, new object[] { stavAktualni});
+                        Database.SQL.SelectImmediate("SELECT stav_epx_zve FROM vas.wflsepx WHERE ixp = ? AND ixb = ? ", new IGDbType[] { config.Ixp, config.IxbPuv }, new IGDbType[] { stavAktualni});
 
                         // If the original version was still marked with state 10, that mark moves
                         // to the anonymized version and the original is reset to 0.
@@ -434,11 +434,11 @@ namespace Telvovio.Wfl.Server {
                 case 0:
                     return null;
                 case 1:
-                    return ElpCasRazitkoEnum.eVPodpisu;
+                    return ElpCasRazitkoEnum.Podpis;
                 case 2:
-                    return ElpCasRazitkoEnum.eVDokumentu;
+                    return ElpCasRazitkoEnum.CasoveRazitko;
                 case 3:
-                    return ElpCasRazitkoEnum.eSamostatne;
+                    return ElpCasRazitkoEnum.SamostatneCasoveRazitko;
                 default:
                     return null;
             }

@@ -164,7 +164,7 @@ namespace Telvovio.Wfl.Server
                        // The link type is 2 for a Zaruceny_soubor and 3 for any other linked file.
                        UlozPodpisNeboRazitkoAVazbu(
                            config.IxbNew, ixsCertificate, navazanySoubor.IxbNew, sha1Hash, sha1Alg, sha256Hash, sha256Alg, navazanySoubor.Typ == TypElpEpxEnum.Podpis ? new GInt16(2) : new GInt16(3), verifTsResult, statVerifTs,
-                           0, 0, huSajn, prizsystemova, GString.Null, verifToTime, config.SignedOnInsert ? GPrizSgnGin.TypID : GPrizSgnGin.Ulozeno, lastSigningTime, verifToTimeType);
+                           0, 0, huSajn, prizsystemova, GString.Null, verifToTime, config.SignedOnInsert ? GPrizSgnGin.Ginis_rucni : GPrizSgnGin.Mimo_system, lastSigningTime, verifToTimeType);
                     }
                  }
               }
@@ -222,7 +222,7 @@ namespace Telvovio.Wfl.Server
                             new GInt16((short)signMarkInfo.PrizSystem),
                             signMarkInfo.IxsCerTs,
                             verifDate,
-                            config.SignedOnInsert ? GPrizSgnGin.TypID : GPrizSgnGin.Ulozeno,
+                            config.SignedOnInsert ? GPrizSgnGin.Ginis_rucni : GPrizSgnGin.Mimo_system,
                             signMarkInfo.LastSigningTime,
                             signMarkInfo.VerifiedToTimeType
                         );
@@ -272,7 +272,7 @@ namespace Telvovio.Wfl.Server
                                 new GInt16((int)signMarkInfo.PrizSystem),
                                 tsixsCertificate,
                                 sig.VerifiedToTime,
-                                config.SignedOnInsert ? GPrizSgnGin.TypID : GPrizSgnGin.Ulozeno,
+                                config.SignedOnInsert ? GPrizSgnGin.Ginis_rucni : GPrizSgnGin.Mimo_system,
                                 sig.SignDate,
                                 sig.VerifDateType
                             );
@@ -566,13 +566,13 @@ namespace Telvovio.Wfl.Server
             if (Configuration.GetDatabaseParameter("gin_pdf_konpdf", 0) < 2)
             {
                 bool isVerified;
-                if (!new GWflhval().IsValidatedByValidator(ixsUlo, PdfValidationPlugin.ThreeHeights, true, out isVerified))
+                if (!new GWflhval().IsValidatedByValidator(ixsUlo, PdfValidationPlugin.HeightsPdfValidator, true, out isVerified))
                 {
                     wflLog.Log("Not validated by 3-Heights");
-                    if (!new GWflhval().IsValidatedByValidator(ixsUlo, PdfValidationPlugin.VeraPdf, true, out isVerified))
+                    if (!new GWflhval().IsValidatedByValidator(ixsUlo, PdfValidationPlugin.veraPDF, true, out isVerified))
                     {
                         wflLog.Log("Not validated by veraPDF");
-                        if (!new GWflhval().IsValidatedByValidator(ixsUlo, PdfValidationPlugin.LiveCycle, true, out isVerified))
+                        if (!new GWflhval().IsValidatedByValidator(ixsUlo, PdfValidationPlugin.AdobeLiveCycle, true, out isVerified))
                         {
                             wflLog.Log("Not validated by Adobe LiveCycle");
                             if (!new GWflhval().IsValidatedByValidator(ixsUlo, PdfValidationPlugin.DynaPdf, true, out isVerified))

@@ -361,7 +361,7 @@ namespace Telvovio.Wfl.Server
 
 				switch (item.Plugin)
 				{
-					case PdfValidationPlugin.Verapdf:
+					case PdfValidationPlugin.veraPDF:
 						vresult = item.Result;
 						continue;
 

@@ -63,7 +63,7 @@ namespace Telvovio.Wfl.Server
         {
             Log.Info("Checking signature type");
 
-            if (signConfig.SignatureType == SignatureType.DOCUMENT_TIMESTAMP)
+            if (signConfig.SignatureType == SignatureType.DocumentTimestamp)
             {
                 Log.Info("Signature type set to document timestamp");
                 // The flag is a value parameter, so this change affects only the rest of this
@@ -76,7 +76,7 @@ namespace Telvovio.Wfl.Server
 
             }
 
-            if (signConfig.SignatureType == null || signConfig.SignatureType == SignatureType.NotSet)
+            if (signConfig.SignatureType == null || signConfig.SignatureType == SignatureType.Unknown)
             {
                 Log.Info("Signature type not set !!!");
                 Boolean newXSigns = Configuration.GetDatabaseParameter<bool>("gin_ele_newsign", false);
@@ -122,7 +122,7 @@ namespace Telvovio.Wfl.Server
                                     }
                                     else
                                     {
-                                        signConfig.SignatureType = SignatureType.XAdES_ENVELOPED;
+                                        signConfig.SignatureType = SignatureType.XAdESenveloped;
                                     }
 
                                     break;
@@ -135,11 +135,11 @@ namespace Telvovio.Wfl.Server
                                 case (int)ODeslSXAdESType.ExternalSignaturePkcs7:
                                     if (timestampAlone)
                                     {
-                                        signConfig.SignatureType = SignatureType.PKCS7_TIMESTAMP;
+                                        signConfig.SignatureType = SignatureType.CAdES_Timestamp;
                                     }
                                     else
                                     {
-                                        signConfig.SignatureType = SignatureType.PKCS7;
+                                        signConfig.SignatureType = SignatureType.Pkcs7;
                                     }
 
                                     break;
@@ -152,21 +152,21 @@ namespace Telvovio.Wfl.Server
                         }
                         else
                         {
-                            signConfig.SignatureType = SignatureType.PKCS7;
+                            signConfig.SignatureType = SignatureType.Pkcs7;
                         }
 
                         break;
                     default: //PKCS7
                         if (timestampAlone)
                         {
-                            signConfig.SignatureType = SignatureType.PKCS7_TIMESTAMP;
+                            signConfig.SignatureType = SignatureType.CAdES_Timestamp;
                         }
                         else
                         {
                             // In the non-PDF, non-XML branch the new-signature switch only matters
                             // for a real signature. A standalone timestamp always uses
                             // PKCS7_TIMESTAMP.
-                            signConfig.SignatureType = newXSigns ? dbConfig.SignatureTypeExternal : SignatureType.PKCS7;
+                            signConfig.SignatureType = newXSigns ? dbConfig.SignatureTypeExternal : SignatureType.Pkcs7;
                         }
                         break;
                 }
@@ -180,7 +180,7 @@ namespace Telvovio.Wfl.Server
             // is requested.
             if (!timestampAlone && Configuration.GetDatabaseParameter<Boolean>("gin_sgn_allasic", false))
             {
-                SignatureType newSignatureType = SignatureType.PKCS7_ASIC;
+                SignatureType newSignatureType = SignatureType.CAdESinASiC;
                 int containerType = Configuration.GetDatabaseParameter<int>("gin_sgn_typodvn", 0);
                 // Only the value 2 selects the SDOC container. Any other value, including the
                 // default 0, keeps PKCS7_ASIC.
@@ -203,7 +203,7 @@ namespace Telvovio.Wfl.Server
             // read in that case.
             if (detailDpo.typ_ltv == 100 || detailDpo.typ_ltv == 110)
             {
-                signConfig.LtvAdditionType = GLtvAdditionType.NOT_SET;
+                signConfig.LtvAdditionType = GLtvAdditionType.NoLtv;
                 return;
             }
 
@@ -229,7 +229,7 @@ namespace Telvovio.Wfl.Server
 
             // For other values the database default is used. Any non-NOT_SET choice falls back to
             // CAdES archive when the license certificate is missing or gin_povocsp is off.
-            if (odeslaniLtvAtr != GLtvAdditionType.NOT_SET)
+            if (odeslaniLtvAtr != GLtvAdditionType.NoLtv)
             {
                 if (!SharedLogic.LicencniCertifikatExists("1100", "316", false) || !ltvOdeslaniPdf)
                 {

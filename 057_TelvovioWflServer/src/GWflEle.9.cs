@@ -45,11 +45,11 @@ namespace Telvovio.Wfl.Server
                 ConfigCompletition(ref signConfigMini, sConfig, checkInDb: true);
                 GWflSecurity wflSec = new GWflSecurity();
                 wflSec.CheckSigningEnabledByLicense(signConfig.SignatureType == SignatureType.InternalKepCms
-                    || signConfig.SignatureType == SignatureType.CadesT
+                    || signConfig.SignatureType == SignatureType.CAdES_Timestamp
                     || signConfig.SignatureType == SignatureType.CadesAfat
-                    || signConfig.SignatureType == SignatureType.XmlDSigXades
-                    || signConfig.SignatureType == SignatureType.ASiCE
-                    || signConfig.SignatureType == SignatureType.TimestampTst
+                    || signConfig.SignatureType == SignatureType.XAdES
+                    || signConfig.SignatureType == SignatureType.ASiC_E
+                    || signConfig.SignatureType == SignatureType.TST
                     || signConfig.AddTimestamp);
                 // The client has not sent the file yet, so it is loaded from the temp file
                 // prepared earlier and that file is deleted after reading.
@@ -192,9 +192,9 @@ namespace Telvovio.Wfl.Server
                 {
                     // LTV completion is tried only for CAdES or CMS based types when the database
                     // configuration enables it.
-                    if (dbConfig.ZpusobKompletaceLtv != GLtvAdditionType.None && (signConfig.SignatureType == SignatureType.ExternalCades ||
+                    if (dbConfig.ZpusobKompletaceLtv != GLtvAdditionType.NoLtv && (signConfig.SignatureType == SignatureType.CAdES ||
                                            signConfig.SignatureType == SignatureType.InternalCms ||
-                                           signConfig.SignatureType == SignatureType.CadesT))
+                                           signConfig.SignatureType == SignatureType.CAdES_Timestamp))
                     {
                         //testovat, jestli je zapotrebi kompletace - plneni teto podminky
                         if (signConfig.LtvCompletitionResult != null && signConfig.LtvCompletitionResult.AdditionResult &&
@@ -389,11 +389,11 @@ namespace Telvovio.Wfl.Server
                 // Signature types that need a qualified or timestamping service, and any request
                 // to add a timestamp, are passed as true to the licence check.
                 wflSec.CheckSigningEnabledByLicense(signConfig.SignatureType == SignatureType.InternalKepCms
-                                                    || signConfig.SignatureType == SignatureType.CadesT
+                                                    || signConfig.SignatureType == SignatureType.CAdES_Timestamp
                                                     || signConfig.SignatureType == SignatureType.CadesAfat
-                                                    || signConfig.SignatureType == SignatureType.XmlDSigXades
-                                                    || signConfig.SignatureType == SignatureType.ASiCE
-                                                    || signConfig.SignatureType == SignatureType.TimestampTst
+                                                    || signConfig.SignatureType == SignatureType.XAdES
+                                                    || signConfig.SignatureType == SignatureType.ASiC_E
+                                                    || signConfig.SignatureType == SignatureType.TST
                                                     || signConfig.AddTimestamp);
 
                 // GWflSignCreateConfig derives from GSignCreateConfig, so SignFile can work on the
@@ -493,14 +493,14 @@ namespace Telvovio.Wfl.Server
             {
                 case SignatureType.ExternalXadesSignature:
                 case SignatureType.EmbXadesSignature:
-                case SignatureType.ASiCE:
+                case SignatureType.ASiC_E:
                     return Path.GetFileNameWithoutExtension(filename.Trim()) + ".asice";
                 case SignatureType.ExternalKepCades:
                 case SignatureType.InternalKepCms:
                     return Path.GetFileNameWithoutExtension(filename.Trim()) + ".p7m";
-                case SignatureType.ExternalSignature:
+                case SignatureType.P7S:
                     return Path.GetFileNameWithoutExtension(filename.Trim()) + ".p7s";
-                case SignatureType.TimestampTst:
+                case SignatureType.TST:
                     return Path.GetFileNameWithoutExtension(filename.Trim()) + ".tst";
                 default:
                     return filename;

@@ -65,9 +65,9 @@ namespace Telvovio.Wfl.Server
 
             // A fully valid result replaces the raw status with a fixed resource text chosen by
             // whether a timestamp was used, and clears the second note.
-            if ((item.SigValid == true) && (item.CertValid == true) && (item.PriznakOvereni == PrizVerif.Ok) && (item.StavOvereni == StavVerif.Verified))
+            if ((item.SigValid == true) && (item.CertValid == true) && (item.PriznakOvereni == PrizVerif.Overeno) && (item.StavOvereni == StavVerif.OK))
             {
-              if (item.TypOvereni == ElpCasRazitkoEnum.No)
+              if (item.TypOvereni == ElpCasRazitkoEnum.Podpis)
               {
                 poznamka1 = GResources.GetResourceText(29350038);
               }
@@ -99,11 +99,11 @@ namespace Telvovio.Wfl.Server
             // but only when the certificate was verified by CRL; otherwise it stays null.
             GDateTime dateCrl = (crl != null)
               ? new GDateTime(crl.Date)
-              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.Crl
+              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.CRL
                 ? new GDateTime(item.CertifikatValidationInfo.KnownCrlDate) : GDateTime.Null);
             GString idCrlIn = (crl != null)
               ? new GString(crl.Number.ToString())
-              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.Crl
+              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.CRL
                 ? new GString(item.CertifikatValidationInfo.CrlId.ToString()) : GString.Null);
 
             GOCSP ocsp;
@@ -119,7 +119,7 @@ namespace Telvovio.Wfl.Server
 
             GDateTime dateOCSP = (ocsp != null)
               ? new GDateTime(ocsp.ThisUpdate)
-              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.Ocsp
+              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.OCSP
                 ? new GDateTime(item.CertifikatValidationInfo.VerifyToOcspDate) : GDateTime.Null);
 
             // Entries without an order number take the next value of the PorCisHver counter, which
@@ -483,7 +483,7 @@ namespace Telvovio.Wfl.Server
                   new GWflhpisItem(ixp, isMain ? GWflczme.SpisoveZnackyAKlicoveSlova : GWflczme.Prilohy, isMain ? GWflczkt.SpisoveZnackyAKlicoveSlova : GWflczkt.Prilohy,
                   GString.Left(reason, 254)) { Ixx = soubor_ix });
               toLogHistoryPisItems.Add(
-                  new GWflhpisItem(ixp, GWflczme.Export, GWflczkt.ExportJakoOriginal, GString.Left((string)souborOriginalniNazev, 50))
+                  new GWflhpisItem(ixp, GWflczme.ExportElDokumentuZDokumentuDokladu, GWflczkt.ExportElDokumentuZDokumentuDokladu, GString.Left((string)souborOriginalniNazev, 50))
                   { Ixx = soubor_ix });
             }
 

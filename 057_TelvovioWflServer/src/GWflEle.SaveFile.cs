@@ -42,7 +42,7 @@ namespace Telvovio.Wfl.Server
 
                         if (config.IsConverted)
                         {   //historie podle bodu 4.18.43
-                            hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.PoKonvertovaniElPrilohy_kv_336, GWflczkt.KonvertovalElPrilohuVeFormatu_kv_336, GString.Left((GString)config.FileName, 50))
+                            hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.KonverzeElektronickehoObrazuDokladuDokumentu, GWflczkt.KonverzeElektronickehoObrazuDokladuDokumentu, GString.Left((GString)config.FileName, 50))
                             { Ixx = config.IxsUloNew, IxsZmp = config.IxsZmp });
 
                             if (KonverzeDoPdfResult != null)
@@ -69,26 +69,26 @@ namespace Telvovio.Wfl.Server
                         if (!config.IxbPuv.IsNullOrEmpty)
                         {
                             if (config.IsMerged)
-                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.PoNahrazeniElPrilohy_kv_623, GWflczkt.NahradilElPrilohuVeFormatu_kv_623, GString.Left((GString)config.FileName, 254))
+                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.VlozeniNoveVerzeElObrazuSloucenim, GWflczkt.VlozeniNoveVerzeElObrazuSloucenim, GString.Left((GString)config.FileName, 254))
                                 { Ixx = config.IxsUloNew, IxsZmp = config.IxsZmp });
                             else if (config.IsSigned || config.IsConverted)
                             {
                                 // This repeats the outer check and is always true here.
                                 if (!config.IxbPuv.IsNullOrEmpty)
-                                    hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.PoPreEvidovaniPorPriloha_kv_331, GWflczkt.PreEvidoval_kv_331, GString.Left((GString)config.FileName, 254))
+                                    hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.ZnovuvlozeniElObrazuKDokladuDokumentu, GWflczkt.ZnovuvlozeniElObrazuKDokladuDokumentu, GString.Left((GString)config.FileName, 254))
                                     { Ixx = config.IxsUloNew, IxsZmp = config.IxsZmp });
                             }
                             else
-                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.PoPreEvidovaniPorPriloha_kv_333, GWflczkt.PreEvidovalPorPriloha_kv_333, GetSaveHistText(config))
+                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.VlozeniNoveVerzeElObrazuKDokladuDokumentu, GWflczkt.VlozeniNoveVerzeElObrazuKDokladuDokumentu, GetSaveHistText(config))
                                 { Ixx = config.IxsUloNew, IxsZmp = config.IxsZmp });
                         }
                         else
                         {   //vizualizace v technicke specifikaci
                             if (config.IsMerged)
-                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.PoVlozeniOriginaluElPrilohy_kv_622, GWflczkt.VlozilOriginalElPrilohyVeFormatu_kv_622, GString.Left((GString)config.FileName, 254))
+                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.VlozeniElObrazuVzniklehoSloucenim, GWflczkt.VlozeniElObrazuVzniklehoSloucenim, GString.Left((GString)config.FileName, 254))
                                 { Ixx = config.IxsUloNew, IxsZmp = config.IxsZmp });
                             else
-                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.PoPreEvidovaniPrilohy_kv_332, GWflczkt.PreEvidovalPrilohu_kv_332, GetSaveHistText(config))
+                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.VlozeniElObrazuKDokladuDokumentu, GWflczkt.VlozeniElObrazuKDokladuDokumentu, GetSaveHistText(config))
                                 { Ixx = config.IxsUloNew, IxsZmp = config.IxsZmp });
                         }
                         break;
@@ -99,7 +99,7 @@ namespace Telvovio.Wfl.Server
 
                         if (config.IsConverted)
                         {   //historie podle bodu 4.18.43
-                            hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.PoKonvertovaniPrilohy_kv_338, GWflczkt.KonvertovalPrilohuVeFormatu_kv_338, GString.Left((GString)config.FileName, 50))
+                            hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.KonverzeElektronickePrilohyDokladuDokumentu, GWflczkt.KonverzeElektronickePrilohyDokladuDokumentu, GString.Left((GString)config.FileName, 50))
                             { Ixx = config.IxsUloNew, IxsZmp = config.IxsZmp });
 
                             if (KonverzeDoPdfResult != null)
@@ -121,19 +121,19 @@ namespace Telvovio.Wfl.Server
                         if (!config.IxbPuv.IsNullOrEmpty)
                         {
                             if (config.IsSigned || config.IsConverted)
-                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.PoPreEvidovaniPorVlnej_kv_335, GWflczkt.PreEvidovalPorVlnej_kv_335, GString.Left((GString)config.FileName, 50))
+                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.ZnovuvlozeniElPrilohyKDokladuDokumentu, GWflczkt.ZnovuvlozeniElPrilohyKDokladuDokumentu, GString.Left((GString)config.FileName, 50))
                                 { Ixx = config.IxsUloNew, IxsZmp = config.IxsZmp });
                             else
-                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.PoPreEvidovaniPorRodpo_kv_339, GWflczkt.PreEvidovalPorRodpo_kv_339, GetSaveHistText(config))
+                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.VlozeniNoveVerzeElPrilohyKDokladuDokumentu, GWflczkt.VlozeniNoveVerzeElPrilohyKDokladuDokumentu, GetSaveHistText(config))
                                 { Ixx = config.IxsUloNew, IxsZmp = config.IxsZmp });
                         }
                         else
                         {   //vizualizace v technicke specifikaci
                             if (config.IsMerged)
-                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.PoVlozeniOriginaluPrilohy_kv_621, GWflczkt.VlozilOriginalPrilohyVeFormatu_kv_621, GString.Left((GString)config.FileName, 254))
+                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.VlozeniElPrilohyVznikleSloucenim, GWflczkt.VlozeniElPrilohyVznikleSloucenim, GString.Left((GString)config.FileName, 254))
                                 { Ixx = config.IxsUloNew, IxsZmp = config.IxsZmp });
                             else
-                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.PoPreEvidovaniVlny_kv_334, GWflczkt.PreEvidovalVlnu_kv_334, GetSaveHistText(config))
+                                hpis.AddToHistory(new GWflhpisItem(config.Ixp, GWflczme.VlozeniElPrilohyKDokladuDokumentu, GWflczkt.VlozeniElPrilohyKDokladuDokumentu, GetSaveHistText(config))
                                 { Ixx = config.IxsUloNew, IxsZmp = config.IxsZmp });
                         }
 
@@ -191,12 +191,12 @@ namespace Telvovio.Wfl.Server
             {
                 wflLog.Log(this, "VytvorVazbuIxsIxb");
                 // A null PrizRo is stored as 0.
-                VytvorVazbuIxsIxb(config.Ixp, TypEleInt(config.Typ), config.IxbNew, config.PrizRo == null ? 0 : (short)config.PrizRo, SSgn, false);
+                VytvorVazbuIxsIxb(config.Ixp, TypEleInt(config.Typ), config.IxbNew, config.PrizRo == null ? (short)0 : (short)config.PrizRo, SSgn, false);
             }
             else
             {
                 wflLog.Log(this, "VytvorVazbuPidIxb");
-                VytvorVazbuPidIxb(config.Ixp, TypEleInt(config.Typ), config.IxbNew, config.PrizRo == null ? 0 : (short)config.PrizRo, SSgn, false);
+                VytvorVazbuPidIxb(config.Ixp, TypEleInt(config.Typ), config.IxbNew, config.PrizRo == null ? (short)0 : (short)config.PrizRo, SSgn, false);
 
                 // The converted file type is set right after the link exists, because it is keyed
                 // by Ixp and the new file id.
@@ -249,7 +249,7 @@ namespace Telvovio.Wfl.Server
                 //odemykani je vzdy na prvni (aktivni) urovni (Vloz volano ze ZasilkovyUzel tj. 1:1 soubor/soubor)
                 GString ixsUlo1 = IxsUloEDokumentuJenAktivni(config.IxbPuv);
 
-                StavUzamceniEnum zamknuto = StavUzamceniEDokumentu(config.IxbPuv, ixsUlo1);
+                StavUzamceniEnum zamknuto = StavUzamceniEDokumentu(config.IxbPuv, ixsUlo1, false);
                 // A lock held by another system stops the insert. A lock held by this system is
                 // released, so the old file can be replaced.
                 if (zamknuto == StavUzamceniEnum.UzamcenCiziFunkci)
@@ -359,8 +359,8 @@ namespace Telvovio.Wfl.Server
                             // insert and the linked file was not created by the system. Any one of
                             // those makes it a system signature.
                             GPrizSgnGin prizSgnGin = (!navazany.SignedOnInsert && !config.SignedOnInsert && !navazany.CreatedBySystem.GetValueOrDefault()) ?
-                                GPrizSgnGin.Externi :
-                                GPrizSgnGin.Systemovy;
+                                GPrizSgnGin.Mimo_system :
+                                GPrizSgnGin.Ginis_automaticky;
 
                             navazany.IxbNew = VlozElektronickyPodpisNeboCasoveRazitkoKDokumentu(
                                 config.Ixp,      //pIxp,
@@ -373,7 +373,7 @@ namespace Telvovio.Wfl.Server
                                 out oPriznakVlozen, //pPriznakVlozen,
                                 out oUvozovkyKChybe, //pUvozovkyKChybe,
                                 true,
-                                prizSgnGin
+                                prizSgnGin, false
                                 );
 
                             navazany.IxsUloNew = IxsUloEDokumentu(navazany.IxbNew, GInt32.Null, false);
@@ -478,11 +478,11 @@ namespace Telvovio.Wfl.Server
                 wflssou.soubor_pri = (GString)Path.GetExtension(_config.FileName);
                 wflssou.popis = _config.Popis;
                 
-                WflcelpEnum celp = WflcelpEnum.Empty;
+                WflcelpEnum celp = WflcelpEnum.Nepodepsano;
                 // Files carrying a signature mark are recorded as attachments. Every other file
                 // keeps Empty.
                 if (_config.SignMarkConfig != null)
-                    celp = WflcelpEnum.Priloha;
+                    celp = WflcelpEnum.Podepsano;
                 wflssou.priz_elp = new GInt16((int)celp);
 
                 var soubor_je_duplicita = false;
@@ -555,7 +555,7 @@ namespace Telvovio.Wfl.Server
                 {
                     foreach (var poduroven in _config.NavazaneSoubory)
                     {
-                        SaveDataVlozenehoSouboru(_ixsUlo, _hash, poduroven, prvniUroven: false);
+                        SaveDataVlozenehoSouboru(_ixsUlo, _hash, poduroven, _prvniUroven: false);
                     }
                 }
 

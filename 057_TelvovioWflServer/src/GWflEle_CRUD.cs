@@ -486,11 +486,11 @@ namespace Telvovio.Wfl.Server
 
             try
             {
-                result = m_oEle.GetFileVersions(ixp, TypElp, GELEConst.ElpWflRelation.PID, ref moStrLastError, false);
+                result = m_oEle.GetFileVersions(ixp, TypElp, GELEConst.ElpWflRelation.WFLPx, ref moStrLastError, false);
 
                 // The WFLSE_X table is trimmed before it is returned; a null result from
                 // GetFileVersions ends up as GWflServerException.
-                TrimDataTable(result.WFLSE_X, false);
+                TrimDataTable(result.WFLSE_X);
             }
             catch (Exception e)
             {
@@ -530,9 +530,9 @@ namespace Telvovio.Wfl.Server
 
             try
             {
-                result = m_oEle.GetFileVersions(ixs, TypElp, GELEConst.ElpWflRelation.SPIS, ref moStrLastError, false);
+                result = m_oEle.GetFileVersions(ixs, TypElp, GELEConst.ElpWflRelation.WFLRx, ref moStrLastError, false);
 
-                TrimDataTable(result.WFLSE_X, false);
+                TrimDataTable(result.WFLSE_X);
             }
             catch (Exception e)
             {
@@ -865,7 +865,7 @@ namespace Telvovio.Wfl.Server
 
                 // Trimming runs on the returned dataset; if GetFileGDataSet returned null, this
                 // throws and is reported as GWflServerException 29500113.
-                TrimDataTable(result.WFL_IXB, false);
+                TrimDataTable(result.WFL_IXB);
             }
             catch (Exception e)
             {
