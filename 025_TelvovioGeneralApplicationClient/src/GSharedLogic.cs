@@ -204,6 +204,11 @@ namespace Telvovio.General.ApplicationClient
       return UserProcess.SharedLogic.LicencniCertifikatExists(pol, ppol, newTransaction);
     }
 
+    public bool LicencniCertifikatExists(string pol, bool newTransaction)
+    {
+      return UserProcess.SharedLogic.LicencniCertifikatExists(pol, newTransaction);
+    }
+
     /// <summary>
     /// Ověří, zda je k dispozici licence IAS.
     /// </summary>

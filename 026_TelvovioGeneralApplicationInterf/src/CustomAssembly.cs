@@ -220,6 +220,7 @@ namespace Telvovio.General.ApplicationInterface
         bool LicencniCertifikatIASExists();
 
         bool LicencniCertifikatExists(string pol);
+        bool LicencniCertifikatExists(string pol, bool newTransaction);
         /// <summary>
         /// The All and Any variants differ only in how the ppol array is combined: every item must
         /// match, or at least one must.

@@ -22,7 +22,12 @@ namespace Telvovio.ToPDF.Support
         PDFA_3a = 1266,
         PDFA_3b = 1267,
         PDFA_3u = 1268,
-        PDFA_4 = 1269
+        PDFA_4 = 1269,
+        // output kinds 057 GFileConversion/GWflEle name that no member above means; no file gives their codes (chosen: next free)
+        PDF_CLASSIC = 1270,
+        PDF_DEF_A = 1271,
+        PDF_1100 = 1272,
+        PdfDefault = 1273
     }
 
     /// <summary>

@@ -312,6 +312,33 @@ namespace Telvovio.Wfl.Interface
         FormatNeniVhodnyKArchivaci,
     }
 
+    /// <summary>
+    /// Typ podpisu v historii ověření (wflhver.typ_sgn): 057 GWflEle zapisuje 2 podpis, 3 časové razítko.
+    /// </summary>
+    public enum ESignType
+    {
+        Cades = 2,
+        Timestamp = 3,
+    }
+
+    /// <summary>
+    /// Způsob podpisu XML souboru (parametr gin_sgn_xmlsgn, 057 GWflEle); kódy žádný soubor neuvádí (zvoleno: výchozí 0).
+    /// </summary>
+    public enum ODeslSXAdESType
+    {
+        ExternalSignatureEtsiEn = 0,
+        Enveloped = 1,
+        ExternalSignaturePkcs7 = 2,
+    }
+
+    /// <summary>
+    /// Zdroj souboru předávaného DKS k převodu (GConParams.gconSouZdroj, jen v procesu).
+    /// </summary>
+    public enum GDksAccordType
+    {
+        Pdf,
+    }
+
     public enum ElpCasRazitkoEnum
     {
         Podpis,
@@ -480,6 +507,7 @@ namespace Telvovio.Wfl.Interface
         ixb_orig,    // 0 IxDokumentOriginal
         ixb_elp,    // 1 IxDokumentNavazujici
         priz_elp,    // 2 PrizElNavaznostiPeka
+        ixs_ulo,    // 3 IXS_ULO (057 GWflEle)
     }
 
     /// <summary>

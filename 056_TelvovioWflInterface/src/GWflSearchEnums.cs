@@ -127,7 +127,10 @@ namespace Telvovio.Wfl.Interface
     /// <summary>Stav dlouhodobé platnosti souboru (wflsixb.stav_ltv).</summary>
     public enum GWflSixbStavLtvEnum : short
     {
-        Zadny = 0
+        Zadny = 0,
+        // 057 GWflvixb: nedokompletováno 30, kompletováno 50
+        Missing = 30,
+        Complete = 50
     }
 
     /// <summary>Sloupec fulltextového indexu (wfldidx.sloupec_index).</summary>

@@ -585,7 +585,7 @@ namespace Telvovio.Wfl.Server
 				detailAutKonverze.DetailAutKonverze.dat_kon = GetServerDateTime();
 				detailAutKonverze.DetailAutKonverze.oznaceni_vstupu = new GString("",255);
 				detailAutKonverze.DetailAutKonverze.ixs_zmp_kon = this.SessionInfo.IxsZmp;
-				detailAutKonverze.DetailAutKonverze.dat_sepsani = GDateTime.Null;
+				detailAutKonverze.DetailAutKonverze.dat_sepsani = (GDate)GDateTime.Null;
 				detailAutKonverze.DetailAutKonverze.c_popl = 0;
 				detailAutKonverze.DetailAutKonverze.cis_dok_popl = GString.Null;
 				detailAutKonverze.DetailAutKonverze.ixp_dok_popl = GString.Null;
@@ -601,7 +601,7 @@ namespace Telvovio.Wfl.Server
 				detailAutKonverze.DetailAutKonverze.s_opt_var_prv = 0;
 				detailAutKonverze.DetailAutKonverze.s_jine = 0;
 				detailAutKonverze.DetailAutKonverze.popis_ochrany = GString.Null;
-				detailAutKonverze.DetailAutKonverze.dat_dolozky = GDateTime.Null;
+				detailAutKonverze.DetailAutKonverze.dat_dolozky = (GDate)GDateTime.Null;
 				detailAutKonverze.DetailAutKonverze.s_el_sign = 0;
 				detailAutKonverze.DetailAutKonverze.cis_cert_sign = GString.Null;
 				detailAutKonverze.DetailAutKonverze.s_el_zn = 0;

@@ -289,7 +289,7 @@ namespace Telvovio.Wfl.Server
                 if (config.TypElp.IsNull)
                 {
                     oWflLog.Log(this, "GetTypElpDleIxb");
-                    config.TypElp = m_oWflEle.GetTypElpDleIxb(config.Ixb);
+                    config.TypElp = m_oWflEle.GetTypElpDleIxb(config.Ixb, false);
                 }
             }
             oWflLog.Log(this, "config: " + config.ToString());

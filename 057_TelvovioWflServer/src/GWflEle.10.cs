@@ -58,7 +58,7 @@ namespace Telvovio.Wfl.Server
         // nasteveni parametru pro dovereni/platnost pres LTV server
         if (!String.IsNullOrEmpty(internalSignConfig.LtvServerUrl) && internalSignConfig.LtvServerVerifyAfterCompletition)
         {
-          var ltvverifyParams = new GCommandParameters() { Prm_Template = GCommandParameters.TemplateType.pdfltvverify3, Prm_SourceFileExtension = Path.GetExtension(internalSignConfig.FileToSign.Extension), Prm_UseCurrentCrl = new GWflSecurity().CurrentCrlUsageEnabled(passTransaction: true) };
+          var ltvverifyParams = new GCommandParameters() { Prm_Template = GCommandParameters.TemplateType.SGNVERIFY, Prm_SourceFileExtension = Path.GetExtension(internalSignConfig.FileToSign.Extension), Prm_UseCurrentCrl = new GWflSecurity().CurrentCrlUsageEnabled(verifyingAfterSigning: true) };
           new GDksWflCommon().EnhanceDksParamsFromDb(ltvverifyParams);
           internalSignConfig.LtvServerSignatureVerificationParams = ltvverifyParams;
         }
@@ -661,7 +661,7 @@ namespace Telvovio.Wfl.Server
         overInfoStructure.Signatures.Add(overInfoSignatureItem);
         wflLog.Log(this, "Volam metodu pridej do HistOverovani");
 
-        wflSecurity.PridejDoHistorieOverovani(overInfoStructure);
+        wflSecurity.PridejDoHistorieOverovani(overInfoStructure, false);
 
         // Both SHA-256 and SHA-512 hashes of the signed document are stored with the link.
         GString spisovaZnackaObsah = ComputeHash(elDokument, HashAlgEnum.SHA256, out GString algoritmus);

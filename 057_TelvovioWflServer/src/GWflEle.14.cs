@@ -820,7 +820,7 @@ namespace Telvovio.Wfl.Server
                         // below is used.
                         if (ServerContext.TestMinDbVersion(380, 1, 1) || wsUrl.Contains("GWsDocConv"))
                         {
-                            GCommandParameters prmIn = new GCommandParameters { Prm_Template = GCommandParameters.TemplateType.FFident, Prm_SourceFileExtension = Path.GetExtension(filename) };
+                            GCommandParameters prmIn = new GCommandParameters { Prm_Template = GCommandParameters.TemplateType.FORMAT_IDENTIFY, Prm_SourceFileExtension = Path.GetExtension(filename) };
                             new GDksWflCommon().EnhanceDksParamsFromDb(prmIn, false);
                             GDocConvClient converter = new GDocConvClient(wsUrl, Configuration.GetDatabaseParameter("gin_pdf_dkszpk", 0) == 1, Configuration.GetDatabaseParameter("gin_pdf_servu", ""), Vault.GetPasswordSecret("gin_pdf_servp"), Configuration.GetDatabaseParameter("gin_pdf_servta", 0) == 1);
                             converter.ProcessDocument(wsUrl, file, prmIn, null, out GCommandParameters prmOut, out string errMsg, out string ws_output_id);

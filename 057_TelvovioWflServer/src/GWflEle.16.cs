@@ -101,7 +101,7 @@ namespace Telvovio.Wfl.Server
             foreach (var item in _list)
             {
                 var dto = GetSignInfoContainerFile(item.ixs_ulo, item.soubor_hash512_2, _vcetneVnorenych);
-                listsDTO.Add(dto);
+                listsDTO.AddRange(dto);
             }
             return listsDTO;
         }
@@ -138,7 +138,7 @@ namespace Telvovio.Wfl.Server
             GServiceListRequest<Wfl.Interface.FilterWflvsou> req = new GServiceListRequest<Wfl.Interface.FilterWflvsou>(
                 new List<GFilter<Wfl.Interface.FilterWflvsou>>() {
                         new GFilter<Wfl.Interface.FilterWflvsou>(Wfl.Interface.FilterWflvsou.ixs_ulo,  OperatorEnum.Equals, _ixsUlo ),
-                        new GFilter<Wfl.Interface.FilterWflvsou>(Wfl.Interface.FilterWflvsou.soubor_hash512,  OperatorEnum.Equals, _soubor_hash512 )
+                        new GFilter<Wfl.Interface.FilterWflvsou>(Wfl.Interface.FilterWflvsou.soubor_hash512_1,  OperatorEnum.Equals, _soubor_hash512 )
                 }.ToArray()
             );
 
@@ -310,7 +310,7 @@ namespace Telvovio.Wfl.Server
             filters.Add(new GFilter<Wfl.Interface.FilterWflhsop>(Wfl.Interface.FilterWflhsop.ixs_ulo, OperatorEnum.Equals, _ixsUlo));
             // The signature rows are keyed by file hash through the ixs_jedn column, so a file's
             // signatures are found by its hash within the container, not by its name.
-            filters.Add(new GFilter<Wfl.Interface.FilterWflhsop>(Wfl.Interface.FilterWflhsop.ixs_jedn, OperatorEnum.Equals, _souborHash512));
+            filters.Add(new GFilter<Wfl.Interface.FilterWflhsop>(Wfl.Interface.FilterWflhsop.soubor_orig_hash, OperatorEnum.Equals, _souborHash512));
 
             GServiceListResponse<Telvovio.Wfl.Interface.GWflhsopDto> responseData = dao.ListWflhsop(new GServiceListRequest<Wfl.Interface.FilterWflhsop>(
                 filters.ToArray()
@@ -486,7 +486,7 @@ namespace Telvovio.Wfl.Server
                 GServiceListRequest<Telvovio.Wfl.Interface.FilterWflssou> req = new GServiceListRequest<Telvovio.Wfl.Interface.FilterWflssou>(
                     new Telvovio.General.GFilter<Telvovio.Wfl.Interface.FilterWflssou>[]
                    {
-                        new GFilter<Telvovio.Wfl.Interface.FilterWflssou>(Telvovio.Wfl.Interface.FilterWflssou.ixs_ulo,  GDbType.GetOperatorEnum(Telvovio.General.ConditionType.StatementEqual), ixs_ulo ),
+                        new GFilter<Telvovio.Wfl.Interface.FilterWflssou>(Telvovio.Wfl.Interface.FilterWflssou.ixs_ulo,  OperatorEnum.Equals, ixs_ulo ),
                    });
                 // A null response or null data counts as no files rather than an error.
                 var fileEntity = dao.ListWflssou(req, false);
@@ -519,7 +519,7 @@ namespace Telvovio.Wfl.Server
                 GServiceListRequest<Telvovio.Wfl.Interface.FilterWflssou> req = new GServiceListRequest<Telvovio.Wfl.Interface.FilterWflssou>(
                     new Telvovio.General.GFilter<Telvovio.Wfl.Interface.FilterWflssou>[]
                    {
-                        new GFilter<Telvovio.Wfl.Interface.FilterWflssou>(Telvovio.Wfl.Interface.FilterWflssou.ixs_ulo,  GDbType.GetOperatorEnum(Telvovio.General.ConditionType.StatementEqual), ixs_ulo ),
+                        new GFilter<Telvovio.Wfl.Interface.FilterWflssou>(Telvovio.Wfl.Interface.FilterWflssou.ixs_ulo,  OperatorEnum.Equals, ixs_ulo ),
                    });
                 var fileEntity = dao.ListWflssou(req, false);
                 if (fileEntity != null && fileEntity.Data != null && fileEntity.Data.Count > 0)
@@ -582,7 +582,7 @@ namespace Telvovio.Wfl.Server
 
             if (chybneZnaky.Count > 0)
             {
-                logFile.Log(hlaseni: $"Nalezene neplatne znaky: '{String.Join("", chybneZnaky)}'");
+                logFile.Log(msg: $"Nalezene neplatne znaky: '{String.Join("", chybneZnaky)}'");
                 // The error text is built only on failure, and chyba is always reset to empty at
                 // the start.
                 chyba = GResources.GetResourceText(29550254, String.Join("", chybneZnaky));

@@ -133,7 +133,7 @@ namespace Telvovio.Wfl.Server {
                             if (config.KtgTypPri != null && !config.KtgTypPri.IsNull) {
                                 tyk_prilohy = config.KtgTypPri;
                             }
-                            config.PorCisloPrilohy = (GInt32)new GWflspri().NovaPriloha(config.Ixp, config.Titulek, config.Popis, GInt16.Null, tyk_prilohy, aktivita, new GInt16(0), config.StUtajId);
+                            config.PorCisloPrilohy = (GInt32)new GWflspri().NovaPriloha(config.Ixp, config.Titulek, config.Popis, GInt16.Null, tyk_prilohy, aktivita, new GInt16(0), config.StUtajId, true, false);
                             wflLog.Log(this, "NovaPriloha por_cislo: " + config.PorCisloPrilohy?.ToString());
                             novaPrilohaZalozena = true;
                         }
@@ -242,7 +242,7 @@ namespace Telvovio.Wfl.Server {
 
                         // The signature results are kept so WriteSignatureInfo and the hashes
                         // below can use them.
-                        config.SignMarkConfig = new GWflSignMarkConfig(info.Signatures.ToArray());
+                        config.SignMarkConfig = new GWflSignMarkConfig(info.Signatures.ToArray(), null, null);
                         // The verify config is cleared after use, so the second verification pass
                         // further down is skipped for this insert.
                         config.SignVerifyConfig = null;

@@ -164,7 +164,7 @@ namespace Telvovio.Wfl.Server
                        // The link type is 2 for a Zaruceny_soubor and 3 for any other linked file.
                        UlozPodpisNeboRazitkoAVazbu(
                            config.IxbNew, ixsCertificate, navazanySoubor.IxbNew, sha1Hash, sha1Alg, sha256Hash, sha256Alg, navazanySoubor.Typ == TypElpEpxEnum.Podpis ? new GInt16(2) : new GInt16(3), verifTsResult, statVerifTs,
-                           0, 0, huSajn, prizsystemova, GString.Null, verifToTime, config.SignedOnInsert ? GPrizSgnGin.Ginis_rucni : GPrizSgnGin.Mimo_system, lastSigningTime, verifToTimeType);
+                           0, 0, huSajn, prizsystemova, GString.Null, verifToTime, config.SignedOnInsert ? GPrizSgnGin.Ginis_rucni : GPrizSgnGin.Mimo_system, lastSigningTime, verifToTimeType, false);
                     }
                  }
               }
@@ -225,7 +225,7 @@ namespace Telvovio.Wfl.Server
                             config.SignedOnInsert ? GPrizSgnGin.Ginis_rucni : GPrizSgnGin.Mimo_system,
                             signMarkInfo.LastSigningTime,
                             signMarkInfo.VerifiedToTimeType
-                        );
+                        , false);
 
                     }
                     else
@@ -275,7 +275,7 @@ namespace Telvovio.Wfl.Server
                                 config.SignedOnInsert ? GPrizSgnGin.Ginis_rucni : GPrizSgnGin.Mimo_system,
                                 sig.SignDate,
                                 sig.VerifDateType
-                            );
+                            , false);
 
                             // The entry is given the keys of the main document for both the owner
                             // and the signed file, so the history step below can link it without
@@ -361,7 +361,7 @@ namespace Telvovio.Wfl.Server
                 if (config.Typ == TypElpEpxEnum.Obraz)
                 {
                     GWflElObraz oEle = new GWflElObraz();
-                    ElpCasRazitkoEnum? sgn = SsgnToTypElpCasRaz(this.GetSSgn(config));
+                    ElpCasRazitkoEnum? sgn = SsgnToTypElpCasRaz(this.GetSSgn(config, false));
                     if (sgn.HasValue)
                     {
                         oEle.OznacZeMaPodepsanyElektronickyObraz(config.Ixp, sgn.Value);
@@ -525,7 +525,7 @@ namespace Telvovio.Wfl.Server
         private GBoolean m_EvidovatVnoreneSoubory = GBoolean.Null;
 
         private bool m_bPriVlozeniValidovat = true;
-        private GIOSupport.HashType HashType = GIOSupport.HashType.MD5;
+        private GIOSupport.HashType HashType = GIOSupport.HashType.Md5;
 
         private List<GWflssouDto> VnorenePrilohy = new List<GWflssouDto>();
 

@@ -134,7 +134,7 @@ namespace Telvovio.Wfl.Server
             bool signed = false;
 
             // Any type other than original is treated as an appendix.
-            if (GetTypElpDleIxbProIxs(ixs, ixb) != TypElpEpxEnum.Obraz)
+            if (GetTypElpDleIxbProIxs(ixs, ixb) != (short)TypElpEpxEnum.Obraz)
                 typ = TypElpEpxEnum.Priloha;
 
             Ele.Interface.GFileIXBGorDatasetDataSet.WFL_IXBRow detElp = this.DetailEDokumentu2(ixb, GInt32.Null, true);
@@ -248,7 +248,7 @@ namespace Telvovio.Wfl.Server
                 bool povolComSmaz = true;
                 if (smazFyzicky)
                 {
-                    povolComSmaz = new GAkceSDokSpis().LzeVymazatElDok(ixp, TypWflObjektu.tEleDokument, ixb, ixsUlo, true);
+                    povolComSmaz = new GAkceSDokSpis().LzeVymazatElDok(ixp, TypWflObjektu.dokument, ixb, ixsUlo, true);
                     if (povolComSmaz)
                     {
                         GInt32 verze = elDocRow.SER_CISLO;
@@ -339,7 +339,7 @@ namespace Telvovio.Wfl.Server
                 bool adminFaze = (faze == "GINADM01" || faze == "GWAADM05" || faze == "GSAADM01") ? true : false;
                 //#27864 GINADM01 - detail dok chceme ukazat a nabidnout vymazani, mam-li pravo schvalovani i bez existujici zadosti uzivatele a provest jeho vymazani, pripadne vysledek odmitnout poznamkou.
                 if (!adminFaze || (adminFaze && ixp != null && !ixp.IsNullOrEmpty))
-                    povolComSmaz = new GAkceSDokSpis().LzeVymazatElDok(ixp, TypWflObjektu.tEleDokument, ixb, ixsUlo, true);
+                    povolComSmaz = new GAkceSDokSpis().LzeVymazatElDok(ixp, TypWflObjektu.dokument, ixb, ixsUlo, true);
 
                 if (povolComSmaz)
                 {

@@ -42,6 +42,8 @@ using Telvovio.Adm.Interface;
 using Telvovio.Psr.Interface;
 using GSgnWebserviceType = Telvovio.Support.Sign.GSgnWebserviceType;
 using GWflscer = Telvovio.Gin.Server.GWflscer;
+using GWflscerDataSet = Telvovio.Gin.Interface.GWflscerDataSet;
+using GGinsref = Telvovio.Gin.Server.GGinsref;
 
 namespace Telvovio.Wfl.Server{
   public partial class GWflEle {
@@ -299,14 +301,14 @@ namespace Telvovio.Wfl.Server{
       signConfig.LtvAdditionType = wflConfig.ZpusobKompletaceLtv;
       signConfig.LtvServerUrl = wflConfig.LtvServerUrl;
       signConfig.LtvServerUser = wflConfig.LtvServerUser;
-      signConfig.LtvServerPassword = wflConfig.LtvServerPassword;
+      signConfig.LtvServerPassword = wflConfig.LtvServerPassword?.Secret;
       signConfig.LtvServerUseNtlm = wflConfig.LtvServerUseNtlm;
       signConfig.LtvServerSingleRequest = wflConfig.LtvServerSingleRequest;
       signConfig.LtvServerTimeout = wflConfig.LtvServerTimeout;
       signConfig.LtvServerVerifyAfterCompletition = wflConfig.LtvServerVerifyAfterCompletition;
 
       var prm = new Telvovio.DocConv.Common.GCommandParameters {
-        Prm_Template = Telvovio.DocConv.Common.GCommandParameters.TemplateType.Signature,
+        Prm_Template = Telvovio.DocConv.Common.GCommandParameters.TemplateType.SIGN_FILE,
         Prm_SourceFileExtension = Path.GetExtension(signConfig.FileToSign.Extension),
         Prm_UseCurrentCrl = new GWflSecurity().CurrentCrlUsageEnabled(true)
       };
@@ -325,7 +327,7 @@ namespace Telvovio.Wfl.Server{
       signConfig.SgnWebServiceUrl = wflConfig.WsSgnUrl;
       signConfig.SgnWebServiceCheckTemplate = wflConfig.WsSgnCheckTemplate;
       signConfig.SgnWebServiceUser = wflConfig.WsSgnUser;
-      signConfig.SgnWebServicePassword = wflConfig.WsSgnPassword;
+      signConfig.SgnWebServicePassword = wflConfig.WsSgnPassword?.Secret;
       signConfig.SgnWebServiceProxy = wflConfig.WsSgnProxy;
       // The configured service type applies only when no certificate info was given. MonetPlus,
       // once chosen, is never overwritten here.

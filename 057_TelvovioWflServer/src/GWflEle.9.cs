@@ -27,6 +27,7 @@ using Telvovio.Support.Mail;
 using DateTime = System.DateTime;
 using Telvovio.Esu.Server;
 using Telvovio.General.ApplicationInterface;
+using GSignatureAttemptLogItem = Telvovio.Support.Sign.GSignatureAttemptLogItem;
 
 namespace Telvovio.Wfl.Server
 {
@@ -39,10 +40,10 @@ namespace Telvovio.Wfl.Server
                 GWflSignConfig sConfig = new GWflSignConfig();
                 if (!string.IsNullOrEmpty(sConfig.TsUserCertificateIxsCer) && string.IsNullOrEmpty(sConfig.TsUserCertificateThumbprint))
                     sConfig.TsUserCertificateThumbprint = new GWflscer().NajdiOtisk(sConfig.TsUserCertificateIxsCer);
-                ChangeByIxsDpo(ref signConfig, ref sConfig, checkInDb: true);
+                ChangeByIxsDpo(ref signConfig, ref sConfig, newTransaction: true);
 
                 GSignCreateConfig signConfigMini = signConfig; //GWflSignCreateConfig inherits GSignCreateConfig so we can use it in the signing class
-                ConfigCompletition(ref signConfigMini, sConfig, checkInDb: true);
+                ConfigCompletition(ref signConfigMini, sConfig, newTransaction: true);
                 GWflSecurity wflSec = new GWflSecurity();
                 wflSec.CheckSigningEnabledByLicense(signConfig.SignatureType == SignatureType.InternalKepCms
                     || signConfig.SignatureType == SignatureType.CAdES_Timestamp
@@ -50,7 +51,7 @@ namespace Telvovio.Wfl.Server
                     || signConfig.SignatureType == SignatureType.XAdES
                     || signConfig.SignatureType == SignatureType.ASiC_E
                     || signConfig.SignatureType == SignatureType.TST
-                    || signConfig.AddTimestamp);
+                    || signConfig.AddTimestamp, true);
                 // The client has not sent the file yet, so it is loaded from the temp file
                 // prepared earlier and that file is deleted after reading.
                 if (signConfig.DistributivelySignedPreparedData != null) //if part of signature data was loaded from caller (client) - client is not sending file to sign yet and we need to load it this place
@@ -394,7 +395,7 @@ namespace Telvovio.Wfl.Server
                                                     || signConfig.SignatureType == SignatureType.XAdES
                                                     || signConfig.SignatureType == SignatureType.ASiC_E
                                                     || signConfig.SignatureType == SignatureType.TST
-                                                    || signConfig.AddTimestamp);
+                                                    || signConfig.AddTimestamp, handleConnect);
 
                 // GWflSignCreateConfig derives from GSignCreateConfig, so SignFile can work on the
                 // same object; a different object comes back only if SignFile replaced the
@@ -428,7 +429,7 @@ namespace Telvovio.Wfl.Server
                     // Releasing FileToSign here means client-side methods no longer have to delete
                     // the data held in the disc space file.
                     if (signConfig.IsFileToSignAvailable()) 
-                        signConfig.FileToSign.SetNull(); //zbavime se cachovanych dat - a metody na klientovi nebudou muset mazat data v discSpaceFile (ten se pouzil pro FileToSign)
+                        signConfig.FileToSign.Release(); //zbavime se cachovanych dat - a metody na klientovi nebudou muset mazat data v discSpaceFile (ten se pouzil pro FileToSign)
                     // The signed bytes are released only after they were saved to storage; when
                     // SaveToStorage is false the caller still receives them.
                     if (signConfig.SaveToStorage && signConfig.SignedFile.IsSet())

@@ -137,7 +137,7 @@ namespace Telvovio.Wfl.Server
             bool isLTVCompleted = item.IsLTVCompleted;
             // The PAdES level is recorded only when LTV is complete; otherwise the type is stored
             // as not conforming.
-            GInt16 typLtv = new GInt16((isLTVCompleted) ? (int)item.GetPAdESLevel() : (int)EPAdESConformance.No);
+            GInt16 typLtv = new GInt16((isLTVCompleted) ? (int)item.GetPAdESLevel() : (int)PAdESLevel.neurceno);
             int idMaxPoznDelka = 20;
             GString ixbProt = GString.Null;
             GString ixbProtUziv = GString.Null;
@@ -195,7 +195,7 @@ namespace Telvovio.Wfl.Server
             sb.Add("zpus_over", new GInt16(2));
             sb.Add("over_plugin", !item.Plugin.HasValue ? new GInt16(1) : new GInt16((int)item.Plugin.Value)); //default = 1
             sb.Add("ixb_prot", ixbProt);
-            sb.Add("stav_ltv", new GInt16(isLTVCompleted? (int)SSignLTVEnum.Complete:(int)SSignLTVEnum.Missing));
+            sb.Add("stav_ltv", new GInt16(isLTVCompleted? (int)GWflSixbStavLtvEnum.Complete:(int)GWflSixbStavLtvEnum.Missing));
             sb.Add("typ_ltv", typLtv);            
             sb.Add("podp_standard", GString.Null);
             sb.Add("ixb_prot_uziv", ixbProtUziv);
@@ -515,7 +515,7 @@ namespace Telvovio.Wfl.Server
       }
       finally
       {
-        IGWflCommon.TryDeleteDirectory(exportLocation, deleteRecursive: true);
+        IGWflCommon.TryDeleteDirectory(exportLocation, recursive: true);
       }
     }
 

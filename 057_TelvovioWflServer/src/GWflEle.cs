@@ -21,6 +21,15 @@ namespace Telvovio.Wfl.Server
         private int PorCisHver;
         private GDocConvLog m_PdfSupportLog;
         private GConvertor m_Convertor;
+        private GDocConvLog m_SecServiceLog;
+
+        /// <summary>
+        /// Log of the signing and verification calls (GFileSigner), one per logic.
+        /// </summary>
+        protected IGDocConvLog SecServiceLog
+        {
+            get { return m_SecServiceLog ?? (m_SecServiceLog = new GDocConvLog()); }
+        }
 
         public bool AkceMAS
         {

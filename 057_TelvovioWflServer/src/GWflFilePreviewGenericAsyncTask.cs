@@ -617,7 +617,7 @@ namespace Telvovio.Wfl.Server
             result.Data = new TResult();
             try
             {
-                var wflzasilka = new GZasilkaService().GetDataZasilky(new GSxs(sxs), TypDatZasilky.IspisZasilek);
+                var wflzasilka = new GZasilkaService().GetDataZasilky(new GSxs(sxs), TypDatZasilky.doruceni);
                 // The requested document must be the receipt recorded on the shipment identified
                 // by sxs. Any other ixb is rejected as a non-fatal error.
                 if (!wflzasilka.ixb_dorucenka.Equals(ixb))

@@ -413,7 +413,7 @@ namespace Telvovio.Wfl.Server
                 if (!String.IsNullOrEmpty(stringOrgNazev))
                     gChar = stringOrgNazev[0];
 
-                orgJmenoSouboru = GSanitizer.SanitizeFileName(orgJmenoSouboru, gChar);
+                orgJmenoSouboru = GSanitizer.SanitizeFileName(orgJmenoSouboru, gChar ?? '_');
 
                 gELEUploadFileParams.OrigFileName = ((GString)orgJmenoSouboru).Trim();
                 gELEUploadFileParams.Popis = titulek.Trim();

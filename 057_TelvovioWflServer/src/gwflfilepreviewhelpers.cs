@@ -136,7 +136,7 @@ namespace Telvovio.Wfl.Server
         {
             var det = new GDetWflspid();
 
-            if ((ixp?.IsNullOrEmpty ?? true) || !det.ExistIxp(ixp) || !det.ExistujiPrilohyDokumentu(ixp))
+            if ((ixp?.IsNullOrEmpty ?? true) || !det.ExistIxp(ixp) || !det.ExistujiPrilohyDokumentu(ixp, TypDatabazeEnum.Aktivni))
             {
                 throw new GNoDataFoundException(31700008, 31750022);
             }

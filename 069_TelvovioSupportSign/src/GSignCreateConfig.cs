@@ -383,6 +383,27 @@ namespace Telvovio.Support.Sign
         public string IcaRemoteSealFolder;
 
         /// <summary>
+        /// Heslo vzdálené pečeti I.CA (trezor, gin_sgn_rsealpa)
+        /// </summary>
+        [NonSerialized]
+        [XmlIgnore]
+        [JsonIgnoreAttribute]
+        public IPasswordSecret IcaRemoteSealSecret;
+
+        /// <summary>
+        /// Uživatel MonetPlus
+        /// </summary>
+        public string MonetPlusUser;
+
+        /// <summary>
+        /// Heslo MonetPlus
+        /// </summary>
+        [NonSerialized]
+        [XmlIgnore]
+        [JsonIgnoreAttribute]
+        public IPasswordSecret MonetPlusPassword;
+
+        /// <summary>
         /// Záznamy o pokusech o podepsání
         /// </summary>
         private List<GSignatureAttemptLogItem> m_SgnAttemptLogItems;

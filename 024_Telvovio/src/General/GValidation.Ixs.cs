@@ -25,5 +25,10 @@ namespace Telvovio.General {
         public static int CheckIxs(string ixs) {
             return ValidateIxs(ixs) ? 0 : 1;
         }
+
+        /// <summary>0 for a valid document identifier (ValidatePid), a positive value for an invalid one.</summary>
+        public static int CheckPid(string pid) {
+            return ValidatePid(pid) ? 0 : 1;
+        }
     }
 }

@@ -74,6 +74,21 @@ namespace Telvovio.Report.Interface
 
     public PageCoord PageCoordSystem { get; set; }
 
+    public GPdfEngine()
+    {
+    }
+
+    /// <summary>The engine kind a derived engine names (057 GPdfRakEngine); this engine has one kind.</summary>
+    public GPdfEngine(int engineKind)
+    {
+    }
+
+    /// <summary>Plain PDF of the given 1.x version: the document is no longer written as PDF/A.</summary>
+    public void SetPDFVersion(int minorVersion)
+    {
+      m_Standard = PdfAStandard.None;
+    }
+
     public int PageCount
     {
       get { return m_Pages.Count; }
