@@ -68,7 +68,7 @@ namespace Telvovio.Wfl.Server
             ((GFileSignaturesVerificationConfig) config).ExternalSignatures.Add(GIOSupport.StreamToBytes(podpisCiRazitko));
           else
             ((GFileSignaturesVerificationConfig) config).ExternalTimestamps.Add(GIOSupport.StreamToBytes(podpisCiRazitko));
-          ((GSignVerifyConfig) config).IsVerifyingAfterSigning = new bool?(true);
+          ((GWflSignVerifyConfig) config).IsVerifyingAfterSigning = true;
           // Only the first verification result is used. An empty Signatures list throws here and
           // ends in the generic catch.
           overInfoItem = ((IGWflOverInfo) new GWflSecurity().VerifySignaturesOfFile(ref config)).Signatures[0];
@@ -198,7 +198,7 @@ namespace Telvovio.Wfl.Server
           ((GFileSignaturesVerificationConfig) config).ExternalSignatures.Add(GIOSupport.StreamToBytes(podpisCiRazitko));
         else
           ((GFileSignaturesVerificationConfig) config).ExternalTimestamps.Add(GIOSupport.StreamToBytes(podpisCiRazitko));
-        ((GSignVerifyConfig) config).IsVerifyingAfterSigning = new bool?(true);
+        ((GWflSignVerifyConfig) config).IsVerifyingAfterSigning = true;
         // Unlike VlozElektronickyPodpisNeboCasoveRazitkoKDokumentu, a failed verification does not
         // stop the insert. The result is only recorded in the history.
         GWflOverInfoItem signature = ((IGWflOverInfo) new GWflSecurity().VerifySignaturesOfFile(ref config)).Signatures[0];

@@ -497,7 +497,7 @@ namespace Telvovio.Wfl.Server
                         // stays as it was.
                         cert = new GCertStore().GetMyCertByTPrint(signConfig.CertificateThumbprint);
                         if (cert == null)
-                            cert = new GCertStore().GetCertByTPrintFrom(signConfig.CertificateThumbprint, GCertStoreStorageAccessType.CERT_STORE);
+                            cert = new GCertStore().GetCertByTPrintFrom(signConfig.CertificateThumbprint);
                         if (cert == null)
                             cert = new GCertStore().GetCertByTPrintFromAllStores(signConfig.CertificateThumbprint);
                     }

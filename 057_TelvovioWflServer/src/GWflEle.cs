@@ -1030,8 +1030,8 @@ namespace Telvovio.Wfl.Server
             else if (config.SignVerifyConfig != null)
             {
                 // A missing HasSignature or HasTimestamp counts as false.
-                hasSig = ((GSignVerifyConfig)config.SignVerifyConfig).HasSignature.GetValueOrDefault();
-                hasTs = ((GSignVerifyConfig)config.SignVerifyConfig).HasTimestamp.GetValueOrDefault();
+                hasSig = ((GWflSignVerifyConfig)config.SignVerifyConfig).HasSignature.GetValueOrDefault();
+                hasTs = ((GWflSignVerifyConfig)config.SignVerifyConfig).HasTimestamp.GetValueOrDefault();
             }
             else if (config.SignMarkConfig != null)
             {
