@@ -22,7 +22,12 @@ namespace Telvovio.ToPDF.Support
         PDFA_3a = 1266,
         PDFA_3b = 1267,
         PDFA_3u = 1268,
-        PDFA_4 = 1269
+        PDFA_4 = 1269,
+        // output kinds 057 GFileConversion/GWflEle name that no member above means; no file gives their codes (chosen: next free)
+        PDF_CLASSIC = 1270,
+        PDF_DEF_A = 1271,
+        PDF_1100 = 1272,
+        PdfDefault = 1273
     }
 
     /// <summary>
@@ -40,6 +45,9 @@ namespace Telvovio.ToPDF.Support
         veraPDF,
         OFFICE2PDFHEADER,
         // validators whose results 057 GDetWflspid reads from wflhval.val_plugin; no file gives their numbers (chosen: next free)
-        ComPluPDFAS, ComPluPDFAX, ComPluPDFEX, MaxImProCom, MaxImPro
+        ComPluPDFAS, ComPluPDFAX, ComPluPDFEX, MaxImProCom, MaxImPro,
+        // validators and their sub-checks that 057 GWflEle stores (val_plugin / plugin version); no file gives their numbers (chosen: next free)
+        SecureBlackbox, PdfValidation, PdfAValidation, PdfA2Validation, PdfA2PreservationValidation, ValtValidation, SecureBlackboxValtOnly,
+        PDFTronDotNet, QPDF, UOEG, EXIFTOOL, iText7
     }
 }

@@ -65,9 +65,9 @@ namespace Telvovio.Wfl.Server
 
             // A fully valid result replaces the raw status with a fixed resource text chosen by
             // whether a timestamp was used, and clears the second note.
-            if ((item.SigValid == true) && (item.CertValid == true) && (item.PriznakOvereni == PrizVerif.Ok) && (item.StavOvereni == StavVerif.Verified))
+            if ((item.SigValid == true) && (item.CertValid == true) && (item.PriznakOvereni == PrizVerif.Overeno) && (item.StavOvereni == StavVerif.OK))
             {
-              if (item.TypOvereni == ElpCasRazitkoEnum.No)
+              if (item.TypOvereni == ElpCasRazitkoEnum.Podpis)
               {
                 poznamka1 = GResources.GetResourceText(29350038);
               }
@@ -99,11 +99,11 @@ namespace Telvovio.Wfl.Server
             // but only when the certificate was verified by CRL; otherwise it stays null.
             GDateTime dateCrl = (crl != null)
               ? new GDateTime(crl.Date)
-              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.Crl
+              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.CRL
                 ? new GDateTime(item.CertifikatValidationInfo.KnownCrlDate) : GDateTime.Null);
             GString idCrlIn = (crl != null)
               ? new GString(crl.Number.ToString())
-              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.Crl
+              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.CRL
                 ? new GString(item.CertifikatValidationInfo.CrlId.ToString()) : GString.Null);
 
             GOCSP ocsp;
@@ -119,7 +119,7 @@ namespace Telvovio.Wfl.Server
 
             GDateTime dateOCSP = (ocsp != null)
               ? new GDateTime(ocsp.ThisUpdate)
-              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.Ocsp
+              : (item.CertifikatValidationInfo != null && item.CertifikatValidationInfo.IsRevocationInfoEmbedded && item.CertifikatValidationInfo.VerifType == GVerifyCertResult.VerifTypeEnum.OCSP
                 ? new GDateTime(item.CertifikatValidationInfo.VerifyToOcspDate) : GDateTime.Null);
 
             // Entries without an order number take the next value of the PorCisHver counter, which
@@ -137,7 +137,7 @@ namespace Telvovio.Wfl.Server
             bool isLTVCompleted = item.IsLTVCompleted;
             // The PAdES level is recorded only when LTV is complete; otherwise the type is stored
             // as not conforming.
-            GInt16 typLtv = new GInt16((isLTVCompleted) ? (int)item.GetPAdESLevel() : (int)EPAdESConformance.No);
+            GInt16 typLtv = new GInt16((isLTVCompleted) ? (int)item.GetPAdESLevel() : (int)PAdESLevel.neurceno);
             int idMaxPoznDelka = 20;
             GString ixbProt = GString.Null;
             GString ixbProtUziv = GString.Null;
@@ -195,7 +195,7 @@ namespace Telvovio.Wfl.Server
             sb.Add("zpus_over", new GInt16(2));
             sb.Add("over_plugin", !item.Plugin.HasValue ? new GInt16(1) : new GInt16((int)item.Plugin.Value)); //default = 1
             sb.Add("ixb_prot", ixbProt);
-            sb.Add("stav_ltv", new GInt16(isLTVCompleted? (int)SSignLTVEnum.Complete:(int)SSignLTVEnum.Missing));
+            sb.Add("stav_ltv", new GInt16(isLTVCompleted? (int)GWflSixbStavLtvEnum.Complete:(int)GWflSixbStavLtvEnum.Missing));
             sb.Add("typ_ltv", typLtv);            
             sb.Add("podp_standard", GString.Null);
             sb.Add("ixb_prot_uziv", ixbProtUziv);
@@ -483,7 +483,7 @@ namespace Telvovio.Wfl.Server
                   new GWflhpisItem(ixp, isMain ? GWflczme.SpisoveZnackyAKlicoveSlova : GWflczme.Prilohy, isMain ? GWflczkt.SpisoveZnackyAKlicoveSlova : GWflczkt.Prilohy,
                   GString.Left(reason, 254)) { Ixx = soubor_ix });
               toLogHistoryPisItems.Add(
-                  new GWflhpisItem(ixp, GWflczme.Export, GWflczkt.ExportJakoOriginal, GString.Left((string)souborOriginalniNazev, 50))
+                  new GWflhpisItem(ixp, GWflczme.ExportElDokumentuZDokumentuDokladu, GWflczkt.ExportElDokumentuZDokumentuDokladu, GString.Left((string)souborOriginalniNazev, 50))
                   { Ixx = soubor_ix });
             }
 
@@ -515,7 +515,7 @@ namespace Telvovio.Wfl.Server
       }
       finally
       {
-        IGWflCommon.TryDeleteDirectory(exportLocation, deleteRecursive: true);
+        IGWflCommon.TryDeleteDirectory(exportLocation, recursive: true);
       }
     }
 

@@ -21,6 +21,15 @@ namespace Telvovio.Wfl.Server
         private int PorCisHver;
         private GDocConvLog m_PdfSupportLog;
         private GConvertor m_Convertor;
+        private GDocConvLog m_SecServiceLog;
+
+        /// <summary>
+        /// Log of the signing and verification calls (GFileSigner), one per logic.
+        /// </summary>
+        protected IGDocConvLog SecServiceLog
+        {
+            get { return m_SecServiceLog ?? (m_SecServiceLog = new GDocConvLog()); }
+        }
 
         public bool AkceMAS
         {
@@ -1021,8 +1030,8 @@ namespace Telvovio.Wfl.Server
             else if (config.SignVerifyConfig != null)
             {
                 // A missing HasSignature or HasTimestamp counts as false.
-                hasSig = ((GSignVerifyConfig)config.SignVerifyConfig).HasSignature.GetValueOrDefault();
-                hasTs = ((GSignVerifyConfig)config.SignVerifyConfig).HasTimestamp.GetValueOrDefault();
+                hasSig = ((GWflSignVerifyConfig)config.SignVerifyConfig).HasSignature.GetValueOrDefault();
+                hasTs = ((GWflSignVerifyConfig)config.SignVerifyConfig).HasTimestamp.GetValueOrDefault();
             }
             else if (config.SignMarkConfig != null)
             {
