@@ -2,6 +2,7 @@ using Telvovio.General;
 using Telvovio.ToPDF.Support;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Telvovio.Wfl.Interface
 {
@@ -421,6 +422,14 @@ namespace Telvovio.Wfl.Interface
         /// <summary>
         /// Stores the given arrays and config as they are. No copy is made, and nulls are accepted.
         /// </summary>
+        /// <summary>
+        /// The items of a verification result; AllSignaturesValid stays null where the result tells nothing.
+        /// </summary>
+        public GVerifySignaturesOfFile2ResponseDto(IGWflOverInfo info, GWflSignVerifyConfig config)
+            : this(info.Signatures.ToArray(), info.SignaturesExpanded.ToArray(), info.AllSignaturesValid() is bool valid ? new GBoolean(valid) : GBoolean.Null, config)
+        {
+        }
+
         public GVerifySignaturesOfFile2ResponseDto(GWflOverInfoItem[] signatures, GWflOverInfoItem[] signaturesExpanded, GBoolean allSignaturesValid, GWflSignVerifyConfig config) : this()
         {
             Signatures = signatures;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
 using NLog;

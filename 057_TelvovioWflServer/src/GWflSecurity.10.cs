@@ -208,7 +208,7 @@ namespace Telvovio.Wfl.Server
                 if (remoteSignInfoCerts == null)
                 {
                     Log.Info("Getting remote sign info for I.CA RemoteSeal from available web service");
-                    GRemoteSign signature = new GRemoteSign((IGDocConvLog)null);
+                    GRemoteSign signature = new GRemoteSign(null, (IGDocConvLog)null);
                     signature.Logger.LogCallback += (sender, args) => Log.Info(args.LogEntry);
 
                     return signature.GetRemoteSignInfo(signConfig, out _);
@@ -254,7 +254,7 @@ namespace Telvovio.Wfl.Server
             }
             else
             {
-                GRemoteSign signature = new GRemoteSign(SecServiceLog);
+                GRemoteSign signature = new GRemoteSign(null, SecServiceLog);
                 return signature.GetRemoteSignInfo(signConfig, out _);
             }
         }

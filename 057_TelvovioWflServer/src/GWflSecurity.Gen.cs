@@ -210,5 +210,27 @@ namespace Telvovio.Wfl.Server
         {
             return new GPdfVisualSignConfig();
         }
+
+        // Overeni podpisu souboru knihovnou overovani (050) a jeho vysledek jako GWflOverInfo.
+        internal IGWflOverInfo VerifySignatures(GFileSignaturesVerificationConfig config)
+        {
+            GSignatureVerifier verifier = new GSignatureVerifier(null, null);
+            verifier.Logger.LogCallback += new Telvovio.DocConv.Common.GLogCallbackEventHandler(Logger_LogCallback);
+            verifier.VerifySignatures(config);
+            return GetOverInfo(config);
+        }
+
+        // Zaznamy knihovny overovani do logu Wfl.
+        private void Logger_LogCallback(object sender, Telvovio.DocConv.Common.GLogCallbackEventArgs e)
+        {
+            WflLog.Log(this, e.LogEntry);
+        }
+
+        // Platnost LTV: datum pristi CRL overeni certifikatu podpisu (zadne, neni-li po case serveru).
+        private GDateTime GetNextCrlDate(GWflOverInfoItem oii, DateTime serverTime)
+        {
+            GCertificateValidationInfo info = oii.CertifikatValidationInfo;
+            return info != null && info.NextCrlDate > serverTime ? new GDateTime(info.NextCrlDate) : GDateTime.Null;
+        }
     }
 }
