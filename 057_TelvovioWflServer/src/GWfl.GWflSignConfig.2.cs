@@ -1084,8 +1084,8 @@ namespace Telvovio.Wfl.Server
                     TimestampTypeExternal = SignatureType.CadesEpesTime;
                     break;
                 case 1:
-                    SignatureTypeExternal = SignatureType.Cades;
-                    TimestampTypeExternal = SignatureType.Cades;
+                    SignatureTypeExternal = SignatureType.CAdES;
+                    TimestampTypeExternal = SignatureType.CAdES;
                     break;
                 case 2:
                     SignatureTypeExternal = SignatureType.Pkcs7Epes;

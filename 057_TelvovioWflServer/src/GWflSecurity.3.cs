@@ -107,7 +107,7 @@ namespace Telvovio.Wfl.Server
 										GString timeStampIxb = new GString(string.Empty);
 										GInt16 priznakOverenyTimeStamp = new GInt16(0);
 										GInt16 stavOvereniTimeStamp = new GInt16(0);
-										ElpCasRazitkoEnum priznakPodepsaniCasovymRazitkem = ElpCasRazitkoEnum.NepodepisovatCasovymRazitkem;
+										ElpCasRazitkoEnum priznakPodepsaniCasovymRazitkem = ElpCasRazitkoEnum.Podpis;
 
 										if (vysledek.HasTimestamp())
 										{
@@ -125,10 +125,10 @@ namespace Telvovio.Wfl.Server
 											priznakOverenyTimeStamp = (GInt16)(short)timestampVysledek.PriznakOvereni;
 											stavOvereniTimeStamp = (GInt16)(short)timestampVysledek.StavOvereni;
 										}
-										priznakPodepsaniCasovymRazitkem = ElpCasRazitkoEnum.NepodepisovatCasovymRazitkem;
+										priznakPodepsaniCasovymRazitkem = ElpCasRazitkoEnum.Podpis;
 										if (signedtimestamp)
 										{
-											priznakPodepsaniCasovymRazitkem = ElpCasRazitkoEnum.ObsahujeCasovaRazitka;
+											priznakPodepsaniCasovymRazitkem = ElpCasRazitkoEnum.CasoveRazitko;
 										}
 										GString ixsPodpis = new GString(string.Empty);
 										if (!vysledek.IxsCer.Equals("-1"))

@@ -179,10 +179,10 @@ namespace Telvovio.Wfl.Server
 				if (infos.Count == 2)
 				{
 
-					if ((infos[0].Type == SignatureType.XadesSignature &&
-								infos[1].Type == SignatureType.TSPTimestamp) ||
-						(infos[0].Type == SignatureType.TSPTimestamp &&
-								infos[1].Type == SignatureType.XadesSignature))
+					if ((infos[0].Type == SignatureType.XAdES &&
+								infos[1].Type == SignatureType.Timestamp_RFC3161) ||
+						(infos[0].Type == SignatureType.Timestamp_RFC3161 &&
+								infos[1].Type == SignatureType.XAdES))
 					{
 
 						floTyp = ElpCasRazitkoEnum.CasoveRazitko;

@@ -221,9 +221,9 @@ namespace Telvovio.Wfl.Server
                         }
                         // XAdES-T overrides the timestamp kind, because the timestamp belongs to
                         // the signature itself.
-                        if (overeniPomocneItem.SignType == SignatureType.XadesT)
+                        if (overeniPomocneItem.SignType == SignatureType.XAdES_Timestamp)
                         {
-                            typRazitka = ElpCasRazitkoEnum.Podpis_Razitko;
+                            typRazitka = ElpCasRazitkoEnum.CasoveRazitko;
                         }
                         GString ixsCertAutorPodpisu = new GString(string.Empty);
                         if (!overeniPomocneItem.IxsCer.Equals("-1"))
@@ -699,7 +699,7 @@ namespace Telvovio.Wfl.Server
 
             // A document timestamp is stored as type 5 with its first timestamp only; a normal
             // signature is type 4 when it has timestamps and type 2 otherwise.
-            if (signature.SignatureType == GPdfSign.SignatureTypeEnum.Timestamp)
+            if (signature.SignatureType == GPdfSign.SignatureTypeEnum.PAdES_TimeStamp)
             {
                 result.TimeStamp = signature.TimeStamps != null && signature.TimeStamps.Count > 0 ? signature.TimeStamps.Values.ToArray()[0] : null;
                 result.Typ_Sgn = 5;

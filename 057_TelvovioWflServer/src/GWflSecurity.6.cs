@@ -403,7 +403,7 @@ namespace Telvovio.Wfl.Server
 		private GWflOverInfoItem OverCAdESSignature(GCAdESSign signatureToVerify, GCAdESSignInfo signInfo, GDateTime verifyToTime, GVerifiedToTimeType verifyToTimeType, X509RevocationFlag revFlag, X509RevocationMode revMode, bool newTransaction)
 		{
 			GWflOverInfoItem over = new GWflOverInfoItem();
-			over.SetStartUpValues(Interface.ElpCasRazitkoEnum.SmartCard, verifyToTime, SignatureType.CAdESBesSignature);
+			over.SetStartUpValues(Interface.ElpCasRazitkoEnum.Podpis, verifyToTime, SignatureType.CAdES);
 			over.IsSigned = true;
 			over.VerifDateType = verifyToTimeType;
 			
@@ -442,7 +442,7 @@ namespace Telvovio.Wfl.Server
                         {
                             foreach (GWflOverInfoItem item in tsInfos)
                             {
-                                item.SignType = SignatureType.TimeStamp;
+                                item.SignType = SignatureType.Timestamp;
                             }
                         }
                             
@@ -598,7 +598,7 @@ namespace Telvovio.Wfl.Server
 		private GWflOverInfoItem OverPdfSignature(GPdfSign signatureToVerify, List<GWflOverInfoItem> youngerTimestamps, DateTime? verifyToTimeUtc /*datum do kdy se ma overovat*/, GVerifiedToTimeType verifyToTimeType, X509RevocationFlag revFlag, X509RevocationMode revMode, bool newTransaction)
 		{
 			GWflOverInfoItem over = new GWflOverInfoItem();
-			over.SetStartUpValues(Interface.ElpCasRazitkoEnum.SmartCard, verifyToTimeUtc, SignatureType.ApprovalSignature);
+			over.SetStartUpValues(Interface.ElpCasRazitkoEnum.Podpis, verifyToTimeUtc, SignatureType.ApprovalSignature);
 			over.VerifDateType = verifyToTimeType;
 
 			GInt16 typSgn = new GInt16(2); //typ podpisu
@@ -621,7 +621,7 @@ namespace Telvovio.Wfl.Server
 
 					GWflOverInfoItem[] tsInfos = null;
 
-					if (signatureToVerify.SignatureType == GPdfSign.SignatureTypeEnum.DocTimeStampSignature)
+					if (signatureToVerify.SignatureType == GPdfSign.SignatureTypeEnum.PAdES_TimeStamp)
 					{
 						// DasS1 nepodepsane kontajnery maji podpis o velikosti 0 s typem docTimeStamp
 						typSgn = new GInt16(5);
@@ -650,7 +650,7 @@ namespace Telvovio.Wfl.Server
                             {
                                 foreach (GWflOverInfoItem item in tsInfos)
                                 {
-                                    item.SignType = SignatureType.TimeStamp;
+                                    item.SignType = SignatureType.Timestamp;
                                 }
                             }
 
@@ -688,7 +688,7 @@ namespace Telvovio.Wfl.Server
 							case GPdfSign.SignatureTypeEnum.DasS3:
 								over.SignType = SignatureType.DasS3;
 								break;
-							case GPdfSign.SignatureTypeEnum.DocTimeStampSignature:
+							case GPdfSign.SignatureTypeEnum.PAdES_TimeStamp:
 								over.SignType = SignatureType.DasS1;
 								break;
 							case GPdfSign.SignatureTypeEnum.CadesS1:

@@ -81,7 +81,7 @@ namespace Telvovio.Wfl.Server {
                     {
                         // Start-up values are set before the check so that a failure caught below
                         // still has its type and time filled in.
-                        retOIItem1.SetStartUpValues(ElpCasRazitkoEnum.TimestampObsahZpravy, verifyToTime, SignatureType.DmTimestamp);
+                        retOIItem1.SetStartUpValues(ElpCasRazitkoEnum.CasoveRazitko, verifyToTime, SignatureType.DmTimestamp);
 
                         // The out parameter replaces the item prepared above, so the start-up
                         // values only survive if this call throws before assigning it.
@@ -109,7 +109,7 @@ namespace Telvovio.Wfl.Server {
                         // enveloped signature. This overload opens its own transaction.
                         OverPodpis(fileStream, null, verifyToTime, verifyToTimeType, revFlag, revMode, out retOIItem2);
 
-                        retOIItem2.SignType = SignatureType.DmSignature;
+                        retOIItem2.SignType = SignatureType.MessageDM;
 
                         // The envelope item is listed only when the message was actually signed;
                         // its validity is combined into the result only in the unsigned branch, so
@@ -228,7 +228,7 @@ namespace Telvovio.Wfl.Server {
         private GWflOverInfoItem OverFO_ZFOVerzi(G602XmlForms form, int verze, GDateTime verifyToTime, GVerifiedToTimeType verifiedToTimeType)
         {
             GWflOverInfoItem zfoInfoItem = new GWflOverInfoItem();
-            zfoInfoItem.SetStartUpValues(ElpCasRazitkoEnum.VerifikaceTechnickeSpravnostiElektronickehoPodpisu, verifyToTime, SignatureType.DmSignature);
+            zfoInfoItem.SetStartUpValues(ElpCasRazitkoEnum.Podpis, verifyToTime, SignatureType.MessageDM);
             zfoInfoItem.VerifDateType = verifiedToTimeType;
             zfoInfoItem.IsSigned = true;
 
@@ -330,7 +330,7 @@ namespace Telvovio.Wfl.Server {
 			WflLog.Log(this, "Pozice ve streamu : " + fileStream.Position.ToString());
 						
 			GWflOverInfoItem retOIItem = new GWflOverInfoItem();
-			retOIItem.SetStartUpValues(ElpCasRazitkoEnum.VerifikaceTechnickeSpravnostiElektronickehoPodpisu, verifyToTime, SignatureType.Signature);
+			retOIItem.SetStartUpValues(ElpCasRazitkoEnum.Podpis, verifyToTime, SignatureType.Signature);
 
             GInt16 typSgn = new GInt16();
 
@@ -569,7 +569,7 @@ namespace Telvovio.Wfl.Server {
 		private bool OverPodpisEML(byte[] emailFileBytes, GDateTime verifyToTime, GVerifiedToTimeType verifyToTimeType, X509RevocationFlag revFlag, X509RevocationMode revMode, out GWflOverInfoItem overInfoItem)
 		{
 			GWflOverInfoItem retOIItem = new GWflOverInfoItem();
-            retOIItem.SetStartUpValues(ElpCasRazitkoEnum.VerifikaceTechnickeSpravnostiElektronickehoPodpisu, verifyToTime, SignatureType.Signature);
+            retOIItem.SetStartUpValues(ElpCasRazitkoEnum.Podpis, verifyToTime, SignatureType.Signature);
             retOIItem.VerifDateType = verifyToTimeType;
 
 			try

@@ -647,7 +647,7 @@ namespace Telvovio.Wfl.Server
         {
             try
             {                
-                tsOverInfoItem.SetStartUpValues(ElpCasRazitkoEnum.Bsap, tsInfo.TimeUTC, SignatureType.DocumentTimeStamp);
+                tsOverInfoItem.SetStartUpValues(ElpCasRazitkoEnum.SamostatneCasoveRazitko, tsInfo.TimeUTC, SignatureType.DocumentTimestamp);
                 tsOverInfoItem.VerifDateType = GVerifiedToTimeType.AttachedTimestamp;
                 WflLog.Log(this, "Overuji TsInfo casove razitko, pozadovany cas overeni: " + GSecServiceCommon.DateToLocalWithOffset(tsOverInfoItem.VerifiedToTime));
                 tsOverInfoItem.TimeStamp = tsInfo;
