@@ -196,9 +196,9 @@ namespace Telvovio.Wfl.Server
       {
         certUzelItem.Text = GResources.GetResourceText(32000021);
       }
-      else if ((item.CertifikatValidationInfo.InvalidityReason == GCertificateInvalidityReasons.CrlEvidenceOutOfDate) ||
-        (item.CertifikatValidationInfo.InvalidityReason == GCertificateInvalidityReasons.OcspEvidenceOutOfDate) ||
-        (item.CertifikatValidationInfo.Validity == GValidityEnum.Unknown) || ((!item.CertifikatValidationInfo.Result) && (!item.CertifikatValidationInfo.InvalidityReason.HasValue)))
+      else if ((item.CertifikatValidationInfo.InvalidityReason == GCertificateInvalidityReason.CRLNotVerified) ||
+        (item.CertifikatValidationInfo.InvalidityReason == GCertificateInvalidityReason.OCSPNotVerified) ||
+        (item.CertifikatValidationInfo.Validity == GCertificateValidity.NotPerformed) || ((!item.CertifikatValidationInfo.Result) && (!item.CertifikatValidationInfo.InvalidityReason.HasValue)))
       {
         certUzelItem.Text = GResources.GetResourceText(32000022, item.CertifikatValidationInfo.CertValidityText, item.CertifikatValidationInfo.ReasonText);
         certUzelItem.Icon = GSignatureVerifyValidityEnum.Warning;

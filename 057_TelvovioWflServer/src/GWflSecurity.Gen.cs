@@ -232,5 +232,10 @@ namespace Telvovio.Wfl.Server
             GCertificateValidationInfo info = oii.CertifikatValidationInfo;
             return info != null && info.NextCrlDate > serverTime ? new GDateTime(info.NextCrlDate) : GDateTime.Null;
         }
+
+        internal GRemoteSignInfo GetRemoteSignInfo(GSignCreateConfig signConfig)
+        {
+            return GetRemoteSignInfo(signConfig, true);
+        }
     }
 }
