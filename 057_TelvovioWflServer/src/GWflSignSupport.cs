@@ -841,14 +841,14 @@ namespace Telvovio.Wfl.Server
             {
                 wflLog.Log(this, "Nacitam certifikat z uloziste Mistni pocitac");
                 GCertificate gc2 = st1.GetCertByTPrintFrom(thumbprint, GCertStoreStorageAccessType.FilesystemLocalMachine);
-                if (gc2 != null) certs = st1.GetCertChain(gc2, true);
+                if (gc2 != null) certs = st1.GetCertChain(gc2, true).ToArray();
             }
 
             if (certs == null)
             {
                 wflLog.Log(this, "Nacitam certifikat ze vsech ulozist");
                 GCertificate gc2 = st1.GetCertByTPrintFromAllStores(thumbprint);
-                if (gc2 != null) certs = st1.GetCertChain(gc2, true);
+                if (gc2 != null) certs = st1.GetCertChain(gc2, true).ToArray();
             }
             if (certs == null)
             {
