@@ -1600,6 +1600,7 @@ namespace Telvovio.Wfl.Interface
         ixs_ulo,    // 3 IXULOHA
         por_cislo,    // 4 PORADI
         ixs_ulo_pri,    // 5 IXS_ULO_PRI
+        poznamka,    // 6 POZNAMKA
     }
 
     /// <summary>

@@ -172,7 +172,7 @@ namespace Telvovio.Wfl.Server
                     // These filters name attachment columns and are qualified with the udespri
                     // alias; every other filter id is assumed to be a udespsk column of the same
                     // name.
-                    case GFilterUPSRZpravy.ixs_uloh:
+                    case GFilterUPSRZpravy.ixs_ulo:
                     case GFilterUPSRZpravy.por_cislo:
                     case GFilterUPSRZpravy.poznamka:
                         where.Add($"udespri.{filter.FilterId}", filter.Operator, filter.Value);

@@ -447,7 +447,7 @@ public partial class GWfldprj : GWflCommon, ELDENIAServerGenerator482, IGWfldprj
                         if (!gString2.Trimmed.IsNullOrEmpty)
                         {
                             item2.ixs_esu = gString2;
-                            GetDefaultRow(gString2, GString.Null, GInt16.Null, item2, ends_sysalix: false);
+                            GetDefaultRow(gString2, GString.Null, GInt16.Null, item2, newTransaction: false);
                         }
                     }
                 }

@@ -31,7 +31,7 @@ namespace Telvovio.General {
         }
 
         /// <summary>A readable stream over the bytes, positioned at the start; the caller disposes it.</summary>
-        public static Stream BytesToStream(this byte[] data) {
+        public static MemoryStream BytesToStream(this byte[] data) {
             return new MemoryStream(data, false);
         }
 
