@@ -330,6 +330,39 @@ namespace Telvovio.Security.Service
         }
 
         /// <summary>
+        /// Adds to the XAdES signature the XPath finds in the XML file (namespaces by their prefixes) a
+        /// SignatureTimeStamp over its canonical (inclusive C14N) SignatureValue from the time-stamp
+        /// authority of the info, among its unsigned signature properties, and saves the file.
+        /// </summary>
+        public void AddTStampToXAdES(string xmlFilePath, string signatureXPath, GNSDef[] nsDefs, GTimeStampInfo timeStampInfo)
+        {
+            XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
+            doc.Load(xmlFilePath);
+            XmlNamespaceManager nsm = new XmlNamespaceManager(doc.NameTable);
+            foreach (GNSDef def in nsDefs ?? new GNSDef[0])
+                if (!string.IsNullOrEmpty(def.Prefix) && def.Prefix != "xml" && def.Prefix != "xmlns")
+                    nsm.AddNamespace(def.Prefix, def.URI);
+            XmlElement signature = doc.SelectSingleNode(signatureXPath, nsm) as XmlElement;
+            nsm.AddNamespace("dsx", XmlDsigNamespace);
+            XmlElement qp = signature == null ? null : signature.SelectSingleNode("dsx:Object/*[local-name()='QualifyingProperties']", nsm) as XmlElement;
+            if (qp == null)
+                throw new GException("The XML signature " + signatureXPath + " is no XAdES signature.");
+            string ns = qp.NamespaceURI;
+            nsm.AddNamespace("xadesx", ns);
+            byte[] canonical = Canonicalize((XmlElement)signature.SelectSingleNode("dsx:SignatureValue", nsm), CanonMethodEnum.W3c_20010315_C14nWithoutComments);
+            byte[] token;
+            using (GTStamp stamp = new GTStamp(Logger))
+                token = stamp.CreateTimeStamp(canonical, timeStampInfo);
+            XmlElement usp = qp.SelectSingleNode("xadesx:UnsignedProperties/xadesx:UnsignedSignatureProperties", nsm) as XmlElement
+                ?? Append((qp.SelectSingleNode("xadesx:UnsignedProperties", nsm) as XmlElement) ?? Append(qp, "UnsignedProperties", ns), "UnsignedSignatureProperties", ns);
+            XmlElement ts = Append(usp, "SignatureTimeStamp", ns);
+            XmlElement cm = Append(ts, "CanonicalizationMethod", XmlDsigNamespace);
+            cm.SetAttribute("Algorithm", GetCanonUrl(CanonMethodEnum.W3c_20010315_C14nWithoutComments));
+            Append(ts, "EncapsulatedTimeStamp", ns).InnerText = Convert.ToBase64String(token);
+            doc.Save(xmlFilePath);
+        }
+
+        /// <summary>
         /// Checks the ds:Signature element of the document against the certificate in its KeyInfo;
         /// gives that certificate and the signature method. False when no certificate is given or
         /// the signature or a reference does not match.
