@@ -30,6 +30,7 @@ using Telvovio.DocConv.Common;
 //using Telvovio.Zud.BaseProviders; // namespace declared by no part
 using Telvovio.Ids2.Server;
 using Telvovio.Gin.Server;
+using Telvovio.Ids2.Client;
 
 namespace Telvovio.Wfl.Server
 {

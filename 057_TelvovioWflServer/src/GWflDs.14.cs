@@ -18,6 +18,7 @@ using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
+using Telvovio.Ids2.Client;
 //using Configuration = Telvovio.Documents.Configuration; // a type no part holds; Configuration here is the logic's own
 
 namespace Telvovio.Wfl.Server {

@@ -64,6 +64,7 @@ using Telvovio.Tools.eSAT;
 using Telvovio.Wfl.Interface;
 //using Telvovio.Wfl.Server.Properties; // namespace declared by no part
 using nsoftware.SecureBlackbox;
+using Telvovio.Ids2.Client;
 
 namespace Telvovio.Wfl.Server
 {

@@ -9,6 +9,7 @@ using Telvovio.Support.DataMessage;
 using Telvovio.Tools.eSAT.Classes;
 using Telvovio.Wfl.Interface;
 using Vodz = Telvovio.Ids2.Interface.v3xsd_vodz;
+using Telvovio.Ids2.Client;
 
 namespace Telvovio.Wfl.Server
 {

@@ -11,6 +11,7 @@ using Telvovio.Support.DataMessage;
 using Telvovio.Support.Database;
 using Telvovio.Ids2.Interface;
 using Telvovio.Ids2.Server;
+using Telvovio.Ids2.Client;
 
 #endregion
 

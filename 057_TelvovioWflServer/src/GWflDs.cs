@@ -18,6 +18,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Security;
 using SeznamDataTable = Telvovio.Wfl.Interface.GDorucenkyDatovychZpravDataSet.SeznamDataTable;
+using Telvovio.Ids2.Client;
 namespace Telvovio.Wfl.Server;
 
 public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs, IGAppLogic, IGObject, IGConfigProvider

@@ -100,6 +100,17 @@ namespace Telvovio.Support.DataMessage
 	public partial class tRecord
 	{
 		public string dmID;
+		public string dbIDSender;
+		public string dmSender;
+		public string dbIDRecipient;
+		public string dmRecipient;
+		public string dmAnnotation;
+		public string dmType;
+		public int? dmMessageStatus;
+		/// <summary>Whether the message is a big message (VoDZ).</summary>
+		public bool dmVODZ;
+		public DateTime? dmDeliveryTime;
+		public DateTime? dmAcceptanceTime;
 	}
 
 	/// <summary>A list of received or sent messages.</summary>
@@ -136,6 +147,22 @@ namespace Telvovio.Support.DataMessage
 	{
 		public string dbIDRecipient;
 		public string dmAnnotation;
+		public string dmSenderIdent;
+		public string dmSenderRefNumber;
+		public string dmRecipientIdent;
+		public string dmRecipientRefNumber;
+		public string dmSenderOrgUnit;
+		public string dmSenderOrgUnitNum;
+		public string dmRecipientOrgUnit;
+		public string dmRecipientOrgUnitNum;
+		public string dmToHands;
+		public string dmLegalTitleLaw;
+		public string dmLegalTitleYear;
+		public string dmLegalTitleSect;
+		public string dmLegalTitlePar;
+		public string dmLegalTitlePoint;
+		public bool? dmPersonalDelivery;
+		public bool? dmAllowSubstDelivery;
 	}
 
 	/// <summary>The envelope shared by the messages of a multiple message (the recipients go apart).</summary>
