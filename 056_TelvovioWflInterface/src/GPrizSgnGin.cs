@@ -30,6 +30,10 @@ namespace Telvovio.Wfl.Interface
     /// <summary>
     /// Podepsaný PDF vložený jako příloha (057 GWflspri); kód neuvádí žádný soubor: zvolen další volný
     /// </summary>
-    PrizSgnGin = 4
+    PrizSgnGin = 4,
+    /// <summary>
+    /// Elektronický podpis sestavy (057 GReportSave); kód neuvádí žádný soubor: zvolen další volný
+    /// </summary>
+    Elektronicky = 5
   }
 }

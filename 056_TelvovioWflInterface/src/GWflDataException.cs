@@ -18,5 +18,10 @@ namespace Telvovio.Wfl.Interface
             : base(info,context)
         {
         }
+
+        public GWflDataException(int code, int resourceCode, params object[] parameters)
+            : base(code, resourceCode, parameters)
+        {
+        }
     }
 }

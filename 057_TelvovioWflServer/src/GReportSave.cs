@@ -300,7 +300,7 @@ namespace Telvovio.Wfl.Server
 						var fic = new GFileInsertConfig(
 							ixp: processLock
 							, ixnUloc: GString.Null
-							, typElpE: TypElpEpxEnum.AttachmentObraz
+							, typElpE: TypElpEpxEnum.Obraz
 							, nazSoub: Path.GetFileName(rep.Filename)
 							, p_data: rep.Content)
 						{
@@ -328,7 +328,7 @@ namespace Telvovio.Wfl.Server
 						Log.Trace($"VlozeniElPodpisuCiCasovehoRazitkaKObrazu Podpis");
 						ele.VlozeniElPodpisuCiCasovehoRazitkaKObrazu(
 							processLock
-							, ElpCasRazitkoEnum.Dokument
+							, ElpCasRazitkoEnum.Podpis
 							, rep.Filename
 							, contentStream
 							, signatureName
@@ -386,7 +386,7 @@ namespace Telvovio.Wfl.Server
 						var fic = new GFileInsertConfig(
 							ixp: processLock
 							, ixnUloc: GString.Null
-							, typElpE: TypElpEpxEnum.AttachmentPriloha
+							, typElpE: TypElpEpxEnum.Priloha
 							, nazSoub: Path.GetFileName(rep.Filename)
 							, p_data: rep.Content)
 						{
@@ -419,7 +419,7 @@ namespace Telvovio.Wfl.Server
 						spri.VlozeniElektronickehoPodpisuCiCasovehoRazitkaKPriloze(
 							processLock
 							, rep.NewIxb
-							, ElpCasRazitkoEnum.Dokument
+							, ElpCasRazitkoEnum.Podpis
 							, rep.Filename
 							, contentStream
 							, signatureName
@@ -603,7 +603,7 @@ namespace Telvovio.Wfl.Server
 
 					if (rep.SignPdf)
 					{
-						var fic = new GFileInsertConfig(rep.NewIxp, GString.Null, TypElpEpxEnum.AttachmentObraz, rep.Filename, rep.Content)
+						var fic = new GFileInsertConfig(rep.NewIxp, GString.Null, TypElpEpxEnum.Obraz, rep.Filename, rep.Content)
 						{
 							SignVerifyConfig = new GWflSignVerifyConfig(rep.NewIxp, GString.Null),
 						};
@@ -625,7 +625,7 @@ namespace Telvovio.Wfl.Server
 						Log.Trace($"VlozeniElPodpisuCiCasovehoRazitkaKObrazu Podpis");
 						ele.VlozeniElPodpisuCiCasovehoRazitkaKObrazu(
 							rep.NewIxp
-							, ElpCasRazitkoEnum.Dokument
+							, ElpCasRazitkoEnum.Podpis
 							, rep.Filename
 							, contentStream
 							, signatureName

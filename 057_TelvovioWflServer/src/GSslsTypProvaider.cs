@@ -67,12 +67,12 @@ namespace Telvovio.Wfl.Server {
                 GSslsTypDto retDto = null;
                 Telvovio.ControlsLogic.Server.GSslstyp sslsTypControl = new Telvovio.ControlsLogic.Server.GSslstyp();
                 List<GFilter<FilterSslstyp>> filters = new List<GFilter<FilterSslstyp>>();
-                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.IXS_FSK, OperatorEnum.Equals, ixs_fsk));    //"sslstyp.ixs_fsk = ?",ixs_fsk
-                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.AKTIVITA, OperatorEnum.Equals, new GInt32(100)));
+                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.ixs_fsk, OperatorEnum.Equals, ixs_fsk));    //"sslstyp.ixs_fsk = ?",ixs_fsk
+                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.aktivita, OperatorEnum.Equals, new GInt32(100)));
                 GSslstypDataSet.SeznamDataTable dt = sslsTypControl.GetData(filters.ToArray(), false);
                 if (dt.Rows.Count > 0) {
                     retDto = new GSslsTypDto();
-                    retDto.FromSeznamRow(dt.Rows[0]);
+                    retDto.FromSeznamRow((GSslstypDataSet.SeznamRow)dt.Rows[0]);
                 }
                 return retDto;
             }
@@ -90,11 +90,11 @@ namespace Telvovio.Wfl.Server {
                 GSslsTypDto retDto = null;
                 Telvovio.ControlsLogic.Server.GSslstyp sslsTypControl = new Telvovio.ControlsLogic.Server.GSslstyp();
                 List<GFilter<FilterSslstyp>> filters = new List<GFilter<FilterSslstyp>>();
-                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.IXS_TYP, OperatorEnum.Equals, ixs_typ));    //"sslstyp.ixs_typ = ?",ixs_typ
+                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.ixs_typ, OperatorEnum.Equals, ixs_typ));    //"sslstyp.ixs_typ = ?",ixs_typ
                 GSslstypDataSet.SeznamDataTable dt = sslsTypControl.GetData(filters.ToArray(), newTransaction);
                 if (dt.Rows.Count > 0) {
                     retDto = new GSslsTypDto();
-                    retDto.FromSeznamRow(dt.Rows[0]);
+                    retDto.FromSeznamRow((GSslstypDataSet.SeznamRow)dt.Rows[0]);
                 }
                 return retDto;
             }

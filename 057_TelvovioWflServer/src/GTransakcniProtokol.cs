@@ -446,7 +446,7 @@ namespace Telvovio.Wfl.Server
 
             // The string-concatenation operator differs by database, so "||" is turned into "+" on
             // MS SQL.
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSql)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 sqlQmPrev = sqlQmPrev.Replace("||", "+");
             }
@@ -503,7 +503,7 @@ namespace Telvovio.Wfl.Server
                                      "  AND sslszme.dat_zmena = (SELECT Max(A.dat_zmena) FROM {0}sslszme A WHERE A.ixp = hpis.ixp AND A.dat_zmena <= hpis.dat_zmena AND A.spis_pl Is Not Null AND A.spis_znak Is Not Null) " +
                                      "  AND sslszme.spis_pl Is Not Null AND sslszme.spis_znak Is Not Null)";
 
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSql)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 sqlQmPrev = sqlQmPrev.Replace("||", "+");
             }
@@ -1216,7 +1216,7 @@ namespace Telvovio.Wfl.Server
             string tmpRfLuLogin = " ginsref.ixs_ref || '#' || ginlpwd.login_name || '#',";
             string tmpRfLuLogin2 = " ginlhac.faze || '#' || ginlhac.login_name || '#',";
 
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSql)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 tmpRfLuLogin = tmpRfLuLogin.Replace("||", "+");
                 tmpRfLuLogin2 = tmpRfLuLogin2.Replace("||", "+");

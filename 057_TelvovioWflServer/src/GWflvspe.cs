@@ -471,18 +471,18 @@ namespace Telvovio.Wfl.Server
             // Filtr na Ixp.
             if (bFilClenSpis)
             {
-                orFilter = new GFilter<ColWflvspe>(ColWflvspe.Ixp, OperatorEnum.Equals, Ixp);
-                GFilter<ColWflvspe> orFilter1 = new GFilter<ColWflvspe>(ColWflvspe.Txt, OperatorEnum.Equals, Ixp);
+                orFilter = new GFilter<ColWflvspe>(ColWflvspe.ixp, OperatorEnum.Equals, Ixp);
+                GFilter<ColWflvspe> orFilter1 = new GFilter<ColWflvspe>(ColWflvspe.ixp_spis, OperatorEnum.Equals, Ixp);
                 filClenSpisuList.Add(orFilter1);
             }
             else
             {
-                orFilter = new GFilter<ColWflvspe>(ColWflvspe.Ixp, OperatorEnum.Equals, Ixp);
+                orFilter = new GFilter<ColWflvspe>(ColWflvspe.ixp, OperatorEnum.Equals, Ixp);
             }
             // Filtr na neaktivni.
             if (!INeaktivni)
             {
-                GFilter<ColWflvspe> aktivitaFilter = new GFilter<ColWflvspe>(ColWflvspe.Aktivita, OperatorEnum.Different, new GInt16(500));
+                GFilter<ColWflvspe> aktivitaFilter = new GFilter<ColWflvspe>(ColWflvspe.aktivita, OperatorEnum.Different, new GInt16(500));
                 list.Add(aktivitaFilter);
             }
             //filter na IXP
@@ -899,10 +899,10 @@ namespace Telvovio.Wfl.Server
 		public DotceneDokumentyDataSet.DotceneDokumentyDataTable Trans_SeznamDotcenychDokumentu(GString ixsEsu, bool iNeakt, bool iOdesilatele)
 		{
 			List<GFilter<ColWflvspe>> filters = new List<GFilter<ColWflvspe>>();
-			filters.Add(new GFilter<ColWflvspe>(ColWflvspe.Ixs_Esu, OperatorEnum.Equals, ixsEsu));
+			filters.Add(new GFilter<ColWflvspe>(ColWflvspe.ixs_esu, OperatorEnum.Equals, ixsEsu));
 			if(!iNeakt)
 			{
-				filters.Add(new GFilter<ColWflvspe>(ColWflvspe.Aktivita, OperatorEnum.Equals, new GInt16(100)));
+				filters.Add(new GFilter<ColWflvspe>(ColWflvspe.aktivita, OperatorEnum.Equals, new GInt16(100)));
 			}
 			return SeznamDotcenychDokumentuInternal(iOdesilatele, filters.ToArray(), false);
 		}
@@ -1189,7 +1189,7 @@ namespace Telvovio.Wfl.Server
 				GWhere where = new GWhere(clenFiltru);
 				switch(filter.FilterId)
 				{
-					case ColWflvspe.Ixs_Esu:
+					case ColWflvspe.ixs_esu:
 						where.SetTextWhereWithQM(
 							" wflvspe.ixs_esu IN " +
 							" ( SELECT e2.ixs_esu FROM vas.ginsesu e2, vas.ginsesu e1 " + 
@@ -1197,13 +1197,13 @@ namespace Telvovio.Wfl.Server
 							"   AND e1.ixs_prev = e2.ixs_prev )", (IGDbType[])where.WhereValues);
 						ixsEsu = (GString)filter.Values[0];
 						break;
-					case ColWflvspe.Txt:
+					case ColWflvspe.ixp_spis:
 						where.SetTextWhereWithQM(
 							" (wflvspe.ixp IN " + 
 							" ( SELECT d.ixp FROM vas.ssldspi d WHERE d.ixp_spis = ? AND d.aktivita=100 "
 							+ "))", (IGDbType[])where.WhereValues);
 						break;
-					case ColWflvspe.Esu_Txt:
+					case ColWflvspe.esu_txt:
 						where.Column = "ginsesu." + filter.FilterId.ToString();
 						break;
 					default:
