@@ -3033,6 +3033,12 @@ namespace Telvovio.General.ApplicationServer
             return this;
         }
 
+        /// <summary>Compute v jednom fragmentu (057 GFinancniKontrolaService: "stav_fk.*").</summary>
+        public GSelectBuilder Compute(string alias, Func<object, object> compute, string fragment)
+        {
+            return Compute(alias, compute, new[] { fragment });
+        }
+
         /// <summary>
         /// Přídá ComputeOnce do mapu.
         /// </summary>

@@ -351,6 +351,8 @@ namespace Telvovio.Wfl.Interface
         ukoncenaPlatnost = 50,
         zrusenyPredpis = 55,
         stornovano = 60,
+        // stavy kontroly, které počítá 057 GFinancniKontrolaService.GetStavIdColumn (jen v procesu)
+        V_Pripravě, Připraven_Ke_Schválení, Vráceno_Na_RF, Schválen, Zaevidován, Zamítnut, Dokončen, Stornován,
     }
 
     /// <summary>
@@ -364,6 +366,8 @@ namespace Telvovio.Wfl.Interface
         FK = 110,
         UK = 160,
         PK = 170,
+        // kontrola vlastního dokumentu (ixp = ixp_zdroj; 057 GFinancniKontrolaService); kód neuvádí žádný soubor: zvolen další volný
+        Kontrola = 171,
     }
 
     public enum FilElSoubory

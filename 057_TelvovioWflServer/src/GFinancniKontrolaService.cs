@@ -13,6 +13,8 @@ using static Telvovio.General.ApplicationServer.GSelectBuilder;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Server;
 using Telvovio.Wfl.Interface;
+using static Telvovio.General.GFilterExtensions;
+using GGinsfun = Telvovio.ControlsLogic.Server.GGinsfun; // the reader of 009's FilterGinsfun (029 has a server class of the same name)
 
 namespace Telvovio.Wfl.Server
 {
@@ -412,11 +414,11 @@ namespace Telvovio.Wfl.Server
                 item.dat_vyriz_column = item.dat_vyriz;
 
                 if (item.ktg_typ >= 110 && item.ktg_typ < 160)
-                    item.typ_procesu = FKTypProcesu.KontrolaFakturUcetniho;
+                    item.typ_procesu = FKTypProcesu.FK;
                 else if (item.ktg_typ == 160)
-                    item.typ_procesu = FKTypProcesu.PokladniKnihaUcetniho;
+                    item.typ_procesu = FKTypProcesu.UK;
                 else if (item.ktg_typ == 170)
-                    item.typ_procesu = FKTypProcesu.PokladniKnihaPredOdeslanim;
+                    item.typ_procesu = FKTypProcesu.PK;
                 else if (item.ixp == item.ixp_zdroj)
                     item.typ_procesu = FKTypProcesu.Kontrola;
 
@@ -742,7 +744,7 @@ namespace Telvovio.Wfl.Server
             if (dokumentFk.stav_vyriz == 10) //Povoleno
                 return this.Trans_Commit_Ukoncit(dokumentFk, duvod);
 
-            if (!EGExtensionMethods.IsBlank(dokumentFk.ixp_zdroj_prim ) && dokumentFk.ixp_zdroj_prim != dokumentFk.ixp_zdroj)
+            if (!GExtensionMethods.IsBlank(dokumentFk.ixp_zdroj_prim ) && dokumentFk.ixp_zdroj_prim != dokumentFk.ixp_zdroj)
             { // detail. prim. kontrota
 				this.CreateServer<GFinancniKontrola>().StornoPreneseniKontroly(dokumentFk.ixp_zdroj, dokumentFk.ixp, (GInt16)500, duvod);
 
@@ -750,7 +752,7 @@ namespace Telvovio.Wfl.Server
             }
 
             GInt16 stav_vyriz = null;
-            if (!EGExtensionMethods.IsBlank(dokumentFk.ixs_spd))
+            if (!GExtensionMethods.IsBlank(dokumentFk.ixs_spd))
                 stav_vyriz = this.SelectImmediateInt16("SELECT wflsspd.stav_vyriz FROM vas.wflsspd wflsspd WHERE wflsspd.ixs_spd=?", dokumentFk.ixs_spd);
 
             if (stav_vyriz != 20) // 20-zamitnuto tim, nicemu se nebranim
@@ -863,7 +865,7 @@ namespace Telvovio.Wfl.Server
             GWflvdfkDto tmp;
             this.Trans_CheckDatZmena(dokumentFk.ixp, dokumentFk.ixp_zdroj, dokumentFk.dat_zmena, out tmp); // nevracim, jen kontroluju
 
-            if (!EGExtensionMethods.IsBlank(dokumentFk.ixp_zdroj_prim) && dokumentFk.ixp_zdroj_prim != dokumentFk.ixp_zdroj)
+            if (!GExtensionMethods.IsBlank(dokumentFk.ixp_zdroj_prim) && dokumentFk.ixp_zdroj_prim != dokumentFk.ixp_zdroj)
             { // detail. prim. kontrota
                 this.CreateServer<GFinancniKontrola>().StornoPreneseniKontroly(dokumentFk.ixp_zdroj, dokumentFk.ixp, (GInt16)600, duvod);
 
