@@ -1147,6 +1147,12 @@ namespace Telvovio.General.ApplicationServer
             return AddSubselect(v, from, where, alias, fragment == null ? null : new[] { fragment });
         }
 
+        /// <summary>Přidá sloupec-subselect přítomný ve vyjmenovaných fragmentech.</summary>
+        public GSelectBuilder AddSubselect(string v, string from, string where, string alias, params string[] fragments)
+        {
+            return AddSubselect(v, from, where, alias, fragments, false);
+        }
+
         /// <summary>
         /// Přidá sloupec ve tvaru <code>(SELECT [select] FROM [from] WHERE [where])</code> s parametrizovanou WHERE klauzulí.
         /// </summary>
@@ -3033,10 +3039,10 @@ namespace Telvovio.General.ApplicationServer
             return this;
         }
 
-        /// <summary>Compute v jednom fragmentu (057 GFinancniKontrolaService: "stav_fk.*").</summary>
-        public GSelectBuilder Compute(string alias, Func<object, object> compute, string fragment)
+        /// <summary>Přídá Compute přítomný ve vyjmenovaných fragmentech.</summary>
+        public GSelectBuilder Compute(string alias, Func<object, object> compute, params string[] fragments)
         {
-            return Compute(alias, compute, new[] { fragment });
+            return Compute(alias, compute, fragments, null);
         }
 
         /// <summary>
