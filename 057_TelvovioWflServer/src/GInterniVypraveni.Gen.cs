@@ -5,7 +5,7 @@ using Telvovio.Wfl.Interface;
 namespace Telvovio.Wfl.Server
 {
   // Generovana cast GInterniVypraveni (v prvnim commitu chybi): metody IGInterniVypraveni nad Trans_ metodami,
-  // v nove transakci (Trans_Commit_ potvrdi).
+  // s newTransaction v nove transakci (Trans_Commit_ potvrdi).
   public partial class GInterniVypraveni
   {
     public GString ZpracujInterniVypraveni(GSxs _sxs, GString _ixpNew, out bool ulozitElDok, out GSuFunRefDto _prideleni, out GString _ixsEsuOdesilatel)
@@ -22,8 +22,13 @@ namespace Telvovio.Wfl.Server
 
     public bool JeZasilkaInterniVypraveni(GString _idDorucenky, out GZasilkaDto[] _zasilkaDto)
     {
+      return JeZasilkaInterniVypraveni(_idDorucenky, out _zasilkaDto, true);
+    }
+
+    public bool JeZasilkaInterniVypraveni(GString _idDorucenky, out GZasilkaDto[] _zasilkaDto, bool newTransaction)
+    {
       GZasilkaDto[] zasilky = null;
-      bool result = InTransaction(true, () => Trans_JeZasilkaInterniVypraveni(_idDorucenky, out zasilky));
+      bool result = InTransaction(newTransaction, () => Trans_JeZasilkaInterniVypraveni(_idDorucenky, out zasilky));
       _zasilkaDto = zasilky;
       return result;
     }
@@ -47,6 +52,24 @@ namespace Telvovio.Wfl.Server
     public SeznamPrilohEMailuDataSet.SeznamPrilohEMailuDataTable SeznamPrilohZasilky(GSxs _sxs)
     {
       return InTransaction(true, () => Trans_SeznamPrilohZasilky(_sxs));
+    }
+
+    private GString GetSUOrjISU(GString _ixsIsu, out GString _ixsFun, bool newTransaction = false)
+    {
+      GString ixsFun = null;
+      GString result = InTransaction(newTransaction, () => Trans_GetSUOrjISU(_ixsIsu, out ixsFun));
+      _ixsFun = ixsFun;
+      return result;
+    }
+
+    private GString GetIxsEsuByIxsSu(GString _ixsSu, bool newTransaction = false)
+    {
+      return InTransaction(newTransaction, () => Trans_GetIxsEsuByIxsSu(_ixsSu));
+    }
+
+    private GString GetIxsFunZodpovedneOsoby(GString _ixsSu, bool newTransaction = false)
+    {
+      return InTransaction(newTransaction, () => Trans_GetIxsFunZodpovedneOsoby(_ixsSu));
     }
   }
 }

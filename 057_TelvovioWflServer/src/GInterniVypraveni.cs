@@ -37,7 +37,7 @@ namespace Telvovio.Wfl.Server
           {
             throw new GNonFatalException(GResources.GetResourceText(23920088));
           }
-          else if (_zasilkaDto[0].s_dor == new GInt16((Int16)StavZasilkyEnum.Odeslano))
+          else if (_zasilkaDto[0].s_dor == new GInt16((Int16)StavZasilkyEnum.Vypraveno))
           {
             // A consignment already in state Odeslano has been dispatched. Stopping here prevents
             // it from being registered a second time.
@@ -114,7 +114,7 @@ namespace Telvovio.Wfl.Server
       GZasilkaService l_zasilkaService = new GZasilkaService();
 
       // Získání odpovídajících zásilek pro elektronický dokument
-      GServiceListResponse<GZasilkaIdSXSDto> l_vysledekFiltraceZasilek = new GZasilkaService().List(new GServiceListRequest<GZasilkyFilter>(new GFilter<GZasilkyFilter>(GZasilkyFilter.Ixp, OperatorEnum.Equals, _ixp)));
+      GServiceListResponse<GZasilkaIdSXSDto> l_vysledekFiltraceZasilek = new GZasilkaService().List(new GServiceListRequest<GZasilkyFilter>(new GFilter<GZasilkyFilter>(GZasilkyFilter.ixp, OperatorEnum.Equals, _ixp)));
       List<GZasilkaDto> l_vysledneZasilky = new List<GZasilkaDto>();
       // Every consignment whose ixp equals the given document is read and tested individually.
       foreach (GZasilkaIdSXSDto itemZas in l_vysledekFiltraceZasilek.Data)
@@ -159,7 +159,7 @@ namespace Telvovio.Wfl.Server
 
       // The state is read again inside the committing transaction. A consignment dispatched in the
       // meantime is rejected before anything is written.
-      if (l_dtoZasilky.s_dor == new GInt16((Int16)StavZasilkyEnum.Odeslano))
+      if (l_dtoZasilky.s_dor == new GInt16((Int16)StavZasilkyEnum.Vypraveno))
       {
         throw new GNonFatalException(GResources.GetResourceText(23920087));
       }
@@ -245,7 +245,7 @@ namespace Telvovio.Wfl.Server
                                          , l_stavEvidence, l_insSignature, l_updSignature, l_insTimestamp, true, false);
 
       //zapis doruceni
-      this.CreateServer<GWfldprj>().ZapisDoruceniZasilky(l_dtoZasilky.ixp, l_dtoZasilky.lic, l_dtoZasilky.por_cislo, new GInt16((Int16)StavZasilkyEnum.Odeslano), l_adatDnes, GDateTime.Null, l_poznDorZasilka, l_dtoZasilky.priz_obal, l_dtoZasilky.dat_zmena);
+      this.CreateServer<GWfldprj>().ZapisDoruceniZasilky(l_dtoZasilky.ixp, l_dtoZasilky.lic, l_dtoZasilky.por_cislo, new GInt16((Int16)StavZasilkyEnum.Vypraveno), l_adatDnes, GDateTime.Null, l_poznDorZasilka, l_dtoZasilky.priz_obal, l_dtoZasilky.dat_zmena);
 
       // This runs after registration and the delivery record, so the target document _ixpNew
       // already exists when attachments are copied.

@@ -181,7 +181,7 @@ namespace Telvovio.Wfl.Server
       }
 
       // Mode 2 with delete flag 0 leaves earlier contents of the temporary result table in place.
-      return KontrolaMetadat(_ixsEntity, jeVeSpisovne, TypWflObjektu.ZadnyObjekt, new GInt16((Int16)2), new GInt16(0), null, out _hlaska, false);
+      return KontrolaMetadat(_ixsEntity, jeVeSpisovne, TypWflObjektu.neurceno, new GInt16((Int16)2), new GInt16(0), null, out _hlaska, false);
     }
 
     [GTransactionException(23900588, 23920002, typeof(GException))]
@@ -193,12 +193,12 @@ namespace Telvovio.Wfl.Server
 
     public bool KontrolaMetadat(GString ixp, bool _jeVeSpisovne, GInt16 _vymazat, GInt16 _rezimSPZ, GKontrolaMetadatDbParamsDto _kontrolaMetadatDbParamsDto, out string _hlaska)
     {
-      return KontrolaMetadat(ixp, _jeVeSpisovne, TypWflObjektu.ZadnyObjekt, _vymazat, _rezimSPZ, _kontrolaMetadatDbParamsDto, out _hlaska, false);
+      return KontrolaMetadat(ixp, _jeVeSpisovne, TypWflObjektu.neurceno, _vymazat, _rezimSPZ, _kontrolaMetadatDbParamsDto, out _hlaska, false);
     }
 
     public bool KontrolaMetadat(GString ixp, bool _jeVeSpisovne, GInt16 _vymazat, GInt16 _rezimSPZ, GKontrolaMetadatDbParamsDto _kontrolaMetadatDbParamsDto, out string _hlaska, bool _newTransaction)
     {
-      return KontrolaMetadat(ixp, _jeVeSpisovne, TypWflObjektu.ZadnyObjekt, _vymazat, _rezimSPZ, _kontrolaMetadatDbParamsDto, out _hlaska, _newTransaction);
+      return KontrolaMetadat(ixp, _jeVeSpisovne, TypWflObjektu.neurceno, _vymazat, _rezimSPZ, _kontrolaMetadatDbParamsDto, out _hlaska, _newTransaction);
     }
 
     /// <summary>
@@ -241,7 +241,7 @@ namespace Telvovio.Wfl.Server
         // Defaults to Chyba, so an item whose check throws a GException is reported as an error
         // with its short message, and the loop goes on to the next item. Any other exception is
         // rethrown as GException and ends the whole batch.
-        ri.Vysledek = TypVysledkuOperace.Chyba;
+        ri.Vysledek = TypVysledkuOperace.Neprovedeno;
         try
         {
           string _hlaska;
@@ -250,11 +250,11 @@ namespace Telvovio.Wfl.Server
 
           if (_error)
           {
-            ri.Vysledek = TypVysledkuOperace.Uspech;
+            ri.Vysledek = TypVysledkuOperace.Provedeno;
           }
           else
           {
-            ri.Vysledek = TypVysledkuOperace.DokoncenoSeStalostmi;
+            ri.Vysledek = TypVysledkuOperace.ProvedenoSUpozornenim;
             ri.ErrorText = _hlaska;
           }
         }
@@ -267,9 +267,9 @@ namespace Telvovio.Wfl.Server
           throw new GException(ex.Message);
         }
 
-        if (l_vymazat == TypMazeniTempTable.VymazatVse || l_vymazat == TypMazeniTempTable.VymazatSMetaIBezSlozky)
+        if (l_vymazat == TypMazeniTempTable.vymazatVse || l_vymazat == TypMazeniTempTable.VymazatSMetaIBezSlozky)
         {
-          l_vymazat = TypMazeniTempTable.PonechatVse;
+          l_vymazat = TypMazeniTempTable.nemazat;
         }
 
         result.Add(ri);
@@ -295,7 +295,7 @@ namespace Telvovio.Wfl.Server
         }
 
         var sqlCall = new gspg_kon_sipele_04(Database);
-        sqlCall.SetInParams(SessionInfo.LogPorCislo, GInt16.Zero, ixp, l_v_spisovne, _vymazat, _rezimSPZ, _typWflObjektu == TypWflObjektu.Baliky ? GInt16.One : GInt16.Zero,
+        sqlCall.SetInParams(SessionInfo.LogPorCislo, GInt16.Zero, ixp, l_v_spisovne, _vymazat, _rezimSPZ, _typWflObjektu == TypWflObjektu.balik ? GInt16.One : GInt16.Zero,
            KontrolaMetadatDbParams.ssl_konmethist, KontrolaMetadatDbParams.spi_povol_typ_s, KontrolaMetadatDbParams.gin_spi_kon_for, 
            KontrolaMetadatDbParams.gin_spi_konpdfa, KontrolaMetadatDbParams.ssl_povin_poctu, KontrolaMetadatDbParams.gin_poc_priloa,
            KontrolaMetadatDbParams.gin_rad_konvv,KontrolaMetadatDbParams.gin_kon_met_tss);
@@ -315,7 +315,7 @@ namespace Telvovio.Wfl.Server
       {
         Log.Debug("KontrolaMetadat 23900799/31: " + ixp.ToString());
         var sqlCall = new gspg_kon_sipele_03(Database);
-        sqlCall.SetInParams(SessionInfo.LogPorCislo, GInt16.Zero, ixp, l_v_spisovne, _vymazat, _rezimSPZ, _typWflObjektu == TypWflObjektu.Baliky ? GInt16.One : GInt16.Zero);
+        sqlCall.SetInParams(SessionInfo.LogPorCislo, GInt16.Zero, ixp, l_v_spisovne, _vymazat, _rezimSPZ, _typWflObjektu == TypWflObjektu.balik ? GInt16.One : GInt16.Zero);
         sqlCall.Execute();
 
         if (sqlCall.o_sql_err == -999) { throw new GNonFatalException(sqlCall.o_err_txt.Trim()); }
@@ -332,7 +332,7 @@ namespace Telvovio.Wfl.Server
     private GSpitkonDataSet.SeznamDataTable Trans_GetSpitkonDataBaliku(GString ixsBaliku)
     {
       if (ixsBaliku.IsNullOrEmpty) { throw new GArgumentNullException(23900040); }
-      return GetSpitkonDataInternal(ixsBaliku, TypWflObjektu.Baliky, TypInfoIkony.ZadnaIkona);
+      return GetSpitkonDataInternal(ixsBaliku, TypWflObjektu.balik, TypInfoIkony.ZadnaIkona);
     }
 
     [GTransactionException(23900053, 23920002, typeof(GException))]
@@ -367,13 +367,13 @@ namespace Telvovio.Wfl.Server
       // With no object type given, the entity is checked for being a case file so that results are
       // filtered by ixp_spis. If that test fails, the type stays ZadnyObjekt and results are
       // filtered by ixp.
-      if (_typWflObjektu == TypWflObjektu.ZadnyObjekt && _ixs != null && !_ixs.IsNull)
+      if (_typWflObjektu == TypWflObjektu.neurceno && _ixs != null && !_ixs.IsNull)
       {
         try
         {
           if (DetWflspidInst.IsSpis(_ixs) == 1)
           {
-            _typWflObjektu = TypWflObjektu.Spisy;
+            _typWflObjektu = TypWflObjektu.spis;
           }
         }
         catch (Exception) { }
@@ -382,14 +382,14 @@ namespace Telvovio.Wfl.Server
       string sqlOrderby = " ORDER BY ";
       switch (_typWflObjektu)
       {
-        case TypWflObjektu.Spisy:
+        case TypWflObjektu.spis:
           sqlOrderby += "ixp_spis, ixp";
           break;
-        case TypWflObjektu.Baliky:
+        case TypWflObjektu.balik:
           sqlOrderby += "ixs_zup, ixp";
           break;
-        case TypWflObjektu.Dokumenty:
-        case TypWflObjektu.ZadnyObjekt:
+        case TypWflObjektu.dokument:
+        case TypWflObjektu.neurceno:
           sqlOrderby += "ixp";
           break;
         default:
@@ -407,14 +407,14 @@ namespace Telvovio.Wfl.Server
       {
         switch (_typWflObjektu)
         {
-          case TypWflObjektu.Spisy:
+          case TypWflObjektu.spis:
             sqlselect += " AND ixp_spis = ? ";
             break;
-          case TypWflObjektu.Baliky:
+          case TypWflObjektu.balik:
             sqlselect += " AND ixs_zup = ? ";
             break;
-          case TypWflObjektu.Dokumenty:
-          case TypWflObjektu.ZadnyObjekt:
+          case TypWflObjektu.dokument:
+          case TypWflObjektu.neurceno:
             sqlselect += " AND ixp = ? ";
             break;
         }

@@ -98,7 +98,7 @@ namespace Telvovio.Wfl.Server
             // jenAktivni true keeps only links with aktivita 100. False passes an empty filter
             // array, so no extra condition is added.
             if (jenAktivni)
-                filter = new GFilter<ColWflvpis>(ColWflvpis.Aktivita, OperatorEnum.Equals, new GInt16(100));
+                filter = new GFilter<ColWflvpis>(ColWflvpis.aktivita, OperatorEnum.Equals, new GInt16(100));
 
             if (filter == null)
                 return PocetSouvisejicichDokumentu(ixp, true, new GFilter<ColWflvpis>[0]);
