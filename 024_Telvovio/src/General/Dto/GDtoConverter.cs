@@ -43,7 +43,7 @@ namespace Telvovio.General {
         }
 
         /// <summary>As ToDtoList, with the padding of the text members removed.</summary>
-        public static List<T> ToDtoListTrimmed<T>(DataTable table) where T : new() {
+        public static List<T> ToDtoListTrimmed<T>(this DataTable table) where T : new() {
             return Trimmed(ToDtoList<T>(table));
         }
 
