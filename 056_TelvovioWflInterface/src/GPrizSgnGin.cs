@@ -35,6 +35,11 @@ namespace Telvovio.Wfl.Interface
     /// <summary>
     /// Hybrid addressee's signature (057 GWflEle; no file gives its code: chosen next free)
     /// </summary>
-    HybridniAdresat = 5
+    HybridniAdresat = 5,
+
+    /// <summary>
+    /// Elektronický podpis sestavy (057 GReportSave); kód neuvádí žádný soubor: zvolen další volný
+    /// </summary>
+    Elektronicky = 6
   }
 }
