@@ -50,13 +50,13 @@ namespace Telvovio.Adm.Server
 
     public class GAdmMistnostReadDto : GGinsmisDto
     {
-        public GString navazane_spisovny;
+        public GAdmNavazaneSpisovnyDto[] navazane_spisovny;
     }
 
     public class GAdmMistnostSaveDto : GGinsmisDto, IGDtoForSave
     {
         public GBoolean NewRecord { get; set; }
-        public GString navazane_spisovny;
+        public GAdmNavazaneSpisovnyDto[] navazane_spisovny;
     }
 
     public class GAdmSegmentBudovyDto : GGinssbuDto

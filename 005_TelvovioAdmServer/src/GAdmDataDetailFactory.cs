@@ -869,7 +869,7 @@ namespace Telvovio.Adm.Server
                     else if (e is GOperationAccessDeniedException op)
                     {
                         string chybaText = GDataFieldResx.TranslateTextPart(op.ShortMessage, _captions, _detail_name, MainDto?.typ_obj?.STabName ?? "");
-                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.field_name);
+                        chyba = chybaBase.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.Member);
                     }
                     // The error response is stored under the index of the failed record. Records
                     // saved before it keep their success responses in the list, but none of their
@@ -960,7 +960,7 @@ namespace Telvovio.Adm.Server
                 catch (GOperationAccessDeniedException op)
                 {
                     string chybaText = GDataFieldResx.TranslateTextPart(op.ShortMessage, _captions, a_pozadavek.detail_name, MainDto?.typ_obj?.STabName ?? "");
-                    response.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.field_name);
+                    response.SetSaveError(GSaveDataResultEnum.ErrorAccess, chybaText, op.Member);
                 }
                 catch (GArgumentException) { throw; }
                 catch (GException e) { throw new GException(21300174, 21300303, e, e.Message); }

@@ -21,15 +21,15 @@ namespace Telvovio.Adm.Server
     public class GExterniSystemReadDto : IGDto
     {
         public GInt16 aktivita;
-        public GString avizaceTypyDokumentu;
-        public GString certificates;
-        public GString externiUzivatele;
+        public IEnumerable<GIntvatyExtDto> avizaceTypyDokumentu;
+        public IEnumerable<GWflvcexExtDto> certificates;
+        public IEnumerable<GGinsppwExtDto> externiUzivatele;
         public GString ico;
         public GString ixs_ext;
         public GInt16 je_sed_list;
-        public GString navazaneInstance;
-        public GString predavatTypyDokumentu;
-        public GString prenasetTypyDokumentu;
+        public IEnumerable<GGinsinsDto> navazaneInstance;
+        public IEnumerable<GIntvptyExtDto> predavatTypyDokumentu;
+        public IEnumerable<GRssvtypExtDto> prenasetTypyDokumentu;
         public GInt16 priz_create_ag;
         public GInt16 priz_ess;
         public GInt16 priz_no_is;
@@ -39,12 +39,12 @@ namespace Telvovio.Adm.Server
     public class GExterniSystemSaveDto : IGDtoForSave
     {
         public GBoolean NewRecord { get; set; }
-        public GString avizaceTypyDokumentu;
-        public GString certificates;
-        public GString externiUzivatele;
+        public IEnumerable<GIntvatyExtDto> avizaceTypyDokumentu;
+        public IEnumerable<GWflvcexExtDto> certificates;
+        public IEnumerable<GGinsppwExtDto> externiUzivatele;
         public GString ico;
-        public GString predavatTypyDokumentu;
-        public GString prenasetTypyDokumentu;
+        public IEnumerable<GIntvptyExtDto> predavatTypyDokumentu;
+        public IEnumerable<GRssvtypExtDto> prenasetTypyDokumentu;
     }
 
     public class GOrganizacniJednotkaDenikSslReadDto : IGDto

@@ -34,12 +34,12 @@ namespace Telvovio.Adm.Server
 
     public class GAdmFunkcniMistoDto : IGDto
     {
-        public GString agendove_role;
-        public GString agendy;
+        public GSzrvfarExtDto[] agendove_role;
+        public GSzrvaroExtDto[] agendy;
         public GExterniIdentifikaceDto[] externi_identifikace;
-        public GString povolene_stanice;
+        public GGinvstfExtDto[] povolene_stanice;
         public GInt16 priz_ip_adr;
-        public GString spisove_uzly;
+        public GGinvfusDto[] spisove_uzly;
     }
 
 }

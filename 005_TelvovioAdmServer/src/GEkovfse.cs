@@ -1,4 +1,5 @@
 using Telvovio.Adm.Interface;
+using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ginis.DbModel;
@@ -29,6 +30,10 @@ namespace Telvovio.Adm.Server
     public string[] ColumnsType { get { return _ColumnType; } }
     public int[] ColumnsSize { get { return _ColumnSize; } }
     public bool[] ColumnMandatory { get { return _ColumnMandatory; } }
+
+    public GString ixs_fun { get { return Current.ixs_fun; } set { Current.ixs_fun = value; } }
+    public GInt16 typ_ose { get { return Current.typ_ose; } set { Current.typ_ose = value; } }
+    public GString element_ose { get { return Current.element_ose; } set { Current.element_ose = value; } }
 
     public GEkovfse()
     {

@@ -9,6 +9,9 @@ namespace Telvovio.General {
     /// </summary>
     [Serializable]
     public class GOperationAccessDeniedException : GNonFatalException {
+        /// <summary>The member (field) the denied access concerns; null when the thrower names none.</summary>
+        public string Member { get; set; }
+
         public GOperationAccessDeniedException()
             : base() {
         }
