@@ -103,7 +103,7 @@ namespace Telvovio.Adm.Server
 
 					// This value is overwritten below from dat_exp, so for an existing mailbox the
 					// displayed noexp depends only on whether dat_exp is null.
-					full_dto.noexp = (main_dto.dat_chpasswd == new GDateTime()) ? 1 : 0;
+					full_dto.noexp = (GInt16)((main_dto.dat_chpasswd == new GDateTime()) ? 1 : 0);
 					full_dto.pdb1 = EmptyPassword;
 					full_dto.pdb2 = EmptyPassword;
 					full_dto.login_txt = main_dto.login;
@@ -117,10 +117,10 @@ namespace Telvovio.Adm.Server
 					full_dto.pdb = "";
 
 					//pokud zadane datum je prazdne je pripustna neomezena platnost hesla
-					full_dto.noexp = full_dto.dat_exp == GDateTime.Null ? 1 : 0;
+					full_dto.noexp = (GInt16)(full_dto.dat_exp == GDateTime.Null ? 1 : 0);
 
 				} else {
-					full_dto.noexp = (main_dto.dat_chpasswd == new GDateTime())  ? 1 : 0;
+					full_dto.noexp = (GInt16)((main_dto.dat_chpasswd == new GDateTime())  ? 1 : 0);
 
 					// The type is left empty for the user to pick only when the database parameter
 					// gin_upsr_povol is 1; otherwise it is fixed to 30 and made read-only below.

@@ -9,6 +9,7 @@ namespace Telvovio.Adm.Server
 {
     public class GAdmSpisovyPlanStrediskoSpisovychUzluReadDto : IGDto
     {
+        public GInt16 aktivita;
     }
 
     public class GAdmSpisovyPlanStrediskoSpisovychUzluSaveDto : IGDtoForSave
