@@ -622,7 +622,7 @@ namespace Telvovio.Eko.Server
                     if (!OdZakazano && !OdOtevreno)
                     {
                         nastaveni.OtazkaUzavObdobi = true;
-                        GTransferMessage msg = new GTransferMessage("KontrolaAktivityUcetnihoObdobi_que", GResources.GetResourceText(30250137), GETypeTransferMessage.QuestionYesNo)
+                        GTransferMessage msg = new GTransferMessage("KontrolaAktivityUcetnihoObdobi_que", GResources.GetResourceText(30250137), GETypeTransferMessage.DecisionQuestionMessage)
                         {
                             Nastaveni = nastaveni
                         };

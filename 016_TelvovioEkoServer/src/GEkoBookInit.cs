@@ -20,11 +20,11 @@ namespace Telvovio.Eko.Server
             String lstrDen;
             ((IDictionary<String, String>)sc.GetGpc()).TryGetValue("ixp_den", out lstrDen);
 
-            if (lstrDen == "*") return GEkoBookVariant.GZQ;
-            if (lstrDen == "*rok") return GEkoBookVariant.GYD;
+            if (lstrDen == "*") return GEkoBookVariant.All;
+            if (lstrDen == "*rok") return GEkoBookVariant.Year;
             // A null or missing day counts as length 0, so it falls through to the last return.
-            if ((lstrDen?.Length ?? 0) == 12) return GEkoBookVariant.GYM;
-            return GEkoBookVariant.GYA;
+            if ((lstrDen?.Length ?? 0) == 12) return GEkoBookVariant.One;
+            return GEkoBookVariant.Unknown;
         }
         #endregion
     }

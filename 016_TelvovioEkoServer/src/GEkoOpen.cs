@@ -1697,7 +1697,7 @@ namespace Telvovio.Eko.Server
                     "WHERE rok = ? AND ico = ? AND lic = ? AND EXISTS ( SELECT nks_vl FROM vas.ekotucl WHERE ekotucl.rok = ekovucl.rok AND ekotucl.ico = ekovucl.ico AND ekotucl.ucs = ekovucl.ucs AND ekotucl.lic = ekovucl.lic ) AND nks_vl IS NULL", rok, ico, SessionInfo.LicAdr);
                 Database.SQL.Execute("DELETE FROM vas.ekotucl");
             }
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.PostgreSql)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Postgres)
             {
                 GInsertUpdateBuilder gb = new GInsertUpdateBuilder();
                 gb.AddDirect("dat_zmena", Database.DBConst.Sysdate);
@@ -1726,7 +1726,7 @@ namespace Telvovio.Eko.Server
                                      " AND nks_vl IS NULL",
                                    prevRok, rok, ico, SessionInfo.LicAdr, prevRok);
             }
-            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.SqlServer)
+            if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 GInsertUpdateBuilder gb = new GInsertUpdateBuilder();
                 gb.AddDirect("dat_zmena", Database.DBConst.Sysdate);

@@ -899,12 +899,12 @@ namespace Telvovio.Eko.Server
 			list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.aktivita, OperatorEnum.Equals, new GInt16(100)));
 			foreach (GFilter<FilterHloubkaRezervaceUcs> filter in rq.Filters)
 			{
-				if (filter.FilterId == FilterHloubkaRezervaceUcs.UlozeneWhERE)
+				if (filter.FilterId == FilterHloubkaRezervaceUcs.pouzePlatna)
 				{
 					list.Add(new GFilter<FilterEkosucs>(FilterEkosucs.rok_od, OperatorEnum.Equals, EkoParams.Rok));
 				}
 			}
-			GEkosucsDataSet.SeznamDataTable seznamDataTable = gEkosucs.GetData(list.ToArray(), specProvozniSloupce: false);
+			GEkosucsDataSet.SeznamDataTable seznamDataTable = gEkosucs.GetData(list.ToArray(), false);
 			PridejPlatnost(seznamDataTable);
 			return (GServiceListResponse<GEkosucsHRDto>)GDtoConverter.ToDtoList<GEkosucsHRDto>(seznamDataTable);
 		}

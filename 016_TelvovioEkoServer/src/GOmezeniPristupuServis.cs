@@ -474,7 +474,7 @@ namespace Telvovio.Eko.Server
       GEkosucs ekosucs = new GEkosucs();
       List<GFilter<FilterEkosucs>> filtry = new List<GFilter<FilterEkosucs>>();
       filtry.Add(new GFilter<FilterEkosucs>(FilterEkosucs.ico, OperatorEnum.Equals, EkoParams.Ico));
-      filtry.Add(new GFilter<FilterEkosucs>(FilterEkosucs.IcoAktivita, OperatorEnum.Equals, (GInt16)100));
+      filtry.Add(new GFilter<FilterEkosucs>(FilterEkosucs.aktivita, OperatorEnum.Equals, (GInt16)100));
 
       //CONTROLSLOGICFIX: nemám spuštěnou transakci -> GetData bez transakce
       GEkosucsDataSet.SeznamDataTable dt = ekosucs.GetData(filtry.ToArray(), false);

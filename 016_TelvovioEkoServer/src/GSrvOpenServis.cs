@@ -17,6 +17,7 @@ using Telvovio.Wfl.Server;
 //using Telvovio.Esu.Server; // namespace declared by no part
 using Telvovio.ControlsLogic.Server;
 using Telvovio.Ele.Interface;
+using Telvovio.Adm.Interface;
 
 namespace Telvovio.Eko.Server
 {
