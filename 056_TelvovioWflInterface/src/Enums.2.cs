@@ -131,6 +131,8 @@ namespace Telvovio.Wfl.Interface
         SchvalenoUzavreno = 220,
         NevyrizeneSOdeslanymVystupem, NevyrizeneSAVystupemOdeslanymCastecne, NevyrizeneBezOdeslanehoVystupu, NevyrizeneBezOdeslanehoAVystupuCastecne,
         VyrizeneOdeslanoCastecne, ZarazenaKSourceniSpisu, OdevzdanaKOdreseni, PodanKOdreseni, OdreseniRegistrovane, OdreseniProcesu, Ukoncena, VedlejsiProcesyUkonceny,
+        // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+        Bottom = 2001,
     }
 
     /// <summary>
@@ -198,6 +200,8 @@ namespace Telvovio.Wfl.Interface
         NevyrizenoPoTerminu = 30,
         VyrizenoPredTerminem = 40,
         VyrizenoPoTerminu = 50,
+        // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
+        Final = 1001,
     }
 
     public enum TypAgendy
@@ -678,6 +682,8 @@ namespace Telvovio.Wfl.Interface
         SIP = 0,
         AIP = 1,
         DIP = 2,
+        /// <summary>Standardní balíček (GAip: balíček pro AIP s metadaty souborů).</summary>
+        Standardni = 3,
     }
 
     public enum TypGenerovanehoBalickuDlePrijemce
@@ -694,6 +700,8 @@ namespace Telvovio.Wfl.Interface
         NeceMne = 51,
         archivovaneSpisy = 52,
         skartovaneSpisy = 53,
+        /// <summary>Balíček pro archivaci (GAip).</summary>
+        AIP = 54,
     }
 
     public enum TypGenerovaniSablonyEnum
