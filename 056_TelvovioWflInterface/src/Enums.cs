@@ -314,6 +314,33 @@ namespace Telvovio.Wfl.Interface
         FormatNeniVhodnyKArchivaci,
     }
 
+    /// <summary>
+    /// Typ podpisu v historii ověření (wflhver.typ_sgn): 057 GWflEle zapisuje 2 podpis, 3 časové razítko.
+    /// </summary>
+    public enum ESignType
+    {
+        Cades = 2,
+        Timestamp = 3,
+    }
+
+    /// <summary>
+    /// Způsob podpisu XML souboru (parametr gin_sgn_xmlsgn, 057 GWflEle); kódy žádný soubor neuvádí (zvoleno: výchozí 0).
+    /// </summary>
+    public enum ODeslSXAdESType
+    {
+        ExternalSignatureEtsiEn = 0,
+        Enveloped = 1,
+        ExternalSignaturePkcs7 = 2,
+    }
+
+    /// <summary>
+    /// Zdroj souboru předávaného DKS k převodu (GConParams.gconSouZdroj, jen v procesu).
+    /// </summary>
+    public enum GDksAccordType
+    {
+        Pdf,
+    }
+
     public enum ElpCasRazitkoEnum
     {
         Podpis,
@@ -321,6 +348,8 @@ namespace Telvovio.Wfl.Interface
         SamostatneCasoveRazitko,
         // druhy, které 057 GWflspri předává (jen v procesu)
         CurrentTime, UserTime, Undefined, Yes,
+        // viditelnost razítka, kterou 057 GWflEle předává (jen v procesu)
+        Bez, Visible, Hidden,
     }
 
     /// <summary>
@@ -351,6 +380,8 @@ namespace Telvovio.Wfl.Interface
         ukoncenaPlatnost = 50,
         zrusenyPredpis = 55,
         stornovano = 60,
+        // stavy kontroly, které počítá 057 GFinancniKontrolaService.GetStavIdColumn (jen v procesu)
+        V_Pripravě, Připraven_Ke_Schválení, Vráceno_Na_RF, Schválen, Zaevidován, Zamítnut, Dokončen, Stornován,
     }
 
     /// <summary>
@@ -364,6 +395,8 @@ namespace Telvovio.Wfl.Interface
         FK = 110,
         UK = 160,
         PK = 170,
+        // kontrola vlastního dokumentu (ixp = ixp_zdroj; 057 GFinancniKontrolaService); kód neuvádí žádný soubor: zvolen další volný
+        Kontrola = 171,
     }
 
     public enum FilElSoubory
@@ -480,6 +513,7 @@ namespace Telvovio.Wfl.Interface
         ixb_orig,    // 0 IxDokumentOriginal
         ixb_elp,    // 1 IxDokumentNavazujici
         priz_elp,    // 2 PrizElNavaznostiPeka
+        ixs_ulo,    // 3 IXS_ULO (057 GWflEle)
     }
 
     /// <summary>
@@ -1602,6 +1636,7 @@ namespace Telvovio.Wfl.Interface
         ixs_ulo,    // 3 IXULOHA
         por_cislo,    // 4 PORADI
         ixs_ulo_pri,    // 5 IXS_ULO_PRI
+        poznamka,    // 6 POZNAMKA
     }
 
     /// <summary>
