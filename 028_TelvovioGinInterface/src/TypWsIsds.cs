@@ -11,6 +11,12 @@ namespace Telvovio.Gin.Interface
         IsdsTelvovioProxy = 3,
         IsdsSystemProxy = 4,
         PDS = 5,
-        IsdsAccess = 6
+        IsdsAccess = 6,
+        // Services 029 GDsCommon.GetUrlWsIsds names that no source gives a value for (chosen: after the last).
+        Portal = 7,
+        Locktree = 8,
+        Messages = 9,
+        ProxyHistoryMessages = 10,
+        ProxyHistoryMessagesSpr = 11
     }
 }

@@ -174,7 +174,7 @@ namespace Telvovio.Gin.Server
                             paramName = GetUrlParamName("f", typAutorizace);
                         }
                         break;
-                    case TypWsIsds.Operations:
+                    case TypWsIsds.IsdsOperations:
                         if (jeGex)
                         {
                             paramName = "gin_gex_urlsz";
@@ -212,7 +212,7 @@ namespace Telvovio.Gin.Server
                         // These two types ignore jeGex and typAutorizace.
                         paramName = "gin_isds_prsxs";
                         break;
-                    case TypWsIsds.Podpatri:
+                    case TypWsIsds.PDS:
                         paramName = "gin_pds_url";
                         break;
                 }
