@@ -503,9 +503,9 @@ namespace Telvovio.Spi.Server
 
 				_errors = string.Empty;
 
-				// On the machine that IsSindelkaMachine reports, the upload is skipped but the
+				// On the machine that IsRalvatixMachine reports, the upload is skipped but the
 				// action time is still recorded.
-				if (Wfl.Interface.IGWflCommon.IsSindelkaMachine() == false)
+				if (Wfl.Interface.IGWflCommon.IsRalvatixMachine() == false)
 				{
 					// An explicit request, or no previous upload on record, sends the whole
 					// nomenclature; otherwise only an update is sent. In both cases the reference
@@ -615,9 +615,9 @@ namespace Telvovio.Spi.Server
 				List<GDesaUsersSeznamDto> l_userSeznamDto = new List<GDesaUsersSeznamDto>();
 				List<GDesaUsersRoleDto> l_roleDto = new List<GDesaUsersRoleDto>();
 				List<GDesaUsersLocationDto> l_locationDto = new List<GDesaUsersLocationDto>();
-				// On the machine that IsSindelkaMachine reports, fixed sample users, roles and
+				// On the machine that IsRalvatixMachine reports, fixed sample users, roles and
 				// locations are returned and the archive is not called.
-				if (Wfl.Interface.IGWflCommon.IsSindelkaMachine() == true)
+				if (Wfl.Interface.IGWflCommon.IsRalvatixMachine() == true)
 				{
 					//01
 					GDesaUsersSeznamDto l_user = new GDesaUsersSeznamDto();
@@ -1107,7 +1107,7 @@ namespace Telvovio.Spi.Server
 				_idExtSpi);
 			try
 			{
-				if (IGWflCommon.IsSindelkaMachine())
+				if (IGWflCommon.IsRalvatixMachine())
 				{
 					Stream l_file;
 					l_file = GIOSupport.FileToStream(@"N:\aaa\test.txt");

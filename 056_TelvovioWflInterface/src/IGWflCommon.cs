@@ -2317,14 +2317,6 @@ namespace Telvovio.Wfl.Interface {
             return GResources.GetResourceText(ThisAssembly, 23920135, true);
         }
 
-        /// <summary>
-        /// Whether this is the developers' own test machine, on which some licence checks are skipped. No machine
-        /// here is one: the licence checks it guards stay in force.
-        /// </summary>
-        public static bool IsSindelkaMachine() {
-            return false;
-        }
-
         public static Boolean TryDeleteDirectory(string path, bool recursive) {
             try {
                 Directory.Delete(path, recursive);

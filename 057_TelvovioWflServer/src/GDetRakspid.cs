@@ -1231,8 +1231,8 @@ namespace Telvovio.Wfl.Server
 			if(ixb == null || ixb.IsNullOrEmpty)
 				throw new GArgumentNullException(25300058, "ixb" );
 
-            // The operation requires licence 1792/102 unless IsSindelkaMachine returns true.
-            if (!SharedLogic.LicencniCertifikatExists("1792", "102", false) && !IGWflCommon.IsSindelkaMachine())
+            // The operation requires licence 1792/102 unless IsRalvatixMachine returns true.
+            if (!SharedLogic.LicencniCertifikatExists("1792", "102", false) && !IGWflCommon.IsRalvatixMachine())
 			{
 				throw new GNonFatalException(25300148, 25350046); 
 			}
@@ -1322,7 +1322,7 @@ namespace Telvovio.Wfl.Server
 			// pass.
 			if (ApplicationInfo.Faze != "GWARAK05")
 			{
-                if (!SharedLogic.LicencniCertifikatExists("1792", "102", false) && !IGWflCommon.IsSindelkaMachine())
+                if (!SharedLogic.LicencniCertifikatExists("1792", "102", false) && !IGWflCommon.IsRalvatixMachine())
                 {
 				    throw new GNonFatalException(25300074, 25350046); 
 				}
@@ -1459,7 +1459,7 @@ namespace Telvovio.Wfl.Server
 			
 			if (ApplicationInfo.Faze != "GWARAK05")
 			{
-                if (!SharedLogic.LicencniCertifikatExists("1792", "102", false) && !IGWflCommon.IsSindelkaMachine())
+                if (!SharedLogic.LicencniCertifikatExists("1792", "102", false) && !IGWflCommon.IsRalvatixMachine())
 				{
 				    throw new GNonFatalException(25300076, 25350046); 
 				}

@@ -269,7 +269,7 @@ namespace Telvovio.Wfl.Server
                         return Gin.Interface.FazeGinisuEnum.GWATPD;
                     default:
                         // An unknown phase returns None, and callers then treat it as no special
-                        // phase. On the machine recognised by IsSindelkaMachine it throws instead,
+                        // phase. On the machine recognised by IsRalvatixMachine it throws instead,
                         // so an unmapped code shows up there at once.
                         if (Interface.IGWflCommon.IsRalvatixMachine())
                         {

@@ -391,7 +391,7 @@ WHERE
             #region IkonaPisemnosti
 
             // Icon failures are swallowed so that the data row is still returned;
-            // IsSindelkaMachine decides whether they are thrown again instead.
+            // IsRalvatixMachine decides whether they are thrown again instead.
             try
             {
                 AddColumnDoctypeBitmap(tabulkaDokumentu);
