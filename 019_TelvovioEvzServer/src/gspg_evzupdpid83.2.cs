@@ -12,11 +12,11 @@ using System.ComponentModel; // for IList
 using System.Security.Cryptography; // for RSACryptoServiceProvider
 using System.Globalization; // for CultureInfo.InvariantCulture - decimal separator
 using Telvovio.General; // for basic Telvovio classes 
-using Ex = Telvovio.General.Declarations.ExceptionEmploy;
-using Telvovio.General.Interface; // for basic Telvovio interface classes 
-using Telvovio.Interface.Common; // for Telvovio interface general functionality
+//using Ex = Telvovio.General.Declarations.ExceptionEmploy;  // namespace declared by no part
+//using Telvovio.General.Interface; // for basic Telvovio interface classes 
+//using Telvovio.Interface.Common; // for Telvovio interface general functionality
 using Telvovio.Support.Database;
-using Telvovio.Database; // for basic Telvovio database functionality 
+//using Telvovio.Database; // for basic Telvovio database functionality 
 using Telvovio.General.ApplicationInterface; // for Gspg base classes
 using Telvovio.General.ApplicationServer; // for server Gspg classes (GSpgInterfaceBase, GSpgLogicBase)
 using Telvovio.General.GeneratedBy; // for Gspg generated classes GSPGenerator470
