@@ -91,7 +91,7 @@ namespace Telvovio.Evz.Server
 
 			try
 			{
-				GServiceReadResponse<GVepsevzDto> rs = this.Select(rq).Where("ixs_pri", OperatorEnum.Equals, dto.ixs_pri).Where("cis_vz", OperatorEnum.Equals, dto.cis_vz)
+				GServiceReadResponse<GVepsevzDto> rs = this.Select(null).Where("ixs_pri", OperatorEnum.Equals, dto.ixs_pri).Where("cis_vz", OperatorEnum.Equals, dto.cis_vz)
 				.ExecuteRequest<GVepsevzDto>(this, rq);
 				rs.Data.TrimValues();
 				rs.Data.Permissions = Permissions(rs.Data, false);
@@ -141,7 +141,7 @@ namespace Telvovio.Evz.Server
 			{
 				GServiceListResponse<GVepsevzDto> rs = this.Select(rq).Where(where)
 					.OrderBy("ixs_pri,cis_vz")
-					.WithPermissions((f) => { return Permissions(f, l_readOnly); })
+					.WithPermissions((GVepsevzDto f) => { return Permissions(f, l_readOnly); })
 					.ExecuteRequest<GVepsevzDto>(this, rq)
 					.WithServicePermissions(ServicePermissions(l_readOnly));
 
