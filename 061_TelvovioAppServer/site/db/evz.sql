@@ -72,3 +72,49 @@ CREATE TABLE vas.evzspid (
     evz_stav    SMALLINT
 );
 CREATE TABLE vas.evzskrk (ixs_krk VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
+CREATE TABLE vas.vepsevz (
+    ixs_pri      VARCHAR(12) NOT NULL,
+    cis_vz       INTEGER NOT NULL,
+    ico          VARCHAR(12),
+    rok          SMALLINT,
+    cislo        VARCHAR(30),
+    cis_plan     INTEGER,
+    ixs_poz      VARCHAR(12),
+    cis_poz      INTEGER,
+    m_vz         DECIMAL(16,4),
+    m_vz_sml     DECIMAL(16,4),
+    m_vz_obj_sml DECIMAL(16,4),
+    m_fak        DECIMAL(16,4),
+    m_maj        DECIMAL(16,4),
+    c_vz         DECIMAL(16,2),
+    c_vz_sml     DECIMAL(16,2),
+    c_vz_obj_sml DECIMAL(16,2),
+    c_fak        DECIMAL(16,2),
+    c_maj        DECIMAL(16,2),
+    skp          VARCHAR(30),
+    mat_cis      VARCHAR(30),
+    nazev_skp    VARCHAR(100),
+    nazev        VARCHAR(254),
+    skupina_id   SMALLINT,
+    drh_id       SMALLINT,
+    mj           VARCHAR(10),
+    vyr_cis      VARCHAR(30),
+    kod_pol      VARCHAR(30),
+    ucs          VARCHAR(12),
+    nks          VARCHAR(12),
+    nks_zad      VARCHAR(12),
+    duvod_poz    SMALLINT,
+    drh_poz      SMALLINT,
+    aktivita     SMALLINT,
+    dat_zmena    DATETIME,
+    zmenu_prov   VARCHAR(12),
+    inv_cis      VARCHAR(30),
+    popis        VARCHAR(254),
+    ixs_dup      VARCHAR(12),
+    znam         SMALLINT,
+    vp_stav      SMALLINT,
+    PRIMARY KEY (ixs_pri, cis_vz)
+);
+CREATE TABLE vas.vepsdup (ixs_dup VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
+CREATE TABLE vas.vepcstp (vp_stav SMALLINT NOT NULL PRIMARY KEY, vp_stav_txt VARCHAR(50));
+CREATE TABLE IF NOT EXISTS vas.gincmej (mj VARCHAR(10) NOT NULL PRIMARY KEY, mj_txt VARCHAR(50));
