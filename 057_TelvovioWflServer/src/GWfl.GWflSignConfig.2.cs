@@ -19,6 +19,7 @@ using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using Telvovio.Gin.Interface;
 using Telvovio.Support.SignVerify;
+using GDsCommon = Telvovio.Gin.Server.GDsCommon;
 
 namespace Telvovio.Wfl.Server
 {

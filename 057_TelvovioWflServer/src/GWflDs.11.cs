@@ -3,6 +3,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Wfl.Interface;
 using Telvovio.Gin.Server;
+using GGinsmbx = Telvovio.Gin.Server.GGinsmbx;
 
 namespace Telvovio.Wfl.Server
 {

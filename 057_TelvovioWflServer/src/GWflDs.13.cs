@@ -31,6 +31,8 @@ using Telvovio.DocConv.Common;
 using Telvovio.Ids2.Server;
 using Telvovio.Gin.Server;
 using Telvovio.Ids2.Client;
+using GGinsmbx = Telvovio.Gin.Server.GGinsmbx;
+using GDsCommon = Telvovio.Wfl.Interface.GDsCommon;
 
 namespace Telvovio.Wfl.Server
 {

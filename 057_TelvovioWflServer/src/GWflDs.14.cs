@@ -19,6 +19,7 @@ using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Ids2.Client;
+using GGinsmbx = Telvovio.Gin.Server.GGinsmbx;
 //using Configuration = Telvovio.Documents.Configuration; // a type no part holds; Configuration here is the logic's own
 
 namespace Telvovio.Wfl.Server {

@@ -8,6 +8,7 @@ using Telvovio.Ids2.Interface;
 using Telvovio.Ids2.Server;
 using Telvovio.Ids2.Client;
 using Telvovio.Wfl.Interface;
+using GDsCommon = Telvovio.Gin.Server.GDsCommon;
 
 
 namespace Telvovio.Wfl.Server

@@ -65,6 +65,8 @@ using Telvovio.Wfl.Interface;
 //using Telvovio.Wfl.Server.Properties; // namespace declared by no part
 using nsoftware.SecureBlackbox;
 using Telvovio.Ids2.Client;
+using GGinsmbx = Telvovio.Gin.Server.GGinsmbx;
+using GDsCommon = Telvovio.Wfl.Interface.GDsCommon;
 
 namespace Telvovio.Wfl.Server
 {

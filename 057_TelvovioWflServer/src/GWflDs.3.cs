@@ -10,6 +10,8 @@ using Telvovio.Tools.eSAT.Classes;
 using Telvovio.Wfl.Interface;
 using Vodz = Telvovio.Ids2.Interface.v3xsd_vodz;
 using Telvovio.Ids2.Client;
+using GGinsmbx = Telvovio.Gin.Server.GGinsmbx;
+using GDsCommon = Telvovio.Wfl.Interface.GDsCommon;
 
 namespace Telvovio.Wfl.Server
 {

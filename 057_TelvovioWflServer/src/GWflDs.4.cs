@@ -12,6 +12,8 @@ using Telvovio.Support.Database;
 using Telvovio.Ids2.Interface;
 using Telvovio.Ids2.Server;
 using Telvovio.Ids2.Client;
+using GGinsmbx = Telvovio.Gin.Server.GGinsmbx;
+using GDsCommon = Telvovio.Gin.Server.GDsCommon;
 
 #endregion
 

@@ -19,6 +19,7 @@ using System.Diagnostics;
 using System.Security;
 using SeznamDataTable = Telvovio.Wfl.Interface.GDorucenkyDatovychZpravDataSet.SeznamDataTable;
 using Telvovio.Ids2.Client;
+using GDsCommon = Telvovio.Gin.Server.GDsCommon;
 namespace Telvovio.Wfl.Server;
 
 public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs, IGAppLogic, IGObject, IGConfigProvider

@@ -8,6 +8,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Wfl.Server;
+using GGinsmbx = Telvovio.Wfl.Interface.GGinsmbx;
 
 namespace Telvovio.Wfl.Server
     {

@@ -13,6 +13,7 @@ using System.IO;
 using Telvovio.Ids2.Server;
 using Telvovio.Ids2.Interface;
 using Telvovio.General.ApplicationInterface;
+using GDsCommon = Telvovio.Gin.Server.GDsCommon;
 
 namespace Telvovio.Wfl.Server
 {

@@ -29,6 +29,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using System.Data.SqlClient;
 using Telvovio.Ginis.DbModel;
+using GDsCommon = Telvovio.Gin.Server.GDsCommon;
 
 namespace Telvovio.Wfl.Server
 {

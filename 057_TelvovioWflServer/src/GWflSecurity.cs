@@ -11,6 +11,7 @@ using Telvovio.Esu.Server;
 using Telvovio.Wfl.Interface;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
+using GDsCommon = Telvovio.Gin.Server.GDsCommon;
 
 namespace Telvovio.Wfl.Server
 {

@@ -20,6 +20,8 @@ using Telvovio.Gin.Server;
 using Telvovio.ControlsLogic.Server;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Ids2.Server;
+using GGinsmbx = Telvovio.Gin.Server.GGinsmbx;
+using GDsCommon = Telvovio.Gin.Server.GDsCommon;
 namespace Telvovio.Wfl.Server
 {
 	/// <summary>
