@@ -88,6 +88,9 @@ namespace Telvovio.DocConv.Common
             FORCE_DYNA_CONVERTIBLE,
 
             LTV_COMPLETE_ONLY_LAST,
+
+            // keys of the DKS answer that 057 GDksWsBridge reads (conversion result, the file sent back)
+            KONV_DATE, PUID, FORMAT, USED_TOOLS, CERTIFICATE_SERIAL_NUMBER, OUTPUT_FILE, FILE,
         }
 
 

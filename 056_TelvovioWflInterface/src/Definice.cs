@@ -29,7 +29,12 @@ namespace Telvovio.Wfl.Interface
         skartovano = 50,
         // States of a SIP export to the archive (042 IGSpiCommon); no source gives their codes: after the highest.
         odeslano = 51,
-        prijato = 52
+        prijato = 52,
+        // takeover states of a package in the archive that 057 GGduCommon reports; no file gives their codes (chosen: next free)
+        PrebiraUspesne = 53,
+        Vyrazen = 54,
+        PrebiraKrozberu = 55,
+        PrebiraProtokol = 56
     }
 
     public enum StavPredaniEnum
@@ -164,6 +169,10 @@ namespace Telvovio.Wfl.Interface
         SoucastVTypovemSpisu = 70,
         // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
         Bottom = 1001,
+        // 057 GWflvpisService: a related file before, at and after the current one; no file gives their codes
+        RelatedBeforeCurrent = 1002,
+        Current = 1003,
+        RelatedAfterCurrent = 1004,
     }
 
     public enum PisemnostBitmap

@@ -36,6 +36,14 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("s_ude", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("s_ude_txt", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ixp_zve", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("id_zve", typeof(string), null, MappingType.Element));
+            }
+
+            /// <summary>Id of the posting ("ixs_ulo#por_cislo"); 057 GUdaVyveseniZModulu sets its expression.</summary>
+            public DataColumn id_zveColumn {
+                get {
+                    return this.Columns["id_zve"];
+                }
             }
 
             public int Count {

@@ -121,6 +121,31 @@ namespace Telvovio.Wfl.Interface
 				if (!ixb.IsNullOrEmpty)
 					Protocols.Add(new GSignVerifyProtocol { Ixb = ixb });
 		}
+		/// <summary>
+		/// One stored verification of a signature inside a container file (a row of vas.wflhsop, 057 GWflEle.16):
+		/// the same fields as a wflhver row; the file is ixs_ulo.
+		/// </summary>
+		public GWflOverInfoItem(GWflhsopDto item)
+		{
+			_ixsUloOrig = item.ixs_ulo;
+			_ixsCer = item.ixs_cer;
+			_sigDate = item.dat_podpisu.IsNull ? (DateTime?)null : (DateTime)item.dat_podpisu;
+			_verifDateHist = item.dat_over_k;
+			_typSgn = item.typ_sgn;
+			_prizVerifHist = item.priz_verif.IsNull ? (PrizVerif?)null : (PrizVerif)(short)item.priz_verif;
+			_stavVerifHist = item.stav_verif.IsNull ? (StavVerif?)null : (StavVerif)(short)item.stav_verif;
+			_statusHist = item.poznamka;
+			_prizCrlAktHist = item.priz_crl_akt;
+			_changeDate = item.dat_zmena;
+			_user = item.zmenu_prov;
+			_porCisHver = item.por_cislo_hver;
+			_porCisHverNad = item.por_cislo_hver_nad;
+			_child = new List<GWflOverInfoItem>();
+			Protocols = new List<GSignVerifyProtocol>();
+			foreach (GString ixb in new GString[] { item.ixb_prot, item.ixb_prot_uziv })
+				if (ixb != null && !ixb.IsNullOrEmpty)
+					Protocols.Add(new GSignVerifyProtocol { Ixb = ixb });
+		}
 		public string StatSeparator
 		{
 			get

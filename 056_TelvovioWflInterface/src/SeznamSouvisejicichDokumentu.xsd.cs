@@ -13,7 +13,7 @@ namespace Telvovio.Wfl.Interface {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("SeznamSouvisejicichDokumentuDataSet")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public class SeznamSouvisejicichDokumentuDataSet : global::Telvovio.General.GDataSet, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
+    public partial class SeznamSouvisejicichDokumentuDataSet : global::Telvovio.General.GDataSet, global::Telvovio.General.GeneratedBy.GDataSetGenerator478 {
         /// <summary>
         /// Represents the strongly named DataTable class.
         ///</summary>

@@ -298,7 +298,11 @@ namespace Telvovio.Wfl.Interface
         TelvovioXml = 20,
         KdrSip = 30,
         /// <summary>SIP balíček vypravený spisovou službou (GSip)</summary>
-        SipVypravny = 31
+        SipVypravny = 31,
+        // stored SIP versions (spisinb.verze_sip) that 057 GGduCommon unpacks; no file gives their codes (chosen: next free)
+        ZipBSip2012 = 32,
+        ZipBPdf2014 = 33,
+        XMLvGzipu = 34
     }
     #endregion
 
@@ -446,7 +450,11 @@ namespace Telvovio.Wfl.Interface
         ///<summary>
         ///Vazba na podklady pro vymahani
         ///</summary>
-        podkladyProVymahani = 500
+        podkladyProVymahani = 500,
+        ///<summary>
+        ///Vstupní vazba zakládaná ke spisu (057 GWflvpisService); kód žádný soubor neuvádí
+        ///</summary>
+        Vstupni = 510
     }
     #endregion
 

@@ -171,11 +171,11 @@ namespace Telvovio.Wfl.Server
                 // treated as electronic storage.
                 if (ixbTypElpDleInverted == 0)
                 {
-                    ixbTypElpDle = TypElpEpxEnum.ePodatelna;
+                    ixbTypElpDle = TypElpEpxEnum.Obraz;
                 }
                 else
                 {
-                    ixbTypElpDle = TypElpEpxEnum.eElektronickeUloziste;
+                    ixbTypElpDle = TypElpEpxEnum.Priloha;
                 }
 
                 var insertIxsConfig = new GFileInsertConfig(ixpElect, ixbElp, ixbTypElpDle, filename,
@@ -445,19 +445,19 @@ namespace Telvovio.Wfl.Server
             {
                 switch (red)
                 {
-                    case GinisWsAction.UlozitOvereniPodpisu:
+                    case GinisWsAction.ulozit_overeni_podpisu:
                     {
                         return ProcessAction_UlozitOvereniPodpisu(actionConfig);
                     }
-                    case GinisWsAction.StahnoutSoubor:
+                    case GinisWsAction.stahnout_soubory_pro_overeni_podpisu:
                     {
                         return ProcessAction_StahnoutSoubor(actionConfig, true, out files);
                     }
-                    case GinisWsAction.StahnoutSouborBezExtPodpisu:
+                    case GinisWsAction.stahnout_soubor:
                     {
                         return ProcessAction_StahnoutSoubor(actionConfig, false, out files);
                     }
-                    case GinisWsAction.UlozitSoubor:
+                    case GinisWsAction.ulozit_konvertovany_soubor:
                     {
                             return ProcessAction_UlozitZkonvertovanySoubor(actionConfig);
                     }

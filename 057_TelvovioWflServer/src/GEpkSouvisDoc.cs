@@ -38,7 +38,7 @@ namespace Telvovio.Wfl.Server
         {
             try
             {
-                return new GInt16(Wflvpis.PocetSouvisejicichDokumentu(dto.Ixp, new GFilter<ColWflvpis>(ColWflvpis.JeDokument, OperatorEnum.Equals, new GInt16(100))));
+                return new GInt16(Wflvpis.PocetSouvisejicichDokumentu(dto.Ixp, new GFilter<ColWflvpis>(ColWflvpis.aktivita, OperatorEnum.Equals, new GInt16(100))));
             }
             catch (GException e)
             {
@@ -85,7 +85,7 @@ namespace Telvovio.Wfl.Server
                 // is applied.
                 if (dto.pouzeAktivni)
                 {
-                    GFilter<ColWflvpis>[] filter = { new GFilter<ColWflvpis>(ColWflvpis.JeDokument, OperatorEnum.Equals, new GInt16(100)) };
+                    GFilter<ColWflvpis>[] filter = { new GFilter<ColWflvpis>(ColWflvpis.aktivita, OperatorEnum.Equals, new GInt16(100)) };
                     SeznamSouvisejicichDokumentuDataSet.SeznamSouvisejicichDokumentuDataTable seznam = Wflvpis.SeznamSouvisejicichDokumentu(dto.Ixp, filter);
                     dto.SouvisejiciDokumenty = GSeznamSouvisejicichDokumentuDto.PrevedNaDto(seznam);
                 }

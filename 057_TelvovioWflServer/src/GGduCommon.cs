@@ -210,7 +210,7 @@ namespace Telvovio.Wfl.Server
         switch (verzeB.BaseValue)
         {
           // A missing version is handled like a 2012 zip package.
-          case (short)TypSipBalicku.NeexistujeB:
+          case (short)TypSipBalicku.Neurceno:
           case (short)TypSipBalicku.ZipBSip2012:
             using (Stream stream = StahnoutSipBalicek(ixb, out fileName))
             {
@@ -388,7 +388,7 @@ namespace Telvovio.Wfl.Server
                                           ixp,
                                           dtlastChange) && !stav.IsNull)
       {
-        var state = SpicsexEnum.NeboloPreneseno;
+        var state = SpicsexEnum.Neurceno;
         // The initial value is overwritten at once; it only fixes the type.
         state = (SpicsexEnum)(short)stav;
         switch (state)

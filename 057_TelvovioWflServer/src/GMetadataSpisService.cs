@@ -62,7 +62,7 @@ namespace Telvovio.Wfl.Server
 
             string SpisFileForeScips = GTempFiles.CreateRegisteredTempFile(tempDir, ".pdf");
 
-            GPdfValidator.NormalizePdf(ReportFile, FilesToInsert, SpisFileForeScips, new GDocConvLog(), PdfType.PdfA_3A);
+            GPdfValidator.NormalizePdf(ReportFile, FilesToInsert, SpisFileForeScips, new GDocConvLog(), PdfType.PDFA_3a);
 
             GSupportCommon.TryDeleteFile(ReportFile, DocConvLog);
 
@@ -72,7 +72,7 @@ namespace Telvovio.Wfl.Server
 
             string SpisAfterScipsFile = GTempFiles.CreateRegisteredTempFile(tempDir, ".pdf");
 
-            GPdfValidator.NormalizePdf(ReportFileTransPort, FilesToInsert, SpisAfterScipsFile, new GDocConvLog(), PdfType.PdfA_3A);
+            GPdfValidator.NormalizePdf(ReportFileTransPort, FilesToInsert, SpisAfterScipsFile, new GDocConvLog(), PdfType.PDFA_3a);
 
             config = PodepisElektronickyDokument(SpisAfterScipsFile);
             if (config.SignedFile.FilePath != null && config.SignedFile.FilePath != "")
@@ -102,7 +102,7 @@ namespace Telvovio.Wfl.Server
                 string ReportFileDokSpis = GenerateReportInternal(FileName, tempDir, false, Ixp, SessionInfo.NazevRef, "1");
 
                 DokSpisFile = GTempFiles.CreateRegisteredTempFile(tempDir, ".pdf");
-                GPdfValidator.NormalizePdf(ReportFileDokSpis, FilesToInsert, DokSpisFile, new GDocConvLog(), PdfType.PdfA_3A);
+                GPdfValidator.NormalizePdf(ReportFileDokSpis, FilesToInsert, DokSpisFile, new GDocConvLog(), PdfType.PDFA_3a);
                 FilesToInsert.Add(GetRelatedFile(FileName, DokSpisFile));
 
                 GSupportCommon.TryDeleteFile(ReportFileDokSpis, DocConvLog);
@@ -117,7 +117,7 @@ namespace Telvovio.Wfl.Server
                 string FileName2 = item.Ixp + "_obsahdok.pdf";
                 string ReportFileDokument = GenerateReportInternal(FileName2, tempDir, true, item.Ixp, SessionInfo.NazevRef);
                 string DokumentFile = GTempFiles.CreateRegisteredTempFile(tempDir, ".pdf");
-                GPdfValidator.NormalizePdf(ReportFileDokument, FilesToInsert, DokumentFile, new GDocConvLog(), PdfType.PdfA_3A);
+                GPdfValidator.NormalizePdf(ReportFileDokument, FilesToInsert, DokumentFile, new GDocConvLog(), PdfType.PDFA_3a);
 
                 Array.Resize(ref DokumentyFile, DokumentyFile.Length + 1);
                 DokumentyFile[DokumentyFile.Length - 1] = DokumentFile;

@@ -100,7 +100,7 @@ namespace Telvovio.Wfl.Server
 	        .AddSubselect("a.soubor_pre", "vas.wfltmdk a", $"a.log_por_cislo = {SessionInfo.LogPorCislo} AND a.ixs_ulo = wflsixb.ixs_ulo", "soubor_pre")
 	        .AddSubselect("a.soubor_pri_pre", "vas.wfltmdk a", $"a.log_por_cislo = {SessionInfo.LogPorCislo} AND a.ixs_ulo = wflsixb.ixs_ulo", "soubor_pri_pre")
 	        .AddSubselect("Max(p.velikost)", "vas.wflhixb p", $"p.ixs_ulo = (SELECT ixs_ulo_pre FROM vas.wfltmdk a WHERE a.log_por_cislo = {SessionInfo.LogPorCislo} AND a.ixs_ulo = wflsixb.ixs_ulo)", "velikost_pre")
-          .Join("vas.wflsixb wflsixb", $"wflsixb.ixb = {ixbColumn}", fragment: "VERZE_PRED_KONVERZI")
+          .Join("vas.wflsixb wflsixb", $"wflsixb.ixb = {ixbColumn}", fragments: new[] { "VERZE_PRED_KONVERZI" })
           .Compute("ElektronickySoubor", dto =>
           {
             GElektronickySouborDto result = null;

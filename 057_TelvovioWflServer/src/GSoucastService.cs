@@ -87,7 +87,7 @@ namespace Telvovio.Wfl.Server
 			{
 				// The check also fills prInfo, which is passed on to build the response
 				// permissions; without checking it stays null.
-				GWflspidStaticService.CheckDetailReadPermission(ServerContext, ixp, out prInfo);
+				GWflspidStaticService.CheckDetailReadPermission(ServerContext, ixp, out prInfo, false);
 			}
 
 			// The archive flag is looked up per ixp, so a single read can come from either the
@@ -99,7 +99,7 @@ namespace Telvovio.Wfl.Server
 				{
 					FilterDto = new GWflspidFilterDto()
 					{
-						ixp = ixp
+						ixp = (GBaseFilter<GString>)ixp
 					}
 				},
 				TABLE_PREFIX_DEFAULT, useArchiveTable, false);

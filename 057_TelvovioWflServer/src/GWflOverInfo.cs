@@ -170,7 +170,7 @@ namespace Telvovio.Wfl.Server
                 {
                     // Only TsLog items count as timestamps; otherwise the selection by ChangeDate
                     // works as in GetLastSignOrTs.
-                    if (i.TypOvereni == ElpCasRazitkoEnum.TsLog)
+                    if (i.TypOvereni == ElpCasRazitkoEnum.CasoveRazitko)
                     {
                         if (item == null)
                         {

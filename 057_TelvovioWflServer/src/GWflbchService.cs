@@ -31,7 +31,7 @@ namespace Telvovio.Wfl.Server
                 General.GString lCinnost = new General.GString(General.GResources.GetResourceText(32000161));
                 General.GString lZdroj = new General.GString(General.GResources.GetResourceText(32000162, Dto.filename, Dto.ixs_ulo));
 
-                new GWflhpis().PridejZmenuDoHistorie(Dto.ixp, lCinnost, 0, 0, 0, lZdroj);
+                new GWflhpis().PridejZmenuDoHistorie(Dto.ixp, lCinnost, 0, 0, 0, lZdroj, true);
             }
             catch (General.GException lEx)
             {

@@ -1140,7 +1140,7 @@ namespace Telvovio.Wfl.Server
         {
             // The version list comes directly from the document helper, without any check against
             // wflhlst.
-            return m_oWflEle.SeznamVerziElektronickehoDokumentu(ixb);
+            return m_oWflEle.SeznamVerziElektronickehoDokumentu(ixb, GELEConst.GetIXBSetEnum.AllVersion);
         } 
 
         #endregion

@@ -476,10 +476,10 @@ namespace Telvovio.Wfl.Server {
 
             foreach (GFilter<ColWflvpisDotcSubj> filter in rq.Filters) {
                 switch (filter.FilterId) {
-                    case ColWflvpisDotcSubj.AgendaOd:
+                    case ColWflvpisDotcSubj.typ_ag:
                         whereBuilder.Add(new GWhere("wflspid.typ_ag", filter));
                         break;
-                    case ColWflvpisDotcSubj.AgendaDo:
+                    case ColWflvpisDotcSubj.typ_vazby:
                         whereBuilder.Add(new GWhere("wflvspe1.typ_vazby", filter));
                         break;
                 }
@@ -615,7 +615,7 @@ namespace Telvovio.Wfl.Server {
             var wflvpis = CreateServer<GWflvpis>();
             if (rq.Fragments != null) wflvpis.SetFragmentsForSeznamSouvisejicichDokumentu(rq.Fragments);
             var results = new GServiceListResponse<GSeznamSouvisejicichDokumentuDto>() {
-                Data = wflvpis.SeznamSouvisejicichDokumentu(ixp, filter: rq.Filters)
+                Data = wflvpis.SeznamSouvisejicichDokumentu(ixp, filters: rq.Filters)
                     .ToDtoListTrimmed<GSeznamSouvisejicichDokumentuDto>().ApplyItemsPermissions(this, dokument.ixp, dokument, pristup)
             };
 
@@ -672,7 +672,7 @@ namespace Telvovio.Wfl.Server {
                 typVppNew = 0;
                 if (Configuration.GetDatabaseParameter("gin_sou_tvazo", 0) == 2)
                 {
-                    if(@params.duvod.IsNullOrWhiteSpace())
+                    if(string.IsNullOrWhiteSpace(@params.duvod))
                         throw new GDataInvalidException(31700035, nameof(@params.duvod), GResources.GetResourceText(31750046));
                     else typVppNew = 0;
 
@@ -686,7 +686,7 @@ namespace Telvovio.Wfl.Server {
                 typVppNew = 0;
             }
             else if (priz_kriz == 0) {
-                if (dokumentWflspid.typ_spis == Gin.GWflctysEnum.Spis && (typSpis == 1 || typSpis == 4)) {
+                if (dokumentWflspid.typ_spis == Gin::GWflctysEnum.Spis && (typSpis == 1 || typSpis == 4)) {
                     if (dokumentWflspid.spis_pl != null && dokumentWflspid.spis_znak != null) {
                         DetailWflDokumentuDataSet.DetailWflDokumentuRow dokumentWflsixp = CreateServer<GDetWflspid>().NactiDetailWflDokumentuBezKontrolyOpravneni(@params.ixp_2);
 
@@ -739,7 +739,7 @@ namespace Telvovio.Wfl.Server {
             } catch {
                 typVppTmp = TypVazby.Vstupni;
             }
-            GInt16 aktivitaNew = rq.Data.aktivita == 100 ? (GInt16)500 : 100;
+            GInt16 aktivitaNew = rq.Data.aktivita == 100 ? (GInt16)500 : (GInt16)100;
 
             wflvpis.NastavAktivituVazby(typVppTmp, rq.Data.ixp_1, rq.Data.ixp_2, aktivitaNew);
             rq.Data.aktivita = aktivitaNew;
@@ -764,10 +764,10 @@ namespace Telvovio.Wfl.Server {
                 GString ixpVazba = rq.Data.ixpNew;
                 GDetWflspid det = CreateServer<GDetWflspid>();
                 if (det.GetTypSpis(rq.Data.ixp) == 1 && det.GetTypSpis(ixpVazba) == 3)
-                    ixpVazba = det.GetIxpPoslednihoDilu(rq.Data.ixpNew);
+                    ixpVazba = det.GetIxpPoslednihoDilu(rq.Data.ixpNew, true);
                 
                 // vytvorime vazbu
-                wflvpis.NovaVazba(TypVazby.Vstupni, rq.Data.ixp, ixpVazba, "", 1);
+                wflvpis.NovaVazba(TypVazby.Vstupni, rq.Data.ixp, ixpVazba, "", 1, false);
 
                 var predmetni = new GServiceListRequestWithData<ColWflvpis, GWflvpisInputDto>()
                 {
@@ -822,8 +822,8 @@ namespace Telvovio.Wfl.Server {
                 GWflvtypDataSet.SeznamDataTable seznam = null;
                 if (ServerContext.TestMinDbVersion(386, 5, 34))
                     seznam = CreateServer<GWflvtyp>().Seznam(new[] {
-                    ColWflvtyp.NavazujiciCh.FilterEqual(new GInt16(100)),
-                    ColWflvtyp.IxsTyp.FilterEqual(dokument.ixs_typ) });
+                    ColWflvtyp.aktivita.FilterEqual(new GInt16(100)),
+                    ColWflvtyp.ixs_typ1.FilterEqual(dokument.ixs_typ) });
 
                 string ixsTypuNewVppJedna = "," + ixsTypuNew.Trim() + ",";
 
@@ -969,7 +969,7 @@ namespace Telvovio.Wfl.Server {
 
                 if (Configuration.GetDatabaseParameter("gin_sou_tvazo", 0) == 2)
                 {
-                    if (rq.Data.duvod.IsNullOrWhiteSpace())
+                    if (string.IsNullOrWhiteSpace(rq.Data.duvod))
                         throw new GDataInvalidException(31700087, nameof(rq.Data.duvod), GResources.GetResourceText(31750046));
 
                     CreateServer<GWflvpis>().NastavAktivituVazby(typVpp, rq.Data.ixp_1, rq.Data.ixp_2, 900, rq.Data.duvod);

@@ -40,8 +40,8 @@ namespace Telvovio.Wfl.Server
             {
                 wflvtypSeznam = logic.CreateServer<GWflvtyp>().Seznam(new GFilter<ColWflvtyp>[]
                 {
-                    ColWflvtyp.priz_spis.FilterEqual(new GInt16(100)),
-                    ColWflvtyp.ixs_typ.FilterEqual(doc.ixs_typ),
+                    ColWflvtyp.aktivita.FilterEqual(new GInt16(100)),
+                    ColWflvtyp.ixs_typ1.FilterEqual(doc.ixs_typ),
                 });
             }
 

@@ -38,7 +38,7 @@ namespace Telvovio.Wfl.Server
                 var gSip = new GSip()
                 {
                     TypBalicku = TypGenerovanehoBalicku.DIP,
-                    TypDlePrijemce = TypGenerovanehoBalickuDlePrijemce.MOJE_ORG
+                    TypDlePrijemce = TypGenerovanehoBalickuDlePrijemce.NaseKDS
                 };
                 var result = gSip.GenerateSip(ixp, this.SessionInfo.IxsSu, null, out sipName, out errorMessage, "", false, false,
                     true);

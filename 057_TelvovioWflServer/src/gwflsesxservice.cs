@@ -173,9 +173,9 @@ namespace Telvovio.Wfl.Server
                 .Link("ElektronickySoubor", l => CreateServer<GElektronickySouborService>().LinkTo(l, ixbColumn, elDokTableAlias))
                 .LinkChildrenWithList<GElektronickySouborHistorieFilter, GElektronickySouborHistorieDto>("ElektronickySouborHistorie", GElektronickySouborHistorieFilter.ixb, "ixb", "ixb", (pri_rq) =>
                 {
-                    if (!pri_rq.Filters.Contains(GElektronickySouborHistorieFilter.VazbaNaSupHis))
+                    if (!pri_rq.Filters.Contains(GElektronickySouborHistorieFilter.ser_cislo))
                     {
-                        pri_rq.Filters.Add(GElektronickySouborHistorieFilter.VazbaNaSupHis.Filter(serCisloFilter)); // Vazba čísla přílohy na číslo revize
+                        pri_rq.Filters.Add(GElektronickySouborHistorieFilter.ser_cislo.Filter(serCisloFilter)); // Vazba čísla přílohy na číslo revize
                     }
                     return CreateServer<GElektronickySouborHistorieService>().List(pri_rq);
                 })

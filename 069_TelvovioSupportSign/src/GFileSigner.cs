@@ -28,6 +28,19 @@ namespace Telvovio.Support.Sign
         }
 
         /// <summary>
+        /// Progress of a signing on a remote signing service, as its client reports it (057 GWflEle opens the
+        /// service's page from it).
+        /// </summary>
+        public event EventHandler<OnSigningProgressEventArgs> OnProgress;
+
+        /// <summary>Passes the progress the client reports on as this signer's <see cref="OnProgress"/>.</summary>
+        private T ReportingProgress<T>(T client) where T : GRemoteSigningServiceClientBase
+        {
+            client.OnProgress += (sender, e) => OnProgress?.Invoke(this, e);
+            return client;
+        }
+
+        /// <summary>
         /// Builds an .asice container holding the main file and OtherFilesToSign. Depending on the
         /// type, it adds one CAdES per file, one XAdES covering all files, or only a timestamp. The
         /// result is written to SignedFile.
@@ -459,10 +472,10 @@ namespace Telvovio.Support.Sign
                     }
                     else if (signConfig.SgnWebServiceType == GSgnWebserviceType.S602)
                     {
-                        var secuSignData = new GSecuSign(signConfig.SecuSignUrl, signConfig.SecuSignUserId, new GStringBasedPasswordSecret(signConfig.SecuSignUserPassword), Logger)
+                        var secuSignData = ReportingProgress(new GSecuSign(signConfig.SecuSignUrl, signConfig.SecuSignUserId, new GStringBasedPasswordSecret(signConfig.SecuSignUserPassword), Logger)
                         {
                             CertificateThumbprint = signConfig.SgnWebServiceAuthCertThumbprint,
-                        }.SignFile(signConfig.FileToSign.FileData,
+                        }).SignFile(signConfig.FileToSign.FileData,
                             signConfig.FileToSign.FileName, signConfig.SignatureType.Value, signConfig.SgnWebServiceTimeout * 1000,
                             signConfig.SigningCertificateInfo, GWin32.FromGinisCoverString(signConfig.KeyExchange), signConfig.VisualSignConfig, signConfig.VisualSignText,
                             signConfig.AddTimestamp ? signConfig.TimestampConfig : null, signConfig.SigningTime, signConfig.SignReason, out string forSignExtension, out byte[] extSgnData, out byte[] extTimeStampData);

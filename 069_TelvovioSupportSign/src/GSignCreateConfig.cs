@@ -353,6 +353,14 @@ namespace Telvovio.Support.Sign
         public string SecuSignUrl;
 
         /// <summary>
+        /// SecuSign .NET API configuration (licence, seal certificates); 057 GWflEle takes it from the server before signing
+        /// </summary>
+        [NonSerialized]
+        [XmlIgnore]
+        [JsonIgnore]
+        public GSecuSignConfiguration SecuSignNetConfiguration;
+
+        /// <summary>
         /// SecuSign identifikátor služby v cloudu
         /// </summary>
         public string SecuSignUserId;

@@ -86,6 +86,14 @@ namespace Telvovio.General {
             ParamName = paramName;
         }
 
+        /// <summary>Exception for the arguments named, each as (message code, name, value); the first one's code is the
+        /// code (057 GSpisovyZnakService), the names are the message's parameters.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GArgumentNullException(params (int code, string name, object value)[] arguments)
+            : base(arguments[0].code, arguments[0].code, Assembly.GetCallingAssembly(), null, Array.ConvertAll(arguments, a => (object)a.name)) {
+            ParamName = arguments[0].name;
+        }
+
         /// <summary>Name of the argument at fault.</summary>
         public string ParamName { get; set; }
 

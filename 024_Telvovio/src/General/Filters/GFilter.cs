@@ -408,6 +408,11 @@ namespace Telvovio.General {
             return new GFilter<TFilterId>(filterId, OperatorEnum.Equals, Typed(value));
         }
 
+        /// <summary>Filter of the column with the conditions of another filter (057 GWflsesxService hands a revision's filter on).</summary>
+        public static GFilter<TFilterId> Filter<TFilterId>(this TFilterId filterId, IGBaseFilter filter) where TFilterId : struct, Enum {
+            return new GFilter<TFilterId>(filterId, filter);
+        }
+
         /// <summary>Filter of the column: equal to any of the values.</summary>
         public static GFilter<TFilterId> FilterIn<TFilterId>(this TFilterId filterId, params object[] values) where TFilterId : struct, Enum {
             return new GFilter<TFilterId>(filterId, values == null ? null : Array.ConvertAll(values, Typed));
