@@ -386,6 +386,10 @@ namespace Telvovio.Wfl.Interface
     public enum TypVazby
     {
         ///<summary>
+        ///Vstupní vazba zakládaná k dokumentu (057 GWflvpisService); kód žádný soubor neuvádí (zvolen za posledním)
+        ///</summary>
+        Vstupni = 510,
+        ///<summary>
         ///Objekty jsou primárně
        ///navázané.
         ///</summary>
@@ -450,11 +454,7 @@ namespace Telvovio.Wfl.Interface
         ///<summary>
         ///Vazba na podklady pro vymahani
         ///</summary>
-        podkladyProVymahani = 500,
-        ///<summary>
-        ///Vstupní vazba zakládaná ke spisu (057 GWflvpisService); kód žádný soubor neuvádí
-        ///</summary>
-        Vstupni = 510
+        podkladyProVymahani = 500
     }
     #endregion
 

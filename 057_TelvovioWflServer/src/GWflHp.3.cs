@@ -73,9 +73,9 @@ public partial class GWflHp : GWflServerBase, IGWflHp
 
                             // Třída GDopisOnLineAPI je wrapper na proxy pro komunikaci s webovkou službou DopisOnLine 
                             Telvovio.Tools.DopisOnline.GDopisOnLineAPI doapi =
-                                new Tools.DopisOnline.GDopisOnLineAPI(HkpUrl, HkpUser, HkpPass, ProxyServer, ProxyUser, ProxyPassword, ProxyAuth);
+                                new Telvovio.Tools.DopisOnline.GDopisOnLineAPI(HkpUrl, HkpUser, HkpPass, ProxyServer, ProxyUser, ProxyPassword, ProxyAuth);
 
-                            Tools.DopisOnline.Proxy.GHkpDatZprava hkpDatoveZpravy = new Tools.DopisOnline.Proxy.GHkpDatZprava();
+                            Telvovio.Tools.DopisOnline.Proxy.GHkpDatZprava hkpDatoveZpravy = new Telvovio.Tools.DopisOnline.Proxy.GHkpDatZprava();
 
                             try
                             {
@@ -132,7 +132,7 @@ public partial class GWflHp : GWflServerBase, IGWflHp
                                             String datum = "";
                                             String schranka = "";
                                             String originalni_soubor = "";
-                                            foreach (Tools.DopisOnline.Proxy.GHkpSoubor prsoubor in hkpDatoveZpravy.Soubory)
+                                            foreach (Telvovio.Tools.DopisOnline.Proxy.GHkpSoubor prsoubor in hkpDatoveZpravy.Soubory)
                                             {                                            
                                                 originalni_soubor = prsoubor.JmenoSouboru.Value.ToLower().Trim();
                                                 datum = prsoubor.DatumKonverze.ToString();
@@ -296,9 +296,9 @@ public partial class GWflHp : GWflServerBase, IGWflHp
 
                                 // Třída GDopisOnLineAPI je wrapper na proxy pro komunikaci s webovkou službou DopisOnLine 
                                 Telvovio.Tools.DopisOnline.GDopisOnLineAPI doapi =
-                                    new Tools.DopisOnline.GDopisOnLineAPI(HkpUrl, HkpUser, HkpPass, ProxyServer, ProxyUser, ProxyPassword, ProxyAuth);
+                                    new Telvovio.Tools.DopisOnline.GDopisOnLineAPI(HkpUrl, HkpUser, HkpPass, ProxyServer, ProxyUser, ProxyPassword, ProxyAuth);
 
-                                Tools.DopisOnline.Proxy.GHkpSken hkpSkeny = new Tools.DopisOnline.Proxy.GHkpSken();
+                                Telvovio.Tools.DopisOnline.Proxy.GHkpSken hkpSkeny = new Telvovio.Tools.DopisOnline.Proxy.GHkpSken();
 
                                 try
                                 {
@@ -332,7 +332,7 @@ public partial class GWflHp : GWflServerBase, IGWflHp
                                             GWflEle c_wflele = new GWflEle();
                                             GWflDs ds_wflds = new GWflDs();
 
-                                            foreach (Tools.DopisOnline.Proxy.GHkpSoubor prsoubor in hkpSkeny.Soubory)
+                                            foreach (Telvovio.Tools.DopisOnline.Proxy.GHkpSoubor prsoubor in hkpSkeny.Soubory)
                                             {
                                                 try
                                                 {

@@ -1,8 +1,10 @@
 using System;
 using System.Data;
+using System.Linq;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
+using Telvovio.Esu.Interface;
 
 namespace Telvovio.Esu.Server
 {
@@ -159,6 +161,31 @@ namespace Telvovio.Esu.Server
 		public GDate GetDatNar(GString ixs_esu, bool newTransaction)
 		{
 			return GDate.Parse(NactiRadek(ixs_esu, "dat_nar", newTransaction)[0]);
+		}
+
+		/// <summary>
+		/// Subjects of the register (vas.ginsesu) that the filters pick, with the register's columns of the list
+		/// (057 GWflHp reads the sender's and the addressee's names and addresses). favourite External is the register
+		/// itself; the list keeps no favourites, RSS session or paging, so bKompletni, p_rssSessionId, p_rssServiceId and
+		/// direction select nothing more. Opens its own context.
+		/// </summary>
+		public SeznamExternichSubjektuDataSet SeznamExternichSubjektu(bool bKompletni, GString p_rssSessionId, string p_rssServiceId,
+			bool direction, FavouriteCriteria favourite, params GFilter<ColGinsesu>[] p_aGFilter)
+		{
+			SeznamExternichSubjektuDataSet ds = new SeznamExternichSubjektuDataSet();
+			ds.EnforceConstraints = false;
+			DataTable table = ds.SeznamExternichSubjektu;
+			string sloupce = string.Join(", ", SloupceDetailu.Split(',').Select(s => s.Trim()).Where(s => table.Columns.Contains(s)).Select(s => "ginsesu." + s));
+			ReinitServerContext();
+			try
+			{
+				FillDataTable(table, "SELECT " + sloupce + " FROM vas.ginsesu ginsesu WHERE ", GWhereBuilder.VytvorWhere("ginsesu", p_aGFilter));
+			}
+			finally
+			{
+				CondDbDisconnect();
+			}
+			return ds;
 		}
 
 		/// <summary>
