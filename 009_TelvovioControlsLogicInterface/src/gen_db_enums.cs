@@ -200,7 +200,10 @@ namespace Telvovio.ControlsLogic.Interface
 		ixs_typ,
 		ObsahujeAlgoritmySchvalovacihoProcesu,
 		DleFunSPovolenouRoliNaSablone,
-		SchWflTyp
+		SchWflTyp,
+		// columns of wflsssa that 057 GFinancniKontrolaService filters by
+		ixs_fun,
+		les_dul
 	}
 	public enum FilterWflsssl
 	{

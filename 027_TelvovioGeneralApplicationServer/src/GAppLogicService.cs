@@ -25,6 +25,14 @@ namespace Telvovio.General.ApplicationServer
         where DT : class, IGDto, new()
     {
         /// <summary>
+        /// Filter of the column: equal to the value (the services name it without its enum).
+        /// </summary>
+        protected static GFilter<TFilterId> FilterEqual<TFilterId>(TFilterId filterId, object value) where TFilterId : struct, Enum
+        {
+            return GFilterExtensions.FilterEqual(filterId, value);
+        }
+
+        /// <summary>
         /// Collect permissions from current instance of application logic.
         /// </summary>
         protected GPermissionSet CollectPermissions(object parameter1)

@@ -20,6 +20,7 @@ namespace Telvovio.General.ApplicationServer
             public string Column;
             public IGDbType Value;
             public string Direct;
+            public IGDbType[] DirectValues;
         }
 
         private const string m_csDatZmena = "dat_zmena";
@@ -62,6 +63,15 @@ namespace Telvovio.General.ApplicationServer
         public GInsertUpdateBuilder AddDirect(string column, string sqlExpression)
         {
             m_aoColumns.Add(new GColumnValue { Column = column, Direct = sqlExpression });
+            return this;
+        }
+
+        /// <summary>
+        /// Column set to the value of a subselect, whose '?' marks take the values given.
+        /// </summary>
+        public GInsertUpdateBuilder AddSubselect(string column, string select, params IGDbType[] values)
+        {
+            m_aoColumns.Add(new GColumnValue { Column = column, Direct = "(" + select + ")", DirectValues = values });
             return this;
         }
 
@@ -334,7 +344,8 @@ namespace Telvovio.General.ApplicationServer
 
         private IEnumerable<IGDbType> Bound(IEnumerable<GColumnValue> columns)
         {
-            return columns.Where(c => c.Direct == null && c.Value != null && !IsDbNow(c.Value)).Select(c => c.Value);
+            return columns.SelectMany(c => c.Direct != null ? (c.DirectValues ?? new IGDbType[0])
+                : c.Value != null && !IsDbNow(c.Value) ? new[] { c.Value } : new IGDbType[0]);
         }
 
         private bool IsDbNow(IGDbType value)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.Security.Service;
 
 namespace Telvovio.Wfl.Interface
@@ -103,6 +104,16 @@ namespace Telvovio.Wfl.Interface
         public bool PodepsatPrilohyNePdf { get; set; }
         public bool PredPodepsanimKonvertovat { get; set; }
         public bool ZkonvertovatPrilohy { get; set; }
+        public GEpkCertInfoDto CertInfo { get; set; }
+        public GString IxsSuAssignForward { get; set; }
+        public GString IxsFunAssignForward { get; set; }
+    }
+
+    /// <summary>Certifikát zvolený k podpisu (otisk).</summary>
+    [Serializable]
+    public class GEpkCertInfoDto
+    {
+        public string thumbprint { get; set; }
     }
 
     /// <summary>Soubor k podpisu připravený pro klienta (dočasný soubor guid).</summary>
@@ -118,6 +129,15 @@ namespace Telvovio.Wfl.Interface
         public bool IsConverted { get; set; }
         public bool IsSigned { get; set; }
         public GInt16 ElDocumentType { get; set; }
+        public GFileInfoDto FileInfoDto { get; set; }
+        public GInt16 TypElp { get; set; }
+        public GInt32 SerCislo { get; set; }
+        public GInt32 VisualSignCount { get; set; }
+        public GInt32 VerzeVyrizovanehoIxb { get; set; }
+        public bool AddTimestamp { get; set; }
+        public bool AddTimestampAttachments { get; set; }
+        public GEpkCertInfoDto CertInfo { get; set; }
+        public GString Vec { get; set; }
     }
 
     /// <summary>Připravená konfigurace vyřízení (uložená pod GuidConfig) a soubory k podpisu.</summary>

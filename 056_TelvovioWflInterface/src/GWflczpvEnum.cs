@@ -30,6 +30,10 @@ namespace Telvovio.Wfl.Interface
     /// </summary>
     Neurceno = 99,
 
-    Zpracovana = 100
+    Zpracovana = 100,
+
+    // 057 GEpkSettlement/GEpkSettlementAsyncTask: members no file gives the codes of
+    ZpbTransformaceDokumentu = 101,
+    ElektronickyPodpis = 102
   }// GWflczpvEnum
 }

@@ -446,7 +446,11 @@ namespace Telvovio.Wfl.Interface
         ///<summary>
         ///Vazba na podklady pro vymahani
         ///</summary>
-        podkladyProVymahani = 500
+        podkladyProVymahani = 500,
+        // 057 GFinancniKontrola, GZverejneniSmluv: members no file gives the codes of
+        Dochazi = 501,
+        UcetniKontrola = 502,
+        TvWflEZpisOrig = 503
     }
     #endregion
 

@@ -302,7 +302,7 @@ namespace Telvovio.Wfl.Server
 
             try
             {
-                EpkService.SetAsyncRequest(InputDto.Ixp, InputDto.SerCislo, GEpkWflcvyaEnum.PripravaDokoncena);
+                EpkService.SetAsyncRequest(InputDto.Ixp, InputDto.SerCislo, GEpkWflcvyaEnum.CompleteConfigStart);
 
                 List<GEpkSignConfigDto> EpkResult = new List<GEpkSignConfigDto>();
 
@@ -384,7 +384,7 @@ namespace Telvovio.Wfl.Server
                 });
 
 
-                if (PodpisovaKnihaDto.akce_epk == GEpkWflcsaeEnum.SpustitVyrizovani && InputDto.GuidGFRM.HasValue() &&
+                if (PodpisovaKnihaDto.akce_epk == GEpkWflcsaeEnum.KonverzeFormulareSpojeniSObrazem && InputDto.GuidGFRM.HasValue() &&
                     InputDto.PodepsatObraz == false &&
                     InputDto.PodepsatPrilohy == false &&
                     EpkVyrizConfig.FilesToSign.Count > 0)
@@ -403,7 +403,7 @@ namespace Telvovio.Wfl.Server
                 }
 
                 EpkVyrizConfig.FilesToSign = null;
-                EpkService.SetAsyncRequest(InputDto.Ixp, InputDto.SerCislo, GEpkWflcvyaEnum.PodpisKoncovychDokumentu);
+                EpkService.SetAsyncRequest(InputDto.Ixp, InputDto.SerCislo, GEpkWflcvyaEnum.CompleteConfigEnd);
 
                 return EpkResult;
             }
@@ -425,7 +425,7 @@ namespace Telvovio.Wfl.Server
             GEpkFinishSettlementOptDto Opt = Input.Opt;
 
 
-            EpkService.SetAsyncRequest(Opt.Ixp, Opt.SerCislo, GEpkWflcvyaEnum.Vyrizovani);
+            EpkService.SetAsyncRequest(Opt.Ixp, Opt.SerCislo, GEpkWflcvyaEnum.FinishSettlementStart);
             string path = GFileInfoService<GFileInfoDto>.GetFileTempFilePath(GFileInfoService<GFileInfoDto>.GetFileInfo(Opt.Guid));
 
             logger.Debug($"FinishSettlement (ConfigGuid) - IsFileLocked: {GIOSupport.IsFileLocked(path, FileAccess.Write)}");
@@ -505,7 +505,7 @@ namespace Telvovio.Wfl.Server
                     }
                 }
 
-                EpkService.SetAsyncRequest(Opt.Ixp, Opt.SerCislo, GEpkWflcvyaEnum.Vyrizeno);
+                EpkService.SetAsyncRequest(Opt.Ixp, Opt.SerCislo, GEpkWflcvyaEnum.FinishSettlementEnd);
             }
         }
 

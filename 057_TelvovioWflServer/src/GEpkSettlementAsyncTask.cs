@@ -99,7 +99,7 @@ namespace Telvovio.Wfl.Server
                         logger.Error(e.LongMessage);
                         FailRq.Add(completeConfig.Ixp, new GEpkFailRqDto(e.Message, completeConfig.Vec));
 
-                        Service.SetAsyncRequest(completeConfig.Ixp, completeConfig.SerCislo, GEpkWflcvyaEnum.CASOVEZAOSTATE, true);
+                        Service.SetAsyncRequest(completeConfig.Ixp, completeConfig.SerCislo, GEpkWflcvyaEnum.Interruption, true);
                     }
                     catch (Exception e)
                     {
@@ -107,7 +107,7 @@ namespace Telvovio.Wfl.Server
                         logger.Error(e.Message);
                         FailRq.Add(completeConfig.Ixp, new GEpkFailRqDto(e.Message, completeConfig.Vec));
 
-                        Service.SetAsyncRequest(completeConfig.Ixp, completeConfig.SerCislo, GEpkWflcvyaEnum.CASOVEZAOSTATE, true);
+                        Service.SetAsyncRequest(completeConfig.Ixp, completeConfig.SerCislo, GEpkWflcvyaEnum.Interruption, true);
                     }
                 }
                 if (dicForSignatureData.Count > 0)
@@ -123,7 +123,7 @@ namespace Telvovio.Wfl.Server
                         // Only signature data from internal or signed-external filing requests
                         // goes into the batch signing call. Requests that failed during completion
                         // are left out.
-                        if (item.Value != null && item.Value.Count > 0 && (item.Key.TypPozadPodV == TypPozadavkuEpk.PodatelnaInterni || item.Key.TypPozadPodV == TypPozadavkuEpk.PodatelnaPodepsanaExtern))
+                        if (item.Value != null && item.Value.Count > 0 && (item.Key.TypPozadPodV == TypPozadavkuEpk.Podepsat || item.Key.TypPozadPodV == TypPozadavkuEpk.PodepsatASchvalit))
                         {
                             if (!FailRq.ContainsKey(item.Key.Ixp))
 
@@ -279,7 +279,7 @@ namespace Telvovio.Wfl.Server
                             FinishStack.AssignForwardRequestState = Settlement.CheckAssignForwardRequest(item.Key);
                             logger.Info("Provádím kontrolu předání/přiřazení žádosti. Daný stav je: ", FinishStack.AssignForwardRequestState);
                             Stack.Finish.Add(FinishStack);
-                            Service.SetAsyncRequest(Input.Ixp, Input.SerCislo, GEpkWflcvyaEnum.ZPRACOVANA, false);
+                            Service.SetAsyncRequest(Input.Ixp, Input.SerCislo, GEpkWflcvyaEnum.FinishSettlementEnd, false);
 
                         }
 
@@ -288,14 +288,14 @@ namespace Telvovio.Wfl.Server
                             logger.Error("Při kompletace vyřízení žádosti došlo k chybě.");
                             logger.Error((string)e.LongMessage);
                             FailRq.Add(Ixp, new GEpkFailRqDto(e.Message, (string)FinishStack.Vec));
-                            Service.SetAsyncRequest(Ixp, SerCislo, GEpkWflcvyaEnum.CASOVEZAOSTATE, true);
+                            Service.SetAsyncRequest(Ixp, SerCislo, GEpkWflcvyaEnum.Interruption, true);
                         }
                         catch (Exception e)
                         {
                             logger.Error("Při kompletace vyřízení žádosti došlo k chybě.");
                             logger.Error((string)e.Message);
                             FailRq.Add(Ixp, new GEpkFailRqDto((string)e.Message, (string)FinishStack.Vec));
-                            Service.SetAsyncRequest(Ixp, SerCislo, GEpkWflcvyaEnum.CASOVEZAOSTATE, true);
+                            Service.SetAsyncRequest(Ixp, SerCislo, GEpkWflcvyaEnum.Interruption, true);
                         }
 
 

@@ -556,7 +556,7 @@ namespace Telvovio.Wfl.Server
                 sb.AddKey("ixp", rq.Data.ixp);
                 sb.Add("ixs_typ", rq.Data.ixs_typ);
                 sb.AddSubselect("ktg_typ", "SELECT ktg_typ FROM vas.sslstyp t WHERE t.ixs_typ=?", rq.Data.ixs_typ);
-                sb.RunUpdate(this.Database, "vas." + WFLSPID_TABLE_NAME, throwErrorNotFound: false);
+                sb.RunUpdate(this.Database, "vas." + WFLSPID_TABLE_NAME, raiseException: false);
             }                       
 
             return new GServiceSaveResponse<GWflvdfkDto>(rq);
@@ -726,7 +726,7 @@ namespace Telvovio.Wfl.Server
                 sb.AddKey("ixp", dto.ixp);
                 sb.Add("ixs_typ", dto.ixs_typ);
                 sb.AddSubselect("ktg_typ", "SELECT ktg_typ FROM vas.sslstyp t WHERE t.ixs_typ=?", dto.ixs_typ);
-                sb.RunUpdate(this.Database, "vas." + WFLSPID_TABLE_NAME, throwErrorNotFound: false);
+                sb.RunUpdate(this.Database, "vas." + WFLSPID_TABLE_NAME, raiseException: false);
             }
 
             return new GServiceSaveResponse<GWflvdfkDto>(dto);

@@ -1108,32 +1108,32 @@ namespace Telvovio.Wfl.Server
             // For RozdilyBloku the condition becomes (in b1 AND NOT in b2) OR (in b2 AND NOT in
             // b1). The opening "((" here must match the "))" added further down, or the statement
             // is malformed.
-            if (operace == OperaceSPoznamkovimiBloky.RozdilyBloku)
+            if (operace == OperaceSPoznamkovimiBloky.Xor)
             {
                 insertSelect += " (( ";
             }
 
             insertSelect += " wflspid.ixp IN ( SELECT b1.ixp FROM vas.wfldblp b1 WHERE b1.ixs_blp = ?) ";
             
-            if (operace == OperaceSPoznamkovimiBloky.PrunikBloku)
+            if (operace == OperaceSPoznamkovimiBloky.And)
             {
                 insertSelect += " AND ";
             }
             
-            if (operace == OperaceSPoznamkovimiBloky.SjednoceniBloku)
+            if (operace == OperaceSPoznamkovimiBloky.Or)
             {
                 insertSelect += " OR ";
             }
 
             // For SymetrickyRozdilBloku only "in b1 AND NOT in b2" is produced. That is the
             // one-sided difference, and it takes three parameters.
-            if (operace == OperaceSPoznamkovimiBloky.RozdilyBloku || operace == OperaceSPoznamkovimiBloky.SymetrickyRozdilBloku)
+            if (operace == OperaceSPoznamkovimiBloky.Xor || operace == OperaceSPoznamkovimiBloky.Not)
             {
                 insertSelect += " AND NOT  ";
             }
             insertSelect += " wflspid.ixp IN ( SELECT b2.ixp FROM vas.wfldblp b2 WHERE b2.ixs_blp = ?) ";
 
-            if (operace == OperaceSPoznamkovimiBloky.RozdilyBloku)
+            if (operace == OperaceSPoznamkovimiBloky.Xor)
             {
                 insertSelect += " ) OR ( ";
                 insertSelect += " wflspid.ixp IN ( SELECT bb2.ixp FROM vas.wfldblp bb2 WHERE bb2.ixs_blp = ?) ";
@@ -1147,7 +1147,7 @@ namespace Telvovio.Wfl.Server
             // The parameter order must follow the order of the placeholders. RozdilyBloku has
             // five: the new block, b1, b2, then b2 and b1 again for the mirrored half. Every other
             // operation has three.
-            if (operace == OperaceSPoznamkovimiBloky.RozdilyBloku)
+            if (operace == OperaceSPoznamkovimiBloky.Xor)
 			{
                 Database.SQL.Execute(insertSelect,
                                   new IGDbType[] { ixsBlp, ixsBlp1, ixsBlp2, ixsBlp2, ixsBlp1 });

@@ -533,22 +533,22 @@ namespace Telvovio.Wfl.Server
 					Log.Trace($"PodaniVlastniPisemnostiDoWfl");
 					rep.NewIxp = det.PodaniVlastniPisemnostiDoWfl(
 						ixp: rep.NewIxp ?? GString.Null
-						, naz_pis: new GString(rep.Obsah)
-						, poznamka: rep.Znacka
-						, ixs_styp: rep.IxsTyp
-						, spispl: spisPl
-						, spiszn: spisZnak
-						, typ_zasilky: new GInt16(0)
-						, stUtajId: stUtajId
-						, archIdn: new GString("")
-						, ixnstpv: new GString("1")
-						, ixs_vs: new GInt32(0)
-						, ixs_vs2: new GInt32(GInt16.Null)
-						, ixs_vs3: new GInt32(GInt16.Null)
-						, ixsZnacka: new GString(ixsZnacka)
-						, ebrJobId: new GInt16(0)
+						, nazev: new GString(rep.Obsah)
+						, aktZnacka: rep.Znacka
+						, ixsTyp: rep.IxsTyp
+						, spisPl: spisPl
+						, spisZnak: spisZnak
+						, puvod: new GInt16(0)
+						, stUtaj: stUtajId
+						, umisteni: new GString("")
+						, pocListu: new GString("1")
+						, pocPriloh: new GInt32(0)
+						, pocStran: new GInt32(GInt16.Null)
+						, pocKop: new GInt32(GInt16.Null)
+						, pocListuPriloh: new GString(ixsZnacka)
+						, checkExist: new GInt16(0)
 						, typAg: SessionInfo.TypAg
-						, commit: false
+						, newTransaction: false
 					);
 
 					Log.Debug($"Nový dokument {rep.NewIxp} založen.");
@@ -712,7 +712,7 @@ namespace Telvovio.Wfl.Server
 			GWflSignCreateConfig conf = new GWflSignCreateConfig(GString.Null, this.GetServerDateTime(), false, otisk)
 			{
 				SaveToStorage = false,
-				SignatureType = SignatureType.DigestSignature,
+				SignatureType = SignatureType.CAdESoutOfContainerTimestamp,
 				IxsDpo = ixsDpo
 			};
 			conf.FileToSign.Set(f.ToArray(), Path.GetExtension(fileName));
@@ -742,7 +742,7 @@ namespace Telvovio.Wfl.Server
 			GWflSignCreateConfig conf = new GWflSignCreateConfig(GString.Null, this.GetServerDateTime(), addTimeStamp, otisk)
 			{
 				SaveToStorage = false,
-				SignatureType = SignatureType.PdfSignature,
+				SignatureType = SignatureType.PAdEStoPDF,
 				IxsDpo = ixsDpo
 			};
 			conf.FileToSign.Set(f.ToArray(), Path.GetExtension(fileName));
@@ -763,7 +763,7 @@ namespace Telvovio.Wfl.Server
 			GWflSignCreateConfig conf = new GWflSignCreateConfig(GString.Null, this.GetServerDateTime(), true, "")
 			{
 				SaveToStorage = false,
-				SignatureType = SignatureType.TsaSignature,
+				SignatureType = SignatureType.Timestamp_RFC3161,
 				IxsDpo = ixsDpo
 			};
 			conf.FileToSign.Set(f.ToArray(), Path.GetExtension(fileName));

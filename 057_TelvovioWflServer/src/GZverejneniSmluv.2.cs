@@ -332,7 +332,7 @@ namespace Telvovio.Wfl.Server
 
             //vlastni podani do dochistorie
             GDetWflspid wflspid = new GDetWflspid();
-            GString ixp = wflspid.PodaniVlastniPisemnostiDoWfl(GString.Null, text, spisZnak, ixsTyp, spisPl, znak, 0, idUtaj, "", "1");
+            GString ixp = wflspid.PodaniVlastniPisemnostiDoWfl(GString.Null, text, spisZnak, ixsTyp, spisPl, znak, 0, idUtaj, "", "1", 0, GInt32.Null, 0, GString.Null, 0, SessionInfo.TypAg, true);
 
             //nastaveni priznaku potrebnych pro dphui -> docconv-> kontrola nezpracovanych dokumentu -> mame uzivatel filtr
             GInsertUpdateBuilder builder = new GInsertUpdateBuilder();

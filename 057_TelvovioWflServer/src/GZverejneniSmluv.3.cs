@@ -564,7 +564,7 @@ namespace Telvovio.Wfl.Server
                 ArrayList filtry = new ArrayList
                 {
                     new GFilter<ColWflspri>(ColWflspri.stav_epx_zve, OperatorEnum.Equals, new GInt16(1)),
-                    new GFilter<ColWflspri>(ColWflspri.prg, OperatorEnum.Equals, new GInt16(100))
+                    new GFilter<ColWflspri>(ColWflspri.aktivita, OperatorEnum.Equals, new GInt16(100))
                 };
 
                 // Only attachments with stav_epx_zve 1 and prg 100 are listed.

@@ -23,7 +23,7 @@ namespace Telvovio.Wfl.Server
             // both filters (1 and 100) are loaded.
             if (!ixp_zve.IsNullOrEmpty) {
                 GWflspri wflSpri = new GWflspri();
-                var t = new System.Collections.ArrayList() { new GFilter<ColWflspri>(ColWflspri.Ciz_zp, OperatorEnum.Equals, (GInt16)1), new GFilter<ColWflspri>(ColWflspri.Ciz_zp1, OperatorEnum.Equals, (GInt16)100) };
+                var t = new System.Collections.ArrayList() { new GFilter<ColWflspri>(ColWflspri.stav_epx_zve, OperatorEnum.Equals, (GInt16)1), new GFilter<ColWflspri>(ColWflspri.aktivita, OperatorEnum.Equals, (GInt16)100) };
                 tableVybrane = wflSpri.SeznamPrilohPisemnosti(ixp_zve, false, true, true, false, (GFilter<ColWflspri>[])t.ToArray(typeof(GFilter<ColWflspri>))).SeznamPrilohPisemnosti;
             }
         }

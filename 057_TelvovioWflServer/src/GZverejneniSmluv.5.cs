@@ -347,7 +347,7 @@ namespace Telvovio.Wfl.Server {
                 al.Add(new GPrilohaMailu(new GString(bybodyTab[0]), new GString(bybodyTab[1])));
                 GWflspri objGWflspri = new GWflspri();
                 // Only the publication's attachments of type 100 are added, after the main one.
-                SeznamPrilohPisemnostiDataSet.SeznamPrilohPisemnostiDataTable table = objGWflspri.SeznamPrilohPisemnosti(ixp_zve, false, false, true, false, new GFilter<ColWflspri>[] { new GFilter<ColWflspri>(ColWflspri.Typ, OperatorEnum.Equals, (GInt16)100) }).SeznamPrilohPisemnosti;
+                SeznamPrilohPisemnostiDataSet.SeznamPrilohPisemnostiDataTable table = objGWflspri.SeznamPrilohPisemnosti(ixp_zve, false, false, true, false, new GFilter<ColWflspri>[] { new GFilter<ColWflspri>(ColWflspri.aktivita, OperatorEnum.Equals, (GInt16)100) }).SeznamPrilohPisemnosti;
 		        this.Log.Debug("ZasilkaProIsds-SeznamPrilohPisemnosti [{0}]", table.Count);
                 foreach (SeznamPrilohPisemnostiDataSet.SeznamPrilohPisemnostiRow rowSeznamPrilohPisemnosti in table) {
                     // Attachments without ixb are logged and skipped. If ixp_zve is null, the loop

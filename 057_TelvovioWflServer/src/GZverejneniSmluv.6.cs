@@ -217,7 +217,7 @@ namespace Telvovio.Wfl.Server
       // kontrolovan
       // upravovan
       // obsolete
-      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.StavDok, new GOperatorValue[]
+      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.stav_zadosti, new GOperatorValue[]
                                                   { new GOperatorValue( OperatorEnum.Equals, new GInt16(0) )
                                                   , new GOperatorValue( OperatorEnum.Equals, new GInt16(5) )
                                                   , new GOperatorValue( OperatorEnum.Equals, new GInt16(10) )
@@ -376,7 +376,7 @@ namespace Telvovio.Wfl.Server
       // kontrolovan
       // upravovan
       // obsolete
-      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.StavDok, new GOperatorValue[]
+      l_filter_list.Add( new GFilter<FilterSeznamZs>( FilterSeznamZs.stav_zadosti, new GOperatorValue[]
                                                   { new GOperatorValue( OperatorEnum.Equals, new GInt16(0) )
                                                   , new GOperatorValue( OperatorEnum.Equals, new GInt16(5) )
                                                   , new GOperatorValue( OperatorEnum.Equals, new GInt16(10) )

@@ -544,8 +544,8 @@ namespace Telvovio.Wfl.Server
                             // Selects the attachment links of ixp_zve with TYP_POD 1, TYP_PODP 100
                             // and the new IXB. Each one found is deactivated so the data file does
                             // not stay attached.
-                            ArrayList l_filter = new ArrayList {new GFilter<ColWflspri>(ColWflspri.TYP_POD, OperatorEnum.Equals, GInt16.Parse(1)),
-                                                                new GFilter<ColWflspri>(ColWflspri.TYP_PODP, OperatorEnum.Equals, GInt16.Parse(100)), // příloha
+                            ArrayList l_filter = new ArrayList {new GFilter<ColWflspri>(ColWflspri.stav_epx_zve, OperatorEnum.Equals, GInt16.Parse(1)),
+                                                                new GFilter<ColWflspri>(ColWflspri.aktivita, OperatorEnum.Equals, GInt16.Parse(100)), // příloha
                                                                 new GFilter<ColWflspri>(ColWflspri.ixb, OperatorEnum.Equals, ixb_zve)};
                             if (!base.Database.Connected) { base.ReinitServerContext(); }
                             foreach (SeznamPrilohPisemnostiDataSet.SeznamPrilohPisemnostiRow l_row in l_gwflspri.SeznamPrilohPisemnosti(ixp_zve,

@@ -140,7 +140,7 @@ namespace Telvovio.Wfl.Server
                     {
                         // Only the first plan row is checked. Any state other than 20 means a plan
                         // still covers this document.
-                        if (l_tablePlan.Rows[0].stav_zpv != 20)
+                        if (l_tablePlan[0].stav_zpv != 20)
                         {
                             if (Database.Connected)
                                 Rollback();

@@ -183,8 +183,8 @@ namespace Telvovio.Wfl.Server
                                 FROM vas.wflvstz v, vas.wflszpv z 
                                 WHERE v.ixs_zpv = z.ixs_zpv AND ";
             
-            string ico = Telvovio.General.ApplicationServer.Configuration.GetParameter("ICO_ZVE", "");
-            string ucs = Telvovio.General.ApplicationServer.Configuration.GetParameter("UCS_ZVE", "");      
+            string ico = Configuration.GetParameter("ICO_ZVE", "");
+            string ucs = Configuration.GetParameter("UCS_ZVE", "");      
             // Each condition added here ends with "and" because the base query ends with "AND" and
             // the where builder's clause is appended after it. If ICO_ZVE is empty, nothing is
             // restricted. If it is set, the query keeps methods with that ico and also methods
@@ -294,8 +294,8 @@ namespace Telvovio.Wfl.Server
                                 FROM vas.wflvstz v, vas.wflszpv z 
                                 WHERE v.stav_zpv = 20 AND v.s_oprava = 3 AND v.ixs_zpv = z.ixs_zpv AND z.ktg_zve = 0 AND z.aktivita = 100 ";
 
-            string ico = Telvovio.General.ApplicationServer.Configuration.GetParameter("ICO_ZVE", "");
-            string ucs = Telvovio.General.ApplicationServer.Configuration.GetParameter("UCS_ZVE", "");
+            string ico = Configuration.GetParameter("ICO_ZVE", "");
+            string ucs = Configuration.GetParameter("UCS_ZVE", "");
             if (ico != null && ico != "")
             {
                 // The base where clause here is already complete, so each added condition starts

@@ -316,7 +316,7 @@ namespace Telvovio.Wfl.Server
                                 GFilterExtensions.FilterEqual(ColWflhzps.ixs_spd, dto.ixs_spd)
                             }
                         }, dto.ixp_zve)
-                        .Data;
+                        .Data.ToList();
                 } else
                 if (dto.priz_epk == 1 &&
                         !dto.ixs_spd.IsNullOrEmptyOrWhiteSpaceValue() &&
@@ -345,7 +345,7 @@ namespace Telvovio.Wfl.Server
                                 GFilterExtensions.FilterEqual(ColWflhzps.ixs_spd, dto.ixs_spd)
                             }
                         }, dto.ixp_zve)
-                        .Data;
+                        .Data.ToList();
                 }
 
                 if (saveDto.role.Count != pasivniRole.Count)

@@ -52,7 +52,7 @@ namespace Telvovio.Wfl.Server
             // The new request is created first and then read back by its new ixp_zve, because
             // UlozZadost needs the full list row rather than just the key.
             GString ixp_zve_new = ZsClient.PodaniDokumentuZs(dt.ixp_orig, "000004000356", planZS.ixp_zve, NadRow.ixs_zve);
-            var rowCreate = ZsClient.SeznamZverejneniSmluv(new List<GFilter<FilterSeznamZs>>() { new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_zve, ixp_zve_new) }).Rows[0];
+            var rowCreate = ZsClient.SeznamZverejneniSmluv(new List<GFilter<FilterSeznamZs>>() { new GFilter<FilterSeznamZs>(FilterSeznamZs.ixp_zve, ixp_zve_new) }.ToArray()).Rows[0];
             // Operation 40 must match the operation used to look up rowZZ above, so the saved
             // request and its publication method agree.
             rowCreate.operace = 40;

@@ -36,5 +36,11 @@ namespace Telvovio.Wfl.Server
         {
             return InTransaction(newTransaction, () => { var response = Trans_Commit_SeznamElPriloh(rq); if (newTransaction) Commit(); return response; });
         }
+
+        /// <summary>SeznamElPriloh nad již načteným detailem zveřejnění (dto).</summary>
+        public GServiceReadResponse<GZverejneniSmluvElPrilohyResDto> SeznamElPriloh(GServiceReadRequest<GZverejneniSmluvElPrilohyReqDto> rq, GZverejneniSmluvSeznamDto dto, bool newTransaction = false)
+        {
+            return InTransaction(newTransaction, () => { var response = Trans_Commit_SeznamElPriloh(rq, dto); if (newTransaction) Commit(); return response; });
+        }
     }
 }

@@ -16,7 +16,7 @@ namespace Telvovio.Wfl.Server
     /// <summary>
     /// Interni logika pro vyrizeni elektronicke dosly-podepisovane zadosti
     /// </summary>
-    public class GEpkSettlementInternal : GAppLogic
+    public partial class GEpkSettlementInternal : GAppLogic
     {
         private GEpkSettlementParams Params { get; set; }
 
@@ -77,7 +77,7 @@ namespace Telvovio.Wfl.Server
                     throw new GNonFatalException(32000110, 32000143);
                 }
 
-                Service.SetAsyncRequest(Dto.Ixp, Dto.SerCislo, GEpkWflcvyaEnum.EpkInSignProcess);
+                Service.SetAsyncRequest(Dto.Ixp, Dto.SerCislo, GEpkWflcvyaEnum.CompleteConfigStart);
                 GEpkVyrizConfig dto = new GEpkVyrizConfig(r, SessionInfo.IxsFun, Dto.TypPozadavku, Dto.ZpusobVyrizeni);
                 if (r.ixb.HasValue() == false)
                 {
@@ -87,7 +87,7 @@ namespace Telvovio.Wfl.Server
                 }
                 if (Dto.VyrizeniTxt.HasValue() == false)
                 {
-                    if (Dto.ZpusobVyrizeni == GWflczpvEnum.Appoved)       // schváleno
+                    if (Dto.ZpusobVyrizeni == GWflczpvEnum.Povoleno)       // schváleno
                         Dto.VyrizeniTxt = GResources.GetResourceText(32000118);
                     else Dto.VyrizeniTxt = "";
                 }
@@ -130,7 +130,7 @@ namespace Telvovio.Wfl.Server
                 var Config_ = dto;
 
                 // nacteni formulare pridaneho k dokumentu
-                if (r.akce_epk == GEpkWflcsaeEnum.CompletingForm && Dto.GuidGFRM.HasValue())
+                if (r.akce_epk == GEpkWflcsaeEnum.KonverzeFormulareSpojeniSObrazem && Dto.GuidGFRM.HasValue())
                 {
                     // The filled form is copied in full into memory and attached as a PDF. This
                     // happens only when the request is in the form-completion step and a form guid
@@ -212,7 +212,7 @@ namespace Telvovio.Wfl.Server
 
                 // This state is set only after every file has been uploaded. If an exception
                 // occurs earlier, the request stays in EpkInSignProcess.
-                Service.SetAsyncRequest(Dto.Ixp, Dto.SerCislo, GEpkWflcvyaEnum.EpkInCompleteConfiguration);
+                Service.SetAsyncRequest(Dto.Ixp, Dto.SerCislo, GEpkWflcvyaEnum.CompleteConfigEnd);
                 logger.Info("Kompletaci podpisu žádosti proběhla v pořádku.");
                 return epkConfigDto;
             }
@@ -239,7 +239,7 @@ namespace Telvovio.Wfl.Server
         {
             if (this.SharedLogic.LicencniCertifikatExists("1702", "001"))
             {
-                if (TypPozadavku == Wfl.Interface.TypPozadavkuEpk.SchvalitParafovat)
+                if (TypPozadavku == Wfl.Interface.TypPozadavkuEpk.Schvalit)
                 {
                     this.Log.Info("Je povolena licence 'rozšíření–rozhraní SSL na eKLEP'.");
                     // The eKLEP checks run only when the role parameter is positive, and only when
@@ -254,7 +254,7 @@ namespace Telvovio.Wfl.Server
                         }
                         this.Log.Info("K dané funkci existuje připomínkový spis, budou provedeny dodatečné validace."); 
                         this.Log.Info("Je zapnut parametr 'GIN eKlep - Role uživatele pro funkčnost eKLEP'.");
-                        if (ZpusobVyrizeni == GWflczpvEnum.Appoved)
+                        if (ZpusobVyrizeni == GWflczpvEnum.Povoleno)
                         {
                             // Approval is refused for these two document types when a comment file
                             // exists.
@@ -263,7 +263,7 @@ namespace Telvovio.Wfl.Server
                                 throw new GNonFatalException(32000146, 32000186);
                             }
                         }
-                        if (ZpusobVyrizeni == GWflczpvEnum.Disapproved)
+                        if (ZpusobVyrizeni == GWflczpvEnum.VracenoKPrepracovani)
                         {
                             GEpkEklep gEpkEklep = new GEpkEklep();
                             // Disapproval needs a comment file to be present, as checked by
@@ -290,13 +290,13 @@ namespace Telvovio.Wfl.Server
         {
             // The state goes to FinishingSignProcess before finishing and to AllSigned after it.
             // If FinishEpkSettlement throws, the request stays in FinishingSignProcess.
-            Service.SetAsyncRequest(EpkVyrizConfig.Ixp, EpkVyrizConfig.SerCislo, GEpkWflcvyaEnum.FinishingSignProcess);
+            Service.SetAsyncRequest(EpkVyrizConfig.Ixp, EpkVyrizConfig.SerCislo, GEpkWflcvyaEnum.FinishSettlementStart);
             logger.Info("Spouštím dokončení vyřízení žádosti {0}", EpkVyrizConfig.Ixp);
 
             // Dokonceni vyrizeni pozadavku
             Wflspid.FinishEpkSettlement(EpkVyrizConfig);
 
-            Service.SetAsyncRequest(EpkVyrizConfig.Ixp, EpkVyrizConfig.SerCislo, GEpkWflcvyaEnum.AllSigned);
+            Service.SetAsyncRequest(EpkVyrizConfig.Ixp, EpkVyrizConfig.SerCislo, GEpkWflcvyaEnum.FinishSettlementEnd);
             logger.Info("Žádost byla úspěšně vyřízena.");
 
         }
@@ -305,16 +305,16 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         public int CheckAssignForwardRequest(GEpkCompleteConfigDto Dto)
         {
-            if (Dto.ZpusobVyrizeni != GWflczpvEnum.Appoved)
+            if (Dto.ZpusobVyrizeni != GWflczpvEnum.Povoleno)
             {
                 return 0;
             }
-            if (Dto.TypPozadavku == TypPozadavkuEpk.ForwardRequest)
+            if (Dto.TypPozadavku == TypPozadavkuEpk.Predani)
             {
                 ForwardRequest(Dto);
                 return 1;
             }
-            if (Dto.TypPozadavku == TypPozadavkuEpk.AssignRequest)
+            if (Dto.TypPozadavku == TypPozadavkuEpk.Prideleni)
             {
                 AssignRequest(Dto);
                 return 2;

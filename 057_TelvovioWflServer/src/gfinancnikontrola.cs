@@ -557,7 +557,7 @@ namespace Telvovio.Wfl.Server
 			}
 
 			// automaticky nastav Na finančnú kontrolu na OÚ
-			if (data.Rows.Count == 1 && filters.Find(FilterWflvdfk.IXP)?.Operator == OperatorEnum.Equals)
+			if (data.Rows.Count == 1 && filters.Find(FilterWflvdfk.ixp)?.Operator == OperatorEnum.Equals)
 			// pokud se nalezne root finanční kontroly
 			{
 				var fkRoot = data[0];
@@ -592,7 +592,7 @@ namespace Telvovio.Wfl.Server
 			foreach(var f in filters)
 			{
 				GWhere w = new GWhere(f);
-				if (f.FilterId == FilterWflvdfk.IXP)
+				if (f.FilterId == FilterWflvdfk.ixp)
 				{
 					w.Column = "wflvdfk.ixp";
 					wb.Add(w);
@@ -696,7 +696,7 @@ namespace Telvovio.Wfl.Server
 			GString spis_znak = new GString(65535);
 			GInt16 st_utaj_id = new GInt16();
 			SelectImmediate("SELECT spis_pl,spis_znak,st_utaj_id FROM vas.sslstyp WHERE ixs_typ=?", new[] {ixsTyp}, new IGDbType[] {spis_pl, spis_znak, st_utaj_id});
-			GString ixpCil = new GDetWflspid().PodaniVlastniPisemnostiDoWfl(GString.Null, popisText, akt_znacka, ixsTyp, spis_pl, spis_znak, 0, st_utaj_id, "", "0", 0, GInt16.Null, GInt16.Null, "", 0, 30);
+			GString ixpCil = new GDetWflspid().PodaniVlastniPisemnostiDoWfl(GString.Null, popisText, akt_znacka, ixsTyp, spis_pl, spis_znak, 0, st_utaj_id, "", "0", 0, GInt16.Null, GInt16.Null, "", 0, 30, true);
 			var ab = new GInsertUpdateBuilder();
 			ab.AddKey("ixp", ixpCil);
 			ab.Add("typ_ag", new GInt16(30));
@@ -785,13 +785,13 @@ namespace Telvovio.Wfl.Server
 				{
 					GFilter<FilterWflvdfk>[] filters = {
 							new GFilter<FilterWflvdfk>(FilterWflvdfk.ixp_zdroj,ixpZdroj),
-							new GFilter<FilterWflvdfk>(FilterWflvdfk.Rok,rok),
+							new GFilter<FilterWflvdfk>(FilterWflvdfk.rok,rok),
 							new GFilter<FilterWflvdfk>(FilterWflvdfk.aktivita, OperatorEnum.LessThan, new GInt16(500)),
 							new GFilter<FilterWflvdfk>(FilterWflvdfk.ktg_typ,GBaseFilter<IGDbType>.Interval(new GInt16(110),new GInt16(159))),
 						};
 					var vyhl = SeznamDokumentuFk(filters);
 
-					if (vyhl.Rows.Count == 1 && vyhl.Rows[0].stav_vyriz.BaseValue == 20)
+					if (vyhl.Rows.Count == 1 && vyhl[0].stav_vyriz.BaseValue == 20)
 					{
 						Storno(vyhl[0], (GString)GResources.GetResourceText(21000040));
 					}
@@ -815,13 +815,13 @@ namespace Telvovio.Wfl.Server
 				{
 					GFilter<FilterWflvdfk>[] filters = {
 							new GFilter<FilterWflvdfk>(FilterWflvdfk.ixp_zdroj,ixpZdroj),
-							new GFilter<FilterWflvdfk>(FilterWflvdfk.Rok,rok),
+							new GFilter<FilterWflvdfk>(FilterWflvdfk.rok,rok),
 							new GFilter<FilterWflvdfk>(FilterWflvdfk.aktivita, OperatorEnum.LessThan, new GInt16(500)),
 							new GFilter<FilterWflvdfk>(FilterWflvdfk.ktg_typ,new GInt16(160))
 						};
 					var vyhl = SeznamDokumentuFk(filters);
 
-					if (vyhl.Rows.Count == 1 && vyhl.Rows[0].stav_vyriz.BaseValue == 20)
+					if (vyhl.Rows.Count == 1 && vyhl[0].stav_vyriz.BaseValue == 20)
 					{
 						Storno(vyhl[0], (GString)GResources.GetResourceText(21000044));
 					}
@@ -862,7 +862,7 @@ namespace Telvovio.Wfl.Server
 			GString spis_znak = new GString(65535);
 			GInt16 st_utaj_id = new GInt16();
 			SelectImmediate("SELECT spis_pl,spis_znak,st_utaj_id FROM vas.sslstyp WHERE ixs_typ=?", new[] {ixsTyp}, new IGDbType[] {spis_pl, spis_znak, st_utaj_id});
-			GString ixpCil = new GDetWflspid().PodaniVlastniPisemnostiDoWfl(GString.Null, popisText, akt_znacka, ixsTyp, spis_pl, spis_znak, 0, st_utaj_id, "", "0", 0, GInt16.Null, GInt16.Null, "", 0, 30);
+			GString ixpCil = new GDetWflspid().PodaniVlastniPisemnostiDoWfl(GString.Null, popisText, akt_znacka, ixsTyp, spis_pl, spis_znak, 0, st_utaj_id, "", "0", 0, GInt16.Null, GInt16.Null, "", 0, 30, true);
 			var ab = new GInsertUpdateBuilder();
 			ab.AddKey("ixp", ixpCil);
 			ab.Add("typ_ag", new GInt16(30));
@@ -950,7 +950,7 @@ namespace Telvovio.Wfl.Server
 			if (stav_vyriz != 10)
 				throw new GAppDataException(21000047, 21000047);
 
-			var zkrAg = ((GGinctagEnum)typAgC).Meta?.zkr_ag;
+			var zkrAg = ((GGinctagEnum)typAgC).Meta?.AgendaAbbreviation;
 
 			GString fText;
 			GInt16 idZmeny;
@@ -1393,7 +1393,7 @@ namespace Telvovio.Wfl.Server
 			if (dokumenty.Rows.Count == 0)
 				return null;
 
-			return dokumenty.Rows[0];
+			return dokumenty[0];
 		}
 		
 		private GWflvdfkDataSet.SeznamRow Trans_ExistujeAktivniDokumentFk(GString ixpZdroj, GInt16[] ktgTyp)
@@ -1408,7 +1408,7 @@ namespace Telvovio.Wfl.Server
 			if (dokumenty.Rows.Count == 0)
 				return null;
 
-			return dokumenty.Rows[0];
+			return dokumenty[0];
 		}
 		#endregion
 	}

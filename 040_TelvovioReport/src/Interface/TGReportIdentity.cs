@@ -43,6 +43,10 @@ namespace Telvovio.Report.Interface
     DatabaseOnly = 2,
     /// <summary>The report definition from its XML file (057 GWfllmai's mail reports)</summary>
     xml = 3,
+    // 057 GZverejneniSmluv, GNonVisualReportAl: sources no file gives the codes of
+    SecretariatXmlPlus = 4,
+    Spisovka = 5,
+    WflChecklist = 6,
   }
 
   public enum DataType

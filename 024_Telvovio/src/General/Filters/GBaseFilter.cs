@@ -56,6 +56,11 @@ namespace Telvovio.General {
             m_aoValues.Add(new GOperatorValue<T>(operato, value));
         }
 
+        /// <summary>Filter of the values from the first to the second bound, both included.</summary>
+        public static GBaseFilter<T> Interval(T from, T to) {
+            return new GBaseFilter<T>(new GOperatorValue<T>(OperatorEnum.GreaterThanOrEquals, from), new GOperatorValue<T>(OperatorEnum.LessThanOrEquals, to));
+        }
+
         /// <summary>The value as the reader's filter of the column given, equal to it.</summary>
         public static GFilter<TFilterId> ToFilter<TFilterId>(T value, TFilterId filterId) {
             return new GFilter<TFilterId>(filterId, value);
