@@ -20,5 +20,19 @@ namespace Telvovio.ControlsLogic.Interface
     public GInt16 k_v;
 
     public GInt32 ktg_typ_pri_rsx;
+
+    public GWflcktpDto()
+    {
+    }
+
+    /// <summary>A row of the given values, in the order of the columns.</summary>
+    public GWflcktpDto(GInt16 ktg_typ_pri, GString ktg_typ_pri_txt, GInt16 aktivita, GInt16 k_v, GInt32 ktg_typ_pri_rsx)
+    {
+      this.ktg_typ_pri = ktg_typ_pri;
+      this.ktg_typ_pri_txt = ktg_typ_pri_txt;
+      this.aktivita = aktivita;
+      this.k_v = k_v;
+      this.ktg_typ_pri_rsx = ktg_typ_pri_rsx;
+    }
   }
 }

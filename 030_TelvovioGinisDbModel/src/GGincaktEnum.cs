@@ -139,6 +139,8 @@ namespace Telvovio.Ginis.DbModel
             // 057 GWflspidStaticService/GWflspidService: members of another generation; no file gives their codes
             EvidovaniSluzby = 901,
             Vypraveni = 902,
+            // 057 GAttachmentService: an attachment valid only in the active work (not opened, dead)
+            IPlatnyAktivniPrace = 903,
         }
     }
 }

@@ -22,9 +22,9 @@ namespace Telvovio.Wfl.Server
     public GServiceListResponse<GAttachment2Dto> Trans_List(GServiceListRequest<GAttachment2Filter> request)
     {
       GFilter<GAttachment2Filter>[] attachmentFilters = request?.Filters ?? Array.Empty<GFilter<GAttachment2Filter>>();
-      if (!attachmentFilters.Any(i => i.FilterId == GAttachment2Filter.AktivitaAndAktivitaVekselu))
+      if (!attachmentFilters.Any(i => i.FilterId == GAttachment2Filter.aktivita))
       {
-        attachmentFilters = attachmentFilters.Add(new GFilter<GAttachment2Filter>(GAttachment2Filter.AktivitaAndAktivitaVekselu, OperatorEnum.Equals, GGincaktEnum.Aktivni));
+        attachmentFilters = attachmentFilters.Add(new GFilter<GAttachment2Filter>(GAttachment2Filter.aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni));
       }
       string[] fragments = request?.Fragments;
       GDetWflspid detWflspid = null;
@@ -91,8 +91,8 @@ namespace Telvovio.Wfl.Server
     {
       GAttachment2Dto item = request?.Data;
       return this.List(new GServiceListRequest<GAttachment2Filter>(
-        new GFilter<GAttachment2Filter>(GAttachment2Filter.IxpInSetValue, new GOperatorValue<IGDbType>[] { new GOperatorValue(OperatorEnum.Or, item?.ixp ?? new GString("DEMOX0019NXK")), new GOperatorValue(OperatorEnum.Or, new GString("DEMOX001O7MS")) }),
-        new GFilter<GAttachment2Filter>(GAttachment2Filter.AktivitaAndAktivitaVekselu, OperatorEnum.Equals, item?.aktivita ?? GGincaktEnum.Aktivni))
+        new GFilter<GAttachment2Filter>(GAttachment2Filter.ixp, new GOperatorValue<IGDbType>[] { new GOperatorValue(OperatorEnum.Or, item?.ixp ?? new GString("DEMOX0019NXK")), new GOperatorValue(OperatorEnum.Or, new GString("DEMOX001O7MS")) }),
+        new GFilter<GAttachment2Filter>(GAttachment2Filter.aktivita, OperatorEnum.Equals, item?.aktivita ?? GGincaktEnum.Aktivni))
       {
         Fragments = request?.Fragments ?? new string[] { "BASE", "SERVICE", "TYP_PRILOHY", "PrilohaElektronicka.ElektronickySoubor.*", "PrilohaElektronicka.ElektronickySoubor.*", "KategorieTypuPrilohy.*" }
       });
@@ -268,12 +268,12 @@ namespace Telvovio.Wfl.Server
     {
       List<GFilter<GPrilohaElektronickaFilter>> filters = new List<GFilter<GPrilohaElektronickaFilter>>
       {
-        new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.PrilohaElektronicka_CTelDmsPrilsedmi, OperatorEnum.Equals, GWflctelEnum.Original)
+        new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.typ_elp, OperatorEnum.Equals, GWflctelEnum.Original)
       };
       filters.AddRange(ConvertFilters(items, input => input switch
       {
-        GAttachment2Filter.IxpInSetValue => GPrilohaElektronickaFilter.IxpInSetValue,
-        GAttachment2Filter.AktivitaAndAktivitaVekselu => GPrilohaElektronickaFilter.PrilohaElektronicka_AktivitaAndAktivitaVekselu,
+        GAttachment2Filter.ixp => GPrilohaElektronickaFilter.ixp,
+        GAttachment2Filter.aktivita => GPrilohaElektronickaFilter.aktivita,
         _ => throw new GArgumentOutOfRangeException(nameof(input)),
       }) ?? Array.Empty<GFilter<GPrilohaElektronickaFilter>>());
       return filters.ToArray();
@@ -285,8 +285,8 @@ namespace Telvovio.Wfl.Server
     {
       return ConvertFilters(items, input => input switch
       {
-        GAttachment2Filter.IxpInSetValue => GPrilohaFilter.IxpInSetValue,
-        GAttachment2Filter.AktivitaAndAktivitaVekselu => GPrilohaFilter.PrilohaElektronicka_AktivitaAndAktivitaVekselu,
+        GAttachment2Filter.ixp => GPrilohaFilter.ixp,
+        GAttachment2Filter.aktivita => GPrilohaFilter.aktivita,
         _ => throw new GArgumentOutOfRangeException(nameof(input)),
       })?.ToArray() ?? Array.Empty<GFilter<GPrilohaFilter>>();
     }
@@ -307,7 +307,7 @@ namespace Telvovio.Wfl.Server
 
       if (fragments?.Contains("TYP_PRILOHY") == true)
       {
-        attachment.TypPrilohyEnum = attachment.s_ele.Value >= 1 ? GTypPrilohyEnum.PrilohaElektronickaNone : GTypPrilohyEnum.B_Priloha;
+        attachment.TypPrilohyEnum = attachment.s_ele.Value >= 1 ? GTypPrilohyEnum.Enum.priloha_elektronicka : GTypPrilohyEnum.Enum.priloha_fyzicka;
       }
       return attachment;
     }
@@ -321,7 +321,7 @@ namespace Telvovio.Wfl.Server
       GString popis = item.popis;
       GElektronickySouborDto elektronickySoubor = item.ElektronickySoubor;
       var attachment = CreateAttachmentFrom(ixp, new GInt32(0), item.ixb, true, item.aktivita, new GInt16(1), item.dat_zmena, item.zmenu_prov, popis != null && !popis.IsNullOrWhiteSpace ? popis : elektronickySoubor?.popis,
-        new GInt16(0), elektronickySoubor?.popis_dms, new GInt16(0), () => getDetWflspid().GetStUtajId(ixp, false), ixp, st_utaj_id => getGincstu().GetData(new[] { new GFilter<FilterGincstu>(FilterGincstu.St_utaj_id, OperatorEnum.Equals, st_utaj_id) }, false)?.Rows?.FirstOrDefault()?.st_utaj_id_txt, null, GInt16.Null, fragments);
+        new GInt16(0), elektronickySoubor?.popis_dms, new GInt16(0), () => getDetWflspid().GetStUtajId(ixp, false), ixp, st_utaj_id => getGincstu().GetData(new[] { new GFilter<FilterGincstu>(FilterGincstu.st_utaj_id, OperatorEnum.Equals, st_utaj_id) }, false)?.FirstOrDefault()?.st_utaj_id_txt, null, GInt16.Null, fragments);
       attachment.PrilohaElektronicka = item;
       attachment.Wflspid = item.Wflspid;
       if (fragments != null)
@@ -332,7 +332,7 @@ namespace Telvovio.Wfl.Server
         }
         if (fragments.Contains("TYP_PRILOHY"))
         {
-          attachment.TypPrilohyEnum = GTypPrilohyEnum.New;
+          attachment.TypPrilohyEnum = GTypPrilohyEnum.Enum.elektronicky_obraz;
         }
         if (GWflspidStaticService.ContainesFragmentsForSubentity("TypPrilohy", fragments))
         {
@@ -462,7 +462,7 @@ namespace Telvovio.Wfl.Server
         var attachmentNotDead = !IsPrilohaDead(item);
         var isAktIPlatnyAktivniPrace = item.aktivita.Value == GGincaktEnum.Enum.IPlatnyAktivniPrace;
         var pristup = attachmentPristupTemp.GetPristupInfo(item.ixp);
-        if (wflspidPermissions.LzePridatPrilohy)
+        if (wflspidPermissions.LzePridatPrilohy == true)
         {
           permissions.AddAttachment = GPermission.Permit;
         }
@@ -481,17 +481,17 @@ namespace Telvovio.Wfl.Server
         if (item.s_ele != new GInt16(1))
         {
           permissions.PrintGrr = GPermission.Permit;
-          if (!isAktIPlatnyAktivniPrace && (wflspidPermissions.LzeEditovatElPrilohy ||
+          if (!isAktIPlatnyAktivniPrace && (wflspidPermissions.LzeEditovatElPrilohy == true ||
               GWflspidStaticService.LzeEditovatPrilohyDrmsUtaj(configuration, pristup, sessionInfo, item.aktivita, wflspid.stav_pis, wflspid.ixs_fun_akt, wflspid.ixs_ext)))
           {
             permissions.Edit = GPermission.Permit;
             permissions.ChangeUserOrder = GPermission.Permit;
           }
-          if (wflspidPermissions.LzeOdstranitPrilohy && !isAktIPlatnyAktivniPrace)
+          if (wflspidPermissions.LzeOdstranitPrilohy == true && !isAktIPlatnyAktivniPrace)
           {
             permissions.Remove = GPermission.Permit;
           }
-          if (wflspidPermissions.LzePridatElPrilohy)
+          if (wflspidPermissions.LzePridatElPrilohy == true)
           {
             permissions.AddElDokument = GPermission.Permit;
             if (configuration.GetDatabaseParameter("gin_ele_vloskon", false) && configuration.GetDatabaseParameter("gin_sgn_ktgdp", false))
@@ -508,7 +508,7 @@ namespace Telvovio.Wfl.Server
         else
         {
           if (IsPrilohaRemovePermit(configuration, item.PrilohaElektronicka.priz_ro) 
-              && wflspidPermissions.LzeOdstranitElPrilohy && !isAktIPlatnyAktivniPrace)
+              && wflspidPermissions.LzeOdstranitElPrilohy == true && !isAktIPlatnyAktivniPrace)
           {
             permissions.Remove = GPermission.Permit;
           }
@@ -516,11 +516,11 @@ namespace Telvovio.Wfl.Server
           {
             if (item.je_hlavni_priloha)
             {
-              if (wflspidPermissions.LzeOveritPodpisElObraz)
+              if (wflspidPermissions.LzeOveritPodpisElObraz == true)
               {
                 permissions.Verify = GPermission.Permit;
               }
-              if (wflspidPermissions.LzeZobrazitHistoriiOvereniElObraz)
+              if (wflspidPermissions.LzeZobrazitHistoriiOvereniElObraz == true)
               {
                 permissions.VerifyHistory = GPermission.Permit;
               }
@@ -531,7 +531,7 @@ namespace Telvovio.Wfl.Server
               permissions.VerifyHistory = GPermission.Permit;
             }
           }
-          if (wflspidPermissions.LzeOtevritElPrilohy && !isAktIPlatnyAktivniPrace)
+          if (wflspidPermissions.LzeOtevritElPrilohy == true && !isAktIPlatnyAktivniPrace)
           {
             permissions.OpenElDokumenty = GPermission.Permit;
           }
@@ -543,7 +543,7 @@ namespace Telvovio.Wfl.Server
           }
           else
           {
-            lzeEditovatElPrilohy = (wflspidPermissions.LzeEditovatElPrilohy || GWflspidStaticService.LzeEditovatPrilohyDrmsUtaj(configuration, pristup, sessionInfo, item.aktivita, wflspid.stav_pis, wflspid.ixs_fun_akt, wflspid.ixs_ext)) && !isAktIPlatnyAktivniPrace;
+            lzeEditovatElPrilohy = (wflspidPermissions.LzeEditovatElPrilohy == true || GWflspidStaticService.LzeEditovatPrilohyDrmsUtaj(configuration, pristup, sessionInfo, item.aktivita, wflspid.stav_pis, wflspid.ixs_fun_akt, wflspid.ixs_ext)) && !isAktIPlatnyAktivniPrace;
           }
           if (lzeEditovatElPrilohy)
           {
@@ -553,52 +553,52 @@ namespace Telvovio.Wfl.Server
               permissions.ChangeUserOrder = GPermission.Permit;
             }
           }
-          if (wflspidPermissions.LzeElPrejmenovat && attachmentNotDead)
+          if (wflspidPermissions.LzeElPrejmenovat == true && attachmentNotDead)
           {
             permissions.Rename = GPermission.Permit;
           }
           if (!(item.ixb?.IsNullOrEmpty ?? true) && attachmentNotDead)
           {
-            if (wflspidPermissions.LzeZverejnitElPrilohu)
+            if (wflspidPermissions.LzeZverejnitElPrilohu == true)
             {
               permissions.Publish = GPermission.Permit;
             }
-            if (wflspidPermissions.LzeZverejnitElNaUrDesku)
+            if (wflspidPermissions.LzeZverejnitElNaUrDesku == true)
             {
               permissions.PublishOnUredniDeska = GPermission.Permit;
             }
-            if (wflspidPermissions.LzeZverejnitOznacitKeZverejneni)
+            if (wflspidPermissions.LzeZverejnitOznacitKeZverejneni == true)
             {
               var stavEpxZvePriDmsNative = item.PrilohaElektronicka.stav_epx_zve;
-              if (stavEpxZvePriDmsNative.Value != GWflcsezEnum.Enum.Publikovana)
+              if (stavEpxZvePriDmsNative.Value != GWflcsezEnum.Enum.keZverejneni)
               {
                 permissions.PublishSelect = GPermission.Permit;
               }
-              if (stavEpxZvePriDmsNative.Value != GWflcsezEnum.Enum.NaUredniDesce)
+              if (stavEpxZvePriDmsNative.Value != GWflcsezEnum.Enum.neurceno)
               {
                 permissions.PublishUnSelect = GPermission.Permit;
               }
-              if (stavEpxZvePriDmsNative.Value != GWflcsezEnum.Enum.ElektronickaPriloha)
+              if (stavEpxZvePriDmsNative.Value != GWflcsezEnum.Enum.nezverejnovat)
               {
                 permissions.MarkUnPublish = GPermission.Permit;
               }
             }
           }
-          if (item.je_hlavni_priloha && wflspidPermissions.LzeZverejnitElObrazDoDiplomchainu)
+          if (item.je_hlavni_priloha && wflspidPermissions.LzeZverejnitElObrazDoDiplomchainu == true)
           {
             permissions.PublishBchDiplomaChain = GPermission.Permit;
           }
-          if (wflspidPermissions.LzePridatElPrilohy)
+          if (wflspidPermissions.LzePridatElPrilohy == true)
           {
             permissions.AddElDokument = GPermission.Permit;
           }
           if (!(item.ixb == null || item.ixb.IsNullOrEmpty) && !isAktIPlatnyAktivniPrace)
           {
-            if (wflspidPermissions.LzeZneaktivnitElPrilohy && IsPrilohaDeactivatePermit(configuration, item.PrilohaElektronicka.priz_ro))
+            if (wflspidPermissions.LzeZneaktivnitElPrilohy == true && IsPrilohaDeactivatePermit(configuration, item.PrilohaElektronicka.priz_ro))
             {
               permissions.DeactivateEle = GPermission.Permit;
             }
-            if (wflspidPermissions.LzeOdstranitElPrilohy && IsPrilohaRemovePermit(configuration, item.PrilohaElektronicka.priz_ro))
+            if (wflspidPermissions.LzeOdstranitElPrilohy == true && IsPrilohaRemovePermit(configuration, item.PrilohaElektronicka.priz_ro))
             {
               permissions.RemoveEle = GPermission.Permit;
             }
@@ -643,11 +643,11 @@ namespace Telvovio.Wfl.Server
           {
             var elWflEle = CreateServer<GWflEle>(null);
             var locked = elWflEle.StavUzamceniEDokumentu(item.PrilohaElektronicka.ElektronickySoubor.priz_check, item.PrilohaElektronicka.ElektronickySoubor.ixs_fun_check);
-            if (locked == StavUzamceniEnum.NelzeUzamknout && wflspidPermissions.LzeOtevritElPrilohy)
+            if (locked == StavUzamceniEnum.Odemcen && wflspidPermissions.LzeOtevritElPrilohy == true)
             {
               permissions.OpenAndLock = GPermission.Permit;
             }
-            if (locked == StavUzamceniEnum.UzavrenyDokument)
+            if (locked == StavUzamceniEnum.UzamcenAktualniFunkci)
             {
               permissions.Unlock = GPermission.Permit;
             }
@@ -656,14 +656,14 @@ namespace Telvovio.Wfl.Server
           {
             if (CreateServer<GWflElObraz>(null).GetIxbPisemnosti(item.ixp, new GInt16(0), false).IsNullOrEmpty)
             {
-              if (wflspidPermissions.LzeOznacitJakoElObraz && item.s_ele == new GInt16(1) && item.ixb != null && !item.ixb.IsNullOrEmpty && attachmentNotDead)
+              if (wflspidPermissions.LzeOznacitJakoElObraz == true && item.s_ele == new GInt16(1) && item.ixb != null && !item.ixb.IsNullOrEmpty && attachmentNotDead)
               {
                 permissions.MarkAsFavorite = GPermission.Permit;
               }
             }
             else
             {
-              if (wflspidPermissions.LzeZamenitElObraz && item.s_ele == new GInt16(1) && item.ixb != null && !item.ixb.IsNullOrEmpty && attachmentNotDead)
+              if (wflspidPermissions.LzeZamenitElObraz == true && item.s_ele == new GInt16(1) && item.ixb != null && !item.ixb.IsNullOrEmpty && attachmentNotDead)
               {
                 permissions.ExchangeFavorite = GPermission.Permit;
               }
@@ -686,11 +686,11 @@ namespace Telvovio.Wfl.Server
           {
             permissions.AddTimeStamp = GPermission.Permit;
           }
-          if (item.je_hlavni_priloha && aktivniPraceEnabled && wflspidPermissions.LzeZnovuVlozitElObraz)
+          if (item.je_hlavni_priloha && aktivniPraceEnabled && wflspidPermissions.LzeZnovuVlozitElObraz == true)
           {
             permissions.DoplnitFormularovaPole = GPermission.Permit;
           }
-          if (wflspidPermissions.LzeElPrilohySetVisualSignPosition && !isAktIPlatnyAktivniPrace && item.PrilohaElektronicka.ElektronickySoubor.soubor_pri.ToString().ToLower().TrimEnd().Equals("pdf"))
+          if (wflspidPermissions.LzeElPrilohySetVisualSignPosition == true && !isAktIPlatnyAktivniPrace && item.PrilohaElektronicka.ElektronickySoubor.soubor_pri.ToString().ToLower().TrimEnd().Equals("pdf"))
           {
             permissions.SignatureLocation = GPermission.Permit;
           }
@@ -699,7 +699,7 @@ namespace Telvovio.Wfl.Server
             permissions.ApprovalProcess = GPermission.Permit;
           }
         }
-        if (wflspidPermissions.LzeOtevritElObraz || wflspidPermissions.LzeOtevritElPrilohy)
+        if (wflspidPermissions.LzeOtevritElObraz == true || wflspidPermissions.LzeOtevritElPrilohy == true)
         {
           permissions.DownloadAll = GPermission.Permit;
         }
@@ -733,16 +733,16 @@ namespace Telvovio.Wfl.Server
           if (!(priloha.aktivita?.IsNull ?? true) && !(souborele.aktivita?.IsNull ?? true))
           {
             return 
-              priloha.aktivita.Value == GGincaktEnum.Enum.Aktivni && 
-              souborele.aktivita.Value == GGincaktEnum.Enum.Aktivni && 
-              aktivitaValue == GGincaktEnum.Enum.Aktivni;
+              priloha.aktivita.Value == GGincaktEnum.Enum.Active && 
+              souborele.aktivita.Value == GGincaktEnum.Enum.Active && 
+              aktivitaValue == GGincaktEnum.Enum.Active;
           }
           return true;
         }
-        return aktivitaValue == GGincaktEnum.Enum.Aktivni;
+        return aktivitaValue == GGincaktEnum.Enum.Active;
       }
 
-      return aktivitaValue == GGincaktEnum.Enum.IPlatnyAktivniPrace || aktivitaValue == GGincaktEnum.Enum.SmazanaAktivita || getJeZneaktivnena();
+      return aktivitaValue == GGincaktEnum.Enum.IPlatnyAktivniPrace || aktivitaValue == GGincaktEnum.Enum.zrusen || getJeZneaktivnena();
     }
     public GServiceReadResponse<GetAttachementDialogParametersOutput> Trans_GetAttachementDialogParameters(GServiceReadRequest<GetAttachementDialogParametersInput> request)
     {

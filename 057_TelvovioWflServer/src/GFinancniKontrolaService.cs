@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Server;
@@ -609,7 +610,7 @@ namespace Telvovio.Wfl.Server
                 ukonyDB = apCS.LoadProcessHistory(new GServiceListRequest<ColWflhzps>()
                 {
                     Filters = new GFilter<ColWflhzps>[] { FilterEqual(ColWflhzps.ixs_spd, dto.ixs_spd) }
-                }, dto.ixp, false, false).Data;
+                }, dto.ixp, false, false).Data.ToList();
 
                 typPozadTxtOverwrite = (string)rq.Data.typ_pozad_pod_txt;
             }

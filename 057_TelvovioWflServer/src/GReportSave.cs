@@ -299,10 +299,10 @@ namespace Telvovio.Wfl.Server
 						var ele2 = CreateServer<GWflEle>();
 						var fic = new GFileInsertConfig(
 							ixp: processLock
-							, ixnUloc: GString.Null
-							, typElpE: TypElpEpxEnum.Obraz
-							, nazSoub: Path.GetFileName(rep.Filename)
-							, p_data: rep.Content)
+							, ixbPuv: GString.Null
+							, typ: TypElpEpxEnum.Obraz
+							, fileName: Path.GetFileName(rep.Filename)
+							, file: rep.Content)
 						{
 							IsSigned = true,
 							Titulek = rep.Obsah,
@@ -385,10 +385,10 @@ namespace Telvovio.Wfl.Server
 						var ele2 = CreateServer<GWflEle>();
 						var fic = new GFileInsertConfig(
 							ixp: processLock
-							, ixnUloc: GString.Null
-							, typElpE: TypElpEpxEnum.Priloha
-							, nazSoub: Path.GetFileName(rep.Filename)
-							, p_data: rep.Content)
+							, ixbPuv: GString.Null
+							, typ: TypElpEpxEnum.Priloha
+							, fileName: Path.GetFileName(rep.Filename)
+							, file: rep.Content)
 						{
 							IsSigned = true,
 							Titulek = rep.Obsah,

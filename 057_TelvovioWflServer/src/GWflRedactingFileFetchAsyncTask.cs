@@ -114,7 +114,7 @@ namespace Telvovio.Wfl.Server
                             )
                         );
 
-                        result.Kind = GOperationResultKind.ServiceUnsucessfulExecution;
+                        result.Kind = GOperationResultKind.Error;
                         return;
                     }
 
@@ -244,7 +244,7 @@ namespace Telvovio.Wfl.Server
                 var profilDoruceniRequest = new GServiceReadRequest<GProfilDoruceniReadRequestDto>();
                 profilDoruceniRequest.Data = new GProfilDoruceniReadRequestDto() { ixp = ixp };
                 profilDoruceniRequest.Fragments = new[] { "WFLSPIO" };
-                GOperationResult<GProfilDoruceniReadResultDto> psoResult =
+                var psoResult =
                     profilDoruceniService.Read(profilDoruceniRequest, false);
                 ixbEpod = psoResult?.Data?.ixb_epod;
             }
@@ -284,7 +284,7 @@ namespace Telvovio.Wfl.Server
             {
                 d.source = (GWflFilePreviewSource?)(
                     ((!d.porCislo?.IsNull) ?? false)
-                    || ((!d.ixb?.IsNull) ?? false) ? GWflFilePreviewSource.Wfl : GWflFilePreviewSource.Eso);
+                    || ((!d.ixb?.IsNull) ?? false) ? GWflFilePreviewSource.Attachment : GWflFilePreviewSource.ElDoc);
             }
 
             return base.RunAsync(d, lastProgress);

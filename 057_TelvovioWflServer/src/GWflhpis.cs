@@ -211,6 +211,9 @@ namespace Telvovio.Wfl.Server
             GString poznamka, bool newTransaction)
         { PridejZmenuDoHistorie(ixp, zmenaTxt, zmena, zmenaKtg, zmenaExt, poznamka, GString.Null, SessionInfo.TypAg, SessionInfo.IxsZmp, SessionInfo.IxsLpc, newTransaction); }
 
+        public void PridejZmenuDoHistorie(GString ixp, GString zmenaTxt, GInt16 zmena, GInt16 zmenaKtg, GInt16 zmenaExt, GString poznamka)
+        { PridejZmenuDoHistorie(ixp, zmenaTxt, zmena, zmenaKtg, zmenaExt, poznamka, true); }
+
         public void PridejZmenuDoHistorie(GString ixp, GString zmenaTxt, GInt16 zmena, GInt16 zmenaKtg, GInt16 zmenaExt, GString poznamka, GString ixx, bool newTransaction)
         { PridejZmenuDoHistorie(ixp, zmenaTxt, zmena, zmenaKtg, zmenaExt, poznamka, ixx, SessionInfo.TypAg, SessionInfo.IxsZmp, SessionInfo.IxsLpc, newTransaction); }
 

@@ -278,6 +278,10 @@ namespace Telvovio.Wfl.Server
                         where.Column = "d.ixs_zpv";
                         builder.Add(where);
                         break;
+                    case FilterSeznamZs.planZverejneni:
+                        where.Column = "(SELECT p.plan_zve FROM vas.wflvstz p WHERE p.ixp_orig = v.ixp_orig AND p.ixs_zpv = d.ixs_zpv)";
+                        builder.Add(where);
+                        break;
 
                     default:
                         //jmeno sloupce je stejne jako enum
@@ -356,7 +360,7 @@ namespace Telvovio.Wfl.Server
             GWflvpis wflvpis = new GWflvpis();
             // The link and history entry tie the request to the original so it can be found from
             // the original document's history.
-            wflvpis.NovaVazba(TypVazby.TvWflEZpisOrig, ixpZdroj, ixp, GResources.GetResourceText(26600015), 0);
+            wflvpis.NovaVazba2(TypVazby.TvWflEZpisOrig, ixpZdroj, ixp, GResources.GetResourceText(26600015), 0);
 
             wflvpis.NastavPrizEpk(ixpZdroj, ixp, 2);
 

@@ -88,7 +88,7 @@ namespace Telvovio.Wfl.Server
 					ixp_zve = ixp_zve, 
 				};
 			}
-			var idZs = zadost.PodaniDokumentuZs(data.ixp_orig , new GString("000004000356"));
+			var idZs = zadost.PodaniDokumentuZs(data.ixp_orig , new GString("000004000356"), GString.Null, GString.Null);
 
 			var trData = new List<GFilter<FilterSeznamZs>>();
 			trData.Add(new GFilter<FilterSeznamZs>(FilterSeznamZs.ixs_zve,

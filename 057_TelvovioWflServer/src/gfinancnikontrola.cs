@@ -1264,7 +1264,7 @@ namespace Telvovio.Wfl.Server
 					SessionInfo.IxsFun,
 					SessionInfo.IxsRef,
 					duvod,
-					false, true, 0, false);
+					false, true, 0, false, false);
 				datPoslZmeny = sm.StornovaniDokumentu(dokumentFk.ixp, duvod, datPoslZmeny);
 			}
 			else

@@ -49,6 +49,11 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>Deletes the registered files of the temporary folder last written longer than olderThan ago.</summary>
+        public static void DeleteRegisteredTempFiles(TimeSpan olderThan) {
+            DeleteRegisteredTempFiles(olderThan, int.MaxValue, GetTempDirectory());
+        }
+
         /// <summary>
         /// Deletes at most maxCount registered files of the folder last written longer than olderThan ago
         /// (and drops them from the registered files); a file that cannot be deleted stays registered.

@@ -227,6 +227,34 @@ namespace Telvovio.General {
             return (TSelf)FindByValue(typeof(TSelf), value);
         }
 
+        /// <summary>
+        /// The value of a code (a number, its typed value or a TEnum member): the static instance with that code; a code
+        /// no instance has gives a value of its own when allowUnknown (else FormatException); no code gives Null when
+        /// nullable (else ArgumentNullException).
+        /// </summary>
+        public static TSelf Parse(object value, bool nullable, bool allowUnknown) {
+            object code = Unwrap(value);
+            if (code == null) {
+                if (nullable) {
+                    return Null;
+                }
+                throw new ArgumentNullException(nameof(value));
+            }
+            if (code is Enum) {
+                code = Convert.ChangeType(code, Enum.GetUnderlyingType(code.GetType()));
+            }
+            TSelf found = FindByValue(code);
+            if ((object)found != null) {
+                return found;
+            }
+            if (!allowUnknown) {
+                throw new FormatException(typeof(TSelf).Name + ": unknown code " + code + ".");
+            }
+            TSelf result = (TSelf)Activator.CreateInstance(typeof(TSelf), true);
+            result.DbValue = code;
+            return result;
+        }
+
         /// <summary>The value with the code of a TEnum member, as a record stores it (the static instance when there is one).</summary>
         public static TSelf Save(TEnum value) {
             object code = Convert.ChangeType(value, Enum.GetUnderlyingType(typeof(TEnum)));
