@@ -50,6 +50,22 @@ namespace Telvovio.ApplicationServer.Tests
         }
 
         [Fact]
+        public void UpdateTakesAColumnFromABoundSubselectInTheOrderOfItsMarks()
+        {
+            new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("S1")).Add("stav", new GInt32(7)).RunInsert(m_db, "ginsref");
+            new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("S2")).Add("stav", new GInt32(1)).RunInsert(m_db, "ginsref");
+
+            var update = new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("S2"))
+                .AddSubselect("stav", "SELECT t.stav FROM ginsref t WHERE t.ixs_ref=?", new GString("S1"))
+                .Add("login_name", new GString("kopie"));
+            Assert.Equal(1, update.RunUpdateGetRowsA(m_db, "ginsref"));
+
+            DataRow row = Rows("ixs_ref = ?", new GString("S2")).Rows[0];
+            Assert.Equal(7L, row["stav"]);
+            Assert.Equal("kopie", row["login_name"]);
+        }
+
+        [Fact]
         public void InsertOrUpdateInsertsAMissingKeyAndUpdatesAnExistingOne()
         {
             new GInsertUpdateBuilder().AddKey("ixs_ref", new GString("B1")).Add("stav", new GInt32(1)).Add("login_name", null).RunInsertOrUpdate(m_db, "ginsref");
