@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Server;
@@ -556,7 +557,7 @@ namespace Telvovio.Wfl.Server
                 sb.AddKey("ixp", rq.Data.ixp);
                 sb.Add("ixs_typ", rq.Data.ixs_typ);
                 sb.AddSubselect("ktg_typ", "SELECT ktg_typ FROM vas.sslstyp t WHERE t.ixs_typ=?", rq.Data.ixs_typ);
-                sb.RunUpdate(this.Database, "vas." + WFLSPID_TABLE_NAME, throwErrorNotFound: false);
+                sb.RunUpdate(this.Database, "vas." + WFLSPID_TABLE_NAME, raiseException: false);
             }                       
 
             return new GServiceSaveResponse<GWflvdfkDto>(rq);
@@ -609,7 +610,7 @@ namespace Telvovio.Wfl.Server
                 ukonyDB = apCS.LoadProcessHistory(new GServiceListRequest<ColWflhzps>()
                 {
                     Filters = new GFilter<ColWflhzps>[] { FilterEqual(ColWflhzps.ixs_spd, dto.ixs_spd) }
-                }, dto.ixp, false, false).Data;
+                }, dto.ixp, false, false).Data.ToList();
 
                 typPozadTxtOverwrite = (string)rq.Data.typ_pozad_pod_txt;
             }
@@ -726,7 +727,7 @@ namespace Telvovio.Wfl.Server
                 sb.AddKey("ixp", dto.ixp);
                 sb.Add("ixs_typ", dto.ixs_typ);
                 sb.AddSubselect("ktg_typ", "SELECT ktg_typ FROM vas.sslstyp t WHERE t.ixs_typ=?", dto.ixs_typ);
-                sb.RunUpdate(this.Database, "vas." + WFLSPID_TABLE_NAME, throwErrorNotFound: false);
+                sb.RunUpdate(this.Database, "vas." + WFLSPID_TABLE_NAME, raiseException: false);
             }
 
             return new GServiceSaveResponse<GWflvdfkDto>(dto);

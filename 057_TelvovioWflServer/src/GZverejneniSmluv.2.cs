@@ -278,6 +278,10 @@ namespace Telvovio.Wfl.Server
                         where.Column = "d.ixs_zpv";
                         builder.Add(where);
                         break;
+                    case FilterSeznamZs.planZverejneni:
+                        where.Column = "(SELECT p.plan_zve FROM vas.wflvstz p WHERE p.ixp_orig = v.ixp_orig AND p.ixs_zpv = d.ixs_zpv)";
+                        builder.Add(where);
+                        break;
 
                     default:
                         //jmeno sloupce je stejne jako enum
@@ -332,7 +336,7 @@ namespace Telvovio.Wfl.Server
 
             //vlastni podani do dochistorie
             GDetWflspid wflspid = new GDetWflspid();
-            GString ixp = wflspid.PodaniVlastniPisemnostiDoWfl(GString.Null, text, spisZnak, ixsTyp, spisPl, znak, 0, idUtaj, "", "1");
+            GString ixp = wflspid.PodaniVlastniPisemnostiDoWfl(GString.Null, text, spisZnak, ixsTyp, spisPl, znak, 0, idUtaj, "", "1", 0, GInt32.Null, 0, GString.Null, 0, SessionInfo.TypAg, true);
 
             //nastaveni priznaku potrebnych pro dphui -> docconv-> kontrola nezpracovanych dokumentu -> mame uzivatel filtr
             GInsertUpdateBuilder builder = new GInsertUpdateBuilder();
@@ -356,7 +360,7 @@ namespace Telvovio.Wfl.Server
             GWflvpis wflvpis = new GWflvpis();
             // The link and history entry tie the request to the original so it can be found from
             // the original document's history.
-            wflvpis.NovaVazba(TypVazby.TvWflEZpisOrig, ixpZdroj, ixp, GResources.GetResourceText(26600015), 0);
+            wflvpis.NovaVazba2(TypVazby.TvWflEZpisOrig, ixpZdroj, ixp, GResources.GetResourceText(26600015), 0);
 
             wflvpis.NastavPrizEpk(ixpZdroj, ixp, 2);
 
