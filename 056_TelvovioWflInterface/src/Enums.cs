@@ -362,6 +362,9 @@ namespace Telvovio.Wfl.Interface
         AnoCelyUrad = 1,
         AnoSpisUzel = 2,
         AnoPodrizeneSpisUzel = 3,
+        // 057 GElectronicSignatureBookRequestService: the reorganisation views; no file gives their codes
+        Reorg = 4,
+        Duplikovane = 5,
     }
 
     /// <summary>
@@ -1210,6 +1213,7 @@ namespace Telvovio.Wfl.Interface
         ixp,    // 0 IXP
         priz_sys,    // 1 PRIZ_SYS
         aktivita,    // 2 AKTIVITA
+        Por_Cislo,    // 3 POR_CISLO (057 GDokumentEpkService)
     }
 
     public enum GDoruceniZasilkyFilter

@@ -30,6 +30,13 @@ namespace Telvovio.Wfl.Interface
     /// </summary>
     Neurceno = 99,
 
-    Zpracovana = 100
+    Zpracovana = 100,
+
+    // 057 GElectronicSignatureBookRequestService: states of another generation; no file gives their codes
+    VpracovaniVedouci = 101,
+
+    K_Vyrizeni = 102,
+
+    VyrizeneVraceneKOpetovnemuPosouzeni = 103
   }// GWflczpvEnum
 }

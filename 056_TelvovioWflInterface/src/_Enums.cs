@@ -200,7 +200,19 @@ namespace Telvovio.Wfl.Interface
         /// <summary>
         /// 99 sits apart from the 1 to 6 range, so further list types can be added below it.
         /// </summary>
-        Neurceno = 99
+        Neurceno = 99,
+        // 057 GElectronicSignatureBookRequestService: lists of another generation; no file gives their codes
+        Archiv = 100,
+        EpkPlus = 101,
+        NevyrizeneSpoluprace = 102,
+        DoruceneKZarazeni = 103,
+        VlastniVNavazujici = 104,
+        DokumentyKArchivaci = 105,
+        Prerusene = 106,
+        SeznamDokluZadosti = 107,
+        ZadostiZDoruceneDoIS = 108,
+        Prehledy = 109,
+        ZadostiKVyrizeniZastupu = 110
     }
     #endregion
 

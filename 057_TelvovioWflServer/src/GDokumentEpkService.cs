@@ -125,7 +125,7 @@ namespace Telvovio.Wfl.Server
             }
 
             int nevyrizena, kladna, zaporna;
-            podpisovaKniha.EpkPocetPosouzeni(ixp, ixb, serCislo, out nevyrizena, out kladna, out zaporna);
+            podpisovaKniha.EpkPocetPosouzeni(ixp, ixb, serCislo, out nevyrizena, out kladna, out zaporna, false);
             epkPriznaky.PosNevyrizena = (long)nevyrizena;
             epkPriznaky.PosKladna = (long)kladna;
             epkPriznaky.PosZaporna = (long)zaporna;

@@ -657,6 +657,7 @@ namespace Telvovio.Wfl.Server
 
         #region TRANSAKCNI METODY
 
+#if false // an older generation of the Trans_Commit_ member of .4-.8 that the generated method above calls; nothing calls this one
         #region SetRowOwnRequestRead
         /// <summary>
         /// Nastaví PRIZ_KPO_SENDER pouze na 1 řádku
@@ -688,7 +689,9 @@ namespace Telvovio.Wfl.Server
             }
         }
         #endregion
+#endif
 
+#if false // an older generation of the Trans_Commit_ member of .4-.8 that the generated method above calls; nothing calls this one
         #region SetRowRead
         /// <summary>
         /// Nastaví PRIZ_VIEW_EPK na 1 řádku
@@ -719,6 +722,7 @@ namespace Telvovio.Wfl.Server
             }
         }
         #endregion
+#endif
 
 #if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region ExistCancelPendingRq
@@ -743,6 +747,7 @@ namespace Telvovio.Wfl.Server
         #endregion
 #endif
 
+#if false // an older generation of the Trans_Commit_ member of .4-.8 that the generated method above calls; nothing calls this one
         #region PocetZadostiPoTerminu
         protected GServiceReadResponse<GPodpisovaKnihaPocetZadostiPoTerminuDto> Trans_PocetZadostiPoTerminu(GServiceListRequest<GPodpisovaKnihaFilter> rq)
         {
@@ -771,7 +776,9 @@ namespace Telvovio.Wfl.Server
             return response;
         }
         #endregion
+#endif
 
+#if false // an older generation of the Trans_Commit_ member of .4-.8 that the generated method above calls; nothing calls this one
         #region PocetZadostiAll
         [Obsolete]
         protected GServiceReadResponse<GPodpisovaKnihaPocetZadostiAllDto> Trans_PocetZadostiAll(GServiceListRequest<GPodpisovaKnihaPocetZadostiAllFilter> rq)
@@ -812,7 +819,9 @@ namespace Telvovio.Wfl.Server
             return response;
         }
         #endregion
+#endif
 
+#if false // an older generation of the Trans_Commit_ member of .4-.8 that the generated method above calls; nothing calls this one
         #region GetRqAfterDeadline
         protected GInt32 Trans_GetRqAfterDeadline(GInt32 Supervisor)
         {
@@ -820,7 +829,9 @@ namespace Telvovio.Wfl.Server
         }
 
         #endregion
+#endif
 
+#if false // an older generation of the Trans_Commit_ member of .4-.8 that the generated method above calls; nothing calls this one
         #region GetAllRqCount
 
         protected GEpkSouhrnCountsDto Trans_GetAllRqCount(GServiceListRequest<GPodpisovaKnihaPocetZadostiAllFilter> Rq)
@@ -885,7 +896,9 @@ namespace Telvovio.Wfl.Server
         }
 
         #endregion
+#endif
 
+#if false // an older generation of the Trans_Commit_ member of .4-.8 that the generated method above calls; nothing calls this one
         #region GetAllRqCountList
         protected GServiceReadResponse<GPodpisovaKnihaPocetZadostiDto> Trans_GetAllRqCountGrid(GServiceListRequest<GPodpisovaKnihaFilter> Rq)
         {
@@ -1011,7 +1024,9 @@ namespace Telvovio.Wfl.Server
         }
 
         #endregion
+#endif
 
+#if false // an older generation of the Trans_Commit_ member of .4-.8 that the generated method above calls; nothing calls this one
         #region PocetZadosti
         protected GServiceReadResponse<GPodpisovaKnihaPocetZadostiDto> Trans_PocetZadosti(GServiceListRequest<GPodpisovaKnihaFilter> rq)
         {
@@ -1068,6 +1083,7 @@ namespace Telvovio.Wfl.Server
         }
 
         #endregion
+#endif
 
 #if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region GetLoginFunCount
@@ -1083,6 +1099,7 @@ namespace Telvovio.Wfl.Server
         #endregion
 #endif
 
+#if false // an older generation of the Trans_Commit_ member of .4-.8 that the generated method above calls; nothing calls this one
         #region ChangeDbParam
         /// <summary>
         /// Metoda pro změnu konfiguračních parametrů;
@@ -1114,6 +1131,7 @@ namespace Telvovio.Wfl.Server
             }
         }
         #endregion
+#endif
 
 #if false // the same member stands in the current generation (.2-.9), which the generated methods above call
         #region HledejIdentifikator

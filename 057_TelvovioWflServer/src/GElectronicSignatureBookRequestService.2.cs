@@ -27,7 +27,7 @@ namespace Telvovio.Wfl.Server
 			// The template filter applies only to the pending-request table WFLSZPS and only when
 			// a specific signature kind is asked for; any other table or None leaves the WHERE
 			// clause untouched.
-			if (sign_type != GEpkSignType.None && table == WFLSZPS)
+			if (sign_type != GEpkSignType.Default && table == WFLSZPS)
 			{
 				// Templates are fetched once and kept in SignReasonTemplates, so later calls reuse
 				// the first list; template changes made after that are not seen by this instance.
@@ -48,7 +48,7 @@ namespace Telvovio.Wfl.Server
 					// branch.
 					if (item.priz_podpis == (short)1 && item.priz_znacka == (short)1)
 					{
-						if (sign_type == GEpkSignType.ElectronicSignAndMark)
+						if (sign_type == GEpkSignType.Indetermined)
 						{
 							sign_reason_dpo.Add(item.ixs_dpo);
 						}
@@ -56,7 +56,7 @@ namespace Telvovio.Wfl.Server
 					}
 					else if (item.priz_podpis == (short)1)
 					{
-						if (sign_type == GEpkSignType.ElectronicSignOnly)
+						if (sign_type == GEpkSignType.PersonalCert)
 						{
 							sign_reason_dpo.Add(item.ixs_dpo);
 						}
@@ -67,7 +67,7 @@ namespace Telvovio.Wfl.Server
 						// flag matches MarkOnly; a template with neither flag never matches.
 						if (item.priz_znacka == (short)1)
 						{
-							if (sign_type == GEpkSignType.MarkOnly)
+							if (sign_type == GEpkSignType.Seal)
 							{
 								sign_reason_dpo.Add(item.ixs_dpo);
 							}
@@ -75,7 +75,7 @@ namespace Telvovio.Wfl.Server
 					}
 				}
 
-				if (sign_type != GEpkSignType.None)
+				if (sign_type != GEpkSignType.Default)
 					WhereBuilder.AddIn(table + ".ixs_dpo", sign_reason_dpo.ToArray());
 			}
 		}

@@ -111,7 +111,7 @@ namespace Telvovio.Wfl.Server
                 }
                 if (SelectFilter.Value.ToString() == "2")
                 {
-                    Dto.StavZadosti = GWflczpvEnum.Hotova;
+                    Dto.StavZadosti = GWflczpvEnum.Povoleno;
                     Dto.Aktivni = false;
                 }
                 if (SelectFilter.Value.ToString() == "3")
@@ -349,7 +349,7 @@ namespace Telvovio.Wfl.Server
                 // the ? is the only parameter slot.
                 string sqlGinltis = string.Format(@"SELECT TOP 1 stav_call_tis, typ_tis, poznamka, dat_zmena FROM vas.ginltis WHERE ixs_fun = ? ORDER BY dat_zmena DESC", IxsFun);
 
-                this.Database.DbSelect(32000095, sqlGinltis, new { }, stavCallTis, typTis, poznamka, datZmena);
+                this.Database.DbSelect(32000095, sqlGinltis, IxsFun, stavCallTis, typTis, poznamka, datZmena);
 
                 GEpkGinltisDto epkGinltisDto = new GEpkGinltisDto
                 {
@@ -447,7 +447,7 @@ namespace Telvovio.Wfl.Server
             GServiceListResponse<GPodpisovaKnihaDto> wflszpsList = select.ExecuteRequest<GPodpisovaKnihaDto>(this, request);
 
             GEpkRqExistDto epkRqExistDto = new GEpkRqExistDto();
-            GEpkExistInEpkEnum epkState = GEpkExistInEpkEnum.NotExist;
+            GEpkExistInEpkEnum epkState = GEpkExistInEpkEnum.NotRunning;
 
             foreach (GPodpisovaKnihaDto wflszps in wflszpsList.Data)
             {
@@ -455,12 +455,12 @@ namespace Telvovio.Wfl.Server
                 if (wflszps.ixs_spd.HasValue())
                 {
                     epkRqExistDto.ApprovalProcess = (GString)GResources.GetResourceText(32000126);
-                    epkState = GEpkExistInEpkEnum.Exist;
+                    epkState = GEpkExistInEpkEnum.ActiveProcess;
                     break;
                 }
                 // A settled row sets the label but not the state, so if only settled rows exist
                 // the history table is still checked.
-                if (wflszps.zpus_vyriz == (Int16)GWflczpvEnum.Hotova)
+                if (wflszps.zpus_vyriz == (Int16)GWflczpvEnum.Povoleno)
                 {
                     epkRqExistDto.SingleRequest = (GString)GResources.GetResourceText(32000140);
                 }
@@ -480,12 +480,12 @@ namespace Telvovio.Wfl.Server
                     else if ((Int16)wflszps.typ_pozad_pod == (Int16)TypPozadavkuEnum.UlozeniStatu) requestLabel = GResources.GetResourceText(32000138);
 
                     epkRqExistDto.SingleRequest = (GString)requestLabel;
-                    epkState = GEpkExistInEpkEnum.Exist;
+                    epkState = GEpkExistInEpkEnum.ActiveProcess;
                 }
             }
 
             //hotove nema cenu rozlisovat vsechny typy
-            if (epkState == GEpkExistInEpkEnum.Exist)
+            if (epkState == GEpkExistInEpkEnum.ActiveProcess)
             {
                 epkRqExistDto.State = epkState;
 
@@ -510,7 +510,7 @@ namespace Telvovio.Wfl.Server
 
                 // A matching history row turns NotExist into ExistHotove; otherwise NotExist is
                 // returned.
-                if (wflszpsListH.Data.Count > 0) epkState = GEpkExistInEpkEnum.ExistHotove;
+                if (wflszpsListH.Data.Count > 0) epkState = GEpkExistInEpkEnum.HistoricalProcess;
             }
 
             epkRqExistDto.State = epkState;

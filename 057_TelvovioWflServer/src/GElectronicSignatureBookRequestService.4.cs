@@ -241,7 +241,7 @@ namespace Telvovio.Wfl.Server
                         var podp = listpodp[i];
                         // Rows already at NECEKA or without a request time are left alone, since
                         // there is nothing to expire.
-                        if (podp.vyriz_async != GEpkWflcvyaEnum.NECEKA && podp.dat_pozad_async != null)
+                        if (podp.vyriz_async != GEpkWflcvyaEnum.NotRunning && podp.dat_pozad_async != null)
                         {
                             // Deadline is the request time plus the limit; with a limit of 5, a
                             // request made at 10:00 is reset once server time passes 10:05.
@@ -249,7 +249,7 @@ namespace Telvovio.Wfl.Server
                             // Compares against server time, not the local clock, so the deadline
                             // follows the database server's time.
                             if (this.DateNowServer > now)
-                                Trans_Commit_SetAsyncRequest(podp.ixp, podp.ser_cislo, GEpkWflcvyaEnum.NECEKA);
+                                Trans_Commit_SetAsyncRequest(podp.ixp, podp.ser_cislo, GEpkWflcvyaEnum.NotRunning);
                         }
                     }
                 }
@@ -284,7 +284,7 @@ namespace Telvovio.Wfl.Server
                 "ixp = ? " +
                 " AND " +
                 "ser_cislo = ?",
-                new GInt32((int)State), DateTime.Now, this.SessionInfo.IxsZmp,
+                new GInt32((int)State), new GDateTime(DateTime.Now), this.SessionInfo.IxsZmp,
                 Ixp, SerCislo);
         }
 
@@ -383,7 +383,7 @@ namespace Telvovio.Wfl.Server
             else
                 Wherebuilder.Add(tableName + ".aktivita = 100");
 
-            if (FilterDto.Supervisor != EpkSupervisorEnum.VŠECHNY_ŠPŘŮ)
+            if (FilterDto.Supervisor != EpkSupervisorEnum.AnoCelyUrad)
             {
                 Wherebuilder.Add(tableName + ".ixp = wflspid.ixp");
                 Wherebuilder.Add(@"ginspod.ixs_su = wflspid.ixs_su_akt");

@@ -181,7 +181,7 @@ namespace Telvovio.Wfl.Server
                 gSelectBuilder.From("vas.ginsfun ginsfun");
             }
 
-            return gSelectBuilder.ExecuteRequest(this, gServiceReadRequest).Data.EpkPoTerminu;
+            return gSelectBuilder.ExecuteRequest<GEpkSouhrnCountsDto>(this, gServiceReadRequest).Data.EpkPoTerminu;
         }
 
         /// <summary>
@@ -255,7 +255,7 @@ namespace Telvovio.Wfl.Server
             gSelectBuilder.AddQm(string.Format("count(case when wflszps.zpus_vyriz = 2 and {0} then 1 else null end) as EpkVraceno", sql2), "", parameters);
             if (Nastaveni == 5)
             {
-                AdaptSelectBuilder(ref gSelectBuilder, "wflszps");
+                AddKomuInSubstitutionCondition(ref gSelectBuilder, "wflszps");
             }
 
             gSelectBuilder.Where("wflszps.aktivita = 100");
@@ -269,7 +269,7 @@ namespace Telvovio.Wfl.Server
             }
 
             gSelectBuilder.From("vas.wflszps wflszps");
-            GEpkSouhrnZastupyCountsDto data = gSelectBuilder.ExecuteRequest(this, gServiceReadRequest).Data;
+            GEpkSouhrnZastupyCountsDto data = gSelectBuilder.ExecuteRequest<GEpkSouhrnZastupyCountsDto>(this, gServiceReadRequest).Data;
 
             List<GInt32> TypPozadPod3 = new List<GInt32>();
             string sql4 = (string)GetAllRqCountTypPozadPod(ref TypPozadPod3, IsActiveTable: false, SpecialCaseForSslEpkPlusEqualMinusOne: false);
@@ -281,7 +281,7 @@ namespace Telvovio.Wfl.Server
             gSelectBuilder2.Add("COUNT(*)", "EpkPosouzenoSchvaleno");
             if (Nastaveni == 5)
             {
-                AdaptSelectBuilder(ref gSelectBuilder2, "wflhzps");
+                AddKomuInSubstitutionCondition(ref gSelectBuilder2, "wflhzps");
             }
 
             gSelectBuilder2.Where("wflhzps.zpus_vyriz = 1");
@@ -297,7 +297,7 @@ namespace Telvovio.Wfl.Server
             }
 
             gSelectBuilder2.From("vas.wflhzps wflhzps");
-            GEpkSouhrnZastupyCountsDto data2 = gSelectBuilder2.ExecuteRequest(this, gServiceReadRequest).Data;
+            GEpkSouhrnZastupyCountsDto data2 = gSelectBuilder2.ExecuteRequest<GEpkSouhrnZastupyCountsDto>(this, gServiceReadRequest).Data;
 
             // Only this field is taken from the second result. The others come from the first
             // query.

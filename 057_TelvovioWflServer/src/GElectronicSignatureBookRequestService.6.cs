@@ -30,7 +30,7 @@ namespace Telvovio.Wfl.Server
             {
                 // Only the supervisor-level filter is read; if it appears more than once, the last
                 // value wins, and a value that is not an integer makes int.Parse throw.
-                if (Filtr.FilterId == GPodpisovaKnihaPocetZadostiAllFilter.paramSl)
+                if (Filtr.FilterId == GPodpisovaKnihaPocetZadostiAllFilter.supervisor)
                 {  // filtr pro supervisor level
                     SupervisorLevel = (GInt32)int.Parse(Filtr.Value.ToString());
                 }
@@ -251,8 +251,8 @@ namespace Telvovio.Wfl.Server
             if (CheckFragments(Rq.Fragments, "OwnRq"))
             {
                 GSelectBuilder SB4 = new GSelectBuilder();
-                SB4.AddQm($"count(case when wflhzps.zpus_vyriz = 1 then 1 else null end) as EpkVlastniVyrizeno");
-                SB4.AddQm($"count(case when wflhzps.zpus_vyriz = 2 then 1 else null end) as EpkVlastniVraceno");
+                SB4.AddQm($"count(case when wflhzps.zpus_vyriz = 1 then 1 else null end) as EpkVlastniVyrizeno", "");
+                SB4.AddQm($"count(case when wflhzps.zpus_vyriz = 2 then 1 else null end) as EpkVlastniVraceno", "");
                 SB4.Where("wflhzps.aktivita = 100");
                 SB4.Where("wflhzps.ixs_fun_od = ?", SessionInfo.IxsFun);
                 // Own history only counts records the sender has not yet seen (priz_view_epk_od =
@@ -292,6 +292,22 @@ namespace Telvovio.Wfl.Server
                 RetVal.Zastupy = PocetDleZastupu;
             }
             return RetVal;
+        }
+
+        /// <summary>
+        /// The sign-book counts of Trans_Commit_GetAllRqCount under the names of the older summary DTO.
+        /// </summary>
+        public GServiceReadResponse<GPodpisovaKnihaPocetZadostiAllDto> Trans_Commit_PocetZadostiAll(GServiceListRequest<GPodpisovaKnihaPocetZadostiAllFilter> rq)
+        {
+            GEpkSouhrnCountsDto c = Trans_Commit_GetAllRqCount(rq);
+            return new GPodpisovaKnihaPocetZadostiAllDto
+            {
+                ToSettlement = c.EpkPosouzeniSchvaleni, ToSettlementUnread = c.EpkPosouzeniSchvaleniNep,
+                Rejected = c.EpkVraceno, RejectedUnread = c.EpkVracenoNep, Completed = c.EpkPosouzenoSchvaleno,
+                OwnRejected = c.EpkVlastniVraceno, OwnUncompleted = c.EpkVlastniNevyrizeno, OwnCompleted = c.EpkVlastniVyrizeno,
+                BeforeDeadline = c.EpkNevyrizenoPred, JustBeforeDeadline = c.EpkNevyrizenoTesnePred, AfterDeadline = c.EpkPoTerminu,
+                Red = c.Red, Green = c.Green, Blue = c.Blue, Purple = c.Purple, Yellow = c.Yellow, White = c.White
+            };
         }
 
         /// <summary>
@@ -343,13 +359,13 @@ namespace Telvovio.Wfl.Server
             string AliasWflszps = WFLSZPS;
 
             GWhereBuilder PodpisWheres = new GWhereBuilder();
-            AddSignReasonTemplates(ref PodpisWheres, (GString)AliasWflszps, GEpkSignType.ST_WITH_SIGNATURE);
+            AddSignReasonTemplates(ref PodpisWheres, (GString)AliasWflszps, GEpkSignType.PersonalCert);
 
             GWhereBuilder PecetiWheres = new GWhereBuilder();
-            AddSignReasonTemplates(ref PecetiWheres, (GString)AliasWflszps, GEpkSignType.ST_WITH_SEAL);
+            AddSignReasonTemplates(ref PecetiWheres, (GString)AliasWflszps, GEpkSignType.Seal);
 
             GWhereBuilder BezSignWheres = new GWhereBuilder();
-            AddSignReasonTemplates(ref BezSignWheres, (GString)AliasWflszps, GEpkSignType.ST_WITHOUT_SIGN);
+            AddSignReasonTemplates(ref BezSignWheres, (GString)AliasWflszps, GEpkSignType.Indetermined);
         }
     }
 }

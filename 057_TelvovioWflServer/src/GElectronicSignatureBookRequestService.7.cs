@@ -124,7 +124,7 @@ namespace Telvovio.Wfl.Server
 			{
 				throw new GException(32000124, 32000166, Array.Empty<object>());
 			}
-			bool flag17 = typSeznamuEpk_ == TypSeznamuEpk.Odeslane && gwflczpvEnum == (GWflczpvEnum)99;
+			bool flag17 = typSeznamuEpk_ == TypSeznamuEpk.VlastniZadosti && gwflczpvEnum == (GWflczpvEnum)99;
 			if (flag17)
 			{
 				throw new GException(32000125, 32000167, Array.Empty<object>());
@@ -160,7 +160,7 @@ namespace Telvovio.Wfl.Server
 				gselectBuilder.Add("count(case when typ_pozad_pod = 30 then 1 else null end) as podepsatschvalit", null, null, false, null);
 				// With -1 the "schvalit" column is counted only in the resolved and returned
 				// lists.
-				bool flag21 = typSeznamuEpk_ == TypSeznamuEpk.Vyrizene || typSeznamuEpk_ == TypSeznamuEpk.Vracene;
+				bool flag21 = typSeznamuEpk_ == TypSeznamuEpk.PosouzenoSchvaleno || typSeznamuEpk_ == TypSeznamuEpk.VracenoKPrepracovani;
 				if (flag21)
 				{
 					gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
@@ -218,14 +218,14 @@ namespace Telvovio.Wfl.Server
 				gselectBuilder.Add("count(case when typ_pozad_pod = 1090 then 1 else null end) as predat", null, null, false, null);
 				gselectBuilder.Add("count(case when typ_pozad_pod = 1050 then 1 else null end) as schvalitVyrizeniSpisu", null, null, false, null);
 			}
-			bool flag27 = typSeznamuEpk_ == TypSeznamuEpk.Nevyrizene;
+			bool flag27 = typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni;
 			if (flag27)
 			{
 				// The counts split by signature type are added only for unresolved Podepsat or
 				// PodepsatSchvalit requests, and only when epk_shsigtypfil is "1". Each of the
 				// three template lists adds its column only when it is non-empty, with one bound
 				// parameter per element.
-				bool flag29 = typPozadavkuEpk == TypPozadavkuEpk.Podepsat || typPozadavkuEpk == TypPozadavkuEpk.PodepsatSchvalit;
+				bool flag29 = typPozadavkuEpk == TypPozadavkuEpk.Podepsat || typPozadavkuEpk == TypPozadavkuEpk.PodepsatASchvalit;
 				if (flag29)
 				{
 					bool flag30 = this.Configuration.GetDatabaseParameter<string>("epk_shsigtypfil", "0") == "1";
@@ -243,7 +243,7 @@ namespace Telvovio.Wfl.Server
 						}
 						else
 						{
-							bool flag32 = typPozadavkuEpk == TypPozadavkuEpk.PodepsatSchvalit;
+							bool flag32 = typPozadavkuEpk == TypPozadavkuEpk.PodepsatASchvalit;
 							if (flag32)
 							{
 								str += "typ_pozad_pod = 30";
@@ -273,7 +273,7 @@ namespace Telvovio.Wfl.Server
 					}
 				}
 			}
-			bool flag36 = typSeznamuEpk_ == TypSeznamuEpk.Nevyrizene;
+			bool flag36 = typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni;
 			if (flag36)
 			{
 				bool flag37 = gepkDateTimeDto_2.State == (GBoolean)true;
@@ -344,7 +344,7 @@ namespace Telvovio.Wfl.Server
 			}
 			else
 			{
-				bool flag43 = typSeznamuEpk_ == TypSeznamuEpk.Vracene;
+				bool flag43 = typSeznamuEpk_ == TypSeznamuEpk.VracenoKPrepracovani;
 				if (flag43)
 				{
 					bool flag44 = gepkDateTimeDto_.State == (GBoolean)true;
@@ -373,7 +373,7 @@ namespace Telvovio.Wfl.Server
 				}
 				else
 				{
-					bool flag46 = typSeznamuEpk_ == TypSeznamuEpk.Vyrizene;
+					bool flag46 = typSeznamuEpk_ == TypSeznamuEpk.PosouzenoSchvaleno;
 					if (flag46)
 					{
 						flag = false;
@@ -410,7 +410,7 @@ namespace Telvovio.Wfl.Server
 					}
 					else
 					{
-						bool flag50 = typSeznamuEpk_ == TypSeznamuEpk.Odeslane;
+						bool flag50 = typSeznamuEpk_ == TypSeznamuEpk.VlastniZadosti;
 						if (flag50)
 						{
 							bool flag51 = gepkDateTimeDto_3.State == (GBoolean)true;
@@ -435,7 +435,7 @@ namespace Telvovio.Wfl.Server
 							// priz_view_epk_od = 0, while Vse stays on the active table and counts
 							// only pending requests. Every sent-list query is limited to the
 							// current user's function, ixs_fun_od.
-							bool flag53 = gwflczpvEnum == GWflczpvEnum.Schvaleno;
+							bool flag53 = gwflczpvEnum == GWflczpvEnum.Povoleno;
 							if (flag53)
 							{
 								flag = false;
@@ -444,7 +444,7 @@ namespace Telvovio.Wfl.Server
 							}
 							else
 							{
-								bool flag54 = gwflczpvEnum == GWflczpvEnum.Vraceno;
+								bool flag54 = gwflczpvEnum == GWflczpvEnum.VracenoKPrepracovani;
 								if (flag54)
 								{
 									flag = false;
@@ -453,7 +453,7 @@ namespace Telvovio.Wfl.Server
 								}
 								else
 								{
-									bool flag55 = gwflczpvEnum == GWflczpvEnum.Vse;
+									bool flag55 = gwflczpvEnum == GWflczpvEnum.Neurceno;
 									if (flag55)
 									{
 										gselectBuilder.Where("zpus_vyriz = 0");
@@ -481,7 +481,7 @@ namespace Telvovio.Wfl.Server
 			}
 			// In the unresolved list, EpkSeznam "0" also includes activity 300; every other case
 			// counts activity 100 only. EpkSeznam defaults to "1".
-			bool flag57 = typSeznamuEpk_ == TypSeznamuEpk.Nevyrizene && gstring_2.HasValue() && gstring_2 == "0";
+			bool flag57 = typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni && gstring_2.HasValue() && gstring_2 == "0";
 			if (flag57)
 			{
 				gselectBuilder.Where(string.Format("{0}.aktivita IN (100,300)", flag ? "wflszps" : "wflhzps"));

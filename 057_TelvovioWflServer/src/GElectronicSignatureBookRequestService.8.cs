@@ -1,3 +1,4 @@
+using Telvovio.General;
 namespace Telvovio.Wfl.Server
 {
   public partial class GElectronicSignatureBookRequestService : Telvovio.General.ApplicationServer.GAppLogicService<Telvovio.Wfl.Interface.GPodpisovaKnihaDto, Telvovio.Wfl.Interface.GPodpisovaKnihaFilter>, Telvovio.Wfl.Interface.IGElectronicSignatureBookRequest, Telvovio.Wfl.Interface.IGHledaniIdentifikatoru
@@ -33,7 +34,7 @@ namespace Telvovio.Wfl.Server
       string wflTabulka = !filtry.Aktivni ? "wflhzps" : "wflszps";
       // This text is appended to the FROM clause as extra comma-separated tables. It stays empty
       // for the Standard supervisor mode, so the FROM then holds only the main table.
-      if (filtry.Supervisor != Telvovio.Wfl.Interface.EpkSupervisorEnum.Standard)
+      if (filtry.Supervisor != Telvovio.Wfl.Interface.EpkSupervisorEnum.Ne)
         navaznaTabulka = ", vas.wflspid, vas.ginspod";
       // The two flags below are passed to every GetFilters call for the per-type counts. The
       // received-to-file block passes fixed values instead.
@@ -43,7 +44,7 @@ namespace Telvovio.Wfl.Server
       {
         // The view-from flag applies only to the received-to-file list, and only when the state is
         // unresolved or returned for reassessment.
-        if (filtry.TypSeznamu == Telvovio.Wfl.Interface.TypSeznamuEpk.DoruceneKZarazeni && (filtry.StavZadosti == Telvovio.Wfl.Interface.GWflczpvEnum.Nevyrizene || filtry.StavZadosti == Telvovio.Wfl.Interface.GWflczpvEnum.VyrizeneVraceneKOpetovnemuPosouzeni))
+        if (filtry.TypSeznamu == Telvovio.Wfl.Interface.TypSeznamuEpk.DoruceneKZarazeni && (filtry.StavZadosti == Telvovio.Wfl.Interface.GWflczpvEnum.Nevyrizeno || filtry.StavZadosti == Telvovio.Wfl.Interface.GWflczpvEnum.VyrizeneVraceneKOpetovnemuPosouzeni))
           prizEpkViewOdIsActive = true;
         if (filtry.TypSeznamu == Telvovio.Wfl.Interface.TypSeznamuEpk.Prerusene && filtry.Statistics == (byte) 0)
           statistics = true;
@@ -177,7 +178,7 @@ namespace Telvovio.Wfl.Server
         select.AddSubselect("COUNT(*)", string.Format("vas.{0} {0}", (object) wflTabulka), whereBuilderNevyrizeno, "nevyrizeno");
         filtry.TypPozadavku = 1;
         // The resolved and returned counts read the history table wflhzps.
-        filtry.StavZadosti = Telvovio.Wfl.Interface.GWflczpvEnum.Nevyrizene;
+        filtry.StavZadosti = Telvovio.Wfl.Interface.GWflczpvEnum.Nevyrizeno;
         System.Collections.Generic.List<Telvovio.General.GFilter<Telvovio.Wfl.Interface.GPodpisovaKnihaFilter>> listFiltryVyrizeno = this.GetFilters(filtry, true, false);
         foreach (Telvovio.General.GFilter<Telvovio.Wfl.Interface.GPodpisovaKnihaFilter> listFiltry1 in listFiltry)
           listFiltryVyrizeno.Add(listFiltry1);
@@ -309,7 +310,7 @@ namespace Telvovio.Wfl.Server
           (Telvovio.General.GInt32) 100,
           (Telvovio.General.GInt32) 300
         }, false);
-        response.CoJsemZac = Telvovio.Wfl.Interface.GIdentifikatorCoJsemZac.Epk_DoruceněDoPodpAktDT;
+        response.CoJsemZac = Telvovio.Wfl.Interface.GIdentifikatorCoJsemZac.ZadostOPodpisKVyrizeni;
         return (Telvovio.General.ApplicationInterface.GServiceActionResponse<Telvovio.Wfl.Interface.GHledejIdentifikatorResponseDto>) Telvovio.General.ApplicationInterface.GOperationResult.Success<Telvovio.Wfl.Interface.GHledejIdentifikatorResponseDto>(response, (string) null);
       }
       else
@@ -330,7 +331,7 @@ namespace Telvovio.Wfl.Server
             (Telvovio.General.GInt32) 100,
             (Telvovio.General.GInt32) 300
           }, false);
-          response.CoJsemZac = Telvovio.Wfl.Interface.GIdentifikatorCoJsemZac.Epk_DoruceněDoPodpAktDT;
+          response.CoJsemZac = Telvovio.Wfl.Interface.GIdentifikatorCoJsemZac.ZadostOPodpisKVyrizeni;
           return (Telvovio.General.ApplicationInterface.GServiceActionResponse<Telvovio.Wfl.Interface.GHledejIdentifikatorResponseDto>) Telvovio.General.ApplicationInterface.GOperationResult.Success<Telvovio.Wfl.Interface.GHledejIdentifikatorResponseDto>(response, (string) null);
         }
         else
@@ -354,7 +355,7 @@ namespace Telvovio.Wfl.Server
             }, false);
             // A notification hit is marked with a different origin from the signature hits, so the
             // caller can tell the two apart.
-            response.CoJsemZac = Telvovio.Wfl.Interface.GIdentifikatorCoJsemZac.Epk_DoruceněDoUpozUpozoruneDT;
+            response.CoJsemZac = Telvovio.Wfl.Interface.GIdentifikatorCoJsemZac.ZadostOPodpisVyrizena;
             return (Telvovio.General.ApplicationInterface.GServiceActionResponse<Telvovio.Wfl.Interface.GHledejIdentifikatorResponseDto>) Telvovio.General.ApplicationInterface.GOperationResult.Success<Telvovio.Wfl.Interface.GHledejIdentifikatorResponseDto>(response, (string) null);
           }
           else

@@ -153,7 +153,7 @@ namespace Telvovio.Wfl.Server
 
       // A sent list is always read from the finished-request table. This must come before
       // SetTerminFilter and the table choice, which both read dto.Aktivni.
-      if (dto.TypSeznamu == TypSeznamuEpk.Sent)
+      if (dto.TypSeznamu == TypSeznamuEpk.VlastniZadosti)
       {
         dto.Aktivni = false;
       }
@@ -243,7 +243,7 @@ namespace Telvovio.Wfl.Server
       // parameter defaults to 0 when it is absent.
       return
           Configuration.GetDatabaseParameter("ssl_typ_inst", 0) == 10 &&
-          TA == TypAgendy.GINIS;
+          TA == TypAgendy.GIN;
     }
 
     #region IGElectronicSignatureBookRequest

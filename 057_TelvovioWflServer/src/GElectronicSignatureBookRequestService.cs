@@ -72,12 +72,12 @@ namespace Telvovio.Wfl.Server
         {
             var epk_prehl_org = Configuration.GetDatabaseParameter<int>("epk_prehl_org", 0);
 
-            if (epk_prehl_org == 0 && supervisor > EpkSupervisorEnum.Dependent)
+            if (epk_prehl_org == 0 && supervisor > EpkSupervisorEnum.Ne)
             {
-                return EpkSupervisorEnum.Dependent;
+                return EpkSupervisorEnum.Ne;
             }
 
-            if (epk_prehl_org == 2 && supervisor == EpkSupervisorEnum.Duplicate)
+            if (epk_prehl_org == 2 && supervisor == EpkSupervisorEnum.Duplikovane)
             {
                 return EpkSupervisorEnum.Reorg;
             }
@@ -136,7 +136,7 @@ namespace Telvovio.Wfl.Server
             {
                 // The WrkAkt filter applies only to the own-unread view, and only when the
                 // database version check behind PrizEpkViewOdIsActive passes.
-                if (StavZadosti == GWflczpvEnum.Nevyresene)
+                if (StavZadosti == GWflczpvEnum.Nevyrizeno)
                 {
                     if (OwnUnreadRequests && PrizEpkViewOdIsActive == true)
                     {
@@ -144,11 +144,11 @@ namespace Telvovio.Wfl.Server
                     }
                     filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.UzlaGlobAkt, new IGDbType[] { new GInt16(2) }));
                 }
-                else if (StavZadosti == GWflczpvEnum.Vyresene)
+                else if (StavZadosti == GWflczpvEnum.Povoleno)
                 {
                     filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.UzlaGlobAkt, new IGDbType[] { new GInt16(0) }));
                 }
-                else if (StavZadosti == GWflczpvEnum.Vse)
+                else if (StavZadosti == GWflczpvEnum.Neurceno)
                 {
                     if (OwnUnreadRequests && PrizEpkViewOdIsActive == true)
                     {
@@ -171,7 +171,7 @@ namespace Telvovio.Wfl.Server
                 filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.PrizDupl, OperatorEnum.Equals, GInt16.Null));
                 filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.ExpTrno, OperatorEnum.Equals, SessionInfo.IxsFun));
             }
-            else if (TypSeznamu == TypSeznamuEpk.Vyrizene)
+            else if (TypSeznamu == TypSeznamuEpk.PosouzenoSchvaleno)
             {
                 // When the handling method is Neurceno, no UzlaGlobAkt filter is added. Otherwise
                 // VracenoKPrepracovani maps to 2 and every other method maps to 1.
@@ -214,7 +214,7 @@ namespace Telvovio.Wfl.Server
                         {
                             // Ssc 20 is offered for every ssl_epk_plus of -1 or more. At exactly
                             // -1, only the handled and document lists get it.
-                            if (ssl_epk_plus > -1 || (ssl_epk_plus == -1 && (TypSeznamu == TypSeznamuEpk.Vyrizene || TypSeznamu == TypSeznamuEpk.SeznamDokluZadosti)))
+                            if (ssl_epk_plus > -1 || (ssl_epk_plus == -1 && (TypSeznamu == TypSeznamuEpk.PosouzenoSchvaleno || TypSeznamu == TypSeznamuEpk.SeznamDokluZadosti)))
                             {
                                 ssc.Add(new GInt16(20));
                                 filters.Add(new GFilter<GPodpisovaKnihaFilter>(GPodpisovaKnihaFilter.Ssc, ssc.ToArray()));
@@ -298,9 +298,9 @@ namespace Telvovio.Wfl.Server
             // The supervisor restriction applies only to these three list types. Dependent limits
             // results to requests addressed to the current agenda, while the other roles use the
             // substituted user's IXS.
-            if ((TypSeznamu == TypSeznamuEpk.ZadostiZDoruceneDoIS) || (TypSeznamu == TypSeznamuEpk.SeznamDokluZadosti) || (TypSeznamu == TypSeznamuEpk.Vyrizene))
+            if ((TypSeznamu == TypSeznamuEpk.ZadostiZDoruceneDoIS) || (TypSeznamu == TypSeznamuEpk.SeznamDokluZadosti) || (TypSeznamu == TypSeznamuEpk.PosouzenoSchvaleno))
             {
-                if (Supervisor == EpkSupervisorEnum.Dependent)
+                if (Supervisor == EpkSupervisorEnum.Ne)
                 {
                     // The string comparison is exact, so only the literal "true" skips the
                     // addressee filter.
@@ -354,7 +354,7 @@ namespace Telvovio.Wfl.Server
             // GetFilters.
             if (ssl_epk_plus == -1)
             {
-                if (typ_seznamu == TypSeznamuEpk.Vyrizene || typ_seznamu == TypSeznamuEpk.SeznamDokluZadosti)
+                if (typ_seznamu == TypSeznamuEpk.PosouzenoSchvaleno || typ_seznamu == TypSeznamuEpk.SeznamDokluZadosti)
                 {
                     ssc.Add(new GInt16(20));
                 }

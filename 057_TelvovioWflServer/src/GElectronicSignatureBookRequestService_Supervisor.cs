@@ -22,9 +22,9 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         public Wfl.Interface.EpkSupervisorEnum Supervisor;
 
-        public GEpkSignType SignType = GEpkSignType.SignTypeUnknown;
+        public GEpkSignType SignType = GEpkSignType.Default;
 
-        public TypSeznamuEpk TypSeznamu = TypSeznamuEpk.TypSeznamuUnknown;
+        public TypSeznamuEpk TypSeznamu = TypSeznamuEpk.Neurceno;
 
         public EpkZpusobVyrizeniEnum ZpusobVyrizeni = EpkZpusobVyrizeniEnum.Neurceno;
 
