@@ -123,6 +123,13 @@ namespace Telvovio.Security.Service
             return cert;
         }
 
+        /// <summary>The chain (the certificate first) of the certificate in the user's personal store; null when it is not there.</summary>
+        public GCertificate[] GetCertChainByTPrint(string thumbprint)
+        {
+            GCertificate cert = GetCertByTPrintFrom(thumbprint, GCertStoreStorageAccessType.CurrentUser, GCertStoreIdEnum.MY);
+            return cert == null ? null : GetCertChain(cert, true).ToArray();
+        }
+
         /// <summary>Certificate from the first store (user's, then machine's) that holds it; null when none does.</summary>
         public GCertificate GetCertByTPrintFromAllStores(string thumbprint)
         {

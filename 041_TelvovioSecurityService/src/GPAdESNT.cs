@@ -38,7 +38,9 @@ namespace Telvovio.Security.Service
             useCRL = 1,
             preferOCSP = 2,
             preferCRL = 3,
-            useBOTH = 4
+            useBOTH = 4,
+            // 057 GWflSignSupport: the signature's own revocation data only (DownloadRevInfoForCertificate fetches nothing)
+            NoDownload = 5
         }
 
         public GSaveDownloadedCrl SaveDownloadedCrlDel;

@@ -565,6 +565,10 @@ namespace Telvovio.Security.Service
             PAdES_Basic,
             PAdES_Enhanced,
             PAdES_TimeStamp,
+            // 057 GWflSignSupport: the LTV levels it completes; no file gives their codes
+            BesLTV,
+            EpesLTV,
+            BesLTA,
         }
     }
 }

@@ -33,6 +33,9 @@ namespace Telvovio.Security.Service
         // 057 GWflEle's kinds (gin_ltvkomi); no file gives their codes (chosen: next free)
         PADES_LTV,
         CAdES_ARCHIVE,
+        // 057 GWflSignConfig/GWflSignSupport: completion on the server, client completion with the OCSP of GIN (chosen: next free)
+        AddShortestCertPath,
+        AutolAutoGinOcsp,
     }
 
     /// <summary>States a remote signing reports on its progress.</summary>

@@ -232,7 +232,10 @@ namespace Telvovio.Wfl.Interface
         P7S_VnejsiPodpis = 5,
         P7S_TST_VnejsiPodpisACasoveRazitko = 6,
         TST_VnejsiCasoveRazitko = 7,
-        ElektronickaZnacka = 8
+        ElektronickaZnacka = 8,
+        // 057 GWflSignSupport: a non-PDF file's kinds, which its dispatcher does not sign; no file gives their codes
+        PdfZat = 9,
+        PdfZatTimeStamp = 10
     }
 
     public enum PAdESLevel

@@ -428,6 +428,7 @@ namespace Telvovio.Wfl.Interface
         S_skart_znak,    // 3 S_SKART_ZNAK
         A_skart_znak,    // 4 A_SKART_ZNAK
         V_skart_znak,    // 5 V_SKART_ZNAK
+        c_typ_elp_filtr,    // 6 (057 GKontrolaHash)
     }
 
     public enum FilNepridelene

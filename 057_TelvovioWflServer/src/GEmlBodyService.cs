@@ -67,15 +67,15 @@ namespace Telvovio.Wfl.Server
                 GDtoValidator.Validate(request.Data);
                
                 GWflEle wflEle = new GWflEle();
-                FileInfo fileInfo = new FileInfo(wflEle.OtevriEDokumentDoSouboru(request.Data.IxBEml)); 
+                FileInfo fileInfo = new FileInfo(wflEle.OtevriEDokumentDoSouboru(request.Data.IxBEml, GInt32.Null)); 
                 GMimeDecoder mimeDecoder = new GMimeDecoder();
                 mimeDecoder.DecodeMimeFile(fileInfo.FullName, true);
 
                 foreach (GPart part in mimeDecoder.MailParts)
                 {
-                    if (part.PartType == GCommon.PartType.Unknown || (part.PartHeaders.ContentType == GCommon.ContentTypeEnum.Text && part.PartType != GCommon.PartType.Attachment) || (part.PartType == GCommon.PartType.Text && part.PartName.IsNullOrEmpty() && part.PartName.Trim() == string.Empty && !part.IsAttachment && !part.IsInline))
+                    if (part.PartType == GCommon.PartType.Unknown || (part.PartHeaders.ContentType == GCommon.ContentTypeEnum.Plain && part.PartType != GCommon.PartType.Attachment) || (part.PartType == GCommon.PartType.Text && part.PartName.IsNullOrEmpty() && part.PartName.Trim() == string.Empty && !part.IsAttachment && !part.IsInline))
                     {
-                        if (part.PartHeaders.ContentType == GCommon.ContentTypeEnum.Text)
+                        if (part.PartHeaders.ContentType == GCommon.ContentTypeEnum.Plain)
                         {
                             dto.BodyText = part.StringData;
                         }

@@ -114,20 +114,20 @@ namespace Telvovio.Wfl.Server
             bool isPronom = false;
             foreach (GFilter<GFileFormatCheckFilter> filter in rq.Filters)
             {
-                if (filter.FilterId == GFileFormatCheckFilter.DateType)
+                if (filter.FilterId == GFileFormatCheckFilter.type_date)
                 {
-                    dateType = GInt32.Parse((filter as GValueFilter<GFileFormatCheckFilter>).Value.ToString());
+                    dateType = GInt32.Parse(filter.Value.ToString());
                 }
-                if (filter.FilterId == GFileFormatCheckFilter.DateBetween)
+                if (filter.FilterId == GFileFormatCheckFilter.date)
                 {
-                    var vals = (filter as GValuesFilter<GFileFormatCheckFilter>).Values.ToArray();
+                    var vals = filter.Values.ToArray();
                     // DateBetween needs at least two values, from then to; fewer throws here.
                     dateFrom = GDateTime.Parse(vals[0]);
                     dateTo = GDateTime.Parse(vals[1]);
                 }
-                if (filter.FilterId == GFileFormatCheckFilter.Pronom)
+                if (filter.FilterId == GFileFormatCheckFilter.pronom_id)
                 {
-                    var vals = (filter as GAbstractListFilter<GFileFormatCheckFilter>).Values.ToList();
+                    var vals = filter.Values.ToList();
                     // The last recognised value wins here, so a list holding "10" then "20" ends
                     // with isPronom false.
                     for (int i = 0; i < vals.Count; i++)
@@ -145,9 +145,9 @@ namespace Telvovio.Wfl.Server
                     }
 
                 }
-                if (filter.FilterId == GFileFormatCheckFilter.StavZpracovani)
+                if (filter.FilterId == GFileFormatCheckFilter.typ_doc_radio_check)
                 {
-                    var vals = (filter as GAbstractListFilter<GFileFormatCheckFilter>).Values.ToList();
+                    var vals = filter.Values.ToList();
                     for (int i = 0; i < vals.Count; i++)
                     {
                         string s = vals[i].DbValue.ToString();
@@ -165,9 +165,9 @@ namespace Telvovio.Wfl.Server
                         }
                     }
                 }
-                if (filter.FilterId == GFileFormatCheckFilter.PriznSystem)
+                if (filter.FilterId == GFileFormatCheckFilter.typ_doc_radio)
                 {
-                    string s = (filter as GValueFilter<GFileFormatCheckFilter>).Value.ToString();
+                    string s = filter.Value.ToString();
                     switch (s)
                     {
                         case "0":

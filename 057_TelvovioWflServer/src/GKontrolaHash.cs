@@ -47,10 +47,10 @@ namespace Telvovio.Wfl.Server
             {
                 GFilter<FilKontrolaHash> filter;
 
-                filter = filters.Find(FilKontrolaHash.c_rokSkartace);
+                filter = filters.Find(FilKontrolaHash.rok_skartace);
                 rok_skartace = ((filter == null) || (filter.IsEmpty)) ? GInt16.Null : GInt16.Parse(filter.Value);
 
-                filter = filters.Find(FilKontrolaHash.c_ixs_skar_znak);
+                filter = filters.Find(FilKontrolaHash.spis_znak);
                 ixs_skar_znak = ((filter == null) || (filter.IsEmpty)) ? GString.Null : GString.Parse(filter.Value);
 
                 filter = filters.Find(FilKontrolaHash.c_typ_elp_filtr);
@@ -64,15 +64,15 @@ namespace Telvovio.Wfl.Server
             {
                 GFilter<FilKontrolaHash> filter;
 
-                filter = filters.Find(FilKontrolaHash.c_inclA);
+                filter = filters.Find(FilKontrolaHash.A_skart_znak);
                 if ((filter == null) || (filter.IsEmpty) || (bool)(GBoolean)filter.Value)
                     skartacni_znaci += "'A',";
 
-                filter = filters.Find(FilKontrolaHash.c_inclS);
+                filter = filters.Find(FilKontrolaHash.S_skart_znak);
                 if ((filter == null) || (filter.IsEmpty) || (bool)(GBoolean)filter.Value)
                     skartacni_znaci += "'S',";
 
-                filter = filters.Find(FilKontrolaHash.c_inclV);
+                filter = filters.Find(FilKontrolaHash.V_skart_znak);
                 if ((filter == null) || (filter.IsEmpty) || (bool)(GBoolean)filter.Value)
                     skartacni_znaci += "'V',";
             }

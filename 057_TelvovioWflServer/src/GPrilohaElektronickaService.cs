@@ -61,9 +61,9 @@ namespace Telvovio.Wfl.Server
                     "vas.wfllpub wfllpub",
                     $"wfllpub.{ GPrilohaVazbaLogDto.IXB_COL } = { ixbColumn }",
                     "je_zver")
-                .AddSubselect($"wflckdp.{ GWflCkDpDto.KTG_DUV_PODP_TXT_COL }",
+                .AddSubselect($"wflckdp.{ nameof(Telvovio.ControlsLogic.Interface.GWflckdpDto.ktg_duv_podp_txt) }",
                     "vas.wflckdp wflckdp, vas.wflsdpo wflsdpo",
-                    $"wflckdp.{ GWflCkDpDto.KTG_DUV_PODP_COL } = wflsdpo.{ GWflkspdpoDto.KTG_DUV_PODP_COL } AND wflsdpo.{ GWflkspdpoDto.IXS_DPO_COL } = { ixsDpoColumn }",
+                    $"wflckdp.{ nameof(Telvovio.ControlsLogic.Interface.GWflckdpDto.ktg_duv_podp) } = wflsdpo.{ nameof(GWflsdpoDto.ktg_duv_podp) } AND wflsdpo.{ nameof(GWflsdpoDto.ixs_dpo) } = { ixsDpoColumn }",
                     "ktg_duv_podp_txt")
                 .Compute(nameof(GPrilohaElektronickaDto.SignaturePositionBindings), dto => dto is GPrilohaElektronickaDto g
                         && g.ixb != null && !g.ixb.IsNullOrWhiteSpace && g.ixp != null && !g.ixp.IsNullOrWhiteSpace ?
@@ -89,7 +89,7 @@ namespace Telvovio.Wfl.Server
 			GFilter<GPrilohaElektronickaFilter>[] filters = request?.Filters ?? Array.Empty<GFilter<GPrilohaElektronickaFilter>>();
 			if (!filters.Any(i => i.FilterId == GPrilohaElektronickaFilter.aktivita))
 			{
-				filters = filters.Add(new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.aktivita, default, GGincaktEnum.Aktivni));
+				filters = filters.Add(new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni));
 			}
 			string tableAlias = TABLE_NAME;
 			return CreateSelectBuilder(request.Fragments, tableAlias)
@@ -103,9 +103,9 @@ namespace Telvovio.Wfl.Server
 			data.Validate();
 			string tableAlias = TABLE_NAME;
 			return CreateSelectBuilder(request.Fragments, tableAlias)
-				.Where(VytvorWhere(tableAlias, new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.aktivita, default, GGincaktEnum.Aktivni),
-						new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.ixp, default, data.Ixp),
-						new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.ixb, default, data.Ixb)))
+				.Where(VytvorWhere(tableAlias, new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.aktivita, OperatorEnum.Equals, GGincaktEnum.Aktivni),
+						new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.ixp, OperatorEnum.Equals, data.Ixp),
+						new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.ixb, OperatorEnum.Equals, data.Ixb)))
 				.ExecuteRequest(this, request, true);
 		}
 

@@ -562,6 +562,21 @@ namespace Telvovio.Wfl.Server
       //veškerý debugovací output do logu jsem zrušil, pokud je někde brutálně moc potřeba tohle nějak zdůvodnit a logovat na konkrétním místě nebo vzít, když nejde nějaké hlášení kousky z diskuze předchozí verze
     }
 
+    /// <summary>
+    /// Signs the output with its clause (kept under FileBeforeSignGUID) by signCreateConfig; the signed bytes are the
+    /// final output that AktivaceDolozkyKZMUAPIAut hands to the registry.
+    /// </summary>
+    private void Trans_DoplnitElPodpis(ref GDetailAutKonverze detailAutKonverze, GWflSignCreateConfig signCreateConfig)
+    {
+      using (Stream stream = GFileService.GetFile(detailAutKonverze.FileBeforeSignGUID))
+      {
+        signCreateConfig.FileToSign.Set(GIOSupport.StreamToBytes(stream), ".pdf");
+      }
+      signCreateConfig.FileToSign.FileName = detailAutKonverze.NazevPDFSouboru;
+      new GWflEle().PodepisElektronickyDokument(ref signCreateConfig, false);
+      detailAutKonverze.FileDataFinalVystupSDolozkouPodpisPecetATSA = signCreateConfig.SignedFile.GetFileData();
+    }
+
     #region void IGRakDolozka.DoplnitElPodpis(ref GDetailAutKonverze detailAutKonverze) 
     /// <summary>
     /// AppLogic pro provedení události Doplňení doložky.

@@ -1123,7 +1123,7 @@ namespace Telvovio.Wfl.Server
 				string vypis = "";
 				vypis += "Od: " + gMimeDecoder.MailHeaders.From.Address + "\\n";
 				vypis += "Komu: " + gMimeDecoder.MailHeaders.To.Get(0).Address + "\\n";
-				vypis += "Kopie: " + gMimeDecoder.MailHeaders.CC.GetAddressString("", "") + "\\n";
+				vypis += "Kopie: " + gMimeDecoder.MailHeaders.CC.GetAddressWithSeparator(", ") + "\\n";
 				vypis += "Datum: " + gMimeDecoder.MailHeaders.Date + "\\n";
 				vypis += "Předmět: " + gMimeDecoder.MailHeaders.Subject + "\\n";
 

@@ -298,7 +298,7 @@ namespace Telvovio.Wfl.Server
                 {
                     // Uklad řádku do datové tabulky                                    
                     string sqlT1 = @"INSERT INTO vas.wfldrpp (ixp,ixs_rpp,aktivita,text1,text2,text3,text4,text5,vtext1,vtext2,vtext3,vtext4,vtext5,int1,int2,int3,int4,c1,c2,c3,c4,dat1,dat2,dat3,dat_zmena,zmenu_prov) VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?," + DBConst.Sysdate + ",?)";
-                    Telvovio.Database.SQL.Execute(sqlT1, ixp, ixsRpp, new GInt16(100), text1, text2, text3, text4, text5, vtext1, vtext2, vtext3, vtext4, vtext5,
+                    Database.SQL.Execute(sqlT1, ixp, ixsRpp, new GInt16(100), text1, text2, text3, text4, text5, vtext1, vtext2, vtext3, vtext4, vtext5,
                         int1, int2, int3, int4, c1, c2, c3, c4, dat1, dat2, dat3, SessionInfo.IxsZmp);
                 }
                 else
@@ -306,7 +306,7 @@ namespace Telvovio.Wfl.Server
                     // Parameter order must follow the SET list first, then ixp and ixs_rpp for the
                     // WHERE clause. Only the active (100) row is updated.
                     string sqlT2 = @"UPDATE vas.wfldrpp SET text1 = ?,text2 = ?,text3 = ?,text4 = ?,text5 = ?,vtext1 = ?,vtext2 = ?,vtext3 = ?,vtext4 = ?,vtext5 = ?,int1 = ?,int2 = ?,int3 = ?,int4 = ?,c1 = ?,c2 = ?,c3 = ?,c4 = ?,dat1 = ?,dat2 = ?,dat3 = ?,dat_zmena = " + DBConst.Sysdate + " ,zmenu_prov = ? WHERE ixp = ? AND ixs_rpp = ? AND aktivita = 100";
-                    Telvovio.Database.SQL.Execute(sqlT2, text1, text2, text3, text4, text5, vtext1, vtext2, vtext3, vtext4, vtext5, int1, int2, int3, int4, c1, c2, c3, c4, dat1, dat2, dat3, SessionInfo.IxsZmp, ixp, ixsRpp);
+                    Database.SQL.Execute(sqlT2, text1, text2, text3, text4, text5, vtext1, vtext2, vtext3, vtext4, vtext5, int1, int2, int3, int4, c1, c2, c3, c4, dat1, dat2, dat3, SessionInfo.IxsZmp, ixp, ixsRpp);
                 }
                // Runs only for the BRINORO licence and this one profile identifier. It keeps a
                // single active note starting with "IVZ" per record, taken from vtext2. The old
@@ -331,7 +331,7 @@ namespace Telvovio.Wfl.Server
                         // The note is stored as "IVZ=" + value + ".", for example vtext2 "123"
                         // gives "IVZ=123.". The LIKE 'IVZ%' query above depends on this prefix to
                         // find it again.
-                        p.PridejPoznamku(ixp, "IVZ=" + vtext2 + ".");
+                        p.PridejPoznamku(ixp, "IVZ=" + vtext2 + ".", Telvovio.Wfl.Interface.TypPoznamky.verejna, false);
                     }
                 }
                 

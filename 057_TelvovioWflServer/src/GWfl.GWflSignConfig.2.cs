@@ -184,7 +184,7 @@ namespace Telvovio.Wfl.Server
         }
 
         // Typ externiho podpisu
-        private SignatureType m_SignatureTypeExternal = SignatureType.XadesEpesTime;
+        private SignatureType m_SignatureTypeExternal = SignatureType.XAdES_Timestamp;
         public SignatureType SignatureTypeExternal
         {
             get { return m_SignatureTypeExternal; }
@@ -192,7 +192,7 @@ namespace Telvovio.Wfl.Server
         }
 
         // Typ externiho casoveho razitka
-        private SignatureType m_TimestampTypeExternal = SignatureType.CadesEpesTime;
+        private SignatureType m_TimestampTypeExternal = SignatureType.CAdES_Timestamp;
         public SignatureType TimestampTypeExternal
         {
             get { return m_TimestampTypeExternal; }
@@ -204,14 +204,14 @@ namespace Telvovio.Wfl.Server
             get { return m_SgnHash; }
             set { m_SgnHash = value; }
         }
-        private GSecServiceCommon.HashAlgEnum m_SgnHash = (GSecServiceCommon.HashAlgEnum)Telvovio.General.ApplicationInterface.GHashAlgEnum.HashAlgMax;
+        private GSecServiceCommon.HashAlgEnum m_SgnHash = (GSecServiceCommon.HashAlgEnum)Telvovio.General.ApplicationInterface.GHashAlgEnum.SHA512;
 
         public GSecServiceCommon.HashAlgEnum TimeStampHash
         {
             get { return m_TsHash; }
             set { m_TsHash = value; }
         }
-        private GSecServiceCommon.HashAlgEnum m_TsHash = (GSecServiceCommon.HashAlgEnum)Telvovio.General.ApplicationInterface.GHashAlgEnum.HashAlgMax;
+        private GSecServiceCommon.HashAlgEnum m_TsHash = (GSecServiceCommon.HashAlgEnum)Telvovio.General.ApplicationInterface.GHashAlgEnum.SHA512;
 
         // Datum/cas podpisu (nastaveno pro spravne kontroly)
         private GDateTime m_SgnDateTime = GDateTime.Null;
@@ -503,7 +503,7 @@ namespace Telvovio.Wfl.Server
             try
             {
                 string S = "SELECT obsah FROM vas.wfldasp wfldasp WHERE wfldasp.ixs_cer = ?";
-                return Database.SQL.SelectBlob(S, ixsCer);
+                return Database.SQL.SelectBlob(S, (IGDbType)ixsCer);
             }
             catch (Exception e) { throw new GException(29500866, 29550357, e); }
             finally { if (newTransaction) CondDbDisconnect(); }
@@ -742,7 +742,7 @@ namespace Telvovio.Wfl.Server
                                 GCertificate TsClientCertificate;
                                 GCertStoreStorageAccessType m_CertStoreStorageType;
                                 // certifikat muze byt v kterehokoliv storu
-                                TsClientCertificate = cs.GetCertByTPrintFromAllStores(TsUserCertificateThumbprint.Trim(), out m_CertStoreStorageType, new GCertStoreIdEnum[1]);
+                                TsClientCertificate = cs.GetCertByTPrintFromAllStores(TsUserCertificateThumbprint.Trim());
                                 tsInfo.SetupConnectParams(TsUrl, TsClientCertificate);
                             }
                         }
@@ -1081,20 +1081,20 @@ namespace Telvovio.Wfl.Server
             switch (Configuration.GetDatabaseParameter("gin_sgn_typodvn", 0))
             {
                 case 0:
-                    SignatureTypeExternal = SignatureType.XadesEpesTime;
-                    TimestampTypeExternal = SignatureType.CadesEpesTime;
+                    SignatureTypeExternal = SignatureType.XAdES_Timestamp;
+                    TimestampTypeExternal = SignatureType.CAdES_Timestamp;
                     break;
                 case 1:
                     SignatureTypeExternal = SignatureType.CAdES;
                     TimestampTypeExternal = SignatureType.CAdES;
                     break;
                 case 2:
-                    SignatureTypeExternal = SignatureType.Pkcs7Epes;
-                    TimestampTypeExternal = SignatureType.Pkcs7Epes;
+                    SignatureTypeExternal = SignatureType.Pkcs7;
+                    TimestampTypeExternal = SignatureType.Pkcs7;
                     break;
                 case 3:
-                    SignatureTypeExternal = SignatureType.Pkcs7Time;
-                    TimestampTypeExternal = SignatureType.CadesEpesTime;
+                    SignatureTypeExternal = SignatureType.CAdES_Timestamp;
+                    TimestampTypeExternal = SignatureType.CAdES_Timestamp;
                     break;
             }
         }

@@ -79,7 +79,7 @@ namespace Telvovio.Wfl.Server
             // returns early.
             if (otisk.StartsWith("{EZ}")) //pouzijeme sablonu elektronicke znacky
             {
-                otisk = new GWflSecurity().GetElZnackaTemplate(false, otisk, Path.GetExtension(fileName).ToUpper() == ".PDF", addTimeStamp, 10);
+                otisk = new GWflSecurity().GetElZnackaTemplate(false, otisk, Path.GetExtension(fileName).ToUpper() == ".PDF" ? 1 : 0, addTimeStamp, 10);
                 signType = SignTypeEnum.ElektronickaZnacka;
             }
             else if (otisk.StartsWith("{EZT}"))
@@ -106,7 +106,7 @@ namespace Telvovio.Wfl.Server
                 // Anything other than .PDF is mapped to the PdfZat types, which the inner
                 // dispatcher does not handle, so for such files no signing happens.
                 if (Path.GetExtension(fileName).ToUpper() == ".PDF")
-                    signType = addTimeStamp ? SignTypeEnum.PDFCosTImeStamp : SignTypeEnum.PdfCos;
+                    signType = addTimeStamp ? SignTypeEnum.PDF_LTV_TS_VnitrniPodpis : SignTypeEnum.PDF_LTV_VnitrniPodpis;
                 else
                     signType = addTimeStamp ? SignTypeEnum.PdfZatTimeStamp : SignTypeEnum.PdfZat;
             }
@@ -124,9 +124,9 @@ namespace Telvovio.Wfl.Server
         {
             if (sgnType == SignTypeEnum.Neurceno) throw new GArgumentException("Nebyl zadán typ podpisu");
 
-            if (sgnType == SignTypeEnum.PDFCosTImeStamp || sgnType == SignTypeEnum.PdfCos)
+            if (sgnType == SignTypeEnum.PDF_LTV_TS_VnitrniPodpis || sgnType == SignTypeEnum.PDF_LTV_VnitrniPodpis)
             {
-              SignPdf(soubor, fileName, otisk, sgnType == SignTypeEnum.PDFCosTImeStamp , reason, true);
+              SignPdf(soubor, fileName, otisk, sgnType == SignTypeEnum.PDF_LTV_TS_VnitrniPodpis , reason, true);
             }
             else if (sgnType == SignTypeEnum.PDF_VnitrniPodpis || sgnType == SignTypeEnum.PDF_TS_VnitrniPodpis)
             {
@@ -425,7 +425,7 @@ namespace Telvovio.Wfl.Server
 
                     GHTTPProxy prox1 = m_Sec.GetProxy(TypProxyConfig.overeniSBB);
 
-                    using (var gs = new GPAdESNT(m_Sec.GetAibConnection(TypAibConnection.aib_crl, prox1), prox1, null, SecServiceLog))
+                    using (var gs = new GPAdESNT(m_Sec.GetAibConnection(TypAibConnection.Crl, prox1), prox1, null, SecServiceLog))
                     {
                         results.KompletaceTime = casKompletace;
 
@@ -436,7 +436,7 @@ namespace Telvovio.Wfl.Server
                         for (int i = 0; i < sortedSignatures.Count; i++)
                         {
                             GPdfSign sig = sortedSignatures[i];
-                            var compSig = new KompletaceSignatureInfo(null, sig.SbbSignatureIndex);
+                            var compSig = new KompletaceSignatureInfo(null, sig.SbbSignatureIndex, false);
 
                             List<GCertificate> sgnCerts = new List<GCertificate>();
                             GCertificate sgnCert = null;
@@ -517,9 +517,9 @@ namespace Telvovio.Wfl.Server
 
                                 wflLog.Log(this, "Kompletuji podpis " + sig.SbbSignatureIndex + " ...");
                                 gs.AutoCompleteRevocationInfoToSignature(sig,
-                                    allowFromSubsequentTimestamp: Configuration.GetDatabaseParameter("gin_sgn_ltvcur", true),
-                                    downloadMethod: downloadMethod,
-                                    sbbUrlAdr: ocspAdr);
+                                    allowAddCurrentInfo: Configuration.GetDatabaseParameter("gin_sgn_ltvcur", true),
+                                    RevMeth: downloadMethod,
+                                    cacert: iss, OcspUrlS: ocspAdr, sbbDnsEnabled: false);
                                 wflLog.Log(this, "Hotovo");
 
                                 // The signature is read again from the file, because completion
@@ -541,8 +541,8 @@ namespace Telvovio.Wfl.Server
                                         Configuration.GetDatabaseParameter("gin_sgn_ltvcur", true),
                                         sgnCerts.ToArray(),
                                         sgns.SigningTimeUTC,
-                                        ref addedSgnCerts,
-                                        SecServiceLog))
+                                        out addedSgnCerts,
+                                        SecServiceLog, null))
                                     {
                                         wflLog.Log(this, "Kompletace uspesne dokoncena.");
                                         compSig.Zkompletovano = true;
@@ -567,8 +567,8 @@ namespace Telvovio.Wfl.Server
                                                     Configuration.GetDatabaseParameter("gin_sgn_ltvcur", true),
                                                     sgnCerts.ToArray(),
                                                     pdfSig.SigningTimeUTC,
-                                                    ref addedSgnCerts,
-                                                    SecServiceLog))
+                                                    out addedSgnCerts,
+                                                    SecServiceLog, null))
                                                 {
                                                     wflLog.Log(this, "Kompletace uspesne dokoncena 2.");
                                                     compSig.Zkompletovano = true;
@@ -840,7 +840,7 @@ namespace Telvovio.Wfl.Server
             if (certs == null)
             {
                 wflLog.Log(this, "Nacitam certifikat z uloziste Mistni pocitac");
-                GCertificate gc2 = st1.GetCertByTPrintFrom(thumbprint, GCertStoreStorageAccessType.FilesystemLocalMachine);
+                GCertificate gc2 = st1.GetCertByTPrintFrom(thumbprint, GCertStoreStorageAccessType.LocalMachine, GCertStoreIdEnum.MY);
                 if (gc2 != null) certs = st1.GetCertChain(gc2, true).ToArray();
             }
 

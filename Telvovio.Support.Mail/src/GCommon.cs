@@ -12,7 +12,9 @@ namespace Telvovio.Support.Mail
 			Text,
 			Attachment,
 			INLINE,
-			CONTENT
+			CONTENT,
+			// 057 GEmlBodyService asks for it; the decoder gives every part one of the kinds above
+			Unknown
 		}
 
 		public enum ContentTypeEnum

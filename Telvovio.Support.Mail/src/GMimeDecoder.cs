@@ -20,8 +20,34 @@ namespace Telvovio.Support.Mail
     {
         private static readonly Encoding Latin1 = Encoding.GetEncoding("ISO-8859-1");
 
-        public GMimeDecoder(byte[] mail)
+        /// <summary>An empty decoder (no parts, an unsigned signature) for DecodeMimeFile.</summary>
+        public GMimeDecoder()
         {
+            MailSignature = new GMailSignature();
+        }
+
+        public GMimeDecoder(byte[] mail) : this()
+        {
+            Decode(mail);
+        }
+
+        /// <summary>
+        /// Reads the mail file as the byte[] constructor does (the whole mail, its parts and its signature;
+        /// the second argument of the older API selects nothing here).
+        /// </summary>
+        public void DecodeMimeFile(string path, bool decodeAll)
+        {
+            Decode(File.ReadAllBytes(path));
+        }
+
+        /// <summary>The decoder holds no file or stream once decoded; nothing to release.</summary>
+        public void Dispose()
+        {
+        }
+
+        private void Decode(byte[] mail)
+        {
+            MailParts.Clear();
             string text = Latin1.GetString(mail);
             SplitPart(text, out Dictionary<string, string> headers, out string body);
             Match headEnd = Regex.Match(text, "\r?\n\r?\n");
@@ -40,7 +66,6 @@ namespace Telvovio.Support.Mail
             MailHeaders.Subject = message.Subject ?? "";
             MailHeaders.Date = message.Date.LocalDateTime;
             AddParts(message.Body, null);
-            MailSignature = new GMailSignature();
             headers.TryGetValue("content-type", out string contentType);
             contentType = contentType ?? "text/plain";
             string mediaType = contentType.Split(';')[0].Trim().ToLowerInvariant();
@@ -62,12 +87,12 @@ namespace Telvovio.Support.Mail
         }
 
         /// <summary>The mail's S/MIME signature; IsSignedMail is false for a mail without one.</summary>
-        public GMailSignature MailSignature { get; }
+        public GMailSignature MailSignature { get; private set; }
 
-        public GMailHeaders MailHeaders { get; }
+        public GMailHeaders MailHeaders { get; private set; }
 
         /// <summary>The mail's header lines as they stand in the file (up to the first empty line).</summary>
-        public string SourceHeaders { get; }
+        public string SourceHeaders { get; private set; }
 
         /// <summary>The leaf parts in the order of the mail; a multipart container is only their ParentPart.</summary>
         public List<GPart> MailParts { get; } = new List<GPart>();
@@ -159,6 +184,9 @@ namespace Telvovio.Support.Mail
         /// <summary>The signer's certificate first, then the others the signature carries.</summary>
         public GCertificate[] Certificates { get; private set; } = new GCertificate[0];
 
+        /// <summary>False: Certificates holds the signer's certificate alone.</summary>
+        public bool ReturnAllCerts { get; set; } = true;
+
         internal void Verify(ContentInfo content, bool detached, byte[] signature)
         {
             IsSignedMail = true;
@@ -176,7 +204,7 @@ namespace Telvovio.Support.Mail
                             SignatureDate = time.SigningTime;
             }
             foreach (X509Certificate2 cert in cms.Certificates)
-                if (!certificates.Exists(c => c.Thumbprint == cert.Thumbprint))
+                if (ReturnAllCerts && !certificates.Exists(c => c.Thumbprint == cert.Thumbprint))
                     certificates.Add(new GCertificate(cert));
             Certificates = certificates.ToArray();
             try

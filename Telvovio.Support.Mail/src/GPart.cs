@@ -44,6 +44,11 @@ namespace Telvovio.Support.Mail
 			get { return PartType == GCommon.PartType.Attachment; }
 		}
 
+		public bool IsInline
+		{
+			get { return PartType == GCommon.PartType.INLINE; }
+		}
+
 		public byte[] Data
 		{
 			get { return GetData(); }

@@ -148,6 +148,15 @@ namespace SBConstants
     }
 }
 
+namespace SBConstants
+{
+    /// <summary>The hash algorithm constants (SB_ALGORITHM_DGST_*) of __Global's OID table.</summary>
+    public static class Unit
+    {
+        public const int SB_ALGORITHM_DGST_SHA256 = 0x7104;
+    }
+}
+
 namespace SBPKCS7Utils
 {
     /// <summary>IssuerAndSerialNumber of a signer's certificate.</summary>

@@ -397,6 +397,14 @@ namespace SBHTTPTSPClient
         /// <summary>The status and the token of a TimeStampResp (the token is not checked here); 0 when a token came back.</summary>
         protected int ProcessReply(byte[] reply, out int serverResult, out int failureInfo, out byte[] replyCMS)
         {
+            string statusString;
+            return ProcessReply(reply, out serverResult, out failureInfo, out replyCMS, out statusString);
+        }
+
+        /// <summary>As the four-argument form; statusString is the status text of the reply (its PKIFreeText lines), "" without one.</summary>
+        protected int ProcessReply(byte[] reply, out int serverResult, out int failureInfo, out byte[] replyCMS, out string statusString)
+        {
+            statusString = "";
             serverResult = 0;
             failureInfo = 0;
             replyCMS = null;
@@ -411,6 +419,9 @@ namespace SBHTTPTSPClient
                 {
                     if (n.Tag == 0x03)
                         failureInfo = BitsToInt(n.Content);
+                    if (n.Tag == 0x30)
+                        foreach (DerNode line in n.Children)
+                            statusString += (statusString.Length > 0 ? "\n" : "") + System.Text.Encoding.UTF8.GetString(line.Content);
                 }
             }
             catch (Exception)
@@ -439,7 +450,7 @@ namespace SBHTTPTSPClient
                 return parsed == 1 ? SbbTspErrors.SB_TSP_ERROR_UNRECOGNIZED_FORMAT : parsed;
             if (!SameBytes(m_TSPInfo.HashedMessage, hashedData))
                 return SbbTspErrors.SB_TSP_ERROR_WRONG_IMPRINT;
-            if (nonce != null && (Options & 4) == 0 && !SameBytes(TrimInt(m_TSPInfo.Nonce), TrimInt(nonce)))
+            if (nonce != null && (Options & 4) == 0 && !SameBytes(TrimInt(m_TSPInfo.ResponseNonce), TrimInt(nonce)))
                 return SbbTspErrors.SB_TSP_ERROR_WRONG_NONCE;
             if (m_TSPInfo.Certificates != null && m_TSPInfo.Certificates.Count > 0
                 && !RaiseCertificateValidate(m_TSPInfo.Certificates.get_Certificates(0), m_TSPInfo.Certificates))

@@ -10,15 +10,25 @@ using SBStandIn;
 using SBX509;
 using SBX509Ext;
 
+namespace SBTSPCommon
+{
+    /// <summary>Base of the time-stamp infos: the token's generation time and the nonce the client expects.</summary>
+    public class TElTSPInfo : SBBaseClasses.TSBControlBase
+    {
+        /// <summary>Generation time of the token (UTC).</summary>
+        public DateTime Time { get; protected set; }
+
+        /// <summary>The nonce the token is to repeat (content bytes), as the client sets it.</summary>
+        public byte[] Nonce { get; set; }
+    }
+}
+
 namespace SBTSPClient
 {
-    public class TElClientTSPInfo : SBBaseClasses.TSBControlBase
+    public class TElClientTSPInfo : SBTSPCommon.TElTSPInfo
     {
         private SignedCms m_oCms;
         private readonly TElMemoryCertStorage m_oCertificates = new TElMemoryCertStorage();
-
-        /// <summary>Generation time of the token (UTC).</summary>
-        public DateTime Time { get; private set; }
 
         /// <summary>The message imprint (DER of the SEQUENCE of hash AlgorithmIdentifier and hash of the time-stamped data).</summary>
         public byte[] MessageImprint { get; private set; }
@@ -27,7 +37,7 @@ namespace SBTSPClient
         internal byte[] HashedMessage { get; private set; }
 
         /// <summary>Content bytes of the nonce of the token (null when it has none).</summary>
-        internal byte[] Nonce { get; private set; }
+        public byte[] ResponseNonce { get; private set; }
 
         /// <summary>DER content bytes of the OID of the imprint's hash algorithm.</summary>
         public byte[] HashAlgorithm { get; private set; }
@@ -89,7 +99,7 @@ namespace SBTSPClient
             HashAlgorithm = imprint[0].Children[0].Content;
             MessageImprint = f[2].Encoded;
             HashedMessage = imprint[1].Content;
-            Nonce = null;
+            ResponseNonce = null;
             SerialNumber = f[3].Content;
             Time = ParseGeneralizedTime(System.Text.Encoding.ASCII.GetString(f[4].Content));
             TSANameSet = false;
@@ -98,7 +108,7 @@ namespace SBTSPClient
             {
                 if (f[i].Tag == 0x02)
                 {
-                    Nonce = f[i].Content;
+                    ResponseNonce = f[i].Content;
                 }
                 if (f[i].ContextSpecific && f[i].TagNumber == 0)
                 {
