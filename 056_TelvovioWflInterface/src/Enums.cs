@@ -362,6 +362,9 @@ namespace Telvovio.Wfl.Interface
         AnoCelyUrad = 1,
         AnoSpisUzel = 2,
         AnoPodrizeneSpisUzel = 3,
+        // 057 GElectronicSignatureBookRequestService: the reorganisation views; no file gives their codes
+        Reorg = 4,
+        Duplikovane = 5,
     }
 
     /// <summary>
@@ -425,6 +428,7 @@ namespace Telvovio.Wfl.Interface
         S_skart_znak,    // 3 S_SKART_ZNAK
         A_skart_znak,    // 4 A_SKART_ZNAK
         V_skart_znak,    // 5 V_SKART_ZNAK
+        c_typ_elp_filtr,    // 6 (057 GKontrolaHash)
     }
 
     public enum FilNepridelene
@@ -1212,6 +1216,7 @@ namespace Telvovio.Wfl.Interface
         ixp,    // 0 IXP
         priz_sys,    // 1 PRIZ_SYS
         aktivita,    // 2 AKTIVITA
+        Por_Cislo,    // 3 POR_CISLO (057 GDokumentEpkService)
     }
 
     public enum GDoruceniZasilkyFilter

@@ -34,6 +34,13 @@ namespace Telvovio.Wfl.Interface
 
     // 057 GEpkSettlement/GEpkSettlementAsyncTask: members no file gives the codes of
     ZpbTransformaceDokumentu = 101,
-    ElektronickyPodpis = 102
+    ElektronickyPodpis = 102,
+
+    // 057 GElectronicSignatureBookRequestService: states of another generation; no file gives their codes
+    VpracovaniVedouci = 103,
+
+    K_Vyrizeni = 104,
+
+    VyrizeneVraceneKOpetovnemuPosouzeni = 105
   }// GWflczpvEnum
 }
