@@ -34,7 +34,7 @@ namespace Telvovio.Adm.Server
     public class GAdmOsobaPrimarniLoginSaveDto : IGDtoForSave
     {
         public GBoolean NewRecord { get; set; }
-        public GDateTime dat_exp;
+        public GDate dat_exp;
         public GString ixs_ref;
         public GString login_name;
         public GString login_name_grant;

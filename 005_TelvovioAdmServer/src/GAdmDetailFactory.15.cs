@@ -194,14 +194,14 @@ namespace Telvovio.Adm.Server
             });
             lo_Res.SetFieldsMandatory(true, new[]
             {
-                GGinsrefDto.s_ixs_ref+ "," + "log_name_grant" + "," + GGinsrefDto.s_typ_aut
+                GGinsrefDto.s_ixs_ref+ "," + "login_name_grant" + "," + GGinsrefDto.s_typ_aut
             });
             // Every field is hidden first and then only the login fields are shown again. New
             // entity fields therefore stay hidden unless added to the list below.
             lo_Res.SetAllFieldsVisible(false);
             lo_Res.SetFieldsVisible(true, new[]
             {
-                GGinsrefDto.s_ixs_ref+ "," + "log_name_grant" + "," + GGinsrefDto.s_typ_aut +
+                GGinsrefDto.s_ixs_ref+ "," + "login_name_grant" + "," + GGinsrefDto.s_typ_aut +
                 "," + GGinsrefDto.s_dat_exp + "," + GGinsrefDto.s_poc_dni_exp
             });
             // The password field is shown only when an authentication type is set and is not None.

@@ -90,7 +90,7 @@ namespace Telvovio.Adm.Server
     public class GAdmOsobaAlternativniLoginSaveDto : IGDtoForSave
     {
         public GBoolean NewRecord { get; set; }
-        public GDateTime dat_exp2;
+        public GDate dat_exp2;
         public GString ixs_ref;
         public GString login_name_grant2;
         public GString passwd;

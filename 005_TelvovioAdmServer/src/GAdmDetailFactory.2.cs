@@ -146,12 +146,12 @@ namespace Telvovio.Adm.Server
       // The expiry fields are optional. The reference, login name and authentication type must be
       // filled in.
       detailResponse.SetFieldsMandatory(false, nameof(mainDto.dat_exp2) + "," + nameof(mainDto.poc_dni_exp));
-      detailResponse.SetFieldsMandatory(true, nameof(mainDto.ixs_ref) + "," + nameof(mainDto.log_name_grant2) + "," + nameof(mainDto.typ_aut2));
+      detailResponse.SetFieldsMandatory(true, nameof(mainDto.ixs_ref) + "," + nameof(mainDto.login_name_grant2) + "," + nameof(mainDto.typ_aut2));
 
       // Everything is hidden first and only the listed fields are shown again. Swapping these two
       // calls would leave every field hidden.
       detailResponse.SetAllFieldsVisible(false);
-      detailResponse.SetFieldsVisible(true, nameof(mainDto.ixs_ref) + "," + nameof(mainDto.log_name_grant2) + "," + nameof(mainDto.typ_aut2) + "," + nameof(mainDto.dat_exp2) + "," + nameof(mainDto.poc_dni_exp));
+      detailResponse.SetFieldsVisible(true, nameof(mainDto.ixs_ref) + "," + nameof(mainDto.login_name_grant2) + "," + nameof(mainDto.typ_aut2) + "," + nameof(mainDto.dat_exp2) + "," + nameof(mainDto.poc_dni_exp));
       // The password field is shown only when typ_aut is filled in and is not Databazova. An empty
       // typ_aut leaves it hidden.
       if (mainDto.typ_aut.HasValue() && mainDto.typ_aut != GGinctauEnum.Databazova)

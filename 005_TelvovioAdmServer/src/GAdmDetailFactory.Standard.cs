@@ -261,5 +261,82 @@ namespace Telvovio.Adm.Server
             MainDto.DbSave(a_pozadavek.detail_rezim, a_pozadavek.request_context);
             return GetSaveDetailSuccessResponse(Make_detail_wflvcer_full, a_pozadavek, MainDto.GetPkValues());
         }
+
+        // The generic forms of the base factory's private pieces (GAdmDataDetailFactory: the same table and rules).
+        private GDetailResponse<TDtoResp, TDtoReq> Make_detail_sslsump_full(GDetailRequest<TDtoReq> a_pozadavek)
+        {
+            return MakeDetailResponse(a_pozadavek, new GSslsump());
+        }
+
+        private GSaveDetailResponse<TDtoResp, TDtoReq> Save_detail_sslsump_full(GSaveDetailRequest<TDtoReq> a_pozadavek)
+        {
+            MainDto = new GSslsump();
+            MainDto.SetValues(a_pozadavek.detail_data);
+            MainDto.DbSave(a_pozadavek.detail_rezim, a_pozadavek.request_context);
+            return GetSaveDetailSuccessResponse(Make_detail_sslsump_full, a_pozadavek, MainDto.GetPkValues());
+        }
+
+        private GDetailResponse<TDtoResp, TDtoReq> Make_detail_sslsumi_full(GDetailRequest<TDtoReq> a_pozadavek)
+        {
+            return MakeDetailResponse(a_pozadavek, new GSslsumi());
+        }
+
+        private GDetailResponse<TDtoResp, TDtoReq> Make_detail_wflsulz_full(GDetailRequest<TDtoReq> a_pozadavek)
+        {
+            return MakeDetailResponse(a_pozadavek, new GWflsulz());
+        }
+
+        private GSaveDetailResponse<TDtoResp, TDtoReq> Save_detail_wflsulz_full(GSaveDetailRequest<TDtoReq> a_pozadavek)
+        {
+            MainDto = new GWflsulz();
+            MainDto.SetValues(a_pozadavek.detail_data);
+            MainDto.DbSave(a_pozadavek.detail_rezim, a_pozadavek.request_context);
+            return GetSaveDetailSuccessResponse(Make_detail_wflsulz_full, a_pozadavek, MainDto.GetPkValues());
+        }
+
+        private GDetailResponse<TDtoResp, TDtoReq> Make_detail_wflscer_full(GDetailRequest<TDtoReq> a_pozadavek)
+        {
+            return MakeDetailResponse(a_pozadavek, new GWflscer());
+        }
+
+        // As the base's: a certificate with content is inserted; an edit passes only ixs_cer, aktivita and ixs_ref.
+        private GSaveDetailResponse<TDtoResp, TDtoReq> Save_detail_wflscer_full(GSaveDetailRequest<TDtoReq> a_pozadavek)
+        {
+            MainDto = new GWflscer();
+            if (a_pozadavek.detail_data.ContainsKey("content"))
+            {
+                MainDto.SetValues(a_pozadavek.detail_data);
+                MainDto.DbSave(GRezimObjEnum.insert, a_pozadavek.request_context);
+            }
+            else
+            {
+                GDbTypeDictionary newData = new GDbTypeDictionary();
+                foreach (string column in new[] { "ixs_cer", "aktivita", "ixs_ref" })
+                    if (a_pozadavek.detail_data.ContainsKey(column))
+                        newData.Add(column, a_pozadavek.detail_data[column]);
+                MainDto.SetValues(newData);
+                MainDto.DbSave(a_pozadavek.detail_rezim, a_pozadavek.request_context);
+            }
+            return GetSaveDetailSuccessResponse(Make_detail_wflscer_full, a_pozadavek, MainDto.GetPkValues());
+        }
+
+        private GDetailResponse<TDtoResp, TDtoReq> Make_detail_ginscfd_full(GDetailRequest<TDtoReq> a_pozadavek)
+        {
+            return MakeDetailResponse(a_pozadavek, new GGinscfd());
+        }
+
+        private GSaveDetailResponse<TDtoResp, TDtoReq> Save_detail_ginscfd_full(GSaveDetailRequest<TDtoReq> a_pozadavek)
+        {
+            MainDto = new GGinscfd();
+            MainDto.SetValues(a_pozadavek.detail_data);
+            MainDto.DbSave(a_pozadavek.detail_rezim, a_pozadavek.request_context);
+            return GetSaveDetailSuccessResponse(Make_detail_ginscfd_full, a_pozadavek, MainDto.GetPkValues());
+        }
+
+        /// <summary>The session's user (function place, reference, ICO) the request runs for, from the call's context.</summary>
+        private IGSessionInfo UserInfo()
+        {
+            return SessionInfo;
+        }
     }
 }

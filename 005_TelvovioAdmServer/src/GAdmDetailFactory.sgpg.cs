@@ -352,10 +352,10 @@ namespace Telvovio.Adm.Server
             #region txt enumů
             // Text forms of the enum values are added as extra keys next to the raw values. Add
             // throws if MakeDetailResponse has already produced one of these keys.
-            l_detail_response.detail_data.Add("priz_den_cj_txt", l_dto.priz_den_cj.ValueTxt);
-            l_detail_response.detail_data.Add("priz_stu_txt", l_dto.priz_stu.ValueTxt);
-            l_detail_response.detail_data.Add("priz_uzav_txt", l_dto.priz_uzav.ValueTxt);
-            l_detail_response.detail_data.Add("typ_den_txt", l_dto.typ_den.ValueTxt);
+            l_detail_response.detail_data.Add("priz_den_cj_txt", ((GSslcpdcEnumShort)l_dto.priz_den_cj).ValueTxt);
+            l_detail_response.detail_data.Add("priz_stu_txt", ((GGincpanEnumShort)l_dto.priz_stu).ValueTxt);
+            l_detail_response.detail_data.Add("priz_uzav_txt", ((GSslcpuzEnumShort)l_dto.priz_uzav).ValueTxt);
+            l_detail_response.detail_data.Add("typ_den_txt", ((GSslctydEnumShort)l_dto.typ_den).ValueTxt);
             #endregion
 
             #region Standndardni obecne mandatory 
