@@ -183,9 +183,9 @@ namespace Telvovio.Adm.Server
 			if (Rezim == GRezimObjEnum.insert)
 			{
 				// On insert the record needs an existing GEkovfns row with the same ixs_fun, ucs
-				// and ico and ixs_top equal to 100. ico and ucs are compared in memory after the
+				// and ico and aktivita equal to 100 (active). ico and ucs are compared in memory after the
 				// reader returns the rows filtered by ixs_fun and ixs_top.
-				if (CreateServer<GReaderAdeEkovfns>().GetData(new GFilter<Interface.FilterGAdeEkovfns>[] { new GFilter<Interface.FilterGAdeEkovfns>(Interface.FilterGAdeEkovfns.ixs_fun, OperatorEnum.Equals, ixs_fun), new GFilter<Interface.FilterGAdeEkovfns>(Interface.FilterGAdeEkovfns.ixs_top, OperatorEnum.Equals, new GInt16(100)) }, false).ToList().Where((item) => item.ucs == ucs && item.ico == ico).ToList().Count() <= 0)
+				if (CreateServer<GReaderAdeEkovfns>().GetData(new GFilter<Interface.FilterGAdeEkovfns>[] { new GFilter<Interface.FilterGAdeEkovfns>(Interface.FilterGAdeEkovfns.ixs_fun, OperatorEnum.Equals, ixs_fun), new GFilter<Interface.FilterGAdeEkovfns>(Interface.FilterGAdeEkovfns.aktivita, OperatorEnum.Equals, new GInt16(100)) }, false).ToList().Where((item) => item.ucs == ucs && item.ico == ico).ToList().Count() <= 0)
 				{
 					// When no such row exists, priz_create_ucs equal to 1 makes the save create it
 					// with the same validity and activity. Any other value, including null,

@@ -330,7 +330,7 @@ namespace Telvovio.Adm.Server
 			var v_kniha_dto = this.FillDto<GXxxsden>(new GSelectBuilder()
 				.Add("ixp_den").Add("aktivita").Add("ico").Add("rok").Add("nazev").Add("ucs")
 				.From($"vas.{v_info_kniha.tablename} {v_info_kniha.tablename}")
-				.Where(new GWhereBuilder(true) { new GWhere($"{v_info_kniha.tablename}.ixp_den", OperatorEnum.Equals, ixp_den)
+				.Where(new GWhereBuilder() { new GWhere($"{v_info_kniha.tablename}.ixp_den", OperatorEnum.Equals, ixp_den)
 				}));
 			if (v_kniha_dto.Count != 1)
 			{
@@ -351,7 +351,7 @@ namespace Telvovio.Adm.Server
 			var v_result = this.FillDto<GEkosuvlDto>(new GSelectBuilder()
 				.Add("rok").Add("ico").Add("bu_vl").Add("sk_vl").Add("bu_txt").Add("ucs")
 				.From("vas.ekosuvl ekosuvl")
-				.Where(new GWhereBuilder(true) { new GWhere(nameof(GEkosuvl.rok), OperatorEnum.Equals, rok), new GWhere(nameof(GEkosuvl.bu_vl), OperatorEnum.Equals, bu_vl), new GWhere(nameof(GEkosuvl.sk_vl), OperatorEnum.Equals, sk_vl)
+				.Where(new GWhereBuilder() { new GWhere(nameof(GEkosuvlDto.rok), OperatorEnum.Equals, rok), new GWhere(nameof(GEkosuvlDto.bu_vl), OperatorEnum.Equals, bu_vl), new GWhere(nameof(GEkosuvlDto.sk_vl), OperatorEnum.Equals, sk_vl)
 				}));
 			if (v_result.Count != 1)
 			{

@@ -47,15 +47,15 @@ namespace Telvovio.Adm.Server
             this.typ_obj = GGincobjEnumShort.Gincevn;
             // ktg_evn has no not-null rule here, since DbSave first checks the row by this key and
             // fails when it is missing.
-            ValidationRules.Add((ushort)Column.ktg_evn_txt, this.ValidatorNotNull);
-            ValidationRules.Add((ushort)Column.priz_gen, this.ValidatorNotNull);
-            ValidationRules.Add((ushort)Column.priz_prn, this.ValidatorNotNull);
-            ValidationRules.Add((ushort)Column.priz_exp, this.ValidatorNotNull);
-            ValidationRules.Add((ushort)Column.priz_xml, this.ValidatorNotNull);
-            ValidationRules.Add((ushort)Column.priz_evn, this.ValidatorNotNull);
-            ValidationRules.Add((ushort)Column.dat_zmena, this.ValidatorNotNull);
-            ValidationRules.Add((ushort)Column.zmenu_prov, this.ValidatorNotNull);
-            ValidationRules.Add((ushort)Column.priz_zobr, this.ValidatorNotNull);
+            ValidationRules.Add(Column.ktg_evn_txt.ToString(), this.ValidatorNotNull);
+            ValidationRules.Add(Column.priz_gen.ToString(), this.ValidatorNotNull);
+            ValidationRules.Add(Column.priz_prn.ToString(), this.ValidatorNotNull);
+            ValidationRules.Add(Column.priz_exp.ToString(), this.ValidatorNotNull);
+            ValidationRules.Add(Column.priz_xml.ToString(), this.ValidatorNotNull);
+            ValidationRules.Add(Column.priz_evn.ToString(), this.ValidatorNotNull);
+            ValidationRules.Add(Column.dat_zmena.ToString(), this.ValidatorNotNull);
+            ValidationRules.Add(Column.zmenu_prov.ToString(), this.ValidatorNotNull);
+            ValidationRules.Add(Column.priz_zobr.ToString(), this.ValidatorNotNull);
         }
 
         #region GADMAppLogicDto methods
@@ -228,7 +228,7 @@ namespace Telvovio.Adm.Server
                 // The registered object is always given the Aktivni state, whatever the category's
                 // flags say.
                 GGincaktEnumShort ginhobj_stav = GGincaktEnumShort.Aktivni;
-                base.DbSave_ginhobj(a_insert, (Int16?)ginhobj_stav, hsym);
+                base.DbSave_ginhobj(a_insert, (Int16)ginhobj_stav, hsym);
             }
         }
 

@@ -472,8 +472,8 @@ namespace Telvovio.Adm.Server
 			Sql.DbCommand(21300653,"UPDATE vas.ginrevn SET evn_por_cislo_max = evn_por_cislo_max + 1");
 			Sql.DbSelect(21300654,"SELECT evn_por_cislo_max "
 								+ " FROM vas.ginrevn"
-								,new bf(),
-				new fn<GInt32>(evn_por_cislo_max));
+								,new { },
+				new GOutput<GInt32>(evn_por_cislo_max));
 
 			return evn_por_cislo_max;
 		}

@@ -231,11 +231,10 @@ namespace Telvovio.Adm.Server
 			TryValidate(a_insert);
 			ValidationRules.Validate(a_insert, srvvipp.ToGDbTypeDictionary(), null);
 			 
-			// Reads at most 100 srvstip rows for this ixs_pla, then looks for the current ixs_tip
-			// among them. If no row matches, saving is refused with a non-fatal error. A matching
-			// row that falls beyond the first 100 rows is not seen and also fails the check.
-			if (CreateServer<GReaderSrvstip>(null).GetData(new GFilter<FilterGSrvstip>[]{new GFilter<FilterGSrvstip>(FilterGSrvstip.IxsPla, OperatorEnum.Equals, ixs_pla), 
-				new GFilter<FilterGSrvstip>(FilterGSrvstip.PocetZaznamu, OperatorEnum.Equals, new GInt16(100))}, false).ToList().
+			// Reads the active (100) srvstip rows for this ixs_pla, then looks for the current ixs_tip
+			// among them. If no row matches, saving is refused with a non-fatal error.
+			if (CreateServer<GReaderSrvstip>(null).GetData(new GFilter<FilterGSrvstip>[]{new GFilter<FilterGSrvstip>(FilterGSrvstip.ixs_pla, OperatorEnum.Equals, ixs_pla), 
+				new GFilter<FilterGSrvstip>(FilterGSrvstip.aktivita, OperatorEnum.Equals, new GInt16(100))}, false).ToList().
 				Where(item => item.ixs_tip == ixs_tip).ToList().Count <= 0)
 				throw new GNonFatalException(33000550, 33000143);
 		}

@@ -57,6 +57,11 @@ namespace Telvovio.General {
             return BaseValue;
         }
 
+        /// <summary>The default base value (empty, zero …) that a value set not null starts from.</summary>
+        public TBase DefaultValue {
+            get { return default(TBase); }
+        }
+
         /// <summary>Hook for types that keep their value in a canonical form (a date without time …).</summary>
         protected virtual TBase Normalize(TBase value) {
             return value;
