@@ -589,7 +589,7 @@ namespace Telvovio.Adm.Server
       }
       if (!dat_od.HasValue())
       {
-        dat_od = s.GetServerDateTime(false);
+        dat_od = (GDate)s.GetServerDateTime(false);
       }
       if (!dat_do.HasValue())
       {
@@ -769,7 +769,7 @@ namespace Telvovio.Adm.Server
       {
         Sql.DbSelect((int)GLogMsg.Msg33000322,
      "SELECT nazev FROM vas.ginsfun WHERE ixs_fun = :ixs_fun",
-     ginvzas, new Out<GString>(nazev_fun)
+     ginvzas, new GOutput<GString>(nazev_fun)
 
          );
       }

@@ -46,6 +46,10 @@ namespace Telvovio.General {
             m_SourceColumn = sourceColumn;
         }
 
+        /// <summary>A bind template of another value (its value or null) bound to sourceColumn.</summary>
+        public GDate(GDate value, string sourceColumn) : this(value?.BaseValue ?? default(DateTime), value == null || value.IsNull, sourceColumn) {
+        }
+
         public static GDate GetNull() {
             return Null;
         }

@@ -47,6 +47,10 @@ namespace Telvovio.General {
             m_SourceColumn = sourceColumn;
         }
 
+        /// <summary>A bind template of the value bound to sourceColumn.</summary>
+        public GDateTime(DateTime value, string sourceColumn) : this(value, false, sourceColumn) {
+        }
+
         public static GDateTime GetNull() {
             return Null;
         }

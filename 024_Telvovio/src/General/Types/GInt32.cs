@@ -32,6 +32,10 @@ namespace Telvovio.General {
             m_SourceColumn = sourceColumn;
         }
 
+        /// <summary>A bind template of another value (its value or null) bound to sourceColumn.</summary>
+        public GInt32(GInt32 value, string sourceColumn) : this(value?.BaseValue ?? 0, value == null || value.IsNull, sourceColumn) {
+        }
+
         #region IGDbTypeNumber
         public short ToInt16() {
             return Convert.ToInt16(Value);

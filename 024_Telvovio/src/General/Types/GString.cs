@@ -52,6 +52,10 @@ namespace Telvovio.General {
             m_SourceColumn = sourceColumn;
         }
 
+        /// <summary>A bind template of another value (its value or null) bound to sourceColumn.</summary>
+        public GString(GString value, string sourceColumn) : this(value?.BaseValue, value == null || value.IsNull, sourceColumn) {
+        }
+
         public GString(string value, int maxLength, bool isNull) {
             m_MaxLength = maxLength;
             if (!isNull) {
