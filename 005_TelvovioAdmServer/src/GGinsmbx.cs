@@ -1505,8 +1505,8 @@ namespace Telvovio.Adm.Server
                            WHERE ixs_su			= :ixs_su
                              AND aktivita		= 100
                              AND typ_mbx		= :typ_mbx",
-                        new GDbTypeParams(ginsmbx.ixs_su, ginsmbx.typ_mbx),
-                        new GDbTypeResults(ixs_su_main));
+                        new { ginsmbx.ixs_su, ginsmbx.typ_mbx },
+                        new GOutput<GString>(ixs_su_main));
 
                 _ixs_su_main = ixs_su_main;
             }
@@ -1722,7 +1722,7 @@ namespace Telvovio.Adm.Server
                 ico = this.GetCurrentIco();
                 mailbox = "";
                 typ_mbx = GInt16Enum.Mail;
-                typ_aute = GInt16.Value(0);
+                typ_aute = new GInt16(0);
             }
 
             if (!priz_ba.HasValue())
@@ -1764,7 +1764,7 @@ namespace Telvovio.Adm.Server
                 case GDBCommon.DatabaseType.Oracle:
                     typ_db = "ORA";
                     break;
-                case GDBCommon.DatabaseType.Mssql:
+                case GDBCommon.DatabaseType.MSSQL:
                     typ_db = "MSS";
                     break;
                 default:
@@ -1813,18 +1813,18 @@ namespace Telvovio.Adm.Server
 
             if (!ixs_cer.HasNullOrEmptyValue())
             {
-                if (dto.typ_aute == GInt16.Value(20) || dto.typ_aute == GInt16.Value(30))
+                if (dto.typ_aute == new GInt16(20) || dto.typ_aute == new GInt16(30))
                 {
                     GDateTime dat_od = new GDateTime();
                     GDateTime dat_do = new GDateTime();
 
-                    Sql.DbSelect(21300446,
+                    Database.DbSelect(21300446,
                                 @"SELECT dat_od,
                                      dat_do
                                 FROM vas.wflscer
                                WHERE ixs_cer = :ixs_cer",
-                                new GDbTypeParams(dto.ixs_cer),
-                                new GDbTypeResults(dat_od, dat_do));
+                                dto.ixs_cer,
+                                dat_od, dat_do);
 
                     dat_chpasswd = dat_od;
                     dat_exp = dat_do;
@@ -1840,7 +1840,7 @@ namespace Telvovio.Adm.Server
                 dat_exp_warn1 = new GDateTime(2999, 12, 31);
                 dat_exp_warn2 = new GDateTime(2999, 12, 31);
             }
-            else if (dat_chpasswd.HasValue() && dto.typ_aute == GInt16.Value(0))
+            else if (dat_chpasswd.HasValue() && dto.typ_aute == new GInt16(0))
             {
                 dat_exp = dat_chpasswd.AddDays(90);
                 dat_exp_warn1 = dat_chpasswd.AddDays(76);
@@ -1931,7 +1931,7 @@ namespace Telvovio.Adm.Server
                     GString ixs_tre = new GString(GixsEnum.IxsTre.Size);
                     Sql.DbSelect(33000340, @"SELECT ixs_tre 
                                 FROM vas.ginspod 
-                               WHERE ixs_su = :ixs_su", new GDbTypeParams(dto.ixs_su), new GDbTypeResults(ixs_tre));
+                               WHERE ixs_su = :ixs_su", new { dto.ixs_su }, new GOutput<GString>(ixs_tre));
                     if (Sql.DbSelectCount(21300447,
                                 @"SELECT count(*) 
 	                            FROM vas.ginsmbx
@@ -1940,7 +1940,7 @@ namespace Telvovio.Adm.Server
 	                                AND NOT mailbox		= :mailbox
 	                                AND priz_findbx		= 1
 	                                AND typ_mbx			= :typ_mbx",
-                                new GDbTypeParams(dto.mailbox, dto.typ_mbx, ixs_tre)) > 0)
+                                new { dto.mailbox, dto.typ_mbx, ixs_tre }) > 0)
                     {
                         ret = true;
                     }
@@ -1954,7 +1954,7 @@ namespace Telvovio.Adm.Server
                              AND NOT mailbox = :mailbox
                              AND priz_findbx = 1
                              AND typ_mbx = :typ_mbx",
-                                new GDbTypeParams(dto.mailbox, dto.typ_mbx)) > 0)
+                                new { dto.mailbox, dto.typ_mbx }) > 0)
                     {
                         ret = true;
                     }
@@ -1974,7 +1974,7 @@ namespace Telvovio.Adm.Server
 
                 Sql.DbSelect(21300451, @"SELECT ixs_tre 
                                 FROM vas.ginspod 
-                               WHERE ixs_su = :ixs_su", new GDbTypeParams(ginsmbx.ixs_su), new GDbTypeResults(ixs_tre));
+                               WHERE ixs_su = :ixs_su", new { ginsmbx.ixs_su }, new GOutput<GString>(ixs_tre));
 
                 GString ixs_isu = new GString(GixsEnum.IxsIsu.Size);
 
@@ -1982,8 +1982,8 @@ namespace Telvovio.Adm.Server
                                             @"SELECT ixs_isu
 				            FROM vas.ginstre 
 				           WHERE ixs_tre = :ixs_tre",
-                                            new GDbTypeParams(ixs_tre),
-                                            new GDbTypeResults(ixs_isu));
+                                            new { ixs_tre },
+                                            new GOutput<GString>(ixs_isu));
 
                 if (ixs_isu.HasNullOrEmptyValue())
                 {
@@ -2012,7 +2012,7 @@ namespace Telvovio.Adm.Server
 	                FROM vas.ginvmbx
 	                WHERE ixs_su	= :ixs_su
 	                AND typ_mbx	= :typ_mbx",
-                                    new GDbTypeParams(dto.ixs_su, dto.typ_mbx)) == 1)
+                                    new { dto.ixs_su, dto.typ_mbx }) == 1)
                 {
                     GGincaktEnum aktivita;
 
@@ -2034,12 +2034,12 @@ namespace Telvovio.Adm.Server
 								 ixs_su_main = :ixs_su_main
                            WHERE ixs_su = :ixs_su
                              AND typ_mbx = :typ_mbx",
-                                        new GDbTypeParams(aktivita,
-                                                            new GDateTimeCurrent(),
-                                                            dto.zmenu_prov,
-                                                            _ixs_su_main,
+                                        new { aktivita,
+                                                            v_dat_zmena = new GDateTimeCurrent(),
+                                                            v_zmenu_prov = dto.zmenu_prov,
+                                                            ixs_su_main = _ixs_su_main,
                                                             dto.ixs_su,
-                                                            dto.typ_mbx));
+                                                            dto.typ_mbx });
                 }
                 else
                 {
@@ -2063,13 +2063,13 @@ namespace Telvovio.Adm.Server
 								        :zmenu_prov,
 								        :typ_mbx
                                 )",
-                                        new GDbTypeParams(_ixs_su_main,
+                                        new { ixs_su_main = _ixs_su_main,
                                                             dto.ixs_su,
                                                             dto.poznamka,
                                                             dto.aktivita,
-                                                            new GDateTimeCurrent(),
+                                                            dat_zmena = new GDateTimeCurrent(),
                                                             dto.zmenu_prov,
-                                                            dto.typ_mbx));
+                                                            dto.typ_mbx });
                     }
                 }
             }
@@ -2088,25 +2088,25 @@ namespace Telvovio.Adm.Server
 
             if (ixs_cer.HasValue())
             {
-                if (dto.typ_aute == GInt16.Value(20) || dto.typ_aute == GInt16.Value(30))
+                if (dto.typ_aute == new GInt16(20) || dto.typ_aute == new GInt16(30))
                 {
                     GDateTime dat_od = new GDateTime();
                     GDateTime dat_do = new GDateTime();
 
-                    Sql.DbSelect(21300459,
+                    Database.DbSelect(21300459,
                                 @"SELECT dat_od,
                                      dat_do
                                 FROM vas.wflscer
                                WHERE ixs_cer = :ixs_cer",
-                                new GDbTypeParams(dto.ixs_cer),
-                                new GDbTypeResults(dat_od, dat_do));
+                                dto.ixs_cer,
+                                dat_od, dat_do);
 
                     if (Sql.DbSelectCount(21300458,
                             @"SELECT count(*) 
                            FROM vas.gindmbx
                           WHERE mailbox = :mailbox
                             AND ixs_cer = :ixs_cer",
-                        new GDbTypeParams(mailbox, ixs_cer)) == 1)
+                        new { mailbox, ixs_cer }) == 1)
                     {
                         Sql.DbCommand(21300460,
                                     @"UPDATE vas.gindmbx
@@ -2117,7 +2117,7 @@ namespace Telvovio.Adm.Server
 									zmenu_prov = :zmenu_prov
                                WHERE mailbox = :mailbox
                                  AND ixs_cer = :ixs_cer",
-                                new GDbTypeParams(dat_od, dat_do, new GDateTimeCurrent(), dto.zmenu_prov, mailbox, ixs_cer));
+                                new { SgnValidFrom = dat_od, SgnValidTo = dat_do, dat_zmena = new GDateTimeCurrent(), dto.zmenu_prov, mailbox, ixs_cer });
                     }
                     else
                     {
@@ -2140,7 +2140,7 @@ namespace Telvovio.Adm.Server
 									    :dat_zmena,
 									    :zmenu_prov
                                 )",
-                                new GDbTypeParams(mailbox, ixs_cer, dat_od, dat_do, new GDateTimeCurrent(), dto.zmenu_prov));
+                                new { mailbox, ixs_cer, SgnValidFrom = dat_od, SgnValidTo = dat_do, dat_zmena = new GDateTimeCurrent(), dto.zmenu_prov });
                     }
                 }
             }

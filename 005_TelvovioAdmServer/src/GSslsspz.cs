@@ -39,17 +39,16 @@ namespace Telvovio.Adm.Server
         {
             typ_obj = GGincobjEnumShort.Sslsspz;
 
-            ValidationRules.
-                Add("spis_pl", ValidatorNotNullOrEmpty).
-                Add("spis_pl", ValidatorIxsIsInDb, "sslsspl", "spis_pl").
-                Add("spis_znak", ValidatorActionAccess, typ_obj).
-                Add("spis_znak", ValidatorNotNullOrEmpty).
-                Add("aktivita", ValidatorNotNull).
-                Add("aktivita", ValidatorIsInIGDbEnumShort, typeof(GGincaktEnumShort)).
-                Add("dat_od", ValidatorNotNull).
-                Add("dat_do", ValidatorNotNull).
-                Add("dat_od", "dat_do", ValidatorLowerHigher).
-                Add("nazev", ValidatorNotNullOrEmpty);
+            ValidationRules.Add("spis_pl", ValidatorNotNullOrEmpty);
+            ValidationRules.Add("spis_pl", ValidatorIxsIsInDb, "sslsspl", "spis_pl");
+            ValidationRules.Add("spis_znak", ValidatorActionAccess, typ_obj);
+            ValidationRules.Add("spis_znak", ValidatorNotNullOrEmpty);
+            ValidationRules.Add("aktivita", ValidatorNotNull);
+            ValidationRules.Add("aktivita", ValidatorIsInIGDbEnumShort, typeof(GGincaktEnumShort));
+            ValidationRules.Add("dat_od", ValidatorNotNull);
+            ValidationRules.Add("dat_do", ValidatorNotNull);
+            ValidationRules.Add("dat_od", "dat_do", ValidatorLowerHigher);
+            ValidationRules.Add("nazev", ValidatorNotNullOrEmpty);
         }
         #endregion
 
@@ -130,32 +129,32 @@ namespace Telvovio.Adm.Server
 
             lic = ServerContext.GetSessionInfo().LicAdr;
 
-            if (!aktivita.HasValue) aktivita = (GInt16)GGincaktEnumShort.Aktivni;
+            if (!aktivita.HasValue()) aktivita = (GInt16)GGincaktEnumShort.Aktivni;
             arw = (GInt16)(short)111;
-            if (!popis.HasValue) popis = nazev;
-            if (!poznamka.HasValue) poznamka = (GString)" ";
+            if (!popis.HasValue()) popis = nazev;
+            if (!poznamka.HasValue()) poznamka = (GString)" ";
 
             if (dat_od.HasNullOrEmptyValue()) dat_od = new GDate(System.DateTime.Now);
             if (dat_do.HasNullOrEmptyValue()) dat_do = new GDate(System.DateTime.Now.AddYears(100));
 
-            if (!aktivita.HasValue) aktivita = (GInt16) GGincaktEnumShort.Aktivni;
-            if (!priz_zded.HasValue) priz_zded = (GInt16)(short)0;
-            if (!typ_spis_z.HasValue) typ_spis_z = (GInt16)(short)0;
-            if (!spis_znak_ext.HasValue) spis_znak_ext = (GString) " ";
-            if (!priz_usr.HasValue) priz_usr = (GInt16)(short)0;
-            if (!num_pod.HasValue) num_pod = (GInt16)(short)0;
-            if (!priz_trvskar.HasValue) priz_trvskar = (GInt16)(short)0;
-            if (!urceni_spis_z.HasValue) urceni_spis_z = (GInt16)(short)0;
-            if (!priz_poz_skar.HasValue) priz_poz_skar = (GInt16)(short)0;
+            if (!aktivita.HasValue()) aktivita = (GInt16) GGincaktEnumShort.Aktivni;
+            if (!priz_zded.HasValue()) priz_zded = (GInt16)(short)0;
+            if (!typ_spis_z.HasValue()) typ_spis_z = (GInt16)(short)0;
+            if (!spis_znak_ext.HasValue()) spis_znak_ext = (GString) " ";
+            if (!priz_usr.HasValue()) priz_usr = (GInt16)(short)0;
+            if (!num_pod.HasValue()) num_pod = (GInt16)(short)0;
+            if (!priz_trvskar.HasValue()) priz_trvskar = (GInt16)(short)0;
+            if (!urceni_spis_z.HasValue()) urceni_spis_z = (GInt16)(short)0;
+            if (!priz_poz_skar.HasValue()) priz_poz_skar = (GInt16)(short)0;
 
-            if (!skar_lhuta.HasValue) skar_lhuta = GInt16.Null;
-            if (!skar_lhuta_spra.HasValue) skar_lhuta_spra = GInt16.Null;
+            if (!skar_lhuta.HasValue()) skar_lhuta = GInt16.Null;
+            if (!skar_lhuta_spra.HasValue()) skar_lhuta_spra = GInt16.Null;
 
             if (skar_znak.IsNullOrEmptyOrWhiteSpaceValue()) skar_znak = GString.Null;
 
             // A missing ixs_spu gets the same default "0000AW80000E" that CheckValue treats as no
             // rule.
-            if (!ixs_spu.HasValue) ixs_spu = (GString)"0000AW80000E";
+            if (!ixs_spu.HasValue()) ixs_spu = (GString)"0000AW80000E";
         }
 
         #endregion
@@ -207,12 +206,12 @@ namespace Telvovio.Adm.Server
                                     Changed.priz_trvskar != null);
 
             // A top-level code has nothing to inherit from, so priz_zded = 1 is rejected for it.
-            if (_nema_nadrizeneho.Value && Future.priz_zded.Nvl((short) 0) == 1)
+            if (_nema_nadrizeneho.Value && Future.priz_zded.GetValueOrDefault((short) 0) == 1)
             {
                 if (Future.priz_zded == 1)
                     throw new GDataInvalidException(21300840, 21300306);
             }
-            else if (Future.priz_zded.Nvl((short)0) == 1)
+            else if (Future.priz_zded.GetValueOrDefault((short)0) == 1)
             {
                 // An inheriting code copies skar_znak, skar_lhuta and skar_lhuta_spra from the
                 // nearest non-inheriting ancestor and overwrites whatever was sent. If no such
@@ -299,7 +298,7 @@ namespace Telvovio.Adm.Server
             // Operator precedence: && binds tighter than ||, so the database parameter only gates
             // the skar_lhuta_spra change. Changes to skar_znak, skar_lhuta or priz_trvskar, or
             // switching priz_zded on, always run the usage test.
-            if ((Changed.priz_zded != null && Future.priz_zded.Nvl((short)0) == 1) ||
+            if ((Changed.priz_zded != null && Future.priz_zded.GetValueOrDefault((short)0) == 1) ||
                 (Changed.skar_znak != null || Changed.skar_lhuta != null || Changed.skar_lhuta_spra != null && is_priz_trvskar_jenze_je_tu || Changed.priz_trvskar != null))
             {
                 if (DbTest_is_used() != 0)
@@ -308,10 +307,10 @@ namespace Telvovio.Adm.Server
 
             // The retention period may not be shorter than the administrative period when both are
             // set.
-            if (Future.skar_lhuta.HasValue && Future.skar_lhuta_spra.HasValue && Future.skar_lhuta < Future.skar_lhuta_spra)
+            if (Future.skar_lhuta.HasValue() && Future.skar_lhuta_spra.HasValue() && Future.skar_lhuta < Future.skar_lhuta_spra)
                 throw new GAppDataException(21300867, 21300312);
 
-            if (Future.skar_lhuta.HasValue && Future.ixs_spu.IsNullOrEmptyOrWhiteSpaceValue())
+            if (Future.skar_lhuta.HasValue() && Future.ixs_spu.IsNullOrEmptyOrWhiteSpaceValue())
                 throw new GAppDataException(21300868, 21300313);
 
             if (!Future.spis_pl_nas.IsNullOrEmptyOrWhiteSpaceValue() && Future.spis_znak_nas.IsNullOrEmptyOrWhiteSpaceValue())
@@ -703,7 +702,7 @@ namespace Telvovio.Adm.Server
                 }
             }
 
-            return ixs_skr.Nvl();
+            return ixs_skr.GetValueOrDefault();
         }
 
         private void DbUpdate_cs2()

@@ -367,8 +367,8 @@ namespace Telvovio.Adm.Server
 			// Only links with activity 100 are read, and they are the ones the save below will
 			// switch off.
 			var v_where = VytvorWhere<GFilterWflvdzs>("wflvdzs",
-	new GFilter<GFilterWflvdzs>(GFilterWflvdzs.Druh_zas, OperatorEnum.Equals, druh_zas)
-	, new GFilter<GFilterWflvdzs>(GFilterWflvdzs.Aktivita, OperatorEnum.Equals, new GInt16(100)));
+	new GFilter<GFilterWflvdzs>(GFilterWflvdzs.druh_zas, OperatorEnum.Equals, druh_zas)
+	, new GFilter<GFilterWflvdzs>(GFilterWflvdzs.aktivita, OperatorEnum.Equals, new GInt16(100)));
 
 			var v_trans = FillDto<GWflvdzsDto>("SELECT druh_zas, post_sluzba, aktivita, dat_zmena, zmenu_prov FROM vas.wflvdzs WHERE " + v_where.WhereQM, v_where.WhereValues);
 			return v_trans;
