@@ -112,7 +112,7 @@ namespace Telvovio.Adm.Server
             {
                 // Agenda texts are read once and matched in memory for each row, not joined in the
                 // SELECT.
-                IList<GGinctagDto> _agendy = FillDto<GGinctagDto>( new GSelectBuilder().Add( "typ_ag", "AgendaTypeCode" )
+                IList<GGinctagDto> _agendy = FillDto<GGinctagDto>( new GSelectBuilder().Add( "typ_ag" )
                                                                                        .Add( "typ_ag_txt" )
                                                                                        .From( "vas.ginctag ginctag" ) );
 
@@ -123,7 +123,7 @@ namespace Telvovio.Adm.Server
                     // gets GString.Null.
                     if ( item [ "typ_ag" ] != null )
                     {
-                        GGinctagDto [] _arr = _agendy.Where( ag => ag.AgendaTypeCode == short.Parse( item [ "typ_ag" ].ToString() ) ).ToArray();
+                        GGinctagDto [] _arr = _agendy.Where( ag => ag.typ_ag == short.Parse( item [ "typ_ag" ].ToString() ) ).ToArray();
                         if ( _arr.Count() > 0 )
                             _result = _arr [ 0 ].typ_ag_txt;
                     }

@@ -103,7 +103,7 @@ namespace Telvovio.Adm.Server
             if ( ! a_pozadavek.onlyMetadata || ! a_pozadavek.onlyCount )
             {
                 // Agenda texts are loaded once per request and matched per row in memory.
-                IList<GGinctagDto> _agendy = FillDto<GGinctagDto>( new GSelectBuilder().Add( "typ_ag", "AgendaTypeCode" )
+                IList<GGinctagDto> _agendy = FillDto<GGinctagDto>( new GSelectBuilder().Add( "typ_ag" )
                                                                                        .Add( "typ_ag_txt" )
                                                                                        .From( "vas.ginctag ginctag" ) );
 
@@ -115,7 +115,7 @@ namespace Telvovio.Adm.Server
                     {
                         // The code is parsed from its string form as a short, so the stored value
                         // must fit in the Int16 range.
-                        GGinctagDto [] _arr = _agendy.Where( ag => ag.AgendaTypeCode == short.Parse( item [ "typ_ag_ext" ].ToString() ) ).ToArray();
+                        GGinctagDto [] _arr = _agendy.Where( ag => ag.typ_ag == short.Parse( item [ "typ_ag_ext" ].ToString() ) ).ToArray();
                         if ( _arr.Count() > 0 )
                             _result = _arr [ 0 ].typ_ag_txt;
                     }

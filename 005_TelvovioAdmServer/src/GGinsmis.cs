@@ -229,10 +229,10 @@ namespace Telvovio.Adm.Server
                 .From($"{CaTable.Vas}.{CaSpivmis.TableName} spivmis")
                 .LeftJoin($"{CaTable.Vas}.{CaSpisspi.TableName} {CaSpisspi.Alias}", $"{CaSpivmis.Ixs_spi}={CaSpisspi.Ixs_spi}")
                 .Where(new GWhereBuilder()
-                .And(CaSpivmis.Ico, OperatorEnum.Equals, ico)
-                .And(CaSpivmis.Budova_kod, OperatorEnum.Equals, budova_kod)
-                .And(CaSpivmis.Segment_kod, OperatorEnum.Equals, segment_kod)
-                .And(CaSpivmis.Mistnost_kod, OperatorEnum.Equals, mistnost_kod))
+                .Add(CaSpivmis.Ico, OperatorEnum.Equals, ico)
+                .Add(CaSpivmis.Budova_kod, OperatorEnum.Equals, budova_kod)
+                .Add(CaSpivmis.Segment_kod, OperatorEnum.Equals, segment_kod)
+                .Add(CaSpivmis.Mistnost_kod, OperatorEnum.Equals, mistnost_kod))
                 );
 
             return navazaneSpisovny.ToArray();

@@ -24,6 +24,7 @@ namespace Telvovio.Ginis.DbModel
 		protected string _id_seg;
 		protected string _ixs_neurceno;
 		protected string _ixs_nezarazeno;
+		protected string _ixs_vse;
 
 		/// <summary>
 		/// Static fields initialise in textual order, so this dictionary must stay declared above
@@ -128,6 +129,19 @@ namespace Telvovio.Ginis.DbModel
 				if (_ixs_nezarazeno == null)
 					throw new GNotImplementedException((int)GeneralErrorsEnum.enumIxsNezarazenoNenalezen, (int)MessageCodeEnum.GENERAL_ERROR_RESX, _value_txt, "IxsNezarazeno");
 				return _ixs_nezarazeno;
+			}
+		}
+
+		/// <summary>
+		/// The record that stands for "all" (a default that admits every value); throws when the type has none.
+		/// </summary>
+		public string IxsVse
+		{
+			get
+			{
+				if (_ixs_vse == null)
+					throw new GNotImplementedException((int)GeneralErrorsEnum.enumKodProkladuNenalezen, (int)MessageCodeEnum.GENERAL_ERROR_RESX, _value_txt, "IxsVse");
+				return _ixs_vse;
 			}
 		}
 
@@ -440,6 +454,7 @@ namespace Telvovio.Ginis.DbModel
 		public static readonly GGincobjEnumShort Ginsrsx = new GGincobjEnumShort(32004, "Způsob doručení RSX", "ginsrsx");
 		public static readonly GGincobjEnumShort Gincakt = new GGincobjEnumShort(32005, "Aktivita", "gincakt");
 		public static readonly GGincobjEnumShort Ginszmp = new GGincobjEnumShort(32006, "Změnu provedl", "ginszmp");
+		public static readonly GGincobjEnumShort Srvstyp = new GGincobjEnumShort(32007, "Typ dokumentu ADE", "srvstyp") { _ixs_vse = "0000AVT00000" };
 		public static readonly GGincobjEnumShort Sslvspl = new GGincobjEnumShort(6050,"Spisové plány pro střediska", "sslvspl") { _url_part = "AdmSpisovyPlanStrediskoSpisovychUzlu" };
 		public static readonly GGincobjEnumShort Ginsfor = new GGincobjEnumShort(8450,"Formuláře", "ginsfor", "ginrfor", "00W") { _url_part = "AdmFormular" };
 		public static readonly GGincobjEnumShort Wflsssk = new GGincobjEnumShort(8850,"Složky přijatých zpráv (SK)", "wflsssk", "wflrssk", "B71") { _url_part = "SlozkySk" };
