@@ -241,7 +241,7 @@ namespace Telvovio.ControlsLogic.Server
                         where.Add("s.ico = f.ico");
                         where.Add("s.nks = f.nks");
                         where.Add("f.ixs_fun=?", new IGDbType[] { val });
-                        idxKoncUgc = where.Add("f.aktivita=100");
+                        idxKoncUgc = where.Add("f.aktivita=100").Count - 1;
                         continue;
                     case FilterEkosnks.vazbaUcsNaEkovnks:
                         GString valVaznaSkk = fil.Value.ToString();
@@ -258,7 +258,7 @@ namespace Telvovio.ControlsLogic.Server
                         where.Add("v.ico = s.ico");
                         where.Add("v.nks = s.nks");
                         where.Add("v.ucs=?", new IGDbType[] { valVaznaSkk });
-                        idxKoncTre = where.Add("v.aktivita = 100");
+                        idxKoncTre = where.Add("v.aktivita = 100").Count - 1;
                         continue;
                 }
 

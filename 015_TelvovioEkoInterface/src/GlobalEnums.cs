@@ -178,6 +178,10 @@ namespace Telvovio.Eko.Interface {
     prefix = 12,
     suffix = 13,
     subrada = 14,
+    KtgDen280 = 15,
+    CisGinsch = 16,
+    SvaznostiFak = 17,
+    PovinnostiAot = 18,
   }
 
   public enum FilterEkosose {
@@ -349,6 +353,12 @@ namespace Telvovio.Eko.Interface {
     registrovane = 10,
     neregistrovane = 11,
     nenulove = 12,
+    UpozorneniDatum1 = 13,
+    UpozorneniDatum2 = 14,
+    UpozorneniDatum3 = 15,
+    UpozorneniDatum4 = 16,
+    UzivatelskaPromenna1 = 17,
+    UzivatelskaPromenna2 = 18,
   }
 
   public enum FilterSmlPolSeznam {
@@ -899,7 +909,8 @@ namespace Telvovio.Eko.Interface {
     ixs_esu = 23,
     ixp_den = 24,
     rok_zal = 25,
-    rokFinancovani = 26
+    rokFinancovani = 26,
+    Ucastnik = 27
   }
 
   /// <summary>

@@ -48,7 +48,7 @@ namespace Telvovio.Eko.Server
 
 			foreach(GFilter<GEVZFilter> filter in rq.Filters)
 			{
-				if(filter.FilterId == GEVZFilter.Dodavatel)
+				if(filter.FilterId == GEVZFilter.ixs_esu)
 				{
 					filter.Enabled = false;
 					if(!((GString)filter.Value).IsNullOrEmptyOrWhiteSpaceValue())
@@ -63,7 +63,7 @@ namespace Telvovio.Eko.Server
 						ucastnik = (GString)filter.Value;
 					}
 				}
-				else if (filter.FilterId == GEVZFilter.RokFinancovani)
+				else if (filter.FilterId == GEVZFilter.rokFinancovani)
 				{
 					filter.Enabled = false;
 					if (!((GInt32)filter.Value).IsNullOrEmptyOrWhiteSpaceValue())
@@ -71,7 +71,7 @@ namespace Telvovio.Eko.Server
 						rokFinancovani = (GInt32)filter.Value;
 					}
 				}
-				else if(filter.FilterId == GEVZFilter.Agenda)
+				else if(filter.FilterId == GEVZFilter.ac_ag)
 				{
 					filter.Enabled = false;
 					if(!GString.Parse(filter.Value).IsNullOrEmptyOrWhiteSpaceValue())
@@ -133,7 +133,7 @@ namespace Telvovio.Eko.Server
 				.Where(VytvorWhere("evzspri", rq.Filters))
 				.OrderBy("evzspri.ico, evzspri.ucs, evzspri.ac_ag")
 
-				.ExecuteRequest(this, rq);
+				.ExecuteRequest<GEkoDataEvzDto>(this, rq);
 
 			Log.Debug("ISL.GDataAgend.ListEvz", "Konec");
 			return rs;
@@ -151,7 +151,7 @@ namespace Telvovio.Eko.Server
 
 			foreach(GFilter<GSMLFilter> filter in rq.Filters)
 			{
-				if(filter.FilterId == GSMLFilter.Dodavatel)
+				if(filter.FilterId == GSMLFilter.ixs_esu)
 				{
 					filter.Enabled = false;
 					if(!GString.Parse(filter.Value).IsNullOrEmptyOrWhiteSpaceValue())
@@ -159,7 +159,7 @@ namespace Telvovio.Eko.Server
 						dodavatel = GString.Parse(filter.Value);
 					}
 				}
-				else if(filter.FilterId == GSMLFilter.CategarySmluv)
+				else if(filter.FilterId == GSMLFilter.ktg_sml)
 				{
 					filter.Enabled = false;
 					if(!GInt16.Parse(filter.Value).IsNullOrEmptyOrWhiteSpaceValue())
@@ -167,7 +167,7 @@ namespace Telvovio.Eko.Server
 						kategorieSmluv = GInt16.Parse(filter.Value);
 					}
 				}
-				else if(filter.FilterId == GSMLFilter.RokFinancovani)
+				else if(filter.FilterId == GSMLFilter.rokFinancovani)
 				{
 					filter.Enabled = false;
 					if(!GInt16.Parse(filter.Value).IsNullOrEmptyOrWhiteSpaceValue())
@@ -175,7 +175,7 @@ namespace Telvovio.Eko.Server
 						rokFinancovani = GInt16.Parse(filter.Value);
 					}
 				}
-				else if(filter.FilterId == GSMLFilter.Agenda)
+				else if(filter.FilterId == GSMLFilter.ac_sml)
 				{
 					filter.Enabled = false;
 					if(!GString.Parse(filter.Value).IsNullOrEmptyOrWhiteSpaceValue())

@@ -22,7 +22,7 @@ namespace Telvovio.Eko.Server
 
         public IList<GEkosdenDto> Trans_GetData(params GFilter<FilterEkosdenAll>[] filters)
         {
-            GInt16 typAg = (filters.FirstOrDefault(f => f.FilterId == FilterEkosdenAll.KtgZkrAg)?.Value as GInt16) ?? SessionInfo.TypAg;
+            GInt16 typAg = (filters.FirstOrDefault(f => f.FilterId == FilterEkosdenAll.typ_ag)?.Value as GInt16) ?? SessionInfo.TypAg;
             GString zkrAg = new GSharedLogic().GetZkrAg(typAg, false);
             zkrAg = zkrAg.Value.ToLowerInvariant();
 
@@ -58,14 +58,14 @@ namespace Telvovio.Eko.Server
                 GWhere where = new GWhere(selectedFilter);
                 switch (selectedFilter.FilterId)
                 {
-                    case FilterEkosdenAll.KtgZkrAg:
+                    case FilterEkosdenAll.typ_ag:
                         continue;
                     case FilterEkosdenAll.KtgDen280:
                         continue;
                     case FilterEkosdenAll.CisGinsch:
                         continue;
                     case FilterEkosdenAll.SvaznostiFak:
-                        GBoolean svazNostiFak = (selectedFilter as GBaseFilter<IGDbType>)?.Value as GBoolean ?? false;
+                        GBoolean svazNostiFak = selectedFilter.Value as GBoolean ?? false;
                         if (!(bool)svazNostiFak) continue;
                         where.Column = "sden.rok";
                         where.Value = rok;

@@ -142,7 +142,7 @@ namespace Telvovio.Eko.Server
       if (values == null) return;
       if (!values.Start.IsNull)
       {
-        if (!(values.End.ToString().IsNullOrWhiteSpace()))
+        if (!(string.IsNullOrWhiteSpace(values.End.ToString())))
         {
           wb.Add(sloupec, OperatorEnum.GreaterThanOrEquals, values.Start);
           wb.Add(sloupec, OperatorEnum.EqualsOrLessThan, values.End);

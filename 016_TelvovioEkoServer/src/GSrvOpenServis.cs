@@ -81,7 +81,7 @@ namespace Telvovio.Eko.Server
         {
             GWhereBuilder wb = new GWhereBuilder();
             wb.Add("ROK", OperatorEnum.Equals, rok);
-            return GConvert.ToInt32(SelectImmediateInt32("SELECT count(*) FROM vas.srvsobd WHERE ", wb));
+            return Convert.ToInt32(SelectImmediateInt32("SELECT count(*) FROM vas.srvsobd WHERE ", wb));
         }
 
 
@@ -94,7 +94,7 @@ namespace Telvovio.Eko.Server
         {
             // testy existence a kopirovani
 
-            Database.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.Off;
+            Database.SQL.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
             GWhereBuilder wb = new GWhereBuilder();
             wb.Add("ico", OperatorEnum.Equals, DO.Ico);
             wb.Add("rok", OperatorEnum.Equals, DO.Rok);
@@ -491,7 +491,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute(" DROP TABLE tmpbardn00");
             }
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.PostgreSQL)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Postgres)
             {
                 string table1 = "bardn00";
                 string columns = GetTableColums(table1);
@@ -509,7 +509,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute("DELETE FROM vastmp." + table2);
             }
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 // MsSql builds the # temporary table, inserts from it and drops it in one batch,
                 // because the table exists only in this session.
@@ -541,7 +541,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute("DROP TABLE tmpsrvdn00 ");
             }
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.PostgreSQL)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Postgres)
             {
                 string table1 = "srvdn00";
                 string columns = GetTableColums(table1);
@@ -559,7 +559,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute("DELETE FROM vastmp." + table2);
             }
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 this.Database.SQL.Execute(cmd + " INTO #tmpsrvdn00 " +
                                           @" FROM vas.srvsixp, vas.srvdixp WHERE vas.srvsixp.rok_srv = vas.srvdixp.rok_srv AND vas.srvsixp.ixp = vas.srvdixp.ixp AND vas.srvsixp.rok_srv = ? AND vas.srvdixp.rok > ?; " + @"
@@ -604,7 +604,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute("DROP TABLE tmpsrvscia");
             }
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.PostgreSQL)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Postgres)
             {
                 string table = "srvscia";
                 string vyberSloupce = GetTableColums(table);
@@ -651,7 +651,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
             }
 
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 this.Database.SQL.Execute(
                                       @"SELECT * INTO #tmpsrvscia FROM vas.srvscia WHERE rok = ? AND fin_od <= ? AND fin_do >= ?; " + @"
@@ -681,7 +681,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute("DROP TABLE  " + table);
             }
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.PostgreSQL)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Postgres)
             {
                 string columns = GetTableColums(tableOrig);
                 // The staging name is built as in CopyPoz. For example, srvsixp gives srvtsix.
@@ -711,7 +711,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute("DELETE FROM vastmp." + tableTemp);
             }
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 // The parameters follow the order of the question marks in the batch: the source
                 // year first, then the new year.
@@ -751,7 +751,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute("DROP TABLE " + table);
             }
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.PostgreSQL)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Postgres)
             {
                 string columns = GetTableColums(tableOrig);
                 string tableTemp = tableOrig.Substring(0, 3) + "t" + tableOrig.Substring(3, 3);
@@ -773,7 +773,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute("DELETE FROM vastmp." + tableTemp);
             }
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 this.Database.SQL.Execute(@"SELECT * INTO #" + table + " FROM vas." + tableOrig + " WHERE rok = ? AND ico = ? " + extColl + "; " + @"
                                           UPDATE #" + table + " SET rok = ?, dat_zmena = " + this.Database.DBConst.Sysdate + @" WHERE 1 = 1; " + @"
@@ -823,7 +823,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute("DROP TABLE " + table);
             }
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.PostgreSQL)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Postgres)
             {
                 string columns = GetTableColums(tableOrig);
                 string tableTemp = tableOrig.Substring(0, 3) + "t" + tableOrig.Substring(3, 3);
@@ -845,7 +845,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute("DELETE FROM vastmp." + tableTemp);
             }
 
-            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MsSql)
+            if (this.Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.MSSQL)
             {
                 this.Database.SQL.Execute(@"SELECT * INTO #" + table + " FROM vas." + tableOrig + @" WHERE rok = ? AND ico = ?; " + @"
                                           UPDATE #" + table + " SET rok = ?, dat_zmena = " + this.Database.DBConst.Sysdate + @" WHERE 1 = 1; " + @"

@@ -74,7 +74,7 @@ namespace Telvovio.Eko.Server
             builder.Add("srvscia.ico = ?", ico);
             builder.Add("srvscia.rok = ?", rok);
 
-            if (parKontrolaPolozkyPlanu == GEKontrolaPolozkyPlanu.KO_NevarovatNevkladat)
+            if (parKontrolaPolozkyPlanu == GEKontrolaPolozkyPlanu.Ano_Vse)
             {
                 builder.Add("srvscia.aktivita IN (100,300)");
             }
@@ -100,7 +100,7 @@ namespace Telvovio.Eko.Server
             }
 
             // #30433 Filtrování akcí tak, aby patřily jenom do rozpracované rezervace
-            if (parKontrolaPolozkyPlanu == GEKontrolaPolozkyPlanu.KO_Overit)
+            if (parKontrolaPolozkyPlanu == GEKontrolaPolozkyPlanu.Ano_Aktiv)
             {
                 GWhere whereExists = new GWhere();
                 whereExists.SetExists("SELECT 1 FROM vas.srvdroz WHERE srvdroz.ico = srvscia.ico AND srvdroz.rok = srvscia.rok AND srvdroz.cislo = srvscia.cislo AND srvdroz.ixs_fun = ?", SessionInfo.IxsFun);

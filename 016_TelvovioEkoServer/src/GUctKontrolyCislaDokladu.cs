@@ -128,7 +128,7 @@ namespace Telvovio.Eko.Server
 						{
 							IdMessage = "KontrolaCislaDokladu_que",
 							Message = GResources.GetResourceText(30250074, errEx.ShortMessage),
-							TypeMessage = errorOverNumber ? GETypeTransferMessage.PuRQuestion : GETypeTransferMessage.Question,
+							TypeMessage = errorOverNumber ? GETypeTransferMessage.DecisionQuestionMessage : GETypeTransferMessage.QuestionMessage,
 							Nastaveni = nastaveni
 						};
 						return new List<GTransferMessage>() { oTransferMessage };
@@ -140,7 +140,7 @@ namespace Telvovio.Eko.Server
 					{
 						IdMessage = "KontrolaCislaDokladu_err",
 						Message = errEx.ShortMessage,
-						TypeMessage = GETypeTransferMessage.Error,
+						TypeMessage = GETypeTransferMessage.ErrorMessage,
 						Nastaveni = nastaveni
 					};
 					return new List<GTransferMessage>() { oTransferMessage };
@@ -817,8 +817,8 @@ namespace Telvovio.Eko.Server
 				.Add("uctvude.lic = ?", SessionInfo.LicAdr)
 				.Add("uctvude.ico = ?", EkoParams.Ico)
 				.Add("uctvude.ucs = ?", m_oHeader.ucs.Trim())
-				.Add("uctddde.ac_cislo_od < ?", GetCisloBezHvezdicky().Trim())
-				.Add("uctddde.ac_cislo_do >= ?", GetCisloBezHvezdicky().Trim())
+				.Add("uctddde.ac_cislo_od < ?", (GString)GetCisloBezHvezdicky().Trim())
+				.Add("uctddde.ac_cislo_do >= ?", (GString)GetCisloBezHvezdicky().Trim())
 				.Add("uctvude.aktivita = 100")
 				.Add("uctsdde.aktivita = 100")
 				.Add("uctddde.aktivita = 100");

@@ -113,7 +113,7 @@ namespace Telvovio.Eko.Server {
       foreach (GFilter<FilterSeznamRp> filter in filters) {
         GWhere wx = new GWhere(filter);
         switch (filter.FilterId) {
-        case FilterSeznamRp.VypoctenyKodZobrazeni:
+        case FilterSeznamRp.ktg_ueab:
           wx.Column = "uctsreg.ktg_ueab";
           if (filter.Values.Length == 1) {
             ktg = GInt32.Parse(filter.Value);
@@ -210,7 +210,7 @@ namespace Telvovio.Eko.Server {
       foreach (GFilter<FilterSeznamRp> filter in filters) {
         GWhere wx = new GWhere(filter);
         switch (filter.FilterId) {
-        case FilterSeznamRp.VypoctenyKodZobrazeni:
+        case FilterSeznamRp.ktg_ueab:
           wx.Column = "uctsreg.ktg_ueab";
           if (filter.Values.Length == 1) {
             ktg = GInt32.Parse(filter.Value);

@@ -164,7 +164,7 @@ namespace Telvovio.Eko.Server
             List<GFilter<FilterUctddrvOld>> filters = new List<GFilter<FilterUctddrvOld>>();
             filters.Add(new GFilter<FilterUctddrvOld>(FilterUctddrvOld.uea, datarow.uea_reg));
             filters.Add(new GFilter<FilterUctddrvOld>(FilterUctddrvOld.ueb, (datarow.ueb_reg.ToString().Trim().Length == 0) ? datarow.ueb : datarow.ueb_reg));
-            filters.Add(new GFilter<FilterUctddrvOld>(FilterUctddrvOld.Aktivita, new GInt16(1)));
+            filters.Add(new GFilter<FilterUctddrvOld>(FilterUctddrvOld.iZrusene, new GInt16(1)));
 
             GUctddrvDataSet.SeznamDataTable source = UctddrvSeznam(filters.ToArray(), false);
 
@@ -240,7 +240,7 @@ namespace Telvovio.Eko.Server
             if (aktivita >= 0)
             {
                 existuje = true;
-                if (aktivita < 900 && (akce == Eko.Interface.Akce.Insert || akce == Eko.Interface.Akce.InsertNew))
+                if (aktivita < 900 && (akce == Eko.Interface.Akce.NovyRadek || akce == Eko.Interface.Akce.Kopirovat))
                 {
                     throw new GNonFatalException(23400157, 28, datarow.uea, datarow.ueb);
                 }
@@ -269,10 +269,10 @@ namespace Telvovio.Eko.Server
                         druhsudwherebuilder.Add( new GWhere( "druh_sud", filter) );
                         wherebuilder.Add("a.ixs_sud in ( select ixs_sud from vas.uctdsud where " + druhsudwherebuilder.WhereQM + ")" ,druhsudwherebuilder.WhereValues );
                         break;
-                    case FilterUctddrvOld.PouzeDefaultSudu:
+                    case FilterUctddrvOld.ma_default:
                         wherebuilder.Add("a.typ_default>0 AND (a.sud_num IS NOT NULL OR a.sud_text IS NOT NULL OR a.sud_date IS NOT NULL OR a.sud_dec IS NOT NULL)");
                         break;
-                    case FilterUctddrvOld.Aktivita:
+                    case FilterUctddrvOld.iZrusene:
                         filteractivity = true;
                         break;
                     default:

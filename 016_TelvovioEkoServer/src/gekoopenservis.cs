@@ -2324,7 +2324,7 @@ namespace Telvovio.Eko.Server
 
 			GEkosmsrDataSet.SeznamDataTable oSeznamEkosmsr = new GEkosmsrDataSet().Seznam;
 
-			Database.SQL.RunSQLBuildResult(oSeznamEkosmsr, " SELECT  " + SessionInfo.LogPorCislo.ToString() + ", rok, ico, ucs" +
+			Database.SQL.FillDataTable(oSeznamEkosmsr, " SELECT  " + SessionInfo.LogPorCislo.ToString() + ", rok, ico, ucs" +
 			", uetex_od, uetex_do, uea_msk, ueb_msk, uec_msk, ued_msk" +
 			", uee_msk, uef_msk, ueg_msk, ueh_msk, uei_msk, uej_msk" +
 			", te0_msk, te1_msk, te2_msk, te3_msk, te4_msk"

@@ -60,14 +60,13 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
-        /// Condition as plain SQL text; gives its index (for RemoveAt).
+        /// Condition as plain SQL text (its index for RemoveAt is Count - 1).
         /// </summary>
-        public int Add(string where)
+        public GWhereBuilder Add(string where)
         {
             GWhere w = new GWhere();
             w.SetTextWhere(where);
-            Add(w);
-            return m_aoWheres.Count - 1;
+            return Add(w);
         }
 
         /// <summary>
