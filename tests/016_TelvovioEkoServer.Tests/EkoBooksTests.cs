@@ -330,5 +330,24 @@ namespace Telvovio.Eko.Server.Tests
             data.RowsValidate(new[] { new GUctRozdkonDto { c1_t = (GString)"x;0" } });
             Assert.Equal(30200083, Assert.Throws<GNonFatalException>(() => data.RowsValidate(new[] { new GUctRozdkonDto { naz_t = (GString)"x;0" } })).Code);
         }
+
+        /// <summary>The project actions of the organisation's year by the plan-item check mode: "ano_vse" lists the closed ones
+        /// (300) too, "ano" only the active ones the function has reserved, "ne" every active one.</summary>
+        [Fact]
+        public void ProjectActionsAreListedByThePlanItemCheckMode()
+        {
+            foreach (string values in new[] { "'A1', 100", "'A2', 100", "'A3', 300", "'A4', 900" })
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.srvscia (ico, rok, cislo, nazev, ktg_akce, typ, aktivita) VALUES ('00012345', 2026, " + values.Replace(",", ", 'Akce', 1, 1,") + ")");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.srvdroz (ico, rok, cislo, ixs_fun) VALUES ('00012345', 2026, 'A1', '0000SF00000F')");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.srvdroz (ico, rok, cislo, ixs_fun) VALUES ('00012345', 2026, 'A2', '0000SF00000X')");
+            m_db.Commit();
+            GSrvData data = new GSrvData(m_client, null);
+            Func<GEKontrolaPolozkyPlanu, string> list = mode => string.Join(",", data.GetSrvsciaTable(new GString(), (GString)"00012345", (GInt16)2026, (GInt16)(-1), mode)
+                .Rows.Cast<DataRow>().Select(r => r["cislo"].ToString().Trim()).OrderBy(c => c));
+
+            Assert.Equal("A1,A2,A3", list(GEKontrolaPolozkyPlanu.Ano_Vse));
+            Assert.Equal("A1", list(GEKontrolaPolozkyPlanu.Ano_Aktiv));
+            Assert.Equal("A1,A2", list(GEKontrolaPolozkyPlanu.Ne));
+        }
     }
 }

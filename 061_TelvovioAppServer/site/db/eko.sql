@@ -345,3 +345,15 @@ CREATE TABLE vas.ucreixu (
     uea_1 VARCHAR(16), ueb_1 VARCHAR(16), uec_1 VARCHAR(16), ued_1 VARCHAR(16), uee_1 VARCHAR(16), uef_1 VARCHAR(16), ueg_1 VARCHAR(16), ueh_1 VARCHAR(16), uei_1 VARCHAR(16), uej_1 VARCHAR(16), uek_1 VARCHAR(16), uel_1 VARCHAR(16), uem_1 VARCHAR(16), uen_1 VARCHAR(16), te0_1 VARCHAR(16), te1_1 VARCHAR(16), te2_1 VARCHAR(16), te3_1 VARCHAR(16), te4_1 VARCHAR(16), te5_1 VARCHAR(16), te6_1 VARCHAR(16), te7_1 VARCHAR(16), te8_1 VARCHAR(16), te9_1 VARCHAR(16),
     PRIMARY KEY (ixs_msk, radek)
 );
+
+-- Project actions of an organisation's year (typ: kind of action, aktivita 100 active / 300 closed) and the functions'
+-- reservations of them: 016 GSrvscia (GetSrvsciaTable by the plan-item check mode).
+CREATE TABLE vas.srvscia (
+    ico VARCHAR(10) NOT NULL, rok SMALLINT NOT NULL, cislo VARCHAR(20) NOT NULL, nazev VARCHAR(100), ktg_akce SMALLINT,
+    typ SMALLINT, fin_od SMALLINT, fin_do SMALLINT, xpf_pf VARCHAR(20), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12),
+    PRIMARY KEY (ico, rok, cislo)
+);
+CREATE TABLE vas.srvdroz (
+    ico VARCHAR(10) NOT NULL, rok SMALLINT NOT NULL, cislo VARCHAR(20) NOT NULL, ixs_fun VARCHAR(12) NOT NULL,
+    PRIMARY KEY (ico, rok, cislo, ixs_fun)
+);
