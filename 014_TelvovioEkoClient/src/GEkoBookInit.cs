@@ -59,10 +59,10 @@ namespace Telvovio.Eko.Client
         public virtual GGridFormat CreateKnihaViewSet()
         {
             GGridFormat viewGrid = new GGridFormat();
-            viewGrid.AddStringColumn(nameof(GBaseEkosdenDto.nazev), GResources.GetResourceText(31750011), 200);
-            viewGrid.AddStringColumn(nameof(GBaseEkosdenDto.zkratka), GResources.GetResourceText(31750012), 60);
-            viewGrid.AddStringColumn(nameof(GBaseEkosdenDto.rok), GResources.GetResourceText(31750013), 40);
-            viewGrid.AddStringColumn(nameof(GBaseEkosdenDto.akt_subrady_txt), GResources.GetResourceText(31750019), 40);
+            viewGrid.AddStringColumn(nameof(GEkosdenDto.nazev), GResources.GetResourceText(31750011), 200);
+            viewGrid.AddStringColumn(nameof(GEkosdenDto.zkratka), GResources.GetResourceText(31750012), 60);
+            viewGrid.AddStringColumn(nameof(GEkosdenDto.rok), GResources.GetResourceText(31750013), 40);
+            viewGrid.AddStringColumn(nameof(GEkosdenDto.akt_subrady_txt), GResources.GetResourceText(31750019), 40);
             return viewGrid;
         }
 

@@ -20,19 +20,19 @@ namespace Telvovio.Eko.Client
       userProcess.Gpc.TryGetValue("ixp_den", out ixp_den);
       if (ixp_den == "*")
       {
-        return GEkoBookVariant.KNZAll;
+        return GEkoBookVariant.All;
       }
       if (ixp_den == "*rok")
       {
-        return GEkoBookVariant.KNZ;
+        return GEkoBookVariant.Year;
       }
       // Any other value that is exactly 12 characters long is treated as a specific book
       // identifier.
       if (ixp_den?.Length == 12)
       {
-        return GEkoBookVariant.DenikDokladu;
+        return GEkoBookVariant.One;
       }
-      return GEkoBookVariant.Undefined;
+      return GEkoBookVariant.Unknown;
     }
   }
 }

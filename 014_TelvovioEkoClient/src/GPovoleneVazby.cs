@@ -83,7 +83,7 @@ namespace Telvovio.Eko.Client
         private GUserProcess up;
 
         /// <summary>Typ práce.</summary>
-        private GERezimPraceSVazbami rezim = GERezimPraceSVazbami.PROHLIZENI;
+        private GERezimPraceSVazbami rezim = GERezimPraceSVazbami.Nenastaven;
         #endregion
         #region Konstruktory
         /// <summary>
@@ -276,17 +276,17 @@ namespace Telvovio.Eko.Client
             // 10 or 20 leaves moznostVazby unchanged.
             if (t_priz_vaz == 0)
             {
-                moznostVazby = GEPovoleniVazbyDokladu.NEPOVOLENA;
+                moznostVazby = GEPovoleniVazbyDokladu.nelze;
                 lzePracovatSDokladem = false;
                 return;
             }
             else if (t_priz_vaz == 10)
             {
-                moznostVazby = GEPovoleniVazbyDokladu.POVOLENA;
+                moznostVazby = GEPovoleniVazbyDokladu.nepovinne;
             }
             else if (t_priz_vaz == 20)
             {
-                moznostVazby = GEPovoleniVazbyDokladu.NUTNA;
+                moznostVazby = GEPovoleniVazbyDokladu.povinne;
             }
             // Only 0 and 10 are mapped; any other value keeps the previous priz_dd.
             if (t_priz_vaz_dd == 0)
@@ -373,14 +373,14 @@ namespace Telvovio.Eko.Client
                 List<GInt16> _seznam = new List<GInt16> { };
                 foreach (GInt16 _agenda in this.vazbaSebeNaPrimarniAgendu)
                 {
-                    if (_agenda != (short)GEAgendy.gaEKO && _seznam.Contains(_agenda) == false)
+                    if (_agenda != (short)GEAgenda.EKO && _seznam.Contains(_agenda) == false)
                     {
                         _seznam.Add(_agenda);
                     }
                 }
                 foreach (GInt16 _agenda in this.vazbaSekundarniAgendyNaSebe)
                 {
-                    if (_agenda != (short)GEAgendy.gaEKO && _seznam.Contains(_agenda) == false)
+                    if (_agenda != (short)GEAgenda.EKO && _seznam.Contains(_agenda) == false)
                     {
                         _seznam.Add(_agenda);
                     }
@@ -484,7 +484,7 @@ namespace Telvovio.Eko.Client
             {
                 // && binds tighter than ||. Creation is refused when linking is not allowed and
                 // eko_rad_linkktg is on, or when both agenda lists are empty.
-                if (((this.MoznostVazby == GEPovoleniVazbyDokladu.NEPOVOLENA) &&
+                if (((this.MoznostVazby == GEPovoleniVazbyDokladu.nelze) &&
                     GUserProcess.Current.Configuration.GetDatabaseParameter("eko_rad_linkktg", false)) ||
                     this.GetPovoleneAgendyProNavazaniSekundarnihoDokladuNaSebe().Count == 0 &&
                     this.GetPovoleneAgendyProVazbuSebeNaPrimarniDoklad().Count == 0)
@@ -506,7 +506,7 @@ namespace Telvovio.Eko.Client
             {
                 return new Tuple<bool, string>(false, GResources.GetResourceText(30250111));
             }
-            if ((this.MoznostVazby == GEPovoleniVazbyDokladu.NEPOVOLENA &&
+            if ((this.MoznostVazby == GEPovoleniVazbyDokladu.nelze &&
                GUserProcess.Current.Configuration.GetDatabaseParameter("eko_rad_linkktg", false)) ||
                this.GetPovoleneAgendyProNavazaniSekundarnihoDokladuNaSebe().Count == 0 &&
                this.GetPovoleneAgendyProVazbuSebeNaPrimarniDoklad().Count == 0)
@@ -517,7 +517,7 @@ namespace Telvovio.Eko.Client
             {
                 return new Tuple<bool, string>(true, "");
             }
-            else if (this.MoznostVazby == GEPovoleniVazbyDokladu.NUTNA)
+            else if (this.MoznostVazby == GEPovoleniVazbyDokladu.povinne)
             {
                 return new Tuple<bool, string>(false, GResources.GetResourceText(30250113));
             }

@@ -110,7 +110,7 @@ namespace Telvovio.Eko.Client
         return true;
       }
       DataTable dt = ReadDbDataFiltered(
-            new GFilter<FilDatovaVetaFragment, GString>(FilDatovaVetaFragment.ZKrat, kod)
+            new GFilter<FilDatovaVetaFragment, GString>(FilDatovaVetaFragment.kod, kod)
         );
       return base.SetValidData(dt);
     }

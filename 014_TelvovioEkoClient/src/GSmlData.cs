@@ -76,7 +76,7 @@ namespace Telvovio.Eko.Client
         /// </summary>
         /// <returns>Tabulka smluv s polem IXS_ESU</returns>
         public DataTable GetSmlTable(GString ucs, GString ico, GInt16 rok,
-                GInt16 rokFinancovani, GString agendoveCislo, GString knihaSml, GString realizator, GString dodavatel, GString ixp_sml, GEStavSmlouvy stavSmlouvy = GEStavSmlouvy.VseKromeStandardniho)
+                GInt16 rokFinancovani, GString agendoveCislo, GString knihaSml, GString realizator, GString dodavatel, GString ixp_sml, GEStavSmlouvy stavSmlouvy = GEStavSmlouvy.Neurceno)
         {
             var t = sml.GetSmlTable(ucs, ico, rok: rok, rokFinancovani: rokFinancovani, agendoveCislo: agendoveCislo, knihaSml: knihaSml,
                 realizator: realizator, dodavatel: dodavatel, ixp_sml: ixp_sml, stavSmlouvy: stavSmlouvy);

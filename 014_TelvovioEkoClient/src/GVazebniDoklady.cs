@@ -238,10 +238,10 @@ namespace Telvovio.Eko.Client
         // For any other Rezim, list stays null. The filtering steps below then dereference it.
         switch (povoleneVazbyAgendy.Rezim)
         {
-          case GERezimPraceSVazbami.NavaznostPriAgende:
+          case GERezimPraceSVazbami.VazbaSekundaruNaPrimarni:
             list = povoleneVazbyAgendy.GetSeznamAgendProVazbuSebeNaPrimarniDoklad();
             break;
-          case GERezimPraceSVazbami.NavaznostSekAgende:
+          case GERezimPraceSVazbami.VazbaPrimarnihoNaSekundar:
             list = povoleneVazbyAgendy.GetSeznamAgendProNavazaniSekundarnihoDokladuNaSebe();
             break;
           default:

@@ -543,6 +543,7 @@ namespace Telvovio.Eko.Interface {
   /// </summary>
   public enum GEAgenda {
     NONE = 0,
+    EKO = 1,
     UCT = 40,
     ROZ = 50,
     ADP = 280,

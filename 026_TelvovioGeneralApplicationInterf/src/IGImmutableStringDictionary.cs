@@ -10,6 +10,8 @@ namespace Telvovio.General.ApplicationInterface
     /// </summary>
     public interface IGImmutableStringDictionary : IImmutableDictionary<string, string>, IDictionary<string, string>, IDictionary
     {
+        /// <summary>One lookup for both dictionary contracts this one joins (callers would see two).</summary>
+        new bool TryGetValue(string key, out string value);
         bool IsInitialized { get; }
         void Initialize(IDictionary<string, string> dictionary);
         void Initialize(ImmutableDictionary<string, string> dictionary);
