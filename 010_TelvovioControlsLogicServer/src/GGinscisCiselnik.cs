@@ -71,7 +71,7 @@ namespace Telvovio.ControlsLogic.Server
 			var sqlText = dynamicColumnsSelect + whereSql;
 			// filtry
 			var usrWhere = VytvorFiltry(filters, sloupecKlic, sloupecHodnota);
-			sqlText = Sql.CorrectSqlSelect(sqlText + usrWhere.Where );
+			sqlText = Sql.CorrectSqlSelect(sqlText + usrWhere.Where, true);
 			FillDataTable(dataTable, sqlText, new GWhereBuilder(), orderBySql);
 			// Odstranění trailing whitespaces ze stringových sloupců
 			TrimDataTable(dataTable);

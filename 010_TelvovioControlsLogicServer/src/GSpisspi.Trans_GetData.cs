@@ -97,7 +97,7 @@ namespace Telvovio.ControlsLogic.Server
 					case FilterSpisspi.ZkratkaVceStredisku:
 						if (!where.IsEmpty && where.FirstOperatorValue.Value as GBoolean == true)
 						{
-							new GGinspod().PridejFiltrNaStredidkoSpisovychUzlu("spisspi.ixs_su", ref whereBuilder);
+							new Telvovio.Gin.Server.GGinspod().PridejFiltrNaStredidkoSpisovychUzlu("spisspi.ixs_su", ref whereBuilder);
 						}
 						where.Enabled = false;
 						break;

@@ -23,23 +23,23 @@ public partial class GSslsspl : GAppLogic, ELDENIAServerGenerator482, IGSslsspl
     if (filters is null)
       throw new GArgumentNullException(23300008);
 
-    GString ixsStrediska = new GGinspod().GetIxsStrediska(SessionInfo.IxsSu, false);
+    GString ixsStrediska = new Telvovio.Gin.Server.GGinspod().GetIxsStrediska(SessionInfo.IxsSu, false);
     // The null check in this log call never takes the empty branch, because null has already been
     // rejected.
-    ServerContext.Log.Write("cl-sslsspl", LogLevel.Debug, GResources.GetResourceText(23350003, filters is null ? "" : string.Join(", ", filters)));
+    ServerContext.Log.Write("cl-sslsspl", LogLevel.Verbose, GResources.GetResourceText(23350003, filters is null ? "" : string.Join(", ", (object[])filters)));
     GSslssplDataSet.SeznamDataTable dataTable;
     if (!ixsStrediska.IsNullOrEmpty)
     {
-      ServerContext.Log.Write("cl-sslsspl", LogLevel.Debug, GResources.GetResourceText(23350004));
+      ServerContext.Log.Write("cl-sslsspl", LogLevel.Verbose, GResources.GetResourceText(23350004));
       // Passing null for the second filter set leaves out the EXISTS condition on sslsspz.
       dataTable = GetDataDb(ixsStrediska, filters, null);
     }
     else
     {
-      ServerContext.Log.Write("cl-sslsspl", LogLevel.Debug, GResources.GetResourceText(23350005));
+      ServerContext.Log.Write("cl-sslsspl", LogLevel.Verbose, GResources.GetResourceText(23350005));
       dataTable = ApplyClientFilter(GetDataCached(), filters);
     }
-    ServerContext.Log.Write("cl-sslsspl", LogLevel.Debug, GResources.GetResourceText(23350006, dataTable.Count));
+    ServerContext.Log.Write("cl-sslsspl", LogLevel.Verbose, GResources.GetResourceText(23350006, dataTable.Count));
     return dataTable;
   }
 
@@ -51,7 +51,7 @@ public partial class GSslsspl : GAppLogic, ELDENIAServerGenerator482, IGSslsspl
     if (filters is null)
       throw new GArgumentNullException(23300007);
 
-    GString ixsStrediska = new GGinspod().GetIxsStrediska(SessionInfo.IxsSu, false);
+    GString ixsStrediska = new Telvovio.Gin.Server.GGinspod().GetIxsStrediska(SessionInfo.IxsSu, false);
     return GetDataDb(ixsStrediska, filters, filtersSpz);
   }
 
@@ -85,7 +85,7 @@ public partial class GSslsspl : GAppLogic, ELDENIAServerGenerator482, IGSslsspl
     WhereBuilder whereSslvspl = VytvorWhere("sslsspl", filters);
 
 
-    ServerContext.Log.Write("cl-sslsspl", LogLevel.Debug, GResources.GetResourceText(23350007, filtersSpz is null ? "NULL" : filtersSpz.ToString()));
+    ServerContext.Log.Write("cl-sslsspl", LogLevel.Verbose, GResources.GetResourceText(23350007, filtersSpz is null ? "NULL" : filtersSpz.ToString()));
 
     string existsSslsspz = null;
     bool hasSslsspz = filtersSpz is not null;

@@ -16,7 +16,7 @@ namespace Telvovio.ControlsLogic.Server
 			GWflsulzDataSet.SeznamDataTable data = new GWflsulzDataSet.SeznamDataTable();
 			GWhereBuilder where = VytvorWhere<FilterWflsulz>("wflsulz", filters);
 			GString ixsTre;
-			if (GGinspod.IfStrediskoSpisovychUzluSamostatne(Configuration, SessionInfo, out ixsTre))
+			if (Telvovio.Gin.Server.GGinspod.IfStrediskoSpisovychUzluSamostatne(Configuration, SessionInfo, out ixsTre))
 			    where.Add(" (  (wflsulz.priz_vycet = 0)  or  (wflsulz.priz_vycet = 1 and wflsulz.ixs_ulz in (select ixs_ulz from vas.wflvuls where ixs_tre = ? and aktivita = 100))  ) ", ixsTre);
          
 			FillDataTable(data, "SELECT wflsulz.ixs_ulz, wflsulz.nazev, wflsulz.poznamka, wflsulz.aktivita, wflsulz.priz_pub, wflsulz.priz_ud " +
