@@ -17,7 +17,7 @@ using System.Linq;
 namespace Telvovio.Eko.Server
 {
     [Version(50432935030)]
-    public class GRozvrh : GEkoBaseAppLogic, IGRozvrh
+    public partial class GRozvrh : GEkoBaseAppLogic, IGRozvrh
     {
         private GAdrGlobals m_oAdrGlobals;
         
@@ -876,7 +876,7 @@ namespace Telvovio.Eko.Server
             where.Add(item.DbNazev, OperatorEnum.Like, new GString("%X%"));
             foreach (var filter in filters)
             {
-                if (filter.FilterId == FilterNapovedaRozvrhu.Aktivita)
+                if (filter.FilterId == FilterNapovedaRozvrhu.aktivita_uctroz)
                 {
                     if (filter.NotEmpty)
                     {

@@ -167,7 +167,7 @@ namespace Telvovio.Eko.Server
 					.From(@"vas.uctsroz uctsroz")
 					.Where(VytvorFiltryList(rq.Filters))
 					.OrderBy("uctsroz.nazev")
-					.ExecuteRequest(Database, rq);
+					.ExecuteRequest<GUctsrozDto>(Database, rq);
 			}
 			catch (Exception e)
             {
@@ -193,7 +193,7 @@ namespace Telvovio.Eko.Server
 
 				switch (filter.FilterId)
 				{
-					case FilterRozvrh.SeUcs: // právě tohle nemohu porovnávat v uctsroz@uctvroz, protože je to jiný sloupec s jiným významem
+					case FilterRozvrh.pouzeNavazane: // právě tohle nemohu porovnávat v uctsroz@uctvroz, protože je to jiný sloupec s jiným významem
 						FilterSeUcs = (bool)(filter.Value as GBoolean);
 						break;
 				}
@@ -223,7 +223,7 @@ namespace Telvovio.Eko.Server
 
 				switch (filter.FilterId)
 				{
-					case FilterRozvrh.JenRoky:
+					case FilterRozvrh.rok:
 						if ((bool)(filter.Value as GBoolean) == false)
 						{
 							continue;
@@ -231,7 +231,7 @@ namespace Telvovio.Eko.Server
 						wbIn.Add("rok", OperatorEnum.Equals, EkoParams.Rok);
 						break;
 
-					case FilterRozvrh.UCS:
+					case FilterRozvrh.ucsNks:
 						if ((bool)(filter.Value as GBoolean) == false)
 						{
 							continue;

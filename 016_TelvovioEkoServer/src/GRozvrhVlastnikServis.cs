@@ -90,7 +90,7 @@ namespace Telvovio.Eko.Server
 					ls.Where(inwhere);
 				}
 				// Z filtru uděláme reqest parametr
-				return ls.ExecuteRequest(Database, rq);
+				return ls.ExecuteRequest<GUctvrozNZDto>(Database, rq);
 			}
 			catch (Exception e)
             {
