@@ -349,5 +349,33 @@ namespace Telvovio.Eko.Server.Tests
             Assert.Equal("A1", list(GEKontrolaPolozkyPlanu.Ano_Aktiv));
             Assert.Equal("A1,A2", list(GEKontrolaPolozkyPlanu.Ne));
         }
+    
+
+        /// <summary>The unit owning a schedule in a year through IGRozvrh: saving the unit's link again moves it to the other
+        /// schedule (one link a unit and year), the list names the unit, and a removed link is gone.</summary>
+        [Fact]
+        public void ScheduleOwnerUnitIsLinkedMovedAndRemoved()
+        {
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekosucs (ico, ucs, nazev, zkratka) VALUES ('00012345', 'UCS1', 'Odbor financi', 'OF')");
+            m_db.Commit();
+            m_session.IxsZmp = (GString)"0000SZ00000Z";
+            IGRozvrh rozvrh = (IGRozvrh)m_client.CreateObject(typeof(IGRozvrh));
+            GUctvrozDataSet.SeznamRow link = new GUctvrozDataSet().Seznam.NewSeznamRow();
+            link.ixs_roz = (GString)"ROZ000000001";
+            link.ico = (GString)"00012345";
+            link.ucs = (GString)"UCS1";
+            link.rok = (GInt16)2026;
+            link.aktivita = (GInt16)100;
+
+            rozvrh.UlozVlastnickouVazbuUcs(link);
+            link.ixs_roz = (GString)"ROZ000000002";
+            rozvrh.UlozVlastnickouVazbuUcs(link);
+
+            GUctvrozDataSet.SeznamRow row = Assert.Single(rozvrh.SeznamUcsVlastniku((GInt32)2026, (GString)"00012345", (GString)""));
+            Assert.Equal("ROZ000000002:Odbor financi:0000SZ00000Z", row.ixs_roz.ToString().Trim() + ":" + row["nazev"] + ":" + row.zmenu_prov.ToString().Trim());
+            Assert.Empty(rozvrh.SeznamUcsVlastniku((GInt32)2026, (GString)"00012345", (GString)"ROZ000000001"));
+            rozvrh.OdstranVlastnickouVazbuUcs(link);
+            Assert.Empty(rozvrh.SeznamUcsVlastniku((GInt32)2026, (GString)"00012345", (GString)""));
+        }
     }
 }

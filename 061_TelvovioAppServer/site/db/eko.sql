@@ -357,3 +357,15 @@ CREATE TABLE vas.srvdroz (
     ico VARCHAR(10) NOT NULL, rok SMALLINT NOT NULL, cislo VARCHAR(20) NOT NULL, ixs_fun VARCHAR(12) NOT NULL,
     PRIMARY KEY (ico, rok, cislo, ixs_fun)
 );
+
+-- Units (UCS) of an organisation with the years they exist: 016 GRozvrh (owners of a schedule with their names),
+-- gekoopenservis (the year's units).
+CREATE TABLE vas.ekosucs (
+    ico VARCHAR(10) NOT NULL, ucs VARCHAR(12) NOT NULL, nazev VARCHAR(100), zkratka VARCHAR(30), rok_od SMALLINT, rok_do SMALLINT,
+    aktivita SMALLINT, PRIMARY KEY (ico, ucs)
+);
+-- The unit that owns a schedule in a year (one schedule a unit and year): 016 GRozvrh (Uloz/OdstranVlastnickouVazbuUcs).
+CREATE TABLE vas.uctvroz (
+    ixs_roz VARCHAR(12) NOT NULL, ico VARCHAR(10) NOT NULL, ucs VARCHAR(12) NOT NULL, rok SMALLINT NOT NULL, aktivita SMALLINT,
+    dat_od DATETIME, dat_do DATETIME, dat_zmena DATETIME, zmenu_prov VARCHAR(12), PRIMARY KEY (ico, ucs, rok)
+);
