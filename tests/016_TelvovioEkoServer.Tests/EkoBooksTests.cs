@@ -330,5 +330,52 @@ namespace Telvovio.Eko.Server.Tests
             data.RowsValidate(new[] { new GUctRozdkonDto { c1_t = (GString)"x;0" } });
             Assert.Equal(30200083, Assert.Throws<GNonFatalException>(() => data.RowsValidate(new[] { new GUctRozdkonDto { naz_t = (GString)"x;0" } })).Code);
         }
+
+        /// <summary>The project actions of the organisation's year by the plan-item check mode: "ano_vse" lists the closed ones
+        /// (300) too, "ano" only the active ones the function has reserved, "ne" every active one.</summary>
+        [Fact]
+        public void ProjectActionsAreListedByThePlanItemCheckMode()
+        {
+            foreach (string values in new[] { "'A1', 100", "'A2', 100", "'A3', 300", "'A4', 900" })
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.srvscia (ico, rok, cislo, nazev, ktg_akce, typ, aktivita) VALUES ('00012345', 2026, " + values.Replace(",", ", 'Akce', 1, 1,") + ")");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.srvdroz (ico, rok, cislo, ixs_fun) VALUES ('00012345', 2026, 'A1', '0000SF00000F')");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.srvdroz (ico, rok, cislo, ixs_fun) VALUES ('00012345', 2026, 'A2', '0000SF00000X')");
+            m_db.Commit();
+            GSrvData data = new GSrvData(m_client, null);
+            Func<GEKontrolaPolozkyPlanu, string> list = mode => string.Join(",", data.GetSrvsciaTable(new GString(), (GString)"00012345", (GInt16)2026, (GInt16)(-1), mode)
+                .Rows.Cast<DataRow>().Select(r => r["cislo"].ToString().Trim()).OrderBy(c => c));
+
+            Assert.Equal("A1,A2,A3", list(GEKontrolaPolozkyPlanu.Ano_Vse));
+            Assert.Equal("A1", list(GEKontrolaPolozkyPlanu.Ano_Aktiv));
+            Assert.Equal("A1,A2", list(GEKontrolaPolozkyPlanu.Ne));
+        }
+    
+
+        /// <summary>The unit owning a schedule in a year through IGRozvrh: saving the unit's link again moves it to the other
+        /// schedule (one link a unit and year), the list names the unit, and a removed link is gone.</summary>
+        [Fact]
+        public void ScheduleOwnerUnitIsLinkedMovedAndRemoved()
+        {
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekosucs (ico, ucs, nazev, zkratka) VALUES ('00012345', 'UCS1', 'Odbor financi', 'OF')");
+            m_db.Commit();
+            m_session.IxsZmp = (GString)"0000SZ00000Z";
+            IGRozvrh rozvrh = (IGRozvrh)m_client.CreateObject(typeof(IGRozvrh));
+            GUctvrozDataSet.SeznamRow link = new GUctvrozDataSet().Seznam.NewSeznamRow();
+            link.ixs_roz = (GString)"ROZ000000001";
+            link.ico = (GString)"00012345";
+            link.ucs = (GString)"UCS1";
+            link.rok = (GInt16)2026;
+            link.aktivita = (GInt16)100;
+
+            rozvrh.UlozVlastnickouVazbuUcs(link);
+            link.ixs_roz = (GString)"ROZ000000002";
+            rozvrh.UlozVlastnickouVazbuUcs(link);
+
+            GUctvrozDataSet.SeznamRow row = Assert.Single(rozvrh.SeznamUcsVlastniku((GInt32)2026, (GString)"00012345", (GString)""));
+            Assert.Equal("ROZ000000002:Odbor financi:0000SZ00000Z", row.ixs_roz.ToString().Trim() + ":" + row["nazev"] + ":" + row.zmenu_prov.ToString().Trim());
+            Assert.Empty(rozvrh.SeznamUcsVlastniku((GInt32)2026, (GString)"00012345", (GString)"ROZ000000001"));
+            rozvrh.OdstranVlastnickouVazbuUcs(link);
+            Assert.Empty(rozvrh.SeznamUcsVlastniku((GInt32)2026, (GString)"00012345", (GString)""));
+        }
     }
 }
