@@ -96,7 +96,7 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("priz_fyz", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("priz_ele", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("odeslano_listu", typeof(short), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("odeslano_nl_priloh", typeof(short), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("odeslano_nl_priloh", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("mail_to", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("adresat_jmeno", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("adresat_posta", typeof(string), null, MappingType.Element));
@@ -784,9 +784,9 @@ namespace Telvovio.Wfl.Interface {
                 }
             }
 
-            public GInt16 odeslano_nl_priloh {
+            public GString odeslano_nl_priloh {
                 get {
-                    return GInt16.Parse(this["odeslano_nl_priloh"]);
+                    return GString.Parse(this["odeslano_nl_priloh"]);
                 }
                 set {
                     this["odeslano_nl_priloh"] = (value == null || value.IsNull) ? (object)DBNull.Value : value.DbValue;

@@ -141,7 +141,7 @@ namespace Telvovio.Wfl.Server
                     foreach (GWfllevnDataSet.SeznamRow udalost in
                         wfllevnDataSet
                             .Seznam
-                            .Rows
+                            .Rows.Cast<GWfllevnDataSet.SeznamRow>()
                             .Where(udalost => udalost != null)
                     )
                     {

@@ -29,12 +29,12 @@ namespace Telvovio.Wfl.Server
         #endregion
 
         #region Properties
-        private TypPovoleniOpravyDoruceniZasilky m_TypPovoleniOpravyDoruceniZasilky = TypPovoleniOpravyDoruceniZasilky.Uninitialized;
+        private TypPovoleniOpravyDoruceniZasilky m_TypPovoleniOpravyDoruceniZasilky = TypPovoleniOpravyDoruceniZasilky.neurceno;
         protected TypPovoleniOpravyDoruceniZasilky TypPovoleniOpravyDoruceni
         {
             get
             {
-                if (m_TypPovoleniOpravyDoruceniZasilky == TypPovoleniOpravyDoruceniZasilky.Uninitialized)
+                if (m_TypPovoleniOpravyDoruceniZasilky == TypPovoleniOpravyDoruceniZasilky.neurceno)
                     m_TypPovoleniOpravyDoruceniZasilky = IGWflCommon.GetTypPovoleniOpravyDoruceniZasilky(Configuration);
                 return m_TypPovoleniOpravyDoruceniZasilky;
             }
@@ -71,7 +71,7 @@ namespace Telvovio.Wfl.Server
             var sxs = new GSxs(rq.Data.Sxs);
 
             #region Nacteni fragmentu FRAGMENT_DORUCENI_ZASILKY
-            if (rq.Fragments.Contains(GFragments.FRAGMENT_DORUCENI_ZASILKY))
+            if (rq.Fragments.Contains(GDoruceniZasilkyDto.FRAGMENT_DORUCENI_ZASILKY))
             {
                 GString typ_zpds = new GString();
                 GInt16 cpl = new GInt16();
@@ -113,7 +113,7 @@ namespace Telvovio.Wfl.Server
             #endregion
 
             #region Nacteni fragmentu FRAGMENT_DORUCENI_ZASILKY_ZASILKA
-            if (rq.Fragments.Contains(GFragments.FRAGMENT_DORUCENI_ZASILKY_ZASILKA))
+            if (rq.Fragments.Contains(GDoruceniZasilkyDto.FRAGMENT_ZASILKA))
             {
                 GString podaci_cislo = new GString();
                 GString ds_id = new GString();
@@ -226,7 +226,7 @@ namespace Telvovio.Wfl.Server
             #endregion
 
             #region Nacteni fragmentu FRAGMENT_DORUCENI_ZASILKY_DOKUMENT_SPIS
-            if (rq.Fragments.Contains(GFragments.FRAGMENT_DORUCENI_ZASILKY_DOKUMENT_SPIS))
+            if (rq.Fragments.Contains(GDoruceniZasilkyDto.FRAGMENT_DOKUMENT_SPIS))
             {
                 GDetWflspid mydetwflspid = new GDetWflspid();
                 DetailWflDokumentuDataSet.DetailWflDokumentuRow row = mydetwflspid.NactiDetailWflDokumentuBezKontrolyOpravneni(sxs.Ixp);
@@ -239,7 +239,7 @@ namespace Telvovio.Wfl.Server
             #endregion
 
             #region Nacteni fragmentu FRAGMENT_DORUCENI_ZASILKY_PERMISSIONS
-            if (rq.Fragments.Contains(GFragments.FRAGMENT_DORUCENI_ZASILKY_PERMISSIONS))
+            if (rq.Fragments.Contains(GDoruceniZasilkyDto.FRAGMENT_PERMISSIONS))
             {
                 var isEditMode = rq.Data.IsEditMode != null && !rq.Data.IsEditMode.IsNull && rq.Data.IsEditMode.Value;
                 dto.Permissions = CreatePermissions(isEditMode, dto);
@@ -288,7 +288,7 @@ namespace Telvovio.Wfl.Server
         {
             var request = rq?.Data ?? throw new GArgumentNullException(32150003, 32150001);
             GDtoValidator.Validate(request);
-            request.DoruceniZasilky.Validate(GFragments.VALIDATION_GROUP_DORUCENI_ZASILKY_UPDATE, GFragments.VALIDATION_GROUP_DORUCENI_ZASILKY_CORECT_FORMAT);
+            request.DoruceniZasilky.Validate(GDoruceniZasilkyDto.VALIDATION_GROUP_UPDATE, GDoruceniZasilkyDto.VALIDATION_GROUP_CORECT_FORMAT);
             request.DoruceniZasilky.TrimValues();
 
             var sxs = new GSxs(request.DoruceniZasilky.Sxs);
@@ -300,7 +300,7 @@ namespace Telvovio.Wfl.Server
                 {
                     Sxs = sxs.Sxs
                 };
-                req.Fragments = new string[] { GFragments.FRAGMENT_DORUCENI_ZASILKY_ZASILKA };
+                req.Fragments = new string[] { GDoruceniZasilkyDto.FRAGMENT_ZASILKA };
                 var currentDoruceni = Read(req);
                 if (currentDoruceni.Data.ZasilkaStavDoruceni == GWflcsdoEnum.Nevypraveno)
                 {
@@ -385,7 +385,7 @@ namespace Telvovio.Wfl.Server
 
         public bool IsPovolenoOpravitUdajeODoruceniZasilky()
         {
-            return TypPovoleniOpravyDoruceni == TypPovoleniOpravyDoruceniZasilky.PovolenoVzdyZDatoveSchranky;
+            return TypPovoleniOpravyDoruceni == TypPovoleniOpravyDoruceniZasilky.povoleno;
         }
 
         public bool IsSlovenskoDbCulture()

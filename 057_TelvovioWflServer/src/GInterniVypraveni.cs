@@ -81,7 +81,7 @@ namespace Telvovio.Wfl.Server
       GServiceReadRequest<GZasilkaIdSXSDto> l_aServiceReadRequest = new GServiceReadRequest<GZasilkaIdSXSDto>();
       l_aServiceReadRequest.Data.id_dorucenky = _idDorucenky;
       GZasilkaService l_zasilkyService = this.CreateServer<GZasilkaService>();
-      GServiceReadResponse<GZasilkaIdSXSDto> l_aServiceReadRequestResponse = l_zasilkyService.GetSxsIdDorucenky(l_aServiceReadRequest);
+      GServiceListResponse<GZasilkaIdSXSDto> l_aServiceReadRequestResponse = l_zasilkyService.GetSxsIdDorucenky(l_aServiceReadRequest);
       // One receipt ID can belong to several consignments. Each one is read in full to get its
       // delivery method.
       foreach (GZasilkaIdSXSDto l_zasilka in l_aServiceReadRequestResponse.Data)
@@ -279,7 +279,7 @@ namespace Telvovio.Wfl.Server
             {
               l_porCisloPrilohy = l_wSPRIService.GetPorCisloPrilohy(l_detailSpisu.ixp, l_radekTabulkySCC.ixb);
             }
-            l_wSPRIService.KopirujElektronickouPrilohu(l_detailSpisu.ixp, l_porCisloPrilohy, _ixpNew, 0, l_aTypElpEpx);
+            l_wSPRIService.KopirujElektronickouPrilohu(l_detailSpisu.ixp, l_porCisloPrilohy, _ixpNew, 0, l_aTypElpEpx, false);
           }
         }
       }
@@ -410,9 +410,9 @@ namespace Telvovio.Wfl.Server
     {
       switch (_stav)
       {
-        case StavZasilkyEnum.Rozpracovano:
-        case StavZasilkyEnum.Registrovano:
-        case StavZasilkyEnum.Rezervovano:
+        case StavZasilkyEnum.Pripraveno:
+        case StavZasilkyEnum.Nevypraveno:
+        case StavZasilkyEnum.PredanoKVypraveni:
           return true;
         default:
           return false;

@@ -395,7 +395,7 @@ namespace Telvovio.Wfl.Server
                 "0000ALV06Y8E",
                 "0000ALX0BBS8",
                 false,
-                GReportSource.Database,
+                GReportSource.DatabaseOnly,
                 (GEkoDate)DateTime.Now,
                 string.Empty,
                 false
@@ -577,7 +577,7 @@ namespace Telvovio.Wfl.Server
             // Every returned row gets the same signed-document icon.
             foreach (GWflltpoDataSet.SeznamRow row in wflltpoDataSet.Seznam.Rows)
             {
-                row["el_bitmap"] = PisemnostBitmap.sgn;
+                row["el_bitmap"] = PisemnostBitmap.ElektronickyObrazPodepsany;
             }
 
             return wflltpoDataSet.Seznam;
@@ -1122,7 +1122,7 @@ namespace Telvovio.Wfl.Server
                 // Signature verification on insert is on by default. When it is on, only the
                 // signature just added is verified.
                 bool overPodp = Configuration.GetDatabaseParameter("gin_overpopodp", true);
-                var fileInserConfig = new GFileInsertConfig(ixp, GString.Null, TypElpEpxEnum.Plne, Path.GetFileName(FullName), null) { FilePath = filePath, IsSigned = true, TimestampedOnInsert = tsAdded };
+                var fileInserConfig = new GFileInsertConfig(ixp, GString.Null, TypElpEpxEnum.Obraz, Path.GetFileName(FullName), null) { FilePath = filePath, IsSigned = true, TimestampedOnInsert = tsAdded };
                 fileInserConfig.SignVerifyConfig = overPodp ? new GWflSignVerifyConfig(ixp, GString.Null) { VerifyOnlyLastAdded = true} : null;
                 fileInserConfig.LtvCompletitionResult = ltvCompRes;
 
@@ -1154,7 +1154,7 @@ namespace Telvovio.Wfl.Server
             try
             {
                 bool overPodp = Configuration.GetDatabaseParameter("gin_overpopodp", true);
-                var fileInserConfig = new GFileInsertConfig(ixp, GString.Null, TypElpEpxEnum.Plne, Path.GetFileName(FullName), file);
+                var fileInserConfig = new GFileInsertConfig(ixp, GString.Null, TypElpEpxEnum.Obraz, Path.GetFileName(FullName), file);
                 fileInserConfig.SignVerifyConfig = overPodp ? new GWflSignVerifyConfig(ixp, GString.Null) {VerifyOnlyLastAdded = true }: null;
                 fileInserConfig.IsSigned = true;
                 fileInserConfig.TimestampedOnInsert = tsAdded;

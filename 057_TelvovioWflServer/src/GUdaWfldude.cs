@@ -27,9 +27,9 @@ namespace Telvovio.Wfl.Server {
                 // The two org-unit filters are taken out because they apply to ginszmp, not
                 // wfldude. Every other filter goes to VytvorWhere.
                 foreach (var filter in filters)
-                    if (filter.FilterId == UdaFilWfldudeEnum.GINSZMP_IXS_ORJ)
+                    if (filter.FilterId == UdaFilWfldudeEnum.ginszmp_ixs_orj)
                         ginszmpOrj = filter.Value;
-                    else if (filter.FilterId == UdaFilWfldudeEnum.GINSZMP_IXS_ORG_ORJ)
+                    else if (filter.FilterId == UdaFilWfldudeEnum.ginszmp_ixs_orj_IN)
                         ginszmpOrgOrj = filter.Value;
                     else
                         filterList.Add(filter);
@@ -102,12 +102,12 @@ namespace Telvovio.Wfl.Server {
             string allCommonColumns = GetSameColumns("vas.wfldude", "vas.wflhude", ", ");
             var sql = $@"INSERT INTO vas.wflhude ({allCommonColumns}) 
 SELECT {allCommonColumns} FROM vas.wfldude WHERE ixs_ulo = ? AND por_cislo = ?";
-            Telvovio.Support.Database.SQL.Execute(sql, ixs_ulo, por_cislo);
+            SQL.Execute(sql, ixs_ulo, por_cislo);
         }
         internal List<string> GetTableColumns(string tabNameWithVas)
         {
             List<string> ret = new List<string>();
-            foreach (DataRow row in Telvovio.Support.Database.SQL.GetDbSchemaForTable(tabNameWithVas).Rows)
+            foreach (DataRow row in SQL.GetDbSchemaForTable(tabNameWithVas).Rows)
                 ret.Add(row.Field<string>("ColumnName"));
             return ret;
         }

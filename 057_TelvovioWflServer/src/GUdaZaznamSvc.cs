@@ -35,11 +35,11 @@ order by
         /// window starts at midnight; any other database type throws.
         /// </summary>
         private string DBConstToday =>
-            Telvovio.Support.Database.Setup.ActiveDatabase switch {
-                GDBCommon.DatabaseType.INFORMIX => "TODAY",
-                GDBCommon.DatabaseType.ORACLE => "TRUNC(SYSDATE)",
+            Database.Setup.ActiveDatabase switch {
+                GDBCommon.DatabaseType.Informix => "TODAY",
+                GDBCommon.DatabaseType.Oracle => "TRUNC(SYSDATE)",
                 GDBCommon.DatabaseType.MSSQL => "CAST(CAST(GETDATE() as date) as datetime)",
-                _ => throw new GException(GErrCore.DATABASE, 24450059, Telvovio.Support.Database.Setup.ActiveDatabase.ToString())
+                _ => throw new GException(GErrCore.DATABASE, 24450059, Database.Setup.ActiveDatabase.ToString())
             };
 
 

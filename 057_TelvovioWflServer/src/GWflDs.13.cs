@@ -344,7 +344,7 @@ namespace Telvovio.Wfl.Server
                 case GDBCommon.DatabaseType.Oracle:
                     sqlnull = " (Trim(b.id_dz) is null) ";
                     break;
-                case GDBCommon.DatabaseType.MsSql:
+                case GDBCommon.DatabaseType.MSSQL:
                     sqlnull = " (b.id_dz is null OR vas.Trim(b.id_dz) = '') ";
                     break;
                 default:
@@ -459,13 +459,13 @@ namespace Telvovio.Wfl.Server
                 ProxyWs proxyWs = null;
 
                 string urlWs = GetUrlWs(
-                    TypWsIsds.INFO,
+                    TypWsIsds.IsdsOperations,
                     dataBox,
                     typPripojeni,
                     false);
 
                 string proxyUrl = GetUrlWs(
-                    TypWsIsds.MVWSIS,
+                    TypWsIsds.ProxyHistoryMessages,
                     dataBox,
                     typPripojeni,
                     false);
@@ -482,7 +482,7 @@ namespace Telvovio.Wfl.Server
                     proxyWs = GetProxyWs(
                         proxyUrl,
                         stringCookie,
-                        ProxyOperation.Down,
+                        ProxyOperation.IsdsSearch,
                         dataBox);
                 }
                 else

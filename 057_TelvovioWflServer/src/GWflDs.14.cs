@@ -75,9 +75,9 @@ namespace Telvovio.Wfl.Server {
 
           IsdsDataBoxAccessWs SOAP_ISDS = new IsdsDataBoxAccessWs();
 
-          string cookieIsds = new GGintcoo().NactiCookieIsds((byte)TypWsIsds.WsDsManage, mailbox);
+          string cookieIsds = new GGintcoo().NactiCookieIsds((byte)IsdsCookieTypUluzby.Access, mailbox);
           MailboxCookie = mailbox;
-          TestISDSUrlParametru(mailbox, jeGex, TypWsIsds.WsDsAccess, typAutDB);
+          TestISDSUrlParametru(mailbox, jeGex, TypWsIsds.Portal, typAutDB);
 
           // Test, ci jmeno odpovida nastavenemu v DB. Opatreni proti moznosti podvrhneni jmena.
 
@@ -86,15 +86,15 @@ namespace Telvovio.Wfl.Server {
           }
 
           ProxyWs proxy = null;
-          string urlWs = GetUrlWs(TypWsIsds.WsDsAccess, jeGex, typAutDB);
-          string proxyUrl = GetUrlWs(TypWsIsds.WsDsManage, jeGex, typAutDB);
+          string urlWs = GetUrlWs(TypWsIsds.Portal, jeGex, typAutDB);
+          string proxyUrl = GetUrlWs(TypWsIsds.ProxyHistoryMessages, jeGex, typAutDB);
           Log.Debug("urlWs: {0}", urlWs);
           Log.Debug("proxyUrl: {0}", proxyUrl);
           // A non-empty manage URL routes the call through the proxy. Otherwise the direct SOAP
           // client is configured by authentication type: 0 uses name and password, 10 or 20 uses
           // the certificate thumbprint, and 30 uses both.
           if (proxyUrl != "") {
-            proxy = GetProxyWs(proxyUrl, cookieIsds, ProxyOperation.GetPasswordExpirationInfo, jeGex);
+            proxy = GetProxyWs(proxyUrl, cookieIsds, ProxyOperation.IsdsSearch, jeGex);
           }
           else if(typAutDB == 0) {
             SOAP_ISDS.SetConfig(urlWs, jmenoDB, hesloDB, GetIsdsVersion(jeGex), GetIdsCookieAccessDelegate(cookieIsds));
@@ -208,7 +208,7 @@ namespace Telvovio.Wfl.Server {
 
       try {
         mbx.NactiAutorizacniUdajeNekryptovane(mailbox, typDbx, out jmeno, out heslo, out otiskCert, out typAutDB);
-        TestISDSUrlParametru(mailbox, jeGex, TypWsIsds.WsDsAccess, typAutDB);
+        TestISDSUrlParametru(mailbox, jeGex, TypWsIsds.Portal, typAutDB);
         
         // Delegates to the overload that takes credentials directly, after the type check and the
         // URL parameter test.
@@ -255,15 +255,15 @@ namespace Telvovio.Wfl.Server {
       try {
         IsdsDataBoxAccessWs SOAP_ISDS = new IsdsDataBoxAccessWs();
 
-        string cookieIsds = new GGintcoo().NactiCookieIsds((byte)TypWsIsds.WsDsManage, mailbox);
+        string cookieIsds = new GGintcoo().NactiCookieIsds((byte)IsdsCookieTypUluzby.Access, mailbox);
         MailboxCookie = mailbox;
         ProxyWs proxy = null;
-        string urlWs = GetUrlWs(TypWsIsds.WsDsAccess, jeGex, typAut);
-        string proxyUrl = GetUrlWs(TypWsIsds.WsDsManage, jeGex, typAut);
+        string urlWs = GetUrlWs(TypWsIsds.Portal, jeGex, typAut);
+        string proxyUrl = GetUrlWs(TypWsIsds.ProxyHistoryMessages, jeGex, typAut);
         Log.Debug("urlWs: {0}", urlWs);
         Log.Debug("proxyUrl: {0}", proxyUrl);
         if (proxyUrl != "") {
-          proxy = GetProxyWs(proxyUrl, cookieIsds, ProxyOperation.GetPasswordExpirationInfo, jeGex);
+          proxy = GetProxyWs(proxyUrl, cookieIsds, ProxyOperation.IsdsSearch, jeGex);
         }
         else if (typAut == 0) {
           SOAP_ISDS.SetConfig(urlWs, jmeno, heslo, GetIsdsVersion(jeGex), GetIdsCookieAccessDelegate(cookieIsds));
@@ -326,7 +326,7 @@ namespace Telvovio.Wfl.Server {
       try {
 
         // Only the access service requires the gin_isds_urljca parameter to exist in the database.
-        if (typWs == TypWsIsds.WsDsAccess && Configuration.DatabaseParameterExists("gin_isds_urljca") == false) {
+        if (typWs == TypWsIsds.Portal && Configuration.DatabaseParameterExists("gin_isds_urljca") == false) {
           throw new GNonFatalException("Potřebné ISDS URL parametry nejsou v DB zavedeny, vyžádejte si zaváděcí script - info J.Novák.");
         }
 

@@ -317,11 +317,11 @@ namespace Telvovio.Wfl.Server
       ProxyWs proxyWs = new ProxyWs();
       IdsCookieDelegate idsCookieDelegate = null;
 
-      if (proxyOperation == ProxyOperation.Info)
+      if (proxyOperation == ProxyOperation.IsdsInfo)
         idsCookieDelegate = GetIdsCookieInfoDelegate(cookieString);
-      else if (proxyOperation == ProxyOperation.Operations)
+      else if (proxyOperation == ProxyOperation.IsdsOperation)
         idsCookieDelegate = GetIdsCookieOperationsDelegate(cookieString);
-      else if (proxyOperation == ProxyOperation.Access)
+      else if (proxyOperation == ProxyOperation.IsdsAccess)
         idsCookieDelegate = GetIdsCookieAccessDelegate(cookieString);
 
       // GEX and ISDS each take their proxy user and password from their own database parameters. A
@@ -582,7 +582,7 @@ namespace Telvovio.Wfl.Server
       // SelectImmediate.
       switch (_typStahovani)
       {
-        case TypStahovaniZprav.DoruceneZpravy:
+        case TypStahovaniZprav.DatoveZpravy:
           {
             // musí mít akci 30 a výsledek akci 1
             if (jeAktMbx)
@@ -609,7 +609,7 @@ namespace Telvovio.Wfl.Server
           }
           break;
 
-        case TypStahovaniZprav.ElDopisyVeVlastni:
+        case TypStahovaniZprav.EMaily:
           {
             if (jeAktMbx)
             {
@@ -634,7 +634,7 @@ namespace Telvovio.Wfl.Server
           }
           break;
 
-        case TypStahovaniZprav.NoveZpravyIS:
+        case TypStahovaniZprav.DorucenkyDatovychZprav:
           {
             if (jeAktMbx)
             {

@@ -112,9 +112,9 @@ namespace Telvovio.Wfl.Server
 
 				ProxyWs prox = null;
 
-				var urlWs = GetUrlWs(TypWsIsds.DsInfo, jeGex, typAut);
+				var urlWs = GetUrlWs(TypWsIsds.IsdsOperations, jeGex, typAut);
 
-				var proxyUrl = GetUrlWs(TypWsIsds.Proxy, jeGex, typAut);
+				var proxyUrl = GetUrlWs(TypWsIsds.ProxyHistoryMessages, jeGex, typAut);
 
 				Log.Debug("urlWs: {0}", urlWs);
 				Log.Debug("proxyUrl: {0}", proxyUrl);
@@ -124,7 +124,7 @@ namespace Telvovio.Wfl.Server
 				// that matches no branch leaves dsw unconfigured.
 				if (proxyUrl != "")
 				{
-					prox = GetProxyWs(proxyUrl, cookie, ProxyOperation.Download, jeGex);
+					prox = GetProxyWs(proxyUrl, cookie, ProxyOperation.IsdsSearch, jeGex);
 				}
 				else
 				{
@@ -245,8 +245,8 @@ namespace Telvovio.Wfl.Server
 
 				ProxyWs prox = null;
 
-				var urlWs = GetUrlWs(TypWsIsds.Operations, jeGex, typAut, prizVODZ);
-				var proxyUrl = GetUrlWs(TypWsIsds.Proxy, jeGex, typAut);
+				var urlWs = GetUrlWs(TypWsIsds.Messages, jeGex, typAut, prizVODZ);
+				var proxyUrl = GetUrlWs(TypWsIsds.ProxyHistoryMessages, jeGex, typAut);
 				
 				Log.Debug("urlWs: {0}", urlWs);
 				Log.Debug("proxyUrl: {0}", proxyUrl);
@@ -273,7 +273,7 @@ namespace Telvovio.Wfl.Server
 					string heslo = aHeslo != null && aHeslo.Exists ? aHeslo.Secret : "";
 					if (proxyUrl != "")
 					{
-						prox = GetProxyWs(proxyUrl, cookie, ProxyOperation.Odesilani, jeGex);
+						prox = GetProxyWs(proxyUrl, cookie, ProxyOperation.IsdsSearch, jeGex);
 					}
 					else
 					{
@@ -360,14 +360,14 @@ namespace Telvovio.Wfl.Server
 			// Only the first returned stream is used. Unlike BigSignedSentMessageDownload, this
 			// method does not check whether Streams is empty.
 			ZpravaTS = response.Streams[0];
-			Zprava = ZpravaTS.GetStream();
+			Zprava = ZpravaTS.GetStreamAPG();
 			
 			GC.Collect();
 			GC.WaitForPendingFinalizers();
 			// The caller always receives the stream rewound to the start.
 			Zprava.Position = 0;
 			Zprava.Seek(0, SeekOrigin.Begin);
-			Log.Info(FormattableStringFactory.Create("VODZ stream: {0}", ZpravaTS.FullName));
+			Log.Info(FormattableStringFactory.Create("VODZ stream: {0}", ZpravaTS.Path));
 			
 			return v;
 			
@@ -398,15 +398,15 @@ namespace Telvovio.Wfl.Server
 
 				ProxyWs prox = null;
 
-                var urlWs = GetUrlWs(TypWsIsds.Operations, jeGex, typAut);
-				var proxyUrl = GetUrlWs(TypWsIsds.Proxy, jeGex, typAut);
+                var urlWs = GetUrlWs(TypWsIsds.Messages, jeGex, typAut);
+				var proxyUrl = GetUrlWs(TypWsIsds.ProxyHistoryMessages, jeGex, typAut);
 
                 Log.Debug("urlWs: {0}", urlWs);
                 Log.Debug("proxyUrl: {0}", proxyUrl);
 
                 if (proxyUrl != "")
 				{
-					prox = GetProxyWs(proxyUrl, cookie, ProxyOperation.Odesilani, jeGex);
+					prox = GetProxyWs(proxyUrl, cookie, ProxyOperation.IsdsSearch, jeGex);
 				}
 				else
 				{
@@ -606,12 +606,12 @@ namespace Telvovio.Wfl.Server
 				Log.Debug("[BigSignedSentMessageDownload] Stream");
 				
 				ZpravaTS = response.Streams[0];
-				Zprava = ZpravaTS.GetStream();
+				Zprava = ZpravaTS.GetStreamAPG();
 
 				Zprava.Position = 0;
 				
 				Zprava.Seek(0, SeekOrigin.Begin);
-				Log.Info(FormattableStringFactory.Create("BigSignedSentMessageDownload-VODZ stream: {0}", ZpravaTS.FullName));
+				Log.Info(FormattableStringFactory.Create("BigSignedSentMessageDownload-VODZ stream: {0}", ZpravaTS.Path));
 				Log.Debug("[BigSignedSentMessageDownload] STOP");
 				
 				return v;

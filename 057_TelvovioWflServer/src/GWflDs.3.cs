@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using Telvovio.Diagnostics;
 using Telvovio.General;
+using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Ids2.Server;
@@ -48,7 +49,7 @@ namespace Telvovio.Wfl.Server
                 ginsMbx.NactiAutorizacniUdajeNekryptovane(MailboxCookie, idsType, out user, out pass, out certHash, out typAut);
                 cert = Vault.GetPasswordSecret(GSecretNameBuilder.Mailbox.Server(mailbox));
                 Log.Debug("method:DSStahniPodepsanouOdeslanouVODZ NactiAutorizacniUdajeNekryptovane - Secret.Pass - " + (cert is null ? "" : cert.Secret.Length.ToString()));
-                GString urlWs = GetUrlWs(TypWsIsds.MsgDownloadSigned, jeGex, typAut, true);
+                GString urlWs = GetUrlWs(TypWsIsds.Messages, jeGex, typAut, true);
                 Log.Debug("urlWs: {0}", urlWs);
                 Vodz.tStatus result = new Vodz.tStatus();
                 result = BigSignedSentMessageDownload(mailbox, urlWs, user, cert, certHash, zpravaId, typAut, out ISDSDeliveryInfo, out ZpravaTS);
@@ -56,7 +57,7 @@ namespace Telvovio.Wfl.Server
                 // start; both lines set position 0.
                 ISDSDeliveryInfo.Position = 0;
                 ISDSDeliveryInfo.Seek(0, SeekOrigin.Begin);
-                Log.Info("DSStahniPodepsanouOdeslanouVODZ stream: {0}", ZpravaTS.FullName);
+                Log.Info("DSStahniPodepsanouOdeslanouVODZ stream: {0}", ZpravaTS.Path);
                 // A failed status always ends in an exception; the 1219 and 1244 branches only
                 // record local side effects first, and their own failures are swallowed so the
                 // original status message still reaches the caller.
@@ -167,8 +168,8 @@ namespace Telvovio.Wfl.Server
 
                 //nastaveni proxy
                 ProxyWs proxyWs = null;
-                GString urlWs = GetUrlWs(TypWsIsds.SignedMsgDownload, jeGex, typAut, false);
-                GString proxyUrl = GetUrlWs(TypWsIsds.ProxyDs, jeGex, typAut, false);
+                GString urlWs = GetUrlWs(TypWsIsds.IsdsOperations, jeGex, typAut, false);
+                GString proxyUrl = GetUrlWs(TypWsIsds.ProxyHistoryMessages, jeGex, typAut, false);
                 Log.Debug("urlWs: {0}", urlWs);
                 Log.Debug("proxyUrl: {0}", proxyUrl);
 
@@ -177,7 +178,7 @@ namespace Telvovio.Wfl.Server
                 // type.
                 if (proxyUrl != "")
                 {
-                    proxyWs = GetProxyWs(proxyUrl, p_Cookie, ProxyOperation.MarkMessageAsDownloaded, jeGex);
+                    proxyWs = GetProxyWs(proxyUrl, p_Cookie, ProxyOperation.IsdsSearch, jeGex);
                 }
                 else
                 {
@@ -248,11 +249,11 @@ namespace Telvovio.Wfl.Server
             // type decides the GEX flag below.
             if (mailbox is null || mailbox.IsNullOrEmpty)
             {
-                mailbox = ginsMbx.NajdiMailboxPrizFindDbx(Convert.ToInt16(TypMbx.PrizKomerciak));
+                mailbox = ginsMbx.NajdiMailboxPrizFindDbx(Convert.ToInt16(TypMailboxu.datovaSchranka));
             }
             var vTypDbxi = ginsMbx.GetTypDbx(mailbox);
             bool vVratitUdalosti = false;
-            bool isGex = vTypDbxi == (short)Telvovio.General.TypMbx.PrizGEX;
+            bool isGex = vTypDbxi == (short)TypMailboxu.telvovioExchange;
             info = null;
             try
             {
@@ -265,14 +266,14 @@ namespace Telvovio.Wfl.Server
 
                 //nastaveni proxy
                 ProxyWs proxyWs = null;
-                GString urlWs = GetUrlWs(TypWsIsds.SignedMsgDownload, isGex, typAut, false);
-                GString proxyUrl = GetUrlWs(TypWsIsds.ProxyDs, isGex, typAut, false);
+                GString urlWs = GetUrlWs(TypWsIsds.IsdsOperations, isGex, typAut, false);
+                GString proxyUrl = GetUrlWs(TypWsIsds.ProxyHistoryMessages, isGex, typAut, false);
                 Log.Debug("urlWs: {0}", urlWs);
                 Log.Debug("proxyUrl: {0}", proxyUrl);
 
                 if (proxyUrl != "")
                 {
-                    proxyWs = GetProxyWs(proxyUrl, p_Cookie, ProxyOperation.MarkMessageAsDownloaded, isGex);
+                    proxyWs = GetProxyWs(proxyUrl, p_Cookie, ProxyOperation.IsdsSearch, isGex);
                 }
                 else
                 {
@@ -705,7 +706,7 @@ namespace Telvovio.Wfl.Server
             var wflSdcj = new GWflsdcj();
             znackaOdes = "";
             spZnOdes = "";
-            if (detWflspid.GetPrizCj(ixp) == (Int16)GIniEnums.PrizCj.Odchozi)
+            if (detWflspid.GetPrizCj(ixp) == (Int16)Telvovio.Ginis.DbModel.GWflcpcjEnum.Enum.vyrizujici_k_cj)
             {
                 var ixsCj = detWflspid.GetIxsCj(ixp);
                 if (ixsCj is object && !ixsCj.IsNullOrEmpty)

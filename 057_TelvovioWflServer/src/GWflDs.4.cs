@@ -325,9 +325,9 @@ namespace Telvovio.Wfl.Server
                         // When a proxy URL is configured, sending goes through the proxy with the
                         // gateway URL as target. When it is empty, the direct web-service client
                         // is configured instead.
-                        string serverUrlGextender = GetUrlWs(TypWsIsds.wsGextender, jeGex, isdsTypAuth, false);
+                        string serverUrlGextender = GetUrlWs(TypWsIsds.Messages, jeGex, isdsTypAuth, false);
 
-                        string proxyUrl = GetUrlWs(TypWsIsds.wsProxy, jeGex, isdsTypAuth, false);
+                        string proxyUrl = GetUrlWs(TypWsIsds.ProxyHistoryMessages, jeGex, isdsTypAuth, false);
                         Log.Debug("urlWs:{0}", serverUrlGextender == null ? "" : serverUrlGextender.Trim());
                         Log.Debug("proxyUrl:{0}", proxyUrl == null ? "" : proxyUrl.Trim());
                         GInt32 l_zpl = new GInt32();
@@ -353,7 +353,7 @@ namespace Telvovio.Wfl.Server
                             if (proxyUrl != "")
                             {
                                 Log.Debug("[DSVyprav] GetProxyWs start");
-                                proxyGextender = GetProxyWs(proxyUrl, isdsCookieValue, ProxyOperation.SendMsgReserve, jeGex);
+                                proxyGextender = GetProxyWs(proxyUrl, isdsCookieValue, ProxyOperation.IsdsSearch, jeGex);
                                 Log.Debug("[DSVyprav] GetProxyWs stop");
                             }
                             else
@@ -542,7 +542,7 @@ namespace Telvovio.Wfl.Server
                         Log.Debug("[DSVyprav] vlastní odeslání VODZ do ISDS-start");
 
                         // odeslání zprávy do ISDS
-                        string serverUrl = GetUrlWs(TypWsIsds.wsGextender, jeGex, isdsTypAuth, true);
+                        string serverUrl = GetUrlWs(TypWsIsds.Messages, jeGex, isdsTypAuth, true);
 
                         Log.Debug("urlWs:{0}", serverUrl == null ? "" : serverUrl.Trim());
 

@@ -74,7 +74,7 @@ namespace Telvovio.Wfl.Server
             // A missing password parameter gives an empty password, so the connector is still
             // created and any failure shows up at call time. Only the password length is logged,
             // never the value itself.
-            Telvovio.General.IPasswordSecret l_esat_pass_oper = Telvovio.Wfl.Server.WflGlobalInst.GetPasswordDbParam("gin_esat_pass");
+            Telvovio.General.IPasswordSecret l_esat_pass_oper = WflGlobalInst.GetPasswordDbParam("gin_esat_pass");
             string l_esat_pass = ((l_esat_pass_oper != null) && l_esat_pass_oper.Exists) ? l_esat_pass_oper.Secret : "";
             string l_esat_url = Configuration.GetDatabaseParameter("gin_esat_url", "");
 

@@ -119,11 +119,11 @@ namespace Telvovio.Wfl.Server {
 			try {
 				GWflEle l_oWflele = new GWflEle();
 				if (aIxb.IsNullOrEmpty) {
-					result = l_oWflele.VlozEDokumentKSubjektu(ixp, titulek, popis, GString.Null, TypElpEpxEnum.elpWord, 2, true, soubor, l_oStreamZprava);
+					result = l_oWflele.VlozEDokumentKSubjektu(ixp, titulek, popis, GString.Null, TypElpEpxEnum.Elp, 2, true, soubor, l_oStreamZprava);
 				} else {
 					// gen#525.1533 Nepokus se vkladat novou verzi IXB, kdyz uz ji mame. V parametru aIxb je vlastne i verze IXB
 					result = aIxb;
-					l_oWflele.OpravEDokumentSVazbouNaIxs(ixp, aIxb, titulek, popis, TypElpEpxEnum.elpWord, 2, true, soubor, l_oStreamZprava);
+					l_oWflele.OpravEDokumentSVazbouNaIxs(ixp, aIxb, titulek, popis, TypElpEpxEnum.Elp, 2, true, soubor, l_oStreamZprava);
 				}
 			} catch (Exception innerException) {
 				throw new GWflServerException(23402441, 23421450, innerException, aIxb.BaseValueTrimmed);

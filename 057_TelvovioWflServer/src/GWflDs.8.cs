@@ -1,7 +1,7 @@
 namespace Telvovio.Wfl.Server
 {
     using Telvovio.Ids2.Interface;
-    //using Telvovio.Ids2.Interface.v3; // namespace declared by no part
+    using Telvovio.Ids2.Interface.v3;
     using Telvovio.Ids2.Interface.v3xsd_vodz;
     using Telvovio.General;
     using Telvovio.General.ApplicationServer;
@@ -275,7 +275,7 @@ namespace Telvovio.Wfl.Server
                     GLogEngineExtensions.Debug(base.Log, "DSNovaPrilohaZeStreamu stream.length: {0}", stream == null ? "" : stream.Length.ToString().Trim());
                     // The file name is "odessign." plus the database parameter gin_isds_fext,
                     // which defaults to "isds". With the default, the name is "odessign.isds".
-                    ixb = this.DSNovaPrilohaZeStreamu(ixp, stream, "DZ", "odeslaná dat. zpráva", "odessign." + Configuration.GetDatabaseParameter("gin_isds_fext", "isds"));
+                    ixb = this.DSNovaPrilohaZeStreamu(ixp, (MemoryStream)stream, "DZ", "odeslaná dat. zpráva", "odessign." + Configuration.GetDatabaseParameter("gin_isds_fext", "isds"));
                     GLogEngineExtensions.Debug(base.Log, "DSNovaPrilohaZeStreamu stop ixb: {0}", ixb.IsNullOrEmpty ? "" : ixb.ToString());
                 }
             }

@@ -115,7 +115,7 @@ namespace Telvovio.Wfl.Server
                 Log.Debug("LoadTabGinsmbx - ixs_su -{0}", aIxsSu == null ? "" : aIxsSu.ToString());
                 // LoadTabGinsmbx sets l_sIsZFOonly. When it is false, no mailbox is processed and
                 // the method returns at once with the error "processed centrally".
-                a_Ginsmbx = LoadTabGinsmbx(Telvovio.Gin.Interface.TypMailboxu.DATOVKA, prizDebug, aIxsSu, true, ref l_sIsZFOonly);
+                a_Ginsmbx = LoadTabGinsmbx(Telvovio.Gin.Interface.TypMailboxu.datovaSchranka, prizDebug, aIxsSu, true, ref l_sIsZFOonly);
                 Log.Debug("LoadTabGinsmbx - pocet -{0}", a_Ginsmbx == null ? "" : a_Ginsmbx.Count.ToString());
 
                 // This is the main branch. It processes every mailbox in turn, then filters and
@@ -300,7 +300,7 @@ namespace Telvovio.Wfl.Server
                                 {
                                     // Work on the mailbox starts only if no other process holds
                                     // the MBX_DZ_SEND_RECV lock on it.
-                                    Ok = IsMailboxUnlocked(DcDbx.mailbox, Telvovio.Wfl.Interface.GinckriEnum.MBX_DZ_SEND_RECV, ref LockedMailboxInfo);
+                                    Ok = IsMailboxUnlocked(DcDbx.mailbox, Telvovio.Wfl.Interface.GinckriEnum.stahovaniZpravOdesilaniZprav, ref LockedMailboxInfo);
                                     if (!Ok)
                                     {
                                         Log.Debug("IsMailboxUnlocked - schránka je zamčena nelze pokračovat.[ FAZE: {0} / DUVOD:]",
@@ -316,11 +316,11 @@ namespace Telvovio.Wfl.Server
                                         // any other phase still stop the mailbox.
                                         if (ServerContext.GetApplicationInfo().Faze.Value.ToUpper() == "GSSZUD01" &&
                                             LockedMailboxInfo.faze.ToUpper() == "GSSZUD01" &&
-                                            DcDbx.krok_inb == (short)Telvovio.Wfl.Interface.GinckriEnum.MBX_DZ_SEND_RECV)
+                                            DcDbx.krok_inb == (short)Telvovio.Wfl.Interface.GinckriEnum.stahovaniZpravOdesilaniZprav)
                                         {
 
                                             Log.Debug("[ISDSStahniDorucenky] GSSZUD01 - zamkl jsem si sám sobě => odemknu si");
-                                            UnLockMailBox(DcDbx.mailbox, Telvovio.Wfl.Interface.GinckriEnum.MBX_DZ_SEND_RECV);
+                                            UnLockMailBox(DcDbx.mailbox, Telvovio.Wfl.Interface.GinckriEnum.stahovaniZpravOdesilaniZprav);
                                             Log.Debug("[ISDSStahniDorucenky] GSSZUD01 - zamkl jsem si sám sobě => odemkl jsem si a pokračuji");
                                             Ok = true;
                                         }
@@ -345,7 +345,7 @@ namespace Telvovio.Wfl.Server
                                         // The lock is taken after the unlock check, and bJsemZamkl
                                         // records that this process owns it. The unlock further
                                         // below depends on that flag.
-                                        LockMailBox(DcDbx.mailbox, Telvovio.Wfl.Interface.GinckriEnum.MBX_DZ_SEND_RECV, true);
+                                        LockMailBox(DcDbx.mailbox, Telvovio.Wfl.Interface.GinckriEnum.stahovaniZpravOdesilaniZprav, true);
                                         bJsemZamkl = true;
                                         Log.Debug("[ISDSStahniDorucenky] LockMailBox - Schranka zamcena.");
                                         // The server context is reinitialised after locking,
@@ -516,7 +516,7 @@ namespace Telvovio.Wfl.Server
                                                     // FOR EACH cyklus: PROJDE VŠECHNY OBÁLKY VE SLOUNU
                                                     for (int i = l_oRetSeznamObalek.Rows.Count - 1; i >= 0; i += -1)
                                                     {
-                                                        GDorucenkyDatovychZpravDataSet.SeznamRow lo_SeznamRow = l_oRetSeznamObalek.Rows[i];
+                                                        GDorucenkyDatovychZpravDataSet.SeznamRow lo_SeznamRow = (GDorucenkyDatovychZpravDataSet.SeznamRow)l_oRetSeznamObalek.Rows[i];
                                                         Ok = true;
                                                         // The mailbox and its type are written onto every
                                                         // envelope row, so that rows merged from several
@@ -1157,7 +1157,7 @@ namespace Telvovio.Wfl.Server
                                         // odemknu
                                         try
                                         {
-                                            UnLockMailBox(DcDbx.mailbox, Telvovio.Wfl.Interface.GinckriEnum.MBX_DZ_SEND_RECV, true);
+                                            UnLockMailBox(DcDbx.mailbox, Telvovio.Wfl.Interface.GinckriEnum.stahovaniZpravOdesilaniZprav, true);
                                             DebugWrite(prizDebug, "method: ISDSStahniDorucenky-UnLockMailBox - schranka odemcena - " + (((DcDbx.mailbox) == (GString)null) ? "" : ((object)(DcDbx.mailbox)).ToString()));
                                         }
                                         catch (Exception ex)

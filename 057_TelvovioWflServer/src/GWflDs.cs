@@ -280,13 +280,13 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 			IsdsDmInfoWs isdsDmInfoWs = new IsdsDmInfoWs();
 			string cookiesContainer = new GGintcoo().NactiCookieIsds(1, MailboxCookie);
 			ProxyWs proxyWs = null;
-			string urlWs = GetUrlWs(TypWsIsds.ISDSDMINFOWS, jeGex, typAut, test: false);
-			string urlWs2 = GetUrlWs(TypWsIsds.ISDSPROX, jeGex, typAut, test: false);
+			string urlWs = GetUrlWs(TypWsIsds.IsdsOperations, jeGex, typAut, je_VODZ: false);
+			string urlWs2 = GetUrlWs(TypWsIsds.ProxyHistoryMessages, jeGex, typAut, je_VODZ: false);
 			base.Log.Debug((GLogString)"urlWs: {0}", urlWs);
 			base.Log.Debug((GLogString)"proxyUrl: {0}", urlWs2);
 			if (urlWs2 != "")
 			{
-				proxyWs = GetProxyWs(urlWs2, cookiesContainer, ProxyOperation.SEARCH, jeGex);
+				proxyWs = GetProxyWs(urlWs2, cookiesContainer, ProxyOperation.IsdsSearch, jeGex);
 			}
 			else
 			{
@@ -365,13 +365,13 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 			IsdsDmInfoWs isdsDmInfoWs = new IsdsDmInfoWs();
 			string cookiesContainer = new GGintcoo().NactiCookieIsds(1, MailboxCookie);
 			ProxyWs proxyWs = null;
-			string urlWs = GetUrlWs(TypWsIsds.ISDSDMINFOWS, jeGex, typAut, test: false);
-			string urlWs2 = GetUrlWs(TypWsIsds.ISDSPROX, jeGex, typAut, test: false);
+			string urlWs = GetUrlWs(TypWsIsds.IsdsOperations, jeGex, typAut, je_VODZ: false);
+			string urlWs2 = GetUrlWs(TypWsIsds.ProxyHistoryMessages, jeGex, typAut, je_VODZ: false);
 			base.Log.Debug((GLogString)"urlWs: {0}", urlWs);
 			base.Log.Debug((GLogString)"proxyUrl: {0}", urlWs2);
 			if (urlWs2 != "")
 			{
-				proxyWs = GetProxyWs(urlWs2, cookiesContainer, ProxyOperation.SEARCH, jeGex);
+				proxyWs = GetProxyWs(urlWs2, cookiesContainer, ProxyOperation.IsdsSearch, jeGex);
 			}
 			else
 			{
@@ -449,7 +449,7 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 			string hashCert = "";
 			Telvovio.Wfl.Interface.GGinsmbx gGinsmbx = new Telvovio.Wfl.Interface.GGinsmbx();
 			ArrayList arrayList = new ArrayList();
-			arrayList = LoadTabGinsmbx((TypMailboxu)3040, prizDebug, aIxsSu, nazevSloupceIXP: true, ref flag);
+			arrayList = LoadTabGinsmbx((TypMailboxu)3040, prizDebug, aIxsSu, iPodrizene: true, ref flag);
 			if (!flag)
 			{
 				throw new GNonFatalException(23402244, 23421380);

@@ -712,7 +712,7 @@ namespace Telvovio.Wfl.Server
             // schema function vas.Trim, and Pervasive uses a single Trim(...) is null test.
             switch (Database.Setup.ActiveDatabase)
             {
-                case GDBCommon.DatabaseType.PERVASIVE:
+                case GDBCommon.DatabaseType.Pervasive:
                     ISDS_ixb = " (Trim(b.ixb_dz_isds) is null) ";
                     break;
                 case GDBCommon.DatabaseType.MSSQL:

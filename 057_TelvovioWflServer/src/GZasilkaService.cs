@@ -1373,11 +1373,11 @@ namespace Telvovio.Wfl.Server
 					{
 						// The index of this condition is kept so the fallback below can replace
 						// just this condition.
-						indexPriznaku = predpisWhere.Add("priz_uredni", OperatorEnum.Equals, (GInt16)1);
+						indexPriznaku = predpisWhere.Add("priz_uredni", OperatorEnum.Equals, (GInt16)1).Count - 1;
 					}
 					else
 					{
-						indexPriznaku = predpisWhere.Add("priz_uredni", OperatorEnum.Equals, (GInt16)0);
+						indexPriznaku = predpisWhere.Add("priz_uredni", OperatorEnum.Equals, (GInt16)0).Count - 1;
 					}
 					predpisWhere.Add("priz_eu", OperatorEnum.Equals, l_prizEU);
 					predpisWhere.Add("svetadil", OperatorEnum.Equals, l_svetadil);
@@ -2259,7 +2259,7 @@ namespace Telvovio.Wfl.Server
 				row.lic = lic;
 				row.s_dor = l_s_dor;
 				// An unknown state code leaves an empty state text rather than null.
-				row.s_dor_txt = CreateServer<GWflcsdo>().GetData(new GFilter<FilterWflcsdo>(FilterWflcsdo.s_dor, OperatorEnum.Equals, row.s_dor)).FirstOrDefault()?.s_dor_txt ?? ((GString)"");
+				row.s_dor_txt = CreateServer<GWflcsdo>().GetData(new[] { new GFilter<FilterWflcsdo>(FilterWflcsdo.s_dor, OperatorEnum.Equals, row.s_dor) }).FirstOrDefault()?.s_dor_txt ?? ((GString)"");
 				try
 				{
 					// Errors from AcceptChanges are ignored, so the sent row stays valid even if

@@ -557,7 +557,7 @@ namespace Telvovio.Wfl.Server
                            .Split(',')
                            .Select(s => s.Trim())
                            .Where(s => s.Length > 0)
-                           .Select(s => (object)(GString)OdeberUvozovky(s))
+                           .Select(s => (IGDbType)(GString)OdeberUvozovky(s))
                            .ToArray();
               w = new GWhere("EXISTS( SELECT * "
                               + "FROM " + SchemaSeznOdes + "wflvdsl wflvdsl "
@@ -569,12 +569,12 @@ namespace Telvovio.Wfl.Server
           case FilZasilky.CisloJednaci:
             // Value must not be null, because ToString is called on it. The trimmed text is turned
             // into its cs form and given a trailing %, so matching is by prefix.
-            var cs_cj = MakeCs((GString)filter.Value.ToString().Trim()) + "%";
+            var cs_cj = (GString)(MakeCs((GString)filter.Value.ToString().Trim()) + "%");
             w = new GWhere("wfldprj.cs_cj", OperatorEnum.Like, cs_cj);
             w.CaseSensitive = !NonCaseSensitive;
             break;
           case FilZasilky.Zn:
-            var cs_spis_zn = MakeCs((GString)filter.Value.ToString().Trim()) + "%";
+            var cs_spis_zn = (GString)(MakeCs((GString)filter.Value.ToString().Trim()) + "%");
             w = new GWhere("wfldprj.cs_spis_zn", OperatorEnum.Like, cs_spis_zn);
             w.CaseSensitive = !NonCaseSensitive;
             FilterToCs(w);
@@ -587,7 +587,7 @@ namespace Telvovio.Wfl.Server
             w.CaseSensitive = !NonCaseSensitive;
             break;
           case FilZasilky.FunkceEsu:
-            var sfunkceesu = MakeCs((GString)filter.Value.ToString().Trim()) + "%";
+            var sfunkceesu = (GString)(MakeCs((GString)filter.Value.ToString().Trim()) + "%");
             // The same prefix value is bound twice, once for cs_cj and once for cs_spis_zn. Either
             // match is enough.
             w = new GWhere("(wfldprj.cs_cj like ? OR wfldprj.cs_spis_zn like ?)", sfunkceesu, sfunkceesu);

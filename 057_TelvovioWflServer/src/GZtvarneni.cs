@@ -72,9 +72,9 @@ namespace Telvovio.Wfl.Server
                 // object.
                 GTransactionLogGeneratorConfig transactionLogConfig = new GTransactionLogGeneratorConfig(new GDate(1900, 1, 1), GDatabaseDateTime.Now)
                 {
-                    TypProtokolu = GPpoTpTypeEnum.Doruceni,
+                    TypProtokolu = GPpoTpTypeEnum.TransakcniLogObjektu,
                     IdObjektu = ixp,
-                    TypObjektuId = isSpisOrSoucast ? GTypProLogObjektu.Spis : GTypProLogObjektu.DokumentVSeznamu
+                    TypObjektuId = isSpisOrSoucast ? GTypProLogObjektu.Spis : GTypProLogObjektu.Dokument
                 };
                 List<GRelatedFile> relatedFiles = new List<GRelatedFile>();
 
@@ -139,9 +139,9 @@ namespace Telvovio.Wfl.Server
 
                         GTransactionLogGeneratorConfig idocSpisTransactionConfig = new GTransactionLogGeneratorConfig(new GDate(1900, 1, 1), GDatabaseDateTime.Now)
                         {
-                            TypProtokolu = GPpoTpTypeEnum.Doruceni,
+                            TypProtokolu = GPpoTpTypeEnum.TransakcniLogObjektu,
                             IdObjektu = idocSpis,
-                            TypObjektuId = GTypProLogObjektu.DokumentVSeznamu
+                            TypObjektuId = GTypProLogObjektu.Dokument
                         };
 
                         int idocSpisTransaction_logIndex = 1;
@@ -306,9 +306,9 @@ namespace Telvovio.Wfl.Server
                 GTransactionLogFileGenerator transactionLogGenerator = new GTransactionLogFileGenerator();
                 GTransactionLogGeneratorConfig transactionLogConfig = new GTransactionLogGeneratorConfig(new GDate(1900, 1, 1), GDatabaseDateTime.Now)
                 {
-                    TypProtokolu = GPpoTpTypeEnum.Doruceni,
+                    TypProtokolu = GPpoTpTypeEnum.TransakcniLogObjektu,
                     IdObjektu = ixp,
-                    TypObjektuId = isSpisOrSoucast ? GTypProLogObjektu.Spis : GTypProLogObjektu.DokumentVSeznamu
+                    TypObjektuId = isSpisOrSoucast ? GTypProLogObjektu.Spis : GTypProLogObjektu.Dokument
                 };
 
                 wflLog.Log("CreateZtvarneni GenerateTransactionLog_XML ");
@@ -362,9 +362,9 @@ namespace Telvovio.Wfl.Server
 
                         GTransactionLogGeneratorConfig idocSpisTransactionConfig = new GTransactionLogGeneratorConfig(new GDate(1900, 1, 1), GDatabaseDateTime.Now)
                         {
-                            TypProtokolu = GPpoTpTypeEnum.Doruceni,
+                            TypProtokolu = GPpoTpTypeEnum.TransakcniLogObjektu,
                             IdObjektu = idocSpis,
-                            TypObjektuId = GTypProLogObjektu.DokumentVSeznamu
+                            TypObjektuId = GTypProLogObjektu.Dokument
                         };
 
                         int idocSpisTransaction_logIndex = 1;

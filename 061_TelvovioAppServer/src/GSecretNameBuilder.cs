@@ -79,6 +79,9 @@ namespace Telvovio.General.ApplicationServer
 			public Mailbox() : base(Name) { }
 
 			public static string Server(string mailbox) { return Build(Name, "Server", mailbox); }
+
+			/// <summary>Mailbox.Certificate.{mailbox}.{certificate hash}: the certificate a mailbox signs in with.</summary>
+			public static string Certificate(string mailbox, string certHash) { return Build(Name, "Certificate", mailbox + Separator + certHash); }
 		}
 
 		/// <summary>OAuth.ClientSecret.{ixs_oap}: client secret of an OAuth profile.</summary>

@@ -151,6 +151,11 @@ namespace Telvovio.Esu.Server
 			return GInt16.Parse(NactiRadek(ixsEsu, "stat", newTransaction)[0]);
 		}
 
+		public GInt16 GetTypEsu(GString ixsEsu)
+		{
+			return GetTypEsu(ixsEsu, true);
+		}
+
 		public GInt16 GetTypEsu(GString ixsEsu, bool newTransaction)
 		{
 			return GInt16.Parse(NactiRadek(ixsEsu, "typ_esu", newTransaction)[0]);

@@ -10,6 +10,10 @@ namespace Telvovio.Ids2.Client
 	/// </summary>
 	public class IsdsDataBoxAccessWs : IsdsWsBase
 	{
+		public IsdsDataBoxAccessWs()
+		{
+		}
+
 		public IsdsDataBoxAccessWs(GUserProcess userProcess)
 			: base(userProcess)
 		{

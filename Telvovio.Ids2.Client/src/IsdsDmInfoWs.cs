@@ -10,6 +10,10 @@ namespace Telvovio.Ids2.Client
 	/// </summary>
 	public class IsdsDmInfoWs : IsdsWsBase
 	{
+		public IsdsDmInfoWs()
+		{
+		}
+
 		public IsdsDmInfoWs(GUserProcess userProcess)
 			: base(userProcess)
 		{
@@ -20,6 +24,13 @@ namespace Telvovio.Ids2.Client
 		public tStatus DeliveryMessage(string dmID, out tDelivery dmDelivery)
 		{
 			tStatus status = Call<tStatus>("DeliveryMessage", "dmStatus", new object[] { "dmID", dmID }, out object[] outputs, ("dmDelivery", typeof(tDelivery)));
+			dmDelivery = (tDelivery)outputs[0];
+			return status;
+		}
+
+		public tStatus GetDeliveryInfo(string dmID, out tDelivery dmDelivery)
+		{
+			tStatus status = Call<tStatus>("GetDeliveryInfo", "dmStatus", new object[] { "dmID", dmID }, out object[] outputs, ("dmDelivery", typeof(tDelivery)));
 			dmDelivery = (tDelivery)outputs[0];
 			return status;
 		}

@@ -10,6 +10,10 @@ namespace Telvovio.Ids2.Client
 	/// </summary>
 	public class IsdsDmOperationsWs : IsdsWsBase
 	{
+		public IsdsDmOperationsWs()
+		{
+		}
+
 		public IsdsDmOperationsWs(GUserProcess userProcess)
 			: base(userProcess)
 		{

@@ -20,7 +20,7 @@ namespace Telvovio.Ids2.Client
 	/// status and out values are read from the response element by name. The session cookies ISDS sets are
 	/// kept through the caller's IdsCookieDelegate. A SOAP fault or an HTTP error ends in a GException.
 	/// </summary>
-	public abstract class IsdsWsBase : GAppLogicClient
+	public abstract class IsdsWsBase
 	{
 		private const string SoapNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
 		protected const string IsdsNamespace = "http://isds.czechpoint.cz/v20";
@@ -37,9 +37,14 @@ namespace Telvovio.Ids2.Client
 		private IdsCookieDelegate m_oCookieDelegate;
 		private int m_nTimeout;
 		private SecurityProtocolType m_eSecurityProtocol;
+		private X509Certificate2 m_oClientCertificate;
 
+		/// <summary>The user process is not needed (the server side creates the clients without one).</summary>
 		protected IsdsWsBase(GUserProcess userProcess)
-			: base(userProcess)
+		{
+		}
+
+		protected IsdsWsBase()
 		{
 		}
 
@@ -49,6 +54,12 @@ namespace Telvovio.Ids2.Client
 		public void SetTimeoutWS(int timeout)
 		{
 			m_nTimeout = timeout;
+		}
+
+		/// <summary>The client certificate itself (from the vault); used instead of the thumbprint's store lookup.</summary>
+		public void SetClientCertificate(X509Certificate2 certificate)
+		{
+			m_oClientCertificate = certificate;
 		}
 
 		public void SetSecurityProtocolType(SecurityProtocolType securityProtocol)
@@ -179,7 +190,7 @@ namespace Telvovio.Ids2.Client
 		{
 			if (string.IsNullOrEmpty(m_sUrl))
 			{
-				throw new GException("ISDS " + operation + ": adresa služby není nastavena.");
+				throw new GIsds2Exception("ISDS " + operation + ": adresa služby není nastavena.");
 			}
 			if (m_eSecurityProtocol != 0)
 			{
@@ -213,7 +224,11 @@ namespace Telvovio.Ids2.Client
 				string credentials = Convert.ToBase64String(Encoding.UTF8.GetBytes((m_sUserName ?? "") + ":" + (m_sPassword ?? "")));
 				request.Headers[HttpRequestHeader.Authorization] = "Basic " + credentials;
 			}
-			if (!string.IsNullOrEmpty(m_sCertificateHash))
+			if (m_oClientCertificate != null)
+			{
+				request.ClientCertificates.Add(m_oClientCertificate);
+			}
+			else if (!string.IsNullOrEmpty(m_sCertificateHash))
 			{
 				request.ClientCertificates.Add(FindCertificate(m_sCertificateHash));
 			}
@@ -248,7 +263,7 @@ namespace Telvovio.Ids2.Client
 			}
 			catch (WebException e)
 			{
-				throw new GException("ISDS " + operation + ": volání služby selhalo.", e);
+				throw new GIsds2Exception("ISDS " + operation + ": volání služby selhalo.", e);
 			}
 
 			XmlDocument document = new XmlDocument();
@@ -258,12 +273,12 @@ namespace Telvovio.Ids2.Client
 			XmlElement content2 = document.SelectSingleNode("/soap:Envelope/soap:Body/*", ns) as XmlElement;
 			if (content2 == null)
 			{
-				throw new GException("ISDS " + operation + ": odpověď nemá tělo SOAP.");
+				throw new GIsds2Exception("ISDS " + operation + ": odpověď nemá tělo SOAP.");
 			}
 			if (content2.LocalName == "Fault" && content2.NamespaceURI == SoapNamespace)
 			{
 				XmlNode faultString = content2.SelectSingleNode("faultstring");
-				throw new GException("ISDS " + operation + ": " + (faultString != null ? faultString.InnerText : content2.InnerText));
+				throw new GIsds2Exception("ISDS " + operation + ": " + (faultString != null ? faultString.InnerText : content2.InnerText));
 			}
 			return content2;
 		}

@@ -78,3 +78,69 @@ namespace Telvovio.Ids2.Interface.v3xsd_vodz
         Item3,
     }
 }
+
+namespace Telvovio.Ids2.Interface.v3xsd_vodz
+{
+    /// <summary>The input of SignedBigMessageDownload (a received message by its id).</summary>
+    [Serializable]
+    public partial class SignedBigMessageDownload
+    {
+        public string dmID;
+    }
+
+    /// <summary>The input of SignedSentBigMessageDownload (a sent message by its id).</summary>
+    [Serializable]
+    public partial class SignedSentBigMessageDownload
+    {
+        public string dmID;
+    }
+
+    /// <summary>The answer of a signed download besides the content: its status.</summary>
+    [Serializable]
+    public partial class SignedBigMessageDownloadOutput
+    {
+        public tStatus dmStatus;
+    }
+
+    /// <summary>The input of UploadAttachment: the file's description and MIME type.</summary>
+    [Serializable]
+    public partial class UploadAttachment
+    {
+        public UploadAttachmentDmFile dmFile;
+    }
+
+    [Serializable]
+    public partial class UploadAttachmentDmFile
+    {
+        public string dmFileDescr;
+        public string dmMimeType;
+    }
+
+    /// <summary>The answer of UploadAttachment: the attachment's id and its two hashes.</summary>
+    [Serializable]
+    public partial class UploadAttachmentOutput
+    {
+        public string dmAttID;
+        public tAttHash dmAttHash1;
+        public tAttHash dmAttHash2;
+        public tStatus dmStatus;
+    }
+
+    /// <summary>A hash of an uploaded attachment (value, algorithm as attribute).</summary>
+    [Serializable]
+    public partial class tAttHash
+    {
+        [XmlAttribute]
+        public string AttHashAlg;
+        [XmlText]
+        public string Value;
+    }
+
+    /// <summary>The answer of CreateBigMessage: the new message's id and the status.</summary>
+    [Serializable]
+    public partial class CreateBigMessageOutput
+    {
+        public string dmID;
+        public tStatus dmStatus;
+    }
+}

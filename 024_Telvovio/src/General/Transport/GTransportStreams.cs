@@ -17,6 +17,8 @@ namespace Telvovio.General {
             Path = path;
         }
 
+        private bool m_DeleteOnDispose;
+
         public string Name { get; }
 
         public string Path { get; }
@@ -30,6 +32,22 @@ namespace Telvovio.General {
                 source.CopyTo(file);
             }
             return new GTransportStream(System.IO.Path.GetFileName(path), path);
+        }
+
+        /// <summary>
+        /// A transport stream over an existing file (not copied); with deleteOnDispose Dispose
+        /// deletes the file.
+        /// </summary>
+        public static GTransportStream OpenRead(string path, bool deleteOnDispose) {
+            if (!File.Exists(path))
+                throw new FileNotFoundException("Transport stream not found", path);
+            return new GTransportStream(System.IO.Path.GetFileName(path), path) { m_DeleteOnDispose = deleteOnDispose };
+        }
+
+        /// <summary>Deletes the file of a stream made by OpenRead(path, true).</summary>
+        public void Dispose() {
+            if (m_DeleteOnDispose && File.Exists(Path))
+                File.Delete(Path);
         }
 
         /// <summary>Opens the content for reading.</summary>
@@ -90,6 +108,14 @@ namespace Telvovio.General {
                 result.Add(new GTransportStream(stream.Name, path));
             }
             return result;
+        }
+
+        /// <summary>One stream copied into the folder of the tag and request id (as above).</summary>
+        public static GTransportStreams Create(string tag, string id, GTransportStream stream) {
+            var streams = new GTransportStreams(new string[0], false);
+            if (stream != null)
+                streams.Add(stream);
+            return Create(tag, id, streams);
         }
 
         /// <summary>
