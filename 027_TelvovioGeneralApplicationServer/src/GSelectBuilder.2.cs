@@ -105,16 +105,6 @@ namespace Telvovio.General.ApplicationServer
 			return (GSelectBuilder<TDto>)base.From(table, alias, fragments);
 		}
 
-		public new GSelectBuilder<TDto> AddSubselect(string v, string from, string where, string alias = null, string[] fragments = null, bool required = false)
-		{
-			return (GSelectBuilder<TDto>)base.AddSubselect(v, from, where, alias, fragments, required);
-		}
-
-		public new GSelectBuilder<TDto> Where(GWhereBuilder wb)
-		{
-			return (GSelectBuilder<TDto>)base.Where(wb);
-		}
-
 		public new GSelectBuilder<TDto> OrderBy(string order)
 		{
 			return (GSelectBuilder<TDto>)base.OrderBy(order);

@@ -853,7 +853,7 @@ namespace Telvovio.Wfl.Server
                  .AddSubselect("ginszmp.nazev_rf ", SchemaSysalix + "ginszmp ginszmp ", "ginszmp.ixs_zmp = wflspda.zmenu_prov", "zmenu_prov_txt")
              .From(SchemaSysalix + "wflspda wflspda")
              .Where(where)
-             .Execute(this);
+             .Execute<GWflspdaDto>(this);
     }
     #endregion Trans_SeznamDavekPosty() 
 
@@ -898,7 +898,7 @@ namespace Telvovio.Wfl.Server
                  .Add("wflvpda.zmenu_prov")
              .From(SchemaSysalix + "wflvpda wflvpda")
              .Where(where)
-             .Execute(this);
+             .Execute<GWflvpdaDto>(this);
     }
     #endregion Trans_ObsahDavkyPosty() 
 
