@@ -167,7 +167,7 @@ namespace Telvovio.Pap.Interface
         System.Collections.Generic.List<GPapWsHistDto> GetData(params GFilter<FilterWsHist>[] filters);
     }
     
-    [ActivatedObject("Telvovio.Pap.Server.GPapXxxSPouOhoOrp")]
+    [ActivatedObject("Telvovio.Pap.Server.PouOhoOrpServer")]
     public interface IGPapPouOhoOrpQuery : IGAppLogic
     {
         

@@ -68,7 +68,7 @@ namespace Telvovio.Pap.Server
             {
                 InitApl(3, papInit);
                 /* Titulek */
-                papInit.Title = (ApplicationInfo.Name + " - " + papInit.RadaNazevBZRL + " (" + EkoParams.Rok + ")");
+                papInit.Title = (ApplicationInfo.ShortName + " - " + papInit.RadaNazevBZRL + " (" + EkoParams.Rok + ")");
             }
             /* Dle temp vzoru - pokud není realizátor / nemám práva */
             if (papInit.Realizator == "-" || papInit.Realizator.IsNullOrEmpty)
