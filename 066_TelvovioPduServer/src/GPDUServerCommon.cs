@@ -8,10 +8,10 @@ using System.Xml.Serialization;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.ReportGenerator.Complete;
+//using Telvovio.ReportGenerator.Complete; // namespace declared by no part
 using Telvovio.Esu.Interface;
 using Telvovio.Pdu.Interface;
-using Telvovio.Parameters.Interface;
+//using Telvovio.Parameters.Interface; // namespace declared by no part
 using Telvovio.Support.Database;
 using Telvovio.Support.Antivirus;
 using Telvovio.Wfl.Interface;
@@ -21,8 +21,8 @@ using Telvovio.Gin.Server;
 using Telvovio.Security.Service;
 using Telvovio.Wfl.Server;
 using Telvovio.Esu.Server;
-using Telvovio.Ssl.Interface;
-using Telvovio.Security.Service.ssl;
+//using Telvovio.Ssl.Interface; // namespace declared by no part
+//using Telvovio.Security.Service.ssl; // namespace declared by no part
 
 namespace Telvovio.Pdu.Server
 {

@@ -24,8 +24,8 @@ namespace Telvovio.Pdu.Server
 	using Telvovio.Gin.Interface;
 	using Telvovio.Gin.Server;
 	using Telvovio.Services.EventProcessorInterface;
-	using Telvovio.Ssl.Interface;
-	using Telvovio.Ssl.Server;
+	//using Telvovio.Ssl.Interface; // namespace declared by no part
+	//using Telvovio.Ssl.Server; // namespace declared by no part
 	using Telvovio.Ele.Interface;
 	using Telvovio.Ele.Server;
 	using Telvovio.Support.Dms;

@@ -522,12 +522,12 @@ namespace Telvovio.Pdu.Server
                 {
                     // Version 0 is treated like v2101.
                     case 0:
-                    case (short)VerzeSipEnum.v2101:
+                    case (short)SipVerzeEnum.Verze2101:
                         m_oLog.WriteLn("Ověření balíčku verze 2101", false);
                         OveritBalicekVerze2101(ixbSip, typyKontroly, out chybaValidace, out chybaMetadat, out chybaAntivir,
                             out chybaPodpisy, out chybaRazitka, out chybaTypySouboru);
                         break;
-                    case (short)VerzeSipEnum.NdkSip:
+                    case (short)SipVerzeEnum.Verze3001:
                         GNdkSip ndkSip = new GNdkSip();
 
                         // The first argument is true only when ixbSip is null or empty. The NDK
@@ -680,10 +680,10 @@ namespace Telvovio.Pdu.Server
         {
             switch (verzeSip.BaseValue)
             {
-                case (short)VerzeSipEnum.v2101:
+                case (short)SipVerzeEnum.Verze2101:
                     return OveritBalicekVerze2101(ixbSip, ixsTre, out chyba);
 
-                case (short)VerzeSipEnum.NdkSip:
+                case (short)SipVerzeEnum.Verze3001:
                     GNdkSip ndkSip = new GNdkSip();
                     return ndkSip.OveritNdkSip(true, ixbSip, out chyba);
 

@@ -8,7 +8,7 @@ using System.Web.Services.Protocols;
 using System.Xml;
 
 using Telvovio.Gin.Server;
-using Telvovio.Ssl.Interface;
+//using Telvovio.Ssl.Interface; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
 using Telvovio.Ele.Interface;
@@ -22,7 +22,7 @@ using System.Diagnostics;
 using Telvovio.Esu.Server;
 using Telvovio.Spi.Server;
 using Telvovio.Spi.Interface;
-using Telvovio.Support.Antivirus.Infrastructure;
+//using Telvovio.Support.Antivirus.Infrastructure; // namespace declared by no part
 
 namespace Telvovio.Pdu.Server
 {

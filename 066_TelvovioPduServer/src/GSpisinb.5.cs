@@ -1,7 +1,7 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Server;
-using Telvovio.Ssl.Server;
+//using Telvovio.Ssl.Server; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.NsesssV3;
 using Telvovio.Wfl.Server;

@@ -10,8 +10,8 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
 using Telvovio.Ele.Server;
 using Telvovio.Pdu.Interface;
-using Telvovio.Ssl.Server;
-using Telvovio.Ssl.Interface;
+//using Telvovio.Ssl.Server; // namespace declared by no part
+//using Telvovio.Ssl.Interface; // namespace declared by no part
 using Telvovio.Spi.Server;
 using Telvovio.Wfl.Interface.NsesssV3;
 

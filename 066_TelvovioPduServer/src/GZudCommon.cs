@@ -14,7 +14,7 @@ using Telvovio.Spi.Interface;
 using Telvovio.Spi.Server;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
-using Telvovio.ToPDF.Support.Sip;
+//using Telvovio.ToPDF.Support.Sip; // namespace declared by no part
 using Telvovio.ToPDF.Support;
 using Telvovio.Ele.Server;
 using Telvovio.Report.Interface;

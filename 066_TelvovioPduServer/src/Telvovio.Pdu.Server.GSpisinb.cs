@@ -6,8 +6,8 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Pdu.Interface;
-using Telvovio.Ssl.Interface;
-using Telvovio.Ssl.Server;
+//using Telvovio.Ssl.Interface; // namespace declared by no part
+//using Telvovio.Ssl.Server; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
 using NsesssV3 = Telvovio.Wfl.Interface.NsesssV3;
