@@ -495,7 +495,7 @@ namespace Telvovio.Pap.Server
             for (int i = 0; i < sluzby.Length; i++)
             {
                 List<GFilter<FilterWsHist>> filtr = new List<GFilter<FilterWsHist>>();
-                filtr.Add(new GFilter<FilterWsHist>(FilterWsHist.SluzbaKod, OperatorEnum.Equals, new GString(sluzby[i])));
+                filtr.Add(new GFilter<FilterWsHist>(FilterWsHist.service, OperatorEnum.Equals, new GString(sluzby[i])));
                 List<GPapWsHistDto> data = new GPapWsHist().GetData(filtr.ToArray(), false);
                 GPapDashboardStavDavekDto radka = new GPapDashboardStavDavekDto();
                 radka.sluzba_nazev = new GString(sluzby_nazev[i]);

@@ -127,7 +127,7 @@ namespace Telvovio.Pap.Server
       foreach (GFilter<FilXxxakfi> filter in rq.Filters)
       {
         GWhere where = new GWhere(filter);
-        if(filter.FilterId == FilXxxakfi.pId){
+        if(filter.FilterId == FilXxxakfi.ixs_pri){
           pIdent = filter.Value.ToString();
           where.Enabled = false;
         } 

@@ -46,7 +46,7 @@ namespace Telvovio.Pap.Server
             foreach (GFilter<FilRozdxma> filter in rq.Filters)
             {
                 GWhere where = new GWhere(filter);
-                if (filter.FilterId == FilRozdxma.IxsPri)
+                if (filter.FilterId == FilRozdxma.ixs_pri)
                 {
                     vl_ixs_pri = ((GBaseFilter<IGDbType>)filter).Value.ToString();
                     where.Enabled = false;

@@ -72,19 +72,19 @@ namespace Telvovio.Pap.Server
         GWhere where = new GWhere(filter);
         switch (filter.FilterId)
         {
-          case FilterRzaclim.ParTyzzvz: 
+          case FilterRzaclim.pre_urc: 
             {
               where.Enabled = false;
               pre_urc = GInt16.Parse(where.Value);
               break;
             }
-          case FilterRzaclim.RezPri:
+          case FilterRzaclim.rez_pri:
             {
               where.Enabled = false;
               rez_pri = GInt16.Parse(where.Value);
               break;
             }
-          case FilterRzaclim.CPredpBezDo:
+          case FilterRzaclim.c_predp_bez:
             {
               where.Enabled = false;
               decval = GDecimal.Parse(where.Value, false);

@@ -73,25 +73,25 @@ namespace Telvovio.Pap.Server
         GWhere where = new GWhere(filter);
         switch (filter.FilterId)
         {
-          case FilterRzasleg.PapTza: 
+          case FilterRzasleg.pap_tza: 
             {
               where.Enabled = false;
               pap_tza = GInt16.Parse(where.Value);            
               break;
             }
-          case FilterRzasleg.LimZak: 
+          case FilterRzasleg.lim_zak: 
             {
               where.Enabled = false;
               lim_zak = GInt16.Parse(where.Value);              
               break;
             }
-          case FilterRzasleg.PreUrc: 
+          case FilterRzasleg.pre_urc: 
             {
               where.Enabled = false;
               par_tyzzvz = GInt16.Parse(where.Value);              
               break;
             }
-          case FilterRzasleg.CPredpBezDo:
+          case FilterRzasleg.c_predp_bez:
             {
               where.Enabled = false;
               decval = GDecimal.Parse(where.Value, false);              

@@ -33,7 +33,7 @@ namespace Telvovio.Pap.Server
 
                 switch (i.FilterId)
                 {
-                    case FilXxxarok.IxsPri:
+                    case FilXxxarok.ixs_pri:
                         where.Column = "spri." + i.FilterId.ToString();
                         break;
                 }

@@ -134,20 +134,20 @@ namespace Telvovio.Pap.Server
                 FilterSslstyp filterId = filter.FilterId;
                 switch (filterId)/*mgroup=enum*/
                 {
-                    case FilterSslstyp.SOUTEZ:
+                    case FilterSslstyp.soutez:
                         // A later filter with the same id overwrites the earlier value.
                         a_soutez.Value = ((GString)(object)filter.Value).Value;
                         where.Enabled = false;
                         break;
-                    case FilterSslstyp.KTG_TYP://int
+                    case FilterSslstyp.ktg_typ://int
                         a_ktg_typ.Value = ((GInt16)(object)filter.Value).Value;
                         where.Enabled = false;
                         break;
-                    case FilterSslstyp.KTG_TYP_OD://int
+                    case FilterSslstyp.ktg_typ_od://int
                         a_ktg_typ_od.Value = ((GInt16)(object)filter.Value).Value;
                         where.Enabled = false;
                         break;
-                    case FilterSslstyp.KTG_TYP_DO://int
+                    case FilterSslstyp.ktg_typ_do://int
                         a_ktg_typ_do.Value = ((GInt16)(object)filter.Value).Value;
                         where.Enabled = false;
                         break;

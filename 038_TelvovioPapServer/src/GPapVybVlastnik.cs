@@ -67,11 +67,11 @@ namespace Telvovio.Pap.Server
 
                 switch (filter.FilterId)
                 {
-                    case FilterVlastnik.IXS_ORJ:
+                    case FilterVlastnik.ixs_orj:
                         l_ixsOrj = GString.Parse(filter.Value.ToString());
                         porovnani.Enabled = false;
                         break;
-                    case FilterVlastnik.IXP_DEN:
+                    case FilterVlastnik.ixp_den:
                         l_ixpDen = GString.Parse(filter.Value.ToString());
                         porovnani.Enabled = false;
                         break;

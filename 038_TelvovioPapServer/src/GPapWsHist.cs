@@ -15,7 +15,7 @@ namespace Telvovio.Pap.Server
 
             foreach (GFilter<FilterWsHist> filter in filters)
             {
-                if (filter.FilterId == FilterWsHist.WsName)
+                if (filter.FilterId == FilterWsHist.service)
                     where.Value = ((GString)filter.Value).Value;
             }
 
@@ -65,7 +65,7 @@ namespace Telvovio.Pap.Server
             foreach (GFilter<FilterWsHist> filter in filters)
             {
                 GWhere gwhere = new GWhere(filter);
-                if (filter.FilterId == FilterWsHist.WsName)
+                if (filter.FilterId == FilterWsHist.service)
                 {
                     a_service.Value = ((GString)filter.Value).Value;
                     gwhere.Enabled = false;

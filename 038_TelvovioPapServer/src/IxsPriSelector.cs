@@ -29,7 +29,7 @@ namespace Telvovio.Pap.Server
 				FilVyberPripad filterId = filter.FilterId;
 				switch (filterId)/*mgroup=enum*/
 				{
-					case (FilVyberPripad.FilVyberPripad_IXS_PRI):
+					case (FilVyberPripad.ixs_pri):
 						a_ixs_pri = GString.Parse(filter.Value.ToString());
 						break;
 				}

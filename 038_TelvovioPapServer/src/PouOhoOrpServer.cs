@@ -87,7 +87,7 @@ namespace Telvovio.Pap.Server
 			foreach (GFilter<FilterPouOhoOrp> gfilter in filters)
 			{
 				GWhere gwhere = new GWhere(gfilter);
-				if (gfilter.FilterId == FilterPouOhoOrp.filTabulka)
+				if (gfilter.FilterId == FilterPouOhoOrp.tabulka)
 				{
 					a_tabulka = ((GString)gfilter.Value).ToString();
 					gwhere.Enabled = false;
