@@ -219,6 +219,14 @@ namespace Telvovio.Security.Service
             return certs;
         }
 
+        /// <summary>The chain as an array; issuerIndex is the issuer's place in it (-1 when the chain holds none).</summary>
+        public GCertificate[] GetCertChain(GCertificate cert, bool includeSelf, out int issuerIndex)
+        {
+            GCertificate[] chain = GetCertChain(cert, includeSelf).ToArray();
+            issuerIndex = includeSelf ? (chain.Length > 1 ? 1 : -1) : (chain.Length > 0 ? 0 : -1);
+            return chain;
+        }
+
         /// <summary>The issuer of the certificate from the stores; null for a self-signed or unknown issuer.</summary>
         public GCertificateInfoDTO GetIssuerCertInfo(IGCertificate cert)
         {

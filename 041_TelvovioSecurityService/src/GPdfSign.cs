@@ -565,6 +565,8 @@ namespace Telvovio.Security.Service
             PAdES_Basic,
             PAdES_Enhanced,
             PAdES_TimeStamp,
+            // the kinds 057 GWflSecurity tells apart (in process)
+            DasS2, DasS3, CadesS1, Approval,
         }
     }
 }

@@ -163,4 +163,13 @@ namespace Telvovio.Security.Service
         xsmRSA_PSS_RIPEMD160_MGF1,
         xsmRSA_PSS_Whirlpool_MGF1,
     }
+
+    /// <summary>
+    /// Status of a signature's certificate as 057 GWflSecurity picks the certificate to record (its code is the
+    /// position FindCertifikate falls back to, as the other caller passes 1).
+    /// </summary>
+    public enum GSignatureStatus
+    {
+        Valid = 1,
+    }
 }

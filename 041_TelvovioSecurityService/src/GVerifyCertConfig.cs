@@ -842,6 +842,8 @@ namespace Telvovio.Security.Service
 			NoVerifTime,
 			DoVerifTime,
 			Custom,
+			// 057 GWflSecurity: the CRL checked now over the updated original certificate (in process)
+			VerCRLCurOverUpOrgCert,
 		}
 
 		/// <summary>

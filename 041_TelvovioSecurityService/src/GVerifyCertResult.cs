@@ -88,7 +88,9 @@ namespace Telvovio.Security.Service
         {
             CRL,
             OCSP,
-            NotSet
+            NotSet,
+            // 057 GWflscrl: the revocation data came as a revoked certificate's record (in process)
+            Revoked
         }
     }
 }

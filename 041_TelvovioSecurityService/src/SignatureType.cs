@@ -59,6 +59,8 @@ namespace Telvovio.Security.Service
         Office2007,
         // 057 GWflEle's signing kinds that no member above means (in process)
         PADES_LTV, PADES_LTV_TIMESTAMP, XAdEST_ENVELOPED, PKCS7_SDOC_ASIC, InternalKepCms, CadesAfat, InternalCms, EmbXadesSignature,
-        ExternalKepCades, ExternalXadesSignature
+        ExternalKepCades, ExternalXadesSignature,
+        // 057 GWflSecurity's kinds that no member above means (in process)
+        SIGAUTHOR, Mixed, ApprovalSignature, DasS1, DasS2, DasS3, CadesS1, Signature, DmTimestamp, ARCHTIMESTAMP
     }
 }

@@ -48,6 +48,8 @@ namespace Telvovio.ToPDF.Support
         ComPluPDFAS, ComPluPDFAX, ComPluPDFEX, MaxImProCom, MaxImPro,
         // validators and their sub-checks that 057 GWflEle stores (val_plugin / plugin version); no file gives their numbers (chosen: next free)
         SecureBlackbox, PdfValidation, PdfAValidation, PdfA2Validation, PdfA2PreservationValidation, ValtValidation, SecureBlackboxValtOnly,
-        PDFTronDotNet, QPDF, UOEG, EXIFTOOL, iText7
+        PDFTronDotNet, QPDF, UOEG, EXIFTOOL, iText7,
+        // the clause checker whose results 057 GWflhval reads; no file gives its number (chosen: next free)
+        Kontroler_Klauzul
     }
 }

@@ -250,6 +250,7 @@ namespace Telvovio.Wfl.Interface
         T = 110, // B-T = podpis + CR
         LT = 120, // B-LT = podpis + CR + revok.info
         LTA = 130, // B-LTA = B-LT + ArchiveTimeStamp(s)
+        PADES_LTA_V2 = 140, // 057 GWflSecurity: the second LTA form; no file gives its code (chosen after the last)
 
     }
 
@@ -306,7 +307,11 @@ namespace Telvovio.Wfl.Interface
         Nepodepsano = 20, //NEPODEPSANO - v souboru neobsažen podpis
         NeplatnyPodpis = 30, //NEPLATNY_PODPIS - formálně je elektronický podpis chybný
         SpatnyKlic = 40,
-        NepodariloSeOverit = 50
+        NepodariloSeOverit = 50,
+        // druhy ověření, které 057 GWflSecurity jmenuje; kódy žádný soubor neuvádí (zvoleny po posledním)
+        VereniIXBIXPIXI = 60,
+        VereniSouboru = 70,
+        EMLNeniPodpisemOverovan = 80
     }
 
     public enum ProxyOperation

@@ -45,6 +45,11 @@ namespace Telvovio.Wfl.Interface
         OdvolaniCertifikatuNeexistujiPlatneInformace = 370,
         OdvolaniCertifikatuNelzeStahnoutInformace = 380,
         NepodariloSeOveritDuveryhodnostCertifikatu = 400,
+        // stavy, které 057 GWflSecurity jmenuje; kódy žádný soubor neuvádí (zvoleny po posledním)
+        NeodpověděloServerOvereni = 410,
+        NastalaChyba = 420,
+        Nespravne = 430,
+        Platne = 440,
     }
 
     public enum StavZasilkyEnum
@@ -143,6 +148,8 @@ namespace Telvovio.Wfl.Interface
         wflspid = 0,
         spivzup = 1,
         wflspidxx = 2,
+        // 057 GAkceSDokSpis (no file gives its code: chosen after the last)
+        wflspio = 3,
     }
 
     [Serializable]

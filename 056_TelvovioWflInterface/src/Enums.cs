@@ -350,6 +350,8 @@ namespace Telvovio.Wfl.Interface
         CurrentTime, UserTime, Undefined, Yes,
         // viditelnost razítka, kterou 057 GWflEle předává (jen v procesu)
         Bez, Visible, Hidden,
+        // druhy ověření a časových razítek, které 057 GWflSecurity předává (jen v procesu)
+        TYPE_NONE, TYPE_PRG, CasRazitkoNeniArchivniNeniExterni, CasRazitkoNeniArchivniExterni, CasRazitkoArchivni,
     }
 
     /// <summary>

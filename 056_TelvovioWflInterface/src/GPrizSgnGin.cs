@@ -40,6 +40,20 @@ namespace Telvovio.Wfl.Interface
     /// <summary>
     /// Elektronický podpis sestavy (057 GReportSave); kód neuvádí žádný soubor: zvolen další volný
     /// </summary>
-    Elektronicky = 6
+    Elektronicky = 6,
+
+    /// <summary>
+    /// Members 057's verification and time-stamp calls name (GWflSecurity); no file gives their codes: chosen after the last
+    /// </summary>
+    Orazitkovan = 7,
+    Pokus_OverPodpVSlouPod = 8,
+    SouborObsJiPodepsan = 9,
+    SouborObsJiNemaPodp = 10,
+    NeB = 11,
+    JinyZaruceny = 12,
+    EDIT = 13,
+    PO_UPL = 14,
+    Nove = 15,
+    Existujici = 16
   }
 }

@@ -120,7 +120,9 @@ namespace Telvovio.Wfl.Interface
         Neurceno = 0,
         PouzeBaliky = 1,
         BalikySDokumentyASpisy = 2,
-        PouzeDokumentyASpisy = 3
+        PouzeDokumentyASpisy = 3,
+        // 057 GAkceSDokSpis: shredding by the link in a shredding procedure; no file gives its code (chosen after the last)
+        SkartaceDleVazbyVeSkartacnimRizeni = 4
     }
     #endregion
 
@@ -547,7 +549,11 @@ namespace Telvovio.Wfl.Interface
         dokument = 0,
         spis = 1,
         zasilka = 2,
-        balik = 3
+        balik = 3,
+        // kinds 057 GAkceSDokSpis tells apart; no file gives their codes (chosen after the last)
+        DoSpis = 4,
+        VyrizPol = 5,
+        Zadost = 6
     }
     #endregion
 

@@ -340,10 +340,10 @@ namespace Telvovio.Wfl.Server
 			#endregion
 			if (datZmena.IsNull)
 			{
-				TabDokSpisEnum tab = TabDokSpisEnum.Wflspio;
+				TabDokSpisEnum tab = TabDokSpisEnum.wflspio;
 				if (_dataZWflspid)
 				{
-					tab = TabDokSpisEnum.Wflspid;
+					tab = TabDokSpisEnum.wflspid;
 				}
 				datZmena = GetDatZmena(ixp, tab, false);
 			}
@@ -417,7 +417,7 @@ namespace Telvovio.Wfl.Server
 			switch (_typID)
 			{
 				case TypWflObjektu.DoSpis:
-				case TypWflObjektu.Spis:
+				case TypWflObjektu.spis:
 					typ_ini = 1;
 					break;
 				case TypWflObjektu.VyrizPol:

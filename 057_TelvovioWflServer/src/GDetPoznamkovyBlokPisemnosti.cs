@@ -1041,7 +1041,7 @@ namespace Telvovio.Wfl.Server
 			foreach (GFilter<ColWflsblp> gf in filters)
 			{
 				GWhere gw = new GWhere(gf);
-					if (gf.FilterId == ColWflsblp.IXS)
+					if (gf.FilterId == ColWflsblp.ixs)
 					{
 						gw.Column = "wflvblp.ixs";
 						joinvblp = true;

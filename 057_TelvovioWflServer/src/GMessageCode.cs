@@ -71,4 +71,31 @@ namespace Telvovio.Wfl.Server
         public const int Gpfl_nenaplnenyDokumentNeznamZdroj = 26235087;
         public const int Glib_zachytitObecnouVyjimku = 26235088;
     }
+
+    /// <summary>
+    /// Kódy výjimek GWflSecurity (GWflSecurity.13) v pojmenování jiné generace: <c>GWflSecurity1Changeable</c>/<c>GWfl1Changeable</c>
+    /// jsou kódy výjimek, <c>ews_id</c> kódy jejich textů. Žádný soubor je neuvádí: zvoleny za <see cref="GExceptionsEnum"/>
+    /// a za kódy textů <see cref="GMessageCode"/>.
+    /// </summary>
+    public static class GWflSecurity1Changeable
+    {
+        public const int wflsec_error_cert_from_signature = 26235089;
+        public const int wflsec_error_when_signing = 26235091;
+        public const int wflsec_error_cerf_bind_alredy_exists = 26235092;
+        public const int wflsec_error_cert_registred_by_system = 26235093;
+    }
+
+    public static class GWfl1Changeable
+    {
+        public const int wfl_global_error = 26235090;
+    }
+
+    public static class ews_id
+    {
+        public const int wflsec_error_cert_from_signature = 32150459;
+        public const int wfl_global_error = 32150460;
+        public const int wflsec_error_when_signing = 32150461;
+        public const int wflsec_error_cerf_bind_alredy_exists = 32150462;
+        public const int wflsec_error_cert_registred_by_system = 32150463;
+    }
 }

@@ -451,7 +451,7 @@ namespace Telvovio.Wfl.Server {
                     GString noveSlovo = GString.Parse(novyRadek["kl_slovo"]).Trimmed;
                     GDateTime novyZmenaData = GDateTime.Parse(novyRadek["dat_zmena"]);
                     puvodniSlova.PrimaryKey = new DataColumn[] { puvodniSlova.kl_slovoColumn };
-                    SeznamKlSlovDataSet.SeznamKlSlovRow stavajiciRadek = puvodniSlova.Rows.Find(noveSlovo);
+                    SeznamKlSlovDataSet.SeznamKlSlovRow stavajiciRadek = (SeznamKlSlovDataSet.SeznamKlSlovRow)puvodniSlova.Rows.Find(noveSlovo);
                     if (stavajiciRadek != null) {
                         GString puvodniSlovo = GString.Parse(stavajiciRadek["kl_slovo"]).Trimmed;
                         GDateTime puvodniZmenaData = GDateTime.Parse(stavajiciRadek["dat_zmena"]);
@@ -577,7 +577,7 @@ namespace Telvovio.Wfl.Server {
                         w.Column = "wfliixp.ixp";
                         from += ", vas.wfliixp wfliixp";
                         break;
-                    case FilKlicSlov.IXP_WFLLPRE:
+                    case FilKlicSlov.exists_wfllpre:
                         // This filter ignores its operator and value; it keeps only documents that
                         // have a wfllpre row and adds their count as pocet_wfllpre.
                         w = new GWhere("wfliixp.ixp in ( select w.ixp from vas.wfllpre w where w.ixp = wfliixp.ixp ) ");
@@ -593,7 +593,7 @@ namespace Telvovio.Wfl.Server {
                         break;
                     // This only targets wflitag.aktivita; the wflitag table is joined only when a
                     // TYP_AGENDY filter is also present.
-                    case FilKlicSlov.AKTIVITA_AGENDY:
+                    case FilKlicSlov.aktivita_wflitag:
                         w.Column = "wflitag.aktivita";
                         break;
                     case FilKlicSlov.ixs_su:
@@ -1370,12 +1370,12 @@ namespace Telvovio.Wfl.Server {
         /// tableAlias and aliasPrefix are not used; every column comes from wfliixp.
         /// </summary>
         private GSelectBuilder Select(string tableAlias = "", string aliasPrefix = "") => new GSelectBuilder<GKeyWordDto>()
-            .Add("ixp", null)
-            .Add("kl_slovo", null)
-            .Add("dat_zmena", null)
-            .Add("zmenu_prov", null)
-            .Add("typ_ag", null)
-            .Add("ixs_lpc", null)
+            .Add("ixp")
+            .Add("kl_slovo")
+            .Add("dat_zmena")
+            .Add("zmenu_prov")
+            .Add("typ_ag")
+            .Add("ixs_lpc")
         .From("vas.wfliixp wfliixp");
 
         private GServiceListResponse<GKeyWordDto> Trans_List(GServiceListRequest<GKeyWordsFilter> rq) => Select()

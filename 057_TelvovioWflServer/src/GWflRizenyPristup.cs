@@ -27,7 +27,7 @@ namespace Telvovio.Wfl.Server
             var gReaderWflcupr = new GReaderWflcupr();
             var kvRowsVpidCmp = gReaderWflcupr.GetData(
                 new GFilter<GReaderFilterWflcupr>[] { new GFilter<GReaderFilterWflcupr>(
-                GReaderFilterWflcupr.UrovenPrist, OperatorEnum.Equals, urovenPristupu) },
+                GReaderFilterWflcupr.uroven_prist, OperatorEnum.Equals, urovenPristupu) },
                 false // tady je explicitně volám tuto metodu bez tranzakce v GReaderWflcupr - jako původně, i když tahle bude v transakci
                 );
             if (kvRowsVpidCmp.Count > 0) //pokud na dotaz index nevrátil žádná data, nastavíme null
@@ -190,7 +190,7 @@ namespace Telvovio.Wfl.Server
         public GString GetDuvodPristupuTxt(GInt16 duvodPristupu)
         {
             var gReaderWflctdu = new GReaderWflctdu();
-            var kvRows = gReaderWflctdu.GetData( new GFilter<GReaderFilterWflctdu>[] { new GFilter<GReaderFilterWflctdu>(GReaderFilterWflctdu.DuvodPrist, OperatorEnum.Equals, duvodPristupu )},false);
+            var kvRows = gReaderWflctdu.GetData( new GFilter<GReaderFilterWflctdu>[] { new GFilter<GReaderFilterWflctdu>(GReaderFilterWflctdu.duvod_prist, OperatorEnum.Equals, duvodPristupu )},false);
             if (kvRows.Count > 0) //pokud na dotaz index nevrátil žádná data, nastavíme null
             {
                 GReaderWflctduDto row = kvRows.First();
@@ -596,7 +596,7 @@ namespace Telvovio.Wfl.Server
 					if (((GString)row.ixs).ToString().Substring(0,4).Equals("POD.")) 
 					{
 						// Uloží sekvenci nadřízených Ixs jako Vedoucí funkce
-						List<GString> KvreferenceXs = ginsfun.IxpNadrizenychFunkci(ixsFunVlastnik, false);
+						List<GString> KvreferenceXs = new List<GString>(ginsfun.IxpNadrizenychFunkci(ixsFunVlastnik, false));
 
 						//seznam nalezených nadřízených funkcí 
 						foreach (GString nadrizene_fce_ixs in KvreferenceXs)

@@ -141,7 +141,7 @@ namespace Telvovio.Wfl.Server
                 {
                     foreach (var cert in certRows)
                     {
-                        if (cert.otisk.ToUpperFirstLetter() == GRemoteSignInfo.GetThumbprintWithoutPrefix(signConfig.CertificateThumbprint).ToUpper())
+                        if (((string)cert.otisk).ToUpperFirstLetter() == GRemoteSignInfo.GetThumbprintWithoutPrefix(signConfig.CertificateThumbprint).ToUpper())
                         {
                             Log.Info("Certificate with same thumbprint found in certificates with license files: {0}", cert.jmeno);
                             var timestampTable = new DataTable();
@@ -414,12 +414,12 @@ namespace Telvovio.Wfl.Server
                     bool overPodpOK = false;
                     if (typPodp == 1)
                     {
-                        overPodpOK = this.OverPodpisPdf(GIOSupport.BytesToStream(signedFile), true, this.GetServerDateTime(), (GVerifiedToTimeType)Library.GSF_TYP_TS_TIME_OF_VERIFICATION, this.GetRevocationFlag(), this.GetRevocationMode(), out overInfo, true);
+                        overPodpOK = this.OverPodpisPdf(GIOSupport.BytesToStream(signedFile), true, this.GetServerDateTime(), GVerifiedToTimeType.VerificationTime, this.GetRevocationFlag(), this.GetRevocationMode(), out overInfo, true);
                     }
                     else
                     {
                         GWflOverInfoItem overInfoTmp;
-                        overPodpOK = this.OverPodpis(soubor, GIOSupport.BytesToStream(signedFile), this.GetServerDateTime(), (GVerifiedToTimeType)Library.GSF_TYP_TS_TIME_OF_VERIFICATION, this.GetRevocationFlag(), this.GetRevocationMode(), out overInfoTmp, false);
+                        overPodpOK = this.OverPodpis(soubor, GIOSupport.BytesToStream(signedFile), this.GetServerDateTime(), GVerifiedToTimeType.VerificationTime, this.GetRevocationFlag(), this.GetRevocationMode(), out overInfoTmp, false);
                         overInfo = new GWflOverInfoItem[] { overInfoTmp };
                     }
 

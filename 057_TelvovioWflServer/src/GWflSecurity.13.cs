@@ -87,7 +87,7 @@ namespace Telvovio.Wfl.Server
 
                     using (GPdfSignSupport pdfSignatureSupport = new GPdfSignSupport(null, SecServiceLog))
                     {
-                        GGetPdfSgnInfoResp sigInfo = pdfSignatureSupport.GetPdfSgnInfo(souborZadosti);
+                        var sigInfo = pdfSignatureSupport.GetPdfSgnInfo(souborZadosti);
                         Dictionary<int, GPdfSign> SignaturesList = sigInfo.Signatures;
                         if (SignaturesList.Count > 0)
                         {

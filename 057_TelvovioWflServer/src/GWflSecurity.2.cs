@@ -452,8 +452,8 @@ namespace Telvovio.Wfl.Server
                             X = (int)data.pozice_x,
                             Y = (int)data.pozice_y,
                             PageIndex = (int)data.strana,
-                            PageHeight = (int?)data.strana_vyska,
-                            PageWidth = (int?)data.strana_sirka,
+                            PageHeight = (int?)data.strana_vyska ?? 0,
+                            PageWidth = (int?)data.strana_sirka ?? 0,
                             ID = data.ixs_umi
 
                         });

@@ -541,7 +541,7 @@ namespace Telvovio.Wfl.Server
 
 			GCommandParameters dksParameters = new GCommandParameters
 			{
-				Prm_Template = GCommandParameters.TemplateType.VerifyToTime,
+				Prm_Template = GCommandParameters.TemplateType.SGNVERIFY,
 				Prm_SourceFileExtension = Path.GetExtension(config.Filename),
 				//pokud pochazi dokument z ISu (odkazuje na DD_ELP nebo FLO_TAB) tak se muzou navazane PDF ze senderu overovat rovnou v DKS
 				Prm_IXB = (string)config.Ixb,
@@ -561,13 +561,13 @@ namespace Telvovio.Wfl.Server
 				if (account != null)
 				{
 					GDksAuthToken accessToken = new GDksAuthToken();
-					accessToken.SetPropertyValue(GDksAuthTokenProperties.KYPO_ID, account.ID);
-					accessToken.SetPropertyValue(GDksAuthTokenProperties.LIC_ADR, (string)SessionInfo.LicAdr);
-					accessToken.SetPropertyValue(GDksAuthTokenProperties.IXS_FUN, (string)SessionInfo.IxsFun);
-					accessToken.SetPropertyValue(GDksAuthTokenProperties.IP, GSupportSignCommon.GetLocalIPAddress());
-					accessToken.SetPropertyValue(GDksAuthTokenProperties.USERNAME, Environment.UserName);
-					accessToken.SetPropertyValue(GDksAuthTokenProperties.SESSION, Guid.NewGuid().ToString());//zde odpovida jednomu "uzivateli dokodu"
-					accessToken.SetPropertyValue(GDksAuthTokenProperties.TIMESTAMP, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+					accessToken.SetPropertyValue(GDksAuthTokenProperties.user_id, account.ID);
+					accessToken.SetPropertyValue(GDksAuthTokenProperties.user_group, (string)SessionInfo.LicAdr);
+					accessToken.SetPropertyValue(GDksAuthTokenProperties.ginis_user, (string)SessionInfo.IxsFun);
+					accessToken.SetPropertyValue(GDksAuthTokenProperties.ip, GSupportSignCommon.GetLocalIPAddress());
+					accessToken.SetPropertyValue(GDksAuthTokenProperties.machine_user, Environment.UserName);
+					accessToken.SetPropertyValue(GDksAuthTokenProperties.guid, Guid.NewGuid().ToString());//zde odpovida jednomu "uzivateli dokodu"
+					accessToken.SetPropertyValue(GDksAuthTokenProperties.time_generated, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 					dksParameters.Prm_Token = GDksAuthToken.GenerateToken(accessToken.Properties);
 				}
 			}
@@ -775,7 +775,7 @@ namespace Telvovio.Wfl.Server
 							// The flag is the verification-after-signing attempt when
 							// IsVerifyingAfterSigning is set. Otherwise it says whether any
 							// signature was found.
-							WriteVerifyInfoToDb(config.Ixp, config.Ixb, config.Verze, dksParameters.Prm_IXS_ULO, config.Filename, config.File, infos, overInfo, (config.IsVerifyingAfterSigning ?? false) ? GPrizSgnGin.Pokus_OverPodpVSlouPod : overInfo.SignaturesExpanded.Count > 0 ? GPrizSgnGin.SouborObsJiPodepsan : GPrizSgnGin.SouborObsJiNemaPodp);
+							WriteVerifyInfoToDb(config.Ixp, config.Ixb, config.Verze, dksParameters.Prm_IXS_ULO, config.Filename, config.File, infos, overInfo, config.IsVerifyingAfterSigning ? GPrizSgnGin.Pokus_OverPodpVSlouPod : overInfo.SignaturesExpanded.Count > 0 ? GPrizSgnGin.SouborObsJiPodepsan : GPrizSgnGin.SouborObsJiNemaPodp);
 						}
 					}
 

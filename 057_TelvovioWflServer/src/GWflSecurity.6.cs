@@ -11,7 +11,7 @@ using Telvovio.Support.DocumentEngine;
 using Telvovio.Support.SignVerify;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
-//using SBPDFCore; // namespace declared by no part
+using SBPDFCore;
 using Telvovio.Wfl.Interface;
 
 namespace Telvovio.Wfl.Server
@@ -398,6 +398,16 @@ namespace Telvovio.Wfl.Server
 				rozhodnyOkamzikPodpisu = this.GetServerDateTime();
 
 			return (DateTime)rozhodnyOkamzikPodpisu;
+		}
+
+		/// <summary>
+		///  rozhodny okamzik podpisu dokumentu dle vlozeni do systemu: cas ulozeni verze (GWflEle.GetDatMpd, jako GWflEle pri
+		///  RozhodnyOkamzikPodpisuDleVlozeni); zdroj je InsertedToSystem
+		/// </summary>
+		internal GDateTime RozhodnyOkamzikPodpisu(GString ixb, GInt32 verze, out GVerifiedToTimeType zdroj, bool newTransaction)
+		{
+			zdroj = GVerifiedToTimeType.InsertedToSystem;
+			return new GWflEle().GetDatMpd(ixb, verze, newTransaction);
 		}
 
 		private GWflOverInfoItem OverCAdESSignature(GCAdESSign signatureToVerify, GCAdESSignInfo signInfo, GDateTime verifyToTime, GVerifiedToTimeType verifyToTimeType, X509RevocationFlag revFlag, X509RevocationMode revMode, bool newTransaction)

@@ -114,7 +114,7 @@ namespace Telvovio.Wfl.Server {
                         // The envelope item is listed only when the message was actually signed;
                         // its validity is combined into the result only in the unsigned branch, so
                         // a signed but invalid envelope does not change the returned value.
-                        if (retOIItem2.StavOvereni != CertificateValidationStatus.DocumentNotSigned)
+                        if (retOIItem2.StavOvereni != StavVerif.PodpisNenalezen)
                         {
                             if (retOIItem2.HasTimestamp())
                                 retOIItem2.Typ_Sgn = new GInt16(4);
@@ -237,7 +237,7 @@ namespace Telvovio.Wfl.Server {
                 WflLog.Log(this, string.Format("Overuji platnost podpisu dokumentu FO, verze {0}.", verze));
                 GCertificate[] sgnCertificates = null;
                 
-                GSecService.XmlSignMethodEnum methodEnum = GSecService.XmlSignMethodEnum.NotSigned;
+                GSecService.XmlSignMethodEnum methodEnum = GSecService.XmlSignMethodEnum.Unknown;
 
                 // A version counts as signed when it either has signed data or filled data;
                 // otherwise it is reported as not signed.
@@ -632,6 +632,22 @@ namespace Telvovio.Wfl.Server {
             return OverCertifikaty2(certs, GDatabaseDateTime.Now, GDatabaseDateTime.Now, revFlag, revMode, ref oii, true);
         }
 
+        /// <summary>
+        /// Metoda ověření certifikátu dle parametru gin_cer_typval (0 .NET, 1 SBB, 2 vlastní, jak je čte Trans_GetVerifyConfig);
+        /// jiný kód je kód metody (7 DKS).
+        /// </summary>
+        private GVerifyCertConfig.VerifyMethodEnum GetVerificationMethodFromParam()
+        {
+            int typValidace = Configuration.GetDatabaseParameter("gin_cer_typval", 1);
+            switch (typValidace)
+            {
+                case 0: return GVerifyCertConfig.VerifyMethodEnum.DotNet;
+                case 1: return GVerifyCertConfig.VerifyMethodEnum.SecureBlackBox;
+                case 2: return GVerifyCertConfig.VerifyMethodEnum.CustomValidator;
+                default: return (GVerifyCertConfig.VerifyMethodEnum)typValidace;
+            }
+        }
+
         // Vrati konfiguraci verifikace. 
         // [P1307] [29424934] Uprava odlisnych chovani Firefoxu, IE, Chrome a SBB Konektoru
         private GVerifyCertConfig Trans_GetVerifyConfig(X509RevocationFlag revFlag, X509RevocationMode revMode, GCRL crlToVerif)
@@ -656,7 +672,7 @@ namespace Telvovio.Wfl.Server {
             int typValidace = Configuration.GetDatabaseParameter("gin_cer_typval", 1);
 
             // overeni licence na DKS
-            if (GetVerificationMethodFromParam() == GVerifyCertConfig.VerifyMethodEnum.DigitalniKonektorSluzby)
+            if (GetVerificationMethodFromParam() == GVerifyCertConfig.VerifyMethodEnum.DKS)
             {
                 // Overim ze je DKS licencovano (v LIc adresari je pozadovando certifikat)
                 if (!SharedLogic.LicencniCertifikatExists(new GString("1723"), new GString("303")) && SessionInfo.LicAdr != "DEMO")
@@ -674,7 +690,7 @@ namespace Telvovio.Wfl.Server {
 					ApplicantName = SessionInfo.NazevRef,
 					ApplicantMachineName = Environment.MachineName,
 					ApplicationName = ServerContext.GetApplicationInfo().Faze.Value.ToUpper(),
-					VerifyMethod = GVerifyCertConfig.VerifyMethodEnum.DigitalniKonektorSluzby,
+					VerifyMethod = GVerifyCertConfig.VerifyMethodEnum.DKS,
 					RevocationMode = revMode,
 					RevocationFlag = revFlag,
 					URL = dksUrl,
@@ -717,7 +733,7 @@ namespace Telvovio.Wfl.Server {
                     GCertificate crlIssuer = null;
                     
                     WflLog.Log(this, "Overuji pomoci Vlastni GINIS - internet");
-                    configValid = GVerifyCertConfig.UseCustomValidateINet(proxy, crlEnabled, crlIssuer, GCertStoreStorageAccessType.LocalMachine, GCertStoreIdEnum.Root, null, false, GVerifyCertConfig.VerifCRLTimeMethodEnum.VerCRLCurOverUpOrgCert);
+                    configValid = GVerifyCertConfig.UseCustomValidateINet(proxy, crlEnabled, crlIssuer, GCertStoreStorageAccessType.LocalMachine, GCertStoreIdEnum.ROOT, null, false, GVerifyCertConfig.VerifCRLTimeMethodEnum.VerCRLCurOverUpOrgCert);
                     // The given CRL is attached only on the internet path; the AIB path leaves it
                     // unset.
                     configValid.CRLToVerif = crlToVerif;
@@ -731,7 +747,7 @@ namespace Telvovio.Wfl.Server {
                                                                           0, proxy,
                                                                           crlEnabled, null /* nepouziva se */,
                                                                           GCertStoreStorageAccessType.LocalMachine,
-                                                                          GCertStoreIdEnum.Root,
+                                                                          GCertStoreIdEnum.ROOT,
                                                                           false,
                                                                           GVerifyCertConfig.VerifCRLTimeMethodEnum.VerCRLCurOverUpOrgCert);
                 }

@@ -590,7 +590,7 @@ namespace Telvovio.Wfl.Server
                             // A failure while looking for the issuer is only logged. Registration
                             // goes on with whatever issuerCertificate holds at that point, which
                             // may be null.
-                            Log.Warn($"CHYBA: Došlo k chybě při hledání autority.", ex.Message.Trim());
+                            Log.Warn(ex, $"CHYBA: Došlo k chybě při hledání autority.");
                         }
                         if (issuerCertificate != null)
                         {
@@ -653,7 +653,7 @@ namespace Telvovio.Wfl.Server
                 tsOverInfoItem.TimeStamp = tsInfo;
                 tsOverInfoItem.IsSigned = true;
 
-                if (tsInfo.VerifStatus == GTimeStampInfo.VerifyTSStatusEnum.OK)
+                if (tsInfo.VerifStatus == GTimeStampInfo.VerifyTSStatusEnum.Verified)
                 {
                     WflLog.Log(this, "Časové razítko je OK");
                     tsOverInfoItem.Status = GResources.GetResourceText(29350033); //Časové razítko v pořádku.

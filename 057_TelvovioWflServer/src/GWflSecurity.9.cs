@@ -152,7 +152,7 @@ namespace Telvovio.Wfl.Server
                 }
 
                 // Resolves the change-user id to its display name before it is stored on the item.
-                GGinszmpOutputData gInOut = new GGinszmp().NactiDetailGinszmp(zmenuProv, false);
+                var gInOut = new GGinszmp().NactiDetailGinszmp(zmenuProv, false);
                 GString changeProvText = gInOut.nazev_rf;
                 oii.SetSignatureInfoValues(ixb, ixbSign, ixsUloOrig,
                     ixsUloSgn, changeProvText, changeDate, verifFileName, typSgn);
@@ -179,7 +179,7 @@ namespace Telvovio.Wfl.Server
                     ReinitServerContext();
                 }
 
-                GGinszmpOutputData gInOut = new GGinszmp().NactiDetailGinszmp(zmenuProv, false);
+                var gInOut = new GGinszmp().NactiDetailGinszmp(zmenuProv, false);
                 GString changeProvText = gInOut.nazev_rf;
                 GString ixsUloSgn = new GWflEle().IxsUloEDokumentuJenAktivni(ixbSign, GInt32.Null, false);
 
@@ -656,7 +656,7 @@ namespace Telvovio.Wfl.Server
                         }
 
                     }
-                    else if (result.HashCompareError == ProcessDocResult.HashCompareStatus.ErrorNone)
+                    else if (result.HashCompareError == ProcessDocResult.HashCompareStatus.None)
                     {
                         konflikt = 10;
                     }

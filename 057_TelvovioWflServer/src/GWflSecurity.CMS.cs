@@ -243,6 +243,14 @@ namespace Telvovio.Wfl.Server
             AddAnotherInfos(mainInfo, infos);
         }
 
+        /// <summary>
+        /// Attaches the verified infos to the file's verification result, after the signatures it already holds.
+        /// </summary>
+        private void AddAnotherInfos(GWflOverInfo mainInfo, GWflOverInfoItem[] infos)
+        {
+            mainInfo?.Signatures.AddRange(infos);
+        }
+
 
 
         /// <summary>

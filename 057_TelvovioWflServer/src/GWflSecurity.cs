@@ -12,6 +12,7 @@ using Telvovio.Wfl.Interface;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using GDsCommon = Telvovio.Gin.Server.GDsCommon;
+using GSignatureAttemptLogItem = Telvovio.Support.Sign.GSignatureAttemptLogItem;
 
 namespace Telvovio.Wfl.Server
 {
@@ -538,7 +539,7 @@ namespace Telvovio.Wfl.Server
             {
               // Each retry first records the previous failed try as Cancelled, then waits
               // CasProdlevaTs milliseconds.
-              signConfig.SgnAttemptLogItems.Add(new GSignatureAttemptLogItem(GSignatureAttemptType.TstCall, GSignatureAttemptStatus.Cancelled, "TS Call Error: " + Path.GetFileName(signConfig.FileToSign.FileName)));
+              signConfig.SgnAttemptLogItems.Add(new GSignatureAttemptLogItem(GSignatureAttemptType.Timestamp, GSignatureAttemptStatus.Failed, "TS Call Error: " + Path.GetFileName(signConfig.FileToSign.FileName)));
             }
             System.Threading.Thread.Sleep(dbConfig.CasProdlevaTs); // odprodleni pri opakovani v ms
           }
@@ -556,7 +557,7 @@ namespace Telvovio.Wfl.Server
                 Ids2.Server.ProxyWs proxyClient = new Ids2.Server.ProxyWs();
 
                 // A missing proxy password is passed as an empty string.
-                proxyClient.SetConfig(dbConfig.TsTelvovioProxyUrl, dbConfig.TsTelvovioProxyUser, dbConfig.TsTelvovioProxyPassword.GetValue(""), Ids2.Interface.Common.IsdsAuthenticatonType.X509, new Ids2.Interface.IdsCookieDelegate(this.DummyCookieDelegate), this.SessionInfo.IxsLpc.BaseValue);
+                proxyClient.SetConfig(dbConfig.TsTelvovioProxyUrl, dbConfig.TsTelvovioProxyUser, dbConfig.TsTelvovioProxyPassword.GetValue(""), Ids2.Interface.Common.IsdsAuthenticatonType.Certificate, new Ids2.Client.IdsCookieDelegate(this.DummyCookieDelegate), this.SessionInfo.IxsLpc.BaseValue);
 
                 // For one time stamp hash must be performed
 
@@ -641,7 +642,7 @@ namespace Telvovio.Wfl.Server
         // ExternalTimestampData is logged as Cancelled.
         if (signConfig.AddTimestamp)
         {
-          signConfig.SgnAttemptLogItems.Add(new GSignatureAttemptLogItem(GSignatureAttemptType.TstCall, signConfig.ExternalTimestampData == null ? GSignatureAttemptStatus.Cancelled : GSignatureAttemptStatus.Success, string.Format(signConfig.ExternalTimestampData == null ? "TS Call Error: {0}" : "TS OK: {0}", Path.GetFileName(signConfig.FileToSign.FileName))));
+          signConfig.SgnAttemptLogItems.Add(new GSignatureAttemptLogItem(GSignatureAttemptType.Timestamp, signConfig.ExternalTimestampData == null ? GSignatureAttemptStatus.Failed : GSignatureAttemptStatus.OK, string.Format(signConfig.ExternalTimestampData == null ? "TS Call Error: {0}" : "TS OK: {0}", Path.GetFileName(signConfig.FileToSign.FileName))));
         }
       }
     }
@@ -834,7 +835,7 @@ namespace Telvovio.Wfl.Server
 
             // chyba stays empty when the timestamp verified as RazitkoOk. Otherwise it holds the
             // flag text and the state text joined by " - ".
-            if (prizPodpEleDok.Value != (int)GPrizVerifGin.RazitkoOk)
+            if (prizPodpEleDok.Value != (int)PrizVerif.Overeno)
             {
               GWflMailInfo objInfoMail = new GWflMailInfo();
               chyba = (string)objInfoMail.CisPriznakPodpisuEMailuTxt(prizPodpEleDok);
@@ -928,7 +929,7 @@ namespace Telvovio.Wfl.Server
 
               GCertStoreStorageAccessType storageType;
               //pokud node obsahuje kandidata na hodnotu certifikatu, pak si najdu certifikat
-              pUsrCert = objCertStore.GetCertByTPrintFromAllStores(tsUsrCertTmb2.BaseValueTrimmed, out storageType, default(GCertStoreIdEnum));
+              pUsrCert = objCertStore.GetCertByTPrintFromAllStores(tsUsrCertTmb2.BaseValueTrimmed);
 
               WflLog.Log(this, "Před SetupConnectParams certifikát: " + (tsUsrCertTmb2.IsNullOrEmpty ? " " : tsUsrCertTmb2.ToString()) + " url: " + urlTs);
 

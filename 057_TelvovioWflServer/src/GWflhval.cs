@@ -199,7 +199,7 @@ namespace Telvovio.Wfl.Server {
                 insertUpdate.Add("vysl_valid", vysledek);
                 insertUpdate.Add("val_plugin", konvPlugin);
                 insertUpdate.Add("val_plugin_pozn", konvPluginPozn);
-                insertUpdate.Add("poznamka", poznamka, false);
+                insertUpdate.AddNotNull("poznamka", poznamka);
                 insertUpdate.AddDirect("dat_zmena", base.Database.DBConst.Sysdate);
                 insertUpdate.Add("zmenu_prov", SessionInfo.IxsZmp);
 

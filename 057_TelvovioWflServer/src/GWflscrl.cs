@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Telvovio.General;
+using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Security.Service;

@@ -33,8 +33,7 @@ namespace Telvovio.Wfl.Server
         /// <returns>Informace o overenem podpisu.</returns>
         public IGWflOverInfo VerifySignaturesOfFile(ref GWflSignVerifyConfig config)
         {
-            using (GGinisScope transaction = GetGinisScope(null, MethodInfo.GetCurrentMethod().Name,
-                GSourceFilePath.CurrentFile, GSourceFilePath.CurrentLine))
+            using (GGinisScope transaction = GetGinisScope(null, MethodInfo.GetCurrentMethod().Name))
                 try
                 {
                     // Throws when Filename is null. Trimming comes first so that the extension

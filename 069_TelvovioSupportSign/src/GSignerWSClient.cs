@@ -21,9 +21,20 @@ namespace Telvovio.Support.Sign
             }
         }
 
+        /// <summary>The same client from the signing web service's connection settings (057 GWflSecurity).</summary>
+        public GSignerWSClient(GSigningWebServiceConfig config) : this(config.Url, config.Credentials, config.Proxy)
+        {
+        }
+
         public string WSPing()
         {
             return m_Client.WSPing();
+        }
+
+        /// <summary>The service's signature templates with their details.</summary>
+        public System.Data.DataTable WSTemplatesFull(out string errTxt)
+        {
+            return m_Client.WSTemplatesFull(out errTxt);
         }
 
         public bool WSMake(string template, string reason, byte[] data, out byte[] signature, out string message)

@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Security.Cryptography.Xml;
+using System.Security.Cryptography.X509Certificates;
 using System.Xml;
+using Telvovio.Security.Service;
 
 namespace Telvovio.Support.DocumentEngine
 {
@@ -68,6 +71,53 @@ namespace Telvovio.Support.DocumentEngine
 
         /// <summary>The versions, the last added first.</summary>
         public List<GVersionItem> VersionItemList { get; } = new List<GVersionItem>();
+
+        /// <summary>
+        /// Verifies the signature of the version (057 GWflSecurity): the ds:Signature over its own ds:Object, by the
+        /// certificates of its KeyInfo. Returns those certificates, the one whose key verifies last, and the signature
+        /// method; false for an unsigned version or a signature that does not verify.
+        /// </summary>
+        public bool VerifySign(int verze, ref GCertificate[] certificates, ref GSecServiceCommon.XmlSignMethodEnum method)
+        {
+            certificates = new GCertificate[0];
+            XmlElement root = VersionItemList[verze].SignatureRoot;
+            if (root == null)
+                return false;
+            XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
+            doc.AppendChild(doc.ImportNode(root, true));
+            SignedXml signed = new SignedXml(doc);
+            signed.LoadXml(doc.DocumentElement);
+            method = MethodOf(signed.SignatureMethod);
+
+            List<X509Certificate2> certs = new List<X509Certificate2>();
+            foreach (KeyInfoClause clause in signed.KeyInfo)
+                if (clause is KeyInfoX509Data x509)
+                    foreach (X509Certificate c in x509.Certificates)
+                        certs.Add(new X509Certificate2(c));
+            X509Certificate2 signer = certs.Find(c => signed.CheckSignature(c, true));
+            if (signer != null)
+            {
+                certs.Remove(signer);
+                certs.Add(signer);
+            }
+            certificates = certs.ConvertAll(c => new GCertificate(c)).ToArray();
+            return signer != null || (certs.Count == 0 && signed.CheckSignature());
+        }
+
+        private static GSecServiceCommon.XmlSignMethodEnum MethodOf(string uri)
+        {
+            switch ((uri ?? "").Substring(Math.Max(0, (uri ?? "").LastIndexOf('#') + 1)))
+            {
+                case "dsa-sha1": return GSecServiceCommon.XmlSignMethodEnum.DSS;
+                case "rsa-sha1": return GSecServiceCommon.XmlSignMethodEnum.RSA_SHA1;
+                case "rsa-md5": return GSecServiceCommon.XmlSignMethodEnum.RSA_MD5;
+                case "rsa-sha256": return GSecServiceCommon.XmlSignMethodEnum.RSA_SHA256;
+                case "rsa-sha384": return GSecServiceCommon.XmlSignMethodEnum.RSA_SHA384;
+                case "rsa-sha512": return GSecServiceCommon.XmlSignMethodEnum.RSA_SHA512;
+                case "rsa-ripemd160": return GSecServiceCommon.XmlSignMethodEnum.RSA_RIPEMD160;
+                default: return GSecServiceCommon.XmlSignMethodEnum.Unknown;
+            }
+        }
     }
 
     /// <summary>One version of a 602 form: its signature (if signed) and its filled data.</summary>

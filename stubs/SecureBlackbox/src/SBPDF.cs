@@ -445,3 +445,12 @@ namespace SBDCCMS
 		public void Dispose() { }
 	}
 }
+
+namespace SBPDFCore
+{
+    /// <summary>The error a PDF that cannot be parsed raises (057 GWflSecurity tells it apart from other failures).</summary>
+    public class EElPDFParseError : Exception
+    {
+        public EElPDFParseError(string message) : base(message) { }
+    }
+}
