@@ -5,8 +5,6 @@ namespace Telvovio.Wfl.Interface
         /// <summary>
         /// Implicit values 0 to 4 in the order shown.
         /// </summary>
-        ixs_blk, ixp, poradi, vlastnik, priz_spis,
-        // the document's current handler (wflspid.ixs_su_akt), which 057 GDetPoznamkovyBlokPisemnosti filters by
-        IxsSuAkt
+        ixs_blk, ixp, poradi, vlastnik, priz_spis
     }
 }

@@ -940,7 +940,7 @@ namespace Telvovio.Wfl.Server
 			//DOPLNIME COLUMN POD KTEROU SE BUDE FILTROVAT
 			foreach (GWhere gw in filters)
 			{
-				if ((ColObsahBlokuPisemnosti) gw.FilterId == ColObsahBlokuPisemnosti.IxsSuAkt)
+				if ((ColObsahBlokuPisemnosti) gw.FilterId == ColObsahBlokuPisemnosti.ixs_su_akt)
 					gw.Column = "wflspid.ixs_su_akt";
 				else 
 					gw.Column = "wfldblp." + ((ColObsahBlokuPisemnosti) gw.FilterId).ToString();
@@ -957,7 +957,7 @@ namespace Telvovio.Wfl.Server
       foreach (GFilter<ColObsahBlokuPisemnosti> gf in filters)
       {
         GWhere gw = new GWhere(gf);
-					if(gf.FilterId == ColObsahBlokuPisemnosti.IxsSuAkt)
+					if(gf.FilterId == ColObsahBlokuPisemnosti.ixs_su_akt)
 						gw.Column = "wflspid.ixs_su_akt";
 					else 
 						gw.Column = "wfldblp." + gf.FilterId.ToString();
