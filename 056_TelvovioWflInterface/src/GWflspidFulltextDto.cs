@@ -38,6 +38,16 @@ namespace Telvovio.Wfl.Interface
         }
 
         /// <summary>
+        /// The record's fulltext values from its DTO (057 GWflspidService.ListFulltext); the historic reference numbers
+        /// joined by "|". The DTO carries no values of the wflsepx/wflspri columns: those stay empty.
+        /// </summary>
+        public GWflspidFulltextDto(GWflspidDto wflspid)
+            : this(wflspid.ixp, wflspid.akt_znacka, wflspid.barcode, GString.Null, GString.Null, wflspid.nazev,
+                  ToValuesString(wflspid.CislaJednaciHistoricka), wflspid)
+        {
+        }
+
+        /// <summary>
         /// Joins the non-empty values with "|". For example, "A", null, " " and "B" give "A|B". A
         /// null sequence returns null, and a sequence with no usable values returns an empty
         /// string.

@@ -32,7 +32,7 @@ using Telvovio.Tools.eSAT;
 //using Telvovio.Tools.DopisOnline; // namespace declared by no part
 using Telvovio.Wfl.Interface;
 using Lists = Telvovio.Wfl.Interface.Lists;
-using IxsType = Telvovio.Gin.Interface.IxsType;
+using IxsType = Telvovio.Wfl.Interface.IxsType;
 using Telvovio.Diagnostics;
 using Telvovio.Esu.Interface;
 //using Telvovio.Services.EventProcessor.ServiceInterface; // namespace declared by no part

@@ -351,7 +351,7 @@ public partial class GWflspidService
 
 
         GString lIxp = requestInner.Ixp;
-        GAny lZmena = requestInner.Zmena;
+        var lZmena = requestInner.Zmena;
         GString lPoznamka = requestInner.Poznamka;
 
 

@@ -41,7 +41,7 @@ namespace Telvovio.Wfl.Server
                 && GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo)
 
                 && dokumentS_schval.Value == 0
-                && dokumentTyp_ag.PratelskaAgendaWflTest()
+                && IGWflCommon.PratelskaAgendaWflTest(dokumentTyp_ag)
 
                 && configuration.GetDatabaseParameter("gin_ele_formadm", 0) != 0
                 && JeAktivni(dokument, configuration)
@@ -74,7 +74,7 @@ namespace Telvovio.Wfl.Server
                 && GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo)
 
                 && dokumentS_schval.Value == 0
-                && dokumentTyp_ag.PratelskaAgendaWflTest()
+                && IGWflCommon.PratelskaAgendaWflTest(dokumentTyp_ag)
 
                 && JeAktivni(dokument, configuration)
                 && LzeSchvalovat(dokument, configuration, pristup);

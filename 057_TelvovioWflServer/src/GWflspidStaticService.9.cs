@@ -473,6 +473,23 @@ namespace Telvovio.Wfl.Server
         }
 
         /// <summary>
+        /// Posoudí, zda lze el. číst elektronické podání dokumentu: dokument s přístupem k el. čtení (jako <see cref="LzeElCteni"/>).
+        /// Kód výjimky žádný soubor neuvádí: zvolen za kódy GMessageCode.
+        /// </summary>
+        /// <param name="dokument">Dokument.</param>
+        /// <param name="pristup">Informace o přístupu.</param>
+        /// <returns>Lze el. číst el. podání.</returns>
+        public static bool LzeElCteniElPodani(IGWflspidDto dokument, GWflPristupInfo pristup)
+        {
+            if (dokument is null || pristup is null)
+            {
+                throw new GArgumentNullException(32150464, 32150001, GThisAssembly.Assembly);
+            }
+
+            return LzeElCteni(pristup);
+        }
+
+        /// <summary>
         /// Posoudí, zda přístup lze zeditovat el. čtení zásilky. 
         /// </summary>
         /// <param name="dokument">Dokument.</param>

@@ -48,7 +48,7 @@ namespace Telvovio.Wfl.Server
             // With useArchiveTable the main table name differs, and so do the table names added
             // for the columns of the main table.
             string whereTable = GetTableName(useArchiveTable);
-            foreach (GFilter<GWflspidFilter> filter in filters.Where(x => x.FilterValueList.Any()))
+            foreach (GFilter<GWflspidFilter> filter in filters.Where(x => x.OperatorValueList.Any()))
             {
                 // A filter with no alias is skipped before its case is reached. None of these
                 // filters adds a condition or a table.
