@@ -569,6 +569,8 @@ namespace Telvovio.Security.Service
             BesLTV,
             EpesLTV,
             BesLTA,
+            // the kinds 057 GWflSecurity tells apart (in process)
+            DasS2, DasS3, CadesS1, Approval,
         }
     }
 }
