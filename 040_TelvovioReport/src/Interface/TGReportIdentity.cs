@@ -47,6 +47,10 @@ namespace Telvovio.Report.Interface
     SecretariatXmlPlus = 4,
     Spisovka = 5,
     WflChecklist = 6,
+    // 043 GSpiHist, 057 GRakDolozka, GMetadataSpisService: sources no file gives the codes of
+    Helios = 7,
+    eGIN = 8,
+    SQL_1 = 9,
   }
 
   public enum DataType
