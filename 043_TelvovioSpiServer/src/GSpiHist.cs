@@ -2,7 +2,7 @@ using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Report.Interface;
-//using Telvovio.Report.Server;
+using Telvovio.Report.Server;
 
 namespace Telvovio.Spi.Server
 {

@@ -65,6 +65,12 @@ namespace Telvovio.Report.Interface
       }
     }
 
+    /// <summary>The value, as a report reads a parameter given as this object (043 GSpiHist).</summary>
+    public override string ToString()
+    {
+      return ParameterValue;
+    }
+
     private static void Append(StringBuilder sb, string key, object value)
     {
       IGDbType dbValue = value as IGDbType;
