@@ -1,3 +1,5 @@
+using System.Collections;
+
 namespace Telvovio.Report.Interface
 {
     /// <summary>
@@ -5,5 +7,7 @@ namespace Telvovio.Report.Interface
     /// </summary>
     public interface IGVisualRepresentation
     {
+        /// <summary>The format's own values (NAME …; 057 GReportSave).</summary>
+        IDictionary LocalInfos { get; }
     }
 }
