@@ -14,7 +14,7 @@ namespace Telvovio.Wfl.Server
     //using Telvovio.General.Internal; // namespace declared by no part
     using Telvovio.Gin.Server;
     using Telvovio.Report.Interface;
-    //using Telvovio.Report.Server; // namespace declared by no part
+    using Telvovio.Report.Server;
     using Telvovio.Security.Service;
     using Telvovio.ToPDF.Support;
 

@@ -9,7 +9,7 @@ namespace Telvovio.Wfl.Server
   using Telvovio.Support.Database;
   using Telvovio.Esu.Server;
   using Telvovio.Report.Interface;
-  //using Telvovio.Report.Server; // namespace declared by no part
+  using Telvovio.Report.Server;
   using Telvovio.ToPDF.Support;
   using Telvovio.DocConv.Common;
   using Telvovio.General.ApplicationServer;
