@@ -26,6 +26,16 @@ namespace Telvovio
             log?.Write(null, LogLevel.Warning, message);
         }
 
+        /// <summary>Varování: zpráva (formát s parametry) a pak výjimka (029 GWflsdpo).</summary>
+        public static void Warn(this IGLogEngine log, Exception exception, string message, params object[] parameters)
+        {
+            if (log == null)
+                return;
+            log.Write(null, LogLevel.Warning, false, message, parameters);
+            if (exception != null)
+                log.Write(null, LogLevel.Warning, false, exception);
+        }
+
         public static void Warn(this IGLogEngine log, Exception exception, string message)
         {
             Write(log, LogLevel.Warning, false, exception, System.Runtime.CompilerServices.FormattableStringFactory.Create(message.Replace("{", "{{").Replace("}", "}}")));

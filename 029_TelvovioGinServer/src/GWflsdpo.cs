@@ -16,6 +16,7 @@ using Telvovio.Gin.Interface.DataSety;
 using Telvovio.Ids2.Interface;
 using Telvovio.DocConv.Common;
 using System.Net;
+using GSgnWebserviceType = Telvovio.Security.Service.GSgnWebserviceType;
 
 namespace Telvovio.Gin.Server
 {
@@ -393,7 +394,7 @@ namespace Telvovio.Gin.Server
 				bool licCertValid = SharedLogic.LicencniCertifikatExists("1110", "315", false);
 				log.Log(this, $"License cert. - 1110/315 {(licCertValid ? "ENABLED" : "DISABLED")}");
 
-				serviceType = (GSgnWebserviceType)Configuration.GetDatabaseParameter("gin_wssgn_type", (int)GSgnWebserviceType.None);
+				serviceType = (GSgnWebserviceType)Configuration.GetDatabaseParameter("gin_wssgn_type", (int)GSgnWebserviceType.Gts01);
 
 				var createSealType = Configuration.GetDatabaseParameter("gin_sgn_esecrty", (int)0);
 				log.Log(this, $"El. seal creation type: {createSealType}");
@@ -403,9 +404,9 @@ namespace Telvovio.Gin.Server
 				// either with priz_kvcrt below 2 or with the Securesign service.
 				var pouzitZnacky = !DisableRemoteSign
 						&& licCertValid
-						&& (wflsdpo == null || !dpoEnabled || wflsdpo.priz_znacka == 1 && wflsdpo.priz_kvcrt < 2 || wflsdpo.priz_znacka == 1 && serviceType == GSgnWebserviceType.Securesign);
+						&& (wflsdpo == null || !dpoEnabled || wflsdpo.priz_znacka == 1 && wflsdpo.priz_kvcrt < 2 || wflsdpo.priz_znacka == 1 && serviceType == GSgnWebserviceType.DKS);
 
-				var isZnKvalifikovana = !pouzitZnacky && pecetPovolena && !licCertValid && (serviceType == GSgnWebserviceType.Securesign || serviceType == GSgnWebserviceType.None) &&
+				var isZnKvalifikovana = !pouzitZnacky && pecetPovolena && !licCertValid && (serviceType == GSgnWebserviceType.DKS || serviceType == GSgnWebserviceType.Gts01) &&
 					   (!dpoEnabled || wflsdpo == null || wflsdpo.priz_znacka == 1) &&
 					   (createSealType == 1 || SessionInfo.LicAdr == "TORSAZA");
 
@@ -454,10 +455,10 @@ namespace Telvovio.Gin.Server
 				bool enabledParameter = Configuration.GetDatabaseParameter("gin_sgn_vzdpec", false);
 				Log.Info("Remote seal parameter (gin_sgn_vzdepc) {0}", enabledParameter ? "ENABLED" : "DISABLED");
 
-				serviceType = (GSgnWebserviceType)Configuration.GetDatabaseParameter("gin_wssgn_type", (int)GSgnWebserviceType.None);
+				serviceType = (GSgnWebserviceType)Configuration.GetDatabaseParameter("gin_wssgn_type", (int)GSgnWebserviceType.Gts01);
 
 				bool pouzitMonetLicence = SessionInfo.LicAdr == "TORSAZA" && enabledParameter &&
-					serviceType == GSgnWebserviceType.Securesign;
+					serviceType == GSgnWebserviceType.DKS;
 
 				// When templates are disabled, or no reason was given, the reason imposes no
 				// limit. Otherwise it must have priz_znacka 1.
@@ -481,7 +482,7 @@ namespace Telvovio.Gin.Server
 				// The DKS-only mode applies when a remote seal is allowed but licence 1110/315 is
 				// missing, and the seal is created with type 1 or the session is TORSAZA.
 				var isZnKvalifikovana = !elZnackyEnabled && remoteSealEnabled && !licCertValidIca &&
-	   (serviceType == GSgnWebserviceType.Securesign || serviceType == GSgnWebserviceType.None) &&
+	   (serviceType == GSgnWebserviceType.DKS || serviceType == GSgnWebserviceType.Gts01) &&
 	   (!dpoEnabled || wflsdpo == null || wflsdpo.priz_znacka == 1) &&
 	   (createSealType == 1 || SessionInfo.LicAdr == "TORSAZA");
 
@@ -518,10 +519,10 @@ namespace Telvovio.Gin.Server
 
 			using (GCertStore gcs = new GCertStore())
 			{
-				GCertificate[] listCerts = gcs.GetAllCertFromStore(GCertStoreIdEnum.ReOSignedReOShareableReTrustedWinUser);
+				GCertificate[] listCerts = gcs.GetAllCertFromStore(GCertStoreIdEnum.MY);
 				if (listCerts == null || listCerts.Length == 0)
 				{
-					listCerts = gcs.GetAllCertFromStore(GCertStoreStorageAccessType.LocalMachine, GCertStoreIdEnum.ReOSignedReOShareableReTrustedWinUser);
+					listCerts = gcs.GetAllCertFromStore(GCertStoreStorageAccessType.LocalMachine, GCertStoreIdEnum.MY);
 				}
 
 				foreach (GCertificate item in listCerts)
@@ -589,12 +590,12 @@ namespace Telvovio.Gin.Server
 				using (GCertStore gcs = new GCertStore())
 				{
 					Log.Info("Loading certificates from personal storage of current user");
-					GCertificate[] listCerts = gcs.GetAllCertFromStore(GCertStoreIdEnum.ReOSignedReOShareableReTrustedWinUser);
+					GCertificate[] listCerts = gcs.GetAllCertFromStore(GCertStoreIdEnum.MY);
 
 					if (listCerts == null || listCerts.Length == 0)
 					{
 						Log.Info("Loading certificates from personal storage of local machine");
-						listCerts = gcs.GetAllCertFromStore(GCertStoreStorageAccessType.LocalMachine, GCertStoreIdEnum.ReOSignedReOShareableReTrustedWinUser);
+						listCerts = gcs.GetAllCertFromStore(GCertStoreStorageAccessType.LocalMachine, GCertStoreIdEnum.MY);
 					}
 
 					foreach (GCertificate item in listCerts)
@@ -908,7 +909,7 @@ namespace Telvovio.Gin.Server
 				{
 					Log.Info("Getting remote certificates from {0}", serviceType);
 
-					if (serviceType == GSgnWebserviceType.None)
+					if (serviceType == GSgnWebserviceType.Gts01)
 					{
 						try
 						{
@@ -922,7 +923,7 @@ namespace Telvovio.Gin.Server
 							GetAlloweCertificatesFromGts_Old(showOnlyActiveCerts, utcDatabaseTime, dpoDetail, remoteSigns, deniedCertificates, enabledBySettings, usableCerts);
 						}
 					}
-					else if (serviceType == GSgnWebserviceType.Securesign)
+					else if (serviceType == GSgnWebserviceType.DKS)
 					{
 						Log.Info("Searching for remote certificates on DKS");
 						var certs = new GGinSecurity().GetAvailableCertificatesDks(false);
@@ -985,11 +986,11 @@ namespace Telvovio.Gin.Server
 										else
 										{
 											Log.Info("Certificate added.");
-											cert.SgnWebServiceType = GSgnWebserviceType.Securesign;
+											cert.SgnWebServiceType = GSgnWebserviceType.DKS;
 											// The "{ICARS}" prefix marks I.CA RemoteSeal
 											// thumbprints. GetThumbprintWithoutPrefix removes it
 											// when comparing.
-											remoteSigns.Add(new GRemoteSignInfo(cert.IcaRemoteSeal == true ? "{ICARS}" + cert.Thumbprint : cert.Thumbprint, GSgnWebserviceType.Securesign)
+											remoteSigns.Add(new GRemoteSignInfo(cert.IcaRemoteSeal == true ? "{ICARS}" + cert.Thumbprint : cert.Thumbprint, GSgnWebserviceType.DKS)
 											{
 												Issuer = cert.Issuer,
 												Subject = cert.Subject,
@@ -1085,7 +1086,7 @@ namespace Telvovio.Gin.Server
 					var lstNahravky = new List<GWflscerDataSet.SeznamRow>();
 					var keyPrefix = "";
 					var thumbPrefix = "";
-					var serviceType2 = GSgnWebserviceType.IcaRemoteSeal;
+					var serviceType2 = GSgnWebserviceType.Ica_RemoteSeal;
 					var monetCerts = new List<GCertificateInfoDTO>();
 
 					// Without a seal URL, seals come from activation files stored in ADM. With a
@@ -1098,13 +1099,13 @@ namespace Telvovio.Gin.Server
 						lstNahravky = new GWflscer().GetCertsWithLicenseFile(true);
 						keyPrefix = "{ICARS}";
 						thumbPrefix = "I.CA RemoteSeal";
-						serviceType2 = GSgnWebserviceType.IcaRemoteSeal;
+						serviceType2 = GSgnWebserviceType.Ica_RemoteSeal;
 					}
 					else if (SharedLogic.LicencniCertifikatExists("1160", "001", true) || SessionInfo.LicAdr.BaseValue.ToUpper() == "DEMO")
 					{
 						try
 						{
-							serviceType2 = GSgnWebserviceType.MonetRemoteSeal;
+							serviceType2 = GSgnWebserviceType.Monet_RemoteSeal;
 
 							Log.Info("Getting Monet+ ProID available certificates");
 
@@ -1194,7 +1195,7 @@ namespace Telvovio.Gin.Server
 								if (GRemoteSignInfo.GetThumbprintWithoutPrefix(item.Thumbprint).ToUpper() == GRemoteSignInfo.GetThumbprintWithoutPrefix(label.otisk).ToUpper())
 								{
 									cert = item;
-									cert.SgnWebServiceType = GSgnWebserviceType.MonetRemoteSeal;
+									cert.SgnWebServiceType = GSgnWebserviceType.Monet_RemoteSeal;
 								}
 							}
 						}
@@ -1202,7 +1203,7 @@ namespace Telvovio.Gin.Server
 						// An I.CA seal certificate is read with RemoteSeal v2 when a password
 						// secret exists. Otherwise the copy saved in ADM is used. If both fail,
 						// cert stays null.
-						if (serviceType2 == GSgnWebserviceType.IcaRemoteSeal)
+						if (serviceType2 == GSgnWebserviceType.Ica_RemoteSeal)
 						{
 							var pRemoteSealPassSecret = Vault.GetPasswordSecret("gin_sgn_rsealpa");
 							if (pRemoteSealPassSecret?.Exists == true)
@@ -1211,7 +1212,7 @@ namespace Telvovio.Gin.Server
 
 								try
 								{
-									var rs = new GIcaRemoteSeal2(
+									var rs = new GIcaRemoteSealNew(
 										"",
 										Configuration.GetDatabaseParameter("gin_sgn_icadir"),
 										"",
@@ -1238,7 +1239,7 @@ namespace Telvovio.Gin.Server
 									using (GCertificate certByRemoteSeal = new GCertificate(certByRemoteSealBytes, null))
 									{
 										cert = new GCertificateInfoDTO(certByRemoteSeal);
-										cert.SgnWebServiceType = GSgnWebserviceType.IcaRemoteSeal;
+										cert.SgnWebServiceType = GSgnWebserviceType.Ica_RemoteSeal;
 									}
 								}
 							}
@@ -1267,7 +1268,7 @@ namespace Telvovio.Gin.Server
 						DataRow dr = pracTabulka.Rows.Add("{ICARS}", "I.CA RemoteSeal", "Elektronická pečeť", "PAdES", "true", "false", "Elektronická pečeť", "I.CA", "", "", "", "", "");
 
 						remoteSigns.Add(
-						new GRemoteSignInfo(dr, GSgnWebserviceType.IcaRemoteSeal)
+						new GRemoteSignInfo(dr, GSgnWebserviceType.Ica_RemoteSeal)
 						);
 					}
 				}
@@ -1317,7 +1318,7 @@ namespace Telvovio.Gin.Server
 							DataRow dr = pracTabulka.Rows.Add("{UPVS}", GResources.GetResourceText(29550083), GResources.GetResourceText(29550060), "PAdES", true.ToString(), false.ToString(), label.jmeno, label.autorita_jmeno, label.firma, label.id_cert, label.otisk, label.dat_od, label.dat_do);
 
 							remoteSigns.Add(
-								new GRemoteSignInfo(dr, GSgnWebserviceType.SecuSign_DotNetApi)
+								new GRemoteSignInfo(dr, GSgnWebserviceType.S602_SecuSign_NET)
 								{
 									CertificateInfo = new GCertificateInfoDTO()
 									{
@@ -1329,7 +1330,7 @@ namespace Telvovio.Gin.Server
 										Organization = label.firma,
 										SerialNumber = label.id_cert,
 										Thumbprint = label.otisk,
-										SgnWebServiceType = GSgnWebserviceType.SecuSign_DotNetApi
+										SgnWebServiceType = GSgnWebserviceType.S602_SecuSign_NET
 									}
 								}
 							);
@@ -1399,7 +1400,7 @@ namespace Telvovio.Gin.Server
 
 			foreach (var item in zkn)
 			{
-				var sgn = new GRemoteSignInfo(item, GSgnWebserviceType.None);
+				var sgn = new GRemoteSignInfo(item, GSgnWebserviceType.Gts01);
 				Log.Info("Remote certificate found: {0}", item);
 
 				var denied = new GDeniedCertificateInfo(1, sgn.Subject, sgn.Issuer, sgn.CertThumb, "", sgn.DateFrom, sgn.DateTo);
@@ -1454,13 +1455,13 @@ namespace Telvovio.Gin.Server
 
 					if (sgn.CertificateInfo != null)
 					{
-						sgn.CertificateInfo.SgnWebServiceType = GSgnWebserviceType.None;
+						sgn.CertificateInfo.SgnWebServiceType = GSgnWebserviceType.Gts01;
 					}
 					else
 					{
 						Log.Info("Loading certificate info for remote certificate");
 						sgn.CertificateInfo = new GGinSecurity().GetSignerWsCertInfo(GRemoteSignInfo.GetThumbprintWithoutPrefix(sgn.CertThumb));
-						sgn.CertificateInfo.SgnWebServiceType = GSgnWebserviceType.None;
+						sgn.CertificateInfo.SgnWebServiceType = GSgnWebserviceType.Gts01;
 					}
 					remoteSigns.Add(sgn);
 					return;
@@ -1513,7 +1514,7 @@ namespace Telvovio.Gin.Server
 			{
 				zkn["pouzit"] = false;
 
-				GRemoteSignInfo sgn = new GRemoteSignInfo(zkn, GSgnWebserviceType.None);
+				GRemoteSignInfo sgn = new GRemoteSignInfo(zkn, GSgnWebserviceType.Gts01);
 				Log.Debug($"Remote sign found: {sgn}");
 
 				var denied = new GDeniedCertificateInfo(1, sgn.Subject, sgn.Issuer, sgn.CertThumb, "", sgn.DateFrom, sgn.DateTo);
@@ -1570,7 +1571,7 @@ namespace Telvovio.Gin.Server
 
 					if (sgn.CertificateInfo != null)
 					{
-						sgn.CertificateInfo.SgnWebServiceType = GSgnWebserviceType.None;
+						sgn.CertificateInfo.SgnWebServiceType = GSgnWebserviceType.Gts01;
 					}
 					else
 					{
@@ -1721,7 +1722,7 @@ namespace Telvovio.Gin.Server
 			var acc = Get602AccountForSecuSign(newTransaction);
 
 			var log = new GSecServiceLog("GWflsdpo") { WriteCallingObjectInfo = false, WriteTime = false };
-			log.LogCallback += (sender, args) => Telvovio.General.GLoggerExtensions.Info(Log, args.LogEntry);
+			log.LogCallback += (sender, args) => GLogEngineExtensions.Info(Log, args.LogEntry);
 
 			// Credentials are sent only when a stored password exists. Otherwise only the account
 			// ID is passed.
@@ -1781,7 +1782,7 @@ namespace Telvovio.Gin.Server
 							}
 
 							var log = new GSecServiceLog("GWflsdpo") { WriteCallingObjectInfo = false, WriteTime = false };
-							log.LogCallback += (sender, args) => Telvovio.General.GLoggerExtensions.Info(Log, args.LogEntry);
+							log.LogCallback += (sender, args) => GLogEngineExtensions.Info(Log, args.LogEntry);
 
 							Log.Info("Getting SecuSign available certificates");
 
@@ -1998,7 +1999,7 @@ namespace Telvovio.Gin.Server
 				{
 					// A certificate that does not state its service type is treated as Wsdl. Seal
 					// certificates never ask for a password.
-					avCertsList.Add(new GRemoteSignInfo(cert.Thumbprint, cert.SgnWebServiceType.HasValue ? cert.SgnWebServiceType.Value : GSgnWebserviceType.Wsdl)
+					avCertsList.Add(new GRemoteSignInfo(cert.Thumbprint, cert.SgnWebServiceType.HasValue ? cert.SgnWebServiceType.Value : GSgnWebserviceType.S602_SecuSign)
 					{
 						CertId = cert.Id602,
 						DateFrom = cert.ValidFrom,

@@ -73,6 +73,17 @@ namespace Telvovio.Security.Service
             return certs.ToArray();
         }
 
+        /// <summary>The same by 026's location and store names; without a location, the current user's store.</summary>
+        public GCertificate[] GetAllCertFromStore(GCertStoreIdEnum storeId)
+        {
+            return GetAllCertFromStore(GCertStoreStorageAccessType.CurrentUser, storeId);
+        }
+
+        public GCertificate[] GetAllCertFromStore(GCertStoreStorageAccessType accessType, GCertStoreIdEnum storeId)
+        {
+            return GetAllCertFromStore((StorageAccessType)accessType, (StoreIdEnum)storeId);
+        }
+
         /// <summary>The certificate from its DER (or PEM) bytes.</summary>
         public GCertificate GetCertFromBuffer(byte[] data)
         {

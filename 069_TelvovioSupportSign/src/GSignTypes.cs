@@ -152,6 +152,54 @@ namespace Telvovio.Support.Sign
             if (DateTime.TryParse(row["signingcert_to"].ToString(), out var dateTo))
                 DateTo = dateTo;
         }
+
+        /// <summary>
+        /// The same with a service type of 041's generation (GCertificateInfoDTO's, 029 GWflsdpo's), taken
+        /// over by its meaning (ToSgnWebServiceType).
+        /// </summary>
+        public GRemoteSignInfo(string certThumbprint, Telvovio.Security.Service.GSgnWebserviceType webServiceType)
+            : this(certThumbprint, ToSgnWebServiceType(webServiceType))
+        {
+        }
+
+        public GRemoteSignInfo(DataRow row, Telvovio.Security.Service.GSgnWebserviceType webServiceType)
+            : this(row, ToSgnWebServiceType(webServiceType))
+        {
+        }
+
+        /// <summary>
+        /// A certificate that a signing service offers (029 GGinSecurity.GetCertificateAvailableOnGts), with its info.
+        /// </summary>
+        public GRemoteSignInfo(GCertificateInfoDTO certificate, Telvovio.Security.Service.GSgnWebserviceType webServiceType)
+            : this(certificate.Thumbprint, webServiceType)
+        {
+            CertificateInfo = certificate;
+            Subject = certificate.Subject;
+            Issuer = certificate.Issuer;
+            Organization = certificate.Organization;
+            CertSerialNumber = certificate.SerialNumber;
+            DateFrom = certificate.ValidFrom;
+            DateTo = certificate.ValidTo;
+            PasswordProtected = certificate.NeedsToEnterPassword;
+        }
+
+        /// <summary>
+        /// 041's service type as this one: both SecuSign kinds are S602, I.CA v2 is Ica_RemoteSeal, RemSig
+        /// (whose certificates the GTS lists and signs) is Gts01; 0-4 have the same codes in both.
+        /// </summary>
+        public static GSgnWebserviceType ToSgnWebServiceType(Telvovio.Security.Service.GSgnWebserviceType type)
+        {
+            switch (type)
+            {
+                case Telvovio.Security.Service.GSgnWebserviceType.S602_SecuSign:
+                case Telvovio.Security.Service.GSgnWebserviceType.S602_SecuSign_NET: return GSgnWebserviceType.S602;
+                case Telvovio.Security.Service.GSgnWebserviceType.Cesyp: return GSgnWebserviceType.CESYP;
+                case Telvovio.Security.Service.GSgnWebserviceType.Ica_RemoteSeal_v2: return GSgnWebserviceType.Ica_RemoteSeal;
+                case Telvovio.Security.Service.GSgnWebserviceType.UPVS: return GSgnWebserviceType.Upvs;
+                case Telvovio.Security.Service.GSgnWebserviceType.RemSig: return GSgnWebserviceType.Gts01;
+                default: return (GSgnWebserviceType)(int)type;
+            }
+        }
 		
         public override string ToString()
         {

@@ -6,7 +6,7 @@ namespace Telvovio.Support.Sign
 {
     /// <summary>
     /// Client of the signing web service by its signature templates (ping, sign with a template, sign with a
-    /// visual text), over the service's proxy.
+    /// visual text, its templates and certificates), over the service's proxy.
     /// </summary>
     public class GSignerWSClient
     {
@@ -29,6 +29,21 @@ namespace Telvovio.Support.Sign
         public bool WSMake(string template, string reason, byte[] data, out byte[] signature, out string message)
         {
             return m_Client.WSMakeSignature(template, reason, data, out signature, out message);
+        }
+
+        public System.Data.DataTable WSTemplatesFull(out string errTxt)
+        {
+            return m_Client.WSTemplatesFull(out errTxt);
+        }
+
+        public byte[] GetCertificate(string thumbprint)
+        {
+            return m_Client.GetCertificate(thumbprint);
+        }
+
+        public GCertificateInfoDTO[] GetCertificates(GGetAvailableCertificatesRequestDTO req)
+        {
+            return m_Client.GetCertificates(req);
         }
 
         public bool WSMakeSetTxt(string template, string text, string reason, byte[] data, out byte[] signature, out string message)

@@ -44,6 +44,18 @@ namespace Telvovio.Support.Sign
                                                                                  throw new ArgumentNullException(
                                                                                      nameof(sealServiceUrl));
 
+        /// <summary>
+        /// With the service's account (029 GWflsdpo: gin_sgn_monusr/gin_sgn_monpsw) instead of the process's
+        /// Windows credentials; an empty user keeps those.
+        /// </summary>
+        public ProIdQSealService(string sealServiceUrl, string user, IPasswordSecret password) : this(sealServiceUrl)
+        {
+            if (!string.IsNullOrEmpty(user))
+                credentials = new System.Net.NetworkCredential(user, password?.Exists == true ? password.Secret : "");
+        }
+
+        private readonly System.Net.NetworkCredential credentials;
+
         /// <inheritdoc />
         public async Task<CertificateInfo[]> GetCertificatesAsync(CancellationToken cancellationToken)
         {
@@ -51,7 +63,7 @@ namespace Telvovio.Support.Sign
             // The request authenticates with the Windows credentials of the current process.
             using (var httpClientHandler = new HttpClientHandler
             {
-                UseDefaultCredentials = true,
+                UseDefaultCredentials = credentials == null, Credentials = credentials,
             })
 
             using (var client = new HttpClient(httpClientHandler))
@@ -98,7 +110,7 @@ namespace Telvovio.Support.Sign
             SealResponse signHashResponse = null;
             using (var httpClientHandler = new HttpClientHandler
             {
-                UseDefaultCredentials = true,
+                UseDefaultCredentials = credentials == null, Credentials = credentials,
             })
 
             using (var client = new HttpClient(httpClientHandler))

@@ -22,6 +22,11 @@ namespace Telvovio.General {
             return GStrFce.ReplaceText(a_text, a_mask, a_old, a_new);
         }
 
+        /// <summary>The text with count characters from start replaced by the value (029 GWflsdpo).</summary>
+        public static string Replace(this string a_text, int a_start, int a_count, string a_value) {
+            return a_text.Remove(a_start, a_count).Insert(a_start, a_value);
+        }
+
         /// <summary>The text read as a flag (see GStrFce.ToBool).</summary>
         public static bool ToBool(string a_text) {
             return GStrFce.ToBool(a_text);

@@ -1,13 +1,15 @@
 using System.Data;
 using System.Web.Services;
 using System.Web.Services.Protocols;
+using Telvovio.Security.Service;
 
 namespace Telvovio.Support.Sign.GSignerWebReference
 {
     /// <summary>
     /// Proxy of the signing web service (Telvovio.Security.WebService.GSigner.asmx, SOAP 1.1, namespace
     /// http://tempuri.org/), written from GRemoteSign's calls: ping, the list of signature templates and
-    /// signing a file by its config.
+    /// signing a file by its config; the certificates it offers a user (GetCertificates, as 041's GSignerReference
+    /// shows the operation) for 029's GGinSecurity.
     /// </summary>
     [WebServiceBinding(Name = "GSignerSoap", Namespace = "http://tempuri.org/")]
     public class GSigner : SoapHttpClientProtocol
@@ -30,6 +32,12 @@ namespace Telvovio.Support.Sign.GSignerWebReference
         public byte[] GetCertificate(string thumbprint)
         {
             return (byte[])Invoke("GetCertificate", new object[] { thumbprint })[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/GetCertificates", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/")]
+        public GCertificateInfoDTO[] GetCertificates(GGetAvailableCertificatesRequestDTO req)
+        {
+            return (GCertificateInfoDTO[])Invoke("GetCertificates", new object[] { req })[0];
         }
 
         [SoapDocumentMethod("http://tempuri.org/WSMakeSignature", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/")]
