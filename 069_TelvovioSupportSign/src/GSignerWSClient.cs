@@ -6,7 +6,7 @@ namespace Telvovio.Support.Sign
 {
     /// <summary>
     /// Client of the signing web service by its signature templates (ping, sign with a template, sign with a
-    /// visual text, its templates and certificates), over the service's proxy.
+    /// visual text), over the service's proxy.
     /// </summary>
     public class GSignerWSClient
     {
@@ -21,9 +21,20 @@ namespace Telvovio.Support.Sign
             }
         }
 
+        /// <summary>The same client from the signing web service's connection settings (057 GWflSecurity).</summary>
+        public GSignerWSClient(GSigningWebServiceConfig config) : this(config.Url, config.Credentials, config.Proxy)
+        {
+        }
+
         public string WSPing()
         {
             return m_Client.WSPing();
+        }
+
+        /// <summary>The service's signature templates with their details.</summary>
+        public System.Data.DataTable WSTemplatesFull(out string errTxt)
+        {
+            return m_Client.WSTemplatesFull(out errTxt);
         }
 
         public bool WSMake(string template, string reason, byte[] data, out byte[] signature, out string message)
@@ -31,9 +42,9 @@ namespace Telvovio.Support.Sign
             return m_Client.WSMakeSignature(template, reason, data, out signature, out message);
         }
 
-        public System.Data.DataTable WSTemplatesFull(out string errTxt)
+        public bool WSMakeSetTxt(string template, string text, string reason, byte[] data, out byte[] signature, out string message)
         {
-            return m_Client.WSTemplatesFull(out errTxt);
+            return m_Client.WSMakeSignatureSetText(template, text, reason, data, out signature, out message);
         }
 
         public byte[] GetCertificate(string thumbprint)
@@ -44,11 +55,6 @@ namespace Telvovio.Support.Sign
         public GCertificateInfoDTO[] GetCertificates(GGetAvailableCertificatesRequestDTO req)
         {
             return m_Client.GetCertificates(req);
-        }
-
-        public bool WSMakeSetTxt(string template, string text, string reason, byte[] data, out byte[] signature, out string message)
-        {
-            return m_Client.WSMakeSignatureSetText(template, text, reason, data, out signature, out message);
         }
     }
 }
