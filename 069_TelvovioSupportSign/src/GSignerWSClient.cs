@@ -46,5 +46,15 @@ namespace Telvovio.Support.Sign
         {
             return m_Client.WSMakeSignatureSetText(template, text, reason, data, out signature, out message);
         }
+
+        public byte[] GetCertificate(string thumbprint)
+        {
+            return m_Client.GetCertificate(thumbprint);
+        }
+
+        public GCertificateInfoDTO[] GetCertificates(GGetAvailableCertificatesRequestDTO req)
+        {
+            return m_Client.GetCertificates(req);
+        }
     }
 }
