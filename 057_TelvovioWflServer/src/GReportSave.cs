@@ -24,6 +24,7 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using GWflsdpo = Telvovio.Gin.Server.GWflsdpo;
 
 namespace Telvovio.Wfl.Server
 {

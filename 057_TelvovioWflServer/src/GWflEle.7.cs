@@ -44,6 +44,7 @@ using GSgnWebserviceType = Telvovio.Support.Sign.GSgnWebserviceType;
 using GWflscer = Telvovio.Gin.Server.GWflscer;
 using GWflscerDataSet = Telvovio.Gin.Interface.GWflscerDataSet;
 using GGinsref = Telvovio.Gin.Server.GGinsref;
+using GWflsdpo = Telvovio.Gin.Server.GWflsdpo;
 
 namespace Telvovio.Wfl.Server{
   public partial class GWflEle {
@@ -276,7 +277,7 @@ namespace Telvovio.Wfl.Server{
         if(accountSecuSign != null)
         {
           signConfig.SecuSignUserId = accountSecuSign.ID;
-          signConfig.SecuSignUserPassword = accountSecuSign.Password;
+          signConfig.SecuSignUserPassword = accountSecuSign.Password?.Secret;
         }
       }
 

@@ -40,6 +40,7 @@ using Telvovio.Psr.Interface;
 using Telvovio.Adm.Interface;
 using Newtonsoft.Json;
 using GWflscer = Telvovio.Gin.Server.GWflscer;
+using GWflsdpo = Telvovio.Gin.Server.GWflsdpo;
 
 
 namespace Telvovio.Wfl.Server
