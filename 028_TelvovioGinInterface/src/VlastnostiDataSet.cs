@@ -15,6 +15,8 @@ namespace Telvovio.Gin.Interface {
 
         private VlastnostiTableDataTable tableVlastnostiTable;
 
+        private ProfilyTableDataTable tableProfilyTable;
+
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public VlastnostiDataSet() {
             this.BeginInit();
@@ -36,6 +38,15 @@ namespace Telvovio.Gin.Interface {
             }
         }
 
+        /// <summary>The profile the properties belong to (its first row's ixsPro; none: the document's).</summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.ComponentModel.Browsable(false)]
+        public ProfilyTableDataTable ProfilyTable {
+            get {
+                return this.tableProfilyTable;
+            }
+        }
+
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override DataSet Clone() {
             VlastnostiDataSet cln = ((VlastnostiDataSet)(base.Clone()));
@@ -49,6 +60,10 @@ namespace Telvovio.Gin.Interface {
             if ((this.tableVlastnostiTable != null)) {
                 this.tableVlastnostiTable.InitVars();
             }
+            this.tableProfilyTable = ((ProfilyTableDataTable)(base.Tables["ProfilyTable"]));
+            if ((this.tableProfilyTable != null)) {
+                this.tableProfilyTable.InitVars();
+            }
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -60,6 +75,8 @@ namespace Telvovio.Gin.Interface {
             this.EnforceConstraints = true;
             this.tableVlastnostiTable = new VlastnostiTableDataTable();
             base.Tables.Add(this.tableVlastnostiTable);
+            this.tableProfilyTable = new ProfilyTableDataTable();
+            base.Tables.Add(this.tableProfilyTable);
             this.m_ixsxme = "Gin.VlastnostiTable";
             this.m_xmeta_ver = 1;
             this.m_xmeta_subver = 0;
@@ -297,6 +314,115 @@ namespace Telvovio.Gin.Interface {
                             this[this.tableVlastnostiTable.hodnotaColumn] = newValue;
                         }
                     }
+                }
+            }
+        }
+            /// <summary>
+        ///The profiles of the properties (ixsPro).
+        ///</summary>
+        [Serializable()]
+        public class ProfilyTableDataTable : DataTable, System.Collections.Generic.IEnumerable<ProfilyTableRow> {
+
+            private DataColumn columnixsPro;
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ixsProColumn {
+                get {
+                    return this.columnixsPro;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProfilyTableRow this[int index] {
+                get {
+                    return ((ProfilyTableRow)(base.Rows[index]));
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProfilyTableDataTable() {
+                this.TableName = "ProfilyTable";
+                this.columnixsPro = new System.Data.DataColumn("ixsPro", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnixsPro);
+                this.columnixsPro.MaxLength = 12;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected ProfilyTableDataTable(SerializationInfo info, StreamingContext context) :
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                ProfilyTableDataTable cln = ((ProfilyTableDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataTable CreateInstance() {
+                return new ProfilyTableDataTable();
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnixsPro = base.Columns["ixsPro"];
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProfilyTableRow NewProfilyTableRow() {
+                return ((ProfilyTableRow)(this.NewRow()));
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new ProfilyTableRow(builder);
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(ProfilyTableRow);
+            }
+
+            public virtual System.Collections.Generic.IEnumerator<ProfilyTableRow> GetEnumerator() {
+                return new GDataRowCollection<ProfilyTableRow>(base.Rows).GetEnumerator();
+            }
+
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return base.Rows.GetEnumerator();
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public class ProfilyTableRow : GDataRow {
+
+            private ProfilyTableDataTable tableProfilyTable;
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProfilyTableRow(DataRowBuilder rb) :
+                    base(rb) {
+                this.tableProfilyTable = ((ProfilyTableDataTable)(this.Table));
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(12, 0)]
+            public GString ixsPro {
+                get {
+                    return GString.Parse(this[this.tableProfilyTable.ixsProColumn], (ushort)this.tableProfilyTable.ixsProColumn.MaxLength, true);
+                }
+                set {
+                    this[this.tableProfilyTable.ixsProColumn] = (value == null || value.IsNull) ? (object)System.DBNull.Value : value.BaseValue;
                 }
             }
         }

@@ -288,14 +288,14 @@ namespace Telvovio.Gin.Server
       gselectBuilder.Add("ginspro.nazev", "nazev_pro", tags2);
       gselectBuilder.Add("ginsstv.nazev", "nazev_stv", tags2);
       gselectBuilder.Add("ginsvla.nazev", "nazev_vla", tags2);
-      gselectBuilder.Add("ginvvla.por_cislo", tags: tags5);
-      gselectBuilder.Add("ginvvla.radek", tags: tags2);
-      gselectBuilder.Add("ginvvla.aktivita", tags: tags2);
+      gselectBuilder.Add("ginvvla.por_cislo", fragments: tags5);
+      gselectBuilder.Add("ginvvla.radek", fragments: tags2);
+      gselectBuilder.Add("ginvvla.aktivita", fragments: tags2);
       if (serverContext.TestMinDbVersion(378, 6, 38, 380, 1, 40))
       {
-        gselectBuilder.Add("ginsvla.uroven_vla", tags: tags2);
-        gselectBuilder.Add("ginsvla.barva", tags: tags2);
-        gselectBuilder.Add("ginsvla.s_view_detail", tags: tags2);
+        gselectBuilder.Add("ginsvla.uroven_vla", fragments: tags2);
+        gselectBuilder.Add("ginsvla.barva", fragments: tags2);
+        gselectBuilder.Add("ginsvla.s_view_detail", fragments: tags2);
         if (filtrUrovenDleParametru && str != "")
           where.Add(" ginsvla.uroven_vla IN ( " + str + " ) ");
       }
@@ -312,29 +312,29 @@ namespace Telvovio.Gin.Server
         gselectBuilder.Add("vas.fn_get_shovla_txt(ginvvla.sxs, ginvvla.ixs_pro, ginvvla.ixs_stv, ginvvla.ixs_vla, ginvvla.por_cislo)", "hovla_txt", tags1);
       gselectBuilder.AddSubselect("ginshvl.hovla_txt2", "vas.ginshvl ginshvl", "ginshvl.ixs_vla = ginvvla.ixs_vla AND ginshvl.hovla = ginvvla.hovla", "hovla_txt2", tags1);
       if (isIxx)
-        gselectBuilder.Add("ginvvla.ix", tags: tags2);
+        gselectBuilder.Add("ginvvla.ix", fragments: tags2);
       else
-        gselectBuilder.Add("ginvvla.typ_obj", tags: tags2);
-      gselectBuilder.Add("ginvvla.typ_ag", tags: tags2);
-      gselectBuilder.Add("ginvvla.kod", tags: tags2);
+        gselectBuilder.Add("ginvvla.typ_obj", fragments: tags2);
+      gselectBuilder.Add("ginvvla.typ_ag", fragments: tags2);
+      gselectBuilder.Add("ginvvla.kod", fragments: tags2);
       gselectBuilder.AddSubselect(gdbFunctions.Concat(gdbFunctions.Trim("ginszmp.nazev_ref "), " ', ' ", gdbFunctions.Trim("ginszmp.nazev_fun "), " ', ' ", gdbFunctions.Trim("ginszmp.nazev_su")), "vas.ginszmp ginszmp", "ginszmp.ixs_zmp = ginvvla.zmenu_prov", "nazev_zmenu_prov", tags2);
-      gselectBuilder.Add("ginvvla.k_v_pro", tags: tags5);
-      gselectBuilder.Add("ginvvla.k_v_stv", tags: tags5);
-      gselectBuilder.Add("ginvvla.k_v_vla", tags: tags5);
-      gselectBuilder.Add("ginsvla.nazev", tags: tags2);
-      gselectBuilder.Add("ginsvla.zkratka", tags: tags2);
-      gselectBuilder.Add("ginsvla.aktivita", tags: tags2);
-      gselectBuilder.Add("ginsvla.priz_edit", tags: tags2);
-      gselectBuilder.Add("ginsvla.priz_add", tags: tags2);
-      gselectBuilder.Add("ginsvla.priz_del", tags: tags2);
-      gselectBuilder.Add("ginsvla.typ_vla", tags: tags2);
-      gselectBuilder.Add("ginsvla.dat_typ", tags: tags2);
-      gselectBuilder.Add("ginsvla.velikost", tags: tags2);
-      gselectBuilder.Add("ginsvla.maska", tags: tags2);
-      gselectBuilder.Add("ginsvla.ixs_rpp", tags: tags4);
-      gselectBuilder.Add("ginsvla.rpp_colname", tags: tags4);
+      gselectBuilder.Add("ginvvla.k_v_pro", fragments: tags5);
+      gselectBuilder.Add("ginvvla.k_v_stv", fragments: tags5);
+      gselectBuilder.Add("ginvvla.k_v_vla", fragments: tags5);
+      gselectBuilder.Add("ginsvla.nazev", fragments: tags2);
+      gselectBuilder.Add("ginsvla.zkratka", fragments: tags2);
+      gselectBuilder.Add("ginsvla.aktivita", fragments: tags2);
+      gselectBuilder.Add("ginsvla.priz_edit", fragments: tags2);
+      gselectBuilder.Add("ginsvla.priz_add", fragments: tags2);
+      gselectBuilder.Add("ginsvla.priz_del", fragments: tags2);
+      gselectBuilder.Add("ginsvla.typ_vla", fragments: tags2);
+      gselectBuilder.Add("ginsvla.dat_typ", fragments: tags2);
+      gselectBuilder.Add("ginsvla.velikost", fragments: tags2);
+      gselectBuilder.Add("ginsvla.maska", fragments: tags2);
+      gselectBuilder.Add("ginsvla.ixs_rpp", fragments: tags4);
+      gselectBuilder.Add("ginsvla.rpp_colname", fragments: tags4);
       if (serverContext.TestMinDbVersion("388XXX004x44", "388XXX005T06", "390XXX001x36", "390XXX002T12"))
-        gselectBuilder.Add("ginvvla.druh_vla", tags: tags5);
+        gselectBuilder.Add("ginvvla.druh_vla", fragments: tags5);
       FieldInfo typVlaField = (FieldInfo) null;
       FieldInfo datTypField = (FieldInfo) null;
       gselectBuilder.Compute<object>("typ_vla_txt", (Func<object, object>) (row =>
@@ -367,12 +367,12 @@ namespace Telvovio.Gin.Server
       gselectBuilder.Add("ginspro.priz_vir", "priz_vir_pro", tags2);
       gselectBuilder.Add("ginspro.kod", "kod_pro", tags2);
       gselectBuilder.Add("ginsstv.kod", "kod_stv", tags2);
-      gselectBuilder.Add("ginsvla.kod AS kod_vla", tags: tags2);
+      gselectBuilder.Add("ginsvla.kod AS kod_vla", fragments: tags2);
       gselectBuilder.Add("ginsstv.aktivita", "aktivita_stv", tags2);
       gselectBuilder.Add("ginspro.aktivita", "aktivita_pro", tags2);
       gselectBuilder.Add("gindpro.aktivita", "aktivita_stv_pro", tags2);
       gselectBuilder.Add("gindstv.aktivita", "aktivita_vla_stv", tags2);
-      gselectBuilder.Add("ginsvla.ixs_cis", tags: tags2);
+      gselectBuilder.Add("ginsvla.ixs_cis", fragments: tags2);
       gselectBuilder.From(GetVVlaFrom(isIxx));
       gselectBuilder.InnerJoin("vas.ginsvla ginsvla", "ginvvla.ixs_vla = ginsvla.ixs_vla");
       gselectBuilder.LeftJoin("vas.gindstv gindstv", "ginsvla.ixs_vla=gindstv.ixs_vla AND ginvvla.ixs_vla=gindstv.ixs_vla AND ginvvla.ixs_stv=gindstv.ixs_stv");

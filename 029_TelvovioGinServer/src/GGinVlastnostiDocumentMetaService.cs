@@ -509,7 +509,7 @@ namespace Telvovio.Gin.Server
 
                 if (ServerContext.TestMinDbVersion(386, 2, 28, 386, 3, 4))
                 {
-                    typObjWhere.AddOr(
+                    typObjWhere.AddOr(wheres:
                         [
                             new GWhere("k.ico",
                             [
@@ -528,19 +528,19 @@ namespace Telvovio.Gin.Server
                 // Each variant gets its own clone of the key conditions, because the union calls
                 // below change the builder they act on.
                 metaCountPro.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountPro.GetWhereBuilder().UnionWithBuilder(metaPro, eraseOutside: true);
+                metaCountPro.GetWhereBuilder().UnionWithBuilder(metaPro, clone: true);
                 metaCountPro.GetWhereBuilder().UnionWithBuilder(typObjWhere);
 
                 var metaCountStv = vlaiCount.Clone();
                 metaCountStv.Join("vas.ginvovl k", "k.ixs = ginvvla.ixs_stv");
                 metaCountStv.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountStv.GetWhereBuilder().UnionWithBuilder(metaStv, eraseOutside: true);
+                metaCountStv.GetWhereBuilder().UnionWithBuilder(metaStv, clone: true);
                 metaCountStv.GetWhereBuilder().UnionWithBuilder(typObjWhere);
 
                 var metaCountVla = vlaiCount.Clone();
                 metaCountVla.Join("vas.ginvovl k", "k.ixs = ginvvla.ixs_vla");
                 metaCountVla.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountVla.GetWhereBuilder().UnionWithBuilder(metaVla, eraseOutside: true);
+                metaCountVla.GetWhereBuilder().UnionWithBuilder(metaVla, clone: true);
                 metaCountVla.GetWhereBuilder().UnionWithBuilder(typObjWhere);
 
 
@@ -554,7 +554,7 @@ namespace Telvovio.Gin.Server
                 ovkWhere.Add("k.aktivita=100");
                 if (ServerContext.TestMinDbVersion(386, 2, 28, 386, 3, 4))
                 {
-                    ovkWhere.AddOr(
+                    ovkWhere.AddOr(wheres:
                         [
                             new GWhere("k.ico",
                             [
@@ -571,19 +571,19 @@ namespace Telvovio.Gin.Server
                 var metaCountPro = vlaiCount.Clone();
                 metaCountPro.Join("vas.ginvovk k", "k.ixs = ginvvla.ixs_pro");
                 metaCountPro.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountPro.GetWhereBuilder().UnionWithBuilder(metaPro, eraseOutside: true);
+                metaCountPro.GetWhereBuilder().UnionWithBuilder(metaPro, clone: true);
                 metaCountPro.GetWhereBuilder().UnionWithBuilder(ovkWhere);
 
                 var metaCountStv = vlaiCount.Clone();
                 metaCountStv.Join("vas.ginvovk k", "k.ixs = ginvvla.ixs_stv");
                 metaCountStv.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountStv.GetWhereBuilder().UnionWithBuilder(metaStv, eraseOutside: true);
+                metaCountStv.GetWhereBuilder().UnionWithBuilder(metaStv, clone: true);
                 metaCountStv.GetWhereBuilder().UnionWithBuilder(ovkWhere);
 
                 var metaCountVla = vlaiCount.Clone();
                 metaCountVla.Join("vas.ginvovk k", "k.ixs = ginvvla.ixs_vla");
                 metaCountVla.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountVla.GetWhereBuilder().UnionWithBuilder(metaVla, eraseOutside: true);
+                metaCountVla.GetWhereBuilder().UnionWithBuilder(metaVla, clone: true);
                 metaCountVla.GetWhereBuilder().UnionWithBuilder(ovkWhere);
 
                 // The sxs and typ_obj conditions are added once with the first key. The returned
@@ -596,14 +596,14 @@ namespace Telvovio.Gin.Server
                 var vlaWhere = metaCountVla.GetWhereBuilder();
 
 
-                required[0] = proWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]);
-                requiredtyp[0] = proWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]);
+                required[0] = proWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]).Count - 1;
+                requiredtyp[0] = proWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]).Count - 1;
 
-                required[1] = stvWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]);
-                requiredtyp[1] = stvWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]);
+                required[1] = stvWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]).Count - 1;
+                requiredtyp[1] = stvWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]).Count - 1;
 
-                required[2] = vlaWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]);
-                requiredtyp[2] = vlaWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]);
+                required[2] = vlaWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]).Count - 1;
+                requiredtyp[2] = vlaWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]).Count - 1;
 
                 foreach (var key in requiredList)
                 {
@@ -745,7 +745,7 @@ namespace Telvovio.Gin.Server
 
                 if (ServerContext.TestMinDbVersion(386, 2, 28, 386, 3, 4))
                 {
-                    typObjWhere.AddOr(
+                    typObjWhere.AddOr(wheres:
                         [
                             new GWhere("k.ico",
                             [
@@ -762,19 +762,19 @@ namespace Telvovio.Gin.Server
                 var metaCountPro = vlaiCount.Clone();
                 metaCountPro.Join("vas.ginvovl k", "k.ixs = ginspro.ixs_pro");
                 metaCountPro.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountPro.GetWhereBuilder().UnionWithBuilder(metaPro, eraseOutside: true);
+                metaCountPro.GetWhereBuilder().UnionWithBuilder(metaPro, clone: true);
                 metaCountPro.GetWhereBuilder().UnionWithBuilder(typObjWhere);
 
                 var metaCountStv = vlaiCount.Clone();
                 metaCountStv.Join("vas.ginvovl k", "k.ixs = ginsstv.ixs_stv");
                 metaCountStv.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountStv.GetWhereBuilder().UnionWithBuilder(metaStv, eraseOutside: true);
+                metaCountStv.GetWhereBuilder().UnionWithBuilder(metaStv, clone: true);
                 metaCountStv.GetWhereBuilder().UnionWithBuilder(typObjWhere);
 
                 var metaCountVla = vlaiCount.Clone();
                 metaCountVla.Join("vas.ginvovl k", "k.ixs = ginsvla.ixs_vla");
                 metaCountVla.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountVla.GetWhereBuilder().UnionWithBuilder(metaVla, eraseOutside: true);
+                metaCountVla.GetWhereBuilder().UnionWithBuilder(metaVla, clone: true);
                 metaCountVla.GetWhereBuilder().UnionWithBuilder(typObjWhere);
 
 
@@ -791,7 +791,7 @@ namespace Telvovio.Gin.Server
                 ovkWhere.Add("k.aktivita=100");
                 if (ServerContext.TestMinDbVersion(386, 2, 28, 386, 3, 4))
                 {
-                    ovkWhere.AddOr(
+                    ovkWhere.AddOr(wheres:
                         [
                             new GWhere("k.ico",
                             [
@@ -808,19 +808,19 @@ namespace Telvovio.Gin.Server
                 var metaCountPro = vlaiCount.Clone();
                 metaCountPro.Join("vas.ginvovk k", "k.ixs = ginspro.ixs_pro");
                 metaCountPro.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountPro.GetWhereBuilder().UnionWithBuilder(metaPro, eraseOutside: true);
+                metaCountPro.GetWhereBuilder().UnionWithBuilder(metaPro, clone: true);
                 metaCountPro.GetWhereBuilder().UnionWithBuilder(ovkWhere);
 
                 var metaCountStv = vlaiCount.Clone();
                 metaCountStv.Join("vas.ginvovk k", "k.ixs = ginsstv.ixs_stv");
                 metaCountStv.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountStv.GetWhereBuilder().UnionWithBuilder(metaStv, eraseOutside: true);
+                metaCountStv.GetWhereBuilder().UnionWithBuilder(metaStv, clone: true);
                 metaCountStv.GetWhereBuilder().UnionWithBuilder(ovkWhere);
 
                 var metaCountVla = vlaiCount.Clone();
                 metaCountVla.Join("vas.ginvovk k", "k.ixs = ginsvla.ixs_vla");
                 metaCountVla.Where(vlaCountWhereBuilder.Clone() as GWhereBuilder);
-                metaCountVla.GetWhereBuilder().UnionWithBuilder(metaVla, eraseOutside: true);
+                metaCountVla.GetWhereBuilder().UnionWithBuilder(metaVla, clone: true);
                 metaCountVla.GetWhereBuilder().UnionWithBuilder(ovkWhere);
 
                 int[] required = new int[3];
@@ -829,14 +829,14 @@ namespace Telvovio.Gin.Server
                 var stvWhere = metaCountStv.GetWhereBuilder();
                 var vlaWhere = metaCountVla.GetWhereBuilder();
 
-                required[0] = proWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]);
-                requiredtyp[0] = proWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]);
+                required[0] = proWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]).Count - 1;
+                requiredtyp[0] = proWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]).Count - 1;
 
-                required[1] = stvWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]);
-                requiredtyp[1] = stvWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]);
+                required[1] = stvWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]).Count - 1;
+                requiredtyp[1] = stvWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]).Count - 1;
 
-                required[2] = vlaWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]);
-                requiredtyp[2] = vlaWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]);
+                required[2] = vlaWhere.Add("k.sxs=?", [requiredList.FirstOrDefault()?.sxs]).Count - 1;
+                requiredtyp[2] = vlaWhere.Add("k.typ_obj=?", [requiredList.FirstOrDefault()?.typ_obj]).Count - 1;
 
                 foreach (var key in requiredList)
                 {

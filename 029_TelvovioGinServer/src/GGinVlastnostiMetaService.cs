@@ -748,7 +748,7 @@ namespace Telvovio.Gin.Server
 				// vytvoří se pozorovací index v rámci celého resultsetu
 				var orderIndex = exts.GroupBy(it => //gen# 0x310#
 				{ //gen# 0x312#
-					return it.typ_vps == 0 ? it.ixs : (it.typ_vps == 10 ? it.ixs + it.ixs : it.ixs + it.ixs + it.ixs); //gen# 0x313#
+					return it.typ_vps == 0 ? (string)it.ixs : (it.typ_vps == 10 ? it.ixs + it.ixs : it.ixs + it.ixs + it.ixs); //gen# 0x313#
 				}, it => it.poradi ?? new GInt16(0)).ToDictionary(it => it.Key, it => it.OrderBy(v => v.BaseValue).First()); //gen# 0x314#
 
 				var rspro = ListPro(new GServiceListRequest<FilterListPro> //gen# 0x340#
@@ -825,7 +825,7 @@ namespace Telvovio.Gin.Server
 				// vytvoří se pozorovací index v rámci celého resultsetu
 				var orderIndex = data.GroupBy(it => //gen# 0x310#
 				{ //gen# 0x312#
-					return it.typ_vps == 0 ? it.ixs : (it.typ_vps == 10 ? it.ixs + it.ixs : it.ixs + it.ixs + it.ixs); //gen# 0x313#
+					return it.typ_vps == 0 ? (string)it.ixs : (it.typ_vps == 10 ? it.ixs + it.ixs : it.ixs + it.ixs + it.ixs); //gen# 0x313#
 				}, it => it.poradi ?? new GInt16(0)).ToDictionary(it => it.Key, it => it.OrderBy(v => v.BaseValue).First()); //gen# 0x314#
 				var rspro = rvla.ExecuteRequest<GGinVlastnostMetaDto>(this, rq);
 				rspro.Data = rspro.Data.OrderBy(it =>

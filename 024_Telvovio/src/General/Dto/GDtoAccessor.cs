@@ -38,6 +38,11 @@ namespace Telvovio.General {
                 return m_Member is FieldInfo ? ((FieldInfo)m_Member).GetValue(dto) : ((PropertyInfo)m_Member).GetValue(dto, null);
             }
 
+            /// <summary>The member's value as T (null when it holds none).</summary>
+            public T GetValue<T>(object dto) {
+                return (T)GetValue(dto);
+            }
+
             public void SetValue(object dto, object value) {
                 if (m_Member is FieldInfo) {
                     ((FieldInfo)m_Member).SetValue(dto, value);

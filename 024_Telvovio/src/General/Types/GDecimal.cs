@@ -57,6 +57,11 @@ namespace Telvovio.General {
         }
         #endregion
 
+        /// <summary>The value in the format (as decimal.ToString(format)); empty when null.</summary>
+        public string ToString(string format) {
+            return IsNull ? string.Empty : m_Value.ToString(format);
+        }
+
         public static GDecimal GetNull() {
             return Null;
         }
