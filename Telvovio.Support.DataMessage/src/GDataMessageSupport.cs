@@ -4,6 +4,8 @@ using System.Globalization;
 using System.IO;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml;
 using Telvovio.DocConv.Common;
 using Telvovio.General;
@@ -72,10 +74,31 @@ namespace Telvovio.Support.DataMessage
             return Parse(data, verify, log, out fileType, out message, out securityInfo, out realZfoFormat, out messageDoc);
         }
 
+        /// <summary>
+        /// As the overload above; msgKeys is the text the message's time stamp (dmQTimestamp) is
+        /// checked against: the envelope (dmDm) as it stands in the signed content (empty when the
+        /// bytes are no data message).
+        /// </summary>
+        public static bool ParseMessage(byte[] data, bool verify, object log, ref DmFileType fileType,
+            ref tReturnedMessage message, ref GMsgSecurityInfo securityInfo, ref string realZfoFormat,
+            ref XmlDocument messageDoc, ref string msgKeys)
+        {
+            return Parse(data, verify, log, out fileType, out message, out securityInfo, out realZfoFormat, out messageDoc, out msgKeys);
+        }
+
         private static bool Parse(byte[] data, bool verify, object log, out DmFileType fileType,
             out tReturnedMessage message, out GMsgSecurityInfo securityInfo, out string realZfoFormat,
             out XmlDocument messageDoc)
         {
+            string msgKeys;
+            return Parse(data, verify, log, out fileType, out message, out securityInfo, out realZfoFormat, out messageDoc, out msgKeys);
+        }
+
+        private static bool Parse(byte[] data, bool verify, object log, out DmFileType fileType,
+            out tReturnedMessage message, out GMsgSecurityInfo securityInfo, out string realZfoFormat,
+            out XmlDocument messageDoc, out string msgKeys)
+        {
+            msgKeys = string.Empty;
             fileType = DmFileType.Unknown;
             message = null;
             securityInfo = null;
@@ -120,6 +143,10 @@ namespace Telvovio.Support.DataMessage
             }
 
             message = ReadMessage(body);
+            Match envelope = Regex.Match(Encoding.UTF8.GetString(cms.ContentInfo.Content),
+                @"<(?:[\w.-]+:)?dmDm[\s/>].*?</(?:[\w.-]+:)?dmDm\s*>", RegexOptions.Singleline);
+            if (envelope.Success)
+                msgKeys = envelope.Value;
             realZfoFormat = doc.DocumentElement.LocalName;
             messageDoc = doc;
             Log(log, "Data message " + (message.dmDm != null ? message.dmDm.dmID : "") + " (" + realZfoFormat + ")");

@@ -230,6 +230,18 @@ CREATE TABLE IF NOT EXISTS vas.ginshvl (
     hovla_txt2  VARCHAR(1000),
     PRIMARY KEY (ixs_vla, hovla)
 );
+-- Links of properties, structures and profiles to document types (010 GGinsvla/GGinsstv/GGinspro filter by
+-- ixs_typ) and the code list of the value types whose text 010 GGinsvla looks up.
+CREATE TABLE IF NOT EXISTS vas.ginvtvl (
+    ixs         VARCHAR(12) NOT NULL,
+    ixs_typ     VARCHAR(12) NOT NULL,
+    aktivita    SMALLINT NOT NULL,
+    PRIMARY KEY (ixs, ixs_typ)
+);
+CREATE TABLE IF NOT EXISTS vas.gincdat (
+    dat_typ     SMALLINT NOT NULL PRIMARY KEY,
+    dat_typ_txt VARCHAR(50)
+);
 
 -- Shredding regimes: 005 GGinsskr (table controller; its name is "sign / period / plan item"), their key
 -- generator (ix "AW9" of GGincobjEnumShort.Ginsskr; a site adds its licence's row), the plan items and the
