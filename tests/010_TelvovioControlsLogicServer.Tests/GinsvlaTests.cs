@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Telvovio.ControlsLogic.Client;
 using Telvovio.General;
+using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
@@ -63,6 +64,7 @@ namespace Telvovio.ControlsLogic.Server.Tests
                 "INSERT INTO vas.ginsvla (ixs_vla, nazev, aktivita, priz_edit, priz_add, typ_vla, dat_typ, kod, priz_del, uroven_vla, s_view_detail, ixs_rpp) VALUES ('0000VL000002', 'Cena', 100, 1, 1, 10, 5, 'CEN', 1, 0, 0, NULL)",
                 "INSERT INTO vas.ginsvla (ixs_vla, nazev, aktivita, priz_edit, priz_add, typ_vla, dat_typ, kod, priz_del, uroven_vla, s_view_detail, ixs_rpp) VALUES ('0000VL000003', 'Zrusena', 0, 1, 1, 10, 1, 'ZRU', 1, 0, 0, NULL)",
                 "INSERT INTO vas.ginsvla (ixs_vla, nazev, aktivita, priz_edit, priz_add, typ_vla, dat_typ, kod, priz_del, uroven_vla, s_view_detail, ixs_rpp) VALUES ('0000VL000004', 'Sloupec', 100, 1, 1, 10, 1, 'SLO', 1, 0, 0, '0000RP000001')",
+                "INSERT INTO vas.ginspro (ixs_pro, nazev, aktivita, priz_vir, ixs_rpp) VALUES ('0000PR000001', 'Sloupce spisu', 100, 0, '0000RP000001')",
                 "INSERT INTO vas.ginvtvl VALUES ('0000VL000001', '0000TD000001', 100)",
                 "INSERT INTO vas.ginvtvl VALUES ('0000VL000003', '0000TD000001', 100)",
                 "INSERT INTO vas.ginvtvl VALUES ('0000VL000004', '0000TD000001', 100)",

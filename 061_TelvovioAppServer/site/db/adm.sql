@@ -230,13 +230,28 @@ CREATE TABLE IF NOT EXISTS vas.ginshvl (
     hovla_txt2  VARCHAR(1000),
     PRIMARY KEY (ixs_vla, hovla)
 );
--- Links of properties, structures and profiles to document types (010 GGinsvla/GGinsstv/GGinspro filter by
--- ixs_typ) and the code list of the value types whose text 010 GGinsvla looks up.
+-- Profiles of properties (010 GGinsvla names a record column's profile), links of properties, structures and
+-- profiles to document types (010 GGinsvla/GGinsstv/GGinspro filter by ixs_typ) and the code list of the value
+-- types whose text 010 GGinsvla looks up.
 CREATE TABLE IF NOT EXISTS vas.ginvtvl (
     ixs         VARCHAR(12) NOT NULL,
     ixs_typ     VARCHAR(12) NOT NULL,
     aktivita    SMALLINT NOT NULL,
     PRIMARY KEY (ixs, ixs_typ)
+);
+CREATE TABLE IF NOT EXISTS vas.ginspro (
+    ixs_pro     VARCHAR(12) NOT NULL PRIMARY KEY,
+    nazev       VARCHAR(50) NOT NULL,
+    zkratka     VARCHAR(16),
+    kod         VARCHAR(6),
+    aktivita    SMALLINT NOT NULL,
+    priz_vir    SMALLINT NOT NULL,
+    ixs_rpp     VARCHAR(12),
+    ixs_for     VARCHAR(12),
+    ixb_sez     VARCHAR(12),
+    ixb_det     VARCHAR(12),
+    dat_zmena   DATETIME,
+    zmenu_prov  CHAR(12)
 );
 CREATE TABLE IF NOT EXISTS vas.gincdat (
     dat_typ     SMALLINT NOT NULL PRIMARY KEY,
