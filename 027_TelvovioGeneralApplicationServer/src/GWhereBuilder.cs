@@ -13,7 +13,7 @@ namespace Telvovio.General.ApplicationServer
     /// SELECT that ends with "WHERE " or "… AND ".
     /// </summary>
     [Serializable]
-    public class GWhereBuilder : ICloneable, IEnumerable<GWhere>
+    public class GWhereBuilder : ICloneable, IEnumerable<GWhere>, ICollection
     {
         private const string m_csNoCondition = "1=1";
 
@@ -42,10 +42,28 @@ namespace Telvovio.General.ApplicationServer
             }
         }
 
-        /// <summary>The conditions as a list (callers read its Count).</summary>
+        /// <summary>
+        /// The conditions as a list: the builder's own, so that what callers add or remove through it
+        /// (057 GWflSearch adds another builder's conditions, GPodpisovaKniha removes one) is the builder's.
+        /// </summary>
         public static explicit operator ArrayList(GWhereBuilder builder)
         {
-            return new ArrayList(builder.m_aoWheres);
+            return ArrayList.Adapter(builder.m_aoWheres);
+        }
+
+        void ICollection.CopyTo(Array array, int index)
+        {
+            ((ICollection)m_aoWheres).CopyTo(array, index);
+        }
+
+        bool ICollection.IsSynchronized
+        {
+            get { return false; }
+        }
+
+        object ICollection.SyncRoot
+        {
+            get { return this; }
         }
 
         #region Adding
