@@ -141,5 +141,25 @@ namespace Telvovio.Ele.Server.Tests
             Assert.False(secInfo.VerifyStatus);
             Assert.NotEqual(0, secInfo.ErrorNum);
         }
+
+        /// <summary>
+        /// As 057 GWflSecurity checks the message's time stamp: the keys are the envelope (dmDm) as the signed
+        /// content holds it; a file that is no message gives none.
+        /// </summary>
+        [Fact]
+        public void ParseMessage_GivesTheEnvelopeTheTimeStampIsCheckedAgainst()
+        {
+            GDataMessageSupport.DmFileType type = default(GDataMessageSupport.DmFileType);
+            tReturnedMessage message = null;
+            GMsgSecurityInfo secInfo = null;
+            string format = null, keys = null;
+            XmlDocument doc = null;
+            int start = Message.IndexOf("<p:dmDm>", StringComparison.Ordinal), end = Message.IndexOf("</p:dmDm>", StringComparison.Ordinal) + 9;
+
+            Assert.True(GDataMessageSupport.ParseMessage(Zfo(Message), false, null, ref type, ref message, ref secInfo, ref format, ref doc, ref keys));
+            Assert.Equal(Message.Substring(start, end - start), keys);
+            Assert.False(GDataMessageSupport.ParseMessage(Zfo("<html><body/></html>"), false, null, ref type, ref message, ref secInfo, ref format, ref doc, ref keys));
+            Assert.Equal("", keys);
+        }
     }
 }
