@@ -180,7 +180,7 @@ namespace Telvovio.Wfl.Server
                                     // If parsing fails the raw input is used as entered; the
                                     // converted value in hod is not used.
                                     GGinVlastnosti vla = new GGinVlastnosti();
-                                    GString hod = vla.PretypujHovlaNaDateTime(hvstr);
+                                    var hod = vla.PretypujHovlaNaDateTime(hvstr);
                                     strDatum = hvstr;
                                 }
 
