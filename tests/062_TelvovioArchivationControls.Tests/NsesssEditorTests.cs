@@ -96,5 +96,32 @@ namespace Telvovio.Archivation.Controls.Tests
                 Assert.Null(editor.Hodnota);
             }
         }
+
+        [Fact]
+        public void PeriodEditor_EditsMonthRangeAndYear_RefusesMalformedMonth()
+        {
+            using (Form form = new Form())
+            {
+                UrceneCasoveObdobiControl editor = new UrceneCasoveObdobiControl();
+                form.Controls.Add(editor);
+                form.Show();
+
+                editor.Hodnota = new tUrceneCasoveObdobi { Items = new object[] { "2021-03", "2022-11" },
+                    ItemsElementName = new[] { UrceneCasoveObdobiItemsChoiceType.GYearMonthOd, UrceneCasoveObdobiItemsChoiceType.GYearMonthDo } };
+                Assert.Equal(1, Find<ComboBox>(editor, "cmbTyp").SelectedIndex);
+                tUrceneCasoveObdobi hodnota = editor.Hodnota;
+                Assert.Equal(new object[] { "2021-03", "2022-11" }, hodnota.Items);
+                Assert.Equal(new[] { UrceneCasoveObdobiItemsChoiceType.GYearMonthOd, UrceneCasoveObdobiItemsChoiceType.GYearMonthDo }, hodnota.ItemsElementName);
+
+                // a single year: only the "from" picker is read
+                editor.Hodnota = new tUrceneCasoveObdobi { Items = new object[] { "2020" }, ItemsElementName = new[] { UrceneCasoveObdobiItemsChoiceType.GYearRok } };
+                hodnota = editor.Hodnota;
+                Assert.Equal(new object[] { "2020" }, hodnota.Items);
+                Assert.Equal(new[] { UrceneCasoveObdobiItemsChoiceType.GYearRok }, hodnota.ItemsElementName);
+
+                Assert.Throws<FormatException>(() => editor.Hodnota = new tUrceneCasoveObdobi { Items = new object[] { "03/2021", "11/2022" },
+                    ItemsElementName = new[] { UrceneCasoveObdobiItemsChoiceType.GYearMonthOd, UrceneCasoveObdobiItemsChoiceType.GYearMonthDo } });
+            }
+        }
     }
 }

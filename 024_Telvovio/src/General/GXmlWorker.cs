@@ -65,6 +65,16 @@ namespace Telvovio.General {
         }
 
         /// <summary>
+        /// The first day of the month of an xs:gYearMonth value ("2021-03", also with a time zone such as
+        /// "2021-03Z" or "2021-03+01:00", which a month ignores); any other text throws FormatException.
+        /// </summary>
+        public static DateTime GYearMonthToDateTime(string value) {
+            if (value == null || value.Length < 7 || (value.Length > 7 && "Z+-".IndexOf(value[7]) < 0))
+                throw new FormatException("Not an xs:gYearMonth value: " + value);
+            return DateTime.ParseExact(value.Substring(0, 7), "yyyy-MM", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
         /// A namespace manager holding every namespace declared in the document, so that XPath can use
         /// the prefix that LookupPrefix returns for a namespace. A namespace declared only as the default
         /// namespace (xmlns="…") gets a generated prefix "ns1", "ns2"…, since XPath has no default namespace.

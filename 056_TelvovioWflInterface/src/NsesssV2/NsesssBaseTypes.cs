@@ -1000,4 +1000,75 @@ namespace Telvovio.Wfl.Interface.NsesssV2 {
         [System.Xml.Serialization.XmlEnumAttribute("OdkazVyrizujiciDokument")]
         vyrizujici,
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mvcr.cz/nsesss/v2")]
+    public class tUrceneCasoveObdobi {
+        
+        private object[] itemsField;
+        
+        private UrceneCasoveObdobiItemsChoiceType[] itemsElementNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("GDateDo", typeof(System.DateTime), DataType="date")]
+        [System.Xml.Serialization.XmlElementAttribute("GDateOd", typeof(System.DateTime), DataType="date")]
+        [System.Xml.Serialization.XmlElementAttribute("GYearDo", typeof(string), DataType="gYear")]
+        [System.Xml.Serialization.XmlElementAttribute("GYearMonthDo", typeof(string), DataType="gYearMonth")]
+        [System.Xml.Serialization.XmlElementAttribute("GYearMonthOd", typeof(string), DataType="gYearMonth")]
+        [System.Xml.Serialization.XmlElementAttribute("GYearOd", typeof(string), DataType="gYear")]
+        [System.Xml.Serialization.XmlElementAttribute("GYearRok", typeof(string), DataType="gYear")]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
+        public object[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ItemsElementName")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public UrceneCasoveObdobiItemsChoiceType[] ItemsElementName {
+            get {
+                return this.itemsElementNameField;
+            }
+            set {
+                this.itemsElementNameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false, Namespace="http://www.mvcr.cz/nsesss/v2")]
+    public enum UrceneCasoveObdobiItemsChoiceType {
+        
+        /// <remarks/>
+        GDateDo,
+        
+        /// <remarks/>
+        GDateOd,
+        
+        /// <remarks/>
+        GYearDo,
+        
+        /// <remarks/>
+        GYearMonthDo,
+        
+        /// <remarks/>
+        GYearMonthOd,
+        
+        /// <remarks/>
+        GYearOd,
+        
+        /// <remarks/>
+        GYearRok,
+    }
 }
