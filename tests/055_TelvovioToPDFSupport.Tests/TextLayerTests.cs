@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using Telvovio.General;
+using UglyToad.PdfPig.Core;
+using UglyToad.PdfPig.Fonts.Standard14Fonts;
+using UglyToad.PdfPig.Writer;
+using Xunit;
+
+namespace Telvovio.ToPDF.Support.Tests
+{
+    // The text layer of a PDF (GPdfCommon.HasTextLayer/GetTextLayer), as 057's contracts register asks before publishing.
+    public class TextLayerTests : IDisposable
+    {
+        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "pdf14txt-" + Guid.NewGuid().ToString("N"));
+
+        public TextLayerTests()
+        {
+            Directory.CreateDirectory(m_Dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(m_Dir, true);
+        }
+
+        private string Pdf(string name, string text)
+        {
+            string path = Path.Combine(m_Dir, name);
+            using (PdfDocumentBuilder builder = new PdfDocumentBuilder())
+            {
+                PdfPageBuilder page = builder.AddPage(595, 842);
+                if (text == null)
+                    page.DrawRectangle(new PdfPoint(50, 700), 200, 80, 1, false);
+                else
+                    page.AddText(text, 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
+                File.WriteAllBytes(path, builder.Build());
+            }
+            return path;
+        }
+
+        [Fact]
+        public void TextLayer_ReadFromTextPdf_ShortOrNoTextIsNone_BrokenFileRefused()
+        {
+            string smlouva = Pdf("smlouva.pdf", "Smlouva o dilo c. 42");
+            Assert.True(GPdfCommon.HasTextLayer(smlouva));
+            Assert.Equal("Smlouva", GPdfCommon.GetTextLayer(smlouva, 7));
+
+            // ten characters or fewer, or a drawing only (a scan), count as no text layer
+            Assert.False(GPdfCommon.HasTextLayer(Pdf("kratky.pdf", "Smlouva 42")));
+            Assert.False(GPdfCommon.HasTextLayer(Pdf("sken.pdf", null)));
+
+            string broken = Path.Combine(m_Dir, "broken.pdf");
+            File.WriteAllText(broken, "not a PDF at all");
+            GException ex = Assert.Throws<GException>(() => GPdfCommon.GetTextLayer(broken, 200));
+            Assert.Equal(29500022, ex.Code);
+        }
+    }
+}
