@@ -150,7 +150,7 @@ namespace Telvovio.Wfl.Server
 			Func<GSelectBuilder, GSelectBuilder> wflszneServiceFunc =
 				s => s.Link("Wflszne", l => wflszneService.LinkTo(l, tableAlias + ".ixp", tableAlias + "zne"));
 
-			GWflCommon wflCommon = new GWflCommon(parentService);
+			GWflCommon wflCommon = parentService.CreateServer<GWflCommon>();
 			GCisloJednaciService cisloJednaciService = null;
 			bool useArchiveTable = false;
 			// Rows that are not IGWflspidDto get TerminIco.Final, so the icon column is never left
@@ -346,7 +346,7 @@ namespace Telvovio.Wfl.Server
 								new GServiceListRequestWithData<ColWflvpis, GWflvpisInputDto>
 								{
 									Fragments = fragmentsForO,
-									Filters = new GFilter<ColWflvpis>[] {new GFilter<ColWflvpis>(ColWflvpis.Ixp, OperatorEnum.Equals, ixp)},
+									Filters = new GFilter<ColWflvpis>[] {new GFilter<ColWflvpis>(ColWflvpis.ixp_1, OperatorEnum.Equals, ixp)},
 									Data = new GWflvpisInputDto {ixp = ixp }
 								});
 							// A null response or null Data gives null, not an empty array.
@@ -397,7 +397,7 @@ namespace Telvovio.Wfl.Server
 
 			// The conflict sub-select is added before the extraction-state column, and the columns
 			// keep that order.
-			GSelectBuilder selectBuilder = new GSelectBuilder(pri_service);
+			GSelectBuilder selectBuilder = new GSelectBuilder<GWflspidDto>();
 			selectBuilder = prizKonfliktSkaFunc(selectBuilder);
 			selectBuilder = stavVytezeniEOFunc(selectBuilder);
 			return selectBuilder;

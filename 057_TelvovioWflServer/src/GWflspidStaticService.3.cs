@@ -88,7 +88,7 @@ namespace Telvovio.Wfl.Server
     public static List<String> ApplyWhere(ref GWhereBuilder whereBuilder, IEnumerable<GFilter<GWflspidFilter>> filters, String aliasPrefix, Func<GString, GString> makeCs, GDatabase database, GServerContext serverContext, Boolean useArchiveTable)
     {
       // WFLSIXP
-      var tables = GWflsixpStaticService.ApplyWhere(ref whereBuilder, filters.Where(i => !CanAddWhere(i.FilterId)).Select(i => (GFilter<GWflsixpFilter>)i), aliasPrefix);
+      var tables = GWflsixpStaticService.ApplyWhere(ref whereBuilder, filters.Where(i => !CanAddWhere(i.FilterId)).Select(i => new GFilter<GWflsixpFilter>((GWflsixpFilter)(object)i.FilterId, i.OperatorValueList)), aliasPrefix);
       tables.AddRange(ApplyWhereInternal(ref whereBuilder, filters, aliasPrefix, makeCs, database, serverContext, useArchiveTable));
 
       return tables;
