@@ -1027,6 +1027,16 @@ namespace Telvovio.Wfl.Interface
             get; set;
         }
 
+		[GFragment("SPISOVNA")]
+        public GInt32 SPISOVNA {
+            get; set;
+        }
+
+		[GFragment("IXP_TSS")]
+        public GString ixp_tss {
+            get; set;
+        }
+
 		/// <summary>
 		/// Only populated when the PERMISSIONS fragment is requested, so callers reading it through
 		/// the interface must expect null when that section was not loaded.

@@ -642,6 +642,14 @@ namespace Telvovio.Wfl.Interface {
     [GFragment(nameof(IXP_TSS))]
     GString IxpTss { get; set; }
 
+    /// <summary>Záznamů ve spisovně (spivzup) k dokumentu; 1 = dokument je ve spisovně.</summary>
+    [GFragment(nameof(SPISOVNA))]
+    GInt32 SPISOVNA { get; set; }
+
+    /// <summary>ixp_tss záznamu ve spisovně (spivzup).</summary>
+    [GFragment(nameof(IXP_TSS))]
+    GString ixp_tss { get; set; }
+
     /// <summary>
     /// Get-only, unlike every other member, so callers cannot replace the permissions object
     /// through this contract. It is loaded only with the PERMISSIONS fragment.

@@ -36,7 +36,7 @@ namespace Telvovio.Wfl.Server
 
             // All server instances, the configuration and the session come from this parent
             // service, so input.ParentService must be set before the call.
-            GWflspidService parentService = input.ParentService;
+            GAppLogic parentService = input.ParentService;
 
             bool useArchiveTable = input.UseArchiveTable;
             // The plain table name is kept apart from the alias because the user-defined column
@@ -102,15 +102,15 @@ namespace Telvovio.Wfl.Server
             // These three are left unset and are created on first use inside the lambdas. Creating
             // them up front would build their whole service structure even for rows that never
             // reach those computations.
-            var wflElObrazService = default(GWflElObrazService);
-            var recognizeRequestService = default(GRecognizeRequestService);
+            var wflElObrazService = default(GWflElObraz);
+            var recognizeRequestService = default(GAIRecognizeRequestService);
 
             //přidání všech přímých sloupců
             selectBuilder.AddSubselect("gincstu.st_utaj_id_orig", "vas.gincstu gincstu", $"gincstu.st_utaj_id = {tableAlias}.st_utaj_id", "st_utaj_id_orig", "PERMISSIONS_ACTIONS_EPK", "PERMISSIONS_ACTIONS", "PERMISSIONS_FIELDS", "PERMISSIONS_FIELDS_SPISOVNA", "PERMISSIONS_FIELDS_SPIS_STAV")
 
             #region VÝPOČTY
             .AddSubselect("Count(*)", "vas.rakspid rakspid", $"rakspid.ixp_vstup = {tableAlias}.ixp AND rakspid.typ_ak >= 60 AND rakspid.aktivita = 100", "Rak")
-                .AddSubselect("Count(*)", "vas.spivzup spivzup", $"spivzup.ixp = {tableAlias}.ixp", "ixs_zup", "SPISOVNA_V_BALIKU", "IXP_TSS", "PERMISSIONS_ACTIONS_SPISOVNA")
+                .AddSubselect("Count(*)", "vas.spivzup spivzup", $"spivzup.ixp = {tableAlias}.ixp", "SPISOVNA", "SPISOVNA_V_BALIKU", "IXP_TSS", "PERMISSIONS_ACTIONS_SPISOVNA")
                 .AddSubselect("spivzup.ixs_zup", "vas.spivzup spivzup", $"spivzup.ixp = {tableAlias}.ixp", "ixs_zup", "SPISOVNA", "IXP_TSS", "PERMISSIONS_ACTIONS_SPISOVNA")
                 .AddSubselect("spivzup.stav_sul", "vas.spivzup spivzup", $"spivzup.ixp = {tableAlias}.ixp", "StavSul", "PERMISSIONS_ACTIONS_SPISOVNA", "PERMISSIONS_FIELDS", "PERMISSIONS_FIELDS_SPISOVNA")
                 .AddSubselect("spivzup.priz_skn", "vas.spivzup spivzup", $"spivzup.ixp = {tableAlias}.ixp", "PrizSkn", "PERMISSIONS_FIELDS", "PERMISSIONS_FIELDS_SPISOVNA")
@@ -235,7 +235,7 @@ namespace Telvovio.Wfl.Server
                 // exists.
                 if (parentService.FragmentsColumnsBuilderCheck(context.Fragments, "PERMISSIONS_ACTIONS_DORUCENI"))
                 {
-                    return parentService.InvokeLinkMethod<GWflldreaService, GWflldreaIdentifier, GWflldreaIdentifierContext>(context.Context, WflldreaGetByIdentifierContext, context.ParentMethod, context.ParentResponses[context.Context], context.Fragments, useArchiveTable: useArchiveTable);
+                    return profilDoruceniService.CreateResponseWithPermissions(context.Context, new GIxpIdentifier(context.ParentResponses[context.Context]["ixp"]), context.FragmentsBuilder(f => context.Fragments));
                 }
                 else
                     return null;
@@ -364,17 +364,14 @@ namespace Telvovio.Wfl.Server
                 // permissions. Convert.ToInt32 throws if either value is not convertible, unlike
                 // ToInt32Default above.
                 if (!bal_ixp.IsNull && bal_ixp.Value > 0 && Convert.ToInt32(priz_redist) > 0 && (Convert.ToInt32(utaj_re) == 0 || context.HasCompletePermissions))
-                    return wflstopService.ListSearchWithPermissions(context.Context, new GWflstopFilter()
-                    {
-                        IxpSpis = bal_ixp.Value
-                    }, context.FragmentsBuilder((IEnumerable<string> fragments) => new[]
+                    return wflstopService.ListSearchWithPermissions(context.Context, new[] { new GFilter<GWflstopFilter>(GWflstopFilter.ixp, bal_ixp) }, context.FragmentsBuilder((IEnumerable<string> fragments) => new[]
                     {
                         "PERMISSIONS_ACTIONS_EPK_REDISTRIBUCE",
                         "PERMISSIONS_ACTIONS_CISLO_JEDNACI",
                         "PERMISSIONS_ACTIONS_REDISTRIBUCE",
                         "PERMISSIONS_ACTIONS_STANICE",
                         "GENERAL"
-                    })).Records;
+                    })).Data;
                 else
                     return null;
 
@@ -400,8 +397,8 @@ namespace Telvovio.Wfl.Server
                 // ToStringDefault feeds ToDecimal, so an empty or missing ixp_listu must convert
                 // to a non-null value here. Otherwise reading .Value fails before the comparison.
                 if (context.ParentResponse.ToStringDefault("ixp_listu").ToDecimal().Value > 0)
-                    return parentService.CreateServer<GWflldreaService>().CreateResponseWithPermissions(context.Context,
-                       new GWflldreaIdentifier(ixp: context.ParentResponse["ixp_listu"] as GDecimal, unique_cislo: context.ParentResponse["unique_cislo"] as GUnique_Cislo), context.FragmentsBuilder((IEnumerable<string> fragments) => new[]
+                    return wfldulpService.CreateResponseWithPermissions(context.Context,
+                       new GIxpIdentifier(context.ParentResponse["ixp_listu"]), context.FragmentsBuilder((IEnumerable<string> fragments) => new[]
                                 {
                             "PERMISSIONS_ACTIONS"
                        }));
@@ -412,7 +409,7 @@ namespace Telvovio.Wfl.Server
             .Link("UrovenPristupu", args => args.WriteResponse(i => context =>
             {
                 // The access level is skipped for both a null and a zero ixs_cj.
-                if (context.ParentResponse["ixs_cj"].In(IGDbType.Null, 0) == false)
+                if (context.ParentResponse["ixs_cj"].In(null, 0) == false)
                     return urovenPristupuService.CreateResponseWithPermissions(context.Context, new { bal_radkt = context.ParentResponse["ixs_cj"].ToDecimal() }, context.FragmentsBuilder((IEnumerable<string> fragments) => new[]
                     {
                             "PERMISSIONS_ACTIONS"
@@ -454,7 +451,7 @@ namespace Telvovio.Wfl.Server
             .LinkChildrenWithList<GWfldpozIslFilter, GWfldpozIslDto>("HistoriePoznamek", default(GWfldpozIslFilter), "ixp", "ixp", args => context =>
             {
                 if (context.FragmentsInclude.HasAnyFragment("HistoriePoznamek"))
-                    return wflhtopService.ListSearchWithPermissions(context.Context, args.Request.Filter, context.FragmentsBuilder(fragments => new[]
+                    return wfldpozService.ListSearchWithPermissions(context.Context, args.Request.Filter, context.FragmentsBuilder(fragments => new[]
                     {
                         "PERMISSIONS_FIELDS",
                         "PERMISSIONS_ACTIONS",
@@ -496,8 +493,8 @@ namespace Telvovio.Wfl.Server
                         "PERMISSIONS_ACTIONS_CISLO_JEDNACI"
                 })) : default;
             }), new[] { "PERMISSIONS_ACTIONS_CISLO_JEDNACI" })
-            .Compute("EpkDokument", x => (x as IGWflspidDto) is IGWflspidDto dto ? dokumentEpkService.GetBySpisIxp(context: (x as IGWflspidDto).Context, ixp: dto.ixp.ToDecimal()) : default, "EPK", "PERMISSIONS_ACTIONS", "PERMISSIONS_ACTIONS_EPK", "PERMISSIONS_ACTIONS_TYP_PISEMNOSTI_EPK", "PERMISSIONS_ACTIONS_EPK_SPIS_STAV")
-            .Compute("stav_epk_txt", x => (x as IGWflspidDto) is IGWflspidDto dto ? dokumentEpkService.GetStavTxtByIxp(context: (x as IGWflspidDto).Context, ixp: dto.ixp.ToDecimal()) : default, "EPK_TXT")
+            .Compute("EpkDokument", x => (x as IGWflspidDto) is IGWflspidDto dto ? dokumentEpkService.GetBySpisIxp(context: dto, ixp: dto.ixp.ToDecimal()) : default, "EPK", "PERMISSIONS_ACTIONS", "PERMISSIONS_ACTIONS_EPK", "PERMISSIONS_ACTIONS_TYP_PISEMNOSTI_EPK", "PERMISSIONS_ACTIONS_EPK_SPIS_STAV")
+            .Compute("stav_epk_txt", x => (x as IGWflspidDto) is IGWflspidDto dto ? dokumentEpkService.GetStavTxtByIxp(context: dto, ixp: dto.ixp.ToDecimal()) : default, "EPK_TXT")
             #endregion
 
             #region PŘÍZNAKY
@@ -506,7 +503,7 @@ namespace Telvovio.Wfl.Server
             .Compute("priz_kopie", x => (x as IGWflspidDto) is IGWflspidDto dto ? dto.priz_kop != null && !dto.priz_kop.IsNull && dto.priz_kop.Value > 0 ? new GString("K") : default : default, "PRIZNAK_KOPIE")
 
             //priznak vlastnictví
-            .Compute("Vlastnictvi", x => (x as IGWflspidDto) is IGWflspidDto dto ? GetVlastnictvi(dto.kod_s_u == sessionInfoIxsSu ? 0 : 1, dto.kod_vl_sou == sessionInfoIxsSu ? 0 : 1) : default, "VLASTNICTVI")
+            .Compute("Vlastnictvi", x => (x as IGWflspidDto) is IGWflspidDto dto ? GetVlastnictvi(dto.ixs_su_akt == sessionInfoIxsSu ? 0 : 1, dto.ixs_su_wfl == sessionInfoIxsSu ? 0 : 1) : default, "VLASTNICTVI")
             #endregion
 
             #region SPISOVNA - SoucastUplStav
@@ -524,7 +521,7 @@ namespace Telvovio.Wfl.Server
 
                 if(!ixsDoc.IsNull && context.FragmentsInclude.HasAnyFragment("Formulare"))
                     return formularService.ListSearchWithPermissions(context.Context,
-                        new GFormularFilter { ixp = ixsDoc as GDecimal },
+                        new[] { new GFilter<GFormularFilter>(GFormularFilter.ixp, ixsDoc) },
                         context.FragmentsBuilder(fragments => new []
                         {
                             "PERMISSIONS_FIELDS",
@@ -541,15 +538,11 @@ namespace Telvovio.Wfl.Server
                 // The provider is queried directly with the archive flag, so the attachments come
                 // from the same table set as the parent. A null response becomes an empty list, so
                 // this link never yields null.
-                var provider = (context.Provider.GetProvider() as GPrilohaProvider);
-                var filter = new GPrilohaFilter
-                {
-                    ixp = context.ParentResponse["ixp"] as GDecimal,
-                    FulltextIxpPriloh = null
-                };       
+                var provider = prilohaService;
+                var filter = new[] { new GFilter<GPrilohaFilter>(GPrilohaFilter.ixp, context.ParentResponse["ixp"]) };       
 
-                return prilohaService.CreateResponseWithPermissions(context.Context,
-                    request: provider.ListSearch(GRequestInfo.Factory.ListRequest(filter, context.Fragments, useArchiveTable)),
+                return prilohaService.ListSearchWithPermissions(context.Context,
+                    filter,
                     context.FragmentsBuilder((IEnumerable<string> fragments) => new[]
                     {
                         "PERMISSIONS_FIELDS",
@@ -563,14 +556,11 @@ namespace Telvovio.Wfl.Server
                 // null.
                 if (!context.ParentResponse["ixp"].IsNull)
                 {
-                    var provider = (context.Provider.GetProvider() as GPrilohaElektronickaProvider);
-                    var filter = new GPrilohaElektronickaFilter
-                    {
-                        ixp = context.ParentResponse["ixp"] as GDecimal
-                    };
+                    var provider = prilohaElektronickaService;
+                    var filter = new[] { new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.ixp, context.ParentResponse["ixp"]) };
         
-                    return prilohaElektronickaService.CreateResponseWithPermissions(context.Context,
-                        request: provider.ListSearch(GRequestInfo.Factory.ListRequest(filter, context.Fragments, useArchiveTable)),
+                    return prilohaElektronickaService.ListSearchWithPermissions(context.Context,
+                        filter,
                         context.FragmentsBuilder((IEnumerable<string> fragments) => new[]
                         {
                             "PERMISSIONS_ACTIONS",
@@ -600,15 +590,12 @@ namespace Telvovio.Wfl.Server
 
             .LinkChildrenWithList<GDotceneSubjektyFilter, GDotcenySubjektDto>("DotceneSubjekty", default(GDotceneSubjektyFilter), "ixp", "ixp", args => context =>
             {
-                var provider = (context.Provider.GetProvider() as GDotceneSubjektyProvider);
-                var filter = new GDotceneSubjektyFilter
-                {
-                    ixp = context.ParentResponse["ixp"] as GDecimal
-                };
+                var provider = dotceneSubjektyService;
+                var filter = new[] { new GFilter<GDotceneSubjektyFilter>(GDotceneSubjektyFilter.ixp, context.ParentResponse["ixp"]) };
 
                 if (context.FragmentsInclude.HasAnyFragment("DotceneSubjekty") && !context.ParentResponse["ixp"].IsNull)
-                    return dotceneSubjektyService.CreateResponseWithPermissions(context.Context,
-                        request: provider.ListSearch(GRequestInfo.Factory.ListRequest(filter, context.Fragments, useArchiveTable)),
+                    return dotceneSubjektyService.ListSearchWithPermissions(context.Context,
+                        filter,
                         context.FragmentsBuilder((IEnumerable<string> fragments) => new[]
                         {
                             "PERMISSIONS_ACTIONS",
@@ -632,15 +619,15 @@ namespace Telvovio.Wfl.Server
                     return default;
             })
 
-            .Compute("CislaJednaciHistoricka", x => (x as IGWflspidDto) is IGWflspidDto dto ? (wflspidService ?? (wflspidService = parentService.CreateServer<GWflspidService>())).GetCislaJednaciHistoricka(dto.ixp) : default, "CISLO_JEDNACI_HISTORICKA")
+            .Compute("CislaJednaciHistoricka", x => (x as IGWflspidDto) is IGWflspidDto dto ? (wflspidService ?? (wflspidService = parentService.CreateServer<GWflspidService>())).VratHistorickaCJ(dto.ixp) : default, "CISLO_JEDNACI_HISTORICKA")
 
             .When(serverContext.TestMinDbVersion(525, 1, 85, 525, 2, 28), x => x
-                .Compute("ZnackaStaniceUmisteniList", args => (args as IGWflspidDto) is IGWflspidDto dto ? ElektronickeZnackyProvider.NacistZnackyStaniceUmisteni(dto.Context, dto.ixp,  detWflspidService) : default))
+                .Compute("ZnackaStaniceUmisteniList", args => (args as IGWflspidDto) is IGWflspidDto dto ? ElektronickeZnackyProvider.NacistZnackyStaniceUmisteni(dto, dto.ixp,  detWflspidService) : default))
 
             .When(serverContext.TestMinDbVersion("524XXX002x32", "524XXX003x21"), x => x
                     .Link("ObrazElektronickySpis", args => args.WriteResponse(i => context =>
                     {
-                        return  (wflElObrazService ?? (wflElObrazService = parentService.CreateServer<GWflElObrazService>())).GetObrazElektronickySpis(context.Context, context.ParentResponse["ixp"] as GDecimal, context.ParentResponse["ixp_spis"] as GDecimal, context.ParentResponse["priz_vis_zap"] as GInt32);
+                        return  (wflElObrazService ?? (wflElObrazService = parentService.CreateServer<GWflElObraz>())).GetObrazElektronickySpis(context.Context, context.ParentResponse["ixp"] as GDecimal, context.ParentResponse["ixp_spis"] as GDecimal, context.ParentResponse["priz_vis_zap"] as GInt32);
                     })))
 
             .Compute("IxpTss", x => (x as IGWflspidDto) is IGWflspidDto dto ? (dto.ixp_tss.GetValueToString() == "0" || dto.ixp_tss.IsNull) ? default : dto.ixp_tss : default, "IXP_TSS");

@@ -55,5 +55,25 @@ namespace Telvovio.Wfl.Server
             foreach (var filter in filters)
                 AddPrechoziOhledFilter(ref whereBuilder, filter);
         }
+        /// <summary>Ikona termínu dokumentu (jako ikona termínu seznamu, z priz_spis, dat_vyriz_do a dat_vyriz).</summary>
+        public static TerminIco GetTermin_ico(this IGWflspidDto dto, GServerContext serverContext)
+        {
+            return new GWflCommon().IkonkaTermin(dto);
+        }
+
+        /// <summary>Ikona typu entity dokumentu.</summary>
+        public static TypEntityIco GetTyp_entity_ico(this IGWflspidDto dto)
+        {
+            return new GWflCommon().IkonaTypEntity(IGWflspidDtoToGIconCalculatorDto(dto));
+        }
+
+        /// <summary>
+        /// Vlastnictví dokumentu přihlášeným uživatelem: příznak spisového uzlu (ixs_su_akt) a uzlu vlastníka v oběhu
+        /// (ixs_su_wfl), 0 = uzel uživatele, 1 = jiný, jako text obou příznaků ("00" … "11").
+        /// </summary>
+        private static GString GetVlastnictvi(int spisovyUzel, int vlastnikUzel)
+        {
+            return new GString(spisovyUzel.ToString() + vlastnikUzel.ToString());
+        }
     }
 }
