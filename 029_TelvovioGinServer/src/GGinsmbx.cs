@@ -17,7 +17,7 @@ namespace Telvovio.Gin.Server
 	/// <summary>
 	/// Implements services appropriate to mailbox.
 	/// </summary>
-	public class GGinsmbx: GAppLogic, ELDENIAServerGenerator482, IGGinsmbx
+	public class GGinsmbx: GAbstractMailbox, ELDENIAServerGenerator482, IGGinsmbx
 	{		
 		/// <include file='..\..\Ginterfaces\Gin.sb\IGGinsmbx.cs.xmldoc' path='IGGinsmbx/NadrizeneGinsmbx/*' />
 		[DebuggerNonUserCode]
@@ -467,7 +467,7 @@ namespace Telvovio.Gin.Server
 		}
 
 		/// <include file='..\..\Ginterfaces\Gin.sb\IGGinsmbx.cs.xmldoc' path='IGGinsmbx/ExistMailbox/*' />
-		public bool ExistMailbox(GString mailbox, bool newTransaction)
+		public override bool ExistMailbox(GString mailbox, bool newTransaction)
 		{
 			bool retVal = false;
 			if(mailbox != null && !mailbox.IsNullOrEmpty)

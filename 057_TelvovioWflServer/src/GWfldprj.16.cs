@@ -29,6 +29,7 @@ using Telvovio.ControlsLogic.Server;
 //using Telvovio.Wfl.Server.Engine;
 //using Telvovio.ApplicationServers;
 using Telvovio.Diagnostics;
+using GGinsmbx = Telvovio.Gin.Server.GGinsmbx;
 //using Telvovio.Esu.Interface.POCO;
 //using Telvovio.DocConv.WSClient.DocumentConvertorService;
 

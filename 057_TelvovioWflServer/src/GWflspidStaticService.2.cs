@@ -103,7 +103,7 @@ namespace Telvovio.Wfl.Server
             // them up front would build their whole service structure even for rows that never
             // reach those computations.
             var wflElObrazService = default(GWflElObraz);
-            var recognizeRequestService = default(GAIRecognizeRequestService);
+            var recognizeRequestService = default(IGAIRecognizeRequest);
 
             //přidání všech přímých sloupců
             selectBuilder.AddSubselect("gincstu.st_utaj_id_orig", "vas.gincstu gincstu", $"gincstu.st_utaj_id = {tableAlias}.st_utaj_id", "st_utaj_id_orig", "PERMISSIONS_ACTIONS_EPK", "PERMISSIONS_ACTIONS", "PERMISSIONS_FIELDS", "PERMISSIONS_FIELDS_SPISOVNA", "PERMISSIONS_FIELDS_SPIS_STAV")
