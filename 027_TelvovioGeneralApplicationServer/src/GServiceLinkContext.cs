@@ -43,12 +43,16 @@ namespace Telvovio.General.ApplicationServer
         public bool HasCompletePermissions { get; set; }
 
         /// <summary>
-        /// The fragments for the linked service: the given ones and those <paramref name="build"/> adds (empty and repeated left out).
+        /// The fragments for the linked service: the given ones (by default those requested of the link, <see cref="Fragments"/>)
+        /// and those <paramref name="build"/> adds (empty and repeated left out).
         /// </summary>
         public Func<IEnumerable<string>, IEnumerable<string>> FragmentsBuilder(Func<IEnumerable<string>, IEnumerable<string>> build)
         {
-            return fragments => (fragments ?? Enumerable.Empty<string>()).Concat(build(fragments) ?? Enumerable.Empty<string>())
-                .Where(f => !String.IsNullOrEmpty(f)).Distinct().ToArray();
+            return fragments =>
+            {
+                var given = fragments ?? Fragments;
+                return given.Concat(build(given) ?? Enumerable.Empty<string>()).Where(f => !String.IsNullOrEmpty(f)).Distinct().ToArray();
+            };
         }
     }
 
@@ -147,9 +151,10 @@ namespace Telvovio.General.ApplicationServer
         }
 
         /// <summary>
-        /// The service's record of <paramref name="identifier"/>, read by the service's List with the fragments
-        /// <paramref name="fragmentsBuilder"/> gives; null when there is none. Each public member of the identifier is
-        /// the value of the list filter of its name, or else of the DTO's key column at its position.
+        /// The service's record of <paramref name="identifier"/>, read by the service's Read (else its List) with the fragments
+        /// <paramref name="fragmentsBuilder"/> gives; null when there is none. Each public member of the identifier is the
+        /// value of the read request's (the list filter's) member of its name, or else of the key column at its position;
+        /// a member that is neither is refused.
         /// </summary>
         public static DT CreateResponseWithPermissions<DT, FT>(this GAppLogicService<DT, FT> service, object context, object identifier, Func<IEnumerable<string>, IEnumerable<string>> fragmentsBuilder)
             where DT : class, IGDto, new()
@@ -163,23 +168,49 @@ namespace Telvovio.General.ApplicationServer
         {
             if (identifier == null)
                 throw new GArgumentNullException(nameof(identifier));
-            var list = FindList(service, null);
-            var filterType = list.GetParameters()[0].ParameterType.GetGenericArguments()[0];
-            var dtoType = list.ReturnType.GetGenericArguments()[0];
-            var keys = GDtoAccessor.Get(dtoType).KeyFields.ToArray();
             var members = identifier.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0).Select(p => new { p.Name, Value = p.GetValue(identifier) })
-                .Concat(identifier.GetType().GetFields().Select(f => new { f.Name, Value = f.GetValue(identifier) })).ToArray();
+                .Concat(identifier.GetType().GetFields().Select(f => new { f.Name, Value = f.GetValue(identifier) }))
+                .Select(m => new { m.Name, Value = m.Value as IGDbType ?? new GString(m.Value?.ToString()) }).ToArray();
+            var fragments = fragmentsBuilder(null)?.ToArray();
+            var read = FindMethod(service, "Read", typeof(GServiceReadRequest<>), typeof(GServiceReadResponse<>), null);
+            if (read != null)
+            {
+                var requestType = read.GetParameters()[0].ParameterType;
+                var data = Activator.CreateInstance(requestType.GetGenericArguments()[0]);
+                var accessor = GDtoAccessor.Get(data.GetType());
+                var keys = accessor.KeyFields.ToArray();
+                for (int i = 0; i < members.Length; i++)
+                {
+                    var field = accessor.FirstOrDefault(f => String.Equals(f.Name, members[i].Name, StringComparison.OrdinalIgnoreCase))
+                        ?? (i < keys.Length ? keys[i] : throw new GArgumentOutOfRangeException(identifier.GetType().Name + "." + members[i].Name));
+                    field.SetValueWithConvert(data, members[i].Value);
+                }
+                var request = Activator.CreateInstance(requestType, data);
+                requestType.GetProperty("Fragments").SetValue(request, fragments);
+                try
+                {
+                    var response = Invoke(service, read, request);
+                    return response?.GetType().GetProperty("Data").GetValue(response);
+                }
+                catch (GNoDataFoundException)
+                {
+                    return null;
+                }
+            }
+            var list = FindMethod(service, "List", typeof(GServiceListRequest<>), typeof(GServiceListResponse<>), null)
+                ?? throw new GNotImplementedException(service.GetType().Name + ".Read");
+            var filterType = list.GetParameters()[0].ParameterType.GetGenericArguments()[0];
+            var dtoKeys = GDtoAccessor.Get(list.ReturnType.GetGenericArguments()[0]).KeyFields.ToArray();
             var filters = Array.CreateInstance(typeof(GFilter<>).MakeGenericType(filterType), members.Length);
             for (int i = 0; i < members.Length; i++)
             {
                 var name = Enum.GetNames(filterType).FirstOrDefault(n => String.Equals(n, members[i].Name, StringComparison.OrdinalIgnoreCase))
-                    ?? (i < keys.Length ? Enum.GetNames(filterType).FirstOrDefault(n => String.Equals(n, keys[i].Name, StringComparison.OrdinalIgnoreCase)) : null)
+                    ?? (i < dtoKeys.Length ? Enum.GetNames(filterType).FirstOrDefault(n => String.Equals(n, dtoKeys[i].Name, StringComparison.OrdinalIgnoreCase)) : null)
                     ?? throw new GArgumentOutOfRangeException(identifier.GetType().Name + "." + members[i].Name);
-                var value = members[i].Value as IGDbType ?? new GString(members[i].Value?.ToString());
-                filters.SetValue(Activator.CreateInstance(filters.GetType().GetElementType(), Enum.Parse(filterType, name), value), i);
+                filters.SetValue(Activator.CreateInstance(filters.GetType().GetElementType(), Enum.Parse(filterType, name), members[i].Value), i);
             }
-            var response = InvokeList(service, list, filters, fragmentsBuilder(null));
-            return ((IEnumerable)response?.GetType().GetProperty("Data").GetValue(response))?.Cast<object>().FirstOrDefault();
+            var listResponse = InvokeList(service, list, filters, fragments);
+            return ((IEnumerable)listResponse?.GetType().GetProperty("Data").GetValue(listResponse))?.Cast<object>().FirstOrDefault();
         }
 
         /// <summary>The service's List of the records the filters select, with the fragments <paramref name="fragmentsBuilder"/> gives.</summary>
@@ -197,16 +228,21 @@ namespace Telvovio.General.ApplicationServer
             return InvokeList(service, FindList(service, typeof(FT)), filters, fragmentsBuilder(null));
         }
 
-        /// <summary>The service's List(GServiceListRequest&lt;filter&gt;[, optional or bool …]) of the filter type (any, if null).</summary>
         private static System.Reflection.MethodInfo FindList(GAppLogic service, Type filterType)
         {
-            return service.GetType().GetMethods()
-                .Where(m => m.Name == "List" && m.GetParameters().Length >= 1 && m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == typeof(GServiceListResponse<>)
-                    && m.GetParameters()[0].ParameterType.IsGenericType && m.GetParameters()[0].ParameterType.GetGenericTypeDefinition() == typeof(GServiceListRequest<>)
-                    && (filterType == null || m.GetParameters()[0].ParameterType.GetGenericArguments()[0] == filterType)
-                    && m.GetParameters().Skip(1).All(p => p.IsOptional || p.ParameterType == typeof(bool)))
-                .OrderBy(m => m.GetParameters().Length).FirstOrDefault()
+            return FindMethod(service, "List", typeof(GServiceListRequest<>), typeof(GServiceListResponse<>), filterType)
                 ?? throw new GNotImplementedException(service.GetType().Name + ".List");
+        }
+
+        /// <summary>The service's method Name(Request&lt;T&gt;[, optional or bool …]) returning Response&lt;…&gt; (T the given type, any if null).</summary>
+        private static System.Reflection.MethodInfo FindMethod(GAppLogic service, string name, Type request, Type response, Type argument)
+        {
+            return service.GetType().GetMethods()
+                .Where(m => m.Name == name && m.GetParameters().Length >= 1 && m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == response
+                    && m.GetParameters()[0].ParameterType.IsGenericType && m.GetParameters()[0].ParameterType.GetGenericTypeDefinition() == request
+                    && (argument == null || m.GetParameters()[0].ParameterType.GetGenericArguments()[0] == argument)
+                    && m.GetParameters().Skip(1).All(p => p.IsOptional || p.ParameterType == typeof(bool)))
+                .OrderBy(m => m.GetParameters().Length).FirstOrDefault();
         }
 
         private static object InvokeList(GAppLogic service, System.Reflection.MethodInfo list, Array filters, IEnumerable<string> fragments)
@@ -214,8 +250,22 @@ namespace Telvovio.General.ApplicationServer
             var request = Activator.CreateInstance(list.GetParameters()[0].ParameterType);
             request.GetType().GetProperty("Filters").SetValue(request, filters);
             request.GetType().GetProperty("Fragments").SetValue(request, fragments?.ToArray());
-            var arguments = list.GetParameters().Select(p => p.Position == 0 ? request : p.IsOptional ? p.DefaultValue : (object)false).ToArray();
-            return list.Invoke(service, arguments);
+            return Invoke(service, list, request);
+        }
+
+        /// <summary>Calls the service's method with the request (other parameters: their default, a bool false: the caller's transaction).</summary>
+        private static object Invoke(GAppLogic service, System.Reflection.MethodInfo method, object request)
+        {
+            var arguments = method.GetParameters().Select(p => p.Position == 0 ? request : p.IsOptional ? p.DefaultValue : (object)false).ToArray();
+            try
+            {
+                return method.Invoke(service, arguments);
+            }
+            catch (System.Reflection.TargetInvocationException e) when (e.InnerException != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
         }
 
         /// <summary>The fragments include <paramref name="fragment"/> (or all, *).</summary>
