@@ -670,7 +670,7 @@ namespace Telvovio.Wfl.Server
 
 				if(zobit_identifikator_ds == 1 || verejneDS == 1)
 				{
-					dotceneSubjektyRow.ico_ds = Telvovio.Esu.Server.GEsuCommon.StatusDSImageNameForLists(dotceneSubjektyRow);
+					dotceneSubjektyRow.ico_ds = Telvovio.Gin.Server.GGinRozdelovnikyEsu.StatusDSImageNameForLists(dotceneSubjektyRow);
 				}
 
 				dotceneSubjektyRow["doctype_bitmap"] = GWflCommon.IkonaTypPisemnosti(GInt16.Parse(dotceneSubjektyRow["priz_spis"]), GInt16.Parse(dotceneSubjektyRow["typ_ag"]));
@@ -874,7 +874,7 @@ namespace Telvovio.Wfl.Server
             {
 				if(zobit_identifikator_ds == 1 || verejneDS == 1)
 				{
-					row.ico_ds = Telvovio.Esu.Server.GEsuCommon.StatusDSImageNameForLists(row);
+					row.ico_ds = Telvovio.Gin.Server.GGinRozdelovnikyEsu.StatusDSImageNameForLists(row);
 				}
 
 				row["doctype_bitmap"] = GWflCommon.IkonaTypPisemnosti(row.priz_spis, row.typ_ag);
