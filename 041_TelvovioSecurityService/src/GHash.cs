@@ -34,7 +34,7 @@ namespace Telvovio.General
             }
         }
 
-        public string ComputeToHexa(byte[] data, GHashAlgEnum alg)
+        public string ComputeToHexa(byte[] data, GHashAlgEnum alg = GHashAlgEnum.SHA256)
         {
             byte[] hash = ComputeToBytes(data, alg);
             System.Text.StringBuilder sb = new System.Text.StringBuilder(hash.Length * 2);

@@ -61,6 +61,8 @@ namespace Telvovio.Security.Service
         PADES_LTV, PADES_LTV_TIMESTAMP, XAdEST_ENVELOPED, PKCS7_SDOC_ASIC, InternalKepCms, CadesAfat, InternalCms, EmbXadesSignature,
         ExternalKepCades, ExternalXadesSignature,
         // 057 GWflSecurity's kinds that no member above means (in process)
-        SIGAUTHOR, Mixed, ApprovalSignature, DasS1, DasS2, DasS3, CadesS1, Signature, DmTimestamp, ARCHTIMESTAMP
+        SIGAUTHOR, Mixed, ApprovalSignature, DasS1, DasS2, DasS3, CadesS1, Signature, DmTimestamp, ARCHTIMESTAMP,
+        // 057 GWflUPSR's test signature of a Slovak eForm (XAdES ZEP with the signing policy it sets)
+        eZepKeyEnd
     }
 }

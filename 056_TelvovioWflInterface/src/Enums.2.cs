@@ -523,6 +523,8 @@ namespace Telvovio.Wfl.Interface
         Original = 18, KopieOrigPorizena, ScannedOriginalSignature = 21, ScannedOriginalTimestamp, Pisemnost, Nedefinovano,
         // druhy, které 057 GWflEle předává (typ_elp 20 externí/podepsaný el. dokument, e-faktura, el. podání, uložení)
         Externi = 25, EFakturaElp, ElPodani, Ulo,
+        // druhy, které 057 GWflUPSR předává (PDF vytvořené z formuláře, zapečetěný kontejner .asice: příloha, hlavní dokument i příloha, el. podoba)
+        PDF, CanUse, Both, EL,
     }
 
     public enum TypEntity

@@ -13,7 +13,7 @@ using Telvovio.Ele.Interface;
 using Telvovio.Esu.Server;
 using Telvovio.Ids2.Server;
 using Telvovio.Psr.Interface;
-// using Telvovio.Psr.Server; (a namespace no part holds)
+using Telvovio.Psr.Server;
 using Telvovio.Support.Database;
 using Telvovio.Support.DocumentEngine;
 // using Telvovio.Support.DocumentEngine.Parser; (a namespace no part holds)

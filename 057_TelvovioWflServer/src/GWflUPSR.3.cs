@@ -38,11 +38,11 @@ namespace Telvovio.Wfl.Server
 
             var fileInsertConfig = new GFileInsertConfig(
                         ixp: islReq.Data.Ixp,
-                        idsOrigFile: GString.Null,
-                        typOrig: TypElpEpxEnum.Original,
+                        ixbPuv: GString.Null,
+                        typ: TypElpEpxEnum.Original,
 
                         fileName: islReq.Data.FileName,
-                        fileData: dataVeFormuluari)
+                        file: dataVeFormuluari)
             {
                 SignVerifyConfig = null,
                 Titulek = (islReq.Data.FileName.Value.Length > 50 ? islReq.Data.FileName.Value.Substring(0, 50) : islReq.Data.FileName.Value),
@@ -152,7 +152,7 @@ namespace Telvovio.Wfl.Server
 
             pozadavek.UPsrRequest = new Psr.Interface.GPsrCepCallServiceDto()
             {
-                ServiceClass = Psr.Interface.UPVSRefCepService.ServiceClassEnum.InformativneOverenieZep3,
+                ServiceClass = Psr.Interface.UPVSRefCepService.ServiceClassEnum.DITEC_CEP_INFORMATIVNE_OVERENIE_KEP_3,
                 CepRequest = overeniPodpisu
             };
 
@@ -187,7 +187,7 @@ namespace Telvovio.Wfl.Server
 
             pozadavek.UPsrRequest = new Psr.Interface.GPsrCepCallServiceDto()
             {
-                ServiceClass = Psr.Interface.UPVSRefCepService.ServiceClassEnum.InformativneOverenieZep2,
+                ServiceClass = Psr.Interface.UPVSRefCepService.ServiceClassEnum.DITEC_CEP_INFORMATIVNE_OVERENIE_ZEP_2,
                 CepRequest = overeniPodpisu
             };
 
@@ -245,7 +245,7 @@ namespace Telvovio.Wfl.Server
 
                 pozadavek.UPsrRequest = new Psr.Interface.GPsrCepCallServiceDto()
                 {
-                    ServiceClass = Psr.Interface.UPVSRefCepService.ServiceClassEnum.InformativneOverenieZep3,
+                    ServiceClass = Psr.Interface.UPVSRefCepService.ServiceClassEnum.DITEC_CEP_INFORMATIVNE_OVERENIE_KEP_3,
                     CepRequest = overeniPodpisu
                 };
 

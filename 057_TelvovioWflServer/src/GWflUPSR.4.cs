@@ -22,6 +22,9 @@ using Telvovio.ControlsLogic.Interface;
 using Telvovio.Ids2.Server;
 using GGinsmbx = Telvovio.Gin.Server.GGinsmbx;
 using GDsCommon = Telvovio.Gin.Server.GDsCommon;
+using GGinszmp = Telvovio.Gin.Server.GGinszmp;
+using UPVSRefG2GService = Telvovio.Psr.Interface.UPVSRefG2GService;
+using UPVSRefEKSService = Telvovio.Psr.Interface.UPVSRefEKSService;
 namespace Telvovio.Wfl.Server
 {
 	/// <summary>
@@ -675,8 +678,8 @@ namespace Telvovio.Wfl.Server
 			}
 			catch(Exception ex)
 			{
-				base.Log.Error("wflUpsRVyprav stop{0}: ", ex.Message);
-				if(ex.InnerException != null) base.Log.Error("wflUpsRVyprav stop{0}: ", ex.InnerException.Message);
+				base.Log.Error(ex, "wflUpsRVyprav stop{0}: ", ex.Message);
+				if(ex.InnerException != null) base.Log.Error(ex, "wflUpsRVyprav stop{0}: ", ex.InnerException.Message);
 				// Only rules that were found get state 20. l_sDzId is always empty here, so no
 				// message id is stored.
 				if(l_lIsPovDZzaznamen)

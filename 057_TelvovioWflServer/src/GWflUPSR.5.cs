@@ -6,7 +6,7 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Server;
 using Telvovio.Psr.Interface;
 using Telvovio.Psr.Interface.UPVSRefG2GService;
-// using Telvovio.Psr.Server; (a namespace no part holds)
+using Telvovio.Psr.Server;
 using Telvovio.Security.Service;
 using Telvovio.Support.Database;
 using Telvovio.Wfl.Interface;
@@ -519,7 +519,7 @@ namespace Telvovio.Wfl.Server
          // content, and that aborts adding the file. All other files go as one base64 text node.
          if (l_sExt != null && l_sExt.ToLower() == ".xml")
          {
-            l_oFile.Encoding = encoding.xml;
+            l_oFile.Encoding = encoding.XML;
 
             string sXML = System.Text.Encoding.UTF8.GetString(bytes);
             objDoc.LoadXml(sXML);
@@ -528,7 +528,7 @@ namespace Telvovio.Wfl.Server
          }
          else
          {
-            l_oFile.Encoding = encoding.base64;
+            l_oFile.Encoding = encoding.Base64;
             node = objDoc.CreateTextNode(Convert.ToBase64String(bytes));
          }
 

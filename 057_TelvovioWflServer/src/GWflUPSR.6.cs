@@ -13,7 +13,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Psr.Interface;
-// using Telvovio.Psr.Server; (a namespace no part holds)
+using Telvovio.Psr.Server;
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
 using Telvovio.Wfl.Interface;
@@ -147,7 +147,7 @@ namespace Telvovio.Wfl.Server
             // 42 set above.
             vobalka_kstat = kstat;
 
-            GGincstaDataSet.SeznamDataTable dtstatu = new GGincsta().GetData(new[] { new GFilter<FilterGincsta>(FilterGincsta.InKstat, OperatorEnum.Equals, kstat) }, false);
+            GGincstaDataSet.SeznamDataTable dtstatu = new GGincsta().GetData(new[] { new GFilter<FilterGincsta>(FilterGincsta.stat, OperatorEnum.Equals, kstat) }, false);
 
             // Country metadata and the envelope country name are set only when exactly one
             // codelist row matches. Otherwise Country stays unset and St7 ends up empty.
@@ -328,8 +328,8 @@ namespace Telvovio.Wfl.Server
                 // returned, which may belong to another address or be unset.
                 if (!Psc.IsNull && !Stat.IsNull)
                 {
-                    GGinspscDataSet.SeznamDataTable dt = CreateServer<GGinspsc>(null).GetData(new[] { new GFilter<FilterGinspsc>(FilterGinspsc.Kstat, OperatorEnum.Equals, Stat),
-                    new GFilter<FilterGinspsc>(FilterGinspsc.Psc, OperatorEnum.Equals, Psc),}, false);
+                    GGinspscDataSet.SeznamDataTable dt = CreateServer<GGinspsc>(null).GetData(new[] { new GFilter<FilterGinspsc>(FilterGinspsc.stat, OperatorEnum.Equals, Stat),
+                    new GFilter<FilterGinspsc>(FilterGinspsc.psc, OperatorEnum.Equals, Psc),}, false);
                     if (dt.Rows.Count == 1)
                     {
                         m_sPosta = dt[0].posta.BaseValueTrimmed;
@@ -425,8 +425,8 @@ namespace Telvovio.Wfl.Server
                     {
                         isxml = true;
                     }
-                    else if (IGWflCommon.GetTypSouboryByFilename(fileContent.Filename) == TypSouboruDlePripony.XML ||
-                        IGWflCommon.GetTypSouboryByFilename(fileContent.Filename) == TypSouboruDlePripony.Zfo)
+                    else if (IGWflCommon.GetTypSouboryByFilename(fileContent.Filename) == TypSouboruDlePripony.Xml ||
+                        IGWflCommon.GetTypSouboryByFilename(fileContent.Filename) == TypSouboruDlePripony.Xml602)
                     {
                         isxml = true;
                     }

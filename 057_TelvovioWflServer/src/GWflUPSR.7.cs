@@ -18,7 +18,7 @@ using Telvovio.Security.Service;
 using Telvovio_SR_DocConv = Telvovio.DocConv.Common;
 using Newtonsoft.Json;
 using Telvovio.ToPDF.Support;
-// using Telvovio.Psr.Server; (a namespace no part holds)
+using Telvovio.Psr.Server;
 using Telvovio.Psr.Interface;
 using Telvovio.Adm.Interface;
 // using Telvovio.General.ApplicationStarter; (a namespace no part holds)
@@ -417,7 +417,7 @@ namespace Telvovio.Wfl.Server
             asice.data = asiceBytes;
 
             UPSRPridejPecetDataDto dolozka = new UPSRPridejPecetDataDto();
-            dolozka.typPrilohy = UPSRPridejPecetDataTxpPrilohy.eForm;
+            dolozka.typPrilohy = UPSRPridejPecetDataTxpPrilohy.xml;
 
             dolozka.data = dolozkaBytes;
             dolozka.Idformu = formDolozky.eform_id;
@@ -450,7 +450,7 @@ namespace Telvovio.Wfl.Server
             // ".pdfa" also falls into these branches, and the first matching branch wins.
             if (extenze.Contains(".xml") || extenze.Contains(".xdcf"))
             {
-                prilohaDto.typPrilohy = UPSRPridejPecetDataTxpPrilohy.eForm;
+                prilohaDto.typPrilohy = UPSRPridejPecetDataTxpPrilohy.xml;
                 // GetForm must recognise the form here; a null result makes the next lines throw a
                 // NullReferenceException.
                 GWflsfskDto form = GetForm(data);
@@ -530,7 +530,7 @@ namespace Telvovio.Wfl.Server
             }
             else if (extenze.Contains(".txt"))
             {
-                prilohaDto.typPrilohy = UPSRPridejPecetDataTxpPrilohy.imgCnv;
+                prilohaDto.typPrilohy = UPSRPridejPecetDataTxpPrilohy.txt;
                 prilohaDto.data = data;
                 prilohaDto.Nazev = filename;
             }

@@ -12,7 +12,8 @@ using Telvovio.Esu.Interface;
 using Telvovio.Ele.Interface;
 using Telvovio.Security.Service;
 using Telvovio.Psr.Interface.UPVSRefCepService;
-// using Telvovio.Psr.Server; (a namespace no part holds)
+using UPVSRefCepService = Telvovio.Psr.Interface.UPVSRefCepService;
+using Telvovio.Psr.Server;
 using System.Linq;
 using Telvovio.Gin.Interface;
 using Telvovio.Support.Sign;
@@ -48,22 +49,22 @@ namespace Telvovio.Wfl.Server {
             jednaPolozka.Velikost = priloha.data.Length;
 
             ObjektNaPodpis objektNaPodpis = new ObjektNaPodpis();
-            if (priloha.typPrilohy == UPSRPridejPecetDataTxpPrilohy.FormNaVypracovani) {
+            if (priloha.typPrilohy == UPSRPridejPecetDataTxpPrilohy.xml) {
                objektNaPodpis.Identifikator = "http://schemas.gov.sk/form/" + priloha.Idformu + "/" + priloha.VerzeFormu + "/form.xsd"; ;
                objektNaPodpis.DataObjektuB64 = Convert.ToBase64String(priloha.data);
                objektNaPodpis.IdentifikatorVizualizacie = "http://schemas.gov.sk/form/" + priloha.Idformu + "/" + priloha.VerzeFormu + "/form.xslt";
                objektNaPodpis.NazovSuboru = priloha.Nazev;
-            } else if (priloha.typPrilohy == UPSRPridejPecetDataTxpPrilohy.PDF) {
+            } else if (priloha.typPrilohy == UPSRPridejPecetDataTxpPrilohy.pdf) {
                objektNaPodpis.Identifikator = "http://schemas.gov.sk/attachment/pdf";
                objektNaPodpis.DataObjektuB64 = Convert.ToBase64String(priloha.data);
                objektNaPodpis.IdentifikatorVizualizacie = "PDF";
                objektNaPodpis.NazovSuboru = priloha.Nazev;
-            } else if (priloha.typPrilohy == UPSRPridejPecetDataTxpPrilohy.PNG) {
+            } else if (priloha.typPrilohy == UPSRPridejPecetDataTxpPrilohy.png) {
                objektNaPodpis.Identifikator = "http://schemas.gov.sk/attachment/png";
                objektNaPodpis.DataObjektuB64 = Convert.ToBase64String(priloha.data);
                objektNaPodpis.IdentifikatorVizualizacie = "PNG";
                objektNaPodpis.NazovSuboru = priloha.Nazev;
-            } else if (priloha.typPrilohy == UPSRPridejPecetDataTxpPrilohy.TXT) {
+            } else if (priloha.typPrilohy == UPSRPridejPecetDataTxpPrilohy.txt) {
                objektNaPodpis.Identifikator = "http://schemas.gov.sk/attachment/txt";
                objektNaPodpis.DataObjektuB64 = Convert.ToBase64String(priloha.data);
                objektNaPodpis.IdentifikatorVizualizacie = "TXT";
@@ -87,7 +88,7 @@ namespace Telvovio.Wfl.Server {
 
          mnozinaObjektovAsice.PodpisovyCertifikat = new PodpisovyCertifikatType();
          GMailboxGinsmbxDto SchrankaProPodpis = DohledjeSpravnouSchranku(SignConfig);
-         mnozinaObjektovAsice.PodpisovyCertifikat.ItemElementName = ItemChoiceType2.Ginsmbx;
+         mnozinaObjektovAsice.PodpisovyCertifikat.ItemElementName = ItemChoiceType2.Uri;
          Log.Debug("PridatPecetMakeCall - PodpisovyCertifikat-uri:{0}", SchrankaProPodpis.mailbox);
          mnozinaObjektovAsice.PodpisovyCertifikat.Uri =SchrankaProPodpis.mailbox;
          mnozinaObjektovPole.Add(mnozinaObjektovAsice);
@@ -99,7 +100,7 @@ namespace Telvovio.Wfl.Server {
 
          GPsrRequestDto<GPsrCepCallServiceDto> _request = new GPsrRequestDto<GPsrCepCallServiceDto>();
          _request.UPsrRequest = new GPsrCepCallServiceDto {
-            ServiceClass = UPVSRefCepService.ServiceClassEnum.PodpisanieDokumentov2Req,
+            ServiceClass = UPVSRefCepService.ServiceClassEnum.DITEC_CEP_PODPISANIE_DOKUMENTOV2_ASSERTIONS,
             CepRequest = podpisanieDokumentov2Req
          };
          _request.Configuration = new PsrConfiguration {
@@ -168,7 +169,7 @@ namespace Telvovio.Wfl.Server {
             jednaPriloha.IsSigned = priloha.File.IsSigned;
 
             if (Typ.Contains(".xml") || Typ.Contains(".xdcf")) {
-               jednaPriloha.typPrilohy = UPSRPridejPecetDataTxpPrilohy.FormNaVypracovani;
+               jednaPriloha.typPrilohy = UPSRPridejPecetDataTxpPrilohy.xml;
 
                GWflsfskDto formular = GetForm(jdnaPrilohaBytePole);
 
@@ -179,18 +180,18 @@ namespace Telvovio.Wfl.Server {
                jednaPriloha.Nazev = SoubotNazev;
                OstatniPrilohy.Add(jednaPriloha);
             } else if (Typ.Contains(".pdf")) {
-               jednaPriloha.typPrilohy = UPSRPridejPecetDataTxpPrilohy.PDF;
+               jednaPriloha.typPrilohy = UPSRPridejPecetDataTxpPrilohy.pdf;
                jednaPriloha.data = jdnaPrilohaBytePole;
                jednaPriloha.Nazev = SoubotNazev;
                OstatniPrilohy.Add(jednaPriloha);
 
             } else if (Typ.Contains(".png")) {
-               jednaPriloha.typPrilohy = UPSRPridejPecetDataTxpPrilohy.PNG;
+               jednaPriloha.typPrilohy = UPSRPridejPecetDataTxpPrilohy.png;
                jednaPriloha.data = jdnaPrilohaBytePole;
                jednaPriloha.Nazev = SoubotNazev;
                OstatniPrilohy.Add(jednaPriloha);
             } else if (Typ.Contains(".txt")) {
-               jednaPriloha.typPrilohy = UPSRPridejPecetDataTxpPrilohy.TXT;
+               jednaPriloha.typPrilohy = UPSRPridejPecetDataTxpPrilohy.txt;
                jednaPriloha.data = jdnaPrilohaBytePole;
                jednaPriloha.Nazev = SoubotNazev;
                OstatniPrilohy.Add(jednaPriloha);
@@ -218,7 +219,7 @@ namespace Telvovio.Wfl.Server {
          objektType mnozinaObjektovAsice = new objektType();
 
          GMailboxGinsmbxDto SchrankaProPodpis = DohledjeSpravnouSchranku(SignConfig);
-         mnozinaObjektovAsice.ItemElementName = ItemChoiceType.Ginsmbx;
+         mnozinaObjektovAsice.ItemElementName = UPVSRefCepService.ItemChoiceType.Uri;
          Log.Debug("PridatPecetMakeCall - PodpisovyCertifikat-uri:{0}", SchrankaProPodpis.mailbox);
          mnozinaObjektovAsice.Uri = SchrankaProPodpis.mailbox;
          mnozinaObjektovAsice.KodTypuPodpisu = "4";
@@ -241,16 +242,16 @@ namespace Telvovio.Wfl.Server {
             kontrolniPriloha.otisk = hashSprovnejTridy.ComputeToHexa(prilohaOstantiRef.data);
             kontrolniPriloha.Velikost = prilohaOstantiRef.data.Length;
 
-            if (prilohaOstantiRef.typPrilohy == UPSRPridejPecetDataTxpPrilohy.FormNaVypracovani) {
+            if (prilohaOstantiRef.typPrilohy == UPSRPridejPecetDataTxpPrilohy.xml) {
                prilohaNaPodpisani.Class = "http://schemas.gov.sk/form/" + prilohaOstantiRef.Idformu + "/" + prilohaOstantiRef.VerzeFormu + "/form.xsd";
                prilohaNaPodpisani.MimeType = "application/xml";
-            } else if (prilohaOstantiRef.typPrilohy == UPSRPridejPecetDataTxpPrilohy.PDF) {
+            } else if (prilohaOstantiRef.typPrilohy == UPSRPridejPecetDataTxpPrilohy.pdf) {
                prilohaNaPodpisani.Class = "http://schemas.gov.sk/attachment/pdf";
                prilohaNaPodpisani.MimeType = "application/pdf";
-            } else if (prilohaOstantiRef.typPrilohy == UPSRPridejPecetDataTxpPrilohy.PNG) {
+            } else if (prilohaOstantiRef.typPrilohy == UPSRPridejPecetDataTxpPrilohy.png) {
                prilohaNaPodpisani.Class = "http://schemas.gov.sk/attachment/png";
                prilohaNaPodpisani.MimeType = "image/png";
-            } else if (prilohaOstantiRef.typPrilohy == UPSRPridejPecetDataTxpPrilohy.TXT) {
+            } else if (prilohaOstantiRef.typPrilohy == UPSRPridejPecetDataTxpPrilohy.txt) {
                prilohaNaPodpisani.Class = "http://schemas.gov.sk/attachment/txt";
                prilohaNaPodpisani.MimeType = "text/plain";
             }
@@ -282,7 +283,7 @@ namespace Telvovio.Wfl.Server {
 
          GPsrRequestDto<GPsrCepCallServiceDto> _request = new GPsrRequestDto<GPsrCepCallServiceDto>();
          _request.UPsrRequest = new GPsrCepCallServiceDto {
-            ServiceClass = UPVSRefCepService.ServiceClassEnum.PrijatieDokumentovNaPodpisanieReq,
+            ServiceClass = UPVSRefCepService.ServiceClassEnum.DITEC_CEP_PODPISANIE_DOKUMENTOV,
             CepRequest = podpisanieDokumentov2Req
          };
          _request.Configuration = new PsrConfiguration {
@@ -396,7 +397,7 @@ namespace Telvovio.Wfl.Server {
 
          GPsrRequestDto<GPsrCepCallServiceDto> _request = new GPsrRequestDto<GPsrCepCallServiceDto>();
          _request.UPsrRequest = new GPsrCepCallServiceDto {
-            ServiceClass = UPVSRefCepService.ServiceClassEnum.Spojenie2AsicKontajnerov2Req,
+            ServiceClass = UPVSRefCepService.ServiceClassEnum.DITEC_CEP_SPOJENIE_2_ASIC_KONTAJNEROV,
             CepRequest = spojeni2AsicConteineru
          };
          GPsrCep _call = new GPsrCep();
@@ -433,7 +434,7 @@ namespace Telvovio.Wfl.Server {
 
          if (dto.IxbEpod != null && !dto.IxbEpod.IsNullOrEmpty) {
             GWflsinbService WflsinbService = CreateServer<GWflsinbService>();
-            IList<GWflsinbDto> dtoSoubor = WflsinbService.List_SK(new GServiceListRequest<GWflsinbFilter>(new GFilter<GWflsinbFilter>(GWflsinbFilter.Ixb_, OperatorEnum.Equals, dto.IxbEpod)) { Fragments = new string[] { "SkColumns", "*" } }).Data;
+            IList<GWflsinbDto> dtoSoubor = WflsinbService.List_SK(new GServiceListRequest<GWflsinbFilter>(new GFilter<GWflsinbFilter>(GWflsinbFilter.ixb, OperatorEnum.Equals, dto.IxbEpod)) { Fragments = new string[] { "SkColumns", "*" } }).Data;
             if (dtoSoubor != null && dtoSoubor.Count == 1) {
                ret.CorrelationId = dtoSoubor[0].correlation_id;
                ret.MessageId = dtoSoubor[0].message_id;

@@ -12,7 +12,7 @@ using Telvovio.Gin.Interface;
 using System.Data;
 using Telvovio.Psr.Interface;
 using Telvovio.Gin.Server;
-// using Telvovio.Psr.Server; (a namespace no part holds)
+using Telvovio.Psr.Server;
 // using Documents = Telvovio.Gin.Interface.Documents; (a namespace no part holds; not used)
 // using GStringUtils = Telvovio.General.GeneratedBy.SpecialData.GStringUtils; (not used)
 using Telvovio.Psr.Interface.UPVSRefG2GService;
@@ -180,7 +180,7 @@ namespace Telvovio.Wfl.Server
             byte[] plainEFormData = transformer.OTestujZdaJdeOAsicAVratData(xmlData);
 
             GWflsfskDto answerSheet = GetForm(plainEFormData);
-            byte[] xsdData = CreateServer<GPsrEFormProvaider>().GetEformFileFromEle(answerSheet, GEformTemplaFileteUPVSEnum.XSD);
+            byte[] xsdData = CreateServer<GPsrEFormProvaider>().GetEformFileFromEle(answerSheet, GEformTemplaFileteUPVSEnum.CLS_F_XSD_EDOC);
 
             // The XSD bytes are cleaned of a leading bad character before they are parsed.
             xsdData = Telvovio.Psr.Interface.GPsrUtilsStatic.RemoveFirstBadCharFromBytes(xsdData);

@@ -21,7 +21,7 @@ using Telvovio.Wfl.Interface;
 using Telvovio.Gin.Server;
 //using static Telvovio.General.GConsts; // namespace declared by no part
 using Telvovio.Documents;
-// using Telvovio.Psr.Server; (a namespace no part holds)
+using Telvovio.Psr.Server;
 using Telvovio.Psr.Interface.UPVSRefEKSService;
 
 namespace Telvovio.Wfl.Server
@@ -176,7 +176,7 @@ namespace Telvovio.Wfl.Server
                 mailbox = mailbox,
                 typ_slo_upvs = 0,
                 aktivita = 100,
-            }.DbSave(GRezimObjEnum.Create);
+            }.DbSave(GRezimObjEnum.insert);
         }
 
         /// <summary>
@@ -286,7 +286,7 @@ namespace Telvovio.Wfl.Server
                 {
                     ixs_slo = slozka.ixs_slo,
                     id_upvs = slozka.id_upvs,
-                }.DbSave(GRezimObjEnum.Update);
+                }.DbSave(GRezimObjEnum.update);
             }
 
             return succeed;

@@ -15,7 +15,7 @@ using Telvovio.Support.Database;
 using Telvovio.Gin.Server;
 // using Telvovio.Support.Diagnostics; (a namespace no part holds)
 using Telvovio.Support.Mail;
-// using Telvovio.Psr.Server; (a namespace no part holds)
+using Telvovio.Psr.Server;
 using Telvovio.Diagnostics;
 
 namespace Telvovio.Wfl.Server

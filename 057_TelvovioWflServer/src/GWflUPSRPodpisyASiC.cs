@@ -16,7 +16,7 @@ using System.Xml.Linq;
 using System.Xml;
 using System.IO;
 using Telvovio.Adm.Interface;
-// using Telvovio.Psr.Server; (a namespace no part holds)
+using Telvovio.Psr.Server;
 
 namespace Telvovio.Wfl.Server
 {

@@ -153,11 +153,27 @@ namespace Telvovio.General {
                     return false;
                 }
                 using (stream) {
-                    using (XmlReader schemaReader = XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null })) {
-                        schemas.Add(null, schemaReader);
-                    }
+                    AddSchema(schemas, stream);
                 }
             }
+            return Validate(open, schemas, out error);
+        }
+
+        /// <summary>The same check of a document in memory against one schema read from the stream.</summary>
+        public bool ValidateXml(XmlDocument xmlDoc, Stream xsd, out string error) {
+            XmlSchemaSet schemas = new XmlSchemaSet();
+            schemas.XmlResolver = null;
+            AddSchema(schemas, xsd);
+            return Validate(settings => XmlReader.Create(new XmlNodeReader(xmlDoc), settings), schemas, out error);
+        }
+
+        private static void AddSchema(XmlSchemaSet schemas, Stream xsd) {
+            using (XmlReader schemaReader = XmlReader.Create(xsd, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null })) {
+                schemas.Add(null, schemaReader);
+            }
+        }
+
+        private static bool Validate(Func<XmlReaderSettings, XmlReader> open, XmlSchemaSet schemas, out string error) {
             StringBuilder errors = new StringBuilder();
             XmlReaderSettings settings = new XmlReaderSettings { ValidationType = ValidationType.Schema, Schemas = schemas, XmlResolver = null };
             settings.ValidationEventHandler += (sender, e) => {

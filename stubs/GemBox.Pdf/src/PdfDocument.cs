@@ -36,7 +36,7 @@ namespace GemBox.Pdf
 
     public enum PdfVersion
     {
-        V1_4,
+        Version14,
         V1_7
     }
 
@@ -74,6 +74,7 @@ namespace GemBox.Pdf
     {
         private readonly List<PdfPage> m_Pages = new List<PdfPage>();
         private string m_Path;
+        private byte[] m_Source;
         private bool m_ReadOnly;
 
         public IList<PdfPage> Pages
@@ -90,8 +91,26 @@ namespace GemBox.Pdf
 
         public static PdfDocument Load(string path, PdfLoadOptions options)
         {
-            PdfDocument result = new PdfDocument { m_Path = path, m_ReadOnly = options.ReadOnly };
-            using (UglyToad.PdfPig.PdfDocument doc = UglyToad.PdfPig.PdfDocument.Open(File.ReadAllBytes(path)))
+            PdfDocument result = Load(File.ReadAllBytes(path));
+            result.m_Path = path;
+            result.m_ReadOnly = options.ReadOnly;
+            return result;
+        }
+
+        /// <summary>Reads the PDF from the stream (from its current position); Save(Stream) writes it.</summary>
+        public static PdfDocument Load(Stream stream)
+        {
+            using (var ms = new MemoryStream())
+            {
+                stream.CopyTo(ms);
+                return Load(ms.ToArray());
+            }
+        }
+
+        private static PdfDocument Load(byte[] source)
+        {
+            PdfDocument result = new PdfDocument { m_Source = source };
+            using (UglyToad.PdfPig.PdfDocument doc = UglyToad.PdfPig.PdfDocument.Open(source))
             {
                 foreach (UglyToad.PdfPig.Content.Page page in doc.GetPages())
                 {
@@ -113,13 +132,24 @@ namespace GemBox.Pdf
         {
             if (m_ReadOnly)
                 throw new InvalidOperationException("The document was loaded read-only.");
-            byte[] source = File.ReadAllBytes(m_Path);
-            using (UglyToad.PdfPig.PdfDocument doc = UglyToad.PdfPig.PdfDocument.Open(source))
+            File.WriteAllBytes(m_Path, Build());
+        }
+
+        /// <summary>Writes the pages left (in their order) to the stream; PdfPig writes its own PDF version.</summary>
+        public void Save(Stream stream)
+        {
+            byte[] data = Build();
+            stream.Write(data, 0, data.Length);
+        }
+
+        private byte[] Build()
+        {
+            using (UglyToad.PdfPig.PdfDocument doc = UglyToad.PdfPig.PdfDocument.Open(m_Source))
             using (var builder = new UglyToad.PdfPig.Writer.PdfDocumentBuilder())
             {
                 foreach (PdfPage page in m_Pages)
                     builder.AddPage(doc, page.Number);
-                File.WriteAllBytes(m_Path, builder.Build());
+                return builder.Build();
             }
         }
 
