@@ -12,7 +12,7 @@ namespace Telvovio.Psr.Server
 	/// </summary>
 	public class GPsrCep : GAppLogic
 	{
-		protected virtual IServiceBus Bus(GPsrRequestBaseDto rq)
+		private static IServiceBus Bus()
 		{
 			return GPsrConfigurationFactory.CreateChannel<IServiceBus>("Psr.CepUrl");
 		}
@@ -21,7 +21,7 @@ namespace Telvovio.Psr.Server
 		{
 			var volani = rq.Data.UPsrRequest;
 			Log.Debug("GPsrCep.CallService {0}", volani.ServiceClass);
-			object odpoved = Bus(rq.Data).CallService(volani.ServiceClass, volani.CepRequest);
+			object odpoved = Bus().CallService(volani.ServiceClass, volani.CepRequest);
 			return GOperationResult.Success(new GPsrResponseDto<object> { UPsrResponse = odpoved });
 		}
 	}

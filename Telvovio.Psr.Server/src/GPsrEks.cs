@@ -8,11 +8,12 @@ using Telvovio.Psr.Interface.UPVSRefEKSService;
 namespace Telvovio.Psr.Server
 {
 	/// <summary>
-	/// The eDesk (EKS) of the portal: the mailbox's messages and folders, through 039's IEKSService (appSetting Psr.EksUrl).
+	/// The eDesk (EKS) of the portal: the mailbox's messages and folders, through 039's IEKSService (appSetting Psr.EksUrl);
+	/// the members of IGPsrEks that 057 calls.
 	/// </summary>
-	public class GPsrEks : GAppLogic, IGPsrEks
+	public class GPsrEks : GAppLogic
 	{
-		protected virtual IEKSService Eks(GPsrRequestBaseDto rq)
+		private static IEKSService Eks()
 		{
 			return GPsrConfigurationFactory.CreateChannel<IEKSService>("Psr.EksUrl");
 		}
@@ -24,40 +25,30 @@ namespace Telvovio.Psr.Server
 
 		public GServiceActionResponse<GPsrResponseDto<Message>> GetMessage(GServiceActionRequest<GPsrRequestDto<GPsrEksGetMessageDto>> rq)
 		{
-			return Odpoved(Eks(rq.Data).GetMessage(rq.Data.UPsrRequest.IdMessage));
-		}
-
-		public GServiceActionResponse<GPsrResponseDto<ArrayResultOfMessage3PnOaN_Pm>> GetMessages(GServiceActionRequest<GPsrRequestDto<GPsrEksGetMessagesDto>> rq)
-		{
-			throw new NotSupportedException("GetMessages: the request carries no folder; use GetMessagesByFilter.");
-		}
-
-		public GServiceActionResponse<GPsrResponseDto<Message>> GetMessageByMessageId(GServiceActionRequest<GPsrRequestDto<GPsrEksGetMessageByMessageIdDto>> rq)
-		{
-			throw new NotSupportedException("GetMessageByMessageId: the request carries no message id.");
+			return Odpoved(Eks().GetMessage(rq.Data.UPsrRequest.IdMessage));
 		}
 
 		public GServiceActionResponse<GPsrResponseDto<ArrayResultOfFolder3PnOaN_Pm>> GetFolders(GServiceActionRequest<GPsrRequestBaseDto> rq)
 		{
-			return Odpoved(Eks(rq.Data).GetFolders());
+			return Odpoved(Eks().GetFolders());
 		}
 
 		public GServiceActionResponse<GPsrResponseDto<ArrayResultOfMessage3PnOaN_Pm>> GetMessagesByFilter(GServiceActionRequest<GPsrRequestDto<GPsrEksGetMessagesByFilterDto>> rq)
 		{
 			var r = rq.Data.UPsrRequest;
-			return Odpoved(Eks(rq.Data).GetMessagesByFilter(r.Filter, r.Count, r.StartIndex));
+			return Odpoved(Eks().GetMessagesByFilter(r.Filter, r.Count, r.StartIndex));
 		}
 
 		public GServiceActionResponse<GPsrResponseDto<object>> MoveMessage(GServiceActionRequest<GPsrRequestDto<GPsrEksMoveMessageDto>> rq)
 		{
 			var r = rq.Data.UPsrRequest;
-			Eks(rq.Data).MoveMessage(r.IdMessage, (int)r.CiloveIdFolder);
+			Eks().MoveMessage(r.IdMessage, (int)r.CiloveIdFolder);
 			return Odpoved<object>(null);
 		}
 
 		public GServiceActionResponse<GPsrResponseDto<bool>> DeleteMessage(GServiceActionRequest<GPsrRequestDto<GPsrEksDeleteMessageDto>> rq)
 		{
-			return Odpoved(Eks(rq.Data).DeleteMessage(rq.Data.UPsrRequest.IdMessage));
+			return Odpoved(Eks().DeleteMessage(rq.Data.UPsrRequest.IdMessage));
 		}
 	}
 }

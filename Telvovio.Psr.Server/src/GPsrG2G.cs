@@ -11,14 +11,14 @@ namespace Telvovio.Psr.Server
 	/// </summary>
 	public class GPsrG2G : GAppLogic, IGPsrG2G
 	{
-		protected virtual IService G2G(GPsrRequestBaseDto rq)
+		private static IService G2G()
 		{
 			return GPsrConfigurationFactory.CreateChannel<IService>("Psr.G2GUrl");
 		}
 
 		public GServiceActionResponse<GPsrResponseDto<GPsrG2GResponseDto>> Receive(GServiceActionRequest<GPsrRequestDto<SKTalkMessage>> rq)
 		{
-			int vysledek = G2G(rq.Data).Receive(rq.Data.UPsrRequest);
+			int vysledek = G2G().Receive(rq.Data.UPsrRequest);
 			Log.Debug("GPsrG2G.Receive -> {0}", vysledek);
 			return GOperationResult.Success(new GPsrResponseDto<GPsrG2GResponseDto> { UPsrResponse = new GPsrG2GResponseDto { G2GResponse = vysledek } });
 		}
