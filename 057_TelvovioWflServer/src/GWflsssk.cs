@@ -37,7 +37,6 @@ namespace Telvovio.Wfl.Server
             Nastav(kontroler, "poznamka", poznamka);
             Nastav(kontroler, "aktivita", aktivita);
             kontroler.DbSave(rezim);
-            ixs_slo = (GString)kontroler.Dto.GetType().GetField("ixs_slo").GetValue(kontroler.Dto);
         }
 
         private static void Nastav(GAppLogicDto kontroler, string sloupec, IGDbType hodnota)
