@@ -304,7 +304,44 @@ CREATE TABLE IF NOT EXISTS vas.ginsmbx (
     nazev       VARCHAR(254),
     aktivita    SMALLINT,
     dat_zmena   DATETIME,
-    zmenu_prov  CHAR(12)
+    zmenu_prov  CHAR(12),
+    -- the PSR mailbox's certificate (039 GMailboxGinsmbxDto; Telvovio.Psr.Server GPsrConfigurationFactory)
+    ixs_cer     CHAR(12),
+    otisk       VARCHAR(64),
+    priz_main   SMALLINT
+);
+
+-- eForm configurations (004 GWflsfskDto): the form's id and version and the ELE files (ixb) of its templates;
+-- Telvovio.Psr.Server GPsrEFormProvaider reads them.
+CREATE TABLE IF NOT EXISTS vas.wflsfsk (
+    ixs_fsk             VARCHAR(12) NOT NULL PRIMARY KEY,
+    eform_id            VARCHAR(254),
+    eformversion        VARCHAR(100),
+    nazev               VARCHAR(254),
+    typ_zarazeni        SMALLINT,
+    ixb_xslt_default    VARCHAR(12),
+    ixb_xslt_ro         VARCHAR(12),
+    ixb_xml_edoc        VARCHAR(12),
+    ixb_xslt_html       VARCHAR(12),
+    ixb_xsl_fo          VARCHAR(12),
+    ixb_posp            VARCHAR(12),
+    aktivita            SMALLINT,
+    dat_zmena           DATETIME,
+    zmenu_prov          VARCHAR(12),
+    ixb_xml_dct         VARCHAR(12),
+    ixb_xml_nat         VARCHAR(12),
+    ixb_xsd_nat         VARCHAR(12),
+    ixb_xml_mtd         VARCHAR(12),
+    ixb_html_form       VARCHAR(12),
+    ixb_xslt_sb         VARCHAR(12),
+    ixb_xsd_edoc        VARCHAR(12),
+    ixb_xslt_nat_edoc   VARCHAR(12),
+    ixb_xslt_edoc_nat   VARCHAR(12),
+    ixb_xml_map         VARCHAR(12),
+    ixb_xml_edd         VARCHAR(12),
+    ixs_slo             VARCHAR(12),
+    ixs_fsk_do          VARCHAR(12),
+    priz_xml_pril_pod   SMALLINT
 );
 CREATE TABLE IF NOT EXISTS vas.wflsssk (
     ixs_slo         CHAR(12) NOT NULL PRIMARY KEY,

@@ -89,7 +89,8 @@ CREATE TABLE vas.wflazpv (ixs_fun VARCHAR(12), priz_spis SMALLINT, ixs_typ VARCH
 -- Organisation units (the unit's tree ixs_tre).
 CREATE TABLE IF NOT EXISTS vas.ginspod (
     ixs_su VARCHAR(12) NOT NULL PRIMARY KEY, aktivita SMALLINT, poznamka VARCHAR(254), zkratka VARCHAR(50),
-    nazev VARCHAR(100), ofic_nazev VARCHAR(254), cs_nazev VARCHAR(100), ixs_tre VARCHAR(12), priz_servis SMALLINT, ico VARCHAR(10)
+    nazev VARCHAR(100), ofic_nazev VARCHAR(254), cs_nazev VARCHAR(100), ixs_tre VARCHAR(12), priz_servis SMALLINT, ico VARCHAR(10),
+    ixs_nad VARCHAR(12) -- the superior unit (039 GPsrGinspodDto)
 );
 
 -- Bank accounts of the budget (010 GEkosuvl, 008 GReaderEkosuvl), their categories, and the budget representatives'
