@@ -29,5 +29,10 @@ namespace Telvovio.General.ApplicationServer
         {
             return sharedLogic is GSharedLogic server ? server.EventExists(eventId, newTransaction) : sharedLogic.EventExists(eventId);
         }
+
+        public static int RaiseEvent(this IGSharedLogic sharedLogic, string eventId, string eventParameters, bool newTransaction)
+        {
+            return sharedLogic is GSharedLogic server ? server.RaiseEvent(eventId, eventParameters, newTransaction) : sharedLogic.RaiseEvent(eventId, eventParameters);
+        }
     }
 }

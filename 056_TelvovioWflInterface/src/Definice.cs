@@ -221,7 +221,10 @@ namespace Telvovio.Wfl.Interface
         Pomocny, KlasickyVyrizeny, KorespondenceOut, Podani, SpisOutVyrizeny, SpisInVyrizeny, SpisOutPrirazenyVyrizeny, SpisInPrirazenyVyrizeny, ZCiziAgendy,
         PodaniDistribuceEmailem, PracovniDokumentEmo, PodaniDistribuceDS, PracovniDokumentDS, PodaniDistribuceInter, PracovniDokumentInter, PracovniDokument,
         CisSpisoveDil, VecnaSkupinaDil, DilSpisuNeevidovany, DilVecneSkupinyNeevidovany, EDokumentSilnyPodpis, EDokumentSPodpisemCastecne,
-        EDokumentSeCasovymRazitkem, EDokumentSaPodpisemCasovymCastecne, EDokumentSePodpisem, EDokumentSPodpisemCastecne1, KlasickyDokument, KlasickyDokumentCastecnaKonverze
+        EDokumentSeCasovymRazitkem, EDokumentSaPodpisemCasovymCastecne, EDokumentSePodpisem, EDokumentSPodpisemCastecne1, KlasickyDokument, KlasickyDokumentCastecnaKonverze,
+        // 057 GKontrolaMetadat482's icons of the check list (another generation; no file gives their codes)
+        SpisNelandaniavaVypravna, VypravnaDokument, OsobaNelandaniavavaSpisem, SpisSenOsoba, OsobaSpisNelandaniavavaDokument, OsobaDokument,
+        OsobaSpisnVypravna, VlChybaSpisNelandaniavaVypravna, VlChybyOsobaSpisNelandaniavaVypravna
     }
 
     public enum ModFormuZasilkaInfo

@@ -843,7 +843,10 @@ namespace Telvovio.Wfl.Interface
         neurceno,
         vysledekKontrolyMetadat,
         vysledekKontrolyHash,
-        vysledekKontrolyPredSmazanimMetadat
+        vysledekKontrolyPredSmazanimMetadat,
+        // 057 GKontrolaMetadat482 (another generation; no file gives their codes)
+        JenCiselnikoveIkony,
+        ZadnaIkona
     }
 
     public enum TypKategorieSeznamuDokSpis
@@ -910,6 +913,8 @@ namespace Telvovio.Wfl.Interface
         vymazatJenProID = 1,
         vymazatProLogPorCislo = 2,
         vymazatVse = 3,
+        // 057 GKontrolaMetadat482; code chosen after the last
+        VymazatSMetaIBezSlozky = 4,
     }
 
     public enum TypMessageBox

@@ -539,6 +539,8 @@ namespace Telvovio.Wfl.Interface
         ixs_ulm,    // 9 IXS_ULM
         ixs_su,    // 10 IXSFO
         ixs_fun,    // 11 IXSFO
+        // 057 GKontrolaMetadat482's check filters (another generation; no file gives their codes)
+        VybranePisemnosti, Typ, VeSpisech, BezPripadu, TypSpt, OznacitSpt, MaxOznacitSpt, Jednani, Sablony, Akty, Spisy, Vypravny,
     }
 
     public enum FilSsldfor

@@ -16,6 +16,13 @@ namespace Telvovio.Wfl.Interface
     DenniKompletniTransakcniProtokolZmenZud = 10,
     DenniProtokolPrijmuAOdeslani = 11,
     DenniTransakcniProtokolZmenZud = 12,
-    TransakcniLogObjektu = 20
+    TransakcniLogObjektu = 20,
+    // The NSESSS 2024 log's protocol kinds (057 GTransactionLogFileGenerator); codes chosen after the last
+    UDALOSTI_SYSTEMU = 21,
+    UDALOSTI_ZAMESTNANCE = 22,
+    NCD = 23,
+    NZD = 24,
+    ODCHOZI = 25,
+    ODESLANE = 26
   } // enum GPpoTpTypeEnum
 }

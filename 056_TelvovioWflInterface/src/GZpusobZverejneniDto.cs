@@ -196,5 +196,10 @@ namespace Telvovio.Wfl.Interface
         /// </summary>
         [GRequired]
         public GInt16 poc_dni_sej;
+
+        /// <summary>
+        /// Monitoring flag ("1": the register monitors the request), read by GZverejneniSmluvService.Trans_Commit_Podat.
+        /// </summary>
+        public GString VMJ_VsMonitoring;
     }
 }

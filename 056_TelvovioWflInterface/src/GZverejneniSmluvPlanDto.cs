@@ -181,6 +181,16 @@ namespace Telvovio.Wfl.Interface
 
 		#endregion Ixs_fun_akt
 
+		#region Ixs_zve
+
+		/// <summary>
+		/// Named by GZverejneniSmluvService.Trans_Commit_Podat ("-1": no request on the plan yet); the plan's SELECT gives no such column.
+		/// </summary>
+		[GLength(12)]
+		public GString ixs_zve;
+
+		#endregion Ixs_zve
+
 		#region TypZobrazeni
 
 		public GInt16 typZobrazeni;

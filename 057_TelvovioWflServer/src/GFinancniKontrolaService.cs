@@ -654,18 +654,18 @@ namespace Telvovio.Wfl.Server
                                 List<GFilter<FilterGinsfun>> filterList = new List<GFilter<FilterGinsfun>>()
                                 {
                                     FilterEqual(FilterGinsfun.ixs_fun, ukony[i].ixs_fun_komu),
-                                    FilterEqual(FilterGinsfun.ixs_typ, rq.Data.ixs_ssa),
-                                    FilterEqual(FilterGinsfun.ixs_sro, scanUkon.ixs_sro ),
-                                    FilterEqual(FilterGinsfun.ixs_sro_ext, scanUkon.ixs_sro),
-                                    FilterEqual(FilterGinsfun.platnost, (GInt16)100),
-                                    FilterEqual(FilterGinsfun.opr, (GInt16)100)
+                                    FilterEqual(FilterGinsfun.WflvsrfFilterIxsSsa, rq.Data.ixs_ssa),
+                                    FilterEqual(FilterGinsfun.WflvsrfFilterIxsSro, scanUkon.ixs_sro ),
+                                    FilterEqual(FilterGinsfun.OptionalSrFilterIxsSro, scanUkon.ixs_sro),
+                                    FilterEqual(FilterGinsfun.aktivita, (GInt16)100),
+                                    FilterEqual(FilterGinsfun.ReferentAktivita, (GInt16)100)
                                 };
 
                                 if (!scanUkon.id_alg.IsNullOrEmptyOrWhiteSpaceValue())
                                 {
-                                    filterList.Add(FilterEqual(FilterGinsfun.id_alg, scanUkon.id_alg));
-                                    filterList.Add(FilterEqual(FilterGinsfun.id_obj_vaz, dto.ixp));
-                                    filterList.Add(FilterEqual(FilterGinsfun.rok, this.EkoParams.Rok));
+                                    filterList.Add(FilterEqual(FilterGinsfun.Algoritmus, scanUkon.id_alg));
+                                    filterList.Add(FilterEqual(FilterGinsfun.AlgoritmusIxp, dto.ixp));
+                                    filterList.Add(FilterEqual(FilterGinsfun.EkoRok, this.EkoParams.Rok));
                                 }
 
                                 GGinsfunDataSet.SeznamDataTable dtGinsfun = this.CreateServer<GGinsfun>().GetData(filterList.ToArray(), false);
@@ -1002,19 +1002,19 @@ namespace Telvovio.Wfl.Server
             {
                 var filterList = new GFilter<FilterGinsfun>[]
                 {
-                FilterEqual(FilterGinsfun.ixs_typ, itemIn.ixs_ssa),
-                FilterEqual(FilterGinsfun.ixs_sro, itemIn.ixs_sro),
-                FilterEqual(FilterGinsfun.ixs_sro_ext, itemIn.ixs_sro),
+                FilterEqual(FilterGinsfun.WflvsrfFilterIxsSsa, itemIn.ixs_ssa),
+                FilterEqual(FilterGinsfun.WflvsrfFilterIxsSro, itemIn.ixs_sro),
+                FilterEqual(FilterGinsfun.OptionalSrFilterIxsSro, itemIn.ixs_sro),
                 FilterEqual(FilterGinsfun.ixs_fun, itemIn.ixs_fun),
-                FilterEqual(FilterGinsfun.platnost, (GInt16)100),
-                FilterEqual(FilterGinsfun.opr, (GInt16)100)
+                FilterEqual(FilterGinsfun.aktivita, (GInt16)100),
+                FilterEqual(FilterGinsfun.ReferentAktivita, (GInt16)100)
                 };
 
                 if(itemIn.id_alg != null && itemIn.id_alg.BaseValueTrimmed.Length > 0)
                 {
-                    filterList.Add(FilterEqual(FilterGinsfun.id_obj_vaz, itemIn.ixp));
-                    filterList.Add(FilterEqual(FilterGinsfun.rok, itemIn.rok));
-                    filterList.Add(FilterEqual(FilterGinsfun.id_alg, itemIn.id_alg));
+                    filterList.Add(FilterEqual(FilterGinsfun.AlgoritmusIxp, itemIn.ixp));
+                    filterList.Add(FilterEqual(FilterGinsfun.EkoRok, itemIn.rok));
+                    filterList.Add(FilterEqual(FilterGinsfun.Algoritmus, itemIn.id_alg));
                 }
 
                 var dt = this.CreateServer<GGinsfun>().GetData(filterList, false);

@@ -246,7 +246,7 @@ namespace Telvovio.Wfl.Server
         {
           string _hlaska;
           // A null kontrolovatSPZ counts as false and sends 0.
-          bool _error = KontrolaMetadat(item.IxsEntity, item.jeVeSpisovne.BooleanValue, IGWflCommon.GetDeleteSpitkonByTypMazeniTempTable(l_vymazat), _rq.kontrolovatSPZ == true ? new GInt16(1) : new GInt16(0), KontrolaMetadatDbParams, out _hlaska, false);
+          bool _error = KontrolaMetadat(item.IxsEntity, item.jeVeSpisovne.BaseValue, IGWflCommon.GetDeleteSpitkonByTypMazeniTempTable(l_vymazat), _rq.kontrolovatSPZ == true ? new GInt16(1) : new GInt16(0), KontrolaMetadatDbParams, out _hlaska, false);
 
           if (_error)
           {

@@ -41,7 +41,7 @@ namespace Telvovio.Wfl.Server
             report.Parameters["X0009"] = parameter.ParameterValue;
             // Parameters must contain akt_znacka even though the copy loop above tolerates null
             // Parameters.
-            report.Parameters["EleFilename"] = GIOSupport.GetValidFileName(input.Parameters["akt_znacka"]);
+            report.Parameters["EleFilename"] = IGWflCommon.GetValidFileName(input.Parameters["akt_znacka"]);
             report.CommonInfos["DMS_IGNOREPRISTUP"] = true;
             generator.Generate((Stream)null);
 

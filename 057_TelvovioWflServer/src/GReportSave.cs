@@ -521,7 +521,7 @@ namespace Telvovio.Wfl.Server
 					var spisZnak = new GString();
 					var stUtajId = new GInt16();
 					SelectImmediate("SELECT spis_pl,spis_znak,st_utaj_id FROM vas.sslstyp WHERE ixs_typ=?"
-						, new[] { rep.IxsTyp }
+						, rep.IxsTyp
 						, spisPl, spisZnak, stUtajId);
 
 

@@ -231,7 +231,7 @@ namespace Telvovio.Wfl.Server
 							ReinitServerContext();
 						}
 						gspg_make_ginsevn gspg_make_ginsevn = new gspg_make_ginsevn();
-						gspg_make_ginsevn.SetInParams(SessionInfo.LogPorCislo, GInt16.Int16Value(0), from, to);
+						gspg_make_ginsevn.SetInParams(SessionInfo.LogPorCislo, GInt16.Save(0), from, to);
 						gspg_make_ginsevn.Execute();
 						if (newTransaction)
 						{
@@ -245,7 +245,7 @@ namespace Telvovio.Wfl.Server
 					ReinitServerContext();
 				}
 				gspg_make_ginsevn gspg_make_ginsevn2 = new gspg_make_ginsevn();
-				gspg_make_ginsevn2.SetInParams(SessionInfo.LogPorCislo, GInt16.Int16Value(0), from, to);
+				gspg_make_ginsevn2.SetInParams(SessionInfo.LogPorCislo, GInt16.Save(0), from, to);
 				gspg_make_ginsevn2.Execute();
 				if (newTransaction)
 				{
@@ -274,7 +274,7 @@ namespace Telvovio.Wfl.Server
 					ReinitServerContext();
 				}
 				gspg_ssl_mkpidevn gspg_ssl_mkpidevn = new gspg_ssl_mkpidevn();
-				gspg_ssl_mkpidevn.SetInParams(SessionInfo.LogPorCislo, GInt16.Int16Value(0), ixp);
+				gspg_ssl_mkpidevn.SetInParams(SessionInfo.LogPorCislo, GInt16.Save(0), ixp);
 				gspg_ssl_mkpidevn.Execute();
 				if (newTransaction)
 				{
@@ -448,7 +448,7 @@ namespace Telvovio.Wfl.Server
 				GPpoTpTypeEnum.NCD => GResources.GetResourceText(29550417), 
 				GPpoTpTypeEnum.NZD => GResources.GetResourceText(29550418), 
 				GPpoTpTypeEnum.ODCHOZI => GResources.GetResourceText(29550419), 
-				GPpoTpTypeEnum.OBJEKTY => GResources.GetResourceText(29550420), 
+				GPpoTpTypeEnum.TransakcniLogObjektu => GResources.GetResourceText(29550420), 
 				GPpoTpTypeEnum.ODESLANE => GResources.GetResourceText(29550421), 
 				_ => type.ToString(), 
 			};
@@ -465,7 +465,7 @@ namespace Telvovio.Wfl.Server
 			case GPpoTpTypeEnum.UDALOSTI_ZAMESTNANCE:
 			case GPpoTpTypeEnum.ODCHOZI:
 				return GResources.GetResourceText(29550425, GetProtocolTypeTxt(config.TypProtokolu), config.DateOd, config.DateDo);
-			case GPpoTpTypeEnum.OBJEKTY:
+			case GPpoTpTypeEnum.TransakcniLogObjektu:
 				return GResources.GetResourceText(29550426, GetProtocolTypeTxt(config.TypProtokolu), config.TypObjektuId, config.IdObjektu);
 			default:
 				return GResources.GetResourceText(29550427, GetProtocolTypeTxt(config.TypProtokolu));
@@ -498,7 +498,7 @@ namespace Telvovio.Wfl.Server
 					GString eventName = "Gin.ginsevn.generate";
 					GString eventText = "Akce: [" + GetActionTxt(config) + "]";
 					GInt32 ktgEvn = 13200;
-					GInt16 eventLevel = GInt16.Int16Value(0);
+					GInt16 eventLevel = GInt16.Save(0);
 					GInt16 iskat = 1;
 					GInt16 flcat = 8490;
 					GString opid = "wflltpo";
@@ -530,7 +530,7 @@ namespace Telvovio.Wfl.Server
 				List<string> list = new List<string>();
 				// An object export produces exactly one file and one audit entry. A range export
 				// produces one file per batch.
-				if (config.TypProtokolu == GPpoTpTypeEnum.OBJEKTY)
+				if (config.TypProtokolu == GPpoTpTypeEnum.TransakcniLogObjektu)
 				{
 					string filePath = new GTransactionLogFileGenerator().CreateTransactionLogForObject(config);
 					WriteTransLogEvent(config, newTransaction: true);
@@ -545,9 +545,9 @@ namespace Telvovio.Wfl.Server
 					{
 						foreach (string item in list)
 						{
-							GWflSignCreateConfig gWflSignCreateConfig = new GWflSignCreateConfig(GString.Null, GDatabaseDateTime.Now, signMVCRFormat: true, config.Otisk)
+							GWflSignCreateConfig gWflSignCreateConfig = new GWflSignCreateConfig(GString.Null, GDatabaseDateTime.Now, config.AddTs, config.Otisk)
 							{
-								SignatureType = SignatureType.FullXmlDsig
+								SignatureType = SignatureType.XAdESenveloped
 							};
 							gWflSignCreateConfig.FileToSign.FilePath = item;
 							gWflSignCreateConfig.FileToSign.FileName = Path.GetFileName(item);

@@ -381,17 +381,17 @@ namespace Telvovio.Wfl.Server
                     {
                         var filtry = new GFilter<FilterGinsfun>[]
                         {
-                            GFilterExtensions.FilterEqual(FilterGinsfun.ixs_fun_komu, role.ixs_fun_komu),
-                            GFilterExtensions.FilterEqual(FilterGinsfun.ixs_ssa, pasivniRole3.ixs_ssa),
-                            GFilterExtensions.FilterEqual(FilterGinsfun.ixs_sro, pasivniRole3.ixs_sro),
-                            GFilterExtensions.FilterEqual(FilterGinsfun.ixp_dok_org_sro, pasivniRole3.ixs_sro),
-                            GFilterExtensions.FilterEqual(FilterGinsfun.stav, new GInt16(100)),
-                            GFilterExtensions.FilterEqual(FilterGinsfun.stav_sro, new GInt16(100))
+                            GFilterExtensions.FilterEqual(FilterGinsfun.ixs_fun, role.ixs_fun_komu),
+                            GFilterExtensions.FilterEqual(FilterGinsfun.WflvsrfFilterIxsSsa, pasivniRole3.ixs_ssa),
+                            GFilterExtensions.FilterEqual(FilterGinsfun.WflvsrfFilterIxsSro, pasivniRole3.ixs_sro),
+                            GFilterExtensions.FilterEqual(FilterGinsfun.OptionalSrFilterIxsSro, pasivniRole3.ixs_sro),
+                            GFilterExtensions.FilterEqual(FilterGinsfun.aktivita, new GInt16(100)),
+                            GFilterExtensions.FilterEqual(FilterGinsfun.ReferentAktivita, new GInt16(100))
                         };
                         if (!pasivniRole3.id_alg.IsNullOrEmptyOrWhiteSpaceValue())
                         {
-                            filtry = filtry.Add(GFilterExtensions.FilterEqual(FilterGinsfun.znak_alg, dto.ixp_zve));
-                            filtry = filtry.Add(GFilterExtensions.FilterEqual(FilterGinsfun.id_alg, pasivniRole3.id_alg));
+                            filtry = filtry.Add(GFilterExtensions.FilterEqual(FilterGinsfun.AlgoritmusIxp, dto.ixp_zve));
+                            filtry = filtry.Add(GFilterExtensions.FilterEqual(FilterGinsfun.Algoritmus, pasivniRole3.id_alg));
                         }
 
                         if (CreateServer<Telvovio.ControlsLogic.Server.GGinsfun>().GetData(filtry).Count != 1)

@@ -358,7 +358,7 @@ namespace Telvovio.Wfl.Server
 			GWflspidService serviceWflspid = this.CreateServer<GWflspidService>();
 
 			// Kontrola stavu dokumentu. Pokud je stornován nastaví stav žádosti na stornováno.
-			DokumentWflDataSet.DokumentRow dokument = serviceWflspid.ReadBezKontrolyOpravneni(new GServiceReadRequest<GDokumentWflReadRequestDto>()
+			var dokument = serviceWflspid.ReadBezKontrolyOpravneni(new GServiceReadRequest<GDokumentWflReadRequestDto>()
 			{
 				Data = new GDokumentWflReadRequestDto()
 				{
