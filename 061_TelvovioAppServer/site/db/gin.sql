@@ -74,7 +74,7 @@ CREATE TABLE vas.ginsfun (ixs_fun VARCHAR(12) NOT NULL PRIMARY KEY, ixs_ref VARC
     ur_hod VARCHAR(254), tel VARCHAR(50), mail VARCHAR(254), fax VARCHAR(50), ofic_nazev VARCHAR(254), status_fun SMALLINT,
     pri_fun SMALLINT, ixs_zmp VARCHAR(12), num_pod SMALLINT, dat_mpd TIMESTAMP, zkratka_su VARCHAR(20), url VARCHAR(254),
     z_int SMALLINT, aktuz SMALLINT, poradi_log INTEGER, ixs_ose VARCHAR(12), priz_servis SMALLINT, ixs_lpc VARCHAR(12),
-    ixs_su_navrh VARCHAR(12), barva VARCHAR(20), ico VARCHAR(10), ixs_zap VARCHAR(12));
+    ixs_su_navrh VARCHAR(12), barva VARCHAR(20), ico VARCHAR(10), ixs_zap VARCHAR(12), cs_nazev VARCHAR(25));
 CREATE TABLE vas.ginvzas (
     ixs_fun     VARCHAR(12) NOT NULL,
     ixs_ref     VARCHAR(12) NOT NULL,
@@ -162,3 +162,12 @@ CREATE TABLE vas.ipaspoh (
 );
 -- Log of sign-ins (the dashboard's last sign-in of the account by someone else, 057 GDashboardService).
 CREATE TABLE IF NOT EXISTS vas.ginllog (log_por_cislo INTEGER NOT NULL PRIMARY KEY, ixs_fun CHAR(12), ixs_ref CHAR(12), dat_login DATETIME, dat_logout DATETIME);
+
+-- Event log (027 GTransactionProtocol: categories as in adm.sql, counter, header, items), written by 057 GTransactionLogFileGenerator's audit entry.
+CREATE TABLE IF NOT EXISTS vas.gincevn (ktg_evn INTEGER NOT NULL PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS vas.ginrevn (evn_por_cislo_max INTEGER);
+CREATE TABLE IF NOT EXISTS vas.ginsevn (evn_por_cislo INTEGER NOT NULL PRIMARY KEY, log_por_cislo INTEGER, ktg_evn INTEGER, typ_evn SMALLINT,
+    res_evn SMALLINT, proces_id VARCHAR(60), proces_txt VARCHAR(254), typ_subj SMALLINT, sxs_subj VARCHAR(12), tab_name VARCHAR(30),
+    klas_evn INTEGER, ixs_aus VARCHAR(12), priz_zobr SMALLINT);
+CREATE TABLE IF NOT EXISTS vas.gindevn (evn_por_cislo INTEGER NOT NULL, radek INTEGER NOT NULL, var_name VARCHAR(60), var_name_txt VARCHAR(254),
+    var_value VARCHAR(254), var_value_txt VARCHAR(254), dat_typ SMALLINT, priz_zobr SMALLINT);

@@ -74,3 +74,10 @@ CREATE TABLE IF NOT EXISTS vas.wflhsop (
     over_plugin SMALLINT NOT NULL, ixb_prot VARCHAR(12), stav_ltv SMALLINT NOT NULL, typ_ltv SMALLINT NOT NULL,
     podp_standard VARCHAR(50), ixb_prot_uziv VARCHAR(12), prot_id VARCHAR(60), aktivita SMALLINT NOT NULL
 );
+
+-- Approval roles' functions: per role type and role (wflvsrf) and a role's own functions (wflvsfu), as 010 GGinsfun's
+-- Wflvsrf*/OptionalSrFilterIxsSro filters join them (057 GFinancniKontrolaService, GZverejneniSmluvService).
+CREATE TABLE IF NOT EXISTS vas.wflvsrf (ixs_fun VARCHAR(12) NOT NULL, ixs_ssa VARCHAR(12), ixs_sro VARCHAR(12), dat_od DATE, dat_do DATE,
+    aktivita SMALLINT, dat_zmena TIMESTAMP, zmenu_prov VARCHAR(12));
+CREATE TABLE IF NOT EXISTS vas.wflvsfu (ixs_fun VARCHAR(12) NOT NULL, ixs_sro VARCHAR(12), priorita SMALLINT, dat_od DATE, dat_do DATE,
+    aktivita SMALLINT, dat_zmena TIMESTAMP, zmenu_prov VARCHAR(12));

@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using Telvovio.General;
+using Telvovio.ModuleTests;
+using Telvovio.Wfl.Interface;
+using Xunit;
+
+namespace Telvovio.Wfl.Server.Tests
+{
+	// Waits for 057's cycle (GWflCommon, GWflServerBase, GDetWflspid): the test project leaves this file out until
+	// GFinancniKontrolaService and GTransactionLogFileGenerator build.
+	public class CycleServicesTests
+	{
+		[Fact]
+		public void AStepKeepsItsDefaultFunctionOnlyWhereTheFunctionHoldsTheApprovalRole()
+		{
+			using (ModuleSession session = new ModuleSession("gin.sql", "wfl.sql"))
+			{
+				session.Sql("INSERT INTO vas.ginsref (ixs_ref, nazev, aktivita) VALUES ('0000SR000200', 'Novák', 100)");
+				foreach (string fun in new[] { "0000SF000200", "0000SF000300" })
+					session.Sql("INSERT INTO vas.ginsfun (ixs_fun, ixs_ref, nazev, nazev_rf, aktivita, priz_servis) VALUES (?, '0000SR000200', 'referent', ?, 100, 0)", (GString)fun, (GString)("Novák " + fun));
+				session.Sql("INSERT INTO vas.wflvsrf (ixs_fun, ixs_ssa, ixs_sro, aktivita) VALUES ('0000SF000200', 'SSA1', 'SRO1', 100)");
+				// a role with no row in wflvsrf is looked up among the role's own functions (wflvsfu)
+				session.Sql("INSERT INTO vas.wflvsfu (ixs_fun, ixs_sro, aktivita) VALUES ('0000SF000300', 'SRO2', 100)");
+
+				List<GFinancniKontrolaIxsFunCheckOutputDto> vysledek = session.Server<IGFinancniKontrolaIsl>().CheckDefaultFunctionsForRoles(new List<GFinancniKontrolaIxsFunCheckInputDto>
+				{
+					Krok(1, "SRO1", "0000SF000200"),
+					Krok(2, "SRO1", "0000SF000300"),
+					Krok(3, "SRO2", "0000SF000300"),
+				});
+
+				Assert.Equal(new[] { 1, 3 }, vysledek.ConvertAll(v => (int)v.radek_sab));
+				Assert.Equal("0000SF000300", (string)vysledek[1].ixs_fun_komu);
+				Assert.Equal("Novák 0000SF000200", (string)vysledek[0].fun_komu_rf);
+			}
+		}
+
+		[Fact]
+		public void ALogExportIsAuditedWithItsProtocolKindOnlyWhereTheEventCategoryIsConfigured()
+		{
+			using (ModuleSession session = new ModuleSession("gin.sql"))
+			{
+				GTransactionLogGeneratorConfig config = new GTransactionLogGeneratorConfig(new GDate(2024, 3, 1), new GDate(2024, 3, 31)) { TypProtokolu = GPpoTpTypeEnum.NCD };
+				new GTransactionLogFileGenerator().WriteTransLogEvent(config, true);
+				Assert.Equal(0, Count(session, "SELECT COUNT(*) FROM vas.ginsevn"));
+
+				session.Sql("INSERT INTO vas.gincevn (ktg_evn) VALUES (13200)");
+				new GTransactionLogFileGenerator().WriteTransLogEvent(config, true);
+				Assert.Equal(1, Count(session, "SELECT COUNT(*) FROM vas.ginsevn WHERE ktg_evn = 13200 AND proces_id = 'Gin.ginsevn.generate'"));
+				Assert.Equal(1, Count(session, "SELECT COUNT(*) FROM vas.gindevn WHERE var_name = 'TransLog.typ_prot' AND var_value = 'NCD'"));
+			}
+		}
+
+		private static GFinancniKontrolaIxsFunCheckInputDto Krok(int radek, string sro, string fun)
+		{
+			return new GFinancniKontrolaIxsFunCheckInputDto { radek_sab = radek, ixs_ssa = "SSA1", ixs_sro = sro, ixs_fun = fun };
+		}
+
+		private static int Count(ModuleSession session, string sql)
+		{
+			GInt32 pocet = new GInt32();
+			session.Db.SQL.SelectImmediate(sql, new IGDbType[0], new IGDbType[] { pocet });
+			return (int)pocet;
+		}
+	}
+}
