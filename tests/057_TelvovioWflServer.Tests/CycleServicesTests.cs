@@ -7,7 +7,7 @@ using Xunit;
 namespace Telvovio.Wfl.Server.Tests
 {
 	// Waits for 057's cycle (GWflCommon, GWflServerBase, GDetWflspid): the test project leaves this file out until
-	// GFinancniKontrolaService and GTransactionLogFileGenerator build.
+	// GFinancniKontrolaService, GZverejneniSmluvService and GTransactionLogFileGenerator build.
 	public class CycleServicesTests
 	{
 		[Fact]
@@ -48,6 +48,32 @@ namespace Telvovio.Wfl.Server.Tests
 				new GTransactionLogFileGenerator().WriteTransLogEvent(config, true);
 				Assert.Equal(1, Count(session, "SELECT COUNT(*) FROM vas.ginsevn WHERE ktg_evn = 13200 AND proces_id = 'Gin.ginsevn.generate'"));
 				Assert.Equal(1, Count(session, "SELECT COUNT(*) FROM vas.gindevn WHERE var_name = 'TransLog.typ_prot' AND var_value = 'NCD'"));
+			}
+		}
+
+		[Fact]
+		public void ADocumentsBoardPostingsMadeOutsidePublicationListOnlyItsActiveOnesWithBoardAndPersons()
+		{
+			using (ModuleSession session = new ModuleSession("gin.sql", "wfl.sql"))
+			{
+				session.Sql("INSERT INTO vas.ginszmp (ixs_zmp, nazev_ref, nazev_fun, nazev_su) VALUES ('0000ZM000200', 'Novák', 'referent', 'podatelna')");
+				session.Sql("INSERT INTO vas.wflcude (s_ude, s_ude_txt) VALUES (20, 'vyvěšeno')");
+				session.Sql("INSERT INTO vas.wflsulz (ixs_ulz, nazev) VALUES ('0000UL000001', 'Úřední deska')");
+				session.Sql("INSERT INTO vas.wfldulz (ixs_ulz, ktg_dms, nazev) VALUES ('0000UL000001', 'VYHL', 'Vyhlášky')");
+				string deska = "INSERT INTO vas.wfldude (ixs_ulo, por_cislo, ixp, dat_od, s_ude, ixs_ulz, ktg_dms, nazev, ixs_zmp_ozn, ixs_zmp_schval, aktivita) "
+					+ "VALUES (?, ?, ?, '2024-03-01', 20, '0000UL000001', 'VYHL', 'Vyhláška', '0000ZM000200', '0000ZM000200', ?)";
+				session.Sql(deska, (GString)"0000ULO00001", new GInt32(1), (GString)"0000DOK00001", new GInt16(100));
+				session.Sql(deska, (GString)"0000ULO00002", new GInt32(1), (GString)"0000DOK00001", new GInt16(0));
+				session.Sql(deska, (GString)"0000ULO00003", new GInt32(1), (GString)"0000DOK00002", new GInt16(100));
+
+				IList<GUredniDeskaBezDto> vyveseni = session.Server<IGZverejneniSmluvIsl>().SeznamUredniDeskaBez((GString)"0000DOK00001").Data;
+
+				GUredniDeskaBezDto jedine = Assert.Single(vyveseni);
+				Assert.Equal("0000ULO00001", (string)jedine.ixs_ulo);
+				Assert.Equal("Úřední deska", (string)jedine.deska);
+				Assert.Equal("Vyhlášky", (string)jedine.kategorie);
+				Assert.Equal("vyvěšeno", (string)jedine.stav);
+				Assert.Equal("Novák, referent, podatelna", (string)jedine.navrhl);
 			}
 		}
 

@@ -81,3 +81,12 @@ CREATE TABLE IF NOT EXISTS vas.wflvsrf (ixs_fun VARCHAR(12) NOT NULL, ixs_ssa VA
     aktivita SMALLINT, dat_zmena TIMESTAMP, zmenu_prov VARCHAR(12));
 CREATE TABLE IF NOT EXISTS vas.wflvsfu (ixs_fun VARCHAR(12) NOT NULL, ixs_sro VARCHAR(12), priorita SMALLINT, dat_od DATE, dat_do DATE,
     aktivita SMALLINT, dat_zmena TIMESTAMP, zmenu_prov VARCHAR(12));
+
+-- Official-board postings of a document (wfldude), their states (wflcude), boards (wflsulz) and board categories (wfldulz):
+-- 057 GZverejneniSmluv's list of postings made outside the publication module.
+CREATE TABLE IF NOT EXISTS vas.wfldude (ixs_ulo VARCHAR(12) NOT NULL, por_cislo INTEGER NOT NULL, ixp VARCHAR(12), dat_od DATE, dat_do DATE,
+    s_ude SMALLINT, ixs_ulz VARCHAR(12), ktg_dms VARCHAR(20), nazev VARCHAR(254), popis VARCHAR(254), ixs_zmp_ozn VARCHAR(12),
+    ixs_zmp_schval VARCHAR(12), aktivita SMALLINT);
+CREATE TABLE IF NOT EXISTS vas.wflcude (s_ude SMALLINT NOT NULL PRIMARY KEY, s_ude_txt VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vas.wflsulz (ixs_ulz VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vas.wfldulz (ixs_ulz VARCHAR(12) NOT NULL, ktg_dms VARCHAR(20) NOT NULL, nazev VARCHAR(100));
