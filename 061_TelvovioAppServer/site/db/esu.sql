@@ -24,3 +24,13 @@ CREATE TABLE IF NOT EXISTS vas.ginhesu (
     lic_zast VARCHAR(4), por_zast SMALLINT, typ_zo SMALLINT, duvod_ucel VARCHAR(254), seznam_udaju VARCHAR(20),
     dat_zmena DATETIME, zmenu_prov VARCHAR(12)
 );
+
+-- Representative persons of a subject (Esu GDetGindesu, 057 GWfldprj/GZasilkaService): the columns the code names, and
+-- those GDetGindesu.ReadGindesuDetail reads as ginsesu names them.
+CREATE TABLE IF NOT EXISTS vas.gindesu (
+    ixs_esu VARCHAR(12) NOT NULL, lic VARCHAR(4) NOT NULL, por_zast SMALLINT NOT NULL, zast_txt VARCHAR(254), tit_pred VARCHAR(30),
+    jmeno VARCHAR(50), jmeno_ok SMALLINT, prijmeni VARCHAR(50), tit_za VARCHAR(30), rc VARCHAR(11), ulice VARCHAR(100), cor VARCHAR(20),
+    obec VARCHAR(100), psc VARCHAR(10), mail VARCHAR(254), tel VARCHAR(50), fax VARCHAR(50), funkce VARCHAR(100), utvar VARCHAR(100),
+    typ_zo SMALLINT, druh_zast VARCHAR(50), jako_zast SMALLINT, st0 VARCHAR(50), st1 VARCHAR(50), st2 VARCHAR(50), st3 VARCHAR(50),
+    st4 VARCHAR(50), st5 VARCHAR(50), st6 VARCHAR(50), st7 VARCHAR(50), aktivita SMALLINT
+);
