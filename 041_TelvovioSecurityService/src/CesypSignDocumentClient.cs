@@ -26,6 +26,7 @@ namespace Telvovio.Security.Service
         public string OperationId { get; set; }
         public string AIBUrl { get; set; }
         public string AIBUser { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
         public IPasswordSecret AIBPass { get; set; }
 
         public override string ToString()

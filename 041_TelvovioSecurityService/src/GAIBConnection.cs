@@ -13,6 +13,11 @@ namespace Telvovio.Security.Service
         private IPasswordSecret moAIBPass;
         private GHTTPProxy moProxy;
 
+        /// <summary>For the XML serializer: the sign config that carries it crosses the signing web service.</summary>
+        public GAIBConnection()
+        {
+        }
+
         public GAIBConnection(string aURL, string aUser, IPasswordSecret aPass, GHTTPProxy aProxy)
         {
             msAIBUrl = aURL;

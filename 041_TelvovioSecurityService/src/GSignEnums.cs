@@ -10,6 +10,7 @@ namespace Telvovio.Security.Service
         RemsigHashSign,
     }
 
+    [System.Xml.Serialization.XmlType(Namespace = "Telvovio.Security.Service")]
     public enum GSgnWebserviceType
     {
         Gts01,

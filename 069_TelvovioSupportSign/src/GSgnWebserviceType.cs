@@ -3,6 +3,7 @@ namespace Telvovio.Support.Sign
     /// <summary>
     /// Typ webové služby s implementací metod externího zařízení.
     /// </summary>
+    [System.Xml.Serialization.XmlType(Namespace = "Telvovio.Support.Sign")]
     public enum GSgnWebserviceType
     {
         /// <summary>
