@@ -1,5 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using System.Text;
@@ -113,6 +117,56 @@ namespace Telvovio.Support.Sign.Tests
 
             GSignCreateConfig notXml = Config(cert.Thumbprint, SignatureType.XAdESenveloped, "zadost.xml", Encoding.UTF8.GetBytes("not xml"));
             Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref notXml));
+        }
+
+        /// <summary>
+        /// A remote ({EZ}) electronic signature on the signing web service (GTS, stubs/GSignerStandIn on 127.0.0.1, its
+        /// template a certificate of the personal store): GFileSigner -> GRemoteSign -> GSignerWSClient finds the
+        /// certificate's template and gets a detached signature of the file; a wrong account is refused.
+        /// </summary>
+        [Fact]
+        public void SignFile_OnTheSigningService_DetachedSignatureOfTheTemplate_WrongAccountRefused()
+        {
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=GTS signer h22c, O=Urad h22c");
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string standIn = Path.Combine(Path.GetDirectoryName(typeof(FileSignerTests).Assembly.Location), "GSignerStandIn.exe");
+            using (Process gts = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user gts --password heslo --template Podpis1={cert.Thumbprint}")
+                { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                try
+                {
+                    Assert.StartsWith("GTS on", gts.StandardOutput.ReadLine());
+                    byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
+                    GSignCreateConfig config = Config("{EZ}" + cert.Thumbprint, SignatureType.Pkcs7, "smlouva.txt", data);
+                    config.SgnWebServiceUrl = $"http://127.0.0.1:{port}/GSigner.asmx";
+                    config.SgnWebServiceUser = "gts";
+                    config.SgnWebServicePassword = "heslo";
+
+                    new GFileSigner().SignFile(ref config);
+
+                    SignedCms cms = new SignedCms(new ContentInfo(data), true);
+                    cms.Decode(config.ExternalSignatureData);
+                    cms.CheckSignature(true);
+                    Assert.Equal(cert.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
+                    Assert.Equal("Podpis1 " + data.Length, gts.StandardOutput.ReadLine());
+
+                    GSignCreateConfig intruder = Config("{EZ}" + cert.Thumbprint, SignatureType.Pkcs7, "smlouva.txt", data);
+                    intruder.SgnWebServiceUrl = config.SgnWebServiceUrl;
+                    intruder.SgnWebServiceUser = "gts";
+                    intruder.SgnWebServicePassword = "jine";
+                    // the service's ping fails (401)
+                    GException refused = Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref intruder));
+                    Assert.Equal(29500003, Assert.IsType<GException>(refused.InnerException).Code);
+                    Assert.Null(intruder.ExternalSignatureData);
+                }
+                finally
+                {
+                    gts.Kill();
+                }
+            }
         }
 
         [Fact]
