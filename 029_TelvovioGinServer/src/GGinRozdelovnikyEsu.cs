@@ -7,6 +7,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Esu.Interface;
+using Telvovio.Esu.Server;
 
 namespace Telvovio.Gin.Server
 {

@@ -51,6 +51,53 @@ namespace Telvovio.Esu.Server
 		}
 
 		/// <summary>
+		/// Whether reading a subject of this type is logged for GDPR: a person's (every type but 10 and 30, whose name is a
+		/// business name, as IDetGinsesu composes it).
+		/// </summary>
+		public bool JeTypEsuProLogovaniGdpr(GInt16 typEsu)
+		{
+			return typEsu != null && !typEsu.IsNull && typEsu != 10 && typEsu != 30;
+		}
+
+		/// <summary>
+		/// Writes one GDPR history record of the representative porZast of the subject ixsEsu (of licZast) at time datum.
+		/// </summary>
+		public void PridejZmenuDoHistorieZoGdpr(GString ixsEsu, GString licZast, GInt16 porZast, GInt16 typEsu, GInt16 typZast, EsuZoZmenaHistorie zmenaEsu,
+			GInt16 typAg, GInt16 zInt, GString ixp, GDateTime datum, bool newTransaction)
+		{
+			if (newTransaction)
+			{
+				ReinitServerContext();
+			}
+			try
+			{
+				Database.SQL.Execute("INSERT INTO vas.ginhesu (ixs_esu, typ_esu, zmena_esu, typ_ag, z_int, ixp, lic_zast, por_zast, typ_zo, " +
+					"duvod_ucel, seznam_udaju, dat_zmena, zmenu_prov) VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?)",
+					ixsEsu, typEsu, new GInt16((short)zmenaEsu), typAg, zInt, ixp, licZast, porZast, typZast,
+					GString.Null, GString.Null, datum, SessionInfo.IxsZmp);
+				if (newTransaction)
+				{
+					Database.Commit();
+				}
+			}
+			catch
+			{
+				if (newTransaction)
+				{
+					Database.Rollback();
+				}
+				throw;
+			}
+			finally
+			{
+				if (newTransaction)
+				{
+					CondDbDisconnect();
+				}
+			}
+		}
+
+		/// <summary>
 		/// Writes a GDPR history record (kind zmena) for every row of a list that names a subject: the subject in column
 		/// sloupecIxsEsu (default ixs_esu), its type and document in sloupecTypEsu/sloupecIxp (default typ_esu/ixp), a
 		/// representative in sloupecLicZast/sloupecPorZast/sloupecTypZo. Rows without a subject are skipped. Runs in the

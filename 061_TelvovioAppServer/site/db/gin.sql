@@ -162,3 +162,13 @@ CREATE TABLE vas.ipaspoh (
 );
 -- Log of sign-ins (the dashboard's last sign-in of the account by someone else, 057 GDashboardService).
 CREATE TABLE IF NOT EXISTS vas.ginllog (log_por_cislo INTEGER NOT NULL PRIMARY KEY, ixs_fun CHAR(12), ixs_ref CHAR(12), dat_login DATETIME, dat_logout DATETIME);
+-- ESU distribution lists (GGinsrzd, GGinRozdelovnikyEsu): the lists, their subjects and the lists' identifier generator;
+-- what the list of a list's subjects reads beside them: representatives (gindesu), kinds of link (wflctyv), delivery
+-- ways (wflsdva) and the data boxes' state (ginsads).
+CREATE TABLE IF NOT EXISTS vas.ginsrzd (ixs_rzd CHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100), poznamka VARCHAR(254), typ_rzd SMALLINT, ixs_vlastnik CHAR(12), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov CHAR(12));
+CREATE TABLE IF NOT EXISTS vas.gindrzd (ixs_rzd CHAR(12) NOT NULL, ixs_esu CHAR(12) NOT NULL, por_zast SMALLINT NOT NULL, aktivita SMALLINT, typ_vazby SMALLINT, ixs_dva CHAR(12), dat_zmena DATETIME, zmenu_prov CHAR(12), PRIMARY KEY (ixs_rzd, ixs_esu, por_zast));
+CREATE TABLE IF NOT EXISTS vas.ginrrzd (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
+CREATE TABLE IF NOT EXISTS vas.gindesu (ixs_esu CHAR(12) NOT NULL, lic VARCHAR(4), por_zast SMALLINT, zast_txt VARCHAR(254));
+CREATE TABLE IF NOT EXISTS vas.wflctyv (typ_vazby SMALLINT NOT NULL PRIMARY KEY, typ_vazby_txt VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vas.wflsdva (ixs_dva CHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vas.ginsads (id_ds VARCHAR(7), dbstatus SMALLINT, dat_zmena DATETIME);
