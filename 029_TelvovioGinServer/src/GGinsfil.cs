@@ -355,7 +355,7 @@ namespace Telvovio.Gin.Server
 			if (cesta.IsNull)
 				cesta = GetFazePath(faze, false);
 
-			byte[] kopie = SQL.SelectBlob("SELECT kopie FROM vas.ginsfil WHERE faze=? AND soubor=? AND cesta=?", faze, fileName, cesta);
+			byte[] kopie = SQL.SelectBlob("SELECT kopie FROM vas.ginsfil WHERE faze=? AND soubor=? AND cesta=?", (IGDbType)faze, fileName, cesta);
 
 			string blobText;
 
@@ -597,7 +597,7 @@ namespace Telvovio.Gin.Server
 				GHash hashAlgorithm = new GHash();
 				alg = new GString("SHA256_SBB 2.16.840.1.101.3.4.2.1");
 
-				return (GString) hashAlgorithm.ComputeToHexa(s, GHashAlgEnum.Sha256);
+				return (GString) hashAlgorithm.ComputeToHexa(s, GHashAlgEnum.SHA256);
 			}
 			finally
 			{

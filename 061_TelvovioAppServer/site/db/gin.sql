@@ -172,3 +172,10 @@ CREATE TABLE IF NOT EXISTS vas.gindesu (ixs_esu CHAR(12) NOT NULL, lic VARCHAR(4
 CREATE TABLE IF NOT EXISTS vas.wflctyv (typ_vazby SMALLINT NOT NULL PRIMARY KEY, typ_vazby_txt VARCHAR(100));
 CREATE TABLE IF NOT EXISTS vas.wflsdva (ixs_dva CHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
 CREATE TABLE IF NOT EXISTS vas.ginsads (id_ds VARCHAR(7), dbstatus SMALLINT, dat_zmena DATETIME);
+-- Files of the phases kept in the database (GGinsfil): the files with their copy, the phases' revisions, the revision
+-- counter and the phases' revision rows.
+CREATE TABLE IF NOT EXISTS vas.ginsfil (var_faze SMALLINT, faze VARCHAR(8) NOT NULL, soubor VARCHAR(254) NOT NULL, cesta VARCHAR(254) NOT NULL, typ_souboru SMALLINT, crc INTEGER, datum DATETIME, velikost INTEGER, popis VARCHAR(254), revize VARCHAR(30), aktivita SMALLINT, dat_zmena DATETIME, priz_zip SMALLINT, soubor_h VARCHAR(128), alg_h VARCHAR(60), kopie BLOB, priz_odla SMALLINT DEFAULT 0, por_cislo INTEGER);
+CREATE TABLE IF NOT EXISTS vas.ginsfiz (faze VARCHAR(8), soubor VARCHAR(254), cesta VARCHAR(254), priz_odla SMALLINT DEFAULT 0);
+CREATE TABLE IF NOT EXISTS vas.ginvfaz (faze VARCHAR(8) NOT NULL PRIMARY KEY, revize VARCHAR(30), dat_akt DATETIME, dat_zmena DATETIME, zmenu_prov CHAR(12));
+CREATE TABLE IF NOT EXISTS vas.ginrrev (jeden SMALLINT, max_por_cislo INTEGER);
+CREATE TABLE IF NOT EXISTS vas.ginsfap (var_faze SMALLINT, faze VARCHAR(8) NOT NULL, verze SMALLINT, sub_verze SMALLINT, revize VARCHAR(30), dat_zmena DATETIME, zmenu_prov CHAR(12));

@@ -26,6 +26,15 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>
+        /// The revision prefix of a phase (ginsfil's var_faze): the two characters after the "G" of the phase's program
+        /// name, which a revision starts with ("GINADM01" runs as "G32ADM01", its revisions read "32ADM0139001X01").
+        /// </summary>
+        public static string GetRevisionPrefix(string faze) {
+            string name = (faze ?? string.Empty).Trim().ToUpperInvariant();
+            return name.StartsWith("GIN") ? "32" : name.Length >= 3 ? name.Substring(1, 2) : name;
+        }
+
         /// <summary>Path of the running program (of the application domain's folder when no program started it, e.g. under IIS).</summary>
         public static string GetApplicationExePath() {
             System.Reflection.Assembly entry = System.Reflection.Assembly.GetEntryAssembly();
