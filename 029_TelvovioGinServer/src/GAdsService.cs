@@ -4,7 +4,7 @@ namespace Telvovio.Gin.Server
     using Telvovio.General.ApplicationInterface;
     using Telvovio.General.ApplicationServer;
     using Telvovio.Gin.Interface;
-    //using Telvovio.Support.AdtIns;
+    using Telvovio.Support.AdtIns;
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;

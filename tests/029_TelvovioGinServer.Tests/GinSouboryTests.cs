@@ -31,5 +31,20 @@ namespace Telvovio.Gin.Server.Tests
 				Assert.Equal(23200448, refused.Code);
 			}
 		}
+
+		/// <summary>A module file of the ADS service (IGAds.DbSave, through GAdtInsSupport) lands among its phase's files.</summary>
+		[Fact]
+		public void AdsModuleFileIsSavedAmongThePhasesFiles()
+		{
+			using (ModuleSession s = new ModuleSession("core.sql", "gin.sql"))
+			{
+				s.Sql("INSERT INTO vas.ginvfaz (faze, revize) VALUES ('GINADS01', '32ADS0148001X02')");
+				byte[] modul = Encoding.UTF8.GetBytes("<sestava nazev='Prehled'/>");
+
+				s.Server<IGAds>().DbSave(new MemoryStream(modul), "@(GINADR)@ADS\\", "prehled.xml", "GINADS01");
+
+				Assert.Equal(modul, s.Server<IGGinsfil>().LoadBlobFromGinsfil("PREHLED.XML", "GINADS01", "@(GINADR)@ADS\\"));
+			}
+		}
 	}
 }
