@@ -172,13 +172,12 @@ namespace Telvovio.Security.Service
             return null;
         }
 
-        /// <summary>Personal certificate with its private key; an error when there is none.</summary>
+        /// <summary>Personal certificate with its private key; null when there is none (its callers test for null:
+        /// a remote signature's certificate is in no local store).</summary>
         public GCertificate GetCertificateForSign(string thumbprint)
         {
             GCertificate cert = GetMyCertByTPrint(thumbprint);
-            if (cert == null || !cert.HasPrivateKey)
-                throw new InvalidOperationException(string.Format("No certificate with a private key for thumbprint {0}", thumbprint));
-            return cert;
+            return cert == null || !cert.HasPrivateKey ? null : cert;
         }
 
         /// <summary>

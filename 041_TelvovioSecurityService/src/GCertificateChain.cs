@@ -344,7 +344,7 @@ namespace Telvovio.Security.Service {
             IGCertificateStore l_Store = store ?? new GCertStore(logger);
             var SigningCert = l_Store.GetCertificateForSign(topCertificateThumbprint);
             GCertificateChain chain = l_Store.GetCertificateChain(topCertificateThumbprint);
-            chain.SigningCert = (GCertificate)SigningCert;
+            if (chain != null) chain.SigningCert = (GCertificate)SigningCert;
             return chain;
         }
 

@@ -122,7 +122,8 @@ namespace Telvovio.Support.Sign.Tests
         /// <summary>
         /// A remote ({EZ}) electronic signature on the signing web service (GTS, stubs/GSignerStandIn on 127.0.0.1, its
         /// template a certificate of the personal store): GFileSigner -> GRemoteSign -> GSignerWSClient finds the
-        /// certificate's template and gets a detached signature of the file; a wrong account is refused.
+        /// certificate's template and gets a detached signature of the file, or (without the template check) sends the
+        /// sign config itself (SignFile) and gets it back signed; a wrong account is refused.
         /// </summary>
         [Fact]
         public void SignFile_OnTheSigningService_DetachedSignatureOfTheTemplate_WrongAccountRefused()
@@ -152,6 +153,19 @@ namespace Telvovio.Support.Sign.Tests
                     cms.CheckSignature(true);
                     Assert.Equal(cert.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
                     Assert.Equal("Podpis1 " + data.Length, gts.StandardOutput.ReadLine());
+
+                    // without the template check the sign config itself goes to the service (SignFile) and comes back signed
+                    GSignCreateConfig whole = Config("{EZ}" + cert.Thumbprint, SignatureType.Pkcs7, "smlouva.txt", data);
+                    whole.SgnWebServiceUrl = config.SgnWebServiceUrl;
+                    whole.SgnWebServiceUser = "gts";
+                    whole.SgnWebServicePassword = "heslo";
+                    whole.SgnWebServiceCheckTemplate = false;
+                    new GFileSigner().SignFile(ref whole);
+                    Assert.Equal(cert.Thumbprint + " " + data.Length, gts.StandardOutput.ReadLine());
+                    cms = new SignedCms(new ContentInfo(data), true);
+                    cms.Decode(whole.ExternalSignatureData);
+                    cms.CheckSignature(true);
+                    Assert.Equal(cert.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
 
                     GSignCreateConfig intruder = Config("{EZ}" + cert.Thumbprint, SignatureType.Pkcs7, "smlouva.txt", data);
                     intruder.SgnWebServiceUrl = config.SgnWebServiceUrl;

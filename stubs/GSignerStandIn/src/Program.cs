@@ -4,7 +4,9 @@
 // lists the templates as GRemoteSignInfo reads them (detached electronic signatures, "El.podpis", no time-stamp);
 // WSMakeSignature signs the data with the template's certificate (a detached CMS SignedData, SHA-256; an unknown template
 // or no data gives false and a message); GetCertificate gives a template certificate's raw data by thumbprint (none if
-// no template has it). Other operations get a SOAP fault. Each signature is printed as "<template> <bytes signed>".
+// no template has it); SignFile takes the sign config itself (069 GSignCreateConfig) and gives it back with a Pkcs7
+// signature of its file by the template certificate its thumbprint names (other kinds, or a certificate it does not
+// hold, get a SOAP fault with the reason). Other operations get a SOAP fault. Each signature is printed as "<template or thumbprint> <bytes signed>".
 //   mono GSignerStandIn.exe --port N --user U --password P --template NAME=THUMBPRINT [--template …]
 using System;
 using System.Collections.Generic;
@@ -17,6 +19,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
+using Telvovio.Support.Sign;
 
 namespace GSignerStandIn
 {
@@ -70,21 +73,36 @@ namespace GSignerStandIn
 					context.Response.Close();
 					continue;
 				}
+				var request = new XmlDocument();
+				request.Load(context.Request.InputStream);
+				var operation = (XmlElement)request.GetElementsByTagName("Body", Soap)[0].FirstChild;
+				var answer = new StringWriter();
+				string fault = null;
+				using (XmlWriter part = XmlWriter.Create(answer, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
+				{
+					try
+					{
+						if (!Answer(operation, part))
+							fault = "operation " + operation.LocalName + " is not served";
+					}
+					catch (Exception e)
+					{
+						fault = e.Message;
+					}
+				}
 				var body = new MemoryStream();
-				int status = 200;
+				int status = fault == null ? 200 : 500;
 				using (XmlWriter writer = XmlWriter.Create(body, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
 				{
 					writer.WriteStartElement("s", "Envelope", Soap);
 					writer.WriteStartElement("s", "Body", Soap);
-					var request = new XmlDocument();
-					request.Load(context.Request.InputStream);
-					var operation = (XmlElement)request.GetElementsByTagName("Body", Soap)[0].FirstChild;
-					if (!Answer(operation, writer))
+					if (fault == null)
+						writer.WriteRaw(answer.ToString());
+					else
 					{
-						status = 500;
 						writer.WriteStartElement("s", "Fault", Soap);
 						writer.WriteElementString("faultcode", "s:Client");
-						writer.WriteElementString("faultstring", "operation " + operation.LocalName + " is not served");
+						writer.WriteElementString("faultstring", fault);
 						writer.WriteEndElement();
 					}
 					writer.WriteEndElement();
@@ -127,11 +145,7 @@ namespace GSignerStandIn
 					else
 					{
 						byte[] content = Convert.FromBase64String(data);
-						var cms = new SignedCms(new ContentInfo(content), true);
-						var signer = new CmsSigner(certificate) { DigestAlgorithm = new Oid("2.16.840.1.101.3.4.2.1") };
-						signer.SignedAttributes.Add(new Pkcs9SigningTime(DateTime.Now));
-						cms.ComputeSignature(signer);
-						signature = cms.Encode();
+						signature = Sign(certificate, content);
 						Console.WriteLine(template + " " + content.Length);
 					}
 					writer.WriteStartElement(name + "Response", Tempuri);
@@ -154,9 +168,38 @@ namespace GSignerStandIn
 					}
 					writer.WriteEndElement();
 					return true;
+				case "SignFile":
+					// The config itself crosses (069 GSignCreateConfig, as GRemoteSign sends it); a Pkcs7 signature of its
+					// file by the certificate its thumbprint names comes back as the config's external signature.
+					var serializer = new XmlSerializer(typeof(GSignCreateConfig), null, new Type[0], new XmlRootAttribute("config"), Tempuri);
+					GSignCreateConfig config = (GSignCreateConfig)serializer.Deserialize(new XmlNodeReader(operation["config", Tempuri]));
+					X509Certificate2 signing = null;
+					foreach (X509Certificate2 held in s_Templates.Values)
+						if (string.Equals(held.Thumbprint, GRemoteSignInfo.GetThumbprintWithoutPrefix(config.CertificateThumbprint), StringComparison.OrdinalIgnoreCase))
+							signing = held;
+					if (signing == null)
+						throw new InvalidOperationException("the certificate " + config.CertificateThumbprint + " is not on the service");
+					if (config.SignatureType != Telvovio.Security.Service.SignatureType.Pkcs7 || !config.FileToSign.IsSet())
+						throw new InvalidOperationException("the stand-in signs a file as Pkcs7 only");
+					config.ExternalSignatureData = Sign(signing, config.FileToSign.GetFileData());
+					Console.WriteLine(config.CertificateThumbprint + " " + config.FileToSign.GetFileData().Length);
+					writer.WriteStartElement(name + "Response", Tempuri);
+					new XmlSerializer(typeof(GSignCreateConfig), null, new Type[0], new XmlRootAttribute("SignFileResult"), Tempuri).Serialize(writer, config);
+					writer.WriteEndElement();
+					return true;
 				default:
 					return false;
 			}
+		}
+
+		/// <summary>A detached CMS SignedData (SHA-256, signing time) of the data by the certificate's key.</summary>
+		private static byte[] Sign(X509Certificate2 certificate, byte[] content)
+		{
+			var cms = new SignedCms(new ContentInfo(content), true);
+			var signer = new CmsSigner(certificate) { DigestAlgorithm = new Oid("2.16.840.1.101.3.4.2.1") };
+			signer.SignedAttributes.Add(new Pkcs9SigningTime(DateTime.Now));
+			cms.ComputeSignature(signer);
+			return cms.Encode();
 		}
 
 		private static void Result(XmlWriter writer, string operation, string element, string value)
