@@ -171,3 +171,20 @@ CREATE TABLE IF NOT EXISTS vas.ginsevn (evn_por_cislo INTEGER NOT NULL PRIMARY K
     klas_evn INTEGER, ixs_aus VARCHAR(12), priz_zobr SMALLINT);
 CREATE TABLE IF NOT EXISTS vas.gindevn (evn_por_cislo INTEGER NOT NULL, radek INTEGER NOT NULL, var_name VARCHAR(60), var_name_txt VARCHAR(254),
     var_value VARCHAR(254), var_value_txt VARCHAR(254), dat_typ SMALLINT, priz_zobr SMALLINT);
+-- ESU distribution lists (GGinsrzd, GGinRozdelovnikyEsu): the lists, their subjects and the lists' identifier generator;
+-- what the list of a list's subjects reads beside them: representatives (gindesu), kinds of link (wflctyv), delivery
+-- ways (wflsdva) and the data boxes' state (ginsads).
+CREATE TABLE IF NOT EXISTS vas.ginsrzd (ixs_rzd CHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100), poznamka VARCHAR(254), typ_rzd SMALLINT, ixs_vlastnik CHAR(12), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov CHAR(12));
+CREATE TABLE IF NOT EXISTS vas.gindrzd (ixs_rzd CHAR(12) NOT NULL, ixs_esu CHAR(12) NOT NULL, por_zast SMALLINT NOT NULL, aktivita SMALLINT, typ_vazby SMALLINT, ixs_dva CHAR(12), dat_zmena DATETIME, zmenu_prov CHAR(12), PRIMARY KEY (ixs_rzd, ixs_esu, por_zast));
+CREATE TABLE IF NOT EXISTS vas.ginrrzd (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
+CREATE TABLE IF NOT EXISTS vas.gindesu (ixs_esu CHAR(12) NOT NULL, lic VARCHAR(4), por_zast SMALLINT, zast_txt VARCHAR(254));
+CREATE TABLE IF NOT EXISTS vas.wflctyv (typ_vazby SMALLINT NOT NULL PRIMARY KEY, typ_vazby_txt VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vas.wflsdva (ixs_dva CHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vas.ginsads (id_ds VARCHAR(7), dbstatus SMALLINT, dat_zmena DATETIME);
+-- Files of the phases kept in the database (GGinsfil): the files with their copy, the phases' revisions, the revision
+-- counter and the phases' revision rows.
+CREATE TABLE IF NOT EXISTS vas.ginsfil (var_faze SMALLINT, faze VARCHAR(8) NOT NULL, soubor VARCHAR(254) NOT NULL, cesta VARCHAR(254) NOT NULL, typ_souboru SMALLINT, crc INTEGER, datum DATETIME, velikost INTEGER, popis VARCHAR(254), revize VARCHAR(30), aktivita SMALLINT, dat_zmena DATETIME, priz_zip SMALLINT, soubor_h VARCHAR(128), alg_h VARCHAR(60), kopie BLOB, priz_odla SMALLINT DEFAULT 0, por_cislo INTEGER);
+CREATE TABLE IF NOT EXISTS vas.ginsfiz (faze VARCHAR(8), soubor VARCHAR(254), cesta VARCHAR(254), priz_odla SMALLINT DEFAULT 0);
+CREATE TABLE IF NOT EXISTS vas.ginvfaz (faze VARCHAR(8) NOT NULL PRIMARY KEY, revize VARCHAR(30), dat_akt DATETIME, dat_zmena DATETIME, zmenu_prov CHAR(12));
+CREATE TABLE IF NOT EXISTS vas.ginrrev (jeden SMALLINT, max_por_cislo INTEGER);
+CREATE TABLE IF NOT EXISTS vas.ginsfap (var_faze SMALLINT, faze VARCHAR(8) NOT NULL, verze SMALLINT, sub_verze SMALLINT, revize VARCHAR(30), dat_zmena DATETIME, zmenu_prov CHAR(12));
