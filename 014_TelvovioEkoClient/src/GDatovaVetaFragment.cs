@@ -198,7 +198,7 @@ namespace Telvovio.Eko.Client
             if (!m_bReseted) { throw new GEkoClientException(23400026, 23420002, new string[] { }); }
 
             txtErr = null;
-            stav = StavAdministrace.BezChyby;
+            stav = StavAdministrace.Ok;
             zkratka = new GString(254);
 
             // Levels 16 to 24 are never checked here, although the full set of 24 segments is sent

@@ -31,7 +31,12 @@ namespace Telvovio.Eko.Interface
         /// <summary>
         /// Nápověda
         /// </summary>
-        Napoveda = 1
+        Napoveda = 1,
+
+        /// <summary>
+        /// Čtení (014 GDatovaVetaFragment's mode before Reset sets one; code chosen here)
+        /// </summary>
+        Read = 2
     }
 
     /// <summary>
@@ -71,6 +76,16 @@ namespace Telvovio.Eko.Interface
         /// Vypnuto (jen svítí informace o vypnutí)
         /// </summary>
         SlovoVypnuto = 2,
+
+        /// <summary>
+        /// The data-sentence procedure's state: checked without error (code chosen here)
+        /// </summary>
+        Ok = 3,
+
+        /// <summary>
+        /// The data-sentence procedure's state: the procedure failed (code chosen here)
+        /// </summary>
+        Error = 4,
     }
 
     /// <summary>

@@ -554,7 +554,7 @@ namespace Telvovio.Eko.Server
                 // The help query is only built and run in help mode and when the status is Ok. In
                 // every other case the caller gets an empty table and only txtErr, stav and
                 // zkratka.
-                if ((rezim.Value == (Int16)Telvovio.Eko.Interface.Rezim.NaplnHelp) &&
+                if ((rezim.Value == (Int16)Telvovio.Eko.Interface.Rezim.Napoveda) &&
                     (stav.Value == (Int16)Telvovio.Eko.Interface.StavAdministrace.Ok))
                 {
                     // pocet klicu select pro datovou vetu
@@ -613,7 +613,7 @@ namespace Telvovio.Eko.Server
                     // query, so the query reads within the same transaction.
                     this.Database.Commit();
                 }
-                if ((rezim.Value == (Int16)Telvovio.Eko.Interface.Rezim.NaplnHelp) &&
+                if ((rezim.Value == (Int16)Telvovio.Eko.Interface.Rezim.Napoveda) &&
                     (stav.Value == (Int16)Telvovio.Eko.Interface.StavAdministrace.Ok))
                 {
                     return table;
@@ -898,7 +898,7 @@ namespace Telvovio.Eko.Server
             // followed by one space, so empty chunks leave extra spaces, which SQL ignores.
             // Trimming also drops a space that a chunk boundary may have fallen on, so the
             // procedure must split between tokens.
-            if ((rezim.Value == (Int16)Telvovio.Eko.Interface.Rezim.NaplnHelp) &&
+            if ((rezim.Value == (Int16)Telvovio.Eko.Interface.Rezim.Napoveda) &&
                 (out_stav == (Int16)Telvovio.Eko.Interface.StavAdministrace.Ok))
             {
                 out_help_where.Value =
@@ -1171,7 +1171,7 @@ namespace Telvovio.Eko.Server
 
             // Joined only in help mode with an Ok status. Chunks are trimmed and separated by
             // single spaces, the same as the 21-chunk wrapper.
-            if ((rezim.Value == (Int16)Telvovio.Eko.Interface.Rezim.NaplnHelp) &&
+            if ((rezim.Value == (Int16)Telvovio.Eko.Interface.Rezim.Napoveda) &&
                 (out_stav == (Int16)Telvovio.Eko.Interface.StavAdministrace.Ok))
             {
                 out_help_where.Value =
