@@ -207,11 +207,11 @@ namespace Telvovio.Eko.Client
                     // Pipe-separated positional value:
                     // KryLik|RokPol|Uea_rr|Ueb_rr|Uex0|Uex1|castka. The order matters to whatever
                     // parses it. Empty parts keep their position, for example "|2024|||a|b|0".
-                    ret.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.SVYHOVUJICI_POLOZKA, inputDto.KryLik + "|" + inputDto.RokPol + "|" + inputDto.Uea_rr + "|" + inputDto.Ueb_rr + "|" + inputDto.Uex[0] + "|" + inputDto.Uex[1] + "|" + castka));
+                    ret.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.sVyhovujicimiPolozkami, (GString)(inputDto.KryLik + "|" + inputDto.RokPol + "|" + inputDto.Uea_rr + "|" + inputDto.Ueb_rr + "|" + inputDto.Uex[0] + "|" + inputDto.Uex[1] + "|" + castka)));
                 }
                 else
                 {
-                    ret.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.SVYHOVUJICI_POLOZKA_NAVAZANI, SVyhovPolKNavazani(inputDto, castka)));
+                    ret.Add(new GFilter<FilterSmlPolSeznam>(FilterSmlPolSeznam.sVyhovPolKNavazani, SVyhovPolKNavazani(inputDto, castka)));
                 }
             }
 
@@ -300,8 +300,8 @@ namespace Telvovio.Eko.Client
                     ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXS_FUN_UZI, OperatorEnum.Equals, inputDto.IxsFunVyriz));
                     break;
             }            
-            ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXS_ICO, ico));
-            ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.IXS_UCS, ucs));
+            ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.ico, ico));
+            ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.ucs, ucs));
 
             // An explicit primary IXP takes precedence. The IXP list from inputDto is used only
             // when none is given and the linked-to-primary case is checked.
@@ -361,11 +361,11 @@ namespace Telvovio.Eko.Client
 
                     if (!inputDto.NavazaniNaSkladbu)
                     {
-                        ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.SVYHOVUJICI_POLOZKA, (inputDto?.KryLik?.IsNull != false ? "" : inputDto.KryLik.ToString()) + "|" + (inputDto?.RokPol?.IsNull != false ? "" : inputDto.RokPol.ToString()) + "|" + inputDto.Uea_rr + "|" + inputDto.Ueb_rr + "|" + inputDto.Uex[0] + "|" + inputDto.Uex[1] + "|" + castka));
+                        ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.sVyhovujicimiPolozkami, (GString)((inputDto?.KryLik?.IsNull != false ? "" : inputDto.KryLik.ToString()) + "|" + (inputDto?.RokPol?.IsNull != false ? "" : inputDto.RokPol.ToString()) + "|" + inputDto.Uea_rr + "|" + inputDto.Ueb_rr + "|" + inputDto.Uex[0] + "|" + inputDto.Uex[1] + "|" + castka)));
                     }
                     else
                     {
-                        ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.SVYHOVUJICI_POLOZKA_NAVAZANI, SVyhovPolKNavazani(inputDto, castka)));
+                        ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.sVyhovPolKNavazani, SVyhovPolKNavazani(inputDto, castka)));
                     }
                 }
             }
@@ -374,12 +374,12 @@ namespace Telvovio.Eko.Client
             {
                 // The Prijmy flag selects between the income and the expense variant of the refund
                 // filter.
-                ret.Add(new GFilter<FilterSmlSeznam>(inputDto.Prijmy ? FilterSmlSeznam.VRATKA : FilterSmlSeznam.VRATKA_VYD, new GInt16(1)));
+                ret.Add(new GFilter<FilterSmlSeznam>(inputDto.Prijmy ? FilterSmlSeznam.vratkaPrijmy : FilterSmlSeznam.vratkaVydaje, new GInt16(1)));
             }
 
             if (filters?.SmluvniPripady?.Contains(GSmluvniPripadyEnum.ProNovouPolozku) == true)
             {
-                ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.POLOZKA_NOVA, new GInt16(1)));
+                ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.novaPolozka, new GInt16(1)));
             }
 
             List<GInt16> ktgTyp = new List<GInt16>();
@@ -455,7 +455,7 @@ namespace Telvovio.Eko.Client
 
             if (filters?.SmluvniPripady?.Contains(GSmluvniPripadyEnum.SDisponibilnimiPolozkami) == true)
             {
-                ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.SML_JEN_DISP));
+                ret.Add(new GFilter<FilterSmlSeznam>(FilterSmlSeznam.polozkySDisponibilitou));
             }
             
             // Added unconditionally as the last filter, so every result from this method carries

@@ -371,6 +371,9 @@ namespace Telvovio.Eko.Interface {
     sVyhovPolKNavazani = 6,
     sVyhovujicimiPolozkamiHpl = 7,
     sVyhovPolKNapojeniHpl = 8,
+    PLATNE_POLOZKY = 9,
+    PLATNE_POLOZKY_VE_SMLOUVE_RYCLY = 10,
+    UCS = 11,
   }
 
   public enum FilterSmlSeznam {
@@ -400,6 +403,31 @@ namespace Telvovio.Eko.Interface {
     smlouvyObjednavky = 23,
     schvalenePolozky = 24,
     polozkySDisponibilitou = 25,
+    IXS_FUN = 26,
+    USER_EKO = 27,
+    IXS_ESU = 28,
+    NAIL_KTG_TYP = 29,
+    NAIL_KTG_TYP_ROZPIS = 30,
+    NAIL_PLATNE_POLOZKY = 31,
+    PLATNE_POLOZKY = 32,
+    NAIL_PLATNOST_NETERMINOVANA_LPR = 33,
+    NAIL_PLATNOST_NETERMINOVANA_LPR_JEN_CEPO = 34,
+    USER_MANAGER_IXS_FUN_VYRIZ = 35,
+    USER_MANAGER_IXS_FUN_REF = 36,
+    IXP_SML = 37,
+    AC_SML = 38,
+    AC = 39,
+    IXP_DEN = 40,
+    CIS_REAL = 41,
+    SML_SIGN = 42,
+    SML_SIGN_MAN = 43,
+    SML_SIGN_FIANCATOR = 44,
+    IXS_FUN_PRA = 45,
+    IXS_FUN_UZI = 46,
+    IXP = 47,
+    CIS = 48,
+    SML_ROK_CFU = 49,
+    CIS_AG_ESOP = 50,
   }
 
   public enum FilterUctcdrv {
@@ -797,6 +825,10 @@ namespace Telvovio.Eko.Interface {
     Neukonceno = 3,
     Ukonceno = 4,
     Neurceno = 5,
+    SmlouvaZalozena = 6,
+    SmlouvaUzavrena = 7,
+    SmlouvaVyrizovana = 8,
+    SmlouvaVymazana = 9,
   }
 
   /// <summary>
