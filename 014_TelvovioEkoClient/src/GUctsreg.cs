@@ -99,9 +99,9 @@ namespace Telvovio.Eko.Client
             // Without accumulation the rules are looked up under ueb "0000" instead of the
             // register's own ueb.
             var uctddrv = uctsdrv.UctddrvSeznam(
-                new GFilter<FilterUctddrv>(FilterUctddrv.UctsdrvUea, DataZp.uea_reg),
-                new GFilter<FilterUctddrv>(FilterUctddrv.UctsdrvUeb, kumulace? DataZp.ueb_reg: new GString("0000")),
-                new GFilter<FilterUctddrv>(FilterUctddrv.UctcsutSu, new GInt16(1)));
+                new GFilter<FilterUctddrv>(FilterUctddrv.uea, DataZp.uea_reg),
+                new GFilter<FilterUctddrv>(FilterUctddrv.ueb, kumulace? DataZp.ueb_reg: new GString("0000")),
+                new GFilter<FilterUctddrv>(FilterUctddrv.druh_sud, new GInt16(1)));
 
             // Working list of value rows still without an "ah" value; each filling stage below
             // removes the rows it fills, so later stages never overwrite earlier ones. Order

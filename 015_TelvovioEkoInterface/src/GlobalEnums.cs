@@ -1100,7 +1100,12 @@ namespace Telvovio.Eko.Interface {
     te6 = 27,
     te7 = 28,
     te8 = 29,
-    te9 = 30
+    te9 = 30,
+    Aktivita = 31,
+    dilciId = 32,
+    identifikatorOrgan = 33,
+    Ucs = 34,
+    DorucitelXP = 35,
   }
 
   /// <summary>

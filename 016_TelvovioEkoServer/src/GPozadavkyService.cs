@@ -39,7 +39,7 @@ namespace Telvovio.Eko.Server
 
       foreach (GPozadavkyDto dataRow in result.Data)
       {
-        dataRow.TrimValues(GTrimTypeEnum.Full);
+        dataRow.TrimValues(GTrimTypeEnum.Both);
       }
       return result;
     }
@@ -57,21 +57,21 @@ namespace Telvovio.Eko.Server
           case GPozadavkyFilter.Aktivita:
           case GPozadavkyFilter.dilciId:
           case GPozadavkyFilter.identifikatorOrgan:
-          case GPozadavkyFilter.Nks:
-          case GPozadavkyFilter.Uea:
-          case GPozadavkyFilter.Ueb:
-          case GPozadavkyFilter.Uec:
-          case GPozadavkyFilter.Ued:
-          case GPozadavkyFilter.Uee:
-          case GPozadavkyFilter.Uef:
-          case GPozadavkyFilter.Ueg:
-          case GPozadavkyFilter.Ueh:
-          case GPozadavkyFilter.Uei:
-          case GPozadavkyFilter.Uej:
-          case GPozadavkyFilter.Uek:
-          case GPozadavkyFilter.Uel:
-          case GPozadavkyFilter.Uem:
-          case GPozadavkyFilter.Uen:
+          case GPozadavkyFilter.nks:
+          case GPozadavkyFilter.uea:
+          case GPozadavkyFilter.ueb:
+          case GPozadavkyFilter.uec:
+          case GPozadavkyFilter.ued:
+          case GPozadavkyFilter.uee:
+          case GPozadavkyFilter.uef:
+          case GPozadavkyFilter.ueg:
+          case GPozadavkyFilter.ueh:
+          case GPozadavkyFilter.uei:
+          case GPozadavkyFilter.uej:
+          case GPozadavkyFilter.uek:
+          case GPozadavkyFilter.uel:
+          case GPozadavkyFilter.uem:
+          case GPozadavkyFilter.uen:
           case GPozadavkyFilter.Ucs:
             where.Add(new GWhere(item) { Column = "b." + item.FilterId.ToString() });
             break;
@@ -153,7 +153,7 @@ namespace Telvovio.Eko.Server
 
       foreach (GPozadavkyDto dataRow in result.Data)
       {
-        dataRow.TrimValues(GTrimTypeEnum.Full);
+        dataRow.TrimValues(GTrimTypeEnum.Both);
       }
       return result;
     }
@@ -180,9 +180,9 @@ namespace Telvovio.Eko.Server
         {
           Filters = new[]
           {
-            GPozadavkyFilter.Rok.FilterEqual(dtoDB.rok_srv),
-            GPozadavkyFilter.IXP.FilterEqual(dtoDB.ixp),
-            GPozadavkyFilter.RadekZ.FilterEqual(dtoDB.radek_z)
+            GPozadavkyFilter.rok_srv.FilterEqual(dtoDB.rok_srv),
+            GPozadavkyFilter.ixp.FilterEqual(dtoDB.ixp),
+            GPozadavkyFilter.radek_z.FilterEqual(dtoDB.radek_z)
           }
         };
       IList<GPozadavkyDto> dtos = List(listRq, false).Data;
@@ -227,9 +227,9 @@ namespace Telvovio.Eko.Server
         {
           Filters = new[]
           {
-            GPozadavkyFilter.Rok.FilterEqual(inputDto.rok_srv),
-            GPozadavkyFilter.IXP.FilterEqual(inputDto.ixp),
-            GPozadavkyFilter.RadekZ.FilterEqual(inputDto.radek_z)
+            GPozadavkyFilter.rok_srv.FilterEqual(inputDto.rok_srv),
+            GPozadavkyFilter.ixp.FilterEqual(inputDto.ixp),
+            GPozadavkyFilter.radek_z.FilterEqual(inputDto.radek_z)
           }
         };
       IList<GPozadavkyDto> dtos = List(listRq, false).Data;

@@ -54,6 +54,10 @@ namespace Telvovio.General {
         }
         #endregion
 
+        public string ToString(string format) {
+            return IsNull ? string.Empty : m_Value.ToString(format);
+        }
+
         public static GInt32 GetNull() {
             return Null;
         }
