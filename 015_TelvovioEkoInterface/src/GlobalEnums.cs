@@ -324,6 +324,7 @@ namespace Telvovio.Eko.Interface {
   public enum FilterRozvrhovyCiselnikHodnotaEnum {
     ixs_rci = 0,
     vcetneZrusenych = 1,
+    VcetPrazdnychHodnot = 2,
   }
 
   public enum FilterRozvrhovyCiselnikPravaEnum {

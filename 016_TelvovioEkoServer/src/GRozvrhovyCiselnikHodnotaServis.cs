@@ -24,7 +24,7 @@ namespace Telvovio.Eko.Server
 		{
 			try
 			{
-				IXSFun ixsFun = SessionInfo.IxsFun;
+				GString ixsFun = SessionInfo.IxsFun;
 
 				GWhereBuilder where = new GWhereBuilder();
 				bool bVcetPrazdnychHodnot = false;

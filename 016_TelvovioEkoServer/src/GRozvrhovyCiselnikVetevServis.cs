@@ -53,12 +53,12 @@ public class GRozvrhovyCiselnikVetevServis : GAppLogicService<GEkovrcrDto, GFilt
 			{
 				switch (filter.FilterId)
 				{
-					case FilterRozvrhovyCiselnikVetevEnum.Rci:
+					case FilterRozvrhovyCiselnikVetevEnum.ixs_rci:
 					{
 						whereBuilder.Add("v.ixs_rci",OperatorEnum.Equals,filter.Value);
 						break;
 					}
-					case FilterRozvrhovyCiselnikVetevEnum.Roz:
+					case FilterRozvrhovyCiselnikVetevEnum.ixs_roz:
 					{
 						whereBuilder.Add("v.ixs_roz",OperatorEnum.Equals,filter.Value);
 						break;
@@ -306,7 +306,7 @@ public class GRozvrhovyCiselnikVetevServis : GAppLogicService<GEkovrcrDto, GFilt
 		List<GUctdrozMoreDataSet.SeznamDataTable> mazaciMasky = new List<GUctdrozMoreDataSet.SeznamDataTable>();
 		GRozvrhovyCiselnikHodnotaServis klientSeznamHodnot = new GRozvrhovyCiselnikHodnotaServis();
 		List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>> filtry = new List<GFilter<FilterRozvrhovyCiselnikHodnotaEnum>>();
-		filtry.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.Rci, ciselnik.ixs_rci));
+		filtry.Add(new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.ixs_rci, ciselnik.ixs_rci));
 
 		IList<GEkodrciDto> hodnoty = klientSeznamHodnot.List(new GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum>(filtry.ToArray()), false).Data;
 
