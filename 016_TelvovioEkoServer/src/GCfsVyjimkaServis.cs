@@ -19,12 +19,12 @@ namespace Telvovio.Eko.Server {
     //using Telvovio.General.Database.DbGeneric.PostgreSql; // namespace declared by no part
     using Telvovio.Eko.Interface;
     using Support.Database;
-    using ElsaStates = Telvovio.Support.ElsaStates;
+    //using ElsaStates = Telvovio.Support.ElsaStates; // namespace declared by no part
 
 
     public class GCfsVyjimkaServis : GAppLogicService<VyjimkyDto, GFilter<FilterCfsVyjimka>>, IGISLCfsVyjimka, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482 {
 
-        private Telvovio.General.GAdrGlobals m_oAdrGlobals;
+        private GAdrGlobals m_oAdrGlobals;
         /// <summary>
         /// Created on first use and then reused for the life of this service instance. It supplies
         /// the RozsirenaUcetniVeta switch that shapes the ekosvax column lists.
@@ -47,7 +47,7 @@ namespace Telvovio.Eko.Server {
                     // If several filters carry ixs_sax, the last one wins. If none does, ixs_sax
                     // stays an empty GString and the queries below are run with it.
                     foreach (GFilter<FilterCfsVyjimka> filterCfsVyjimka in rqFilters) {
-                        if (filterCfsVyjimka.FilterId == FilterCfsVyjimka.ixs_sax) {
+                        if (filterCfsVyjimka.FilterId == FilterCfsVyjimka.ixs_sgx) {
                             ixs_sax = (GString)filterCfsVyjimka.Value.ToString();
                         }
                     }
