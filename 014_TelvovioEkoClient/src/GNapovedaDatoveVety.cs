@@ -437,7 +437,7 @@ namespace Telvovio.Eko.Client
                     data.AddSeznamRow(veta.Rok, veta.Ico, ucs, veta.Drd, veta.Uea, veta.Ueb, veta.Uec, veta.Ued, veta.Uee, veta.Uef, veta.Ueg, veta.Ueh, veta.Uei, veta.Uej, veta.Te0, veta.Te1, veta.Te2, veta.Te3, veta.Te4, veta.Uek, veta.Uel, veta.Uem, veta.Uen, veta.Te5, veta.Te6, veta.Te7, veta.Te8, veta.Te9);
 
                     // The specific reason in chyba is replaced with a generic resource text.
-                    if (!oClientEko.UcetPovolen(data.Rows[0], out string chyba))
+                    if (!oClientEko.UcetPovolen((GEkosdrrInDataSet.SeznamRow)data.Rows[0], out string chyba))
                     {
                         return new GNapovedaCheckResult(false, GResources.GetResourceText((int)ResourcesTextNames.Eko_UcetPovolen_ucet));
                     }

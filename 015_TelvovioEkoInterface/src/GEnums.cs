@@ -46,6 +46,14 @@ namespace Telvovio.Eko.Interface
     {
         Ucetni = 40,
         Rozpoctova = 50,
+        /// <summary>
+        /// 014 GTextyZRozvrhu's record type before one is set (code chosen here)
+        /// </summary>
+        Ctu = 51,
+        /// <summary>
+        /// 014 GNapovedaDatoveVety's record type before Init sets one (code chosen here)
+        /// </summary>
+        sqlVedlejsiVeta = 52,
     }
 
     public enum MaskaElementyEnum
