@@ -102,11 +102,11 @@ namespace Telvovio.ControlsLogic.Server
 			// With neither, there is no application to look up.
 			if (!session.faze.IsBlank())
 			{
-				searchCriterias.Add(GModuleFilterEnum.FilterFaze.FilterEqual(session.faze));
+				searchCriterias.Add(GModuleFilterEnum.faze.FilterEqual(session.faze));
 			}
 			else if (allowedFaze != null)
 			{
-				searchCriterias.Add(GModuleFilterEnum.FilterFaze.FilterIn(allowedFaze));
+				searchCriterias.Add(GModuleFilterEnum.faze.FilterIn(allowedFaze));
 			}
 			else
 			{
