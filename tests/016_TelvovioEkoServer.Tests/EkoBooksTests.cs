@@ -377,5 +377,36 @@ namespace Telvovio.Eko.Server.Tests
             rozvrh.OdstranVlastnickouVazbuUcs(link);
             Assert.Empty(rozvrh.SeznamUcsVlastniku((GInt32)2026, (GString)"00012345", (GString)""));
         }
+        /// <summary>The values of a schedule code list of the year through IGISLRozvrhovyCiselnikHodnota, with the name of
+        /// who changed them: a cancelled value (aktivita 900) only with VcetPrazdnychHodnot and only when the synchronisation
+        /// marked it (s_akt_rzv 3); another list's values never.</summary>
+        [Fact]
+        public void CodeListValuesAreListedAndMarkedCancelledOnesOnlyWithTheEmptyValuesFlag()
+        {
+            m_db.SQL.ExecuteDdl("CREATE TABLE IF NOT EXISTS vas.ginszmp (ixs_zmp CHAR(12) NOT NULL PRIMARY KEY, nazev_rf VARCHAR(254), nazev_ref VARCHAR(100), nazev_fun VARCHAR(100), nazev_su VARCHAR(100))");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ginszmp (ixs_zmp, nazev_ref) VALUES ('0000SZ00000Z', 'Novak')");
+            foreach (string[] v in new[] { new[] { "RCI000000001", "A1", "100", "0" }, new[] { "RCI000000001", "B2", "900", "3" },
+                new[] { "RCI000000001", "C3", "900", "0" }, new[] { "RCI000000002", "D4", "100", "0" } })
+                m_db.SQL.Execute("INSERT INTO vas.ekodrci (ixs_rci, uete_prc, rok, nazev_prc, aktivita, s_akt_rzv, zmenu_prov) VALUES (?, ?, 2026, 'Hodnota', ?, ?, '0000SZ00000Z')",
+                    (GString)v[0], (GString)v[1], (GInt16)short.Parse(v[2]), (GInt16)short.Parse(v[3]));
+            m_db.Commit();
+            IGISLRozvrhovyCiselnikHodnota service = (IGISLRozvrhovyCiselnikHodnota)m_client.CreateObject(typeof(IGISLRozvrhovyCiselnikHodnota));
+            Func<bool, string[]> list = prazdne => service.List(new GServiceListRequest<FilterRozvrhovyCiselnikHodnotaEnum> { Filters = new[] {
+                new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.ixs_rci, (GString)"RCI000000001"),
+                new GFilter<FilterRozvrhovyCiselnikHodnotaEnum>(FilterRozvrhovyCiselnikHodnotaEnum.VcetPrazdnychHodnot, (GBoolean)prazdne) } })
+                .Data.Select(d => d.uete_prc.BaseValue.Trim() + ":" + d.aktivita + ":" + d.nazev_ref.BaseValue.Trim()).ToArray();
+
+            Assert.Equal(new[] { "A1:100:Novak" }, list(false));
+            Assert.Equal(new[] { "A1:100:Novak", "B2:900:Novak" }, list(true));
+        }
+
+        /// <summary>GPozadavkyService (through IGPozadavky) checks a request line's data by its rules before it looks the line
+        /// up: an empty one is refused.</summary>
+        [Fact]
+        public void BudgetRequestLineWithoutItsKeyIsRefused()
+        {
+            IGPozadavky service = (IGPozadavky)m_client.CreateObject(typeof(IGPozadavky));
+            Assert.Throws<GValidationException>(() => service.Save(new GServiceSaveRequest<GPozadavkySaveReqDto>()));
+        }
     }
 }
