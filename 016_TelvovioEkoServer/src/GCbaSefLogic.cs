@@ -259,7 +259,7 @@ FROM vas.ekohaeb EKOHAEB
 		#region EKOSPEB
 		private GEkospebDataSet.EkospebRow Trans_NactiDetailHlavickyDavky(GInt32 cisDav)
 		{
-			GEkospebDataSet.EkospebDataTable tabulka = NactiDavkaHlavicky(new GFilter<FiltrCBADavkaHlavicka>[] { new GFilter<FiltrCBADavkaHlavicka>(FiltrCBADavkaHlavicka.cisDav, OperatorEnum.Equals, cisDav) }, false);
+			GEkospebDataSet.EkospebDataTable tabulka = NactiDavkaHlavicky(new GFilter<FiltrCBADavkaHlavicka>[] { new GFilter<FiltrCBADavkaHlavicka>(FiltrCBADavkaHlavicka.cis_dav, OperatorEnum.Equals, cisDav) }, false);
 			if (tabulka.Count != 1)
 			{
 				throw new GException(27906025, 27906025);
@@ -288,7 +288,7 @@ WHERE ";
 					FiltrCBADavkaHlavicka polozka = filtr.FilterId;
 					switch (polozka)
 					{
-						case FiltrCBADavkaHlavicka.HasPlatby:
+						case FiltrCBADavkaHlavicka.ixp:
 							where.Add
 							(
 								GWhere.Exists
@@ -615,8 +615,8 @@ WHERE ";
 			{
 				predvFiltry = new List<GFilter<FiltrCBAEkodzsb>>(filtry);
 			}
-			predvFiltry.Add(new GFilter<FiltrCBAEkodzsb>(FiltrCBAEkodzsb.cisZad, OperatorEnum.Equals, cisZad));
-			predvFiltry.Add(new GFilter<FiltrCBAEkodzsb>(FiltrCBAEkodzsb.skCi, OperatorEnum.Equals, skCi));
+			predvFiltry.Add(new GFilter<FiltrCBAEkodzsb>(FiltrCBAEkodzsb.cis_zad, OperatorEnum.Equals, cisZad));
+			predvFiltry.Add(new GFilter<FiltrCBAEkodzsb>(FiltrCBAEkodzsb.sk_ci, OperatorEnum.Equals, skCi));
 
 			GEkodzsbDataSet.EkodzsbDataTable tabulka = new GEkodzsbDataSet().Ekodzsb;
 
