@@ -194,12 +194,12 @@ namespace Telvovio.Eko.Interface
                 }
 
                 // Obecny with no ac yet means a new record that has not been registered.
-                if (Stav == GEStavyDokladu.Obecny && !IsEvidovano)
+                if (Stav == GEStavyDokladu.Nezauctovano && !IsEvidovano)
                 {
                     return GResources.GetResourceText((int)EResourceTextsEk.NazevAktForNewEvid);
                 }
 
-                if (Stav == GEStavyDokladu.Obecny && IsEvidovano)
+                if (Stav == GEStavyDokladu.Nezauctovano && IsEvidovano)
                 {
                     return GResources.GetResourceText((int)EResourceTextsEk.NazevAktEvidovan);
                 }
