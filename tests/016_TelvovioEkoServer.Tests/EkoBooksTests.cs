@@ -408,5 +408,25 @@ namespace Telvovio.Eko.Server.Tests
             IGPozadavky service = (IGPozadavky)m_client.CreateObject(typeof(IGPozadavky));
             Assert.Throws<GValidationException>(() => service.Save(new GServiceSaveRequest<GPozadavkySaveReqDto>()));
         }
+        /// <summary>The exceptions of a CFS check set through IGISLCfsVyjimka: one entry per level of an exception, each with
+        /// the accounts of its exception joined by ", "; another set's exceptions are left out.</summary>
+        [Fact]
+        public void CheckSetExceptionsAreListedWithTheirAccounts()
+        {
+            foreach (string[] a in new[] { new[] { "SAX000000001", "311", "1" }, new[] { "SAX000000001", "315", "1" }, new[] { "SAX000000001", "501", "2" },
+                new[] { "SAX000000002", "999", "1" } })
+                m_db.SQL.Execute("INSERT INTO vas.ekodsax (ixs_sax, ucet, vyjimka, druh_uctu) VALUES (?, ?, ?, 1)", (GString)a[0], (GString)a[1], (GInt16)short.Parse(a[2]));
+            foreach (string[] v in new[] { new[] { "SAX000000001", "1", "1" }, new[] { "SAX000000001", "2", "1" }, new[] { "SAX000000001", "2", "2" },
+                new[] { "SAX000000002", "1", "1" } })
+                m_db.SQL.Execute("INSERT INTO vas.ekosvax (ixs_sax, vyjimka, uroven) VALUES (?, ?, ?)", (GString)v[0], (GInt16)short.Parse(v[1]), (GInt16)short.Parse(v[2]));
+            m_db.Commit();
+            IGISLCfsVyjimka service = (IGISLCfsVyjimka)m_client.CreateObject(typeof(IGISLCfsVyjimka));
+
+            string[] vyjimky = service.List(new GServiceListRequest<FilterCfsVyjimka> { Filters = new[] {
+                new GFilter<FilterCfsVyjimka>(FilterCfsVyjimka.ixs_sgx, (GString)"SAX000000001") } })
+                .Data.Select(d => d.vyjimka + ":" + d.ucty).ToArray();
+
+            Assert.Equal(new[] { "1:311, 315", "2:501", "2:501" }, vyjimky);
+        }
     }
 }

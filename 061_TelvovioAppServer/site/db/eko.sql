@@ -369,3 +369,29 @@ CREATE TABLE vas.uctvroz (
     ixs_roz VARCHAR(12) NOT NULL, ico VARCHAR(10) NOT NULL, ucs VARCHAR(12) NOT NULL, rok SMALLINT NOT NULL, aktivita SMALLINT,
     dat_od DATETIME, dat_do DATETIME, dat_zmena DATETIME, zmenu_prov VARCHAR(12), PRIMARY KEY (ico, ucs, rok)
 );
+
+-- Exceptions of a CFS check set (016 GCfsVyjimkaServis): the accounts an exception covers (ekodsax) and its record
+-- levels and checks (ekosvax).
+CREATE TABLE vas.ekodsax (
+    ixs_sax     VARCHAR(12) NOT NULL,
+    ucet        VARCHAR(10) NOT NULL,
+    vyjimka     SMALLINT NOT NULL,
+    druh_uctu   SMALLINT,
+    PRIMARY KEY (ixs_sax, vyjimka, ucet)
+);
+
+CREATE TABLE vas.ekosvax (
+    ixs_sax     VARCHAR(12) NOT NULL,
+    vyjimka     SMALLINT NOT NULL,
+    uroven      SMALLINT NOT NULL,
+    uea VARCHAR(10), ueb VARCHAR(10), uec VARCHAR(10), ued VARCHAR(10), uee VARCHAR(10), uef VARCHAR(10), ueg VARCHAR(10),
+    ueh VARCHAR(10), uei VARCHAR(10), uej VARCHAR(10), te0 VARCHAR(10), te1 VARCHAR(10), te2 VARCHAR(10), te3 VARCHAR(10),
+    te4 VARCHAR(10), uek VARCHAR(10), uel VARCHAR(10), uem VARCHAR(10), uen VARCHAR(10), te5 VARCHAR(10), te6 VARCHAR(10),
+    te7 VARCHAR(10), te8 VARCHAR(10), te9 VARCHAR(10),
+    uroven_poriz VARCHAR(10),
+    kontrola_poriz SMALLINT,
+    kontrola_kch SMALLINT,
+    kontrola_ext SMALLINT,
+    uroven_opr  VARCHAR(10),
+    PRIMARY KEY (ixs_sax, vyjimka, uroven)
+);
