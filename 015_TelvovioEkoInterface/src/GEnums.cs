@@ -31,7 +31,12 @@ namespace Telvovio.Eko.Interface
         /// <summary>
         /// Nápověda
         /// </summary>
-        Napoveda = 1
+        Napoveda = 1,
+
+        /// <summary>
+        /// Čtení (014 GDatovaVetaFragment's mode before Reset sets one; code chosen here)
+        /// </summary>
+        Read = 2
     }
 
     /// <summary>
@@ -41,6 +46,14 @@ namespace Telvovio.Eko.Interface
     {
         Ucetni = 40,
         Rozpoctova = 50,
+        /// <summary>
+        /// 014 GTextyZRozvrhu's record type before one is set (code chosen here)
+        /// </summary>
+        Ctu = 51,
+        /// <summary>
+        /// 014 GNapovedaDatoveVety's record type before Init sets one (code chosen here)
+        /// </summary>
+        sqlVedlejsiVeta = 52,
     }
 
     public enum MaskaElementyEnum
@@ -71,6 +84,16 @@ namespace Telvovio.Eko.Interface
         /// Vypnuto (jen svítí informace o vypnutí)
         /// </summary>
         SlovoVypnuto = 2,
+
+        /// <summary>
+        /// The data-sentence procedure's state: checked without error (code chosen here)
+        /// </summary>
+        Ok = 3,
+
+        /// <summary>
+        /// The data-sentence procedure's state: the procedure failed (code chosen here)
+        /// </summary>
+        Error = 4,
     }
 
     /// <summary>
