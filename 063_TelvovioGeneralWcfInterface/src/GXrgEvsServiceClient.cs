@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using System.Xml;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface
 {
@@ -24,7 +25,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 					// The channel object itself implements the service contract, so the request
 					// goes out through this cast; the reply is held in result until the channel is
 					// closed.
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).ZiskatIdUcastnika(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).ZiskatIdUcastnika(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -46,7 +47,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).PrehledKurzuKVykonani(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).PrehledKurzuKVykonani(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -63,7 +64,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).PrehledTestuKPrihlaseni(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).PrehledTestuKPrihlaseni(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -80,7 +81,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).PrihlasitKTestu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).PrihlasitKTestu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -97,7 +98,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).PrehledTestuKVykonani(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).PrehledTestuKVykonani(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -114,7 +115,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).SouhrnneVysledkyTestu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).SouhrnneVysledkyTestu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -131,7 +132,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).SouhrnneVysledkyUcastniku(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).SouhrnneVysledkyUcastniku(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -148,7 +149,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).PrehledUcastnikuTestu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).PrehledUcastnikuTestu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -165,7 +166,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).VysledkyTestu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).VysledkyTestu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -182,7 +183,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).DetailVysledkuTestu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).DetailVysledkuTestu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -199,7 +200,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).DetailPokusu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).DetailPokusu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -216,7 +217,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).WsInfo(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).WsInfo(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -236,7 +237,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).EndSession();
+					((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).EndSession();
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -257,7 +258,7 @@ public class GXrgEvsServiceClient : GWcfClientBase<IGXrgEvsService>, IGXrgEvsSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					((Telvovio.General.WcfInterface.IGXrgEvsService)hlp_clientChannel).WakeUp();
+					((Telvovio.Xrg.Interface.IGXrgEvsService)hlp_clientChannel).WakeUp();
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}

@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using System.Xml;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface
 {
@@ -19,7 +20,7 @@ public class GXrgFucServiceClient : GWcfClientBase<IGXrgFucService>, IGXrgFucSer
 				// shutdown is attempted first; Dispose then runs on a channel already closed.
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgFucService)hlp_clientChannel).UcetniPripad(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgFucService)hlp_clientChannel).UcetniPripad(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -38,7 +39,7 @@ public class GXrgFucServiceClient : GWcfClientBase<IGXrgFucService>, IGXrgFucSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgFucService)hlp_clientChannel).DetailUcetnihoPripadu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgFucService)hlp_clientChannel).DetailUcetnihoPripadu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -55,7 +56,7 @@ public class GXrgFucServiceClient : GWcfClientBase<IGXrgFucService>, IGXrgFucSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgFucService)hlp_clientChannel).UcetniPohyb(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgFucService)hlp_clientChannel).UcetniPohyb(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -72,7 +73,7 @@ public class GXrgFucServiceClient : GWcfClientBase<IGXrgFucService>, IGXrgFucSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgFucService)hlp_clientChannel).DetailUcetnihoPohybu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgFucService)hlp_clientChannel).DetailUcetnihoPohybu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -89,7 +90,7 @@ public class GXrgFucServiceClient : GWcfClientBase<IGXrgFucService>, IGXrgFucSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgFucService)hlp_clientChannel).Platba(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgFucService)hlp_clientChannel).Platba(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -106,7 +107,7 @@ public class GXrgFucServiceClient : GWcfClientBase<IGXrgFucService>, IGXrgFucSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgFucService)hlp_clientChannel).DetailPlatby(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgFucService)hlp_clientChannel).DetailPlatby(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -127,7 +128,7 @@ public class GXrgFucServiceClient : GWcfClientBase<IGXrgFucService>, IGXrgFucSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgFucService)hlp_clientChannel).StornoUcetnihoPohybu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgFucService)hlp_clientChannel).StornoUcetnihoPohybu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -148,7 +149,7 @@ public class GXrgFucServiceClient : GWcfClientBase<IGXrgFucService>, IGXrgFucSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgFucService)hlp_clientChannel).UlozeniZapisu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgFucService)hlp_clientChannel).UlozeniZapisu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -165,7 +166,7 @@ public class GXrgFucServiceClient : GWcfClientBase<IGXrgFucService>, IGXrgFucSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgFucService)hlp_clientChannel).WsInfo(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgFucService)hlp_clientChannel).WsInfo(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -185,7 +186,7 @@ public class GXrgFucServiceClient : GWcfClientBase<IGXrgFucService>, IGXrgFucSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					((Telvovio.General.WcfInterface.IGXrgFucService)hlp_clientChannel).EndSession();
+					((Telvovio.Xrg.Interface.IGXrgFucService)hlp_clientChannel).EndSession();
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -200,7 +201,7 @@ public class GXrgFucServiceClient : GWcfClientBase<IGXrgFucService>, IGXrgFucSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					((Telvovio.General.WcfInterface.IGXrgFucService)hlp_clientChannel).WakeUp();
+					((Telvovio.Xrg.Interface.IGXrgFucService)hlp_clientChannel).WakeUp();
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}

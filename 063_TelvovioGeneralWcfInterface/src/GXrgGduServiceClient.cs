@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using System.Xml;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface
 {
@@ -19,7 +20,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 				// do not share a channel through this code.
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).PridatSip(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).PridatSip(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -38,7 +39,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).DetailSip(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).DetailSip(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -55,7 +56,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).StazeniSip(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).StazeniSip(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -72,7 +73,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).VypujcitZGdu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).VypujcitZGdu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -93,7 +94,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).DavkaSip(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).DavkaSip(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -114,7 +115,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).StavDavkySip(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).StavDavkySip(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -131,7 +132,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).HledatSip(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).HledatSip(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -148,7 +149,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).Ciselnik(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).Ciselnik(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -165,7 +166,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).ImportSpisPlanuNsesss(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).ImportSpisPlanuNsesss(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -182,7 +183,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).WsInfo(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).WsInfo(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -202,7 +203,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).EndSession();
+					((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).EndSession();
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -221,7 +222,7 @@ public class GXrgGduServiceClient : GWcfClientBase<IGXrgGduService>, IGXrgGduSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					((Telvovio.General.WcfInterface.IGXrgGduService)hlp_clientChannel).WakeUp();
+					((Telvovio.Xrg.Interface.IGXrgGduService)hlp_clientChannel).WakeUp();
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}

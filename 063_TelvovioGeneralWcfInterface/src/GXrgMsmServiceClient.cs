@@ -1,6 +1,7 @@
 using System;
 using System.Xml;
 using System.ServiceModel;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface
 {
@@ -21,7 +22,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 				{
 					// The request element is passed through unchanged; this client neither
 					// validates nor builds the XML.
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).DetailOsoby(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).DetailOsoby(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -45,7 +46,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).FotografieOsoby(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).FotografieOsoby(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -62,7 +63,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledOsobBlizkych(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledOsobBlizkych(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -79,7 +80,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledPraxe(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledPraxe(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -96,7 +97,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledZarazeni(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledZarazeni(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -113,7 +114,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).DetailSluzebnihoPomeru(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).DetailSluzebnihoPomeru(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -130,7 +131,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledJazykovychZnalosti(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledJazykovychZnalosti(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -147,7 +148,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledVzdelani(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledVzdelani(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -164,7 +165,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledKurzu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledKurzu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -181,7 +182,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledMisi(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledMisi(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -198,7 +199,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledVyznamenani(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledVyznamenani(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -215,7 +216,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledZapoctu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledZapoctu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -232,7 +233,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).DetailZapoctu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).DetailZapoctu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -252,7 +253,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
 
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).DetailPlatovyVymer(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).DetailPlatovyVymer(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -273,7 +274,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).NajdiOsobu(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).NajdiOsobu(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -294,7 +295,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
 
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).NajdiIsspId(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).NajdiIsspId(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -311,7 +312,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledAktualnichUtvaru(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledAktualnichUtvaru(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -328,7 +329,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledVuOsoby(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledVuOsoby(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -345,7 +346,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).PrehledZmenUdaju(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).PrehledZmenUdaju(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -362,7 +363,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).NajdiNadrizeneho(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).NajdiNadrizeneho(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -383,7 +384,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).WsInfo(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).WsInfo(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -403,7 +404,7 @@ public class GXrgMsmServiceClient : GWcfClientBase<IGXrgMsmService>, IGXrgMsmSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					((Telvovio.General.WcfInterface.IGXrgMsmService)hlp_clientChannel).WakeUp();
+					((Telvovio.Xrg.Interface.IGXrgMsmService)hlp_clientChannel).WakeUp();
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}

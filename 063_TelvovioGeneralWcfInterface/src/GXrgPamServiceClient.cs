@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using System.Xml;
+using Telvovio.Xrg.Interface;
 
 namespace Telvovio.General.WcfInterface
 {
@@ -21,7 +22,7 @@ public class GXrgPamServiceClient : GWcfClientBase<IGXrgPamService>, IGXrgPamSer
 			{
 				using (IClientChannel hlp_clientChannel = (this.CreateChannel() as IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgPamService)hlp_clientChannel).ExistenceZamestnance(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgPamService)hlp_clientChannel).ExistenceZamestnance(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}
@@ -40,7 +41,7 @@ public class GXrgPamServiceClient : GWcfClientBase<IGXrgPamService>, IGXrgPamSer
 			{
 				using (System.ServiceModel.IClientChannel hlp_clientChannel = (this.CreateChannel() as System.ServiceModel.IClientChannel))
 				{
-					result = ((Telvovio.General.WcfInterface.IGXrgPamService)hlp_clientChannel).WsInfo(requestXml);
+					result = ((Telvovio.Xrg.Interface.IGXrgPamService)hlp_clientChannel).WsInfo(requestXml);
 					((System.ServiceModel.ICommunicationObject)hlp_clientChannel).Close();
 				}
 			}

@@ -37,6 +37,19 @@ namespace Telvovio.General.WcfInterface.Tests
         }
 
         [Fact]
+        public void EvsClientOf063_CallsTheXrgContractsOperation()
+        {
+            using (var service = new SoapEndpoint(r => "<Ucastnik xmlns=\"urn:xrg\">U-" + r.InnerText + "</Ucastnik>"))
+            using (var client = new GXrgEvsServiceClient { Url = service.BaseUrl + "Evs.svc", User = GCommon.AnonymousLogin })
+            {
+                XmlElement reply = client.ZiskatIdUcastnika(Request("<Ucastnik xmlns=\"urn:xrg\">7</Ucastnik>"));
+
+                Assert.EndsWith("/svc/xrg-evs/v_1.0.0.0/Ziskat-id-ucastnika", service.Actions.Single());
+                Assert.Equal("U-7", reply.InnerText);
+            }
+        }
+
+        [Fact]
         public void AdaClient_ServiceFaultComesBackAsException()
         {
             using (var service = new SoapEndpoint(PlanList) { Fault = "Plan neexistuje" })
