@@ -2,7 +2,8 @@
 # Lays out the site of the AIB gateway (031) for IIS or the IIS stand-in:
 #   031_TelvovioIds2WsProxy/site/layout.sh [--no-build] [SITE_DIR]
 # SITE_DIR (default: this folder) gets web.config and Global.asax (when it is another folder and has none),
-# bin/ with the output of 031, and <dir>/<Class>.asmx for each web service class of src/ that is built.
+# bin/ with the output of 031, aib/AibServer.ashx (the connector calls of the application server), and
+# <dir>/<Class>.asmx for each web service class of src/ that is built.
 # Start: mono stubs/IisSiteHost/bin/Debug/net48/IisSiteHost.exe --root SITE_DIR --port 8080
 set -e
 HERE=$(cd "$(dirname "$0")" && pwd)
@@ -18,6 +19,7 @@ fi
 if [ "$SITE" != "$HERE" ]; then
   [ -f "$SITE/web.config" ] || cp "$HERE/web.config" "$SITE/"
   cp "$HERE/Global.asax" "$SITE/"
+  mkdir -p "$SITE/aib" && cp "$HERE/aib/AibServer.ashx" "$SITE/aib/"
 fi
 cp "$PART"/bin/Debug/net48/*.dll "$SITE/bin/"
 cp "$PART"/bin/Debug/net48/*.config "$SITE/bin/" 2>/dev/null || true

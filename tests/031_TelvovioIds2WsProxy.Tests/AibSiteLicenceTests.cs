@@ -81,6 +81,27 @@ namespace Telvovio.Ids2.WsProxy.Tests
             Assert.Equal(0, m_RegisterCalls);
         }
 
+        [Fact]
+        public void ConnectorCallOfTheApplicationServer_WithoutLicence_IsRefusedByTheAibHandler()
+        {
+            // the call as the application server's GAibRealProxy sends it: the JSON call description, multipart
+            string call = "{\"faze\":\"---\",\"type\":\"" + typeof(Telvovio.General.ApplicationInterface.IGAibCoreBase).AssemblyQualifiedName +
+                "\",\"name\":\"GetRequestContext\",\"inargs\":[\"{}\"]}";
+            var part = new System.Net.Http.StringContent(call, Encoding.UTF8, "application/json");
+            part.Headers.Add("G-Proto", "JSON_2_0");
+            var multipart = new System.Net.Http.MultipartContent { part };
+            multipart.Headers.Add("G-Proto", "JSON_2_0");
+            multipart.Headers.Add("x-telvovio-id", "rq-42");
+            using (var client = new System.Net.Http.HttpClient { Timeout = TimeSpan.FromMinutes(2) })
+            using (System.Net.Http.HttpResponseMessage answer = client.PostAsync($"http://127.0.0.1:{m_Port}/aib/AibServer.ashx", multipart).Result)
+            {
+                Assert.Equal(HttpStatusCode.Forbidden, answer.StatusCode);
+                Assert.Equal("LicenseError", string.Join(",", answer.Headers.GetValues("x-telvovio-error")));
+                Assert.Equal("rq-42", string.Join(",", answer.Headers.GetValues("x-telvovio-id")));
+                Assert.Contains("24700002", answer.Content.ReadAsStringAsync().Result);   // GAibException NotAibLicensed
+            }
+        }
+
         public void Dispose()
         {
             if (!m_Host.HasExited)

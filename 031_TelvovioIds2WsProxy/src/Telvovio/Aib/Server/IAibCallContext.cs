@@ -7,13 +7,11 @@ namespace Telvovio.Aib.Server;
 /// One call that the AIB serves: the module it is addressed to, the SOAP method, the request id that
 /// every log line of the call carries, and the HTTP request it came with.
 /// </summary>
-public interface IAibCallContext
+public interface IAibCallContext : Telvovio.App.Server.IGHandlerRequest
 {
     AibModules Module { get; }
 
     string SoapMethodName { get; }
-
-    string RequestID { get; }
 
     IGHttpContextAdapter HttpContextAdapter { get; }
 
