@@ -88,6 +88,29 @@ namespace Telvovio.Eko.Server.Tests
             File.Delete(m_file + ".vas");
         }
 
+        /// <summary>014's GEkoOpen opens the organisation's next year through 016: the period is written once however often it
+        /// is asked for, the year row takes the new CFU and the previous year's settings; the same year opened again is refused.</summary>
+        [Fact]
+        public void YearIsOpenedForTheOrganisationWithThePreviousYearsSettingsAndASecondOpeningIsRefused()
+        {
+            m_session.IxsZmp = (GString)"0000SZ00000Z";
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekodico (rok, ico, ixs_sax, cfu, priz_npv, priz_vuj, typ_kom_iissp) VALUES (2026, '00012345', 'SAX000002026', 'CFU26', 1, 0, 2)");
+            m_db.Commit();
+            Client.GEkoOpen open = new Client.GEkoOpen(m_client);
+
+            open.EkosObd((GInt16)2027);
+            open.EkosObd((GInt16)2027);
+            open.InsertIxsSaxDoEkodico((GString)"00012345", (GInt32)2027, (GString)"SAX000002027", (GString)"CFU27");
+
+            Assert.Equal(1, open.Pocetekosobd((GInt16)2027));
+            Assert.Equal("CFU27", open.Vrat_cfu((GString)"00012345", (GInt32)2027).BaseValueTrimmed);
+            Assert.Equal(2027, (int)open.MaxOtevrenyRok());
+            DataTable year = new DataTable();
+            m_db.SQL.FillDataTable(year, "SELECT priz_npv, priz_vuj, typ_kom_iissp FROM vas.ekodico WHERE rok = 2027");
+            Assert.Equal("1:0:2", year.Rows[0][0] + ":" + year.Rows[0][1] + ":" + year.Rows[0][2]);
+            Assert.ThrowsAny<GException>(() => open.InsertIxsSaxDoEkodico((GString)"00012345", (GInt32)2027, (GString)"SAX000002027", (GString)"CFU27"));
+        }
+
         /// <summary>A statement's lines of one account: the lines with the variable symbol are marked removed (s_pol 90) by the
         /// changing user; a line of another symbol or account stays. Without the account the server refuses.</summary>
         [Fact]

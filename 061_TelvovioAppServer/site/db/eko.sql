@@ -369,3 +369,16 @@ CREATE TABLE vas.uctvroz (
     ixs_roz VARCHAR(12) NOT NULL, ico VARCHAR(10) NOT NULL, ucs VARCHAR(12) NOT NULL, rok SMALLINT NOT NULL, aktivita SMALLINT,
     dat_od DATETIME, dat_do DATETIME, dat_zmena DATETIME, zmenu_prov VARCHAR(12), PRIMARY KEY (ico, ucs, rok)
 );
+
+-- Accounting periods (years) and an organisation's opened years: 016 GEkoOpen (EkosObd, InsertIxsSaxDoEkodico,
+-- Vrat_cfu, MaxOtevrenyRok; UpdateEkodico keys a row by rok and ico).
+CREATE TABLE vas.ekosobd (
+    rok SMALLINT NOT NULL PRIMARY KEY, dat_od DATETIME, dat_do DATETIME, zkratka VARCHAR(30), nazev VARCHAR(100), aktivita SMALLINT,
+    apl_lock SMALLINT, ixs_roz VARCHAR(12), ixs_roz_vlzr VARCHAR(12), dat_zmena DATETIME, zmenu_prov VARCHAR(12)
+);
+CREATE TABLE vas.ekodico (
+    rok SMALLINT NOT NULL, ico VARCHAR(10) NOT NULL, ixs_sax VARCHAR(12), ixs_roz VARCHAR(12), nks_vl VARCHAR(12), priz_npv SMALLINT,
+    cfu VARCHAR(12), priz_xpf SMALLINT, uete_mpl VARCHAR(30), c_toler DECIMAL(16,2), priz_vuj SMALLINT, priz_iissp SMALLINT,
+    priz_rsp_vcl SMALLINT, typ_kom_iissp SMALLINT, priz_kons SMALLINT, disp_lim_proc DECIMAL(5,2), priz_check_uete SMALLINT,
+    PRIMARY KEY (rok, ico)
+);
