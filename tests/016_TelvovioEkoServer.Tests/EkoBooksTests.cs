@@ -320,6 +320,34 @@ namespace Telvovio.Eko.Server.Tests
             Assert.Equal(new[] { "SUD000000003:Stredisko:Cislo", "SUD000000001:Zakazka:Cislo" }, list(true));
         }
 
+        /// <summary>016's link service of a schedule code list: a new link takes the next row number and blank values as none,
+        /// is listed with its item's name while valid in the session's year, and a deleted one is gone; a link without an item
+        /// is not stored.</summary>
+        [Fact]
+        public void CodeListLinkIsCreatedListedInItsYearsAndDeletedAndOneWithoutAnItemIsNotStored()
+        {
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekocrcc (id_sci, nazev_sci, nazev_o1) VALUES (1, 'Zdroj financovani', 'Zdroj')");
+            m_db.Commit();
+            IGISLRozvrhovyCiselnikVazba service = (IGISLRozvrhovyCiselnikVazba)m_client.CreateObject(typeof(IGISLRozvrhovyCiselnikVazba));
+            Func<int, int, short, GEkovrccDto> link = (od, @do, sci) => new GEkovrccDto { ixs_rci = (GString)"RCI000000001", radek_sc = (GInt16)(-1),
+                id_sci = sci == 0 ? GInt16.Null : (GInt16)sci, hodnota_o1 = (GString)"UZ98", hodnota_o2 = (GString)"  ", hodnota_o3 = new GString(), rok_od = (GInt16)od, rok_do = (GInt16)@do };
+            Func<string[]> list = () => service.List(new GServiceListRequest<FilterRozvrhovyCiselnikVazbaEnum> { Filters = new[] {
+                new GFilter<FilterRozvrhovyCiselnikVazbaEnum>(FilterRozvrhovyCiselnikVazbaEnum.ixs_rci, (GString)"RCI000000001") } })
+                .Data.Select(d => d.radek_sc + ":" + d.nazev_sci.BaseValue.Trim() + ":" + d.hodnota_o1.BaseValue.Trim() + ":" + d.hodnota_o2.IsNull).ToArray();
+
+            service.Create(new GServiceSaveRequest<GEkovrccDto> { Data = link(2025, 2027, 1) });
+            service.Create(new GServiceSaveRequest<GEkovrccDto> { Data = link(2020, 2024, 1) });
+            service.Create(new GServiceSaveRequest<GEkovrccDto> { Data = link(2025, 2027, 0) });
+
+            Assert.Equal(new[] { "1:Zdroj financovani:UZ98:True" }, list());
+            DataTable rows = new DataTable();
+            m_db.SQL.FillDataTable(rows, "SELECT radek_sc FROM vas.ekovrcc ORDER BY radek_sc");
+            Assert.Equal(new[] { "1", "2" }, rows.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            service.Delete(new GServiceSaveRequest<GEkovrccDto> { Data = new GEkovrccDto { ixs_rci = (GString)"RCI000000001", radek_sc = (GInt16)1, id_sci = (GInt16)1,
+                hodnota_o1 = (GString)"UZ98", hodnota_o2 = new GString(), hodnota_o3 = new GString(), rok_od = (GInt16)2025, rok_do = (GInt16)2027 } });
+            Assert.Empty(list());
+        }
+
         private void TrackingDimension(string ixsSud, string nazev, int aktivita, int druh, string uea, int aktivitaPravidla)
         {
             m_db.SQL.Execute("INSERT INTO vas.uctssud (ixs_sud, nazev, zkratka, typ_sud, pov_sud, aktivita) VALUES (?, ?, 'Z', 10, 0, ?)",

@@ -382,3 +382,14 @@ CREATE TABLE vas.ekodico (
     priz_rsp_vcl SMALLINT, typ_kom_iissp SMALLINT, priz_kons SMALLINT, disp_lim_proc DECIMAL(5,2), priz_check_uete SMALLINT,
     PRIMARY KEY (rok, ico)
 );
+-- Links of a schedule code list (ixs_rci) to items of the link code list (id_sci) valid over years: 016
+-- GRozvrhovyCiselnikVazbaServis (Create/Delete key a link by ixs_rci and radek_sc; List joins the item's names).
+CREATE TABLE vas.ekocrcc (
+    id_sci SMALLINT NOT NULL PRIMARY KEY, nazev_sci VARCHAR(100), nazev_o1 VARCHAR(100), nazev_o2 VARCHAR(100), nazev_o3 VARCHAR(100),
+    poznamka_o1 VARCHAR(254), poznamka_o2 VARCHAR(254), poznamka_o3 VARCHAR(254), popis VARCHAR(254)
+);
+CREATE TABLE vas.ekovrcc (
+    ixs_rci VARCHAR(12) NOT NULL, radek_sc SMALLINT NOT NULL, id_sci SMALLINT, hodnota_o1 VARCHAR(100), hodnota_o2 VARCHAR(100),
+    hodnota_o3 VARCHAR(100), rok_od SMALLINT, rok_do SMALLINT, aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12),
+    PRIMARY KEY (ixs_rci, radek_sc)
+);
