@@ -165,6 +165,29 @@ namespace Telvovio.Eko.Server.Tests
                 knihy.Rows.Cast<DataRow>().Select(r => r["ixp_den"].ToString().Trim() + ":" + r["nazev"] + ":" + r["zkratka"] + ":" + r["subrada"]));
         }
 
+        /// <summary>014's GEkoInit sets the organisation's year and book through 016: a year the organisation keeps active for
+        /// the session's licence is taken with its closing state, a cancelled year is refused, and a closed book is refused.</summary>
+        [Fact]
+        public void EkoInitTakesAnActiveYearAndAnOpenBookAndRefusesACancelledYear()
+        {
+            m_session.LicAdr = (GString)"LIC1";
+            foreach (string values in new[] { "2026, 100, 1", "2025, 900, 0" })
+            {
+                string[] v = values.Split(',');
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.uctsdde (ico, rok, aktivita) VALUES ('00012345', " + v[0] + ", 100)");
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.uctvude (ico, ucs, rok, lic, s_uzo, aktivita) VALUES ('00012345', 'UCS1', " + v[0] + ", 'LIC1', " + v[2] + ", " + v[1] + ")");
+            }
+            m_db.Commit();
+            Client.GEkoInit init = new Client.GEkoInit(m_client, new GEkoParams { Ico = (GString)"00012345", Ucs = (GString)"UCS1" }) { AutoLoadEKOSCFU = false };
+
+            Assert.False(init.ChangeObd((GInt16)2025));
+            Assert.True(init.ChangeObd((GInt16)2026));
+            Assert.False(init.ChangeKniha((GString)"DEN000000002"));
+            Assert.True(init.ChangeKniha((GString)"DEN000000001"));
+
+            Assert.Equal("2026:1:DEN000000001:Faktury prijate", init.EkoParams.Rok + ":" + init.EkoParams.RokStavUzo + ":" + init.EkoParams.IxpDen.BaseValueTrimmed + ":" + init.EkoParams.Kniha.BaseValueTrimmed);
+        }
+
         [Fact]
         public void BookReaderListsTheOpenBooksOfTheOrganisationsYearForTheAgenda()
         {

@@ -393,3 +393,11 @@ CREATE TABLE vas.ekovrcc (
     hodnota_o3 VARCHAR(100), rok_od SMALLINT, rok_do SMALLINT, aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12),
     PRIMARY KEY (ixs_rci, radek_sc)
 );
+-- An organisation's accounting years and their closing state (s_uzo) per licence and unit: 016 GEkoInit (LoadObd, the
+-- years Eko init offers), GADRServer.
+CREATE TABLE vas.uctsdde (
+    ico VARCHAR(10) NOT NULL, rok SMALLINT NOT NULL, typ_den SMALLINT, subrada SMALLINT, ac_cislo_od INTEGER, aktivita SMALLINT
+);
+CREATE TABLE vas.uctvude (
+    ico VARCHAR(10) NOT NULL, ucs VARCHAR(12), rok SMALLINT NOT NULL, lic VARCHAR(4), s_uzo SMALLINT, ac_cislo_do INTEGER, aktivita SMALLINT
+);
