@@ -88,6 +88,29 @@ namespace Telvovio.Eko.Server.Tests
             File.Delete(m_file + ".vas");
         }
 
+        /// <summary>014's GEkoOpen opens the organisation's next year through 016: the period is written once however often it
+        /// is asked for, the year row takes the new CFU and the previous year's settings; the same year opened again is refused.</summary>
+        [Fact]
+        public void YearIsOpenedForTheOrganisationWithThePreviousYearsSettingsAndASecondOpeningIsRefused()
+        {
+            m_session.IxsZmp = (GString)"0000SZ00000Z";
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekodico (rok, ico, ixs_sax, cfu, priz_npv, priz_vuj, typ_kom_iissp) VALUES (2026, '00012345', 'SAX000002026', 'CFU26', 1, 0, 2)");
+            m_db.Commit();
+            Client.GEkoOpen open = new Client.GEkoOpen(m_client);
+
+            open.EkosObd((GInt16)2027);
+            open.EkosObd((GInt16)2027);
+            open.InsertIxsSaxDoEkodico((GString)"00012345", (GInt32)2027, (GString)"SAX000002027", (GString)"CFU27");
+
+            Assert.Equal(1, open.Pocetekosobd((GInt16)2027));
+            Assert.Equal("CFU27", open.Vrat_cfu((GString)"00012345", (GInt32)2027).BaseValueTrimmed);
+            Assert.Equal(2027, (int)open.MaxOtevrenyRok());
+            DataTable year = new DataTable();
+            m_db.SQL.FillDataTable(year, "SELECT priz_npv, priz_vuj, typ_kom_iissp FROM vas.ekodico WHERE rok = 2027");
+            Assert.Equal("1:0:2", year.Rows[0][0] + ":" + year.Rows[0][1] + ":" + year.Rows[0][2]);
+            Assert.ThrowsAny<GException>(() => open.InsertIxsSaxDoEkodico((GString)"00012345", (GInt32)2027, (GString)"SAX000002027", (GString)"CFU27"));
+        }
+
         /// <summary>A statement's lines of one account: the lines with the variable symbol are marked removed (s_pol 90) by the
         /// changing user; a line of another symbol or account stays. Without the account the server refuses.</summary>
         [Fact]
@@ -140,6 +163,29 @@ namespace Telvovio.Eko.Server.Tests
 
             Assert.Equal(new[] { "DEN000000001:Faktury prijate:FP:1" },
                 knihy.Rows.Cast<DataRow>().Select(r => r["ixp_den"].ToString().Trim() + ":" + r["nazev"] + ":" + r["zkratka"] + ":" + r["subrada"]));
+        }
+
+        /// <summary>014's GEkoInit sets the organisation's year and book through 016: a year the organisation keeps active for
+        /// the session's licence is taken with its closing state, a cancelled year is refused, and a closed book is refused.</summary>
+        [Fact]
+        public void EkoInitTakesAnActiveYearAndAnOpenBookAndRefusesACancelledYear()
+        {
+            m_session.LicAdr = (GString)"LIC1";
+            foreach (string values in new[] { "2026, 100, 1", "2025, 900, 0" })
+            {
+                string[] v = values.Split(',');
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.uctsdde (ico, rok, aktivita) VALUES ('00012345', " + v[0] + ", 100)");
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.uctvude (ico, ucs, rok, lic, s_uzo, aktivita) VALUES ('00012345', 'UCS1', " + v[0] + ", 'LIC1', " + v[2] + ", " + v[1] + ")");
+            }
+            m_db.Commit();
+            Client.GEkoInit init = new Client.GEkoInit(m_client, new GEkoParams { Ico = (GString)"00012345", Ucs = (GString)"UCS1" }) { AutoLoadEKOSCFU = false };
+
+            Assert.False(init.ChangeObd((GInt16)2025));
+            Assert.True(init.ChangeObd((GInt16)2026));
+            Assert.False(init.ChangeKniha((GString)"DEN000000002"));
+            Assert.True(init.ChangeKniha((GString)"DEN000000001"));
+
+            Assert.Equal("2026:1:DEN000000001:Faktury prijate", init.EkoParams.Rok + ":" + init.EkoParams.RokStavUzo + ":" + init.EkoParams.IxpDen.BaseValueTrimmed + ":" + init.EkoParams.Kniha.BaseValueTrimmed);
         }
 
         [Fact]
@@ -295,6 +341,34 @@ namespace Telvovio.Eko.Server.Tests
 
             Assert.Equal(new[] { "SUD000000001:Zakazka:Cislo" }, list(false));
             Assert.Equal(new[] { "SUD000000003:Stredisko:Cislo", "SUD000000001:Zakazka:Cislo" }, list(true));
+        }
+
+        /// <summary>016's link service of a schedule code list: a new link takes the next row number and blank values as none,
+        /// is listed with its item's name while valid in the session's year, and a deleted one is gone; a link without an item
+        /// is not stored.</summary>
+        [Fact]
+        public void CodeListLinkIsCreatedListedInItsYearsAndDeletedAndOneWithoutAnItemIsNotStored()
+        {
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekocrcc (id_sci, nazev_sci, nazev_o1) VALUES (1, 'Zdroj financovani', 'Zdroj')");
+            m_db.Commit();
+            IGISLRozvrhovyCiselnikVazba service = (IGISLRozvrhovyCiselnikVazba)m_client.CreateObject(typeof(IGISLRozvrhovyCiselnikVazba));
+            Func<int, int, short, GEkovrccDto> link = (od, @do, sci) => new GEkovrccDto { ixs_rci = (GString)"RCI000000001", radek_sc = (GInt16)(-1),
+                id_sci = sci == 0 ? GInt16.Null : (GInt16)sci, hodnota_o1 = (GString)"UZ98", hodnota_o2 = (GString)"  ", hodnota_o3 = new GString(), rok_od = (GInt16)od, rok_do = (GInt16)@do };
+            Func<string[]> list = () => service.List(new GServiceListRequest<FilterRozvrhovyCiselnikVazbaEnum> { Filters = new[] {
+                new GFilter<FilterRozvrhovyCiselnikVazbaEnum>(FilterRozvrhovyCiselnikVazbaEnum.ixs_rci, (GString)"RCI000000001") } })
+                .Data.Select(d => d.radek_sc + ":" + d.nazev_sci.BaseValue.Trim() + ":" + d.hodnota_o1.BaseValue.Trim() + ":" + d.hodnota_o2.IsNull).ToArray();
+
+            service.Create(new GServiceSaveRequest<GEkovrccDto> { Data = link(2025, 2027, 1) });
+            service.Create(new GServiceSaveRequest<GEkovrccDto> { Data = link(2020, 2024, 1) });
+            service.Create(new GServiceSaveRequest<GEkovrccDto> { Data = link(2025, 2027, 0) });
+
+            Assert.Equal(new[] { "1:Zdroj financovani:UZ98:True" }, list());
+            DataTable rows = new DataTable();
+            m_db.SQL.FillDataTable(rows, "SELECT radek_sc FROM vas.ekovrcc ORDER BY radek_sc");
+            Assert.Equal(new[] { "1", "2" }, rows.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            service.Delete(new GServiceSaveRequest<GEkovrccDto> { Data = new GEkovrccDto { ixs_rci = (GString)"RCI000000001", radek_sc = (GInt16)1, id_sci = (GInt16)1,
+                hodnota_o1 = (GString)"UZ98", hodnota_o2 = new GString(), hodnota_o3 = new GString(), rok_od = (GInt16)2025, rok_do = (GInt16)2027 } });
+            Assert.Empty(list());
         }
 
         private void TrackingDimension(string ixsSud, string nazev, int aktivita, int druh, string uea, int aktivitaPravidla)
