@@ -194,6 +194,77 @@ namespace Telvovio.Esu.Server
 		}
 
 		/// <summary>
+		/// The active subject (aktivita 100) whose data box is idDs (id_ds; with jeGex the GEX box id_gex), the newest if several;
+		/// esuTxt is its text and nalezen tells whether one was found, else an empty key. idVnitrAdr (the internal address within
+		/// the box) is a column of no subject (the representative persons' lookup NajdiZoDleIdVnitrAdr takes it), so it narrows
+		/// nothing here; priznak2..4 are flags that no file explains and every caller passes false: they have no effect.
+		/// </summary>
+		public GString NajdiEsuDleIdDs(GString idDs, GString idVnitrAdr, bool jeGex, bool priznak2, bool priznak3, bool priznak4,
+			out GString esuTxt, out bool nalezen, bool newTransaction)
+		{
+			esuTxt = GString.Empty;
+			nalezen = false;
+			if (idDs == null || idDs.IsNullOrEmpty || idDs.Trimmed.IsNullOrEmpty)
+			{
+				return GString.Empty;
+			}
+			if (newTransaction)
+			{
+				ReinitServerContext();
+			}
+			try
+			{
+				DataTable tab = Database.SQL.GetDataTable("SELECT ixs_esu, esu_txt FROM vas.ginsesu WHERE " + (jeGex ? "id_gex" : "id_ds") +
+					" = ? AND aktivita = 100 ORDER BY dat_zmena DESC, ixs_esu", idDs.Trimmed);
+				if (tab.Rows.Count == 0)
+				{
+					return GString.Empty;
+				}
+				nalezen = true;
+				esuTxt = GString.Parse(tab.Rows[0][1]);
+				return GString.Parse(tab.Rows[0][0]);
+			}
+			finally
+			{
+				if (newTransaction)
+				{
+					CondDbDisconnect();
+				}
+			}
+		}
+
+		/// <summary>
+		/// typ_adr of a subject's delivery address record (code chosen: no file lists the address types of vas.gincadr).
+		/// </summary>
+		public const short TypAdrDorucovaci = 2;
+
+		/// <summary>
+		/// The subject's delivery address: an active address record of the subject (ixs_nad = ixsEsu, typ_adr TypAdrDorucovaci),
+		/// the newest if several; pocet counts them; none gives an empty key. ends_sysalix is a flag that no file explains and
+		/// every caller passes false: it has no effect. Opens its own context.
+		/// </summary>
+		public GString NajdiDorucAdresuEsu(GString ixsEsu, out GInt32 pocet, bool ends_sysalix)
+		{
+			pocet = new GInt32(0);
+			if (ixsEsu == null || ixsEsu.IsNullOrEmpty)
+			{
+				return GString.Empty;
+			}
+			ReinitServerContext();
+			try
+			{
+				DataTable tab = Database.SQL.GetDataTable("SELECT ixs_esu FROM vas.ginsesu WHERE ixs_nad = ? AND ixs_esu <> ixs_nad AND typ_adr = ?" +
+					" AND aktivita = 100 ORDER BY dat_zmena DESC, ixs_esu", ixsEsu.Trimmed, new GInt16(TypAdrDorucovaci));
+				pocet = new GInt32(tab.Rows.Count);
+				return tab.Rows.Count == 0 ? GString.Empty : GString.Parse(tab.Rows[0][0]);
+			}
+			finally
+			{
+				CondDbDisconnect();
+			}
+		}
+
+		/// <summary>
 		/// The subject that stands for ixsEsu now: its ixs_prev, or the subject itself when it has none.
 		/// </summary>
 		public GString IxsPrevSubjektu(GString ixsEsu)

@@ -34,3 +34,10 @@ CREATE TABLE IF NOT EXISTS vas.gindesu (
     typ_zo SMALLINT, druh_zast VARCHAR(50), jako_zast SMALLINT, st0 VARCHAR(50), st1 VARCHAR(50), st2 VARCHAR(50), st3 VARCHAR(50),
     st4 VARCHAR(50), st5 VARCHAR(50), st6 VARCHAR(50), st7 VARCHAR(50), aktivita SMALLINT
 );
+
+-- Links of subjects to the register of persons (RoS) by ico (057 GWflvspe's dat_akt_ros, Esu GEsuRos.GetAgendaZadostId):
+-- 018 IGEsuRosCommon.ColSzrvoso's columns in its order, then the request ids IGEsuRos.UlozAgendaZadostId stores.
+CREATE TABLE IF NOT EXISTS vas.szrvoso (
+    ico VARCHAR(10), ixs_esu VARCHAR(12) NOT NULL, ais INTEGER, agenda VARCHAR(15), aktivita SMALLINT, dat_zmena DATETIME,
+    zmenu_prov VARCHAR(12), agenda_zadost_id VARCHAR(36), iszr_zadost_id VARCHAR(36), reg_odpoved_id VARCHAR(36)
+);
