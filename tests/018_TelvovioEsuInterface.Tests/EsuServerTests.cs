@@ -81,6 +81,24 @@ namespace Telvovio.Esu.Interface.Tests
 		}
 
 		[Fact]
+		public void SubjectIsFoundByItsDataBoxId_AnInactiveRecordsBoxFindsNone()
+		{
+			GDetGinsesu esu = new GVolajici(m_db).Server<GDetGinsesu>();
+			GString txt;
+			bool nalezen;
+
+			// as GWfldprj's confirmation mail: the sending subject by the data box of gin_hkp_ds
+			GString ixs = esu.NajdiEsuDleIdDs(new GString("xyz9abc"), new GString("", true), false, false, false, false, out txt, out nalezen, false);
+			Assert.True(nalezen);
+			Assert.Equal("ESU000000002", ixs.BaseValueTrimmed);
+			Assert.Equal("Stavby Morava a.s., Brno", txt.BaseValueTrimmed);
+
+			ixs = esu.NajdiEsuDleIdDs(new GString("abc2def"), new GString("", true), false, false, false, false, out txt, out nalezen, false);
+			Assert.False(nalezen);
+			Assert.True(ixs.IsNullOrEmpty);
+		}
+
+		[Fact]
 		public void GdprHistoryIsWrittenForTheListedSubjectsOnly()
 		{
 			DataTable list = new DataTable();
