@@ -21,5 +21,17 @@ namespace Telvovio.General.ApplicationServer
 				bitmap.Save(filePath, ImageFormat.Png);
 			}
 		}
+
+		/// <summary>Texty všech QR kódů nalezených v obrázku; žádný kód dává prázdné pole.</summary>
+		public static string[] DecodeQRCode(System.Drawing.Bitmap image)
+		{
+			var reader = new BarcodeReader
+			{
+				AutoRotate = true,
+				Options = new ZXing.Common.DecodingOptions { PossibleFormats = new[] { BarcodeFormat.QR_CODE }, TryHarder = true }
+			};
+			Result[] results = reader.DecodeMultiple(image);
+			return results == null ? new string[0] : System.Array.ConvertAll(results, r => r.Text);
+		}
 	}
 }

@@ -104,19 +104,19 @@ namespace Telvovio.Gin.Server
             switch (fieldCode)
             {
                 case "Faktura číslo":
-                    return GGinctpoEnum.Enum.DocumentId;
+                    return GGinctpoEnum.Enum.CisloDokladu;
                 case "IČO":
-                    return GGinctpoEnum.Enum.TaxIdentityNumber;
+                    return GGinctpoEnum.Enum.ExterniSubjektIC;
                 case "DIČ":
-                    return GGinctpoEnum.Enum.VatIdentityNumber;
+                    return GGinctpoEnum.Enum.ExterniSubjektDIC;
                 case "Číslo účtu:":
-                    return GGinctpoEnum.Enum.BankAccountNr;
+                    return GGinctpoEnum.Enum.BankovniUcetCisloUctu;
                 case "Konstantní":
-                    return GGinctpoEnum.Enum.ConstantSymbol;
+                    return GGinctpoEnum.Enum.KonstatniSymbol;
                 case "Datum uskutečnění zdanitelného plnění:":
-                    return GGinctpoEnum.Enum.DateVatSpecific;
+                    return GGinctpoEnum.Enum.DatumZdanitelnehoPlneni;
                 case "Datum splatnosti faktury:":
-                    return GGinctpoEnum.Enum.DueDate;
+                    return GGinctpoEnum.Enum.DatumSplatnosti;
                 default:
                     return 0;
             }
@@ -126,14 +126,14 @@ namespace Telvovio.Gin.Server
         {
             switch (item.Value)
             {
-                case GGinctpoEnum.Enum.IsoCountryCode:
+                case GGinctpoEnum.Enum.Mena:
                     {
                         GEkocmenEnum isoCountry = GGinInterfaceUtils.FindEkocmenByISO(valueString);
 
                         return isoCountry == null ? valueString : new GString(((int)isoCountry.Value).ToString());
                     }
-                case GGinctpoEnum.Enum.DateVatSpecific:
-                case GGinctpoEnum.Enum.DueDate:
+                case GGinctpoEnum.Enum.DatumZdanitelnehoPlneni:
+                case GGinctpoEnum.Enum.DatumSplatnosti:
                     {
                         GString date = valueString;
 

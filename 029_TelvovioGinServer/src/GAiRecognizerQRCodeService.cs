@@ -24,11 +24,11 @@ namespace Telvovio.Gin.Server
 
             GString ixs_ulo = request_.ixs_ulo;
 
-            GAiRecognizerQRCodeRecognizeSpecificResponseDto GAiRecognizerQRCodeRecognizeSpecificResponseDto = RecognizeSpecific(new GServiceActionRequest<GAiRecognizerQRCodeRecogniseSpecificRequestDto>(new GAiRecognizerQRCodeRecogniseSpecificRequestDto(CreateServer<GEle>().DownloadIxsUloToFile(this.Database, this.ServerContext, ixs_ulo))))?.Data;
+            GAiRecognizerQRCodeRecognizeSpecificResponseDto GAiRecognizerQRCodeRecognizeSpecificResponseDto = RecognizeSpecific(new GServiceActionRequest<GAiRecognizerQRCodeRecogniseSpecificRequestDto>(new GAiRecognizerQRCodeRecogniseSpecificRequestDto(CreateServer<GEle>().DownloadIxsUloToFile(this.Database, this.ServerContext, ixs_ulo, false))))?.Data;
 
             List<GAIRecognizedItemDto> recognizedList = QRCodesToAIRecognizedItems(ixs_ulo, GAiRecognizerQRCodeRecognizeSpecificResponseDto?.Items);
 
-            return GOperationResult.Success(new GAiRecognizerRecognizeResponseDto(ixs_ulo, recognizedList));
+            return GOperationResult.Success(new GAiRecognizerRecognizeResponseDto(ixs_ulo, recognizedList, null));
         }
 
 
@@ -49,7 +49,7 @@ namespace Telvovio.Gin.Server
                 IEnumerable<GAiRecognizerQRCodeRecognizeSpecificResponseDto.GQRValueItem> recognizedItems = RecognizeQRItemsFromString(code);
 
                 List<GAIRecognizedItemDto> recognizedItemsFinal = QRCodesToAIRecognizedItems(GString.Null, recognizedItems);
-                return GOperationResult.Success(new GAiRecognizerRecognizeResponseDto(GString.Null, recognizedItemsFinal.ToArray()));
+                return GOperationResult.Success(new GAiRecognizerRecognizeResponseDto(GString.Null, recognizedItemsFinal.ToArray(), null));
             }
             catch (GValidationException ex)
             {
@@ -104,12 +104,12 @@ namespace Telvovio.Gin.Server
 
                     // neni polozka gin column code
                     GGinctpoEnum.Enum ctpoDb = FieldCodeToRecognisedItem(keyString);
-                    if (ctpoDb == GGinctpoEnum.Enum.Null)
+                    if (ctpoDb == GGinctpoEnum.Enum.None)
                         continue;
 
                     string valueString = item.Value;
 
-                    if (ctpoDb == GGinctpoEnum.Enum.T110_ucet)
+                    if (ctpoDb == GGinctpoEnum.Enum.BankovniUcetIBAN)
                     {
                         string[] accParts = valueString.Split('+').Where(part => !string.IsNullOrWhiteSpace(part)).ToArray();
                         if (accParts.Length == 2)
@@ -119,9 +119,9 @@ namespace Telvovio.Gin.Server
                                 ixs_ulo,
                                 i,
                                 CreateStringValue,
-                                item: accParts[0],
-                                GGinctpoEnum.Get(ctpoDb),
-                                confidence: 1
+                                accParts[0],
+                                ctpoDb,
+                                1
                             ));
                             i++;
 
@@ -130,9 +130,9 @@ namespace Telvovio.Gin.Server
                                 ixs_ulo,
                                 i,
                                 CreateStringValue,
-                                item: accParts[1],
-                                GGinctpoEnum.T120_ucetpr,
-                                confidence: 1
+                                accParts[1],
+                                GGinctpoEnum.BankovniUcetBIC,
+                                1
                             ));
                             i++;
                             continue;
@@ -143,9 +143,9 @@ namespace Telvovio.Gin.Server
                         ixs_ulo,
                         i,
                         CreateStringValue,
-                        item: valueString,
-                        GGinctpoEnum.Get(ctpoDb),
-                        confidence: 1
+                        valueString,
+                        ctpoDb,
+                        1
                     ));
                     i++;
                 }
@@ -199,38 +199,38 @@ namespace Telvovio.Gin.Server
             switch (fieldCode)
             {
                 case "QRCode":
-                    return GGinctpoEnum.Enum.T360_Kod_optickeho_rozpoznavani;
+                    return GGinctpoEnum.Enum.QRCode;
                 case "ACC":
-                    return GGinctpoEnum.Enum.T110_ucet;
+                    return GGinctpoEnum.Enum.BankovniUcetIBAN;
                 case "CC":
-                    return GGinctpoEnum.Enum.T170_ISO07064;
+                    return GGinctpoEnum.Enum.Mena;
                 case "AM":
-                    return GGinctpoEnum.Enum.T180_castka;
+                    return GGinctpoEnum.Enum.CastkaVMene;
                 case "MSG":
-                    return GGinctpoEnum.Enum.T220_poznamka;
+                    return GGinctpoEnum.Enum.Popis;
                 case "DT":
-                    return GGinctpoEnum.Enum.T210_datum_splatnosti;
+                    return GGinctpoEnum.Enum.DatumSplatnosti;
                 case "VS":
                 case "X-VS":
-                    return GGinctpoEnum.Enum.T130_variabilni_symbol;
+                    return GGinctpoEnum.Enum.VariabilniSymbol;
                 case "X-KS":
-                    return GGinctpoEnum.Enum.T140_konstantni_symbol;
+                    return GGinctpoEnum.Enum.KonstatniSymbol;
                 case "X-SS":
-                    return GGinctpoEnum.Enum.T150_specificky_symbol;
+                    return GGinctpoEnum.Enum.SpecifickySymbol;
                 case "ID":
-                    return GGinctpoEnum.Enum.T80_cislo_dokladu;
+                    return GGinctpoEnum.Enum.CisloDokladu;
                 case "VII":
                 case "VIR":
-                    return GGinctpoEnum.Enum.T50_DIC;
+                    return GGinctpoEnum.Enum.ExterniSubjektDIC;
                 case "INI":
                 case "INR":
-                    return GGinctpoEnum.Enum.T30_ICO;
+                    return GGinctpoEnum.Enum.ExterniSubjektIC;
                 case "DUZP":
-                    return GGinctpoEnum.Enum.T200_datum_vystaveni;
+                    return GGinctpoEnum.Enum.DatumZdanitelnehoPlneni;
                 case "DPPD":
                 case "X-URL":
                 default:
-                    return GGinctpoEnum.Enum.Null;
+                    return GGinctpoEnum.Enum.None;
             }
         }
 
@@ -238,7 +238,7 @@ namespace Telvovio.Gin.Server
         {
             switch (item.Value)
             {
-                case GGinctpoEnum.Enum.T170_ISO07064:
+                case GGinctpoEnum.Enum.Mena:
                     GEkocmenEnum ekocmen = GGinInterfaceUtils.FindEkocmenByISO(valueString);
                     if (ekocmen != null)
                     {
@@ -246,8 +246,8 @@ namespace Telvovio.Gin.Server
                     }
 
                     break;
-                case GGinctpoEnum.Enum.T200_datum_vystaveni:
-                case GGinctpoEnum.Enum.T210_datum_splatnosti:
+                case GGinctpoEnum.Enum.DatumZdanitelnehoPlneni:
+                case GGinctpoEnum.Enum.DatumSplatnosti:
                     if (!valueString.Contains("-"))
                     {
                         if (DateTime.TryParseExact(valueString.Value, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out DateTime result))

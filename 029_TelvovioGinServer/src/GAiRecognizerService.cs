@@ -80,10 +80,10 @@ namespace Telvovio.Gin.Server
                 var icoCol = tableAlias + ".ico";
 
                 where.AddOr(
-                        new GWhere(icoCol, GWhere.Equal, GString.Null),
-                        new GWhere(icoCol, GWhere.Equal, "000000"),
-                        new GWhere(icoCol, GWhere.Equal, "00000000"),
-                        new GWhere(icoCol, GWhere.Equal, ServerContext.GetSessionInfo()?.Ico ?? GString.Null)
+                        new GWhere(icoCol, OperatorEnum.Equals, GString.Null),
+                        new GWhere(icoCol, OperatorEnum.Equals, (GString)"000000"),
+                        new GWhere(icoCol, OperatorEnum.Equals, (GString)"00000000"),
+                        new GWhere(icoCol, OperatorEnum.Equals, ServerContext.GetSessionInfo()?.Ico ?? GString.Null)
                     );
             }
 
@@ -151,17 +151,17 @@ namespace Telvovio.Gin.Server
             // below, before anything is written.
             switch (GetRecognizer(documentType))
             {
-                case GGincaivEnum.Enum.typ_ident_OCR_text:
+                case GGincaivEnum.Enum.NATHAN:
                     var ocr = CreateServer<GAiRecognizerNathanService>();
                     // The chosen recognizer gets false so it joins the transaction this call
                     // already runs in instead of opening its own.
                     response = ocr.Recognize(request, false);
                     break;
-                case GGincaivEnum.Enum.typ_ident_OCR_ext:
+                case GGincaivEnum.Enum.FormRecognizer:
                     var fr = CreateServer<GAiRecognizerFormRecognizerService>();
                     response = fr.Recognize(request, false);
                     break;
-                case GGincaivEnum.Enum.typ_ident_QR:
+                case GGincaivEnum.Enum.QRCode:
                     var qr = CreateServer<GAiRecognizerQRCodeService>();
                     response = qr.Recognize(request, false);
                     break;
@@ -263,9 +263,9 @@ namespace Telvovio.Gin.Server
             // With no provider row, the text OCR service is the fallback, and only when it reports
             // itself configured.
             if (CreateServer<GAiRecognizerNathanService>().IsConfigured())
-                return GGincaivEnum.Enum.typ_ident_OCR_text;
+                return GGincaivEnum.Enum.NATHAN;
 
-            return GGincaivEnum.Enum.DbNull;
+            return default;
         }
 
         /// <summary>

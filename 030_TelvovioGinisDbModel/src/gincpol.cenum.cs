@@ -78,6 +78,20 @@ namespace Telvovio.Ginis.DbModel
 			OdberatelDIC = 470,
 			OdberatelAdresaFakturacni = 480,
 			OdberatelAdresaDodaci = 490,
+			// Insured-person items (029 GAiRecognizerService stores them behind scripts 525GIN106/134); codes chosen after the last one.
+			pojistenec_prijmeni = 500,
+			pojistenec_jmeno = 510,
+			pojistenec_vek = 520,
+			pojistenec_rodCislo = 530,
+			pojistenec_datNarozeni = 540,
+			pojistenec_pohlavi = 550,
+			pojistenec_adresa = 560,
+			pojistenec_ulice = 570,
+			pojistenec_cisloPop = 580,
+			pojistenec_cisloOr = 590,
+			pojistenec_mesto = 600,
+			pojistenec_obecXXX = 610,
+			pojistenec_psc = 620,
 		}
 
 

@@ -100,7 +100,7 @@ namespace Telvovio.Report.Interface
         return doc.NumberOfPages;
     }
 
-    public void NewPdf(string path, object buffer = null)
+    public void NewPdf(string path = null, object buffer = null)
     {
       New(path, PdfAStandard.A1B);
     }
@@ -307,6 +307,33 @@ namespace Telvovio.Report.Interface
         y1 = PageCoordSystem == PageCoord.Gdi ? page.Height - l.BoundingBox.Top : l.BoundingBox.Bottom,
         y2 = PageCoordSystem == PageCoord.Gdi ? page.Height - l.BoundingBox.Bottom : l.BoundingBox.Top
       }).ToList();
+    }
+
+    /// <summary>The images of the merged or imported pages, in page order (029 GAiRecognizerQRCodeService looks for QR codes
+    /// in them); an image that neither decodes to PNG nor loads as it is stored (JPEG) is skipped.</summary>
+    public IEnumerable<Bitmap> ExtractImages()
+    {
+      for (int i = 1; i <= m_Pages.Count; i++)
+      {
+        if (m_Pages[i - 1].Doc == null)
+          continue;
+        foreach (IPdfImage image in GetPage(i).GetImages())
+        {
+          byte[] bytes;
+          if (!image.TryGetPng(out bytes))
+            bytes = image.RawBytes.ToArray();
+          Bitmap bitmap;
+          try
+          {
+            bitmap = new Bitmap(new MemoryStream(bytes));
+          }
+          catch (ArgumentException)
+          {
+            continue;
+          }
+          yield return bitmap;
+        }
+      }
     }
 
     /// <summary>XMP metadata of the last merged file that has one, else empty.</summary>
