@@ -10,6 +10,7 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Interface;
 using Telvovio.Ginis.DbModel;
 using Telvovio.Support.ExtData;
+using Telvovio.Support.IExtData;
 
 namespace Telvovio.Gin.Server
 {

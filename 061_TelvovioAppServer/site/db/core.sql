@@ -38,3 +38,14 @@ CREATE TABLE IF NOT EXISTS vas.ginslok (
     aktivita    SMALLINT
 );
 INSERT OR IGNORE INTO vas.ginslok (lic, nazev, rezim, aktivita) VALUES ('TLV1', 'Telvovio', 100, 100);
+
+-- Installed scripts (GDZ/ADZ): GCoreServerLogic.TestGdzScriptInstalled takes an id_akce with a dat_stop as installed;
+-- 043 GDigitalniSpisovna keeps its action rows here too.
+CREATE TABLE IF NOT EXISTS vas.ginlser (
+    id_akce     VARCHAR(20) NOT NULL PRIMARY KEY,
+    typ_ser     SMALLINT,
+    popis       VARCHAR(254),
+    dat_stop    TIMESTAMP,
+    dat_zmena   TIMESTAMP,
+    zmenu_prov  VARCHAR(12)
+);
