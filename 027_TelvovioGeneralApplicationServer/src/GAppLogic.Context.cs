@@ -209,22 +209,12 @@ namespace Telvovio.General.ApplicationServer
 		}
 
 		/// <summary>
-		/// Podmínky z filtrů klienta: každý filtr na sloupec "tabulka.FilterId".
+		/// Podmínky z filtrů klienta: každý filtr na sloupec "tabulka.FilterId" (nebo FilterColumn jeho [GFilter]),
+		/// jako GWhereBuilder.VytvorWhere.
 		/// </summary>
 		public GWhereBuilder VytvorWhere<T>(string tableName, params GFilter<T>[] filters)
 		{
-			GWhereBuilder where = new GWhereBuilder();
-			if (filters == null)
-				return where;
-			foreach (GFilter<T> filter in filters)
-			{
-				if (filter == null)
-					continue;
-				GWhere w = new GWhere(filter);
-				w.Column = (string.IsNullOrEmpty(tableName) ? "" : tableName + ".") + filter.FilterId.ToString();
-				where.Add(w);
-			}
-			return where;
+			return GWhereBuilder.VytvorWhere<T>(tableName, filters);
 		}
 
 		/// <summary>

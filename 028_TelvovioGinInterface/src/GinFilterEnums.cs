@@ -450,7 +450,7 @@ namespace Telvovio.Gin.Interface {
 
   public enum GGinsaivFilter {
     ixs_aiv = 0,
-    aktiv = 1,
+    [Telvovio.General.GFilter(FilterColumn = "aktivita")] aktiv = 1,
     ico = 2,
     aiv_poskyt = 3,
   }

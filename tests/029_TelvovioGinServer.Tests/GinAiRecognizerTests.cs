@@ -68,5 +68,22 @@ namespace Telvovio.Gin.Server.Tests
 				Assert.Null(refused.Data);
 			}
 		}
+
+		[Fact]
+		public void RecognizerIsTheActiveProviderSharedOrOfTheOrganisation()
+		{
+			using (ModuleSession session = new ModuleSession("core.sql", "gin.sql"))
+			{
+				session.Sql("INSERT INTO vas.ginsaiv (ixs_aiv, ico, aiv_poskyt, aktivita) VALUES ('0000AI000001', '00000000', 20, 0)");
+				session.Sql("INSERT INTO vas.ginsaiv (ixs_aiv, ico, aiv_poskyt, aktivita) VALUES ('0000AI000002', '12345678', 10, 100)");
+				session.Sql("INSERT INTO vas.ginsaiv (ixs_aiv, ico, aiv_poskyt, aktivita) VALUES ('0000AI000003', '000000', 30, 100)");
+				IGAiRecognizer recognizer = session.Server<IGAiRecognizer>();
+
+				var rows = recognizer.List(new GServiceListRequest<GGinsaivFilter>()).Data;
+
+				Assert.Equal(new[] { "0000AI000003" }, rows.Select(r => (string)r.ixs_aiv).ToArray());
+				Assert.Equal(GGincaivEnum.Enum.QRCode, ((GAiRecognizerService)recognizer).GetRecognizer(GRecognizedDocumentType.LkPrijata));
+			}
+		}
 	}
 }

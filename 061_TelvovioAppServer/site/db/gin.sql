@@ -129,6 +129,9 @@ CREATE TABLE vas.gindssu (ixs_ssu VARCHAR(12) NOT NULL, ixs VARCHAR(12) NOT NULL
 
 -- groups of the items an AI recognizer found in a task's document (029 GAIRecognizedItemGroupService)
 CREATE TABLE vas.gindarg (ixs_ulo VARCHAR(12) NOT NULL, por_cislo_skupina INTEGER NOT NULL, druh_skupiny SMALLINT, PRIMARY KEY (ixs_ulo, por_cislo_skupina));
+-- Automated-reading providers (029 GAiRecognizerService: aiv_poskyt 10 NATHAN, 20 Form Recognizer, 30 QR code); ico null,
+-- 000000 or 00000000 is shared by every organisation.
+CREATE TABLE vas.ginsaiv (ixs_aiv VARCHAR(12) NOT NULL PRIMARY KEY, ico VARCHAR(12), aiv_poskyt SMALLINT, ixs_oap VARCHAR(12), aktivita SMALLINT, dat_zmena TIMESTAMP, zmenu_prov VARCHAR(12));
 
 -- Calendar days (GGinskalService).
 CREATE TABLE vas.ginskal (datum DATE NOT NULL PRIMARY KEY, den_mes SMALLINT, mesic SMALLINT, rok SMALLINT, den_tyd SMALLINT, tyden SMALLINT,
