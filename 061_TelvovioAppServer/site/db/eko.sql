@@ -394,29 +394,35 @@ CREATE TABLE vas.ekosvax (
     kontrola_ext SMALLINT,
     uroven_opr  VARCHAR(10),
     PRIMARY KEY (ixs_sax, vyjimka, uroven)
+);
 -- Accounting periods (years) and an organisation's opened years: 016 GEkoOpen (EkosObd, InsertIxsSaxDoEkodico,
 -- Vrat_cfu, MaxOtevrenyRok; UpdateEkodico keys a row by rok and ico).
 CREATE TABLE vas.ekosobd (
     rok SMALLINT NOT NULL PRIMARY KEY, dat_od DATETIME, dat_do DATETIME, zkratka VARCHAR(30), nazev VARCHAR(100), aktivita SMALLINT,
     apl_lock SMALLINT, ixs_roz VARCHAR(12), ixs_roz_vlzr VARCHAR(12), dat_zmena DATETIME, zmenu_prov VARCHAR(12)
+);
 CREATE TABLE vas.ekodico (
     rok SMALLINT NOT NULL, ico VARCHAR(10) NOT NULL, ixs_sax VARCHAR(12), ixs_roz VARCHAR(12), nks_vl VARCHAR(12), priz_npv SMALLINT,
     cfu VARCHAR(12), priz_xpf SMALLINT, uete_mpl VARCHAR(30), c_toler DECIMAL(16,2), priz_vuj SMALLINT, priz_iissp SMALLINT,
     priz_rsp_vcl SMALLINT, typ_kom_iissp SMALLINT, priz_kons SMALLINT, disp_lim_proc DECIMAL(5,2), priz_check_uete SMALLINT,
     PRIMARY KEY (rok, ico)
+);
 -- Links of a schedule code list (ixs_rci) to items of the link code list (id_sci) valid over years: 016
 -- GRozvrhovyCiselnikVazbaServis (Create/Delete key a link by ixs_rci and radek_sc; List joins the item's names).
 CREATE TABLE vas.ekocrcc (
     id_sci SMALLINT NOT NULL PRIMARY KEY, nazev_sci VARCHAR(100), nazev_o1 VARCHAR(100), nazev_o2 VARCHAR(100), nazev_o3 VARCHAR(100),
     poznamka_o1 VARCHAR(254), poznamka_o2 VARCHAR(254), poznamka_o3 VARCHAR(254), popis VARCHAR(254)
+);
 CREATE TABLE vas.ekovrcc (
     ixs_rci VARCHAR(12) NOT NULL, radek_sc SMALLINT NOT NULL, id_sci SMALLINT, hodnota_o1 VARCHAR(100), hodnota_o2 VARCHAR(100),
     hodnota_o3 VARCHAR(100), rok_od SMALLINT, rok_do SMALLINT, aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12),
     PRIMARY KEY (ixs_rci, radek_sc)
+);
 -- An organisation's accounting years and their closing state (s_uzo) per licence and unit: 016 GEkoInit (LoadObd, the
 -- years Eko init offers), GADRServer.
 CREATE TABLE vas.uctsdde (
     ico VARCHAR(10) NOT NULL, rok SMALLINT NOT NULL, typ_den SMALLINT, subrada SMALLINT, ac_cislo_od INTEGER, aktivita SMALLINT
+);
 CREATE TABLE vas.uctvude (
     ico VARCHAR(10) NOT NULL, ucs VARCHAR(12), rok SMALLINT NOT NULL, lic VARCHAR(4), s_uzo SMALLINT, ac_cislo_do INTEGER, aktivita SMALLINT
 );
