@@ -127,6 +127,23 @@ CREATE TABLE vas.ginssbu (
     PRIMARY KEY (ico, budova_kod, segment_kod)
 );
 
+-- Rooms of building segments: 005 GMistnosti (003's GMistnosti client).
+CREATE TABLE IF NOT EXISTS vas.ginsmis (
+    ico           VARCHAR(10) NOT NULL,
+    budova_kod    VARCHAR(8) NOT NULL,
+    segment_kod   VARCHAR(8) NOT NULL,
+    mistnost_kod  VARCHAR(8) NOT NULL,
+    mistnost_naz  VARCHAR(50),
+    mistnost_druh SMALLINT,
+    dat_od        DATETIME,
+    dat_do        DATETIME,
+    poznamka      VARCHAR(254),
+    aktivita      SMALLINT NOT NULL,
+    dat_zmena     DATETIME,
+    zmenu_prov    CHAR(12),
+    PRIMARY KEY (ico, budova_kod, segment_kod, mistnost_kod)
+);
+
 -- Signature flags (code list): 005 GReaderAdmWflcprp (003's reader).
 CREATE TABLE vas.wflcprp (
     priz_podp     SMALLINT NOT NULL PRIMARY KEY,
@@ -318,3 +335,64 @@ CREATE TABLE IF NOT EXISTS vas.wflsssk (
     zmenu_prov      CHAR(12) NOT NULL
 );
 CREATE TABLE IF NOT EXISTS vas.wflrssk (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
+
+-- Licences of the products (pol/ppol) with their phases: 005 GGinslic's list (licences with a phase of one of
+-- ginscfd's versions, and licences with none). The rows come from the licence file the installer reads.
+CREATE TABLE IF NOT EXISTS vas.ginslic (
+    lic         VARCHAR(4) NOT NULL,
+    dat_od      DATETIME,
+    pol         VARCHAR(4) NOT NULL,
+    ppol        VARCHAR(3) NOT NULL,
+    rezim_lic   SMALLINT,
+    popis       VARCHAR(254),
+    dat_do      DATETIME,
+    pocet       INTEGER,
+    dat_zmena   DATETIME,
+    zmenu_prov  CHAR(12),
+    PRIMARY KEY (lic, pol, ppol)
+);
+CREATE TABLE IF NOT EXISTS vas.gincpro (pol VARCHAR(4) NOT NULL, ppol VARCHAR(3) NOT NULL, popis VARCHAR(254), PRIMARY KEY (pol, ppol));
+CREATE TABLE IF NOT EXISTS vas.gincrel (rezim_lic SMALLINT NOT NULL PRIMARY KEY, rezim_lic_txt VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vas.gincfpv (pol VARCHAR(4) NOT NULL, ppol VARCHAR(3) NOT NULL, verze_db INTEGER NOT NULL, faze VARCHAR(8) NOT NULL);
+CREATE TABLE IF NOT EXISTS vas.gincfaz (
+    faze          VARCHAR(8) NOT NULL PRIMARY KEY,
+    faze_txt      VARCHAR(100),
+    priz_zobr_lic SMALLINT,
+    pocet_lic     INTEGER,
+    pocet_adm     INTEGER
+);
+
+-- Certification authorities (005 GWflscau; GDbTslLoader imports the EU trusted lists' certificates into it), the
+-- certificate's copy (wfldcau), the accreditation code list (GWflcpakEnumShort 0/10) and the key generator.
+CREATE TABLE IF NOT EXISTS vas.wflscau (
+    ixs_cau      CHAR(12) NOT NULL PRIMARY KEY,
+    jmeno        VARCHAR(254) NOT NULL,
+    stat         VARCHAR(254),
+    ulice        VARCHAR(254),
+    obec         VARCHAR(254),
+    firma        VARCHAR(254),
+    utvar        VARCHAR(254),
+    email        VARCHAR(254),
+    id_cert      VARCHAR(254) NOT NULL,
+    otisk        VARCHAR(254) NOT NULL,
+    poznamka     VARCHAR(254),
+    dat_od       DATETIME NOT NULL,
+    dat_do       DATETIME NOT NULL,
+    priz_akr     SMALLINT NOT NULL,
+    aktivita     SMALLINT NOT NULL,
+    dat_zmena    DATETIME NOT NULL,
+    zmenu_prov   CHAR(12) NOT NULL,
+    adresa       VARCHAR(254),
+    tel          VARCHAR(254),
+    ixs_esu      CHAR(12),
+    typ_cert     VARCHAR(254),
+    status       VARCHAR(254),
+    ixs_cau_nad  CHAR(12),
+    priz_eu_tsl  SMALLINT NOT NULL,
+    ixs_cau_next CHAR(12)
+);
+CREATE TABLE IF NOT EXISTS vas.wfldcau (ixs_cau CHAR(12) NOT NULL PRIMARY KEY, typ_souboru_cert VARCHAR(10), kopie BLOB);
+CREATE TABLE IF NOT EXISTS vas.wflcpak (priz_akr SMALLINT NOT NULL PRIMARY KEY, priz_akr_txt VARCHAR(60));
+INSERT OR IGNORE INTO vas.wflcpak (priz_akr, priz_akr_txt) VALUES (0, 'neakreditovaná');
+INSERT OR IGNORE INTO vas.wflcpak (priz_akr, priz_akr_txt) VALUES (10, 'akreditovaná');
+CREATE TABLE IF NOT EXISTS vas.wflrcau (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
