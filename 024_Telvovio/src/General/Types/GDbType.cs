@@ -59,8 +59,9 @@ namespace Telvovio.General {
             set { m_Nullable = value; }
         }
 
-        /// <summary>Removes padding of a text value in place; other types have none.</summary>
-        public virtual void DbTrim() {
+        /// <summary>Removes padding of a text value in place; other types have none. Callers call the DbTrim
+        /// extension, which also takes a field never assigned.</summary>
+        public virtual void TrimValue() {
         }
 
         /// <summary>Name of the column or procedure parameter the value is bound to.</summary>

@@ -15,7 +15,7 @@ namespace Telvovio.General {
         /// <summary>Trims the value as it is stored (text without trailing spaces); a null reference stays.</summary>
         public static void DbTrim(this IGDbType value) {
             if (value != null) {
-                value.DbTrim();
+                value.TrimValue();
             }
         }
 

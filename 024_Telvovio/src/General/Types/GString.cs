@@ -213,7 +213,7 @@ namespace Telvovio.General {
         }
 
         /// <summary>Trims the value in place (before it is stored or compared as a key).</summary>
-        public override void DbTrim() {
+        public override void TrimValue() {
             if (!IsNull) {
                 Value = m_Value.Trim();
             }

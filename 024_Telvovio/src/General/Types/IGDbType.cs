@@ -14,7 +14,7 @@ namespace Telvovio.General {
         string SourceColumn { get; set; }
         Type GetBaseType();
         void CopyValue(IGDbType source);
-        void DbTrim();
+        void TrimValue();
         void SetReadOnly();
         /// <summary>Takes a value read from the database or typed by the user (text is parsed).</summary>
         void ParseValue(object value);
