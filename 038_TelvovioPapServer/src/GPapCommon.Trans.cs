@@ -158,6 +158,25 @@ namespace Telvovio.Pap.Server
 			return S("SELECT nazev FROM vas.ginsfun WHERE ixs_fun = ?", SessionInfo.IxsFun);
 		}
 
+		/// <summary>
+		/// Sets the book (EkoParams.IxpDen) the agenda's lists run on: the given one, or without it the
+		/// agenda's default book (parameter xxx_def_ixpden, IpmIxpDen). Callers set a filter's book after it.
+		/// </summary>
+		public void NastavIxpDenParam(GString ixpDen = null)
+		{
+			EkoParams.IxpDen = ixpDen == null || ixpDen.IsNull ? new GString(IpmIxpDen.IsNull ? "" : (string)IpmIxpDen) : ixpDen;
+		}
+
+		/// <summary>
+		/// The owner condition of the rza agenda (modes 30 and 40): the request (aliasPri.ixs_zak) has an
+		/// active owner link (kod_zpr 20, aktivita 100) in vas.rzaszpr (aliasZpr, joined by the caller) to the function.
+		/// </summary>
+		public void RzaVlastnikPodminka(GWhereBuilder where, GString ixsFun, string aliasZpr, string aliasPri)
+		{
+			where.Add(aliasZpr + ".ixs_zak = " + aliasPri + ".ixs_zak AND " + aliasZpr + ".ixs_fun = ? AND " + aliasZpr
+				+ ".kod_zpr = 20 AND " + aliasZpr + ".aktivita = 100", ixsFun);
+		}
+
 		#endregion Initialisation of the agenda's globals (GPapInit, 019)
 
 		#region IGPapCommon members without a generated piece
