@@ -232,7 +232,7 @@ namespace Telvovio.Pap.Interface
 	[Telvovio.General.ApplicationInterface.GInternalServiceAttribute()]
 	public interface IGPapNavrhy : Telvovio.General.ApplicationInterface.IGAppLogic
 	{
-		Telvovio.General.ApplicationInterface.GServiceListResponse<Telvovio.Pap.Interface.ProjectStageDto> List(Telvovio.General.ApplicationInterface.GServiceListRequest<Telvovio.Pap.Interface.ProposalFilter> rq);
+		Telvovio.General.ApplicationInterface.GServiceListResponse<Telvovio.Pap.Interface.ProjectStageDto> List(Telvovio.General.ApplicationInterface.GServiceListRequest<Telvovio.Pap.Interface.FilNavrhy> rq);
 		/// <summary>
 		/// Saving here returns a common result DTO, not the input DTO, so the caller gets a status
 		/// back instead of the stored record.
@@ -244,7 +244,7 @@ namespace Telvovio.Pap.Interface
 	[Telvovio.General.ApplicationInterface.GInternalServiceAttribute()]
 	public interface IGPapNavrhyProhl : Telvovio.General.ApplicationInterface.IGAppLogic
 	{
-		Telvovio.General.ApplicationInterface.GServiceListResponse<Telvovio.Pap.Interface.GSmlsiabDto> List(Telvovio.General.ApplicationInterface.GServiceListRequest<Telvovio.Pap.Interface.ProposalFilter> rq);
+		Telvovio.General.ApplicationInterface.GServiceListResponse<Telvovio.Pap.Interface.GSmlsiabDto> List(Telvovio.General.ApplicationInterface.GServiceListRequest<Telvovio.Pap.Interface.FilNavrhy> rq);
 		/// <summary>
 		/// Delete takes a dedicated DTO, not a list item, and returns only a common result.
 		/// </summary>

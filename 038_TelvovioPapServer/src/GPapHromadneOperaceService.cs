@@ -656,7 +656,7 @@ namespace Telvovio.Pap.Server
         private void ZapisHist(string ixp, string hlas, string poznamka) 
         {
             GWflhpis l_wflhpis = new GWflhpis();
-            l_wflhpis.PridejZmenuDoHistorie(ixp, hlas, 5000, 5000, GConvert.ToInt16(0), poznamka);
+            l_wflhpis.PridejZmenuDoHistorie(ixp, hlas, 5000, 5000, new GInt16(0), poznamka);
         }
 	}
 }

@@ -103,7 +103,7 @@ namespace Telvovio.Pap.Server
 
                 // Outside "evz" the law number is fixed at 20, which always passes the 20/30/40
                 // test below. For "evz" the row's own cislo must be one of those three.
-                var nadrizeny_cis = agenda == "evz" ? item.cislo : (short)20;
+                var nadrizeny_cis = agenda == "evz" ? item.cislo : (GInt16)20;
                 // Only the current workflow owner may act. Any other user gets a message and the
                 // row is skipped without stopping the loop.
                 if ((GString)PapCommon.GetVlastnikWfl((string)item.identifikator, false) == this.SessionInfo.IxsFun)
@@ -229,9 +229,9 @@ namespace Telvovio.Pap.Server
             GInt32 rel_u_nadrizeneho = 0;
             if (agenda == "evz")
             {
-                pocet_prizv_rs = PapCommon.VratIxsPriPrizRsN(ixs_pri, false);
+                pocet_prizv_rs = GInt32.Parse((string)PapCommon.VratIxsPriPrizRsN(ixs_pri, false));
                 soudny_grupy = PapCommon.GetIxsPriSoudgr(ixs_pri, 1, false);
-                rel_u_nadrizeneho = PapCommon.VratIxsPriRelcas(ixs_pri, false);
+                rel_u_nadrizeneho = GInt32.Parse((string)PapCommon.VratIxsPriRelcas(ixs_pri, false));
             }
 
             bool aktualizujSpolk = false;
@@ -402,8 +402,8 @@ namespace Telvovio.Pap.Server
                         string sd = "";
                         if (agenda == "evz")
                         {
-                            rel_u_nadrizeneho = PapCommon.VratIxsPriRelcas(ixs_pri, false);
-                            pocet_prizv_rs = PapCommon.VratIxsPriPrizRsN(ixs_pri, false);
+                            rel_u_nadrizeneho = GInt32.Parse((string)PapCommon.VratIxsPriRelcas(ixs_pri, false));
+                            pocet_prizv_rs = GInt32.Parse((string)PapCommon.VratIxsPriPrizRsN(ixs_pri, false));
                             sd = PapCommon.GetIxsPriSoudgr(ixs_pri, 1, false);
                         }
                         else
@@ -486,8 +486,8 @@ namespace Telvovio.Pap.Server
             if (agenda == "evz")
             {
 
-                rel_u_nadrizeneho = PapCommon.VratIxsPriRelcas(rq.Data.ixs_pri, false);
-                pocet_prizv_rs = PapCommon.VratIxsPriPrizRsN(rq.Data.ixs_pri, false);
+                rel_u_nadrizeneho = GInt32.Parse((string)PapCommon.VratIxsPriRelcas(rq.Data.ixs_pri, false));
+                pocet_prizv_rs = GInt32.Parse((string)PapCommon.VratIxsPriPrizRsN(rq.Data.ixs_pri, false));
                 sd = PapCommon.GetIxsPriSoudgr(rq.Data.ixs_pri, 1, false);
             }
             else
