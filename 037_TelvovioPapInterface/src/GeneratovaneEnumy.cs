@@ -36,6 +36,7 @@ namespace Telvovio.Pap.Interface
 	public enum VprcFilter
 	{
 		ixs_pri
+		,IxsPriNakl
 	}
 
 	/// <summary>
@@ -65,6 +66,7 @@ namespace Telvovio.Pap.Interface
 		,ixs_pri
 		,nabedo
 		,ixp_den
+		,vsechny_navrhy
 	}
 
 	/// <summary>
@@ -80,6 +82,9 @@ namespace Telvovio.Pap.Interface
 		,ixs_esu
 		,soutez
 		,por_cis_nab
+		,FSpisovaZnackaNazev
+		,FNazev
+		,Fuvfp
 	}
 
 	/// <summary>
@@ -101,6 +106,8 @@ namespace Telvovio.Pap.Interface
 		,por_nab
 		,por_cis
 		,pri_pid
+		,IXS_FUN
+		,POR_CIS_MIN
 	}
 
 	/// <summary>
@@ -167,6 +174,7 @@ namespace Telvovio.Pap.Interface
 	public enum FilSmlspol
 	{
 		ixp
+		,IdSmlouvy
 	}
 
 	/// <summary>
@@ -184,6 +192,7 @@ namespace Telvovio.Pap.Interface
 	public enum FilProces
 	{
 		soutez
+		,ixp
 	}
 
 	/// <summary>
@@ -199,6 +208,10 @@ namespace Telvovio.Pap.Interface
 		,pripojGinsfun
 		,aktivni
 		,hodnota
+		,NeodesExpedovane
+		,SpisVyrizuje
+		,IxpSpisu
+		,ZobrazitVyrizuje
 	}
 
 	/// <summary>
@@ -275,6 +288,8 @@ namespace Telvovio.Pap.Interface
 		/// </summary>
 		param1
 		,param2
+		,PrimarniTypSubjektu
+		,ZaklTypSubjektIc
 	}
 
 	/// <summary>

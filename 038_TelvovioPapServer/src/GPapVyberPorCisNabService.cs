@@ -44,10 +44,10 @@ namespace Telvovio.Pap.Server
 				var where = new GWhere(filtr);
 				switch (filtr.FilterId)
 				{
-					case FilterXxxsesu.esu:
+					case FilterXxxsesu.ixs_esu:
 						ixsEsu = ((GBaseFilter<IGDbType> )filtr).Value.ToString();
 						break;
-					case FilterXxxsesu.pri:
+					case FilterXxxsesu.ixs_pri:
 						ixsPri = ((GBaseFilter<IGDbType>)filtr).Value.ToString();
 						break;
 					default:

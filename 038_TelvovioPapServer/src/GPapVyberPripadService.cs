@@ -68,10 +68,10 @@ namespace Telvovio.Pap.Server
 				var where = new GWhere(filtr);
 				switch (filtr.FilterId)
 				{
-					case FilVyberPripad.esu:
+					case FilVyberPripad.ixs_esu:
 						ixsEsu = ((GBaseFilter<IGDbType> )filtr).Value.ToString();
 						break;
-					case FilVyberPripad.pri:
+					case FilVyberPripad.ixs_pri:
 						ixsPri = ((GBaseFilter<IGDbType> )filtr).Value.ToString();
 						break;
 					case FilVyberPripad.vsechny_navrhy:
@@ -79,7 +79,7 @@ namespace Telvovio.Pap.Server
 						break;
 					// A non-empty ixpDen filter forces mode 0, which restricts cases to that one
 					// row.
-					case FilVyberPripad.ixpDen:
+					case FilVyberPripad.ixp_den:
 						if (((GBaseFilter<IGDbType> )filtr).Value != null && ((GBaseFilter<IGDbType> )filtr).Value.ToString() != "")
 						{
 							PapCommon.EkoXxxRezimKni = 0;

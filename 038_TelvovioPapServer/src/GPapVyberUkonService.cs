@@ -85,7 +85,7 @@ namespace Telvovio.Pap.Server
                         l_uvfp = l_filter.Value.ToString();
                         gWhere.Enabled = false;
                         break;
-                    case FilVyberUkon.FPorCisNab:
+                    case FilVyberUkon.por_cis_nab:
                         l_porCisNab = GInt16.Parse(l_filter.Value);
                         gWhere.Enabled = false;
                         break;

@@ -42,7 +42,7 @@ namespace Telvovio.Pap.Server
                     // The IXS_PRI, IXS_FUN and POR_CIS_MIN filters are disabled as plain WHERE
                     // conditions. The first two only supply the value for the key condition built
                     // after the loop.
-                    case FilXxxspol.IXS_PRI:
+                    case FilXxxspol.ixs_pri:
                         gstring = (GString)((GBaseFilter<IGDbType>)filter).Value.ToString();
                         where.Enabled = false;
                         break;
@@ -58,7 +58,7 @@ namespace Telvovio.Pap.Server
                         break;
                     // The column is qualified with the spol alias so the condition names the
                     // column of the selected table.
-                    case FilXxxspol.POR_CIS: where.Column = "spol." + filter.FilterId.ToString(); break;
+                    case FilXxxspol.por_cis: where.Column = "spol." + filter.FilterId.ToString(); break;
                 }
                 whereBuilder.Add(where);
             }
@@ -414,8 +414,8 @@ namespace Telvovio.Pap.Server
                 GServiceListRequest<FilXxxspol> rq = new GServiceListRequest<FilXxxspol>();
                 rq.Filters = new GFilter<FilXxxspol>[]
                 {
-                    new GFilter<FilXxxspol>(FilXxxspol.IXS_PRI, OperatorEnum.Equals, k.zaznam.ixs_pri),
-                    new GFilter<FilXxxspol>(FilXxxspol.POR_CIS, OperatorEnum.Equals, k.zaznam.por_cis)
+                    new GFilter<FilXxxspol>(FilXxxspol.ixs_pri, OperatorEnum.Equals, k.zaznam.ixs_pri),
+                    new GFilter<FilXxxspol>(FilXxxspol.por_cis, OperatorEnum.Equals, k.zaznam.por_cis)
                 };
                 GServiceListResponse<GXxxspolDto> gServiceListResponse = this.List(rq, false);
                 if (gServiceListResponse.Data.Count == 1)
@@ -614,7 +614,7 @@ namespace Telvovio.Pap.Server
             GCommonReturnDto yyy = new GCommonReturnDto();
             GServiceListRequest<FilXxxspol> rq = new GServiceListRequest<FilXxxspol>();
             List<GFilter<FilXxxspol>> filters = new List<GFilter<FilXxxspol>>();
-            filters.Add(new GFilter<FilXxxspol>(FilXxxspol.IXS_PRI, OperatorEnum.Equals, row.identifikator));
+            filters.Add(new GFilter<FilXxxspol>(FilXxxspol.ixs_pri, OperatorEnum.Equals, row.identifikator));
             rq.Filters = filters.ToArray();
             // The items are read before the checks, so this query runs even when the request is
             // refused.
