@@ -4,7 +4,7 @@ using System.Xml.XPath;
 using System.Collections.Generic;
 
 using Telvovio.Esu.Interface;
-//using Telvovio.Ssl.Interface; // namespace declared by no part
+using Telvovio.Ssl.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.Spi.Interface;
 using Telvovio.Gin.Interface;

@@ -1,0 +1,40 @@
+using System;
+using System.Data;
+using Telvovio.General;
+
+namespace Telvovio.Ssl.Interface {
+    /// <summary>
+    /// Sběrné archy spisu: čísla jednací vedená pod spisem (vas.sslsdcj, klíč ixp_spis; priz_akt 1 = aktivní) (043 GDetailBaliku).
+    /// </summary>
+    [Serializable]
+    public class SeznamSbernyArchSpisuDataSet : GDataSet {
+
+        private readonly SeznamSbernyArchSpisuDataTable tableSeznamSbernyArchSpisu;
+
+        public SeznamSbernyArchSpisuDataSet() {
+            this.DataSetName = "SeznamSbernyArchSpisuDataSet";
+            this.tableSeznamSbernyArchSpisu = new SeznamSbernyArchSpisuDataTable();
+            base.Tables.Add(this.tableSeznamSbernyArchSpisu);
+        }
+
+        public SeznamSbernyArchSpisuDataTable SeznamSbernyArchSpisu {
+            get {
+                return this.tableSeznamSbernyArchSpisu;
+            }
+        }
+
+        public class SeznamSbernyArchSpisuDataTable : DataTable {
+
+            public SeznamSbernyArchSpisuDataTable() {
+                this.TableName = "SeznamSbernyArchSpisu";
+                base.Columns.Add(new DataColumn("ixp_spis", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("cj", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("priz_akt", typeof(short), null, MappingType.Element));
+            }
+        }
+    }
+
+    /// <summary>Filtry seznamu sběrných archů spisu (sloupce vas.sslsdcj); žádný volající zatím žádný nepředává.</summary>
+    public enum FilSbernyArchSpisu {
+    }
+}
