@@ -29,7 +29,7 @@ namespace Telvovio.Spi.Server
     /// and write history. Each Trans_ method runs inside a transaction and maps failures to the two
     /// codes in its attribute.
     /// </summary>
-    public class GDetailBaliku : GSpiServerBase, IGDetailBaliku
+    public partial class GDetailBaliku : GSpiServerBase, IGDetailBaliku
     {
         #region Properties
 

@@ -31,6 +31,12 @@ namespace Telvovio.Ssl.Interface {
                 base.Columns.Add(new DataColumn("cj", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("priz_akt", typeof(short), null, MappingType.Element));
             }
+
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
         }
     }
 
