@@ -20,6 +20,7 @@ using Telvovio.General.ApplicationServer;
 //using Telvovio.Ssl.Server; // namespace declared by no part
 using Telvovio.Wfl.Server;
 using Telvovio.Spi.Server;
+using TypOznaceniRadkuSeznamu = Telvovio.Wfl.Interface.TypOznaceniRadkuSeznamu;
 
 namespace Telvovio.Spi.Server
 {
@@ -623,7 +624,7 @@ namespace Telvovio.Spi.Server
                                 catch (GNonFatalException ex)
                                 {
                                     gGroupResult.Add(new GGroupResultItem(l_entitIxp,
-                                        (GString)(IGWflCommon.GetPriznakResult(TypOznaceniRadkuSeznamu.Warning) +
+                                        (GString)(IGWflCommon.GetPriznakResult(TypOznaceniRadkuSeznamu.ProvedenoSUpozornenim) +
                                         GResources.GetResourceText(23920034, l_ixpParove) + " - " + ex.ShortMessage)));
                                 }
                             }

@@ -188,7 +188,7 @@ namespace Telvovio.Spi.Server
         GSpisspi l_spisspi = new GSpisspi();
         List<GFilter<FilterSpisspi>> filters = new List<GFilter<FilterSpisspi>>();
         if (_sPristupemFunkce)
-          filters.Add(FilterSpisspi.ixs_fun, OperatorEnum.Equals, SessionInfo.IxsFun);
+          filters.Add(FilterSpisspi.PrizPristupProIxsFun, OperatorEnum.Equals, SessionInfo.IxsFun);
         // Only rooms of type 100 are counted. When _sPristupemFunkce is true, the rooms are also
         // limited to the session's function code.
         filters.Add(FilterSpisspi.typ_spi, OperatorEnum.Equals, new GInt16(100));

@@ -22,7 +22,7 @@ namespace Telvovio.Spi.Server
 	/// <summary>
 	/// spisovna servery
 	/// </summary>
-	public class GSpiServerBase : GWflCommon
+	public partial class GSpiServerBase : GWflCommon
 	{
 		#region Inicializace
 
@@ -243,10 +243,10 @@ namespace Telvovio.Spi.Server
 				Log.Debug("GetAktualniSpisovny 23900658/1: PouzePristupneFunkci: " + PouzePristupneFunkci.ToString() + ", SessionInfo.IxsFun: " + SessionInfo.IxsFun.ToString());
 				if (PouzePristupneFunkci)
 				{
-					sqlwhere.Add(FilterSpisspi.IxsFun, OperatorEnum.Equals, SessionInfo.IxsFun);
+					sqlwhere.Add(FilterSpisspi.PrizPristupProIxsFun, OperatorEnum.Equals, SessionInfo.IxsFun);
 				}
 				// filtr - jen aktualni a stara spisovna
-				sqlwhere.Add(FilterSpisspi.ServerType, OperatorEnum.Equals, new GInt16(100));
+				sqlwhere.Add(FilterSpisspi.typ_spi, OperatorEnum.Equals, new GInt16(100));
 				// select + zavolani businesslogic
 				var inst = CreateServer<GSpisspi>();
 				GSpisspiDataSet.SeznamDataTable _ret = inst.GetData(sqlwhere.ToArray(), false);
