@@ -14,6 +14,9 @@ namespace Telvovio.Gin.Interface
         Edit = 4,
 
         /// <summary>Display of a book (list of records; 042 GBalikReadRequestDto needs no package key in it).</summary>
-        Book = 8
+        Book = 8,
+
+        /// <summary>No display given (043 GBalikService.CreatePermissions' default); the next free bit.</summary>
+        None = 16
     }
 }

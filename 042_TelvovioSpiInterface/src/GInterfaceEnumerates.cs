@@ -608,6 +608,11 @@ namespace Telvovio.Spi.Interface
         /// GInt16, Rok konce spisu
         /// </summary>
         rok_kon_spu,
+
+        /// <summary>
+        /// Bez omezení na aktuální spisovnu (GInfoSouhrn)
+        /// </summary>
+        Full,
     }
 
     /// <summary>

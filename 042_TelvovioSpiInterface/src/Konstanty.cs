@@ -145,7 +145,11 @@ namespace Telvovio.Spi.Interface
         /// <summary>Rozbalený balik</summary>
         rozbaleny,
         /// <summary>Nerozbalený balik</summary>
-        nerozbaleny
+        nerozbaleny,
+        /// <summary>Only documents (priz_spis 0, 1: GDetailBaliku.PocetDokSpisVBaliku)</summary>
+        Pisemnosti,
+        /// <summary>Everything the box holds, documents included</summary>
+        VseVcPisemnosti
     }
     /// <summary>
     /// Typ požadavku pro digi spi
@@ -661,7 +665,13 @@ namespace Telvovio.Spi.Interface
         /// <summary>Automatická zmìna místa uložení</summary>
         automatickaZmenaUlozeni,
         /// <summary>Kontrola spoušteèí události</summary>
-        kontrolaSpousteciUdalosti
+        kontrolaSpousteciUdalosti,
+        /// <summary>The box lists of the global list (GSpiServerBase.GetSelectBuilderBaliku): action proposal, temporary boxes, work in progress (plan, box)</summary>
+        VGlobalnimSeznamuBalikuNavrhKAkci,
+        VGlobalnimSeznamuBalikuUDocasnichKrabic,
+        VGlobalnimSeznamuBalikuRozpracoval,
+        VGlobalnimSeznamuBalikuRozpracovalPlan,
+        VGlobalnimSeznamuBalikuRozpracovalBalik
     }
     /// <summary>
     /// Typy akcí záznamu do GINLSER
