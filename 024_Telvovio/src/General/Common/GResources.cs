@@ -33,6 +33,16 @@ namespace Telvovio.General {
             return GetResourceText(Assembly.GetCallingAssembly(), name);
         }
 
+        /// <summary>Text under the name with the arguments put in ({0} …); without the text, "name: arg1; arg2".</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static string GetResourceText(string name, params object[] args) {
+            string text = GetResourceText(Assembly.GetCallingAssembly(), name);
+            if (args == null || args.Length == 0) {
+                return text;
+            }
+            return text == name ? name + ": " + string.Join("; ", args) : string.Format(text, args);
+        }
+
         /// <summary>Text under the name in the resources of the assembly; the name itself when they lack it.</summary>
         public static string GetResourceText(Assembly assembly, string name) {
             foreach (ResourceManager manager in GetManagers(assembly)) {
