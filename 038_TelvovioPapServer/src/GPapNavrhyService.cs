@@ -61,8 +61,8 @@ namespace Telvovio.Pap.Server
 							.Add("tableesu.ixs_esu ", null, null, true)	
 				            .AddSubselect("ginsesu.esu_txt", " vas.ginsesu ginsesu", "tableesu.ixs_esu = ginsesu.ixs_esu and ginsesu.ixs_esu <> '0000SE00000M'", "esu_txt")
 				            .AddSubselect("ginsesu.ico", "vas.ginsesu ginsesu", "tableesu.ixs_esu = ginsesu.ixs_esu and ginsesu.ixs_esu <> '0000SE00000M'", "ico")
-				            .AddSubselect("ginsesu.rc", "vas.ginsesu ginsesu", "tableesu.ixs_esu = ginsesu.ixs_esu and ginsesu.ixs_esu <> '0000SE00000M'", "rc")
-				            .AddSubselect("ginsesu.dic", "vas.ginsesu ginsesu", "tableesu.ixs_esu = ginsesu.ixs_esu and ginsesu.ixs_esu <> '0000SE00000M'", "dic")
+				            .AddSubselect("ginsesu.rc", "vas.ginsesu ginsesu", "tableesu.ixs_esu = ginsesu.ixs_esu and ginsesu.ixs_esu <> '0000SE00000M'", "BirthNumber")
+				            .AddSubselect("ginsesu.dic", "vas.ginsesu ginsesu", "tableesu.ixs_esu = ginsesu.ixs_esu and ginsesu.ixs_esu <> '0000SE00000M'", "TaxId")
 							.Add("tableesu.s_ess")
 				            .Add("tableesu.bu_ci")
 							.Add("tableesu.sk_ci")
@@ -74,7 +74,7 @@ namespace Telvovio.Pap.Server
 			{
 				select.Add("tableesu.pr_forma")
 				      .AddSubselect("gincpfo.pr_forma_txt", "vas.gincpfo gincpfo", "gincpfo.pr_forma = tableesu.pr_forma", "pr_forma_txt")
-					  .Add("tableesu.cis_por");
+					  .Add("tableesu.cis_por", "OrderNumber");
 			}
 
 			select.AddSubselect("gindesu.jmeno", "vas.gindesu gindesu", "tableesu.ixs_esu = gindesu.ixs_esu and tableesu.lic_zast = gindesu.lic and tableesu.por_zast = gindesu.por_zast", "jmeno")
@@ -87,7 +87,7 @@ namespace Telvovio.Pap.Server
 			if (agenda == "vfp")
 			{
 				select.Add("tableesu.ixs_esu_kont")
-					.Add("tableesu.naz_prj")
+					.Add("tableesu.naz_prj", "ProjectName")
 					.Add("tableesu.c_poz")
 					.Add("tableesu.c_vyd")
 					.Add("tableesu.c_predp")
@@ -272,7 +272,7 @@ namespace Telvovio.Pap.Server
             string ixsPriKey = agenda == "rza" ? "ixs_zak" : "ixs_pri";
             string nabPod = agenda == "rza" ? "" : " AND cis_por = ?";
 
-            IGDbType[] pom = agenda == "rza" ? new IGDbType[] { radek.ixs_pri, radek.ixs_esu, radek.por_cis_nab } : new IGDbType[] { radek.ixs_pri, radek.ixs_esu, radek.por_cis_nab, radek.cis_por };
+            IGDbType[] pom = agenda == "rza" ? new IGDbType[] { radek.ixs_pri, radek.ixs_esu, radek.por_cis_nab } : new IGDbType[] { radek.ixs_pri, radek.ixs_esu, radek.por_cis_nab, radek.OrderNumber };
 
             GString result = this.SelectImmediateString("SELECT ixp_nab FROM vas." + agenda + "sesu  WHERE " + ixsPriKey + " = ? AND ixs_esu = ? AND por_cis_nab = ? " + nabPod, pom);
 			if (result != null && result.IsNull == false)
@@ -291,7 +291,7 @@ namespace Telvovio.Pap.Server
 			{
                 string ixsPriKey = agenda == "rza" ? "ixs_zak" : "ixs_pri";
                 string nabPod = agenda == "rza" ? "" : " AND cis_por = ?";
-                IGDbType[] pom = agenda == "rza" ? new IGDbType[] { radek.ixs_pri, radek.ixs_esu, radek.por_cis_nab } : new IGDbType[] { radek.ixs_pri, radek.ixs_esu, radek.por_cis_nab, radek.cis_por };
+                IGDbType[] pom = agenda == "rza" ? new IGDbType[] { radek.ixs_pri, radek.ixs_esu, radek.por_cis_nab } : new IGDbType[] { radek.ixs_pri, radek.ixs_esu, radek.por_cis_nab, radek.OrderNumber };
 
 
                 GDecimal result = this.SelectImmediateDecimal("SELECT " + cNav + " FROM vas." + agenda + "sesu  WHERE " + ixsPriKey + " = ? AND ixs_esu = ? AND por_cis_nab = ?" + nabPod, pom);
