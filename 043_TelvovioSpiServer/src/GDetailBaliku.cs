@@ -4,7 +4,7 @@ using System.Xml.XPath;
 using System.Collections.Generic;
 
 using Telvovio.Esu.Interface;
-//using Telvovio.Ssl.Interface; // namespace declared by no part
+using Telvovio.Ssl.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.Spi.Interface;
 using Telvovio.Gin.Interface;
@@ -20,6 +20,7 @@ using Telvovio.General.ApplicationServer;
 //using Telvovio.Ssl.Server; // namespace declared by no part
 using Telvovio.Wfl.Server;
 using Telvovio.Spi.Server;
+using TypOznaceniRadkuSeznamu = Telvovio.Wfl.Interface.TypOznaceniRadkuSeznamu;
 
 namespace Telvovio.Spi.Server
 {
@@ -29,7 +30,7 @@ namespace Telvovio.Spi.Server
     /// and write history. Each Trans_ method runs inside a transaction and maps failures to the two
     /// codes in its attribute.
     /// </summary>
-    public class GDetailBaliku : GSpiServerBase, IGDetailBaliku
+    public partial class GDetailBaliku : GSpiServerBase, IGDetailBaliku
     {
         #region Properties
 
@@ -623,7 +624,7 @@ namespace Telvovio.Spi.Server
                                 catch (GNonFatalException ex)
                                 {
                                     gGroupResult.Add(new GGroupResultItem(l_entitIxp,
-                                        (GString)(IGWflCommon.GetPriznakResult(TypOznaceniRadkuSeznamu.Warning) +
+                                        (GString)(IGWflCommon.GetPriznakResult(TypOznaceniRadkuSeznamu.ProvedenoSUpozornenim) +
                                         GResources.GetResourceText(23920034, l_ixpParove) + " - " + ex.ShortMessage)));
                                 }
                             }
