@@ -6,3 +6,9 @@ CREATE TABLE vas.mzacros (role_ez SMALLINT NOT NULL PRIMARY KEY, role_ez_txt VAR
 CREATE TABLE vas.rzacpru (pre_urc SMALLINT NOT NULL PRIMARY KEY, pre_urc_txt VARCHAR(100), k_v SMALLINT, k_s VARCHAR(15), vazba_es VARCHAR(12), aktivita SMALLINT);
 -- Kinds of report (PaymentTypeServer, the contract IGPapMzactzp).
 CREATE TABLE vas.mzactzp (typ_zpra SMALLINT NOT NULL PRIMARY KEY, typ_zpra_txt VARCHAR(100), k_v SMALLINT, k_s VARCHAR(15), k_xml VARCHAR(254));
+-- Requests of an agenda (here rza, the session's TypAg 520) as GPapCommon's approval reads and writes them:
+-- the request (spri), its bidders and offers (sesu) and its documents (spid).
+CREATE TABLE vas.rzaspri (ixs_pri VARCHAR(12) NOT NULL PRIMARY KEY, lim_zac SMALLINT, c_plan DECIMAL(15,2), c_ps DECIMAL(15,2), c_plan_bez DECIMAL(15,2),
+	c_sch DECIMAL(15,2), c_sch_bez DECIMAL(15,2), dat_sch DATE, s_sch SMALLINT, zmenu_prov VARCHAR(12));
+CREATE TABLE vas.rzasesu (ixs_pri VARCHAR(12) NOT NULL, por_cis_nab SMALLINT, cis_por INTEGER, ixs_esu VARCHAR(12), ixp_nab VARCHAR(12), s_ess SMALLINT, c_real DECIMAL(15,2));
+CREATE TABLE vas.rzaspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, ixs_pri VARCHAR(12), s_ess SMALLINT);
