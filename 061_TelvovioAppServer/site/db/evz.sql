@@ -118,3 +118,9 @@ CREATE TABLE vas.vepsevz (
 CREATE TABLE vas.vepsdup (ixs_dup VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
 CREATE TABLE vas.vepcstp (vp_stav SMALLINT NOT NULL PRIMARY KEY, vp_stav_txt VARCHAR(50));
 CREATE TABLE IF NOT EXISTS vas.gincmej (mj VARCHAR(10) NOT NULL PRIMARY KEY, mj_txt VARCHAR(50));
+-- Forms filled for a contract and its document (GEvzvdofService): por_cis numbers the forms of one kind.
+CREATE TABLE vas.evzvdof (ixs_pri VARCHAR(12) NOT NULL, ixp VARCHAR(12) NOT NULL, typ_for SMALLINT NOT NULL, por_cis INTEGER NOT NULL, popis VARCHAR(254),
+	ktg_typ SMALLINT, s_for SMALLINT, form_fill_01 VARCHAR(254), form_fill_02 VARCHAR(254), form_fill_03 VARCHAR(254), form_fill_04 VARCHAR(254),
+	form_fill_05 VARCHAR(254), form_fill_06 VARCHAR(254), form_fill_07 VARCHAR(254), form_fill_08 VARCHAR(254), form_fill_09 VARCHAR(254),
+	form_fill_10 VARCHAR(254), form_fill_11 VARCHAR(254), form_fill_12 VARCHAR(254), form_fill_13 VARCHAR(254), form_fill_14 VARCHAR(254),
+	form_fill_15 VARCHAR(254), zmenu_prov VARCHAR(12), dat_zmena TIMESTAMP, PRIMARY KEY (ixs_pri, ixp, typ_for, por_cis));
