@@ -1,8 +1,5 @@
-using System.Collections.Generic;
 using Telvovio.General;
-using Telvovio.General.ApplicationServer;
-using Telvovio.Gin.Interface;
-using Telvovio.Gin.Server;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.ModuleTests;
 using Telvovio.Wfl.Interface;
 using Xunit;
@@ -11,39 +8,30 @@ namespace Telvovio.Wfl.Server.Tests
 {
 	public class WflspidLinkTests
 	{
-		/// <summary>A document row with the owner function column and its link (as GWflspidStaticService.AddSubselects links it).</summary>
-		public class Radek : IGDto
+		[Fact]
+		public void ADocumentIsReadWithItsReferenceNumberThroughTheCaseFileLink_ARequestWithoutDocumentIsRefused()
 		{
-			public GString ixs_vlad_fun;
-			public GFunkcniMistoDto VlastnikFunkce;
+			using (ModuleSession session = new ModuleSession("wfl.sql", "controlslogic.sql"))
+			{
+				session.Sql("INSERT INTO vas.wflsdcj (ixs_cj, cj, rok, por_cislo) VALUES (?, ?, 2026, 7)", (GString)"0000CJ000001", (GString)"MMB/7/2026");
+				session.Sql("INSERT INTO vas.wflsixp (ixp) VALUES (?)", (GString)"0000DOK00001");
+				session.Sql("INSERT INTO vas.wflspid (ixp, nazev, ixs_cj) VALUES (?, ?, ?)", (GString)"0000DOK00001", (GString)"Zadost", (GString)"0000CJ000001");
+				session.Sql("INSERT INTO vas.wflsixp (ixp) VALUES (?)", (GString)"0000DOK00002");
+				session.Sql("INSERT INTO vas.wflspid (ixp, nazev) VALUES (?, ?)", (GString)"0000DOK00002", (GString)"Odpoved");
+				GWflspidService wflspid = (GWflspidService)session.Server<IGWflspid>();
+
+				GWflspidDto dokument = Read(wflspid, "0000DOK00001");
+				Assert.Equal("0000CJ000001", (string)dokument.ixs_cj);
+				Assert.Equal("MMB/7/2026", dokument.CisloJednaci.cj.ToString().Trim());
+				Assert.Null(Read(wflspid, "0000DOK00002").CisloJednaci);
+
+				Assert.ThrowsAny<GException>(() => wflspid.Trans_Commit_ReadBezKontrolyOpravneni(new GServiceReadRequest<GDokumentWflReadRequestDto>(null)));
+			}
 		}
 
-		[Fact]
-		public void OwnerFunctionLinkReadsTheFunctionOfEachRowButTheUsersOwn_AnIdentifierBeyondTheKeyIsRefused()
+		private static GWflspidDto Read(GWflspidService wflspid, string ixp)
 		{
-			using (ModuleSession session = new ModuleSession("gin.sql"))
-			{
-				session.Sql("INSERT INTO vas.ginsfun (ixs_fun, nazev, aktivita) VALUES (?, ?, 100)", (GString)"0000SF000300", (GString)"Vedouci odboru");
-				GGinsfunService ginsfunService = (GGinsfunService)session.Server<IGFunkcniMisto>();
-				string sessionInfoIxsSu = "0000SF000100";
-
-				GSelectBuilder select = new GSelectBuilder<Radek>().Add("r.ixs_vlad_fun").From("vas.radek r")
-					.Link("VlastnikFunkce", args => args.WriteResponse(i => context =>
-					{
-						if (context.ParentResponse.TryGetValue("ixs_vlad_fun", out IGDbType ixsVladFun) && !ixsVladFun.IsNull && ixsVladFun.GetValueToString() != sessionInfoIxsSu)
-							return ginsfunService.CreateResponseWithPermissions(context.Context, new GGinsfunIdentifier(ixsVladFun as GString), context.FragmentsBuilder(fragments => new[] { "PERMISSIONS_ACTIONS" }));
-						return null;
-					}));
-				select.ExtendColumns(new[] { "VlastnikFunkce" });
-				var radky = new List<Radek> { new Radek { ixs_vlad_fun = (GString)"0000SF000300" }, new Radek { ixs_vlad_fun = (GString)"0000SF000100" } };
-				select.RunComputes<Radek>(radky);
-
-				Assert.Equal("Vedouci odboru", radky[0].VlastnikFunkce.nazev.ToString().Trim());
-				Assert.Null(radky[1].VlastnikFunkce);
-
-				// a value beyond the function's key that names no member of its read request
-				Assert.ThrowsAny<GException>(() => ginsfunService.CreateResponseWithPermissions(null, new { funkce = (GString)"0000SF000300", dalsi = (GString)"0000SF000100" }, f => f));
-			}
+			return wflspid.Trans_Commit_ReadBezKontrolyOpravneni(new GServiceReadRequest<GDokumentWflReadRequestDto>(new GDokumentWflReadRequestDto((GString)ixp)) { Fragments = new[] { "CISLO_JEDNACI" } }).Data;
 		}
 	}
 }

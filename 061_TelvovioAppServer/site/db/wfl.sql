@@ -60,8 +60,8 @@ CREATE TABLE IF NOT EXISTS vas.rakspid (
 );
 CREATE TABLE IF NOT EXISTS vas.rakctra (typ_ak SMALLINT NOT NULL PRIMARY KEY, typ_ak_txt VARCHAR(100));
 
--- Documents (wflspid): the columns the conversion-request list reads of its input document.
-CREATE TABLE IF NOT EXISTS vas.wflspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(254), akt_znacka VARCHAR(50), s_ele SMALLINT);
+-- Documents (wflspid): the columns the conversion-request list reads of its input document, and its reference number (ixs_cj).
+CREATE TABLE IF NOT EXISTS vas.wflspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(254), akt_znacka VARCHAR(50), s_ele SMALLINT, ixs_cj VARCHAR(12));
 -- Signature verification history of files not stored in the records (057 GUnsavedFilesSignatureVerificationHistoryService).
 CREATE TABLE IF NOT EXISTS vas.wflhsop (
     por_cislo_hver INTEGER NOT NULL PRIMARY KEY, por_cislo_hver_nad INTEGER,
@@ -90,3 +90,9 @@ CREATE TABLE IF NOT EXISTS vas.wfldude (ixs_ulo VARCHAR(12) NOT NULL, por_cislo 
 CREATE TABLE IF NOT EXISTS vas.wflcude (s_ude SMALLINT NOT NULL PRIMARY KEY, s_ude_txt VARCHAR(100));
 CREATE TABLE IF NOT EXISTS vas.wflsulz (ixs_ulz VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
 CREATE TABLE IF NOT EXISTS vas.wfldulz (ixs_ulz VARCHAR(12) NOT NULL, ktg_dms VARCHAR(20) NOT NULL, nazev VARCHAR(100));
+-- Document index (wflsixp) and reference numbers (wflsdcj): a document's detail read (057 GWflspidService, GCisloJednaciService).
+CREATE TABLE IF NOT EXISTS vas.wflsixp (ixp VARCHAR(12) NOT NULL PRIMARY KEY, lic VARCHAR(12), status_pis SMALLINT);
+CREATE TABLE IF NOT EXISTS vas.wflsdcj (ixs_cj VARCHAR(12) NOT NULL PRIMARY KEY, sslden VARCHAR(12), rok SMALLINT, por_cislo INTEGER, cj VARCHAR(50),
+  ixp_init VARCHAR(12), ixp_vyriz VARCHAR(12), dat_evid DATETIME, dat_zmena_ixp_vyri DATETIME, dat_vyriz_do DATE, stav_cj SMALLINT, dat_do DATETIME,
+  nazev VARCHAR(254), ixs_zmp_vyriz VARCHAR(12), priz_akt_init SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), s_po_term SMALLINT,
+  ixp_spis VARCHAR(12), zp_vyriz VARCHAR(12), cj_ext VARCHAR(50));
