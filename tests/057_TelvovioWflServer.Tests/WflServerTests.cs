@@ -30,6 +30,31 @@ namespace Telvovio.Wfl.Server.Tests
 		}
 
 		[Fact]
+		public void ADocumentsSubjectAndAUsersNoteAreWrittenThroughItsDetailContract_AnEmptySubjectIsRefused()
+		{
+			using (ModuleSession session = new ModuleSession("wfl.sql"))
+			{
+				GString ixp = (GString)"0000DOK00001", su = (GString)"0000SU000100";
+				session.Sql("INSERT INTO vas.wflspid (ixp, nazev) VALUES (?, ?)", ixp, (GString)"Zadost");
+				IGDetWflspid detail = session.Server<IGDetWflspid>();
+
+				detail.UpdateVecWflspid(ixp, (GString)"Zadost o povoleni");
+				Assert.ThrowsAny<GException>(() => detail.UpdateVecWflspid(ixp, (GString)""));
+				detail.UpdatePoznamkaWfldpzn(ixp, su, (GString)"prvni");
+				detail.UpdatePoznamkaWfldpzn(ixp, su, (GString)new string('x', 300));
+
+				GString nazev = new GString(), poznamka = new GString(), zmenuProv = new GString();
+				GInt32 notes = new GInt32();
+				session.Db.SQL.SelectImmediate("SELECT nazev FROM vas.wflspid WHERE ixp = ?", new IGDbType[] { ixp }, new IGDbType[] { nazev });
+				session.Db.SQL.SelectImmediate("SELECT COUNT(*), MAX(poznamka), MAX(zmenu_prov) FROM vas.wfldpzn WHERE ixp = ? AND ixs = ?", new IGDbType[] { ixp, su }, new IGDbType[] { notes, poznamka, zmenuProv });
+				Assert.Equal("Zadost o povoleni", (string)nazev);
+				Assert.Equal(1, (int)notes);
+				Assert.Equal(new string('x', 254), (string)poznamka);
+				Assert.Equal("0000ZM000100", (string)zmenuProv);
+			}
+		}
+
+		[Fact]
 		public void InvoicePreviewReadsTheIsdocVersionTheDocumentNamesAndNothingFromAnArchiveWithoutOne()
 		{
 			GIsdocInvoiceDto v52 = new GIsdocService().GetInvoiceDto(Xml("<Invoice xmlns=\"http://isdoc.cz/namespace/invoice\" version=\"5.2.1\"/>"));

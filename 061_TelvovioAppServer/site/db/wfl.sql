@@ -96,3 +96,6 @@ CREATE TABLE IF NOT EXISTS vas.wflsdcj (ixs_cj VARCHAR(12) NOT NULL PRIMARY KEY,
   ixp_init VARCHAR(12), ixp_vyriz VARCHAR(12), dat_evid DATETIME, dat_zmena_ixp_vyri DATETIME, dat_vyriz_do DATE, stav_cj SMALLINT, dat_do DATETIME,
   nazev VARCHAR(254), ixs_zmp_vyriz VARCHAR(12), priz_akt_init SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), s_po_term SMALLINT,
   ixp_spis VARCHAR(12), zp_vyriz VARCHAR(12), cj_ext VARCHAR(50));
+-- A user's note on a document (057 GDetWflspid.UpdatePoznamkaWfldpzn).
+CREATE TABLE IF NOT EXISTS vas.wfldpzn (ixp VARCHAR(12) NOT NULL, ixs VARCHAR(12) NOT NULL, poznamka VARCHAR(254), dat_zmena DATETIME, zmenu_prov VARCHAR(12),
+  PRIMARY KEY (ixp, ixs));
