@@ -15,9 +15,9 @@ namespace Telvovio.Wfl.Server.Tests
 			{
 				session.Sql("INSERT INTO vas.wflsdcj (ixs_cj, cj, rok, por_cislo) VALUES (?, ?, 2026, 7)", (GString)"0000CJ000001", (GString)"MMB/7/2026");
 				session.Sql("INSERT INTO vas.wflsixp (ixp) VALUES (?)", (GString)"0000DOK00001");
-				session.Sql("INSERT INTO vas.wflspid (ixp, nazev, ixs_cj) VALUES (?, ?, ?)", (GString)"0000DOK00001", (GString)"Zadost", (GString)"0000CJ000001");
+				session.Sql("INSERT INTO vas.wflspid (ixp, ixs_cj) VALUES (?, ?)", (GString)"0000DOK00001", (GString)"0000CJ000001");
 				session.Sql("INSERT INTO vas.wflsixp (ixp) VALUES (?)", (GString)"0000DOK00002");
-				session.Sql("INSERT INTO vas.wflspid (ixp, nazev) VALUES (?, ?)", (GString)"0000DOK00002", (GString)"Odpoved");
+				session.Sql("INSERT INTO vas.wflspid (ixp) VALUES (?)", (GString)"0000DOK00002");
 				GWflspidService wflspid = (GWflspidService)session.Server<IGWflspid>();
 
 				GWflspidDto dokument = Read(wflspid, "0000DOK00001");
