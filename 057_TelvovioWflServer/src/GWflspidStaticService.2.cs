@@ -535,8 +535,8 @@ namespace Telvovio.Wfl.Server
             #region PŘÍLOHY
             .LinkChildrenWithList<GPrilohaFilter, GPrilohaDto>("Prilohy", default(GPrilohaFilter), "ixp", "ixp", args => context =>
             {
-                // The provider is queried directly with the archive flag, so the attachments come
-                // from the same table set as the parent. A null response becomes an empty list, so
+                // The service's list is queried (027's list request carries no archive flag, so the
+                // attachments come from the live tables). A null response becomes an empty list, so
                 // this link never yields null.
                 var provider = prilohaService;
                 var filter = new[] { new GFilter<GPrilohaFilter>(GPrilohaFilter.ixp, context.ParentResponse["ixp"]) };       
