@@ -68,7 +68,17 @@ namespace Telvovio.Calletix.Tests
         /// <summary>A certificate with its private key in the user's personal store (Mono's store under XDG_CONFIG_HOME).</summary>
         public static X509Certificate2 AddPersonalCertificate(string subject)
         {
-            // the key is made by Mono itself: Mono's store does not load a key imported with zero-padded parameters
+            // Mono's store does not load some keys (parameters it pads with a zero byte): a new key until it does
+            for (;;)
+            {
+                X509Certificate2 result = TryAddPersonalCertificate(subject);
+                if (result != null)
+                    return result;
+            }
+        }
+
+        private static X509Certificate2 TryAddPersonalCertificate(string subject)
+        {
             RSAParameters rsaKey;
             using (RSACryptoServiceProvider gen = new RSACryptoServiceProvider(2048))
                 rsaKey = gen.ExportParameters(true);
@@ -93,8 +103,15 @@ namespace Telvovio.Calletix.Tests
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadWrite);
             store.Add(result);
+            X509Store reread = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            reread.Open(OpenFlags.ReadOnly);
+            X509Certificate2Collection found = reread.Certificates.Find(X509FindType.FindByThumbprint, result.Thumbprint, false);
+            reread.Close();
+            bool keyLoads = found.Count == 1 && found[0].HasPrivateKey && found[0].GetRSAPrivateKey() != null;
+            if (!keyLoads)
+                store.Remove(result);
             store.Close();
-            return result;
+            return keyLoads ? result : null;
         }
     }
 
