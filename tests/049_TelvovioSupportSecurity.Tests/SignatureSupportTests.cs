@@ -21,8 +21,11 @@ namespace Telvovio.Support.Security.Tests
         /// <summary>A PFX file of a self-signed certificate with its private key (the key made by Mono).</summary>
         private static string PfxFile(string subject, string password)
         {
-            RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048);
-            AsymmetricCipherKeyPair key = DotNetUtilities.GetRsaKeyPair(rsa);
+            // Mono's PKCS#12 reader does not load a key whose D or CRT values are shorter than their length: a new key then
+            AsymmetricCipherKeyPair key;
+            do
+                key = DotNetUtilities.GetRsaKeyPair(new RSACryptoServiceProvider(2048));
+            while (!FillsItsLength((Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters)key.Private));
             Org.BouncyCastle.X509.X509V3CertificateGenerator cg = new Org.BouncyCastle.X509.X509V3CertificateGenerator();
             cg.SetSerialNumber(BigInteger.ValueOf(DateTime.UtcNow.Ticks));
             cg.SetIssuerDN(new X509Name(subject));
@@ -37,6 +40,12 @@ namespace Telvovio.Support.Security.Tests
             using (FileStream fs = File.Create(path))
                 p12.Save(fs, password.ToCharArray(), new SecureRandom());
             return path;
+        }
+
+        private static bool FillsItsLength(Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters k)
+        {
+            int half = k.Modulus.BitLength / 16;
+            return (k.Exponent.BitLength + 7) / 8 == 2 * half && Array.TrueForAll(new[] { k.P, k.Q, k.DP, k.DQ, k.QInv }, v => (v.BitLength + 7) / 8 == half);
         }
 
         [Fact]
