@@ -144,7 +144,7 @@ namespace Telvovio.Security.Service
                 GXmlCryptSupport xmlCrypt = new GXmlCryptSupport(null);
                 string sBodyXml = xmlCrypt.DecriptNode(document, certificate, GSoapCommon.EncryptedDataCipherValueReference,
                                  wsSecurity ? GSoapCommon.WssEncryptedKeyCipherValueReference : GSoapCommon.EncryptedKeyCipherValueReference,
-                                 wsSecurity ? GRSASupport.RSASubalgEnum.Oaep : GRSASupport.RSASubalgEnum.Pkcs1);
+                                 wsSecurity ? GRSASupport.RSASubalgEnum.RSAOAEP : GRSASupport.RSASubalgEnum.RSAPKCS1);
                 body.InnerXml = sBodyXml;
                 //create document to save
                 header.RemoveChild(encryptedKey);

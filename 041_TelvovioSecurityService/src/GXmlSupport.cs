@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Xml;
+using SBXMLCore;
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Security.Service
@@ -25,6 +28,74 @@ namespace Telvovio.Security.Service
         public static byte[] GetDataFromBase64XmlNode(XmlDocument document, GXmlRef nodeReference)
         {
             return System.Convert.FromBase64String(GetXmlNode(document, nodeReference).InnerText.Trim());
+        }
+
+        /// <summary>Symmetric cipher of an XML encryption (the encryptor's method code).</summary>
+        public enum EncryptionMethodEnum
+        {
+            TDES = 0,
+            AES = 1,
+            Camellia = 2,
+            DES = 3,
+            RC4 = 4,
+        }
+
+        /// <summary>Key-wrap cipher of an XML encryption (used only when the key is wrapped, not transported).</summary>
+        public enum KeyWrapMethodEnum
+        {
+            TDES = 0,
+        }
+
+        /// <summary>The XML file as a SecureBlackbox DOM document.</summary>
+        public static TElXMLDOMDocument LoadSbbXmlDoc(string fileName)
+        {
+            TElXMLDOMDocument result = new TElXMLDOMDocument();
+            using (FileStream stream = File.OpenRead(fileName))
+                result.LoadFromStream(stream);
+            return result;
+        }
+
+        /// <summary>The document (written to a memory stream) as a SecureBlackbox DOM document.</summary>
+        public static TElXMLDOMDocument LoadSbbXmlDocFromMs(XmlDocument document)
+        {
+            using (MemoryStream stream = new MemoryStream())
+            {
+                document.Save(stream);
+                stream.Position = 0;
+                TElXMLDOMDocument result = new TElXMLDOMDocument();
+                result.LoadFromStream(stream);
+                return result;
+            }
+        }
+
+        /// <summary>The first node the XPath of the reference selects in the DOM document; null when none.</summary>
+        public static TElXMLDOMNode LoadDomXmlNode(TElXMLDOMDocument document, GXmlRef nodeReference)
+        {
+            Dictionary<string, string> namespaces = new Dictionary<string, string>();
+            foreach (GNSDef ns in nodeReference.NSDef)
+            {
+                if (!string.IsNullOrEmpty(ns.Prefix) && ns.Prefix != "xml" && ns.Prefix != "xmlns")
+                    namespaces[ns.Prefix] = ns.URI;
+            }
+            TElXMLNodeSet nodes = document.SelectNodes(nodeReference.XPath, namespaces);
+            return nodes.Count == 0 ? null : nodes.get_NodeDefault(0);
+        }
+
+        /// <summary>The parent of the node the reference selects.</summary>
+        public static XmlNode GetParentNode(XmlDocument document, GXmlRef nodeReference)
+        {
+            return GetXmlNode(document, nodeReference).ParentNode;
+        }
+
+        /// <summary>The first child element of the node with the local name; null when none.</summary>
+        public static XmlNode GetChildXmlNodeByName(XmlNode parent, string localName)
+        {
+            foreach (XmlNode child in parent.ChildNodes)
+            {
+                if (child is XmlElement && child.LocalName == localName)
+                    return child;
+            }
+            return null;
         }
 
         /// <summary>Signature method code (RSA with the hash): 1 SHA-1, 3 SHA-256, 4 SHA-384, 5 SHA-512.</summary>

@@ -49,7 +49,7 @@ namespace SBXMLTransform
 {
 	/// <summary>SecureBlackbox's canonicalization transform: the XML bytes canonicalized by the method its URI names
 	/// (inclusive or exclusive C14N, with or without comments), on System.Security.Cryptography.Xml.</summary>
-	public class TElXMLC14NTransform
+	public partial class TElXMLC14NTransform
 	{
 		public string TransformAlgorithmURI { get; set; } = System.Security.Cryptography.Xml.SignedXml.XmlDsigC14NTransformUrl;
 		public byte[] TransformedData { get; private set; }

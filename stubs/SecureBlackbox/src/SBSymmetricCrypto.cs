@@ -18,6 +18,20 @@ namespace SBSymmetricCrypto
 
         public byte[] Key { get; set; }
         public byte[] IV { get; set; }
+
+        /// <summary>A new random key of the given bits.</summary>
+        public void Generate(int bits) { Key = Random(bits); }
+
+        /// <summary>A new random initialization vector of the given bits.</summary>
+        public void GenerateIV(int bits) { IV = Random(bits); }
+
+        private static byte[] Random(int bits)
+        {
+            byte[] result = new byte[bits / 8];
+            using (var rng = System.Security.Cryptography.RandomNumberGenerator.Create())
+                rng.GetBytes(result);
+            return result;
+        }
     }
 
     public class TElSymmetricCrypto

@@ -15,7 +15,7 @@ using System.Xml;
 namespace SBXMLCore
 {
 	/// <summary>A node of an XML DOM, on System.Xml.</summary>
-	public class TElXMLDOMNode
+	public partial class TElXMLDOMNode
 	{
 		internal XmlNode Node;
 		internal TElXMLDOMNode(XmlNode node) { Node = node; }
@@ -42,13 +42,13 @@ namespace SBXMLCore
 }
 namespace SBXMLSig
 {
-	public class TElXMLReference
+	public partial class TElXMLReference
 	{
 		public string URI { get; set; }
 		public string ID { get; set; }
 		public short DigestMethod { get; set; }
 	}
-	public class TElXMLReferenceList
+	public partial class TElXMLReferenceList
 	{
 		private readonly List<TElXMLReference> m_Items = new List<TElXMLReference>();
 		public int Count { get { return m_Items.Count; } }
@@ -64,17 +64,17 @@ namespace SBXMLSig
 		public TElXMLKeyInfo KeyInfo { get; } = new TElXMLKeyInfo();
 		public List<TElXMLObject> Objects { get; } = new List<TElXMLObject>();
 	}
-	public class TElXMLSigner
+	public partial class TElXMLSigner : SBBaseClasses.TSBControlBase
 	{
 		public object KeyData { get; set; }
-		public TElXMLReferenceList References { get; } = new TElXMLReferenceList();
+		public TElXMLReferenceList References { get; set; } = new TElXMLReferenceList();
 		public TElXMLSignature Signature { get; } = new TElXMLSignature();
 	}
-	/// <summary>Verification of a read XML signature: not stood in (XAdES inside ASiC is not read).</summary>
-	public class TElXMLVerifier
+	/// <summary>Verification of a read XML signature (Load, ValidateSignature, ValidateReference: SBXmlSecurity.cs);
+	/// ValidateReferences, which resolves the references itself, is not stood in (XAdES inside ASiC is not read).</summary>
+	public partial class TElXMLVerifier : SBBaseClasses.TSBControlBase
 	{
 		public TElXMLReferenceList References { get; } = new TElXMLReferenceList();
-		public bool ValidateSignature() { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 		public bool ValidateReferences() { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 	}
 	public class TElXMLObject
@@ -90,7 +90,7 @@ namespace SBXMLSig
 }
 namespace SBXMLSec
 {
-	public class TElXMLKeyInfoX509Data { public int IncludeDataParams { get; set; } }
+	public partial class TElXMLKeyInfoX509Data : TElXMLKeyInfoData { public int IncludeDataParams { get; set; } }
 	public class TElXMLProperty
 	{
 		public SBXMLCore.TElXMLDOMElement PropertyNode { get; set; }
