@@ -55,12 +55,13 @@ namespace Telvovio.Security.Service
             return result;
         }
 
-        /// <summary>The document (written to a memory stream) as a SecureBlackbox DOM document.</summary>
+        /// <summary>The document (written to a memory stream as it is, not indented) as a SecureBlackbox DOM document.</summary>
         public static TElXMLDOMDocument LoadSbbXmlDocFromMs(XmlDocument document)
         {
             using (MemoryStream stream = new MemoryStream())
             {
-                document.Save(stream);
+                using (XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { Indent = false, CloseOutput = false }))
+                    document.WriteTo(writer);
                 stream.Position = 0;
                 TElXMLDOMDocument result = new TElXMLDOMDocument();
                 result.LoadFromStream(stream);

@@ -16,7 +16,7 @@ namespace Telvovio.Security.Service.Tests
     // helpers).
     public class CadesAsicTests
     {
-        private static GCertificate Signer(string name, bool withKey)
+        internal static GCertificate Signer(string name, bool withKey)
         {
             AsymmetricCipherKeyPair key;
             Org.BouncyCastle.X509.X509Certificate cert;

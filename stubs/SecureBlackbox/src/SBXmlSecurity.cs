@@ -86,11 +86,18 @@ namespace SBXMLCore
 			for (XmlNode p = source.ParentNode; p is XmlElement; p = p.ParentNode)
 				foreach (XmlAttribute a in p.Attributes)
 					if ((a.Prefix == "xmlns" || (a.Prefix.Length == 0 && a.LocalName == "xmlns")) && copy.GetAttributeNode(a.Name) == null)
-						copy.SetAttribute(a.Name, a.NamespaceURI, a.Value);
+						Declare(copy, a.Name, a.Value);
 			string own = copy.Prefix.Length == 0 ? "xmlns" : "xmlns:" + copy.Prefix;
 			if (copy.NamespaceURI.Length > 0 && copy.GetAttributeNode(own) == null)
-				copy.SetAttribute(own, "http://www.w3.org/2000/xmlns/", copy.NamespaceURI);
+				Declare(copy, own, copy.NamespaceURI);
 			return doc;
+		}
+
+		private static void Declare(XmlElement element, string name, string uri)
+		{
+			XmlAttribute a = element.OwnerDocument.CreateAttribute(name, "http://www.w3.org/2000/xmlns/");
+			a.Value = uri;
+			element.SetAttributeNode(a);
 		}
 
 		internal static byte[] Canonicalize(XmlDocument doc, string uri)
@@ -315,7 +322,9 @@ namespace SBXMLSig
 		{
 			XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
 			XmlElement sig = doc.CreateElement("Signature", XmlCanon.DsigNs);
-			sig.SetAttribute("xmlns", "http://www.w3.org/2000/xmlns/", XmlCanon.DsigNs);
+			XmlAttribute xmlns = doc.CreateAttribute("xmlns", "http://www.w3.org/2000/xmlns/");
+			xmlns.Value = XmlCanon.DsigNs;
+			sig.SetAttributeNode(xmlns);
 			doc.AppendChild(sig);
 			XmlElement info = Add(sig, "SignedInfo");
 			Add(info, "CanonicalizationMethod").SetAttribute("Algorithm", XmlCanon.C14NUri(CanonicalizationMethod));
