@@ -38,6 +38,8 @@ namespace Telvovio.Security.Service
         NoKeyUsage = 1024,
         Blocked = 2048,
         CrlError = 4096, CertificationAuthorityCertificateNotFound = 8192, CertificationAuthorityIncorrectCertificate = 16384,
+        // 050 GDSSVerify: the DSS service's subindications
+        ChainConstraints = 32768, NoPoe = 65536, Other = 131072,
     }
 
     public enum GCertificateValidity
@@ -67,6 +69,8 @@ namespace Telvovio.Security.Service
         KeyInactive = 110, ChainOfTrustNotVerifiedCrlExpired = 111,
         // 050 SecuSignValidate: the remote validator's findings
         Revoked = 112, CertificateExpired = 113, NoCrlOnlineOrCADisabled = 114, RevocationStateNotKnownTryLater = 115, RevocationStateNotKnownNoInternetTslConnection = 116,
+        // 050 GDSSVerify: the chain could not be built or failed its constraints
+        Chaining = 117,
     }
 
     public enum GRevocationInformationType

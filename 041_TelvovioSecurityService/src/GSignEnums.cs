@@ -96,6 +96,9 @@ namespace Telvovio.Security.Service
         NepodariloSeOveritDuveryhodnostCertifikatu = 400,
         // 050 SecuSignValidate: the remote validator's indeterminate results
         IndeterminateWithServerProblems = 410, IndeterminateWithInsufficientTechReqs = 420, IndeterminateWithOutOfBoundsNoPoe = 430, IndeterminateWithTimeProblems = 440,
+        // 050 GDSSVerify: the DSS service's conclusions
+        Error = 450, CertificateChainError = 460, CryptoError = 470, CheckChainError = 480, FileContentError = 490, CheckChainDone = 500,
+        CheckChainStoppedByCrls = 510, CheckChainStoppedByOcsps = 520, FileToVerifyNotFound = 530, NotVerified = 540, TimestampConsistencyFailed = 550,
     }
 
     /// <summary>
@@ -119,6 +122,8 @@ namespace Telvovio.Security.Service
         ContentTimeStamp = 84,
         DOC_CHANGE_TIME = 85,
         AvailableContext = 86,
+        // 050 GDSSVerify: the production time of a time-stamp the DSS service validated
+        GenTimeAttribute = 87,
     }
 
     /// <summary>

@@ -420,7 +420,7 @@ namespace Telvovio.Support.SignVerify
             // First pass requires both a certificate name in the DSS chain and the exact signing
             // time to match. The second pass drops the time check and returns the first name
             // match, which can pick the wrong signature when one signer signed more than once.
-            foreach (var sgnInfo in fileSgnInfo.Signatures)
+            foreach (GSignatureVerificationInfo sgnInfo in fileSgnInfo.Signatures)
             {
                 // Every signature visited is marked as verified by DSS, even if it does not match.
                 sgnInfo.VerificationPlugin = SignatureVerifyPluginType.DSS;
@@ -435,7 +435,7 @@ namespace Telvovio.Support.SignVerify
                     }
                 }
             }
-            foreach (var sgnInfo in fileSgnInfo.Signatures)
+            foreach (GSignatureVerificationInfo sgnInfo in fileSgnInfo.Signatures)
             {
                 sgnInfo.VerificationPlugin = SignatureVerifyPluginType.DSS;
                 for (int i = 0; i < dssSgnInfo.CertificateChain.Length; i++)
