@@ -121,9 +121,9 @@ namespace Telvovio.Security.Service
                 m_CertsBelongingsPrivate.Clear();
                 foreach (GCertStoreIdEnum storeId in Enum.GetValues(typeof(GCertStoreIdEnum)))
                 {
-                    RefreshCertStorage(GCertStoreStorageAccessType.READ_ONLY, storeId);
-                    RefreshCertStorage(GCertStoreStorageAccessType.READ_WRITE, storeId);
-                    RefreshCertStorage(GCertStoreStorageAccessType.IGNORE, storeId);
+                    RefreshCertStorage(GCertStoreStorageAccessType.CurrentUser, storeId);
+                    RefreshCertStorage(GCertStoreStorageAccessType.LocalMachine, storeId);
+                    RefreshCertStorage(GCertStoreStorageAccessType.CurrentService, storeId);
                 }
             }
         }

@@ -59,7 +59,7 @@ namespace Telvovio.Security.Service
             // not deadlock.
             lock (Lock)
             {
-                using (var certStore = new X509Store(GCertStore.GetNetStorename(storeId), GCertStore.GetNetStoreLocation(AccessType)))
+                using (var certStore = new X509Store(GCertStore.StoreIdToStoreName(storeId), GCertStore.GetNetStoreLocation(AccessType)))
                 {
                     certStore.Open(OpenFlags.ReadOnly);
 
@@ -123,9 +123,9 @@ namespace Telvovio.Security.Service
                     // union of what each of them returns.
                     foreach (GCertStoreIdEnum storeId in Enum.GetValues(typeof(GCertStoreIdEnum)))
                     {
-                        RefreshCertStorage(GCertStoreStorageAccessType.READ_ONLY, storeId);
-                        RefreshCertStorage(GCertStoreStorageAccessType.READ_WRITE, storeId);
-                        RefreshCertStorage(GCertStoreStorageAccessType.IGNORE, storeId);
+                        RefreshCertStorage(GCertStoreStorageAccessType.CurrentUser, storeId);
+                        RefreshCertStorage(GCertStoreStorageAccessType.LocalMachine, storeId);
+                        RefreshCertStorage(GCertStoreStorageAccessType.CurrentService, storeId);
                     }
                     Log(logger, "Cached certificate storage refreshed. Total count: {0}", GetCertificatesCount(logger));
                 }

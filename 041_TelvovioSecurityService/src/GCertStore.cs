@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
+using Telvovio.DocConv.Common;
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Security.Service
@@ -40,6 +41,55 @@ namespace Telvovio.Security.Service
         public GCertificate GetCertFromBufferPFX(byte[] data, string password)
         {
             return new GCertificate(new X509Certificate2(data, password ?? "", X509KeyStorageFlags.Exportable), Logger as IGSecServiceLog);
+        }
+
+        /// <summary>The Windows system store name of the store id (the ids are named as the system stores).</summary>
+        public static string StoreIdToStoreName(GCertStoreIdEnum storeId)
+        {
+            return storeId.ToString();
+        }
+
+        /// <summary>Whether two identifiers (names, serial numbers, thumbprints, key ids) are equal, ignoring case and
+        /// surrounding white space; an empty value equals nothing.</summary>
+        public static bool CompareString(string value1, string value2, IGDocConvLog logger)
+        {
+            if (string.IsNullOrWhiteSpace(value1) || string.IsNullOrWhiteSpace(value2))
+            {
+                return false;
+            }
+            return string.Equals(value1.Trim(), value2.Trim(), StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// Downloads the issuer's certificate (or PKCS#7 bundle) from the certificate's issuer URL (its authority
+        /// information access); null with err set when it names none or the download fails.
+        /// </summary>
+        public static byte[] TryDownloadIssuerCertificate(IGCertificate cert, System.Net.IWebProxy proxy, IGDocConvLog logger, out string err)
+        {
+            err = null;
+            string url = cert?.IssuerCertificateUrl;
+            if (string.IsNullOrEmpty(url))
+            {
+                err = string.Format("The certificate {0} names no issuer certificate URL", cert);
+                return null;
+            }
+            try
+            {
+                using (System.Net.WebClient client = new System.Net.WebClient())
+                {
+                    if (proxy != null)
+                    {
+                        client.Proxy = proxy;
+                    }
+                    logger?.WriteLn("Downloading issuer certificate from {0}", url);
+                    return client.DownloadData(url);
+                }
+            }
+            catch (Exception ex)
+            {
+                err = ex.Message;
+                return null;
+            }
         }
 
         /// <summary>The .NET store name of the store; SPC, TRUST and TWINS have none.</summary>

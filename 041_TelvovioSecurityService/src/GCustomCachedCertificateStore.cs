@@ -139,8 +139,8 @@ namespace Telvovio.Security.Service
                     // only searched when no store ids are given or a root id is included. A call
                     // naming only other stores returns null.
                     if (storeIds == null || storeIds.Length == 0 || 
-                        storeIds.Contains(GCertStoreIdEnum.RootCertificates) ||
-                        storeIds.Contains(GCertStoreIdEnum.TrustedRoot))
+                        storeIds.Contains(GCertStoreIdEnum.ROOT) ||
+                        storeIds.Contains(GCertStoreIdEnum.AUTHROOT))
                     {
                         // The lookup is an exact key match, so the thumbprint's case has to match
                         // the case of the cache keys.
@@ -565,7 +565,7 @@ namespace Telvovio.Security.Service
             var List = new List<ConcurrentDictionary<string, GCertificateInfoDTO>>();
             // Roots are included only when no ids are given or a root id is in the list. Trusted
             // publishers are always included, whatever ids are passed.
-            if (storeIds == null || storeIds.Length == 0 || storeIds.Contains(GCertStoreIdEnum.RootCertificates) || storeIds.Contains(GCertStoreIdEnum.TrustedRoot))
+            if (storeIds == null || storeIds.Length == 0 || storeIds.Contains(GCertStoreIdEnum.ROOT) || storeIds.Contains(GCertStoreIdEnum.AUTHROOT))
             {
                 List.Add(RootCertificates);
             }
@@ -621,17 +621,17 @@ namespace Telvovio.Security.Service
 
             // Any non-root store id maps to the single TrustedPublishers dictionary, whichever
             // store it names.
-            if (storeIdsList.Contains(GCertStoreIdEnum.CertificateAuthorities) ||
-                storeIdsList.Contains(GCertStoreIdEnum.Ca) ||
-                storeIdsList.Contains(GCertStoreIdEnum.AddressBook) ||
-                storeIdsList.Contains(GCertStoreIdEnum.Trusted) ||
-                storeIdsList.Contains(GCertStoreIdEnum.Personal)
+            if (storeIdsList.Contains(GCertStoreIdEnum.CA) ||
+                storeIdsList.Contains(GCertStoreIdEnum.CA) ||
+                storeIdsList.Contains(GCertStoreIdEnum.ADDRESSBOOK) ||
+                storeIdsList.Contains(GCertStoreIdEnum.TRUSTEDPEOPLE) ||
+                storeIdsList.Contains(GCertStoreIdEnum.MY)
                 )
             {
                 ret.AddRange(TrustedPublishers.Values);
             }
-            if (storeIdsList.Contains(GCertStoreIdEnum.RootCertificates) ||
-                storeIdsList.Contains(GCertStoreIdEnum.TrustedRoot))
+            if (storeIdsList.Contains(GCertStoreIdEnum.ROOT) ||
+                storeIdsList.Contains(GCertStoreIdEnum.AUTHROOT))
             {
                 ret.AddRange(RootCertificates.Values);
             }

@@ -153,6 +153,7 @@ namespace SBConstants
     /// <summary>The hash algorithm constants (SB_ALGORITHM_DGST_*) of __Global's OID table.</summary>
     public static class Unit
     {
+        public const int SB_ALGORITHM_DGST_SHA1 = 0x7101;
         public const int SB_ALGORITHM_DGST_SHA256 = 0x7104;
     }
 }

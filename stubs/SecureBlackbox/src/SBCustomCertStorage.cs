@@ -147,6 +147,9 @@ namespace SBCustomCertStorage
         public int Options { get; set; }
         public byte[] SerialNumber { get; set; }
         public SBRDN.TElRelativeDistinguishedName IssuerRDN { get; } = new SBRDN.TElRelativeDistinguishedName();
+        /// <summary>Criteria 4096: the certificate's hash (SHA-1 only, SBConstants.Unit.SB_ALGORITHM_DGST_SHA1).</summary>
+        public byte[] CertificateHash { get; set; }
+        public int CertificateHashAlgorithm { get; set; }
 
         internal bool Matches(TElX509Certificate cert)
         {
@@ -155,6 +158,13 @@ namespace SBCustomCertStorage
                 byte[] a = System.Numerics.BigInteger.Parse("0" + cert.Certificate.SerialNumber, System.Globalization.NumberStyles.HexNumber).ToByteArray();
                 byte[] b = new System.Numerics.BigInteger(Reverse(SerialNumber)).ToByteArray();
                 if (System.Convert.ToBase64String(a) != System.Convert.ToBase64String(b))
+                    return false;
+            }
+            if ((Criteria & 4096) != 0 && CertificateHash != null)
+            {
+                if (CertificateHashAlgorithm != SBConstants.Unit.SB_ALGORITHM_DGST_SHA1)
+                    throw new System.NotSupportedException("not in the SecureBlackbox stand-in");
+                if (!System.Linq.Enumerable.SequenceEqual(cert.Certificate.GetCertHash(), CertificateHash))
                     return false;
             }
             if ((Criteria & 1) != 0 && !string.IsNullOrEmpty(IssuerRDN.NameText)
