@@ -36,6 +36,8 @@ namespace nsoftware.SecureBlackbox
 	{
 		public string RuntimeLicense { get; set; }
 		public byte[] InputBytes { get; set; }
+		/// <summary>The file to sign when no InputBytes are given.</summary>
+		public string InputFile { get; set; }
 		public byte[] OutputBytes { get; private set; }
 		public string ClaimedSigningTime { get; set; }
 		public Certificate SigningCertificate { get; set; }
@@ -70,7 +72,7 @@ namespace nsoftware.SecureBlackbox
 				.Build(new ExternalSignatureFactory(this, digestOid), cert));
 			gen.AddCertificates(Org.BouncyCastle.X509.Store.X509StoreFactory.Create("Certificate/Collection",
 				new Org.BouncyCastle.X509.Store.X509CollectionStoreParameters(new[] { cert })));
-			OutputBytes = gen.Generate(new Org.BouncyCastle.Cms.CmsProcessableByteArray(InputBytes ?? new byte[0]), !detached).GetEncoded();
+			OutputBytes = gen.Generate(new Org.BouncyCastle.Cms.CmsProcessableByteArray(InputBytes ?? (InputFile != null ? System.IO.File.ReadAllBytes(InputFile) : new byte[0])), !detached).GetEncoded();
 		}
 
 		private byte[] SignHash(byte[] hash, string digestOid)
@@ -141,5 +143,47 @@ namespace nsoftware.SecureBlackbox
 				}
 			}
 		}
+	}
+}
+
+namespace nsoftware.SecureBlackbox
+{
+	/// <summary>The external-crypto settings of the high-level signers (key id and secret of the asynchronous protocol).</summary>
+	public class ExternalCrypto
+	{
+		public string KeyID { get; set; }
+		public string KeySecret { get; set; }
+		public string PublicKeyAlgorithm { get; set; }
+		public string HashAlgorithm { get; set; }
+		public string Data { get; set; }
+	}
+
+	/// <summary>The signature a PDF signer adds (author and reason).</summary>
+	public class PDFSignature
+	{
+		public string AuthorName { get; set; }
+		public string Reason { get; set; }
+	}
+
+	/// <summary>The high-level PDF signer: only its settings are kept; an asynchronous PDF signature is not stood in (the
+	/// stand-in opens no PDF).</summary>
+	public class Pdfsigner : System.ComponentModel.Component
+	{
+		public string RuntimeLicense { get; set; }
+		public ExternalCrypto ExternalCrypto { get; } = new ExternalCrypto();
+		public PDFSignature NewSignature { get; } = new PDFSignature();
+		public string InputFile { get; set; }
+		public string SignAsyncBegin() { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
+	}
+
+	/// <summary>The distributed-cryptography authenticator of an asynchronous request: not stood in (SBDC* are not).</summary>
+	public class Dcauth : System.ComponentModel.Component
+	{
+		public string RuntimeLicense { get; set; }
+		public ExternalCrypto ExternalCrypto { get; } = new ExternalCrypto();
+		public string ClaimedSigningTime { get; set; }
+		public string Input { get; set; }
+		public string Output { get; private set; }
+		public void ProcessRequest() { throw new NotSupportedException("not in the SecureBlackbox stand-in"); }
 	}
 }
