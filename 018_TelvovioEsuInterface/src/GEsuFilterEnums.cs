@@ -14,6 +14,14 @@ namespace Telvovio.Esu.Interface
   public enum ColSzrshro
   {
   }
+  /// <summary>Filters of the change tracking list (IGEsuRob.SeznamSledovaniZmen).</summary>
+  public enum ColSzrsakt
+  {
+  }
+  /// <summary>Filters of the persons signed up for register changes (IGEsuRob.SeznamPrihlasenychKeZmenam).</summary>
+  public enum ColSzrvrob
+  {
+  }
 
   /// <summary>Filters of the subject items (IGGinsesuPol).</summary>
   public enum FilterGinsesuPol
