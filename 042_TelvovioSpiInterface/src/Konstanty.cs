@@ -435,7 +435,9 @@ namespace Telvovio.Spi.Interface
         vytvoreniBaliku = 70,
         vlozeniDoBaliku = 80,
         vyjmutiZBaliku = 90,
-        ulozeni = 100
+        ulozeni = 100,
+        // a change made through the user interface (066 GSpisinb); no file gives its code: chosen after the last
+        GUI = 110
     }
     /// <summary>
     /// Filtry pro GetData na ICPEUTB

@@ -693,6 +693,8 @@ namespace Telvovio.Wfl.Interface
         DIP = 2,
         /// <summary>Standardní balíček (GAip: balíček pro AIP s metadaty souborů).</summary>
         Standardni = 3,
+        /// <summary>Inner SIP package re-stamped in the archive (066 GSpisinb); no file gives its code: chosen after the last.</summary>
+        VnitrniSipBalicek = 4,
     }
 
     public enum TypGenerovanehoBalickuDlePrijemce
@@ -711,6 +713,8 @@ namespace Telvovio.Wfl.Interface
         skartovaneSpisy = 53,
         /// <summary>Balíček pro archivaci (GAip).</summary>
         AIP = 54,
+        /// <summary>Package for the DMS (066 GSpisinb); no file gives its code: chosen after the last.</summary>
+        Dms = 55,
     }
 
     public enum TypGenerovaniSablonyEnum

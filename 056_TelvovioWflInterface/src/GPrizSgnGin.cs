@@ -54,6 +54,11 @@ namespace Telvovio.Wfl.Interface
     EDIT = 13,
     PO_UPL = 14,
     Nove = 15,
-    Existujici = 16
+    Existujici = 16,
+
+    /// <summary>
+    /// Signature of an attachment taken in from a SIP package (066 GSpisinb); no file gives its code: chosen after the last
+    /// </summary>
+    Priloha = 17
   }
 }

@@ -56,6 +56,15 @@ namespace Telvovio.Wfl.Interface
 			Timestamp = 3,
 			EReceive = 4,
 			Noname = 5,
+			// the component keywords 066 GSpisinb parses with Enum.TryParse (KlicovaSlova); no file gives their codes (chosen after the last)
+			Podpis = 6,
+			Casovasigna = 7,
+			ElObraz = 8,
+			ElPriloha = 9,
+			Prilohy = 10,
+			ElektronickyDokument = 11,
+			Elektronicky_obraz = 12,
+			NeuplatneX = 13,
 		}
 
 		#region Pomocne funkce

@@ -316,7 +316,13 @@ namespace Telvovio.Wfl.Interface
         // stored SIP versions (spisinb.verze_sip) that 057 GGduCommon unpacks; no file gives their codes (chosen: next free)
         ZipBSip2012 = 32,
         ZipBPdf2014 = 33,
-        XMLvGzipu = 34
+        XMLvGzipu = 34,
+        // the package kinds 066 GSpisinb/GZudCommon name; no file gives their codes (chosen after the last)
+        StandardSip = 35,
+        AbstraktSip = 36,
+        NdkSip = 37,
+        Spisinb = 38,
+        IsUcase1 = 39
     }
     #endregion
 

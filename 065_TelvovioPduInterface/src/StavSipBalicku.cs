@@ -27,3 +27,28 @@ namespace Telvovio.Pdu.Interface
         Verze3001 = 3001
     }
 }
+
+namespace Telvovio.Pdu.Interface
+{
+    // spisinb.stav_sip_inb as 066 GSpisinb/GPduSipDownloader write and read it: 30 is a package taken into the archive
+    // (it has its AIP); Odmitnuto no file gives (chosen after the last code the SQL names, 90).
+    public enum StavSipInbEnum : short
+    {
+        Zpracovano = 30,
+        Odmitnuto = 100
+    }
+
+    // spisinb.vysl_overeni: 10 is "OK" in GSpisinb.GetErrorName.
+    public enum VyslednostOvereniSIPEnum : short
+    {
+        Platny = 10
+    }
+
+    // spisinb.typ_root_ent: the root entity of the package's metadata; no file gives the codes (chosen).
+    public enum TypUrovenPopisuEnum : short
+    {
+        spis = 1,
+        dokument = 2,
+        Dil = 3
+    }
+}

@@ -22,6 +22,7 @@ namespace Telvovio.Pdu.Server
 
 	using Telvovio.Report.Interface;
 	using Telvovio.Gin.Interface;
+	using ColGinsfsp = Telvovio.Gin.Interface.GGinsfspDataSet.ColGinsfsp;
 	using Telvovio.Gin.Server;
 	using Telvovio.Services.EventProcessorInterface;
 	//using Telvovio.Ssl.Interface; // namespace declared by no part
@@ -265,8 +266,8 @@ namespace Telvovio.Pdu.Server
                             if (!string.IsNullOrEmpty(mimetype))
                             {
                                 GGinsfspDataSet.GinsfspDataTable dt = new GGinsfsp().SeznamFormatu(
-                                    new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Equals, new GInt16(1)),
-                                    new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Like, new GString(mimetype)));
+                                    new GFilter<ColGinsfsp>(ColGinsfsp.aktivita, OperatorEnum.Equals, new GInt16(1)),
+                                    new GFilter<ColGinsfsp>(ColGinsfsp.mimetype, OperatorEnum.Like, new GString(mimetype)));
                                 // The match requires an allowed-list row with Akce = 1 whose MIME
                                 // type matches. An empty MIMETYPE attribute skips this test.
                                 if (dt.Rows.Count == 0)
@@ -497,8 +498,8 @@ namespace Telvovio.Pdu.Server
                     if (!string.IsNullOrEmpty(mimetype))
                     {
                         GGinsfspDataSet.GinsfspDataTable dt = new GGinsfsp().SeznamFormatu(
-                            new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Equals, new GInt16(1)),
-                            new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Like, new GString(mimetype)));
+                            new GFilter<ColGinsfsp>(ColGinsfsp.aktivita, OperatorEnum.Equals, new GInt16(1)),
+                            new GFilter<ColGinsfsp>(ColGinsfsp.mimetype, OperatorEnum.Like, new GString(mimetype)));
                         if (dt.Rows.Count == 0)
                         {
                             dilchyba += String.Format("Soubor {0} (MIME TYPE {1}) není v povoleném formátu.", Path.GetFileName(souborPath), mimetype) + Environment.NewLine;
@@ -561,8 +562,8 @@ namespace Telvovio.Pdu.Server
                 else
                 {
                     GGinsfspDataSet.GinsfspDataTable dt = new GGinsfsp().SeznamFormatu(
-                        new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Equals, new GInt16(1)),
-                        new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Like, row.MIME_TYPE));
+                        new GFilter<ColGinsfsp>(ColGinsfsp.aktivita, OperatorEnum.Equals, new GInt16(1)),
+                        new GFilter<ColGinsfsp>(ColGinsfsp.mimetype, OperatorEnum.Like, row.MIME_TYPE));
                     if (dt.Rows.Count == 0)
                     {
                         chyba += String.Format("Soubor {0} (MIME TYPE {1}) není v povoleném formátu.", row.NAME, row.MIME_TYPE) + Environment.NewLine;
@@ -586,7 +587,7 @@ namespace Telvovio.Pdu.Server
             // The archival list is the set of rows with Vychozi = 1. An empty list fails the check
             // before any file is read.
             GGinsfspDataSet.GinsfspDataTable dtArch = new GGinsfsp().SeznamFormatu(
-                    new GFilter<ColGinsfsp>(ColGinsfsp.Vychozi, OperatorEnum.Equals, new GInt16(1)));
+                    new GFilter<ColGinsfsp>(ColGinsfsp.priz_arch_form, OperatorEnum.Equals, new GInt16(1)));
             if (dtArch.Rows.Count == 0)
             {
                 chyba += "Není vyplněn seznam archivních formátů" + Environment.NewLine;
@@ -607,7 +608,7 @@ namespace Telvovio.Pdu.Server
                     GInt32 PronomId;
                     try
                     {
-                        PronomId = new GWflEle().GetPronomId(GIOSupport.FileToStream(fi.FullName), tmpNazev, ref pronom);
+                        PronomId = new GWflEle().GetPronomId(GIOSupport.FileToStream(fi.FullName), tmpNazev, out pronom);
                     }
                     catch (System.Exception ex)
                     {
@@ -658,8 +659,8 @@ namespace Telvovio.Pdu.Server
                         if (!row.PUID.IsNullOrEmpty)
                         {
                             dtArch = new GGinsfsp().SeznamFormatu(
-                                new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Equals, new GInt16(1)),
-                                new GFilter<ColGinsfsp>(ColGinsfsp.Puid, OperatorEnum.Like, row.PUID));
+                                new GFilter<ColGinsfsp>(ColGinsfsp.aktivita, OperatorEnum.Equals, new GInt16(1)),
+                                new GFilter<ColGinsfsp>(ColGinsfsp.puid, OperatorEnum.Like, row.PUID));
                             if (dtArch.Rows.Count > 0)
                             {
                                 // A single flagged file whose Droid PUID is on the allowed list
@@ -677,8 +678,8 @@ namespace Telvovio.Pdu.Server
                         else
                         {
                             dtArch = new GGinsfsp().SeznamFormatu(
-                                new GFilter<ColGinsfsp>(ColGinsfsp.Akce, OperatorEnum.Equals, new GInt16(1)),
-                                new GFilter<ColGinsfsp>(ColGinsfsp.MimeType, OperatorEnum.Like, row.MIME_TYPE));
+                                new GFilter<ColGinsfsp>(ColGinsfsp.aktivita, OperatorEnum.Equals, new GInt16(1)),
+                                new GFilter<ColGinsfsp>(ColGinsfsp.mimetype, OperatorEnum.Like, row.MIME_TYPE));
                             if (dtArch.Rows.Count == 0)
                             {
                                 chyba += String.Format("Soubor {0} (MIME TYPE {1}) není v povoleném formátu.", row.NAME, row.MIME_TYPE) + Environment.NewLine;
@@ -698,7 +699,7 @@ namespace Telvovio.Pdu.Server
                 String chyba = "";
                 // The final argument asks GSip to perform the signature check. Its message text is
                 // what gets stored in history.
-                bool valid = new GSip().KontrolaPodpisuBalicku(sipXmlPath, ixsTre, ref chyba, out res, true);
+                bool valid = new GSip().KontrolaPodpisuBalicku(sipXmlPath, ixsTre, out chyba, out res, true);
                 if (!ixbSip.IsNullOrEmpty)
                 {
                     new GSpihinb().ZapisDoHistorie(ixbSip, SpictopEnum.KontrolaPodpisu, valid ? SpicvopEnum.Ok : SpicvopEnum.Chyba, GString.Null, chyba, newTransaction);

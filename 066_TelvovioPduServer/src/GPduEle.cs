@@ -19,7 +19,7 @@ namespace Telvovio.Pdu.Server
     /// Exception pro server aplikace PDU
     /// </summary>
     [Serializable]
-    public class GPduServerException : GException
+    public partial class GPduServerException : GException
     {
         /// <summary>
         /// Konstruktor nutný pro serializaci
@@ -39,7 +39,7 @@ namespace Telvovio.Pdu.Server
     /// Exception pro GPduOvereni
     /// </summary>
     [Serializable]
-    public class GPduOvereniException : GException
+    public partial class GPduOvereniException : GException
     {
         /// <summary>
         /// Konstruktor nutný pro serializaci

@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 namespace Telvovio.Pdu.Server
 {
     [Serializable()]
-    public class GPduMetadataException : GNonFatalException
+    public partial class GPduMetadataException : GNonFatalException
     {
         /// <summary>
         /// Deserialization constructor that lets the exception be rebuilt from serialized data.

@@ -986,15 +986,15 @@ namespace Telvovio.Pdu.Server
                 GWflParams transf = new GWflParams();
                 GString txt = (GString)null;
 
-                this.m_SipServerName = (string)transf.GetParametrStrediska("gdu_ele_srvname", m_IxsTre, ref txt);
-                this.m_SipDiskName = (string)transf.GetParametrStrediska("gdu_ele_dskname", m_IxsTre, ref txt);
-                this.m_SipUserName = (string)transf.GetParametrStrediska("gdu_ele_ldb", m_IxsTre, ref txt);
+                this.m_SipServerName = (string)transf.GetParametrStrediska("gdu_ele_srvname", m_IxsTre, out txt);
+                this.m_SipDiskName = (string)transf.GetParametrStrediska("gdu_ele_dskname", m_IxsTre, out txt);
+                this.m_SipUserName = (string)transf.GetParametrStrediska("gdu_ele_ldb", m_IxsTre, out txt);
                 // The office password is a plain string parameter wrapped as a secret, unlike the
                 // global one taken from the vault.
-                this.m_SipPswName = new GStringBasedPasswordSecret((string)transf.GetParametrStrediska("gdu_ele_pdb", m_IxsTre, ref txt));
-                this.m_SipPath = (string)transf.GetParametrStrediska("gdu_ele_pthname", m_IxsTre, ref txt);
+                this.m_SipPswName = new GStringBasedPasswordSecret((string)transf.GetParametrStrediska("gdu_ele_pdb", m_IxsTre, out txt));
+                this.m_SipPath = (string)transf.GetParametrStrediska("gdu_ele_pthname", m_IxsTre, out txt);
 
-                GString sSipServerType = transf.GetParametrStrediska("gdu_ele_typ_srv", m_IxsTre, ref txt);
+                GString sSipServerType = transf.GetParametrStrediska("gdu_ele_typ_srv", m_IxsTre, out txt);
                 int sipServerType = -1;
                 int tryInt = 0 ;
                 // A type that is not a number leaves -1, which no operation handles.

@@ -229,7 +229,7 @@ namespace Telvovio.Pdu.Server
 
                 // Fills the sender identifiers from the signature verification result. For
                 // non-abstract packages that result is empty.
-                new GWflSecurity().GetIxsCertFromXmlVerifResult(res, ref podani_zvosiIdentifikator, ref podani_jeho_identifikator, false);
+                new GWflSecurity().GetIxsCertFromXmlVerifResult(res, out podani_zvosiIdentifikator, out podani_jeho_identifikator, false);
 
                 GString ixsIsu = new GString(12);
                 GString ixsSu = new GString(12);

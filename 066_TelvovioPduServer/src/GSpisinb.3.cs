@@ -71,7 +71,7 @@ namespace Telvovio.Pdu.Server
                 if (typyKontroly.Contains(TypKontrolySipBalicku.All) || typyKontroly.Contains(TypKontrolySipBalicku.Antivir))
                 {
                     m_oLog.WriteLn("Antivirová kontrola.");
-                    chybaAntivir = new GPduCommon().AntivirovaKontrolaBalicku(ixbSip, sipPath);
+                    chybaAntivir = new GPduCommon().AntivirovaKontrolaBalicku(ixbSip, sipPath, false);
                     if (!string.IsNullOrEmpty(chybaAntivir))
                     {
                         m_oLog.WriteLn("Chyba antivir: " + chybaAntivir);
@@ -116,7 +116,7 @@ namespace Telvovio.Pdu.Server
                     try
                     {
                         m_oLog.WriteLn("Kontrola podpisů.");
-                        chybaPodpisy = GPduCommon.KontrolaPodpisuBalicku(ixbSip, ixsTre, l_sMetsPath, out res);
+                        chybaPodpisy = GPduCommon.KontrolaPodpisuBalicku(ixbSip, ixsTre, l_sMetsPath, out res, false);
                     }
                     catch (GNonFatalException ex)
                     {
@@ -135,7 +135,7 @@ namespace Telvovio.Pdu.Server
                     try
                     {
                         m_oLog.WriteLn("Kontrola validace.");
-                        chybaValidace = GPduCommon.KontrolaValidaceBalicku(ixbSip, l_sMetsPath);
+                        chybaValidace = GPduCommon.KontrolaValidaceBalicku(ixbSip, l_sMetsPath, false);
                     }
                     catch (GNonFatalException ex)
                     {
@@ -156,7 +156,7 @@ namespace Telvovio.Pdu.Server
                         m_oLog.WriteLn("Kontrola metadat.");
                         // The validation result is passed into the metadata check, so validation
                         // has to run before this step.
-                        chybaMetadat = new GPduCommon().KontrolaMetadat(ixbSip, chybaValidace, ixsTre, l_sTempDir, l_oDoc, m_oLog);
+                        chybaMetadat = new GPduCommon().KontrolaMetadat(ixbSip, chybaValidace, ixsTre, l_sTempDir, l_oDoc, m_oLog, false);
                     }
                     catch (GNonFatalException ex)
                     {
@@ -175,7 +175,7 @@ namespace Telvovio.Pdu.Server
                     try
                     {
                         m_oLog.WriteLn("Kontrola razítek.");
-                        chybaRazitka = GPduCommon.KontrolaCasovychRazitekBalicku(ixbSip, l_sMetsPath);
+                        chybaRazitka = GPduCommon.KontrolaCasovychRazitekBalicku(ixbSip, l_sMetsPath, false);
                     }
                     catch (GNonFatalException ex)
                     {
@@ -194,7 +194,7 @@ namespace Telvovio.Pdu.Server
                     try
                     {
                         m_oLog.WriteLn("Kontrola typu souborů.");
-                        chybaTypySouboru = new GPduCommon().KontrolaTypuSouboru(ixbSip, l_sTempDir, l_oDoc);
+                        chybaTypySouboru = new GPduCommon().KontrolaTypuSouboru(ixbSip, l_sTempDir, l_oDoc, false, false);
                     }
                     catch (GNonFatalException ex)
                     {
@@ -370,12 +370,12 @@ namespace Telvovio.Pdu.Server
         internal void RozebratBalickyVKarantene()
         {
             List<GFilter<ColSpisinb>> typy = new List<GFilter<ColSpisinb>>();            
-            typy.Add(new GFilter<ColSpisinb>(ColSpisinb.ix_sss, OperatorEnum.Equals,new GInt16((short)Telvovio.Pdu.Interface.StavSipBalicku.Balicek)));
+            typy.Add(new GFilter<ColSpisinb>(ColSpisinb.stav_sip_inb, OperatorEnum.Equals,new GInt16((short)Telvovio.Pdu.Interface.StavSipBalicku.Balicek)));
             // The database parameter gdu_karant_dnu sets the window and defaults to 21 days.
             int l_iGduKarantDnu = Configuration.GetDatabaseParameter("gdu_karant_dnu", 21);
             // With 21, only packages whose ix_o_cas is strictly later than now minus 21 days are
             // selected.
-            typy.Add(new GFilter<ColSpisinb>(ColSpisinb.ix_o_cas, OperatorEnum.GreaterThan, new GDateTime(GDatabaseDateTime.Now.AddDays(-l_iGduKarantDnu))));
+            typy.Add(new GFilter<ColSpisinb>(ColSpisinb.dat_prij_sip, OperatorEnum.GreaterThan, new GDateTime(GDatabaseDateTime.Now.AddDays(-l_iGduKarantDnu))));
             Telvovio.Pdu.Interface.GSpisinbDataSet.spisinbDataTable l_oTable = SeznamKarantenyBezSU(true, true, typy.ToArray());
             m_oLog.WriteLn(string.Format("Počet zpracovávaných balíčků: {0}", l_oTable.Count));
             foreach (Telvovio.Pdu.Interface.GSpisinbDataSet.spisinbRow l_spis in l_oTable.Rows)
@@ -517,7 +517,7 @@ namespace Telvovio.Pdu.Server
                 GVerifyXmlResult l_oRes = new GVerifyXmlResult();
                 // Signatures are verified after re-stamping. A failure throws before anything is
                 // stored.
-                new GSip().KontrolaPodpisuBalicku(Path.Combine(l_sPath, l_sName), ixsTre, ref l_sErrorMessage, ref l_oRes, true);
+                new GSip().KontrolaPodpisuBalicku(Path.Combine(l_sPath, l_sName), ixsTre, out l_sErrorMessage, out l_oRes, true);
                 if (!l_oRes.ValidationStatus)
                 {
                     throw new GNonFatalException(2950108, 29550087, l_sErrorMessage);
@@ -526,7 +526,7 @@ namespace Telvovio.Pdu.Server
                 GString l_sIxsCerTsa = GString.Null;
                 // Takes the signing certificate and the TSA certificate ids from the verification
                 // result.
-                new GWflSecurity().GetIxsCertFromXmlVerifResult(l_oRes, ref l_sIxsCer, ref l_sIxsCerTsa, false);                
+                new GWflSecurity().GetIxsCertFromXmlVerifResult(l_oRes, out l_sIxsCer, out l_sIxsCerTsa, false);                
                 // zabalim zpet do pdu
                 GZip.ZipDirectoryContent(l_sPath, Path.Combine(l_sPath, Path.GetFileName(l_sX)));
 
@@ -749,7 +749,7 @@ namespace Telvovio.Pdu.Server
                     {
                         m_oLog.WriteLn("Attributes[CHECKSUM]");
                         // SHA-512 of the converted file, as hex text.
-                        l_oFileEl.Attributes["CHECKSUM"].InnerText = l_oHash.ComputeToHexa(l_oFileStream, GHashAlgEnum.Sha512).ToString();
+                        l_oFileEl.Attributes["CHECKSUM"].InnerText = l_oHash.ComputeToHexa(l_oFileStream, GHashAlgEnum.SHA512).ToString();
                     }
                     m_oLog.WriteLn("Attributes[CREATED]");
                     // Local last-write time with milliseconds and no time zone.

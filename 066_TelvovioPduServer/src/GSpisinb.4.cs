@@ -94,7 +94,7 @@ namespace Telvovio.Pdu.Server
 							case 1: bOverovatSSouborem = true; break;
 
 							case 2:
-								if (new GSpisinb().GetVyslOvereniSip(ixbSip) != new GInt16((short) VyslednostOvereniSIPEnum.Platny))
+								if (new GSpisinb().GetVyslOvereniSip(ixbSip, true) != new GInt16((short) VyslednostOvereniSIPEnum.Platny))
 									bOverovatSSouborem = true;
 								break;
 						}
@@ -124,7 +124,7 @@ namespace Telvovio.Pdu.Server
 				// noException is true, so a failure while rejecting does not hide the original
 				// exception thrown below.
 				OdmitnoutSip(ixbSip, true, true);
-				new GSpihinb().ZapisDoHistorie(ixbSip, SpictopEnum.KontrolaPodpisu, SpicvopEnum.Chyba, GString.Null, e.Message);
+				new GSpihinb().ZapisDoHistorie(ixbSip, SpictopEnum.KontrolaPodpisu, SpicvopEnum.Chyba, GString.Null, e.Message, true);
 
 				// The original exception is kept as the inner exception; the message arguments are
 				// the package id and its text.
@@ -140,7 +140,7 @@ namespace Telvovio.Pdu.Server
 				}
 				ZnicitVytvorenouPisemnost(novaPis, true);
 				OdmitnoutSip(ixbSip, true, true);
-				new GSpihinb().ZapisDoHistorie(ixbSip, SpictopEnum.KontrolaMetadat, SpicvopEnum.Chyba, GString.Null, e.Message);
+				new GSpihinb().ZapisDoHistorie(ixbSip, SpictopEnum.KontrolaMetadat, SpicvopEnum.Chyba, GString.Null, e.Message, true);
 
 				throw new GNonFatalException(2950120, 29550011, e, new object[]{ ixbSip, e.Message });
 			}
@@ -328,7 +328,7 @@ namespace Telvovio.Pdu.Server
           string sContentDir = null;
           // Both values are filled by reference from the package directory; only the content
           // directory is used here.
-          GPduInterfaceCommon.GetMainXmlFromPspDir(sipDir, ref sMainXml, ref sContentDir);
+          GPduInterfaceCommon.GetMainXmlFromPspDir(sipDir, out sMainXml, out sContentDir);
           // umisteni obsahu v ide
           m_oLog.WriteLn("gspg_gdu_del_01 pro " + ixsNovehoBaliku);
           gspg_gdu_del_01 proc = new gspg_gdu_del_01();

@@ -47,7 +47,7 @@ namespace Telvovio.Pdu.Server
                 m_oLog.WriteLn("Kontrola na existenci v spivdok.");
                 // A duplicate is recorded as an error but does not stop the run. When writing, the
                 // record is still registered, so the caller must check chybaMetadat.
-                if (new GSpivdok().ExistujeDokument(novaPisemnostInfo.IdExt, ixsSu, ref nazevPozd, pouzeKontrola))
+                if (new GSpivdok().ExistujeDokument(novaPisemnostInfo.IdExt, ixsSu, out nazevPozd, pouzeKontrola))
                 {
                     GPduCommon.PripsatChybu(ref chybaMetadat, string.Format("Dokument '{0}' je již v databázi uložen.", novaPisemnostInfo.IdExt));
                 }
@@ -62,7 +62,7 @@ namespace Telvovio.Pdu.Server
 
                 // The condition tests the analog flag against A while the message speaks of a
                 // non-analog record. Changing either side changes which packages are rejected.
-                if (((tManipulace)dokument.EvidencniUdaje.Manipulace).AnalogovyDokument == tLogicky.A &&
+                if (((tManipulace)dokument.EvidencniUdaje.Manipulace).AnalogovyDokument == tLogicky.ano &&
                     sipBalicek.SelectSingleNode($"//{GSipCommon.GetMetsPrefix(namespaceManager)}:div[@TYPE='komponenta']", namespaceManager) == null)
                 {
                     GPduCommon.PripsatChybu(ref chybaMetadat, "Písemnost není analogová a přesto neobsahuje záznam o elektronickém obrazu.");
@@ -129,7 +129,7 @@ namespace Telvovio.Pdu.Server
                                      && dokument.EvidencniUdaje.Pristupnost.BezpecnostniKategorie != null && dokument.EvidencniUdaje.Pristupnost.BezpecnostniKategorie[0] != null)
                 {
                     m_oLog.WriteLn("Hledání stupně utajení.");
-                    ixsBezpSt = new GGincstu().GetStupenUtajeni(dokument.EvidencniUdaje.Pristupnost.BezpecnostniKategorie[0].BezpecnostniStupen, false);
+                    ixsBezpSt = new GGincstu().GetStupenUtajeni(dokument.EvidencniUdaje.Pristupnost.BezpecnostniKategorie[0].Nazev, false);
                     if (ixsBezpSt.IsNull)
                         ixsBezpSt = 0;
 
@@ -179,7 +179,7 @@ namespace Telvovio.Pdu.Server
                                 false
                             );
                         // The same reason code, 25, is set on both branches after registration.
-                        new GWflsixp().ZmenitTypDuvDel(novaPisemnostInfo.Ixp, new GInt16(25));
+                        new GWflsixp().ZmenitTypDuvDel(novaPisemnostInfo.Ixp, new GInt16(25), false);
 
                         m_oLog.WriteLn("Oprava dokumentu.");
                         // The correction step writes datDatZal and the full filing data onto the
@@ -310,7 +310,7 @@ namespace Telvovio.Pdu.Server
                             GString.Null,
                             true);
 
-                        new GWflsixp().ZmenitTypDuvDel(novaPisemnostInfo.Ixp, new GInt16(25));
+                        new GWflsixp().ZmenitTypDuvDel(novaPisemnostInfo.Ixp, new GInt16(25), false);
 
                         m_oLog.WriteLn("Změna dat skartace.");
                         detWflspid.ZmenitDataSkartace(novaPisemnostInfo.Ixp, novaPisemnostInfo.SkarZnak, novaPisemnostInfo.SkarLhuta, novaPisemnostInfo.RokSkartace);
@@ -429,8 +429,8 @@ namespace Telvovio.Pdu.Server
                     // The electronic state is 2 for analog records. For non-analog records it is 1
                     // only when the receipt confirmation was used by a file, and 0 otherwise. The
                     // physical state is 2 for non-analog records and 0 for analog ones.
-                    GInt16 stavNapojeniElektronickeCastiPisemnosti = new GInt16(((tManipulace)dokument.EvidencniUdaje.Manipulace).AnalogovyDokument == tLogicky.N ? (potvrzeniPrijetiPouzitoNaNeco ? 1 : 0) : 2);
-                    GInt16 stavNapojeniFyzickeCastiPisemnosti = new GInt16(((tManipulace)dokument.EvidencniUdaje.Manipulace).AnalogovyDokument == tLogicky.N ? 2 : 0);
+                    GInt16 stavNapojeniElektronickeCastiPisemnosti = new GInt16(((tManipulace)dokument.EvidencniUdaje.Manipulace).AnalogovyDokument == tLogicky.ne ? (potvrzeniPrijetiPouzitoNaNeco ? 1 : 0) : 2);
+                    GInt16 stavNapojeniFyzickeCastiPisemnosti = new GInt16(((tManipulace)dokument.EvidencniUdaje.Manipulace).AnalogovyDokument == tLogicky.ne ? 2 : 0);
                     m_oLog.WriteLn("Nastavení příznaků s_fyz a s_ele dokumentu.");
                     detWflspid.NastavWflPriznakySFyzSEle(novaPisemnostInfo.Ixp, stavNapojeniFyzickeCastiPisemnosti, stavNapojeniElektronickeCastiPisemnosti,
                         new GDateTime(DateTime.Now), false);

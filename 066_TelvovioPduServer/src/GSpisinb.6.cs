@@ -52,34 +52,34 @@ namespace Telvovio.Pdu.Server
                             // index i says which field Items[i] holds. A kind that appears more
                             // than once keeps its last value, and sidlo and Adresa both write to
                             // adresa.
-                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.fojmeno:
+                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.NazevFyzickeOsoby:
                                 nazFo = subjektPom.Items[i].ToString();
                                 break;
-                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.fojmid:
+                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.IdentifikatorFyzickeOsoby:
                                 idFo = subjektPom.Items[i].ToString();
                                 break;
-                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.ojmeno:
+                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.NazevOrganizace:
                                 nazOrg = subjektPom.Items[i].ToString();
                                 break;
-                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.ojmid:
+                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.IdentifikatorOrganizace:
                                 idOrg = subjektPom.Items[i].ToString();
                                 break;
-                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.sidlo:
+                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.SidloOrganizace:
                                 adresa = subjektPom.Items[i].ToString();
                                 break;
                             // telefon goes into utvaroId and email into poziceId. Neither is
                             // passed to WriteGinsesuDetail below, so for an external subject these
                             // values are only collected.
-                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.telefon:
+                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.OrganizacniUtvar:
                                 utvaroId = subjektPom.Items[i].ToString();
                                 break;
-                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.email:
+                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.PracovniPozice:
                                 poziceId = subjektPom.Items[i].ToString();
                                 break;
-                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.url:
+                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.ElektronickyKontakt:
                                 subjektPom.Items[i].ToString();
                                 break;
-                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.Adresa:
+                            case Telvovio.Wfl.Interface.NsesssV2.ItemsChoiceTypeSubjektExterni.PostovniAdresa:
                                 adresa = subjektPom.Items[i].ToString();
                                 break;
                         }
@@ -94,7 +94,7 @@ namespace Telvovio.Pdu.Server
                     // the lookup then runs with an empty identifier. When a subject is found, ret
                     // already holds its key from the ref argument and nothing new is written.
                     if (new GSpivesu().ExistujeExterníSubjekt(new GString(idOrg.Substring(0, idOrg.Length > 200 ? 200 : idOrg.Length), 200), ixsSu,
-                        ref ret, false))
+                        out ret, false))
                         return ret;
 
                     GDateTime diStorno = GDateTime.Null;
@@ -207,7 +207,7 @@ namespace Telvovio.Pdu.Server
                     GString ixsJednatele = GString.Null;
 
                     //vytvoření spivixs
-                    if (!(new GSpivixs().ExistujeEntita(new GString(idOrg.Substring(0, idOrg.Length > 200 ? 200 : idOrg.Length), 200), new GString("SS"), ixsSu, ref ixsJednatele, false)))
+                    if (!(new GSpivixs().ExistujeEntita(new GString(idOrg.Substring(0, idOrg.Length > 200 ? 200 : idOrg.Length), 200), new GString("SS"), ixsSu, out ixsJednatele, false)))
                     {
                         this.m_oLog.WriteLn("Založení spisového uzlu");
                         ixsJednatele = new GGinspod().VytvoritSpisovyUzel(SessionInfo.LicAdr, new GInt16(100), GInt16.Null, GString.Null, new GDateTime(DateTime.Now), new GDateTime(new DateTime(2999, 12, 30)), GString.Null, new GString(nazOrg.Substring(0, nazOrg.Length > 25 ? 25 : nazOrg.Length), 25), new GInt16(0), new GInt16(0), GString.Null, SessionInfo.LicAdr, new GString(nazOrg.Substring(0, nazOrg.Length > 100 ? 100 : nazOrg.Length), 100), new GInt16(0), GString.Null, GString.Null, new GInt16(0), GString.Null, GString.Null, new GInt16(0), new GInt16(0), new GDateTime(System.DateTime.Now), new GInt16(0), new GInt16(0), GString.Null, GString.Null, false);
@@ -217,13 +217,13 @@ namespace Telvovio.Pdu.Server
                     // The person is keyed by idFo. When ExistujeInterníSubjekt finds them, ret
                     // already holds their key and only the function id is read back in the else
                     // branch.
-                    if (!(new GSpivzmp().ExistujeInterníSubjekt(new GString(idFo.Substring(0, idFo.Length > 200 ? 200 : idFo.Length), 200), ixsSu, ref ret, false)))
+                    if (!(new GSpivzmp().ExistujeInterníSubjekt(new GString(idFo.Substring(0, idFo.Length > 200 ? 200 : idFo.Length), 200), ixsSu, out ret, false)))
                     {
                         GString ixsRef = GString.Null;
                         // A clerk and function are created only on a database at or above the
                         // version TestMinDbVersion checks. Below that version ixsRef and ixsFun
                         // stay Null and are passed that way to VytvoritIxsZmp.
-                        if (!(new GSpivixs().ExistujeEntita(new GString(idFo.Substring(0, idFo.Length > 200 ? 200 : idFo.Length), 200), new GString("SR"), ixsSu, ref ixsRef, false))
+                        if (!(new GSpivixs().ExistujeEntita(new GString(idFo.Substring(0, idFo.Length > 200 ? 200 : idFo.Length), 200), new GString("SR"), ixsSu, out ixsRef, false))
                             && ServerContext.TestMinDbVersion(368, 4, 13, 370, 2, 27))
                         {
                             ixsRef = new GGinsref().VytvoritNovehoReferenta(SessionInfo.LicAdr, new GInt16(100), new GInt16(111), GString.Null, new GDate(System.DateTime.Now), new GDate(new DateTime(2999, 12, 30)), ixsJednatele, GString.Null, new GString(nazFo.Substring(0, nazFo.Length > 50 ? 50 : nazFo.Length), 50), GString.Null, GString.Null, GString.Null, GString.Null, GString.Null, GString.Null, new GInt16(0), GString.Null, GString.Null, GString.Null, GString.Null, GString.Null, new GDateTime(System.DateTime.Now), GString.Null, GString.Null, new GInt16(0), new GInt16(0), new GInt16(0), GInt16.Null, GDateTime.Null, GDateTime.Null, GString.Null, new GInt16(0), new GInt16(0), new GInt16(1), new GInt16(0), GString.Null, GString.Null, GString.Null, GString.Null, GString.Null, false);
@@ -231,7 +231,7 @@ namespace Telvovio.Pdu.Server
                             new GSpivixs().ZalozitNovouVazbu(ixsRef, new GString("SR"), new GString(idFo.Substring(0, idFo.Length > 200 ? 200 : idFo.Length), 200), ixsSu, false);
                             // The function is looked up by the same idFo as the clerk but under
                             // type "SF". Each link type is kept separately in spivixs.
-                            if (!(new GSpivixs().ExistujeEntita(new GString(idFo.Substring(0, idFo.Length > 200 ? 200 : idFo.Length), 200), new GString("SF"), ixsSu, ref ixsFun, false)))
+                            if (!(new GSpivixs().ExistujeEntita(new GString(idFo.Substring(0, idFo.Length > 200 ? 200 : idFo.Length), 200), new GString("SF"), ixsSu, out ixsFun, false)))
                             {
                                 this.m_oLog.WriteLn("Vytvoření nové funkce");
                                 ixsFun = new GGinsfun().VytvoritNovouFunkci(SessionInfo.LicAdr, new GInt16(100), new GInt16(111), GString.Null, new GDateTime(System.DateTime.Now), new GDateTime(new DateTime(2999, 12, 30)), ixsJednatele, new GString(nazOrg.Substring(0, nazOrg.Length > 25 ? 25 : nazOrg.Length), 25), GString.Null, new GString(nazFo.Substring(0, nazFo.Length > 25 ? 25 : nazFo.Length), 25), new GInt16(0), new GInt16(0), GString.Null, GString.Null, ixsRef, new GString(nazFo.Substring(0, nazFo.Length > 50 ? 50 : nazFo.Length), 50), new GString("0000SG00000C"), GString.Null, GString.Null, GString.Null, GString.Null, GString.Null, GString.Null, new GString(poziceId.Substring(0, poziceId.Length > 254 ? 254 : poziceId.Length), 254), new GInt16(0), new GInt16(0), GString.Null, new GInt16(0), new GDateTime(DateTime.Now), GString.Null, GString.Null, GString.Null, new GInt16(0), new GInt16(0), new GInt32(0), GString.Null, new GInt16(0), false);
@@ -455,7 +455,7 @@ namespace Telvovio.Pdu.Server
             if (signature != null)
             {
                 this.m_oLog.WriteLn("Vložení podpisu k el. příloze.");
-                GString ocIbPodpisu = gPrilohaManager.VlozeniElPodpisuKPriloze(novaPis.Ixp, ixb, nazev, file, podpisFileName, signature, ref result, ref errMessage, GPrizSgnGin.Priloha);
+                GString ocIbPodpisu = gPrilohaManager.VlozeniElPodpisuKPriloze(novaPis.Ixp, ixb, nazev, file, podpisFileName, signature, out result, out errMessage, GPrizSgnGin.Priloha);
                 this.m_oLog.WriteLn("VytvorVazbuPidIxbNew.");
                 wfl.VytvorVazbuPidIxbNew(novaPis.Ixp, new GInt16((short)30), ocIbPodpisu, new GInt16(0), new GInt16(0), true);
                 GString ixsPom = new GWflEle().GetIxsUloEDokumentu(ixb, (GInt32)GInt16.Null);
@@ -465,7 +465,7 @@ namespace Telvovio.Pdu.Server
             if (timestamp != null)
             {
                 this.m_oLog.WriteLn("Vložení čas. razítka k el. příloze.");
-                GString casRazIb = gPrilohaManager.VlozeniCasovehoRazitkaKPriloze(novaPis.Ixp, ixb, nazev, file, casRazFileName, timestamp, ref result, ref errMessage, GPrizSgnGin.Priloha);
+                GString casRazIb = gPrilohaManager.VlozeniCasovehoRazitkaKPriloze(novaPis.Ixp, ixb, nazev, file, casRazFileName, timestamp, out result, out errMessage, GPrizSgnGin.Priloha);
                 this.m_oLog.WriteLn("VytvorVazbuPidIxbNew.");
                 wfl.VytvorVazbuPidIxbNew(novaPis.Ixp, new GInt16((short)30), casRazIb, new GInt16(0), new GInt16(0), true);
                 GString ixsPom = new GWflEle().GetIxsUloEDokumentu(ixb, (GInt32)GInt16.Null);
@@ -494,7 +494,7 @@ namespace Telvovio.Pdu.Server
             if (signature != null)
             {
                 this.m_oLog.WriteLn("Vložení podpisu k el. obrazu.");
-                ocIbPodpisu = gElObraz.VlozeniElPodpisuKObrazu(novaPis.Ixp, nazev, file, podpisFileName, signature, ref result, ref errMessage, GPrizSgnGin.Priloha);
+                ocIbPodpisu = gElObraz.VlozeniElPodpisuKObrazu(novaPis.Ixp, nazev, file, podpisFileName, signature, out result, out errMessage, GPrizSgnGin.Priloha);
                 ixsPom = new GWflEle().GetIxsUloEDokumentu(ocIbPodpisu, (GInt32)GInt16.Null);
                 novaPis.Soubory.Add(podpisIdExt, ixsPom);
             }
@@ -502,7 +502,7 @@ namespace Telvovio.Pdu.Server
             if (timestamp != null)
             {
                 this.m_oLog.WriteLn("Vložení čas. razítka k el. obrazu.");
-                ocIbPodpisu = gElObraz.VlozeniCasovehoRazitkaKObrazu(novaPis.Ixp, nazev, file, casRazFileName, timestamp, ref result, ref errMessage, GPrizSgnGin.Priloha);
+                ocIbPodpisu = gElObraz.VlozeniCasovehoRazitkaKObrazu(novaPis.Ixp, nazev, file, casRazFileName, timestamp, out result, out errMessage, GPrizSgnGin.Priloha);
                 ixsPom = new GWflEle().GetIxsUloEDokumentu(ocIbPodpisu, (GInt32)GInt16.Null);
                 novaPis.Soubory.Add(razitkoIdExt, ixsPom);
             }

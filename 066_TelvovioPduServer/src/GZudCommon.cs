@@ -852,7 +852,7 @@ namespace Telvovio.Pdu.Server
 					GSpiszupDataSet.PrerazitkovaniDataTable l_Sipy = new GSpiszup().GetSipProPrerazitkovani(
 						m_DaysToExpirationTsAip,
 						ixsTre, 
-						ref l_sXmlData);
+						out l_sXmlData);
 
 					if (l_Sipy.Count == 0)
 						return;
@@ -923,7 +923,7 @@ namespace Telvovio.Pdu.Server
 			overInfo = null;
 
 			// ixsSpi is filled by the query and returned to the caller through the out parameter.
-			GSpiszupDataSet.PrerazitkovaniDataTable l_Sipy = new GSpiszup().GetSipProPrerazitkovaniHromadne(m_DaysToExpirationTsAip, ixsTre, ref ixsSpi);
+			GSpiszupDataSet.PrerazitkovaniDataTable l_Sipy = new GSpiszup().GetSipProPrerazitkovaniHromadne(m_DaysToExpirationTsAip, ixsTre, out ixsSpi);
 			
 			if (l_Sipy.Count == 0)
 				return String.Empty;
@@ -989,7 +989,7 @@ namespace Telvovio.Pdu.Server
 					var signService = new Telvovio.Support.Sign.GSignCreateConfig();
 					signService.FileToSign.Set(inputStream, Path.GetExtension(destFile));
 					signService.AddTimestamp = true;
-					signService.SignatureType = Telvovio.Security.Service.SignatureType.PadesB;
+					signService.SignatureType = Telvovio.Security.Service.SignatureType.PAdES_Basic;
 					signService.CertificateThumbprint = ixsCer;
 					signService.FileToSign.FileName = Path.GetFileName(destFile);
 					signService.SgnHash = (GHashAlgEnum)new GWflSecurity().GetHashAlgForSignature();

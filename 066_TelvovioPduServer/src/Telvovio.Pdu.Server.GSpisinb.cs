@@ -238,7 +238,7 @@ namespace Telvovio.Pdu.Server
                 GString ixpDuplikace = new GString("");
                 // A duplicate external identifier in the same office is recorded as an error, and
                 // does not throw on its own.
-                if (new GSpivsps().ExistujeSpis(novaPisemnostInfo.IdExt, ixsSu, ref ixpDuplikace, false))
+                if (new GSpivsps().ExistujeSpis(novaPisemnostInfo.IdExt, ixsSu, out ixpDuplikace, false))
                 {
                     GPduCommon.PripsatChybu(ref chybaMetadat, string.Format("Spis '{0}' je již v databázi uložen.", novaPisemnostInfo.IdExt));
                 }
@@ -249,7 +249,7 @@ namespace Telvovio.Pdu.Server
                 // level falls back to 0.
                 if (spis.EvidencniUdaje.Pristupnost != null && spis.EvidencniUdaje.Pristupnost.BezpecnostniKategorie != null && spis.EvidencniUdaje.Pristupnost.BezpecnostniKategorie[0] != null)
                 {
-                    stupenUtajeni = new Telvovio.Gin.Server.GGincstu().GetStupenUtajeni(spis.EvidencniUdaje.Pristupnost.BezpecnostniKategorie[0].BezpecnostniStupen, false);
+                    stupenUtajeni = new Telvovio.Gin.Server.GGincstu().GetStupenUtajeni(spis.EvidencniUdaje.Pristupnost.BezpecnostniKategorie[0].Nazev, false);
                     if (stupenUtajeni == null || stupenUtajeni.IsNull)
                     {
                         m_oLog.WriteLn("Nepodařilo se dohledat stupeň utajení - nastavuji 0.", false);
@@ -282,7 +282,7 @@ namespace Telvovio.Pdu.Server
                 novaPisemnostInfo.RokSkartace = GPduCommon.GetRokSkartace(spis, ref chybaMetadat);
 
                 novaPisemnostInfo.AktZnacka = spis.EvidencniUdaje.Evidence.EvidencniCislo;
-                novaPisemnostInfo.Denik = spis.EvidencniUdaje.Evidence.NazevEvidenceDokumentu;
+                novaPisemnostInfo.Denik = spis.EvidencniUdaje.Evidence.NazevEvidence;
 
                 // This may set novaPisemnostInfo.Denik to an internal journal key, and in a real
                 // import it may also create the journal or its year.
@@ -290,8 +290,8 @@ namespace Telvovio.Pdu.Server
 
                 GString dnzn = "00000400000G"; //vyrazovaci znak - pro spis nikdy neni zadan
                 // These flags are mirrored: an analog file gets 0/2 and a digital file gets 2/0.
-                GInt16 sBarcode = new GInt16(spis.EvidencniUdaje.Manipulace.AnalogovyDokument == NsesssV3.tLogicky.ANO ? 0 : 2);
-                GInt16 sEle = new GInt16(spis.EvidencniUdaje.Manipulace.AnalogovyDokument == NsesssV3.tLogicky.ANO ? 2 : 0);
+                GInt16 sBarcode = new GInt16(spis.EvidencniUdaje.Manipulace.AnalogovyDokument == NsesssV3.tLogicky.ano ? 0 : 2);
+                GInt16 sEle = new GInt16(spis.EvidencniUdaje.Manipulace.AnalogovyDokument == NsesssV3.tLogicky.ano ? 2 : 0);
 
                 // In a real import, stop before anything is written if any metadata check has
                 // failed so far. In check-only mode the errors keep accumulating and are handed
@@ -538,7 +538,7 @@ namespace Telvovio.Pdu.Server
 
                     GString ixpDenik = new GString((ushort)7);
 
-                    if (!new GSpivixs().ExistujeEntita(denik, new GString("AWW"), ixsSu, ref ixpDenik, false))
+                    if (!new GSpivixs().ExistujeEntita(denik, new GString("AWW"), ixsSu, out ixpDenik, false))
                     {
                         m_oLog.WriteLn("Deník neexistuje.", false);
 

@@ -711,6 +711,9 @@ namespace Telvovio.Wfl.Interface.NsesssV2 {
                 this.rokField = value;
             }
         }
+        
+        /// <summary>Date range of the record (the newer schema's element; 066 GPduCommon.GetRokEvidence reads it).</summary>
+        public tUrceneCasoveObdobi UrceneCasoveObdobi { get; set; }
     }
     
     /// <remarks/>
