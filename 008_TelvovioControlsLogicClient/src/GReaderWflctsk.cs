@@ -212,7 +212,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			// The key is combined with both column filters, so a key that exists but fails a
 			// current filter is read as no row and the record is not valid.
-			var t = ReadDbDataFiltered(typ_slo_upvs & FilterTypSloUpvs & FilterTypSloUpvsTxt);
+			var t = ReadDbDataFiltered(GFilter<FilterWflctsk>.JoinFilters(GetFilters(), new GFilter<FilterWflctsk>(FilterWflctsk.typ_slo_upvs, typ_slo_upvs)));
 			// The returned table goes to the base overload for a data source result; the
 			// two-argument overload above is not used here.
 			return SetValidData(t);

@@ -223,7 +223,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			// The key is combined with both column filters, so a key filtered out by FilterTypSrv
 			// or FilterTypSrvTxt counts as not found.
-			var t = ReadDbDataFiltered(typ_srv & FilterTypSrv & FilterTypSrvTxt);
+			var t = ReadDbDataFiltered(GFilter<FilterWflctsrReader>.JoinFilters(GetFilters(), new GFilter<FilterWflctsrReader>(FilterWflctsrReader.typ_srv, typ_srv)));
 			// Only the first matching row is used; when nothing matches, null goes to the DTO
 			// overload and what happens then depends on the base class.
 			return SetValidData(t.FirstOrDefault());

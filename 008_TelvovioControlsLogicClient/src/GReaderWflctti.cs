@@ -225,7 +225,7 @@ namespace Telvovio.ControlsLogic.Client
 			}
 			// k_v is a filter as well, so a print type whose k_v fails FilterKV is treated as not
 			// existing, even though it is not part of the key.
-			var t = ReadDbDataFiltered(typ_tisku & FilterTypTisku & FilterTypTiskuTxt & FilterKV);
+			var t = ReadDbDataFiltered(GFilter<FilterWflctti>.JoinFilters(GetFilters(), new GFilter<FilterWflctti>(FilterWflctti.typ_tisku, typ_tisku)));
 			// The returned table goes to the base overload for a data source result, not to the
 			// three-argument overload.
 			return SetValidData(t);
