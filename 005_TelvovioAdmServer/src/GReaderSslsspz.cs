@@ -7,7 +7,7 @@ using Telvovio.Adm.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.General.ApplicationServer;
 //using Telvovio.IsdB; // namespace declared by no part
-using gw = Telvovio.General.GDbParam<string>;
+using gw = Telvovio.General.GString;
 
 
 namespace Telvovio.Adm.Server
@@ -137,7 +137,7 @@ SELECT spis_pl,
 						{
 							// kontrola, zda jsou pouzity # (inkrementace od nejvyssiho cisla zaznamu)
 							int incValue;
-							if(Int32.TryParse(GStrFce.CountExist(dto.spis_znak_pod_next, "#").CutFromKey(dto.spis_znak_pod_next), out incValue))
+							if(Int32.TryParse(GStrFce.CutFromKey(GStrFce.CountExist(dto.spis_znak_pod_next, "#"), dto.spis_znak_pod_next, "#"), out incValue))
 							{
 								// pokud se jedna o cislo pokracujeme dal v inkrementaci
 								incValue += prirustek;

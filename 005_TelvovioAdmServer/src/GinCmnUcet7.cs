@@ -193,7 +193,7 @@ namespace Telvovio.Adm.Server
         public List<GGinsmbxExtDto> Trans_GetData(params GFilter<GReaderFilterGinsmbx>[] filters)
         {
 			GSelectBuilder builder = new GSelectBuilder<GGinsmbxExtDto>()
-				.Add("ginsmbx.mailbox", true)
+				.Add("ginsmbx.mailbox", primaryKey: true)
 				.Add("ginsmbx.ixs_su")
 				.Add("ginspod.nazev AS ixs_su_txt")
 				.Add("ginsmbx.typ_mbx")
@@ -363,14 +363,14 @@ namespace Telvovio.Adm.Server
             {
                 switch (filter.FilterId)
                 {
-                    case FilterReaderAdmInterniSubjekt.OnlyCurrentIcoORKI:
+                    case FilterReaderAdmInterniSubjekt.GpcIcoOrSharedIco:
                         if ((filter.Value as GBoolean) == new GBoolean(true))
                         {
 							wheres.Add(new GWhere("ginsesu.ixs_esu in (select ixs_esu from vas.ginsesu ginsesu where ixs_esu = ? or ico in (?, ?) ) \r\n" +
 								"                                  and ginsesu.ico in (?, ?) ", new GString("0000SE00000M"), new GString(GpcIco), new GString("00000000"), new GString(GpcIco), new GString("00000000")));
                         }
                         break;
-                    case FilterReaderAdmInterniSubjekt.Ico:
+                    case FilterReaderAdmInterniSubjekt.IcoOrSharedIco:
                         if (filter.IsEmpty)
                         {
                             break;
