@@ -1,7 +1,7 @@
 using Telvovio.General.ApplicationClient;
 using Telvovio.Eko.Interface;
 using Telvovio.General;
-//using Telvovio.Wfl.Client; // namespace declared by no part
+using Telvovio.Wfl.Server;
 
 namespace Telvovio.Eko.Client
 {

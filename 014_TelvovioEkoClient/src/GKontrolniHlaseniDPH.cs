@@ -5,7 +5,7 @@ using Telvovio.General.ApplicationClient;
 //using Telvovio.General.ApplicationInterface.GActiveXDataset; // namespace declared by no part
 using Telvovio.ControlsLogic.Client;
 //using Telvovio.Gin.Client; // namespace declared by no part
-//using Telvovio.Esu.Client; // namespace declared by no part
+using Telvovio.Esu.Client;
 using System.Collections.Generic;
 using System.Data;
 using Telvovio.ControlsLogic.Interface;
@@ -152,7 +152,7 @@ namespace Telvovio.Eko.Client
                         if (udalost.Action == DataRowAction.Change)
                         {
                             // zaznemaneme zmenu typu pro radek
-                            if (udalost.Row.dan_typ.State == GDbType.ValueState.Changed)
+                            if (udalost.Row["dan_typ_txt"].ToString() != FindTextSazyDPH(udalost.Row.dan_typ))
                             {
                                 udalost.Row["dan_typ_txt"] = FindTextSazyDPH(udalost.Row.dan_typ);
                             }
@@ -449,9 +449,9 @@ namespace Telvovio.Eko.Client
         /// </summary>
         public GString GetNazevKoduPlneni(GString kodKlas)
         {
-            ReaderEkoskl.FilterAktivita = new GInt16(100);
-            ReaderEkoskl.FilterTypKlas = new GInt16(10);
-            ReaderEkoskl.FilterKodKlas = kodKlas;
+            ReaderEkoskl.FilterAktivita = (GBaseFilter<GInt16>)new GInt16(100);
+            ReaderEkoskl.FilterTypKlas = (GBaseFilter<GInt16>)new GInt16(10);
+            ReaderEkoskl.FilterKodKlas = (GBaseFilter<GString>)kodKlas;
             var tmp = ReaderEkoskl.ReadData();
             if (tmp.Count > 0)
             {
@@ -504,7 +504,7 @@ namespace Telvovio.Eko.Client
             NazevSubjektu = detEsu.EsuTxt;
 
             GReaderGincsta readerStat = new GReaderGincsta(UserProcess);
-            var tbStat = readerStat.ReadData(new GFilter<FilterGincsta>(FilterGincsta.kod_stat, detEsu.Stat));
+            var tbStat = readerStat.ReadData(new GFilter<FilterGincsta>(FilterGincsta.stat, detEsu.Stat));
             if (tbStat.Count > 0)
             {
                 Stat = tbStat[0].stat_txt;
