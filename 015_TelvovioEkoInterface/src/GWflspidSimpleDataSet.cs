@@ -47,22 +47,28 @@ namespace Telvovio.Eko.Interface
 
             public SeznamRow this[int index]
             {
-                get { return (SeznamRow)Rows[index]; }
+                get { return (SeznamRow)base.Rows[index]; }
             }
 
             public int Count
             {
-                get { return Rows.Count; }
+                get { return base.Rows.Count; }
+            }
+
+            /// <summary>The rows typed (016 GHledaniDokladu reads them as Seznam.Rows[i].zkr_ag).</summary>
+            public new SeznamRowCollection Rows
+            {
+                get { return new SeznamRowCollection(base.Rows); }
             }
 
             public void RemoveSeznamRow(SeznamRow row)
             {
-                Rows.Remove(row);
+                base.Rows.Remove(row);
             }
 
             public IEnumerator<SeznamRow> GetEnumerator()
             {
-                foreach (DataRow row in Rows)
+                foreach (DataRow row in base.Rows)
                     yield return (SeznamRow)row;
             }
 
@@ -84,6 +90,37 @@ namespace Telvovio.Eko.Interface
             protected override Type GetRowType()
             {
                 return typeof(SeznamRow);
+            }
+        }
+
+        public class SeznamRowCollection : IEnumerable<SeznamRow>
+        {
+            private readonly DataRowCollection m_rows;
+
+            internal SeznamRowCollection(DataRowCollection rows)
+            {
+                m_rows = rows;
+            }
+
+            public SeznamRow this[int index]
+            {
+                get { return (SeznamRow)m_rows[index]; }
+            }
+
+            public int Count
+            {
+                get { return m_rows.Count; }
+            }
+
+            public IEnumerator<SeznamRow> GetEnumerator()
+            {
+                foreach (DataRow row in m_rows)
+                    yield return (SeznamRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
             }
         }
 

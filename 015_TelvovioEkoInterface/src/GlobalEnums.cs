@@ -703,6 +703,8 @@ namespace Telvovio.Eko.Interface {
 
     OpravnyDanovyDokladKDF = 1306,
     OpravnyDanovyDokladKOF = 1406,
+    DockDF = 1795,
+    DockDD = 1796,
   }
 
   public enum GEKontrolaPolozkyPlanu {
@@ -855,6 +857,8 @@ namespace Telvovio.Eko.Interface {
     Neprecteno = 111,
     Precteno = 112,
     Predano = 113,
+    Nehotovy = 114,
+    NaListu = 115,
   }
 
   public enum GEStavyFinancniKontroly {

@@ -184,7 +184,7 @@ namespace Telvovio.Eko.Server
             {
                 if (ixs_esuNew.IsNullOrWhiteSpace)
                 {
-                    if (dotcenySubjekt.ExistujeDotcenySubjekt(ixp, ixs_esuOld, 0))
+                    if (dotcenySubjekt.ExistujeDotcenySubjekt(ixp, ixs_esuOld, 0, false))
                     {
                         dotcenySubjekt.OdstranDotcenySubjekt(ixp, ixs_esuOld, 0, lic, 0);
                     }
@@ -193,7 +193,7 @@ namespace Telvovio.Eko.Server
                 {
                     if (ixs_esuNew != ixs_esuOld)
                     {
-                        if (dotcenySubjekt.ExistujeDotcenySubjekt(ixp, ixs_esuOld, 0))
+                        if (dotcenySubjekt.ExistujeDotcenySubjekt(ixp, ixs_esuOld, 0, false))
                         {
                             dotcenySubjekt.OpravaDotcenehoSubjektu(ixp, ixs_esuOld, ixs_esuNew, 0, lic, 0, 0, 0, "0000AWA0000C");
                         }
@@ -204,7 +204,7 @@ namespace Telvovio.Eko.Server
                     }
                     else
                     {
-                        if (!dotcenySubjekt.ExistujeDotcenySubjekt(ixp, ixs_esuNew, 0))
+                        if (!dotcenySubjekt.ExistujeDotcenySubjekt(ixp, ixs_esuNew, 0, false))
                         {
                             dotcenySubjekt.NovyDotcenySubjekt(ixp, ixs_esuNew, 0, lic, 0, 0, 0, "", "0000AWA0000C");
                         }

@@ -46,7 +46,7 @@ namespace Telvovio.Eko.Server
             {
                 var vazbaNaPrimarniDoklad = SelectImmediateDto<GUctvoprDto>(
                     "SELECT ixp_hla, typ_ag_hla, ixp_sek, typ_ag_sek, priz_hla, ixp_pri, typ_ag_pri, lic, dat_zmena, zmenu_prov FROM " + this.TableName +
-                    " WHERE ixp_sek = ? AND ixp_sek != ixp_hla", pidSekundarnihoDokladu);
+                    " WHERE ixp_sek = ? AND ixp_sek != ixp_hla", new IGDbType[] { pidSekundarnihoDokladu });
                 if (vazbaNaPrimarniDoklad == null || vazbaNaPrimarniDoklad.ixp_hla.IsNullOrWhiteSpace)
                 {
                     ServerContext.Log.Write("Vazba mezi doklady nenalezena. ixp_sek: {0}", (string)pidSekundarnihoDokladu);

@@ -582,7 +582,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 	public DataTable Trans_GetDokladyKNavazaniFuc(GString zAgendy, IGPovoleneVazby vaz, GFiltrVazebnichDokladuDO filtr)
 	{
 		GString ixp = filtr.Ixp;
-		if (vaz.Rezim == GERezimPraceSVazbami.Zakazano)
+		if (vaz.Rezim == GERezimPraceSVazbami.Nenastaven)
 			throw new GException(30200030, 2675089);
 		string sloupecNazev = ",'' AS nazev";
 		string sloupecAc = "a.ac,";
@@ -647,11 +647,11 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 			return GetDokladyKNavazaniFuc(zAgendy, vaz, filtr, false);
 		if (!TabulkaExistujeVDatabazi((string)(zAgendy + (GString)"spid"), false))
 			return new DataTable();
-		if (vaz.Rezim == GERezimPraceSVazbami.Zakazano)
+		if (vaz.Rezim == GERezimPraceSVazbami.Nenastaven)
 			throw new GNonFatalException(30200064, 2675089);
-		// The Nadrizeny mode means the caller's document is the superior one, so the pairing of
+		// The VazbaPrimarnihoNaSekundar mode (the server named it Nadrizeny) means the caller's document is the superior one, so the pairing of
 		// ktg_typ values below goes the other way.
-		bool nadrizeny = vaz.Rezim == GERezimPraceSVazbami.Nadrizeny;
+		bool nadrizeny = vaz.Rezim == GERezimPraceSVazbami.VazbaPrimarnihoNaSekundar;
 		zAgendy = (GString)zAgendy.Value.ToLowerInvariant().Trim();
 		string sloupecAc = "a.ac,";
 		if (zAgendy == (GString)"mat")
@@ -1449,7 +1449,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 		string sqlFucKum = "";
 		string sqlUctKumHlavicka = "";
 		string sqlRozKumHlavicka = "";
-		if (typKumulace == GKumulaceEnum.Zadna)
+		if (typKumulace == GKumulaceEnum.bezKumulace)
 		{
 			sqlUct = "SELECT a.ixp, a.rok, a.mesic, a.den, a.ac," + VsechnySlovaVety("a", "", "", false, false) + "a.c0, a.c1,a.nks,(select ixb_dzu  FROM vas.uctspcz pcz WHERE pcz.rok = a.rok AND pcz.lic=a.lic AND pcz.ucs=a.ucs AND pcz.mesic=a.mesic AND pcz.ac=a.ac) ixb_dzu,a.radek_z, a.typ_ag, a.drd, a.popis, a.mesic_uej, a.rok_uej" + sloupceRezervace + ",a.dat_zmena FROM vas.uctdxma a WHERE ";
 			sqlUctXx = sqlUct.Replace("uctdxma", "uctdxmaxx");
@@ -1467,7 +1467,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 		// eko_rad_linkfuc is on, and only that path sets archivniData and aktualniData.
 		if (ixpFuc.Count > 0 || Configuration.GetDatabaseParameter("eko_rad_linkfuc", false) && ExistDataInFuc(ixpProFuc, out archivniData, out aktualniData))
 		{
-			if (typKumulace == GKumulaceEnum.Zadna)
+			if (typKumulace == GKumulaceEnum.bezKumulace)
 			{
 				// With no explicit fuc PIDs, the join to uctvpix limits pep lines to those tied to
 				// the two listed ixp values. The query is dropped when there is no current fuc
@@ -1484,7 +1484,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 					sqlFucKum = "";
 			}
 		}
-		if (typKumulace == GKumulaceEnum.Zadna)
+		if (typKumulace == GKumulaceEnum.bezKumulace)
 		{
 			sqlRoz = "SELECT a.ixp, a.rok, a.mesic, a.den, a.ac," + VsechnySlovaVety("a", "", "", false, false) + " a.c0, a.c1,a.nks, a.radek_z, a.typ_ag, a.drd,a.dat_zmena FROM vas.rozdxma a WHERE ";
 			sqlRozXx = sqlRoz.Replace("rozdxma", "rozdxmaxx");
@@ -1591,7 +1591,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 				where.Add("a.drd in (6,18)");
 			else if (prizUr != new GInt16(10))
 				where.Add("a.drd in (6)");
-			if (typKumulace == GKumulaceEnum.Zadna)
+			if (typKumulace == GKumulaceEnum.bezKumulace)
 			{
 				sql = sqlRoz + where.WhereQM + " UNION ALL " + sqlRozXx + where.WhereQM;
 				// The parameters must be added once per WhereQM occurrence and in text order,
@@ -1605,7 +1605,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 				// Obraty keeps groups with any nonzero side; the other modes keep only unbalanced
 				// groups. For example, c0 = 100 and c1 = 100 is kept for Obraty and dropped
 				// otherwise.
-				sql = sqlRozKumHlavicka + " FROM (" + sql + ") tab " + groupBy + " HAVING " + (typKumulace == GKumulaceEnum.Obraty ? " SUM(c0)<>0 OR SUM(c1)<>0" : " SUM(c0)<>SUM(c1)");
+				sql = sqlRozKumHlavicka + " FROM (" + sql + ") tab " + groupBy + " HAVING " + (typKumulace == GKumulaceEnum.bezRozliseni ? " SUM(c0)<>0 OR SUM(c1)<>0" : " SUM(c0)<>SUM(c1)");
 				parametry.UnionWithBuilder(where);
 				parametry.UnionWithBuilder(where);
 			}
@@ -1616,7 +1616,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 			// document.
 			if (ixpFuc.Count > 0)
 				where.Add("EXISTS (SELECT 1 FROM vas.uctvpix v WHERE v.rok = a.rok AND v.lic = a.lic AND v.ico = a.ico AND v.ucs = a.ucs AND v.mesic = a.mesic AND v.ac = a.ac AND v.ixp_upr != a.ixp)");
-			if (typKumulace == GKumulaceEnum.Zadna)
+			if (typKumulace == GKumulaceEnum.bezKumulace)
 			{
 				if (ixpBezFuc.Count > 0)
 				{
@@ -1701,7 +1701,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 				}
 				// The uct and fuc parts are summed together by group, so a fuc line and an uct
 				// line with the same key fall into one row.
-				sql = sqlUctKumHlavicka.Replace("a.", "") + " FROM (" + sql + ") tab " + groupByRezervace + " HAVING " + (typKumulace == GKumulaceEnum.Obraty ? " SUM(c0)<>0 OR SUM(c1)<>0" : " SUM(c0)<>SUM(c1)");
+				sql = sqlUctKumHlavicka.Replace("a.", "") + " FROM (" + sql + ") tab " + groupByRezervace + " HAVING " + (typKumulace == GKumulaceEnum.bezRozliseni ? " SUM(c0)<>0 OR SUM(c1)<>0" : " SUM(c0)<>SUM(c1)");
 			}
 		}
 		// WhereValues of parametry is the running list of every value added above, in the same
@@ -1742,7 +1742,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 		string sqlFucKumXx = "";
 		string sqlUctKumHlavicka = "";
 		string sqlRozKumHlavicka = "";
-		if (typKumulace == GKumulaceEnum.Zadna)
+		if (typKumulace == GKumulaceEnum.bezKumulace)
 		{
 			sqlUct = "SELECT a.ixp, a.rok, a.mesic, a.den, a.ac, " + VsechnySlovaVety("a", "", "", false, false) + "a.c0, a.c1,a.nks,(select ixb_dzu  FROM vas.uctspcz pcz WHERE pcz.rok = a.rok AND pcz.lic=a.lic AND pcz.ucs=a.ucs AND pcz.mesic=a.mesic AND pcz.ac=a.ac) ixb_dzu,a.radek_z, a.typ_ag, a.drd, a.popis, a.mesic_uej, a.rok_uej" + sloupceRezervace + ",a.dat_zmena FROM vas.uctdxma a WHERE ";
 			sqlUctXx = sqlUct.Replace("uctdxma", "uctdxmaxx");
@@ -1758,7 +1758,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 		bool aktualniData = false;
 		if (ixpFuc.Count > 0 || Configuration.GetDatabaseParameter("eko_rad_linkfuc", false) && ExistDataInFuc(ixpProFuc, out archivniData, out aktualniData))
 		{
-			if (typKumulace == GKumulaceEnum.Zadna)
+			if (typKumulace == GKumulaceEnum.bezKumulace)
 			{
 				sqlFuc = "SELECT a.ixp_upr AS ixp,a.rok,a.mesic,a.den,a.ac," + VsechnySlovaVety("a", "", "", false, false) + "a.c0,a.c1,a.nks,'' ixb_dzu,a.radek_zap,a.typ_ag,a.drd,a.popis,a.rok_dph AS rok_uej,a.mesic_dph AS mesic_uej" + sloupceRezervace + ",a.dat_zmena FROM vas.fucdpep a,vas.fucdupo u " + (ixpFuc.Count == 0 ? ",vas.uctvpix p" : "") + " WHERE a.ixp_upr=u.ixp_upr AND a.radek_upo=u.radek_upo AND u.s_upo = 20 AND a.priz_opr = 0 AND a.drd in (0,1,4,5)" + (ixpFuc.Count == 0 ? " AND a.ixp_upr =p.ixp_upr AND a.radek_upo=p.radek_upo AND a.radek_zap = p.radek_pep AND p.ixp IN('0000P000000N','0000X0000003')" : "");
 				if (ixpFuc.Count == 0 && !aktualniData)
@@ -1780,7 +1780,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 				}
 			}
 		}
-		if (typKumulace == GKumulaceEnum.Zadna)
+		if (typKumulace == GKumulaceEnum.bezKumulace)
 		{
 			sqlRoz = "SELECT a.ixp, a.rok, a.mesic, a.den, a.ac," + VsechnySlovaVety("a", "", "", false, false) + " a.c0, a.c1,a.nks, a.radek_z, a.typ_ag, a.drd,a.dat_zmena FROM vas.rozdxma a WHERE ";
 			sqlRozXx = sqlRoz.Replace("rozdxma", "rozdxmaxx");
@@ -1875,7 +1875,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 				where.Add("a.drd in (6,18)");
 			else if (prizUr != new GInt16(10))
 				where.Add("a.drd in (6)");
-			if (typKumulace == GKumulaceEnum.Zadna)
+			if (typKumulace == GKumulaceEnum.bezKumulace)
 			{
 				// This variant uses Where rather than WhereQM and passes no value list to
 				// FillDataTable at the end.
@@ -1884,14 +1884,14 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 			else
 			{
 				sql = sqlRozKum + where.Where + " UNION ALL " + sqlRozKumXx + where.Where;
-				sql = sqlRozKumHlavicka + " FROM (" + sql + ") tab " + groupBy + " HAVING " + (typKumulace == GKumulaceEnum.Obraty ? " SUM(c0)<>0 OR SUM(c1)<>0" : " SUM(c0)<>SUM(c1)");
+				sql = sqlRozKumHlavicka + " FROM (" + sql + ") tab " + groupBy + " HAVING " + (typKumulace == GKumulaceEnum.bezRozliseni ? " SUM(c0)<>0 OR SUM(c1)<>0" : " SUM(c0)<>SUM(c1)");
 			}
 		}
 		else
 		{
 			if (ixpFuc.Count > 0)
 				where.Add("EXISTS (SELECT 1 FROM vas.uctvpix v WHERE v.rok = a.rok AND v.lic = a.lic AND v.ico = a.ico AND v.ucs = a.ucs AND v.mesic = a.mesic AND v.ac = a.ac AND v.ixp_upr != a.ixp)");
-			if (typKumulace == GKumulaceEnum.Zadna)
+			if (typKumulace == GKumulaceEnum.bezKumulace)
 			{
 				if (ixpBezFuc.Count > 0)
 				{
@@ -1939,7 +1939,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 					else if (sqlFucKumXx != "")
 						sql = sql + (sql == "" ? "" : " UNION ALL ") + sqlFucKumXx;
 				}
-				sql = sqlUctKumHlavicka.Replace("a.", "") + " FROM (" + sql + ") tab " + groupByRezervace + " HAVING " + (typKumulace == GKumulaceEnum.Obraty ? " SUM(c0)<>0 OR SUM(c1)<>0" : " SUM(c0)<>SUM(c1)");
+				sql = sqlUctKumHlavicka.Replace("a.", "") + " FROM (" + sql + ") tab " + groupByRezervace + " HAVING " + (typKumulace == GKumulaceEnum.bezRozliseni ? " SUM(c0)<>0 OR SUM(c1)<>0" : " SUM(c0)<>SUM(c1)");
 			}
 		}
 		FillDataTable((DataTable)dataSet.Seznam, sql);

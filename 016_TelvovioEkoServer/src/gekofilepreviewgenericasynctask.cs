@@ -33,7 +33,7 @@ namespace Telvovio.Eko.Server
         {
             // The result starts as Ok with empty data; the catch blocks switch it to Error with
             // one validation entry.
-            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.Ok);
+            GOperationResult<TResult> result = new GOperationResult<TResult>(GOperationResultKind.Success);
             result.Data = new TResult();
             try
             {
@@ -47,12 +47,12 @@ namespace Telvovio.Eko.Server
                 // The requested ixb must equal the ixb_dzu on the first binding row of ixp; a
                 // mismatch is reported as not found, so an unrelated file id cannot be fetched
                 // through this document.
-                if (new GVazebniDoklady().GetRadkyVazeb(new List<GString> { ixp }, new List<GString>(), false, drd, GKumulaceEnum.Ne, out anyDocumentWithRow, false).Rows.FirstOrDefault().ixb_dzu == ixb)
+                if (new GVazebniDoklady().GetRadkyVazeb(new List<GString> { ixp }, new List<GString>(), false, drd, GKumulaceEnum.bezKumulace, out anyDocumentWithRow, false).Rows.FirstOrDefault().ixb_dzu == ixb)
                 {
                     // The reason check runs before the file size check, so a missing reason is
                     // reported even for files that are too big.
                     GWflFilePreviewHelpers.ValidateAttachmentRead(ixp, options?.reason);
-                    var info = new GWflEle().DetailEDokumentu3(ixb);
+                    var info = new GWflEle().DetailEDokumentu3(ixb, GInt32.Null);
                     GWflFilePreviewHelpers.ValidateFileSize(info.VELIKOST);
                     result.Data.FileName = info.SOUBOR;
                     // The leading dot is stripped from the extension, so for example ".pdf"

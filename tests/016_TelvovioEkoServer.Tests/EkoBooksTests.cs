@@ -502,5 +502,52 @@ namespace Telvovio.Eko.Server.Tests
 
             Assert.Equal(new[] { "1:311, 315", "2:501", "2:501" }, vyjimky);
         }
+
+        /// <summary>014's GVazebniDoklady reads a main document's links through 016: the documents under it with their agendas,
+        /// and the main document of a secondary one. The linked documents of a document that is in no link are refused; so is
+        /// linking a document to a primary one that is still a draft (016 GEkoLinkServices).</summary>
+        [Fact]
+        public void DocumentLinksAreReadAndALinkToADraftIsRefused()
+        {
+            m_db.SQL.ExecuteDdl("INSERT OR IGNORE INTO vas.ginctag (typ_ag, zkr_ag) VALUES (40, 'UCT')");
+            m_db.SQL.ExecuteDdl("INSERT OR IGNORE INTO vas.ginctag (typ_ag, zkr_ag) VALUES (230, 'POK')");
+            foreach (string[] v in new[] { new[] { "UCT000000001", "40" }, new[] { "POK000000001", "230" }, new[] { "UCT000000002", "40" } })
+                m_db.SQL.Execute("INSERT INTO vas.uctvopr (ixp_hla, typ_ag_hla, ixp_sek, typ_ag_sek, ixp_pri, typ_ag_pri) VALUES ('UCT000000001', 40, ?, ?, 'UCT000000001', 40)",
+                    (GString)v[0], (GInt16)short.Parse(v[1]));
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.uctspid (ixp, lic, ac_ixe, s_zau, eko_akt, ktg_typ, typ_ag) VALUES ('UCT000000003', 'L1', 'FP-1', 0, 100, 1000, 40)");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.uctspid (ixp, lic, ac_ixe, s_zau, eko_akt, ktg_typ, typ_ag) VALUES ('UCT000000004', 'L1', 'FP-2', 5, 100, 1000, 40)");
+            m_db.Commit();
+            Client.GVazebniDoklady vazby = new Client.GVazebniDoklady(m_client);
+
+            Assert.Equal("POK000000001:pok,UCT000000001:uct,UCT000000002:uct",
+                string.Join(",", vazby.GetNavazaneDokladyHlavnihoDokladu((GString)"UCT000000001").Select(p => p.Key.ToString().Trim() + ":" + p.Value)));
+            Assert.Equal("UCT000000001", vazby.GetIxpHlavnihoDokladu((GString)"POK000000001"));
+            Assert.Equal(2670022, Assert.Throws<GNonFatalException>(() => vazby.GetNavazaneDokladyHlavnihoDokladu((GString)"UCT000000009")).Code);
+            Assert.Equal(30200085, Assert.Throws<GNonFatalException>(() =>
+                vazby.NavazaniDokladuUctvopr((GString)"UCT000000003", (GInt16)40, (GString)"UCT000000004", (GInt16)40, false)).Code);
+        }
+
+        /// <summary>014's GKontrolniHlaseniDPH checks a VAT control statement's lines made from records: complete lines pass;
+        /// the first line without its VAT amount stops the check with its number (-2 for the second line) and the code's text.</summary>
+        [Fact]
+        public void VatControlStatementLinesArePassedAndAnIncompleteLineIsRefusedByItsNumber()
+        {
+            GEkodkplDataSet.SeznamDataTable lines = new GEkodkplDataSet.SeznamDataTable();
+            foreach (decimal? vat in new decimal?[] { 210m, null, 105m })
+            {
+                GEkodkplDataSet.SeznamRow row = lines.NewSeznamRow();
+                row.ixp = "DOK000000001"; row.radek_pde = 1; row.typ_klas = (GInt16)10; row.kod_klas = (GInt16)1;
+                row.dan_typ = (GInt16)2; row.dan_proc = (GDecimal)21m; row.c_z = (GDecimal)1000m;
+                if (vat.HasValue) row.c_d = (GDecimal)vat.Value;
+                lines.AddSeznamRow(row);
+            }
+            Client.GKontrolniHlaseniDPH statement = new Client.GKontrolniHlaseniDPH(m_client, (GString)"DOK000000001", (GInt32)1);
+            GString message = "";
+
+            Assert.Equal(-2, (int)statement.RowsValidate(lines, ref message));
+            Assert.Equal(GResources.GetResourceText(30250098, 2), message.ToString());
+            lines[1].c_d = (GDecimal)0m;
+            Assert.Equal(0, (int)statement.RowsValidate(lines, ref message));
+        }
     }
 }

@@ -426,3 +426,24 @@ CREATE TABLE vas.uctsdde (
 CREATE TABLE vas.uctvude (
     ico VARCHAR(10) NOT NULL, ucs VARCHAR(12), rok SMALLINT NOT NULL, lic VARCHAR(4), s_uzo SMALLINT, ac_cislo_do INTEGER, aktivita SMALLINT
 );
+-- Accounting documents (uctspid; uctspidxx the archived ones, the same columns) and the links between documents (uctvopr,
+-- uctvoprxx archived: a secondary document ixp_sek under its main document ixp_hla, linked to its primary ixp_pri; the main
+-- document has its own row): 016 GVazebniDoklady, GEkoLinkServices (a link is allowed by the states of both documents), GUctvopr.
+CREATE TABLE vas.uctspid (
+    ixp VARCHAR(12) NOT NULL PRIMARY KEY, lic VARCHAR(4), popis VARCHAR(254), ico VARCHAR(10), ucs VARCHAR(12), ixp_den VARCHAR(12),
+    ac VARCHAR(50), ixs_typ VARCHAR(12), rok SMALLINT, ktg_typ SMALLINT, eko_akt SMALLINT, s_zau SMALLINT, s_sto SMALLINT,
+    ac_ixe VARCHAR(50), drd SMALLINT, typ_ag SMALLINT, ixs_esu VARCHAR(12), dat_zmena DATETIME, zmenu_prov VARCHAR(12)
+);
+CREATE TABLE vas.uctspidxx (
+    ixp VARCHAR(12) NOT NULL PRIMARY KEY, lic VARCHAR(4), popis VARCHAR(254), ico VARCHAR(10), ucs VARCHAR(12), ixp_den VARCHAR(12),
+    ac VARCHAR(50), ixs_typ VARCHAR(12), rok SMALLINT, ktg_typ SMALLINT, eko_akt SMALLINT, s_zau SMALLINT, s_sto SMALLINT,
+    ac_ixe VARCHAR(50), drd SMALLINT, typ_ag SMALLINT, ixs_esu VARCHAR(12), dat_zmena DATETIME, zmenu_prov VARCHAR(12)
+);
+CREATE TABLE vas.uctvopr (
+    ixp_hla VARCHAR(12) NOT NULL, typ_ag_hla SMALLINT, ixp_sek VARCHAR(12) NOT NULL PRIMARY KEY, typ_ag_sek SMALLINT, priz_hla SMALLINT,
+    ixp_pri VARCHAR(12), typ_ag_pri SMALLINT, lic VARCHAR(4), dat_zmena DATETIME, zmenu_prov VARCHAR(12)
+);
+CREATE TABLE vas.uctvoprxx (
+    ixp_hla VARCHAR(12) NOT NULL, typ_ag_hla SMALLINT, ixp_sek VARCHAR(12) NOT NULL PRIMARY KEY, typ_ag_sek SMALLINT, priz_hla SMALLINT,
+    ixp_pri VARCHAR(12), typ_ag_pri SMALLINT, lic VARCHAR(4), dat_zmena DATETIME, zmenu_prov VARCHAR(12)
+);
