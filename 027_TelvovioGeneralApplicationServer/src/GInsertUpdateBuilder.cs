@@ -299,6 +299,20 @@ namespace Telvovio.General.ApplicationServer
                 RunInsert(database, table, raiseException);
         }
 
+        /// <summary>
+        /// RunInsertOrUpdate that returns the number of rows written (016 GNavazaniRealizatori).
+        /// </summary>
+        public int RunInsertOrUpdateGetRowsA(GDatabase database, string table, bool raiseException = false)
+        {
+            if (RunSelectExistsKey(database, table, raiseException))
+                return RunUpdateGetRowsA(database, table, raiseException);
+            int rows = Run(database, () => "INSERT INTO " + table + " " + InsertWithKeys + " VALUES " + ValuesWithKeys,
+                () => KeyValues.Concat(InParams).ToArray());
+            if (raiseException && rows == 0)
+                throw new GNoDataFoundException(string.Format("INSERT INTO {0}: no row inserted.", table));
+            return rows;
+        }
+
         private int Run(GDatabase database, Func<string> sql, Func<IGDbType[]> values)
         {
             if (database == null)
