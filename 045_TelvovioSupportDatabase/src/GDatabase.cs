@@ -3527,7 +3527,7 @@ namespace Telvovio.Support.Database
                     {
                         object valued = val_row[result_cnt];
 
-                        if (v_out_arguments[result_cnt] is GString && ((GString)v_out_arguments[result_cnt]).BaseValue.Length > ((GString)v_out_arguments[result_cnt]).MaxSize)
+                        if (v_out_arguments[result_cnt] is GString && ((GString)v_out_arguments[result_cnt]).BaseValue?.Length > ((GString)v_out_arguments[result_cnt]).MaxSize)
                         {
                             throw new GDbTruncatedValueException(a_error_location_code, a_select_syntax, v_in_arguments, result_cnt, (GString)v_out_arguments[result_cnt]);
                         }

@@ -158,5 +158,19 @@ namespace Telvovio.ControlsLogic.Server.Tests
             Assert.Equal("19-2000145399", row["bu_vl"].ToString().Trim());
             Assert.Equal("241", row["uea_rr"].ToString().Trim());
         }
+        /// <summary>008's GReaderWflctsk checks a key through 010 within its own filters: a kind its text filter leaves out
+        /// is not valid, though it exists.</summary>
+        [Fact]
+        public void ServiceKindKeyIsValidOnlyWithinTheReadersFilters()
+        {
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.wflctsk (typ_slo_upvs, typ_slo_upvs_txt, aktivita) VALUES (1, 'Podani', 100)");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.wflctsk (typ_slo_upvs, typ_slo_upvs_txt, aktivita) VALUES (2, 'Zprava', 100)");
+            m_db.Commit();
+            GReaderWflctsk reader = new GReaderWflctsk(m_client) { FilterTypSloUpvsTxt = new GBaseFilter<GString>((GString)"Zprava") };
+
+            Assert.False(reader.SetValidData((GInt16)1));
+            Assert.True(reader.SetValidData((GInt16)2));
+            Assert.Equal("Zprava", reader.TypSloUpvsTxt.ToString().Trim());
+        }
 }
 }

@@ -108,3 +108,7 @@ CREATE TABLE vas.ekockbu (
 CREATE TABLE vas.ekovabu (
     rok SMALLINT, ico CHAR(8), ucs CHAR(6), uea_uc CHAR(3), ueb_uc CHAR(4), uea CHAR(3), ueb CHAR(4), aktivita SMALLINT
 );
+-- Kinds of the public administration's service (UPVS) a document goes to: 010 GWflctsk, read by 008 GReaderWflctsk.
+CREATE TABLE IF NOT EXISTS vas.wflctsk (
+    typ_slo_upvs SMALLINT NOT NULL PRIMARY KEY, typ_slo_upvs_txt VARCHAR(100), k_v SMALLINT, k_s VARCHAR(2), k_xml VARCHAR(10), aktivita SMALLINT
+);
