@@ -32,7 +32,7 @@ namespace Telvovio.Adm.Server.Tests
                 new GFilter<GReaderFilterAdmSslsspz>(GReaderFilterAdmSslsspz.spis_pl, OperatorEnum.Equals, (GString)"PL1"),
                 new GFilter<GReaderFilterAdmSslsspz>(GReaderFilterAdmSslsspz.ComputeNextChildSpisZnak, OperatorEnum.Equals, new GBoolean(true)) });
 
-            Assert.Equal(new[] { "A:A.11", "A.10:A.10.1", "A.2:A.2.1", "B:B.1" },
+            Assert.Equal(new[] { "A.10:A.10.1", "A.2:A.2.1", "A:A.11", "B:B.1" },
                 rows.Select(r => r.spis_znak.ToString().Trim() + ":" + r.spis_znak_pod_next.ToString().Trim()).OrderBy(x => x, StringComparer.Ordinal).ToArray());
         }
     }
