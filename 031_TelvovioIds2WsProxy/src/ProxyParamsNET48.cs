@@ -53,12 +53,11 @@ namespace Telvovio.Ids2.WsProxy
 
         private static readonly Dictionary<AibModules, Action<XmlElement, ProxyParamsNET48>> ConfigLoaders = new Dictionary<AibModules, Action<XmlElement, ProxyParamsNET48>>
         {
-            // EHPNB2B waits until its BaseEhpnB2BWebService builds (Telvovio.Ehpn.Interface)
             {AibModules.ISDS       , BaseIsdsWebService.FillConfiguration         },
             {AibModules.ISEP       , BaseIsepWebService.FillConfiguration         },
             {AibModules.IISSP      , BaseIisspWebService.FillConfiguration        },
             {AibModules.ISOSS      , BaseIsosspWebService.FillConfiguration       },
-            //{AibModules.EHPNB2B    , BaseEhpnB2BWebService.FillConfiguration      },
+            {AibModules.EHPNB2B    , BaseEhpnB2BWebService.FillConfiguration      },
             {AibModules.EDSSMVS    , BaseEdsSmvsWebService.FillConfiguration      },
             {AibModules.PPF        , BasePpfWebService.FillConfiguration          },
             {AibModules.ISIR       , BaseIsirWebService.FillConfiguration         },

@@ -9,7 +9,7 @@ namespace Telvovio.Ehpn.Interface
     /// <summary>
     /// Helpers of the eHPN calls: certificates by thumbprint, Base64 texts and the body of an error answer.
     /// </summary>
-    public static class GEhpnStatic
+    public static partial class GEhpnStatic
     {
         /// <summary>
         /// Certificate with the thumbprint from the first store (the user's, then the machine's) that holds it;

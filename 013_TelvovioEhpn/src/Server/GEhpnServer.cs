@@ -8,7 +8,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Serialization;
-using Telvovio.App.Core.Common;
+//using Telvovio.App.Core.Common;
 using Telvovio.Diagnostics;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
@@ -737,7 +737,7 @@ where
         // later calls on this instance see None as well.
         if (String.IsNullOrEmpty(config.ProxyUrl))
         {
-          config.ProxyType = GProxyType.GProxyType_None;
+          config.ProxyType = GProxyType.None;
         }
         else
         {
@@ -849,15 +849,15 @@ where
           {
             Url = l_sFinalUrl
           };
-          string _retmesg = vrep.ZavolejVrepDznpPoll(l_sXml, config.VREPVariabilniSymbol, config.VREPZPADISSignOnAib);
+          string _retmesgAib = vrep.ZavolejVrepDznpPoll(l_sXml, config.VREPVariabilniSymbol, config.VREPZPADISSignOnAib);
 
-          if (_retmesg == "ACK")
+          if (_retmesgAib == "ACK")
           {
             return new Telvovio.Ehpn.Interface.DZPN25.DznpOdpovedType() { verze = "ACK" };
           }
           else if (config.VREPZPADISSignOnAib)
           {
-            m_oEnvelopeXmlVystup = _retmesg;
+            m_oEnvelopeXmlVystup = _retmesgAib;
             m_oEnvelopeResponse = GEhpnDZNP25Common.oDeserializeEnvelopeMessage(m_oEnvelopeXmlVystup, "DZNPOdpoved", typeof(Telvovio.Ehpn.Interface.DZPN25.DznpOdpovedType));
             return m_oEnvelopeResponse;
           }
@@ -865,7 +865,7 @@ where
           {
             string encrCert = config.KryptOtiskCertVrepEnc;
 
-            string _retmesg_dec = GCsszVREP._decryptAndUnzipDzdpnBody(_retmesg, encrCert);
+            string _retmesg_dec = GCsszVREP._decryptAndUnzipDzdpnBody(_retmesgAib, encrCert);
 
             m_oEnvelopeXmlVystup = _retmesg_dec;
 
@@ -1031,15 +1031,15 @@ where
           {
             Url = l_sFinalUrl
           };
-          string _retmesg = vrep.ZavolejVrepDzdpnPoll(l_sXml, config.VREPVariabilniSymbol, config.VREPZPADISSignOnAib);
+          string _retmesgAib = vrep.ZavolejVrepDzdpnPoll(l_sXml, config.VREPVariabilniSymbol, config.VREPZPADISSignOnAib);
 
-          if (_retmesg == "ACK")
+          if (_retmesgAib == "ACK")
           {
             return new Telvovio.Ehpn.Interface.DZDPN20V2.DzdpnOdpovedType() { verze = "ACK" };
           }
           else if (config.VREPZPADISSignOnAib)
           {
-            m_oEnvelopeXmlVystup = _retmesg;
+            m_oEnvelopeXmlVystup = _retmesgAib;
             m_oEnvelopeResponse = GEhpnDZDPNCommonV2.oDeserializeEnvelopeMessage(m_oEnvelopeXmlVystup, "DZDPNOdpoved", typeof(Telvovio.Ehpn.Interface.DZDPN20V2.DzdpnOdpovedType));
             return m_oEnvelopeResponse;
           }
@@ -1047,7 +1047,7 @@ where
           {
             string encrCert = config.KryptOtiskCertVrepEnc;
 
-            string _retmesg_dec = GCsszVREP._decryptAndUnzipDzdpnBody(_retmesg, encrCert);
+            string _retmesg_dec = GCsszVREP._decryptAndUnzipDzdpnBody(_retmesgAib, encrCert);
 
             m_oEnvelopeXmlVystup = _retmesg_dec;
 
@@ -1470,11 +1470,11 @@ where
         // The credentials depend on ProxyType. Direct clears them, Login needs a user name, and
         // IEProxy uses the process's default credentials. Any other type leaves the WebProxy
         // credentials unset.
-        if (l_config.ProxyType == GProxyType.GProxyType_Direct)
+        if (l_config.ProxyType == GProxyType.Autodetect)
         {
           l_pWd.Credentials = (ICredentials)null;
         }
-        else if (l_config.ProxyType == GProxyType.GProxyType_Login)
+        else if (l_config.ProxyType == GProxyType.Explicit)
         {
           if (String.IsNullOrEmpty(l_config.ProxyUserName))
           {
@@ -1485,7 +1485,7 @@ where
 
           l_pWd.Credentials = new NetworkCredential(l_config.ProxyUserName, l_config.ProxyPassword);
         }
-        else if (l_config.ProxyType == GProxyType.GProxyType_IEProxy)
+        else if (l_config.ProxyType == GProxyType.System)
         {
           l_pWd.Credentials = CredentialCache.DefaultCredentials;
         }

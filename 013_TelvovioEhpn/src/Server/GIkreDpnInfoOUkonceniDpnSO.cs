@@ -1,7 +1,7 @@
 using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Ehpn.DzdpnWsdl.Ikre;
+//using Telvovio.Ehpn.DzdpnWsdl.Ikre;
 using System.Xml;
 using Telvovio.Ehpn.Interface;
 using Telvovio.Ehpn.SoWsdl.IkreDpnInfoOUkonceniDpnSO;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Telvovio.App.Server
+namespace Telvovio.General
 {
     /// <summary>
     /// Archives the request and response objects of calls (with their metadata: application,

@@ -1,0 +1,29 @@
+namespace Telvovio.Ehpn.Interface.DZDPN20V2
+{
+    using System.Xml;
+    using System.Xml.Serialization;
+
+    // Messages DZDPN 2.0 (VREP, http://schemas.cssz.cz/nem/DZDPN20): their schema is not in the code, so the
+    // message passes through with its version and its elements as they are.
+
+    [XmlRoot("DZDPN", Namespace = "http://schemas.cssz.cz/nem/DZDPN20")]
+    public partial class DzdpnType
+    {
+        [XmlAttribute]
+        public string verze;
+
+        [XmlAnyElement]
+        public XmlElement[] Any;
+    }
+
+    [XmlRoot("DZDPNOdpoved", Namespace = "http://schemas.cssz.cz/nem/DZDPN20")]
+    public partial class DzdpnOdpovedType
+    {
+        /// <summary>Verze zprávy; "ACK" u potvrzení přijetí bez dat.</summary>
+        [XmlAttribute]
+        public string verze;
+
+        [XmlAnyElement]
+        public XmlElement[] Any;
+    }
+}

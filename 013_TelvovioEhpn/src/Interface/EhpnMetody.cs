@@ -1,0 +1,54 @@
+namespace Telvovio.Ehpn.Interface
+{
+    /// <summary>
+    /// Metody (služby) eHPN; název je zároveň jménem služby v adrese (B2B ČSSZ "&lt;metoda&gt;-v1", AIB "ehpn/&lt;metoda&gt;.asmx").
+    /// </summary>
+    public enum EhpnMetody
+    {
+        IkreVratPodaniSO = 0,
+        InfoOUkonceniDpnSO = 1,
+        SO_IKREDPNINFOOPREVZETIPODANISO = 2,
+        CsszVrep = 3,
+        CSSZ_VREP_Submit = 4,
+        VREPSUBMIT = 5,
+    }
+
+    /// <summary>Výsledek volání služby.</summary>
+    public enum VysledekVolani
+    {
+        OK = 0,
+        CHYBA = 1,
+        CHYBA_TECHNICKA = 2,
+        VolaniAPIError = 3,
+        WebServicesClosed = 4,
+    }
+
+    /// <summary>
+    /// Testovací režim volání: Standard volá službu, ostatní vrací simulovanou odpověď, odpověď ze souboru
+    /// nebo simulovanou chybu.
+    /// </summary>
+    public enum VysledekVolaniTest
+    {
+        Standard = 0,
+        Status = 1,
+        File = 2,
+        Exception = 3,
+        ExceptionEHPN = 4,
+        TST_OFFLINE = 5,
+    }
+
+    /// <summary>Co se u podání na portálu ADIS zjišťuje.</summary>
+    public enum GAdisStavPodani2Check
+    {
+        POUZE_STAV_PODANI = 0,
+        STAV_A_VYSLEDEK = 1,
+    }
+
+    /// <summary>Stav podání na portálu ADIS, jak jej vrátila služba.</summary>
+    [System.Serializable]
+    public class GAdisStavPodaniInfo
+    {
+        public string Stav { get; set; }
+        public string Popis { get; set; }
+    }
+}

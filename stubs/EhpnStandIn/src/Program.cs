@@ -1,0 +1,118 @@
+// Stand-in for the ČSSZ eNeschopenka (eHPN) B2B services of a social-security body (SO), which cannot be had here.
+// It listens on 127.0.0.1 and answers the SOAP 1.1 request of a service (message <Service> in its schema namespace,
+// answer <Service>Odpoved in the same namespace): IkreDpnInfoOUkonceniDpnSO takes a notice of the end of a sick
+// leave (DPN) with its CisloRozhodnuti and keeps it, under a new PodaniId, for the client (PozadavekHlavicka/
+// KlientInfo/KlientId) that sent it; IkreDpnVratPodaniSO gives the client's kept notices back as Podani elements
+// (PodaniId and the notice's data). A message without a KlientId, a notice without CisloRozhodnuti or another
+// service gets a SOAP fault. Each call is printed as "<path> <service> <KlientId> <PodaniId or count>".
+//   mono EhpnStandIn.exe --port N
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Text;
+using System.Xml;
+
+namespace EhpnStandIn
+{
+	public static class Program
+	{
+		private const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+		private static readonly Dictionary<string, List<XmlElement>> s_Notices = new Dictionary<string, List<XmlElement>>();
+		private static int s_LastId = 5000;
+
+		public static int Main(string[] args)
+		{
+			if (args.Length != 2 || args[0] != "--port")
+			{
+				Console.Error.WriteLine("usage: EhpnStandIn.exe --port N");
+				return 2;
+			}
+			var listener = new HttpListener();
+			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[1]) + "/");
+			listener.Start();
+			Console.WriteLine("eHPN on http://127.0.0.1:" + args[1] + "/");
+			while (true)
+			{
+				HttpListenerContext context = listener.GetContext();
+				string answer;
+				int status = 200;
+				try
+				{
+					answer = Answer(context.Request);
+				}
+				catch (Exception e)
+				{
+					status = 500;
+					answer = "<s:Fault xmlns:s='" + Soap + "'><faultcode>s:Client</faultcode><faultstring>" + System.Security.SecurityElement.Escape(e.Message) + "</faultstring></s:Fault>";
+				}
+				byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='" + Soap + "'><s:Body>" + answer + "</s:Body></s:Envelope>");
+				context.Response.StatusCode = status;
+				context.Response.ContentType = "text/xml; charset=utf-8";
+				context.Response.OutputStream.Write(body, 0, body.Length);
+				context.Response.Close();
+			}
+		}
+
+		private static string Answer(HttpListenerRequest request)
+		{
+			var envelope = new XmlDocument();
+			envelope.Load(request.InputStream);
+			var ns = new XmlNamespaceManager(envelope.NameTable);
+			ns.AddNamespace("s", Soap);
+			var message = (XmlElement)envelope.SelectSingleNode("/s:Envelope/s:Body/*", ns);
+			if (message == null)
+				throw new InvalidOperationException("no message in the SOAP body");
+			XmlElement header = Child(message, "PozadavekHlavicka");
+			string klient = Child(Child(header, "KlientInfo"), "KlientId")?.InnerText;
+			if (string.IsNullOrEmpty(klient))
+				throw new InvalidOperationException("PozadavekHlavicka/KlientInfo/KlientId missing: the client is not known");
+
+			var answer = new XmlDocument();
+			XmlElement root = answer.CreateElement(message.LocalName + "Odpoved", message.NamespaceURI);
+			answer.AppendChild(root);
+			List<XmlElement> kept;
+			if (!s_Notices.TryGetValue(klient, out kept))
+				s_Notices[klient] = kept = new List<XmlElement>();
+			string printed;
+			switch (message.LocalName)
+			{
+				case "IkreDpnInfoOUkonceniDpnSO":
+					if (string.IsNullOrEmpty(Child(message, "CisloRozhodnuti")?.InnerText))
+						throw new InvalidOperationException("CisloRozhodnuti missing: no sick leave to end");
+					var notice = new XmlDocument().CreateElement("Podani", message.NamespaceURI);
+					string id = (++s_LastId).ToString();
+					notice.AppendChild(notice.OwnerDocument.CreateElement("PodaniId", message.NamespaceURI)).InnerText = id;
+					foreach (XmlNode node in message.ChildNodes)
+						if (node is XmlElement element && element.LocalName != "PozadavekHlavicka")
+							notice.AppendChild(notice.OwnerDocument.ImportNode(element, true));
+					kept.Add(notice);
+					root.AppendChild(answer.CreateElement("PodaniId", message.NamespaceURI)).InnerText = id;
+					printed = id;
+					break;
+				case "IkreDpnVratPodaniSO":
+					foreach (XmlElement podani in kept)
+					{
+						XmlElement copy = answer.CreateElement("Podani", message.NamespaceURI);
+						copy.InnerXml = podani.InnerXml;
+						root.AppendChild(copy);
+					}
+					printed = kept.Count.ToString();
+					break;
+				default:
+					throw new InvalidOperationException("unknown service " + message.LocalName);
+			}
+			Console.WriteLine(request.Url.AbsolutePath + " " + message.LocalName + " " + klient + " " + printed);
+			return root.OuterXml;
+		}
+
+		private static XmlElement Child(XmlElement parent, string localName)
+		{
+			if (parent == null)
+				return null;
+			foreach (XmlNode node in parent.ChildNodes)
+				if (node is XmlElement element && element.LocalName == localName)
+					return element;
+			return null;
+		}
+	}
+}
