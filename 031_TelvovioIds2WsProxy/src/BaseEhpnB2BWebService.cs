@@ -63,7 +63,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       try
       {
-        IAibSection aibSec = AibPlatformProvider.Current.GetSection();
+        XmlElement aibSec = AibPlatformProvider.Current.GetSection();
         if (aibSec != null)
         {
           ProxyParamsNET48 aibSettings = new ProxyParamsNET48();
@@ -94,7 +94,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       try
       {
-        IAibSection aibSec = AibPlatformProvider.Current.GetSection();
+        XmlElement aibSec = AibPlatformProvider.Current.GetSection();
         if (aibSec != null)
         {
           ProxyParamsNET48 aibSettings = new ProxyParamsNET48();
@@ -121,7 +121,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       try
       {
-        IAibSection aibSec = AibPlatformProvider.Current.GetSection();
+        XmlElement aibSec = AibPlatformProvider.Current.GetSection();
         if (aibSec != null)
         {
           ProxyParamsNET48 aibSettings = new ProxyParamsNET48();
@@ -145,7 +145,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       try
       {
-        IAibSection aibSec = AibPlatformProvider.Current.GetSection();
+        XmlElement aibSec = AibPlatformProvider.Current.GetSection();
         if (aibSec != null)
         {
           ProxyParamsNET48 aibSettings = new ProxyParamsNET48();
@@ -170,7 +170,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       try
       {
-        IAibSection aibSec = AibPlatformProvider.Current.GetSection();
+        XmlElement aibSec = AibPlatformProvider.Current.GetSection();
         if (aibSec != null)
         {
           ProxyParamsNET48 aibSettings = new ProxyParamsNET48();
@@ -193,7 +193,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       try
       {
-        IAibSection aibSec = AibPlatformProvider.Current.GetSection();
+        XmlElement aibSec = AibPlatformProvider.Current.GetSection();
         if (aibSec != null)
         {
           ProxyParamsNET48 aibSettings = new ProxyParamsNET48();
@@ -216,7 +216,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       try
       {
-        IAibSection aibSec = AibPlatformProvider.Current.GetSection();
+        XmlElement aibSec = AibPlatformProvider.Current.GetSection();
         if (aibSec != null)
         {
           ProxyParamsNET48 aibSettings = new ProxyParamsNET48();
@@ -244,7 +244,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       try
       {
-        IAibSection aibSec = AibPlatformProvider.Current.GetSection();
+        XmlElement aibSec = AibPlatformProvider.Current.GetSection();
         if (aibSec != null)
         {
           ProxyParamsNET48 aibSettings = new ProxyParamsNET48();
@@ -264,7 +264,7 @@ namespace Telvovio.Ids2.WsProxy
     {
       try
       {
-        IAibSection aibSec = AibPlatformProvider.Current.GetSection();
+        XmlElement aibSec = AibPlatformProvider.Current.GetSection();
         if (aibSec != null)
         {
           ProxyParamsNET48 aibSettings = new ProxyParamsNET48();

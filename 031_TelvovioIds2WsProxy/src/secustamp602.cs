@@ -61,7 +61,7 @@ namespace Telvovio.Ids2.WsProxy
 
                             // A missing certificate is only logged; null is still passed on as the
                             // login certificate to the verification config.
-                            using (var loginCert = certStore.GetCertByTPrintFrom(hash, (GCertStoreStorageAccessType)access, GCertStoreIdEnum.CA_Trusted))
+                            using (var loginCert = certStore.GetCertByTPrintFrom(hash, (GCertStoreStorageAccessType)access, GCertStoreIdEnum.ROOT))
                             {
                                 if (loginCert == null)
                                 {
@@ -77,7 +77,7 @@ namespace Telvovio.Ids2.WsProxy
                                 var login602Password = getSecustamp602Password(Logger);
                                 var proxy = Sign.getProxyForCRL();
 
-                                using (var verifyConfig = GVerifyCertConfig.UseS602WSbyNet(base602Url, login602Name, login602Password, loginCert, proxy))
+                                using (var verifyConfig = GVerifyCertConfig.UseS602WSbyNet(base602Url, login602Name, login602Password, loginCert, proxy, false))
                                 {
                                     Logger.Info("Zavolána výkonná část aplikační logiky.");
                                     // Validity is checked against the current local time, not a

@@ -48,7 +48,7 @@ namespace Telvovio.Security.Service
         }
 
         /// <summary>Store locations and names of the older callers, by the values of GCertStoreStorageAccessType and GCertStoreIdEnum.</summary>
-        public enum StorageAccessType { USER = GCertStoreStorageAccessType.CurrentUser }
+        public enum StorageAccessType { USER = GCertStoreStorageAccessType.CurrentUser, AccessOnly_COM = GCertStoreStorageAccessType.LocalMachine }
 
         public enum StoreIdEnum { eStoreId_MY = GCertStoreIdEnum.MY }
 

@@ -35,6 +35,11 @@ namespace Telvovio.Ehpn.Interface
         Exception = 3,
         ExceptionEHPN = 4,
         TST_OFFLINE = 5,
+        NEKONTROLOVAT = 6,
+        OK = 7,
+        JINY_SOUBOR = 8,
+        SIM_EXCEPTION = 9,
+        SIM_GEHPNEXCEPTION = 10,
     }
 
     /// <summary>Co se u podání na portálu ADIS zjišťuje.</summary>

@@ -57,3 +57,36 @@ namespace Telvovio.Ehpn.Interface
         }
     }
 }
+
+namespace Telvovio.Ehpn.Interface
+{
+    public static partial class GEhpnStatic
+    {
+        /// <summary>
+        /// Certificate of the user's personal store (MY) with a private key, valid now: the only one there, as a
+        /// process without a window can offer no choice among several; null otherwise.
+        /// </summary>
+        public static System.Security.Cryptography.X509Certificates.X509Certificate2 getCertDlgSelectionMY()
+        {
+            var store = new System.Security.Cryptography.X509Certificates.X509Store(System.Security.Cryptography.X509Certificates.StoreName.My, System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser);
+            store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadOnly);
+            try
+            {
+                System.Security.Cryptography.X509Certificates.X509Certificate2 found = null;
+                foreach (var cert in store.Certificates.Find(System.Security.Cryptography.X509Certificates.X509FindType.FindByTimeValid, System.DateTime.Now, false))
+                {
+                    if (!cert.HasPrivateKey)
+                        continue;
+                    if (found != null)
+                        return null;
+                    found = cert;
+                }
+                return found;
+            }
+            finally
+            {
+                store.Close();
+            }
+        }
+    }
+}

@@ -61,6 +61,8 @@ namespace Telvovio.Ehpn.Interface
         /// <summary>Podání VREP/ZP/ADIS se podepisuje na AIB.</summary>
         public bool VREPZPADISSignOnAib { get; set; }
         public string VREPVariabilniSymbol { get; set; }
+        public string VREPClass { get; set; }
+        public string VREPeType { get; set; }
 
         public string VREPSoaplogDir { get; set; } = "";
         public string LOG_Directory { get; set; }

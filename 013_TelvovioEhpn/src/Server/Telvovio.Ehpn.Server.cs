@@ -15,15 +15,15 @@ namespace Telvovio.Ehpn.Server
     using System.Net;
     using System.Net.Security;
     using Telvovio.General;
-    using GDut = Telvovio.General.GDebug;
-    using GSut = Telvovio.General.GStatic;
-    using GIclex = Telvovio.General.GXmlInDaoRowCollectionExecutor;
-    using GGxmlout = Telvovio.General.GXmlOutput;
+    //using GDut = Telvovio.General.GDebug;
+    //using GSut = Telvovio.General.GStatic;
+    //using GIclex = Telvovio.General.GXmlInDaoRowCollectionExecutor;
+    //using GGxmlout = Telvovio.General.GXmlOutput;
     using System.ServiceModel;
     using Telvovio.General.ApplicationServer;
     using GInterface = Telvovio.Ehpn.Interface;
-    using GCertifikat = Telvovio.Security.Service.GCertCache;
-    using GCacheProxy = Telvovio.Support.Database.GXmlInCache;
+    //using GCertifikat = Telvovio.Security.Service.GCertCache;
+    //using GCacheProxy = Telvovio.Support.Database.GXmlInCache;
     #endregion
 
     /// <summary>
@@ -173,7 +173,7 @@ namespace Telvovio.Ehpn.Server
                 if (m_oEnvelopeResponse is GInterface.XsdZP.Komunikace)
                     m_oOdpoved = (GInterface.XsdZP.Komunikace)m_oEnvelopeResponse;
                 else
-                    throw new GInterface.GEhpnDataException(23790171, 24450073, m_oEnvelope.GetType().Name);
+                    throw new GEhpnDataException(23790171, 24450073, m_oEnvelope.GetType().Name);
             }
             catch (System.Exception ex)
             {
@@ -494,7 +494,7 @@ namespace Telvovio.Ehpn.Server
                 if (m_oEnvelopeResponse is string)
                     m_oOdpoved = (string)m_oEnvelopeResponse;
                 else
-                    throw new GInterface.GEhpnDataException(23790157, 24450073, m_oEnvelope.GetType().Name);
+                    throw new GEhpnDataException(23790157, 24450073, m_oEnvelope.GetType().Name);
             }
             catch (System.Exception ex)
             {
@@ -885,7 +885,7 @@ namespace Telvovio.Ehpn.Server
                 if (m_oEnvelope is Telvovio.Ehpn.SoWsdl.IkreDpnInfoOPrevzetiPodaniSO.IkreDpnInfoOPrevzetiPodaniSOOdpovedType)
                     m_oOdpoved = (Telvovio.Ehpn.SoWsdl.IkreDpnInfoOPrevzetiPodaniSO.IkreDpnInfoOPrevzetiPodaniSOOdpovedType)m_oEnvelope;
                 else
-                    throw new GInterface.GEhpnDataException(23790056, 24450073, m_oEnvelope.GetType().Name);
+                    throw new GEhpnDataException(23790056, 24450073, m_oEnvelope.GetType().Name);
             }
             catch (System.Exception ex)
             {

@@ -12,7 +12,7 @@ using Telvovio.Ehpn.Interface;
 
 using Telvovio.Ehpn.SoWsdl.IkreDpnInfoOPrevzetiPodaniSO;
 using Telvovio.Ehpn.Interface.InfoOPrevzetiPodaniSO;
-using Telvovio.Aib.Server.Constants;
+//using Telvovio.Aib.Server.Constants;
 
 namespace Telvovio.Ids2.WsProxy.ehpnb2b 
 {

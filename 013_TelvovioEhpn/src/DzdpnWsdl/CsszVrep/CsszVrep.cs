@@ -7,7 +7,8 @@ namespace Telvovio.Ehpn.DzdpnWsdl.CsszVrep
 
     /// <summary>
     /// Client of the AIB's CsszVrep web service (031 ehpnb2b/CsszVrep.asmx), in the form wsdl.exe gives it:
-    /// the polls of the VREP submissions DZDPN and DZNP, which the AIB forwards to the ČSSZ.
+    /// the polls of the VREP submissions DZDPN and DZNP, a VREP submission and a
+    /// submission to the health insurers' portal, which the AIB forwards.
     /// </summary>
     [WebServiceBinding(Name = "CsszVrepSoap", Namespace = "http://www.vendor.example/ws/aib/v_1.0.0.0")]
     public partial class CsszVrep : SoapHttpClientProtocol
@@ -27,6 +28,20 @@ namespace Telvovio.Ehpn.DzdpnWsdl.CsszVrep
         public string ZavolejVrepDznpPoll(string corrid, string vs, bool SignOnAib)
         {
             object[] results = this.Invoke("ZavolejVrepDznpPoll", new object[] { corrid, vs, SignOnAib });
+            return ((string)(results[0]));
+        }
+
+        [SoapDocumentMethod("http://www.vendor.example/ws/aib/v_1.0.0.0/ZavolejZpPortalSubmit", RequestNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", ResponseNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public Telvovio.Ehpn.Interface.XsdZP.Komunikace ZavolejZpPortalSubmit(string ZpPortalUrl, bool SignOnAib, Telvovio.Ehpn.Interface.XsdZP.Komunikace req)
+        {
+            object[] results = this.Invoke("ZavolejZpPortalSubmit", new object[] { ZpPortalUrl, SignOnAib, req });
+            return ((Telvovio.Ehpn.Interface.XsdZP.Komunikace)(results[0]));
+        }
+
+        [SoapDocumentMethod("http://www.vendor.example/ws/aib/v_1.0.0.0/ZavolejVrepSubmit", RequestNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", ResponseNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string ZavolejVrepSubmit(Telvovio.Ehpn.Interface.VREP.GVrepSubmitReqDataDto req)
+        {
+            object[] results = this.Invoke("ZavolejVrepSubmit", new object[] { req });
             return ((string)(results[0]));
         }
     }

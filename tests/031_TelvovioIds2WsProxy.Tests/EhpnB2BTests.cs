@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography.X509Certificates;
+using System.Web;
+using System.Xml;
+using System.Xml.Linq;
+using Telvovio.Aib.Server;
+using Telvovio.App.Core;
+using Telvovio.Calletix.Tests;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationServer;
+using Telvovio.Ids2.WsProxy.ehpnb2b;
+using Ukonceni = Telvovio.Ehpn.SoWsdl.IkreDpnInfoOUkonceniDpnSO;
+using Vrat = Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO;
+using Xunit;
+
+namespace Telvovio.Ids2.WsProxy.Tests
+{
+    /// <summary>
+    /// eNeschopenka (eHPN B2B) on the AIB: the services ehpnb2b/GIkreDpnInfoOUkonceniDpnSO and GIkreDpnVratPodaniSO,
+    /// called in process as the ASMX host runs them, hand the message to Telvovio.Ehpn.Client, whose server object
+    /// (013's GIkreDpn*SO on GEhpnServer) sends it under the technical user's certificate of the client's OVM to the
+    /// eHPN stand-in (stubs/EhpnStandIn) on 127.0.0.1.
+    /// </summary>
+    [Collection("AIB host settings")]
+    public sealed class EhpnB2BTests : IDisposable
+    {
+        private sealed class Settings : IAibPlatformProvider
+        {
+            public XmlElement Section;
+            public string Get(string key) => null;
+            public bool ContainsKey(string key) => false;
+            public XmlElement GetSection() => Section;
+            public XElement GetXElement(string elementName) => XElement.Parse(Section.OuterXml);
+            public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
+        }
+
+        private sealed class Caller : IGHttpContextAdapter
+        {
+            public string LogonUserName;
+            public bool IsAuthenticated => true;
+            public string RequestMethod => "POST";
+            public IEnumerable<string> GetRequestQuery(string name) => new string[0];
+            public Stream GetInputStream() => Stream.Null;
+            public string GetRequestHeader(string header) => null;
+            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
+            public void SetResponseHeader(string header, string value) { }
+            public string GetMetadata(HttpMetadata httpMetadata) =>
+                httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
+            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
+            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
+        }
+
+        private sealed class CallContext : IAibCallContext
+        {
+            public AibModules Module => AibModules.EhpnB2B;
+            public string SoapMethodName { get; set; }
+            public string RequestID { get; } = Guid.NewGuid().ToString("N");
+            public IGHttpContextAdapter HttpContextAdapter { get; set; }
+            public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
+            public void EndRequest() { }
+        }
+
+        private const string Ovm = "00064581";
+        private readonly Process m_Ehpn;
+        private readonly List<string> m_Printed = new List<string>();
+        private readonly System.Threading.CancellationTokenSource m_Shutdown = new System.Threading.CancellationTokenSource();
+        private readonly X509Certificate2 m_Cert;
+
+        public EhpnB2BTests()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string standIn = Path.Combine(Path.GetDirectoryName(typeof(EhpnB2BTests).Assembly.Location), "EhpnStandIn.exe");
+            m_Ehpn = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.StartsWith("eHPN on", m_Ehpn.StandardOutput.ReadLine());
+            new System.Threading.Thread(() =>
+            {
+                string line;
+                while ((line = m_Ehpn.StandardOutput.ReadLine()) != null)
+                    lock (m_Printed) m_Printed.Add(line);
+            }) { IsBackground = true }.Start();
+
+            // the technical user's certificate of the OVM, by whose thumbprint the server finds it in the store
+            m_Cert = CalletixBrowser.AddPersonalCertificate("CN=eHPN SO ehpn15");
+            var config = new XmlDocument();
+            config.LoadXml("<aibSettings><authorization><EHPNB2B><allowedUser userName='URAD\\mzdy' /></EHPNB2B></authorization>" +
+                "<EHPNB2B><ehpnb2bBaseUrl>http://127.0.0.1:" + port + "/</ehpnb2bBaseUrl>" +
+                "<ehpnb2bLoginCert ovm='" + Ovm + "'>" + m_Cert.Thumbprint + "</ehpnb2bLoginCert></EHPNB2B></aibSettings>");
+            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement });
+            GComponentCatalog.ReplaceRegistration<System.Threading.CancellationTokenSource>(m_Shutdown);
+            AibManagerNET48.IsRunning = true;
+            GServiceCatalog.Register<AibManagerNET48>(AibManagerNET48.CreateAndStart());
+        }
+
+        public void Dispose()
+        {
+            AibManagerNET48.IsRunning = false;
+            m_Shutdown.Cancel();
+            GComponentCatalog.Unregister<IAibPlatformProvider>();
+            if (!m_Ehpn.HasExited)
+                m_Ehpn.Kill();
+            m_Ehpn.Dispose();
+            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            store.Remove(m_Cert);
+            store.Close();
+        }
+
+        private static T Service<T>(T service, string method, string logonUserName) where T : IGConfigurable
+        {
+            service.Configure(new CallContext { SoapMethodName = method, HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
+            return service;
+        }
+
+        private static XmlElement Element(string name, string text)
+        {
+            XmlElement element = new XmlDocument().CreateElement(name, "urn:cz:isvs:cssz:schemas:IkreDpnInfoOUkonceniDpn:v1");
+            element.InnerText = text;
+            return element;
+        }
+
+        private static Ukonceni.IkreDpnInfoOUkonceniDpnSOType Ukonceni(string ovm, params XmlElement[] data) => new Ukonceni.IkreDpnInfoOUkonceniDpnSOType
+        {
+            PozadavekHlavicka = new Ukonceni.IkreDpnPozadavekHlavickaType { KlientInfo = new Ukonceni.KlientInfoType { KlientId = ovm } },
+            Any = data,
+        };
+
+        private string[] Printed()
+        {
+            System.Threading.Thread.Sleep(200);
+            lock (m_Printed)
+                return m_Printed.ToArray();
+        }
+
+        [Fact]
+        public void SickLeaveEnd_GoesToTheRegister_AndComesBackAmongTheSubmissionsOfTheBody()
+        {
+            Ukonceni.IkreDpnInfoOUkonceniDpnSOOdpovedType sent = Service(new GIkreDpnInfoOUkonceniDpnSO(), "IkreDpnInfoOUkonceniDpnSO", "URAD\\mzdy")
+                .IkreDpnInfoOUkonceniDpnSO(Ukonceni(Ovm, Element("CisloRozhodnuti", "DPN-2026-0815"), Element("DatumUkonceni", "2026-12-14")));
+            string podaniId = sent.Any.Single(e => e.LocalName == "PodaniId").InnerText;
+
+            Vrat.IkreDpnVratPodaniSOOdpovedType read = Service(new GIkreDpnVratPodaniSO(), "IkreDpnVratPodaniSO", "URAD\\mzdy")
+                .IkreDpnVratPodaniSO(new Vrat.IkreDpnVratPodaniSOType
+                {
+                    PozadavekHlavicka = new Vrat.IkreDpnPozadavekHlavickaType { KlientInfo = new Vrat.KlientInfoType { KlientId = Ovm } },
+                });
+
+            XmlElement podani = read.Any.Single(e => e.LocalName == "Podani");
+            Assert.Equal(podaniId, podani["PodaniId", podani.NamespaceURI].InnerText);
+            Assert.Equal("DPN-2026-0815", podani["CisloRozhodnuti", "urn:cz:isvs:cssz:schemas:IkreDpnInfoOUkonceniDpn:v1"].InnerText);
+            // each service at its own address of the register (the method name with "-v1")
+            Assert.Equal(new[] { "/InfoOUkonceniDpnSO-v1 IkreDpnInfoOUkonceniDpnSO " + Ovm + " " + podaniId, "/IkreVratPodaniSO-v1 IkreDpnVratPodaniSO " + Ovm + " 1" }, Printed());
+        }
+
+        [Fact]
+        public void OvmWithoutCertificate_NoticeWithoutDecision_AndCallerWithoutRights_AreRefused()
+        {
+            // no technical user's certificate for the OVM: the server refuses before anything is sent
+            GException noCert = Assert.Throws<GException>(() => Service(new GIkreDpnInfoOUkonceniDpnSO(), "IkreDpnInfoOUkonceniDpnSO", "URAD\\mzdy")
+                .IkreDpnInfoOUkonceniDpnSO(Ukonceni("99999999", Element("CisloRozhodnuti", "DPN-1"))));
+            Assert.Equal(23790100, ((GException)noCert.InnerException).Code);
+            Assert.Empty(Printed());
+
+            // the register refuses a notice without the decision's number: its fault comes back
+            GException fault = Assert.Throws<GException>(() => Service(new GIkreDpnInfoOUkonceniDpnSO(), "IkreDpnInfoOUkonceniDpnSO", "URAD\\mzdy")
+                .IkreDpnInfoOUkonceniDpnSO(Ukonceni(Ovm, Element("DatumUkonceni", "2026-12-14"))));
+            Assert.Contains("CisloRozhodnuti missing", fault.ToString());
+
+            // a caller the AIB does not allow: 401
+            GException refused = Assert.Throws<GException>(() => Service(new GIkreDpnVratPodaniSO(), "IkreDpnVratPodaniSO", "URAD\\jiny")
+                .IkreDpnVratPodaniSO(new Vrat.IkreDpnVratPodaniSOType()));
+            Assert.Equal(401, Assert.IsType<HttpException>(refused.InnerException).GetHttpCode());
+            Assert.Empty(Printed());
+        }
+    }
+}
