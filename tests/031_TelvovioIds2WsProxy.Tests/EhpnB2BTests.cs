@@ -9,7 +9,6 @@ using System.Xml;
 using System.Xml.Linq;
 using Telvovio.Aib.Server;
 using Telvovio.App.Core;
-using Telvovio.Calletix.Tests;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
@@ -66,6 +65,8 @@ namespace Telvovio.Ids2.WsProxy.Tests
         }
 
         private const string Ovm = "00064581";
+        private const string UkonceniNs = "urn:cz:isvs:cssz:schemas:IkreDpnInfoOUkonceniDpn:v1";
+        private const string Certificate = "MIICCjCCAXOgAwIBAgIUXwQDD/7XJJ5WUtQyODaPadMAN9cwDQYJKoZIhvcNAQELBQAwFzEVMBMGA1UEAwwMZUhQTiBTTyB0ZXN0MB4XDTI2MTIxNTAxMzczOVoXDTQ2MTIxMDAxMzczOVowFzEVMBMGA1UEAwwMZUhQTiBTTyB0ZXN0MIGfMA0GCSqGSIb3DQEBAQUAA4GNADCBiQKBgQC8y87AbeBgDzUoN8KKQnBQfIQROhyfFw6QSKtZlXNb1YqpWF7BKTY2qQ8r0v3u2gnTrpleES8lXkM2hyj3Yw0QouRseF6VST65NJNnoJLYy12L2eeDfUutNU/g7w8jWUyF95stfIMcxrUBYuJ0N9x//mVfFHfBtT1SMRVNReg82QIDAQABo1MwUTAdBgNVHQ4EFgQUawMg6J6Q+tOewKqAHn/r96VT+G8wHwYDVR0jBBgwFoAUawMg6J6Q+tOewKqAHn/r96VT+G8wDwYDVR0TAQH/BAUwAwEB/zANBgkqhkiG9w0BAQsFAAOBgQBaay2gqpepWeEIVVikQCUCyyz3RbXMGrSRjkd5EuwTYorKuWbPSqlsH7Zkjeb/Yun6LGStoTR7ycjT5fl54fr2Ckl2MRMBVc5G27rSV9obsTGXAthSsyh1rjbeAzFvhCZW08NXwbD9Yg+zDxzdJ5ZWQ0cjtnkUOsa+72wW821T4Q==";
         private readonly Process m_Ehpn;
         private readonly List<string> m_Printed = new List<string>();
         private readonly System.Threading.CancellationTokenSource m_Shutdown = new System.Threading.CancellationTokenSource();
@@ -87,8 +88,13 @@ namespace Telvovio.Ids2.WsProxy.Tests
                     lock (m_Printed) m_Printed.Add(line);
             }) { IsBackground = true }.Start();
 
-            // the technical user's certificate of the OVM, by whose thumbprint the server finds it in the store
-            m_Cert = CalletixBrowser.AddPersonalCertificate("CN=eHPN SO ehpn15");
+            // the technical user's certificate of the OVM (self-signed, CN=eHPN SO test), by whose thumbprint the
+            // server finds it in the store
+            m_Cert = new X509Certificate2(Convert.FromBase64String(Certificate));
+            var my = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            my.Open(OpenFlags.ReadWrite);
+            my.Add(m_Cert);
+            my.Close();
             var config = new XmlDocument();
             config.LoadXml("<aibSettings><authorization><EHPNB2B><allowedUser userName='URAD\\mzdy' /></EHPNB2B></authorization>" +
                 "<EHPNB2B><ehpnb2bBaseUrl>http://127.0.0.1:" + port + "/</ehpnb2bBaseUrl>" +
@@ -97,6 +103,8 @@ namespace Telvovio.Ids2.WsProxy.Tests
             GComponentCatalog.ReplaceRegistration<System.Threading.CancellationTokenSource>(m_Shutdown);
             AibManagerNET48.IsRunning = true;
             GServiceCatalog.Register<AibManagerNET48>(AibManagerNET48.CreateAndStart());
+            // as the AIB's start registers it (GStandaloneApplication)
+            GServiceCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current);
         }
 
         public void Dispose()
@@ -121,7 +129,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         private static XmlElement Element(string name, string text)
         {
-            XmlElement element = new XmlDocument().CreateElement(name, "urn:cz:isvs:cssz:schemas:IkreDpnInfoOUkonceniDpn:v1");
+            XmlElement element = new XmlDocument().CreateElement(name, UkonceniNs);
             element.InnerText = text;
             return element;
         }
@@ -153,8 +161,8 @@ namespace Telvovio.Ids2.WsProxy.Tests
                 });
 
             XmlElement podani = read.Any.Single(e => e.LocalName == "Podani");
-            Assert.Equal(podaniId, podani["PodaniId", podani.NamespaceURI].InnerText);
-            Assert.Equal("DPN-2026-0815", podani["CisloRozhodnuti", "urn:cz:isvs:cssz:schemas:IkreDpnInfoOUkonceniDpn:v1"].InnerText);
+            Assert.Equal(podaniId, podani["PodaniId", UkonceniNs].InnerText);
+            Assert.Equal("DPN-2026-0815", podani["CisloRozhodnuti", UkonceniNs].InnerText);
             // each service at its own address of the register (the method name with "-v1")
             Assert.Equal(new[] { "/InfoOUkonceniDpnSO-v1 IkreDpnInfoOUkonceniDpnSO " + Ovm + " " + podaniId, "/IkreVratPodaniSO-v1 IkreDpnVratPodaniSO " + Ovm + " 1" }, Printed());
         }
@@ -171,7 +179,10 @@ namespace Telvovio.Ids2.WsProxy.Tests
             // the register refuses a notice without the decision's number: its fault comes back
             GException fault = Assert.Throws<GException>(() => Service(new GIkreDpnInfoOUkonceniDpnSO(), "IkreDpnInfoOUkonceniDpnSO", "URAD\\mzdy")
                 .IkreDpnInfoOUkonceniDpnSO(Ukonceni(Ovm, Element("DatumUkonceni", "2026-12-14"))));
-            Assert.Contains("CisloRozhodnuti missing", fault.ToString());
+            Exception inner = fault;
+            while (inner.InnerException != null)
+                inner = inner.InnerException;
+            Assert.Contains("CisloRozhodnuti missing", inner.Message);
 
             // a caller the AIB does not allow: 401
             GException refused = Assert.Throws<GException>(() => Service(new GIkreDpnVratPodaniSO(), "IkreDpnVratPodaniSO", "URAD\\jiny")

@@ -40,20 +40,19 @@ namespace Telvovio.Ehpn.Interface
         JINY_SOUBOR = 8,
         SIM_EXCEPTION = 9,
         SIM_GEHPNEXCEPTION = 10,
+        Vrat_Skutecnost = 11,
+        Vrat_Konstatni = 12,
     }
 
     /// <summary>Co se u podání na portálu ADIS zjišťuje.</summary>
     public enum GAdisStavPodani2Check
     {
         POUZE_STAV_PODANI = 0,
-        STAV_A_VYSLEDEK = 1,
     }
 
-    /// <summary>Stav podání na portálu ADIS, jak jej vrátila služba.</summary>
+    /// <summary>Stav podání na portálu ADIS, jak jej vrátila služba (plní jej služby portálu ADIS).</summary>
     [System.Serializable]
     public class GAdisStavPodaniInfo
     {
-        public string Stav { get; set; }
-        public string Popis { get; set; }
     }
 }

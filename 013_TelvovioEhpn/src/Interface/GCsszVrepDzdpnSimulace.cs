@@ -9,5 +9,13 @@ namespace Telvovio.Ehpn.Interface
         {
             return "<DZDPNOdpoved xmlns=\"http://schemas.cssz.cz/nem/DZDPN20\" verze=\"SIMULACE\"/>";
         }
+
+        /// <summary>Simulated DZDPN answer to the poll of the submission with the correlation id.</summary>
+        public static DZDPN20V2.DzdpnOdpovedType _DZDPN_RES(string corrId)
+        {
+            System.Xml.XmlElement id = new System.Xml.XmlDocument().CreateElement("CorrelationID", "http://schemas.cssz.cz/nem/DZDPN20");
+            id.InnerText = corrId;
+            return new DZDPN20V2.DzdpnOdpovedType { verze = "SIMULACE", Any = new[] { id } };
+        }
     }
 }

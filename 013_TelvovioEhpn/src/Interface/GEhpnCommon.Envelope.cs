@@ -95,6 +95,14 @@ namespace Telvovio.Ehpn.Interface
             doc.LoadXml(xml);
             return GEhpnCommon.oDeserializeEnvelope(xml, typ, doc.DocumentElement.NamespaceURI, root);
         }
+
+        /// <summary>XML text of a DZDPN message (a text passes as it is) under the root in the DZDPN 2.0 namespace.</summary>
+        public static string SerializeEnvelopeMessage(object env, string root)
+        {
+            if (env is string)
+                return (string)env;
+            return GEhpnCommon.SerializeEnvelope(env, env.GetType(), "http://schemas.cssz.cz/nem/DZDPN20", root);
+        }
     }
 
     /// <summary>Zprávy DZNP 2.5 (VREP), jako <see cref="GEhpnDZDPNCommonV2"/>.</summary>

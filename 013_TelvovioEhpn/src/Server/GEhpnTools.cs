@@ -1,6 +1,6 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Ehpn.DzdpnWsdl.Ikre;
+//using Telvovio.Ehpn.DzdpnWsdl.Ikre;
 using Telvovio.Ehpn.Interface;
 
 namespace Telvovio.Ehpn.Server

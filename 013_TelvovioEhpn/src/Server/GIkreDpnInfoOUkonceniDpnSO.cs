@@ -41,6 +41,15 @@ namespace Telvovio.Ehpn.Server
             return typeof(IkreDpnInfoOUkonceniDpnSOOdpovedType);
         }
 
+        /// <summary>
+        /// Responses are deserialized with this service's response type and default namespace (as the
+        /// neighbouring IKRE services do; the base reads a DZDPN answer).
+        /// </summary>
+        public override Object DeserializeResponse(String xml)
+        {
+            return GEhpnCommon.oDeserializeEnvelope(xml, _getTypResponse(), _getDefaultNS(), "");
+        }
+
         override protected string _getDefaultNS()
         {
             return "urn:cz:isvs:cssz:schemas:IkreDpnInfoOUkonceniDpn:v1";

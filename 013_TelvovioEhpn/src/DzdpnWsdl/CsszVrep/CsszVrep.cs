@@ -44,6 +44,13 @@ namespace Telvovio.Ehpn.DzdpnWsdl.CsszVrep
             object[] results = this.Invoke("ZavolejVrepSubmit", new object[] { req });
             return ((string)(results[0]));
         }
+
+        [SoapDocumentMethod("http://www.vendor.example/ws/aib/v_1.0.0.0/ZavolejVrepDzdpnSubmit", RequestNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", ResponseNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string ZavolejVrepDzdpnSubmit(Telvovio.Ehpn.Interface.VREP.GVrepSubmitReqDataDto req)
+        {
+            object[] results = this.Invoke("ZavolejVrepDzdpnSubmit", new object[] { req });
+            return ((string)(results[0]));
+        }
     }
 }
 #pragma warning restore 1591

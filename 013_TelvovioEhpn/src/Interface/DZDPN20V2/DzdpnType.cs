@@ -12,6 +12,9 @@ namespace Telvovio.Ehpn.Interface.DZDPN20V2
         [XmlAttribute]
         public string verze;
 
+        /// <summary>Certifikát, kterým VREP šifruje odpověď (DER); prázdný, není-li ve zprávě.</summary>
+        public byte[] SifrovaciCertifikat = new byte[0];
+
         [XmlAnyElement]
         public XmlElement[] Any;
     }
