@@ -1,7 +1,7 @@
 using System;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.Ehpn.DzdpnWsdl.Ikre;
+//using Telvovio.Ehpn.DzdpnWsdl.Ikre;
 using System.Xml;
 using Telvovio.Ehpn.Interface;
 using Telvovio.Ehpn.SoWsdl.IkreDpnInfoOUkonceniDpnSO;
@@ -39,6 +39,15 @@ namespace Telvovio.Ehpn.Server
         override protected Type _getTypResponse()
         {
             return typeof(IkreDpnInfoOUkonceniDpnSOOdpovedType);
+        }
+
+        /// <summary>
+        /// Responses are deserialized with this service's response type and default namespace (as the
+        /// neighbouring IKRE services do; the base reads a DZDPN answer).
+        /// </summary>
+        public override Object DeserializeResponse(String xml)
+        {
+            return GEhpnCommon.oDeserializeEnvelope(xml, _getTypResponse(), _getDefaultNS(), "");
         }
 
         override protected string _getDefaultNS()
