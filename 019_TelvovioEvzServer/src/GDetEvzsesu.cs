@@ -44,7 +44,7 @@ namespace Telvovio.Evz.Server
 
             try
             {
-                return Select(rq, false)
+                return Select(rq as IGAppLogicDataRequest, false)
                     .Where(where)
                     .ExecuteRequest<GEvzsesuDto>(this, rq, true);
             }

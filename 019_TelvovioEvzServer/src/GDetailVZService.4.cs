@@ -4,7 +4,7 @@ using Telvovio.Gin.Server;
 using Telvovio.Pap.Interface;
 using Telvovio.Support.Database;
 using Telvovio.Evz.Interface;
-using SsaDatovaSchranka = Telvovio.Ssl.Interface.SsaDatovaSchranka;
+//using SsaDatovaSchranka = Telvovio.Ssl.Interface.SsaDatovaSchranka;
 using ss = Telvovio.Ssl.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
@@ -12,7 +12,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.Eko.Server;
 using Telvovio.Pap.Server;
 using Telvovio.Wfl.Server;
-using GFilter = Telvovio.Wfl.Interface.GFilter;
+//using GFilter = Telvovio.Wfl.Interface.GFilter;
 
 namespace Telvovio.Evz.Server {
     public partial class GDetailVZService  {

@@ -336,7 +336,7 @@ namespace Telvovio.Evz.Server
 
 		#region VytvorFiltrySeznamuVZ
 		public Telvovio.General.ApplicationServer.GSelectBuilder VytvorFiltrySeznamuVZ(
-			Typ_Seznam_Evzspid typ, App.GSelectBuilder sb, bool nabedo,
+			Evz.Typ_Seznam_Evzspid typ, App.GSelectBuilder sb, bool nabedo,
 			params Telvovio.General.GFilter<Telvovio.Evz.Interface.FilDokladyEvz>[] filters)
 		{
 			App.GWhereBuilder wb = new App.GWhereBuilder();
@@ -903,7 +903,7 @@ namespace Telvovio.Evz.Server
             System.Text.StringBuilder Where = new System.Text.StringBuilder();
 			System.Text.StringBuilder Where06 = new System.Text.StringBuilder();
 
-            if (typ == Typ_Seznam_Evzspid.seznamvz)
+            if (typ == Evz.Typ_Seznam_Evzspid.seznamvz)
             {
                 Where.Append("evzspid.ixp = wflspid.ixp");
                 Where.Append(" AND evzspid.ico = '" + EkoParams.Ico + "' AND evzspid.ucs = '" + EkoParams.Ucs + "'");
@@ -1658,7 +1658,7 @@ namespace Telvovio.Evz.Server
 
 		#region VytvorFiltrySeznamuDokumentuVZ
 		public Telvovio.General.ApplicationServer.GSelectBuilder VytvorFiltrySeznamuDokumentuVZEvz(
-			Typ_Seznam_Evzspid typ, App.GSelectBuilder sb, params GFilter<Evz.FilDokladyDokEvz>[] filters)
+			Evz.Typ_Seznam_Evzspid typ, App.GSelectBuilder sb, params GFilter<Evz.FilDokladyDokEvz>[] filters)
 		{
 			App.GWhereBuilder wb = new App.GWhereBuilder();
 			GDateTime pos_dat_od = new GDateTime();
@@ -1809,7 +1809,7 @@ namespace Telvovio.Evz.Server
 
 			System.Text.StringBuilder Where = new System.Text.StringBuilder();
 
-			if (typ == Typ_Seznam_Evzspid.dokvz)
+			if (typ == Evz.Typ_Seznam_Evzspid.dokvz)
 			{
 				Where.Append("evzspid.ixp = wflspid.ixp");
 				if (ixs_pri != null && !ixs_pri.IsNullOrEmpty)
@@ -1840,13 +1840,13 @@ namespace Telvovio.Evz.Server
 					}
 				}
 			}
-			else if (typ == Typ_Seznam_Evzspid.prehdokvz)
+			else if (typ == Evz.Typ_Seznam_Evzspid.prehdokvz)
 			{
                 Where.Append("evzspid.ixs_pri = evzspac.ixp AND evzspid.ixp = wflsepx.ixp  AND wflsepx.ixb = wflsixb.ixb  AND evzspid.ixp_den = evzspac.ixp_den" +
                                @" AND evzspac.ixp_den = '" + EkoParams.IxpDen + "' AND evzspid.ixs_pri = '" + SqlText(ixs_pri) + "'");
 				
 			}
-			else if (typ == Typ_Seznam_Evzspid.pstrom)
+			else if (typ == Evz.Typ_Seznam_Evzspid.pstrom)
 			{
 				
 				if (!ixs_pri.IsNullOrEmpty)

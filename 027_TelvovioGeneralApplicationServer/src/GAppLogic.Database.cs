@@ -209,7 +209,7 @@ namespace Telvovio.General.ApplicationServer
 		}
 
 		/// <summary>Sloupce prvního řádku SELECTu do hodnot results; false, když SELECT nevrátí řádek.</summary>
-		public bool SelectImmediate(string select, IGDbType[] values, IGDbType[] results)
+		public bool SelectImmediate(string select, IGDbType[] values, params IGDbType[] results)
 		{
 			return Database.SQL.SelectImmediate(select, values ?? new IGDbType[0], results);
 		}

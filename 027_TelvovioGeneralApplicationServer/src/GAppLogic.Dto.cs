@@ -82,5 +82,14 @@ namespace Telvovio.General.ApplicationServer
 			List<TDto> list = FillDto<TDto>(Database, false, sql, binds, out limited, 0, 1, sets);
 			return list.Count == 0 ? null : list[0];
 		}
+
+		/// <summary>
+		/// DTO z prvního řádku SELECTu s vazbami vypsanými za sebou (019 GVerejneZakazky).
+		/// </summary>
+		public TDto SelectImmediateDto<TDto>(string sql, params IGDbType[] binds)
+			where TDto : class, new()
+		{
+			return SelectImmediateDto<TDto>(sql, binds, null);
+		}
 	}
 }

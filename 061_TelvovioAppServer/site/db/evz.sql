@@ -124,3 +124,10 @@ CREATE TABLE vas.evzvdof (ixs_pri VARCHAR(12) NOT NULL, ixp VARCHAR(12) NOT NULL
 	form_fill_05 VARCHAR(254), form_fill_06 VARCHAR(254), form_fill_07 VARCHAR(254), form_fill_08 VARCHAR(254), form_fill_09 VARCHAR(254),
 	form_fill_10 VARCHAR(254), form_fill_11 VARCHAR(254), form_fill_12 VARCHAR(254), form_fill_13 VARCHAR(254), form_fill_14 VARCHAR(254),
 	form_fill_15 VARCHAR(254), zmenu_prov VARCHAR(12), dat_zmena TIMESTAMP, PRIMARY KEY (ixs_pri, ixp, typ_for, por_cis));
+
+-- Contracts (evzspri): the columns the acquisition-plan answer reads (019 GAkvizicniZamer); the categories of
+-- procurement (evzskpu, 019 GEvzskpu: active rows have aktivita 100).
+CREATE TABLE vas.evzspri (ixs_pri VARCHAR(12) NOT NULL PRIMARY KEY, ac_ag VARCHAR(20), ac_ver_zak VARCHAR(30), cis_real VARCHAR(6),
+	s_vz SMALLINT, ixs_fun_komp VARCHAR(12), nazev VARCHAR(254));
+CREATE TABLE vas.evzskpu (kat_pru SMALLINT NOT NULL PRIMARY KEY, nazev VARCHAR(100), zkratka VARCHAR(20), poznamka VARCHAR(254),
+	aktivita SMALLINT, dat_zmena TIMESTAMP);
