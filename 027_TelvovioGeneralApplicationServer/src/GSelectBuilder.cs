@@ -1016,9 +1016,10 @@ namespace Telvovio.General.ApplicationServer
         /// <param name="fragment">Pokud je uveden, použije se místo <paramref name="fragments"/>.</param>
         /// <param name="ignoreOnPost">Named by readers of another generator version; this builder has no post phase, so it changes nothing.</param>
         /// <param name="return_element_attribute_name">Named by services of another generator version (key columns); this builder returns no XML elements, so it changes nothing.</param>
+        /// <param name="isGroup">Named by 038's GPapSezXxxVprc (the key its client groups the rows by); the SQL is the same, so it changes nothing here.</param>
         /// </summary>
         /// <returns>Builder</returns>
-        public GSelectBuilder Add(string v, string alias = null, string[] fragments = null, bool required = false, string fragment = null, bool ignoreOnPost = false, bool return_element_attribute_name = false)
+        public GSelectBuilder Add(string v, string alias = null, string[] fragments = null, bool required = false, string fragment = null, bool ignoreOnPost = false, bool return_element_attribute_name = false, bool isGroup = false)
         {
             AddInternal(new Item(v, alias, fragment == null ? fragments : new string[] { fragment }, required, false));
             return this;

@@ -166,6 +166,7 @@ namespace Telvovio.Pap.Interface
 	{
 		kompetent
 		,ixs_pri
+		,cis_real
 	}
 
 	/// <summary>
@@ -275,6 +276,8 @@ namespace Telvovio.Pap.Interface
 		,cislo_akce
 		,nevyc_fin
 		,akt_zdroje
+		,pZmenyvPenezne
+		,pZmenyvKc
 	}
 
 	/// <summary>
@@ -298,6 +301,7 @@ namespace Telvovio.Pap.Interface
 	public enum FilSablony
 	{
 		ixs_sbl
+		,fSablIdFormulare
 	}
 
 	/// <summary>
@@ -355,6 +359,8 @@ namespace Telvovio.Pap.Interface
 		,nazev_rf_vyriz
 		,nazev_orj
 		,typ_ceny_txt
+		,aktivita
+		,rok_subrada
 	}
 
 	/// <summary>
@@ -394,6 +400,10 @@ namespace Telvovio.Pap.Interface
 		,nabedo
 		,nadTyp03
 		,soutez
+		,CIS_ESS
+		,ONLINEONLY
+		,NAD_TYP
+		,AG_ROZ
 	}
 
 	/// <summary>
@@ -751,6 +761,7 @@ namespace Telvovio.Pap.Interface
 		,nazev_ref
 		,nazev
 		,cis_real
+		,Ico
 	}
 
 	/// <summary>

@@ -130,4 +130,15 @@ namespace Telvovio.Pap.Interface {
     public partial class PolozkaStructureDefinice {
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    public partial class KontaktniOsobaDataStructure : KontaktniOsobaDataStructure1 {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:mmr:schemas:ZiskejSeznamPodaniOdpoved:v100")]
+    public partial class PodaniSeznamStructure {
+    }
+    
 }

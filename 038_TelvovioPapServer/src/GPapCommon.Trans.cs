@@ -177,6 +177,61 @@ namespace Telvovio.Pap.Server
 				+ ".kod_zpr = 20 AND " + aliasZpr + ".aktivita = 100", ixsFun);
 		}
 
+		/// <summary>
+		/// Puts the agenda's globals on the book (ixp_den) of the request: when the request lies in another book
+		/// than IxpDenAkt, that book becomes IxpDenAkt and its row is read again (InitApl 4), as GDetailVZService
+		/// does for a given book. An empty key or a request without a book leaves the globals as they are.
+		/// </summary>
+		public void KontrolaIxpDen(GString ixsPri)
+		{
+			if (ixsPri == null || ixsPri.IsNullOrEmpty)
+				return;
+			GString ixpDen = S("SELECT ixp_den FROM " + T("spri") + " WHERE ixs_pri = ?", ixsPri).Trim();
+			if (ixpDen.IsNullOrEmpty || (IxpDenAkt != null && !IxpDenAkt.IsNull && IxpDenAkt.Trim() == ixpDen))
+				return;
+			IxpDenAkt = ixpDen;
+			InitApl(4, GPapGlobals.Instance);
+		}
+
+		/// <summary>The highest order number (por_cis) of the request's financing lines (&lt;agenda&gt;spol); 0 without lines.</summary>
+		public GInt32 NactiMaxPorCis(GString ixsPri)
+		{
+			return I32("SELECT MAX(por_cis) FROM " + T("spol") + " WHERE ixs_pri = ?", ixsPri);
+		}
+
+		/// <summary>
+		/// The conditions the mza (NEN) lists add to their base: as the other agendas' lists (GPapDashBoardService),
+		/// only the contracts of the books of the current year (vas.mzasden.rok).
+		/// </summary>
+		public void MzaWhereList(GWhereBuilder where)
+		{
+			where.Add("mzaszak.ixp_den IN (SELECT ixp_den FROM vas.mzasden WHERE rok = ?)", EkoParams.Rok);
+		}
+
+		/// <summary>
+		/// A range condition on the column: from od, up to do, or between both (an empty bound is open). With a
+		/// where builder the condition is added to it with the bounds as parameters; without one its text is
+		/// returned with the bounds as literals (for callers that join conditions as text).
+		/// </summary>
+		public string PripojPodminku(GWhereBuilder where, string column, GString od, GString @do)
+		{
+			bool maOd = od != null && !od.IsNullOrEmpty, maDo = @do != null && !@do.IsNullOrEmpty;
+			if (!maOd && !maDo)
+				return "";
+			if (where != null)
+			{
+				if (maOd && maDo)
+					where.Add(column + " >= ? AND " + column + " <= ?", od, @do);
+				else
+					where.Add(column + (maOd ? " >= ?" : " <= ?"), maOd ? od : @do);
+				return "";
+			}
+			string lit(GString v) => "'" + ((string)v).Replace("'", "''") + "'";
+			if (maOd && maDo)
+				return " " + column + " >= " + lit(od) + " AND " + column + " <= " + lit(@do) + " ";
+			return " " + column + (maOd ? " >= " + lit(od) : " <= " + lit(@do)) + " ";
+		}
+
 		#endregion Initialisation of the agenda's globals (GPapInit, 019)
 
 		#region IGPapCommon members without a generated piece

@@ -93,22 +93,22 @@ namespace Telvovio.Pap.Server
       foreach (GFilter<FilPlanRozpocet> filter in rq.Filters)
       {
         GWhere where = new GWhere(filter);
-        if (filter.FilterId == FilPlanRozpocet.pId)
+        if (filter.FilterId == FilPlanRozpocet.ixs_pri)
         {
           pIdent = filter.Value.ToString();
           where.Enabled = false;
         }
-        else if (filter.FilterId == FilPlanRozpocet.pRealizator)
+        else if (filter.FilterId == FilPlanRozpocet.realizator)
         {
           pRealizator = filter.Value.ToString();
           where.Enabled = false;
         }
-        else if (filter.FilterId == FilPlanRozpocet.pKompetent)
+        else if (filter.FilterId == FilPlanRozpocet.kompetent)
         {
           pKompetent = filter.Value.ToString();
           where.Enabled = false;
         }
-        else if (filter.FilterId == FilPlanRozpocet.pCislo)
+        else if (filter.FilterId == FilPlanRozpocet.cislo_akce)
         {
           pCislo = filter.Value.ToString();
           where.Enabled = false;

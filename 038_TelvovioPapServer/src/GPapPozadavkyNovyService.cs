@@ -262,11 +262,11 @@ namespace Telvovio.Pap.Server
                 GWhere l_whereitem = new GWhere(item);
                 switch (item.FilterId)
                 {
-                    case FilPozadavkyNovy.Ixs:
+                    case FilPozadavkyNovy.kompetent:
                         l_ixs = item.Value.ToString();
                         l_whereitem.Enabled = false;
                         break;
-                    case FilPozadavkyNovy.Ixsaply:
+                    case FilPozadavkyNovy.cis_real:
                         l_ixsaply = item.Value.ToString();
                         l_whereitem.Enabled = false;
                         break;

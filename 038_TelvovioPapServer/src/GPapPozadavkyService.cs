@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace Telvovio.Pap.Server
 {
-    public class GPapPozadavkyService : GAppLogicService<GSrvdixpDto, FilPozadavky>, IGPapPozadavky
+    public partial class GPapPozadavkyService : GAppLogicService<GSrvdixpDto, FilPozadavky>, IGPapPozadavky
     {
         private GPapCommon m_PapCommon;
 
@@ -45,35 +45,35 @@ namespace Telvovio.Pap.Server
                 .Add("srvdixp.ico")
                 .Add("srvdixp.ucs")
                 .Add("srvdixp.rok")
-                .Add("srvdixp.uea")
-                .Add("srvdixp.ueb")
-                .Add("srvdixp.uec")
-                .Add("srvdixp.ued")
-                .Add("srvdixp.uee")
-                .Add("srvdixp.uef")
-                .Add("srvdixp.ueg")
-                .Add("srvdixp.ueh")
-                .Add("srvdixp.uei")
-                .Add("srvdixp.uej")
-                .Add("srvdixp.te0")
-                .Add("srvdixp.te1")
-                .Add("srvdixp.te2")
-                .Add("srvdixp.te3")
-                .Add("srvdixp.te4")
+                .Add("srvdixp.uea", "AddressPartA")
+                .Add("srvdixp.ueb", "AddressPartB")
+                .Add("srvdixp.uec", "AddressPartC")
+                .Add("srvdixp.ued", "AddressPartD")
+                .Add("srvdixp.uee", "AddressPartE")
+                .Add("srvdixp.uef", "AddressPartF")
+                .Add("srvdixp.ueg", "AddressPartG")
+                .Add("srvdixp.ueh", "AddressPartH")
+                .Add("srvdixp.uei", "AddressPartI")
+                .Add("srvdixp.uej", "AddressPartJ")
+                .Add("srvdixp.te0", "TextSlotZero")
+                .Add("srvdixp.te1", "TextSlotOne")
+                .Add("srvdixp.te2", "TextSlotTwo")
+                .Add("srvdixp.te3", "TextSlotThree")
+                .Add("srvdixp.te4", "TextSlotFour")
                 .Add("srvdixp.nks")
-                .Add("srvdixp.c1")
+                .Add("srvdixp.c1", "AmountOne")
                 .Add("srvdixp.popis")
-                .Add("srvdixp.t_nks")
+                .Add("srvdixp.t_nks", "DepositNumberText")
                 .Add("srvdixp.dat_zmena")
                 .Add("srvdixp.zmenu_prov")
                 .Add("srvdixp.drd")
-                .Add("srvdixp.ixp")
+                .Add("srvdixp.ixp", "ExternalCode")
                 .Add("srvdixp.typ_org")
                 .Add("srvdixp.komodita")
                 .Add("srvdixp.komp")
                 .Add("srvdixp.cislo")
-                .Add("srvdixp.rok_srv")
-                .Add("srvdixp.ixp_roz")
+                .Add("srvdixp.rok_srv", "ServiceYear")
+                .Add("srvdixp.ixp_roz", "ExtensionExternalCode")
                 .Add("'SML'", "agenda");
 
             // These extra columns exist only from database version 524.3.1 on. This check and the
@@ -81,15 +81,15 @@ namespace Telvovio.Pap.Server
             // column counts.
             if (ServerContext.TestMinDbVersion(524, 3, 1))
             {
-                b1.Add("srvdixp.uek")
-                    .Add("srvdixp.uel")
-                    .Add("srvdixp.uem")
-                    .Add("srvdixp.uen")
-                    .Add("srvdixp.te5")
-                    .Add("srvdixp.te6")
-                    .Add("srvdixp.te7")
-                    .Add("srvdixp.te8")
-                    .Add("srvdixp.te9");
+                b1.Add("srvdixp.uek", "CodeK")
+                    .Add("srvdixp.uel", "CodeL")
+                    .Add("srvdixp.uem", "CodeM")
+                    .Add("srvdixp.uen", "CodeN")
+                    .Add("srvdixp.te5", "TextSlotFive")
+                    .Add("srvdixp.te6", "TextSlotSix")
+                    .Add("srvdixp.te7", "TextSlotSeven")
+                    .Add("srvdixp.te8", "TextSlotEight")
+                    .Add("srvdixp.te9", "TextSlotNine");
             }
             // The first branch takes requests whose ixp_prim is any action linked in smlspid to
             // the given ixp_prim through ixs_pri. Its rows are labelled with the fixed agenda
@@ -114,48 +114,48 @@ namespace Telvovio.Pap.Server
                 .Add("srvdixp.ico")
                 .Add("srvdixp.ucs")
                 .Add("srvdixp.rok")
-                .Add("srvdixp.uea")
-                .Add("srvdixp.ueb")
-                .Add("srvdixp.uec")
-                .Add("srvdixp.ued")
-                .Add("srvdixp.uee")
-                .Add("srvdixp.uef")
-                .Add("srvdixp.ueg")
-                .Add("srvdixp.ueh")
-                .Add("srvdixp.uei")
-                .Add("srvdixp.uej")
-                .Add("srvdixp.te0")
-                .Add("srvdixp.te1")
-                .Add("srvdixp.te2")
-                .Add("srvdixp.te3")
-                .Add("srvdixp.te4")
+                .Add("srvdixp.uea", "AddressPartA")
+                .Add("srvdixp.ueb", "AddressPartB")
+                .Add("srvdixp.uec", "AddressPartC")
+                .Add("srvdixp.ued", "AddressPartD")
+                .Add("srvdixp.uee", "AddressPartE")
+                .Add("srvdixp.uef", "AddressPartF")
+                .Add("srvdixp.ueg", "AddressPartG")
+                .Add("srvdixp.ueh", "AddressPartH")
+                .Add("srvdixp.uei", "AddressPartI")
+                .Add("srvdixp.uej", "AddressPartJ")
+                .Add("srvdixp.te0", "TextSlotZero")
+                .Add("srvdixp.te1", "TextSlotOne")
+                .Add("srvdixp.te2", "TextSlotTwo")
+                .Add("srvdixp.te3", "TextSlotThree")
+                .Add("srvdixp.te4", "TextSlotFour")
                 .Add("srvdixp.nks")
-                .Add("srvdixp.c1")
+                .Add("srvdixp.c1", "AmountOne")
                 .Add("srvdixp.popis")
-                .Add("srvdixp.t_nks")
+                .Add("srvdixp.t_nks", "DepositNumberText")
                 .Add("srvdixp.dat_zmena")
                 .Add("srvdixp.zmenu_prov")
                 .Add("srvdixp.drd")
-                .Add("srvdixp.ixp")
+                .Add("srvdixp.ixp", "ExternalCode")
                 .Add("srvdixp.typ_org")
                 .Add("srvdixp.komodita")
                 .Add("srvdixp.komp")
                 .Add("srvdixp.cislo")
-                .Add("srvdixp.rok_srv")
-                .Add("srvdixp.ixp_roz")
+                .Add("srvdixp.rok_srv", "ServiceYear")
+                .Add("srvdixp.ixp_roz", "ExtensionExternalCode")
                 .Add("'" + agenda + "'", "agenda");
 
             if (ServerContext.TestMinDbVersion(524, 3, 1))
             {
-                b2.Add("srvdixp.uek")
-                    .Add("srvdixp.uel")
-                    .Add("srvdixp.uem")
-                    .Add("srvdixp.uen")
-                    .Add("srvdixp.te5")
-                    .Add("srvdixp.te6")
-                    .Add("srvdixp.te7")
-                    .Add("srvdixp.te8")
-                    .Add("srvdixp.te9");
+                b2.Add("srvdixp.uek", "CodeK")
+                    .Add("srvdixp.uel", "CodeL")
+                    .Add("srvdixp.uem", "CodeM")
+                    .Add("srvdixp.uen", "CodeN")
+                    .Add("srvdixp.te5", "TextSlotFive")
+                    .Add("srvdixp.te6", "TextSlotSix")
+                    .Add("srvdixp.te7", "TextSlotSeven")
+                    .Add("srvdixp.te8", "TextSlotEight")
+                    .Add("srvdixp.te9", "TextSlotNine");
             }
             // The ORDER BY applies to the whole union, ordering by year, then action, then request
             // number.
@@ -297,7 +297,7 @@ namespace Telvovio.Pap.Server
             GString parPid = new GString("");
             GInt16 priz_blok = new GInt16(0);
 
-            data.hlas = BarUpdSt(data.rok_srv, data.ixp, data.radek_z, parPid, priz_blok, data.c1);
+            data.hlas = BarUpdSt(data.ServiceYear, data.ExternalCode, data.radek_z, parPid, priz_blok, data.AmountOne);
             return data;
         }
 
@@ -320,7 +320,7 @@ namespace Telvovio.Pap.Server
             // A positive c1 counts as acceptance: the solver's ixp_prim becomes parPid and the
             // block flag is 1. Zero or a negative value counts as rejection, sent with an empty
             // parPid and c1 forced to 0.
-            if (data.c1 > 0)
+            if (data.AmountOne > 0)
             {
                 parPid = data.ixp_prim;
                 priz_blok = new GInt16(1);
@@ -328,11 +328,11 @@ namespace Telvovio.Pap.Server
             }
             else
             {
-                data.c1 = 0;
+                data.AmountOne = 0;
             }
 
 
-            data.hlas = BarUpdSt(data.rok_srv, data.ixp, data.radek_z, parPid, priz_blok, data.c1);
+            data.hlas = BarUpdSt(data.ServiceYear, data.ExternalCode, data.radek_z, parPid, priz_blok, data.AmountOne);
             return data;
         }
 
@@ -356,7 +356,7 @@ namespace Telvovio.Pap.Server
             GInt16 priz_blok = new GInt16(1);
 
             // Insert always passes the solver's ixp_prim as parPid with priz_blok 1.
-            data.hlas = BarUpdSt(data.rok_srv, data.ixp, data.radek_z, data.ixp_prim, priz_blok, c1);
+            data.hlas = BarUpdSt(data.ServiceYear, data.ExternalCode, data.radek_z, data.ixp_prim, priz_blok, c1);
             return data;
         }
         #endregion

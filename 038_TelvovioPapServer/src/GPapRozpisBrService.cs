@@ -97,11 +97,11 @@ namespace Telvovio.Pap.Server
 
 				switch (filter.FilterId) 
 				{
-					case FilSrvdroz.IXS_FUN:
+					case FilSrvdroz.kompetent:
 						l_ixs_fun = (GString)((GBaseFilter<IGDbType>)filter).Value.ToString();
 						l_where.Enabled = false;
 						break;
-					case FilSrvdroz.CIS_REAL:
+					case FilSrvdroz.cis_real:
 						l_cis_real = (GString)((GBaseFilter<IGDbType>)filter).Value.ToString();
 						l_where.Enabled = false;
 						break;

@@ -57,7 +57,7 @@ namespace Telvovio.Pap.Server
 			{
 				GWhere l_where = new GWhere(filter);
 
-				if (filter.FilterId == FilSrvdroz.IXS_FUN) 
+				if (filter.FilterId == FilSrvdroz.kompetent) 
 				{
 					l_ixs_fun = (GString)((GBaseFilter<IGDbType>)filter).Value.ToString();
 					l_where.Enabled = false;

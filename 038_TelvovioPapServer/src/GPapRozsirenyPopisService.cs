@@ -123,7 +123,7 @@ namespace Telvovio.Pap.Server
    }
 
    [GeneratedCode("ELDENIAServerGenerator482","524.1.0.0")]
-   public partial class GPapRozsirenyPopisService : GAppLogicService<Telvovio.Pap.Interface.GSmlxsblDto, Telvovio.Pap.Interface.FilRozsirenyPopis>, Telvovio.Pap.Interface.IGPapRozsirenyPopis, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482
+   public partial class GPapRozsirenyPopisService : GAppLogicService<GSmlxsblDto, Telvovio.Pap.Interface.FilRozsirenyPopis>, Telvovio.Pap.Interface.IGPapRozsirenyPopis, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482
    {
       [DebuggerNonUserCode]
       [GeneratedCode("ELDENIAServerGenerator482","524.1.0.0")]

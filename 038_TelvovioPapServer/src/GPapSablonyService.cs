@@ -190,7 +190,7 @@ namespace Telvovio.Pap.Server
         public GSmlssblDto Trans_NactiSmlssbl(GString a_IxsSte)
 
         {
-            string sql = (GString)@"Select ixs_sbl,  
+            string sql = (GString)@"Select ixs_sbl SubjectCode,  
                             			id_ext,  
                             			aktivita,  
                             			zkratka,  
@@ -198,9 +198,9 @@ namespace Telvovio.Pap.Server
                             			poznamka,  
                             			dat_od,  
                             			dat_do,  
-                            			typ_ste,  
+                            			typ_ste TaxType,  
                             			s_opak,  
-                            			typ_ag,  
+                            			typ_ag AgType,  
                             			ixs_fun,  
                             			dat_zmena,  
                             			zmenu_prov From vas.smlssbl WHERE ixs_sbl = ?";
@@ -286,7 +286,7 @@ namespace Telvovio.Pap.Server
             rsp.ok = true;
             rsp.hlas = "";
 
-            if (!this.KontrolaVlastnika(rq.Data.sblHlav.ixs_sbl))
+            if (!this.KontrolaVlastnika(rq.Data.sblHlav.SubjectCode))
             {
                 rsp.hlas = GResources.GetResourceText(26650065);
                 rsp.ok = false;
@@ -317,11 +317,11 @@ namespace Telvovio.Pap.Server
 
             l_zaznam.sblHlav.ixs_fun = this.SessionInfo.IxsFun;
             l_zaznam.sblHlav.aktivita = GInt16.Parse(100);
-            l_zaznam.sblHlav.typ_ag = this.SessionInfo.TypAg;
+            l_zaznam.sblHlav.AgType = this.SessionInfo.TypAg;
 
 
             l_zaznam.sblPol.aktivita = GInt16.Parse(100);
-            l_zaznam.sblHlav.typ_ste = GInt16.Parse(0);
+            l_zaznam.sblHlav.TaxType = GInt16.Parse(0);
             l_zaznam.sblHlav.s_opak = GInt16.Parse(0);
             l_zaznam.sblPol.ixs_esu = "0000SE00000M";
             if (l_zaznam.sblPol.ico.IsNullOrEmpty) l_zaznam.sblPol.ico = this.EkoParams.Ico;
@@ -436,9 +436,9 @@ namespace Telvovio.Pap.Server
 
             if (rsp.ok)
             {
-                rsp.sblHlav.ixs_sbl = GenerateIxx("smlrsbl");
-                rsp.sblPol.ixs_sbl = rsp.sblHlav.ixs_sbl;
-                rsp.sblPol.id_tem = (GString)(PapCommon.VratAgendu().ToUpper() + "sa - ") + rsp.sblHlav.ixs_sbl;
+                rsp.sblHlav.SubjectCode = GenerateIxx("smlrsbl");
+                rsp.sblPol.ixs_sbl = rsp.sblHlav.SubjectCode;
+                rsp.sblPol.id_tem = (GString)(PapCommon.VratAgendu().ToUpper() + "sa - ") + rsp.sblHlav.SubjectCode;
                 SaveSablona(rsp, "insert");
 
             }

@@ -53,7 +53,7 @@ namespace Telvovio.Pap.Server
                 castka = castka + PapCommon.VratArok(ret.Data[i].ixs_pri, ret.Data[i].rok, "", false);
                 castka = castka + PapCommon.VratArok(ret.Data[i].ixs_pri, ret.Data[i].rok, "xx", false);
 
-                ret.Data[i].c_par = castka;
+                ret.Data[i].ParAmount = castka;
             }
 
             return ret;

@@ -7,7 +7,7 @@ using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.Pap.Server
 {
-    public class GPapVybEkosrea : GPapServer, IGPapVybEkosrea
+    public partial class GPapVybEkosrea : GPapServer, IGPapVybEkosrea
     {
 
         public List<GEkosreaDto> Trans_GetData(params GFilter<FilterEkosrea>[] filters)

@@ -7,7 +7,7 @@ using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.Pap.Server
 {
-    public class GPapVybSmlsden : GPapServer, IGPapVybSmlsden
+    public partial class GPapVybSmlsden : GPapServer, IGPapVybSmlsden
     {
 
         public List<GSmlsdenDto> Trans_GetData(params GFilter<FilterSmlsden>[] filters)

@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.Pap.Server
 {
-    public class GPapVybSmlvfun : GPapServer, IGPapVybSmlvfun
+    public partial class GPapVybSmlvfun : GPapServer, IGPapVybSmlvfun
     {
         public List<GGinsfunDto> Trans_GetData(params GFilter<FilterSmlvfun>[] filters)
         {

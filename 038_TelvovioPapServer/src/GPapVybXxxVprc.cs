@@ -212,11 +212,11 @@ namespace Telvovio.Pap.Server
                 FilterXxxVprc fltr = filter.FilterId;
                 switch (fltr)
                 {
-                    case FilterXxxVprc.Kompetent:
+                    case FilterXxxVprc.kompetent:
                         vl_kompetent.Value = ((GString)((GBaseFilter<IGDbType>)filter).Value).ToString();
                         where.Enabled = false;
                         break;
-                    case FilterXxxVprc.PripojRozaaat:
+                    case FilterXxxVprc.pripojRozaaat:
                         vl_pripojRozaaat = ((GBaseFilter<IGDbType>)filter).Value.ToString() == "True"? true : false;
                         where.Enabled = false;
                         break;
@@ -234,7 +234,7 @@ namespace Telvovio.Pap.Server
 
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCode("ELDENIAServerGenerator482", "524.1.0.0")]
-        List<GSrvdrozDto> Telvovio.Pap.Interface.IGVybPapXxxVprc.GetData(GFilter<FilterXxxVprc>[] filters)
+        List<GSrvdrozDto> IGVybPapXxxVprc.GetData(GFilter<FilterXxxVprc>[] filters)
         {
             return GetData(filters, true);
         }

@@ -421,7 +421,7 @@ public class GPapXxxaaatService: GAppLogicService<FinancingDto, FinancingFilter>
 		foreach (FinancingDto row in result.Data)
 		{
 			GString IxsFunVlastnikPrijemce = PapCommon.GetVlastnikWfl(row.ixs_pri, false);
-			row.vlastnik = (IxsFunVlastnikPrijemce == this.SessionInfo.IxsFun);
+			row.IsOwner = (IxsFunVlastnikPrijemce == this.SessionInfo.IxsFun);
 		}
 		return result;
 	}
@@ -577,7 +577,7 @@ public class GPapXxxaaatService: GAppLogicService<FinancingDto, FinancingFilter>
 												rq.Data.vz_cislo_etrz,
 												rq.Data.vz_cislo_inen,
 												this.SessionInfo.IxsZmp,
-												rq.Data.ixs_pri
+												rq.Data.PrimaryId
 												);
 
 

@@ -41,7 +41,7 @@ namespace Telvovio.Pap.Server
                         l_onlineonly = (GInt16.Parse(porovnani.Value) == GInt16.Parse(1));
                         porovnani.Enabled = false;
                         break;
-                    case FilterXxxcess.NAD_TYP_3:
+                    case FilterXxxcess.nadTyp03:
                         l_nadTyp3 = GInt16.Parse(porovnani.Value);
                         porovnani.Enabled = false;
                         break;
