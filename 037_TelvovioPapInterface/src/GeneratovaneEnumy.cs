@@ -134,6 +134,10 @@ namespace Telvovio.Pap.Interface
 		,DIClic
 		,DICpor_zast
 		,ixs_fun_vl
+		,RzaVymCis
+		,Nks
+		,DatZkRs
+		,UdzMsn
 	}
 
 	/// <summary>

@@ -10,7 +10,7 @@ using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Pap.Server
 {
-    public class GPapHromTiskService : GAppLogic, IGPapHromTisk
+    public partial class GPapHromTiskService : GAppLogic, IGPapHromTisk
     {
         public void FillReportParameters(GPapHromTiskDto parTisku, ref IGReport rep)
         {

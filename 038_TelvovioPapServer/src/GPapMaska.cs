@@ -170,7 +170,7 @@ namespace Telvovio.Pap.Server
                                 filterWhere.Enabled = false;
                                 break;
                             }
-                        case FinancingFilter.CfuFiltersDtos:
+                        case FinancingFilter.elm:
                             {
                                 DoplnCfuFiltrFin(where,
                                      ((filter as GDtoArrayFilter<FinancingFilter>).Dtos as GPapCfuDto[]));
@@ -182,7 +182,7 @@ namespace Telvovio.Pap.Server
                                 filterWhere.Column = "spri." + filter.FilterId.ToString();
                                 break;
                             }
-                        case FinancingFilter.Ac:
+                        case FinancingFilter.ac:
                             {
                                 NaplnOdDo(filter, ref str_od, ref str_do, true);
                                 // The "evz" agenda stores this code in a different column.
@@ -198,7 +198,7 @@ namespace Telvovio.Pap.Server
 
                                 break;
                             }
-                        case FinancingFilter.AcAg:
+                        case FinancingFilter.ac_ag:
                             {
                                 NaplnOdDo(filter, ref str_od, ref str_do, true);
 

@@ -10,5 +10,11 @@ CREATE TABLE vas.mzactzp (typ_zpra SMALLINT NOT NULL PRIMARY KEY, typ_zpra_txt V
 -- the request (spri), its bidders and offers (sesu) and its documents (spid).
 CREATE TABLE vas.rzaspri (ixs_pri VARCHAR(12) NOT NULL PRIMARY KEY, lim_zac SMALLINT, c_plan DECIMAL(15,2), c_ps DECIMAL(15,2), c_plan_bez DECIMAL(15,2),
 	c_sch DECIMAL(15,2), c_sch_bez DECIMAL(15,2), dat_sch DATE, s_sch SMALLINT, zmenu_prov VARCHAR(12));
-CREATE TABLE vas.rzasesu (ixs_pri VARCHAR(12) NOT NULL, por_cis_nab SMALLINT, cis_por INTEGER, ixs_esu VARCHAR(12), ixp_nab VARCHAR(12), s_ess SMALLINT, c_real DECIMAL(15,2));
+CREATE TABLE vas.rzasesu (ixs_pri VARCHAR(12) NOT NULL, por_cis_nab SMALLINT, cis_por INTEGER, ixs_esu VARCHAR(12), ixp_nab VARCHAR(12), s_ess SMALLINT, c_real DECIMAL(15,2),
+	bu_ci VARCHAR(34), sk_ci VARCHAR(11), vs_dzd VARCHAR(12), ss_dzd VARCHAR(12));
 CREATE TABLE vas.rzaspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, ixs_pri VARCHAR(12), s_ess SMALLINT);
+-- Financing lines of a request (GPapXxxspolService, GPapCommon.UlozPol): the budget check of IGPapFinancovani.Upsert.
+CREATE TABLE vas.rzaspol (ixs_pri VARCHAR(12) NOT NULL, por_cis INTEGER NOT NULL, ico VARCHAR(10), ucs VARCHAR(10), rok SMALLINT,
+	uea VARCHAR(3), ueb VARCHAR(4), c DECIMAL(15,2), pra_zad VARCHAR(30), zmenu_prov VARCHAR(12), up_stav SMALLINT, uea_uc VARCHAR(3),
+	ueb_uc VARCHAR(4), sk_vl VARCHAR(11), bu_vl VARCHAR(34), c_poz DECIMAL(15,2), c_vaz DECIMAL(15,2), c_fak DECIMAL(15,2),
+	PRIMARY KEY (ixs_pri, por_cis));

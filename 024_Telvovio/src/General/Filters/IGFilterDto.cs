@@ -14,7 +14,7 @@ namespace Telvovio.General {
     public static class GFilterDtoExtensions {
         /// <summary>
         /// The filters of the members marked [GFilter] that hold a value: a GBaseFilter as it is,
-        /// a typed value as an Equals filter, a DTO as a GDtoFilter; members without a value give none. With a group, only
+        /// a typed value as an Equals filter, a DTO as a GDtoFilter, an array of DTOs as a GDtoArrayFilter; members without a value give none. With a group, only
         /// the members of that group (GFilterAttribute.Group).
         /// </summary>
         public static List<GFilter<TFilterId>> GetFilters<TFilterId>(this IGFilterDto<TFilterId> dto, string group = null) {
@@ -33,6 +33,8 @@ namespace Telvovio.General {
                     filters.Add(new GFilter<TFilterId>(id, (IGBaseFilter)value));
                 } else if (value is IGDbType && !((IGDbType)value).IsNull) {
                     filters.Add(new GFilter<TFilterId>(id, (IGDbType)value));
+                } else if (value is IGDto[]) {
+                    filters.Add(new GDtoArrayFilter<TFilterId>(id, (IGDto[])value));
                 } else if (value is IGDto) {
                     filters.Add(new GDtoFilter<TFilterId>(id, (IGDto)value));
                 }
