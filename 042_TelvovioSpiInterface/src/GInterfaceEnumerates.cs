@@ -187,7 +187,12 @@ namespace Telvovio.Spi.Interface
         /// <summary>
         /// Spisovna, ze ktere se vypujcuje
         /// </summary>
-        ixs_spi_od
+        ixs_spi_od,
+
+        /// <summary>
+        /// Bez omezeni na aktualni spisovnu (043 GVypujckyListService)
+        /// </summary>
+        Pz_ar
     }
 
     /// <summary>
@@ -395,7 +400,13 @@ namespace Telvovio.Spi.Interface
         /// <summary>
         /// GBoolean, Hledat pouze spisy s nesmazanym obsahem
         /// </summary>
-        PouzeSNesmazanymObsahem
+        PouzeSNesmazanymObsahem,
+
+        // keys 043 GSpisska names (another generation): appended
+        Mssql2012pHint,
+        UIPrizProHranich,
+        UZivatelPrava,
+        PrizDelim
     }
 
     /// <summary>
@@ -434,7 +445,14 @@ namespace Telvovio.Spi.Interface
         /// <summary>
         /// GString
         /// </summary>
-        segment_kod
+        segment_kod,
+
+        // keys 043 GSpiSpisulm names (another generation): appended
+        SpisulmRefOrdl,
+        SpisulmRefTypUml,
+        SpisulmRefOdd,
+        SpisulmRefUlz,
+        SpisulmArchivObal
     }
 
     /// <summary>
@@ -613,6 +631,20 @@ namespace Telvovio.Spi.Interface
         /// Bez omezení na aktuální spisovnu (GInfoSouhrn)
         /// </summary>
         Full,
+        /// <summary>
+        /// Retezec, IXS funkce predavajiciho (043 GSpiServerBase.VytvorWhereSpiszup: poddotaz pres ginszmp)
+        /// </summary>
+        ixs_fun,
+
+        // keys 043 GArchivKnihaLists names (another generation): appended
+        Pz_sb,
+        Pz_sf,
+        Ixs_sr,
+
+        // keys 043 GPrepocetRokuSkartaceLists, GKPredaniLists name (another generation): appended
+        FILTER_spiszup_id,
+        FILTER_nabidka_skartace,
+        NasledPredani,
     }
 
     /// <summary>
@@ -639,6 +671,11 @@ namespace Telvovio.Spi.Interface
         /// GInt16, Rok skartace
         /// </summary>
         rok_skartace,
+
+        // keys 043 GKUlozeniLists names (another generation): appended
+        spitzup_ixs_zmp_inst,
+        spis_znak_skart_rok,
+        dat_zmena_warn
     }
 
     /// <summary>
@@ -955,7 +992,10 @@ namespace Telvovio.Spi.Interface
         /// <summary>
         /// Datum zmeny.
         /// </summary>
-        dat_zmena
+        dat_zmena,
+
+        // keys 043 GPripraveneKeSmazaniService names (another generation): appended
+        NEZOHLEDNUJ_SPISOVNU
     }
 
     /// <summary>
@@ -967,6 +1007,9 @@ namespace Telvovio.Spi.Interface
         /// Indetifikace spisu.
         /// </summary>
         ixs_spi_akt,
+
+        // keys 043 GKPredaniLists names (another generation): appended
+        ixs_spi_od
     }
 
     /// <summary>

@@ -26,6 +26,10 @@ namespace Telvovio.Spi.Interface {
 
         public class SeznamDataTable : DataTable, System.Collections.Generic.IEnumerable<SeznamRow> {
 
+            public int Count {
+                get { return this.Rows.Count; }
+            }
+
             public SeznamDataTable() {
                 this.TableName = "Seznam";
                 base.Columns.Add(new DataColumn("ixs_ska", typeof(string), null, MappingType.Element));

@@ -402,7 +402,17 @@ namespace Telvovio.Spi.Interface
         PridelenoDoSpisovny = 75,
         Delimitovano = 80,
         Stornovano = 90,
-        Zruseno = 900
+        Zruseno = 900,
+        // states 043 GSpiGlobal names (another generation; no file gives their codes: chosen after Neurceno 999)
+        PropojenoSeSpisovou = 1000,
+        NaGDU = 1001,
+        NaNActyliumNeniPotrebaSpis = 1002,
+        ArchivovatParametr = 1003,
+        Skartovat = 1004,
+        NaNoveUlozisteSkart = 1005,
+        NeniUcelovySkartacniDokument = 1006,
+        VyrazenoSkartaci = 1007,
+        PredanoDoArchivu = 1008
     }
     /// <summary>
     /// Filtry pro GetData na ICPECTP
@@ -739,5 +749,27 @@ namespace Telvovio.Spi.Interface
         VA,
         VS,
         D
+    }
+
+    // Codes 043 GDetailBaliku compares with (another generation; README "codes chosen"): stav_pis 20 is the
+    // settled state (030's code list, 056 GWflStavPisEnum.Vyrizen); a flag is 1 yes, 0 no (its comment
+    // "PRIZ_SPIS 1-ano, 0-ne"); priz_cj 1 marks the initiating document of a reference number (057 GWflLists shows it "I").
+    /// <summary>Stav písemnosti (wflspid.stav_pis).</summary>
+    public enum SpictySpeEnum : int
+    {
+        Vyřízeno = 20
+    }
+
+    /// <summary>Příznak ano/ne.</summary>
+    public enum Priznak : int
+    {
+        Ne = 0,
+        Ano = 1
+    }
+
+    /// <summary>Vazba dokumentu na číslo jednací (wflspid.priz_cj).</summary>
+    public enum PrizVazbCj : int
+    {
+        DokSpis = 1
     }
 }

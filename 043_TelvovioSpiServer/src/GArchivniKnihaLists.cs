@@ -192,7 +192,7 @@ namespace Telvovio.Spi.Server
             "WHERE spivbal.ixs_spi = ? AND spivbal.ixs_zup = spiszup.ixs_zup AND spivbal.ixs_zup = spivska.ixs_zup AND spivska.ixs_ska = " +
             "spisska.ixs_ska AND spiszup.ixs_ulm = spisulm.ixs_ulm ";
           break;
-        case GDBCommon.DatabaseType.MsSql:
+        case GDBCommon.DatabaseType.MSSQL:
           l_sFromWhere =
             "FROM vas.spivbal spivbal LEFT OUTER JOIN (vas.spivska spivska LEFT OUTER JOIN vas.spisska spisska ON " +
             "(spivska.ixs_ska = spisska.ixs_ska)) ON " +

@@ -1097,8 +1097,8 @@ SELECT ixs_zup,ixs_ulm,ixs_zup_nad,priz_nad,pocet_pis,pocet_j,stav_sul,priz_skn,
             Int16 stav_sul = l_baliek.stav_sul.Value;
             // Ownership is checked only for packages in preparation or outside holdings. In any
             // other status the document only has to be in the current archive.
-            if (stav_sul == (Int16)SpictySulEnum.Priprava
-            || stav_sul == (Int16)SpictySulEnum.DoZasob)
+            if (stav_sul == (Int16)SpicsulEnum.Pripraveno
+            || stav_sul == (Int16)SpicsulEnum.PridelenoDoSpisovny)
             {
                 // v priprave a mimo zasoby resit vlastnictvi pisemnosti
                 if (DetWflspidInst.IsDokSpisVlastni(_ixp, true) == false)

@@ -207,7 +207,7 @@ namespace Telvovio.Spi.Server
     {
       if (_ixp.IsNullOrEmpty) throw new GArgumentNullException(23900040);
       GString ixbElPrilohy;
-      ixbElPrilohy = new GString(maxLength: (UInt16) 12);
+      ixbElPrilohy = new GString((UInt16) 12);
       Database.SQL.SelectImmediate("SELECT ixb_neevid FROM vas.spivzup WHERE ixp = ?", new IGDbType[] {_ixp}, new IGDbType[] {ixbElPrilohy});
       return ixbElPrilohy;
     }

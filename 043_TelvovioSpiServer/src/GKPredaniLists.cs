@@ -122,7 +122,7 @@ namespace Telvovio.Spi.Server
                 stringUlozMista = stringUlozMista.TrimEnd(',');
             }
 
-            GFilter<FilSpiszup> rok_predani_spra = filters.Find(FilSpiszup.RokPredaniSpra);
+            GFilter<FilSpiszup> rok_predani_spra = filters.Find(FilSpiszup.rok_predani_spra);
             if (rok_predani_spra == null || rok_predani_spra.IsEmpty)
                 throw new GArgumentNullException(23400377);
             GInt16 rokPredaniSpra = (rok_predani_spra == null || rok_predani_spra.IsEmpty)

@@ -114,7 +114,7 @@ namespace Telvovio.Spi.Server
             // filtr podle spisovny
             if (!filters.Contains(FilSpitmaz.NEZOHLEDNUJ_SPISOVNU))
             {
-                sqlWhere.Add("ixs_spi", GOperatorEnum.OP_EQUAL, SpiServerBaseInst.AktualniSpisovna);
+                sqlWhere.Add("ixs_spi", GOperatorEnum.Equals, SpiServerBaseInst.AktualniSpisovna);
             }
             
             sqlSelect.Where(sqlWhere);

@@ -57,8 +57,8 @@ namespace Telvovio.Spi.Server
       // result is Null when the list is empty.
       if (l_spisovny.Rows.Count > 0)
       {
-        result = l_spisovny.Rows[0].ixs_spi;
-        _nazev = l_spisovny.Rows[0].nazev.Trimmed;
+        result = l_spisovny[0].ixs_spi;
+        _nazev = l_spisovny[0].nazev.Trimmed;
         // A message naming the chosen room is set only when several rooms exist, so the caller can
         // see that a choice was made.
         if (l_spisovny.Rows.Count > 1)

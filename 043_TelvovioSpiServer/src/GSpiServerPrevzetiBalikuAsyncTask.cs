@@ -44,12 +44,12 @@ namespace Telvovio.Spi.Server
 			{
 				// ResultInfo is created only after the take-over returns, so a failure inside it
 				// reaches this point with ResultInfo still unset.
-				responseBaseDto.ResultInfo.Vysledek = TypVysledkuOperace.vo_chybne;
+				responseBaseDto.ResultInfo.Vysledek = TypVysledkuOperace.Neprovedeno;
 				responseBaseDto.ResultInfo.ErrorText = e.ShortMessage;
 			}
 			catch (Exception e)
 			{
-				responseBaseDto.ResultInfo.Vysledek = TypVysledkuOperace.vo_chybne;
+				responseBaseDto.ResultInfo.Vysledek = TypVysledkuOperace.Neprovedeno;
 				responseBaseDto.ResultInfo.ErrorText = e.Message;
 				// Other exceptions are marked as failed and then rethrown, so the caller sees the
 				// error rather than a returned response.

@@ -244,7 +244,7 @@ namespace Telvovio.Spi.Server
 				GWhere l_oWhereItem = new GWhere(filter);
 				switch (filter.FilterId)
 				{
-					case FilterSpisska.DatZmena:
+					case FilterSpisska.dat_zmena:
 						l_oWhere.Add("spisska.dat_zmena", OperatorEnum.GreaterThanOrEquals, filter.Value);
 						// The upper bound is widened by ResolveDateTimeDo from the same filter
 						// value, so a single date selects a whole range starting at that date.
@@ -284,7 +284,7 @@ namespace Telvovio.Spi.Server
 				GWhere l_oWhereItem = new GWhere(filter);
 				switch (filter.FilterId)
 				{
-				case FilterSpisska.DatZmena:
+				case FilterSpisska.dat_zmena:
 					l_oWhere.Add(tablenname + ".dat_zmena", OperatorEnum.GreaterThanOrEquals, filter.Value);
 					l_oWhere.Add(tablenname + ".dat_zmena", OperatorEnum.EqualsOrLessThan, (IGDbType)IGWflCommon.ResolveDateTimeDo(new GDateTime(((GDateTime)filter.Value).BaseValue)));
 					continue;
@@ -300,12 +300,12 @@ namespace Telvovio.Spi.Server
 						l_oWhere.Add(tablenname + ".priz_delim", OperatorEnum.Equals, filter.Value);
 					}
 					continue;
-				case FilterSpisska.IxsSka:
+				case FilterSpisska.ixs_ska:
 
 					l_oWhere.Add(tablenname + ".ixs_del", OperatorEnum.Equals, filter.Value);
 					continue;
 
-                case FilterSpisska.SkarZnak:
+                case FilterSpisska.skar_znak:
                     // Spisdel rows have no mark other than 'D'. Any other requested mark adds a
                     // condition on a key value that cannot match, so this half returns nothing.
                     if ((filter.Value).ToString().ToUpper() != "D")

@@ -16,6 +16,7 @@ using Telvovio.Gin.Interface;
 using Telvovio.Support.Database;
 using Telvovio.Spi.Interface;
 using Telvovio.Wfl.Interface;
+using GUmisteniDto = Telvovio.Spi.Interface.GUmisteniDto;
 
 namespace Telvovio.Spi.Server
 {
@@ -1216,7 +1217,7 @@ namespace Telvovio.Spi.Server
                     ixsUlm.ToString());
             }
 
-            return dataTable.Rows[0];
+            return (GUloznaMistaDataSet.SeznamUmisteniRow)dataTable.Rows[0];
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using Telvovio.Spi.Interface;

@@ -110,7 +110,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23900607, "Filters");
             }
 
-            GVypujckyDto dtoFilters = rq.FilterDto;
+            GVypujckyDto dtoFilters = (GVypujckyDto)rq.FilterDto;
             GSelectBuilder<GVypujckyDto> builder = GetSelectBulder();
 
             // The table name doubles as its alias, giving "vas.spisvyl spisvyl".

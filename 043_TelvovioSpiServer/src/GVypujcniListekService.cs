@@ -12,6 +12,9 @@ using Telvovio.General.GeneratedBy;
 using Telvovio.Gin.Server;
 using Telvovio.Spi.Interface;
 using Telvovio.Wfl.Server;
+using GGinsmis = Telvovio.Gin.Server.GGinsmis;
+using GGinsbud = Telvovio.Gin.Server.GGinsbud;
+using GGinssbu = Telvovio.Gin.Server.GGinssbu;
 
 namespace Telvovio.Spi.Server
 {
@@ -173,32 +176,32 @@ namespace Telvovio.Spi.Server
 
 		private GServiceGroupResponse<GVypujcniListekDto> Trans_Commit_VratitVypujcku(GServiceGroupRequest<GVypujckaGroupRequestDto> rq)
 		{
-			return AkceSVypujckou(rq, TypAkceSVypujckami.Vraceni);
+			return AkceSVypujckou(rq, TypAkceSVypujckami.vraceni);
 		}
 
 		private GServiceGroupResponse<GVypujcniListekDto> Trans_Commit_ZtratitVypujcku(GServiceGroupRequest<GVypujckaGroupRequestDto> rq)
 		{
-			return AkceSVypujckou(rq, TypAkceSVypujckami.Ztrata);
+			return AkceSVypujckou(rq, TypAkceSVypujckami.ztraceni);
 		}
 
 		private GServiceGroupResponse<GVypujcniListekDto> Trans_Commit_SchvalitZadostOVypujcku(GServiceGroupRequest<GVypujckaGroupRequestDto> rq)
 		{
-			return AkceSVypujckou(rq, TypAkceSVypujckami.SchvaleniZadosti);
+			return AkceSVypujckou(rq, TypAkceSVypujckami.schvaleniZadosti);
 		}
 
 		private GServiceGroupResponse<GVypujcniListekDto> Trans_Commit_ZamitnoutZadostOVypujcku(GServiceGroupRequest<GVypujckaGroupRequestDto> rq)
 		{
-			return AkceSVypujckou(rq, TypAkceSVypujckami.OdmitnutiZadosti);
+			return AkceSVypujckou(rq, TypAkceSVypujckami.zamitnutiZadosti);
 		}
 
 		private GServiceGroupResponse<GVypujcniListekDto> Trans_Commit_StornovatZadostOVypujcku(GServiceGroupRequest<GVypujckaGroupRequestDto> rq)
 		{
-			return AkceSVypujckou(rq, TypAkceSVypujckami.StornoZadosti);
+			return AkceSVypujckou(rq, TypAkceSVypujckami.stornoZadosti);
 		}
 
 		private GServiceGroupResponse<GVypujcniListekDto> Trans_Commit_VypujcitSchvalene(GServiceGroupRequest<GVypujckaGroupRequestDto> rq)
 		{
-			return AkceSVypujckou(rq, TypAkceSVypujckami.VypujceniSchvalenych);
+			return AkceSVypujckou(rq, TypAkceSVypujckami.vypujceniNaZakladeZadosti);
 		}
 
 		private GServiceGroupResponse<GVypujcniListekDto> AkceSVypujckou(GServiceGroupRequest<GVypujckaGroupRequestDto> rq, TypAkceSVypujckami typAkce)
@@ -482,7 +485,7 @@ namespace Telvovio.Spi.Server
 				if(!l_oDto.kod_tyu.IsNull)
 				{
 					var filter = new List<GFilter<FilterSpictyu>>();
-					filter.Add(FilterSpictyu.ixsKodTyu, OperatorEnum.Equals, l_oDto.kod_tyu);
+					filter.Add(FilterSpictyu.kod_tyu, OperatorEnum.Equals, l_oDto.kod_tyu);
 					var oSpictyu = new GSpictyu();
 					var oData = oSpictyu.GetData(filter.ToArray());
 					if(oData.Count == 1)

@@ -224,7 +224,9 @@ namespace Telvovio.Wfl.Interface
         EDokumentSeCasovymRazitkem, EDokumentSaPodpisemCasovymCastecne, EDokumentSePodpisem, EDokumentSPodpisemCastecne1, KlasickyDokument, KlasickyDokumentCastecnaKonverze,
         // 057 GKontrolaMetadat482's icons of the check list (another generation; no file gives their codes)
         SpisNelandaniavaVypravna, VypravnaDokument, OsobaNelandaniavavaSpisem, SpisSenOsoba, OsobaSpisNelandaniavavaDokument, OsobaDokument,
-        OsobaSpisnVypravna, VlChybaSpisNelandaniavaVypravna, VlChybyOsobaSpisNelandaniavaVypravna
+        OsobaSpisnVypravna, VlChybaSpisNelandaniavaVypravna, VlChybyOsobaSpisNelandaniavaVypravna,
+        // 043 GSpiServerBase.IkonaTypPisemnosti's icons (another generation; no file gives their codes)
+        NeeviduSplneno, NeeviduNesplneno, PodSoubezny, SoubezneSplneno, PodSplneno, Odchozi, Prichozi
     }
 
     public enum ModFormuZasilkaInfo

@@ -522,7 +522,20 @@ namespace Telvovio.Wfl.Interface
         Soucast = 3,
         Dil = 4,
         SoucastVirtualni = 5,
-        VecnaSkup
+        VecnaSkup,
+        // categories 043 GSpiServerBase.IkonaTypPisemnosti switches on (another generation; no file gives their
+        // codes: chosen after the last)
+        VnitrniDokument = 7,
+        SouborPisemnosti = 8,
+        DlouhodobaVypujcka = 9,
+        Krizovy = 10
+    }
+
+    /// <summary>Typ agendy písemnosti (wflspid.typ_ag), jak jej 043 GSpiServerBase porovnává: 500 odeslaná pošta
+    /// (IDetWflspid).</summary>
+    public enum WflctyAgEnum
+    {
+        odchozi = 500
     }
     #endregion
 
