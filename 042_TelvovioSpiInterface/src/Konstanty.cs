@@ -68,7 +68,11 @@ namespace Telvovio.Spi.Interface
         /// <summary>Vždy do balíku (krom jeho pøipojení)</summary>
         doBaliku,
         /// <summary>Spisy a dokumenty jednotlivì</summary>
-        jednotlive
+        jednotlive,
+        // kinds 043 GKPrevzetiLists names (another generation; no file gives their codes: chosen after the last)
+        Spisovna,
+        Zaloha,
+        PrimoDoSpisovny
     }
     /// <summary>
     /// Typ skartaèního rízení
@@ -387,6 +391,16 @@ namespace Telvovio.Spi.Interface
         /// 900 and several values lie between the steps of 10.
         /// </summary>
         Neurceno = 999,
+        // states 043 GSpiGlobal names (another generation; no file gives their codes: chosen after Neurceno 999)
+        PropojenoSeSpisovou = 1000,
+        NaGDU = 1001,
+        NaNActyliumNeniPotrebaSpis = 1002,
+        ArchivovatParametr = 1003,
+        Skartovat = 1004,
+        NaNoveUlozisteSkart = 1005,
+        NeniUcelovySkartacniDokument = 1006,
+        VyrazenoSkartaci = 1007,
+        PredanoDoArchivu = 1008,
         Neulozeno = 0,
         Ulozeno = 10,
         Prevadeno = 20,
@@ -402,17 +416,7 @@ namespace Telvovio.Spi.Interface
         PridelenoDoSpisovny = 75,
         Delimitovano = 80,
         Stornovano = 90,
-        Zruseno = 900,
-        // states 043 GSpiGlobal names (another generation; no file gives their codes: chosen after Neurceno 999)
-        PropojenoSeSpisovou = 1000,
-        NaGDU = 1001,
-        NaNActyliumNeniPotrebaSpis = 1002,
-        ArchivovatParametr = 1003,
-        Skartovat = 1004,
-        NaNoveUlozisteSkart = 1005,
-        NeniUcelovySkartacniDokument = 1006,
-        VyrazenoSkartaci = 1007,
-        PredanoDoArchivu = 1008
+        Zruseno = 900
     }
     /// <summary>
     /// Filtry pro GetData na ICPECTP

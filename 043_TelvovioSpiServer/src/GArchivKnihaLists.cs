@@ -164,7 +164,7 @@ namespace Telvovio.Spi.Server
                 // Derived display values. For example, por_cislo 12 and rok 2020 give "12/2020",
                 // and pocet_pis 3 with pocet_j 5 gives "3/5".
                 dto.pocet_pis_jed_txt_add = dto.pocet_pis.ToString().Trim() + "/" + dto.pocet_j.ToString().Trim();
-                dto.typ_bal_add = IGSpiCommon.GetTypBaliky(dto.kod_tyz, dto.stav_sul, true);
+                dto.typ_bal_add = (short)IGSpiCommon.GetTypBaliky(dto.kod_tyz, dto.stav_sul, true);
                 dto.por_cislo_add = dto.por_cislo.ToString().Trim() + "/" + dto.rok.ToString().Trim();
                 dto.ukladaci_znacka = dto.spis_pl.ToString().Trim() + ", " + dto.spis_znak.ToString().Trim() +" + " + dto.skar_znak.ToString().Trim() + dto.skar_lhuta.ToString().Trim();
                 if (!dto.ixs_ulm.IsNullOrEmpty)

@@ -1184,7 +1184,7 @@ namespace Telvovio.Spi.Server
                                                   new GInt32(filter.uzavrit ? 1 : 0));
                 gspg_prevz_kon_01_spp.Execute();
 
-                rowResult.Vysledek = TypVysledkuOperace.Uspesna;
+                rowResult.Vysledek = TypVysledkuOperace.Provedeno;
 
 
             }
@@ -1675,16 +1675,16 @@ namespace Telvovio.Spi.Server
                      _dto.Uzavrit,
                      true);
 
-                result.Vysledek = TypVysledkuOperace.Uspesna;
+                result.Vysledek = TypVysledkuOperace.Provedeno;
             }
             catch (GNonFatalException ex)
             {
-                result.Vysledek = TypVysledkuOperace.NeUspesna;
+                result.Vysledek = TypVysledkuOperace.Neprovedeno;
                 result.ErrorText = ex.ShortMessage;
             }
             catch (Exception ex)
             {
-                result.Vysledek = TypVysledkuOperace.NeUspesna;
+                result.Vysledek = TypVysledkuOperace.Neprovedeno;
                 result.ErrorText = ex.Message;
                 throw;
             }
@@ -1722,13 +1722,13 @@ namespace Telvovio.Spi.Server
                         false);
 
                     Log.Debug("PrevzitDoSpisovny 23900678/4");
-                    result.Vysledek = TypVysledkuOperace.Uspesna;
+                    result.Vysledek = TypVysledkuOperace.Provedeno;
                     l_oIxs.Add(exItem);
                     Log.Debug("PrevzitDoSpisovny 23900678/5 ID: {0}", exItem);
                 }
                 catch (GException ex)
                 {
-                    result.Vysledek = TypVysledkuOperace.NeUspesna;
+                    result.Vysledek = TypVysledkuOperace.Neprovedeno;
                     result.ErrorText = ex.ShortMessage;
                 }
                 catch (Exception ex)

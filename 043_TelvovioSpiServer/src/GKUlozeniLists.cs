@@ -506,7 +506,7 @@ namespace Telvovio.Spi.Server
             if (instFilter == null || instFilter.IsEmpty)
                 throw new GArgumentNullException(23400340);
 
-            GInt16 instIxsZmp = instFilter == null || instFilter.IsEmpty ? 0 : GInt16.Parse(instFilter.Value.ToString().TrimEnd());
+            GInt16 instIxsZmp = instFilter == null || instFilter.IsEmpty ? (GInt16)0 : GInt16.Parse(instFilter.Value.ToString().TrimEnd());
             Log.Debug("SeznamBaliku 23900660: AktualniSpisovna: " + AktualniSpisovna);
 
             gspg_pripro_ulo_11 cmd = new gspg_pripro_ulo_11(Database);

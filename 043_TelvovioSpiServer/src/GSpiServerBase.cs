@@ -336,7 +336,7 @@ spiszup.poznamka, spiszup.poc_krabic, spiszup.s_fyz, spiszup.s_ele, spiszup.rok_
 		/// <param name="_jsouJizVeSpisovne">Pokud se přiděluje do spisoven nebo ve spisovně tak je true (analýza, dělat poznámku), 
 		/// false pokud je to v ApplikaceSpisovna - registrace balíku</param>
 		/// <returns></returns>
-		protected string GetSelectBaliku(ref GWhereBuilder _where, bool _addWhereNaAktualniSpisovnu, bool _jsouJizVeSpisovne)
+		protected string GetSelectBaliku(ref GWhereBuilder _where, bool _addWhereNaAktualniSpisovnu, bool _jsouJizVeSpisovne = true)
 		{
 			string sqlPrefix = "spiszup";
 
