@@ -68,7 +68,11 @@ namespace Telvovio.Spi.Interface
         /// <summary>Vždy do balíku (krom jeho pøipojení)</summary>
         doBaliku,
         /// <summary>Spisy a dokumenty jednotlivì</summary>
-        jednotlive
+        jednotlive,
+        // kinds 043 GKPrevzetiLists names (another generation; no file gives their codes: chosen after the last)
+        Spisovna,
+        Zaloha,
+        PrimoDoSpisovny
     }
     /// <summary>
     /// Typ skartaèního rízení
@@ -387,6 +391,16 @@ namespace Telvovio.Spi.Interface
         /// 900 and several values lie between the steps of 10.
         /// </summary>
         Neurceno = 999,
+        // states 043 GSpiGlobal names (another generation; no file gives their codes: chosen after Neurceno 999)
+        PropojenoSeSpisovou = 1000,
+        NaGDU = 1001,
+        NaNActyliumNeniPotrebaSpis = 1002,
+        ArchivovatParametr = 1003,
+        Skartovat = 1004,
+        NaNoveUlozisteSkart = 1005,
+        NeniUcelovySkartacniDokument = 1006,
+        VyrazenoSkartaci = 1007,
+        PredanoDoArchivu = 1008,
         Neulozeno = 0,
         Ulozeno = 10,
         Prevadeno = 20,
@@ -741,5 +755,27 @@ namespace Telvovio.Spi.Interface
         VA,
         VS,
         D
+    }
+
+    // Codes 043 GDetailBaliku compares with (another generation; README "codes chosen"): stav_pis 20 is the
+    // settled state (030's code list, 056 GWflStavPisEnum.Vyrizen); a flag is 1 yes, 0 no (its comment
+    // "PRIZ_SPIS 1-ano, 0-ne"); priz_cj 1 marks the initiating document of a reference number (057 GWflLists shows it "I").
+    /// <summary>Stav písemnosti (wflspid.stav_pis).</summary>
+    public enum SpictySpeEnum : int
+    {
+        Vyřízeno = 20
+    }
+
+    /// <summary>Příznak ano/ne.</summary>
+    public enum Priznak : int
+    {
+        Ne = 0,
+        Ano = 1
+    }
+
+    /// <summary>Vazba dokumentu na číslo jednací (wflspid.priz_cj).</summary>
+    public enum PrizVazbCj : int
+    {
+        DokSpis = 1
     }
 }
