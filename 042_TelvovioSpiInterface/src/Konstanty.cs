@@ -292,6 +292,10 @@ namespace Telvovio.Spi.Interface
         odmitnutoObsahNenalezen = 30,
         odmitnuto = 40,
         zpracovavaSe = 50,
+        // states of creating a batch (043 GDigitalniSpisovna); no file gives their codes (chosen: after the last)
+        Zalozena = 60,
+        Nezalozena = 70,
+        Zalozena_chyba = 80,
     }
     /// <summary>
     /// Filtry pro GetData na ICPECEU
@@ -435,7 +439,9 @@ namespace Telvovio.Spi.Interface
         vytvoreniBaliku = 70,
         vlozeniDoBaliku = 80,
         vyjmutiZBaliku = 90,
-        ulozeni = 100
+        ulozeni = 100,
+        // decoding of the transaction log box (043 GDigitalniSpisovna); code chosen after the last
+        Dekoduj = 110
     }
     /// <summary>
     /// Filtry pro GetData na ICPEUTB

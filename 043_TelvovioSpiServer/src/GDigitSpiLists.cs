@@ -34,7 +34,7 @@ namespace Telvovio.Spi.Server
             GWhereBuilder _where = this.VytvorWhere<ColPrehledBaliku>("spiszup", filters);
             _where.Add("stav_sul IN (0,10)");
 
-            string Select = GetSelectBaliku(ref _where, false);
+            string Select = GetSelectBaliku(ref _where, false, true);
             Select += "FROM vas.spiszup spiszup";
             Select += " WHERE " + _where.WhereQM;
             Select += " ORDER BY spiszup.dat_vzniku  ASC ";
@@ -122,7 +122,7 @@ namespace Telvovio.Spi.Server
         private string PripravSelectBaliku(GFilter<ColPrehledBaliku>[] filters,out GWhereBuilder _Where)
         {
             _Where=new GWhereBuilder();           
-            string Select = GetSelectBaliku(ref _Where, false);
+            string Select = GetSelectBaliku(ref _Where, false, true);
             Select += "FROM vas.spiszup spiszup";
             _Where = this.VytvorWhere<ColPrehledBaliku>("spiszup", filters);
             _Where.Add("kod_tyz NOT IN (200,210,220)");

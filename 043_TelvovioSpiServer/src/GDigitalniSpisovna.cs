@@ -499,7 +499,7 @@ namespace Telvovio.Spi.Server
 			{
 				var l_datum = GetServerDateTime().AddYears(-30);
 
-				var l_dateTimeAkce = GetZaznamAkceDoGinlser(Spi.Interface.TypAkceZaznamuDoGinlser.SpisAktualizace_UploadDESA_nomenclature, newTransaction: false);
+				var l_dateTimeAkce = GetZaznamAkceDoGinlser(Spi.Interface.TypAkceZaznamuDoGinlser.UlozeniInformaceOImportuCiselnikuTypuDokDoDESA, newTransaction: false);
 
 				_errors = string.Empty;
 
@@ -536,7 +536,7 @@ namespace Telvovio.Spi.Server
 					}
 				}
 
-				SetZaznamAkceDoGinlser(Spi.Interface.TypAkceZaznamuDoGinlser.SpisAktualizace_UploadDESA_nomenclature, newTransaction: false);
+				SetZaznamAkceDoGinlser(Spi.Interface.TypAkceZaznamuDoGinlser.UlozeniInformaceOImportuCiselnikuTypuDokDoDESA, newTransaction: false);
 			}
 			catch (GNonFatalException _GNE)
 			{
@@ -926,7 +926,7 @@ namespace Telvovio.Spi.Server
 		///</summary>
 		public void UpdateStavExt_DESA()
 		{
-			var l_dateTimeAkce = GetZaznamAkceDoGinlser(Spi.Interface.TypAkceZaznamuDoGinlser.SpisAktualizace_UploadDESA, newTransaction: false);
+			var l_dateTimeAkce = GetZaznamAkceDoGinlser(Spi.Interface.TypAkceZaznamuDoGinlser.UlozeniDatumuPosledniAktualizaceSipVDESA, newTransaction: false);
 
 			System.DateTime l_datum = new DateTime(2013, 01, 01);
 
@@ -998,7 +998,7 @@ namespace Telvovio.Spi.Server
 		{
 			try
 			{
-				GDateTime l_dateTimeAkce = GetZaznamAkceDoGinlser(Spi.Interface.TypAkceZaznamuDoGinlser.SpisAktualizace_DESA_Archivace, newTransaction: false);
+				GDateTime l_dateTimeAkce = GetZaznamAkceDoGinlser(Spi.Interface.TypAkceZaznamuDoGinlser.UlozeniDatumuPosledniAktualizaceStavuArchivaceSipVDESA, newTransaction: false);
 
 				if (l_dateTimeAkce.IsNull)
 				{
@@ -1036,7 +1036,7 @@ namespace Telvovio.Spi.Server
 
 					// Only archive and managed-archive states are written; every other RD state is
 					// skipped without changing the record.
-					if (l_stav == SpicsexEnum.VArchivu || l_stav == SpicsexEnum.VRizenemArchivu)
+					if (l_stav == SpicsexEnum.archivovano || l_stav == SpicsexEnum.VRizenemArchivu)
 					{
 						UpdateStavExtByIDExtSpi(new GString(st.idSIPVersion.Trim()), l_stav, newTransaction: false);
 					}
@@ -1046,7 +1046,7 @@ namespace Telvovio.Spi.Server
 
 				// The run time is recorded only after every package has been written; if an update
 				// fails, the next run begins from the earlier timestamp.
-				SetZaznamAkceDoGinlser(Spi.Interface.TypAkceZaznamuDoGinlser.SpisAktualizace_DESA_Archivace, newTransaction: false);
+				SetZaznamAkceDoGinlser(Spi.Interface.TypAkceZaznamuDoGinlser.UlozeniDatumuPosledniAktualizaceStavuArchivaceSipVDESA, newTransaction: false);
 			}
 			catch (GException)
 			{
@@ -1198,7 +1198,7 @@ namespace Telvovio.Spi.Server
 				{
 					l_stavDavky = SpicdavEnum.Nezalozena;
 					//nestará se o logování - může být ošetřeno výše
-					if (_WSExc.SoapFaultDetail.Typ == GSoapFaultDetail.FaultType.Xrg && _WSExc.SoapFaultDetail.UzivatelskyText != string.Empty)
+					if (_WSExc.SoapFaultDetail.Typ == GSoapFaultDetail.FaultType.AplikacniChyba && _WSExc.SoapFaultDetail.UzivatelskyText != string.Empty)
 					{
 						throw new GNonFatalException(_WSExc.SoapFaultDetail.UzivatelskyText);
 					}
@@ -1322,7 +1322,7 @@ namespace Telvovio.Spi.Server
 			}
 			catch (GException _ex)
 			{
-				Log.Error(exc: _ex);
+				Log.Error(_ex, "");
 				Log.Debug("CallXrgGduWmPridatSip:CallXrgGduWmPridatSip 23900219 CHYBA", _ex.LongMessage);
 				throw _ex;
 			}
@@ -1370,7 +1370,7 @@ namespace Telvovio.Spi.Server
 			}
 			catch (GException _ex)
 			{
-				Log.Error(exc: _ex);
+				Log.Error(_ex, "");
 				Log.Debug("CallXrgGduWmStazeniSip:CallXrgGduWmStazeniSip 23900220 CHYBA", _ex.LongMessage);
 				throw _ex;
 			}
@@ -1428,7 +1428,7 @@ namespace Telvovio.Spi.Server
 			}
 			catch (GException _ex)
 			{
-				Log.Error(exc: _ex);
+				Log.Error(_ex, "");
 				Log.Debug("CallXrgGduWmStavDavkySip:CallXrgGduWmStavDavkySip 23900215 CHYBA", _ex.LongMessage);
 				throw _ex;
 			}
@@ -1485,7 +1485,7 @@ namespace Telvovio.Spi.Server
 			}
 			catch (GException _ex)
 			{
-				Log.Error(exc: _ex);
+				Log.Error(_ex, "");
 				Log.Debug("CallXrgGduWmHledatSip:CallXrgGduWmHledatSip 23900216 CHYBA", _ex.LongMessage);
 				throw _ex;
 			}
@@ -1535,7 +1535,7 @@ namespace Telvovio.Spi.Server
 			}
 			catch (GException _ex)
 			{
-				Log.Error(exc: _ex);
+				Log.Error(_ex, "");
 				Log.Debug("CallXrgGduWmDetailSip:CallXrgGduWmDetailSip 23900217 CHYBA", _ex.LongMessage);
 				throw _ex;
 			}
@@ -1600,7 +1600,7 @@ namespace Telvovio.Spi.Server
 			}
 			catch (GException _ex)
 			{
-				Log.Error(exc: _ex);
+				Log.Error(_ex, "");
 				Log.Debug("CallXrgGduWmImportSpisPlanNsesssSip:CallXrgGduWmImportSpisPlanNsesssSip 23900218 CHYBA", _ex.LongMessage);
 				throw _ex;
 			}
@@ -1651,7 +1651,7 @@ namespace Telvovio.Spi.Server
 			//uprava stav_sul podle výsledku změny stavu.
 			switch (_stav)
 			{
-				case SpicsexEnum.VArchivu:
+				case SpicsexEnum.archivovano:
 					l_oUpdate.Add("stav_sul", new GInt16(40));
 					break;
 				case SpicsexEnum.VRizenemArchivu:
@@ -1829,7 +1829,7 @@ namespace Telvovio.Spi.Server
 					// is added to the existing document.
 					if (l_ixbTransLog.IsNullOrEmpty)
 					{
-						l_ixbTransLog = WflEleInst.VlozEDokumentBezNastaveniVazby(l_nazevTransLog, l_Description, l_nazevSpisplanu, l_fileName, l_fileTransLog, l_vazbaPrilohaZverejni, newTransaction: false);
+						l_ixbTransLog = WflEleInst.VlozEDokumentBezNastaveniVazby(l_nazevTransLog, l_Description, l_nazevSpisplanu, l_fileName, l_fileTransLog, l_vazbaPrilohaZverejni, endTransaction: false);
 					}
 					else
 					{
@@ -1914,7 +1914,7 @@ namespace Telvovio.Spi.Server
 
 				using (Stream l_soubor = GIOSupport.FileToStream((string)_file))
 				{
-					l_ixb = WflEleInst.VlozEDokumentBezNastaveniVazby(l_Adresat, l_Description, l_GString, (string)_file, l_soubor, l_vazbaPrilohaZverejni, newTransaction: false);
+					l_ixb = WflEleInst.VlozEDokumentBezNastaveniVazby(l_Adresat, l_Description, l_GString, (string)_file, l_soubor, l_vazbaPrilohaZverejni, endTransaction: false);
 				}
 
 				if (l_ixb.IsNullOrEmpty)

@@ -85,7 +85,7 @@ namespace Telvovio.Spi.Server
                 m_oLogInfo = value;
                 }
             }
-        protected TypGenerovanehoBalickuDlePrijemce TypGenerovaniDlePrijemce { get; set; } = TypGenerovanehoBalickuDlePrijemce.ToNone;
+        protected TypGenerovanehoBalickuDlePrijemce TypGenerovaniDlePrijemce { get; set; } = TypGenerovanehoBalickuDlePrijemce.Neurceno;
 
         public Dictionary<GString, GResultInfo> ResultInfoAkci { get; set; } = new Dictionary<GString, GResultInfo>();
         private Dictionary<GString, GResultInfo> m_oLogInfo = new Dictionary<GString, GResultInfo>();
@@ -102,9 +102,9 @@ namespace Telvovio.Spi.Server
                 }
             catch(GException ge)
                 {
-                returnDto.TypMessageBox = TypMessageBox.Error;
+                returnDto.TypMessageBox = TypMessageBox.chyba;
                 returnDto.Info = ge.ShortMessage;
-                returnDto.TypVysledkuOperace = TypVysledkuOperace.Chyba;
+                returnDto.TypVysledkuOperace = TypVysledkuOperace.Neprovedeno;
                 }
             catch(Exception)
                 {
@@ -127,7 +127,7 @@ namespace Telvovio.Spi.Server
             {
             GGenerovaniSIPResponseDto returnDto = new GGenerovaniSIPResponseDto();
             returnDto.ResultInfoList = new List<GResultInfo>();
-            returnDto.ResultInfo.Vysledek = TypVysledkuOperace.neprovedeno;
+            returnDto.ResultInfo.Vysledek = TypVysledkuOperace.Neprovedeno;
             returnDto.ResultInfo.Info = string.Empty;
 
             UkladatSIPBalickyNaLocal = _imputDto.UkladatSipDoSlozky;
@@ -144,13 +144,13 @@ namespace Telvovio.Spi.Server
                     }
                 else
                     {
-                    returnDto.ResultInfo.Vysledek = TypVysledkuOperace.Chyba;
+                    returnDto.ResultInfo.Vysledek = TypVysledkuOperace.Neprovedeno;
                     returnDto.ResultInfoList.Clear();
                     KontrolaMetadat(_imputDto, ref returnDto);
                     bool bGenerovat = false;
                     foreach(var item in returnDto.ResultInfoList)
                     {
-                        if(item.Vysledek == TypVysledkuOperace.ok)
+                        if(item.Vysledek == TypVysledkuOperace.Provedeno)
                         {
                             bGenerovat = true;
                             break;
@@ -161,17 +161,17 @@ namespace Telvovio.Spi.Server
                     }
 
                 // souhrnny vysledek
-                returnDto.ResultInfo.Vysledek = TypVysledkuOperace.Chyba;
+                returnDto.ResultInfo.Vysledek = TypVysledkuOperace.Neprovedeno;
                 if(returnDto.Provedeno > 0)
                     {
                     returnDto.Path = this.SlozkaProUkladaniSIP;
                     string fileNameZIP = IGSpiCommon.GetFileNameNewSIP(returnDto.Path, string.Empty);
                     returnDto.FilePathZIP = IGWflCommon.UlozFilesDoZIP(returnDto.Path, fileNameZIP);
                     returnDto.FileGuid = IGWflCommon.SaveFileForDownload(returnDto.FilePathZIP);
-                    returnDto.ResultInfo.Vysledek = TypVysledkuOperace.ok;
+                    returnDto.ResultInfo.Vysledek = TypVysledkuOperace.Provedeno;
 
                     if(returnDto.Neprovedeno > 0)
-                        returnDto.ResultInfo.Vysledek = TypVysledkuOperace.zpracovano;
+                        returnDto.ResultInfo.Vysledek = TypVysledkuOperace.ProvedenoSUpozornenim;
                     }
                 }
             catch(GException ex)
@@ -233,7 +233,7 @@ namespace Telvovio.Spi.Server
             {
             try
                 {
-                if(IGWflCommon.GetPocet(TypVysledkuOperace.ok, _returnDto.ResultInfoList) == 0)
+                if(IGWflCommon.GetPocet(TypVysledkuOperace.Provedeno, _returnDto.ResultInfoList) == 0)
                     {
                     _returnDto.ResultInfo.Info = GResources.GetResourceText(23920085);
                     Log.Debug("GenerujSIPBalikyPoKontrole 23900664");
@@ -273,7 +273,7 @@ namespace Telvovio.Spi.Server
                 int iProvedeno = 0;
                 int iNeprovedeno = 0;
                 TypVysledkuOperace vysledek;
-                if(IGWflCommon.GetPocet(TypVysledkuOperace.ok, _returnDto.ResultInfoList) == 0)
+                if(IGWflCommon.GetPocet(TypVysledkuOperace.Provedeno, _returnDto.ResultInfoList) == 0)
                     {
                     _returnDto.ResultInfo.Info = GResources.GetResourceText(23920085);
                     Log.Debug("GenerujSIPBalikyPoKontrole 23900663");
@@ -284,7 +284,7 @@ namespace Telvovio.Spi.Server
                     // Projit seznam vsech kandidatu. Co stale predstavuji relevantni soubory k vygenerovani balicku.
                     // Rozdelit je jako relevantni a v ostatnich test jak je na tom vga. Neprovedeno a proc
                     KontrolaRelevanceGenerovaniSIP(ref _returnDto);
-                    if(IGWflCommon.GetPocet(TypVysledkuOperace.ok, _returnDto.ResultInfoList) == 0)
+                    if(IGWflCommon.GetPocet(TypVysledkuOperace.Provedeno, _returnDto.ResultInfoList) == 0)
                         {
                         _returnDto.ResultInfo.Info = GResources.GetResourceText(23920087);
                         }
@@ -356,10 +356,10 @@ namespace Telvovio.Spi.Server
                     {
                     try
                         {
-                        if(result.Vysledek == TypVysledkuOperace.ok)
+                        if(result.Vysledek == TypVysledkuOperace.Provedeno)
                             {
                             GResultDto rDto = AkceVeSpisovneInst.KontrolaStavuGenerovaniSIP(result.Ixs, false);
-                            if((rDto.TypVysledkuOperace == TypVysledkuOperace.Chyba) && (rDto.TypMessageBox != TypMessageBox.Information))
+                            if((rDto.TypVysledkuOperace == TypVysledkuOperace.Neprovedeno) && (rDto.TypMessageBox != TypMessageBox.info))
                                 {
                                 SetJakoNeprovedeny(result, rDto.Info);
                                 }
@@ -390,7 +390,7 @@ namespace Telvovio.Spi.Server
 
         private void SetJakoNeprovedeny(GResultInfo _item, string _errorText, GDateTime datZmena = null)
             {
-            _item.Vysledek = TypVysledkuOperace.Chyba;
+            _item.Vysledek = TypVysledkuOperace.Neprovedeno;
             _item.ErrorText = _errorText.Trim();
             if(datZmena != null)
                 {
@@ -459,15 +459,15 @@ namespace Telvovio.Spi.Server
 
                 try
                     {
-                    GIdPrimaryKeyGridu gidPkGriduSeznam = IGWflCommon.GetIDPrimaryKeyGriduByTypRezimuPraceSeznamu(_imputDto.TypRezimuPrace);
+                    string gidPkGriduSeznam = IGWflCommon.GetIDPrimaryKeyGriduByTypRezimuPraceSeznamu(_imputDto.TypRezimuPrace);
                     foreach(GString item in _imputDto.Selected)
                         {
                         GString ixp = GString.Null;
                         ixp = item;
 
                         TypWflObjektu typWflObjektu = _imputDto.TypRezimuPrace == TypRezimuPraceSeznamu.Baliky ?
-                                                        TypWflObjektu.dokspisBalik :
-                                                        TypWflObjektu.dokspisNeurceno;
+                                                        TypWflObjektu.balik :
+                                                        TypWflObjektu.neurceno;
                         bool jeVeSpisovne;
                         if(_imputDto.JeVeSpisovne.IsNull)
                             jeVeSpisovne = JeVeSpisovne(ixp, typWflObjektu);
@@ -478,11 +478,11 @@ namespace Telvovio.Spi.Server
                         if(KontrolaMetadatInst.KontrolaMetadat(ixp, jeVeSpisovne,
                                                                typWflObjektu, new GInt16(2), new GInt16(1), null/*dbParamsForeignCaller*/, out hlaska, false))
                             {
-                            AddToResultInfo(ixp, TypVysledkuOperace.ok, ref _returnDto);
+                            AddToResultInfo(ixp, TypVysledkuOperace.Provedeno, ref _returnDto);
                             }
                         else
                             {
-                            AddToResultInfo(ixp, TypVysledkuOperace.zpracovano, ref _returnDto, "", hlaska);
+                            AddToResultInfo(ixp, TypVysledkuOperace.ProvedenoSUpozornenim, ref _returnDto, "", hlaska);
                             }
                         }
                     }
@@ -554,7 +554,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23900594, "ixsZup");
                 }
 
-            TypVysledkuOperace vysledek = TypVysledkuOperace.neprovedeno;
+            TypVysledkuOperace vysledek = TypVysledkuOperace.Neprovedeno;
             _hlaska = string.Empty;
             Log.Debug("GenerujSIPBalikyBaliku:GenerujSIPBalikyBaliku 23900602/1 + ixsZup: {0}", _ixsZup);
             try
@@ -569,7 +569,7 @@ namespace Telvovio.Spi.Server
                     {
                     // Balíček „{0}“ neobsahuje žádný dokument prvotní nebo související ve výpravně.
                     _hlaska = GResources.GetResourceText(23920092, _ixsZup.ToString());
-                    vysledek = TypVysledkuOperace.Chyba;
+                    vysledek = TypVysledkuOperace.Neprovedeno;
                     }
                 else
                     {
@@ -599,13 +599,13 @@ namespace Telvovio.Spi.Server
                     if(iProvedeno > 0)
                         {
                         if(iNeprovedeno > 0)
-                            vysledek = TypVysledkuOperace.zpracovano;
+                            vysledek = TypVysledkuOperace.ProvedenoSUpozornenim;
                         else
-                            vysledek = TypVysledkuOperace.ok;
+                            vysledek = TypVysledkuOperace.Provedeno;
                         }
                     else
                         {
-                        vysledek = TypVysledkuOperace.Chyba;
+                        vysledek = TypVysledkuOperace.Neprovedeno;
                         }
                     _hlaska = IGSpiCommon.GetResultGenerovaniSip(_hlaska, iProvedeno, iNeprovedeno, out TypVysledkuOperace _vysledek);
                     Log.Debug("GenerujSIPBalikyBaliku:GenerujSIPBalikyBaliku 23900602/2  + _hlaska: {0}", _hlaska);
@@ -666,9 +666,9 @@ namespace Telvovio.Spi.Server
                     // pokud OK, tak zadny spejt - lepsi nez udrzovat stale nekolik pripojeni vcetne temp tables
 
                     List<GSipGenerationInfo> items = new List<GSipGenerationInfo>();
-                    bool jeVeSpisovne = JeVeSpisovne(_ixp, TypWflObjektu.unknown);
+                    bool jeVeSpisovne = JeVeSpisovne(_ixp, TypWflObjektu.neurceno);
                     bResult = KontrolaMetadatInst.KontrolaMetadat(_ixp, jeVeSpisovne,
-                                                                  TypWflObjektu.unknown, new GInt16(2), new GInt16(1),
+                                                                  TypWflObjektu.neurceno, new GInt16(2), new GInt16(1),
                                                                   null/*dbParamsForeignCaller*/, out _outHlaska, false);
 
                     Log.Debug("GenerujSIPBalik:GenerujSIPBalik 23900604/41,  _ixp: {0}, OK: {1}", _ixp, bResult);
@@ -844,7 +844,7 @@ namespace Telvovio.Spi.Server
         public bool JeVeSpisovne(GString _ixp, TypWflObjektu _rezimDokSpisBal)
             {
             bool bJe = false;
-            if(_rezimDokSpisBal == TypWflObjektu.dokspisBalik)
+            if(_rezimDokSpisBal == TypWflObjektu.balik)
                 new GWflSpiCommon().JeBalik(_ixp, out bJe, false);
             else
                 bJe = new GWflSpiCommon().JeDokSpisVeSpisovne(_ixp, false);
@@ -869,23 +869,23 @@ namespace Telvovio.Spi.Server
             {
             if(!ResultInfoAkci.ContainsKey(_ixp))
                 {
-                TypVysledkuOperace vysledek = TypVysledkuOperace.neprovedeno;
+                TypVysledkuOperace vysledek = TypVysledkuOperace.Neprovedeno;
                 GResultInfo resultInfo = new GResultInfo();
                 resultInfo.Ixs = _ixp;
                 if(item.Filename != string.Empty)
                     {
                     resultInfo.Info = (bool)UkladatSIPBalickyNaLocal ? Path.Combine(this.SlozkaProUkladaniSIP, item.Filename) : item.Filename;
-                    vysledek = TypVysledkuOperace.ok;
+                    vysledek = TypVysledkuOperace.Provedeno;
                     }
                 if(item.Error != string.Empty)
                     {
-                    if(vysledek == TypVysledkuOperace.ok)
+                    if(vysledek == TypVysledkuOperace.Provedeno)
                         {
-                        vysledek = TypVysledkuOperace.zpracovano;
+                        vysledek = TypVysledkuOperace.ProvedenoSUpozornenim;
                         resultInfo.Info += " - ";
                         }
                     else
-                        vysledek = TypVysledkuOperace.Chyba;
+                        vysledek = TypVysledkuOperace.Neprovedeno;
                     resultInfo.Info += item.Error.Trim();
                     }
 

@@ -27,12 +27,12 @@ namespace Telvovio.Spi.Server
             }
             catch(GNonFatalException ex)
             {
-                l_return.ResultInfo.Vysledek = TypVysledkuOperace.Err;
+                l_return.ResultInfo.Vysledek = TypVysledkuOperace.Neprovedeno;
                 l_return.ResultInfo.Info = ex.ShortMessage;
             }
             catch(Exception ex)
             {
-                l_return.ResultInfo.Vysledek = TypVysledkuOperace.Err;
+                l_return.ResultInfo.Vysledek = TypVysledkuOperace.Neprovedeno;
                 l_return.ResultInfo.Info = ex.Message;
             }
             // Runs on both success and failure, logging the final outcome.

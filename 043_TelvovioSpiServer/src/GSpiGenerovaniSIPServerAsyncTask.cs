@@ -50,7 +50,7 @@ namespace Telvovio.Spi.Server
 			{
 				// Any failure, including cancellation and a missing request, is returned as a
 				// failed result with the message in Info instead of being thrown.
-				response.ResultInfo.Vysledek = TypVysledkuOperace.vo_chybne;
+				response.ResultInfo.Vysledek = TypVysledkuOperace.Neprovedeno;
 				response.ResultInfo.Info = e.Message;
 			}
 			return response;

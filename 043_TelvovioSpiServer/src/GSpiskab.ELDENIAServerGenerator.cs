@@ -307,7 +307,7 @@ namespace Telvovio.Spi.Server
 			}
 			else
 			{
-				if (result.HashCompareError == Ele.Interface.ProcessDocResult.HashCompareStatus.ZadnaChyba)
+				if (result.HashCompareError == Ele.Interface.ProcessDocResult.HashCompareStatus.None)
 				{
 					typKonfliktu = (GInt16)10;
 				}
@@ -503,7 +503,7 @@ namespace Telvovio.Spi.Server
 			
 			GWhereBuilder whereBuilder = VytvorWhere(tables, filters);
 			whereBuilder.Add("spiskab.ixs_zup = spiszup.ixs_zup ");
-			whereBuilder.Add("spiszup.ixs_spi_akt", GF.OperatorEqual, this.AktualniSpisovna);
+			whereBuilder.Add("spiszup.ixs_spi_akt", OperatorEnum.Equals, this.AktualniSpisovna);
 			whereBuilder.Add("spiszup.ixs_zup = spiszup.ixs_zup ");
 			
 			string selectString = "SELECT " +
@@ -595,7 +595,7 @@ namespace Telvovio.Spi.Server
 			insertUpdateBuilder.Add("konflikt4", textKonfliktu4);
 			insertUpdateBuilder.Add("pozice_chyby", poziceChyby);
 			GWhereBuilder whereBuilder = new GWhereBuilder();
-			whereBuilder.Add("ixb_aip", GF.OperatorEqual, ixbAip);
+			whereBuilder.Add("ixb_aip", OperatorEnum.Equals, ixbAip);
 			this.Database.SQL.Execute("UPDATE vas.spiskab SET " + insertUpdateBuilder.UpdateSet + " WHERE " + whereBuilder.Where, insertUpdateBuilder.InParams);
 		}
 		/// <summary>Konstruktor celého objektu.</summary>

@@ -3,6 +3,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;
 using Telvovio.Spi.Interface;
+using Telvovio.Adm.Interface;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;

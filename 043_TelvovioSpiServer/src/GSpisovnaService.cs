@@ -4,6 +4,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Spi.Interface;
+using Telvovio.Adm.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
 using System.Collections.Generic;
@@ -11,7 +12,7 @@ using System.Linq;
 
 namespace Telvovio.Spi.Server
 {
-	public partial class GSpisovnaService : GAppLogicService<GSpisspiDto, GSpisovnaFilter>, IGSpisovna
+	public partial class GSpisovnaService : GAppLogicService<GSpisspiDto, GSpisovnaFilterDto>, IGSpisovna
 	{
 		/// <summary>
 		/// Implicitní metoda pro čtení seznamu spisoven.
@@ -78,7 +79,7 @@ namespace Telvovio.Spi.Server
 			GSpisspi serverSpi = CreateServer<GSpisspi>();
 			GSpisspiDataSet.SeznamDataTable dt = serverSpi.GetData(new List<GFilter<FilterSpisspi>>
 			{
-				new GFilter<FilterSpisspi>(FilterSpisspi.Ixs, OperatorEnum.Equals, ixs_spi)
+				new GFilter<FilterSpisspi>(FilterSpisspi.ixs_spi, OperatorEnum.Equals, ixs_spi)
 			}.ToArray());
 
 			// Zero matches and more than one match both give a null result rather than an
@@ -351,7 +352,7 @@ namespace Telvovio.Spi.Server
 			// A null request is passed on unchanged so that the shared action reports the missing
 			// argument. Otherwise any action type set by the caller is overwritten with a return.
 			if (rq?.Data != null)
-				rq.Data.typAkce = TypAkceSVypujckami.Vraceni;
+				rq.Data.typAkce = TypAkceSVypujckami.vraceni;
 			return AkceSVypujckou(rq);
 		}
 

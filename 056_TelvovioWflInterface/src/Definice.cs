@@ -34,7 +34,11 @@ namespace Telvovio.Wfl.Interface
         PrebiraUspesne = 53,
         Vyrazen = 54,
         PrebiraKrozberu = 55,
-        PrebiraProtokol = 56
+        PrebiraProtokol = 56,
+        // in the managed archive (043 GDigitalniSpisovna sets stav_sul 50); no file gives its code (chosen: next free)
+        VRizenemArchivu = 57,
+        // a SIP generated for the archive, not yet encrypted (043 GGenerovaniSIP); code chosen: next free
+        uzavrenNezasifrovan = 58
     }
 
     public enum StavPredaniEnum

@@ -711,6 +711,8 @@ namespace Telvovio.Wfl.Interface
         skartovaneSpisy = 53,
         /// <summary>Balíček pro archivaci (GAip).</summary>
         AIP = 54,
+        /// <summary>Balíček jen do místní složky (043 GGenerovaniSIP); kód zvolen za posledním.</summary>
+        ToLocal = 55,
     }
 
     public enum TypGenerovaniSablonyEnum
