@@ -25,7 +25,10 @@ namespace Telvovio.Gin.Interface
         Neprovedeno = 3,
         ProvedenoSUpozornenim = 4,
         Neoznacitelny = 8,
-        ProvedenoJizDrive = 9
+        ProvedenoJizDrive = 9,
+        // a question for the user before the operation, and its answer (043 GAkceVeSpisovne); codes chosen after the last
+        Dotaz = 10,
+        DotazVysledek = 11
     }
 
     #endregion

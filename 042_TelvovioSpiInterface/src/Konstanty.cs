@@ -33,6 +33,10 @@ namespace Telvovio.Spi.Interface
         mazani,
         zruseniOznaceniKeSmazani,
         znovuSmazat,
+        // operations 043 GAkceVeSpisovne tells apart (after the last)
+        SmazatCasem,
+        MazaniVyseZSeznamu,
+        MazaniDoNenavratneSpisovny,
     }
     /// <summary>
     /// Typ mazání
@@ -406,7 +410,9 @@ namespace Telvovio.Spi.Interface
         PridelenoDoSpisovny = 75,
         Delimitovano = 80,
         Stornovano = 90,
-        Zruseno = 900
+        Zruseno = 900,
+        // 043 GAkceVeSpisovne: archived electronically; no file gives its code (chosen after the last)
+        ArchivovanoElektronicky = 901
     }
     /// <summary>
     /// Filtry pro GetData na ICPECTP

@@ -206,7 +206,7 @@ namespace Telvovio.Spi.Server
 
 			_model.vypujceniInfo.ixs_obj = _model.ixs;
 			_model.vypujceniInfo.zadanka = true;
-			_model.vypujceniInfo.rezim = new GInt16(_model.typObjektu == TypWflObjektu.Spis ? 2 : 1);
+			_model.vypujceniInfo.rezim = new GInt16(_model.typObjektu == TypWflObjektu.spis ? 2 : 1);
 			return VypujcitZeSpisovny(_model.vypujceniInfo, false);
 		}
 
@@ -370,7 +370,7 @@ namespace Telvovio.Spi.Server
 				throw new GArgumentNullException(23900493, "ixsVyl");
 			}
 
-			AkceSVypujckou(_ixsVyl, TypAkceSVypujckami.Schvaleni, GString.Null, false);
+			AkceSVypujckou(_ixsVyl, TypAkceSVypujckami.schvaleniZadosti, GString.Null, false);
 		}
 
 		[GTransactionException(23900495, 23420067)]
@@ -431,7 +431,7 @@ namespace Telvovio.Spi.Server
 				throw new GArgumentNullException(23900494, "ixsVyl");
 			}
 
-			AkceSVypujckou(_ixsVyl, TypAkceSVypujckami.Zamitnuti, _duvod, false);
+			AkceSVypujckou(_ixsVyl, TypAkceSVypujckami.zamitnutiZadosti, _duvod, false);
 		}
 
 		/* Vazba na Generovani SIP */
@@ -570,7 +570,7 @@ namespace Telvovio.Spi.Server
 			{
 				l_oOk = true;
 			}
-			else if(l_oResult.TypMessageBox ==  TypMessageBox.Ok)
+			else if(l_oResult.TypMessageBox ==  TypMessageBox.info)
 			{
 				l_oOk = true;
 			}
@@ -583,7 +583,7 @@ namespace Telvovio.Spi.Server
 			try
 			{
 				Log.Debug("KontrolaPredGenerovanimSIP 23900585/1 ixp: {0}", ixp);
-				l_oResult.TypVysledkuOperace = TypVysledkuOperace.Ok;
+				l_oResult.TypVysledkuOperace = TypVysledkuOperace.Provedeno;
 
 				var dt = CreateServer<GDetSpivzup>(null).GetDetailSpivzup(ixp, false);
 				if (dt.Rows.Count > 1)
@@ -607,7 +607,7 @@ namespace Telvovio.Spi.Server
 					}
 				}
 
-				if (l_oResult.TypVysledkuOperace == TypVysledkuOperace.Ok)
+				if (l_oResult.TypVysledkuOperace == TypVysledkuOperace.Provedeno)
 				{
 					if (SpiNapojGdu == 0 || SpiGduPrimar == (GBoolean)false)
 					{
@@ -619,20 +619,20 @@ namespace Telvovio.Spi.Server
 
 
 				Log.Debug("KontrolaPredGenerovanimSIP 23900585/3 ixp: {0}", ixp);
-				if (l_oResult.TypVysledkuOperace == TypVysledkuOperace.Ok)
+				if (l_oResult.TypVysledkuOperace == TypVysledkuOperace.Provedeno)
 				{
 					var l_oStav = (SpicsexEnum)dt[0].stav_ext_spi.Value;
 					Log.Debug("KontrolaPredGenerovanimSIP 23900585/31 ixp: {0}, l_oStav: {1}", ixp, l_oStav.ToString());
 					switch (l_oStav)
 					{
-						case SpicsexEnum.YetNotSent:
+						case SpicsexEnum.Neurceno:
 						case SpicsexEnum.NotImplemented:
-							l_oResult.TypMessageBox = TypMessageBox.Ok;
+							l_oResult.TypMessageBox = TypMessageBox.info;
 							l_oResult.Info = GResources.GetResourceText(ThisAssembly, 23920082, ixp);
 							l_oResult.TypVysledkuOperace = TypVysledkuOperace.DotazVysledek;
 							break;
 						case SpicsexEnum.Waiting:
-							l_oResult.TypMessageBox = TypMessageBox.YesNo;
+							l_oResult.TypMessageBox = TypMessageBox.dotaz;
 							l_oResult.Info = GResources.GetResourceText(ThisAssembly, 23920081, true);
 							l_oResult.TypVysledkuOperace = TypVysledkuOperace.DotazVysledek;
 							break;
@@ -2088,7 +2088,7 @@ namespace Telvovio.Spi.Server
 		private GServiceListResponse<GDeleteFileDto> Trans_GetDataKeSmazani()
 		{
 			var l_oFilters = new List<GFilter<FilSpitdel>>();
-			l_oFilters.Add(FilSpitdel.PrizDelUlo, OperatorEnum.Different, new GInt16(2));
+			l_oFilters.Add(FilSpitdel.priz_del_ulo, OperatorEnum.Different, new GInt16(2));
 			return GetSpitdelData((GServiceListRequest<FilSpitdel>)l_oFilters.ToArray(), false);
 		}
 
@@ -2130,8 +2130,8 @@ namespace Telvovio.Spi.Server
 		private GServiceListResponse<GDeleteFileDto> Trans_GetDataAktualneKeSmazani()
 		{
 			var l_oFilters = new List<GFilter<FilSpitdel>>();
-			l_oFilters.Add(FilSpitdel.LogPorCislo, OperatorEnum.Equals, SessionInfo.LogPorCislo);
-			l_oFilters.Add(FilSpitdel.PrizDelUlo, OperatorEnum.Different, new GInt16(2));
+			l_oFilters.Add(FilSpitdel.log_por_cislo, OperatorEnum.Equals, SessionInfo.LogPorCislo);
+			l_oFilters.Add(FilSpitdel.priz_del_ulo, OperatorEnum.Different, new GInt16(2));
 			return GetSpitdelData((GServiceListRequest<FilSpitdel>)l_oFilters.ToArray(), false);
 		}
 
@@ -2173,8 +2173,8 @@ namespace Telvovio.Spi.Server
 		private GServiceListResponse<GDeleteFileDto> Trans_GetDataDriveNesmazana()
 		{
 			var l_oFilters = new List<GFilter<FilSpitdel>>();
-			l_oFilters.Add(FilSpitdel.DatZmena, OperatorEnum.LessThan, new GDateTime(GetServerDateTime().AddDays(-2d)));
-			l_oFilters.Add(FilSpitdel.PrizDelUlo, OperatorEnum.Different, new GInt16(2));
+			l_oFilters.Add(FilSpitdel.dat_zmena, OperatorEnum.LessThan, new GDateTime(GetServerDateTime().AddDays(-2d)));
+			l_oFilters.Add(FilSpitdel.priz_del_ulo, OperatorEnum.Different, new GInt16(2));
 			return GetSpitdelData((GServiceListRequest<FilSpitdel>)l_oFilters.ToArray(), false);
 		}
 
@@ -2259,12 +2259,12 @@ namespace Telvovio.Spi.Server
 
 				GString l_oZmpZamek = new GString();
 				GDateTime l_oDatZmena = new GDateTime();
-				if (GetPrizDelUlo(row.ixs_ulo, out l_oZmpZamek, out l_oDatZmena) != SpicdeuEnum.NotInProgress)
+				if (GetPrizDelUlo(row.ixs_ulo, out l_oZmpZamek, out l_oDatZmena) != SpicdeuEnum.KeSmazani)
 				{
 					throw new GNonFatalException(GResources.GetResourceText(23120019, new object[] { l_oDatZmena.ToString("dd.MM.yyyy HH:mm"), l_oZmpZamek.Trim() }));
 				}
 
-				UpdatePrizDelVeSpitdel(row.ixs_ulo, SpicdeuEnum.InProgress);
+				UpdatePrizDelVeSpitdel(row.ixs_ulo, SpicdeuEnum.Mazano);
 				Log.Debug("SmazFilesDleSpitdel 23900444/3 START: ixs_ulo: {0}",
 						  Database.Connected);
 				new GEle().PhysicallyDeleteDoc(ServerContext, Database, row.ixs_ulo, new GInt16((int)row.typ_duv_del), row.typ_ag_del, 
@@ -2273,7 +2273,7 @@ namespace Telvovio.Spi.Server
 				Log.Debug("SmazFilesDleSpitdel 23900444/4 START: ixs_ulo: {0}",
 						  Database.Connected);
 
-				UpdatePrizDelVeSpitdel(row.ixs_ulo, SpicdeuEnum.Done);
+				UpdatePrizDelVeSpitdel(row.ixs_ulo, SpicdeuEnum.Smazano);
 				Log.Debug("SmazFilesDleSpitdel 23900444/5 OK: ixs_ulo: {0}", row.ixs_ulo);
 			}
 			catch (GNonFatalException e)
@@ -2287,14 +2287,14 @@ namespace Telvovio.Spi.Server
 				var typ = GetTypDuvDel(row.ixs_ulo);
 				if (typ != null && !typ.IsNull && typ != 0)
 				{
-					UpdatePrizDelVeSpitdel(row.ixs_ulo, SpicdeuEnum.Done);
+					UpdatePrizDelVeSpitdel(row.ixs_ulo, SpicdeuEnum.Smazano);
 					Log.Debug("SmazFilesDleSpitdel 23900444/7  GetTypDuvDel: {0}",
 						  typ);
 
 				}
 				else
 				{
-					UpdatePrizDelVeSpitdel(row.ixs_ulo, SpicdeuEnum.NotInProgress, true);
+					UpdatePrizDelVeSpitdel(row.ixs_ulo, SpicdeuEnum.KeSmazani, true);
 					Log.Error(e, "");
 					Log.Debug("SmazFilesDleSpitdel 23900444/6  CHYBA: {0} - ixs_ulo: {1}", e.Message, row.ixs_ulo);
 					throw;
@@ -2749,7 +2749,7 @@ namespace Telvovio.Spi.Server
 		public void DeleteFilesToDelete_ZUD()
 		{
 			var l_oFilters = new List<GFilter<FilSpitdel>>();
-			l_oFilters.Add(FilSpitdel.PrizDelUlo, OperatorEnum.Equals, new GInt16(0));
+			l_oFilters.Add(FilSpitdel.priz_del_ulo, OperatorEnum.Equals, new GInt16(0));
 			GSpitdelDataSet.SeznamDataTable l_oData = GetFilesToDelete(l_oFilters.ToArray(), true);
 
 			if (l_oData.Rows.Count > 0)
@@ -3352,7 +3352,7 @@ namespace Telvovio.Spi.Server
 		[GTransactionException(23400642, 23420069)]
 		private GElSouboryDokSpisDataSet.SeznamDataTable Trans_SeznamEleSouboruDokSpis(GSbernyArchBalikDokSpisDataSet.SeznamDataTable pids, params GFilter<FilElSoubory>[] filters)
 		{
-			if (pids == null || pids.Count <= 0)
+			if (pids == null || pids.Rows.Count <= 0)
 			{
 				throw new GArgumentNullException(23400644);
 			}
@@ -3691,7 +3691,7 @@ namespace Telvovio.Spi.Server
 				throw new GArgumentNullException(23400710);
 			}
 
-			if (_typSmazani == WflctddEnum.PredaniDoArchivu)
+			if (_typSmazani == WflctddEnum.VyraditZeSpisovnyKArchivaci)
 			{
 				KontrolaArchivacePredMazanim(_ixp, false);
 			}
@@ -3905,7 +3905,7 @@ namespace Telvovio.Spi.Server
 				case TypOperaceMazaniMetadat.SmazatCasem:
 					KontrolaStavuPripravy_CasemSmazat(_typSmazani);
 					break;
-				case TypOperaceMazaniMetadat.StornoMazani:
+				case TypOperaceMazaniMetadat.zruseniOznaceniKeSmazani:
 					l_iTypSmazani = -1;
 					break;
 			}

@@ -38,7 +38,10 @@ namespace Telvovio.Wfl.Interface
         // in the managed archive (043 GDigitalniSpisovna sets stav_sul 50); no file gives its code (chosen: next free)
         VRizenemArchivu = 57,
         // a SIP generated for the archive, not yet encrypted (043 GGenerovaniSIP); code chosen: next free
-        uzavrenNezasifrovan = 58
+        uzavrenNezasifrovan = 58,
+        // states 043 GAkceVeSpisovne asks about before a new SIP; codes chosen: next free
+        NotImplemented = 59,
+        Waiting = 60
     }
 
     public enum StavPredaniEnum

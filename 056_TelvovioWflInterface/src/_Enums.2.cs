@@ -483,7 +483,18 @@ namespace Telvovio.Wfl.Interface
         // Reasons by the disposal mark (042 IGSpiCommon); no source gives their codes: after the highest (999).
         VyraditzeSpisovnyKSkartaci = 1000,
         VyraditZeSpisovnyKArchivaci = 1001,
-        Delimitace = 1002
+        Delimitace = 1002,
+        // reasons 043 GAkceVeSpisovne refuses for deleting "by time"; no source gives their codes (after the highest)
+        TraceCasem = 1003,
+        NarodniArchiv = 1004,
+        VnitrniArchiv = 1005,
+        ArchivNedela = 1006,
+        OstatniArchiv = 1007,
+        PropustCasem = 1008,
+        DoZtratyCasem = 1009,
+        OdevzdaniUkladaci = 1010,
+        SkartacniUkladaci = 1011,
+        UkonceniUkladaci = 1012
     }
     #endregion
 

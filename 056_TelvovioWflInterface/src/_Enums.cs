@@ -110,7 +110,12 @@ namespace Telvovio.Wfl.Interface
         UloznaMista = 8,
         Ostatni = 9,
         Interaktivni = 10,
-        JQ = 11
+        JQ = 11,
+        // list modes 043 GAkceVeSpisovne names; no file gives their codes (chosen after the last)
+        SkartaceRizeni = 12,
+        OhlasyBalikuSpis = 13,
+        DokumentySpisu = 14,
+        UkolyVInformacich = 15
     }
     #endregion
 
