@@ -87,6 +87,11 @@ namespace Telvovio.Ginis.DbModel
         /// The one code above 255; the table column must hold at least a 16-bit value.
         /// </summary>
         public static readonly GSpicsulEnum Zruseno = new GSpicsulDto { stav_sul = 900, stav_sul_txt = "zrušeno", k_v = 0, k_s = " ", k_xml = "zruseno", stav_sul_rsx = 959 };
+        // box states 043 GBalikService names (codes chosen, see Enum)
+        public static readonly GSpicsulEnum Pripravuje_se = new GSpicsulDto { stav_sul = 903, stav_sul_txt = "připravuje se", k_v = 0, k_s = "", k_xml = "pripravuje-se" };
+        public static readonly GSpicsulEnum Zabaleno = new GSpicsulDto { stav_sul = 906, stav_sul_txt = "zabaleno", k_v = 0, k_s = "", k_xml = "zabaleno" };
+        public static readonly GSpicsulEnum Predano_do_spisovny = new GSpicsulDto { stav_sul = 913, stav_sul_txt = "předáno do spisovny", k_v = 0, k_s = "", k_xml = "predano-do-spisovny" };
+        public static readonly GSpicsulEnum Vyrazeno = new GSpicsulDto { stav_sul = 915, stav_sul_txt = "vyřazeno", k_v = 0, k_s = "", k_xml = "vyrazeno" };
 
         /// <summary>
         /// Members must keep the same numbers as the static rows above, since conversion from the
@@ -109,7 +114,13 @@ namespace Telvovio.Ginis.DbModel
             prideleno_do_spisovny = 75,
             delimitovano = 80,
             stornovano = 90,
-            zruseno = 900
+            zruseno = 900,
+            // box states 043 GBalikService names; no file gives their codes: one block after the last with 042 SpicsulEnum's (902-915)
+            Pripravuje_se = 903,
+            Zabaleno = 906,
+            Predano_do_spisovny = 913,
+            Ve_skartacnim_rizeni = 914,
+            Vyrazeno = 915
         }
     }
 }

@@ -412,7 +412,19 @@ namespace Telvovio.Spi.Interface
         Stornovano = 90,
         Zruseno = 900,
         // 043 GAkceVeSpisovne: archived electronically; no file gives its code (chosen after the last)
-        ArchivovanoElektronicky = 901
+        ArchivovanoElektronicky = 901,
+        // the box states 043 GBalikService names (texts 32145008-32145022); no file gives their codes (after the last)
+        Novy = 902,
+        Pripravuje_se = 903,
+        Prijato_ve_spisovne = 904,
+        Stornovano_do_prij_odes = 905,
+        Zabaleno = 906,
+        Rozpracovano = 907,
+        Zapuj_do_spra = 908,
+        Zapuj_do_spra_uzavreno = 909,
+        Ze_spravneho_archivu_zpet = 910,
+        Vypujceno = 911,
+        Zapuj_spra = 912
     }
     /// <summary>
     /// Filtry pro GetData na ICPECTP
@@ -484,7 +496,12 @@ namespace Telvovio.Spi.Interface
         dokument = 10,
         spis = 20,
         balik = 30,
-        balikPridelenyDoSpisovny = 31
+        balikPridelenyDoSpisovny = 31,
+        // box kinds 043 GBalikService names (texts 32145025-32145028); codes chosen after the last
+        PrejimkaZeSpisovny = 32,
+        PredaniVypujckou = 33,
+        Vlastni = 34,
+        VybranePisemnosti = 35
     }
     /// <summary>
     /// Filtry pro GetData na EPSWADUKON

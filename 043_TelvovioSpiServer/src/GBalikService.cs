@@ -49,7 +49,7 @@ namespace Telvovio.Spi.Server
                 rq.Fragments = new string[] { };
 
             GBalikDto result;
-            if (rq.Data.TypZobrazeniEntity != TypZobrazeniEntity.InsertMode)
+            if (rq.Data.TypZobrazeniEntity != TypZobrazeniEntity.New)
             {
                 rq.Data.Validate();
                 GSpiszupDto balik = DetailBalikuInst.Detail(rq.Data.IxsZup).ToDto<GSpiszupDto>();
@@ -312,7 +312,7 @@ namespace Telvovio.Spi.Server
                 rq.Data.Balik.SpisovyZnak,
                 rq.Data.Balik.RokSkartace,
                 rq.Data.Balik.RokPredaniSpra,
-                rq.Data.Balik.PrepocitavatSkartacniRezim == null || rq.Data.Balik.PrepocitavatSkartacniRezim.IsNull || rq.Data.Balik.PrepocitavatSkartacniRezim == false ? 0 : 1,
+                (GInt16)(rq.Data.Balik.PrepocitavatSkartacniRezim == null || rq.Data.Balik.PrepocitavatSkartacniRezim.IsNull || rq.Data.Balik.PrepocitavatSkartacniRezim == false ? 0 : 1),
                 rq.Data.Balik.KodTyz,
                 rq.Data.Balik.PocetPis,
                 rq.Data.Balik.PocetJ,
@@ -320,18 +320,18 @@ namespace Telvovio.Spi.Server
                 datVzniku,
                 rq.Data.Balik.CasovyRozsahDokumentu.Start,
                 rq.Data.Balik.CasovyRozsahDokumentu.End,
-                rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu == null || rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu.IsNull || rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu == false ? 0 : 1,
+                (GInt16)(rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu == null || rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu.IsNull || rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu == false ? 0 : 1),
                 rq.Data.Balik.PocetKrabic, 
                 rq.Data.Balik.IxsSuOd,
                 rq.Data.Balik.IxsZmpOd,
                 rq.Data.Balik.PocetPisFyz,
                 rq.Data.Balik.PocetJFyz,
-                rq.Data.Balik.PrepocitavatPocty == null || rq.Data.Balik.PrepocitavatPocty.IsNull || rq.Data.Balik.PrepocitavatPocty == false ? 0 : 1,
+                (GInt16)(rq.Data.Balik.PrepocitavatPocty == null || rq.Data.Balik.PrepocitavatPocty.IsNull || rq.Data.Balik.PrepocitavatPocty == false ? 0 : 1),
                 rq.Data.Balik.PrizSkznPrep,
                 rq.Data.Balik.SkartacniZnak, 
                 rq.Data.Balik.SkartacniLhuta,
                 rq.Data.Balik.SkarLhutaSpra,
-                isRezimSpisovna ? 0 : 1);
+                (GInt16)(isRezimSpisovna ? 0 : 1));
 
             GCreateBalikResponseDto responseDto = new GCreateBalikResponseDto();
 
@@ -356,7 +356,7 @@ namespace Telvovio.Spi.Server
             short kodTyz = rq.Data.Balik.KodTyz.Value;
             if (kodTyz == 10 || kodTyz == 20)
             {
-                if (DetailBalikuInst.PocetDokSpisVBaliku(rq.Data.Balik.IxsZup, TypObsahuBaliku.Leafs) > 1)
+                if (DetailBalikuInst.PocetDokSpisVBaliku(rq.Data.Balik.IxsZup, TypObsahuBaliku.Pisemnosti) > 1)
                 {
                     throw new GArgumentException(GSpiGlobal.ThisAssembly, 32145033, 32145037);
                 }
@@ -386,23 +386,23 @@ namespace Telvovio.Spi.Server
                 rq.Data.Balik.SpisovyZnak,
                 rq.Data.Balik.RokSkartace,
                 rq.Data.Balik.RokPredaniSpra,
-                rq.Data.Balik.PrepocitavatSkartacniRezim == null || rq.Data.Balik.PrepocitavatSkartacniRezim.IsNull || rq.Data.Balik.PrepocitavatSkartacniRezim == false ? 0 : 1,
+                (GInt16)(rq.Data.Balik.PrepocitavatSkartacniRezim == null || rq.Data.Balik.PrepocitavatSkartacniRezim.IsNull || rq.Data.Balik.PrepocitavatSkartacniRezim == false ? 0 : 1),
                 rq.Data.Balik.KodTyz,
                 rq.Data.Balik.CasovyRozsahDokumentu.Start,
                 rq.Data.Balik.CasovyRozsahDokumentu.End,
-                rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu == null || rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu.IsNull || rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu == false ? 0 : 1,
+                (GInt16)(rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu == null || rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu.IsNull || rq.Data.Balik.PrepocitavatCasovyRozsahDokumentu == false ? 0 : 1),
                 rq.Data.Balik.PocetKrabic,
                 rq.Data.Balik.DatZmena,
                 rq.Data.Balik.IxsSuOd,
                 rq.Data.Balik.IxsZmpOd,
-                rq.Data.Balik.PrepocitavatPocty == null || rq.Data.Balik.PrepocitavatPocty.IsNull || rq.Data.Balik.PrepocitavatPocty == false ? 0 : 1,
+                (GInt16)(rq.Data.Balik.PrepocitavatPocty == null || rq.Data.Balik.PrepocitavatPocty.IsNull || rq.Data.Balik.PrepocitavatPocty == false ? 0 : 1),
                 rq.Data.Balik.PrizSkznPrep,
                 rq.Data.Balik.SkartacniZnak,
                 rq.Data.Balik.SkartacniLhuta,
                 rq.Data.Balik.SkarLhutaSpra,
                 1,
                 1,
-                rq.Data.Balik.ZmenitINaVnorenych ? 1 : 0);
+                (GInt16)(rq.Data.Balik.ZmenitINaVnorenych ? 1 : 0));
 
             GUpdateBalikResponseDto responseDto = new GUpdateBalikResponseDto();
 
@@ -565,7 +565,7 @@ namespace Telvovio.Spi.Server
                         DetailBalikuInst.PrideleniBalikuVPriprave(balik.IxsZup, rq.Data.IxsSpi, balik.DatZmena, 0, 1);
                         break;
                     }
-                case GSpicsulEnum.Enum.Pripraveno:
+                case GSpicsulEnum.Enum.pripraveno:
                 case GSpicsulEnum.Enum.Zabaleno:
                     {
                         throw new GNonFatalException(GSpiGlobal.ThisAssembly, 32145010, 32145006);
@@ -600,7 +600,7 @@ namespace Telvovio.Spi.Server
             // archive.
             switch (balik.StavSul == null ? 0 : balik.StavSul.Value)
             {
-                case GSpicsulEnum.Enum.Prideleno_do_spisovny:
+                case GSpicsulEnum.Enum.prideleno_do_spisovny:
                     {
                         CreateServer<GAkceVeSpisovne>().ZrusitPrideleniBalikuSpisovne(balik.IxsZup, balik.DatZmena);
                         break;
@@ -635,7 +635,7 @@ namespace Telvovio.Spi.Server
             readRq.Fragments = new string[] { "FRAGMENT_BALIK" };
             GBalikDto balik = CreateServer<GBalikService>().Read(readRq).Data;
             // The package is read first so its DatZmena can be passed to the action.
-            CreateServer<GAkceVeSpisovne>().DoplnRokSpousteciUdalosti(rq.Data.IxsZup, TypRezimuPraceSeznamu.Balik, rq.Data.RokSpousteciUdalosti, balik.DatZmena);
+            CreateServer<GAkceVeSpisovne>().DoplnRokSpousteciUdalosti(rq.Data.IxsZup, TypRezimuPraceSeznamu.Baliky, rq.Data.RokSpousteciUdalosti, balik.DatZmena);
 
             GVytvoritSpousteciUdalostActionResponseDto responseDto = new GVytvoritSpousteciUdalostActionResponseDto();
 
@@ -697,7 +697,7 @@ namespace Telvovio.Spi.Server
             {
                 // příprava balíku pro předání do spisovny
                 // příprava balíku pro z akce vypůjčení
-                case GSpicsulEnum.Enum.Pripraveno:
+                case GSpicsulEnum.Enum.pripraveno:
                 case GSpicsulEnum.Enum.Zabaleno:
 
                     // dokument spisu není vlastní spisovně
@@ -842,11 +842,11 @@ namespace Telvovio.Spi.Server
             };
             if (balik != null)
             {
-                bool isInsertMode = typZobrazeniEntity == TypZobrazeniEntity.InsertMode;
+                bool isInsertMode = typZobrazeniEntity == TypZobrazeniEntity.New;
                 bool jeVeSpisovne = !isInsertMode && WflGlobalInst.JeVeSpisovne(balik.StavSul, balik.IxsSpiAkt);
                 bool vypujceno = !isInsertMode && IGSpiCommon.Vypujceno(balik.PrizVyp);
                 bool ztracenoZeSpisovny = !isInsertMode && IGSpiCommon.ZtracenoZeSpisovny(balik.StavSul);
-                bool skartovano = !isInsertMode && IGSpiCommon.Skartovano(balik.StavSul);
+                bool skartovano = !isInsertMode && IGSpiCommon.Skartovano((int)balik.StavSul);
                 bool ztracenoZVypujcky = !isInsertMode && IGSpiCommon.ZtracenoZVypujcky(balik.PrizVyp);
                 bool isEditMode = IGGinCommon.IsEditMode(typZobrazeniEntity);
                 bool isInstalaceGDU = WflGlobalInst.IsGDUInstalace();
@@ -914,8 +914,8 @@ namespace Telvovio.Spi.Server
                     // Editing in archive mode covers packages in preparation owned by the selected
                     // archive. Outside archive mode it covers assigned or packed packages owned by
                     // the user's filing unit. Field permissions use the same test.
-                    if ((isRezimSpisovna && (stavSul == GSpicsulEnum.Enum.Pripravuje_se || stavSul == GSpicsulEnum.Enum.Pripraveno) && balik.IxsSpiAkt == AktualneZvolenaSpisovna) ||
-                        (!isRezimSpisovna && (stavSul == GSpicsulEnum.Enum.Prideleno_do_spisovny || stavSul == GSpicsulEnum.Enum.Zabaleno) && balik.IxsSpiAkt == this.ServerContext.GetSessionInfo().IxsSu))
+                    if ((isRezimSpisovna && (stavSul == GSpicsulEnum.Enum.Pripravuje_se || stavSul == GSpicsulEnum.Enum.pripraveno) && balik.IxsSpiAkt == AktualneZvolenaSpisovna) ||
+                        (!isRezimSpisovna && (stavSul == GSpicsulEnum.Enum.prideleno_do_spisovny || stavSul == GSpicsulEnum.Enum.Zabaleno) && balik.IxsSpiAkt == this.ServerContext.GetSessionInfo().IxsSu))
                     {
                         result.LzeEditovat = GPermission.Permit;
                     }
@@ -929,7 +929,7 @@ namespace Telvovio.Spi.Server
                     result.LzeZrusitZmeny = GPermission.Permit;
                 }
 
-                if (!isEditMode && !isRowsPisemnostiEmpty && generovatSipEnabled && !new List<GSpicsulEnum.Enum> { GSpicsulEnum.Enum.Predano_do_spisovny, GSpicsulEnum.Enum.Mimoradne_archivovano, GSpicsulEnum.Enum.Ve_skartacnim_rizeni, GSpicsulEnum.Enum.Archivovano, GSpicsulEnum.Enum.Skartovano, GSpicsulEnum.Enum.Mimoradne_skartovano }.Contains(stavSul))
+                if (!isEditMode && !isRowsPisemnostiEmpty && generovatSipEnabled && !new List<GSpicsulEnum.Enum> { GSpicsulEnum.Enum.Predano_do_spisovny, GSpicsulEnum.Enum.mimoradne_archivovano, GSpicsulEnum.Enum.Ve_skartacnim_rizeni, GSpicsulEnum.Enum.archivovano, GSpicsulEnum.Enum.skartovano, GSpicsulEnum.Enum.mimoradne_skartovano }.Contains(stavSul))
                 {
                     result.LzeGenerovatSIP = GPermission.Permit;
                     result.LzeGenerovatSIPProPosouzeni = GPermission.Permit;
@@ -1046,7 +1046,7 @@ namespace Telvovio.Spi.Server
             {
                 bool isCurrentRegistry = AktualneZvolenaSpisovna != null && !AktualneZvolenaSpisovna.IsNullOrWhiteSpace;
                 bool isEditMode = IGGinCommon.IsEditMode(typZobrazeniEntity);
-                bool isInsertMode = typZobrazeniEntity == TypZobrazeniEntity.InsertMode;
+                bool isInsertMode = typZobrazeniEntity == TypZobrazeniEntity.New;
                 GInt16 balikStavem = balik.StavSul ?? (GInt16)GSpicsulEnum.Null;
                 // Fields can be edited only in edit mode, where the same ownership test as
                 // LzeEditovat applies, or in insert mode. Storage fields also need a package in
@@ -1204,7 +1204,7 @@ namespace Telvovio.Spi.Server
             // Document actions are granted only in Detail view and only for a document with an
             // ixp. Several of them read balik.Permissions, so the package's permissions must be
             // set first.
-            if (balik != null && pisemnost != null && pisemnost.ixp != null && !pisemnost.ixp.IsNullOrWhiteSpace && typZobrazeniEntity == TypZobrazeniEntity.Detail)
+            if (balik != null && pisemnost != null && pisemnost.ixp != null && !pisemnost.ixp.IsNullOrWhiteSpace && typZobrazeniEntity == TypZobrazeniEntity.View)
             {
                 result.LzeOtevritDetail = GPermission.Permit;
                 bool canEdit = LzeEditovat(balik);
@@ -1451,8 +1451,8 @@ namespace Telvovio.Spi.Server
                     object graph_Value = row.typ_spis.DbValue == null ? 0 : row.typ_spis.DbValue;
                     switch (graph_Value)
                     {
-                        case (int)TypDokSpisu.TypovySpis:
-                        case (int)TypDokSpisu.TypovyPodSpis:
+                        case (int)WflctysEnum.TypovySpis:
+                        case (int)WflctysEnum.Soucast:
                             typovy = true;
                             break;
                     }
@@ -1472,8 +1472,8 @@ namespace Telvovio.Spi.Server
                         object graph_Value = row.typ_spis.DbValue == null ? 0 : row.typ_spis.DbValue;
                         switch (graph_Value)
                         {
-                            case (int)TypDokSpisu.TypovySpis:
-                            case (int)TypDokSpisu.TypovyPodSpis:
+                            case (int)WflctysEnum.TypovySpis:
+                            case (int)WflctysEnum.Soucast:
                                 GString ixp = row.ixp;
                                 List<GObsahBalikuDto> toRemove = new List<GObsahBalikuDto>();
                                 foreach (GObsahBalikuDto orow in l_oResult.Data)
@@ -1535,8 +1535,8 @@ namespace Telvovio.Spi.Server
 
         private void PridejObsahTypovehoSpisu(GString _ixp, ref GServiceListResponse<GObsahBalikuDto> _res)
         {
-            List<GFilter<GDokSpisFilter>> r = new List<GFilter<GDokSpisFilter>>() { new GFilter<GDokSpisFilter>(GDokSpisFilter.Ixp, OperatorEnum.Equals, _ixp) };
-            GServiceListRequest<GDokSpisFilter> rq = new GServiceListRequest<GDokSpisFilter>(r);
+            List<GFilter<GDokSpisFilter>> r = new List<GFilter<GDokSpisFilter>>() { new GFilter<GDokSpisFilter>(GDokSpisFilter.ixp, OperatorEnum.Equals, _ixp) };
+            GServiceListRequest<GDokSpisFilter> rq = new GServiceListRequest<GDokSpisFilter>(r.ToArray());
             GServiceListResponse<GObsahBalikuDto> res = ObsahTypovehoSpisu(rq);
             foreach (var row in res.Data)
             {
@@ -1554,7 +1554,7 @@ namespace Telvovio.Spi.Server
             // last value is used.
             foreach (var filter in rq.Filters)
             {
-                if (filter.FilterId == GDokSpisFilter.Ixp)
+                if (filter.FilterId == GDokSpisFilter.ixp)
                 {
                     ixpFilterPresent = true;
                     ixp = filter.Value as GString;
@@ -1796,7 +1796,7 @@ namespace Telvovio.Spi.Server
                     return GResources.GetResourceText(GSpiGlobal.ThisAssembly, 32145009);
                 case SpicsulEnum.Pripraveno:
                     return GResources.GetResourceText(GSpiGlobal.ThisAssembly, 32145010);
-                case SpicsulEnum.Prideleno_do_spisovny:
+                case SpicsulEnum.PridelenoDoSpisovny:
                     return GResources.GetResourceText(GSpiGlobal.ThisAssembly, 32145011);
                 case SpicsulEnum.Prijato_ve_spisovne:
                     return GResources.GetResourceText(GSpiGlobal.ThisAssembly, 32145012);
@@ -1820,7 +1820,7 @@ namespace Telvovio.Spi.Server
                     return GResources.GetResourceText(GSpiGlobal.ThisAssembly, 32145020);
                 case SpicsulEnum.Skartovano:
                     return GResources.GetResourceText(GSpiGlobal.ThisAssembly, 32145021);
-                case SpicsulEnum.Mimoradne_archivovano:
+                case SpicsulEnum.MimoradArchivovano:
                     return GResources.GetResourceText(GSpiGlobal.ThisAssembly, 32145022);
             }
             return null;

@@ -656,6 +656,8 @@ namespace Telvovio.Wfl.Interface
         /// </summary>
         HybridniPrimarneAnalogova = 0x1f,
         HybridniPrimarneDigitalni = 0x20,
+        // electronic and signed (043 GBalikService); code chosen after the last
+        ElPodpisany = 0x21,
     }
 
     public enum TypFrankovacihoStroje

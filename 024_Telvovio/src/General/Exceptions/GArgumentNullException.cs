@@ -51,6 +51,19 @@ namespace Telvovio.General {
             : base(code, resourceCode, Assembly.GetCallingAssembly(), innerException, parameters) {
         }
 
+        // The calling assembly first (043 GBalikService: GSpiGlobal.ThisAssembly, code[, resource code]).
+        public GArgumentNullException(Assembly assembly, int code, params object[] parameters)
+            : base(code, code, assembly, null, parameters) {
+        }
+
+        public GArgumentNullException(Assembly assembly, int code, int resourceCode, params object[] parameters)
+            : base(code, resourceCode, assembly, null, parameters) {
+        }
+
+        public GArgumentNullException(Assembly assembly, int code, int resourceCode, Exception innerException, params object[] parameters)
+            : base(code, resourceCode, assembly, innerException, parameters) {
+        }
+
         public GArgumentNullException(int code, Assembly assembly, params object[] parameters)
             : base(code, code, assembly, null, parameters) {
         }

@@ -37,6 +37,11 @@ namespace Telvovio.General {
             : base(code, resourceCode, Assembly.GetCallingAssembly(), innerException, parameters) {
         }
 
+        // The calling assembly first (043 GBalikService: GSpiGlobal.ThisAssembly, code[, resource code]).
+        public GNonFatalException(Assembly assembly, int code, int resourceCode, params object[] parameters)
+            : base(code, resourceCode, assembly, null, parameters) {
+        }
+
         public GNonFatalException(int code, Assembly assembly, params object[] parameters)
             : base(code, code, assembly, null, parameters) {
         }
