@@ -589,7 +589,16 @@ namespace Telvovio.Spi.Interface
         ProsleSkartRizenim,
         ProsleSkartRizenimArchivovano,
         ProsleSkartRizenimSkartovano,
-        Odmitnute
+        Odmitnute,
+        // the list kinds 043 GDigitalSpiListsServis names (after the last)
+        ForSigning,
+        ForSigningDocument,
+        ForSigningWithRecord,
+        ToClose,
+        ToCloseWithRecord,
+        ToReplaceToNationalArchive,
+        ToValidateForRegionalArchive,
+        ToValidateRecordForRegionalArchive
     }
 
     /// <summary>
@@ -700,7 +709,9 @@ namespace Telvovio.Spi.Interface
         VGlobalnimSeznamuBalikuUDocasnichKrabic,
         VGlobalnimSeznamuBalikuRozpracoval,
         VGlobalnimSeznamuBalikuRozpracovalPlan,
-        VGlobalnimSeznamuBalikuRozpracovalBalik
+        VGlobalnimSeznamuBalikuRozpracovalBalik,
+        /// <summary>The digital records office's list (043 GDigitalSpiListsServis)</summary>
+        DigitalniSpisovna
     }
     /// <summary>
     /// Typy akcí záznamu do GINLSER

@@ -60,35 +60,35 @@ namespace Telvovio.Spi.Server {
 				foreach (var tmpFilterDto in rq.Filters) { filtersForSearch.Add(tmpFilterDto); }
 			}
 			if (!filter.ixs_zup.IsNullOrEmpty) {
-				filtersForSearch.Add<FilSpivzup, GString>(FilSpivzup.flt_ixs_zup, OperatorEnum.Equals, filter.ixs_zup);
+				filtersForSearch.Add(FilSpivzup.ixs_zup, OperatorEnum.Equals, filter.ixs_zup);
 			}
 			if (!filter.spis_pl.IsNullOrEmpty) {
-				filtersForSearch.Add<FilSpivzup, GString>(FilSpivzup.flt_spis_pl, OperatorEnum.Equals, filter.spis_pl);
+				filtersForSearch.Add(FilSpivzup.spis_pl, OperatorEnum.Equals, filter.spis_pl);
 			}
 			if (!filter.spis_znak.IsNullOrEmpty) {
-				filtersForSearch.Add<FilSpivzup, GString>(FilSpivzup.flt_spis_znak, OperatorEnum.Equals, filter.spis_znak);
+				filtersForSearch.Add(FilSpivzup.spis_znak, OperatorEnum.Equals, filter.spis_znak);
 			}
 			if (filter.dat_prij_spi != null) {
 				if (filter.dat_prij_spi.Start != null && !filter.dat_prij_spi.Start.IsNull) {
-					filtersForSearch.Add<FilSpivzup, GDate>(FilSpivzup.flt_dat_prij_spi, OperatorEnum.GreaterThanOrEquals, filter.dat_prij_spi.Start);
+					filtersForSearch.Add(FilSpivzup.dat_prij_spi, OperatorEnum.GreaterThanOrEquals, filter.dat_prij_spi.Start);
 				}
 				if (filter.dat_prij_spi.End != null && !filter.dat_prij_spi.End.IsNull) {
-					filtersForSearch.Add<FilSpivzup, GDate>(FilSpivzup.flt_dat_prij_spi, OperatorEnum.EqualsOrLessThan, filter.dat_prij_spi.End);
+					filtersForSearch.Add(FilSpivzup.dat_prij_spi, OperatorEnum.EqualsOrLessThan, filter.dat_prij_spi.End);
 				}
 			}
 			if (filter.dat_vyriz != null) {
 				if (filter.dat_vyriz.Start != null && !filter.dat_vyriz.Start.IsNull) {
-					filtersForSearch.Add<FilSpivzup, GDate>(FilSpivzup.flt_dat_vyriz, OperatorEnum.GreaterThanOrEquals, filter.dat_vyriz.Start);
+					filtersForSearch.Add(FilSpivzup.dat_vyriz, OperatorEnum.GreaterThanOrEquals, filter.dat_vyriz.Start);
 				}
 				if (filter.dat_vyriz.End != null && !filter.dat_vyriz.End.IsNull) {
-					filtersForSearch.Add<FilSpivzup, GDate>(FilSpivzup.flt_dat_vyriz, OperatorEnum.EqualsOrLessThan, filter.dat_vyriz.End);
+					filtersForSearch.Add(FilSpivzup.dat_vyriz, OperatorEnum.EqualsOrLessThan, filter.dat_vyriz.End);
 				}
 			}
 			if (!filter.ixs_su_od.IsNullOrEmpty) {
-				filtersForSearch.Add<FilSpivzup, GString>(FilSpivzup.flt_ixs_su_od, OperatorEnum.Equals, filter.ixs_su_od);
+				filtersForSearch.Add(FilSpivzup.ixs_su_od, OperatorEnum.Equals, filter.ixs_su_od);
 			}
 			if (!filter.ixs_zmp_od.IsNullOrEmpty) {
-				filtersForSearch.Add<FilSpivzup, GString>(FilSpivzup.flt_ixs_zmp_od, OperatorEnum.Equals, filter.ixs_zmp_od);
+				filtersForSearch.Add(FilSpivzup.ixs_zmp_od, OperatorEnum.Equals, filter.ixs_zmp_od);
 			}
 			#endregion
 			var where = CreateServer<GDokSpisListsService>().VytvorWhereSpivzup(filtersForSearch.ToArray());
