@@ -1674,7 +1674,7 @@ namespace Telvovio.Spi.Server
 				l_oWhereBuilder.Add("ixp", OperatorEnum.Equals, _id);
 			}
 
-			// Only stav_ext_spi is always set; stav_sul is written just for VArchivu (40) and
+			// Only stav_ext_spi is always set; stav_sul is written just for archivovano (40) and
 			// VRizenemArchivu (50), so every other state leaves stav_sul as it was.
 			Database.SQL.Execute("UPDATE vas.spivzup SET " + l_oUpdate.UpdateSet + " WHERE " + l_oWhereBuilder.Where, l_oUpdate.InParams);
 
