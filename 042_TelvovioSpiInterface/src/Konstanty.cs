@@ -33,6 +33,10 @@ namespace Telvovio.Spi.Interface
         mazani,
         zruseniOznaceniKeSmazani,
         znovuSmazat,
+        // operations 043 GAkceVeSpisovne tells apart (after the last)
+        SmazatCasem,
+        MazaniVyseZSeznamu,
+        MazaniDoNenavratneSpisovny,
     }
     /// <summary>
     /// Typ mazání
@@ -296,6 +300,10 @@ namespace Telvovio.Spi.Interface
         odmitnutoObsahNenalezen = 30,
         odmitnuto = 40,
         zpracovavaSe = 50,
+        // states of creating a batch (043 GDigitalniSpisovna); no file gives their codes (chosen: after the last)
+        Zalozena = 60,
+        Nezalozena = 70,
+        Zalozena_chyba = 80,
     }
     /// <summary>
     /// Filtry pro GetData na ICPECEU
@@ -416,7 +424,21 @@ namespace Telvovio.Spi.Interface
         PridelenoDoSpisovny = 75,
         Delimitovano = 80,
         Stornovano = 90,
-        Zruseno = 900
+        Zruseno = 900,
+        // 043 GAkceVeSpisovne: archived electronically; no file gives its code (chosen after the last)
+        ArchivovanoElektronicky = 901,
+        // the box states 043 GBalikService names (texts 32145008-32145022); no file gives their codes (after the last)
+        Novy = 902,
+        Pripravuje_se = 903,
+        Prijato_ve_spisovne = 904,
+        Stornovano_do_prij_odes = 905,
+        Zabaleno = 906,
+        Rozpracovano = 907,
+        Zapuj_do_spra = 908,
+        Zapuj_do_spra_uzavreno = 909,
+        Ze_spravneho_archivu_zpet = 910,
+        Vypujceno = 911,
+        Zapuj_spra = 912
     }
     /// <summary>
     /// Filtry pro GetData na ICPECTP
@@ -451,7 +473,9 @@ namespace Telvovio.Spi.Interface
         vyjmutiZBaliku = 90,
         ulozeni = 100,
         // a change made through the user interface (066 GSpisinb); no file gives its code: chosen after the last
-        GUI = 110
+        GUI = 110,
+        // decoding of the transaction log box (043 GDigitalniSpisovna); code chosen after the last
+        Dekoduj = 120
     }
     /// <summary>
     /// Filtry pro GetData na ICPEUTB
@@ -488,7 +512,12 @@ namespace Telvovio.Spi.Interface
         dokument = 10,
         spis = 20,
         balik = 30,
-        balikPridelenyDoSpisovny = 31
+        balikPridelenyDoSpisovny = 31,
+        // box kinds 043 GBalikService names (texts 32145025-32145028); codes chosen after the last
+        PrejimkaZeSpisovny = 32,
+        PredaniVypujckou = 33,
+        Vlastni = 34,
+        VybranePisemnosti = 35
     }
     /// <summary>
     /// Filtry pro GetData na EPSWADUKON
@@ -576,7 +605,16 @@ namespace Telvovio.Spi.Interface
         ProsleSkartRizenim,
         ProsleSkartRizenimArchivovano,
         ProsleSkartRizenimSkartovano,
-        Odmitnute
+        Odmitnute,
+        // the list kinds 043 GDigitalSpiListsServis names (after the last)
+        ForSigning,
+        ForSigningDocument,
+        ForSigningWithRecord,
+        ToClose,
+        ToCloseWithRecord,
+        ToReplaceToNationalArchive,
+        ToValidateForRegionalArchive,
+        ToValidateRecordForRegionalArchive
     }
 
     /// <summary>
@@ -687,7 +725,9 @@ namespace Telvovio.Spi.Interface
         VGlobalnimSeznamuBalikuUDocasnichKrabic,
         VGlobalnimSeznamuBalikuRozpracoval,
         VGlobalnimSeznamuBalikuRozpracovalPlan,
-        VGlobalnimSeznamuBalikuRozpracovalBalik
+        VGlobalnimSeznamuBalikuRozpracovalBalik,
+        /// <summary>The digital records office's list (043 GDigitalSpiListsServis)</summary>
+        DigitalniSpisovna
     }
     /// <summary>
     /// Typy akcí záznamu do GINLSER

@@ -666,6 +666,8 @@ namespace Telvovio.Wfl.Interface
         /// </summary>
         HybridniPrimarneAnalogova = 0x1f,
         HybridniPrimarneDigitalni = 0x20,
+        // electronic and signed (043 GBalikService); code chosen after the last
+        ElPodpisany = 0x21,
     }
 
     public enum TypFrankovacihoStroje
@@ -725,6 +727,8 @@ namespace Telvovio.Wfl.Interface
         AIP = 54,
         /// <summary>Package for the DMS (066 GSpisinb); no file gives its code: chosen after the last.</summary>
         Dms = 55,
+        /// <summary>Balíček jen do místní složky (043 GGenerovaniSIP); kód zvolen za posledním.</summary>
+        ToLocal = 56,
     }
 
     public enum TypGenerovaniSablonyEnum
