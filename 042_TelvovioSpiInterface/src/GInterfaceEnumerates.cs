@@ -480,6 +480,8 @@ namespace Telvovio.Spi.Interface
         /// Int16. Příznak, zda neevidováno
         /// </summary>
         priz_neevid,
+        FulltextCislo,
+        FulltextSpisovyZnak,
     }
 
     /// <summary>

@@ -100,7 +100,8 @@ namespace Telvovio.Spi.Interface
         mimoradnaArchivaceSkartace = 10,
         proNDA = 11,
         pozastavene = 21,
-        trvalySkartSouhlas = 31
+        trvalySkartSouhlas = 31,
+        SkartacniRizeni = 32
     }
     /// <summary>
     /// Stavy elektronických podaní ke smazání

@@ -121,8 +121,8 @@ namespace Telvovio.Spi.Server
             sql.AddSubselect("spivzup.stav_sul", "vas.spivzup spivzup", "spivzup.ixp = " + TABLE_NAME + ".ixp ", "stav_sul");
             sql.AddSubselect("spivzup.rok_skartace", "vas.spivzup spivzup", "spivzup.ixp = " + TABLE_NAME + ".ixp ", "rok_skartace");
 
-            sql.Add(this.GetDatabaseColumnName("m_vyber", TABLE_NAME), addToSelect: false);
-            sql.Add(this.GetDatabaseColumnName("m_err", TABLE_NAME), addToSelect: false);
+            sql.Add(this.GetDatabaseColumnName("m_vyber", TABLE_NAME), required: false);
+            sql.Add(this.GetDatabaseColumnName("m_err", TABLE_NAME), required: false);
 
             string sqlFrom = string.Format("vas.{0} {1}", TABLE_NAME, TABLE_NAME);
 

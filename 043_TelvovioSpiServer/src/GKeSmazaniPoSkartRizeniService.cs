@@ -105,7 +105,7 @@ namespace Telvovio.Spi.Server
                 {
                     case KeSmazaniPoSkartRizeniFilter.ixs_ska:
 
-                        if (this.Typ == TypSkartacnihoRizeni.Delimitace) //se spisy to nepujde přes spivska, ale je potřeba spivdel
+                        if (this.Typ == TypSkartacnihoRizeni.delimitace) //se spisy to nepujde přes spivska, ale je potřeba spivdel
                         {
                             //FROM: spivzup JOIN spivdel
                             whereBuilder.Add("spivdel.ixs_del", OperatorEnum.Equals, (GString)filter.Value);
@@ -133,7 +133,7 @@ namespace Telvovio.Spi.Server
             {
                 if (filter.FilterId == KeSmazaniPoSkartRizeniFilter.skar_znak)
                 {
-                    this.Typ = IGSpiCommon.IsSkarZnakDelimitace(filter.Value.ToString()) ? TypSkartacnihoRizeni.Delimitace : TypSkartacnihoRizeni.SkartacniRizeni;
+                    this.Typ = IGSpiCommon.IsSkarZnakDelimitace(filter.Value.ToString()) ? TypSkartacnihoRizeni.delimitace : TypSkartacnihoRizeni.SkartacniRizeni;
                 }
             }
 
@@ -145,7 +145,7 @@ namespace Telvovio.Spi.Server
             GSelectBuilder<GNeaktivDokSpisDto> sql = Select();
             string sqlFrom = string.Format("vas.{0} {1}", TABLE_NAME, TABLE_NAME);
 
-            if (Typ == TypSkartacnihoRizeni.Delimitace)
+            if (Typ == TypSkartacnihoRizeni.delimitace)
                 sqlFrom += ", vas.spivdel spivdel ";
             else
                 sqlFrom += ", vas.spivska spivska ";
@@ -166,16 +166,16 @@ namespace Telvovio.Spi.Server
             GSelectBuilder<GNeaktivDokSpisDto> sql = new GSelectBuilder<GNeaktivDokSpisDto>();
 
             sql.Add(this.GetDatabaseColumnName("ixp", tableAlias), null, null, true);
-            sql.Add(this.GetDatabaseColumnName("nazev", tableAlias), addToSelect: false);
-            sql.Add(this.GetDatabaseColumnName("ixs_zup", tableAlias), addToSelect: false);
-            sql.Add(this.GetDatabaseColumnName("priz_spis", tableAlias), addToSelect: false);
-            sql.Add(this.GetDatabaseColumnName("stav_sul", tableAlias), addToSelect: false);
-            sql.Add(this.GetDatabaseColumnName("s_fyz", tableAlias), addToSelect: false);
-            sql.Add(this.GetDatabaseColumnName("s_ele", tableAlias), addToSelect: false);
-            sql.Add(this.GetDatabaseColumnName("priz_neevid", tableAlias), addToSelect: false);
-            sql.Add(this.GetDatabaseColumnName("ixs_spi", tableAlias), addToSelect: false);
-            sql.Add(this.GetDatabaseColumnName("typ_duv_del", tableAlias), addToSelect: false);
-            sql.Add(this.GetDatabaseColumnName("dat_zmena", tableAlias), addToSelect: false);
+            sql.Add(this.GetDatabaseColumnName("nazev", tableAlias), required: false);
+            sql.Add(this.GetDatabaseColumnName("ixs_zup", tableAlias), required: false);
+            sql.Add(this.GetDatabaseColumnName("priz_spis", tableAlias), required: false);
+            sql.Add(this.GetDatabaseColumnName("stav_sul", tableAlias), required: false);
+            sql.Add(this.GetDatabaseColumnName("s_fyz", tableAlias), required: false);
+            sql.Add(this.GetDatabaseColumnName("s_ele", tableAlias), required: false);
+            sql.Add(this.GetDatabaseColumnName("priz_neevid", tableAlias), required: false);
+            sql.Add(this.GetDatabaseColumnName("ixs_spi", tableAlias), required: false);
+            sql.Add(this.GetDatabaseColumnName("typ_duv_del", tableAlias), required: false);
+            sql.Add(this.GetDatabaseColumnName("dat_zmena", tableAlias), required: false);
 
             SpiServerBaseInst.AddSubSelectFieldStavSulTxt(tableAlias, sql);
 

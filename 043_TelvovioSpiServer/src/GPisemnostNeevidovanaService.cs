@@ -254,7 +254,7 @@ namespace Telvovio.Spi.Server
             }
             return new GSelectBuilder<GPisemnostNeevidovanaDto>()
                 .Add($"{tableAlias}.ixp",
-                    ixZaznamu:true)
+                    primaryKey:true)
                 .Add($"{tableAlias}.ixs_zup")
                 .Add($"{tableAlias}.priz_spis")
                 .Add($"{tableAlias}.ixp_spis")
@@ -645,13 +645,13 @@ namespace Telvovio.Spi.Server
 
         private GWhereBuilder CreateWhere(GFilter<GPisemnostNeevidovanaFilter>[] filters)
         {
-            var andFilters = filters.Where(i => i.FilterId != GPisemnostNeevidovanaFilter.FulltextGlobal && i.FilterId != GPisemnostNeevidovanaFilter.Neevidovana)
+            var andFilters = filters.Where(i => i.FilterId != GPisemnostNeevidovanaFilter.fulltext && i.FilterId != GPisemnostNeevidovanaFilter.priz_neevid)
                                     .ToList();
-            andFilters.Add(new GFilter<GPisemnostNeevidovanaFilter>(GPisemnostNeevidovanaFilter.Neevidovana, OperatorEnum.Equals, new GInt16(1)));
+            andFilters.Add(new GFilter<GPisemnostNeevidovanaFilter>(GPisemnostNeevidovanaFilter.priz_neevid, OperatorEnum.Equals, new GInt16(1)));
 
             var retVal = VytvorWhere(andFilters.ToArray());
 
-            var orFilters = filters.Where(i => i.FilterId == GPisemnostNeevidovanaFilter.FulltextGlobal).ToList();
+            var orFilters = filters.Where(i => i.FilterId == GPisemnostNeevidovanaFilter.fulltext).ToList();
             if (orFilters.Count > 0)
             {
                 GString globalText = GString.Parse(orFilters.First().Value);

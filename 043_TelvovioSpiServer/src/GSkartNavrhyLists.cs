@@ -2683,7 +2683,7 @@ namespace Telvovio.Spi.Server
                     case TypSkartacnihoRizeni.VyrazZeDelimitace:
                         typeSkartRizeni = 8;
                         break;
-                    case TypSkartacnihoRizeni.Delimitace:
+                    case TypSkartacnihoRizeni.delimitace:
                         typeSkartRizeni = 9;
                         break;
                     case TypSkartacnihoRizeni.Mimoradne:
@@ -2732,7 +2732,7 @@ namespace Telvovio.Spi.Server
                         case TypSkartacnihoRizeni.VyrazZeDelimitace:
                             typeSkartRizeni = 8;
                             break;
-                        case TypSkartacnihoRizeni.Delimitace:
+                        case TypSkartacnihoRizeni.delimitace:
                             typeSkartRizeni = 9;
                             break;
                         case TypSkartacnihoRizeni.Mimoradne:
