@@ -589,7 +589,18 @@ namespace Telvovio.Spi.Interface
         /// <summary>
         /// Smazane is 900.
         /// </summary>
-        Smazane = 900
+        Smazane = 900,
+        Dokumenty = 20,
+        Spisy = 30,
+        VyrizeneBezOdeslaniMimoSpisovouSluzbu = 40,
+        JednouPodane = 901,
+        NevyrizenePodanePoRozlouskovani = 902,
+        SoucastiSpisuSNalezitymVyrizenim = 903,
+        CizineSpisy = 904,
+        CizineDokumenty = 905,
+        ZneplatneneDokSpisyFyzicke = 906,
+        ZneplatneneDokSpisy = 907,
+        ZrusenaPrilohaPapirova = 908
     }
     /// <summary>
     /// Typy seznamù pro digitální spisovnu

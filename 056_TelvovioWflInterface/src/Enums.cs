@@ -779,6 +779,8 @@ namespace Telvovio.Wfl.Interface
         ixs_typ,    // 7 IXSTYP
         ixs_su_akt,    // 8 IXSFO
         ixs_fun_akt,    // 9 IXSFO
+        DatumPoslOdesl,
+        DatumOdeslani,
     }
 
     public enum FilterElPodaniNezpracovana
