@@ -195,7 +195,7 @@ namespace Telvovio.Evz.Server
 					data.cis_por = 1;
 					// The bid number is the current maximum for order 1 plus one; if the maximum
 					// is 3, the new item gets 4.
-					data.por_cis_nab = PapCommon.VratMaxPorCisNabEsu(data.ixs_pri, 1, false) + 1;
+					data.por_cis_nab = (short)(PapCommon.VratMaxPorCisNabEsu(data.ixs_pri, 1, false) + 1);
 					data.ixp_nab = data.ixs_pri;
 				}
 			}

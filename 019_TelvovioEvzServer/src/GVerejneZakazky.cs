@@ -1559,7 +1559,7 @@ namespace Telvovio.Evz.Server
                     if (row.dat_veu == null || row.dat_veu.ToString("yyyy-MM-dd") == "1900-01-01")
                         row.dat_veu = new GDate();
 
-                    GString zakonCislo = this.VratIxsPriZakon(row.ixs_pri, row.ktg_typ);
+                    GInt16 zakonCislo = this.VratIxsPriZakon(row.ixs_pri, row.ktg_typ);
 
                     if (row.vys_riz == null || row.vys_riz.IsNull)
                         row.vys_riz = 0;
