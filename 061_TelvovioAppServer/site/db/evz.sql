@@ -128,6 +128,11 @@ CREATE TABLE vas.evzvdof (ixs_pri VARCHAR(12) NOT NULL, ixp VARCHAR(12) NOT NULL
 -- Contracts (evzspri): the columns the acquisition-plan answer reads (019 GAkvizicniZamer); the categories of
 -- procurement (evzskpu, 019 GEvzskpu: active rows have aktivita 100).
 CREATE TABLE vas.evzspri (ixs_pri VARCHAR(12) NOT NULL PRIMARY KEY, ac_ag VARCHAR(20), ac_ver_zak VARCHAR(30), cis_real VARCHAR(6),
-	s_vz SMALLINT, ixs_fun_komp VARCHAR(12), nazev VARCHAR(254));
+	s_vz SMALLINT, ixs_fun_komp VARCHAR(12), nazev VARCHAR(254), ixp_den VARCHAR(12), ico VARCHAR(10), ucs VARCHAR(10), dat_uza_p DATE);
+-- Bidders of a contract (evzsesu: offer number por_cis_nab in round cis_por; 019 GUchazeciService, GPapCommon.VratMaxPorCisNabEsu)
+-- and the contracts' book links (evzspac) the bidder list joins.
+CREATE TABLE vas.evzsesu (ixs_pri VARCHAR(12) NOT NULL, cis_por INTEGER, ixs_esu VARCHAR(12) NOT NULL, por_cis_nab SMALLINT,
+	s_ess SMALLINT, ixp_nab VARCHAR(12), dat_pre_nab DATE, c_nav DECIMAL(15,2), c_nav_bez DECIMAL(15,2), dat_zmena DATETIME);
+CREATE TABLE vas.evzspac (ixp VARCHAR(12) NOT NULL, ixp_den VARCHAR(12));
 CREATE TABLE vas.evzskpu (kat_pru SMALLINT NOT NULL PRIMARY KEY, nazev VARCHAR(100), zkratka VARCHAR(20), poznamka VARCHAR(254),
 	aktivita SMALLINT, dat_zmena TIMESTAMP);
