@@ -60,7 +60,8 @@ INSERT INTO vas.ekovbic (ixs_esu, bic) VALUES ('B0800P1', 'GIBACZPX');
 CREATE TABLE vas.gincsta (
     stat        SMALLINT NOT NULL PRIMARY KEY,
     stat_sis_aa CHAR(2),
-    priz_iban   SMALLINT
+    priz_iban   SMALLINT,
+    stat_sis_aaa CHAR(3)
 );
 
 -- Currencies: two-letter code of the currency's state, 010 GCisloUctu.ZjistiSisAAMeny (country of an IBAN; the
@@ -71,7 +72,7 @@ CREATE TABLE vas.ekocmen (
     mena_sis_aaa CHAR(3)
 );
 
-INSERT INTO vas.gincsta (stat, stat_sis_aa, priz_iban) VALUES (42, 'CZ', 1);
+INSERT INTO vas.gincsta (stat, stat_sis_aa, priz_iban, stat_sis_aaa) VALUES (42, 'CZ', 1, 'CZE');
 INSERT INTO vas.ekocmen (mena, mena_sis_aa, mena_sis_aaa) VALUES (0, 'CZ', 'CZK');
 
 -- Ways of settling a document, 010 GSslszvs (a way with priz_vycet 1 is offered only to the organisation trees in

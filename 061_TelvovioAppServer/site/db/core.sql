@@ -11,7 +11,8 @@ CREATE TABLE vas.ginscas (
 INSERT INTO vas.ginscas (c_test) VALUES (6543.21);
 
 -- The database's one configuration row: the DBA session is made from it (GetDbaSessionInfo), priz_unicode is
--- checked against the profile (CheckUnicodeSettings).
+-- checked against the profile (CheckUnicodeSettings); the columns from url_histxml on are the configuration that
+-- GConfiguration.SelectComplementaryDatabaseParameters reads (the site's URLs, flags, the implementer's contacts).
 CREATE TABLE vas.ginscfd (
     lic             VARCHAR(4),
     verze_db        INTEGER,
@@ -24,10 +25,18 @@ CREATE TABLE vas.ginscfd (
     priz_blob       SMALLINT,
     priz_d          SMALLINT,
     vodotisk        VARCHAR(254),
-    priz_unicode    SMALLINT
+    priz_unicode    SMALLINT,
+    url_histxml VARCHAR(254), url_histxmldebug VARCHAR(254), url_telvovio VARCHAR(254), url_vsprava VARCHAR(254),
+    url_teamviewer VARCHAR(254), url_skoleni VARCHAR(254), url_metod_portal VARCHAR(254), priz_ele SMALLINT,
+    db_name VARCHAR(100), db_guid VARCHAR(36), xxdb VARCHAR(18), servername VARCHAR(100), dat_test_od DATETIME,
+    mail_chyby VARCHAR(254), tel_chyby VARCHAR(254), pozn_chyby VARCHAR(254), pbug VARCHAR(254), err_mail VARCHAR(254),
+    priz_ftx SMALLINT, s_gor_event SMALLINT, priz_disconnect SMALLINT, priz_session_audit SMALLINT,
+    priz_multikult SMALLINT, idle_ping INTEGER, priz_totp SMALLINT, priz_rezim_utaj SMALLINT, stupen_utaj SMALLINT,
+    kultura SMALLINT, stat_sis_aaa CHAR(3), dat_zmena DATETIME
 );
-INSERT INTO vas.ginscfd (lic, verze_db, sub_verze_db, sub_verze_adz, revize_adz, cs_db, typ_inst, priz_archiv, priz_blob, priz_d, vodotisk, priz_unicode)
-    VALUES ('TLV1', 524, 3, 1, 56, 1, 1, 0, 1, 0, NULL, 0);
+INSERT INTO vas.ginscfd (lic, verze_db, sub_verze_db, sub_verze_adz, revize_adz, cs_db, typ_inst, priz_archiv, priz_blob, priz_d, vodotisk, priz_unicode,
+    pbug, stat_sis_aaa)
+    VALUES ('TLV1', 524, 3, 1, 56, 1, 1, 0, 1, 0, NULL, 0, '', 'CZE');
 
 -- Licences (implementations) of the database: the session's licence names its implementation
 -- (GConfiguration.SelectImplementationName); GAppLogic key generators take the active one (rezim 100).

@@ -22,6 +22,9 @@ namespace Telvovio.General {
             if (parameters == null) {
                 return;
             }
+            if (parameters is IEnumerable<IGDbType>) {
+                return;   // positional values ("?", as an IGDbType[]) name none
+            }
             IDictionary dictionary = parameters as IDictionary;
             if (dictionary != null) {
                 foreach (DictionaryEntry entry in dictionary) {

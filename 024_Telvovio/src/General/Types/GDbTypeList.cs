@@ -10,11 +10,15 @@ namespace Telvovio.General {
         public GDbTypeList() {
         }
 
-        /// <summary>The values in order; plain values become typed ones, null GDbTypeNull.</summary>
+        /// <summary>The values in order (an array of typed values gives its items); plain values become typed ones, null GDbTypeNull.</summary>
         public GDbTypeList(params object[] values) {
             if (values != null) {
                 foreach (object value in values) {
-                    Add(GDbType.FromObject(value));
+                    if (value is IEnumerable<IGDbType>) {
+                        AddRange((IEnumerable<IGDbType>)value);   // the values given as one array
+                    } else {
+                        Add(GDbType.FromObject(value));
+                    }
                 }
             }
         }
