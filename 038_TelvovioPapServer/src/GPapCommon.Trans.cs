@@ -132,7 +132,7 @@ namespace Telvovio.Pap.Server
 					break;
 				case 2:
 					papInit.RezimProvozu = GInt16.Parse(Num(NactiParam("xxx_def_rezpro")));
-					papInit.Realizator = new GString(S("SELECT MIN(cis_real) FROM vas.srvscia WHERE ixs_fun = ?", SessionInfo.IxsFun).Trim(), 6);
+					papInit.Realizator = new GString(S("SELECT MIN(cis_real) FROM vas.ekoskom WHERE ixs_fun = ?", SessionInfo.IxsFun).Trim(), 6);
 					if (papInit.Realizator.IsNullOrEmpty)
 						papInit.Realizator = new GString("-", 6);
 					break;

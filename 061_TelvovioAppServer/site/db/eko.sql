@@ -346,6 +346,20 @@ CREATE TABLE vas.ucreixu (
     PRIMARY KEY (ixs_msk, radek)
 );
 
+-- Competences of a function: the realizers (cis_real) of an organisation it works for, 005/010 GEkoskom; 038
+-- GPapCommon.InitApl takes the user's function's realizer from it. Books of contracts (smlsden, 010 GSmlsden): the
+-- book's name, prefix and suffix head the Pap agenda when the user has no realizer.
+CREATE TABLE vas.ekoskom (
+    ixs_fun VARCHAR(12) NOT NULL, num_komp INTEGER, aktivita SMALLINT, dat_od DATE, dat_do DATE, dat_zmena DATETIME,
+    zmenu_prov VARCHAR(12), ico VARCHAR(10), cis_real VARCHAR(6), priz_kom SMALLINT, priz_zad SMALLINT
+);
+CREATE TABLE vas.smlsden (
+    ixp_den VARCHAR(12) NOT NULL PRIMARY KEY, lic VARCHAR(4), aktivita SMALLINT, arw SMALLINT, poznamka VARCHAR(254),
+    dat_od DATE, dat_do DATE, ico VARCHAR(10), ucs VARCHAR(12), nazev VARCHAR(50), rok SMALLINT, typ_den SMALLINT,
+    ktg_den SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), por_cislo_max INTEGER, subrada_max INTEGER,
+    len_ac SMALLINT, krok_uza SMALLINT, ixp_den_old VARCHAR(12), prefix VARCHAR(30), suffix VARCHAR(30)
+);
+
 -- Project actions of an organisation's year (typ: kind of action, aktivita 100 active / 300 closed) and the functions'
 -- reservations of them: 016 GSrvscia (GetSrvsciaTable by the plan-item check mode).
 CREATE TABLE vas.srvscia (
