@@ -740,7 +740,7 @@ namespace Telvovio.Pap.Server
 			if (row.por_cis == null || row.por_cis.IsNull || row.por_cis == 0)
 				row.por_cis = new GInt32(I32("SELECT MAX(por_cis) FROM " + T("spol") + " WHERE ixs_pri = ?", row.ixs_pri) + 1);
 			Save(row, T("spol"), false, "ixs_pri", "por_cis");
-			return row.por_cis;
+			return new GInt32(1);   // saved (the callers take 1 as success)
 		}
 
 		public GInt16 Trans_Commit_UlozSml(GSmlsiabDto l_sml)
