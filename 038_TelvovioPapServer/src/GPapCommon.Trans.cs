@@ -132,7 +132,7 @@ namespace Telvovio.Pap.Server
 					break;
 				case 2:
 					papInit.RezimProvozu = GInt16.Parse(Num(NactiParam("xxx_def_rezpro")));
-					papInit.Realizator = new GString(S("SELECT MIN(cis_real) FROM vas.srvscia WHERE ixs_fun = ?", SessionInfo.IxsFun).Trim(), 6);
+					papInit.Realizator = new GString(S("SELECT MIN(cis_real) FROM vas.ekoskom WHERE ixs_fun = ?", SessionInfo.IxsFun).Trim(), 6);
 					if (papInit.Realizator.IsNullOrEmpty)
 						papInit.Realizator = new GString("-", 6);
 					break;
@@ -740,7 +740,7 @@ namespace Telvovio.Pap.Server
 			if (row.por_cis == null || row.por_cis.IsNull || row.por_cis == 0)
 				row.por_cis = new GInt32(I32("SELECT MAX(por_cis) FROM " + T("spol") + " WHERE ixs_pri = ?", row.ixs_pri) + 1);
 			Save(row, T("spol"), false, "ixs_pri", "por_cis");
-			return row.por_cis;
+			return new GInt32(1);   // saved (the callers take 1 as success)
 		}
 
 		public GInt16 Trans_Commit_UlozSml(GSmlsiabDto l_sml)
