@@ -1,15 +1,15 @@
 using System;
 using Microsoft.Win32;
 using Telvovio.General;
-using Telvovio.General.OLE;
+//using Telvovio.General.OLE;
 using Telvovio.DocConv.Common;
-using Telvovio.DocConv.Common.LocaleInfos;
+//using Telvovio.DocConv.Common.LocaleInfos;
 using Telvovio.Interop.Abbyy12;
 using Telvovio.Interop.Abbyy11;
 using Telvovio.Support.Mail;
 using Telvovio.Report.Interface;
 using System.Drawing.Imaging;
-using Telvovio.Support.Graphics;
+//using Telvovio.Support.Graphics;
 using System.Drawing.Printing;
 
 namespace Telvovio.ToPDF.Support

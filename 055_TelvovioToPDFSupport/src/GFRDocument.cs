@@ -15,7 +15,7 @@ namespace Telvovio.ToPDF.Support
     /// m_Doc12 is expected to be set, and members prefer the version 11 object when both are
     /// checked.
     /// </summary>
-    public class GFRDocument : IDisposable
+    public partial class GFRDocument : IDisposable
     {
         GDocConvLog m_Logger;
         Interop.Abbyy12.FRDocument m_Doc12;

@@ -1,21 +1,21 @@
 using System;
 using Microsoft.Win32;
 using Telvovio.General;
-using Telvovio.General.OLE;
+//using Telvovio.General.OLE;
 using Telvovio.DocConv.Common;
-using Telvovio.DocConv.Common.LocaleInfos;
+//using Telvovio.DocConv.Common.LocaleInfos;
 using Telvovio.Interop.Abbyy12;
 using Telvovio.Interop.Abbyy11;
 using Telvovio.Support.Mail;
 using System.Drawing.Imaging;
-using Telvovio.Support.Graphics;
+//using Telvovio.Support.Graphics;
 using System.Drawing.Printing;
 using System.Management;
 using GemBox.Document;
 using GemBox.Spreadsheet;
 using GemBox.Pdf;
 using GemBox.Presentation;
-using Telvovio.DocConv.ServiceClient;
+//using Telvovio.DocConv.ServiceClient;
 using System.Runtime.Serialization.Json;
 using System.Security.Policy;
 

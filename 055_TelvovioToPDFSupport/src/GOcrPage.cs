@@ -179,19 +179,19 @@ namespace Telvovio.ToPDF.Support
             {
                 for (int i = 0; i < l_Page.GetLayoutBlocksCount(); i++)
                 {
-                    BlockTypeEnum l_type = l_Page.GetLayoutBlock(i).Type;
-                    if (l_type == BlockTypeEnum.BT_TABLE || l_type == BlockTypeEnum.BT_IMAGE 
+                    BlockTypeEnum l_type = (BlockTypeEnum)l_Page.GetLayoutBlock(i).Type;
+                    if (l_type == BlockTypeEnum.BT_Table || l_type == BlockTypeEnum.BT_IMAGE 
                         || l_type == BlockTypeEnum.BT_BOOKMARK || l_type == BlockTypeEnum.BT_LINE
-                        || l_type == BlockTypeEnum.BT_BORDERS || l_type == BlockTypeEnum.BT_SEPARATOR
-                        || l_type == BlockTypeEnum.BT_BARCODE)
+                        || l_type == BlockTypeEnum.BT_BORDERS || l_type == BlockTypeEnum.BT_Separator
+                        || l_type == BlockTypeEnum.BT_BarCode)
                     {
                         return false;
                     }
-                    else if (l_type == BlockTypeEnum.BT_GRAPHICS)
+                    else if (l_type == BlockTypeEnum.BT_Graphic)
                     {
                         return false;
                     }
-                    else if (l_type == BlockTypeEnum.BT_TEXT)
+                    else if (l_type == BlockTypeEnum.BT_Text)
                     {
                         m_Log.WriteLn("GetAsTextBlock");
                         GFRTextBlock l_texBlock = l_Page.GetLayoutBlock(i).GetAsTextBlock();
@@ -328,7 +328,7 @@ namespace Telvovio.ToPDF.Support
                     preProcessingImgSize = new SizeF(img.Width, img.Height);
                 }
                 m_Log.WriteLn("InsertImage");
-                pdf.InsertImage(imgTempFile, GPdfEngine.ImageEncoding.PNG);
+                pdf.InsertImage(imgTempFile, GPdfEngine.ImageEncoding.Flate);
                 m_Log.WriteLn("calc page size");
                 var pageDim = pdf.PageSize(pageNumber);
                 m_Log.WriteLn("after calc page size");
@@ -347,7 +347,7 @@ namespace Telvovio.ToPDF.Support
                     {
                         // Text inside table cells is exported cell by cell; only cells whose block
                         // is text contribute.
-                        if (BlockTypeEnum.BT_TABLE == block.Type)
+                        if (BlockTypeEnum.BT_Table == (BlockTypeEnum)block.Type)
                         {
                             m_Log.WriteLn("Get as table block");
                             GFRTableCells cells = block.GetAsTableBlock().Cells;
@@ -357,7 +357,7 @@ namespace Telvovio.ToPDF.Support
                                 for (int c = 0; c < l_cellsCount; c++)
                                 {
                                     GFRBlock cellBlock = cells.GetItem(c).Block;
-                                    if (BlockTypeEnum.BT_TEXT == cellBlock.Type)
+                                    if (BlockTypeEnum.BT_Text == cellBlock.Type)
                                     {
                                         GFRTextBlock texBlock = cellBlock.GetAsTextBlock();
                                         AddTextBlockToExport(texts, widthDif, heightDif, texBlock);
@@ -367,7 +367,7 @@ namespace Telvovio.ToPDF.Support
                             }
                         }
 
-                        if (BlockTypeEnum.BT_TEXT == block.Type)
+                        if (BlockTypeEnum.BT_Text == (BlockTypeEnum)block.Type)
                         {
                             GFRTextBlock texBlock = block.GetAsTextBlock();
                             AddTextBlockToExport(texts, widthDif, heightDif, texBlock);
