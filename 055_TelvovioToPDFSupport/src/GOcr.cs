@@ -44,8 +44,8 @@ namespace Telvovio.ToPDF.Support
         public GOcr(GOcrConfig config, string engineDir, GDocConvLog log)
         {
             Log = log;
-            FreVersion = config.FreVersion;
             m_Loader = new GFineReaderEngineLoader(engineDir, config.ProcessPriority, config.FreVersion, log);
+            FreVersion = config.FreVersion;
         }
 
         public bool IsLocked()

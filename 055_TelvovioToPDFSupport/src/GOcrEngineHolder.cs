@@ -22,9 +22,9 @@ namespace Telvovio.ToPDF.Support
         /// <summary>customerProjectId is checked by the caller (GetCustomerProjectId); the loader asks for it itself.</summary>
         public GOcrEngineHolder(string customerProjectId, GOcr.FREngineVersion version, string engineDir, GDocConvLog logger)
         {
-            GOcr.FreVersion = version;
             m_Loader = new GFineReaderEngineLoader(engineDir, NormalPriorityClass, version, logger);
             m_Engine = m_Loader.Engine;
+            GOcr.FreVersion = version;
         }
 
         public GFREngine GetAndLockEngine()
