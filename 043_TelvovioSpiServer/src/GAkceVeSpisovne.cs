@@ -2372,7 +2372,7 @@ namespace Telvovio.Spi.Server
 
 			Log.Debug("MazaniMetadatDleTempTabulky 23900443/0 _typ: {0}", _typ);
 
-			UpdateVyberRadku(_pids, TableOperationEnum.Update, "ixp", true);
+			UpdateVyberRadku(_pids, TableOperationEnum.spitmaz, "ixp", true);
 			var l_oZSpitmazu = new GInt16(_typ == TypOperaceMazaniMetadat.MazaniVyseZSeznamu ? 1 : 0);
 			var l_oDeleteOper = new gspg_del_pripra_02(Database);
 			l_oDeleteOper.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), AktualniSpisovna, l_oZSpitmazu);

@@ -55,7 +55,7 @@ namespace Telvovio.Spi.Server
             if (ixsSpi.IsNullOrEmpty)
                 throw new GArgumentNullException(23400367);
 
-            base.UpdateVyberRadku(pids, TableOperationEnum.Prepsat_c1_seznamem_c2, "ixs_zup");
+            base.UpdateVyberRadku(pids, TableOperationEnum.spitpre, "ixs_zup");
             GInt16 kontrolovat_cis_ulo_mis = new GInt16(kontrolovatUlozMisto ? 1 : 0);
             if (ServerContext.TestMinDbVersion(525, 2, 60, 525, 3, 14))
             {

@@ -1171,7 +1171,7 @@ namespace Telvovio.Spi.Server
             {
                 throw new GArgumentException(23900668);
             }
-            this.UpdateVyberRadku(filter.pids, TableOperationEnum.SpodLst, "ixp");
+            this.UpdateVyberRadku(filter.pids, TableOperationEnum.spitspi, "ixp");
             GResultInfo rowResult = new GResultInfo();
             rowResult.Ixs = filter.IxsZup;
             try
@@ -1230,7 +1230,7 @@ namespace Telvovio.Spi.Server
             GString l_oAktualni_spisovna = this.AktualniSpisovna;
             Log.Debug("AktualniSpisovna 23900641/1: " + l_oAktualni_spisovna.ToString());
 
-            this.UpdateVyberRadku(pids, TableOperationEnum.SpodLst, "ixp");
+            this.UpdateVyberRadku(pids, TableOperationEnum.spitspi, "ixp");
             Log.Debug("AktualniSpisovna 23900641/2: " + l_oAktualni_spisovna.ToString());
 
             int l_nSql_err = 0;
@@ -1469,7 +1469,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23400284);
             }
 
-            this.UpdateVyberRadku(pids, TableOperationEnum.Any, "ixs_zup");
+            this.UpdateVyberRadku(pids, TableOperationEnum.spitpre, "ixs_zup");
 
             GInt16 kontrolovatUlozMistoSP = new GInt16(kontrolovatUlozMisto ? 1 : 0);
 
@@ -1640,7 +1640,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23900419);
             }
 
-            this.UpdateVyberRadku(pids, TableOperationEnum.SpodLst, "ixp");
+            this.UpdateVyberRadku(pids, TableOperationEnum.spitspi, "ixp");
 
             gspg_zmspz_pis_02 spZmSpz = new gspg_zmspz_pis_02(this.Database);
             spZmSpz.SetInParams(this.SessionInfo.LogPorCislo,

@@ -390,7 +390,7 @@ namespace Telvovio.Spi.Server
             if (umisteni.ixs_ulm.IsNullOrEmpty)
                 throw new GArgumentNullException(23400293);
 
-            UpdateVyberRadku(pids, TableOperationEnum.Edit, "ixp", false);
+            UpdateVyberRadku(pids, TableOperationEnum.spitulo, "ixp", false);
             gspg_uloz_pis_03 cmd = new gspg_uloz_pis_03(Database);
             cmd.SetInParams(SessionInfo.LogPorCislo
                             , 0
@@ -421,7 +421,7 @@ namespace Telvovio.Spi.Server
             if (ixsFunOd.IsNullOrEmpty)
                 throw new GArgumentNullException(23400299);
 
-            UpdateVyberRadku(pids, TableOperationEnum.Edit, "ixp", false);
+            UpdateVyberRadku(pids, TableOperationEnum.spitulo, "ixp", false);
             gspg_pred_pis_01 cmd = new gspg_pred_pis_01(Database);
             cmd.SetInParams(SessionInfo.LogPorCislo, 0, ixsSpiOd, ixsFunOd, AktualniSpisovna, SessionInfo.IxsFun);
             cmd.Execute();
@@ -438,7 +438,7 @@ namespace Telvovio.Spi.Server
             if (ixsBaliku.IsNullOrEmpty)
                 throw new GArgumentNullException(23400321);
 
-            UpdateVyberRadku(pids, TableOperationEnum.Edit, "ixp", false);
+            UpdateVyberRadku(pids, TableOperationEnum.spitulo, "ixp", false);
             gspg_vloz_do_zup_01 cmd = new gspg_vloz_do_zup_01(Database);
             cmd.SetInParams(SessionInfo.LogPorCislo, 0, ixsBaliku, AktualniSpisovna);
             cmd.Execute();
@@ -456,7 +456,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23900438);
 
 
-            UpdateVyberRadku(pids, TableOperationEnum.Edit, "ixp", false);
+            UpdateVyberRadku(pids, TableOperationEnum.spitulo, "ixp", false);
             gspg_vyj_spi_01 cmd = new gspg_vyj_spi_01(Database);
             cmd.SetInParams(SessionInfo.LogPorCislo, 0, AktualniSpisovna, ixsSuDo, ixsFunDo, new GInt16(pridelit ? 1 : 0));
             cmd.Execute();
@@ -487,7 +487,7 @@ namespace Telvovio.Spi.Server
             if (_value.SpZnak.IsNullOrEmpty)
                 throw new GArgumentNullException(23900420);
 
-            UpdateVyberRadku(pids, TableOperationEnum.Edit, "ixp", false);
+            UpdateVyberRadku(pids, TableOperationEnum.spitulo, "ixp", false);
             gspg_zmspz_pis_11 cmd = new gspg_zmspz_pis_11(Database);
             cmd.SetInParams(SessionInfo.LogPorCislo, 0, _value.SpPlan, _value.SpZnak);
             cmd.Execute();
@@ -614,7 +614,7 @@ namespace Telvovio.Spi.Server
             if (umisteni.ixs_ulm.IsNullOrEmpty)
                 throw new GArgumentNullException(23400347);
 
-            UpdateVyberRadku(pids, TableOperationEnum.Browse, "ixs_zup", false);
+            UpdateVyberRadku(pids, TableOperationEnum.spitzup, "ixs_zup", false);
             gspg_uloz_zup_03 cmd = new gspg_uloz_zup_03(Database);
             cmd.SetInParams(SessionInfo.LogPorCislo
                             , 0

@@ -1919,7 +1919,7 @@ namespace Telvovio.Spi.Server
                     throw new GArgumentException(23900686, "DB VERSION 525,2,6");
                 }
 
-                UpdateVyberRadku(_input.IDs, TableOperationEnum.VyberSpisuPodleBaliku, IGWflCommon.GetIDPrimaryKeyGridu_DokSpis());
+                UpdateVyberRadku(_input.IDs, TableOperationEnum.spitske, IGWflCommon.GetIDPrimaryKeyGridu_DokSpis());
 
                 var defaultServer = new gspg_skart_e_03(Database);
                 defaultServer.SetInParams(
@@ -1944,7 +1944,7 @@ namespace Telvovio.Spi.Server
             }
             else  // Baliky
             {
-                UpdateVyberRadku(_input.IDs, TableOperationEnum.VyberBaliku, IGWflCommon.GetIDPrimaryKeyGridu_Baliku());
+                UpdateVyberRadku(_input.IDs, TableOperationEnum.spitska, IGWflCommon.GetIDPrimaryKeyGridu_Baliku());
 
                 var defaultServer = new gspg_skart_zup_03(Database);
                 defaultServer.SetInParams(
@@ -2480,7 +2480,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23400418);//$SPI_23400418=@spi_23400418
             }
 
-            UpdateVyberRadku(pids, TableOperationEnum.VyberDokumentu, "ixp");
+            UpdateVyberRadku(pids, TableOperationEnum.ssltixp, "ixp");
 
             gspg_delim_prin_01 _delin = new gspg_delim_prin_01(Database);
             _delin.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), AktualniSpisovna, ixsEsu);
@@ -2505,7 +2505,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23400504);//$SPI_23400504=@spi_23400504
             }
 
-            UpdateVyberRadku(pids, TableOperationEnum.VyberDokumentu, "ixp");
+            UpdateVyberRadku(pids, TableOperationEnum.ssltixp, "ixp");
 
             gspg_delim_make_01 _delma = new gspg_delim_make_01(Database);
             _delma.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), AktualniSpisovna, _ixsDelim, new GInt16(1));
@@ -2529,7 +2529,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23400661);// $SPI_23400661=@spi_23400661
             }
 
-            UpdateVyberRadku(pids, TableOperationEnum.VyberDokumentu, "ixp");
+            UpdateVyberRadku(pids, TableOperationEnum.ssltixp, "ixp");
 
             gspg_delim_deln_01 _delin = new gspg_delim_deln_01(Database);
             _delin.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), AktualniSpisovna, _ixsDelim);
@@ -2625,7 +2625,7 @@ namespace Telvovio.Spi.Server
             {
                 throw new GArgumentNullException(23400406);//$SPI_23400406=@spi_23400406
             }
-            UpdateVyberRadku(pids, TableOperationEnum.VyberDokumentu, "ixp");
+            UpdateVyberRadku(pids, TableOperationEnum.ssltixp, "ixp");
 
             gspg_delim_prin_01 _delin = new gspg_delim_prin_01(Database);
             _delin.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), AktualniSpisovna, ixsEsu);
@@ -2660,7 +2660,7 @@ namespace Telvovio.Spi.Server
                 {
                     throw new GArgumentException(23900682, "VERZE DB 525.2.6");
                 }
-                UpdateVyberRadku(_filtrDto.IDs, TableOperationEnum.VyberSpisuPodleBaliku, IGWflCommon.GetIDPrimaryKeyGridu_DokSpis());
+                UpdateVyberRadku(_filtrDto.IDs, TableOperationEnum.spitske, IGWflCommon.GetIDPrimaryKeyGridu_DokSpis());
 
                 int typeSkartRizeni = 1;
                 switch (_filtrDto.TypSkartRizeni)
@@ -2707,7 +2707,7 @@ namespace Telvovio.Spi.Server
             }
             else
             {
-                UpdateVyberRadku(_filtrDto.IDs, TableOperationEnum.VyberBaliku, IGWflCommon.GetIDPrimaryKeyGridu_Baliku());
+                UpdateVyberRadku(_filtrDto.IDs, TableOperationEnum.spitska, IGWflCommon.GetIDPrimaryKeyGridu_Baliku());
 
                 if (ServerContext.TestMinDbVersion(390, 4, 50, 524, 2, 13))
                 {
@@ -2791,11 +2791,11 @@ namespace Telvovio.Spi.Server
 
             if (_input.SkartRizeniPoEntitach)
             {
-                UpdateVyberRadku(_input.IDs, TableOperationEnum.VyberSpisuPodleBaliku, IGWflCommon.GetIDPrimaryKeyGridu_DokSpis());
+                UpdateVyberRadku(_input.IDs, TableOperationEnum.spitske, IGWflCommon.GetIDPrimaryKeyGridu_DokSpis());
             }
             else
             {
-                UpdateVyberRadku(_input.IDs, TableOperationEnum.VyberBaliku, IGWflCommon.GetIDPrimaryKeyGridu_Baliku());
+                UpdateVyberRadku(_input.IDs, TableOperationEnum.spitska, IGWflCommon.GetIDPrimaryKeyGridu_Baliku());
             }
 
             gspg_vyr_z_nav_02 _prevz = new gspg_vyr_z_nav_02(Database);
@@ -2827,7 +2827,7 @@ namespace Telvovio.Spi.Server
 
             if (_input.SkartRizeniPoEntitach)
             {
-                UpdateVyberRadku(_input.IDs, TableOperationEnum.VyberSpisuPodleBaliku, IGWflCommon.GetIDPrimaryKeyGridu_DokSpis());
+                UpdateVyberRadku(_input.IDs, TableOperationEnum.spitske, IGWflCommon.GetIDPrimaryKeyGridu_DokSpis());
 
                 Int32 por_cislo = 1;
                 foreach (var guid in _input.IDs)
@@ -2840,7 +2840,7 @@ namespace Telvovio.Spi.Server
             }
             else
             {
-                UpdateVyberRadku(_input.IDs, TableOperationEnum.VyberBaliku, IGWflCommon.GetIDPrimaryKeyGridu_Baliku());
+                UpdateVyberRadku(_input.IDs, TableOperationEnum.spitska, IGWflCommon.GetIDPrimaryKeyGridu_Baliku());
 
                 Int32 por_cislo = 1;
                 foreach (var guid in _input.IDs)
@@ -2915,7 +2915,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23400447);//$SPI_23400447=@spi_23400447
             }
 
-            UpdateVyberRadku(pids, TableOperationEnum.VyberBaliku, "ixs_zup");
+            UpdateVyberRadku(pids, TableOperationEnum.spitska, "ixs_zup");
 
             gspg_zmena_nav_02 _prevz = new gspg_zmena_nav_02(Database);
             _prevz.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), ixsSka, ixsSkaNew, rezim, new GInt16(prepocet ? 1 : 0));
@@ -2951,11 +2951,11 @@ namespace Telvovio.Spi.Server
 
             if (_inputDto.SkartRizeniPoEntitach)
             {
-                UpdateVyberRadku(_inputDto.IDs, TableOperationEnum.VyberSpisuPodleBaliku, IGWflCommon.GetIDPrimaryKeyGridu_DokSpis());
+                UpdateVyberRadku(_inputDto.IDs, TableOperationEnum.spitske, IGWflCommon.GetIDPrimaryKeyGridu_DokSpis());
             }
             else
             {
-                UpdateVyberRadku(_inputDto.IDs, TableOperationEnum.VyberBaliku, IGWflCommon.GetIDPrimaryKeyGridu_Baliku());
+                UpdateVyberRadku(_inputDto.IDs, TableOperationEnum.spitska, IGWflCommon.GetIDPrimaryKeyGridu_Baliku());
             }
 
             gspg_skart_riz_02 _prov = new gspg_skart_riz_02(Database);

@@ -174,16 +174,6 @@ namespace Telvovio.Wfl.Interface
         NazevZasilkyTabled = 18,
         Select = 19,
         Update = 20,
-        // operations 043's Spi lists name (GKPrevzetiLists, GKUlozeniLists, GKPredaniLists; another generation, no
-        // file gives their codes: chosen after the last)
-        SpodLst = 21,
-        Edit = 22,
-        Browse = 23,
-        Prepsat_c1_seznamem_c2 = 24,
-        VyberBaliku = 25,
-        VyberDokumentu = 26,
-        VyberSpisuPodleBaliku = 27,
-        Any = 28
     }
 
     public enum TechnickeVlastnostiIco
