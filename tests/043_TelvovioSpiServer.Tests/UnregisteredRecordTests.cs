@@ -31,5 +31,24 @@ namespace Telvovio.Spi.Server.Tests
 				Assert.Equal(new[] { "Neevidovana" }, nazvy);
 			}
 		}
+
+		[Fact]
+		public void TheGlobalFulltextFindsTheTextInTheNumberOrTheFileMark()
+		{
+			using (ModuleSession s = new ModuleSession("spi.sql"))
+			{
+				s.Sql("INSERT INTO vas.spivzup (ixp, nazev, akt_znacka, spis_znak, priz_neevid) VALUES ('0000PI000001', 'Cislo', 'mmb/12/2020', 'A.1', 1)");
+				s.Sql("INSERT INTO vas.spivzup (ixp, nazev, akt_znacka, spis_znak, priz_neevid) VALUES ('0000PI000002', 'Znak', 'X/1', 'mmb.3', 1)");
+				s.Sql("INSERT INTO vas.spivzup (ixp, nazev, akt_znacka, spis_znak, priz_neevid) VALUES ('0000PI000003', 'Jina', 'Y/2', 'C.1', 1)");
+				s.Sql("INSERT INTO vas.spivzup (ixp, nazev, akt_znacka, spis_znak, priz_neevid) VALUES ('0000PI000004', 'Evidovana', 'mmb/13', 'A.1', 0)");
+				IGPisemnostNeevidovana service = s.Server<IGPisemnostNeevidovana>();
+
+				string[] nazvy = service.List(new GServiceListRequest<GPisemnostNeevidovanaFilter> { Filters = new[] {
+					new GFilter<GPisemnostNeevidovanaFilter>(GPisemnostNeevidovanaFilter.fulltext, (GString)"mmb") } })
+					.Data.Select(d => d.nazev.BaseValue.Trim()).OrderBy(n => n).ToArray();
+
+				Assert.Equal(new[] { "Cislo", "Znak" }, nazvy);
+			}
+		}
 	}
 }

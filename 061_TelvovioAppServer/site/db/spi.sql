@@ -8,6 +8,9 @@ CREATE TABLE vas.spisulm (ixs_ulm VARCHAR(12) NOT NULL PRIMARY KEY, ixs_ulm_nad 
 CREATE TABLE IF NOT EXISTS vas.spivzup (ixp VARCHAR(12) NOT NULL PRIMARY KEY, ixs_zup VARCHAR(12), priz_spis SMALLINT, ixp_spis VARCHAR(12),
 	stav_sul SMALLINT, priz_vyp SMALLINT, priz_skn SMALLINT, spis_pl VARCHAR(20), spis_znak VARCHAR(20), skar_znak VARCHAR(2), skar_lhuta SMALLINT,
 	nazev VARCHAR(254), akt_znacka VARCHAR(50), ixs_su_od VARCHAR(12), ixs_spi VARCHAR(12), ixs_fun VARCHAR(12), dat_vyriz DATE, dat_pod DATETIME,
+	-- the upper-case search forms of the record's number and file mark that GPisemnostNeevidovanaService's global fulltext
+	-- compares with the upper-cased text (filter ids FulltextCislo/FulltextSpisovyZnak name the columns)
+	FulltextCislo VARCHAR(50) GENERATED ALWAYS AS (UPPER(akt_znacka)), FulltextSpisovyZnak VARCHAR(20) GENERATED ALWAYS AS (UPPER(spis_znak)),
 	dat_skartace DATETIME, dat_prij_spi DATETIME, dat_zmena DATETIME, zmenu_prov VARCHAR(12), poz_skar VARCHAR(254), dat_uzav DATE,
 	status_pis SMALLINT, obsah_text VARCHAR(254), ixs_zmp_od VARCHAR(12), s_ele SMALLINT, s_fyz SMALLINT, ixb_neevid VARCHAR(12),
 	priz_neevid SMALLINT, stav_ext_spi SMALLINT, id_ext_spi VARCHAR(50));
