@@ -1016,12 +1016,17 @@ namespace Telvovio.General.ApplicationServer
         /// <param name="fragment">Pokud je uveden, použije se místo <paramref name="fragments"/>.</param>
         /// <param name="ignoreOnPost">Named by readers of another generator version; this builder has no post phase, so it changes nothing.</param>
         /// <param name="return_element_attribute_name">Named by services of another generator version (key columns); this builder returns no XML elements, so it changes nothing.</param>
-        /// <param name="isGroup">Named by 038's GPapSezXxxVprc (the key its client groups the rows by); the SQL is the same, so it changes nothing here.</param>
+        /// <param name="isGroup">The column is grouped by (GROUP BY); the select's other plain columns are then grouped too (see GetGroupBy).</param>
         /// </summary>
         /// <returns>Builder</returns>
         public GSelectBuilder Add(string v, string alias = null, string[] fragments = null, bool required = false, string fragment = null, bool ignoreOnPost = false, bool return_element_attribute_name = false, bool isGroup = false)
         {
             AddInternal(new Item(v, alias, fragment == null ? fragments : new string[] { fragment }, required, false));
+            if (isGroup)
+            {
+                m_groupSelect = true;
+                GroupBy(ReadSelectPartWithoutAlias(v));
+            }
             return this;
         }
 
@@ -2083,10 +2088,24 @@ namespace Telvovio.General.ApplicationServer
         {
             if (GroupBys == null)
                 return null;
-            return string.Join(", ", GroupBys);
+            if (!m_groupSelect)
+                return string.Join(", ", GroupBys);
+            // A column added with isGroup groups the select by it first, then by every other plain
+            // column of the select (a server refuses a selected column that is neither grouped nor
+            // aggregated); expressions with a call or subselect, such as count(*), stay out.
+            var groups = new List<string>(GroupBys);
+            foreach (var i in m_Items)
+            {
+                string c = i.Select == null ? null : ReadSelectPartWithoutAlias(i.Select);
+                if (c != null && c.IndexOf('(') < 0 && !groups.Contains(c))
+                    groups.Add(c);
+            }
+            return string.Join(", ", groups);
         }
 
         protected List<string> GroupBys { get; set; }
+
+        bool m_groupSelect;
 
         /// <summary>
         /// Přidá GROUP BY statement.
@@ -2316,7 +2335,7 @@ namespace Telvovio.General.ApplicationServer
             }
             if (copyGroupBys)
             {
-                sb.GroupBys = from.GroupBys == null ? null : new List<string>(from.GroupBys);
+                sb.GroupBys = from.GroupBys == null ? null : from.m_groupSelect ? new List<string> { from.GetGroupBy() } : new List<string>(from.GroupBys);
             }
             if (copyOrderBys)
             {

@@ -13,6 +13,9 @@ CREATE TABLE vas.rzaspri (ixs_pri VARCHAR(12) NOT NULL PRIMARY KEY, lim_zac SMAL
 CREATE TABLE vas.rzasesu (ixs_pri VARCHAR(12) NOT NULL, por_cis_nab SMALLINT, cis_por INTEGER, ixs_esu VARCHAR(12), ixp_nab VARCHAR(12), s_ess SMALLINT, c_real DECIMAL(15,2),
 	bu_ci VARCHAR(34), sk_ci VARCHAR(11), vs_dzd VARCHAR(12), ss_dzd VARCHAR(12));
 CREATE TABLE vas.rzaspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, ixs_pri VARCHAR(12), s_ess SMALLINT);
+-- A request's plan items (GPapSezXxxVprc lists them by ixs_zak in agenda rza, GPapCommon reads them by ixs_pri).
+CREATE TABLE vas.rzavprc (ixs_pri VARCHAR(12), ixs_zak VARCHAR(12), rok SMALLINT, cislo VARCHAR(16), ico VARCHAR(10), ixs_cia VARCHAR(12),
+	aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12));
 -- Financing lines of a request (GPapXxxspolService, GPapCommon.UlozPol): the budget check of IGPapFinancovani.Upsert.
 CREATE TABLE vas.rzaspol (ixs_pri VARCHAR(12) NOT NULL, por_cis INTEGER NOT NULL, ico VARCHAR(10), ucs VARCHAR(10), rok SMALLINT,
 	uea VARCHAR(3), ueb VARCHAR(4), c DECIMAL(15,2), pra_zad VARCHAR(30), zmenu_prov VARCHAR(12), up_stav SMALLINT, uea_uc VARCHAR(3),
