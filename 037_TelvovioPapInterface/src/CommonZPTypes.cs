@@ -29,5 +29,7 @@ namespace Telvovio.Pap.Interface
 
 		[XmlEnum("Kritérium kvality")]
 		Kritériumkvality = 2,
+
+		PlneDefinovane = 3,
 	}
 }

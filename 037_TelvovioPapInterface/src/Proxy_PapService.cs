@@ -31,6 +31,8 @@ namespace Telvovio.Pap.Interface
         
         /// <remarks/>
         Soubor,
+        
+        Cisty,
     }
     
     /// <remarks/>

@@ -1,6 +1,6 @@
 // Message contracts of the NEN tender-exchange service (ITenderExchangeService, PrZadClient) that svcutil made and the
 // first commit does not hold: each carries its operation's request or answer structure as the body. The structures
-// no file holds are declared with the members their callers use (none so far).
+// no file holds are declared with the members their callers use.
 namespace Telvovio.Pap.Interface {
     
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -341,26 +341,26 @@ namespace Telvovio.Pap.Interface {
     
     [System.SerializableAttribute()] public partial class DokoncitZPPozadavekStructure { }
     [System.SerializableAttribute()] public partial class EvidujNabidkoveCenyPozadavekStructure { }
-    [System.SerializableAttribute()] public partial class ObecnaOdpovedStructure { }
-    [System.SerializableAttribute()] public partial class OdesliKomunikaciPozadavekStructure { }
+    [System.SerializableAttribute()] public partial class ObecnaOdpovedStructure { [System.Xml.Serialization.XmlElementAttribute(Order=0)] public ObecnaOdpovedDataStructure OdpovedData; }
+    [System.SerializableAttribute()] public partial class OdesliKomunikaciPozadavekStructure { [System.Xml.Serialization.XmlElementAttribute(Order=0)] public PozadavekDataStructure13 PozadavekData; }
     [System.SerializableAttribute()] public partial class PotvrdZpristupneniProMSOdpovedStructure { }
     [System.SerializableAttribute()] public partial class PotvrdZpristupneniProMSPozadavekStructure { }
     [System.SerializableAttribute()] public partial class SpustNestandardniStavPozadavekStructure { }
-    [System.SerializableAttribute()] public partial class StahniDokumentOdpovedStructure { }
-    [System.SerializableAttribute()] public partial class StahniDokumentPozadavekStructure { }
+    [System.SerializableAttribute()] public partial class StahniDokumentOdpovedStructure { [System.Xml.Serialization.XmlElementAttribute(Order=0)] public StahniDokumentOdpovedDataStructure OdpovedData; }
+    [System.SerializableAttribute()] public partial class StahniDokumentPozadavekStructure { [System.Xml.Serialization.XmlElementAttribute(Order=0)] public PozadavekDataStructure9 PozadavekData; }
     [System.SerializableAttribute()] public partial class ZiskejBodoveHodnoceniOdpovedStructure { }
     [System.SerializableAttribute()] public partial class ZiskejBodoveHodnoceniPozadavekStructure { }
-    [System.SerializableAttribute()] public partial class ZiskejKomunikaciZPOdpovedStructure { }
-    [System.SerializableAttribute()] public partial class ZiskejKomunikaciZPPozadavekStructure { }
-    [System.SerializableAttribute()] public partial class ZiskejOrganizacniStrukturuPozadavekStructure { }
+    [System.SerializableAttribute()] public partial class ZiskejKomunikaciZPOdpovedStructure { [System.Xml.Serialization.XmlElementAttribute(Order=0)] public ZiskejKomunikaciZPOdpovedDataStructure OdpovedData; }
+    [System.SerializableAttribute()] public partial class ZiskejKomunikaciZPPozadavekStructure { [System.Xml.Serialization.XmlElementAttribute(Order=0)] public PozadavekDataStructure12 PozadavekData; }
+    [System.SerializableAttribute()] public partial class ZiskejOrganizacniStrukturuPozadavekStructure { [System.Xml.Serialization.XmlElementAttribute(Order=0)] public PozadavekDataStructure14 PozadavekData; }
     [System.SerializableAttribute()] public partial class ZiskejPozadavkyMSOdpovedStructure { }
     [System.SerializableAttribute()] public partial class ZiskejSeznamNamitekPozadavekStructure { }
-    [System.SerializableAttribute()] public partial class ZiskejSeznamPodaniOdpovedStructure { }
-    [System.SerializableAttribute()] public partial class ZiskejSeznamPodaniPozadavekStructure { }
+    [System.SerializableAttribute()] public partial class ZiskejSeznamPodaniOdpovedStructure { [System.Xml.Serialization.XmlElementAttribute(Order=0)] public ZiskejSeznamPodaniOdpovedDataStructure OdpovedData; }
+    [System.SerializableAttribute()] public partial class ZiskejSeznamPodaniPozadavekStructure { [System.Xml.Serialization.XmlElementAttribute(Order=0)] public PozadavekDataStructure10 PozadavekData; }
     [System.SerializableAttribute()] public partial class ZiskejStavZpristupneniProMSOdpovedStructure { }
     [System.SerializableAttribute()] public partial class ZiskejStavZpristupneniProMSPozadavekStructure { }
     [System.SerializableAttribute()] public partial class ZiskejTokenProNahravaniSouboruOdpovedStructure { }
-    [System.SerializableAttribute()] public partial class ZmenitUtvarZPPozadavekStructure { }
+    [System.SerializableAttribute()] public partial class ZmenitUtvarZPPozadavekStructure { [System.Xml.Serialization.XmlElementAttribute(Order=0)] public PozadavekDataStructure11 PozadavekData; }
     [System.SerializableAttribute()] public partial class ZrusZpristupneniProMSOdpovedStructure { }
     [System.SerializableAttribute()] public partial class ZrusZpristupneniProMSPozadavekStructure { }
 }

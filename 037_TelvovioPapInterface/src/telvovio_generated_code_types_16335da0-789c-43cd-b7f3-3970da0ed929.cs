@@ -126,6 +126,8 @@ namespace Telvovio.Pap.Interface
         Oduverejnit,
         
         Uverejnit,
+        
+        NeobsahujePlneniPodleSmlouvy,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
@@ -136,6 +138,8 @@ namespace Telvovio.Pap.Interface
         Oduverejnit,
         
         Uverejnit,
+        
+        NeobsahujePrevyseniOdpovidajiSelektivnimKriteriim,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]

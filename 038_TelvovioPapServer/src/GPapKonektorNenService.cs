@@ -248,7 +248,7 @@ namespace Telvovio.Pap.Server
         DejZmenyVZResponse IGPapKonektorNen
             .DejZmenyVZ(DejZmenyVZRequest request)
             => CallNEN<DejZmenyVZResponse, DejZmenyVZResponseType>(
-                nen: () => Client.DejZmenyVZ(request.Pozadavek),
+                nen: () => Client.GetTenderChanges(request.Pozadavek),
                 createAibResponse: (odpoved) => new DejZmenyVZResponse
                 {
                     Odpoved = odpoved
@@ -269,7 +269,7 @@ namespace Telvovio.Pap.Server
         ZiskejSeznamZPResponse IGPapKonektorNen
             .ZiskejSeznamZP(ZiskejSeznamZPRequest request)
             => CallNEN<ZiskejSeznamZPResponse, ZiskejSeznamZPResponseType>(
-                nen: () => Client.ZiskejSeznamZP(request.Pozadavek),
+                nen: () => Client.GetWorkerList(request.Pozadavek),
                 createAibResponse: (odpoved) => new ZiskejSeznamZPResponse
                 {
                     Odpoved = odpoved
@@ -277,7 +277,7 @@ namespace Telvovio.Pap.Server
 
         ZiskejZPResponse IGPapKonektorNen.ZiskejZP(ZiskejZPRequest request)
             => CallNEN<ZiskejZPResponse, ZiskejZPResponseType>(
-                nen: () => Client.ZiskejZP(request.Pozadavek),
+                nen: () => Client.GetWorker(request.Pozadavek),
                 createAibResponse: (odpoved) => new ZiskejZPResponse
                 {
                     Odpoved = odpoved

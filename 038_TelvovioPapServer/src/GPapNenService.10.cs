@@ -108,7 +108,7 @@ namespace Telvovio.Pap.Server
 			gMzatsplDto.id_dod_ci = ((l_zaznam.DodavatelIntID == null) ? "" : l_zaznam.DodavatelIntID.Value);
 			gMzatsplDto.ico_dod = ((l_zaznam.DodavatelICO == null) ? "" : l_zaznam.DodavatelICO.Value);
 			gMzatsplDto.ured_nazev_dod = ((l_zaznam.DodavatelNazev == null) ? "" : l_zaznam.DodavatelNazev.Value);
-			gMzatsplDto.rok_sml = (GInt32)((l_zaznam.RokSmlouvy == null) ? new GInt16() : GInt16.Parse(l_zaznam.RokSmlouvy.Value));
+			gMzatsplDto.rok_sml = (GInt32)((l_zaznam.ContractYear == null) ? new GInt16() : GInt16.Parse(l_zaznam.ContractYear.Value));
 			gMzatsplDto.c_rok_sml_bez = ((l_zaznam.CenaZaRokBezDPH == null) ? new GDecimal() : GDecimal.Parse(l_zaznam.CenaZaRokBezDPH.Value));
 			gMzatsplDto.c_rok_sml_s = ((l_zaznam.CenaZaRokSDPH == null) ? new GDecimal() : GDecimal.Parse(l_zaznam.CenaZaRokSDPH.Value));
 			gMzatsplDto.dat_zmena = nyckum;
@@ -210,7 +210,7 @@ namespace Telvovio.Pap.Server
 			{
 				gMzatdonDto.typ_doza_txt = l_zaznam.TypDokumentu.Value;
 				List<GFilter<FilterMzactyd>> list = new List<GFilter<FilterMzactyd>>();
-				list.Add(new GFilter<FilterMzactyd>(FilterMzactyd.poz_pol_hod, OperatorEnum.Equals, new GString(l_zaznam.TypDokumentu.Value)));
+				list.Add(new GFilter<FilterMzactyd>(FilterMzactyd.k_xml, OperatorEnum.Equals, new GString(l_zaznam.TypDokumentu.Value)));
 				List<GMzactydDto> list2 = new GPapMzactyd().GetData(list.ToArray(), false);
 				// The document type code is resolved only when exactly one mzactyd row matches; no
 				// match or several matches both give type 0, while the raw text is still kept in

@@ -68,9 +68,9 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.stav_zak_txt = l_zaznam.StavVZ.Value;
         List<GFilter<FilterMzacstz>> parstaz = new List<GFilter<FilterMzacstz>>();
-        parstaz.Add(new GFilter<FilterMzacstz>(FilterMzacstz._KOD, OperatorEnum.Equals, new GString(l_zaznam.StavVZ.Value)));
+        parstaz.Add(new GFilter<FilterMzacstz>(FilterMzacstz.k_xml, OperatorEnum.Equals, new GString(l_zaznam.StavVZ.Value)));
         List<OrderStateDto> dtoMzacstz = new OrderStateServer().GetData(parstaz.ToArray(), false);
-        mzatzakRec.stav_zak = (dtoMzacstz.Count == 1) ? dtoMzacstz[0].stav_zak : 0;
+        mzatzakRec.stav_zak = (dtoMzacstz.Count == 1) ? dtoMzacstz[0].stav_zak : (GInt16)0;
       }
 
       mzatzakRec.postup_zad = l_zaznam.PostupZadavatele != null ? l_zaznam.PostupZadavatele.Value : "";
@@ -83,9 +83,9 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.druh_zad_riz_txt = l_zaznam.DruhZadavaciRizeni.Value;
         List<GFilter<FilterMzacsou>> pardru = new List<GFilter<FilterMzacsou>>();
-        pardru.Add(new GFilter<FilterMzacsou>(FilterMzacsou._KOD, OperatorEnum.Equals, new GString(l_zaznam.DruhZadavaciRizeni.Value)));
+        pardru.Add(new GFilter<FilterMzacsou>(FilterMzacsou.k_xml, OperatorEnum.Equals, new GString(l_zaznam.DruhZadavaciRizeni.Value)));
         List<TenderKindDto> dtMzacsou = new RequestKindServer().GetData(pardru.ToArray(), false);
-        mzatzakRec.druh_zad_riz = (dtMzacsou.Count == 1) ? dtMzacsou[0].druh_zad_riz : 0;
+        mzatzakRec.druh_zad_riz = (dtMzacsou.Count == 1) ? dtMzacsou[0].TenderKind : (GInt16)0;
       }
 
       // Indicator values are parsed from text. A missing element gives an empty GInt16, but a
@@ -111,9 +111,9 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.typ_ez_txt = l_zaznam.TypVZ.Value;
         List<GFilter<FilterMzacztz>> patyp = new List<GFilter<FilterMzacztz>>();
-        patyp.Add(new GFilter<FilterMzacztz>(FilterMzacztz._KOD, OperatorEnum.Equals, new GString(l_zaznam.TypVZ.Value)));
+        patyp.Add(new GFilter<FilterMzacztz>(FilterMzacztz.k_xml, OperatorEnum.Equals, new GString(l_zaznam.TypVZ.Value)));
         List<UnitTypeDto> dtoMzactz = new UnitTypeServer().GetData(patyp.ToArray(), false);
-        mzatzakRec.typ_ez = (dtoMzactz.Count == 1) ? dtoMzactz[0].typ_ez : 0;
+        mzatzakRec.typ_ez = (dtoMzactz.Count == 1) ? dtoMzactz[0].TypeCode : (GInt16)0;
       }
 
       if (l_zaznam.VysledekVZ == null)
@@ -125,9 +125,9 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.typ_sml_txt = l_zaznam.VysledekVZ.Value;
         List<GFilter<FilterMzactys>> paobt = new List<GFilter<FilterMzactys>>();
-        paobt.Add(new GFilter<FilterMzactys>(FilterMzactys._KOD, OperatorEnum.Equals, new GString(l_zaznam.VysledekVZ.Value)));
+        paobt.Add(new GFilter<FilterMzactys>(FilterMzactys.k_xml, OperatorEnum.Equals, new GString(l_zaznam.VysledekVZ.Value)));
         List<GMzactysDto> dtoMzactys = new GPapMzactys().GetData(paobt.ToArray(), false);
-        mzatzakRec.typ_sml = (dtoMzactys.Count == 1) ? dtoMzactys[0].typ_sml : 0;
+        mzatzakRec.typ_sml = (dtoMzactys.Count == 1) ? dtoMzactys[0].typ_sml : (GInt16)0;
       }
 
       mzatzakRec.uver_sez_uc = l_zaznam.UverejnitSeznamUcastnikuZR != null ? GInt16.Parse(l_zaznam.UverejnitSeznamUcastnikuZR.Value) : new GInt16();
@@ -140,9 +140,9 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.typ_ram_sml_txt = l_zaznam.TypRamcoveSmlouvy.Value;
         List<GFilter<FilterMzactra>> parrs = new List<GFilter<FilterMzactra>>();
-        parrs.Add(new GFilter<FilterMzactra>(FilterMzactra._KOD, OperatorEnum.Equals, new GString(l_zaznam.TypRamcoveSmlouvy.Value)));
+        parrs.Add(new GFilter<FilterMzactra>(FilterMzactra.k_xml, OperatorEnum.Equals, new GString(l_zaznam.TypRamcoveSmlouvy.Value)));
         List<GMzactraDto> dtoMzactra = new GPapMzactra().GetData(parrs.ToArray(), false);
-        mzatzakRec.typ_ram_sml = (dtoMzactra.Count == 1) ? dtoMzactra[0].typ_ram_sml : 0;
+        mzatzakRec.typ_ram_sml = (dtoMzactra.Count == 1) ? dtoMzactra[0].typ_ram_sml : (GInt16)0;
       }
 
       mzatzakRec.vz_obr_bezp = l_zaznam.VZObranaABezpecnost != null ? GInt16.Parse(l_zaznam.VZObranaABezpecnost.Value) : new GInt16();
@@ -156,9 +156,9 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.druh_zak_txt = l_zaznam.DruhVZ.Value;
         List<GFilter<FilterMzacdru>> paczakz = new List<GFilter<FilterMzacdru>>();
-        paczakz.Add(new GFilter<FilterMzacdru>(FilterMzacdru._KOD, OperatorEnum.Equals, new GString(l_zaznam.DruhVZ.Value)));
+        paczakz.Add(new GFilter<FilterMzacdru>(FilterMzacdru.k_xml, OperatorEnum.Equals, new GString(l_zaznam.DruhVZ.Value)));
         List<OrderKindDto> dtoZakazz = new OrderKindServer().GetData(paczakz.ToArray(), false);
-        mzatzakRec.druh_zak = (dtoZakazz.Count == 1) ? dtoZakazz[0].druh_zak : 0;
+        mzatzakRec.druh_zak = (dtoZakazz.Count == 1) ? dtoZakazz[0].druh_zak : (GInt16)0;
       }
 
       if (l_zaznam.PrvniTypPodani == null)
@@ -170,9 +170,9 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.typ_poza_txt = l_zaznam.PrvniTypPodani.Value;
         List<GFilter<FilterMzactpo>> patypo = new List<GFilter<FilterMzactpo>>();
-        patypo.Add(new GFilter<FilterMzactpo>(FilterMzactpo._KOD, OperatorEnum.Equals, new GString(l_zaznam.PrvniTypPodani.Value)));
+        patypo.Add(new GFilter<FilterMzactpo>(FilterMzactpo.k_xml, OperatorEnum.Equals, new GString(l_zaznam.PrvniTypPodani.Value)));
         List<GMzactpoDto> dtoMzactpo = new GPapMzactpo().GetData(patypo.ToArray(), false);
-        mzatzakRec.typ_poza = (dtoMzactpo.Count == 1) ? dtoMzactpo[0].typ_poza : 0;
+        mzatzakRec.typ_poza = (dtoMzactpo.Count == 1) ? dtoMzactpo[0].typ_poza : (GInt16)0;
       }
 
       if (l_zaznam.ZpusobZahajeni == null)
@@ -184,10 +184,9 @@ namespace Telvovio.Pap.Server
       {
         mzatzakRec.zpus_zah_txt = l_zaznam.ZpusobZahajeni.Value;
         List<GFilter<FilterMzaczzz>> parpaz = new List<GFilter<FilterMzaczzz>>();
-        // Unlike the other lookups, this one filters on the _DRUH column and not on _KOD.
-        parpaz.Add(new GFilter<FilterMzaczzz>(FilterMzaczzz._DRUH, OperatorEnum.Equals, new GString(l_zaznam.ZpusobZahajeni.Value)));
+                parpaz.Add(new GFilter<FilterMzaczzz>(FilterMzaczzz.k_xml, OperatorEnum.Equals, new GString(l_zaznam.ZpusobZahajeni.Value)));
         List<PaymentMethodDto> dtoMzaczzz = new PaymentMethodServer().GetData(parpaz.ToArray(), false);
-        mzatzakRec.zpus_zah = (dtoMzaczzz.Count == 1) ? dtoMzaczzz[0].zpus_zah : 0;
+        mzatzakRec.zpus_zah = (dtoMzaczzz.Count == 1) ? dtoMzaczzz[0].zpus_zah : (GInt16)0;
       }
 
       // Dates that are missing are stored as an empty GDateTime. Two fields assign the parsed

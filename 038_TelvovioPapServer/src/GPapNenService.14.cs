@@ -250,7 +250,7 @@ namespace Telvovio.Pap.Server
             else
             {
                 List<GFilter<FilterMzacstz>> l_filter01 = new List<GFilter<FilterMzacstz>>();
-                l_filter01.Add(new GFilter<FilterMzacstz>(FilterMzacstz.STAV_ZAK, OperatorEnum.Equals, l_zak.stav_zak));
+                l_filter01.Add(new GFilter<FilterMzacstz>(FilterMzacstz.stav_zak, OperatorEnum.Equals, l_zak.stav_zak));
                 var mzacstzFill = new OrderStateServer().GetData(l_filter01.ToArray(), false);
                 l_zak.stav_zak_txt = mzacstzFill.Count == 1 ? mzacstzFill[0].stav_zak_txt : Neurceno;
             }
@@ -264,7 +264,7 @@ namespace Telvovio.Pap.Server
             else
             {
                 List<GFilter<FilterMzacsou>> l_filter02 = new List<GFilter<FilterMzacsou>>();
-                l_filter02.Add(new GFilter<FilterMzacsou>(FilterMzacsou.DRUH_ZAD_RIZ, OperatorEnum.Equals, l_zak.druh_zad_riz));
+                l_filter02.Add(new GFilter<FilterMzacsou>(FilterMzacsou.druh_zad_riz, OperatorEnum.Equals, l_zak.druh_zad_riz));
                 var mzacsouFill = new RequestKindServer().GetData(l_filter02.ToArray(), false);
                 l_zak.druh_zad_riz_txt = mzacsouFill.Count == 1 ? mzacsouFill[0].druh_zad_riz_txt : Neurceno;
             }
@@ -278,7 +278,7 @@ namespace Telvovio.Pap.Server
             else
             {
                 List<GFilter<FilterMzacztz>> l_filter03 = new List<GFilter<FilterMzacztz>>();
-                l_filter03.Add(new GFilter<FilterMzacztz>(FilterMzacztz.TYP_EZ, OperatorEnum.Equals, l_zak.typ_ez));
+                l_filter03.Add(new GFilter<FilterMzacztz>(FilterMzacztz.typ_ez, OperatorEnum.Equals, l_zak.typ_ez));
                 var mzacztzFill = new UnitTypeServer().GetData(l_filter03.ToArray(), false);
                 l_zak.typ_ez_txt = mzacztzFill.Count == 1 ? mzacztzFill[0].typ_ez_txt : Neurceno;
             }
@@ -292,7 +292,7 @@ namespace Telvovio.Pap.Server
             else
             {
                 List<GFilter<FilterMzactys>> l_filter04 = new List<GFilter<FilterMzactys>>();
-                l_filter04.Add(new GFilter<FilterMzactys>(FilterMzactys.TYP_SML, OperatorEnum.Equals, l_zak.typ_sml));
+                l_filter04.Add(new GFilter<FilterMzactys>(FilterMzactys.typ_sml, OperatorEnum.Equals, l_zak.typ_sml));
                 var mzactysFill = new GPapMzactys().GetData(l_filter04.ToArray(), false);
                 l_zak.typ_sml_txt = mzactysFill.Count == 1 ? mzactysFill[0].typ_sml_txt : Neurceno;
             }
@@ -306,7 +306,7 @@ namespace Telvovio.Pap.Server
             else
             {
                 List<GFilter<FilterMzactra>> l_filter05 = new List<GFilter<FilterMzactra>>();
-                l_filter05.Add(new GFilter<FilterMzactra>(FilterMzactra.TYP_RAM_SML, OperatorEnum.Equals, l_zak.typ_ram_sml));
+                l_filter05.Add(new GFilter<FilterMzactra>(FilterMzactra.typ_ram_sml, OperatorEnum.Equals, l_zak.typ_ram_sml));
                 var mzactraFill = new GPapMzactra().GetData(l_filter05.ToArray(), false);
                 l_zak.typ_ram_sml_txt = mzactraFill.Count == 1 ? mzactraFill[0].typ_ram_sml_txt : Neurceno;
             }
@@ -320,7 +320,7 @@ namespace Telvovio.Pap.Server
             else
             {
                 List<GFilter<FilterMzacdru>> l_filter06 = new List<GFilter<FilterMzacdru>>();
-                l_filter06.Add(new GFilter<FilterMzacdru>(FilterMzacdru.DRUH_ZAK, OperatorEnum.Equals, l_zak.druh_zak));
+                l_filter06.Add(new GFilter<FilterMzacdru>(FilterMzacdru.druh_zak, OperatorEnum.Equals, l_zak.druh_zak));
                 var mzacdruFill = new OrderKindServer().GetData(l_filter06.ToArray(), false);
                 l_zak.druh_zak_txt = mzacdruFill.Count == 1 ? mzacdruFill[0].druh_zak_txt : Neurceno;
             }
@@ -334,7 +334,7 @@ namespace Telvovio.Pap.Server
             else
             {
                 List<GFilter<FilterMzactpo>> l_filter07 = new List<GFilter<FilterMzactpo>>();
-                l_filter07.Add(new GFilter<FilterMzactpo>(FilterMzactpo.TYP_POZA, OperatorEnum.Equals, l_zak.typ_poza));
+                l_filter07.Add(new GFilter<FilterMzactpo>(FilterMzactpo.typ_poza, OperatorEnum.Equals, l_zak.typ_poza));
                 var mzactpoFill = new GPapMzactpo().GetData(l_filter07.ToArray(), false);
                 l_zak.typ_poza_txt = mzactpoFill.Count == 1 ? mzactpoFill[0].typ_poza_txt : Neurceno;
             }
@@ -348,7 +348,7 @@ namespace Telvovio.Pap.Server
             else
             {
                 List<GFilter<FilterMzaczzz>> l_filter08 = new List<GFilter<FilterMzaczzz>>();
-                l_filter08.Add(new GFilter<FilterMzaczzz>(FilterMzaczzz.ZPUS_ZAH, OperatorEnum.Equals, l_zak.zpus_zah));
+                l_filter08.Add(new GFilter<FilterMzaczzz>(FilterMzaczzz.zpus_zah, OperatorEnum.Equals, l_zak.zpus_zah));
                 var mzaczzzFil = new PaymentMethodServer().GetData(l_filter08.ToArray(), false);
                 l_zak.zpus_zah_txt = mzaczzzFil.Count == 1 ? mzaczzzFil[0].zpus_zah_txt : Neurceno;
             }
@@ -365,7 +365,7 @@ namespace Telvovio.Pap.Server
             else
             {
                 List<GFilter<FilterMzactyd>> l_filter01 = new List<GFilter<FilterMzactyd>>();
-                l_filter01.Add(new GFilter<FilterMzactyd>(FilterMzactyd.TYP_DOZA, OperatorEnum.Equals, l_dok.typ_doza));
+                l_filter01.Add(new GFilter<FilterMzactyd>(FilterMzactyd.typ_doza, OperatorEnum.Equals, l_dok.typ_doza));
                 var mzactydFill = new GPapMzactyd().GetData(l_filter01.ToArray(), false);
                 l_dok.typ_doza_txt = mzactydFill.Count == 1 ? mzactydFill[0].typ_doza_txt : Neurceno;
             }
@@ -382,7 +382,7 @@ namespace Telvovio.Pap.Server
             else
             {
                 List<GFilter<FilterMzactpo>> l_filter03 = new List<GFilter<FilterMzactpo>>();
-                l_filter03.Add(new GFilter<FilterMzactpo>(FilterMzactpo.TYP_POZA, OperatorEnum.Equals, l_ucha.typ_poza));
+                l_filter03.Add(new GFilter<FilterMzactpo>(FilterMzactpo.typ_poza, OperatorEnum.Equals, l_ucha.typ_poza));
                 var mzactpoFill = new GPapMzactpo().GetData(l_filter03.ToArray(), false);
                 l_ucha.typ_poza_txt = mzactpoFill.Count == 1 ? mzactpoFill[0].typ_poza_txt : Neurceno;
             }
@@ -396,7 +396,7 @@ namespace Telvovio.Pap.Server
             else
             {
                 List<GFilter<FilterMzaczdv>> l_filter04 = new List<GFilter<FilterMzaczdv>>();
-                l_filter04.Add(new GFilter<FilterMzaczdv>(FilterMzaczdv.DUV_VYRA, OperatorEnum.Equals, l_ucha.duv_vyra));
+                l_filter04.Add(new GFilter<FilterMzaczdv>(FilterMzaczdv.duv_vyra, OperatorEnum.Equals, l_ucha.duv_vyra));
                 var mzaczdvFill = new ManufactureReasonServer().GetData(l_filter04.ToArray(), false);
                 l_ucha.duv_vyra_txt = mzaczdvFill.Count == 1 ? mzaczdvFill[0].duv_vyra_txt : Neurceno;
             }

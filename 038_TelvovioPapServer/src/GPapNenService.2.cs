@@ -366,7 +366,7 @@ namespace Telvovio.Pap.Server
 									var inp = new GSeznamZpInp();
 									inp.zobrazitData = 0;
 									inp.zpracovatData = 1;
-									inp.datum_od = CfpRecord.dat_dav_od;
+									inp.datum_od = (GDate)CfpRecord.dat_dav_od;
 									// The end of the period is moved to tomorrow so that
 									// procedures created today fall inside it.
 									inp.datum_do = new GDate(DateTime.Now);

@@ -48,12 +48,12 @@ namespace Telvovio.Pap.Server
             if (inp.datum_prijeti_zpravy != null && !inp.datum_prijeti_zpravy.IsNull)
             {
                 pozadavekData.Item1 = VratDatumType(inp.datum_prijeti_zpravy.Value);
-                pozadavekData.Item1ElementName = Item1ChoiceType.DatumAdresat;
+                pozadavekData.Item1ElementName = Item1ChoiceType.DatumPrijetiZpravy;
             }
             else
             {
                 pozadavekData.Item1 = VratDatumType(inp.datum_vytvoreni_zpravy.Value);
-                pozadavekData.Item1ElementName = Item1ChoiceType.DatumVytvoreni;
+                pozadavekData.Item1ElementName = Item1ChoiceType.DatumVytvoreniZpravy;
             }
             pozadavekData.TypZpravy = VratKodType<TypZpravyType>(inp.typ_zpravy);
 
@@ -196,9 +196,9 @@ namespace Telvovio.Pap.Server
                             mzaskoz.typ_zpra_txt = zprava.TypZpravy.Value;
                             var filter = new List<GFilter<FilterMzactzp>>();
 
-                            filter.Add(new GFilter<FilterMzactzp>(FilterMzactzp.identifikator, OperatorEnum.Equals, new GString(zprava.TypZpravy.Value)));
+                            filter.Add(new GFilter<FilterMzactzp>(FilterMzactzp.k_xml, OperatorEnum.Equals, new GString(zprava.TypZpravy.Value)));
                             List<PaymentTypeDto> mzactzp = new PaymentTypeServer().GetData(filter.ToArray(), false);
-                            mzaskoz.typ_zpra = mzactzp.Count == 1 ? mzactzp[0].typ_zpra : 0;
+                            mzaskoz.typ_zpra = mzactzp.Count == 1 ? mzactzp[0].typ_zpra : (GInt16)0;
                         }
                         mzaskoz.id_koz_odpo = (GString)(zprava.IntIDOdpovidaneZpravy == null ? "" : zprava.IntIDOdpovidaneZpravy.Value);
                         mzaskoz.dat_zmena = tET;

@@ -46,7 +46,7 @@ namespace Telvovio.Pap.Server
             item.ExtID = VratKodType<Telvovio.Pap.Interface.UUIDType>("");
             item.Odpoved = VratTextType<Telvovio.Pap.Interface.Poznamka2000Type>("");
             item.Item = VratIndikatorType<DatovyPrvekJednoduchyTypIndikatorType>("");
-            item.ItemElementName = ItemChoiceType1.Uverejnena;
+            item.ItemElementName = ItemChoiceType1.Uverejnit;
             item.Uverejnil = VratTextType<Telvovio.Pap.Interface.Poznamka250Type>("");
             item.DatumUverejneni = VratDatumCasType(default(DateTime));
             item.DatumOduverejneni = VratDatumCasType(default(DateTime));

@@ -72,13 +72,13 @@ namespace Telvovio.Pap.Server
         /// </summary>
         public TTextType VratTextType<TTextType>(string hodnota) where TTextType : TextType, new()
         {
-            var result = new TTextType { jazykKod = jazykType.cs, jazykKodSpecified = true, Value = hodnota };
+            var result = new TTextType { jazykKod = jazykType.Czech, jazykKodSpecified = true, Value = hodnota };
             return result;
         }
 
         private TKodType VratKodType<TKodType>(string hodnota) where TKodType : KodType, new()
         {
-            var result = new TKodType { jazykKod = jazykType.cs, jazykKodSpecified = true, Value = hodnota };
+            var result = new TKodType { jazykKod = jazykType.Czech, jazykKodSpecified = true, Value = hodnota };
             return result;
         }
 
@@ -93,7 +93,7 @@ namespace Telvovio.Pap.Server
         /// </summary>
         private TIdentifikatorType VratIdentifikatorType<TIdentifikatorType>(string hodnota) where TIdentifikatorType : IdentifikatorType, new()
         {
-            var result = new TIdentifikatorType { jazykKod = jazykType.cs, Value = hodnota };
+            var result = new TIdentifikatorType { jazykKod = jazykType.Czech, Value = hodnota };
             return result;
         }
 
@@ -467,7 +467,7 @@ namespace Telvovio.Pap.Server
                 GString ixs_out = new GString("");
                 GString id_osb_go = new GString("");
                 List<GFilter<FilterMzacros>> DataFil = new List<GFilter<FilterMzacros>>();
-                DataFil.Add(new GFilter<FilterMzacros>(FilterMzacros.role_ror, OperatorEnum.Equals, new GString((string)l_zaznam.role_txt)));
+                DataFil.Add(new GFilter<FilterMzacros>(FilterMzacros.k_xml, OperatorEnum.Equals, new GString((string)l_zaznam.role_txt)));
                 List<GMzacrosDto> rola = new GPapMzacros().GetData(DataFil.ToArray());
                 // The role is identified by role_ez, which comes from a role_ror lookup on the
                 // role text. If the text matches no role, or more than one, role_ez falls back to

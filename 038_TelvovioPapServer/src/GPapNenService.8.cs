@@ -78,7 +78,7 @@ namespace Telvovio.Pap.Server
                     }
 
 
-                    mzatzuc.dic_zuc = (GString)(l_zaznam.Uchazec[i].DIC == null ? "" : l_zaznam.Uchazec[i].DIC.Value);
+                    mzatzuc.dic_zuc = (GString)(l_zaznam.Uchazec[i].TaxId == null ? "" : l_zaznam.Uchazec[i].TaxId.Value);
                     if (l_zaznam.Uchazec[i].DatumNarozeni == null)
                         mzatzuc.dat_narozen = (GDate)new GDateTime();
                     else
@@ -87,7 +87,7 @@ namespace Telvovio.Pap.Server
                     mzatzuc.cast_obce = (GString)(l_zaznam.Uchazec[i].CastObce == null ? "" : l_zaznam.Uchazec[i].CastObce.Value);
                     mzatzuc.ulice = (GString)(l_zaznam.Uchazec[i].Ulice == null ? "" : l_zaznam.Uchazec[i].Ulice.Value);
                     mzatzuc.cislo_popisne = (GString)(l_zaznam.Uchazec[i].CisloPopisne == null ? "" : l_zaznam.Uchazec[i].CisloPopisne.Value);
-                    mzatzuc.psc = (GString)(l_zaznam.Uchazec[i].PSC == null ? "" : KontrolaPsc(l_zaznam.Uchazec[i].PSC.Value) );
+                    mzatzuc.psc = (GString)(l_zaznam.Uchazec[i].PostalCode == null ? "" : KontrolaPsc(l_zaznam.Uchazec[i].PostalCode.Value) );
                     mzatzuc.stat = (GString)(l_zaznam.Uchazec[i].Stat == null ? "" : l_zaznam.Uchazec[i].Stat.Value);
                     mzatzuc.c_zuc_s = l_zaznam.Uchazec[i].CenaSDPH == null ? new GDecimal() : GDecimal.Parse(l_zaznam.Uchazec[i].CenaSDPH.Value);
                     mzatzuc.c_zuc_bez = l_zaznam.Uchazec[i].CenaBezDPH == null ? new GDecimal() : GDecimal.Parse(l_zaznam.Uchazec[i].CenaBezDPH.Value);
@@ -204,7 +204,7 @@ namespace Telvovio.Pap.Server
 	                                            // here.
 	                                            dodavateleInp.zpracovatData = GInt16.Parse(1);
 
-                                                List<GDodavateleDto> ldDodavatele = ZiskejSeznamDodavatelu(dodavateleInp, false).dodavatele;
+                                                List<GMzasdodDto> ldDodavatele = ZiskejSeznamDodavatelu(dodavateleInp, false).dodavatele;
 	                                            
                                             }
                                             logger.Debug("Dodavatel 0 - konec");

@@ -38,13 +38,13 @@ namespace Telvovio.Pap.Server
         {
             //naplnm novy typ
             GMzatsmlDto l_sml = new GMzatsmlDto();
-            l_sml.id_sml_ci = l_zaznam.IntID == null ? "" : l_zaznam.IntID.Value;
+            l_sml.id_sml_ci = l_zaznam.InternalId == null ? "" : l_zaznam.InternalId.Value;
             // id_sml_go is left empty here. In processing mode it is filled from the generated or
             // already stored key.
             l_sml.id_sml_go = "";                                                   //bokem
             // A missing Item, or an Item with no value, means flag 0. Otherwise the text is parsed
             // as a 16-bit integer.
-            l_sml.priz_uve = (l_zaznam.Item == null || l_zaznam.Item.Value == null) ? 0 : GInt16.Parse(l_zaznam.Item.Value);
+            l_sml.priz_uve = (l_zaznam.Item == null || l_zaznam.Item.Value == null) ? (GInt16)0 : GInt16.Parse(l_zaznam.Item.Value);
             l_sml.uverejnil = l_zaznam.Uverejnil == null ? "" : l_zaznam.Uverejnil.Value;
             // Missing dates and numbers become default-constructed G values, and missing text
             // becomes an empty string, so every column always receives a value.
@@ -55,7 +55,7 @@ namespace Telvovio.Pap.Server
             l_sml.evid_cislo_sml = l_zaznam.EvidencniCisloSmlouvy == null ? "" : l_zaznam.EvidencniCisloSmlouvy.Value;
             l_sml.neurc_doba = l_zaznam.NeurcitaDoba == null ? new GInt16() : GInt16.Parse(l_zaznam.NeurcitaDoba.Value);
             l_sml.uver_jinak = l_zaznam.SmlouvaUverejnenaJinak == null ? new GInt16() : GInt16.Parse(l_zaznam.SmlouvaUverejnenaJinak.Value);
-            l_sml.odkaz_sml = l_zaznam.OdkazSmlouva == null ? "" : l_zaznam.OdkazSmlouva.Value;
+            l_sml.odkaz_sml = l_zaznam.ContractReference == null ? "" : l_zaznam.ContractReference.Value;
             l_sml.platnost = l_zaznam.Platnost == null ? new GInt16() : GInt16.Parse(l_zaznam.Platnost.Value);
             l_sml.dat_odu = l_zaznam.DatumOduverejneni == null ? new GDateTime() : l_zaznam.DatumOduverejneni.Value;
             l_sml.oduverejnil = l_zaznam.Oduverejnil == null ? "" : l_zaznam.Oduverejnil.Value;
@@ -501,12 +501,12 @@ namespace Telvovio.Pap.Server
         {
             //NAPLNENI DTO MZATSDO 
             GMzatsdoDto l_sdo = new GMzatsdoDto();
-            l_sdo.id_sdo_ci = l_zaznam.IntID == null ? "" : l_zaznam.IntID.Value;
+            l_sdo.id_sdo_ci = l_zaznam.InternalId == null ? "" : l_zaznam.InternalId.Value;
             l_sdo.id_sdo_go = "";  //bokem
             l_sdo.dat_podpis = l_zaznam.DatumPodpisu == null ? new GDateTime() : l_zaznam.DatumPodpisu.Value;
             l_sdo.zmenene_udj = l_zaznam.ZmeneneUdaje == null ? "" : l_zaznam.ZmeneneUdaje.Value;
             l_sdo.odkaz_sdo = l_zaznam.OdkazDodatek == null ? "" : l_zaznam.OdkazDodatek.Value;
-            l_sdo.priz_uve = (l_zaznam.Item == null || l_zaznam.Item.Value == null) ? 0 : GInt16.Parse(l_zaznam.Item.Value);
+            l_sdo.priz_uve = (l_zaznam.Item == null || l_zaznam.Item.Value == null) ? (GInt16)0 : GInt16.Parse(l_zaznam.Item.Value);
             l_sdo.dat_zmena = nyckum;
 
             //zapni do DB a doplni PK

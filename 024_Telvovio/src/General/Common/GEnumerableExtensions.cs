@@ -13,5 +13,12 @@ namespace Telvovio.General {
                 throw new ArgumentNullException(nameof(source));
             return source.Any(predicate);
         }
+
+        /// <summary>The sequences one after another, in their order.</summary>
+        public static IEnumerable<T> ConcatMultiple<T>(this IEnumerable<IEnumerable<T>> sources) {
+            if (sources == null)
+                throw new ArgumentNullException(nameof(sources));
+            return sources.SelectMany(source => source);
+        }
     }
 }
