@@ -18,3 +18,13 @@ CREATE TABLE vas.rzaspol (ixs_pri VARCHAR(12) NOT NULL, por_cis INTEGER NOT NULL
 	uea VARCHAR(3), ueb VARCHAR(4), c DECIMAL(15,2), pra_zad VARCHAR(30), zmenu_prov VARCHAR(12), up_stav SMALLINT, uea_uc VARCHAR(3),
 	ueb_uc VARCHAR(4), sk_vl VARCHAR(11), bu_vl VARCHAR(34), c_poz DECIMAL(15,2), c_vaz DECIMAL(15,2), c_fak DECIMAL(15,2),
 	PRIMARY KEY (ixs_pri, por_cis));
+-- NEN import of suppliers (038 GPapNenService): the staged batch (mzatdod, one dat_zmena a batch) and the stored
+-- suppliers (mzasdod, keyed by the generator mzardod), paired with a subject of ginsesu by ICO (controlslogic.sql).
+CREATE TABLE vas.mzatdod (por_cis INTEGER PRIMARY KEY AUTOINCREMENT, log_por_cislo INTEGER, ikc BIGINT, dat_zmena DATETIME, id_dod_ci VARCHAR(40),
+	ured_nazev VARCHAR(254), ico_dod VARCHAR(12), ident_dod_oth VARCHAR(40), obec VARCHAR(48), stat VARCHAR(50), kont_email VARCHAR(254),
+	kont_telef VARCHAR(40), dic_dod VARCHAR(14), dod_zahran SMALLINT);
+CREATE TABLE vas.mzasdod (ixs_dod VARCHAR(12) NOT NULL PRIMARY KEY, ixs_esu VARCHAR(12), id_dod_ci VARCHAR(40), ured_nazev VARCHAR(254),
+	ico_dod VARCHAR(12), ident_dod_oth VARCHAR(40), obec VARCHAR(48), stat VARCHAR(50), kont_email VARCHAR(254), kont_telef VARCHAR(40),
+	dic_dod VARCHAR(14), dod_zahran SMALLINT, aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12));
+CREATE TABLE vas.mzardod (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
+INSERT INTO vas.mzardod (lic, ix, max_int) VALUES ('TLV1', 'DOD', 0);
