@@ -13,7 +13,7 @@ using System.CodeDom.Compiler;
 using Sd = Telvovio.ControlsLogic.Interface.GSslstypDataSet;
 using ApplicationInterface = Telvovio.General.ApplicationInterface;
     
-    public class GSslstyp: Telvovio.General.ApplicationServer.GAppLogic, Telvovio.ControlsLogic.Interface.IGSslstyp, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482
+    public partial class GSslstyp: Telvovio.General.ApplicationServer.GAppLogic, Telvovio.ControlsLogic.Interface.IGSslstyp, Telvovio.General.GeneratedBy.ELDENIAServerGenerator482
     {
         
         /// <summary>

@@ -24,7 +24,7 @@ using System.Data;
  */
 namespace Telvovio.ControlsLogic.Server
 {
-    public class GSslszvs : GAppLogic, IGSslszvs
+    public partial class GSslszvs : GAppLogic, IGSslszvs
     {
         public GSslszvsDataSet.SeznamDataTable Trans_GetData(params GFilter<FilterSslszvs>[] filters)
         {

@@ -2004,7 +2004,12 @@ namespace Telvovio.Pdu.Interface {
             ixs_fun_isu_txt = 38,
             typ_root_ent_txt = 39,
             verze_sip = 40,
-            verze_sip_txt = 41
+            verze_sip_txt = 41,
+            // 066 GSpisinb.OpravitSpatneZapsaneSoubory filters by these two (codes chosen after the last)
+            [Telvovio.General.GFilter(FilterColumn = "spis_sl_denik")]
+            SpisSlDenik = 42,
+            [Telvovio.General.GFilter(FilterColumn = "dat_prij_sip")]
+            FilterToOrderByColumn = 43
         }
 
         [System.CodeDom.Compiler.GeneratedCode("GDataSetGenerator470", "470.4.0.0")]

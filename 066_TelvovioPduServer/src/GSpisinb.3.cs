@@ -8,7 +8,7 @@ using System.Web.Services.Protocols;
 using System.Xml;
 
 using Telvovio.Gin.Server;
-//using Telvovio.Ssl.Interface; // namespace declared by no part
+using Telvovio.Ssl.Interface;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
 using Telvovio.Ele.Interface;
@@ -543,8 +543,8 @@ namespace Telvovio.Pdu.Server
                 out l_sVno,
                 out l_sEinfo);
                 // The TSA certificate is passed with true and the signing certificate with false.
-                new GWflEle().NastavIxsCer(ixbAip, l_sIxsCer, false, new GInt16((short)TypPodpisu.Podpis), new GInt16((short)TypCertifikatuEnum.certPodpis));
-                new GWflEle().NastavIxsCer(ixbAip, l_sIxsCerTsa, true, new GInt16((short)TypPodpisu.Podpis), new GInt16((short)TypCertifikatuEnum.certPodpis));
+                new GWflEle().NastavIxsCer(ixbAip, l_sIxsCer, false, new GInt16((short)PrizVerif.Overeno), new GInt16((short)StavVerif.OK), false);
+                new GWflEle().NastavIxsCer(ixbAip, l_sIxsCerTsa, true, new GInt16((short)PrizVerif.Overeno), new GInt16((short)StavVerif.OK), false);
                 // zapsani do historie
                 GString l_ixsZup = GetIxsZupFromIxbAip(ixbAip, false);
                 new GDetailBaliku().ZapisDoHistorieBaliku(l_ixsZup, SpictyaEnum.GUI, GResources.GetResourceText(29550109), false);

@@ -606,7 +606,7 @@ namespace Telvovio.Pdu.Server
 				// tvorba aip balíčku
 				m_oLog.WriteLn("Generování AIP balíčku");
 				MemoryStream aipBalicekData = new GAip().GenerateMets(novaPisemnostInfo.Ixp, ixsSu, new XmlDocument[]{metadataDoc}, 
-					ref name, ref aipPath);
+					out name, out aipPath, null, false);
 				// A non-empty aipPath from GenerateMets is treated as a failure and reported with
 				// that path.
 				if(!String.IsNullOrEmpty(aipPath))

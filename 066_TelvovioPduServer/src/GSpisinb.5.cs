@@ -1,7 +1,9 @@
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Gin.Server;
-//using Telvovio.Ssl.Server; // namespace declared by no part
+using Telvovio.Ssl.Server;
+using GSslsspl = Telvovio.ControlsLogic.Server.GSslsspl;
+using GGincstu = Telvovio.ControlsLogic.Server.GGincstu;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Interface.NsesssV3;
 using Telvovio.Wfl.Server;

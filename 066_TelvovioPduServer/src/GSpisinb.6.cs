@@ -13,7 +13,7 @@ using Telvovio.Wfl.Server;
 using Telvovio.Gin.Server;
 using Telvovio.Esu.Server;
 using Telvovio.Ele.Interface;
-//using Telvovio.Ssl.Server; // namespace declared by no part
+using Telvovio.Ssl.Server;
 
 namespace Telvovio.Pdu.Server
 {

@@ -10,8 +10,11 @@ using Telvovio.General.ApplicationServer;
 using Telvovio.Wfl.Interface;
 using Telvovio.Ele.Server;
 using Telvovio.Pdu.Interface;
-//using Telvovio.Ssl.Server; // namespace declared by no part
-//using Telvovio.Ssl.Interface; // namespace declared by no part
+using Telvovio.Ssl.Server;
+using Telvovio.Ssl.Interface;
+using GSslstyp = Telvovio.ControlsLogic.Server.GSslstyp;
+using GSslszvs = Telvovio.ControlsLogic.Server.GSslszvs;
+using ColSslstyp = Telvovio.ControlsLogic.Interface.FilterSslstyp;
 using Telvovio.Spi.Server;
 using Telvovio.Wfl.Interface.NsesssV3;
 
@@ -338,7 +341,7 @@ namespace Telvovio.Pdu.Server
 		/// <param name="chybaMetadat">out: Zpráva s chybou vzniklou při kontrole</param>
 		private void RozebratTypPisemnosti(string nazevTypu, ref GString ixsTyp, bool pouzeKontrola, ref string chybaMetadat)
         {
-			SeznamTypuPisemnostiDataSet dataset = new GSslstyp().SeznamTypuPisemnosti(pouzeKontrola, new GFilter<ColSslstyp>(ColSslstyp.NazTyp, OperatorEnum.Equals, new GString(nazevTypu)));
+			SeznamTypuPisemnostiDataSet dataset = new GSslstyp().SeznamTypuPisemnosti(pouzeKontrola, new GFilter<ColSslstyp>(ColSslstyp.nazev, OperatorEnum.Equals, new GString(nazevTypu)));
 			// With no matching type, a new one is created unless only checking. In check mode
 			// ixsTyp is left as the caller passed it.
 			if (dataset.SeznamTypuPisemnosti.Rows.Count < 1)

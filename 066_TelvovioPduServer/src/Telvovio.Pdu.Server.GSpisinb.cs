@@ -6,8 +6,11 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Pdu.Interface;
-//using Telvovio.Ssl.Interface; // namespace declared by no part
-//using Telvovio.Ssl.Server; // namespace declared by no part
+using Telvovio.Ssl.Interface;
+using Telvovio.Ssl.Server;
+using GSslsspl = Telvovio.ControlsLogic.Server.GSslsspl;
+using GSslsspz = Telvovio.ControlsLogic.Server.GSslsspz;
+using ColSslsspz = Telvovio.ControlsLogic.Interface.FilterSslsspz;
 using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
 using NsesssV3 = Telvovio.Wfl.Interface.NsesssV3;
@@ -249,7 +252,7 @@ namespace Telvovio.Pdu.Server
                 // level falls back to 0.
                 if (spis.EvidencniUdaje.Pristupnost != null && spis.EvidencniUdaje.Pristupnost.BezpecnostniKategorie != null && spis.EvidencniUdaje.Pristupnost.BezpecnostniKategorie[0] != null)
                 {
-                    stupenUtajeni = new Telvovio.Gin.Server.GGincstu().GetStupenUtajeni(spis.EvidencniUdaje.Pristupnost.BezpecnostniKategorie[0].Nazev, false);
+                    stupenUtajeni = new Telvovio.ControlsLogic.Server.GGincstu().GetStupenUtajeni(spis.EvidencniUdaje.Pristupnost.BezpecnostniKategorie[0].Nazev, false);
                     if (stupenUtajeni == null || stupenUtajeni.IsNull)
                     {
                         m_oLog.WriteLn("Nepodařilo se dohledat stupeň utajení - nastavuji 0.", false);
@@ -266,8 +269,8 @@ namespace Telvovio.Pdu.Server
 
                 // The file code must exist under the resolved filing plan; both filters must
                 // match.
-                if (sz.SeznamSpisovychZnaku(new GFilter<ColSslsspz>[] { new GFilter<ColSslsspz>(ColSslsspz.ksl_splzn, OperatorEnum.Equals, novaPisemnostInfo.SpisPl),
-                                            new GFilter<ColSslsspz>(ColSslsspz.szn, OperatorEnum.Equals, novaPisemnostInfo.SpisZnak) }, false).SeznamSpisovychZnaku.Rows.Count == 0)
+                if (sz.SeznamSpisovychZnaku(new GFilter<ColSslsspz>[] { new GFilter<ColSslsspz>(ColSslsspz.spis_pl, OperatorEnum.Equals, novaPisemnostInfo.SpisPl),
+                                            new GFilter<ColSslsspz>(ColSslsspz.spis_znak, OperatorEnum.Equals, novaPisemnostInfo.SpisZnak) }, false).SeznamSpisovychZnaku.Rows.Count == 0)
                 {
                     GPduCommon.PripsatChybu(ref chybaMetadat, "Neexistující spisový znak " + novaPisemnostInfo.SpisZnak);
                 }
@@ -337,7 +340,7 @@ namespace Telvovio.Pdu.Server
                                                 new GString(""), //dat_vyp
                                                 novaPisemnostInfo.RokEvidence, //r_ev                                              
                                                 novaPisemnostInfo.Denik,
-                                                (GInt32)spis.EvidencniUdaje.Evidence.PoradoveCislo,     // c_jedn
+                                                GInt32.Parse(spis.EvidencniUdaje.Evidence.PoradoveCislo),     // c_jedn
                                                 new GString(""), // dat_skar
                                                 out GString ccj, out GInt16 sskac, out GString znskac, out GInt32 shskac,
                                                 false);

@@ -8,7 +8,7 @@ namespace Telvovio.Ssl.Server
     /// <summary>
     /// Čísla jednací spisu (vas.sslsdcj): řádek na každý sběrný arch spisu ixp_spis.
     /// </summary>
-    public class GDetSslsdcj : GAppLogic
+    public partial class GDetSslsdcj : GAppLogic
     {
         /// <summary>
         /// Sběrné archy spisu ixp (jeho čísla jednací ve vas.sslsdcj), omezené filtry (sloupce vas.sslsdcj).
