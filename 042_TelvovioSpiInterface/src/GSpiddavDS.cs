@@ -50,6 +50,10 @@ namespace Telvovio.Spi.Interface {
                 return new GSpiddavRow(builder);
             }
 
+            public int Count {
+                get { return this.Rows.Count; }
+            }
+
             public System.Collections.Generic.IEnumerator<GSpiddavRow> GetEnumerator() {
                 foreach (GSpiddavRow row in this.Rows) {
                     yield return row;

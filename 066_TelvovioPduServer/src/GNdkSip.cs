@@ -6,6 +6,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Pdu.Interface;
 using Telvovio.Spi.Server;
+using Telvovio.Wfl.Interface;
 using Telvovio.Wfl.Server;
 
 namespace Telvovio.Pdu.Server
@@ -103,6 +104,83 @@ namespace Telvovio.Pdu.Server
             {
                 GPduCommon.TryDeleteFile(docPath);
                 GPduCommon.TryDeleteDirectory(sipDir);
+                if (newTransaction)
+                    CondDbDisconnect();
+            }
+        }
+
+        /// <summary>
+        /// Vloží balíček NDK (adresář PSP, nebo soubor zip s ním) do karantény za středisko ixsTre (prázdné: středisko
+        /// relace) a vrátí jeho ixb_sip; název a popis jsou název balíčku. S overit balíček po vložení ověří a chyby kontrol
+        /// vrátí v errMsg (balíček v karanténě zůstane se zapsaným výsledkem).
+        /// </summary>
+        public GString VlozitNdkSipDoKaranteny(string cesta, GInt16 zpusobDoruceni, string nazev, bool newTransaction, out string errMsg,
+            GString ixsTre, bool overit)
+        {
+            errMsg = "";
+            string tempDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            try
+            {
+                string pspDir = cesta;
+                string zipPath = Path.Combine(tempDir, nazev + ".zip");
+                Directory.CreateDirectory(tempDir);
+                if (Directory.Exists(cesta))
+                {
+                    GZip.ZipDirectoryContent(cesta, zipPath);
+                }
+                else
+                {
+                    pspDir = Path.Combine(tempDir, nazev);
+                    GZip.Unzip(cesta, pspDir);
+                    File.Copy(cesta, zipPath);
+                }
+                GPspInfo info = GPspInfo.LoadData(pspDir);
+                string popis = string.IsNullOrEmpty(info.Nazev) ? nazev : info.Nazev;
+
+                if (newTransaction)
+                    ReinitServerContext();
+                GString ixsSu, ixsIsu, ixsSpi, ixsFun;
+                if (ixsTre == null || ixsTre.IsNullOrEmpty)
+                {
+                    ixsSu = SessionInfo.IxsSu;
+                    ixsIsu = SessionInfo.IxsIsu;
+                    ixsFun = SessionInfo.IxsFun;
+                }
+                else
+                {
+                    new GPduCommon().NacistKonfiguraci(ixsTre, out ixsSu, out ixsIsu, out ixsSpi, out ixsFun, m_oLog, false);
+                }
+
+                GString ixbSip;
+                using (FileStream data = File.OpenRead(zipPath))
+                {
+                    m_oLog.WriteLn(string.Format("Vkládání balíčku NDK '{0}' do karantény.", nazev));
+                    ixbSip = new GSpisinb().VlozitSipDoKaranteny(data, TypSipBalicku.NdkSip, new GString(nazev + ".zip"), ixsIsu, ixsSu, ixsFun,
+                        zpusobDoruceni, new GString(popis.Length > 254 ? popis.Substring(0, 254) : popis), new GString(nazev),
+                        new GInt16((short)TypUrovenPopisuEnum.dokument), GString.Null, GString.Null, GString.Null, GInt16.Null, GInt16.Null,
+                        new GDateTime(DateTime.Now), new GInt16(0), GDateTime.Null, new GInt16(0), new GInt16(0), GString.Null, GDateTime.Null,
+                        GDateTime.Null, new GInt16(0), new GInt16(0), GString.Null, GDateTime.Null, new GInt16(0), false, false);
+                }
+                if (newTransaction)
+                    Commit();
+
+                if (overit && !ixbSip.IsNullOrEmpty)
+                {
+                    string chyba;
+                    if (!OveritNdkSip(newTransaction, ixbSip, out chyba))
+                        errMsg = chyba;
+                }
+                return ixbSip;
+            }
+            catch
+            {
+                if (newTransaction && Database.Connected)
+                    Rollback();
+                throw;
+            }
+            finally
+            {
+                GPduCommon.TryDeleteDirectory(tempDir);
                 if (newTransaction)
                     CondDbDisconnect();
             }

@@ -31,3 +31,21 @@ namespace Telvovio.Pdu.Server
         }
     }
 }
+
+namespace Telvovio.Pdu.Server
+{
+    /// <summary>
+    /// Názvy databázových parametrů Pdu, které GZudCommon čte (jako je čte 010 GSslsspl, 043 GAkceVeSpisovne, 057 GSip).
+    /// </summary>
+    public static class PduParams
+    {
+        /// <summary>Typ instituce (3: NDK balíčky PSP).</summary>
+        public const string gdu_typ_inst = "gdu_typ_inst";
+        /// <summary>Způsob stahování balíčků.</summary>
+        public const string gdu_zps_stah = "gdu_zps_stah";
+        /// <summary>Napojení spisovny na Pdu.</summary>
+        public const string spi_napoj_gdu = "spi_napoj_gdu";
+        /// <summary>Přerazítkování AIP balíčků.</summary>
+        public const string gdu_prerazit = "gdu_prerazit";
+    }
+}

@@ -33,7 +33,7 @@ namespace Telvovio.Pdu.Server
             this.IxsTre = GString.Null;
 
             //Priznak pro FTP spojení
-            this.m_PassivMode = !Telvovio.Gin.Interface.Configuration.GetDatabaseParameter("gin_ele_ftptypa", false);
+            this.m_PassivMode = !Configuration.GetDatabaseParameter("gin_ele_ftptypa", false);
             
             //Log initial
             this.m_Log.WriteLn("m_PassivMode... " + m_PassivMode.ToString(), false);
@@ -530,7 +530,7 @@ namespace Telvovio.Pdu.Server
                 // With a quarantine length of zero days the result is reported and the package
                 // removed at once; otherwise the package stays until the AIP sweep finds it
                 // archived and writes the out file then.
-                if (Telvovio.Gin.Interface.Configuration.GetDatabaseParameter<int>("gdu_karant_dnu", 21) == 0)
+                if (Configuration.GetDatabaseParameter<int>("gdu_karant_dnu", 21) == 0)
                 {
                     string outMsg = GetOutMsgIxbSip(ixbSip);
                     this.CreateOutFileFtp(outName, outMsg);
@@ -793,7 +793,7 @@ namespace Telvovio.Pdu.Server
                 m_Log.WriteLn("Mazu..." + pspName, false);
                 File.Delete(pspName);
 
-                if (Telvovio.Gin.Interface.Configuration.GetDatabaseParameter<int>("gdu_karant_dnu", 21) == 0)
+                if (Configuration.GetDatabaseParameter<int>("gdu_karant_dnu", 21) == 0)
                 {                    
                     string outMsg = GetOutMsgIxbSip(ixbSip);
                     this.CreateOutFile(outName,outMsg);
@@ -971,12 +971,12 @@ namespace Telvovio.Pdu.Server
             if (m_IxsTre.IsNullOrEmpty)
             {
                 //Ulozeni parametry
-                this.m_SipServerName = Telvovio.Gin.Interface.Configuration.GetDatabaseParameter<string>("gdu_ele_srvname", "");
-                this.m_SipDiskName = Telvovio.Gin.Interface.Configuration.GetDatabaseParameter<string>("gdu_ele_dskname", "");
-                this.m_SipUserName = Telvovio.Gin.Interface.Configuration.GetDatabaseParameter<string>("gdu_ele_ldb", "");
+                this.m_SipServerName = Configuration.GetDatabaseParameter<string>("gdu_ele_srvname", "");
+                this.m_SipDiskName = Configuration.GetDatabaseParameter<string>("gdu_ele_dskname", "");
+                this.m_SipUserName = Configuration.GetDatabaseParameter<string>("gdu_ele_ldb", "");
                 this.m_SipPswName = this.Vault.GetPasswordSecret("gdu_ele_pdb");
-                this.m_SipPath = Telvovio.Gin.Interface.Configuration.GetDatabaseParameter<string>("gdu_ele_pthname", "");
-                this.m_SipServerType = Telvovio.Gin.Interface.Configuration.GetDatabaseParameter<int>("gdu_ele_typ_srv", -1);                                
+                this.m_SipPath = Configuration.GetDatabaseParameter<string>("gdu_ele_pthname", "");
+                this.m_SipServerType = Configuration.GetDatabaseParameter<int>("gdu_ele_typ_srv", -1);                                
                 
                 //Sestaveni uplne cesty
                 this.m_SipServerDir = m_SipDiskName + "/" + m_SipPath;

@@ -10,6 +10,7 @@ using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Pdu.Interface;
+using ColSpisinb = Telvovio.Pdu.Interface.GSpisinbDataSet.Colspisinb;
 using Telvovio.Spi.Interface;
 using Telvovio.Spi.Server;
 using Telvovio.Wfl.Interface;
@@ -69,8 +70,8 @@ namespace Telvovio.Pdu.Server
 					{
 						GWflParams l_WflParams = new GWflParams();
 						GString l_GuuServer = GString.Null;
-						GString l_ufStahStr = l_WflParams.GetParametrStrediska(PduParams.gdu_zps_stah,l_Stredisko.ixs_tre,ref l_GuuServer);
-						GString l_typ_napojeniStr = l_WflParams.GetParametrStrediska(PduParams.spi_napoj_gdu,l_Stredisko.ixs_tre,ref l_GuuServer);
+						GString l_ufStahStr = l_WflParams.GetParametrStrediska(PduParams.gdu_zps_stah,l_Stredisko.ixs_tre,out l_GuuServer);
+						GString l_typ_napojeniStr = l_WflParams.GetParametrStrediska(PduParams.spi_napoj_gdu,l_Stredisko.ixs_tre,out l_GuuServer);
 						int.TryParse(l_ufStahStr.BaseValueTrimmed,out l_ufStah);
 						int.TryParse(l_typ_napojeniStr.BaseValueTrimmed,out l_typ_napojeni);
 					}
@@ -713,7 +714,7 @@ namespace Telvovio.Pdu.Server
 
 				l_oIxbAip = new GString(12);
 
-				GBool l_exists = Database.SQL.SelectImmediate(@"SELECT ixb_aip FROM vas.spiszup spiszup WHERE ixs_zup = ? AND ixb_aip <> ? AND ixb_aip <> ?",
+				GBoolean l_exists = Database.SQL.SelectImmediate(@"SELECT ixb_aip FROM vas.spiszup spiszup WHERE ixs_zup = ? AND ixb_aip <> ? AND ixb_aip <> ?",
 					new IGDbType[] 
 					{ 
 						ixsZup,new GString("0000AWX00007"),new GString("0000AWX00012")
@@ -975,7 +976,7 @@ namespace Telvovio.Pdu.Server
 				
 				// An empty thumbprint parameter, or one not found in the certificate table, stops
 				// the protocol before signing.
-				string certThumbprint = Telvovio.General.Configuration.GetDatabaseParameter("ssl_aip_podcert", "");
+				string certThumbprint = Configuration.GetDatabaseParameter("ssl_aip_podcert", "");
 				GString ixsCer = GString.Null;
 				if (certThumbprint.Length == 0)
 					throw new GException("Certifikát pro podepsání není nastaven.");

@@ -435,7 +435,7 @@ INSERT OR IGNORE INTO vas.wflcpak (priz_akr, priz_akr_txt) VALUES (10, 'akredito
 CREATE TABLE IF NOT EXISTS vas.wflrcau (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
 -- The file plan's codes (sslsspz: a code under its parent code spis_znak_nad, its normalized form "A#1#" and sort form) and
 -- the plans' separators and increments (sslsspl): 005 GReaderSslsspz (the next child code of a code).
--- A plan with priz_vycet 1 is offered only to the organisation units sslvspl links it to (010 GSslsspl, pdu.sql).
+-- A plan's external designation (spis_pl_ext) and organisation unit (ixs_tre): 010 GSslsspl, a SIP package's plan (066).
 CREATE TABLE IF NOT EXISTS vas.sslsspz (
     spis_pl VARCHAR(5) NOT NULL, spis_znak VARCHAR(50) NOT NULL, spis_znak_nad VARCHAR(50), spis_znak_norm VARCHAR(100),
     cs2_spis_znak VARCHAR(100), nazev VARCHAR(100), aktivita SMALLINT, ixs_skr VARCHAR(12),
@@ -443,5 +443,5 @@ CREATE TABLE IF NOT EXISTS vas.sslsspz (
 );
 CREATE TABLE IF NOT EXISTS vas.sslsspl (
     spis_pl VARCHAR(5) NOT NULL PRIMARY KEY, nazev VARCHAR(100), oddelovace VARCHAR(10), prirustek SMALLINT, aktivita SMALLINT,
-    priz_vycet SMALLINT DEFAULT 0
+    spis_pl_ext VARCHAR(50), ixs_tre VARCHAR(12)
 );

@@ -35,7 +35,7 @@ CREATE TABLE IF NOT EXISTS vas.spisfsa (ixb_aip VARCHAR(12) NOT NULL, pronom_id 
 
 -- The filing service as a package's parsing writes it (010 GSslstyp/GSslszvs/GSslsspl, Telvovio.Ssl.Server): a record's
 -- profile (sslspid), a file's reference numbers (sslsdcj), documents in a file (ssldspi), journals and their years
--- (sslsden/sslsdro), enumerated filing plans of an organisation unit (sslvspl), document types (sslstyp); key series.
+-- (sslsden/sslsdro), document types (sslstyp); key series.
 CREATE TABLE IF NOT EXISTS vas.sslspid (
     ixp VARCHAR(12) NOT NULL PRIMARY KEY, cj_spis VARCHAR(50), s_vyriz SMALLINT, s_uzav SMALLINT, dat_uzav TIMESTAMP,
     ixs_zmp_vyriz VARCHAR(12), ixs_fun_resitel VARCHAR(12), typ_vyriz VARCHAR(15), obsah_text VARCHAR(254),
@@ -52,7 +52,6 @@ CREATE TABLE IF NOT EXISTS vas.sslsden (
     sslden VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100), aktivita SMALLINT, priz_den_cj SMALLINT, dat_zmena TIMESTAMP
 );
 CREATE TABLE IF NOT EXISTS vas.sslsdro (sslden VARCHAR(12) NOT NULL, rok SMALLINT NOT NULL, aktivita SMALLINT);
-CREATE TABLE IF NOT EXISTS vas.sslvspl (spis_pl VARCHAR(5) NOT NULL, ixs_tre VARCHAR(12) NOT NULL, aktivita SMALLINT);
 CREATE TABLE IF NOT EXISTS vas.sslstyp (
     ixs_typ VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100), zkratka VARCHAR(20), ktg_typ SMALLINT, aktivita SMALLINT,
     dat_zmena TIMESTAMP
