@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Pdu.Interface;
 using Telvovio.Spi.Server;
@@ -250,6 +251,169 @@ namespace Telvovio.Pdu.Server
             {
                 GPduCommon.TryDeleteFile(zipPath);
             }
+        }
+
+        /// <summary>
+        /// Migrace formátů uloženého AIP balíčku NDK (jako GSpisinb.MigraceSouboruBalicku pro balíčky NSESSS): každý soubor
+        /// balíčku kromě XML a seznamu kontrolních součtů se převede podle migrační politiky (GFileConversion, cíl PDF),
+        /// jeho záznam v hlavním METS (FLocat, MIMETYPE, CHECKSUM podle CHECKSUMTYPE, SIZE, CREATED) i řádek seznamu
+        /// kontrolních součtů se přepíší; balíček se uloží jako nová verze, s formáty (GSpisfsa) a záznamem o změně formátu.
+        /// </summary>
+        public void MigraceFormatuSouboruBalicku(GString ixbAip)
+        {
+            string tempDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string zipPath = tempDir + ".zip";
+            try
+            {
+                ReinitServerContext();
+                GString fileName;
+                using (MemoryStream aip = new GPduEle().StahnoutSipBalicek(ixbAip, out fileName))
+                    GZip.Unzip(aip, tempDir);
+
+                string metsPath, sipName;
+                XmlDocument mets = GPduInterfaceCommon.GetMainXmlFromPspDir(tempDir, out metsPath, out sipName);
+                if (mets == null)
+                    throw new GNonFatalException(2950156, 29550007);
+                XmlNamespaceManager nsmgr = GXmlWorker.CreateNamespaceManager(mets);
+                if (string.IsNullOrEmpty(nsmgr.LookupPrefix("http://www.w3.org/1999/xlink")))
+                    nsmgr.AddNamespace("p6", "http://www.w3.org/1999/xlink");
+                string metsPrefix = GSipCommon.GetMetsPrefix(nsmgr);
+                string xlinkPrefix = GSipCommon.GetXlinkPrefix(nsmgr);
+
+                List<GInt16> formaty = new List<GInt16>();
+                Dictionary<string, string> prejmenovane = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                foreach (string soubor in Directory.GetFiles(tempDir, "*", SearchOption.AllDirectories))
+                {
+                    string pripona = Path.GetExtension(soubor).ToLowerInvariant();
+                    if (pripona == ".md5")
+                        continue;
+                    if (pripona == ".xml")
+                    {
+                        if (!formaty.Exists(f => f.BaseValue == 638))
+                            formaty.Add(new GInt16(638));
+                        continue;
+                    }
+                    string relativni = soubor.Substring(tempDir.Length).Replace('\\', '/').TrimStart('/');
+                    XmlNode flocat = mets.SelectSingleNode(string.Format("//{0}:file/{0}:FLocat[@{1}:href='./{2}' or @{1}:href='{2}']",
+                        metsPrefix, xlinkPrefix, relativni), nsmgr);
+                    if (flocat == null)
+                        throw new GException(2950157, 29550121);
+
+                    m_oLog.WriteLn("KonverzeDleMigracniPolitiky " + relativni);
+                    GWflConversionResult konverze = new GFileConversion().Convert(soubor, "pdf");
+                    if (konverze.Result != true)
+                        throw new GNonFatalException(2950155, 29550092, Path.GetFileName(soubor), konverze.ErrorText);
+                    GWflConversionResultItem vysledek = null;
+                    foreach (GWflConversionResultItem item in konverze.Items)
+                        if (item.Result)
+                            vysledek = item;
+                    if (!formaty.Exists(f => f.BaseValue == vysledek.PronomIdVysl.BaseValue))
+                        formaty.Add(new GInt16(vysledek.PronomIdVysl.BaseValue));
+
+                    string novy = Path.Combine(Path.GetDirectoryName(soubor), Path.GetFileNameWithoutExtension(soubor) + ".pdf");
+                    string prevedeny = vysledek.ResultFile.FilePath;
+                    if (string.IsNullOrEmpty(prevedeny))
+                    {
+                        prevedeny = novy + ".tmp";
+                        GIOSupport.BytesToFile(vysledek.ResultFile.Content, prevedeny);
+                    }
+                    File.Delete(soubor);
+                    if (!string.Equals(prevedeny, novy, StringComparison.OrdinalIgnoreCase))
+                    {
+                        File.Copy(prevedeny, novy);
+                        File.Delete(prevedeny);
+                    }
+
+                    string novyRelativni = novy.Substring(tempDir.Length).Replace('\\', '/').TrimStart('/');
+                    prejmenovane[relativni] = novyRelativni;
+                    XmlAttribute href = flocat.Attributes[xlinkPrefix + ":href"] ?? flocat.Attributes["href", "http://www.w3.org/1999/xlink"];
+                    href.Value = href.Value.StartsWith("./") ? "./" + novyRelativni : novyRelativni;
+                    XmlElement fileEl = (XmlElement)flocat.ParentNode;
+                    fileEl.SetAttribute("MIMETYPE", "application/pdf");
+                    fileEl.SetAttribute("SIZE", new FileInfo(novy).Length.ToString());
+                    fileEl.SetAttribute("CREATED", new FileInfo(novy).LastWriteTime.ToString("yyyy-MM-ddTHH:mm:ss.fff"));
+                    if (fileEl.HasAttribute("CHECKSUM"))
+                        fileEl.SetAttribute("CHECKSUM", new GHash(null).HashOfFileToHexa(novy, AlgoritmusSouctu(fileEl.GetAttribute("CHECKSUMTYPE"))));
+                }
+                mets.Save(metsPath);
+                PrepsatKontrolniSoucty(tempDir, sipName, prejmenovane);
+
+                GZip.ZipDirectoryContent(tempDir, zipPath);
+                GInt32 vno;
+                GString einfo;
+                GString uloEDokument = new GWflEle().GetIxsUloEDokumentu(ixbAip, GInt32.Null);
+                if (!Database.Connected)
+                    ReinitServerContext();
+                using (FileStream data = File.OpenRead(zipPath))
+                    new GWflEle().VlozNovouVerziEDokumentBezNastaveniVazby(ixbAip, new GString("0000040000CS"), new GString("AIP balíček"),
+                        new GString("AIP balíček"), (string)fileName, data, GString.Null, out vno, out einfo);
+                new GSpisfsa().NastavitFormaty(ixbAip, formaty);
+                GString ixsZup = new GSpisinb().GetIxpFromIxbAip(ixbAip, false);
+                new GPduCommon().ZapsatZmenuFormatu(ixsZup, new GString("0"), uloEDokument, einfo, m_oLog);
+                Commit();
+            }
+            catch (GNonFatalException)
+            {
+                if (Database.Connected)
+                    Rollback();
+                throw;
+            }
+            catch (Exception ex)
+            {
+                if (Database.Connected)
+                    Rollback();
+                throw new GNonFatalException(2950103, 29550085, ex, ex.Message);
+            }
+            finally
+            {
+                if (Database.Connected)
+                    CondDbDisconnect();
+                GPduCommon.TryDeleteFile(zipPath);
+                GPduCommon.TryDeleteDirectory(tempDir);
+            }
+        }
+
+        /// <summary>Algoritmus kontrolního součtu podle METS CHECKSUMTYPE (MD5, SHA-1, SHA-256, SHA-512; jinak SHA-512 jako GSpisinb).</summary>
+        private static GHashAlgEnum AlgoritmusSouctu(string checksumType)
+        {
+            switch ((checksumType ?? "").Replace("-", "").ToUpperInvariant())
+            {
+                case "MD5": return GHashAlgEnum.MD5;
+                case "SHA1": return GHashAlgEnum.SHA1;
+                case "SHA256": return GHashAlgEnum.SHA256;
+                default: return GHashAlgEnum.SHA512;
+            }
+        }
+
+        /// <summary>
+        /// Přepíše seznam kontrolních součtů balíčku (soubor, který čte GPduCommon.KontrolaHashPsp: "součet cesta" na řádek,
+        /// SHA-256): převedené soubory pod novou cestou a všem souborům nový součet.
+        /// </summary>
+        private static void PrepsatKontrolniSoucty(string pspDir, string sipName, Dictionary<string, string> prejmenovane)
+        {
+            string seznam = Path.Combine(pspDir, sipName + ".md5");
+            if (!File.Exists(seznam))
+                seznam = Path.Combine(pspDir, "MD5_" + sipName + ".md5");
+            if (!File.Exists(seznam))
+                return;
+            List<string> radky = new List<string>();
+            foreach (string radek in File.ReadAllLines(seznam))
+            {
+                string[] casti = radek.Split(new[] { " " }, StringSplitOptions.RemoveEmptyEntries);
+                if (casti.Length != 2)
+                {
+                    radky.Add(radek);
+                    continue;
+                }
+                string cesta = casti[1];
+                string klic = cesta.TrimStart('.').TrimStart('/', '\\').Replace('\\', '/');
+                string novy;
+                if (prejmenovane.TryGetValue(klic, out novy))
+                    cesta = cesta.Substring(0, cesta.Length - klic.Length) + novy;
+                string soubor = Path.Combine(pspDir, cesta.TrimStart('.').TrimStart('/', '\\'));
+                radky.Add((File.Exists(soubor) ? new GHash(null).HashOfFileToHexa(soubor, GHashAlgEnum.SHA256) : casti[0]) + " " + cesta);
+            }
+            File.WriteAllLines(seznam, radky.ToArray());
         }
 
         private string Kontrola(Func<string> kontrola)
