@@ -303,7 +303,7 @@ CREATE TABLE IF NOT EXISTS vas.ginsspu (
     nazev       VARCHAR(254),
     ktg_spu     SMALLINT
 );
-CREATE TABLE IF NOT EXISTS vas.sslcskz (skar_znak VARCHAR(2) NOT NULL PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS vas.sslcskz (skar_znak VARCHAR(2) NOT NULL PRIMARY KEY, skar_znak_zkr VARCHAR(10));
 CREATE TABLE IF NOT EXISTS vas.gincevn (ktg_evn INTEGER NOT NULL PRIMARY KEY);
 
 -- Centres of file nodes (005 GReaderAdmGinstre lists them: ixs_tre, nazev, ico; a shared centre has ico 00000000).
@@ -435,10 +435,13 @@ INSERT OR IGNORE INTO vas.wflcpak (priz_akr, priz_akr_txt) VALUES (10, 'akredito
 CREATE TABLE IF NOT EXISTS vas.wflrcau (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
 -- The file plan's codes (sslsspz: a code under its parent code spis_znak_nad, its normalized form "A#1#" and sort form) and
 -- the plans' separators and increments (sslsspl): 005 GReaderSslsspz (the next child code of a code).
--- A plan's external designation (spis_pl_ext) and organisation unit (ixs_tre): 010 GSslsspl, a SIP package's plan (066).
+-- A plan's external designation (spis_pl_ext) and organisation unit (ixs_tre): 010 GSslsspl, a SIP package's plan (066);
+-- the codes' retention and other columns 010 GSslsspz's list selects.
 CREATE TABLE IF NOT EXISTS vas.sslsspz (
     spis_pl VARCHAR(5) NOT NULL, spis_znak VARCHAR(50) NOT NULL, spis_znak_nad VARCHAR(50), spis_znak_norm VARCHAR(100),
     cs2_spis_znak VARCHAR(100), nazev VARCHAR(100), aktivita SMALLINT, ixs_skr VARCHAR(12),
+    skar_znak VARCHAR(2), skar_lhuta SMALLINT, skar_lhuta_spra SMALLINT, popis VARCHAR(254), poznamka VARCHAR(254), num_pod SMALLINT,
+    ixs_spu VARCHAR(12), spis_pl_nas VARCHAR(5), spis_znak_nas VARCHAR(50),
     PRIMARY KEY (spis_pl, spis_znak)
 );
 CREATE TABLE IF NOT EXISTS vas.sslsspl (
