@@ -647,6 +647,13 @@ namespace Telvovio.Spi.Interface
         FILTER_spiszup_id,
         FILTER_nabidka_skartace,
         NasledPredani,
+        // keys 043 GBalikListsService names (another generation): appended
+        IncludeUlozeneBaliky,
+        Nedohledatelne,
+        IncludeNeobsahuje,
+        RegNum,
+        DatPredaniOd,
+        DatZtraty,
     }
 
     /// <summary>
@@ -753,7 +760,11 @@ namespace Telvovio.Spi.Interface
         /// <summary>
         /// GInt16, Rok konce spisu
         /// </summary>
-        rok_kon_spu
+        rok_kon_spu,
+        // keys 043 GDokSpisListsService names (another generation): appended
+        ixs_fun,
+        ixs_arch,
+        ixszum_od
     }
 
     /// <summary>

@@ -739,7 +739,13 @@ namespace Telvovio.Spi.Interface
         VGlobalnimSeznamuBalikuRozpracovalPlan,
         VGlobalnimSeznamuBalikuRozpracovalBalik,
         /// <summary>The digital records office's list (043 GDigitalSpiListsServis)</summary>
-        DigitalniSpisovna
+        DigitalniSpisovna,
+        /// <summary>Lists 043 GBalikListsService and GDokSpisListsService name (another generation): all boxes, the handing-over unit's, the packing office's, unremoved errors, the records office's documents</summary>
+        Vsechny,
+        SpisovnaPredavajiciSU,
+        BaliciSpisovna,
+        NeOstraneneChyby,
+        Spisovna
     }
     /// <summary>
     /// Typy akcí záznamu do GINLSER

@@ -81,7 +81,7 @@ namespace Telvovio.Spi.Server
         throw new GArgumentNullException(23900553, "Filters");
       }
 
-      var filterVazbaSpi = rq.Filters.Find(FilSpiszup.IxsSpiPredavajici);
+      var filterVazbaSpi = rq.Filters.Find(FilSpiszup.ixs_spi_od);
       if (filterVazbaSpi == null || filterVazbaSpi.IsEmpty)
       {
         // Without a non-empty handing-over archive filter, the request falls back to the generic
@@ -125,7 +125,7 @@ namespace Telvovio.Spi.Server
     [GTransactionException(23900567, 23920064, typeof(GException))]
     private GServiceListResponse<GSpiUniversalListDto> Trans_Commit_ListNepredaneSpisovne(GServiceListRequest<FilSpiszup> rq)
     {
-      return GetDataByTypSeznamu(TypSeznamuSpisovny.NepredaneSpisovne, rq);
+      return GetDataByTypSeznamu(TypSeznamuSpisovny.nepredaneSpisovne, rq);
     }
 
     /// <summary>
@@ -136,7 +136,7 @@ namespace Telvovio.Spi.Server
     [GTransactionException(23900557, 23920064, typeof(GException))]
     private GServiceListResponse<GSpiUniversalListDto> Trans_Commit_ListUlozene(GServiceListRequest<FilSpiszup> rq)
     {
-      return GetDataByTypSeznamu(TypSeznamuSpisovny.Ulozene, rq);
+      return GetDataByTypSeznamu(TypSeznamuSpisovny.ulozene, rq);
     }
 
     /// <summary>
@@ -147,7 +147,7 @@ namespace Telvovio.Spi.Server
     [GTransactionException(23900568, 23920064, typeof(GException))]
     private GServiceListResponse<GSpiUniversalListDto> Trans_Commit_ListKPrevzeti(GServiceListRequest<FilSpiszup> rq)
     {
-      return GetDataByTypSeznamu(TypSeznamuSpisovny.KPrevzeti, rq);
+      return GetDataByTypSeznamu(TypSeznamuSpisovny.kPrevzeti, rq);
     }
 
     /// <summary>
@@ -158,7 +158,7 @@ namespace Telvovio.Spi.Server
     [GTransactionException(23900562, 23920064, typeof(GException))]
     private GServiceListResponse<GSpiUniversalListDto> Trans_Commit_ListBezSpousteciUdalosti(GServiceListRequest<FilSpiszup> rq)
     {
-      return GetDataByTypSeznamu(TypSeznamuSpisovny.BalikBezSpustUkolu, rq);
+      return GetDataByTypSeznamu(TypSeznamuSpisovny.bezSpousteciUdalosti, rq);
     }
 
     /// <summary>
@@ -169,7 +169,7 @@ namespace Telvovio.Spi.Server
     [GTransactionException(23900564, 23920064, typeof(GException))]
     private GServiceListResponse<GSpiUniversalListDto> Trans_Commit_ListZtracene(GServiceListRequest<FilSpiszup> rq)
     {
-      return GetDataByTypSeznamu(TypSeznamuSpisovny.Ztracene, rq);
+      return GetDataByTypSeznamu(TypSeznamuSpisovny.ztracene, rq);
     }
 
     /// <summary>
@@ -180,7 +180,7 @@ namespace Telvovio.Spi.Server
     [GTransactionException(23900618, 23920064, typeof(GException))]
     private GServiceListResponse<GSpiUniversalListDto> Trans_Commit_ListSRuznymSPZ(GServiceListRequest<FilSpiszup> rq)
     {
-      return GetDataByTypSeznamu(TypSeznamuSpisovny.NeplatnaKategorieSpisu, rq);
+      return GetDataByTypSeznamu(TypSeznamuSpisovny.sRuznymSPZ, rq);
     }
 
     /// <summary>
@@ -192,7 +192,7 @@ namespace Telvovio.Spi.Server
     private GServiceListResponse<GSpiUniversalListDto> Trans_Commit_ListSRuznymSPZDleObsahu(
       GServiceListRequest<FilSpiszup> rq)
     {
-      return GetDataByTypSeznamu(TypSeznamuSpisovny.NeplatnaSpisovaZnackaDleObsahuSpisu, rq);
+      return GetDataByTypSeznamu(TypSeznamuSpisovny.sRuznymSPZDleObsahu, rq);
     }
 
     /// <summary>
@@ -215,7 +215,7 @@ namespace Telvovio.Spi.Server
       // The NeplatnaKategorieSpisu where clause refers to sslsspz columns, so that table has to be
       // in the FROM list for this type. The check uses the property, so a type set from the
       // request filter also counts.
-      if (TypSeznamuSpisovnyProp == TypSeznamuSpisovny.NeplatnaKategorieSpisu)
+      if (TypSeznamuSpisovnyProp == TypSeznamuSpisovny.sRuznymSPZ)
       {
         tableName += ", vas.sslsspz sslsspz";
       }
@@ -241,7 +241,7 @@ namespace Telvovio.Spi.Server
       {
         // This gives counts as "pocet_pis/pocet_j", for example 12 and 3 give "12/3".
         dto.pocet_pis_jed_txt_add = dto.pocet_pis.ToString().Trim() + "/" + dto.pocet_j.ToString().Trim();
-        dto.typ_bal_add = IGSpiCommon.GetTypBaliky(dto.kod_tyz, dto.stav_sul, true);
+        dto.typ_bal_add = (short)IGSpiCommon.GetTypBaliky(dto.kod_tyz, dto.stav_sul, true);
         // Pokud se v tabulce spiszup nachází hodnota null, nebo 0 je sjednotit na hodnotu null !!!
         if (dto.rok_od.IsNull || dto.rok_od == 0)
         {
@@ -275,7 +275,7 @@ namespace Telvovio.Spi.Server
       bool filtrUlozMistaNeobsahuje = false;
 
 
-      var fltSeznam = _filters.Find(FilSpiszup.TypSeznamuSpisovny);
+      var fltSeznam = _filters.Find(FilSpiszup.typSeznamuSpisovny);
       if (fltSeznam != null)
       {
         // The filter is disabled even when int.Parse throws on a non-numeric value, and the
@@ -294,29 +294,29 @@ namespace Telvovio.Spi.Server
       switch (TypSeznamuSpisovnyProp)
       {
         case TypSeznamuSpisovny.Vsechny:
-        case TypSeznamuSpisovny.NepredaneSpisovne:
+        case TypSeznamuSpisovny.nepredaneSpisovne:
         case TypSeznamuSpisovny.SpisovnaPredavajiciSU:
           if (!_filters.Contains(FilSpiszup.IncludeUlozeneBaliky))
           {
             wh.Add("stav_sul", OperatorEnum.Different, new GInt16(900));
           }
           break;
-        case TypSeznamuSpisovny.Ztracene:
+        case TypSeznamuSpisovny.ztracene:
           // Only packages in state 30 are listed.
           wh.Add("stav_sul", OperatorEnum.Equals, new GInt16(30));
           break;
-        case TypSeznamuSpisovny.Ulozene:
+        case TypSeznamuSpisovny.ulozene:
           // States 90 and 900 are excluded, and so are the kod_tyz codes 200, 210 and 220.
           wh.Add(TABLE_NAME + ".stav_sul not in (90,900) ");
           wh.Add(TABLE_NAME + ".kod_tyz not in (200,210,220) ");
           break;
-        case TypSeznamuSpisovny.KPrevzeti:
+        case TypSeznamuSpisovny.kPrevzeti:
           wh.Add("stav_sul", OperatorEnum.Equals, new GInt16(75));
           // This list is bound to the current archive through ixs_spi_do. For that reason
           // AddFilterSpisovna is skipped below.
           wh.Add("ixs_spi_do", OperatorEnum.Equals, SpiBaseInst.AktualniSpisovna);
           break;
-        case TypSeznamuSpisovny.BalikBezSpustUkolu:
+        case TypSeznamuSpisovny.bezSpousteciUdalosti:
         case TypSeznamuSpisovny.BaliciSpisovna:
           wh.Add(TABLE_NAME + ".stav_sul in (0,10,20)");
           wh.Add(TABLE_NAME + ".priz_skn = 0");
@@ -328,7 +328,7 @@ namespace Telvovio.Spi.Server
         case TypSeznamuSpisovny.NeOstraneneChyby:
           wh.Add(TABLE_NAME + ".stav_sul not in (0,10) ");
           break;
-        case TypSeznamuSpisovny.NeplatnaKategorieSpisu:
+        case TypSeznamuSpisovny.sRuznymSPZ:
           wh.Add(TABLE_NAME + ".stav_sul IN (0,10,20,30,45) ");
           wh.Add(TABLE_NAME + ".spis_pl = " + "sslsspz.spis_pl ");
           wh.Add(TABLE_NAME + ".spis_znak = " + "sslsspz.spis_znak ");
@@ -346,7 +346,7 @@ namespace Telvovio.Spi.Server
                    "sslsspz.skar_lhuta) ");
           }
           break;
-        case TypSeznamuSpisovny.NeplatnaSpisovaZnackaDleObsahuSpisu:
+        case TypSeznamuSpisovny.sRuznymSPZDleObsahu:
           wh.Add(TABLE_NAME + ".stav_sul IN (0,10,20,30,45) ");
           // When the parameter is 1, this check leaves out skar_lhuta_spra. The sslsspz check
           // above does the opposite.
@@ -368,9 +368,9 @@ namespace Telvovio.Spi.Server
 
       // Packages not yet handed over default to the session unit's current archive, unless an
       // explicit IxsSpi filter is given.
-      if (TypSeznamuSpisovnyProp == TypSeznamuSpisovny.NepredaneSpisovne)
+      if (TypSeznamuSpisovnyProp == TypSeznamuSpisovny.nepredaneSpisovne)
       {
-        if (!_filters.Contains(FilSpiszup.IxsSpi))
+        if (!_filters.Contains(FilSpiszup.ixs_spi_akt))
         {
           wh.Add("spiszup.ixs_spi_akt", OperatorEnum.Equals, SessionInfo.IxsSu);
         }
@@ -380,8 +380,8 @@ namespace Telvovio.Spi.Server
       // filter is not added for them.
       switch (TypSeznamuSpisovnyProp)
       {
-        case TypSeznamuSpisovny.KPrevzeti:
-        case TypSeznamuSpisovny.NepredaneSpisovne:
+        case TypSeznamuSpisovny.kPrevzeti:
+        case TypSeznamuSpisovny.nepredaneSpisovne:
           break;
         default:
           AddFilterSpisovna(_filters, ref wh);
@@ -394,7 +394,7 @@ namespace Telvovio.Spi.Server
 
         switch (filter.FilterId)
         {
-          case FilSpiszup.IxsFun:
+          case FilSpiszup.ixs_fun:
             // Single quotes in the value are doubled because the value is pasted into the SQL
             // text.
             wh.Add("ixs_zmp_od in (select a.ixs_zmp from vas.ginszmp a WHERE a.ixs_fun = '" + filter.Value.ToString().Replace("'", "''") + "')");
@@ -403,13 +403,13 @@ namespace Telvovio.Spi.Server
             // This value and the two cases below only set flags. They are applied after the loop.
             filtrUlozeneMTX = filter.Value.ToString() == "1";
             break;
-          case FilSpiszup.UlozMista:
+          case FilSpiszup.ixs_ulm:
             filtrUlozneMista = (GString) filter.Value;
             break;
           case FilSpiszup.IncludeNeobsahuje:
             filtrUlozMistaNeobsahuje = filter.Value.ToString() == "1";
             break;
-          case FilSpiszup.SpiszupMezi:
+          case FilSpiszup.rok_kon_spu:
             // The filter is compared with the earliest non-null rok_kon_spu among the package's
             // spivzup rows. A package with no such row yields NULL.
             wh.Add(@"(SELECT MIN(a.rok_kon_spu) FROM vas.spivzup a WHERE a.ixs_zup = " + TABLE_NAME +
@@ -469,22 +469,22 @@ namespace Telvovio.Spi.Server
                 IGWflCommon.ResolveDateTimeDo(model.Datum.end));
 
             if (!model.Referent.ixs_su.IsNullOrEmpty)
-              filters.Add(FilSpiszup.IxsSU, OperatorEnum.Equals, model.Referent.ixs_su);
+              filters.Add(FilSpiszup.ixs_su_od, OperatorEnum.Equals, model.Referent.ixs_su);
             if (model.Vlastni && !model.Referent.ixs_fun.IsNullOrEmpty)
-              filters.Add(FilSpiszup.IxsFun, OperatorEnum.Equals, model.Referent.ixs_fun);
+              filters.Add(FilSpiszup.ixs_fun, OperatorEnum.Equals, model.Referent.ixs_fun);
           }
           else
           {
             if (!model.Datum.start.IsNull)
-              filters.Add(FilSpiszup.DatVzniku, OperatorEnum.GreaterThanOrEquals, model.Datum.start);
+              filters.Add(FilSpiszup.dat_vzniku, OperatorEnum.GreaterThanOrEquals, model.Datum.start);
             if (!model.Datum.start.IsNull)
-              filters.Add(FilSpiszup.DatVzniku, OperatorEnum.EqualsOrLessThan,
+              filters.Add(FilSpiszup.dat_vzniku, OperatorEnum.EqualsOrLessThan,
                 IGWflCommon.ResolveDateTimeDo(model.Datum.end));
-            filters.Add(FilSpiszup.IxsSpiPredavajici, OperatorEnum.Equals, model.IxsSpiPredavajici);
+            filters.Add(FilSpiszup.ixs_spi_od, OperatorEnum.Equals, model.IxsSpiPredavajici);
           }
 
           break;
-        case TypSeznamuSpisovny.Nedohledatelne:
+        case TypSeznamuSpisovny.ztracene:
           if (!model.Datum.start.IsNull)
             filters.Add(FilSpiszup.DatZtraty, OperatorEnum.GreaterThanOrEquals, new GDateTime((DateTime) model.Datum.start));
           if (!model.Datum.start.IsNull)
@@ -494,9 +494,9 @@ namespace Telvovio.Spi.Server
             filters.Add(FilSpiszup.Nedohledatelne, OperatorEnum.Equals, new GInt16(1));
 
           if (!model.IxsSpi.IsNullOrEmpty)
-            filters.Add(FilSpiszup.IxsSpi, OperatorEnum.Equals, model.IxsSpi);
+            filters.Add(FilSpiszup.ixs_spi_akt, OperatorEnum.Equals, model.IxsSpi);
           break;
-        case TypSeznamuSpisovny.Ulozene:
+        case TypSeznamuSpisovny.ulozene:
           break;
       }
 
@@ -509,7 +509,7 @@ namespace Telvovio.Spi.Server
     {
       // The current archive restriction is added only when the request gives no explicit IxsSpi
       // and a current archive is known.
-      if (!_filters.Contains(FilSpiszup.IxsSpi))
+      if (!_filters.Contains(FilSpiszup.ixs_spi_akt))
       {
         var aktSpisovna = SpiBaseInst.AktualniSpisovna;
         if (!aktSpisovna.IsNullOrEmpty)

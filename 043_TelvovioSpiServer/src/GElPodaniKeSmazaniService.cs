@@ -123,7 +123,7 @@ namespace Telvovio.Spi.Server
 			// Any other list type adds no deletion-status filter.
 			switch (model.TypSeznamu)
 			{
-				case TypSeznamuNeaktivni.DoSmazani:
+				case TypSeznamuNeaktivni.PripraveneKeSmazani:
 					// Rows awaiting deletion carry either of two reason codes, so both are matched
 					// as an IN list.
 					var filter = new ArrayList()

@@ -69,7 +69,7 @@ namespace Telvovio.Spi.Server
                 whereClause.Add(TABLE_NAME + ".stav_sul NOT IN (70, 75)");
             }
 
-            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.Prevzate, whereClause, seznamPrevzatePisemnosti);
+            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.prevzate, whereClause, seznamPrevzatePisemnosti);
 
             var response = GetData(rq, selectBuilder);
 
@@ -98,7 +98,7 @@ namespace Telvovio.Spi.Server
                 "(SELECT spiszup.stav_sul FROM vas.spiszup spiszup WHERE spiszup.ixs_zup = spivzup.ixs_zup) NOT IN" +
                 "(70, 75))) ");
 
-            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.Prevzate, whereClause, seznamPrevzatePisemnosti);
+            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.prevzate, whereClause, seznamPrevzatePisemnosti);
 
             var response = GetData(rq, selectBuilder);
 
@@ -134,7 +134,7 @@ namespace Telvovio.Spi.Server
             }
 
             filters.Add(
-                FilSpivzup.ixs_su,
+                FilSpivzup.ixs_su_od,
                 OperatorEnum.Equals,
                 SessionInfo.IxsSu);
             if (model.Vlastni)
@@ -173,7 +173,7 @@ namespace Telvovio.Spi.Server
                 whereClause.Add("spiszup.stav_sul IN (0,10,20,45) ");
             }
 
-            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.UloziSe, whereClause, true);
+            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.ulozene, whereClause, true);
 
             var response = GetData(rq, selectBuilder);
 
@@ -256,7 +256,7 @@ namespace Telvovio.Spi.Server
                             "FROM vas.spictyz k " +
                             "WHERE k.kod_tyz < 200 OR (k.kod_tyz > 200 AND k.aktivita = 100))");
 
-            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.ObsazenePisemnostiSpouState, whereClause, true);
+            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.bezSpousteciUdalosti, whereClause, true);
 
             var response = GetData(rq, selectBuilder);
 
@@ -279,7 +279,7 @@ namespace Telvovio.Spi.Server
             whereClause.Add("wflspid." + nameof(GWflspidInformace.rok_spo_uda) + " = 0");
             whereClause.Add("(wflspid." + nameof(GWflspidInformace.rok_skartace) + " is null or wflspid." + nameof(GWflspidInformace.rok_skartace) + " = 0)");
 
-            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.BezSoustednehoBloku, whereClause, true);
+            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.bezSpousteciUdalostiSamostatne, whereClause, true);
 
             var response = GetData(rq, selectBuilder);
 
@@ -304,7 +304,7 @@ namespace Telvovio.Spi.Server
             whereClause.Add(TABLE_NAME + ".stav_sul = 30");
             whereClause.Add(TABLE_NAME + ".priz_spis IN (0, 1)");
 
-            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.Ztracene, whereClause, true);
+            var selectBuilder = GetSelectBulder(TypSeznamuSpisovny.ztracene, whereClause, true);
 
             var response = GetData(rq, selectBuilder);
 
@@ -325,14 +325,14 @@ namespace Telvovio.Spi.Server
         {
             var defaultSpiszupSelect = false;
 
-            if (_typSeznamu == TypSeznamuSpisovny.ObsazenePisemnostiSpouState || _typSeznamu == TypSeznamuSpisovny.UloziSe)
+            if (_typSeznamu == TypSeznamuSpisovny.bezSpousteciUdalosti || _typSeznamu == TypSeznamuSpisovny.ulozene)
             {
                 defaultSpiszupSelect = true;
             }
 
             var defaultWflspidSelect = false;
 
-            if (_typSeznamu == TypSeznamuSpisovny.ObsazenePisemnostiSpouState || _typSeznamu == TypSeznamuSpisovny.BezSoustednehoBloku)
+            if (_typSeznamu == TypSeznamuSpisovny.bezSpousteciUdalosti || _typSeznamu == TypSeznamuSpisovny.bezSpousteciUdalostiSamostatne)
             {
                 defaultWflspidSelect = true;
             }
@@ -392,7 +392,7 @@ namespace Telvovio.Spi.Server
             selectBuilder.Add(GetDatabaseColumnName(nameof(GSpivzupInformace.priz_neevid), TABLE_NAME));
             selectBuilder.Add(GetDatabaseColumnName(nameof(GSpivzupInformace.id_ext_spi), TABLE_NAME));
 
-            if (_typSeznamu == TypSeznamuSpisovny.PrituleCackajiciPisemnosti)
+            if (_typSeznamu == TypSeznamuSpisovny.DigitalniSpisovna)
             {
                 selectBuilder.Add(GetDatabaseColumnName(nameof(GSpivzupInformace.stav_ext_spi), TABLE_NAME));
             }
@@ -449,7 +449,7 @@ namespace Telvovio.Spi.Server
                 "ginsfun." + nameof(GFunInformace.ixs_fun) + " = " + TABLE_NAME + "." + nameof(GSpivzupInformace.ixs_fun) + " "
             , "vlastnik");
 
-            if (new TypSeznamuSpisovny[] { TypSeznamuSpisovny.ObsazenePisemnostiSpouState, TypSeznamuSpisovny.BezSoustednehoBloku }.Contains(_typSeznamu))
+            if (new TypSeznamuSpisovny[] { TypSeznamuSpisovny.bezSpousteciUdalosti, TypSeznamuSpisovny.bezSpousteciUdalostiSamostatne }.Contains(_typSeznamu))
             {
                 selectBuilder
                     .When(this.ServerContext.TestGdzScriptInstalled("524GIN222"),
@@ -519,7 +519,7 @@ namespace Telvovio.Spi.Server
                     case FilSpivzup.ixs_ulm:
                         ixsUm = (GString)filter.Value;
                         break;
-                    case FilSpivzup.vcpodrizenych: // filtr platí jen v případě pokud je nastavena hodnota "1", tedy se mají uvažovat podřízené úložné místo.
+                    case FilSpivzup.vcetnePodrizenych: // filtr platí jen v případě pokud je nastavena hodnota "1", tedy se mají uvažovat podřízené úložné místo.
                         ixsUmVcpodrizenych = filter.Value.ToString() == "1";
                         break;
                     case FilSpivzup.ixszum_od:
@@ -620,7 +620,7 @@ namespace Telvovio.Spi.Server
                 {
                     return this.ListPrevzate(request).Data;
                 }
-                case TypSeznamuSpisovny.Prevzate:
+                case TypSeznamuSpisovny.prevzate:
                 {
                     return this.ListPrevzate(request).Data;
                 }
@@ -641,9 +641,9 @@ namespace Telvovio.Spi.Server
 
             switch (model.TypSeznamu)
             {
-                case TypSeznamuSpisovny.UloziSe:
+                case TypSeznamuSpisovny.ulozene:
                     break;
-                case TypSeznamuSpisovny.Prevzate:
+                case TypSeznamuSpisovny.prevzate:
                 {
                     if (!model.Datum.start.IsNull)
                     {
@@ -661,7 +661,7 @@ namespace Telvovio.Spi.Server
                     {
                         if (!model.Referent.ixs_su.IsNullOrEmpty)
                         {
-                            filters.Add(FilSpivzup.ixs_su,
+                            filters.Add(FilSpivzup.ixs_su_od,
                                         OperatorEnum.Equals,
                                         model.Referent.ixs_su);
                         }

@@ -21,6 +21,7 @@ namespace Telvovio.Wfl.Interface
     correlation_id,
     business_id,
     reference_id,
-    message_type
+    message_type,
+    dat_pod
   }// GWflsinbFilter
 }

@@ -603,7 +603,8 @@ namespace Telvovio.Wfl.Interface
         Klik = 5,
         Add_SK = 6,
         RozlisitSinb = 7,
-        WflspidKompletni = 8
+        WflspidKompletni = 8,
+        TypicalEx = 9
     }
     #endregion
 
