@@ -318,7 +318,10 @@ namespace Telvovio.Spi.Interface
         /// <summary>
         /// GDateTime, datum podani
         /// </summary>
-        dat_pod
+        dat_pod,
+        // keys 043 GSkartNavrhyLists names (another generation): appended
+        rokSkartace,
+        isDelimitacniNavrh
     }
 
     /// <summary>
@@ -339,7 +342,9 @@ namespace Telvovio.Spi.Interface
         /// <summary>
         /// GInt16, rezim. default 3
         /// </summary>
-        rezim
+        rezim,
+        // key 043 GSkartNavrhyLists names (another generation): appended
+        vlastni
     }
 
     /// <summary>

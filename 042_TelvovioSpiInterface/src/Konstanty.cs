@@ -101,7 +101,18 @@ namespace Telvovio.Spi.Interface
         proNDA = 11,
         pozastavene = 21,
         trvalySkartSouhlas = 31,
-        SkartacniRizeni = 32
+        SkartacniRizeni = 32,
+        /// <summary>Kinds 043 GSkartNavrhyLists names (another generation; it maps them to the procedures' own codes): chosen</summary>
+        Navrh = 33,
+        AdoNepotrebne = 34,
+        AdoHistoricke = 35,
+        VyrazNeprevzateV = 36,
+        DelimitacniNavrh = 37,
+        VyrazZeDelimitace = 38,
+        Mimoradne = 39,
+        VyrazZMimoradne = 40,
+        NastaveniPoctu = 41,
+        MimoradneAdo = 42
     }
     /// <summary>
     /// Stavy elektronických podaní ke smazání
@@ -209,7 +220,10 @@ namespace Telvovio.Spi.Interface
         pripravaNavrhu = 2,
         navrh = 0,
         protokol = 1,
-        neurceno = 99
+        neurceno = 99,
+        /// <summary>Lists 043 GSkartNavrhyLists names (another generation): chosen</summary>
+        DokladyVyrazeny = 100,
+        HistorieSkartaci = 101
     }
     /// <summary>
     /// Typy akcí ve skartaèním rízení
@@ -268,7 +282,10 @@ namespace Telvovio.Spi.Interface
         SkartProtokol = 1,
         SkartNavrhOdeslany = 2,
         SkartNavrhVraceny = 3,
-        Neurceno = 999
+        Neurceno = 999,
+        /// <summary>spisska.priz_skar as 043 GSkartNavrhyLists.UpdatePrizSkar writes it: chosen</summary>
+        NeniPripraven = 1000,
+        KompletniPriprava = 1001
     }
     /// <summary>
     /// Typ staniciho archívu GDATAICTCGE(9) REP_SPI_TYP_ST_ARCHIVU
@@ -374,6 +391,14 @@ namespace Telvovio.Spi.Interface
         predlozitKVyberu = 30,
         vyraditZVyberu = 40,
         uspesneUlozenoAVracenoIdArchivu = 50,
+        // operations 043 GSkartNavrhyLists names (another generation): chosen
+        PrevzatybudouUD = 60,
+        VyjmutyZUD = 70,
+        UlozenyDoUD = 80,
+        NavrhSsouhlasem = 90,
+        NavrhNSsouhlasu = 100,
+        NavrhOdmitnut = 110,
+        NavrhStornovan = 120,
     }
     /// <summary>
     /// Filtry pro GetData na ICPECSN

@@ -31,7 +31,7 @@ namespace Telvovio.Spi.Server
 
         public GString IxbNDA_4 { get; set; }
 
-        public Interface.TypZobrazeniSeznamuSpi TypSeznamu { get; set; } = Interface.TypZobrazeniSeznamuSpi.Baliky;
+        public Interface.TypZobrazeniSeznamuSpi TypSeznamu { get; set; } = Interface.TypZobrazeniSeznamuSpi.baliky;
 
         /// <param name="filters">filters[0] = rokSkartace, filters[1] = skartacniRezim, filters[2] = vlastni</param>
         [GTransactionException(23400380, 23420063, typeof(GException))]
@@ -1791,13 +1791,13 @@ namespace Telvovio.Spi.Server
             {
                 throw new GArgumentNullException(23400381); // v SSPREN musi existovat filtrArg
             }
-            var sqlArgFilter = GFilterExtensions.Find<Interface.FilSpitska>(filters, Interface.FilSpitska.rokSkartace);
+            var sqlArgFilter = GFilterExtensions.Find<Interface.FilSpitska>(filters, Interface.FilSpitska.rok_skartace);
             if (sqlArgFilter == null || sqlArgFilter.IsEmpty)
             {
                 throw new GArgumentNullException(23400422); // SPI_23400422=@spi_23400422
             }
             GInt16 rokSkartace = sqlArgFilter == null || sqlArgFilter.IsEmpty ? GInt16.Null : GInt16.Parse(sqlArgFilter.Value.ToString().TrimEnd()); // null if empty
-            sqlArgFilter = GFilterExtensions.Find<Interface.FilSpitska>(filters, Interface.FilSpitska.skartacniRezim);
+            sqlArgFilter = GFilterExtensions.Find<Interface.FilSpitska>(filters, Interface.FilSpitska.rezim);
             if (sqlArgFilter == null || sqlArgFilter.IsEmpty)
             {
                 throw new GArgumentNullException(23400423); // SPI_23400423=@spi_23400423
@@ -1835,7 +1835,7 @@ namespace Telvovio.Spi.Server
                 throw new GNonFatalException(ssprenServer.o_err_txt);
             }
 
-            return GetSpitskaData(TypSkartacnihoDokladu.Navrh, _typSeznamu, _ixsUlozMist, isMimorradneAdo).Seznam;
+            return GetSpitskaData(TypSkartacnihoDokladu.navrh, _typSeznamu, _ixsUlozMist, isMimorradneAdo).Seznam;
         }
 
         [GTransactionException(23900673, 23420063, typeof(GException))]
@@ -1883,7 +1883,7 @@ namespace Telvovio.Spi.Server
                 throw new GNonFatalException("OD VERZE DB 525XXX002x039");
             }//if-else
 
-            return GetSpitskeData(TypSkartacnihoDokladu.Navrh, ikc, _filtrDto.IxsUlozMist, _filtrDto.mod == TypSkartacnihoRizeni.MimoradneAdo).Seznam;
+            return GetSpitskeData(TypSkartacnihoDokladu.navrh, ikc, _filtrDto.IxsUlozMist, _filtrDto.mod == TypSkartacnihoRizeni.MimoradneAdo).Seznam;
         }//method
 
         private GString Trans_Commit_Akce(Interface.GSkartRizeniAkceInputDto _input)
@@ -1903,7 +1903,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23900685);//$SPI_23900685=@spi_23900685
             }
 
-            if (_input.TypAkce == TypAkceSkartacnihoRizeni.NeniVybrana)
+            if (_input.TypAkce == TypAkceSkartacnihoRizeni.neurceno)
             {
                 throw new GArgumentNullException(23900687);//$SPI_23900687=@spi_23900687
             }
@@ -2037,7 +2037,7 @@ namespace Telvovio.Spi.Server
             sqlTxt.Append("spiszup.rok_od,");
             sqlTxt.Append("spiszup.rok_do,");
 
-            if (_typSeznamu == TypZobrazeniSeznamuSpi.DokSpis)
+            if (_typSeznamu == TypZobrazeniSeznamuSpi.dokumentyASpisy)
             {
                 sqlTxt.Append("spivzup.typ_duv_del,");
             }
@@ -2046,7 +2046,7 @@ namespace Telvovio.Spi.Server
                 sqlTxt.Append("(SELECT spivzup.typ_duv_del from vas.spivzup spivzup WHERE spivzup.ixp = spitska.ixp) as typ_duv_del,");
             }
 
-            if (_typSeznamu == TypZobrazeniSeznamuSpi.DokSpis)
+            if (_typSeznamu == TypZobrazeniSeznamuSpi.dokumentyASpisy)
             {
                 sqlTxt.Append("spivzup.s_fyz as s_fyz_dok,");
                 sqlTxt.Append("spivzup.s_ele as s_ele_dok,");
@@ -2066,7 +2066,7 @@ namespace Telvovio.Spi.Server
                     sqlTxt.Append("spivzup.dat_uzav,");// datum uzavření spisu
                 }
 
-                if (_typ != TypSkartacnihoDokladu.Navrh)
+                if (_typ != TypSkartacnihoDokladu.navrh)
                 {
                     sqlTxt.Append("(SELECT spicsex.stav_ext_txt from vas.spicsex spicsex, vas.spivzup spivzup WHERE spivzup.ixp = spitska.ixp AND spivzup.stav_ext_arch = spicsex.stav_ext ) as stav_ext_arch_txt,");
                     sqlTxt.Append(PrizMultikult ? " (SELECT spicsex.stav_ext_rsx from vas.spicsex spicsex, vas.spivzup spivzup WHERE spivzup.ixp = spitska.ixp AND spivzup.stav_ext_arch = spicsex.stav_ext ) as stav_ext_arch_rsx," : "");
@@ -2075,7 +2075,7 @@ namespace Telvovio.Spi.Server
                 }
             }
 
-            if (_typ != TypSkartacnihoDokladu.Navrh)
+            if (_typ != TypSkartacnihoDokladu.navrh)
             {
                 sqlTxt.Append("(SELECT spicpos.priz_pos_na_txt from vas.spicpos spicpos WHERE spitska.priz_pos_na = spicpos.priz_pos_na ) as priz_pos_na_txt,");
                 sqlTxt.Append(PrizMultikult ? " (SELECT spicpos.priz_pos_na_rsx from vas.spicpos spicpos WHERE spitska.priz_pos_na = spicpos.priz_pos_na ), " : "");
@@ -2084,7 +2084,7 @@ namespace Telvovio.Spi.Server
             sqlTxt.Append("spivbal.znacka_zup, spitska.m_vyber, spitska.puv_skar_znak, spitska.m_err ");
 
             sqlTxt.Append(string.Format(" FROM vas.{0} {0} INNER JOIN vas.spivbal spivbal ON {0}.ixs_zup = spivbal.ixs_zup INNER JOIN  vas.spiszup spiszup ON {0}.ixs_zup = spiszup.ixs_zup", "spitska"));
-            if (_typSeznamu == TypZobrazeniSeznamuSpi.DokSpis)
+            if (_typSeznamu == TypZobrazeniSeznamuSpi.dokumentyASpisy)
             {
                 sqlTxt.Append(" LEFT OUTER JOIN vas.spivzup spivzup ON spivzup.ixp = spitska.ixp ");
             }
@@ -2212,7 +2212,7 @@ namespace Telvovio.Spi.Server
             {
                 sqlTxt.Append("spitske.m_tisk, ");
             }
-            if (_typ != TypSkartacnihoDokladu.Navrh)
+            if (_typ != TypSkartacnihoDokladu.navrh)
             {
                 sqlTxt.Append("(SELECT spicpos.priz_pos_na_txt from vas.spicpos spicpos WHERE spitske.priz_pos_na = spicpos.priz_pos_na ) as priz_pos_na_txt,");
                 sqlTxt.Append(PrizMultikult ? " (SELECT spicpos.priz_pos_na_rsx from vas.spicpos spicpos WHERE spitske.priz_pos_na = spicpos.priz_pos_na ), " : "");
@@ -2298,7 +2298,7 @@ namespace Telvovio.Spi.Server
                 : AkceVeSpisovneInst.GetDatZmenaBaliku(_ixsZup, false);
             GInt16 skartRizeniPoEntitachType = new GInt16(1); // Hodnota 1 pro spivbal, jinak pro spivzup
 
-            if (_filtrDto.TypZobrazeniSeznamu != TypZobrazeniSeznamuSpi.Baliky)
+            if (_filtrDto.TypZobrazeniSeznamu != TypZobrazeniSeznamuSpi.baliky)
             {
                 skartRizeniPoEntitachType = (GInt16)2;
             }
@@ -2548,7 +2548,7 @@ namespace Telvovio.Spi.Server
                 throw new GArgumentNullException(23400424); // v SSPREN musi existovat filtrArg //SPI_23400424=spi_23400424
             }
 
-            var filterArg = GFilterExtensions.Find<Interface.FilSpitska>(filters, Interface.FilSpitska.skartacniRezim);
+            var filterArg = GFilterExtensions.Find<Interface.FilSpitska>(filters, Interface.FilSpitska.rezim);
             if (filterArg == null || filterArg.IsEmpty)
             {
                 throw new GArgumentNullException(23400385); //$SPI_23400385=@spi_23400385
@@ -2564,7 +2564,7 @@ namespace Telvovio.Spi.Server
                 throw new GNonFatalException(_addmim.o_err_txt);
             }
 
-            return GetSpitskaData(TypSkartacnihoDokladu.Navrh, mojeSpis == 0 ? TypZobrazeniSeznamuSpi.DokSpis : TypZobrazeniSeznamuSpi.Baliky).Seznam;
+            return GetSpitskaData(TypSkartacnihoDokladu.navrh, mojeSpis == 0 ? TypZobrazeniSeznamuSpi.dokumentyASpisy : TypZobrazeniSeznamuSpi.baliky).Seznam;
         }
 
         [GTransactionException(23400419, 23420063, typeof(GException))]
@@ -3051,7 +3051,7 @@ namespace Telvovio.Spi.Server
             {
                 var defaultServer = new gspg_pre_ske_01(Database);
                 defaultServer.SetInParams(SessionInfo.LogPorCislo/*i_log_por_cislo*/, new GInt16(0), _filtr.IxsSka,
-                        new GInt16(_filtr.TypZobrazeniSeznamu == TypZobrazeniSeznamuSpi.Baliky ? 1 : 2), ikc);
+                        new GInt16(_filtr.TypZobrazeniSeznamu == TypZobrazeniSeznamuSpi.baliky ? 1 : 2), ikc);
                 defaultServer.Execute();
                 if (defaultServer.o_priz_ske.Value == 1)
                 {
@@ -3066,7 +3066,7 @@ namespace Telvovio.Spi.Server
             {
                 gspg_pre_skar_04 _pre_skar = new gspg_pre_skar_04(Database);
                 _pre_skar.SetInParams(SessionInfo.LogPorCislo/*i_log_por_cislo*/, new GInt16(0), _filtr.IxsSka,
-                        new GInt16(_filtr.TypZobrazeniSeznamu == TypZobrazeniSeznamuSpi.Baliky ? 1 : 2),
+                        new GInt16(_filtr.TypZobrazeniSeznamu == TypZobrazeniSeznamuSpi.baliky ? 1 : 2),
                         new GInt16(_filtr.Fyzicky ? 1 : 0),
                         new GInt16(_filtr.HybridniFyzicky ? 1 : 0),
                         new GInt16(_filtr.HybridniElektronicky ? 1 : 0),
@@ -3261,13 +3261,13 @@ namespace Telvovio.Spi.Server
 
             switch (_typDavky)
             {
-                case Interface.TypDavkyZNDA.Skartace:
+                case Interface.TypDavkyZNDA.posouzeni:
                     if (!_row.id_skart_riz.IsNullOrEmpty)
                     {
                         WBLD.Add("spisskr.id_skart_riz", OperatorEnum.Equals, _row.id_skart_riz);
                     }
                     break;
-                case Interface.TypDavkyZNDA.Prevzeti:
+                case Interface.TypDavkyZNDA.prejimka:
                     if (!_row.id_prejimky.IsNullOrEmpty)
                     {
                         WBLD.Add("spisskr.id_prejimky", OperatorEnum.Equals, _row.id_prejimky);
@@ -3401,7 +3401,7 @@ namespace Telvovio.Spi.Server
                         Log.Debug("UlozInformaceOPrevzetiNDA23100371/2 END");
                         UlozInfoOPrevzetiNDA(row, new GDateTime(), IxbNDA_4, false);
 
-                        _groupResult.Add(new GGroupResultItem(TypSeznamu == TypZobrazeniSeznamuSpi.Baliky ? row.IxsBaliku : row.Ixp, string.Empty));
+                        _groupResult.Add(new GGroupResultItem(TypSeznamu == TypZobrazeniSeznamuSpi.baliky ? row.IxsBaliku : row.Ixp, string.Empty));
                         row.Zpracovano = true;
                         rtnVal = true;
 
@@ -3413,7 +3413,7 @@ namespace Telvovio.Spi.Server
 
                         row.Zpracovano = true;
 
-                        if (TypSeznamu == TypZobrazeniSeznamuSpi.Baliky)
+                        if (TypSeznamu == TypZobrazeniSeznamuSpi.baliky)
                             _groupResult.Add(row.IxsBaliku, _hlaska);
                         else
                             _groupResult.Add(new GGroupResultItem(row.Ixp, exc.ShortMessage));
@@ -3452,7 +3452,7 @@ namespace Telvovio.Spi.Server
 
             try
             {
-                Wfl.Server.GBalikService gBalikService = CreateServer<Wfl.Server.GBalikService>(null);
+                GBalikService gBalikService = CreateServer<GBalikService>(null);
                 foreach (var item in gBalikService.ListObsahBaliku(Interface.IGSpiCommon.GetObsahBalikuFilterRequest(_ixsZup, true, false, false, false), false).Data)
                 {
                     Telvovio.Spi.Interface.GSkartRizeniDleNDAStru row = new Interface.GSkartRizeniDleNDAStru();
