@@ -10,4 +10,25 @@ CREATE TABLE IF NOT EXISTS vas.spivzup (ixp VARCHAR(12) NOT NULL PRIMARY KEY, ix
 	nazev VARCHAR(254), akt_znacka VARCHAR(50), ixs_su_od VARCHAR(12), ixs_spi VARCHAR(12), ixs_fun VARCHAR(12), dat_vyriz DATE, dat_pod DATETIME,
 	dat_skartace DATETIME, dat_prij_spi DATETIME, dat_zmena DATETIME, zmenu_prov VARCHAR(12), poz_skar VARCHAR(254), dat_uzav DATE,
 	status_pis SMALLINT, obsah_text VARCHAR(254), ixs_zmp_od VARCHAR(12), s_ele SMALLINT, s_fyz SMALLINT, ixb_neevid VARCHAR(12),
-	priz_neevid SMALLINT, stav_ext_spi SMALLINT, id_ext_spi VARCHAR(50));
+	priz_neevid SMALLINT, stav_ext_spi SMALLINT, id_ext_spi VARCHAR(50),
+	ixb_sip VARCHAR(12), rok_skartace SMALLINT, priz_zup SMALLINT, typ_duv_del SMALLINT);
+-- Boxes (spisové uzly/balíky) as 043's GBalikListsService and GSpiServerBase.GetSelectBuilderBaliku read them, with the
+-- code lists of their kind (spictyz) and state (spicsul) and the box's mark in an office (spivbal).
+CREATE TABLE vas.spiszup (ixs_zup VARCHAR(12) NOT NULL PRIMARY KEY, ixs_ulm VARCHAR(12), ixs_zup_nad VARCHAR(12), priz_nad SMALLINT,
+	stav_sul SMALLINT, priz_vyp SMALLINT, priz_skn SMALLINT, spis_pl VARCHAR(20), spis_znak VARCHAR(20), skar_znak VARCHAR(2),
+	skar_lhuta SMALLINT, skar_lhuta_spra SMALLINT, nazev VARCHAR(254), popis VARCHAR(254), kod_tyz SMALLINT, rok_skartace SMALLINT,
+	rok_od SMALLINT, rok_do SMALLINT, bm INTEGER, bm_pos INTEGER, pocet_pis INTEGER, pocet_j INTEGER, poc_krabic INTEGER,
+	ixs_zmp_od VARCHAR(12), ixs_spi_do VARCHAR(12), ixs_fun_do VARCHAR(12), ixs_spi_akt VARCHAR(12), ixs_fun_akt VARCHAR(12),
+	dat_skartace DATETIME, dat_vzniku DATETIME, dat_uloz_spi DATETIME, dat_zmena DATETIME, s_fyz SMALLINT, s_ele SMALLINT,
+	poznamka VARCHAR(254), ixb_aip VARCHAR(12));
+CREATE TABLE vas.spivbal (ixs_zup VARCHAR(12) NOT NULL, ixs_spi VARCHAR(12) NOT NULL, znacka_zup VARCHAR(50), PRIMARY KEY (ixs_zup, ixs_spi));
+CREATE TABLE vas.spictyz (kod_tyz SMALLINT NOT NULL PRIMARY KEY, kod_tyz_txt VARCHAR(100), aktivita SMALLINT);
+CREATE TABLE vas.spicsul (stav_sul SMALLINT NOT NULL PRIMARY KEY, stav_sul_txt VARCHAR(100));
+-- The user's parameters (027 GUserSettings), where the records office the user works in is kept (057 AktualniSpisovna).
+CREATE TABLE IF NOT EXISTS vas.ginnuna (ixs_ref VARCHAR(12), faze VARCHAR(8), ixs_una VARCHAR(12), klic VARCHAR(200), hodnota VARCHAR(254));
+-- The filing plan's signs whose names the lists show (also in adm.sql).
+CREATE TABLE IF NOT EXISTS vas.sslsspz (
+    spis_pl VARCHAR(5) NOT NULL, spis_znak VARCHAR(50) NOT NULL, spis_znak_nad VARCHAR(50), spis_znak_norm VARCHAR(100),
+    cs2_spis_znak VARCHAR(100), nazev VARCHAR(100), aktivita SMALLINT, ixs_skr VARCHAR(12),
+    PRIMARY KEY (spis_pl, spis_znak)
+);

@@ -37,7 +37,8 @@ CREATE TABLE IF NOT EXISTS vas.wflsinb (
     priz_dovl_rukou SMALLINT, k_rukam VARCHAR(254), id_ds_odes VARCHAR(254), typ_ds_odes SMALLINT,
     zakon_rok SMALLINT, zakon_cislo INTEGER, paragraf VARCHAR(254), odstavec VARCHAR(254), pismeno VARCHAR(254),
     sp_zn_odes VARCHAR(254), znacka_nase VARCHAR(254), sp_zn_nase VARCHAR(254), dat_mpd0 DATETIME,
-    duvod_chyby VARCHAR(254), typ_duv_del SMALLINT, dat_podpisu DATETIME, dat_over_k DATETIME
+    duvod_chyby VARCHAR(254), typ_duv_del SMALLINT, dat_podpisu DATETIME, dat_over_k DATETIME,
+    correlation_id VARCHAR(254), business_id VARCHAR(254), reference_id VARCHAR(254), message_type VARCHAR(254)
 );
 
 -- Conversion history: one row per conversion of a stored file into its result (057 GWflhkon).
@@ -62,7 +63,8 @@ CREATE TABLE IF NOT EXISTS vas.rakctra (typ_ak SMALLINT NOT NULL PRIMARY KEY, ty
 
 -- Documents (wflspid): the columns the conversion-request list reads of its input document, its reference number (ixs_cj)
 -- and its workflow owner (ixs_fun_akt, Pap approval).
-CREATE TABLE IF NOT EXISTS vas.wflspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(254), akt_znacka VARCHAR(50), s_ele SMALLINT, ixs_cj VARCHAR(12), ixs_fun_akt VARCHAR(12));
+CREATE TABLE IF NOT EXISTS vas.wflspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(254), akt_znacka VARCHAR(50), s_ele SMALLINT, ixs_cj VARCHAR(12), ixs_fun_akt VARCHAR(12),
+	typ_ag SMALLINT, rok_spo_uda SMALLINT, rok_skartace SMALLINT);
 -- Signature verification history of files not stored in the records (057 GUnsavedFilesSignatureVerificationHistoryService).
 CREATE TABLE IF NOT EXISTS vas.wflhsop (
     por_cislo_hver INTEGER NOT NULL PRIMARY KEY, por_cislo_hver_nad INTEGER,
