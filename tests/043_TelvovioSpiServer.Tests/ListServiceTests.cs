@@ -64,5 +64,24 @@ namespace Telvovio.Spi.Server.Tests
 				Assert.Equal(new[] { "0000IB000001" }, ixb);
 			}
 		}
+
+		[Fact]
+		public void TheDisposalProposalListHoldsTheSessionsBoxes_OnlyTwoPreparationFlagsAreWritten()
+		{
+			using (ModuleSession s = new ModuleSession("core.sql", "controlslogic.sql", "gin.sql", "spi.sql"))
+			{
+				s.Sql("INSERT INTO vas.spiszup (ixs_zup, nazev, stav_sul, kod_tyz) VALUES ('0000ZU000001', 'Balik', 20, 10)");
+				s.Sql("INSERT INTO vas.spivbal (ixs_zup, ixs_spi, znacka_zup) VALUES ('0000ZU000001', '0000SP000001', 'B-1')");
+				s.Sql("INSERT INTO vas.spitska (log_por_cislo, ixs_zup, ixs_spi_akt, nazev, stav_sul, kod_tyz, pocet_pis, pocet_j, por_cislo, puv_skar_znak) VALUES (12, '0000ZU000001', '0000SP000001', 'Navrh', 20, 10, 4, 1, 2, 'S')");
+				s.Sql("INSERT INTO vas.spitska (log_por_cislo, ixs_zup, ixs_spi_akt, nazev, stav_sul, kod_tyz, pocet_pis, pocet_j, por_cislo, puv_skar_znak) VALUES (13, '0000ZU000001', '0000SP000001', 'Cizi', 20, 10, 4, 1, 3, 'S')");
+				IGSkartNavrhyLists lists = s.Server<IGSkartNavrhyLists>();
+
+				GSpitskaDataSet.SeznamRow row = (GSpitskaDataSet.SeznamRow)lists.GetAktualSpitskaData(TypSkartacnihoDokladu.navrh, TypZobrazeniSeznamuSpi.baliky, null).Rows.Cast<System.Data.DataRow>().Single();
+				Assert.Equal("Navrh", row.nazev.BaseValue.Trim());
+				Assert.Equal("S2", row.poradi_add.BaseValue);
+				Assert.Equal("4/1", row.pocet_pis_jed_txt_add.BaseValue);
+				Assert.Throws<GArgumentException>(() => lists.UpdatePrizSkar((GString)"0000SK000001", SpicskaEnum.SkartNavrh));
+			}
+		}
 	}
 }

@@ -32,3 +32,13 @@ CREATE TABLE IF NOT EXISTS vas.sslsspz (
     cs2_spis_znak VARCHAR(100), nazev VARCHAR(100), aktivita SMALLINT, ixs_skr VARCHAR(12),
     PRIMARY KEY (spis_pl, spis_znak)
 );
+-- The session's disposal proposal (skartační návrh) as the database's procedures prepare it (one row per box, or per
+-- record of a box, and session log_por_cislo), which 043's GSkartNavrhyLists lists; the records offices' marks (spisspi).
+CREATE TABLE vas.spitska (log_por_cislo INTEGER NOT NULL, ixs_zup VARCHAR(12) NOT NULL, ixp VARCHAR(12), ixs_ulm VARCHAR(12),
+	pocet_pis INTEGER, pocet_j INTEGER, stav_sul SMALLINT, kod_tyz SMALLINT, spis_pl VARCHAR(20), spis_znak VARCHAR(20),
+	skar_znak VARCHAR(2), skar_lhuta SMALLINT, nazev VARCHAR(254), popis VARCHAR(254), rok_skartace SMALLINT, bm INTEGER,
+	bm_pos INTEGER, umisteni VARCHAR(254), ixs_zmp_od VARCHAR(12), ixs_su_od VARCHAR(12), ixs_spi_do VARCHAR(12),
+	ixs_fun_do VARCHAR(12), ixs_spi_akt VARCHAR(12), ixs_fun_akt VARCHAR(12), dat_skartace DATETIME, dat_vzniku DATETIME,
+	dat_uloz_spi DATETIME, dat_zmena DATETIME, por_cislo INTEGER, poz_skar VARCHAR(254), priz_pos_na SMALLINT, m_tisk SMALLINT,
+	m_vyber SMALLINT, puv_skar_znak VARCHAR(2), m_err SMALLINT);
+CREATE TABLE vas.spisspi (ixs_spi VARCHAR(12) NOT NULL PRIMARY KEY, zkratka VARCHAR(20));
