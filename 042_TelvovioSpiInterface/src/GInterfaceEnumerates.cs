@@ -318,7 +318,10 @@ namespace Telvovio.Spi.Interface
         /// <summary>
         /// GDateTime, datum podani
         /// </summary>
-        dat_pod
+        dat_pod,
+        // keys 043 GSkartNavrhyLists names (another generation): appended
+        rokSkartace,
+        isDelimitacniNavrh
     }
 
     /// <summary>
@@ -339,7 +342,9 @@ namespace Telvovio.Spi.Interface
         /// <summary>
         /// GInt16, rezim. default 3
         /// </summary>
-        rezim
+        rezim,
+        // key 043 GSkartNavrhyLists names (another generation): appended
+        vlastni
     }
 
     /// <summary>
@@ -647,6 +652,13 @@ namespace Telvovio.Spi.Interface
         FILTER_spiszup_id,
         FILTER_nabidka_skartace,
         NasledPredani,
+        // keys 043 GBalikListsService names (another generation): appended
+        IncludeUlozeneBaliky,
+        Nedohledatelne,
+        IncludeNeobsahuje,
+        RegNum,
+        DatPredaniOd,
+        DatZtraty,
     }
 
     /// <summary>
@@ -753,7 +765,11 @@ namespace Telvovio.Spi.Interface
         /// <summary>
         /// GInt16, Rok konce spisu
         /// </summary>
-        rok_kon_spu
+        rok_kon_spu,
+        // keys 043 GDokSpisListsService names (another generation): appended
+        ixs_fun,
+        ixs_arch,
+        ixszum_od
     }
 
     /// <summary>
