@@ -54,5 +54,41 @@ namespace Telvovio.Ehpn.Interface
     [System.Serializable]
     public class GAdisStavPodaniInfo
     {
+        /// <summary>Odpověď podání, když je písemností (Podani/@Cislo, @Heslo).</summary>
+        public AdisPortal.Pisemnost m_XmlPisemnost;
+        /// <summary>Odpověď, když je protokolem chyb.</summary>
+        public AdisPortal.Chyby m_XmlChyby;
+        public GPortalAdisVyslPodaniEnum VysledekPodani;
+        public GAdisStavOdpovedEnum VysledekStavOdpoved;
+        /// <summary>Číslo (ID) a heslo podání, jimiž se podání dotazuje.</summary>
+        public string ID_podpred;
+        public string PSW_podpred;
+        /// <summary>Stav zpracování (stav_podapl, StavZpracovani/@Stav; -1 nerozpoznaný) a jeho text.</summary>
+        public int StavZpracObecny;
+        public string StavZpracObecnyChyba;
+        public GAdisStavPodAplEnum Stav_PodApl;
+    }
+
+    /// <summary>Výsledek podání na portál ADIS.</summary>
+    public enum GPortalAdisVyslPodaniEnum
+    {
+        PodaniZpracovano = 0,
+        PodaniSChybami = 1,
+        PodaniZarazeno = 2,
+    }
+
+    /// <summary>Druh odpovědi portálu ADIS na dotaz na stav podání.</summary>
+    public enum GAdisStavOdpovedEnum
+    {
+        PisemnostOdpoved = 0,
+        OdpovedSChybovymProtokolem = 1,
+        UspesnyOdpoved = 2,
+        StavZpracovaniOdpoved = 3,
+        NepodchyceneOdpovedStatus = 4,
+    }
+
+    /// <summary>Stav podání v aplikaci ADIS (stav_podapl, číslo, jak jej portál vrací; žádný kód jej nejmenuje).</summary>
+    public enum GAdisStavPodAplEnum
+    {
     }
 }

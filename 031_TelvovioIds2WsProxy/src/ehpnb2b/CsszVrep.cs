@@ -6,7 +6,7 @@ using System.Xml;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using Telvovio.General;
-using Telvovio.Aib.Server.Constants;
+//using Telvovio.Aib.Server.Constants;
 using Telvovio.Ehpn.Interface;
 using Telvovio.Ehpn.Interface.VREP;
 using Telvovio.Ehpn.Interface.XsdZP;

@@ -8,7 +8,7 @@ namespace Telvovio.Ehpn.DzdpnWsdl.CsszVrep
     /// <summary>
     /// Client of the AIB's CsszVrep web service (031 ehpnb2b/CsszVrep.asmx), in the form wsdl.exe gives it:
     /// the polls of the VREP submissions DZDPN and DZNP, a VREP submission and a
-    /// submission to the health insurers' portal, which the AIB forwards.
+    /// submission to the health insurers' portal and the ADIS portal's submission and state query, which the AIB forwards.
     /// </summary>
     [WebServiceBinding(Name = "CsszVrepSoap", Namespace = "http://www.vendor.example/ws/aib/v_1.0.0.0")]
     public partial class CsszVrep : SoapHttpClientProtocol
@@ -43,6 +43,20 @@ namespace Telvovio.Ehpn.DzdpnWsdl.CsszVrep
         {
             object[] results = this.Invoke("ZavolejVrepSubmit", new object[] { req });
             return ((string)(results[0]));
+        }
+
+        [SoapDocumentMethod("http://www.vendor.example/ws/aib/v_1.0.0.0/ZavolejAdisPortalStavPodani", RequestNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", ResponseNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public System.Xml.XmlDocument ZavolejAdisPortalStavPodani(string AdisPortalUrl, string reqdata)
+        {
+            object[] results = this.Invoke("ZavolejAdisPortalStavPodani", new object[] { AdisPortalUrl, reqdata });
+            return ((System.Xml.XmlDocument)(results[0]));
+        }
+
+        [SoapDocumentMethod("http://www.vendor.example/ws/aib/v_1.0.0.0/ZavolejAdisPortalSubmit", RequestNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", ResponseNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public System.Xml.XmlDocument ZavolejAdisPortalSubmit(string AdisPortalUrl, string reqdata, bool SignOnAib)
+        {
+            object[] results = this.Invoke("ZavolejAdisPortalSubmit", new object[] { AdisPortalUrl, reqdata, SignOnAib });
+            return ((System.Xml.XmlDocument)(results[0]));
         }
 
         [SoapDocumentMethod("http://www.vendor.example/ws/aib/v_1.0.0.0/ZavolejVrepDzdpnSubmit", RequestNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", ResponseNamespace = "http://www.vendor.example/ws/aib/v_1.0.0.0", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
