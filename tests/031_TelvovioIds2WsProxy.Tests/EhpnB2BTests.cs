@@ -71,6 +71,10 @@ namespace Telvovio.Ids2.WsProxy.Tests
         private readonly List<string> m_Printed = new List<string>();
         private readonly System.Threading.CancellationTokenSource m_Shutdown = new System.Threading.CancellationTokenSource();
         private readonly X509Certificate2 m_Cert;
+        // the AIB's certificate for the ADIS portal's filings, with its key (PKCS#12, CN=ADIS podani test)
+        private const string AdisSigning = "MIIGCQIBAzCCBc8GCSqGSIb3DQEHAaCCBcAEggW8MIIFuDCCArcGCSqGSIb3DQEHBqCCAqgwggKkAgEAMIICnQYJKoZIhvcNAQcBMBwGCiqGSIb3DQEMAQYwDgQIDnWOx37Nh7YCAggAgIICcBKKOF4fkIpip45Imv/lrhi8sbG7vASb9Y7udiji7oj398EGEYttlh67XN7oFMNDjfwBylgl/Uk8z4II2gqGWNLKhHr9GlGPnNIk3qwO2h+GtX/3NcwKBVwAxqzb15iTtv2ZgIlUoGazR00CSMOKiE/fjsmpDpjwqgslp7VyTl9difYxgasgJKqwbUW9U1dkI09veoOh20ZsuWoGd1RIsZ5CraGoWCUEhcF+Kz7TNtYJALKxzdqI3Ofmr0suZMuPghxCI+2dLReUOtqBk12S4qqS+8KJ7r2hMYjNXMrKXBm9YEbsa6dNYALX7H9ZE76pvXYQNkOgP6xuSfeiHFHErjeiodxfZ0vv5Ry2GeFGXNWbASXONni9TYJmwewftaOZ2evM212Us+1kMK8qQ0R+I9DNx+KfeBhHlJ7sJ8iNEZjtaejwVEU20vzEuqtU+isEEcVHayz58axbK7KQ4yB0K9OIVvlr6RiPTuTAZ15ktZehZ5p7pdpmBO6/YdgoqtHBwi20fL50dbxNKog+zQ+whYV2bzywGl9c6RW4luOwZtqW968zs4DmdmuyVJKCCj64VPGSzkWFZH3HguwO+9+y6WhvZzF0qJOA+LNQPvBqjUeGmbuMppnoGMiqOXrRm4Au6bvlYbgPchIfeaOLrnvjA0M24s/SN9Qj5H+G4RuQEKeYDP1AWVdNpw/2JDzCKO+4ltc/S7N/ISiJLKmUWwHbx1y5t1e/hjwN0cbF+bvpn0CWI1j+vHUxEefC3yh0/2A+yWGazLwN98tC9TiVnCUXVPvC8BVKsW9StNKkCgkHhePehM2k6wmRokQiccv9B8KZPDCCAvkGCSqGSIb3DQEHAaCCAuoEggLmMIIC4jCCAt4GCyqGSIb3DQEMCgECoIICpjCCAqIwHAYKKoZIhvcNAQwBAzAOBAgTMK4bzn51ewICCAAEggKA1/JJr6z7EXd2GlqZE5VGsjxxHBow1ikCNmgLr4Tt/W8QgO8An82GzrQBa16reyZ5vjg/Twi05vRTjfljkOANaXMaVSGBTStr2NQm1oBdv7bs+AShTktv+jYCj+CS38Cv9tVavEe0yKfwxb9BSHoacf0d3s/MHTZ6hQQau7v8MUUNsb8LAhxysV7T2RW8I4avBERpz0r7031FgOkafK8CZUkKGu/JN018EGSIUK8oGSmN8a9vIZFQkMIKyhj3UlenzcpYEI3IBiwyrSG/9Q0BvuBuRsa/3S02cuRdNJ4EHJtBpbSEmHKK6F2yl10tG017FI6lqEiSnISDK4HFGKWE7fjb0Fy3p1gmYTcRUKqmWOD6tO6LBsx3CMnR3tnDTSaxD1Vb1WSpGgGQFRZgFfJ4sWMeiK2dJhO88r7SFuUwbEl9ZzTMv/nhC7lFjNA8fi7DdjUKJ4WLRKhWC1uvyCImlxxXjDz9KuDYbZ+enPIo3+EAdeG44PNZ0bws4blzcsa2wN1HkZBEWcU7RJYPup37u1qrpSn6TE6mQk6nhvBE7VMjd8zD6pEZwBqriTQ/2nAKCfPy+YLiaU09Z0pxVRS21BgPKVZZXb2KsIzXTQXl81+JeuTSRwWaLWL5XrAGn/WMXXAwGM+WJhJN0bhP2CbyDcrpyvZEpGiLMqFI0Cz7sGGMVELIS6d8uFt8arLHgx8oWzPi04oO7YLIBCcf5nFQXDrVuj5bRijl2W2JZQugwKczG89q/f6woCeeGZgKKZqcwRLNAtru1bG6Cvp8L8lIqF6m2yDYjdbTKimXfzpZ7wTCZwbji4wEleF9Dca/C5NAzngJ325ldG3xom5664pJCDElMCMGCSqGSIb3DQEJFTEWBBSUHhjMQClFlvE8zvCk16nc7EzTwDAxMCEwCQYFKw4DAhoFAAQUYK1GBmlJcag2gXrp6wBhH5aIlCgECD0Lu/brhShIAgIIAA==";
+        private readonly X509Certificate2 m_AdisCert;
+        private readonly string m_Url;
 
         public EhpnB2BTests()
         {
@@ -94,11 +98,25 @@ namespace Telvovio.Ids2.WsProxy.Tests
             var my = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             my.Open(OpenFlags.ReadWrite);
             my.Add(m_Cert);
+            // Mono's store keeps a certificate's private key in the key container named by the hex of its
+            // (Mono.Security) hash
+            var pkcs12 = new X509Certificate2(Convert.FromBase64String(AdisSigning), "", X509KeyStorageFlags.Exportable);
+            m_AdisCert = new X509Certificate2(pkcs12.RawData);
+            Type monoCert = Type.GetType("Mono.Security.X509.X509Certificate, Mono.Security, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756", true);
+            byte[] hash = (byte[])monoCert.GetProperty("Hash").GetValue(Activator.CreateInstance(monoCert, m_AdisCert.RawData));
+            using (var rsa = new System.Security.Cryptography.RSACryptoServiceProvider(new System.Security.Cryptography.CspParameters { KeyContainerName = BitConverter.ToString(hash).Replace("-", "") }))
+            {
+                rsa.ImportParameters(((System.Security.Cryptography.RSA)pkcs12.PrivateKey).ExportParameters(true));
+                rsa.PersistKeyInCsp = true;
+            }
+            my.Add(m_AdisCert);
             my.Close();
+            m_Url = "http://127.0.0.1:" + port + "/";
             var config = new XmlDocument();
             config.LoadXml("<aibSettings><authorization><EHPNB2B><allowedUser userName='URAD\\mzdy' /></EHPNB2B></authorization>" +
                 "<EHPNB2B><ehpnb2bBaseUrl>http://127.0.0.1:" + port + "/</ehpnb2bBaseUrl>" +
-                "<ehpnb2bLoginCert ovm='" + Ovm + "'>" + m_Cert.Thumbprint + "</ehpnb2bLoginCert></EHPNB2B></aibSettings>");
+                "<ehpnb2bLoginCert ovm='" + Ovm + "'>" + m_Cert.Thumbprint + "</ehpnb2bLoginCert>" +
+                "<adisPortalSignCert>" + m_AdisCert.Thumbprint + "</adisPortalSignCert></EHPNB2B></aibSettings>");
             GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement });
             GComponentCatalog.ReplaceRegistration<System.Threading.CancellationTokenSource>(m_Shutdown);
             AibManagerNET48.IsRunning = true;
@@ -118,6 +136,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
             var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadWrite);
             store.Remove(m_Cert);
+            store.Remove(m_AdisCert);
             store.Close();
         }
 
@@ -189,6 +208,39 @@ namespace Telvovio.Ids2.WsProxy.Tests
                 .IkreDpnVratPodaniSO(new Vrat.IkreDpnVratPodaniSOType()));
             Assert.Equal(401, Assert.IsType<HttpException>(refused.InnerException).GetHttpCode());
             Assert.Empty(Printed());
+        }
+
+        [Fact]
+        public void AdisFiling_IsSignedOnTheAib_AndItsStateIsRead()
+        {
+            const string filing = "<Pisemnost nazevSW='GINIS'><DPHDP3 verzePis='01.02'><VetaD dokument='DP3' rok='2026' mesic='11'/></DPHDP3></Pisemnost>";
+            XmlDocument odpoved = Service(new CsszVrep(), "ZavolejAdisPortalSubmit", "URAD\\mzdy")
+                .ZavolejAdisPortalSubmit(m_Url + "adis/podani", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(filing)), true);
+            XmlElement potvrzeni = (XmlElement)odpoved.SelectSingleNode("/Odpoved/Potvrzeni");
+            string id = potvrzeni.GetAttribute("ID_Predani");
+
+            XmlDocument stav = Service(new CsszVrep(), "ZavolejAdisPortalStavPodani", "URAD\\mzdy")
+                .ZavolejAdisPortalStavPodani(m_Url + "adis/stav", "0#" + id + "#" + potvrzeni.GetAttribute("Heslo"));
+
+            Assert.Equal("1", stav.SelectSingleNode("/Stav/stav_podapl").InnerText);
+            // the portal read the filing itself out of the PKCS#7 the AIB signed
+            Assert.Equal(new[] { "/adis/podani " + id + " Pisemnost", "/adis/stav " + id + " 1" }, Printed());
+        }
+
+        [Fact]
+        public void AdisStateQuery_WithoutPassword_IsRefusedBeforeSending_AndAWrongOneGetsTheErrorProtocol()
+        {
+            GException refused = Assert.Throws<GException>(() => Service(new CsszVrep(), "ZavolejAdisPortalStavPodani", "URAD\\mzdy")
+                .ZavolejAdisPortalStavPodani(m_Url + "adis/stav", "0#5001"));
+            Exception inner = refused;
+            while (inner.InnerException != null && !(inner is GException g && g.Code == 23790012))
+                inner = inner.InnerException;
+            Assert.Equal(23790012, ((GException)inner).Code);
+            Assert.Empty(Printed());
+
+            XmlDocument chyby = Service(new CsszVrep(), "ZavolejAdisPortalStavPodani", "URAD\\mzdy")
+                .ZavolejAdisPortalStavPodani(m_Url + "adis/stav", "0#5001#spatne");
+            Assert.Equal("Chyby", chyby.DocumentElement.Name);
         }
     }
 }

@@ -259,7 +259,7 @@ namespace Telvovio.Ehpn.Server
                     {
                         // Wraps the UTF-8 request in PKCS#7 using the certificate chosen by the
                         // configured thumbprint.
-                        reqFile = GAdisPortalCommon.VytvoritPKCS7Req2Adis(oConfig.KryptOtiskCertAdisSign, System.Text.Encoding.UTF8.GetBytes(m_oPozadavek));
+                        reqFile = GAdisPortalCommon.VytvoritPKCS7Req2Adis(oConfig.KryptOtiskCertAdisSign, System.Text.Encoding.UTF8.GetBytes(m_oEnvelopeXmlVstup));
                     }
                     else
                     {

@@ -5,10 +5,16 @@
 // KlientInfo/KlientId) that sent it; IkreDpnVratPodaniSO gives the client's kept notices back as Podani elements
 // (PodaniId and the notice's data). A message without a KlientId, a notice without CisloRozhodnuti or another
 // service gets a SOAP fault. Each call is printed as "<path> <service> <KlientId> <PodaniId or count>".
+// Under /adis/ it stands in for the ADIS portal (EPO): POST /adis/podani takes a filing signed as PKCS#7 (the
+// signature is checked), keeps it and answers <Odpoved><Potvrzeni ID_Predani Heslo/></Odpoved>; GET /adis/stav?C=&H=
+// answers the state of a kept filing (<Stav><stav_podapl>1</stav_podapl><stav_podapl_text/></Stav>). An unsigned
+// filing, a filing that is no XML or an unknown number/password gets the error protocol <Chyby><Chyba/></Chyby>.
+// Printed as "<path> <ID_Predani or C> <root of the filing or state>".
 //   mono EhpnStandIn.exe --port N
 using System;
 using System.Collections.Generic;
 using System.Net;
+using System.Security.Cryptography.Pkcs;
 using System.Text;
 using System.Xml;
 
@@ -34,6 +40,11 @@ namespace EhpnStandIn
 			while (true)
 			{
 				HttpListenerContext context = listener.GetContext();
+				if (context.Request.Url.AbsolutePath.StartsWith("/adis/"))
+				{
+					Adis(context);
+					continue;
+				}
 				string answer;
 				int status = 200;
 				try
@@ -103,6 +114,73 @@ namespace EhpnStandIn
 			}
 			Console.WriteLine(request.Url.AbsolutePath + " " + message.LocalName + " " + klient + " " + printed);
 			return root.OuterXml;
+		}
+
+		private static readonly Dictionary<string, string[]> s_Filings = new Dictionary<string, string[]>();
+
+		private static void Adis(HttpListenerContext context)
+		{
+			HttpListenerRequest request = context.Request;
+			string answer, printed;
+			if (request.Url.AbsolutePath == "/adis/podani" && request.HttpMethod == "POST")
+			{
+				var body = new System.IO.MemoryStream();
+				request.InputStream.CopyTo(body);
+				var cms = new SignedCms();
+				var filing = new XmlDocument();
+				try
+				{
+					cms.Decode(body.ToArray());
+					cms.CheckSignature(true);
+					filing.LoadXml(Encoding.UTF8.GetString(cms.ContentInfo.Content));
+				}
+				catch (Exception e)
+				{
+					Finish(context, Chyba(e is XmlException ? "podání není XML: " + e.Message : "podání není podepsáno (PKCS#7): " + e.Message));
+					Console.WriteLine(request.Url.AbsolutePath + " - " + (e is XmlException ? "XML?" : "PKCS#7?"));
+					return;
+				}
+				string id = (++s_LastId).ToString();
+				string heslo = Guid.NewGuid().ToString("N").Substring(0, 8);
+				s_Filings[id] = new[] { heslo, filing.DocumentElement.Name };
+				answer = "<Odpoved><Potvrzeni ID_Predani='" + id + "' Heslo='" + heslo + "'/></Odpoved>";
+				printed = id + " " + filing.DocumentElement.Name;
+			}
+			else if (request.Url.AbsolutePath == "/adis/stav")
+			{
+				string id = request.QueryString["C"];
+				string[] kept;
+				if (id == null || !s_Filings.TryGetValue(id, out kept) || kept[0] != request.QueryString["H"])
+				{
+					answer = Chyba("podání " + id + " s tímto heslem neexistuje");
+					printed = id + " Chyby";
+				}
+				else
+				{
+					answer = "<Stav><stav_podapl>1</stav_podapl><stav_podapl_text>podání " + kept[1] + " přijato</stav_podapl_text></Stav>";
+					printed = id + " 1";
+				}
+			}
+			else
+			{
+				answer = Chyba("neznámá služba " + request.Url.AbsolutePath);
+				printed = "Chyby";
+			}
+			Finish(context, answer);
+			Console.WriteLine(request.Url.AbsolutePath + " " + printed);
+		}
+
+		private static string Chyba(string text)
+		{
+			return "<Chyby><Chyba>" + System.Security.SecurityElement.Escape(text) + "</Chyba></Chyby>";
+		}
+
+		private static void Finish(HttpListenerContext context, string xml)
+		{
+			byte[] body = Encoding.UTF8.GetBytes(xml);
+			context.Response.ContentType = "text/xml; charset=utf-8";
+			context.Response.OutputStream.Write(body, 0, body.Length);
+			context.Response.Close();
 		}
 
 		private static XmlElement Child(XmlElement parent, string localName)
