@@ -103,11 +103,28 @@ namespace Telvovio.Ehpn.Interface
                 return (string)env;
             return GEhpnCommon.SerializeEnvelope(env, env.GetType(), "http://schemas.cssz.cz/nem/DZDPN20", root);
         }
+
+        /// <summary>XML text of a DZDPN 2.0 request (root DZDPN).</summary>
+        public static string SerializeEnvelopeDZDPN2(DZDPN20V2.DzdpnType env)
+        {
+            return SerializeEnvelopeMessage(env, "DZDPN");
+        }
     }
 
     /// <summary>Zprávy DZNP 2.5 (VREP), jako <see cref="GEhpnDZDPNCommonV2"/>.</summary>
     public static class GEhpnDZNP25Common
     {
+        /// <summary>Jmenný prostor zpráv DZNP 2.5 (schéma není v kódu; zvolen jako u DZDPN 2.0).</summary>
+        public const string Ns = "http://schemas.cssz.cz/nem/DZNP25";
+
+        /// <summary>XML text of a DZNP message (a text passes as it is) under the root in the DZNP 2.5 namespace.</summary>
+        public static string SerializeEnvelopeMessage(object env, string root)
+        {
+            if (env is string)
+                return (string)env;
+            return GEhpnCommon.SerializeEnvelope(env, env.GetType(), Ns, root);
+        }
+
         public static object oDeserializeEnvelopeMessage(string xml, string root, Type typ)
         {
             return GEhpnDZDPNCommonV2.oDeserializeEnvelopeMessage(xml, root, typ);

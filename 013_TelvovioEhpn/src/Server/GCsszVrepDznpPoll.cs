@@ -92,7 +92,7 @@ namespace Telvovio.Ehpn.Server
 
         public override string SerializeEnvelope(object env)
         {
-            return GEhpnDZDPNCommonV2.SerializeEnvelopeMessage(env, env is DznpOdpovedType ? "DZNPOdpoved" : "DZNP");
+            return GEhpnDZNP25Common.SerializeEnvelopeMessage(env, env is DznpOdpovedType ? "DZNPOdpoved" : "DZNP");
         }
 
         public override object DeserializeResponse(string xml)

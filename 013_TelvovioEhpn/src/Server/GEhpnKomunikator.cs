@@ -20,7 +20,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Security.Service;
 using System.IO.Compression;
-using Telvovio.General.SupportUtils;
+//using Telvovio.General.SupportUtils;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Wfl.Server;
 using System.Security.Cryptography;
@@ -134,14 +134,14 @@ namespace Telvovio.Ehpn.Server
             wb.Add("S.typ_rozhrani=?", new GInt32(20));
             wb.Add("S.aktivita=?", new GInt32(100));
             List<GDznpSubmitSetupDto> rrLs = new GSelectBuilder<GDznpSubmitSetupDto>()
-                .Add("S.id_nes", null)
-                .Add("S.id_podani", null)
-                .Add("S.rc", null)
+                .Add("S.id_nes")
+                .Add("S.id_podani")
+                .Add("S.rc")
                 .Add("S.jmeno", "prijmeni")
-                .Add("S.dat_nar", null)
+                .Add("S.dat_nar")
                 .From("VAS.RPNSESG", "S", null)
                 .Where(wb)
-                .Execute<GDznpSubmitSetupDto>(Database);
+                .Execute<GDznpSubmitSetupDto>(Database) as List<GDznpSubmitSetupDto>;
             return rrLs;
         }
 
@@ -286,7 +286,7 @@ namespace Telvovio.Ehpn.Server
         {
             errBussinesTxt = "";
             var pollstep = new Telvovio.Ehpn.Server.GCsszVrepDznpPoll();
-            pollstep.TestVysledek = VysledekVolaniTest.NormalniBehem;
+            pollstep.TestVysledek = VysledekVolaniTest.Vrat_Skutecnost;
             bool signwithAIB = m_iZdroj == 10 ||
                 Configuration.GetDatabaseParameter("pam_ehpn_sgnaib", false);
             try
@@ -453,7 +453,7 @@ namespace Telvovio.Ehpn.Server
         /// <summary>
         /// Only the calendar day is compared, so the time of day is ignored.
         /// </summary>
-        bool _jeToday(GDate db)
+        bool _jeToday(DateTime db)
         {
             GDate nd = DateTime.Today;
             
@@ -544,7 +544,7 @@ namespace Telvovio.Ehpn.Server
             sw.Add("corrid", null)
                 .From("vas.rpnlcid", null, null)
                 .Where(new GWhere("vs=? AND pollok=? AND typ_dzdpn=?", vs, new GInt16(0), new GInt16(typ_davky)));
-            return sw.Execute<GRpnlcidDto2>(Database);
+            return (List<GRpnlcidDto2>)sw.Execute<GRpnlcidDto2>(Database);
         }
 
 
@@ -624,7 +624,7 @@ namespace Telvovio.Ehpn.Server
             GCsszVrepDzdpnSubmit submit = new GCsszVrepDzdpnSubmit();
             submit.SerializeEnvelope(ods);
 
-            submit.TestVysledek = VysledekVolaniTest.NormalniBehem;
+            submit.TestVysledek = VysledekVolaniTest.Standard;
             bool signwithAIB = m_iZdroj == 10 ||
                 Configuration.GetDatabaseParameter("pam_ehpn_sgnaib", false);
             string b64cont = GEhpnStatic.getBase64FromXmlString(GEhpnDZDPNCommonV2.SerializeEnvelopeDZDPN2(ods));
@@ -642,7 +642,7 @@ namespace Telvovio.Ehpn.Server
                 "VALUES (?,?,?,?,?,?,?,?)";
 
             Database.SQL.Execute(sql,
-                corrId,
+                (GString)corrId,
                 m_sVS,
                 new GDate(ods.IntervalNotifikaci.DatumOd),
                 new GDate(ods.IntervalNotifikaci.DatumDo),
@@ -657,7 +657,7 @@ namespace Telvovio.Ehpn.Server
         private DZDPN20V2.DzdpnOdpovedType Trans_Commit_dzdpnPoll(GString corrid)
         {
             var pollstep = new Telvovio.Ehpn.Server.GCsszVrepDzdpnPoll();
-            pollstep.TestVysledek = VysledekVolaniTest.NormalniBehem;
+            pollstep.TestVysledek = VysledekVolaniTest.Vrat_Skutecnost;
             bool signwithAIB = m_iZdroj == 10 ||
                 Configuration.GetDatabaseParameter("pam_ehpn_sgnaib", false);
             try
@@ -852,10 +852,10 @@ namespace Telvovio.Ehpn.Server
             if (serv._jeSimulace)
             {
                 return
-                    Interface.InfoOPrevzetiPodaniSO.GIkreDpnInfoOPrevzetiPodaniSOSimulace._xml2objOdpoved_RES();
+                    Interface.InfoOPrevzetiPodaniSO.GIkreDpnInfoOPrevzetiPodaniSOSimulace._objOdpoved_RES();
             }
 
-            serv.TestVysledek = VysledekVolaniTest.NormalniBehem;
+            serv.TestVysledek = VysledekVolaniTest.NEKONTROLOVAT;
             serv.Execute(reqData);
 
             return serv.Odpoved;
@@ -871,11 +871,11 @@ namespace Telvovio.Ehpn.Server
                 WsConfiguration conf = servDpn.GetConfig();
                 _setupConfig(ref conf);
                 var reqData = vytvorVratPodaniSO_REQ(spravcePojisteni);
-                servDpn.TestVysledek = VysledekVolaniTest.NormalniBehem;
+                servDpn.TestVysledek = VysledekVolaniTest.Standard;
 
                 if (testfile != null)
                 {
-                    servDpn.TestVysledek = VysledekVolaniTest.ZalohaMisto;
+                    servDpn.TestVysledek = VysledekVolaniTest.File;
                     servDpn.TestSouborOdpoved = testfile;
                 }
 

@@ -15,6 +15,11 @@ namespace Telvovio.Ehpn.Interface.DZDPN20V2
         /// <summary>Certifikát, kterým VREP šifruje odpověď (DER); prázdný, není-li ve zprávě.</summary>
         public byte[] SifrovaciCertifikat = new byte[0];
 
+        public ZamestnavatelType Zamestnavatel;
+
+        /// <summary>Období, za které se notifikace vracejí.</summary>
+        public IntervalNotifikaciType IntervalNotifikaci;
+
         [XmlAnyElement]
         public XmlElement[] Any;
     }
@@ -28,5 +33,20 @@ namespace Telvovio.Ehpn.Interface.DZDPN20V2
 
         [XmlAnyElement]
         public XmlElement[] Any;
+    }
+
+    public partial class ZamestnavatelType
+    {
+        /// <summary>Variabilní symbol zaměstnavatele.</summary>
+        public string VS;
+    }
+
+    public partial class IntervalNotifikaciType
+    {
+        [XmlElement(DataType = "date")]
+        public System.DateTime DatumOd;
+
+        [XmlElement(DataType = "date")]
+        public System.DateTime DatumDo;
     }
 }
