@@ -64,6 +64,39 @@ namespace Telvovio.Ids2.WsProxy.Tests
             public void EndRequest() { }
         }
 
+        private sealed class SystemConfiguration : IGSystemConfiguration
+        {
+            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
+            public string GetSystemParameter(string name, string defaultValue) => Values.TryGetValue(name, out string v) ? v : defaultValue;
+        }
+
+        // the vault of the application server: the employer's certificate for MPSV (pam_mpsv_ei_cer)
+        private sealed class Vault : IGSecuredVault
+        {
+            private sealed class Cert : ICertificateSecret
+            {
+                public X509Certificate2 Certificate { get; set; }
+                public bool IsCertificateDateValid => true;
+                public bool Exists => Certificate != null;
+                public string Path => "pam_mpsv_ei_cer";
+                public SecretScope Scope => SecretScope.Machine;
+                public string VaultId => "test";
+                public void Dispose() { }
+            }
+            public X509Certificate2 Certificate;
+            public string Name => "test";
+            public string Id => "test";
+            public IPasswordSecret GetPasswordSecret(string path) => null;
+            public ICertificateSecret GetCertificateSecret(string path) => new Cert { Certificate = path == "pam_mpsv_ei_cer" ? Certificate : null };
+        }
+
+        // the calling server logic: the connector's executor works in its database
+        private class Volajici : GAppLogic
+        {
+            public Volajici(Telvovio.Support.Database.GDatabase db) : base(db) { }
+            public T Server<T>() where T : GAppLogic, new() { return CreateServer<T>(); }
+        }
+
         private const string Ovm = "00064581";
         private const string UkonceniNs = "urn:cz:isvs:cssz:schemas:IkreDpnInfoOUkonceniDpn:v1";
         private const string Certificate = "MIICCjCCAXOgAwIBAgIUXwQDD/7XJJ5WUtQyODaPadMAN9cwDQYJKoZIhvcNAQELBQAwFzEVMBMGA1UEAwwMZUhQTiBTTyB0ZXN0MB4XDTI2MTIxNTAxMzczOVoXDTQ2MTIxMDAxMzczOVowFzEVMBMGA1UEAwwMZUhQTiBTTyB0ZXN0MIGfMA0GCSqGSIb3DQEBAQUAA4GNADCBiQKBgQC8y87AbeBgDzUoN8KKQnBQfIQROhyfFw6QSKtZlXNb1YqpWF7BKTY2qQ8r0v3u2gnTrpleES8lXkM2hyj3Yw0QouRseF6VST65NJNnoJLYy12L2eeDfUutNU/g7w8jWUyF95stfIMcxrUBYuJ0N9x//mVfFHfBtT1SMRVNReg82QIDAQABo1MwUTAdBgNVHQ4EFgQUawMg6J6Q+tOewKqAHn/r96VT+G8wHwYDVR0jBBgwFoAUawMg6J6Q+tOewKqAHn/r96VT+G8wDwYDVR0TAQH/BAUwAwEB/zANBgkqhkiG9w0BAQsFAAOBgQBaay2gqpepWeEIVVikQCUCyyz3RbXMGrSRjkd5EuwTYorKuWbPSqlsH7Zkjeb/Yun6LGStoTR7ycjT5fl54fr2Ckl2MRMBVc5G27rSV9obsTGXAthSsyh1rjbeAzFvhCZW08NXwbD9Yg+zDxzdJ5ZWQ0cjtnkUOsa+72wW821T4Q==";
@@ -241,6 +274,40 @@ namespace Telvovio.Ids2.WsProxy.Tests
             XmlDocument chyby = Service(new CsszVrep(), "ZavolejAdisPortalStavPodani", "URAD\\mzdy")
                 .ZavolejAdisPortalStavPodani(m_Url + "adis/stav", "0#5001#spatne");
             Assert.Equal("Chyby", chyby.DocumentElement.Name);
+        }
+
+        [Fact]
+        public void IncomeOfAnEmployee_GoesToMpsvSignedInAGovTalkMessage_AndWithoutApiKeyIsRefused()
+        {
+            var configuration = new SystemConfiguration();
+            configuration.Values["pam_mpsv_ei_url"] = m_Url + "mpsv";
+            GComponentCatalog.ReplaceRegistration<IGSystemConfiguration>(configuration);
+            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault { Certificate = m_AdisCert });
+            try
+            {
+                using (var session = new Telvovio.ModuleTests.ModuleSession("core.sql"))
+                {
+                    System.Reflection.MethodInfo set = typeof(GConfiguration).GetMethod("SetDatabaseParameter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(string), typeof(string) }, null);
+                    var exec = new Volajici(session.Db).Server<Telvovio.Ehpn.Server.GMpsvKonektorExec>();
+
+                    // no API key of the employer: refused before anything is sent
+                    GException refused = Assert.ThrowsAny<GException>(() => exec.PoslatPoskytnutiPrijmu("00064581", "mzdy@urad.cz", "<PoskytnutiPrijmu/>", "", "GINIS"));
+                    Assert.Equal(23744013, ((GException)refused.InnerException).Code);
+                    Assert.Empty(Printed());
+
+                    set.Invoke(session.Context.GetConfiguration(), new object[] { "pam_mpsv_ei_key", "klic-mzdy" });
+                    Telvovio.Ehpn.Interface.PoskytnutiPrijmuResponse answer = exec.PoslatPoskytnutiPrijmu("00064581", "mzdy@urad.cz",
+                        "<PoskytnutiPrijmu><Zamestnanec rc='8001011234'><Prijem mesic='2026-11'>41250</Prijem></Zamestnanec></PoskytnutiPrijmu>", "", "GINIS");
+                    Assert.Equal("OK", answer.status);
+                    // the register verified the message's signature and read the employer and the data
+                    Assert.Equal(new[] { "/mpsv/postIncome 00064581 PoskytnutiPrijmu" }, Printed());
+                }
+            }
+            finally
+            {
+                GComponentCatalog.Unregister<IGSystemConfiguration>();
+                GComponentCatalog.Unregister<IGSecuredVault>();
+            }
         }
     }
 }

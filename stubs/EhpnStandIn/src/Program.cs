@@ -10,6 +10,10 @@
 // answers the state of a kept filing (<Stav><stav_podapl>1</stav_podapl><stav_podapl_text/></Stav>). An unsigned
 // filing, a filing that is no XML or an unknown number/password gets the error protocol <Chyby><Chyba/></Chyby>.
 // Printed as "<path> <ID_Predani or C> <root of the filing or state>".
+// Under /mpsv/ it stands in for the MPSV income service: POST /mpsv/postIncome takes a GovTalk message (header
+// X-API-Key required, else 401) whose enveloped XML signature must verify (else 400) and answers
+// <PoskytnutiPrijmuResponse><status>OK</status></PoskytnutiPrijmuResponse>; an error is an RFC 7807 problem as
+// XML. Printed as "<path> <Key of type ico> <root of the Body's data>" or "<path> <status> <code>".
 //   mono EhpnStandIn.exe --port N
 using System;
 using System.Collections.Generic;
@@ -40,6 +44,11 @@ namespace EhpnStandIn
 			while (true)
 			{
 				HttpListenerContext context = listener.GetContext();
+				if (context.Request.Url.AbsolutePath.StartsWith("/mpsv/"))
+				{
+					Mpsv(context);
+					continue;
+				}
 				if (context.Request.Url.AbsolutePath.StartsWith("/adis/"))
 				{
 					Adis(context);
@@ -170,15 +179,75 @@ namespace EhpnStandIn
 			Console.WriteLine(request.Url.AbsolutePath + " " + printed);
 		}
 
+		private const string GovTalk = "http://www.govtalk.gov.uk/CM/envelope";
+
+		private static void Mpsv(HttpListenerContext context)
+		{
+			HttpListenerRequest request = context.Request;
+			int status = 200;
+			string answer, printed;
+			var message = new XmlDocument { PreserveWhitespace = true };
+			var ns = new XmlNamespaceManager(message.NameTable);
+			ns.AddNamespace("g", GovTalk);
+			ns.AddNamespace("ds", "http://www.w3.org/2000/09/xmldsig#");
+			if (request.Url.AbsolutePath != "/mpsv/postIncome" || request.HttpMethod != "POST")
+			{
+				status = 404;
+				answer = Problem(404, "NOT_FOUND", "no service " + request.Url.AbsolutePath);
+				printed = "404 NOT_FOUND";
+			}
+			else if (string.IsNullOrEmpty(request.Headers["X-API-Key"]))
+			{
+				status = 401;
+				answer = Problem(401, "API_KEY", "X-API-Key missing");
+				printed = "401 API_KEY";
+			}
+			else
+			{
+				bool signedOk = false;
+				try
+				{
+					message.Load(request.InputStream);
+					var signed = new System.Security.Cryptography.Xml.SignedXml(message);
+					signed.LoadXml((XmlElement)message.SelectSingleNode("/g:GovTalkMessage/ds:Signature", ns));
+					signedOk = signed.CheckSignature();
+				}
+				catch (Exception)
+				{
+				}
+				XmlNode data = signedOk ? message.SelectSingleNode("/g:GovTalkMessage/g:Body/*", ns) : null;
+				if (data == null)
+				{
+					status = 400;
+					answer = Problem(400, "SIGNATURE", "no signed GovTalk message with data");
+					printed = "400 SIGNATURE";
+				}
+				else
+				{
+					answer = "<PoskytnutiPrijmuResponse><status>OK</status></PoskytnutiPrijmuResponse>";
+					printed = message.SelectSingleNode("//g:Keys/g:Key[@Type='ico']", ns)?.InnerText + " " + data.LocalName;
+				}
+			}
+			context.Response.StatusCode = status;
+			Finish(context, answer, "application/xml");
+			Console.WriteLine(request.Url.AbsolutePath + " " + printed);
+		}
+
+		private static string Problem(int status, string code, string detail)
+		{
+			return "<problem xmlns='urn:ietf:rfc:7807'><status>" + status + "</status><code>" + code + "</code><detail>" +
+				System.Security.SecurityElement.Escape(detail) + "</detail></problem>";
+		}
+
 		private static string Chyba(string text)
 		{
 			return "<Chyby><Chyba>" + System.Security.SecurityElement.Escape(text) + "</Chyba></Chyby>";
 		}
 
-		private static void Finish(HttpListenerContext context, string xml)
+		private static void Finish(HttpListenerContext context, string xml, string contentType = "text/xml; charset=utf-8")
 		{
 			byte[] body = Encoding.UTF8.GetBytes(xml);
-			context.Response.ContentType = "text/xml; charset=utf-8";
+			context.Response.ContentType = contentType;
 			context.Response.OutputStream.Write(body, 0, body.Length);
 			context.Response.Close();
 		}
