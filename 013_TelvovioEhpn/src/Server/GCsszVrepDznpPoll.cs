@@ -69,12 +69,12 @@ namespace Telvovio.Ehpn.Server
                 }
                 else
                 {
-                    throw new GEhpnDataException(23790220, 24450073, m_oEnvelope.GetType().Name);
+                    throw new GEhpnDataException(23790225, 24450073, m_oEnvelope.GetType().Name);
                 }
             }
             catch (Exception e)
             {
-                GEhpnException ohne = new GEhpnException(23790219, 24450004, e, Metoda.ToString());
+                GEhpnException ohne = new GEhpnException(23790224, 24450004, e, Metoda.ToString());
                 m_oVyjimka = ohne;
                 throw ohne;
             }

@@ -56,11 +56,11 @@ namespace Telvovio.Ehpn.Server
                 m_bAib = true;
                 m_sAibDateTimeFilePart = DateTime.Now.ToString("yyMMdd.HHmmss");
                 if (envelope == null)
-                    throw new GArgumentNullException(23790130, "envelope");
+                    throw new GArgumentNullException(23790226, "envelope");
                 m_oPozadavek = (GVrepPollReqDataDto)envelope;
                 WsConfiguration c = GetConfig();
                 if (String.IsNullOrWhiteSpace(c.WsVrepUrl))
-                    throw new GArgumentException(23790175, 23790032);
+                    throw new GArgumentException(23790227, 23790032);
                 AibComment("VREP poll: Class:" + m_oPozadavek.elp_class + " VS:" + m_oPozadavek.vs + " CorrID:" + m_oPozadavek.corrid);
                 GVREPSender sender = new GVREPSender(c.WsVrepUrl, m_oPozadavek.elp_class, m_oPozadavek.vs,
                                                      c.ProxyUrl, c.ProxyUserName, c.ProxyPassword, c.WsTimeout);
@@ -72,7 +72,7 @@ namespace Telvovio.Ehpn.Server
             }
             catch (Exception e)
             {
-                GEhpnException ex = new GEhpnException(23790176, 23790044, e);
+                GEhpnException ex = new GEhpnException(23790228, 23790044, e);
                 ZalogujSoapAibEhpn("ERROR", ex.LongMessage);
                 throw ex;
             }
