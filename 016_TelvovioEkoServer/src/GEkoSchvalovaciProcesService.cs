@@ -84,12 +84,12 @@ namespace Telvovio.Eko.Server
             foreach (GFilter<FilterWflvdfk> filter in rq.Filters)
             {
                 GWhere gw = new GWhere(filter);
-                if (filter.FilterId == FilterWflvdfk.Passive)
+                if (filter.FilterId == FilterWflvdfk.passive_history)
                 {
                     passive = (bool)GBoolean.Parse(filter.Value);
                     continue;
                 }
-                if (filter.FilterId == FilterWflvdfk.HybridElektronicProcess)
+                if (filter.FilterId == FilterWflvdfk.ktg_typ)
                 {
                     gw.Column = WFLSPID_TABLE_NAME + "." + filter.FilterId.ToString();
                     where.Add(gw);
@@ -137,25 +137,25 @@ namespace Telvovio.Eko.Server
                 if (wfl.krg_rsp.IsNull)
                     wfl.krg_rsp = GFinancniKontrolaService.GetKrgRsp(wfl);
 
-                wfl.dat_pod_column = wfl.dat_pod;
-                wfl.dat_vyriz_column = wfl.stav_kontroly == FKStavKontroly.NoveVydany || wfl.stav_kontroly == FKStavKontroly.Podepsany ? wfl.dat_vyriz : GDate.Null;
+                wfl.dat_pod_column = (GDate)wfl.dat_pod;
+                wfl.dat_vyriz_column = wfl.stav_kontroly == FKStavKontroly.Dokončen || wfl.stav_kontroly == FKStavKontroly.Zaevidován ? wfl.dat_vyriz : GDate.Null;
 
                 if (wfl.ktg_typ >= 110 && wfl.ktg_typ < 160) //Proces hybridnich dokumentu
                 {
-                    wfl.typ_procesu = FKTypProcesu.ProcesHybridnihoDokumentu;
+                    wfl.typ_procesu = FKTypProcesu.FK;
                 }
                 else if (wfl.ktg_typ == 160) //Proces el. schvaleni
                 {
-                    wfl.typ_procesu = FKTypProcesu.ElSchvalovaciProces;
+                    wfl.typ_procesu = FKTypProcesu.UK;
                 }
                 else if (wfl.ktg_typ == 170) //Proces el. schvaleni
                 {
-                    wfl.typ_procesu = FKTypProcesu.ElSchvalovaciProcesAgregovane;
+                    wfl.typ_procesu = FKTypProcesu.PK;
                 }
                 else if (wfl.ixp == wfl.ixp_zdroj && !(wfl.ixp.IsNullOrEmptyOrWhiteSpaceValue() || wfl.ixp_zdroj.IsNullOrEmptyOrWhiteSpaceValue())) //Primarni proces
                 {
-                    wfl.typ_procesu = FKTypProcesu.ElektronickyDokument;
-                    wfl.dat_vyriz_column = wfl.stav_kontroly == FKStavKontroly.NoveVydany || wfl.stav_kontroly == FKStavKontroly.Podepsany ? GDate.Parse(wfl.dat_vyriz_spd) : GDate.Null;
+                    wfl.typ_procesu = FKTypProcesu.Kontrola;
+                    wfl.dat_vyriz_column = wfl.stav_kontroly == FKStavKontroly.Dokončen || wfl.stav_kontroly == FKStavKontroly.Zaevidován ? GDate.Parse(wfl.dat_vyriz_spd) : GDate.Null;
                     wfl.zpracovatel = wfl.ixs_fun_zdroj;
                     wfl.zpracovatel_txt = wfl.ixs_fun_zdroj_txt;
                 }
@@ -164,19 +164,19 @@ namespace Telvovio.Eko.Server
                     wfl.typ_procesu = (FKTypProcesu)(-1);
                 }
                 
-                if (wfl.typ_procesu != FKTypProcesu.ElektronickyDokument)
+                if (wfl.typ_procesu != FKTypProcesu.Kontrola)
                 {
                     wfl.zpracovatel = wfl.ixs_fun;
                     wfl.zpracovatel_txt = wfl.ixs_fun_txt;
                 }
-                if (wfl.typ_procesu == FKTypProcesu.ElektronickyDokument && wfl.stav_kontroly == FKStavKontroly.Nedokonceny && wfl.ixs_ssa.IsNullOrEmptyOrWhiteSpaceValue())
+                if (wfl.typ_procesu == FKTypProcesu.Kontrola && wfl.stav_kontroly == FKStavKontroly.Připraven_Ke_Schválení && wfl.ixs_ssa.IsNullOrEmptyOrWhiteSpaceValue())
                 {
                     GWflsssaDataSet.SeznamDataTable seznam = wflsssaServer.GetData(new GFilter<FilterWflsssa>[]
                     {
                         FilterWflsssa.ico.FilterEqual(EkoParams.Ico),
                         FilterWflsssa.ixs_typ.FilterEqual(wfl.ixs_typ),
                         FilterWflsssa.ktg_typ.FilterEqual(wfl.ktg_typ),
-                        FilterWflsssa.IxsFun.FilterEqual(wfl.ixs_fun),
+                        FilterWflsssa.ixs_fun.FilterEqual(wfl.ixs_fun),
                         FilterWflsssa.krg_rsp.FilterEqual(wfl.krg_rsp)
                     }, false);
                     if (seznam.Count == 1)
@@ -204,7 +204,7 @@ namespace Telvovio.Eko.Server
                 .Add(WflvdfkTable.IxpZdroj, ixp)
                 .Add(WflvdfkTable.Rok, rok)
                 .Add(WflvdfkTable.RadekDfk, max_radek_dfk)
-                .AddDZ((int)WflvdfkTable.Aktivita.EnumBase.DalsiSchvaleni);
+                .AddDZ((short)WflvdfkTable.Aktivita.EnumBase.DalsiSchvaleni);
             builder.RunInsert(this.Database, "vas." + FK_TABLE_NAME, true);
 
             return new GServiceSaveResponse<GWflvdfkDto>(
@@ -237,7 +237,7 @@ namespace Telvovio.Eko.Server
                         FilterWflsssa.ixs_typ.FilterEqual(proces.ixs_typ),        
                         FilterWflsssa.ktg_typ.FilterEqual(proces.ktg_typ),
                         FilterWflsssa.ico.FilterEqual(EkoParams.Ico),
-                        FilterWflsssa.IxsFun.FilterEqual(SessionInfo.IxsFun),
+                        FilterWflsssa.ixs_fun.FilterEqual(SessionInfo.IxsFun),
                         FilterWflsssa.krg_rsp.FilterEqual(proces.krg_rsp)
                     };
                     var wflsssaDt = CreateServer<GWflsssa>().GetData(filtersSsaGet, false);
@@ -261,7 +261,7 @@ namespace Telvovio.Eko.Server
                     var method = approvalProcessServer.LoadProcessHistory(new GServiceListRequest<ColWflhzps>()
                     {
                         Filters = new[] {
-                                ColWflhzps.IxsSpd.FilterEqual(proces.ixs_spd)
+                                ColWflhzps.ixs_spd.FilterEqual(proces.ixs_spd)
                             }
                     }, proces.ixp, false, false);
                     historyUkony = (List<GWflSchvalovaciProcesDto>)method.Data;
@@ -302,16 +302,16 @@ namespace Telvovio.Eko.Server
                         {
                             var filters = new List<GFilter<FilterGinsfun>>();
                             filters.Add(FilterGinsfun.ixs_fun.FilterEqual(ukony[i].ixs_fun_komu));
-                            filters.Add(FilterGinsfun.IxsSsa.FilterEqual(rq.Data.ixs_ssa));
-                            filters.Add(FilterGinsfun.IxsSro.FilterEqual(ukonHistory.ixs_sro));
-                            filters.Add(FilterGinsfun.IxsSro2.FilterEqual(ukonHistory.ixs_sro));
-                            filters.Add(FilterGinsfun.StavFun.FilterEqual(new GInt16(100)));
-                            filters.Add(FilterGinsfun.SExek.FilterEqual(new GInt16(100)));
+                            filters.Add(FilterGinsfun.WflvsrfFilterIxsSsa.FilterEqual(rq.Data.ixs_ssa));
+                            filters.Add(FilterGinsfun.WflvsrfFilterIxsSro.FilterEqual(ukonHistory.ixs_sro));
+                            filters.Add(FilterGinsfun.OptionalSrFilterIxsSro.FilterEqual(ukonHistory.ixs_sro));
+                            filters.Add(FilterGinsfun.aktivita.FilterEqual(new GInt16(100)));
+                            filters.Add(FilterGinsfun.ReferentAktivita.FilterEqual(new GInt16(100)));
                             if (!ukonHistory.id_alg.IsNullOrEmptyOrWhiteSpaceValue())
                             {
-                                filters.Add(FilterGinsfun.SpusHvl.FilterEqual(ukonHistory.id_alg));
-                                filters.Add(FilterGinsfun.NaCo.FilterEqual(proces.ixp));
-                                filters.Add(FilterGinsfun.Rok.FilterEqual(EkoParams.Rok));
+                                filters.Add(FilterGinsfun.Algoritmus.FilterEqual(ukonHistory.id_alg));
+                                filters.Add(FilterGinsfun.AlgoritmusIxp.FilterEqual(proces.ixp));
+                                filters.Add(FilterGinsfun.EkoRok.FilterEqual(EkoParams.Rok));
                             }
 
                             var wflsssaDt = CreateServer<GGinsfun>().GetData(filters.ToArray(), false);
@@ -370,7 +370,7 @@ namespace Telvovio.Eko.Server
                 .AddKey(WflvdfkTable.Ixp, proces.ixp)
                 .AddKey(WflvdfkTable.IxpZdroj, proces.ixp_zdroj)
                 .AddKey(WflvdfkTable.RadekDfk, proces.radek_dfk)
-                .AddDZ((int)WflvdfkTable.Aktivita.EnumBase.DokumentPodepisovan)
+                .AddDZ((short)WflvdfkTable.Aktivita.EnumBase.DokumentPodepisovan)
                 ;
             builder.RunUpdate(this.Database, "vas." + FK_TABLE_NAME);
 
@@ -406,7 +406,7 @@ namespace Telvovio.Eko.Server
                 .AddKey(WflvdfkTable.Ixp, proces.ixp)
                 .AddKey(WflvdfkTable.IxpZdroj, proces.ixp_zdroj)
                 .AddKey(WflvdfkTable.RadekDfk, proces.radek_dfk)
-                .AddDZ((int)WflvdfkTable.Aktivita.EnumBase.StornovanaZadostSchvalovatele);
+                .AddDZ((short)WflvdfkTable.Aktivita.EnumBase.StornovanaZadostSchvalovatele);
             builder.RunUpdate(this.Database, "vas." + FK_TABLE_NAME);
         }
 
@@ -429,7 +429,7 @@ namespace Telvovio.Eko.Server
                 .AddKey(WflvdfkTable.Ixp, proces.ixp)
                 .AddKey(WflvdfkTable.IxpZdroj, proces.ixp_zdroj)
                 .AddKey(WflvdfkTable.RadekDfk, proces.radek_dfk)
-                .AddDZ((int)WflvdfkTable.Aktivita.EnumBase.KonecPlatnostiDokladu)
+                .AddDZ((short)WflvdfkTable.Aktivita.EnumBase.KonecPlatnostiDokladu)
                 .AddDirect(WflvdfkTable.DatUkon, Database.DBConst.Sysdate);
             builder.RunUpdate(this.Database, "vas." + FK_TABLE_NAME);
 
