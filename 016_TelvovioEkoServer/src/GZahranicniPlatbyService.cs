@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.ServiceModel;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.ControlsLogic.Server;
-//using Telvovio.Esu.Server; // namespace declared by no part
+using Telvovio.Esu.Server;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
@@ -152,7 +152,7 @@ namespace Telvovio.Eko.Server
 			NactiGinsesuDetail(ginsEsuServ, reqData.ixs_esu, out idEsu, out typEsu, out nazev, out zkratka, out poznamka, out stupenVerifikace, out stat, out psc, out obec, out castObce, out ulice, out cisloOrientacni, out cisloPopisne, out kodUirAdr, out poBox, out telefon, out eMail, out fax, out obchodniJmeno, out typOrganizace, out ico, out dic, out rodneCislo, out jmeno, out prijmeni, out titulPred, out titulZa, out st0, out st1, out st2, out st3, out st4, out st5, out st6, out st7, out urPri, out esuTxt, out prizDph, out neaktObaInt, out url, out datNar, out bio, out kod_o, out pco, out ixsOso, out aktivita, out datZmena, out zmenuProv, out typUpadkuTxt, out urlUpadku, out ixsNad, out statSp, out gpsSirka, out gpsDelka, out prizUmrti, out datUmrti, out oc, out pohlavi, out rodStav, out typAdr, out rodPrijmeni, out mistoNar, out prezdivka, out ixsEsuZam, out idDs, out idGex, out datAktDs, out ixsEko, out prizInt);
 			retData.nazevP = nazev;
 
-			GGincstaDataSet.SeznamDataTable gincstaDT = CreateServer<GGincsta>().GetData(new GFilter<FilterGincsta>[] { FilterGincsta.NUM_.FilterEqual(stat) }, false);
+			GGincstaDataSet.SeznamDataTable gincstaDT = CreateServer<GGincsta>().GetData(new GFilter<FilterGincsta>[] { FilterGincsta.stat.FilterEqual(stat) }, false);
 
 			retData.statP = gincstaDT[0].stat_txt;
 			retData.stat_sis_aa_P = gincstaDT[0].stat_sis_aa;
@@ -162,7 +162,7 @@ namespace Telvovio.Eko.Server
 			retData.poBoxP = poBox;
 			retData.pscP = psc;
 
-			GGinspscDataSet.SeznamDataTable ginspscDT = CreateServer<GGinspsc>().GetData(new GFilter<FilterGinspsc>[] { FilterGinspsc.STAT_.FilterEqual(stat), FilterGinspsc.PSC_.FilterEqual(psc) }, false);
+			GGinspscDataSet.SeznamDataTable ginspscDT = CreateServer<GGinspsc>().GetData(new GFilter<FilterGinspsc>[] { FilterGinspsc.stat.FilterEqual(stat), FilterGinspsc.psc.FilterEqual(psc) }, false);
 
 			retData.postaP = ginspscDT[0].posta;
 			retData.obecP = obec;
@@ -181,7 +181,7 @@ namespace Telvovio.Eko.Server
 				GString pEsu = ginsEsuServ.IxsPrevSubjektu(reqData.ixs_esu);
 
 				// Načtení předchozího bankovního účtu
-				GEkosuciDataSet.SeznamDataTable ekosuciDT = CreateServer<GEkosuci>().GetData(new GFilter<FilterEkosuci>[] { FilterEkosuci.IXS_ESU_.FilterEqual(pEsu), FilterEkosuci.BU_CI_.FilterEqual(reqData.bu_ci), FilterEkosuci.SK_CI_.FilterEqual(reqData.sk_ci) }, false);
+				GEkosuciDataSet.SeznamDataTable ekosuciDT = CreateServer<GEkosuci>().GetData(new GFilter<FilterEkosuci>[] { FilterEkosuci.ixs_esu.FilterEqual(pEsu), FilterEkosuci.bu_ci.FilterEqual(reqData.bu_ci), FilterEkosuci.sk_ci.FilterEqual(reqData.sk_ci) }, false);
 
 				retData.ucetP = ekosuciDT[0].bu_ci;
 
@@ -194,7 +194,7 @@ namespace Telvovio.Eko.Server
 				else
 				{
 					// Načtení detailu účtu
-					GEkosuvlDataSet.SeznamDataTable ekosuvlDT = CreateServer<GEkosuvl>().GetData(new GFilter<FilterEkosuvl>[] { FilterEkosuvl.ROK_.FilterEqual(EkoParams.Rok), FilterEkosuvl.BU_VL_.FilterEqual(reqData.bu_ci), FilterEkosuvl.SK_VL_.FilterEqual(reqData.sk_ci) }, false);
+					GEkosuvlDataSet.SeznamDataTable ekosuvlDT = CreateServer<GEkosuvl>().GetData(new GFilter<FilterEkosuvl>[] { FilterEkosuvl.rok.FilterEqual(EkoParams.Rok), FilterEkosuvl.bu_vl.FilterEqual(reqData.bu_ci), FilterEkosuvl.sk_vl.FilterEqual(reqData.sk_ci) }, false);
 
 					retData.ixs_esu_ban = ekosuvlDT[0].ixs_esu_ban;
 				}
@@ -215,7 +215,7 @@ namespace Telvovio.Eko.Server
 				retData.statBNum = psB_num;
 				retData.nazevB = nazevB;
 
-				gincstaRow = CreateServer<GGincsta>().GetData(new GFilter<FilterGincsta>[] { FilterGincsta.NUM_.FilterEqual(psB_num) }, false)[0];
+				gincstaRow = CreateServer<GGincsta>().GetData(new GFilter<FilterGincsta>[] { FilterGincsta.stat.FilterEqual(psB_num) }, false)[0];
 
 				retData.statB = gincstaRow.stat_txt;
 				retData.stat_sis_aa_B = gincstaRow.stat_sis_aa;
@@ -225,7 +225,7 @@ namespace Telvovio.Eko.Server
 				retData.poBoxB = poB;
 				retData.pscB = pscB;
 
-				GGinspscDataSet.SeznamDataTable ginspscDT2 = CreateServer<GGinspsc>().GetData(new GFilter<FilterGinspsc>[] { FilterGinspsc.STAT_.FilterEqual(psB_num), FilterGinspsc.PSC_.FilterEqual(pscB) }, false);
+				GGinspscDataSet.SeznamDataTable ginspscDT2 = CreateServer<GGinspsc>().GetData(new GFilter<FilterGinspsc>[] { FilterGinspsc.stat.FilterEqual(psB_num), FilterGinspsc.psc.FilterEqual(pscB) }, false);
 
 				retData.postaB = ginspscDT2[0].posta;
 				retData.obecB = obeB;
@@ -233,7 +233,7 @@ namespace Telvovio.Eko.Server
 			}
 
 			// Načtení měny převáděného účtu
-			GEkosuvlDataSet.SeznamDataTable ekosuvlDT2 = CreateServer<GEkosuvl>().GetData(new GFilter<FilterEkosuvl>[] { FilterEkosuvl.ROK_.FilterEqual(reqData.rok), FilterEkosuvl.BU_VL_.FilterEqual(reqData.bu_vl), FilterEkosuvl.SK_VL_.FilterEqual(reqData.sk_vl) }, false);
+			GEkosuvlDataSet.SeznamDataTable ekosuvlDT2 = CreateServer<GEkosuvl>().GetData(new GFilter<FilterEkosuvl>[] { FilterEkosuvl.rok.FilterEqual(reqData.rok), FilterEkosuvl.bu_vl.FilterEqual(reqData.bu_vl), FilterEkosuvl.sk_vl.FilterEqual(reqData.sk_vl) }, false);
 
 			retData.ucetPlatceMena = ekosuvlDT2[0].mena;
 			retData.platbaMena = reqData.mena;
@@ -245,7 +245,7 @@ namespace Telvovio.Eko.Server
 			// Načtení banky směrované platby
 			if (!reqData.ixs_esu.IsNullOrEmptyOrWhiteSpaceValue() && !reqData.bu_ci.IsNullOrEmptyOrWhiteSpaceValue() && !reqData.sk_ci.IsNullOrEmptyOrWhiteSpaceValue())
 			{
-				GEkosuciDataSet.SeznamDataTable ekosuciDT2 = CreateServer<GEkosuci>().GetData(new GFilter<FilterEkosuci>[] { FilterEkosuci.IXS_ESU_.FilterEqual(reqData.ixs_esu), FilterEkosuci.BU_CI_.FilterEqual(reqData.bu_ci), FilterEkosuci.SK_CI_.FilterEqual(reqData.sk_ci) }, false);
+				GEkosuciDataSet.SeznamDataTable ekosuciDT2 = CreateServer<GEkosuci>().GetData(new GFilter<FilterEkosuci>[] { FilterEkosuci.ixs_esu.FilterEqual(reqData.ixs_esu), FilterEkosuci.bu_ci.FilterEqual(reqData.bu_ci), FilterEkosuci.sk_ci.FilterEqual(reqData.sk_ci) }, false);
 
 				retData.ucetPrijemceMena = ekosuciDT2[0].mena;
 				nazevEsuDt = ekosuciDT2[0].nazev;
@@ -325,7 +325,7 @@ namespace Telvovio.Eko.Server
 			GPopisDokladuDO popisDokl = CreateServer<GPopisDokladu>().GetPopisDokladu(reqData.ixp, ApplicationInfo.Faze, GInt16.Null, false);
 			if (popisDokl != null)
 			{
-				retData.popis = popisDokl.altText.BaseValue.Trim();
+				retData.popis = popisDokl.text.BaseValue.Trim();
 			}
 
 			// Kontrola kombinace číslo účtu, SEPA, IBAN
@@ -462,7 +462,7 @@ namespace Telvovio.Eko.Server
 				norm.value = 0;
 			}
 
-			GEkoctybDataSet.SeznamDataTable ekoctuDT = CreateServer<GEkoctyb>().GetData(new GFilter<FilterEkoctyb>[] { FilterEkoctyb.NUM_.FilterEqual(typBicB) }, false);
+			GEkoctybDataSet.SeznamDataTable ekoctuDT = CreateServer<GEkoctyb>().GetData(new GFilter<FilterEkoctyb>[] { FilterEkoctyb.typ_ban.FilterEqual(typBicB) }, false);
 
 			// BIC banky kupujícího
 			retData.bicB = ginsesuovbicc;
@@ -578,12 +578,12 @@ namespace Telvovio.Eko.Server
 
 			List<GFilter<FilterEkochra>> rdHra = new List<GFilter<FilterEkochra>>();
 			{
-				rdHra.Add(FilterEkochra.NUM_.FilterIn(reqData.hra_pop));
+				rdHra.Add(FilterEkochra.hra_pop.FilterIn(reqData.hra_pop));
 			}
 
 			if (rData.hra_pop_filter != null)
 			{
-				rdHra.Add(FilterEkochra.NUM_.FilterIn(rData.hra_pop_filter));
+				rdHra.Add(FilterEkochra.hra_pop.FilterIn(rData.hra_pop_filter));
 			}
 
 			GEkochraDataSet.SeznamDataTable rdHra3 = CreateServer<GEkochra>().GetData(rdHra.ToArray(), false);
@@ -601,7 +601,7 @@ namespace Telvovio.Eko.Server
 			}
 
 			// Kontrola konzistencie
-			GEkoczpzDataSet.SeznamDataTable rdZdZ = CreateServer<GEkoczpz>().GetData(new GFilter<FilterEkoczpz>[] { FilterEkoczpz.NUM_.FilterIn(reqData.zp_z) }, false);
+			GEkoczpzDataSet.SeznamDataTable rdZdZ = CreateServer<GEkoczpz>().GetData(new GFilter<FilterEkoczpz>[] { FilterEkoczpz.zp_z.FilterIn(reqData.zp_z) }, false);
 			if (rdZdZ.Count != 1)
 			{
 				validationResults.Add(new GValidationResult("zp_z", GResources.GetResourceText(33600029)));
@@ -615,7 +615,7 @@ namespace Telvovio.Eko.Server
 				}
 
 				// Kontrola konzistencie
-				GEkospltDataSet.SeznamDataTable rdT = CreateServer<GEkosplt>().GetData(new GFilter<FilterEkosplt>[] { FilterEkosplt.NUM_.FilterIn(reqData.pla_tit) }, false);
+				GEkospltDataSet.SeznamDataTable rdT = CreateServer<GEkosplt>().GetData(new GFilter<FilterEkosplt>[] { FilterEkosplt.pla_tit.FilterIn(reqData.pla_tit) }, false);
 				if (rdT.Count != 1)
 				{
 					validationResults.Add(new GValidationResult("pla_tit", GResources.GetResourceText(33600031)));

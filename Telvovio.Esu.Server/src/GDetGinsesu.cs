@@ -272,5 +272,48 @@ namespace Telvovio.Esu.Server
 			GString ixsPrev = GString.Parse(NactiRadek(ixsEsu, "ixs_prev", true)[0]);
 			return ixsPrev.IsNullOrEmpty || ixsPrev.Trimmed.IsNullOrEmpty ? ixsEsu : ixsPrev;
 		}
+
+		/// <summary>
+		/// The BIC row of a bank subject (vas.ekovbic: the code, its text, the bank's number and the kind of code, 0 a SWIFT BIC,
+		/// which 016 GZahranicniPlatbyService looks up in ekoctyb). A bank without a row leaves the values as given.
+		/// </summary>
+		public void ReadEkovbicDetail(GString ixsEsu, ref GString bic, ref GString bicTxt, ref GInt16 bicKod, ref GInt16 typBan)
+		{
+			DataTable tab = Database.SQL.GetDataTable("SELECT bic, bic_txt, bic_kod, typ_ban FROM vas.ekovbic WHERE ixs_esu = ?", ixsEsu);
+			if (tab.Rows.Count == 0)
+			{
+				return;
+			}
+			DataRow r = tab.Rows[0];
+			bic = GString.Parse(r[0]); bicTxt = GString.Parse(r[1]); bicKod = GInt16.Parse(r[2]); typBan = GInt16.Parse(r[3]);
+		}
+
+		/// <summary>
+		/// Checks the BIC of a recipient's bank of kind 0 (SWIFT): four letters of the bank, the two letters of the bank's state
+		/// (gincsta.stat_sis_aa), two letters or digits of the place and an optional branch of three. 0 when it holds, else 1 and
+		/// the reason in text. Other kinds of code are not checked here.
+		/// </summary>
+		public int BucTestBic(GString ixsEsuBan, GInt16 typBan, GString bic, GInt16 stat, out string text)
+		{
+			text = "";
+			if (typBan != null && !typBan.IsNull && typBan.BaseValue != 0)
+			{
+				return 0;
+			}
+			string kod = bic == null || bic.IsNull ? "" : bic.BaseValue.Trim().ToUpperInvariant();
+			if (!System.Text.RegularExpressions.Regex.IsMatch(kod, "^[A-Z]{6}[A-Z0-9]{2}([A-Z0-9]{3})?$"))
+			{
+				text = "BIC '" + kod + "' banky " + ixsEsuBan + " nemá tvar SWIFT (8 nebo 11 znaků).";
+				return 1;
+			}
+			DataTable statTab = Database.SQL.GetDataTable("SELECT stat_sis_aa FROM vas.gincsta WHERE stat = ?", stat);
+			string statAa = statTab.Rows.Count == 0 ? "" : Convert.ToString(statTab.Rows[0][0]).Trim().ToUpperInvariant();
+			if (statAa.Length > 0 && kod.Substring(4, 2) != statAa)
+			{
+				text = "BIC '" + kod + "' neodpovídá státu banky (" + statAa + ").";
+				return 1;
+			}
+			return 0;
+		}
 	}
 }

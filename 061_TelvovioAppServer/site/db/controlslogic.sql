@@ -30,10 +30,14 @@ CREATE TABLE vas.ekoscsk (
     sk_num      VARCHAR(11)
 );
 
--- BIC of a branch.
+-- BIC of a branch; its text, the bank's number and the kind of code (ekoctyb, 0 SWIFT) that Esu.Server's
+-- GDetGinsesu.ReadEkovbicDetail reads for 016 GZahranicniPlatbyService.
 CREATE TABLE vas.ekovbic (
     ixs_esu     VARCHAR(12) NOT NULL PRIMARY KEY,
-    bic         VARCHAR(11)
+    bic         VARCHAR(11),
+    bic_txt     VARCHAR(254),
+    bic_kod     SMALLINT,
+    typ_ban     SMALLINT DEFAULT 0
 );
 
 -- The first banks of the code list (codes and BICs of the Czech National Bank's list), each with its head office.
