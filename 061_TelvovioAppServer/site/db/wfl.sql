@@ -100,3 +100,9 @@ CREATE TABLE IF NOT EXISTS vas.wflsdcj (ixs_cj VARCHAR(12) NOT NULL PRIMARY KEY,
 -- A user's note on a document (057 GDetWflspid.UpdatePoznamkaWfldpzn).
 CREATE TABLE IF NOT EXISTS vas.wfldpzn (ixp VARCHAR(12) NOT NULL, ixs VARCHAR(12) NOT NULL, poznamka VARCHAR(254), dat_zmena DATETIME, zmenu_prov VARCHAR(12),
   PRIMARY KEY (ixp, ixs));
+-- Controls and approval processes of a document (wflvdfk: document ixp, its source ixp_zdroj, year, line radek_dfk; aktivita 300
+-- planned, 100 active, 500 cancelled, 600 ended): 016 GEkoSchvalovaciProcesService, 057 GFinancniKontrolaService.
+CREATE TABLE IF NOT EXISTS vas.wflvdfk (ixp VARCHAR(12) NOT NULL, ixp_zdroj VARCHAR(12) NOT NULL, rok SMALLINT, radek_dfk INTEGER NOT NULL,
+  ixs_spd VARCHAR(12), krg_rsp SMALLINT, ixs_fun_po VARCHAR(12), popis_dfk_po VARCHAR(254), ixs_fun_sr VARCHAR(12), popis_dfk_sr VARCHAR(254),
+  ixs_fun_hu VARCHAR(12), popis_dfk_hu VARCHAR(254), dat_ukon DATETIME, ixp_zdroj_prim VARCHAR(12), aktivita SMALLINT, dat_zmena DATETIME,
+  zmenu_prov VARCHAR(12), PRIMARY KEY (ixp, ixp_zdroj, radek_dfk));
