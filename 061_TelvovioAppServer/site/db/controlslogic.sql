@@ -65,7 +65,21 @@ CREATE TABLE vas.gincsta (
     stat        SMALLINT NOT NULL PRIMARY KEY,
     stat_sis_aa CHAR(2),
     priz_iban   SMALLINT,
-    stat_sis_aaa CHAR(3)
+    stat_sis_aaa CHAR(3),
+    -- the rest of 010 GGincsta's list (016 GZahranicniPlatbyService reads a state's name and SEPA flag through it)
+    stat_txt VARCHAR(100), stat_txt_orig VARCHAR(100), stat_zkr VARCHAR(10), k_v SMALLINT, stat_sis_nnn CHAR(3), aktivita SMALLINT,
+    dat_zmena DATETIME, zmenu_prov VARCHAR(12), cs_stat_txt VARCHAR(100), priz_eu SMALLINT, kod_zeme_eu VARCHAR(2), svetadil SMALLINT,
+    stat_csu VARCHAR(3), stat_mf VARCHAR(3), ixs_lpc VARCHAR(12), priz_sepa SMALLINT
+);
+
+-- Post offices by state and postcode (010 GGinspsc) and the kinds of bank code (010 GEkoctyb: 0 SWIFT BIC), which
+-- 016 GZahranicniPlatbyService reads.
+CREATE TABLE vas.ginspsc (
+    stat SMALLINT NOT NULL, psc VARCHAR(12) NOT NULL, posta VARCHAR(60), aktivita SMALLINT, dat_zmena DATETIME,
+    zmenu_prov VARCHAR(12), dat_mpd DATE, ixs_lpc VARCHAR(12), PRIMARY KEY (stat, psc)
+);
+CREATE TABLE vas.ekoctyb (
+    typ_ban SMALLINT NOT NULL PRIMARY KEY, typ_ban_txt VARCHAR(50), k_v SMALLINT, k_s SMALLINT, k_xml VARCHAR(10), typ_ban_rsx VARCHAR(10)
 );
 
 -- Currencies: two-letter code of the currency's state, 010 GCisloUctu.ZjistiSisAAMeny (country of an IBAN; the
