@@ -121,13 +121,13 @@ namespace Telvovio.Evz.Interface
         public GString centr_adr;
         public GString cis_ob_v;
         public GInt32 cis_por;
-        public GDateTime dat_kos;
+        public GDate dat_kos;
         public GDate dat_p_lhu;
         public GDate dat_s_lhu;
         public GDate dat_veu;
         public GDate dat_vyhl;
         public GDate dat_z_lhu;
-        public GDateTime dat_zos;
+        public GDate dat_zos;
         public GString ixs_krk;
         public GString ixs_pri;
         public GString ks;

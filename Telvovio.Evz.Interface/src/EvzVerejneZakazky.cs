@@ -452,8 +452,8 @@ namespace Telvovio.Evz.Interface
         public GDateTime dat_s_lhu;
         public GDateTime dat_veu;
         public GDate dat_vyhl;
-        public GDateTime dat_vys;
-        public GDateTime dat_vyz;
+        public GDate dat_vys;
+        public GDate dat_vyz;
         public GDateTime dat_z_lhu;
         public GDateTime dat_zos;
         public GInt16 dis_zad;
