@@ -124,7 +124,7 @@ namespace Telvovio.Evz.Server
 			// restriction.
 			if (!filterSkCi.IsNullOrEmpty)
 			{
-				filtry.Add(new GFilter<FilDokladyEvz>(FilDokladyEvz.Sk_ci, filterSkCi));
+				filtry.Add(new GFilter<FilDokladyEvz>(FilDokladyEvz.s_evzaaat_eva, filterSkCi));
 			}
 
 			if (!filterIxsPri.IsNullOrEmpty)

@@ -127,12 +127,23 @@ CREATE TABLE vas.evzvdof (ixs_pri VARCHAR(12) NOT NULL, ixp VARCHAR(12) NOT NULL
 
 -- Contracts (evzspri): the columns the acquisition-plan answer reads (019 GAkvizicniZamer); the categories of
 -- procurement (evzskpu, 019 GEvzskpu: active rows have aktivita 100).
-CREATE TABLE vas.evzspri (ixs_pri VARCHAR(12) NOT NULL PRIMARY KEY, ac_ag VARCHAR(20), ac_ver_zak VARCHAR(30), cis_real VARCHAR(6),
-	s_vz SMALLINT, ixs_fun_komp VARCHAR(12), nazev VARCHAR(254), ixp_den VARCHAR(12), ico VARCHAR(10), ucs VARCHAR(10), dat_uza_p DATE);
+CREATE TABLE vas.evzspri (ixs_pri VARCHAR(12) NOT NULL PRIMARY KEY, ac_ag VARCHAR(20), ac_ver_zak VARCHAR(30), cis_real VARCHAR(6), soutez VARCHAR(12),
+	s_vz SMALLINT, ixs_fun_komp VARCHAR(12), nazev VARCHAR(254), ixp_den VARCHAR(12), ico VARCHAR(10), ucs VARCHAR(10), dat_uza_p DATE,
+	rok_zal SMALLINT, priz_nabedo SMALLINT, priz_prip SMALLINT, priz_cast SMALLINT);
 -- Bidders of a contract (evzsesu: offer number por_cis_nab in round cis_por; 019 GUchazeciService, GPapCommon.VratMaxPorCisNabEsu)
 -- and the contracts' book links (evzspac) the bidder list joins.
 CREATE TABLE vas.evzsesu (ixs_pri VARCHAR(12) NOT NULL, cis_por INTEGER, ixs_esu VARCHAR(12) NOT NULL, por_cis_nab SMALLINT,
-	s_ess SMALLINT, ixp_nab VARCHAR(12), dat_pre_nab DATE, c_nav DECIMAL(15,2), c_nav_bez DECIMAL(15,2), dat_zmena DATETIME);
+	s_ess SMALLINT, ixp_nab VARCHAR(12), dat_pre_nab DATE, c_nav DECIMAL(15,2), c_nav_bez DECIMAL(15,2), dat_zmena DATETIME,
+	s_jis SMALLINT, dat_jis DATE, dat_vyz DATE, dat_vys DATE, bu_ci VARCHAR(34), sk_ci VARCHAR(11), lic_zast VARCHAR(4), por_zast SMALLINT,
+	pr_forma VARCHAR(3), dat_lhu_pod DATETIME, misto_pod VARCHAR(150), zpu_pod SMALLINT, dis_zad SMALLINT, vs_dzd VARCHAR(12),
+	ss_dzd VARCHAR(12), dan_typ SMALLINT, zmenu_prov VARCHAR(12));
+-- The code lists the bid list names (019 GDetEvzsesu): contract kind, bid state, security kind, way of delivery; the
+-- competition kinds (smlssou).
+CREATE TABLE vas.evzcsvz (s_vz SMALLINT NOT NULL PRIMARY KEY, s_vz_txt VARCHAR(100));
+CREATE TABLE vas.evzcess (s_ess SMALLINT NOT NULL PRIMARY KEY, s_ess_txt VARCHAR(100));
+CREATE TABLE vas.evzcjis (s_jis SMALLINT NOT NULL PRIMARY KEY, s_jis_txt VARCHAR(100));
+CREATE TABLE vas.evzczpo (zpu_pod SMALLINT NOT NULL PRIMARY KEY, zpu_pod_txt VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vas.smlssou (soutez VARCHAR(12) NOT NULL PRIMARY KEY, soutez_txt VARCHAR(100));
 CREATE TABLE vas.evzspac (ixp VARCHAR(12) NOT NULL, ixp_den VARCHAR(12));
 CREATE TABLE vas.evzskpu (kat_pru SMALLINT NOT NULL PRIMARY KEY, nazev VARCHAR(100), zkratka VARCHAR(20), poznamka VARCHAR(254),
 	aktivita SMALLINT, dat_zmena TIMESTAMP);
