@@ -224,7 +224,7 @@ namespace Telvovio.Evz.Server
         private void UpdateDite(GString ixs_pri, GString ixs_pri_nad)
         {
             string agenda = PapCommon.VratAgendu();
-            GInt16 prizRelcasC = (ixs_pri_nad.IsNullOrEmpty) ? 0 : (GInt16)1;
+            GInt16 prizRelcasC = (ixs_pri_nad.IsNullOrEmpty) ? (GInt16)0 : (GInt16)1;
 
             if (agenda == "evz")
             {

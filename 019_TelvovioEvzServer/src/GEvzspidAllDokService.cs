@@ -127,7 +127,7 @@ namespace Telvovio.Evz.Server {
 
 		private GSelectBuilder Select( string extRfu ) {
 			GSelectBuilder gsb = new GSelectBuilder<Telvovio.Evz.Interface.EvzspidDto>()
-			.Add( "evzspid.ixp", IsKey: true )
+			.Add( "evzspid.ixp", primaryKey: true )
 			.Add( "evzspid.lic" )
 			.Add( "evzspid.ico" )
 			.Add( "evzspid.ucs" )

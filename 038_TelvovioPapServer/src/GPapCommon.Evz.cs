@@ -83,5 +83,20 @@ namespace Telvovio.Pap.Server
 			return InTransaction(newTransaction, () =>
 				new GInt16((short)(I32("SELECT COUNT(*) FROM " + T("spol") + " WHERE ixs_pri = ? AND up_stav <> 900", ixs_pri) > 0 ? 1 : 0)));
 		}
+
+		/// <summary>
+		/// The financing and contract marks of a register document (019 GEvzspidAll* lists): je_fin "A" when its contract has
+		/// financing lines not cancelled (as NaplnFinancovani), else "N"; zda_sml "A" when a contract is linked to its
+		/// procurement (VratSmlouvuK of the document ixp), else "N". ident_zpo, po_case and po_filuta keep the DTO's
+		/// defaults (0): no file tells what they count.
+		/// </summary>
+		public Telvovio.Pap.Interface.GDoplnParamDto Trans_DoplnitEkoParams(GString ixs_pri, GInt16 por_cis_nab, GString ixp, GString ixs_esu, GDate dat_uza_p, GDateTime dat_pis, GString rezim)
+		{
+			Telvovio.Pap.Interface.GDoplnParamDto param = new Telvovio.Pap.Interface.GDoplnParamDto();
+			param.je_fin = NaplnFinancovani(ixs_pri) == 1 ? "A" : "N";
+			GString sml = Trans_VratSmlouvuK(ixp);
+			param.zda_sml = sml == null || sml.IsNullOrEmpty ? "N" : "A";
+			return param;
+		}
 	}
 }

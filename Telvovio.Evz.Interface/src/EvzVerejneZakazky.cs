@@ -204,7 +204,7 @@ namespace Telvovio.Evz.Interface
         public GString ukon;
         public GString uzo;
         public GInt32 velikost;
-        public GString vlastnik;
+        public bool vlastnik;
         public GString vlastnikIdent;
         public GString vlastnik_nazev;
         public GString vs;
@@ -405,7 +405,7 @@ namespace Telvovio.Evz.Interface
         public GInt32 vazbyPP;
         public GInt32 vazbyPPRok;
         public GInt32 velikost;
-        public GString vlastnik;
+        public bool vlastnik;
         public GString vlastnikIdent;
         public GString vlastnik_nazev;
         public GString vs;
