@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using Telvovio.Evz.Interface;
 using Telvovio.General;
@@ -47,6 +48,33 @@ namespace Telvovio.Evz.Server.Tests
 				Assert.False(znovu.ok);
 				Assert.StartsWith("#26600252", znovu.hlas);
 				Assert.Equal(2, s.Db.SQL.SelectCount("SELECT COUNT(*) FROM vas.evzsesu"));
+			}
+		}
+	
+
+		/// <summary>
+		/// The contracts a part may be added from (IGEvzCastiVZ.ListNova → 019 GCastiVZService, its columns named through
+		/// FromAlias): open contracts (kind 10/50) of the user's realizer or of a realizer of the contract itself, without those
+		/// already parts of a contract when parts are generated.
+		/// </summary>
+		[Fact]
+		public void APartIsOfferedFromOpenContractsOfTheRealizers_NotFromOneAlreadyAPart()
+		{
+			using (ModuleSession s = new ModuleSession("esu.sql", "gin.sql", "wfl.sql", "evz.sql"))
+			{
+				s.Context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { IxsFun = (GString)"0000SF000100", IxsZmp = (GString)"0000ZM000100", TypAg = (GInt16)510, LogPorCislo = 12 });
+				s.Sql("INSERT INTO vas.evzspri (ixs_pri, ac_ag, nazev, s_vz, soutez, cis_real, c_plan) VALUES ('0000PR000001', 'A1', 'Most', 10, 'S1', 'R01', 1000), " +
+					"('0000PR000002', 'A2', 'Lavka', 50, 'S1', 'R01', 500), ('0000PR000003', 'A3', 'Silnice', 80, 'S1', 'R01', 800), " +
+					"('0000PR000004', 'A4', 'Chodnik', 10, 'S1', 'R02', 300), ('0000PR000005', 'A5', 'Park', 10, 'S1', 'R03', 200)");
+				s.Sql("INSERT INTO vas.evzvavk (ixs_pri, cis_real) VALUES ('0000PR000009', 'R02')");
+				s.Sql("INSERT INTO vas.evzvvzc (ixs_pri, por_cis, ixs_pri_cast, aktivita) VALUES ('0000PR000008', 1, '0000PR000002', 100)");
+				IGEvzCastiVZ casti = s.Server<IGEvzCastiVZ>();
+
+				GServiceListResponse<EvzspriDto> nabidka = casti.ListNova(new GServiceListRequest<FilNovaCastVZ>(
+					new GFilter<FilNovaCastVZ>(FilNovaCastVZ.FiltrCisReal, (GString)"R01"), new GFilter<FilNovaCastVZ>(FilNovaCastVZ.FiltrIxsCast, (GString)"0000PR000009"),
+					new GFilter<FilNovaCastVZ>(FilNovaCastVZ.Generuj, (GInt16)20)));
+				Assert.Equal(new[] { "0000PR000001", "0000PR000004" }, nabidka.Data.Select(z => (string)z.ixs_pri).ToArray());
+				Assert.Equal(1000m, nabidka.Data[0].c_plan.Value);
 			}
 		}
 	}
