@@ -122,6 +122,13 @@ namespace Telvovio.Security.Service
             return null;
         }
 
+        /// <summary>Personal certificate (as GetMyCertByTPrint) whose extended key usage holds the usage; null when there is none.</summary>
+        public GCertificate GetCertificate(string thumbprint, GCertificateExtendedKeyUsage usage)
+        {
+            GCertificate cert = GetMyCertByTPrint(thumbprint);
+            return cert != null && cert.ExtendedKeyUsage.HasValue && (cert.ExtendedKeyUsage.Value & usage) == usage ? cert : null;
+        }
+
         /// <summary>Certificate from the given store and location; null when it is not there.</summary>
         public GCertificate GetCertByTPrintFrom(string thumbprint, GCertStoreStorageAccessType accessType, GCertStoreIdEnum storeId)
         {

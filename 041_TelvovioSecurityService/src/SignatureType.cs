@@ -63,6 +63,8 @@ namespace Telvovio.Security.Service
         // 057 GWflSecurity's kinds that no member above means (in process)
         SIGAUTHOR, Mixed, ApprovalSignature, DasS1, DasS2, DasS3, CadesS1, Signature, DmTimestamp, ARCHTIMESTAMP,
         // 057 GWflUPSR's test signature of a Slovak eForm (XAdES ZEP with the signing policy it sets)
-        eZepKeyEnd
+        eZepKeyEnd,
+        // 069 GIcaRemoteSeal2's seal kinds and GWsSignerClient's code signatures that no member above means
+        PadesCompleted, CadesBesTimestamped, XadesEnveloping, MicrosoftStrongSign, MicrosoftAuthenticodeSign
     }
 }

@@ -22,7 +22,7 @@ namespace Telvovio.Support.Sign
     [KnownType(typeof(SBCryptoProvManager.TElBuiltInCryptoProviderManager))]
     [Serializable]
     [XmlInclude(typeof(MemoryStream))]
-    public class GSignCreateConfig : IDisposable
+    public class GSignCreateConfig : IDisposable, IGSignCreateConfig
     {
         /// <summary>
         /// Soubor pro zprávy z digitálního podepisování
@@ -326,6 +326,32 @@ namespace Telvovio.Support.Sign
         /// Timeout webové služby podpisů
         /// </summary>
         public int SgnWebServiceTimeout = 30;
+
+        /// <summary>
+        /// Sign-in to the signing web service as one credential (GWsSignerClient); it is the
+        /// SgnWebServiceUser/SgnWebServicePassword pair that GRemoteSign's client sends.
+        /// </summary>
+        [XmlIgnore]
+        [JsonIgnore]
+        public System.Net.NetworkCredential SgnWebServiceCredential
+        {
+            get => new System.Net.NetworkCredential(SgnWebServiceUser, SgnWebServicePassword);
+            set
+            {
+                SgnWebServiceUser = value?.UserName;
+                SgnWebServicePassword = value?.Password;
+            }
+        }
+
+        /// <summary>
+        /// Path to the SignTool on the signing web service's machine (authenticode signature, GWsSignerClient)
+        /// </summary>
+        public string MsSignToolExeFilePath;
+
+        /// <summary>
+        /// Path to the strong name tool on the signing web service's machine (strong name signature, GWsSignerClient)
+        /// </summary>
+        public string MsStrongnameToolExeFilePath;
 
         /// <summary>
         /// Kontrola šablon při volání webové služby podpisů
@@ -731,6 +757,43 @@ namespace Telvovio.Support.Sign
             GetCrlForCompletitionDel = null;
             AdditionalOcspUrlsDel = null;
             SaveDownloadedCrlDel = null;
+        }
+
+        // 041's IGSignCreateConfig (the same signing config, as 041's sealing and remote signing read it): the
+        // fields above under its names; the members this class lacks are held per instance and not serialized.
+        GCachedFile IGSignCreateConfig.GetFileToSign() => FileToSign;
+        GCachedFile IGSignCreateConfig.GetUnchangedFileToSign() => UnchangedOriginalFile;
+        byte[] IGSignCreateConfig.ExternalSignatureData { get => ExternalSignatureData; set => ExternalSignatureData = value; }
+        GCertificateInfoDTO IGSignCreateConfig.SigningCertificateInfo { get => SigningCertificateInfo; set => SigningCertificateInfo = value; }
+        SignatureType? IGSignCreateConfig.SignatureType { get => SignatureType; set => SignatureType = value; }
+        Telvovio.General.ApplicationInterface.GHashAlgEnum IGSignCreateConfig.SgnHash { get => SgnHash; set => SgnHash = value; }
+        GPdfVisualSignConfig IGSignCreateConfig.VisualSignConfig { get => VisualSignConfig; set => VisualSignConfig = value; }
+        GVisualSgnText IGSignCreateConfig.VisualSignText { get => VisualSignText; set => VisualSignText = value; }
+        GTimeStampInfo IGSignCreateConfig.TimestampConfig { get => TimestampConfig; set => TimestampConfig = value; }
+        string IGSignCreateConfig.SignReason { get => SignReason; set => SignReason = value; }
+        string IGSignCreateConfig.SignatureName { get; set; }
+        string IGSignCreateConfig.AuthorName { get; set; }
+        bool IGSignCreateConfig.IsFiction { get; set; }
+        DateTime IGSignCreateConfig.SigningTime { get => SigningTime; set => SigningTime = value; }
+        string IGSignCreateConfig.SecuSignUrl { get => SecuSignUrl; set => SecuSignUrl = value; }
+        string IGSignCreateConfig.SecuSignUserId { get => SecuSignUserId; set => SecuSignUserId = value; }
+        string IGSignCreateConfig.SgnWebServiceAuthCertThumbprint { get => SgnWebServiceAuthCertThumbprint; set => SgnWebServiceAuthCertThumbprint = value; }
+        int IGSignCreateConfig.SgnWebServiceTimeout { get => SgnWebServiceTimeout; set => SgnWebServiceTimeout = value; }
+        string IGSignCreateConfig.TransactionId { get; set; }
+        string IGSignCreateConfig.FileId { get => FileId; set => FileId = value; }
+        bool IGSignCreateConfig.AddTimestamp { get => AddTimestamp; set => AddTimestamp = value; }
+        byte[] IGSignCreateConfig.RemoteSealActivationFile { get => RemoteSealActivationFile; set => RemoteSealActivationFile = value; }
+        byte[] IGSignCreateConfig.DistributivelySignedPreparedData { get => DistributivelySignedPreparedData; set => DistributivelySignedPreparedData = value; }
+        byte[] IGSignCreateConfig.DistributivelySignedHash { get; set; }
+
+        /// <summary>
+        /// 041's log items are another class of the same fields: read as a copy of this config's items, set
+        /// by replacing them.
+        /// </summary>
+        List<Telvovio.Security.Service.GSignatureAttemptLogItem> IGSignCreateConfig.SgnAttemptLogItems
+        {
+            get => SgnAttemptLogItems.ConvertAll(i => new Telvovio.Security.Service.GSignatureAttemptLogItem(i.Type, i.Status, i.Note));
+            set => SgnAttemptLogItems = value?.ConvertAll(i => new GSignatureAttemptLogItem(i.Type, i.Status, i.Note));
         }
     }
 }

@@ -12,6 +12,9 @@ namespace Telvovio.Support.Sign
     {
         private readonly GSigner m_Client;
 
+        /// <summary>The connection settings the client was made with (null when made from an address).</summary>
+        protected readonly GSigningWebServiceConfig m_Configuration;
+
         public GSignerWSClient(string url, NetworkCredential credentials, GHTTPProxy proxy)
         {
             m_Client = new GSigner() { Url = url, Credentials = credentials };
@@ -22,8 +25,11 @@ namespace Telvovio.Support.Sign
         }
 
         /// <summary>The same client from the signing web service's connection settings (057 GWflSecurity).</summary>
-        public GSignerWSClient(GSigningWebServiceConfig config) : this(config.Url, config.Credentials, config.Proxy)
+        public GSignerWSClient(GSigningWebServiceConfig config)
         {
+            m_Configuration = config;
+            m_Client = new GSigner();
+            m_Client.Setup(config);
         }
 
         public string WSPing()

@@ -117,7 +117,7 @@ namespace Telvovio.Support.Sign
             GSignCreateConfig config = new GSignCreateConfig()
             {
                 SgnWebServiceUrl = new Uri(m_SgnWsBaseUrl, "Telvovio.Security.WebService.GSigner.asmx").ToString(),
-                SgnWebServiceType = GSgnWebserviceType.Internal,
+                SgnWebServiceType = GSgnWebserviceType.ETSOCKS,
                 SgnWebServiceTimeout = m_Timeout,
                 SignatureType = signatureType,
                 DistributedSignature = distributiveSign,
@@ -141,7 +141,7 @@ namespace Telvovio.Support.Sign
             config.FileToSign.FileName = System.IO.Path.GetFileName(inputFilePath);
             config.FileToSign.FilePath = inputFilePath;
             config.SgnWebServiceCredential = m_Credential;                     
-           var sign = new GRemoteSign(config, null);
+           var sign = new GRemoteSign(null, null);
             System.Data.DataTable templates;
             string error;
             templates = sign.CreateWsClient(config).WSTemplatesFull(out error);
@@ -167,7 +167,7 @@ namespace Telvovio.Support.Sign
                         }
                         config.SigningCertificateInfo = certInfo;
                         config.CertificateThumbprint = cert.Thumbprint;
-                        certInfo.SgnWebServiceType = GSgnWebserviceType.Internal;
+                        certInfo.SgnWebServiceType = Telvovio.Security.Service.GSgnWebserviceType.Gts01;
                         break;
                     }
                 }
@@ -228,7 +228,7 @@ namespace Telvovio.Support.Sign
     /// Extends SignerWSReference.
     /// Provides inline methods for making parallel call to SgnWebserivce. 
     /// </summary>
-    public class GSignerWSReferenceEnhanced : GSignerWSReference
+    public class GSignerWSReferenceEnhanced : GSignerWebReference.GSigner
     {
         private System.Threading.SendOrPostCallback SignFileOperationCompleted;
 
@@ -375,9 +375,9 @@ namespace Telvovio.Support.Sign
 
                     switch (config.SignatureType)
                     {
-                        case Telvovio.Security.Service.SignatureType.PadesBasic:
+                        case Telvovio.Security.Service.SignatureType.PAdES_Basic:
                         case Telvovio.Security.Service.SignatureType.PadesCompleted:
-                        case Telvovio.Security.Service.SignatureType.PadesEnhanced:
+                        case Telvovio.Security.Service.SignatureType.PAdES_Enhanced:
                             SignatureAppearanceBuilder signatureAppearanceBuilder = new SignatureAppearanceBuilder();
                             SignatureAppearance signatureAppearance = null;
                             if (config.VisualSignConfig != null)
@@ -462,8 +462,8 @@ namespace Telvovio.Support.Sign
                             CadesOptions cadesOptions = signatureOptionsBuilder.BuildCadesSignatureOptions();
                             builder.SetSignatureOptions((CommonSignatureOptions)cadesOptions);
                             break;
-                        case Telvovio.Security.Service.SignatureType.AsicS:
-                        case Telvovio.Security.Service.SignatureType.AsicE:
+                        case Telvovio.Security.Service.SignatureType.ASiC_S:
+                        case Telvovio.Security.Service.SignatureType.ASiC_E:
                             signatureOptionsBuilder.SetFileName(config.FileToSign.FileName);
                             // PDF-34757 support 
                             signatureOptionsBuilder.SetMimeType(config.FileToSign.Mimetype);
@@ -568,15 +568,15 @@ namespace Telvovio.Support.Sign
                     {
                         throw new GException(29500071, 29550041, ex, ex.Message);
                     }
-                    config.SgnAttemptLogItems.Add(new GSignatureAttemptLogItem(GSignatureAttemptType.RemoteSeal, GSignatureAttemptStatus.Ok, $"RemoteSeal OK: {config.FileToSign.FileName}"));
+                    config.SgnAttemptLogItems.Add(new GSignatureAttemptLogItem(GSignatureAttemptType.IcaRemoteSeal, GSignatureAttemptStatus.OK, $"RemoteSeal OK: {config.FileToSign.FileName}"));
                     if (config.AddTimestamp)
                     {
-                        config.SgnAttemptLogItems.Add(new GSignatureAttemptLogItem(GSignatureAttemptType.Timestamp, GSignatureAttemptStatus.Ok, $"TS OK: {config.FileToSign.FileName}"));
+                        config.SgnAttemptLogItems.Add(new GSignatureAttemptLogItem(GSignatureAttemptType.Timestamp, GSignatureAttemptStatus.OK, $"TS OK: {config.FileToSign.FileName}"));
                     }
                 }
                 catch (Exception ex)
                 {
-                    config.SgnAttemptLogItems.Add(new GSignatureAttemptLogItem(GSignatureAttemptType.RemoteSeal, GSignatureAttemptStatus.Failed, $"RemoteSeal Error: {ex.Message}"));
+                    config.SgnAttemptLogItems.Add(new GSignatureAttemptLogItem(GSignatureAttemptType.IcaRemoteSeal, GSignatureAttemptStatus.Failed, $"RemoteSeal Error: {ex.Message}"));
 
                     throwException = true;
 

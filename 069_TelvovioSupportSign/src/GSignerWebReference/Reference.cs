@@ -14,6 +14,22 @@ namespace Telvovio.Support.Sign.GSignerWebReference
     [WebServiceBinding(Name = "GSignerSoap", Namespace = "http://tempuri.org/")]
     public class GSigner : SoapHttpClientProtocol
     {
+        /// <summary>Points the proxy at the service of the connection settings (address, sign-in, time-out, proxy, client certificate).</summary>
+        public void Setup(GSigningWebServiceConfig config)
+        {
+            Url = config.Url;
+            Credentials = config.Credentials;
+            Timeout = config.TimeoutMs;
+            if (config.Proxy != null)
+            {
+                Proxy = config.Proxy.GetWebProxy();
+            }
+            if (config.AuthenticationCertificate != null)
+            {
+                ClientCertificates.Add(config.AuthenticationCertificate.X509Cert);
+            }
+        }
+
         [SoapDocumentMethod("http://tempuri.org/WSPing", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/")]
         public string WSPing()
         {

@@ -85,7 +85,7 @@ namespace RSeCv2.NET
 	}
 
 	/// <summary>A client of one seal: the access file (base64 of a PKCS#12) opened with the secret.</summary>
-	public class SealClient
+	public partial class SealClient
 	{
 		private readonly X509Certificate2 m_Seal;
 
