@@ -183,6 +183,47 @@ namespace Telvovio.Support.Sign.Tests
             }
         }
 
+        /// <summary>
+        /// An I.CA remote seal through GIcaRemoteSeal2 (the RSeCv2 request builders and SealData; stubs/RSeCv2.NET seals
+        /// with the key of the access file, a PKCS#12 opened with the secret): the file comes back in an attached CAdES
+        /// of the seal certificate and the attempt is logged; without the activation file the seal is refused.
+        /// </summary>
+        [Fact]
+        public void IcaRemoteSeal2_Sign_AttachedCAdESOfTheSeal_NoActivationFileRefused()
+        {
+            X509Certificate2 seal = CalletixBrowser.AddPersonalCertificate("CN=Seal h22s");
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadOnly);
+            byte[] pfx = store.Certificates.Find(X509FindType.FindByThumbprint, seal.Thumbprint, false)[0].Export(X509ContentType.Pfx, "pwd");
+            store.Close();
+            string dir = Path.Combine(Path.GetTempPath(), "h22s-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string icf = Path.Combine(dir, "RSeCv2.json.icf");
+            File.WriteAllText(icf, "{}");
+            using (GIcaRemoteSeal2 sealer = new GIcaRemoteSeal2(icf, dir, dir, Convert.ToBase64String(pfx), new Telvovio.DocConv.Common.GStringBasedPasswordSecret("pwd")))
+            {
+                byte[] data = Encoding.UTF8.GetBytes("Rozhodnutí č. 22");
+                GSignCreateConfig config = Config(null, SignatureType.CAdEStoCMS, "rozhodnuti.txt", data);
+                config.RemoteSealActivationFile = new byte[] { 1 };
+
+                sealer.Sign(ref config);
+
+                SignedCms cms = new SignedCms();
+                cms.Decode(config.SignedFile.GetFileData());
+                cms.CheckSignature(true);
+                Assert.Equal(data, cms.ContentInfo.Content);
+                Assert.Equal(seal.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
+                Assert.Equal(GSignatureAttemptStatus.OK, Assert.Single(config.SgnAttemptLogItems).Status);
+
+                GSignCreateConfig inactive = Config(null, SignatureType.CAdEStoCMS, "rozhodnuti.txt", data);
+                GException refused = Assert.ThrowsAny<GException>(() => sealer.Sign(ref inactive));
+                Assert.Equal(29500065, refused.Code);
+                Assert.False(inactive.SignedFile.IsSet());
+                Assert.Equal(GSignatureAttemptStatus.Failed, Assert.Single(inactive.SgnAttemptLogItems).Status);
+            }
+            Directory.Delete(dir, true);
+        }
+
         [Fact]
         public void CrypSupport_EncryptsForTheCertificate_ItsKeyDecrypts_ChangedMessageRefused()
         {
