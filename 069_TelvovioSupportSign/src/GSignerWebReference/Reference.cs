@@ -24,9 +24,10 @@ namespace Telvovio.Support.Sign.GSignerWebReference
             {
                 Proxy = config.Proxy.GetWebProxy();
             }
-            if (config.AuthenticationCertificate != null)
+            System.Security.Cryptography.X509Certificates.X509Certificate2 authCert = config.AuthenticationCertificate?.X509Cert;
+            if (authCert != null)
             {
-                ClientCertificates.Add(config.AuthenticationCertificate.X509Cert);
+                ClientCertificates.Add(authCert);
             }
         }
 
