@@ -565,39 +565,39 @@ namespace Telvovio.Security.Service
         /// </summary>
         private static string GetAlgString(GHashAlgEnum hashAlgEnum)
         {
-            if (hashAlgEnum == GHashAlgEnum.ghaSHA1)
+            if (hashAlgEnum == GHashAlgEnum.SHA1)
             {
                 return ("SHA1withRSA");
             }
-            if (hashAlgEnum == GHashAlgEnum.ghaSHA256)
+            if (hashAlgEnum == GHashAlgEnum.SHA256)
             {
                 return ("SHA256withRSA");
             }
-            if (hashAlgEnum == GHashAlgEnum.ghaSHA384)
+            if (hashAlgEnum == GHashAlgEnum.SHA384)
             {
                 return ("SHA384withRSA");
             }
-            if (hashAlgEnum == GHashAlgEnum.ghaSHA512)
+            if (hashAlgEnum == GHashAlgEnum.SHA512)
             {
                 return ("SHA512withRSA");
             }
-            if (hashAlgEnum == GHashAlgEnum.ghaSHA224)
+            if (hashAlgEnum == GHashAlgEnum.SHA224)
             {
                 return ("SHA224withRSA");
             }
-            if (hashAlgEnum == GHashAlgEnum.ghaSHA3_224)
+            if (hashAlgEnum == GHashAlgEnum.SHA3_224)
             {
                 return ("SHA3-224withRSA");
             }
-            if (hashAlgEnum == GHashAlgEnum.ghaSHA3_256)
+            if (hashAlgEnum == GHashAlgEnum.SHA3_256)
             {
                 return ("SHA3-256withRSA");
             }
-            if (hashAlgEnum == GHashAlgEnum.ghaSHA3_384)
+            if (hashAlgEnum == GHashAlgEnum.SHA3_384)
             {
                 return ("SHA3-384withRSA");
             }
-            if (hashAlgEnum == GHashAlgEnum.ghaSHA3_512)
+            if (hashAlgEnum == GHashAlgEnum.SHA3_512)
             {
                 return ("SHA3-512withRSA");
             }
@@ -846,7 +846,7 @@ namespace Telvovio.Security.Service
                 {
                     // Extracts only the entry named after IdInBatch, which is the task name sent
                     // when the batch was built.
-                    GZip.TryExtractOneFile("", zippedBatchContent, fileInfo.IdInBatch, "", fileData, false);
+                    GZip.TryExtractOneFile("", zippedBatchContent, fileInfo.IdInBatch, "", fileData);
                     return GIOSupport.StreamToBytes(fileData); 
                 }
             }
@@ -966,7 +966,7 @@ namespace Telvovio.Security.Service
 
             foreach (GRemSigBatchTaskStateDTO taskState in state.tasks)
             {
-                if(taskState.state == GRemSigTaskState.PROCESSING)
+                if(taskState.state == RemsigBatchTaskState.PROCESSING)
                 {
                     return false;
                 }

@@ -22,5 +22,6 @@ namespace Telvovio.Security.Service
         UNSIGNED,
         SIGNED,
         ERROR,
+        PROCESSING,
     }
 }
