@@ -1,13 +1,13 @@
 // Stand-in for the RemSig remote signing service (REST/JSON), which cannot be had here. It listens on 127.0.0.1, asks
-// for a Basic sign-in with the account it is given, and keeps seal certificates, each a certificate of the user's
-// personal store (with its key) by thumbprint, numbered 1, 2, … per person in the order given. The paths are those
+// for a Basic sign-in with the account it is given, and keeps seal certificates, each a PFX file (certificate and key,
+// all under one key password), numbered 1, 2, … per person in the order given. The paths are those
 // 041's RemSigClient uses (the real service's are not in the code). GET <url>/certificate?personUniqueId=P&type=SEAL
 // lists the person's seal certificates as RemSigCertificateDto (Base64 in encoded; an unknown person 404, another type an
 // empty list). POST <url>/seal/pkcs1 {password, index, algorithm, personUniqueId, data {bytes}, name} answers the PKCS#1
 // v1.5 signature value of the hash it is sent, made with that certificate's key: an unknown person or index 404, a
 // wrong seal password 403, an algorithm other than SHA1/256/384/512withRSA or a hash of another length 400. Other
 // paths 404. Each seal is printed as "<person> <index> <algorithm>".
-//   mono RemSigStandIn.exe --port N --user U --password P --seal-password S --seal PERSON=THUMBPRINT [--seal …]
+//   mono RemSigStandIn.exe --port N --user U --password P --seal-password S --key-password K --seal PERSON=FILE.pfx [--seal …]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,9 +26,8 @@ namespace RemSigStandIn
 
 		public static int Main(string[] args)
 		{
-			string port = null, user = null, password = null;
-			X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-			store.Open(OpenFlags.ReadOnly);
+			string port = null, user = null, password = null, keyPassword = null;
+			List<string[]> seals = new List<string[]>();
 			for (int i = 0; i + 1 < args.Length; i += 2)
 			{
 				switch (args[i])
@@ -37,24 +36,26 @@ namespace RemSigStandIn
 					case "--user": user = args[i + 1]; break;
 					case "--password": password = args[i + 1]; break;
 					case "--seal-password": s_SealPassword = args[i + 1]; break;
-					case "--seal":
-						string[] pair = args[i + 1].Split(new[] { '=' }, 2);
-						X509Certificate2Collection found = store.Certificates.Find(X509FindType.FindByThumbprint, pair[1], false);
-						if (found.Count == 0 || !found[0].HasPrivateKey)
-						{
-							Console.Error.WriteLine("no certificate with a key: " + pair[1]);
-							return 2;
-						}
-						if (!s_Seals.ContainsKey(pair[0]))
-							s_Seals[pair[0]] = new List<X509Certificate2>();
-						s_Seals[pair[0]].Add(found[0]);
-						break;
+					case "--key-password": keyPassword = args[i + 1]; break;
+					case "--seal": seals.Add(args[i + 1].Split(new[] { '=' }, 2)); break;
 				}
 			}
-			if (port == null || user == null || password == null || s_SealPassword == null || args.Length % 2 != 0)
+			if (port == null || user == null || password == null || s_SealPassword == null || seals.Count == 0 || args.Length % 2 != 0)
 			{
-				Console.Error.WriteLine("usage: RemSigStandIn.exe --port N --user U --password P --seal-password S --seal PERSON=THUMBPRINT …");
+				Console.Error.WriteLine("usage: RemSigStandIn.exe --port N --user U --password P --seal-password S --key-password K --seal PERSON=FILE.pfx …");
 				return 2;
+			}
+			foreach (string[] pair in seals)
+			{
+				X509Certificate2 seal = new X509Certificate2(pair[1], keyPassword, X509KeyStorageFlags.Exportable);
+				if (!seal.HasPrivateKey)
+				{
+					Console.Error.WriteLine("no key in " + pair[1]);
+					return 2;
+				}
+				if (!s_Seals.ContainsKey(pair[0]))
+					s_Seals[pair[0]] = new List<X509Certificate2>();
+				s_Seals[pair[0]].Add(seal);
 			}
 			var listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic };
 			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(port) + "/");

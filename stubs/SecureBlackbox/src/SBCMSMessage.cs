@@ -573,20 +573,26 @@ namespace SBCMS
 		/// <summary>
 		/// Signs the message's content with the certificate's private key (RSA PKCS#1 v1.5 over DigestAlgorithm),
 		/// with the signing time and the ESS signing-certificate-v2 attribute; the certificate and the chain go
-		/// into the message. The signed message replaces the new one.
+		/// into the message. The signed message replaces the new one. With remoteSign, the hash of the signed
+		/// attributes goes to it instead and the signature value it gives back is taken (no private key needed).
 		/// </summary>
 		public void Sign(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage chain)
+		{
+			Sign(certificate, chain, null);
+		}
+
+		internal void Sign(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage chain, Func<byte[], byte[]> remoteSign)
 		{
 			if (m_Info != null)
 				throw new InvalidOperationException("The signature is already made");
 			if (UsePSS)
 				throw new NotSupportedException("not in the SecureBlackbox stand-in");
 			System.Security.Cryptography.X509Certificates.X509Certificate2 x = certificate.Certificate;
-			if (!x.HasPrivateKey)
+			if (!x.HasPrivateKey && remoteSign == null)
 				x = FindWithPrivateKey(x.Thumbprint);
 			if (x == null)
 				throw new CryptographicException("The certificate has no private key");
-			Org.BouncyCastle.Crypto.AsymmetricKeyParameter key = Org.BouncyCastle.Security.DotNetUtilities.GetKeyPair((RSA)x.PrivateKey).Private;
+			Org.BouncyCastle.Crypto.AsymmetricKeyParameter key = remoteSign != null ? null : Org.BouncyCastle.Security.DotNetUtilities.GetKeyPair((RSA)x.PrivateKey).Private;
 			Org.BouncyCastle.X509.X509Certificate bcCert = Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(x);
 			string digestOid = SBConstants.__Global.GetOidByHashAlgorithm(DigestAlgorithm);
 			if (digestOid == null)
@@ -606,8 +612,13 @@ namespace SBCMS
 				new Org.BouncyCastle.Asn1.DerSet(signingCert)));
 
 			Org.BouncyCastle.Cms.CmsSignedDataGenerator gen = new Org.BouncyCastle.Cms.CmsSignedDataGenerator();
-			gen.AddSigner(key, bcCert, Org.BouncyCastle.Cms.CmsSignedGenerator.EncryptionRsa, digestOid,
-				new Org.BouncyCastle.Asn1.Cms.AttributeTable(attrs), null);
+			if (remoteSign == null)
+				gen.AddSigner(key, bcCert, Org.BouncyCastle.Cms.CmsSignedGenerator.EncryptionRsa, digestOid,
+					new Org.BouncyCastle.Asn1.Cms.AttributeTable(attrs), null);
+			else
+				gen.AddSignerInfoGenerator(new Org.BouncyCastle.Cms.SignerInfoGeneratorBuilder()
+					.WithSignedAttributeGenerator(new Org.BouncyCastle.Cms.DefaultSignedAttributeTableGenerator(new Org.BouncyCastle.Asn1.Cms.AttributeTable(attrs)))
+					.Build(new nsoftware.SecureBlackbox.Cadessigner.ExternalSignatureFactory(remoteSign, digestOid), bcCert));
 			List<Org.BouncyCastle.X509.X509Certificate> certs = new List<Org.BouncyCastle.X509.X509Certificate> { bcCert };
 			if (chain != null)
 				for (int i = 0; i < chain.Count; i++)

@@ -69,7 +69,7 @@ namespace nsoftware.SecureBlackbox
 			Org.BouncyCastle.Cms.CmsSignedDataGenerator gen = new Org.BouncyCastle.Cms.CmsSignedDataGenerator();
 			gen.AddSignerInfoGenerator(new Org.BouncyCastle.Cms.SignerInfoGeneratorBuilder()
 				.WithSignedAttributeGenerator(new Org.BouncyCastle.Cms.DefaultSignedAttributeTableGenerator(new Org.BouncyCastle.Asn1.Cms.AttributeTable(attrs)))
-				.Build(new ExternalSignatureFactory(this, digestOid), cert));
+				.Build(new ExternalSignatureFactory(h => SignHash(h, digestOid), digestOid), cert));
 			gen.AddCertificates(Org.BouncyCastle.X509.Store.X509StoreFactory.Create("Certificate/Collection",
 				new Org.BouncyCastle.X509.Store.X509CollectionStoreParameters(new[] { cert })));
 			OutputBytes = gen.Generate(new Org.BouncyCastle.Cms.CmsProcessableByteArray(InputBytes ?? (InputFile != null ? System.IO.File.ReadAllBytes(InputFile) : new byte[0])), !detached).GetEncoded();
@@ -94,16 +94,17 @@ namespace nsoftware.SecureBlackbox
 		}
 
 		/// <summary>RSA with the digest: the signed attributes are hashed here and signed by the handler.</summary>
-		private class ExternalSignatureFactory : Org.BouncyCastle.Crypto.ISignatureFactory
+		internal class ExternalSignatureFactory : Org.BouncyCastle.Crypto.ISignatureFactory
 		{
-			private readonly Cadessigner m_Owner;
+			private readonly Func<byte[], byte[]> m_Sign;
 			private readonly string m_DigestOid;
 
-			internal ExternalSignatureFactory(Cadessigner owner, string digestOid) { m_Owner = owner; m_DigestOid = digestOid; }
+			internal ExternalSignatureFactory(Func<byte[], byte[]> sign, string digestOid) { m_Sign = sign; m_DigestOid = digestOid; }
 
 			public object AlgorithmDetails
 			{
-				get { return new Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier(Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.RsaEncryption, Org.BouncyCastle.Asn1.DerNull.Instance); }
+				// RSA with the digest (e.g. SHA256WITHRSA): BouncyCastle's signer info takes its digest from this identifier
+				get { return new Org.BouncyCastle.Cms.DefaultSignatureAlgorithmIdentifierFinder().Find(Org.BouncyCastle.Security.DigestUtilities.GetAlgorithmName(new Org.BouncyCastle.Asn1.DerObjectIdentifier(m_DigestOid)).Replace("-", "") + "WITHRSA"); }
 			}
 
 			public Org.BouncyCastle.Crypto.IStreamCalculator CreateCalculator() { return new Calculator(this); }
@@ -124,7 +125,7 @@ namespace nsoftware.SecureBlackbox
 					byte[] hash = new byte[digest.GetDigestSize()];
 					digest.BlockUpdate(data, 0, data.Length);
 					digest.DoFinal(hash, 0);
-					return new Result(m_Factory.m_Owner.SignHash(hash, m_Factory.m_DigestOid));
+					return new Result(m_Factory.m_Sign(hash));
 				}
 			}
 

@@ -38,16 +38,25 @@ namespace SBCAdES
 
 		/// <summary>
 		/// Makes the signature (CAdES-BES with signing time and ESS signing-certificate-v2) with the certificate's
-		/// private key, after OnBeforeSign; remote signing (the hash handed to OnRemoteSign) is not stood in.
+		/// private key, after OnBeforeSign; in RemoteSigningMode the hash of the signed attributes goes to OnRemoteSign,
+		/// whose signed hash (the PKCS#1 v1.5 signature value) is taken.
 		/// </summary>
 		public void CreateExtendedBES(SBX509.TElX509Certificate certificate, SBCustomCertStorage.TElCustomCertStorage chain, byte[] contentType)
 		{
-			if (RemoteSigningMode)
-				throw new NotSupportedException("not in the SecureBlackbox stand-in");
 			if (certificate == null)
 				throw new ArgumentNullException("certificate");
 			OnBeforeSign?.Invoke(this, m_Signature, certificate, chain);
-			m_Signature.Sign(certificate, chain);
+			if (!RemoteSigningMode)
+				m_Signature.Sign(certificate, chain);
+			else
+				m_Signature.Sign(certificate, chain, hash =>
+				{
+					byte[] signedHash = null;
+					OnRemoteSign?.Invoke(this, hash, ref signedHash);
+					if (signedHash == null || signedHash.Length == 0)
+						throw new System.Security.Cryptography.CryptographicException("The remote signature is empty");
+					return signedHash;
+				});
 		}
 
 		/// <summary>Adds a signature time-stamp from the authority over the hash of the signature value (CAdES-T).</summary>
