@@ -19,7 +19,7 @@ namespace Telvovio.Pap.Interface
 	>
 	{
 		/// <summary>
-		/// Numeric codes must match the TenderKind values of the predefined instances below; the
+		/// Numeric codes must match the druh_zad_riz values of the predefined instances below; the
 		/// two lists are kept in step by hand.
 		/// </summary>
 		public enum Enum : short
@@ -103,11 +103,11 @@ namespace Telvovio.Pap.Interface
 
 	#region StaticPredefinedMetaValues
 		/// <summary>
-		/// Takes the value from meta.TenderKind, so the code and its labels cannot disagree within
+		/// Takes the value from meta.druh_zad_riz, so the code and its labels cannot disagree within
 		/// one instance.
 		/// </summary>
 		protected GMzacsouEnum(TenderKindDto meta)
-			: base(meta.TenderKind)
+			: base(meta.druh_zad_riz)
 		{
 			Meta = meta;
 		}
@@ -121,45 +121,45 @@ namespace Telvovio.Pap.Interface
 			return new GMzacsouEnum(d);
 		}
 
-		public static readonly GMzacsouEnum Otevrenerizeni = new TenderKindDto { TenderKind = 10, druh_zad_riz_txt = "Otevřené řízení", popis = "Otevřené řízení", k_xml = "Otevřené řízení" };
-	 	public static readonly GMzacsouEnum Uzsirizeni = new TenderKindDto { TenderKind = 20, druh_zad_riz_txt = "Užší řízení", popis = "Užší řízení", k_xml = "Užší řízení" };
-	 	public static readonly GMzacsouEnum Jednacirizenisuverejnenim = new TenderKindDto { TenderKind = 30, druh_zad_riz_txt = "Jednací řízení s uveřejněním", popis = "Jednací řízení s\u00A0uveřejněním", k_xml = "Jednací řízení s uveřejněním" };
-	 	public static readonly GMzacsouEnum Jednacirizenibezuverejneni = new TenderKindDto { TenderKind = 40, druh_zad_riz_txt = "Jednací řízení bez uveřejnění", popis = "Jednací řízení bez uveřejnění", k_xml = "Jednací řízení bez uveřejnění" };
-	 	public static readonly GMzacsouEnum Souteznidialog = new TenderKindDto { TenderKind = 50, druh_zad_riz_txt = "Soutěžní dialog", popis = "Soutěžní dialog (zákon č. 137 2006 Sb.). Řízení se soutěžním dialogem (zákon č. 134 2016 Sb.)", k_xml = "Soutěžní dialog" };
-	 	public static readonly GMzacsouEnum Zjednodusenepodlimitnirizeni = new TenderKindDto { TenderKind = 60, druh_zad_riz_txt = "Zjednodušené podlimitní řízení", popis = "Zjednodušené podlimitní řízení", k_xml = "Zjednodušené podlimitní řízení" };
-	 	public static readonly GMzacsouEnum Otevrenasoutezonavrh = new TenderKindDto { TenderKind = 70, druh_zad_riz_txt = "Otevřená soutěž o návrh", popis = "", k_xml = "Otevřená soutěž o návrh" };
-	 	public static readonly GMzacsouEnum Uzsisoutezonavrh = new TenderKindDto { TenderKind = 80, druh_zad_riz_txt = "Užší soutěž o návrh", popis = "", k_xml = "Užší soutěž o návrh" };
-	 	public static readonly GMzacsouEnum ZadavaniVZvDNS = new TenderKindDto { TenderKind = 90, druh_zad_riz_txt = "Zadávání VZ v DNS", popis = "Nákup v DNS. Zadávání VZ v DNS", k_xml = "Zadávání VZ v DNS" };
-	 	public static readonly GMzacsouEnum E_aukcemalehorozsahu = new TenderKindDto { TenderKind = 100, druh_zad_riz_txt = "E-aukce malého rozsahu", popis = "E-aukce malého rozsahu", k_xml = "E-aukce malého rozsahu" };
-	 	public static readonly GMzacsouEnum Jednacirizenisuverejnenimbezuverejneni_dle22odst2ZVZ = new TenderKindDto { TenderKind = 110, druh_zad_riz_txt = "Jednací řízení s uveřejněním (bez uveřejnění) - dle § 22 odst. 2 ZVZ", popis = "Jednací řízení s uveřejněním (bez uveřejnění) - dle § 22 odst. 2 ZVZ. Jednací řízení s uveřejněním (bez uveřejnění) - dle § 61 odst. 3 ZZVZ", k_xml = "Jednací řízení s uveřejněním (bez uveřejnění) - dle § 22 odst. 2 ZVZ" };
-	 	public static readonly GMzacsouEnum Otevrenavyzva = new TenderKindDto { TenderKind = 120, druh_zad_riz_txt = "Otevřená výzva", popis = "Otevřená výzva", k_xml = "Otevřená výzva" };
-	 	public static readonly GMzacsouEnum PrimezadaniuVZMR = new TenderKindDto { TenderKind = 130, druh_zad_riz_txt = "Přímé zadání u VZMR", popis = "Přímé zadání u VZMR. Přímé zadání (pro VZMR a zadávání na základě výjimky ZZVZ)", k_xml = "Přímé zadání u VZMR" };
-	 	public static readonly GMzacsouEnum Primezadanivpripadeaplikacezakonnevyjimkydle18_20ZVZ = new TenderKindDto { TenderKind = 140, druh_zad_riz_txt = "Přímé zadání (v případě aplikace zákonné výjimky dle § 18-20 ZVZ)", popis = "Přímé zadání (v případě aplikace zákonné výjimky dle § 18-20 ZVZ)", k_xml = "Přímé zadání (v případě aplikace zákonné výjimky dle § 18-20 ZVZ)" };
-	 	public static readonly GMzacsouEnum Uzavrenavyzva = new TenderKindDto { TenderKind = 150, druh_zad_riz_txt = "Uzavřená výzva", popis = "Uzavřená výzva", k_xml = "Uzavřená výzva" };
-	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeRSsjednimuchazecemvrezimuZVZ = new TenderKindDto { TenderKind = 160, druh_zad_riz_txt = "Zadávání VZ na základě RS s jedním uchazečem v režimu ZVZ", popis = "Zadávání VZ na základě RS s jedním uchazečem v režimu ZVZ", k_xml = "Zadávání VZ na základě RS s jedním uchazečem v režimu ZVZ" };
-	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeRSsviceuchazecivrezimuZVZ = new TenderKindDto { TenderKind = 170, druh_zad_riz_txt = "Zadávání VZ na základě RS s více uchazeči v režimu ZVZ", popis = "Zadávání VZ na základě RS s více uchazeči v režimu ZVZ", k_xml = "Zadávání VZ na základě RS s více uchazeči v režimu ZVZ" };
-	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeRSsjednimuchazecemmimorezimZVZ = new TenderKindDto { TenderKind = 180, druh_zad_riz_txt = "Zadávání VZ na základě RS s\u00A0jedním uchazečem (mimo režim ZVZ)", popis = "Zadávání VZ na základě RS s\u00A0jedním uchazečem (mimo režim ZVZ)", k_xml = "Zadávání VZ na základě RS s\u00A0jedním uchazečem (mimo režim ZVZ)" };
-	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeRSsviceuchazecimimorezimZVZ = new TenderKindDto { TenderKind = 190, druh_zad_riz_txt = "Zadávání VZ na základě RS s\u00A0více uchazeči (mimo režim ZVZ)", popis = "Zadávání VZ na základě RS s\u00A0více uchazeči (mimo režim ZVZ)", k_xml = "Zadávání VZ na základě RS s\u00A0více uchazeči (mimo režim ZVZ)" };
-	 	public static readonly GMzacsouEnum ZavedeniDNSvotevrenemrizeni = new TenderKindDto { TenderKind = 200, druh_zad_riz_txt = "Zavedení DNS v\u00A0otevřeném řízení", popis = "Zavedení DNS v\u00A0otevřeném řízení (zákon č. 137 2006 Sb.). Zavedení DNS (zákon č. 134 2016 Sb.)", k_xml = "Zavedení DNS v\u00A0otevřeném řízení" };
+		public static readonly GMzacsouEnum Otevrenerizeni = new TenderKindDto { druh_zad_riz = 10, druh_zad_riz_txt = "Otevřené řízení", popis = "Otevřené řízení", k_xml = "Otevřené řízení" };
+	 	public static readonly GMzacsouEnum Uzsirizeni = new TenderKindDto { druh_zad_riz = 20, druh_zad_riz_txt = "Užší řízení", popis = "Užší řízení", k_xml = "Užší řízení" };
+	 	public static readonly GMzacsouEnum Jednacirizenisuverejnenim = new TenderKindDto { druh_zad_riz = 30, druh_zad_riz_txt = "Jednací řízení s uveřejněním", popis = "Jednací řízení s\u00A0uveřejněním", k_xml = "Jednací řízení s uveřejněním" };
+	 	public static readonly GMzacsouEnum Jednacirizenibezuverejneni = new TenderKindDto { druh_zad_riz = 40, druh_zad_riz_txt = "Jednací řízení bez uveřejnění", popis = "Jednací řízení bez uveřejnění", k_xml = "Jednací řízení bez uveřejnění" };
+	 	public static readonly GMzacsouEnum Souteznidialog = new TenderKindDto { druh_zad_riz = 50, druh_zad_riz_txt = "Soutěžní dialog", popis = "Soutěžní dialog (zákon č. 137 2006 Sb.). Řízení se soutěžním dialogem (zákon č. 134 2016 Sb.)", k_xml = "Soutěžní dialog" };
+	 	public static readonly GMzacsouEnum Zjednodusenepodlimitnirizeni = new TenderKindDto { druh_zad_riz = 60, druh_zad_riz_txt = "Zjednodušené podlimitní řízení", popis = "Zjednodušené podlimitní řízení", k_xml = "Zjednodušené podlimitní řízení" };
+	 	public static readonly GMzacsouEnum Otevrenasoutezonavrh = new TenderKindDto { druh_zad_riz = 70, druh_zad_riz_txt = "Otevřená soutěž o návrh", popis = "", k_xml = "Otevřená soutěž o návrh" };
+	 	public static readonly GMzacsouEnum Uzsisoutezonavrh = new TenderKindDto { druh_zad_riz = 80, druh_zad_riz_txt = "Užší soutěž o návrh", popis = "", k_xml = "Užší soutěž o návrh" };
+	 	public static readonly GMzacsouEnum ZadavaniVZvDNS = new TenderKindDto { druh_zad_riz = 90, druh_zad_riz_txt = "Zadávání VZ v DNS", popis = "Nákup v DNS. Zadávání VZ v DNS", k_xml = "Zadávání VZ v DNS" };
+	 	public static readonly GMzacsouEnum E_aukcemalehorozsahu = new TenderKindDto { druh_zad_riz = 100, druh_zad_riz_txt = "E-aukce malého rozsahu", popis = "E-aukce malého rozsahu", k_xml = "E-aukce malého rozsahu" };
+	 	public static readonly GMzacsouEnum Jednacirizenisuverejnenimbezuverejneni_dle22odst2ZVZ = new TenderKindDto { druh_zad_riz = 110, druh_zad_riz_txt = "Jednací řízení s uveřejněním (bez uveřejnění) - dle § 22 odst. 2 ZVZ", popis = "Jednací řízení s uveřejněním (bez uveřejnění) - dle § 22 odst. 2 ZVZ. Jednací řízení s uveřejněním (bez uveřejnění) - dle § 61 odst. 3 ZZVZ", k_xml = "Jednací řízení s uveřejněním (bez uveřejnění) - dle § 22 odst. 2 ZVZ" };
+	 	public static readonly GMzacsouEnum Otevrenavyzva = new TenderKindDto { druh_zad_riz = 120, druh_zad_riz_txt = "Otevřená výzva", popis = "Otevřená výzva", k_xml = "Otevřená výzva" };
+	 	public static readonly GMzacsouEnum PrimezadaniuVZMR = new TenderKindDto { druh_zad_riz = 130, druh_zad_riz_txt = "Přímé zadání u VZMR", popis = "Přímé zadání u VZMR. Přímé zadání (pro VZMR a zadávání na základě výjimky ZZVZ)", k_xml = "Přímé zadání u VZMR" };
+	 	public static readonly GMzacsouEnum Primezadanivpripadeaplikacezakonnevyjimkydle18_20ZVZ = new TenderKindDto { druh_zad_riz = 140, druh_zad_riz_txt = "Přímé zadání (v případě aplikace zákonné výjimky dle § 18-20 ZVZ)", popis = "Přímé zadání (v případě aplikace zákonné výjimky dle § 18-20 ZVZ)", k_xml = "Přímé zadání (v případě aplikace zákonné výjimky dle § 18-20 ZVZ)" };
+	 	public static readonly GMzacsouEnum Uzavrenavyzva = new TenderKindDto { druh_zad_riz = 150, druh_zad_riz_txt = "Uzavřená výzva", popis = "Uzavřená výzva", k_xml = "Uzavřená výzva" };
+	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeRSsjednimuchazecemvrezimuZVZ = new TenderKindDto { druh_zad_riz = 160, druh_zad_riz_txt = "Zadávání VZ na základě RS s jedním uchazečem v režimu ZVZ", popis = "Zadávání VZ na základě RS s jedním uchazečem v režimu ZVZ", k_xml = "Zadávání VZ na základě RS s jedním uchazečem v režimu ZVZ" };
+	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeRSsviceuchazecivrezimuZVZ = new TenderKindDto { druh_zad_riz = 170, druh_zad_riz_txt = "Zadávání VZ na základě RS s více uchazeči v režimu ZVZ", popis = "Zadávání VZ na základě RS s více uchazeči v režimu ZVZ", k_xml = "Zadávání VZ na základě RS s více uchazeči v režimu ZVZ" };
+	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeRSsjednimuchazecemmimorezimZVZ = new TenderKindDto { druh_zad_riz = 180, druh_zad_riz_txt = "Zadávání VZ na základě RS s\u00A0jedním uchazečem (mimo režim ZVZ)", popis = "Zadávání VZ na základě RS s\u00A0jedním uchazečem (mimo režim ZVZ)", k_xml = "Zadávání VZ na základě RS s\u00A0jedním uchazečem (mimo režim ZVZ)" };
+	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeRSsviceuchazecimimorezimZVZ = new TenderKindDto { druh_zad_riz = 190, druh_zad_riz_txt = "Zadávání VZ na základě RS s\u00A0více uchazeči (mimo režim ZVZ)", popis = "Zadávání VZ na základě RS s\u00A0více uchazeči (mimo režim ZVZ)", k_xml = "Zadávání VZ na základě RS s\u00A0více uchazeči (mimo režim ZVZ)" };
+	 	public static readonly GMzacsouEnum ZavedeniDNSvotevrenemrizeni = new TenderKindDto { druh_zad_riz = 200, druh_zad_riz_txt = "Zavedení DNS v\u00A0otevřeném řízení", popis = "Zavedení DNS v\u00A0otevřeném řízení (zákon č. 137 2006 Sb.). Zavedení DNS (zákon č. 134 2016 Sb.)", k_xml = "Zavedení DNS v\u00A0otevřeném řízení" };
 	 	/// <summary>
 	 	/// From here on popis is an empty string rather than a copy of the label.
 	 	/// </summary>
-	 	public static readonly GMzacsouEnum Koncesnirizeni = new TenderKindDto { TenderKind = 210, druh_zad_riz_txt = "Koncesní řízení", popis = "", k_xml = "Koncesní řízení" };
-	 	public static readonly GMzacsouEnum Pruzkumtrhu = new TenderKindDto { TenderKind = 220, druh_zad_riz_txt = "Průzkum trhu", popis = "", k_xml = "Průzkum trhu" };
-	 	public static readonly GMzacsouEnum Predbeznetrznikonzultace = new TenderKindDto { TenderKind = 230, druh_zad_riz_txt = "Předběžné tržní konzultace", popis = "", k_xml = "Předběžné tržní konzultace" };
-	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeramcovedohodybezobnovenisoutezemimorezimZZVZ = new TenderKindDto { TenderKind = 240, druh_zad_riz_txt = "Zadávání VZ na základě rámcové dohody bez obnovení soutěže (mimo režim ZZVZ)", popis = "", k_xml = "Zadávání VZ na základě rámcové dohody bez obnovení soutěže (mimo režim ZZVZ)" };
-	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeramcovedohodysobnovenimsoutezemimorezimZZVZ = new TenderKindDto { TenderKind = 250, druh_zad_riz_txt = "Zadávání VZ na základě rámcové dohody s obnovením soutěže (mimo režim ZZVZ)", popis = "", k_xml = "Zadávání VZ na základě rámcové dohody s obnovením soutěže (mimo režim ZZVZ)" };
-	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeramcovedohodybezobnovenisoutezevrezimuZZVZ = new TenderKindDto { TenderKind = 260, druh_zad_riz_txt = "Zadávání VZ na základě rámcové dohody bez obnovení soutěže (v režimu ZZVZ)", popis = "", k_xml = "Zadávání VZ na základě rámcové dohody bez obnovení soutěže (v režimu ZZVZ)" };
-	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeramcovedohodysobnovenimsoutezevrezimuZZVZ = new TenderKindDto { TenderKind = 270, druh_zad_riz_txt = "Zadávání VZ na základě rámcové dohody s obnovením soutěže (v režimu ZZVZ)", popis = "", k_xml = "Zadávání VZ na základě rámcové dohody s obnovením soutěže (v režimu ZZVZ)" };
-	 	public static readonly GMzacsouEnum Rizeniprozadaniverejnezakazkyvezjednodusenemrezimu = new TenderKindDto { TenderKind = 280, druh_zad_riz_txt = "Řízení pro zadání veřejné zakázky ve zjednodušeném režimu", popis = "", k_xml = "Řízení pro zadání veřejné zakázky ve zjednodušeném režimu" };
-	 	public static readonly GMzacsouEnum Rizenioinovacnimpartnerstvi = new TenderKindDto { TenderKind = 290, druh_zad_riz_txt = "Řízení o inovačním partnerství", popis = "", k_xml = "Řízení o inovačním partnerství" };
-	 	public static readonly GMzacsouEnum Minitendrzadaninazakladeramcovedohody = new TenderKindDto { TenderKind = 300, druh_zad_riz_txt = "Minitendr (zadání na základě rámcové dohody)", popis = "", k_xml = "Minitendr (zadání na základě rámcové dohody)" };
-	 	public static readonly GMzacsouEnum Minitendrzadaninazakladeramcovesmlouvy = new TenderKindDto { TenderKind = 310, druh_zad_riz_txt = "Minitendr (zadání na základě rámcové smlouvy)", popis = "", k_xml = "Minitendr (zadání na základě rámcové smlouvy)" };
-	 	public static readonly GMzacsouEnum Zakazkamalehorozsahu = new TenderKindDto { TenderKind = 320, druh_zad_riz_txt = "Zakázka malého rozsahu", popis = "", k_xml = "Zakázka malého rozsahu" };
-	 	public static readonly GMzacsouEnum Zakazkazadananazakladevyjimky = new TenderKindDto { TenderKind = 330, druh_zad_riz_txt = "Zakázka zadaná na základě výjimky", popis = "", k_xml = "Zakázka zadaná na základě výjimky" };
-	 	public static readonly GMzacsouEnum ZavedeniDNS = new TenderKindDto { TenderKind = 340, druh_zad_riz_txt = "Zavedení DNS", popis = "", k_xml = "Zavedení DNS" };
-	 	public static readonly GMzacsouEnum Systemkvalifikace = new TenderKindDto { TenderKind = 350, druh_zad_riz_txt = "Systém kvalifikace", popis = "", k_xml = "Systém kvalifikace" };
-	 	public static readonly GMzacsouEnum Jednacirizenisuverejnenimbezuverejneni_dle61odst3ZZVZ = new TenderKindDto { TenderKind = 360, druh_zad_riz_txt = "Jednací řízení s uveřejněním (bez uveřejnění) - dle § 61 odst. 3 ZZVZ", popis = "", k_xml = "Jednací řízení s uveřejněním (bez uveřejnění) - dle § 61 odst. 3 ZZVZ" };
+	 	public static readonly GMzacsouEnum Koncesnirizeni = new TenderKindDto { druh_zad_riz = 210, druh_zad_riz_txt = "Koncesní řízení", popis = "", k_xml = "Koncesní řízení" };
+	 	public static readonly GMzacsouEnum Pruzkumtrhu = new TenderKindDto { druh_zad_riz = 220, druh_zad_riz_txt = "Průzkum trhu", popis = "", k_xml = "Průzkum trhu" };
+	 	public static readonly GMzacsouEnum Predbeznetrznikonzultace = new TenderKindDto { druh_zad_riz = 230, druh_zad_riz_txt = "Předběžné tržní konzultace", popis = "", k_xml = "Předběžné tržní konzultace" };
+	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeramcovedohodybezobnovenisoutezemimorezimZZVZ = new TenderKindDto { druh_zad_riz = 240, druh_zad_riz_txt = "Zadávání VZ na základě rámcové dohody bez obnovení soutěže (mimo režim ZZVZ)", popis = "", k_xml = "Zadávání VZ na základě rámcové dohody bez obnovení soutěže (mimo režim ZZVZ)" };
+	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeramcovedohodysobnovenimsoutezemimorezimZZVZ = new TenderKindDto { druh_zad_riz = 250, druh_zad_riz_txt = "Zadávání VZ na základě rámcové dohody s obnovením soutěže (mimo režim ZZVZ)", popis = "", k_xml = "Zadávání VZ na základě rámcové dohody s obnovením soutěže (mimo režim ZZVZ)" };
+	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeramcovedohodybezobnovenisoutezevrezimuZZVZ = new TenderKindDto { druh_zad_riz = 260, druh_zad_riz_txt = "Zadávání VZ na základě rámcové dohody bez obnovení soutěže (v režimu ZZVZ)", popis = "", k_xml = "Zadávání VZ na základě rámcové dohody bez obnovení soutěže (v režimu ZZVZ)" };
+	 	public static readonly GMzacsouEnum ZadavaniVZnazakladeramcovedohodysobnovenimsoutezevrezimuZZVZ = new TenderKindDto { druh_zad_riz = 270, druh_zad_riz_txt = "Zadávání VZ na základě rámcové dohody s obnovením soutěže (v režimu ZZVZ)", popis = "", k_xml = "Zadávání VZ na základě rámcové dohody s obnovením soutěže (v režimu ZZVZ)" };
+	 	public static readonly GMzacsouEnum Rizeniprozadaniverejnezakazkyvezjednodusenemrezimu = new TenderKindDto { druh_zad_riz = 280, druh_zad_riz_txt = "Řízení pro zadání veřejné zakázky ve zjednodušeném režimu", popis = "", k_xml = "Řízení pro zadání veřejné zakázky ve zjednodušeném režimu" };
+	 	public static readonly GMzacsouEnum Rizenioinovacnimpartnerstvi = new TenderKindDto { druh_zad_riz = 290, druh_zad_riz_txt = "Řízení o inovačním partnerství", popis = "", k_xml = "Řízení o inovačním partnerství" };
+	 	public static readonly GMzacsouEnum Minitendrzadaninazakladeramcovedohody = new TenderKindDto { druh_zad_riz = 300, druh_zad_riz_txt = "Minitendr (zadání na základě rámcové dohody)", popis = "", k_xml = "Minitendr (zadání na základě rámcové dohody)" };
+	 	public static readonly GMzacsouEnum Minitendrzadaninazakladeramcovesmlouvy = new TenderKindDto { druh_zad_riz = 310, druh_zad_riz_txt = "Minitendr (zadání na základě rámcové smlouvy)", popis = "", k_xml = "Minitendr (zadání na základě rámcové smlouvy)" };
+	 	public static readonly GMzacsouEnum Zakazkamalehorozsahu = new TenderKindDto { druh_zad_riz = 320, druh_zad_riz_txt = "Zakázka malého rozsahu", popis = "", k_xml = "Zakázka malého rozsahu" };
+	 	public static readonly GMzacsouEnum Zakazkazadananazakladevyjimky = new TenderKindDto { druh_zad_riz = 330, druh_zad_riz_txt = "Zakázka zadaná na základě výjimky", popis = "", k_xml = "Zakázka zadaná na základě výjimky" };
+	 	public static readonly GMzacsouEnum ZavedeniDNS = new TenderKindDto { druh_zad_riz = 340, druh_zad_riz_txt = "Zavedení DNS", popis = "", k_xml = "Zavedení DNS" };
+	 	public static readonly GMzacsouEnum Systemkvalifikace = new TenderKindDto { druh_zad_riz = 350, druh_zad_riz_txt = "Systém kvalifikace", popis = "", k_xml = "Systém kvalifikace" };
+	 	public static readonly GMzacsouEnum Jednacirizenisuverejnenimbezuverejneni_dle61odst3ZZVZ = new TenderKindDto { druh_zad_riz = 360, druh_zad_riz_txt = "Jednací řízení s uveřejněním (bez uveřejnění) - dle § 61 odst. 3 ZZVZ", popis = "", k_xml = "Jednací řízení s uveřejněním (bez uveřejnění) - dle § 61 odst. 3 ZZVZ" };
  	#endregion StaticPredefinedMetaValues
   
 	}

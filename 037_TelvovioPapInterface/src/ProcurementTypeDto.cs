@@ -13,7 +13,7 @@ namespace Telvovio.Pap.Interface
 		/// 1-Nadlimitní, 2-Podlimitní, 3-Malého rozsahu
 		/// </summary>
 		[GKey]
-		public GInt16 TypeCode;
+		public GInt16 typ_ez;
 		/// <summary>
 		/// 1-Nadlimitní, 2-Podlimitní, 3-Malého rozsahu
 		/// </summary>
@@ -38,7 +38,7 @@ namespace Telvovio.Pap.Interface
 		/// </summary>
 		public ProcurementTypeDto Meta;
 		/// <summary>
-		/// Must stay in step with the TypeCode values of the static instances, because the short
+		/// Must stay in step with the typ_ez values of the static instances, because the short
 		/// lookup resolves these members.
 		/// </summary>
 		public enum Enum : short
@@ -75,9 +75,9 @@ namespace Telvovio.Pap.Interface
 		}
 
 		/// <summary>
-		/// The key is TypeCode, which has to be set on the record passed in.
+		/// The key is typ_ez, which has to be set on the record passed in.
 		/// </summary>
-		protected ProcurementTypeEnum(ProcurementTypeDto meta) : base(meta.TypeCode)
+		protected ProcurementTypeEnum(ProcurementTypeDto meta) : base(meta.typ_ez)
 		{
 			Meta = meta;
 		}
@@ -87,24 +87,24 @@ namespace Telvovio.Pap.Interface
 		}
 
 		/// <summary>
-		/// Only TypeCode, typ_ez_txt and k_xml are filled in, so ValidFlag and ShortKey keep their
+		/// Only typ_ez, typ_ez_txt and k_xml are filled in, so ValidFlag and ShortKey keep their
 		/// defaults.
 		/// </summary>
 		public static readonly ProcurementTypeEnum Nadlimitni = new ProcurementTypeDto()
 		{
-			TypeCode = 1,
+			typ_ez = 1,
 			typ_ez_txt = "Nadlimitní",
 			k_xml = "Nadlimitní",
 		};
 		public static readonly ProcurementTypeEnum Podlimitni = new ProcurementTypeDto()
 		{
-			TypeCode = 2,
+			typ_ez = 2,
 			typ_ez_txt = "Podlimitní",
 			k_xml = "Podlimitní",
 		};
 		public static readonly ProcurementTypeEnum Malehorozsahu = new ProcurementTypeDto()
 		{
-			TypeCode = 3,
+			typ_ez = 3,
 			typ_ez_txt = "Malého rozsahu",
 			k_xml = "Malého rozsahu",
 		};

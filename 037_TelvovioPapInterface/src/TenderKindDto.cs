@@ -14,7 +14,7 @@ namespace Telvovio.Pap.Interface
 		/// from this key.
 		/// </summary>
 		[GKey]
-		public GInt16 TenderKind;
+		public GInt16 druh_zad_riz;
 		[GLength(254)]
 		public GString druh_zad_riz_txt;
 		[GLength(254)]

@@ -85,7 +85,7 @@ namespace Telvovio.Pap.Server
         List<GFilter<FilterMzacsou>> pardru = new List<GFilter<FilterMzacsou>>();
         pardru.Add(new GFilter<FilterMzacsou>(FilterMzacsou.k_xml, OperatorEnum.Equals, new GString(l_zaznam.DruhZadavaciRizeni.Value)));
         List<TenderKindDto> dtMzacsou = new RequestKindServer().GetData(pardru.ToArray(), false);
-        mzatzakRec.druh_zad_riz = (dtMzacsou.Count == 1) ? dtMzacsou[0].TenderKind : (GInt16)0;
+        mzatzakRec.druh_zad_riz = (dtMzacsou.Count == 1) ? dtMzacsou[0].druh_zad_riz : (GInt16)0;
       }
 
       // Indicator values are parsed from text. A missing element gives an empty GInt16, but a
@@ -113,7 +113,7 @@ namespace Telvovio.Pap.Server
         List<GFilter<FilterMzacztz>> patyp = new List<GFilter<FilterMzacztz>>();
         patyp.Add(new GFilter<FilterMzacztz>(FilterMzacztz.k_xml, OperatorEnum.Equals, new GString(l_zaznam.TypVZ.Value)));
         List<UnitTypeDto> dtoMzactz = new UnitTypeServer().GetData(patyp.ToArray(), false);
-        mzatzakRec.typ_ez = (dtoMzactz.Count == 1) ? dtoMzactz[0].TypeCode : (GInt16)0;
+        mzatzakRec.typ_ez = (dtoMzactz.Count == 1) ? dtoMzactz[0].typ_ez : (GInt16)0;
       }
 
       if (l_zaznam.VysledekVZ == null)

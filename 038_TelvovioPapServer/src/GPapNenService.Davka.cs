@@ -209,7 +209,7 @@ namespace Telvovio.Pap.Server
                 foreach (KodType druh in data.DruhyZadavacihoRizeni)
                 {
                     TenderKindDto mistni = druhy.FirstOrDefault(k => k.k_xml != null && k.k_xml.BaseValueTrimmed == druh.Value);
-                    result.list.Add(new GDruhZadRizDto { nazev = druh.Value, kod = mistni == null ? new GInt16() : mistni.TenderKind });
+                    result.list.Add(new GDruhZadRizDto { nazev = druh.Value, kod = mistni == null ? new GInt16() : mistni.druh_zad_riz });
                 }
             }
             return result;

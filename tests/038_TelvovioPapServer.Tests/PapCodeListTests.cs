@@ -57,5 +57,20 @@ namespace Telvovio.Pap.Server.Tests
 				Assert.Empty(kinds.GetData(new GFilter<FilterMzactzp>(FilterMzactzp.k_xml, OperatorEnum.Equals, (GString)"JINY")));
 			}
 		}
+
+		[Fact]
+		public void TenderKindsAndTypesCarryTheirCode_FoundByCodeAsTheNenImportLooksThemUp()
+		{
+			using (ModuleSession s = new ModuleSession("pap.sql"))
+			{
+				s.Sql("INSERT INTO vas.mzacsou (druh_zad_riz, druh_zad_riz_txt, k_xml) VALUES (10, ?, ?)", (GString)"Otevrene rizeni", (GString)"Otevrene rizeni");
+				s.Sql("INSERT INTO vas.mzacztz (typ_ez, typ_ez_txt, k_xml) VALUES (2, ?, 'PODLIMITNI')", (GString)"Podlimitni");
+
+				// as GPapNenService maps NEN's text to the code (k_xml) and the code back to its text (DoplnTxtPoleMzatzak)
+				Assert.Equal((GInt16)10, s.Server<IGPapMzacsou>().GetData(new GFilter<FilterMzacsou>(FilterMzacsou.k_xml, OperatorEnum.Equals, (GString)"Otevrene rizeni")).Single().druh_zad_riz);
+				Assert.Equal("Otevrene rizeni", s.Server<IGPapMzacsou>().GetData(new GFilter<FilterMzacsou>(FilterMzacsou.druh_zad_riz, OperatorEnum.Equals, (GInt16)10)).Single().druh_zad_riz_txt.BaseValueTrimmed);
+				Assert.Equal((GInt16)2, s.Server<IGPapMzacztz>().GetData(new GFilter<FilterMzacztz>(FilterMzacztz.k_xml, OperatorEnum.Equals, (GString)"PODLIMITNI")).Single().typ_ez);
+			}
+		}
 	}
 }

@@ -6,6 +6,10 @@ CREATE TABLE vas.mzacros (role_ez SMALLINT NOT NULL PRIMARY KEY, role_ez_txt VAR
 CREATE TABLE vas.rzacpru (pre_urc SMALLINT NOT NULL PRIMARY KEY, pre_urc_txt VARCHAR(100), k_v SMALLINT, k_s VARCHAR(15), vazba_es VARCHAR(12), aktivita SMALLINT);
 -- Kinds of report (PaymentTypeServer, the contract IGPapMzactzp).
 CREATE TABLE vas.mzactzp (typ_zpra SMALLINT NOT NULL PRIMARY KEY, typ_zpra_txt VARCHAR(100), k_v SMALLINT, k_s VARCHAR(15), k_xml VARCHAR(254));
+-- Kinds of tender procedure and types of tender (RequestKindServer/UnitTypeServer, the contracts IGPapMzacsou/IGPapMzacztz;
+-- the NEN import maps NEN's texts to them by k_xml).
+CREATE TABLE vas.mzacsou (druh_zad_riz SMALLINT NOT NULL PRIMARY KEY, druh_zad_riz_txt VARCHAR(254), popis VARCHAR(254), k_v SMALLINT, k_xml VARCHAR(254));
+CREATE TABLE vas.mzacztz (typ_ez SMALLINT NOT NULL PRIMARY KEY, typ_ez_txt VARCHAR(254), k_xml VARCHAR(254));
 -- Requests of an agenda (here rza, the session's TypAg 520) as GPapCommon's approval reads and writes them:
 -- the request (spri), its bidders and offers (sesu) and its documents (spid).
 CREATE TABLE vas.rzaspri (ixs_pri VARCHAR(12) NOT NULL PRIMARY KEY, lim_zac SMALLINT, c_plan DECIMAL(15,2), c_ps DECIMAL(15,2), c_plan_bez DECIMAL(15,2),
