@@ -20,6 +20,13 @@ namespace Telvovio.General {
         }
 
         /// <summary>
+        /// Serializes the object with XmlSerializer into an XML string (UTF-8 declaration, indented).
+        /// </summary>
+        public static string SerializeToXml(object value) {
+            return Encoding.UTF8.GetString(SerializeToXmlUTF8(value));
+        }
+
+        /// <summary>
         /// The same with the given namespace prefixes (null: the serializer's own).
         /// </summary>
         public static byte[] SerializeToXmlUTF8(object value, XmlSerializerNamespaces namespaces) {
