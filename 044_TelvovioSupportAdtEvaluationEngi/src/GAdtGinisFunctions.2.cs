@@ -8,6 +8,7 @@ using Telvovio.General;
 using Telvovio.Support.Tools;
 using Telvovio.Support.Database;
 using Telvovio.GdtSupport.Client;
+using GdtExtSupportService = Telvovio.GdtSupport.Client.GdtExtSupportService;
 
 namespace Telvovio.Support.AdtEvaluationEngine
 {
@@ -177,12 +178,12 @@ namespace Telvovio.Support.AdtEvaluationEngine
                 // table. Azure SQL reports "LIT", and an unlisted engine reports "XXX".
                 switch (database.Setup.ActiveDatabase)
                 {
-                    case GDBCommon.DatabaseType.INFORMIX:
+                    case GDBCommon.DatabaseType.Informix:
                         {
                             ret.typ_db = "INF";
                         }
                         break;
-                    case GDBCommon.DatabaseType.ORACLE:
+                    case GDBCommon.DatabaseType.Oracle:
                         {
                             ret.typ_db = "ORA";
                         }
@@ -192,7 +193,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
                             ret.typ_db = "MSS";
                         }
                         break;
-                    case GDBCommon.DatabaseType.AZURE_SQL:
+                    case GDBCommon.DatabaseType.AzureSQL:
                         {
                             ret.typ_db = "LIT";
                         }
@@ -461,7 +462,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
                                 new GDbTypeNull(),
                                 new GDbTypeNull(),
                                 new GDbTypeNull(),
-                                new GInt16(precision)
+                                new GInt16((short?)precision)
                                 };
 
                                 // Insert Table gdestsc

@@ -13,13 +13,14 @@ using System.Runtime.Serialization;
 using Telvovio.Support;
 using Telvovio.General;
 using Telvovio.WsDms.Client;
-using Telvovio.Support.AdtRtfControl;
+//using Telvovio.Support.AdtRtfControl;
 using Telvovio.Support.Database;
 using Telvovio.Support.EvaluationEngine;
 using Telvovio.Support.Tools;
 using Telvovio.GdtSupport.Client;
 using Telvovio.GdtSupport.Interface;
 using Telvovio.Gdt.Interface;
+using GGdtZakaznikPovoleneRevizeRequest = Telvovio.Gdt.Server.GdtExtSupportService.GGdtZakaznikPovoleneRevizeRequest;
 using Telvovio.Gdt.Server;
 
 namespace Telvovio.Support.AdtEvaluationEngine
@@ -609,7 +610,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
                 // the caller's engine and connection are left untouched.
                 using (GAdtEvaluationEngineOnDictionary ce2 = new GAdtEvaluationEngineOnDictionary())
                 {
-                    ce2.run_type = VRUNTYPE.NORMAL;
+                    ce2.run_type = VRUNTYPE.normal;
                     ce2.row_data = new Dictionary<String, object>();
                     // Both variables must be set before the unload. unl_config makes it write the
                     // .unl.config file that is read back below.

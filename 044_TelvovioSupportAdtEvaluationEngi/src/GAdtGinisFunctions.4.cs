@@ -1,5 +1,6 @@
 using Telvovio.GdtSupport.Client;
 using Telvovio.GdtSupport.Client.GdtExtSupportService;
+using GdtExtSupportService = Telvovio.GdtSupport.Client.GdtExtSupportService;
 using Telvovio.General;
 using Telvovio.Install.Server;
 using Telvovio.Support.Database;
@@ -619,15 +620,15 @@ namespace Telvovio.Support.AdtEvaluationEngine
 		}
 		public static void DownLoadFileFromWsdmsDistrPortal(string a_path, string a_filename, string a_target_full_file_name)
 		{
-			NetworkCredential _credential = new NetworkCredential(_l, _p, _d);
+			NetworkCredential _credential = new NetworkCredential(ws_login, ws_passwd, ws_domain);
 
 			GWhiteListProviderEmpty.RegisterToComponentCatalog();
-			GWsDmsClient v_wsdms_client = new GWsDmsClient(_u, _credential, null);
+			GWsDmsClient v_wsdms_client = new GWsDmsClient(ws_url, _credential, null);
 
 			string message_out;
-			if (!v_wsdms_client.ConnectPlain(_wl, _wp, out message_out))
+			if (!v_wsdms_client.ConnectPlain(wdms_login, wdms_passwd, out message_out))
 			{
-				throw new GInternalActionException(21300114, 21300017, new object[] { _u, message_out });
+				throw new GInternalActionException(21300114, 21300017, new object[] { ws_url, message_out });
 			}
 
 			// ErrorText is read before Disconnect so the message is captured before the connection
@@ -688,15 +689,15 @@ namespace Telvovio.Support.AdtEvaluationEngine
 			string fceInfo = "";
 			try
 			{
-				NetworkCredential _credential = new NetworkCredential(_l, _p, _d);
+				NetworkCredential _credential = new NetworkCredential(ws_login, ws_passwd, ws_domain);
 
 				GWhiteListProviderEmpty.RegisterToComponentCatalog();
-				GWsDmsClient v_wsdms_client = new GWsDmsClient(_u, _credential, null);
+				GWsDmsClient v_wsdms_client = new GWsDmsClient(ws_url, _credential, null);
 
 				string message_out;
-				if (!v_wsdms_client.ConnectPlain(_wl, _wp, out message_out))
+				if (!v_wsdms_client.ConnectPlain(wdms_login, wdms_passwd, out message_out))
 				{
-					throw new GInternalActionException(21360412, 21300017, new object[] { _u, message_out });
+					throw new GInternalActionException(21360412, 21300017, new object[] { ws_url, message_out });
 				}
 				if (!v_wsdms_client.GetFilesInfo(variable_ftp_tmp_folder, var_file_mask, out var d_Name, out var d_FileSize, out var d_CreationTime, out var d_LastAccessTime, out var d_LastWriteTime))
 				{

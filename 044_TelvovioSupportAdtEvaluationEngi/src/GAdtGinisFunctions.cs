@@ -22,7 +22,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
 	using Telvovio.General;
 	using Telvovio.Install.Interface;
 	using Telvovio.Install.Server;
-	using Telvovio.Support.AdtEvaluationEngine.Properties;
+	//using Telvovio.Support.AdtEvaluationEngine.Properties;
 	using Telvovio.Support.Database;
 	using Telvovio.Support.EvaluationEngine;
 	using Telvovio.Support.Tools;

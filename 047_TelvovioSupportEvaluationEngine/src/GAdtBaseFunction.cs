@@ -912,7 +912,7 @@ namespace Telvovio.Support.EvaluationEngine
             }
         }
 
-        public static void _Print_Ln(GEvaluationEngine ce, string a_text)
+        public static void _Print_Ln(this GEvaluationEngine ce, string a_text)
         {
             if (ce.OnDisplayRequred != null)
             {

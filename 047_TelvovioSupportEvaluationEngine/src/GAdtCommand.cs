@@ -26,6 +26,32 @@ namespace Telvovio.Support.EvaluationEngine
       symbols = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
     }
 
+    /// <summary>
+    /// What kind of text a command is (a command built outside a script, e.g. an UNLOAD of a function).
+    /// </summary>
+    public enum CommandBaseTypeEnum
+    {
+      SQL,
+      ADT
+    }
+
+    /// <summary>
+    /// A command built outside a script: its kind, word and texts, the script and position it is
+    /// reported under, and its symbols. The counters a script runner keeps start as given.
+    /// </summary>
+    public GAdtCommand(CommandBaseTypeEnum a_base_type, string a_command_type, string a_command_text, string a_command_text_sql,
+      string a_script_name, string a_percent_position, long a_from_position, long a_to_position, int a_from_line, int a_to_line,
+      int a_from_column, int a_to_column, int a_level, int a_block, int a_index, Dictionary<string, object> a_symbols)
+      : this(a_script_name, a_from_line, a_command_type, a_command_text)
+    {
+      command_base_type = a_base_type;
+      command_text_sql = a_command_text_sql;
+      percent_position = a_percent_position;
+      if (a_symbols != null)
+        symbols = new Dictionary<string, object>(a_symbols, StringComparer.OrdinalIgnoreCase);
+    }
+
+    public CommandBaseTypeEnum command_base_type { get; set; }
     public string script_name { get; set; }
     public int from_line { get; set; }
     public string percent_position { get; set; }

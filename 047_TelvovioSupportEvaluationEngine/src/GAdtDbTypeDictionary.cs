@@ -23,6 +23,17 @@ namespace Telvovio.Support.EvaluationEngine
   /// </summary>
   public class GAdtDbTypeList : GDbTypeList
   {
+    public GAdtDbTypeList()
+    {
+    }
+
+    /// <summary>
+    /// The values in their order (each made a typed value as GDbTypeList does).
+    /// </summary>
+    public GAdtDbTypeList(params object[] values) : base(values)
+    {
+    }
+
     /// <summary>
     /// Adds the value under the name of its parameter (kept as its SourceColumn).
     /// </summary>

@@ -222,6 +222,16 @@ namespace Telvovio.Support.EvaluationEngine
     public static class GFileFunctions
     {
         /// <summary>
+        /// A new, empty folder of its own under the temporary folder; its full path.
+        /// </summary>
+        public static string CreateUniqueTempDirectory()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>
         /// The file script functions. No script or code of the repository calls one, so none is registered.
         /// </summary>
         public static void Register(GEvaluationEngine ce)

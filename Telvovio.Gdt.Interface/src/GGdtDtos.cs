@@ -271,6 +271,7 @@ namespace Telvovio.Gdt.Interface
     public class GGdtZakaznikPolozkyCenikuRequest
     {
         [DataMember] public string lic { get; set; }
+        [DataMember] public short verze_db { get; set; }
     }
 
     [DataContract]

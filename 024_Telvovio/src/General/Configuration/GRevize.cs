@@ -58,6 +58,12 @@ namespace Telvovio.General {
         /// <summary>The package a revision is distributed in: ".PE" for a customer's set, ".ZIP" for a module.</summary>
         public string FileExtension => TypModulu == GTypModuluEnum.Varem ? ".PE" : ".ZIP";
 
+        /// <summary>The revision's package file: the revision with its extension ("GINPLM0322001X01.ZIP").</summary>
+        public string FileName => Revize + FileExtension;
+
+        /// <summary>The folder of the revision's phase under a version's EXE folder of the distribution portal.</summary>
+        public string DistribucniPodAdresar => Faze;
+
         /// <summary>False for a licence revision ('L') of a customer's set that names no licence.</summary>
         public bool VerzeIsForVarFazeCorrect => TypModulu != GTypModuluEnum.Varem || Zakaznik != 'L' || LicencePro.Length > 0;
 
