@@ -346,19 +346,19 @@ namespace Telvovio.Evz.Server {
                         }
                     }
                     //DATUM VÝZVY. LHŮTA SV/PZ NEBO DATUM SV
-                    l_ret.dat_vyhl_true = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 5);
+                    l_ret.dat_vyhl_true = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 5, false);
                     //DATUM UZAVŘENÍ SMLOUVY. LHŮTA SV/PZ NEBO DATUM SV
-                    l_ret.dat_vyhl_false = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 3);
+                    l_ret.dat_vyhl_false = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 3, false);
                 }
                 else
                 {
                     l_ret.dotaz = GResources.GetResourceText(26600125);
                     l_ret.titulek = GResources.GetResourceText(26600126, "EVZ");
                     //DATUM UZAVŘENÍ SMLOUVY. LHŮTA SV/PZ NEBO DATUM SV
-                    l_ret.dat_vyhl_true = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 4);
+                    l_ret.dat_vyhl_true = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 4, false);
 
                     //DATUM VÝZVY. LHŮTA SV/PZ NEBO DATUM SV
-                    l_ret.dat_vyhl_false = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 2);
+                    l_ret.dat_vyhl_false = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 2, false);
                 }
             }
 
@@ -402,9 +402,9 @@ namespace Telvovio.Evz.Server {
                                 l_ret.lze_zkratit = ll_sntest;
                             }
                         }
-                        l_ret.dat_vyhl_true = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 5);
+                        l_ret.dat_vyhl_true = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 5, false);
                         //DATUM UZAVŘENÍ SMLOUVY. LHŮTA SV/PZ   
-                        l_ret.dat_vyhl_false = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 3);
+                        l_ret.dat_vyhl_false = PapCommon.ObsluzTpSkutecne(ixs_pri, dat_vyhl, 3, false);
                     }
                 }
             }

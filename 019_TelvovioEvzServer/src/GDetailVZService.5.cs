@@ -8,8 +8,8 @@ using Telvovio.Gin.Interface;
 using Telvovio.Gin.Server;
 using Telvovio.Pap.Interface;
 using Telvovio.Pap.Server;
-//using Telvovio.Ssl.Interface; // namespace declared by no part
-//using Telvovio.Ssl.Server; // namespace declared by no part
+using Telvovio.Ssl.Interface;
+using Telvovio.Ssl.Server;
 using Telvovio.Wfl.Server;
 using System;
 
@@ -857,7 +857,7 @@ namespace Telvovio.Evz.Server
                         //SIU zadostenky
                         if (PapCommon.NadTyp01 == 7 & zmZPSou && o.evz_stav == 30)
                         {
-                            VerejneZakazky.UpdTptSku(o.ixs_pri, o.dat_uza_s);
+                            VerejneZakazky.UpdTptSku(o.ixs_pri, GDate.Parse(o.dat_uza_s));
                         }
 
 

@@ -61,11 +61,11 @@ namespace Telvovio.Evz.Server
                 var list = new GServiceListRequest<FilEvzvoks>();
                 list.Filters = new List<GFilter<FilEvzvoks>>
                 {
-                        new GFilter<FilEvzvoks>(FilEvzvoks.IXS_PRI, OperatorEnum.Equals, l_pid.ixs_pri),
-                        new GFilter<FilEvzvoks>(FilEvzvoks.IXP, OperatorEnum.Equals, vst_ixp)
+                        new GFilter<FilEvzvoks>(FilEvzvoks.IdSpi, OperatorEnum.Equals, l_pid.ixs_pri),
+                        new GFilter<FilEvzvoks>(FilEvzvoks.IProvadeni, OperatorEnum.Equals, vst_ixp)
                 }.ToArray();
 
-                GEvzvoksDto[] pole = komiseService.List(list).Data;
+                var pole = komiseService.List(list).Data;
                 foreach(GEvzvoksDto komise in pole)
                 {
                     // Each member is re-linked to this detail, and por_cis is cleared so that the

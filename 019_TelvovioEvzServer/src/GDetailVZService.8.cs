@@ -167,7 +167,7 @@ namespace Telvovio.Evz.Server
       GServiceListRequest<FilVyhledatDokument> serviceListRequest = new GServiceListRequest<FilVyhledatDokument>();
       List<GFilter<FilVyhledatDokument>> gfilterList = new List<GFilter<FilVyhledatDokument>>()
       {
-        new GFilter<FilVyhledatDokument>(FilVyhledatDokument.Ixp, OperatorEnum.Equals, (IGDbType) ixp)
+        new GFilter<FilVyhledatDokument>(FilVyhledatDokument.ixp, OperatorEnum.Equals, (IGDbType) ixp)
       };
       serviceListRequest.Filters = gfilterList.ToArray();
       GVyberPripadDto gvyberPripadDto = new GPapMenuService().NactiId(serviceListRequest);
@@ -178,13 +178,13 @@ namespace Telvovio.Evz.Server
       GServiceListRequest<FilDetailVZ> rq = new GServiceListRequest<FilDetailVZ>();
       List<GFilter<FilDetailVZ>> detailFilters = new List<GFilter<FilDetailVZ>>()
       {
-        new GFilter<FilDetailVZ>(FilDetailVZ.KtgTyp, OperatorEnum.Equals, (IGDbType) ktgTyp),
-        new GFilter<FilDetailVZ>(FilDetailVZ.Akce, OperatorEnum.Equals, (IGDbType) akce)
+        new GFilter<FilDetailVZ>(FilDetailVZ.p_ktgTyp, OperatorEnum.Equals, (IGDbType) ktgTyp),
+        new GFilter<FilDetailVZ>(FilDetailVZ.p_akce, OperatorEnum.Equals, (IGDbType) akce)
       };
       if (!ixsPri.IsNullOrEmpty)
-        detailFilters.Add(new GFilter<FilDetailVZ>(FilDetailVZ.IxsPri, OperatorEnum.Equals, (IGDbType) ixsPri));
+        detailFilters.Add(new GFilter<FilDetailVZ>(FilDetailVZ.ixsGin, OperatorEnum.Equals, (IGDbType) ixsPri));
       if (!ixp.IsNullOrEmpty)
-        detailFilters.Add(new GFilter<FilDetailVZ>(FilDetailVZ.Ixp, OperatorEnum.Equals, (IGDbType) ixp));
+        detailFilters.Add(new GFilter<FilDetailVZ>(FilDetailVZ.ixsDetailVZ, OperatorEnum.Equals, (IGDbType) ixp));
       if (!ixsKrk.IsNullOrEmpty)
         detailFilters.Add(new GFilter<FilDetailVZ>(FilDetailVZ.IxsKrk, OperatorEnum.Equals, (IGDbType) ixsKrk));
       rq.Filters = detailFilters.ToArray();

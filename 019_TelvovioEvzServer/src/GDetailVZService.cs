@@ -205,10 +205,10 @@ namespace Telvovio.Evz.Server
             if (RetValue.pidDto.ixs_typ == null || RetValue.pidDto.ixs_typ.IsNullOrEmpty || RetValue.pidDto.ixs_typ == (GString)"00000400000G")
             {
                 List<GFilter<FilterSslstyp>> filters = new List<GFilter<FilterSslstyp>>();
-                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.TypeCode, OperatorEnum.Equals, p_specProg));
+                filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.ktg_typ, OperatorEnum.Equals, p_specProg));
                 if (RetValue.pidDto.soutez != null && !RetValue.pidDto.soutez.IsNullOrEmpty)
                 {
-                    filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.Souteze, OperatorEnum.Equals, RetValue.pidDto.soutez));
+                    filters.Add(new GFilter<FilterSslstyp>(FilterSslstyp.soutez, OperatorEnum.Equals, RetValue.pidDto.soutez));
                 }
                 GPapVybSslstyp app = new GPapVybSslstyp();
                 System.Collections.Generic.List<GSslstypDto> slstyp = app.GetData(filters.ToArray());
@@ -320,10 +320,10 @@ namespace Telvovio.Evz.Server
                 // RegčAuk nactu pokud je podřízená zakázka
                 GServiceListRequest<FilDetailVZ> rqNad = new GServiceListRequest<FilDetailVZ>();
                 List<GFilter<FilDetailVZ>> filtersNad = new List<GFilter<FilDetailVZ>>();
-                filtersNad.Add(new GFilter<FilDetailVZ>(FilDetailVZ.ixsGin, OperatorEnum.Equals, RetValue.pidDto.ixs_pri_nad));
-                filtersNad.Add(new GFilter<FilDetailVZ>(FilDetailVZ.detVerProPc, OperatorEnum.Equals, new GBoolean(true)));
+                filtersNad.Add(new GFilter<FilDetailVZ>(FilDetailVZ.Ixs_pri, OperatorEnum.Equals, RetValue.pidDto.ixs_pri_nad));
+                filtersNad.Add(new GFilter<FilDetailVZ>(FilDetailVZ.PriznakZobrazeniVsech, OperatorEnum.Equals, new GBoolean(true)));
                 rqNad.Filters = filtersNad.ToArray();
-                GServiceReadResponse<IList<DetailEvzDto>> nadrizeneVz = NactiNadrizeneVZ(rqNad);
+                GServiceListResponse<DetailEvzDto> nadrizeneVz = NactiNadrizeneVZ(rqNad);
                 IList<DetailEvzDto> wlist = nadrizeneVz.Data;
                 if (wlist != null && wlist.Count > 0)
                 {

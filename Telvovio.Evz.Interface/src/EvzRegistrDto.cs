@@ -109,6 +109,8 @@ namespace Telvovio.Evz.Interface
         public GString vz_cislo_prof;
         public GString vz_cislo_vevz;
         public GString zast_zad;
+        public GString ixs_typ;
+        public GString stav_txt;
     }
 
     /// <summary>A competition of a contract (vas.evzssou) as GVerejneZakazky reads and saves it (types of GEvzsesuDto).</summary>

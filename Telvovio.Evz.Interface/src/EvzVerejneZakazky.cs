@@ -14,6 +14,7 @@ namespace Telvovio.Evz.Interface
     public class EvzspidDto : IGDto
     {
         public GString ac_ag;
+        public GString ac_ag_pri_nad;
         public GString ac_ag_souv;
         public GString ac_ver_zak;
         public GInt16 aktivita;
@@ -57,6 +58,7 @@ namespace Telvovio.Evz.Interface
         public GDateTime dat_lhu_pod;
         public GDate dat_p_lhu;
         public GDateTime dat_pis;
+        public GDate dat_zvz;
         public GDate dat_pred_ozn;
         public GDateTime dat_pri;
         public GDateTime dat_prij_pod;
@@ -117,8 +119,8 @@ namespace Telvovio.Evz.Interface
         public GString je_fin;
         public GString jmeno;
         public GInt16 kat_pru;
-        public GString kom_pcl;
-        public GString kom_ppr;
+        public GInt16 kom_pcl;
+        public GInt16 kom_ppr;
         public GString kom_smp;
         public GString kom_spr;
         public GString kont_osoba;
@@ -215,6 +217,7 @@ namespace Telvovio.Evz.Interface
         public GString vz_cislo_prof;
         public GString vz_cislo_vevz;
         public GString zast_zad;
+        public GInt16 s_vz;
         public GString zda_sml;
         public GString zmenu_prov;
         public GString znak_s;

@@ -69,9 +69,41 @@ CREATE TABLE vas.evzspid (
     ixs_krk     VARCHAR(12),
     ixs_esu     VARCHAR(12),
     por_cis_nab SMALLINT,
-    evz_stav    SMALLINT
+    evz_stav    SMALLINT,
+    -- the columns the detail form reads (019 GVerejneZakazky.NactiDetailEvzPid), typed as EvzspidDto
+    ico VARCHAR(254), ucs VARCHAR(254), rok_zal SMALLINT, cis_real VARCHAR(254), ixs_fun_komp VARCHAR(254),
+    dat_prij_pod DATETIME, ixs_typ VARCHAR(254), popis VARCHAR(254), dat_pis DATETIME, ixp_den VARCHAR(254),
+    ac_ver_zak VARCHAR(254), soutez VARCHAR(254), cis_por INTEGER, rezim_pri SMALLINT, c DECIMAL(15,2),
+    dat_zad_p DATE, dat_sml_p DATE, dat_kos_p DATE, dat_real_p DATE, dat_uza_p DATE, cis_duz SMALLINT,
+    cis_ner SMALLINT, pri_pri SMALLINT, regi_list SMALLINT, stan_jak SMALLINT, stan_svr SMALLINT, schv_spec SMALLINT,
+    cis_ob_v VARCHAR(254), centr_adr VARCHAR(254), dat_s_lhu DATE, dat_z_lhu DATE, dat_p_lhu DATE, bu_vl VARCHAR(254),
+    sk_vl VARCHAR(254), ks VARCHAR(254), vs VARCHAR(254), ss VARCHAR(254), c_jistina DECIMAL(15,2),
+    prijal VARCHAR(254), ixp_pre VARCHAR(254), s_jis SMALLINT, dat_jis DATE, dat_zmena DATETIME, cj_vz VARCHAR(254),
+    poznamka VARCHAR(254), c_sch DECIMAL(15,2), c_plan DECIMAL(15,2), c_ps DECIMAL(15,2), fin_od SMALLINT,
+    fin_do SMALLINT, ixs_esu_opr VARCHAR(254), c_elvz_min_nab DECIMAL(15,2), c_elvz_max_nab DECIMAL(15,2),
+    mj_elvz VARCHAR(254), m_elvz DECIMAL(15,2), elvz_txt1 VARCHAR(254), elvz_txt2 VARCHAR(254),
+    elvz_txt3 VARCHAR(254), elvz_txt4 VARCHAR(254), elvz_zastupujici VARCHAR(254), elvz_oduvodneni VARCHAR(254),
+    c_elvz_vyb_nab DECIMAL(15,2), priz_view SMALLINT, ac_ag VARCHAR(254), typ_fin SMALLINT, lic_zast VARCHAR(254),
+    por_zast SMALLINT, cis_zakon SMALLINT, pred_urc SMALLINT, lim_zac SMALLINT, odu_zz SMALLINT, cis_dus SMALLINT,
+    cis_kri SMALLINT, ac_ag_souv VARCHAR(254), ixs_pri_souv VARCHAR(254), mena SMALLINT, c_mena DECIMAL(15,2),
+    kurz DECIMAL(15,2), m DECIMAL(15,2), typ_kurz SMALLINT, bu_ci VARCHAR(254), sk_ci VARCHAR(254),
+    c_nav DECIMAL(15,2), s_ess SMALLINT, odu_krk VARCHAR(254), priz_cast SMALLINT, dat_pred_ozn DATE,
+    priz_pred_ozn SMALLINT, dat_trm_pln_pl DATE, dat_lhu_pod DATETIME, misto_pod VARCHAR(254), zpu_pod SMALLINT,
+    dis_zad SMALLINT, c_dis_zad DECIMAL(15,2), vs_dzd VARCHAR(254), ss_dzd VARCHAR(254), ozn_veu VARCHAR(254),
+    dat_veu DATE, vys_riz SMALLINT, dru_riz SMALLINT, ixs_aza VARCHAR(254), por_cis_aza INTEGER, priz_bloupd SMALLINT,
+    priz_rel_rlz SMALLINT, dan_typ SMALLINT, dan_proc DECIMAL(15,2), c_plan_bez DECIMAL(15,2),
+    c_sch_bez DECIMAL(15,2), c_uhr DECIMAL(15,2), c_uhr_bez DECIMAL(15,2), c_nav_bez DECIMAL(15,2),
+    ixs_pri_nad VARCHAR(254), priz_zve_vevz SMALLINT, priz_zve_prof SMALLINT, priz_zve_etrz SMALLINT,
+    vz_cislo_vevz VARCHAR(254), vz_cislo_prof VARCHAR(254), vz_cislo_etrz VARCHAR(254), vz_cislo_inen VARCHAR(254),
+    priz_bfin SMALLINT, priz_revo SMALLINT, priz_kort SMALLINT, dat_zad_p_n DATE, dat_sml_p_n DATE, dat_kos_p_n DATE,
+    dat_real_p_n DATE, dat_uza_p_n DATE, priz_rs_nad SMALLINT, priz_rs_dil SMALLINT, pr_forma VARCHAR(254),
+    priz_relcas_m SMALLINT, priz_relcas_c SMALLINT, priz_zad SMALLINT, zast_zad VARCHAR(254), poc_vyz INTEGER,
+    priz_zve_inen SMALLINT
 );
-CREATE TABLE vas.evzskrk (ixs_krk VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
+CREATE TABLE vas.evzskrk (ixs_krk VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100), ktg_typ SMALLINT, soutez VARCHAR(12));
+-- The document's journal (evzsden) and state texts (evzcevs) the detail form's read names (019 GVerejneZakazky.NactiDetailEvzPid).
+CREATE TABLE vas.evzsden (ixp_den VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
+CREATE TABLE vas.evzcevs (evz_stav SMALLINT NOT NULL PRIMARY KEY, evz_stav_txt VARCHAR(100));
 CREATE TABLE vas.vepsevz (
     ixs_pri      VARCHAR(12) NOT NULL,
     cis_vz       INTEGER NOT NULL,
@@ -139,7 +171,7 @@ CREATE TABLE vas.evzsesu (ixs_pri VARCHAR(12) NOT NULL, cis_por INTEGER, ixs_esu
 	ss_dzd VARCHAR(12), dan_typ SMALLINT, zmenu_prov VARCHAR(12));
 -- The code lists the bid list names (019 GDetEvzsesu): contract kind, bid state, security kind, way of delivery; the
 -- competition kinds (smlssou).
-CREATE TABLE vas.evzcsvz (s_vz SMALLINT NOT NULL PRIMARY KEY, s_vz_txt VARCHAR(100));
+CREATE TABLE vas.evzcsvz (s_vz SMALLINT NOT NULL PRIMARY KEY, s_vz_txt VARCHAR(100), zkratka VARCHAR(12), nazev VARCHAR(100));
 CREATE TABLE vas.evzcess (s_ess SMALLINT NOT NULL PRIMARY KEY, s_ess_txt VARCHAR(100));
 CREATE TABLE vas.evzcjis (s_jis SMALLINT NOT NULL PRIMARY KEY, s_jis_txt VARCHAR(100));
 CREATE TABLE vas.evzczpo (zpu_pod SMALLINT NOT NULL PRIMARY KEY, zpu_pod_txt VARCHAR(100));

@@ -64,7 +64,7 @@ CREATE TABLE IF NOT EXISTS vas.rakctra (typ_ak SMALLINT NOT NULL PRIMARY KEY, ty
 -- Documents (wflspid): the columns the conversion-request list reads of its input document, its reference number (ixs_cj)
 -- and its workflow owner (ixs_fun_akt, Pap approval).
 CREATE TABLE IF NOT EXISTS vas.wflspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(254), akt_znacka VARCHAR(50), s_ele SMALLINT, ixs_cj VARCHAR(12), ixs_fun_akt VARCHAR(12),
-	typ_ag SMALLINT, rok_spo_uda SMALLINT, rok_skartace SMALLINT);
+	typ_ag SMALLINT, rok_spo_uda SMALLINT, rok_skartace SMALLINT, uzo VARCHAR(12));
 -- Signature verification history of files not stored in the records (057 GUnsavedFilesSignatureVerificationHistoryService).
 CREATE TABLE IF NOT EXISTS vas.wflhsop (
     por_cislo_hver INTEGER NOT NULL PRIMARY KEY, por_cislo_hver_nad INTEGER,
