@@ -29,14 +29,14 @@ namespace Telvovio.Evz.Server.Tests
 		[Fact]
 		public void AProcurementDocumentIsReadInItsDetailForm_AnUnknownDocumentOrActionIsRefused()
 		{
-			using (ModuleSession s = new ModuleSession("wfl.sql", "evz.sql"))
+			using (ModuleSession s = new ModuleSession("gin.sql", "wfl.sql", "evz.sql"))
 			{
 				s.Context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { IxsFun = (GString)"0000SF000100", IxsZmp = (GString)"0000ZM000100", TypAg = (GInt16)510, LogPorCislo = 12 });
 				s.Context.SetObject(GApplicationCommon.EkoParamsSerializationName, new GEkoParams { Ico = (GString)"00012345", Ucs = (GString)"UCS1", Rok = (GInt16)2026 });
 				s.Context.SetObject("PAP_GLOB", new GPapGlobalsBase(null));
 				s.Sql("INSERT INTO vas.evzspri (ixs_pri, nazev, soutez, s_vz, ico, ucs) VALUES ('0000PR000001', 'Oprava mostu', '§60', 0, '00012345', 'UCS1')");
-				s.Sql("INSERT INTO vas.evzspid (ixp, ixs_pri, ktg_typ, nazev, soutez, evz_stav, bu_ci, sk_ci, dat_pis) " +
-					"VALUES ('0000PD000001', '0000PR000001', 2001, 'Zadani opravy mostu', '§60', 20, '123', '0100', '2026-03-02 00:00:00')");
+				s.Sql("INSERT INTO vas.evzspid (ixp, ixs_pri, ktg_typ, ixs_typ, nazev, soutez, evz_stav, bu_ci, sk_ci, dat_pis) " +
+					"VALUES ('0000PD000001', '0000PR000001', 2001, '0000040201AX', 'Zadani opravy mostu', '§60', 20, '123', '0100', '2026-03-02 00:00:00')");
 				s.Sql("INSERT INTO vas.wflspid (ixp, uzo) VALUES ('0000PD000001', 'Z1')");
 				IGEvzDetailVZ detail = s.Server<IGEvzDetailVZ>();
 

@@ -161,7 +161,8 @@ CREATE TABLE vas.evzvdof (ixs_pri VARCHAR(12) NOT NULL, ixp VARCHAR(12) NOT NULL
 -- procurement (evzskpu, 019 GEvzskpu: active rows have aktivita 100).
 CREATE TABLE vas.evzspri (ixs_pri VARCHAR(12) NOT NULL PRIMARY KEY, ac_ag VARCHAR(20), ac_ver_zak VARCHAR(30), cis_real VARCHAR(6), soutez VARCHAR(12),
 	s_vz SMALLINT, ixs_fun_komp VARCHAR(12), nazev VARCHAR(254), ixp_den VARCHAR(12), ico VARCHAR(10), ucs VARCHAR(10), dat_uza_p DATE,
-	rok_zal SMALLINT, priz_nabedo SMALLINT, priz_prip SMALLINT, priz_cast SMALLINT, c_plan DECIMAL(15,2));
+	rok_zal SMALLINT, priz_nabedo SMALLINT, priz_prip SMALLINT, priz_cast SMALLINT, c_plan DECIMAL(15,2), ixs_pri_nad VARCHAR(12),
+	c_dis_zad DECIMAL(15,2), kat_pru SMALLINT, c_sch DECIMAL(15,2));
 -- Bidders of a contract (evzsesu: offer number por_cis_nab in round cis_por; 019 GUchazeciService, GPapCommon.VratMaxPorCisNabEsu)
 -- and the contracts' book links (evzspac) the bidder list joins.
 CREATE TABLE vas.evzsesu (ixs_pri VARCHAR(12) NOT NULL, cis_por INTEGER, ixs_esu VARCHAR(12) NOT NULL, por_cis_nab SMALLINT,
@@ -184,3 +185,9 @@ CREATE TABLE vas.evzskpu (kat_pru SMALLINT NOT NULL PRIMARY KEY, nazev VARCHAR(1
 CREATE TABLE vas.evzvvzc (ixs_pri VARCHAR(12) NOT NULL, por_cis SMALLINT NOT NULL, ixs_pri_cast VARCHAR(12), c_cast DECIMAL(15,2),
 	proc_cast DECIMAL(5,2), odu_cast VARCHAR(254), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), PRIMARY KEY (ixs_pri, por_cis));
 CREATE TABLE vas.evzvavk (ixs_pri VARCHAR(12) NOT NULL, cis_real VARCHAR(6) NOT NULL);
+-- The detail form's read (019 GDetailVZService.NaplnParam, 038 GPapCommon.NactiVprcDet/NaplnKpiData): the contract's
+-- sales-preparation process (evzvprc, as pap.sql's rzavprc), its financing lines (evzspol) and activities (evzaaat).
+CREATE TABLE vas.evzvprc (ixs_pri VARCHAR(12), ixs_zak VARCHAR(12), rok SMALLINT, cislo VARCHAR(16), ico VARCHAR(10), ixs_cia VARCHAR(12),
+	aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12));
+CREATE TABLE vas.evzspol (ixs_pri VARCHAR(12) NOT NULL, por_cis INTEGER NOT NULL, c DECIMAL(15,2), up_stav SMALLINT, PRIMARY KEY (ixs_pri, por_cis));
+CREATE TABLE vas.evzaaat (ixs_pri VARCHAR(12) NOT NULL, c DECIMAL(15,2), c_sml DECIMAL(15,2));
