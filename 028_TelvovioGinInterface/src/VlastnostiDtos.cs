@@ -209,19 +209,19 @@ namespace Telvovio.Gin.Interface
         /// Identifikátor zpracovávaného dokladu/objektu - pokud jsou vstupní data načítány z adekvátního dokladu
         /// </summary>
         [GKey]
-        [GFilter("ixx")]
+        [GFilter("Ixx")]
         public GString ixx;
         /// <summary>
         /// Synchronizační součást - pokud jsou vstupní data načítány z adekvátního dokladu
         /// </summary>
         [GKey]
-        [GFilter("sxs")]
+        [GFilter("Sxs")]
         public GString sxs;
         /// <summary>
         /// Typ objektu - pokud jsou vstupní data načítány z adekvátního dokladu
         /// </summary>
         [GKey]
-        [GFilter("typ_obj")]
+        [GFilter("TypObj")]
         public GInt16 typ_obj;
         /// <summary>
         /// Identifikátor typu dokladu
@@ -230,7 +230,7 @@ namespace Telvovio.Gin.Interface
         /// <summary>
         /// Aktivita profilu
         /// </summary>
-        [GFilter("aktivita")]
+        [GFilter("Aktivita")]
         public GInt16 aktivita;
 
         public GGinVlastnostiDocKeysDto() { }

@@ -1281,6 +1281,13 @@ namespace Telvovio.Pap.Server
 
 		public GString Trans_NastavNadTypSp(GInt16 a_ktg_typ, GString a_soutez, GInt16 a_priznak, GString a_ixs_pri)
 		{
+			// 1: the document kind's bid state (skrk.s_ess, "0" for none), which callers parse as a number; 2: the
+			// condition on it that the bid state lists add ("" for none); the others: the kind's step.
+			if (a_priznak == 1 || a_priznak == 2)
+			{
+				GInt16 s_ess = I16("SELECT s_ess FROM " + T("skrk") + " WHERE ktg_typ = ? AND (soutez = ? OR soutez IS NULL)", a_ktg_typ, a_soutez);
+				return new GString(a_priznak == 1 ? s_ess.Value.ToString() : s_ess.Value == 0 ? "" : "s_ess = " + s_ess.Value);
+			}
 			return S("SELECT ixs_krk FROM " + T("skrk") + " WHERE ktg_typ = ? AND (soutez = ? OR soutez IS NULL)", a_ktg_typ, a_soutez);
 		}
 

@@ -29,7 +29,7 @@ namespace Telvovio.Evz.Server.Tests
 		[Fact]
 		public void AProcurementDocumentIsReadInItsDetailForm_AnUnknownDocumentOrActionIsRefused()
 		{
-			using (ModuleSession s = new ModuleSession("gin.sql", "wfl.sql", "evz.sql"))
+			using (ModuleSession s = new ModuleSession("gin.sql", "esu.sql", "controlslogic.sql", "wfl.sql", "evz.sql"))
 			{
 				s.Context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { IxsFun = (GString)"0000SF000100", IxsZmp = (GString)"0000ZM000100", TypAg = (GInt16)510, LogPorCislo = 12 });
 				s.Context.SetObject(GApplicationCommon.EkoParamsSerializationName, new GEkoParams { Ico = (GString)"00012345", Ucs = (GString)"UCS1", Rok = (GInt16)2026 });

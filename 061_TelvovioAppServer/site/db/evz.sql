@@ -100,7 +100,7 @@ CREATE TABLE vas.evzspid (
     priz_relcas_m SMALLINT, priz_relcas_c SMALLINT, priz_zad SMALLINT, zast_zad VARCHAR(254), poc_vyz INTEGER,
     priz_zve_inen SMALLINT
 );
-CREATE TABLE vas.evzskrk (ixs_krk VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100), ktg_typ SMALLINT, soutez VARCHAR(12));
+CREATE TABLE vas.evzskrk (ixs_krk VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100), ktg_typ SMALLINT, soutez VARCHAR(12), s_ess SMALLINT);
 -- The document's journal (evzsden) and state texts (evzcevs) the detail form's read names (019 GVerejneZakazky.NactiDetailEvzPid).
 CREATE TABLE vas.evzsden (ixp_den VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100));
 CREATE TABLE vas.evzcevs (evz_stav SMALLINT NOT NULL PRIMARY KEY, evz_stav_txt VARCHAR(100));
@@ -162,7 +162,7 @@ CREATE TABLE vas.evzvdof (ixs_pri VARCHAR(12) NOT NULL, ixp VARCHAR(12) NOT NULL
 CREATE TABLE vas.evzspri (ixs_pri VARCHAR(12) NOT NULL PRIMARY KEY, ac_ag VARCHAR(20), ac_ver_zak VARCHAR(30), cis_real VARCHAR(6), soutez VARCHAR(12),
 	s_vz SMALLINT, ixs_fun_komp VARCHAR(12), nazev VARCHAR(254), ixp_den VARCHAR(12), ico VARCHAR(10), ucs VARCHAR(10), dat_uza_p DATE,
 	rok_zal SMALLINT, priz_nabedo SMALLINT, priz_prip SMALLINT, priz_cast SMALLINT, c_plan DECIMAL(15,2), ixs_pri_nad VARCHAR(12),
-	c_dis_zad DECIMAL(15,2), kat_pru SMALLINT, c_sch DECIMAL(15,2));
+	c_dis_zad DECIMAL(15,2), kat_pru SMALLINT, c_sch DECIMAL(15,2), cis_zakon SMALLINT, s_sou SMALLINT, s_dgr SMALLINT, poc_vyz INTEGER);
 -- Bidders of a contract (evzsesu: offer number por_cis_nab in round cis_por; 019 GUchazeciService, GPapCommon.VratMaxPorCisNabEsu)
 -- and the contracts' book links (evzspac) the bidder list joins.
 CREATE TABLE vas.evzsesu (ixs_pri VARCHAR(12) NOT NULL, cis_por INTEGER, ixs_esu VARCHAR(12) NOT NULL, por_cis_nab SMALLINT,

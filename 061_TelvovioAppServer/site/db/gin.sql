@@ -191,3 +191,5 @@ CREATE TABLE IF NOT EXISTS vas.ginsfiz (faze VARCHAR(8), soubor VARCHAR(254), ce
 CREATE TABLE IF NOT EXISTS vas.ginvfaz (faze VARCHAR(8) NOT NULL PRIMARY KEY, revize VARCHAR(30), dat_akt DATETIME, dat_zmena DATETIME, zmenu_prov CHAR(12));
 CREATE TABLE IF NOT EXISTS vas.ginrrev (jeden SMALLINT, max_por_cislo INTEGER);
 CREATE TABLE IF NOT EXISTS vas.ginsfap (var_faze SMALLINT, faze VARCHAR(8) NOT NULL, verze SMALLINT, sub_verze SMALLINT, revize VARCHAR(30), dat_zmena DATETIME, zmenu_prov CHAR(12));
+-- The internal subjects (ginsisu: a unit's subject ginsorj.ixs_isu, as 019 GDetailVZService.NaplnUdajeELVZ joins them).
+CREATE TABLE IF NOT EXISTS vas.ginsisu (ixs_esu VARCHAR(12) NOT NULL PRIMARY KEY);
