@@ -185,9 +185,3 @@ CREATE TABLE vas.evzskpu (kat_pru SMALLINT NOT NULL PRIMARY KEY, nazev VARCHAR(1
 CREATE TABLE vas.evzvvzc (ixs_pri VARCHAR(12) NOT NULL, por_cis SMALLINT NOT NULL, ixs_pri_cast VARCHAR(12), c_cast DECIMAL(15,2),
 	proc_cast DECIMAL(5,2), odu_cast VARCHAR(254), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), PRIMARY KEY (ixs_pri, por_cis));
 CREATE TABLE vas.evzvavk (ixs_pri VARCHAR(12) NOT NULL, cis_real VARCHAR(6) NOT NULL);
--- The detail form's read (019 GDetailVZService.NaplnParam, 038 GPapCommon.NactiVprcDet/NaplnKpiData): the contract's
--- sales-preparation process (evzvprc, as pap.sql's rzavprc), its financing lines (evzspol) and activities (evzaaat).
-CREATE TABLE vas.evzvprc (ixs_pri VARCHAR(12), ixs_zak VARCHAR(12), rok SMALLINT, cislo VARCHAR(16), ico VARCHAR(10), ixs_cia VARCHAR(12),
-	aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12));
-CREATE TABLE vas.evzspol (ixs_pri VARCHAR(12) NOT NULL, por_cis INTEGER NOT NULL, c DECIMAL(15,2), up_stav SMALLINT, PRIMARY KEY (ixs_pri, por_cis));
-CREATE TABLE vas.evzaaat (ixs_pri VARCHAR(12) NOT NULL, c DECIMAL(15,2), c_sml DECIMAL(15,2));
