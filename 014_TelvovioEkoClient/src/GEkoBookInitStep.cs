@@ -7,7 +7,7 @@ namespace Telvovio.Eko.Client
     using System.Collections.Generic;
     using System.Linq;
     using static Telvovio.General.ApplicationClient.GInitialSequenceCommon;
-    using static Telvovio.General.ApplicationInterface.GConstants;
+    //using static Telvovio.General.ApplicationInterface.GConstants; // class declared by no part, nothing used
 
     [InitialSequenceStep(typeof(GEkoBookInitStep), 666, ModifiesContext = true)]
     public class GEkoBookInitStep : GEkoBookInitStep<IGEkoKniha, GEkosdenDto, FilterEkosden, GBookFilterDto<FilterEkosden>, GEkoBookInit<IGEkoKniha, GEkosdenDto, FilterEkosden, GBookFilterDto<FilterEkosden>>>
@@ -49,6 +49,62 @@ namespace Telvovio.Eko.Client
         public IGInitialSequenceStep WrappingStep { get; set; }
 
         public TFilterDto FilterDto { get; set; }
+
+        /// <summary>
+        /// Sets the book to the user process: the requested, the stored or the only book; otherwise asks the user
+        /// to pick one (ixp_den) of the listed books and the virtual ones the configuration enables.
+        /// </summary>
+        public GInitialSequenceResult Execute(GInitialSequenceContext context)
+        {
+            try
+            {
+                if (!(context.UserProcess?.IsAuthorized ?? false))
+                    throw new GException(21000122, 21000016);
+                Config = context.StepContexts?.OfType<GEkoBookInitStepConfiguration>().FirstOrDefault() ?? new GEkoBookInitStepConfiguration();
+                var clientLogic = (TClientLogic)Activator.CreateInstance(typeof(TClientLogic), (GUserProcess)context.UserProcess);
+                FilterDto = CreateFilterDto(context.UserProcess.EkoParams.Rok);
+
+                List<TBookDto> bookList;
+                if (!TryGuessBook(context, clientLogic, out bookList) && bookList == null)
+                {
+                    // a request that is not valid or names no book is discarded and the user chooses
+                    context.Parameters.Remove("ixp_den");
+                    if (TryGuessBook(context, clientLogic, out bookList))
+                        bookList = null;
+                }
+                if (bookList == null)
+                    return (WrappingStep ?? this).ExecuteNextStep(context);
+
+                if (Config.EnableYearBooks && !context.UserProcess.EkoParams.Rok.IsNull)
+                    bookList.Insert(0, clientLogic.YearBook(context.UserProcess.EkoParams.Rok));
+                if (Config.EnableAllBooks)
+                    bookList.Insert(0, clientLogic.AllBooks);
+                var outputData = new GInitialSequenceOutputData1OfN(GResources.GetResourceText(typeof(GEkoInit).Assembly, 21000002, true), bookList, clientLogic.CreateKnihaViewSet(), new string[] { "ixp_den" });
+                return new GInitialSequenceResult(InitialSequenceResult.NeedMoreInfo, "EkoBook-ixp_den", context.Parameters, outputData);
+            }
+            catch (GException ex)
+            {
+                return new GInitialSequenceResult(ex, context.Parameters);
+            }
+        }
+
+        /// <summary>
+        /// The book filter of the configuration: the year(s) its year filter type names, the first agenda type,
+        /// the book's accounting levels.
+        /// </summary>
+        protected virtual TFilterDto CreateFilterDto(GInt16 rok)
+        {
+            var filter = new TFilterDto();
+            if (!rok.IsNull && Config.YearFilterType == GEkoBookYearFilterType.CurrentOnly)
+                filter.rok = new GBaseFilter<GInt16>(rok);
+            else if (!rok.IsNull && Config.YearFilterType == GEkoBookYearFilterType.CurrentAndPrev)
+                filter.rok = new GBaseFilter<GInt16>(rok, (GInt16)(short)(rok.Value - 1));
+            if (Config.TypAgFilter != null && Config.TypAgFilter.Length > 0)
+                filter.typ_ag = Config.TypAgFilter[0];
+            if (Config.KtgDenFilter != null && Config.KtgDenFilter.Length > 0)
+                filter.ktg_den = new GBaseFilter<GInt16>(Config.KtgDenFilter.Select(k => (GInt16)k).ToArray());
+            return filter;
+        }
 
         /// <summary>
         /// Validates whether book initial sequence is complete and parameters present in <see cref="GInitialSequenceContext.Parameters"/>
@@ -172,7 +228,7 @@ namespace Telvovio.Eko.Client
             {
                 // A request that is present but invalid returns false before the book list is
                 // filled, leaving the caller to deal with the request.
-                ixpDenDefined = IsRequestedIxpDenValid(requestIxpDen = context.Parameters.GetValue("ixp_den", "", true));
+                ixpDenDefined = IsRequestedIxpDenValid(requestIxpDen = GetValue(context.Parameters, "ixp_den", "", true));
                 if (!ixpDenDefined) //copy over if request was specified
                     return false;
             }
@@ -183,7 +239,7 @@ namespace Telvovio.Eko.Client
             if (ixpDenDefined)
             {
                 // A requested book that is not found returns false with bookList still null.
-                var book = clientLogic.GetBook(requestIxpDen, typ_ag: typAg);
+                var book = clientLogic.GetBook(requestIxpDen, typAg: typAg);
                 if (book != null)
                 {
                     SetBook(context, persistentStorage, clientLogic, book);
@@ -208,13 +264,13 @@ namespace Telvovio.Eko.Client
                 || (!storedCurrentYear && bookList.Where(book => storedIxpDen == book.ixp_den).Count() == 1)//stored value is a concrete book and it is among existing books
                 ))
             {
-                SetBook(context, persistentStorage, clientLogic, clientLogic.GetBook(storedIxpDen, typ_ag: typAg));
+                SetBook(context, persistentStorage, clientLogic, clientLogic.GetBook(storedIxpDen, typAg: typAg));
                 return true;
             }
 
             if (bookList.Count == 1)
             {
-                SetBook(context, persistentStorage, clientLogic, clientLogic.GetBook(bookList.First().ixp_den, typ_ag: typAg));
+                SetBook(context, persistentStorage, clientLogic, clientLogic.GetBook(bookList.First().ixp_den, typAg: typAg));
                 return true;
             }
 

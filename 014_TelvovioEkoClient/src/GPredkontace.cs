@@ -157,7 +157,7 @@ namespace Telvovio.Eko.Client
         private Interface.GUctRozskonDataSet.SeznamDataTable mHlavickaKontace;
         private GUctRozskonDto mHlavickaKontaceDto;
 
-        private GETypPredkontace mTypPredkontace = GETypPredkontace.Nezadan;
+        private GETypPredkontace mTypPredkontace = GETypPredkontace.Neurceno;
 
         /// <summary>
         /// Zásobník na vyhledané řádky ze zapisů, aby se nezasáhlo 1krát na jeden zápis 2krát
@@ -260,7 +260,7 @@ namespace Telvovio.Eko.Client
             {
                 // The type is worked out when first read. Reading the header sets it as a side
                 // effect.
-                if (mTypPredkontace == GETypPredkontace.Nezadan)
+                if (mTypPredkontace == GETypPredkontace.Neurceno)
                 {//nechlo instanciovat ze záznamu jelikož ještě nebylo požádáno o HlavickaKontace
                     UrceniTypuKontace(HlavickaKontace.ixs_fun);
                 }
@@ -480,7 +480,7 @@ namespace Telvovio.Eko.Client
         {
             get 
             {
-                var result = (TypPredkontace == GETypPredkontace.Validni);
+                var result = (TypPredkontace == GETypPredkontace.Vlastni);
                 return result;
             }
         }
@@ -642,7 +642,7 @@ namespace Telvovio.Eko.Client
                 { //prázdná buňka
                     // An empty cell becomes an item with no action. The split below leaves it as
                     // it is, because one part matches neither branch.
-                    result = new GPredkontaceItem(name, GEPredkontaceAkceBunka.Zadna, true, ""); 
+                    result = new GPredkontaceItem(name, GEPredkontaceAkceBunka.zadnaPredkontace, true, ""); 
                 }
                 // The text has the form "action;flag" or "action;flag;parameter", where a flag of
                 // "0" is stored as true. Any other number of parts returns null.
@@ -666,24 +666,24 @@ namespace Telvovio.Eko.Client
         private static void InicializaceSlovnikuAkci()
         {
             mSeznamAkci.Clear();
-            mSeznamAkci["0"] = GEPredkontaceAkceBunka.Nevyplnit;
-            mSeznamAkci["n"] = GEPredkontaceAkceBunka.NaCekani;
-            mSeznamAkci["N"] = GEPredkontaceAkceBunka.NaCekaniDelkaTextu;
-            mSeznamAkci["h"] = GEPredkontaceAkceBunka.KONTROLNIBUNKA;
-            mSeznamAkci["b"] = GEPredkontaceAkceBunka.BezTexturyOverridKontroli;
-            mSeznamAkci["c"] = GEPredkontaceAkceBunka.KopirujElementZKodu;
-            mSeznamAkci["v"] = GEPredkontaceAkceBunka.VazbaKopiruj;
-            mSeznamAkci["C"] = GEPredkontaceAkceBunka.KopirujElementZRadku;
-            mSeznamAkci["V"] = GEPredkontaceAkceBunka.VazbaRadekKopiruj;
-            mSeznamAkci["X"] = GEPredkontaceAkceBunka.Kod;
-            mSeznamAkci["x"] = GEPredkontaceAkceBunka.KodNerovnost;
-            mSeznamAkci["m"] = GEPredkontaceAkceBunka.Myslenka;
-            mSeznamAkci["d"] = GEPredkontaceAkceBunka.DejElementDoKodu;
-            mSeznamAkci["w"] = GEPredkontaceAkceBunka.VazbaDejDo;
-            mSeznamAkci["D"] = GEPredkontaceAkceBunka.DejElementDoRadku;
-            mSeznamAkci["W"] = GEPredkontaceAkceBunka.VazbaRadekDejDo;
-            mSeznamAkci["p"] = GEPredkontaceAkceBunka.Popis;
-            mSeznamAkci["e"] = GEPredkontaceAkceBunka.Smlouva;
+            mSeznamAkci["0"] = GEPredkontaceAkceBunka.nic;
+            mSeznamAkci["n"] = GEPredkontaceAkceBunka.prednastaveneNs;
+            mSeznamAkci["N"] = GEPredkontaceAkceBunka.vlastniNs;
+            mSeznamAkci["h"] = GEPredkontaceAkceBunka.hodnota;
+            mSeznamAkci["b"] = GEPredkontaceAkceBunka.vyrovnaniCastek;
+            mSeznamAkci["c"] = GEPredkontaceAkceBunka.kopieZPredchoziho;
+            mSeznamAkci["v"] = GEPredkontaceAkceBunka.kopieZNteho;
+            mSeznamAkci["C"] = GEPredkontaceAkceBunka.kopieZPredchozihoMinus;
+            mSeznamAkci["V"] = GEPredkontaceAkceBunka.kopieZNtehoMinus;
+            mSeznamAkci["X"] = GEPredkontaceAkceBunka.kopieZHlavickyMinus;
+            mSeznamAkci["x"] = GEPredkontaceAkceBunka.kopieZHlavicky;
+            mSeznamAkci["m"] = GEPredkontaceAkceBunka.napoveda;
+            mSeznamAkci["d"] = GEPredkontaceAkceBunka.kopieZPredchozihoZOpacneStrany;
+            mSeznamAkci["w"] = GEPredkontaceAkceBunka.kopieZNtehoZOpacneStrany;
+            mSeznamAkci["D"] = GEPredkontaceAkceBunka.kopieZPredchozihoZOpacneStranyMinus;
+            mSeznamAkci["W"] = GEPredkontaceAkceBunka.kopieZNtehoZOpacneStranyMinus;
+            mSeznamAkci["p"] = GEPredkontaceAkceBunka.kopieSuDoAuPAPZPredchoziho;
+            mSeznamAkci["e"] = GEPredkontaceAkceBunka.kopieSuDoAuPAPZNteho;
         }
 
         /// <summary>
@@ -693,12 +693,12 @@ namespace Telvovio.Eko.Client
         /// <returns>Akce u tlačítka k provedení</returns>
         private GEPredkontaceAkceBunka VratAkci(GString sKodAkce)
         {
-            // An unknown action character maps to Zadna and is not treated as an error.
+            // An unknown action character maps to zadnaPredkontace and is not treated as an error.
             if (SeznamAkci.ContainsKey(sKodAkce))
             {
                 return SeznamAkci[sKodAkce];
             }
-            return GEPredkontaceAkceBunka.Zadna;
+            return GEPredkontaceAkceBunka.zadnaPredkontace;
         }
         #endregion
 
@@ -829,18 +829,18 @@ namespace Telvovio.Eko.Client
         private void UrceniTypuKontace(GString ixs_fun)
         {
             // This fixed function key marks a shared template. A template whose key matches the
-            // session's own key is editable, and any other key is marked Necitelna.
+            // session's own key is editable, and any other key is marked Cizi.
             if (ixs_fun == "0000SF00000Z")
             {
                 mTypPredkontace = GETypPredkontace.Verejna;
             }
             else if (ixs_fun == UserProcess.SessionInfo.IxsFun)
             {
-                mTypPredkontace = GETypPredkontace.Validni;
+                mTypPredkontace = GETypPredkontace.Vlastni;
             }
             else
             {
-                mTypPredkontace = GETypPredkontace.Necitelna;
+                mTypPredkontace = GETypPredkontace.Cizi;
             }
         }
         
@@ -1882,10 +1882,10 @@ namespace Telvovio.Eko.Client
                 polickoNazev = polickoNazev.Replace("_t", "");
             }
             // An empty name throws here in Substring, unless it matched one of the names above.
-            GETypPolickaPredkontace result = GETypPolickaPredkontace.Cfu;
+            GETypPolickaPredkontace result = GETypPolickaPredkontace.EKO;
             if (polickoNazev == "ueb")
             {
-                result = GETypPolickaPredkontace.Analytika;
+                result = GETypPolickaPredkontace.Au;
             }
             else if (polickoNazev == "sml")
             {
@@ -1893,7 +1893,7 @@ namespace Telvovio.Eko.Client
             }
             else if (polickoNazev == "nks")
             {
-                result = GETypPolickaPredkontace.NakladoveStredisko;
+                result = GETypPolickaPredkontace.NS;
             }
             else if (polickoNazev == "naz")
             {

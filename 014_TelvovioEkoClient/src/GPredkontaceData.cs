@@ -5,7 +5,7 @@ using System.Data;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General;
 using Telvovio.Eko.Interface;
-//using Telvovio.Gin.Client; // namespace declared by no part
+using Telvovio.Gin.Client;
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Eko.Client
@@ -225,12 +225,12 @@ namespace Telvovio.Eko.Client
                 Visible = false,
                 Title = GResources.GetResourceText(30250114),
                 ToolTip = GResources.GetResourceText(30250115),
-                Filtr = (int)GEVyberPredkontaci.Vlastni
+                Filtr = (int)GEVyberPredkontaci.PouzeVlastni
             };
-            // Own templates are offered when user templates are either Ostra or Dostupna. Any
+            // Own templates are offered when user templates are either Vsechny or VlastniAVerejne. Any
             // other setting leaves the action hidden and disabled.
             GEPovoleniUzivatelskePredkontace povoleniPrekontace = DbGlobals.Params.JePovolenaUzivatelskaPrekontace;
-            if (povoleniPrekontace == GEPovoleniUzivatelskePredkontace.Ostra || povoleniPrekontace == GEPovoleniUzivatelskePredkontace.Dostupna)
+            if (povoleniPrekontace == GEPovoleniUzivatelskePredkontace.Vsechny || povoleniPrekontace == GEPovoleniUzivatelskePredkontace.VlastniAVerejne)
             {
                 akceDto.Enabled = true;
                 akceDto.Visible = true;
@@ -253,10 +253,10 @@ namespace Telvovio.Eko.Client
                 Visible = false,
                 Title = GResources.GetResourceText(30250119),
                 ToolTip = GResources.GetResourceText(30250118),
-                Filtr = AkceFiltrCizi().Visible ? (int)GEVyberPredkontaci.VsechnyPredkontace : (int)GEVyberPredkontaci.VsechnyViditelnePredkontace
+                Filtr = AkceFiltrCizi().Visible ? (int)GEVyberPredkontaci.Vsechny : (int)GEVyberPredkontaci.VlastniAVerejne
             };
-            // Unlike the own and public filters, this one requires Ostra. Dostupna is not enough.
-            if (DbGlobals.Params.JePovolenaUzivatelskaPrekontace == GEPovoleniUzivatelskePredkontace.Ostra)
+            // Unlike the own and public filters, this one requires Vsechny. VlastniAVerejne is not enough.
+            if (DbGlobals.Params.JePovolenaUzivatelskaPrekontace == GEPovoleniUzivatelskePredkontace.Vsechny)
             {
                 akceDto.Enabled = true;
                 akceDto.Visible = true;
@@ -279,7 +279,7 @@ namespace Telvovio.Eko.Client
                 Filtr = (int)GEVyberPredkontaci.Verejne
             };
             GEPovoleniUzivatelskePredkontace povoleniPrekontace = DbGlobals.Params.JePovolenaUzivatelskaPrekontace;
-            if (povoleniPrekontace == GEPovoleniUzivatelskePredkontace.Ostra || povoleniPrekontace == GEPovoleniUzivatelskePredkontace.Dostupna)
+            if (povoleniPrekontace == GEPovoleniUzivatelskePredkontace.Vsechny || povoleniPrekontace == GEPovoleniUzivatelskePredkontace.VlastniAVerejne)
             {
                 akceDto.Enabled = true;
                 akceDto.Visible = true;
@@ -301,9 +301,9 @@ namespace Telvovio.Eko.Client
                 ToolTip = GResources.GetResourceText(30250121),
                 Filtr = (int)GEVyberPredkontaci.Cizi
             };
-            // Both conditions are needed: Ostra mode and a paid certificate for TypAgendy, which
+            // Both conditions are needed: Vsechny mode and a paid certificate for TypAgendy, which
             // is not necessarily the session agenda.
-            if (DbGlobals.Params.JePovolenaUzivatelskaPrekontace == GEPovoleniUzivatelskePredkontace.Ostra && IsExistsZaplacenyCertifikat((Int16)this.TypAgendy))
+            if (DbGlobals.Params.JePovolenaUzivatelskaPrekontace == GEPovoleniUzivatelskePredkontace.Vsechny && IsExistsZaplacenyCertifikat((Int16)this.TypAgendy))
             {
                 akceDto.Enabled = true;
                 akceDto.Visible = true;
@@ -505,15 +505,15 @@ namespace Telvovio.Eko.Client
             // A missing or blank identifier returns an error message and never reaches the
             // question step.
             if (ixsKon == null || ixsKon.IsNullOrWhiteSpace)
-                return new GTransferMessage("errargument", GResources.GetResourceText(30250109), GETypeTransferMessage.Error);
+                return new GTransferMessage("errargument", GResources.GetResourceText(30250109), GETypeTransferMessage.ErrorMessage);
             // Deletion takes two calls. A first call with any id other than "que" only returns a
             // Question whose id is "que". Only a repeated call with idMessage "que" deletes and
             // returns "ok".
             if (idMessage.IsNullOrWhiteSpace || idMessage != "que")
-                return new GTransferMessage("que", GResources.GetResourceText(30250108, new object[] { ixsKon }), GETypeTransferMessage.Question);
+                return new GTransferMessage("que", GResources.GetResourceText(30250108, new object[] { ixsKon }), GETypeTransferMessage.QuestionMessage);
 
             DbObjekt.VymazaniPredkontace(ixsKon);
-            return new GTransferMessage("ok", "", GETypeTransferMessage.Ok);
+            return new GTransferMessage("ok", "", GETypeTransferMessage.OkMessage);
         }
         #endregion
         #region Vkládání do variant
@@ -618,9 +618,9 @@ namespace Telvovio.Eko.Client
         /// <returns></returns>
         public static bool IsPermitUserPredkontace(GEPovoleniUzivatelskePredkontace povoleniPrekontace, GInt16 typAg)
         {
-            // True only while user templates are Nedostupna and a paid certificate exists. In that
+            // True only while user templates are Nepovoleno and a paid certificate exists. In that
             // state the mode can be switched on.
-            return povoleniPrekontace == GEPovoleniUzivatelskePredkontace.Nedostupna && IsExistsZaplacenyCertifikat((Int16)typAg);
+            return povoleniPrekontace == GEPovoleniUzivatelskePredkontace.Nepovoleno && IsExistsZaplacenyCertifikat((Int16)typAg);
         }
 
         /// <summary>

@@ -73,6 +73,14 @@ namespace Telvovio.Eko.Interface
                 Rows.Add(row);
             }
 
+            /// <summary>An empty row added to the table (014 GPredkontace's new header).</summary>
+            public SeznamRow AddSeznamRow()
+            {
+                SeznamRow row = NewSeznamRow();
+                Rows.Add(row);
+                return row;
+            }
+
             public IEnumerator<SeznamRow> GetEnumerator()
             {
                 foreach (DataRow row in Rows)

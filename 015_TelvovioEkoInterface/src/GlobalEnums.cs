@@ -774,7 +774,26 @@ namespace Telvovio.Eko.Interface {
     kopieZNtehoZOpacneStrany,
     kopieZPredchozihoZOpacneStrany,
     kopieSuDoAuPAPZPredchoziho,
-    kopieSuDoAuPAPZNteho
+    kopieSuDoAuPAPZNteho,
+    // 19-36: the action texts 014 GPredkontaceItem keys (no char code of a cell gives them)
+    StiskPocetCisteUcty,
+    StiskCisteUcty,
+    StiskPocetUcty,
+    StiskPocetUd,
+    StiskPocetStred,
+    StiskNarodosp,
+    StiskEval,
+    StiskRozdel,
+    StiskUdalost,
+    StiskPocetSml,
+    StiskCisteSml,
+    StiskUSml,
+    StiskPocetSté,
+    StiskArchiv,
+    StiskAdresar,
+    StiskVyhledat,
+    StiskLog,
+    StiskCisloSi
   };
 
   /// <summary>
@@ -883,7 +902,9 @@ namespace Telvovio.Eko.Interface {
     Cizi = 0,
     Vlastni = 1,
     Verejna = 2,
-    Neurceno = 3
+    Neurceno = 3,
+    Nenaklady = 4,
+    Vynosy = 5
   }
 
   /// <summary>

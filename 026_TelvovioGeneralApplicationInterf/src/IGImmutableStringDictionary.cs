@@ -12,6 +12,8 @@ namespace Telvovio.General.ApplicationInterface
     {
         /// <summary>One lookup for both dictionary contracts this one joins (callers would see two).</summary>
         new bool TryGetValue(string key, out string value);
+        new bool ContainsKey(string key);
+        new string this[string key] { get; }
         bool IsInitialized { get; }
         void Initialize(IDictionary<string, string> dictionary);
         void Initialize(ImmutableDictionary<string, string> dictionary);
