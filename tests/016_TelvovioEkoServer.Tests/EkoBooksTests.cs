@@ -549,5 +549,37 @@ namespace Telvovio.Eko.Server.Tests
             lines[1].c_d = (GDecimal)0m;
             Assert.Equal(0, (int)statement.RowsValidate(lines, ref message));
         }
+    
+
+        /// <summary>014's GPredkontaceData lists the function's own pre-accounting templates through 016 (one without rows, another
+        /// function's and a cancelled one are left out) and reads a template's rows; the client passes them, and refuses an empty
+        /// row by its number.</summary>
+        [Fact]
+        public void OwnTemplatesAreListedAndReadAndAnEmptyTemplateRowIsRefusedByItsNumber()
+        {
+            m_session.TypAg = (GInt16)40;
+            m_db.SQL.ExecuteDdl("CREATE TABLE IF NOT EXISTS vas.ginsfun (ixs_fun VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100), aktivita SMALLINT, ico VARCHAR(10))");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ginsfun (ixs_fun, nazev, aktivita, ico) VALUES ('0000SF00000F', 'Ucetni', 100, '00012345')");
+            foreach (string values in new[] { "'KON000000001', 100, 'NAKUP', 'Nakup', '0000SF00000F'", "'KON000000002', 100, 'PRAZDNA', 'Bez radku', '0000SF00000F'",
+                "'KON000000003', 100, 'CIZI', 'Cizi', '0000SF00000G'", "'KON000000004', 300, 'ZRUSENA', 'Zrusena', '0000SF00000F'" })
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.uctskon (ixs_kon, aktivita, kod, nazev, ixs_fun) VALUES (" + values + ")");
+            foreach (string kon in new[] { "KON000000001", "KON000000003", "KON000000004" })
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.uctdkon (ixs_kon, radek, uea_t, c1_t, naz_t) VALUES ('" + kon + "', 1, 'n;0;518', 'h;0;100', 'x;0')");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.uctdkon (ixs_kon, radek, uea_t, c0_t) VALUES ('KON000000001', 2, 'n;0;321', 'b;0')");
+            m_db.Commit();
+            Client.GPredkontaceData data = new Client.GPredkontaceData(m_client);
+
+            Assert.Equal(new[] { "KON000000001:Ucetni" },
+                data.GetSeznamPredkontaci(GEVyberPredkontaci.PouzeVlastni).Rows.Cast<DataRow>().Select(r => r["code"].ToString().Trim() + ":" + r["vlastnik"]));
+            GUctRozdkonDataSet.SeznamDataTable rows = data.GetRadkyPredkontace((GString)"KON000000001");
+            GString message = "";
+            Assert.Equal(new[] { "n;0;518", "n;0;321" }, rows.Select(r => r.uea_t.ToString().Trim()));
+            Assert.Equal(0, (int)data.ValidateRows(rows, ref message));
+            GUctRozdkonDataSet.SeznamRow empty = rows.NewSeznamRow();
+            empty.ixs_kon = (GString)"KON000000001"; empty.radek = (GInt32)3;
+            rows.AddSeznamRow(empty);
+            Assert.Equal(-3, (int)data.ValidateRows(rows, ref message));
+            Assert.Equal(GResources.GetResourceText(30250012, new object[] { rows[2].radek }), message.ToString());
+        }
     }
 }

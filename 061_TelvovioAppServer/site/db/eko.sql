@@ -461,3 +461,27 @@ CREATE TABLE vas.uctvoprxx (
     ixp_hla VARCHAR(12) NOT NULL, typ_ag_hla SMALLINT, ixp_sek VARCHAR(12) NOT NULL PRIMARY KEY, typ_ag_sek SMALLINT, priz_hla SMALLINT,
     ixp_pri VARCHAR(12), typ_ag_pri SMALLINT, lic VARCHAR(4), dat_zmena DATETIME, zmenu_prov VARCHAR(12)
 );
+
+-- Pre-accounting templates (predkontace) of the accounting agenda (the budget agenda 50 has the roz* twins): header uctskon
+-- (ixs_fun the function that owns it, 0000SF00000Z the public one), its rows uctdkon (cell formulas "action;jump;value"),
+-- variants uctsvpk and the templates' links to them uctvkon, a function's favourites ekovknt: 016 GPredkontaceData, 014's.
+CREATE TABLE vas.uctskon (
+    ixs_kon VARCHAR(12) NOT NULL PRIMARY KEY, aktivita SMALLINT, kod VARCHAR(30), zkratka VARCHAR(10), nazev VARCHAR(50),
+    poznamka VARCHAR(254), dat_od DATE, dat_do DATE, typ_kon SMALLINT, k_v INTEGER, ixs_fun VARCHAR(12)
+);
+CREATE TABLE vas.uctdkon (
+    ixs_kon VARCHAR(12) NOT NULL, radek INTEGER NOT NULL, uea_t VARCHAR(30), ueb_t VARCHAR(30), uec_t VARCHAR(30), ued_t VARCHAR(30),
+    uee_t VARCHAR(30), uef_t VARCHAR(30), ueg_t VARCHAR(30), ueh_t VARCHAR(30), uei_t VARCHAR(30), uej_t VARCHAR(30),
+    te0_t VARCHAR(30), te1_t VARCHAR(30), te2_t VARCHAR(30), te3_t VARCHAR(30), te4_t VARCHAR(30), c0_t VARCHAR(30),
+    c1_t VARCHAR(30), naz_t VARCHAR(30), nks_t VARCHAR(30), sml_t VARCHAR(30),
+    PRIMARY KEY (ixs_kon, radek)
+);
+CREATE TABLE vas.uctsvpk (
+    ixs_vpk VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(50), aktivita SMALLINT, ico VARCHAR(10), ucs VARCHAR(12)
+);
+CREATE TABLE vas.uctvkon (
+    ixs_kon VARCHAR(12) NOT NULL, ixs_vpk VARCHAR(12) NOT NULL, aktivita SMALLINT, PRIMARY KEY (ixs_kon, ixs_vpk)
+);
+CREATE TABLE vas.ekovknt (
+    ixs_kon VARCHAR(12) NOT NULL, ixs_fun VARCHAR(12) NOT NULL, typ_ag SMALLINT NOT NULL, PRIMARY KEY (ixs_kon, ixs_fun, typ_ag)
+);
