@@ -29,6 +29,12 @@ namespace Telvovio.Eko.Server.Tests
         public EkoUserProcess(IGAppContext context) : base(GCommon.ApplicationType.GUI_WINDOWS) { AppContext = context; }
     }
 
+    /// <summary>A signed-in login process over the same application context (014's init steps need one).</summary>
+    public class EkoLoginUserProcess : GInitialSequenceUserProcess
+    {
+        public EkoLoginUserProcess(IGAppContext context) : base(GCommon.ApplicationType.GUI_WINDOWS) { AppContext = context; SetIsAuthorizedFlag(true); }
+    }
+
     /// <summary>014's book reader over 016's GEkosden in a session whose economic context (organisation, year, unit) is
     /// set, on a SQLite database made from the site's db/eko.sql.</summary>
     public class EkoBooksTests : IDisposable
@@ -580,6 +586,28 @@ namespace Telvovio.Eko.Server.Tests
             rows.AddSeznamRow(empty);
             Assert.Equal(-3, (int)data.ValidateRows(rows, ref message));
             Assert.Equal(GResources.GetResourceText(30250012, new object[] { rows[2].radek }), message.ToString());
+        }
+    
+
+        /// <summary>014's GEkoBookInitStep lists the organisation's open books of the year through 016 (GEkoKniha) when no book
+        /// is stored and several are open: the user chooses among them and the "all books" entry; a malformed requested book is
+        /// discarded.</summary>
+        [Fact]
+        public void BookStepOffersTheOpenBooksOfTheYearAndDiscardsAMalformedRequest()
+        {
+            Book("DEN000000005", "00012345", 2026, "Pokladna", 100);
+            m_db.Commit();
+            var process = new EkoLoginUserProcess(new EkoAppContext { Context = m_context });
+            var parameters = new System.Collections.Generic.Dictionary<string, string> { { "ixp_den", "ABC" } };
+            var config = new GEkoBookInitStepConfiguration { ContentId = "ucto", YearFilterType = GEkoBookYearFilterType.CurrentOnly, TypAgFilter = new short[] { 1 }, EnableYearBooks = false };
+            var context = new GInitialSequenceContext(new System.Collections.Generic.List<string>(), parameters, new System.Collections.Generic.List<IGInitialSequenceStepContext> { config }, process);
+
+            GInitialSequenceResult result = new GEkoBookInitStep().Execute(context);
+
+            Assert.Equal(InitialSequenceResult.NeedMoreInfo, result.Code);
+            Assert.False(parameters.ContainsKey("ixp_den"));
+            var choice = Assert.IsType<GInitialSequenceOutputData1OfN>(result.OutputData);
+            Assert.Equal(new[] { "*", "DEN000000001", "DEN000000005" }, ((System.Collections.Generic.IEnumerable<GEkosdenDto>)choice.Table).Select(b => b.ixp_den.ToString().Trim()).OrderBy(x => x));
         }
     }
 }

@@ -485,3 +485,5 @@ CREATE TABLE vas.uctvkon (
 CREATE TABLE vas.ekovknt (
     ixs_kon VARCHAR(12) NOT NULL, ixs_fun VARCHAR(12) NOT NULL, typ_ag SMALLINT NOT NULL, PRIMARY KEY (ixs_kon, ixs_fun, typ_ag)
 );
+-- User settings (also in spi.sql): 014 GEkoBookInitStep keeps the user's chosen book under "<content>_eko_book".
+CREATE TABLE IF NOT EXISTS vas.ginnuna (ixs_ref VARCHAR(12), faze VARCHAR(8), ixs_una VARCHAR(12), klic VARCHAR(200), hodnota VARCHAR(254));
