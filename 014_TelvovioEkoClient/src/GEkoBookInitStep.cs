@@ -65,14 +65,14 @@ namespace Telvovio.Eko.Client
                 FilterDto = CreateFilterDto(context.UserProcess.EkoParams.Rok);
 
                 List<TBookDto> bookList;
-                if (!TryGuessBook(context, clientLogic, out bookList) && bookList == null)
+                bool guessed = TryGuessBook(context, clientLogic, out bookList);
+                if (!guessed && bookList == null)
                 {
                     // a request that is not valid or names no book is discarded and the user chooses
                     context.Parameters.Remove("ixp_den");
-                    if (TryGuessBook(context, clientLogic, out bookList))
-                        bookList = null;
+                    guessed = TryGuessBook(context, clientLogic, out bookList);
                 }
-                if (bookList == null)
+                if (guessed)
                     return (WrappingStep ?? this).ExecuteNextStep(context);
 
                 if (Config.EnableYearBooks && !context.UserProcess.EkoParams.Rok.IsNull)
@@ -288,7 +288,7 @@ namespace Telvovio.Eko.Client
                 // Saves only when the choice changed, avoiding a settings write on every start.
                 if (persistentStorage.Get<string>("ixp_den") != book.ixp_den)
                 {
-                    persistentStorage.Set("ixp_den", book.ixp_den);
+                    persistentStorage.Set("ixp_den", (string)book.ixp_den);
                     persistentStorage.SaveStorageContext(context.UserProcess);
                 }
 

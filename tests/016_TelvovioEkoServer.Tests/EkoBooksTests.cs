@@ -591,7 +591,7 @@ namespace Telvovio.Eko.Server.Tests
 
         /// <summary>014's GEkoBookInitStep lists the organisation's open books of the year through 016 (GEkoKniha) when no book
         /// is stored and several are open: the user chooses among them and the "all books" entry; a malformed requested book is
-        /// discarded.</summary>
+        /// discarded. The chosen book is stored for the user and taken again when no book is requested.</summary>
         [Fact]
         public void BookStepOffersTheOpenBooksOfTheYearAndDiscardsAMalformedRequest()
         {
@@ -608,6 +608,14 @@ namespace Telvovio.Eko.Server.Tests
             Assert.False(parameters.ContainsKey("ixp_den"));
             var choice = Assert.IsType<GInitialSequenceOutputData1OfN>(result.OutputData);
             Assert.Equal(new[] { "*", "DEN000000001", "DEN000000005" }, ((System.Collections.Generic.IEnumerable<GEkosdenDto>)choice.Table).Select(b => b.ixp_den.ToString().Trim()).OrderBy(x => x));
+
+            // the chosen book (already the session's) is kept as the user's choice and taken again without a request
+            process.EkoParams.IxpDen = (GString)"DEN000000005"; process.EkoParams.RokDen = (GInt16)2026;
+            parameters["ixp_den"] = "DEN000000005";
+            Assert.Equal(InitialSequenceResult.Success, new GEkoBookInitStep().Execute(context).Code);
+            parameters.Remove("ixp_den");
+            Assert.Equal(InitialSequenceResult.Success, new GEkoBookInitStep().Execute(context).Code);
+            Assert.Equal("DEN000000005", parameters["ixp_den"]);
         }
     }
 }
