@@ -8,6 +8,10 @@ using System.Web.Services.Protocols;
 using Telvovio.Security.Service.AIBProxyWebReference;
 using Xunit;
 
+// The tests of this assembly run one after another: a local HTTP authority (TSA, AIB, RemSig) answered late or not at all
+// now and then while another class started or stopped its own.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Telvovio.Security.Service.Tests
 {
     // The AIB time-stamp call (ProxyWebService.CreateTimeStampForHash2, what GTSbyAIB asks) against a local SOAP
