@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
-using System.Security.Cryptography.Xml;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
@@ -81,16 +80,7 @@ namespace Telvovio.Ehpn.Server
             data.LoadXml(m_sXmlBody);
             body.AppendChild(doc.ImportNode(data.DocumentElement, true));
 
-            SignedXml signed = new SignedXml(doc) { SigningKey = cert.GetRSAPrivateKey() };
-            signed.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA256Url;
-            Reference reference = new Reference("") { DigestMethod = SignedXml.XmlDsigSHA256Url };
-            reference.AddTransform(new XmlDsigEnvelopedSignatureTransform());
-            signed.AddReference(reference);
-            KeyInfo keyInfo = new KeyInfo();
-            keyInfo.AddClause(new KeyInfoX509Data(cert));
-            signed.KeyInfo = keyInfo;
-            signed.ComputeSignature();
-            root.AppendChild(doc.ImportNode(signed.GetXml(), true));
+            Telvovio.Ehpn.Interface.ZpPortal.GZpPortalCommon.PodepsatObalkove(doc, cert);
             return doc.OuterXml;
         }
 

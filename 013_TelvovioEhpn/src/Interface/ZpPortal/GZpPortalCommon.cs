@@ -51,6 +51,15 @@ namespace Telvovio.Ehpn.Interface.ZpPortal
             }
             XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
             doc.LoadXml(SerializeZpObalku(obalka, true));
+            PodepsatObalkove(doc, cert);
+            return deSerializeZpObalku(doc.OuterXml, true);
+        }
+
+        /// <summary>
+        /// Připojí ke kořeni dokumentu obálkový XML podpis (RSA-SHA256) certifikátem s KeyInfo (také GovTalk zprávy MPSV).
+        /// </summary>
+        public static void PodepsatObalkove(XmlDocument doc, X509Certificate2 cert)
+        {
             SignedXml signed = new SignedXml(doc) { SigningKey = cert.GetRSAPrivateKey() };
             signed.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA256Url;
             Reference reference = new Reference("") { DigestMethod = SignedXml.XmlDsigSHA256Url };
@@ -61,7 +70,6 @@ namespace Telvovio.Ehpn.Interface.ZpPortal
             signed.KeyInfo = keyInfo;
             signed.ComputeSignature();
             doc.DocumentElement.AppendChild(doc.ImportNode(signed.GetXml(), true));
-            return deSerializeZpObalku(doc.OuterXml, true);
         }
 
         /// <summary>Odešle obálku na bránu; vrací text odpovědi (chyba přenosu jako WebException).</summary>
