@@ -323,6 +323,39 @@ namespace Telvovio.Support.Dms
 
         public void DeleteFile(string serverdir, string serverfile)
         {
+            TraceOutput("CLASS : GNetFtpClient - method : [DeleteFile(string serverdir, string serverfile)]");
+            GetResponseText(WebRequestMethods.Ftp.DeleteFile, serverdir, serverfile);
+        }
+
+        /// <summary>
+        /// Names in the server folder (NLST), or the server's long listing lines (LIST) with details.
+        /// </summary>
+        public string[] ListDirectory(string serverdir, bool details)
+        {
+            TraceOutput("CLASS : GNetFtpClient - method : [ListDirectory(string serverdir, bool details)]");
+            string list = GetResponseText(details ? WebRequestMethods.Ftp.ListDirectoryDetails : WebRequestMethods.Ftp.ListDirectory, serverdir, "");
+            return list.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        /// <summary>
+        /// Removes the empty folder serverfolder of serverdir.
+        /// </summary>
+        public void RemoveDirectory(string serverdir, string serverfolder)
+        {
+            TraceOutput("CLASS : GNetFtpClient - method : [RemoveDirectory(string serverdir, string serverfolder)]");
+            GetResponseText(WebRequestMethods.Ftp.RemoveDirectory, serverdir, serverfolder);
+        }
+
+        private string GetResponseText(string method, string serverdir, string serverfile)
+        {
+            FtpWebRequest ftp = GetRequest(msServerName, mnPort, serverdir, serverfile, msUser, msPassword, true, mbPasiveMode);
+            ftp.Method = method;
+            using (FtpWebResponse response = (FtpWebResponse)ftp.GetResponse())
+            using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+            {
+                TraceOutput("         [ " + response.StatusDescription.TrimEnd() + " ]");
+                return reader.ReadToEnd();
+            }
         }
         #endregion
 
