@@ -153,7 +153,7 @@ namespace Telvovio.Support.Dms
 
             // type of request
             ftp.KeepAlive = false;
-            // Both callers pass true, so file bytes travel unchanged, with no line-ending
+            // Every caller passes true, so file bytes travel unchanged, with no line-ending
             // conversion.
             ftp.UseBinary = UseBinary;
             ftp.UsePassive = PasiveMode;
