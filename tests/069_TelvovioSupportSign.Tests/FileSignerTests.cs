@@ -224,6 +224,47 @@ namespace Telvovio.Support.Sign.Tests
             Directory.Delete(dir, true);
         }
 
+        /// <summary>
+        /// An I.CA remote seal ({ICARS}) through GFileSigner -> GIcaRemoteSeal -> 070 RSeC.SealCades, whose native library is
+        /// stubs/RSeCNative (the activation file's PKCS#12, opened with the secret of a *.key file in the seal folder): a
+        /// detached CMS of the file; with a wrong secret the seal is refused with RSeC's ActivationFile error.
+        /// </summary>
+        [Fact]
+        public void SignFile_IcaRemoteSeal_DetachedCmsOfTheFile_WrongSecretRefused()
+        {
+            X509Certificate2 seal = CalletixBrowser.AddPersonalCertificate("CN=Seal h22r");
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadOnly);
+            byte[] pfx = store.Certificates.Find(X509FindType.FindByThumbprint, seal.Thumbprint, false)[0].Export(X509ContentType.Pfx, "tajne");
+            store.Close();
+            string dir = Path.Combine(Path.GetTempPath(), "h22r-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "pecet.key"), "tajne");
+            byte[] data = Encoding.UTF8.GetBytes("Rozhodnutí č. 22");
+            GSignCreateConfig config = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdES, "rozhodnuti.txt", data);
+            config.IcaRemoteSealFolder = dir;
+            config.RemoteSealActivationFile = Encoding.ASCII.GetBytes(Convert.ToBase64String(pfx));
+
+            new GFileSigner().SignFile(ref config);
+
+            SignedCms cms = new SignedCms(new ContentInfo(data), true);
+            cms.Decode(config.ExternalSignatureData);
+            cms.CheckSignature(true);
+            Assert.Equal(seal.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
+            Assert.Equal(GSignatureAttemptStatus.OK, Assert.Single(config.SgnAttemptLogItems).Status);
+
+            File.WriteAllText(Path.Combine(dir, "pecet.key"), "jine");
+            GSignCreateConfig wrong = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdES, "rozhodnuti.txt", data);
+            wrong.IcaRemoteSealFolder = dir;
+            wrong.RemoteSealActivationFile = config.RemoteSealActivationFile;
+            Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref wrong));
+            Assert.Null(wrong.ExternalSignatureData);
+            GSignatureAttemptLogItem failed = Assert.Single(wrong.SgnAttemptLogItems);
+            Assert.Equal(GSignatureAttemptStatus.Failed, failed.Status);
+            Assert.Contains("Facility: ActivationFile.", failed.Note);
+            Directory.Delete(dir, true);
+        }
+
         [Fact]
         public void CrypSupport_EncryptsForTheCertificate_ItsKeyDecrypts_ChangedMessageRefused()
         {
