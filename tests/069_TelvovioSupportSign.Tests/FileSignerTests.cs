@@ -227,7 +227,7 @@ namespace Telvovio.Support.Sign.Tests
         /// <summary>
         /// An I.CA remote seal ({ICARS}) through GFileSigner -> GIcaRemoteSeal -> 070 RSeC.SealCades, whose native library is
         /// stubs/RSeCNative (the activation file's PKCS#12, opened with the secret of a *.key file in the seal folder): a
-        /// detached CMS of the file; with a wrong secret the seal is refused with RSeC's ActivationFile error.
+        /// detached CMS of the file (any other type: an attached one); with a wrong secret the seal is refused with RSeC's ActivationFile error.
         /// </summary>
         [Fact]
         public void SignFile_IcaRemoteSeal_DetachedCmsOfTheFile_WrongSecretRefused()
@@ -252,6 +252,17 @@ namespace Telvovio.Support.Sign.Tests
             cms.CheckSignature(true);
             Assert.Equal(seal.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
             Assert.Equal(GSignatureAttemptStatus.OK, Assert.Single(config.SgnAttemptLogItems).Status);
+
+            // any other type: an attached CAdES (.p7m) that holds the file
+            GSignCreateConfig attached = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdEStoCMS, "rozhodnuti.txt", data);
+            attached.IcaRemoteSealFolder = dir;
+            attached.RemoteSealActivationFile = config.RemoteSealActivationFile;
+            new GFileSigner().SignFile(ref attached);
+            Assert.Equal(".p7m", attached.SignedFileExtension);
+            cms = new SignedCms();
+            cms.Decode(attached.SignedFile.GetFileData());
+            cms.CheckSignature(true);
+            Assert.Equal(data, cms.ContentInfo.Content);
 
             File.WriteAllText(Path.Combine(dir, "pecet.key"), "jine");
             GSignCreateConfig wrong = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdES, "rozhodnuti.txt", data);
