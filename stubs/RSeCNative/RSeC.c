@@ -63,7 +63,7 @@ static unsigned char *ReadAll(const char *path, long *length)
 	FILE *f = fopen(path, "rb");
 	if (!f) return NULL;
 	fseek(f, 0, SEEK_END);
-	*length = ftell(f);
+	if ((*length = ftell(f)) < 0) { fclose(f); return NULL; }
 	rewind(f);
 	unsigned char *data = malloc(*length + 1);
 	*length = (long)fread(data, 1, *length, f);
