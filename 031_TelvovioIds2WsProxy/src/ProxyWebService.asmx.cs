@@ -3003,5 +3003,35 @@ namespace Telvovio.Ids2.WsProxy
 
             return null;
         }
+
+        /// <summary>
+        /// Autorizovaná konverze: the request of the KZMU API (002 GKzmuApi, "call proxy service with user authorization")
+        /// is sent for an allowed user to wsUrl as the client's direct branch sends it (POST), through the gateway's
+        /// outgoing proxy; the reply comes back as it is.
+        /// </summary>
+        /// <param name="wsUrl">Url služby KZMU</param>
+        /// <param name="request">Požadavek (XML)</param>
+        /// <param name="ixslpc">Parametr pro jazyk</param>
+        [WebMethod]
+        public byte[] AutorizovanaKonverze(string wsUrl, byte[] request, string ixslpc)
+        {
+            Logger.Info(string.Format("AutorizovanaKonverze(wsUrl: [{0}], ixslpc: [{1}]);", wsUrl, ixslpc));
+
+            if (IsAllowed(AibModules.RAK))
+            {
+                Logger.Info(@"Uživateli byl povolen přístup do AIB pro volání: AutorizovanaKonverze");
+                using (System.Net.WebClient webClient = new System.Net.WebClient())
+                {
+                    webClient.Proxy = GComponentCatalog.Mediate<IGHttpProxyFactory>(false)?.CreateWebProxy();
+                    return webClient.UploadData(wsUrl, request);
+                }
+            }
+
+            Logger.Info(@"Uživateli byl zamítnut přístup do AIB pro volání: AutorizovanaKonverze");
+
+            CreateHttpExc();
+
+            return null;
+        }
     }
 }
