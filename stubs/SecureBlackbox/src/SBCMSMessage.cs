@@ -547,7 +547,7 @@ namespace SBCMS
 		/// <summary>True when a CRL of the message or of the signature, signed by the signer's issuer, lists the signer's certificate.</summary>
 		private bool RevokedInCarriedCrls(SBCustomCertStorage.TElMemoryCertStorage known)
 		{
-			byte[] serial = Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(m_Info.Certificate).SerialNumber.ToByteArrayUnsigned();
+			byte[] serial = Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(m_Info.Certificate).SerialNumber.ToByteArray();
 			List<SBCRL.TElCertificateRevocationList> crls = new List<SBCRL.TElCertificateRevocationList>(m_RevocationValues.m_CRLs);
 			for (int i = 0; i < m_Message.CRLs.Count; i++)
 				crls.Add(m_Message.CRLs.get_CRLs(i));

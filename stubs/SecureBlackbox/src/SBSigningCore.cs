@@ -112,7 +112,7 @@ namespace SBCRL
 
 		internal TElRevocationItem(Org.BouncyCastle.X509.X509CrlEntry entry)
 		{
-			SerialNumber = entry.SerialNumber.ToByteArrayUnsigned();
+			SerialNumber = entry.SerialNumber.ToByteArray();
 			RevocationDate = DateTime.SpecifyKind(entry.RevocationDate, DateTimeKind.Utc);
 			Org.BouncyCastle.Asn1.Asn1OctetString reason = entry.GetExtensionValue(Org.BouncyCastle.Asn1.X509.X509Extensions.ReasonCode);
 			if (reason != null)
@@ -402,7 +402,7 @@ namespace SBOCSPClient
 			m_Resp = resp;
 		}
 
-		public byte[] SerialNumber { get { return m_Resp.GetCertID().SerialNumber.ToByteArrayUnsigned(); } }
+		public byte[] SerialNumber { get { return m_Resp.GetCertID().SerialNumber.ToByteArray(); } }
 
 		public TElOCSPCertificateStatus CertStatus
 		{

@@ -1,0 +1,244 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
+using System.Threading;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Ocsp;
+using Org.BouncyCastle.X509;
+using Org.BouncyCastle.X509.Extension;
+using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Xunit;
+
+namespace Telvovio.Security.Service.Tests
+{
+    // Verification of a signer's certificate as 050's GSignatureVerifier asks 041 (GCertificateValidator.VerifyByPKI with the
+    // config of GVerifyCertConfig.UseCustomValidateINet, the issuers given): the chain to a CA in the Root store, then the
+    // revocation check by the CRL of the certificate's distribution point (GCRLSupport, GCRL) or by its OCSP responder
+    // (GOCSPSupport, GOCSP). CA, CRL and OCSP responder are made here with BouncyCastle and served on 127.0.0.1.
+    public class CertificateValidationTests
+    {
+        /// <summary>A test CA with a leaf certificate whose CRL distribution point and OCSP responder are one local HTTP endpoint.</summary>
+        private sealed class LocalCa : IDisposable
+        {
+            private readonly HttpListener m_Listener = new HttpListener();
+            private readonly Thread m_Thread;
+            public readonly AsymmetricCipherKeyPair Key = SigningGroupTests.NewKey();
+            public readonly X509Certificate Ca;
+            public readonly X509Certificate Leaf;
+            public readonly string Url;
+            public byte[] Crl;                      // the answer to GET
+            public CertificateStatus OcspStatus;    // the answer to POST (null: good)
+            public AsymmetricKeyParameter OcspKey;  // the key signing it (null: the CA's)
+
+            public LocalCa(string name)
+            {
+                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                Url = "http://127.0.0.1:" + port + "/" + name + "/";
+
+                Ca = NewCertGenerator(new X509Name("CN=" + name + " CA"), Key.Public, true).Generate(new Asn1SignatureFactory("SHA256WITHRSA", Key.Private));
+                X509V3CertificateGenerator g = NewCertGenerator(new X509Name("CN=" + name + " signer"), SigningGroupTests.NewKey().Public, false);
+                g.AddExtension(X509Extensions.CrlDistributionPoints, false, new CrlDistPoint(new[] { new DistributionPoint(
+                    new DistributionPointName(new GeneralNames(new GeneralName(GeneralName.UniformResourceIdentifier, Url + "ca.crl"))), null, null) }));
+                g.AddExtension(X509Extensions.AuthorityInfoAccess, false, new AuthorityInformationAccess(
+                    new AccessDescription(AccessDescription.IdADOcsp, new GeneralName(GeneralName.UniformResourceIdentifier, Url + "ocsp"))));
+                Leaf = g.Generate(new Asn1SignatureFactory("SHA256WITHRSA", Key.Private));
+                AddToRoot(new X509Certificate2(Ca.GetEncoded()));
+
+                m_Listener.Prefixes.Add(Url);
+                m_Listener.Start();
+                m_Thread = new Thread(Serve) { IsBackground = true };
+                m_Thread.Start();
+            }
+
+            private X509V3CertificateGenerator NewCertGenerator(X509Name subject, AsymmetricKeyParameter publicKey, bool ca)
+            {
+                X509V3CertificateGenerator g = new X509V3CertificateGenerator();
+                g.SetSerialNumber(BigInteger.ProbablePrime(64, new Random()));
+                g.SetIssuerDN(ca ? subject : Ca.SubjectDN);
+                g.SetSubjectDN(subject);
+                g.SetNotBefore(DateTime.UtcNow.AddDays(ca ? -2 : -1));
+                g.SetNotAfter(DateTime.UtcNow.AddYears(ca ? 2 : 1));
+                g.SetPublicKey(publicKey);
+                g.AddExtension(X509Extensions.BasicConstraints, true, new BasicConstraints(ca));
+                g.AddExtension(X509Extensions.AuthorityKeyIdentifier, false, new AuthorityKeyIdentifierStructure(Key.Public));
+                if (ca)
+                    g.AddExtension(X509Extensions.SubjectKeyIdentifier, false, new SubjectKeyIdentifierStructure(Key.Public));
+                return g;
+            }
+
+            /// <summary>A CRL of the CA (signed with signKey, the CA's own when null) listing the serials given.</summary>
+            public byte[] MakeCrl(AsymmetricKeyParameter signKey, params BigInteger[] revoked)
+            {
+                X509V2CrlGenerator g = new X509V2CrlGenerator();
+                g.SetIssuerDN(Ca.SubjectDN);
+                g.SetThisUpdate(DateTime.UtcNow.AddHours(-1));
+                g.SetNextUpdate(DateTime.UtcNow.AddDays(1));
+                foreach (BigInteger serial in revoked)
+                    g.AddCrlEntry(serial, DateTime.UtcNow.AddHours(-2), CrlReason.KeyCompromise);
+                g.AddExtension(X509Extensions.CrlNumber, false, new CrlNumber(BigInteger.ValueOf(7)));
+                g.AddExtension(X509Extensions.AuthorityKeyIdentifier, false, new AuthorityKeyIdentifierStructure(Key.Public));
+                return g.Generate(new Asn1SignatureFactory("SHA256WITHRSA", signKey ?? Key.Private)).GetEncoded();
+            }
+
+            /// <summary>The responder's answer about the certificate.</summary>
+            public byte[] Ocsp(CertificateID id)
+            {
+                BasicOcspRespGenerator gen = new BasicOcspRespGenerator(new RespID(Ca.SubjectDN));
+                gen.AddResponse(id, OcspStatus, DateTime.UtcNow.AddMinutes(-1), DateTime.UtcNow.AddHours(1), null);
+                BasicOcspResp basic = gen.Generate(new Asn1SignatureFactory("SHA256WITHRSA", OcspKey ?? Key.Private), new[] { Ca }, DateTime.UtcNow);
+                return new OCSPRespGenerator().Generate(OCSPRespGenerator.Successful, basic).GetEncoded();
+            }
+
+            private void Serve()
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext ctx = m_Listener.GetContext();
+                        byte[] reply;
+                        if (ctx.Request.HttpMethod == "POST")
+                        {
+                            MemoryStream body = new MemoryStream();
+                            ctx.Request.InputStream.CopyTo(body);
+                            reply = Ocsp(new OcspReq(body.ToArray()).GetRequestList()[0].GetCertID());
+                            ctx.Response.ContentType = "application/ocsp-response";
+                        }
+                        else if (Crl != null)
+                        {
+                            reply = Crl;
+                            ctx.Response.ContentType = "application/pkix-crl";
+                        }
+                        else
+                        {
+                            reply = new byte[0];
+                            ctx.Response.StatusCode = 404;
+                        }
+                        ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                        ctx.Response.Close();
+                    }
+                }
+                catch (Exception)
+                {
+                    // the listener was stopped
+                }
+            }
+
+            public void Dispose()
+            {
+                m_Listener.Stop();
+            }
+        }
+
+        private static void AddToRoot(X509Certificate2 cert)
+        {
+            X509Store store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            store.Add(cert);
+            store.Close();
+        }
+
+        /// <summary>The leaf verified now as GSignatureVerifier does it: CRL or OCSP downloaded directly, the CA given as issuer.</summary>
+        private static GVerifyCertResult Verify(LocalCa ca, GVerifyCertConfig.RevocationCheckTypeEnum revocation)
+        {
+            GComponentCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current); // as the application server registers it
+            GVerifyCertConfig config = GVerifyCertConfig.UseCustomValidateINet(null, false, null, GCertStoreStorageAccessType.CurrentUser, GCertStoreIdEnum.ROOT);
+            config.RevocationType = revocation;
+            using (GCertificateValidator validator = new GCertificateValidator(new GCertStore(), null))
+                return validator.VerifyByPKI(new GCertificateInfoDTO(new GCertificate(new X509Certificate2(ca.Leaf.GetEncoded()))),
+                    new[] { new GCertificateInfoDTO(new GCertificate(new X509Certificate2(ca.Ca.GetEncoded()))) }, DateTime.Now, config);
+        }
+
+        [Fact]
+        public void Crl_LeafListedByItsCa_Revoked_NotListed_Valid()
+        {
+            using (LocalCa ca = new LocalCa("crl-h17"))
+            {
+                ca.Crl = ca.MakeCrl(null, ca.Leaf.SerialNumber);
+                GVerifyCertResult revoked = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL);
+                Assert.Equal(GCertificateValidity.Invalid, revoked.Validity);
+                Assert.Equal(GCertificateInvalidityReason.Revoked, revoked.InvalidityReason);
+                Assert.NotNull(revoked.RevokedFrom);
+
+                ca.Crl = ca.MakeCrl(null, BigInteger.ValueOf(12345));
+                GVerifyCertResult valid = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL);
+                Assert.Equal(GCertificateValidity.Valid, valid.Validity);
+                Assert.Equal(GVerifyCertResult.VerifTypeEnum.CRL, valid.VerifType);
+                Assert.Equal(7, valid.Number);
+            }
+        }
+
+        [Fact]
+        public void Crl_SignedByAnotherKey_OrNotServed_Refused()
+        {
+            using (LocalCa ca = new LocalCa("crlbad-h17"))
+            {
+                ca.Crl = ca.MakeCrl(SigningGroupTests.NewKey().Private);
+                GVerifyCertResult forged = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL);
+                Assert.Equal(GCertificateValidity.Invalid, forged.Validity);
+                Assert.Equal(GCertificateInvalidityReason.CRLNotVerified, forged.InvalidityReason);
+
+                ca.Crl = null;
+                GVerifyCertResult missing = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL);
+                Assert.Equal(GCertificateValidity.Invalid, missing.Validity);
+                Assert.Equal(GCertificateInvalidityReason.CRLNotVerified, missing.InvalidityReason);
+            }
+        }
+
+        [Fact]
+        public void Ocsp_ResponderAnswersRevoked_RevokedByOcsp_Good_Valid()
+        {
+            using (LocalCa ca = new LocalCa("ocsp-h17"))
+            {
+                ca.OcspStatus = new RevokedStatus(DateTime.UtcNow.AddHours(-2), CrlReason.KeyCompromise);
+                GVerifyCertResult revoked = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP);
+                Assert.Equal(GCertificateValidity.RevokedByOcsp, revoked.Validity);
+
+                ca.OcspStatus = CertificateStatus.Good;
+                GVerifyCertResult valid = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP);
+                Assert.Equal(GCertificateValidity.Valid, valid.Validity);
+                Assert.Equal(GVerifyCertResult.VerifTypeEnum.OCSP, valid.VerifType);
+
+                ca.OcspKey = SigningGroupTests.NewKey().Private;
+                Assert.Equal(GCertificateValidity.OcspResponseNotValid, Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP).Validity);
+            }
+        }
+
+        // The revocation data a signature carries, as GSignatureVerifier reads it before going online (VerifyCertificateByCrl,
+        // then VerifyCertificateByOcsp): a CRL or an OCSP answer listing the leaf as revoked before the signing time refuses it.
+        [Fact]
+        public void Embedded_CrlOrOcspOfTheSignature_LeafRevokedBeforeSigning_Refused()
+        {
+            using (LocalCa ca = new LocalCa("embedded-h17"))
+            {
+                GCertificateInfoDTO leaf = new GCertificateInfoDTO(new GCertificate(new X509Certificate2(ca.Leaf.GetEncoded())));
+                DateTime signedAt = DateTime.UtcNow.AddMinutes(-90);
+                GVerifyCertConfig config = GVerifyCertConfig.UseCustomValidateINet(null, false, null, GCertStoreStorageAccessType.CurrentUser, GCertStoreIdEnum.ROOT);
+                GSecServiceLog log = new GSecServiceLog("");
+
+                GVerifyCertResult byCrl = new GVerifyCertResult();
+                Assert.True(GCertificateValidator.VerifyCertificateByCrl(leaf, new[] { new GCRL(ca.MakeCrl(null, ca.Leaf.SerialNumber)) },
+                    signedAt, false, ref byCrl, config, new GCertStore(), log));
+                Assert.Equal(GCertificateInvalidityReason.Revoked, byCrl.InvalidityReason);
+                Assert.Equal(GCertificateValidity.Invalid, byCrl.Validity);
+
+                ca.OcspStatus = new RevokedStatus(DateTime.UtcNow.AddHours(-2), CrlReason.KeyCompromise);
+                GOCSP answer = new GOCSP(ca.Ocsp(new CertificateID(CertificateID.HashSha1, ca.Ca, ca.Leaf.SerialNumber)));
+                GVerifyCertResult byOcsp = new GVerifyCertResult();
+                Assert.True(GCertificateValidator.VerifyCertificateByOcsp(leaf, new[] { answer }, signedAt, false, ref byOcsp, log));
+                Assert.Equal(GCertificateInvalidityReason.Revoked, byOcsp.InvalidityReason);
+            }
+        }
+    }
+}
