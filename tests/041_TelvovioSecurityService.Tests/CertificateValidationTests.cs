@@ -77,15 +77,15 @@ namespace Telvovio.Security.Service.Tests
                 return g;
             }
 
-            /// <summary>A CRL of the CA (signed with signKey, the CA's own when null) listing the serials given.</summary>
-            public byte[] MakeCrl(AsymmetricKeyParameter signKey, params BigInteger[] revoked)
+            /// <summary>A CRL of the CA issued at thisUpdate (signed with signKey, the CA's own when null) listing the serials given.</summary>
+            public byte[] MakeCrl(DateTime thisUpdate, AsymmetricKeyParameter signKey, params BigInteger[] revoked)
             {
                 X509V2CrlGenerator g = new X509V2CrlGenerator();
                 g.SetIssuerDN(Ca.SubjectDN);
-                g.SetThisUpdate(DateTime.UtcNow.AddHours(-1));
+                g.SetThisUpdate(thisUpdate);
                 g.SetNextUpdate(DateTime.UtcNow.AddDays(1));
                 foreach (BigInteger serial in revoked)
-                    g.AddCrlEntry(serial, DateTime.UtcNow.AddHours(-2), CrlReason.KeyCompromise);
+                    g.AddCrlEntry(serial, DateTime.UtcNow.AddHours(-3), CrlReason.KeyCompromise);
                 g.AddExtension(X509Extensions.CrlNumber, false, new CrlNumber(BigInteger.ValueOf(7)));
                 g.AddExtension(X509Extensions.AuthorityKeyIdentifier, false, new AuthorityKeyIdentifierStructure(Key.Public));
                 return g.Generate(new Asn1SignatureFactory("SHA256WITHRSA", signKey ?? Key.Private)).GetEncoded();
@@ -149,15 +149,22 @@ namespace Telvovio.Security.Service.Tests
             store.Close();
         }
 
-        /// <summary>The leaf verified now as GSignatureVerifier does it: CRL or OCSP downloaded directly, the CA given as issuer.</summary>
+        private static readonly DateTime SignedAt = DateTime.UtcNow.AddMinutes(-150);
+
+        /// <summary>
+        /// The leaf verified to its signing time as GSignatureVerifier does it: CRL or OCSP downloaded directly, the CA given
+        /// as issuer, the CRL's dates checked by GCrlDateValidator for a signing certificate (SetCertVerifConfigCustomMethod).
+        /// </summary>
         private static GVerifyCertResult Verify(LocalCa ca, GVerifyCertConfig.RevocationCheckTypeEnum revocation)
         {
             GComponentCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current); // as the application server registers it
             GVerifyCertConfig config = GVerifyCertConfig.UseCustomValidateINet(null, false, null, GCertStoreStorageAccessType.CurrentUser, GCertStoreIdEnum.ROOT);
             config.RevocationType = revocation;
+            config.VerifCRLTimeMethod = GVerifyCertConfig.VerifCRLTimeMethodEnum.Custom;
+            config.CRLDateValidator = new GCrlDateValidator(true, false, DateTime.Now);
             using (GCertificateValidator validator = new GCertificateValidator(new GCertStore(), null))
                 return validator.VerifyByPKI(new GCertificateInfoDTO(new GCertificate(new X509Certificate2(ca.Leaf.GetEncoded()))),
-                    new[] { new GCertificateInfoDTO(new GCertificate(new X509Certificate2(ca.Ca.GetEncoded()))) }, DateTime.Now, config);
+                    new[] { new GCertificateInfoDTO(new GCertificate(new X509Certificate2(ca.Ca.GetEncoded()))) }, SignedAt, config);
         }
 
         [Fact]
@@ -165,13 +172,13 @@ namespace Telvovio.Security.Service.Tests
         {
             using (LocalCa ca = new LocalCa("crl-h17"))
             {
-                ca.Crl = ca.MakeCrl(null, ca.Leaf.SerialNumber);
+                ca.Crl = ca.MakeCrl(DateTime.UtcNow.AddHours(-1), null, ca.Leaf.SerialNumber);
                 GVerifyCertResult revoked = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL);
                 Assert.Equal(GCertificateValidity.Invalid, revoked.Validity);
                 Assert.Equal(GCertificateInvalidityReason.Revoked, revoked.InvalidityReason);
                 Assert.NotNull(revoked.RevokedFrom);
 
-                ca.Crl = ca.MakeCrl(null, BigInteger.ValueOf(12345));
+                ca.Crl = ca.MakeCrl(DateTime.UtcNow.AddHours(-1), null, BigInteger.ValueOf(12345));
                 GVerifyCertResult valid = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL);
                 Assert.Equal(GCertificateValidity.Valid, valid.Validity);
                 Assert.Equal(GVerifyCertResult.VerifTypeEnum.CRL, valid.VerifType);
@@ -180,14 +187,17 @@ namespace Telvovio.Security.Service.Tests
         }
 
         [Fact]
-        public void Crl_SignedByAnotherKey_OrNotServed_Refused()
+        public void Crl_SignedByAnotherKey_IssuedBeforeSigning_OrNotServed_Refused()
         {
             using (LocalCa ca = new LocalCa("crlbad-h17"))
             {
-                ca.Crl = ca.MakeCrl(SigningGroupTests.NewKey().Private);
+                ca.Crl = ca.MakeCrl(DateTime.UtcNow.AddHours(-1), SigningGroupTests.NewKey().Private);
                 GVerifyCertResult forged = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL);
                 Assert.Equal(GCertificateValidity.Invalid, forged.Validity);
                 Assert.Equal(GCertificateInvalidityReason.CRLNotVerified, forged.InvalidityReason);
+
+                ca.Crl = ca.MakeCrl(SignedAt.AddMinutes(-10), null);
+                Assert.Equal(GCertificateValidity.CrlDidntPassDateCheck, Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL).Validity);
 
                 ca.Crl = null;
                 GVerifyCertResult missing = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL);
@@ -197,21 +207,22 @@ namespace Telvovio.Security.Service.Tests
         }
 
         [Fact]
-        public void Ocsp_ResponderAnswersRevoked_RevokedByOcsp_Good_Valid()
+        public void Ocsp_ResponderAnswersRevoked_RevokedByOcsp_ForgedAnswer_NotValid_Good_Valid()
         {
             using (LocalCa ca = new LocalCa("ocsp-h17"))
             {
-                ca.OcspStatus = new RevokedStatus(DateTime.UtcNow.AddHours(-2), CrlReason.KeyCompromise);
+                ca.OcspStatus = new RevokedStatus(DateTime.UtcNow.AddHours(-3), CrlReason.KeyCompromise);
                 GVerifyCertResult revoked = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP);
                 Assert.Equal(GCertificateValidity.RevokedByOcsp, revoked.Validity);
 
                 ca.OcspStatus = CertificateStatus.Good;
+                ca.OcspKey = SigningGroupTests.NewKey().Private;
+                Assert.Equal(GCertificateValidity.OcspResponseNotValid, Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP).Validity);
+
+                ca.OcspKey = null;
                 GVerifyCertResult valid = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP);
                 Assert.Equal(GCertificateValidity.Valid, valid.Validity);
                 Assert.Equal(GVerifyCertResult.VerifTypeEnum.OCSP, valid.VerifType);
-
-                ca.OcspKey = SigningGroupTests.NewKey().Private;
-                Assert.Equal(GCertificateValidity.OcspResponseNotValid, Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP).Validity);
             }
         }
 
@@ -223,20 +234,19 @@ namespace Telvovio.Security.Service.Tests
             using (LocalCa ca = new LocalCa("embedded-h17"))
             {
                 GCertificateInfoDTO leaf = new GCertificateInfoDTO(new GCertificate(new X509Certificate2(ca.Leaf.GetEncoded())));
-                DateTime signedAt = DateTime.UtcNow.AddMinutes(-90);
                 GVerifyCertConfig config = GVerifyCertConfig.UseCustomValidateINet(null, false, null, GCertStoreStorageAccessType.CurrentUser, GCertStoreIdEnum.ROOT);
                 GSecServiceLog log = new GSecServiceLog("");
 
                 GVerifyCertResult byCrl = new GVerifyCertResult();
-                Assert.True(GCertificateValidator.VerifyCertificateByCrl(leaf, new[] { new GCRL(ca.MakeCrl(null, ca.Leaf.SerialNumber)) },
-                    signedAt, false, ref byCrl, config, new GCertStore(), log));
+                Assert.True(GCertificateValidator.VerifyCertificateByCrl(leaf, new[] { new GCRL(ca.MakeCrl(DateTime.UtcNow.AddHours(-1), null, ca.Leaf.SerialNumber)) },
+                    SignedAt, false, ref byCrl, config, new GCertStore(), log));
                 Assert.Equal(GCertificateInvalidityReason.Revoked, byCrl.InvalidityReason);
                 Assert.Equal(GCertificateValidity.Invalid, byCrl.Validity);
 
-                ca.OcspStatus = new RevokedStatus(DateTime.UtcNow.AddHours(-2), CrlReason.KeyCompromise);
+                ca.OcspStatus = new RevokedStatus(DateTime.UtcNow.AddHours(-3), CrlReason.KeyCompromise);
                 GOCSP answer = new GOCSP(ca.Ocsp(new CertificateID(CertificateID.HashSha1, ca.Ca, ca.Leaf.SerialNumber)));
                 GVerifyCertResult byOcsp = new GVerifyCertResult();
-                Assert.True(GCertificateValidator.VerifyCertificateByOcsp(leaf, new[] { answer }, signedAt, false, ref byOcsp, log));
+                Assert.True(GCertificateValidator.VerifyCertificateByOcsp(leaf, new[] { answer }, SignedAt, false, ref byOcsp, log));
                 Assert.Equal(GCertificateInvalidityReason.Revoked, byOcsp.InvalidityReason);
             }
         }
