@@ -226,6 +226,32 @@ namespace Telvovio.Security.Service.Tests
             }
         }
 
+        // The older method 057's GWflSecurity sets for a database before version 380 (SetSbbInternet): the validator asks for
+        // the CRL of each distribution point through GLoacalCachCRLRetriever and the CRL provider of the config.
+        [Fact]
+        public void SecureBlackBoxMethod_CrlThroughTheRetriever_Revoked_NotListed_Valid()
+        {
+            using (LocalCa ca = new LocalCa("sbb-h17"))
+            {
+                GComponentCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current);
+                GCertificateInfoDTO leaf = new GCertificateInfoDTO(new GCertificate(new X509Certificate2(ca.Leaf.GetEncoded())));
+                GVerifyCertConfig config = new GVerifyCertConfig();
+                config.SetSbbInternet(null, false);
+
+                ca.Crl = ca.MakeCrl(DateTime.UtcNow.AddHours(-1), null, ca.Leaf.SerialNumber);
+                GVerifyCertResult revoked = new GCertificateValidator(new GCertStore(), null).VerifyByPKI(leaf, DateTime.Now, config);
+                Assert.Equal(GCertificateValidity.Invalid, revoked.Validity);
+                Assert.Equal(GCertificateInvalidityReason.Revoked, revoked.InvalidityReason);
+
+                ca.Crl = ca.MakeCrl(DateTime.UtcNow.AddHours(-1), null);
+                new GCRLSupport().DeleteCrlInCache("", ca.Url + "ca.crl"); // the provider keeps the CRL it got in its cache
+                GVerifyCertResult valid = new GCertificateValidator(new GCertStore(), null).VerifyByPKI(leaf, DateTime.Now, config);
+                Assert.Equal(GCertificateValidity.Valid, valid.Validity);
+                Assert.Equal(7, valid.Number);
+                new GCRLSupport().DeleteCrlInCache("", ca.Url + "ca.crl");
+            }
+        }
+
         // The revocation data a signature carries, as GSignatureVerifier reads it before going online (VerifyCertificateByCrl,
         // then VerifyCertificateByOcsp): a CRL or an OCSP answer listing the leaf as revoked before the signing time refuses it.
         [Fact]

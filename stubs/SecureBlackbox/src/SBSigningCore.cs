@@ -556,8 +556,9 @@ namespace SBCertValidator
 
 	/// <summary>
 	/// Validates a certificate's chain with X509Chain over the known and trusted certificates given to it
-	/// (and the system stores when UseSystemStorages). Revocation is checked online by .NET only when CheckCRL
-	/// or CheckOCSP is on and not OfflineMode; the CRL events are not raised (no CRL is fetched here).
+	/// (and the system stores when UseSystemStorages). Revocation, when CheckCRL or CheckOCSP is on and not OfflineMode:
+	/// with an OnBeforeCRLRetrieverUse handler, by the CRLs of each certificate's distribution points that the retriever it
+	/// hands back gets (CheckCRL; self-signed roots are not checked); without one, online by .NET.
 	/// </summary>
 	public class TElX509CertificateValidator : SBBaseClasses.TSBControlBase
 	{
@@ -614,7 +615,7 @@ namespace SBCertValidator
 			System.Security.Cryptography.X509Certificates.X509Certificate2 cert = certificate.Certificate;
 			using (System.Security.Cryptography.X509Certificates.X509Chain chain = new System.Security.Cryptography.X509Certificates.X509Chain(!UseSystemStorages ? false : true))
 			{
-				bool online = (CheckCRL || CheckOCSP) && !OfflineMode;
+				bool online = (CheckCRL || CheckOCSP) && !OfflineMode && OnBeforeCRLRetrieverUse == null;
 				chain.ChainPolicy.RevocationMode = online ? System.Security.Cryptography.X509Certificates.X509RevocationMode.Online : System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck;
 				chain.ChainPolicy.RevocationFlag = completeChainValidation ? System.Security.Cryptography.X509Certificates.X509RevocationFlag.EntireChain : System.Security.Cryptography.X509Certificates.X509RevocationFlag.EndCertificateOnly;
 				chain.ChainPolicy.VerificationFlags = System.Security.Cryptography.X509Certificates.X509VerificationFlags.AllowUnknownCertificateAuthority;
@@ -623,6 +624,15 @@ namespace SBCertValidator
 				foreach (SBX509.TElX509Certificate c in m_Trusted.Certificates) chain.ChainPolicy.ExtraStore.Add(c.Certificate);
 				if (additionalCertificates != null)
 					foreach (SBX509.TElX509Certificate c in additionalCertificates.Certificates) chain.ChainPolicy.ExtraStore.Add(c.Certificate);
+				// the system stores are the user's as well as the machine's (X509Chain reads the machine's here)
+				System.Security.Cryptography.X509Certificates.X509Certificate2Collection userRoots = new System.Security.Cryptography.X509Certificates.X509Certificate2Collection();
+				if (UseSystemStorages)
+					using (System.Security.Cryptography.X509Certificates.X509Store store = new System.Security.Cryptography.X509Certificates.X509Store(System.Security.Cryptography.X509Certificates.StoreName.Root, System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser))
+					{
+						store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadOnly);
+						userRoots.AddRange(store.Certificates);
+						chain.ChainPolicy.ExtraStore.AddRange(userRoots);
+					}
 				chain.Build(cert);
 
 				foreach (System.Security.Cryptography.X509Certificates.X509ChainStatus st in chain.ChainStatus)
@@ -643,12 +653,15 @@ namespace SBCertValidator
 							reason |= 1024; break;
 					}
 				}
+				if (CheckCRL && !OfflineMode && OnBeforeCRLRetrieverUse != null)
+					for (int i = 0; i + 1 < chain.ChainElements.Count && (i == 0 || completeChainValidation); i++)
+						reason |= CheckByCRL(chain.ChainElements[i].Certificate, chain.ChainElements[i + 1].Certificate);
 				System.Security.Cryptography.X509Certificates.X509Certificate2 root = chain.ChainElements[chain.ChainElements.Count - 1].Certificate;
 				bool trusted = false;
 				foreach (SBX509.TElX509Certificate c in m_Trusted.Certificates)
 					if (c.Certificate.Thumbprint == root.Thumbprint) trusted = true;
 				if (!trusted && UseSystemStorages)
-					trusted = System.Array.TrueForAll(chain.ChainStatus, st => st.Status != System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.UntrustedRoot && st.Status != System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.PartialChain);
+					trusted = userRoots.Find(System.Security.Cryptography.X509Certificates.X509FindType.FindByThumbprint, root.Thumbprint, false).Count > 0 || System.Array.TrueForAll(chain.ChainStatus, st => st.Status != System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.UntrustedRoot && st.Status != System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.PartialChain);
 				bool rootSelfSigned = root.Subject == root.Issuer;
 
 				if (reason != 0)
@@ -663,6 +676,32 @@ namespace SBCertValidator
 					validity = SBX509.TSBCertificateValidity.cvChainUnvalidated;
 				}
 			}
+		}
+
+		/// <summary>
+		/// The certificate against the first CRL of its distribution points that the handler's retriever gets and the CA
+		/// signed: 2 (revoked) when it lists the certificate, 0 when not; 128 when none is had and the check is mandatory.
+		/// </summary>
+		private int CheckByCRL(System.Security.Cryptography.X509Certificates.X509Certificate2 cert, System.Security.Cryptography.X509Certificates.X509Certificate2 caCert)
+		{
+			SBX509.TElX509Certificate certificate = new SBX509.TElX509Certificate(), ca = new SBX509.TElX509Certificate();
+			certificate.FromX509Certificate2(cert);
+			ca.FromX509Certificate2(caCert);
+			SBX509Ext.TElCRLDistributionPointsExtension points = certificate.Extensions.CRLDistributionPoints;
+			for (int i = 0; i < points.Count; i++)
+				for (int j = 0; j < points.get_DistributionPoints(i).Name.Count; j++)
+				{
+					SBX509Ext.TElGeneralName name = points.get_DistributionPoints(i).Name.get_Names(j);
+					SBCRLStorage.TElCustomCRLRetriever retriever = null;
+					OnBeforeCRLRetrieverUse(this, certificate, ca, name.NameType, name.UniformResourceIdentifier, ref retriever);
+					SBCRL.TElCertificateRevocationList crl = retriever != null && retriever.Supports(name.NameType, name.UniformResourceIdentifier)
+						? retriever.GetCRL(certificate, ca, name.NameType, name.UniformResourceIdentifier) as SBCRL.TElCertificateRevocationList : null;
+					if (crl == null || crl.Validate(ca) != 0)
+						continue;
+					OnAfterCRLUse?.Invoke(this, certificate, ca, crl);
+					return crl.IsPresent(certificate) ? 2 : 0;
+				}
+			return MandatoryCRLCheck || MandatoryRevocationCheck ? 128 : 0;
 		}
 	}
 	public delegate void TSBAfterCRLUseEvent(object Sender, SBX509.TElX509Certificate Certificate, SBX509.TElX509Certificate CACertificate, SBCRL.TElAbstractCRL CRL);
