@@ -500,9 +500,7 @@ namespace Telvovio.Security.Service
     public string GetCRLCacheDirectory()
     {
       string retdir = GTempFiles.GetTempDirectory();
-      // The result is the temp directory text followed by the combined path, and that is the
-      // directory created and used by every cache call.
-      retdir += Path.Combine(retdir, "G_CRL_CACHE");
+      retdir = Path.Combine(retdir, "G_CRL_CACHE");
 
       if (!Directory.Exists(retdir))
       {
