@@ -7,7 +7,6 @@ namespace Telvovio.Tools.CRS {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="CRSSoap", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Kradez))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NalezenaPolozka))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SankceType))]

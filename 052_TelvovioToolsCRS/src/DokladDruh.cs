@@ -6,5 +6,11 @@ namespace Telvovio.Tools.CRS {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum DokladDruh {
+        
+        /// <remarks/>
+        ObcanskyPrukaz,
+        
+        /// <remarks/>
+        Pas,
     }
 }

@@ -6,5 +6,11 @@ namespace Telvovio.Tools.eSAT {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://spis.cs.mfcr.cz/WebService/DatoveZpravy")]
     public enum TypAdresyCRS {
+        
+        /// <remarks/>
+        Trvala,
+        
+        /// <remarks/>
+        Dorucovaci,
     }
 }

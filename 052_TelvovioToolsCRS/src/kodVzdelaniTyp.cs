@@ -6,5 +6,14 @@ namespace Telvovio.Tools.CRS {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum kodVzdelaniTyp {
+        
+        /// <remarks/>
+        Zakladni,
+        
+        /// <remarks/>
+        Stredni,
+        
+        /// <remarks/>
+        Vysokoskolske,
     }
 }

@@ -6,5 +6,8 @@ namespace Telvovio.Tools.CRS {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://portal.mpsv.cz/xml/grc-ws/1.0")]
     public enum typObcanstviKod {
+        
+        /// <remarks/>
+        CZ,
     }
 }
