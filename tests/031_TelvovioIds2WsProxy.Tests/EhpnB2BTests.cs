@@ -149,7 +149,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
             config.LoadXml("<aibSettings><authorization><EHPNB2B><allowedUser userName='URAD\\mzdy' /></EHPNB2B></authorization>" +
                 "<EHPNB2B><ehpnb2bBaseUrl>http://127.0.0.1:" + port + "/</ehpnb2bBaseUrl>" +
                 "<ehpnb2bLoginCert ovm='" + Ovm + "'>" + m_Cert.Thumbprint + "</ehpnb2bLoginCert>" +
-                "<adisPortalSignCert>" + m_AdisCert.Thumbprint + "</adisPortalSignCert></EHPNB2B></aibSettings>");
+                "<adisPortalSignCert>" + m_AdisCert.Thumbprint + "</adisPortalSignCert><zpPortalSignCert>" + m_AdisCert.Thumbprint + "</zpPortalSignCert></EHPNB2B></aibSettings>");
             GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement });
             GComponentCatalog.ReplaceRegistration<System.Threading.CancellationTokenSource>(m_Shutdown);
             AibManagerNET48.IsRunning = true;
@@ -274,6 +274,29 @@ namespace Telvovio.Ids2.WsProxy.Tests
             XmlDocument chyby = Service(new CsszVrep(), "ZavolejAdisPortalStavPodani", "URAD\\mzdy")
                 .ZavolejAdisPortalStavPodani(m_Url + "adis/stav", "0#5001#spatne");
             Assert.Equal("Chyby", chyby.DocumentElement.Name);
+        }
+
+        [Fact]
+        public void ZpBatch_IsSignedOnTheAib_AndTheGatewaysReceiptComesBack_WithoutAddressItIsRefused()
+        {
+            var batch = new XmlDocument();
+            batch.LoadXml("<Komunikace><Davka typ='HLASENI'><Pojistenec rc='8001011234' zp='111'/></Davka></Komunikace>");
+            var req = new Telvovio.Ehpn.Interface.XsdZP.Komunikace { Any = new[] { (XmlElement)batch.DocumentElement.FirstChild } };
+            Telvovio.Ehpn.Interface.XsdZP.Komunikace odpoved = Service(new CsszVrep(), "ZavolejZpPortalSubmit", "URAD\\mzdy")
+                .ZavolejZpPortalSubmit(m_Url + "zp/podani", true, req);
+            XmlElement potvrzeni = Assert.Single(odpoved.Any);
+            Assert.Equal("Potvrzeni", potvrzeni.Name);
+            // not signed on the AIB: the gateway refuses the batch
+            Assert.Equal("Chyba", Assert.Single(Service(new CsszVrep(), "ZavolejZpPortalSubmit", "URAD\\mzdy").ZavolejZpPortalSubmit(m_Url + "zp/podani", false, req).Any).Name);
+            Assert.Equal(new[] { "/zp/podani " + potvrzeni.GetAttribute("IdPodani") + " Davka", "/zp/podani Chyba" }, Printed());
+
+            // no gateway address: refused before anything is sent
+            GException refused = Assert.Throws<GException>(() => Service(new CsszVrep(), "ZavolejZpPortalSubmit", "URAD\\mzdy").ZavolejZpPortalSubmit("", true, req));
+            Exception inner = refused;
+            while (inner.InnerException != null && !(inner is GException g && g.Code == 23790138))
+                inner = inner.InnerException;
+            Assert.Equal(23790138, ((GException)inner).Code);
+            Assert.Equal(2, Printed().Length);
         }
 
         [Fact]

@@ -10,6 +10,9 @@
 // answers the state of a kept filing (<Stav><stav_podapl>1</stav_podapl><stav_podapl_text/></Stav>). An unsigned
 // filing, a filing that is no XML or an unknown number/password gets the error protocol <Chyby><Chyba/></Chyby>.
 // Printed as "<path> <ID_Predani or C> <root of the filing or state>".
+// Under /zp/ it stands in for the health insurers' gateway: a POSTed Komunikace envelope whose enveloped XML signature
+// verifies is answered <Komunikace><Potvrzeni IdPodani Davka/></Komunikace> (Davka: its first data element), any other
+// with <Komunikace><Chyba/></Komunikace>. Printed as "<path> <IdPodani> <Davka>" or "<path> Chyba".
 // Under /mpsv/ it stands in for the MPSV income service: POST /mpsv/postIncome takes a GovTalk message (header
 // X-API-Key required, else 401) whose enveloped XML signature must verify (else 400) and answers
 // <PoskytnutiPrijmuResponse><status>OK</status></PoskytnutiPrijmuResponse>; an error is an RFC 7807 problem as
@@ -47,6 +50,11 @@ namespace EhpnStandIn
 				if (context.Request.Url.AbsolutePath.StartsWith("/mpsv/"))
 				{
 					Mpsv(context);
+					continue;
+				}
+				if (context.Request.Url.AbsolutePath.StartsWith("/zp/"))
+				{
+					Zp(context);
 					continue;
 				}
 				if (context.Request.Url.AbsolutePath.StartsWith("/adis/"))
@@ -174,6 +182,42 @@ namespace EhpnStandIn
 			{
 				answer = Chyba("neznámá služba " + request.Url.AbsolutePath);
 				printed = "Chyby";
+			}
+			Finish(context, answer);
+			Console.WriteLine(request.Url.AbsolutePath + " " + printed);
+		}
+
+		private static void Zp(HttpListenerContext context)
+		{
+			HttpListenerRequest request = context.Request;
+			var batch = new XmlDocument { PreserveWhitespace = true };
+			string answer, printed;
+			try
+			{
+				batch.Load(request.InputStream);
+				var ns = new XmlNamespaceManager(batch.NameTable);
+				ns.AddNamespace("ds", "http://www.w3.org/2000/09/xmldsig#");
+				var signature = (XmlElement)batch.SelectSingleNode("/Komunikace/ds:Signature", ns);
+				var signed = new System.Security.Cryptography.Xml.SignedXml(batch);
+				if (request.HttpMethod != "POST" || signature == null)
+					throw new InvalidOperationException("dávka není podepsána");
+				signed.LoadXml(signature);
+				if (!signed.CheckSignature())
+					throw new InvalidOperationException("podpis dávky neplatí");
+				XmlElement data = null;
+				foreach (XmlNode node in batch.DocumentElement.ChildNodes)
+					if (node is XmlElement element && element != signature)
+						data = data ?? element;
+				if (data == null)
+					throw new InvalidOperationException("dávka je prázdná");
+				string id = (++s_LastId).ToString();
+				answer = "<Komunikace><Potvrzeni IdPodani='" + id + "' Davka='" + data.LocalName + "'/></Komunikace>";
+				printed = id + " " + data.LocalName;
+			}
+			catch (Exception e)
+			{
+				answer = "<Komunikace><Chyba>" + System.Security.SecurityElement.Escape(e.Message) + "</Chyba></Komunikace>";
+				printed = "Chyba";
 			}
 			Finish(context, answer);
 			Console.WriteLine(request.Url.AbsolutePath + " " + printed);
