@@ -108,15 +108,27 @@ namespace Telvovio.Ids2.WsProxy.Tests
         private const string AdisSigning = "MIIGCQIBAzCCBc8GCSqGSIb3DQEHAaCCBcAEggW8MIIFuDCCArcGCSqGSIb3DQEHBqCCAqgwggKkAgEAMIICnQYJKoZIhvcNAQcBMBwGCiqGSIb3DQEMAQYwDgQIDnWOx37Nh7YCAggAgIICcBKKOF4fkIpip45Imv/lrhi8sbG7vASb9Y7udiji7oj398EGEYttlh67XN7oFMNDjfwBylgl/Uk8z4II2gqGWNLKhHr9GlGPnNIk3qwO2h+GtX/3NcwKBVwAxqzb15iTtv2ZgIlUoGazR00CSMOKiE/fjsmpDpjwqgslp7VyTl9difYxgasgJKqwbUW9U1dkI09veoOh20ZsuWoGd1RIsZ5CraGoWCUEhcF+Kz7TNtYJALKxzdqI3Ofmr0suZMuPghxCI+2dLReUOtqBk12S4qqS+8KJ7r2hMYjNXMrKXBm9YEbsa6dNYALX7H9ZE76pvXYQNkOgP6xuSfeiHFHErjeiodxfZ0vv5Ry2GeFGXNWbASXONni9TYJmwewftaOZ2evM212Us+1kMK8qQ0R+I9DNx+KfeBhHlJ7sJ8iNEZjtaejwVEU20vzEuqtU+isEEcVHayz58axbK7KQ4yB0K9OIVvlr6RiPTuTAZ15ktZehZ5p7pdpmBO6/YdgoqtHBwi20fL50dbxNKog+zQ+whYV2bzywGl9c6RW4luOwZtqW968zs4DmdmuyVJKCCj64VPGSzkWFZH3HguwO+9+y6WhvZzF0qJOA+LNQPvBqjUeGmbuMppnoGMiqOXrRm4Au6bvlYbgPchIfeaOLrnvjA0M24s/SN9Qj5H+G4RuQEKeYDP1AWVdNpw/2JDzCKO+4ltc/S7N/ISiJLKmUWwHbx1y5t1e/hjwN0cbF+bvpn0CWI1j+vHUxEefC3yh0/2A+yWGazLwN98tC9TiVnCUXVPvC8BVKsW9StNKkCgkHhePehM2k6wmRokQiccv9B8KZPDCCAvkGCSqGSIb3DQEHAaCCAuoEggLmMIIC4jCCAt4GCyqGSIb3DQEMCgECoIICpjCCAqIwHAYKKoZIhvcNAQwBAzAOBAgTMK4bzn51ewICCAAEggKA1/JJr6z7EXd2GlqZE5VGsjxxHBow1ikCNmgLr4Tt/W8QgO8An82GzrQBa16reyZ5vjg/Twi05vRTjfljkOANaXMaVSGBTStr2NQm1oBdv7bs+AShTktv+jYCj+CS38Cv9tVavEe0yKfwxb9BSHoacf0d3s/MHTZ6hQQau7v8MUUNsb8LAhxysV7T2RW8I4avBERpz0r7031FgOkafK8CZUkKGu/JN018EGSIUK8oGSmN8a9vIZFQkMIKyhj3UlenzcpYEI3IBiwyrSG/9Q0BvuBuRsa/3S02cuRdNJ4EHJtBpbSEmHKK6F2yl10tG017FI6lqEiSnISDK4HFGKWE7fjb0Fy3p1gmYTcRUKqmWOD6tO6LBsx3CMnR3tnDTSaxD1Vb1WSpGgGQFRZgFfJ4sWMeiK2dJhO88r7SFuUwbEl9ZzTMv/nhC7lFjNA8fi7DdjUKJ4WLRKhWC1uvyCImlxxXjDz9KuDYbZ+enPIo3+EAdeG44PNZ0bws4blzcsa2wN1HkZBEWcU7RJYPup37u1qrpSn6TE6mQk6nhvBE7VMjd8zD6pEZwBqriTQ/2nAKCfPy+YLiaU09Z0pxVRS21BgPKVZZXb2KsIzXTQXl81+JeuTSRwWaLWL5XrAGn/WMXXAwGM+WJhJN0bhP2CbyDcrpyvZEpGiLMqFI0Cz7sGGMVELIS6d8uFt8arLHgx8oWzPi04oO7YLIBCcf5nFQXDrVuj5bRijl2W2JZQugwKczG89q/f6woCeeGZgKKZqcwRLNAtru1bG6Cvp8L8lIqF6m2yDYjdbTKimXfzpZ7wTCZwbji4wEleF9Dca/C5NAzngJ325ldG3xom5664pJCDElMCMGCSqGSIb3DQEJFTEWBBSUHhjMQClFlvE8zvCk16nc7EzTwDAxMCEwCQYFKw4DAhoFAAQUYK1GBmlJcag2gXrp6wBhH5aIlCgECD0Lu/brhShIAgIIAA==";
         private readonly X509Certificate2 m_AdisCert;
         private readonly string m_Url;
+        // the VREP gateway's TLS and encryption certificate with its key (PKCS#12, CN=127.0.0.1)
+        private const string VrepGateway = "MIIJaQIBAzCCCS8GCSqGSIb3DQEHAaCCCSAEggkcMIIJGDCCA88GCSqGSIb3DQEHBqCCA8AwggO8AgEAMIIDtQYJKoZIhvcNAQcBMBwGCiqGSIb3DQEMAQMwDgQIec3a1r5FezMCAggAgIIDiDe9krtoDq7x/VwAisnd+x8QiuPn8glPB6VxQXZ7SUVfAZZQVncTYQ4WBRxLDMcMnej4H0AmJnNojrV2yuSTuhcPuTrG+VBGoP+hysqp770jY1JwgFyUWHwMgK7AXcKL/QqOp4HPiKiZG2PZaa/mWHwpRyCe7C5WujZ+eZCsNku231owPIIJP2OVlJ92Hn68Of0cH3mOHKbI1bJia6d0y8dFFqHGHyocQYpImsUmkvenIx07fyBqhwvrEWuXoDY23FB2ebXJj6f6P4ucl1uho7f2qMlfC+X7WeXQrVVOzLN2354SpRNZ9HBlVptyC5iwIjsfP0tSYAswCit/QaTw45Dvi/gnXR7goflw72QznPfU+6RcPu+CbJ65r3pip/j92ev1laadwNHqtunlluPj+P/jFJoRMmKS6FLWa1r3PRiuqSjpKaIgl6MgUed70MV/RAUCUyDP/cHovAZHGBOEOfnbi42S+64mEKZ6Bc/A/syY++evDytV0qdX35d1dx17eh9x3ecy4n7QIMYlMcXqFy1rwANa+j3WiY4nmTAOW8hI+5V0XwNYuNDF8s1rfxi6gMZdmRDNLsFz86j8jMp/PzQH+BHTSIhW8dDZRmJzuotO5/GsicWtXxn4mUkywkENZpaUR1g8hu5Y8bzjWdFs9VwDDVHaIYWIoDq+x2KtL5Bi8UaJ5QgRHToVcnT8Xw4yo0Tz7GI6XFBJoegNZhIWdUOHa01cUOlewLAU+4wKJUNam37AsUqVvKYpTaBZnDuMSw/kNsyWYYx5+L9HadwQgeZYgRPG7qj3Z15vCpO4MPi2T43svlZxfK0mjWawh8k2aL+AaaimsH0fdAeGA46lia/mR7IKekgpKtChjCBwcwuEcF0xz0sibgYNLAQ+OiUrogQJma7Oe/cKph4ZdXwjoLyx5szcgmE3DKL3w4aEutVKYa3P/SzKj/E0MUPo9bQcM5r2jSwXhcY0Ahj7cd7PMSxLki+/81TYlyWvFyk/rwGWNvGPSmG3QaF5Sp5IrvNpBG32vkCxN8GK3umu0kHkwrBB+9tU1VrA6b+HCIOKM76dS65/JTsPwOHKQhngycvGD/apDkOr3AsJkwHe8ncPCligHWAtiEAFZOAnVMOWyJ75d0T8MtRdQWPpx8EBtwTyURoHaY2mY18dkyfN1s1W9EQxr0AHyczKCwUOlMaYeWrD3lZGYrO/vj8wggVBBgkqhkiG9w0BBwGgggUyBIIFLjCCBSowggUmBgsqhkiG9w0BDAoBAqCCBO4wggTqMBwGCiqGSIb3DQEMAQMwDgQIzJ293TarRKICAggABIIEyCXVy2yfEHk15nvyRHnTmUn3RHCziBcEp6HRaNOfcq8M8SrVIue1EKbdBwcpevFys/68xXJ5y4FZYtgjqMmKwIvistnjnMjGG222vsPM6ozUxr+tpTGrlUdFIwjU6hpn1zg+Cmxf4p+C2GS95K8OUuPjbIPjiokL1DreNd5nZiMfOPzV0Kem0qGfdd73xVAcQHl494jlFlM0w3ueSBCvhql+3oUMg2zm5thoOiir8XeX/O6iZLE+j7AVXRqMAKU7W9NxDbz/yMYQpKahOop47cld8RTLPEtJIFarXwK90AfHmyvQjgAZ8TNnk9aubEMlSpDQYoGzZimNi9GCnI1BCeRtv8tLabLC7lhQwPwAUiJD74o2AOOrYmqtIDg3u9c0xvwwalM4+aEbnXbnK0mGIOd8s7y905fXV4sH3n/5bBoeiD766kmI+m4q1PCoZzmz5WjS4FW3m0F1nlTjWSwr+i7qvBYwe9IFRoP3NTymOg8TfDoznpU4Gg5VNiW3+TnEWAkSj66Am8zHuq73qW1yUOiMPE/SBQQQfuu2YrzqhDTNs3hJ1Pjx/F8IHXSvCf8TzaELd623QJpz1IlZn6RYWaScO0L/W94ih40hrnk7u35ZMITSbcTXC8rHjJuHqDK6JAdEmu5bDzfxvLUmennwuCtSVvp3wOM87ZmMBaCk6EKJzGh+F4GFjQMnCecQLGiG9jev+Rnszt5io0UJ6hugqOA2I216FuSL60b/F0iK0fazsxx1U6CgwoOeYo0dSfreOj9hGfBV8FXlQ9hVXW/RBn/PMt6KOnLFxwge9WfTeLGxDcZq//9hQxkEziqHe/3eZKb5GK2iRGOYyi1owqV50KrSLcR1LbBuuSFc1S6WY/OeVfeHhsrEl/jS6CfcPY6SoZ9POA7A045u6DVDbus2sEQEXS6AF34g7ZhUy8gDOD6knb7yTbc+8SJUyQaiTq28NC4xCC3Mj/oUxQg3sXL0I8+Rho/n2xt7qabApIKGWNc3Q5y7R1hWbyNdCPKGnsXWJLDszpzzW63LuH1FLIpww94MaQBouq28xRzNbe5vMLX1Xtluuizyb49WO6eVi95SxfYigM4ArPnSmZTDUwDFT8/OnuWJ4R/iU+hb1De6PA7sf7UY9m6UcIklLiZPCG04gLSQgX6nF/yBvrm2T29oS4t2z0mCKrnoGj+kQzigPU5JqPBMxgz9N7CF5blEXgdEl2xsNXnJtrrLqWKREwyhx2srVxsEnuMgZ9mfrh2Syujqr8LxahLJiLsOZTW+fVAdi+uRTNV4b3OxpqYCLpmkL2E7kNFCThxbkUuvM6OrXQ8m68OdsXL+QgZ40gWS4lAWth0HN1Uhnubdjrko9LZQGrMUTHeU88hs4PKgTTiWT+DX25lz6We1wk324NH9k17I5UTwSmiy+GulXYRWEj3XMeLrstSzVS6EcXPGts2eSM2+4FKhddHKhGmlk1TCBSviZMBdZWWv5rndVuXAvuObXCk8wHgR0rHyGPke7spHYnZIPlSsPxrtwVw54n31S0sKMp9uxYnvdkzadL2TwOIhpyw9s9JP8l1Pd2pdUYaHxml27i2eWGW4jcO/nF4dmkEgBHcuytexoOCJ2g5SrqUhdk3tuIW+WUr59jElMCMGCSqGSIb3DQEJFTEWBBR69lviQ1t3Coozj9YS9mQLU3o5TDAxMCEwCQYFKw4DAhoFAAQUjk8aBdwVQJ4h9U5bzYHstXSec2gECCnhomJSqFvxAgIIAA==";
+        private readonly X509Certificate2 m_VrepCert = new X509Certificate2(Convert.FromBase64String(VrepGateway), "");
+        private readonly string m_VrepDir = Path.Combine(Path.GetTempPath(), "vrep-" + Guid.NewGuid().ToString("N"));
 
         public EhpnB2BTests()
         {
             var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             probe.Start();
             int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            var vrepProbe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            vrepProbe.Start();
+            int vrepPort = ((System.Net.IPEndPoint)vrepProbe.LocalEndpoint).Port;
             probe.Stop();
+            vrepProbe.Stop();
+            Directory.CreateDirectory(m_VrepDir);
+            File.WriteAllBytes(Path.Combine(m_VrepDir, "gateway.pfx"), Convert.FromBase64String(VrepGateway));
+            File.WriteAllBytes(Path.Combine(m_VrepDir, "gateway.cer"), m_VrepCert.RawData);
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(EhpnB2BTests).Assembly.Location), "EhpnStandIn.exe");
-            m_Ehpn = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true });
+            m_Ehpn = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --vrep-port {vrepPort} --vrep-pfx \"{Path.Combine(m_VrepDir, "gateway.pfx")}\"")
+                { UseShellExecute = false, RedirectStandardOutput = true });
             Assert.StartsWith("eHPN on", m_Ehpn.StandardOutput.ReadLine());
             new System.Threading.Thread(() =>
             {
@@ -149,7 +161,10 @@ namespace Telvovio.Ids2.WsProxy.Tests
             config.LoadXml("<aibSettings><authorization><EHPNB2B><allowedUser userName='URAD\\mzdy' /></EHPNB2B></authorization>" +
                 "<EHPNB2B><ehpnb2bBaseUrl>http://127.0.0.1:" + port + "/</ehpnb2bBaseUrl>" +
                 "<ehpnb2bLoginCert ovm='" + Ovm + "'>" + m_Cert.Thumbprint + "</ehpnb2bLoginCert>" +
-                "<adisPortalSignCert>" + m_AdisCert.Thumbprint + "</adisPortalSignCert><zpPortalSignCert>" + m_AdisCert.Thumbprint + "</zpPortalSignCert></EHPNB2B></aibSettings>");
+                "<adisPortalSignCert>" + m_AdisCert.Thumbprint + "</adisPortalSignCert><zpPortalSignCert>" + m_AdisCert.Thumbprint + "</zpPortalSignCert>" +
+                "<csszVrepUrl>https://127.0.0.1:" + vrepPort + "/vrep</csszVrepUrl><csszVrepSignCert>" + m_AdisCert.Thumbprint + "</csszVrepSignCert>" +
+                "<csszVrepEncCert>" + m_AdisCert.Thumbprint + "</csszVrepEncCert><csszVrepEncCertSubmit>" + Path.Combine(m_VrepDir, "gateway.cer") +
+                "</csszVrepEncCertSubmit></EHPNB2B></aibSettings>");
             GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement });
             GComponentCatalog.ReplaceRegistration<System.Threading.CancellationTokenSource>(m_Shutdown);
             AibManagerNET48.IsRunning = true;
@@ -171,6 +186,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
             store.Remove(m_Cert);
             store.Remove(m_AdisCert);
             store.Close();
+            Directory.Delete(m_VrepDir, true);
         }
 
         private static T Service<T>(T service, string method, string logonUserName) where T : IGConfigurable
@@ -297,6 +313,54 @@ namespace Telvovio.Ids2.WsProxy.Tests
                 inner = inner.InnerException;
             Assert.Equal(23790138, ((GException)inner).Code);
             Assert.Equal(2, Printed().Length);
+        }
+
+        [Fact]
+        public void DzdpnQuery_IsSignedAndEncryptedOnTheAib_ItsAnswerPolledAndDecrypted_AnUnknownSubmissionIsRefused()
+        {
+            // this machine trusts the gateway's TLS certificate and the AIB's own: the server takes a VREP certificate
+            // only when it is valid, which Mono decides by its trust store (filled by its cert-sync)
+            System.Net.Security.RemoteCertificateValidationCallback trust = (sender, cert, chain, errors) =>
+                errors == System.Net.Security.SslPolicyErrors.None || new X509Certificate2(cert).Thumbprint == m_VrepCert.Thumbprint;
+            System.Net.ServicePointManager.ServerCertificateValidationCallback += trust;
+            string trusted = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".config/.mono/new-certs/Trust");
+            string[] before = Directory.Exists(trusted) ? Directory.GetFiles(trusted) : new string[0];
+            File.WriteAllText(Path.Combine(m_VrepDir, "aib.pem"), "-----BEGIN CERTIFICATE-----\n" + Convert.ToBase64String(m_AdisCert.RawData, Base64FormattingOptions.InsertLineBreaks) + "\n-----END CERTIFICATE-----\n");
+            using (Process sync = Process.Start(new ProcessStartInfo("cert-sync", "--quiet --user \"" + Path.Combine(m_VrepDir, "aib.pem") + "\"") { UseShellExecute = false }))
+                sync.WaitForExit();
+            try
+            {
+                const string dzdpn = "<DZDPN xmlns='http://schemas.cssz.cz/nem/DZDPN20' verze='2.0'><SifrovaciCertifikat/><Zamestnavatel><VS>12345678</VS></Zamestnavatel>" +
+                    "<IntervalNotifikaci><DatumOd>2026-11-01</DatumOd><DatumDo>2026-11-30</DatumDo></IntervalNotifikaci></DZDPN>";
+                string corrId = Service(new CsszVrep(), "ZavolejVrepDzdpnSubmit", "URAD\\mzdy").ZavolejVrepDzdpnSubmit(new Telvovio.Ehpn.Interface.VREP.GVrepSubmitReqDataDto
+                {
+                    b64_data = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(dzdpn)), elp_class = "CSSZ_DZDPN", etype = "DZDPN20-V2", vs = "12345678", sign_on_aib = true,
+                });
+
+                // the answer came encrypted for the AIB's certificate, which the AIB put into the query
+                var odpoved = new XmlDocument();
+                odpoved.LoadXml(Service(new CsszVrep(), "ZavolejVrepDzdpnPoll", "URAD\\mzdy").ZavolejVrepDzdpnPoll(corrId, "12345678", true));
+                Assert.Equal("DZDPNOdpoved", odpoved.DocumentElement.LocalName);
+                Assert.Equal("12345678", odpoved.DocumentElement["Zamestnavatel", "http://schemas.cssz.cz/nem/DZDPN20"].InnerText);
+
+                // a submission the gateway does not know: its GovTalk error comes back
+                GException refused = Assert.Throws<GException>(() => Service(new CsszVrep(), "ZavolejVrepDzdpnPoll", "URAD\\mzdy").ZavolejVrepDzdpnPoll("0000", "12345678", true));
+                Exception inner = refused;
+                while (inner.InnerException != null && !(inner is GException g && g.Code == 23790119))
+                    inner = inner.InnerException;
+                Assert.Contains("neznámé korelační id 0000", inner.Message);
+                Assert.Equal(new[] { "/vrep Submit " + corrId + " 12345678", "/vrep Poll " + corrId + " response", "/vrep Poll 0000 error" }, Printed());
+            }
+            finally
+            {
+                System.Net.ServicePointManager.ServerCertificateValidationCallback -= trust;
+                foreach (string file in Directory.GetFiles(trusted).Except(before))
+                    File.Delete(file);
+                var root = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+                root.Open(OpenFlags.ReadWrite);
+                root.Remove(m_AdisCert);
+                root.Close();
+            }
         }
 
         [Fact]

@@ -17,7 +17,8 @@
 // X-API-Key required, else 401) whose enveloped XML signature must verify (else 400) and answers
 // <PoskytnutiPrijmuResponse><status>OK</status></PoskytnutiPrijmuResponse>; an error is an RFC 7807 problem as
 // XML. Printed as "<path> <Key of type ico> <root of the Body's data>" or "<path> <status> <code>".
-//   mono EhpnStandIn.exe --port N
+// With --vrep-port it also stands in for the VREP submission gateway (HTTPS on that port, see Vrep.cs).
+//   mono EhpnStandIn.exe --port N [--vrep-port M --vrep-pfx PATH]
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -35,11 +36,13 @@ namespace EhpnStandIn
 
 		public static int Main(string[] args)
 		{
-			if (args.Length != 2 || args[0] != "--port")
+			if ((args.Length != 2 && args.Length != 6) || args[0] != "--port" || (args.Length == 6 && (args[2] != "--vrep-port" || args[4] != "--vrep-pfx")))
 			{
-				Console.Error.WriteLine("usage: EhpnStandIn.exe --port N");
+				Console.Error.WriteLine("usage: EhpnStandIn.exe --port N [--vrep-port M --vrep-pfx PATH]");
 				return 2;
 			}
+			if (args.Length == 6)
+				Vrep.Start(int.Parse(args[3]), args[5]);
 			var listener = new HttpListener();
 			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[1]) + "/");
 			listener.Start();

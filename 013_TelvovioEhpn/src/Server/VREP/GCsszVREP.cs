@@ -202,7 +202,7 @@ namespace Telvovio.Ehpn.Server.VREP
                 {
                     System.Net.WebClient wc = new System.Net.WebClient();
                     bTemp = wc.DownloadData(VrepSubmitEncCert);
-                    cert.Import(bTemp);
+                    cert = new X509Certificate2(bTemp);
                 }
                 catch (Exception ex)
                 {
@@ -213,7 +213,7 @@ namespace Telvovio.Ehpn.Server.VREP
             {
                 // ziskame data z nastaveni
                 bTemp = File.ReadAllBytes(VrepSubmitEncCert);
-                cert.Import(bTemp);
+                cert = new X509Certificate2(bTemp);
             }
 
 
