@@ -1,11 +1,14 @@
 // Stand-in for SecureBlackbox for .NET: the PDF classes (SBPDF, SBPDFSecurity, SBPAdES, SBPDFCore, SBCert, SBDCCMS)
-// that 041's PDF signing, sealing and verification name. Only the members the code calls. No PDF engine is stood
-// in: TElPDFDocument.Open throws NotSupportedException("PDF not in the SecureBlackbox stand-in"), so PDF signing,
-// sealing and the reading of PDF signatures fail there; the option, widget and font classes only keep the values set.
+// that 041's PDF signing, sealing and verification name. Only the members the code calls. A document is opened and
+// signed by the engine in SBPDFEngine.cs (PdfPig to read, an incremental update with a detached CMS over the byte
+// range to sign); its signatures are read back and validated (the CMS over the byte range). Encryption, attachments,
+// document time-stamps and distributed signing throw NotSupportedException("PDF not in the SecureBlackbox stand-in");
+// the widget and font classes only keep the values set (no appearance is drawn).
 // No licensing: nothing here checks a key.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 namespace SBCert { internal static class __Marker { } }
 
@@ -77,25 +80,77 @@ namespace SBPDF
 		public bool OwnActivatedSecurityHandlers { get; set; }
 		public bool ActivateSecurityHandlers { get; set; }
 
-		public bool Opened { get { return false; } }
-		public bool Signed { get { return false; } }
-		public bool Encrypted { get { return false; } }
-		public int DocumentVersion { get { return 0; } }
-		public TElPDFSecurityHandler EncryptionHandler { get; set; }
-		public TElPDFFile PDFFile { get { return null; } }
-		public int SignatureCount { get { return 0; } }
-		public TElPDFSignature[] Signatures { get { return new TElPDFSignature[0]; } }
-		public int PageInfoCount { get { return 0; } }
-		public TElPDFPageInfo[] PageInfos { get { return new TElPDFPageInfo[0]; } }
+		private PdfEngine m_Engine;
+		private Stream m_Stream;
+		private readonly List<TElPDFSignature> m_NewSignatures = new List<TElPDFSignature>();
 
-		/// <summary>No PDF engine here: always throws NotSupportedException.</summary>
-		public void Open(Stream stream) { throw PdfStandIn.NotHere(); }
-		public void Close(bool saveChanges) { }
+		public bool Opened { get { return m_Engine != null; } }
+		public bool Signed { get { return m_Engine != null && m_Engine.Signatures.Count > 0; } }
+		public bool Encrypted { get { return m_Engine != null && m_Engine.Encrypted; } }
+		/// <summary>The PDF version times 100 (170 for 1.7).</summary>
+		public int DocumentVersion { get { return m_Engine != null ? m_Engine.Version : 0; } }
+		public TElPDFSecurityHandler EncryptionHandler { get; set; }
+		public TElPDFFile PDFFile { get { return m_Stream == null ? null : new TElPDFFile { Stream = m_Stream }; } }
+		/// <summary>The signatures the document holds, then those added since it was opened.</summary>
+		public int SignatureCount { get { return m_Engine == null ? 0 : m_Engine.Signatures.Count + m_NewSignatures.Count; } }
+		public TElPDFSignature[] Signatures { get { return m_Engine == null ? new TElPDFSignature[0] : m_Engine.Signatures.Concat(m_NewSignatures).ToArray(); } }
+		public int PageInfoCount { get { return m_Engine == null ? 0 : m_Engine.Pages.Count; } }
+		public TElPDFPageInfo[] PageInfos { get { return m_Engine == null ? new TElPDFPageInfo[0] : m_Engine.Pages.Select(p => p.Info).ToArray(); } }
+
+		/// <summary>Reads the PDF (PdfPig); Close(true) appends what was added to the same stream as an incremental update.</summary>
+		public void Open(Stream stream)
+		{
+			Close(false);
+			MemoryStream ms = new MemoryStream();
+			stream.Position = 0;
+			stream.CopyTo(ms);
+			m_Engine = new PdfEngine(ms.ToArray());
+			m_Stream = stream;
+		}
+
+		/// <summary>With saveChanges, each new signature is made and appended as an incremental update of the stream.</summary>
+		public void Close(bool saveChanges)
+		{
+			if (m_Engine == null)
+				return;
+			try
+			{
+				if (saveChanges && m_NewSignatures.Count > 0)
+				{
+					int length = m_Engine.Bytes.Length;
+					byte[] file = m_Engine.Bytes;
+					foreach (TElPDFSignature signature in m_NewSignatures)
+					{
+						file = m_Engine.AppendSignature(signature);
+						m_Engine.Dispose();
+						m_Engine = new PdfEngine(file);
+					}
+					m_Stream.Position = length;
+					m_Stream.Write(file, length, file.Length - length);
+					m_Stream.Flush();
+				}
+			}
+			finally
+			{
+				m_NewSignatures.Clear();
+				m_Engine?.Dispose();
+				m_Engine = null;
+				m_Stream = null;
+			}
+		}
+
 		public void Decrypt() { throw PdfStandIn.NotHere(); }
 		public void Encrypt() { throw PdfStandIn.NotHere(); }
-		public TElPDFSignature get_Signatures(int index) { throw new ArgumentOutOfRangeException("index"); }
-		public TElPDFPageInfo get_PageInfos(int index) { throw new ArgumentOutOfRangeException("index"); }
-		public int AddSignature() { throw PdfStandIn.NotHere(); }
+		public TElPDFSignature get_Signatures(int index) { return Signatures[index]; }
+		public TElPDFPageInfo get_PageInfos(int index) { return PageInfos[index]; }
+		/// <summary>Adds an empty signature (made when the document is closed with saveChanges).</summary>
+		public int AddSignature()
+		{
+			if (m_Engine == null)
+				throw new InvalidOperationException("The PDF document is not opened");
+			m_NewSignatures.Add(new TElPDFSignature { Document = m_Engine });
+			return SignatureCount - 1;
+		}
 		public int AddAttachedFile() { throw PdfStandIn.NotHere(); }
 		public TElPDFAttachedFile get_AttachedFiles(int index) { throw new ArgumentOutOfRangeException("index"); }
 		public SBDC.TElDCAsyncState InitiateAsyncOperation(SBDCSec.TElDCParameters parameters) { throw PdfStandIn.NotHere(); }
@@ -121,9 +176,34 @@ namespace SBPDF
 		public TElPDFSecurityHandler Handler { get; set; }
 		public TElPDFSignatureWidgetProps WidgetProps { get; } = new TElPDFSignatureWidgetProps();
 
-		public void GetSignedVersion(Stream stream) { throw PdfStandIn.NotHere(); }
+		internal PdfEngine Document;
+		internal long[] ByteRange;
+		internal byte[] Contents;
+
+		/// <summary>Writes the revision the signature signed (up to the end of its byte range).</summary>
+		public void GetSignedVersion(Stream stream)
+		{
+			if (ByteRange == null || ByteRange.Length != 4)
+				throw new InvalidOperationException("The signature is not made yet");
+			stream.Write(Document.Bytes, 0, (int)(ByteRange[2] + ByteRange[3]));
+		}
+
 		public void Update() { throw PdfStandIn.NotHere(); }
-		public bool Validate(bool checkDocumentIntegrity) { throw PdfStandIn.NotHere(); }
+
+		/// <summary>
+		/// The CMS of /Contents verifies over the byte range (its message digest and signature value); with
+		/// checkDocumentIntegrity the range also covers the whole revision but the hex string of the signature.
+		/// </summary>
+		public bool Validate(bool checkDocumentIntegrity)
+		{
+			SBPDFSecurity.TElPDFPublicKeySecurityHandler handler = Handler as SBPDFSecurity.TElPDFPublicKeySecurityHandler;
+			SBCMS.TElSignedCMSMessage cms = handler?.ReadCMS;
+			bool valid = cms != null && cms.SignatureCount > 0 && (!checkDocumentIntegrity || Document.CoversRevision(ByteRange))
+				&& cms.get_Signatures(0).Validate(null, SBCMS.TSBCMSAdvancedValidationType.avtNone) == SBCMS.TSBCMSAdvancedSignatureValidity.savValid;
+			if (handler != null)
+				handler.SetValidationResult(valid ? 0 : 1);
+			return valid;
+		}
 		public void Dispose() { }
 	}
 
@@ -362,7 +442,27 @@ namespace SBPDFSecurity
 		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
 		public SBCustomCertStorage.TElMemoryCertStorage Certificates { get; } = new SBCustomCertStorage.TElMemoryCertStorage();
 		public SBPDF.TElPDFPublicKeyRevocationInfo RevocationInfo { get; } = new SBPDF.TElPDFPublicKeyRevocationInfo();
+		/// <summary>0 when the last Validate found the signature valid, 1 when not.</summary>
 		public int LastValidationResult { get; protected set; }
+		internal void SetValidationResult(int result) { LastValidationResult = result; }
+		private SBCMS.TElSignedCMSMessage m_CMS;
+		/// <summary>The CMS of a signature read from a document, null on a new one.</summary>
+		internal SBCMS.TElSignedCMSMessage ReadCMS { get; private set; }
+		internal void SetCMS(SBCMS.TElSignedCMSMessage cms) { m_CMS = ReadCMS = cms; }
+		/// <summary>The CMS message of the signature: the one read, or a new one with one signature still to be made.</summary>
+		public SBCMS.TElSignedCMSMessage CMS
+		{
+			get
+			{
+				if (m_CMS == null)
+				{
+					m_CMS = new SBCMS.TElSignedCMSMessage();
+					m_CMS.CreateNew(new byte[0], 0, 0);
+					m_CMS.AddSignature();
+				}
+				return m_CMS;
+			}
+		}
 		public int CertIDCount { get { return 0; } }
 		public SBPKCS7Utils.TElPKCS7Issuer get_CertIDs(int index) { throw new ArgumentOutOfRangeException("index"); }
 		public int TimestampCount { get { return 0; } }
@@ -407,7 +507,6 @@ namespace SBPAdES
 
 		public TSBPAdESSignatureType PAdESSignatureType { get; set; }
 		public int PAdESOptions { get; set; }
-		public string CustomName { get; set; }
 		public bool AutoCollectRevocationInfo { get; set; }
 		public bool IgnoreChainValidationErrors { get; set; }
 		public bool IncludeRevocationInfoToAdbeAttribute { get; set; }
@@ -418,7 +517,14 @@ namespace SBPAdES
 		public SBPDF.TElPDFPublicKeyRevocationInfo CustomRevocationInfo { get; } = new SBPDF.TElPDFPublicKeyRevocationInfo();
 		public SBPDF.TElPDFPublicKeyRevocationInfo DSSRevocationInfo { get; } = new SBPDF.TElPDFPublicKeyRevocationInfo();
 		public SBTSPClient.TElClientTSPInfo DocumentTimestamp { get { return null; } }
-		public SBCMS.TElSignedCMSMessage CMS { get { return null; } }
+
+		/// <summary>The signed hash the OnRemoteSign handler gives for the hash.</summary>
+		internal byte[] RemoteSign(byte[] hash)
+		{
+			byte[] signedHash = null;
+			OnRemoteSign?.Invoke(this, hash, ref signedHash);
+			return signedHash;
+		}
 	}
 
 	public static class __Global

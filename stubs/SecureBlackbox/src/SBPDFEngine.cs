@@ -1,0 +1,416 @@
+// Stand-in for SecureBlackbox for .NET: the PDF engine behind SBPDF.TElPDFDocument (Open, pages, signatures, Close with
+// save). The PDF is read on PdfPig (trailer, catalog, page tree, AcroForm signature fields); a new signature is written
+// as an incremental update (signature dictionary, a signature field merged with its widget, the page with the widget in
+// /Annots, the catalog with the field in /AcroForm, a classic xref section with /Prev and a trailer) whose /Contents is a
+// detached CMS over the /ByteRange, made by the stand-in's CAdES processor (SBCMS/SBCAdES on BouncyCastle) with the
+// handler's certificate (its key, or the handler's OnRemoteSign) and, with a TSP client, a signature time-stamp.
+// Signature fields read back give their dictionary values, the handler their SubFilter names and the CMS of /Contents.
+// No appearance stream is drawn; encrypted documents and document time-stamps are not signed here.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using UglyToad.PdfPig;
+using UglyToad.PdfPig.Core;
+using UglyToad.PdfPig.Tokens;
+using UglyToad.PdfPig.Writer;
+
+namespace SBPDF
+{
+	/// <summary>One opened revision of a PDF: its bytes, pages and signature fields.</summary>
+	internal sealed class PdfEngine : IDisposable
+	{
+		private const int ContentsReserve = 8192;
+		private readonly PdfDocument m_Doc;
+		internal readonly byte[] Bytes;
+		internal readonly List<PdfPage> Pages = new List<PdfPage>();
+		internal readonly List<TElPDFSignature> Signatures = new List<TElPDFSignature>();
+		internal readonly bool Encrypted;
+		internal readonly int Version;
+
+		internal sealed class PdfPage
+		{
+			internal IndirectReference Reference;
+			internal DictionaryToken Dictionary;
+			internal TElPDFPageInfo Info;
+		}
+
+		/// <summary>Parses the PDF; a file PdfPig cannot read raises EElPDFParseError.</summary>
+		internal PdfEngine(byte[] bytes)
+		{
+			Bytes = bytes;
+			try
+			{
+				m_Doc = PdfDocument.Open(bytes);
+				Encrypted = m_Doc.Structure.Trailer.EncryptionToken != null;
+				Version = (int)Math.Round(m_Doc.Version * 100);
+				DictionaryToken catalog = m_Doc.Structure.Catalog.CatalogDictionary;
+				if (catalog.TryGet(NameToken.Pages, out IToken pages) && pages is IndirectReferenceToken root)
+					WalkPages(root.Data, null, null);
+				if (catalog.TryGet(NameToken.AcroForm, out IToken form) && Resolve(form) is DictionaryToken acroForm
+					&& acroForm.TryGet(NameToken.Fields, out IToken fields) && Resolve(fields) is ArrayToken list)
+					foreach (IToken field in list.Data)
+						ReadField(field, null, "");
+			}
+			catch (Exception ex) when (!(ex is OutOfMemoryException))
+			{
+				m_Doc?.Dispose();
+				throw new SBPDFCore.EElPDFParseError(ex.Message);
+			}
+		}
+
+		private IToken Resolve(IToken token)
+		{
+			IndirectReferenceToken reference = token as IndirectReferenceToken;
+			return reference == null ? token : m_Doc.Structure.GetObject(reference.Data).Data;
+		}
+
+		private void WalkPages(IndirectReference reference, IToken mediaBox, IToken rotate)
+		{
+			DictionaryToken node = (DictionaryToken)Resolve(new IndirectReferenceToken(reference));
+			if (node.TryGet(NameToken.MediaBox, out IToken box)) mediaBox = Resolve(box);
+			if (node.TryGet(NameToken.Rotate, out IToken rot)) rotate = Resolve(rot);
+			if (node.TryGet(NameToken.Kids, out IToken kids) && Resolve(kids) is ArrayToken children)
+			{
+				foreach (IndirectReferenceToken kid in children.Data.OfType<IndirectReferenceToken>())
+					WalkPages(kid.Data, mediaBox, rotate);
+				return;
+			}
+			double[] r = mediaBox is ArrayToken a && a.Length == 4 ? a.Data.Select(t => ((NumericToken)Resolve(t)).Double).ToArray() : new double[] { 0, 0, 612, 792 };
+			Pages.Add(new PdfPage
+			{
+				Reference = reference,
+				Dictionary = node,
+				Info = new TElPDFPageInfo { Width = (int)Math.Abs(r[2] - r[0]), Height = (int)Math.Abs(r[3] - r[1]), Rotate = rotate is NumericToken n ? n.Int : 0 }
+			});
+		}
+
+		/// <summary>A signature field (its type may be inherited) with a value gives a signature.</summary>
+		private void ReadField(IToken token, string inheritedType, string parentName)
+		{
+			if (!(Resolve(token) is DictionaryToken field))
+				return;
+			string type = field.TryGet(NameToken.Ft, out IToken ft) && Resolve(ft) is NameToken ftName ? ftName.Data : inheritedType;
+			string name = field.TryGet(NameToken.T, out IToken t) && Resolve(t) is StringToken s ? (parentName.Length > 0 ? parentName + "." : "") + s.Data : parentName;
+			if (field.TryGet(NameToken.Kids, out IToken kids) && Resolve(kids) is ArrayToken children)
+				foreach (IToken kid in children.Data)
+					ReadField(kid, type, name);
+			if (type != "Sig" || !field.TryGet(NameToken.V, out IToken v) || !(Resolve(v) is DictionaryToken value))
+				return;
+
+			TElPDFSignature signature = new TElPDFSignature { SignatureName = name };
+			signature.AuthorName = Text(value, "Name");
+			signature.Reason = Text(value, "Reason");
+			signature.ContactInfo = Text(value, "ContactInfo");
+			signature.SigningTime = ParseDate(Text(value, "M"));
+			if (field.TryGet(NameToken.Rect, out IToken rect) && Resolve(rect) is ArrayToken rectangle && rectangle.Length == 4)
+			{
+				double[] r = rectangle.Data.Select(x => ((NumericToken)Resolve(x)).Double).ToArray();
+				signature.Invisible = r[2] - r[0] == 0 || r[3] - r[1] == 0;
+			}
+			if (field.TryGet(NameToken.Create("Lock"), out IToken lockToken) && Resolve(lockToken) is DictionaryToken lockDict
+				&& lockDict.TryGet(NameToken.Create("Action"), out IToken action) && Resolve(action) is NameToken actionName)
+				signature.LockAction = actionName.Data == "All" ? 1 : actionName.Data == "Include" ? 2 : 3;
+			if (value.TryGet(NameToken.Create("ByteRange"), out IToken br) && Resolve(br) is ArrayToken byteRange)
+				signature.ByteRange = byteRange.Data.Select(x => ((NumericToken)Resolve(x)).Long).ToArray();
+			if (value.TryGet(NameToken.Contents, out IToken contents))
+			{
+				IToken c = Resolve(contents);
+				signature.Contents = c is HexToken hex ? hex.Bytes.ToArray() : c is StringToken str ? str.GetBytes() : new byte[0];
+			}
+			string subFilter = value.TryGet(NameToken.SubFilter, out IToken sf) && Resolve(sf) is NameToken sfName ? sfName.Data : "";
+			signature.Handler = HandlerOf(subFilter, Text(value, "Filter"), signature);
+			signature.Document = this;
+			Signatures.Add(signature);
+		}
+
+		private string Text(DictionaryToken dictionary, string key)
+		{
+			if (!dictionary.TryGet(NameToken.Create(key), out IToken token))
+				return "";
+			IToken value = Resolve(token);
+			return value is StringToken s ? s.Data : value is HexToken h ? h.Data : value is NameToken n ? n.Data : "";
+		}
+
+		/// <summary>The handler SecureBlackbox activates for the SubFilter, with the CMS of /Contents opened over the signed ranges.</summary>
+		private TElPDFSecurityHandler HandlerOf(string subFilter, string filter, TElPDFSignature signature)
+		{
+			SBPDFSecurity.TElPDFPublicKeySecurityHandler handler;
+			if (subFilter == "ETSI.CAdES.detached" || subFilter == "adbe.pkcs7.detached" || subFilter == "ETSI.RFC3161")
+				handler = new SBPAdES.TElPDFAdvancedPublicKeySecurityHandler
+				{
+					PAdESSignatureType = subFilter == "ETSI.CAdES.detached" ? SBPAdES.TSBPAdESSignatureType.pastEnhanced
+						: subFilter == "ETSI.RFC3161" ? SBPAdES.TSBPAdESSignatureType.pastDocumentTimestamp : SBPAdES.TSBPAdESSignatureType.pastBasic
+				};
+			else
+				handler = new SBPDFSecurity.TElPDFPublicKeySecurityHandler
+				{
+					SignatureType = subFilter == "adbe.pkcs7.sha1" ? SBPDFSecurity.TSBPDFPublicKeySignatureType.pstPKCS7SHA1 : SBPDFSecurity.TSBPDFPublicKeySignatureType.pstX509RSASHA1
+				};
+			handler.CustomName = filter;
+			byte[] cms = DerOf(signature.Contents);
+			if (cms != null && signature.ByteRange != null && handler.SignatureType != SBPDFSecurity.TSBPDFPublicKeySignatureType.pstX509RSASHA1)
+			{
+				try
+				{
+					SBCMS.TElSignedCMSMessage message = new SBCMS.TElSignedCMSMessage();
+					byte[] signedData = SignedRanges(signature.ByteRange);
+					message.Open(new MemoryStream(cms), subFilter == "adbe.pkcs7.sha1" ? null : new MemoryStream(signedData));
+					handler.SetCMS(message);
+					if (message.SignatureCount > 0)
+						handler.HashAlgorithm = message.get_Signatures(0).DigestAlgorithm;
+				}
+				catch (Exception ex) when (ex is System.Security.Cryptography.CryptographicException || ex is ArgumentException || ex is IOException)
+				{
+					// an unreadable CMS: the signature stays without one and does not validate
+				}
+			}
+			return handler;
+		}
+
+		/// <summary>The DER element at the start of the buffer (the /Contents padding left off); null when none.</summary>
+		private static byte[] DerOf(byte[] contents)
+		{
+			if (contents == null || contents.Length < 2 || contents[0] != 0x30)
+				return null;
+			int lengthByte = contents[1];
+			long length = lengthByte, header = 2;
+			if (lengthByte > 0x80)
+			{
+				int n = lengthByte & 0x7F;
+				length = 0;
+				for (int i = 0; i < n && 2 + i < contents.Length; i++)
+					length = (length << 8) | contents[2 + i];
+				header = 2 + n;
+			}
+			else if (lengthByte == 0x80)
+				return contents;
+			return header + length <= contents.Length ? contents.Take((int)(header + length)).ToArray() : null;
+		}
+
+		/// <summary>The bytes of the ranges (offset, length pairs) of the file.</summary>
+		internal byte[] SignedRanges(long[] byteRange)
+		{
+			MemoryStream ms = new MemoryStream();
+			for (int i = 0; i + 1 < byteRange.Length; i += 2)
+			{
+				if (byteRange[i] < 0 || byteRange[i + 1] < 0 || byteRange[i] + byteRange[i + 1] > Bytes.Length)
+					throw new ArgumentException("The signature's byte range lies outside the file");
+				ms.Write(Bytes, (int)byteRange[i], (int)byteRange[i + 1]);
+			}
+			return ms.ToArray();
+		}
+
+		/// <summary>
+		/// The ranges are [0, start of /Contents) and (end of /Contents, end of a revision): nothing but the hex string
+		/// of the signature is left out, and what they end on is a revision of this file.
+		/// </summary>
+		internal bool CoversRevision(long[] byteRange)
+		{
+			if (byteRange == null || byteRange.Length != 4 || byteRange[0] != 0 || byteRange[1] <= 0 || byteRange[2] <= byteRange[1])
+				return false;
+			long end = byteRange[2] + byteRange[3];
+			if (end > Bytes.Length || Bytes[byteRange[1]] != (byte)'<' || Bytes[byteRange[2] - 1] != (byte)'>')
+				return false;
+			string tail = Encoding.ASCII.GetString(Bytes, (int)Math.Max(0, end - 32), (int)Math.Min(32, end)).TrimEnd('\r', '\n', ' ');
+			return tail.EndsWith("%%EOF", StringComparison.Ordinal);
+		}
+
+		/// <summary>
+		/// Writes the signature as an incremental update of this revision and returns the whole new file: the CMS is made
+		/// over the bytes around /Contents and written into its reserved hex string.
+		/// </summary>
+		internal byte[] AppendSignature(TElPDFSignature signature)
+		{
+			SBPDFSecurity.TElPDFPublicKeySecurityHandler handler = signature.Handler as SBPDFSecurity.TElPDFPublicKeySecurityHandler;
+			if (handler == null)
+				throw new InvalidOperationException("The signature has no public-key security handler");
+			if (Encrypted)
+				throw new NotSupportedException("Signing an encrypted PDF is not in the SecureBlackbox stand-in");
+			SBPAdES.TElPDFAdvancedPublicKeySecurityHandler pades = handler as SBPAdES.TElPDFAdvancedPublicKeySecurityHandler;
+			string subFilter;
+			if (pades != null && pades.PAdESSignatureType == SBPAdES.TSBPAdESSignatureType.pastEnhanced)
+				subFilter = "ETSI.CAdES.detached";
+			else if (pades != null && pades.PAdESSignatureType == SBPAdES.TSBPAdESSignatureType.pastBasic
+				|| pades == null && (handler.SignatureType == SBPDFSecurity.TSBPDFPublicKeySignatureType.pstPKCS7 || handler.SignatureType == SBPDFSecurity.TSBPDFPublicKeySignatureType.pstCMS))
+				subFilter = "adbe.pkcs7.detached";
+			else
+				throw new NotSupportedException("PDF signature type not in the SecureBlackbox stand-in");
+
+			SBX509.TElX509Certificate signer = SignerOf(handler, pades);
+			int reserve = ContentsReserve + Math.Max(0, signature.ExtraSpace) + (handler.TSPClient != null ? ContentsReserve : 0);
+			if (handler.CertStorage != null)
+				for (int i = 0; i < handler.CertStorage.Count; i++)
+					reserve += handler.CertStorage.get_Certificates(i).Certificate.RawData.Length;
+
+			TrailerOf(out int size, out long previousXref);
+			PdfPage page = Pages.Count == 0 ? null : Pages[Math.Min(Math.Max(signature.Page, 0), Pages.Count - 1)];
+			int sigNumber = size, fieldNumber = size + 1;
+			MemoryStream update = new MemoryStream();
+			if (Bytes.Length > 0 && Bytes[Bytes.Length - 1] != '\n' && Bytes[Bytes.Length - 1] != '\r')
+				Write(update, "\n");
+			List<KeyValuePair<IndirectReference, long>> offsets = new List<KeyValuePair<IndirectReference, long>>();
+
+			// the signature dictionary, with room for the ByteRange and the hex CMS
+			offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(sigNumber, 0), Bytes.Length + update.Length));
+			Write(update, sigNumber + " 0 obj\n<</Type/Sig/Filter/" + (string.IsNullOrEmpty(handler.CustomName) ? "Adobe.PPKLite" : handler.CustomName) + "/SubFilter/" + subFilter + "/ByteRange");
+			long byteRangeAt = update.Length;
+			string byteRangeSpace = "[0 " + new string(' ', 34) + "]";
+			Write(update, byteRangeSpace + "/Contents");
+			long contentsAt = update.Length;
+			Write(update, "<" + new string('0', reserve * 2) + ">");
+			DateTime time = signature.SigningTime == DateTime.MinValue ? DateTime.UtcNow : signature.SigningTime.Kind == DateTimeKind.Local ? signature.SigningTime.ToUniversalTime() : signature.SigningTime;
+			Write(update, "/M" + PdfString("D:" + time.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture) + "+00'00'"));
+			if (!string.IsNullOrEmpty(signature.AuthorName)) Write(update, "/Name" + PdfString(signature.AuthorName));
+			if (!string.IsNullOrEmpty(signature.Reason)) Write(update, "/Reason" + PdfString(signature.Reason));
+			if (!string.IsNullOrEmpty(signature.ContactInfo)) Write(update, "/ContactInfo" + PdfString(signature.ContactInfo));
+			Write(update, ">>\nendobj\n");
+
+			// the signature field merged with its widget (an invisible one has an empty rectangle)
+			TElPDFSignatureWidgetProps w = signature.WidgetProps;
+			string rect = signature.Invisible ? "0 0 0 0" : string.Format(CultureInfo.InvariantCulture, "{0} {1} {2} {3}", w.OffsetX, w.OffsetY, w.OffsetX + w.Width, w.OffsetY + w.Height);
+			offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(fieldNumber, 0), Bytes.Length + update.Length));
+			Write(update, fieldNumber + " 0 obj\n<</Type/Annot/Subtype/Widget/FT/Sig/T" + PdfString(signature.SignatureName ?? ("Signature" + sigNumber))
+				+ "/V " + sigNumber + " 0 R/F 132/Rect[" + rect + "]" + (page != null ? "/P " + page.Reference.ObjectNumber + " " + page.Reference.Generation + " R" : "") + ">>\nendobj\n");
+
+			IndirectReferenceToken fieldRef = new IndirectReferenceToken(new IndirectReference(fieldNumber, 0));
+			if (page != null)
+			{
+				List<IToken> annots = page.Dictionary.TryGet(NameToken.Annots, out IToken a) && Resolve(a) is ArrayToken old ? old.Data.ToList() : new List<IToken>();
+				annots.Add(fieldRef);
+				WriteObject(update, offsets, page.Reference, page.Dictionary.With(NameToken.Annots, new ArrayToken(annots)));
+			}
+			DictionaryToken catalog = m_Doc.Structure.Catalog.CatalogDictionary;
+			DictionaryToken acroForm = catalog.TryGet(NameToken.AcroForm, out IToken f) && Resolve(f) is DictionaryToken form ? form : DictionaryToken.Empty;
+			List<IToken> fields = acroForm.TryGet(NameToken.Fields, out IToken fl) && Resolve(fl) is ArrayToken oldFields ? oldFields.Data.ToList() : new List<IToken>();
+			fields.Add(fieldRef);
+			acroForm = acroForm.With(NameToken.Fields, new ArrayToken(fields)).With(NameToken.Create("SigFlags"), new NumericToken(3));
+			WriteObject(update, offsets, m_Doc.Structure.Trailer.Root, catalog.With(NameToken.AcroForm, acroForm));
+
+			// the cross-reference section of the update and its trailer
+			long xrefAt = Bytes.Length + update.Length;
+			Write(update, "xref\n0 1\n0000000000 65535 f\r\n");
+			foreach (KeyValuePair<IndirectReference, long> o in offsets)
+				Write(update, o.Key.ObjectNumber + " 1\n" + o.Value.ToString("D10") + " " + o.Key.Generation.ToString("D5") + " n\r\n");
+			Write(update, "trailer\n<</Size " + (size + 2) + "/Root " + m_Doc.Structure.Trailer.Root.ObjectNumber + " " + m_Doc.Structure.Trailer.Root.Generation + " R");
+			if (m_Doc.Structure.Trailer.Info != null)
+			{
+				Write(update, "/Info ");
+				TokenWriter.Instance.WriteToken(m_Doc.Structure.Trailer.Info, update);
+			}
+			if (m_Doc.Structure.Trailer.Identifier != null && m_Doc.Structure.Trailer.Identifier.Count == 2)
+			{
+				Write(update, "/ID");
+				TokenWriter.Instance.WriteToken(new ArrayToken(m_Doc.Structure.Trailer.Identifier.Cast<IToken>().ToList()), update);
+			}
+			Write(update, "/Prev " + previousXref + ">>\nstartxref\n" + xrefAt + "\n%%EOF\n");
+
+			byte[] file = new byte[Bytes.Length + update.Length];
+			Buffer.BlockCopy(Bytes, 0, file, 0, Bytes.Length);
+			Buffer.BlockCopy(update.ToArray(), 0, file, Bytes.Length, (int)update.Length);
+			long a1 = Bytes.Length + contentsAt, b1 = a1 + reserve * 2 + 2;
+			long[] range = { 0, a1, b1, file.Length - b1 };
+			byte[] rangeText = Encoding.ASCII.GetBytes(("[0 " + a1 + " " + b1 + " " + range[3]).PadRight(byteRangeSpace.Length - 1) + "]");
+			Buffer.BlockCopy(rangeText, 0, file, (int)(Bytes.Length + byteRangeAt), rangeText.Length);
+
+			byte[] cms = SignRanges(handler, pades, signer, signature, Concat(file, range));
+			if (cms.Length > reserve)
+				throw new InvalidOperationException("The signature does not fit the space reserved in /Contents");
+			byte[] hexCms = Encoding.ASCII.GetBytes(BitConverter.ToString(cms).Replace("-", ""));
+			Buffer.BlockCopy(hexCms, 0, file, (int)a1 + 1, hexCms.Length);
+			return file;
+		}
+
+		/// <summary>The signing certificate: the remote one by index, else the first with its private key, else the first.</summary>
+		private static SBX509.TElX509Certificate SignerOf(SBPDFSecurity.TElPDFPublicKeySecurityHandler handler, SBPAdES.TElPDFAdvancedPublicKeySecurityHandler pades)
+		{
+			SBCustomCertStorage.TElCustomCertStorage storage = handler.CertStorage;
+			if (storage == null || storage.Count == 0)
+				throw new InvalidOperationException("No signing certificate in the security handler");
+			if (pades != null && pades.RemoteSigningMode)
+				return storage.get_Certificates(pades.RemoteSigningCertIndex);
+			return storage.Certificates.FirstOrDefault(c => c.PrivateKeyExists) ?? storage.get_Certificates(0);
+		}
+
+		/// <summary>The detached CMS (CAdES-BES, with a time-stamp when the handler has a TSP client) of the signed bytes.</summary>
+		private static byte[] SignRanges(SBPDFSecurity.TElPDFPublicKeySecurityHandler handler, SBPAdES.TElPDFAdvancedPublicKeySecurityHandler pades,
+			SBX509.TElX509Certificate signer, TElPDFSignature signature, byte[] data)
+		{
+			SBCMS.TElSignedCMSMessage message = handler.CMS;
+			message.SetNewContent(data);
+			message.Detached = true;
+			SBCMS.TElCMSSignature cmsSignature = message.get_Signatures(0);
+			cmsSignature.DigestAlgorithm = handler.HashAlgorithm;
+			cmsSignature.SigningTime = signature.SigningTime;
+			SBCAdES.TElCAdESSignatureProcessor processor = new SBCAdES.TElCAdESSignatureProcessor(cmsSignature);
+			if (pades != null && pades.RemoteSigningMode)
+			{
+				processor.RemoteSigningMode = true;
+				processor.OnRemoteSign += (object sender, byte[] hash, ref byte[] signedHash) => signedHash = pades.RemoteSign(hash);
+			}
+			processor.CreateExtendedBES(signer, handler.CertStorage, null);
+			if (handler.TSPClient != null)
+				processor.UpgradeToT(handler.TSPClient);
+			return message.Encoded;
+		}
+
+		private static byte[] Concat(byte[] file, long[] range)
+		{
+			byte[] data = new byte[range[1] + range[3]];
+			Buffer.BlockCopy(file, 0, data, 0, (int)range[1]);
+			Buffer.BlockCopy(file, (int)range[2], data, (int)range[1], (int)range[3]);
+			return data;
+		}
+
+		/// <summary>The next free object number and the offset of the last cross-reference section (its startxref).</summary>
+		private void TrailerOf(out int size, out long previousXref)
+		{
+			size = m_Doc.Structure.Trailer.Size;
+			string tail = Encoding.ASCII.GetString(Bytes, Math.Max(0, Bytes.Length - 1024), Math.Min(1024, Bytes.Length));
+			int at = tail.LastIndexOf("startxref", StringComparison.Ordinal);
+			string number = at < 0 ? "" : new string(tail.Substring(at + 9).SkipWhile(char.IsWhiteSpace).TakeWhile(char.IsDigit).ToArray());
+			previousXref = number.Length > 0 ? long.Parse(number, CultureInfo.InvariantCulture) : m_Doc.Structure.XrefOffset;
+		}
+
+		private void WriteObject(MemoryStream update, List<KeyValuePair<IndirectReference, long>> offsets, IndirectReference reference, DictionaryToken dictionary)
+		{
+			offsets.Add(new KeyValuePair<IndirectReference, long>(reference, Bytes.Length + update.Length));
+			Write(update, reference.ObjectNumber + " " + reference.Generation + " obj\n");
+			TokenWriter.Instance.WriteToken(dictionary, update);
+			Write(update, "\nendobj\n");
+		}
+
+		private static void Write(Stream stream, string text)
+		{
+			byte[] b = Encoding.ASCII.GetBytes(text);
+			stream.Write(b, 0, b.Length);
+		}
+
+		/// <summary>A PDF text string: literal when ASCII, else UTF-16BE hex with its byte order mark.</summary>
+		private static string PdfString(string text)
+		{
+			if (text.All(c => c >= 0x20 && c < 0x7F))
+				return "(" + text.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)") + ")";
+			return "<FEFF" + BitConverter.ToString(Encoding.BigEndianUnicode.GetBytes(text)).Replace("-", "") + ">";
+		}
+
+		/// <summary>A PDF date (D:YYYYMMDDHHmmSS with an optional offset); MinValue when absent or unreadable.</summary>
+		private static DateTime ParseDate(string date)
+		{
+			if (date.StartsWith("D:", StringComparison.Ordinal)) date = date.Substring(2);
+			if (date.Length < 14 || !DateTime.TryParseExact(date.Substring(0, 14), "yyyyMMddHHmmss", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime local))
+				return DateTime.MinValue;
+			string zone = date.Substring(14).Replace("'", "");
+			if (zone.Length >= 5 && (zone[0] == '+' || zone[0] == '-'))
+			{
+				TimeSpan offset = new TimeSpan(int.Parse(zone.Substring(1, 2), CultureInfo.InvariantCulture), int.Parse(zone.Substring(3, 2), CultureInfo.InvariantCulture), 0);
+				local = zone[0] == '+' ? local - offset : local + offset;
+			}
+			return DateTime.SpecifyKind(local, DateTimeKind.Utc);
+		}
+
+		public void Dispose() { m_Doc.Dispose(); }
+	}
+}
