@@ -1,17 +1,24 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml;
 using Telvovio.Calletix.Tests;
 using Telvovio.General;
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
+using UglyToad.PdfPig.Content;
+using UglyToad.PdfPig.Core;
+using UglyToad.PdfPig.Fonts.Standard14Fonts;
+using UglyToad.PdfPig.Writer;
 using Xunit;
 
 namespace Telvovio.Support.Sign.Tests
@@ -92,6 +99,57 @@ namespace Telvovio.Support.Sign.Tests
             if (required)
                 throw new InvalidOperationException("The signed file does not hold the file");
             return -1;
+        }
+
+        /// <summary>
+        /// The last signature of a PDF: its SubFilter and its /Contents CMS opened over the bytes its /ByteRange names.
+        /// </summary>
+        private static SignedCms PdfSignature(byte[] pdf, out string subFilter)
+        {
+            string text = Encoding.GetEncoding(28591).GetString(pdf);
+            subFilter = Regex.Match(text, @"/SubFilter\s*/([A-Za-z0-9.]+)", RegexOptions.RightToLeft).Groups[1].Value;
+            Match m = Regex.Match(text, @"/ByteRange\s*\[\s*(\d+)\s+(\d+)\s+(\d+)\s+(\d+)\s*\]", RegexOptions.RightToLeft);
+            int a = int.Parse(m.Groups[2].Value), b = int.Parse(m.Groups[3].Value), c = int.Parse(m.Groups[4].Value);
+            Assert.Equal(0, int.Parse(m.Groups[1].Value));
+            Assert.Equal(pdf.Length, b + c);
+            byte[] signedBytes = new byte[a + c];
+            Array.Copy(pdf, 0, signedBytes, 0, a);
+            Array.Copy(pdf, b, signedBytes, a, c);
+            byte[] contents = new byte[(b - a - 2) / 2];
+            for (int i = 0; i < contents.Length; i++)
+                contents[i] = Convert.ToByte(text.Substring(a + 1 + 2 * i, 2), 16);
+            SignedCms cms = new SignedCms(new ContentInfo(signedBytes), true);
+            cms.Decode(new Org.BouncyCastle.Asn1.Asn1InputStream(contents).ReadObject().GetEncoded());
+            return cms;
+        }
+
+        [Fact]
+        public void SignFile_PAdES_CmsVerifiesOverByteRange_ChangedPdfFails_NonPdfRefused()
+        {
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=PDF signer h22p");
+            PdfDocumentBuilder builder = new PdfDocumentBuilder();
+            builder.AddPage(PageSize.A4).AddText("Rozhodnuti c. 22", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
+            byte[] pdf = builder.Build();
+            GSignCreateConfig config = Config(cert.Thumbprint, SignatureType.PAdEStoPDF, "rozhodnuti.pdf", pdf);
+
+            new GFileSigner().SignFile(ref config);
+
+            byte[] signed = config.SignedFile.GetFileData();
+            Assert.Equal(".pdf", config.SignedFileExtension);
+            // an incremental update: the file as it was, then the signature's revision
+            Assert.Equal(pdf, signed.Take(pdf.Length).ToArray());
+            SignedCms cms = PdfSignature(signed, out string subFilter);
+            Assert.Equal("ETSI.CAdES.detached", subFilter);
+            cms.CheckSignature(true);
+            Assert.Equal(cert.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
+
+            // the PDF changed after signing (its header's version)
+            signed[7] = (byte)(signed[7] == '7' ? '6' : '7');
+            Assert.ThrowsAny<CryptographicException>(() => PdfSignature(signed, out subFilter).CheckSignature(true));
+
+            GSignCreateConfig notPdf = Config(cert.Thumbprint, SignatureType.PAdEStoPDF, "rozhodnuti.pdf", Encoding.UTF8.GetBytes("not a PDF"));
+            Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref notPdf));
+            Assert.False(notPdf.SignedFile.IsSet());
         }
 
         [Fact]
