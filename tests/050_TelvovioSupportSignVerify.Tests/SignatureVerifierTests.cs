@@ -7,6 +7,10 @@ using Telvovio.Calletix.Tests;
 using Telvovio.General;
 using Telvovio.Security.Service;
 using Telvovio.Support.Sign;
+using UglyToad.PdfPig.Content;
+using UglyToad.PdfPig.Core;
+using UglyToad.PdfPig.Fonts.Standard14Fonts;
+using UglyToad.PdfPig.Writer;
 using Xunit;
 
 namespace Telvovio.Support.SignVerify.Tests
@@ -64,6 +68,26 @@ namespace Telvovio.Support.SignVerify.Tests
             Assert.NotEqual(true, Assert.Single(Verify(p7m, "smlouva.txt.p7m").Signatures).SignatureValid);
 
             Assert.ThrowsAny<GException>(() => Verify(data, "smlouva.doc"));
+        }
+
+        [Fact]
+        public void SignedPdf_PAdESVerifies_ChangedPdfFails()
+        {
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=PDF signer sig7");
+            PdfDocumentBuilder builder = new PdfDocumentBuilder();
+            builder.AddPage(PageSize.A4).AddText("Smlouva c. 22", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
+            GSignCreateConfig config = new GSignCreateConfig(DateTime.UtcNow, false, cert.Thumbprint) { SignatureType = SignatureType.PAdEStoPDF, LtvAdditionType = GLtvAdditionType.NoLtv };
+            config.FileToSign.Set(builder.Build(), ".pdf");
+            config.FileToSign.FileName = "smlouva.pdf";
+            new GFileSigner().SignFile(ref config);
+            byte[] pdf = config.SignedFile.GetFileData();
+
+            GSignatureVerifyResultDto signature = Assert.Single(Verify(pdf, "smlouva.pdf").Signatures);
+            Assert.True(signature.SignatureValid);
+            Assert.Contains(signature.CertVerifications, c => string.Equals(c.Certificate?.Thumbprint, cert.Thumbprint, StringComparison.OrdinalIgnoreCase));
+
+            pdf[7] = (byte)(pdf[7] == '7' ? '6' : '7');
+            Assert.NotEqual(true, Assert.Single(Verify(pdf, "smlouva.pdf").Signatures).SignatureValid);
         }
     }
 }

@@ -344,9 +344,10 @@ namespace SBPDF
 			return false;
 		}
 
-		public void Assign(TElPDFPublicKeyRevocationInfo source, bool append)
+		/// <summary>Adds the source's CRLs, OCSP responses and certificates (041 merges three sources with clear false).</summary>
+		public void Assign(TElPDFPublicKeyRevocationInfo source, bool clear)
 		{
-			if (!append) Clear();
+			if (clear) Clear();
 			m_CRLs.AddRange(source.m_CRLs);
 			m_OCSPs.AddRange(source.m_OCSPs);
 			for (int i = 0; i < source.m_Certificates.Count; i++) m_Certificates.Add(source.m_Certificates.get_Certificates(i), false);
