@@ -121,6 +121,7 @@ namespace SBPDF
 					byte[] file = m_Engine.Bytes;
 					foreach (TElPDFSignature signature in m_NewSignatures)
 					{
+						PrepareWidgets(signature);
 						file = m_Engine.AppendSignature(signature);
 						m_Engine.Dispose();
 						m_Engine = new PdfEngine(file);
@@ -136,6 +137,29 @@ namespace SBPDF
 				m_Engine?.Dispose();
 				m_Engine = null;
 				m_Stream = null;
+			}
+		}
+
+		/// <summary>
+		/// The widgets of a visible signature: OnPrepareSignatureWidget places each (its props' pages, offset and size)
+		/// until it reports the last one; without a handler the props as they are give one.
+		/// </summary>
+		private void PrepareWidgets(TElPDFSignature signature)
+		{
+			signature.Widgets.Clear();
+			bool last = signature.Invisible;
+			for (int n = 0; !last && n <= PageInfoCount; n++)
+			{
+				if (OnPrepareSignatureWidget == null)
+					last = true;
+				else
+					OnPrepareSignatureWidget(this, signature, ref last);
+				TElPDFSignatureWidgetProps w = signature.WidgetProps;
+				List<int> pages = Enumerable.Range(0, PageInfoCount).Where(w.get_PagesToPlaceOn).ToList();
+				if (pages.Count == 0)
+					pages.Add(signature.Page);
+				foreach (int page in pages)
+					signature.Widgets.Add(new[] { page, w.OffsetX, w.OffsetY, w.Width, w.Height });
 			}
 		}
 
@@ -177,6 +201,8 @@ namespace SBPDF
 		public TElPDFSignatureWidgetProps WidgetProps { get; } = new TElPDFSignatureWidgetProps();
 
 		internal PdfEngine Document;
+		/// <summary>The widgets to write (page, x, y, width, height); none for an invisible signature.</summary>
+		internal readonly List<int[]> Widgets = new List<int[]>();
 		internal long[] ByteRange;
 		internal byte[] Contents;
 

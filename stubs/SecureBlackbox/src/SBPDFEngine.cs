@@ -1,7 +1,7 @@
 // Stand-in for SecureBlackbox for .NET: the PDF engine behind SBPDF.TElPDFDocument (Open, pages, signatures, Close with
 // save). The PDF is read on PdfPig (trailer, catalog, page tree, AcroForm signature fields); a new signature is written
-// as an incremental update (signature dictionary, a signature field merged with its widget, the page with the widget in
-// /Annots, the catalog with the field in /AcroForm, a classic xref section with /Prev and a trailer) whose /Contents is a
+// as an incremental update (signature dictionary, a signature field merged with its widget or parent of its widgets,
+// the pages with the widgets in /Annots, the catalog with the field in /AcroForm, a classic xref section with /Prev and a trailer) whose /Contents is a
 // detached CMS over the /ByteRange, made by the stand-in's CAdES processor (SBCMS/SBCAdES on BouncyCastle) with the
 // handler's certificate (its key, or the handler's OnRemoteSign) and, with a TSP client, a signature time-stamp.
 // Signature fields read back give their dictionary values, the handler their SubFilter names and the CMS of /Contents.
@@ -93,7 +93,7 @@ namespace SBPDF
 			if (!(Resolve(token) is DictionaryToken field))
 				return;
 			string type = field.TryGet(NameToken.Ft, out IToken ft) && Resolve(ft) is NameToken ftName ? ftName.Data : inheritedType;
-			string name = field.TryGet(NameToken.T, out IToken t) && Resolve(t) is StringToken s ? (parentName.Length > 0 ? parentName + "." : "") + s.Data : parentName;
+			string name = field.TryGet(NameToken.T, out IToken t) ? (parentName.Length > 0 ? parentName + "." : "") + TextOf(Resolve(t)) : parentName;
 			if (field.TryGet(NameToken.Kids, out IToken kids) && Resolve(kids) is ArrayToken children)
 				foreach (IToken kid in children.Data)
 					ReadField(kid, type, name);
@@ -105,10 +105,20 @@ namespace SBPDF
 			signature.Reason = Text(value, "Reason");
 			signature.ContactInfo = Text(value, "ContactInfo");
 			signature.SigningTime = ParseDate(Text(value, "M"));
-			if (field.TryGet(NameToken.Rect, out IToken rect) && Resolve(rect) is ArrayToken rectangle && rectangle.Length == 4)
+			// the first widget (the field itself or its first kid): its page and rectangle
+			DictionaryToken widget = field.ContainsKey(NameToken.Rect) ? field
+				: field.TryGet(NameToken.Kids, out IToken k) && Resolve(k) is ArrayToken ks && ks.Length > 0 ? Resolve(ks[0]) as DictionaryToken : null;
+			if (widget != null && widget.TryGet(NameToken.Rect, out IToken rect) && Resolve(rect) is ArrayToken rectangle && rectangle.Length == 4)
 			{
 				double[] r = rectangle.Data.Select(x => ((NumericToken)Resolve(x)).Double).ToArray();
 				signature.Invisible = r[2] - r[0] == 0 || r[3] - r[1] == 0;
+				int page = widget.TryGet(NameToken.P, out IToken p) && p is IndirectReferenceToken pageRef ? Pages.FindIndex(x => x.Reference.Equals(pageRef.Data)) : -1;
+				signature.Page = Math.Max(page, 0);
+				signature.WidgetProps.set_PagesToPlaceOn(signature.Page, true);
+				signature.WidgetProps.OffsetX = (int)Math.Min(r[0], r[2]);
+				signature.WidgetProps.OffsetY = (int)Math.Min(r[1], r[3]);
+				signature.WidgetProps.Width = (int)Math.Abs(r[2] - r[0]);
+				signature.WidgetProps.Height = (int)Math.Abs(r[3] - r[1]);
 			}
 			if (field.TryGet(NameToken.Create("Lock"), out IToken lockToken) && Resolve(lockToken) is DictionaryToken lockDict
 				&& lockDict.TryGet(NameToken.Create("Action"), out IToken action) && Resolve(action) is NameToken actionName)
@@ -130,8 +140,18 @@ namespace SBPDF
 		{
 			if (!dictionary.TryGet(NameToken.Create(key), out IToken token))
 				return "";
-			IToken value = Resolve(token);
-			return value is StringToken s ? s.Data : value is HexToken h ? h.Data : value is NameToken n ? n.Data : "";
+			return TextOf(Resolve(token));
+		}
+
+		/// <summary>A text string (UTF-16BE after its byte order mark, else as the parser decoded it) or a name.</summary>
+		private static string TextOf(IToken value)
+		{
+			if (value is HexToken h)
+			{
+				byte[] b = h.Bytes.ToArray();
+				return b.Length >= 2 && b[0] == 0xFE && b[1] == 0xFF ? Encoding.BigEndianUnicode.GetString(b, 2, b.Length - 2) : h.Data;
+			}
+			return value is StringToken s ? s.Data : value is NameToken n ? n.Data : "";
 		}
 
 		/// <summary>The handler SecureBlackbox activates for the SubFilter, with the CMS of /Contents opened over the signed ranges.</summary>
@@ -246,7 +266,6 @@ namespace SBPDF
 					reserve += handler.CertStorage.get_Certificates(i).Certificate.RawData.Length;
 
 			TrailerOf(out int size, out long previousXref);
-			PdfPage page = Pages.Count == 0 ? null : Pages[Math.Min(Math.Max(signature.Page, 0), Pages.Count - 1)];
 			int sigNumber = size, fieldNumber = size + 1;
 			MemoryStream update = new MemoryStream();
 			if (Bytes.Length > 0 && Bytes[Bytes.Length - 1] != '\n' && Bytes[Bytes.Length - 1] != '\r')
@@ -268,20 +287,35 @@ namespace SBPDF
 			if (!string.IsNullOrEmpty(signature.ContactInfo)) Write(update, "/ContactInfo" + PdfString(signature.ContactInfo));
 			Write(update, ">>\nendobj\n");
 
-			// the signature field merged with its widget (an invisible one has an empty rectangle)
-			TElPDFSignatureWidgetProps w = signature.WidgetProps;
-			string rect = signature.Invisible ? "0 0 0 0" : string.Format(CultureInfo.InvariantCulture, "{0} {1} {2} {3}", w.OffsetX, w.OffsetY, w.OffsetX + w.Width, w.OffsetY + w.Height);
-			offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(fieldNumber, 0), Bytes.Length + update.Length));
-			Write(update, fieldNumber + " 0 obj\n<</Type/Annot/Subtype/Widget/FT/Sig/T" + PdfString(signature.SignatureName ?? ("Signature" + sigNumber))
-				+ "/V " + sigNumber + " 0 R/F 132/Rect[" + rect + "]" + (page != null ? "/P " + page.Reference.ObjectNumber + " " + page.Reference.Generation + " R" : "") + ">>\nendobj\n");
-
+			// the signature field, merged with its widget when it has one (an invisible one has an empty rectangle), else
+			// the parent of its widgets; each page gets its widgets in /Annots
+			List<int[]> widgets = signature.Widgets.Count > 0 ? signature.Widgets : new List<int[]> { new[] { signature.Page, 0, 0, 0, 0 } };
+			string fieldEntries = "/FT/Sig/T" + PdfString(signature.SignatureName ?? ("Signature" + sigNumber)) + "/V " + sigNumber + " 0 R";
 			IndirectReferenceToken fieldRef = new IndirectReferenceToken(new IndirectReference(fieldNumber, 0));
-			if (page != null)
+			if (widgets.Count > 1)
 			{
-				List<IToken> annots = page.Dictionary.TryGet(NameToken.Annots, out IToken a) && Resolve(a) is ArrayToken old ? old.Data.ToList() : new List<IToken>();
-				annots.Add(fieldRef);
-				WriteObject(update, offsets, page.Reference, page.Dictionary.With(NameToken.Annots, new ArrayToken(annots)));
+				offsets.Add(new KeyValuePair<IndirectReference, long>(fieldRef.Data, Bytes.Length + update.Length));
+				Write(update, fieldNumber + " 0 obj\n<<" + fieldEntries + "/Kids[" + string.Join(" ", widgets.Select((x, i) => (fieldNumber + 1 + i) + " 0 R")) + "]>>\nendobj\n");
 			}
+			Dictionary<PdfPage, List<IToken>> pageWidgets = new Dictionary<PdfPage, List<IToken>>();
+			for (int i = 0; i < widgets.Count; i++)
+			{
+				int[] x = widgets[i];
+				PdfPage page = Pages.Count == 0 ? null : Pages[Math.Min(Math.Max(x[0], 0), Pages.Count - 1)];
+				int number = widgets.Count > 1 ? fieldNumber + 1 + i : fieldNumber;
+				offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(number, 0), Bytes.Length + update.Length));
+				Write(update, number + " 0 obj\n<</Type/Annot/Subtype/Widget" + (widgets.Count > 1 ? "/Parent " + fieldNumber + " 0 R" : fieldEntries)
+					+ "/F 132/Rect[" + x[1] + " " + x[2] + " " + (x[1] + x[3]) + " " + (x[2] + x[4]) + "]"
+					+ (page != null ? "/P " + page.Reference.ObjectNumber + " " + page.Reference.Generation + " R" : "") + ">>\nendobj\n");
+				if (page == null)
+					continue;
+				if (!pageWidgets.ContainsKey(page))
+					pageWidgets[page] = page.Dictionary.TryGet(NameToken.Annots, out IToken a) && Resolve(a) is ArrayToken old ? old.Data.ToList() : new List<IToken>();
+				pageWidgets[page].Add(new IndirectReferenceToken(new IndirectReference(number, 0)));
+			}
+			foreach (KeyValuePair<PdfPage, List<IToken>> p in pageWidgets)
+				WriteObject(update, offsets, p.Key.Reference, p.Key.Dictionary.With(NameToken.Annots, new ArrayToken(p.Value)));
+			size += widgets.Count > 1 ? widgets.Count : 0;
 			DictionaryToken catalog = m_Doc.Structure.Catalog.CatalogDictionary;
 			DictionaryToken acroForm = catalog.TryGet(NameToken.AcroForm, out IToken f) && Resolve(f) is DictionaryToken form ? form : DictionaryToken.Empty;
 			List<IToken> fields = acroForm.TryGet(NameToken.Fields, out IToken fl) && Resolve(fl) is ArrayToken oldFields ? oldFields.Data.ToList() : new List<IToken>();
