@@ -1,11 +1,12 @@
 // Stand-in for SecureBlackbox for .NET: the PDF engine behind SBPDF.TElPDFDocument (Open, pages, signatures, Close with
 // save). The PDF is read on PdfPig (trailer, catalog, page tree, AcroForm signature fields); a new signature is written
 // as an incremental update (signature dictionary, a signature field merged with its widget or parent of its widgets,
-// the pages with the widgets in /Annots, the catalog with the field in /AcroForm, a classic xref section with /Prev and a trailer) whose /Contents is a
-// detached CMS over the /ByteRange, made by the stand-in's CAdES processor (SBCMS/SBCAdES on BouncyCastle) with the
-// handler's certificate (its key, or the handler's OnRemoteSign) and, with a TSP client, a signature time-stamp.
-// Signature fields read back give their dictionary values, the handler their SubFilter names and the CMS of /Contents.
-// No appearance stream is drawn; encrypted documents and document time-stamps are not signed here.
+// the pages with the widgets in /Annots, the catalog with the field in /AcroForm, an xref section with /Prev: a table,
+// or a stream after one) whose /Contents is a detached CMS over the /ByteRange, made by the stand-in's CAdES processor
+// (SBCMS/SBCAdES on BouncyCastle) with the handler's certificate (its key, or the handler's OnRemoteSign) and, with a
+// TSP client, a signature time-stamp. Signature fields read back give their dictionary values, the handler their
+// SubFilter names and the CMS of /Contents. No appearance stream is drawn; encrypted documents and document
+// time-stamps are not signed here.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -323,23 +324,44 @@ namespace SBPDF
 			acroForm = acroForm.With(NameToken.Fields, new ArrayToken(fields)).With(NameToken.Create("SigFlags"), new NumericToken(3));
 			WriteObject(update, offsets, m_Doc.Structure.Trailer.Root, catalog.With(NameToken.AcroForm, acroForm));
 
-			// the cross-reference section of the update and its trailer
+			// the cross-reference section of the update and its trailer: a table, or a stream after one (PDF 1.5 files)
 			long xrefAt = Bytes.Length + update.Length;
-			Write(update, "xref\n0 1\n0000000000 65535 f\r\n");
-			foreach (KeyValuePair<IndirectReference, long> o in offsets)
-				Write(update, o.Key.ObjectNumber + " 1\n" + o.Value.ToString("D10") + " " + o.Key.Generation.ToString("D5") + " n\r\n");
-			Write(update, "trailer\n<</Size " + (size + 2) + "/Root " + m_Doc.Structure.Trailer.Root.ObjectNumber + " " + m_Doc.Structure.Trailer.Root.Generation + " R");
+			bool xrefStream = previousXref + 4 <= Bytes.Length && Encoding.ASCII.GetString(Bytes, (int)previousXref, 4) != "xref";
+			StringBuilder trailer = new StringBuilder("/Root " + m_Doc.Structure.Trailer.Root.ObjectNumber + " " + m_Doc.Structure.Trailer.Root.Generation + " R");
+			MemoryStream tokens = new MemoryStream();
 			if (m_Doc.Structure.Trailer.Info != null)
 			{
-				Write(update, "/Info ");
-				TokenWriter.Instance.WriteToken(m_Doc.Structure.Trailer.Info, update);
+				Write(tokens, "/Info ");
+				TokenWriter.Instance.WriteToken(m_Doc.Structure.Trailer.Info, tokens);
 			}
 			if (m_Doc.Structure.Trailer.Identifier != null && m_Doc.Structure.Trailer.Identifier.Count == 2)
 			{
-				Write(update, "/ID");
-				TokenWriter.Instance.WriteToken(new ArrayToken(m_Doc.Structure.Trailer.Identifier.Cast<IToken>().ToList()), update);
+				Write(tokens, "/ID");
+				TokenWriter.Instance.WriteToken(new ArrayToken(m_Doc.Structure.Trailer.Identifier.Cast<IToken>().ToList()), tokens);
 			}
-			Write(update, "/Prev " + previousXref + ">>\nstartxref\n" + xrefAt + "\n%%EOF\n");
+			trailer.Append(Encoding.ASCII.GetString(tokens.ToArray())).Append("/Prev ").Append(previousXref);
+			if (xrefStream)
+			{
+				int xrefNumber = size + 2;
+				offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(xrefNumber, 0), xrefAt));
+				offsets.Sort((x, y) => x.Key.ObjectNumber.CompareTo(y.Key.ObjectNumber));
+				MemoryStream entries = new MemoryStream();
+				foreach (KeyValuePair<IndirectReference, long> o in offsets)
+					entries.Write(new byte[] { 1, (byte)(o.Value >> 24), (byte)(o.Value >> 16), (byte)(o.Value >> 8), (byte)o.Value, (byte)(o.Key.Generation >> 8), (byte)o.Key.Generation }, 0, 7);
+				Write(update, xrefNumber + " 0 obj\n<</Type/XRef/Size " + (xrefNumber + 1) + "/W[1 4 2]/Index[" + string.Join(" ", offsets.Select(o => o.Key.ObjectNumber + " 1"))
+					+ "]" + trailer + "/Length " + entries.Length + ">>\nstream\n");
+				entries.WriteTo(update);
+				Write(update, "\nendstream\nendobj\n");
+			}
+			else
+			{
+				offsets.Sort((x, y) => x.Key.ObjectNumber.CompareTo(y.Key.ObjectNumber));
+				Write(update, "xref\n0 1\n0000000000 65535 f\r\n");
+				foreach (KeyValuePair<IndirectReference, long> o in offsets)
+					Write(update, o.Key.ObjectNumber + " 1\n" + o.Value.ToString("D10") + " " + o.Key.Generation.ToString("D5") + " n\r\n");
+				Write(update, "trailer\n<</Size " + (size + 2) + trailer + ">>\n");
+			}
+			Write(update, "startxref\n" + xrefAt + "\n%%EOF\n");
 
 			byte[] file = new byte[Bytes.Length + update.Length];
 			Buffer.BlockCopy(Bytes, 0, file, 0, Bytes.Length);
