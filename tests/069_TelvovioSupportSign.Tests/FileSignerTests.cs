@@ -124,7 +124,7 @@ namespace Telvovio.Support.Sign.Tests
         }
 
         [Fact]
-        public void SignFile_PAdES_CmsVerifiesOverByteRange_ChangedPdfFails_NonPdfRefused()
+        public void SignFile_PAdES_CmsVerifiesOverByteRange_ChangedPdfFails_LockedOrNonPdfRefused()
         {
             X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=PDF signer h22p");
             PdfDocumentBuilder builder = new PdfDocumentBuilder();
@@ -143,12 +143,24 @@ namespace Telvovio.Support.Sign.Tests
             cms.CheckSignature(true);
             Assert.Equal(cert.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
 
+            // the signature's field made to lock the whole document (an update adds /Lock /Action /All): no further signature
+            string text = Encoding.GetEncoding(28591).GetString(signed);
+            Match field = Regex.Match(text, @"(\d+) 0 obj\n<<(/Type/Annot/Subtype/Widget/FT/Sig[^\n]*)>>\nendobj", RegexOptions.RightToLeft);
+            string update = field.Groups[1].Value + " 0 obj\n<<" + field.Groups[2].Value + "/Lock<</Type/SigFieldLock/Action/All>>>>\nendobj\n";
+            update += "xref\n" + field.Groups[1].Value + " 1\n" + signed.Length.ToString("D10") + " 00000 n\r\ntrailer\n<<"
+                + Regex.Match(text, @"/Size \d+/Root \d+ \d+ R", RegexOptions.RightToLeft).Value + "/Prev "
+                + Regex.Match(text, @"startxref\n(\d+)", RegexOptions.RightToLeft).Groups[1].Value + ">>\nstartxref\n" + (signed.Length + update.IndexOf("xref")) + "\n%%EOF\n";
+            GSignCreateConfig locked = Config(cert.Thumbprint, SignatureType.PAdEStoPDF, "rozhodnuti.pdf", signed.Concat(Encoding.ASCII.GetBytes(update)).ToArray());
+            GException refused = Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref locked));
+            Assert.Equal(29500126, Assert.IsAssignableFrom<GException>(refused.InnerException).Code);
+
             // the PDF changed after signing (its header's version)
             signed[7] = (byte)(signed[7] == '7' ? '6' : '7');
             Assert.ThrowsAny<CryptographicException>(() => PdfSignature(signed, out subFilter).CheckSignature(true));
 
             GSignCreateConfig notPdf = Config(cert.Thumbprint, SignatureType.PAdEStoPDF, "rozhodnuti.pdf", Encoding.UTF8.GetBytes("not a PDF"));
-            Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref notPdf));
+            refused = Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref notPdf));
+            Assert.Equal(23420043, Assert.IsAssignableFrom<GException>(refused.InnerException).Code);
             Assert.False(notPdf.SignedFile.IsSet());
         }
 
