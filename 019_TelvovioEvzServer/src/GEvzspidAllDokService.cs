@@ -47,7 +47,7 @@ namespace Telvovio.Evz.Server {
 			}
 			GInt32 ret = new GInt32( 0 );
 			bool priz = false;
-			var sb = new GSelectBuilder<EvzspidDto>()
+			GSelectBuilder sb = new GSelectBuilder<EvzspidDto>()
 			.Add( "count(*)", "count" )
 			.From( "vas.evzspid evzspid, vas.wflspid wflspid, vas.evzspri evzspri" + extRfu );
 			sb = new GEvzMaska().VytvorFiltrySeznamuDokladuAllEvz( ref priz, sb, rq.Filters );
@@ -108,7 +108,7 @@ namespace Telvovio.Evz.Server {
 					rec.ident_zpo = param.ident_zpo;
 					rec.zda_sml = param.zda_sml;
 
-					rec.priz_view = (GString)this.PapCommonObj.ObsluzPrizView(rec.ixs_pri, (GInt16)9, false);
+					rec.priz_view = this.PapCommonObj.ObsluzPrizView(rec.ixs_pri, (GInt16)9, false);
 				}
 				if( nastavStav) {
 					rec.evz_stav_txt = ( GString )EvzServer.NaplnStav( rec.evz_stav ) ;
@@ -202,7 +202,7 @@ namespace Telvovio.Evz.Server {
 
 			.Add( "evzspri.priz_nabedo")
 
-			.AddSubselect( "ginsfun.nazev_rf", "vas.ginsfun ginsfun", "ginsfun.ixs_fun = wflspid.ixs_fun_akt", "fun_naz", true )
+			.AddSubselect( "ginsfun.nazev_rf", "vas.ginsfun ginsfun", "ginsfun.ixs_fun = wflspid.ixs_fun_akt", "fun_naz", null, true )
 
 			.AddSubselect( "ginsesu.ico", "vas.ginsesu ginsesu", "evzspid.ixs_esu = ginsesu.ixs_esu and ginsesu.ixs_esu <> '0000SE00000M'", "esu_ico" )
 			.AddSubselect( "ginsesu.rc", "vas.ginsesu ginsesu", "evzspid.ixs_esu = ginsesu.ixs_esu and ginsesu.ixs_esu <> '0000SE00000M'", "esu_rc" )
@@ -220,7 +220,7 @@ namespace Telvovio.Evz.Server {
 		}
 
 		public GServiceReadResponse< EvzspidDto > Trans_Read( GServiceReadRequest< EvzspidDto > rq ) {
-			return SelectDet( rq ).Where( "ixs_pri", OperatorEnum.Equals, rq.Data.ixs_pri ).ExecuteRequest<EvzspidDto>( this, rq );
+			return SelectDet( rq as IGAppLogicDataRequest ).Where( "ixs_pri", OperatorEnum.Equals, rq.Data.ixs_pri ).ExecuteRequest<EvzspidDto>( this, rq );
 		}
 
 		private GSelectBuilder SelectDet( IGAppLogicDataRequest rq ) {

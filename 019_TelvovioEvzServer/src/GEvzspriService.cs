@@ -64,7 +64,7 @@ namespace Telvovio.Evz.Server
         {
             PapCommonObj.KontrolaIxpDen(rq.Data.ixs_pri);
             rq.Fragments = new[] { "common", "detail", "minimum", "foreach" };
-            GServiceReadResponse<EvzspriDto> h = SelectDet(rq).Where("ixs_pri", OperatorEnum.Equals, rq.Data.ixs_pri).Where("evzspri.ixs_pri = wflspid.ixp").ExecuteRequest<EvzspriDto>(this, rq, true);
+            GServiceReadResponse<EvzspriDto> h = SelectDet(rq as IGAppLogicDataRequest).Where("ixs_pri", OperatorEnum.Equals, rq.Data.ixs_pri).Where("evzspri.ixs_pri = wflspid.ixp").ExecuteRequest<EvzspriDto>(this, rq, true);
 
             h.Data.soutez = h.Data.soutez.Trim();
             h.Data.evzsesuCount = PapCommonObj.VratEsuCountAtrSel(h.Data.ixs_pri);
@@ -306,7 +306,7 @@ namespace Telvovio.Evz.Server
                 .Add("evzspri.priz_kort")
                 .Link("ControlsSystemAggregated", l =>
                 {
-                    this.CreateServer<GControlsSystemAggregatedService>().LinkTo<EvzspriDto>(l, dto => dto.ixs_pri);
+                    this.CreateServer<GControlsSystemAggregatedService>().LinkTo<EvzspriDto>(l, dto => dto.ixs_pri, null, null);
 
                 })
                 .Link("vlastnosti", l =>
@@ -329,7 +329,7 @@ namespace Telvovio.Evz.Server
                 .OrderBy("evzspri.ac_ag");
 
             GString ixpDen = (EkoParams.IxpDen != null && !EkoParams.IxpDen.IsNullOrEmpty) ? EkoParams.IxpDen : "";
-            GInt16 _rok = (PapServer.EkoXxxRezimKniVa == GInt16.Parse((short)20)) ? EkoParams.Rok : 0;
+            GInt16 _rok = (PapServer.EkoXxxRezimKniVa == GInt16.Parse((short)20)) ? EkoParams.Rok : (GInt16)0;
 
             GEkoTools.AddColumnsElObraz(vratGSelectBuilder, "evzspri");
 
@@ -362,7 +362,7 @@ namespace Telvovio.Evz.Server
                 dto.znak_s = PapCommonObj.VratSmlouvuK(dto.ixs_pri, false).IsNullOrEmpty ? new GString("") : new GString("S");
                 dto.poc_dokl = PapCommonObj.VratIxsPriPocDok(dto.ixs_pri, false);
                 dto.priz_view = PapCommonObj.ObsluzPrizView(dto.ixs_pri, 9, false);
-                dto.priz_view_all = (dto.priz_view == null || dto.priz_view.IsNull) ? 0 : 10;
+                dto.priz_view_all = (dto.priz_view == null || dto.priz_view.IsNull) ? (short)0 : (short)10;
 
                 PapCommonObj.OpravDatPri(dto.ixs_pri, 1, false);
             }

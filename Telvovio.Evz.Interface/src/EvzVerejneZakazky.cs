@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using Telvovio.General;
+using Telvovio.Gin.Interface;
 
 namespace Telvovio.Evz.Interface
 {
@@ -11,7 +13,7 @@ namespace Telvovio.Evz.Interface
     /// that 019's detail, document and part services select and set (the SPG_EVZUPDPID83 parameters' types).
     /// </summary>
     [Serializable]
-    public class EvzspidDto : IGDto
+    public partial class EvzspidDto : IGDto
     {
         public GString ac_ag;
         public GString ac_ag_pri_nad;
@@ -140,7 +142,7 @@ namespace Telvovio.Evz.Interface
         public GString odu_krk;
         public GInt16 odu_zz;
         public GString ozn_veu;
-        public GInt16 po_filuta;
+        public GInt32 po_filuta;
         public GInt32 poc_dokl;
         public GInt32 poc_vyz;
         public GString popis;
@@ -196,7 +198,7 @@ namespace Telvovio.Evz.Interface
         public GString ss_dzd;
         public GInt16 stan_jak;
         public GInt16 stan_svr;
-        public GInt16 stav_ixp;
+        public GString stav_ixp;
         public GInt16 stav_pis;
         public GInt16 typ_ag;
         public GInt16 typ_fin;
@@ -229,7 +231,7 @@ namespace Telvovio.Evz.Interface
     /// 019's contract, part and document-list services select and set.
     /// </summary>
     [Serializable]
-    public class EvzspriDto : IGDto
+    public partial class EvzspriDto : IGDto, IGControlsSystemAggregatedEntityUsage
     {
         public GString ac_ag;
         public GString ac_ag_souv;
@@ -333,7 +335,7 @@ namespace Telvovio.Evz.Interface
         public GString lim_zac_txt;
         public GDecimal m;
         public GDecimal m_elvz;
-        public GInt16 m_vyber;
+        public GInt32 m_vyber;
         public GInt16 mena;
         public GString misto_pod;
         public GString mj_elvz;
@@ -394,7 +396,7 @@ namespace Telvovio.Evz.Interface
         public GString soutez;
         public GString ss;
         public GString ss_dzd;
-        public GString sta_sml;
+        public GInt16 sta_sml;
         public GInt16 stan_jak;
         public GInt16 stan_svr;
         public GInt16 stav_epk;
@@ -428,6 +430,15 @@ namespace Telvovio.Evz.Interface
         public GString zmenu_prov;
         public GString znak_s;
         public GInt16 zpu_pod;
+        // The detail's additions (019 GEvzspriService.Trans_Read): the bids GPapCommon.VratEsuCountAtrSel counts, the
+        // document's properties, the kind's text (evzcsvz), and the parent's bids a new competition may take over.
+        public GInt32 evzsesuCount;
+        public GGinVlastnostiDataDto vlastnosti;
+        public GString s_vz_txt;
+        public bool dotaz_frs;
+        public List<GEvzFrsDto> dataFrs;
+        // The list's "ControlsSystemAggregated" link (029 GControlsSystemAggregatedService.LinkTo).
+        public GControlsSystemAggregatedDto ControlsSystemAggregated { get; set; }
     }
 
     /// <summary>
