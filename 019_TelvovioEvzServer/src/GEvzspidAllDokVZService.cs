@@ -89,7 +89,7 @@ namespace Telvovio.Evz.Server
                 .Add("count(*)", "count", null, false);
 
             Select = Select.From("vas.evzspid evzspid, vas.wflspid wflspid");
-            Select = new GEvzMaska().VytvorFiltrySeznamuDokumentuVZEvz(Typ_Seznam_Evzspid.POLE_DOKUMENTU, Select, rq.Filters);
+            Select = new GEvzMaska().VytvorFiltrySeznamuDokumentuVZEvz(Typ_Seznam_Evzspid.dokvz, Select, rq.Filters);
             GServiceListResponse<EvzspidDto> rs = Select.ExecuteRequest<EvzspidDto>(this, rq);
             // rs.Data[0] is read without a count check, so this assumes a non-null Data always
             // holds the single aggregate row; an empty list would throw here rather than return
@@ -131,7 +131,7 @@ namespace Telvovio.Evz.Server
 
             GSelectBuilder Select = this.Select(rq, "");
 
-            Select = new GEvzMaska().VytvorFiltrySeznamuDokumentuVZEvz(Typ_Seznam_Evzspid.POLE_DOKUMENTU, Select, rq.Filters);
+            Select = new GEvzMaska().VytvorFiltrySeznamuDokumentuVZEvz(Typ_Seznam_Evzspid.dokvz, Select, rq.Filters);
 
             GServiceListResponse<EvzspidDto> rs = Select.ExecuteRequest<EvzspidDto>(this, rq);
 

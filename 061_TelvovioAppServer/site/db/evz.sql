@@ -98,7 +98,7 @@ CREATE TABLE vas.evzspid (
     priz_bfin SMALLINT, priz_revo SMALLINT, priz_kort SMALLINT, dat_zad_p_n DATE, dat_sml_p_n DATE, dat_kos_p_n DATE,
     dat_real_p_n DATE, dat_uza_p_n DATE, priz_rs_nad SMALLINT, priz_rs_dil SMALLINT, pr_forma VARCHAR(254),
     priz_relcas_m SMALLINT, priz_relcas_c SMALLINT, priz_zad SMALLINT, zast_zad VARCHAR(254), poc_vyz INTEGER,
-    priz_zve_inen SMALLINT
+    priz_zve_inen SMALLINT, lic VARCHAR(4), zmenu_prov VARCHAR(12)
 );
 CREATE TABLE vas.evzskrk (ixs_krk VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100), ktg_typ SMALLINT, soutez VARCHAR(12), s_ess SMALLINT);
 -- The document's journal (evzsden) and state texts (evzcevs) the detail form's read names (019 GVerejneZakazky.NactiDetailEvzPid).
@@ -162,7 +162,18 @@ CREATE TABLE vas.evzvdof (ixs_pri VARCHAR(12) NOT NULL, ixp VARCHAR(12) NOT NULL
 CREATE TABLE vas.evzspri (ixs_pri VARCHAR(12) NOT NULL PRIMARY KEY, ac_ag VARCHAR(20), ac_ver_zak VARCHAR(30), cis_real VARCHAR(6), soutez VARCHAR(12),
 	s_vz SMALLINT, ixs_fun_komp VARCHAR(12), nazev VARCHAR(254), ixp_den VARCHAR(12), ico VARCHAR(10), ucs VARCHAR(10), dat_uza_p DATE,
 	rok_zal SMALLINT, priz_nabedo SMALLINT, priz_prip SMALLINT, priz_cast SMALLINT, c_plan DECIMAL(15,2), ixs_pri_nad VARCHAR(12),
-	c_dis_zad DECIMAL(15,2), kat_pru SMALLINT, c_sch DECIMAL(15,2), cis_zakon SMALLINT, s_sou SMALLINT, s_dgr SMALLINT, poc_vyz INTEGER);
+	c_dis_zad DECIMAL(15,2), kat_pru SMALLINT, c_sch DECIMAL(15,2), cis_zakon SMALLINT, s_sou SMALLINT, s_dgr SMALLINT, poc_vyz INTEGER,
+	-- the columns the contract list and detail select (019 GEvzspriService), typed as EvzspriDto
+	ixp VARCHAR(12), priz_own_pri SMALLINT, lic VARCHAR(4), cis_por INTEGER, c DECIMAL(15,2), priz_zve_vevz SMALLINT, priz_zve_prof SMALLINT,
+	priz_zve_etrz SMALLINT, priz_zve_inen SMALLINT, vz_cislo_vevz VARCHAR(254), vz_cislo_prof VARCHAR(254), vz_cislo_etrz VARCHAR(254),
+	vz_cislo_inen VARCHAR(254), vz_cislo_ivz VARCHAR(254), dat_pri DATETIME, dat_zvz DATETIME, dat_zad_p DATE, dat_zad_s DATE, dat_sml_p DATE,
+	dat_sml_s DATE, dat_kos_p DATE, dat_kos_s DATETIME, dat_real_p DATE, dat_real_s DATETIME, dat_uza_s DATETIME, fin_od SMALLINT,
+	fin_do SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), cj_vz VARCHAR(254), priz_view SMALLINT, typ_fin SMALLINT, lim_zac SMALLINT,
+	priz_revo SMALLINT, priz_kort SMALLINT, poc_init_frs INTEGER, rezim_pri SMALLINT, cis_duz SMALLINT, cis_ner SMALLINT, pri_pri SMALLINT,
+	regi_list SMALLINT, stan_jak SMALLINT, stan_svr SMALLINT, schv_spec SMALLINT, poznamka VARCHAR(254), c_ps DECIMAL(15,2), pred_urc SMALLINT,
+	mena SMALLINT, c_mena DECIMAL(15,2), dat_pred_ozn DATE, priz_pred_ozn SMALLINT, vys_riz SMALLINT, dru_riz SMALLINT, dan_typ SMALLINT,
+	dan_proc DECIMAL(15,2), c_plan_bez DECIMAL(15,2), priz_zad SMALLINT, zast_zad VARCHAR(254), c_nav_bez DECIMAL(15,2), priz_bfin SMALLINT,
+	priz_rs_nad SMALLINT, priz_rs_dil SMALLINT, priz_relcas_m SMALLINT, priz_relcas_c SMALLINT, ixs_aza VARCHAR(12));
 -- Bidders of a contract (evzsesu: offer number por_cis_nab in round cis_por; 019 GUchazeciService, GPapCommon.VratMaxPorCisNabEsu)
 -- and the contracts' book links (evzspac) the bidder list joins.
 CREATE TABLE vas.evzsesu (ixs_pri VARCHAR(12) NOT NULL, cis_por INTEGER, ixs_esu VARCHAR(12) NOT NULL, por_cis_nab SMALLINT,
@@ -185,3 +196,17 @@ CREATE TABLE vas.evzskpu (kat_pru SMALLINT NOT NULL PRIMARY KEY, nazev VARCHAR(1
 CREATE TABLE vas.evzvvzc (ixs_pri VARCHAR(12) NOT NULL, por_cis SMALLINT NOT NULL, ixs_pri_cast VARCHAR(12), c_cast DECIMAL(15,2),
 	proc_cast DECIMAL(5,2), odu_cast VARCHAR(254), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), PRIMARY KEY (ixs_pri, por_cis));
 CREATE TABLE vas.evzvavk (ixs_pri VARCHAR(12) NOT NULL, cis_real VARCHAR(6) NOT NULL);
+-- The code lists and names the document and contract lists join (019 GEvzspidAllDok(VZ)Service, GEvzspriService): procedure
+-- regime, reasons of a shortened deadline and of no regime, priority, qualification and regime states, approved specification,
+-- register list, competition state; the realizers (ekosrea) and the contracts made of a procurement (smlspid).
+CREATE TABLE vas.evzcrez (rezim_pri SMALLINT NOT NULL PRIMARY KEY, rezim_pri_txt VARCHAR(100));
+CREATE TABLE vas.evzcduz (cis_duz SMALLINT NOT NULL PRIMARY KEY, cis_duz_txt VARCHAR(100));
+CREATE TABLE vas.evzcner (cis_ner SMALLINT NOT NULL PRIMARY KEY, cis_ner_txt VARCHAR(100));
+CREATE TABLE vas.evzcpri (pri_pri SMALLINT NOT NULL PRIMARY KEY, pri_pri_txt VARCHAR(100));
+CREATE TABLE vas.evzcsta (stan_jak SMALLINT NOT NULL PRIMARY KEY, stan_jak_txt VARCHAR(100));
+CREATE TABLE vas.evzcsvr (stan_svr SMALLINT NOT NULL PRIMARY KEY, stan_svr_txt VARCHAR(100));
+CREATE TABLE vas.evzcspe (schv_spec SMALLINT NOT NULL PRIMARY KEY, schv_spec_txt VARCHAR(100));
+CREATE TABLE vas.evzcreg (regi_list SMALLINT NOT NULL PRIMARY KEY, regi_list_txt VARCHAR(100));
+CREATE TABLE vas.evzcsso (s_sou SMALLINT NOT NULL PRIMARY KEY, s_sou_txt VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vas.ekosrea (ico VARCHAR(10) NOT NULL, cis_real VARCHAR(6) NOT NULL, nazev VARCHAR(254), PRIMARY KEY (ico, cis_real));
+CREATE TABLE IF NOT EXISTS vas.smlspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, ixs_pri VARCHAR(12), ac_sml VARCHAR(20));

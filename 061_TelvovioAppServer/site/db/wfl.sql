@@ -62,9 +62,12 @@ CREATE TABLE IF NOT EXISTS vas.rakspid (
 CREATE TABLE IF NOT EXISTS vas.rakctra (typ_ak SMALLINT NOT NULL PRIMARY KEY, typ_ak_txt VARCHAR(100));
 
 -- Documents (wflspid): the columns the conversion-request list reads of its input document, its reference number (ixs_cj)
--- and its workflow owner (ixs_fun_akt, Pap approval).
+-- and its workflow owner (ixs_fun_akt, Pap approval); the icon columns the Evz lists read (priz_spis … s_fyz).
 CREATE TABLE IF NOT EXISTS vas.wflspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(254), akt_znacka VARCHAR(50), s_ele SMALLINT, ixs_cj VARCHAR(12), ixs_fun_akt VARCHAR(12),
-	typ_ag SMALLINT, rok_spo_uda SMALLINT, rok_skartace SMALLINT, uzo VARCHAR(12));
+	typ_ag SMALLINT, rok_spo_uda SMALLINT, rok_skartace SMALLINT, uzo VARCHAR(12), priz_spis SMALLINT, stav_pis SMALLINT, s_sgn SMALLINT, s_fyz SMALLINT);
+-- A document's electronic images (wflsepx → wflsixb; typ_elp 0 the image itself): type and file the lists show (016 GEkoTools.AddColumnsElObraz).
+CREATE TABLE IF NOT EXISTS vas.wflsepx (ixp VARCHAR(12) NOT NULL, ixb VARCHAR(12) NOT NULL, typ_elp SMALLINT, aktivita SMALLINT);
+CREATE TABLE IF NOT EXISTS vas.wflsixb (ixb VARCHAR(12) NOT NULL PRIMARY KEY, typ_soub VARCHAR(10), soubor VARCHAR(254), aktivita SMALLINT);
 -- Signature verification history of files not stored in the records (057 GUnsavedFilesSignatureVerificationHistoryService).
 CREATE TABLE IF NOT EXISTS vas.wflhsop (
     por_cislo_hver INTEGER NOT NULL PRIMARY KEY, por_cislo_hver_nad INTEGER,
