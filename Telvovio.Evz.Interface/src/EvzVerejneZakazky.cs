@@ -224,6 +224,8 @@ namespace Telvovio.Evz.Interface
         public GString zmenu_prov;
         public GString znak_s;
         public GInt16 zpu_pod;
+        // The document lists' "vlastnosti" link (029 GGinVlastnostiDataService.LinkTo).
+        public GGinVlastnostiDataDto vlastnosti;
     }
 
     /// <summary>
@@ -437,8 +439,12 @@ namespace Telvovio.Evz.Interface
         public GString s_vz_txt;
         public bool dotaz_frs;
         public List<GEvzFrsDto> dataFrs;
-        // The list's "ControlsSystemAggregated" link (029 GControlsSystemAggregatedService.LinkTo).
+        // The list's links: "ControlsSystemAggregated" (029 GControlsSystemAggregatedService.LinkTo) and the financial control
+        // workflows "stav_fk"/"stav_uk"/"stav_pk" (057 GFinancniKontrolaService.LinkToFK/UK/PK), as Pap's GRzaspriDto holds them.
         public GControlsSystemAggregatedDto ControlsSystemAggregated { get; set; }
+        public Telvovio.Wfl.Interface.GWflvdfkDto stav_fk;
+        public Telvovio.Wfl.Interface.GWflvdfkDto stav_uk;
+        public Telvovio.Wfl.Interface.GWflvdfkDto stav_pk;
     }
 
     /// <summary>
