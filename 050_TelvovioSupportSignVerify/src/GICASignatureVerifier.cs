@@ -12,7 +12,8 @@ namespace Telvovio.Support.SignVerify
 {
     /// <summary>
     /// Trusted verification by the I.CA verification service (060's ICAVerify): the document (and its external
-    /// signatures) go to the service, whose protocol gives one result for each signature report it holds.
+    /// signatures) go to the service, whose protocol (GICAVerify.Report's ICAQverifyValidationReport) gives one result for
+    /// each Signature it holds.
     /// </summary>
     public class GICASignatureVerifier : GCertStoreBasedObject
     {
@@ -66,7 +67,7 @@ namespace Telvovio.Support.SignVerify
                 XmlDocument protocol = new XmlDocument();
                 using (MemoryStream ms = new MemoryStream(report.Protocol))
                     protocol.Load(ms);
-                foreach (XmlElement sig in protocol.SelectNodes("//*[local-name()='SignatureValidationReport']"))
+                foreach (XmlElement sig in protocol.SelectNodes("//*[local-name()='Signatures']/*[local-name()='Signature']"))
                     info.Signatures.Add(ToResult(sig, verifyToTimeUtc));
                 if (keepReport)
                     info.Report = report.Protocol;
@@ -74,28 +75,29 @@ namespace Telvovio.Support.SignVerify
             return info;
         }
 
-        /// <summary>One signature's report: its main indication (TOTAL_PASSED valid, TOTAL_FAILED not, else undecided),
-        /// sub-indication as the reason, signing time and signer.</summary>
+        /// <summary>One signature's report: the indication of its ValidationStatus (TOTAL_PASSED valid, TOTAL_FAILED not,
+        /// else undecided), sub-indication as the reason, signing time and the signer certificate's subject.</summary>
         private static GSignatureVerifyResultDto ToResult(XmlElement sig, DateTime? verifyToTimeUtc)
         {
-            string indication = Text(sig, "MainIndication") ?? Text(sig, "Indication") ?? "";
+            string indication = Text(sig, "ValidationStatus/Indication") ?? "";
             GSignatureVerifyResultDto result = new GSignatureVerifyResultDto();
             result.VerificationPlugin = SignatureVerifyPluginType.Mica;
             result.SignatureValid = indication.EndsWith("PASSED") ? true : indication.EndsWith("FAILED") ? (bool?)false : null;
             result.VerificationStatus = result.SignatureValid == true ? GSignatureVerificationStatus.OK
                 : result.SignatureValid == false ? GSignatureVerificationStatus.ChybnyPodpis : GSignatureVerificationStatus.Neurceno;
-            result.Reason = Text(sig, "SubIndication") ?? "";
-            result.Name = Text(sig, "SignedBy") ?? "";
-            string time = Text(sig, "SigningTime") ?? Text(sig, "ClaimedSigningTime");
+            result.Reason = Text(sig, "ValidationStatus/SubIndication") ?? "";
+            result.Name = Text(sig, "SignerCertificate/Subject") ?? "";
+            string time = Text(sig, "SignedData/SigningTime");
             if (time != null)
                 result.SigningTimeUtc = XmlConvert.ToDateTime(time, XmlDateTimeSerializationMode.Utc);
             result.VerifiedToDateType = verifyToTimeUtc.HasValue ? GVerifiedToTimeType.UserDefined : GVerifiedToTimeType.VerificationTime;
             return result;
         }
 
-        private static string Text(XmlElement parent, string localName)
+        /// <summary>The text of the element at a path of local names ("ValidationStatus/Indication") below the parent.</summary>
+        private static string Text(XmlElement parent, string path)
         {
-            XmlNode node = parent.SelectSingleNode(".//*[local-name()='" + localName + "']");
+            XmlNode node = parent.SelectSingleNode(".//*[local-name()='" + path.Replace("/", "']/*[local-name()='") + "']");
             return node == null ? null : node.InnerText.Trim();
         }
     }

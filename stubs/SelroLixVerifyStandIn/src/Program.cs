@@ -1,0 +1,223 @@
+// Stand-in for the remote signature verification service that 060's ICAVerify calls (CAVerify, SOAP 1.1 splitVerify),
+// which cannot be had here. It listens on 127.0.0.1 (no sign-in: 060 sends its Basic credentials only over https) and
+// reads the request as the native library's stand-in (stubs/SelroLixNative) packages it: SCID the format (CADES, PADES,
+// XADES, ASIC), dataSummary the signed document in base64, signedDataSummary the detached content of an external CAdES
+// signature. It verifies each signature locally: CMS (CAdES, a PDF's /ByteRange signature, ASiC's META-INF/*.p7s over
+// its file) through SignedCms, XAdES through SignedXml: the signature value and the content's digest; the chain's trust
+// and the time asked are not checked. The answer is a protocol in the element names of the report classes
+// (050 GICAVerify.Report: ICAQverifyValidationReport/Signatures/Signature/…/ValidationStatus/Indication): TOTAL_PASSED,
+// or TOTAL_FAILED with HASH_FAILURE (the content's digest differs) or SIG_CRYPTO_FAILURE; a document in which no signature
+// is found INDETERMINATE/FORMAT_FAILURE. The protocol is signed (detached CMS) with the seal given. A request it cannot
+// read gets the service's fault (VerifySigSvcWebServiceException). Each request is printed as "<format> <indications>".
+//   mono SelroLixVerifyStandIn.exe --port N --seal FILE.pfx [--password P]
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net;
+using System.Security;
+using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml;
+using System.Xml.Linq;
+
+namespace SelroLixVerifyStandIn
+{
+	public static class Program
+	{
+		private const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+		private const string Ns = "http://webservice.caverify/";
+		private static X509Certificate2 s_Seal;
+		private static int s_ReportId;
+
+		public static int Main(string[] args)
+		{
+			string port = null, seal = null, password = null;
+			for (int i = 0; i + 1 < args.Length; i += 2)
+			{
+				if (args[i] == "--port") port = args[i + 1];
+				else if (args[i] == "--seal") seal = args[i + 1];
+				else if (args[i] == "--password") password = args[i + 1];
+			}
+			if (port == null || seal == null)
+			{
+				Console.Error.WriteLine("usage: SelroLixVerifyStandIn.exe --port N --seal FILE.pfx [--password P]");
+				return 2;
+			}
+			s_Seal = new X509Certificate2(seal, password);
+			var listener = new HttpListener();
+			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(port) + "/");
+			listener.Start();
+			Console.WriteLine("CAVerify on http://127.0.0.1:" + port + "/");
+			while (true)
+			{
+				HttpListenerContext context = listener.GetContext();
+				string answer;
+				int status = 200;
+				try
+				{
+					answer = Answer(context.Request.InputStream);
+				}
+				catch (Exception e)
+				{
+					status = 500;
+					Console.WriteLine("fault " + e.Message);
+					answer = "<s:Fault><faultcode>s:Server</faultcode><faultstring>" + SecurityElement.Escape(e.Message) + "</faultstring><detail>" +
+						"<VerifySigSvcWebServiceException xmlns='" + Ns + "'><message>" + SecurityElement.Escape(e.Message) + "</message></VerifySigSvcWebServiceException></detail></s:Fault>";
+				}
+				byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='" + Soap + "'><s:Body>" + answer + "</s:Body></s:Envelope>");
+				context.Response.StatusCode = status;
+				context.Response.ContentType = "text/xml; charset=utf-8";
+				context.Response.OutputStream.Write(body, 0, body.Length);
+				context.Response.Close();
+			}
+		}
+
+		private static string Answer(Stream request)
+		{
+			XDocument envelope = XDocument.Load(request);
+			XElement requirement = envelope.Descendants().FirstOrDefault(e => e.Name.LocalName == "requirement");
+			Func<string, string> field = name => requirement?.Elements().FirstOrDefault(e => e.Name.LocalName == name)?.Value ?? "";
+			string format = Encoding.ASCII.GetString(Convert.FromBase64String(field("SCID")));
+			byte[] document = Convert.FromBase64String(field("dataSummary"));
+			byte[] content = Convert.FromBase64String(field("signedDataSummary"));
+			if (document.Length == 0)
+				throw new ArgumentException("no signed document in the request");
+
+			List<XElement> signatures;
+			switch (format)
+			{
+				case "CADES": signatures = VerifyCms(document, content.Length > 0 ? content : null); break;
+				case "PADES": signatures = VerifyPdf(document); break;
+				case "XADES": signatures = VerifyXml(document); break;
+				case "ASIC": signatures = VerifyAsic(document); break;
+				default: throw new ArgumentException("unknown SCID " + format);
+			}
+			if (signatures.Count == 0)
+				signatures.Add(Signature("INDETERMINATE", "FORMAT_FAILURE", null, null));
+			XElement report = new XElement("ICAQverifyValidationReport",
+				new XElement("ReportMetadata", new XElement("Generated", XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc)),
+					new XElement("ServiceVersion", "stand-in"), new XElement("ServiceProfile", "local")),
+				new XElement("ReportID", ++s_ReportId), new XElement("Signatures", signatures));
+			byte[] protocol = Encoding.UTF8.GetBytes(report.ToString(SaveOptions.DisableFormatting));
+			Console.WriteLine(format + " " + string.Join(",", signatures.Select(s => s.Descendants("Indication").First().Value)));
+
+			var cms = new SignedCms(new ContentInfo(protocol), true);
+			cms.ComputeSignature(new CmsSigner(s_Seal));
+			return new XElement(XName.Get("splitVerifyResponse", Ns), new XElement(XName.Get("return", Ns),
+				new XElement(XName.Get("signatureVerificationReport", Ns), new XElement(XName.Get("content", Ns), Convert.ToBase64String(protocol)),
+					new XElement(XName.Get("signature", Ns), Convert.ToBase64String(cms.Encode()))))).ToString(SaveOptions.DisableFormatting);
+		}
+
+		// one Signature of the report: the signer's certificate, the signing time and the indication
+		private static XElement Signature(string indication, string subIndication, X509Certificate2 signer, DateTime? signingTime)
+		{
+			return new XElement("Signature",
+				new XElement("SignatureInfo",
+					new XElement("SignedData", signingTime == null ? null : new XElement("SigningTime", XmlConvert.ToString(signingTime.Value, XmlDateTimeSerializationMode.RoundtripKind))),
+					signer == null ? null : new XElement("SignerCertificate", new XElement("SN", signer.SerialNumber), new XElement("Subject", signer.Subject),
+						new XElement("NotBefore", XmlConvert.ToString(signer.NotBefore, XmlDateTimeSerializationMode.RoundtripKind)),
+						new XElement("NotAfter", XmlConvert.ToString(signer.NotAfter, XmlDateTimeSerializationMode.RoundtripKind)), new XElement("Issuer", signer.Issuer))),
+				new XElement("ValidationInfo",
+					new XElement("ValidationTime", XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc)),
+					new XElement("ValidationStatus", new XElement("Indication", indication), subIndication == null ? null : new XElement("SubIndication", subIndication))));
+		}
+
+		private static List<XElement> VerifyCms(byte[] cmsData, byte[] detachedContent)
+		{
+			SignedCms cms = detachedContent == null ? new SignedCms() : new SignedCms(new ContentInfo(detachedContent), true);
+			cms.Decode(cmsData);
+			var result = new List<XElement>();
+			foreach (SignerInfo signer in cms.SignerInfos)
+			{
+				DateTime? signingTime = signer.SignedAttributes.Cast<CryptographicAttributeObject>().SelectMany(a => a.Values.Cast<AsnEncodedData>())
+					.OfType<Pkcs9SigningTime>().Select(t => (DateTime?)t.SigningTime).FirstOrDefault();
+				string failure = null;
+				try
+				{
+					signer.CheckSignature(true);
+				}
+				catch (CryptographicException)
+				{
+					failure = DigestDiffers(signer, cms.ContentInfo.Content) ? "HASH_FAILURE" : "SIG_CRYPTO_FAILURE";
+				}
+				result.Add(Signature(failure == null ? "TOTAL_PASSED" : "TOTAL_FAILED", failure, signer.Certificate, signingTime));
+			}
+			return result;
+		}
+
+		// the signed messageDigest attribute is not the digest of the content
+		private static bool DigestDiffers(SignerInfo signer, byte[] content)
+		{
+			Pkcs9MessageDigest digest = signer.SignedAttributes.Cast<CryptographicAttributeObject>().SelectMany(a => a.Values.Cast<AsnEncodedData>())
+				.OfType<Pkcs9MessageDigest>().FirstOrDefault();
+			HashAlgorithm hash = (HashAlgorithm)CryptoConfig.CreateFromName(signer.DigestAlgorithm.FriendlyName ?? signer.DigestAlgorithm.Value);
+			return digest != null && hash != null && !digest.MessageDigest.SequenceEqual(hash.ComputeHash(content));
+		}
+
+		// each signature dictionary's /ByteRange [a b c d]: the CMS is the hex string between the two ranges
+		private static List<XElement> VerifyPdf(byte[] pdf)
+		{
+			var result = new List<XElement>();
+			string text = Encoding.GetEncoding(28591).GetString(pdf);
+			foreach (Match m in Regex.Matches(text, @"/ByteRange\s*\[\s*(\d+)\s+(\d+)\s+(\d+)\s+(\d+)\s*\]"))
+			{
+				int[] r = Enumerable.Range(1, 4).Select(i => int.Parse(m.Groups[i].Value)).ToArray();
+				byte[] signed = pdf.Skip(r[0]).Take(r[1]).Concat(pdf.Skip(r[2]).Take(r[3])).ToArray();
+				string hex = text.Substring(r[0] + r[1], r[2] - r[0] - r[1]).Trim('<', '>', ' ');
+				byte[] der = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(2 * i, 2), 16)).ToArray();
+				// the padding after the DER sequence: its length from the header
+				int n = der[1] < 0x80 ? 0 : der[1] & 0x7F, length = der[1] < 0x80 ? der[1] : der.Skip(2).Take(n).Aggregate(0, (l, b) => l << 8 | b);
+				result.AddRange(VerifyCms(der.Take(2 + n + length).ToArray(), signed));
+			}
+			return result;
+		}
+
+		private static List<XElement> VerifyXml(byte[] xml)
+		{
+			var doc = new XmlDocument { PreserveWhitespace = true, XmlResolver = null };
+			doc.Load(new MemoryStream(xml));
+			var result = new List<XElement>();
+			foreach (XmlElement element in doc.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl).OfType<XmlElement>().ToList())
+			{
+				var signedXml = new SignedXml(doc);
+				signedXml.LoadXml(element);
+				X509Certificate2 signer = signedXml.KeyInfo.OfType<KeyInfoX509Data>().SelectMany(d => d.Certificates.Cast<X509Certificate2>()).FirstOrDefault();
+				bool valid = signer != null && signedXml.CheckSignature(signer, true);
+				result.Add(Signature(valid ? "TOTAL_PASSED" : "TOTAL_FAILED", valid ? null : "SIG_CRYPTO_FAILURE", signer, null));
+			}
+			return result;
+		}
+
+		// ASiC-S: META-INF/*.p7s over the container's one file
+		private static List<XElement> VerifyAsic(byte[] asic)
+		{
+			using (var zip = new ZipArchive(new MemoryStream(asic)))
+			{
+				ZipArchiveEntry file = zip.Entries.FirstOrDefault(e => !e.FullName.StartsWith("META-INF/") && e.FullName != "mimetype");
+				var result = new List<XElement>();
+				foreach (ZipArchiveEntry signature in zip.Entries.Where(e => e.FullName.StartsWith("META-INF/") && e.FullName.EndsWith(".p7s")))
+				{
+					if (file != null)
+						result.AddRange(VerifyCms(Read(signature), Read(file)));
+				}
+				return result;
+			}
+		}
+
+		private static byte[] Read(ZipArchiveEntry entry)
+		{
+			using (var ms = new MemoryStream())
+			{
+				using (Stream s = entry.Open())
+					s.CopyTo(ms);
+				return ms.ToArray();
+			}
+		}
+	}
+}

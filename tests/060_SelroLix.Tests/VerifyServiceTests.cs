@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Pkcs;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
+using SelroLix.Exceptions;
+using Telvovio.General;
+using Telvovio.Security.Service;
+using Telvovio.Support.SignVerify;
+using Xunit;
+
+namespace SelroLix.Tests
+{
+    /// <summary>
+    /// Trusted verification as 050's GSignatureVerifier demands it (GICASignatureVerifier -> 060 ICAVerify): the document
+    /// goes through the native library's stand-in (stubs/SelroLixNative) to the verification service's stand-in
+    /// (stubs/SelroLixVerifyStandIn on 127.0.0.1), whose signed protocol is checked against its seal, a root of this user
+    /// (Mono's store under XDG_CONFIG_HOME).
+    /// </summary>
+    public sealed class VerifyServiceTests : IDisposable
+    {
+        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "sl17-" + Guid.NewGuid().ToString("N"));
+
+        public VerifyServiceTests()
+        {
+            Directory.CreateDirectory(m_Dir);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(m_Dir, "config"));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(m_Dir, true);
+        }
+
+        // a self-signed certificate with its key as PFX (Mono does not load keys whose parameters are shorter than their
+        // length: a new key until they fill it)
+        private static byte[] NewPfx(string subject)
+        {
+            AsymmetricCipherKeyPair key;
+            RsaPrivateCrtKeyParameters k;
+            do
+            {
+                using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048))
+                    key = DotNetUtilities.GetRsaKeyPair(rsa.ExportParameters(true));
+                k = (RsaPrivateCrtKeyParameters)key.Private;
+            }
+            while ((k.Exponent.BitLength + 7) / 8 != 256 || !Array.TrueForAll(new[] { k.P, k.Q, k.DP, k.DQ, k.QInv }, v => (v.BitLength + 7) / 8 == 128));
+            X509V3CertificateGenerator g = new X509V3CertificateGenerator();
+            g.SetSerialNumber(BigInteger.ProbablePrime(64, new Random()));
+            g.SetIssuerDN(new X509Name(subject));
+            g.SetSubjectDN(new X509Name(subject));
+            g.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+            g.SetNotAfter(DateTime.UtcNow.AddYears(1));
+            g.SetPublicKey(key.Public);
+            Pkcs12Store p12 = new Pkcs12StoreBuilder().Build();
+            p12.SetKeyEntry("k", new AsymmetricKeyEntry(key.Private), new[] { new X509CertificateEntry(g.Generate(new Asn1SignatureFactory("SHA256WITHRSA", key.Private))) });
+            using (MemoryStream ms = new MemoryStream())
+            {
+                p12.Save(ms, "sl17".ToCharArray(), new SecureRandom());
+                return ms.ToArray();
+            }
+        }
+
+        private static GFileSignatureVerificationInfo Verify(int port, byte[] file, string filename, params byte[][] externalSignatures)
+        {
+            var config = new GFileSignaturesVerificationConfig(file, filename, false, DateTime.Now, null, null)
+            {
+                DemandTrustedVerification = true,
+                IcaVerifyUrl = "http://127.0.0.1/verify",
+                IcaVerifyUser = "ginis",
+                IcaVerifyPassword = "tajne",
+                ExternalSignatures = externalSignatures.ToList()
+            };
+            config.Port = port;
+            return new GSignatureVerifier().VerifySignatures(config);
+        }
+
+        [Fact]
+        public void SignedDocument_VerifiesAtTheService_ChangedOneFails_NonCmsSignatureRefused()
+        {
+            byte[] sealPfx = NewPfx("CN=Verify seal sl17");
+            string sealFile = Path.Combine(m_Dir, "seal.pfx");
+            File.WriteAllBytes(sealFile, sealPfx);
+
+            byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
+            SignedCms cms = new SignedCms(new ContentInfo(data));
+            CmsSigner signer = new CmsSigner(new X509Certificate2(NewPfx("CN=Signer sl17"), "sl17"));
+            signer.SignedAttributes.Add(new Pkcs9SigningTime(DateTime.UtcNow));
+            cms.ComputeSignature(signer);
+            byte[] p7m = cms.Encode();
+
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string standIn = Path.Combine(Path.GetDirectoryName(typeof(VerifyServiceTests).Assembly.Location), "SelroLixVerifyStandIn.exe");
+            using (Process service = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --seal \"{sealFile}\" --password sl17")
+                { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                try
+                {
+                    Assert.StartsWith("CAVerify on", service.StandardOutput.ReadLine());
+                    // the protocol's seal is no root of this user yet: the protocol is refused (108)
+                    GException untrusted = Assert.Throws<GException>(() => Verify(port, p7m, "smlouva.txt.p7m"));
+                    Assert.Equal(108, Assert.IsType<MimeLix>(untrusted.InnerException).ErrorCode);
+                    Assert.Equal("CADES TOTAL_PASSED", service.StandardOutput.ReadLine());
+                    X509Store root = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+                    root.Open(OpenFlags.ReadWrite);
+                    root.Add(new X509Certificate2(new X509Certificate2(sealPfx, "sl17").RawData));
+                    root.Close();
+
+                    GSignatureVerifyResultDto signature = Assert.Single(Verify(port, p7m, "smlouva.txt.p7m").Signatures);
+                    Assert.True(signature.SignatureValid);
+                    Assert.Equal("CN=Signer sl17", signature.Name);
+                    Assert.Equal("CADES TOTAL_PASSED", service.StandardOutput.ReadLine());
+
+                    // the signed text inside changed ("22" -> "23")
+                    int at = Enumerable.Range(0, p7m.Length - data.Length).First(i => p7m.Skip(i).Take(data.Length).SequenceEqual(data));
+                    p7m[at + data.Length - 1] = (byte)'3';
+                    signature = Assert.Single(Verify(port, p7m, "smlouva.txt.p7m").Signatures);
+                    Assert.False(signature.SignatureValid);
+                    Assert.Equal("HASH_FAILURE", signature.Reason);
+
+                    // an external signature that is no CMS: the native library finds no signature in it (2), nothing is sent
+                    GException refused = Assert.Throws<GException>(() => Verify(port, data, "smlouva.pdf", data));
+                    Assert.Equal(2, Assert.IsType<MimeLix>(refused.InnerException).ErrorCode);
+                }
+                finally
+                {
+                    service.Kill();
+                }
+            }
+        }
+    }
+}
