@@ -8,9 +8,9 @@ using Xunit;
 namespace SelroLix.Tests
 {
     /// <summary>
-    /// The client of the remote signature verification service (ICAVerify) on its configuration file. The verification
-    /// itself hands the document to the native SelroLix library (not to be had here) before the service is called, so
-    /// only what the client decides before that runs: its configuration and the document's type.
+    /// The client of the remote signature verification service (ICAVerify) on its configuration file: what the client
+    /// decides before the native library and the service are called (VerifyServiceTests): its configuration and the
+    /// document's type.
     /// </summary>
     public sealed class ICAVerifyTests : IDisposable
     {
