@@ -49,32 +49,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
         }
 
         /// <summary>The signed-in caller of the request, as the host's adapter reports it.</summary>
-        private sealed class Caller : IGHttpContextAdapter
-        {
-            public string LogonUserName;
-            public bool IsAuthenticated => LogonUserName != null;
-            public string RequestMethod => "POST";
-            public IEnumerable<string> GetRequestQuery(string name) => new string[0];
-            public Stream GetInputStream() => Stream.Null;
-            public string GetRequestHeader(string header) => null;
-            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
-            public void SetResponseHeader(string header, string value) { }
-            public string GetMetadata(HttpMetadata httpMetadata) =>
-                httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
-            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
-            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
-        }
-
-        private sealed class CallContext : IAibCallContext
-        {
-            public AibModules Module => AibModules.ISZR;
-            public string SoapMethodName => "IszrRosPridelIco";
-            public string RequestID { get; } = Guid.NewGuid().ToString("N");
-            public IGHttpContextAdapter HttpContextAdapter { get; set; }
-            public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
-            public void EndRequest() { }
-        }
-
         private readonly Settings m_oSettings = new Settings();
         private readonly HttpListener m_Listener = new HttpListener();
         private readonly string m_LogFolder = Path.Combine(Path.GetTempPath(), "aib-" + Guid.NewGuid().ToString("N"));
@@ -143,7 +117,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         private static E16 Service(string logonUserName)
         {
             E16 service = new E16();
-            ((IGConfigurable)service).Configure(new CallContext { HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
+            ((IGConfigurable)service).Configure(new CallContext { Module = AibModules.ISZR, SoapMethodName = "IszrRosPridelIco", HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
             return service;
         }
 
@@ -208,7 +182,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
             HttpContext.Current = request;
             Answer(new RuianVyhledejPrvekOkres2ResponseType { Any = new[] { odpoved } });
             E249i service = new E249i();
-            ((IGConfigurable)service).Configure(new CallContext { HttpContextAdapter = new Caller { LogonUserName = "URAD\\spisovka" } });
+            ((IGConfigurable)service).Configure(new CallContext { Module = AibModules.ISZR, SoapMethodName = "IszrRosPridelIco", HttpContextAdapter = new Caller { LogonUserName = "URAD\\spisovka" } });
 
             RuianVyhledejPrvekOkres2ResponseType response = service.IszrRuianVyhledejPrvekOkres2(new RuianVyhledejPrvekOkres2Type { ZadostInfo = Request().ZadostInfo, Any = new[] { zadost } });
 

@@ -42,32 +42,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
             public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
         }
 
-        private sealed class Caller : IGHttpContextAdapter
-        {
-            public string LogonUserName;
-            public bool IsAuthenticated => LogonUserName != null;
-            public string RequestMethod => "POST";
-            public IEnumerable<string> GetRequestQuery(string name) => new string[0];
-            public Stream GetInputStream() => Stream.Null;
-            public string GetRequestHeader(string header) => null;
-            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
-            public void SetResponseHeader(string header, string value) { }
-            public string GetMetadata(HttpMetadata httpMetadata) =>
-                httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
-            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
-            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
-        }
-
-        private sealed class CallContext : IAibCallContext
-        {
-            public AibModules Module => AibModules.Cnb;
-            public string SoapMethodName => "invokeAbokWebService";
-            public string RequestID { get; } = Guid.NewGuid().ToString("N");
-            public IGHttpContextAdapter HttpContextAdapter { get; set; }
-            public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
-            public void EndRequest() { }
-        }
-
         private readonly HttpListener m_Listener = new HttpListener();
         private readonly string m_Url;
         private readonly string m_LogFolder = Path.Combine(Path.GetTempPath(), "cnb-" + Guid.NewGuid().ToString("N"));
@@ -119,7 +93,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         private static Cnb Service(string logonUserName)
         {
             Cnb service = new Cnb();
-            ((IGConfigurable)service).Configure(new CallContext { HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
+            ((IGConfigurable)service).Configure(new CallContext { Module = AibModules.Cnb, SoapMethodName = "invokeAbokWebService", HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
             return service;
         }
 

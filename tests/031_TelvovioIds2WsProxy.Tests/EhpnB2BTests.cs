@@ -38,32 +38,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
             public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
         }
 
-        private sealed class Caller : IGHttpContextAdapter
-        {
-            public string LogonUserName;
-            public bool IsAuthenticated => true;
-            public string RequestMethod => "POST";
-            public IEnumerable<string> GetRequestQuery(string name) => new string[0];
-            public Stream GetInputStream() => Stream.Null;
-            public string GetRequestHeader(string header) => null;
-            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
-            public void SetResponseHeader(string header, string value) { }
-            public string GetMetadata(HttpMetadata httpMetadata) =>
-                httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
-            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
-            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
-        }
-
-        private sealed class CallContext : IAibCallContext
-        {
-            public AibModules Module => AibModules.EhpnB2B;
-            public string SoapMethodName { get; set; }
-            public string RequestID { get; } = Guid.NewGuid().ToString("N");
-            public IGHttpContextAdapter HttpContextAdapter { get; set; }
-            public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
-            public void EndRequest() { }
-        }
-
         private sealed class SystemConfiguration : IGSystemConfiguration
         {
             public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
@@ -175,7 +149,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         private static T Service<T>(T service, string method, string logonUserName) where T : IGConfigurable
         {
-            service.Configure(new CallContext { SoapMethodName = method, HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
+            service.Configure(new CallContext { Module = AibModules.EhpnB2B, SoapMethodName = method, HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
             return service;
         }
 

@@ -26,32 +26,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
     [Collection("AIB host settings")]
     public sealed class IsirPronomTests : IDisposable
     {
-        private sealed class Caller : IGHttpContextAdapter
-        {
-            public string LogonUserName;
-            public bool IsAuthenticated => true;
-            public string RequestMethod => "POST";
-            public IEnumerable<string> GetRequestQuery(string name) => new string[0];
-            public Stream GetInputStream() => Stream.Null;
-            public string GetRequestHeader(string header) => null;
-            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
-            public void SetResponseHeader(string header, string value) { }
-            public string GetMetadata(HttpMetadata httpMetadata) =>
-                httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
-            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
-            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
-        }
-
-        private sealed class CallContext : IAibCallContext
-        {
-            public AibModules Module { get; set; }
-            public string SoapMethodName { get; set; }
-            public string RequestID { get; } = Guid.NewGuid().ToString("N");
-            public IGHttpContextAdapter HttpContextAdapter { get; set; }
-            public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
-            public void EndRequest() { }
-        }
-
         private static T Service<T>(AibModules module, string method, string logonUserName) where T : new()
         {
             var service = new T();

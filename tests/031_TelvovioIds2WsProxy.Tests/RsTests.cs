@@ -35,32 +35,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
             public XElement GetXElement(string elementName, IAibCallContext context) => null;
         }
 
-        private sealed class Caller : IGHttpContextAdapter
-        {
-            public string LogonUserName;
-            public bool IsAuthenticated => LogonUserName != null;
-            public string RequestMethod => "POST";
-            public IEnumerable<string> GetRequestQuery(string name) => new string[0];
-            public Stream GetInputStream() => Stream.Null;
-            public string GetRequestHeader(string header) => null;
-            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
-            public void SetResponseHeader(string header, string value) { }
-            public string GetMetadata(HttpMetadata httpMetadata) =>
-                httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
-            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
-            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
-        }
-
-        private sealed class CallContext : IAibCallContext
-        {
-            public AibModules Module => AibModules.RS;
-            public string SoapMethodName => "SignFile";
-            public string RequestID { get; } = Guid.NewGuid().ToString("N");
-            public IGHttpContextAdapter HttpContextAdapter { get; set; }
-            public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
-            public void EndRequest() { }
-        }
-
         private readonly string m_LogFolder = Path.Combine(Path.GetTempPath(), "rs-" + Guid.NewGuid().ToString("N"));
 
         public RsTests()
@@ -79,7 +53,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         private static Rs Service(string logonUserName)
         {
             Rs service = new Rs();
-            ((IGConfigurable)service).Configure(new CallContext { HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
+            ((IGConfigurable)service).Configure(new CallContext { Module = AibModules.RS, SoapMethodName = "SignFile", HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
             return service;
         }
 

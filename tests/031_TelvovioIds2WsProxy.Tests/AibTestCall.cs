@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Telvovio.Aib.Server;
+using Telvovio.App.Core;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+
+namespace Telvovio.Ids2.WsProxy.Tests
+{
+    /// <summary>The calling user as the ASMX host hands it to an AIB gateway method (the tests' one copy).</summary>
+    internal sealed class Caller : IGHttpContextAdapter
+    {
+        public string LogonUserName;
+        public bool IsAuthenticated => LogonUserName != null;
+        public string RequestMethod => "POST";
+        public IEnumerable<string> GetRequestQuery(string name) => new string[0];
+        public Stream GetInputStream() => Stream.Null;
+        public string GetRequestHeader(string header) => null;
+        public IEnumerable<string> GetRequestHeaderValues(string header) => null;
+        public void SetResponseHeader(string header, string value) { }
+        public string GetMetadata(HttpMetadata httpMetadata) =>
+            httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
+        public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
+        public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
+    }
+
+    /// <summary>The call context of one gateway method (module and SOAP method as the host binds them).</summary>
+    internal sealed class CallContext : IAibCallContext
+    {
+        public AibModules Module { get; set; }
+        public string SoapMethodName { get; set; }
+        public string RequestID { get; } = Guid.NewGuid().ToString("N");
+        public IGHttpContextAdapter HttpContextAdapter { get; set; }
+        public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
+        public void EndRequest() { }
+    }
+}
