@@ -16,6 +16,7 @@
 // XML. Printed as "<path> <Key of type ico> <root of the Body's data>" or "<path> <status> <code>".
 //   mono EhpnStandIn.exe --port N
 using System;
+using static SoapHost;
 using System.Collections.Generic;
 using System.Net;
 using System.Security.Cryptography.Pkcs;
@@ -32,45 +33,16 @@ namespace EhpnStandIn
 
 		public static int Main(string[] args)
 		{
-			if (args.Length != 2 || args[0] != "--port")
+			return SoapHost.Run("EhpnStandIn.exe", "eHPN", args, Answer, context =>
 			{
-				Console.Error.WriteLine("usage: EhpnStandIn.exe --port N");
-				return 2;
-			}
-			var listener = new HttpListener();
-			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[1]) + "/");
-			listener.Start();
-			Console.WriteLine("eHPN on http://127.0.0.1:" + args[1] + "/");
-			while (true)
-			{
-				HttpListenerContext context = listener.GetContext();
 				if (context.Request.Url.AbsolutePath.StartsWith("/mpsv/"))
-				{
 					Mpsv(context);
-					continue;
-				}
-				if (context.Request.Url.AbsolutePath.StartsWith("/adis/"))
-				{
+				else if (context.Request.Url.AbsolutePath.StartsWith("/adis/"))
 					Adis(context);
-					continue;
-				}
-				string answer;
-				int status = 200;
-				try
-				{
-					answer = Answer(context.Request);
-				}
-				catch (Exception e)
-				{
-					status = 500;
-					answer = "<s:Fault xmlns:s='" + Soap + "'><faultcode>s:Client</faultcode><faultstring>" + System.Security.SecurityElement.Escape(e.Message) + "</faultstring></s:Fault>";
-				}
-				byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='" + Soap + "'><s:Body>" + answer + "</s:Body></s:Envelope>");
-				context.Response.StatusCode = status;
-				context.Response.ContentType = "text/xml; charset=utf-8";
-				context.Response.OutputStream.Write(body, 0, body.Length);
-				context.Response.Close();
-			}
+				else
+					return false;
+				return true;
+			});
 		}
 
 		private static string Answer(HttpListenerRequest request)
@@ -250,16 +222,6 @@ namespace EhpnStandIn
 			context.Response.ContentType = contentType;
 			context.Response.OutputStream.Write(body, 0, body.Length);
 			context.Response.Close();
-		}
-
-		private static XmlElement Child(XmlElement parent, string localName)
-		{
-			if (parent == null)
-				return null;
-			foreach (XmlNode node in parent.ChildNodes)
-				if (node is XmlElement element && element.LocalName == localName)
-					return element;
-			return null;
 		}
 	}
 }

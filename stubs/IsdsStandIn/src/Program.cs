@@ -22,35 +22,7 @@ namespace IsdsStandIn
 
 		public static int Main(string[] args)
 		{
-			if (args.Length != 2 || args[0] != "--port")
-			{
-				Console.Error.WriteLine("usage: IsdsStandIn.exe --port N");
-				return 2;
-			}
-			var listener = new HttpListener();
-			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[1]) + "/");
-			listener.Start();
-			Console.WriteLine("ISDS on http://127.0.0.1:" + args[1] + "/");
-			while (true)
-			{
-				HttpListenerContext context = listener.GetContext();
-				string answer;
-				int status = 200;
-				try
-				{
-					answer = Answer(context.Request);
-				}
-				catch (Exception e)
-				{
-					status = 500;
-					answer = "<s:Fault xmlns:s='" + Soap + "'><faultcode>s:Client</faultcode><faultstring>" + SecurityElement(e.Message) + "</faultstring></s:Fault>";
-				}
-				byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='" + Soap + "'><s:Body>" + answer + "</s:Body></s:Envelope>");
-				context.Response.StatusCode = status;
-				context.Response.ContentType = "text/xml; charset=utf-8";
-				context.Response.OutputStream.Write(body, 0, body.Length);
-				context.Response.Close();
-			}
+			return SoapHost.Run("IsdsStandIn.exe", "ISDS", args, Answer);
 		}
 
 		private static string SecurityElement(string text) => System.Security.SecurityElement.Escape(text);

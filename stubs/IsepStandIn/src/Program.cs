@@ -8,6 +8,7 @@
 // Each call is printed as "<operation> <IdPrestupku> <OVM>".
 //   mono IsepStandIn.exe --port N
 using System;
+using static SoapHost;
 using System.Collections.Generic;
 using System.Net;
 using System.Text;
@@ -24,35 +25,7 @@ namespace IsepStandIn
 
 		public static int Main(string[] args)
 		{
-			if (args.Length != 2 || args[0] != "--port")
-			{
-				Console.Error.WriteLine("usage: IsepStandIn.exe --port N");
-				return 2;
-			}
-			var listener = new HttpListener();
-			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[1]) + "/");
-			listener.Start();
-			Console.WriteLine("ISEP on http://127.0.0.1:" + args[1] + "/");
-			while (true)
-			{
-				HttpListenerContext context = listener.GetContext();
-				string answer;
-				int status = 200;
-				try
-				{
-					answer = Answer(context.Request);
-				}
-				catch (Exception e)
-				{
-					status = 500;
-					answer = "<s:Fault xmlns:s='" + Soap + "'><faultcode>s:Client</faultcode><faultstring>" + System.Security.SecurityElement.Escape(e.Message) + "</faultstring></s:Fault>";
-				}
-				byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='" + Soap + "'><s:Body>" + answer + "</s:Body></s:Envelope>");
-				context.Response.StatusCode = status;
-				context.Response.ContentType = "text/xml; charset=utf-8";
-				context.Response.OutputStream.Write(body, 0, body.Length);
-				context.Response.Close();
-			}
+			return SoapHost.Run("IsepStandIn.exe", "ISEP", args, Answer);
 		}
 
 		private static string Answer(HttpListenerRequest request)
@@ -113,14 +86,6 @@ namespace IsepStandIn
 					root.AppendChild(answer.ImportNode(element, true));
 			}
 			return root.OuterXml;
-		}
-
-		private static XmlElement Child(XmlElement parent, string localName)
-		{
-			foreach (XmlNode node in parent.ChildNodes)
-				if (node is XmlElement element && element.LocalName == localName)
-					return element;
-			return null;
 		}
 	}
 }

@@ -5,6 +5,7 @@
 // or without ZpravaData gets a SOAP fault. Each call is printed as "<method> <request element> <batch>".
 //   mono IsossStandIn.exe --port N
 using System;
+using static SoapHost;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -20,35 +21,7 @@ namespace IsossStandIn
 
 		public static int Main(string[] args)
 		{
-			if (args.Length != 2 || args[0] != "--port")
-			{
-				Console.Error.WriteLine("usage: IsossStandIn.exe --port N");
-				return 2;
-			}
-			var listener = new HttpListener();
-			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[1]) + "/");
-			listener.Start();
-			Console.WriteLine("ISoSS on http://127.0.0.1:" + args[1] + "/");
-			while (true)
-			{
-				HttpListenerContext context = listener.GetContext();
-				string answer;
-				int status = 200;
-				try
-				{
-					answer = Answer(context.Request);
-				}
-				catch (Exception e)
-				{
-					status = 500;
-					answer = "<s:Fault xmlns:s='" + Soap + "'><faultcode>s:Client</faultcode><faultstring>" + System.Security.SecurityElement.Escape(e.Message) + "</faultstring></s:Fault>";
-				}
-				byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='" + Soap + "'><s:Body>" + answer + "</s:Body></s:Envelope>");
-				context.Response.StatusCode = status;
-				context.Response.ContentType = "text/xml; charset=utf-8";
-				context.Response.OutputStream.Write(body, 0, body.Length);
-				context.Response.Close();
-			}
+			return SoapHost.Run("IsossStandIn.exe", "ISoSS", args, Answer);
 		}
 
 		private static string Answer(HttpListenerRequest request)
@@ -86,14 +59,6 @@ namespace IsossStandIn
 				answerData.SetAttribute("ID", data.GetAttribute("ID"));
 			answerData.AppendChild(answer.CreateElement("cmn", "DavkaIdZpracovani", Common)).InnerText = batch;
 			return root.OuterXml;
-		}
-
-		private static XmlElement Child(XmlElement parent, string localName)
-		{
-			foreach (XmlNode node in parent.ChildNodes)
-				if (node is XmlElement element && element.LocalName == localName)
-					return element;
-			return null;
 		}
 	}
 }
