@@ -1,6 +1,7 @@
 using System;
 using Telvovio.Adm.Interface;
 using Telvovio.General;
+using Telvovio.ModuleTests;
 using Telvovio.Psr.Interface;
 using Xunit;
 
@@ -12,7 +13,7 @@ namespace Telvovio.Psr.Server.Tests
     /// </summary>
     public class RegistrationTests : IDisposable
     {
-        private readonly PsrServerSession m_Session = new PsrServerSession();
+        private readonly ModuleSession m_Session = new ModuleSession("core.sql", "adm.sql", "controlslogic.sql");
 
         public void Dispose() { m_Session.Dispose(); }
 
