@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Telvovio.ControlsLogic.Server.Tests;
 using Telvovio.Eko.Client;
 using Telvovio.Eko.Interface;
 using Telvovio.General;
@@ -14,21 +15,6 @@ using Xunit;
 
 namespace Telvovio.Eko.Server.Tests
 {
-    /// <summary>The client asks the session's server context for each object (026 GActivator -> IGServerContext.CreateObject).</summary>
-    public class EkoAppContext : IGAppContext
-    {
-        public IGServerContext Context;
-        public object GetAppLogic(Type alType) { return Context.CreateObject(Guid.NewGuid().ToString("N"), alType.FullName); }
-        public void SaveTicket(string ticketId) { }
-        public string LoadTicket() { return null; }
-        public string DefaultApplication() { return "test"; }
-    }
-
-    public class EkoUserProcess : GUserProcess
-    {
-        public EkoUserProcess(IGAppContext context) : base(GCommon.ApplicationType.GUI_WINDOWS) { AppContext = context; }
-    }
-
     /// <summary>A signed-in login process over the same application context (014's init steps need one).</summary>
     public class EkoLoginUserProcess : GInitialSequenceUserProcess
     {
@@ -74,7 +60,7 @@ namespace Telvovio.Eko.Server.Tests
             m_context.SetObject(GApplicationCommon.ComputerSettingsSerializationName, new GComputerSettings());
             m_context.SetObject(GApplicationCommon.EkoParamsSerializationName, new GEkoParams { Ico = (GString)"00012345", Ucs = (GString)"UCS1", Rok = (GInt16)2026 });
             m_context.SetServerContextInternalDatabase(m_db);
-            m_client = new EkoUserProcess(new EkoAppContext { Context = m_context });
+            m_client = new SessionUserProcess(new SessionAppContext { Context = m_context });
         }
 
         private void Book(string ixp, string ico, int rok, string nazev, int aktivita)
@@ -597,7 +583,7 @@ namespace Telvovio.Eko.Server.Tests
         {
             Book("DEN000000005", "00012345", 2026, "Pokladna", 100);
             m_db.Commit();
-            var process = new EkoLoginUserProcess(new EkoAppContext { Context = m_context });
+            var process = new EkoLoginUserProcess(new SessionAppContext { Context = m_context });
             var parameters = new System.Collections.Generic.Dictionary<string, string> { { "ixp_den", "ABC" } };
             var config = new GEkoBookInitStepConfiguration { ContentId = "ucto", YearFilterType = GEkoBookYearFilterType.CurrentOnly, TypAgFilter = new short[] { 1 }, EnableYearBooks = false };
             var context = new GInitialSequenceContext(new System.Collections.Generic.List<string>(), parameters, new System.Collections.Generic.List<IGInitialSequenceStepContext> { config }, process);
