@@ -18,12 +18,6 @@ namespace Telvovio.Support.ExtData.Tests
     [Collection("System configuration")]
     public sealed class AresTests : IDisposable
     {
-        private sealed class SystemConfiguration : IGSystemConfiguration
-        {
-            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
-            public string GetSystemParameter(string name, string defaultValue) => Values.TryGetValue(name, out string v) ? v : defaultValue;
-        }
-
         private readonly SystemConfiguration m_Configuration = new SystemConfiguration();
         private readonly string m_Register = Path.GetTempFileName();
         private readonly Process m_Ares;

@@ -18,32 +18,8 @@ namespace Telvovio.Support.ExtData.Tests
     [Collection("System configuration")]
     public sealed class BlockchainNotariusTests : IDisposable
     {
-        private sealed class SystemConfiguration : IGSystemConfiguration
-        {
-            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
-            public string GetSystemParameter(string name, string defaultValue) => Values.TryGetValue(name, out string v) ? v : defaultValue;
-        }
-
-        private sealed class Vault : IGSecuredVault
-        {
-            private sealed class Password : IPasswordSecret
-            {
-                public string Secret { get; set; }
-                public bool Exists => Secret != null;
-                public string Path => "gin_bchain_psw";
-                public SecretScope Scope => SecretScope.Machine;
-                public string VaultId => "test";
-                public void Dispose() { }
-            }
-            public string Secret;
-            public string Name => "test";
-            public string Id => "test";
-            public IPasswordSecret GetPasswordSecret(string path) => new Password { Secret = path == "gin_bchain_psw" ? Secret : null };
-            public ICertificateSecret GetCertificateSecret(string path) => null;
-        }
-
         private readonly SystemConfiguration m_Configuration = new SystemConfiguration();
-        private readonly Vault m_Vault = new Vault { Secret = "tajne" };
+        private readonly Vault m_Vault = new Vault { Path = "gin_bchain_psw", Secret = "tajne" };
         private readonly Process m_Notarius;
         private readonly List<string> m_Printed = new List<string>();
 

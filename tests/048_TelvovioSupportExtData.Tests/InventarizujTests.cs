@@ -19,29 +19,6 @@ namespace Telvovio.Support.ExtData.Tests
     [Collection("System configuration")]
     public sealed class InventarizujTests : IDisposable
     {
-        private sealed class SystemConfiguration : IGSystemConfiguration
-        {
-            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
-            public string GetSystemParameter(string name, string defaultValue) => Values.TryGetValue(name, out string v) ? v : defaultValue;
-        }
-
-        private sealed class Vault : IGSecuredVault
-        {
-            private sealed class Password : IPasswordSecret
-            {
-                public string Secret { get; set; }
-                public bool Exists => Secret != null;
-                public string Path => "maj_invcz_pwd";
-                public SecretScope Scope => SecretScope.Machine;
-                public string VaultId => "test";
-                public void Dispose() { }
-            }
-            public string Name => "test";
-            public string Id => "test";
-            public IPasswordSecret GetPasswordSecret(string path) => new Password { Secret = path == "maj_invcz_pwd" ? "tajne" : null };
-            public ICertificateSecret GetCertificateSecret(string path) => null;
-        }
-
         private readonly SystemConfiguration m_Configuration = new SystemConfiguration();
         private readonly Process m_Service;
         private readonly List<string> m_Printed = new List<string>();
@@ -67,7 +44,7 @@ namespace Telvovio.Support.ExtData.Tests
             m_Configuration.Values["maj_invcz_url"] = m_Url + "/api-client/";
             m_Configuration.Values["maj_invcz_login"] = "majetek@urad.cz";
             GComponentCatalog.ReplaceRegistration<IGSystemConfiguration>(m_Configuration);
-            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault());
+            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault { Path = "maj_invcz_pwd", Secret = "tajne" });
             GServiceCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current);
         }
 
