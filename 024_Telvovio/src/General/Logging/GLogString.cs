@@ -52,6 +52,11 @@ namespace Telvovio.General {
             }
         }
 
+        /// <summary>The same with a plain text (041's callers give a string).</summary>
+        public static void Trace(this IGLogger logger, Func<string> text, params Func<object>[] args) {
+            logger.Trace(() => (GLogString)text(), args);
+        }
+
         public static void Debug(this IGLogger logger, GLogString text, params object[] args) {
             logger.LogFull(GLogLevel.Debug, false, null, text.Text, args);
         }
