@@ -1,4 +1,5 @@
 using System;
+using static StandInProcess;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -48,15 +49,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
                 RedirectStandardOutput = true,
             });
             Assert.StartsWith("Serving", m_Host.StandardOutput.ReadLine());
-        }
-
-        private static int FreePort()
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
         }
 
         [Fact]

@@ -85,19 +85,8 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         public EhpnB2BTests()
         {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string standIn = Path.Combine(Path.GetDirectoryName(typeof(EhpnB2BTests).Assembly.Location), "EhpnStandIn.exe");
-            m_Ehpn = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.StartsWith("eHPN on", m_Ehpn.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = m_Ehpn.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
+            int port = StandInProcess.FreePort();
+            m_Ehpn = StandInProcess.Start("EhpnStandIn.exe", $"--port {port}", "eHPN on", m_Printed);
 
             // the technical user's certificate of the OVM (self-signed, CN=eHPN SO test), by whose thumbprint the
             // server finds it in the store

@@ -52,20 +52,9 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         public IsdsMessageTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             m_Url = "http://127.0.0.1:" + port + "/DS/";
-            string standIn = Path.Combine(Path.GetDirectoryName(typeof(IsdsMessageTests).Assembly.Location), "IsdsStandIn.exe");
-            m_Isds = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.StartsWith("ISDS on", m_Isds.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = m_Isds.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
+            m_Isds = StandInProcess.Start("IsdsStandIn.exe", $"--port {port}", "ISDS on", m_Printed);
 
             var config = new XmlDocument();
             config.LoadXml("<aibSettings><authorization><ISDS><allowedUser userName='URAD\\spisovka' /></ISDS></authorization></aibSettings>");

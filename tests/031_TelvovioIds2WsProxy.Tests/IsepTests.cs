@@ -1,4 +1,5 @@
 using System;
+using static StandInProcess;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -41,26 +42,9 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         private readonly int m_Port = FreePort();
 
-        private static int FreePort()
-        {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
         public IsepTests()
         {
-            string standIn = Path.Combine(Path.GetDirectoryName(typeof(IsepTests).Assembly.Location), "IsepStandIn.exe");
-            m_Isep = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {m_Port}") { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.StartsWith("ISEP on", m_Isep.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = m_Isep.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
+            m_Isep = StandInProcess.Start("IsepStandIn.exe", $"--port {m_Port}", "ISEP on", m_Printed);
 
             var config = new XmlDocument();
             config.LoadXml("<aibSettings><authorization><ISEP><allowedUser userName='URAD\\prestupky' /></ISEP></authorization></aibSettings>");

@@ -1,4 +1,5 @@
 using System;
+using static StandInProcess;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -74,28 +75,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         private readonly Process m_Isir;
         private readonly Process m_Pronom;
 
-        private static int FreePort()
-        {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
-        private Process StandIn(string exe, string args)
-        {
-            string path = Path.Combine(Path.GetDirectoryName(typeof(IsirPronomTests).Assembly.Location), exe);
-            Process p = Process.Start(new ProcessStartInfo("mono", $"\"{path}\" {args}") { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.Contains(" on http://127.0.0.1:", p.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = p.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
-            return p;
-        }
+        private Process StandIn(string exe, string args) => StandInProcess.Start(exe, args, " on http://127.0.0.1:", m_Printed);
 
         public IsirPronomTests()
         {

@@ -54,19 +54,8 @@ namespace Telvovio.Isoss.Server.Tests
 
         public IsossV2KomunikatorTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string standIn = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(IsossV2KomunikatorTests).Assembly.Location), "IsossStandIn.exe");
-            m_Isoss = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.StartsWith("ISoSS on", m_Isoss.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = m_Isoss.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
+            int port = StandInProcess.FreePort();
+            m_Isoss = StandInProcess.Start("IsossStandIn.exe", $"--port {port}", "ISoSS on", m_Printed);
 
             m_Configuration.Values["gin_isoss_url"] = "http://127.0.0.1:" + port + "/isoss";
             var vault = new Vault();

@@ -32,19 +32,8 @@ namespace Telvovio.Support.ExtData.Tests
                              ""psc"": 11000, ""nazevOkresu"": ""Hlavní město Praha"", ""nazevMestskehoObvodu"": ""Praha 1"",
                              ""cisloDomovni"": 2, ""cisloOrientacni"": 2, ""cisloOrientacniPismeno"": ""a"", ""kodAdresnihoMista"": 21710937 },
                 ""seznamRegistraci"": { ""stavZdrojeDph"": ""AKTIVNI"" } }]");
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string standIn = Path.Combine(Path.GetDirectoryName(typeof(AresTests).Assembly.Location), "AresStandIn.exe");
-            m_Ares = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --register \"{m_Register}\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.StartsWith("ARES on", m_Ares.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = m_Ares.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
+            int port = StandInProcess.FreePort();
+            m_Ares = StandInProcess.Start("AresStandIn.exe", $"--port {port} --register \"{m_Register}\"", "ARES on", m_Printed);
 
             m_Configuration.Values["gin_ares_url"] = "http://127.0.0.1:" + port;
             GComponentCatalog.ReplaceRegistration<IGSystemConfiguration>(m_Configuration);

@@ -25,19 +25,8 @@ namespace Telvovio.Support.ExtData.Tests
 
         public BlockchainNotariusTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string standIn = Path.Combine(Path.GetDirectoryName(typeof(BlockchainNotariusTests).Assembly.Location), "NotariusStandIn.exe");
-            m_Notarius = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user spisovna@urad.cz --password tajne") { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.StartsWith("Notarius on", m_Notarius.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = m_Notarius.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
+            int port = StandInProcess.FreePort();
+            m_Notarius = StandInProcess.Start("NotariusStandIn.exe", $"--port {port} --user spisovna@urad.cz --password tajne", "Notarius on", m_Printed);
 
             m_Configuration.Values["gin_bchain_url"] = "http://127.0.0.1:" + port;
             m_Configuration.Values["gin_bchain_user"] = "spisovna@urad.cz";

@@ -26,19 +26,8 @@ namespace Telvovio.Support.ExtData.Tests
 
         public InventarizujTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string standIn = Path.Combine(Path.GetDirectoryName(typeof(InventarizujTests).Assembly.Location), "InventarizujStandIn.exe");
-            m_Service = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user majetek@urad.cz --password tajne") { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.StartsWith("Inventarizuj on", m_Service.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = m_Service.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
+            int port = StandInProcess.FreePort();
+            m_Service = StandInProcess.Start("InventarizujStandIn.exe", $"--port {port} --user majetek@urad.cz --password tajne", "Inventarizuj on", m_Printed);
 
             m_Url = "http://127.0.0.1:" + port;
             m_Configuration.Values["maj_invcz_url"] = m_Url + "/api-client/";

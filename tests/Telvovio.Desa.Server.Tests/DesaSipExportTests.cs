@@ -33,19 +33,8 @@ namespace Telvovio.Desa.Server.Tests
 
 		public DesaSipExportTests()
 		{
-			var probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			string standIn = Path.Combine(Path.GetDirectoryName(typeof(DesaSipExportTests).Assembly.Location), "DesaStandIn.exe");
-			m_Desa = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true });
-			Assert.StartsWith("DESA on", m_Desa.StandardOutput.ReadLine());
-			new Thread(() =>
-			{
-				string line;
-				while ((line = m_Desa.StandardOutput.ReadLine()) != null)
-					lock (m_Printed) m_Printed.Add(line);
-			}) { IsBackground = true }.Start();
+			int port = StandInProcess.FreePort();
+			m_Desa = StandInProcess.Start("DesaStandIn.exe", $"--port {port}", "DESA on", m_Printed);
 			m_Url = "http://127.0.0.1:" + port;
 		}
 
