@@ -38,10 +38,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         private static string FreeUrl()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             return "http://127.0.0.1:" + port + "/adis/";
         }
 

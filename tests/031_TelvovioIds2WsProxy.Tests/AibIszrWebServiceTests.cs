@@ -58,10 +58,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         public AibIszrWebServiceTests()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             string url = "http://127.0.0.1:" + port + "/iszr/";
             m_Listener.Prefixes.Add(url);
             m_Listener.Start();

@@ -31,10 +31,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         public IszrClientTests()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             m_Url = "http://127.0.0.1:" + port + "/iszr/";
             m_Listener.Prefixes.Add(m_Url);
             m_Listener.Start();

@@ -46,10 +46,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
             config.LoadXml("<aibSettings><authorization><RAK><allowedUser userName='URAD\\konverze' /></RAK></authorization></aibSettings>");
             GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement, LogFolder = m_LogFolder });
 
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            m_Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/czechpoint/";
-            probe.Stop();
+            m_Url = "http://127.0.0.1:" + StandInProcess.FreePort() + "/czechpoint/";
             m_Kzmu.Prefixes.Add(m_Url);
             m_Kzmu.Start();
             // the KZMU stand-in answers a query with its sequence number and the hash it got
