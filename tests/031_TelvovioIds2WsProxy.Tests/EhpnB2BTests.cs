@@ -38,32 +38,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
             public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
         }
 
-        private sealed class Caller : IGHttpContextAdapter
-        {
-            public string LogonUserName;
-            public bool IsAuthenticated => true;
-            public string RequestMethod => "POST";
-            public IEnumerable<string> GetRequestQuery(string name) => new string[0];
-            public Stream GetInputStream() => Stream.Null;
-            public string GetRequestHeader(string header) => null;
-            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
-            public void SetResponseHeader(string header, string value) { }
-            public string GetMetadata(HttpMetadata httpMetadata) =>
-                httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
-            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
-            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
-        }
-
-        private sealed class CallContext : IAibCallContext
-        {
-            public AibModules Module => AibModules.EhpnB2B;
-            public string SoapMethodName { get; set; }
-            public string RequestID { get; } = Guid.NewGuid().ToString("N");
-            public IGHttpContextAdapter HttpContextAdapter { get; set; }
-            public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
-            public void EndRequest() { }
-        }
-
         private sealed class SystemConfiguration : IGSystemConfiguration
         {
             public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
@@ -115,27 +89,14 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         public EhpnB2BTests()
         {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            var vrepProbe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            vrepProbe.Start();
-            int vrepPort = ((System.Net.IPEndPoint)vrepProbe.LocalEndpoint).Port;
-            probe.Stop();
-            vrepProbe.Stop();
+            int port = StandInProcess.FreePort();
+            int vrepPort = StandInProcess.FreePort();
+            while (vrepPort == port)
+                vrepPort = StandInProcess.FreePort();
             Directory.CreateDirectory(m_VrepDir);
             File.WriteAllBytes(Path.Combine(m_VrepDir, "gateway.pfx"), Convert.FromBase64String(VrepGateway));
             File.WriteAllBytes(Path.Combine(m_VrepDir, "gateway.cer"), m_VrepCert.RawData);
-            string standIn = Path.Combine(Path.GetDirectoryName(typeof(EhpnB2BTests).Assembly.Location), "EhpnStandIn.exe");
-            m_Ehpn = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --vrep-port {vrepPort} --vrep-pfx \"{Path.Combine(m_VrepDir, "gateway.pfx")}\"")
-                { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.StartsWith("eHPN on", m_Ehpn.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = m_Ehpn.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
+            m_Ehpn = StandInProcess.Start("EhpnStandIn.exe", $"--port {port} --vrep-port {vrepPort} --vrep-pfx \"{Path.Combine(m_VrepDir, "gateway.pfx")}\"", "eHPN on", m_Printed);
 
             // the technical user's certificate of the OVM (self-signed, CN=eHPN SO test), by whose thumbprint the
             // server finds it in the store
@@ -191,7 +152,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         private static T Service<T>(T service, string method, string logonUserName) where T : IGConfigurable
         {
-            service.Configure(new CallContext { SoapMethodName = method, HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
+            service.Configure(new CallContext { Module = AibModules.EhpnB2B, SoapMethodName = method, HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
             return service;
         }
 

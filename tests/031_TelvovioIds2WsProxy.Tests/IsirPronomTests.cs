@@ -1,4 +1,5 @@
 using System;
+using static StandInProcess;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -26,32 +27,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
     [Collection("AIB host settings")]
     public sealed class IsirPronomTests : IDisposable
     {
-        private sealed class Caller : IGHttpContextAdapter
-        {
-            public string LogonUserName;
-            public bool IsAuthenticated => true;
-            public string RequestMethod => "POST";
-            public IEnumerable<string> GetRequestQuery(string name) => new string[0];
-            public Stream GetInputStream() => Stream.Null;
-            public string GetRequestHeader(string header) => null;
-            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
-            public void SetResponseHeader(string header, string value) { }
-            public string GetMetadata(HttpMetadata httpMetadata) =>
-                httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
-            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
-            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
-        }
-
-        private sealed class CallContext : IAibCallContext
-        {
-            public AibModules Module { get; set; }
-            public string SoapMethodName { get; set; }
-            public string RequestID { get; } = Guid.NewGuid().ToString("N");
-            public IGHttpContextAdapter HttpContextAdapter { get; set; }
-            public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
-            public void EndRequest() { }
-        }
-
         private static T Service<T>(AibModules module, string method, string logonUserName) where T : new()
         {
             var service = new T();
@@ -100,28 +75,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         private readonly Process m_Isir;
         private readonly Process m_Pronom;
 
-        private static int FreePort()
-        {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
-        private Process StandIn(string exe, string args)
-        {
-            string path = Path.Combine(Path.GetDirectoryName(typeof(IsirPronomTests).Assembly.Location), exe);
-            Process p = Process.Start(new ProcessStartInfo("mono", $"\"{path}\" {args}") { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.Contains(" on http://127.0.0.1:", p.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = p.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
-            return p;
-        }
+        private Process StandIn(string exe, string args) => StandInProcess.Start(exe, args, " on http://127.0.0.1:", m_Printed);
 
         public IsirPronomTests()
         {

@@ -35,32 +35,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
             public XElement GetXElement(string elementName, IAibCallContext context) => null;
         }
 
-        private sealed class Caller : IGHttpContextAdapter
-        {
-            public string LogonUserName;
-            public bool IsAuthenticated => LogonUserName != null;
-            public string RequestMethod => "POST";
-            public IEnumerable<string> GetRequestQuery(string name) => new string[0];
-            public Stream GetInputStream() => Stream.Null;
-            public string GetRequestHeader(string header) => null;
-            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
-            public void SetResponseHeader(string header, string value) { }
-            public string GetMetadata(HttpMetadata httpMetadata) =>
-                httpMetadata == HttpMetadata.LogonUserName ? LogonUserName : httpMetadata == HttpMetadata.UserHostAddress ? "127.0.0.1" : "";
-            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
-            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
-        }
-
-        private sealed class CallContext : IAibCallContext
-        {
-            public AibModules Module => AibModules.RAK;
-            public string SoapMethodName => "AutorizovanaKonverze";
-            public string RequestID { get; } = Guid.NewGuid().ToString("N");
-            public IGHttpContextAdapter HttpContextAdapter { get; set; }
-            public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
-            public void EndRequest() { }
-        }
-
         private readonly string m_LogFolder = Path.Combine(Path.GetTempPath(), "kzmu-" + Guid.NewGuid().ToString("N"));
         private readonly HttpListener m_Kzmu = new HttpListener();
         private readonly string m_Url;
@@ -72,10 +46,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
             config.LoadXml("<aibSettings><authorization><RAK><allowedUser userName='URAD\\konverze' /></RAK></authorization></aibSettings>");
             GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement, LogFolder = m_LogFolder });
 
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            m_Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/czechpoint/";
-            probe.Stop();
+            m_Url = "http://127.0.0.1:" + StandInProcess.FreePort() + "/czechpoint/";
             m_Kzmu.Prefixes.Add(m_Url);
             m_Kzmu.Start();
             // the KZMU stand-in answers a query with its sequence number and the hash it got
@@ -109,7 +80,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         private static ProxyWebService Service(string logonUserName)
         {
             var service = new ProxyWebService();
-            ((IGConfigurable)service).Configure(new CallContext { HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
+            ((IGConfigurable)service).Configure(new CallContext { Module = AibModules.RAK, SoapMethodName = "AutorizovanaKonverze", HttpContextAdapter = new Caller { LogonUserName = logonUserName } });
             return service;
         }
 

@@ -18,50 +18,15 @@ namespace Telvovio.Support.ExtData.Tests
     [Collection("System configuration")]
     public sealed class BlockchainNotariusTests : IDisposable
     {
-        private sealed class SystemConfiguration : IGSystemConfiguration
-        {
-            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
-            public string GetSystemParameter(string name, string defaultValue) => Values.TryGetValue(name, out string v) ? v : defaultValue;
-        }
-
-        private sealed class Vault : IGSecuredVault
-        {
-            private sealed class Password : IPasswordSecret
-            {
-                public string Secret { get; set; }
-                public bool Exists => Secret != null;
-                public string Path => "gin_bchain_psw";
-                public SecretScope Scope => SecretScope.Machine;
-                public string VaultId => "test";
-                public void Dispose() { }
-            }
-            public string Secret;
-            public string Name => "test";
-            public string Id => "test";
-            public IPasswordSecret GetPasswordSecret(string path) => new Password { Secret = path == "gin_bchain_psw" ? Secret : null };
-            public ICertificateSecret GetCertificateSecret(string path) => null;
-        }
-
         private readonly SystemConfiguration m_Configuration = new SystemConfiguration();
-        private readonly Vault m_Vault = new Vault { Secret = "tajne" };
+        private readonly Vault m_Vault = new Vault { Path = "gin_bchain_psw", Secret = "tajne" };
         private readonly Process m_Notarius;
         private readonly List<string> m_Printed = new List<string>();
 
         public BlockchainNotariusTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string standIn = Path.Combine(Path.GetDirectoryName(typeof(BlockchainNotariusTests).Assembly.Location), "NotariusStandIn.exe");
-            m_Notarius = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user spisovna@urad.cz --password tajne") { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.StartsWith("Notarius on", m_Notarius.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = m_Notarius.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
+            int port = StandInProcess.FreePort();
+            m_Notarius = StandInProcess.Start("NotariusStandIn.exe", $"--port {port} --user spisovna@urad.cz --password tajne", "Notarius on", m_Printed);
 
             m_Configuration.Values["gin_bchain_url"] = "http://127.0.0.1:" + port;
             m_Configuration.Values["gin_bchain_user"] = "spisovna@urad.cz";

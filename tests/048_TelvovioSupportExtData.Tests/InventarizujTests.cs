@@ -19,29 +19,6 @@ namespace Telvovio.Support.ExtData.Tests
     [Collection("System configuration")]
     public sealed class InventarizujTests : IDisposable
     {
-        private sealed class SystemConfiguration : IGSystemConfiguration
-        {
-            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
-            public string GetSystemParameter(string name, string defaultValue) => Values.TryGetValue(name, out string v) ? v : defaultValue;
-        }
-
-        private sealed class Vault : IGSecuredVault
-        {
-            private sealed class Password : IPasswordSecret
-            {
-                public string Secret { get; set; }
-                public bool Exists => Secret != null;
-                public string Path => "maj_invcz_pwd";
-                public SecretScope Scope => SecretScope.Machine;
-                public string VaultId => "test";
-                public void Dispose() { }
-            }
-            public string Name => "test";
-            public string Id => "test";
-            public IPasswordSecret GetPasswordSecret(string path) => new Password { Secret = path == "maj_invcz_pwd" ? "tajne" : null };
-            public ICertificateSecret GetCertificateSecret(string path) => null;
-        }
-
         private readonly SystemConfiguration m_Configuration = new SystemConfiguration();
         private readonly Process m_Service;
         private readonly List<string> m_Printed = new List<string>();
@@ -49,25 +26,14 @@ namespace Telvovio.Support.ExtData.Tests
 
         public InventarizujTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string standIn = Path.Combine(Path.GetDirectoryName(typeof(InventarizujTests).Assembly.Location), "InventarizujStandIn.exe");
-            m_Service = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user majetek@urad.cz --password tajne") { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.StartsWith("Inventarizuj on", m_Service.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = m_Service.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
+            int port = StandInProcess.FreePort();
+            m_Service = StandInProcess.Start("InventarizujStandIn.exe", $"--port {port} --user majetek@urad.cz --password tajne", "Inventarizuj on", m_Printed);
 
             m_Url = "http://127.0.0.1:" + port;
             m_Configuration.Values["maj_invcz_url"] = m_Url + "/api-client/";
             m_Configuration.Values["maj_invcz_login"] = "majetek@urad.cz";
             GComponentCatalog.ReplaceRegistration<IGSystemConfiguration>(m_Configuration);
-            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault());
+            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault { Path = "maj_invcz_pwd", Secret = "tajne" });
             GServiceCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current);
         }
 

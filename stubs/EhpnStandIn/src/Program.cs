@@ -20,6 +20,7 @@
 // With --vrep-port it also stands in for the VREP submission gateway (HTTPS on that port, see Vrep.cs).
 //   mono EhpnStandIn.exe --port N [--vrep-port M --vrep-pfx PATH]
 using System;
+using static SoapHost;
 using System.Collections.Generic;
 using System.Net;
 using System.Security.Cryptography.Pkcs;
@@ -43,45 +44,18 @@ namespace EhpnStandIn
 			}
 			if (args.Length == 6)
 				Vrep.Start(int.Parse(args[3]), args[5]);
-			var listener = new HttpListener();
-			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[1]) + "/");
-			listener.Start();
-			Console.WriteLine("eHPN on http://127.0.0.1:" + args[1] + "/");
-			while (true)
+			return SoapHost.Run("EhpnStandIn.exe", "eHPN", new[] { args[0], args[1] }, Answer, context =>
 			{
-				HttpListenerContext context = listener.GetContext();
 				if (context.Request.Url.AbsolutePath.StartsWith("/mpsv/"))
-				{
 					Mpsv(context);
-					continue;
-				}
-				if (context.Request.Url.AbsolutePath.StartsWith("/zp/"))
-				{
+				else if (context.Request.Url.AbsolutePath.StartsWith("/zp/"))
 					Zp(context);
-					continue;
-				}
-				if (context.Request.Url.AbsolutePath.StartsWith("/adis/"))
-				{
+				else if (context.Request.Url.AbsolutePath.StartsWith("/adis/"))
 					Adis(context);
-					continue;
-				}
-				string answer;
-				int status = 200;
-				try
-				{
-					answer = Answer(context.Request);
-				}
-				catch (Exception e)
-				{
-					status = 500;
-					answer = "<s:Fault xmlns:s='" + Soap + "'><faultcode>s:Client</faultcode><faultstring>" + System.Security.SecurityElement.Escape(e.Message) + "</faultstring></s:Fault>";
-				}
-				byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='" + Soap + "'><s:Body>" + answer + "</s:Body></s:Envelope>");
-				context.Response.StatusCode = status;
-				context.Response.ContentType = "text/xml; charset=utf-8";
-				context.Response.OutputStream.Write(body, 0, body.Length);
-				context.Response.Close();
-			}
+				else
+					return false;
+				return true;
+			});
 		}
 
 		private static string Answer(HttpListenerRequest request)
@@ -297,16 +271,6 @@ namespace EhpnStandIn
 			context.Response.ContentType = contentType;
 			context.Response.OutputStream.Write(body, 0, body.Length);
 			context.Response.Close();
-		}
-
-		private static XmlElement Child(XmlElement parent, string localName)
-		{
-			if (parent == null)
-				return null;
-			foreach (XmlNode node in parent.ChildNodes)
-				if (node is XmlElement element && element.LocalName == localName)
-					return element;
-			return null;
 		}
 	}
 }
