@@ -362,5 +362,67 @@ namespace Telvovio.Support.Sign.Tests
             envelope[envelope.Length - 20] ^= 0xFF;
             Assert.False(crypt.Decrypt(envelope, recipient, out decrypted, out error, out text));
         }
+
+        /// <summary>
+        /// A remote PDF seal (Monet_RemoteSeal): GFileSigner -> ProIdQSealService (REST, stubs/ProIdQStandIn, which signs the
+        /// hash with the seal's key) -> 041 PdfFileSealService on the SecureBlackbox stand-in. Of the service's seals the one
+        /// the config names by thumbprint is used; the CMS verifies over the ByteRange. An MD5 seal is refused by the service.
+        /// </summary>
+        [Fact]
+        public void SignFile_MonetRemoteSeal_CmsOfTheNamedSealOverByteRange_Md5Refused()
+        {
+            X509Certificate2[] seals = new[] { "CN=Seal h22q1", "CN=Seal h22q2" }.Select(CalletixBrowser.AddPersonalCertificate).ToArray();
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadOnly);
+            string dir = Path.Combine(Path.GetTempPath(), "h22q-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            foreach (X509Certificate2 seal in seals)
+                File.WriteAllBytes(Path.Combine(dir, seal.Thumbprint + ".pfx"),
+                    store.Certificates.Find(X509FindType.FindByThumbprint, seal.Thumbprint, false)[0].Export(X509ContentType.Pfx, "pwd"));
+            store.Close();
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string standIn = Path.Combine(Path.GetDirectoryName(typeof(FileSignerTests).Assembly.Location), "ProIdQStandIn.exe");
+            using (Process qseal = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --password pwd"
+                + string.Concat(seals.Select(seal => $" --seal \"{Path.Combine(dir, seal.Thumbprint + ".pfx")}\""))) { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                try
+                {
+                    Assert.StartsWith("ProID QSeal on", qseal.StandardOutput.ReadLine());
+                    PdfDocumentBuilder builder = new PdfDocumentBuilder();
+                    builder.AddPage(PageSize.A4).AddText("Rozhodnuti c. 22", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
+                    byte[] pdf = builder.Build();
+                    GSignCreateConfig config = Config(seals[1].Thumbprint, SignatureType.PAdEStoPDF, "rozhodnuti.pdf", pdf);
+                    config.SgnWebServiceType = GSgnWebserviceType.Monet_RemoteSeal;
+                    config.UrlMonetPlus = $"http://127.0.0.1:{port}/";
+
+                    new GFileSigner().SignFile(ref config);
+
+                    Assert.Equal("2 SHA256 Pkcs1", qseal.StandardOutput.ReadLine());
+                    byte[] signed = config.SignedFile.GetFileData();
+                    Assert.Equal(pdf, signed.Take(pdf.Length).ToArray());
+                    SignedCms cms = PdfSignature(signed, out string subFilter);
+                    Assert.Equal("ETSI.CAdES.detached", subFilter);
+                    cms.CheckSignature(true);
+                    Assert.Equal(seals[1].Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
+
+                    GSignCreateConfig md5 = Config(seals[1].Thumbprint, SignatureType.PAdEStoPDF, "rozhodnuti.pdf", pdf);
+                    md5.SgnWebServiceType = GSgnWebserviceType.Monet_RemoteSeal;
+                    md5.UrlMonetPlus = config.UrlMonetPlus;
+                    md5.SgnHash = Telvovio.General.ApplicationInterface.GHashAlgEnum.MD5;
+                    GException refused = Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref md5));
+                    Assert.Equal(29500057, refused.Code);
+                    Assert.IsType<System.Net.Http.HttpRequestException>(refused.InnerException.InnerException);
+                    Assert.False(md5.SignedFile.IsSet());
+                }
+                finally
+                {
+                    qseal.Kill();
+                    Directory.Delete(dir, true);
+                }
+            }
+        }
     }
 }
