@@ -58,15 +58,17 @@ namespace GSignerStandIn
 				Console.Error.WriteLine("usage: GSignerStandIn.exe --port N --user U --password P --template NAME=THUMBPRINT …");
 				return 2;
 			}
-			var listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic };
+			// The Basic sign-in is checked here: Mono's own challenge (AuthenticationSchemes.Basic) at times loses the request
+			// that follows it (GetContext waits on a handle that nothing sets), and the client waits until its timeout.
+			var listener = new HttpListener();
+			string signIn = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password));
 			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(port) + "/");
 			listener.Start();
 			Console.WriteLine("GTS on http://127.0.0.1:" + port + "/");
 			while (true)
 			{
 				HttpListenerContext context = listener.GetContext();
-				var identity = (HttpListenerBasicIdentity)context.User.Identity;
-				if (identity.Name != user || identity.Password != password)
+				if (context.Request.Headers["Authorization"] != signIn)
 				{
 					context.Response.StatusCode = 401;
 					context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"GTS\"");

@@ -57,18 +57,20 @@ namespace RemSigStandIn
 					s_Seals[pair[0]] = new List<X509Certificate2>();
 				s_Seals[pair[0]].Add(seal);
 			}
-			var listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic };
+			// The Basic sign-in is checked here: Mono's own challenge (AuthenticationSchemes.Basic) at times loses the request
+			// that follows it (GetContext waits on a handle that nothing sets), and the client waits until its timeout.
+			var listener = new HttpListener();
+			string signIn = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password));
 			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(port) + "/");
 			listener.Start();
 			Console.WriteLine("RemSig on http://127.0.0.1:" + port + "/");
 			while (true)
 			{
 				HttpListenerContext context = listener.GetContext();
-				var identity = (HttpListenerBasicIdentity)context.User.Identity;
 				int status = 200;
 				byte[] answer;
 				string type = "application/json";
-				if (identity.Name != user || identity.Password != password)
+				if (context.Request.Headers["Authorization"] != signIn)
 				{
 					status = 401;
 					answer = Error("wrong login or password");
