@@ -39,7 +39,9 @@ namespace Telvovio.Security.Service.Tests
             string signed = Path.Combine(m_Dir, "signed.dll");
             File.Copy(typeof(GFileChecker).Assembly.Location, unsigned);
             File.Copy(unsigned, signed);
-            Run("makecert", "-n \"CN=Signer h22, O=Telvovio Test\" -r -sv key.pvk cert.cer");
+            // a serial number given: makecert's random one now and then began with a needless zero byte (no valid DER), and the
+            // signature holding that certificate could not be read
+            Run("makecert", "-# 2206 -n \"CN=Signer h22, O=Telvovio Test\" -r -sv key.pvk cert.cer");
             Run("cert2spc", "cert.cer cert.spc");
             Run("signcode", "-spc cert.spc -v key.pvk -a sha1 signed.dll");
 
