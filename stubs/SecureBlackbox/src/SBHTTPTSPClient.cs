@@ -377,7 +377,7 @@ namespace SBHTTPTSPClient
             nonce = new byte[8];
             using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
                 rng.GetBytes(nonce);
-            nonce[0] &= 0x7F;
+            nonce[0] = (byte)(nonce[0] & 0x7F | 0x40); // positive, no leading zero byte (00 before a byte below 80 is no DER INTEGER)
             return DerNode.Encode(0x30, DerNode.Concat(
                 DerNode.Encode(0x02, new byte[] { 1 }),
                 DerNode.Encode(0x30, DerNode.Concat(
