@@ -51,15 +51,16 @@ namespace CrsStandIn
 				string[] subject = args[i + 1].Split('=');
 				s_Subjects[Key(subject[0])] = subject;
 			}
-			var listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic };
+			// The Basic sign-in is checked here (as in GSignerStandIn): Mono's own challenge at times loses the request that follows it.
+			var listener = new HttpListener();
+			string signIn = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(args[3] + ":" + args[5]));
 			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[1]) + "/");
 			listener.Start();
 			Console.WriteLine("CRS on http://127.0.0.1:" + args[1] + "/");
 			while (true)
 			{
 				HttpListenerContext context = listener.GetContext();
-				var identity = context.User?.Identity as HttpListenerBasicIdentity;
-				if (identity == null || identity.Name != args[3] || identity.Password != args[5])
+				if (context.Request.Headers["Authorization"] != signIn)
 				{
 					context.Response.StatusCode = 401;
 					context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"CRS\"");
