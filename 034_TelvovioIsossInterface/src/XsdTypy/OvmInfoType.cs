@@ -11,6 +11,8 @@ namespace Telvovio.Isoss.Interface.XsdTypy {
         
         private IdentifikatorType zkratkaField;
         
+        private OsobaOdpovednaType osobaOdpovednaField;
+        
         /// <remarks/>
         public IdentifikatorType Zkratka {
             get {
@@ -18,6 +20,16 @@ namespace Telvovio.Isoss.Interface.XsdTypy {
             }
             set {
                 this.zkratkaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public OsobaOdpovednaType OsobaOdpovedna {
+            get {
+                return this.osobaOdpovednaField;
+            }
+            set {
+                this.osobaOdpovednaField = value;
             }
         }
     }

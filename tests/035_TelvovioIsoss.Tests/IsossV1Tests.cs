@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Telvovio.General.ApplicationServer;
+using Telvovio.Isoss.Interface;
+using Telvovio.Isoss.Interface.XsdTypy;
+using Xunit;
+
+namespace Telvovio.Isoss.Server.Tests
+{
+    /// <summary>
+    /// An ISoSS v1 call as the server object makes it (GIsossBI7 on the app server): the request envelope is
+    /// serialized, validated against the embedded v1 schemas (Telvovio.Isoss.Server.Xsd.*), posted as SOAP to
+    /// &lt;WsUrl&gt;/BI7, and the answer is validated and read back. The register is stubs/IsossStandIn.
+    /// </summary>
+    public sealed class IsossV1Tests : IDisposable
+    {
+        /// <summary>The database parameters of the configuration as a table (the other members are not called).</summary>
+        private sealed class Parameters : RealProxy
+        {
+            public readonly Dictionary<string, object> Values = new Dictionary<string, object>();
+            public Parameters() : base(typeof(IGConfiguration)) { }
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                object value = null;
+                if (call.MethodName == "GetDatabaseParameter" && !Values.TryGetValue((string)call.Args[0], out value))
+                    value = call.Args[1];
+                return new ReturnMessage(value, null, 0, null, call);
+            }
+        }
+
+        private readonly Parameters m_Parameters = new Parameters();
+        private readonly GServerContext m_Context;
+        private readonly Process m_Isoss;
+        private readonly List<string> m_Printed = new List<string>();
+        private readonly string m_Url;
+
+        public IsossV1Tests()
+        {
+            int port = StandInProcess.FreePort();
+            m_Isoss = StandInProcess.Start("IsossStandIn.exe", $"--port {port}", "ISoSS on", m_Printed);
+            m_Url = "http://127.0.0.1:" + port + "/isoss";
+            m_Parameters.Values["gin_isoss_ready"] = "1";
+            GCallContext.Internal_SetThreadId("isoss18-" + Guid.NewGuid().ToString("N"));
+            m_Context = new GServerContext();
+            ((IGServerContext)m_Context).CreatePool(new GApplicationInfo());
+            m_Context.SetObject(GApplicationCommon.LogEngineSerializationName, new GLogEngine());
+            GServiceCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current);
+        }
+
+        public void Dispose()
+        {
+            try { ((IGServerContext)m_Context).ReleasePool(); } catch (GException) { }
+            GCallContext.Internal_SetThreadId(null);
+            if (!m_Isoss.HasExited)
+                m_Isoss.Kill();
+            m_Isoss.Dispose();
+        }
+
+        private GIsossBI7 BI7()
+        {
+            var bi7 = new GIsossBI7();
+            bi7.SetParent(m_Context, null, null, null, null, (IGConfiguration)m_Parameters.GetTransparentProxy(), null, null, null);
+            bi7.SetConfig(new WsConfiguration { WsUrl = m_Url });
+            bi7.TestVysledek = VysledekVolaniTest.VolatWS_NejdeOTest;
+            return bi7;
+        }
+
+        private static PrukazSluzebniCisloPozadavekType Request(OvmInfoType ovm) => new PrukazSluzebniCisloPozadavekType
+        {
+            ZpravaInfo = new InfoType { OvmInfo = ovm },
+            ZpravaData = new PrukazSluzebniCisloDavkaType { ID = "davka-18", GenerovaniPozadavek = new[] { new PrukazSluzebniCisloGenerovaniPozadavekType() } },
+        };
+
+        [Fact]
+        public void BI7_TheValidatedRequestReachesTheRegisterAndItsValidatedStatusIsRead()
+        {
+            GIsossBI7 bi7 = BI7();
+
+            bi7.Execute(Request(new OvmInfoType { Zkratka = new IdentifikatorType { Value = "MV" } }));
+
+            Assert.Equal("MV", bi7.BI7Odpoved.ZpravaInfo.OvmInfo.Zkratka.Value);
+            Assert.Contains("urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1", bi7.VystupniXml);
+            lock (m_Printed)
+                Assert.Equal(new[] { "BI7 PrukazSluzebniCisloPozadavek 0000005001" }, m_Printed);
+        }
+
+        [Fact]
+        public void BI7_ARequestWithoutItsSenderIsRefusedByTheSchemaBeforeItIsSent()
+        {
+            GIsossBI7 bi7 = BI7();
+
+            GException e = Assert.Throws<GIsossServerException>(() => bi7.Execute(Request(new OvmInfoType())));
+
+            Assert.Equal(23790048, e.Code);
+            var validation = Assert.IsType<GIsossServerException>(e.InnerException);
+            Assert.Equal(23790006, validation.Code);                                      // ValidujXml
+            Assert.IsType<System.Xml.Schema.XmlSchemaValidationException>(validation.InnerException);
+            Assert.Null(bi7.BI7Odpoved);
+            lock (m_Printed)
+                Assert.Empty(m_Printed);
+        }
+    }
+}
