@@ -1,4 +1,4 @@
-// Stand-in for the ISoSS 2.0 services (civil-service register, <url>/<method>: AI1, BI1 … FO2), which cannot be had
+// Stand-in for the ISoSS v1 and 2.0 services (civil-service register, <url>/<method>: AI1, BI1 … FO2), which cannot be had
 // here. It listens on 127.0.0.1 and answers the SOAP 1.1 request of a method: a message <X>Pozadavek[V2] gets
 // <X>Status (FO2: ZpracovaniVysledekOdpoved) in the same namespace with the request's ZpravaInfo and a ZpravaData
 // carrying the request data's ID and a new batch number (cmn:DavkaIdZpracovani); a message without ZpravaInfo/OvmInfo
