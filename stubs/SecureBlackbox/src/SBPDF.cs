@@ -1,7 +1,8 @@
 // Stand-in for SecureBlackbox for .NET: the PDF classes (SBPDF, SBPDFSecurity, SBPAdES, SBPDFCore, SBCert, SBDCCMS)
 // that 041's PDF signing, sealing and verification name. Only the members the code calls. A document is opened and
 // signed by the engine in SBPDFEngine.cs (PdfPig to read, an incremental update with a detached CMS over the byte
-// range to sign); its signatures are read back and validated (the CMS over the byte range). Encryption, attachments,
+// range to sign); its signatures are read back and validated (the CMS over the byte range). A signature's Update
+// (LTV completion) writes its validation data to the document's /DSS, which the PAdES handlers read back. Encryption, attachments,
 // document time-stamps and distributed signing throw NotSupportedException("PDF not in the SecureBlackbox stand-in");
 // the widget and font classes only keep the values set (no appearance is drawn).
 // No licensing: nothing here checks a key.
@@ -83,6 +84,7 @@ namespace SBPDF
 		private PdfEngine m_Engine;
 		private Stream m_Stream;
 		private readonly List<TElPDFSignature> m_NewSignatures = new List<TElPDFSignature>();
+		private readonly List<TElPDFSignature> m_UpdatedSignatures = new List<TElPDFSignature>();
 
 		public bool Opened { get { return m_Engine != null; } }
 		public bool Signed { get { return m_Engine != null && m_Engine.Signatures.Count > 0; } }
@@ -106,16 +108,30 @@ namespace SBPDF
 			stream.CopyTo(ms);
 			m_Engine = new PdfEngine(ms.ToArray());
 			m_Stream = stream;
+			foreach (TElPDFSignature signature in m_Engine.Signatures)
+				signature.Owner = this;
 		}
 
-		/// <summary>With saveChanges, each new signature is made and appended as an incremental update of the stream.</summary>
+		/// <summary>Update: the signature's validation data goes to the /DSS when the document is closed with saveChanges.</summary>
+		internal void MarkUpdated(TElPDFSignature signature)
+		{
+			if (m_Engine == null)
+				throw new InvalidOperationException("The PDF document is not opened");
+			if (!m_UpdatedSignatures.Contains(signature))
+				m_UpdatedSignatures.Add(signature);
+		}
+
+		/// <summary>
+		/// With saveChanges, each new signature is made and appended as an incremental update of the stream, then the
+		/// validation data of the updated signatures that the /DSS lacks as one more.
+		/// </summary>
 		public void Close(bool saveChanges)
 		{
 			if (m_Engine == null)
 				return;
 			try
 			{
-				if (saveChanges && m_NewSignatures.Count > 0)
+				if (saveChanges && m_NewSignatures.Count + m_UpdatedSignatures.Count > 0)
 				{
 					int length = m_Engine.Bytes.Length;
 					byte[] file = m_Engine.Bytes;
@@ -126,14 +142,20 @@ namespace SBPDF
 						m_Engine.Dispose();
 						m_Engine = new PdfEngine(file);
 					}
-					m_Stream.Position = length;
-					m_Stream.Write(file, length, file.Length - length);
-					m_Stream.Flush();
+					if (m_UpdatedSignatures.Count > 0)
+						file = m_Engine.AppendValidationData(m_UpdatedSignatures);
+					if (file.Length > length)
+					{
+						m_Stream.Position = length;
+						m_Stream.Write(file, length, file.Length - length);
+						m_Stream.Flush();
+					}
 				}
 			}
 			finally
 			{
 				m_NewSignatures.Clear();
+				m_UpdatedSignatures.Clear();
 				m_Engine?.Dispose();
 				m_Engine = null;
 				m_Stream = null;
@@ -201,6 +223,8 @@ namespace SBPDF
 		public TElPDFSignatureWidgetProps WidgetProps { get; } = new TElPDFSignatureWidgetProps();
 
 		internal PdfEngine Document;
+		/// <summary>The document the signature was read from (its Update is written when that one is saved).</summary>
+		internal TElPDFDocument Owner;
 		/// <summary>The widgets to write (page, x, y, width, height); none for an invisible signature.</summary>
 		internal readonly List<int[]> Widgets = new List<int[]>();
 		internal long[] ByteRange;
@@ -214,7 +238,19 @@ namespace SBPDF
 			stream.Write(Document.Bytes, 0, (int)(ByteRange[2] + ByteRange[3]));
 		}
 
-		public void Update() { throw PdfStandIn.NotHere(); }
+		/// <summary>
+		/// LTV completion: the PAdES handler's CustomRevocationInfo (certificates, CRLs, OCSP responses) and the
+		/// certificates of its CMS are written to the document's /DSS when it is closed with saveChanges, those the /DSS
+		/// already holds left out. The signature's own revision stays as it was.
+		/// </summary>
+		public void Update()
+		{
+			if (!(Handler is SBPAdES.TElPDFAdvancedPublicKeySecurityHandler))
+				throw new NotSupportedException("Only a PAdES signature is updated in the SecureBlackbox stand-in");
+			if (Owner == null)
+				throw new InvalidOperationException("The signature is not one of an opened document");
+			Owner.MarkUpdated(this);
+		}
 
 		/// <summary>
 		/// The CMS of /Contents verifies over the byte range (its message digest and signature value); with

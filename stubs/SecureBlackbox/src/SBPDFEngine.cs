@@ -5,8 +5,9 @@
 // or a stream after one) whose /Contents is a detached CMS over the /ByteRange, made by the stand-in's CAdES processor
 // (SBCMS/SBCAdES on BouncyCastle) with the handler's certificate (its key, or the handler's OnRemoteSign) and, with a
 // TSP client, a signature time-stamp. Signature fields read back give their dictionary values, the handler their
-// SubFilter names and the CMS of /Contents. No appearance stream is drawn; encrypted documents and document
-// time-stamps are not signed here.
+// SubFilter names and the CMS of /Contents. LTV completion appends one more update: the catalog's /DSS with /Certs,
+// /CRLs and /OCSPs streams (PAdES-LTV), which the PAdES handlers read back as DSSRevocationInfo. No appearance stream
+// is drawn; encrypted documents and document time-stamps are not signed here.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -15,6 +16,7 @@ using System.Linq;
 using System.Text;
 using UglyToad.PdfPig;
 using UglyToad.PdfPig.Core;
+using UglyToad.PdfPig.Filters;
 using UglyToad.PdfPig.Tokens;
 using UglyToad.PdfPig.Writer;
 
@@ -30,6 +32,10 @@ namespace SBPDF
 		internal readonly List<TElPDFSignature> Signatures = new List<TElPDFSignature>();
 		internal readonly bool Encrypted;
 		internal readonly int Version;
+		private static readonly string[] DssKeys = { "Certs", "CRLs", "OCSPs" };
+		/// <summary>The /DSS of the catalog (empty when none) and the decoded streams of its /Certs, /CRLs, /OCSPs.</summary>
+		private readonly DictionaryToken m_Dss = DictionaryToken.Empty;
+		private readonly Dictionary<string, List<byte[]>> m_DssData = DssKeys.ToDictionary(k => k, k => new List<byte[]>());
 
 		internal sealed class PdfPage
 		{
@@ -50,6 +56,14 @@ namespace SBPDF
 				DictionaryToken catalog = m_Doc.Structure.Catalog.CatalogDictionary;
 				if (catalog.TryGet(NameToken.Pages, out IToken pages) && pages is IndirectReferenceToken root)
 					WalkPages(root.Data, null, null);
+				if (catalog.TryGet(NameToken.Create("DSS"), out IToken dss) && Resolve(dss) is DictionaryToken dssDictionary)
+				{
+					m_Dss = dssDictionary;
+					foreach (string key in DssKeys)
+						foreach (IToken item in DssArray(key))
+							if (Resolve(item) is StreamToken stream)
+								m_DssData[key].Add(stream.Decode(DefaultFilterProvider.Instance).ToArray());
+				}
 				if (catalog.TryGet(NameToken.AcroForm, out IToken form) && Resolve(form) is DictionaryToken acroForm
 					&& acroForm.TryGet(NameToken.Fields, out IToken fields) && Resolve(fields) is ArrayToken list)
 					foreach (IToken field in list.Data)
@@ -171,6 +185,8 @@ namespace SBPDF
 					SignatureType = subFilter == "adbe.pkcs7.sha1" ? SBPDFSecurity.TSBPDFPublicKeySignatureType.pstPKCS7SHA1 : SBPDFSecurity.TSBPDFPublicKeySignatureType.pstX509RSASHA1
 				};
 			handler.CustomName = filter;
+			if (handler is SBPAdES.TElPDFAdvancedPublicKeySecurityHandler pades)
+				ReadDss(pades.DSSRevocationInfo);
 			byte[] cms = DerOf(signature.Contents);
 			if (cms != null && signature.ByteRange != null && handler.SignatureType != SBPDFSecurity.TSBPDFPublicKeySignatureType.pstX509RSASHA1)
 			{
@@ -189,6 +205,95 @@ namespace SBPDF
 				}
 			}
 			return handler;
+		}
+
+		/// <summary>The array of the /DSS under the key (its items as written: references to streams).</summary>
+		private List<IToken> DssArray(string key)
+		{
+			return m_Dss.TryGet(NameToken.Create(key), out IToken t) && Resolve(t) is ArrayToken a ? a.Data.ToList() : new List<IToken>();
+		}
+
+		/// <summary>The certificates, CRLs and OCSP responses of the /DSS (an item that cannot be read is left out).</summary>
+		private void ReadDss(TElPDFPublicKeyRevocationInfo info)
+		{
+			foreach (byte[] der in m_DssData["Certs"])
+			{
+				try
+				{
+					SBX509.TElX509Certificate cert = new SBX509.TElX509Certificate();
+					cert.LoadFromBuffer(der);
+					info.Certificates.Add(cert, false);
+				}
+				catch (System.Security.Cryptography.CryptographicException)
+				{
+				}
+			}
+			foreach (byte[] der in m_DssData["CRLs"])
+			{
+				SBCRL.TElCertificateRevocationList crl = new SBCRL.TElCertificateRevocationList();
+				if (crl.LoadFromBuffer(der) == 0)
+					info.get_CRLs(info.AddCRL()).Assign(crl);
+			}
+			foreach (byte[] der in m_DssData["OCSPs"])
+				info.set_OCSPResponses(info.AddOCSPResponse(), der);
+		}
+
+		/// <summary>
+		/// LTV completion of the signatures as an incremental update of this revision, the whole new file returned: what
+		/// their PAdES handlers' CustomRevocationInfo and CMS certificates hold and the /DSS does not gets a stream each,
+		/// and the catalog a /DSS with the old and new streams in /Certs, /CRLs, /OCSPs. Nothing new: the file as it is.
+		/// </summary>
+		internal byte[] AppendValidationData(IEnumerable<TElPDFSignature> signatures)
+		{
+			if (Encrypted)
+				throw new NotSupportedException("Updating an encrypted PDF is not in the SecureBlackbox stand-in");
+			Dictionary<string, List<byte[]>> added = DssKeys.ToDictionary(k => k, k => new List<byte[]>());
+			foreach (TElPDFSignature signature in signatures)
+			{
+				SBPAdES.TElPDFAdvancedPublicKeySecurityHandler pades = (SBPAdES.TElPDFAdvancedPublicKeySecurityHandler)signature.Handler;
+				TElPDFPublicKeyRevocationInfo info = pades.CustomRevocationInfo;
+				foreach (SBX509.TElX509Certificate cert in pades.CMS.Certificates.Certificates.Concat(info.Certificates.Certificates))
+					AddNew(added, "Certs", cert.CertificateBinary);
+				for (int i = 0; i < info.CRLCount; i++)
+					AddNew(added, "CRLs", (info.get_CRLs(i) as SBCRL.TElCertificateRevocationList)?.CRLBinary);
+				for (int i = 0; i < info.OCSPResponseCount; i++)
+					AddNew(added, "OCSPs", info.get_OCSPResponses(i));
+			}
+			if (added.Values.All(l => l.Count == 0))
+				return Bytes;
+
+			TrailerOf(out int size, out long previousXref);
+			MemoryStream update = new MemoryStream();
+			if (Bytes.Length > 0 && Bytes[Bytes.Length - 1] != '\n' && Bytes[Bytes.Length - 1] != '\r')
+				Write(update, "\n");
+			List<KeyValuePair<IndirectReference, long>> offsets = new List<KeyValuePair<IndirectReference, long>>();
+			DictionaryToken dss = m_Dss;
+			foreach (string key in DssKeys)
+			{
+				List<IToken> items = DssArray(key);
+				foreach (byte[] data in added[key])
+				{
+					offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(size, 0), Bytes.Length + update.Length));
+					Write(update, size + " 0 obj\n<</Length " + data.Length + ">>\nstream\n");
+					update.Write(data, 0, data.Length);
+					Write(update, "\nendstream\nendobj\n");
+					items.Add(new IndirectReferenceToken(new IndirectReference(size++, 0)));
+				}
+				if (items.Count > 0)
+					dss = dss.With(NameToken.Create(key), new ArrayToken(items));
+			}
+			IndirectReference dssRef = new IndirectReference(size++, 0);
+			WriteObject(update, offsets, dssRef, dss.With(NameToken.Type, NameToken.Create("DSS")));
+			WriteObject(update, offsets, m_Doc.Structure.Trailer.Root, m_Doc.Structure.Catalog.CatalogDictionary.With(NameToken.Create("DSS"), new IndirectReferenceToken(dssRef)));
+			WriteXref(update, offsets, size, previousXref);
+			return Concat(Bytes, update.ToArray());
+		}
+
+		/// <summary>Adds the item unless the /DSS or the items added already hold it.</summary>
+		private void AddNew(Dictionary<string, List<byte[]>> added, string key, byte[] data)
+		{
+			if (data != null && data.Length > 0 && !m_DssData[key].Concat(added[key]).Any(d => d.SequenceEqual(data)))
+				added[key].Add(data);
 		}
 
 		/// <summary>The DER element at the start of the buffer (the /Contents padding left off); null when none.</summary>
@@ -324,48 +429,8 @@ namespace SBPDF
 			acroForm = acroForm.With(NameToken.Fields, new ArrayToken(fields)).With(NameToken.Create("SigFlags"), new NumericToken(3));
 			WriteObject(update, offsets, m_Doc.Structure.Trailer.Root, catalog.With(NameToken.AcroForm, acroForm));
 
-			// the cross-reference section of the update and its trailer: a table, or a stream after one (PDF 1.5 files)
-			long xrefAt = Bytes.Length + update.Length;
-			bool xrefStream = previousXref + 4 <= Bytes.Length && Encoding.ASCII.GetString(Bytes, (int)previousXref, 4) != "xref";
-			StringBuilder trailer = new StringBuilder("/Root " + m_Doc.Structure.Trailer.Root.ObjectNumber + " " + m_Doc.Structure.Trailer.Root.Generation + " R");
-			MemoryStream tokens = new MemoryStream();
-			if (m_Doc.Structure.Trailer.Info != null)
-			{
-				Write(tokens, "/Info ");
-				TokenWriter.Instance.WriteToken(m_Doc.Structure.Trailer.Info, tokens);
-			}
-			if (m_Doc.Structure.Trailer.Identifier != null && m_Doc.Structure.Trailer.Identifier.Count == 2)
-			{
-				Write(tokens, "/ID");
-				TokenWriter.Instance.WriteToken(new ArrayToken(m_Doc.Structure.Trailer.Identifier.Cast<IToken>().ToList()), tokens);
-			}
-			trailer.Append(Encoding.ASCII.GetString(tokens.ToArray())).Append("/Prev ").Append(previousXref);
-			if (xrefStream)
-			{
-				int xrefNumber = size + 2;
-				offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(xrefNumber, 0), xrefAt));
-				offsets.Sort((x, y) => x.Key.ObjectNumber.CompareTo(y.Key.ObjectNumber));
-				MemoryStream entries = new MemoryStream();
-				foreach (KeyValuePair<IndirectReference, long> o in offsets)
-					entries.Write(new byte[] { 1, (byte)(o.Value >> 24), (byte)(o.Value >> 16), (byte)(o.Value >> 8), (byte)o.Value, (byte)(o.Key.Generation >> 8), (byte)o.Key.Generation }, 0, 7);
-				Write(update, xrefNumber + " 0 obj\n<</Type/XRef/Size " + (xrefNumber + 1) + "/W[1 4 2]/Index[" + string.Join(" ", offsets.Select(o => o.Key.ObjectNumber + " 1"))
-					+ "]" + trailer + "/Length " + entries.Length + ">>\nstream\n");
-				entries.WriteTo(update);
-				Write(update, "\nendstream\nendobj\n");
-			}
-			else
-			{
-				offsets.Sort((x, y) => x.Key.ObjectNumber.CompareTo(y.Key.ObjectNumber));
-				Write(update, "xref\n0 1\n0000000000 65535 f\r\n");
-				foreach (KeyValuePair<IndirectReference, long> o in offsets)
-					Write(update, o.Key.ObjectNumber + " 1\n" + o.Value.ToString("D10") + " " + o.Key.Generation.ToString("D5") + " n\r\n");
-				Write(update, "trailer\n<</Size " + (size + 2) + trailer + ">>\n");
-			}
-			Write(update, "startxref\n" + xrefAt + "\n%%EOF\n");
-
-			byte[] file = new byte[Bytes.Length + update.Length];
-			Buffer.BlockCopy(Bytes, 0, file, 0, Bytes.Length);
-			Buffer.BlockCopy(update.ToArray(), 0, file, Bytes.Length, (int)update.Length);
+			WriteXref(update, offsets, size + 2, previousXref);
+			byte[] file = Concat(Bytes, update.ToArray());
 			long a1 = Bytes.Length + contentsAt, b1 = a1 + reserve * 2 + 2;
 			long[] range = { 0, a1, b1, file.Length - b1 };
 			byte[] rangeText = Encoding.ASCII.GetBytes(("[0 " + a1 + " " + b1 + " " + range[3]).PadRight(byteRangeSpace.Length - 1) + "]");
@@ -428,6 +493,59 @@ namespace SBPDF
 			int at = tail.LastIndexOf("startxref", StringComparison.Ordinal);
 			string number = at < 0 ? "" : new string(tail.Substring(at + 9).SkipWhile(char.IsWhiteSpace).TakeWhile(char.IsDigit).ToArray());
 			previousXref = number.Length > 0 ? long.Parse(number, CultureInfo.InvariantCulture) : m_Doc.Structure.XrefOffset;
+		}
+
+		/// <summary>
+		/// The cross-reference section of an update (the objects at their offsets) and its trailer, then startxref: a
+		/// table, or a stream after one (PDF 1.5 files); nextFree is the first object number the update leaves free.
+		/// </summary>
+		private void WriteXref(MemoryStream update, List<KeyValuePair<IndirectReference, long>> offsets, int nextFree, long previousXref)
+		{
+			long xrefAt = Bytes.Length + update.Length;
+			bool xrefStream = previousXref + 4 <= Bytes.Length && Encoding.ASCII.GetString(Bytes, (int)previousXref, 4) != "xref";
+			StringBuilder trailer = new StringBuilder("/Root " + m_Doc.Structure.Trailer.Root.ObjectNumber + " " + m_Doc.Structure.Trailer.Root.Generation + " R");
+			MemoryStream tokens = new MemoryStream();
+			if (m_Doc.Structure.Trailer.Info != null)
+			{
+				Write(tokens, "/Info ");
+				TokenWriter.Instance.WriteToken(m_Doc.Structure.Trailer.Info, tokens);
+			}
+			if (m_Doc.Structure.Trailer.Identifier != null && m_Doc.Structure.Trailer.Identifier.Count == 2)
+			{
+				Write(tokens, "/ID");
+				TokenWriter.Instance.WriteToken(new ArrayToken(m_Doc.Structure.Trailer.Identifier.Cast<IToken>().ToList()), tokens);
+			}
+			trailer.Append(Encoding.ASCII.GetString(tokens.ToArray())).Append("/Prev ").Append(previousXref);
+			if (xrefStream)
+			{
+				int xrefNumber = nextFree;
+				offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(xrefNumber, 0), xrefAt));
+				offsets.Sort((x, y) => x.Key.ObjectNumber.CompareTo(y.Key.ObjectNumber));
+				MemoryStream entries = new MemoryStream();
+				foreach (KeyValuePair<IndirectReference, long> o in offsets)
+					entries.Write(new byte[] { 1, (byte)(o.Value >> 24), (byte)(o.Value >> 16), (byte)(o.Value >> 8), (byte)o.Value, (byte)(o.Key.Generation >> 8), (byte)o.Key.Generation }, 0, 7);
+				Write(update, xrefNumber + " 0 obj\n<</Type/XRef/Size " + (xrefNumber + 1) + "/W[1 4 2]/Index[" + string.Join(" ", offsets.Select(o => o.Key.ObjectNumber + " 1"))
+					+ "]" + trailer + "/Length " + entries.Length + ">>\nstream\n");
+				entries.WriteTo(update);
+				Write(update, "\nendstream\nendobj\n");
+			}
+			else
+			{
+				offsets.Sort((x, y) => x.Key.ObjectNumber.CompareTo(y.Key.ObjectNumber));
+				Write(update, "xref\n0 1\n0000000000 65535 f\r\n");
+				foreach (KeyValuePair<IndirectReference, long> o in offsets)
+					Write(update, o.Key.ObjectNumber + " 1\n" + o.Value.ToString("D10") + " " + o.Key.Generation.ToString("D5") + " n\r\n");
+				Write(update, "trailer\n<</Size " + nextFree + trailer + ">>\n");
+			}
+			Write(update, "startxref\n" + xrefAt + "\n%%EOF\n");
+		}
+
+		private static byte[] Concat(byte[] first, byte[] second)
+		{
+			byte[] all = new byte[first.Length + second.Length];
+			Buffer.BlockCopy(first, 0, all, 0, first.Length);
+			Buffer.BlockCopy(second, 0, all, first.Length, second.Length);
+			return all;
 		}
 
 		private void WriteObject(MemoryStream update, List<KeyValuePair<IndirectReference, long>> offsets, IndirectReference reference, DictionaryToken dictionary)
