@@ -91,6 +91,12 @@ namespace Telvovio.Calletix.Tests
             cg.SetNotAfter(DateTime.UtcNow.AddYears(1));
             cg.SetPublicKey(key.Public);
             X509Certificate2 result = new X509Certificate2(cg.Generate(new Asn1SignatureFactory("SHA256WITHRSA", key.Private)).GetEncoded());
+            return AddPersonalCertificate(result, rsaKey) ? result : null;
+        }
+
+        /// <summary>The certificate with its private key in the user's personal store; false when Mono's store does not load the key.</summary>
+        public static bool AddPersonalCertificate(X509Certificate2 result, RSAParameters rsaKey)
+        {
             // Mono's store keeps the private key of a certificate in the key container named by the hex of its
             // (Mono.Security) hash
             Type monoCert = Type.GetType("Mono.Security.X509.X509Certificate, Mono.Security, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756", true);
@@ -111,7 +117,7 @@ namespace Telvovio.Calletix.Tests
             if (!keyLoads)
                 store.Remove(result);
             store.Close();
-            return keyLoads ? result : null;
+            return keyLoads;
         }
     }
 

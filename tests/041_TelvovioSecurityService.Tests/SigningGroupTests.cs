@@ -32,25 +32,10 @@ namespace Telvovio.Security.Service.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", StoreHome);
         }
 
-        /// <summary>
-        /// A key made by Mono whose private values fill their lengths (Mono's PKCS#12 reader takes the key size from the
-        /// length of D and does not load a key with a shorter D or CRT value).
-        /// </summary>
+        /// <summary>A key that Mono's stores load (LocalCa.NewKey).</summary>
         internal static AsymmetricCipherKeyPair NewKey()
         {
-            for (;;)
-                using (System.Security.Cryptography.RSACryptoServiceProvider rsa = new System.Security.Cryptography.RSACryptoServiceProvider(2048))
-                {
-                    AsymmetricCipherKeyPair key = DotNetUtilities.GetRsaKeyPair(rsa.ExportParameters(true));
-                    if (FillsItsLength((Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters)key.Private))
-                        return key;
-                }
-        }
-
-        internal static bool FillsItsLength(Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters k)
-        {
-            int half = k.Modulus.BitLength / 16;
-            return (k.Exponent.BitLength + 7) / 8 == 2 * half && Array.TrueForAll(new[] { k.P, k.Q, k.DP, k.DQ, k.QInv }, v => (v.BitLength + 7) / 8 == half);
+            return LocalCa.NewKey();
         }
 
         internal static Org.BouncyCastle.X509.X509Certificate NewCert(string subject, AsymmetricCipherKeyPair key, string issuer, AsymmetricKeyParameter issuerKey, bool ca, bool tsa)
