@@ -56,7 +56,6 @@ namespace Telvovio.Security.Service
             NextSgnVerticalShift = 10;
             ImageWidth = GPdfVisualSign.C_DEFAULT_PIC_WIDTH;
             ImageHeight = GPdfVisualSign.C_DEFAULT_PIC_HEIGHT;
-            SignaturePositions = new List<GPdfVisualSignPositionDto>();
         }
 
         public PageCornerEnum PositionOnPageCorner { get; set; }
@@ -81,7 +80,7 @@ namespace Telvovio.Security.Service
         public byte[] PictureContent { get; set; }
         public int LoadedImageWidth { get; set; }
         public int LoadedImageHeight { get; set; }
-        /// <summary>Positions already chosen; empty = computed from the document.</summary>
+        /// <summary>Positions already chosen; null = computed from the document (AddVisualSignature, as the callers that fill an empty list).</summary>
         public List<GPdfVisualSignPositionDto> SignaturePositions { get; set; }
 
         /// <summary>

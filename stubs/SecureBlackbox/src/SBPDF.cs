@@ -3,7 +3,8 @@
 // signed by the engine in SBPDFEngine.cs (PdfPig to read, an incremental update with a detached CMS over the byte
 // range to sign); its signatures are read back and validated (the CMS over the byte range). Encryption, attachments,
 // document time-stamps and distributed signing throw NotSupportedException("PDF not in the SecureBlackbox stand-in");
-// the widget and font classes only keep the values set (no appearance is drawn).
+// a visible widget's appearance (its background picture and text lines in the composite font the props were given) is
+// drawn by the engine.
 // No licensing: nothing here checks a key.
 using System;
 using System.Collections.Generic;
@@ -147,6 +148,7 @@ namespace SBPDF
 		private void PrepareWidgets(TElPDFSignature signature)
 		{
 			signature.Widgets.Clear();
+			signature.Appearances.Clear();
 			bool last = signature.Invisible;
 			for (int n = 0; !last && n <= PageInfoCount; n++)
 			{
@@ -159,7 +161,10 @@ namespace SBPDF
 				if (pages.Count == 0)
 					pages.Add(signature.Page);
 				foreach (int page in pages)
+				{
 					signature.Widgets.Add(new[] { page, w.OffsetX, w.OffsetY, w.Width, w.Height });
+					signature.Appearances.Add(new PdfAppearance(w));
+				}
 			}
 		}
 
@@ -203,6 +208,8 @@ namespace SBPDF
 		internal PdfEngine Document;
 		/// <summary>The widgets to write (page, x, y, width, height); none for an invisible signature.</summary>
 		internal readonly List<int[]> Widgets = new List<int[]>();
+		/// <summary>What each widget shows, as its props were when it was placed.</summary>
+		internal readonly List<PdfAppearance> Appearances = new List<PdfAppearance>();
 		internal long[] ByteRange;
 		internal byte[] Contents;
 
@@ -273,6 +280,7 @@ namespace SBPDF
 			return Add(new TElPDFSignatureWidgetText { Text = text, X = x, Y = y, FontSizeX = fontSize, FontSizeY = fontSize });
 		}
 		public void Clear() { m_Items.Clear(); }
+		internal List<TElPDFSignatureWidgetText> Items { get { return m_Items; } }
 	}
 
 	public class TElPDFSignatureWidgetProps
@@ -317,6 +325,7 @@ namespace SBPDF
 		public bool get_PagesToPlaceOn(int page) { return m_Pages.Contains(page); }
 		public void AddFont(object font) { m_Fonts.Add(font); }
 		public void AddFontObject(object fontObject) { m_FontObjects.Add(fontObject); }
+		internal List<object> Fonts { get { return m_Fonts; } }
 	}
 
 	/// <summary>A simple (Type 1/TrueType by name) font of a widget.</summary>

@@ -5,12 +5,15 @@
 // or a stream after one) whose /Contents is a detached CMS over the /ByteRange, made by the stand-in's CAdES processor
 // (SBCMS/SBCAdES on BouncyCastle) with the handler's certificate (its key, or the handler's OnRemoteSign) and, with a
 // TSP client, a signature time-stamp. Signature fields read back give their dictionary values, the handler their
-// SubFilter names and the CMS of /Contents. No appearance stream is drawn; encrypted documents and document
-// time-stamps are not signed here.
+// SubFilter names and the CMS of /Contents. A visible widget gets its appearance (/AP /N, a form XObject): the props'
+// background picture and their text lines shown as 2-byte CIDs in the composite (Type0/CIDFontType2) font the props were
+// given, its FontFile2, widths and CID-to-GID map written as they are. Encrypted documents and document time-stamps are
+// not signed here.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using UglyToad.PdfPig;
@@ -298,6 +301,11 @@ namespace SBPDF
 				offsets.Add(new KeyValuePair<IndirectReference, long>(fieldRef.Data, Bytes.Length + update.Length));
 				Write(update, fieldNumber + " 0 obj\n<<" + fieldEntries + "/Kids[" + string.Join(" ", widgets.Select((x, i) => (fieldNumber + 1 + i) + " 0 R")) + "]>>\nendobj\n");
 			}
+			// the composite font of the widgets' text (once) and each widget's appearance stream
+			int next = fieldNumber + 1 + (widgets.Count > 1 ? widgets.Count : 0);
+			TElPDFCompositeFont font = signature.WidgetProps.Fonts.OfType<TElPDFCompositeFont>().FirstOrDefault();
+			int fontNumber = font != null && signature.Appearances.Any(x => x.Texts.Count > 0) ? WriteFont(update, offsets, font, ref next) : 0;
+			List<int> appearances = signature.Appearances.Select((x, i) => WriteAppearance(update, offsets, x, widgets[i], font, fontNumber, ref next)).ToList();
 			Dictionary<PdfPage, List<IToken>> pageWidgets = new Dictionary<PdfPage, List<IToken>>();
 			for (int i = 0; i < widgets.Count; i++)
 			{
@@ -307,7 +315,8 @@ namespace SBPDF
 				offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(number, 0), Bytes.Length + update.Length));
 				Write(update, number + " 0 obj\n<</Type/Annot/Subtype/Widget" + (widgets.Count > 1 ? "/Parent " + fieldNumber + " 0 R" : fieldEntries)
 					+ "/F 132/Rect[" + x[1] + " " + x[2] + " " + (x[1] + x[3]) + " " + (x[2] + x[4]) + "]"
-					+ (page != null ? "/P " + page.Reference.ObjectNumber + " " + page.Reference.Generation + " R" : "") + ">>\nendobj\n");
+					+ (page != null ? "/P " + page.Reference.ObjectNumber + " " + page.Reference.Generation + " R" : "")
+					+ (i < appearances.Count ? "/AP<</N " + appearances[i] + " 0 R>>" : "") + ">>\nendobj\n");
 				if (page == null)
 					continue;
 				if (!pageWidgets.ContainsKey(page))
@@ -316,7 +325,7 @@ namespace SBPDF
 			}
 			foreach (KeyValuePair<PdfPage, List<IToken>> p in pageWidgets)
 				WriteObject(update, offsets, p.Key.Reference, p.Key.Dictionary.With(NameToken.Annots, new ArrayToken(p.Value)));
-			size += widgets.Count > 1 ? widgets.Count : 0;
+			size = next - 2;
 			DictionaryToken catalog = m_Doc.Structure.Catalog.CatalogDictionary;
 			DictionaryToken acroForm = catalog.TryGet(NameToken.AcroForm, out IToken f) && Resolve(f) is DictionaryToken form ? form : DictionaryToken.Empty;
 			List<IToken> fields = acroForm.TryGet(NameToken.Fields, out IToken fl) && Resolve(fl) is ArrayToken oldFields ? oldFields.Data.ToList() : new List<IToken>();
@@ -377,6 +386,100 @@ namespace SBPDF
 			byte[] hexCms = Encoding.ASCII.GetBytes(BitConverter.ToString(cms).Replace("-", ""));
 			Buffer.BlockCopy(hexCms, 0, file, (int)a1 + 1, hexCms.Length);
 			return file;
+		}
+
+		/// <summary>
+		/// Writes the Type0 font with its CIDFontType2 descendant, descriptor, FontFile2, CIDToGIDMap and ToUnicode;
+		/// returns the Type0 font's object number.
+		/// </summary>
+		private int WriteFont(MemoryStream update, List<KeyValuePair<IndirectReference, long>> offsets, TElPDFCompositeFont font, ref int next)
+		{
+			TElPDFCIDFont cid = font.DescendantFonts;
+			TElPDFCIDFontDescriptor d = cid.FontDescriptor;
+			TElPDFCIDSystemInfo info = cid.CIDSystemInfo;
+			int type0 = next++, cidFont = next++, descriptor = next++, file = next++, map = next++, toUnicode = next++;
+			WriteStream(update, offsets, file, "/Length1 " + d.FontFile2.Length, d.FontFile2);
+			if (cid.CIDToGIDMapData != null) WriteStream(update, offsets, map, "", cid.CIDToGIDMapData);
+			if (font.ToUnicode != null) WriteStream(update, offsets, toUnicode, "", font.ToUnicode);
+			WriteBody(update, offsets, descriptor, "<</Type/FontDescriptor/FontName/" + d.FontName + "/Flags " + d.Flags + "/FontBBox[" + d.FontBBoxX1 + " " + d.FontBBoxY1 + " "
+				+ d.FontBBoxX2 + " " + d.FontBBoxY2 + "]/ItalicAngle " + d.ItalicAngle + "/Ascent " + d.Ascent + "/Descent " + d.Descent + "/CapHeight " + d.CapHeight
+				+ (d.XHeight != 0 ? "/XHeight " + d.XHeight : "") + "/StemV " + d.StemV + "/MissingWidth " + d.MissingWidth + "/FontFile2 " + file + " 0 R>>");
+			// the widths: runs of consecutive CIDs with one width as "first last width"
+			StringBuilder w = new StringBuilder();
+			int[] run = null;
+			foreach (int[] item in cid.W.Items.OrderBy(x => x[0]).Concat(new[] { new[] { -2, -2, 0 } }))
+			{
+				if (run != null && item[0] == run[1] + 1 && item[2] == run[2])
+					run[1] = item[1];
+				else
+				{
+					if (run != null) w.Append(run[0]).Append(' ').Append(run[1]).Append(' ').Append(run[2]).Append(' ');
+					run = (int[])item.Clone();
+				}
+			}
+			WriteBody(update, offsets, cidFont, "<</Type/Font/Subtype/" + cid.Subtype + "/BaseFont/" + cid.BaseFont + "/CIDSystemInfo<</Registry" + PdfString(info.Registry)
+				+ "/Ordering" + PdfString(info.Ordering) + "/Supplement " + info.Supplement + ">>/FontDescriptor " + descriptor + " 0 R" + (cid.DW > 0 ? "/DW " + cid.DW : "")
+				+ "/W[" + w.ToString().TrimEnd() + "]/CIDToGIDMap" + (cid.CIDToGIDMapData != null ? " " + map + " 0 R" : "/Identity") + ">>");
+			WriteBody(update, offsets, type0, "<</Type/Font/Subtype/Type0/BaseFont/" + font.BaseFont + "/Encoding/" + font.Encoding + "/DescendantFonts[" + cidFont + " 0 R]"
+				+ (font.ToUnicode != null ? "/ToUnicode " + toUnicode + " 0 R" : "") + ">>");
+			return type0;
+		}
+
+		/// <summary>
+		/// A widget's appearance, a form XObject of its size: the background picture over the whole box, then each text
+		/// line at its position and size, its characters as 2-byte CIDs (UTF-16 code units) of the composite font.
+		/// </summary>
+		private int WriteAppearance(MemoryStream update, List<KeyValuePair<IndirectReference, long>> offsets, PdfAppearance appearance, int[] widget,
+			TElPDFCompositeFont font, int fontNumber, ref int next)
+		{
+			int number = next++;
+			StringBuilder content = new StringBuilder("q\n"), resources = new StringBuilder();
+			if (appearance.Picture != null)
+			{
+				int image = next++;
+				WriteStream(update, offsets, image, "/Type/XObject/Subtype/Image/Width " + appearance.PictureWidth + "/Height " + appearance.PictureHeight
+					+ "/ColorSpace/DeviceRGB/BitsPerComponent 8", appearance.Picture);
+				resources.Append("/XObject<</Im0 " + image + " 0 R>>");
+				content.Append("q " + widget[3] + " 0 0 " + widget[4] + " 0 0 cm /Im0 Do Q\n");
+			}
+			if (fontNumber > 0 && appearance.Texts.Count > 0)
+			{
+				resources.Append("/Font<</" + font.ResourceName + " " + fontNumber + " 0 R>>");
+				foreach (TElPDFSignatureWidgetText t in appearance.Texts)
+					content.Append(t.CustomData).Append(string.IsNullOrEmpty(t.CustomData) ? "" : "\n").AppendFormat(CultureInfo.InvariantCulture, "BT /{0} {1:0.##} Tf {2:0.##} {3:0.##} Td <{4}> Tj ET\n",
+						font.ResourceName, t.FontSizeY, t.X, t.Y, BitConverter.ToString(Encoding.BigEndianUnicode.GetBytes(t.Text ?? "")).Replace("-", ""));
+			}
+			content.Append("Q\n");
+			WriteStream(update, offsets, number, "/Type/XObject/Subtype/Form/BBox[0 0 " + widget[3] + " " + widget[4] + "]/Resources<<" + resources + ">>",
+				Encoding.ASCII.GetBytes(content.ToString()));
+			return number;
+		}
+
+		private void WriteBody(MemoryStream update, List<KeyValuePair<IndirectReference, long>> offsets, int number, string body)
+		{
+			offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(number, 0), Bytes.Length + update.Length));
+			Write(update, number + " 0 obj\n" + body + "\nendobj\n");
+		}
+
+		/// <summary>A stream object, its data Flate-compressed (zlib: header, deflate, Adler-32).</summary>
+		private void WriteStream(MemoryStream update, List<KeyValuePair<IndirectReference, long>> offsets, int number, string entries, byte[] data)
+		{
+			MemoryStream packed = new MemoryStream();
+			packed.WriteByte(0x78);
+			packed.WriteByte(0x9C);
+			using (DeflateStream z = new DeflateStream(packed, CompressionLevel.Optimal, true))
+				z.Write(data, 0, data.Length);
+			uint a = 1, b = 0;
+			foreach (byte x in data)
+			{
+				a = (a + x) % 65521;
+				b = (b + a) % 65521;
+			}
+			packed.Write(new[] { (byte)(b >> 8), (byte)b, (byte)(a >> 8), (byte)a }, 0, 4);
+			offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(number, 0), Bytes.Length + update.Length));
+			Write(update, number + " 0 obj\n<<" + entries + "/Filter/FlateDecode/Length " + packed.Length + ">>\nstream\n");
+			packed.WriteTo(update);
+			Write(update, "\nendstream\nendobj\n");
 		}
 
 		/// <summary>The signing certificate: the remote one by index, else the first with its private key, else the first.</summary>
@@ -468,5 +571,35 @@ namespace SBPDF
 		}
 
 		public void Dispose() { m_Doc.Dispose(); }
+	}
+
+	/// <summary>What a widget shows, taken from its props when it is placed: the text lines and the background picture (RGB).</summary>
+	internal sealed class PdfAppearance
+	{
+		internal readonly List<TElPDFSignatureWidgetText> Texts;
+		internal readonly byte[] Picture;
+		internal readonly int PictureWidth, PictureHeight;
+
+		internal PdfAppearance(TElPDFSignatureWidgetProps props)
+		{
+			Texts = props.CustomText.Items.ToList();
+			if (props.BackgroundStyle != TSBPDFWidgetBackgroundStyle.bsImageOnly || props.Background.Data == null)
+				return;
+			using (MemoryStream ms = new MemoryStream(props.Background.Data))
+			using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(ms))
+			{
+				PictureWidth = bitmap.Width;
+				PictureHeight = bitmap.Height;
+				Picture = new byte[PictureWidth * PictureHeight * 3];
+				for (int y = 0, i = 0; y < PictureHeight; y++)
+					for (int x = 0; x < PictureWidth; x++, i += 3)
+					{
+						System.Drawing.Color c = bitmap.GetPixel(x, y);
+						Picture[i] = c.R;
+						Picture[i + 1] = c.G;
+						Picture[i + 2] = c.B;
+					}
+			}
+		}
 	}
 }
