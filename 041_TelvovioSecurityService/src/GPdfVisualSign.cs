@@ -839,7 +839,7 @@ namespace Telvovio.Security.Service
             var dir = GetFreeSherifFontDir(FontDirectory);
             WriteLn(" Checking FreeSherif font exists in '{0}'", dir ?? "<null>");
 
-            // All four files must be present. dir always ends with a backslash, so the names are
+            // All four files must be present. dir always ends with a separator, so the names are
             // joined straight on.
             if ((File.Exists(dir + @"FreeSerif.ttf")) &&
                 (File.Exists(dir + @"FreeSerif.ufm")) &&
@@ -867,11 +867,11 @@ namespace Telvovio.Security.Service
             {
                 FontDir = Directory.GetCurrentDirectory();
             }
-            // Adds a trailing backslash, because callers join file names by plain string
+            // Adds a trailing separator (a backslash on Windows), because callers join file names by plain string
             // concatenation.
-            if (!FontDir.EndsWith("\\"))
+            if (!FontDir.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                FontDir = FontDir + "\\";
+                FontDir = FontDir + Path.DirectorySeparatorChar;
             }
             return FontDir;
         }

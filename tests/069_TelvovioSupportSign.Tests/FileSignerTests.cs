@@ -25,7 +25,7 @@ namespace Telvovio.Support.Sign.Tests
 {
     // Local file signing (GFileSigner.SignFile) with a certificate and its key in the user's personal store (Mono's
     // store under XDG_CONFIG_HOME), as the signing config names it by thumbprint.
-    public class FileSignerTests : IClassFixture<FileSignerTests.UserStore>
+    public partial class FileSignerTests : IClassFixture<FileSignerTests.UserStore>
     {
         /// <summary>One user store for the tests (Mono keeps the key store's path it found first).</summary>
         public sealed class UserStore : IDisposable
