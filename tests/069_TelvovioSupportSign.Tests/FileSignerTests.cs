@@ -32,10 +32,16 @@ namespace Telvovio.Support.Sign.Tests
         {
             private readonly string m_TempDir = Path.Combine(Path.GetTempPath(), "h22c-" + Guid.NewGuid().ToString("N"));
 
+            /// <summary>The I.CA seal folder with its secret (070 RSeC keeps the store path it was first given).</summary>
+            public static string IcaFolder { get; private set; }
+
             public UserStore()
             {
                 Directory.CreateDirectory(m_TempDir);
                 Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(m_TempDir, "config"));
+                IcaFolder = Path.Combine(m_TempDir, "ica");
+                Directory.CreateDirectory(IcaFolder);
+                File.WriteAllText(Path.Combine(IcaFolder, "pecet.key"), "tajne");
             }
 
             public void Dispose()
@@ -302,18 +308,11 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_IcaRemoteSeal_DetachedCmsOfTheFile_WrongSecretRefused()
         {
-            X509Certificate2 seal = CalletixBrowser.AddPersonalCertificate("CN=Seal h22r");
-            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadOnly);
-            byte[] pfx = store.Certificates.Find(X509FindType.FindByThumbprint, seal.Thumbprint, false)[0].Export(X509ContentType.Pfx, "tajne");
-            store.Close();
-            string dir = Path.Combine(Path.GetTempPath(), "h22r-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "pecet.key"), "tajne");
+            X509Certificate2 seal = IcaSeal("CN=Seal h22r", "tajne", out byte[] activationFile);
             byte[] data = Encoding.UTF8.GetBytes("Rozhodnutí č. 22");
             GSignCreateConfig config = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdES, "rozhodnuti.txt", data);
-            config.IcaRemoteSealFolder = dir;
-            config.RemoteSealActivationFile = Encoding.ASCII.GetBytes(Convert.ToBase64String(pfx));
+            config.IcaRemoteSealFolder = UserStore.IcaFolder;
+            config.RemoteSealActivationFile = activationFile;
 
             new GFileSigner().SignFile(ref config);
 
@@ -325,7 +324,7 @@ namespace Telvovio.Support.Sign.Tests
 
             // any other type: an attached CAdES (.p7m) that holds the file
             GSignCreateConfig attached = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdEStoCMS, "rozhodnuti.txt", data);
-            attached.IcaRemoteSealFolder = dir;
+            attached.IcaRemoteSealFolder = UserStore.IcaFolder;
             attached.RemoteSealActivationFile = config.RemoteSealActivationFile;
             new GFileSigner().SignFile(ref attached);
             Assert.Equal(".p7m", attached.SignedFileExtension);
@@ -334,16 +333,106 @@ namespace Telvovio.Support.Sign.Tests
             cms.CheckSignature(true);
             Assert.Equal(data, cms.ContentInfo.Content);
 
-            File.WriteAllText(Path.Combine(dir, "pecet.key"), "jine");
+            // an activation file of another secret than the folder's
+            IcaSeal("CN=Seal h22r", "jine", out activationFile);
             GSignCreateConfig wrong = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdES, "rozhodnuti.txt", data);
-            wrong.IcaRemoteSealFolder = dir;
-            wrong.RemoteSealActivationFile = config.RemoteSealActivationFile;
+            wrong.IcaRemoteSealFolder = UserStore.IcaFolder;
+            wrong.RemoteSealActivationFile = activationFile;
             Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref wrong));
             Assert.Null(wrong.ExternalSignatureData);
             GSignatureAttemptLogItem failed = Assert.Single(wrong.SgnAttemptLogItems);
             Assert.Equal(GSignatureAttemptStatus.Failed, failed.Status);
             Assert.Contains("Facility: ActivationFile.", failed.Note);
-            Directory.Delete(dir, true);
+        }
+
+        /// <summary>An I.CA seal's certificate (of the personal store, made when absent) and its activation file, a base64 PKCS#12 of the secret.</summary>
+        private static X509Certificate2 IcaSeal(string name, string secret, out byte[] activationFile)
+        {
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadOnly);
+            X509Certificate2 seal = store.Certificates.Find(X509FindType.FindBySubjectDistinguishedName, name, false).OfType<X509Certificate2>().FirstOrDefault();
+            if (seal == null)
+            {
+                seal = CalletixBrowser.AddPersonalCertificate(name);
+                store.Close();
+                store.Open(OpenFlags.ReadOnly);
+            }
+            activationFile = Encoding.ASCII.GetBytes(Convert.ToBase64String(store.Certificates.Find(X509FindType.FindByThumbprint, seal.Thumbprint, false)[0].Export(X509ContentType.Pfx, secret)));
+            store.Close();
+            return seal;
+        }
+
+        /// <summary>
+        /// An I.CA PAdES seal ({ICARS}, GFileSigner -> GIcaRemoteSeal -> RSeC.SealPades on stubs/RSeCNative): the PDF as it
+        /// was, then an update whose signature field PdfPig reads and whose CMS verifies over the ByteRange; a file that
+        /// is not a PDF is refused with RSeC's Pades error.
+        /// </summary>
+        [Fact]
+        public void SignFile_IcaRemoteSealPades_IncrementalUpdateCmsOverByteRange_NonPdfRefused()
+        {
+            X509Certificate2 seal = IcaSeal("CN=Seal r18p", "tajne", out byte[] activationFile);
+            PdfDocumentBuilder builder = new PdfDocumentBuilder();
+            builder.AddPage(PageSize.A4).AddText("Rozhodnuti c. 18", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
+            byte[] pdf = builder.Build();
+            GSignCreateConfig config = Config("{ICARS}" + seal.Thumbprint, SignatureType.PAdES, "rozhodnuti.pdf", pdf);
+            config.IcaRemoteSealFolder = UserStore.IcaFolder;
+            config.RemoteSealActivationFile = activationFile;
+
+            new GFileSigner().SignFile(ref config);
+
+            byte[] signed = config.SignedFile.GetFileData();
+            Assert.Equal(pdf, signed.Take(pdf.Length).ToArray());
+            SignedCms cms = PdfSignature(signed, out string subFilter);
+            Assert.Equal("ETSI.CAdES.detached", subFilter);
+            cms.CheckSignature(true);
+            Assert.Equal(seal.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
+            using (UglyToad.PdfPig.PdfDocument read = UglyToad.PdfPig.PdfDocument.Open(signed))
+            {
+                Assert.True(read.TryGetForm(out UglyToad.PdfPig.AcroForms.AcroForm form));
+                Assert.IsType<UglyToad.PdfPig.AcroForms.Fields.AcroSignatureField>(Assert.Single(form.Fields));
+            }
+
+            GSignCreateConfig notPdf = Config("{ICARS}" + seal.Thumbprint, SignatureType.PAdES, "rozhodnuti.pdf", Encoding.UTF8.GetBytes("not a PDF"));
+            notPdf.IcaRemoteSealFolder = UserStore.IcaFolder;
+            notPdf.RemoteSealActivationFile = activationFile;
+            Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref notPdf));
+            Assert.False(notPdf.SignedFile.IsSet());
+            Assert.Contains("Facility: Pades.", Assert.Single(notPdf.SgnAttemptLogItems).Note);
+        }
+
+        /// <summary>
+        /// An I.CA XAdES seal ({ICARS}, GIcaRemoteSeal -> RSeC.SealXades on stubs/RSeCNative): the document with an enveloped
+        /// signature that SignedXml verifies with the seal's certificate of KeyInfo, its XAdES SignedProperties holding that
+        /// certificate's digest; a changed document fails.
+        /// </summary>
+        [Fact]
+        public void SignFile_IcaRemoteSealXades_EnvelopedSignatureOfTheSealVerifies_ChangedDocumentFails()
+        {
+            X509Certificate2 seal = IcaSeal("CN=Seal r18x", "tajne", out byte[] activationFile);
+            byte[] xml = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<dokument xmlns=\"urn:telvovio:test\">\n  <vec>Žádost</vec>\n</dokument>");
+            GSignCreateConfig config = Config("{ICARS}" + seal.Thumbprint, SignatureType.XAdES, "zadost.xml", xml);
+            config.IcaRemoteSealFolder = UserStore.IcaFolder;
+            config.RemoteSealActivationFile = activationFile;
+
+            new GFileSigner().SignFile(ref config);
+
+            XmlDocument signed = new XmlDocument { PreserveWhitespace = true };
+            signed.Load(new MemoryStream(config.SignedFile.GetFileData()));
+            XmlElement signature = (XmlElement)signed.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0];
+            SignedXml check = new SignedXml(signed);
+            check.LoadXml(signature);
+            Assert.True(check.CheckSignature());
+            Assert.Equal(seal.Thumbprint, check.KeyInfo.OfType<KeyInfoX509Data>().Single().Certificates.Cast<X509Certificate2>().Single().Thumbprint);
+            XmlNamespaceManager ns = new XmlNamespaceManager(signed.NameTable);
+            ns.AddNamespace("ds", SignedXml.XmlDsigNamespaceUrl);
+            ns.AddNamespace("xades", "http://uri.etsi.org/01903/v1.3.2#");
+            Assert.Equal(Convert.ToBase64String(SHA512.Create().ComputeHash(seal.RawData)),
+                signed.SelectSingleNode("//xades:SignedProperties//xades:SigningCertificate/xades:Cert/xades:CertDigest/ds:DigestValue", ns).InnerText);
+
+            signed.DocumentElement.GetElementsByTagName("vec")[0].InnerText = "Změněná žádost";
+            SignedXml changed = new SignedXml(signed);
+            changed.LoadXml(signature);
+            Assert.False(changed.CheckSignature());
         }
 
         [Fact]
