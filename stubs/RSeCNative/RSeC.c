@@ -3,8 +3,11 @@
  * structures it marshals. It seals locally with OpenSSL: the seal key is the activation file, a base64
  * PKCS#12, opened with the secret that a *.key file of the store folder holds (069 GIcaRemoteSeal copies
  * those there; no *.key file: the empty secret). CAdES is a CMS SignedData (detached or attached).
- * PAdES, XAdES and time-stamps answer with an error status (facility << 16 | code, 070 RSeCError).
- * Build: gcc -shared -fPIC -o libRSeC.so RSeC.c -lcrypto */
+ * PAdES is an incremental update of the PDF (classic cross-reference tables only; no appearance is drawn)
+ * with a CAdES detached CMS over its ByteRange; XAdES an enveloped XML signature with XAdES
+ * SignedProperties (libxml2's C14N, RSA keys). A time-stamp is answered with an error status after the
+ * seal, as are the refusals (facility << 16 | code, 070 RSeCError).
+ * Build: gcc -shared -fPIC -I/usr/include/libxml2 -o libRSeC.so RSeC.c -lcrypto -lxml2 */
 #include <ctype.h>
 #include <dirent.h>
 #include <stdarg.h>
@@ -466,7 +469,7 @@ static CMS_ContentInfo *SignDetached(const unsigned char *data, size_t length, X
 static int Pades(const PadesOptions *input, const Pdf *pdf, long previous, const char *trailer, const char *trailerEnd,
 	X509 *cert, EVP_PKEY *key, STACK_OF(X509) *ca, const EVP_MD *md, MemoryData *output)
 {
-	const char *e, *ve, *v;
+	const char *e = NULL, *ve, *v;
 	const VisibleSignatureOptions *visible = input->visibleSignature;
 	int gen, rootGen, root = (v = Get(trailer, trailerEnd, "/Root", &ve)) ? Ref(v, ve, &rootGen) : 0;
 	const char *catalog = Object(pdf, root, &e), *catalogEnd = e;
@@ -636,9 +639,7 @@ static const char *const DigestUris[] = { "http://www.w3.org/2001/04/xmlenc#sha2
 static const char *const RsaUris[] = { "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256", "http://www.w3.org/2001/04/xmldsig-more#rsa-sha384",
 	"http://www.w3.org/2001/04/xmldsig-more#rsa-sha512", DSIG "rsa-sha1" };
 static const char *const C14nUris[] = { "http://www.w3.org/TR/2001/REC-xml-c14n-20010315", "http://www.w3.org/TR/2001/REC-xml-c14n-20010315#WithComments",
-	"http://www.w3.org/2001/10/xml-exc-c14n#", "http://www.w3.org/2001/10/xml-exc-c14n#WithComments", "http://www.w3.org/2006/12/xml-c14n11",
-	"http://www.w3.org/2006/12/xml-c14n11#WithComments" };
-static const int C14nModes[] = { XML_C14N_1_0, XML_C14N_1_0, XML_C14N_EXCLUSIVE_1_0, XML_C14N_EXCLUSIVE_1_0, XML_C14N_1_1, XML_C14N_1_1 };
+	"http://www.w3.org/2001/10/xml-exc-c14n#", "http://www.w3.org/2001/10/xml-exc-c14n#WithComments" };
 
 static int Find(const char *const *list, int count, const char *uri)
 {
@@ -768,13 +769,13 @@ static int Xades(const XadesOptions *input, xmlDocPtr doc, X509 *cert, EVP_PKEY 
 	char *mimetype = input->referenceData.mimetype ? Utf8(input->referenceData.mimetype) : NULL;
 	char *parentId = input->signatureParentElementID ? Utf8(input->signatureParentElementID) : NULL, id[40] = "S_";
 	const EVP_MD *mds[] = { EVP_sha256(), EVP_sha384(), EVP_sha512(), EVP_sha1() };
-	int hash = input->commonOptions.signatureHashAlgorithm, method = Find(C14nUris, 6, c14n), status = 0;
+	int hash = input->commonOptions.signatureHashAlgorithm, method = Find(C14nUris, 4, c14n), status = 0;
 	unsigned char random[16];
 	RAND_bytes(random, sizeof random);
 	for (int i = 0; i < 16; i++) sprintf(id + 2 + 2 * i, "%02x", random[i]);
 
 	/* the caller's reference (URI "" and its transforms, the enveloped signature or a canonicalization, its digest) */
-	xmlDocPtr refDoc = reference ? xmlReadMemory(reference, (int)strlen(reference), NULL, NULL, XML_PARSE_NONET) : NULL;
+	xmlDocPtr refDoc = reference ? xmlReadMemory(reference, (int)strlen(reference), NULL, NULL, XML_PARSE_NONET | XML_PARSE_NOERROR | XML_PARSE_NOWARNING) : NULL;
 	xmlNodePtr ref = refDoc ? xmlDocGetRootElement(refDoc) : NULL;
 	xmlChar *uri = ref ? xmlGetProp(ref, (const xmlChar *)"URI") : NULL, *refId = ref ? xmlGetProp(ref, (const xmlChar *)"Id") : NULL;
 	xmlChar *digestUri = ref ? xmlGetProp(Child(ref, "DigestMethod"), (const xmlChar *)"Algorithm") : NULL;
@@ -782,7 +783,7 @@ static int Xades(const XadesOptions *input, xmlDocPtr doc, X509 *cert, EVP_PKEY 
 	for (xmlNodePtr t = Child(Child(ref, "Transforms"), "Transform"); t && !status; t = t->next) {
 		if (t->type != XML_ELEMENT_NODE) continue;
 		xmlChar *algorithm = xmlGetProp(t, (const xmlChar *)"Algorithm");
-		int m = Find(C14nUris, 6, (const char *)algorithm);
+		int m = Find(C14nUris, 4, (const char *)algorithm);
 		if (m >= 0) refMode = m;
 		else if (!algorithm || strcmp((const char *)algorithm, DSIG "enveloped-signature")) status = Fail(F_XMLDOC, "reference transform not supported: %s", algorithm);
 		xmlFree(algorithm);
@@ -796,7 +797,7 @@ static int Xades(const XadesOptions *input, xmlDocPtr doc, X509 *cert, EVP_PKEY 
 	xmlNodePtr parent = ById(xmlDocGetRootElement(doc), parentId), signature = NULL;
 	if (!parent) parent = xmlDocGetRootElement(doc);
 	char *xml = status ? NULL : SignatureXml(id, c14n, hash, input->certHashAlgorithm, reference, mimetype, (const char *)refId, cert);
-	xmlDocPtr signatureDoc = xml ? xmlReadMemory(xml, (int)strlen(xml), NULL, "UTF-8", XML_PARSE_NONET) : NULL;
+	xmlDocPtr signatureDoc = xml ? xmlReadMemory(xml, (int)strlen(xml), NULL, "UTF-8", XML_PARSE_NONET | XML_PARSE_NOERROR | XML_PARSE_NOWARNING) : NULL;
 	if (!status && !(signature = signatureDoc ? xmlDocCopyNode(xmlDocGetRootElement(signatureDoc), doc, 1) : NULL))
 		status = Fail(F_XMLDOC, "the signature could not be built");
 	xmlFreeDoc(signatureDoc);
@@ -806,14 +807,14 @@ static int Xades(const XadesOptions *input, xmlDocPtr doc, X509 *cert, EVP_PKEY 
 		while (second->type != XML_ELEMENT_NODE) second = second->next;
 		xmlNodePtr properties = Child(Child(Child(signature, "Object"), "QualifyingProperties"), "SignedProperties");
 		int length;
-		char *value = Digest(doc, (Visible){ signature, 1 }, C14nModes[refMode], 0, mds[refDigest], NULL, &length);
+		char *value = Digest(doc, (Visible){ signature, 1 }, refMode / 2 ? XML_C14N_EXCLUSIVE_1_0 : XML_C14N_1_0, 0, mds[refDigest], NULL, &length);
 		xmlNewTextChild(first, first->ns, (const xmlChar *)"DigestValue", (const xmlChar *)value);
 		free(value);
 		value = Digest(doc, (Visible){ properties, 0 }, XML_C14N_1_0, 0, mds[hash], NULL, &length);
 		xmlNodeSetContent(Child(second, "DigestValue"), (const xmlChar *)value);
 		free(value);
 		xmlChar *canonical = NULL;
-		free(Digest(doc, (Visible){ signedInfo, 0 }, C14nModes[method], method % 2, mds[hash], &canonical, &length));
+		free(Digest(doc, (Visible){ signedInfo, 0 }, method / 2 ? XML_C14N_EXCLUSIVE_1_0 : XML_C14N_1_0, method % 2, mds[hash], &canonical, &length));
 		unsigned char *signatureValue = malloc(EVP_PKEY_get_size(key));
 		size_t size = EVP_PKEY_get_size(key);
 		EVP_MD_CTX *ctx = EVP_MD_CTX_new();
@@ -854,7 +855,7 @@ int RSeC_SealXades(const XadesOptions *input, const InputData *activationFile, M
 	if (input->commonOptions.signatureHashAlgorithm > 3 || input->certHashAlgorithm > 3) return Fail(F_RSEC, "unknown hash algorithm");
 	xmlInitParser();
 	const MemoryData *document = &input->commonOptions.document;
-	xmlDocPtr doc = xmlReadMemory((const char *)document->file, (int)document->fileSize, NULL, NULL, XML_PARSE_NONET);
+	xmlDocPtr doc = xmlReadMemory((const char *)document->file, (int)document->fileSize, NULL, NULL, XML_PARSE_NONET | XML_PARSE_NOERROR | XML_PARSE_NOWARNING);
 	if (!doc || !xmlDocGetRootElement(doc)) {
 		xmlFreeDoc(doc);
 		return Fail(F_XMLDOC, "the document is not XML");
