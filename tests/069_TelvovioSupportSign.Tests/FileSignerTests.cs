@@ -364,8 +364,8 @@ namespace Telvovio.Support.Sign.Tests
 
         /// <summary>
         /// An I.CA PAdES seal ({ICARS}, GFileSigner -> GIcaRemoteSeal -> RSeC.SealPades on stubs/RSeCNative): the PDF as it
-        /// was, then an update whose signature field PdfPig reads and whose CMS verifies over the ByteRange; a file that
-        /// is not a PDF is refused with RSeC's Pades error.
+        /// was, then an update whose signature field PdfPig reads and whose CMS verifies over the ByteRange (and through
+        /// 050's GSignatureVerifier); a file that is not a PDF is refused with RSeC's Pades error.
         /// </summary>
         [Fact]
         public void SignFile_IcaRemoteSealPades_IncrementalUpdateCmsOverByteRange_NonPdfRefused()
@@ -391,6 +391,8 @@ namespace Telvovio.Support.Sign.Tests
                 Assert.True(read.TryGetForm(out UglyToad.PdfPig.AcroForms.AcroForm form));
                 Assert.IsType<UglyToad.PdfPig.AcroForms.Fields.AcroSignatureField>(Assert.Single(form.Fields));
             }
+            Assert.True(Assert.Single(new Telvovio.Support.SignVerify.GSignatureVerifier().VerifySignatures(
+                new Telvovio.Support.SignVerify.GFileSignaturesVerificationConfig(signed, "rozhodnuti.pdf", false, DateTime.Now, null, null)).Signatures).SignatureValid);
 
             GSignCreateConfig notPdf = Config("{ICARS}" + seal.Thumbprint, SignatureType.PAdES, "rozhodnuti.pdf", Encoding.UTF8.GetBytes("not a PDF"));
             notPdf.IcaRemoteSealFolder = UserStore.IcaFolder;
@@ -428,6 +430,8 @@ namespace Telvovio.Support.Sign.Tests
             ns.AddNamespace("xades", "http://uri.etsi.org/01903/v1.3.2#");
             Assert.Equal(Convert.ToBase64String(SHA512.Create().ComputeHash(seal.RawData)),
                 signed.SelectSingleNode("//xades:SignedProperties//xades:SigningCertificate/xades:Cert/xades:CertDigest/ds:DigestValue", ns).InnerText);
+            Assert.True(Assert.Single(new Telvovio.Support.SignVerify.GSignatureVerifier().VerifySignatures(
+                new Telvovio.Support.SignVerify.GFileSignaturesVerificationConfig(config.SignedFile.GetFileData(), "zadost.xml", false, DateTime.Now, null, null)).Signatures).SignatureValid);
 
             signed.DocumentElement.GetElementsByTagName("vec")[0].InnerText = "Změněná žádost";
             SignedXml changed = new SignedXml(signed);
