@@ -779,19 +779,20 @@ static int Xades(const XadesOptions *input, xmlDocPtr doc, X509 *cert, EVP_PKEY 
 	xmlNodePtr ref = refDoc ? xmlDocGetRootElement(refDoc) : NULL;
 	xmlChar *uri = ref ? xmlGetProp(ref, (const xmlChar *)"URI") : NULL, *refId = ref ? xmlGetProp(ref, (const xmlChar *)"Id") : NULL;
 	xmlChar *digestUri = ref ? xmlGetProp(Child(ref, "DigestMethod"), (const xmlChar *)"Algorithm") : NULL;
-	int refDigest = Find(DigestUris, 4, (const char *)digestUri), refMode = 0;
+	int refDigest = Find(DigestUris, 4, (const char *)digestUri), refMode = 0, enveloped = 0;
 	for (xmlNodePtr t = Child(Child(ref, "Transforms"), "Transform"); t && !status; t = t->next) {
 		if (t->type != XML_ELEMENT_NODE) continue;
 		xmlChar *algorithm = xmlGetProp(t, (const xmlChar *)"Algorithm");
 		int m = Find(C14nUris, 4, (const char *)algorithm);
 		if (m >= 0) refMode = m;
-		else if (!algorithm || strcmp((const char *)algorithm, DSIG "enveloped-signature")) status = Fail(F_XMLDOC, "reference transform not supported: %s", algorithm);
+		else if (algorithm && !strcmp((const char *)algorithm, DSIG "enveloped-signature")) enveloped = 1;
+		else status = Fail(F_XMLDOC, "reference transform not supported: %s", algorithm ? (const char *)algorithm : "");
 		xmlFree(algorithm);
 	}
 	if (status) ;
 	else if (method < 0) status = Fail(F_XMLDOC, "canonicalization method not supported: %s", c14n);
-	else if (!ref || strcmp((const char *)ref->name, "Reference") || !uri || *uri || refDigest < 0)
-		status = Fail(F_XMLDOC, "the reference data is not a Reference of the whole document (URI \"\") with a known DigestMethod");
+	else if (!ref || strcmp((const char *)ref->name, "Reference") || !uri || *uri || !enveloped || refDigest < 0)
+		status = Fail(F_XMLDOC, "the reference data is not an enveloped Reference of the whole document (URI \"\") with a known DigestMethod");
 	else if (EVP_PKEY_base_id(key) != EVP_PKEY_RSA) status = Fail(F_PRIVATE_KEY, "only RSA seals sign XML in the stand-in");
 
 	xmlNodePtr parent = ById(xmlDocGetRootElement(doc), parentId), signature = NULL;
@@ -808,9 +809,11 @@ static int Xades(const XadesOptions *input, xmlDocPtr doc, X509 *cert, EVP_PKEY 
 		xmlNodePtr properties = Child(Child(Child(signature, "Object"), "QualifyingProperties"), "SignedProperties");
 		int length;
 		char *value = Digest(doc, (Visible){ signature, 1 }, refMode / 2 ? XML_C14N_EXCLUSIVE_1_0 : XML_C14N_1_0, 0, mds[refDigest], NULL, &length);
+		int failed = !value;
 		xmlNewTextChild(first, first->ns, (const xmlChar *)"DigestValue", (const xmlChar *)value);
 		free(value);
 		value = Digest(doc, (Visible){ properties, 0 }, XML_C14N_1_0, 0, mds[hash], NULL, &length);
+		failed |= !value;
 		xmlNodeSetContent(Child(second, "DigestValue"), (const xmlChar *)value);
 		free(value);
 		xmlChar *canonical = NULL;
@@ -818,7 +821,7 @@ static int Xades(const XadesOptions *input, xmlDocPtr doc, X509 *cert, EVP_PKEY 
 		unsigned char *signatureValue = malloc(EVP_PKEY_get_size(key));
 		size_t size = EVP_PKEY_get_size(key);
 		EVP_MD_CTX *ctx = EVP_MD_CTX_new();
-		if (!canonical || EVP_DigestSignInit(ctx, NULL, mds[hash], NULL, key) != 1 || EVP_DigestSign(ctx, signatureValue, &size, canonical, length) != 1)
+		if (failed || !canonical || EVP_DigestSignInit(ctx, NULL, mds[hash], NULL, key) != 1 || EVP_DigestSign(ctx, signatureValue, &size, canonical, length) != 1)
 			status = Fail(F_CREATE_SIGNER_INFO, "the signature value failed");
 		else {
 			value = malloc(size * 2 + 4);
