@@ -62,6 +62,8 @@ namespace Telvovio.General.ApplicationClient.Tests
         public int TicketRequests;
         public int Unauthorized;
         public string IssuedTicket;
+        /// <summary>When set, a ticket is issued only to this "login:password" signed in by HTTP Basic (else 401 with the challenge).</summary>
+        public string Login;
 
         public GWireAppServer()
         {
@@ -93,6 +95,12 @@ namespace Telvovio.General.ApplicationClient.Tests
         {
             if (ctx.Request.Url.AbsolutePath.EndsWith("secured/Tickets.ashx"))
             {
+                if (Login != null && ctx.Request.Headers["Authorization"] != "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Login)))
+                {
+                    ctx.Response.AddHeader("WWW-Authenticate", "Basic realm=\"APG\"");
+                    ctx.Response.StatusCode = 401;
+                    return;
+                }
                 TicketRequests++;
                 var request = JsonConvert.DeserializeObject<TicketRequest>(new StreamReader(ctx.Request.InputStream).ReadToEnd());
                 IssuedTicket = Guid.NewGuid().ToString("N");
