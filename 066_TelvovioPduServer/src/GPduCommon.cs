@@ -405,6 +405,7 @@ namespace Telvovio.Pdu.Server
                         }
                     }
                 }
+                md5FileReader.Close();
 
                 if (!ixbSip.IsNullOrEmpty)
                 {
