@@ -17,7 +17,7 @@ namespace Telvovio.DocConv.WSClient.Tests
     // its SOAP proxy GWSDocConv. The web service itself (an ASMX page over 011's GDocConvProcessor) is not in
     // the code: the test answers its SOAP calls on 127.0.0.1 by calling GDocConvProcessor's method of the same
     // name, and runs the service's loop (GDocConvMain.RunOneFile with 011's GTestDocConvExecutor) on each request.
-    public class DocConvClientTests : IDisposable
+    public partial class DocConvClientTests : IDisposable
     {
         static readonly string Root = Path.Combine(Path.GetTempPath(), "j23-dkscl-" + Guid.NewGuid().ToString("N"));
         const string Ns = "http://tempuri.org/";
@@ -57,7 +57,7 @@ namespace Telvovio.DocConv.WSClient.Tests
                     answer.Add(El("WSPingResult", "[Telvovio Documet Converter Service]"), El("PingVersion", "1"), El("WSIsEnabled", "true"), El("ServiceIsInstalled", "true"), El("ServiceIsRunning", "true"));
                 else
                 {
-                    MethodInfo m = typeof(GDocConvProcessor).GetMethod(op == "WSReleaseDoc" ? "WSReleaseConvertedDoc" : op);
+                    MethodInfo m = typeof(GDocConvProcessor).GetMethod(op == "WSReleaseDoc" ? "WSReleaseConvertedDoc" : op == "WsIsProcessed" ? "WSProcessedStatus" : op);
                     ParameterInfo[] ps = m.GetParameters();
                     object[] args = ps.Select(p => p.IsOut ? null : Arg(call.Element(XName.Get(p.Name, Ns)), p.ParameterType)).ToArray();
                     object result = m.Invoke(null, args);
