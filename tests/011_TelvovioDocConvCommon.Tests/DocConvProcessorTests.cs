@@ -11,7 +11,7 @@ namespace Telvovio.DocConv.Common.Tests
     // request with an executor (here 011's own GTestDocConvExecutor) and writes the output parameters, and
     // the back end hands the output file back. The service's configuration file is named in the registry,
     // which Mono keeps in files under MONO_REGISTRY_PATH (set before any key is opened).
-    public class DocConvProcessorTests
+    public partial class DocConvProcessorTests
     {
         static readonly string Root = Path.Combine(Path.GetTempPath(), "d23-dks-" + Guid.NewGuid().ToString("N"));
 
