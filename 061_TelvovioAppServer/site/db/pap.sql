@@ -35,3 +35,11 @@ CREATE TABLE vas.mzasdod (ixs_dod VARCHAR(12) NOT NULL PRIMARY KEY, ixs_esu VARC
 	dic_dod VARCHAR(14), dod_zahran SMALLINT, aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12));
 CREATE TABLE vas.mzardod (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));
 INSERT INTO vas.mzardod (lic, ix, max_int) VALUES ('TLV1', 'DOD', 0);
+
+-- Books of the rza agenda (the agenda's short name prefixes its book tables, as eko.sql's ekosden/ekordac/ekovrfu):
+-- 038 GPapKnihaControl, GPapTiskService.
+CREATE TABLE vas.rzasden (ixp_den VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(50), ico VARCHAR(10), ucs VARCHAR(12), rok SMALLINT,
+	typ_den SMALLINT, ktg_den SMALLINT, aktivita SMALLINT);
+CREATE TABLE vas.rzardac (ixp_den VARCHAR(12) NOT NULL, subrada SMALLINT NOT NULL, zkratka VARCHAR(16), akt_subrady SMALLINT, PRIMARY KEY (ixp_den, subrada));
+CREATE TABLE vas.rzavrfu (ixs_fun VARCHAR(12) NOT NULL, ixp_den VARCHAR(12) NOT NULL, subrada SMALLINT NOT NULL, aktivita SMALLINT,
+	PRIMARY KEY (ixs_fun, ixp_den, subrada));
