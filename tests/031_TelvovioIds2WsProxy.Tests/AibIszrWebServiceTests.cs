@@ -28,28 +28,8 @@ namespace Telvovio.Ids2.WsProxy.Tests
     [Collection("AIB host settings")]
     public class AibIszrWebServiceTests : IDisposable
     {
-        private sealed class Settings : IAibPlatformProvider
-        {
-            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
-            public XmlElement Section;
-
-            public string Get(string key) => Values.TryGetValue(key, out string v) ? v : null;
-            public bool ContainsKey(string key) => Values.ContainsKey(key);
-            public XmlElement GetSection() => Section;
-
-            // "aibSettings/iszr/x": the section, then the path inside it (as the IIS provider reads it).
-            public XElement GetXElement(string elementName)
-            {
-                string[] path = elementName.Split('/');
-                XmlNode node = path.Length == 1 ? Section : Section.SelectSingleNode(string.Join("/", path.Skip(1)));
-                return node == null ? null : XElement.Parse(node.OuterXml);
-            }
-
-            public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
-        }
-
         /// <summary>The signed-in caller of the request, as the host's adapter reports it.</summary>
-        private readonly Settings m_oSettings = new Settings();
+        private readonly HostSettings m_oSettings = new HostSettings();
         private readonly HttpListener m_Listener = new HttpListener();
         private readonly string m_LogFolder = Path.Combine(Path.GetTempPath(), "aib-" + Guid.NewGuid().ToString("N"));
         private int m_Calls;

@@ -16,25 +16,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
     [Collection("AIB host settings")]
     public class AibSettingsTests : IDisposable
     {
-        private sealed class Settings : IAibPlatformProvider
-        {
-            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
-            public XElement Element;
-            public bool Broken;
-
-            public string Get(string key) => Values.TryGetValue(key, out string v) ? v : null;
-            public bool ContainsKey(string key) => Values.ContainsKey(key);
-            public XmlElement GetSection() => null;
-            public XElement GetXElement(string elementName)
-            {
-                if (Broken)
-                    throw new NullReferenceException("no section " + elementName.Split('/')[0]);
-                return elementName == "Telvovio/Ginis/All/AllowUnstrustedSslCertificate" ? Element : null;
-            }
-            public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
-        }
-
-        private readonly Settings m_oSettings = new Settings();
+        private readonly HostSettings m_oSettings = new HostSettings();
 
         private readonly AibSystemConfigurationNET48 m_oConfiguration =
             new AibSystemConfigurationNET48(new Dictionary<string, string> { { "Faze", "GWSIDS02-T" } });
@@ -55,7 +37,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
             m_oSettings.Values["Vaults"] = "Pkcs11";
             m_oSettings.Values["SystemProxyUrl"] = "proxy.local:3128";
             m_oSettings.Values["ProtocolSslTls"] = "3072";
-            m_oSettings.Element = new XElement("AllowUnstrustedSslCertificate", "true");
+            m_oSettings.Sections["Telvovio"] = new XmlDocument { InnerXml = "<Telvovio><Ginis><All><AllowUnstrustedSslCertificate>true</AllowUnstrustedSslCertificate></All></Ginis></Telvovio>" }.DocumentElement;
 
             Assert.Equal("GWSIDS02", m_oConfiguration.GetSystemParameter("Profile", "X"));          // not set
             Assert.Equal("Pkcs11", m_oConfiguration.GetSystemParameter("Vaults", "X"));
@@ -79,9 +61,9 @@ namespace Telvovio.Ids2.WsProxy.Tests
         [Fact]
         public void HostParameters_FallBackToTheDefaultWhenTheSettingsCannotBeRead()
         {
-            m_oSettings.Element = null;
+            m_oSettings.Sections["Telvovio"] = new XmlDocument { InnerXml = "<Telvovio><Ginis><All /></Ginis></Telvovio>" }.DocumentElement;
             Assert.Equal("false", m_oConfiguration.GetSystemParameter("AllowUnstrustedSslCertificate", "false"));   // no element
-            m_oSettings.Broken = true;
+            m_oSettings.Sections.Remove("Telvovio");
             Assert.Equal("false", m_oConfiguration.GetSystemParameter("AllowUnstrustedSslCertificate", "false"));   // no section
             GComponentCatalog.Unregister<IAibPlatformProvider>();
             Assert.Equal("X", m_oConfiguration.GetSystemParameter("Profile", "X"));                                 // no host settings

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Xml;
+using System.Xml.Linq;
 using Telvovio.Aib.Server;
 using Telvovio.App.Core;
 using Telvovio.General;
@@ -34,5 +37,36 @@ namespace Telvovio.Ids2.WsProxy.Tests
         public IGHttpContextAdapter HttpContextAdapter { get; set; }
         public IAibCallContext BindOldRequest(AibModuleAttribute aibModuleAttribute, string soapMethodName) => this;
         public void EndRequest() { }
+    }
+
+    /// <summary>
+    /// The host's settings as AibPlatformProviderNET48 reads them from web.config, in memory (the tests' one copy):
+    /// appSettings (Values) and the configuration sections by name, Section the aibSettings one GetSection gives.
+    /// "section/path" is that section, then the path inside it; a section it does not hold throws, as there.
+    /// </summary>
+    internal sealed class HostSettings : IAibPlatformProvider
+    {
+        public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
+        public readonly Dictionary<string, XmlElement> Sections = new Dictionary<string, XmlElement>();
+
+        public XmlElement Section
+        {
+            get => Sections.TryGetValue("aibSettings", out XmlElement section) ? section : null;
+            set => Sections["aibSettings"] = value;
+        }
+
+        public string Get(string key) => Values.TryGetValue(key, out string v) ? v : null;
+        public bool ContainsKey(string key) => Values.ContainsKey(key);
+        public XmlElement GetSection() => Section;
+
+        public XElement GetXElement(string elementName)
+        {
+            string[] path = elementName.Split('/');
+            Sections.TryGetValue(path[0], out XmlElement section);
+            XmlNode node = path.Length == 1 ? section : section.SelectSingleNode(string.Join("/", path.Skip(1)));
+            return node == null ? null : XElement.Parse(node.OuterXml);
+        }
+
+        public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
     }
 }

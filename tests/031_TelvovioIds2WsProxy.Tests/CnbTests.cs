@@ -26,22 +26,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
     [Collection("AIB host settings")]
     public sealed class CnbTests : IDisposable
     {
-        private sealed class Settings : IAibPlatformProvider
-        {
-            public XmlElement Section;
-            public string LogFolder;
-            public string Get(string key) => key == "LogFolder" ? LogFolder : null;
-            public bool ContainsKey(string key) => key == "LogFolder";
-            public XmlElement GetSection() => Section;
-            public XElement GetXElement(string elementName)
-            {
-                string[] path = elementName.Split('/');
-                XmlNode node = path.Length == 1 ? Section : Section.SelectSingleNode(string.Join("/", path.Skip(1)));
-                return node == null ? null : XElement.Parse(node.OuterXml);
-            }
-            public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
-        }
-
         private readonly HttpListener m_Listener = new HttpListener();
         private readonly string m_Url;
         private readonly string m_LogFolder = Path.Combine(Path.GetTempPath(), "cnb-" + Guid.NewGuid().ToString("N"));
@@ -56,7 +40,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
             XmlDocument config = new XmlDocument();
             config.LoadXml("<aibSettings><authorization><CNB><allowedUser userName='URAD\\ucetni' /></CNB></authorization></aibSettings>");
-            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement, LogFolder = m_LogFolder });
+            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new HostSettings { Section = config.DocumentElement, Values = { ["LogFolder"] = m_LogFolder } });
             ServicePointManager.FindServicePoint(WebRequest.Create(m_Url).RequestUri);
             HttpContext.Current = new HttpContext(new HttpRequest("Cnb.asmx", "http://127.0.0.1/Cnb.asmx", ""), new HttpResponse(TextWriter.Null));
         }

@@ -28,16 +28,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
     [Collection("AIB host settings")]
     public sealed class EhpnB2BTests : IDisposable
     {
-        private sealed class Settings : IAibPlatformProvider
-        {
-            public XmlElement Section;
-            public string Get(string key) => null;
-            public bool ContainsKey(string key) => false;
-            public XmlElement GetSection() => Section;
-            public XElement GetXElement(string elementName) => XElement.Parse(Section.OuterXml);
-            public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
-        }
-
         private sealed class SystemConfiguration : IGSystemConfiguration
         {
             public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
@@ -126,7 +116,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
                 "<csszVrepUrl>https://127.0.0.1:" + vrepPort + "/vrep</csszVrepUrl><csszVrepSignCert>" + m_AdisCert.Thumbprint + "</csszVrepSignCert>" +
                 "<csszVrepEncCert>" + m_AdisCert.Thumbprint + "</csszVrepEncCert><csszVrepEncCertSubmit>" + Path.Combine(m_VrepDir, "gateway.cer") +
                 "</csszVrepEncCertSubmit></EHPNB2B></aibSettings>");
-            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement });
+            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new HostSettings { Section = config.DocumentElement });
             GComponentCatalog.ReplaceRegistration<System.Threading.CancellationTokenSource>(m_Shutdown);
             AibManagerNET48.IsRunning = true;
             GServiceCatalog.Register<AibManagerNET48>(AibManagerNET48.CreateAndStart());

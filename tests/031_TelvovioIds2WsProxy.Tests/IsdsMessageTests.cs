@@ -27,23 +27,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
     [Collection("AIB host settings")]
     public sealed class IsdsMessageTests : IDisposable
     {
-        private sealed class Settings : IAibPlatformProvider
-        {
-            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
-            public XmlElement Section;
-            public string Get(string key) => Values.TryGetValue(key, out string v) ? v : null;
-            public bool ContainsKey(string key) => Values.ContainsKey(key);
-            public XmlElement GetSection() => Section;
-            public XElement GetXElement(string elementName)
-            {
-                string[] path = elementName.Split('/');
-                XmlNode node = path.Length == 1 ? Section : Section.SelectSingleNode(string.Join("/", path.Skip(1)));
-                return node == null ? null : XElement.Parse(node.OuterXml);
-            }
-            public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
-        }
-
-        private readonly Settings m_oSettings = new Settings();
+        private readonly HostSettings m_oSettings = new HostSettings();
         private readonly Process m_Isds;
         private readonly List<string> m_Printed = new List<string>();
         private readonly string m_Url;

@@ -26,16 +26,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
     [Collection("AIB host settings")]
     public sealed class IsepTests : IDisposable
     {
-        private sealed class Settings : IAibPlatformProvider
-        {
-            public XmlElement Section;
-            public string Get(string key) => null;
-            public bool ContainsKey(string key) => false;
-            public XmlElement GetSection() => Section;
-            public XElement GetXElement(string elementName) => XElement.Parse(Section.OuterXml);
-            public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
-        }
-
         private readonly Process m_Isep;
         private readonly List<string> m_Printed = new List<string>();
         private readonly System.Threading.CancellationTokenSource m_Shutdown = new System.Threading.CancellationTokenSource();
@@ -48,7 +38,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
             var config = new XmlDocument();
             config.LoadXml("<aibSettings><authorization><ISEP><allowedUser userName='URAD\\prestupky' /></ISEP></authorization></aibSettings>");
-            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement });
+            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new HostSettings { Section = config.DocumentElement });
             GComponentCatalog.ReplaceRegistration<System.Threading.CancellationTokenSource>(m_Shutdown);
             AibManagerNET48.IsRunning = true;
             GServiceCatalog.Register<AibManagerNET48>(AibManagerNET48.CreateAndStart());

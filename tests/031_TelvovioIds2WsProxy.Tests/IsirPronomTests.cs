@@ -60,16 +60,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
             }
         }
 
-        private sealed class Settings : IAibPlatformProvider
-        {
-            public XmlElement Section;
-            public string Get(string key) => key == "SystemProxyUrl" ? "proxy.local" : null;
-            public bool ContainsKey(string key) => key == "SystemProxyUrl";
-            public XmlElement GetSection() => Section;
-            public XElement GetXElement(string elementName) => XElement.Parse(Section.OuterXml);
-            public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
-        }
-
         private readonly string m_Site = Path.Combine(Path.GetTempPath(), "isirsite-" + Guid.NewGuid().ToString("N"));
         private readonly List<string> m_Printed = new List<string>();
         private readonly Process m_Isir;
@@ -141,7 +131,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         {
             var config = new XmlDocument();
             config.LoadXml("<aibSettings><authorization><ISIR><allowedUser userName='URAD\\insolvence' /></ISIR></authorization></aibSettings>");
-            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement });
+            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new HostSettings { Section = config.DocumentElement, Values = { ["SystemProxyUrl"] = "proxy.local" } });
             HttpContext.Current = new HttpContext(new HttpRequest("IsirWsPublicService.asmx", "http://127.0.0.1/isir/IsirWsPublicService.asmx", ""), new HttpResponse(TextWriter.Null));
 
             GException e = Assert.Throws<GException>(() => Service<IsirWsPublicService>(AibModules.ISIR, "getIsirWsPublicPodnetId", "URAD\\insolvence").getIsirWsPublicPodnetId(5, out _));

@@ -24,17 +24,6 @@ namespace Telvovio.Ids2.WsProxy.Tests
     [Collection("AIB host settings")]
     public sealed class KzmuProxyTests : IDisposable
     {
-        private sealed class Settings : IAibPlatformProvider
-        {
-            public XmlElement Section;
-            public string LogFolder;
-            public string Get(string key) => key == "LogFolder" ? LogFolder : null;
-            public bool ContainsKey(string key) => key == "LogFolder";
-            public XmlElement GetSection() => Section;
-            public XElement GetXElement(string elementName) => null;
-            public XElement GetXElement(string elementName, IAibCallContext context) => null;
-        }
-
         private readonly string m_LogFolder = Path.Combine(Path.GetTempPath(), "kzmu-" + Guid.NewGuid().ToString("N"));
         private readonly HttpListener m_Kzmu = new HttpListener();
         private readonly string m_Url;
@@ -44,7 +33,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         {
             XmlDocument config = new XmlDocument();
             config.LoadXml("<aibSettings><authorization><RAK><allowedUser userName='URAD\\konverze' /></RAK></authorization></aibSettings>");
-            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement, LogFolder = m_LogFolder });
+            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new HostSettings { Section = config.DocumentElement, Values = { ["LogFolder"] = m_LogFolder } });
 
             m_Url = "http://127.0.0.1:" + StandInProcess.FreePort() + "/czechpoint/";
             m_Kzmu.Prefixes.Add(m_Url);

@@ -24,24 +24,13 @@ namespace Telvovio.Ids2.WsProxy.Tests
     [Collection("AIB host settings")]
     public sealed class RsTests : IDisposable
     {
-        private sealed class Settings : IAibPlatformProvider
-        {
-            public XmlElement Section;
-            public string LogFolder;
-            public string Get(string key) => key == "LogFolder" ? LogFolder : null;
-            public bool ContainsKey(string key) => key == "LogFolder";
-            public XmlElement GetSection() => Section;
-            public XElement GetXElement(string elementName) => null;
-            public XElement GetXElement(string elementName, IAibCallContext context) => null;
-        }
-
         private readonly string m_LogFolder = Path.Combine(Path.GetTempPath(), "rs-" + Guid.NewGuid().ToString("N"));
 
         public RsTests()
         {
             XmlDocument config = new XmlDocument();
             config.LoadXml("<aibSettings><authorization><RS><allowedUser userName='URAD\\podatelna' /></RS></authorization></aibSettings>");
-            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new Settings { Section = config.DocumentElement, LogFolder = m_LogFolder });
+            GComponentCatalog.ReplaceRegistration<IAibPlatformProvider>(new HostSettings { Section = config.DocumentElement, Values = { ["LogFolder"] = m_LogFolder } });
         }
 
         public void Dispose()

@@ -5,7 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using Xunit;
 
-/// <summary>A stand-in of stubs/ run beside the tests (031 holds this file; 035, 048 and Desa's tests link it).</summary>
+/// <summary>A stand-in of stubs/ run beside the tests (031 holds this file; the tests of other parts link it).</summary>
 internal static class StandInProcess
 {
     /// <summary>A port on 127.0.0.1 that nothing listens on now.</summary>

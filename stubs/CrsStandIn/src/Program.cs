@@ -38,6 +38,7 @@ namespace CrsStandIn
 
 		private static readonly Dictionary<Guid, string[]> s_Subjects = new Dictionary<Guid, string[]>();
 		private static readonly List<string[]> s_Messages = new List<string[]>();
+		private static string s_Method;   // the call answered (its fault names it)
 
 		public static int Main(string[] args)
 		{
@@ -51,41 +52,11 @@ namespace CrsStandIn
 				string[] subject = args[i + 1].Split('=');
 				s_Subjects[Key(subject[0])] = subject;
 			}
-			// The Basic sign-in is checked here (as in GSignerStandIn): Mono's own challenge at times loses the request that follows it.
-			var listener = new HttpListener();
-			string signIn = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(args[3] + ":" + args[5]));
-			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[1]) + "/");
-			listener.Start();
-			Console.WriteLine("CRS on http://127.0.0.1:" + args[1] + "/");
-			while (true)
-			{
-				HttpListenerContext context = listener.GetContext();
-				if (context.Request.Headers["Authorization"] != signIn)
-				{
-					context.Response.StatusCode = 401;
-					context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"CRS\"");
-					context.Response.Close();
-					continue;
-				}
-				string answer, method = "";
-				int status = 200;
-				try
-				{
-					answer = Answer(context.Request, out method);
-				}
-				catch (Exception e)
-				{
-					status = 500;
-					answer = "<s:Fault><faultcode>s:" + (e is Refused ? "Client" : "Server") + "</faultcode><faultstring>" + SecurityElement.Escape(e.Message) +
-						"</faultstring><detail Code='" + (e is Refused ? "APPLICATION" : "SYSTEM") + "'><errorMessage>" + SecurityElement.Escape(e.Message) +
-						"</errorMessage><method>" + method + "</method></detail></s:Fault>";
-				}
-				byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='" + Soap + "'><s:Body>" + answer + "</s:Body></s:Envelope>");
-				context.Response.StatusCode = status;
-				context.Response.ContentType = "text/xml; charset=utf-8";
-				context.Response.OutputStream.Write(body, 0, body.Length);
-				context.Response.Close();
-			}
+			return SoapHost.Serve("CRS", int.Parse(args[1]), request => { s_Method = ""; return Answer(request, out s_Method); },
+				context => SoapHost.Refused(context, "CRS", args[3], args[5]), e =>
+				"<s:Fault><faultcode>s:" + (e is Refused ? "Client" : "Server") + "</faultcode><faultstring>" + SecurityElement.Escape(e.Message) +
+				"</faultstring><detail Code='" + (e is Refused ? "APPLICATION" : "SYSTEM") + "'><errorMessage>" + SecurityElement.Escape(e.Message) +
+				"</errorMessage><method>" + s_Method + "</method></detail></s:Fault>");
 		}
 
 		// the subject's key: a GUID made from its birth number

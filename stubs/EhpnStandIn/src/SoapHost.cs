@@ -1,6 +1,7 @@
-// Part of the stand-ins for outside SOAP services (EhpnStandIn, IsdsStandIn, IsepStandIn, IsossStandIn link this one
-// file): the HTTP loop they share. It listens on 127.0.0.1 (arguments: --port N) and hands each request's body to the
-// stand-in's answer; the answer is sent in a SOAP 1.1 envelope, an exception as a SOAP fault (status 500).
+// Part of the stand-ins for outside SOAP services (EhpnStandIn, IsdsStandIn, IsepStandIn, IsossStandIn, CrsStandIn,
+// GSignerStandIn, PronomStandIn, SelroLixVerifyStandIn link this one file; RemSigStandIn for its sign-in check): the HTTP
+// loop they share. It listens on 127.0.0.1 (arguments: --port N) and hands each request's body to the stand-in's answer;
+// the answer is sent in a SOAP 1.1 envelope, an exception as a SOAP fault (status 500).
 using System;
 using System.Net;
 using System.Text;
@@ -18,10 +19,16 @@ internal static class SoapHost
 			Console.Error.WriteLine("usage: " + exe + " --port N");
 			return 2;
 		}
+		return Serve(title, int.Parse(args[1]), answerOf, other);
+	}
+
+	/// <summary>Serves on that port until the process ends; faultOf gives the SOAP fault of an exception (else s:Client with its message).</summary>
+	public static int Serve(string title, int port, Func<HttpListenerRequest, string> answerOf, Func<HttpListenerContext, bool> other = null, Func<Exception, string> faultOf = null)
+	{
 		var listener = new HttpListener();
-		listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[1]) + "/");
+		listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
 		listener.Start();
-		Console.WriteLine(title + " on http://127.0.0.1:" + args[1] + "/");
+		Console.WriteLine(title + " on http://127.0.0.1:" + port + "/");
 		while (true)
 		{
 			HttpListenerContext context = listener.GetContext();
@@ -36,7 +43,7 @@ internal static class SoapHost
 			catch (Exception e)
 			{
 				status = 500;
-				answer = "<s:Fault xmlns:s='" + Soap + "'><faultcode>s:Client</faultcode><faultstring>" + System.Security.SecurityElement.Escape(e.Message) + "</faultstring></s:Fault>";
+				answer = faultOf != null ? faultOf(e) : "<s:Fault xmlns:s='" + Soap + "'><faultcode>s:Client</faultcode><faultstring>" + System.Security.SecurityElement.Escape(e.Message) + "</faultstring></s:Fault>";
 			}
 			byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='" + Soap + "'><s:Body>" + answer + "</s:Body></s:Envelope>");
 			context.Response.StatusCode = status;
@@ -44,6 +51,23 @@ internal static class SoapHost
 			context.Response.OutputStream.Write(body, 0, body.Length);
 			context.Response.Close();
 		}
+	}
+
+	/// <summary>
+	/// The stand-in checks the Basic sign-in itself: Mono's own challenge (AuthenticationSchemes.Basic) at times loses the
+	/// request that follows it (GetContext waits on a handle that nothing sets), and the client waits until its timeout.
+	/// A request without user:password gets 401 with the realm's challenge (and the body given): true.
+	/// </summary>
+	public static bool Refused(HttpListenerContext context, string realm, string user, string password, byte[] body = null)
+	{
+		if (context.Request.Headers["Authorization"] == "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password)))
+			return false;
+		context.Response.StatusCode = 401;
+		context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"" + realm + "\"");
+		if (body != null)
+			context.Response.OutputStream.Write(body, 0, body.Length);
+		context.Response.Close();
+		return true;
 	}
 
 	/// <summary>The first child element of that local name (null without parent or child).</summary>

@@ -58,63 +58,19 @@ namespace GSignerStandIn
 				Console.Error.WriteLine("usage: GSignerStandIn.exe --port N --user U --password P --template NAME=THUMBPRINT …");
 				return 2;
 			}
-			// The Basic sign-in is checked here: Mono's own challenge (AuthenticationSchemes.Basic) at times loses the request
-			// that follows it (GetContext waits on a handle that nothing sets), and the client waits until its timeout.
-			var listener = new HttpListener();
-			string signIn = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password));
-			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(port) + "/");
-			listener.Start();
-			Console.WriteLine("GTS on http://127.0.0.1:" + port + "/");
-			while (true)
-			{
-				HttpListenerContext context = listener.GetContext();
-				if (context.Request.Headers["Authorization"] != signIn)
-				{
-					context.Response.StatusCode = 401;
-					context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"GTS\"");
-					context.Response.Close();
-					continue;
-				}
-				var request = new XmlDocument();
-				request.Load(context.Request.InputStream);
-				var operation = (XmlElement)request.GetElementsByTagName("Body", Soap)[0].FirstChild;
-				var answer = new StringWriter();
-				string fault = null;
-				using (XmlWriter part = XmlWriter.Create(answer, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
-				{
-					try
-					{
-						if (!Answer(operation, part))
-							fault = "operation " + operation.LocalName + " is not served";
-					}
-					catch (Exception e)
-					{
-						fault = e.Message;
-					}
-				}
-				var body = new MemoryStream();
-				int status = fault == null ? 200 : 500;
-				using (XmlWriter writer = XmlWriter.Create(body, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
-				{
-					writer.WriteStartElement("s", "Envelope", Soap);
-					writer.WriteStartElement("s", "Body", Soap);
-					if (fault == null)
-						writer.WriteRaw(answer.ToString());
-					else
-					{
-						writer.WriteStartElement("s", "Fault", Soap);
-						writer.WriteElementString("faultcode", "s:Client");
-						writer.WriteElementString("faultstring", fault);
-						writer.WriteEndElement();
-					}
-					writer.WriteEndElement();
-					writer.WriteEndElement();
-				}
-				context.Response.StatusCode = status;
-				context.Response.ContentType = "text/xml; charset=utf-8";
-				context.Response.OutputStream.Write(body.GetBuffer(), 0, (int)body.Length);
-				context.Response.Close();
-			}
+			return SoapHost.Serve("GTS", int.Parse(port), Answer, context => SoapHost.Refused(context, "GTS", user, password));
+		}
+
+		private static string Answer(HttpListenerRequest request)
+		{
+			var envelope = new XmlDocument();
+			envelope.Load(request.InputStream);
+			var operation = (XmlElement)envelope.GetElementsByTagName("Body", Soap)[0].FirstChild;
+			var answer = new StringWriter();
+			using (XmlWriter part = XmlWriter.Create(answer, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
+				if (!Answer(operation, part))
+					throw new InvalidOperationException("operation " + operation.LocalName + " is not served");
+			return answer.ToString();
 		}
 
 		private static string Value(XmlElement operation, string name) => operation[name, Tempuri]?.InnerText;

@@ -25,30 +25,7 @@ namespace PronomStandIn
 				Console.Error.WriteLine("usage: PronomStandIn.exe --port N --signature-file PATH");
 				return 2;
 			}
-			var listener = new HttpListener();
-			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[1]) + "/");
-			listener.Start();
-			Console.WriteLine("PRONOM on http://127.0.0.1:" + args[1] + "/");
-			while (true)
-			{
-				HttpListenerContext context = listener.GetContext();
-				string answer;
-				int status = 200;
-				try
-				{
-					answer = Answer(context.Request, args[3]);
-				}
-				catch (Exception e)
-				{
-					status = 500;
-					answer = "<s:Fault><faultcode>s:Client</faultcode><faultstring>" + System.Security.SecurityElement.Escape(e.Message) + "</faultstring></s:Fault>";
-				}
-				byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='" + Soap + "'><s:Body>" + answer + "</s:Body></s:Envelope>");
-				context.Response.StatusCode = status;
-				context.Response.ContentType = "text/xml; charset=utf-8";
-				context.Response.OutputStream.Write(body, 0, body.Length);
-				context.Response.Close();
-			}
+			return SoapHost.Serve("PRONOM", int.Parse(args[1]), request => Answer(request, args[3]));
 		}
 
 		private static string Answer(HttpListenerRequest request, string signatureFile)

@@ -57,49 +57,40 @@ namespace RemSigStandIn
 					s_Seals[pair[0]] = new List<X509Certificate2>();
 				s_Seals[pair[0]].Add(seal);
 			}
-			// The Basic sign-in is checked here: Mono's own challenge (AuthenticationSchemes.Basic) at times loses the request
-			// that follows it (GetContext waits on a handle that nothing sets), and the client waits until its timeout.
 			var listener = new HttpListener();
-			string signIn = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password));
 			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(port) + "/");
 			listener.Start();
 			Console.WriteLine("RemSig on http://127.0.0.1:" + port + "/");
 			while (true)
 			{
 				HttpListenerContext context = listener.GetContext();
+				context.Response.ContentType = "application/json";
+				if (SoapHost.Refused(context, "RemSig", user, password, Error("wrong login or password")))
+					continue;
 				int status = 200;
 				byte[] answer;
 				string type = "application/json";
-				if (context.Request.Headers["Authorization"] != signIn)
+				try
 				{
-					status = 401;
-					answer = Error("wrong login or password");
-					context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"RemSig\"");
+					string path = context.Request.Url.AbsolutePath;
+					if (path == "/certificate" && context.Request.HttpMethod == "GET")
+						answer = Certificates(context.Request.QueryString["personUniqueId"], context.Request.QueryString["type"], ref status);
+					else if (path == "/seal/pkcs1" && context.Request.HttpMethod == "POST")
+					{
+						answer = Seal(JObject.Parse(new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd()), ref status);
+						if (status == 200)
+							type = "application/octet-stream";
+					}
+					else
+					{
+						status = 404;
+						answer = Error("not served: " + path);
+					}
 				}
-				else
+				catch (Exception e)
 				{
-					try
-					{
-						string path = context.Request.Url.AbsolutePath;
-						if (path == "/certificate" && context.Request.HttpMethod == "GET")
-							answer = Certificates(context.Request.QueryString["personUniqueId"], context.Request.QueryString["type"], ref status);
-						else if (path == "/seal/pkcs1" && context.Request.HttpMethod == "POST")
-						{
-							answer = Seal(JObject.Parse(new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd()), ref status);
-							if (status == 200)
-								type = "application/octet-stream";
-						}
-						else
-						{
-							status = 404;
-							answer = Error("not served: " + path);
-						}
-					}
-					catch (Exception e)
-					{
-						status = 500;
-						answer = Error(e.Message);
-					}
+					status = 500;
+					answer = Error(e.Message);
 				}
 				context.Response.StatusCode = status;
 				context.Response.ContentType = type;

@@ -50,32 +50,12 @@ namespace SelroLixVerifyStandIn
 				return 2;
 			}
 			s_Seal = new X509Certificate2(seal, password);
-			var listener = new HttpListener();
-			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(port) + "/");
-			listener.Start();
-			Console.WriteLine("CAVerify on http://127.0.0.1:" + port + "/");
-			while (true)
+			return SoapHost.Serve("CAVerify", int.Parse(port), request => Answer(request.InputStream), faultOf: e =>
 			{
-				HttpListenerContext context = listener.GetContext();
-				string answer;
-				int status = 200;
-				try
-				{
-					answer = Answer(context.Request.InputStream);
-				}
-				catch (Exception e)
-				{
-					status = 500;
-					Console.WriteLine("fault " + e.Message);
-					answer = "<s:Fault><faultcode>s:Server</faultcode><faultstring>" + SecurityElement.Escape(e.Message) + "</faultstring><detail>" +
-						"<VerifySigSvcWebServiceException xmlns='" + Ns + "'><message>" + SecurityElement.Escape(e.Message) + "</message></VerifySigSvcWebServiceException></detail></s:Fault>";
-				}
-				byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='" + Soap + "'><s:Body>" + answer + "</s:Body></s:Envelope>");
-				context.Response.StatusCode = status;
-				context.Response.ContentType = "text/xml; charset=utf-8";
-				context.Response.OutputStream.Write(body, 0, body.Length);
-				context.Response.Close();
-			}
+				Console.WriteLine("fault " + e.Message);
+				return "<s:Fault><faultcode>s:Server</faultcode><faultstring>" + SecurityElement.Escape(e.Message) + "</faultstring><detail>" +
+					"<VerifySigSvcWebServiceException xmlns='" + Ns + "'><message>" + SecurityElement.Escape(e.Message) + "</message></VerifySigSvcWebServiceException></detail></s:Fault>";
+			});
 		}
 
 		private static string Answer(Stream request)
