@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -50,10 +49,7 @@ namespace Telvovio.ActiveX.Security.Tests
                 new Org.BouncyCastle.X509.Store.X509CollectionStoreParameters(new[] { Cert })));
             TimeStampResponseGenerator responses = new TimeStampResponseGenerator(tokens, TspAlgorithms.Allowed);
 
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             Url = "http://127.0.0.1:" + port;
             m_Listener.Prefixes.Add(Url + "/czechpoint/");
             m_Listener.Start();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
@@ -64,10 +63,7 @@ namespace Telvovio.Adm.Server.Tests
             m_Session.Db.Db.Commit();
             GServiceCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current);
 
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            m_Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/tsl-cz.xml";
-            probe.Stop();
+            m_Url = "http://127.0.0.1:" + StandInProcess.FreePort() + "/tsl-cz.xml";
             m_Listener.Prefixes.Add(m_Url.Substring(0, m_Url.LastIndexOf('/') + 1));
             m_Listener.Start();
             new Thread(() =>

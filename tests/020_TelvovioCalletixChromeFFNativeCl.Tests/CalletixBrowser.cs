@@ -116,6 +116,26 @@ namespace Telvovio.Calletix.Tests
     }
 
     /// <summary>
+    /// One user store for a test class (IClassFixture): Mono's stores under a new XDG_CONFIG_HOME in the folder Dir, which
+    /// goes at the end (Mono keeps the key store's path it found first). 022, 050, 060 and 069 link this file for it.
+    /// </summary>
+    public sealed class UserStore : IDisposable
+    {
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "userstore-" + Guid.NewGuid().ToString("N"));
+
+        public UserStore()
+        {
+            Directory.CreateDirectory(Dir);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Dir, "config"));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(Dir, true);
+        }
+    }
+
+    /// <summary>
     /// 020 started as the browser starts a native-messaging host: frames of a 4-byte little-endian length and
     /// UTF-8 JSON on stdin and stdout. Keep-alive pings of the host are answered and not handed on.
     /// </summary>

@@ -16,25 +16,8 @@ namespace Telvovio.Calletix.Tests
     /// 022's signing job as a page asks for it through 021's object (GIEClient.Communicate → GNativeClient → GSignerManager
     /// → 069 GFileSigner): a newSign request whose configDto names a file on the client and a certificate of the user's store.
     /// </summary>
-    public class SignerManagerTests : IClassFixture<SignerManagerTests.UserStore>
+    public class SignerManagerTests : IClassFixture<UserStore>
     {
-        /// <summary>One user store for the tests (Mono keeps the key store's path it found first).</summary>
-        public sealed class UserStore : IDisposable
-        {
-            public readonly string Dir = Path.Combine(Path.GetTempPath(), "calletix-sign-" + Guid.NewGuid().ToString("N"));
-
-            public UserStore()
-            {
-                Directory.CreateDirectory(Dir);
-                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Dir, "config"));
-            }
-
-            public void Dispose()
-            {
-                Directory.Delete(Dir, true);
-            }
-        }
-
         private readonly string m_TempDir;
 
         public SignerManagerTests(UserStore store) => m_TempDir = store.Dir;

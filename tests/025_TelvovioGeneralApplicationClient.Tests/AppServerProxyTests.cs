@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
-using System.Net.Sockets;
 using System.Threading;
 using Newtonsoft.Json;
 using Telvovio.App.Core;
@@ -68,10 +67,7 @@ namespace Telvovio.General.ApplicationClient.Tests
             // the invoker answers in the name of the running application (GAbstractApplication.Current)
             if (GAbstractApplication.Current == null)
                 GApplicationLoader.RegisterAndStart<GApgApplication>(new System.Collections.Generic.Dictionary<string, string> { { "APPLICATION_NAME", "APP" } }, null, true);
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             Url = $"http://127.0.0.1:{port}/";
             m_Listener.Prefixes.Add(Url);
             m_Listener.Start();

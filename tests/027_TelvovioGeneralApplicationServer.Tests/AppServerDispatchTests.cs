@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Web;
@@ -107,10 +106,7 @@ namespace Telvovio.ApplicationServer.Tests
             File.Copy(Path.Combine(m_Site, "GWAAPG05.tst"), Path.Combine(m_Site, "apps", "Mod", "GWAAPG05.tst"), true);
 
             m_Bridge = (GSiteBridge)ApplicationHost.CreateApplicationHost(typeof(GSiteBridge), "/", m_Site);
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             Url = $"http://127.0.0.1:{port}/";
             m_Listener.Prefixes.Add(Url);
             m_Listener.Start();

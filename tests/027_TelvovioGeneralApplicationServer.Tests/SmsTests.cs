@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Telvovio.General;
@@ -43,10 +42,7 @@ namespace Telvovio.ApplicationServer.Tests
         public void SendSms_PostsMessageAndNumbers_GatewayErrorAndEmptyMessageRefused()
         {
             GServiceCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current);
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             using (HttpListener listener = new HttpListener())
             using (TestServerSession session = new TestServerSession())
             {

@@ -17,24 +17,8 @@ namespace Telvovio.Support.SignVerify.Tests
 {
     // Local signature verification (050 GSignatureVerifier.VerifySignatures) of a file signed by 069's GFileSigner with a
     // certificate and its key in the user's personal store (Mono's store under XDG_CONFIG_HOME).
-    public class SignatureVerifierTests : IClassFixture<SignatureVerifierTests.UserStore>
+    public class SignatureVerifierTests : IClassFixture<UserStore>
     {
-        public sealed class UserStore : IDisposable
-        {
-            private readonly string m_TempDir = Path.Combine(Path.GetTempPath(), "sig7-" + Guid.NewGuid().ToString("N"));
-
-            public UserStore()
-            {
-                Directory.CreateDirectory(m_TempDir);
-                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(m_TempDir, "config"));
-            }
-
-            public void Dispose()
-            {
-                Directory.Delete(m_TempDir, true);
-            }
-        }
-
         private static byte[] SignCades(X509Certificate2 cert, byte[] data)
         {
             GSignCreateConfig config = new GSignCreateConfig(DateTime.UtcNow, false, cert.Thumbprint) { SignatureType = SignatureType.CAdEStoCMS, LtvAdditionType = GLtvAdditionType.NoLtv };

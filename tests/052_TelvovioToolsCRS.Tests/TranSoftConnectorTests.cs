@@ -25,10 +25,7 @@ namespace Telvovio.Tools.CRS.Tests
 
         public TranSoftConnectorTests()
         {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(TranSoftConnectorTests).Assembly.Location), "CrsStandIn.exe");
             m_Service = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user ginis-crs --password tajne --subject 4501011234=18250")
                 { UseShellExecute = false, RedirectStandardOutput = true });

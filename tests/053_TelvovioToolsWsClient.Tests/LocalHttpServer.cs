@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
@@ -22,7 +21,7 @@ namespace Telvovio.Tools.WsClient.Tests
 
         public LocalHttpServer()
         {
-            int port = FreePort();
+            int port = StandInProcess.FreePort();
             BaseUrl = "http://127.0.0.1:" + port + "/";
             m_oListener.Prefixes.Add(BaseUrl);
             m_oListener.Start();
@@ -57,15 +56,6 @@ namespace Telvovio.Tools.WsClient.Tests
                 context.Response.OutputStream.Write(body, 0, body.Length);
                 context.Response.Close();
             }
-        }
-
-        private static int FreePort()
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
         }
 
         public void Dispose()

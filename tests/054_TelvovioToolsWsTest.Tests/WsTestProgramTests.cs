@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using Xunit;
 
 namespace Telvovio.Tools.WsTest.Tests
@@ -40,10 +39,7 @@ public class UdeStandIn : WebService
             Directory.CreateDirectory(site);
             File.WriteAllText(Path.Combine(site, "ude.asmx"), Service);
             File.WriteAllText(Path.Combine(m_Dir, "in.xml"), "<Ws-info xmlns='urn:in'><Typ-pozadavku>zkraceny</Typ-pozadavku></Ws-info>");
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             m_Host = Process.Start(new ProcessStartInfo("mono", $"\"{Bin("IisSiteHost.exe")}\" --root \"{site}\" --port {port}")
             {
                 UseShellExecute = false,

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using Telvovio.General;
@@ -72,10 +71,7 @@ namespace Telvovio.Wfl.Server.Tests
 
 			public Isds(string body)
 			{
-				TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-				free.Start();
-				int port = ((IPEndPoint)free.LocalEndpoint).Port;
-				free.Stop();
+				int port = StandInProcess.FreePort();
 				Url = "http://127.0.0.1:" + port + "/";
 				m_listener.Prefixes.Add(Url);
 				m_listener.Start();

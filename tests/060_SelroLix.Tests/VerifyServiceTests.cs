@@ -4,20 +4,11 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
-using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
-using Org.BouncyCastle.Asn1.X509;
-using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Crypto.Operators;
-using Org.BouncyCastle.Crypto.Parameters;
-using Org.BouncyCastle.Math;
-using Org.BouncyCastle.Pkcs;
-using Org.BouncyCastle.Security;
-using Org.BouncyCastle.X509;
 using SelroLix.Exceptions;
+using Telvovio.Calletix.Tests;
 using Telvovio.General;
 using Telvovio.Security.Service;
 using Telvovio.Support.SignVerify;
@@ -31,48 +22,21 @@ namespace SelroLix.Tests
     /// (stubs/SelroLixVerifyStandIn on 127.0.0.1), whose signed protocol is checked against its seal, a root of this user
     /// (Mono's store under XDG_CONFIG_HOME).
     /// </summary>
-    public sealed class VerifyServiceTests : IDisposable
+    public sealed class VerifyServiceTests : IClassFixture<UserStore>
     {
-        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "sl17-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Dir;
 
-        public VerifyServiceTests()
-        {
-            Directory.CreateDirectory(m_Dir);
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(m_Dir, "config"));
-        }
+        public VerifyServiceTests(UserStore store) => m_Dir = store.Dir;
 
-        public void Dispose()
-        {
-            Directory.Delete(m_Dir, true);
-        }
-
-        // a self-signed certificate with its key as PFX (Mono does not load keys whose parameters are shorter than their
-        // length: a new key until they fill it)
+        // a certificate of the user's store with its key, as PFX
         private static byte[] NewPfx(string subject)
         {
-            AsymmetricCipherKeyPair key;
-            RsaPrivateCrtKeyParameters k;
-            do
-            {
-                using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048))
-                    key = DotNetUtilities.GetRsaKeyPair(rsa.ExportParameters(true));
-                k = (RsaPrivateCrtKeyParameters)key.Private;
-            }
-            while ((k.Exponent.BitLength + 7) / 8 != 256 || !Array.TrueForAll(new[] { k.P, k.Q, k.DP, k.DQ, k.QInv }, v => (v.BitLength + 7) / 8 == 128));
-            X509V3CertificateGenerator g = new X509V3CertificateGenerator();
-            g.SetSerialNumber(BigInteger.ProbablePrime(64, new Random()));
-            g.SetIssuerDN(new X509Name(subject));
-            g.SetSubjectDN(new X509Name(subject));
-            g.SetNotBefore(DateTime.UtcNow.AddDays(-1));
-            g.SetNotAfter(DateTime.UtcNow.AddYears(1));
-            g.SetPublicKey(key.Public);
-            Pkcs12Store p12 = new Pkcs12StoreBuilder().Build();
-            p12.SetKeyEntry("k", new AsymmetricKeyEntry(key.Private), new[] { new X509CertificateEntry(g.Generate(new Asn1SignatureFactory("SHA256WITHRSA", key.Private))) });
-            using (MemoryStream ms = new MemoryStream())
-            {
-                p12.Save(ms, "sl17".ToCharArray(), new SecureRandom());
-                return ms.ToArray();
-            }
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate(subject);
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadOnly);
+            byte[] pfx = store.Certificates.Find(X509FindType.FindByThumbprint, cert.Thumbprint, false)[0].Export(X509ContentType.Pfx, "sl17");
+            store.Close();
+            return pfx;
         }
 
         private static GFileSignatureVerificationInfo Verify(int port, byte[] file, string filename, params byte[][] externalSignatures)
@@ -103,10 +67,7 @@ namespace SelroLix.Tests
             cms.ComputeSignature(signer);
             byte[] p7m = cms.Encode();
 
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(VerifyServiceTests).Assembly.Location), "SelroLixVerifyStandIn.exe");
             using (Process service = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --seal \"{sealFile}\" --password sl17")
                 { UseShellExecute = false, RedirectStandardOutput = true }))

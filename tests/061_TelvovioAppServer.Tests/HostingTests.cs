@@ -131,10 +131,7 @@ namespace Telvovio.App.Server.Tests
         /// </summary>
         private Func<string, string, string[]> StartXsp()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = StandInProcess.FreePort();
             try
             {
                 m_Xsp = Process.Start(new ProcessStartInfo("xsp4", $"--address 127.0.0.1 --port {port} --root \"{m_Site}\" --nonstop")

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using Telvovio.ControlsLogic.Client;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Examples.AppServerClient;
@@ -36,10 +35,7 @@ namespace Telvovio.App.Server.Tests
                 Assert.True(p.WaitForExit(120000));
                 Assert.Equal(0, p.ExitCode);
             }
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             string host = Path.Combine(Path.GetDirectoryName(typeof(GStartedSite).Assembly.Location), "IisSiteHost.exe");
             start = new ProcessStartInfo("mono", $"\"{host}\" --root \"{site}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true };
             start.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Xml;
@@ -28,10 +27,7 @@ namespace Telvovio.General.WcfInterface.Tests
         public SoapEndpoint(Func<XmlElement, string> reply)
         {
             m_oReply = reply;
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
+            int port = StandInProcess.FreePort();
             BaseUrl = "http://127.0.0.1:" + port + "/";
             m_oListener.Prefixes.Add(BaseUrl);
             m_oListener.Start();

@@ -38,10 +38,7 @@ namespace Telvovio.Pdu.Server.Tests
 			Directory.CreateDirectory(Path.Combine(m_Root, "pdu", "in", "balik1"));
 			File.WriteAllText(Path.Combine(m_Root, "pdu", "in", "balik1.run"), "");
 			File.WriteAllBytes(Path.Combine(m_Root, "pdu", "in", "sip1.zip"), new byte[] { 80, 75, 5, 6, 0, 255, 13, 10 });
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			m_Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
+			m_Port = StandInProcess.FreePort();
 			m_Ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p {m_Port} -d \"{m_Root}\" -u pdu -P heslo")
 				{ UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
 			m_Ftp.ErrorDataReceived += (s, e) => { };

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
@@ -25,25 +24,8 @@ namespace Telvovio.Support.Sign.Tests
 {
     // Local file signing (GFileSigner.SignFile) with a certificate and its key in the user's personal store (Mono's
     // store under XDG_CONFIG_HOME), as the signing config names it by thumbprint.
-    public class FileSignerTests : IClassFixture<FileSignerTests.UserStore>
+    public class FileSignerTests : IClassFixture<UserStore>
     {
-        /// <summary>One user store for the tests (Mono keeps the key store's path it found first).</summary>
-        public sealed class UserStore : IDisposable
-        {
-            private readonly string m_TempDir = Path.Combine(Path.GetTempPath(), "h22c-" + Guid.NewGuid().ToString("N"));
-
-            public UserStore()
-            {
-                Directory.CreateDirectory(m_TempDir);
-                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(m_TempDir, "config"));
-            }
-
-            public void Dispose()
-            {
-                Directory.Delete(m_TempDir, true);
-            }
-        }
-
         private static GSignCreateConfig Config(string thumbprint, SignatureType type, string fileName, byte[] data)
         {
             GSignCreateConfig config = new GSignCreateConfig(DateTime.UtcNow, false, thumbprint) { SignatureType = type, LtvAdditionType = GLtvAdditionType.NoLtv };
@@ -199,10 +181,7 @@ namespace Telvovio.Support.Sign.Tests
         public void SignFile_OnTheSigningService_DetachedSignatureOfTheTemplate_WrongAccountRefused()
         {
             X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=GTS signer h22c, O=Urad h22c");
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(FileSignerTests).Assembly.Location), "GSignerStandIn.exe");
             using (Process gts = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user gts --password heslo --template Podpis1={cert.Thumbprint}")
                 { UseShellExecute = false, RedirectStandardOutput = true }))
@@ -380,10 +359,7 @@ namespace Telvovio.Support.Sign.Tests
                 File.WriteAllBytes(Path.Combine(dir, seal.Thumbprint + ".pfx"),
                     store.Certificates.Find(X509FindType.FindByThumbprint, seal.Thumbprint, false)[0].Export(X509ContentType.Pfx, "pwd"));
             store.Close();
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(FileSignerTests).Assembly.Location), "ProIdQStandIn.exe");
             using (Process qseal = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --password pwd"
                 + string.Concat(seals.Select(seal => $" --seal \"{Path.Combine(dir, seal.Thumbprint + ".pfx")}\""))) { UseShellExecute = false, RedirectStandardOutput = true }))
