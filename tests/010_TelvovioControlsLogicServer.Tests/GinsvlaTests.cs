@@ -9,6 +9,7 @@ using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
+using Telvovio.ModuleTests;
 using Xunit;
 
 namespace Telvovio.ControlsLogic.Server.Tests
@@ -17,42 +18,21 @@ namespace Telvovio.ControlsLogic.Server.Tests
     /// site's db/adm.sql (properties, their document types).</summary>
     public class GinsvlaTests : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "vla13_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly ModuleSession m_session = new ModuleSession("adm.sql");
         private readonly GDatabase m_db;
         private readonly GServerContext m_context;
         private readonly GUserProcess m_client;
 
         public GinsvlaTests()
         {
-            GDBSetup setup = new GDBSetup();
-            setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, m_file, "", false);
-            m_db = new GDatabase(setup);
-            m_db.Connect();
-            m_db.SQL.ExecuteDdl("ATTACH DATABASE '" + m_file + ".vas' AS vas");
-            string script = File.ReadAllText(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../061_TelvovioAppServer/site/db/adm.sql")));
-            foreach (string statement in Regex.Replace(script, "--[^\n]*", "").Split(';'))
-                if (statement.Trim().Length > 0)
-                    m_db.SQL.ExecuteDdl(statement);
-            m_db.Commit();
-
-            GCallContext.Internal_SetThreadId("vla13-" + Guid.NewGuid().ToString("N"));
-            m_context = new GServerContext();
-            ((IGServerContext)m_context).CreatePool(new GApplicationInfo { Faze = (GString)"GINBUC01" });
-            m_context.SetObject(GLoginInfo.SerializationName, new GLoginInfo { Profile = (GString)"TEST", User = (GString)"novak" });
-            m_context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { IxsRef = (GString)"0000SR00000B" });
-            m_context.SetObject(GUserSettings.SerializationName, new GUserSettings());
-            m_context.SetObject(GApplicationCommon.ComputerSettingsSerializationName, new GComputerSettings());
-            m_context.SetServerContextInternalDatabase(m_db);
+            m_db = m_session.Db;
+            m_context = m_session.Context;
             m_client = new SessionUserProcess(new SessionAppContext { Context = m_context });
         }
 
         public void Dispose()
         {
-            try { ((IGServerContext)m_context).ReleasePool(); } catch (GException) { }
-            GCallContext.Internal_SetThreadId(null);
-            m_db.Dispose();
-            File.Delete(m_file);
-            File.Delete(m_file + ".vas");
+            m_session.Dispose();
         }
 
         [Fact]

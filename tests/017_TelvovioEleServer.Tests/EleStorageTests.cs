@@ -7,6 +7,7 @@ using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.Support.Database;
+using Telvovio.ModuleTests;
 using Xunit;
 
 namespace Telvovio.Ele.Server.Tests
@@ -18,41 +19,23 @@ namespace Telvovio.Ele.Server.Tests
     public class EleStorageTests : IDisposable
     {
         private readonly string m_dir = Path.Combine(Path.GetTempPath(), "p19ele_" + Guid.NewGuid().ToString("N"));
+        private readonly ModuleSession m_session = new ModuleSession("ele.sql");
         private readonly GDatabase m_db;
         private readonly GServerContext m_context;
 
         public EleStorageTests()
         {
             Directory.CreateDirectory(m_dir);
-            string file = Path.Combine(m_dir, "db.sqlite");
-            GDBSetup setup = new GDBSetup();
-            setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, file, "", false);
-            m_db = new GDatabase(setup);
-            m_db.Connect();
-            m_db.SQL.ExecuteDdl("ATTACH DATABASE '" + file + ".vas' AS vas");
-            string script = File.ReadAllText(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../061_TelvovioAppServer/site/db/ele.sql")));
-            foreach (string statement in Regex.Replace(script, "--[^\n]*", "").Split(';'))
-                if (statement.Trim().Length > 0)
-                    m_db.SQL.ExecuteDdl(statement);
+            m_db = m_session.Db;
+            m_context = m_session.Context;
             m_db.DbCommandQm(1, "INSERT INTO vas.wflsser (server_name, server_name_fyz, typ_srv) VALUES ('FS01', ?, 20)", (GString)Path.Combine(m_dir, "store"));
             m_db.DbCommandQm(1, "INSERT INTO vas.wflsdis (server_name, disk_name, disk_name_fyz, typ_zip) VALUES ('FS01', 'D1', 'ele', 0)");
             m_db.Commit();
-
-            GCallContext.Internal_SetThreadId("p19-" + Guid.NewGuid().ToString("N"));
-            m_context = new GServerContext();
-            ((IGServerContext)m_context).CreatePool(new GApplicationInfo { Faze = (GString)"GINBUC01" });
-            m_context.SetObject(GLoginInfo.SerializationName, new GLoginInfo { Profile = (GString)"TEST", User = (GString)"novak" });
-            m_context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { IxsRef = (GString)"0000SR00000B" });
-            m_context.SetObject(GUserSettings.SerializationName, new GUserSettings());
-            m_context.SetObject(GApplicationCommon.ComputerSettingsSerializationName, new GComputerSettings());
-            m_context.SetServerContextInternalDatabase(m_db);
         }
 
         public void Dispose()
         {
-            try { ((IGServerContext)m_context).ReleasePool(); } catch (GException) { }
-            GCallContext.Internal_SetThreadId(null);
-            m_db.Dispose();
+            m_session.Dispose();
             Directory.Delete(m_dir, true);
         }
 

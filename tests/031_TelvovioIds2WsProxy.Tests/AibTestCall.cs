@@ -2,11 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Linq;
 using Telvovio.Aib.Server;
 using Telvovio.App.Core;
 using Telvovio.General;
+using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Ids2.WsProxy.Tests
@@ -68,5 +72,52 @@ namespace Telvovio.Ids2.WsProxy.Tests
         }
 
         public XElement GetXElement(string elementName, IAibCallContext context) => GetXElement(elementName);
+    }
+
+    /// <summary>
+    /// A client's tests against its service on a local HttpListener under the path given (the tests' one copy): Answer
+    /// answers one call with the envelope body given, under the HTTP status given, and keeps its path, SOAPAction and request.
+    /// </summary>
+    public abstract class LocalServiceTests : IDisposable
+    {
+        protected sealed class WsUserProcess : GUserProcess
+        {
+            public WsUserProcess() : base(GCommon.ApplicationType.GUI_WINDOWS) { }
+        }
+
+        private readonly HttpListener m_Listener = new HttpListener();
+        protected readonly string m_Url;
+        protected string m_Path;
+        protected string m_Action;
+        protected XmlDocument m_Request;
+
+        protected LocalServiceTests(string path)
+        {
+            m_Url = "http://127.0.0.1:" + StandInProcess.FreePort() + path;
+            m_Listener.Prefixes.Add(m_Url);
+            m_Listener.Start();
+        }
+
+        public void Dispose()
+        {
+            m_Listener.Close();
+        }
+
+        protected void Answer(int status, string body)
+        {
+            Task.Run(() =>
+            {
+                HttpListenerContext context = m_Listener.GetContext();
+                m_Path = context.Request.Url.AbsolutePath;
+                m_Action = context.Request.Headers["SOAPAction"];
+                m_Request = new XmlDocument();
+                m_Request.Load(context.Request.InputStream);
+                byte[] bytes = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>");
+                context.Response.StatusCode = status;
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            });
+        }
     }
 }

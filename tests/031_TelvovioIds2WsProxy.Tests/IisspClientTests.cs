@@ -1,8 +1,5 @@
 using System;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading.Tasks;
 using System.Xml;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
@@ -16,49 +13,11 @@ namespace Telvovio.Ids2.WsProxy.Tests
     /// An IISSP client as the gateway's B_* services drive it (new, SetConfig, ExecuteOnAib with the received
     /// envelope), against the register's SAP-XI service on a local port.
     /// </summary>
-    public class IisspClientTests : IDisposable
+    public class IisspClientTests : LocalServiceTests
     {
-        private sealed class WsUserProcess : GUserProcess
-        {
-            public WsUserProcess() : base(GCommon.ApplicationType.GUI_WINDOWS) { }
-        }
-
         private const string Messaging = "urn:cz:mfcr:iissp:schemas:Messaging:v1";
-        private readonly HttpListener m_Listener = new HttpListener();
-        private readonly string m_Url;
-        private string m_Path;
-        private string m_Action;
-        private XmlDocument m_Request;
 
-        public IisspClientTests()
-        {
-            int port = StandInProcess.FreePort();
-            m_Url = "http://127.0.0.1:" + port + "/iissp/";
-            m_Listener.Prefixes.Add(m_Url);
-            m_Listener.Start();
-        }
-
-        public void Dispose()
-        {
-            m_Listener.Close();
-        }
-
-        private void Answer(int status, string body)
-        {
-            Task.Run(() =>
-            {
-                HttpListenerContext context = m_Listener.GetContext();
-                m_Path = context.Request.Url.AbsolutePath;
-                m_Action = context.Request.Headers["SOAPAction"];
-                m_Request = new XmlDocument();
-                m_Request.Load(context.Request.InputStream);
-                byte[] bytes = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>");
-                context.Response.StatusCode = status;
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
-            });
-        }
+        public IisspClientTests() : base("/iissp/") { }
 
         private static EnvelopeType Envelope()
         {

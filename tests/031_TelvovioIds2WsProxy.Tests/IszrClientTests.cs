@@ -1,8 +1,5 @@
 using System;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading.Tasks;
 using System.Xml;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
@@ -16,49 +13,9 @@ namespace Telvovio.Ids2.WsProxy.Tests
     /// An ISZR operation client as BaseIszrWebService drives it (new, SetConfig, the operation),
     /// against an ISZR service on a local port.
     /// </summary>
-    public class IszrClientTests : IDisposable
+    public class IszrClientTests : LocalServiceTests
     {
-        private sealed class WsUserProcess : GUserProcess
-        {
-            public WsUserProcess() : base(GCommon.ApplicationType.GUI_WINDOWS) { }
-        }
-
-        private readonly HttpListener m_Listener = new HttpListener();
-        private readonly string m_Url;
-        private string m_Path;
-        private string m_Action;
-        private XmlDocument m_Request;
-
-        public IszrClientTests()
-        {
-            int port = StandInProcess.FreePort();
-            m_Url = "http://127.0.0.1:" + port + "/iszr/";
-            m_Listener.Prefixes.Add(m_Url);
-            m_Listener.Start();
-        }
-
-        public void Dispose()
-        {
-            m_Listener.Close();
-        }
-
-        /// <summary>Answers one call with the envelope body given, under the HTTP status given.</summary>
-        private void Answer(int status, string body)
-        {
-            Task.Run(() =>
-            {
-                HttpListenerContext context = m_Listener.GetContext();
-                m_Path = context.Request.Url.AbsolutePath;
-                m_Action = context.Request.Headers["SOAPAction"];
-                m_Request = new XmlDocument();
-                m_Request.Load(context.Request.InputStream);
-                byte[] bytes = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>");
-                context.Response.StatusCode = status;
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
-            });
-        }
+        public IszrClientTests() : base("/iszr/") { }
 
         private ISZRConfiguration Config()
         {
