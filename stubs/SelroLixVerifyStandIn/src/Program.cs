@@ -30,7 +30,6 @@ namespace SelroLixVerifyStandIn
 {
 	public static class Program
 	{
-		private const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		private const string Ns = "http://webservice.caverify/";
 		private static X509Certificate2 s_Seal;
 		private static int s_ReportId;
