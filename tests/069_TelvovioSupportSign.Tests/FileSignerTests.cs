@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
@@ -25,28 +24,18 @@ namespace Telvovio.Support.Sign.Tests
 {
     // Local file signing (GFileSigner.SignFile) with a certificate and its key in the user's personal store (Mono's
     // store under XDG_CONFIG_HOME), as the signing config names it by thumbprint.
-    public partial class FileSignerTests : IClassFixture<FileSignerTests.UserStore>
+    public partial class FileSignerTests : IClassFixture<UserStore>
     {
-        /// <summary>One user store for the tests (Mono keeps the key store's path it found first).</summary>
-        public sealed class UserStore : IDisposable
+        /// <summary>The I.CA seal folder with its secret, one for the class (070 RSeC keeps the store path it was first given).</summary>
+        private readonly string IcaFolder;
+
+        public FileSignerTests(UserStore store)
         {
-            private readonly string m_TempDir = Path.Combine(Path.GetTempPath(), "h22c-" + Guid.NewGuid().ToString("N"));
-
-            /// <summary>The I.CA seal folder with its secret (070 RSeC keeps the store path it was first given).</summary>
-            public static string IcaFolder { get; private set; }
-
-            public UserStore()
+            IcaFolder = Path.Combine(store.Dir, "ica");
+            if (!Directory.Exists(IcaFolder))
             {
-                Directory.CreateDirectory(m_TempDir);
-                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(m_TempDir, "config"));
-                IcaFolder = Path.Combine(m_TempDir, "ica");
                 Directory.CreateDirectory(IcaFolder);
                 File.WriteAllText(Path.Combine(IcaFolder, "pecet.key"), "tajne");
-            }
-
-            public void Dispose()
-            {
-                Directory.Delete(m_TempDir, true);
             }
         }
 
@@ -205,10 +194,7 @@ namespace Telvovio.Support.Sign.Tests
         public void SignFile_OnTheSigningService_DetachedSignatureOfTheTemplate_WrongAccountRefused()
         {
             X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=GTS signer h22c, O=Urad h22c");
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(FileSignerTests).Assembly.Location), "GSignerStandIn.exe");
             using (Process gts = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user gts --password heslo --template Podpis1={cert.Thumbprint}")
                 { UseShellExecute = false, RedirectStandardOutput = true }))
@@ -311,7 +297,7 @@ namespace Telvovio.Support.Sign.Tests
             X509Certificate2 seal = IcaSeal("CN=Seal h22r", "tajne", out byte[] activationFile);
             byte[] data = Encoding.UTF8.GetBytes("Rozhodnutí č. 22");
             GSignCreateConfig config = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdES, "rozhodnuti.txt", data);
-            config.IcaRemoteSealFolder = UserStore.IcaFolder;
+            config.IcaRemoteSealFolder = IcaFolder;
             config.RemoteSealActivationFile = activationFile;
 
             new GFileSigner().SignFile(ref config);
@@ -324,7 +310,7 @@ namespace Telvovio.Support.Sign.Tests
 
             // any other type: an attached CAdES (.p7m) that holds the file
             GSignCreateConfig attached = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdEStoCMS, "rozhodnuti.txt", data);
-            attached.IcaRemoteSealFolder = UserStore.IcaFolder;
+            attached.IcaRemoteSealFolder = IcaFolder;
             attached.RemoteSealActivationFile = config.RemoteSealActivationFile;
             new GFileSigner().SignFile(ref attached);
             Assert.Equal(".p7m", attached.SignedFileExtension);
@@ -336,7 +322,7 @@ namespace Telvovio.Support.Sign.Tests
             // an activation file of another secret than the folder's
             IcaSeal("CN=Seal h22r", "jine", out activationFile);
             GSignCreateConfig wrong = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdES, "rozhodnuti.txt", data);
-            wrong.IcaRemoteSealFolder = UserStore.IcaFolder;
+            wrong.IcaRemoteSealFolder = IcaFolder;
             wrong.RemoteSealActivationFile = activationFile;
             Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref wrong));
             Assert.Null(wrong.ExternalSignatureData);
@@ -375,7 +361,7 @@ namespace Telvovio.Support.Sign.Tests
             builder.AddPage(PageSize.A4).AddText("Rozhodnuti c. 18", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
             byte[] pdf = builder.Build();
             GSignCreateConfig config = Config("{ICARS}" + seal.Thumbprint, SignatureType.PAdES, "rozhodnuti.pdf", pdf);
-            config.IcaRemoteSealFolder = UserStore.IcaFolder;
+            config.IcaRemoteSealFolder = IcaFolder;
             config.RemoteSealActivationFile = activationFile;
 
             new GFileSigner().SignFile(ref config);
@@ -395,7 +381,7 @@ namespace Telvovio.Support.Sign.Tests
                 new Telvovio.Support.SignVerify.GFileSignaturesVerificationConfig(signed, "rozhodnuti.pdf", false, DateTime.Now, null, null)).Signatures).SignatureValid);
 
             GSignCreateConfig notPdf = Config("{ICARS}" + seal.Thumbprint, SignatureType.PAdES, "rozhodnuti.pdf", Encoding.UTF8.GetBytes("not a PDF"));
-            notPdf.IcaRemoteSealFolder = UserStore.IcaFolder;
+            notPdf.IcaRemoteSealFolder = IcaFolder;
             notPdf.RemoteSealActivationFile = activationFile;
             Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref notPdf));
             Assert.False(notPdf.SignedFile.IsSet());
@@ -413,7 +399,7 @@ namespace Telvovio.Support.Sign.Tests
             X509Certificate2 seal = IcaSeal("CN=Seal r18x", "tajne", out byte[] activationFile);
             byte[] xml = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<dokument xmlns=\"urn:telvovio:test\">\n  <vec>Žádost</vec>\n</dokument>");
             GSignCreateConfig config = Config("{ICARS}" + seal.Thumbprint, SignatureType.XAdES, "zadost.xml", xml);
-            config.IcaRemoteSealFolder = UserStore.IcaFolder;
+            config.IcaRemoteSealFolder = IcaFolder;
             config.RemoteSealActivationFile = activationFile;
 
             new GFileSigner().SignFile(ref config);
@@ -473,10 +459,7 @@ namespace Telvovio.Support.Sign.Tests
                 File.WriteAllBytes(Path.Combine(dir, seal.Thumbprint + ".pfx"),
                     store.Certificates.Find(X509FindType.FindByThumbprint, seal.Thumbprint, false)[0].Export(X509ContentType.Pfx, "pwd"));
             store.Close();
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(FileSignerTests).Assembly.Location), "ProIdQStandIn.exe");
             using (Process qseal = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --password pwd"
                 + string.Concat(seals.Select(seal => $" --seal \"{Path.Combine(dir, seal.Thumbprint + ".pfx")}\""))) { UseShellExecute = false, RedirectStandardOutput = true }))
