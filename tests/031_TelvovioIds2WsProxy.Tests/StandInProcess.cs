@@ -23,12 +23,20 @@ internal static class StandInProcess
     {
         string path = Path.Combine(Path.GetDirectoryName(typeof(StandInProcess).Assembly.Location), exe);
         Process p = Process.Start(new ProcessStartInfo("mono", $"\"{path}\" {args}") { UseShellExecute = false, RedirectStandardOutput = true });
-        Assert.Contains(banner, p.StandardOutput.ReadLine());
+        StreamReader output = p.StandardOutput;
+        Assert.Contains(banner, output.ReadLine());
         new System.Threading.Thread(() =>
         {
             string line;
-            while ((line = p.StandardOutput.ReadLine()) != null)
-                lock (printed) printed.Add(line);
+            try
+            {
+                while ((line = output.ReadLine()) != null)
+                    lock (printed) printed.Add(line);
+            }
+            catch (System.ObjectDisposedException)
+            {
+                // the test disposed the process (and its output) while this thread still read
+            }
         }) { IsBackground = true }.Start();
         return p;
     }
