@@ -17,7 +17,7 @@ namespace Telvovio.Support.SignVerify.Tests
 {
     // Local signature verification (050 GSignatureVerifier.VerifySignatures) of a file signed by 069's GFileSigner with a
     // certificate and its key in the user's personal store (Mono's store under XDG_CONFIG_HOME).
-    public class SignatureVerifierTests : IClassFixture<SignatureVerifierTests.UserStore>
+    public partial class SignatureVerifierTests : IClassFixture<SignatureVerifierTests.UserStore>
     {
         public sealed class UserStore : IDisposable
         {

@@ -128,96 +128,10 @@ namespace SelroLixVerifyStandIn
 					new XElement("ValidationStatus", new XElement("Indication", indication), subIndication == null ? null : new XElement("SubIndication", subIndication))));
 		}
 
-		private static List<XElement> VerifyCms(byte[] cmsData, byte[] detachedContent)
-		{
-			SignedCms cms = detachedContent == null ? new SignedCms() : new SignedCms(new ContentInfo(detachedContent), true);
-			cms.Decode(cmsData);
-			var result = new List<XElement>();
-			foreach (SignerInfo signer in cms.SignerInfos)
-			{
-				DateTime? signingTime = signer.SignedAttributes.Cast<CryptographicAttributeObject>().SelectMany(a => a.Values.Cast<AsnEncodedData>())
-					.OfType<Pkcs9SigningTime>().Select(t => (DateTime?)t.SigningTime).FirstOrDefault();
-				string failure = null;
-				try
-				{
-					signer.CheckSignature(true);
-				}
-				catch (CryptographicException)
-				{
-					failure = DigestDiffers(signer, cms.ContentInfo.Content) ? "HASH_FAILURE" : "SIG_CRYPTO_FAILURE";
-				}
-				result.Add(Signature(failure == null ? "TOTAL_PASSED" : "TOTAL_FAILED", failure, signer.Certificate, signingTime));
-			}
-			return result;
-		}
-
-		// the signed messageDigest attribute is not the digest of the content
-		private static bool DigestDiffers(SignerInfo signer, byte[] content)
-		{
-			Pkcs9MessageDigest digest = signer.SignedAttributes.Cast<CryptographicAttributeObject>().SelectMany(a => a.Values.Cast<AsnEncodedData>())
-				.OfType<Pkcs9MessageDigest>().FirstOrDefault();
-			HashAlgorithm hash = (HashAlgorithm)CryptoConfig.CreateFromName(signer.DigestAlgorithm.FriendlyName ?? signer.DigestAlgorithm.Value);
-			return digest != null && hash != null && !digest.MessageDigest.SequenceEqual(hash.ComputeHash(content));
-		}
-
-		// each signature dictionary's /ByteRange [a b c d]: the CMS is the hex string between the two ranges
-		private static List<XElement> VerifyPdf(byte[] pdf)
-		{
-			var result = new List<XElement>();
-			string text = Encoding.GetEncoding(28591).GetString(pdf);
-			foreach (Match m in Regex.Matches(text, @"/ByteRange\s*\[\s*(\d+)\s+(\d+)\s+(\d+)\s+(\d+)\s*\]"))
-			{
-				int[] r = Enumerable.Range(1, 4).Select(i => int.Parse(m.Groups[i].Value)).ToArray();
-				byte[] signed = pdf.Skip(r[0]).Take(r[1]).Concat(pdf.Skip(r[2]).Take(r[3])).ToArray();
-				string hex = text.Substring(r[0] + r[1], r[2] - r[0] - r[1]).Trim('<', '>', ' ');
-				byte[] der = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(2 * i, 2), 16)).ToArray();
-				// the padding after the DER sequence: its length from the header
-				int n = der[1] < 0x80 ? 0 : der[1] & 0x7F, length = der[1] < 0x80 ? der[1] : der.Skip(2).Take(n).Aggregate(0, (l, b) => l << 8 | b);
-				result.AddRange(VerifyCms(der.Take(2 + n + length).ToArray(), signed));
-			}
-			return result;
-		}
-
-		private static List<XElement> VerifyXml(byte[] xml)
-		{
-			var doc = new XmlDocument { PreserveWhitespace = true, XmlResolver = null };
-			doc.Load(new MemoryStream(xml));
-			var result = new List<XElement>();
-			foreach (XmlElement element in doc.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl).OfType<XmlElement>().ToList())
-			{
-				var signedXml = new SignedXml(doc);
-				signedXml.LoadXml(element);
-				X509Certificate2 signer = signedXml.KeyInfo.OfType<KeyInfoX509Data>().SelectMany(d => d.Certificates.Cast<X509Certificate2>()).FirstOrDefault();
-				bool valid = signer != null && signedXml.CheckSignature(signer, true);
-				result.Add(Signature(valid ? "TOTAL_PASSED" : "TOTAL_FAILED", valid ? null : "SIG_CRYPTO_FAILURE", signer, null));
-			}
-			return result;
-		}
-
-		// ASiC-S: META-INF/*.p7s over the container's one file
-		private static List<XElement> VerifyAsic(byte[] asic)
-		{
-			using (var zip = new ZipArchive(new MemoryStream(asic)))
-			{
-				ZipArchiveEntry file = zip.Entries.FirstOrDefault(e => !e.FullName.StartsWith("META-INF/") && e.FullName != "mimetype");
-				var result = new List<XElement>();
-				foreach (ZipArchiveEntry signature in zip.Entries.Where(e => e.FullName.StartsWith("META-INF/") && e.FullName.EndsWith(".p7s")))
-				{
-					if (file != null)
-						result.AddRange(VerifyCms(Read(signature), Read(file)));
-				}
-				return result;
-			}
-		}
-
-		private static byte[] Read(ZipArchiveEntry entry)
-		{
-			using (var ms = new MemoryStream())
-			{
-				using (Stream s = entry.Open())
-					s.CopyTo(ms);
-				return ms.ToArray();
-			}
-		}
+		// the local check (LocalSignatures.cs), each signature as a Signature of the report
+		private static List<XElement> VerifyCms(byte[] cmsData, byte[] detachedContent) => LocalSignatures.Cms(cmsData, detachedContent, Signature);
+		private static List<XElement> VerifyPdf(byte[] pdf) => LocalSignatures.Pdf(pdf, Signature);
+		private static List<XElement> VerifyXml(byte[] xml) => LocalSignatures.Xml(xml, Signature);
+		private static List<XElement> VerifyAsic(byte[] asic) => LocalSignatures.Asic(asic, Signature);
 	}
 }

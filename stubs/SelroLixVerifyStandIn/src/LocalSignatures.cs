@@ -1,0 +1,113 @@
+// Part of the signature verification stand-ins (SelroLixVerifyStandIn; DssStandIn links this one file): the local check of
+// the signatures a request carries, the outside service's work. CMS (CAdES, a PDF's /ByteRange signature, ASiC's
+// META-INF/*.p7s over its file) through SignedCms, XAdES through SignedXml: the signature value and the content's digest;
+// the chain's trust and the time asked are not checked. Each signature becomes the stand-in's own report entry through
+// entry(indication, subindication, signer, signing time): TOTAL_PASSED, or TOTAL_FAILED with HASH_FAILURE (the content's
+// digest differs) or SIG_CRYPTO_FAILURE.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml;
+
+internal static class LocalSignatures
+{
+	public static List<T> Cms<T>(byte[] cmsData, byte[] detachedContent, Func<string, string, X509Certificate2, DateTime?, T> entry)
+	{
+		SignedCms cms = detachedContent == null ? new SignedCms() : new SignedCms(new ContentInfo(detachedContent), true);
+		cms.Decode(cmsData);
+		var result = new List<T>();
+		foreach (SignerInfo signer in cms.SignerInfos)
+		{
+			DateTime? signingTime = signer.SignedAttributes.Cast<CryptographicAttributeObject>().SelectMany(a => a.Values.Cast<AsnEncodedData>())
+				.OfType<Pkcs9SigningTime>().Select(t => (DateTime?)t.SigningTime).FirstOrDefault();
+			string failure = null;
+			try
+			{
+				signer.CheckSignature(true);
+			}
+			catch (CryptographicException)
+			{
+				failure = DigestDiffers(signer, cms.ContentInfo.Content) ? "HASH_FAILURE" : "SIG_CRYPTO_FAILURE";
+			}
+			result.Add(entry(failure == null ? "TOTAL_PASSED" : "TOTAL_FAILED", failure, signer.Certificate, signingTime));
+		}
+		return result;
+	}
+
+	// the signed messageDigest attribute is not the digest of the content
+	private static bool DigestDiffers(SignerInfo signer, byte[] content)
+	{
+		Pkcs9MessageDigest digest = signer.SignedAttributes.Cast<CryptographicAttributeObject>().SelectMany(a => a.Values.Cast<AsnEncodedData>())
+			.OfType<Pkcs9MessageDigest>().FirstOrDefault();
+		HashAlgorithm hash = (HashAlgorithm)CryptoConfig.CreateFromName(signer.DigestAlgorithm.FriendlyName ?? signer.DigestAlgorithm.Value);
+		return digest != null && hash != null && !digest.MessageDigest.SequenceEqual(hash.ComputeHash(content));
+	}
+
+	// each signature dictionary's /ByteRange [a b c d]: the CMS is the hex string between the two ranges
+	public static List<T> Pdf<T>(byte[] pdf, Func<string, string, X509Certificate2, DateTime?, T> entry)
+	{
+		var result = new List<T>();
+		string text = Encoding.GetEncoding(28591).GetString(pdf);
+		foreach (Match m in Regex.Matches(text, @"/ByteRange\s*\[\s*(\d+)\s+(\d+)\s+(\d+)\s+(\d+)\s*\]"))
+		{
+			int[] r = Enumerable.Range(1, 4).Select(i => int.Parse(m.Groups[i].Value)).ToArray();
+			byte[] signed = pdf.Skip(r[0]).Take(r[1]).Concat(pdf.Skip(r[2]).Take(r[3])).ToArray();
+			string hex = text.Substring(r[0] + r[1], r[2] - r[0] - r[1]).Trim('<', '>', ' ');
+			byte[] der = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(2 * i, 2), 16)).ToArray();
+			// the padding after the DER sequence: its length from the header
+			int n = der[1] < 0x80 ? 0 : der[1] & 0x7F, length = der[1] < 0x80 ? der[1] : der.Skip(2).Take(n).Aggregate(0, (l, b) => l << 8 | b);
+			result.AddRange(Cms(der.Take(2 + n + length).ToArray(), signed, entry));
+		}
+		return result;
+	}
+
+	public static List<T> Xml<T>(byte[] xml, Func<string, string, X509Certificate2, DateTime?, T> entry)
+	{
+		var doc = new XmlDocument { PreserveWhitespace = true, XmlResolver = null };
+		doc.Load(new MemoryStream(xml));
+		var result = new List<T>();
+		foreach (XmlElement element in doc.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl).OfType<XmlElement>().ToList())
+		{
+			var signedXml = new SignedXml(doc);
+			signedXml.LoadXml(element);
+			X509Certificate2 signer = signedXml.KeyInfo.OfType<KeyInfoX509Data>().SelectMany(d => d.Certificates.Cast<X509Certificate2>()).FirstOrDefault();
+			bool valid = signer != null && signedXml.CheckSignature(signer, true);
+			result.Add(entry(valid ? "TOTAL_PASSED" : "TOTAL_FAILED", valid ? null : "SIG_CRYPTO_FAILURE", signer, null));
+		}
+		return result;
+	}
+
+	// ASiC-S: META-INF/*.p7s over the container's one file
+	public static List<T> Asic<T>(byte[] asic, Func<string, string, X509Certificate2, DateTime?, T> entry)
+	{
+		using (var zip = new ZipArchive(new MemoryStream(asic)))
+		{
+			ZipArchiveEntry file = zip.Entries.FirstOrDefault(e => !e.FullName.StartsWith("META-INF/") && e.FullName != "mimetype");
+			var result = new List<T>();
+			foreach (ZipArchiveEntry signature in zip.Entries.Where(e => e.FullName.StartsWith("META-INF/") && e.FullName.EndsWith(".p7s")))
+			{
+				if (file != null)
+					result.AddRange(Cms(Read(signature), Read(file), entry));
+			}
+			return result;
+		}
+	}
+
+	private static byte[] Read(ZipArchiveEntry entry)
+	{
+		using (var ms = new MemoryStream())
+		{
+			using (Stream s = entry.Open())
+				s.CopyTo(ms);
+			return ms.ToArray();
+		}
+	}
+}
