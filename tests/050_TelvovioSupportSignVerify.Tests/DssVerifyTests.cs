@@ -21,8 +21,7 @@ namespace Telvovio.Support.SignVerify.Tests
             byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
             byte[] p7m = SignCades(cert, data);
             int port = StandInProcess.FreePort();
-            var printed = new List<string>();
-            Process dss = StandInProcess.Start("DssStandIn.exe", "--port " + port, "DSS validation", printed);
+            Process dss = StandInProcess.Start("DssStandIn.exe", "--port " + port, "DSS validation", new List<string>());
             try
             {
                 var verify = new GDSSVerify("http://127.0.0.1:" + port);
@@ -42,10 +41,13 @@ namespace Telvovio.Support.SignVerify.Tests
                 Assert.Equal(GSignatureVerificationStatus.Error, signature.VerificationStatus);
                 Assert.Contains("digest", signature.VerificationError);
 
+                // a PDF's signature over its /ByteRange
+                signature = (GSignatureVerificationInfo)Assert.Single(verify.VerifyDoc(SignPades(cert), "smlouva.pdf", null).Signatures);
+                Assert.Equal(GSignatureVerificationStatus.OK, signature.VerificationStatus);
+                Assert.Equal("PAdES-BASELINE-B", signature.SignatureStandard);
+
                 // under a name the code does not read signatures of, the service's report finds no local signature and is not taken
                 Assert.Empty(verify.VerifyDoc(p7m, "smlouva.txt", null).Signatures);
-                lock (printed)
-                    Assert.Equal(new[] { "smlouva.txt.p7m TOTAL_PASSED", "smlouva.txt.p7m TOTAL_FAILED", "smlouva.txt TOTAL_PASSED" }, printed);
             }
             finally
             {

@@ -62,11 +62,33 @@ internal static class LocalSignatures
 			byte[] signed = pdf.Skip(r[0]).Take(r[1]).Concat(pdf.Skip(r[2]).Take(r[3])).ToArray();
 			string hex = text.Substring(r[0] + r[1], r[2] - r[0] - r[1]).Trim('<', '>', ' ');
 			byte[] der = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(2 * i, 2), 16)).ToArray();
-			// the padding after the DER sequence: its length from the header
-			int n = der[1] < 0x80 ? 0 : der[1] & 0x7F, length = der[1] < 0x80 ? der[1] : der.Skip(2).Take(n).Aggregate(0, (l, b) => l << 8 | b);
-			result.AddRange(Cms(der.Take(2 + n + length).ToArray(), signed, entry));
+			// without the padding after the CMS
+			result.AddRange(Cms(der.Take(ElementLength(der, 0)).ToArray(), signed, entry));
 		}
 		return result;
+	}
+
+	// the length of the BER element at pos, its length definite or indefinite (contents up to an end-of-contents 00 00)
+	private static int ElementLength(byte[] ber, int pos)
+	{
+		int start = pos;
+		if ((ber[pos++] & 0x1F) == 0x1F)
+			while ((ber[pos++] & 0x80) != 0) { }
+		int first = ber[pos++];
+		if (first == 0x80)
+		{
+			while (ber[pos] != 0 || ber[pos + 1] != 0)
+				pos += ElementLength(ber, pos);
+			return pos + 2 - start;
+		}
+		int length = first;
+		if (first > 0x80)
+		{
+			length = 0;
+			for (int i = 0; i < (first & 0x7F); i++)
+				length = length << 8 | ber[pos++];
+		}
+		return pos + length - start;
 	}
 
 	public static List<T> Xml<T>(byte[] xml, Func<string, string, X509Certificate2, DateTime?, T> entry)
