@@ -11,7 +11,6 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Security.Cryptography.X509Certificates;
-using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -40,9 +39,7 @@ namespace DssStandIn
 			string name = SoapHost.Child(document, "name")?.InnerText;
 
 			DateTime now = DateTime.UtcNow;
-			// the document's kind by its first bytes (an XML document may start with a byte-order mark or blanks)
-			string head = Encoding.ASCII.GetString(bytes, 0, Math.Min(8, bytes.Length)).TrimStart(' ', '\r', '\n', '\t');
-			string kind = head.StartsWith("%PDF") ? "PDF" : head.StartsWith("PK") ? "ASIC" : head.StartsWith("<") || bytes[0] == 0xEF ? "XML" : "CMS";
+			string kind = LocalSignatures.Kind(bytes);
 			string format = kind == "PDF" ? "PAdES" : kind == "XML" ? "XAdES" : "CAdES";
 			Func<string, string, X509Certificate2, DateTime?, XElement> entry = (indication, sub, signer, signingTime) =>
 				new XElement(Simple + "Signature", new XAttribute("SignatureFormat", format + "-BASELINE-B"),
@@ -54,8 +51,7 @@ namespace DssStandIn
 						: "The signature value does not verify with the signer's key."),
 					signingTime == null ? null : new XElement(Simple + "SigningTime", XmlConvert.ToString(signingTime.Value.ToUniversalTime(), XmlDateTimeSerializationMode.Utc)),
 					new XElement(Simple + "BestSignatureTime", XmlConvert.ToString(now, XmlDateTimeSerializationMode.Utc)));
-			var signatures = kind == "PDF" ? LocalSignatures.Pdf(bytes, entry) : kind == "ASIC" ? LocalSignatures.Asic(bytes, entry)
-				: kind == "XML" ? LocalSignatures.Xml(bytes, entry) : LocalSignatures.Cms(bytes, null, entry);
+			var signatures = LocalSignatures.Of(bytes, entry);
 			for (int i = 0; i < signatures.Count; i++)
 				signatures[i].Add(new XAttribute("Id", "S-" + (i + 1)));
 			Console.WriteLine(name + " " + string.Join(",", signatures.Select(s => s.Element(Simple + "Indication").Value)));

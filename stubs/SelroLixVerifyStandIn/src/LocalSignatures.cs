@@ -1,7 +1,7 @@
 // Part of the signature verification stand-ins (SelroLixVerifyStandIn; DssStandIn links this one file): the local check of
 // the signatures a request carries, the outside service's work. CMS (CAdES, a PDF's /ByteRange signature, ASiC's
 // META-INF/*.p7s over its file) through SignedCms, XAdES through SignedXml: the signature value and the content's digest;
-// the chain's trust and the time asked are not checked. Each signature becomes the stand-in's own report entry through
+// the chain's trust and the time asked are not checked; a document's kind is told by its first bytes. Each signature becomes the stand-in's own report entry through
 // entry(indication, subindication, signer, signing time): TOTAL_PASSED, or TOTAL_FAILED with HASH_FAILURE (the content's
 // digest differs) or SIG_CRYPTO_FAILURE.
 using System;
@@ -19,6 +19,25 @@ using System.Xml;
 
 internal static class LocalSignatures
 {
+	// the document's kind by its first bytes (an XML document may start with a byte-order mark or blanks): PDF, ASIC, XML, else CMS
+	public static string Kind(byte[] document)
+	{
+		string head = Encoding.ASCII.GetString(document, 0, Math.Min(8, document.Length)).TrimStart(' ', '\r', '\n', '\t');
+		return head.StartsWith("%PDF") ? "PDF" : head.StartsWith("PK") ? "ASIC" : head.StartsWith("<") || document[0] == 0xEF ? "XML" : "CMS";
+	}
+
+	// the signatures of a document of any kind (a CMS with its content inside)
+	public static List<T> Of<T>(byte[] document, Func<string, string, X509Certificate2, DateTime?, T> entry)
+	{
+		switch (Kind(document))
+		{
+			case "PDF": return Pdf(document, entry);
+			case "ASIC": return Asic(document, entry);
+			case "XML": return Xml(document, entry);
+			default: return Cms(document, null, entry);
+		}
+	}
+
 	public static List<T> Cms<T>(byte[] cmsData, byte[] detachedContent, Func<string, string, X509Certificate2, DateTime?, T> entry)
 	{
 		SignedCms cms = detachedContent == null ? new SignedCms() : new SignedCms(new ContentInfo(detachedContent), true);
