@@ -17,13 +17,24 @@ namespace Telvovio.Support.SignVerify.Tests
 {
     // Local signature verification (050 GSignatureVerifier.VerifySignatures) of a file signed by 069's GFileSigner with a
     // certificate and its key in the user's personal store (Mono's store under XDG_CONFIG_HOME).
-    public class SignatureVerifierTests : IClassFixture<UserStore>
+    public partial class SignatureVerifierTests : IClassFixture<UserStore>
     {
         private static byte[] SignCades(X509Certificate2 cert, byte[] data)
         {
             GSignCreateConfig config = new GSignCreateConfig(DateTime.UtcNow, false, cert.Thumbprint) { SignatureType = SignatureType.CAdEStoCMS, LtvAdditionType = GLtvAdditionType.NoLtv };
             config.FileToSign.Set(data, ".txt");
             config.FileToSign.FileName = "smlouva.txt";
+            new GFileSigner().SignFile(ref config);
+            return config.SignedFile.GetFileData();
+        }
+
+        private static byte[] SignPades(X509Certificate2 cert)
+        {
+            PdfDocumentBuilder builder = new PdfDocumentBuilder();
+            builder.AddPage(PageSize.A4).AddText("Smlouva c. 22", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
+            GSignCreateConfig config = new GSignCreateConfig(DateTime.UtcNow, false, cert.Thumbprint) { SignatureType = SignatureType.PAdEStoPDF, LtvAdditionType = GLtvAdditionType.NoLtv };
+            config.FileToSign.Set(builder.Build(), ".pdf");
+            config.FileToSign.FileName = "smlouva.pdf";
             new GFileSigner().SignFile(ref config);
             return config.SignedFile.GetFileData();
         }
@@ -58,13 +69,7 @@ namespace Telvovio.Support.SignVerify.Tests
         public void SignedPdf_PAdESVerifies_ChangedPdfFails()
         {
             X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=PDF signer sig7");
-            PdfDocumentBuilder builder = new PdfDocumentBuilder();
-            builder.AddPage(PageSize.A4).AddText("Smlouva c. 22", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
-            GSignCreateConfig config = new GSignCreateConfig(DateTime.UtcNow, false, cert.Thumbprint) { SignatureType = SignatureType.PAdEStoPDF, LtvAdditionType = GLtvAdditionType.NoLtv };
-            config.FileToSign.Set(builder.Build(), ".pdf");
-            config.FileToSign.FileName = "smlouva.pdf";
-            new GFileSigner().SignFile(ref config);
-            byte[] pdf = config.SignedFile.GetFileData();
+            byte[] pdf = SignPades(cert);
 
             GSignatureVerifyResultDto signature = Assert.Single(Verify(pdf, "smlouva.pdf").Signatures);
             Assert.True(signature.SignatureValid);
