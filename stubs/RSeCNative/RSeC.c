@@ -608,9 +608,13 @@ int RSeC_SealPades(const PadesOptions *input, const InputData *activationFile, M
 	const EVP_MD *mds[] = { EVP_sha256(), EVP_sha384(), EVP_sha512(), EVP_sha1() };
 	const CommonOptions *common = &input->commonOptions;
 	if (common->signatureHashAlgorithm > 3) return Fail(F_RSEC, "unknown hash algorithm");
-	Pdf pdf = { (const char *)common->document.file, common->document.fileSize, NULL, 0 };
+	if (common->document.fileSize < 8 || memcmp(common->document.file, "%PDF-", 5)) return Fail(F_PADES, "the document is not a PDF");
+	/* a copy ended by a NUL: strtol and atoi would read on past a file that ends in a number */
+	char *copy = malloc(common->document.fileSize + 1);
+	memcpy(copy, common->document.file, common->document.fileSize);
+	copy[common->document.fileSize] = 0;
+	Pdf pdf = { copy, common->document.fileSize, NULL, 0 };
 	const char *e = pdf.data + pdf.length, *tail = pdf.length > 1024 ? e - 1024 : pdf.data, *at = NULL, *trailer = NULL, *trailerEnd = NULL;
-	if (pdf.length < 8 || memcmp(pdf.data, "%PDF-", 5)) return Fail(F_PADES, "the document is not a PDF");
 	for (const char *p = tail; p + 9 <= e; p++)
 		if (!memcmp(p, "startxref", 9)) at = p;
 	long previous = at ? strtol(Ws(at + 9, e), NULL, 10) : 0;
@@ -625,6 +629,7 @@ int RSeC_SealPades(const PadesOptions *input, const InputData *activationFile, M
 	/* sealed, but no time-stamp authority here */
 	if (!status && common->addTimestamp) status = Fail(F_TSA, "no time-stamp authority");
 	free(pdf.offsets);
+	free(copy);
 	EVP_PKEY_free(key);
 	X509_free(cert);
 	sk_X509_pop_free(ca, X509_free);
