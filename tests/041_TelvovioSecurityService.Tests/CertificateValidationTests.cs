@@ -26,6 +26,9 @@ namespace Telvovio.Security.Service.Tests
     {
         private static readonly DateTime SignedAt = DateTime.UtcNow.AddMinutes(-150);
 
+        // Mono's stores under SigningGroupTests' temporary XDG_CONFIG_HOME before LocalCa puts its CA into the Root store
+        static CertificateValidationTests() { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(SigningGroupTests).TypeHandle); }
+
         /// <summary>
         /// The leaf verified to its signing time as GSignatureVerifier does it: CRL or OCSP downloaded directly, the CA given
         /// as issuer, the CRL's dates checked by GCrlDateValidator for a signing certificate (SetCertVerifConfigCustomMethod).
