@@ -319,15 +319,15 @@ where
 			DmsObject.Remote.FTPActiveMode = GEleCom.CanUseFtpActiveMode(
 				DmsObject is GDmsNetFTP || DmsObject is GDmsFTP, Configuration);
 			DmsObject.Remote.FileExtension = RemoteFileExtension;
-			// Only compression code 10 means the stored file is uncompressed; every other value,
-			// including 0, is treated as compressed.
+			// Compression code 10 means the stored file is zipped (stored under the bare ixs_ulo);
+			// every other value, including 0, means it is stored as it is, with its extension.
 			if (FileCompression == 10)
 			{
-				DmsObject.Remote.FileCompression = GDmsCommon.Compression.No;
+				DmsObject.Remote.FileCompression = GDmsCommon.Compression.ZIP_NoPassword;
 			}
 			else
 			{
-				DmsObject.Remote.FileCompression = GDmsCommon.Compression.ZIP_NoPassword;
+				DmsObject.Remote.FileCompression = GDmsCommon.Compression.No;
 			}
 			DmsObject.Remote.ID = IdDms;
 			try

@@ -32,7 +32,7 @@ CREATE TABLE vas.ginscfd (
     mail_chyby VARCHAR(254), tel_chyby VARCHAR(254), pozn_chyby VARCHAR(254), pbug VARCHAR(254), err_mail VARCHAR(254),
     priz_ftx SMALLINT, s_gor_event SMALLINT, priz_disconnect SMALLINT, priz_session_audit SMALLINT,
     priz_multikult SMALLINT, idle_ping INTEGER, priz_totp SMALLINT, priz_rezim_utaj SMALLINT, stupen_utaj SMALLINT,
-    kultura SMALLINT, stat_sis_aaa CHAR(3), dat_zmena DATETIME
+    kultura SMALLINT, stat_sis_aaa CHAR(3), dat_zmena DATETIME, priz_cluster SMALLINT
 );
 INSERT INTO vas.ginscfd (lic, verze_db, sub_verze_db, sub_verze_adz, revize_adz, cs_db, typ_inst, priz_archiv, priz_blob, priz_d, vodotisk, priz_unicode,
     pbug, stat_sis_aaa)
