@@ -1,5 +1,5 @@
--- Ele module (017): the file stores (servers and their disks) that its jobs read, in the schema "vas" (on
--- SQLite an attached database named vas). Columns as the code names them.
+-- Ele module (017): the file stores (servers and their disks) and the register of the files they hold, that its jobs read,
+-- in the schema "vas" (on SQLite an attached database named vas). Columns as the code names them.
 
 -- Storage servers: 017 GEleAdm (server_name_fyz: the folder, host or service of the store).
 CREATE TABLE vas.wflsser (
@@ -12,7 +12,9 @@ CREATE TABLE vas.wflsser (
     aktivita         SMALLINT
 );
 
--- Disks of a storage server: 017 GEleAdm, GEle (disk_name_fyz: the folder on the server, typ_zip 10 = zipped).
+-- Disks of a storage server: 017 GEleAdm, GEle (disk_name_fyz: the folder on the server, typ_zip 10 = zipped; aktivita 100
+-- active, 900 closed; priz_ro read-only; servername32/db_name the database the disk belongs to, as ginscfd names it;
+-- vel_free its free space; ixs_ulz the publication store GElePubDocs finds it by).
 CREATE TABLE vas.wflsdis (
     server_name      VARCHAR(20) NOT NULL,
     disk_name        VARCHAR(20) NOT NULL,
@@ -25,6 +27,7 @@ CREATE TABLE vas.wflsdis (
     db_name          VARCHAR(254),
     servername32     VARCHAR(254),
     vel_free         BIGINT,
+    ixs_ulz          VARCHAR(12),
     PRIMARY KEY (server_name, disk_name)
 );
 
