@@ -477,7 +477,7 @@ namespace Telvovio.Ele.Server
                     ProcRes.DownloadedFromAltern = GEleAdmDMS.DownloadAltern(context, Database, EleAP, SerDisRow, DcInfo, TryNoExtensionOnError, ref Primar, out ProcRes.AltErrorMessage, out ProcRes.AltErrorText);
                     if (ProcRes.DownloadedFromAltern)
                     {
-                        ProcRes.UploadedToPrimar = GEleAdmDMS.UploadPrimary(context, Database, EleAP, SerDisRow, DcInfo, ref Altern, out Primar.IdDms, out ProcRes.PrmErrorMessage, out ProcRes.PrmErrorText);
+                        ProcRes.UploadedToPrimar = GEleAdmDMS.UploadPrimary(context, Database, EleAP, SerDisRow, DcInfo, ref Primar, out Primar.IdDms, out ProcRes.PrmErrorMessage, out ProcRes.PrmErrorText);
                     }
                     CheckAndSave_AtoP(TestStartedAt, context, Database, EleAP, SerDisRow, DcInfo, TestType, UpdateDB, ref ProcRes, ref Primar, ref Altern);
 

@@ -12,7 +12,8 @@ namespace Telvovio.Ele.Server.Tests
 	/// <summary>
 	/// The check of the stored files (IGEleAdmEngine) on the site's ele.sql: a file Ele stored (IGEleAdm.Upload) and
 	/// entered in the register vas.wflsulo/wflhixb, as the database's PKG_ELE_COM enters it, is copied to the
-	/// alternative store and checked; a copy changed on the disk is reported and marked.
+	/// alternative store and checked; a copy changed on the disk is reported and marked; a copy lost from the primary
+	/// store is brought back from the alternative one.
 	/// </summary>
 	public class HashCheckTests : IDisposable
 	{
@@ -23,9 +24,9 @@ namespace Telvovio.Ele.Server.Tests
 		private static string Hex(HashAlgorithm alg, byte[] data) => BitConverter.ToString(alg.ComputeHash(data)).Replace("-", "");
 
 		[Fact]
-		public void StoredFileIsCopiedToTheAlternativeStoreAndChecked_AChangedCopyIsReported_AndAKeyNotAnIxsIsRefused()
+		public void StoredFileIsCopiedBetweenTheStoresAndChecked_AChangedCopyIsReported_AndAKeyNotAnIxsIsRefused()
 		{
-			using (ModuleSession s = new ModuleSession("core.sql", "ele.sql"))
+			using (ModuleSession s = new ModuleSession("core.sql", "ele.sql", "wfl.sql"))
 			{
 				s.Sql("INSERT INTO vas.wflsser (server_name, server_name_fyz, typ_srv, aktivita) VALUES ('FS01', ?, 20, 100)", (GString)Path.Combine(m_dir, "p"));
 				s.Sql("INSERT INTO vas.wflsdis (server_name, disk_name, disk_name_fyz, typ_zip, aktivita) VALUES ('FS01', 'D1', 'ele', 0, 100)");
@@ -56,6 +57,13 @@ namespace Telvovio.Ele.Server.Tests
 				Assert.Equal(1, s.Db.DbSelectCount(1, "SELECT COUNT(*) FROM vas.wfllule WHERE ixs_ulo = '0000ULO00001' AND text_err LIKE '[CommonTest]%'", null));
 
 				Assert.Throws<GException>(() => engine.ProcessSpecificDoc((GString)"ULO-1", GAdmEngSupport.TestTypeEnum.CommonTest, false, false, out result));
+
+				File.Delete(Path.Combine(m_dir, "p", "ele", "2024", "0000ULO00001.txt"));
+				s.Sql("UPDATE vas.wflsulo SET primary_dms = 0, priz_ver_ulo = 0");
+				engine.ProcessSpecificDoc((GString)"0000ULO00001", GAdmEngSupport.TestTypeEnum.FromAltToPrimar, false, false, out result);
+				Assert.True(result.Result, result.GeneralErrorMessage + result.PrmErrorMessage + result.AltErrorMessage + result.ExceptionMessage);
+				Assert.Equal(data, File.ReadAllBytes(Path.Combine(m_dir, "p", "ele", "2024", "0000ULO00001.txt")));
+				Assert.Equal(1, s.Db.DbSelectCount(1, "SELECT COUNT(*) FROM vas.wflsulo WHERE primary_dms = 1 AND priz_ver_ulo = 20", null));
 			}
 		}
 	}

@@ -67,7 +67,7 @@ CREATE TABLE IF NOT EXISTS vas.wflspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, na
 	typ_ag SMALLINT, rok_spo_uda SMALLINT, rok_skartace SMALLINT, uzo VARCHAR(12), priz_spis SMALLINT, stav_pis SMALLINT, s_sgn SMALLINT, s_fyz SMALLINT);
 -- A document's electronic images (wflsepx → wflsixb; typ_elp 0 the image itself): type and file the lists show (016 GEkoTools.AddColumnsElObraz).
 CREATE TABLE IF NOT EXISTS vas.wflsepx (ixp VARCHAR(12) NOT NULL, ixb VARCHAR(12) NOT NULL, typ_elp SMALLINT, aktivita SMALLINT);
-CREATE TABLE IF NOT EXISTS vas.wflsixb (ixb VARCHAR(12) NOT NULL PRIMARY KEY, typ_soub VARCHAR(10), soubor VARCHAR(254), aktivita SMALLINT);
+CREATE TABLE IF NOT EXISTS vas.wflsixb (ixb VARCHAR(12) NOT NULL PRIMARY KEY, typ_soub VARCHAR(10), soubor VARCHAR(254), aktivita SMALLINT, ixs_ulo VARCHAR(12), typ_zip SMALLINT);
 -- Signature verification history of files not stored in the records (057 GUnsavedFilesSignatureVerificationHistoryService).
 CREATE TABLE IF NOT EXISTS vas.wflhsop (
     por_cislo_hver INTEGER NOT NULL PRIMARY KEY, por_cislo_hver_nad INTEGER,
