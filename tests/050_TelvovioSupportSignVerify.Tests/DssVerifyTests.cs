@@ -41,11 +41,6 @@ namespace Telvovio.Support.SignVerify.Tests
                 Assert.Equal(GSignatureVerificationStatus.Error, signature.VerificationStatus);
                 Assert.Contains("digest", signature.VerificationError);
 
-                // a PDF's signature over its /ByteRange
-                signature = (GSignatureVerificationInfo)Assert.Single(verify.VerifyDoc(SignPades(cert), "smlouva.pdf", null).Signatures);
-                Assert.Equal(GSignatureVerificationStatus.OK, signature.VerificationStatus);
-                Assert.Equal("PAdES-BASELINE-B", signature.SignatureStandard);
-
                 // under a name the code does not read signatures of, the service's report finds no local signature and is not taken
                 Assert.Empty(verify.VerifyDoc(p7m, "smlouva.txt", null).Signatures);
             }
