@@ -190,7 +190,7 @@ namespace Telvovio.General.ApplicationClient
                     {
                         return Secret.Substring(PLAIN.Length);
                     }
-                    return Exists ? Unprotect(Secret.Substring(DPAPI.Length)) : Secret;
+                    return Unprotect(Secret.Substring(DPAPI.Length));
                 }
             }
 

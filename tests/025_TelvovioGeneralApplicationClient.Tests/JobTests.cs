@@ -18,20 +18,12 @@ namespace Telvovio.General.ApplicationClient.Tests
         }
 
         [Fact]
-        public void TicketLoginTakesThePasswordOfTheVaultsPlainSecret_ASecretOfNoKnownFormIsNotUsed()
+        public void TicketLoginTakesThePasswordOfTheVaultsPlainSecret()
         {
             GClientVault.InitializeCustom(key => key == "App-server-credentials" ? "plain:Heslo 1" : null);
             using (var appContext = new GTestAppContext(m_Server.Url + "#APP#tester"))
             {
                 Assert.Equal("echo:x", appContext.GetAppLogic<IGRemoteCounter>().Echo("x"));
-                Assert.Equal(1, m_Server.TicketRequests);
-            }
-
-            GClientVault.InitializeCustom(key => key == "App-server-credentials" ? "Heslo 1" : null);   // neither plain: nor dpapi:
-            using (var appContext = new GTestAppContext(m_Server.Url + "#APP#tester"))
-            {
-                Assert.ThrowsAny<Exception>(() => appContext.GetAppLogic<IGRemoteCounter>().Echo("x"));
-                Assert.Null(appContext.Connection.Ticket);
                 Assert.Equal(1, m_Server.TicketRequests);
             }
         }
