@@ -65,9 +65,11 @@ CREATE TABLE IF NOT EXISTS vas.rakctra (typ_ak SMALLINT NOT NULL PRIMARY KEY, ty
 -- and its workflow owner (ixs_fun_akt, Pap approval); the icon columns the Evz lists read (priz_spis … s_fyz).
 CREATE TABLE IF NOT EXISTS vas.wflspid (ixp VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(254), akt_znacka VARCHAR(50), s_ele SMALLINT, ixs_cj VARCHAR(12), ixs_fun_akt VARCHAR(12),
 	typ_ag SMALLINT, rok_spo_uda SMALLINT, rok_skartace SMALLINT, uzo VARCHAR(12), priz_spis SMALLINT, stav_pis SMALLINT, s_sgn SMALLINT, s_fyz SMALLINT);
--- A document's electronic images (wflsepx → wflsixb; typ_elp 0 the image itself): type and file the lists show (016 GEkoTools.AddColumnsElObraz).
+-- A document's electronic images (wflsepx → wflsixb; typ_elp 0 the image itself): type and file the lists show (016 GEkoTools.AddColumnsElObraz);
+-- its extension, caption and id in the publication store (017 GElePubDocs; lengths as 056 GWflsixbDto).
 CREATE TABLE IF NOT EXISTS vas.wflsepx (ixp VARCHAR(12) NOT NULL, ixb VARCHAR(12) NOT NULL, typ_elp SMALLINT, aktivita SMALLINT);
-CREATE TABLE IF NOT EXISTS vas.wflsixb (ixb VARCHAR(12) NOT NULL PRIMARY KEY, typ_soub VARCHAR(10), soubor VARCHAR(254), aktivita SMALLINT, ixs_ulo VARCHAR(12), typ_zip SMALLINT);
+CREATE TABLE IF NOT EXISTS vas.wflsixb (ixb VARCHAR(12) NOT NULL PRIMARY KEY, typ_soub VARCHAR(10), soubor VARCHAR(254), aktivita SMALLINT, ixs_ulo VARCHAR(12), typ_zip SMALLINT,
+    soubor_pri VARCHAR(50), popis VARCHAR(50), id_dms VARCHAR(254));
 -- Signature verification history of files not stored in the records (057 GUnsavedFilesSignatureVerificationHistoryService).
 CREATE TABLE IF NOT EXISTS vas.wflhsop (
     por_cislo_hver INTEGER NOT NULL PRIMARY KEY, por_cislo_hver_nad INTEGER,
@@ -111,3 +113,7 @@ CREATE TABLE IF NOT EXISTS vas.wflvdfk (ixp VARCHAR(12) NOT NULL, ixp_zdroj VARC
   ixs_spd VARCHAR(12), krg_rsp SMALLINT, ixs_fun_po VARCHAR(12), popis_dfk_po VARCHAR(254), ixs_fun_sr VARCHAR(12), popis_dfk_sr VARCHAR(254),
   ixs_fun_hu VARCHAR(12), popis_dfk_hu VARCHAR(254), dat_ukon DATETIME, ixp_zdroj_prim VARCHAR(12), aktivita SMALLINT, dat_zmena DATETIME,
   zmenu_prov VARCHAR(12), PRIMARY KEY (ixp, ixp_zdroj, radek_dfk));
+-- Reasons a stored file was released (typ_duv_del, columns as 030 GWflctddDto): the text the deleted-file lists show
+-- (043 GAkceVeSpisovne.GetDeletedFiles, 057 GWflCommon.GetSelectFieldTypDuvDelTxt, 017 GEle).
+CREATE TABLE IF NOT EXISTS vas.wflctdd (typ_duv_del SMALLINT NOT NULL PRIMARY KEY, typ_duv_del_txt VARCHAR(50), k_v SMALLINT, k_s VARCHAR(15),
+  aktivita SMALLINT, k_xml VARCHAR(254), typ_duv_del_rsx INTEGER);
