@@ -47,6 +47,6 @@ CREATE TABLE vas.spitska (log_por_cislo INTEGER NOT NULL, ixs_zup VARCHAR(12) NO
 CREATE TABLE vas.spisspi (ixs_spi VARCHAR(12) NOT NULL PRIMARY KEY, zkratka VARCHAR(20));
 -- Stored files taken out of the records office to be deleted (one row per stored file ixs_ulo; priz_del_ulo 0 to delete, 1
 -- being deleted, 2 deleted: 042 SpicdeuEnum; txt_err the last failure): 043 GAkceVeSpisovne (GetDeletedFiles, GetFilesToDelete,
--- SmazFilesDleSpitdel). The rows are entered by the database's procedures.
+-- SmazFilesDleSpitdel, OznacSouborJakoSmazany); no code here enters its rows.
 CREATE TABLE vas.spitdel (ixs_ulo VARCHAR(12) NOT NULL PRIMARY KEY, log_por_cislo INTEGER, priz_del_ulo SMALLINT, typ_duv_del SMALLINT,
 	typ_ag_del SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), txt_err VARCHAR(254));
