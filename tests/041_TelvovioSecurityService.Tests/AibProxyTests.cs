@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using System.Web.Services.Protocols;
@@ -21,10 +20,7 @@ namespace Telvovio.Security.Service.Tests
     {
         private static string Serve(string responseBody, int status, Action<ProxyWebService, string> call)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             string url = "http://127.0.0.1:" + port + "/aib/";
             using (HttpListener listener = new HttpListener())
             {

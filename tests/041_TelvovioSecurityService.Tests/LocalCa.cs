@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using Org.BouncyCastle.Asn1.X509;
@@ -32,10 +31,7 @@ namespace Telvovio.Security.Service.Tests
 
         public LocalCa(string name)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             Url = "http://127.0.0.1:" + port + "/" + name + "/";
 
             Ca = NewCertGenerator(new X509Name("CN=" + name + " CA"), Key.Public, true).Generate(new Asn1SignatureFactory("SHA256WITHRSA", Key.Private));

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
@@ -90,10 +89,7 @@ namespace Telvovio.Security.Service.Tests
             File.WriteAllBytes(pfx, pfxData);
             string thumbprint = new X509Certificate2(cert.GetEncoded()).Thumbprint;
 
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInProcess.FreePort();
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(RemSigTests).Assembly.Location), "RemSigStandIn.exe");
             using (Process remsig = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user remsig --password heslo --seal-password pin22 --key-password pwd --seal urad22={pfx}")
                 { UseShellExecute = false, RedirectStandardOutput = true }))

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using Org.BouncyCastle.Asn1.X509;
@@ -81,10 +80,7 @@ namespace Telvovio.Security.Service.Tests
                     new Org.BouncyCastle.X509.Store.X509CollectionStoreParameters(new[] { cert })));
                 TimeStampResponseGenerator responses = new TimeStampResponseGenerator(tokens, TspAlgorithms.Allowed);
 
-                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
+                int port = StandInProcess.FreePort();
                 Url = "http://127.0.0.1:" + port + "/tsa/";
                 m_Listener.Prefixes.Add(Url);
                 m_Listener.Start();
