@@ -28,17 +28,6 @@ namespace Telvovio.Support.SignVerify.Tests
             return config.SignedFile.GetFileData();
         }
 
-        private static byte[] SignPades(X509Certificate2 cert)
-        {
-            PdfDocumentBuilder builder = new PdfDocumentBuilder();
-            builder.AddPage(PageSize.A4).AddText("Smlouva c. 22", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
-            GSignCreateConfig config = new GSignCreateConfig(DateTime.UtcNow, false, cert.Thumbprint) { SignatureType = SignatureType.PAdEStoPDF, LtvAdditionType = GLtvAdditionType.NoLtv };
-            config.FileToSign.Set(builder.Build(), ".pdf");
-            config.FileToSign.FileName = "smlouva.pdf";
-            new GFileSigner().SignFile(ref config);
-            return config.SignedFile.GetFileData();
-        }
-
         private static GFileSignatureVerificationInfo Verify(byte[] file, string fileName)
         {
             var config = new GFileSignaturesVerificationConfig(file, fileName, false, DateTime.Now, null, null);
@@ -69,7 +58,13 @@ namespace Telvovio.Support.SignVerify.Tests
         public void SignedPdf_PAdESVerifies_ChangedPdfFails()
         {
             X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=PDF signer sig7");
-            byte[] pdf = SignPades(cert);
+            PdfDocumentBuilder builder = new PdfDocumentBuilder();
+            builder.AddPage(PageSize.A4).AddText("Smlouva c. 22", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
+            GSignCreateConfig config = new GSignCreateConfig(DateTime.UtcNow, false, cert.Thumbprint) { SignatureType = SignatureType.PAdEStoPDF, LtvAdditionType = GLtvAdditionType.NoLtv };
+            config.FileToSign.Set(builder.Build(), ".pdf");
+            config.FileToSign.FileName = "smlouva.pdf";
+            new GFileSigner().SignFile(ref config);
+            byte[] pdf = config.SignedFile.GetFileData();
 
             GSignatureVerifyResultDto signature = Assert.Single(Verify(pdf, "smlouva.pdf").Signatures);
             Assert.True(signature.SignatureValid);

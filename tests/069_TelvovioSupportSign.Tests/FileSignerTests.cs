@@ -296,9 +296,7 @@ namespace Telvovio.Support.Sign.Tests
         {
             X509Certificate2 seal = IcaSeal("CN=Seal h22r", "tajne", out byte[] activationFile);
             byte[] data = Encoding.UTF8.GetBytes("Rozhodnutí č. 22");
-            GSignCreateConfig config = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdES, "rozhodnuti.txt", data);
-            config.IcaRemoteSealFolder = IcaFolder;
-            config.RemoteSealActivationFile = activationFile;
+            GSignCreateConfig config = IcaConfig(seal, SignatureType.CAdES, "rozhodnuti.txt", data, activationFile);
 
             new GFileSigner().SignFile(ref config);
 
@@ -309,9 +307,7 @@ namespace Telvovio.Support.Sign.Tests
             Assert.Equal(GSignatureAttemptStatus.OK, Assert.Single(config.SgnAttemptLogItems).Status);
 
             // any other type: an attached CAdES (.p7m) that holds the file
-            GSignCreateConfig attached = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdEStoCMS, "rozhodnuti.txt", data);
-            attached.IcaRemoteSealFolder = IcaFolder;
-            attached.RemoteSealActivationFile = config.RemoteSealActivationFile;
+            GSignCreateConfig attached = IcaConfig(seal, SignatureType.CAdEStoCMS, "rozhodnuti.txt", data, activationFile);
             new GFileSigner().SignFile(ref attached);
             Assert.Equal(".p7m", attached.SignedFileExtension);
             cms = new SignedCms();
@@ -321,14 +317,21 @@ namespace Telvovio.Support.Sign.Tests
 
             // an activation file of another secret than the folder's
             IcaSeal("CN=Seal h22r", "jine", out activationFile);
-            GSignCreateConfig wrong = Config("{ICARS}" + seal.Thumbprint, SignatureType.CAdES, "rozhodnuti.txt", data);
-            wrong.IcaRemoteSealFolder = IcaFolder;
-            wrong.RemoteSealActivationFile = activationFile;
+            GSignCreateConfig wrong = IcaConfig(seal, SignatureType.CAdES, "rozhodnuti.txt", data, activationFile);
             Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref wrong));
             Assert.Null(wrong.ExternalSignatureData);
             GSignatureAttemptLogItem failed = Assert.Single(wrong.SgnAttemptLogItems);
             Assert.Equal(GSignatureAttemptStatus.Failed, failed.Status);
             Assert.Contains("Facility: ActivationFile.", failed.Note);
+        }
+
+        /// <summary>A signing config of the I.CA seal ({ICARS}) with the fixture's seal folder and the activation file.</summary>
+        private GSignCreateConfig IcaConfig(X509Certificate2 seal, SignatureType type, string fileName, byte[] data, byte[] activationFile)
+        {
+            GSignCreateConfig config = Config("{ICARS}" + seal.Thumbprint, type, fileName, data);
+            config.IcaRemoteSealFolder = IcaFolder;
+            config.RemoteSealActivationFile = activationFile;
+            return config;
         }
 
         /// <summary>An I.CA seal's certificate (of the personal store, made when absent) and its activation file, a base64 PKCS#12 of the secret.</summary>
@@ -360,9 +363,7 @@ namespace Telvovio.Support.Sign.Tests
             PdfDocumentBuilder builder = new PdfDocumentBuilder();
             builder.AddPage(PageSize.A4).AddText("Rozhodnuti c. 18", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
             byte[] pdf = builder.Build();
-            GSignCreateConfig config = Config("{ICARS}" + seal.Thumbprint, SignatureType.PAdES, "rozhodnuti.pdf", pdf);
-            config.IcaRemoteSealFolder = IcaFolder;
-            config.RemoteSealActivationFile = activationFile;
+            GSignCreateConfig config = IcaConfig(seal, SignatureType.PAdES, "rozhodnuti.pdf", pdf, activationFile);
 
             new GFileSigner().SignFile(ref config);
 
@@ -380,9 +381,7 @@ namespace Telvovio.Support.Sign.Tests
             Assert.True(Assert.Single(new Telvovio.Support.SignVerify.GSignatureVerifier().VerifySignatures(
                 new Telvovio.Support.SignVerify.GFileSignaturesVerificationConfig(signed, "rozhodnuti.pdf", false, DateTime.Now, null, null)).Signatures).SignatureValid);
 
-            GSignCreateConfig notPdf = Config("{ICARS}" + seal.Thumbprint, SignatureType.PAdES, "rozhodnuti.pdf", Encoding.UTF8.GetBytes("not a PDF"));
-            notPdf.IcaRemoteSealFolder = IcaFolder;
-            notPdf.RemoteSealActivationFile = activationFile;
+            GSignCreateConfig notPdf = IcaConfig(seal, SignatureType.PAdES, "rozhodnuti.pdf", Encoding.UTF8.GetBytes("not a PDF"), activationFile);
             Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref notPdf));
             Assert.False(notPdf.SignedFile.IsSet());
             Assert.Contains("Facility: Pades.", Assert.Single(notPdf.SgnAttemptLogItems).Note);
@@ -398,9 +397,7 @@ namespace Telvovio.Support.Sign.Tests
         {
             X509Certificate2 seal = IcaSeal("CN=Seal r18x", "tajne", out byte[] activationFile);
             byte[] xml = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<dokument xmlns=\"urn:telvovio:test\">\n  <vec>Žádost</vec>\n</dokument>");
-            GSignCreateConfig config = Config("{ICARS}" + seal.Thumbprint, SignatureType.XAdES, "zadost.xml", xml);
-            config.IcaRemoteSealFolder = IcaFolder;
-            config.RemoteSealActivationFile = activationFile;
+            GSignCreateConfig config = IcaConfig(seal, SignatureType.XAdES, "zadost.xml", xml, activationFile);
 
             new GFileSigner().SignFile(ref config);
 
