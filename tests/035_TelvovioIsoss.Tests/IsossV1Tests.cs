@@ -105,5 +105,57 @@ namespace Telvovio.Isoss.Server.Tests
             lock (m_Printed)
                 Assert.Empty(m_Printed);
         }
+
+        /// <summary>The OVM's technical-user certificate (self-signed, CN=ISoSS BI1 test) that the AIB's BI1 web method
+        /// names by thumbprint; the server finds it in the store.</summary>
+        private const string TechUser = "MIICDjCCAXegAwIBAgIUEC+mrzdkyBlxj75Qyv++l9r1CC4wDQYJKoZIhvcNAQELBQAwGTEXMBUGA1UEAwwOSVNvU1MgQkkxIHRlc3QwHhcNMjYxMjE1MTAzMDQxWhcNNDYxMjEwMTAzMDQxWjAZMRcwFQYDVQQDDA5JU29TUyBCSTEgdGVzdDCBnzANBgkqhkiG9w0BAQEFAAOBjQAwgYkCgYEA5TFRWN4Bd+pO8Jm3qtYnOdPeNVJGzsDMY+XKb71170SpD1wDnOZ8jMhiBSRfU1llzCacdgQ+7rXdUiuhH2aO/lYYzAC1+MA9aMAOo/eU8vmdR+JGD7LZYgXVanbCHWa91QhxbyhjEcBxv3zrRIKgpnqEjoV5iHpJnD5joK3KBVsCAwEAAaNTMFEwHQYDVR0OBBYEFArQG2tGyx2Ruuo6juoGXYJ6vNaLMB8GA1UdIwQYMBaAFArQG2tGyx2Ruuo6juoGXYJ6vNaLMA8GA1UdEwEB/wQFMAMBAf8wDQYJKoZIhvcNAQELBQADgYEAB4tLBIVW3eaKFceEbjPhO0TvN1l12gZWxAVcFG/yR5Qmr/PQG760qVjRc6oS8FkzrtrkFhfDzqsZydpJf+28M3T3B0+AKiNPROGgbRCOAxYSwqlwDmYt/lYI30nc/I9oJg+fC5JUJ0FGzB8VDKp91dqL3uR9TcWjZq0v33ICosw=";
+
+        private static ZamestnanecZalozeniPozadavekType CivilServant() => new ZamestnanecZalozeniPozadavekType
+        {
+            ZpravaInfo = new InfoType { OvmInfo = new OvmInfoType { Zkratka = new IdentifikatorType { Value = "MV" } } },
+            ZpravaData = new ZamestnanecZalozeniDavkaType(),
+        };
+
+        [Fact]
+        public void BI1_TheActivatedServerSendsTheAibEnvelopeWithTheTechnicalUsersCertificateAndReadsTheStatus()
+        {
+            var cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(Convert.FromBase64String(TechUser));
+            var my = new System.Security.Cryptography.X509Certificates.X509Store(System.Security.Cryptography.X509Certificates.StoreName.My, System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser);
+            my.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadWrite);
+            my.Add(cert);
+            try
+            {
+                // as 031's BI1 web method gets it over the user process: IGIsossBI1's [ActivatedObject]
+                var bi1 = (IGIsossBI1)m_Context.CreateLocalInstance(typeof(IGIsossBI1));
+                bi1.SetConfig(new WsConfiguration { WsUrl = m_Url, KryptOtiskCertifTechUziv = cert.Thumbprint });
+
+                bi1.ExecuteOnAib(CivilServant());
+
+                Assert.IsType<GIsossBI1>(bi1);
+                Assert.Equal("MV", bi1.BI1Odpoved.ZpravaInfo.OvmInfo.Zkratka.Value);
+                lock (m_Printed)
+                    Assert.Equal(new[] { "BI1 ZamestnanecZalozeniPozadavek 0000005001" }, m_Printed);
+            }
+            finally
+            {
+                my.Remove(cert);
+                my.Close();
+            }
+        }
+
+        [Fact]
+        public void BI1_WithoutTheTechnicalUsersCertificateTheAibRefusesBeforeSending()
+        {
+            var bi1 = (IGIsossBI1)m_Context.CreateLocalInstance(typeof(IGIsossBI1));
+            bi1.SetConfig(new WsConfiguration { WsUrl = m_Url });
+
+            GException e = Assert.Throws<GIsossServerException>(() => bi1.ExecuteOnAib(CivilServant()));
+
+            Assert.Equal(24400073, e.Code);
+            Assert.Equal(24400273, Assert.IsType<GIsossServerException>(e.InnerException).Code);
+            Assert.Null(bi1.BI1Odpoved);
+            lock (m_Printed)
+                Assert.Empty(m_Printed);
+        }
     }
 }
