@@ -8,13 +8,13 @@ namespace Telvovio.ToPDF.Support.LTDWebService {
     public enum PdfFormat { PDF, PDF_A_1a, PDF_A_1b, PDF_A_2a, PDF_A_2b, PDF_A_2u, PDF_A_3a, PDF_A_3b, PDF_A_3u }
 
     [XmlType(Namespace = "http://software602.com/longtermdocs/")]
-    public enum DocType { }
+    public enum DocType { Unspecified }
 
     [XmlType(Namespace = "http://software602.com/longtermdocs/")]
-    public enum SignatureType { }
+    public enum SignatureType { Unspecified }
 
     [XmlType(Namespace = "http://software602.com/longtermdocs/")]
-    public enum AttachmentType { }
+    public enum AttachmentType { Unspecified }
 
     [XmlType(Namespace = "http://software602.com/longtermdocs/")]
     public enum Barcode_Subtype { Barcode_QR }
@@ -44,7 +44,7 @@ namespace Telvovio.ToPDF.Support.LTDWebService {
     public enum Coordinates_Format { Points }
 
     [XmlType(Namespace = "http://software602.com/longtermdocs/")]
-    public enum RevocationChecking { }
+    public enum RevocationChecking { Unspecified }
 
     [XmlType(Namespace = "http://software602.com/longtermdocs/")]
     public enum EncryptionAlgorithm { PdfEncryption128BitRC4 }

@@ -5,7 +5,7 @@
 // SoapHost.cs; no sign-in); one URL serves all three, an operation is told by its request element and answered in that
 // element's namespace. The document (TXT, HTML, DOCX, told by the file name's extension) is converted by
 // stubs/GemBox.Document (its text on A4 pages, PdfPig); a PDF/A level asked (a profile such as "PDF/A-2b", ConvertFileEx's
-// PdfFormat, CreatePDFA: 2b) writes the pages again as that PDF/A (the "b" level; PdfPig writes no other). Another type is
+// PdfFormat, CreatePDFA: 2b) writes the pages again as that PDF/A (PdfPig's PDF/A writer; a "u" level as "b"). Another type is
 // answered with result 1 and the reason in Report/ErrorMessage (CreatePDFA: a SOAP fault). Each conversion is printed
 // as "<operation> <file name> <result>".
 using System;
@@ -46,7 +46,7 @@ namespace PdfConversionStandIn
 				XElement inDoc = child(call, "inDoc");
 				string file = child(inDoc, "attributes")?.Elements().Where(item => text(item, "key") == "file").Select(item => text(item, "value")).FirstOrDefault() ?? "";
 				string error;
-				byte[] pdf = ToPdf(Convert.FromBase64String(text(inDoc, "binaryData")), file, "2b", out error);
+				byte[] pdf = ToPdf(Convert.FromBase64String(text(inDoc, "binaryData")), file, "PDF/A-2b", out error);
 				Console.WriteLine("invoke " + file + " " + (pdf == null ? error : "0"));
 				if (pdf == null)
 					throw new ArgumentException(error);
@@ -68,7 +68,7 @@ namespace PdfConversionStandIn
 				operation == "ConvertFileEx" ? new XElement(ns + "ErrorMessage", reason) : null });
 		}
 
-		/// <summary>The document as PDF (null and the reason when its type is not converted); level: a PDF/A level such as "2b" in any spelling, else plain PDF.</summary>
+		/// <summary>The document as PDF (null and the reason when its type is not converted); level: a PDF/A level ("PDF/A-2b", "PDF_A_2b"), else plain PDF.</summary>
 		private static byte[] ToPdf(byte[] document, string fileName, string level, out string reason)
 		{
 			reason = "";
