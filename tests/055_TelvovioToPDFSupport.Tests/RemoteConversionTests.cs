@@ -9,7 +9,8 @@ using Xunit;
 namespace Telvovio.ToPDF.Support.Tests
 {
     // GConvertor.ConvertFile with the remote engines, each pointed by its server setting at stubs/PdfConversionStandIn:
-    // S602Server (GPdf602WsClient), LtdServer (GLtdWebServiceClient), AdobeLCServer (GAdobeLCGenerator, CreatePDFA2B).
+    // S602Server (GPdf602WsClient), LtdServer (GLtdWebServiceClient), AdobeLCServer (GAdobeLCGenerator: CreatePDFA2B, and
+    // GeneratePDF with DocConverter's isPDFA/toPDFA).
     public class RemoteConversionTests : IDisposable
     {
         private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "conv19-" + Guid.NewGuid().ToString("N"));
@@ -99,6 +100,26 @@ namespace Telvovio.ToPDF.Support.Tests
             GConversionResultItem result = new GConvertor().ConvertFile(Write("dopis.txt", "Vážený pane"), GConvertor.ConverEngineTypeEnum.AdobeLCServer, conParams);
 
             Assert.True(result.Result, result.ErrMsg);
+            Assert.Contains("Vážený pane", PdfText(result.ResultFile.Content, out string xmp));
+            Assert.Contains("<pdfaid:part>2</pdfaid:part>", xmp);
+        }
+        [Fact]
+        public void AdobeLCServer_GeneratePdf_ThenToPdfA2b()
+        {
+            var conParams = Params(0, m_Url + "soap/services/GeneratePDFService");
+            conParams.SetParam(GConParams.ParametersEnum.server2PDFA, m_Url + "soap/services/DocConverterService");
+            conParams.SetParam(GConParams.ParametersEnum.user, "alc");
+            conParams.SetParam(GConParams.ParametersEnum.password, "heslo");
+            conParams.SetParam(GConParams.ParametersEnum.gin_pdf_verpdf, 1);
+            Assert.True(GAdobeLCGenerator.IsConfiguredCorrectly(conParams));
+
+            GConversionResultItem result = new GConvertor().ConvertFile(Write("dopis.html", "<p>Vážený pane</p>"), GConvertor.ConverEngineTypeEnum.AdobeLCServer, conParams);
+
+            Assert.True(result.Result, result.ErrMsg);
+            // the generated PDF/A-1b (the default PDF settings) passed isPDFA, and PDF/A-2b asked sends it on to toPDFA
+            System.Threading.SpinWait.SpinUntil(() => { lock (m_Printed) return m_Printed.Count >= 4; }, 5000);
+            lock (m_Printed)
+                Assert.Equal(new[] { "CreatePDF dopis.html 0", "isPDFA PDF/A-1B valid", "toPDFA document.pdf 0", "isPDFA PDF/A-2B valid" }, m_Printed);
             Assert.Contains("Vážený pane", PdfText(result.ResultFile.Content, out string xmp));
             Assert.Contains("<pdfaid:part>2</pdfaid:part>", xmp);
         }
