@@ -103,6 +103,7 @@ namespace Telvovio.ToPDF.Support.Tests
             Assert.Contains("Vážený pane", PdfText(result.ResultFile.Content, out string xmp));
             Assert.Contains("<pdfaid:part>2</pdfaid:part>", xmp);
         }
+
         [Fact]
         public void AdobeLCServer_GeneratePdf_ThenToPdfA2b()
         {
