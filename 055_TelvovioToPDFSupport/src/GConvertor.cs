@@ -641,8 +641,7 @@ namespace Telvovio.ToPDF.Support
                         if (!alg.ConvertToPdf(bFileData, Path.GetFileName(sourceFilePath), out pdfData))
                         {
                             // When ALC fails on data-box or ISDOC input, the PDFCreator route with
-                            // normalization is used instead. Other inputs fall through and return
-                            // a success built from pdfData, even after a failed ALC call.
+                            // normalization is used instead. Other inputs end with ALC's error.
                             if (sInputExtension == ".zfo" ||
                                 sInputExtension == ".fo" ||
                                 sInputExtension == ".isdoc" ||
@@ -665,6 +664,7 @@ namespace Telvovio.ToPDF.Support
                                 }
                                 return result;
                             }
+                            return GetFailedConversionResult(alg.StringResult, engineType);
                         }
                         return GetSuccessfulConversionResult(Path.GetFileName(sourceFilePath), pdfData, ".pdf", engineType);
                     case ConverEngineTypeEnum.Telvovio2PdfClient:

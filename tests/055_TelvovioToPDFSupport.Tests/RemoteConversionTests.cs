@@ -91,7 +91,7 @@ namespace Telvovio.ToPDF.Support.Tests
         }
 
         [Fact]
-        public void AdobeLCServer_CreatePdfA2b_TxtToPdfA()
+        public void AdobeLCServer_CreatePdfA2b_TxtToPdfA_RefusalIsTheResult()
         {
             var conParams = Params(0, m_Url + "soap/services/CreatePDFA/createPDFA2b");
             conParams.SetParam(GConParams.ParametersEnum.user, "alc");
@@ -102,6 +102,11 @@ namespace Telvovio.ToPDF.Support.Tests
             Assert.True(result.Result, result.ErrMsg);
             Assert.Contains("Vážený pane", PdfText(result.ResultFile.Content, out string xmp));
             Assert.Contains("<pdfaid:part>2</pdfaid:part>", xmp);
+
+            // a conversion the service refuses ends with its fault, not with an empty success
+            result = new GConvertor().ConvertFile(Write("dopis.rtf", "{\\rtf1 x}"), GConvertor.ConverEngineTypeEnum.AdobeLCServer, conParams);
+            Assert.False(result.Result);
+            Assert.Contains("'.rtf'", result.ErrMsg);
         }
 
         [Fact]
