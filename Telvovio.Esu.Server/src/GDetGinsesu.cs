@@ -12,7 +12,7 @@ namespace Telvovio.Esu.Server
 	/// Detail of an economic subject (register vas.ginsesu): the reads the Wfl, Pdu and Eko servers call.
 	/// A method with <c>newTransaction</c> opens its own context when true; the others open one.
 	/// </summary>
-	public partial class GDetGinsesu : GEsuCommon
+	public partial class GDetGinsesu : GEsuCommon, IGDetGinsesu
 	{
 		private static System.Reflection.Assembly ThisAssembly
 		{
