@@ -16,7 +16,6 @@ namespace Telvovio.Esu.Server
 	/// </summary>
 	public partial class GDetGinsesu
 	{
-#pragma warning disable 612, 618
 		void IGDetGinsesu.ReadGinsesuDetail(GString keyIxsEsu, ref GString idEsu, ref GInt16 typEsu, ref GString nazev,
 			ref GString zkratka, ref GString poznamka, ref GInt16 stupenVerifikace, ref GInt16 stat, ref GString psc,
 			ref GString obec, ref GString castObce, ref GString ulice, ref GString cisloOrientacni, ref GString cisloPopisne,
@@ -42,7 +41,6 @@ namespace Telvovio.Esu.Server
 				ref datUmrti, ref oc, ref pohlavi, ref rodStav, ref typAdr, ref rodPrijmeni, ref mistoNar, ref prezdivka, ref ixsEsuZam,
 				ref idDs, ref idGex, ref datAktDs, ref ixsEko, ref prizInt, true);
 		}
-#pragma warning restore 612, 618
 
 		SeznamExternichSubjektuDataSet IGDetGinsesu.SeznamExternichSubjektu(params GFilter<ColGinsesu>[] filters)
 		{
