@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Telvovio.ControlsLogic.Client;
+using Telvovio.ControlsLogic.Client.Cnt;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
@@ -134,6 +135,21 @@ namespace Telvovio.ControlsLogic.Server.Tests
             Assert.False(reader.SetValidData((GInt16)1));
             Assert.True(reader.SetValidData((GInt16)2));
             Assert.Equal("Zprava", reader.TypSloUpvsTxt.ToString().Trim());
+        }
+        /// <summary>008's GReaderCntctym reads the mask kinds through 010 GCntctym: its default filter (aktivita 100) leaves
+        /// out the inactive ones, ordered by kind; a key is looked up by its column.</summary>
+        [Fact]
+        public void MaskKindReaderGetsTheActiveKindsThroughTheServer()
+        {
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.cntctym VALUES (2, 'TEL', 'Telefon', 100, 0, 'T')");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.cntctym VALUES (1, 'MAIL', 'E-mail', 100, 0, 'M')");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.cntctym VALUES (3, 'FAX', 'Fax', 0, 0, 'F')");
+            m_db.Commit();
+            GReaderCntctym reader = new GReaderCntctym(m_client);
+
+            Assert.Equal(new[] { "MAIL", "TEL" }, reader.ReadData().Rows.Cast<DataRow>().Select(r => r["typ_masky_zkr"].ToString().Trim()).ToArray());
+            Assert.True(reader.SetValidData((GInt16)2));
+            Assert.Equal("Telefon", reader.TypMaskyTxt.ToString().Trim());
         }
 }
 }

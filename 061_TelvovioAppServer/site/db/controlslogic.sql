@@ -131,3 +131,7 @@ CREATE TABLE vas.ekovabu (
 CREATE TABLE IF NOT EXISTS vas.wflctsk (
     typ_slo_upvs SMALLINT NOT NULL PRIMARY KEY, typ_slo_upvs_txt VARCHAR(100), k_v SMALLINT, k_s VARCHAR(2), k_xml VARCHAR(10), aktivita SMALLINT
 );
+-- Kinds of contact mask: 010 GCntctym, read by 008 GReaderCntctym (columns of 009's GCntctymDto).
+CREATE TABLE IF NOT EXISTS vas.cntctym (
+    typ_masky SMALLINT NOT NULL PRIMARY KEY, typ_masky_zkr VARCHAR(10), typ_masky_txt VARCHAR(50), aktivita SMALLINT, k_v SMALLINT, k_s VARCHAR(15)
+);
