@@ -193,3 +193,7 @@ CREATE TABLE IF NOT EXISTS vas.ginrrev (jeden SMALLINT, max_por_cislo INTEGER);
 CREATE TABLE IF NOT EXISTS vas.ginsfap (var_faze SMALLINT, faze VARCHAR(8) NOT NULL, verze SMALLINT, sub_verze SMALLINT, revize VARCHAR(30), dat_zmena DATETIME, zmenu_prov CHAR(12));
 -- The internal subjects (ginsisu: a unit's subject ginsorj.ixs_isu, as 019 GDetailVZService.NaplnUdajeELVZ joins them).
 CREATE TABLE IF NOT EXISTS vas.ginsisu (ixs_esu VARCHAR(12) NOT NULL PRIMARY KEY);
+-- The web services' call log (027 GWebServiceServerLogic, GEslServerContext.LogWebService: a row at the start, its end by arch_key)
+-- and the installations of the external systems per phase (GWebServiceServerLogic.ObtainIxsExt/FindIxsExt; columns of 004 GGinsinsDto).
+CREATE TABLE IF NOT EXISTS vas.ginlwsl (log_por_cislo INTEGER, nazev_ws VARCHAR(254), dat_start DATETIME, rad_vstup INTEGER, pozn_vstup VARCHAR(254), ixs_lpc CHAR(12), arch_key VARCHAR(254), dat_stop DATETIME, rad_vystup INTEGER, pozn_vystup VARCHAR(254));
+CREATE TABLE IF NOT EXISTS vas.ginsins (ixs_ins CHAR(12) NOT NULL PRIMARY KEY, lic VARCHAR(4), aktivita SMALLINT, arw SMALLINT, poznamka VARCHAR(254), dat_od DATE, dat_do DATE, dat_zmena DATETIME, zmenu_prov CHAR(12), zkratka VARCHAR(20), nazev VARCHAR(254), faze VARCHAR(8), ktg_ins SMALLINT, priz_ext SMALLINT, typ_ag_ext SMALLINT, exp_tic INTEGER, ixs_ext CHAR(12), ixs_lpc CHAR(12), ixs_zap CHAR(12));
