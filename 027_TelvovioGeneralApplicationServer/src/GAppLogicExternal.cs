@@ -29,7 +29,7 @@ namespace Telvovio.General.ApplicationServer
           return;
         case ImmutableArray<ISecret> secrets:
           SecretPaths = secrets.Select(s => s.Path).ToImmutableArray();
-          (Vault as IGConfigurable).Configure(secrets);
+          (Vault as IGConfigurable)?.Configure(secrets);
           break;
       }
     }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Immutable;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 
@@ -57,7 +59,7 @@ namespace Telvovio.General.ApplicationServer
 		/// Služba pro server aplikační logiky: registrovaná služba, jinak server aktivovaný podle
 		/// atributu ActivatedObject rozhraní, který pracuje v kontextu a databázi serveru
 		/// <paramref name="appLogic"/> (null = v kontextu volání). Tajemství <paramref name="secrets"/>
-		/// jsou pro konektory AIB (IGAppLogicExternal), které vytváří GAppLogicExternalInvoker.
+		/// dostane aktivovaný konektor AIB (IGAppLogicExternal, IGConfigurable) jako GAibLocalRealProxy.
 		/// </summary>
 		public static T Mediate<T>(GAppLogic appLogic, GAibRequestSecrets secrets = default(GAibRequestSecrets)) where T : class
 		{
@@ -68,6 +70,9 @@ namespace Telvovio.General.ApplicationServer
 				throw new GException(21000121, ThisAssembly, typeof(T).FullName);
 
 			object instance = new GServerActivator().CreateLocalInstance(typeof(T));
+			var handed = secrets.GetSecrets().Cast<ISecret>().ToImmutableArray();
+			if (!handed.IsEmpty && instance is IGConfigurable configurable)
+				configurable.Configure(handed);
 			GAppLogic server = instance as GAppLogic;
 			if (server != null && appLogic != null)
 				server.SetParent(appLogic);

@@ -61,7 +61,7 @@ namespace Telvovio.Gin.Server
             sw.Start();
 
             // načtení dat
-            var repoDto = GServiceCatalog.Mediate<IGLAiChatAppsRepo>().Read(new GServiceReadRequest<GLAiChatAppRepoDto>(new GLAiChatAppRepoDto { lap_ixs_lap = dto.IxsLap })).Data;
+            var repoDto = Mediate<IGLAiChatAppsRepo>().Read(new GServiceReadRequest<GLAiChatAppRepoDto>(new GLAiChatAppRepoDto { lap_ixs_lap = dto.IxsLap })).Data;
             var appPoco = repoDto.ToGAiChatAppPOCO();
             if (appPoco == null)
                 throw new GNullReferenceException(nameof(appPoco));
@@ -106,14 +106,14 @@ namespace Telvovio.Gin.Server
 
         public List<GAiChatAppDto> Trans_GetChatAppsDtoList(GGinclgcEnum content)
         {
-            var poco = GServiceCatalog.Mediate<IGLAiChatAppsRepo>().List(new GServiceListRequest<GLAiChatAppRepoFilter>(new GFilter<GLAiChatAppRepoFilter>(GLAiChatAppRepoFilter.Content, OperatorEnum.Equals, content))).Data;
+            var poco = Mediate<IGLAiChatAppsRepo>().List(new GServiceListRequest<GLAiChatAppRepoFilter>(new GFilter<GLAiChatAppRepoFilter>(GLAiChatAppRepoFilter.Content, OperatorEnum.Equals, content))).Data;
 
             return poco.Select((dto) => dto.ToGAiChatAppPOCO().ToGAiChatAppDto()).ToList();
         }
 
         public List<GAiChatScenarioDto> Trans_GetChatScenarioDtoList(GString ixs_lap)
         {
-            var pocos = GServiceCatalog.Mediate<IGLAiChatSceneriosRepo>().List(new GServiceListRequest<GLAiChatScenarioRepoFilter>(
+            var pocos = Mediate<IGLAiChatSceneriosRepo>().List(new GServiceListRequest<GLAiChatScenarioRepoFilter>(
                 new GFilter<GLAiChatScenarioRepoFilter>(GLAiChatScenarioRepoFilter.Lap, OperatorEnum.Equals, ixs_lap),
                 new GFilter<GLAiChatScenarioRepoFilter>(GLAiChatScenarioRepoFilter.Activity, OperatorEnum.Equals, GGincaktEnum.Aktivni),
                 new GFilter<GLAiChatScenarioRepoFilter>(GLAiChatScenarioRepoFilter.ScenarioActivity, OperatorEnum.Equals, GGincaktEnum.Aktivni))

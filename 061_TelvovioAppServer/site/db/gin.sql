@@ -193,3 +193,19 @@ CREATE TABLE IF NOT EXISTS vas.ginrrev (jeden SMALLINT, max_por_cislo INTEGER);
 CREATE TABLE IF NOT EXISTS vas.ginsfap (var_faze SMALLINT, faze VARCHAR(8) NOT NULL, verze SMALLINT, sub_verze SMALLINT, revize VARCHAR(30), dat_zmena DATETIME, zmenu_prov CHAR(12));
 -- The internal subjects (ginsisu: a unit's subject ginsorj.ixs_isu, as 019 GDetailVZService.NaplnUdajeELVZ joins them).
 CREATE TABLE IF NOT EXISTS vas.ginsisu (ixs_esu VARCHAR(12) NOT NULL PRIMARY KEY);
+-- AI chat apps (029 GLAiChatAppsRepo, GAiChatApps): the app, its RAG data source, its contents, model and model
+-- service, with the code lists the repository joins (values of 030's GGinclgcEnum, GGinclmaEnum, GGinclpsEnum).
+CREATE TABLE vas.ginslap (ixs_lap VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(100), lap_sys_prompt TEXT, lap_temperature DECIMAL(4,2), lap_topp DECIMAL(4,2),
+    max_tokeny_in INTEGER, max_tokeny_out INTEGER, lap_typ SMALLINT, lap_vystup_typ SMALLINT, ixs_ldz VARCHAR(12), ixs_lmd VARCHAR(12), aktivita SMALLINT);
+CREATE TABLE vas.ginsldz (ixs_ldz VARCHAR(12) NOT NULL PRIMARY KEY, endpoint_url VARCHAR(254), nazev_indexu VARCHAR(100), aktivita SMALLINT);
+CREATE TABLE vas.ginvlgc (ixs_lap VARCHAR(12) NOT NULL, lgcontent SMALLINT NOT NULL, aktivita SMALLINT);
+CREATE TABLE vas.ginslmd (ixs_lmd VARCHAR(12) NOT NULL PRIMARY KEY, ixs_lps VARCHAR(12), nazev VARCHAR(100), lmd_token_limit INTEGER, lm_api_typ SMALLINT,
+    dat_od DATETIME, dat_do DATETIME, aktivita SMALLINT);
+CREATE TABLE vas.ginslps (ixs_lps VARCHAR(12) NOT NULL PRIMARY KEY, endpoint VARCHAR(254), nazev VARCHAR(100), popis VARCHAR(254), ixs_oap VARCHAR(12),
+    lpsluzby_typ SMALLINT, aktivita SMALLINT);
+CREATE TABLE vas.ginclgc (lgcontent SMALLINT NOT NULL PRIMARY KEY, lgcontent_txt VARCHAR(254));
+CREATE TABLE vas.ginclma (lm_api_typ SMALLINT NOT NULL PRIMARY KEY, lm_api_typ_txt VARCHAR(254));
+CREATE TABLE vas.ginclps (lpsluzby_typ SMALLINT NOT NULL PRIMARY KEY, lpsluzby_typ_txt VARCHAR(254));
+INSERT INTO vas.ginclgc VALUES (0, 'Neurceno'), (1, 'Uka_eko'), (2, 'Uka_pdf');
+INSERT INTO vas.ginclma VALUES (0, 'Neurceno'), (10, 'OpenAI_24-06-01'), (11, 'OpenAI_24-10-21');
+INSERT INTO vas.ginclps VALUES (0, 'Neurceno'), (10, 'AzureOpenAI');
