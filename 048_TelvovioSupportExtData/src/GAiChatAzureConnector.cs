@@ -21,6 +21,7 @@ namespace Telvovio.Support.ExtData
 			{
 				Transport = new HttpClientPipelineTransport(HttpClientInstance),
 			};
+			AddClientOptions(clientOptions);
 			var endpoint = new Uri(AiChatEndpoint);
 			AzureOpenAIClient client = ChatCredentials.TokenSecret != null
 				? new AzureOpenAIClient(endpoint, ChatCredentials.TokenSecret.ToGAzureCoreTokenCredential(), clientOptions)
@@ -35,7 +36,6 @@ namespace Telvovio.Support.ExtData
 			};
 			if (appOptions.OutputFormat == GAiChatOutputFormat.Json)
 				options.ResponseFormat = ChatResponseFormat.CreateJsonObjectFormat();
-			AddChatOptions(options);
 
 			ChatCompletion completion = client.GetChatClient(ChatAppDto.ModelDeploymentName)
 				.CompleteChat(request.ChatHistory.Select(ToChatMessage), options).Value;
@@ -54,9 +54,9 @@ namespace Telvovio.Support.ExtData
 		}
 
 		/// <summary>
-		/// Options a kind of connector adds to the request (the on-your-data connector: its data source).
+		/// What a kind of connector adds to the client (the on-your-data connector: its data source).
 		/// </summary>
-		protected virtual void AddChatOptions(ChatCompletionOptions options)
+		protected virtual void AddClientOptions(AzureOpenAIClientOptions clientOptions)
 		{
 		}
 
