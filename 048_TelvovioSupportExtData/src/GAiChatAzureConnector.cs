@@ -44,7 +44,7 @@ namespace Telvovio.Support.ExtData
 
 			return new GAiChatCompletionResponse
 			{
-				Role = completion.Role == ChatMessageRole.Assistant ? GAiChatRole.Assistant : GAiChatRole.Tool,
+				Role = GAiChatRole.Assistant,   // a completion is always the assistant's message
 				Text = string.Concat(completion.Content.Select(part => part.Text)),
 				Refusal = completion.Refusal,
 				InputTokenUsage = completion.Usage?.InputTokenCount ?? 0,
