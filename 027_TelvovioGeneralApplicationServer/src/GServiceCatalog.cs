@@ -71,7 +71,7 @@ namespace Telvovio.General.ApplicationServer
 
 			object instance = new GServerActivator().CreateLocalInstance(typeof(T));
 			var handed = secrets.GetSecrets().Cast<ISecret>().ToImmutableArray();
-			if (!handed.IsEmpty && instance is IGConfigurable configurable)
+			if (!handed.IsEmpty && instance is Telvovio.App.Core.IGConfigurable configurable)
 				configurable.Configure(handed);
 			GAppLogic server = instance as GAppLogic;
 			if (server != null && appLogic != null)
