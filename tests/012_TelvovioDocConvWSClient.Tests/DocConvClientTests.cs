@@ -30,7 +30,10 @@ namespace Telvovio.DocConv.WSClient.Tests
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Root, "registry"));
             Directory.CreateDirectory(Root);
             GRegistryConfig.MainConfigFile = Path.Combine(Root, "CONVSERVERCONFIG.xml");
-            new GMainConfig(false).SaveToFileTimeout(GRegistryConfig.MainConfigFile, 5);
+            // format identification runs Siegfried (stubs/SiegfriedStandIn, beside the test) on the signature file in Root
+            Environment.SetEnvironmentVariable("SIEGFRIED_HOME", Root);
+            File.WriteAllText(Path.Combine(Root, "DROID_SignatureFile_V1.xml"), Signatures);
+            new GMainConfig(false) { SiegfriedExecutablePath = Path.Combine(Path.GetDirectoryName(typeof(DocConvClientTests).Assembly.Location), "sf.exe") }.SaveToFileTimeout(GRegistryConfig.MainConfigFile, 5);
             new GMainConfig(false);
         }
 
@@ -63,9 +66,13 @@ namespace Telvovio.DocConv.WSClient.Tests
                     object result = m.Invoke(null, args);
                     if (m.ReturnType != typeof(void))
                         answer.Add(El(op + "Result", Text(result)));
-                    for (int i = 0; i < ps.Length; i++)
+                    // the out values under the page's names (the proxy's), in their order
+                    string[] outNames = typeof(GWSDocConv.GWSDocConv).GetMethod(op).GetParameters().Where(p => p.IsOut).Select(p => p.Name).ToArray();
+                    for (int i = 0, o = 0; i < ps.Length; i++)
                         if (ps[i].IsOut && args[i] != null)
-                            answer.Add(El(ps[i].Name, Text(args[i])));
+                            answer.Add(El(outNames[o++], Text(args[i])));
+                        else if (ps[i].IsOut)
+                            o++;
                 }
                 XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
                 byte[] body = Encoding.UTF8.GetBytes(new XElement(soap + "Envelope", new XElement(soap + "Body", answer)).ToString());
@@ -88,16 +95,22 @@ namespace Telvovio.DocConv.WSClient.Tests
 
         static string Text(object v) => v is byte[] b ? Convert.ToBase64String(b) : v is bool f ? (f ? "true" : "false") : v.ToString();
 
-        // The DKS service's loop: each request the web service drops into the parameters folder is run.
+        // The DKS service's loop: each request the web service drops into a module's parameters folder is run, the
+        // conversion by 011's GTestDocConvExecutor, PDF/A validation and format identification by the engine that
+        // GDocConvMain loads by name (Telvovio.DocConv.Engine).
         void Loop()
         {
-            string folder = SYSALIXCommon.AddSlash(GMainConfig.StaticInstance.GetModuleFolderPath(GMainConfig.FolderType.ParamsSourceFolder, ServiceModuleType.Conversion));
+            ServiceModuleType[] modules = { ServiceModuleType.Conversion, ServiceModuleType.ValidationPdfA, ServiceModuleType.FileFormatIdentification };
             while (!stop)
             {
-                foreach (string file in Directory.GetFiles(Path.GetDirectoryName(folder + "x"), "*.XML").Where(f => f.StartsWith(folder)))
+                foreach (ServiceModuleType module in modules)
                 {
-                    int counter = 1;
-                    new GDocConvMain(ServiceModuleType.Conversion, null, new GTestDocConvExecutor()).RunOneFile(ServiceModuleType.Conversion, file, ref counter);
+                    string folder = SYSALIXCommon.AddSlash(GMainConfig.StaticInstance.GetModuleFolderPath(GMainConfig.FolderType.ParamsSourceFolder, module));
+                    foreach (string file in Directory.GetFiles(Path.GetDirectoryName(folder + "x"), "*.XML").Where(f => f.StartsWith(folder)))
+                    {
+                        int counter = 1;
+                        new GDocConvMain(module, null, module == ServiceModuleType.Conversion ? new GTestDocConvExecutor() : null).RunOneFile(module, file, ref counter);
+                    }
                 }
                 Thread.Sleep(200);
             }

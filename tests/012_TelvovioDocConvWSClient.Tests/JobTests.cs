@@ -7,7 +7,7 @@ namespace Telvovio.DocConv.WSClient.Tests
 {
     // The client's processing job (GDocConvClient.ProcessDocument, which IdentifyFileFormat and the other templates
     // use): a stream is uploaded, the client waits until the service has processed it and gets the service's result
-    // parameters back; the document is released. The service here runs its conversion module only.
+    // parameters back; the document is released. The service here runs no OCR module.
     public partial class DocConvClientTests
     {
         [Fact]
@@ -23,8 +23,8 @@ namespace Telvovio.DocConv.WSClient.Tests
             Assert.Equal("txt", outParams.Prm_SourceFileExtension);
             Assert.False(GDocConvProcessor.WSDownloadDoc(outParams.Prm_FileID, out _, out _, out _, out _));   // released
 
-            // a validation request: no validation module runs here, so only the user's break ends the wait
-            request = new GCommandParameters { Prm_SourceFileExtension = "pdf", Prm_Template = GCommandParameters.TemplateType.VALIDATE, Prm_Timeout = 30 };
+            // an OCR request: no OCR module runs here, so only the user's break ends the wait
+            request = new GCommandParameters { Prm_SourceFileExtension = "pdf", Prm_Template = GCommandParameters.TemplateType.OCR, Prm_Timeout = 30 };
             client.ProcessDocument(url, new MemoryStream(Encoding.UTF8.GetBytes("%PDF-")), request, () => true, out outParams, out err, out _);
 
             Assert.Null(outParams);
