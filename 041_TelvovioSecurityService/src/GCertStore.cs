@@ -43,10 +43,16 @@ namespace Telvovio.Security.Service
             return new GCertificate(new X509Certificate2(data, password ?? "", X509KeyStorageFlags.Exportable), Logger as IGSecServiceLog);
         }
 
-        /// <summary>The Windows system store name of the store id (the ids are named as the system stores).</summary>
+        /// <summary>The Windows system store name of the store id, written as the system writes it (Mono's stores are
+        /// folders of that name, case-sensitive); an id with no .NET store name keeps its own.</summary>
         public static string StoreIdToStoreName(GCertStoreIdEnum storeId)
         {
-            return storeId.ToString();
+            switch (storeId)
+            {
+                case GCertStoreIdEnum.CA: return "CA";
+                case GCertStoreIdEnum.SPC: case GCertStoreIdEnum.TRUST: case GCertStoreIdEnum.TWINS: return storeId.ToString();
+                default: return GetNetStorename(storeId).ToString();
+            }
         }
 
         /// <summary>Whether two identifiers (names, serial numbers, thumbprints, key ids) are equal, ignoring case and

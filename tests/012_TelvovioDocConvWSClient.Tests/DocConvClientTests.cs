@@ -28,6 +28,7 @@ namespace Telvovio.DocConv.WSClient.Tests
         static DocConvClientTests()
         {
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Root, "registry"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Root, "config"));   // Mono's certificate stores
             Directory.CreateDirectory(Root);
             GRegistryConfig.MainConfigFile = Path.Combine(Root, "CONVSERVERCONFIG.xml");
             // format identification runs Siegfried (stubs/SiegfriedStandIn, beside the test) on the signature file in Root
@@ -58,6 +59,8 @@ namespace Telvovio.DocConv.WSClient.Tests
                 XElement answer = new XElement(XName.Get(op + "Response", Ns));
                 if (op == "WSPing")   // the page's own answer: it runs beside a running service
                     answer.Add(El("WSPingResult", "[Telvovio Documet Converter Service]"), El("PingVersion", "1"), El("WSIsEnabled", "true"), El("ServiceIsInstalled", "true"), El("ServiceIsRunning", "true"));
+                else if (op == "GetAvailableCertificates")
+                    answer.Add(AvailableCertificates(call));
                 else
                 {
                     MethodInfo m = typeof(GDocConvProcessor).GetMethod(op == "WSReleaseDoc" ? "WSReleaseConvertedDoc" : op == "WsIsProcessed" ? "WSProcessedStatus" : op);
