@@ -15,7 +15,8 @@ namespace Telvovio.General.ApplicationServer
     /// Runs one call of 061's GEslHandler (protocol EslJson, a GEslTransportRequest as JSON) in a
     /// GEslServerContext of the call's ESL session: the service class that the request names is
     /// created and bound to the context; a service that is an application logic works in the G1
-    /// session that the ESL session carries (re-attached by OpenSession), save the session service.
+    /// session that the ESL session carries (re-attached by OpenSession), save the session service;
+    /// such a call is logged by the context (LogWebService: vas.ginlwsl, archive key = request id).
     /// The answer is a GEslTransportResponse: the return value as JSON text and the session as the
     /// call left it; a GException comes back as the error, any other failure as the request id.
     /// </summary>
@@ -67,14 +68,20 @@ namespace Telvovio.General.ApplicationServer
                     object service = Activator.CreateInstance(Type.GetType(request.type, true));
                     context.Bind(service);
                     GEslG1SessionDto session = request.Session?.GetSls<GEslG1SessionDto>(GEslG1SessionDto.SLS_ID);
-                    if (service is GAppLogic && !(service is GEslG1Session) && session != null)
+                    bool attached = service is GAppLogic && !(service is GEslG1Session) && session != null;
+                    if (attached)
                         context.OpenSession(session);
 
                     MethodInfo method = service.GetType().GetMethod(request.name, BindingFlags.Public | BindingFlags.Instance)
                         ?? throw new GEslException(404, $"Unknown operation {request.name} of {request.type}.");
                     object[] args = method.GetParameters()
                         .Select((p, i) => JToken.Parse((string)request.inargs[i]).ToObject(p.ParameterType)).ToArray();
+                    string logName = service.GetType().Name + "/" + request.name;
+                    if (attached)
+                        context.LogWebService(logName, RequestId, args.Length, null, true);
                     object retval = method.Invoke(service, args);
+                    if (attached)
+                        context.LogWebService(logName, RequestId, retval is System.Collections.ICollection rows ? rows.Count : (retval == null ? 0 : 1), null, false);
                     response.retval = method.ReturnType == typeof(void) ? null : JsonConvert.SerializeObject(retval);
                 }
                 catch (Exception ex) when ((ex is TargetInvocationException ? ex.InnerException : ex) is GException)
