@@ -54,5 +54,24 @@ namespace Telvovio.Pdu.Server.Tests
 			}
 			System.IO.File.Delete(Path.Combine(Path.GetDirectoryName(m_Dir), Path.GetFileName(m_Dir) + "-outside.txt"));
 		}
+
+		[Fact]
+		public void APackagesMetsIsValidatedAgainstTheSchemasGSipLoads_ABadIdOfItsNsesssV3DocumentIsReported()
+		{
+			const string mets = "<mets:mets xmlns:mets=\"http://www.loc.gov/METS/\" xmlns:nsesss=\"http://www.mvcr.cz/nsesss/v3\">"
+				+ "<mets:dmdSec ID=\"DMD1\"><mets:mdWrap MDTYPE=\"OTHER\"><mets:xmlData><nsesss:Dokument ID=\"{0}\"><nsesss:EvidencniUdaje/></nsesss:Dokument></mets:xmlData></mets:mdWrap></mets:dmdSec>"
+				+ "<mets:structMap><mets:div DMDID=\"DMD1\"/></mets:structMap></mets:mets>";
+			Directory.CreateDirectory(m_Dir);
+			string path = Path.Combine(m_Dir, "mets.xml");
+
+			using (new ModuleSession("gin.sql", "pdu.sql"))
+			{
+				System.IO.File.WriteAllText(path, string.Format(mets, "DOC1"));
+				Assert.Equal("", GPduCommon.KontrolaValidaceBalicku(GString.Null, path, false));   // no history without a package
+
+				System.IO.File.WriteAllText(path, string.Format(mets, "1 DOC"));
+				Assert.Contains("'ID'", GPduCommon.KontrolaValidaceBalicku(GString.Null, path, false));
+			}
+		}
 	}
 }
