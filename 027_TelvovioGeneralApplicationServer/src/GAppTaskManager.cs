@@ -3,9 +3,7 @@ using Telvovio.App.Interface;
 using Telvovio.App.Server;
 using Telvovio.General.ApplicationInterface;
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Linq;
 using System.Security;
 using System.Threading.Tasks;
 
@@ -20,8 +18,6 @@ namespace Telvovio.General.ApplicationServer
     [SecuritySafeCritical]
     public class GAppTaskManager : IGAppTaskManager
     {
-        private static readonly ConcurrentDictionary<string, ConcurrentDictionary<string, object>> m_oSignals = new ConcurrentDictionary<string, ConcurrentDictionary<string, object>>();
-
         [SecurityCritical]
         public string StartAsyncTask(Type appLogicTypeInterface, string methodName, object[] args)
         {
@@ -66,15 +62,14 @@ namespace Telvovio.General.ApplicationServer
                 result.ExceptionString = job.ExceptionString;
                 result.Result = job.Result;
             }
-            if (signalNames != null && m_oSignals.TryGetValue(jobID, out var signals))
-                result.AsyncResults = signalNames.Where(signals.ContainsKey).ToDictionary(n => n, n => signals[n]);
             return result;
         }
 
+        // Člen rozhraní, který žádný volající nevolá: odmítne.
         [SecurityCritical]
         public void SignalAsyncTask(string jobID, string signalName, object signalValue)
         {
-            m_oSignals.GetOrAdd(jobID, id => new ConcurrentDictionary<string, object>())[signalName] = signalValue;
+            throw new GNotImplementedException();
         }
     }
 }
