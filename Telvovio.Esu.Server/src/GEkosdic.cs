@@ -27,14 +27,7 @@ namespace Telvovio.Esu.Server
 			{
 				ws.Url = url;
 				if (!string.IsNullOrWhiteSpace(ProxyServer))
-				{
-					WebProxy proxy = new WebProxy(ProxyServer.Trim());
-					if (proxyT == GProxyType.Explicit)
-						proxy.Credentials = new NetworkCredential(ProxyUser, ProxyPasswd);
-					else if (proxyT == GProxyType.System)
-						proxy.Credentials = CredentialCache.DefaultCredentials;
-					ws.Proxy = proxy;
-				}
+					ws.Proxy = Proxy(proxyT, ProxyServer, ProxyUser, ProxyPasswd);
 				try
 				{
 					return ws.getStatusNespolehlivyPlatce(dic.ToArray(), out statutPlatceDph);
@@ -44,6 +37,17 @@ namespace Telvovio.Esu.Server
 					throw new GNonFatalException(e.Message, e);
 				}
 			}
+		}
+
+		/// <summary>The proxy at url, signed in as the proxy type says (explicit user, the system's credentials, or none).</summary>
+		internal static WebProxy Proxy(GProxyType type, string url, string user, string password)
+		{
+			WebProxy proxy = new WebProxy(url.Trim());
+			if (type == GProxyType.Explicit)
+				proxy.Credentials = new NetworkCredential(user, password);
+			else if (type == GProxyType.System)
+				proxy.Credentials = CredentialCache.DefaultCredentials;
+			return proxy;
 		}
 
 		public GEkosdicDataSet.SeznamDataTable Seznam(params GFilter<FilterEkosdic>[] filters) { throw NoSchema(); }

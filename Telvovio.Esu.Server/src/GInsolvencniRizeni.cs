@@ -25,14 +25,7 @@ namespace Telvovio.Esu.Server
 		{
 			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
 			if (!string.IsNullOrWhiteSpace(proxyUrl))
-			{
-				WebProxy proxy = new WebProxy(proxyUrl.Trim());
-				if (proxyAuthType == GProxyType.Explicit)
-					proxy.Credentials = new NetworkCredential(proxyUserName, proxyPassword);
-				else if (proxyAuthType == GProxyType.System)
-					proxy.Credentials = CredentialCache.DefaultCredentials;
-				request.Proxy = proxy;
-			}
+				request.Proxy = GEkosdic.Proxy(proxyAuthType, proxyUrl, proxyUserName, proxyPassword);
 			try
 			{
 				using (WebResponse response = request.GetResponse())
