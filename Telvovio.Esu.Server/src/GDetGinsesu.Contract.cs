@@ -10,9 +10,9 @@ using Telvovio.Esu.Interface;
 namespace Telvovio.Esu.Server
 {
 	/// <summary>
-	/// 018's IGDetGinsesu on the subject detail, as the client (Telvovio.Esu.Client GDetGinsesu, for 014) activates it: its
-	/// members that the server already reads forward to them in a context of their own; the rest (writes, ISDS/ARES/RUIAN
-	/// look-ups, the text masks, the external-register check) are called by no file and refuse.
+	/// 018's IGDetGinsesu on the subject detail, as the client (Telvovio.Esu.Client GDetGinsesu, for 014) activates it: the
+	/// ReadGinsesuDetail the client calls forwards to the server's read in a context of its own; the rest (reads, writes,
+	/// ISDS/ARES/RUIAN look-ups, the text masks, the external-register check) are called by no file and refuse.
 	/// </summary>
 	public partial class GDetGinsesu
 	{
@@ -42,47 +42,24 @@ namespace Telvovio.Esu.Server
 				ref idDs, ref idGex, ref datAktDs, ref ixsEko, ref prizInt, true);
 		}
 
-		SeznamExternichSubjektuDataSet IGDetGinsesu.SeznamExternichSubjektu(params GFilter<ColGinsesu>[] filters)
-		{
-			return SeznamExternichSubjektu(false, GString.Empty, null, false, FavouriteCriteria.External, filters);
-		}
-
-		GString IGDetGinsesu.NajdiEsuDleIdDs(GString idDs, out GString esuTxt)
-		{
-			bool nalezen;
-			return NajdiEsuDleIdDs(idDs, GString.Empty, false, false, false, false, out esuTxt, out nalezen, true);
-		}
-
-		GString IGDetGinsesu.NajdiEsuDleIdGex(GString idGex, out GString esuTxt)
-		{
-			bool nalezen;
-			return NajdiEsuDleIdDs(idGex, GString.Empty, true, false, false, false, out esuTxt, out nalezen, true);
-		}
-
-		GString IGDetGinsesu.NajdiDorucAdresuEsu(GString ixsEsu)
-		{
-			GInt32 pocet;
-			return NajdiDorucAdresuEsu(ixsEsu, out pocet, false);
-		}
-
-		GString IGDetGinsesu.NajdiDorucAdresuEsu(GString ixsEsu, out GInt32 pocet)
-		{
-			return NajdiDorucAdresuEsu(ixsEsu, out pocet, false);
-		}
-
-		bool IGDetGinsesu.ExistEsu(GString ixs) { return ExistEsu(ixs, true); }
-		GString IGDetGinsesu.GetIdDs(GString ixsEsu) { return GetIdDs(ixsEsu, true); }
-		GString IGDetGinsesu.GetIdGex(GString ixsEsu) { return GetIdGex(ixsEsu, true); }
-		GInt16 IGDetGinsesu.GetStat(GString ixsEsu) { return GetStat(ixsEsu, true); }
-		GString IGDetGinsesu.GetEsuTxt(GString ixsEsu) { return GetEsuTxt(ixsEsu, true); }
-		GDate IGDetGinsesu.GetDatNar(GString ixs_esu) { return GetDatNar(ixs_esu, true); }
-
 		#region Called by no file: not written
 
 		private static GNotImplementedException NotWritten([CallerMemberName] string member = null)
 		{
 			return new GNotImplementedException("IGDetGinsesu." + member + " is called by no file of the code; it is not written.");
 		}
+
+		SeznamExternichSubjektuDataSet IGDetGinsesu.SeznamExternichSubjektu(params GFilter<ColGinsesu>[] filters) { throw NotWritten(); }
+		GString IGDetGinsesu.NajdiEsuDleIdDs(GString idDs, out GString esuTxt) { throw NotWritten(); }
+		GString IGDetGinsesu.NajdiEsuDleIdGex(GString idGex, out GString esuTxt) { throw NotWritten(); }
+		GString IGDetGinsesu.NajdiDorucAdresuEsu(GString ixsEsu) { throw NotWritten(); }
+		GString IGDetGinsesu.NajdiDorucAdresuEsu(GString ixsEsu, out GInt32 pocet) { throw NotWritten(); }
+		bool IGDetGinsesu.ExistEsu(GString ixs) { throw NotWritten(); }
+		GString IGDetGinsesu.GetIdDs(GString ixsEsu) { throw NotWritten(); }
+		GString IGDetGinsesu.GetIdGex(GString ixsEsu) { throw NotWritten(); }
+		GInt16 IGDetGinsesu.GetStat(GString ixsEsu) { throw NotWritten(); }
+		GString IGDetGinsesu.GetEsuTxt(GString ixsEsu) { throw NotWritten(); }
+		GDate IGDetGinsesu.GetDatNar(GString ixs_esu) { throw NotWritten(); }
 
 		void IGDetGinsesu.ReadGinsesuDetail(GString keyIxsEsu, ref GString idEsu, ref GInt16 typEsu, ref GString nazev,
 			ref GString zkratka, ref GString poznamka, ref GInt16 stupenVerifikace, ref GInt16 stat, ref GString psc,
