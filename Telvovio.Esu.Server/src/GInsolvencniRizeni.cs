@@ -45,11 +45,6 @@ namespace Telvovio.Esu.Server
 			}
 		}
 
-		public byte[] StahniSoubor(string url, out string koncovka)
-		{
-			return StahniSoubor(url, GProxyType.None, null, null, null, out koncovka);
-		}
-
 		#region Called by no file: not written
 
 		private static GNotImplementedException NotWritten([CallerMemberName] string member = null)
@@ -57,6 +52,7 @@ namespace Telvovio.Esu.Server
 			return new GNotImplementedException("IGInsolvencniRizeni." + member + " is called by no file of the code; it is not written.");
 		}
 
+		byte[] IGInsolvencniRizeni.StahniSoubor(string url, out string koncovka) { throw NotWritten(); }
 		InsolvencniRizeniDataSet.SeznamInsolvencnichRizeniDataTable IGInsolvencniRizeni.SeznamInsolvencnichRizeni(GString ico,
 			GString rodneCislo, GString nazev) { throw NotWritten(); }
 		InsolvencniRizeniDataSet.DetailInsolvencnihoRizeniDataTable IGInsolvencniRizeni.DetailInsolvencnihoRizeni(
