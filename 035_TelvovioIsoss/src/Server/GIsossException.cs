@@ -44,7 +44,7 @@ namespace Telvovio.Isoss.Server
     }
 
     /// <summary>
-    /// Error codes of the ISOSS calls (AI1, BI1, BI11, BI13: call failed, logging failed, simulated error, wrong answer type).
+    /// Error codes of the ISOSS calls (AI1, BI11, BI13: call failed, logging failed, simulated error, wrong answer type).
     /// </summary>
     public enum eResult
     {
@@ -59,11 +59,7 @@ namespace Telvovio.Isoss.Server
         ISOSSSBI13_1 = 23790084,
         ISOSSSBI13_2 = 23790085,
         ISOSSSBI13_5 = 23790070,
-        ISOSSSBI13_6 = 23790071,
-        ISOSSSBI1_1 = 23790229,
-        ISOSSSBI1_2 = 23790230,
-        ISOSSSBI1_5 = 23790231,
-        ISOSSSBI1_6 = 23790232
+        ISOSSSBI13_6 = 23790071
     }
 
     /// <summary>
