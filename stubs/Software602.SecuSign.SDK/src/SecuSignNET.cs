@@ -1,5 +1,6 @@
 // Stand-in for Software602.SecuSign.SDK.SecuSignNET (Software602's SecuSign .NET SDK: a client of the SecuSign HSM and
-// validation service). Here it works on this machine: Seal signs a document as CMS with a certificate of the user's
+// validation service). Its licence check always refuses (the vendor's licence cannot be checked here), so no instance
+// is made; the members below are what an instance would do on this machine: Seal signs a document as CMS with a certificate of the user's
 // store, Validate checks CMS signatures and their chains; the HSM's bare-hash signing and the time-stamp authority
 // are not here (they answer with an error message).
 using System;
@@ -92,6 +93,8 @@ namespace Software602.SecuSign.SDK
 			{
 				throw new FileNotFoundException("SecuSign licence file not found.", licenseFilePath);
 			}
+			// Software602's licence is checked with the vendor's key, which is not here: no licence file is accepted.
+			throw new UnauthorizedAccessException("The SecuSign licence file " + licenseFilePath + " is not valid.");
 		}
 
 		public LocalConfiguration LocalConfig { get; } = new LocalConfiguration();
