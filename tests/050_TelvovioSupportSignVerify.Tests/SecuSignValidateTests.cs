@@ -16,14 +16,14 @@ namespace Telvovio.Support.SignVerify.Tests
     // S602SecusignValidateUrl -> SecuSignValidate -> 041 GSecuSign), here stubs/SecuSignStandIn on 127.0.0.1.
     public partial class SignatureVerifierTests
     {
-        private static GFileSignatureVerificationInfo VerifyTrusted(byte[] file, string fileName, string secuSignUrl)
+        private static GFileSignatureVerificationInfo VerifyTrusted(byte[] file, string fileName, string secuSignUrl, string password = "heslo")
         {
             var config = new GFileSignaturesVerificationConfig(file, fileName, false, DateTime.Now, null, null)
             {
                 DemandTrustedVerification = true,
                 S602SecusignValidateUrl = secuSignUrl,
                 S602SecusignValidateUser = "overovatel",
-                S602SecusignValidatePassword = new GStringBasedPasswordSecret("heslo"),
+                S602SecusignValidatePassword = new GStringBasedPasswordSecret(password),
             };
             return new GSignatureVerifier().VerifySignatures(config);
         }
@@ -35,7 +35,7 @@ namespace Telvovio.Support.SignVerify.Tests
             byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
             byte[] p7m = SignCades(cert, data);
             int port = StandInProcess.FreePort();
-            Process sta = StandInProcess.Start("SecuSignStandIn.exe", "--port " + port, "SecuSign validation", new List<string>());
+            Process sta = StandInProcess.Start("SecuSignStandIn.exe", "--port " + port + " --user overovatel --password heslo", "SecuSign validation", new List<string>());
             try
             {
                 string url = "http://127.0.0.1:" + port + "/";
@@ -53,6 +53,10 @@ namespace Telvovio.Support.SignVerify.Tests
                 Assert.Equal(GSignatureVerificationStatus.ChybnyPodpis, signature.VerificationStatus);
                 Assert.False(signature.SignatureValid);
                 Assert.Contains("digest", signature.VerificationError);
+
+                // a wrong password: the service refuses the sign-in (401)
+                GException denied = Assert.Throws<GException>(() => VerifyTrusted(p7m, "smlouva.txt.p7m", url, "spatne"));
+                Assert.Equal(System.Net.HttpStatusCode.Unauthorized, ((System.Net.HttpWebResponse)Assert.IsType<System.Net.WebException>(denied.GetBaseException()).Response).StatusCode);
             }
             finally
             {

@@ -1,7 +1,7 @@
 // Stand-in for the Software602 SecuSign (STA) validation web service that 050's SecuSignValidate calls through 041's
 // GSecuSign (TSPWebService.Validate), which cannot be had here. It listens on 127.0.0.1 (mono SecuSignStandIn.exe
-// --port N; the loop is SoapHost.cs; no sign-in) and answers Validate: the file (and an external signature, then a CMS
-// over the file) is told by its content (a PDF, an ASiC zip, an XML document, else a CMS with its content inside) and
+// --port N --user U --password P; the loop is SoapHost.cs; a call without that Basic sign-in gets 401) and answers
+// Validate: the file (and an external signature, then a CMS over the file) is told by its content (a PDF, an ASiC zip, an XML document, else a CMS with its content inside) and
 // its signatures are verified locally (LocalSignatures.cs: signature value and content digest; no trust list, no
 // revocation, no time-stamps). The answer is code 0 with the XML report (DocInfo in the shape of 050's
 // S602/S602Responses.cs: the document's type, per signature its status VALID, INVALID_HASH_FAILURE or
@@ -24,7 +24,12 @@ namespace SecuSignStandIn
 
 		public static int Main(string[] args)
 		{
-			return SoapHost.Run("SecuSignStandIn.exe", "SecuSign validation", args, Answer);
+			if (args.Length != 6 || args[0] != "--port" || args[2] != "--user" || args[4] != "--password")
+			{
+				Console.Error.WriteLine("usage: SecuSignStandIn.exe --port N --user U --password P");
+				return 2;
+			}
+			return SoapHost.Serve("SecuSign validation", int.Parse(args[1]), Answer, context => SoapHost.Refused(context, "SecuSign", args[3], args[5]));
 		}
 
 		private static string Answer(HttpListenerRequest request)
