@@ -23,7 +23,7 @@ namespace Telvovio.ToPDF.Support.Tests
             Directory.CreateDirectory(m_Dir);
             int port = StandInProcess.FreePort();
             m_Url = "http://127.0.0.1:" + port + "/";
-            m_Service = StandInProcess.Start("PdfConversionStandIn.exe", "--port " + port, "PDF conversion", m_Printed);
+            m_Service = StandInProcess.Start("PdfConversionStandIn.exe", "--port " + port + " --user alc --password heslo", "PDF conversion", m_Printed);
         }
 
         public void Dispose()
@@ -45,6 +45,8 @@ namespace Telvovio.ToPDF.Support.Tests
             var conParams = new GConParams();
             conParams.SetParam(GConParams.ParametersEnum.convPlugin, plugin);
             conParams.SetParam(GConParams.ParametersEnum.server, server);
+            conParams.SetParam(GConParams.ParametersEnum.user, "alc");
+            conParams.SetParam(GConParams.ParametersEnum.password, "heslo");
             return conParams;
         }
 
@@ -75,6 +77,12 @@ namespace Telvovio.ToPDF.Support.Tests
             result = new GConvertor().ConvertFile(Write("zadost.rtf", "{\\rtf1 x}"), GConvertor.ConverEngineTypeEnum.S602Server, conParams);
             Assert.False(result.Result);
             Assert.Equal("Files of type '.rtf' are not converted.", result.ErrMsg);
+
+            // a wrong password: the service refuses the sign-in
+            conParams.SetParam(GConParams.ParametersEnum.password, "spatne");
+            result = new GConvertor().ConvertFile(html, GConvertor.ConverEngineTypeEnum.S602Server, conParams);
+            Assert.False(result.Result);
+            Assert.StartsWith("The request failed with HTTP status", result.ErrMsg);
         }
 
         [Fact]
@@ -94,8 +102,6 @@ namespace Telvovio.ToPDF.Support.Tests
         public void AdobeLCServer_CreatePdfA2b_TxtToPdfA_RefusalIsTheResult()
         {
             var conParams = Params(0, m_Url + "soap/services/CreatePDFA/createPDFA2b");
-            conParams.SetParam(GConParams.ParametersEnum.user, "alc");
-            conParams.SetParam(GConParams.ParametersEnum.password, "heslo");
 
             GConversionResultItem result = new GConvertor().ConvertFile(Write("dopis.txt", "Vážený pane"), GConvertor.ConverEngineTypeEnum.AdobeLCServer, conParams);
 
@@ -114,8 +120,6 @@ namespace Telvovio.ToPDF.Support.Tests
         {
             var conParams = Params(0, m_Url + "soap/services/GeneratePDFService");
             conParams.SetParam(GConParams.ParametersEnum.server2PDFA, m_Url + "soap/services/DocConverterService");
-            conParams.SetParam(GConParams.ParametersEnum.user, "alc");
-            conParams.SetParam(GConParams.ParametersEnum.password, "heslo");
             conParams.SetParam(GConParams.ParametersEnum.gin_pdf_verpdf, 1);
             Assert.True(GAdobeLCGenerator.IsConfiguredCorrectly(conParams));
 

@@ -2,8 +2,8 @@
 // print-to-PDF service of GPdf602WsClient (PrintPdfWs/Print2PDF_WebService: ConvertFile, GetProfileList), the LTD service
 // of GLtdWebServiceClient (ConvertFile, ConvertFileEx, GetProfileList) and the document server's services of
 // GAdobeLCGenerator (CreatePDFA's invoke, GeneratePDF's CreatePDF, DocConverter's toPDFA and isPDFA). It listens on
-// 127.0.0.1 (mono PdfConversionStandIn.exe --port N; the loop is SoapHost.cs; no sign-in); one port serves them all, an
-// operation is told by its request element and answered in that element's namespace. The document (TXT, HTML, DOCX, told
+// 127.0.0.1 (mono PdfConversionStandIn.exe --port N --user U --password P; the loop is SoapHost.cs; a call without that
+// Basic sign-in gets 401); one port serves them all, an operation is told by its request element and answered in that element's namespace. The document (TXT, HTML, DOCX, told
 // by the file name's extension; PDF as it is) is converted by stubs/GemBox.Document (its text on A4 pages, PdfPig); a
 // PDF/A level asked (a profile such as "PDF/A-2b", ConvertFileEx's PdfFormat, the PDF settings "PDFA1b 2005 RGB", a
 // compliance PDFA_2B; CreatePDFA: 2b) writes the pages again as that PDF/A (PdfPig's PDF/A writer; a "u" level as "b").
@@ -29,7 +29,12 @@ namespace PdfConversionStandIn
 
 		public static int Main(string[] args)
 		{
-			return SoapHost.Run("PdfConversionStandIn.exe", "PDF conversion", args, Answer);
+			if (args.Length != 6 || args[0] != "--port" || args[2] != "--user" || args[4] != "--password")
+			{
+				Console.Error.WriteLine("usage: PdfConversionStandIn.exe --port N --user U --password P");
+				return 2;
+			}
+			return SoapHost.Serve("PDF conversion", int.Parse(args[1]), Answer, context => SoapHost.Refused(context, "PDF conversion", args[3], args[5]));
 		}
 
 		private static string Answer(HttpListenerRequest request)
