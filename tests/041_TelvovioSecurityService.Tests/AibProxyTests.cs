@@ -7,9 +7,7 @@ using System.Web.Services.Protocols;
 using Telvovio.Security.Service.AIBProxyWebReference;
 using Xunit;
 
-// The tests of this assembly run one after another (in parallel they took as long). A local service that at times did not
-// answer was a stand-in's fault, not the other classes' (the time-stamp request's malformed nonce of the SecureBlackbox
-// stand-in, RemSigStandIn's Basic sign-in; both mended).
+// The tests of this assembly run one after another (in parallel they took as long).
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Telvovio.Security.Service.Tests
