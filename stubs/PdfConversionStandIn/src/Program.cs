@@ -1,14 +1,15 @@
 // Stand-in for the remote PDF conversion services that 055's GConvertor reaches, which cannot be had here: the
-// print-to-PDF service of GPdf602WsClient (PrintPdfWs/Print2PDF_WebService: ConvertFile, GetProfileList), the LTD service
-// of GLtdWebServiceClient (ConvertFile, ConvertFileEx, GetProfileList) and the document server's services of
+// print-to-PDF service of GPdf602WsClient (PrintPdfWs/Print2PDF_WebService: ConvertFile, GetProfileList), the LTD
+// service of GLtdWebServiceClient (ConvertFile, ConvertFileEx, GetProfileList) and the document server's services of
 // GAdobeLCGenerator (CreatePDFA's invoke, GeneratePDF's CreatePDF, DocConverter's toPDFA and isPDFA). It listens on
 // 127.0.0.1 (mono PdfConversionStandIn.exe --port N --user U --password P; the loop is SoapHost.cs; a call without that
-// Basic sign-in gets 401); one port serves them all, an operation is told by its request element and answered in that element's namespace. The document (TXT, HTML, DOCX, told
-// by the file name's extension; PDF as it is) is converted by stubs/GemBox.Document (its text on A4 pages, PdfPig); a
-// PDF/A level asked (a profile such as "PDF/A-2b", ConvertFileEx's PdfFormat, the PDF settings "PDFA1b 2005 RGB", a
-// compliance PDFA_2B; CreatePDFA: 2b) writes the pages again as that PDF/A (PdfPig's PDF/A writer; a "u" level as "b").
-// Another type is answered with result 1 and the reason in Report/ErrorMessage (document server: a SOAP fault). Each
-// call is printed as "<operation> <file name or level> <result>".
+// Basic sign-in gets 401); one port serves them all, an operation is told by its request element and answered in that
+// element's namespace. The document (TXT, HTML, DOCX, told by the file name's extension; PDF as it is) is converted by
+// stubs/GemBox.Document (its text on A4 pages, PdfPig); a PDF/A level asked (a profile such as "PDF/A-2b",
+// ConvertFileEx's PdfFormat, the PDF settings "PDFA1b 2005 RGB", a compliance PDFA_2B; CreatePDFA: 2b) writes the pages
+// again as that PDF/A (PdfPig's PDF/A writer; a "u" level as "b"). Another type is answered with result 1 and the
+// reason in Report/ErrorMessage (document server: a SOAP fault). Each call is printed as "<operation> <file name or
+// level> <result>".
 using System;
 using System.IO;
 using System.Linq;

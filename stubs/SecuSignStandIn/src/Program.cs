@@ -1,13 +1,14 @@
 // Stand-in for the Software602 SecuSign (STA) validation web service that 050's SecuSignValidate calls through 041's
 // GSecuSign (TSPWebService.Validate), which cannot be had here. It listens on 127.0.0.1 (mono SecuSignStandIn.exe
 // --port N --user U --password P; the loop is SoapHost.cs; a call without that Basic sign-in gets 401) and answers
-// Validate: the file (and an external signature, then a CMS over the file) is told by its content (a PDF, an ASiC zip, an XML document, else a CMS with its content inside) and
-// its signatures are verified locally (LocalSignatures.cs: signature value and content digest; no trust list, no
-// revocation, no time-stamps). The answer is code 0 with the XML report (DocInfo in the shape of 050's
-// S602/S602Responses.cs: the document's type, per signature its status VALID, INVALID_HASH_FAILURE or
-// INVALID_SIG_CRYPTO_FAILURE, the signer's certificate, the claimed signing time and the decisive moment: the
-// validation time asked, else the claimed time when the properties allow it, else now), or code 18 when the file holds
-// no signature. A file that cannot be read gets a SOAP fault. Each request is printed as "<filename> <statuses>".
+// Validate: the file (and an external signature, then a CMS over the file) is told by its content (a PDF, an ASiC zip,
+// an XML document, else a CMS with its content inside) and its signatures are verified locally (LocalSignatures.cs:
+// signature value and content digest; no trust list, no revocation, no time-stamps). The answer is code 0 with the XML
+// report (DocInfo in the shape of 050's S602/S602Responses.cs: the document's type, per signature its status VALID,
+// INVALID_HASH_FAILURE or INVALID_SIG_CRYPTO_FAILURE, the signer's certificate, the claimed signing time and the
+// decisive moment: the validation time asked, else the claimed time when the properties allow it, else now), or code 18
+// when the file holds no signature. A file that cannot be read gets a SOAP fault. Each request is printed as
+// "<filename> <statuses>".
 using System;
 using System.Linq;
 using System.Net;

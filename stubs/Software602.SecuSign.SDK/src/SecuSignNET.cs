@@ -1,8 +1,8 @@
 // Stand-in for Software602.SecuSign.SDK.SecuSignNET (Software602's SecuSign .NET SDK: a client of the SecuSign HSM and
 // validation service). Its licence check always refuses (the vendor's licence cannot be checked here), so no instance
-// is made; the members below are what an instance would do on this machine: Seal signs a document as CMS with a certificate of the user's
-// store, Validate checks CMS signatures and their chains; the HSM's bare-hash signing and the time-stamp authority
-// are not here (they answer with an error message).
+// is made; the members below are what an instance would do on this machine: Seal signs a document as CMS with a
+// certificate of the user's store, Validate checks CMS signatures and their chains; the HSM's bare-hash signing and the
+// time-stamp authority are not here (they answer with an error message).
 using System;
 using System.Collections.Generic;
 using System.IO;
