@@ -59,13 +59,26 @@ namespace Telvovio.Support.Sign.Tests
             }
         }
 
+        /// <summary>The PDF with an update whose catalog declares one output intent (its entries as PDF text).</summary>
+        private static byte[] WithOutputIntent(byte[] pdf, string intent)
+        {
+            string text = Encoding.GetEncoding(28591).GetString(pdf);
+            Match root = Regex.Match(text, @"/Root (\d+) 0 R", RegexOptions.RightToLeft);
+            string update = root.Groups[1].Value + " 0 obj\n<</Type/Catalog/Pages " + Regex.Match(text, @"/Pages (\d+ 0 R)").Groups[1].Value
+                + "/OutputIntents[<</Type/OutputIntent/S/GTS_PDFA1" + intent + ">>]>>\nendobj\n";
+            update += "xref\n" + root.Groups[1].Value + " 1\n" + pdf.Length.ToString("D10") + " 00000 n\r\ntrailer\n<<"
+                + Regex.Match(text, @"/Size \d+", RegexOptions.RightToLeft).Value + root.Value + "/Prev "
+                + Regex.Match(text, @"startxref\s+(\d+)", RegexOptions.RightToLeft).Groups[1].Value + ">>\nstartxref\n" + (pdf.Length + update.IndexOf("xref")) + "\n%%EOF\n";
+            return pdf.Concat(Encoding.ASCII.GetBytes(update)).ToArray();
+        }
+
         [Fact]
         public void SignFile_PAdES_Visible_WidgetShowsCaptionInEmbeddedFont_CmsVerifies_BrokenFontMetricsRefused()
         {
             X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Visible signer h22v");
             PdfDocumentBuilder builder = new PdfDocumentBuilder();
             builder.AddPage(PageSize.A4).AddText("Rozhodnuti c. 22", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
-            byte[] pdf = builder.Build();
+            byte[] pdf = WithOutputIntent(builder.Build(), "/OutputConditionIdentifier(sRGB)/Info(sRGB IEC61966-2.1)");
             string picture = Path.Combine(Path.GetTempPath(), "h22v-" + Guid.NewGuid().ToString("N") + ".png");
             using (Bitmap bitmap = new Bitmap(4, 2))
             {
@@ -74,7 +87,6 @@ namespace Telvovio.Support.Sign.Tests
             }
             GSignCreateConfig config = VisibleConfig(cert.Thumbprint, pdf, null);
             config.VisualSignConfig.DefinePictureFile(picture);
-            File.Delete(picture);
 
             new GFileSigner().SignFile(ref config);
 
@@ -106,6 +118,23 @@ namespace Telvovio.Support.Sign.Tests
 
                 StreamToken image = Get<StreamToken>(doc, Get<DictionaryToken>(doc, resources, "XObject"), "Im0");
                 Assert.Equal(4, Get<NumericToken>(doc, image.StreamDictionary, "Width").Int);
+                // the document's output intent is RGB: so is the picture
+                Assert.Equal("DeviceRGB", Get<NameToken>(doc, image.StreamDictionary, "ColorSpace").Data);
+            }
+
+            // a document whose output intent is CMYK (041 reads it through 040's PDF engine): the picture goes as CMYK
+            GSignCreateConfig cmyk = VisibleConfig(cert.Thumbprint, WithOutputIntent(pdf, "/OutputConditionIdentifier(CGATS TR 001)/Info(U.S. Web Coated \\(SWOP\\) v2)"), null);
+            cmyk.VisualSignConfig.DefinePictureFile(picture);
+            File.Delete(picture);
+            new GFileSigner().SignFile(ref cmyk);
+            using (PdfDocument doc = PdfDocument.Open(cmyk.SignedFile.GetFileData()))
+            {
+                Annotation widget = doc.GetPage(1).ExperimentalAccess.GetAnnotations().Single(a => a.Type == AnnotationType.Widget);
+                StreamToken appearance = Get<StreamToken>(doc, Get<DictionaryToken>(doc, widget.AnnotationDictionary, "AP"), "N");
+                StreamToken image = Get<StreamToken>(doc, Get<DictionaryToken>(doc, Get<DictionaryToken>(doc, appearance.StreamDictionary, "Resources"), "XObject"), "Im0");
+                Assert.Equal("DeviceCMYK", Get<NameToken>(doc, image.StreamDictionary, "ColorSpace").Data);
+                // light yellow (255, 255, 224)
+                Assert.Equal(new byte[] { 0, 0, 31, 0 }, Inflate(image).Take(4).ToArray());
             }
 
             // a font folder (the setting) whose metrics cannot be read: the visible signature is not made

@@ -10,6 +10,8 @@ using System.Reflection;
 using UglyToad.PdfPig;
 using UglyToad.PdfPig.Core;
 using UglyToad.PdfPig.Content;
+using UglyToad.PdfPig.Parser.Parts;
+using UglyToad.PdfPig.Tokens;
 using UglyToad.PdfPig.Writer;
 
 namespace Telvovio.Report.Interface
@@ -346,6 +348,51 @@ namespace Telvovio.Report.Interface
           return Encoding.UTF8.GetString(xmp.GetXmlBytes().ToArray());
       }
       return "";
+    }
+
+    /// <summary>An output intent of a merged document: Info describes its output condition (041 GPdfVisualSign
+    /// reads the colour space from it).</summary>
+    public class OutputIntentInfo
+    {
+      public string Info;
+    }
+
+    /// <summary>
+    /// The output intents of the merged documents' catalogs (/OutputIntents), in document order; Info is the intent's
+    /// /Info, else its /OutputConditionIdentifier, else its /OutputCondition, else empty.
+    /// </summary>
+    public List<OutputIntentInfo> GetOutputIntents()
+    {
+      List<OutputIntentInfo> list = new List<OutputIntentInfo>();
+      foreach (PdfDocument doc in m_Sources)
+      {
+        ArrayToken intents;
+        if (!doc.Structure.Catalog.CatalogDictionary.TryGet(NameToken.Create("OutputIntents"), doc.Structure.TokenScanner, out intents))
+          continue;
+        foreach (IToken item in intents.Data)
+        {
+          DictionaryToken intent;
+          if (!DirectObjectFinder.TryGet(item, doc.Structure.TokenScanner, out intent))
+            continue;
+          string info = new[] { "Info", "OutputConditionIdentifier", "OutputCondition" }
+            .Select(key => TextOf(doc, intent, key)).FirstOrDefault(text => !string.IsNullOrEmpty(text));
+          list.Add(new OutputIntentInfo { Info = info ?? "" });
+        }
+      }
+      return list;
+    }
+
+    /// <summary>A text string entry of a dictionary (literal or hex), else null.</summary>
+    private static string TextOf(PdfDocument doc, DictionaryToken dictionary, string key)
+    {
+      IToken token;
+      if (!dictionary.TryGet(NameToken.Create(key), out token))
+        return null;
+      StringToken text;
+      if (DirectObjectFinder.TryGet(token, doc.Structure.TokenScanner, out text))
+        return text.Data;
+      HexToken hex;
+      return DirectObjectFinder.TryGet(token, doc.Structure.TokenScanner, out hex) ? hex.Data : null;
     }
 
     /// <summary>Writes the pages to the path given to NewPdf*.</summary>

@@ -9,7 +9,7 @@
 // /CRLs and /OCSPs streams (PAdES-LTV), which the PAdES handlers read back as DSSRevocationInfo. A visible widget gets
 // its appearance (/AP /N, a form XObject): the props' background picture and their text lines shown as 2-byte CIDs in
 // the composite (Type0/CIDFontType2) font the props were given, its FontFile2, widths and CID-to-GID map written as
-// they are. Encrypted documents and document time-stamps are not signed here.
+// they are (the picture in DeviceCMYK when its colour space is ctCMYK). Encrypted documents and document time-stamps are not signed here.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -503,7 +503,7 @@ namespace SBPDF
 			{
 				int image = next++;
 				WriteStream(update, offsets, image, "/Type/XObject/Subtype/Image/Width " + appearance.PictureWidth + "/Height " + appearance.PictureHeight
-					+ "/ColorSpace/DeviceRGB/BitsPerComponent 8", appearance.Picture);
+					+ "/ColorSpace/" + (appearance.Cmyk ? "DeviceCMYK" : "DeviceRGB") + "/BitsPerComponent 8", appearance.Picture);
 				resources.Append("/XObject<</Im0 " + image + " 0 R>>");
 				content.Append("q " + widget[3] + " 0 0 " + widget[4] + " 0 0 cm /Im0 Do Q\n");
 			}
@@ -691,12 +691,16 @@ namespace SBPDF
 		public void Dispose() { m_Doc.Dispose(); }
 	}
 
-	/// <summary>What a widget shows, taken from its props when it is placed: the text lines and the background picture (RGB).</summary>
+	/// <summary>
+	/// What a widget shows, taken from its props when it is placed: the text lines and the background picture (RGB, or
+	/// CMYK when the picture's ColorSpaceType is ctCMYK: the RGB pixels converted without a profile).
+	/// </summary>
 	internal sealed class PdfAppearance
 	{
 		internal readonly List<TElPDFSignatureWidgetText> Texts;
 		internal readonly byte[] Picture;
 		internal readonly int PictureWidth, PictureHeight;
+		internal readonly bool Cmyk;
 
 		internal PdfAppearance(TElPDFSignatureWidgetProps props)
 		{
@@ -708,14 +712,28 @@ namespace SBPDF
 			{
 				PictureWidth = bitmap.Width;
 				PictureHeight = bitmap.Height;
-				Picture = new byte[PictureWidth * PictureHeight * 3];
+				Cmyk = props.Background.ColorSpaceType == TSBPDFColorSpaceType.ctCMYK;
+				int n = Cmyk ? 4 : 3;
+				Picture = new byte[PictureWidth * PictureHeight * n];
 				for (int y = 0, i = 0; y < PictureHeight; y++)
-					for (int x = 0; x < PictureWidth; x++, i += 3)
+					for (int x = 0; x < PictureWidth; x++, i += n)
 					{
 						System.Drawing.Color c = bitmap.GetPixel(x, y);
-						Picture[i] = c.R;
-						Picture[i + 1] = c.G;
-						Picture[i + 2] = c.B;
+						if (!Cmyk)
+						{
+							Picture[i] = c.R;
+							Picture[i + 1] = c.G;
+							Picture[i + 2] = c.B;
+							continue;
+						}
+						int max = Math.Max(c.R, Math.Max(c.G, c.B));
+						if (max > 0)
+						{
+							Picture[i] = (byte)((max - c.R) * 255 / max);
+							Picture[i + 1] = (byte)((max - c.G) * 255 / max);
+							Picture[i + 2] = (byte)((max - c.B) * 255 / max);
+						}
+						Picture[i + 3] = (byte)(255 - max);
 					}
 			}
 		}
