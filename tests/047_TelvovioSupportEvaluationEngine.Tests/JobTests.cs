@@ -34,9 +34,8 @@ namespace Telvovio.Support.EvaluationEngine.Tests
 				string first = pid.GetIxs("wflrcau");
 				string second = pid.GetIxs("VAS.WFLRCAU");
 
-				Assert.Equal("TLV1CA", first.Substring(0, 6));
-				Assert.Equal(GIxsUtils.GenerateIxx((GString)"TLV1", "CA", (GInt32)42).BaseValue, first);
-				Assert.Equal(GIxsUtils.GenerateIxx((GString)"TLV1", "CA", (GInt32)43).BaseValue, second);
+				Assert.Equal("TLV1CA000016", first);    // licence + ix + 42 in base 36, to twelve characters
+				Assert.Equal("TLV1CA000017", second);
 				Assert.Equal(second, db.DbSelectStringQm(4, "SELECT max_ixs FROM vas.wflrcau WHERE lic = 'TLV1'", new IGDbType[0]));
 				Assert.Equal(7, db.DbSelectIntQm(5, "SELECT max_int FROM vas.wflrcau WHERE lic = 'XXXX'", new IGDbType[0]));   // another licence's row stays
 
