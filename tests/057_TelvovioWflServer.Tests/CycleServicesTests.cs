@@ -6,8 +6,7 @@ using Xunit;
 
 namespace Telvovio.Wfl.Server.Tests
 {
-	// Waits for 057's cycle (GWflCommon, GWflServerBase, GDetWflspid): the test project leaves this file out until
-	// GFinancniKontrolaService, GZverejneniSmluvService and GTransactionLogFileGenerator build.
+	// The jobs of GFinancniKontrolaService, GTransactionLogFileGenerator and GZverejneniSmluvService (057).
 	public class CycleServicesTests
 	{
 		[Fact]
