@@ -1,23 +1,23 @@
-using System;
 using System.IO;
 using Telvovio.Report.Interface;
 using UglyToad.PdfPig;
 using Xunit;
 
-namespace Telvovio.Report.Tests
+namespace Telvovio.ToPDF.Support.Tests
 {
-    // The report engine's text bridge: a text file printed to PDF (a form feed starts a page), PDF/A-2 when asked.
-    public class TextBridgeTests
+    // A text file printed to PDF as 055 does it (GPdfCommon.WriteTextToPdf: the PDF/A level as the report engine's text bridge
+    // names it): a form feed starts a page, PDF/A-2b is identified as such; a file that is not there is refused.
+    public class TextToPdfTests
     {
         [Fact]
-        public void TextFileIsPrintedToPdfPages_UnknownOutputTypeIsRefused()
+        public void TextFileIsPrintedToPdfAPages_AMissingFileIsRefused()
         {
             string txt = Path.GetTempFileName(), pdf = txt + ".pdf";
             try
             {
                 File.WriteAllText(txt, "Protokol č. 7\r\nřádek dva\f\r\nstrana dvě\r\n");
 
-                GUnsafeRepWrapper.RunTextBridge(txt, null, "PDF$A2", pdf);
+                GPdfCommon.WriteTextToPdf(txt, pdf, PdfType.PDFA_2b);
 
                 using (PdfDocument doc = PdfDocument.Open(pdf))
                 {
@@ -26,10 +26,9 @@ namespace Telvovio.Report.Tests
                     Assert.Contains("řádek dva", doc.GetPage(1).Text);
                     Assert.Contains("strana dvě", doc.GetPage(2).Text);
                     Assert.True(doc.TryGetXmpMetadata(out var xmp));
+                    Assert.Contains("<pdfaid:part>2</pdfaid:part>", xmp.GetXDocument().ToString());
                 }
-                GUnsafeRepWrapper.GrrException ex = Assert.Throws<GUnsafeRepWrapper.GrrException>(
-                    () => GUnsafeRepWrapper.RunTextBridge(txt, null, "DOCX", pdf + "2"));
-                Assert.Contains("DOCX", ex.ShortMessage);
+                Assert.Throws<GUnsafeRepWrapper.GrrException>(() => GPdfCommon.WriteTextToPdf(txt + ".chybi", pdf + "2", PdfType.PDFA_2b));
             }
             finally
             {
