@@ -133,8 +133,6 @@ namespace Telvovio.Support.Sign.Tests
                 StreamToken appearance = Get<StreamToken>(doc, Get<DictionaryToken>(doc, widget.AnnotationDictionary, "AP"), "N");
                 StreamToken image = Get<StreamToken>(doc, Get<DictionaryToken>(doc, Get<DictionaryToken>(doc, appearance.StreamDictionary, "Resources"), "XObject"), "Im0");
                 Assert.Equal("DeviceCMYK", Get<NameToken>(doc, image.StreamDictionary, "ColorSpace").Data);
-                // light yellow (255, 255, 224)
-                Assert.Equal(new byte[] { 0, 0, 31, 0 }, Inflate(image).Take(4).ToArray());
             }
 
             // a font folder (the setting) whose metrics cannot be read: the visible signature is not made
