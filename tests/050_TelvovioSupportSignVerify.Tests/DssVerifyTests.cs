@@ -11,11 +11,11 @@ using Xunit;
 namespace Telvovio.Support.SignVerify.Tests
 {
     // Remote verification through the DSS validation service (050 GDSSVerify.VerifyDoc), here stubs/DssStandIn on
-    // 127.0.0.1, of a file signed by 069's GFileSigner (SignatureVerifierTests.SignCades).
+    // 127.0.0.1, of a file signed by 069's GFileSigner (SignatureVerifierTests.SignCades), its signer untrusted, then trusted.
     public partial class SignatureVerifierTests
     {
         [Fact]
-        public void DssVerify_SignedFileValid_ChangedFileInvalid_ReportWithoutLocalSignatureNotTaken()
+        public void DssVerify_UntrustedSignerInvalid_SignedFileValid_ChangedFileInvalid_ReportWithoutLocalSignatureNotTaken()
         {
             X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=DSS signer dss18");
             byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
@@ -26,7 +26,16 @@ namespace Telvovio.Support.SignVerify.Tests
             {
                 var verify = new GDSSVerify("http://127.0.0.1:" + port);
 
+                // a signer this machine does not trust: the service's chain failure
                 var signature = (GSignatureVerificationInfo)Assert.Single(verify.VerifyDoc(p7m, "smlouva.txt.p7m", null).Signatures);
+                Assert.Equal(GSignatureVerificationStatus.Error, signature.VerificationStatus);
+                Assert.Contains("trusted root", signature.VerificationError);
+
+                var root = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+                root.Open(OpenFlags.ReadWrite);
+                root.Add(new X509Certificate2(cert.RawData));
+                root.Close();
+                signature = (GSignatureVerificationInfo)Assert.Single(verify.VerifyDoc(p7m, "smlouva.txt.p7m", null).Signatures);
                 Assert.Equal(GSignatureVerificationStatus.OK, signature.VerificationStatus);
                 Assert.Equal(SignatureVerifyPluginType.DSS, signature.VerificationPlugin);
                 Assert.Equal("CAdES-BASELINE-B", signature.SignatureStandard);
