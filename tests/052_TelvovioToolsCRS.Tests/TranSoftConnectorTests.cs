@@ -26,16 +26,7 @@ namespace Telvovio.Tools.CRS.Tests
         public TranSoftConnectorTests()
         {
             int port = StandInProcess.FreePort();
-            string standIn = Path.Combine(Path.GetDirectoryName(typeof(TranSoftConnectorTests).Assembly.Location), "CrsStandIn.exe");
-            m_Service = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user ginis-crs --password tajne --subject 4501011234=18250")
-                { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.StartsWith("CRS on", m_Service.StandardOutput.ReadLine());
-            new System.Threading.Thread(() =>
-            {
-                string line;
-                while ((line = m_Service.StandardOutput.ReadLine()) != null)
-                    lock (m_Printed) m_Printed.Add(line);
-            }) { IsBackground = true }.Start();
+            m_Service = StandInProcess.Start("CrsStandIn.exe", $"--port {port} --user ginis-crs --password tajne --subject 4501011234=18250", "CRS on", m_Printed);
             m_Url = "http://127.0.0.1:" + port + "/";
         }
 
