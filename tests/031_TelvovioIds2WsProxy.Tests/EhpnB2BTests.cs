@@ -86,7 +86,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
             Directory.CreateDirectory(m_VrepDir);
             File.WriteAllBytes(Path.Combine(m_VrepDir, "gateway.pfx"), Convert.FromBase64String(VrepGateway));
             File.WriteAllBytes(Path.Combine(m_VrepDir, "gateway.cer"), m_VrepCert.RawData);
-            m_Ehpn = StandInProcess.Start("EhpnStandIn.exe", $"--port {port} --vrep-port {vrepPort} --vrep-pfx \"{Path.Combine(m_VrepDir, "gateway.pfx")}\"", "eHPN on", m_Printed);
+            m_Ehpn = StandInProcess.Start("EhpnStandIn.exe", $"--port {port} --vrep-port {vrepPort} --vrep-pfx \"{Path.Combine(m_VrepDir, "gateway.pfx")}\" --mpsv-key klic-mzdy", "eHPN on", m_Printed);
 
             // the technical user's certificate of the OVM (self-signed, CN=eHPN SO test), by whose thumbprint the
             // server finds it in the store
@@ -315,7 +315,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         }
 
         [Fact]
-        public void IncomeOfAnEmployee_GoesToMpsvSignedInAGovTalkMessage_AndWithoutApiKeyIsRefused()
+        public void IncomeOfAnEmployee_GoesToMpsvSignedInAGovTalkMessage_AndWithoutOrWithAnotherApiKeyIsRefused()
         {
             var configuration = new SystemConfiguration();
             configuration.Values["pam_mpsv_ei_url"] = m_Url + "mpsv";
@@ -333,12 +333,16 @@ namespace Telvovio.Ids2.WsProxy.Tests
                     Assert.Equal(23744013, ((GException)refused.InnerException).Code);
                     Assert.Empty(Printed());
 
+                    // a key the service did not issue: its problem comes back
+                    set.Invoke(session.Context.GetConfiguration(), new object[] { "pam_mpsv_ei_key", "cizi-klic" });
+                    Assert.Equal(23744014, Assert.Throws<GNonFatalException>(() => exec.PoslatPoskytnutiPrijmu("00064581", "mzdy@urad.cz", "<PoskytnutiPrijmu/>", "", "GINIS")).Code);
+
                     set.Invoke(session.Context.GetConfiguration(), new object[] { "pam_mpsv_ei_key", "klic-mzdy" });
                     Telvovio.Ehpn.Interface.PoskytnutiPrijmuResponse answer = exec.PoslatPoskytnutiPrijmu("00064581", "mzdy@urad.cz",
                         "<PoskytnutiPrijmu><Zamestnanec rc='8001011234'><Prijem mesic='2026-11'>41250</Prijem></Zamestnanec></PoskytnutiPrijmu>", "", "GINIS");
                     Assert.Equal("OK", answer.status);
                     // the register verified the message's signature and read the employer and the data
-                    Assert.Equal(new[] { "/mpsv/postIncome 00064581 PoskytnutiPrijmu" }, Printed());
+                    Assert.Equal(new[] { "/mpsv/postIncome 401 API_KEY", "/mpsv/postIncome 00064581 PoskytnutiPrijmu" }, Printed());
                 }
             }
             finally

@@ -14,11 +14,11 @@
 // verifies is answered <Komunikace><Potvrzeni IdPodani Davka/></Komunikace> (Davka: its first data element), any other
 // with <Komunikace><Chyba/></Komunikace>. Printed as "<path> <IdPodani> <Davka>" or "<path> Chyba".
 // Under /mpsv/ it stands in for the MPSV income service: POST /mpsv/postIncome takes a GovTalk message (header
-// X-API-Key required, else 401) whose enveloped XML signature must verify (else 400) and answers
+// X-API-Key the key it was started with, --mpsv-key, else 401) whose enveloped XML signature must verify (else 400) and answers
 // <PoskytnutiPrijmuResponse><status>OK</status></PoskytnutiPrijmuResponse>; an error is an RFC 7807 problem as
 // XML. Printed as "<path> <Key of type ico> <root of the Body's data>" or "<path> <status> <code>".
 // With --vrep-port it also stands in for the VREP submission gateway (HTTPS on that port, see Vrep.cs).
-//   mono EhpnStandIn.exe --port N [--vrep-port M --vrep-pfx PATH]
+//   mono EhpnStandIn.exe --port N [--vrep-port M --vrep-pfx PATH] [--mpsv-key KEY]
 using System;
 using static SoapHost;
 using System.Collections.Generic;
@@ -34,12 +34,18 @@ namespace EhpnStandIn
 		private const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		private static readonly Dictionary<string, List<XmlElement>> s_Notices = new Dictionary<string, List<XmlElement>>();
 		private static int s_LastId = 5000;
+		private static string s_MpsvKey;
 
 		public static int Main(string[] args)
 		{
+			if (args.Length >= 2 && args[args.Length - 2] == "--mpsv-key")
+			{
+				s_MpsvKey = args[args.Length - 1];
+				Array.Resize(ref args, args.Length - 2);
+			}
 			if ((args.Length != 2 && args.Length != 6) || args[0] != "--port" || (args.Length == 6 && (args[2] != "--vrep-port" || args[4] != "--vrep-pfx")))
 			{
-				Console.Error.WriteLine("usage: EhpnStandIn.exe --port N [--vrep-port M --vrep-pfx PATH]");
+				Console.Error.WriteLine("usage: EhpnStandIn.exe --port N [--vrep-port M --vrep-pfx PATH] [--mpsv-key KEY]");
 				return 2;
 			}
 			if (args.Length == 6)
@@ -217,10 +223,10 @@ namespace EhpnStandIn
 				answer = Problem(404, "NOT_FOUND", "no service " + request.Url.AbsolutePath);
 				printed = "404 NOT_FOUND";
 			}
-			else if (string.IsNullOrEmpty(request.Headers["X-API-Key"]))
+			else if (s_MpsvKey == null || request.Headers["X-API-Key"] != s_MpsvKey)
 			{
 				status = 401;
-				answer = Problem(401, "API_KEY", "X-API-Key missing");
+				answer = Problem(401, "API_KEY", "X-API-Key missing or not issued");
 				printed = "401 API_KEY";
 			}
 			else
