@@ -38,7 +38,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         {
             int port = StandInProcess.FreePort();
             m_Url = "http://127.0.0.1:" + port + "/DS/";
-            m_Isds = StandInProcess.Start("IsdsStandIn.exe", $"--port {port}", "ISDS on", m_Printed);
+            m_Isds = StandInProcess.Start("IsdsStandIn.exe", $"--port {port} --user spisovka --password heslo", "ISDS on", m_Printed);
 
             var config = new XmlDocument();
             config.LoadXml("<aibSettings><authorization><ISDS><allowedUser userName='URAD\\spisovka' /></ISDS></authorization></aibSettings>");
@@ -78,12 +78,12 @@ namespace Telvovio.Ids2.WsProxy.Tests
             return service;
         }
 
-        private tStatus Send(string logonUserName, string recipient, out string dmID)
+        private tStatus Send(string logonUserName, string recipient, out string dmID, string password = "heslo")
         {
             string cookies = "";
             var envelope = new tMessageEnvelopeSub { dbIDRecipient = recipient, dmAnnotation = "Rozhodnutí" };
             var files = new[] { new tFilesArrayDmFile { dmFileDescr = "rozhodnuti.txt", dmMimeType = "text/plain", dmFileMetaType = "main", dmEncodedContent = new byte[] { 65, 66 } } };
-            return Service(logonUserName).MessageCreate("spisovka", "heslo", m_Url, null, IsdsAuthenticatonType.Basic, envelope, files, "cs", out dmID, ref cookies);
+            return Service(logonUserName).MessageCreate("spisovka", password, m_Url, null, IsdsAuthenticatonType.Basic, envelope, files, "cs", out dmID, ref cookies);
         }
 
         [Fact]
@@ -101,6 +101,17 @@ namespace Telvovio.Ids2.WsProxy.Tests
             status = Send("URAD\\spisovka", "", out dmID);
             Assert.Equal("1214", status.dmStatusCode);
             Assert.Null(dmID);
+        }
+
+        [Fact]
+        public void MessageCreate_PasswordTheSystemRefuses_FailsTheCall()
+        {
+            GException e = Assert.Throws<GException>(() => Send("URAD\\spisovka", "abc7def", out _, "jine"));
+
+            Assert.Equal(23800035, e.Code);
+            System.Threading.Thread.Sleep(200);
+            lock (m_Printed)
+                Assert.Empty(m_Printed);
         }
 
         [Fact]

@@ -1,9 +1,10 @@
 // Stand-in for the data-box system (ISDS web services dz/dx/df/DsManage), which cannot be had here. It listens
-// on 127.0.0.1 and answers the SOAP operations from the request: CreateMessage keeps the message (sender = the
-// Basic sign-in name, recipient = dmEnvelope/dbIDRecipient) and answers its new dmID with status 0000; a message
-// without a recipient gets status 1214 (no recipient); MessageEnvelopeDownload gives back a kept message's
-// envelope; any other operation, or a call without a sign-in, gets a SOAP fault. Each kept message is printed.
-//   mono IsdsStandIn.exe --port N
+// on 127.0.0.1 and wants the Basic sign-in of the data box's user it is given (else 401). It answers the SOAP
+// operations from the request: CreateMessage keeps the message (sender = the sign-in name, recipient =
+// dmEnvelope/dbIDRecipient) and answers its new dmID with status 0000; a message without a recipient gets status 1214
+// (no recipient); MessageEnvelopeDownload gives back a kept message's envelope; any other operation gets a SOAP
+// fault. Each kept message is printed.
+//   mono IsdsStandIn.exe --port N --user U --password P
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,16 +23,19 @@ namespace IsdsStandIn
 
 		public static int Main(string[] args)
 		{
-			return SoapHost.Run("IsdsStandIn.exe", "ISDS", args, Answer);
+			if (args.Length != 6 || args[0] != "--port" || args[2] != "--user" || args[4] != "--password")
+			{
+				Console.Error.WriteLine("usage: IsdsStandIn.exe --port N --user U --password P");
+				return 2;
+			}
+			return SoapHost.Serve("ISDS", int.Parse(args[1]), Answer, context => SoapHost.Refused(context, "ISDS", args[3], args[5]));
 		}
 
 		private static string SecurityElement(string text) => System.Security.SecurityElement.Escape(text);
 
 		private static string Answer(HttpListenerRequest request)
 		{
-			string authorization = request.Headers["Authorization"] ?? "";
-			if (!authorization.StartsWith("Basic "))
-				throw new InvalidOperationException("not signed in");
+			string authorization = request.Headers["Authorization"];
 			string sender = Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Substring(6))).Split(':')[0];
 			var envelope = new XmlDocument();
 			envelope.Load(request.InputStream);
