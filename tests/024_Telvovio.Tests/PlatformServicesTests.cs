@@ -62,9 +62,7 @@ namespace Telvovio.Tests {
         }
 
         [Fact]
-        public void OperatorAliases_AreOneOperator_AndJoinByTheirGroup() {
-            Assert.Equal(OperatorEnum.Equals, OperatorEnum.Equals);
-            Assert.Equal(OperatorEnum.EqualsOrLessThan, OperatorEnum.EqualsOrLessThan);
+        public void Operators_JoinByTheirGroup_AndNegate() {
             Assert.True(OperatorEnum.Equals < OperatorEnum.FlagAndOperator);
             Assert.True(OperatorEnum.Different >= OperatorEnum.FlagAndOperator);
             Assert.Equal(OperatorEnum.NotIn, GOperatorValueBase.NegateOperator(OperatorEnum.In));
