@@ -130,8 +130,6 @@ namespace Telvovio.Eko.Server.Tests
                 (GInt32)radek, (GString)ixpPok, (GString)vs);
         }
 
-        /// <summary>Eko's init lists the books of the organisation's unit and year in which the function place may work; a
-        /// cancelled book, another year and another organisation are left out.</summary>
         [Fact]
         public void VatRatesValidInAMonthAreReadThroughTheClient()
         {
@@ -146,6 +144,8 @@ namespace Telvovio.Eko.Server.Tests
             Assert.Equal("Snizena", row.S_DPH_txt.BaseValueTrimmed);
         }
 
+        /// <summary>Eko's init lists the books of the organisation's unit and year in which the function place may work; a
+        /// cancelled book, another year and another organisation are left out.</summary>
         [Fact]
         public void EkoInitListsTheFunctionsBooksOfTheOrganisationsYear()
         {

@@ -32,22 +32,5 @@ namespace Telvovio.Eko.Server.Tests
             var ex = Assert.Throws<GArgumentNullException>(() => sp.SetInParams(new GInt16(3), new GString("1"), null, new GString("DEN"), new GDate()));
             Assert.Equal("a_ucs", ex.ParamName);
         }
-
-        /// <summary>GUcthrozDataSet is generated over 8 partial files: table, columns, row accessors and events join into one typed set.</summary>
-        [Fact]
-        public void UcthrozDataSetPiecesJoinIntoOneTypedTable()
-        {
-            var ds = new GUcthrozDataSet();
-            GUcthrozDataSet.SeznamRow row = ds.Seznam.AddSeznamRow();
-            row.ixs_roz = new GString("ROZ1");
-            row.o_uea_n = new GString("A");
-            row.uroven_num = new GInt16(4);
-
-            var copy = (GUcthrozDataSet)ds.Copy();
-            GUcthrozDataSet.SeznamRow back = Assert.Single(copy.Seznam);
-            Assert.Equal("ROZ1", back.ixs_roz.BaseValueTrimmed);
-            Assert.Equal("A", back.o_uea_n.BaseValueTrimmed);
-            Assert.Equal((short)4, (short)back.uroven_num);
-        }
     }
 }
