@@ -99,6 +99,19 @@ namespace Telvovio.Esu.Interface.Tests
 		}
 
 		[Fact]
+		public void SubjectListOfTheRegisterTakesTheFilteredSubjectsTyped_AsTheDispatchReadsItsSender()
+		{
+			// as 057 GWflHp: the sender by its key, its name and address from the list's typed columns
+			SeznamExternichSubjektuDataSet.SeznamExternichSubjektuDataTable tab = new GVolajici(m_db).Server<GDetGinsesu>().SeznamExternichSubjektu(
+				true, new GString("PID000000007"), "", false, FavouriteCriteria.External,
+				new GFilter<ColGinsesu>(ColGinsesu.IXS_ESU, OperatorEnum.Equals, new GString("ESU000000002"))).SeznamExternichSubjektu;
+
+			Assert.Equal("Stavby Morava a.s.", Assert.Single(tab).nazev.BaseValueTrimmed);
+			Assert.Equal((short)42, tab[0].stat.Value);
+			Assert.True(tab[0].ulice.IsNull);
+		}
+
+		[Fact]
 		public void GdprHistoryIsWrittenForTheListedSubjectsOnly()
 		{
 			DataTable list = new DataTable();
