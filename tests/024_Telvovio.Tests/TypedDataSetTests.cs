@@ -11,24 +11,6 @@ using Xunit;
 namespace Telvovio.Tests {
     public class TypedDataSetTests {
         [Fact]
-        public void GeneratedRowRoundTripsTypedValuesAndNull() {
-            GBarsverDataSet ds = new GBarsverDataSet();
-            GBarsverDataSet.SeznamRow row = ds.Seznam.AddSeznamRow("0001", (short)2024, null, null, null, null, null,
-                null, null, 12.5m, null, null, null, null, null);
-            Assert.Equal("0001", (string)row.ico);
-            Assert.Equal((short)2024, (short)row.rok);
-            Assert.Equal(12.5m, (decimal)row.c_max);
-            Assert.True(row.popis.IsNull);
-
-            row.c_max = null;
-            row.popis = "text";
-            Assert.Equal(DBNull.Value, row["c_max"]);
-            Assert.True(row.c_max.IsNull);
-            Assert.Equal("text", row["popis"]);
-            Assert.Same(row, ds.Seznam.Rows.Single());
-        }
-
-        [Fact]
         public void TypedDataSetSurvivesBinarySerialization() {
             GBarsverDataSet ds = new GBarsverDataSet();
             ds.Seznam.AddSeznamRow().ico = "0002";

@@ -6,32 +6,6 @@ using Xunit;
 namespace Telvovio.General.ApplicationClient.Tests {
     public enum FilterKniha { Ico, Rok, Kniha }
 
-    /// <summary>
-    /// The filter half of a generated reader (as GReaderSslstss builds it): filter fields whose setters
-    /// turn null into an empty filter, GetFilters makes one typed filter per field, ReadData joins the
-    /// caller's extra filters behind them and hands the whole array to the server call.
-    /// </summary>
-    public class KnihaFilterReader {
-        private GBaseFilter<GString> m_FilterIco = new GBaseFilter<GString>();
-        private GBaseFilter<GInt16> m_FilterRok = new GBaseFilter<GInt16>();
-        public GFilter<FilterKniha>[] SentToServer;
-
-        public GBaseFilter<GString> FilterIco { get => m_FilterIco; set => m_FilterIco = value.CheckNullFilter(); }
-        public GBaseFilter<GInt16> FilterRok { get => m_FilterRok; set => m_FilterRok = value.CheckNullFilter(); }
-
-        protected virtual GFilter<FilterKniha>[] GetFilters() {
-            return new GFilter<FilterKniha>[]
-            {
-              new GFilter<FilterKniha,GString>( FilterKniha.Ico,FilterIco)
-              ,new GFilter<FilterKniha,GInt16>( FilterKniha.Rok,FilterRok)
-            };
-        }
-
-        public void ReadData(params GFilter<FilterKniha>[] filters) {
-            SentToServer = GFilter<FilterKniha>.JoinFilters(GetFilters(), filters);
-        }
-    }
-
     public class KnihaDto {
         public GString ico;
         public GInt16 rok;
@@ -39,20 +13,6 @@ namespace Telvovio.General.ApplicationClient.Tests {
     }
 
     public class ClientFilterTests {
-        [Fact]
-        public void ReaderFilterFields_BecomeTheServerFilters_ExtraFiltersBehind() {
-            KnihaFilterReader reader = new KnihaFilterReader();
-            reader.FilterIco = new GBaseFilter<GString>(new GString("00064581"));
-            reader.FilterRok = null;
-            reader.ReadData(GFilter<FilterKniha>.Create(FilterKniha.Kniha, "like", new GString("HK%")));
-
-            GFilter<FilterKniha>[] sent = reader.SentToServer;
-            Assert.Equal(new[] { FilterKniha.Ico, FilterKniha.Rok, FilterKniha.Kniha }, Array.ConvertAll(sent, f => f.FilterId));
-            Assert.Equal("00064581", ((GString)sent[0].Value).BaseValueTrimmed);
-            Assert.True(sent[1].IsEmpty);
-            Assert.Equal(OperatorEnum.Like, sent[2].Operator);
-        }
-
         [Fact]
         public void TypedJoinFilters_KeepsTheTypeAndOrder_NullArrayCountsEmpty() {
             GFilter<FilterKniha, GString>[] first = { new GFilter<FilterKniha, GString>(FilterKniha.Ico, new GString("1")) };

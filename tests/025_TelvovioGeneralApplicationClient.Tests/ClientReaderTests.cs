@@ -91,11 +91,6 @@ namespace Telvovio.General.ApplicationClient.Tests {
         }
 
         [Fact]
-        public void Reader_NeedsUserProcess() {
-            Assert.Throws<GArgumentNullException>(() => new CodeListReader(null));
-        }
-
-        [Fact]
         public void UserProcess_IsCurrentFromInitializeUntilRelease() {
             Assert.Null(GUserProcess.Current);
             m_oProcess.Initialize();

@@ -70,7 +70,6 @@ namespace Telvovio.General.ApplicationClient.Tests {
             GInitialSequenceResult result = Run(-1, new Dictionary<string, string>());
 
             Assert.Equal(InitialSequenceResult.NeedMoreInfo, result.Code);
-            Assert.Equal(InitialSequenceResult.NeedMoreInfo, result.Code);
             Assert.Equal("GAdmSystemTestStep", result.Sender);
             Assert.Empty(m_Process.Steps);
             Assert.Empty(FirstInitializer.Runs);

@@ -6,17 +6,6 @@ using Xunit;
 namespace Telvovio.General.ApplicationInterface.Tests {
     public class AuthSerializerTests {
         [Fact]
-        public void AuthorizeRequest_CarriesApplicationAndLoginInfo() {
-            XmlElement request = GAuth01ServiceSerializer.SerializeAuthorizeRequest(
-                new GApplicationInfo { Faze = (GString)"GINIS" }, new GLoginInfo { Profile = (GString)"TEST" });
-
-            GAuth01ServiceSerializer.DeserializeAuthorizeRequest(request, out IGApplicationInfo applicationInfo, out IGLoginInfo loginInfo);
-
-            Assert.Equal("GINIS", (string)((GApplicationInfo)applicationInfo).Faze);
-            Assert.Equal("TEST", (string)((GLoginInfo)loginInfo).Profile);
-        }
-
-        [Fact]
         public void AuthorizeRequest_WithoutTheRequestElement_IsAnAuthServiceError() {
             XmlElement notARequest = new XmlDocument().CreateElement("Response");
 

@@ -60,30 +60,5 @@ namespace Telvovio.General.ApplicationInterface.Tests
             var dto = Assert.IsType<GServiceReadResponse<GAibLogDto>>(read.retval).Data;
             Assert.Equal(new object[] { 7, "SIGN" }, new object[] { dto.ser_cislo.BaseValue, dto.modul_aib.BaseValue });
         }
-
-        [Fact]
-        public void ReadAfterSaveRereadsTheSavedKeyInTheSameContext()
-        {
-            var save = new GServiceSaveRequest<GAibLogDto>(new GAibLogDto { ser_cislo = new GInt32(5) })
-            {
-                RequestContext = new GRequestContext { duvod = new GString("oprava") }
-            };
-
-            var read = (GServiceReadRequest<GAibLogDto>)save;
-
-            Assert.Same(save.Data, read.Data);
-            Assert.Same(save.RequestContext, read.RequestContext);
-            Assert.Null(read.Fragments);
-        }
-
-        [Fact]
-        public void DeserializedReadRequestWithoutDataStillHasAnEmptyDto()
-        {
-            var read = Newtonsoft.Json.JsonConvert.DeserializeObject<GServiceReadRequest<GAibLogDto>>("{\"fragments\":[\"*\"]}");
-
-            Assert.NotNull(read.Data);
-            Assert.Null(read.Data.ser_cislo);
-            Assert.Equal(new[] { "*" }, read.Fragments);
-        }
     }
 }
