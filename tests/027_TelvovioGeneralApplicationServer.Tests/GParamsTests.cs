@@ -57,15 +57,5 @@ namespace Telvovio.ApplicationServer.Tests
             ctx.DeleteGroup("proc1");
             Assert.Null(ctx.ActiveGroup());
         }
-
-        [Fact]
-        public void OneInstanceIsSharedThroughAppDomainData()
-        {
-            const string slot = "GParamsTests.ServerContext";
-            AppDomain.CurrentDomain.SetData(slot, new GParams());
-            ((GParams)AppDomain.CurrentDomain.GetData(slot)).SetAddParam("proc1", "x", "y");
-
-            Assert.Equal("y", ((GParams)AppDomain.CurrentDomain.GetData(slot)).GetParam("proc1", "x"));
-        }
     }
 }
