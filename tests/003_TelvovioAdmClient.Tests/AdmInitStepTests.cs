@@ -12,7 +12,7 @@ using Telvovio.General.ApplicationInterface;
 using Xunit;
 
 namespace Telvovio.Adm.Client.Tests {
-    /// <summary>An interface as a table of answers by member name (027's GServerContext and GConfiguration are not built yet).</summary>
+    /// <summary>An interface as a table of answers by member name.</summary>
     public class TableProxy : RealProxy {
         public readonly Dictionary<string, object> Answers = new Dictionary<string, object>();
         public readonly List<string> Calls = new List<string>();

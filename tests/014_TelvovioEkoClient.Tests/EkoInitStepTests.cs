@@ -9,7 +9,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Telvovio.Eko.Client.Tests {
-    /// <summary>The session's server context as a table of named objects (027's GServerContext is not built yet).</summary>
+    /// <summary>The session's server context as a table of named objects.</summary>
     public class TableServerContext : System.Runtime.Remoting.Proxies.RealProxy {
         public readonly Dictionary<string, object> Objects = new Dictionary<string, object>();
         public TableServerContext() : base(typeof(IGServerContext)) { }

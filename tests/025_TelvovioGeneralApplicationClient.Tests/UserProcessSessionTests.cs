@@ -27,8 +27,8 @@ namespace Telvovio.General.ApplicationClient.Tests {
     }
 
     /// <summary>
-    /// The server context of the session as a table of named objects (027's GServerContext is not
-    /// built yet): GetObject/ReplaceObject, and its Xxx properties read the object named Xxx.
+    /// The server context of the session as a table of named objects: GetObject/ReplaceObject, and its
+    /// Xxx properties read the object named Xxx.
     /// </summary>
     public class TableServerContext : System.Runtime.Remoting.Proxies.RealProxy {
         public readonly Dictionary<string, object> Objects = new Dictionary<string, object>();
