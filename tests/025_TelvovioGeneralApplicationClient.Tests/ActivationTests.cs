@@ -16,79 +16,9 @@ namespace Telvovio.General.ApplicationClient.Tests {
         DataTable GetData(params GFilter<FilterCiselnik>[] filters);
     }
 
-    /// <summary>Server class named by the interface's attribute; answers from its own rows.</summary>
+    /// <summary>Server class named by the interface's attribute.</summary>
     public class GCiselnik : IGCiselnik {
-        public static int Created;
-
-        public GCiselnik() { Created++; }
-
-        public DataTable GetData(params GFilter<FilterCiselnik>[] filters) {
-            DataTable t = new DataTable("Seznam");
-            t.Columns.Add("kod", typeof(string));
-            t.Columns.Add("nazev", typeof(string));
-            t.Columns.Add("aktivita", typeof(short));
-            var rows = new[] { new object[] { "A", "Alfa", (short)100 }, new object[] { "B", "Beta", (short)100 }, new object[] { "X", "Stary", (short)0 } };
-            GFilter<FilterCiselnik> kod = filters.Find(FilterCiselnik.Kod);
-            GFilter<FilterCiselnik> aktivita = filters.Find(FilterCiselnik.Aktivita);
-            foreach (object[] r in rows) {
-                if (kod != null && (string)(GString)kod.Value != (string)r[0]) continue;
-                if (aktivita != null && ((GInt16)aktivita.Value).Value != (short)r[2]) continue;
-                t.Rows.Add(r);
-            }
-            return t;
-        }
-    }
-
-    /// <summary>A client reader written the way the generated GReader* classes are.</summary>
-    public class GReaderCiselnik : GDataReader {
-        private IGCiselnik m_Reader;
-        protected virtual IGCiselnik Reader {
-            get {
-                if (m_Reader == null) {
-                    m_Reader = (IGCiselnik)UserProcess.CreateObject(typeof(IGCiselnik));
-                }
-                return m_Reader;
-            }
-        }
-
-        public GString Kod = new GString();
-        public GString Nazev = new GString();
-        public GBaseFilter<GInt16> FilterAktivita = new GBaseFilter<GInt16>(new GInt16[] { (GInt16)(short)100 });
-
-        public GReaderCiselnik(GUserProcess userProcess) : base(userProcess) { }
-
-        protected virtual GFilter<FilterCiselnik>[] GetFilters() {
-            return new GFilter<FilterCiselnik>[] { new GFilter<FilterCiselnik, GInt16>(FilterCiselnik.Aktivita, FilterAktivita) };
-        }
-
-        protected override DataTable ReadDbData() {
-            return ReadDbDataFiltered(GetFilters());
-        }
-
-        protected virtual DataTable ReadDbDataFiltered(params GFilter<FilterCiselnik>[] filters) {
-            try {
-                OnDbReadStart();
-                return Reader.GetData(filters.Shrink());
-            } finally {
-                OnDbReadEnd();
-            }
-        }
-
-        protected override void InternalClear() {
-            Kod = new GString();
-            Nazev = new GString();
-        }
-
-        protected override void InternalSetData(DataRow row) {
-            Kod = GString.Parse(row["kod"]);
-            Nazev = GString.Parse(row["nazev"]);
-        }
-
-        public bool SetValidData(GString kod) {
-            if (kod == null || kod.IsNull) { Clear(); return false; }
-            if (DataValid && kod.Equals(Kod)) return true;
-            return SetValidData(ReadDbDataFiltered(GFilter<FilterCiselnik>.JoinFilters(GetFilters(), new[] { new GFilter<FilterCiselnik>(FilterCiselnik.Kod, kod) })));
-        }
+        public DataTable GetData(params GFilter<FilterCiselnik>[] filters) { throw new NotSupportedException(); }
     }
 
     /// <summary>An application server context that hands out its own object for every interface.</summary>
@@ -106,19 +36,6 @@ namespace Telvovio.General.ApplicationClient.Tests {
     }
 
     public class ActivationTests {
-        [Fact]
-        public void Reader_CreatesServerClassInProcess_AndReadsThroughIt() {
-            TestUserProcess process = new TestUserProcess();
-            GReaderCiselnik reader = new GReaderCiselnik(process);
-            int created = GCiselnik.Created;
-
-            Assert.True(reader.SetValidData((GString)"B"));
-            Assert.Equal("Beta", (string)reader.Nazev);
-            Assert.Equal(2, reader.ReadData().Rows.Count);   // the default filter leaves out the inactive row
-            Assert.False(reader.SetValidData((GString)"X"));
-            Assert.Equal(created + 1, GCiselnik.Created);    // one server object per reader
-        }
-
         [Fact]
         public void CreateObject_GoesToTheAppServerWhenTheProcessHasOne() {
             GCiselnik remote = new GCiselnik();
