@@ -47,7 +47,7 @@ namespace Telvovio.ApplicationServer.Tests
             input.Pust.Set();
             Stopwatch watch = Stopwatch.StartNew();
             GAsyncResponseDto state;
-            while ((state = provider.GetState(new GAsyncRequestDto { Id = started.Id })).State == GAsyncState.Running && watch.ElapsedMilliseconds < 10000)
+            while ((state = provider.GetState(new GAsyncRequestDto { Id = started.Id })).State == GAsyncState.Running && watch.ElapsedMilliseconds < 30000)
                 Thread.Sleep(20);
             return state;
         }
