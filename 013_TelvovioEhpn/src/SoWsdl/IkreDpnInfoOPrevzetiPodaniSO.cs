@@ -6,7 +6,7 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnInfoOPrevzetiPodaniSO
     using System.Xml;
     using System.Xml.Serialization;
 
-    // Service IkreDpnInfoOPrevzetiPodaniSO of the ČSSZ eNeschopenka (IKRE) B2B interface. Its WSDL and schemas are not in the code:
+    // Service IkreDpnInfoOPrevzetiPodaniSO of the ČSSZ eNeschopenka (IKRE) B2B interface. Its WSDL is not in the code (schema: 013 Server/Xsd, exported from these classes):
     // the request's header carries the client, the rest of the messages passes through as elements.
 
     /// <summary>Binding služby (rozhraní web služby AIB).</summary>
@@ -24,18 +24,12 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnInfoOPrevzetiPodaniSO
     public partial class IkreDpnInfoOPrevzetiPodaniSOType
     {
         public IkreDpnPozadavekHlavickaType PozadavekHlavicka;
-
-        [XmlAnyElement]
-        public XmlElement[] Any;
     }
 
     [XmlType(Namespace = "urn:cz:isvs:cssz:schemas:IkreDpnInfoOPrevzetiPodaniSO:v1")]
     public partial class IkreDpnPozadavekHlavickaType
     {
         public KlientInfoType KlientInfo;
-
-        [XmlAnyElement]
-        public XmlElement[] Any;
     }
 
     [XmlType(Namespace = "urn:cz:isvs:cssz:schemas:IkreDpnInfoOPrevzetiPodaniSO:v1")]
@@ -43,9 +37,6 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnInfoOPrevzetiPodaniSO
     {
         /// <summary>Identifikace klienta (OVM); AIB podle ní vybírá certifikát technického uživatele.</summary>
         public string KlientId;
-
-        [XmlAnyElement]
-        public XmlElement[] Any;
     }
 
     [XmlType(Namespace = "urn:cz:isvs:cssz:schemas:IkreDpnInfoOPrevzetiPodaniSO:v1")]

@@ -6,7 +6,7 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnInfoOUkonceniDpnSO
     using System.Xml;
     using System.Xml.Serialization;
 
-    // Service IkreDpnInfoOUkonceniDpnSO of the ČSSZ eNeschopenka (IKRE) B2B interface. Its WSDL and schemas are not in the code:
+    // Service IkreDpnInfoOUkonceniDpnSO of the ČSSZ eNeschopenka (IKRE) B2B interface. Its WSDL is not in the code (schema: 013 Server/Xsd, exported from these classes):
     // the request's header carries the client, the rest of the messages passes through as elements.
 
     /// <summary>Binding služby (rozhraní web služby AIB).</summary>

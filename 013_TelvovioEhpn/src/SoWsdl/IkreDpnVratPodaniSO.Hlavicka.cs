@@ -5,7 +5,7 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO
     using System.Xml.Serialization;
 
     // The request header's members (client, organisation, request info) and the request data (administrator, paging) and the answer's application status, as GEhpnKomunikator fills and
-    // reads them; the schemas are not in the code. Codes chosen: SpravcePojisteniType 1-4 (the bodies of social
+    // reads them; 013's schemas (Server/Xsd) are exported from these classes; the passed-through elements (Any) stand last, after the named ones. Codes chosen: SpravcePojisteniType 1-4 (the bodies of social
     // security: KlientId SO102-SO105), TypKlientaType, KanalIdType, AplikacniStatusKodType.
 
     public partial class IkreDpnPozadavekHlavickaType
@@ -13,6 +13,9 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO
         public string KodSluzby;
 
         public PozadavekInfoType PozadavekInfo;
+
+        [XmlAnyElement]
+        public System.Xml.XmlElement[] Any;
     }
 
     public partial class KlientInfoType
@@ -20,6 +23,9 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO
         public KlientInfoTypeOrganizaceInfo OrganizaceInfo;
 
         public TypKlientaType TypKlienta;
+
+        [XmlAnyElement]
+        public System.Xml.XmlElement[] Any;
     }
 
     [XmlType(Namespace = "urn:cz:isvs:cssz:schemas:IkreDpnVratPodaniSO:v1")]
@@ -70,6 +76,9 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO
         public string verzeSluzby;
 
         public IkrDpnVratPodaniSOVstupDataType PozadavekData;
+
+        [XmlAnyElement]
+        public System.Xml.XmlElement[] Any;
     }
 
     [XmlType(Namespace = "urn:cz:isvs:cssz:schemas:IkreDpnVratPodaniSO:v1")]
@@ -101,6 +110,9 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO
     public partial class IkreDpnVratPodaniSOOdpovedType
     {
         public AplikacniStatusType AplikacniStatus;
+
+        [XmlAnyElement]
+        public System.Xml.XmlElement[] Any;
     }
 
     /// <summary>Aplikační stav odpovědi: kód výsledku a jeho podrobnosti.</summary>

@@ -6,7 +6,7 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO
     using System.Xml;
     using System.Xml.Serialization;
 
-    // Service IkreDpnVratPodaniSO of the ČSSZ eNeschopenka (IKRE) B2B interface. Its WSDL and schemas are not in the code:
+    // Service IkreDpnVratPodaniSO of the ČSSZ eNeschopenka (IKRE) B2B interface. Its WSDL is not in the code (schema: 013 Server/Xsd, exported from these classes):
     // the request's header carries the client, the rest of the messages passes through as elements.
 
     /// <summary>Binding služby (rozhraní web služby AIB).</summary>
@@ -24,18 +24,12 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO
     public partial class IkreDpnVratPodaniSOType
     {
         public IkreDpnPozadavekHlavickaType PozadavekHlavicka;
-
-        [XmlAnyElement]
-        public XmlElement[] Any;
     }
 
     [XmlType(Namespace = "urn:cz:isvs:cssz:schemas:IkreDpnVratPodaniSO:v1")]
     public partial class IkreDpnPozadavekHlavickaType
     {
         public KlientInfoType KlientInfo;
-
-        [XmlAnyElement]
-        public XmlElement[] Any;
     }
 
     [XmlType(Namespace = "urn:cz:isvs:cssz:schemas:IkreDpnVratPodaniSO:v1")]
@@ -43,17 +37,12 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO
     {
         /// <summary>Identifikace klienta (OVM); AIB podle ní vybírá certifikát technického uživatele.</summary>
         public string KlientId;
-
-        [XmlAnyElement]
-        public XmlElement[] Any;
     }
 
     [XmlType(Namespace = "urn:cz:isvs:cssz:schemas:IkreDpnVratPodaniSO:v1")]
     [XmlRoot("IkreDpnVratPodaniSOOdpoved", Namespace = "urn:cz:isvs:cssz:schemas:IkreDpnVratPodaniSO:v1")]
     public partial class IkreDpnVratPodaniSOOdpovedType
     {
-        [XmlAnyElement]
-        public XmlElement[] Any;
     }
 }
 #pragma warning restore 1591

@@ -3,7 +3,7 @@
 // answer <Service>Odpoved in the same namespace): IkreDpnInfoOUkonceniDpnSO takes a notice of the end of a sick
 // leave (DPN) with its CisloRozhodnuti and keeps it, under a new PodaniId, for the client (PozadavekHlavicka/
 // KlientInfo/KlientId) that sent it; IkreDpnVratPodaniSO gives the client's kept notices back as Podani elements
-// (PodaniId and the notice's data). A message without a KlientId, a notice without CisloRozhodnuti or another
+// (PodaniId and the notice's data) after its AplikacniStatus (VysledekKod IkreVykonanoBezChybOznameni). A message without a KlientId, a notice without CisloRozhodnuti or another
 // service gets a SOAP fault. Each call is printed as "<path> <service> <KlientId> <PodaniId or count>".
 // Under /adis/ it stands in for the ADIS portal (EPO): POST /adis/podani takes a filing signed as PKCS#7 (the
 // signature is checked), keeps it and answers <Odpoved><Potvrzeni ID_Predani Heslo/></Odpoved>; GET /adis/stav?C=&H=
@@ -95,6 +95,8 @@ namespace EhpnStandIn
 					printed = id;
 					break;
 				case "IkreDpnVratPodaniSO":
+					root.AppendChild(answer.CreateElement("AplikacniStatus", message.NamespaceURI))
+						.AppendChild(answer.CreateElement("VysledekKod", message.NamespaceURI)).InnerText = "IkreVykonanoBezChybOznameni";
 					foreach (XmlElement podani in kept)
 					{
 						XmlElement copy = answer.CreateElement("Podani", message.NamespaceURI);

@@ -3,7 +3,7 @@ namespace Telvovio.Ehpn.Interface.DZDPN20V2
     using System.Xml;
     using System.Xml.Serialization;
 
-    // Messages DZDPN 2.0 (VREP, http://schemas.cssz.cz/nem/DZDPN20): their schema is not in the code, so the
+    // Messages DZDPN 2.0 (VREP, http://schemas.cssz.cz/nem/DZDPN20): schema DZDPN20-V2.xsd (Server/Xsd) is exported from these classes; the
     // message passes through with its version and its elements as they are.
 
     [XmlRoot("DZDPN", Namespace = "http://schemas.cssz.cz/nem/DZDPN20")]

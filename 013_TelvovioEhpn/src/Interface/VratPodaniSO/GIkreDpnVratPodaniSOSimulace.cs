@@ -3,13 +3,13 @@ using Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO;
 namespace Telvovio.Ehpn.Interface.VratPodaniSO
 {
     /// <summary>
-    /// Simulated answer of IkreDpnVratPodaniSO (test mode Status of the server): an answer without data.
+    /// Simulated answer of IkreDpnVratPodaniSO (test mode Status of the server): an answer without data, done without errors.
     /// </summary>
     public static class GIkreDpnVratPodaniSOSimulace
     {
         public static IkreDpnVratPodaniSOOdpovedType _objOdpoved_RES()
         {
-            return new IkreDpnVratPodaniSOOdpovedType { Any = new System.Xml.XmlElement[0] };
+            return new IkreDpnVratPodaniSOOdpovedType { AplikacniStatus = new AplikacniStatusType { VysledekKod = AplikacniStatusKodType.IkreVykonanoBezChybOznameni }, Any = new System.Xml.XmlElement[0] };
         }
     }
 }
