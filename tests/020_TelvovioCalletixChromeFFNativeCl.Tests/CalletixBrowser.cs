@@ -94,6 +94,16 @@ namespace Telvovio.Calletix.Tests
             return AddPersonalCertificate(result, rsaKey) ? result : null;
         }
 
+        /// <summary>The certificate (without its key) as a root of the user's store: trusted by X509Chain here and in the
+        /// stand-ins started from here (the same XDG_CONFIG_HOME), as the verification stand-ins want a signer.</summary>
+        public static void AddRootCertificate(X509Certificate2 cert)
+        {
+            X509Store root = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+            root.Open(OpenFlags.ReadWrite);
+            root.Add(new X509Certificate2(cert.RawData));
+            root.Close();
+        }
+
         /// <summary>The certificate with its private key in the user's personal store; false when Mono's store does not load the key.</summary>
         public static bool AddPersonalCertificate(X509Certificate2 result, RSAParameters rsaKey)
         {

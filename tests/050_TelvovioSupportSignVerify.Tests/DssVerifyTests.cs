@@ -31,10 +31,7 @@ namespace Telvovio.Support.SignVerify.Tests
                 Assert.Equal(GSignatureVerificationStatus.Error, signature.VerificationStatus);
                 Assert.Contains("trusted root", signature.VerificationError);
 
-                var root = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
-                root.Open(OpenFlags.ReadWrite);
-                root.Add(new X509Certificate2(cert.RawData));
-                root.Close();
+                CalletixBrowser.AddRootCertificate(cert);
                 signature = (GSignatureVerificationInfo)Assert.Single(verify.VerifyDoc(p7m, "smlouva.txt.p7m", null).Signatures);
                 Assert.Equal(GSignatureVerificationStatus.OK, signature.VerificationStatus);
                 Assert.Equal(SignatureVerifyPluginType.DSS, signature.VerificationPlugin);

@@ -29,7 +29,7 @@ namespace Telvovio.Support.SignVerify.Tests
         }
 
         [Fact]
-        public void SecuSignValidate_SignedFileValid_ChangedFileInvalid_NoServiceRefused()
+        public void SecuSignValidate_UntrustedSignerIndeterminate_SignedFileValid_ChangedFileInvalid_NoServiceRefused()
         {
             X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=STA signer dss18");
             byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
@@ -39,7 +39,14 @@ namespace Telvovio.Support.SignVerify.Tests
             try
             {
                 string url = "http://127.0.0.1:" + port + "/";
+                // a signer this machine does not trust: the service's missing chain
                 GSignatureVerifyResultDto signature = Assert.Single(VerifyTrusted(p7m, "smlouva.txt.p7m", url).Signatures);
+                Assert.Equal(GSignatureVerificationStatus.IndeterminateWithInsufficientTechReqs, signature.VerificationStatus);
+                Assert.False(signature.SignatureValid);
+                Assert.Contains("trusted root", signature.VerificationError);
+
+                CalletixBrowser.AddRootCertificate(cert);
+                signature = Assert.Single(VerifyTrusted(p7m, "smlouva.txt.p7m", url).Signatures);
                 Assert.Equal(GSignatureVerificationStatus.OK, signature.VerificationStatus);
                 Assert.True(signature.SignatureValid);
                 Assert.Equal(SignatureVerifyPluginType.SecuSignValidateWs, signature.VerificationPlugin);

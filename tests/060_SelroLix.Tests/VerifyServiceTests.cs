@@ -54,7 +54,7 @@ namespace SelroLix.Tests
         }
 
         [Fact]
-        public void SignedDocument_VerifiesAtTheService_ChangedOneFails_NonCmsSignatureRefused()
+        public void SignedDocument_VerifiesAtTheService_UntrustedSignerUndecided_ChangedOneFails_NonCmsSignatureRefused()
         {
             byte[] sealPfx = NewPfx("CN=Verify seal sl17");
             string sealFile = Path.Combine(m_Dir, "seal.pfx");
@@ -78,13 +78,18 @@ namespace SelroLix.Tests
                     // the protocol's seal is no root of this user yet: the protocol is refused (108)
                     GException untrusted = Assert.Throws<GException>(() => Verify(port, p7m, "smlouva.txt.p7m"));
                     Assert.Equal(108, Assert.IsType<MimeLix>(untrusted.InnerException).ErrorCode);
-                    Assert.Equal("CADES TOTAL_PASSED", service.StandardOutput.ReadLine());
-                    X509Store root = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
-                    root.Open(OpenFlags.ReadWrite);
-                    root.Add(new X509Certificate2(new X509Certificate2(sealPfx, "sl17").RawData));
-                    root.Close();
+                    Assert.Equal("CADES INDETERMINATE", service.StandardOutput.ReadLine());
+                    CalletixBrowser.AddRootCertificate(new X509Certificate2(sealPfx, "sl17"));
 
+                    // the signer is no root of this user: undecided, for the service's missing chain
                     GSignatureVerifyResultDto signature = Assert.Single(Verify(port, p7m, "smlouva.txt.p7m").Signatures);
+                    Assert.Null(signature.SignatureValid);
+                    Assert.Equal(GSignatureVerificationStatus.Neurceno, signature.VerificationStatus);
+                    Assert.Equal("NO_CERTIFICATE_CHAIN_FOUND", signature.Reason);
+                    Assert.Equal("CADES INDETERMINATE", service.StandardOutput.ReadLine());
+                    CalletixBrowser.AddRootCertificate(signer.Certificate);
+
+                    signature = Assert.Single(Verify(port, p7m, "smlouva.txt.p7m").Signatures);
                     Assert.True(signature.SignatureValid);
                     Assert.Equal("CN=Signer sl17", signature.Name);
                     Assert.Equal("CADES TOTAL_PASSED", service.StandardOutput.ReadLine());

@@ -2,7 +2,7 @@
 // which cannot be had here. It listens on 127.0.0.1 (mono DssStandIn.exe --port N; the loop is SoapHost.cs) and answers
 // validateSignature: the signed document of the request (signedDocument/bytes, name) is told by its content (a PDF, an
 // ASiC zip, an XML document, else a CMS with its content inside) and its signatures are verified locally
-// (LocalSignatures.cs: signature value and content digest), the signer's chain built on this machine's trusted roots (no EU
+// (LocalSignatures.cs: signature value and content digest, the signer's chain built on this machine's trusted roots; no EU
 // trust list, no revocation, no time-stamps; an untrusted chain is INDETERMINATE/NO_CERTIFICATE_CHAIN_FOUND). The answer
 // holds the simple report (per signature its Id, format, signer as the certificate chain's qualified name, indication,
 // subindication, errors, the claimed signing time and the best signature time, here the validation time) and the
@@ -43,13 +43,7 @@ namespace DssStandIn
 			string kind = LocalSignatures.Kind(bytes);
 			string format = kind == "PDF" ? "PAdES" : kind == "XML" ? "XAdES" : "CAdES";
 			Func<string, string, X509Certificate2, DateTime?, XElement> entry = (indication, sub, signer, signingTime) =>
-			{
-				if (indication == "TOTAL_PASSED" && !Trusted(signer))
-				{
-					indication = "INDETERMINATE";
-					sub = "NO_CERTIFICATE_CHAIN_FOUND";
-				}
-				return new XElement(Simple + "Signature", new XAttribute("SignatureFormat", format + "-BASELINE-B"),
+				new XElement(Simple + "Signature", new XAttribute("SignatureFormat", format + "-BASELINE-B"),
 					new XElement(Simple + "CertificateChain", signer == null ? null : new XElement(Simple + "Certificate",
 						new XElement(Simple + "id", "C-" + signer.Thumbprint), new XElement(Simple + "qualifiedName", signer.GetNameInfo(X509NameType.SimpleName, false)))),
 					new XElement(Simple + "Indication", indication),
@@ -59,7 +53,6 @@ namespace DssStandIn
 						: "The signature value does not verify with the signer's key."),
 					signingTime == null ? null : new XElement(Simple + "SigningTime", XmlConvert.ToString(signingTime.Value.ToUniversalTime(), XmlDateTimeSerializationMode.Utc)),
 					new XElement(Simple + "BestSignatureTime", XmlConvert.ToString(now, XmlDateTimeSerializationMode.Utc)));
-			};
 			var signatures = LocalSignatures.Of(bytes, entry);
 			for (int i = 0; i < signatures.Count; i++)
 				signatures[i].Add(new XAttribute("Id", "S-" + (i + 1)));
@@ -69,16 +62,6 @@ namespace DssStandIn
 				new XElement(Simple + "SimpleReport", signatures),
 				new XElement(Detailed + "DetailedReport", signatures.Select(s => new XElement(Detailed + "Signature", new XAttribute("Id", s.Attribute("Id").Value))))))
 				.ToString(SaveOptions.DisableFormatting);
-		}
-
-		// the signer's chain reaches a root this machine trusts (revocation is not asked)
-		private static bool Trusted(X509Certificate2 signer)
-		{
-			using (var chain = new X509Chain())
-			{
-				chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
-				return signer != null && chain.Build(signer);
-			}
 		}
 	}
 }

@@ -3,9 +3,10 @@
 // --port N --user U --password P; the loop is SoapHost.cs; a call without that Basic sign-in gets 401) and answers
 // Validate: the file (and an external signature, then a CMS over the file) is told by its content (a PDF, an ASiC zip,
 // an XML document, else a CMS with its content inside) and its signatures are verified locally (LocalSignatures.cs:
-// signature value and content digest; no trust list, no revocation, no time-stamps). The answer is code 0 with the XML
-// report (DocInfo in the shape of 050's S602/S602Responses.cs: the document's type, per signature its status VALID,
-// INVALID_HASH_FAILURE or INVALID_SIG_CRYPTO_FAILURE, the signer's certificate, the claimed signing time and the
+// signature value, content digest, the signer's chain to a root this machine trusts; no trust list, no revocation, no
+// time-stamps). The answer is code 0 with the XML report (DocInfo in the shape of 050's S602/S602Responses.cs: the
+// document's type, per signature its status VALID, INVALID_HASH_FAILURE, INVALID_SIG_CRYPTO_FAILURE or (an untrusted
+// signer) INDETERMINATE_NO_CERTIFICATE_CHAIN_FOUND, the signer's certificate, the claimed signing time and the
 // decisive moment: the validation time asked, else the claimed time when the properties allow it, else now), or code 18
 // when the file holds no signature. A file that cannot be read gets a SOAP fault. Each request is printed as
 // "<filename> <statuses>".
@@ -56,8 +57,9 @@ namespace SecuSignStandIn
 				DateTime moment = asked > DateTime.MinValue ? asked : claimedTime && signingTime != null ? signingTime.Value.ToUniversalTime() : now;
 				string source = asked > DateTime.MinValue ? "CUSTOM_VALIDATION_DATE" : claimedTime && signingTime != null ? "CLAIMED_TIME" : "VALIDATION_DATE";
 				return new XElement("SigInfo",
-					new XElement("status", sub == null ? "VALID" : "INVALID_" + sub),
+					new XElement("status", sub == null ? "VALID" : (indication == "INDETERMINATE" ? "INDETERMINATE_" : "INVALID_") + sub),
 					sub == null ? null : new XElement("message", sub == "HASH_FAILURE" ? "The signed content's digest is not the one the signature holds."
+						: sub == "NO_CERTIFICATE_CHAIN_FOUND" ? "The signer's certificate chain does not reach a trusted root."
 						: "The signature value does not verify with the signer's key."),
 					signer == null ? null : new XElement("signCert", new XElement("Subject", signer.Subject), new XElement("Issuer", signer.Issuer),
 						new XElement("Serial", signer.SerialNumber), new XElement("NotBefore", time(signer.NotBefore.ToUniversalTime())),

@@ -1,9 +1,11 @@
-// Part of the signature verification stand-ins (SelroLixVerifyStandIn; DssStandIn links this one file): the local check of
-// the signatures a request carries, the outside service's work. CMS (CAdES, a PDF's /ByteRange signature, ASiC's
-// META-INF/*.p7s over its file) through SignedCms, XAdES through SignedXml: the signature value and the content's digest;
-// the chain's trust and the time asked are not checked; a document's kind is told by its first bytes. Each signature becomes the stand-in's own report entry through
-// entry(indication, subindication, signer, signing time): TOTAL_PASSED, or TOTAL_FAILED with HASH_FAILURE (the content's
-// digest differs) or SIG_CRYPTO_FAILURE.
+// Part of the signature verification stand-ins (SelroLixVerifyStandIn; DssStandIn and SecuSignStandIn link this one file): the local
+// check of the signatures a request carries, the outside service's work. CMS (CAdES, a PDF's /ByteRange signature, ASiC's
+// META-INF/*.p7s over its file) through SignedCms, XAdES through SignedXml: the signature value and the content's digest,
+// then the signer's chain to a root this machine trusts (Trusted: X509Chain with the certificates the signature carries, no
+// revocation); the time asked is not checked; a document's kind is told by its first bytes. Each signature becomes the
+// stand-in's own report entry through entry(indication, subindication, signer, signing time): TOTAL_PASSED, TOTAL_FAILED
+// with HASH_FAILURE (the content's digest differs) or SIG_CRYPTO_FAILURE, or INDETERMINATE/NO_CERTIFICATE_CHAIN_FOUND (the
+// signature verifies, its signer is not trusted).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -56,9 +58,29 @@ internal static class LocalSignatures
 			{
 				failure = DigestDiffers(signer, cms.ContentInfo.Content) ? "HASH_FAILURE" : "SIG_CRYPTO_FAILURE";
 			}
-			result.Add(entry(failure == null ? "TOTAL_PASSED" : "TOTAL_FAILED", failure, signer.Certificate, signingTime));
+			result.Add(Entry(entry, failure, signer.Certificate, cms.Certificates, signingTime));
 		}
 		return result;
+	}
+
+	// a signature that failed, else TOTAL_PASSED when its signer is trusted, else INDETERMINATE/NO_CERTIFICATE_CHAIN_FOUND
+	private static T Entry<T>(Func<string, string, X509Certificate2, DateTime?, T> entry, string failure, X509Certificate2 signer,
+		X509Certificate2Collection carried, DateTime? signingTime)
+	{
+		if (failure != null)
+			return entry("TOTAL_FAILED", failure, signer, signingTime);
+		return Trusted(signer, carried) ? entry("TOTAL_PASSED", null, signer, signingTime) : entry("INDETERMINATE", "NO_CERTIFICATE_CHAIN_FOUND", signer, signingTime);
+	}
+
+	// the signer's chain, built with the certificates the signature carries, reaches a root this machine trusts (revocation is not asked)
+	private static bool Trusted(X509Certificate2 signer, X509Certificate2Collection carried)
+	{
+		using (var chain = new X509Chain())
+		{
+			chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
+			chain.ChainPolicy.ExtraStore.AddRange(carried);
+			return signer != null && chain.Build(signer);
+		}
 	}
 
 	// the signed messageDigest attribute is not the digest of the content
@@ -119,9 +141,10 @@ internal static class LocalSignatures
 		{
 			var signedXml = new SignedXml(doc);
 			signedXml.LoadXml(element);
-			X509Certificate2 signer = signedXml.KeyInfo.OfType<KeyInfoX509Data>().SelectMany(d => d.Certificates.Cast<X509Certificate2>()).FirstOrDefault();
+			var carried = new X509Certificate2Collection(signedXml.KeyInfo.OfType<KeyInfoX509Data>().SelectMany(d => d.Certificates.Cast<X509Certificate2>()).ToArray());
+			X509Certificate2 signer = carried.Count > 0 ? carried[0] : null;
 			bool valid = signer != null && signedXml.CheckSignature(signer, true);
-			result.Add(entry(valid ? "TOTAL_PASSED" : "TOTAL_FAILED", valid ? null : "SIG_CRYPTO_FAILURE", signer, null));
+			result.Add(Entry(entry, valid ? null : "SIG_CRYPTO_FAILURE", signer, carried, null));
 		}
 		return result;
 	}

@@ -2,11 +2,12 @@
 // which cannot be had here. It listens on 127.0.0.1 (no sign-in: 060 sends its Basic credentials only over https) and
 // reads the request as the native library's stand-in (stubs/SelroLixNative) packages it: SCID the format (CADES, PADES,
 // XADES, ASIC), dataSummary the signed document in base64, signedDataSummary the detached content of an external CAdES
-// signature. It verifies each signature locally: CMS (CAdES, a PDF's /ByteRange signature, ASiC's META-INF/*.p7s over
-// its file) through SignedCms, XAdES through SignedXml: the signature value and the content's digest; the chain's trust
-// and the time asked are not checked. The answer is a protocol in the element names of the report classes
-// (050 GICAVerify.Report: ICAQverifyValidationReport/Signatures/Signature/…/ValidationStatus/Indication): TOTAL_PASSED,
-// or TOTAL_FAILED with HASH_FAILURE (the content's digest differs) or SIG_CRYPTO_FAILURE; a document in which no signature
+// signature. It verifies each signature locally (LocalSignatures.cs): CMS (CAdES, a PDF's /ByteRange signature, ASiC's
+// META-INF/*.p7s over its file) through SignedCms, XAdES through SignedXml: the signature value, the content's digest and
+// the signer's chain to a root this machine trusts (no revocation); the time asked is not checked. The answer is a protocol
+// in the element names of the report classes (050 GICAVerify.Report: ICAQverifyValidationReport/Signatures/Signature/…/
+// ValidationStatus/Indication): TOTAL_PASSED, TOTAL_FAILED with HASH_FAILURE (the content's digest differs) or
+// SIG_CRYPTO_FAILURE, or INDETERMINATE/NO_CERTIFICATE_CHAIN_FOUND (an untrusted signer); a document in which no signature
 // is found INDETERMINATE/FORMAT_FAILURE. The protocol is signed (detached CMS) with the seal given. A request it cannot
 // read gets the service's fault (VerifySigSvcWebServiceException). Each request is printed as "<format> <indications>".
 //   mono SelroLixVerifyStandIn.exe --port N --seal FILE.pfx [--password P]
