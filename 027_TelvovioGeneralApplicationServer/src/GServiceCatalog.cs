@@ -10,6 +10,7 @@ namespace Telvovio.General.ApplicationServer
 	/// <summary>
 	/// Katalog služeb aplikačního serveru. Aplikace při startu registruje implementace rozhraní
 	/// (GServiceRegistry, GStandaloneApplication …); kód je pak získá přes <see cref="Mediate{T}()"/>.
+	/// Registrace jsou komponenty GComponentCatalog procesu, takže je dává i GComponentCatalog.Mediate.
 	/// Služba registrovaná továrnou vznikne při prvním požadavku a dál se sdílí. Pro server
 	/// aplikační logiky vrací <see cref="Mediate{T}(GAppLogic, GAibRequestSecrets)"/> registrovanou
 	/// službu, jinak třídu serveru, kterou určuje atribut ActivatedObject rozhraní, vytvořenou
@@ -17,8 +18,6 @@ namespace Telvovio.General.ApplicationServer
 	/// </summary>
 	public static class GServiceCatalog
 	{
-		private static readonly ConcurrentDictionary<Type, Lazy<object>> m_oServices = new ConcurrentDictionary<Type, Lazy<object>>();
-
 		private static Assembly ThisAssembly
 		{
 			get { return typeof(GServiceCatalog).Assembly; }
@@ -31,21 +30,22 @@ namespace Telvovio.General.ApplicationServer
 		{
 			if (service == null)
 				throw new GArgumentNullException(21000120, nameof(service));
-			m_oServices[typeof(T)] = new Lazy<object>(() => service);
+			GComponentCatalog.ReplaceRegistration<T>(service);
 		}
 
 		/// <summary>
-		/// Zaregistruje (nebo nahradí) továrnu služby; zavolá se jednou, při prvním požadavku.
+		/// Zaregistruje (nebo nahradí) továrnu služby; zavolá se při prvním požadavku a znovu po přechodu
+		/// procesu do vyššího stupně (GComponentCatalog.RaiseToStage), jako GCompositeVault čte stupeň.
 		/// </summary>
 		public static void Register<T>(Func<T> factory) where T : class
 		{
 			if (factory == null)
 				throw new GArgumentNullException(21000120, nameof(factory));
-			m_oServices[typeof(T)] = new Lazy<object>(() => factory(), LazyThreadSafetyMode.ExecutionAndPublication);
+			GComponentCatalog.ReplaceRegistration<T>(factory);
 		}
 
 		/// <summary>
-		/// Registrovaná služba (také komponenta GComponentCatalog); neregistrovaná služba je chyba.
+		/// Registrovaná služba; neregistrovaná služba je chyba.
 		/// </summary>
 		public static T Mediate<T>() where T : class
 		{
@@ -81,8 +81,7 @@ namespace Telvovio.General.ApplicationServer
 
 		private static T Find<T>() where T : class
 		{
-			Lazy<object> service;
-			return m_oServices.TryGetValue(typeof(T), out service) ? (T)service.Value : GComponentCatalog.Mediate<T>(false);
+			return GComponentCatalog.Mediate<T>(false);
 		}
 	}
 }

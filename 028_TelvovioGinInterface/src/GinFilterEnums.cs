@@ -545,7 +545,6 @@ namespace Telvovio.Gin.Interface {
   }
 
   public enum GLAiChatAppRepoFilter {
-    Content = 0,
     LgPromptType = 1,
     AppIxs = 2,
   }

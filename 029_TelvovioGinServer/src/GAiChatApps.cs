@@ -106,7 +106,7 @@ namespace Telvovio.Gin.Server
 
         public List<GAiChatAppDto> Trans_GetChatAppsDtoList(GGinclgcEnum content)
         {
-            var poco = Mediate<IGLAiChatAppsRepo>().List(new GServiceListRequest<GLAiChatAppRepoFilter>(new GFilter<GLAiChatAppRepoFilter>(GLAiChatAppRepoFilter.Content, OperatorEnum.Equals, content))).Data;
+            var poco = Mediate<IGLAiChatAppsRepo>().List(new GServiceListRequest<GLAiChatAppRepoFilter>(new GFilter<GLAiChatAppRepoFilter>(GLAiChatAppRepoFilter.LgPromptType, OperatorEnum.Equals, content))).Data;
 
             return poco.Select((dto) => dto.ToGAiChatAppPOCO().ToGAiChatAppDto()).ToList();
         }

@@ -46,7 +46,7 @@ namespace Telvovio.Gin.Server.Tests
 		public GinAiChatTests()
 		{
 			m_Service = StandInProcess.Start("AzureOpenAiStandIn.exe", $"--port {m_Port} --key klic-1 --deployment gpt-4o-mini --search-key hledej", "Azure OpenAI on", m_Printed);
-			GComponentCatalog.ReplaceRegistration<IGSecuredVault>(m_Vault);
+			GServiceCatalog.Register<IGSecuredVault>(m_Vault);   // as 027 GServiceRegistry; the connector reads GComponentCatalog
 			GServiceCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current);
 			GServiceCatalog.Register<IGOAuthTokenProviderFactory>(new GOAuthTokenProviderFactory());
 			m_Session.Sql("INSERT INTO vas.ginslps (ixs_lps, endpoint, nazev, lpsluzby_typ, aktivita) VALUES ('0000LP000001', ?, 'Azure', 10, 100)", new GString("http://127.0.0.1:" + m_Port));
@@ -100,6 +100,15 @@ namespace Telvovio.Gin.Server.Tests
 
 			Assert.Equal("[spisy] Echo: Kde je spis", (string)Ask("Kde je spis 42").ChatHistory.Last().Content);
 			Assert.Equal(new[] { "gpt-4o-mini 200 2024-10-21 2 spisy" }, Printed());
+		}
+
+		[Fact]
+		public void AppsAreListedByTheirContentKind()
+		{
+			IGAiChatApps apps = m_Session.Server<IGAiChatApps>();
+
+			Assert.Equal(new[] { "0000LA000001" }, apps.GetChatAppsDtoList((short)1).Select(a => (string)a.IxsLap).ToArray());
+			Assert.Empty(apps.GetChatAppsDtoList((short)2));
 		}
 
 		[Fact]
