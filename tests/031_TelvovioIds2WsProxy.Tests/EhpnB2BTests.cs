@@ -319,12 +319,13 @@ namespace Telvovio.Ids2.WsProxy.Tests
         {
             var configuration = new SystemConfiguration();
             configuration.Values["pam_mpsv_ei_url"] = m_Url + "mpsv";
-            GComponentCatalog.ReplaceRegistration<IGSystemConfiguration>(configuration);
-            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault { Certificate = m_AdisCert });
             try
             {
                 using (var session = new Telvovio.ModuleTests.ModuleSession("core.sql"))
                 {
+                    // after the session's server context, whose 027 GServiceRegistry registers the server's own
+                    GComponentCatalog.ReplaceRegistration<IGSystemConfiguration>(configuration);
+                    GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault { Certificate = m_AdisCert });
                     System.Reflection.MethodInfo set = typeof(GConfiguration).GetMethod("SetDatabaseParameter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(string), typeof(string) }, null);
                     var exec = new Volajici(session.Db).Server<Telvovio.Ehpn.Server.GMpsvKonektorExec>();
 
@@ -343,8 +344,10 @@ namespace Telvovio.Ids2.WsProxy.Tests
             }
             finally
             {
+                // also the app server's proxy factory (027 GServiceRegistry), which the gateway's calls would take
                 GComponentCatalog.Unregister<IGSystemConfiguration>();
                 GComponentCatalog.Unregister<IGSecuredVault>();
+                GComponentCatalog.Unregister<IGHttpProxyFactory>();
             }
         }
     }

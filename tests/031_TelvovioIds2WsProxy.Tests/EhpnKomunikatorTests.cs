@@ -23,6 +23,10 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         public EhpnKomunikatorTests()
         {
+            // the session's server context registers the app server's services (027 GServiceRegistry); the gateway's tests
+            // beside this class take the proxy factory and system configuration of their own host
+            GComponentCatalog.Unregister<IGSystemConfiguration>();
+            GComponentCatalog.Unregister<IGHttpProxyFactory>();
             // the employer's variable symbol (when the call names none)
             MethodInfo set = typeof(GConfiguration).GetMethod("SetDatabaseParameter", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(string), typeof(string) }, null);
             set.Invoke(m_Session.Context.GetConfiguration(), new object[] { "pam_ehpn_mulvs", Vs });

@@ -17,6 +17,7 @@ namespace Telvovio.Isoss.Server.Tests
     /// serialized, validated against the embedded v1 schemas (Telvovio.Isoss.Server.Xsd.*), posted as SOAP to
     /// &lt;WsUrl&gt;/BI7, and the answer is validated and read back. The register is stubs/IsossStandIn.
     /// </summary>
+    [Collection("Catalog")]   // both classes set the process's IGSystemConfiguration
     public sealed class IsossV1Tests : IDisposable
     {
         /// <summary>The database parameters of the configuration as a table (the other members are not called).</summary>

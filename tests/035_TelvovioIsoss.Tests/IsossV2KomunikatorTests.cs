@@ -19,6 +19,7 @@ namespace Telvovio.Isoss.Server.Tests
     /// under the certificate gin_isoss_tcert, and the answer is read back into the status type. The register is
     /// the ISoSS stand-in (stubs/IsossStandIn).
     /// </summary>
+    [Collection("Catalog")]
     public sealed class IsossV2KomunikatorTests : IDisposable
     {
         private sealed class SystemConfiguration : IGSystemConfiguration
