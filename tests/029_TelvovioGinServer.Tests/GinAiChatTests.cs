@@ -17,6 +17,7 @@ namespace Telvovio.Gin.Server.Tests
 	/// connector (the on-your-data one for an app with a data source) and the answer of the service
 	/// (stubs/AzureOpenAiStandIn, on 127.0.0.1) comes back into the chat history.
 	/// </summary>
+	[Collection("NLog")]   // the server contexts of the other classes register the server's vault (027 GServiceRegistry)
 	public sealed class GinAiChatTests : IDisposable
 	{
 		private sealed class Vault : IGSecuredVault

@@ -15,6 +15,7 @@ namespace Telvovio.Gin.Server.Tests
 	/// <summary>
 	/// The QR recognizer (IGAiRecognizerQRCode → GAiRecognizerQRCodeService) on a PDF whose page is a QR payment code.
 	/// </summary>
+	[Collection("NLog")]
 	public class GinAiRecognizerTests
 	{
 		[Fact]
