@@ -633,6 +633,15 @@ namespace Telvovio.General.ApplicationServer
 		internal void LogWebService(string methodName, string archiveKey, int rows, string note, bool insertNewRow)
 		{
 			if (LogEnabled)
+				LogWebService(m_oDatabase, m_oSessionInfo, methodName, archiveKey, rows, note, insertNewRow);
+		}
+
+		/// <summary>
+		/// The log row of a web service call in vas.ginlwsl (also 064's, through GWebServiceServerLogic); the caller
+		/// checks that logging is on.
+		/// </summary>
+		internal static void LogWebService(GDatabase database, IGSessionInfo sessionInfo, string methodName, string archiveKey, int rows, string note, bool insertNewRow)
+		{
 			{
 				methodName = methodName?.Trim();
 				// The method name is required and is not truncated; more than 254 characters is an
@@ -669,19 +678,19 @@ namespace Telvovio.General.ApplicationServer
 				// matched on the archive key. Without a key, the finish update is skipped.
 				if (insertNewRow)
 				{
-					string a_cSql = string.Format("INSERT INTO vas.ginlwsl(log_por_cislo,nazev_ws,dat_start,rad_vstup,pozn_vstup,ixs_lpc,arch_key) VALUES (?,?,{0},?,?,?,?)", m_oDatabase.DBConst.Sysdate);
-					m_oDatabase.SQL.Execute(
+					string a_cSql = string.Format("INSERT INTO vas.ginlwsl(log_por_cislo,nazev_ws,dat_start,rad_vstup,pozn_vstup,ixs_lpc,arch_key) VALUES (?,?,{0},?,?,?,?)", database.DBConst.Sysdate);
+					database.SQL.Execute(
 						a_cSql,
-						new IGDbType[] { m_oSessionInfo.LogPorCislo, cVal, nRows, cNote, m_oSessionInfo.IxsLpc, cArchKey });
+						new IGDbType[] { sessionInfo.LogPorCislo, cVal, nRows, cNote, sessionInfo.IxsLpc, cArchKey });
 				}
 				else if (!(cArchKey.IsNullOrWhiteSpace))
 				{
-					string a_cSql = string.Format("UPDATE vas.ginlwsl SET dat_stop={0},rad_vystup=?,pozn_vystup=? WHERE arch_key=?", m_oDatabase.DBConst.Sysdate);
-					m_oDatabase.SQL.Execute(a_cSql, new IGDbType[] { nRows, cNote, cArchKey });
+					string a_cSql = string.Format("UPDATE vas.ginlwsl SET dat_stop={0},rad_vystup=?,pozn_vystup=? WHERE arch_key=?", database.DBConst.Sysdate);
+					database.SQL.Execute(a_cSql, new IGDbType[] { nRows, cNote, cArchKey });
 				}
 
 				// The commit runs even when neither statement was executed.
-				m_oDatabase.Commit();
+				database.Commit();
 			}
 		}
 

@@ -8,7 +8,7 @@ namespace Telvovio.General.ApplicationServer
 {
 	/// <summary>
 	/// Serverová část webových služeb (064 GWebServiceUserProcess): log volání do vas.ginlwsl
-	/// (zapnutý parametrem Web-service-dblog, jako v GEslServerContext), externí systém sezení
+	/// (zapnutý parametrem Web-service-dblog, zápis GEslServerContext.LogWebService), externí systém sezení
 	/// a požadavku (vas.ginsins) a zaslání chyby na adresy Send-errors-to.
 	/// </summary>
 	[SecuritySafeCritical]
@@ -30,27 +30,8 @@ namespace Telvovio.General.ApplicationServer
 
 		private void LogWebService(string methodName, string archiveKey, int rows, string note, bool insertNewRow)
 		{
-			if (string.Compare(Configuration.GetParameter(m_csWebServiceDblog), true.ToString(), true) != 0)
-				return;
-			methodName = methodName?.Trim();
-			if (string.IsNullOrEmpty(methodName) || methodName.Length > 254)
-				throw new GException(ErrorConstant.ERR_E21000108, ErrorConstant.ERR_E23200094, typeof(GWebServiceServerLogic).Assembly);
-			GString cArchKey = new GString(Cut(archiveKey), 254);
-			GString cNote = new GString(Cut(note), 254);
-
-			if (insertNewRow)
-				Database.SQL.Execute(string.Format("INSERT INTO vas.ginlwsl(log_por_cislo,nazev_ws,dat_start,rad_vstup,pozn_vstup,ixs_lpc,arch_key) VALUES (?,?,{0},?,?,?,?)", Database.DBConst.Sysdate),
-					new IGDbType[] { SessionInfo.LogPorCislo, new GString(methodName, 254), new GInt32(rows), cNote, SessionInfo.IxsLpc, cArchKey });
-			else if (!cArchKey.IsNullOrWhiteSpace)
-				Database.SQL.Execute(string.Format("UPDATE vas.ginlwsl SET dat_stop={0},rad_vystup=?,pozn_vystup=? WHERE arch_key=?", Database.DBConst.Sysdate),
-					new IGDbType[] { new GInt32(rows), cNote, cArchKey });
-			Database.Commit();
-		}
-
-		private static string Cut(string text)
-		{
-			text = text?.Trim();
-			return text != null && text.Length > 254 ? text.Substring(0, 254) : text;
+			if (string.Compare(Configuration.GetParameter(m_csWebServiceDblog), true.ToString(), true) == 0)
+				GEslServerContext.LogWebService(Database, SessionInfo, methodName, archiveKey, rows, note, insertNewRow);
 		}
 
 		/// <summary>Externí systém instalace sezení; nastaví jej do konfigurace (IxsExt).</summary>
