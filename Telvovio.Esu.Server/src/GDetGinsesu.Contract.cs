@@ -11,8 +11,8 @@ namespace Telvovio.Esu.Server
 {
 	/// <summary>
 	/// 018's IGDetGinsesu on the subject detail, as the client (Telvovio.Esu.Client GDetGinsesu, for 014) activates it: the
-	/// ReadGinsesuDetail the client calls, the single-column reads and the data-box and delivery-address look-ups forward to the
-	/// server's own in a context of their own; the rest (reads, writes, ISDS/ARES/RUIAN look-ups, the text masks, the external-register check) are called by no file and refuse.
+	/// ReadGinsesuDetail the client calls and the single-column reads forward to the server's reads in a context of their own; the rest (reads, writes,
+	/// ISDS/ARES/RUIAN look-ups, the text masks, the external-register check) are called by no file and refuse.
 	/// </summary>
 	public partial class GDetGinsesu
 	{
@@ -49,14 +49,6 @@ namespace Telvovio.Esu.Server
 		GString IGDetGinsesu.GetEsuTxt(GString ixsEsu) => GetEsuTxt(ixsEsu, true);
 		GDate IGDetGinsesu.GetDatNar(GString ixs_esu) => GetDatNar(ixs_esu, true);
 
-		// The look-ups by data box and the delivery address, as the server's own forms (their flags have no effect).
-		GString IGDetGinsesu.NajdiEsuDleIdDs(GString idDs, out GString esuTxt) =>
-			NajdiEsuDleIdDs(idDs, GString.Empty, false, false, false, false, out esuTxt, out _, true);
-		GString IGDetGinsesu.NajdiEsuDleIdGex(GString idGex, out GString esuTxt) =>
-			NajdiEsuDleIdDs(idGex, GString.Empty, true, false, false, false, out esuTxt, out _, true);
-		GString IGDetGinsesu.NajdiDorucAdresuEsu(GString ixsEsu) => NajdiDorucAdresuEsu(ixsEsu, out _, false);
-		GString IGDetGinsesu.NajdiDorucAdresuEsu(GString ixsEsu, out GInt32 pocet) => NajdiDorucAdresuEsu(ixsEsu, out pocet, false);
-
 		#region Called by no file: not written
 
 		private static GNotImplementedException NotWritten([CallerMemberName] string member = null)
@@ -65,6 +57,10 @@ namespace Telvovio.Esu.Server
 		}
 
 		SeznamExternichSubjektuDataSet IGDetGinsesu.SeznamExternichSubjektu(params GFilter<ColGinsesu>[] filters) { throw NotWritten(); }
+		GString IGDetGinsesu.NajdiEsuDleIdDs(GString idDs, out GString esuTxt) { throw NotWritten(); }
+		GString IGDetGinsesu.NajdiEsuDleIdGex(GString idGex, out GString esuTxt) { throw NotWritten(); }
+		GString IGDetGinsesu.NajdiDorucAdresuEsu(GString ixsEsu) { throw NotWritten(); }
+		GString IGDetGinsesu.NajdiDorucAdresuEsu(GString ixsEsu, out GInt32 pocet) { throw NotWritten(); }
 		bool IGDetGinsesu.ExistEsu(GString ixs) { throw NotWritten(); }
 
 		void IGDetGinsesu.ReadGinsesuDetail(GString keyIxsEsu, ref GString idEsu, ref GInt16 typEsu, ref GString nazev,
