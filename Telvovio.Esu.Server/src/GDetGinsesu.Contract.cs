@@ -11,7 +11,7 @@ namespace Telvovio.Esu.Server
 {
 	/// <summary>
 	/// 018's IGDetGinsesu on the subject detail, as the client (Telvovio.Esu.Client GDetGinsesu, for 014) activates it: the
-	/// ReadGinsesuDetail the client calls and the single-column reads forward to the server's reads in a context of their own; the rest (reads, writes,
+	/// ReadGinsesuDetail the client calls forwards to the server's read in a context of its own; the rest (reads, writes,
 	/// ISDS/ARES/RUIAN look-ups, the text masks, the external-register check) are called by no file and refuse.
 	/// </summary>
 	public partial class GDetGinsesu
@@ -42,13 +42,6 @@ namespace Telvovio.Esu.Server
 				ref idDs, ref idGex, ref datAktDs, ref ixsEko, ref prizInt, true);
 		}
 
-		// The single-column reads of the subject, in a context of their own (as GetIco and GetTypEsu).
-		GString IGDetGinsesu.GetIdDs(GString ixsEsu) => GetIdDs(ixsEsu, true);
-		GString IGDetGinsesu.GetIdGex(GString ixsEsu) => GetIdGex(ixsEsu, true);
-		GInt16 IGDetGinsesu.GetStat(GString ixsEsu) => GetStat(ixsEsu, true);
-		GString IGDetGinsesu.GetEsuTxt(GString ixsEsu) => GetEsuTxt(ixsEsu, true);
-		GDate IGDetGinsesu.GetDatNar(GString ixs_esu) => GetDatNar(ixs_esu, true);
-
 		#region Called by no file: not written
 
 		private static GNotImplementedException NotWritten([CallerMemberName] string member = null)
@@ -62,6 +55,11 @@ namespace Telvovio.Esu.Server
 		GString IGDetGinsesu.NajdiDorucAdresuEsu(GString ixsEsu) { throw NotWritten(); }
 		GString IGDetGinsesu.NajdiDorucAdresuEsu(GString ixsEsu, out GInt32 pocet) { throw NotWritten(); }
 		bool IGDetGinsesu.ExistEsu(GString ixs) { throw NotWritten(); }
+		GString IGDetGinsesu.GetIdDs(GString ixsEsu) { throw NotWritten(); }
+		GString IGDetGinsesu.GetIdGex(GString ixsEsu) { throw NotWritten(); }
+		GInt16 IGDetGinsesu.GetStat(GString ixsEsu) { throw NotWritten(); }
+		GString IGDetGinsesu.GetEsuTxt(GString ixsEsu) { throw NotWritten(); }
+		GDate IGDetGinsesu.GetDatNar(GString ixs_esu) { throw NotWritten(); }
 
 		void IGDetGinsesu.ReadGinsesuDetail(GString keyIxsEsu, ref GString idEsu, ref GInt16 typEsu, ref GString nazev,
 			ref GString zkratka, ref GString poznamka, ref GInt16 stupenVerifikace, ref GInt16 stat, ref GString psc,
