@@ -746,7 +746,7 @@ namespace Telvovio.DocConv.Common
 			{
 
 				System.IO.FileInfo myFileInfo = new System.IO.FileInfo(Assembly.GetExecutingAssembly().Location);
-				Assembly EngineAssembly = Assembly.LoadFile(Path.Combine(myFileInfo.DirectoryName, sAssemblyName + ".dll"));
+				Assembly EngineAssembly = Assembly.LoadFile(SYSALIXCommon.AddSlash(myFileInfo.DirectoryName) + sAssemblyName + ".dll");
 
 				if (EngineAssembly == null)
 				{

@@ -51,9 +51,9 @@ namespace Telvovio.DocConv.Common
 			{
 				return "";
 			}
-			if (!s.EndsWith("\\"))
+			if (!s.EndsWith(Path.DirectorySeparatorChar.ToString()))
 			{
-				return s + "\\";
+				return s + Path.DirectorySeparatorChar;
 			}
 			return s;
 		}
