@@ -48,9 +48,7 @@ namespace DssStandIn
 						new XElement(Simple + "id", "C-" + signer.Thumbprint), new XElement(Simple + "qualifiedName", signer.GetNameInfo(X509NameType.SimpleName, false)))),
 					new XElement(Simple + "Indication", indication),
 					sub == null ? null : new XElement(Simple + "SubIndication", sub),
-					sub == null ? null : new XElement(Simple + "Errors", sub == "HASH_FAILURE" ? "The signed content's digest is not the one the signature holds."
-						: sub == "NO_CERTIFICATE_CHAIN_FOUND" ? "The signer's certificate chain does not reach a trusted root."
-						: "The signature value does not verify with the signer's key."),
+					sub == null ? null : new XElement(Simple + "Errors", LocalSignatures.Message(sub)),
 					signingTime == null ? null : new XElement(Simple + "SigningTime", XmlConvert.ToString(signingTime.Value.ToUniversalTime(), XmlDateTimeSerializationMode.Utc)),
 					new XElement(Simple + "BestSignatureTime", XmlConvert.ToString(now, XmlDateTimeSerializationMode.Utc)));
 			var signatures = LocalSignatures.Of(bytes, entry);

@@ -58,9 +58,7 @@ namespace SecuSignStandIn
 				string source = asked > DateTime.MinValue ? "CUSTOM_VALIDATION_DATE" : claimedTime && signingTime != null ? "CLAIMED_TIME" : "VALIDATION_DATE";
 				return new XElement("SigInfo",
 					new XElement("status", sub == null ? "VALID" : (indication == "INDETERMINATE" ? "INDETERMINATE_" : "INVALID_") + sub),
-					sub == null ? null : new XElement("message", sub == "HASH_FAILURE" ? "The signed content's digest is not the one the signature holds."
-						: sub == "NO_CERTIFICATE_CHAIN_FOUND" ? "The signer's certificate chain does not reach a trusted root."
-						: "The signature value does not verify with the signer's key."),
+					sub == null ? null : new XElement("message", LocalSignatures.Message(sub)),
 					signer == null ? null : new XElement("signCert", new XElement("Subject", signer.Subject), new XElement("Issuer", signer.Issuer),
 						new XElement("Serial", signer.SerialNumber), new XElement("NotBefore", time(signer.NotBefore.ToUniversalTime())),
 						new XElement("NotAfter", time(signer.NotAfter.ToUniversalTime())), new XElement("Data", Convert.ToBase64String(signer.RawData))),

@@ -63,6 +63,14 @@ internal static class LocalSignatures
 		return result;
 	}
 
+	// the explanation of a subindication that Entry gives
+	public static string Message(string subIndication)
+	{
+		return subIndication == "HASH_FAILURE" ? "The signed content's digest is not the one the signature holds."
+			: subIndication == "NO_CERTIFICATE_CHAIN_FOUND" ? "The signer's certificate chain does not reach a trusted root."
+			: "The signature value does not verify with the signer's key.";
+	}
+
 	// a signature that failed, else TOTAL_PASSED when its signer is trusted, else INDETERMINATE/NO_CERTIFICATE_CHAIN_FOUND
 	private static T Entry<T>(Func<string, string, X509Certificate2, DateTime?, T> entry, string failure, X509Certificate2 signer,
 		X509Certificate2Collection carried, DateTime? signingTime)
