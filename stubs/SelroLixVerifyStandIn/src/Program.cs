@@ -14,16 +14,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Security;
-using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
-using System.Security.Cryptography.Xml;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -72,10 +68,10 @@ namespace SelroLixVerifyStandIn
 			List<XElement> signatures;
 			switch (format)
 			{
-				case "CADES": signatures = VerifyCms(document, content.Length > 0 ? content : null); break;
-				case "PADES": signatures = VerifyPdf(document); break;
-				case "XADES": signatures = VerifyXml(document); break;
-				case "ASIC": signatures = VerifyAsic(document); break;
+				case "CADES": signatures = LocalSignatures.Cms(document, content.Length > 0 ? content : null, Signature); break;
+				case "PADES": signatures = LocalSignatures.Pdf(document, Signature); break;
+				case "XADES": signatures = LocalSignatures.Xml(document, Signature); break;
+				case "ASIC": signatures = LocalSignatures.Asic(document, Signature); break;
 				default: throw new ArgumentException("unknown SCID " + format);
 			}
 			if (signatures.Count == 0)
@@ -107,11 +103,5 @@ namespace SelroLixVerifyStandIn
 					new XElement("ValidationTime", XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc)),
 					new XElement("ValidationStatus", new XElement("Indication", indication), subIndication == null ? null : new XElement("SubIndication", subIndication))));
 		}
-
-		// the local check (LocalSignatures.cs), each signature as a Signature of the report
-		private static List<XElement> VerifyCms(byte[] cmsData, byte[] detachedContent) => LocalSignatures.Cms(cmsData, detachedContent, Signature);
-		private static List<XElement> VerifyPdf(byte[] pdf) => LocalSignatures.Pdf(pdf, Signature);
-		private static List<XElement> VerifyXml(byte[] xml) => LocalSignatures.Xml(xml, Signature);
-		private static List<XElement> VerifyAsic(byte[] asic) => LocalSignatures.Asic(asic, Signature);
 	}
 }
