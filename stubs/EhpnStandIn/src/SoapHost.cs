@@ -1,5 +1,6 @@
 // Part of the stand-ins for outside SOAP services (EhpnStandIn, IsdsStandIn, IsepStandIn, IsossStandIn, CrsStandIn,
-// GSignerStandIn, PronomStandIn, SelroLixVerifyStandIn link this one file; RemSigStandIn for its sign-in check): the HTTP
+// GSignerStandIn, PronomStandIn, SelroLixVerifyStandIn, DssStandIn, SecuSignStandIn, PdfConversionStandIn, EklepStandIn
+// link this one file; RemSigStandIn for its sign-in check): the HTTP
 // loop they share. It listens on 127.0.0.1 (arguments: --port N) and hands each request's body to the stand-in's answer;
 // the answer is sent in a SOAP 1.1 envelope, an exception as a SOAP fault (status 500).
 using System;
@@ -20,6 +21,17 @@ internal static class SoapHost
 			return 2;
 		}
 		return Serve(title, int.Parse(args[1]), answerOf, other);
+	}
+
+	/// <summary>As Run, its arguments --port N --user U --password P: a request without that Basic sign-in gets 401 (Refused, realm title).</summary>
+	public static int RunSignedIn(string exe, string title, string[] args, Func<HttpListenerRequest, string> answerOf)
+	{
+		if (args.Length != 6 || args[0] != "--port" || args[2] != "--user" || args[4] != "--password")
+		{
+			Console.Error.WriteLine("usage: " + exe + " --port N --user U --password P");
+			return 2;
+		}
+		return Serve(title, int.Parse(args[1]), answerOf, context => Refused(context, title, args[3], args[5]));
 	}
 
 	/// <summary>Serves on that port until the process ends; faultOf gives the SOAP fault of an exception (else s:Client with its message).</summary>

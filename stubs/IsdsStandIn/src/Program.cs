@@ -23,12 +23,7 @@ namespace IsdsStandIn
 
 		public static int Main(string[] args)
 		{
-			if (args.Length != 6 || args[0] != "--port" || args[2] != "--user" || args[4] != "--password")
-			{
-				Console.Error.WriteLine("usage: IsdsStandIn.exe --port N --user U --password P");
-				return 2;
-			}
-			return SoapHost.Serve("ISDS", int.Parse(args[1]), Answer, context => SoapHost.Refused(context, "ISDS", args[3], args[5]));
+			return SoapHost.RunSignedIn("IsdsStandIn.exe", "ISDS", args, Answer);
 		}
 
 		private static string SecurityElement(string text) => System.Security.SecurityElement.Escape(text);

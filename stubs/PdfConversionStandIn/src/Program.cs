@@ -30,12 +30,7 @@ namespace PdfConversionStandIn
 
 		public static int Main(string[] args)
 		{
-			if (args.Length != 6 || args[0] != "--port" || args[2] != "--user" || args[4] != "--password")
-			{
-				Console.Error.WriteLine("usage: PdfConversionStandIn.exe --port N --user U --password P");
-				return 2;
-			}
-			return SoapHost.Serve("PDF conversion", int.Parse(args[1]), Answer, context => SoapHost.Refused(context, "PDF conversion", args[3], args[5]));
+			return SoapHost.RunSignedIn("PdfConversionStandIn.exe", "PDF conversion", args, Answer);
 		}
 
 		private static string Answer(HttpListenerRequest request)

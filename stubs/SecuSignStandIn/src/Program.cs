@@ -26,12 +26,7 @@ namespace SecuSignStandIn
 
 		public static int Main(string[] args)
 		{
-			if (args.Length != 6 || args[0] != "--port" || args[2] != "--user" || args[4] != "--password")
-			{
-				Console.Error.WriteLine("usage: SecuSignStandIn.exe --port N --user U --password P");
-				return 2;
-			}
-			return SoapHost.Serve("SecuSign validation", int.Parse(args[1]), Answer, context => SoapHost.Refused(context, "SecuSign", args[3], args[5]));
+			return SoapHost.RunSignedIn("SecuSignStandIn.exe", "SecuSign validation", args, Answer);
 		}
 
 		private static string Answer(HttpListenerRequest request)
