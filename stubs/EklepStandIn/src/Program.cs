@@ -61,11 +61,7 @@ namespace EklepStandIn
 			{
 				case "addPrimaryDocument":
 					string pid = Value(call, "PID"), type = Value(call, "type");
-					key = null;
-					foreach (KeyValuePair<string, Document> kept in s_Documents)
-						if (kept.Value.Pid == pid && kept.Value.Type == type)
-							key = kept.Key;
-					key = key ?? (++s_LastId).ToString();
+					key = KeyOf(call) ?? (++s_LastId).ToString();
 					s_Documents[key] = new Document { Pid = pid, Type = type, FileName = Value(call, "old_filename"), Content = Convert.FromBase64String(Child(call, "primary")?.InnerText ?? "") };
 					answer = key;
 					Console.WriteLine("addPrimaryDocument " + pid + " " + key);
@@ -80,10 +76,7 @@ namespace EklepStandIn
 					Console.WriteLine("getPrimaryDocument " + key + " " + document.Content.Length);
 					break;
 				case "removePrimaryDocument":
-					key = null;
-					foreach (KeyValuePair<string, Document> kept in s_Documents)
-						if (kept.Value.Pid == Value(call, "PID") && kept.Value.Type == Value(call, "type"))
-							key = kept.Key;
+					key = KeyOf(call);
 					if (key == null)
 						throw new InvalidOperationException("process " + Value(call, "PID") + " has no primary document of type " + Value(call, "type"));
 					s_Documents.Remove(key);
@@ -101,6 +94,15 @@ namespace EklepStandIn
 					throw new InvalidOperationException("operation " + call.LocalName + " is not served by the stand-in");
 			}
 			return "<" + call.LocalName + "Response xmlns='" + Odok + "'><" + element + ">" + SecurityElement.Escape(answer) + "</" + element + "></" + call.LocalName + "Response>";
+		}
+
+		/// <summary>The storage ID of the document kept for the operation's PID and type (null: none).</summary>
+		private static string KeyOf(XmlElement call)
+		{
+			foreach (KeyValuePair<string, Document> kept in s_Documents)
+				if (kept.Value.Pid == Value(call, "PID") && kept.Value.Type == Value(call, "type"))
+					return kept.Key;
+			return null;
 		}
 
 		/// <summary>The text of the operation's parameter (an error when it is missing or empty).</summary>
