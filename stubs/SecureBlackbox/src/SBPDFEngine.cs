@@ -276,10 +276,7 @@ namespace SBPDF
 				List<IToken> items = DssArray(key);
 				foreach (byte[] data in added[key])
 				{
-					offsets.Add(new KeyValuePair<IndirectReference, long>(new IndirectReference(size, 0), Bytes.Length + update.Length));
-					Write(update, size + " 0 obj\n<</Length " + data.Length + ">>\nstream\n");
-					update.Write(data, 0, data.Length);
-					Write(update, "\nendstream\nendobj\n");
+					WriteStream(update, offsets, size, "", data);
 					items.Add(new IndirectReferenceToken(new IndirectReference(size++, 0)));
 				}
 				if (items.Count > 0)
