@@ -25,7 +25,6 @@ namespace CrsStandIn
 {
 	public static class Program
 	{
-		private const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		private const string Crs = "http://tempuri.org/";
 		private const string Ikr = "urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1";
 		private const string Dz = "http://filing.example/WebService/DatoveZpravy";
@@ -76,7 +75,7 @@ namespace CrsStandIn
 			var envelope = new XmlDocument();
 			envelope.Load(request.InputStream);
 			var ns = new XmlNamespaceManager(envelope.NameTable);
-			ns.AddNamespace("s", Soap);
+			ns.AddNamespace("s", SoapHost.Soap);
 			ns.AddNamespace("t", DzTypes);
 			var call = (XmlElement)envelope.SelectSingleNode("/s:Envelope/s:Body/*", ns);
 			method = call?.LocalName;

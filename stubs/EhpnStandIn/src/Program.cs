@@ -31,7 +31,6 @@ namespace EhpnStandIn
 {
 	public static class Program
 	{
-		private const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		private static readonly Dictionary<string, List<XmlElement>> s_Notices = new Dictionary<string, List<XmlElement>>();
 		private static int s_LastId = 5000;
 		private static string s_MpsvKey;

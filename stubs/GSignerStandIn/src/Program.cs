@@ -25,7 +25,6 @@ namespace GSignerStandIn
 {
 	public static class Program
 	{
-		private const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		private const string Tempuri = "http://tempuri.org/";
 		private static readonly Dictionary<string, X509Certificate2> s_Templates = new Dictionary<string, X509Certificate2>();
 
@@ -65,7 +64,7 @@ namespace GSignerStandIn
 		{
 			var envelope = new XmlDocument();
 			envelope.Load(request.InputStream);
-			var operation = (XmlElement)envelope.GetElementsByTagName("Body", Soap)[0].FirstChild;
+			var operation = (XmlElement)envelope.GetElementsByTagName("Body", SoapHost.Soap)[0].FirstChild;
 			var answer = new StringWriter();
 			using (XmlWriter part = XmlWriter.Create(answer, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
 				if (!Answer(operation, part))

@@ -16,7 +16,6 @@ namespace IsdsStandIn
 {
 	public static class Program
 	{
-		private const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		private const string Isds = "http://isds.czechpoint.cz/v20";
 		private static readonly Dictionary<string, XmlElement> s_Messages = new Dictionary<string, XmlElement>();
 		private static int s_LastId = 1000;
@@ -35,7 +34,7 @@ namespace IsdsStandIn
 			var envelope = new XmlDocument();
 			envelope.Load(request.InputStream);
 			var ns = new XmlNamespaceManager(envelope.NameTable);
-			ns.AddNamespace("s", Soap);
+			ns.AddNamespace("s", SoapHost.Soap);
 			ns.AddNamespace("i", Isds);
 			var operation = (XmlElement)envelope.SelectSingleNode("/s:Envelope/s:Body/*", ns);
 			switch (operation.LocalName)

@@ -14,7 +14,6 @@ namespace PronomStandIn
 {
 	public static class Program
 	{
-		private const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		private const string Pronom = "http://pronom.nationalarchives.gov.uk";
 		private const string Signature = "http://www.nationalarchives.gov.uk/pronom/SignatureFile";
 
@@ -33,7 +32,7 @@ namespace PronomStandIn
 			var envelope = new XmlDocument();
 			envelope.Load(request.InputStream);
 			var ns = new XmlNamespaceManager(envelope.NameTable);
-			ns.AddNamespace("s", Soap);
+			ns.AddNamespace("s", SoapHost.Soap);
 			ns.AddNamespace("f", Signature);
 			var call = (XmlElement)envelope.SelectSingleNode("/s:Envelope/s:Body/*", ns);
 			if (call == null || call.LocalName != "getSignatureFileV1" || call.NamespaceURI != Pronom)
