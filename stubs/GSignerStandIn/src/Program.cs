@@ -115,14 +115,9 @@ namespace GSignerStandIn
 				case "GetCertificate":
 					string thumbprint = Value(operation, "thumbprint");
 					writer.WriteStartElement(name + "Response", Tempuri);
-					foreach (X509Certificate2 held in s_Templates.Values)
-					{
-						if (string.Equals(held.Thumbprint, thumbprint, StringComparison.OrdinalIgnoreCase))
-						{
-							writer.WriteElementString("GetCertificateResult", Convert.ToBase64String(held.RawData));
-							break;
-						}
-					}
+					X509Certificate2 held = Held(thumbprint);
+					if (held != null)
+						writer.WriteElementString("GetCertificateResult", Convert.ToBase64String(held.RawData));
 					writer.WriteEndElement();
 					return true;
 				case "SignFile":
@@ -130,10 +125,7 @@ namespace GSignerStandIn
 					// file by the certificate its thumbprint names comes back as the config's external signature.
 					var serializer = new XmlSerializer(typeof(GSignCreateConfig), null, new Type[0], new XmlRootAttribute("config"), Tempuri);
 					GSignCreateConfig config = (GSignCreateConfig)serializer.Deserialize(new XmlNodeReader(operation["config", Tempuri]));
-					X509Certificate2 signing = null;
-					foreach (X509Certificate2 held in s_Templates.Values)
-						if (string.Equals(held.Thumbprint, GRemoteSignInfo.GetThumbprintWithoutPrefix(config.CertificateThumbprint), StringComparison.OrdinalIgnoreCase))
-							signing = held;
+					X509Certificate2 signing = Held(GRemoteSignInfo.GetThumbprintWithoutPrefix(config.CertificateThumbprint));
 					if (signing == null)
 						throw new InvalidOperationException("the certificate " + config.CertificateThumbprint + " is not on the service");
 					if (config.SignatureType != Telvovio.Security.Service.SignatureType.Pkcs7 || !config.FileToSign.IsSet())
@@ -147,6 +139,15 @@ namespace GSignerStandIn
 				default:
 					return false;
 			}
+		}
+
+		/// <summary>The template certificate of that thumbprint (null: none).</summary>
+		private static X509Certificate2 Held(string thumbprint)
+		{
+			foreach (X509Certificate2 held in s_Templates.Values)
+				if (string.Equals(held.Thumbprint, thumbprint, StringComparison.OrdinalIgnoreCase))
+					return held;
+			return null;
 		}
 
 		/// <summary>A detached CMS SignedData (SHA-256, signing time) of the data by the certificate's key.</summary>
