@@ -16,19 +16,13 @@ namespace IsdsStandIn
 {
 	public static class Program
 	{
-		private const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		private const string Isds = "http://isds.czechpoint.cz/v20";
 		private static readonly Dictionary<string, XmlElement> s_Messages = new Dictionary<string, XmlElement>();
 		private static int s_LastId = 1000;
 
 		public static int Main(string[] args)
 		{
-			if (args.Length != 6 || args[0] != "--port" || args[2] != "--user" || args[4] != "--password")
-			{
-				Console.Error.WriteLine("usage: IsdsStandIn.exe --port N --user U --password P");
-				return 2;
-			}
-			return SoapHost.Serve("ISDS", int.Parse(args[1]), Answer, context => SoapHost.Refused(context, "ISDS", args[3], args[5]));
+			return SoapHost.RunSignedIn("IsdsStandIn.exe", "ISDS", args, Answer);
 		}
 
 		private static string SecurityElement(string text) => System.Security.SecurityElement.Escape(text);
@@ -40,7 +34,7 @@ namespace IsdsStandIn
 			var envelope = new XmlDocument();
 			envelope.Load(request.InputStream);
 			var ns = new XmlNamespaceManager(envelope.NameTable);
-			ns.AddNamespace("s", Soap);
+			ns.AddNamespace("s", SoapHost.Soap);
 			ns.AddNamespace("i", Isds);
 			var operation = (XmlElement)envelope.SelectSingleNode("/s:Envelope/s:Body/*", ns);
 			switch (operation.LocalName)
