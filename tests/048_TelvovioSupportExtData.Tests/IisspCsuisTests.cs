@@ -94,7 +94,8 @@ namespace Telvovio.Support.ExtData.Tests
             File.WriteAllBytes(Path.Combine(m_Dir, "register.pfx"), Convert.FromBase64String(Register));
             File.WriteAllBytes(Path.Combine(m_Dir, "unit.pfx"), Convert.FromBase64String(Unit));
             int port = StandInProcess.FreePort();
-            m_Csuis = StandInProcess.Start("CsuisStandIn.exe", $"--port {port} --pfx \"{Path.Combine(m_Dir, "register.pfx")}\"", "CSUIS on", m_Printed);
+            string unit = new X509Certificate2(Convert.FromBase64String(Unit), "heslo").Thumbprint;
+            m_Csuis = StandInProcess.Start("CsuisStandIn.exe", $"--port {port} --pfx \"{Path.Combine(m_Dir, "register.pfx")}\" --unit {unit}", "CSUIS on", m_Printed);
 
             m_Configuration.Values["gin_csuis_url"] = "https://csuis.test/csuis";
             m_Configuration.Values["gin_extd_proxs"] = "http://127.0.0.1:" + port;
@@ -134,6 +135,20 @@ namespace Telvovio.Support.ExtData.Tests
             Assert.Equal("vykaz-00064581-2026-11", answer.SelectSingleNode("/m:Envelope/m:Envelope/m:Id", ns).InnerText);
             lock (m_Printed)
                 Assert.Equal(new[] { "ENVELOPE_MESSAGE 1 CSUIS ucetni jednotka test", "VMonitor 1 CSUIS ucetni jednotka test" }, m_Printed);
+        }
+
+        [Fact]
+        public void ACertificateTheRegisterHasNotEnrolled_IsRefused()
+        {
+            m_Configuration.Values["Csuis-cert-file"] = Path.Combine(m_Dir, "register.pfx");
+            m_Configuration.Values["Csuis-cert-pwd"] = "";
+
+            GException refused = Assert.Throws<GException>(() => Csuis.Send(new GIisspCsuisSendRequest($"<Envelope xmlns='{Messaging}'><Id>vykaz-1</Id></Envelope>")));
+
+            Assert.Equal(23200003, refused.Code);
+            Assert.NotEqual(23200006, ((GException)refused.InnerException).Code); // the TLS handshake, not the envelope check
+            lock (m_Printed)
+                Assert.Empty(m_Printed);
         }
 
         [Fact]

@@ -2,14 +2,15 @@
 // cannot be had here. 048's GKonektorIisspCsuis calls https://<host of gin_csuis_url>/csuis/ws/... on the standard
 // port, through the proxy of gin_extd_proxs: this stand-in is that proxy and the register behind it. It listens on
 // 127.0.0.1, takes "CONNECT <host>:443", answers the tunnel itself with TLS under the certificate of its PFX file
-// (--pfx, no password) and asks for the caller's client certificate (none: the handshake fails). Inside, SOAP 1.1
+// (--pfx, no password) and asks for the caller's client certificate: only the enrolled units' certificates (--unit
+// THUMBPRINT, repeatable) are taken, any other or none fails the handshake. Inside, SOAP 1.1
 // requests whose body is an Envelope of urn:cz:mfcr:iissp:schemas:Messaging:v1 (else a SOAP fault): POST
 // /csuis/ws/v2/vykazy (ENVELOPE_MESSAGE, one-way) keeps the envelope for the certificate's subject and answers 202;
 // POST /csuis/ws/vmonitor answers an Envelope holding the request's own elements followed by every envelope that
 // subject has sent; POST /csuis/ws/inbox answers the same for the envelopes not yet fetched, and marks them fetched.
 // (The content of an envelope is the register's schema, which is not in the code: it is kept and given back as is.)
 // Each call is printed as "<operation> <number of envelopes> <certificate subject>".
-//   mono CsuisStandIn.exe --port N --pfx FILE
+//   mono CsuisStandIn.exe --port N --pfx FILE --unit THUMBPRINT [--unit THUMBPRINT …]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,17 +30,20 @@ namespace CsuisStandIn
 		private const string Messaging = "urn:cz:mfcr:iissp:schemas:Messaging:v1";
 
 		private static X509Certificate2 s_Cert;
+		private static readonly HashSet<string> s_Units = new HashSet<string>();
 		private static readonly List<KeyValuePair<string, XmlElement>> s_Sent = new List<KeyValuePair<string, XmlElement>>();
 		private static readonly Dictionary<string, int> s_Fetched = new Dictionary<string, int>();
 
 		public static int Main(string[] args)
 		{
-			if (args.Length != 4 || args[0] != "--port" || args[2] != "--pfx")
+			if (args.Length < 6 || args.Length % 2 != 0 || args[0] != "--port" || args[2] != "--pfx")
 			{
-				Console.Error.WriteLine("usage: CsuisStandIn.exe --port N --pfx FILE");
+				Console.Error.WriteLine("usage: CsuisStandIn.exe --port N --pfx FILE --unit THUMBPRINT [--unit THUMBPRINT …]");
 				return 2;
 			}
 			s_Cert = new X509Certificate2(File.ReadAllBytes(args[3]), "");
+			for (int i = 4; i < args.Length; i += 2)
+				s_Units.Add(args[i + 1].ToUpperInvariant());
 			var listener = new TcpListener(IPAddress.Loopback, int.Parse(args[1]));
 			listener.Start();
 			Console.WriteLine("CSUIS on 127.0.0.1:" + args[1] + " (proxy)");
@@ -97,7 +101,7 @@ namespace CsuisStandIn
 			byte[] established = Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n");
 			plain.Write(established, 0, established.Length);
 
-			var tls = new SslStream(plain, false, (sender, certificate, chain, errors) => certificate != null);
+			var tls = new SslStream(plain, false, (sender, certificate, chain, errors) => certificate != null && s_Units.Contains(new X509Certificate2(certificate).Thumbprint));
 			tls.AuthenticateAsServer(s_Cert, true, System.Security.Authentication.SslProtocols.Tls12, false);
 			string subject = new X509Certificate2(tls.RemoteCertificate).GetNameInfo(X509NameType.SimpleName, false);
 			string line;
