@@ -4,7 +4,13 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using Telvovio.Calletix.Tests;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
 using Telvovio.DocConv.Common;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Security.Service;
@@ -29,10 +35,31 @@ namespace Telvovio.DocConv.WSClient.Tests
             return XElement.Parse(result.ToString());
         }
 
+        static X509Certificate2 PersonalCertificate(string subject)
+        {
+            var gen = new RsaKeyPairGenerator();
+            gen.Init(new KeyGenerationParameters(new SecureRandom(), 1024));
+            AsymmetricCipherKeyPair key = gen.GenerateKeyPair();
+            var cg = new X509V3CertificateGenerator();
+            cg.SetSerialNumber(BigInteger.ProbablePrime(64, new Random()));
+            cg.SetIssuerDN(new X509Name(subject));
+            cg.SetSubjectDN(new X509Name(subject));
+            cg.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+            cg.SetNotAfter(DateTime.UtcNow.AddYears(1));
+            cg.SetPublicKey(key.Public);
+            var cert = new X509Certificate2(cg.Generate(new Asn1SignatureFactory("SHA256WITHRSA", key.Private)).GetEncoded());
+            using (var store = new X509Store(StoreName.My, StoreLocation.CurrentUser))
+            {
+                store.Open(OpenFlags.ReadWrite);
+                store.Add(cert);
+            }
+            return cert;
+        }
+
         [Fact]
         public void CertificatesOfTheDksAreListed_AThumbprintItDoesNotOfferRefused()
         {
-            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=DKS signer dks19");
+            X509Certificate2 cert = PersonalCertificate("CN=DKS signer dks19");
             GSignCreateConfig config = new GSignCreateConfig(DateTime.Now, false, cert.Thumbprint)
             {
                 SgnWebServiceType = GSgnWebserviceType.DKS, SgnWebServiceUrl = url, SgnWebServiceCertificateUser = "novak", SgnWebServiceCertificateUserGroup = "DEMO"

@@ -20,6 +20,24 @@ namespace Telvovio.Gin.Server.Tests
 	[Collection("NLog")]   // the server contexts of the other classes register the server's vault (027 GServiceRegistry)
 	public sealed class GinAiChatTests : IDisposable
 	{
+		private sealed class Vault : IGSecuredVault
+		{
+			private sealed class Password : IPasswordSecret
+			{
+				public string Secret { get; set; }
+				public bool Exists => Secret != null;
+				public string Path { get; set; }
+				public SecretScope Scope => SecretScope.Machine;
+				public string VaultId => "test";
+				public void Dispose() { }
+			}
+			public readonly Dictionary<string, string> Secrets = new Dictionary<string, string>();
+			public string Name => "test";
+			public string Id => "test";
+			public IPasswordSecret GetPasswordSecret(string path) => new Password { Path = path, Secret = Secrets.TryGetValue(path, out string s) ? s : null };
+			public ICertificateSecret GetCertificateSecret(string path) => null;
+		}
+
 		private readonly Vault m_Vault = new Vault();
 		private readonly List<string> m_Printed = new List<string>();
 		private readonly Process m_Service;

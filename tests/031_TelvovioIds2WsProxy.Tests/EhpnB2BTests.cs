@@ -28,6 +28,32 @@ namespace Telvovio.Ids2.WsProxy.Tests
     [Collection("AIB host settings")]
     public sealed class EhpnB2BTests : IDisposable
     {
+        private sealed class SystemConfiguration : IGSystemConfiguration
+        {
+            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
+            public string GetSystemParameter(string name, string defaultValue) => Values.TryGetValue(name, out string v) ? v : defaultValue;
+        }
+
+        // the vault of the application server: the employer's certificate for MPSV (pam_mpsv_ei_cer)
+        private sealed class Vault : IGSecuredVault
+        {
+            private sealed class Cert : ICertificateSecret
+            {
+                public X509Certificate2 Certificate { get; set; }
+                public bool IsCertificateDateValid => true;
+                public bool Exists => Certificate != null;
+                public string Path => "pam_mpsv_ei_cer";
+                public SecretScope Scope => SecretScope.Machine;
+                public string VaultId => "test";
+                public void Dispose() { }
+            }
+            public X509Certificate2 Certificate;
+            public string Name => "test";
+            public string Id => "test";
+            public IPasswordSecret GetPasswordSecret(string path) => null;
+            public ICertificateSecret GetCertificateSecret(string path) => new Cert { Certificate = path == "pam_mpsv_ei_cer" ? Certificate : null };
+        }
+
         // the calling server logic: the connector's executor works in its database
         private class Volajici : GAppLogic
         {
@@ -299,7 +325,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
                 {
                     // after the session's server context, whose 027 GServiceRegistry registers the server's own
                     GComponentCatalog.ReplaceRegistration<IGSystemConfiguration>(configuration);
-                    GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault { Certificates = { ["pam_mpsv_ei_cer"] = m_AdisCert } });
+                    GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault { Certificate = m_AdisCert });
                     System.Reflection.MethodInfo set = typeof(GConfiguration).GetMethod("SetDatabaseParameter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(string), typeof(string) }, null);
                     var exec = new Volajici(session.Db).Server<Telvovio.Ehpn.Server.GMpsvKonektorExec>();
 

@@ -22,6 +22,33 @@ namespace Telvovio.Isoss.Server.Tests
     [Collection("Catalog")]
     public sealed class IsossV2KomunikatorTests : IDisposable
     {
+        private sealed class SystemConfiguration : IGSystemConfiguration
+        {
+            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
+            public string GetSystemParameter(string name, string defaultValue) => Values.TryGetValue(name, out string v) ? v : defaultValue;
+        }
+
+        private sealed class CertificateSecret : ICertificateSecret
+        {
+            public X509Certificate2 Certificate { get; set; }
+            public bool IsCertificateDateValid => true;
+            public bool Exists => Certificate != null;
+            public SecretScope Scope => SecretScope.Unknown;
+            public string VaultId => "test";
+            public string Path { get; set; }
+            public void Dispose() { }
+        }
+
+        private sealed class Vault : IGSecuredVault
+        {
+            public readonly Dictionary<string, X509Certificate2> Certificates = new Dictionary<string, X509Certificate2>();
+            public string Name => "test";
+            public string Id => "test";
+            public IPasswordSecret GetPasswordSecret(string path) => null;
+            public ICertificateSecret GetCertificateSecret(string path) =>
+                new CertificateSecret { Path = path, Certificate = Certificates.TryGetValue(path, out var c) ? c : null };
+        }
+
         private readonly SystemConfiguration m_Configuration = new SystemConfiguration();
         private readonly Process m_Isoss;
         private readonly List<string> m_Printed = new List<string>();

@@ -24,7 +24,7 @@ namespace Telvovio.Security.Service.Tests
             // Mono at times reads a PFX it wrote back without its key: then a new key is made.
             do
             {
-                key = LocalCa.NewKey();
+                key = SigningGroupTests.NewKey();
                 cert = SigningGroupTests.NewCert("CN=" + name, key, "CN=" + name, key.Private, false, false);
                 pfxData = SigningGroupTests.WithKey(cert, key).Export(X509ContentType.Pfx, "pwd");
             }

@@ -69,7 +69,7 @@ namespace Telvovio.Security.Service.Tests
         {
             using (LocalCa ca = new LocalCa("crlbad-h17"))
             {
-                ca.Crl = ca.MakeCrl(DateTime.UtcNow.AddHours(-1), LocalCa.NewKey().Private);
+                ca.Crl = ca.MakeCrl(DateTime.UtcNow.AddHours(-1), SigningGroupTests.NewKey().Private);
                 GVerifyCertResult forged = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL);
                 Assert.Equal(GCertificateValidity.Invalid, forged.Validity);
                 Assert.Equal(GCertificateInvalidityReason.CRLNotVerified, forged.InvalidityReason);
@@ -94,7 +94,7 @@ namespace Telvovio.Security.Service.Tests
                 Assert.Equal(GCertificateValidity.RevokedByOcsp, revoked.Validity);
 
                 ca.OcspStatus = CertificateStatus.Good;
-                ca.OcspKey = LocalCa.NewKey().Private;
+                ca.OcspKey = SigningGroupTests.NewKey().Private;
                 Assert.Equal(GCertificateValidity.OcspResponseNotValid, Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP).Validity);
 
                 ca.OcspKey = null;

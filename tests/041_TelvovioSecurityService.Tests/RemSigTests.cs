@@ -80,7 +80,7 @@ namespace Telvovio.Security.Service.Tests
             byte[] pfxData;
             do
             {
-                key = LocalCa.NewKey();
+                key = SigningGroupTests.NewKey();
                 cert = SigningGroupTests.NewCert("CN=RemSig seal h22r, O=Urad h22r", key, "CN=RemSig seal h22r, O=Urad h22r", key.Private, false, false);
                 pfxData = SigningGroupTests.WithKey(cert, key).Export(X509ContentType.Pfx, "pwd");
             }

@@ -31,6 +31,12 @@ namespace Telvovio.Security.Service.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", StoreHome);
         }
 
+        /// <summary>A key that Mono's stores load (LocalCa.NewKey).</summary>
+        internal static AsymmetricCipherKeyPair NewKey()
+        {
+            return LocalCa.NewKey();
+        }
+
         internal static Org.BouncyCastle.X509.X509Certificate NewCert(string subject, AsymmetricCipherKeyPair key, string issuer, AsymmetricKeyParameter issuerKey, bool ca, bool tsa)
         {
             Org.BouncyCastle.X509.X509V3CertificateGenerator g = new Org.BouncyCastle.X509.X509V3CertificateGenerator();
@@ -67,7 +73,7 @@ namespace Telvovio.Security.Service.Tests
 
             public LocalTsa(int status)
             {
-                AsymmetricCipherKeyPair key = LocalCa.NewKey();
+                AsymmetricCipherKeyPair key = NewKey();
                 Org.BouncyCastle.X509.X509Certificate cert = NewCert("CN=Local TSA", key, "CN=Local TSA", key.Private, false, true);
                 TimeStampTokenGenerator tokens = new TimeStampTokenGenerator(key.Private, cert, TspAlgorithms.Sha256, "1.2.3.4");
                 tokens.SetCertificates(Org.BouncyCastle.X509.Store.X509StoreFactory.Create("Certificate/Collection",
@@ -198,7 +204,7 @@ namespace Telvovio.Security.Service.Tests
         [Fact]
         public void CmsMessage_SignedWithTimeStamp_ReadsSignerChainAndTimeStamp()
         {
-            AsymmetricCipherKeyPair caKey = LocalCa.NewKey(), key = LocalCa.NewKey();
+            AsymmetricCipherKeyPair caKey = NewKey(), key = NewKey();
             Org.BouncyCastle.X509.X509Certificate ca = NewCert("CN=Test CA h1", caKey, "CN=Test CA h1", caKey.Private, true, false);
             Org.BouncyCastle.X509.X509Certificate signer = NewCert("CN=Signer h1", key, "CN=Test CA h1", caKey.Private, false, false);
             byte[] p7s;
@@ -220,7 +226,7 @@ namespace Telvovio.Security.Service.Tests
         [Fact]
         public void CmsMessage_TimeStampOfAnotherSignature_InvalidImprint()
         {
-            AsymmetricCipherKeyPair key = LocalCa.NewKey();
+            AsymmetricCipherKeyPair key = NewKey();
             Org.BouncyCastle.X509.X509Certificate cert = NewCert("CN=Moved stamp h1", key, "CN=Moved stamp h1", key.Private, false, false);
             byte[] p7s;
             using (LocalTsa tsa = new LocalTsa(0))
@@ -241,7 +247,7 @@ namespace Telvovio.Security.Service.Tests
         [Fact]
         public void CmsMessage_ContentChanged_SignatureInvalid()
         {
-            AsymmetricCipherKeyPair key = LocalCa.NewKey();
+            AsymmetricCipherKeyPair key = NewKey();
             Org.BouncyCastle.X509.X509Certificate cert = NewCert("CN=Tamper h1", key, "CN=Tamper h1", key.Private, false, false);
             byte[] p7s = SignedElsewhere(new byte[] { 1, 2, 3, 4 }, cert, key.Private, cert, null);
 
@@ -257,7 +263,7 @@ namespace Telvovio.Security.Service.Tests
         [Fact]
         public void CertStore_ChainOfCertificate_FromTheStores()
         {
-            AsymmetricCipherKeyPair caKey = LocalCa.NewKey(), key = LocalCa.NewKey();
+            AsymmetricCipherKeyPair caKey = NewKey(), key = NewKey();
             Org.BouncyCastle.X509.X509Certificate ca = NewCert("CN=Store CA h1", caKey, "CN=Store CA h1", caKey.Private, true, false);
             X509Certificate2 caCert = new X509Certificate2(ca.GetEncoded());
             X509Certificate2 leaf = new X509Certificate2(NewCert("CN=Store leaf h1", key, "CN=Store CA h1", caKey.Private, false, false).GetEncoded());

@@ -20,7 +20,7 @@ namespace Telvovio.Security.Service.Tests
             byte[] pfxData;
             do
             {
-                AsymmetricCipherKeyPair key = LocalCa.NewKey();
+                AsymmetricCipherKeyPair key = SigningGroupTests.NewKey();
                 tsaCert = SigningGroupTests.WithKey(SigningGroupTests.NewCert("CN=TSA h22", key, "CN=TSA h22", key.Private, false, true), key);
                 pfxData = tsaCert.Export(X509ContentType.Pfx, "pwd");
             }

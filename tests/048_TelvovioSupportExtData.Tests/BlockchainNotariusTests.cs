@@ -19,7 +19,7 @@ namespace Telvovio.Support.ExtData.Tests
     public sealed class BlockchainNotariusTests : IDisposable
     {
         private readonly SystemConfiguration m_Configuration = new SystemConfiguration();
-        private readonly Vault m_Vault = new Vault { Secrets = { ["gin_bchain_psw"] = "tajne" } };
+        private readonly Vault m_Vault = new Vault { Path = "gin_bchain_psw", Secret = "tajne" };
         private readonly Process m_Notarius;
         private readonly List<string> m_Printed = new List<string>();
 
@@ -74,7 +74,7 @@ namespace Telvovio.Support.ExtData.Tests
         [Fact]
         public void WrongPassword_IsRefusedAtSignIn_AndNothingIsWritten()
         {
-            m_Vault.Secrets["gin_bchain_psw"] = "jine";
+            m_Vault.Secret = "jine";
 
             Exception e = Assert.ThrowsAny<Exception>(() => GServiceCatalog.Mediate<IGBlockchainNotarius>((GAppLogic)null).AddRecord(Record("9f86d081884c7d65")));
 

@@ -16,7 +16,7 @@ namespace Telvovio.Support.ExtData.Tests
     public sealed class EklepTests : IDisposable
     {
         private readonly SystemConfiguration m_Configuration = new SystemConfiguration();
-        private readonly Vault m_Vault = new Vault { Secrets = { ["gin_eklep_psw"] = "heslo" } };
+        private readonly Vault m_Vault = new Vault { Path = "gin_eklep_psw", Secret = "heslo" };
         private readonly Process m_Eklep;
         private readonly List<string> m_Printed = new List<string>();
 
@@ -67,7 +67,7 @@ namespace Telvovio.Support.ExtData.Tests
             GArgumentException noName = Assert.Throws<GArgumentException>(() => Eklep.GetPrimaryDocument(new GEklepGetPrimaryDocumentRequest { StorageID = "5001", FileName = "" }));
             Assert.Equal(31988003, noName.Code);
 
-            m_Vault.Secrets.Remove("gin_eklep_psw");
+            m_Vault.Secret = null;
             GException noPassword = Assert.Throws<GException>(() => Eklep.Confirm(new GEklepConfirmRequest { Pid = "KORNBX1234" }));
             Assert.Equal(31988024, noPassword.Code);
             lock (m_Printed)
@@ -77,7 +77,7 @@ namespace Telvovio.Support.ExtData.Tests
         [Fact]
         public void WrongPassword_IsAFaultOfTheService()
         {
-            m_Vault.Secrets["gin_eklep_psw"] = "jine";
+            m_Vault.Secret = "jine";
 
             var fault = Assert.ThrowsAny<System.Web.Services.Protocols.SoapException>(() => Eklep.Confirm(new GEklepConfirmRequest { Pid = "KORNBX1234" }));
 

@@ -102,7 +102,7 @@ namespace Telvovio.Support.ExtData.Tests
             m_Configuration.Values["Csuis-cert-file"] = Path.Combine(m_Dir, "unit.pfx");
             m_Configuration.Values["Csuis-cert-pwd"] = "heslo";
             GComponentCatalog.ReplaceRegistration<IGSystemConfiguration>(m_Configuration);
-            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault());
+            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault { Path = "gin_extd_proxp" });
             // this machine trusts the register's certificate (Mono decides by its trust store otherwise)
             m_Trust = (sender, cert, chain, errors) => errors == System.Net.Security.SslPolicyErrors.None || new X509Certificate2(cert).Thumbprint == m_Thumbprint;
             ServicePointManager.ServerCertificateValidationCallback += m_Trust;

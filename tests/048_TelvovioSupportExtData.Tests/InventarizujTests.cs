@@ -33,7 +33,7 @@ namespace Telvovio.Support.ExtData.Tests
             m_Configuration.Values["maj_invcz_url"] = m_Url + "/api-client/";
             m_Configuration.Values["maj_invcz_login"] = "majetek@urad.cz";
             GComponentCatalog.ReplaceRegistration<IGSystemConfiguration>(m_Configuration);
-            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault { Secrets = { ["maj_invcz_pwd"] = "tajne" } });
+            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new Vault { Path = "maj_invcz_pwd", Secret = "tajne" });
             GServiceCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current);
         }
 

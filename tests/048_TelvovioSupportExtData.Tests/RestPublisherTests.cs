@@ -17,7 +17,7 @@ namespace Telvovio.Support.ExtData.Tests
     public sealed class RestPublisherTests : IDisposable
     {
         private readonly SystemConfiguration m_Configuration = new SystemConfiguration();
-        private readonly Vault m_Vault = new Vault { Secrets = { ["gin_rpub_tok"] = "tok-7f3a" } };
+        private readonly Vault m_Vault = new Vault { Path = "gin_rpub_tok", Secret = "tok-7f3a" };
         private readonly Process m_Publisher;
         private readonly List<string> m_Printed = new List<string>();
         private readonly string m_Base;
@@ -72,7 +72,7 @@ namespace Telvovio.Support.ExtData.Tests
         [Fact]
         public void MissingToken_IsRefusedBeforeSending()
         {
-            m_Vault.Secrets.Remove("gin_rpub_tok");
+            m_Vault.Secret = null;
 
             GNonFatalException noToken = Assert.Throws<GNonFatalException>(() => Send("{}", m_Base + "/", "udalosti"));
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Telvovio.Calletix.Tests;
@@ -39,7 +40,10 @@ namespace Telvovio.Support.SignVerify.Tests
                 Assert.True(signature.GetSigningCertVerificationInfo().IssuerIsTrusted);
 
                 // the signed file inside changed ("22" -> "23"): the service's hash failure and its error text
-                signature = (GSignatureVerificationInfo)Assert.Single(verify.VerifyDoc(Changed(p7m, data), "smlouva.txt.p7m", null).Signatures);
+                byte[] changed = (byte[])p7m.Clone();
+                int at = Enumerable.Range(0, changed.Length - data.Length).First(i => changed.Skip(i).Take(data.Length).SequenceEqual(data));
+                changed[at + data.Length - 1] = (byte)'3';
+                signature = (GSignatureVerificationInfo)Assert.Single(verify.VerifyDoc(changed, "smlouva.txt.p7m", null).Signatures);
                 Assert.Equal(GSignatureVerificationStatus.Error, signature.VerificationStatus);
                 Assert.Contains("digest", signature.VerificationError);
 

@@ -54,7 +54,8 @@ namespace Telvovio.Support.SignVerify.Tests
                 Assert.Equal(cert.Thumbprint, signature.CertVerifications.First().Certificate.Thumbprint, true);
 
                 // the signed file inside changed ("22" -> "23")
-                p7m = Changed(p7m, data);
+                int at = Enumerable.Range(0, p7m.Length - data.Length).First(i => p7m.Skip(i).Take(data.Length).SequenceEqual(data));
+                p7m[at + data.Length - 1] = (byte)'3';
                 signature = Assert.Single(VerifyTrusted(p7m, "smlouva.txt.p7m", url).Signatures);
                 Assert.Equal(GSignatureVerificationStatus.ChybnyPodpis, signature.VerificationStatus);
                 Assert.False(signature.SignatureValid);

@@ -28,15 +28,6 @@ namespace Telvovio.Support.SignVerify.Tests
             return config.SignedFile.GetFileData();
         }
 
-        /// <summary>A copy of the signed file whose signed text inside ends in '3' ("22" -> "23").</summary>
-        private static byte[] Changed(byte[] p7m, byte[] data)
-        {
-            byte[] changed = (byte[])p7m.Clone();
-            int at = Enumerable.Range(0, changed.Length - data.Length).First(i => changed.Skip(i).Take(data.Length).SequenceEqual(data));
-            changed[at + data.Length - 1] = (byte)'3';
-            return changed;
-        }
-
         private static GFileSignatureVerificationInfo Verify(byte[] file, string fileName)
         {
             var config = new GFileSignaturesVerificationConfig(file, fileName, false, DateTime.Now, null, null);
@@ -56,7 +47,9 @@ namespace Telvovio.Support.SignVerify.Tests
             Assert.Contains(signature.CertVerifications, c => string.Equals(c.Certificate?.Thumbprint, cert.Thumbprint, StringComparison.OrdinalIgnoreCase));
 
             // the signed file inside changed ("22" -> "23")
-            Assert.NotEqual(true, Assert.Single(Verify(Changed(p7m, data), "smlouva.txt.p7m").Signatures).SignatureValid);
+            int at = Enumerable.Range(0, p7m.Length - data.Length).First(i => p7m.Skip(i).Take(data.Length).SequenceEqual(data));
+            p7m[at + data.Length - 1] = (byte)'3';
+            Assert.NotEqual(true, Assert.Single(Verify(p7m, "smlouva.txt.p7m").Signatures).SignatureValid);
 
             Assert.ThrowsAny<GException>(() => Verify(data, "smlouva.doc"));
         }

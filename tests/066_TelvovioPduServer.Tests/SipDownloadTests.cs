@@ -22,6 +22,12 @@ namespace Telvovio.Pdu.Server.Tests
 	[Collection("NLog")]
 	public sealed class SipDownloadTests : IDisposable
 	{
+		private sealed class SystemParameters : IGSystemConfiguration
+		{
+			public string Vaults;
+			string IGSystemConfiguration.GetSystemParameter(string name, string defaultValue) => name == "Vaults" ? Vaults : defaultValue;
+		}
+
 		private readonly string m_Root = Path.Combine(Path.GetTempPath(), "g66ftp_" + Guid.NewGuid().ToString("N"));
 		private readonly ModuleSession m_Session = new ModuleSession();
 		private readonly Process m_Ftp;
@@ -64,7 +70,7 @@ namespace Telvovio.Pdu.Server.Tests
 		{
 			string vault = Path.Combine(m_Root, "pdu.vault");
 			File.WriteAllLines(vault, new[] { "gdu_ele_pdb=" + password });
-			GServiceCatalog.Register<IGSystemConfiguration>(new SystemConfiguration { Values = { ["Vaults"] = "File=" + vault } });
+			GServiceCatalog.Register<IGSystemConfiguration>(new SystemParameters { Vaults = "File=" + vault });
 			GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new GCompositeVault(RuntimeStages.Development));
 			return new GPduSipDownloader();
 		}
