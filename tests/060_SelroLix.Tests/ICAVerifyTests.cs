@@ -12,6 +12,7 @@ namespace SelroLix.Tests
     /// decides before the native library and the service are called (VerifyServiceTests): its configuration and the
     /// document's type.
     /// </summary>
+    [Collection(NativeLibrary.Name)]
     public sealed class ICAVerifyTests : IDisposable
     {
         private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "icaverify-" + Guid.NewGuid().ToString("N"));

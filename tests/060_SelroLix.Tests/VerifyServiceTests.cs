@@ -22,7 +22,8 @@ namespace SelroLix.Tests
     /// (stubs/SelroLixVerifyStandIn on 127.0.0.1), whose signed protocol is checked against its seal, a root of this user
     /// (Mono's store under XDG_CONFIG_HOME).
     /// </summary>
-    public sealed class VerifyServiceTests : IClassFixture<UserStore>
+    [Collection(NativeLibrary.Name)]
+    public sealed class VerifyServiceTests
     {
         private readonly string m_Dir;
 

@@ -8,8 +8,9 @@
 // in the element names of the report classes (050 GICAVerify.Report: ICAQverifyValidationReport/Signatures/Signature/…/
 // ValidationStatus/Indication): TOTAL_PASSED, TOTAL_FAILED with HASH_FAILURE (the content's digest differs) or
 // SIG_CRYPTO_FAILURE, or INDETERMINATE/NO_CERTIFICATE_CHAIN_FOUND (an untrusted signer); a document in which no signature
-// is found INDETERMINATE/FORMAT_FAILURE. The protocol is signed (detached CMS) with the seal given. A request it cannot
-// read gets the service's fault (VerifySigSvcWebServiceException). Each request is printed as "<format> <indications>".
+// is found INDETERMINATE/FORMAT_FAILURE. The protocol is signed (detached CMS) with the seal given (060's native library
+// takes it only from a seal that chains to a certificate of its CA path). A request it cannot read gets the service's
+// fault (VerifySigSvcWebServiceException). Each request is printed as "<format> <indications>".
 //   mono SelroLixVerifyStandIn.exe --port N --seal FILE.pfx [--password P]
 using System;
 using System.Collections.Generic;
