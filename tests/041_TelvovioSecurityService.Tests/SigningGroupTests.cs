@@ -37,10 +37,10 @@ namespace Telvovio.Security.Service.Tests
             return LocalCa.NewKey();
         }
 
-        internal static Org.BouncyCastle.X509.X509Certificate NewCert(string subject, AsymmetricCipherKeyPair key, string issuer, AsymmetricKeyParameter issuerKey, bool ca, bool tsa)
+        internal static Org.BouncyCastle.X509.X509Certificate NewCert(string subject, AsymmetricCipherKeyPair key, string issuer, AsymmetricKeyParameter issuerKey, bool ca, bool tsa, BigInteger serial = null)
         {
             Org.BouncyCastle.X509.X509V3CertificateGenerator g = new Org.BouncyCastle.X509.X509V3CertificateGenerator();
-            g.SetSerialNumber(BigInteger.ProbablePrime(64, new Random()));
+            g.SetSerialNumber(serial ?? BigInteger.ProbablePrime(64, new Random()));
             g.SetIssuerDN(new X509Name(issuer));
             g.SetSubjectDN(new X509Name(subject));
             g.SetNotBefore(DateTime.UtcNow.AddDays(-1));
@@ -63,21 +63,30 @@ namespace Telvovio.Security.Service.Tests
             }
         }
 
-        /// <summary>A time-stamp authority on 127.0.0.1 answering every request with status (0 granted, 2 rejection).</summary>
-        private sealed class LocalTsa : IDisposable
+        /// <summary>
+        /// A time-stamp authority on 127.0.0.1 answering every request with status (0 granted, 2 rejection), signing with
+        /// the key and certificate given or with its own self-signed one, put into the Root store. The token carries the
+        /// certificate carried when given (one of the same issuer and serial number: BouncyCastle makes tokens only with a
+        /// certificate for time-stamping).
+        /// </summary>
+        internal sealed class LocalTsa : IDisposable
         {
             private readonly HttpListener m_Listener = new HttpListener();
             private readonly Thread m_Thread;
             public readonly string Url;
             public int Requests;
 
-            public LocalTsa(int status)
+            public LocalTsa(int status, AsymmetricCipherKeyPair key = null, Org.BouncyCastle.X509.X509Certificate cert = null, Org.BouncyCastle.X509.X509Certificate carried = null)
             {
-                AsymmetricCipherKeyPair key = NewKey();
-                Org.BouncyCastle.X509.X509Certificate cert = NewCert("CN=Local TSA", key, "CN=Local TSA", key.Private, false, true);
+                if (cert == null)
+                {
+                    key = NewKey();
+                    cert = NewCert("CN=Local TSA", key, "CN=Local TSA", key.Private, false, true);
+                    LocalCa.AddToRoot(new X509Certificate2(cert.GetEncoded())); // the client takes only a TSA that chains to a trusted root
+                }
                 TimeStampTokenGenerator tokens = new TimeStampTokenGenerator(key.Private, cert, TspAlgorithms.Sha256, "1.2.3.4");
                 tokens.SetCertificates(Org.BouncyCastle.X509.Store.X509StoreFactory.Create("Certificate/Collection",
-                    new Org.BouncyCastle.X509.Store.X509CollectionStoreParameters(new[] { cert })));
+                    new Org.BouncyCastle.X509.Store.X509CollectionStoreParameters(new[] { carried ?? cert })));
                 TimeStampResponseGenerator responses = new TimeStampResponseGenerator(tokens, TspAlgorithms.Allowed);
 
                 int port = StandInProcess.FreePort();

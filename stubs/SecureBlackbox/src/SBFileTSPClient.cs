@@ -1,6 +1,7 @@
 // Stand-in for SecureBlackbox (SecureBlackbox.dll), namespace SBTSPClient: TElFileTSPClient, the time-stamp client
 // whose transport is the caller's: it builds the RFC 3161 request, hands it to OnTimestampNeeded and reads the
-// reply the handler writes (checked as the HTTP client checks it: the imprint, the nonce, the authority's signature).
+// reply the handler writes (checked as the HTTP client checks it: the imprint, the nonce, the authority's signature
+// and certificate).
 using System.IO;
 
 namespace SBTSPClient

@@ -1,7 +1,8 @@
 // Stand-in for SecureBlackbox (SecureBlackbox.dll): an RFC 3161 time-stamp client over HTTP(S)
 // (namespaces SBHTTPTSPClient, SBHTTPSClient, SBSimpleSSL, SBSSLClient, SBHTTPSConstants, SBHTTPSCommon,
 // SBSocketClient, SBTSPCommon, SBSSLConstants and the error constants of SBTSPClient), built on
-// System.Net.HttpWebRequest: the request is DER written here, the reply is read with SignedCms.
+// System.Net.HttpWebRequest: the request is DER written here, the reply is read with SignedCms, the authority's
+// certificate is checked with SBCertValidator.TElX509CertificateValidator (RaiseCertificateValidate).
 using System;
 using System.IO;
 using System.Net;
@@ -104,15 +105,27 @@ namespace SBTSPCommon
                 OnTSPError(this, resultCode, serverResult, failureInfo, statusString);
         }
 
-        /// <summary>Asks the handlers about the TSA's certificate; false when one refuses it.</summary>
-        protected bool RaiseCertificateValidate(TElX509Certificate certificate, TElCustomCertStorage additional)
+        /// <summary>
+        /// Validates the TSA's certificate with TElX509CertificateValidator at the token's time (its chain, with the token's
+        /// certificates, to a trusted root of the system stores; no revocation check) and asks for the time-stamping extended
+        /// key usage (else cvInvalid, reason 1024); the handlers get that result. False when a handler refuses it, or, without
+        /// a handler, when it is not cvOk.
+        /// </summary>
+        protected bool RaiseCertificateValidate(TElX509Certificate certificate, TElCustomCertStorage additional, DateTime time)
         {
-            if (OnCertificateValidate == null)
-                return true;
-            TSBCertificateValidity validity = TSBCertificateValidity.cvOk;
+            SBCertValidator.TElX509CertificateValidator validator = new SBCertValidator.TElX509CertificateValidator();
+            validator.OfflineMode = true;
+            TSBCertificateValidity validity = TSBCertificateValidity.cvInvalid;
             int reason = 0;
-            bool doContinue = true;
-            OnCertificateValidate(this, certificate, additional, ref validity, ref reason, ref doContinue);
+            validator.Validate(certificate, additional, false, time, ref validity, ref reason);
+            if (certificate.Extensions.ExtendedKeyUsage == null || !certificate.Extensions.ExtendedKeyUsage.TimeStamping)
+            {
+                validity = TSBCertificateValidity.cvInvalid;
+                reason |= 1024;
+            }
+            bool doContinue = validity == TSBCertificateValidity.cvOk;
+            if (OnCertificateValidate != null)
+                OnCertificateValidate(this, certificate, additional, ref validity, ref reason, ref doContinue);
             return doContinue;
         }
     }
@@ -434,7 +447,7 @@ namespace SBHTTPTSPClient
             return 0;
         }
 
-        /// <summary>Reads the token into TSPInfo and checks the authority's signature, that it stamps hashedData (and repeats the nonce).</summary>
+        /// <summary>Reads the token into TSPInfo and checks the authority's signature, that it stamps hashedData (and repeats the nonce), and its certificate (RaiseCertificateValidate).</summary>
         protected int CheckToken(byte[] token, byte[] hashedData, byte[] nonce)
         {
             m_TSPInfo = new TElClientTSPInfo();
@@ -452,8 +465,10 @@ namespace SBHTTPTSPClient
                 return SbbTspErrors.SB_TSP_ERROR_WRONG_IMPRINT;
             if (nonce != null && (Options & 4) == 0 && !SameBytes(TrimInt(m_TSPInfo.ResponseNonce), TrimInt(nonce)))
                 return SbbTspErrors.SB_TSP_ERROR_WRONG_NONCE;
-            if (m_TSPInfo.Certificates != null && m_TSPInfo.Certificates.Count > 0
-                && !RaiseCertificateValidate(m_TSPInfo.Certificates.get_Certificates(0), m_TSPInfo.Certificates))
+            TElX509Certificate signer = m_TSPInfo.GetSignerCertificate();
+            if (signer == null)
+                return SbbTspErrors.SB_TSP_ERROR_NO_CERTIFICATES;
+            if (!RaiseCertificateValidate(signer, m_TSPInfo.Certificates, m_TSPInfo.Time))
                 return SbbTspErrors.SB_TSP_ERROR_INVALID_CERTIFICATE;
             return 0;
         }
