@@ -7,7 +7,7 @@ using Telvovio.Wfl.Interface;
 
 namespace Telvovio.Wfl.Server
 {
-    // Members of GWflspidStaticService that its other pieces call and no piece holds (round 14).
+    // Members of GWflspidStaticService that its other pieces call and no piece holds.
     public static partial class GWflspidStaticService
     {
         /// <summary>

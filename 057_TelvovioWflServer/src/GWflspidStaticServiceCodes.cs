@@ -3,7 +3,7 @@ using Telvovio.Ginis.DbModel;
 namespace Telvovio.Wfl.Server
 {
     // Code lists the permission rules of GWflspidStaticService (.12, .13, .17, .3.2) name and no file holds.
-    // Codes from the DB code lists where a file shows them (spicsul, spicskn, wflcscj), the others chosen (README, round 14).
+    // Codes from the DB code lists where a file shows them (spicsul, spicskn, wflcscj), the others chosen (README "Codes chosen").
 
     /// <summary>Stav uložení ve spisovně (stav_sul, číselník spicsul).</summary>
     public static class GStatusSpisovna
