@@ -5,6 +5,7 @@ namespace Telvovio.General.ApplicationClient
     /// <summary>
     /// Message is always empty; the details live only in the log entry keyed by ErrorID.
     /// </summary>
+    [Serializable]
     public sealed class GApgTicketException : Exception
     {
         public readonly Guid ErrorID;
