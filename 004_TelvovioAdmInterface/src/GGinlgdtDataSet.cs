@@ -16,6 +16,20 @@ namespace Telvovio.Adm.Interface
             Tables.Add(new GinlgdtDataTable());
         }
 
+        protected GGinlgdtDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         [Serializable]
         public class GinlgdtDataTable : DataTable
         {
@@ -33,6 +47,10 @@ namespace Telvovio.Adm.Interface
                 Columns.Add(new DataColumn("typ_gdt_txt", typeof(string)));
                 Columns.Add(new DataColumn("resp_stat", typeof(string)));
                 Columns.Add(new DataColumn("popis_txt", typeof(string)));
+            }
+
+            protected GinlgdtDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             protected override DataTable CreateInstance()

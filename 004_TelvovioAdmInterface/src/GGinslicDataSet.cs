@@ -16,6 +16,20 @@ namespace Telvovio.Adm.Interface
             Tables.Add(new GinslicDataTable());
         }
 
+        protected GGinslicDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         [Serializable]
         public class GinslicDataTable : DataTable
         {
@@ -38,6 +52,10 @@ namespace Telvovio.Adm.Interface
                 Columns.Add(new DataColumn("pocet_lic", typeof(int)));
                 Columns.Add(new DataColumn("pocet_adm", typeof(int)));
                 Columns.Add(new DataColumn("rezim_lic_txt", typeof(string)));
+            }
+
+            protected GinslicDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             protected override DataTable CreateInstance()

@@ -19,6 +19,20 @@ namespace Telvovio.Adm.Interface
             Tables.Add(tableSeznam);
         }
 
+        protected GGinsmisDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public SeznamDataTable Seznam
         {
             get { return tableSeznam; }
@@ -39,6 +53,10 @@ namespace Telvovio.Adm.Interface
                 Columns.Add(new DataColumn("dat_do", typeof(DateTime)));
                 Columns.Add(new DataColumn("poznamka", typeof(string)) { MaxLength = 254 });
                 Columns.Add(new DataColumn("aktivita", typeof(short)));
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public SeznamRow this[int index]

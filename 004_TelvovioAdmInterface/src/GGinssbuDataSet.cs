@@ -20,6 +20,20 @@ namespace Telvovio.Adm.Interface
             Tables.Add(tableSeznam);
         }
 
+        protected GGinssbuDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public SeznamDataTable Seznam
         {
             get { return tableSeznam; }
@@ -37,6 +51,10 @@ namespace Telvovio.Adm.Interface
                 Columns.Add(new DataColumn("segment_druh", typeof(short)));
                 Columns.Add(new DataColumn("poznamka", typeof(string)) { MaxLength = 254 });
                 Columns.Add(new DataColumn("aktivita", typeof(short)));
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public SeznamRow this[int index]

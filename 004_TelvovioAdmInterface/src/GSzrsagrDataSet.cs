@@ -19,6 +19,20 @@ namespace Telvovio.Adm.Interface
             Tables.Add(tableSeznam);
         }
 
+        protected GSzrsagrDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public SeznamDataTable Seznam
         {
             get { return tableSeznam; }
@@ -42,6 +56,10 @@ namespace Telvovio.Adm.Interface
                 Columns.Add(new DataColumn("zmenu_prov", typeof(string)) { MaxLength = 12 });
                 Columns.Add(new DataColumn("seznam_udaju", typeof(string)) { MaxLength = 300 });
                 Columns.Add(new DataColumn("seznam_udaju_ros", typeof(string)) { MaxLength = 254 });
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             protected override DataTable CreateInstance()

@@ -24,10 +24,18 @@ namespace Telvovio.ControlsLogic.Interface
       base.Tables.Add(tableSeznam);
     }
 
-    protected GWflcprtDataSet(SerializationInfo info, StreamingContext context)
-      : base(info, context)
+    protected GWflcprtDataSet(SerializationInfo info, StreamingContext context) : this()
     {
-      tableSeznam = (SeznamDataTable)base.Tables["Seznam"];
+      DataSet dataSet = new DataSet();
+      dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+      DataSetName = dataSet.DataSetName;
+      Prefix = dataSet.Prefix;
+      Namespace = dataSet.Namespace;
+      Locale = dataSet.Locale;
+      CaseSensitive = dataSet.CaseSensitive;
+      EnforceConstraints = dataSet.EnforceConstraints;
+      Merge(dataSet, false, MissingSchemaAction.Add);
+      GetSerializationData(info, context);
     }
 
     public SeznamDataTable Seznam

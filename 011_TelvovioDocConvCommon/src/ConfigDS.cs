@@ -18,6 +18,20 @@ namespace Telvovio.DocConv.Common
             Tables.Add(tableSupportedConversions);
         }
 
+        protected ConfigDS(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public SupportedConversionsDataTable SupportedConversions
         {
             get { return tableSupportedConversions; }
@@ -38,6 +52,10 @@ namespace Telvovio.DocConv.Common
                 Columns.Add("IsUrl", typeof(bool));
                 Columns.Add("TimeoutSec", typeof(int));
                 Columns.Add("EnsureOutPdfAValidity", typeof(bool));
+            }
+
+            protected SupportedConversionsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public SupportedConversionsRow AddSupportedConversionsRow(string puidFrom, string puidTo, string extensionFrom, string extensionTo, short priority, string plugin, bool isUrl, int timeoutSec, bool ensureOutPdfAValidity)

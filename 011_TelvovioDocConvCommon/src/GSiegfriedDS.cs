@@ -18,6 +18,20 @@ namespace Telvovio.DocConv.Common
             Tables.Add(tableSiegfried);
         }
 
+        protected GSiegfriedDS(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public SiegfriedDataTable Siegfried
         {
             get { return tableSiegfried; }
@@ -30,6 +44,10 @@ namespace Telvovio.DocConv.Common
             {
                 foreach (string column in new[] { "filename", "filesize", "modified", "errors", "namespace", "id", "format", "version", "mime", "basis", "warning" })
                     Columns.Add(column, typeof(string));
+            }
+
+            protected SiegfriedDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public SiegfriedRow this[int index]

@@ -17,6 +17,19 @@ namespace Telvovio.Esu.Interface {
             base.Tables.Add(this.tableExtRegOverSeznam);
         }
 
+        protected ExtRegOverSeznamDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public ExtRegOverSeznamDataTable ExtRegOverSeznam {
             get {
                 return this.tableExtRegOverSeznam;
@@ -33,6 +46,9 @@ namespace Telvovio.Esu.Interface {
                 base.Columns.Add(new DataColumn("hodnota_ext", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("rozdil_txt", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("rozdil", typeof(short), null, MappingType.Element));
+            }
+
+            protected ExtRegOverSeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             protected override Type GetRowType() {

@@ -4,27 +4,67 @@ namespace Telvovio.Esu.Interface
   // columns of the rows it is filled with.
 
   /// <summary>The VAT-number register list (IGEkosdic.Seznam).</summary>
+  [System.Serializable]
   public class GEkosdicDataSet : GEsuSeznamDataSet<GEkosdicDataSet.SeznamDataTable>
   {
-    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow> { }
+    public GEkosdicDataSet() { }
+
+    protected GEkosdicDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
+    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow>
+    {
+      public SeznamDataTable() { }
+
+      protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+    }
   }
 
   /// <summary>The published accounts of VAT numbers (IGEkosduc.Seznam).</summary>
+  [System.Serializable]
   public class GEkosducDataSet : GEsuSeznamDataSet<GEkosducDataSet.SeznamDataTable>
   {
-    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow> { }
+    public GEkosducDataSet() { }
+
+    protected GEkosducDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
+    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow>
+    {
+      public SeznamDataTable() { }
+
+      protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+    }
   }
 
   /// <summary>The subject-search log (IGGinlhes.Seznam).</summary>
+  [System.Serializable]
   public class GGinlhesDataSet : GEsuSeznamDataSet<GGinlhesDataSet.SeznamDataTable>
   {
-    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow> { }
+    public GGinlhesDataSet() { }
+
+    protected GGinlhesDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
+    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow>
+    {
+      public SeznamDataTable() { }
+
+      protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+    }
   }
 
   /// <summary>The relationships of a subject (IGGinvoso.Seznam, Uloz).</summary>
+  [System.Serializable]
   public class GGinvosoDataSet : GEsuSeznamDataSet<GGinvosoDataSet.SeznamDataTable>
   {
-    public class SeznamDataTable : GEsuSeznamDataTable<SeznamRow> { }
+    public GGinvosoDataSet() { }
+
+    protected GGinvosoDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
+    public class SeznamDataTable : GEsuSeznamDataTable<SeznamRow>
+    {
+      public SeznamDataTable() { }
+
+      protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+    }
 
     public class SeznamRow : GEsuSeznamRow
     {
@@ -33,9 +73,19 @@ namespace Telvovio.Esu.Interface
   }
 
   /// <summary>The personal documents of a subject (IGOsobniDoklady).</summary>
+  [System.Serializable]
   public class GOsobniDokladyDataSet : GEsuSeznamDataSet<GOsobniDokladyDataSet.SeznamDataTable>
   {
-    public class SeznamDataTable : GEsuSeznamDataTable<SeznamRow> { }
+    public GOsobniDokladyDataSet() { }
+
+    protected GOsobniDokladyDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
+    public class SeznamDataTable : GEsuSeznamDataTable<SeznamRow>
+    {
+      public SeznamDataTable() { }
+
+      protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+    }
 
     public class SeznamRow : GEsuSeznamRow
     {
@@ -44,12 +94,23 @@ namespace Telvovio.Esu.Interface
   }
 
   /// <summary>The removed subjects (IGGinsesu.SeznamOdstranenych).</summary>
+  [System.Serializable]
   public class GGinsesuOdstraneneDataSet : GEsuSeznamDataSet<GGinsesuOdstraneneDataSet.SeznamDataTable>
   {
-    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow> { }
+    public GGinsesuOdstraneneDataSet() { }
+
+    protected GGinsesuOdstraneneDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
+    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow>
+    {
+      public SeznamDataTable() { }
+
+      protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+    }
   }
 
   /// <summary>The detail of a foreign account (IGEkosuci.NactiDetailCizihoUctu), table DetailCizihoUctu.</summary>
+  [System.Serializable]
   public class DetailCizihoUctuDataSet : System.Data.DataSet
   {
     private readonly DetailCizihoUctuDataTable m_oDetail = new DetailCizihoUctuDataTable();
@@ -60,6 +121,20 @@ namespace Telvovio.Esu.Interface
       Tables.Add(m_oDetail);
     }
 
+    protected DetailCizihoUctuDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+    {
+      System.Data.DataSet dataSet = new System.Data.DataSet();
+      dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+      DataSetName = dataSet.DataSetName;
+      Prefix = dataSet.Prefix;
+      Namespace = dataSet.Namespace;
+      Locale = dataSet.Locale;
+      CaseSensitive = dataSet.CaseSensitive;
+      EnforceConstraints = dataSet.EnforceConstraints;
+      Merge(dataSet, false, System.Data.MissingSchemaAction.Add);
+      GetSerializationData(info, context);
+    }
+
     public DetailCizihoUctuDataTable DetailCizihoUctu
     {
       get { return m_oDetail; }
@@ -68,6 +143,7 @@ namespace Telvovio.Esu.Interface
     public class DetailCizihoUctuDataTable : GEsuSeznamDataTable<DetailCizihoUctuRow>
     {
       public DetailCizihoUctuDataTable() : base("DetailCizihoUctu") { }
+      protected DetailCizihoUctuDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
     }
 
     public class DetailCizihoUctuRow : GEsuSeznamRow
@@ -77,21 +153,51 @@ namespace Telvovio.Esu.Interface
   }
 
   /// <summary>The possible addresses of an external subject (IGDetGinsesu.SeznamMozAdrExtSubjektu).</summary>
+  [System.Serializable]
   public class SeznamMozAdrExtSubjektuDataSet : GEsuSeznamDataSet<SeznamMozAdrExtSubjektuDataSet.SeznamDataTable>
   {
-    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow> { }
+    public SeznamMozAdrExtSubjektuDataSet() { }
+
+    protected SeznamMozAdrExtSubjektuDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
+    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow>
+    {
+      public SeznamDataTable() { }
+
+      protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+    }
   }
 
   /// <summary>The subjects linked to an external subject (IGDetGinsesu.SeznamNapojExtSubjektu).</summary>
+  [System.Serializable]
   public class SeznamNapojExtSubjektuDataSet : GEsuSeznamDataSet<SeznamNapojExtSubjektuDataSet.SeznamDataTable>
   {
-    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow> { }
+    public SeznamNapojExtSubjektuDataSet() { }
+
+    protected SeznamNapojExtSubjektuDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
+    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow>
+    {
+      public SeznamDataTable() { }
+
+      protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+    }
   }
 
   /// <summary>The history of an external subject (IGDetGinsesu.SeznamHistorieExtSubjektu).</summary>
+  [System.Serializable]
   public class SeznamHistorieExtSubjektuDataSet : GEsuSeznamDataSet<SeznamHistorieExtSubjektuDataSet.SeznamDataTable>
   {
-    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow> { }
+    public SeznamHistorieExtSubjektuDataSet() { }
+
+    protected SeznamHistorieExtSubjektuDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
+    public class SeznamDataTable : GEsuSeznamDataTable<GEsuSeznamRow>
+    {
+      public SeznamDataTable() { }
+
+      protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+    }
   }
 
   /// <summary>A data set of one table Seznam.</summary>
@@ -105,6 +211,20 @@ namespace Telvovio.Esu.Interface
       Tables.Add(m_oSeznam);
     }
 
+    protected GEsuSeznamDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+    {
+      System.Data.DataSet dataSet = new System.Data.DataSet();
+      dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+      DataSetName = dataSet.DataSetName;
+      Prefix = dataSet.Prefix;
+      Namespace = dataSet.Namespace;
+      Locale = dataSet.Locale;
+      CaseSensitive = dataSet.CaseSensitive;
+      EnforceConstraints = dataSet.EnforceConstraints;
+      Merge(dataSet, false, System.Data.MissingSchemaAction.Add);
+      GetSerializationData(info, context);
+    }
+
     public T Seznam
     {
       get { return m_oSeznam; }
@@ -115,6 +235,8 @@ namespace Telvovio.Esu.Interface
   public abstract class GEsuSeznamDataTable<R> : System.Data.DataTable where R : System.Data.DataRow
   {
     protected GEsuSeznamDataTable(string name = "Seznam") : base(name) { }
+
+    protected GEsuSeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 
     protected override System.Type GetRowType()
     {

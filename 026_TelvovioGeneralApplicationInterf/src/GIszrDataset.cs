@@ -19,6 +19,20 @@ namespace Telvovio.General.ApplicationInterface
             Tables.Add(new IszrDuvodUcelyDataTable());
         }
 
+        protected GIszrDataset(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public IszrAgendyDataTable IszrAgendy => (IszrAgendyDataTable)Tables["IszrAgendy"];
 
         public IszrRoleDataTable IszrRole => (IszrRoleDataTable)Tables["IszrRole"];
@@ -29,6 +43,8 @@ namespace Telvovio.General.ApplicationInterface
         public class IszrAgendyDataTable : GTypedDataTable<IszrAgendyRow>
         {
             public IszrAgendyDataTable() : base("IszrAgendy", new[] { "agenda", "nazev", "poznamka", "s_prist_rob" }) { }
+
+            protected IszrAgendyDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new IszrAgendyRow(builder);
         }
@@ -48,6 +64,8 @@ namespace Telvovio.General.ApplicationInterface
         {
             public IszrRoleDataTable() : base("IszrRole", new[] { "agendova_role", "nazev", "poznamka" }) { }
 
+            protected IszrRoleDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new IszrRoleRow(builder);
         }
 
@@ -64,6 +82,8 @@ namespace Telvovio.General.ApplicationInterface
         public class IszrDuvodUcelyDataTable : GTypedDataTable<IszrDuvodUcelyRow>
         {
             public IszrDuvodUcelyDataTable() : base("IszrDuvodUcely", new[] { "duvod_ucel", "poznamka" }) { }
+
+            protected IszrDuvodUcelyDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new IszrDuvodUcelyRow(builder);
         }

@@ -4,6 +4,7 @@ namespace Telvovio.Iissp.Interface
     /// The drawn amounts IGIisspExtension.GetCerpano gives (table Seznam); no caller names its columns, so the table takes those of the
     /// rows it is filled with.
     /// </summary>
+    [System.Serializable]
     public class GCerpanoDataSet : System.Data.DataSet
     {
         private readonly SeznamDataTable m_oSeznam = new SeznamDataTable();
@@ -12,6 +13,20 @@ namespace Telvovio.Iissp.Interface
         {
             DataSetName = "GCerpanoDataSet";
             Tables.Add(m_oSeznam);
+        }
+
+        protected GCerpanoDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            System.Data.DataSet dataSet = new System.Data.DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, System.Data.MissingSchemaAction.Add);
+            GetSerializationData(info, context);
         }
 
         public SeznamDataTable Seznam
@@ -23,6 +38,9 @@ namespace Telvovio.Iissp.Interface
         {
             public SeznamDataTable()
                 : base("Seznam")
+            {
+            }
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
             }
         }

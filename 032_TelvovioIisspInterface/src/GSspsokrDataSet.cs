@@ -4,6 +4,7 @@ namespace Telvovio.Iissp.Interface
     /// The movements of a treasury statement line (IGInbox.StskPohybyTab) (table GSspsokr); no caller names its columns, so the table takes those of the
     /// rows it is filled with.
     /// </summary>
+    [System.Serializable]
     public class GSspsokrDataSet : System.Data.DataSet
     {
         private readonly GSspsokrDataTable m_oGSspsokr = new GSspsokrDataTable();
@@ -12,6 +13,20 @@ namespace Telvovio.Iissp.Interface
         {
             DataSetName = "GSspsokrDataSet";
             Tables.Add(m_oGSspsokr);
+        }
+
+        protected GSspsokrDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            System.Data.DataSet dataSet = new System.Data.DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, System.Data.MissingSchemaAction.Add);
+            GetSerializationData(info, context);
         }
 
         public GSspsokrDataTable GSspsokr
@@ -23,6 +38,9 @@ namespace Telvovio.Iissp.Interface
         {
             public GSspsokrDataTable()
                 : base("GSspsokr")
+            {
+            }
+            protected GSspsokrDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
             }
         }

@@ -4,6 +4,7 @@ namespace Telvovio.Iissp.Interface
     /// The messages of an inbox entry (IGInbox.InboxZpravy) (table GSspszpr); no caller names its columns, so the table takes those of the
     /// rows it is filled with.
     /// </summary>
+    [System.Serializable]
     public class GSspszprDataSet : System.Data.DataSet
     {
         private readonly GSspszprDataTable m_oGSspszpr = new GSspszprDataTable();
@@ -12,6 +13,20 @@ namespace Telvovio.Iissp.Interface
         {
             DataSetName = "GSspszprDataSet";
             Tables.Add(m_oGSspszpr);
+        }
+
+        protected GSspszprDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            System.Data.DataSet dataSet = new System.Data.DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, System.Data.MissingSchemaAction.Add);
+            GetSerializationData(info, context);
         }
 
         public GSspszprDataTable GSspszpr
@@ -23,6 +38,9 @@ namespace Telvovio.Iissp.Interface
         {
             public GSspszprDataTable()
                 : base("GSspszpr")
+            {
+            }
+            protected GSspszprDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
             }
         }

@@ -17,6 +17,19 @@ namespace Telvovio.Spi.Interface {
             base.Tables.Add(this.tableSeznam);
         }
 
+        protected GBalikListDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public SeznamDataTable Seznam {
             get {
                 return this.tableSeznam;
@@ -39,6 +52,9 @@ namespace Telvovio.Spi.Interface {
                 base.Columns.Add(new DataColumn("typ_bal_add", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("pocet_pis_jed_txt_add", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("rok_od_do_add", typeof(string), null, MappingType.Element));
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public int Count {

@@ -17,6 +17,19 @@ namespace Telvovio.Spi.Interface {
             base.Tables.Add(this.tableSpiDavka);
         }
 
+        protected GSpisdavDS(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public SpiDavkaDataTable SpiDavka {
             get {
                 return this.tableSpiDavka;
@@ -34,6 +47,9 @@ namespace Telvovio.Spi.Interface {
                 base.Columns.Add(new DataColumn("dat_zmena", typeof(DateTime), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("zmenu_prov", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ixs_tre", typeof(string), null, MappingType.Element));
+            }
+
+            protected SpiDavkaDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             protected override Type GetRowType() {

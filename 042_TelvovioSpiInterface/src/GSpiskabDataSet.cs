@@ -18,6 +18,19 @@ namespace Telvovio.Spi.Interface {
             base.Tables.Add(this.tableGSpiskab);
         }
 
+        protected GSpiskabDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public GSpiskabDataTable GSpiskab {
             get {
                 return this.tableGSpiskab;
@@ -39,6 +52,9 @@ namespace Telvovio.Spi.Interface {
                 base.Columns.Add(new DataColumn("pozice_chyby", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("dat_zmena", typeof(DateTime), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("zmenu_prov", typeof(string), null, MappingType.Element));
+            }
+
+            protected GSpiskabDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public int Count {

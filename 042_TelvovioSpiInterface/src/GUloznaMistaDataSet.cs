@@ -20,6 +20,20 @@ namespace Telvovio.Spi.Interface
             Tables.Add(new SeznamUmisteniDataTable());
         }
 
+        protected GUloznaMistaDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public SeznamBudovDataTable SeznamBudov { get { return (SeznamBudovDataTable)Tables["SeznamBudov"]; } }
         public SeznamSegmentuDataTable SeznamSegmentu { get { return (SeznamSegmentuDataTable)Tables["SeznamSegmentu"]; } }
         public SeznamMistnostiDataTable SeznamMistnosti { get { return (SeznamMistnostiDataTable)Tables["SeznamMistnosti"]; } }
@@ -41,6 +55,8 @@ namespace Telvovio.Spi.Interface
                 }
             }
 
+            protected GUloznaMistaTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
             public TRow this[int index] { get { return (TRow)Rows[index]; } }
 
             protected override Type GetRowType() { return typeof(TRow); }
@@ -50,6 +66,7 @@ namespace Telvovio.Spi.Interface
         public class SeznamBudovDataTable : GUloznaMistaTable<SeznamBudovRow>
         {
             public SeznamBudovDataTable() : base("SeznamBudov", "budova_kod:8", "budova_naz:50", "aktivita:short") { }
+            protected SeznamBudovDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
             protected override DataTable CreateInstance() { return new SeznamBudovDataTable(); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SeznamBudovRow(builder); }
         }
@@ -58,6 +75,7 @@ namespace Telvovio.Spi.Interface
         public class SeznamSegmentuDataTable : GUloznaMistaTable<SeznamSegmentuRow>
         {
             public SeznamSegmentuDataTable() : base("SeznamSegmentu", "segment_kod:8", "segment_naz:50", "aktivita:short") { }
+            protected SeznamSegmentuDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
             protected override DataTable CreateInstance() { return new SeznamSegmentuDataTable(); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SeznamSegmentuRow(builder); }
         }
@@ -66,6 +84,7 @@ namespace Telvovio.Spi.Interface
         public class SeznamMistnostiDataTable : GUloznaMistaTable<SeznamMistnostiRow>
         {
             public SeznamMistnostiDataTable() : base("SeznamMistnosti", "mistnost_kod:8", "mistnost_naz:50", "aktivita:short") { }
+            protected SeznamMistnostiDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
             protected override DataTable CreateInstance() { return new SeznamMistnostiDataTable(); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SeznamMistnostiRow(builder); }
         }
@@ -75,6 +94,7 @@ namespace Telvovio.Spi.Interface
         {
             public SeznamUmisteniDataTable() : base("SeznamUmisteni", "ixs_ulm:12", "ixs_ulm_nad_2:12", "ixs_ulm_nad_3:12", "ixs_ulm_nad_4:12", "ixs_ulm_nad_5:12",
                 "budova_kod:8", "segment_kod:8", "mistnost_kod:8", "popis:50", "uroven:int", "uroven_pod:int", "aktivita:short") { }
+            protected SeznamUmisteniDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
             protected override DataTable CreateInstance() { return new SeznamUmisteniDataTable(); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SeznamUmisteniRow(builder); }
         }

@@ -24,6 +24,9 @@ namespace Telvovio.Support.AdtEvaluationEngine
 				Columns.Add( "last_write_time", typeof( DateTime ) );
 				Columns.Add( "full_name", typeof( string ) );
 			}
+			protected DirListDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+			{
+			}
 		}
 	}
 }

@@ -28,6 +28,10 @@ namespace Telvovio.Support.AdtEvaluationEngine
 				Columns.Add( "file_name", typeof( string ) );
 			}
 
+			protected ZakaznikDoporucenaGdzDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+			{
+			}
+
 			public DataRow AddZakaznikDoporucenaGdzRow( string ixs_gdt, int verze, string nazev, string popis, DateTime dat_od, int typ_gdt,
 				string typ_gdt_txt, int priorita_gdt, string priorita_gdt_txt, long velikost, string dist_cond, string file_name )
 			{

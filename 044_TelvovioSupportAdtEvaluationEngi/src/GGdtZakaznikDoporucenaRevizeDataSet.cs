@@ -20,6 +20,10 @@ namespace Telvovio.Support.AdtEvaluationEngine
 				Columns.Add( "stav", typeof( int ) );
 			}
 
+			protected ZakaznikDoporucenaRevizeDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+			{
+			}
+
 			public DataRow AddZakaznikDoporucenaRevizeRow( string revize, long velikost, DateTime dat_nacteni, int stav )
 			{
 				return Rows.Add( revize, velikost, dat_nacteni, stav );

@@ -17,6 +17,20 @@ namespace Telvovio.Support.EvaluationEngine
             Tables.Add(m_table);
         }
 
+        protected FKeysDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public FKeysDataTable FKeys
         {
             get { return m_table; }
@@ -33,6 +47,10 @@ namespace Telvovio.Support.EvaluationEngine
                 Columns.Add(new DataColumn("tabname", typeof(string)));
                 Columns.Add(new DataColumn("powner", typeof(string)));
                 Columns.Add(new DataColumn("ptabname", typeof(string)));
+            }
+
+            protected FKeysDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public FKeysRow this[int index]

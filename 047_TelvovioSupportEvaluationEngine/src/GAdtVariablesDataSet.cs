@@ -19,6 +19,20 @@ namespace Telvovio.Support.EvaluationEngine
       Tables.Add(_tableValuesTable);
     }
 
+    protected GAdtVariablesDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+    {
+      DataSet dataSet = new DataSet();
+      dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+      DataSetName = dataSet.DataSetName;
+      Prefix = dataSet.Prefix;
+      Namespace = dataSet.Namespace;
+      Locale = dataSet.Locale;
+      CaseSensitive = dataSet.CaseSensitive;
+      EnforceConstraints = dataSet.EnforceConstraints;
+      Merge(dataSet, false, MissingSchemaAction.Add);
+      GetSerializationData(info, context);
+    }
+
     public ValuesTableDataTable ValuesTable
     {
       get { return _tableValuesTable; }
@@ -34,6 +48,10 @@ namespace Telvovio.Support.EvaluationEngine
         Columns.Add("type", typeof(string));
         Columns.Add("system_type", typeof(string));
         Columns.Add("scope", typeof(string));
+      }
+
+      protected ValuesTableDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+      {
       }
 
       public DataRow AddValuesTableRow(string name, string value, string type, string system_type, string scope)

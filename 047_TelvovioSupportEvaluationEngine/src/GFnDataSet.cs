@@ -17,6 +17,20 @@ namespace Telvovio.Support.EvaluationEngine
             Tables.Add(m_table);
         }
 
+        protected GFnDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public DataTableFnListDataTable DataTableFnList
         {
             get { return m_table; }
@@ -30,6 +44,10 @@ namespace Telvovio.Support.EvaluationEngine
                 TableName = "DataTableFnList";
                 Columns.Add(new DataColumn("owner", typeof(string)));
                 Columns.Add(new DataColumn("procname", typeof(string)));
+            }
+
+            protected DataTableFnListDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public DataTableFnListRow this[int index]

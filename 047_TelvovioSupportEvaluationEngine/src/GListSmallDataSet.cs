@@ -18,6 +18,9 @@ namespace Telvovio.Support.EvaluationEngine
         Columns.Add("row_num", typeof(int));
         Columns.Add("row_text", typeof(string));
       }
+      protected ListSmallDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+      {
+      }
     }
   }
 }

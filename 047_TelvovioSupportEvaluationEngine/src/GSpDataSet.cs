@@ -17,6 +17,20 @@ namespace Telvovio.Support.EvaluationEngine
             Tables.Add(m_table);
         }
 
+        protected GSpDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public DataTableSpListDataTable DataTableSpList
         {
             get { return m_table; }
@@ -30,6 +44,10 @@ namespace Telvovio.Support.EvaluationEngine
                 TableName = "DataTableSpList";
                 Columns.Add(new DataColumn("owner", typeof(string)));
                 Columns.Add(new DataColumn("procname", typeof(string)));
+            }
+
+            protected DataTableSpListDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public DataTableSpListRow this[int index]

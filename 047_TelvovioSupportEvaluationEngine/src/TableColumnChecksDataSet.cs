@@ -17,6 +17,20 @@ namespace Telvovio.Support.EvaluationEngine
             Tables.Add(m_table);
         }
 
+        protected TableColumnChecksDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public TableChecksDataTable TableChecks
         {
             get { return m_table; }
@@ -32,6 +46,10 @@ namespace Telvovio.Support.EvaluationEngine
                 Columns.Add(new DataColumn("tabname", typeof(string)));
                 Columns.Add(new DataColumn("constrname", typeof(string)));
                 Columns.Add(new DataColumn("checktext", typeof(string)));
+            }
+
+            protected TableChecksDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public TableChecksRow this[int index]

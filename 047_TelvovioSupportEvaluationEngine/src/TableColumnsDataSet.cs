@@ -17,6 +17,20 @@ namespace Telvovio.Support.EvaluationEngine
             Tables.Add(m_table);
         }
 
+        protected TableColumnsDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public TableColumnsDataTable TableColumns
         {
             get { return m_table; }
@@ -36,6 +50,10 @@ namespace Telvovio.Support.EvaluationEngine
                 Columns.Add(new DataColumn("coldefaulttext", typeof(string)));
                 Columns.Add(new DataColumn("collength", typeof(int)));
                 Columns.Add(new DataColumn("colscale", typeof(int)));
+            }
+
+            protected TableColumnsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public TableColumnsRow this[int index]

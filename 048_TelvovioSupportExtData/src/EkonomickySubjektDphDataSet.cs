@@ -16,6 +16,19 @@ namespace Telvovio.Support.ExtData {
             this.tableEkonomickySubjektDph = new EkonomickySubjektDphDataTable();
             base.Tables.Add(this.tableEkonomickySubjektDph);
         }
+
+        protected EkonomickySubjektDphDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
         
         public EkonomickySubjektDphDataTable EkonomickySubjektDph {
             get {
@@ -29,6 +42,9 @@ namespace Telvovio.Support.ExtData {
                 this.TableName = "EkonomickySubjektDph";
                 base.Columns.Add(new DataColumn("Dic", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("JePlatceDph", typeof(string), null, MappingType.Element));
+            }
+
+            protected EkonomickySubjektDphDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
             
             public DataRow AddEkonomickySubjektDphRow(GString Dic, GString JePlatceDph) {

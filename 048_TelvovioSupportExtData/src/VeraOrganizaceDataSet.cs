@@ -17,6 +17,19 @@ namespace Telvovio.Support.ExtData {
             base.Tables.Add(this.tableVeraOrganizace);
         }
 
+        protected VeraOrganizaceDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public VeraOrganizaceDataTable VeraOrganizace {
             get {
                 return this.tableVeraOrganizace;
@@ -45,6 +58,9 @@ namespace Telvovio.Support.ExtData {
                 base.Columns.Add(new DataColumn("street_name", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("number_add", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("postcode", typeof(string), null, MappingType.Element));
+            }
+
+            protected VeraOrganizaceDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             protected override Type GetRowType() {

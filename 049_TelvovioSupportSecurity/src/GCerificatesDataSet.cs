@@ -7,6 +7,7 @@ namespace Telvovio.Support.Security
 	/// Certificates of a store as a data set (GCertStore.GetCertDataSet): one CertTable row per certificate with its
 	/// validity, serial number, thumbprint and the parts of the subject's and the issuer's names.
 	/// </summary>
+	[Serializable]
 	public class GCerificatesDataSet : DataSet
 	{
 		private readonly CertTableDataTable m_CertTable = new CertTableDataTable();
@@ -15,6 +16,20 @@ namespace Telvovio.Support.Security
 		{
 			DataSetName = "GCerificatesDataSet";
 			Tables.Add(m_CertTable);
+		}
+
+		protected GCerificatesDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+		{
+			DataSet dataSet = new DataSet();
+			dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+			DataSetName = dataSet.DataSetName;
+			Prefix = dataSet.Prefix;
+			Namespace = dataSet.Namespace;
+			Locale = dataSet.Locale;
+			CaseSensitive = dataSet.CaseSensitive;
+			EnforceConstraints = dataSet.EnforceConstraints;
+			Merge(dataSet, false, MissingSchemaAction.Add);
+			GetSerializationData(info, context);
 		}
 
 		public CertTableDataTable CertTable
@@ -44,6 +59,10 @@ namespace Telvovio.Support.Security
 				Columns.Add("Version", typeof(int));
 				foreach (string name in m_Names)
 					Columns.Add(name, typeof(string));
+			}
+
+			protected CertTableDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+			{
 			}
 
 			public DataRow AddCertTableRow(bool archived, string friendlyName, bool hasPrivateKey, DateTime notAfter, DateTime notBefore,

@@ -17,6 +17,19 @@ namespace Telvovio.Wfl.Interface {
             base.Tables.Add(this.tableKompletaceLTV);
         }
 
+        protected DsKompletaceLTV(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public KompletaceLTVDataTable KompletaceLTV {
             get {
                 return this.tableKompletaceLTV;
@@ -54,6 +67,9 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("stav_ltv_txt", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("dat_max_crl", typeof(DateTime), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("dat_komplet_ltv", typeof(DateTime), null, MappingType.Element));
+            }
+
+            protected KompletaceLTVDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public new GDataRowCollection<KompletaceLTVRow> Rows {

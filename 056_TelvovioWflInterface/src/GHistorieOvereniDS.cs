@@ -17,6 +17,19 @@ namespace Telvovio.Wfl.Interface {
             base.Tables.Add(this.tableWflhver);
         }
 
+        protected GHistorieOvereniDS(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public WflhverDataTable Wflhver {
             get {
                 return this.tableWflhver;
@@ -63,6 +76,9 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("podp_standard", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ixb_prot", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ixb_prot_uziv", typeof(string), null, MappingType.Element));
+            }
+
+            protected WflhverDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public int Count {

@@ -17,6 +17,19 @@ namespace Telvovio.Wfl.Interface {
             base.Tables.Add(this.tablewflsinb);
         }
 
+        protected GSeznamElPodaniDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public wflsinbDataTable wflsinb {
             get {
                 return this.tablewflsinb;
@@ -86,6 +99,9 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("typ_duv_del", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("dat_podpisu", typeof(DateTime), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("dat_over_k", typeof(DateTime), null, MappingType.Element));
+            }
+
+            protected wflsinbDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public int Count {

@@ -17,6 +17,19 @@ namespace Telvovio.Wfl.Interface {
             base.Tables.Add(this.tableGUdaStavZve);
         }
 
+        protected GUdaStavZveDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public GUdaStavZveDataTable GUdaStavZve {
             get {
                 return this.tableGUdaStavZve;
@@ -37,6 +50,9 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("s_ude_txt", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ixp_zve", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("id_zve", typeof(string), null, MappingType.Element));
+            }
+
+            protected GUdaStavZveDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             /// <summary>Id of the posting ("ixs_ulo#por_cislo"); 057 GUdaVyveseniZModulu sets its expression.</summary>

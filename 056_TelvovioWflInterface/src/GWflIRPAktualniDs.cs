@@ -17,6 +17,19 @@ namespace Telvovio.Wfl.Interface.RizenyPristup {
             base.Tables.Add(this.tableSeznamAktualniIRP);
         }
 
+        protected GWflIRPAktualniDs(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public SeznamAktualniIRPDataTable SeznamAktualniIRP {
             get {
                 return this.tableSeznamAktualniIRP;
@@ -27,6 +40,9 @@ namespace Telvovio.Wfl.Interface.RizenyPristup {
 
             public SeznamAktualniIRPDataTable() {
                 this.TableName = "SeznamAktualniIRP";
+            }
+
+            protected SeznamAktualniIRPDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public new GDataRowCollection<SeznamAktualniIRPRow> Rows {

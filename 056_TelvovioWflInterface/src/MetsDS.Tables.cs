@@ -1,6 +1,7 @@
 namespace Telvovio.Wfl.Interface {
     // The data set itself (its tables, constructor, schema) is in no piece; written like DotceneDokumentyDataSet,
     // with the namespace a designer-made MetsDS.xsd carries.
+    [global::System.Serializable()]
     public partial class MetsDS {
         
         private dtWflhixbDataTable tabledtWflhixb;
@@ -68,6 +69,20 @@ namespace Telvovio.Wfl.Interface {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected MetsDS(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : this() {
+            global::System.Data.DataSet dataSet = new global::System.Data.DataSet();
+            dataSet.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, global::System.Data.MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]

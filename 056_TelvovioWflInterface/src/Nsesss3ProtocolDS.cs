@@ -18,6 +18,19 @@ namespace Telvovio.Wfl.Interface {
             base.Tables.Add(this.tableNsesss3Protocol);
         }
 
+        protected Nsesss3ProtocolDS(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public Nsesss3ProtocolDataTable Nsesss3Protocol {
             get {
                 return this.tableNsesss3Protocol;
@@ -28,6 +41,9 @@ namespace Telvovio.Wfl.Interface {
 
             public Nsesss3ProtocolDataTable() {
                 this.TableName = "Nsesss3Protocol";
+            }
+
+            protected Nsesss3ProtocolDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public new GDataRowCollection<Nsesss3ProtocolRow> Rows {

@@ -17,6 +17,19 @@ namespace Telvovio.Wfl.Interface {
             base.Tables.Add(this.tableSeznamHistorieOdeslani);
         }
 
+        protected SeznamHistorieOdeslaniDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public SeznamHistorieOdeslaniDataTable SeznamHistorieOdeslani {
             get {
                 return this.tableSeznamHistorieOdeslani;
@@ -31,6 +44,9 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("dat_zmena", typeof(DateTime), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("nazev_rf", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("nazev_su", typeof(string), null, MappingType.Element));
+            }
+
+            protected SeznamHistorieOdeslaniDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             protected override Type GetRowType() {

@@ -17,6 +17,19 @@ namespace Telvovio.Wfl.Interface {
             base.Tables.Add(this.tableSeznamIdZasilek);
         }
 
+        protected SeznamIdZasilekDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public SeznamIdZasilekDataTable SeznamIdZasilek {
             get {
                 return this.tableSeznamIdZasilek;
@@ -34,6 +47,9 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("k_v", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("s_dor", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("sxs", typeof(string), null, MappingType.Element));
+            }
+
+            protected SeznamIdZasilekDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             protected override Type GetRowType() {

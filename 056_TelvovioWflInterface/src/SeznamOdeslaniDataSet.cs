@@ -17,6 +17,19 @@ namespace Telvovio.Wfl.Interface {
             base.Tables.Add(this.tableSeznamOdeslani);
         }
 
+        protected SeznamOdeslaniDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public SeznamOdeslaniDataTable SeznamOdeslani {
             get {
                 return this.tableSeznamOdeslani;
@@ -103,6 +116,9 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("dat_nar", typeof(DateTime), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("dat_akt_rob", typeof(DateTime), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("dat_akt_ros", typeof(DateTime), null, MappingType.Element));
+            }
+
+            protected SeznamOdeslaniDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             protected override Type GetRowType() {

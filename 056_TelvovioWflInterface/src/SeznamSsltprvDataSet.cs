@@ -17,6 +17,19 @@ namespace Telvovio.Wfl.Interface {
             base.Tables.Add(this.tableSeznamSsltprv);
         }
 
+        protected SeznamSsltprvDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public SeznamSsltprvDataTable SeznamSsltprv {
             get {
                 return this.tableSeznamSsltprv;
@@ -29,6 +42,9 @@ namespace Telvovio.Wfl.Interface {
                 this.TableName = "SeznamSsltprv";
                 base.Columns.Add(new DataColumn("priz_obal", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("doctype_bitmap", typeof(int), null, MappingType.Element));
+            }
+
+            protected SeznamSsltprvDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public new GDataRowCollection<SeznamSsltprvRow> Rows {

@@ -17,6 +17,19 @@ namespace Telvovio.Wfl.Interface {
             base.Tables.Add(this.tableSeznam);
         }
 
+        protected SeznamZverejnenychElSouboruDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public SeznamDataTable Seznam {
             get {
                 return this.tableSeznam;
@@ -43,6 +56,9 @@ namespace Telvovio.Wfl.Interface {
                 base.Columns.Add(new DataColumn("soubor_pri", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("s_ele", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("enabled", typeof(bool), null, MappingType.Element));
+            }
+
+            protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public int Count {

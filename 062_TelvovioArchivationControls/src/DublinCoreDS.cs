@@ -18,6 +18,20 @@ namespace Telvovio.Archivation.Controls.DublinCore
             this.Tables.Add(this.tableDublinCore);
         }
 
+        protected DublinCoreDS(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public DublinCoreDataTable DublinCore
         {
             get { return this.tableDublinCore; }
@@ -36,6 +50,12 @@ namespace Telvovio.Archivation.Controls.DublinCore
                 this.Columns.Add(this.columntype);
                 this.columnvalue = new DataColumn("value", typeof(string));
                 this.Columns.Add(this.columnvalue);
+            }
+
+            protected DublinCoreDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
+                this.columntype = this.Columns["type"];
+                this.columnvalue = this.Columns["value"];
             }
 
             public DataColumn typeColumn

@@ -17,6 +17,10 @@ namespace Telvovio.Documents
             table.Rows.Add(table.NewRow());
         }
 
+        protected GDocumentDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
+
         /// <summary>
         /// Sets the value of a template field, adding its column the first time; a null value stays empty.
         /// </summary>

@@ -39,6 +39,20 @@ namespace Telvovio.Ele.Interface
             Tables.Add(tableWFLSDIZ);
         }
 
+        protected GEleAdmGorDatasetDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public WFLCTSRDataTable WFLCTSR
         {
             get { return tableWFLCTSR; }
@@ -83,6 +97,10 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("TYP_SRV_TXT", typeof(string)) { MaxLength = 50 });
             }
 
+            protected WFLCTSRDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
+            }
+
             protected override DataTable CreateInstance()
             {
                 return new WFLCTSRDataTable();
@@ -101,6 +119,10 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("DAT_ZMENA", typeof(DateTime)));
                 Columns.Add(new DataColumn("ZMENU_PROV", typeof(string)) { MaxLength = 12 });
                 Columns.Add(new DataColumn("NAZEV", typeof(string)) { MaxLength = 254 });
+            }
+
+            protected WFLVULSDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             protected override DataTable CreateInstance()
@@ -123,6 +145,10 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("PRIZ_PUB", typeof(short)));
                 Columns.Add(new DataColumn("PRIZ_UD", typeof(short)));
                 Columns.Add(new DataColumn("PRIZ_VYCET", typeof(short)));
+            }
+
+            protected WFLSULZDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             protected override DataTable CreateInstance()
@@ -149,6 +175,10 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("ZMENU_PROV", typeof(string)) { MaxLength = 12 });
                 Columns.Add(new DataColumn("TYP_EPS", typeof(short)));
                 Columns.Add(new DataColumn("SERVER_NAME_FYZ", typeof(string)) { MaxLength = 254 });
+            }
+
+            protected WFLSSERDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public WFLSSERRow this[int index]
@@ -293,6 +323,10 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("DB_NAME", typeof(string)) { MaxLength = 100 });
                 Columns.Add(new DataColumn("SERVERNAME32", typeof(string)) { MaxLength = 100 });
                 Columns.Add(new DataColumn("MIRROR_EXISTS", typeof(short)));
+            }
+
+            protected WFLSDISDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public WFLSDISRow this[int index]
@@ -493,6 +527,10 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("AKTIVITA", typeof(short)));
             }
 
+            protected WFLSSEZDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
+            }
+
             public WFLSSEZRow this[int index]
             {
                 get { return (WFLSSEZRow)Rows[index]; }
@@ -583,6 +621,10 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("DB_NAME", typeof(string)) { MaxLength = 100 });
                 Columns.Add(new DataColumn("SERVERNAME32", typeof(string)) { MaxLength = 100 });
                 Columns.Add(new DataColumn("AKTIVITA", typeof(short)));
+            }
+
+            protected WFLSDIZDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public WFLSDIZRow this[int index]

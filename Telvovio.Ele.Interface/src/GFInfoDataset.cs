@@ -25,6 +25,20 @@ namespace Telvovio.Ele.Interface
             Tables.Add(tableTableOfResult);
         }
 
+        protected GFInfoDataset(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public WFLCPRMDataTable WFLCPRM
         {
             get { return tableWFLCPRM; }
@@ -49,6 +63,10 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("par_gr_txt", typeof(string)) { MaxLength = 254 });
             }
 
+            protected WFLCPRMDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
+            }
+
             protected override DataTable CreateInstance()
             {
                 return new WFLCPRMDataTable();
@@ -64,6 +82,10 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("por_cislo", typeof(int)));
                 Columns.Add(new DataColumn("par_name", typeof(string)) { MaxLength = 254 });
                 Columns.Add(new DataColumn("par_value", typeof(string)) { MaxLength = 254 });
+            }
+
+            protected WFLTPRMDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             protected override DataTable CreateInstance()
@@ -83,6 +105,10 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("nsqlerrornative", typeof(int)));
                 Columns.Add(new DataColumn("nsqlpos", typeof(int)));
                 Columns.Add(new DataColumn("err_txt", typeof(string)));
+            }
+
+            protected TableOfResultDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public TableOfResultRow this[int index]

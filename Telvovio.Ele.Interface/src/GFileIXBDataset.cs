@@ -18,6 +18,20 @@ namespace Telvovio.Ele.Interface
             Tables.Add(tableWFL_IXB);
         }
 
+        protected GFileIXBDataset(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public WFL_IXBDataTable WFL_IXB
         {
             get { return tableWFL_IXB; }
@@ -64,6 +78,10 @@ namespace Telvovio.Ele.Interface
                 Columns.Add(new DataColumn("DAT_MAX_CRL", typeof(DateTime)));
                 Columns.Add(new DataColumn("DAT_KOMPLET_LTV", typeof(DateTime)));
                 Columns.Add(new DataColumn("DAT_MPD", typeof(DateTime)));
+            }
+
+            protected WFL_IXBDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public WFL_IXBRow this[int index]

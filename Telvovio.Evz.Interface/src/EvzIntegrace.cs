@@ -18,6 +18,20 @@ namespace Telvovio.Evz.Interface
             Tables.Add(new GZalozAZDataTable());
         }
 
+        protected GZalozAZDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public GZalozAZDataTable GZalozAZ => (GZalozAZDataTable)Tables["GZalozAZ"];
 
         [Serializable]
@@ -101,6 +115,20 @@ namespace Telvovio.Evz.Interface
             Tables.Add(new GWSAkvizicniZamerResponseDataTable());
         }
 
+        protected GWSAkvizicniZamerResponseDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public GWSAkvizicniZamerResponseDataTable GWSAkvizicniZamerResponse => (GWSAkvizicniZamerResponseDataTable)Tables["GWSAkvizicniZamerResponse"];
 
         [Serializable]
@@ -138,6 +166,20 @@ namespace Telvovio.Evz.Interface
         {
             DataSetName = "GVyhodnoceniEtenderRequestDataSet";
             Tables.Add(new GVyhodnoceniEtenderRequestDataTable());
+        }
+
+        protected GVyhodnoceniEtenderRequestDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
         }
 
         public GVyhodnoceniEtenderRequestDataTable GVyhodnoceniEtenderRequest => (GVyhodnoceniEtenderRequestDataTable)Tables["GVyhodnoceniEtenderRequest"];
@@ -193,6 +235,20 @@ namespace Telvovio.Evz.Interface
             Tables.Add(new GWSVyhodnoceniEtenderResponseDataTable());
         }
 
+        protected GWSVyhodnoceniEtenderResponseDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public GWSVyhodnoceniEtenderResponseDataTable GWSVyhodnoceniEtenderResponse => (GWSVyhodnoceniEtenderResponseDataTable)Tables["GWSVyhodnoceniEtenderResponse"];
 
         [Serializable]
@@ -225,6 +281,20 @@ namespace Telvovio.Evz.Interface
         {
             DataSetName = "GZalozFPDataSet";
             Tables.Add(new GZalozFPDataTable());
+        }
+
+        protected GZalozFPDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
         }
 
         public GZalozFPDataTable GZalozFP => (GZalozFPDataTable)Tables["GZalozFP"];
@@ -296,6 +366,20 @@ namespace Telvovio.Evz.Interface
         {
             DataSetName = "GZalozVPDataSet";
             Tables.Add(new GZalozVPDataTable());
+        }
+
+        protected GZalozVPDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
         }
 
         public GZalozVPDataTable GZalozVP => (GZalozVPDataTable)Tables["GZalozVP"];

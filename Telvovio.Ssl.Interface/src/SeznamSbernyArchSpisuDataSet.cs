@@ -17,6 +17,19 @@ namespace Telvovio.Ssl.Interface {
             base.Tables.Add(this.tableSeznamSbernyArchSpisu);
         }
 
+        protected SeznamSbernyArchSpisuDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public SeznamSbernyArchSpisuDataTable SeznamSbernyArchSpisu {
             get {
                 return this.tableSeznamSbernyArchSpisu;
@@ -30,6 +43,9 @@ namespace Telvovio.Ssl.Interface {
                 base.Columns.Add(new DataColumn("ixp_spis", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("cj", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("priz_akt", typeof(short), null, MappingType.Element));
+            }
+
+            protected SeznamSbernyArchSpisuDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public int Count {

@@ -17,6 +17,19 @@ namespace Telvovio.Ssl.Interface {
             base.Tables.Add(this.tableSeznamTypuPisemnosti);
         }
 
+        protected SeznamTypuPisemnostiDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public SeznamTypuPisemnostiDataTable SeznamTypuPisemnosti {
             get {
                 return this.tableSeznamTypuPisemnosti;
@@ -30,6 +43,9 @@ namespace Telvovio.Ssl.Interface {
                 base.Columns.Add(new DataColumn("ixs_typ", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("nazev", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("aktivita", typeof(short), null, MappingType.Element));
+            }
+
+            protected SeznamTypuPisemnostiDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             /// <summary>Řádky tabulky s typovaným přístupem (Rows[i].ixs_typ).</summary>
@@ -90,6 +106,19 @@ namespace Telvovio.Ssl.Interface {
             this.tableSeznamSpisovychZnaku.Columns.Add("spis_znak", typeof(string));
             this.tableSeznamSpisovychZnaku.Columns.Add("nazev", typeof(string));
             base.Tables.Add(this.tableSeznamSpisovychZnaku);
+        }
+
+        protected SeznamSpisovychZnakuDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
         }
 
         public DataTable SeznamSpisovychZnaku {

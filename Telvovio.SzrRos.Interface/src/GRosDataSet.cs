@@ -21,6 +21,19 @@ namespace Telvovio.SzrRos.Interface {
             base.Tables.Add(this.tableSzrsoag);
         }
 
+        protected GRosDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            this.DataSetName = dataSet.DataSetName;
+            this.Prefix = dataSet.Prefix;
+            this.Namespace = dataSet.Namespace;
+            this.Locale = dataSet.Locale;
+            this.CaseSensitive = dataSet.CaseSensitive;
+            this.EnforceConstraints = dataSet.EnforceConstraints;
+            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            this.GetSerializationData(info, context);
+        }
+
         public SzrsdasDataTable Szrsdas {
             get {
                 return this.tableSzrsdas;
@@ -41,6 +54,9 @@ namespace Telvovio.SzrRos.Interface {
                 base.Columns.Add(new DataColumn("id_ds", typeof(GString), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("typ_dat_schranky", typeof(GInt32), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("aktivita", typeof(GInt16), null, MappingType.Element));
+            }
+
+            protected SzrsdasDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public int Count {
@@ -104,6 +120,9 @@ namespace Telvovio.SzrRos.Interface {
                 this.TableName = "Szrsoag";
                 base.Columns.Add(new DataColumn("kod_ovm", typeof(GString), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("kod_agendy", typeof(GString), null, MappingType.Element));
+            }
+
+            protected SzrsoagDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
 
             public int Count {

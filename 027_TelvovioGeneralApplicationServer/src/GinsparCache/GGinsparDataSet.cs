@@ -19,6 +19,20 @@ namespace Telvovio.General.ApplicationServer.GinsparCache
 			Tables.Add(new GinccfgDataTable());
 		}
 
+		protected GGinsparDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+		{
+			DataSet dataSet = new DataSet();
+			dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+			DataSetName = dataSet.DataSetName;
+			Prefix = dataSet.Prefix;
+			Namespace = dataSet.Namespace;
+			Locale = dataSet.Locale;
+			CaseSensitive = dataSet.CaseSensitive;
+			EnforceConstraints = dataSet.EnforceConstraints;
+			Merge(dataSet, false, MissingSchemaAction.Add);
+			GetSerializationData(info, context);
+		}
+
 		public GinsparDataTable Ginspar => (GinsparDataTable)Tables["Ginspar"];
 		public GinrparDataTable Ginrpar => (GinrparDataTable)Tables["Ginrpar"];
 		public GincparDataTable Gincpar => (GincparDataTable)Tables["Gincpar"];
@@ -35,6 +49,10 @@ namespace Telvovio.General.ApplicationServer.GinsparCache
 		public abstract class GTypedTable<TRow> : DataTable where TRow : DataRow
 		{
 			protected GTypedTable(string name) : base(name)
+			{
+			}
+
+			protected GTypedTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
 			{
 			}
 
@@ -65,6 +83,10 @@ namespace Telvovio.General.ApplicationServer.GinsparCache
 				Columns.Add("config_txt", typeof(string));
 				Columns.Add("aktivita", typeof(short));
 				SetKey("uroven_cfg", "subj_cfg", "param");
+			}
+
+			protected GinsparDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+			{
 			}
 
 			public GinsparRow FindByuroven_cfgsubj_cfgparam(short uroven_cfg, string subj_cfg, string param) => FindRow(uroven_cfg, subj_cfg, param);
@@ -114,6 +136,10 @@ namespace Telvovio.General.ApplicationServer.GinsparCache
 				Columns.Add("lastReadData", typeof(DateTime));
 			}
 
+			protected GinrparDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+			{
+			}
+
 			public GinrparRow AddGinrparRow(DateTime dat_zmena, DateTime local_time, DateTime lastReadData)
 			{
 				GinrparRow row = (GinrparRow)NewRow();
@@ -154,6 +180,10 @@ namespace Telvovio.General.ApplicationServer.GinsparCache
 				SetKey("param");
 			}
 
+			protected GincparDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+			{
+			}
+
 			public GincparRow FindByparam(string param) => FindRow(param);
 
 			protected override DataTable CreateInstance() => new GincparDataTable();
@@ -185,6 +215,10 @@ namespace Telvovio.General.ApplicationServer.GinsparCache
 				Columns.Add("uroven_cfg", typeof(short));
 				Columns.Add("uroven_cfg_txt", typeof(string));
 				SetKey("uroven_cfg");
+			}
+
+			protected GinccfgDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+			{
 			}
 
 			public GinccfgRow FindByuroven_cfg(short uroven_cfg) => FindRow(uroven_cfg);

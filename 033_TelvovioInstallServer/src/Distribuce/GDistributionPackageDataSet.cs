@@ -16,6 +16,20 @@ namespace Telvovio.Install.Server.Distribuce
 			Tables.Add(new fazeDataTable());
 		}
 
+		protected GDistributionPackageDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+		{
+			DataSet dataSet = new DataSet();
+			dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+			DataSetName = dataSet.DataSetName;
+			Prefix = dataSet.Prefix;
+			Namespace = dataSet.Namespace;
+			Locale = dataSet.Locale;
+			CaseSensitive = dataSet.CaseSensitive;
+			EnforceConstraints = dataSet.EnforceConstraints;
+			Merge(dataSet, false, MissingSchemaAction.Add);
+			GetSerializationData(info, context);
+		}
+
 		public fazeDataTable faze
 		{
 			get { return (fazeDataTable)Tables["faze"]; }
@@ -61,6 +75,10 @@ namespace Telvovio.Install.Server.Distribuce
 				Add("trideni", typeof(string));
 				Add("_RowString", typeof(string));
 				PrimaryKey = new[] { Columns["full_revize"] };
+			}
+
+			protected fazeDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+			{
 			}
 
 			private void Add(string name, Type type, object defaultValue = null)

@@ -16,6 +16,20 @@ namespace Telvovio.Report.Interface
       Tables.Add(Seznam = new SeznamDataTable());
     }
 
+    protected GGinsxmeDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+    {
+      DataSet dataSet = new DataSet();
+      dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+      DataSetName = dataSet.DataSetName;
+      Prefix = dataSet.Prefix;
+      Namespace = dataSet.Namespace;
+      Locale = dataSet.Locale;
+      CaseSensitive = dataSet.CaseSensitive;
+      EnforceConstraints = dataSet.EnforceConstraints;
+      Merge(dataSet, false, MissingSchemaAction.Add);
+      GetSerializationData(info, context);
+    }
+
     public SeznamDataTable Seznam { get; }
 
     [Serializable]
@@ -30,6 +44,9 @@ namespace Telvovio.Report.Interface
         Columns.Add("xmeta_ver", typeof(short));
         Columns.Add("xmeta_subver", typeof(short));
       }
+      protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+      {
+      }
     }
   }
 
@@ -39,6 +56,20 @@ namespace Telvovio.Report.Interface
     public GGinvfofDataSet() : base("GGinvfofDataSet")
     {
       Tables.Add(Seznam = new SeznamDataTable());
+    }
+
+    protected GGinvfofDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+    {
+      DataSet dataSet = new DataSet();
+      dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+      DataSetName = dataSet.DataSetName;
+      Prefix = dataSet.Prefix;
+      Namespace = dataSet.Namespace;
+      Locale = dataSet.Locale;
+      CaseSensitive = dataSet.CaseSensitive;
+      EnforceConstraints = dataSet.EnforceConstraints;
+      Merge(dataSet, false, MissingSchemaAction.Add);
+      GetSerializationData(info, context);
     }
 
     public SeznamDataTable Seznam { get; }
@@ -57,6 +88,9 @@ namespace Telvovio.Report.Interface
         Columns.Add("k_v", typeof(string));
         Columns.Add("popis", typeof(string));
       }
+      protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+      {
+      }
     }
   }
 
@@ -68,6 +102,19 @@ namespace Telvovio.Report.Interface
     {
       Tables.Add(new DataTable("Seznam"));
       Tables[0].Columns.Add("faze", typeof(string));
+    }
+    protected ListOfPreselectedDataset(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+    {
+      DataSet dataSet = new DataSet();
+      dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+      DataSetName = dataSet.DataSetName;
+      Prefix = dataSet.Prefix;
+      Namespace = dataSet.Namespace;
+      Locale = dataSet.Locale;
+      CaseSensitive = dataSet.CaseSensitive;
+      EnforceConstraints = dataSet.EnforceConstraints;
+      Merge(dataSet, false, MissingSchemaAction.Add);
+      GetSerializationData(info, context);
     }
   }
 

@@ -17,6 +17,20 @@ namespace Telvovio.Support.AdtEvaluationEngine.ListDataSets
             Tables.Add(m_table);
         }
 
+        protected DatabaseTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
         public DbTablesDataTable DbTables
         {
             get { return m_table; }
@@ -30,6 +44,10 @@ namespace Telvovio.Support.AdtEvaluationEngine.ListDataSets
                 TableName = "DbTables";
                 Columns.Add(new DataColumn("owner", typeof(string)));
                 Columns.Add(new DataColumn("table", typeof(string)));
+            }
+
+            protected DbTablesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            {
             }
 
             public DbTablesRow this[int index]
