@@ -1,0 +1,69 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using Telvovio.Adm.Client;
+using Telvovio.Adm.Interface;
+using Telvovio.Examples.AppServerClient;
+using Telvovio.General;
+using Xunit;
+
+namespace Telvovio.App.Server.Tests
+{
+    /// <summary>
+    /// A typed DataSet that a module server returns crosses to the client: 003 GBudovy.DetailBudovy over HTTP through the
+    /// site (004 IGBudovy → 005 GBudovy, vas.ginsbud) comes back as GGinsbudDataSet with its typed table and rows.
+    /// </summary>
+    public class TypedDataSetOverSiteTests : IClassFixture<GStartedSite>
+    {
+        private static readonly string s_Account = Environment.UserDomainName + "\\" + Environment.UserName;
+        private readonly GStartedSite m_Site;
+
+        public TypedDataSetOverSiteTests(GStartedSite site) => m_Site = site;
+
+        /// <summary>The schema "vas" of the site's database (layout.sh: data/&lt;profile&gt;.sqlite.vas).</summary>
+        private string VasFile => Directory.GetDirectories(Path.GetTempPath(), "i15-*")
+            .Select(dir => Path.Combine(dir, "site", "data", m_Site.Profile.ToLowerInvariant() + ".sqlite.vas"))
+            .Single(File.Exists);
+
+        [Fact]
+        public void BuildingDetailComesBackAsTheTypedDataSetWithTheDatabasesRow()
+        {
+            using (var connection = new SQLiteConnection("Data Source=" + VasFile))
+            using (var command = connection.CreateCommand())
+            {
+                connection.Open();
+                command.CommandText = "INSERT INTO ginsbud (ico, budova_kod, budova_naz, budova_druh, dat_od, aktivita) " +
+                    "VALUES (@ico, @kod, @naz, @druh, @od, @akt)";
+                command.Parameters.AddWithValue("@ico", "00012345");
+                command.Parameters.AddWithValue("@kod", "B2");
+                command.Parameters.AddWithValue("@naz", "Sklad Nova");
+                command.Parameters.AddWithValue("@druh", 2);
+                command.Parameters.AddWithValue("@od", new DateTime(2024, 3, 1));
+                command.Parameters.AddWithValue("@akt", 100);
+                command.ExecuteNonQuery();
+            }
+            var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, s_Account);
+            try
+            {
+                process.Initialize();
+                process.OpenSession();
+
+                GGinsbudDataSet detail = new GBudovy(process).DetailBudovy((GString)"00012345", (GString)"B2");
+
+                Assert.Same(detail.Tables["Seznam"], detail.Seznam);
+                Assert.Equal(1, detail.Seznam.Rows.Count);
+                GGinsbudDataSet.SeznamRow row = detail.Seznam[0];
+                Assert.Equal("Sklad Nova", row.budova_naz.BaseValueTrimmed);
+                Assert.Equal(new DateTime(2024, 3, 1), row.dat_od.BaseValue);
+                Assert.Equal(100, (short)row.aktivita);
+                Assert.Equal(10, detail.Seznam.Columns["ico"].MaxLength);
+                process.CloseSession();
+            }
+            finally
+            {
+                process.Release();
+            }
+        }
+    }
+}
