@@ -32,6 +32,23 @@ namespace Telvovio.General {
         }
 
         /// <summary>
+        /// Reads a binary-serialized typed DataSet into the tables its constructor made: the DataSet's properties from
+        /// the sent schema, tables the class does not make, then the rows.
+        /// </summary>
+        protected void ReadSerializedData(SerializationInfo info, StreamingContext context) {
+            DataSet dataSet = new DataSet();
+            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
+            DataSetName = dataSet.DataSetName;
+            Prefix = dataSet.Prefix;
+            Namespace = dataSet.Namespace;
+            Locale = dataSet.Locale;
+            CaseSensitive = dataSet.CaseSensitive;
+            EnforceConstraints = dataSet.EnforceConstraints;
+            Merge(dataSet, false, MissingSchemaAction.Add);
+            GetSerializationData(info, context);
+        }
+
+        /// <summary>
         /// Takes the structure name and version from the Namespace, which may have come from XML
         /// or a serialized schema. A Namespace that does not end in "/{name}/{ver}.{subver}" leaves
         /// the metadata as it is; so does one that only repeats it when <paramref name="overwrite"/> is false
