@@ -231,7 +231,7 @@ namespace Telvovio.General.ApplicationServer
 				if (!_readAllDbParamsToCache.HasValue)
 				{
 					IGApplicationInfo l_oApplicationInfo = ServerContext.GetApplicationInfo();
-					if (l_oApplicationInfo?.Faze != null && m_FazePrefixesForCachedAllDbParams.Any(l_oApplicationInfo.Faze.BaseValueTrimmed.StartsWith))
+					if (l_oApplicationInfo?.Faze?.BaseValueTrimmed != null && m_FazePrefixesForCachedAllDbParams.Any(l_oApplicationInfo.Faze.BaseValueTrimmed.StartsWith))
 					{
 						_readAllDbParamsToCache = true;
 					}
