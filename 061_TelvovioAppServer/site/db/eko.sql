@@ -378,6 +378,19 @@ CREATE TABLE vas.ekosucs (
     ico VARCHAR(10) NOT NULL, ucs VARCHAR(12) NOT NULL, nazev VARCHAR(100), zkratka VARCHAR(30), rok_od SMALLINT, rok_do SMALLINT,
     aktivita SMALLINT, PRIMARY KEY (ico, ucs)
 );
+-- The units a function place may account for (016 GEkoInit.LoadIco/LoadUcs: the organisations and units Eko init offers
+-- the session's function) and the Eko init a function place saved last (016 GEkoInit SaveData/SelectFromEkonini).
+CREATE TABLE IF NOT EXISTS vas.ekovfns (
+    ico VARCHAR(10) NOT NULL, ucs VARCHAR(12) NOT NULL, ixs_fun VARCHAR(12) NOT NULL, aktivita SMALLINT, dat_od DATETIME,
+    dat_do DATETIME, dat_zmena DATETIME, zmenu_prov VARCHAR(12), PRIMARY KEY (ico, ucs, ixs_fun)
+);
+CREATE TABLE IF NOT EXISTS vas.ekonini (
+    ixs_fun VARCHAR(12) NOT NULL, ixs_ins VARCHAR(12) NOT NULL, ktg_typ SMALLINT, drd SMALLINT, ktg_den SMALLINT,
+    akt_subrady SMALLINT, priz_roz SMALLINT, subrada SMALLINT, ixs_typ VARCHAR(12), ixs_sor VARCHAR(12), ico VARCHAR(10),
+    obd_rok SMALLINT, obd_mesic SMALLINT, rok_den SMALLINT, ucs VARCHAR(10), nks_ucs VARCHAR(12), nks VARCHAR(12), priz_isl SMALLINT,
+    ixs_vpk VARCHAR(12), ixp_den VARCHAR(12), uus VARCHAR(10), typ_phl VARCHAR(4), cis_spr VARCHAR(10), rok_phl SMALLINT,
+    dat_zmena DATETIME, zmenu_prov VARCHAR(12), PRIMARY KEY (ixs_fun, ixs_ins)
+);
 -- The unit that owns a schedule in a year (one schedule a unit and year): 016 GRozvrh (Uloz/OdstranVlastnickouVazbuUcs).
 CREATE TABLE vas.uctvroz (
     ixs_roz VARCHAR(12) NOT NULL, ico VARCHAR(10) NOT NULL, ucs VARCHAR(12) NOT NULL, rok SMALLINT NOT NULL, aktivita SMALLINT,
