@@ -5,6 +5,7 @@
 //   mono AppServerClient.exe [App-server-url] [profile] [user]
 //   (defaults: http://127.0.0.1:8080/apg.ashx#Telvovio, TELVOVIO, the account of this process)
 using System;
+using System.Collections.Generic;
 using System.Data;
 using Telvovio.ControlsLogic.Client;
 using Telvovio.ControlsLogic.Interface;
@@ -25,9 +26,10 @@ namespace Telvovio.Examples.AppServerClient
 	/// <summary>
 	/// The user process of the example: its logic runs on the application server; the login is the profile's
 	/// database as the server reads it (GetProfile) and the user, signed in under Windows authentication as the
-	/// profile's DBA.
+	/// profile's DBA. After the login it runs the initial sequence of the steps its screens require (InitRequires,
+	/// e.g. 014's Eko init), as a client program does; InitResult is the sequence's answer.
 	/// </summary>
-	public sealed class GExampleUserProcess : GUserProcess
+	public sealed class GExampleUserProcess : GInitialSequenceUserProcess
 	{
 		private readonly string m_sProfile, m_sUser;
 
@@ -40,6 +42,17 @@ namespace Telvovio.Examples.AppServerClient
 		}
 
 		public string Ticket => ((IGAppContext)AppContext).LoadTicket();
+
+		public GInitRequireAttribute[] InitRequires = new GInitRequireAttribute[0];
+		public Dictionary<string, string> InitParameters = new Dictionary<string, string>();
+		public GInitialSequenceResult InitResult { get; private set; }
+
+		protected override void OnRunApplication()
+		{
+			foreach (GInitRequireAttribute require in InitRequires)
+				if ((InitResult = GInitialSequence.Execute(new GInitialSequenceContext(require.RequiredSteps, InitParameters, require.StepContexts, this))).Code != InitialSequenceResult.Success)
+					return;
+		}
 
 		protected override IGLoginInfo OnGetLoginInfo(GCommon.AuthorizationResult authorizationResult)
 		{
