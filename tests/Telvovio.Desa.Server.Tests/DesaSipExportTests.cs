@@ -11,6 +11,7 @@ using System.Text;
 using System.Threading;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
+using Telvovio.General.ApplicationServer.Security.Composite;
 using Telvovio.ModuleTests;
 using Telvovio.Spi.Interface;
 using Xunit;
@@ -21,12 +22,20 @@ namespace Telvovio.Desa.Server.Tests
 	/// DESA SIP export: the records office's archive contract (IGDigitalniSpisovna, activated as the site activates it)
 	/// announces a SIP package to the archive with its SHA-256 (spi_gdu_hashsip 1) and size, completes it, and writes the
 	/// state the archive reports back into the package's record (vas.spivzup). The archive is the DESA stand-in
-	/// (stubs/DesaStandIn) on 127.0.0.1. Database parameters live in the database server (spg_gin_get_param), so the
+	/// (stubs/DesaStandIn) on 127.0.0.1, which takes only its account (spi_gdu_wslog, the vault's spi_gdu_wspass, sent
+	/// when gdu_ele_auth is 11). Database parameters live in the database server (spg_gin_get_param), so the
 	/// test puts them into the session's configuration table, where the server's read would put them.
 	/// </summary>
 	public sealed class DesaSipExportTests : IDisposable
 	{
+		private sealed class SystemParameters : IGSystemConfiguration
+		{
+			public string Vaults;
+			string IGSystemConfiguration.GetSystemParameter(string name, string defaultValue) => name == "Vaults" ? Vaults : defaultValue;
+		}
+
 		private readonly ModuleSession m_Session = new ModuleSession("spidesa.sql");
+		private readonly string m_Vault = Path.Combine(Path.GetTempPath(), "desa_" + Guid.NewGuid().ToString("N") + ".vault");
 		private readonly Process m_Desa;
 		private readonly List<string> m_Printed = new List<string>();
 		private readonly string m_Url;
@@ -34,7 +43,7 @@ namespace Telvovio.Desa.Server.Tests
 		public DesaSipExportTests()
 		{
 			int port = StandInProcess.FreePort();
-			m_Desa = StandInProcess.Start("DesaStandIn.exe", $"--port {port}", "DESA on", m_Printed);
+			m_Desa = StandInProcess.Start("DesaStandIn.exe", $"--port {port} --login archivar --password heslo", "DESA on", m_Printed);
 			m_Url = "http://127.0.0.1:" + port;
 		}
 
@@ -43,16 +52,24 @@ namespace Telvovio.Desa.Server.Tests
 			if (!m_Desa.HasExited)
 				m_Desa.Kill();
 			m_Desa.Dispose();
+			GComponentCatalog.Unregister<IGSecuredVault>();
+			GComponentCatalog.Unregister<IGSystemConfiguration>();
 			m_Session.Dispose();
+			File.Delete(m_Vault);
 		}
 
-		private void Parameters(string hashAlg)
+		/// <summary>The archive's address, account and hash; gdu_ele_auth 11 (TokenOrUser) has the connector sign in, with the password of the process's vault (a File vault here).</summary>
+		private void Parameters(string hashAlg, string auth = "11", string password = "heslo")
 		{
 			MethodInfo set = typeof(GConfiguration).GetMethod("SetDatabaseParameter", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(string), typeof(string) }, null);
 			object configuration = m_Session.Context.GetConfiguration();
 			set.Invoke(configuration, new object[] { "spi_gdu_wsurl", m_Url });
 			set.Invoke(configuration, new object[] { "spi_gdu_wslog", "archivar" });
 			set.Invoke(configuration, new object[] { "spi_gdu_hashsip", hashAlg });
+			set.Invoke(configuration, new object[] { "gdu_ele_auth", auth });
+			File.WriteAllLines(m_Vault, new[] { "spi_gdu_wspass=" + password });
+			GServiceCatalog.Register<IGSystemConfiguration>(new SystemParameters { Vaults = "File=" + m_Vault });
+			GComponentCatalog.ReplaceRegistration<IGSecuredVault>(new GCompositeVault(RuntimeStages.Development));
 		}
 
 		private string[] Printed()
@@ -92,6 +109,22 @@ namespace Telvovio.Desa.Server.Tests
 			GNonFatalException refused = Assert.Throws<GNonFatalException>(() => archive.StartUlozeniDoDigitSpi_DESA((GString)"0000PID00002", new MemoryStream(new byte[] { 1, 2, 3 })));
 			Assert.Equal(23900056, refused.Code);
 			Assert.Empty(Printed());
+		}
+
+		[Fact]
+		public void WithoutTheArchivesSignInOrWithAWrongPasswordThePackageIsRefusedByTheArchive()
+		{
+			foreach (var (auth, password) in new[] { ("10", "heslo"), ("11", "spatne") })
+			{
+				Parameters("1", auth, password);
+				IGDigitalniSpisovna archive = m_Session.Server<IGDigitalniSpisovna>();
+
+				GException refused = Assert.Throws<GException>(() => archive.StartUlozeniDoDigitSpi_DESA((GString)"0000PID00003", new MemoryStream(new byte[] { 1, 2, 3 })));
+				Assert.Equal(23900055, refused.Code);
+				Assert.Equal("AUTH", Assert.IsType<GDesaException>(refused.InnerException).Code);
+			}
+			Thread.Sleep(200);
+			Assert.Equal(new[] { "asyncSubmitPackageStart 401 ", "asyncSubmitPackageStart 401 " }, Printed());
 		}
 	}
 }

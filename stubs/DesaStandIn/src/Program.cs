@@ -6,9 +6,10 @@
 //     the algorithm (16/32 bytes) gets 400 with <fault code="AI_INVALID">.
 //   asyncSubmitPackageEnd (idSIPVersion) completes it: AI_ACC_OK; an unknown id gets 404, a completed one 409.
 //   getPackageStatus (idSIPVersion) answers packageStateCode; getPackageChanges (from) the packages changed since.
-// With --login L --password P every call must carry HTTP Basic L:P (else 401). Other operations get 501.
-// Each call is printed as "<operation> <status> <id>"; a completed package also as "SIP <id> <producerSIPID> <size> <hash>".
-//   mono DesaStandIn.exe --port N [--login L --password P]
+// Every call must carry HTTP Basic L:P of the account given (else 401, the archive takes no anonymous caller). Other
+// operations get 501. Each call is printed as "<operation> <status> <id>"; a completed package also as
+// "SIP <id> <producerSIPID> <size> <hash>".
+//   mono DesaStandIn.exe --port N --login L --password P
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -33,14 +34,12 @@ namespace DesaStandIn
 			var options = new Dictionary<string, string>();
 			for (int i = 0; i + 1 < args.Length; i += 2)
 				options[args[i]] = args[i + 1];
-			if (!options.ContainsKey("--port"))
+			if (!options.ContainsKey("--port") || !options.ContainsKey("--login") || !options.ContainsKey("--password"))
 			{
-				Console.Error.WriteLine("usage: DesaStandIn.exe --port N [--login L --password P]");
+				Console.Error.WriteLine("usage: DesaStandIn.exe --port N --login L --password P");
 				return 2;
 			}
-			string credentials = options.ContainsKey("--login")
-				? "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(options["--login"] + ":" + options["--password"]))
-				: null;
+			string credentials = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(options["--login"] + ":" + options["--password"]));
 			var packages = new Dictionary<string, Package>();
 			var listener = new HttpListener();
 			listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(options["--port"]) + "/");
@@ -56,7 +55,7 @@ namespace DesaStandIn
 				try
 				{
 					XElement request = XElement.Load(context.Request.InputStream);
-					if (credentials != null && context.Request.Headers["Authorization"] != credentials)
+					if (context.Request.Headers["Authorization"] != credentials)
 					{
 						status = 401;
 						answer = Fault("AUTH", "Přihlášení odmítnuto.");
