@@ -557,7 +557,7 @@ namespace Telvovio.Support.Sign
                     {
                         // TimestampConfig and SgnHash are always handed to the sealer.
                         // CreateTimeStamp alone decides whether a timestamp is made.
-                        var proIdQSealService = new ProIdQSealService(signConfig.UrlMonetPlus) { Logger = this.Logger };
+                        var proIdQSealService = new ProIdQSealService(signConfig.UrlMonetPlus, signConfig.MonetPlusUser, signConfig.MonetPlusPassword) { Logger = this.Logger };
                         var pdfSealer = new PdfFileSealService(signConfig.TimestampConfig, signConfig.SgnHash, proIdQSealService, Logger);
 
                         var fileToSealSettings = new SealFileSettings()

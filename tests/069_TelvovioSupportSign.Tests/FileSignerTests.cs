@@ -39,6 +39,18 @@ namespace Telvovio.Support.Sign.Tests
             }
         }
 
+        /// <summary>A password of the vault (the account of a remote service).</summary>
+        private sealed class Password : IPasswordSecret
+        {
+            public Password(string secret) { Secret = secret; }
+            public string Secret { get; }
+            public bool Exists => true;
+            public SecretScope Scope => SecretScope.Unknown;
+            public string VaultId => "test";
+            public string Path => "gin_sgn_monpsw";
+            public void Dispose() { }
+        }
+
         private static GSignCreateConfig Config(string thumbprint, SignatureType type, string fileName, byte[] data)
         {
             GSignCreateConfig config = new GSignCreateConfig(DateTime.UtcNow, false, thumbprint) { SignatureType = type, LtvAdditionType = GLtvAdditionType.NoLtv };
@@ -441,11 +453,13 @@ namespace Telvovio.Support.Sign.Tests
 
         /// <summary>
         /// A remote PDF seal (Monet_RemoteSeal): GFileSigner -> ProIdQSealService (REST, stubs/ProIdQStandIn, which signs the
-        /// hash with the seal's key) -> 041 PdfFileSealService on the SecureBlackbox stand-in. Of the service's seals the one
-        /// the config names by thumbprint is used; the CMS verifies over the ByteRange. An MD5 seal is refused by the service.
+        /// hash with the seal's key) -> 041 PdfFileSealService on the SecureBlackbox stand-in, signed in with the service's
+        /// account (057 puts gin_sgn_monusr/gin_sgn_monpsw into the config). Of the service's seals the one the config names
+        /// by thumbprint is used; the CMS verifies over the ByteRange. An MD5 seal is refused by the service, and so is a
+        /// seal without the account or with another password (401).
         /// </summary>
         [Fact]
-        public void SignFile_MonetRemoteSeal_CmsOfTheNamedSealOverByteRange_Md5Refused()
+        public void SignFile_MonetRemoteSeal_CmsOfTheNamedSealOverByteRange_Md5AndNoOrWrongAccountRefused()
         {
             X509Certificate2[] seals = new[] { "CN=Seal h22q1", "CN=Seal h22q2" }.Select(CalletixBrowser.AddPersonalCertificate).ToArray();
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
@@ -458,7 +472,7 @@ namespace Telvovio.Support.Sign.Tests
             store.Close();
             int port = StandInProcess.FreePort();
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(FileSignerTests).Assembly.Location), "ProIdQStandIn.exe");
-            using (Process qseal = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --password pwd"
+            using (Process qseal = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user pecetidlo --password tajne --key-password pwd"
                 + string.Concat(seals.Select(seal => $" --seal \"{Path.Combine(dir, seal.Thumbprint + ".pfx")}\""))) { UseShellExecute = false, RedirectStandardOutput = true }))
             {
                 try
@@ -470,6 +484,8 @@ namespace Telvovio.Support.Sign.Tests
                     GSignCreateConfig config = Config(seals[1].Thumbprint, SignatureType.PAdEStoPDF, "rozhodnuti.pdf", pdf);
                     config.SgnWebServiceType = GSgnWebserviceType.Monet_RemoteSeal;
                     config.UrlMonetPlus = $"http://127.0.0.1:{port}/";
+                    config.MonetPlusUser = "pecetidlo";
+                    config.MonetPlusPassword = new Password("tajne");
 
                     new GFileSigner().SignFile(ref config);
 
@@ -484,11 +500,26 @@ namespace Telvovio.Support.Sign.Tests
                     GSignCreateConfig md5 = Config(seals[1].Thumbprint, SignatureType.PAdEStoPDF, "rozhodnuti.pdf", pdf);
                     md5.SgnWebServiceType = GSgnWebserviceType.Monet_RemoteSeal;
                     md5.UrlMonetPlus = config.UrlMonetPlus;
+                    md5.MonetPlusUser = config.MonetPlusUser;
+                    md5.MonetPlusPassword = config.MonetPlusPassword;
                     md5.SgnHash = Telvovio.General.ApplicationInterface.GHashAlgEnum.MD5;
                     GException refused = Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref md5));
                     Assert.Equal(29500057, refused.Code);
                     Assert.IsType<System.Net.Http.HttpRequestException>(refused.InnerException.InnerException);
                     Assert.False(md5.SignedFile.IsSet());
+
+                    foreach (string user in new[] { null, "pecetidlo" })
+                    {
+                        GSignCreateConfig stranger = Config(seals[1].Thumbprint, SignatureType.PAdEStoPDF, "rozhodnuti.pdf", pdf);
+                        stranger.SgnWebServiceType = GSgnWebserviceType.Monet_RemoteSeal;
+                        stranger.UrlMonetPlus = config.UrlMonetPlus;
+                        stranger.MonetPlusUser = user;
+                        stranger.MonetPlusPassword = new Password("spatne");
+                        refused = Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref stranger));
+                        Assert.Equal(29500057, refused.Code);
+                        Assert.Contains("401 (Unauthorized)", refused.GetBaseException().Message);
+                        Assert.False(stranger.SignedFile.IsSet());
+                    }
                 }
                 finally
                 {

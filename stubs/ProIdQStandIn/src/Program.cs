@@ -1,12 +1,13 @@
 // Stand-in for the ProID QSeal remote seal service (REST/JSON) that 069's ProIdQSealService calls, which cannot be had
-// here. It listens on 127.0.0.1 (no sign-in) and keeps the seals it is given, each a PFX file (certificate and key),
-// with the ids 1, 2, … in the order given. GET <url>api/v1/certificates lists them as CertificateInfo
+// here. It listens on 127.0.0.1, asks for a Basic sign-in with the account it is given (a request without it or with
+// another gets 401; the check is SoapHost.Refused), and keeps the seals it is given, each a PFX file (certificate and
+// key, all under one key password), with the ids 1, 2, … in the order given. GET <url>api/v1/certificates lists them as CertificateInfo
 // [{"id","certificate" (Base64 DER)}]. POST <url>api/v1/signatures {hash (Base64), hashAlgorithm (SHA1/256/384/512),
 // padding (Pkcs1 or Pss), certificateId} answers {signature, certificate} (Base64): the signature value of the hash
 // made with that seal's RSA key (no certificateId: the first seal). An unknown certificate id 404; another algorithm
 // or padding, a hash of another length or an unreadable request 400; other paths 404. Each seal is printed as
 // "<id> <hashAlgorithm> <padding>".
-//   mono ProIdQStandIn.exe --port N --seal FILE.pfx [--seal FILE.pfx …] [--password P]
+//   mono ProIdQStandIn.exe --port N --user U --password P --seal FILE.pfx [--seal FILE.pfx …] [--key-password K]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -27,7 +28,7 @@ namespace ProIdQStandIn
 
 		public static int Main(string[] args)
 		{
-			string port = null, password = null;
+			string port = null, user = null, password = null, keyPassword = null;
 			List<string> files = new List<string>();
 			for (int i = 0; i + 1 < args.Length; i += 2)
 			{
@@ -35,17 +36,19 @@ namespace ProIdQStandIn
 				{
 					case "--port": port = args[i + 1]; break;
 					case "--seal": files.Add(args[i + 1]); break;
+					case "--user": user = args[i + 1]; break;
 					case "--password": password = args[i + 1]; break;
+					case "--key-password": keyPassword = args[i + 1]; break;
 				}
 			}
-			if (port == null || files.Count == 0 || args.Length % 2 != 0)
+			if (port == null || user == null || password == null || files.Count == 0 || args.Length % 2 != 0)
 			{
-				Console.Error.WriteLine("usage: ProIdQStandIn.exe --port N --seal FILE.pfx [--seal FILE.pfx …] [--password P]");
+				Console.Error.WriteLine("usage: ProIdQStandIn.exe --port N --user U --password P --seal FILE.pfx [--seal FILE.pfx …] [--key-password K]");
 				return 2;
 			}
 			foreach (string file in files)
 			{
-				X509Certificate2 seal = new X509Certificate2(file, password, X509KeyStorageFlags.Exportable);
+				X509Certificate2 seal = new X509Certificate2(file, keyPassword, X509KeyStorageFlags.Exportable);
 				if (!(seal.PrivateKey is RSA))
 				{
 					Console.Error.WriteLine("no RSA key in " + file);
@@ -60,6 +63,9 @@ namespace ProIdQStandIn
 			while (true)
 			{
 				HttpListenerContext context = listener.GetContext();
+				context.Response.ContentType = "application/json";
+				if (SoapHost.Refused(context, "ProID QSeal", user, password, Encoding.UTF8.GetBytes(Error("wrong login or password"))))
+					continue;
 				int status = 200;
 				string answer;
 				try
