@@ -19,8 +19,9 @@ namespace Telvovio.Ids2.WsProxy.Tests
 {
     /// <summary>
     /// The offence register (ISEP): the client logic MikesWS runs (Telvovio.Isep.Client, configured as
-    /// BaseIsepWebService.getConfiguration configures it) against the ISEP stand-in (stubs/IsepStandIn) on
-    /// 127.0.0.1, and MikesWS itself, called in process as the ASMX host runs it, refusing a caller without rights.
+    /// BaseIsepWebService.getConfiguration configures it, with the office's certificate of its isepLogin) against the
+    /// ISEP stand-in (stubs/IsepStandIn) on 127.0.0.1 over TLS, which takes only the office's enrolled certificate, and
+    /// MikesWS itself, called in process as the ASMX host runs it, refusing a caller without rights.
     /// (MikesWS reads isepBaseUrl through WebConfigurationManager, which Mono answers only inside a hosted site.)
     /// </summary>
     [Collection("AIB host settings")]
@@ -31,10 +32,11 @@ namespace Telvovio.Ids2.WsProxy.Tests
         private readonly System.Threading.CancellationTokenSource m_Shutdown = new System.Threading.CancellationTokenSource();
 
         private readonly int m_Port = FreePort();
+        private readonly RegisterCertificates m_Certificates = new RegisterCertificates();
 
         public IsepTests()
         {
-            m_Isep = StandInProcess.Start("IsepStandIn.exe", $"--port {m_Port}", "ISEP on", m_Printed);
+            m_Isep = StandInProcess.Start("IsepStandIn.exe", m_Certificates.Arguments(m_Port), "ISEP on", m_Printed);
 
             var config = new XmlDocument();
             config.LoadXml("<aibSettings><authorization><ISEP><allowedUser userName='URAD\\prestupky' /></ISEP></authorization></aibSettings>");
@@ -52,6 +54,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
             if (!m_Isep.HasExited)
                 m_Isep.Kill();
             m_Isep.Dispose();
+            m_Certificates.Dispose();
         }
 
         private static MikesWS Service(string logonUserName)
@@ -70,10 +73,11 @@ namespace Telvovio.Ids2.WsProxy.Tests
 
         private static PozadavekInfoType Info(string ovm) => new PozadavekInfoType { OVM = ovm, ZkratkaOVM = "MMB" };
 
-        private T Client<T>(Func<Telvovio.General.ApplicationClient.GUserProcess, T> create) where T : Telvovio.Isep.Client.GIsepClient
+        /// <summary>A client signed in with the certificate of that thumbprint (default: the office's, null: none).</summary>
+        private T Client<T>(Func<Telvovio.General.ApplicationClient.GUserProcess, T> create, string certificate = "") where T : Telvovio.Isep.Client.GIsepClient
         {
             T client = create(new MikesWS().UserProcess);
-            client.SetConfig(new ISEPConfiguration { WS_UrlBase = "http://127.0.0.1:" + m_Port + "/isep", HTTP_ProxyAuthType = GProxyType.None });
+            client.SetConfig(new ISEPConfiguration { WS_UrlBase = "https://127.0.0.1:" + m_Port + "/isep", WS_CertHash = certificate == "" ? m_Certificates.Office.Thumbprint : certificate, HTTP_ProxyAuthType = GProxyType.None });
             return client;
         }
 
@@ -105,6 +109,21 @@ namespace Telvovio.Ids2.WsProxy.Tests
                 Any = new[] { Element("<IdPrestupku xmlns='urn:cz:isvs:isep:schemas:Isep:v1'>9</IdPrestupku>") }
             }));
             Assert.Contains("offence 9 is not in the register", e2.Message);
+        }
+
+        [Fact]
+        public void ACallerWithoutACertificateOrWithOneTheRegisterHasNotEnrolled_IsRefusedAtTheHandshake()
+        {
+            foreach (string certificate in new[] { null, m_Certificates.Register.Thumbprint })
+                Assert.Throws<System.Net.WebException>(() => Client(p => new Telvovio.Isep.Client.GIsepOpisPrestupku(p), certificate).IsepOpisPrestupku(new OpisPrestupkuVstupType
+                {
+                    PozadavekInfo = Info("00064581"),
+                    Any = new[] { Element("<IdPrestupku xmlns='urn:cz:isvs:isep:schemas:Isep:v1'>1001</IdPrestupku>") }
+                }));
+
+            System.Threading.Thread.Sleep(200);
+            lock (m_Printed)
+                Assert.Empty(m_Printed);
         }
 
         [Fact]

@@ -15,7 +15,8 @@ namespace Telvovio.Isoss.Server.Tests
     /// <summary>
     /// An ISoSS v1 call as the server object makes it (GIsossBI7 on the app server): the request envelope is
     /// serialized, validated against the embedded v1 schemas (Telvovio.Isoss.Server.Xsd.*), posted as SOAP to
-    /// &lt;WsUrl&gt;/BI7, and the answer is validated and read back. The register is stubs/IsossStandIn.
+    /// &lt;WsUrl&gt;/BI7 under the technical user's certificate (KryptOtiskCertifTechUziv, from the store), and the answer
+    /// is validated and read back. The register is stubs/IsossStandIn over TLS, which has that certificate enrolled.
     /// </summary>
     [Collection("Catalog")]   // both classes set the process's IGSystemConfiguration
     public sealed class IsossV1Tests : IDisposable
@@ -40,12 +41,13 @@ namespace Telvovio.Isoss.Server.Tests
         private readonly Process m_Isoss;
         private readonly List<string> m_Printed = new List<string>();
         private readonly string m_Url;
+        private readonly RegisterCertificates m_Certificates = new RegisterCertificates();
 
         public IsossV1Tests()
         {
             int port = StandInProcess.FreePort();
-            m_Isoss = StandInProcess.Start("IsossStandIn.exe", $"--port {port}", "ISoSS on", m_Printed);
-            m_Url = "http://127.0.0.1:" + port + "/isoss";
+            m_Isoss = StandInProcess.Start("IsossStandIn.exe", m_Certificates.Arguments(port), "ISoSS on", m_Printed);
+            m_Url = "https://127.0.0.1:" + port + "/isoss";
             m_Parameters.Values["gin_isoss_ready"] = "1";
             GCallContext.Internal_SetThreadId("isoss18-" + Guid.NewGuid().ToString("N"));
             m_Context = new GServerContext();
@@ -61,13 +63,14 @@ namespace Telvovio.Isoss.Server.Tests
             if (!m_Isoss.HasExited)
                 m_Isoss.Kill();
             m_Isoss.Dispose();
+            m_Certificates.Dispose();
         }
 
         private GIsossBI7 BI7()
         {
             var bi7 = new GIsossBI7();
             bi7.SetParent(m_Context, null, null, null, null, (IGConfiguration)m_Parameters.GetTransparentProxy(), null, null, null);
-            bi7.SetConfig(new WsConfiguration { WsUrl = m_Url });
+            bi7.SetConfig(new WsConfiguration { WsUrl = m_Url, KryptOtiskCertifTechUziv = m_Certificates.Office.Thumbprint });
             bi7.TestVysledek = VysledekVolaniTest.VolatWS_NejdeOTest;
             return bi7;
         }
@@ -107,10 +110,6 @@ namespace Telvovio.Isoss.Server.Tests
                 Assert.Empty(m_Printed);
         }
 
-        /// <summary>The OVM's technical-user certificate (self-signed, CN=ISoSS BI1 test) that the AIB's BI1 web method
-        /// names by thumbprint; the server finds it in the store.</summary>
-        private const string TechUser = "MIICDjCCAXegAwIBAgIUEC+mrzdkyBlxj75Qyv++l9r1CC4wDQYJKoZIhvcNAQELBQAwGTEXMBUGA1UEAwwOSVNvU1MgQkkxIHRlc3QwHhcNMjYxMjE1MTAzMDQxWhcNNDYxMjEwMTAzMDQxWjAZMRcwFQYDVQQDDA5JU29TUyBCSTEgdGVzdDCBnzANBgkqhkiG9w0BAQEFAAOBjQAwgYkCgYEA5TFRWN4Bd+pO8Jm3qtYnOdPeNVJGzsDMY+XKb71170SpD1wDnOZ8jMhiBSRfU1llzCacdgQ+7rXdUiuhH2aO/lYYzAC1+MA9aMAOo/eU8vmdR+JGD7LZYgXVanbCHWa91QhxbyhjEcBxv3zrRIKgpnqEjoV5iHpJnD5joK3KBVsCAwEAAaNTMFEwHQYDVR0OBBYEFArQG2tGyx2Ruuo6juoGXYJ6vNaLMB8GA1UdIwQYMBaAFArQG2tGyx2Ruuo6juoGXYJ6vNaLMA8GA1UdEwEB/wQFMAMBAf8wDQYJKoZIhvcNAQELBQADgYEAB4tLBIVW3eaKFceEbjPhO0TvN1l12gZWxAVcFG/yR5Qmr/PQG760qVjRc6oS8FkzrtrkFhfDzqsZydpJf+28M3T3B0+AKiNPROGgbRCOAxYSwqlwDmYt/lYI30nc/I9oJg+fC5JUJ0FGzB8VDKp91dqL3uR9TcWjZq0v33ICosw=";
-
         private static ZamestnanecZalozeniPozadavekType CivilServant() => new ZamestnanecZalozeniPozadavekType
         {
             ZpravaInfo = new InfoType { OvmInfo = new OvmInfoType { Zkratka = new IdentifikatorType { Value = "MV" } } },
@@ -120,28 +119,17 @@ namespace Telvovio.Isoss.Server.Tests
         [Fact]
         public void BI1_TheActivatedServerSendsTheAibEnvelopeWithTheTechnicalUsersCertificateAndReadsTheStatus()
         {
-            var cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(Convert.FromBase64String(TechUser));
-            var my = new System.Security.Cryptography.X509Certificates.X509Store(System.Security.Cryptography.X509Certificates.StoreName.My, System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser);
-            my.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadWrite);
-            my.Add(cert);
-            try
-            {
-                // as 031's BI1 web method gets it over the user process: IGIsossBI1's [ActivatedObject]
-                var bi1 = (IGIsossBI1)m_Context.CreateLocalInstance(typeof(IGIsossBI1));
-                bi1.SetConfig(new WsConfiguration { WsUrl = m_Url, KryptOtiskCertifTechUziv = cert.Thumbprint });
+            // as 031's BI1 web method gets it over the user process: IGIsossBI1's [ActivatedObject]; the technical user's
+            // certificate is named by thumbprint and found in the store
+            var bi1 = (IGIsossBI1)m_Context.CreateLocalInstance(typeof(IGIsossBI1));
+            bi1.SetConfig(new WsConfiguration { WsUrl = m_Url, KryptOtiskCertifTechUziv = m_Certificates.Office.Thumbprint });
 
-                bi1.ExecuteOnAib(CivilServant());
+            bi1.ExecuteOnAib(CivilServant());
 
-                Assert.IsType<GIsossBI1>(bi1);
-                Assert.Equal("MV", bi1.BI1Odpoved.ZpravaInfo.OvmInfo.Zkratka.Value);
-                lock (m_Printed)
-                    Assert.Equal(new[] { "BI1 ZamestnanecZalozeniPozadavek 0000005001" }, m_Printed);
-            }
-            finally
-            {
-                my.Remove(cert);
-                my.Close();
-            }
+            Assert.IsType<GIsossBI1>(bi1);
+            Assert.Equal("MV", bi1.BI1Odpoved.ZpravaInfo.OvmInfo.Zkratka.Value);
+            lock (m_Printed)
+                Assert.Equal(new[] { "BI1 ZamestnanecZalozeniPozadavek 0000005001" }, m_Printed);
         }
 
         [Fact]

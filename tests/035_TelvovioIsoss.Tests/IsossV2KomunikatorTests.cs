@@ -17,7 +17,7 @@ namespace Telvovio.Isoss.Server.Tests
     /// An ISoSS 2.0 call as the server object makes it: GIsossV2Komunikator serializes the request, its connector
     /// (IGIsossV2Konektor, activated through the service catalog) posts it as SOAP to gin_isoss_url/&lt;method&gt;
     /// under the certificate gin_isoss_tcert, and the answer is read back into the status type. The register is
-    /// the ISoSS stand-in (stubs/IsossStandIn).
+    /// the ISoSS stand-in (stubs/IsossStandIn) over TLS, which takes only the enrolled technical user's certificate.
     /// </summary>
     [Collection("Catalog")]
     public sealed class IsossV2KomunikatorTests : IDisposable
@@ -52,19 +52,19 @@ namespace Telvovio.Isoss.Server.Tests
         private readonly SystemConfiguration m_Configuration = new SystemConfiguration();
         private readonly Process m_Isoss;
         private readonly List<string> m_Printed = new List<string>();
+        private readonly RegisterCertificates m_Certificates = new RegisterCertificates();
+        private readonly Vault m_Vault = new Vault();
 
         public IsossV2KomunikatorTests()
         {
             int port = StandInProcess.FreePort();
-            m_Isoss = StandInProcess.Start("IsossStandIn.exe", $"--port {port}", "ISoSS on", m_Printed);
+            m_Isoss = StandInProcess.Start("IsossStandIn.exe", m_Certificates.Arguments(port), "ISoSS on", m_Printed);
 
-            m_Configuration.Values["gin_isoss_url"] = "http://127.0.0.1:" + port + "/isoss";
-            var vault = new Vault();
-            // the technical user's certificate (self-signed, CN=urad-isoss; over plain HTTP it is only offered)
-            vault.Certificates["gin_isoss_tcert"] = new X509Certificate2(Convert.FromBase64String(
-                "MIIBfzCCASWgAwIBAgIULt/3QLMHkaG+l8ieVBsNUOsPoKkwCgYIKoZIzj0EAwIwFTETMBEGA1UEAwwKdXJhZC1pc29zczAeFw0yNjEyMTMyMDU1MTNaFw0zNjEyMTAyMDU1MTNaMBUxEzARBgNVBAMMCnVyYWQtaXNvc3MwWTATBgcqhkjOPQIBBggqhkjOPQMBBwNCAAQtDg20HGFIPSwsSdYWRLquU0HwmN24rwNoPWRadK8nBsH2L6ygCpPWbCA64YH21Fx7yH+Aqv2GAs8HXEuos7/to1MwUTAdBgNVHQ4EFgQUEPSNR1lA/LlvMjRwFMlnweEXhE0wHwYDVR0jBBgwFoAUEPSNR1lA/LlvMjRwFMlnweEXhE0wDwYDVR0TAQH/BAUwAwEB/zAKBggqhkjOPQQDAgNIADBFAiEA/aeXCTduXT5xCI4Xhj9rp4Yoega+P+Xk3q7Y1yq5kVkCIGs+K27se6aPclkO98EjAm36j/ljlx7t/uQlqlmf65Qi"));
+            m_Configuration.Values["gin_isoss_url"] = "https://127.0.0.1:" + port + "/isoss";
+            // the technical user's certificate with its key, which the register has enrolled
+            m_Vault.Certificates["gin_isoss_tcert"] = m_Certificates.Office;
             GComponentCatalog.ReplaceRegistration<IGSystemConfiguration>(m_Configuration);
-            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(vault);
+            GComponentCatalog.ReplaceRegistration<IGSecuredVault>(m_Vault);
             GServiceCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current);
         }
 
@@ -75,6 +75,7 @@ namespace Telvovio.Isoss.Server.Tests
             if (!m_Isoss.HasExited)
                 m_Isoss.Kill();
             m_Isoss.Dispose();
+            m_Certificates.Dispose();
         }
 
         private static PrukazSluzebniCisloPozadavekType Request(string ovm) => new PrukazSluzebniCisloPozadavekType
@@ -92,6 +93,20 @@ namespace Telvovio.Isoss.Server.Tests
             Assert.Equal("davka-17", status.ZpravaData.ID);
             lock (m_Printed)
                 Assert.Equal(new[] { "BI7 PrukazSluzebniCisloPozadavek 0000005001" }, m_Printed);
+        }
+
+        [Fact]
+        public void ACertificateTheRegisterHasNotEnrolledIsRefusedAtTheHandshake()
+        {
+            m_Vault.Certificates["gin_isoss_tcert"] = m_Certificates.Register;
+
+            GException e = Assert.Throws<GException>(() => new GIsossV2Komunikator().BI7(Request("MV")));
+
+            Assert.Equal(23790088, e.Code);
+            Assert.Equal(23790096, Assert.IsType<GException>(e.InnerException).Code);   // the call itself, not the answer
+            Assert.IsType<System.Net.Http.HttpRequestException>(e.InnerException.InnerException);
+            lock (m_Printed)
+                Assert.Empty(m_Printed);
         }
 
         [Fact]

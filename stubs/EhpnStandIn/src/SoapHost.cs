@@ -1,6 +1,6 @@
-// Part of the stand-ins for outside SOAP services (EhpnStandIn, IsdsStandIn, IsepStandIn, IsossStandIn, CrsStandIn,
-// GSignerStandIn, PronomStandIn, SelroLixVerifyStandIn, DssStandIn, SecuSignStandIn, PdfConversionStandIn, EklepStandIn
-// link this one file; RemSigStandIn and ProIdQStandIn for its sign-in check): the HTTP
+// Part of the stand-ins for outside SOAP services (EhpnStandIn, IsdsStandIn, CrsStandIn, GSignerStandIn, PronomStandIn,
+// SelroLixVerifyStandIn, DssStandIn, SecuSignStandIn, PdfConversionStandIn, EklepStandIn link this one file; RemSigStandIn
+// and ProIdQStandIn for its sign-in check, IsepStandIn and IsossStandIn for Child over CsuisStandIn's EnrolledTls): the HTTP
 // loop they share. It listens on 127.0.0.1 (arguments: --port N) and hands each request's body to the stand-in's answer;
 // the answer is sent in a SOAP 1.1 envelope, an exception as a SOAP fault (status 500).
 using System;

@@ -1,16 +1,18 @@
 // Stand-in for the offence register (ISEP, central register of offences), which cannot be had here. It listens on
-// 127.0.0.1 and answers the SOAP 1.1 request of an operation (SOAPAction ZapisPrestupku, OpisPrestupku,
-// ZmenaPrestupku, ZruseniPrestupku, ZmenaStavuBlokace; message <X>Vstup, answer <X>Vystup in the same namespace).
+// 127.0.0.1 over TLS under the register's certificate (--pfx FILE, no password) and takes only the client certificates
+// of the enrolled offices (--unit THUMBPRINT, repeatable; any other or none fails the handshake: EnrolledTls.cs, as the
+// register signs its callers in by certificate). It answers the SOAP 1.1 request of an operation (SOAPAction
+// ZapisPrestupku, OpisPrestupku, ZmenaPrestupku, ZruseniPrestupku, ZmenaStavuBlokace; message <X>Vstup, answer
+// <X>Vystup in the same namespace).
 // It keeps the offences it is sent in memory: ZapisPrestupku stores the message's data (every element but
 // PozadavekInfo) under a new IdPrestupku; OpisPrestupku gives the kept data back with its IdPrestupku and
 // StavBlokace; ZmenaPrestupku replaces the data, ZruseniPrestupku removes the offence, ZmenaStavuBlokace sets its
 // StavBlokace. A message without PozadavekInfo/OVM, an unknown IdPrestupku or another operation gets a SOAP fault.
 // Each call is printed as "<operation> <IdPrestupku> <OVM>".
-//   mono IsepStandIn.exe --port N
+//   mono IsepStandIn.exe --port N --pfx FILE --unit THUMBPRINT [--unit THUMBPRINT …]
 using System;
 using static SoapHost;
 using System.Collections.Generic;
-using System.Net;
 using System.Text;
 using System.Xml;
 
@@ -25,10 +27,10 @@ namespace IsepStandIn
 
 		public static int Main(string[] args)
 		{
-			return SoapHost.Run("IsepStandIn.exe", "ISEP", args, Answer);
+			return EnrolledTls.Run("IsepStandIn.exe", "ISEP on https://127.0.0.1:{0}/", args, Answer);
 		}
 
-		private static string Answer(HttpListenerRequest request)
+		private static string Answer(EnrolledTls.Request request)
 		{
 			string operation = (request.Headers["SOAPAction"] ?? "").Trim('"');
 			var envelope = new XmlDocument();

@@ -1,13 +1,14 @@
 // Stand-in for the ISoSS v1 and 2.0 services (civil-service register, <url>/<method>: AI1, BI1 … FO2), which cannot be had
-// here. It listens on 127.0.0.1 and answers the SOAP 1.1 request of a method: a message <X>Pozadavek[V2] gets
-// <X>Status (FO2: ZpracovaniVysledekOdpoved) in the same namespace with the request's ZpravaInfo and a ZpravaData
-// carrying the request data's ID and a new batch number (cmn:DavkaIdZpracovani); a message without ZpravaInfo/OvmInfo
-// or without ZpravaData gets a SOAP fault. Each call is printed as "<method> <request element> <batch>".
-//   mono IsossStandIn.exe --port N
+// here. It listens on 127.0.0.1 over TLS under the register's certificate (--pfx FILE, no password) and takes only the
+// client certificates of the enrolled technical users (--unit THUMBPRINT, repeatable; any other or none fails the
+// handshake: EnrolledTls.cs, as the register signs its callers in by certificate). It answers the SOAP 1.1 request of
+// a method: a message <X>Pozadavek[V2] gets <X>Status (FO2: ZpracovaniVysledekOdpoved) in the same namespace with the
+// request's ZpravaInfo and a ZpravaData carrying the request data's ID and a new batch number (cmn:DavkaIdZpracovani);
+// a message without ZpravaInfo/OvmInfo or without ZpravaData gets a SOAP fault. Each call is printed as "<method> <request element> <batch>".
+//   mono IsossStandIn.exe --port N --pfx FILE --unit THUMBPRINT [--unit THUMBPRINT …]
 using System;
 using static SoapHost;
 using System.IO;
-using System.Net;
 using System.Text;
 using System.Xml;
 
@@ -21,12 +22,12 @@ namespace IsossStandIn
 
 		public static int Main(string[] args)
 		{
-			return SoapHost.Run("IsossStandIn.exe", "ISoSS", args, Answer);
+			return EnrolledTls.Run("IsossStandIn.exe", "ISoSS on https://127.0.0.1:{0}/", args, Answer);
 		}
 
-		private static string Answer(HttpListenerRequest request)
+		private static string Answer(EnrolledTls.Request request)
 		{
-			string method = request.Url.AbsolutePath.TrimEnd('/');
+			string method = request.Path.TrimEnd('/');
 			method = method.Substring(method.LastIndexOf('/') + 1);
 			var envelope = new XmlDocument();
 			envelope.Load(request.InputStream);
