@@ -7,27 +7,14 @@ using Xunit;
 namespace Telvovio.Tools.WsTest.Tests
 {
     /// <summary>
-    /// wstest as it is run: the program against a site in the IIS stand-in (stubs/IisSiteHost) on 127.0.0.1.
-    /// The site's ude.asmx stands for the XRG "ude" service: its Ws-info answers with the text of the request.
+    /// wstest as it is run: the program against the XRG stand-in (stubs/XrgStandIn, whose ude.asmx stands for the XRG
+    /// "ude" service: its Ws-info answers with the text of the request) in the IIS stand-in (stubs/IisSiteHost) on
+    /// 127.0.0.1, with the request the stand-in's folder holds (ws-info.xml), as the README's command runs it.
     /// </summary>
     public sealed class WsTestProgramTests : IDisposable
     {
-        private const string Service = @"<%@ WebService Language=""C#"" Class=""UdeStandIn"" %>
-using System.Web.Services;
-using System.Xml;
-
-[WebService(Namespace = ""http://www.telvovio.example/ws/xrg-ude/v_1.0.0.0"")]
-public class UdeStandIn : WebService
-{
-    [WebMethod(MessageName = ""Ws-info"")]
-    [return: System.Xml.Serialization.XmlElement(""Ws-infoResult"")]
-    public XmlNode WsInfo(XmlNode requestXml)
-    {
-        XmlElement answer = new XmlDocument().CreateElement(""Ws-info"", ""urn:answer"");
-        answer.InnerText = ""request: "" + requestXml.InnerText;
-        return answer;
-    }
-}";
+        // the XRG stand-in's site folder in the source tree
+        private static readonly string Site = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/XrgStandIn"));
 
         private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "wstest-" + Guid.NewGuid().ToString("N"));
         private readonly Process m_Host;
@@ -35,12 +22,9 @@ public class UdeStandIn : WebService
 
         public WsTestProgramTests()
         {
-            string site = Path.Combine(m_Dir, "site");
-            Directory.CreateDirectory(site);
-            File.WriteAllText(Path.Combine(site, "ude.asmx"), Service);
-            File.WriteAllText(Path.Combine(m_Dir, "in.xml"), "<Ws-info xmlns='urn:in'><Typ-pozadavku>zkraceny</Typ-pozadavku></Ws-info>");
+            Directory.CreateDirectory(m_Dir);
             int port = StandInProcess.FreePort();
-            m_Host = Process.Start(new ProcessStartInfo("mono", $"\"{Bin("IisSiteHost.exe")}\" --root \"{site}\" --port {port}")
+            m_Host = Process.Start(new ProcessStartInfo("mono", $"\"{Bin("IisSiteHost.exe")}\" --root \"{Site}\" --port {port}")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -70,12 +54,13 @@ public class UdeStandIn : WebService
         [Fact]
         public void CallsTheServiceMethodAndWritesItsAnswer_RefusesAMethodTheInterfaceLacks()
         {
-            string printed = RunWsTest($"-a {m_Url} -n Ws-info -i in.xml -o out.xml");
+            string request = Path.Combine(Site, "ws-info.xml");
+            string printed = RunWsTest($"-a {m_Url} -n Ws-info -i \"{request}\" -o out.xml");
             Assert.Equal("", printed);
             string answer = File.ReadAllText(Path.Combine(m_Dir, "out.xml"));
             Assert.Contains("<Ws-info xmlns=\"urn:answer\">request: zkraceny</Ws-info>", answer);
 
-            printed = RunWsTest($"-a {m_Url} -n Nacti-vse -i in.xml -o refused.xml");
+            printed = RunWsTest($"-a {m_Url} -n Nacti-vse -i \"{request}\" -o refused.xml");
             Assert.Contains("#23200014: Nacti-vse; ude", printed);
             Assert.False(File.Exists(Path.Combine(m_Dir, "refused.xml")));
         }
