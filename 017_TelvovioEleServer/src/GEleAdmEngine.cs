@@ -474,10 +474,10 @@ namespace Telvovio.Ele.Server
                     GDmsCommon.TraceOutLn(context.Log, "         - TestTypeEnum.FromAltToPrimar");
                     // stahnout dokument z alternativni DMS, nahrat dokument do primarni DMS a nastavit verifikacni status na 20.
 
-                    ProcRes.DownloadedFromAltern = GEleAdmDMS.DownloadAltern(context, Database, EleAP, SerDisRow, DcInfo, TryNoExtensionOnError, ref Primar, out ProcRes.AltErrorMessage, out ProcRes.AltErrorText);
+                    ProcRes.DownloadedFromAltern = GEleAdmDMS.DownloadAltern(context, Database, EleAP, SerDisRow, DcInfo, TryNoExtensionOnError, ref Altern, out ProcRes.AltErrorMessage, out ProcRes.AltErrorText);
                     if (ProcRes.DownloadedFromAltern)
                     {
-                        ProcRes.UploadedToPrimar = GEleAdmDMS.UploadPrimary(context, Database, EleAP, SerDisRow, DcInfo, ref Primar, out Primar.IdDms, out ProcRes.PrmErrorMessage, out ProcRes.PrmErrorText);
+                        ProcRes.UploadedToPrimar = GEleAdmDMS.UploadPrimary(context, Database, EleAP, SerDisRow, DcInfo, ref Altern, out Primar.IdDms, out ProcRes.PrmErrorMessage, out ProcRes.PrmErrorText);
                     }
                     CheckAndSave_AtoP(TestStartedAt, context, Database, EleAP, SerDisRow, DcInfo, TestType, UpdateDB, ref ProcRes, ref Primar, ref Altern);
 
@@ -741,7 +741,7 @@ namespace Telvovio.Ele.Server
                 if (Success)
                 {
                     string strCompInfo = "";
-                    Success = CompareHASH(DcInfo.HIXB_SOUBOR_H, DcInfo.HIXB_ALG_H, PrimarFileInfo, true, out strCompInfo);
+                    Success = CompareHASH(DcInfo.HIXB_SOUBOR_H, DcInfo.HIXB_ALG_H, AlternFileInfo, true, out strCompInfo);
                     if (!Success)
                     {
                         ProcRes.HashCompareError = ProcessDocResult.HashCompareStatus.ExternalCompareError;
@@ -751,7 +751,7 @@ namespace Telvovio.Ele.Server
                 if (Success)
                 {
                     string strCompInfo2 = "";
-                    Success = CompareHASH(DcInfo.HIXB_SOUBOR_H2, DcInfo.HIXB_ALG_H2, PrimarFileInfo, true, out strCompInfo2);
+                    Success = CompareHASH(DcInfo.HIXB_SOUBOR_H2, DcInfo.HIXB_ALG_H2, AlternFileInfo, true, out strCompInfo2);
                     if (!Success)
                     {
                         ProcRes.HashCompareError = ProcessDocResult.HashCompareStatus.ExternalCompareError;

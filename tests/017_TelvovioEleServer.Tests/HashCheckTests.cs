@@ -13,7 +13,7 @@ namespace Telvovio.Ele.Server.Tests
 	/// The check of the stored files (IGEleAdmEngine) on the site's ele.sql: a file Ele stored (IGEleAdm.Upload) and
 	/// entered in the register vas.wflsulo/wflhixb, as the database's PKG_ELE_COM enters it, is copied to the
 	/// alternative store and checked; a copy changed on the disk is reported and marked; a copy lost from the primary
-	/// store is brought back from the alternative one.
+	/// store is brought back from the alternative one, and a changed one is repaired from it.
 	/// </summary>
 	public class HashCheckTests : IDisposable
 	{
@@ -61,6 +61,12 @@ namespace Telvovio.Ele.Server.Tests
 				File.Delete(Path.Combine(m_dir, "p", "ele", "2024", "0000ULO00001.txt"));
 				s.Sql("UPDATE vas.wflsulo SET primary_dms = 0, priz_ver_ulo = 0");
 				engine.ProcessSpecificDoc((GString)"0000ULO00001", GAdmEngSupport.TestTypeEnum.FromAltToPrimar, false, false, out result);
+				Assert.True(result.Result, result.GeneralErrorMessage + result.PrmErrorMessage + result.AltErrorMessage + result.ExceptionMessage);
+				Assert.Equal(data, File.ReadAllBytes(Path.Combine(m_dir, "p", "ele", "2024", "0000ULO00001.txt")));
+				Assert.Equal(1, s.Db.DbSelectCount(1, "SELECT COUNT(*) FROM vas.wflsulo WHERE primary_dms = 1 AND priz_ver_ulo = 20", null));
+
+				File.AppendAllText(Path.Combine(m_dir, "p", "ele", "2024", "0000ULO00001.txt"), "!");   // a bad primary copy is repaired from the good alternative one
+				engine.ProcessSpecificDoc((GString)"0000ULO00001", GAdmEngSupport.TestTypeEnum.TestAndRepair, false, false, out result);
 				Assert.True(result.Result, result.GeneralErrorMessage + result.PrmErrorMessage + result.AltErrorMessage + result.ExceptionMessage);
 				Assert.Equal(data, File.ReadAllBytes(Path.Combine(m_dir, "p", "ele", "2024", "0000ULO00001.txt")));
 				Assert.Equal(1, s.Db.DbSelectCount(1, "SELECT COUNT(*) FROM vas.wflsulo WHERE primary_dms = 1 AND priz_ver_ulo = 20", null));
