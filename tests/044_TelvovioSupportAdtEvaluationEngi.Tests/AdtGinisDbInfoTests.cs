@@ -15,7 +15,7 @@ namespace Telvovio.Support.AdtEvaluationEngine.Tests
 	public class AdtGinisDbInfoTests
 	{
 		[Fact]
-		public void DbInfoReadsGinscfdAndFallsBackForAnInvalidRevision()
+		public void DbInfoReadsGinscfdAndFallsBackForAnInvalidRevision_ANullTestDateReadsNull()
 		{
 			string file = Path.Combine(Path.GetTempPath(), "adt16b_" + Guid.NewGuid().ToString("N") + ".sqlite");
 			string ints = "verze_db, sub_verze_db, revize_adz, typ_inst, priz_archiv, priz_blob, stav_db, priz_adm, s_eko, s_ssl, s_reg, priz_d, kultura, priz_multikult, priz_azure, priz_unicode, idle_ping";
@@ -39,6 +39,12 @@ namespace Telvovio.Support.AdtEvaluationEngine.Tests
 				Assert.Equal("40ADT0119001X01", info.revize);     // an invalid application revision gives the fixed one
 				Assert.Equal(490, info.verze_apl);
 				Assert.Equal(0, info.gdz_nocheckversion);         // the column is absent
+				Assert.Equal(new DateTime(2024, 1, 2), info.dat_test_od);
+
+				db.SQL.Execute("UPDATE vas.ginscfd SET dat_test_od = NULL", new IGDbType[0]);   // a database that is not a test one
+				info = GAdtGinisFunctions.GetDbInfo(db, "no revision");
+				Assert.Null(info.dat_test_od);
+				Assert.Equal("40ADT0119001X01", info.revize);     // the rest is filled after it
 			}
 			finally
 			{

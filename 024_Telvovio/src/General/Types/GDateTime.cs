@@ -184,6 +184,11 @@ namespace Telvovio.General {
             return value.Value;
         }
 
+        /// <summary>The value, or null for a null value (as the DateTime? members of DTOs take it).</summary>
+        public static implicit operator DateTime?(GDateTime value) {
+            return (object)value == null || value.IsNull ? (DateTime?)null : value.Value;
+        }
+
         public static implicit operator GDateTime(GDate value) {
             return (object)value == null ? null : new GDateTime(value);
         }
