@@ -459,7 +459,7 @@ namespace Telvovio.Eko.Server
 
         public bool Trans_ExistsActiveProces(GString ixp, GInt16 rok)
         {
-            const string SQL_selectPrimaryProcess = "SELECT COUNT(ixp) FROM vas.wflvdfk wflvdfk "
+            const string SQL_selectPrimaryProcess = "SELECT ixp FROM vas.wflvdfk wflvdfk "
                 + "WHERE wflvdfk.ixp = :ixp AND wflvdfk.ixp_zdroj = :ixp "
                 + "AND wflvdfk.aktivita IN (100, 300) " + "AND wflvdfk.rok = :rok";
 

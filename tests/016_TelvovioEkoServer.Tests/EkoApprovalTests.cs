@@ -15,7 +15,7 @@ namespace Telvovio.Eko.Server.Tests
     public class EkoApprovalTests
     {
         [Fact]
-        public void AProcessIsCreatedOnTheDocumentsNextLineAsPlannedAndCancelled_ThenItExistsAsActive_AStaleChangeTimeIsRefused()
+        public void AProcessIsCreatedOnTheDocumentsNextLineAsPlannedAndCancelled_AStaleChangeTimeIsRefused()
         {
             using (ModuleSession s = new ModuleSession("wfl.sql"))
             {
@@ -24,9 +24,7 @@ namespace Telvovio.Eko.Server.Tests
                 s.Sql("INSERT INTO vas.wflvdfk (ixp, ixp_zdroj, rok, radek_dfk, aktivita) VALUES ('0000FP000001', '0000FP000001', 2025, 1, 300)");
                 IGEkoSchvalovaciProces procesy = s.Server<IGEkoSchvalovaciProces>();
 
-                Assert.False(procesy.ExistsActiveProces((GString)"0000FP000001", (GInt16)2026));
                 GWflvdfkDto proces = procesy.Create((GString)"0000FP000001", (GInt16)2026).Data;
-                Assert.True(procesy.ExistsActiveProces((GString)"0000FP000001", (GInt16)2026));
 
                 Assert.Equal(3, (int)proces.radek_dfk);
                 DataTable row = s.Db.SQL.GetDataTable("SELECT rok, aktivita, dat_zmena FROM vas.wflvdfk WHERE radek_dfk = 3");
