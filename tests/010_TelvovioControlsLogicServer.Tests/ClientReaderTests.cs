@@ -73,8 +73,8 @@ namespace Telvovio.ControlsLogic.Server.Tests
         public void PlusFilterRanksTheWaysOfSettlingByTheFunctionsUse()
         {
             foreach (string sql in new[] {
-                "INSERT INTO vas.sslszvs VALUES ('A', 100, 'Dopisem', 0, 0)", "INSERT INTO vas.sslszvs VALUES ('B', 100, 'Emailem', 0, 0)",
-                "INSERT INTO vas.sslszvs VALUES ('C', 100, 'Vzetim na vedomi', 0, 0)",
+                "INSERT INTO vas.sslszvs (zp_vyriz, aktivita, zp_vyriz_txt, priz_cj_only, priz_vycet) VALUES ('A', 100, 'Dopisem', 0, 0)", "INSERT INTO vas.sslszvs (zp_vyriz, aktivita, zp_vyriz_txt, priz_cj_only, priz_vycet) VALUES ('B', 100, 'Emailem', 0, 0)",
+                "INSERT INTO vas.sslszvs (zp_vyriz, aktivita, zp_vyriz_txt, priz_cj_only, priz_vycet) VALUES ('C', 100, 'Vzetim na vedomi', 0, 0)",
                 "INSERT INTO vas.wflazpv VALUES ('FUN1', 0, 'T1', 'C', 5)", "INSERT INTO vas.wflazpv VALUES ('FUN1', 0, 'T1', 'B', 2)",
                 "INSERT INTO vas.wflazpv VALUES ('FUN2', 0, 'T1', 'A', 9)" })
                 m_db.SQL.ExecuteDdl(sql);

@@ -45,10 +45,10 @@ namespace Telvovio.ControlsLogic.Server.Tests
                 "INSERT INTO vas.ginsvla (ixs_vla, nazev, aktivita, priz_edit, priz_add, typ_vla, dat_typ, kod, priz_del, uroven_vla, s_view_detail, ixs_rpp) VALUES ('0000VL000003', 'Zrusena', 0, 1, 1, 10, 1, 'ZRU', 1, 0, 0, NULL)",
                 "INSERT INTO vas.ginsvla (ixs_vla, nazev, aktivita, priz_edit, priz_add, typ_vla, dat_typ, kod, priz_del, uroven_vla, s_view_detail, ixs_rpp) VALUES ('0000VL000004', 'Sloupec', 100, 1, 1, 10, 1, 'SLO', 1, 0, 0, '0000RP000001')",
                 "INSERT INTO vas.ginspro (ixs_pro, nazev, aktivita, priz_vir, ixs_rpp) VALUES ('0000PR000001', 'Sloupce spisu', 100, 0, '0000RP000001')",
-                "INSERT INTO vas.ginvtvl VALUES ('0000VL000001', '0000TD000001', 100)",
-                "INSERT INTO vas.ginvtvl VALUES ('0000VL000003', '0000TD000001', 100)",
-                "INSERT INTO vas.ginvtvl VALUES ('0000VL000004', '0000TD000001', 100)",
-                "INSERT INTO vas.ginvtvl VALUES ('0000VL000002', '0000TD000002', 100)" })
+                "INSERT INTO vas.ginvtvl (ixs, ixs_typ, aktivita) VALUES ('0000VL000001', '0000TD000001', 100)",
+                "INSERT INTO vas.ginvtvl (ixs, ixs_typ, aktivita) VALUES ('0000VL000003', '0000TD000001', 100)",
+                "INSERT INTO vas.ginvtvl (ixs, ixs_typ, aktivita) VALUES ('0000VL000004', '0000TD000001', 100)",
+                "INSERT INTO vas.ginvtvl (ixs, ixs_typ, aktivita) VALUES ('0000VL000002', '0000TD000002', 100)" })
                 m_db.SQL.ExecuteDdl(sql);
             m_db.Commit();
             GReaderGinsvla reader = new GReaderGinsvla(m_client) { FilterVtvlIxsTyp = new GBaseFilter<GString>((GString)"0000TD000001") };

@@ -16,3 +16,9 @@ CREATE TABLE IF NOT EXISTS vas.rpnlcid (
     dat_poll DATETIME, txt_err VARCHAR(254), zdroj_submit SMALLINT, typ_dzdpn SMALLINT, dat_zmena DATETIME,
     zmenu_prov VARCHAR(12)
 );
+
+-- Tables that the SQL of the module's server classes names besides those above: plain tables, columns as
+-- the SQL names them, types as the code's DataSets and DTOs read them; each line names the classes that use it.
+
+-- 013 GEhpnServer
+CREATE TABLE vas.pamcelp (elp_class VARCHAR(254), dat_od DATE, dat_do DATE);

@@ -9,7 +9,15 @@ CREATE TABLE vas.wflsser (
     ldb              VARCHAR(254),
     pdb              VARCHAR(254),
     priorita         SMALLINT,
-    aktivita         SMALLINT
+    aktivita         SMALLINT,
+    -- also named by 005 GAdmDataListFactory_full; 010 GReaderWflsser; 017 GEleAdm, GEleAdmServerDiskSvc
+    nazev            VARCHAR(100),
+    poznamka         VARCHAR(254),
+    dat_zmena        DATETIME,
+    zmenu_prov       VARCHAR(12),
+    typ_eps          SMALLINT,
+    srv_cert         BLOB,
+    ixs_lpc          VARCHAR(12)
 );
 
 -- Disks of a storage server: 017 GEleAdm, GEle (disk_name_fyz: the folder on the server, typ_zip 10 = zipped; aktivita 100
@@ -28,6 +36,23 @@ CREATE TABLE vas.wflsdis (
     servername32     VARCHAR(254),
     vel_free         BIGINT,
     ixs_ulz          VARCHAR(12),
+    -- also named by 005 GAdmDataListFactory_full; 017 GEleAdm, GEleAdmServerDiskSvc, GEleCom
+    poznamka         VARCHAR(254),
+    vel_max          DECIMAL(15,2),
+    vel_min          DECIMAL(15,2),
+    files_max        INTEGER,
+    dir_vel_max      DECIMAL(15,2),
+    dir_vel_min      DECIMAL(15,2),
+    s_trans          SMALLINT,
+    dat_zmena        DATETIME,
+    disk_name_wo     VARCHAR(254),
+    ixs_lpc          VARCHAR(12),
+    dat_od           DATE,
+    dat_do           DATE,
+    typ_media        SMALLINT,
+    zmenu_prov       VARCHAR(12),
+    path_name_max_int INTEGER,
+    path_name_max    VARCHAR(254),
     PRIMARY KEY (server_name, disk_name)
 );
 
@@ -37,7 +62,11 @@ CREATE TABLE vas.wflsdip (
     disk_name        VARCHAR(20) NOT NULL,
     parametr         VARCHAR(20) NOT NULL,
     hodnota          VARCHAR(250),
-    aktivita         SMALLINT
+    aktivita         SMALLINT,
+    -- also named by 005 GWflsdis
+    dat_zmena        DATETIME,
+    zmenu_prov       VARCHAR(12),
+    poznamka         VARCHAR(254)
 );
 
 CREATE TABLE vas.wflsdap (
@@ -45,7 +74,11 @@ CREATE TABLE vas.wflsdap (
     disk_name        VARCHAR(20) NOT NULL,
     parametr         VARCHAR(20) NOT NULL,
     hodnota          VARCHAR(250),
-    aktivita         SMALLINT
+    aktivita         SMALLINT,
+    -- also named by 005 GWflsdis
+    dat_zmena        DATETIME,
+    zmenu_prov       VARCHAR(12),
+    poznamka         VARCHAR(254)
 );
 
 -- Alternative store of a server and of its disks (the second copy of every stored file): 017 GEleAdmEngine(NT),
@@ -56,7 +89,10 @@ CREATE TABLE vas.wflssez (
     typ_srv          SMALLINT,
     ldb              VARCHAR(254),
     pdb              VARCHAR(254),
-    aktivita         SMALLINT
+    aktivita         SMALLINT,
+    -- also named by 005 GWflsser
+    nazev            VARCHAR(100),
+    poznamka         VARCHAR(254)
 );
 
 CREATE TABLE vas.wflsdiz (
@@ -68,6 +104,8 @@ CREATE TABLE vas.wflsdiz (
     typ_db           VARCHAR(20),
     db_name          VARCHAR(254),
     servername32     VARCHAR(254),
+    -- also named by 005 GWflsdis
+    poznamka         VARCHAR(254),
     PRIMARY KEY (server_name, disk_name)
 );
 
@@ -179,5 +217,20 @@ CREATE TABLE vas.wflhixb (
     ixs_ulo_elpod    VARCHAR(12),
     dat_zmena        DATETIME,
     zmenu_prov       VARCHAR(12),
+    -- also named by 057 GWflvixb
+    stav_ltv         SMALLINT,
+    dat_max_crl      DATETIME,
+    dat_komplet_ltv  DATETIME,
     PRIMARY KEY (ixb, ser_cislo)
 );
+
+-- Tables that the SQL of the module's server classes names besides those above: plain tables, columns as
+-- the SQL names them, types as the code's DataSets and DTOs read them; each line names the classes that use it.
+
+-- 017 GEle
+CREATE TABLE vas.wflcprm (par_gr SMALLINT, par_gr_txt VARCHAR(254));
+-- 017 GEleAdm, GEleAdmServerDiskSvc; 005 GAdmDataListFactory
+CREATE TABLE vas.wflctsr (typ_srv SMALLINT, typ_srv_txt VARCHAR(50));
+-- 017 GEleAdm; 010 GWflsulz
+CREATE TABLE vas.wflvuls (ixs_ulz VARCHAR(12), ixs_tre VARCHAR(12), aktivita SMALLINT, poznamka VARCHAR(254),
+    dat_zmena DATETIME, zmenu_prov VARCHAR(12));

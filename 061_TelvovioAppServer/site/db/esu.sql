@@ -15,7 +15,9 @@ CREATE TABLE IF NOT EXISTS vas.ginsesu (
     url_upadku VARCHAR(254), gps_sirka VARCHAR(12), gps_delka VARCHAR(12), priz_umrti SMALLINT, dat_umrti DATE,
     pohlavi SMALLINT, rod_stav SMALLINT, typ_adr SMALLINT, rod_prijmeni VARCHAR(36), misto_nar VARCHAR(100),
     prezdivka VARCHAR(100), ixs_esu_zam VARCHAR(12), id_ds VARCHAR(7), id_gex VARCHAR(20), dat_akt_ds DATETIME,
-    cs_nazev VARCHAR(100), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12)
+    cs_nazev VARCHAR(100), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12),
+    -- also named by 023 GLicencniBalik; 029 GGinthes; 038 GPapCommon; 057 GWflLists
+    ixs_puv VARCHAR(12), typ_ag SMALLINT, dat_mpd DATETIME, okres VARCHAR(30), sk_ci VARCHAR(11), cs_obec VARCHAR(30)
 );
 
 -- GDPR history of a subject (GGinhesu): who read or passed on the subject's data, of which kind (018 EsuZmenaHistorie).
@@ -41,3 +43,9 @@ CREATE TABLE IF NOT EXISTS vas.szrvoso (
     ico VARCHAR(10), ixs_esu VARCHAR(12) NOT NULL, ais INTEGER, agenda VARCHAR(15), aktivita SMALLINT, dat_zmena DATETIME,
     zmenu_prov VARCHAR(12), agenda_zadost_id VARCHAR(36), iszr_zadost_id VARCHAR(36), reg_odpoved_id VARCHAR(36)
 );
+
+-- Tables that the SQL of the module's server classes names besides those above: plain tables, columns as
+-- the SQL names them, types as the code's DataSets and DTOs read them; each line names the classes that use it.
+
+-- Esu.Server GDetGinsesu
+CREATE TABLE vas.ginresu (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12));

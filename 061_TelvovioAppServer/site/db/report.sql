@@ -17,5 +17,24 @@ CREATE TABLE IF NOT EXISTS vas.ginsalv (
     zpus_uloz   SMALLINT,
     file_name   VARCHAR(254),
     dat_zmena   DATETIME,
-    zmenu_prov  VARCHAR(12)
+    zmenu_prov  VARCHAR(12),
+    -- also named by 010 GGinctem; 029 GAdsService
+    priz_ipa    SMALLINT,
+    dat_modif   DATETIME,
+    rokmes_od   VARCHAR(6),
+    rokmes_do   VARCHAR(6),
+    verze_db_min SMALLINT,
+    sub_verze_db_min SMALLINT,
+    maker       VARCHAR(4),
+    priz_vazby  SMALLINT,
+    priz_zmeny  SMALLINT,
+    priz_sor    SMALLINT,
+    submodel    VARCHAR(3),
+    xmeta       VARCHAR(8),
+    xmeta_ver   SMALLINT,
+    xmeta_subver SMALLINT,
+    priz_dist   SMALLINT,
+    priz_dotaz  SMALLINT,
+    filtr_alv   VARCHAR(25),
+    priz_odloz  SMALLINT
 );

@@ -7,5 +7,16 @@ CREATE TABLE IF NOT EXISTS vas.spivzup (
     stav_ext_spi    SMALLINT,
     id_ext_spi      VARCHAR(50),
     dat_zmena       TIMESTAMP,
-    zmenu_prov      VARCHAR(12)
+    zmenu_prov      VARCHAR(12),
+    -- also named by 043 G.Spi.Server.GInfoSouhrn, GAkceVeSpisovne, GBalikListsService, GDetSpivzup
+    s_uzav          SMALLINT,
+    id_ext_arch     VARCHAR(50),
+    stav_ext_arch   SMALLINT,
+    skar_lhuta_spra SMALLINT,
+    rok_kon_spu     SMALLINT,
+    stav_k_f        SMALLINT,
+    k_v             SMALLINT,
+    ixp_tss         VARCHAR(12),
+    priz_pos_na     SMALLINT,
+    typ_spis        SMALLINT
 );
