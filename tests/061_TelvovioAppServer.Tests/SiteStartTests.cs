@@ -21,10 +21,13 @@ namespace Telvovio.App.Server.Tests
         private readonly Process m_Host;
         public readonly string Profile = "I15" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
         public readonly string Url;
+        /// <summary>The profile's database file (its schema "vas" is the file + ".vas").</summary>
+        public readonly string Database;
 
         public GStartedSite()
         {
             string site = Path.Combine(m_Dir, "site"), registry = Path.Combine(m_Dir, "registry");
+            Database = Path.Combine(site, "data", Profile.ToLowerInvariant() + ".sqlite");
             string layout = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../061_TelvovioAppServer/site/layout.sh"));
             var start = new ProcessStartInfo("sh", $"\"{layout}\" --no-build \"{site}\"") { UseShellExecute = false, RedirectStandardOutput = true };
             start.EnvironmentVariables["PROFILE"] = Profile;
