@@ -706,12 +706,6 @@ CREATE TABLE vas.ekodrea (ico VARCHAR(10), cis_real VARCHAR(6), rok SMALLINT, nk
 -- 005 GEkodses; 016 GObecneSeskupeni
 CREATE TABLE vas.ekodses (rokmes_od VARCHAR(6), ixs_ose VARCHAR(12), aktivita SMALLINT, rokmes_do VARCHAR(6),
     element_ose VARCHAR(30));
--- 005 GGinsfun, GGinsins; 016 GEkoInit
-CREATE TABLE vas.ekonini (ixs_fun VARCHAR(12), ixs_ins CHAR(12), ktg_typ SMALLINT, drd SMALLINT, ktg_den SMALLINT,
-    akt_subrady SMALLINT, priz_roz SMALLINT, subrada INTEGER, ixs_typ VARCHAR(12), ixs_sor VARCHAR(12),
-    ico VARCHAR(10), obd_rok SMALLINT, obd_mesic SMALLINT, rok_den SMALLINT, ucs VARCHAR(12), nks_ucs VARCHAR(254),
-    nks VARCHAR(12), priz_isl SMALLINT, ixs_vpk VARCHAR(12), ixp_den VARCHAR(12), uus CHAR(6), typ_phl VARCHAR(254),
-    cis_spr VARCHAR(10), rok_phl SMALLINT);
 -- 005 GAdmDataListFactory, GEkodses, GReaderAdeEkoskto
 CREATE TABLE vas.ekoskto (ixs_kto VARCHAR(12), nazev VARCHAR(100), zkratka VARCHAR(20), poznamka VARCHAR(254),
     aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), max_typ_ose SMALLINT, rokmes_od VARCHAR(6),
@@ -733,9 +727,6 @@ CREATE TABLE vas.ekosuus (uus CHAR(6), ucs VARCHAR(12), ico VARCHAR(10), aktivit
     rok_od SMALLINT, rok_do SMALLINT, fm_iissp VARCHAR(254), ixs_esu VARCHAR(12), id_okres VARCHAR(6),
     ixs_su VARCHAR(12), akt_prohl SMALLINT, rezim_fin SMALLINT, lic VARCHAR(4), arw SMALLINT, ico_ext VARCHAR(254),
     ucs_ext VARCHAR(254), uus_ext VARCHAR(254));
--- 005 GAdeKnihaFunkcniMistoBase, GAdmDataListFactory_-_Copy, GEkovfte
-CREATE TABLE vas.ekovfns (ixs_fun VARCHAR(12), ico VARCHAR(10), ucs VARCHAR(12), aktivita SMALLINT, dat_od DATE,
-    dat_do DATE, dat_zmena DATETIME, zmenu_prov VARCHAR(12));
 -- 005 GAdmDataListFactory_full; 016 GPevnaMaska
 CREATE TABLE vas.ekovfse (ixs_fun VARCHAR(12), typ_ose SMALLINT, element_ose VARCHAR(30), aktivita SMALLINT,
     dat_zmena DATETIME, zmenu_prov VARCHAR(12));

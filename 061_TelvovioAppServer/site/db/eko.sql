@@ -421,11 +421,11 @@ CREATE TABLE vas.ekosucs (
 );
 -- The units a function place may account for (016 GEkoInit.LoadIco/LoadUcs: the organisations and units Eko init offers
 -- the session's function) and the Eko init a function place saved last (016 GEkoInit SaveData/SelectFromEkonini).
-CREATE TABLE IF NOT EXISTS vas.ekovfns (
+CREATE TABLE vas.ekovfns (
     ico VARCHAR(10) NOT NULL, ucs VARCHAR(12) NOT NULL, ixs_fun VARCHAR(12) NOT NULL, aktivita SMALLINT, dat_od DATETIME,
     dat_do DATETIME, dat_zmena DATETIME, zmenu_prov VARCHAR(12), PRIMARY KEY (ico, ucs, ixs_fun)
 );
-CREATE TABLE IF NOT EXISTS vas.ekonini (
+CREATE TABLE vas.ekonini (
     ixs_fun VARCHAR(12) NOT NULL, ixs_ins VARCHAR(12) NOT NULL, ktg_typ SMALLINT, drd SMALLINT, ktg_den SMALLINT,
     akt_subrady SMALLINT, priz_roz SMALLINT, subrada SMALLINT, ixs_typ VARCHAR(12), ixs_sor VARCHAR(12), ico VARCHAR(10),
     obd_rok SMALLINT, obd_mesic SMALLINT, rok_den SMALLINT, ucs VARCHAR(10), nks_ucs VARCHAR(12), nks VARCHAR(12), priz_isl SMALLINT,
