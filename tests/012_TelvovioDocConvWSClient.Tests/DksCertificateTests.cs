@@ -59,7 +59,7 @@ namespace Telvovio.DocConv.WSClient.Tests
         [Fact]
         public void CertificatesOfTheDksAreListed_AThumbprintItDoesNotOfferRefused()
         {
-            X509Certificate2 cert = PersonalCertificate("CN=DKS signer dks19");
+            X509Certificate2 cert = PersonalCertificate("CN=DKS signer test");
             GSignCreateConfig config = new GSignCreateConfig(DateTime.Now, false, cert.Thumbprint)
             {
                 SgnWebServiceType = GSgnWebserviceType.DKS, SgnWebServiceUrl = url, SgnWebServiceCertificateUser = "novak", SgnWebServiceCertificateUserGroup = "DEMO"
@@ -69,7 +69,7 @@ namespace Telvovio.DocConv.WSClient.Tests
             Assert.NotNull(info);
             Assert.Equal(cert.Thumbprint, info.CertThumb);
             Assert.Equal(GSgnWebserviceType.DKS, info.WebServiceType);
-            Assert.Contains("DKS signer dks19", info.Subject);
+            Assert.Contains("DKS signer test", info.Subject);
 
             config.CertificateThumbprint = new string('A', 40);
             Assert.Null(new GRemoteSign().GetRemoteSignInfo(config, out denial));

@@ -48,7 +48,7 @@ namespace Telvovio.Ehpn.Server.Tests
             int port = StandInProcess.FreePort();
             m_Ehpn = StandInProcess.Start("EhpnStandIn.exe", $"--port {port}", "eHPN on", m_Printed);
             m_Url = "http://127.0.0.1:" + port + "/";
-            GCallContext.Internal_SetThreadId("ehpn19-" + Guid.NewGuid().ToString("N"));
+            GCallContext.Internal_SetThreadId("ehpn-" + Guid.NewGuid().ToString("N"));
             m_Context = new GServerContext();
             ((IGServerContext)m_Context).CreatePool(new GApplicationInfo());
             m_Context.SetObject(GApplicationCommon.LogEngineSerializationName, new GLogEngine());

@@ -51,7 +51,7 @@ namespace Telvovio.Eko.Server.Tests
             m_db.SQL.ExecuteDdl("INSERT INTO vas.ekocktd (ktg_den, ktg_den_txt, k_v) VALUES (10, 'Faktury', 1)");
             m_db.Commit();
 
-            GCallContext.Internal_SetThreadId("eko17-" + Guid.NewGuid().ToString("N"));
+            GCallContext.Internal_SetThreadId("eko-" + Guid.NewGuid().ToString("N"));
             m_context = new GServerContext();
             ((IGServerContext)m_context).CreatePool(new GApplicationInfo { Faze = (GString)"GINEKO01" });
             m_context.SetObject(GLoginInfo.SerializationName, new GLoginInfo { Profile = (GString)"TEST", User = (GString)"novak" });

@@ -34,7 +34,7 @@ namespace Telvovio.ModuleTests
 			}
 			Db.Commit();
 
-			GCallContext.Internal_SetThreadId("g29-" + Guid.NewGuid().ToString("N"));
+			GCallContext.Internal_SetThreadId("gin-" + Guid.NewGuid().ToString("N"));
 			Context = new GServerContext();
 			((IGServerContext)Context).CreatePool(new GApplicationInfo { Faze = (GString)"GINBUC01" });
 			Context.SetObject(GLoginInfo.SerializationName, new GLoginInfo { Profile = (GString)"TEST", User = (GString)"novak" });

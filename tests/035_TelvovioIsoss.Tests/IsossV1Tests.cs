@@ -49,7 +49,7 @@ namespace Telvovio.Isoss.Server.Tests
             m_Isoss = StandInProcess.Start("IsossStandIn.exe", m_Certificates.Arguments(port), "ISoSS on", m_Printed);
             m_Url = "https://127.0.0.1:" + port + "/isoss";
             m_Parameters.Values["gin_isoss_ready"] = "1";
-            GCallContext.Internal_SetThreadId("isoss18-" + Guid.NewGuid().ToString("N"));
+            GCallContext.Internal_SetThreadId("isoss-" + Guid.NewGuid().ToString("N"));
             m_Context = new GServerContext();
             ((IGServerContext)m_Context).CreatePool(new GApplicationInfo());
             m_Context.SetObject(GApplicationCommon.LogEngineSerializationName, new GLogEngine());

@@ -29,11 +29,11 @@ namespace Telvovio.Security.Service.Tests
             do
             {
                 AsymmetricCipherKeyPair key = SigningGroupTests.NewKey();
-                signer = SigningGroupTests.WithKey(SigningGroupTests.NewCert("CN=PAdES signer i41", key, "CN=PAdES signer i41", key.Private, false, false), key);
+                signer = SigningGroupTests.WithKey(SigningGroupTests.NewCert("CN=PAdES signer test", key, "CN=PAdES signer test", key.Private, false, false), key);
                 pfxData = signer.Export(X509ContentType.Pfx, "pwd");
             }
             while (!new X509Certificate2(pfxData, "pwd", X509KeyStorageFlags.Exportable).HasPrivateKey);
-            string pfx = Path.Combine(Path.GetTempPath(), "i41-signer-" + Guid.NewGuid().ToString("N") + ".pfx");
+            string pfx = Path.Combine(Path.GetTempPath(), "tsa-signer-" + Guid.NewGuid().ToString("N") + ".pfx");
             File.WriteAllBytes(pfx, pfxData);
             GCertificate cert = new GCertificate(new X509Certificate2(signer.RawData)) { Sourcefile = pfx, SourceFilePassword = "pwd", LoadedFromFile = true };
 
@@ -55,11 +55,11 @@ namespace Telvovio.Security.Service.Tests
         public void SignPAdES_TsaCertificateUntrustedOrWithoutTimeStampingUsage_Refused()
         {
             AsymmetricCipherKeyPair rootKey = SigningGroupTests.NewKey(), otherKey = SigningGroupTests.NewKey(), key = SigningGroupTests.NewKey();
-            Org.BouncyCastle.X509.X509Certificate root = SigningGroupTests.NewCert("CN=TSA root i41", rootKey, "CN=TSA root i41", rootKey.Private, true, false);
+            Org.BouncyCastle.X509.X509Certificate root = SigningGroupTests.NewCert("CN=TSA root test", rootKey, "CN=TSA root test", rootKey.Private, true, false);
             LocalCa.AddToRoot(new X509Certificate2(root.GetEncoded()));
 
             // issued by a trusted root, for time-stamping: taken
-            Org.BouncyCastle.X509.X509Certificate tsaCert = SigningGroupTests.NewCert("CN=TSA i41", key, "CN=TSA root i41", rootKey.Private, false, true);
+            Org.BouncyCastle.X509.X509Certificate tsaCert = SigningGroupTests.NewCert("CN=TSA test", key, "CN=TSA root test", rootKey.Private, false, true);
             using (SigningGroupTests.LocalTsa tsa = new SigningGroupTests.LocalTsa(0, key, tsaCert))
             {
                 SignPAdES(tsa);
@@ -68,8 +68,8 @@ namespace Telvovio.Security.Service.Tests
 
             // issued by a CA that is no root of the store; issued by the trusted root without the time-stamping usage
             string refused = "Time-stamp request failed: " + (int)SbbTspError.SB_TSP_ERROR_INVALID_CERTIFICATE;
-            Org.BouncyCastle.X509.X509Certificate untrusted = SigningGroupTests.NewCert("CN=TSA i41", key, "CN=Other CA i41", otherKey.Private, false, true);
-            Org.BouncyCastle.X509.X509Certificate noUsage = SigningGroupTests.NewCert("CN=TSA i41", key, "CN=TSA root i41", rootKey.Private, false, false, tsaCert.SerialNumber);
+            Org.BouncyCastle.X509.X509Certificate untrusted = SigningGroupTests.NewCert("CN=TSA test", key, "CN=Other CA test", otherKey.Private, false, true);
+            Org.BouncyCastle.X509.X509Certificate noUsage = SigningGroupTests.NewCert("CN=TSA test", key, "CN=TSA root test", rootKey.Private, false, false, tsaCert.SerialNumber);
             foreach (SigningGroupTests.LocalTsa tsa in new[] { new SigningGroupTests.LocalTsa(0, key, untrusted), new SigningGroupTests.LocalTsa(0, key, tsaCert, noUsage) })
                 using (tsa)
                 {

@@ -13,7 +13,7 @@ namespace Telvovio.ToPDF.Support.Tests
     // GeneratePDF with DocConverter's isPDFA/toPDFA).
     public class RemoteConversionTests : IDisposable
     {
-        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "conv19-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "conv-" + Guid.NewGuid().ToString("N"));
         private readonly List<string> m_Printed = new List<string>();
         private readonly string m_Url;
         private readonly Process m_Service;

@@ -31,8 +31,6 @@ namespace Telvovio.Wfl.Server.Tests
 		{
 			using (ModuleSession session = new ModuleSession("wfl.sql"))
 			{
-				session.Db.SQL.ExecuteDdl("CREATE TABLE vas.wflssou (ixs_ulo VARCHAR(12) NOT NULL, soubor_hash512 VARCHAR(128) NOT NULL, velikost DECIMAL, soubor VARCHAR(254), soubor_pri VARCHAR(50),"
-					+ " popis VARCHAR(254), priz_elp SMALLINT, pronom_id SMALLINT, pronom_id_plugin SMALLINT, aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), PRIMARY KEY (ixs_ulo, soubor_hash512))");
 				foreach (string n in new[] { "1", "2" })
 					session.Sql("INSERT INTO vas.wflssou (ixs_ulo, soubor_hash512, velikost, soubor, soubor_pri, priz_elp, aktivita) VALUES ('0000ULO0000' || ?, 'H' || ?, 10, 'soubor' || ? || '.pdf', 'pdf', 0, 100)", (GString)n, (GString)n, (GString)n);
 

@@ -1,7 +1,4 @@
 using System;
-using System.Data.SQLite;
-using System.IO;
-using System.Linq;
 using Telvovio.ControlsLogic.Client;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Eko.Client;
@@ -59,9 +56,9 @@ namespace Telvovio.App.Server.Tests
         [Fact]
         public void EkoInitAfterTheLoginOffersNoOrganisationWhenTheLoginNamesNoFunctionPlace()
         {
-            Seed("INSERT INTO ekosucs (ico, ucs, nazev, rok_od, rok_do, aktivita) VALUES ('00012345', 'UCS1', 'Ustredi', 2020, 2030, 100)",
-                "INSERT INTO ekovfns (ico, ucs, ixs_fun, aktivita) VALUES ('00012345', 'UCS1', '0000SF000100', 100)",
-                "INSERT INTO uctvude (ico, ucs, rok, lic, s_uzo, aktivita) VALUES ('00012345', 'UCS1', 2026, 'TLV1', 0, 100)");
+            m_Site.Sql("INSERT INTO vas.ekosucs (ico, ucs, nazev, rok_od, rok_do, aktivita) VALUES ('00012345', 'UCS1', 'Ustredi', 2020, 2030, 100)",
+                "INSERT INTO vas.ekovfns (ico, ucs, ixs_fun, aktivita) VALUES ('00012345', 'UCS1', '0000SF000100', 100)",
+                "INSERT INTO vas.uctvude (ico, ucs, rok, lic, s_uzo, aktivita) VALUES ('00012345', 'UCS1', 2026, 'TLV1', 0, 100)");
             var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, s_Account) { InitRequires = new GInitRequireAttribute[] { new GInitRequireEkoAttribute("IO") } };
             try
             {
@@ -77,20 +74,6 @@ namespace Telvovio.App.Server.Tests
             finally
             {
                 process.Release();
-            }
-        }
-
-        /// <summary>Inserts rows into the site's database (the profile's, its schema vas in the attached file).</summary>
-        private void Seed(params string[] statements)
-        {
-            string vas = Directory.GetDirectories(Path.GetTempPath(), "i15-*")
-                .Select(d => Path.Combine(d, "site", "data", m_Site.Profile.ToLowerInvariant() + ".sqlite.vas")).Single(File.Exists);
-            using (var connection = new SQLiteConnection("Data Source=" + vas))
-            {
-                connection.Open();
-                foreach (string statement in statements)
-                    using (var command = new SQLiteCommand(statement, connection))
-                        command.ExecuteNonQuery();
             }
         }
     }

@@ -6,7 +6,6 @@ using Telvovio.ControlsLogic.Interface;
 using Telvovio.Ele.Interface;
 using Telvovio.Examples.AppServerClient;
 using Telvovio.Gin.Interface;
-using Telvovio.Support.Database;
 using Xunit;
 
 namespace Telvovio.App.Server.Tests
@@ -21,19 +20,6 @@ namespace Telvovio.App.Server.Tests
     internal static class GSiteCalls
     {
         private static readonly string s_Account = Environment.UserDomainName + "\\" + Environment.UserName;
-
-        public static void Sql(GStartedSite site, params string[] statements)
-        {
-            GDBSetup setup = new GDBSetup();
-            setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, site.Database, "", false);
-            using (GDatabase db = new GDatabase(setup))
-            {
-                db.Connect();
-                foreach (string statement in statements)
-                    db.SQL.ExecuteDdl(statement);
-                db.Commit();
-            }
-        }
 
         public static T Call<T>(GStartedSite site, Func<GExampleUserProcess, T> call)
         {
@@ -62,7 +48,7 @@ namespace Telvovio.App.Server.Tests
         [Fact]
         public void CurrenciesAreListedWithTheNamesTheListSelects()
         {
-            GSiteCalls.Sql(m_Site, "INSERT INTO vas.ekocmen (mena, mena_sis_aa, mena_sis_aaa, mena_txt, mena_zkr, aktivita) VALUES (978, 'EU', 'EUR', 'Euro', 'EUR', 100)",
+            m_Site.Sql("INSERT INTO vas.ekocmen (mena, mena_sis_aa, mena_sis_aaa, mena_txt, mena_zkr, aktivita) VALUES (978, 'EU', 'EUR', 'Euro', 'EUR', 100)",
                 "INSERT INTO vas.ekocmen (mena, mena_sis_aa, mena_sis_aaa, mena_txt, mena_zkr, aktivita) VALUES (840, 'US', 'USD', 'Americky dolar', 'USD', 500)");
 
             GEkocmenDataSet.SeznamDataTable currencies = GSiteCalls.Call(m_Site, p => new GReaderEkocmen(p).ReadData());
@@ -84,7 +70,7 @@ namespace Telvovio.App.Server.Tests
         [Fact]
         public void DeputiesOfActivePhasesAndTheStorageAdministrationAnswerWithTheirRows()
         {
-            GSiteCalls.Sql(m_Site, "INSERT INTO vas.gincfaz (faze, faze_txt, aktivita) VALUES ('GINBUC01', 'Ucetnictvi', 100)",
+            m_Site.Sql("INSERT INTO vas.gincfaz (faze, faze_txt, aktivita) VALUES ('GINBUC01', 'Ucetnictvi', 100)",
                 "INSERT INTO vas.gincfaz (faze, faze_txt, aktivita) VALUES ('GINOLD01', 'Zrusena faze', 500)",
                 "INSERT INTO vas.ginsref (ixs_ref, login_name, nazev, aktivita) VALUES ('0000SR000100', 'vedouci', 'Vedouci Eva', 100)",
                 "INSERT INTO vas.ginsref (ixs_ref, login_name, nazev, aktivita) VALUES ('0000SR000200', 'novak', 'Novak Jan', 100)",

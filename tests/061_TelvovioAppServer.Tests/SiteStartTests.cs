@@ -6,6 +6,7 @@ using Telvovio.ControlsLogic.Client;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Examples.AppServerClient;
 using Telvovio.General;
+using Telvovio.Support.Database;
 using Xunit;
 
 namespace Telvovio.App.Server.Tests
@@ -17,9 +18,9 @@ namespace Telvovio.App.Server.Tests
     /// </summary>
     public sealed class GStartedSite : IDisposable
     {
-        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "i15-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "site-" + Guid.NewGuid().ToString("N"));
         private readonly Process m_Host;
-        public readonly string Profile = "I15" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+        public readonly string Profile = "SITE" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
         public readonly string Url;
         /// <summary>The profile's database file (its schema "vas" is the file + ".vas").</summary>
         public readonly string Database;
@@ -45,6 +46,20 @@ namespace Telvovio.App.Server.Tests
             m_Host = Process.Start(start);
             Assert.StartsWith("Serving", m_Host.StandardOutput.ReadLine());
             Url = $"http://127.0.0.1:{port}/apg.ashx#Telvovio";
+        }
+
+        /// <summary>Runs statements on the profile's database through 045 (schema "vas" attached), before the site's first call.</summary>
+        public void Sql(params string[] statements)
+        {
+            GDBSetup setup = new GDBSetup();
+            setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, Database, "", false);
+            using (GDatabase db = new GDatabase(setup))
+            {
+                db.Connect();
+                foreach (string statement in statements)
+                    db.SQL.ExecuteDdl(statement);
+                db.Commit();
+            }
         }
 
         public void Dispose()

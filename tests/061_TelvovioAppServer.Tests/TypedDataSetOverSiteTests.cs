@@ -1,7 +1,4 @@
 using System;
-using System.Data.SQLite;
-using System.IO;
-using System.Linq;
 using Telvovio.Adm.Client;
 using Telvovio.Adm.Interface;
 using Telvovio.Examples.AppServerClient;
@@ -21,28 +18,11 @@ namespace Telvovio.App.Server.Tests
 
         public TypedDataSetOverSiteTests(GStartedSite site) => m_Site = site;
 
-        /// <summary>The schema "vas" of the site's database (layout.sh: data/&lt;profile&gt;.sqlite.vas).</summary>
-        private string VasFile => Directory.GetDirectories(Path.GetTempPath(), "i15-*")
-            .Select(dir => Path.Combine(dir, "site", "data", m_Site.Profile.ToLowerInvariant() + ".sqlite.vas"))
-            .Single(File.Exists);
-
         [Fact]
         public void BuildingDetailComesBackAsTheTypedDataSetWithTheDatabasesRow()
         {
-            using (var connection = new SQLiteConnection("Data Source=" + VasFile))
-            using (var command = connection.CreateCommand())
-            {
-                connection.Open();
-                command.CommandText = "INSERT INTO ginsbud (ico, budova_kod, budova_naz, budova_druh, dat_od, aktivita) " +
-                    "VALUES (@ico, @kod, @naz, @druh, @od, @akt)";
-                command.Parameters.AddWithValue("@ico", "00012345");
-                command.Parameters.AddWithValue("@kod", "B2");
-                command.Parameters.AddWithValue("@naz", "Sklad Nova");
-                command.Parameters.AddWithValue("@druh", 2);
-                command.Parameters.AddWithValue("@od", new DateTime(2024, 3, 1));
-                command.Parameters.AddWithValue("@akt", 100);
-                command.ExecuteNonQuery();
-            }
+            m_Site.Sql("INSERT INTO vas.ginsbud (ico, budova_kod, budova_naz, budova_druh, dat_od, aktivita) " +
+                "VALUES ('00012345', 'B2', 'Sklad Nova', 2, '2024-03-01 00:00:00', 100)");
             var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, s_Account);
             try
             {

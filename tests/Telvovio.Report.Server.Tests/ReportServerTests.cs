@@ -35,7 +35,7 @@ namespace Telvovio.Report.Server.Tests
 			using (ModuleSession s = new ModuleSession("gin.sql", "report.sql"))
 			{
 				Template(s, "0000ALV00001", "skupiny_rep13.xml");
-				string dir = Path.Combine(Path.GetTempPath(), "rep13-" + Guid.NewGuid().ToString("N"));
+				string dir = Path.Combine(Path.GetTempPath(), "rep-" + Guid.NewGuid().ToString("N"));
 				Directory.CreateDirectory(dir);
 				try
 				{
@@ -67,7 +67,7 @@ namespace Telvovio.Report.Server.Tests
 			using (ModuleSession s = new ModuleSession("gin.sql", "report.sql"))
 			{
 				Template(s, "0000ALV00002", "skupiny_rep13b.xml");
-				string pdf = Path.Combine(Path.GetTempPath(), "rep13-" + Guid.NewGuid().ToString("N") + ".pdf");
+				string pdf = Path.Combine(Path.GetTempPath(), "rep-" + Guid.NewGuid().ToString("N") + ".pdf");
 				try
 				{
 					// 043 GSpiHist's form: the identity, the source, a date, and the X0009 object itself as a parameter
