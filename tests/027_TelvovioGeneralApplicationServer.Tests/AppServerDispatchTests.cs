@@ -153,6 +153,9 @@ namespace Telvovio.ApplicationServer.Tests
         public override string DefaultApplication() => "Mod";
     }
 
+    /// <summary>The classes that host a dispatch site run one after another: Mono's AppDomain creation for two hosts at once
+    /// failed at times (NullReferenceException in ObjRef.ServerType inside CreateApplicationHost).</summary>
+    [Collection("DispatchSite")]
     public class AppServerDispatchTests : IClassFixture<GDispatchSite>
     {
         private readonly GDispatchSite m_Site;

@@ -12,6 +12,7 @@ namespace Telvovio.ApplicationServer.Tests
     /// IGAppTaskManager (GetAppLogic), starts a method of a logic on it and polls the job until it is
     /// Complete; the invoker's response is the result, a failure travels in its exc.
     /// </summary>
+    [Collection("DispatchSite")]
     public class AppTaskManagerTests : IClassFixture<GDispatchSite>
     {
         private readonly GDispatchSite m_Site;
