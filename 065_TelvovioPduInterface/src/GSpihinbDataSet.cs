@@ -29,16 +29,7 @@ namespace Telvovio.Pdu.Interface {
 
         [DebuggerNonUserCode()]
         protected GSpihinbDataSet(SerializationInfo info, StreamingContext context) : this() {
-            DataSet dataSet = new DataSet();
-            dataSet.ReadXmlSchema(new XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-            this.DataSetName = dataSet.DataSetName;
-            this.Prefix = dataSet.Prefix;
-            this.Namespace = dataSet.Namespace;
-            this.Locale = dataSet.Locale;
-            this.CaseSensitive = dataSet.CaseSensitive;
-            this.EnforceConstraints = dataSet.EnforceConstraints;
-            this.Merge(dataSet, false, MissingSchemaAction.Add);
-            this.GetSerializationData(info, context);
+            this.ReadSerializedData(info, context);
         }
 
         [DebuggerNonUserCode()]
