@@ -1087,7 +1087,7 @@ CREATE TABLE vas.intsext (nazev VARCHAR(100), ixs_ext CHAR(12), aktivita SMALLIN
     priz_xml SMALLINT, priz_ruc_pre_do_ea SMALLINT, uef VARCHAR(10), id_nss VARCHAR(200), url_ws1 VARCHAR(254),
     url_ws2 VARCHAR(254), url_ws3 VARCHAR(254), typ_ess VARCHAR(20));
 -- 005 GAdmDataListFactory_api; 033 GUnlIntdrzp
-CREATE TABLE vas.intsrzp (telvenia_por_cislo VARCHAR(254), ixs_ext CHAR(12), typ_davky_telvenia SMALLINT,
+CREATE TABLE vas.intsrzp (telvenia_por_cislo INTEGER, ixs_ext CHAR(12), typ_davky_telvenia SMALLINT,
     stav_zprac_telvenia SMALLINT, ext_por_cislo VARCHAR(254), stav_zprac_txt VARCHAR(254), dat_prij DATETIME,
     dat_zprac DATE, dat_odesl DATETIME, dat_uda_od DATETIME, dat_uda_do DATETIME, telvenia_uda_od VARCHAR(254),
     telvenia_uda_do VARCHAR(254), telvenia_por_cislo_o VARCHAR(254), dat_zmena DATETIME, zmenu_prov VARCHAR(12),
