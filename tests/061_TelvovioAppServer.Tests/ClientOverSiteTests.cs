@@ -16,7 +16,6 @@ namespace Telvovio.App.Server.Tests
     /// </summary>
     public class ClientOverSiteTests : IClassFixture<GStartedSite>
     {
-        private static readonly string s_Account = Environment.UserDomainName + "\\" + Environment.UserName;
         private readonly GStartedSite m_Site;
 
         public ClientOverSiteTests(GStartedSite site) => m_Site = site;
@@ -28,23 +27,17 @@ namespace Telvovio.App.Server.Tests
         [Fact]
         public void BankAccountCheckReadsItsDatabaseParametersForAClientWhoseApplicationNamesNoPhase()
         {
-            var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, s_Account);
-            try
+            var checks = m_Site.Call(process =>
             {
-                process.Initialize();
-                process.OpenSession();
                 Assert.True(process.ApplicationInfo.Faze.IsNull);
                 var check = new GBankovniUcet(process);
+                return (good: check.TestujBankovniUcet((GString)"19-2000145399", new GInt16(0), (GString)"B0100P1", out string text, out _), text,
+                    bad: check.TestujBankovniUcet((GString)"19-2000145398", new GInt16(0), (GString)"B0100P1", out _, out _));
+            });
 
-                Assert.Equal(VysledekKontrolyBUEnum.OK, check.TestujBankovniUcet((GString)"19-2000145399", new GInt16(0), (GString)"B0100P1", out string text, out _));
-                Assert.Equal("OK", text);
-                Assert.Equal(VysledekKontrolyBUEnum.Chyba, check.TestujBankovniUcet((GString)"19-2000145398", new GInt16(0), (GString)"B0100P1", out text, out _));
-                process.CloseSession();
-            }
-            finally
-            {
-                process.Release();
-            }
+            Assert.Equal(VysledekKontrolyBUEnum.OK, checks.good);
+            Assert.Equal("OK", checks.text);
+            Assert.Equal(VysledekKontrolyBUEnum.Chyba, checks.bad);
         }
 
         /// <summary>
@@ -59,22 +52,12 @@ namespace Telvovio.App.Server.Tests
             m_Site.Sql("INSERT INTO vas.ekosucs (ico, ucs, nazev, rok_od, rok_do, aktivita) VALUES ('00012345', 'UCS1', 'Ustredi', 2020, 2030, 100)",
                 "INSERT INTO vas.ekovfns (ico, ucs, ixs_fun, aktivita) VALUES ('00012345', 'UCS1', '0000SF000100', 100)",
                 "INSERT INTO vas.uctvude (ico, ucs, rok, lic, s_uzo, aktivita) VALUES ('00012345', 'UCS1', 2026, 'TLV1', 0, 100)");
-            var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, s_Account) { InitRequires = new GInitRequireAttribute[] { new GInitRequireEkoAttribute("IO") } };
-            try
-            {
-                process.Initialize();
-                process.OpenSession();
+            GExampleUserProcess process = m_Site.Call(p => p, new GInitRequireEkoAttribute("IO"));
 
-                Assert.Equal(InitialSequenceResult.Error, process.InitResult.Code);
-                Assert.Equal(nameof(GEkoInitStepBase), process.InitResult.Sender);
-                Assert.Equal(21000125, process.InitResult.ExceptionInfo.ErrCode);
-                Assert.Null(process.EkoParamsOrNull);
-                process.CloseSession();
-            }
-            finally
-            {
-                process.Release();
-            }
+            Assert.Equal(InitialSequenceResult.Error, process.InitResult.Code);
+            Assert.Equal(nameof(GEkoInitStepBase), process.InitResult.Sender);
+            Assert.Equal(21000125, process.InitResult.ExceptionInfo.ErrCode);
+            Assert.Null(process.EkoParamsOrNull);
         }
     }
 }

@@ -14,7 +14,6 @@ namespace Telvovio.App.Server.Tests
     /// </summary>
     public class ServerErrorOverSiteTests : IClassFixture<GStartedSite>
     {
-        private static readonly string s_Account = Environment.UserDomainName + "\\" + Environment.UserName;
         private readonly GStartedSite m_Site;
 
         public ServerErrorOverSiteTests(GStartedSite site) => m_Site = site;
@@ -28,27 +27,14 @@ namespace Telvovio.App.Server.Tests
         [Fact]
         public void AServerClassErrorReachesTheClientWithItsCodeTextAndInnerExceptionAsAGException()
         {
-            var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, s_Account);
-            try
-            {
-                process.Initialize();
-                process.OpenSession();
-                var ciselnik = (IGGinscisCiselnik)process.CreateObject(typeof(IGGinscisCiselnik));
+            Exception error = m_Site.Call(process => Record.Exception(() => ((IGGinscisCiselnik)process.CreateObject(typeof(IGGinscisCiselnik))).GetData((GString)"0000CI999999")));
 
-                Exception error = Record.Exception(() => ciselnik.GetData((GString)"0000CI999999"));
-
-                GException reached = Assert.IsType<GException>(error);
-                Assert.Equal(23400338, reached.Code);
-                Assert.Equal(GException.PrepareMessage(23400011, Assembly.Load("Telvovio.ControlsLogic.Server")), reached.Message);
-                Assert.IsAssignableFrom<GException>(reached.InnerException);
-                for (Exception x = reached; x != null; x = x.InnerException)
-                    Assert.DoesNotContain("Server", x.GetType().Assembly.GetName().Name);
-                process.CloseSession();
-            }
-            finally
-            {
-                process.Release();
-            }
+            GException reached = Assert.IsType<GException>(error);
+            Assert.Equal(23400338, reached.Code);
+            Assert.Equal(GException.PrepareMessage(23400011, Assembly.Load("Telvovio.ControlsLogic.Server")), reached.Message);
+            Assert.IsAssignableFrom<GException>(reached.InnerException);
+            for (Exception x = reached; x != null; x = x.InnerException)
+                Assert.DoesNotContain("Server", x.GetType().Assembly.GetName().Name);
         }
 
         /// <summary>
@@ -59,7 +45,7 @@ namespace Telvovio.App.Server.Tests
         [Fact]
         public void AnUnknownModuleApplicationGivesTheTicketError()
         {
-            var process = new GExampleUserProcess(m_Site.Url.Replace("#Telvovio", "#Nomod"), m_Site.Profile, s_Account);
+            var process = new GExampleUserProcess(m_Site.Url.Replace("#Telvovio", "#Nomod"), m_Site.Profile, GStartedSite.Account);
             try
             {
                 process.Initialize();

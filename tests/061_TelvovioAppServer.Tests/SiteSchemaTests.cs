@@ -4,7 +4,6 @@ using System.Linq;
 using Telvovio.ControlsLogic.Client;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Ele.Interface;
-using Telvovio.Examples.AppServerClient;
 using Telvovio.Gin.Interface;
 using Xunit;
 
@@ -17,28 +16,6 @@ namespace Telvovio.App.Server.Tests
     /// are written into the laid-out site's database before the site's first call (a session's server keeps its
     /// transaction open, so each class has a site of its own).
     /// </summary>
-    internal static class GSiteCalls
-    {
-        private static readonly string s_Account = Environment.UserDomainName + "\\" + Environment.UserName;
-
-        public static T Call<T>(GStartedSite site, Func<GExampleUserProcess, T> call)
-        {
-            var process = new GExampleUserProcess(site.Url, site.Profile, s_Account);
-            try
-            {
-                process.Initialize();
-                process.OpenSession();
-                T result = call(process);
-                process.CloseSession();
-                return result;
-            }
-            finally
-            {
-                process.Release();
-            }
-        }
-    }
-
     public class SiteSchemaCurrencyTests : IClassFixture<GStartedSite>
     {
         private readonly GStartedSite m_Site;
@@ -51,7 +28,7 @@ namespace Telvovio.App.Server.Tests
             m_Site.Sql("INSERT INTO vas.ekocmen (mena, mena_sis_aa, mena_sis_aaa, mena_txt, mena_zkr, aktivita) VALUES (978, 'EU', 'EUR', 'Euro', 'EUR', 100)",
                 "INSERT INTO vas.ekocmen (mena, mena_sis_aa, mena_sis_aaa, mena_txt, mena_zkr, aktivita) VALUES (840, 'US', 'USD', 'Americky dolar', 'USD', 500)");
 
-            GEkocmenDataSet.SeznamDataTable currencies = GSiteCalls.Call(m_Site, p => new GReaderEkocmen(p).ReadData());
+            GEkocmenDataSet.SeznamDataTable currencies = m_Site.Call(p => new GReaderEkocmen(p).ReadData());
 
             // the reader lists the active currencies: the schema's domestic one (aktivita defaults to 100) and the euro
             Assert.Equal(new[] { "0 CZK", "978 EUR Euro" },
@@ -84,8 +61,8 @@ namespace Telvovio.App.Server.Tests
                 "INSERT INTO vas.wflvuls (ixs_tre, ixs_ulz, aktivita) VALUES ('0000TR000001', '0000UZ000001', 100)",
                 "INSERT INTO vas.wflsser (server_name, server_name_fyz, typ_srv, aktivita, nazev) VALUES ('FS01', '/srv/fs01', 10, 100, 'Souborovy server')");
 
-            DataSet deputies = GSiteCalls.Call(m_Site, p => ((IGGinvzas)p.CreateObject(typeof(IGGinvzas))).SeznamZastupu());
-            DataSet admin = GSiteCalls.Call(m_Site, p => ((IGEleAdm)p.CreateObject(typeof(IGEleAdm))).GetAdmDataset());
+            DataSet deputies = m_Site.Call(p => ((IGGinvzas)p.CreateObject(typeof(IGGinvzas))).SeznamZastupu());
+            DataSet admin = m_Site.Call(p => ((IGEleAdm)p.CreateObject(typeof(IGEleAdm))).GetAdmDataset());
 
             // only the deputy of the active phase, its function's referent by the function's login, its end as the last day
             DataRow deputy = Assert.Single(deputies.Tables["SeznamZastupu"].Rows.Cast<DataRow>());

@@ -6,6 +6,7 @@ using Telvovio.ControlsLogic.Client;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.Examples.AppServerClient;
 using Telvovio.General;
+using Telvovio.General.ApplicationClient;
 using Telvovio.Support.Database;
 using Xunit;
 
@@ -22,6 +23,8 @@ namespace Telvovio.App.Server.Tests
         private readonly Process m_Host;
         public readonly string Profile = "SITE" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
         public readonly string Url;
+        /// <summary>The account the example client signs in under (the server's own: Windows authentication).</summary>
+        public static readonly string Account = Environment.UserDomainName + "\\" + Environment.UserName;
         /// <summary>The profile's database file (its schema "vas" is the file + ".vas").</summary>
         public readonly string Database;
 
@@ -62,6 +65,27 @@ namespace Telvovio.App.Server.Tests
             }
         }
 
+        /// <summary>
+        /// A call of the example client on the site: a session opened (after the initial sequence of the steps given),
+        /// the call, the session closed.
+        /// </summary>
+        public T Call<T>(Func<GExampleUserProcess, T> call, params GInitRequireAttribute[] initRequires)
+        {
+            var process = new GExampleUserProcess(Url, Profile, Account) { InitRequires = initRequires };
+            try
+            {
+                process.Initialize();
+                process.OpenSession();
+                T result = call(process);
+                process.CloseSession();
+                return result;
+            }
+            finally
+            {
+                process.Release();
+            }
+        }
+
         public void Dispose()
         {
             if (!m_Host.HasExited)
@@ -75,7 +99,6 @@ namespace Telvovio.App.Server.Tests
 
     public class SiteStartTests : IClassFixture<GStartedSite>
     {
-        private static readonly string s_Account = Environment.UserDomainName + "\\" + Environment.UserName;
         private readonly GStartedSite m_Site;
 
         public SiteStartTests(GStartedSite site) => m_Site = site;
@@ -83,7 +106,7 @@ namespace Telvovio.App.Server.Tests
         [Fact]
         public void SessionOpensOverHttpWithATicketOnTheProfilesDatabaseAndCloses()
         {
-            var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, s_Account);
+            var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, GStartedSite.Account);
             try
             {
                 process.Initialize();
@@ -105,24 +128,12 @@ namespace Telvovio.App.Server.Tests
         [Fact]
         public void BankBranchReaderReturnsTheRowsOfTheSchemasDatabaseFromTheModuleServer()
         {
-            var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, s_Account);
-            try
-            {
-                process.Initialize();
-                process.OpenSession();
+            GBankovniPobockyDataSet.SeznamDataTable rows = m_Site.Call(process => new GReaderBankovniPobocky(process).ReadData(
+                new GFilter<FilterBankovniPobocky>(FilterBankovniPobocky.sk, new GString("0800"))));
 
-                GBankovniPobockyDataSet.SeznamDataTable rows = new GReaderBankovniPobocky(process).ReadData(
-                    new GFilter<FilterBankovniPobocky>(FilterBankovniPobocky.sk, new GString("0800")));
-
-                GBankovniPobockyDataSet.SeznamRow row = Assert.Single(rows);
-                Assert.Equal("B0800P1", row.ixs_esu.BaseValueTrimmed);
-                Assert.Equal("GIBACZPX", row.bic.BaseValueTrimmed);
-                process.CloseSession();
-            }
-            finally
-            {
-                process.Release();
-            }
+            GBankovniPobockyDataSet.SeznamRow row = Assert.Single(rows);
+            Assert.Equal("B0800P1", row.ixs_esu.BaseValueTrimmed);
+            Assert.Equal("GIBACZPX", row.bic.BaseValueTrimmed);
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using Telvovio.Adm.Client;
 using Telvovio.Adm.Interface;
-using Telvovio.Examples.AppServerClient;
 using Telvovio.General;
 using Xunit;
 
@@ -13,7 +12,6 @@ namespace Telvovio.App.Server.Tests
     /// </summary>
     public class TypedDataSetOverSiteTests : IClassFixture<GStartedSite>
     {
-        private static readonly string s_Account = Environment.UserDomainName + "\\" + Environment.UserName;
         private readonly GStartedSite m_Site;
 
         public TypedDataSetOverSiteTests(GStartedSite site) => m_Site = site;
@@ -23,27 +21,15 @@ namespace Telvovio.App.Server.Tests
         {
             m_Site.Sql("INSERT INTO vas.ginsbud (ico, budova_kod, budova_naz, budova_druh, dat_od, aktivita) " +
                 "VALUES ('00012345', 'B2', 'Sklad Nova', 2, '2024-03-01 00:00:00', 100)");
-            var process = new GExampleUserProcess(m_Site.Url, m_Site.Profile, s_Account);
-            try
-            {
-                process.Initialize();
-                process.OpenSession();
+            GGinsbudDataSet detail = m_Site.Call(process => new GBudovy(process).DetailBudovy((GString)"00012345", (GString)"B2"));
 
-                GGinsbudDataSet detail = new GBudovy(process).DetailBudovy((GString)"00012345", (GString)"B2");
-
-                Assert.Same(detail.Tables["Seznam"], detail.Seznam);
-                Assert.Equal(1, detail.Seznam.Rows.Count);
-                GGinsbudDataSet.SeznamRow row = detail.Seznam[0];
-                Assert.Equal("Sklad Nova", row.budova_naz.BaseValueTrimmed);
-                Assert.Equal(new DateTime(2024, 3, 1), row.dat_od.BaseValue);
-                Assert.Equal(100, (short)row.aktivita);
-                Assert.Equal(10, detail.Seznam.Columns["ico"].MaxLength);
-                process.CloseSession();
-            }
-            finally
-            {
-                process.Release();
-            }
+            Assert.Same(detail.Tables["Seznam"], detail.Seznam);
+            Assert.Equal(1, detail.Seznam.Rows.Count);
+            GGinsbudDataSet.SeznamRow row = detail.Seznam[0];
+            Assert.Equal("Sklad Nova", row.budova_naz.BaseValueTrimmed);
+            Assert.Equal(new DateTime(2024, 3, 1), row.dat_od.BaseValue);
+            Assert.Equal(100, (short)row.aktivita);
+            Assert.Equal(10, detail.Seznam.Columns["ico"].MaxLength);
         }
     }
 }
