@@ -37,7 +37,7 @@ namespace SelroLix.Tests
         {
             Directory.CreateDirectory(Dir);
             Key = DotNetUtilities.GetRsaKeyPair(new RSACryptoServiceProvider(2048).ExportParameters(true));
-            var cg = Generator("CN=Verify CA sl41", "CN=Verify CA sl41", Key.Public);
+            var cg = Generator("CN=Verify CA test", "CN=Verify CA test", Key.Public);
             cg.AddExtension(X509Extensions.BasicConstraints, true, new BasicConstraints(true));
             cg.AddExtension(X509Extensions.KeyUsage, true, new KeyUsage(KeyUsage.KeyCertSign | KeyUsage.CrlSign));
             File.WriteAllBytes(Path.Combine(Dir, "ca.cer"), cg.Generate(new Asn1SignatureFactory("SHA256WITHRSA", Key.Private)).GetEncoded());
@@ -111,12 +111,12 @@ namespace SelroLix.Tests
             for (;;)
             {
                 RSAParameters rsaKey = new RSACryptoServiceProvider(2048).ExportParameters(true);
-                var cg = NativeCa.Generator("CN=Verify seal sl41", "CN=Verify CA sl41", DotNetUtilities.GetRsaKeyPair(rsaKey).Public);
+                var cg = NativeCa.Generator("CN=Verify seal test", "CN=Verify CA test", DotNetUtilities.GetRsaKeyPair(rsaKey).Public);
                 cg.AddExtension(X509Extensions.KeyUsage, true, new KeyUsage(KeyUsage.DigitalSignature | KeyUsage.NonRepudiation));
                 cg.AddExtension(X509Extensions.ExtendedKeyUsage, false, new ExtendedKeyUsage(new[] { new DerObjectIdentifier("1.3.6.1.5.5.7.3.36") }));
                 var seal = new X509Certificate2(cg.Generate(new Asn1SignatureFactory("SHA256WITHRSA", m_Ca.Key.Private)).GetEncoded());
                 if (CalletixBrowser.AddPersonalCertificate(seal, rsaKey))
-                    return WithKey(seal).Export(X509ContentType.Pfx, "sl41");
+                    return WithKey(seal).Export(X509ContentType.Pfx, "test");
             }
         }
 
@@ -171,8 +171,8 @@ namespace SelroLix.Tests
             string sealFile = Path.Combine(m_Dir, "seal.pfx");
             File.WriteAllBytes(sealFile, SealPfx());
             // a document signed twice, both signers trusted by the service
-            SignedCms cms = new SignedCms(new ContentInfo(Encoding.UTF8.GetBytes("Smlouva o dílo č. 41")));
-            foreach (string name in new[] { "CN=Signer sl41", "CN=Cosigner sl41" })
+            SignedCms cms = new SignedCms(new ContentInfo(Encoding.UTF8.GetBytes("Smlouva o dílo č. 12")));
+            foreach (string name in new[] { "CN=Signer test", "CN=Cosigner test" })
             {
                 X509Certificate2 signer = CalletixBrowser.AddPersonalCertificate(name);
                 CalletixBrowser.AddRootCertificate(signer);
@@ -182,7 +182,7 @@ namespace SelroLix.Tests
 
             int servicePort = StandInProcess.FreePort(), port = StandInProcess.FreePort();
             var printed = new List<string>();
-            using (Process service = StandInProcess.Start("SelroLixVerifyStandIn.exe", $"--port {servicePort} --seal \"{sealFile}\" --password sl41", "CAVerify on", printed))
+            using (Process service = StandInProcess.Start("SelroLixVerifyStandIn.exe", $"--port {servicePort} --seal \"{sealFile}\" --password test", "CAVerify on", printed))
             using (HttpListener relay = Relay(port, servicePort))
             {
                 try
@@ -197,7 +197,7 @@ namespace SelroLix.Tests
                     Assert.Equal("SIG_CRYPTO_FAILURE", report.Reason);
 
                     // the protocol says passed: without its signature, with the service's signature, signed by a key of no CA given
-                    X509Certificate2 other = WithKey(CalletixBrowser.AddPersonalCertificate("CN=Verify seal sl41"));
+                    X509Certificate2 other = WithKey(CalletixBrowser.AddPersonalCertificate("CN=Verify seal test"));
                     var attacks = new Action<XElement, XElement>[]
                     {
                         (content, signature) => { Passed(content); signature.Value = ""; },

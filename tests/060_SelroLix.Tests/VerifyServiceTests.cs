@@ -35,7 +35,7 @@ namespace SelroLix.Tests
             X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate(subject);
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
-            byte[] pfx = store.Certificates.Find(X509FindType.FindByThumbprint, cert.Thumbprint, false)[0].Export(X509ContentType.Pfx, "sl17");
+            byte[] pfx = store.Certificates.Find(X509FindType.FindByThumbprint, cert.Thumbprint, false)[0].Export(X509ContentType.Pfx, "service");
             store.Close();
             return pfx;
         }
@@ -57,20 +57,20 @@ namespace SelroLix.Tests
         [Fact]
         public void SignedDocument_VerifiesAtTheService_UntrustedSignerUndecided_ChangedOneFails_NonCmsSignatureRefused()
         {
-            byte[] sealPfx = NewPfx("CN=Verify seal sl17");
+            byte[] sealPfx = NewPfx("CN=Verify seal service");
             string sealFile = Path.Combine(m_Dir, "seal.pfx");
             File.WriteAllBytes(sealFile, sealPfx);
 
             byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
             SignedCms cms = new SignedCms(new ContentInfo(data));
-            CmsSigner signer = new CmsSigner(new X509Certificate2(NewPfx("CN=Signer sl17"), "sl17"));
+            CmsSigner signer = new CmsSigner(new X509Certificate2(NewPfx("CN=Signer service"), "service"));
             signer.SignedAttributes.Add(new Pkcs9SigningTime(DateTime.UtcNow));
             cms.ComputeSignature(signer);
             byte[] p7m = cms.Encode();
 
             int port = StandInProcess.FreePort();
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(VerifyServiceTests).Assembly.Location), "SelroLixVerifyStandIn.exe");
-            using (Process service = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --seal \"{sealFile}\" --password sl17")
+            using (Process service = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --seal \"{sealFile}\" --password service")
                 { UseShellExecute = false, RedirectStandardOutput = true }))
             {
                 try
@@ -80,7 +80,7 @@ namespace SelroLix.Tests
                     GException untrusted = Assert.Throws<GException>(() => Verify(port, p7m, "smlouva.txt.p7m"));
                     Assert.Equal(108, Assert.IsType<MimeLix>(untrusted.InnerException).ErrorCode);
                     Assert.Equal("CADES INDETERMINATE", service.StandardOutput.ReadLine());
-                    CalletixBrowser.AddRootCertificate(new X509Certificate2(sealPfx, "sl17"));
+                    CalletixBrowser.AddRootCertificate(new X509Certificate2(sealPfx, "service"));
 
                     // the signer is no root of this user: undecided, for the service's missing chain
                     GSignatureVerifyResultDto signature = Assert.Single(Verify(port, p7m, "smlouva.txt.p7m").Signatures);
@@ -92,7 +92,7 @@ namespace SelroLix.Tests
 
                     signature = Assert.Single(Verify(port, p7m, "smlouva.txt.p7m").Signatures);
                     Assert.True(signature.SignatureValid);
-                    Assert.Equal("CN=Signer sl17", signature.Name);
+                    Assert.Equal("CN=Signer service", signature.Name);
                     Assert.Equal("CADES TOTAL_PASSED", service.StandardOutput.ReadLine());
 
                     // the signed text inside changed ("22" -> "23")
