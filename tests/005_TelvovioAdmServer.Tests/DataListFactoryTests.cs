@@ -45,6 +45,20 @@ namespace Telvovio.Adm.Server.Tests
             Assert.Equal("Novak", row["zmenu_prov_txt"].ToString().Trim());
         }
 
+        /// <summary>The batch list reads the highest batch number into a holder it hands as () => holder and lists the batches
+        /// from 100 below it.</summary>
+        [Fact]
+        public void BatchList_ListsTheBatchesFromAHundredBelowTheHighest()
+        {
+            foreach (int batch in new[] { 9, 150, 300 })
+                m_Session.Db.Sql("INSERT INTO vas.intsrzp (telvenia_por_cislo, typ_davky_telvenia) VALUES (?, 10)", new GInt32(batch));
+            m_Session.Db.Db.Commit();
+
+            GDataList list = m_Lists.GetDataList(new GDataListRequest<GFilterReaderAdmGinskey> { list_name = "seznam_intsrzp_full", list_filters = new GFilter<GFilterReaderAdmGinskey>[0] }).data_list;
+
+            Assert.Equal("300", Assert.Single(list.list_data)["telvenia_por_cislo"].ToString().Trim());
+        }
+
         [Fact]
         public void UnknownListName_IsRefused()
         {

@@ -16,6 +16,8 @@ namespace Telvovio.General {
                 foreach (object value in values) {
                     if (value is IEnumerable<IGDbType>) {
                         AddRange((IEnumerable<IGDbType>)value);   // the values given as one array
+                    } else if (value is Func<IGDbType>) {
+                        Add(((Func<IGDbType>)value)());   // a holder handed as () => holder (005's SELECT ... INTO)
                     } else {
                         Add(GDbType.FromObject(value));
                     }
