@@ -20,15 +20,7 @@ namespace Telvovio.Eko.Interface
 
         protected GEkodpebDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
         {
-            DataSet dataSet = new DataSet();
-            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-            DataSetName = dataSet.DataSetName;
-            Prefix = dataSet.Prefix;
-            Namespace = dataSet.Namespace;
-            Locale = dataSet.Locale;
-            CaseSensitive = dataSet.CaseSensitive;
-            EnforceConstraints = dataSet.EnforceConstraints;
-            Merge(dataSet, false, MissingSchemaAction.Add);
+            Telvovio.General.GDataSet.MergeSerializedSchema(this, info);
             GetSerializationData(info, context);
         }
 

@@ -17,15 +17,7 @@ namespace Telvovio.Iissp.Interface
 
         protected GSspsdavNextDavkaDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
         {
-            System.Data.DataSet dataSet = new System.Data.DataSet();
-            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-            DataSetName = dataSet.DataSetName;
-            Prefix = dataSet.Prefix;
-            Namespace = dataSet.Namespace;
-            Locale = dataSet.Locale;
-            CaseSensitive = dataSet.CaseSensitive;
-            EnforceConstraints = dataSet.EnforceConstraints;
-            Merge(dataSet, false, System.Data.MissingSchemaAction.Add);
+            Telvovio.General.GDataSet.MergeSerializedSchema(this, info);
             GetSerializationData(info, context);
         }
 

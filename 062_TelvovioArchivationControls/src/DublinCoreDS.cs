@@ -20,15 +20,7 @@ namespace Telvovio.Archivation.Controls.DublinCore
 
         protected DublinCoreDS(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
         {
-            DataSet dataSet = new DataSet();
-            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-            this.DataSetName = dataSet.DataSetName;
-            this.Prefix = dataSet.Prefix;
-            this.Namespace = dataSet.Namespace;
-            this.Locale = dataSet.Locale;
-            this.CaseSensitive = dataSet.CaseSensitive;
-            this.EnforceConstraints = dataSet.EnforceConstraints;
-            this.Merge(dataSet, false, MissingSchemaAction.Add);
+            Telvovio.General.GDataSet.MergeSerializedSchema(this, info);
             this.GetSerializationData(info, context);
         }
 

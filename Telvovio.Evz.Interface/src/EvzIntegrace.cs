@@ -20,15 +20,7 @@ namespace Telvovio.Evz.Interface
 
         protected GZalozAZDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
         {
-            DataSet dataSet = new DataSet();
-            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-            DataSetName = dataSet.DataSetName;
-            Prefix = dataSet.Prefix;
-            Namespace = dataSet.Namespace;
-            Locale = dataSet.Locale;
-            CaseSensitive = dataSet.CaseSensitive;
-            EnforceConstraints = dataSet.EnforceConstraints;
-            Merge(dataSet, false, MissingSchemaAction.Add);
+            Telvovio.General.GDataSet.MergeSerializedSchema(this, info);
             GetSerializationData(info, context);
         }
 
@@ -117,15 +109,7 @@ namespace Telvovio.Evz.Interface
 
         protected GWSAkvizicniZamerResponseDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
         {
-            DataSet dataSet = new DataSet();
-            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-            DataSetName = dataSet.DataSetName;
-            Prefix = dataSet.Prefix;
-            Namespace = dataSet.Namespace;
-            Locale = dataSet.Locale;
-            CaseSensitive = dataSet.CaseSensitive;
-            EnforceConstraints = dataSet.EnforceConstraints;
-            Merge(dataSet, false, MissingSchemaAction.Add);
+            Telvovio.General.GDataSet.MergeSerializedSchema(this, info);
             GetSerializationData(info, context);
         }
 
@@ -170,15 +154,7 @@ namespace Telvovio.Evz.Interface
 
         protected GVyhodnoceniEtenderRequestDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
         {
-            DataSet dataSet = new DataSet();
-            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-            DataSetName = dataSet.DataSetName;
-            Prefix = dataSet.Prefix;
-            Namespace = dataSet.Namespace;
-            Locale = dataSet.Locale;
-            CaseSensitive = dataSet.CaseSensitive;
-            EnforceConstraints = dataSet.EnforceConstraints;
-            Merge(dataSet, false, MissingSchemaAction.Add);
+            Telvovio.General.GDataSet.MergeSerializedSchema(this, info);
             GetSerializationData(info, context);
         }
 
@@ -237,15 +213,7 @@ namespace Telvovio.Evz.Interface
 
         protected GWSVyhodnoceniEtenderResponseDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
         {
-            DataSet dataSet = new DataSet();
-            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-            DataSetName = dataSet.DataSetName;
-            Prefix = dataSet.Prefix;
-            Namespace = dataSet.Namespace;
-            Locale = dataSet.Locale;
-            CaseSensitive = dataSet.CaseSensitive;
-            EnforceConstraints = dataSet.EnforceConstraints;
-            Merge(dataSet, false, MissingSchemaAction.Add);
+            Telvovio.General.GDataSet.MergeSerializedSchema(this, info);
             GetSerializationData(info, context);
         }
 
@@ -285,15 +253,7 @@ namespace Telvovio.Evz.Interface
 
         protected GZalozFPDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
         {
-            DataSet dataSet = new DataSet();
-            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-            DataSetName = dataSet.DataSetName;
-            Prefix = dataSet.Prefix;
-            Namespace = dataSet.Namespace;
-            Locale = dataSet.Locale;
-            CaseSensitive = dataSet.CaseSensitive;
-            EnforceConstraints = dataSet.EnforceConstraints;
-            Merge(dataSet, false, MissingSchemaAction.Add);
+            Telvovio.General.GDataSet.MergeSerializedSchema(this, info);
             GetSerializationData(info, context);
         }
 
@@ -370,15 +330,7 @@ namespace Telvovio.Evz.Interface
 
         protected GZalozVPDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
         {
-            DataSet dataSet = new DataSet();
-            dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-            DataSetName = dataSet.DataSetName;
-            Prefix = dataSet.Prefix;
-            Namespace = dataSet.Namespace;
-            Locale = dataSet.Locale;
-            CaseSensitive = dataSet.CaseSensitive;
-            EnforceConstraints = dataSet.EnforceConstraints;
-            Merge(dataSet, false, MissingSchemaAction.Add);
+            Telvovio.General.GDataSet.MergeSerializedSchema(this, info);
             GetSerializationData(info, context);
         }
 

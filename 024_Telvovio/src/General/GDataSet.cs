@@ -36,16 +36,24 @@ namespace Telvovio.General {
         /// the sent schema, tables the class does not make, then the rows.
         /// </summary>
         protected void ReadSerializedData(SerializationInfo info, StreamingContext context) {
+            MergeSerializedSchema(this, info);
+            GetSerializationData(info, context);
+        }
+
+        /// <summary>
+        /// The first part of reading a binary-serialized typed DataSet, for one that is no GDataSet too: the DataSet's
+        /// properties from the sent schema and the tables its class does not make. The rows follow by GetSerializationData.
+        /// </summary>
+        public static void MergeSerializedSchema(DataSet target, SerializationInfo info) {
             DataSet dataSet = new DataSet();
             dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-            DataSetName = dataSet.DataSetName;
-            Prefix = dataSet.Prefix;
-            Namespace = dataSet.Namespace;
-            Locale = dataSet.Locale;
-            CaseSensitive = dataSet.CaseSensitive;
-            EnforceConstraints = dataSet.EnforceConstraints;
-            Merge(dataSet, false, MissingSchemaAction.Add);
-            GetSerializationData(info, context);
+            target.DataSetName = dataSet.DataSetName;
+            target.Prefix = dataSet.Prefix;
+            target.Namespace = dataSet.Namespace;
+            target.Locale = dataSet.Locale;
+            target.CaseSensitive = dataSet.CaseSensitive;
+            target.EnforceConstraints = dataSet.EnforceConstraints;
+            target.Merge(dataSet, false, MissingSchemaAction.Add);
         }
 
         /// <summary>

@@ -21,15 +21,7 @@ namespace Telvovio.General.ApplicationServer.GinsparCache
 
 		protected GGinsparDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this()
 		{
-			DataSet dataSet = new DataSet();
-			dataSet.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader((string)info.GetValue("XmlSchema", typeof(string)))) { XmlResolver = null });
-			DataSetName = dataSet.DataSetName;
-			Prefix = dataSet.Prefix;
-			Namespace = dataSet.Namespace;
-			Locale = dataSet.Locale;
-			CaseSensitive = dataSet.CaseSensitive;
-			EnforceConstraints = dataSet.EnforceConstraints;
-			Merge(dataSet, false, MissingSchemaAction.Add);
+			Telvovio.General.GDataSet.MergeSerializedSchema(this, info);
 			GetSerializationData(info, context);
 		}
 
