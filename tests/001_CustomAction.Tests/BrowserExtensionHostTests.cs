@@ -17,14 +17,14 @@ namespace CustomAction.Tests
         const string EdgeId = "pkobecpdnpjngpabdpaibhbdogdpmbgm";
         const string Exe = "Telvovio.Calletix.ChromeFFNativeClient.exe";
 
-        static readonly string RegistryDir = Path.Combine(Path.GetTempPath(), "h9-registry-" + Guid.NewGuid().ToString("N"));
+        static readonly string RegistryDir = Path.Combine(Path.GetTempPath(), "customaction-registry-" + Guid.NewGuid().ToString("N"));
 
         static BrowserExtensionHostTests()
         {
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", RegistryDir);
         }
 
-        readonly string m_installPath = Path.Combine(Path.GetTempPath(), "h9-install-" + Guid.NewGuid().ToString("N"));
+        readonly string m_installPath = Path.Combine(Path.GetTempPath(), "customaction-install-" + Guid.NewGuid().ToString("N"));
         readonly string m_sid = "S-1-5-21-1000-" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         public BrowserExtensionHostTests()

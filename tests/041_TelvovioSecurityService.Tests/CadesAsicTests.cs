@@ -33,7 +33,7 @@ namespace Telvovio.Security.Service.Tests
             if (withKey)
             {
                 // The key comes from the certificate's PFX file, as for a certificate loaded from a file.
-                string pfx = Path.Combine(Path.GetTempPath(), "h22-" + Guid.NewGuid().ToString("N") + ".pfx");
+                string pfx = Path.Combine(Path.GetTempPath(), "cades-signer-" + Guid.NewGuid().ToString("N") + ".pfx");
                 File.WriteAllBytes(pfx, pfxData);
                 result.Sourcefile = pfx;
                 result.SourceFilePassword = "pwd";
@@ -46,7 +46,7 @@ namespace Telvovio.Security.Service.Tests
         public void CreateNewCAdES_SignedWithKey_ValidOverTheContent_WithoutKeyRefused()
         {
             byte[] data = Encoding.UTF8.GetBytes("document to sign");
-            GCertificate cert = Signer("CAdES h22", true);
+            GCertificate cert = Signer("CAdES signer", true);
             byte[] p7m;
             using (GCAdES cades = new GCAdES(null, null))
             using (Stream signed = cades.CreateNewCAdES(new MemoryStream(data), out Stream prepared, cert, null, GHashAlgEnum.SHA256, false))
@@ -61,7 +61,7 @@ namespace Telvovio.Security.Service.Tests
             }
 
             using (GCAdES cades = new GCAdES(null, null))
-                Assert.ThrowsAny<Exception>(() => cades.CreateNewCAdES(new MemoryStream(data), out Stream _, Signer("No key h22", false), null, GHashAlgEnum.SHA256, false));
+                Assert.ThrowsAny<Exception>(() => cades.CreateNewCAdES(new MemoryStream(data), out Stream _, Signer("No key signer", false), null, GHashAlgEnum.SHA256, false));
         }
 
         private static byte[] BuildAsic(GCertificate cert, byte[] document)
@@ -82,7 +82,7 @@ namespace Telvovio.Security.Service.Tests
         public void AsicWithCAdES_HoldsFileAndSignature_ChangedFileFailsItsDigest_EmptyRefused()
         {
             byte[] document = Encoding.UTF8.GetBytes("obsah smlouvy");
-            byte[] asice = BuildAsic(Signer("ASiC h22", true), document);
+            byte[] asice = BuildAsic(Signer("ASiC signer", true), document);
 
             using (ZipArchive zip = new ZipArchive(new MemoryStream(asice)))
             {

@@ -48,7 +48,7 @@ namespace Telvovio.Security.Service.Tests
         [Fact]
         public void Crl_LeafListedByItsCa_Revoked_NotListed_Valid()
         {
-            using (LocalCa ca = new LocalCa("crl-h17"))
+            using (LocalCa ca = new LocalCa("crl"))
             {
                 ca.Crl = ca.MakeCrl(DateTime.UtcNow.AddHours(-1), null, ca.Leaf.SerialNumber);
                 GVerifyCertResult revoked = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL);
@@ -67,7 +67,7 @@ namespace Telvovio.Security.Service.Tests
         [Fact]
         public void Crl_SignedByAnotherKey_IssuedBeforeSigning_OrNotServed_Refused()
         {
-            using (LocalCa ca = new LocalCa("crlbad-h17"))
+            using (LocalCa ca = new LocalCa("crlbad"))
             {
                 ca.Crl = ca.MakeCrl(DateTime.UtcNow.AddHours(-1), SigningGroupTests.NewKey().Private);
                 GVerifyCertResult forged = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseCRL);
@@ -87,7 +87,7 @@ namespace Telvovio.Security.Service.Tests
         [Fact]
         public void Ocsp_ResponderAnswersRevoked_RevokedByOcsp_ForgedAnswer_NotValid_Good_Valid()
         {
-            using (LocalCa ca = new LocalCa("ocsp-h17"))
+            using (LocalCa ca = new LocalCa("ocsp"))
             {
                 ca.OcspStatus = new RevokedStatus(DateTime.UtcNow.AddHours(-3), CrlReason.KeyCompromise);
                 GVerifyCertResult revoked = Verify(ca, GVerifyCertConfig.RevocationCheckTypeEnum.UseOCSP);
@@ -109,7 +109,7 @@ namespace Telvovio.Security.Service.Tests
         [Fact]
         public void SecureBlackBoxMethod_CrlThroughTheRetriever_Revoked_NotListed_Valid()
         {
-            using (LocalCa ca = new LocalCa("sbb-h17"))
+            using (LocalCa ca = new LocalCa("sbb"))
             {
                 GComponentCatalog.Register<IGHttpClientFactory>(GHttpClientFactory.Current);
                 GCertificateInfoDTO leaf = new GCertificateInfoDTO(new GCertificate(new X509Certificate2(ca.Leaf.GetEncoded())));
@@ -135,7 +135,7 @@ namespace Telvovio.Security.Service.Tests
         [Fact]
         public void Embedded_CrlOrOcspOfTheSignature_LeafRevokedBeforeSigning_Refused()
         {
-            using (LocalCa ca = new LocalCa("embedded-h17"))
+            using (LocalCa ca = new LocalCa("embedded"))
             {
                 GCertificateInfoDTO leaf = new GCertificateInfoDTO(new GCertificate(new X509Certificate2(ca.Leaf.GetEncoded())));
                 GVerifyCertConfig config = GVerifyCertConfig.UseCustomValidateINet(null, false, null, GCertStoreStorageAccessType.CurrentUser, GCertStoreIdEnum.ROOT);

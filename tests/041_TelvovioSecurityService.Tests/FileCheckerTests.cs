@@ -9,7 +9,7 @@ namespace Telvovio.Security.Service.Tests
     // makecert/cert2spc/signcode (mono-devel), as a vendor signs its programs.
     public class FileCheckerTests : IDisposable
     {
-        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "h22-ac-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "filechecker-" + Guid.NewGuid().ToString("N"));
 
         public FileCheckerTests()
         {
@@ -41,7 +41,7 @@ namespace Telvovio.Security.Service.Tests
             File.Copy(unsigned, signed);
             // a serial number given: makecert's random one now and then began with a needless zero byte (no valid DER), and the
             // signature holding that certificate could not be read
-            Run("makecert", "-# 2206 -n \"CN=Signer h22, O=Telvovio Test\" -r -sv key.pvk cert.cer");
+            Run("makecert", "-# 2206 -n \"CN=Authenticode signer, O=Telvovio Test\" -r -sv key.pvk cert.cer");
             Run("cert2spc", "cert.cer cert.spc");
             Run("signcode", "-spc cert.spc -v key.pvk -a sha1 signed.dll");
 

@@ -81,11 +81,11 @@ namespace Telvovio.Security.Service.Tests
             do
             {
                 key = SigningGroupTests.NewKey();
-                cert = SigningGroupTests.NewCert("CN=RemSig seal h22r, O=Urad h22r", key, "CN=RemSig seal h22r, O=Urad h22r", key.Private, false, false);
+                cert = SigningGroupTests.NewCert("CN=RemSig seal test, O=Urad test", key, "CN=RemSig seal test, O=Urad test", key.Private, false, false);
                 pfxData = SigningGroupTests.WithKey(cert, key).Export(X509ContentType.Pfx, "pwd");
             }
             while (!new X509Certificate2(pfxData, "pwd", X509KeyStorageFlags.Exportable).HasPrivateKey);
-            string pfx = Path.Combine(Path.GetTempPath(), "h22r-" + Guid.NewGuid().ToString("N") + ".pfx");
+            string pfx = Path.Combine(Path.GetTempPath(), "remsig-" + Guid.NewGuid().ToString("N") + ".pfx");
             File.WriteAllBytes(pfx, pfxData);
             string thumbprint = new X509Certificate2(cert.GetEncoded()).Thumbprint;
 

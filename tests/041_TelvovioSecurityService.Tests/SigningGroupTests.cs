@@ -24,7 +24,7 @@ namespace Telvovio.Security.Service.Tests
     // here and put into Mono's stores under a temporary XDG_CONFIG_HOME.
     public class SigningGroupTests
     {
-        private static readonly string StoreHome = Path.Combine(Path.GetTempPath(), "h1-041-stores-" + Guid.NewGuid().ToString("N"));
+        private static readonly string StoreHome = Path.Combine(Path.GetTempPath(), "securityservice-stores-" + Guid.NewGuid().ToString("N"));
 
         static SigningGroupTests()
         {
@@ -214,8 +214,8 @@ namespace Telvovio.Security.Service.Tests
         public void CmsMessage_SignedWithTimeStamp_ReadsSignerChainAndTimeStamp()
         {
             AsymmetricCipherKeyPair caKey = NewKey(), key = NewKey();
-            Org.BouncyCastle.X509.X509Certificate ca = NewCert("CN=Test CA h1", caKey, "CN=Test CA h1", caKey.Private, true, false);
-            Org.BouncyCastle.X509.X509Certificate signer = NewCert("CN=Signer h1", key, "CN=Test CA h1", caKey.Private, false, false);
+            Org.BouncyCastle.X509.X509Certificate ca = NewCert("CN=Test CA", caKey, "CN=Test CA", caKey.Private, true, false);
+            Org.BouncyCastle.X509.X509Certificate signer = NewCert("CN=Chain signer test", key, "CN=Test CA", caKey.Private, false, false);
             byte[] p7s;
             using (LocalTsa tsa = new LocalTsa(0))
                 p7s = SignedElsewhere(System.Text.Encoding.UTF8.GetBytes("signed content"), signer, key.Private, ca, tsa);
@@ -226,7 +226,7 @@ namespace Telvovio.Security.Service.Tests
                 Assert.Equal(1, read.SignatureCount);
                 Assert.True(read.GetSignature(0).IsValid);
                 Assert.Equal(new X509Certificate2(signer.GetEncoded()).Thumbprint, read.GetSigningCert(0).Thumbprint, StringComparer.OrdinalIgnoreCase);
-                Assert.Equal("Test CA h1", Assert.Single(read.GetSigningCertChain(0)).SubjectSimpleName);
+                Assert.Equal("Test CA", Assert.Single(read.GetSigningCertChain(0)).SubjectSimpleName);
                 Assert.Single(read.GetTimeStamps(0));
                 Assert.Equal(GTimeStampInfo.VerifyTSStatusEnum.Verified, Assert.Single(read.GetSignature(0).TimeStamps).VerifStatus);
             }
@@ -236,7 +236,7 @@ namespace Telvovio.Security.Service.Tests
         public void CmsMessage_TimeStampOfAnotherSignature_InvalidImprint()
         {
             AsymmetricCipherKeyPair key = NewKey();
-            Org.BouncyCastle.X509.X509Certificate cert = NewCert("CN=Moved stamp h1", key, "CN=Moved stamp h1", key.Private, false, false);
+            Org.BouncyCastle.X509.X509Certificate cert = NewCert("CN=Moved stamp test", key, "CN=Moved stamp test", key.Private, false, false);
             byte[] p7s;
             using (LocalTsa tsa = new LocalTsa(0))
             {
@@ -257,7 +257,7 @@ namespace Telvovio.Security.Service.Tests
         public void CmsMessage_ContentChanged_SignatureInvalid()
         {
             AsymmetricCipherKeyPair key = NewKey();
-            Org.BouncyCastle.X509.X509Certificate cert = NewCert("CN=Tamper h1", key, "CN=Tamper h1", key.Private, false, false);
+            Org.BouncyCastle.X509.X509Certificate cert = NewCert("CN=Tamper test", key, "CN=Tamper test", key.Private, false, false);
             byte[] p7s = SignedElsewhere(new byte[] { 1, 2, 3, 4 }, cert, key.Private, cert, null);
 
             int at = IndexOf(p7s, new byte[] { 0x04, 0x04, 1, 2, 3, 4 }) + 2;
@@ -273,9 +273,9 @@ namespace Telvovio.Security.Service.Tests
         public void CertStore_ChainOfCertificate_FromTheStores()
         {
             AsymmetricCipherKeyPair caKey = NewKey(), key = NewKey();
-            Org.BouncyCastle.X509.X509Certificate ca = NewCert("CN=Store CA h1", caKey, "CN=Store CA h1", caKey.Private, true, false);
+            Org.BouncyCastle.X509.X509Certificate ca = NewCert("CN=Store CA test", caKey, "CN=Store CA test", caKey.Private, true, false);
             X509Certificate2 caCert = new X509Certificate2(ca.GetEncoded());
-            X509Certificate2 leaf = new X509Certificate2(NewCert("CN=Store leaf h1", key, "CN=Store CA h1", caKey.Private, false, false).GetEncoded());
+            X509Certificate2 leaf = new X509Certificate2(NewCert("CN=Store leaf test", key, "CN=Store CA test", caKey.Private, false, false).GetEncoded());
             AddToStore(StoreName.Root, caCert);
             AddToStore(StoreName.My, leaf);
 

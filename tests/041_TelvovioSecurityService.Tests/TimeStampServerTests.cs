@@ -21,11 +21,11 @@ namespace Telvovio.Security.Service.Tests
             do
             {
                 AsymmetricCipherKeyPair key = SigningGroupTests.NewKey();
-                tsaCert = SigningGroupTests.WithKey(SigningGroupTests.NewCert("CN=TSA h22", key, "CN=TSA h22", key.Private, false, true), key);
+                tsaCert = SigningGroupTests.WithKey(SigningGroupTests.NewCert("CN=TSA server test", key, "CN=TSA server test", key.Private, false, true), key);
                 pfxData = tsaCert.Export(X509ContentType.Pfx, "pwd");
             }
             while (!new X509Certificate2(pfxData, "pwd", X509KeyStorageFlags.Exportable).HasPrivateKey);
-            string pfx = Path.Combine(Path.GetTempPath(), "h22-tsa-" + Guid.NewGuid().ToString("N") + ".pfx");
+            string pfx = Path.Combine(Path.GetTempPath(), "tsa-server-" + Guid.NewGuid().ToString("N") + ".pfx");
             File.WriteAllBytes(pfx, pfxData);
             GCertificate tsa = new GCertificate(new X509Certificate2(tsaCert.RawData)) { Sourcefile = pfx, SourceFilePassword = "pwd", LoadedFromFile = true };
             byte[] data = Encoding.UTF8.GetBytes("document to stamp");

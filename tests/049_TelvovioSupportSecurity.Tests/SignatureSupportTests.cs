@@ -36,7 +36,7 @@ namespace Telvovio.Support.Security.Tests
             Org.BouncyCastle.X509.X509Certificate cert = cg.Generate(new Asn1SignatureFactory("SHA256WITHRSA", key.Private));
             Pkcs12Store p12 = new Pkcs12StoreBuilder().Build();
             p12.SetKeyEntry("k", new AsymmetricKeyEntry(key.Private), new[] { new X509CertificateEntry(cert) });
-            string path = Path.Combine(Path.GetTempPath(), "h22c-" + Guid.NewGuid().ToString("N") + ".pfx");
+            string path = Path.Combine(Path.GetTempPath(), "signaturesupport-" + Guid.NewGuid().ToString("N") + ".pfx");
             using (FileStream fs = File.Create(path))
                 p12.Save(fs, password.ToCharArray(), new SecureRandom());
             return path;
@@ -51,7 +51,7 @@ namespace Telvovio.Support.Security.Tests
         [Fact]
         public void DetachedSignature_VerifiesWithItsTime_ChangedDataFails_NoDataRefused()
         {
-            string pfx = PfxFile("CN=Podepisujici h22c", "heslo");
+            string pfx = PfxFile("CN=Podepisujici test", "heslo");
             GCert cert = new GCert(pfx, "heslo");
             File.Delete(pfx);
             byte[] data = Encoding.UTF8.GetBytes("Rozhodnutí č. 49");

@@ -27,7 +27,7 @@ namespace Telvovio.App.Server.Tests
 
     public class AppServerConfigProviderTests : IDisposable
     {
-        private readonly string m_Root = Path.Combine(Path.GetTempPath(), "h7-apps-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Root = Path.Combine(Path.GetTempPath(), "appserver-apps-" + Guid.NewGuid().ToString("N"));
 
         public AppServerConfigProviderTests()
         {

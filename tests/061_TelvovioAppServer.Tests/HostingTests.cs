@@ -72,7 +72,7 @@ namespace Telvovio.App.Server.Tests
 
     public class HostingTests : IDisposable
     {
-        private readonly string m_Site = Path.Combine(Path.GetTempPath(), "h19-site-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Site = Path.Combine(Path.GetTempPath(), "appserver-site-" + Guid.NewGuid().ToString("N"));
         private Process m_Xsp;
 
         public HostingTests()

@@ -75,11 +75,11 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_PAdES_Visible_WidgetShowsCaptionInEmbeddedFont_CmsVerifies_BrokenFontMetricsRefused()
         {
-            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Visible signer h22v");
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Visible signer test");
             PdfDocumentBuilder builder = new PdfDocumentBuilder();
             builder.AddPage(PageSize.A4).AddText("Rozhodnuti c. 22", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
             byte[] pdf = WithOutputIntent(builder.Build(), "/OutputConditionIdentifier(sRGB)/Info(sRGB IEC61966-2.1)");
-            string picture = Path.Combine(Path.GetTempPath(), "h22v-" + Guid.NewGuid().ToString("N") + ".png");
+            string picture = Path.Combine(Path.GetTempPath(), "visible-signature-" + Guid.NewGuid().ToString("N") + ".png");
             using (Bitmap bitmap = new Bitmap(4, 2))
             {
                 Graphics.FromImage(bitmap).Clear(Color.LightYellow);
@@ -136,7 +136,7 @@ namespace Telvovio.Support.Sign.Tests
             }
 
             // a font folder (the setting) whose metrics cannot be read: the visible signature is not made
-            string fonts = Path.Combine(Path.GetTempPath(), "h22v-" + Guid.NewGuid().ToString("N"));
+            string fonts = Path.Combine(Path.GetTempPath(), "visible-signature-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(fonts);
             try
             {

@@ -71,7 +71,7 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_CAdES_Verifies_ChangedFileFails_UnknownCertificateRefused()
         {
-            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Signer h22c");
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=CAdES signer test");
             byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
             GSignCreateConfig config = Config(cert.Thumbprint, SignatureType.CAdEStoCMS, "smlouva.txt", data);
 
@@ -133,7 +133,7 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_PAdES_CmsVerifiesOverByteRange_ChangedPdfFails_LockedOrNonPdfRefused()
         {
-            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=PDF signer h22p");
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=PDF signer test");
             PdfDocumentBuilder builder = new PdfDocumentBuilder();
             builder.AddPage(PageSize.A4).AddText("Rozhodnuti c. 22", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
             byte[] pdf = builder.Build();
@@ -174,7 +174,7 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_XAdESEnveloped_SignatureChecks_ChangedDocumentFails_NonXmlRefused()
         {
-            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=XML signer h22c");
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=XML signer test");
             byte[] xml = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><dokument xmlns=\"urn:telvovio:test\"><vec>Žádost</vec></dokument>");
             GSignCreateConfig config = Config(cert.Thumbprint, SignatureType.XAdESenveloped, "zadost.xml", xml);
 
@@ -205,7 +205,7 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_OnTheSigningService_DetachedSignatureOfTheTemplate_WrongAccountRefused()
         {
-            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=GTS signer h22c, O=Urad h22c");
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=GTS signer test, O=Urad test");
             int port = StandInProcess.FreePort();
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(FileSignerTests).Assembly.Location), "GSignerStandIn.exe");
             using (Process gts = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user gts --password heslo --template Podpis1={cert.Thumbprint}")
@@ -265,12 +265,12 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void IcaRemoteSeal2_Sign_AttachedCAdESOfTheSeal_NoActivationFileRefused()
         {
-            X509Certificate2 seal = CalletixBrowser.AddPersonalCertificate("CN=Seal h22s");
+            X509Certificate2 seal = CalletixBrowser.AddPersonalCertificate("CN=RSeCv2 seal test");
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
             byte[] pfx = store.Certificates.Find(X509FindType.FindByThumbprint, seal.Thumbprint, false)[0].Export(X509ContentType.Pfx, "pwd");
             store.Close();
-            string dir = Path.Combine(Path.GetTempPath(), "h22s-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "rsecv2-seal-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string icf = Path.Combine(dir, "RSeCv2.json.icf");
             File.WriteAllText(icf, "{}");
@@ -306,7 +306,7 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_IcaRemoteSeal_DetachedCmsOfTheFile_WrongSecretRefused()
         {
-            X509Certificate2 seal = IcaSeal("CN=Seal h22r", "tajne", out byte[] activationFile);
+            X509Certificate2 seal = IcaSeal("CN=ICA seal test", "tajne", out byte[] activationFile);
             byte[] data = Encoding.UTF8.GetBytes("Rozhodnutí č. 22");
             GSignCreateConfig config = IcaConfig(seal, SignatureType.CAdES, "rozhodnuti.txt", data, activationFile);
 
@@ -328,7 +328,7 @@ namespace Telvovio.Support.Sign.Tests
             Assert.Equal(data, cms.ContentInfo.Content);
 
             // an activation file of another secret than the folder's
-            IcaSeal("CN=Seal h22r", "jine", out activationFile);
+            IcaSeal("CN=ICA seal test", "jine", out activationFile);
             GSignCreateConfig wrong = IcaConfig(seal, SignatureType.CAdES, "rozhodnuti.txt", data, activationFile);
             Assert.ThrowsAny<GException>(() => new GFileSigner().SignFile(ref wrong));
             Assert.Null(wrong.ExternalSignatureData);
@@ -437,7 +437,7 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void CrypSupport_EncryptsForTheCertificate_ItsKeyDecrypts_ChangedMessageRefused()
         {
-            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Recipient h22c");
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Recipient test");
             GCertificate recipient = new GCertStore().GetMyCertByTPrint(cert.Thumbprint);
             byte[] data = Encoding.UTF8.GetBytes("Důvěrné sdělení");
             GCrypSupport crypt = new GCrypSupport();
@@ -461,10 +461,10 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_MonetRemoteSeal_CmsOfTheNamedSealOverByteRange_Md5AndNoOrWrongAccountRefused()
         {
-            X509Certificate2[] seals = new[] { "CN=Seal h22q1", "CN=Seal h22q2" }.Select(CalletixBrowser.AddPersonalCertificate).ToArray();
+            X509Certificate2[] seals = new[] { "CN=Monet seal test 1", "CN=Monet seal test 2" }.Select(CalletixBrowser.AddPersonalCertificate).ToArray();
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
-            string dir = Path.Combine(Path.GetTempPath(), "h22q-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "monet-seals-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             foreach (X509Certificate2 seal in seals)
                 File.WriteAllBytes(Path.Combine(dir, seal.Thumbprint + ".pfx"),

@@ -60,7 +60,7 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_PAdESWithLtv_DssHoldsChainAndOcsp_SignatureStillVerifies_SecondRunAddsNothing()
         {
-            using (LocalCa ca = new LocalCa("ltv-h22"))
+            using (LocalCa ca = new LocalCa("ltv"))
             {
                 GSignCreateConfig config = SignWithLtv(ca, GLtvAdditionType.PreferOCSP);
                 Assert.True(config.LtvCompletitionResult.AdditionResult, config.LtvCompletitionResult.Error);
@@ -95,7 +95,7 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_PAdESWithLtvByCrl_CrlNotServed_Refused()
         {
-            using (LocalCa ca = new LocalCa("ltvnocrl-h22"))
+            using (LocalCa ca = new LocalCa("ltvnocrl"))
             {
                 GException refused = Assert.ThrowsAny<GException>(() => SignWithLtv(ca, GLtvAdditionType.PADES_LTV));
                 // no CRL for the signer (the distribution point answers 404): the completion fails (29500020, its text naming

@@ -1,7 +1,7 @@
 // Stand-in for SecureBlackbox for .NET: namespaces that 041's CAdES/PAdES/CRL/OCSP core names in its usings
 // (SBCore, SBBufferUtils, SBConverter, SBHashTable, SBTSP, SBWinCertStorage, SBCertValid, SBXMLSig, SBXMLEnc,
-// SBXMLDefs, SBAuthenticodeSign, SBASN1, SBDC*, and the ASiC/XML/PKCS7/revocation namespaces 041, 049 and 069 name). Only what the code calls; members that no job of this
-// issue runs through throw NotSupportedException("not in the SecureBlackbox stand-in").
+// SBXMLDefs, SBAuthenticodeSign, SBASN1, SBDC*, and the ASiC/XML/PKCS7/revocation namespaces 041, 049 and 069 name). Only what the code calls; members that the code names but
+// none of its jobs runs through throw NotSupportedException("not in the SecureBlackbox stand-in").
 // No licensing: the runtime licence key the code sets is only stored (SBUtils).
 namespace SBCore { internal static class __Marker { } }
 namespace SBConverter { internal static class __Marker { } }

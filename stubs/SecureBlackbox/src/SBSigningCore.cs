@@ -2,7 +2,7 @@
 // cryptography (SBDC*) classes that 041's signing core names. Only the members the code calls. Real work: a CMS/CAdES
 // signature is read on .NET's SignedCms (SBCMSMessage.cs); CRLs (TElCertificateRevocationList) and OCSP responses
 // are read and their signatures checked with BouncyCastle; TElHTTPOCSPClient asks a responder over HTTP. Members that
-// no job of this issue runs through (CAdES upgrade beyond -T, SBDC distributed signing, the ASN.1 path
+// the code names but none of its jobs runs through (CAdES upgrade beyond -T, SBDC distributed signing, the ASN.1 path
 // processor, RSA hash signing) throw NotSupportedException("not in the SecureBlackbox stand-in").
 // No licensing: nothing here checks a key; the runtime key the code sets is only stored (TSBControlBase).
 using System;
