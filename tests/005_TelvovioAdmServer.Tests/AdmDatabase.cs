@@ -11,8 +11,8 @@ namespace Telvovio.Adm.Server.Tests
     /// <summary>A SQLite database with the schema "vas" attached, made from the site's core.sql and adm.sql.</summary>
     public sealed class AdmDatabase : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "m16db_" + Guid.NewGuid().ToString("N") + ".sqlite");
-        private readonly string m_vas = Path.Combine(Path.GetTempPath(), "m16vas_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "adm-db-" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_vas = Path.Combine(Path.GetTempPath(), "adm-vas-" + Guid.NewGuid().ToString("N") + ".sqlite");
         public readonly GDatabase Db;
 
         public AdmDatabase()

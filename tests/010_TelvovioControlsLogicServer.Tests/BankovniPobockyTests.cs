@@ -20,8 +20,8 @@ namespace Telvovio.ControlsLogic.Server.Tests
     /// <summary>Code-list readers of 010 on a SQLite database whose schema "vas" is an attached file.</summary>
     public class BankovniPobockyTests : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "h16db_" + Guid.NewGuid().ToString("N") + ".sqlite");
-        private readonly string m_vas = Path.Combine(Path.GetTempPath(), "h16vas_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "pobocky-db-" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_vas = Path.Combine(Path.GetTempPath(), "pobocky-vas-" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly GDatabase m_db;
 
         public BankovniPobockyTests()

@@ -21,8 +21,8 @@ namespace Telvovio.ControlsLogic.Server.Tests
     /// client's filters applied in memory (027 GAppLogic.ApplyClientFilter), then CondDbDisconnect.</summary>
     public class ClientFilterTests : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "h3db_" + Guid.NewGuid().ToString("N") + ".sqlite");
-        private readonly string m_vas = Path.Combine(Path.GetTempPath(), "h3vas_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "clientfilter-db-" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_vas = Path.Combine(Path.GetTempPath(), "clientfilter-vas-" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly GDatabase m_db;
 
         public ClientFilterTests()

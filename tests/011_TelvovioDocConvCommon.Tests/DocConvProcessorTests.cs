@@ -13,7 +13,7 @@ namespace Telvovio.DocConv.Common.Tests
     // which Mono keeps in files under MONO_REGISTRY_PATH (set before any key is opened).
     public partial class DocConvProcessorTests
     {
-        static readonly string Root = Path.Combine(Path.GetTempPath(), "d23-dks-" + Guid.NewGuid().ToString("N"));
+        static readonly string Root = Path.Combine(Path.GetTempPath(), "docconv-" + Guid.NewGuid().ToString("N"));
 
         static DocConvProcessorTests()
         {

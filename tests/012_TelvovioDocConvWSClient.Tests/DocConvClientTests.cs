@@ -19,7 +19,7 @@ namespace Telvovio.DocConv.WSClient.Tests
     // name, and runs the service's loop (GDocConvMain.RunOneFile with 011's GTestDocConvExecutor) on each request.
     public partial class DocConvClientTests : IDisposable
     {
-        static readonly string Root = Path.Combine(Path.GetTempPath(), "j23-dkscl-" + Guid.NewGuid().ToString("N"));
+        static readonly string Root = Path.Combine(Path.GetTempPath(), "docconv-client-" + Guid.NewGuid().ToString("N"));
         const string Ns = "http://tempuri.org/";
         readonly HttpListener listener = new HttpListener();
         readonly string url;

@@ -25,7 +25,7 @@ namespace Telvovio.Eko.Server.Tests
     /// set, on a SQLite database made from the site's db/eko.sql.</summary>
     public class EkoBooksTests : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "eko17_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "eko-books-" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly GDatabase m_db;
         private readonly GServerContext m_context;
         private readonly GSessionInfo m_session = new GSessionInfo { IxsRef = (GString)"0000SR00000B", IxsFun = (GString)"0000SF00000F" };

@@ -18,7 +18,7 @@ namespace Telvovio.Ele.Server.Tests
     /// </summary>
     public class EleStorageTests : IDisposable
     {
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), "p19ele_" + Guid.NewGuid().ToString("N"));
+        private readonly string m_dir = Path.Combine(Path.GetTempPath(), "eleserver-storage-" + Guid.NewGuid().ToString("N"));
         private readonly ModuleSession m_session = new ModuleSession("ele.sql");
         private readonly GDatabase m_db;
         private readonly GServerContext m_context;

@@ -17,7 +17,7 @@ namespace Telvovio.Ele.Server.Tests
 	/// </summary>
 	public class HashCheckTests : IDisposable
 	{
-		private readonly string m_dir = Path.Combine(Path.GetTempPath(), "s18ele_" + Guid.NewGuid().ToString("N"));
+		private readonly string m_dir = Path.Combine(Path.GetTempPath(), "eleserver-hashcheck-" + Guid.NewGuid().ToString("N"));
 
 		public void Dispose() => Directory.Delete(m_dir, true);
 

@@ -17,7 +17,7 @@ namespace Telvovio.Gdt.Server.Tests
         [Fact]
         public void PhasesOfTheLicencesItemsValidTodayForTheVersionAreAllowed_OthersAreNot()
         {
-            string file = Path.Combine(Path.GetTempPath(), "j18gdt_" + Guid.NewGuid().ToString("N") + ".sqlite");
+            string file = Path.Combine(Path.GetTempPath(), "gdt-jobs-" + Guid.NewGuid().ToString("N") + ".sqlite");
             GDatabase vas = Connect(file + ".vas");   // the "vas" schema, attached beside the database on connect
             foreach (string sql in new[] {
                 "CREATE TABLE gdecfaz (faze VARCHAR(8), faze_txt VARCHAR(60), faze_typ INTEGER)",

@@ -83,7 +83,7 @@ namespace Telvovio.ApplicationServer.Tests
     /// </summary>
     public sealed class GDispatchSite : IDisposable
     {
-        private readonly string m_Site = Path.Combine(Path.GetTempPath(), "c4-site-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Site = Path.Combine(Path.GetTempPath(), "appserver-dispatch-site-" + Guid.NewGuid().ToString("N"));
         private readonly HttpListener m_Listener = new HttpListener();
         private readonly GSiteBridge m_Bridge;
         public readonly string Url;

@@ -37,7 +37,7 @@ namespace Telvovio.ApplicationServer.Tests
 
     public class GServiceCatalogTests : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "h3cat_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "service-catalog-" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly GDatabase m_db;
 
         public GServiceCatalogTests()

@@ -18,7 +18,7 @@ namespace Telvovio.ApplicationServer.Tests
     [Collection("SystemConfiguration")]
     public class LoginSessionTests : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "i27login_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "login-session-" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly string m_profile = "I27LOG" + Guid.NewGuid().ToString("N").Substring(0, 8);
         private string RegistryKeyName => "SOFTWARE\\WOW6432Node\\Telvovio\\GINIS\\SHARED\\SET_" + m_profile;
 

@@ -40,7 +40,7 @@ namespace Telvovio.ApplicationServer.Tests
 
     public class ProcedureWrapperTests : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "h12sp_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "procedure-wrapper-" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly GDatabase m_db;
 
         public ProcedureWrapperTests()

@@ -37,7 +37,7 @@ namespace Telvovio.ApplicationServer.Tests
     [Collection("SystemConfiguration")]
     public class ServerContextTests : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "c1ctx_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "server-context-" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly string m_profile = "C1CTX" + Guid.NewGuid().ToString("N").Substring(0, 8);
         private string RegistryKeyName => "SOFTWARE\\WOW6432Node\\Telvovio\\GINIS\\SHARED\\SET_" + m_profile;
 

@@ -41,7 +41,7 @@ namespace Telvovio.ApplicationServer.Tests
     /// </summary>
     public class ServerLogicDatabaseTests : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "h12db_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "serverlogic-db-" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly GDatabase m_db;
 
         public ServerLogicDatabaseTests()

@@ -16,7 +16,7 @@ namespace Telvovio.ApplicationServer.Tests
     /// </summary>
     public partial class SqlBuilderTests : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "h4sql_" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "sqlbuilder-" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly GDatabase m_db;
 
         public SqlBuilderTests()

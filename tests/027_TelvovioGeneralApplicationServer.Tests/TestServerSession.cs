@@ -13,8 +13,8 @@ namespace Telvovio.ApplicationServer.Tests
     /// </summary>
     internal sealed class TestServerSession : IDisposable
     {
-        private readonly string m_file = Path.Combine(Path.GetTempPath(), "c6srv_" + Guid.NewGuid().ToString("N") + ".sqlite");
-        public readonly string ProcessId = "c6-" + Guid.NewGuid().ToString("N");
+        private readonly string m_file = Path.Combine(Path.GetTempPath(), "server-session-" + Guid.NewGuid().ToString("N") + ".sqlite");
+        public readonly string ProcessId = "process-" + Guid.NewGuid().ToString("N");
         public readonly GDatabase Db;
         public readonly GServerContext Context;
 

@@ -11,7 +11,7 @@ namespace Telvovio.ApplicationServer.Tests
     [Collection("SystemConfiguration")]
     public class VaultChainTests : IDisposable
     {
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), "c5vault_" + Guid.NewGuid().ToString("N"));
+        private readonly string m_dir = Path.Combine(Path.GetTempPath(), "vault-" + Guid.NewGuid().ToString("N"));
 
         public VaultChainTests()
         {
@@ -67,7 +67,7 @@ namespace Telvovio.ApplicationServer.Tests
     [Collection("SystemConfiguration")]
     public class FileTokenStorageTests : IDisposable
     {
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), "c5tokens_" + Guid.NewGuid().ToString("N"));
+        private readonly string m_dir = Path.Combine(Path.GetTempPath(), "token-storage-" + Guid.NewGuid().ToString("N"));
         private readonly IOAuthTokenStorage m_storage;
 
         public FileTokenStorageTests()

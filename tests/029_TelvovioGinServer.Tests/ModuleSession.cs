@@ -14,7 +14,7 @@ namespace Telvovio.ModuleTests
 	/// </summary>
 	internal sealed class ModuleSession : IDisposable
 	{
-		private readonly string m_file = Path.Combine(Path.GetTempPath(), "g29_" + Guid.NewGuid().ToString("N") + ".sqlite");
+		private readonly string m_file = Path.Combine(Path.GetTempPath(), "gin-module-" + Guid.NewGuid().ToString("N") + ".sqlite");
 		public readonly GDatabase Db;
 		public readonly GServerContext Context;
 

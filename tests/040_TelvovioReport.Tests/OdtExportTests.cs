@@ -12,7 +12,7 @@ namespace Telvovio.Report.Tests
     // becomes <name><suffix>.csv (and .xml/.json/.html as asked), the internal file stays only when asked.
     public class OdtExportTests : IDisposable
     {
-        readonly string m_root = Path.Combine(Path.GetTempPath(), "d23-odt-" + Guid.NewGuid().ToString("N"));
+        readonly string m_root = Path.Combine(Path.GetTempPath(), "odt-export-" + Guid.NewGuid().ToString("N"));
 
         public OdtExportTests()
         {

@@ -58,7 +58,7 @@ namespace Telvovio.Security.Service.Tests
                 Url = "http://127.0.0.1:" + port,
                 Login = "remsig",
                 Password = new GStringBasedPasswordSecret("heslo"),
-                SealUser = "urad22",
+                SealUser = "urad",
                 SealPassword = new GStringBasedPasswordSecret(sealPassword),
                 TimeoutMs = 30000
             }, null);
@@ -91,13 +91,13 @@ namespace Telvovio.Security.Service.Tests
 
             int port = StandInProcess.FreePort();
             string standIn = Path.Combine(Path.GetDirectoryName(typeof(RemSigTests).Assembly.Location), "RemSigStandIn.exe");
-            using (Process remsig = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user remsig --password heslo --seal-password pin22 --key-password pwd --seal urad22={pfx}")
+            using (Process remsig = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" --port {port} --user remsig --password heslo --seal-password seal-pin --key-password pwd --seal urad={pfx}")
                 { UseShellExecute = false, RedirectStandardOutput = true }))
             {
                 try
                 {
                     Assert.StartsWith("RemSig on", remsig.StandardOutput.ReadLine());
-                    GCertificateInfoDTO seal = Assert.Single(Client(port, "pin22").GetSealCertificates("urad22"));
+                    GCertificateInfoDTO seal = Assert.Single(Client(port, "seal-pin").GetSealCertificates("urad"));
                     Assert.Equal(thumbprint, seal.Thumbprint, true);
                     Assert.True(seal.IsRemsigSeal);
 
@@ -110,8 +110,8 @@ namespace Telvovio.Security.Service.Tests
                         SgnHash = GHashAlgEnum.SHA256,
                         SgnWebServiceTimeout = 30
                     };
-                    Client(port, "pin22").SignFile(config, out string extension, out byte[] signature, out byte[] timestamp);
-                    Assert.Equal("urad22 1 SHA256withRSA", remsig.StandardOutput.ReadLine());
+                    Client(port, "seal-pin").SignFile(config, out string extension, out byte[] signature, out byte[] timestamp);
+                    Assert.Equal("urad 1 SHA256withRSA", remsig.StandardOutput.ReadLine());
 
                     SignedCms cms = new SignedCms(new ContentInfo(data), true);
                     cms.Decode(signature);
@@ -122,7 +122,7 @@ namespace Telvovio.Security.Service.Tests
                     Exception refused = Assert.ThrowsAny<Exception>(() => Client(port, "jiny").SignFile(config, out extension, out signature, out timestamp));
                     Assert.Equal(29500159, Code(refused));
                     Assert.Contains("403", refused.ToString());
-                    Assert.Equal(29500136, Assert.IsType<GException>(Assert.ThrowsAny<Exception>(() => Client(port, "pin22").GetSealCertificates("nikdo"))).Code);
+                    Assert.Equal(29500136, Assert.IsType<GException>(Assert.ThrowsAny<Exception>(() => Client(port, "seal-pin").GetSealCertificates("nikdo"))).Code);
                 }
                 finally
                 {

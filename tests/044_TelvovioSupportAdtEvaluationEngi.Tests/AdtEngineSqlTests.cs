@@ -19,7 +19,7 @@ namespace Telvovio.Support.AdtEvaluationEngine.Tests
 		[Fact]
 		public void DbCommandRunsSqlOnTheEnginesDatabaseAndRefusesBadSql()
 		{
-			string file = Path.Combine(Path.GetTempPath(), "j23adt_" + Guid.NewGuid().ToString("N") + ".sqlite");
+			string file = Path.Combine(Path.GetTempPath(), "adt-sql-" + Guid.NewGuid().ToString("N") + ".sqlite");
 			GDBSetup setup = new GDBSetup();
 			setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, file, "", false);
 			GDatabase db = new GDatabase(setup);

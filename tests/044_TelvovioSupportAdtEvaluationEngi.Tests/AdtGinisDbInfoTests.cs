@@ -17,7 +17,7 @@ namespace Telvovio.Support.AdtEvaluationEngine.Tests
 		[Fact]
 		public void DbInfoReadsGinscfdAndFallsBackForAnInvalidRevision_ANullTestDateReadsNull()
 		{
-			string file = Path.Combine(Path.GetTempPath(), "adt16b_" + Guid.NewGuid().ToString("N") + ".sqlite");
+			string file = Path.Combine(Path.GetTempPath(), "adt-dbinfo-" + Guid.NewGuid().ToString("N") + ".sqlite");
 			string ints = "verze_db, sub_verze_db, revize_adz, typ_inst, priz_archiv, priz_blob, stav_db, priz_adm, s_eko, s_ssl, s_reg, priz_d, kultura, priz_multikult, priz_azure, priz_unicode, idle_ping";
 			string texts = "gin_typ_inst, edi, servername, db_name, mail_adl, tel_adl, pozn_adl, mail_chyby, tel_chyby, pozn_chyby";
 			GDatabase vas = Connect(file + ".vas");   // the "vas" schema, attached beside the database on connect

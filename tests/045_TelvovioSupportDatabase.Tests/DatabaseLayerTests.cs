@@ -20,7 +20,7 @@ namespace Telvovio.Support.Database.Tests
 
 		public DatabaseLayerTests()
 		{
-			m_file = Path.Combine(Path.GetTempPath(), "h6db_" + Guid.NewGuid().ToString("N") + ".sqlite");
+			m_file = Path.Combine(Path.GetTempPath(), "database-layer-" + Guid.NewGuid().ToString("N") + ".sqlite");
 			m_db = Open();
 			m_db.SQL.ExecuteDdl("CREATE TABLE ginsref (ixs_ref TEXT PRIMARY KEY, login_name TEXT, stav INTEGER)");
 			m_db.DbCommandQm(2, "INSERT INTO ginsref VALUES (?, ?, ?)", new IGDbType[] { new GString("A1"), new GString("novak"), new GInt32(1) });

@@ -12,7 +12,7 @@ namespace Telvovio.Support.Dms.Tests
     // in one temporary folder.
     public class FileSystemDmsTests : IDisposable
     {
-        readonly string m_root = Path.Combine(Path.GetTempPath(), "d23-dms-" + Guid.NewGuid().ToString("N"));
+        readonly string m_root = Path.Combine(Path.GetTempPath(), "filesystem-dms-" + Guid.NewGuid().ToString("N"));
 
         public FileSystemDmsTests()
         {

@@ -17,7 +17,7 @@ namespace Telvovio.Support.EvaluationEngine.Tests
 		[Fact]
 		public void NextIdentifierComesFromTheTablesCounterForTheLicence_AndANameThatIsNoTableIsRefused()
 		{
-			string file = Path.Combine(Path.GetTempPath(), "j18pid_" + Guid.NewGuid().ToString("N") + ".sqlite");
+			string file = Path.Combine(Path.GetTempPath(), "evaluation-jobs-" + Guid.NewGuid().ToString("N") + ".sqlite");
 			GDatabase vas = Connect(file + ".vas");   // the "vas" schema, attached beside the database on connect
 			vas.SQL.Execute("CREATE TABLE ginslok (lic VARCHAR(4) NOT NULL PRIMARY KEY, nazev VARCHAR(100), rezim SMALLINT, aktivita SMALLINT)", new IGDbType[0]);
 			vas.SQL.Execute("CREATE TABLE wflrcau (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12))", new IGDbType[0]);

@@ -35,7 +35,7 @@ namespace Telvovio.Support.EvaluationEngine.Tests
 		[Fact]
 		public void SqlCommandsOfScriptRunOnSqliteWithBoundVariables()
 		{
-			string file = Path.Combine(Path.GetTempPath(), "h7adt_" + Guid.NewGuid().ToString("N") + ".sqlite");
+			string file = Path.Combine(Path.GetTempPath(), "script-engine-" + Guid.NewGuid().ToString("N") + ".sqlite");
 			GDBSetup setup = new GDBSetup();
 			setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, file, "", false);
 			GDatabase db = new GDatabase(setup);

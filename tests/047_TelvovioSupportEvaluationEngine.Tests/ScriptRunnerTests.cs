@@ -24,7 +24,7 @@ namespace Telvovio.Support.EvaluationEngine.Tests
 
 		public ScriptRunnerTests()
 		{
-			m_file = Path.Combine(Path.GetTempPath(), "h5adt_" + Guid.NewGuid().ToString("N") + ".sqlite");
+			m_file = Path.Combine(Path.GetTempPath(), "script-runner-" + Guid.NewGuid().ToString("N") + ".sqlite");
 			GDBSetup setup = new GDBSetup();
 			setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, m_file, "", false);
 			m_db = new GDatabase(setup);

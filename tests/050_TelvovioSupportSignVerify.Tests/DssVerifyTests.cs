@@ -17,7 +17,7 @@ namespace Telvovio.Support.SignVerify.Tests
         [Fact]
         public void DssVerify_UntrustedSignerInvalid_SignedFileValid_ChangedFileInvalid_ReportWithoutLocalSignatureNotTaken()
         {
-            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=DSS signer dss18");
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=DSS signer test");
             byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
             byte[] p7m = SignCades(cert, data);
             int port = StandInProcess.FreePort();

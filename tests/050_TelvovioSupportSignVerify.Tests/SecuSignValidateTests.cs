@@ -31,7 +31,7 @@ namespace Telvovio.Support.SignVerify.Tests
         [Fact]
         public void SecuSignValidate_UntrustedSignerIndeterminate_SignedFileValid_ChangedFileInvalid_NoServiceRefused()
         {
-            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=STA signer dss18");
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=STA signer test");
             byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
             byte[] p7m = SignCades(cert, data);
             int port = StandInProcess.FreePort();

@@ -37,7 +37,7 @@ namespace Telvovio.Support.SignVerify.Tests
         [Fact]
         public void SignedFile_Verifies_ChangedFileFails_UnknownTypeRefused()
         {
-            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Signer sig7");
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Verified signer test");
             byte[] data = Encoding.UTF8.GetBytes("Smlouva o dílo č. 22");
             byte[] p7m = SignCades(cert, data);
 
@@ -57,7 +57,7 @@ namespace Telvovio.Support.SignVerify.Tests
         [Fact]
         public void SignedPdf_PAdESVerifies_ChangedPdfFails()
         {
-            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=PDF signer sig7");
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Verified PDF signer test");
             PdfDocumentBuilder builder = new PdfDocumentBuilder();
             builder.AddPage(PageSize.A4).AddText("Smlouva c. 22", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
             GSignCreateConfig config = new GSignCreateConfig(DateTime.UtcNow, false, cert.Thumbprint) { SignatureType = SignatureType.PAdEStoPDF, LtvAdditionType = GLtvAdditionType.NoLtv };

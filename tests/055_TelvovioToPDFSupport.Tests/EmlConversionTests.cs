@@ -10,7 +10,7 @@ namespace Telvovio.ToPDF.Support.Tests
     // GemBox route (GGemBoxPdf.ToPdf: EML -> HTML -> PDF).
     public class EmlConversionTests : IDisposable
     {
-        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "gcv8eml-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "eml-conversion-" + Guid.NewGuid().ToString("N"));
 
         public EmlConversionTests()
         {

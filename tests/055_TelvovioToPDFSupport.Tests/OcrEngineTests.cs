@@ -11,7 +11,7 @@ namespace Telvovio.ToPDF.Support.Tests
     // machine without the engine.
     public class OcrEngineTests
     {
-        private static readonly string EngineDir = Path.Combine(Path.GetTempPath(), "ocr16-no-engine");
+        private static readonly string EngineDir = Path.Combine(Path.GetTempPath(), "ocr-no-engine");
 
         [Fact]
         public void EnginePool_WithoutEngine_Refused_UnsupportedVersionRefused()

@@ -11,7 +11,7 @@ namespace Telvovio.ToPDF.Support.Tests
     // PDF/A validation (055 GPdfValidator.CheckPdfAValidity) by the header check and the engine's PDF/A verifier.
     public class PdfValidatorTests : IDisposable
     {
-        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "sig7pdf-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "pdf-validator-" + Guid.NewGuid().ToString("N"));
 
         public PdfValidatorTests()
         {

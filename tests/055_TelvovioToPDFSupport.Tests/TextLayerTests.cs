@@ -11,7 +11,7 @@ namespace Telvovio.ToPDF.Support.Tests
     // The text layer of a PDF (GPdfCommon.HasTextLayer/GetTextLayer), as 057's contracts register asks before publishing.
     public class TextLayerTests : IDisposable
     {
-        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "pdf14txt-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "pdf-textlayer-" + Guid.NewGuid().ToString("N"));
 
         public TextLayerTests()
         {

@@ -11,7 +11,7 @@ namespace Telvovio.WinForms.Controls.Tests
         [Fact]
         public void ProfileColourFromTheRegistryPaintsTheFormButNotItsTextBoxes()
         {
-            string profile = "h9test" + System.Guid.NewGuid().ToString("N");
+            string profile = "dbcolor-test-" + System.Guid.NewGuid().ToString("N");
             string path = "SOFTWARE\\Telvovio\\GINIS\\SHARED\\SET_" + profile;
             using (var key = Registry.CurrentUser.CreateSubKey(path))
                 key.SetValue("db_color", (0x30 << 16 | 0x20 << 8 | 0x10).ToString()); // red in the lowest byte

@@ -9,7 +9,7 @@ namespace Telvovio.App.Server.Tests
 {
     public class OAuthApgRuntimeTests : IDisposable
     {
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), "c5oauth_" + Guid.NewGuid().ToString("N"));
+        private readonly string m_dir = Path.Combine(Path.GetTempPath(), "oauth-apg-" + Guid.NewGuid().ToString("N"));
         private readonly IGOAuthRuntime m_runtime;
 
         public OAuthApgRuntimeTests()

@@ -17,7 +17,7 @@ namespace Telvovio.Pdu.Server.Tests
 	[Collection("NLog")]
 	public class DeletionJobTests : IDisposable
 	{
-		private readonly string m_dir = Path.Combine(Path.GetTempPath(), "s18del_" + Guid.NewGuid().ToString("N"));
+		private readonly string m_dir = Path.Combine(Path.GetTempPath(), "pdu-deletion-" + Guid.NewGuid().ToString("N"));
 
 		public void Dispose() => Directory.Delete(m_dir, true);
 

@@ -17,7 +17,7 @@ namespace Telvovio.Pdu.Server.Tests
 	[Collection("NLog")]
 	public class JobTests : IDisposable
 	{
-		private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "j18psp_" + Guid.NewGuid().ToString("N"));
+		private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "pdu-jobs-" + Guid.NewGuid().ToString("N"));
 
 		public void Dispose() => Directory.Delete(m_Dir, true);
 

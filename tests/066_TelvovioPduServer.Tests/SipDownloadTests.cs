@@ -28,7 +28,7 @@ namespace Telvovio.Pdu.Server.Tests
 			string IGSystemConfiguration.GetSystemParameter(string name, string defaultValue) => name == "Vaults" ? Vaults : defaultValue;
 		}
 
-		private readonly string m_Root = Path.Combine(Path.GetTempPath(), "g66ftp_" + Guid.NewGuid().ToString("N"));
+		private readonly string m_Root = Path.Combine(Path.GetTempPath(), "sip-ftp-" + Guid.NewGuid().ToString("N"));
 		private readonly ModuleSession m_Session = new ModuleSession();
 		private readonly Process m_Ftp;
 		private readonly int m_Port;

@@ -371,7 +371,7 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_IcaRemoteSealPades_IncrementalUpdateCmsOverByteRange_NonPdfRefused()
         {
-            X509Certificate2 seal = IcaSeal("CN=Seal r18p", "tajne", out byte[] activationFile);
+            X509Certificate2 seal = IcaSeal("CN=Seal pin", "tajne", out byte[] activationFile);
             PdfDocumentBuilder builder = new PdfDocumentBuilder();
             builder.AddPage(PageSize.A4).AddText("Rozhodnuti c. 18", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
             byte[] pdf = builder.Build();
@@ -407,7 +407,7 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_IcaRemoteSealXades_EnvelopedSignatureOfTheSealVerifies_ChangedDocumentFails()
         {
-            X509Certificate2 seal = IcaSeal("CN=Seal r18x", "tajne", out byte[] activationFile);
+            X509Certificate2 seal = IcaSeal("CN=Seal xml", "tajne", out byte[] activationFile);
             byte[] xml = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<dokument xmlns=\"urn:telvovio:test\">\n  <vec>Žádost</vec>\n</dokument>");
             GSignCreateConfig config = IcaConfig(seal, SignatureType.XAdES, "zadost.xml", xml, activationFile);
 
