@@ -371,7 +371,7 @@ namespace Telvovio.Support.Sign.Tests
         [Fact]
         public void SignFile_IcaRemoteSealPades_IncrementalUpdateCmsOverByteRange_NonPdfRefused()
         {
-            X509Certificate2 seal = IcaSeal("CN=Seal pin", "tajne", out byte[] activationFile);
+            X509Certificate2 seal = IcaSeal("CN=Seal pdf", "tajne", out byte[] activationFile);
             PdfDocumentBuilder builder = new PdfDocumentBuilder();
             builder.AddPage(PageSize.A4).AddText("Rozhodnuti c. 18", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
             byte[] pdf = builder.Build();
