@@ -173,7 +173,11 @@ namespace Telvovio.Adm.Client
             
       public void CopyFrom(GReaderAdeDdpstpp from)
       {
-         Data = from.Data;
+         Data = new GDdpstppDto();
+         Data.typ_phl = from.Data.typ_phl;
+         Data.nazev = from.Data.nazev;
+         Data.aktivita = from.Data.aktivita;
+         m_bDataValid = from.m_bDataValid;
       }
       #region key
       public bool SetValidData(GString typ_phl, GString nazev, GInt16 aktivita)
