@@ -223,7 +223,12 @@ namespace Telvovio.Adm.Client
         /// </summary>
         public void CopyFrom(GReaderAdeSrvstzd from)
         {
-            Data = from.Data;
+            Data = new Interface.GSrvstzdDto();
+            Data.id_tzd = from.Data.id_tzd;
+            Data.nazev = from.Data.nazev;
+            Data.zkratka = from.Data.zkratka;
+            Data.poznamka = from.Data.poznamka;
+            Data.aktivita = from.Data.aktivita;
         }
 
 
