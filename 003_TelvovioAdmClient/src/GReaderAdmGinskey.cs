@@ -220,7 +220,10 @@ namespace Telvovio.Adm.Client
 		/// <param name="from">Zdrojový klient.</param>
 		public void CopyFrom(GReaderAdmGinskey from)
 		{
-			Data = from.Data;
+			Data = new GGinskeyDto();
+			Data.acckey = from.Data.acckey;
+			Data.nazev = from.Data.nazev;
+			Data.aktivita = from.Data.aktivita;
 		}
 
 		/// <summary>
