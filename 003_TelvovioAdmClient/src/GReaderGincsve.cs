@@ -275,7 +275,10 @@ public class GReaderGincsve
   /// <param name='from'>Ten, ze ktereho se zapisuji hodnoty</param>
   public void CopyFrom (GReaderGincsve from)
     {
-    Data = from.Data;
+    GGincsveDto src = from.Data;
+    Data = new GGincsveDto();
+    Data.svetadil = src.svetadil;
+    Data.svetadil_txt = src.svetadil_txt;
     }
 
   /// <summary>
