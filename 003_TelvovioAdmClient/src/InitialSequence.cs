@@ -39,9 +39,9 @@ namespace Telvovio.Adm.Client
                 // pokud je již hodnota vybrána a správná, pokraèuje se dalším krokem
                 var info = context.UserProcess.UserMenu;
                 var x2 = info.Infos.Find(info2 => info2 != null && info2.Id == CONTEXT_PARAMETER_KEY);
-                // The menu info is added only once per user process, so re-running this step with
-                // the same ico skips the subject lookup and the database reload.
-                if (x2 == null)
+                // The menu info is replaced only when it records a different ico, so re-running this
+                // step with the same ico skips the subject lookup and the database reload.
+                if (x2 == null || x2.Parameters == null || !x2.Parameters.ContainsKey(CONTEXT_PARAMETER_KEY) || x2.Parameters[CONTEXT_PARAMETER_KEY] != ico)
                 {
                     var options = GetPovoleneInterniSubjekty(GUserProcess.Current);
                     var subject = options.Where(subject2 => subject2 != null && subject2.ico == ico).FirstOrDefault();
@@ -53,10 +53,12 @@ namespace Telvovio.Adm.Client
 
                     // The menu value joins ico and name and is cut to 30 characters, so a long
                     // name is truncated in the menu.
-                    info.Infos.Add(new GUserMenuInfo() { Id = CONTEXT_PARAMETER_KEY, Title = GResources.GetResourceText(ThisAssembly, 23920023, true), Value = ((string)(subject.ico + (GString)" " + subject.nazev)).Left(30)});
+                    if (x2 != null)
+                        info.Infos.Remove(x2);
+                    info.Infos.Add(new GUserMenuInfo() { Id = CONTEXT_PARAMETER_KEY, Title = GResources.GetResourceText(ThisAssembly, 23920023, true), Value = ((string)(subject.ico + (GString)" " + subject.nazev)).Left(30), Parameters = new Dictionary<string, string>() { { CONTEXT_PARAMETER_KEY, ico } } });
 
                     // pokud povolil více interních subjektù pak po kliknutí na value jde vybrat ostatní
-                    if (options.Count > 1)
+                    if (options.Count > 1 && !info.Actions.Any(action => action != null && action.Id == CONTEXT_PARAMETER_KEY))
                         info.Actions.Add(new GUserMenuAction() { Id = CONTEXT_PARAMETER_KEY, Title = GResources.GetResourceText(ThisAssembly, 23920017, true), Parameters = new Dictionary<string, string>() { { CONTEXT_PARAMETER_KEY, CHANGE_VALUE } } });
 
                     // kvùli zmìnì keys, aby se pøešlo na správnou databázi (Interní subjekt)
