@@ -222,8 +222,8 @@ namespace Telvovio.Adm.Interface
 		}
 		/// <summary>
 		/// Meta is assigned only by the protected constructor that takes a GGinccsuDto. Instances
-		/// built through the public constructors leave it at its default, and ToString reads it
-		/// without a check.
+		/// built through the public constructors leave it at its default, and ToString then falls
+		/// back to the base text.
 		/// </summary>
 		public GGinccsuDto Meta;
 		/// <summary>
@@ -673,9 +673,10 @@ namespace Telvovio.Adm.Interface
 		}
 		/// <summary>
 		/// Returns the description stored in Meta when the type was initialized, not a fresh
-		/// lookup. It depends on Meta having been set by the protected constructor.
+		/// lookup. Without Meta, as for instances not built by the protected constructor, it
+		/// returns the base text.
 		/// </summary>
-		public override string ToString() => (string)Meta.stat_csu_txt;
+		public override string ToString() => Meta == null ? base.ToString() : (string)Meta.stat_csu_txt;
 		/// <summary>
 		/// Passes meta.stat_csu to the base as the value, so an instance's value is always the
 		/// national code and never the internal stat. The whole GGinccsuDto is kept in Meta for the
