@@ -572,14 +572,14 @@ namespace Telvovio.Adm.Server
                         if (item.Key != "zmenu_prov" && item.Key != "dat_zmena" && item.Key != "zmenu_prov_txt")
                         {
                             if ((new GString(item.Value.ToString().Trim())
-                                != new GString((origItem.GetValueOrDefault(item.Key)).ToString().Trim())
+                                != new GString(((origItem.GetValueOrDefault(item.Key))?.ToString() ?? "").Trim())
                                     )
                                 )
                             {
                                 items.Add(new GTransactionProtocolItem((GString)(item.Key + "_old")
                                     , (GString)(namesClone[item.Key] + " [" + GResources.GetResourceText(33000302)
-                                        + "]"), (GString)(origItem.GetValueOrDefault(item.Key)).ToString()
-                                    , GetValueTxt((origItem.GetValueOrDefault(item.Key))), GetGincdat(item.Value)
+                                        + "]"), (GString)((origItem.GetValueOrDefault(item.Key))?.ToString() ?? "")
+                                    , GetValueTxt((origItem.GetValueOrDefault(item.Key)) ?? new GString("")), GetGincdat(item.Value)
                                   ));
                                 items.Add(new GTransactionProtocolItem((GString)(item.Key + "_new")
                                           , (GString)namesClone[item.Key], (GString)item.Value.ToString()
