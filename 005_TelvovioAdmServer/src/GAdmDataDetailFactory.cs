@@ -825,6 +825,7 @@ namespace Telvovio.Adm.Server
                         theIndex = oo.Key;
                         var oneDetail = oo.Value;
                         _detail_name = oneDetail.detail_name;
+                        oneDetail.request_context.ixs_aus = ixs_aus;
                         var odpoved1 = SaveDataDetailInternal(oneDetail);
                         response.list_detail_response.Add(theIndex, odpoved1);
 
@@ -1382,8 +1383,8 @@ namespace Telvovio.Adm.Server
             GSslvroj objekt = new GSslvroj();
 
             // A request keyed by anything other than exactly one sxs field defaults subrada to 1.
-            // Existing values are replaced by Set.
-            if (a_pozadavek.detail_pk_fields.Count() != 1 || !a_pozadavek.detail_pk_fields.ContainsKey("sxs"))
+            // A subrada already in the key is kept.
+            if ((a_pozadavek.detail_pk_fields.Count() != 1 || !a_pozadavek.detail_pk_fields.ContainsKey("sxs")) && !a_pozadavek.detail_pk_fields.ContainsKey("subrada"))
                 a_pozadavek.detail_pk_fields.Set("subrada", (short)1);
 
             objekt.DbLoad(a_pozadavek.detail_pk_fields);
@@ -1405,7 +1406,7 @@ namespace Telvovio.Adm.Server
 
             GSslvrsu objekt = new GSslvrsu();
 
-            if (a_pozadavek.detail_pk_fields.Count() != 1 || !a_pozadavek.detail_pk_fields.ContainsKey("sxs"))
+            if ((a_pozadavek.detail_pk_fields.Count() != 1 || !a_pozadavek.detail_pk_fields.ContainsKey("sxs")) && !a_pozadavek.detail_pk_fields.ContainsKey("subrada"))
                 a_pozadavek.detail_pk_fields.Set("subrada", (short)1);
 
             objekt.DbLoad(a_pozadavek.detail_pk_fields);
@@ -2352,16 +2353,23 @@ namespace Telvovio.Adm.Server
                 vyhledat.DbLoad();
 
                 // The client field that holds the value depends on the parameter's type. For an
-                // on/off parameter, config_text is copied into both config and config_txt, whether
-                // or not the parameter is numeric. A parameter of any other type throws
-                // GNotImplementedException.
+                // on/off parameter, config_num (for a numeric parameter) or config_text is copied
+                // into both config and config_txt; a password placeholder keeps the stored value.
+                // A parameter of any other type throws GNotImplementedException.
                 if (vyhledat.typ_par == (short)GTypeHodnotyParamEnum.OffON)
                 {
                     if (vyhledat.priz_num == 1)
                     {
                         IGDbType config_text;
+                        IGDbType config_num;
 
-                        if (a_pozadavek.detail_data.TryGetValue("config_text", out config_text))
+                        if (a_pozadavek.detail_data.TryGetValue("config_num", out config_num))
+                        {
+                            string config_num_text = config_num.DbValue?.ToString();
+                            a_pozadavek.detail_data.Set("config", config_num_text);
+                            a_pozadavek.detail_data.Set("config_txt", config_num_text);
+                        }
+                        else if (a_pozadavek.detail_data.TryGetValue("config_text", out config_text))
                         {
                             a_pozadavek.detail_data.Set("config", config_text);
                             a_pozadavek.detail_data.Set("config_txt", config_text);
@@ -2371,7 +2379,8 @@ namespace Telvovio.Adm.Server
                     {
                         IGDbType config_text;
 
-                        if (a_pozadavek.detail_data.TryGetValue("config_text", out config_text))
+                        if (a_pozadavek.detail_data.TryGetValue("config_text", out config_text)
+                            && !(vyhledat.priz_passwd == 1 && (config_text.DbValue as string) == GAdmDataDetailFactory.EmptyPassword))
                         {
                             a_pozadavek.detail_data.Set("config", config_text);
                             a_pozadavek.detail_data.Set("config_txt", config_text);
