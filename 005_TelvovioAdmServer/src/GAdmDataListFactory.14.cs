@@ -419,7 +419,7 @@ namespace Telvovio.Adm.Server
                            ginszmp.nazev_rf zmenu_prov_txt
                      FROM vas.ginssbu ginssbu 
                      LEFT JOIN vas.ginsbud ginsbud ON ginssbu.ico = ginsbud.ico AND ginssbu.budova_kod = ginsbud.budova_kod
-                     LEFT JOIN vas.ginszmp ginszmp ON ginsbud.zmenu_prov = ginszmp.ixs_zmp";
+                     LEFT JOIN vas.ginszmp ginszmp ON ginssbu.zmenu_prov = ginszmp.ixs_zmp";
             GWhereBuilder l_where = new GWhereBuilder();
             foreach (IGFilter<TFilterId> l_filter in a_pozadavek.list_filters)
             {
