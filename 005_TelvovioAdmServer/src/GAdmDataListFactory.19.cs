@@ -252,11 +252,11 @@ UNION
                 if (GResourceManager.Override is not null)
                 {
                     // Configured entries are matched against the registered map by the configured
-                    // key.
-                    if (GResourceId.RealAssemblyShortcuts.ContainsKey(kp.Key))
+                    // shortcut.
+                    if (GResourceId.RealAssemblyShortcuts.ContainsKey(kp.Value))
                     {
                         xdata.Add("used", "YES");
-                        xdata.Add("version", GResourceId.RealAssemblyShortcuts[kp.Key].GetName().Version.ToString());
+                        xdata.Add("version", GResourceId.RealAssemblyShortcuts[kp.Value].GetName().Version.ToString());
                     }
                     else
                     {
@@ -442,7 +442,7 @@ UNION
             var captions = new Dictionary<string, string>
             {
                 { "ixs_tre", "IdStrediskaUzlu" },
-                { "Atribut_IdIsuHlavni_Externi", "Atribut_IdIsuHlavni_Externi" },
+                { "Atribut_IdStrediskaUzlu_Externi", "Atribut_IdStrediskaUzlu_Externi" },
                 { "Aktivita", "Aktivita" },
                 { "nazev", "Nazev" },
                 { "zkratka", "Zkratka" },
