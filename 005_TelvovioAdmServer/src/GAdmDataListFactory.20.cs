@@ -290,7 +290,7 @@ namespace Telvovio.Adm.Server
 			var captions = new Dictionary<string, string>
 							{
 								{ "ixs_tre",				"IdStrediskaUzlu" },
-								{ "Atribut_IdIsuHlavni_Externi",	"Atribut_IdIsuHlavni_Externi" },
+								{ "Atribut_IdStrediskaUzlu_Externi",	"Atribut_IdStrediskaUzlu_Externi" },
 								{ "Aktivita", 			"Aktivita" },
 								{ "nazev",				"Nazev" },
 								{ "zkratka",				"Zkratka" },
