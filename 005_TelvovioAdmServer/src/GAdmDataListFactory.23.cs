@@ -44,10 +44,9 @@ namespace Telvovio.Adm.Server
 
                         if (item.ContainsKey("ixs_gdt"))
                         {
-                            // Only the package side is trimmed. The row's value is used as
-                            // ToString() returns it, so trailing spaces on the row side prevent a
-                            // match.
-                            var gdzItems = balikyGdz.Where(balikyGdzItem => balikyGdzItem.ixs_gdt.Trim() == (GString)item["ixs_gdt"].ToString()).ToArray();
+                            // Both the package side and the row's value are trimmed before
+                            // comparing.
+                            var gdzItems = balikyGdz.Where(balikyGdzItem => balikyGdzItem.ixs_gdt.Trim() == (GString)item["ixs_gdt"].ToString().Trim()).ToArray();
 
                             // When several packages share the id, the first one in the list
                             // supplies every field.
