@@ -432,18 +432,20 @@ namespace Telvovio.Adm.Server
                     // because nothing is written into them.
                     if (l_ginsgdtKey != null)
                     {
-                        // Each row with a non-null ixs_gdt gets the values of the first loaded
-                        // ginsgdt record only; there is no match on the row's own ixs_gdt key.
-                        // When ginsgdt returns no rows, indexing [0] throws as soon as a list row
-                        // has a key.
-                        ll["nazev"] = l_balikyGdz[0].nazev;
-                        ll["popis"] = l_balikyGdz[0].popis;
-                        ll["priz_public"] = l_balikyGdz[0].priz_public;
-                        ll["priz_log_db"] = l_balikyGdz[0].priz_log_db;
-                        ll["verze_db"] = l_balikyGdz[0].verze_db;
-                        ll["sub_verze_db"] = l_balikyGdz[0].sub_verze_db;
-                        ll["typ_gdt_txt"] = l_balikyGdz[0].typ_gdt_txt;
-                        ll["priorita_gdt_txt"] = l_balikyGdz[0].priorita_gdt_txt;
+                        // Each row with a non-null ixs_gdt gets the values of the ginsgdt record
+                        // matching the row's own ixs_gdt key; rows without a match are left as they are.
+                        var l_gdt = l_balikyGdz.FirstOrDefault(g => Convert.ToString(g.ixs_gdt) == Convert.ToString(l_ginsgdtKey));
+                        if (l_gdt != null)
+                        {
+                            ll["nazev"] = l_gdt.nazev;
+                            ll["popis"] = l_gdt.popis;
+                            ll["priz_public"] = l_gdt.priz_public;
+                            ll["priz_log_db"] = l_gdt.priz_log_db;
+                            ll["verze_db"] = l_gdt.verze_db;
+                            ll["sub_verze_db"] = l_gdt.sub_verze_db;
+                            ll["typ_gdt_txt"] = l_gdt.typ_gdt_txt;
+                            ll["priorita_gdt_txt"] = l_gdt.priorita_gdt_txt;
+                        }
                     }
                 });
             }
@@ -591,14 +593,14 @@ namespace Telvovio.Adm.Server
             {
                 // Ordinal-culture string comparison from string.Compare. The sort runs before
                 // filtering, so the filtered result stays in agenda order.
-                return string.Compare(x["agenda"].ToString(), y["agenda"].ToString());
+                return string.Compare(x["agenda"]?.ToString(), y["agenda"]?.ToString());
             });
 
             if (agendaFilter != "")
             {
                 // Exact string match against the filter value. An agenda of "" never matches
                 // because an empty filter skips this step.
-                data.list_data = data.list_data.Where(o => o["agenda"].ToString() == agendaFilter).ToList();
+                data.list_data = data.list_data.Where(o => o["agenda"]?.ToString() == agendaFilter).ToList();
             }
 
             return data;
