@@ -174,7 +174,7 @@ namespace Telvovio.Adm.Server
             // GTraProUdalostFilterEnum.
             if (a_pozadavek.onlyMetadata == false && a_pozadavek.onlyCount == false)
             {
-                LogToTransakcniProtokol(a_pozadavek.list_filters.ToArray() as GFilter<GTraProUdalostFilterEnum>[]);
+                LogToTransakcniProtokol(a_pozadavek.list_filters.ToArray() as GFilter<GTraProUdalostFilterEnum>[] ?? Array.Empty<GFilter<GTraProUdalostFilterEnum>>());
             }
 
             m_dl = this.MakeDataListFromSqlSelect(m_sql_select, m_sql_where.WhereValues, a_pozadavek);
