@@ -162,7 +162,8 @@ namespace Telvovio.Adm.Server
         wflscer.ixs_cer				ixs_cer,
         wflvcer.ixs             	ixs,
         wflvcer.lic             	lic,
-        wflvcer.por_zast        	por_zast
+        wflvcer.por_zast        	por_zast,
+        wflvcer.aktivita        	aktivita
    FROM vas.wflscer 		wflscer
    INNER JOIN vas.wflvcer   wflvcer ON wflscer.ixs_cer = wflvcer.ixs_cer
 ";
