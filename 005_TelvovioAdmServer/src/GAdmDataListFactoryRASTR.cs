@@ -25,6 +25,7 @@ namespace Telvovio.Adm.Server
             // row with no matching ginsobj entry shows '.....' as nazev_subj instead of an empty
             // cell.
             string ls_sql_select = "SELECT TOP 20 \r\n         ginhobj.sxs                sxs, \r\n\t\t ginhobj.typ_obj            typ_obj, \r\n\t\t ginhobj.por_cislo          por_cislo, \r\n\t\t ginhobj.dat_zmena          dat_zmena, \r\n\t\t ( SELECT typ_obj_txt FROM vas.gincobj gincobj WHERE gincobj.typ_obj = ginhobj.typ_obj ) typ_obj_txt,\r\n\t\t NVL( ( SELECT ginsobj.nazev FROM vas.ginsobj ginsobj WHERE ginsobj.typ_obj = ginhobj.typ_obj AND ginsobj.sxs = ginhobj.sxs ), '.....' ) nazev_subj\r\n  FROM   vas.ginhobj ginhobj\r\n  INNER JOIN vas.ginszmp ginszmp ON ginhobj.zmenu_prov = ginszmp.ixs_zmp\r\n"
+                                        + "WHERE ginhobj.sxs = :a_sxs\r\n   AND ginhobj.typ_obj = :a_typ_obj\r\n   AND ginhobj.dat_zmena BETWEEN :a_dat_od AND :a_dat_do\r\n"
                                         + $"ORDER BY {ls_order_by}\r\n  ";
             string? ls_sxs = null;
             int? li_typ_obj = null;
@@ -285,7 +286,7 @@ namespace Telvovio.Adm.Server
 
             Dictionary<string, string> ldn_change_captions = new Dictionary<string, string>();
             ldt_result.SetCaptions(ldn_change_captions, a_pozadavek.list_name, "ginsusr");
-            ldt_result.list_description.list_pk_fields.Add("sslden");
+            ldt_result.list_description.list_pk_fields.Add("ixs_usr");
             SetBaseType(ldt_result.list_description.list_fields, "dat_od", GFieldBaseTypeEnum.Date);
             SetBaseType(ldt_result.list_description.list_fields, "dat_do", GFieldBaseTypeEnum.Date);
 
@@ -383,7 +384,7 @@ namespace Telvovio.Adm.Server
             ldt_result.list_description.list_name = a_pozadavek.list_name;
             ldt_result.list_description.typ_obj = (Int16)GGincobjEnumShort.Ginsins;
             ldt_result.list_description.data_right = Make_DataAccessRight(ldt_result.list_description.typ_obj);
-            ldt_result.list_description.detail_name = "detail_ginsusr_full";
+            ldt_result.list_description.detail_name = "detail_ginsins_full";
             ldt_result.list_description.list_caption = this.GetResourceText(21300200);
 
             AddComputeField(ldt_result, "aktivita", "Aktivita", TypeCode.String, TransformationDbEnumShortToXml,
