@@ -322,7 +322,7 @@ namespace Telvovio.Adm.Server
 
 			// Access rights for this list are taken from the object type set here, so this value
 			// decides who may see these rows.
-			vystup.list_description.typ_obj = (short)GGincobjEnumShort.Sslvtys;
+			vystup.list_description.typ_obj = (short)GGincobjEnumShort.Sslsumi;
 			vystup.list_description.data_right = Make_DataAccessRight( vystup.list_description.typ_obj );
 
 			vystup.list_description.list_name = a_pozadavek.list_name;
@@ -385,7 +385,7 @@ namespace Telvovio.Adm.Server
 			vystup.list_description.list_name = a_pozadavek.list_name;
 
 			// The rights and object type set here govern who may use this picker.
-			vystup.list_description.typ_obj = (short)GGincobjEnumShort.Ginstre;
+			vystup.list_description.typ_obj = (short)GGincobjEnumShort.Ginspod;
 			vystup.list_description.data_right = Make_DataAccessRight( vystup.list_description.typ_obj );
 			vystup.list_description.detail_name = "detail_ginspod_full";
 			vystup.list_description.list_caption = this.GetResourceText( 21300212 );
