@@ -265,13 +265,13 @@ srvspla.nazev as ixp_den_txt,
                     {
                         // The first row for a given ixs_ose wins; later rows with the same key are
                         // skipped, so Add never throws on duplicate codes.
-                        if (!element_ose_txt.ContainsKey(item.ixs_ose))
+                        if (!element_ose_txt.ContainsKey(item.ixs_ose.Trim()))
                         {
-                            element_ose_txt.Add(item.ixs_ose, item.nazev);
+                            element_ose_txt.Add(item.ixs_ose.Trim(), item.nazev);
                         }
-                        if (!element_ose_aktivita.ContainsKey(item.ixs_ose))
+                        if (!element_ose_aktivita.ContainsKey(item.ixs_ose.Trim()))
                         {
-                            element_ose_aktivita.Add(item.ixs_ose, item.aktivita);
+                            element_ose_aktivita.Add(item.ixs_ose.Trim(), item.aktivita);
                         }
                     });
 
