@@ -495,7 +495,7 @@ LEFT JOIN vas.ginszmp ginszmp ON sslsumi.zmenu_prov = ginszmp.ixs_zmp
                        (SELECT MAX(poradi) FROM vas.ginsvau) max_poradi
                  FROM vas.ginsvau ginsvau
                  LEFT JOIN vas.gincvau ON ginsvau.typ_vau = gincvau.typ_vau
-                 LEFT JOIN vas.ginsoap ON ginsvau.ixs_oap = ginsoap.nazev
+                 LEFT JOIN vas.ginsoap ON ginsvau.ixs_oap = ginsoap.ixs_oap
                  LEFT JOIN vas.ginszmp ON ginsvau.zmenu_prov = ginszmp.ixs_zmp
                   ";
             string sqlSelect = fields;
