@@ -148,8 +148,8 @@ namespace Telvovio.Adm.Server
             var fieldsCaption = new Dictionary<string, string>();
             dataList.SetCaptions(fieldsCaption, a_pozadavek.list_name, "ginslic");
 
-            // The key field named here is druh_zas, which is not among the columns selected above.
-            dataList.list_description.list_pk_fields.Add("druh_zas");      
+            // The key field named here is lic, which is among the columns selected above.
+            dataList.list_description.list_pk_fields.Add("lic");      
 
             return dataList;
         }
