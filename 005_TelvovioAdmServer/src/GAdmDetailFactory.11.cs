@@ -197,9 +197,9 @@ namespace Telvovio.Adm.Server
       var main_detail = new GGinvovk();
       GDetailResponse<TDtoResp, TDtoReq> detail_response = MakeDetailResponse(a_pozadavek, main_detail);
         
-      // The object is given the current ICO before the rights check below, which then tests
-      // against that ICO.
-      main_detail.ico = GpcIco;
+      // A new object is given the current ICO before the rights check below; an existing one
+      // keeps its own ICO.
+      if (a_pozadavek.priz_new) main_detail.ico = GpcIco;
 
       
       if(detail_response.detail_full_data is GAdmVlastnostObecnyObjektReadDto aa){
