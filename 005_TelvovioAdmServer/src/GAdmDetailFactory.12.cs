@@ -209,14 +209,11 @@ namespace Telvovio.Adm.Server
             MainDto = dto;
             MainDto.SetValues(a_pozadavek.detail_data);
             var reqFull = a_pozadavek.detail_full_data as IGDtoForSave;
-            // Only new records are saved; an edit of an existing member falls through to the
-            // success response without writing anything.
-            if (reqFull != null
-                    && reqFull.NewRecord.HasValue()
-                    && reqFull.NewRecord == true)
+            // New records and edits of existing members are both written by DbSave.
+            if (reqFull != null)
             {
-                // This repeats the outer condition, so inside the block only the existence test
-                // decides; saves of existing records never reach DbSave in this method.
+                // A new record whose key already exists is rejected before saving; edits skip
+                // the existence check.
                 if (reqFull.NewRecord.HasValue()
                     && reqFull.NewRecord == true
                     && dto.DbTestExists())
