@@ -214,9 +214,9 @@ namespace Telvovio.Adm.Server
 						a_pozadavek.detail_data.Set<GDateTime>("dat_exp", GDateTime.Null);
 					}
 					GString login;
-					// The password is written only when change_passwd is 10; any other value
+					// The password is written only when change_passwd is 1; any other value
 					// leaves passwd out of detail_data, so the stored password is kept.
-					if(priv_dto.change_passwd == 10) {
+					if(priv_dto.change_passwd == 1) {
 						if(priv_dto.zpusob_ulozeni_hesla == (short) 10) { //systemova DB
 							a_pozadavek.detail_data.Set("passwd", "");
 						} else if(priv_dto.zpusob_ulozeni_hesla == (short) 20) { //heslo na siti
