@@ -358,10 +358,9 @@ namespace Telvovio.Adm.Server
             var lcd_dto = a_pozadavek.detail_full_data as GAdmSpousteciUdalostDto;
             if (lcd_dto != null)
             {
-                // The identifier is stored under the key sent by the client DTO, not the key on
-                // the saved entity, so a new record with an empty DTO key is not linked to the key
-                // DbSave assigned.
-                lc_ginsspu.SetExterniIdentifikace(lcd_dto.externi_identifikace, lcd_dto.ixs_spu);
+                // The identifier is stored under the key on the saved entity, so a new record is
+                // linked to the key DbSave assigned.
+                lc_ginsspu.SetExterniIdentifikace(lcd_dto.externi_identifikace, lc_ginsspu.ixs_spu);
             }
 
             return GetSaveDetailSuccessResponse(Make_detail_ginsspu_full, a_pozadavek, MainDto.GetPkValues());
