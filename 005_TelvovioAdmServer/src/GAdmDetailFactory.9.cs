@@ -493,7 +493,7 @@ namespace Telvovio.Adm.Server
         private GDetailResponse<TDtoResp, TDtoReq> Make_detail_wflvtra_full(GDetailRequest<TDtoReq> a_pozadavek)
         {
             GWflvtra l_wflvtra = new GWflvtra();
-            GDetailResponse<TDtoResp, TDtoReq> l_vysledek = MakeDetailResponse(a_pozadavek, l_wflvtra, new List<string>() { "ixs_tra_txt", "ixs_typ" });
+            GDetailResponse<TDtoResp, TDtoReq> l_vysledek = MakeDetailResponse(a_pozadavek, l_wflvtra, new List<string>() { "ixs_tra_txt", "ixs_typ_txt" });
             // Access to the route detail follows the rights of the Wflstra object.
             l_vysledek.data_right = Make_DataAccessRight(GGincobjEnumShort.Wflstra.Value);
 
