@@ -61,11 +61,11 @@ namespace Telvovio.Adm.Server
             else
             {
                 // For a new record, spis_pl is locked when MakeDetailResponse has prefilled it.
-                // With no prefilled plan, ixs_tre is locked as well.
+                // With no prefilled plan, ixs_tre and spis_pl stay editable.
                 if (dbDetail.spis_pl.HasValue())
                     response.SetFieldsReadOnly(true, "spis_pl");
                 else
-                    response.SetFieldsReadOnly(true, "ixs_tre,spis_pl");
+                    response.SetFieldsReadOnly(false, "ixs_tre,spis_pl");
             }
 
             return response;
