@@ -308,7 +308,8 @@ namespace Telvovio.Adm.Server
       // key must be at least seven characters long. When it matches, the start period key is
       // forced to "000000" before the detail is built, so the record is looked up with that fixed
       // start period.
-      if (a_pozadavek.detail_pk_fields[GEkodsesDto.Fc.IxsOse].DbValue.ToString().Substring(4, 3) == "AEK")
+      string l_ixs_ose = a_pozadavek.detail_pk_fields.GetValueOrDefault(GEkodsesDto.Fc.IxsOse)?.DbValue?.ToString();
+      if (l_ixs_ose != null && l_ixs_ose.Length >= 7 && l_ixs_ose.Substring(4, 3) == "AEK")
       {
         priz_ucetni_identifikace = true;
         // This has to happen before MakeDetailResponse, because that call reads the key fields
