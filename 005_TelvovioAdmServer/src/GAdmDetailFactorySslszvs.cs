@@ -142,7 +142,7 @@ namespace Telvovio.Adm.Server
 
                     // This note comparison is overwritten by the IsDataChanged result below
                     // whenever the key exists, so only that check decides for existing units.
-                    if (l_poc_ulozenych.ContainsKey(l_strediska.ixs_tre) && l_poc_ulozenych[l_strediska.ixs_tre].poznamka.Trim() == l_strediska.poznamka.Trim())
+                    if (l_poc_ulozenych.ContainsKey(l_strediska.ixs_tre) && (l_poc_ulozenych[l_strediska.ixs_tre].poznamka ?? string.Empty).Trim() == (l_strediska.poznamka ?? string.Empty).Trim())
                     {
                         l_priznak_ulozeni = false;
                     }
