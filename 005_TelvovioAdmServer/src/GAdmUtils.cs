@@ -57,12 +57,12 @@ namespace Telvovio.Adm.Server
             if (!ixs.IsNullOrEmpty)
             {
                 if (database.DbSelectCount(33000234, "SELECT COUNT(ixs_pro) FROM vas.ginspro WHERE priz_vir = :priz_vir AND ixs_pro = :ixs_pro",
-                        new { priz_vir = ixs, ixs_pro = 0 }) > 0)
+                        new { priz_vir = 0, ixs_pro = ixs }) > 0)
                 {
                     return new GInt16(0);
                 }
                 if (database.DbSelectCount(33000235, "SELECT COUNT(ixs_stv) FROM vas.ginsstv WHERE priz_vir = :priz_vir AND ixs_stv = :ixs_stv",
-                        new { priz_vir = ixs, ixs_stv = 0 }) > 0)
+                        new { priz_vir = 0, ixs_stv = ixs }) > 0)
                 {
                     return new GInt16(10);
                 }
