@@ -215,7 +215,7 @@ namespace Telvovio.Adm.Server
 			{
 				if (a_value is GString)
 				{
-					this.bu_txt = (GString)a_value;
+					this._bu_txt = (GString)a_value;
 					v_done = true;
 				}
 			}
