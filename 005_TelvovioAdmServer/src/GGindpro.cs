@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
@@ -150,12 +151,12 @@ namespace Telvovio.Adm.Server
 			// The changer is taken from the current server session, not from the incoming data.
 			zmenu_prov = ServerContext.GetSessionInfo().IxsZmp;
 
-            // Both linked records must resolve. An empty key makes its lookup return null, and
-            // reading kod from it would then fail.
+            // kod is built only when both linked records resolve. An empty or unknown key makes
+            // its lookup return null, and the existence validators then report it.
             var ginsstv = GetGinsstv();
             var gindpro = GetGinspro();
             // Example: ginspro.kod "P01" and ginsstv.kod "ST" give kod "P01_ST".
-            kod = string.Format("{0}_{1}", gindpro.kod, ginsstv.kod);
+            if (gindpro != null && ginsstv != null) kod = string.Format("{0}_{1}", gindpro.kod, ginsstv.kod);
 		}
 		public override void CheckValue(bool a_insert)
 		{
@@ -186,7 +187,7 @@ namespace Telvovio.Adm.Server
 
 				// The first row found is used. The key column is matched for equality, so at most
 				// one row is expected.
-				return FillDto<GGinsproDto>(sqlAll, cmdWhere)[0];
+				return FillDto<GGinsproDto>(sqlAll, cmdWhere).FirstOrDefault();
 			}
 			return null;
 		}
@@ -200,7 +201,7 @@ namespace Telvovio.Adm.Server
 
 				string sqlAll = "SELECT ginsstv.* FROM vas.ginsstv ginsstv WHERE ";
 
-				return FillDto<GGinsstvDto>(sqlAll, cmdWhere)[0];
+				return FillDto<GGinsstvDto>(sqlAll, cmdWhere).FirstOrDefault();
 			}
 			return null;
 		}
