@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
@@ -144,7 +145,8 @@ namespace Telvovio.Adm.Server
             var ginsvla = GetGinsvla();
             // kod is the two parent codes joined by an underscore. For example, ginsstv.kod "AB"
             // and ginsvla.kod "12" give "AB_12". The column is CHAR(13).
-            kod = string.Format("{0}_{1}", ginsstv.kod, ginsvla.kod);
+            if (ginsstv != null && ginsvla != null)
+                kod = string.Format("{0}_{1}", ginsstv.kod, ginsvla.kod);
         }
 
         /// <summary>
@@ -196,7 +198,7 @@ namespace Telvovio.Adm.Server
             var obj = FillDto<GGinsvlaDto>("SELECT ginsvla.* FROM vas.ginsvla ginsvla WHERE ", where);
             // Only the first row of the result is used. ixs_vla alone identifies a ginsvla row by
             // the lookup key.
-            return obj[0];
+            return obj.FirstOrDefault();
         }
 
         public GGinsstvDto GetGinsstv()
@@ -208,7 +210,7 @@ namespace Telvovio.Adm.Server
             where.Add("ginsstv.ixs_stv", OperatorEnum.Equals, ixs_stv);
 
             var obj = FillDto<GGinsstvDto>("SELECT ginsstv.* FROM vas.ginsstv ginsstv WHERE ", where);
-            return obj[0];
+            return obj.FirstOrDefault();
         }
 
         #endregion
