@@ -141,13 +141,13 @@ namespace Telvovio.Adm.Server
 
       if (a_var_name == "mistnost_nazev" && a_value is GString)
       {
-        mistnost_nazev = (GString) a_value;
+        _mistnost_nazev = (GString) a_value;
         isSet = true;
       }
 
       if (a_var_name == "acckey_txt" && a_value is GString)
       {
-        acckey_txt = (GString) a_value;
+        _acckey_txt = (GString) a_value;
         isSet = true;
       }
 
