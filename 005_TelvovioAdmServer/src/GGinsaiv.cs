@@ -220,7 +220,7 @@ namespace Telvovio.Adm.Server
 					// false lets the caller treat it as a table column instead.
 					if (a_value is GString)
 					{
-						aiv_poskyt_txt = (GString)a_value;
+						_aiv_poskyt_txt = (GString)a_value;
 						return true;
 					}
 					break;
@@ -299,7 +299,7 @@ namespace Telvovio.Adm.Server
 				if ( this.Database.DbSelectCount( 33000567,
 					@"SELECT COUNT(ixs_aiv) FROM vas.ginsaiv WHERE aiv_poskyt = :aiv_poskyt AND aktivita = :aktivita"
 				  ,
-					new { aiv_poskyt = 10, aktivita = 100 } ) > 1 )
+					new { aiv_poskyt = this.aiv_poskyt, aktivita = this.aktivita } ) > 0 )
 				{
 					throw new GNonFatalException( 33000568, 33000146 );
 				}
