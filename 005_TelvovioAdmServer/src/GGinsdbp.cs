@@ -266,10 +266,10 @@ namespace Telvovio.Adm.Server
             }
 
             // Only one profile may have auto_inst = 1. The query counts other profiles already
-            // flagged and excludes this one by name. The parameter object always passes 1, so the
-            // check runs even when this profile's own auto_inst is 0, and saving then fails while
-            // another profile holds the flag.
-            if (this.Database.DbSelectCount(33050065, "SELECT COUNT(*) FROM vas.ginsdbp WHERE NOT dbprofil = :dbprofil AND auto_inst = :auto_inst", new { dbprofil, auto_inst = 1 }) > 0)
+            // flagged and excludes this one by name. The check runs only when this profile itself
+            // has auto_inst = 1.
+            if (auto_inst.HasValue() && (short)auto_inst == 1 &&
+                this.Database.DbSelectCount(33050065, "SELECT COUNT(*) FROM vas.ginsdbp WHERE NOT dbprofil = :dbprofil AND auto_inst = :auto_inst", new { dbprofil, auto_inst = 1 }) > 0)
             {
                 throw new GNonFatalException(33050066, 33050024);
             }
