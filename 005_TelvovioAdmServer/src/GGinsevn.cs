@@ -426,9 +426,9 @@ namespace Telvovio.Adm.Server
 			// DbSaveNewEventByDataListDiff cannot carry another event's number into the insert.
 			ClearValues(this.PkColumns);
 			
-			// dat_evn is checked against null, not with HasValue, so a non-null object holding a
-			// null value is kept as it is.
-			if (dat_evn == null) { dat_evn = new GDateTimeCurrent();}
+			// dat_evn is filled with the current date when it is null or an object holding no
+			// value.
+			if (dat_evn == null || !dat_evn.HasValue()) { dat_evn = new GDateTimeCurrent();}
 			if (!ktg_evn.HasValue()) { ktg_evn = 0;}
 			if (!typ_evn.HasValue()) { typ_evn = 0;}
 			if (!iud_por_od.HasValue()) { iud_por_od = new GInt32((int?)null);}
