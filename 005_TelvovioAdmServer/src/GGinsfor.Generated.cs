@@ -171,13 +171,13 @@ namespace Telvovio.Adm.Server
     }
 
     /// <summary>
-    /// Runs on both insert and update, so every save gets a new form code, change stamp and
-    /// changing user. The a_insert flag is not read here.
+    /// Runs on both insert and update, so every save gets a new change stamp and changing user.
+    /// A new form code is drawn only on insert; an update keeps the stored code.
     /// </summary>
     public override void SetComputeValue(bool a_insert)
     {
       //kod formuláře 
-      this.kod_form = GetFormNumber();
+      this.kod_form = a_insert ? GetFormNumber() : this.ginsfor_orig.kod_form;
 
       //dat_zmena
       this.dat_zmena = new GDateTimeCurrent();
