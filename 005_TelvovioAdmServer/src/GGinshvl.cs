@@ -134,9 +134,15 @@ namespace Telvovio.Adm.Server
             this.dat_zmena = new GDateTimeCurrent();
             this.zmenu_prov = this.ServerContext.GetSessionInfo().IxsZmp;
 
-            // A null, empty or whitespace-only hovla_txt2 clears hovla_txt to an empty string,
-            // replacing any value the caller sent, including the single space set as a default on
-            // insert.
+            // A hovla_txt2 that was not sent leaves hovla_txt as it is.
+            if (object.ReferenceEquals(this.hovla_txt2, null))
+            {
+                return;
+            }
+
+            // A null-valued, empty or whitespace-only hovla_txt2 clears hovla_txt to an empty
+            // string, replacing any value the caller sent, including the single space set as a
+            // default on insert.
             if (this.hovla_txt2.IsNullOrEmptyOrWhiteSpaceValue())
             {
                 this.hovla_txt = "";
