@@ -422,9 +422,9 @@ namespace Telvovio.Adm.Server
             #region validator rule
 
             ValidationRules.Add("ixs_esu", ValidatorActionAccess, typ_obj);
-            // The two system placeholder identifiers, undetermined and unassigned, are protected
-            // from change through this rule.
-            ValidationRules.Add("ixs_esu", ValidatorIxsNotSystemProtected, GGincobjEnumShort.Ginspod.IxsNeurceno, GGincobjEnumShort.Ginspod.IxsNezarazeno);
+            // The system placeholder identifier, undetermined, is protected from change through
+            // this rule.
+            ValidationRules.Add("ixs_esu", ValidatorIxsNotSystemProtected, GGincobjEnumShort.Ginsisu.IxsNeurceno);
             ValidationRules.Add("ixs_esu", ValidatorIxsIsInDb, "ginsesu", "ixs_esu");
             ValidationRules.Add("nazev", ValidatorNotNullOrEmpty);
             ValidationRules.Add("obec", ValidatorNotNullOrEmpty);
