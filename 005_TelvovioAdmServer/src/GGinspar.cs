@@ -55,6 +55,9 @@ namespace Telvovio.Adm.Server
       private GInt16 _odpoved;
       private GString _gin_typ_inst;
 
+      // Pravidlo existence subjektu pro úroveň 70 se přidává až v CheckValue, a to jen jednou.
+      private bool _pravidlo_ext_pridano;
+
       // Pomocné vstupní parametry, které slouží k dotazu v databázi
       private string _ciselnik_select;
       private string _ciselnik_sloupec1;
@@ -94,13 +97,13 @@ namespace Telvovio.Adm.Server
       public GInt16 zpusob_ulozeni_hesla
       {
          get => _zpusob_ulozeni_hesla;
-         set => SetValue("_zpusob_ulozeni_hesla", value);
+         set => SetValue("zpusob_ulozeni_hesla", value);
       }
 
       public GString config_long
       {
          get => _config_long;
-         set => SetValue("_config_long", value);
+         set => SetValue("config_long", value);
       }
 
 
@@ -186,8 +189,8 @@ namespace Telvovio.Adm.Server
             ValidationRules.Add("subj_cfg", ValidatorIxsIsInDb, GGincobjEnumShort.Gincfaz.STabName, "faze");
          }
 
-         // Level 70 can be set only through the DTO, never by the constructor, so this rule
-         // applies to data loaded with that level.
+         // Level 70 can be set only through the DTO, never by the constructor, so CheckValue
+         // adds this rule once the level is known.
          if (ginspar.uroven_cfg == 70)
          {
             ValidationRules.Add("subj_cfg", ValidatorIxsIsInDb, GGincobjEnumShort.Intsext.STabName, "ixs_ext");
@@ -592,6 +595,12 @@ namespace Telvovio.Adm.Server
       /// <exception cref="GNotImplementedException">Programátorská chyba - metoda není implementována.</exception>
       public override void CheckValue(bool a_insert)
       {
+
+         if (ginspar.uroven_cfg == 70 && !_pravidlo_ext_pridano)
+         {
+            ValidationRules.Add("subj_cfg", ValidatorIxsIsInDb, GGincobjEnumShort.Intsext.STabName, "ixs_ext");
+            _pravidlo_ext_pridano = true;
+         }
 
          TryValidate(a_insert);
          ValidationRules.Validate(a_insert, ginspar.ToGDbTypeDictionary());
