@@ -21,13 +21,13 @@ namespace Telvovio.Adm.Server
 		public GBoolean empty_podpis
 		{
 			get { return _empty_podpis; }
-			set { base.SetValue("_empty_podpis", value); }
+			set { base.SetValue("empty_podpis", value); }
 		}
 		
 		public GString ixs_ref_txt
 		{
 			get { return _ixs_ref_txt; }
-			set { base.SetValue("_ixs_ref_txt", value); }
+			set { base.SetValue("ixs_ref_txt", value); }
 		}
 		
 
@@ -271,7 +271,7 @@ namespace Telvovio.Adm.Server
 		/// </summary>
 		public GString GetIcoIxsRef() {
 		   // This stays an empty string when ixs_ref is null or empty or no row matches.
-		   string ico_result = "";
+		   GString ico_result = new GString("");
 		    if (!ixs_ref.IsNullOrEmpty) {
                 Sql.DbSelect(33000790, "SELECT ico FROM vas.ginsref WHERE ixs_ref = :ixs_ref", new { this.ixs_ref },
                     new { ico_result });
