@@ -88,7 +88,7 @@ namespace Telvovio.Adm.Server
 			ValidationRules.Add("dat_mpd", ValidatorNotNull);
 			ValidationRules.Add("typ_usr", ValidatorNotNull);
 			ValidationRules.Add("ixs_lpc", ValidatorNotNull);
-			ValidationRules.Add("ico", ValidatorNotNull);
+			if(this.ServerContext.TestMinDbVersion(386, 2, 36)) ValidationRules.Add("ico", ValidatorNotNull);
 			ValidationRules.Add("ktg_usr", ValidatorIsInDb, "gincusr", "ktg_usr");
 			ValidationRules.Add("typ_usr", ValidatorIsInDb, "ginckus", "typ_usr");
 			ValidationRules.Add("aktivita", ValidatorIsInDb, "gincakt", "aktivita");
