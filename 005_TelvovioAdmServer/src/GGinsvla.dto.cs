@@ -376,8 +376,8 @@ public partial class GGinsvla : GAdmAppLogicDtoGen<Telvovio.Adm.Interface.GGinsv
         v_dto_dpr.ixs_stv = ixs_vla;
         // priz_pov is set through SetValueExt and is written only to gindpro.
         v_dto_dpr.priz_pov = priz_pov;
-        // This line sets v_dto_sdm, not v_dto_dpr, after v_dto_sdm has already been written.
-        if (kod.HasValue()) v_dto_sdm.kod = kod + "_" + kod;
+        // The gindpro row gets the same derived code as the gindstv row.
+        if (kod.HasValue()) v_dto_dpr.kod = kod + "_" + kod;
 
         //volej update s explicitni tabulkou
         Sql.DbUpdate(21300780, v_dto_dpr);
@@ -438,8 +438,8 @@ public partial class GGinsvla : GAdmAppLogicDtoGen<Telvovio.Adm.Interface.GGinsv
         v_dto_dpr.ixs_pro = ixs_vla;
         v_dto_dpr.ixs_stv = ixs_vla;
         v_dto_dpr.priz_pov = priz_pov;
-        // This line sets v_dto_sdm, not v_dto_dpr, after v_dto_sdm has already been inserted.
-        if (kod.HasValue()) v_dto_sdm.kod = kod + "_" + kod;
+        // The gindpro row gets the same derived code as the gindstv row.
+        if (kod.HasValue()) v_dto_dpr.kod = kod + "_" + kod;
 
         //volej insert s explicitni tabulkou
         Sql.DbInsert(21300776, v_dto_dpr);
