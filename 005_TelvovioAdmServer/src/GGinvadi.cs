@@ -41,7 +41,7 @@ namespace Telvovio.Adm.Server
 
             set
             {
-                SetValue(nameof(_ixs_fun_txt), value);
+                _ixs_fun_txt = value;
             }
         }
 
