@@ -78,13 +78,13 @@ namespace Telvovio.Adm.Server
 
     GString _ixs_su_txt = null;
     /// <summary>
-    /// The setter passes the backing field's name (_ixs_su_txt) to SetValue, not the property name.
+    /// The setter assigns the backing field directly; SetValueExt routes ixs_su_txt to this setter.
     /// SetValue only recognises ixs_su_txt and the DTO columns.
     /// </summary>
-    public GString ixs_su_txt { get { return _ixs_su_txt; } set { SetValue(nameof(_ixs_su_txt), value); } }
+    public GString ixs_su_txt { get { return _ixs_su_txt; } set { _ixs_su_txt = value; } }
 
     GString _ixs_su_pre_txt = null;
-    public GString ixs_su_pre_txt { get { return _ixs_su_pre_txt; } set { SetValue(nameof(_ixs_su_pre_txt), value); } }
+    public GString ixs_su_pre_txt { get { return _ixs_su_pre_txt; } set { _ixs_su_pre_txt = value; } }
 
     /// <summary>
     /// DbLoad()
