@@ -543,14 +543,14 @@ namespace Telvovio.Adm.Server
 		#endregion Save
 
 		/// <summary>
-		/// The new typ_ag is one more than the largest value above 32000, so a largest of 32005
+		/// The new typ_ag is one more than the largest value of 32000 or more, so a largest of 32005
 		/// gives 32006. With no such row it is 32000. The two listed keys always receive 32000.
 		/// </summary>
 		private GInt16 GetNewTypAg()
 		{
 			GInt16 new_typ_ag = new GInt16();
 			Database.DbSelect(33000102,
-				"SELECT MAX(typ_ag) AS max_typ_ag FROM vas.ginctag WHERE typ_ag > :typ_ag",
+				"SELECT MAX(typ_ag) AS max_typ_ag FROM vas.ginctag WHERE typ_ag >= :typ_ag",
 				new { typ_ag = 32000 },
 				new { max_typ_ag = new_typ_ag });
 
