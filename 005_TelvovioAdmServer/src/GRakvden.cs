@@ -86,14 +86,14 @@ namespace Telvovio.Adm.Server
         public GString ixp_den_txt
         {
             get => _ixp_den_txt;
-            set => SetValue("ixp_den_txt", value);
+            set => _ixp_den_txt = value;
         }
 
         /// <summary>UIZOBR: změna textu - lookup</summary>
         public GString ixs_fun_txt
         {
             get => _ixs_fun_txt;
-            set => SetValue("ixs_fun_txt", value);
+            set => _ixs_fun_txt = value;
         }
 
         #region Construct
