@@ -48,7 +48,7 @@ GetData(GFilter<GFilterReaderDbLogins>[] filters, bool newTransaction = false)
 
         public List<GReaderDbLoginsDto> Trans_GetData(params GFilter<GFilterReaderDbLogins>[] filters)
         {
-            GWhereBuilder where = VytvorWhere("gincpar", filters);
+            GWhereBuilder where = VytvorWhere("syslogins", filters);
 
             string SQL =
                "SELECT syslogins.name as name\r\n" +
