@@ -75,13 +75,14 @@ namespace Telvovio.Adm.Server
 
       var wb = new GWhereBuilder();
 
+      if (!filters.Any(f => f.FilterId == GFilterReaderGincpar.aktivita && f.Enabled && f.HasValue))
+        wb.Add(" gincpar.aktivita = ? ", new GInt16(100));
+
       foreach (GFilter<GFilterReaderGincpar> filter in filters)
       {
         var filterId = filter.FilterId;
         var filterIdString = filterId.ToString();
         var where = new GWhere(filter);
-
-        wb.Add(" gincpar.aktivita = ? ", new GInt16(100));
 
         switch (filterIdString)
         {
