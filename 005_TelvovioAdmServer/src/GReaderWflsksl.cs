@@ -18,7 +18,7 @@ public class GReaderWflsksl: GAppLogic, IGReaderWflsksl, Telvovio.General.Genera
         public List<GWflskslDto> Trans_GetData( params GFilter<GReaderFilterWflsksl>[] filters ) {
             var whereBuilder = new GWhereBuilder();
             var sc100 = new GInt16(100);
-            whereBuilder.Add( "((wflvksl.ixs in (?, ?) AND wflvksl.ix = ?) OR (wflvksl.ixs = ? AND ix = ?) AND wflvksl.aktivita IN (?, ? ))",
+            whereBuilder.Add( "(((wflvksl.ixs in (?, ?) AND wflvksl.ix = ?) OR (wflvksl.ixs = ? AND ix = ?)) AND wflvksl.aktivita IN (?, ? ))",
               new IGDbType[]{ new GString("0000SS00000O"), SessionInfo.IxsSu, new GString("SS"), SessionInfo.IxsFun, new GString("SF"), sc100 , new GInt16(500)} ); // pro podsystemove spravce zobrazit i centralni komb.sluzeb
             foreach (GFilter<GReaderFilterWflsksl> filter in filters) {
                 whereBuilder.Add("wflsksl." + filter.FilterId.ToString(), OperatorEnum.Equals, filter.Value);
