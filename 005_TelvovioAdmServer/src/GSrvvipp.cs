@@ -488,19 +488,19 @@ namespace Telvovio.Adm.Server
 		public GString ixs_pla_txt
 		{
 			get { return _ixs_pla_txt; }
-			set { SetValue("_ixs_pla_txt", value); }
+			set { SetValue("ixs_pla_txt", value); }
 		}
 
 		public GString ixs_tip_txt
 		{
 			get { return _ixs_tip_txt; }
-			set { SetValue("_ixs_tip_txt", value); }
+			set { SetValue("ixs_tip_txt", value); }
 		}
 
 		public GString ixs_fun_txt
 		{
 			get { return _ixs_fun_txt; }
-			set { SetValue("_ixs_fun_txt", value); }
+			set { SetValue("ixs_fun_txt", value); }
 		}
 
 		private GString _ixs_pla_txt;
