@@ -18,7 +18,7 @@ namespace Telvovio.Adm.Server
 		public GString ixp_den_txt
 		{
 			get { return _ixp_den_txt; }
-			set { SetValue("_ixp_den_txt", value); }
+			set { SetValue("ixp_den_txt", value); }
 		}
 		/// <summary>
 		/// Pomocná proměnná, která se nastaví funkcí DbLoad a slouží pro uložení hodnoty připadného komentáře z číselníku
@@ -27,7 +27,7 @@ namespace Telvovio.Adm.Server
 		public GString ixs_fun_txt
 		{
 			get { return _ixs_fun_txt; }
-			set { SetValue("_ixs_fun_txt", value); }
+			set { SetValue("ixs_fun_txt", value); }
 		}
 
 		public GSrvvrfu() : base()
