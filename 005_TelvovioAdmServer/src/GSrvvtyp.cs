@@ -21,7 +21,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                this.SetValue(nameof (_ixs_tip_txt), (IGDbType) value);
+                this.SetValue(nameof (ixs_tip_txt), (IGDbType) value);
             }
         }
 
@@ -33,7 +33,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                this.SetValue(nameof (_ixs_typ_txt), (IGDbType) value);
+                this.SetValue(nameof (ixs_typ_txt), (IGDbType) value);
             }
         }
 
