@@ -33,7 +33,7 @@ namespace Telvovio.Adm.Server
 		public GBoolean priz_default
 		{
 			get { return _priz_default; }
-			set { _change_aktivita_enabled = value; }
+			set { _priz_default = value; }
 		}
 
 		/// <summary>
@@ -163,7 +163,7 @@ namespace Telvovio.Adm.Server
 				"WHERE ixs_typ = :ixs_typ AND aktivita = 100", this.sslstyp) > 0)
 			{
 				// Any active row in wflvrpp for this type locks activity changes. The
-				// default-instance check below then overwrites this flag in both of its branches.
+				// default-instance check below can only clear this flag, never set it back.
 				_change_aktivita_enabled = false;
 			}
 			else
@@ -180,7 +180,6 @@ namespace Telvovio.Adm.Server
 			}
 			else
 			{
-				_change_aktivita_enabled = true;
 				_priz_default = false;
 			}
 			//skar rezim
