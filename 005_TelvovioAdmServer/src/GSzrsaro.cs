@@ -85,36 +85,36 @@ public class GSzrsaro : GAdmAppLogicDtoGen<GSzrsaroDto>, IGDtoControler
   public GString agenda
   {
     get { return _agenda; }
-    set { SetValue("_agenda", value); }
+    set { SetValue("agenda", value); }
   }
 
   public GString seznam_udaju
   {
     get { return _seznam_udaju; }
-    set { SetValue("_seznam_udaju", value); }
+    set { SetValue("seznam_udaju", value); }
   }
 
   public GString seznam_udaju_ros
   {
     get { return _seznam_udaju_ros; }
-    set { SetValue("_seznam_udaju_ros", value); }
+    set { SetValue("seznam_udaju_ros", value); }
   }
 
   public GString seznam_udaju_isc
   {
     get { return _seznam_udaju_isc; }
-    set { SetValue("_seznam_udaju_isc", value); }
+    set { SetValue("seznam_udaju_isc", value); }
   }
 
   public GString seznam_udaju_iseo
   {
     get { return _seznam_udaju_iseo; }
-    set { SetValue("_seznam_udaju_iseo", value); }
+    set { SetValue("seznam_udaju_iseo", value); }
   }
   public GString sezn_udaju_aiseop
   {
     get { return _sezn_udaju_aiseop; }
-    set { SetValue("_sezn_udaju_aiseop", value); }
+    set { SetValue("sezn_udaju_aiseop", value); }
   }
 
 #endregion Verejne properties
@@ -476,9 +476,15 @@ public class GSzrsaro : GAdmAppLogicDtoGen<GSzrsaroDto>, IGDtoControler
          agendova_role );
 
       // No linked agenda row returns null, so DbLoad keeps the agenda fields as they were. With
-      // several rows, only the first one returned is used.
+      // several rows, the first one not marked with aktivita 900 is used, else the first one returned.
       if( lstDto.Count <= 0 )
        return null;
+
+      foreach (GSzrsagrDto dto in lstDto)
+      {
+        if (dto.aktivita.HasValue() && (short)dto.aktivita != 900)
+          return dto;
+      }
 
       return lstDto[0];
     }
