@@ -396,8 +396,8 @@ namespace Telvovio.Adm.Server
             // update_password is set only through SetValueExt and starts at 0. While it is 0, the
             // stored pdb_crv is read back from vas.szrsisu, so a save that did not ask to change
             // the password keeps the value already in the table. On insert there is no row yet, so
-            // this yields whatever the select returns for a missing row.
-            if (update_password == 0)
+            // the supplied pdb_crv is kept.
+            if (update_password == 0 && !a_insert)
             {
                 pdb_crv = GetOldPassword();
             }
