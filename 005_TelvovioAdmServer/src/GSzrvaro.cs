@@ -256,9 +256,8 @@ namespace Telvovio.Adm.Server {
 
         public GString ixs_fun_txt {
             get => _ixs_fun_txt;
-            // The setter passes the field name "_ixs_fun_txt", which SetValueExt does not match,
-            // since it handles only "ixs_fun_txt".
-            set => SetValue(nameof(_ixs_fun_txt), value);
+            // The setter passes the property name "ixs_fun_txt", which SetValueExt handles.
+            set => SetValue(nameof(ixs_fun_txt), value);
         }
 
         #endregion
