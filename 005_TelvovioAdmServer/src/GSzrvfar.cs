@@ -172,7 +172,7 @@ namespace Telvovio.Adm.Server
         #region -- DTO EXTENSION --
 
         /// <summary>Vlastnost reprezentující název úkonu v aktuální agendě</summary>
-        public GString ixs_fun_txt { get => _ixs_fun_txt; set => base.SetValue(nameof(_ixs_fun_txt), value); }
+        public GString ixs_fun_txt { get => _ixs_fun_txt; set => base.SetValue(nameof(ixs_fun_txt), value); }
         private GString _ixs_fun_txt;
 
         #endregion
