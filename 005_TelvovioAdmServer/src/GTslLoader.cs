@@ -249,10 +249,11 @@ namespace Telvovio.Adm.Server
                 GXmlSignature sign = new GXmlSignature();
                 GSecServiceCommon.XmlSignMethodEnum SignatureMethod;
 
-                // A failed signature check is reported but does not stop processing; only the
-                // signer match decides whether services are collected, and signCert may still have
+                // A failed signature check is reported; services are collected only when the
+                // signature verified and the signer matched, and signCert may still have
                 // a value here.
-                if (!sign.Verify(docXml, signNode, out signCert, out SignatureMethod))
+                bool sign_valid = sign.Verify(docXml, signNode, out signCert, out SignatureMethod);
+                if (!sign_valid)
                 {
                     var err = $"CHYBA ZPRACOVÁNÍ ZEMĚ {a_SchemeTerritory} - Neplatný podpis XML souboru z \n  {a_url}";
                     LOG.Error(err);
@@ -286,9 +287,9 @@ namespace Telvovio.Adm.Server
                     a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, err));
                 }
 
-                // Services are read only when the signer matched, so an unverified list adds
-                // nothing to a_tsp_list.
-                if (count_signer)
+                // Services are read only when the signature verified and the signer matched, so
+                // an unverified list adds nothing to a_tsp_list.
+                if (sign_valid && count_signer)
                 {
                     var ListNodesList = docXml.SelectNodes("tsl:TrustServiceStatusList/tsl:TrustServiceProviderList/tsl:TrustServiceProvider", nsmgr);
                     foreach (XmlNode node in ListNodesList)
@@ -303,10 +304,9 @@ namespace Telvovio.Adm.Server
                                 XmlNodeList TspServicesList = node.SelectNodes("tsl:TSPServices/tsl:TSPService", nsmgr);
                                 foreach (XmlNode serv in TspServicesList)
                                 {
-                                    // One DTO is made per service, but it is added once per
-                                    // certificate, so a service with two certificates adds the
-                                    // same object twice and both entries carry the last
-                                    // certificate's bytes.
+                                    // A separate DTO is made for each certificate of the
+                                    // service, so every entry carries its own certificate's
+                                    // bytes.
                                     GTspServiceDTO new_tsp = new GTspServiceDTO();
                                     ServiceName = "";
                                     try
@@ -328,6 +328,8 @@ namespace Telvovio.Adm.Server
                                                 // Re-exporting gives DER bytes of the certificate
                                                 // alone, whatever the list embedded.
                                                 var cert_export = x509Cert2.Export(X509ContentType.Cert);
+
+                                                new_tsp = new GTspServiceDTO();
 
                                                 new_tsp.SchemeTerritory = a_SchemeTerritory;
                                                 new_tsp.TSLLocation = a_url;
