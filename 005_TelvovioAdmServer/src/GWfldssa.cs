@@ -30,7 +30,7 @@ namespace Telvovio.Adm.Server
     public GString ixs_ssa_txt
     {
       get { return _ixs_ssa_txt; }
-      set { base.SetValue("_ixs_ssa_txt", value); }
+      set { _ixs_ssa_txt = value; }
     }
     #endregion
 
@@ -269,9 +269,9 @@ namespace Telvovio.Adm.Server
     private GString DbLoadIxsSsaTxt()
     {
       GString v_txt = new GString("");
-      // Without ixs_sro the name is not read and an empty string is returned. The index name then
+      // Without ixs_ssa the name is not read and an empty string is returned. The index name then
       // begins with " x ".
-      if (!this.ixs_sro.IsNullOrEmptyOrWhiteSpaceValue())
+      if (!this.ixs_ssa.IsNullOrEmptyOrWhiteSpaceValue())
       {
         this.Sql.DbSelect(
           21300586,
