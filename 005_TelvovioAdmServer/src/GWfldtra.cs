@@ -329,7 +329,7 @@ namespace Telvovio.Adm.Server
         public GString ixs_su_pov
         {
             get { return _ixs_su_pov; }
-            set { base.SetValue("_ixs_su_pov", value); }
+            set { base.SetValue("ixs_su_pov", value); }
         }
 
         #region WFLDTRA CLASS PARENT
@@ -1010,11 +1010,11 @@ namespace Telvovio.Adm.Server
 
             if (wfldtra.por_cislo.IsNullOrEmptyOrWhiteSpaceValue())
             {
-                // The next number is the count of existing steps on this route plus one. For
-                // example, with steps 1, 2 and 3 stored, the count is 3 and the new step gets 4.
+                // The next number is the highest existing step number on this route plus one. For
+                // example, with steps 1, 2 and 4 stored, the highest is 4 and the new step gets 5.
                 // The number is taken only when por_cislo is empty, so a caller-supplied number is
                 // always kept.
-                int newPorCislo = this.Database.DbSelectCount(33000431, "SELECT COUNT(ixs_tra) FROM vas.wfldtra WHERE ixs_tra = :ixs_tra", new { ixs_tra = this.wfldtra.ixs_tra });
+                int newPorCislo = this.Database.DbSelectCount(33000431, "SELECT NVL(MAX(por_cislo), 0) FROM vas.wfldtra WHERE ixs_tra = :ixs_tra", new { ixs_tra = this.wfldtra.ixs_tra });
                 this.wfldtra.por_cislo = newPorCislo + 1;
             }
         }
