@@ -117,7 +117,7 @@ public class GWflscau : GAdmAppLogicDtoGen<GWflscauDto>, IGDtoControler
     _ixs_cau_nad_txt = new GString("");
     if (wflscau.ixs_cau_nad.IsNullOrEmpty == false)
       Sql.DbSelect( 33000238, 
-              "SELECT jmeno FROM vas.wflscau WHERE ixs_cau = :ixs_cau",
+              "SELECT jmeno FROM vas.wflscau WHERE ixs_cau = :ixs_cau_nad",
               wflscau, new { jmeno = _ixs_cau_nad_txt });
     
     _priz_akr_txt = new GString("");
