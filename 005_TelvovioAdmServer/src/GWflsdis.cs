@@ -295,6 +295,7 @@ namespace Telvovio.Adm.Server
                 // The original row is loaded before computing and validating. SetDefaultValue and
                 // DbSave_ginhobj read wflsdis_orig as a fallback for empty fields.
                 DbLoadOrig();
+                SetDefaultValue();
                 SetComputeValue(_insert);
                 CheckValue(_insert);
 
