@@ -227,7 +227,7 @@ namespace Telvovio.Adm.Server
 		{
 			// Rows with por_cislo above 0 hold the description pieces; row 0 is the subject and is
 			// kept out of the concatenation.
-			string[] v_popisList = this.Database.DbSelectStringArray(33001112, "SELECT popis FROM vas.wflsepo WHERE stav_epod = :stav_epod AND por_cislo > :por_cislo", new { stav_epod = this.stav_epod, por_cislo = 0 });
+			string[] v_popisList = this.Database.DbSelectStringArray(33001112, "SELECT popis FROM vas.wflsepo WHERE stav_epod = :stav_epod AND por_cislo > :por_cislo ORDER BY por_cislo", new { stav_epod = this.stav_epod, por_cislo = 0 });
 			GString v_popis = new GString();
 			foreach (string popisPart in v_popisList)
 			{
