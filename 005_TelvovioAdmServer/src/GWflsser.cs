@@ -62,7 +62,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                SetValue("_password", value);
+                SetValue("password", value);
             }
         }
 
@@ -74,7 +74,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                SetValue("_login", value);
+                SetValue("login", value);
             }
         }
 
@@ -86,7 +86,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                SetValue("_pocetSouboruUloziste", value);
+                _pocetSouboruUloziste = value;
             }
         }
 
