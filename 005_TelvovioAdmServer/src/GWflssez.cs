@@ -221,7 +221,7 @@ public class GWflssez : GAdmAppLogicDtoGen<GWflssezDto>, IGDtoControler
 		ixs_lpc = ServerContext.GetSessionInfo().IxsLpc;
 
 		// Hash DB Admin hesla
-		if (update_password.BaseValue == 0)
+		if (update_password.BaseValue == 0 && (!a_insert || !pdb.HasValue()))
 		{
 			// On an insert no row exists yet, so this query finds no stored value for server_name
 			// to reuse.
