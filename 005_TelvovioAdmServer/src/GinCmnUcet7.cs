@@ -388,7 +388,9 @@ namespace Telvovio.Adm.Server
 
                         break;
                     default:
-						wheres.Add(new GWhere($"ginsesu.{filter.FilterId}", OperatorEnum.Equals, filter.Value));
+						var gwhere = new GWhere(filter);
+						gwhere.Column = $"ginsesu.{filter.FilterId}";
+						wheres.Add(gwhere);
                         break;
                 }
             }
