@@ -220,7 +220,16 @@ namespace Telvovio.ControlsLogic.Client.Cnt
 		/// <summary>Zkopíruje substrukturu z jiné čtečky.</summary>
 		/// <param name="from">Objekt, jehož platná data zkopírovat.</param>
 		public void CopyFrom(GReaderCntctym from)
-		{ Data = from.Data; }
+		{
+			Data = new GCntctymDto();
+			Data.typ_masky = from.Data.typ_masky;
+			Data.typ_masky_zkr = from.Data.typ_masky_zkr;
+			Data.typ_masky_txt = from.Data.typ_masky_txt;
+			Data.aktivita = from.Data.aktivita;
+			Data.k_v = from.Data.k_v;
+			Data.k_s = from.Data.k_s;
+			m_bDataValid = from.DataValid;
+		}
 
 		/// <summary>Nastaví data jako platná data čtečky. Pokud jsou PK==null, zneplatní data.</summary>
 		public bool SetValidData(GInt16 typ_masky, GString typ_masky_zkr, GString typ_masky_txt, GInt16 aktivita, GInt16 k_v, GString k_s)
