@@ -489,9 +489,9 @@ namespace Telvovio.ControlsLogic.Client
             cisloUctu = cisloUctu.TrimStart(cstr_space_zero);
 
             // Inserts a dash before the last 10 digits, so 192000145399 becomes 19-2000145399.
-            // Values starting with CZ are left alone so that an IBAN is not split. The length
+            // Values starting with CZ or SK are left alone so that an IBAN is not split. The length
             // check guarantees that Substring(0, 2) has two characters.
-            if (cisloUctu.Length > 10 && !cisloUctu.Contains(cstr_minus) && cisloUctu.Substring(0, 2) != sisAA_CZ)
+            if (cisloUctu.Length > 10 && !cisloUctu.Contains(cstr_minus) && cisloUctu.Substring(0, 2) != sisAA_CZ && cisloUctu.Substring(0, 2) != sisAA_SK)
             {
                 return cisloUctu.Substring(0, cisloUctu.Length - 10) + cstr_minus + cisloUctu.Substring(cisloUctu.Length - 10);
             }
@@ -611,6 +611,7 @@ namespace Telvovio.ControlsLogic.Client
             m_gnStatPobocky = null;
             m_gsStatPobockySisAA = null;
             m_gnDoporucenePouzitiIbanVeStatePobocky = null;
+            m_gsBic = null;
         }
 
         protected bool BuZacinaJakoIban(string cisloUctu)
