@@ -222,7 +222,7 @@ namespace Telvovio.ControlsLogic.Client
 
       private void Reset()
       {
-         m_gnStatPobocky = null; m_gsStatPobockySisAA = null; m_gnDoporucenePouzitiIbanVeStatePobocky = null;
+         m_gnStatPobocky = null; m_gsStatPobockySisAA = null; m_gnDoporucenePouzitiIbanVeStatePobocky = null; m_gsBic = null;
       }
       #endregion
 
