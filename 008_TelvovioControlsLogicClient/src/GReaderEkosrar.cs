@@ -70,7 +70,7 @@ namespace Telvovio.ControlsLogic.Client
     [Propagate]
     public bool SetValidDataIco(GString Ico)
     {
-      if (IxsRar.IsNull)
+      if (Ico == null || Ico.IsNull)
       {
         Clear();
         return true;
@@ -329,7 +329,8 @@ namespace Telvovio.ControlsLogic.Client
     /// </summary>
     public void CopyFrom(GReaderEkosrar from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     /// <summary>
