@@ -364,7 +364,19 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkostuk from)
         {
-            Data = from.Data;
+            Data = new Dto()
+            {
+                ixs_tuk = from.Data.ixs_tuk,
+                nazev = from.Data.nazev,
+                zkratka = from.Data.zkratka,
+                aktivita = from.Data.aktivita,
+                ktg_tuk = from.Data.ktg_tuk,
+                typ_kuk = from.Data.typ_kuk,
+                typ_oduk = from.Data.typ_oduk,
+                dat_zmena = from.Data.dat_zmena,
+                zmenu_prov = from.Data.zmenu_prov
+            };
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString ixs_tuk, GString nazev, GString zkratka, GInt16 aktivita, GInt16 ktg_tuk, GInt16 typ_kuk, GInt16 typ_oduk, GDateTime dat_zmena, GString zmenu_prov)
