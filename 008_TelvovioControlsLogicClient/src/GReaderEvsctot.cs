@@ -238,7 +238,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="from">Zdrojový objekt</param>
 		public void CopyFrom(GReaderEvsctot from)
 		{
-			Data = from.Data;
+			Data = new Dto() { typ_otazky = from.Data.typ_otazky, typ_otazky_txt = from.Data.typ_otazky_txt };
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>
