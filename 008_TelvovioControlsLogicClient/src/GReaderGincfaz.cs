@@ -477,7 +477,22 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderGincfaz from)
 		{
-			Data = from.Data;
+			Data = new Dto();
+			Data.faze	=	from.Data.faze;
+			Data.faze_txt	=	from.Data.faze_txt;
+			Data.faze_typ	=	from.Data.faze_typ;
+			Data.verze	=	from.Data.verze;
+			Data.sub_verze	=	from.Data.sub_verze;
+			Data.k_v	=	from.Data.k_v;
+			Data.typ_ag	=	from.Data.typ_ag;
+			Data.aktivita	=	from.Data.aktivita;
+			Data.submodel	=	from.Data.submodel;
+			Data.agt	=	from.Data.agt;
+			Data.subsyst	=	from.Data.subsyst;
+			Data.priz_ext	=	from.Data.priz_ext;
+			Data.priz_gentag	=	from.Data.priz_gentag;
+			Data.skoleni	=	from.Data.skoleni;
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool	SetValidData(Telvovio.General.GString faze, Telvovio.General.GString faze_txt, Telvovio.General.GInt16 faze_typ, Telvovio.General.GInt16 verze, Telvovio.General.GInt16 sub_verze, Telvovio.General.GInt16 k_v, Telvovio.General.GInt16 typ_ag, Telvovio.General.GInt16 aktivita, Telvovio.General.GString submodel, Telvovio.General.GString agt, Telvovio.General.GString subsyst, Telvovio.General.GInt16 priz_ext, Telvovio.General.GInt16 priz_gentag, Telvovio.General.GString skoleni)
