@@ -215,7 +215,13 @@ namespace Telvovio.ControlsLogic.Client {
         }
         
         public void CopyFrom(GReaderGincpfo from) {
-            this.Data = from.Data;
+            this.Data = new GGincpfoDto();
+            this.Data.pr_forma = from.Data.pr_forma;
+            this.Data.pr_forma_txt = from.Data.pr_forma_txt;
+            this.Data.dat_od = from.Data.dat_od;
+            this.Data.dat_akt = from.Data.dat_akt;
+            this.Data.pr_forma_def = from.Data.pr_forma_def;
+            m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(GString pr_forma, GString pr_forma_txt, GDate dat_od, GDate dat_akt, GString pr_forma_def) {
