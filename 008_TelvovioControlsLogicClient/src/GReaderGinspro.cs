@@ -265,7 +265,19 @@ namespace Telvovio.ControlsLogic.Client {
 		}
 	
 		public void CopyFrom(GReaderGinspro from) {
-			Data = from.Data;
+			Data = new Dto() {
+				ixs_pro = from.Data.ixs_pro,
+				nazev = from.Data.nazev,
+				zkratka = from.Data.zkratka,
+				aktivita = from.Data.aktivita,
+				ixb_det = from.Data.ixb_det,
+				ixb_sez = from.Data.ixb_sez,
+				dat_zmena = from.Data.dat_zmena,
+				zmenu_prov = from.Data.zmenu_prov,
+				priz_vir = from.Data.priz_vir,
+				kod = from.Data.kod
+			};
+			m_bDataValid = from.DataValid;
 		}
 	
 		public bool SetValidData(Telvovio.General.GString ixs_pro, Telvovio.General.GString nazev, Telvovio.General.GString zkratka, Telvovio.General.GInt16 aktivita, Telvovio.General.GString ixb_det, Telvovio.General.GString ixb_sez, Telvovio.General.GDateTime dat_zmena, Telvovio.General.GString zmenu_prov, Telvovio.General.GInt16 priz_vir, Telvovio.General.GString kod) {
