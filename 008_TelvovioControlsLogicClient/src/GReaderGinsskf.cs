@@ -328,7 +328,17 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGinsskf from)
 		{
-			this.Data = from.Data;
+			this.Data = new Dto
+			{
+				ixs_skf = from.Data.ixs_skf,
+				zkratka = from.Data.zkratka,
+				nazev = from.Data.nazev,
+				poznamka = from.Data.poznamka,
+				aktivita = from.Data.aktivita,
+				dat_zmena = from.Data.dat_zmena,
+				zmenu_prov = from.Data.zmenu_prov
+			};
+			this.m_bDataValid = from.m_bDataValid;
 		}
 
 		public bool SetValidData(
