@@ -257,7 +257,13 @@ namespace Telvovio.ControlsLogic.Client
     /// </summary>
     public void CopyFrom(GReaderGinsurl from)
     {
-      Data = from.Data;
+      Data = new GModuleDto();
+      Data.faze = from.Data.faze;
+      Data.description = from.Data.description;
+      Data.url = from.Data.url;
+      Data.namedByUser = from.Data.namedByUser;
+      Data.representedName = from.Data.representedName;
+      m_bDataValid = from.DataValid;
     }
     #endregion GDataReader
 
