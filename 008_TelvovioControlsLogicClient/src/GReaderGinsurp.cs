@@ -325,7 +325,15 @@ namespace Telvovio.ControlsLogic.Client
 		// Zkopíruje data z jiného objektu.
 		public void CopyFrom(GReaderGinsurp from)
 		{
-			Data = from.Data;		
+			Data = new GGinsurpDto();
+			Data.ur_pri = from.Data.ur_pri;
+			Data.ur_pri_txt = from.Data.ur_pri_txt;
+			Data.popis = from.Data.popis;
+			Data.poznamka = from.Data.poznamka;
+			Data.aktivita = from.Data.aktivita;
+			Data.dat_zmena = from.Data.dat_zmena;
+			Data.zmenu_prov = from.Data.zmenu_prov;
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 ur_pri, GString ur_pri_txt, GString popis, GString poznamka, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov)
