@@ -118,7 +118,7 @@ namespace Telvovio.ControlsLogic.Client
         {
             get
             {
-                return Telvovio.General.GString.Parse(this.Data.zkratka, 5, true); 
+                return Telvovio.General.GString.Parse(this.Data.zkratka, 7, true); 
             }
         }
 
@@ -386,7 +386,8 @@ namespace Telvovio.ControlsLogic.Client
         /// </summary>
         public void CopyFrom(GReaderSpisspi from)
         {
-            this.Data = from.Data;
+            this.Data = Telvovio.General.GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         /// <summary>
