@@ -65,7 +65,7 @@ namespace Telvovio.ControlsLogic.Client {
         [Field(IsKey = true)]
         public GInt16 OkresKod { get { return GInt16.Parse(Data.okres_kod, true); } }
         [Field]
-        public GString OkresNazev { get { return GString.Parse(Data.okres_nazev, 32, true); } }
+        public GString OkresNazev { get { return GString.Parse(Data.okres_nazev, 65535, true); } }
         [Field]
         public GInt16 VuscKod { get { return GInt16.Parse(Data.vusc_kod, true); } }
         [Field]
@@ -156,7 +156,12 @@ namespace Telvovio.ControlsLogic.Client {
         /// Funkce pro skopírování cache z GReader z jiné čtečky, pokud je stejná struktura. Překládá typy do lokálních typů objektu.
         /// </summary>
         public void CopyFrom(GReaderSzrsokr from) {
-            Data = from.Data;
+            Data = new Dto();
+            Data.okres_kod = from.Data.okres_kod;
+            Data.okres_nazev = from.Data.okres_nazev;
+            Data.vusc_kod = from.Data.vusc_kod;
+            Data.aktivita = from.Data.aktivita;
+            m_bDataValid = from.DataValid;
         }
 
         /// <summary>
