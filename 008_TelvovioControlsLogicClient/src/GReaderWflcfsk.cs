@@ -245,7 +245,10 @@ namespace Telvovio.ControlsLogic.Client
     /// </summary>
     public void CopyFrom(GReaderWflcfsk from)
     {
-      Data = from.Data;
+      Data = new GWflcfskReaderDto();
+      Data.typ_zarazeni = from.Data.typ_zarazeni;
+      Data.typ_zarazeni_txt = from.Data.typ_zarazeni_txt;
+      m_bDataValid = from.DataValid;
     }
 
     /// <summary>
