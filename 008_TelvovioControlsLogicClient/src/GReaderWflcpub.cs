@@ -256,7 +256,10 @@ namespace Telvovio.ControlsLogic.Client
     /// <param name="from">GReaderWflcpub to be copied</param>
     public void CopyFrom(GReaderWflcpub from)
     {
-      Data = from.Data;
+      Data = new GWflcpubReaderDto();
+      Data.priz_pub = from.Data.priz_pub;
+      Data.priz_pub_txt = from.Data.priz_pub_txt;
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 priz_pub, GString priz_pub_txt)
