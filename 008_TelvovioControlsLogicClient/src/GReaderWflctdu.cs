@@ -108,7 +108,10 @@ namespace Telvovio.ControlsLogic.Client {
 		}
 
 		public void CopyFrom(GReaderWflctdu from) {
-			Data = from.Data;
+			Data = new GReaderWflctduDto();
+			Data.duvod_prist = from.Data.duvod_prist;
+			Data.duvod_prist_txt = from.Data.duvod_prist_txt;
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 duvod_prist, GString duvod_prist_txt)
