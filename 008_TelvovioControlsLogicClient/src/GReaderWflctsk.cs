@@ -88,8 +88,8 @@ namespace Telvovio.ControlsLogic.Client
 		{
 			get
 			{
-				// The text is parsed to 50 characters, though the declared field length is 100.
-				return GString.Parse(this.Data.typ_slo_upvs_txt, 50, true);
+				// The text is parsed to the declared field length of 100 characters.
+				return GString.Parse(this.Data.typ_slo_upvs_txt, 100, true);
 			}
 		}
 		
@@ -174,9 +174,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderWflctsk from)
 		{
-			// The Dto reference is shared rather than copied, so a later change to either reader's
-			// Data fields is visible to the other.
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 		
 		/// <summary>
