@@ -150,7 +150,10 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderWflczip from)
         {
-            Data = from.Data;
+            Data = new GReaderWflczipDto();
+            Data.typ_zip = from.Data.typ_zip;
+            Data.typ_zip_txt = from.Data.typ_zip_txt;
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 typ_zip, GString typ_zip_txt)
