@@ -394,7 +394,8 @@ namespace Telvovio.ControlsLogic.Client
     /// <param name="from">zdrojová <see cref="GReaderWflsdpo"/> reader </param>
     public void CopyFrom(GReaderWflsdpo from)
     {
-      this.Data = from.Data;
+      this.Data = new Dto();
+      SetValidData(from.Data.ixs_dpo, from.Data.nazev, from.Data.duvod_txt, from.Data.ktg_duv_podp, from.Data.priz_edit_text, from.Data.priz_znacka, from.Data.priz_podpis, from.Data.typ_ltv, from.Data.poznamka, from.Data.aktivita, from.Data.dat_zmena, from.Data.zmenu_prov, from.Data.priz_ts, from.Data.priz_kvcrt);
     }
     /// <summary>
     /// Metoda Set pro předání všech dat. Nastavuje hodnoty v Reader.Data a m_bDataValid ovlivní
