@@ -459,7 +459,27 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGinsvla from)
 		{
-			this.Data = from.Data;
+			this.Data = new Dto
+			{
+				ixs_vla = from.Data.ixs_vla,
+				nazev = from.Data.nazev,
+				zkratka = from.Data.zkratka,
+				dat_typ_txt = from.Data.dat_typ_txt,
+				velikost = from.Data.velikost,
+				maska = from.Data.maska,
+				rpp_name = from.Data.rpp_name,
+				kod = from.Data.kod,
+				aktivita = from.Data.aktivita,
+				typ_vla = from.Data.typ_vla,
+				dat_typ = from.Data.dat_typ,
+				ixs_cis = from.Data.ixs_cis,
+				hovla = from.Data.hovla,
+				hovla_txt = from.Data.hovla_txt,
+				priz_add = from.Data.priz_add,
+				priz_edit = from.Data.priz_edit,
+				priz_del = from.Data.priz_del
+			};
+			this.m_bDataValid = from.m_bDataValid;
 		}
 
 		public bool SetValidData(GString ixs_vla, GString nazev, GString zkratka, GString dat_typ_txt, GInt16 velikost, GString maska, GString rpp_name, GString kod, GInt16 aktivita, GInt16 typ_vla, GInt16 dat_typ, GString ixs_cis, GString hovla, GString hovla_txt, GInt16 priz_add, GInt16 priz_edit, GInt16 priz_del)
