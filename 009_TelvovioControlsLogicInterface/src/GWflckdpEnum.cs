@@ -27,7 +27,7 @@ namespace Telvovio.ControlsLogic.Interface
 		
 		#region Konstruktory
 		/// <summary>
-		/// Parameterless constructor leaves Meta null; ToString then throws until Meta is assigned.
+		/// Parameterless constructor leaves Meta null; ToString then falls back to the base text until Meta is assigned.
 		/// </summary>
 		public GWflckdpEnum() {}
 		/// <summary>
@@ -57,10 +57,11 @@ namespace Telvovio.ControlsLogic.Interface
 
 		/// <summary>
 		/// Returns the display text from Meta. For an instance built from a number not in the list,
-		/// Meta is null and this throws NullReferenceException.
+		/// Meta is null and the base text is returned.
 		/// </summary>
 		public override string ToString()
-		{	return Meta.ktg_duv_podp_txt;	}
+		{	if (Meta == null) return base.ToString();
+			return Meta.ktg_duv_podp_txt;	}
 
 		/// <summary>
 		/// The base value is taken from ktg_duv_podp, so that field in the DTO is the key matched
