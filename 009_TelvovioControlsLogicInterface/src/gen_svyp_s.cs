@@ -112,7 +112,7 @@ namespace Telvovio.ControlsLogic.Interface
 	/// <summary>
 	/// The attribute string must equal the server class name character for character.
 	/// </summary>
-	[ActivatedObject( "Telvovio.ControlsLogic.Server.GDdpcvps " )]
+	[ActivatedObject( "Telvovio.ControlsLogic.Server.GDdpcvps" )]
 	public interface IGDdpcvps : IGAppLogic
 	{
 		GDdpcvpsDataSet.DdpcvpsDataTable GetData(params GFilter<FilterDdpcvps>[] filters);
