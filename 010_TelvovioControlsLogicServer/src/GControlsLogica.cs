@@ -378,9 +378,9 @@ namespace Telvovio.ControlsLogic.Server
                         {
                             filtrHodnost = true;
 
-                            where = new GWhere(String.Format(" wflcsza.sluzebne_zarazeni IN " +
+                            where = new GWhere(" wflcsza.sluzebne_zarazeni IN " +
                                 "(SELECT wflshoz.sluzebne_zarazeni FROM vas.wflshoz wflshoz " +
-                                " WHERE wflshoz.hodnost =  " + filter.Value + " AND wflshoz.aktivita = 100)"));
+                                " WHERE wflshoz.hodnost = ? AND wflshoz.aktivita = 100)", filter.Value);
                         }
                         break;
                     default:
