@@ -19,7 +19,7 @@ namespace Telvovio.ControlsLogic.Server
 
     protected virtual GDdpczvuDataSet.DdpczvuDataTable GetDataCached()
     {
-      // The cache key is "ddpczvu" while the rows come from vas.ddpcisd; the key, not the table
+      // The cache key is "ddpczvu" and the rows come from vas.ddpczvu; the key, not the table
       // name, identifies the entry.
       return FillDataTableCached<GDdpczvuDataSet.DdpczvuDataTable>("ddpczvu",
       @"SELECT 
@@ -27,7 +27,7 @@ namespace Telvovio.ControlsLogic.Server
   typ_zvu_txt, 
   k_xml
 FROM 
-  vas.ddpcisd ");
+  vas.ddpczvu ");
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode()]

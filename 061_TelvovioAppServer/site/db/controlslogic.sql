@@ -207,9 +207,8 @@ CREATE TABLE vas.cntskni (znacka VARCHAR(254), aktivita SMALLINT);
 CREATE TABLE vas.ddpcatv (alg_typ SMALLINT, alg_typ_txt VARCHAR(50), k_xml VARCHAR(254));
 -- 010 GDdpcdsl
 CREATE TABLE vas.ddpcdsl (druh_slv SMALLINT, druh_slv_txt VARCHAR(254));
--- 010 GDdpcisd, GDdpczvu
-CREATE TABLE vas.ddpcisd (stav_dok SMALLINT, stav_dok_txt VARCHAR(254), k_xml VARCHAR(254), typ_zvu SMALLINT,
-    typ_zvu_txt VARCHAR(254));
+-- 010 GDdpcisd
+CREATE TABLE vas.ddpcisd (stav_dok SMALLINT, stav_dok_txt VARCHAR(254), k_xml VARCHAR(254));
 -- 010 GDdpcitg
 CREATE TABLE vas.ddpcitg (typ_gen SMALLINT, typ_gen_txt VARCHAR(50), k_xml VARCHAR(254));
 -- 010 GDdpcitp
@@ -253,6 +252,8 @@ CREATE TABLE vas.ddpcvsm (typ_vsm SMALLINT, typ_vsm_txt VARCHAR(50), k_v SMALLIN
 CREATE TABLE vas.ddpczrp (zp_roz_pl SMALLINT, zp_roz_pl_txt VARCHAR(254));
 -- 010 GDdpczuh
 CREATE TABLE vas.ddpczuh (zp_uhr SMALLINT, zp_uhr_txt VARCHAR(254));
+-- 010 GDdpczvu
+CREATE TABLE vas.ddpczvu (typ_zvu SMALLINT, typ_zvu_txt VARCHAR(254), k_xml VARCHAR(254));
 -- 010 GDdpstpp; 016 GSipo
 CREATE TABLE vas.ddpdtpp (kod_popl_sipo SMALLINT, typ_phl VARCHAR(254), rok SMALLINT);
 -- 010 GDdpsden, GDdpstpp
