@@ -243,6 +243,7 @@ namespace Telvovio.ControlsLogic.Server
             GWhereBuilder whrEUFusHSDH = new GWhereBuilder(new GWhere[] { });
             GWhere ksakt = null;
             bool nus_potrebny = false;
+            bool nus_pripojen = false;
 
             foreach (GFilter<FilterEkosuus> filter in filters)
             {
@@ -272,6 +273,7 @@ namespace Telvovio.ControlsLogic.Server
 
                         from += ", vas.ekovnus nus";
                         nus_potrebny = true;
+                        nus_pripojen = true;
                         where_item.Column = "nus.nks";
 
                         whrEUFusNus.Add(new GWhere("nks", filter));
@@ -285,12 +287,14 @@ namespace Telvovio.ControlsLogic.Server
                     case FilterEkosuus.vazbaNksNaEkovnus_rokmes_od:
 
                         where_item.Column = "nus.rokmes_od";
+                        nus_potrebny = true;
                         whrEUFusNus.Add(new GWhere("rokmes_od", filter));
                         break;
 
                     case FilterEkosuus.vazbaNksNaEkovnus_rokmes_do:
 
                         where_item.Column = "nus.rokmes_do";
+                        nus_potrebny = true;
                         whrEUFusNus.Add(new GWhere("rokmes_do", filter));
 
                         break;
@@ -353,6 +357,14 @@ namespace Telvovio.ControlsLogic.Server
 
             if (nus_potrebny)
             {
+                if (!nus_pripojen)
+                {
+                    from += ", vas.ekovnus nus";
+                    whrEUFus_Rac.Add("ekosuus.ico=nus.ico");
+                    whrEUFus_Rac.Add("ekosuus.ucs=nus.ucs");
+                    whrEUFus_Rac.Add("ekosuus.uus=nus.uus");
+                }
+
                 if (ksakt != null)
                     whrEUFus_Rac.Add(new GWhere("nus.aktivita", ksakt.OperatorValueList));
                 else
