@@ -56,7 +56,7 @@ ORDER BY ktg_upo "
 							case FilterFuccupo.uponazev:
 								where.Add(
 									new GWhere(
-										PretypujNaString("FUCCUPO.ktg_upo") + SqlConcat + " ' - ' " + SqlConcat + SqlTrim(" FUCCUPO.ktg_upo_txt"),
+										"uponazev",
 										currentFilter
 										)
 									);
