@@ -48,7 +48,7 @@ namespace Telvovio.ControlsLogic.Server
       {
         cmdSelect = scmdAll.ToString() + scmdNic.ToString() + " UNION " + scmd.ToString() + "WHERE druh_stav_rizeni > 0 " + "ORDER by druh_stav_r_txt " ;
       }
-      else if (m_bPridejVsechnyStavyInsolvence)
+      else if (m_bPridejNeniVInsolvenci)
       {
         cmdSelect = scmd.ToString() + scmdNic.ToString();
       }
@@ -58,7 +58,7 @@ namespace Telvovio.ControlsLogic.Server
       }
 
       // id query kvuli rozeznání datové sady "ALL"
-      string sQueryId = "gincisr" + (m_bPridejVsechnyStavyInsolvence ? "-union" : string.Empty);
+      string sQueryId = "gincisr" + (m_bPridejVsechnyStavyInsolvence && m_bPridejNeniVInsolvenci ? "-union" : m_bPridejNeniVInsolvenci ? "-nic" : string.Empty);
 
       return FillDataTableCached<DGSeznam>(sQueryId, cmdSelect);
     }

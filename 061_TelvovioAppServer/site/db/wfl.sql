@@ -183,7 +183,8 @@ CREATE TABLE vas.agpskat (cis_katastr INTEGER, cis_par1 VARCHAR(254), cis_par2 V
 -- 057 GWflSearch
 CREATE TABLE vas.agpspid (poznamka VARCHAR(254), ixp VARCHAR(12), typ_agp SMALLINT);
 -- 057 GDotceneSubjektyService, GWflvspe; 010 GGincisr
-CREATE TABLE vas.gincisr (druh_stav_r_txt VARCHAR(50), druh_stav_rizeni SMALLINT);
+CREATE TABLE vas.gincisr (druh_stav_r_txt VARCHAR(50), druh_stav_rizeni SMALLINT, k_v SMALLINT, k_xml VARCHAR(254),
+    aktivita_isir SMALLINT);
 -- 057 GApprovalProcessService, GKontrolaMetadat482, GPodpisovaKniha
 CREATE TABLE vas.ginckat (ktg_typ_txt VARCHAR(50), typ_ag SMALLINT, ktg_typ SMALLINT, k_v SMALLINT, k_s VARCHAR(15),
     spis_pl VARCHAR(5), spis_znak VARCHAR(20), drd SMALLINT, priz_dd SMALLINT, priz_vaz SMALLINT,
