@@ -118,7 +118,8 @@ namespace Telvovio.ControlsLogic.Server
             }
             if (extFilters.Count > 0)
             {
-                AddExtPropsFilter(ref result, extFilters.ToArray());
+                if (!AddExtPropsFilter(ref result, extFilters.ToArray()))
+                    return null;
             }
             else if (!rppFilters)
             {
@@ -145,18 +146,6 @@ namespace Telvovio.ControlsLogic.Server
             var ixsPrc = exts.Where(it => it.typ_vps == 0).Select(it => it.ixs).ToArray();
             var ixsStv = exts.Where(it => it.typ_vps == 10).Select(it => it.ixs).ToArray();
             var ixsVla = exts.Where(it => it.typ_vps == 20).Select(it => it.ixs).ToArray();
-            if (ServerContext.TestMinDbVersion(386, 4, 21, 386, 5, 8))
-            {
-                GSelectBuilder selectBuilderBlokovane = selectBuilder.Clone();
-                selectBuilder.Where("ginspro.priz_vycet=0 AND ginsstv.priz_vycet=0 AND ginsvla.priz_vycet=0");
-                selectBuilderBlokovane.Join("vas.ginvpri ginvpri", "ginspro.ixs_pro=ginvpri.ixs_pro");
-                selectBuilderBlokovane.Where("ginspro.priz_vycet=1 AND ginvpri.aktivita=100 AND ginvpri.ico=? ", SessionInfo.Ico);
-                selectBuilderBlokovane.Join("vas.ginvsti ginvsti", "ginsstv.ixs_stv=ginvsti.ixs_stv");
-                selectBuilderBlokovane.Where("ginsstv.priz_vycet=1 AND ginvsti.aktivita=100 AND ginvsti.ico=? ", SessionInfo.Ico);
-                selectBuilderBlokovane.Join("vas.ginvvli ginvvli", "ginsvla.ixs_vla=ginvvli.ixs_vla");
-                selectBuilderBlokovane.Where("ginsvla.priz_vycet=1 AND ginvvli.aktivita=100 AND ginvvli.ico=? ", SessionInfo.Ico);
-                selectBuilder.Union(selectBuilderBlokovane);
-            }
 
             var wbForExtFilters = new List<GWhereBuilder>();
             if (ixsPrc.Length != 0)
@@ -184,6 +173,18 @@ namespace Telvovio.ControlsLogic.Server
             if (wbForExtFilters.Count > 0)
             {
                 selectBuilder.GetWhereBuilder().AddOr(wbForExtFilters.ToArray());
+                if (ServerContext.TestMinDbVersion(386, 4, 21, 386, 5, 8))
+                {
+                    GSelectBuilder selectBuilderBlokovane = selectBuilder.Clone();
+                    selectBuilder.Where("ginspro.priz_vycet=0 AND ginsstv.priz_vycet=0 AND ginsvla.priz_vycet=0");
+                    selectBuilderBlokovane.Join("vas.ginvpri ginvpri", "ginspro.ixs_pro=ginvpri.ixs_pro");
+                    selectBuilderBlokovane.Where("ginspro.priz_vycet=1 AND ginvpri.aktivita=100 AND ginvpri.ico=? ", SessionInfo.Ico);
+                    selectBuilderBlokovane.Join("vas.ginvsti ginvsti", "ginsstv.ixs_stv=ginvsti.ixs_stv");
+                    selectBuilderBlokovane.Where("ginsstv.priz_vycet=1 AND ginvsti.aktivita=100 AND ginvsti.ico=? ", SessionInfo.Ico);
+                    selectBuilderBlokovane.Join("vas.ginvvli ginvvli", "ginsvla.ixs_vla=ginvvli.ixs_vla");
+                    selectBuilderBlokovane.Where("ginsvla.priz_vycet=1 AND ginvvli.aktivita=100 AND ginvvli.ico=? ", SessionInfo.Ico);
+                    selectBuilder.Union(selectBuilderBlokovane);
+                }
                 GSelectBuilder.SqlBindedString sqlBind = selectBuilder.ToSql(false);
                 mainWB.Add($"ginsvla.ixs_vla IN ({sqlBind.Sql})", sqlBind.Binds);
                 return true;
