@@ -308,7 +308,7 @@ namespace Telvovio.ControlsLogic.Server
             GWhereBuilder wrdczII = new GWhereBuilder();
             wrdczII.Add(ag + "vdur.rok = ?", uzmo); 
             wrdczII.Add(ag + "vdur.lic = ?", SessionInfo.LicAdr); 
-            wrdczII.Add(ag + "vdur.ico =?", EkoParams.Ico); 
+            wrdczII.Add(ag + "vdur.ico =?", Ico); 
             wrdczII.Add(ag + "vdur.ucs = ?", ucs); 
             wrdczII.Add(ag + "vdur.subrada = " + ag + "ddde.subrada"); 
             wrdczII.Add(ag + "vdur.aktivita ="+100); 
