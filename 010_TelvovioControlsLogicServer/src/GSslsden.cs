@@ -72,7 +72,7 @@ namespace Telvovio.ControlsLogic.Server
             {
                 GSslsdenDataSet.SeznamDataTable allowedDays = Trans_GetData(new GFilter<FilterSslsden>(FilterSslsden.PouzeUzivatelskeDeniky,
                    OperatorEnum.Equals, new GBoolean(true)));
-                if (allowedDays != null && allowedDays.Rows.Count > 0)
+                if (allowedDays != null)
                 {
                     foreach (GSslsdenDataSet.SeznamRow rf in myTable)
                     {
