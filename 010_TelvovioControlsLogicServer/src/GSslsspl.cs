@@ -122,7 +122,7 @@ public partial class GSslsspl : GAppLogic, ELDENIAServerGenerator482, IGSslsspl
     whereSslvspl.Add("sslsspl.priz_vycet = 1");//Aby nám to nevypsalo i nevýčtové spisové plány
     if (vsechno)
       whereSslvspl.Add("sslsspl.aktivita IN (100,500)");
-    else
+    else if (!jeAktivita)
       whereSslvspl.Add("sslsspl.aktivita = 100");
     // The link row itself must be active, whatever the plan activity filters say.
     whereSslvspl.Add("sslvspl.ixs_tre = ?", ixsStrediska);
