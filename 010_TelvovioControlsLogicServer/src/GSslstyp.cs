@@ -136,7 +136,7 @@ using ApplicationInterface = Telvovio.General.ApplicationInterface;
                 GInt16 vazby = this.SelectImmediateInt16("select count(*) from vas.ginvtyp where ixs_typ_pod=? and aktivita=100", vazbaIxsPod);
                 if (vazby.BaseValue > 0)
                 {
-                    builder.Add(GWhere.Exists("SELECT 1 FROM vas.ginvtyp ginvtyp WHERE ixs_typ_pod=? AND ginvtyp.aktivita=100 AND ixs_typ_pod=sslstyp.ixs_typ", vazbaIxsPod));
+                    builder.Add(GWhere.Exists("SELECT 1 FROM vas.ginvtyp ginvtyp WHERE ixs_typ_pod=? AND ginvtyp.aktivita=100 AND ixs_typ_nad=sslstyp.ixs_typ", vazbaIxsPod));
                 }
                 else
                 {
@@ -224,7 +224,7 @@ using ApplicationInterface = Telvovio.General.ApplicationInterface;
                 // přeřadit agendy podle četnosti
                 orderColumn = "gplus_poradi DESC," + orderColumn;
             }            
-            this.FillDataTable(data, fsSQL + " FROM vas.sslstyp sslstyp" + (filterOblibene ? ",vas.sslvtyp sslvtyp" : "") + (!vazbaNaKnihu.IsNullOrEmpty ? ",vas.ginvtyk ginvtyk" : "") + ((pouzeROZ || pouzeUCT) ? ",vas.ginckat ginckat,vas.ekocopr ekocopr,vas.ekocdrd ekocdrd" : "") + (!typAg.IsNull ? ",vas.ginckat ginckat" : "") +
+            this.FillDataTable(data, fsSQL + " FROM vas.sslstyp sslstyp" + (filterOblibene ? ",vas.sslvtyp sslvtyp" : "") + (!vazbaNaKnihu.IsNullOrEmpty ? ",vas.ginvtyk ginvtyk" : "") + ((pouzeROZ || pouzeUCT) ? ",vas.ginckat ginckat,vas.ekocopr ekocopr,vas.ekocdrd ekocdrd" : "") + ((!typAg.IsNull && !(pouzeROZ || pouzeUCT)) ? ",vas.ginckat ginckat" : "") +
                 (filterDefault ? ",vas.ginskat ginskat" : "") + " WHERE", builder, "ORDER BY " + orderColumn);
             return data;
         }
