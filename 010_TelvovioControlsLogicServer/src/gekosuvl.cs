@@ -92,7 +92,7 @@ namespace Telvovio.ControlsLogic.Server
 					}
 				}
 
-				select = "SELECT v.rok,v.bu_vl,v.sk_vl,v.ktg_bu,(SELECT ktg_bu_txt FROM vas.ekockbu ktg WHERE ktg.ktg_bu=v.ktg_bu) ktg_bu_txt,v.uus,v.bu_txt,v.aktivita,v.ixs_esu_ban,v.typ_bu,v.nazev,v.zkratka,v.mena,v.uea_uc,v.ueb_uc,v.druh_bu,v.priz_isprofin,v.kon_maxlim,v.iban, v.uea_lim, v.ueb_lim, v.ico, v.ucs" + (EkoParams.PrizIissp.BaseValue > 0 ? ",v.priz_sr" : "");
+				select = "SELECT v.rok,v.bu_vl,v.sk_vl,v.ktg_bu,(SELECT ktg_bu_txt FROM vas.ekockbu ktg WHERE ktg.ktg_bu=v.ktg_bu) ktg_bu_txt,v.uus,v.bu_txt,v.aktivita,v.ixs_esu_ban,v.typ_bu,v.nazev,v.zkratka,v.mena,(SELECT mena_sis_aaa FROM vas.ekocmen m WHERE m.mena=v.mena) mena_txt,v.uea_uc,v.ueb_uc,v.druh_bu,v.priz_isprofin,v.kon_maxlim,v.iban, v.uea_lim, v.ueb_lim, v.ico, v.ucs" + (EkoParams.PrizIissp.BaseValue > 0 ? ",v.priz_sr" : "");
 				from = " FROM vas.ekosuvl v";
 
 				wb.Clear();
@@ -114,7 +114,7 @@ namespace Telvovio.ControlsLogic.Server
 					}
 				}
 
-				select = "SELECT v.rok,v.bu_vl,v.sk_vl,v.ktg_bu,(SELECT ktg_bu_txt FROM vas.ekockbu ktg WHERE ktg.ktg_bu=v.ktg_bu) ktg_bu_txt,v.uus,v.bu_txt,v.aktivita,v.ixs_esu_ban,v.typ_bu,v.nazev,v.zkratka,v.mena,v.uea_uc,v.ueb_uc,v.druh_bu,v.priz_isprofin,v.kon_maxlim,v.iban, v.uea_lim, v.ueb_lim, v.ico, v.ucs" + (EkoParams.PrizIissp.BaseValue > 0 ? ",v.priz_sr" : "");
+				select = "SELECT v.rok,v.bu_vl,v.sk_vl,v.ktg_bu,(SELECT ktg_bu_txt FROM vas.ekockbu ktg WHERE ktg.ktg_bu=v.ktg_bu) ktg_bu_txt,v.uus,v.bu_txt,v.aktivita,v.ixs_esu_ban,v.typ_bu,v.nazev,v.zkratka,v.mena,(SELECT mena_sis_aaa FROM vas.ekocmen m WHERE m.mena=v.mena) mena_txt,v.uea_uc,v.ueb_uc,v.druh_bu,v.priz_isprofin,v.kon_maxlim,v.iban, v.uea_lim, v.ueb_lim, v.ico, v.ucs" + (EkoParams.PrizIissp.BaseValue > 0 ? ",v.priz_sr" : "");
 				from = " FROM vas.ekosuvl v";
 
 				wb.Clear();
