@@ -189,6 +189,7 @@ namespace Telvovio.DocConv.Common
             // with the defaults, successive calls give 101 (MS Office), 50 (PdfCreator), 11
             // (OpenOffice) and 2 (Internal).
             IGConversionRule oResult = m_oSupportedConversions.Rule.ToList().OrderBy(item => item.Priority).ToList().FindLast(item =>
+                item.ExtensionFrom != null && item.ExtensionTo != null &&
                 item.ExtensionFrom.ToLower() == extIn.ToLower() && item.ExtensionTo.ToLower() == extOut.ToLower() && item.Priority < lastPriority);
             if (oResult != null) return oResult;
 
@@ -262,10 +263,10 @@ namespace Telvovio.DocConv.Common
                 // A missing file is replaced by an empty rule set that is written out at once.
                 // Saving calls LoadSupportedList(true), which now finds the file and reloads it,
                 // so the cache afterwards reflects the file.
-                m_oSupportedConversions = new SupportedConversionRules();
-                m_oSupportedConversions.Rule = new ConversionRule[0];
-                m_oSupportedConversions.PdfToPdfA = new PdfToPdfConversionRule();
-                SaveSupportedList(m_oSupportedConversions);
+                SupportedConversionRules oEmptyRules = new SupportedConversionRules();
+                oEmptyRules.Rule = new ConversionRule[0];
+                oEmptyRules.PdfToPdfA = new PdfToPdfConversionRule();
+                SaveSupportedList(oEmptyRules);
             }
         }
 
@@ -294,14 +295,16 @@ namespace Telvovio.DocConv.Common
 
             foreach (ConfigDS.SupportedConversionsRow row in table)
             {
-                // Every row becomes an ordinary rule, including the pdf to pdf row that ToTable
-                // puts first. Callers that round-trip through ToTable get that row back as an
-                // Internal rule at priority 100.
-                rules2.Add(new ConversionRule(row));
+                // Every row becomes an ordinary rule, except the pdf to pdf row with empty PUIDs
+                // that ToTable puts first for the special rule.
+                ConversionRule rule = new ConversionRule(row);
+                if (string.IsNullOrEmpty(rule.PuidFrom) && string.IsNullOrEmpty(rule.PuidTo) && rule.ExtensionFrom == "pdf" && rule.ExtensionTo == "pdf")
+                    continue;
+                rules2.Add(rule);
             }
             rules.Rule = rules2.ToArray();
-            // The PDF/A rule is never taken from the table. It is always reset to its default.
-            rules.PdfToPdfA = new PdfToPdfConversionRule();
+            // The PDF/A rule is not in the table. The loaded one is kept, else the default is used.
+            rules.PdfToPdfA = m_oSupportedConversions?.PdfToPdfA ?? new PdfToPdfConversionRule();
             return rules;
         }
 
