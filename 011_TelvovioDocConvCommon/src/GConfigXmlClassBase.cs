@@ -677,6 +677,11 @@ namespace Telvovio.DocConv.Common
         {
             StringBuilder sb = new StringBuilder();
 
+            XmlDocument copy = (XmlDocument)doc.CloneNode(true);
+            XmlNodeList empties = copy.SelectNodes("/*/*[not(*) and not(string())]");
+            for (int i = empties.Count - 1; i >= 0; i--)
+                empties[i].ParentNode.RemoveChild(empties[i]);
+
             using (XmlWriter xw = XmlWriter.Create(sb,
                 new XmlWriterSettings
                 {
@@ -686,7 +691,7 @@ namespace Telvovio.DocConv.Common
                     ConformanceLevel = ConformanceLevel.Document
                 }))
             {
-                using (XmlReader xr = new XmlNodeReader(doc))
+                using (XmlReader xr = new XmlNodeReader(copy))
                 {
                     while (xr.Read())
                         if (xr.NodeType == XmlNodeType.Element && !xr.IsEmptyElement)
@@ -709,6 +714,7 @@ namespace Telvovio.DocConv.Common
             catch (Exception ex)
             {
                 s = ex.Message;
+                m_Xml = null;
             }
         }
 	}
