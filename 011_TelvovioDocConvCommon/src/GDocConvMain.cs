@@ -573,9 +573,10 @@ namespace Telvovio.DocConv.Common
 				if (docConvExecutorInstance.CanRunOnAnotherThread(inParams))
 				{
 					LogOutput("Can run on another thread", ModuleType);
-					while (!ExecutedFiles.TryAdd(inParamFile, DateTime.Now))
+					if (!ExecutedFiles.TryAdd(inParamFile, DateTime.Now))
 					{
 						LogOutput($"Failed to add {inParamFile} to executed files", ModuleType);
+						return;
 					}
 					Task.Run(() =>
 					{
@@ -593,6 +594,8 @@ namespace Telvovio.DocConv.Common
 						finally
 						{
 							Calldelegate(ProcessTypeEnum.AfterProcDocument, ModuleType, _docCounter, inParamFile);
+							DateTime _dummy;
+							ExecutedFiles.TryRemove(inParamFile, out _dummy);
 						}
 					});
 					LogOutput($"Task started", ModuleType);
@@ -630,6 +633,22 @@ namespace Telvovio.DocConv.Common
                 {
                     throw new Exception("Configuration error [" + failReason + "] is not set or not found");
                 }
+
+				foreach (string _paramFile in Directory.GetFiles(MainConfig.GetModuleFolderPath(GMainConfig.FolderType.ParamsSourceFolder, ModuleType), "*.xml"))
+				{
+					try
+					{
+						ProcessFile(_paramFile);
+					}
+					catch (GUserBreakException)
+					{
+						throw;
+					}
+					catch (Exception _e)
+					{
+						LogOutput($"Processing of file {Path.GetFileNameWithoutExtension(_paramFile)} failed: {_e.Message}", ModuleType);
+					}
+				}
 
 				DateTime scanTime = DateTime.Now;
 				bool productionKillCompleted = false;
