@@ -540,7 +540,7 @@ namespace Telvovio.DocConv.Common
                 {
                     using (GCommandParameters cmdParam = new GCommandParameters(CommandParamsStr))
                     {
-                        ErrorDetected = cmdParam.Prm_IsValid;
+                        ErrorDetected = !cmdParam.Prm_IsValid;
                         ErrText = cmdParam.Prm_Resulttext;
                     }
                 }
