@@ -107,6 +107,31 @@ namespace Telvovio.DocConv.Common
       throw new Telvovio.General.GException(e.Data);
     }
 
+    private static string[] SplitCsvLine(string line, string separator)
+    {
+      List<string> values = new List<string>();
+      bool inQuotes = false;
+      int start = 0;
+      int i = 0;
+      while(i < line.Length)
+      {
+        if(line[i] == '"')
+        {
+          inQuotes = !inQuotes;
+        }
+        else if(!inQuotes && separator.Length > 0 && string.CompareOrdinal(line, i, separator, 0, separator.Length) == 0)
+        {
+          values.Add(line.Substring(start, i - start));
+          i += separator.Length;
+          start = i;
+          continue;
+        }
+        i++;
+      }
+      values.Add(line.Substring(start));
+      return values.ToArray();
+    }
+
     /// <summary>
     /// The first non-empty line gives the column names; each later line becomes one row of string
     /// values. A line that fails to parse is skipped and its exception message is added to errors,
@@ -139,9 +164,9 @@ namespace Telvovio.DocConv.Common
               {
                 continue;
               }
-              // The split does not respect quoting, so a separator inside a quoted field splits
-              // that field. For example, "a,b",c gives three values.
-              string[] values = line.Split(new string[] { separatorChar }, StringSplitOptions.None);
+              // The split respects quoting, so a separator inside a quoted field does not split
+              // that field. For example, "a,b",c gives two values.
+              string[] values = SplitCsvLine(line, separatorChar);
 
               DataRow row = output.NewRow();
 
@@ -265,9 +290,9 @@ namespace Telvovio.DocConv.Common
         Log.WriteLn("Instalační adresář Javy: " + javaExePath, LogSeverity.Info);
         if(!File.Exists(javaExePath))
         {
-          // The fallback JRE path is resolved relative to the directory of the file being
-          // identified, not relative to the DROID executable.
-          string embededJavaPath = Path.Combine(Path.GetDirectoryName(filePath), "jre\\bin\\java.exe");
+          // The fallback JRE path is resolved relative to the directory of the DROID
+          // executable.
+          string embededJavaPath = Path.Combine(Path.GetDirectoryName(droidExePath), "jre\\bin\\java.exe");
           if(!File.Exists(embededJavaPath))
           {
             chyba = "Nepodařilo se nalézt cestu ke spouštěcímu souboru Javy.";
