@@ -282,11 +282,13 @@ namespace Telvovio.DocConv.Common
     {
       try
       {
-        var img = System.Drawing.Image.FromStream(tiffStream);
-        // 0x103 is the TIFF Compression tag. A missing tag gives index -1, which throws and lands
-        // in the -1 return below.
-        int compressionTypeIndex = Array.IndexOf(img.PropertyIdList, 0x103);
-        return BitConverter.ToInt16(img.PropertyItems[compressionTypeIndex].Value, 0);
+        using (var img = System.Drawing.Image.FromStream(tiffStream))
+        {
+          // 0x103 is the TIFF Compression tag. A missing tag gives index -1, which throws and lands
+          // in the -1 return below.
+          int compressionTypeIndex = Array.IndexOf(img.PropertyIdList, 0x103);
+          return BitConverter.ToInt16(img.PropertyItems[compressionTypeIndex].Value, 0);
+        }
       }
       catch
       {
