@@ -56,7 +56,7 @@ namespace Telvovio.DocConv.Common
                     bool isNewMutex = false;
                     // The "Global\" prefix puts the name in the global namespace, so processes in
                     // different sessions see the same object.
-                    ProcessSynchroMutex = new Mutex(false, "Global\\GMainConfiga", out isNewMutex);
+                    ProcessSynchroMutex = new Mutex(false, "Global\\GMainConfiga", out isNewMutex, mutexSecurity);
                     // If another process created the mutex first, the handle is opened again by
                     // name.
                     if (!isNewMutex)
@@ -67,9 +67,9 @@ namespace Telvovio.DocConv.Common
                 catch (UnauthorizedAccessException ex)
                 {
                     // A process without enough rights to create or open the mutex logs a warning
-                    // and then opens it with ReadPermissions only.
+                    // and then opens it with only the rights needed to wait on and release it.
                     EventLog.WriteEntry("GDocSonvService", GDocConvLog.CreateExceptionLogMessage(ex), EventLogEntryType.Warning);
-                    ProcessSynchroMutex = Mutex.OpenExisting("Global\\GMainConfiga", System.Security.AccessControl.MutexRights.ReadPermissions);
+                    ProcessSynchroMutex = Mutex.OpenExisting("Global\\GMainConfiga", System.Security.AccessControl.MutexRights.Synchronize | System.Security.AccessControl.MutexRights.Modify);
                 }
             }
             return ProcessSynchroMutex;
