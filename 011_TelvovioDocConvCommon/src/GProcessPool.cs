@@ -124,16 +124,26 @@ namespace Telvovio.DocConv.Common
         /// </summary>
         public void Dispose()
         {
-            // Processes are disposed but not removed from the list, and the timer keeps running.
-            foreach (var proc in Processes)
-                DisposeProcessDelegate.Invoke(proc, new GDocConvLog());
+            // The timer is stopped first, then every process is disposed and removed from the list.
+            m_ProcessLifeTimeCheckTimer.Stop();
+            m_ProcessLifeTimeCheckTimer.Dispose();
+            lock (Lock)
+            {
+                foreach (var proc in Processes)
+                    DisposeProcessDelegate.Invoke(proc, new GDocConvLog());
+                Processes.Clear();
+            }
         }
 
         /// <summary>
         /// Remove specific process from the process pool
         /// </summary>
         /// <param name="process"></param>
-        public void RemoveProcess(GApplicationProcess<T> process) => Processes.Remove(process);
+        public void RemoveProcess(GApplicationProcess<T> process)
+        {
+            lock (Lock)
+                Processes.Remove(process);
+        }
 
         /// <summary>
         /// Returns first available process from the pool
