@@ -106,11 +106,11 @@ namespace Telvovio.DocConv.Common
         {
             XmlDocument l_oDoc = new XmlDocument();
             l_oDoc.Load(file);
-            this.RefreshFromSignatureFile(dictionary, l_oDoc);
+            this.RefreshFromSignatureFile(dictionary, l_oDoc, false);
 
         }
 
-        private void RefreshFromSignatureFile(PronomDictionary dictionary, XmlDocument l_oDoc)
+        private void RefreshFromSignatureFile(PronomDictionary dictionary, XmlDocument l_oDoc, bool save = true)
         {
             var pref = "http://www.nationalarchives.gov.uk/pronom/SignatureFile";
             XmlNamespaceManager m = GXmlWorker.CreateNamespaceManager(l_oDoc);
@@ -138,7 +138,7 @@ namespace Telvovio.DocConv.Common
 
             data.FileFormatCollection = items.ToArray();
 
-            RefreshPronomDictionary(dictionary, data, true);
+            RefreshPronomDictionary(dictionary, data, save);
         }
 
 
