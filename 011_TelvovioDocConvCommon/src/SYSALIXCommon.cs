@@ -963,8 +963,8 @@ namespace Telvovio.DocConv.Common
 
 
 		/// <summary>
-		/// TryDeleteFile catches its own exceptions, so the inner catch rarely runs. If the file
-		/// keeps existing and nothing throws, this loop has no time limit.
+		/// TryDeleteFile catches its own exceptions, so a failed attempt is raised here to reach the
+		/// inner catch, which waits between attempts and gives up after timeoutSec.
 		/// </summary>
 		public static bool TryDeleteFileWithTimeout(string filePath, out string err, int timeoutSec = 5)
 		{
@@ -980,6 +980,10 @@ namespace Telvovio.DocConv.Common
 						if (TryDeleteFile(filePath))
 						{
 							flag = false;
+						}
+						else
+						{
+							throw new IOException($"Failed to delete file {filePath}");
 						}
 					}
 					catch (Exception ex)
