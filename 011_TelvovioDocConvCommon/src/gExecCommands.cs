@@ -443,7 +443,8 @@ namespace Telvovio.DocConv.Common
                                         {
                                             byte[] dataBinary = Convert.FromBase64String(data.InnerText);
                                             string fileName = lNodes[j].SelectSingleNode("FileName").InnerText;
-                                            m_RelatedFiles.Files.Add(new GDbRelatedFile(dataBinary, fileName));
+                                            XmlNode ixsUlo = lNodes[j].SelectSingleNode("IxsUlo");
+                                            m_RelatedFiles.Files.Add(new GDbRelatedFile(dataBinary, fileName) { IxsUlo = ixsUlo?.InnerText });
                                         }
                                     }
                             }
