@@ -81,17 +81,17 @@ namespace Telvovio.DocConv.WSClient
             ErrText = "";
 
             try {
-                // The certificate callback is process-wide and `+=` appends one more handler on
-                // every Connect call. With several handlers the value of the last one decides.
+                // The certificate callback is process-wide. The handler an earlier Connect of any
+                // client registered is removed before this client's is added, so the process holds
+                // only one of them. With several handlers the value of the last one decides.
                 // This handler accepts only a certificate with no policy errors, and logs the
                 // subject, issuer and flags before rejecting it.
-                System.Net.ServicePointManager.ServerCertificateValidationCallback += delegate (object sender, System.Security.Cryptography.X509Certificates.X509Certificate cert, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors errors) {
-                    if(errors.HasFlag(System.Net.Security.SslPolicyErrors.RemoteCertificateNotAvailable) ||
-                        errors.HasFlag(System.Net.Security.SslPolicyErrors.RemoteCertificateChainErrors) ||
-                        errors.HasFlag(System.Net.Security.SslPolicyErrors.RemoteCertificateNameMismatch))
-                        Logger.WriteLn("Certificate {0} [{1}] errors: {2}", cert?.Subject, cert?.Issuer, errors);
-                    return errors == System.Net.Security.SslPolicyErrors.None;
-                };
+                lock (moCertificateLock)
+                {
+                    System.Net.ServicePointManager.ServerCertificateValidationCallback -= moCertificateCallback;
+                    moCertificateCallback = ValidateServerCertificate;
+                    System.Net.ServicePointManager.ServerCertificateValidationCallback += moCertificateCallback;
+                }
 
                 // The URL given here replaces the one from the constructor for all later calls.
                 moWSDocC.Url = URL;
@@ -154,6 +154,15 @@ namespace Telvovio.DocConv.WSClient
             // IsConnected is the only gate the other calls check, so Connect must succeed first.
             // Any failed Connect clears it.
             return IsConnected;
+        }
+
+        private bool ValidateServerCertificate(object sender, System.Security.Cryptography.X509Certificates.X509Certificate cert, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors errors)
+        {
+            if(errors.HasFlag(System.Net.Security.SslPolicyErrors.RemoteCertificateNotAvailable) ||
+                errors.HasFlag(System.Net.Security.SslPolicyErrors.RemoteCertificateChainErrors) ||
+                errors.HasFlag(System.Net.Security.SslPolicyErrors.RemoteCertificateNameMismatch))
+                Logger.WriteLn("Certificate {0} [{1}] errors: {2}", cert?.Subject, cert?.Issuer, errors);
+            return errors == System.Net.Security.SslPolicyErrors.None;
         }
 
         public bool Upload(string SourceFileName, string FileEXT, string TemplateName, out string ID, out string ErrText)
@@ -587,6 +596,9 @@ namespace Telvovio.DocConv.WSClient
                             {
                                 if (!((buffer == null) || (buffer.Length == 0)))
                                 {
+                                    // An existing destination file is replaced once the first part has arrived.
+                                    if (currPos == 0 && System.IO.File.Exists(DestFile))
+                                        System.IO.File.Delete(DestFile);
                                     // append part data to temp file
                                     Telvovio.DocConv.Common.SYSALIXCommon.AppendDataToFile(buffer, DestFile);
 
@@ -1089,31 +1101,60 @@ namespace Telvovio.DocConv.WSClient
                                                             ConversionFinishedDelegate aCFinished)
         {
             System.Threading.Thread aThread;
-            msURL = aURL;
-            msSourceFileName = aSourceFileName;
-            msDestinationFileName = aDestinationFileName;
-            msFileEXT = aFileEXT;
-            msNotifURL = aNotifURL;
-            msTemplateName = aTemplateName;
-            mnTimeOutSec = aTimeOutSec;
-            moBreakDlgt = aBreakDlgt;
-            moCFinished = aCFinished;
-            // The worker thread reads the argument fields only when it runs, so a second call on
-            // the same instance before then overwrites the first call's arguments. The thread is a
-            // foreground thread, so it keeps the process alive until the conversion ends.
-            aThread = new System.Threading.Thread(new System.Threading.ThreadStart(ConvertThreadMethod));
-            aThread.Start();
+            lock (moAsyncLock)
+            {
+                msURL = aURL;
+                msSourceFileName = aSourceFileName;
+                msDestinationFileName = aDestinationFileName;
+                msFileEXT = aFileEXT;
+                msNotifURL = aNotifURL;
+                msTemplateName = aTemplateName;
+                mnTimeOutSec = aTimeOutSec;
+                moBreakDlgt = aBreakDlgt;
+                moCFinished = aCFinished;
+                // The call waits until the worker thread has copied the argument fields, so a
+                // second call on the same instance cannot overwrite them first. The thread is a
+                // foreground thread, so it keeps the process alive until the conversion ends.
+                aThread = new System.Threading.Thread(new System.Threading.ThreadStart(ConvertThreadMethod));
+                aThread.Start();
+                System.Threading.Monitor.Wait(moAsyncLock);
+            }
         }
 
         private void ConvertThreadMethod()
         {
             string anErrText = "";
             string aDebugStr = "";
-            bool aResult = ConvertDocument(msURL, msSourceFileName, msDestinationFileName, msFileEXT, msNotifURL, msTemplateName, mnTimeOutSec,
-                                                        moBreakDlgt, out anErrText, out aDebugStr);
+            string aURL, aSourceFileName, aDestinationFileName, aFileEXT, aNotifURL, aTemplateName;
+            int aTimeOutSec;
+            UserBreakDelegate aBreakDlgt;
+            ConversionFinishedDelegate aCFinished;
+            lock (moAsyncLock)
+            {
+                aURL = msURL;
+                aSourceFileName = msSourceFileName;
+                aDestinationFileName = msDestinationFileName;
+                aFileEXT = msFileEXT;
+                aNotifURL = msNotifURL;
+                aTemplateName = msTemplateName;
+                aTimeOutSec = mnTimeOutSec;
+                aBreakDlgt = moBreakDlgt;
+                aCFinished = moCFinished;
+                System.Threading.Monitor.Pulse(moAsyncLock);
+            }
+            bool aResult = false;
+            try
+            {
+                aResult = ConvertDocument(aURL, aSourceFileName, aDestinationFileName, aFileEXT, aNotifURL, aTemplateName, aTimeOutSec,
+                                                        aBreakDlgt, out anErrText, out aDebugStr);
+            }
+            catch (Exception ex)
+            {
+                anErrText = Telvovio.DocConv.Common.GDocConvLog.CreateExceptionLogMessage(ex);
+            }
             // The callback runs on the worker thread, and aCFinished must not be null or the
             // worker thread throws.
-            moCFinished.Invoke(aResult, anErrText, aDebugStr);
+            aCFinished.Invoke(aResult, anErrText, aDebugStr);
         }
 
         /// <summary>
@@ -1139,6 +1180,9 @@ namespace Telvovio.DocConv.WSClient
         /// </summary>
         bool IsConnected = false;
         private int mnTimeOutSec;
+        private readonly object moAsyncLock = new object();
+        private static readonly object moCertificateLock = new object();
+        private static System.Net.Security.RemoteCertificateValidationCallback moCertificateCallback;
         private UserBreakDelegate moBreakDlgt;
         private ConversionFinishedDelegate moCFinished;
         private GWSDocConv.GWSDocConv moWSDocC;
