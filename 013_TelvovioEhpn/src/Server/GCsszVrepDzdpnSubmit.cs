@@ -202,6 +202,7 @@ namespace Telvovio.Ehpn.Server
                             }
                             request.SifrovaciCertifikat = cert.GetRawCertData();
                             m_oEnvelopeXmlVstup = SerializeEnvelope(request);
+                            request_message_b64 = m_oEnvelopeXmlVstup;
                         }
                         else
                         {
@@ -251,10 +252,10 @@ namespace Telvovio.Ehpn.Server
 
 
                     if (_mamLogovat)
-                        ZalogujSoapAibEhpn("REQUEST_VREP_DZDPN", m_oEnvelopeXmlVstup);
-                    // The envelope is built from m_oEnvelopeXmlVstup, so it includes the
+                        ZalogujSoapAibEhpn("REQUEST_VREP_DZDPN", request_message_b64);
+                    // The envelope is built from the DZDPN XML, so it includes the
                     // certificate injected above when one was added.
-                    requestMessageEncWRK = csszVrep.VytvorObalkuVREP(m_oEnvelopeXmlVstup, "DZDPN20-V2", _ProtokolovycisloCertSignEnc, _Url2CertEnc);
+                    requestMessageEncWRK = csszVrep.VytvorObalkuVREP(request_message_b64, "DZDPN20-V2", _ProtokolovycisloCertSignEnc, _Url2CertEnc);
 
 
                     EhpnLog("OK. GovTalk obálka podepsána a obsah zašifrován");
