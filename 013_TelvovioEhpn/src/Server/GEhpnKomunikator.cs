@@ -543,7 +543,9 @@ namespace Telvovio.Ehpn.Server
             GSelectBuilder sw = new GSelectBuilder();
             sw.Add("corrid", null)
                 .From("vas.rpnlcid", null, null)
-                .Where(new GWhere("vs=? AND pollok=? AND typ_dzdpn=?", vs, new GInt16(0), new GInt16(typ_davky)));
+                .Where(jeDbVDznp
+                    ? new GWhere("vs=? AND pollok=? AND typ_dzdpn=?", vs, new GInt16(0), new GInt16(typ_davky))
+                    : new GWhere("vs=? AND pollok=?", vs, new GInt16(0)));
             return (List<GRpnlcidDto2>)sw.Execute<GRpnlcidDto2>(Database);
         }
 
@@ -715,6 +717,7 @@ namespace Telvovio.Ehpn.Server
             }
             else
             {
+                ncorrid = corridin;
                 corrid = corridin; 
             }
             if (!ncorrid.IsNullOrEmpty)
