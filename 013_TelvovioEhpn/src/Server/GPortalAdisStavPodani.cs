@@ -100,9 +100,8 @@ namespace Telvovio.Ehpn.Server
 
                 GetConfig();
                 Execute();
-                // Runs even when Execute returned early on a recorded error; Odpoved may then be
-                // null.
-                setStavPoDotazuNaStavPodani();
+                // Skipped when Execute returned early on a recorded error; Odpoved is then unset.
+                if (!NastalaChyba(false)) { setStavPoDotazuNaStavPodani(); }
             }
             catch (Exception e)
             {                
@@ -231,14 +230,14 @@ namespace Telvovio.Ehpn.Server
                     throw new GArgumentException(23790190, 23790041, m_sRozhrani);    
                 }
 
-                // Through the relay the target is the relay's asmx endpoint; otherwise it is the
-                // configured portal URL.
-                string sAdisUrlPortal = ((oConfig.AIB_Enabled)?UrlSluzby(oConfig.WsUrl, "ehpn/", ".asmx"):oConfig.AdisPortalUrl);
+                // On the server side through the relay the target is the relay's asmx endpoint;
+                // otherwise it is the configured portal URL.
+                string sAdisUrlPortal = ((oConfig.AIB_Enabled && !m_bAib)?UrlSluzby(oConfig.WsUrl, "ehpn/", ".asmx"):oConfig.AdisPortalUrl);
 
                 // DUvod proc je pres UrlSluzby ve formatu WSDL: vsechna volani jsou vedena na dve ruzny adresy
                 //   jedna pro SOAP rozhrani 
                 //   druha pro REST rozhrani( prihodena na konec jako requestparametery)
-                if (!oConfig.AIB_Enabled)
+                if (!oConfig.AIB_Enabled || m_bAib)
                 {
                     // Needs at least three '#'-separated parts; parts 1 and 2 become the C and H
                     // query parameters. For example, "1#abc#xyz" gives "?C=abc&H=xyz".
