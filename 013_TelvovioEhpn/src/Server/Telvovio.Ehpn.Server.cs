@@ -246,9 +246,9 @@ namespace Telvovio.Ehpn.Server
                     throw new GArgumentException(23790138, 23790032);
                 //komunikace
                 EhpnLog("URL po GetConfig={0}", c.WsUrl);
-                // With AIB enabled, sUrl points at the local service, but the direct branch
-                // further down still posts to sUrl. That branch is reached only with m_bAib true.
-                string sUrl = c.AIB_Enabled ? UrlSluzby(c.WsUrl, "ehpn/", ".asmx") : c.ZpPortalUrl;
+                // With AIB enabled, sUrl points at the local service, except on the AIB side itself,
+                // where the direct branch further down posts to the portal URL.
+                string sUrl = c.AIB_Enabled && !m_bAib ? UrlSluzby(c.WsUrl, "ehpn/", ".asmx") : c.ZpPortalUrl;
                 EhpnLog("URL final={0}", sUrl);
                 AibComment("URL = " + sUrl);
                 AibComment(string.Format("ZP setup: signOnAib:{0} ", c.VREPZPADISSignOnAib));
@@ -514,9 +514,9 @@ namespace Telvovio.Ehpn.Server
         public override void ExecuteOnAib(object envelope)
         {
             ExecuteOnAibBaseVrepSubmit(envelope);
-            // On the AIB side the output is read from m_oEnvelopeResponse, which this path does
-            // not set. The result of the call is held in m_oOdpoved.
-            m_oEnvelopeXmlVystup = (string)m_oEnvelopeResponse;
+            // On the AIB side the output is read from m_oOdpoved, where this path holds the
+            // result of the call.
+            m_oEnvelopeXmlVystup = m_oOdpoved;
         }
 
         protected void ExecuteOnAibBaseVrepSubmit(object envelope)
