@@ -88,7 +88,6 @@ namespace Telvovio.Ehpn.Server.VREP
         private ServiceClient CreateProxyClient()
         {
             WSHttpBinding myBinding;
-            int iWsMinutes;
             EndpointAddress endpointAddress;
 
             myBinding = new WSHttpBinding(System.ServiceModel.SecurityMode.Transport);
@@ -104,10 +103,6 @@ namespace Telvovio.Ehpn.Server.VREP
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
 
-            // Integer division truncates to whole minutes: 90000 ms gives 1 minute, and any
-            // timeout under 60000 ms gives 0, so all three binding timeouts become zero.
-            iWsMinutes = m_WsTimeout / 60000; //milisecond >> minutes
-
             myBinding.Security.Message.EstablishSecurityContext = false;
             myBinding.Security.Message.NegotiateServiceCredential = false;
 
@@ -116,9 +111,9 @@ namespace Telvovio.Ehpn.Server.VREP
             myBinding.MaxReceivedMessageSize = 50512000L;
             myBinding.ReaderQuotas.MaxStringContentLength = 64000000;
 
-            myBinding.SendTimeout = new TimeSpan(0, iWsMinutes, 0);
-            myBinding.ReceiveTimeout = new TimeSpan(0, iWsMinutes, 0);
-            myBinding.OpenTimeout = new TimeSpan(0, iWsMinutes, 0);
+            myBinding.SendTimeout = TimeSpan.FromMilliseconds(m_WsTimeout);
+            myBinding.ReceiveTimeout = TimeSpan.FromMilliseconds(m_WsTimeout);
+            myBinding.OpenTimeout = TimeSpan.FromMilliseconds(m_WsTimeout);
 
             endpointAddress = new EndpointAddress(m_sUrl);
             
